@@ -4,7 +4,7 @@ using System.Xml.Schema;
 using System.Collections.Generic;
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_6 : Altova.TraceProvider
 	{
 
 		/// <summary>
@@ -14,7 +14,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq470_seq_ : System.Collections.IEnumerable // seq, constant inputs only
 		{
-			private class  Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class  Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -60,7 +60,7 @@ namespace XmlToDataSet
 								this.state = 3;
 								// A new attribute node is built on every enumeration, and none is
 								// reused between passes.
-								this.current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname/*create-qname*/, Dalnezo.Functions.Core.Box("n"));
+								this.current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname/*create-qname*/, Altova.Functions.Core.Box("n"));
 								this.pos++;
 								return true;
 							case 3: 
@@ -71,7 +71,7 @@ namespace XmlToDataSet
 								// 1234, then the string of double 1234. A negative amount cannot
 								// pass through the unsigned step unchanged, so signed values
 								// depend on how DecimalToULong treats them.
-								this.current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("MiscExpndr","http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("MiscAdjust","http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("FundApply","http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PARTA_BSFor6","http://incometaxindiaefiling.gov.in/Corpmaster"),closure.var3_current/*$current*/)))))))))))))));
+								this.current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("MiscExpndr","http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("MiscAdjust","http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("FundApply","http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PARTA_BSFor6","http://incometaxindiaefiling.gov.in/Corpmaster"),closure.var3_current/*$current*/)))))))))))))));
 								this.pos++;
 								return true;
 						}
@@ -82,14 +82,14 @@ namespace XmlToDataSet
 				}
 			}
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname; //create-attribute.qname
-			private Dalnezo.Types.QName var2_create_qname; //create-qname
-			private Dalnezo.Mapforce.IMFNode var3_current; //$current
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname; //create-attribute.qname
+			private Altova.Types.QName var2_create_qname; //create-qname
+			private Altova.Mapforce.IMFNode var3_current; //$current
 			/// <summary>
 			/// Holds the inputs only. Nothing is evaluated until MoveNext reaches state 3, so a
 			/// missing or unparsable element surfaces during enumeration and not here.
 			/// </summary>
-			public seq470_seq_ (/*create-attribute.qname*/Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, /*create-qname*/Dalnezo.Types.QName var2_create_qname, /*$current*/Dalnezo.Mapforce.IMFNode var3_current)
+			public seq470_seq_ (/*create-attribute.qname*/Altova.Mapforce.IMFNode var1_create_attribute_qname, /*create-qname*/Altova.Types.QName var2_create_qname, /*$current*/Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -106,7 +106,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq471_seq_ : System.Collections.IEnumerable // seq, constant inputs only
 		{
-			private class  Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class  Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -141,7 +141,7 @@ namespace XmlToDataSet
 								return true;
 							case 2: 
 								this.state = 3;
-								this.current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname/*create-qname*/, Dalnezo.Functions.Core.Box("n"));
+								this.current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname/*create-qname*/, Altova.Functions.Core.Box("n"));
 								this.pos++;
 								return true;
 							case 3: 
@@ -149,7 +149,7 @@ namespace XmlToDataSet
 								// Same conversion chain as the MiscExpndr sequence. Only the first
 								// DefferTaxAsset under the first MiscAdjust is read, and its
 								// fraction is truncated before the unsigned step.
-								this.current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DefferTaxAsset","http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("MiscAdjust","http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("FundApply","http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PARTA_BSFor6","http://incometaxindiaefiling.gov.in/Corpmaster"),closure.var3_current/*$current*/)))))))))))))));
+								this.current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DefferTaxAsset","http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("MiscAdjust","http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("FundApply","http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PARTA_BSFor6","http://incometaxindiaefiling.gov.in/Corpmaster"),closure.var3_current/*$current*/)))))))))))))));
 								this.pos++;
 								return true;
 						}
@@ -160,10 +160,10 @@ namespace XmlToDataSet
 				}
 			}
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname; //create-attribute.qname
-			private Dalnezo.Types.QName var2_create_qname; //create-qname
-			private Dalnezo.Mapforce.IMFNode var3_current; //$current
-			public seq471_seq_ (/*create-attribute.qname*/Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, /*create-qname*/Dalnezo.Types.QName var2_create_qname, /*$current*/Dalnezo.Mapforce.IMFNode var3_current)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname; //create-attribute.qname
+			private Altova.Types.QName var2_create_qname; //create-qname
+			private Altova.Mapforce.IMFNode var3_current; //$current
+			public seq471_seq_ (/*create-attribute.qname*/Altova.Mapforce.IMFNode var1_create_attribute_qname, /*create-qname*/Altova.Types.QName var2_create_qname, /*$current*/Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -180,7 +180,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq472_seq_ : System.Collections.IEnumerable // seq, constant inputs only
 		{
-			private class  Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class  Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -215,7 +215,7 @@ namespace XmlToDataSet
 								return true;
 							case 2: 
 								this.state = 3;
-								this.current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname/*create-qname*/, Dalnezo.Functions.Core.Box("n"));
+								this.current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname/*create-qname*/, Altova.Functions.Core.Box("n"));
 								this.pos++;
 								return true;
 							case 3: 
@@ -223,7 +223,7 @@ namespace XmlToDataSet
 								// Reads ProfLossAcnt under FundApply/MiscAdjust. Any fractional
 								// part is truncated by DecimalToInteger, and signed values still
 								// pass through DecimalToULong.
-								this.current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ProfLossAcnt","http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("MiscAdjust","http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("FundApply","http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PARTA_BSFor6","http://incometaxindiaefiling.gov.in/Corpmaster"),closure.var3_current/*$current*/)))))))))))))));
+								this.current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ProfLossAcnt","http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("MiscAdjust","http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("FundApply","http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PARTA_BSFor6","http://incometaxindiaefiling.gov.in/Corpmaster"),closure.var3_current/*$current*/)))))))))))))));
 								this.pos++;
 								return true;
 						}
@@ -234,10 +234,10 @@ namespace XmlToDataSet
 				}
 			}
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname; //create-attribute.qname
-			private Dalnezo.Types.QName var2_create_qname; //create-qname
-			private Dalnezo.Mapforce.IMFNode var3_current; //$current
-			public seq472_seq_ (/*create-attribute.qname*/Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, /*create-qname*/Dalnezo.Types.QName var2_create_qname, /*$current*/Dalnezo.Mapforce.IMFNode var3_current)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname; //create-attribute.qname
+			private Altova.Types.QName var2_create_qname; //create-qname
+			private Altova.Mapforce.IMFNode var3_current; //$current
+			public seq472_seq_ (/*create-attribute.qname*/Altova.Mapforce.IMFNode var1_create_attribute_qname, /*create-qname*/Altova.Types.QName var2_create_qname, /*$current*/Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -253,7 +253,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq473_seq_ : System.Collections.IEnumerable // seq, constant inputs only
 		{
-			private class  Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class  Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -288,14 +288,14 @@ namespace XmlToDataSet
 								return true;
 							case 2: 
 								this.state = 3;
-								this.current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname/*create-qname*/, Dalnezo.Functions.Core.Box("n"));
+								this.current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname/*create-qname*/, Altova.Functions.Core.Box("n"));
 								this.pos++;
 								return true;
 							case 3: 
 								this.state = 0;
 								// TotMiscAdjust is read as reported, not summed from its siblings,
 								// so it may differ from the sum of the individual items.
-								this.current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TotMiscAdjust","http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("MiscAdjust","http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("FundApply","http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PARTA_BSFor6","http://incometaxindiaefiling.gov.in/Corpmaster"),closure.var3_current/*$current*/)))))))))))))));
+								this.current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TotMiscAdjust","http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("MiscAdjust","http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("FundApply","http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PARTA_BSFor6","http://incometaxindiaefiling.gov.in/Corpmaster"),closure.var3_current/*$current*/)))))))))))))));
 								this.pos++;
 								return true;
 						}
@@ -306,10 +306,10 @@ namespace XmlToDataSet
 				}
 			}
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname; //create-attribute.qname
-			private Dalnezo.Types.QName var2_create_qname; //create-qname
-			private Dalnezo.Mapforce.IMFNode var3_current; //$current
-			public seq473_seq_ (/*create-attribute.qname*/Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, /*create-qname*/Dalnezo.Types.QName var2_create_qname, /*$current*/Dalnezo.Mapforce.IMFNode var3_current)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname; //create-attribute.qname
+			private Altova.Types.QName var2_create_qname; //create-qname
+			private Altova.Mapforce.IMFNode var3_current; //$current
+			public seq473_seq_ (/*create-attribute.qname*/Altova.Mapforce.IMFNode var1_create_attribute_qname, /*create-qname*/Altova.Types.QName var2_create_qname, /*$current*/Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -326,7 +326,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq474_seq_ : System.Collections.IEnumerable // seq, constant inputs only
 		{
-			private class  Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class  Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -361,14 +361,14 @@ namespace XmlToDataSet
 								return true;
 							case 2: 
 								this.state = 3;
-								this.current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname/*create-qname*/, Dalnezo.Functions.Core.Box("n"));
+								this.current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname/*create-qname*/, Altova.Functions.Core.Box("n"));
 								this.pos++;
 								return true;
 							case 3: 
 								this.state = 0;
 								// This path is one level shallower than its siblings: TotFundApply
 								// sits directly under FundApply, with no MiscAdjust step.
-								this.current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TotFundApply","http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("FundApply","http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PARTA_BSFor6","http://incometaxindiaefiling.gov.in/Corpmaster"),closure.var3_current/*$current*/)))))))))))));
+								this.current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TotFundApply","http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("FundApply","http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PARTA_BSFor6","http://incometaxindiaefiling.gov.in/Corpmaster"),closure.var3_current/*$current*/)))))))))))));
 								this.pos++;
 								return true;
 						}
@@ -379,10 +379,10 @@ namespace XmlToDataSet
 				}
 			}
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname; //create-attribute.qname
-			private Dalnezo.Types.QName var2_create_qname; //create-qname
-			private Dalnezo.Mapforce.IMFNode var3_current; //$current
-			public seq474_seq_ (/*create-attribute.qname*/Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, /*create-qname*/Dalnezo.Types.QName var2_create_qname, /*$current*/Dalnezo.Mapforce.IMFNode var3_current)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname; //create-attribute.qname
+			private Altova.Types.QName var2_create_qname; //create-qname
+			private Altova.Mapforce.IMFNode var3_current; //$current
+			public seq474_seq_ (/*create-attribute.qname*/Altova.Mapforce.IMFNode var1_create_attribute_qname, /*create-qname*/Altova.Types.QName var2_create_qname, /*$current*/Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -399,111 +399,111 @@ namespace XmlToDataSet
 			/// Field state for the larger sequence. The create-qname values and the 96 precomputed
 			/// attribute nodes are kept as they are passed in.
 			/// </summary>
-			private Dalnezo.Types.QName var1_create_qname; //create-qname
-			private Dalnezo.Types.QName var2_create_qname; //create-qname
-			private Dalnezo.Types.QName var3_create_qname; //create-qname
-			private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname; //create-attribute.qname
-			private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname; //create-attribute.qname
-			private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname; //create-attribute.qname
-			private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname; //create-attribute.qname
-			private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname; //create-attribute.qname
-			private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname; //create-attribute.qname
-			private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname; //create-attribute.qname
-			private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname; //create-attribute.qname
-			private Dalnezo.Mapforce.IMFNode var12_create_attribute_qname; //create-attribute.qname
-			private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname; //create-attribute.qname
-			private Dalnezo.Mapforce.IMFNode var14_create_attribute_qname; //create-attribute.qname
-			private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname; //create-attribute.qname
-			private Dalnezo.Mapforce.IMFNode var16_create_attribute_qname; //create-attribute.qname
-			private Dalnezo.Mapforce.IMFNode var17_create_attribute_qname; //create-attribute.qname
-			private Dalnezo.Mapforce.IMFNode var18_create_attribute_qname; //create-attribute.qname
-			private Dalnezo.Mapforce.IMFNode var19_create_attribute_qname; //create-attribute.qname
-			private Dalnezo.Mapforce.IMFNode var20_create_attribute_qname; //create-attribute.qname
-			private Dalnezo.Mapforce.IMFNode var21_create_attribute_qname; //create-attribute.qname
-			private Dalnezo.Mapforce.IMFNode var22_create_attribute_qname; //create-attribute.qname
-			private Dalnezo.Mapforce.IMFNode var23_create_attribute_qname; //create-attribute.qname
-			private Dalnezo.Mapforce.IMFNode var24_create_attribute_qname; //create-attribute.qname
-			private Dalnezo.Mapforce.IMFNode var25_create_attribute_qname; //create-attribute.qname
-			private Dalnezo.Mapforce.IMFNode var26_create_attribute_qname; //create-attribute.qname
-			private Dalnezo.Mapforce.IMFNode var27_create_attribute_qname; //create-attribute.qname
-			private Dalnezo.Mapforce.IMFNode var28_create_attribute_qname; //create-attribute.qname
-			private Dalnezo.Mapforce.IMFNode var29_create_attribute_qname; //create-attribute.qname
-			private Dalnezo.Mapforce.IMFNode var30_create_attribute_qname; //create-attribute.qname
-			private Dalnezo.Mapforce.IMFNode var31_create_attribute_qname; //create-attribute.qname
-			private Dalnezo.Mapforce.IMFNode var32_create_attribute_qname; //create-attribute.qname
-			private Dalnezo.Mapforce.IMFNode var33_create_attribute_qname; //create-attribute.qname
-			private Dalnezo.Mapforce.IMFNode var34_create_attribute_qname; //create-attribute.qname
-			private Dalnezo.Mapforce.IMFNode var35_create_attribute_qname; //create-attribute.qname
-			private Dalnezo.Mapforce.IMFNode var36_create_attribute_qname; //create-attribute.qname
-			private Dalnezo.Mapforce.IMFNode var37_create_attribute_qname; //create-attribute.qname
-			private Dalnezo.Mapforce.IMFNode var38_create_attribute_qname; //create-attribute.qname
-			private Dalnezo.Mapforce.IMFNode var39_create_attribute_qname; //create-attribute.qname
-			private Dalnezo.Mapforce.IMFNode var40_create_attribute_qname; //create-attribute.qname
-			private Dalnezo.Mapforce.IMFNode var41_create_attribute_qname; //create-attribute.qname
-			private Dalnezo.Mapforce.IMFNode var42_create_attribute_qname; //create-attribute.qname
-			private Dalnezo.Mapforce.IMFNode var43_create_attribute_qname; //create-attribute.qname
-			private Dalnezo.Mapforce.IMFNode var44_create_attribute_qname; //create-attribute.qname
-			private Dalnezo.Mapforce.IMFNode var45_create_attribute_qname; //create-attribute.qname
-			private Dalnezo.Mapforce.IMFNode var46_create_attribute_qname; //create-attribute.qname
-			private Dalnezo.Mapforce.IMFNode var47_create_attribute_qname; //create-attribute.qname
-			private Dalnezo.Mapforce.IMFNode var48_create_attribute_qname; //create-attribute.qname
-			private Dalnezo.Mapforce.IMFNode var49_create_attribute_qname; //create-attribute.qname
-			private Dalnezo.Mapforce.IMFNode var50_create_attribute_qname; //create-attribute.qname
-			private Dalnezo.Mapforce.IMFNode var51_create_attribute_qname; //create-attribute.qname
-			private Dalnezo.Mapforce.IMFNode var52_create_attribute_qname; //create-attribute.qname
-			private Dalnezo.Mapforce.IMFNode var53_create_attribute_qname; //create-attribute.qname
-			private Dalnezo.Mapforce.IMFNode var54_create_attribute_qname; //create-attribute.qname
-			private Dalnezo.Mapforce.IMFNode var55_create_attribute_qname; //create-attribute.qname
-			private Dalnezo.Mapforce.IMFNode var56_create_attribute_qname; //create-attribute.qname
-			private Dalnezo.Mapforce.IMFNode var57_create_attribute_qname; //create-attribute.qname
-			private Dalnezo.Mapforce.IMFNode var58_create_attribute_qname; //create-attribute.qname
-			private Dalnezo.Mapforce.IMFNode var59_create_attribute_qname; //create-attribute.qname
-			private Dalnezo.Mapforce.IMFNode var60_create_attribute_qname; //create-attribute.qname
-			private Dalnezo.Mapforce.IMFNode var61_create_attribute_qname; //create-attribute.qname
-			private Dalnezo.Mapforce.IMFNode var62_create_attribute_qname; //create-attribute.qname
-			private Dalnezo.Mapforce.IMFNode var63_create_attribute_qname; //create-attribute.qname
-			private Dalnezo.Mapforce.IMFNode var64_create_attribute_qname; //create-attribute.qname
-			private Dalnezo.Mapforce.IMFNode var65_create_attribute_qname; //create-attribute.qname
-			private Dalnezo.Mapforce.IMFNode var66_create_attribute_qname; //create-attribute.qname
-			private Dalnezo.Mapforce.IMFNode var67_create_attribute_qname; //create-attribute.qname
-			private Dalnezo.Mapforce.IMFNode var68_create_attribute_qname; //create-attribute.qname
-			private Dalnezo.Mapforce.IMFNode var69_create_attribute_qname; //create-attribute.qname
-			private Dalnezo.Mapforce.IMFNode var70_create_attribute_qname; //create-attribute.qname
-			private Dalnezo.Mapforce.IMFNode var71_create_attribute_qname; //create-attribute.qname
-			private Dalnezo.Mapforce.IMFNode var72_create_attribute_qname; //create-attribute.qname
-			private Dalnezo.Mapforce.IMFNode var73_create_attribute_qname; //create-attribute.qname
-			private Dalnezo.Mapforce.IMFNode var74_create_attribute_qname; //create-attribute.qname
-			private Dalnezo.Mapforce.IMFNode var75_create_attribute_qname; //create-attribute.qname
-			private Dalnezo.Mapforce.IMFNode var76_create_attribute_qname; //create-attribute.qname
-			private Dalnezo.Mapforce.IMFNode var77_create_attribute_qname; //create-attribute.qname
-			private Dalnezo.Mapforce.IMFNode var78_create_attribute_qname; //create-attribute.qname
-			private Dalnezo.Mapforce.IMFNode var79_create_attribute_qname; //create-attribute.qname
-			private Dalnezo.Mapforce.IMFNode var80_create_attribute_qname; //create-attribute.qname
-			private Dalnezo.Mapforce.IMFNode var81_create_attribute_qname; //create-attribute.qname
-			private Dalnezo.Mapforce.IMFNode var82_create_attribute_qname; //create-attribute.qname
-			private Dalnezo.Mapforce.IMFNode var83_create_attribute_qname; //create-attribute.qname
-			private Dalnezo.Mapforce.IMFNode var84_create_attribute_qname; //create-attribute.qname
-			private Dalnezo.Mapforce.IMFNode var85_create_attribute_qname; //create-attribute.qname
-			private Dalnezo.Mapforce.IMFNode var86_create_attribute_qname; //create-attribute.qname
-			private Dalnezo.Mapforce.IMFNode var87_create_attribute_qname; //create-attribute.qname
-			private Dalnezo.Mapforce.IMFNode var88_create_attribute_qname; //create-attribute.qname
-			private Dalnezo.Mapforce.IMFNode var89_create_attribute_qname; //create-attribute.qname
-			private Dalnezo.Mapforce.IMFNode var90_create_attribute_qname; //create-attribute.qname
-			private Dalnezo.Mapforce.IMFNode var91_create_attribute_qname; //create-attribute.qname
-			private Dalnezo.Mapforce.IMFNode var92_create_attribute_qname; //create-attribute.qname
-			private Dalnezo.Mapforce.IMFNode var93_create_attribute_qname; //create-attribute.qname
-			private Dalnezo.Mapforce.IMFNode var94_create_attribute_qname; //create-attribute.qname
-			private Dalnezo.Mapforce.IMFNode var95_create_attribute_qname; //create-attribute.qname
-			private Dalnezo.Mapforce.IMFNode var96_create_attribute_qname; //create-attribute.qname
-			private Dalnezo.Mapforce.IMFNode var97_create_attribute_qname; //create-attribute.qname
-			private Dalnezo.Mapforce.IMFNode var98_create_attribute_qname; //create-attribute.qname
-			private Dalnezo.Mapforce.IMFNode var99_create_attribute_qname; //create-attribute.qname
+			private Altova.Types.QName var1_create_qname; //create-qname
+			private Altova.Types.QName var2_create_qname; //create-qname
+			private Altova.Types.QName var3_create_qname; //create-qname
+			private Altova.Mapforce.IMFNode var4_create_attribute_qname; //create-attribute.qname
+			private Altova.Mapforce.IMFNode var5_create_attribute_qname; //create-attribute.qname
+			private Altova.Mapforce.IMFNode var6_create_attribute_qname; //create-attribute.qname
+			private Altova.Mapforce.IMFNode var7_create_attribute_qname; //create-attribute.qname
+			private Altova.Mapforce.IMFNode var8_create_attribute_qname; //create-attribute.qname
+			private Altova.Mapforce.IMFNode var9_create_attribute_qname; //create-attribute.qname
+			private Altova.Mapforce.IMFNode var10_create_attribute_qname; //create-attribute.qname
+			private Altova.Mapforce.IMFNode var11_create_attribute_qname; //create-attribute.qname
+			private Altova.Mapforce.IMFNode var12_create_attribute_qname; //create-attribute.qname
+			private Altova.Mapforce.IMFNode var13_create_attribute_qname; //create-attribute.qname
+			private Altova.Mapforce.IMFNode var14_create_attribute_qname; //create-attribute.qname
+			private Altova.Mapforce.IMFNode var15_create_attribute_qname; //create-attribute.qname
+			private Altova.Mapforce.IMFNode var16_create_attribute_qname; //create-attribute.qname
+			private Altova.Mapforce.IMFNode var17_create_attribute_qname; //create-attribute.qname
+			private Altova.Mapforce.IMFNode var18_create_attribute_qname; //create-attribute.qname
+			private Altova.Mapforce.IMFNode var19_create_attribute_qname; //create-attribute.qname
+			private Altova.Mapforce.IMFNode var20_create_attribute_qname; //create-attribute.qname
+			private Altova.Mapforce.IMFNode var21_create_attribute_qname; //create-attribute.qname
+			private Altova.Mapforce.IMFNode var22_create_attribute_qname; //create-attribute.qname
+			private Altova.Mapforce.IMFNode var23_create_attribute_qname; //create-attribute.qname
+			private Altova.Mapforce.IMFNode var24_create_attribute_qname; //create-attribute.qname
+			private Altova.Mapforce.IMFNode var25_create_attribute_qname; //create-attribute.qname
+			private Altova.Mapforce.IMFNode var26_create_attribute_qname; //create-attribute.qname
+			private Altova.Mapforce.IMFNode var27_create_attribute_qname; //create-attribute.qname
+			private Altova.Mapforce.IMFNode var28_create_attribute_qname; //create-attribute.qname
+			private Altova.Mapforce.IMFNode var29_create_attribute_qname; //create-attribute.qname
+			private Altova.Mapforce.IMFNode var30_create_attribute_qname; //create-attribute.qname
+			private Altova.Mapforce.IMFNode var31_create_attribute_qname; //create-attribute.qname
+			private Altova.Mapforce.IMFNode var32_create_attribute_qname; //create-attribute.qname
+			private Altova.Mapforce.IMFNode var33_create_attribute_qname; //create-attribute.qname
+			private Altova.Mapforce.IMFNode var34_create_attribute_qname; //create-attribute.qname
+			private Altova.Mapforce.IMFNode var35_create_attribute_qname; //create-attribute.qname
+			private Altova.Mapforce.IMFNode var36_create_attribute_qname; //create-attribute.qname
+			private Altova.Mapforce.IMFNode var37_create_attribute_qname; //create-attribute.qname
+			private Altova.Mapforce.IMFNode var38_create_attribute_qname; //create-attribute.qname
+			private Altova.Mapforce.IMFNode var39_create_attribute_qname; //create-attribute.qname
+			private Altova.Mapforce.IMFNode var40_create_attribute_qname; //create-attribute.qname
+			private Altova.Mapforce.IMFNode var41_create_attribute_qname; //create-attribute.qname
+			private Altova.Mapforce.IMFNode var42_create_attribute_qname; //create-attribute.qname
+			private Altova.Mapforce.IMFNode var43_create_attribute_qname; //create-attribute.qname
+			private Altova.Mapforce.IMFNode var44_create_attribute_qname; //create-attribute.qname
+			private Altova.Mapforce.IMFNode var45_create_attribute_qname; //create-attribute.qname
+			private Altova.Mapforce.IMFNode var46_create_attribute_qname; //create-attribute.qname
+			private Altova.Mapforce.IMFNode var47_create_attribute_qname; //create-attribute.qname
+			private Altova.Mapforce.IMFNode var48_create_attribute_qname; //create-attribute.qname
+			private Altova.Mapforce.IMFNode var49_create_attribute_qname; //create-attribute.qname
+			private Altova.Mapforce.IMFNode var50_create_attribute_qname; //create-attribute.qname
+			private Altova.Mapforce.IMFNode var51_create_attribute_qname; //create-attribute.qname
+			private Altova.Mapforce.IMFNode var52_create_attribute_qname; //create-attribute.qname
+			private Altova.Mapforce.IMFNode var53_create_attribute_qname; //create-attribute.qname
+			private Altova.Mapforce.IMFNode var54_create_attribute_qname; //create-attribute.qname
+			private Altova.Mapforce.IMFNode var55_create_attribute_qname; //create-attribute.qname
+			private Altova.Mapforce.IMFNode var56_create_attribute_qname; //create-attribute.qname
+			private Altova.Mapforce.IMFNode var57_create_attribute_qname; //create-attribute.qname
+			private Altova.Mapforce.IMFNode var58_create_attribute_qname; //create-attribute.qname
+			private Altova.Mapforce.IMFNode var59_create_attribute_qname; //create-attribute.qname
+			private Altova.Mapforce.IMFNode var60_create_attribute_qname; //create-attribute.qname
+			private Altova.Mapforce.IMFNode var61_create_attribute_qname; //create-attribute.qname
+			private Altova.Mapforce.IMFNode var62_create_attribute_qname; //create-attribute.qname
+			private Altova.Mapforce.IMFNode var63_create_attribute_qname; //create-attribute.qname
+			private Altova.Mapforce.IMFNode var64_create_attribute_qname; //create-attribute.qname
+			private Altova.Mapforce.IMFNode var65_create_attribute_qname; //create-attribute.qname
+			private Altova.Mapforce.IMFNode var66_create_attribute_qname; //create-attribute.qname
+			private Altova.Mapforce.IMFNode var67_create_attribute_qname; //create-attribute.qname
+			private Altova.Mapforce.IMFNode var68_create_attribute_qname; //create-attribute.qname
+			private Altova.Mapforce.IMFNode var69_create_attribute_qname; //create-attribute.qname
+			private Altova.Mapforce.IMFNode var70_create_attribute_qname; //create-attribute.qname
+			private Altova.Mapforce.IMFNode var71_create_attribute_qname; //create-attribute.qname
+			private Altova.Mapforce.IMFNode var72_create_attribute_qname; //create-attribute.qname
+			private Altova.Mapforce.IMFNode var73_create_attribute_qname; //create-attribute.qname
+			private Altova.Mapforce.IMFNode var74_create_attribute_qname; //create-attribute.qname
+			private Altova.Mapforce.IMFNode var75_create_attribute_qname; //create-attribute.qname
+			private Altova.Mapforce.IMFNode var76_create_attribute_qname; //create-attribute.qname
+			private Altova.Mapforce.IMFNode var77_create_attribute_qname; //create-attribute.qname
+			private Altova.Mapforce.IMFNode var78_create_attribute_qname; //create-attribute.qname
+			private Altova.Mapforce.IMFNode var79_create_attribute_qname; //create-attribute.qname
+			private Altova.Mapforce.IMFNode var80_create_attribute_qname; //create-attribute.qname
+			private Altova.Mapforce.IMFNode var81_create_attribute_qname; //create-attribute.qname
+			private Altova.Mapforce.IMFNode var82_create_attribute_qname; //create-attribute.qname
+			private Altova.Mapforce.IMFNode var83_create_attribute_qname; //create-attribute.qname
+			private Altova.Mapforce.IMFNode var84_create_attribute_qname; //create-attribute.qname
+			private Altova.Mapforce.IMFNode var85_create_attribute_qname; //create-attribute.qname
+			private Altova.Mapforce.IMFNode var86_create_attribute_qname; //create-attribute.qname
+			private Altova.Mapforce.IMFNode var87_create_attribute_qname; //create-attribute.qname
+			private Altova.Mapforce.IMFNode var88_create_attribute_qname; //create-attribute.qname
+			private Altova.Mapforce.IMFNode var89_create_attribute_qname; //create-attribute.qname
+			private Altova.Mapforce.IMFNode var90_create_attribute_qname; //create-attribute.qname
+			private Altova.Mapforce.IMFNode var91_create_attribute_qname; //create-attribute.qname
+			private Altova.Mapforce.IMFNode var92_create_attribute_qname; //create-attribute.qname
+			private Altova.Mapforce.IMFNode var93_create_attribute_qname; //create-attribute.qname
+			private Altova.Mapforce.IMFNode var94_create_attribute_qname; //create-attribute.qname
+			private Altova.Mapforce.IMFNode var95_create_attribute_qname; //create-attribute.qname
+			private Altova.Mapforce.IMFNode var96_create_attribute_qname; //create-attribute.qname
+			private Altova.Mapforce.IMFNode var97_create_attribute_qname; //create-attribute.qname
+			private Altova.Mapforce.IMFNode var98_create_attribute_qname; //create-attribute.qname
+			private Altova.Mapforce.IMFNode var99_create_attribute_qname; //create-attribute.qname
 			/// <summary>
 			/// Kept as an IEnumerable rather than a single node, so it can hold any number of
 			/// matching elements, including none.
 			/// </summary>
 			private System.Collections.IEnumerable var100_filter_elements_qname; //filter-elements.qname
-			private Dalnezo.Types.QName var101_create_qname; //create-qname
+			private Altova.Types.QName var101_create_qname; //create-qname
 		}
 	}
 }

@@ -7,11 +7,11 @@ namespace XmlToDataSet
     /// <summary>
     /// Root class for MappingMapToExcel_file_4
     /// </summary>
-    public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
+    public partial class MappingMapToExcel_file_4 : Altova.TraceProvider
     {
 private partial class seq3667_filter: IEnumerable
 {
- private partial class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+ private partial class Enumerator: Altova.Mapforce.IMFEnumerator
  {
   #region IEnumerator Members
   /// <summary>
@@ -45,7 +45,7 @@ private partial class seq3667_filter: IEnumerable
        state=2;
     // Only the first node of the input sequence is searched; any later nodes are ignored. The ITR4
     // children of that node are enumerated lazily, one per MoveNext call.
-    var2_filter_elements_qname=Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4","http://incometaxindiaefiling.gov.in/ITR4"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+    var2_filter_elements_qname=Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4","http://incometaxindiaefiling.gov.in/ITR4"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
        continue;
     case 2:
      while(true)
@@ -57,7 +57,7 @@ private partial class seq3667_filter: IEnumerable
          // end.
          state=3;break;
         }
-        else if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule80_IB","http://incometaxindiaefiling.gov.in/master"),(Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+        else if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule80_IB","http://incometaxindiaefiling.gov.in/master"),(Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
         {
    current=var2_filter_elements_qname.Current;
    pos++;
@@ -72,7 +72,7 @@ private partial class seq3667_filter: IEnumerable
    state=0;
 // The inner enumerator is released as soon as the scan ends, so a caller that stops after reading
 // everything still frees it. Clearing the field lets Dispose run afterwards without reusing it.
-Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 var2_filter_elements_qname = null;
 return false;
 
@@ -93,7 +93,7 @@ return false;
    /// </summary>
    public void Dispose()
    {
-Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 var2_filter_elements_qname = null;
    }
 
@@ -106,10 +106,10 @@ var2_filter_elements_qname = null;
 /// </summary>
 private class seq3668_seq_ : IEnumerable
 {
-   Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-Dalnezo.Mapforce.IMFNode var3_current;
-   public seq3668_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+   Altova.Mapforce.IMFNode var1_create_attribute_qname;
+Altova.Mapforce.IMFNode var2_create_attribute_qname;
+Altova.Mapforce.IMFNode var3_current;
+   public seq3668_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
    {
      this.var1_create_attribute_qname = var1_create_attribute_qname;
      this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -119,7 +119,7 @@ Dalnezo.Mapforce.IMFNode var3_current;
    {
 return new Enumerator(this);
    }
- private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+ private class Enumerator: Altova.Mapforce.IMFEnumerator
  {
 object current;
  int pos;
@@ -175,7 +175,7 @@ object current;
    // cut to a whole number, passed through an unsigned 64-bit value, then turned back into
    // decimal, double and text. For example, "125000.75" becomes 125000, which is emitted as
    // "125000". The value must fit an unsigned 64-bit integer to pass the ULong step.
-   current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductHousUs80_IB_10","http://incometaxindiaefiling.gov.in/master"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule80_IB","http://incometaxindiaefiling.gov.in/master"),closure.var3_current)))))))))));
+   current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductHousUs80_IB_10","http://incometaxindiaefiling.gov.in/master"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule80_IB","http://incometaxindiaefiling.gov.in/master"),closure.var3_current)))))))))));
    pos++;
    return true;
 
@@ -215,7 +215,7 @@ private class seq3669_filter: IEnumerable
    {
 return new Enumerator(this);
    }
- private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+ private class Enumerator: Altova.Mapforce.IMFEnumerator
  {
   #region IEnumerator Members
   object current;
@@ -252,7 +252,7 @@ return new Enumerator(this);
     case 1:
        state=2;
     // As in the other filters, only the first input node is searched.
-    var2_filter_elements_qname=Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4","http://incometaxindiaefiling.gov.in/ITR4"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+    var2_filter_elements_qname=Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4","http://incometaxindiaefiling.gov.in/ITR4"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
        continue;
     case 2:
      while(true)
@@ -262,7 +262,7 @@ return new Enumerator(this);
         {
          state=3;break;
         }
-        else if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule80_IB","http://incometaxindiaefiling.gov.in/master"),(Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+        else if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule80_IB","http://incometaxindiaefiling.gov.in/master"),(Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
         {
    current=var2_filter_elements_qname.Current;
    pos++;
@@ -273,7 +273,7 @@ return new Enumerator(this);
     continue;
     case 3:
    state=0;
-Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 var2_filter_elements_qname = null;
 return false;
 
@@ -290,7 +290,7 @@ return false;
 
    public void Dispose()
    {
-Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 var2_filter_elements_qname = null;
    }
 
@@ -302,10 +302,10 @@ var2_filter_elements_qname = null;
 /// </summary>
 private class seq3670_seq_ : IEnumerable
 {
-   Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-Dalnezo.Mapforce.IMFNode var3_current;
-   public seq3670_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+   Altova.Mapforce.IMFNode var1_create_attribute_qname;
+Altova.Mapforce.IMFNode var2_create_attribute_qname;
+Altova.Mapforce.IMFNode var3_current;
+   public seq3670_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
    {
      this.var1_create_attribute_qname = var1_create_attribute_qname;
      this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -315,7 +315,7 @@ Dalnezo.Mapforce.IMFNode var3_current;
    {
 return new Enumerator(this);
    }
- private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+ private class Enumerator: Altova.Mapforce.IMFEnumerator
  {
 object current;
  int pos;
@@ -363,7 +363,7 @@ object current;
        state=0;
    // Same conversion as the housing amount, applied to DeductColdChainUs80_IB_11. For example,
    // "4999.99" becomes "4999", because the fraction is dropped, not rounded.
-   current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductColdChainUs80_IB_11","http://incometaxindiaefiling.gov.in/master"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule80_IB","http://incometaxindiaefiling.gov.in/master"),closure.var3_current)))))))))));
+   current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductColdChainUs80_IB_11","http://incometaxindiaefiling.gov.in/master"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule80_IB","http://incometaxindiaefiling.gov.in/master"),closure.var3_current)))))))))));
    pos++;
    return true;
 
@@ -400,7 +400,7 @@ private class seq3671_filter: IEnumerable
    {
 return new Enumerator(this);
    }
- private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+ private class Enumerator: Altova.Mapforce.IMFEnumerator
  {
   #region IEnumerator Members
   object current;
@@ -436,7 +436,7 @@ return new Enumerator(this);
     {
     case 1:
        state=2;
-    var2_filter_elements_qname=Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4","http://incometaxindiaefiling.gov.in/ITR4"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+    var2_filter_elements_qname=Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4","http://incometaxindiaefiling.gov.in/ITR4"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
        continue;
     case 2:
      while(true)
@@ -446,7 +446,7 @@ return new Enumerator(this);
         {
          state=3;break;
         }
-        else if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule80_IB","http://incometaxindiaefiling.gov.in/master"),(Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+        else if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule80_IB","http://incometaxindiaefiling.gov.in/master"),(Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
         {
    current=var2_filter_elements_qname.Current;
    pos++;
@@ -457,7 +457,7 @@ return new Enumerator(this);
     continue;
     case 3:
    state=0;
-Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 var2_filter_elements_qname = null;
 return false;
 
@@ -474,7 +474,7 @@ return false;
 
    public void Dispose()
    {
-Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 var2_filter_elements_qname = null;
    }
 
@@ -486,10 +486,10 @@ var2_filter_elements_qname = null;
 /// </summary>
 private class seq3672_seq_ : IEnumerable
 {
-   Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-Dalnezo.Mapforce.IMFNode var3_current;
-   public seq3672_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+   Altova.Mapforce.IMFNode var1_create_attribute_qname;
+Altova.Mapforce.IMFNode var2_create_attribute_qname;
+Altova.Mapforce.IMFNode var3_current;
+   public seq3672_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
    {
      this.var1_create_attribute_qname = var1_create_attribute_qname;
      this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -499,7 +499,7 @@ Dalnezo.Mapforce.IMFNode var3_current;
    {
 return new Enumerator(this);
    }
- private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+ private class Enumerator: Altova.Mapforce.IMFEnumerator
  {
 object current;
  int pos;
@@ -547,7 +547,7 @@ object current;
        state=0;
    // Reads DeductFruitVegUs80_IB_11A from the first Schedule80_IB and emits it as whole-number
    // text. For example, "300.5" becomes "300".
-   current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductFruitVegUs80_IB_11A","http://incometaxindiaefiling.gov.in/master"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule80_IB","http://incometaxindiaefiling.gov.in/master"),closure.var3_current)))))))))));
+   current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductFruitVegUs80_IB_11A","http://incometaxindiaefiling.gov.in/master"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule80_IB","http://incometaxindiaefiling.gov.in/master"),closure.var3_current)))))))))));
    pos++;
    return true;
 
@@ -583,7 +583,7 @@ private class seq3673_filter: IEnumerable
    {
 return new Enumerator(this);
    }
- private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+ private class Enumerator: Altova.Mapforce.IMFEnumerator
  {
   #region IEnumerator Members
   object current;
@@ -619,7 +619,7 @@ return new Enumerator(this);
     {
     case 1:
        state=2;
-    var2_filter_elements_qname=Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4","http://incometaxindiaefiling.gov.in/ITR4"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+    var2_filter_elements_qname=Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4","http://incometaxindiaefiling.gov.in/ITR4"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
        continue;
     case 2:
      while(true)
@@ -629,7 +629,7 @@ return new Enumerator(this);
         {
          state=3;break;
         }
-        else if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule80_IB","http://incometaxindiaefiling.gov.in/master"),(Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+        else if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule80_IB","http://incometaxindiaefiling.gov.in/master"),(Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
         {
    current=var2_filter_elements_qname.Current;
    pos++;
@@ -640,7 +640,7 @@ return new Enumerator(this);
     continue;
     case 3:
    state=0;
-Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 var2_filter_elements_qname = null;
 return false;
 
@@ -657,7 +657,7 @@ return false;
 
    public void Dispose()
    {
-Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 var2_filter_elements_qname = null;
    }
 
@@ -669,10 +669,10 @@ var2_filter_elements_qname = null;
 /// </summary>
 private class seq3674_seq_ : IEnumerable
 {
-   Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-Dalnezo.Mapforce.IMFNode var3_current;
-   public seq3674_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+   Altova.Mapforce.IMFNode var1_create_attribute_qname;
+Altova.Mapforce.IMFNode var2_create_attribute_qname;
+Altova.Mapforce.IMFNode var3_current;
+   public seq3674_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
    {
      this.var1_create_attribute_qname = var1_create_attribute_qname;
      this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -682,7 +682,7 @@ Dalnezo.Mapforce.IMFNode var3_current;
    {
 return new Enumerator(this);
    }
- private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+ private class Enumerator: Altova.Mapforce.IMFEnumerator
  {
 object current;
  int pos;
@@ -730,7 +730,7 @@ object current;
        state=0;
    // Food grain uses the same element-name suffix as fruit and vegetable, but a different element,
    // DeductFoodGrainUs80_IB_11A. Keep the two names distinct when editing.
-   current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductFoodGrainUs80_IB_11A","http://incometaxindiaefiling.gov.in/master"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule80_IB","http://incometaxindiaefiling.gov.in/master"),closure.var3_current)))))))))));
+   current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductFoodGrainUs80_IB_11A","http://incometaxindiaefiling.gov.in/master"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule80_IB","http://incometaxindiaefiling.gov.in/master"),closure.var3_current)))))))))));
    pos++;
    return true;
 
@@ -766,7 +766,7 @@ private class seq3675_filter: IEnumerable
    {
 return new Enumerator(this);
    }
- private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+ private class Enumerator: Altova.Mapforce.IMFEnumerator
  {
   #region IEnumerator Members
   object current;
@@ -802,7 +802,7 @@ return new Enumerator(this);
     {
     case 1:
        state=2;
-    var2_filter_elements_qname=Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4","http://incometaxindiaefiling.gov.in/ITR4"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+    var2_filter_elements_qname=Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4","http://incometaxindiaefiling.gov.in/ITR4"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
        continue;
     case 2:
      while(true)
@@ -812,7 +812,7 @@ return new Enumerator(this);
         {
          state=3;break;
         }
-        else if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule80_IB","http://incometaxindiaefiling.gov.in/master"),(Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+        else if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule80_IB","http://incometaxindiaefiling.gov.in/master"),(Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
         {
    current=var2_filter_elements_qname.Current;
    pos++;
@@ -823,7 +823,7 @@ return new Enumerator(this);
     continue;
     case 3:
    state=0;
-Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 var2_filter_elements_qname = null;
 return false;
 
@@ -840,7 +840,7 @@ return false;
 
    public void Dispose()
    {
-Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 var2_filter_elements_qname = null;
    }
 
@@ -852,10 +852,10 @@ var2_filter_elements_qname = null;
 /// </summary>
 private class seq3676_seq_ : IEnumerable
 {
-   Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-Dalnezo.Mapforce.IMFNode var3_current;
-   public seq3676_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+   Altova.Mapforce.IMFNode var1_create_attribute_qname;
+Altova.Mapforce.IMFNode var2_create_attribute_qname;
+Altova.Mapforce.IMFNode var3_current;
+   public seq3676_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
    {
      this.var1_create_attribute_qname = var1_create_attribute_qname;
      this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -865,7 +865,7 @@ Dalnezo.Mapforce.IMFNode var3_current;
    {
 return new Enumerator(this);
    }
- private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+ private class Enumerator: Altova.Mapforce.IMFEnumerator
  {
 object current;
  int pos;
@@ -913,7 +913,7 @@ object current;
        state=0;
    // Reads DeductRurHospUs80_IB_11B and converts it as the other amounts are. For example,
    // "7000.00" becomes "7000".
-   current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductRurHospUs80_IB_11B","http://incometaxindiaefiling.gov.in/master"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule80_IB","http://incometaxindiaefiling.gov.in/master"),closure.var3_current)))))))))));
+   current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductRurHospUs80_IB_11B","http://incometaxindiaefiling.gov.in/master"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule80_IB","http://incometaxindiaefiling.gov.in/master"),closure.var3_current)))))))))));
    pos++;
    return true;
 
@@ -949,7 +949,7 @@ private class seq3677_filter: IEnumerable
    {
 return new Enumerator(this);
    }
- private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+ private class Enumerator: Altova.Mapforce.IMFEnumerator
  {
   #region IEnumerator Members
   object current;
@@ -985,7 +985,7 @@ return new Enumerator(this);
     {
     case 1:
        state=2;
-    var2_filter_elements_qname=Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4","http://incometaxindiaefiling.gov.in/ITR4"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+    var2_filter_elements_qname=Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4","http://incometaxindiaefiling.gov.in/ITR4"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
        continue;
     case 2:
      while(true)
@@ -995,7 +995,7 @@ return new Enumerator(this);
         {
          state=3;break;
         }
-        else if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule80_IB","http://incometaxindiaefiling.gov.in/master"),(Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+        else if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule80_IB","http://incometaxindiaefiling.gov.in/master"),(Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
         {
    current=var2_filter_elements_qname.Current;
    pos++;
@@ -1006,7 +1006,7 @@ return new Enumerator(this);
     continue;
     case 3:
    state=0;
-Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 var2_filter_elements_qname = null;
 return false;
 
@@ -1023,7 +1023,7 @@ return false;
 
    public void Dispose()
    {
-Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 var2_filter_elements_qname = null;
    }
 
@@ -1035,10 +1035,10 @@ var2_filter_elements_qname = null;
 /// </summary>
 private class seq3678_seq_ : IEnumerable
 {
-   Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-Dalnezo.Mapforce.IMFNode var3_current;
-   public seq3678_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+   Altova.Mapforce.IMFNode var1_create_attribute_qname;
+Altova.Mapforce.IMFNode var2_create_attribute_qname;
+Altova.Mapforce.IMFNode var3_current;
+   public seq3678_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
    {
      this.var1_create_attribute_qname = var1_create_attribute_qname;
      this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1048,7 +1048,7 @@ Dalnezo.Mapforce.IMFNode var3_current;
    {
 return new Enumerator(this);
    }
- private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+ private class Enumerator: Altova.Mapforce.IMFEnumerator
  {
 object current;
  int pos;
@@ -1098,7 +1098,7 @@ object current;
    // columns. Truncation is done per value, so this total can differ from the sum of the truncated
    // parts. For example, 0.6 + 0.6 gives a total of 1.2, which becomes "1", while each part
    // becomes "0".
-   current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TotSchedule80_IB","http://incometaxindiaefiling.gov.in/master"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule80_IB","http://incometaxindiaefiling.gov.in/master"),closure.var3_current)))))))))));
+   current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TotSchedule80_IB","http://incometaxindiaefiling.gov.in/master"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule80_IB","http://incometaxindiaefiling.gov.in/master"),closure.var3_current)))))))))));
    pos++;
    return true;
 

@@ -1,11 +1,11 @@
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_3 : Altova.TraceProvider
 	{
 		private partial class seq471_seq_ : IEnumerable
 		{
@@ -15,7 +15,7 @@ namespace XmlToDataSet
 		/// the attribute shared by every cell and one attribute per cell, and hands them to the
 		/// enumerator. Nothing is built until the sequence is enumerated.
 		/// </summary>
-		public seq471_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_element_qname, Dalnezo.Mapforce.IMFNode var8_create_element_qname, Dalnezo.Mapforce.IMFNode var9_create_element_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname)
+		public seq471_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_element_qname, Altova.Mapforce.IMFNode var8_create_element_qname, Altova.Mapforce.IMFNode var9_create_element_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname)
 		{
 			this.var1_create_qname = var1_create_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -77,24 +77,24 @@ namespace XmlToDataSet
 						// Every header cell pairs the shared attribute (var2) with its own
 						// attribute. Here that is var3, so that cell i uses var(i+1). For example,
 						// the Address cell uses var2 and var6.
-						current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq472_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
+						current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq472_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
 						// pos counts the items yielded so far, so Position is 1 after the first
 						// item and 9 after the last.
 						pos++;
 						return true;
 					case 2:
 						state = 3;
-						current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq473_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
+						current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq473_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
 						pos++;
 						return true;
 					case 3:
 						state = 4;
-						current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq474_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
+						current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq474_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
 						pos++;
 						return true;
 					case 4:
 						state = 5;
-						current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq475_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
+						current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq475_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
 						pos++;
 						return true;
 					case 5:
@@ -119,14 +119,14 @@ namespace XmlToDataSet
 						state = 9;
 						// var10 and var11 are the per-cell attributes for the last two columns,
 						// which follow the three pass-through nodes.
-						current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq476_seq_(closure.var2_create_attribute_qname, closure.var10_create_attribute_qname));
+						current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq476_seq_(closure.var2_create_attribute_qname, closure.var10_create_attribute_qname));
 						pos++;
 						return true;
 					case 9:
 						// Setting state to 0 before returning makes the next MoveNext fall through
 						// the while loop and return false. This gives exactly nine items.
 						state = 0;
-						current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq477_seq_(closure.var2_create_attribute_qname, closure.var11_create_attribute_qname));
+						current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq477_seq_(closure.var2_create_attribute_qname, closure.var11_create_attribute_qname));
 						pos++;
 						return true;
 					}
@@ -149,9 +149,9 @@ namespace XmlToDataSet
 	private class seq472_seq_ : IEnumerable
 	{
 		#region IMFClosure Stuff
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		public seq472_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		public seq472_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -225,9 +225,9 @@ namespace XmlToDataSet
 	private class seq473_seq_ : IEnumerable
 	{
 		#region IMFClosure Stuff
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		public seq473_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		public seq473_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -299,9 +299,9 @@ namespace XmlToDataSet
 	private class seq474_seq_ : IEnumerable
 	{
 		#region IMFClosure Stuff
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		public seq474_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		public seq474_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -373,9 +373,9 @@ namespace XmlToDataSet
 	private class seq475_seq_ : IEnumerable
 	{
 		#region IMFClosure Stuff
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		public seq475_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		public seq475_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -447,9 +447,9 @@ namespace XmlToDataSet
 	private class seq476_seq_ : IEnumerable
 	{
 		#region IMFClosure Stuff
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		public seq476_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		public seq476_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -521,9 +521,9 @@ namespace XmlToDataSet
 	private class seq477_seq_ : IEnumerable
 	{
 		#region IMFClosure Stuff
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		public seq477_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		public seq477_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -599,19 +599,19 @@ namespace XmlToDataSet
 	private class seq478_seq_ : IEnumerable
 	{
 		#region IMFClosure Stuff
-			Dalnezo.Types.QName var1_create_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var4_current;
-			Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-			Dalnezo.Types.QName var11_create_qname;
-			Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-		public seq478_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, Dalnezo.Mapforce.IMFNode var4_current, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Types.QName var11_create_qname, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname)
+			Altova.Types.QName var1_create_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var3_create_attribute_qname;
+			Altova.Mapforce.IMFNode var4_current;
+			Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			Altova.Mapforce.IMFNode var8_create_attribute_qname;
+			Altova.Mapforce.IMFNode var9_create_attribute_qname;
+			Altova.Mapforce.IMFNode var10_create_attribute_qname;
+			Altova.Types.QName var11_create_qname;
+			Altova.Mapforce.IMFNode var12_create_attribute_qname;
+		public seq478_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, Altova.Mapforce.IMFNode var4_current, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Types.QName var11_create_qname, Altova.Mapforce.IMFNode var12_create_attribute_qname)
 		{
 			this.var1_create_qname = var1_create_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -670,47 +670,47 @@ namespace XmlToDataSet
 						state = 2;
 						// The first six cells take the row-shared attribute var3 as their second
 						// attribute. The last two, in cases 7 and 8, take var11 instead.
-						current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq479_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+						current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq479_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
 						pos++;
 						return true;
 					case 2:
 						state = 3;
 						// Per-cell attributes are var2 and then var5 to var10 and var12; var4 is
 						// the data node, not an attribute.
-						current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq480_seq_(closure.var5_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+						current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq480_seq_(closure.var5_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
 						pos++;
 						return true;
 					case 3:
 						state = 4;
-						current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq481_seq_(closure.var6_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+						current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq481_seq_(closure.var6_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
 						pos++;
 						return true;
 					case 4:
 						state = 5;
-						current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq482_seq_(closure.var7_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+						current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq482_seq_(closure.var7_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
 						pos++;
 						return true;
 					case 5:
 						state = 6;
-						current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq483_seq_(closure.var8_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+						current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq483_seq_(closure.var8_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
 						pos++;
 						return true;
 					case 6:
 						state = 7;
-						current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq484_seq_(closure.var9_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+						current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq484_seq_(closure.var9_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
 						pos++;
 						return true;
 					case 7:
 						state = 8;
 						// The amount cells use seq485_seq_ and seq486_seq_, which receive
 						// var11_create_qname in the second slot.
-						current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq485_seq_(closure.var10_create_attribute_qname, closure.var11_create_qname, closure.var4_current));
+						current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq485_seq_(closure.var10_create_attribute_qname, closure.var11_create_qname, closure.var4_current));
 						pos++;
 						return true;
 					case 8:
 						// State 0 ends the row after eight items.
 						state = 0;
-						current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq486_seq_(closure.var12_create_attribute_qname, closure.var11_create_qname, closure.var4_current));
+						current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq486_seq_(closure.var12_create_attribute_qname, closure.var11_create_qname, closure.var4_current));
 						pos++;
 						return true;
 					}
@@ -732,10 +732,10 @@ namespace XmlToDataSet
 	private class seq479_seq_ : IEnumerable
 	{
 		#region IMFClosure Stuff
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
-		public seq479_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var3_current;
+		public seq479_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -792,7 +792,7 @@ namespace XmlToDataSet
 						// Takes the first DoneeWithPanName child of the entry in the master
 						// namespace and converts it to a string. If there are several matches,
 						// only the first is used.
-						current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DoneeWithPanName", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))));
+						current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DoneeWithPanName", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))));
 						pos++;
 						return true;
 					}
@@ -811,10 +811,10 @@ namespace XmlToDataSet
 	private class seq480_seq_ : IEnumerable
 	{
 		#region IMFClosure Stuff
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
-		public seq480_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var3_current;
+		public seq480_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -870,7 +870,7 @@ namespace XmlToDataSet
 						state = 0;
 						// Same pattern as the name cell, reading the first DoneePAN child of the
 						// entry.
-						current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DoneePAN", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))));
+						current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DoneePAN", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))));
 						pos++;
 						return true;
 					}
@@ -889,10 +889,10 @@ namespace XmlToDataSet
 	private class seq481_seq_ : IEnumerable
 	{
 		#region IMFClosure Stuff
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
-		public seq481_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var3_current;
+		public seq481_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -949,7 +949,7 @@ namespace XmlToDataSet
 						// Reads two levels deep: the first AddressDetail child of the entry, then
 						// its first AddrDetail child. Only the first AddressDetail is consulted,
 						// even if more are present.
-						current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AddrDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))));
+						current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AddrDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))));
 						pos++;
 						return true;
 					}
@@ -968,10 +968,10 @@ namespace XmlToDataSet
 	private class seq482_seq_ : IEnumerable
 	{
 		#region IMFClosure Stuff
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
-		public seq482_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var3_current;
+		public seq482_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1027,7 +1027,7 @@ namespace XmlToDataSet
 						state = 0;
 						// The city comes from the first AddressDetail, the same one the address
 						// and state cells use, so all three describe one address.
-						current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CityOrTownOrDistrict", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))));
+						current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CityOrTownOrDistrict", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))));
 						pos++;
 						return true;
 					}
@@ -1046,10 +1046,10 @@ namespace XmlToDataSet
 	private class seq483_seq_ : IEnumerable
 	{
 		#region IMFClosure Stuff
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
-		public seq483_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var3_current;
+		public seq483_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1105,7 +1105,7 @@ namespace XmlToDataSet
 						state = 0;
 						// StateCode is written as it appears in the source, without being mapped
 						// to a name.
-						current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("StateCode", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))));
+						current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("StateCode", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))));
 						pos++;
 						return true;
 					}

@@ -2,10 +2,10 @@ using System;
 using System.Collections;
 using System.Xml.Schema;
 using System.Windows.Forms;
-using Dalnezo;
-using Dalnezo.Types;
-using Dalnezo.Mapforce;
-using Functions = Dalnezo.Functions;
+using Altova;
+using Altova.Types;
+using Altova.Mapforce;
+using Functions = Altova.Functions;
 
 namespace XmlToDataSet
 {
@@ -56,7 +56,7 @@ namespace XmlToDataSet
 			// Once the inner enumerator is exhausted it is released and cleared. State 0 then
 			// stops the loop, and any further MoveNext returns false without touching a disposed
 			// enumerator.
-			Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+			Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 			var2_filter_elements_qname = null;
 			break;
 		    }
@@ -66,7 +66,7 @@ namespace XmlToDataSet
 		{
 		    // Disposing early releases the inner enumerator even when iteration stopped partway,
 		    // so callers must dispose an enumerator they abandon.
-		    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+		    Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 		    var2_filter_elements_qname = null;
 		}
 	}}
@@ -224,7 +224,7 @@ namespace XmlToDataSet
 			break;
 		      case 3:
 			state = 0;
-			Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+			Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 			var2_filter = null;
 			break;
 		    }
@@ -232,7 +232,7 @@ namespace XmlToDataSet
 		}
 		public void Dispose()
 		{
-		    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+		    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 		    var2_filter = null;
 		}
 	
@@ -302,7 +302,7 @@ namespace XmlToDataSet
 			break;
 		      case 3:
 			state = 0;
-			Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+			Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 			var2_filter_elements_qname = null;
 			break;
 		    }
@@ -310,7 +310,7 @@ namespace XmlToDataSet
 		}
 		public void Dispose()
 		{
-		    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+		    Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 		    var2_filter_elements_qname = null;
 		}
 	
@@ -467,7 +467,7 @@ namespace XmlToDataSet
 			break;
 		      case 3:
 			state = 0;
-			Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+			Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 			var2_filter = null;
 			break;
 		    }
@@ -475,7 +475,7 @@ namespace XmlToDataSet
 		}
 		public void Dispose()
 		{
-		    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+		    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 		    var2_filter = null;
 		}
 	
@@ -544,7 +544,7 @@ namespace XmlToDataSet
 			break;
 		      case 3:
 			state = 0;
-			Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+			Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 			var2_filter = null;
 			break;
 		    }
@@ -552,7 +552,7 @@ namespace XmlToDataSet
 		}
 		public void Dispose()
 		{
-		    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+		    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 		    var2_filter = null;
 		}
 	
@@ -622,7 +622,7 @@ namespace XmlToDataSet
 			break;
 		      case 3:
 			state = 0;
-			Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+			Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 			var2_filter_elements_qname = null;
 			break;
 		    }
@@ -630,7 +630,7 @@ namespace XmlToDataSet
 		}
 		public void Dispose()
 		{
-		    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+		    Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 		    var2_filter_elements_qname = null;
 		}
 	
@@ -776,7 +776,7 @@ namespace XmlToDataSet
 			break;
 		      case 3:
 			state = 0;
-			Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+			Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 			var2_filter = null;
 			break;
 		    }
@@ -784,7 +784,7 @@ namespace XmlToDataSet
 		}
 		public void Dispose()
 		{
-		    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+		    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 		    var2_filter = null;
 		}
 	
@@ -854,7 +854,7 @@ namespace XmlToDataSet
 			break;
 		      case 3:
 			state = 0;
-			Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+			Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 			var2_filter = null;
 			break;
 		    }
@@ -862,7 +862,7 @@ namespace XmlToDataSet
 		}
 		public void Dispose()
 		{
-		    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+		    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 		    var2_filter = null;
 		}
 	

@@ -5,7 +5,7 @@
 
 namespace XmlToDataSet {
 
-  public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider {
+  public partial class MappingMapToExcel_file_4 : Altova.TraceProvider {
   /// <summary>
   /// Yields a three-item sequence: two attribute nodes passed in by the caller, then the number 100
   /// as text. Nothing is read from the source data, so this cell always holds the same figure.
@@ -15,12 +15,12 @@ namespace XmlToDataSet {
     /// Stores the node references as given and does not check them. A null argument is yielded as a
     /// null item.
     /// </summary>
-    public seq23_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+    public seq23_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname) {
       this.var1_create_attribute_qname=var1_create_attribute_qname;
       this.var2_create_attribute_qname=var2_create_attribute_qname;
     }
-    Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-    Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+    Altova.Mapforce.IMFNode var1_create_attribute_qname;
+    Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
     /// <summary>
     /// Every call returns an independent enumerator over the same captured nodes. Several
@@ -30,7 +30,7 @@ namespace XmlToDataSet {
       return new Enumerator(this);
     }
 
-    private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+    private class Enumerator : Altova.Mapforce.IMFEnumerator {
       private object current;
       /// <summary>
       /// The state starts at 1 so the first MoveNext yields the first attribute node. The pos field
@@ -89,7 +89,7 @@ namespace XmlToDataSet {
               // The decimal is turned into a double and then into a string, so the cell text
               // follows the runtime's double formatting rather than decimal formatting. A decimal
               // that has no exact double form could print differently from how it is written here.
-              current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(100m));
+              current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(100m));
               pos++;
               return true;
             default :
@@ -107,18 +107,18 @@ namespace XmlToDataSet {
   /// the text form of 10 as a double.
   /// </summary>
   private class seq24_seq_ : System.Collections.IEnumerable {
-    public seq24_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+    public seq24_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname) {
       this.var1_create_attribute_qname=var1_create_attribute_qname;
       this.var2_create_attribute_qname=var2_create_attribute_qname;
     }
-    Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-    Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+    Altova.Mapforce.IMFNode var1_create_attribute_qname;
+    Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
     public System.Collections.IEnumerator GetEnumerator() {
       return new Enumerator(this);
     }
 
-    private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+    private class Enumerator : Altova.Mapforce.IMFEnumerator {
       private object current;
       int state = 1, pos;
       seq24_seq_ closure;
@@ -161,7 +161,7 @@ namespace XmlToDataSet {
               state = 0;
               // Goes through the same decimal-to-double-to-string path as the value 100 above, so
               // both fixed cells are formatted the same way.
-              current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(10m));
+              current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(10m));
               pos++;
               return true;
             default :
@@ -187,7 +187,7 @@ namespace XmlToDataSet {
     /// headers in the order they are emitted, so swapping two arguments swaps which attribute each
     /// header gets.
     /// </summary>
-    public seq25_seq_(Dalnezo.Types.QName var1_create_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname,Dalnezo.Mapforce.IMFNode var3_create_attribute_qname,Dalnezo.Mapforce.IMFNode var4_create_attribute_qname,Dalnezo.Mapforce.IMFNode var5_create_attribute_qname,Dalnezo.Mapforce.IMFNode var6_create_attribute_qname,Dalnezo.Mapforce.IMFNode var7_create_attribute_qname,Dalnezo.Mapforce.IMFNode var8_create_attribute_qname,Dalnezo.Mapforce.IMFNode var9_create_attribute_qname,Dalnezo.Mapforce.IMFNode var10_create_attribute_qname,Dalnezo.Mapforce.IMFNode var11_create_attribute_qname,Dalnezo.Mapforce.IMFNode var12_create_attribute_qname,Dalnezo.Mapforce.IMFNode var13_create_attribute_qname,Dalnezo.Mapforce.IMFNode var14_create_attribute_qname,Dalnezo.Mapforce.IMFNode var15_create_attribute_qname,Dalnezo.Mapforce.IMFNode var16_create_attribute_qname,Dalnezo.Mapforce.IMFNode var17_create_attribute_qname,Dalnezo.Mapforce.IMFNode var18_create_attribute_qname) {
+    public seq25_seq_(Altova.Types.QName var1_create_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname,Altova.Mapforce.IMFNode var3_create_attribute_qname,Altova.Mapforce.IMFNode var4_create_attribute_qname,Altova.Mapforce.IMFNode var5_create_attribute_qname,Altova.Mapforce.IMFNode var6_create_attribute_qname,Altova.Mapforce.IMFNode var7_create_attribute_qname,Altova.Mapforce.IMFNode var8_create_attribute_qname,Altova.Mapforce.IMFNode var9_create_attribute_qname,Altova.Mapforce.IMFNode var10_create_attribute_qname,Altova.Mapforce.IMFNode var11_create_attribute_qname,Altova.Mapforce.IMFNode var12_create_attribute_qname,Altova.Mapforce.IMFNode var13_create_attribute_qname,Altova.Mapforce.IMFNode var14_create_attribute_qname,Altova.Mapforce.IMFNode var15_create_attribute_qname,Altova.Mapforce.IMFNode var16_create_attribute_qname,Altova.Mapforce.IMFNode var17_create_attribute_qname,Altova.Mapforce.IMFNode var18_create_attribute_qname) {
       this.var1_create_qname=var1_create_qname;
       this.var2_create_attribute_qname=var2_create_attribute_qname;
       this.var3_create_attribute_qname=var3_create_attribute_qname;
@@ -207,30 +207,30 @@ namespace XmlToDataSet {
       this.var17_create_attribute_qname=var17_create_attribute_qname;
       this.var18_create_attribute_qname=var18_create_attribute_qname;
     }
-    Dalnezo.Types.QName var1_create_qname;
-    Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-    Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
-    Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-    Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-    Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-    Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-    Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-    Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-    Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-    Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-    Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-    Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-    Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-    Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-    Dalnezo.Mapforce.IMFNode var16_create_attribute_qname;
-    Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
-    Dalnezo.Mapforce.IMFNode var18_create_attribute_qname;
+    Altova.Types.QName var1_create_qname;
+    Altova.Mapforce.IMFNode var2_create_attribute_qname;
+    Altova.Mapforce.IMFNode var3_create_attribute_qname;
+    Altova.Mapforce.IMFNode var4_create_attribute_qname;
+    Altova.Mapforce.IMFNode var5_create_attribute_qname;
+    Altova.Mapforce.IMFNode var6_create_attribute_qname;
+    Altova.Mapforce.IMFNode var7_create_attribute_qname;
+    Altova.Mapforce.IMFNode var8_create_attribute_qname;
+    Altova.Mapforce.IMFNode var9_create_attribute_qname;
+    Altova.Mapforce.IMFNode var10_create_attribute_qname;
+    Altova.Mapforce.IMFNode var11_create_attribute_qname;
+    Altova.Mapforce.IMFNode var12_create_attribute_qname;
+    Altova.Mapforce.IMFNode var13_create_attribute_qname;
+    Altova.Mapforce.IMFNode var14_create_attribute_qname;
+    Altova.Mapforce.IMFNode var15_create_attribute_qname;
+    Altova.Mapforce.IMFNode var16_create_attribute_qname;
+    Altova.Mapforce.IMFNode var17_create_attribute_qname;
+    Altova.Mapforce.IMFNode var18_create_attribute_qname;
 
     public System.Collections.IEnumerator GetEnumerator() {
       return new Enumerator(this);
     }
 
-    private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+    private class Enumerator : Altova.Mapforce.IMFEnumerator {
       private object current;
       int state = 1, pos;
       seq25_seq_ closure;
@@ -268,84 +268,84 @@ namespace XmlToDataSet {
               state = 2;
               // var2 is given to every header element. The same attribute node object is reused in
               // all sixteen elements.
-              current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq26_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
+              current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq26_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
               pos++;
               return true;
             case 2 :
               state = 3;
-              current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq27_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
+              current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq27_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
               pos++;
               return true;
             case 3 :
               state = 4;
-              current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq28_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
+              current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq28_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
               pos++;
               return true;
             case 4 :
               state = 5;
-              current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq29_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
+              current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq29_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
               pos++;
               return true;
             case 5 :
               state = 6;
-              current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq30_seq_(closure.var2_create_attribute_qname, closure.var7_create_attribute_qname));
+              current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq30_seq_(closure.var2_create_attribute_qname, closure.var7_create_attribute_qname));
               pos++;
               return true;
             case 6 :
               state = 7;
-              current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq31_seq_(closure.var2_create_attribute_qname, closure.var8_create_attribute_qname));
+              current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq31_seq_(closure.var2_create_attribute_qname, closure.var8_create_attribute_qname));
               pos++;
               return true;
             case 7 :
               state = 8;
-              current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq32_seq_(closure.var2_create_attribute_qname, closure.var9_create_attribute_qname));
+              current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq32_seq_(closure.var2_create_attribute_qname, closure.var9_create_attribute_qname));
               pos++;
               return true;
             case 8 :
               state = 9;
-              current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq33_seq_(closure.var2_create_attribute_qname, closure.var10_create_attribute_qname));
+              current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq33_seq_(closure.var2_create_attribute_qname, closure.var10_create_attribute_qname));
               pos++;
               return true;
             case 9 :
               state = 10;
-              current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq34_seq_(closure.var2_create_attribute_qname, closure.var11_create_attribute_qname));
+              current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq34_seq_(closure.var2_create_attribute_qname, closure.var11_create_attribute_qname));
               pos++;
               return true;
             case 10 :
               state = 11;
-              current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq35_seq_(closure.var2_create_attribute_qname, closure.var12_create_attribute_qname));
+              current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq35_seq_(closure.var2_create_attribute_qname, closure.var12_create_attribute_qname));
               pos++;
               return true;
             case 11 :
               state = 12;
-              current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq36_seq_(closure.var2_create_attribute_qname, closure.var13_create_attribute_qname));
+              current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq36_seq_(closure.var2_create_attribute_qname, closure.var13_create_attribute_qname));
               pos++;
               return true;
             case 12 :
               state = 13;
-              current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq37_seq_(closure.var2_create_attribute_qname, closure.var14_create_attribute_qname));
+              current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq37_seq_(closure.var2_create_attribute_qname, closure.var14_create_attribute_qname));
               pos++;
               return true;
             case 13 :
               state = 14;
-              current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq38_seq_(closure.var2_create_attribute_qname, closure.var15_create_attribute_qname));
+              current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq38_seq_(closure.var2_create_attribute_qname, closure.var15_create_attribute_qname));
               pos++;
               return true;
             case 14 :
               state = 15;
-              current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq39_seq_(closure.var2_create_attribute_qname, closure.var16_create_attribute_qname));
+              current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq39_seq_(closure.var2_create_attribute_qname, closure.var16_create_attribute_qname));
               pos++;
               return true;
             case 15 :
               state = 16;
-              current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq40_seq_(closure.var2_create_attribute_qname, closure.var17_create_attribute_qname));
+              current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq40_seq_(closure.var2_create_attribute_qname, closure.var17_create_attribute_qname));
               pos++;
               return true;
             case 16 :
               state = 0;
               // This is the last header. Setting the state to 0 here ends the sequence, so no
               // seventeenth element is ever produced.
-              current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq41_seq_(closure.var2_create_attribute_qname, closure.var18_create_attribute_qname));
+              current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq41_seq_(closure.var2_create_attribute_qname, closure.var18_create_attribute_qname));
               pos++;
               return true;
             // This branch handles both the finished state 0 and any state that is out of range.
@@ -366,18 +366,18 @@ namespace XmlToDataSet {
   /// in the literal text.
   /// </summary>
   private class seq26_seq_ : System.Collections.IEnumerable {
-    public seq26_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+    public seq26_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname) {
       this.var1_create_attribute_qname=var1_create_attribute_qname;
       this.var2_create_attribute_qname=var2_create_attribute_qname;
     }
-    Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-    Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+    Altova.Mapforce.IMFNode var1_create_attribute_qname;
+    Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
     public System.Collections.IEnumerator GetEnumerator() {
       return new Enumerator(this);
     }
 
-    private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+    private class Enumerator : Altova.Mapforce.IMFEnumerator {
       private object current;
       int state = 1, pos;
       seq26_seq_ closure;
@@ -430,18 +430,18 @@ namespace XmlToDataSet {
   }
 
   private class seq27_seq_ : System.Collections.IEnumerable {
-    public seq27_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+    public seq27_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname) {
       this.var1_create_attribute_qname=var1_create_attribute_qname;
       this.var2_create_attribute_qname=var2_create_attribute_qname;
     }
-    Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-    Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+    Altova.Mapforce.IMFNode var1_create_attribute_qname;
+    Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
     public System.Collections.IEnumerator GetEnumerator() {
       return new Enumerator(this);
     }
 
-    private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+    private class Enumerator : Altova.Mapforce.IMFEnumerator {
       private object current;
       int state = 1, pos;
       seq27_seq_ closure;
@@ -494,18 +494,18 @@ namespace XmlToDataSet {
   }
 
   private class seq28_seq_ : System.Collections.IEnumerable {
-    public seq28_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+    public seq28_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname) {
       this.var1_create_attribute_qname=var1_create_attribute_qname;
       this.var2_create_attribute_qname=var2_create_attribute_qname;
     }
-    Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-    Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+    Altova.Mapforce.IMFNode var1_create_attribute_qname;
+    Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
     public System.Collections.IEnumerator GetEnumerator() {
       return new Enumerator(this);
     }
 
-    private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+    private class Enumerator : Altova.Mapforce.IMFEnumerator {
       private object current;
       int state = 1, pos;
       seq28_seq_ closure;
@@ -557,18 +557,18 @@ namespace XmlToDataSet {
   }
 
   private class seq29_seq_ : System.Collections.IEnumerable {
-    public seq29_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+    public seq29_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname) {
       this.var1_create_attribute_qname=var1_create_attribute_qname;
       this.var2_create_attribute_qname=var2_create_attribute_qname;
     }
-    Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-    Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+    Altova.Mapforce.IMFNode var1_create_attribute_qname;
+    Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
     public System.Collections.IEnumerator GetEnumerator() {
       return new Enumerator(this);
     }
 
-    private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+    private class Enumerator : Altova.Mapforce.IMFEnumerator {
       private object current;
       int state = 1, pos;
       seq29_seq_ closure;
@@ -620,18 +620,18 @@ namespace XmlToDataSet {
   }
 
   private class seq30_seq_ : System.Collections.IEnumerable {
-    public seq30_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+    public seq30_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname) {
       this.var1_create_attribute_qname=var1_create_attribute_qname;
       this.var2_create_attribute_qname=var2_create_attribute_qname;
     }
-    Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-    Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+    Altova.Mapforce.IMFNode var1_create_attribute_qname;
+    Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
     public System.Collections.IEnumerator GetEnumerator() {
       return new Enumerator(this);
     }
 
-    private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+    private class Enumerator : Altova.Mapforce.IMFEnumerator {
       private object current;
       int state = 1, pos;
       seq30_seq_ closure;
@@ -683,18 +683,18 @@ namespace XmlToDataSet {
   }
 
   private class seq31_seq_ : System.Collections.IEnumerable {
-    public seq31_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+    public seq31_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname) {
       this.var1_create_attribute_qname=var1_create_attribute_qname;
       this.var2_create_attribute_qname=var2_create_attribute_qname;
     }
-    Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-    Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+    Altova.Mapforce.IMFNode var1_create_attribute_qname;
+    Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
     public System.Collections.IEnumerator GetEnumerator() {
       return new Enumerator(this);
     }
 
-    private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+    private class Enumerator : Altova.Mapforce.IMFEnumerator {
       private object current;
       int state = 1, pos;
       seq31_seq_ closure;
@@ -746,18 +746,18 @@ namespace XmlToDataSet {
   }
 
   private class seq32_seq_ : System.Collections.IEnumerable {
-    public seq32_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+    public seq32_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname) {
       this.var1_create_attribute_qname=var1_create_attribute_qname;
       this.var2_create_attribute_qname=var2_create_attribute_qname;
     }
-    Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-    Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+    Altova.Mapforce.IMFNode var1_create_attribute_qname;
+    Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
     public System.Collections.IEnumerator GetEnumerator() {
       return new Enumerator(this);
     }
 
-    private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+    private class Enumerator : Altova.Mapforce.IMFEnumerator {
       private object current;
       int state = 1, pos;
       seq32_seq_ closure;
@@ -810,18 +810,18 @@ namespace XmlToDataSet {
   }
 
   private class seq33_seq_ : System.Collections.IEnumerable {
-    public seq33_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+    public seq33_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname) {
       this.var1_create_attribute_qname=var1_create_attribute_qname;
       this.var2_create_attribute_qname=var2_create_attribute_qname;
     }
-    Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-    Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+    Altova.Mapforce.IMFNode var1_create_attribute_qname;
+    Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
     public System.Collections.IEnumerator GetEnumerator() {
       return new Enumerator(this);
     }
 
-    private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+    private class Enumerator : Altova.Mapforce.IMFEnumerator {
       private object current;
       int state = 1, pos;
       seq33_seq_ closure;
@@ -873,18 +873,18 @@ namespace XmlToDataSet {
   }
 
   private class seq34_seq_ : System.Collections.IEnumerable {
-    public seq34_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+    public seq34_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname) {
       this.var1_create_attribute_qname=var1_create_attribute_qname;
       this.var2_create_attribute_qname=var2_create_attribute_qname;
     }
-    Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-    Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+    Altova.Mapforce.IMFNode var1_create_attribute_qname;
+    Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
     public System.Collections.IEnumerator GetEnumerator() {
       return new Enumerator(this);
     }
 
-    private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+    private class Enumerator : Altova.Mapforce.IMFEnumerator {
       private object current;
       int state = 1, pos;
       seq34_seq_ closure;
@@ -936,18 +936,18 @@ namespace XmlToDataSet {
   }
 
   private class seq35_seq_ : System.Collections.IEnumerable {
-    public seq35_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+    public seq35_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname) {
       this.var1_create_attribute_qname=var1_create_attribute_qname;
       this.var2_create_attribute_qname=var2_create_attribute_qname;
     }
-    Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-    Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+    Altova.Mapforce.IMFNode var1_create_attribute_qname;
+    Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
     public System.Collections.IEnumerator GetEnumerator() {
       return new Enumerator(this);
     }
 
-    private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+    private class Enumerator : Altova.Mapforce.IMFEnumerator {
       private object current;
       int state = 1, pos;
       seq35_seq_ closure;
@@ -999,18 +999,18 @@ namespace XmlToDataSet {
   }
 
   private partial class seq36_seq_ : System.Collections.IEnumerable {
-    public seq36_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+    public seq36_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname) {
       this.var1_create_attribute_qname=var1_create_attribute_qname;
       this.var2_create_attribute_qname=var2_create_attribute_qname;
     }
-    Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-    Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+    Altova.Mapforce.IMFNode var1_create_attribute_qname;
+    Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
     public System.Collections.IEnumerator GetEnumerator() {
       return new Enumerator(this);
     }
 
-    private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+    private partial class Enumerator : Altova.Mapforce.IMFEnumerator {
       private object current;
       int state = 1, pos;
       seq36_seq_ closure;

@@ -3,14 +3,14 @@ using System.Collections.Generic;
 namespace XmlToDataSet
 {
 #region Mapping XmlToDataSet.MappingMapToExcel_file_5
-public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
+public partial class MappingMapToExcel_file_5 : Altova.TraceProvider
 {
 
     
 	private partial class seq1471_filter : System.Collections.IEnumerable
 	{
 		
-		private partial class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+		private partial class Enumerator : global::Altova.Mapforce.IMFEnumerator
 		{
 			public bool MoveNext()
 			{
@@ -34,7 +34,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 						// LossCFFromPrev2ndYearFromAY / CarryFwdLossDetail / STCGLossCF. At each
 						// level only the first match is followed, so a second ScheduleCFL or
 						// detail block is never looked at.
-						if ( global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("STCGLossCF","http://incometaxindiaefiling.gov.in/Corpmaster"),(global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail","http://incometaxindiaefiling.gov.in/Corpmaster"),(global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("LossCFFromPrev2ndYearFromAY","http://incometaxindiaefiling.gov.in/Corpmaster"),(global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleCFL","http://incometaxindiaefiling.gov.in/Corpmaster"),(global::Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))) )
+						if ( global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("STCGLossCF","http://incometaxindiaefiling.gov.in/Corpmaster"),(global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("CarryFwdLossDetail","http://incometaxindiaefiling.gov.in/Corpmaster"),(global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("LossCFFromPrev2ndYearFromAY","http://incometaxindiaefiling.gov.in/Corpmaster"),(global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleCFL","http://incometaxindiaefiling.gov.in/Corpmaster"),(global::Altova.Mapforce.IMFNode)var2_filter.Current)))))))) )
 						{
 							current = var2_filter.Current;
 							// Position counts the items returned so far, beginning at 1 for the
@@ -49,7 +49,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 						// The inner enumerator is released as soon as it runs out, not only in
 						// Dispose, and the field is set to null so a later Dispose does not
 						// release it twice.
-						global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 						return false;
 				}
@@ -60,7 +60,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 			{
 				// Dispose can run before the input is used up, so the inner enumerator is released
 				// here too.
-				global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+				global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 				var2_filter = null;
 			}
 		}
@@ -76,7 +76,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 	{
 		private System.Collections.IEnumerable var1_filter_elements_qname;
 		
-		private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : global::Altova.Mapforce.IMFEnumerator
 		{
 			private object current;
 			private int pos;
@@ -136,7 +136,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 						// Middle stage of the chain: keeps an ITR5 element only if its first
 						// ScheduleCFL has a LossCFFromPrev2ndYearFromAY child. The outer filter
 						// then checks the deeper levels.
-						if ( global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("LossCFFromPrev2ndYearFromAY","http://incometaxindiaefiling.gov.in/Corpmaster"),(global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleCFL","http://incometaxindiaefiling.gov.in/Corpmaster"),(global::Dalnezo.Mapforce.IMFNode)var2_filter.Current)))) )
+						if ( global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("LossCFFromPrev2ndYearFromAY","http://incometaxindiaefiling.gov.in/Corpmaster"),(global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleCFL","http://incometaxindiaefiling.gov.in/Corpmaster"),(global::Altova.Mapforce.IMFNode)var2_filter.Current)))) )
 						{
 							current = var2_filter.Current;
 							++pos;
@@ -146,7 +146,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 						goto case 2;
 					case 3:
 						state = 0;
-						global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 						return false;
 				}
@@ -155,7 +155,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 			
 			public void Dispose()
 			{
-				global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+				global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 				var2_filter = null;
 			}
 		}
@@ -177,7 +177,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 	{
 		private System.Collections.IEnumerable var1_filter_elements_qname;
 		
-		private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : global::Altova.Mapforce.IMFEnumerator
 		{
 			private object current;
 			private int pos;
@@ -224,7 +224,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 						// Only the first item of the input is searched for ITR5 children; any
 						// later input items are ignored. The ITR5 name uses its own namespace,
 						// unlike the Corpmaster names used below it.
-						var2_filter_elements_qname = global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ITR5","http://incometaxindiaefiling.gov.in/ITR5"),(global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+						var2_filter_elements_qname = global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ITR5","http://incometaxindiaefiling.gov.in/ITR5"),(global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 						goto case 2;
 					case 2:
 						state = 2;
@@ -235,7 +235,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 						}
 						// Keeps only ITR5 elements that have a ScheduleCFL child; the rest are
 						// dropped here.
-						if ( global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleCFL","http://incometaxindiaefiling.gov.in/Corpmaster"),(global::Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)) )
+						if ( global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleCFL","http://incometaxindiaefiling.gov.in/Corpmaster"),(global::Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)) )
 						{
 							current = var2_filter_elements_qname.Current;
 							++pos;
@@ -245,7 +245,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 						goto case 2;
 					case 3:
 						state = 0;
-						global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+						global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 						var2_filter_elements_qname = null;
 						return false;
 				}
@@ -254,7 +254,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 			
 			public void Dispose()
 			{
-				global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+				global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 				var2_filter_elements_qname = null;
 			}
 		}
@@ -278,11 +278,11 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 	/// </summary>
 	private class seq1474_seq_ : System.Collections.IEnumerable
 	{
-		private global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private global::Dalnezo.Types.QName var2_create_qname;
-		private global::Dalnezo.Mapforce.IMFNode var3_current;
+		private global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private global::Altova.Types.QName var2_create_qname;
+		private global::Altova.Mapforce.IMFNode var3_current;
 		
-		private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : global::Altova.Mapforce.IMFEnumerator
 		{
 			private object current;
 			private int pos;
@@ -334,7 +334,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 						state = 3;
 						// Second item is an attribute whose value is the literal "n", built fresh
 						// on every pass, so each row gets its own attribute node.
-						current = global::Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname,global::Dalnezo.Functions.Core.Box("n"));
+						current = global::Altova.Functions.Core.CreateAttribute(closure.var2_create_qname,global::Altova.Functions.Core.Box("n"));
 						++pos;
 						return true;
 					
@@ -346,7 +346,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 						// out as "1234". A negative amount or one with letters in it cannot pass
 						// the unsigned or parse step; what happens then depends on the Altova
 						// conversion routines.
-						current = global::Dalnezo.CoreTypes.DoubleToString(global::Dalnezo.CoreTypes.DecimalToDouble(global::Dalnezo.CoreTypes.ULongToDecimal(global::Dalnezo.CoreTypes.DecimalToULong(global::Dalnezo.CoreTypes.DecimalToInteger(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("STCGLossCF","http://incometaxindiaefiling.gov.in/Corpmaster"),(global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail","http://incometaxindiaefiling.gov.in/Corpmaster"),(global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("LossCFFromPrev2ndYearFromAY","http://incometaxindiaefiling.gov.in/Corpmaster"),(global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleCFL","http://incometaxindiaefiling.gov.in/Corpmaster"),closure.var3_current)))))))))))))));
+						current = global::Altova.CoreTypes.DoubleToString(global::Altova.CoreTypes.DecimalToDouble(global::Altova.CoreTypes.ULongToDecimal(global::Altova.CoreTypes.DecimalToULong(global::Altova.CoreTypes.DecimalToInteger(global::Altova.CoreTypes.ParseDecimal(global::Altova.CoreTypes.NodeToString((global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("STCGLossCF","http://incometaxindiaefiling.gov.in/Corpmaster"),(global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("CarryFwdLossDetail","http://incometaxindiaefiling.gov.in/Corpmaster"),(global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("LossCFFromPrev2ndYearFromAY","http://incometaxindiaefiling.gov.in/Corpmaster"),(global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleCFL","http://incometaxindiaefiling.gov.in/Corpmaster"),closure.var3_current)))))))))))))));
 						++pos;
 						return true;
 				}
@@ -363,7 +363,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 			}
 		}
 		
-		public seq1474_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Types.QName var2_create_qname, global::Dalnezo.Mapforce.IMFNode var3_current)
+		public seq1474_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Types.QName var2_create_qname, global::Altova.Mapforce.IMFNode var3_current)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_qname = var2_create_qname;
@@ -382,7 +382,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 	{
 		private System.Collections.IEnumerable var1_filter_elements_qname;
 		
-		private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : global::Altova.Mapforce.IMFEnumerator
 		{
 			private object current;
 			private int pos;
@@ -435,7 +435,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 						}
 						// Same path test as the short-term filter, but ending in LTCGLossCF. Only
 						// the first element at each level is followed.
-						if ( global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("LTCGLossCF","http://incometaxindiaefiling.gov.in/Corpmaster"),(global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail","http://incometaxindiaefiling.gov.in/Corpmaster"),(global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("LossCFFromPrev2ndYearFromAY","http://incometaxindiaefiling.gov.in/Corpmaster"),(global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleCFL","http://incometaxindiaefiling.gov.in/Corpmaster"),(global::Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))) )
+						if ( global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("LTCGLossCF","http://incometaxindiaefiling.gov.in/Corpmaster"),(global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("CarryFwdLossDetail","http://incometaxindiaefiling.gov.in/Corpmaster"),(global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("LossCFFromPrev2ndYearFromAY","http://incometaxindiaefiling.gov.in/Corpmaster"),(global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleCFL","http://incometaxindiaefiling.gov.in/Corpmaster"),(global::Altova.Mapforce.IMFNode)var2_filter.Current)))))))) )
 						{
 							current = var2_filter.Current;
 							++pos;
@@ -445,7 +445,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 						goto case 2;
 					case 3:
 						state = 0;
-						global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 						return false;
 				}
@@ -454,7 +454,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 			
 			public void Dispose()
 			{
-				global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+				global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 				var2_filter = null;
 			}
 		}
@@ -476,7 +476,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 	{
 		private System.Collections.IEnumerable var1_filter_elements_qname;
 		
-		private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : global::Altova.Mapforce.IMFEnumerator
 		{
 			private object current;
 			private int pos;
@@ -529,7 +529,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 						}
 						// Middle stage for the long-term chain, with the same ScheduleCFL /
 						// LossCFFromPrev2ndYearFromAY test.
-						if ( global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("LossCFFromPrev2ndYearFromAY","http://incometaxindiaefiling.gov.in/Corpmaster"),(global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleCFL","http://incometaxindiaefiling.gov.in/Corpmaster"),(global::Dalnezo.Mapforce.IMFNode)var2_filter.Current)))) )
+						if ( global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("LossCFFromPrev2ndYearFromAY","http://incometaxindiaefiling.gov.in/Corpmaster"),(global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleCFL","http://incometaxindiaefiling.gov.in/Corpmaster"),(global::Altova.Mapforce.IMFNode)var2_filter.Current)))) )
 						{
 							current = var2_filter.Current;
 							++pos;
@@ -539,7 +539,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 						goto case 2;
 					case 3:
 						state = 0;
-						global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 						return false;
 				}
@@ -548,7 +548,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 			
 			public void Dispose()
 			{
-				global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+				global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 				var2_filter = null;
 			}
 		}
@@ -570,7 +570,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 	{
 		private System.Collections.IEnumerable var1_filter_elements_qname;
 		
-		private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : global::Altova.Mapforce.IMFEnumerator
 		{
 			private object current;
 			private int pos;
@@ -613,7 +613,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 					case 1:
 						state = 2;
 						// Innermost stage: takes ITR5 children of the first input item only.
-						var2_filter_elements_qname = global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ITR5","http://incometaxindiaefiling.gov.in/ITR5"),(global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+						var2_filter_elements_qname = global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ITR5","http://incometaxindiaefiling.gov.in/ITR5"),(global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 						goto case 2;
 					case 2:
 						state = 2;
@@ -622,7 +622,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 							state = 3;
 							goto case 3;
 						}
-						if ( global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleCFL","http://incometaxindiaefiling.gov.in/Corpmaster"),(global::Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)) )
+						if ( global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleCFL","http://incometaxindiaefiling.gov.in/Corpmaster"),(global::Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)) )
 						{
 							current = var2_filter_elements_qname.Current;
 							++pos;
@@ -632,7 +632,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 						goto case 2;
 					case 3:
 						state = 0;
-						global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+						global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 						var2_filter_elements_qname = null;
 						return false;
 				}
@@ -641,7 +641,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 			
 			public void Dispose()
 			{
-				global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+				global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 				var2_filter_elements_qname = null;
 			}
 		}
@@ -661,11 +661,11 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
     
 	private class seq1478_seq_ : System.Collections.IEnumerable
 	{
-		private global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private global::Dalnezo.Types.QName var2_create_qname;
-		private global::Dalnezo.Mapforce.IMFNode var3_current;
+		private global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private global::Altova.Types.QName var2_create_qname;
+		private global::Altova.Mapforce.IMFNode var3_current;
 		
-		private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : global::Altova.Mapforce.IMFEnumerator
 		{
 			private object current;
 			private int pos;
@@ -716,7 +716,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 						state = 3;
 						// Same literal "n" attribute as in the short-term sequence; keep the two
 						// in step if the cell format changes.
-						current = global::Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname,global::Dalnezo.Functions.Core.Box("n"));
+						current = global::Altova.Functions.Core.CreateAttribute(closure.var2_create_qname,global::Altova.Functions.Core.Box("n"));
 						++pos;
 						return true;
 					
@@ -725,7 +725,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 						// Same conversion as the short-term cell: parse as decimal, drop the
 						// fraction, pass through an unsigned 64-bit value and a double, then write
 						// as text. An input of "500.9" is written as "500".
-						current = global::Dalnezo.CoreTypes.DoubleToString(global::Dalnezo.CoreTypes.DecimalToDouble(global::Dalnezo.CoreTypes.ULongToDecimal(global::Dalnezo.CoreTypes.DecimalToULong(global::Dalnezo.CoreTypes.DecimalToInteger(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("LTCGLossCF","http://incometaxindiaefiling.gov.in/Corpmaster"),(global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail","http://incometaxindiaefiling.gov.in/Corpmaster"),(global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("LossCFFromPrev2ndYearFromAY","http://incometaxindiaefiling.gov.in/Corpmaster"),(global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleCFL","http://incometaxindiaefiling.gov.in/Corpmaster"),closure.var3_current)))))))))))))));
+						current = global::Altova.CoreTypes.DoubleToString(global::Altova.CoreTypes.DecimalToDouble(global::Altova.CoreTypes.ULongToDecimal(global::Altova.CoreTypes.DecimalToULong(global::Altova.CoreTypes.DecimalToInteger(global::Altova.CoreTypes.ParseDecimal(global::Altova.CoreTypes.NodeToString((global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("LTCGLossCF","http://incometaxindiaefiling.gov.in/Corpmaster"),(global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("CarryFwdLossDetail","http://incometaxindiaefiling.gov.in/Corpmaster"),(global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("LossCFFromPrev2ndYearFromAY","http://incometaxindiaefiling.gov.in/Corpmaster"),(global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleCFL","http://incometaxindiaefiling.gov.in/Corpmaster"),closure.var3_current)))))))))))))));
 						++pos;
 						return true;
 				}
@@ -739,7 +739,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 			}
 		}
 		
-		public seq1478_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Types.QName var2_create_qname, global::Dalnezo.Mapforce.IMFNode var3_current)
+		public seq1478_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Types.QName var2_create_qname, global::Altova.Mapforce.IMFNode var3_current)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_qname = var2_create_qname;
@@ -758,7 +758,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 	{
 		private System.Collections.IEnumerable var1_filter_elements_qname;
 		
-		private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : global::Altova.Mapforce.IMFEnumerator
 		{
 			private object current;
 			private int pos;
@@ -812,7 +812,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 						// Same path test ending in OthSrcLossRaceHorseCF. Returns with an element
 						// that lacks the race-horse entry are skipped instead of producing an
 						// empty value.
-						if ( global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("OthSrcLossRaceHorseCF","http://incometaxindiaefiling.gov.in/Corpmaster"),(global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail","http://incometaxindiaefiling.gov.in/Corpmaster"),(global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("LossCFFromPrev2ndYearFromAY","http://incometaxindiaefiling.gov.in/Corpmaster"),(global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleCFL","http://incometaxindiaefiling.gov.in/Corpmaster"),(global::Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))) )
+						if ( global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("OthSrcLossRaceHorseCF","http://incometaxindiaefiling.gov.in/Corpmaster"),(global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("CarryFwdLossDetail","http://incometaxindiaefiling.gov.in/Corpmaster"),(global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("LossCFFromPrev2ndYearFromAY","http://incometaxindiaefiling.gov.in/Corpmaster"),(global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleCFL","http://incometaxindiaefiling.gov.in/Corpmaster"),(global::Altova.Mapforce.IMFNode)var2_filter.Current)))))))) )
 						{
 							current = var2_filter.Current;
 							++pos;
@@ -822,7 +822,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 						goto case 2;
 					case 3:
 						state = 0;
-						global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 						return false;
 				}
@@ -831,7 +831,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 			
 			public void Dispose()
 			{
-				global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+				global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 				var2_filter = null;
 			}
 		}
@@ -853,7 +853,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 	{
 		private System.Collections.IEnumerable var1_filter_elements_qname;
 		
-		private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : global::Altova.Mapforce.IMFEnumerator
 		{
 			private object current;
 			private int pos;
@@ -906,7 +906,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 						}
 						// Middle stage for the race-horse chain, with the same ScheduleCFL /
 						// LossCFFromPrev2ndYearFromAY test.
-						if ( global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("LossCFFromPrev2ndYearFromAY","http://incometaxindiaefiling.gov.in/Corpmaster"),(global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleCFL","http://incometaxindiaefiling.gov.in/Corpmaster"),(global::Dalnezo.Mapforce.IMFNode)var2_filter.Current)))) )
+						if ( global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("LossCFFromPrev2ndYearFromAY","http://incometaxindiaefiling.gov.in/Corpmaster"),(global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleCFL","http://incometaxindiaefiling.gov.in/Corpmaster"),(global::Altova.Mapforce.IMFNode)var2_filter.Current)))) )
 						{
 							current = var2_filter.Current;
 							++pos;
@@ -916,7 +916,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 						goto case 2;
 					case 3:
 						state = 0;
-						global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 						return false;
 				}
@@ -925,7 +925,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 			
 			public void Dispose()
 			{
-				global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+				global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 				var2_filter = null;
 			}
 		}
@@ -947,7 +947,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 	{
 		private System.Collections.IEnumerable var1_filter_elements_qname;
 		
-		private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : global::Altova.Mapforce.IMFEnumerator
 		{
 			private object current;
 			private int pos;
@@ -990,7 +990,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 					case 1:
 						state = 2;
 						// Innermost stage: takes ITR5 children of the first input item only.
-						var2_filter_elements_qname = global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ITR5","http://incometaxindiaefiling.gov.in/ITR5"),(global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+						var2_filter_elements_qname = global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ITR5","http://incometaxindiaefiling.gov.in/ITR5"),(global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 						goto case 2;
 					case 2:
 						state = 2;
@@ -999,7 +999,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 							state = 3;
 							goto case 3;
 						}
-						if ( global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleCFL","http://incometaxindiaefiling.gov.in/Corpmaster"),(global::Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)) )
+						if ( global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleCFL","http://incometaxindiaefiling.gov.in/Corpmaster"),(global::Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)) )
 						{
 							current = var2_filter_elements_qname.Current;
 							++pos;
@@ -1009,7 +1009,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 						goto case 2;
 					case 3:
 						state = 0;
-						global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+						global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 						var2_filter_elements_qname = null;
 						return false;
 				}
@@ -1018,7 +1018,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 			
 			public void Dispose()
 			{
-				global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+				global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 				var2_filter_elements_qname = null;
 			}
 		}
@@ -1038,11 +1038,11 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
     
 	private partial class seq1482_seq_ : System.Collections.IEnumerable
 	{
-		private global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private global::Dalnezo.Types.QName var2_create_qname;
-		private global::Dalnezo.Mapforce.IMFNode var3_current;
+		private global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private global::Altova.Types.QName var2_create_qname;
+		private global::Altova.Mapforce.IMFNode var3_current;
 		
-		private partial class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+		private partial class Enumerator : global::Altova.Mapforce.IMFEnumerator
 		{
 			private object current;
 			private int pos;
@@ -1082,7 +1082,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 		/// Stores the row inputs for the race-horse sequence. Its MoveNext is defined in another
 		/// part of this partial class.
 		/// </summary>
-		public seq1482_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Types.QName var2_create_qname, global::Dalnezo.Mapforce.IMFNode var3_current)
+		public seq1482_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Types.QName var2_create_qname, global::Altova.Mapforce.IMFNode var3_current)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_qname = var2_create_qname;

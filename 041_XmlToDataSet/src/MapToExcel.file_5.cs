@@ -1,9 +1,9 @@
 using System;
 using System.Xml.Schema;
 using System.Collections;
-using Dalnezo;
-using Dalnezo.Mapforce;
-using Dalnezo.Functions;
+using Altova;
+using Altova.Mapforce;
+using Altova.Functions;
 
 namespace XmlToDataSet
 {
@@ -13,7 +13,7 @@ namespace XmlToDataSet
 		private partial class seq734_filter : System.Collections.IEnumerable
 		{ // seq734_filter
 		 
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{ // seq734_filter
 				#region IMFEnumerator implementation
 
@@ -49,7 +49,7 @@ namespace XmlToDataSet
 						// A return passes only if its first ScheduleCG has a first AccruOrRecOfCG
 						// that holds at least one Long-Term-112_1_Applicable child. Returns
 						// lacking any level on that path are skipped, not reported.
-						if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Long-Term-112_1_Applicable", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AccruOrRecOfCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))))))
+						if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Long-Term-112_1_Applicable", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AccruOrRecOfCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)var2_filter.Current))))))))))
 							break;
 						state = 2;
 					} // seq734_filter
@@ -62,7 +62,7 @@ namespace XmlToDataSet
 						// MoveNext return false right away, without touching the released
 						// enumerator.
 						L1: state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); // dispose enumerator
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter); // dispose enumerator
 						var2_filter = null;
 						return false;
 					}  // seq734_filter
@@ -75,7 +75,7 @@ namespace XmlToDataSet
 				{ // seq734_filter: loop end: dispose var2_filter
 					// This also runs when the caller stops early. It disposes the inner enumerator
 					// that MoveNext would otherwise have released at the end.
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); // dispose enumerator
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter); // dispose enumerator
 					var2_filter = null;
 				} // seq734_filter
 				#endregion
@@ -104,7 +104,7 @@ namespace XmlToDataSet
 			#endregion
 
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{ // seq734_filter.seq735_filter
 				private object current;
 				private int pos = 0;
@@ -152,7 +152,7 @@ namespace XmlToDataSet
 						// Only the first item of the input sequence is used as the document root.
 						// Any later items in var1_filter_elements_qname are never searched for
 						// ITR5 children.
-						var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator(); // set enumerator
+						var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), ((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator(); // set enumerator
             
 						L0: while(true) // start of loop
 						{ // seq734_filter.seq735_filter
@@ -164,7 +164,7 @@ namespace XmlToDataSet
 						// Only ITR5 elements that hold a ScheduleCG are passed upward. The outer
 						// filter then tests deeper under that schedule, so this check keeps its
 						// First() calls from running on a missing ScheduleCG.
-						if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))))
+						if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))))
 							break;
 						state = 2;
 					} // seq734_filter.seq735_filter
@@ -172,7 +172,7 @@ namespace XmlToDataSet
             pos++;
 						return true;
 						L1: state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); // dispose enumerator
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); // dispose enumerator
 						var2_filter_elements_qname = null;
 						return false;
 					}  // seq734_filter.seq735_filter
@@ -183,7 +183,7 @@ namespace XmlToDataSet
 				// the enumeration ends prematurely.
 				public void Dispose()
 				{ // seq734_filter.seq735_filter: loop end: dispose var2_filter_elements_qname
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); // dispose enumerator
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); // dispose enumerator
 					var2_filter_elements_qname = null;
 				} // seq734_filter.seq735_filter
 				#endregion
@@ -195,10 +195,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq736_seq_ : System.Collections.IEnumerable
 		{ // seq734_filter.seq736_seq_seq
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname; // seq734_filter.seq736_seq_.var1_create_attribute_qname
-			private Dalnezo.Types.QName var2_create_qname; // seq734_filter.seq736_seq_.var2_create_qname
-			private Dalnezo.Mapforce.IMFNode var3_current; // seq734_filter.seq736_seq_.var3_current
-			public seq736_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname; // seq734_filter.seq736_seq_.var1_create_attribute_qname
+			private Altova.Types.QName var2_create_qname; // seq734_filter.seq736_seq_.var2_create_qname
+			private Altova.Mapforce.IMFNode var3_current; // seq734_filter.seq736_seq_.var3_current
+			public seq736_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{ // seq734_filter.seq736_seq_seq
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -214,7 +214,7 @@ namespace XmlToDataSet
 			#endregion
 
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{ // seq734_filter.seq736_seq_seq
 				private object current;
 				private int pos = 0;
@@ -265,7 +265,7 @@ namespace XmlToDataSet
 								return true;
 							case 2: 
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n")); // generator
+								current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n")); // generator
 								pos++;
 								return true;
 							case 3: 
@@ -276,7 +276,7 @@ namespace XmlToDataSet
 								// double 1234, printed as "1234". Truncation drops the fraction
 								// rather than rounding it. A negative gain cannot be held in a
 								// ulong, so this step relies on the value being zero or positive.
-								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Up16Of3To31Of3", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DateRange", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Long-Term-112_1_Applicable", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AccruOrRecOfCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))))))))); // generator
+								current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Up16Of3To31Of3", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DateRange", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Long-Term-112_1_Applicable", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AccruOrRecOfCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))))))))); // generator
 								pos++;
 								return true;
 						}
@@ -312,7 +312,7 @@ namespace XmlToDataSet
 			
 			#endregion
 		 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{ // seq737_filter
 				private object current;
 				private int pos = 0;
@@ -363,7 +363,7 @@ namespace XmlToDataSet
 						}
 						// Unlike seq734_filter, this test looks for the plain Long-Term element. A
 						// return that has only Long-Term-112_1_Applicable is dropped here.
-						if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Long-Term", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AccruOrRecOfCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))))))
+						if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Long-Term", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AccruOrRecOfCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)var2_filter.Current))))))))))
 							break;
 						state = 2;
 					} // seq737_filter
@@ -371,7 +371,7 @@ namespace XmlToDataSet
             pos++;
 						return true;
 						L1: state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); // dispose enumerator
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter); // dispose enumerator
 						var2_filter = null;
 						return false;
 					}  // seq737_filter
@@ -382,7 +382,7 @@ namespace XmlToDataSet
 				// the enumeration ends prematurely.
 				public void Dispose()
 				{ // seq737_filter: loop end: dispose var2_filter
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); // dispose enumerator
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter); // dispose enumerator
 					var2_filter = null;
 				} // seq737_filter
 				#endregion
@@ -405,7 +405,7 @@ namespace XmlToDataSet
 			#endregion
 
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{ // seq737_filter.seq738_filter
 				private object current;
 				private int pos = 0;
@@ -447,7 +447,7 @@ namespace XmlToDataSet
 						state = 2;
 						// As in seq735_filter, only the first input item is searched, and only for
 						// ITR5 children in the ITR5 namespace.
-						var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator(); // set enumerator
+						var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), ((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator(); // set enumerator
             
 						L0: while(true) // start of loop
 						{ // seq737_filter.seq738_filter
@@ -457,7 +457,7 @@ namespace XmlToDataSet
 							goto L1;
 						}
 						// Same ScheduleCG guard as seq735_filter, feeding seq737_filter.
-						if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))))
+						if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))))
 							break;
 						state = 2;
 					} // seq737_filter.seq738_filter
@@ -465,7 +465,7 @@ namespace XmlToDataSet
             pos++;
 						return true;
 						L1: state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); // dispose enumerator
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); // dispose enumerator
 						var2_filter_elements_qname = null;
 						return false;
 					}  // seq737_filter.seq738_filter
@@ -476,7 +476,7 @@ namespace XmlToDataSet
 				// the enumeration ends prematurely.
 				public void Dispose()
 				{ // seq737_filter.seq738_filter: loop end: dispose var2_filter_elements_qname
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); // dispose enumerator
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); // dispose enumerator
 					var2_filter_elements_qname = null;
 				} // seq737_filter.seq738_filter
 				#endregion
@@ -487,10 +487,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq739_seq_ : System.Collections.IEnumerable
 		{ // seq737_filter.seq739_seq_seq
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname; // seq737_filter.seq739_seq_.var1_create_attribute_qname
-			private Dalnezo.Types.QName var2_create_qname; // seq737_filter.seq739_seq_.var2_create_qname
-			private Dalnezo.Mapforce.IMFNode var3_current; // seq737_filter.seq739_seq_.var3_current
-			public seq739_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname; // seq737_filter.seq739_seq_.var1_create_attribute_qname
+			private Altova.Types.QName var2_create_qname; // seq737_filter.seq739_seq_.var2_create_qname
+			private Altova.Mapforce.IMFNode var3_current; // seq737_filter.seq739_seq_.var3_current
+			public seq739_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{ // seq737_filter.seq739_seq_seq
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -506,7 +506,7 @@ namespace XmlToDataSet
 			#endregion
 
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{ // seq737_filter.seq739_seq_seq
 				private object current;
 				private int pos = 0;
@@ -551,7 +551,7 @@ namespace XmlToDataSet
 								return true;
 							case 2: 
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n")); // generator
+								current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n")); // generator
 								pos++;
 								return true;
 							case 3: 
@@ -560,7 +560,7 @@ namespace XmlToDataSet
 								// row, but the path goes through the plain Long-Term element. For
 								// example, "980.4" is written as "980". Negative values do not fit
 								// the ulong step.
-								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Up16Of3To31Of3", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DateRange", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Long-Term", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AccruOrRecOfCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))))))))); // generator
+								current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Up16Of3To31Of3", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DateRange", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Long-Term", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AccruOrRecOfCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))))))))); // generator
 								pos++;
 								return true;
 						}
@@ -582,24 +582,24 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq740_seq_ : System.Collections.IEnumerable
 		{ // seq737_filter.seq740_seq_seq
-			private Dalnezo.Types.QName var1_create_qname; // seq737_filter.seq740_seq_.var1_create_qname
-			private Dalnezo.Mapforce.IMFNode var2_create_element_qname; // seq737_filter.seq740_seq_.var2_create_element_qname
-			private Dalnezo.Types.QName var3_create_qname; // seq737_filter.seq740_seq_.var3_create_qname
-			private Dalnezo.Types.QName var4_create_qname; // seq737_filter.seq740_seq_.var4_create_qname
-			private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname; // seq737_filter.seq740_seq_.var5_create_attribute_qname
-			private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname; // seq737_filter.seq740_seq_.var6_create_attribute_qname
-			private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname; // seq737_filter.seq740_seq_.var7_create_attribute_qname
-			private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname; // seq737_filter.seq740_seq_.var8_create_attribute_qname
-			private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname; // seq737_filter.seq740_seq_.var9_create_attribute_qname
-			private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname; // seq737_filter.seq740_seq_.var10_create_attribute_qname
-			private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname; // seq737_filter.seq740_seq_.var11_create_attribute_qname
-			private Dalnezo.Mapforce.IMFNode var12_create_attribute_qname; // seq737_filter.seq740_seq_.var12_create_attribute_qname
-			private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname; // seq737_filter.seq740_seq_.var13_create_attribute_qname
-			private Dalnezo.Mapforce.IMFNode var14_create_attribute_qname; // seq737_filter.seq740_seq_.var14_create_attribute_qname
-			private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname; // seq737_filter.seq740_seq_.var15_create_attribute_qname
+			private Altova.Types.QName var1_create_qname; // seq737_filter.seq740_seq_.var1_create_qname
+			private Altova.Mapforce.IMFNode var2_create_element_qname; // seq737_filter.seq740_seq_.var2_create_element_qname
+			private Altova.Types.QName var3_create_qname; // seq737_filter.seq740_seq_.var3_create_qname
+			private Altova.Types.QName var4_create_qname; // seq737_filter.seq740_seq_.var4_create_qname
+			private Altova.Mapforce.IMFNode var5_create_attribute_qname; // seq737_filter.seq740_seq_.var5_create_attribute_qname
+			private Altova.Mapforce.IMFNode var6_create_attribute_qname; // seq737_filter.seq740_seq_.var6_create_attribute_qname
+			private Altova.Mapforce.IMFNode var7_create_attribute_qname; // seq737_filter.seq740_seq_.var7_create_attribute_qname
+			private Altova.Mapforce.IMFNode var8_create_attribute_qname; // seq737_filter.seq740_seq_.var8_create_attribute_qname
+			private Altova.Mapforce.IMFNode var9_create_attribute_qname; // seq737_filter.seq740_seq_.var9_create_attribute_qname
+			private Altova.Mapforce.IMFNode var10_create_attribute_qname; // seq737_filter.seq740_seq_.var10_create_attribute_qname
+			private Altova.Mapforce.IMFNode var11_create_attribute_qname; // seq737_filter.seq740_seq_.var11_create_attribute_qname
+			private Altova.Mapforce.IMFNode var12_create_attribute_qname; // seq737_filter.seq740_seq_.var12_create_attribute_qname
+			private Altova.Mapforce.IMFNode var13_create_attribute_qname; // seq737_filter.seq740_seq_.var13_create_attribute_qname
+			private Altova.Mapforce.IMFNode var14_create_attribute_qname; // seq737_filter.seq740_seq_.var14_create_attribute_qname
+			private Altova.Mapforce.IMFNode var15_create_attribute_qname; // seq737_filter.seq740_seq_.var15_create_attribute_qname
 			private IEnumerable var16_filter_elements_qname; // seq737_filter.seq740_seq_.var16_filter_elements_qname
-			private Dalnezo.Types.QName var17_create_qname; // seq737_filter.seq740_seq_.var17_create_qname
-			public seq740_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_element_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Types.QName var4_create_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, IEnumerable var16_filter_elements_qname, Dalnezo.Types.QName var17_create_qname)
+			private Altova.Types.QName var17_create_qname; // seq737_filter.seq740_seq_.var17_create_qname
+			public seq740_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_element_qname, Altova.Types.QName var3_create_qname, Altova.Types.QName var4_create_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var12_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var14_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname, IEnumerable var16_filter_elements_qname, Altova.Types.QName var17_create_qname)
 			{ // seq737_filter.seq740_seq_seq
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_element_qname = var2_create_element_qname;
@@ -629,7 +629,7 @@ namespace XmlToDataSet
 			#endregion
 
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{ // seq737_filter.seq740_seq_seq
 				private object current;
 				private int pos = 0;
@@ -671,7 +671,7 @@ namespace XmlToDataSet
 						{ // seq737_filter.seq740_seq_seq
 							case 1: 
 								state = 2;
-								current = Dalnezo.Functions.Core.CreateAttribute(closure.var1_create_qname, Dalnezo.Functions.Core.Box("OS")); // generator
+								current = Altova.Functions.Core.CreateAttribute(closure.var1_create_qname, Altova.Functions.Core.Box("OS")); // generator
 								pos++;
 								return true;
 							case 2: 
@@ -683,7 +683,7 @@ namespace XmlToDataSet
 								state = 4;
 								// The header row takes attributes var5 through var15. The data row
 								// below drops var5 and adds var17_create_qname instead.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, (new MappingMapToExcel_file_5.seq741_seq_(closure.var4_create_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname))); // generator
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, (new MappingMapToExcel_file_5.seq741_seq_(closure.var4_create_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname))); // generator
 								pos++;
 								return true;
 							case 4: 
@@ -691,7 +691,7 @@ namespace XmlToDataSet
 								// Data rows come from seq752_join over
 								// var16_filter_elements_qname. When that input is empty, this
 								// element may be created with no joined rows.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, (new MappingMapToExcel_file_5.seq752_join(closure.var16_filter_elements_qname, closure.var4_create_qname, closure.var6_create_attribute_qname, closure.var17_create_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname))); // generator
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, (new MappingMapToExcel_file_5.seq752_join(closure.var16_filter_elements_qname, closure.var4_create_qname, closure.var6_create_attribute_qname, closure.var17_create_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname))); // generator
 								pos++;
 								return true;
 						}
@@ -713,19 +713,19 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq741_seq_ : System.Collections.IEnumerable
 		{ // seq737_filter.seq740_seq_.seq741_seq_
-			private Dalnezo.Types.QName var1_create_qname; // seq737_filter.seq740_seq_.seq741_seq_.var1_create_qname
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname; // seq737_filter.seq740_seq_.seq741_seq_.var2_create_attribute_qname
-			private Dalnezo.Mapforce.IMFNode var3_create_attribute_qname; // seq737_filter.seq740_seq_.seq741_seq_.var3_create_attribute_qname
-			private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname; // seq737_filter.seq740_seq_.seq741_seq_.var4_create_attribute_qname
-			private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname; // seq737_filter.seq740_seq_.seq741_seq_.var5_create_attribute_qname
-			private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname; // seq737_filter.seq740_seq_.seq741_seq_.var6_create_attribute_qname
-			private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname; // seq737_filter.seq740_seq_.seq741_seq_.var7_create_attribute_qname
-			private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname; // seq737_filter.seq740_seq_.seq741_seq_.var8_create_attribute_qname
-			private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname; // seq737_filter.seq740_seq_.seq741_seq_.var9_create_attribute_qname
-			private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname; // seq737_filter.seq740_seq_.seq741_seq_.var10_create_attribute_qname
-			private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname; // seq737_filter.seq740_seq_.seq741_seq_.var11_create_attribute_qname
-			private Dalnezo.Mapforce.IMFNode var12_create_attribute_qname; // seq737_filter.seq740_seq_.seq741_seq_.var12_create_attribute_qname
-			public seq741_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname)
+			private Altova.Types.QName var1_create_qname; // seq737_filter.seq740_seq_.seq741_seq_.var1_create_qname
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname; // seq737_filter.seq740_seq_.seq741_seq_.var2_create_attribute_qname
+			private Altova.Mapforce.IMFNode var3_create_attribute_qname; // seq737_filter.seq740_seq_.seq741_seq_.var3_create_attribute_qname
+			private Altova.Mapforce.IMFNode var4_create_attribute_qname; // seq737_filter.seq740_seq_.seq741_seq_.var4_create_attribute_qname
+			private Altova.Mapforce.IMFNode var5_create_attribute_qname; // seq737_filter.seq740_seq_.seq741_seq_.var5_create_attribute_qname
+			private Altova.Mapforce.IMFNode var6_create_attribute_qname; // seq737_filter.seq740_seq_.seq741_seq_.var6_create_attribute_qname
+			private Altova.Mapforce.IMFNode var7_create_attribute_qname; // seq737_filter.seq740_seq_.seq741_seq_.var7_create_attribute_qname
+			private Altova.Mapforce.IMFNode var8_create_attribute_qname; // seq737_filter.seq740_seq_.seq741_seq_.var8_create_attribute_qname
+			private Altova.Mapforce.IMFNode var9_create_attribute_qname; // seq737_filter.seq740_seq_.seq741_seq_.var9_create_attribute_qname
+			private Altova.Mapforce.IMFNode var10_create_attribute_qname; // seq737_filter.seq740_seq_.seq741_seq_.var10_create_attribute_qname
+			private Altova.Mapforce.IMFNode var11_create_attribute_qname; // seq737_filter.seq740_seq_.seq741_seq_.var11_create_attribute_qname
+			private Altova.Mapforce.IMFNode var12_create_attribute_qname; // seq737_filter.seq740_seq_.seq741_seq_.var12_create_attribute_qname
+			public seq741_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var12_create_attribute_qname)
 			{ // seq737_filter.seq740_seq_.seq741_seq_
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -750,7 +750,7 @@ namespace XmlToDataSet
 			#endregion
 
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{ // seq737_filter.seq740_seq_.seq741_seq_
 				private object current;
 				private int pos = 0;
@@ -791,52 +791,52 @@ namespace XmlToDataSet
 						{ // seq737_filter.seq740_seq_.seq741_seq_
 							case 1: 
 								state = 2;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (new MappingMapToExcel_file_5.seq742_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname))); // generator
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (new MappingMapToExcel_file_5.seq742_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname))); // generator
 								pos++;
 								return true;
 							case 2: 
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (new MappingMapToExcel_file_5.seq743_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname))); // generator
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (new MappingMapToExcel_file_5.seq743_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname))); // generator
 								pos++;
 								return true;
 							case 3: 
 								state = 4;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (new MappingMapToExcel_file_5.seq744_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname))); // generator
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (new MappingMapToExcel_file_5.seq744_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname))); // generator
 								pos++;
 								return true;
 							case 4: 
 								state = 5;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (new MappingMapToExcel_file_5.seq745_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname))); // generator
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (new MappingMapToExcel_file_5.seq745_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname))); // generator
 								pos++;
 								return true;
 							case 5: 
 								state = 6;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (new MappingMapToExcel_file_5.seq746_seq_(closure.var2_create_attribute_qname, closure.var7_create_attribute_qname))); // generator
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (new MappingMapToExcel_file_5.seq746_seq_(closure.var2_create_attribute_qname, closure.var7_create_attribute_qname))); // generator
 								pos++;
 								return true;
 							case 6: 
 								state = 7;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (new MappingMapToExcel_file_5.seq747_seq_(closure.var2_create_attribute_qname, closure.var8_create_attribute_qname))); // generator
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (new MappingMapToExcel_file_5.seq747_seq_(closure.var2_create_attribute_qname, closure.var8_create_attribute_qname))); // generator
 								pos++;
 								return true;
 							case 7: 
 								state = 8;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (new MappingMapToExcel_file_5.seq748_seq_(closure.var2_create_attribute_qname, closure.var9_create_attribute_qname))); // generator
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (new MappingMapToExcel_file_5.seq748_seq_(closure.var2_create_attribute_qname, closure.var9_create_attribute_qname))); // generator
 								pos++;
 								return true;
 							case 8: 
 								state = 9;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (new MappingMapToExcel_file_5.seq749_seq_(closure.var2_create_attribute_qname, closure.var10_create_attribute_qname))); // generator
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (new MappingMapToExcel_file_5.seq749_seq_(closure.var2_create_attribute_qname, closure.var10_create_attribute_qname))); // generator
 								pos++;
 								return true;
 							case 9: 
 								state = 10;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (new MappingMapToExcel_file_5.seq750_seq_(closure.var2_create_attribute_qname, closure.var11_create_attribute_qname))); // generator
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (new MappingMapToExcel_file_5.seq750_seq_(closure.var2_create_attribute_qname, closure.var11_create_attribute_qname))); // generator
 								pos++;
 								return true;
 							case 10: 
 								state = 0;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (new MappingMapToExcel_file_5.seq751_seq_(closure.var2_create_attribute_qname, closure.var12_create_attribute_qname))); // generator
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (new MappingMapToExcel_file_5.seq751_seq_(closure.var2_create_attribute_qname, closure.var12_create_attribute_qname))); // generator
 								pos++;
 								return true;
 						}
@@ -857,9 +857,9 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq742_seq_ : System.Collections.IEnumerable
 		{ // seq737_filter.seq740_seq_.seq741_seq_.seq742_seq_
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname; // seq737_filter.seq740_seq_.seq741_seq_.seq742_seq_.var1_create_attribute_qname
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname; // seq737_filter.seq740_seq_.seq741_seq_.seq742_seq_.var2_create_attribute_qname
-			public seq742_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname; // seq737_filter.seq740_seq_.seq741_seq_.seq742_seq_.var1_create_attribute_qname
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname; // seq737_filter.seq740_seq_.seq741_seq_.seq742_seq_.var2_create_attribute_qname
+			public seq742_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{ // seq737_filter.seq740_seq_.seq741_seq_.seq742_seq_
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -874,7 +874,7 @@ namespace XmlToDataSet
 			#endregion
 
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{ // seq737_filter.seq740_seq_.seq741_seq_.seq742_seq_
 				private object current;
 				private int pos = 0;
@@ -942,13 +942,13 @@ namespace XmlToDataSet
 		} // seq737_filter.seq740_seq_.seq741_seq_.seq742_seq_
 		private partial class seq743_seq_ : System.Collections.IEnumerable
 		{ // seq737_filter.seq740_seq_.seq741_seq_.seq743_seq_
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname; // seq737_filter.seq740_seq_.seq741_seq_.seq743_seq_.var1_create_attribute_qname
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname; // seq737_filter.seq740_seq_.seq741_seq_.seq743_seq_.var2_create_attribute_qname
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname; // seq737_filter.seq740_seq_.seq741_seq_.seq743_seq_.var1_create_attribute_qname
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname; // seq737_filter.seq740_seq_.seq741_seq_.seq743_seq_.var2_create_attribute_qname
 			/// <summary>
 			/// Keeps the shared attribute and the cell-specific attribute in the order it yields
 			/// them.
 			/// </summary>
-			public seq743_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq743_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{ // seq737_filter.seq740_seq_.seq741_seq_.seq743_seq_
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -963,7 +963,7 @@ namespace XmlToDataSet
 			#endregion
 
 			
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{ // seq737_filter.seq740_seq_.seq741_seq_.seq743_seq_
 				private object current;
 				private int pos = 0;

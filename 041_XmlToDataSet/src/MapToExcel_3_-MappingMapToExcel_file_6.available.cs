@@ -1,17 +1,17 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using Dalnezo.Types;
-using Dalnezo.Mapforce;
-using Dalnezo.Functions;
+using Altova.Types;
+using Altova.Mapforce;
+using Altova.Functions;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_6 : Altova.TraceProvider
 	{
 		private partial class seq2473_seq_ : System.Collections.IEnumerable
 		{
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				public bool MoveNext()
 				{
@@ -27,7 +27,7 @@ namespace XmlToDataSet
 							return true;
 						case 2:
 							state = 3;
-							current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+							current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 							pos++;
 							return true;
 						case 3:
@@ -39,7 +39,7 @@ namespace XmlToDataSet
 							// dropped, so "1500.75" should come out as "1500". Because this path
 							// goes through a signed long, negative amounts keep their sign, unlike
 							// the Up16Of3To31Of3 cells, which go through an unsigned long.
-							current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.LongToDecimal(Dalnezo.CoreTypes.DecimalToLong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("NetCGSlumpSale", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CapGainSlumpSale", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LongTermCapGain", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))));
+							current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.LongToDecimal(Altova.CoreTypes.DecimalToLong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("NetCGSlumpSale", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CapGainSlumpSale", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LongTermCapGain", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))));
 							pos++;
 							return true;
 					}
@@ -73,7 +73,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private object current;
 				private int pos;
@@ -125,7 +125,7 @@ namespace XmlToDataSet
 							// ScheduleCG holds at least one Long-Term-112_1_Applicable element.
 							// seq2476_seq_ reads through that same path using First, so this check
 							// keeps that path from being read on returns that lack the section.
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Long-Term-112_1_Applicable", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AccruOrRecOfCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Long-Term-112_1_Applicable", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AccruOrRecOfCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))))
 							{
 								current = var2_filter.Current;
 								pos++;
@@ -137,7 +137,7 @@ namespace XmlToDataSet
 					if (state == 3)
 					{
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 					}
 					return false;
@@ -150,7 +150,7 @@ namespace XmlToDataSet
 				/// </summary>
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -170,7 +170,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private object current;
 				private int pos;
@@ -208,13 +208,13 @@ namespace XmlToDataSet
 						// and its ITR6 children in the ITR6 namespace are enumerated. Any later
 						// input items are ignored. Note that the ScheduleCG check below uses the
 						// Corpmaster namespace, not ITR6.
-						var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+						var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 					}
 					if (state == 2)
 					{
 						while (var2_filter_elements_qname.MoveNext())
 						{
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
 							{
 								current = var2_filter_elements_qname.Current;
 								pos++;
@@ -226,7 +226,7 @@ namespace XmlToDataSet
 					if (state == 3)
 					{
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 						var2_filter_elements_qname = null;
 					}
 					return false;
@@ -234,7 +234,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -247,11 +247,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2476_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq2476_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq2476_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -263,7 +263,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private object current;
 				private int pos;
@@ -306,7 +306,7 @@ namespace XmlToDataSet
 							return true;
 						case 2:
 							state = 3;
-							current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+							current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 							pos++;
 							return true;
 						case 3:
@@ -318,7 +318,7 @@ namespace XmlToDataSet
 							// and what that does depends on DecimalToULong. Changing it to the
 							// signed chain used for NetCGSlumpSale would change how such inputs
 							// come out.
-							current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Up16Of3To31Of3", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DateRange", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Long-Term-112_1_Applicable", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AccruOrRecOfCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
+							current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Up16Of3To31Of3", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DateRange", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Long-Term-112_1_Applicable", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AccruOrRecOfCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
 							pos++;
 							return true;
 					}
@@ -349,7 +349,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private object current;
 				private int pos;
@@ -392,7 +392,7 @@ namespace XmlToDataSet
 							// The test has the same shape as the one in seq2474_filter, but it
 							// requires Long-Term instead. It pairs with seq2479_seq_, which reads
 							// through Long-Term.
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Long-Term", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AccruOrRecOfCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Long-Term", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AccruOrRecOfCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))))
 							{
 								current = var2_filter.Current;
 								pos++;
@@ -404,7 +404,7 @@ namespace XmlToDataSet
 					if (state == 3)
 					{
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 					}
 					return false;
@@ -412,7 +412,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -432,7 +432,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private object current;
 				private int pos;
@@ -468,13 +468,13 @@ namespace XmlToDataSet
 						state = 2;
 						// This step duplicates seq2475_filter: it takes the ITR6 children of the
 						// first input item and yields those that have a ScheduleCG.
-						var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+						var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 					}
 					if (state == 2)
 					{
 						while (var2_filter_elements_qname.MoveNext())
 						{
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
 							{
 								current = var2_filter_elements_qname.Current;
 								pos++;
@@ -486,7 +486,7 @@ namespace XmlToDataSet
 					if (state == 3)
 					{
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 						var2_filter_elements_qname = null;
 					}
 					return false;
@@ -494,7 +494,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -502,11 +502,11 @@ namespace XmlToDataSet
 
 		private class seq2479_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq2479_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq2479_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -518,7 +518,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private object current;
 				private int pos;
@@ -557,7 +557,7 @@ namespace XmlToDataSet
 							return true;
 						case 2:
 							state = 3;
-							current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+							current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 							pos++;
 							return true;
 						case 3:
@@ -566,7 +566,7 @@ namespace XmlToDataSet
 							// reads under Long-Term instead of Long-Term-112_1_Applicable. Only
 							// the element name in the path differs between the two classes, so
 							// keep them in step when editing either.
-							current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Up16Of3To31Of3", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DateRange", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Long-Term", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AccruOrRecOfCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
+							current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Up16Of3To31Of3", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DateRange", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Long-Term", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AccruOrRecOfCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
 							pos++;
 							return true;
 					}
@@ -586,24 +586,24 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2480_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Types.QName var1_create_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Types.QName var3_create_qname;
-			private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
+			private Altova.Types.QName var1_create_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Types.QName var3_create_qname;
+			private Altova.Mapforce.IMFNode var4_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var10_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var12_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var13_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var14_create_attribute_qname;
 			private System.Collections.IEnumerable var15_filter_elements_qname;
-			private Dalnezo.Types.QName var16_create_qname;
+			private Altova.Types.QName var16_create_qname;
 
-			public seq2480_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, System.Collections.IEnumerable var15_filter_elements_qname, Dalnezo.Types.QName var16_create_qname)
+			public seq2480_seq_(Altova.Types.QName var1_create_qname, Altova.Types.QName var2_create_qname, Altova.Types.QName var3_create_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var12_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var14_create_attribute_qname, System.Collections.IEnumerable var15_filter_elements_qname, Altova.Types.QName var16_create_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -628,7 +628,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private object current;
 				private int pos;
@@ -662,14 +662,14 @@ namespace XmlToDataSet
 					{
 						case 1:
 							state = 2;
-							current = Dalnezo.Functions.Core.CreateAttribute(closure.var1_create_qname, Dalnezo.Functions.Core.Box("OS"));
+							current = Altova.Functions.Core.CreateAttribute(closure.var1_create_qname, Altova.Functions.Core.Box("OS"));
 							pos++;
 							return true;
 						case 2:
 							state = 3;
 							// The row built here uses var3 as the child element name and var4
 							// through var14 as per-cell attributes.
-							current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new seq2481_seq_(closure.var3_create_qname, closure.var4_create_attribute_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, new seq2481_seq_(closure.var3_create_qname, closure.var4_create_attribute_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname));
 							pos++;
 							return true;
 						case 3:
@@ -678,7 +678,7 @@ namespace XmlToDataSet
 							// Both arguments are handed to seq2492_join in place of var4, so if
 							// you change the argument lists of the two rows, keep them aligned by
 							// position.
-							current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new seq2492_join(closure.var15_filter_elements_qname, closure.var3_create_qname, closure.var5_create_attribute_qname, closure.var16_create_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, new seq2492_join(closure.var15_filter_elements_qname, closure.var3_create_qname, closure.var5_create_attribute_qname, closure.var16_create_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname));
 							pos++;
 							return true;
 					}
@@ -698,20 +698,20 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2481_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Types.QName var1_create_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
+			private Altova.Types.QName var1_create_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var4_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var10_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var12_create_attribute_qname;
 
-			public seq2481_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname)
+			public seq2481_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var12_create_attribute_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -732,7 +732,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private object current;
 				private int pos;
@@ -770,54 +770,54 @@ namespace XmlToDataSet
 					{
 						case 1:
 							state = 2;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2482_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2482_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
 							pos++;
 							return true;
 						case 2:
 							state = 3;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2483_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2483_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
 							pos++;
 							return true;
 						case 3:
 							state = 4;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2484_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2484_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
 							pos++;
 							return true;
 						case 4:
 							state = 5;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2485_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2485_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
 							pos++;
 							return true;
 						case 5:
 							state = 6;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2486_seq_(closure.var2_create_attribute_qname, closure.var7_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2486_seq_(closure.var2_create_attribute_qname, closure.var7_create_attribute_qname));
 							pos++;
 							return true;
 						case 6:
 							state = 7;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2487_seq_(closure.var2_create_attribute_qname, closure.var8_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2487_seq_(closure.var2_create_attribute_qname, closure.var8_create_attribute_qname));
 							pos++;
 							return true;
 						case 7:
 							state = 8;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2488_seq_(closure.var2_create_attribute_qname, closure.var9_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2488_seq_(closure.var2_create_attribute_qname, closure.var9_create_attribute_qname));
 							pos++;
 							return true;
 						case 8:
 							state = 9;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2489_seq_(closure.var2_create_attribute_qname, closure.var10_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2489_seq_(closure.var2_create_attribute_qname, closure.var10_create_attribute_qname));
 							pos++;
 							return true;
 						case 9:
 							state = 10;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2490_seq_(closure.var2_create_attribute_qname, closure.var11_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2490_seq_(closure.var2_create_attribute_qname, closure.var11_create_attribute_qname));
 							pos++;
 							return true;
 						case 10:
 							// The last case sets the state to 0 rather than 11, so the next
 							// MoveNext hits no case and returns false.
 							state = 0;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2491_seq_(closure.var2_create_attribute_qname, closure.var12_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2491_seq_(closure.var2_create_attribute_qname, closure.var12_create_attribute_qname));
 							pos++;
 							return true;
 					}
@@ -832,8 +832,8 @@ namespace XmlToDataSet
 
 		private partial class seq2482_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 		}
 	}
 }

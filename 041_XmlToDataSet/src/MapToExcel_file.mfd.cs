@@ -1,9 +1,9 @@
 using System.Xml.Schema;
 using System.Collections;
-using Dalnezo;
-using Dalnezo.Mapforce;
-using Dalnezo.Functions;
-using Dalnezo.Types;
+using Altova;
+using Altova.Mapforce;
+using Altova.Functions;
+using Altova.Types;
 using System.Web;
 
 namespace XmlToDataSet

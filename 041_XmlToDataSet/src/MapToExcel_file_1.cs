@@ -2,28 +2,28 @@ using System.Collections;
 using System.Collections.Generic;
 namespace XmlToDataSet{
 using System.Xml.Serialization;
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 
 using System.Data.OleDb;
 
 		
 		
-		public partial class MappingMapToExcel_file_1 : Dalnezo.TraceProvider{
+		public partial class MappingMapToExcel_file_1 : Altova.TraceProvider{
 		/// <summary>
 		/// Wraps the enumeration of the main record so that each call to GetEnumerator starts a
 		/// separate pass with its own inner enumerator.
 		/// </summary>
 		class Outer : System.Collections.IEnumerable {
-			Dalnezo.Mapforce.IMFNode var1_instance_ITRMain12;
+			Altova.Mapforce.IMFNode var1_instance_ITRMain12;
 			
-			public Outer(Dalnezo.Mapforce.IMFNode var1_instance_ITRMain12) { 
+			public Outer(Altova.Mapforce.IMFNode var1_instance_ITRMain12) { 
 				this.var1_instance_ITRMain12 = var1_instance_ITRMain12;
 			} 
 			public System.Collections.IEnumerator GetEnumerator() {
 				return new Enumerator(this);
 			
 			}
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			class Enumerator : Altova.Mapforce.IMFEnumerator {
 				object _current;
 				int _pos=0;
 				Outer closure;
@@ -76,7 +76,7 @@ using System.Data.OleDb;
 							// Disposal happens as soon as the inner sequence runs out. It is
 							// repeated in Dispose for callers that stop early, and nulling the
 							// field keeps the second disposal from acting twice.
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_box); 
+							Altova.Mapforce.MFEnumerator.Dispose(var2_box); 
 							var2_box = null; 
 							return false; 
 		
@@ -85,7 +85,7 @@ using System.Data.OleDb;
 				}
 				
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_box); 
+					Altova.Mapforce.MFEnumerator.Dispose(var2_box); 
 					var2_box = null; 
 				}
 			
@@ -93,7 +93,7 @@ using System.Data.OleDb;
 		}
 		partial class seq402_seq_ : System.Collections.IEnumerable {
 		
-			partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			partial class Enumerator : Altova.Mapforce.IMFEnumerator {
 				
 				public void Reset() {state = 0; pos = 0; }
 				
@@ -131,7 +131,7 @@ using System.Data.OleDb;
 							// first CityOrTownOrDistrict child, so only the first address counts
 							// when more than one is present. The text is copied as is, with no
 							// numeric conversion.
-							current = Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CityOrTownOrDistrict", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))));
+							current = Altova.CoreTypes.NodeToString(((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CityOrTownOrDistrict", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))));
 							pos++; 
 							return true; 
 		
@@ -149,13 +149,13 @@ using System.Data.OleDb;
 		/// state value. Any code that consumes this must rely on that order.
 		/// </summary>
 		class seq403_seq_ : System.Collections.IEnumerable {
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
 			
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-			Dalnezo.Mapforce.IMFNode var3_current;
+			Altova.Mapforce.IMFNode var3_current;
 			
-			public seq403_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current) { 
+			public seq403_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current) { 
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 				this.var3_current = var3_current;
@@ -164,7 +164,7 @@ using System.Data.OleDb;
 				return new Enumerator(this);
 			
 			}
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			class Enumerator : Altova.Mapforce.IMFEnumerator {
 				object _current;
 				int _pos=0;
 				seq403_seq_ closure;
@@ -203,7 +203,7 @@ using System.Data.OleDb;
 							_state = 0; 
 							// StateCode is kept as text from the first AddressDetail, so any
 							// leading zeros in the code stay in the cell.
-							_current = Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("StateCode", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))));
+							_current = Altova.CoreTypes.NodeToString(((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("StateCode", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))));
 							_pos++; 
 							return true; 
 		
@@ -221,13 +221,13 @@ using System.Data.OleDb;
 		/// reduced to a whole number.
 		/// </summary>
 		class seq404_seq_ : System.Collections.IEnumerable {
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
 			
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-			Dalnezo.Mapforce.IMFNode var3_current;
+			Altova.Mapforce.IMFNode var3_current;
 			
-			public seq404_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current) { 
+			public seq404_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current) { 
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 				this.var3_current = var3_current;
@@ -236,7 +236,7 @@ using System.Data.OleDb;
 				return new Enumerator(this);
 			
 			}
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			class Enumerator : Altova.Mapforce.IMFEnumerator {
 				object _current;
 				int _pos=0;
 				seq404_seq_ closure;
@@ -279,7 +279,7 @@ using System.Data.OleDb;
 							// "400001". A negative value or a non-numeric string does not survive
 							// the unsigned conversion, so an invalid code fails here instead of
 							// being written.
-							_current = Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PinCode", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
+							_current = Altova.CoreTypes.DecimalToString(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PinCode", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
 							_pos++; 
 							return true; 
 		
@@ -297,13 +297,13 @@ using System.Data.OleDb;
 		/// from under AddressDetail.
 		/// </summary>
 		class seq405_seq_ : System.Collections.IEnumerable {
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
 			
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-			Dalnezo.Mapforce.IMFNode var3_current;
+			Altova.Mapforce.IMFNode var3_current;
 			
-			public seq405_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current) { 
+			public seq405_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current) { 
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 				this.var3_current = var3_current;
@@ -312,7 +312,7 @@ using System.Data.OleDb;
 				return new Enumerator(this);
 			
 			}
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			class Enumerator : Altova.Mapforce.IMFEnumerator {
 				object _current;
 				int _pos=0;
 				seq405_seq_ closure;
@@ -353,7 +353,7 @@ using System.Data.OleDb;
 							// code, so "1500.75" is written as "1500". The fraction is dropped,
 							// not rounded, and a negative amount cannot pass the unsigned-long
 							// step.
-							_current = Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DonationAmt", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))));
+							_current = Altova.CoreTypes.DecimalToString(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DonationAmt", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))));
 							_pos++; 
 							return true; 
 		
@@ -370,13 +370,13 @@ using System.Data.OleDb;
 		/// Same three-item shape, reading EligibleDonationAmt directly from the current node.
 		/// </summary>
 		class seq406_seq_ : System.Collections.IEnumerable {
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
 			
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-			Dalnezo.Mapforce.IMFNode var3_current;
+			Altova.Mapforce.IMFNode var3_current;
 			
-			public seq406_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current) { 
+			public seq406_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current) { 
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 				this.var3_current = var3_current;
@@ -385,7 +385,7 @@ using System.Data.OleDb;
 				return new Enumerator(this);
 			
 			}
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			class Enumerator : Altova.Mapforce.IMFEnumerator {
 				object _current;
 				int _pos=0;
 				seq406_seq_ closure;
@@ -425,7 +425,7 @@ using System.Data.OleDb;
 							// EligibleDonationAmt is truncated the same way, so "749.99" becomes
 							// "749". If the eligible amount is later compared with DonationAmt,
 							// compare these truncated values, not the source values.
-							_current = Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("EligibleDonationAmt", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))));
+							_current = Altova.CoreTypes.DecimalToString(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("EligibleDonationAmt", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))));
 							_pos++; 
 							return true; 
 		

@@ -2,12 +2,12 @@ using System.Collections;
 using System.Diagnostics.CodeAnalysis;
 using System.Linq;
 using System.Xml.Schema;
-using Dalnezo.Functions;
-using Dalnezo.Mapforce;
+using Altova.Functions;
+using Altova.Mapforce;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_4 : Altova.TraceProvider
 	{
 	/// <summary>
 	/// Yields the refund bank-account rows in four fixed blocks: account number, ECS flag, MICR
@@ -17,18 +17,18 @@ namespace XmlToDataSet
 	/// </summary>
 	private class seq442_join : System.Collections.IEnumerable {
 		private System.Collections.IEnumerable var1_filter_elements_qname;
-		private Dalnezo.Types.QName var3_create_qname;
-		private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
+		private Altova.Types.QName var3_create_qname;
+		private Altova.Mapforce.IMFNode var4_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var11_create_attribute_qname;
 
 		/// <summary>
 		/// var5 is shared by all four blocks as the second attribute of each row. var4, var7, var9
 		/// and var11 each give the first attribute of one block, in that order.
 		/// </summary>
-		public seq442_join(System.Collections.IEnumerable var1_filter_elements_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname) {
+		public seq442_join(System.Collections.IEnumerable var1_filter_elements_qname, Altova.Types.QName var3_create_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname) {
 			this.var1_filter_elements_qname = var1_filter_elements_qname;
 			this.var3_create_qname = var3_create_qname;
 			this.var4_create_attribute_qname = var4_create_attribute_qname;
@@ -213,11 +213,11 @@ namespace XmlToDataSet
 	/// first attribute, the second attribute, then the text value.
 	/// </summary>
 	private class seq443_seq_ : System.Collections.IEnumerable {
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var3_current;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var3_current;
 
-		public seq443_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+		public seq443_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current) {
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
 			this.var3_current = var3_current;
@@ -271,7 +271,7 @@ namespace XmlToDataSet
 						state = 0;
 						// Follows PartB_TTI, then Refund, then BankAccountNumber, taking the first
 						// match at each level. Repeated elements beyond the first are ignored.
-						current = Dalnezo.CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(Core.CreateQName("BankAccountNumber", "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Core.First(Core.FilterElements(Core.CreateQName("Refund", "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Core.First(Core.FilterElements(Core.CreateQName("PartB_TTI", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))));
+						current = Altova.CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(Core.CreateQName("BankAccountNumber", "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Core.First(Core.FilterElements(Core.CreateQName("Refund", "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Core.First(Core.FilterElements(Core.CreateQName("PartB_TTI", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))));
 						pos++;
 						return true;
 					}
@@ -288,11 +288,11 @@ namespace XmlToDataSet
 	/// Content of one ECS-flag row. It has the same three-item shape as the account-number row.
 	/// </summary>
 	private class seq444_seq_ : System.Collections.IEnumerable {
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var3_current;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var3_current;
 
-		public seq444_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+		public seq444_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current) {
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
 			this.var3_current = var3_current;
@@ -346,7 +346,7 @@ namespace XmlToDataSet
 						state = 0;
 						// Reads EcsRequired directly under Refund. Unlike the MICR and
 						// account-type rows, there is no DepositToBankAccount level here.
-						current = Dalnezo.CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(Core.CreateQName("EcsRequired", "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Core.First(Core.FilterElements(Core.CreateQName("Refund", "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Core.First(Core.FilterElements(Core.CreateQName("PartB_TTI", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))));
+						current = Altova.CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(Core.CreateQName("EcsRequired", "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Core.First(Core.FilterElements(Core.CreateQName("Refund", "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Core.First(Core.FilterElements(Core.CreateQName("PartB_TTI", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))));
 						pos++;
 						return true;
 					}
@@ -363,11 +363,11 @@ namespace XmlToDataSet
 	/// Content of one MICR-code row. It has the same three-item shape.
 	/// </summary>
 	private class seq445_seq_ : System.Collections.IEnumerable {
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var3_current;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var3_current;
 
-		public seq445_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+		public seq445_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current) {
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
 			this.var3_current = var3_current;
@@ -421,7 +421,7 @@ namespace XmlToDataSet
 						state = 0;
 						// Goes one level deeper than the account-number row: PartB_TTI, then
 						// Refund, then DepositToBankAccount, then MICRCode.
-						current = Dalnezo.CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(Core.CreateQName("MICRCode", "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Core.First(Core.FilterElements(Core.CreateQName("DepositToBankAccount", "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Core.First(Core.FilterElements(Core.CreateQName("Refund", "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Core.First(Core.FilterElements(Core.CreateQName("PartB_TTI", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))));
+						current = Altova.CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(Core.CreateQName("MICRCode", "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Core.First(Core.FilterElements(Core.CreateQName("DepositToBankAccount", "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Core.First(Core.FilterElements(Core.CreateQName("Refund", "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Core.First(Core.FilterElements(Core.CreateQName("PartB_TTI", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))));
 						pos++;
 						return true;
 					}
@@ -438,11 +438,11 @@ namespace XmlToDataSet
 	/// Content of one account-type row. It has the same three-item shape.
 	/// </summary>
 	private class seq446_seq_ : System.Collections.IEnumerable {
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var3_current;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var3_current;
 
-		public seq446_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+		public seq446_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current) {
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
 			this.var3_current = var3_current;
@@ -495,7 +495,7 @@ namespace XmlToDataSet
 					case 3:
 						state = 0;
 						// Uses the same path as the MICR row, ending at BankAccountType.
-						current = Dalnezo.CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(Core.CreateQName("BankAccountType", "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Core.First(Core.FilterElements(Core.CreateQName("DepositToBankAccount", "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Core.First(Core.FilterElements(Core.CreateQName("Refund", "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Core.First(Core.FilterElements(Core.CreateQName("PartB_TTI", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))));
+						current = Altova.CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(Core.CreateQName("BankAccountType", "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Core.First(Core.FilterElements(Core.CreateQName("DepositToBankAccount", "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Core.First(Core.FilterElements(Core.CreateQName("Refund", "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Core.First(Core.FilterElements(Core.CreateQName("PartB_TTI", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))));
 						pos++;
 						return true;
 					}
@@ -675,27 +675,27 @@ namespace XmlToDataSet
 	/// DoneeWithPan. If there are no donees, only the first three items are yielded.
 	/// </summary>
 	private class seq449_join : System.Collections.IEnumerable {
-		private Dalnezo.Types.QName var1_create_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_element_qname;
-		private Dalnezo.Types.QName var3_create_qname;
-		private Dalnezo.Types.QName var4_create_qname;
-		private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var10_create_element_qname;
-		private Dalnezo.Mapforce.IMFNode var11_create_element_qname;
-		private Dalnezo.Mapforce.IMFNode var12_create_element_qname;
-		private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var15_current;
-		private Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var18_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var20_create_attribute_qname;
+		private Altova.Types.QName var1_create_qname;
+		private Altova.Mapforce.IMFNode var2_create_element_qname;
+		private Altova.Types.QName var3_create_qname;
+		private Altova.Types.QName var4_create_qname;
+		private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var10_create_element_qname;
+		private Altova.Mapforce.IMFNode var11_create_element_qname;
+		private Altova.Mapforce.IMFNode var12_create_element_qname;
+		private Altova.Mapforce.IMFNode var13_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var14_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var15_current;
+		private Altova.Mapforce.IMFNode var17_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var18_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var19_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var20_create_attribute_qname;
 
-		public seq449_join(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_element_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Types.QName var4_create_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_element_qname, Dalnezo.Mapforce.IMFNode var11_create_element_qname, Dalnezo.Mapforce.IMFNode var12_create_element_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_current, Dalnezo.Mapforce.IMFNode var17_create_attribute_qname, Dalnezo.Mapforce.IMFNode var18_create_attribute_qname, Dalnezo.Mapforce.IMFNode var19_create_attribute_qname, Dalnezo.Mapforce.IMFNode var20_create_attribute_qname) {
+		public seq449_join(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_element_qname, Altova.Types.QName var3_create_qname, Altova.Types.QName var4_create_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_element_qname, Altova.Mapforce.IMFNode var11_create_element_qname, Altova.Mapforce.IMFNode var12_create_element_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var14_create_attribute_qname, Altova.Mapforce.IMFNode var15_current, Altova.Mapforce.IMFNode var17_create_attribute_qname, Altova.Mapforce.IMFNode var18_create_attribute_qname, Altova.Mapforce.IMFNode var19_create_attribute_qname, Altova.Mapforce.IMFNode var20_create_attribute_qname) {
 			this.var1_create_qname = var1_create_qname;
 			this.var2_create_element_qname = var2_create_element_qname;
 			this.var3_create_qname = var3_create_qname;

@@ -2,11 +2,11 @@
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
-using Dalnezo;
-using Dalnezo.Functions;
+using Altova;
+using Altova.Functions;
 namespace XmlToDataSet
 {
-public partial class MappingMapToExcel_file_4S : Dalnezo.TraceProvider
+public partial class MappingMapToExcel_file_4S : Altova.TraceProvider
 {
 #region Generated code from /component/component/target/component/@implementation
 
@@ -14,7 +14,7 @@ public partial class MappingMapToExcel_file_4S : Dalnezo.TraceProvider
 private partial class seq218_seq_ : System.Collections.IEnumerable
 {
 
-	private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+	private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 	{
 		public void Dispose()
 		{
@@ -26,13 +26,13 @@ private partial class seq218_seq_ : System.Collections.IEnumerable
 
 private class seq219_seq_ : System.Collections.IEnumerable
 {
-	private Dalnezo.Mapforce.IMFNode 
+	private Altova.Mapforce.IMFNode 
 		var1_create_attribute_qname;
 	
-	private Dalnezo.Mapforce.IMFNode 
+	private Altova.Mapforce.IMFNode 
 		var2_create_attribute_qname;
 
-	public seq219_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+	public seq219_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 	{
 		this.var1_create_attribute_qname = var1_create_attribute_qname;
 		this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -43,7 +43,7 @@ private class seq219_seq_ : System.Collections.IEnumerable
 		return new Enumerator(this);
 	}
 
-	private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+	private class Enumerator : Altova.Mapforce.IMFEnumerator
 	{
 		private int state = 1;
 		private int pos = 0;
@@ -124,13 +124,13 @@ private class seq219_seq_ : System.Collections.IEnumerable
 
 private class seq220_seq_ : System.Collections.IEnumerable
 {
-	private Dalnezo.Mapforce.IMFNode 
+	private Altova.Mapforce.IMFNode 
 		var1_create_attribute_qname;
 	
-	private Dalnezo.Mapforce.IMFNode 
+	private Altova.Mapforce.IMFNode 
 		var2_create_attribute_qname;
 
-	public seq220_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+	public seq220_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 	{
 		this.var1_create_attribute_qname = var1_create_attribute_qname;
 		this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -141,7 +141,7 @@ private class seq220_seq_ : System.Collections.IEnumerable
 		return new Enumerator(this);
 	}
 
-	private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+	private class Enumerator : Altova.Mapforce.IMFEnumerator
 	{
 		private int state = 1;
 		private int pos = 0;
@@ -217,31 +217,31 @@ private class seq220_seq_ : System.Collections.IEnumerable
 
 private class seq221_seq_ : System.Collections.IEnumerable
 {
-	private Dalnezo.Types.QName 
+	private Altova.Types.QName 
 		var1_create_qname;
 	
-	private Dalnezo.Mapforce.IMFNode 
+	private Altova.Mapforce.IMFNode 
 		var2_create_attribute_qname;
 	
-	private Dalnezo.Mapforce.IMFNode 
+	private Altova.Mapforce.IMFNode 
 		var3_create_attribute_qname;
 	
-	private Dalnezo.Mapforce.IMFNode 
+	private Altova.Mapforce.IMFNode 
 		var4_current;
 	
-	private Dalnezo.Mapforce.IMFNode 
+	private Altova.Mapforce.IMFNode 
 		var5_create_attribute_qname;
 	
-	private Dalnezo.Types.QName 
+	private Altova.Types.QName 
 		var6_create_qname;
 	
-	private Dalnezo.Mapforce.IMFNode 
+	private Altova.Mapforce.IMFNode 
 		var7_create_attribute_qname;
 	
-	private Dalnezo.Mapforce.IMFNode 
+	private Altova.Mapforce.IMFNode 
 		var8_create_attribute_qname;
 
-	public seq221_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, Dalnezo.Mapforce.IMFNode var4_current, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Types.QName var6_create_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname)
+	public seq221_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, Altova.Mapforce.IMFNode var4_current, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Types.QName var6_create_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname)
 	{
 		this.var1_create_qname = var1_create_qname;
 		this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -258,7 +258,7 @@ private class seq221_seq_ : System.Collections.IEnumerable
 		return new Enumerator(this);
 	}
 
-	private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+	private class Enumerator : Altova.Mapforce.IMFEnumerator
 	{
 		private int state = 1;
 		private int pos = 0;
@@ -349,16 +349,16 @@ private class seq221_seq_ : System.Collections.IEnumerable
 
 private class seq222_seq_ : System.Collections.IEnumerable
 {
-	private Dalnezo.Mapforce.IMFNode 
+	private Altova.Mapforce.IMFNode 
 		var1_create_attribute_qname;
 	
-	private Dalnezo.Mapforce.IMFNode 
+	private Altova.Mapforce.IMFNode 
 		var2_create_attribute_qname;
 	
-	private Dalnezo.Mapforce.IMFNode 
+	private Altova.Mapforce.IMFNode 
 		var3_current;
 
-	public seq222_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+	public seq222_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 	{
 		this.var1_create_attribute_qname = var1_create_attribute_qname;
 		this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -370,7 +370,7 @@ private class seq222_seq_ : System.Collections.IEnumerable
 		return new Enumerator(this);
 	}
 
-	private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+	private class Enumerator : Altova.Mapforce.IMFEnumerator
 	{
 		private int state = 1;
 		private int pos = 0;
@@ -447,16 +447,16 @@ private class seq222_seq_ : System.Collections.IEnumerable
 
 private class seq223_seq_ : System.Collections.IEnumerable
 {
-	private Dalnezo.Mapforce.IMFNode 
+	private Altova.Mapforce.IMFNode 
 		var1_create_attribute_qname;
 	
-	private Dalnezo.Types.QName 
+	private Altova.Types.QName 
 		var2_create_qname;
 	
-	private Dalnezo.Mapforce.IMFNode 
+	private Altova.Mapforce.IMFNode 
 		var3_current;
 
-	public seq223_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+	public seq223_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 	{
 		this.var1_create_attribute_qname = var1_create_attribute_qname;
 		this.var2_create_qname = var2_create_qname;
@@ -468,7 +468,7 @@ private class seq223_seq_ : System.Collections.IEnumerable
 		return new Enumerator(this);
 	}
 
-	private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+	private class Enumerator : Altova.Mapforce.IMFEnumerator
 	{
 		private int state = 1;
 		private int pos = 0;
@@ -560,16 +560,16 @@ private class seq223_seq_ : System.Collections.IEnumerable
 
 private class seq224_seq_ : System.Collections.IEnumerable
 {
-	private Dalnezo.Mapforce.IMFNode 
+	private Altova.Mapforce.IMFNode 
 		var1_create_attribute_qname;
 	
-	private Dalnezo.Mapforce.IMFNode 
+	private Altova.Mapforce.IMFNode 
 		var2_create_attribute_qname;
 	
-	private Dalnezo.Mapforce.IMFNode 
+	private Altova.Mapforce.IMFNode 
 		var3_current;
 
-	public seq224_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+	public seq224_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 	{
 		this.var1_create_attribute_qname = var1_create_attribute_qname;
 		this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -581,7 +581,7 @@ private class seq224_seq_ : System.Collections.IEnumerable
 		return new Enumerator(this);
 	}
 
-	private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+	private class Enumerator : Altova.Mapforce.IMFEnumerator
 	{
 		private int state = 1;
 		private int pos = 0;
@@ -660,16 +660,16 @@ private class seq224_seq_ : System.Collections.IEnumerable
 
 private class seq225_seq_ : System.Collections.IEnumerable
 {
-	private Dalnezo.Mapforce.IMFNode 
+	private Altova.Mapforce.IMFNode 
 		var1_create_attribute_qname;
 	
-	private Dalnezo.Types.QName 
+	private Altova.Types.QName 
 		var2_create_qname;
 	
-	private Dalnezo.Mapforce.IMFNode 
+	private Altova.Mapforce.IMFNode 
 		var3_current;
 
-	public seq225_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+	public seq225_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 	{
 		this.var1_create_attribute_qname = var1_create_attribute_qname;
 		this.var2_create_qname = var2_create_qname;
@@ -681,7 +681,7 @@ private class seq225_seq_ : System.Collections.IEnumerable
 		return new Enumerator(this);
 	}
 
-	private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+	private class Enumerator : Altova.Mapforce.IMFEnumerator
 	{
 		private int state = 1;
 		private int pos = 0;
@@ -773,7 +773,7 @@ private class seq226_filter : System.Collections.IEnumerable
 		return new Enumerator(this);
 	}
 
-	private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+	private class Enumerator : Altova.Mapforce.IMFEnumerator
 	{
 		private int state = 1;
 		private int pos = 0;
@@ -849,7 +849,7 @@ private class seq226_filter : System.Collections.IEnumerable
 					// The inner enumerator is released and set to null when the sequence ends.
 					// This lets a later Dispose call run twice without touching a released
 					// enumerator.
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 					return false;
 				}
@@ -862,7 +862,7 @@ private class seq226_filter : System.Collections.IEnumerable
 		{
 			// Dispose can run before MoveNext ever reaches state 1, while the field is still null.
 			// MFEnumerator.Dispose is called here the same way as at normal end of sequence.
-			Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+			Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 			var2_filter_elements_qname = null;
 		}
 	}
@@ -870,37 +870,37 @@ private class seq226_filter : System.Collections.IEnumerable
 
 private class seq227_join : System.Collections.IEnumerable
 {
-	private Dalnezo.Types.QName 
+	private Altova.Types.QName 
 		var1_create_qname;
 	
-	private Dalnezo.Mapforce.IMFNode 
+	private Altova.Mapforce.IMFNode 
 		var2_create_element_qname;
 	
-	private Dalnezo.Types.QName 
+	private Altova.Types.QName 
 		var3_create_qname;
 	
-	private Dalnezo.Types.QName 
+	private Altova.Types.QName 
 		var4_create_qname;
 	
-	private Dalnezo.Mapforce.IMFNode 
+	private Altova.Mapforce.IMFNode 
 		var5_create_attribute_qname;
 	
-	private Dalnezo.Mapforce.IMFNode 
+	private Altova.Mapforce.IMFNode 
 		var6_create_attribute_qname;
 	
-	private Dalnezo.Mapforce.IMFNode 
+	private Altova.Mapforce.IMFNode 
 		var7_create_attribute_qname;
 	
-	private Dalnezo.Mapforce.IMFNode 
+	private Altova.Mapforce.IMFNode 
 		var8_create_attribute_qname;
 	
-	private Dalnezo.Mapforce.IMFNode 
+	private Altova.Mapforce.IMFNode 
 		var9_create_attribute_qname;
 	
-	private Dalnezo.Mapforce.IMFNode 
+	private Altova.Mapforce.IMFNode 
 		var10_current;
 
-	public seq227_join(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_element_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Types.QName var4_create_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_current)
+	public seq227_join(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_element_qname, Altova.Types.QName var3_create_qname, Altova.Types.QName var4_create_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_current)
 	{
 		this.var1_create_qname = var1_create_qname;
 		this.var2_create_element_qname = var2_create_element_qname;
@@ -919,7 +919,7 @@ private class seq227_join : System.Collections.IEnumerable
 		return new Enumerator(this);
 	}
 
-	private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+	private class Enumerator : Altova.Mapforce.IMFEnumerator
 	{
 		private int state = 1;
 		private int pos = 0;
@@ -1007,7 +1007,7 @@ private class seq227_join : System.Collections.IEnumerable
 					// One row element per TDSonSalary, in document order. The first three of these
 					// rows follow the three header elements yielded in states 1 to 3, so the
 					// header always precedes the data rows.
-					current = Core.CreateElement(closure.var3_create_qname, new seq233_seq_(closure.var4_create_qname, closure.var6_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var11_filter_elements_qname.Current, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname)); // rule 1
+					current = Core.CreateElement(closure.var3_create_qname, new seq233_seq_(closure.var4_create_qname, closure.var6_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var11_filter_elements_qname.Current, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname)); // rule 1
 					pos++; // new position
 					return true;
 				}
@@ -1017,7 +1017,7 @@ private class seq227_join : System.Collections.IEnumerable
 					state = 0;
 					// The TDSonSalary enumerator is created lazily in state 4 and disposed here.
 					// If the caller stops early, only Dispose releases it.
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var11_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var11_filter_elements_qname);
 					var11_filter_elements_qname = null;
 					return false;
 				}
@@ -1028,7 +1028,7 @@ private class seq227_join : System.Collections.IEnumerable
 
 		public void Dispose()
 		{
-			Dalnezo.Mapforce.MFEnumerator.Dispose(var11_filter_elements_qname);
+			Altova.Mapforce.MFEnumerator.Dispose(var11_filter_elements_qname);
 			var11_filter_elements_qname = null;
 		}
 	}
@@ -1036,25 +1036,25 @@ private class seq227_join : System.Collections.IEnumerable
 
 private class seq228_seq_ : System.Collections.IEnumerable
 {
-	private Dalnezo.Types.QName 
+	private Altova.Types.QName 
 		var1_create_qname;
 	
-	private Dalnezo.Mapforce.IMFNode 
+	private Altova.Mapforce.IMFNode 
 		var2_create_attribute_qname;
 	
-	private Dalnezo.Mapforce.IMFNode 
+	private Altova.Mapforce.IMFNode 
 		var3_create_attribute_qname;
 	
-	private Dalnezo.Mapforce.IMFNode 
+	private Altova.Mapforce.IMFNode 
 		var4_create_attribute_qname;
 	
-	private Dalnezo.Mapforce.IMFNode 
+	private Altova.Mapforce.IMFNode 
 		var5_create_attribute_qname;
 	
-	private Dalnezo.Mapforce.IMFNode 
+	private Altova.Mapforce.IMFNode 
 		var6_create_attribute_qname;
 
-	public seq228_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname)
+	public seq228_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname)
 	{
 		this.var1_create_qname = var1_create_qname;
 		this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1069,7 +1069,7 @@ private class seq228_seq_ : System.Collections.IEnumerable
 		return new Enumerator(this);
 	}
 
-	private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+	private class Enumerator : Altova.Mapforce.IMFEnumerator
 	{
 		private int state = 1;
 		private int pos = 0;
@@ -1153,13 +1153,13 @@ private class seq228_seq_ : System.Collections.IEnumerable
 
 private class seq229_seq_ : System.Collections.IEnumerable
 {
-	private Dalnezo.Mapforce.IMFNode 
+	private Altova.Mapforce.IMFNode 
 		var1_create_attribute_qname;
 	
-	private Dalnezo.Mapforce.IMFNode 
+	private Altova.Mapforce.IMFNode 
 		var2_create_attribute_qname;
 
-	public seq229_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+	public seq229_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 	{
 		this.var1_create_attribute_qname = var1_create_attribute_qname;
 		this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1170,7 +1170,7 @@ private class seq229_seq_ : System.Collections.IEnumerable
 		return new Enumerator(this);
 	}
 
-	private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+	private class Enumerator : Altova.Mapforce.IMFEnumerator
 	{
 		private int state = 1;
 		private int pos = 0;
@@ -1247,13 +1247,13 @@ private class seq229_seq_ : System.Collections.IEnumerable
 
 private class seq230_seq_ : System.Collections.IEnumerable
 {
-	private Dalnezo.Mapforce.IMFNode 
+	private Altova.Mapforce.IMFNode 
 		var1_create_attribute_qname;
 	
-	private Dalnezo.Mapforce.IMFNode 
+	private Altova.Mapforce.IMFNode 
 		var2_create_attribute_qname;
 
-	public seq230_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+	public seq230_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 	{
 		this.var1_create_attribute_qname = var1_create_attribute_qname;
 		this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1264,7 +1264,7 @@ private class seq230_seq_ : System.Collections.IEnumerable
 		return new Enumerator(this);
 	}
 
-	private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+	private class Enumerator : Altova.Mapforce.IMFEnumerator
 	{
 		private int state = 1;
 		private int pos = 0;
@@ -1341,13 +1341,13 @@ private class seq230_seq_ : System.Collections.IEnumerable
 
 private partial class seq231_seq_ : System.Collections.IEnumerable
 {
-	private Dalnezo.Mapforce.IMFNode 
+	private Altova.Mapforce.IMFNode 
 		var1_create_attribute_qname;
 	
-	private Dalnezo.Mapforce.IMFNode 
+	private Altova.Mapforce.IMFNode 
 		var2_create_attribute_qname;
 
-	public seq231_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+	public seq231_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 	{
 		this.var1_create_attribute_qname = var1_create_attribute_qname;
 		this.var2_create_attribute_qname = var2_create_attribute_qname;

@@ -5,11 +5,11 @@ using System.Xml.XPath;
 using System.Collections;
 using System.Security.Cryptography;
 using System.Web;
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_4S : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_4S : Altova.TraceProvider
 	{ 
 	private partial class seq142_seq_ : System.Collections.IEnumerable
 	{
@@ -17,7 +17,7 @@ namespace XmlToDataSet
 		/// Keeps both attribute-name nodes by reference. Neither is checked for null, so a null
 		/// argument comes out later as a null item.
 		/// </summary>
-		public seq142_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		public seq142_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -35,7 +35,7 @@ namespace XmlToDataSet
 		/// This is a hand-written state machine. State 1 yields the first node, state 2 the second,
 		/// state 3 the heading, and 0 means finished.
 		/// </summary>
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			/// <summary>
 			/// Starts at 1 because 0 is the finished state. Starting at 0 would make the first
@@ -117,12 +117,12 @@ namespace XmlToDataSet
 	/// </summary>
 	private class seq143_seq_ : System.Collections.IEnumerable
 	{
-		Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+		Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		Altova.Mapforce.IMFNode var2_create_attribute_qname;
 		/// <summary>
 		/// Neither node is checked for null; a null comes out as a null item.
 		/// </summary>
-		public seq143_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		public seq143_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -132,7 +132,7 @@ namespace XmlToDataSet
 		{
 			return new Enumerator(this);
 		}
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			/// <summary>
 			/// Must start at 1, since 0 marks the end.
@@ -189,9 +189,9 @@ namespace XmlToDataSet
 	/// </summary>
 	private class seq144_seq_ : System.Collections.IEnumerable
 	{
-		Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		public seq144_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		public seq144_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -201,7 +201,7 @@ namespace XmlToDataSet
 		{
 			return new Enumerator(this);
 		}
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			/// <summary>
 			/// Must start at 1, since 0 marks the end.
@@ -258,9 +258,9 @@ namespace XmlToDataSet
 	/// </summary>
 	private class seq145_seq_ : System.Collections.IEnumerable
 	{
-		Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		public seq145_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		public seq145_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -270,7 +270,7 @@ namespace XmlToDataSet
 		{
 			return new Enumerator(this);
 		}
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			/// <summary>
 			/// Must start at 1, since 0 marks the end.
@@ -327,9 +327,9 @@ namespace XmlToDataSet
 	/// </summary>
 	private class seq146_seq_ : System.Collections.IEnumerable
 	{
-		Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		public seq146_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		public seq146_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -339,7 +339,7 @@ namespace XmlToDataSet
 		{
 			return new Enumerator(this);
 		}
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			/// <summary>
 			/// Must start at 1, since 0 marks the end.
@@ -396,9 +396,9 @@ namespace XmlToDataSet
 	/// </summary>
 	private class seq147_seq_ : System.Collections.IEnumerable
 	{
-		Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		public seq147_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		public seq147_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -408,7 +408,7 @@ namespace XmlToDataSet
 		{
 			return new Enumerator(this);
 		}
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			/// <summary>
 			/// Must start at 1, since 0 marks the end.
@@ -465,9 +465,9 @@ namespace XmlToDataSet
 	/// </summary>
 	private class seq148_seq_ : System.Collections.IEnumerable
 	{
-		Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		public seq148_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		public seq148_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -477,7 +477,7 @@ namespace XmlToDataSet
 		{
 			return new Enumerator(this);
 		}
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			/// <summary>
 			/// Must start at 1, since 0 marks the end.
@@ -534,9 +534,9 @@ namespace XmlToDataSet
 	/// </summary>
 	private class seq149_seq_ : System.Collections.IEnumerable
 	{
-		Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		public seq149_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		public seq149_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -546,7 +546,7 @@ namespace XmlToDataSet
 		{
 			return new Enumerator(this);
 		}
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			/// <summary>
 			/// Must start at 1, since 0 marks the end.
@@ -603,9 +603,9 @@ namespace XmlToDataSet
 	/// </summary>
 	private class seq150_seq_ : System.Collections.IEnumerable
 	{
-		Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		public seq150_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		public seq150_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -615,7 +615,7 @@ namespace XmlToDataSet
 		{
 			return new Enumerator(this);
 		}
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			/// <summary>
 			/// Must start at 1, since 0 marks the end.
@@ -672,9 +672,9 @@ namespace XmlToDataSet
 	/// </summary>
 	private class seq151_seq_ : System.Collections.IEnumerable
 	{
-		Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		public seq151_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		public seq151_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -684,7 +684,7 @@ namespace XmlToDataSet
 		{
 			return new Enumerator(this);
 		}
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			/// <summary>
 			/// Must start at 1, since 0 marks the end.
@@ -741,9 +741,9 @@ namespace XmlToDataSet
 	/// </summary>
 	private class seq152_seq_ : System.Collections.IEnumerable
 	{
-		Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		public seq152_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		public seq152_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -753,7 +753,7 @@ namespace XmlToDataSet
 		{
 			return new Enumerator(this);
 		}
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			/// <summary>
 			/// Must start at 1, since 0 marks the end.
@@ -810,9 +810,9 @@ namespace XmlToDataSet
 	/// </summary>
 	private class seq153_seq_ : System.Collections.IEnumerable
 	{
-		Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		public seq153_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		public seq153_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -822,7 +822,7 @@ namespace XmlToDataSet
 		{
 			return new Enumerator(this);
 		}
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			/// <summary>
 			/// Must start at 1, since 0 marks the end.
@@ -879,9 +879,9 @@ namespace XmlToDataSet
 	/// </summary>
 	private class seq154_seq_ : System.Collections.IEnumerable
 	{
-		Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		public seq154_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		public seq154_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -891,7 +891,7 @@ namespace XmlToDataSet
 		{
 			return new Enumerator(this);
 		}
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			/// <summary>
 			/// Must start at 1, since 0 marks the end.
@@ -948,9 +948,9 @@ namespace XmlToDataSet
 	/// </summary>
 	private class seq155_seq_ : System.Collections.IEnumerable
 	{
-		Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		public seq155_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		public seq155_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -960,7 +960,7 @@ namespace XmlToDataSet
 		{
 			return new Enumerator(this);
 		}
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			/// <summary>
 			/// Must start at 1, since 0 marks the end.
@@ -1017,9 +1017,9 @@ namespace XmlToDataSet
 	/// </summary>
 	private class seq156_seq_ : System.Collections.IEnumerable
 	{
-		Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		public seq156_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		public seq156_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1029,7 +1029,7 @@ namespace XmlToDataSet
 		{
 			return new Enumerator(this);
 		}
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			/// <summary>
 			/// Must start at 1, since 0 marks the end.
@@ -1086,9 +1086,9 @@ namespace XmlToDataSet
 	/// </summary>
 	private class seq157_seq_ : System.Collections.IEnumerable
 	{
-		Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		public seq157_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		public seq157_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1098,7 +1098,7 @@ namespace XmlToDataSet
 		{
 			return new Enumerator(this);
 		}
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			/// <summary>
 			/// Must start at 1, since 0 marks the end.
@@ -1155,9 +1155,9 @@ namespace XmlToDataSet
 	/// </summary>
 	private class seq158_seq_ : System.Collections.IEnumerable
 	{
-		Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		public seq158_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		public seq158_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1167,7 +1167,7 @@ namespace XmlToDataSet
 		{
 			return new Enumerator(this);
 		}
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			/// <summary>
 			/// Must start at 1, since 0 marks the end.
@@ -1224,9 +1224,9 @@ namespace XmlToDataSet
 	/// </summary>
 	private class seq159_seq_ : System.Collections.IEnumerable
 	{
-		Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		public seq159_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		public seq159_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1236,7 +1236,7 @@ namespace XmlToDataSet
 		{
 			return new Enumerator(this);
 		}
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			/// <summary>
 			/// Must start at 1, since 0 marks the end.
@@ -1290,12 +1290,12 @@ namespace XmlToDataSet
 	}
 	private partial class seq160_seq_ : System.Collections.IEnumerable
 	{
-		Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+		Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		Altova.Mapforce.IMFNode var2_create_attribute_qname;
 		/// <summary>
 		/// Keeps both nodes by reference. Neither is checked for null.
 		/// </summary>
-		public seq160_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		public seq160_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1308,7 +1308,7 @@ namespace XmlToDataSet
 		{
 			return new Enumerator(this);
 		}
-		private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			/// <summary>
 			/// Must start at 1, since 0 marks the end.

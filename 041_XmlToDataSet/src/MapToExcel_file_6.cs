@@ -5,11 +5,11 @@ using System.Web;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_6 : Altova.TraceProvider
 	{
 	private partial class seq1823_filter : System.Collections.IEnumerable
 	{
-	private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+	private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 	{
 		/// <summary>
 		/// Yields the ITR6 elements from seq1824_filter whose first ScheduleDOA has a Building
@@ -49,7 +49,7 @@ namespace XmlToDataSet
 					goto L1;
 				}
 				// Test filter predicate for enumerator item
-				if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"Building", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ScheduleDOA", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))
+				if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"Building", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ScheduleDOA", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))
 				{
 					// 2.filter:;
 					break;
@@ -66,7 +66,7 @@ namespace XmlToDataSet
 			// MoveNext return false at once, without touching the released enumerator.
 			L1:;
 			state = 0;
-			Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+			Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 			var2_filter = null;
 			return false;
 			}
@@ -78,7 +78,7 @@ namespace XmlToDataSet
 		/// </summary>
 		public void Dispose()
 		{
-			Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+			Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 			var2_filter = null;
 		}		
 	}
@@ -90,7 +90,7 @@ namespace XmlToDataSet
 	/// </summary>
 	private class seq1824_filter : System.Collections.IEnumerable
 	{
-	private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+	private class Enumerator : Altova.Mapforce.IMFEnumerator
 	{
 		private object current;
 		private int pos;
@@ -140,7 +140,7 @@ namespace XmlToDataSet
 			// ignored. ITR6 is matched in the ITR6 namespace, while ScheduleDOA and everything
 			// under it is matched in the Corpmaster namespace. A name or namespace that does not
 			// match exactly drops the return.
-			var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ITR6", @"http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+			var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ITR6", @"http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 			// 1.filter:;
 			L0:;
 			// Exists only tests that a ScheduleDOA element is present. An empty ScheduleDOA still
@@ -157,7 +157,7 @@ namespace XmlToDataSet
 					goto L1;
 				}
 				// Test filter predicate for enumerator item
-				if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ScheduleDOA", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+				if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ScheduleDOA", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
 				{
 					// 1.filter:;
 					break;
@@ -171,7 +171,7 @@ namespace XmlToDataSet
 			return true;
 			L1:;
 			state = 0;
-			Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+			Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 			var2_filter_elements_qname = null;
 			return false;
 			}
@@ -179,7 +179,7 @@ namespace XmlToDataSet
 		}
 		public void Dispose()
 		{
-			Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+			Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 			var2_filter_elements_qname = null;
 		}		
 	}
@@ -204,7 +204,7 @@ namespace XmlToDataSet
 	/// </summary>
 	private class seq1825_seq_ : System.Collections.IEnumerable
 	{
-	private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+	private class Enumerator : Altova.Mapforce.IMFEnumerator
 	{
 		private object current;
 		private int pos;
@@ -247,7 +247,7 @@ namespace XmlToDataSet
 					state = 3;
 					// "n" is the attribute value that goes with the numeric cells these figures
 					// are written as. Every figure in this part uses the same value.
-					current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box((System.String)@"n"));
+					current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box((System.String)@"n"));
 					pos++;
 					return true;
 					
@@ -260,7 +260,7 @@ namespace XmlToDataSet
 					// integer, and passed through an unsigned long, then back through decimal and
 					// double before formatting. So "250000" comes out as "250000", and any
 					// fractional part never reaches the cell.
-					current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"WDVFirstDay", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"DepreciationDetail", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"Rate100", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"Building", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ScheduleDOA", @"http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
+					current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"WDVFirstDay", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"DepreciationDetail", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"Rate100", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"Building", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ScheduleDOA", @"http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
 					pos++;
 					return true;
 			}
@@ -279,15 +279,15 @@ namespace XmlToDataSet
 		}
 	}
 	
-	private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-	private Dalnezo.Types.QName var2_create_qname;
-	private Dalnezo.Mapforce.IMFNode var3_current;
+	private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+	private Altova.Types.QName var2_create_qname;
+	private Altova.Mapforce.IMFNode var3_current;
 	
 	/// <summary>
 	/// var3_current is the node under which ScheduleDOA is looked up. The two attribute arguments
 	/// are passed through unchanged as the first two items.
 	/// </summary>
-	public seq1825_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+	public seq1825_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 	{
 		this.var1_create_attribute_qname = var1_create_attribute_qname;
 		this.var2_create_qname = var2_create_qname;
@@ -307,7 +307,7 @@ namespace XmlToDataSet
 	/// </summary>
 	private class seq1826_filter : System.Collections.IEnumerable
 	{
-	private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+	private class Enumerator : Altova.Mapforce.IMFEnumerator
 	{
 		private object current;
 		private int pos;
@@ -367,7 +367,7 @@ namespace XmlToDataSet
 					goto L1;
 				}
 				// Test filter predicate for enumerator item
-				if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"Rate100", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"Building", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ScheduleDOA", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))
+				if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"Rate100", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"Building", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ScheduleDOA", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))))
 				{
 					// 2.filter:;
 					break;
@@ -381,7 +381,7 @@ namespace XmlToDataSet
 			return true;
 			L1:;
 			state = 0;
-			Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+			Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 			var2_filter = null;
 			return false;
 			}
@@ -389,7 +389,7 @@ namespace XmlToDataSet
 		}
 		public void Dispose()
 		{
-			Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+			Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 			var2_filter = null;
 		}		
 	}
@@ -413,7 +413,7 @@ namespace XmlToDataSet
 	/// </summary>
 	private class seq1827_filter : System.Collections.IEnumerable
 	{
-	private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+	private class Enumerator : Altova.Mapforce.IMFEnumerator
 	{
 		private object current;
 		private int pos;
@@ -470,7 +470,7 @@ namespace XmlToDataSet
 					goto L1;
 				}
 				// Test filter predicate for enumerator item
-				if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"Building", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ScheduleDOA", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))
+				if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"Building", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ScheduleDOA", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))
 				{
 					// 2.filter:;
 					break;
@@ -484,7 +484,7 @@ namespace XmlToDataSet
 			return true;
 			L1:;
 			state = 0;
-			Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+			Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 			var2_filter = null;
 			return false;
 			}
@@ -492,7 +492,7 @@ namespace XmlToDataSet
 		}
 		public void Dispose()
 		{
-			Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+			Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 			var2_filter = null;
 		}		
 	}
@@ -517,7 +517,7 @@ namespace XmlToDataSet
 	/// </summary>
 	private class seq1828_filter : System.Collections.IEnumerable
 	{
-	private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+	private class Enumerator : Altova.Mapforce.IMFEnumerator
 	{
 		private object current;
 		private int pos;
@@ -558,7 +558,7 @@ namespace XmlToDataSet
 			}
 			state = 2;
 			// Only the first input node is searched. A sequence with no first node yields nothing.
-			var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ITR6", @"http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+			var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ITR6", @"http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 			// 1.filter:;
 			L0:;
 			while(true)
@@ -573,7 +573,7 @@ namespace XmlToDataSet
 					goto L1;
 				}
 				// Test filter predicate for enumerator item
-				if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ScheduleDOA", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+				if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ScheduleDOA", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
 				{
 					// 1.filter:;
 					break;
@@ -587,7 +587,7 @@ namespace XmlToDataSet
 			return true;
 			L1:;
 			state = 0;
-			Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+			Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 			var2_filter_elements_qname = null;
 			return false;
 			}
@@ -595,7 +595,7 @@ namespace XmlToDataSet
 		}
 		public void Dispose()
 		{
-			Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+			Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 			var2_filter_elements_qname = null;
 		}		
 	}
@@ -619,7 +619,7 @@ namespace XmlToDataSet
 	/// </summary>
 	private class seq1829_seq_ : System.Collections.IEnumerable
 	{
-	private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+	private class Enumerator : Altova.Mapforce.IMFEnumerator
 	{
 		private object current;
 		private int pos;
@@ -658,7 +658,7 @@ namespace XmlToDataSet
 				case 2:
 					// UCTWD173040001.1:;
 					state = 3;
-					current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box((System.String)@"n"));
+					current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box((System.String)@"n"));
 					pos++;
 					return true;
 					
@@ -668,7 +668,7 @@ namespace XmlToDataSet
 					// Same path and conversion as the WDVFirstDay figure, ending in
 					// AdditionsGrThan180Days. For example, "75000" is written as "75000", and any
 					// fraction does not survive the integer step.
-					current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"AdditionsGrThan180Days", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"DepreciationDetail", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"Rate100", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"Building", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ScheduleDOA", @"http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
+					current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"AdditionsGrThan180Days", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"DepreciationDetail", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"Rate100", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"Building", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ScheduleDOA", @"http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
 					pos++;
 					return true;
 			}
@@ -685,14 +685,14 @@ namespace XmlToDataSet
 		}
 	}
 	
-	private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-	private Dalnezo.Types.QName var2_create_qname;
-	private Dalnezo.Mapforce.IMFNode var3_current;
+	private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+	private Altova.Types.QName var2_create_qname;
+	private Altova.Mapforce.IMFNode var3_current;
 	
 	/// <summary>
 	/// var3_current is the node under which ScheduleDOA is looked up for the additions figure.
 	/// </summary>
-	public seq1829_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+	public seq1829_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 	{
 		this.var1_create_attribute_qname = var1_create_attribute_qname;
 		this.var2_create_qname = var2_create_qname;
@@ -712,7 +712,7 @@ namespace XmlToDataSet
 	/// </summary>
 	private class seq1830_filter : System.Collections.IEnumerable
 	{
-	private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+	private class Enumerator : Altova.Mapforce.IMFEnumerator
 	{
 		private object current;
 		private int pos;
@@ -768,7 +768,7 @@ namespace XmlToDataSet
 					goto L1;
 				}
 				// Test filter predicate for enumerator item
-				if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"Rate100", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"Building", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ScheduleDOA", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))
+				if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"Rate100", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"Building", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ScheduleDOA", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))))
 				{
 					// 2.filter:;
 					break;
@@ -782,7 +782,7 @@ namespace XmlToDataSet
 			return true;
 			L1:;
 			state = 0;
-			Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+			Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 			var2_filter = null;
 			return false;
 			}
@@ -790,7 +790,7 @@ namespace XmlToDataSet
 		}
 		public void Dispose()
 		{
-			Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+			Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 			var2_filter = null;
 		}		
 	}
@@ -814,7 +814,7 @@ namespace XmlToDataSet
 	/// </summary>
 	private class seq1831_filter : System.Collections.IEnumerable
 	{
-	private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+	private class Enumerator : Altova.Mapforce.IMFEnumerator
 	{
 		private object current;
 		private int pos;
@@ -871,7 +871,7 @@ namespace XmlToDataSet
 					goto L1;
 				}
 				// Test filter predicate for enumerator item
-				if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"Building", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ScheduleDOA", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))
+				if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"Building", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ScheduleDOA", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))
 				{
 					// 2.filter:;
 					break;
@@ -885,7 +885,7 @@ namespace XmlToDataSet
 			return true;
 			L1:;
 			state = 0;
-			Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+			Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 			var2_filter = null;
 			return false;
 			}
@@ -893,7 +893,7 @@ namespace XmlToDataSet
 		}
 		public void Dispose()
 		{
-			Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+			Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 			var2_filter = null;
 		}		
 	}
@@ -917,7 +917,7 @@ namespace XmlToDataSet
 	/// </summary>
 	private class seq1832_filter : System.Collections.IEnumerable
 	{
-	private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+	private class Enumerator : Altova.Mapforce.IMFEnumerator
 	{
 		private object current;
 		private int pos;
@@ -959,7 +959,7 @@ namespace XmlToDataSet
 			state = 2;
 			// Further input nodes after the first are ignored, matching seq1824_filter and
 			// seq1828_filter.
-			var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ITR6", @"http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+			var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ITR6", @"http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 			// 1.filter:;
 			L0:;
 			while(true)
@@ -974,7 +974,7 @@ namespace XmlToDataSet
 					goto L1;
 				}
 				// Test filter predicate for enumerator item
-				if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ScheduleDOA", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+				if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ScheduleDOA", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
 				{
 					// 1.filter:;
 					break;
@@ -988,7 +988,7 @@ namespace XmlToDataSet
 			return true;
 			L1:;
 			state = 0;
-			Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+			Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 			var2_filter_elements_qname = null;
 			return false;
 			}
@@ -996,7 +996,7 @@ namespace XmlToDataSet
 		}
 		public void Dispose()
 		{
-			Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+			Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 			var2_filter_elements_qname = null;
 		}		
 	}
@@ -1020,7 +1020,7 @@ namespace XmlToDataSet
 	/// </summary>
 	private class seq1833_seq_ : System.Collections.IEnumerable
 	{
-	private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+	private class Enumerator : Altova.Mapforce.IMFEnumerator
 	{
 		private object current;
 		private int pos;
@@ -1059,7 +1059,7 @@ namespace XmlToDataSet
 				case 2:
 					// UCTWD183040001.1:;
 					state = 3;
-					current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box((System.String)@"n"));
+					current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box((System.String)@"n"));
 					pos++;
 					return true;
 					
@@ -1070,7 +1070,7 @@ namespace XmlToDataSet
 					// DepreciationDetail, then reads RealizationTotalPeriod. It applies the same
 					// decimal, integer, unsigned long, decimal and double conversion, so "40000"
 					// is written as "40000".
-					current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"RealizationTotalPeriod", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"DepreciationDetail", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"Rate100", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"Building", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ScheduleDOA", @"http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
+					current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"RealizationTotalPeriod", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"DepreciationDetail", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"Rate100", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"Building", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ScheduleDOA", @"http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
 					pos++;
 					return true;
 			}
@@ -1087,14 +1087,14 @@ namespace XmlToDataSet
 		}
 	}
 	
-	private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-	private Dalnezo.Types.QName var2_create_qname;
-	private Dalnezo.Mapforce.IMFNode var3_current;
+	private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+	private Altova.Types.QName var2_create_qname;
+	private Altova.Mapforce.IMFNode var3_current;
 	
 	/// <summary>
 	/// var3_current is the node under which ScheduleDOA is looked up for the sale-proceeds figure.
 	/// </summary>
-	public seq1833_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+	public seq1833_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 	{
 		this.var1_create_attribute_qname = var1_create_attribute_qname;
 		this.var2_create_qname = var2_create_qname;
@@ -1109,7 +1109,7 @@ namespace XmlToDataSet
 	} // class MappingMapToExcel_file_6.seq1833_seq_
 	private partial class seq1834_filter : System.Collections.IEnumerable
 	{
-	private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+	private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 	{
 		private object current;
 		private int pos;

@@ -1,11 +1,11 @@
 namespace XmlToDataSet
 {
-    using Dalnezo.Types;
-    using Dalnezo.Mapforce;
+    using Altova.Types;
+    using Altova.Mapforce;
     using System.Security.Cryptography;
     using System.Collections.Generic;
     using System.Runtime.CompilerServices;
-    using Dalnezo;
+    using Altova;
     using System.Xml;
     using System.Xml.XPath;
     using System.Collections;
@@ -72,7 +72,7 @@ namespace XmlToDataSet
                                 state = 0;
                                 // Reads the company name from the first CompDetails child of the
                                 // subsidiary node in var3_current.
-                                current = Dalnezo.CoreTypes.NodeToString(((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CompName", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CompDetails", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))));
+                                current = Altova.CoreTypes.NodeToString(((IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CompName", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CompDetails", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))));
                                 pos = (pos + 1);
                                 return true;
                         }
@@ -177,7 +177,7 @@ namespace XmlToDataSet
                                 state = 0;
                                 // The tax identification number is copied as text, keeping its
                                 // exact characters.
-                                current = Dalnezo.CoreTypes.NodeToString(((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CompPAN", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CompDetails", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))));
+                                current = Altova.CoreTypes.NodeToString(((IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CompPAN", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CompDetails", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))));
                                 pos = (pos + 1);
                                 return true;
                         }
@@ -273,7 +273,7 @@ namespace XmlToDataSet
                                 // Reads the address line from
                                 // CompDetails/AddressDetail/AddrDetail. Every step takes the first
                                 // matching element only.
-                                current = Dalnezo.CoreTypes.NodeToString(((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AddrDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CompDetails", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))));
+                                current = Altova.CoreTypes.NodeToString(((IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AddrDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CompDetails", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))));
                                 pos = (pos + 1);
                                 return true;
                         }
@@ -368,7 +368,7 @@ namespace XmlToDataSet
                                 state = 0;
                                 // Only the first AddressDetail of the first CompDetails is read,
                                 // so one city value is given per subsidiary.
-                                current = Dalnezo.CoreTypes.NodeToString(((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CityOrTownOrDistrict", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CompDetails", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))));
+                                current = Altova.CoreTypes.NodeToString(((IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CityOrTownOrDistrict", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CompDetails", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))));
                                 pos = (pos + 1);
                                 return true;
                         }
@@ -463,7 +463,7 @@ namespace XmlToDataSet
                                 state = 0;
                                 // The state code is copied as text with no numeric conversion, so
                                 // leading zeros survive.
-                                current = Dalnezo.CoreTypes.NodeToString(((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("StateCode", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CompDetails", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))));
+                                current = Altova.CoreTypes.NodeToString(((IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("StateCode", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CompDetails", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))));
                                 pos = (pos + 1);
                                 return true;
                         }
@@ -560,7 +560,7 @@ namespace XmlToDataSet
                                 // and unsigned-long conversions before being turned back into
                                 // text. A value such as "560001.0" therefore comes out as
                                 // "560001".
-                                current = Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PinCode", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CompDetails", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))))))))))))))))));
+                                current = Altova.CoreTypes.DecimalToString(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(((IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PinCode", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CompDetails", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))))))))))))))))));
                                 pos = (pos + 1);
                                 return true;
                         }
@@ -655,7 +655,7 @@ namespace XmlToDataSet
                                 state = 0;
                                 // The share percentage is parsed and re-emitted as a decimal, so
                                 // the fractional digits are kept, unlike the pin code.
-                                current = Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CompSharePercent", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CompDetails", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))));
+                                current = Altova.CoreTypes.DecimalToString(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(((IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CompSharePercent", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CompDetails", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))));
                                 pos = (pos + 1);
                                 return true;
                         }
@@ -677,7 +677,7 @@ namespace XmlToDataSet
         private class seq194_join : System.Collections.IEnumerable
         {
             
-            private Dalnezo.Types.QName var1_create_qname;
+            private Altova.Types.QName var1_create_qname;
             
             private IMFNode var2_create_element_qname;
             
@@ -709,7 +709,7 @@ namespace XmlToDataSet
             
             private IMFNode var18_create_attribute_qname;
             
-            public seq194_join(Dalnezo.Types.QName var1_create_qname, IMFNode var2_create_element_qname, QName var3_create_qname, QName var4_create_qname, IMFNode var5_create_attribute_qname, IMFNode var6_create_attribute_qname, IMFNode var7_create_attribute_qname, IMFNode var8_create_element_qname, IMFNode var9_create_element_qname, IMFNode var10_create_element_qname, IMFNode var11_create_attribute_qname, IMFNode var12_create_attribute_qname, System.Collections.IEnumerable var13_filter_elements_qname, IMFNode var16_create_attribute_qname, IMFNode var17_create_attribute_qname, IMFNode var18_create_attribute_qname)
+            public seq194_join(Altova.Types.QName var1_create_qname, IMFNode var2_create_element_qname, QName var3_create_qname, QName var4_create_qname, IMFNode var5_create_attribute_qname, IMFNode var6_create_attribute_qname, IMFNode var7_create_attribute_qname, IMFNode var8_create_element_qname, IMFNode var9_create_element_qname, IMFNode var10_create_element_qname, IMFNode var11_create_attribute_qname, IMFNode var12_create_attribute_qname, System.Collections.IEnumerable var13_filter_elements_qname, IMFNode var16_create_attribute_qname, IMFNode var17_create_attribute_qname, IMFNode var18_create_attribute_qname)
             {
                 this.var1_create_qname = var1_create_qname;
                 this.var2_create_element_qname = var2_create_element_qname;
@@ -791,7 +791,7 @@ namespace XmlToDataSet
                                 // The first item tags the output as the SubsidiaryCompany table.
                                 // Consumers that tell tables apart by this attribute value depend
                                 // on the exact string.
-                                current = Dalnezo.Functions.Core.CreateAttribute(closure.var1_create_qname, Dalnezo.Functions.Core.Box("SubsidiaryCompany"));
+                                current = Altova.Functions.Core.CreateAttribute(closure.var1_create_qname, Altova.Functions.Core.Box("SubsidiaryCompany"));
                                 pos = (pos + 1);
                                 return true;
                             case 2:
@@ -804,7 +804,7 @@ namespace XmlToDataSet
                                 // The header row uses the same element name as the data rows at
                                 // state 8. A row is told apart as the header only by the cell
                                 // contents that seq195 yields.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq195_seq_(closure.var4_create_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_element_qname, closure.var9_create_element_qname, closure.var10_create_element_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq195_seq_(closure.var4_create_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_element_qname, closure.var9_create_element_qname, closure.var10_create_element_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname));
                                 pos = (pos + 1);
                                 return true;
                             case 4:
@@ -815,7 +815,7 @@ namespace XmlToDataSet
                                 // the three fixed header items: the type attribute, the prebuilt
                                 // element and the column-title row. Data rows are produced only
                                 // when the source exists.
-                                if (!Dalnezo.Functions.Core.Exists(closure.var13_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var13_filter_elements_qname))
                                 {
                                     state = 0;
                                     return false;
@@ -823,7 +823,7 @@ namespace XmlToDataSet
                                 // Only the first node of the source sequence is searched for the
                                 // ITR6 root, so any further documents in that sequence never
                                 // produce rows.
-                                var14_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), ((IMFNode)(Dalnezo.Functions.Core.First(closure.var13_filter_elements_qname)))).GetEnumerator();
+                                var14_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), ((IMFNode)(Altova.Functions.Core.First(closure.var13_filter_elements_qname)))).GetEnumerator();
                                 continue;
                             case 6:
                                 state = 8;
@@ -838,11 +838,11 @@ namespace XmlToDataSet
                                 // PartA_GEN2For6/HoldingStatus becomes one data row. Extra
                                 // PartA_GEN2For6 or HoldingStatus siblings are ignored because
                                 // First takes only one of each.
-                                var15_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("SubsidiaryCompDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("HoldingStatus", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PartA_GEN2For6", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)(var14_filter_elements_qname.Current))))))))))).GetEnumerator();
+                                var15_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("SubsidiaryCompDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("HoldingStatus", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PartA_GEN2For6", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)(var14_filter_elements_qname.Current))))))))))).GetEnumerator();
                                 continue;
                             case 7:
                                 state = 0;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var14_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var14_filter_elements_qname);
                                 var14_filter_elements_qname = null;
                                 return false;
                             case 8:
@@ -861,7 +861,7 @@ namespace XmlToDataSet
                                 // with the header row at state 3 (var6 before var5). seq200_join's
                                 // parameter order has to be matched to keep each value in the
                                 // column its header names.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq200_join(closure.var4_create_qname, closure.var6_create_attribute_qname, closure.var5_create_attribute_qname, ((IMFNode)(var15_filter_elements_qname.Current)), closure.var7_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq200_join(closure.var4_create_qname, closure.var6_create_attribute_qname, closure.var5_create_attribute_qname, ((IMFNode)(var15_filter_elements_qname.Current)), closure.var7_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname));
                                 pos = (pos + 1);
                                 return true;
                             case 9:
@@ -869,7 +869,7 @@ namespace XmlToDataSet
                                 // The inner enumerator is released before the next ITR6 root
                                 // replaces it, so only one inner enumerator is ever held at a
                                 // time.
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var15_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var15_filter_elements_qname);
                                 var15_filter_elements_qname = null;
                                 continue;
                         }
@@ -882,9 +882,9 @@ namespace XmlToDataSet
                     // Dispose releases both the inner and outer enumerators in case enumeration
                     // stopped partway. The inner one goes first because it was obtained from the
                     // outer one's current node.
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var15_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose(var15_filter_elements_qname);
                     var15_filter_elements_qname = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var14_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose(var14_filter_elements_qname);
                     var14_filter_elements_qname = null;
                 }
             }
@@ -981,12 +981,12 @@ namespace XmlToDataSet
                                 state = 2;
                                 // Every title cell shares var2 as its first attribute and differs
                                 // only in its second attribute and text.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq196_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
+                                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq196_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
                                 pos = (pos + 1);
                                 return true;
                             case 2:
                                 state = 3;
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq197_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
+                                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq197_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
                                 pos = (pos + 1);
                                 return true;
                             case 3:
@@ -1009,12 +1009,12 @@ namespace XmlToDataSet
                                 return true;
                             case 6:
                                 state = 7;
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq198_seq_(closure.var2_create_attribute_qname, closure.var8_create_attribute_qname));
+                                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq198_seq_(closure.var2_create_attribute_qname, closure.var8_create_attribute_qname));
                                 pos = (pos + 1);
                                 return true;
                             case 7:
                                 state = 0;
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq199_seq_(closure.var2_create_attribute_qname, closure.var9_create_attribute_qname));
+                                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq199_seq_(closure.var2_create_attribute_qname, closure.var9_create_attribute_qname));
                                 pos = (pos + 1);
                                 return true;
                         }

@@ -1,17 +1,17 @@
 using System.Collections.Generic;
 using System.Collections;
-using Dalnezo.Mapforce;
-using Dalnezo;
-using Dalnezo.Functions;
+using Altova.Mapforce;
+using Altova;
+using Altova.Functions;
 using System.Linq; 
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_6 : Altova.TraceProvider
 	{
 		private partial class seq292_seq_ : System.Collections.IEnumerable
 		{
-			private partial class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator: Altova.Mapforce.IMFEnumerator
 			{
 				public void Reset() { state = 0; pos = 0; }
 				public int Position { get { return pos; } }
@@ -40,7 +40,7 @@ namespace XmlToDataSet
 							case 3: 
 							{
 								state = 0;
-								current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("NoticeNo", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ReturnFileSec", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("FilingStatus", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PartA_GEN1", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))));
+								current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("NoticeNo", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ReturnFileSec", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("FilingStatus", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PartA_GEN1", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))));
 								pos = pos + 1;
 								return true;
 							}
@@ -62,7 +62,7 @@ namespace XmlToDataSet
 			}
 						
 			public System.Collections.IEnumerator GetEnumerator() { return new Enumerator(this); }
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator: Altova.Mapforce.IMFEnumerator
 			{
 				private int state = 1;
 				private object current;
@@ -86,13 +86,13 @@ namespace XmlToDataSet
 							case 1: 
 							{
 								state = 2;
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							}
 							case 2: 
 							{
 								if (!var2_filter_elements_qname.MoveNext()){ state = 3; break;}
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("NoticeDate", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ReturnFileSec", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("FilingStatus", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PartA_GEN1", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))))))
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("NoticeDate", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ReturnFileSec", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("FilingStatus", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PartA_GEN1", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))))))
 								{
 									current = var2_filter_elements_qname.Current;
 									pos = pos + 1;
@@ -103,7 +103,7 @@ namespace XmlToDataSet
 							case 3: 
 							{
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 								var2_filter_elements_qname = null;
 								return false;
 							}
@@ -113,7 +113,7 @@ namespace XmlToDataSet
 					}
 				}
 				public void Dispose() { 
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -122,10 +122,10 @@ namespace XmlToDataSet
 		private class seq294_seq_ : System.Collections.IEnumerable
 		{
 			
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq294_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq294_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -133,7 +133,7 @@ namespace XmlToDataSet
 			}
 						
 			public System.Collections.IEnumerator GetEnumerator() { return new Enumerator(this); }
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator: Altova.Mapforce.IMFEnumerator
 			{
 				private int state = 1;
 				private object current;
@@ -163,21 +163,21 @@ namespace XmlToDataSet
 							case 2: 
 							{
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+								current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 								pos = pos + 1;
 								return true;
 							}
 							case 3: 
 							{
 								state = 4;
-								current = Dalnezo.Functions.Core.CreateAttribute(Dalnezo.Functions.Core.CreateQName("f", ""), Dalnezo.Functions.Core.Box("d"));
+								current = Altova.Functions.Core.CreateAttribute(Altova.Functions.Core.CreateQName("f", ""), Altova.Functions.Core.Box("d"));
 								pos = pos + 1;
 								return true;
 							}
 							case 4: 
 							{
 								state = 0;
-								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.Functions.Xlsx.DateToXLSX(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("NoticeDate", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ReturnFileSec", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("FilingStatus", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PartA_GEN1", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))))))))))));
+								current = Altova.CoreTypes.DoubleToString(Altova.Functions.Xlsx.DateToXLSX(Altova.CoreTypes.ParseDate(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("NoticeDate", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ReturnFileSec", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("FilingStatus", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PartA_GEN1", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))))))))))));
 								pos = pos + 1;
 								return true;
 							}
@@ -192,10 +192,10 @@ namespace XmlToDataSet
 		private class seq295_seq_ : System.Collections.IEnumerable
 		{
 			
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq295_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq295_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -203,7 +203,7 @@ namespace XmlToDataSet
 			}
 						
 			public System.Collections.IEnumerator GetEnumerator() { return new Enumerator(this); }
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator: Altova.Mapforce.IMFEnumerator
 			{
 				private int state = 1;
 				private object current;
@@ -240,7 +240,7 @@ namespace XmlToDataSet
 							case 3: 
 							{
 								state = 0;
-								current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ReturnType", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("FilingStatus", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PartA_GEN1", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))));
+								current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ReturnType", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("FilingStatus", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PartA_GEN1", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))));
 								pos = pos + 1;
 								return true;
 							}
@@ -262,7 +262,7 @@ namespace XmlToDataSet
 			}
 						
 			public System.Collections.IEnumerator GetEnumerator() { return new Enumerator(this); }
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator: Altova.Mapforce.IMFEnumerator
 			{
 				private int state = 1;
 				private object current;
@@ -286,13 +286,13 @@ namespace XmlToDataSet
 							case 1: 
 							{
 								state = 2;
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							}
 							case 2: 
 							{
 								if (!var2_filter_elements_qname.MoveNext()){ state = 3; break;}
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ReceiptNo", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("FilingStatus", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PartA_GEN1", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))))
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ReceiptNo", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("FilingStatus", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PartA_GEN1", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))))
 								{
 									current = var2_filter_elements_qname.Current;
 									pos = pos + 1;
@@ -303,7 +303,7 @@ namespace XmlToDataSet
 							case 3: 
 							{
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 								var2_filter_elements_qname = null;
 								return false;
 							}
@@ -313,7 +313,7 @@ namespace XmlToDataSet
 					}
 				}
 				public void Dispose() { 
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -322,10 +322,10 @@ namespace XmlToDataSet
 		private class seq297_seq_ : System.Collections.IEnumerable
 		{
 			
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq297_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq297_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -333,7 +333,7 @@ namespace XmlToDataSet
 			}
 						
 			public System.Collections.IEnumerator GetEnumerator() { return new Enumerator(this); }
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator: Altova.Mapforce.IMFEnumerator
 			{
 				private int state = 1;
 				private object current;
@@ -370,7 +370,7 @@ namespace XmlToDataSet
 							case 3: 
 							{
 								state = 0;
-								current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ReceiptNo", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("FilingStatus", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PartA_GEN1", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))));
+								current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ReceiptNo", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("FilingStatus", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PartA_GEN1", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))));
 								pos = pos + 1;
 								return true;
 							}
@@ -392,7 +392,7 @@ namespace XmlToDataSet
 			}
 						
 			public System.Collections.IEnumerator GetEnumerator() { return new Enumerator(this); }
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator: Altova.Mapforce.IMFEnumerator
 			{
 				private int state = 1;
 				private object current;
@@ -416,13 +416,13 @@ namespace XmlToDataSet
 							case 1: 
 							{
 								state = 2;
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							}
 							case 2: 
 							{
 								if (!var2_filter_elements_qname.MoveNext()){ state = 3; break;}
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("OrigRetFiledDate", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("FilingStatus", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PartA_GEN1", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))))
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("OrigRetFiledDate", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("FilingStatus", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PartA_GEN1", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))))
 								{
 									current = var2_filter_elements_qname.Current;
 									pos = pos + 1;
@@ -433,7 +433,7 @@ namespace XmlToDataSet
 							case 3: 
 							{
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 								var2_filter_elements_qname = null;
 								return false;
 							}
@@ -443,7 +443,7 @@ namespace XmlToDataSet
 					}
 				}
 				public void Dispose() { 
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -452,10 +452,10 @@ namespace XmlToDataSet
 		private class seq299_seq_ : System.Collections.IEnumerable
 		{
 			
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq299_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq299_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -463,7 +463,7 @@ namespace XmlToDataSet
 			}
 						
 			public System.Collections.IEnumerator GetEnumerator() { return new Enumerator(this); }
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator: Altova.Mapforce.IMFEnumerator
 			{
 				private int state = 1;
 				private object current;
@@ -493,21 +493,21 @@ namespace XmlToDataSet
 							case 2: 
 							{
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+								current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 								pos = pos + 1;
 								return true;
 							}
 							case 3: 
 							{
 								state = 4;
-								current = Dalnezo.Functions.Core.CreateAttribute(Dalnezo.Functions.Core.CreateQName("f", ""), Dalnezo.Functions.Core.Box("d"));
+								current = Altova.Functions.Core.CreateAttribute(Altova.Functions.Core.CreateQName("f", ""), Altova.Functions.Core.Box("d"));
 								pos = pos + 1;
 								return true;
 							}
 							case 4: 
 							{
 								state = 0;
-								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.Functions.Xlsx.DateToXLSX(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("OrigRetFiledDate", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("FilingStatus", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PartA_GEN1", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))))))))));
+								current = Altova.CoreTypes.DoubleToString(Altova.Functions.Xlsx.DateToXLSX(Altova.CoreTypes.ParseDate(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("OrigRetFiledDate", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("FilingStatus", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PartA_GEN1", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))))))))));
 								pos = pos + 1;
 								return true;
 							}
@@ -522,10 +522,10 @@ namespace XmlToDataSet
 		private class seq300_seq_ : System.Collections.IEnumerable
 		{
 			
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq300_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq300_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -533,7 +533,7 @@ namespace XmlToDataSet
 			}
 						
 			public System.Collections.IEnumerator GetEnumerator() { return new Enumerator(this); }
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator: Altova.Mapforce.IMFEnumerator
 			{
 				private int state = 1;
 				private object current;
@@ -570,7 +570,7 @@ namespace XmlToDataSet
 							case 3: 
 							{
 								state = 0;
-								current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Place", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Verification", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))));
+								current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Place", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Verification", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))));
 								pos = pos + 1;
 								return true;
 							}
@@ -585,10 +585,10 @@ namespace XmlToDataSet
 		private class seq301_seq_ : System.Collections.IEnumerable
 		{
 			
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq301_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq301_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -596,7 +596,7 @@ namespace XmlToDataSet
 			}
 						
 			public System.Collections.IEnumerator GetEnumerator() { return new Enumerator(this); }
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator: Altova.Mapforce.IMFEnumerator
 			{
 				private int state = 1;
 				private object current;
@@ -626,21 +626,21 @@ namespace XmlToDataSet
 							case 2: 
 							{
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+								current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 								pos = pos + 1;
 								return true;
 							}
 							case 3: 
 							{
 								state = 4;
-								current = Dalnezo.Functions.Core.CreateAttribute(Dalnezo.Functions.Core.CreateQName("f", ""), Dalnezo.Functions.Core.Box("d"));
+								current = Altova.Functions.Core.CreateAttribute(Altova.Functions.Core.CreateQName("f", ""), Altova.Functions.Core.Box("d"));
 								pos = pos + 1;
 								return true;
 							}
 							case 4: 
 							{
 								state = 0;
-								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.Functions.Xlsx.DateToXLSX(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Date", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Verification", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))))))));
+								current = Altova.CoreTypes.DoubleToString(Altova.Functions.Xlsx.DateToXLSX(Altova.CoreTypes.ParseDate(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Date", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Verification", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))))))));
 								pos = pos + 1;
 								return true;
 							}
@@ -662,7 +662,7 @@ namespace XmlToDataSet
 			}
 						
 			public System.Collections.IEnumerator GetEnumerator() { return new Enumerator(this); }
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator: Altova.Mapforce.IMFEnumerator
 			{
 				private int state = 1;
 				private object current;
@@ -686,13 +686,13 @@ namespace XmlToDataSet
 							case 1: 
 							{
 								state = 2;
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							}
 							case 2: 
 							{
 								if (!var2_filter_elements_qname.MoveNext()){ state = 3; break;}
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ClaimUS9090A91Flg", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("FilingStatus", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PartA_GEN1", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))))
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ClaimUS9090A91Flg", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("FilingStatus", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PartA_GEN1", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))))
 								{
 									current = var2_filter_elements_qname.Current;
 									pos = pos + 1;
@@ -703,7 +703,7 @@ namespace XmlToDataSet
 							case 3: 
 							{
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 								var2_filter_elements_qname = null;
 								return false;
 							}
@@ -713,7 +713,7 @@ namespace XmlToDataSet
 					}
 				}
 				public void Dispose() { 
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -722,10 +722,10 @@ namespace XmlToDataSet
 		private partial class seq303_seq_ : System.Collections.IEnumerable
 		{
 			
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq303_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq303_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -733,7 +733,7 @@ namespace XmlToDataSet
 			}
 						
 			public System.Collections.IEnumerator GetEnumerator() { return new Enumerator(this); }
-			private partial class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator: Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;

@@ -1,12 +1,12 @@
 using System.Collections;
 
-using Dalnezo.Mapforce;
-using Functions = Dalnezo.Functions;
-using CoreTypes = Dalnezo.CoreTypes;
+using Altova.Mapforce;
+using Functions = Altova.Functions;
+using CoreTypes = Altova.CoreTypes;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_4 : Altova.TraceProvider
 	{
 		#region Nested type: seq2900_filter
 		private partial class seq2900_filter : System.Collections.IEnumerable
@@ -165,7 +165,7 @@ namespace XmlToDataSet
 						// written. For example, text "1500" becomes 1500 and is written as "1500".
 						// The lookup runs only when the third item is requested, not when the
 						// sequence is built.
-						var val = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("DepreciationAtHalfRate", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("DepreciationDetail", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("Rate60", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("PlantMachinery", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("ScheduleDPM", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))));
+						var val = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("DepreciationAtHalfRate", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("DepreciationDetail", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("Rate60", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("PlantMachinery", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("ScheduleDPM", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))));
 						current = val;
 						pos++;
 
@@ -191,16 +191,16 @@ namespace XmlToDataSet
 				private int state = 1;
 			}
 
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var3_current;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var3_current;
 		
 
 			/// <summary>
 			/// The two header nodes are returned as given, not copied. var3_current is the ITR4
 			/// element whose schedule is read.
 			/// </summary>
-			public seq2901_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq2901_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 		{
 this.var1_create_attribute_qname = var1_create_attribute_qname;
 this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -264,7 +264,7 @@ this.var3_current = var3_current;
 									// Only the first ScheduleDPM and the first PlantMachinery are
 									// examined. A Rate60 under a later sibling does not make the
 									// element qualify.
-									if (Functions.Core.Exists(Functions.Core.FilterElements(Functions.Core.CreateQName("Rate60", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("PlantMachinery", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("ScheduleDPM", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))
+									if (Functions.Core.Exists(Functions.Core.FilterElements(Functions.Core.CreateQName("Rate60", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("PlantMachinery", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("ScheduleDPM", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))))
 									{
 										current = var2_filter.Current;
 										pos++;
@@ -461,7 +461,7 @@ state = 3;
 state = 0;
 // The path and conversion chain match the half-rate value. Only the final element name differs, so
 // the number is written as a whole number. For example, "250" becomes "250".
-var val = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("AddlnDeprOnGT180DayAdditions", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("DepreciationDetail", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("Rate60", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("PlantMachinery", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("ScheduleDPM", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))));
+var val = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("AddlnDeprOnGT180DayAdditions", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("DepreciationDetail", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("Rate60", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("PlantMachinery", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("ScheduleDPM", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))));
 						current = val;
 						pos++;
 
@@ -483,12 +483,12 @@ var val = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDe
 				private int state = 1;
 			}
 
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var3_current;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var3_current;
 		
 
-			public seq2904_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq2904_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 		{
 this.var1_create_attribute_qname = var1_create_attribute_qname;
 this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -546,7 +546,7 @@ this.var3_current = var3_current;
 							case 2:
 								while (var2_filter.MoveNext())
 								{
-									if (Functions.Core.Exists(Functions.Core.FilterElements(Functions.Core.CreateQName("Rate60", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("PlantMachinery", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("ScheduleDPM", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))
+									if (Functions.Core.Exists(Functions.Core.FilterElements(Functions.Core.CreateQName("Rate60", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("PlantMachinery", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("ScheduleDPM", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))))
 									{
 										current = var2_filter.Current;
 										pos++;
@@ -738,7 +738,7 @@ state = 3;
 						case 3:
 state = 0;
 // Same conversion as the other amounts. The value is read only when the third item is requested.
-var val = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("AddlnDeprOnLessThan180DayAdditions", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("DepreciationDetail", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("Rate60", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("PlantMachinery", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("ScheduleDPM", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))));
+var val = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("AddlnDeprOnLessThan180DayAdditions", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("DepreciationDetail", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("Rate60", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("PlantMachinery", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("ScheduleDPM", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))));
 						current = val;
 						pos++;
 
@@ -760,12 +760,12 @@ var val = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDe
 				private int state = 1;
 			}
 
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var3_current;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var3_current;
 		
 
-			public seq2907_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq2907_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 		{
 this.var1_create_attribute_qname = var1_create_attribute_qname;
 this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -823,7 +823,7 @@ this.var3_current = var3_current;
 							case 2:
 								while (var2_filter.MoveNext())
 								{
-									if (Functions.Core.Exists(Functions.Core.FilterElements(Functions.Core.CreateQName("Rate60", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("PlantMachinery", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("ScheduleDPM", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))
+									if (Functions.Core.Exists(Functions.Core.FilterElements(Functions.Core.CreateQName("Rate60", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("PlantMachinery", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("ScheduleDPM", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))))
 									{
 										current = var2_filter.Current;
 										pos++;
@@ -1016,7 +1016,7 @@ state = 3;
 state = 0;
 // Same path and conversion as the other amounts, ending at TotalDepreciation. For example, "1750"
 // is written as "1750".
-var val = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("TotalDepreciation", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("DepreciationDetail", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("Rate60", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("PlantMachinery", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("ScheduleDPM", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))));
+var val = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("TotalDepreciation", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("DepreciationDetail", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("Rate60", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("PlantMachinery", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("ScheduleDPM", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))));
 						current = val;
 						pos++;
 
@@ -1038,12 +1038,12 @@ var val = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDe
 				private int state = 1;
 			}
 
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var3_current;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var3_current;
 		
 
-			public seq2910_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq2910_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 		{
 this.var1_create_attribute_qname = var1_create_attribute_qname;
 this.var2_create_attribute_qname = var2_create_attribute_qname;

@@ -1,10 +1,10 @@
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_1 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_1 : Altova.TraceProvider
 	{
 		private partial class seq65_seq_: System.Collections.IEnumerable
 		{
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				/// <summary>
 				/// Starts at 1 so that the first MoveNext yields the first attribute.
@@ -22,7 +22,7 @@ namespace XmlToDataSet
 					state = 0;
 					pos = 0;
 				}
-				#region Dalnezo.Mapforce.IMFEnumerator members
+				#region Altova.Mapforce.IMFEnumerator members
 
 				public int Position
 				{
@@ -75,7 +75,7 @@ namespace XmlToDataSet
 								// "09876543210" comes out as "9876543210" and "98765.7" as
 								// "98765". Leading zeros and any fraction do not survive this
 								// chain.
-								current = (Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("MobileNo", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Address", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PersonalInfo", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))) as Dalnezo.Mapforce.IMFNode)))))));
+								current = (Altova.CoreTypes.DecimalToString(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("MobileNo", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Address", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PersonalInfo", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))) as Altova.Mapforce.IMFNode)))))));
 								pos++;
 								return true;
 						}
@@ -101,10 +101,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq66_seq_: System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq66_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq66_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -116,7 +116,7 @@ namespace XmlToDataSet
 				// walks do not share position.
 				return new MappingMapToExcel_file_1.seq66_seq_.Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 
@@ -135,7 +135,7 @@ namespace XmlToDataSet
 					state = 0;
 					pos = 0;
 				}
-				#region Dalnezo.Mapforce.IMFEnumerator members
+				#region Altova.Mapforce.IMFEnumerator members
 
 				public int Position
 				{
@@ -178,7 +178,7 @@ namespace XmlToDataSet
 								// E-mail text is copied as it appears, without the numeric
 								// reformatting used for phone fields. Only the first EmailAddress
 								// under the first PersonalInfo/Address is read.
-								current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("EmailAddress", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Address", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PersonalInfo", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))));
+								current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("EmailAddress", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Address", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PersonalInfo", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))));
 								pos++;
 								return true;
 						}
@@ -213,7 +213,7 @@ namespace XmlToDataSet
 			{
 				return new MappingMapToExcel_file_1.seq67_filter.Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 
@@ -234,7 +234,7 @@ namespace XmlToDataSet
 					state = 0;
 					pos = 0;
 				}
-				#region Dalnezo.Mapforce.IMFEnumerator members
+				#region Altova.Mapforce.IMFEnumerator members
 
 				public int Position
 				{
@@ -266,7 +266,7 @@ namespace XmlToDataSet
 								state = 2;
 								// Only the first node of the input sequence is searched for ITR1
 								// children. Any later input nodes are ignored.
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR1", "http://incometaxindiaefiling.gov.in/ITR1"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR1", "http://incometaxindiaefiling.gov.in/ITR1"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							case 2:
 								// Resumes the same inner enumerator on each call, so the matches
@@ -277,7 +277,7 @@ namespace XmlToDataSet
 									// least one Phone child. Returns with no Phone are skipped, so
 									// the matching sequence never sees a node whose STD code or
 									// phone number would have to be read from an absent element.
-									if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Phone", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Address", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PersonalInfo", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))))
+									if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Phone", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Address", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PersonalInfo", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))))
 									{
 										current = var2_filter_elements_qname.Current;
 										pos++;
@@ -291,7 +291,7 @@ namespace XmlToDataSet
 								// The inner enumerator is released once the children run out. It
 								// is set to null, so a later Dispose call gets null instead of the
 								// spent enumerator.
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 								return false;
 						}
 					}
@@ -306,7 +306,7 @@ namespace XmlToDataSet
 				{
 					// Covers callers that stop before the end. If the sequence ran out, the field
 					// is already null at this point.
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 				}
 
 				#endregion
@@ -319,10 +319,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq68_seq_: System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq68_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq68_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -332,7 +332,7 @@ namespace XmlToDataSet
 			{
 				return new MappingMapToExcel_file_1.seq68_seq_.Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 
@@ -351,7 +351,7 @@ namespace XmlToDataSet
 					state = 0;
 					pos = 0;
 				}
-				#region Dalnezo.Mapforce.IMFEnumerator members
+				#region Altova.Mapforce.IMFEnumerator members
 
 				public int Position
 				{
@@ -395,7 +395,7 @@ namespace XmlToDataSet
 								// the phone numbers, so a code written as "011" is emitted as
 								// "11". Any step that reads it back as a fixed-width code must
 								// allow for the missing zero.
-								current = Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("STDcode", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Phone", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Address", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PersonalInfo", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))))));
+								current = Altova.CoreTypes.DecimalToString(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("STDcode", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Phone", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Address", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PersonalInfo", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))))));
 								pos++;
 								return true;
 						}
@@ -430,7 +430,7 @@ namespace XmlToDataSet
 			{
 				return new MappingMapToExcel_file_1.seq69_filter.Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 
@@ -451,7 +451,7 @@ namespace XmlToDataSet
 					state = 0;
 					pos = 0;
 				}
-				#region Dalnezo.Mapforce.IMFEnumerator members
+				#region Altova.Mapforce.IMFEnumerator members
 
 				public int Position
 				{
@@ -483,7 +483,7 @@ namespace XmlToDataSet
 								state = 2;
 								// Looks only under the first input node, as the other ITR1 filters
 								// do.
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR1", "http://incometaxindiaefiling.gov.in/ITR1"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR1", "http://incometaxindiaefiling.gov.in/ITR1"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							case 2:
 								while (var2_filter_elements_qname.MoveNext())
@@ -491,7 +491,7 @@ namespace XmlToDataSet
 									// Uses the same Phone test as the other phone filter. This
 									// sequence feeds the phone-number column, and each return must
 									// pass the check on its own.
-									if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Phone", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Address", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PersonalInfo", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))))
+									if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Phone", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Address", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PersonalInfo", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))))
 									{
 										current = var2_filter_elements_qname.Current;
 										pos++;
@@ -502,7 +502,7 @@ namespace XmlToDataSet
 								break;
 							case 3:
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 								return false;
 						}
 					}
@@ -515,7 +515,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 				}
 
 				#endregion
@@ -528,10 +528,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq70_seq_: System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq70_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq70_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -541,7 +541,7 @@ namespace XmlToDataSet
 			{
 				return new MappingMapToExcel_file_1.seq70_seq_.Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 
@@ -560,7 +560,7 @@ namespace XmlToDataSet
 					state = 0;
 					pos = 0;
 				}
-				#region Dalnezo.Mapforce.IMFEnumerator members
+				#region Altova.Mapforce.IMFEnumerator members
 
 				public int Position
 				{
@@ -602,7 +602,7 @@ namespace XmlToDataSet
 								state = 0;
 								// The phone number is reduced to its integer form in the same way
 								// as the STD code, so leading zeros are dropped here as well.
-								current = Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PhoneNo", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Phone", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Address", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PersonalInfo", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))))));
+								current = Altova.CoreTypes.DecimalToString(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PhoneNo", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Phone", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Address", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PersonalInfo", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))))));
 								pos++;
 								return true;
 						}
@@ -636,7 +636,7 @@ namespace XmlToDataSet
 			{
 				return new MappingMapToExcel_file_1.seq71_filter.Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 
@@ -657,7 +657,7 @@ namespace XmlToDataSet
 					state = 0;
 					pos = 0;
 				}
-				#region Dalnezo.Mapforce.IMFEnumerator members
+				#region Altova.Mapforce.IMFEnumerator members
 
 				public int Position
 				{
@@ -689,7 +689,7 @@ namespace XmlToDataSet
 								state = 2;
 								// Looks only under the first input node, as the other ITR1 filters
 								// do.
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR1", "http://incometaxindiaefiling.gov.in/ITR1"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR1", "http://incometaxindiaefiling.gov.in/ITR1"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							case 2:
 								while (var2_filter_elements_qname.MoveNext())
@@ -698,7 +698,7 @@ namespace XmlToDataSet
 									// DesigOfficerWardorCircle element. A return without one
 									// yields no record here, so no empty officer value is
 									// produced.
-									if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DesigOfficerWardorCircle", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("FilingStatus", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))
+									if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DesigOfficerWardorCircle", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("FilingStatus", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))
 									{
 										current = var2_filter_elements_qname.Current;
 										pos++;
@@ -709,7 +709,7 @@ namespace XmlToDataSet
 								break;
 							case 3:
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 								return false;
 						}
 					}
@@ -722,7 +722,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 				}
 
 				#endregion
@@ -735,10 +735,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq72_seq_: System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq72_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq72_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -748,7 +748,7 @@ namespace XmlToDataSet
 			{
 				return new MappingMapToExcel_file_1.seq72_seq_.Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 
@@ -767,7 +767,7 @@ namespace XmlToDataSet
 					state = 0;
 					pos = 0;
 				}
-				#region Dalnezo.Mapforce.IMFEnumerator members
+				#region Altova.Mapforce.IMFEnumerator members
 
 				public int Position
 				{
@@ -809,7 +809,7 @@ namespace XmlToDataSet
 								state = 0;
 								// The officer text is kept as a string, so letters and spacing
 								// survive, unlike in the numeric fields.
-								current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DesigOfficerWardorCircle", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("FilingStatus", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))));
+								current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DesigOfficerWardorCircle", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("FilingStatus", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))));
 								pos++;
 								return true;
 						}
@@ -835,10 +835,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq73_seq_: System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq73_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq73_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -848,7 +848,7 @@ namespace XmlToDataSet
 			{
 				return new MappingMapToExcel_file_1.seq73_seq_.Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 
@@ -867,7 +867,7 @@ namespace XmlToDataSet
 					state = 0;
 					pos = 0;
 				}
-				#region Dalnezo.Mapforce.IMFEnumerator members
+				#region Altova.Mapforce.IMFEnumerator members
 
 				public int Position
 				{
@@ -910,7 +910,7 @@ namespace XmlToDataSet
 								// ReturnFileSec is emitted as a whole number, so "11" stays "11"
 								// and "011" becomes "11". The element is read from FilingStatus
 								// under the current ITR1 node.
-								current = Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ReturnFileSec", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("FilingStatus", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))));
+								current = Altova.CoreTypes.DecimalToString(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ReturnFileSec", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("FilingStatus", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))));
 								pos++;
 								return true;
 						}
@@ -944,7 +944,7 @@ namespace XmlToDataSet
 			{
 				return new MappingMapToExcel_file_1.seq74_filter.Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 
@@ -965,7 +965,7 @@ namespace XmlToDataSet
 					state = 0;
 					pos = 0;
 				}
-				#region Dalnezo.Mapforce.IMFEnumerator members
+				#region Altova.Mapforce.IMFEnumerator members
 
 				public int Position
 				{
@@ -997,7 +997,7 @@ namespace XmlToDataSet
 								state = 2;
 								// Looks only under the first input node, as the other ITR1 filters
 								// do.
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR1", "http://incometaxindiaefiling.gov.in/ITR1"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR1", "http://incometaxindiaefiling.gov.in/ITR1"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							case 2:
 								while (var2_filter_elements_qname.MoveNext())
@@ -1005,7 +1005,7 @@ namespace XmlToDataSet
 									// Passes only returns whose FilingStatus holds a ReceiptNo
 									// element, so the receipt column gets a row only for returns
 									// that carry one.
-									if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ReceiptNo", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("FilingStatus", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))
+									if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ReceiptNo", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("FilingStatus", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))
 									{
 										current = var2_filter_elements_qname.Current;
 										pos++;
@@ -1016,7 +1016,7 @@ namespace XmlToDataSet
 								break;
 							case 3:
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 								return false;
 						}
 					}
@@ -1029,7 +1029,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 				}
 
 				#endregion
@@ -1042,10 +1042,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq75_seq_: System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq75_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq75_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1055,7 +1055,7 @@ namespace XmlToDataSet
 			{
 				return new MappingMapToExcel_file_1.seq75_seq_.Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 
@@ -1074,7 +1074,7 @@ namespace XmlToDataSet
 					state = 0;
 					pos = 0;
 				}
-				#region Dalnezo.Mapforce.IMFEnumerator members
+				#region Altova.Mapforce.IMFEnumerator members
 
 				public int Position
 				{
@@ -1116,7 +1116,7 @@ namespace XmlToDataSet
 								state = 0;
 								// The receipt number is kept as text, so leading zeros and
 								// non-digit characters are preserved.
-								current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ReceiptNo", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("FilingStatus", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))));
+								current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ReceiptNo", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("FilingStatus", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))));
 								pos++;
 								return true;
 						}
@@ -1148,7 +1148,7 @@ namespace XmlToDataSet
 				// Each walk of this sequence gets its own enumerator with its own inner iterator.
 				return new MappingMapToExcel_file_1.seq76_filter.Enumerator(this);
 			}
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 
@@ -1169,7 +1169,7 @@ namespace XmlToDataSet
 					state = 0;
 					pos = 0;
 				}
-				#region Dalnezo.Mapforce.IMFEnumerator members
+				#region Altova.Mapforce.IMFEnumerator members
 
 				public int Position
 				{

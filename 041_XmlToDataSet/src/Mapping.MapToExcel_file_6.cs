@@ -2,11 +2,11 @@ namespace XmlToDataSet {
 	/// <summary>
 	/// The MapForce mapping class MappingMapToExcel_file_6.
 	/// </summary>
-	public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider {
+	public partial class MappingMapToExcel_file_6 : Altova.TraceProvider {
 		
 		private partial class seq1958_filter : System.Collections.IEnumerable {
 			
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator {
 				
 				public bool MoveNext() {
 					// State 1 starts the inner enumeration, state 2 resumes scanning after the
@@ -41,7 +41,7 @@ namespace XmlToDataSet {
 							// A return passes only if the first ScheduleDOA holds a first
 							// IntangibleAssets element that contains a Rate25 child. Later
 							// ScheduleDOA or IntangibleAssets siblings are never examined.
-							if ((Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate25", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IntangibleAssets", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))) == true)) {
+							if ((Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate25", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IntangibleAssets", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))) == true)) {
 								break;
 							}
 							else {
@@ -57,7 +57,7 @@ namespace XmlToDataSet {
 						state = 0;
 						// The inner enumerator is released as soon as enumeration ends, even if
 						// Dispose is never called.
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 					continueWhile: ;
 					}
@@ -67,7 +67,7 @@ namespace XmlToDataSet {
 				public void Dispose() {
 					// Dispose may run after L3 has already released the enumerator. The field is
 					// set to null each time so the disposal can be repeated.
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -89,7 +89,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				
 				private int state = 1;
 				
@@ -153,7 +153,7 @@ namespace XmlToDataSet {
 							// This keeps only returns whose first ScheduleDOA contains an
 							// IntangibleAssets element. The next filter up narrows the result
 							// further to those with Rate25.
-							if ((Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IntangibleAssets", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))) == true)) {
+							if ((Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IntangibleAssets", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter.Current)))) == true)) {
 								break;
 							}
 							else {
@@ -165,7 +165,7 @@ namespace XmlToDataSet {
 						return true;
 					L3:
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 					continueWhile: ;
 					}
@@ -173,7 +173,7 @@ namespace XmlToDataSet {
 				}
 				
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -195,7 +195,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				
 				private int state = 1;
 				
@@ -249,7 +249,7 @@ namespace XmlToDataSet {
 						// Only the first node of the input sequence is searched for ITR6 children.
 						// Any further input nodes are ignored, and if the input is empty there is
 						// nothing to filter.
-						var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+						var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 					L2:
 						while (true) {
 							state = 2;
@@ -259,7 +259,7 @@ namespace XmlToDataSet {
 							}
 							// An ITR6 element without ScheduleDOA is skipped here. This means the
 							// outer filters never see a return that lacks the schedule.
-							if ((Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)) == true)) {
+							if ((Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)) == true)) {
 								break;
 							}
 							else {
@@ -271,7 +271,7 @@ namespace XmlToDataSet {
 						return true;
 					L3:
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 						var2_filter_elements_qname = null;
 					continueWhile: ;
 					}
@@ -279,7 +279,7 @@ namespace XmlToDataSet {
 				}
 				
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -291,18 +291,18 @@ namespace XmlToDataSet {
 		/// </summary>
 		private class seq1961_seq_ : System.Collections.IEnumerable {
 			
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 			
-			private Dalnezo.Types.QName var2_create_qname;
+			private Altova.Types.QName var2_create_qname;
 			
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var3_current;
 			
 			/// <summary>
 			/// var3_current must be a return node whose ScheduleDOA path leads to
 			/// DepreciationDetail under Rate25. If that path is missing, no amount can be read from
 			/// it.
 			/// </summary>
-			public seq1961_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+			public seq1961_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
@@ -312,7 +312,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				
 				private int state = 1;
 				
@@ -358,7 +358,7 @@ namespace XmlToDataSet {
 								// The boxed "n" attribute is yielded second, between the attribute
 								// passed in and the value. Both attributes come before the value
 								// so they attach to the cell ahead of its text.
-								current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+								current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 								this.pos = (this.pos + 1);
 								return true;
 							case 3:
@@ -372,7 +372,7 @@ namespace XmlToDataSet {
 								// to string. For example, text "12345.00" yields "12345". The
 								// unsigned step accepts only non-negative whole numbers, so only
 								// such amounts reach the string form unchanged.
-								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("FullRateDeprAmt", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate25", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IntangibleAssets", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
+								current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("FullRateDeprAmt", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate25", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IntangibleAssets", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
 								this.pos = (this.pos + 1);
 								return true;
 						}
@@ -405,7 +405,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				
 				private int state = 1;
 				
@@ -465,7 +465,7 @@ namespace XmlToDataSet {
 							// seq1962, seq1963 and seq1964 repeats seq1958, seq1959 and seq1960 so
 							// that the additions cell gets its own enumeration of matching
 							// returns.
-							if ((Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate25", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IntangibleAssets", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))) == true)) {
+							if ((Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate25", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IntangibleAssets", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))) == true)) {
 								break;
 							}
 							else {
@@ -477,7 +477,7 @@ namespace XmlToDataSet {
 						return true;
 					L3:
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 					continueWhile: ;
 					}
@@ -485,7 +485,7 @@ namespace XmlToDataSet {
 				}
 				
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -503,7 +503,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				
 				private int state = 1;
 				
@@ -560,7 +560,7 @@ namespace XmlToDataSet {
 							}
 							// This is the same IntangibleAssets test as in seq1959_filter. Changes
 							// to one should be mirrored here.
-							if ((Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IntangibleAssets", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))) == true)) {
+							if ((Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IntangibleAssets", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter.Current)))) == true)) {
 								break;
 							}
 							else {
@@ -572,7 +572,7 @@ namespace XmlToDataSet {
 						return true;
 					L3:
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 					continueWhile: ;
 					}
@@ -580,7 +580,7 @@ namespace XmlToDataSet {
 				}
 				
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -598,7 +598,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				
 				private int state = 1;
 				
@@ -647,7 +647,7 @@ namespace XmlToDataSet {
 						state = 2;
 						// As in seq1960_filter, only the first input node is searched for ITR6
 						// children.
-						var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+						var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 					L2:
 						while (true) {
 							state = 2;
@@ -655,7 +655,7 @@ namespace XmlToDataSet {
 								state = 3;
 								goto L3;
 							}
-							if ((Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)) == true)) {
+							if ((Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)) == true)) {
 								break;
 							}
 							else {
@@ -667,7 +667,7 @@ namespace XmlToDataSet {
 						return true;
 					L3:
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 						var2_filter_elements_qname = null;
 					continueWhile: ;
 					}
@@ -675,7 +675,7 @@ namespace XmlToDataSet {
 				}
 				
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -687,17 +687,17 @@ namespace XmlToDataSet {
 		/// </summary>
 		private class seq1965_seq_ : System.Collections.IEnumerable {
 			
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 			
-			private Dalnezo.Types.QName var2_create_qname;
+			private Altova.Types.QName var2_create_qname;
 			
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var3_current;
 			
 			/// <summary>
 			/// var3_current is the return node that the value cell is read from. It is read lazily,
 			/// at the third MoveNext.
 			/// </summary>
-			public seq1965_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+			public seq1965_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
@@ -707,7 +707,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				
 				private int state = 1;
 				
@@ -753,7 +753,7 @@ namespace XmlToDataSet {
 								// This yields the same "n" attribute at the same position as the
 								// FullRateDeprAmt cell, so both kinds of cell carry the same
 								// attribute set.
-								current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+								current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 								this.pos = (this.pos + 1);
 								return true;
 							case 3:
@@ -765,7 +765,7 @@ namespace XmlToDataSet {
 								// therefore formatted the same way, and a change to one chain
 								// should be made to the other as well. For example, text "500.00"
 								// yields "500".
-								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AdditionsLessThan180Days", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate25", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IntangibleAssets", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
+								current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AdditionsLessThan180Days", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate25", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IntangibleAssets", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
 								this.pos = (this.pos + 1);
 								return true;
 						}
@@ -797,7 +797,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				
 				private int state = 1;
 				
@@ -855,7 +855,7 @@ namespace XmlToDataSet {
 							}
 							// This is the same Rate25 test again. It feeds a third, independent
 							// enumeration of the same matching returns.
-							if ((Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate25", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IntangibleAssets", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))) == true)) {
+							if ((Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate25", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IntangibleAssets", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))) == true)) {
 								break;
 							}
 							else {
@@ -867,7 +867,7 @@ namespace XmlToDataSet {
 						return true;
 					L3:
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 					continueWhile: ;
 					}
@@ -875,7 +875,7 @@ namespace XmlToDataSet {
 				}
 				
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -893,7 +893,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				
 				private int state = 1;
 				
@@ -950,7 +950,7 @@ namespace XmlToDataSet {
 							}
 							// This is the same IntangibleAssets test as in seq1959_filter and
 							// seq1963_filter.
-							if ((Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IntangibleAssets", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))) == true)) {
+							if ((Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IntangibleAssets", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter.Current)))) == true)) {
 								break;
 							}
 							else {
@@ -962,7 +962,7 @@ namespace XmlToDataSet {
 						return true;
 					L3:
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 					continueWhile: ;
 					}
@@ -970,7 +970,7 @@ namespace XmlToDataSet {
 				}
 				
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -988,7 +988,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				
 				private int state = 1;
 				
@@ -1037,7 +1037,7 @@ namespace XmlToDataSet {
 						state = 2;
 						// As in seq1960_filter, only the first input node is searched for ITR6
 						// children.
-						var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+						var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 					L2:
 						while (true) {
 							state = 2;
@@ -1045,7 +1045,7 @@ namespace XmlToDataSet {
 								state = 3;
 								goto L3;
 							}
-							if ((Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)) == true)) {
+							if ((Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)) == true)) {
 								break;
 							}
 							else {
@@ -1057,7 +1057,7 @@ namespace XmlToDataSet {
 						return true;
 					L3:
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 						var2_filter_elements_qname = null;
 					continueWhile: ;
 					}
@@ -1065,7 +1065,7 @@ namespace XmlToDataSet {
 				}
 				
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -1073,17 +1073,17 @@ namespace XmlToDataSet {
 		
 		private partial class seq1969_seq_ : System.Collections.IEnumerable {
 			
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 			
-			private Dalnezo.Types.QName var2_create_qname;
+			private Altova.Types.QName var2_create_qname;
 			
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var3_current;
 			
 			/// <summary>
 			/// The values are held as given and read only when enumeration reaches them.
 			/// var3_current is the return node whose ScheduleDOA is read.
 			/// </summary>
-			public seq1969_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+			public seq1969_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
@@ -1093,7 +1093,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 			
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator {
 				
 				private int state = 1;
 				

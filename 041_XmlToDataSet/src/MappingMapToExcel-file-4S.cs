@@ -1,15 +1,15 @@
 using System.Collections;
 using System.Xml;
-using global::Dalnezo.Types;
-using Dalnezo.Mapforce;
-using global::Dalnezo.Functions;
+using global::Altova.Types;
+using Altova.Mapforce;
+using global::Altova.Functions;
 
-using global::Dalnezo;
+using global::Altova;
 
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_4S : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_4S : Altova.TraceProvider
 	{
 
 	private partial class seq1_join : IEnumerable
@@ -301,10 +301,10 @@ namespace XmlToDataSet
 		/// These fields are only stored once, at construction, and are read by the enumerator
 		/// through its closure reference. Every enumerator made from one instance shares them.
 		/// </summary>
-		private Dalnezo.Types.QName var1_create_qname;
+		private Altova.Types.QName var1_create_qname;
 		private IMFNode var2_create_element_qname;
-		private Dalnezo.Types.QName var3_create_qname;
-		private Dalnezo.Types.QName var4_create_qname;
+		private Altova.Types.QName var3_create_qname;
+		private Altova.Types.QName var4_create_qname;
 		private IMFNode var5_create_attribute_qname;
 		private IMFNode var6_create_attribute_qname;
 		private IMFNode var7_create_attribute_qname;
@@ -354,14 +354,14 @@ namespace XmlToDataSet
 		/// can be filtered again for each record run.
 		/// </summary>
 		private IEnumerable var49_filter_elements_qname;
-		private Dalnezo.Types.QName var50_create_qname;
+		private Altova.Types.QName var50_create_qname;
 		/// <summary>
 		/// seq1_join passes its closure fields starting at var2, so each parameter here is one
 		/// number lower than the field it came from. For example, var1 here is closure.var2 and
 		/// var49 is closure.var50. The argument order must match exactly, because most parameters
 		/// share the type IMFNode and a swap would still compile.
 		/// </summary>
-		public seq2_seq_(Dalnezo.Types.QName var1_create_qname, IMFNode var2_create_element_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Types.QName var4_create_qname, IMFNode var5_create_attribute_qname, IMFNode var6_create_attribute_qname, IMFNode var7_create_attribute_qname, IMFNode var8_create_attribute_qname, IMFNode var9_create_attribute_qname, IMFNode var10_create_attribute_qname, IMFNode var11_create_attribute_qname, IMFNode var12_create_attribute_qname, IMFNode var13_create_attribute_qname, IMFNode var14_create_attribute_qname, IMFNode var15_create_attribute_qname, IMFNode var16_create_attribute_qname, IMFNode var17_create_attribute_qname, IMFNode var18_create_attribute_qname, IMFNode var19_create_attribute_qname, IMFNode var20_create_attribute_qname, IMFNode var21_create_attribute_qname, IMFNode var22_create_attribute_qname, IMFNode var23_create_attribute_qname, IMFNode var24_create_attribute_qname, IMFNode var25_create_attribute_qname, IMFNode var26_create_attribute_qname, IMFNode var27_create_attribute_qname, IMFNode var28_create_attribute_qname, IMFNode var29_create_attribute_qname, IMFNode var30_create_attribute_qname, IMFNode var31_create_attribute_qname, IMFNode var32_create_attribute_qname, IMFNode var33_create_attribute_qname, IMFNode var34_create_attribute_qname, IMFNode var35_create_attribute_qname, IMFNode var36_create_attribute_qname, IMFNode var37_create_attribute_qname, IMFNode var38_create_attribute_qname, IMFNode var39_create_attribute_qname, IMFNode var40_create_attribute_qname, IMFNode var41_create_attribute_qname, IMFNode var42_create_attribute_qname, IMFNode var43_create_attribute_qname, IMFNode var44_create_attribute_qname, IMFNode var45_create_attribute_qname, IMFNode var46_create_attribute_qname, IMFNode var47_create_attribute_qname, IMFNode var48_create_attribute_qname, IEnumerable var49_filter_elements_qname, Dalnezo.Types.QName var50_create_qname)
+		public seq2_seq_(Altova.Types.QName var1_create_qname, IMFNode var2_create_element_qname, Altova.Types.QName var3_create_qname, Altova.Types.QName var4_create_qname, IMFNode var5_create_attribute_qname, IMFNode var6_create_attribute_qname, IMFNode var7_create_attribute_qname, IMFNode var8_create_attribute_qname, IMFNode var9_create_attribute_qname, IMFNode var10_create_attribute_qname, IMFNode var11_create_attribute_qname, IMFNode var12_create_attribute_qname, IMFNode var13_create_attribute_qname, IMFNode var14_create_attribute_qname, IMFNode var15_create_attribute_qname, IMFNode var16_create_attribute_qname, IMFNode var17_create_attribute_qname, IMFNode var18_create_attribute_qname, IMFNode var19_create_attribute_qname, IMFNode var20_create_attribute_qname, IMFNode var21_create_attribute_qname, IMFNode var22_create_attribute_qname, IMFNode var23_create_attribute_qname, IMFNode var24_create_attribute_qname, IMFNode var25_create_attribute_qname, IMFNode var26_create_attribute_qname, IMFNode var27_create_attribute_qname, IMFNode var28_create_attribute_qname, IMFNode var29_create_attribute_qname, IMFNode var30_create_attribute_qname, IMFNode var31_create_attribute_qname, IMFNode var32_create_attribute_qname, IMFNode var33_create_attribute_qname, IMFNode var34_create_attribute_qname, IMFNode var35_create_attribute_qname, IMFNode var36_create_attribute_qname, IMFNode var37_create_attribute_qname, IMFNode var38_create_attribute_qname, IMFNode var39_create_attribute_qname, IMFNode var40_create_attribute_qname, IMFNode var41_create_attribute_qname, IMFNode var42_create_attribute_qname, IMFNode var43_create_attribute_qname, IMFNode var44_create_attribute_qname, IMFNode var45_create_attribute_qname, IMFNode var46_create_attribute_qname, IMFNode var47_create_attribute_qname, IMFNode var48_create_attribute_qname, IEnumerable var49_filter_elements_qname, Altova.Types.QName var50_create_qname)
 		{
 			this.var1_create_qname = var1_create_qname;
 			this.var2_create_element_qname = var2_create_element_qname;

@@ -1,9 +1,9 @@
 using System.Collections;
 using System.Collections.Generic;
-using Dalnezo;
-using Dalnezo.Types;
-using Dalnezo.Mapforce;
-using Dalnezo.Functions;
+using Altova;
+using Altova.Types;
+using Altova.Mapforce;
+using Altova.Functions;
 using System.Linq;
 
 namespace XmlToDataSet

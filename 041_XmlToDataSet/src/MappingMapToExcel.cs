@@ -1,12 +1,12 @@
 using System.Collections;
 using System.Collections.Generic;
 
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_1 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_1 : Altova.TraceProvider
 	{
 
 	// seq251_seq_ type implementation
@@ -17,7 +17,7 @@ namespace XmlToDataSet
 		/// Both nodes are stored as given and read only when the enumerator reaches them, so a null
 		/// node is yielded as a null Current rather than rejected here.
 		/// </summary>
-		public seq251_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		public seq251_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -33,7 +33,7 @@ namespace XmlToDataSet
 		/// Yields exactly three items in order: the first node, the second node, then a fixed
 		/// string.
 		/// </summary>
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			public Enumerator(seq251_seq_ closure)
 			{
@@ -105,8 +105,8 @@ namespace XmlToDataSet
 			/// </summary>
 			private int state = 1;
 		}
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 		}
 
 	// seq252_join filter implementation
@@ -117,7 +117,7 @@ namespace XmlToDataSet
 		/// Holds the element source, two qualified names and the attribute nodes the join reads
 		/// while it walks; nothing is checked or copied, so the values are used as passed.
 		/// </summary>
-		public seq252_join(System.Collections.IEnumerable var1_filter_elements_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Types.QName var5_create_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, Dalnezo.Mapforce.IMFNode var17_create_attribute_qname, Dalnezo.Mapforce.IMFNode var19_create_attribute_qname, Dalnezo.Mapforce.IMFNode var21_create_attribute_qname, Dalnezo.Mapforce.IMFNode var23_create_attribute_qname, Dalnezo.Mapforce.IMFNode var25_create_attribute_qname, Dalnezo.Mapforce.IMFNode var27_create_attribute_qname, Dalnezo.Mapforce.IMFNode var29_create_attribute_qname, Dalnezo.Mapforce.IMFNode var31_create_attribute_qname, Dalnezo.Mapforce.IMFNode var33_create_attribute_qname, Dalnezo.Mapforce.IMFNode var35_create_attribute_qname, Dalnezo.Mapforce.IMFNode var37_create_attribute_qname, Dalnezo.Mapforce.IMFNode var39_create_attribute_qname, Dalnezo.Mapforce.IMFNode var41_create_attribute_qname, Dalnezo.Mapforce.IMFNode var43_create_attribute_qname, Dalnezo.Mapforce.IMFNode var45_create_attribute_qname, Dalnezo.Mapforce.IMFNode var47_create_attribute_qname, Dalnezo.Mapforce.IMFNode var49_create_attribute_qname, Dalnezo.Mapforce.IMFNode var51_create_attribute_qname, Dalnezo.Mapforce.IMFNode var53_create_attribute_qname, Dalnezo.Mapforce.IMFNode var55_create_attribute_qname, Dalnezo.Mapforce.IMFNode var57_create_attribute_qname, Dalnezo.Mapforce.IMFNode var59_create_attribute_qname, Dalnezo.Mapforce.IMFNode var61_create_attribute_qname, Dalnezo.Mapforce.IMFNode var63_create_attribute_qname)
+		public seq252_join(System.Collections.IEnumerable var1_filter_elements_qname, Altova.Types.QName var3_create_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Types.QName var5_create_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname, Altova.Mapforce.IMFNode var17_create_attribute_qname, Altova.Mapforce.IMFNode var19_create_attribute_qname, Altova.Mapforce.IMFNode var21_create_attribute_qname, Altova.Mapforce.IMFNode var23_create_attribute_qname, Altova.Mapforce.IMFNode var25_create_attribute_qname, Altova.Mapforce.IMFNode var27_create_attribute_qname, Altova.Mapforce.IMFNode var29_create_attribute_qname, Altova.Mapforce.IMFNode var31_create_attribute_qname, Altova.Mapforce.IMFNode var33_create_attribute_qname, Altova.Mapforce.IMFNode var35_create_attribute_qname, Altova.Mapforce.IMFNode var37_create_attribute_qname, Altova.Mapforce.IMFNode var39_create_attribute_qname, Altova.Mapforce.IMFNode var41_create_attribute_qname, Altova.Mapforce.IMFNode var43_create_attribute_qname, Altova.Mapforce.IMFNode var45_create_attribute_qname, Altova.Mapforce.IMFNode var47_create_attribute_qname, Altova.Mapforce.IMFNode var49_create_attribute_qname, Altova.Mapforce.IMFNode var51_create_attribute_qname, Altova.Mapforce.IMFNode var53_create_attribute_qname, Altova.Mapforce.IMFNode var55_create_attribute_qname, Altova.Mapforce.IMFNode var57_create_attribute_qname, Altova.Mapforce.IMFNode var59_create_attribute_qname, Altova.Mapforce.IMFNode var61_create_attribute_qname, Altova.Mapforce.IMFNode var63_create_attribute_qname)
 		{
 			// Only this source is kept as an IEnumerable; the others are single values the join
 			// reads as it goes.
@@ -162,7 +162,7 @@ namespace XmlToDataSet
 			// not disturb each other.
 			return new Enumerator(this);
 		}
-		private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			public Enumerator(seq252_join closure)
 			{
@@ -221,38 +221,38 @@ namespace XmlToDataSet
 			private int state = 1;
 		}
 		private System.Collections.IEnumerable var1_filter_elements_qname;
-		private Dalnezo.Types.QName var3_create_qname;
-		private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-		private Dalnezo.Types.QName var5_create_qname;
-		private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var21_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var23_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var25_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var27_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var29_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var31_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var33_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var35_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var37_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var39_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var41_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var43_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var45_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var47_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var49_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var51_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var53_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var55_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var57_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var59_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var61_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var63_create_attribute_qname;
+		private Altova.Types.QName var3_create_qname;
+		private Altova.Mapforce.IMFNode var4_create_attribute_qname;
+		private Altova.Types.QName var5_create_qname;
+		private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var13_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var15_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var17_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var19_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var21_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var23_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var25_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var27_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var29_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var31_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var33_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var35_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var37_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var39_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var41_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var43_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var45_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var47_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var49_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var51_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var53_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var55_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var57_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var59_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var61_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var63_create_attribute_qname;
 	}
 	}
 }

@@ -3,14 +3,14 @@ namespace XmlToDataSet {
 	using System.Collections.Generic;
 
 	using nc = global::System.Collections;
-	using ai = global::Dalnezo.Types;
-	using af = global::Dalnezo.Functions.Core;
-	using ac = global::Dalnezo.CoreTypes;
+	using ai = global::Altova.Types;
+	using af = global::Altova.Functions.Core;
+	using ac = global::Altova.CoreTypes;
 	using cl = global::System.Collections;
 	using rt = global::System.Runtime;
-	using mf = global::Dalnezo.Mapforce;
+	using mf = global::Altova.Mapforce;
 
-	public partial class MappingMapToExcel_file_4: Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_4: Altova.TraceProvider
 	{
 		private partial class seq1853_seq_ : System.Collections.IEnumerable
 		{

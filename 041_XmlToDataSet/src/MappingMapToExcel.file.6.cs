@@ -7,11 +7,11 @@ using System.Collections.Generic;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_6 : Altova.TraceProvider
 	{
 		private partial class seq3035_filter : System.Collections.IEnumerable
 		{
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
             	public bool MoveNext()
             	{
@@ -31,7 +31,7 @@ namespace XmlToDataSet
 						state = 2;
 						// The filter looks at ITR6 children only under the first node of the input
 						// sequence, so any later input nodes are ignored.
-						this.var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+						this.var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 						goto L0;
 				 L0:	while (true)
 					{
@@ -39,16 +39,16 @@ namespace XmlToDataSet
 						if (!this.var2_filter_elements_qname.MoveNext()) { state = 3; goto L1; }
 						// A return passes only if it has a ScheduleCFL child. Returns without one
 						// are skipped silently and never reach the value builders.
-						if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)this.var2_filter_elements_qname.Current))) break;
+						if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)this.var2_filter_elements_qname.Current))) break;
 						state = 2;
 					}
-					current = (Dalnezo.Mapforce.IMFNode)this.var2_filter_elements_qname.Current;
+					current = (Altova.Mapforce.IMFNode)this.var2_filter_elements_qname.Current;
 					pos++;
 					return true;
 				L1:	state = 0;
 					// The inner enumerator is released as soon as the input is exhausted, and the
 					// field is set to null so that a later Dispose call does nothing harmful.
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 					return false;
 						}
 						return false;
@@ -56,7 +56,7 @@ namespace XmlToDataSet
 					
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 				}
 			}
 
@@ -69,14 +69,14 @@ namespace XmlToDataSet
 		private class seq3036_seq_ : System.Collections.IEnumerable
 		{
 
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-		private Dalnezo.Types.QName var2_create_qname;
+		private Altova.Types.QName var2_create_qname;
 
-		private Dalnezo.Mapforce.IMFNode var3_current;
+		private Altova.Mapforce.IMFNode var3_current;
 
 		
-			public seq3036_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq3036_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 
@@ -92,7 +92,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private object current;
 				private int pos;
@@ -154,7 +154,7 @@ namespace XmlToDataSet
 							// The second item is an attribute named by var2_create_qname with the
 							// value "n". Every numeric and date cell in this file yields it before
 							// its value.
-							current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+							current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 							pos++;
 							return true;
 						}
@@ -172,7 +172,7 @@ namespace XmlToDataSet
 							// missing OthSrcLossRaceHorseCF element leaves First with nothing to
 							// give, so this step depends on the matching filter having already
 							// confirmed the path exists.
-							current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("OthSrcLossRaceHorseCF", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)closure.var3_current)))))))))))))));
+							current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("OthSrcLossRaceHorseCF", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)closure.var3_current)))))))))))))));
 							pos++;
 							return true;
 						}
@@ -217,7 +217,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private object current;
 				private int pos;
@@ -269,14 +269,14 @@ namespace XmlToDataSet
 						if (!this.var2_filter.MoveNext()) { state = 3; goto L1; }
 						// Only the first ScheduleCFL is checked. A second ScheduleCFL in the same
 						// return is never considered.
-						if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev7thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)this.var2_filter.Current))))) break;
+						if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev7thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)this.var2_filter.Current))))) break;
 						state = 2;
 					}
-					current = (Dalnezo.Mapforce.IMFNode)this.var2_filter.Current;
+					current = (Altova.Mapforce.IMFNode)this.var2_filter.Current;
 					pos++;
 					return true;
 				L1:	state = 0;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 					return false;
 						}
 						return false;
@@ -284,7 +284,7 @@ namespace XmlToDataSet
 					
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 				}
 			}
 
@@ -308,7 +308,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private object current;
 				private int pos;
@@ -350,20 +350,20 @@ namespace XmlToDataSet
 							default: continue;
 						}
 						state = 2;
-						this.var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+						this.var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 						goto L0;
 				 L0:	while (true)
 					{
 						state = 2;
 						if (!this.var2_filter_elements_qname.MoveNext()) { state = 3; goto L1; }
-						if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)this.var2_filter_elements_qname.Current))) break;
+						if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)this.var2_filter_elements_qname.Current))) break;
 						state = 2;
 					}
-					current = (Dalnezo.Mapforce.IMFNode)this.var2_filter_elements_qname.Current;
+					current = (Altova.Mapforce.IMFNode)this.var2_filter_elements_qname.Current;
 					pos++;
 					return true;
 				L1:	state = 0;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 					return false;
 						}
 						return false;
@@ -371,7 +371,7 @@ namespace XmlToDataSet
 					
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 				}
 			}
 
@@ -384,14 +384,14 @@ namespace XmlToDataSet
 		private class seq3039_seq_ : System.Collections.IEnumerable
 		{
 
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-		private Dalnezo.Types.QName var2_create_qname;
+		private Altova.Types.QName var2_create_qname;
 
-		private Dalnezo.Mapforce.IMFNode var3_current;
+		private Altova.Mapforce.IMFNode var3_current;
 
 		
-			public seq3039_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq3039_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 
@@ -407,7 +407,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private object current;
 				private int pos;
@@ -458,7 +458,7 @@ namespace XmlToDataSet
 						
 						state = 3;
 						{
-							current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+							current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 							pos++;
 							return true;
 						}
@@ -472,7 +472,7 @@ namespace XmlToDataSet
 							// the "n" attribute and the value so that the cell attributes come
 							// before the content; dropping it would leave the serial number
 							// displayed as a plain number.
-							current = Dalnezo.Functions.Core.CreateAttribute(Dalnezo.Functions.Core.CreateQName("f", ""), Dalnezo.Functions.Core.Box("d"));
+							current = Altova.Functions.Core.CreateAttribute(Altova.Functions.Core.CreateQName("f", ""), Altova.Functions.Core.Box("d"));
 							pos++;
 							return true;
 						}
@@ -488,7 +488,7 @@ namespace XmlToDataSet
 							// value as a date, so that attribute and this value must be emitted
 							// together and in this order. A DateOfFiling that does not parse as a
 							// date fails here, because no default is supplied.
-							current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.Functions.Xlsx.DateToXLSX(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DateOfFiling", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev7thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)closure.var3_current))))))))))));
+							current = Altova.CoreTypes.DoubleToString(Altova.Functions.Xlsx.DateToXLSX(Altova.CoreTypes.ParseDate(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DateOfFiling", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev7thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)closure.var3_current))))))))))));
 							pos++;
 							return true;
 						}
@@ -528,7 +528,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private object current;
 				private int pos;
@@ -580,14 +580,14 @@ namespace XmlToDataSet
 						if (!this.var2_filter.MoveNext()) { state = 3; goto L1; }
 						// The existence check walks the same path that seq3043_seq_ later reads
 						// with First, so the value builder finds an element at every step.
-						if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("HPLossCF", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev7thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)this.var2_filter.Current))))))))) break;
+						if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("HPLossCF", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev7thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)this.var2_filter.Current))))))))) break;
 						state = 2;
 					}
-					current = (Dalnezo.Mapforce.IMFNode)this.var2_filter.Current;
+					current = (Altova.Mapforce.IMFNode)this.var2_filter.Current;
 					pos++;
 					return true;
 				L1:	state = 0;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 					return false;
 						}
 						return false;
@@ -595,7 +595,7 @@ namespace XmlToDataSet
 					
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 				}
 			}
 
@@ -623,7 +623,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private object current;
 				private int pos;
@@ -673,14 +673,14 @@ namespace XmlToDataSet
 					{
 						state = 2;
 						if (!this.var2_filter.MoveNext()) { state = 3; goto L1; }
-						if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev7thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)this.var2_filter.Current))))) break;
+						if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev7thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)this.var2_filter.Current))))) break;
 						state = 2;
 					}
-					current = (Dalnezo.Mapforce.IMFNode)this.var2_filter.Current;
+					current = (Altova.Mapforce.IMFNode)this.var2_filter.Current;
 					pos++;
 					return true;
 				L1:	state = 0;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 					return false;
 						}
 						return false;
@@ -688,7 +688,7 @@ namespace XmlToDataSet
 					
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 				}
 			}
 
@@ -712,7 +712,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private object current;
 				private int pos;
@@ -754,20 +754,20 @@ namespace XmlToDataSet
 							default: continue;
 						}
 						state = 2;
-						this.var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+						this.var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 						goto L0;
 				 L0:	while (true)
 					{
 						state = 2;
 						if (!this.var2_filter_elements_qname.MoveNext()) { state = 3; goto L1; }
-						if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)this.var2_filter_elements_qname.Current))) break;
+						if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)this.var2_filter_elements_qname.Current))) break;
 						state = 2;
 					}
-					current = (Dalnezo.Mapforce.IMFNode)this.var2_filter_elements_qname.Current;
+					current = (Altova.Mapforce.IMFNode)this.var2_filter_elements_qname.Current;
 					pos++;
 					return true;
 				L1:	state = 0;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 					return false;
 						}
 						return false;
@@ -775,7 +775,7 @@ namespace XmlToDataSet
 					
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 				}
 			}
 
@@ -788,14 +788,14 @@ namespace XmlToDataSet
 		private class seq3043_seq_ : System.Collections.IEnumerable
 		{
 
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-		private Dalnezo.Types.QName var2_create_qname;
+		private Altova.Types.QName var2_create_qname;
 
-		private Dalnezo.Mapforce.IMFNode var3_current;
+		private Altova.Mapforce.IMFNode var3_current;
 
 		
-			public seq3043_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq3043_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 
@@ -811,7 +811,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private object current;
 				private int pos;
@@ -860,7 +860,7 @@ namespace XmlToDataSet
 						
 						state = 3;
 						{
-							current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+							current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 							pos++;
 							return true;
 						}
@@ -873,7 +873,7 @@ namespace XmlToDataSet
 							// The same truncating, non-negative conversion as the race-horse
 							// amount, but read from HPLossCF. It relies on seq3040_filter having
 							// kept only returns where this element exists.
-							current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("HPLossCF", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev7thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)closure.var3_current)))))))))))))));
+							current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("HPLossCF", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev7thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)closure.var3_current)))))))))))))));
 							pos++;
 							return true;
 						}
@@ -913,7 +913,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private object current;
 				private int pos;
@@ -965,14 +965,14 @@ namespace XmlToDataSet
 						if (!this.var2_filter.MoveNext()) { state = 3; goto L1; }
 						// The element tested here is BusLossOthThanSpecLossCF, so whichever
 						// builder consumes this filter's output must read that same element.
-						if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BusLossOthThanSpecLossCF", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev7thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)this.var2_filter.Current))))))))) break;
+						if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BusLossOthThanSpecLossCF", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev7thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)this.var2_filter.Current))))))))) break;
 						state = 2;
 					}
-					current = (Dalnezo.Mapforce.IMFNode)this.var2_filter.Current;
+					current = (Altova.Mapforce.IMFNode)this.var2_filter.Current;
 					pos++;
 					return true;
 				L1:	state = 0;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 					return false;
 						}
 						return false;
@@ -980,7 +980,7 @@ namespace XmlToDataSet
 					
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 				}
 			}
 
@@ -1008,7 +1008,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private object current;
 				private int pos;
@@ -1058,14 +1058,14 @@ namespace XmlToDataSet
 					{
 						state = 2;
 						if (!this.var2_filter.MoveNext()) { state = 3; goto L1; }
-						if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev7thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)this.var2_filter.Current))))) break;
+						if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev7thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)this.var2_filter.Current))))) break;
 						state = 2;
 					}
-					current = (Dalnezo.Mapforce.IMFNode)this.var2_filter.Current;
+					current = (Altova.Mapforce.IMFNode)this.var2_filter.Current;
 					pos++;
 					return true;
 				L1:	state = 0;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 					return false;
 						}
 						return false;
@@ -1073,7 +1073,7 @@ namespace XmlToDataSet
 					
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 				}
 			}
 
@@ -1101,7 +1101,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private object current;
 				private int pos;

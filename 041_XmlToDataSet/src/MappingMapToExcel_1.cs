@@ -1,5 +1,5 @@
 using System.Xml.XPath;
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 
 namespace XmlToDataSet
 {

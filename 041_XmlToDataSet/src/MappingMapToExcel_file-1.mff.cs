@@ -1,5 +1,5 @@
-using Dalnezo;
-using Dalnezo.Mapforce;
+using Altova;
+using Altova.Mapforce;
 
 using System;
 using System.Collections;
@@ -8,11 +8,11 @@ using System.Xml.XPath;
 using System.Xml.Xsl;
 using System.Web;
 
-using Dalnezo.Functions;
+using Altova.Functions;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_1 : Dalnezo.TraceProvider {
+	public partial class MappingMapToExcel_file_1 : Altova.TraceProvider {
 		private partial class seq53_seq_ : System.Collections.IEnumerable {
 			private partial class Enumerator : IMFEnumerator, IEnumerator, IDisposable {
 				//--- BEGIN SEQUENCE CODE
@@ -56,7 +56,7 @@ namespace XmlToDataSet
 								state = 0;
 								// Only the first PersonalInfo and the first Gender element are
 								// used; any repeated elements are ignored.
-								current = CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("Gender", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PersonalInfo", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))));
+								current = CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("Gender", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PersonalInfo", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))));
 								pos++;
 								return true;
 							default:
@@ -75,12 +75,12 @@ namespace XmlToDataSet
 		/// this order, so the attribute nodes must stay ahead of the value.
 		/// </summary>
 		private class seq54_seq_ : System.Collections.IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq54_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname,Dalnezo.Mapforce.IMFNode var3_current)
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq54_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname,Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -122,7 +122,7 @@ namespace XmlToDataSet
 								return true;
 							case 3:
 								state = 0;
-								current = CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("Status", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PersonalInfo", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))));
+								current = CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("Status", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PersonalInfo", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))));
 								pos++;
 								return true;
 							default:
@@ -151,12 +151,12 @@ namespace XmlToDataSet
 		/// Emits the two attribute nodes followed by the ResidenceNo text for one record.
 		/// </summary>
 		private class seq55_seq_ : System.Collections.IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq55_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname,Dalnezo.Mapforce.IMFNode var3_current)
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq55_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname,Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -201,7 +201,7 @@ namespace XmlToDataSet
 								// The value is read from the first
 								// PersonalInfo/Address/ResidenceNo element found under the current
 								// record.
-								current = CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ResidenceNo", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("Address", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PersonalInfo", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))));
+								current = CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ResidenceNo", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("Address", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PersonalInfo", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))));
 								pos++;
 								return true;
 							default:
@@ -263,7 +263,7 @@ namespace XmlToDataSet
 								// input sequence; any further input nodes are ignored. The inner
 								// enumerator is created lazily on the first MoveNext and is owned
 								// by this enumerator.
-								var2_filter_elements_qname = Core.FilterElements(Core.CreateQName("ITR1", @"http://incometaxindiaefiling.gov.in/ITR1"), (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = Core.FilterElements(Core.CreateQName("ITR1", @"http://incometaxindiaefiling.gov.in/ITR1"), (Altova.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								goto case 2;
 							case 2:
 								state = 2;
@@ -279,7 +279,7 @@ namespace XmlToDataSet
 								// PersonalInfo/Address/ResidenceName exists in it; records without
 								// that element are skipped by looping back to read the next ITR1
 								// child, so they never produce an output row.
-								if (!(Core.Exists(Core.FilterElements(Core.CreateQName("ResidenceName", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("Address", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PersonalInfo", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname_current))))))))
+								if (!(Core.Exists(Core.FilterElements(Core.CreateQName("ResidenceName", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("Address", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PersonalInfo", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname_current))))))))
 									goto case 2;
 								current = var2_filter_elements_qname_current;
 								pos++;
@@ -289,7 +289,7 @@ namespace XmlToDataSet
 								// The inner enumerator is released as soon as it is exhausted and
 								// the field is nulled, so a later Dispose call finds nothing to
 								// release twice.
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 								var2_filter_elements_qname = null;
 								return false;
 							default:
@@ -314,7 +314,7 @@ namespace XmlToDataSet
 				/// </summary>
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 				//--- END FILTER CODE
@@ -324,12 +324,12 @@ namespace XmlToDataSet
 		/// Emits the two attribute nodes followed by the ResidenceName text for one record.
 		/// </summary>
 		private class seq57_seq_ : System.Collections.IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq57_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname,Dalnezo.Mapforce.IMFNode var3_current)
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq57_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname,Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -374,7 +374,7 @@ namespace XmlToDataSet
 								// The value is read from the first
 								// PersonalInfo/Address/ResidenceName element found under the
 								// current record.
-								current = CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ResidenceName", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("Address", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PersonalInfo", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))));
+								current = CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ResidenceName", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("Address", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PersonalInfo", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))));
 								pos++;
 								return true;
 							default:
@@ -431,7 +431,7 @@ namespace XmlToDataSet
 								return false;
 							case 1:
 								state = 2;
-								var2_filter_elements_qname = Core.FilterElements(Core.CreateQName("ITR1", @"http://incometaxindiaefiling.gov.in/ITR1"), (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = Core.FilterElements(Core.CreateQName("ITR1", @"http://incometaxindiaefiling.gov.in/ITR1"), (Altova.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								goto case 2;
 							case 2:
 								state = 2;
@@ -444,14 +444,14 @@ namespace XmlToDataSet
 								// Same rule as the ResidenceName filter but keyed on RoadOrStreet:
 								// a record lacking that element is skipped silently and the
 								// enumerator moves on to the next ITR1 element.
-								if (!(Core.Exists(Core.FilterElements(Core.CreateQName("RoadOrStreet", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("Address", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PersonalInfo", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname_current))))))))
+								if (!(Core.Exists(Core.FilterElements(Core.CreateQName("RoadOrStreet", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("Address", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PersonalInfo", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname_current))))))))
 									goto case 2;
 								current = var2_filter_elements_qname_current;
 								pos++;
 								return true;
 							case 3:
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 								var2_filter_elements_qname = null;
 								return false;
 							default:
@@ -472,7 +472,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 				//--- END FILTER CODE
@@ -482,12 +482,12 @@ namespace XmlToDataSet
 		/// Emits the two attribute nodes followed by the RoadOrStreet text for one record.
 		/// </summary>
 		private class seq59_seq_ : System.Collections.IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq59_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname,Dalnezo.Mapforce.IMFNode var3_current)
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq59_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname,Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -529,7 +529,7 @@ namespace XmlToDataSet
 								return true;
 							case 3:
 								state = 0;
-								current = CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("RoadOrStreet", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("Address", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PersonalInfo", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))));
+								current = CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("RoadOrStreet", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("Address", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PersonalInfo", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))));
 								pos++;
 								return true;
 							default:
@@ -555,12 +555,12 @@ namespace XmlToDataSet
 		/// Emits the two attribute nodes followed by the LocalityOrArea text for one record.
 		/// </summary>
 		private class seq60_seq_ : System.Collections.IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq60_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname,Dalnezo.Mapforce.IMFNode var3_current)
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq60_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname,Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -602,7 +602,7 @@ namespace XmlToDataSet
 								return true;
 							case 3:
 								state = 0;
-								current = CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("LocalityOrArea", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("Address", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PersonalInfo", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))));
+								current = CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("LocalityOrArea", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("Address", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PersonalInfo", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))));
 								pos++;
 								return true;
 							default:
@@ -628,12 +628,12 @@ namespace XmlToDataSet
 		/// Emits the two attribute nodes followed by the CityOrTownOrDistrict text for one record.
 		/// </summary>
 		private class seq61_seq_ : System.Collections.IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq61_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname,Dalnezo.Mapforce.IMFNode var3_current)
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq61_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname,Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -675,7 +675,7 @@ namespace XmlToDataSet
 								return true;
 							case 3:
 								state = 0;
-								current = CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("CityOrTownOrDistrict", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("Address", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PersonalInfo", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))));
+								current = CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("CityOrTownOrDistrict", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("Address", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PersonalInfo", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))));
 								pos++;
 								return true;
 							default:
@@ -702,12 +702,12 @@ namespace XmlToDataSet
 		/// without being converted.
 		/// </summary>
 		private class seq62_seq_ : System.Collections.IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq62_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname,Dalnezo.Mapforce.IMFNode var3_current)
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq62_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname,Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -749,7 +749,7 @@ namespace XmlToDataSet
 								return true;
 							case 3:
 								state = 0;
-								current = CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("StateCode", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("Address", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PersonalInfo", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))));
+								current = CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("StateCode", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("Address", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PersonalInfo", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))));
 								pos++;
 								return true;
 							default:
@@ -776,12 +776,12 @@ namespace XmlToDataSet
 		/// number.
 		/// </summary>
 		private class seq63_seq_ : System.Collections.IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq63_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname,Dalnezo.Mapforce.IMFNode var3_current)
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq63_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname,Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -829,7 +829,7 @@ namespace XmlToDataSet
 								// zeros in the source text are lost. Text that does not parse as a
 								// number, or a negative value that cannot become an unsigned long,
 								// fails here rather than producing an empty cell.
-								current = CoreTypes.DecimalToString(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PinCode", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("Address", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PersonalInfo", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))));
+								current = CoreTypes.DecimalToString(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PinCode", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("Address", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PersonalInfo", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))));
 								pos++;
 								return true;
 							default:
@@ -886,7 +886,7 @@ namespace XmlToDataSet
 								return false;
 							case 1:
 								state = 2;
-								var2_filter_elements_qname = Core.FilterElements(Core.CreateQName("ITR1", @"http://incometaxindiaefiling.gov.in/ITR1"), (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = Core.FilterElements(Core.CreateQName("ITR1", @"http://incometaxindiaefiling.gov.in/ITR1"), (Altova.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								goto case 2;
 							case 2:
 								state = 2;
@@ -899,14 +899,14 @@ namespace XmlToDataSet
 								// MobileNo is tested under the Address element, not directly under
 								// PersonalInfo; records with no MobileNo there are dropped from
 								// the output.
-								if (!(Core.Exists(Core.FilterElements(Core.CreateQName("MobileNo", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("Address", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PersonalInfo", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname_current))))))))
+								if (!(Core.Exists(Core.FilterElements(Core.CreateQName("MobileNo", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("Address", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PersonalInfo", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname_current))))))))
 									goto case 2;
 								current = var2_filter_elements_qname_current;
 								pos++;
 								return true;
 							case 3:
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 								var2_filter_elements_qname = null;
 								return false;
 							default:
@@ -927,23 +927,23 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 				//--- END FILTER CODE
 			}
 		}
 		private partial class seq65_seq_ : System.Collections.IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var3_current;
 			/// <summary>
 			/// The two attribute nodes and the record node are stored as references and read again
 			/// on each enumeration; nothing is computed until MoveNext runs.
 			/// </summary>
-			public seq65_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname,Dalnezo.Mapforce.IMFNode var3_current)
+			public seq65_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname,Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;

@@ -3,14 +3,14 @@ namespace XmlToDataSet
   #region Using Directives
   using System.Web;
   using System.Collections;
-  using Dalnezo.Mapforce;
+  using Altova.Mapforce;
   #endregion
   
-  public partial class MappingMapToExcel_file_1: Dalnezo.TraceProvider
+  public partial class MappingMapToExcel_file_1: Altova.TraceProvider
   {
     private partial class seq88_seq_ : System.Collections.IEnumerable
     {
-      private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private partial class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         public Enumerator(seq88_seq_ closure)
         {
@@ -62,13 +62,13 @@ namespace XmlToDataSet
                 // element path is matched by namespace-qualified name, so an element in another
                 // namespace does not match.
                 current =  
-                  Dalnezo.CoreTypes.NodeToString(
-                    Dalnezo.Functions.Core.First(
-                      Dalnezo.Functions.Core.FilterElements(
-                        Dalnezo.Functions.Core.CreateQName("BankAccountNumber", "http://incometaxindiaefiling.gov.in/master"), 
-                        Dalnezo.Functions.Core.First(
-                          Dalnezo.Functions.Core.FilterElements(
-                            Dalnezo.Functions.Core.CreateQName("Refund", "http://incometaxindiaefiling.gov.in/master"), 
+                  Altova.CoreTypes.NodeToString(
+                    Altova.Functions.Core.First(
+                      Altova.Functions.Core.FilterElements(
+                        Altova.Functions.Core.CreateQName("BankAccountNumber", "http://incometaxindiaefiling.gov.in/master"), 
+                        Altova.Functions.Core.First(
+                          Altova.Functions.Core.FilterElements(
+                            Altova.Functions.Core.CreateQName("Refund", "http://incometaxindiaefiling.gov.in/master"), 
                             closure.var3_current
                           )
                         ) as IMFNode
@@ -102,7 +102,7 @@ namespace XmlToDataSet
       /// Stores the two attribute nodes and the context node as given. They are read each time an
       /// enumerator is created, so one instance can be enumerated more than once.
       /// </summary>
-      public seq89_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+      public seq89_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -117,7 +117,7 @@ namespace XmlToDataSet
       {
         return new Enumerator(this);
       }
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         public Enumerator(seq89_seq_ closure)
         {
@@ -168,13 +168,13 @@ namespace XmlToDataSet
                 // Only the first Refund child of var3_current and its first EcsRequired child are
                 // used; further siblings with the same name are ignored.
                 current =  
-                  Dalnezo.CoreTypes.NodeToString(
-                    Dalnezo.Functions.Core.First(
-                      Dalnezo.Functions.Core.FilterElements(
-                        Dalnezo.Functions.Core.CreateQName("EcsRequired", "http://incometaxindiaefiling.gov.in/master"), 
-                        Dalnezo.Functions.Core.First(
-                          Dalnezo.Functions.Core.FilterElements(
-                            Dalnezo.Functions.Core.CreateQName("Refund", "http://incometaxindiaefiling.gov.in/master"), 
+                  Altova.CoreTypes.NodeToString(
+                    Altova.Functions.Core.First(
+                      Altova.Functions.Core.FilterElements(
+                        Altova.Functions.Core.CreateQName("EcsRequired", "http://incometaxindiaefiling.gov.in/master"), 
+                        Altova.Functions.Core.First(
+                          Altova.Functions.Core.FilterElements(
+                            Altova.Functions.Core.CreateQName("Refund", "http://incometaxindiaefiling.gov.in/master"), 
                             closure.var3_current
                           )
                         ) as IMFNode
@@ -199,9 +199,9 @@ namespace XmlToDataSet
         private int state = 1;
       }
 
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var3_current;
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var3_current;
     }
     /// <summary>
     /// Same three-item shape as seq89_seq_, but the string is the first Verification/Place value
@@ -209,7 +209,7 @@ namespace XmlToDataSet
     /// </summary>
     private class seq90_seq_ : System.Collections.IEnumerable
     {
-      public seq90_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+      public seq90_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -220,7 +220,7 @@ namespace XmlToDataSet
       {
         return new Enumerator(this);
       }
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         public Enumerator(seq90_seq_ closure)
         {
@@ -264,13 +264,13 @@ namespace XmlToDataSet
                 // Takes the first Verification child and then its first Place child. Any repeated
                 // Verification elements beyond the first are not read.
                 current =  
-                  Dalnezo.CoreTypes.NodeToString(
-                    Dalnezo.Functions.Core.First(
-                      Dalnezo.Functions.Core.FilterElements(
-                        Dalnezo.Functions.Core.CreateQName("Place", "http://incometaxindiaefiling.gov.in/master"), 
-                        Dalnezo.Functions.Core.First(
-                          Dalnezo.Functions.Core.FilterElements(
-                            Dalnezo.Functions.Core.CreateQName("Verification", "http://incometaxindiaefiling.gov.in/master"), 
+                  Altova.CoreTypes.NodeToString(
+                    Altova.Functions.Core.First(
+                      Altova.Functions.Core.FilterElements(
+                        Altova.Functions.Core.CreateQName("Place", "http://incometaxindiaefiling.gov.in/master"), 
+                        Altova.Functions.Core.First(
+                          Altova.Functions.Core.FilterElements(
+                            Altova.Functions.Core.CreateQName("Verification", "http://incometaxindiaefiling.gov.in/master"), 
                             closure.var3_current
                           )
                         ) as IMFNode
@@ -293,9 +293,9 @@ namespace XmlToDataSet
         private int state = 1;
       }
 
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var3_current;
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var3_current;
     }
     /// <summary>
     /// Same three-item shape, but the string is the Verification/Date value passed through date
@@ -303,7 +303,7 @@ namespace XmlToDataSet
     /// </summary>
     private class seq91_seq_ : System.Collections.IEnumerable
     {
-      public seq91_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+      public seq91_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -314,7 +314,7 @@ namespace XmlToDataSet
       {
         return new Enumerator(this);
       }
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         public Enumerator(seq91_seq_ closure)
         {
@@ -359,15 +359,15 @@ namespace XmlToDataSet
                 // library's date format rather than the raw input text. For that, the node text
                 // must parse as a date.
                 current =  
-                  Dalnezo.CoreTypes.DateToString(
-                    Dalnezo.CoreTypes.ParseDate(
-                      Dalnezo.CoreTypes.NodeToString(
-                        Dalnezo.Functions.Core.First(
-                          Dalnezo.Functions.Core.FilterElements(
-                            Dalnezo.Functions.Core.CreateQName("Date", "http://incometaxindiaefiling.gov.in/master"), 
-                            Dalnezo.Functions.Core.First(
-                              Dalnezo.Functions.Core.FilterElements(
-                                Dalnezo.Functions.Core.CreateQName("Verification", "http://incometaxindiaefiling.gov.in/master"), 
+                  Altova.CoreTypes.DateToString(
+                    Altova.CoreTypes.ParseDate(
+                      Altova.CoreTypes.NodeToString(
+                        Altova.Functions.Core.First(
+                          Altova.Functions.Core.FilterElements(
+                            Altova.Functions.Core.CreateQName("Date", "http://incometaxindiaefiling.gov.in/master"), 
+                            Altova.Functions.Core.First(
+                              Altova.Functions.Core.FilterElements(
+                                Altova.Functions.Core.CreateQName("Verification", "http://incometaxindiaefiling.gov.in/master"), 
                                 closure.var3_current
                               )
                             ) as IMFNode
@@ -392,16 +392,16 @@ namespace XmlToDataSet
         private int state = 1;
       }
 
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var3_current;
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var3_current;
     }
     /// <summary>
     /// Same three-item shape, but the string is Verification/Declaration/AssesseeVerName.
     /// </summary>
     private class seq92_seq_ : System.Collections.IEnumerable
     {
-      public seq92_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+      public seq92_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -412,7 +412,7 @@ namespace XmlToDataSet
       {
         return new Enumerator(this);
       }
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         public Enumerator(seq92_seq_ closure)
         {
@@ -456,16 +456,16 @@ namespace XmlToDataSet
                 // This path goes three levels deep, and at each level only the first matching
                 // child is followed.
                 current =  
-                  Dalnezo.CoreTypes.NodeToString(
-                    Dalnezo.Functions.Core.First(
-                      Dalnezo.Functions.Core.FilterElements(
-                        Dalnezo.Functions.Core.CreateQName("AssesseeVerName", "http://incometaxindiaefiling.gov.in/master"), 
-                        Dalnezo.Functions.Core.First(
-                          Dalnezo.Functions.Core.FilterElements(
-                            Dalnezo.Functions.Core.CreateQName("Declaration", "http://incometaxindiaefiling.gov.in/master"), 
-                            Dalnezo.Functions.Core.First(
-                              Dalnezo.Functions.Core.FilterElements(
-                                Dalnezo.Functions.Core.CreateQName("Verification", "http://incometaxindiaefiling.gov.in/master"), 
+                  Altova.CoreTypes.NodeToString(
+                    Altova.Functions.Core.First(
+                      Altova.Functions.Core.FilterElements(
+                        Altova.Functions.Core.CreateQName("AssesseeVerName", "http://incometaxindiaefiling.gov.in/master"), 
+                        Altova.Functions.Core.First(
+                          Altova.Functions.Core.FilterElements(
+                            Altova.Functions.Core.CreateQName("Declaration", "http://incometaxindiaefiling.gov.in/master"), 
+                            Altova.Functions.Core.First(
+                              Altova.Functions.Core.FilterElements(
+                                Altova.Functions.Core.CreateQName("Verification", "http://incometaxindiaefiling.gov.in/master"), 
                                 closure.var3_current
                               )
                             ) as IMFNode
@@ -490,16 +490,16 @@ namespace XmlToDataSet
         private int state = 1;
       }
 
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var3_current;
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var3_current;
     }
     /// <summary>
     /// Same three-item shape, but the string is Verification/Declaration/FatherName.
     /// </summary>
     private class seq93_seq_ : System.Collections.IEnumerable
     {
-      public seq93_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+      public seq93_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -510,7 +510,7 @@ namespace XmlToDataSet
       {
         return new Enumerator(this);
       }
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         public Enumerator(seq93_seq_ closure)
         {
@@ -554,16 +554,16 @@ namespace XmlToDataSet
                 // The path follows the first Verification, then its first Declaration, then its
                 // first FatherName.
                 current =  
-                  Dalnezo.CoreTypes.NodeToString(
-                    Dalnezo.Functions.Core.First(
-                      Dalnezo.Functions.Core.FilterElements(
-                        Dalnezo.Functions.Core.CreateQName("FatherName", "http://incometaxindiaefiling.gov.in/master"), 
-                        Dalnezo.Functions.Core.First(
-                          Dalnezo.Functions.Core.FilterElements(
-                            Dalnezo.Functions.Core.CreateQName("Declaration", "http://incometaxindiaefiling.gov.in/master"), 
-                            Dalnezo.Functions.Core.First(
-                              Dalnezo.Functions.Core.FilterElements(
-                                Dalnezo.Functions.Core.CreateQName("Verification", "http://incometaxindiaefiling.gov.in/master"), 
+                  Altova.CoreTypes.NodeToString(
+                    Altova.Functions.Core.First(
+                      Altova.Functions.Core.FilterElements(
+                        Altova.Functions.Core.CreateQName("FatherName", "http://incometaxindiaefiling.gov.in/master"), 
+                        Altova.Functions.Core.First(
+                          Altova.Functions.Core.FilterElements(
+                            Altova.Functions.Core.CreateQName("Declaration", "http://incometaxindiaefiling.gov.in/master"), 
+                            Altova.Functions.Core.First(
+                              Altova.Functions.Core.FilterElements(
+                                Altova.Functions.Core.CreateQName("Verification", "http://incometaxindiaefiling.gov.in/master"), 
                                 closure.var3_current
                               )
                             ) as IMFNode
@@ -588,16 +588,16 @@ namespace XmlToDataSet
         private int state = 1;
       }
 
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var3_current;
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var3_current;
     }
     /// <summary>
     /// Same three-item shape, but the string is Verification/Declaration/AssesseeVerPAN.
     /// </summary>
     private class seq94_seq_ : System.Collections.IEnumerable
     {
-      public seq94_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+      public seq94_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -608,7 +608,7 @@ namespace XmlToDataSet
       {
         return new Enumerator(this);
       }
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         public Enumerator(seq94_seq_ closure)
         {
@@ -652,16 +652,16 @@ namespace XmlToDataSet
                 // The PAN is taken as node text without any parsing, so its formatting is kept
                 // exactly as it appears in the input.
                 current =  
-                  Dalnezo.CoreTypes.NodeToString(
-                    Dalnezo.Functions.Core.First(
-                      Dalnezo.Functions.Core.FilterElements(
-                        Dalnezo.Functions.Core.CreateQName("AssesseeVerPAN", "http://incometaxindiaefiling.gov.in/master"), 
-                        Dalnezo.Functions.Core.First(
-                          Dalnezo.Functions.Core.FilterElements(
-                            Dalnezo.Functions.Core.CreateQName("Declaration", "http://incometaxindiaefiling.gov.in/master"), 
-                            Dalnezo.Functions.Core.First(
-                              Dalnezo.Functions.Core.FilterElements(
-                                Dalnezo.Functions.Core.CreateQName("Verification", "http://incometaxindiaefiling.gov.in/master"), 
+                  Altova.CoreTypes.NodeToString(
+                    Altova.Functions.Core.First(
+                      Altova.Functions.Core.FilterElements(
+                        Altova.Functions.Core.CreateQName("AssesseeVerPAN", "http://incometaxindiaefiling.gov.in/master"), 
+                        Altova.Functions.Core.First(
+                          Altova.Functions.Core.FilterElements(
+                            Altova.Functions.Core.CreateQName("Declaration", "http://incometaxindiaefiling.gov.in/master"), 
+                            Altova.Functions.Core.First(
+                              Altova.Functions.Core.FilterElements(
+                                Altova.Functions.Core.CreateQName("Verification", "http://incometaxindiaefiling.gov.in/master"), 
                                 closure.var3_current
                               )
                             ) as IMFNode
@@ -686,9 +686,9 @@ namespace XmlToDataSet
         private int state = 1;
       }
 
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var3_current;
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var3_current;
     }
     /// <summary>
     /// Lazy four-item sequence for the top of the output. It yields an attribute with the fixed
@@ -702,7 +702,7 @@ namespace XmlToDataSet
       /// that the join iterates; the other values are the names and attribute nodes reused by the
       /// nested sequences.
       /// </summary>
-      public seq95_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_element_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Types.QName var4_create_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, Dalnezo.Mapforce.IMFNode var16_create_attribute_qname, Dalnezo.Mapforce.IMFNode var17_create_attribute_qname, Dalnezo.Mapforce.IMFNode var18_create_attribute_qname, Dalnezo.Mapforce.IMFNode var19_create_attribute_qname, Dalnezo.Mapforce.IMFNode var20_create_attribute_qname, Dalnezo.Mapforce.IMFNode var21_create_attribute_qname, Dalnezo.Mapforce.IMFNode var22_create_attribute_qname, Dalnezo.Mapforce.IMFNode var23_create_attribute_qname, Dalnezo.Mapforce.IMFNode var24_create_attribute_qname, System.Collections.IEnumerable var25_filter_elements_qname, Dalnezo.Types.QName var26_create_qname)
+      public seq95_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_element_qname, Altova.Types.QName var3_create_qname, Altova.Types.QName var4_create_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var12_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var14_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname, Altova.Mapforce.IMFNode var16_create_attribute_qname, Altova.Mapforce.IMFNode var17_create_attribute_qname, Altova.Mapforce.IMFNode var18_create_attribute_qname, Altova.Mapforce.IMFNode var19_create_attribute_qname, Altova.Mapforce.IMFNode var20_create_attribute_qname, Altova.Mapforce.IMFNode var21_create_attribute_qname, Altova.Mapforce.IMFNode var22_create_attribute_qname, Altova.Mapforce.IMFNode var23_create_attribute_qname, Altova.Mapforce.IMFNode var24_create_attribute_qname, System.Collections.IEnumerable var25_filter_elements_qname, Altova.Types.QName var26_create_qname)
       {
         this.var1_create_qname = var1_create_qname;
         this.var2_create_element_qname = var2_create_element_qname;
@@ -736,7 +736,7 @@ namespace XmlToDataSet
       {
         return new Enumerator(this);
       }
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         public Enumerator(seq95_seq_ closure)
         {
@@ -774,9 +774,9 @@ namespace XmlToDataSet
                 // The attribute value is the literal "CT", boxed into the node value type before
                 // the attribute is created.
                 current =  
-                  Dalnezo.Functions.Core.CreateAttribute(
+                  Altova.Functions.Core.CreateAttribute(
                     closure.var1_create_qname, 
-                    Dalnezo.Functions.Core.Box("CT")
+                    Altova.Functions.Core.Box("CT")
                   );
                 pos = pos + 1;
                 return true;
@@ -790,7 +790,7 @@ namespace XmlToDataSet
                 // The first var3-named element takes its content from seq96_seq_, which receives
                 // var4 and then var5 through var24 in ascending order.
                 current =  
-                  Dalnezo.Functions.Core.CreateElement(
+                  Altova.Functions.Core.CreateElement(
                     closure.var3_create_qname, 
                     new seq96_seq_(
                       closure.var4_create_qname, 
@@ -824,7 +824,7 @@ namespace XmlToDataSet
                 // arguments are not in ascending order: var6, var26 and var7 come before var5.
                 // Because seq116_join binds by position, this order must match its constructor.
                 current =  
-                  Dalnezo.Functions.Core.CreateElement(
+                  Altova.Functions.Core.CreateElement(
                     closure.var3_create_qname, 
                     new seq116_join(
                       closure.var25_filter_elements_qname, 
@@ -869,32 +869,32 @@ namespace XmlToDataSet
         private int state = 1;
       }
 
-      private Dalnezo.Types.QName var1_create_qname;
-      private Dalnezo.Mapforce.IMFNode var2_create_element_qname;
-      private Dalnezo.Types.QName var3_create_qname;
-      private Dalnezo.Types.QName var4_create_qname;
-      private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var16_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var18_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var20_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var21_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var22_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var23_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var24_create_attribute_qname;
+      private Altova.Types.QName var1_create_qname;
+      private Altova.Mapforce.IMFNode var2_create_element_qname;
+      private Altova.Types.QName var3_create_qname;
+      private Altova.Types.QName var4_create_qname;
+      private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var10_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var12_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var13_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var14_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var15_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var16_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var17_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var18_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var19_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var20_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var21_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var22_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var23_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var24_create_attribute_qname;
       private System.Collections.IEnumerable var25_filter_elements_qname;
-      private Dalnezo.Types.QName var26_create_qname;
+      private Altova.Types.QName var26_create_qname;
     }
     private partial class seq96_seq_ : System.Collections.IEnumerable
     {
@@ -902,7 +902,7 @@ namespace XmlToDataSet
       /// The parameters are renumbered from 1 here. seq95's var4 arrives as var1 and seq95's var5
       /// through var24 arrive as var2 through var21.
       /// </summary>
-      public seq96_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, Dalnezo.Mapforce.IMFNode var16_create_attribute_qname, Dalnezo.Mapforce.IMFNode var17_create_attribute_qname, Dalnezo.Mapforce.IMFNode var18_create_attribute_qname, Dalnezo.Mapforce.IMFNode var19_create_attribute_qname, Dalnezo.Mapforce.IMFNode var20_create_attribute_qname, Dalnezo.Mapforce.IMFNode var21_create_attribute_qname)
+      public seq96_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var12_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var14_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname, Altova.Mapforce.IMFNode var16_create_attribute_qname, Altova.Mapforce.IMFNode var17_create_attribute_qname, Altova.Mapforce.IMFNode var18_create_attribute_qname, Altova.Mapforce.IMFNode var19_create_attribute_qname, Altova.Mapforce.IMFNode var20_create_attribute_qname, Altova.Mapforce.IMFNode var21_create_attribute_qname)
       {
         this.var1_create_qname = var1_create_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -931,7 +931,7 @@ namespace XmlToDataSet
       {
         return new Enumerator(this);
       }
-      private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private partial class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         /// <summary>
         /// The enumerator keeps a reference to its owning sequence and reads the captured values
@@ -970,27 +970,27 @@ namespace XmlToDataSet
         private int state = 1;
       }
 
-      private Dalnezo.Types.QName var1_create_qname;
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var16_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var18_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var20_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var21_create_attribute_qname;
+      private Altova.Types.QName var1_create_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var3_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var4_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var10_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var12_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var13_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var14_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var15_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var16_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var17_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var18_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var19_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var20_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var21_create_attribute_qname;
     }
   }
 }

@@ -1,9 +1,9 @@
 namespace XmlToDataSet {
-	public partial class MappingMapToExcel_file_1 : Dalnezo.TraceProvider {
+	public partial class MappingMapToExcel_file_1 : Altova.TraceProvider {
 
 		private partial class seq96_seq_ : System.Collections.IEnumerable {
 
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 
 				/// <summary>
 				/// Yields the 19 rows in a fixed order, one per call, from SalInc (state 1) to
@@ -22,94 +22,94 @@ namespace XmlToDataSet {
 								state = 2;
 								// Every row receives the same var2 node instance from the closure,
 								// so all 19 rows share that one first-attribute object.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_1.seq97_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_1.seq97_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
 								pos++;
 								return true;
 							case 2:
 								state = 3;
 								// Second row, HpInc, paired with var4. Each later row advances the
 								// var index by one.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_1.seq98_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_1.seq98_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
 								pos++;
 								return true;
 							case 3:
 								state = 4;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_1.seq99_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_1.seq99_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
 								pos++;
 								return true;
 							case 4:
 								state = 5;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_1.seq100_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_1.seq100_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
 								pos++;
 								return true;
 							case 5:
 								state = 6;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_1.seq101_seq_(closure.var2_create_attribute_qname, closure.var7_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_1.seq101_seq_(closure.var2_create_attribute_qname, closure.var7_create_attribute_qname));
 								pos++;
 								return true;
 							case 6:
 								state = 7;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_1.seq102_seq_(closure.var2_create_attribute_qname, closure.var8_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_1.seq102_seq_(closure.var2_create_attribute_qname, closure.var8_create_attribute_qname));
 								pos++;
 								return true;
 							case 7:
 								state = 8;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_1.seq103_seq_(closure.var2_create_attribute_qname, closure.var9_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_1.seq103_seq_(closure.var2_create_attribute_qname, closure.var9_create_attribute_qname));
 								pos++;
 								return true;
 							case 8:
 								state = 9;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_1.seq104_seq_(closure.var2_create_attribute_qname, closure.var10_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_1.seq104_seq_(closure.var2_create_attribute_qname, closure.var10_create_attribute_qname));
 								pos++;
 								return true;
 							case 9:
 								state = 10;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_1.seq105_seq_(closure.var2_create_attribute_qname, closure.var11_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_1.seq105_seq_(closure.var2_create_attribute_qname, closure.var11_create_attribute_qname));
 								pos++;
 								return true;
 							case 10:
 								state = 11;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_1.seq106_seq_(closure.var2_create_attribute_qname, closure.var12_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_1.seq106_seq_(closure.var2_create_attribute_qname, closure.var12_create_attribute_qname));
 								pos++;
 								return true;
 							case 11:
 								state = 12;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_1.seq107_seq_(closure.var2_create_attribute_qname, closure.var13_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_1.seq107_seq_(closure.var2_create_attribute_qname, closure.var13_create_attribute_qname));
 								pos++;
 								return true;
 							case 12:
 								state = 13;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_1.seq108_seq_(closure.var2_create_attribute_qname, closure.var14_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_1.seq108_seq_(closure.var2_create_attribute_qname, closure.var14_create_attribute_qname));
 								pos++;
 								return true;
 							case 13:
 								state = 14;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_1.seq109_seq_(closure.var2_create_attribute_qname, closure.var15_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_1.seq109_seq_(closure.var2_create_attribute_qname, closure.var15_create_attribute_qname));
 								pos++;
 								return true;
 							case 14:
 								state = 15;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_1.seq110_seq_(closure.var2_create_attribute_qname, closure.var16_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_1.seq110_seq_(closure.var2_create_attribute_qname, closure.var16_create_attribute_qname));
 								pos++;
 								return true;
 							case 15:
 								state = 16;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_1.seq111_seq_(closure.var2_create_attribute_qname, closure.var17_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_1.seq111_seq_(closure.var2_create_attribute_qname, closure.var17_create_attribute_qname));
 								pos++;
 								return true;
 							case 16:
 								state = 17;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_1.seq112_seq_(closure.var2_create_attribute_qname, closure.var18_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_1.seq112_seq_(closure.var2_create_attribute_qname, closure.var18_create_attribute_qname));
 								pos++;
 								return true;
 							case 17:
 								state = 18;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_1.seq113_seq_(closure.var2_create_attribute_qname, closure.var19_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_1.seq113_seq_(closure.var2_create_attribute_qname, closure.var19_create_attribute_qname));
 								pos++;
 								return true;
 							case 18:
 								state = 19;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_1.seq114_seq_(closure.var2_create_attribute_qname, closure.var20_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_1.seq114_seq_(closure.var2_create_attribute_qname, closure.var20_create_attribute_qname));
 								pos++;
 								return true;
 							// The last row sets state to 0 before returning true. The row is still
@@ -117,7 +117,7 @@ namespace XmlToDataSet {
 							case 19:
 								state = 0;
 								// Final row, paired with var21.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_1.seq115_seq_(closure.var2_create_attribute_qname, closure.var21_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_1.seq115_seq_(closure.var2_create_attribute_qname, closure.var21_create_attribute_qname));
 								pos++;
 								return true;
 						}
@@ -146,17 +146,17 @@ namespace XmlToDataSet {
 			/// The first attribute node, yielded first. In every row built by seq96_seq_ this is
 			/// the shared var2 node.
 			/// </summary>
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 			/// <summary>
 			/// The row's own second attribute node, yielded second.
 			/// </summary>
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
 			/// <summary>
 			/// No null check is made. A null node is stored and later yielded as a null item in its
 			/// slot.
 			/// </summary>
-			public seq97_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			public seq97_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
@@ -173,7 +173,7 @@ namespace XmlToDataSet {
 			/// One-shot state machine over three items. State 1 yields the first node, 2 the second
 			/// node, 3 the label, and 0 means finished.
 			/// </summary>
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 
 				/// <summary>
 				/// Null before the first MoveNext. After the end it still holds the label.
@@ -282,10 +282,10 @@ namespace XmlToDataSet {
 		/// </summary>
 		private class seq98_seq_ : System.Collections.IEnumerable {
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq98_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			public seq98_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
@@ -294,7 +294,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 
 				private object current;
 
@@ -358,10 +358,10 @@ namespace XmlToDataSet {
 		/// </summary>
 		private class seq99_seq_ : System.Collections.IEnumerable {
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq99_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			public seq99_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
@@ -370,7 +370,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 
 				private object current;
 
@@ -434,10 +434,10 @@ namespace XmlToDataSet {
 		/// </summary>
 		private class seq100_seq_ : System.Collections.IEnumerable {
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq100_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			public seq100_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
@@ -446,7 +446,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 
 				private object current;
 
@@ -510,10 +510,10 @@ namespace XmlToDataSet {
 		/// </summary>
 		private class seq101_seq_ : System.Collections.IEnumerable {
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq101_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			public seq101_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
@@ -522,7 +522,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 
 				private object current;
 
@@ -586,10 +586,10 @@ namespace XmlToDataSet {
 		/// </summary>
 		private class seq102_seq_ : System.Collections.IEnumerable {
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq102_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			public seq102_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
@@ -598,7 +598,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 
 				private object current;
 
@@ -662,10 +662,10 @@ namespace XmlToDataSet {
 		/// </summary>
 		private class seq103_seq_ : System.Collections.IEnumerable {
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq103_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			public seq103_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
@@ -674,7 +674,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 
 				private object current;
 
@@ -738,10 +738,10 @@ namespace XmlToDataSet {
 		/// </summary>
 		private class seq104_seq_ : System.Collections.IEnumerable {
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq104_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			public seq104_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
@@ -750,7 +750,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 
 				private object current;
 
@@ -814,10 +814,10 @@ namespace XmlToDataSet {
 		/// </summary>
 		private class seq105_seq_ : System.Collections.IEnumerable {
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq105_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			public seq105_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
@@ -826,7 +826,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 
 				private object current;
 
@@ -890,10 +890,10 @@ namespace XmlToDataSet {
 		/// </summary>
 		private class seq106_seq_ : System.Collections.IEnumerable {
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq106_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			public seq106_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
@@ -902,7 +902,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 
 				private object current;
 
@@ -966,10 +966,10 @@ namespace XmlToDataSet {
 		/// </summary>
 		private class seq107_seq_ : System.Collections.IEnumerable {
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq107_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			public seq107_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
@@ -978,7 +978,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 
 				private object current;
 
@@ -1042,10 +1042,10 @@ namespace XmlToDataSet {
 		/// </summary>
 		private class seq108_seq_ : System.Collections.IEnumerable {
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq108_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			public seq108_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
@@ -1054,7 +1054,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 
 				private object current;
 
@@ -1118,10 +1118,10 @@ namespace XmlToDataSet {
 		/// </summary>
 		private class seq109_seq_ : System.Collections.IEnumerable {
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq109_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			public seq109_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
@@ -1130,7 +1130,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 
 				private object current;
 
@@ -1194,10 +1194,10 @@ namespace XmlToDataSet {
 		/// </summary>
 		private class seq110_seq_ : System.Collections.IEnumerable {
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq110_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			public seq110_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
@@ -1206,7 +1206,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 
 				private object current;
 
@@ -1270,10 +1270,10 @@ namespace XmlToDataSet {
 		/// </summary>
 		private class seq111_seq_ : System.Collections.IEnumerable {
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq111_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			public seq111_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
@@ -1282,7 +1282,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 
 				private object current;
 
@@ -1346,8 +1346,8 @@ namespace XmlToDataSet {
 			/// <summary>
 			/// Receives the shared var2 node and var18 from the sixteenth row of seq96_seq_.
 			/// </summary>
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 		}
 	}
 }

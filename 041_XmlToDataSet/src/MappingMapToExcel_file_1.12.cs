@@ -1,11 +1,11 @@
 using System.Collections;
 using System.Collections.Generic;
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_1 : global::Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_1 : global::Altova.TraceProvider
 	{
 
 		private partial class seq112_seq_ : System.Collections.IEnumerable
@@ -14,7 +14,7 @@ namespace XmlToDataSet
 			/// The two nodes are kept by reference and read only when the enumerator reaches them,
 			/// so each enumeration yields these same node objects.
 			/// </summary>
-			public seq112_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq112_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -27,7 +27,7 @@ namespace XmlToDataSet
 				return new seq112_seq_.Enumerator(this);
 			}
 
-			private class Enumerator:Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator:Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -119,10 +119,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq113_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq113_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq113_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -133,7 +133,7 @@ namespace XmlToDataSet
 				return new seq113_seq_.Enumerator(this);
 			}
 
-			private class Enumerator:Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator:Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -210,10 +210,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq114_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq114_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq114_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -224,7 +224,7 @@ namespace XmlToDataSet
 				return new seq114_seq_.Enumerator(this);
 			}
 
-			private class Enumerator:Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator:Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -298,10 +298,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq115_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq115_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq115_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -312,7 +312,7 @@ namespace XmlToDataSet
 				return new seq115_seq_.Enumerator(this);
 			}
 
-			private class Enumerator:Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator:Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -388,34 +388,34 @@ namespace XmlToDataSet
 			/// below are shared by every item it yields, rather than being rebuilt for each one.
 			/// </summary>
 			private System.Collections.IEnumerable var1_filter_elements_qname;
-			private Dalnezo.Types.QName var3_create_qname;
-			private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-			private Dalnezo.Types.QName var5_create_qname;
-			private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var16_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var18_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var20_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var22_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var24_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var26_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var28_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var30_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var32_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var34_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var36_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var38_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var40_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var42_create_attribute_qname;
+			private Altova.Types.QName var3_create_qname;
+			private Altova.Mapforce.IMFNode var4_create_attribute_qname;
+			private Altova.Types.QName var5_create_qname;
+			private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var10_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var12_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var14_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var16_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var18_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var20_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var22_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var24_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var26_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var28_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var30_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var32_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var34_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var36_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var38_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var40_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var42_create_attribute_qname;
 
 			/// <summary>
 			/// The constructor only stores its arguments. No source element is read until
 			/// enumeration begins, so errors in the input show up during MoveNext, not here.
 			/// </summary>
-			public seq116_join(System.Collections.IEnumerable var1_filter_elements_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Types.QName var5_create_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, Dalnezo.Mapforce.IMFNode var16_create_attribute_qname, Dalnezo.Mapforce.IMFNode var18_create_attribute_qname, Dalnezo.Mapforce.IMFNode var20_create_attribute_qname, Dalnezo.Mapforce.IMFNode var22_create_attribute_qname, Dalnezo.Mapforce.IMFNode var24_create_attribute_qname, Dalnezo.Mapforce.IMFNode var26_create_attribute_qname, Dalnezo.Mapforce.IMFNode var28_create_attribute_qname, Dalnezo.Mapforce.IMFNode var30_create_attribute_qname, Dalnezo.Mapforce.IMFNode var32_create_attribute_qname, Dalnezo.Mapforce.IMFNode var34_create_attribute_qname, Dalnezo.Mapforce.IMFNode var36_create_attribute_qname, Dalnezo.Mapforce.IMFNode var38_create_attribute_qname, Dalnezo.Mapforce.IMFNode var40_create_attribute_qname, Dalnezo.Mapforce.IMFNode var42_create_attribute_qname)
+			public seq116_join(System.Collections.IEnumerable var1_filter_elements_qname, Altova.Types.QName var3_create_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Types.QName var5_create_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var12_create_attribute_qname, Altova.Mapforce.IMFNode var14_create_attribute_qname, Altova.Mapforce.IMFNode var16_create_attribute_qname, Altova.Mapforce.IMFNode var18_create_attribute_qname, Altova.Mapforce.IMFNode var20_create_attribute_qname, Altova.Mapforce.IMFNode var22_create_attribute_qname, Altova.Mapforce.IMFNode var24_create_attribute_qname, Altova.Mapforce.IMFNode var26_create_attribute_qname, Altova.Mapforce.IMFNode var28_create_attribute_qname, Altova.Mapforce.IMFNode var30_create_attribute_qname, Altova.Mapforce.IMFNode var32_create_attribute_qname, Altova.Mapforce.IMFNode var34_create_attribute_qname, Altova.Mapforce.IMFNode var36_create_attribute_qname, Altova.Mapforce.IMFNode var38_create_attribute_qname, Altova.Mapforce.IMFNode var40_create_attribute_qname, Altova.Mapforce.IMFNode var42_create_attribute_qname)
 			{
 				this.var1_filter_elements_qname = var1_filter_elements_qname;
 				this.var3_create_qname = var3_create_qname;
@@ -449,7 +449,7 @@ namespace XmlToDataSet
 				return new seq116_join.Enumerator(this);
 			}
 
-			private partial class Enumerator:Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator:Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;

@@ -4,11 +4,11 @@ namespace XmlToDataSet
 	/// A Class that implements the mapping transformation.
 	/// </summary>
 	public partial class MappingMapToExcel_file_1
-		: Dalnezo.TraceProvider
+		: Altova.TraceProvider
 	{
 		private partial class seq116_join : System.Collections.IEnumerable
 		{
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public bool MoveNext()
 				{
@@ -28,7 +28,7 @@ namespace XmlToDataSet
 							// When the input sequence is empty, this block and every later one
 							// skips straight ahead. That check is repeated in each block because
 							// each one opens its own enumerator.
-							if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+							if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 							{
 								state = 6;
 								goto case 6;
@@ -42,12 +42,12 @@ namespace XmlToDataSet
 								state = 4;
 								goto case 4;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(
+							current = Altova.Functions.Core.CreateElement(
 								closure.var3_create_qname,
 								new seq118_seq_(
 									closure.var4_create_attribute_qname,
 									closure.var5_create_qname,
-									(Dalnezo.Mapforce.IMFNode)var2_filter.Current
+									(Altova.Mapforce.IMFNode)var2_filter.Current
 								)
 							);
 							// Position counts cells across all blocks, not per block, so it keeps
@@ -59,12 +59,12 @@ namespace XmlToDataSet
 						// one inner enumerator is open at any point.
 						case 4:
 							state = 6;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 							var2_filter = null;
 							goto case 6;
 						case 6:
 							state = 8;
-							if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+							if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 							{
 								state = 11;
 								goto case 11;
@@ -72,9 +72,9 @@ namespace XmlToDataSet
 							// The outer list is re-checked and first-filtered for each block
 							// rather than shared, so every block yields one cell per ITR1 element
 							// under the first node, independent of earlier blocks.
-							var6_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("ITR1", "http://incometaxindiaefiling.gov.in/ITR1"),
-								(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)
+							var6_filter_elements_qname = Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("ITR1", "http://incometaxindiaefiling.gov.in/ITR1"),
+								(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)
 							).GetEnumerator();
 							goto case 8;
 						case 8:
@@ -84,31 +84,31 @@ namespace XmlToDataSet
 								state = 9;
 								goto case 9;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(
+							current = Altova.Functions.Core.CreateElement(
 								closure.var3_create_qname,
 								new seq119_seq_(
 									closure.var7_create_attribute_qname,
 									closure.var8_create_attribute_qname,
-									(Dalnezo.Mapforce.IMFNode)var6_filter_elements_qname.Current
+									(Altova.Mapforce.IMFNode)var6_filter_elements_qname.Current
 								)
 							);
 							pos++;
 							return true;
 						case 9:
 							state = 11;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var6_filter_elements_qname);
 							var6_filter_elements_qname = null;
 							goto case 11;
 						case 11:
 							state = 13;
-							if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+							if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 							{
 								state = 16;
 								goto case 16;
 							}
-							var9_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("ITR1", "http://incometaxindiaefiling.gov.in/ITR1"),
-								(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)
+							var9_filter_elements_qname = Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("ITR1", "http://incometaxindiaefiling.gov.in/ITR1"),
+								(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)
 							).GetEnumerator();
 							goto case 13;
 						case 13:
@@ -118,31 +118,31 @@ namespace XmlToDataSet
 								state = 14;
 								goto case 14;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(
+							current = Altova.Functions.Core.CreateElement(
 								closure.var3_create_qname,
 								new seq120_seq_(
 									closure.var10_create_attribute_qname,
 									closure.var8_create_attribute_qname,
-									(Dalnezo.Mapforce.IMFNode)var9_filter_elements_qname.Current
+									(Altova.Mapforce.IMFNode)var9_filter_elements_qname.Current
 								)
 							);
 							pos++;
 							return true;
 						case 14:
 							state = 16;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var9_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var9_filter_elements_qname);
 							var9_filter_elements_qname = null;
 							goto case 16;
 						case 16:
 							state = 18;
-							if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+							if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 							{
 								state = 21;
 								goto case 21;
 							}
-							var11_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("ITR1", "http://incometaxindiaefiling.gov.in/ITR1"),
-								(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)
+							var11_filter_elements_qname = Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("ITR1", "http://incometaxindiaefiling.gov.in/ITR1"),
+								(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)
 							).GetEnumerator();
 							goto case 18;
 						case 18:
@@ -152,24 +152,24 @@ namespace XmlToDataSet
 								state = 19;
 								goto case 19;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(
+							current = Altova.Functions.Core.CreateElement(
 								closure.var3_create_qname,
 								new seq121_seq_(
 									closure.var12_create_attribute_qname,
 									closure.var8_create_attribute_qname,
-									(Dalnezo.Mapforce.IMFNode)var11_filter_elements_qname.Current
+									(Altova.Mapforce.IMFNode)var11_filter_elements_qname.Current
 								)
 							);
 							pos++;
 							return true;
 						case 19:
 							state = 21;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var11_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var11_filter_elements_qname);
 							var11_filter_elements_qname = null;
 							goto case 21;
 						case 21:
 							state = 23;
-							if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+							if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 							{
 								state = 26;
 								goto case 26;
@@ -183,31 +183,31 @@ namespace XmlToDataSet
 								state = 24;
 								goto case 24;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(
+							current = Altova.Functions.Core.CreateElement(
 								closure.var3_create_qname,
 								new seq124_seq_(
 									closure.var14_create_attribute_qname,
 									closure.var8_create_attribute_qname,
-									(Dalnezo.Mapforce.IMFNode)var13_filter.Current
+									(Altova.Mapforce.IMFNode)var13_filter.Current
 								)
 							);
 							pos++;
 							return true;
 						case 24:
 							state = 26;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var13_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var13_filter);
 							var13_filter = null;
 							goto case 26;
 						case 26:
 							state = 28;
-							if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+							if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 							{
 								state = 31;
 								goto case 31;
 							}
-							var15_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("ITR1", "http://incometaxindiaefiling.gov.in/ITR1"),
-								(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)
+							var15_filter_elements_qname = Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("ITR1", "http://incometaxindiaefiling.gov.in/ITR1"),
+								(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)
 							).GetEnumerator();
 							goto case 28;
 						case 28:
@@ -217,31 +217,31 @@ namespace XmlToDataSet
 								state = 29;
 								goto case 29;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(
+							current = Altova.Functions.Core.CreateElement(
 								closure.var3_create_qname,
 								new seq125_seq_(
 									closure.var16_create_attribute_qname,
 									closure.var8_create_attribute_qname,
-									(Dalnezo.Mapforce.IMFNode)var15_filter_elements_qname.Current
+									(Altova.Mapforce.IMFNode)var15_filter_elements_qname.Current
 								)
 							);
 							pos++;
 							return true;
 						case 29:
 							state = 31;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var15_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var15_filter_elements_qname);
 							var15_filter_elements_qname = null;
 							goto case 31;
 						case 31:
 							state = 33;
-							if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+							if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 							{
 								state = 36;
 								goto case 36;
 							}
-							var17_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("ITR1", "http://incometaxindiaefiling.gov.in/ITR1"),
-								(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)
+							var17_filter_elements_qname = Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("ITR1", "http://incometaxindiaefiling.gov.in/ITR1"),
+								(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)
 							).GetEnumerator();
 							goto case 33;
 						case 33:
@@ -251,31 +251,31 @@ namespace XmlToDataSet
 								state = 34;
 								goto case 34;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(
+							current = Altova.Functions.Core.CreateElement(
 								closure.var3_create_qname,
 								new seq126_seq_(
 									closure.var18_create_attribute_qname,
 									closure.var8_create_attribute_qname,
-									(Dalnezo.Mapforce.IMFNode)var17_filter_elements_qname.Current
+									(Altova.Mapforce.IMFNode)var17_filter_elements_qname.Current
 								)
 							);
 							pos++;
 							return true;
 						case 34:
 							state = 36;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var17_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var17_filter_elements_qname);
 							var17_filter_elements_qname = null;
 							goto case 36;
 						case 36:
 							state = 38;
-							if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+							if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 							{
 								state = 41;
 								goto case 41;
 							}
-							var19_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("ITR1", "http://incometaxindiaefiling.gov.in/ITR1"),
-								(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)
+							var19_filter_elements_qname = Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("ITR1", "http://incometaxindiaefiling.gov.in/ITR1"),
+								(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)
 							).GetEnumerator();
 							goto case 38;
 						case 38:
@@ -285,31 +285,31 @@ namespace XmlToDataSet
 								state = 39;
 								goto case 39;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(
+							current = Altova.Functions.Core.CreateElement(
 								closure.var3_create_qname,
 								new seq127_seq_(
 									closure.var20_create_attribute_qname,
 									closure.var8_create_attribute_qname,
-									(Dalnezo.Mapforce.IMFNode)var19_filter_elements_qname.Current
+									(Altova.Mapforce.IMFNode)var19_filter_elements_qname.Current
 								)
 							);
 							pos++;
 							return true;
 						case 39:
 							state = 41;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var19_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var19_filter_elements_qname);
 							var19_filter_elements_qname = null;
 							goto case 41;
 						case 41:
 							state = 43;
-							if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+							if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 							{
 								state = 46;
 								goto case 46;
 							}
-							var21_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("ITR1", "http://incometaxindiaefiling.gov.in/ITR1"),
-								(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)
+							var21_filter_elements_qname = Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("ITR1", "http://incometaxindiaefiling.gov.in/ITR1"),
+								(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)
 							).GetEnumerator();
 							goto case 43;
 						case 43:
@@ -319,31 +319,31 @@ namespace XmlToDataSet
 								state = 44;
 								goto case 44;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(
+							current = Altova.Functions.Core.CreateElement(
 								closure.var3_create_qname,
 								new seq128_seq_(
 									closure.var22_create_attribute_qname,
 									closure.var8_create_attribute_qname,
-									(Dalnezo.Mapforce.IMFNode)var21_filter_elements_qname.Current
+									(Altova.Mapforce.IMFNode)var21_filter_elements_qname.Current
 								)
 							);
 							pos++;
 							return true;
 						case 44:
 							state = 46;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var21_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var21_filter_elements_qname);
 							var21_filter_elements_qname = null;
 							goto case 46;
 						case 46:
 							state = 48;
-							if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+							if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 							{
 								state = 51;
 								goto case 51;
 							}
-							var23_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("ITR1", "http://incometaxindiaefiling.gov.in/ITR1"),
-								(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)
+							var23_filter_elements_qname = Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("ITR1", "http://incometaxindiaefiling.gov.in/ITR1"),
+								(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)
 							).GetEnumerator();
 							goto case 48;
 						case 48:
@@ -353,24 +353,24 @@ namespace XmlToDataSet
 								state = 49;
 								goto case 49;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(
+							current = Altova.Functions.Core.CreateElement(
 								closure.var3_create_qname,
 								new seq129_seq_(
 									closure.var24_create_attribute_qname,
 									closure.var8_create_attribute_qname,
-									(Dalnezo.Mapforce.IMFNode)var23_filter_elements_qname.Current
+									(Altova.Mapforce.IMFNode)var23_filter_elements_qname.Current
 								)
 							);
 							pos++;
 							return true;
 						case 49:
 							state = 51;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var23_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var23_filter_elements_qname);
 							var23_filter_elements_qname = null;
 							goto case 51;
 						case 51:
 							state = 53;
-							if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+							if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 							{
 								state = 56;
 								goto case 56;
@@ -384,24 +384,24 @@ namespace XmlToDataSet
 								state = 54;
 								goto case 54;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(
+							current = Altova.Functions.Core.CreateElement(
 								closure.var3_create_qname,
 								new seq131_seq_(
 									closure.var26_create_attribute_qname,
 									closure.var8_create_attribute_qname,
-									(Dalnezo.Mapforce.IMFNode)var25_filter.Current
+									(Altova.Mapforce.IMFNode)var25_filter.Current
 								)
 							);
 							pos++;
 							return true;
 						case 54:
 							state = 56;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var25_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var25_filter);
 							var25_filter = null;
 							goto case 56;
 						case 56:
 							state = 58;
-							if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+							if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 							{
 								state = 61;
 								goto case 61;
@@ -415,31 +415,31 @@ namespace XmlToDataSet
 								state = 59;
 								goto case 59;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(
+							current = Altova.Functions.Core.CreateElement(
 								closure.var3_create_qname,
 								new seq133_seq_(
 									closure.var28_create_attribute_qname,
 									closure.var8_create_attribute_qname,
-									(Dalnezo.Mapforce.IMFNode)var27_filter.Current
+									(Altova.Mapforce.IMFNode)var27_filter.Current
 								)
 							);
 							pos++;
 							return true;
 						case 59:
 							state = 61;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var27_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var27_filter);
 							var27_filter = null;
 							goto case 61;
 						case 61:
 							state = 63;
-							if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+							if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 							{
 								state = 66;
 								goto case 66;
 							}
-							var29_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("ITR1", "http://incometaxindiaefiling.gov.in/ITR1"),
-								(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)
+							var29_filter_elements_qname = Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("ITR1", "http://incometaxindiaefiling.gov.in/ITR1"),
+								(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)
 							).GetEnumerator();
 							goto case 63;
 						case 63:
@@ -449,24 +449,24 @@ namespace XmlToDataSet
 								state = 64;
 								goto case 64;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(
+							current = Altova.Functions.Core.CreateElement(
 								closure.var3_create_qname,
 								new seq134_seq_(
 									closure.var30_create_attribute_qname,
 									closure.var8_create_attribute_qname,
-									(Dalnezo.Mapforce.IMFNode)var29_filter_elements_qname.Current
+									(Altova.Mapforce.IMFNode)var29_filter_elements_qname.Current
 								)
 							);
 							pos++;
 							return true;
 						case 64:
 							state = 66;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var29_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var29_filter_elements_qname);
 							var29_filter_elements_qname = null;
 							goto case 66;
 						case 66:
 							state = 68;
-							if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+							if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 							{
 								state = 71;
 								goto case 71;
@@ -480,24 +480,24 @@ namespace XmlToDataSet
 								state = 69;
 								goto case 69;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(
+							current = Altova.Functions.Core.CreateElement(
 								closure.var3_create_qname,
 								new seq136_seq_(
 									closure.var32_create_attribute_qname,
 									closure.var8_create_attribute_qname,
-									(Dalnezo.Mapforce.IMFNode)var31_filter.Current
+									(Altova.Mapforce.IMFNode)var31_filter.Current
 								)
 							);
 							pos++;
 							return true;
 						case 69:
 							state = 71;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var31_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var31_filter);
 							var31_filter = null;
 							goto case 71;
 						case 71:
 							state = 73;
-							if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+							if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 							{
 								state = 76;
 								goto case 76;
@@ -511,24 +511,24 @@ namespace XmlToDataSet
 								state = 74;
 								goto case 74;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(
+							current = Altova.Functions.Core.CreateElement(
 								closure.var3_create_qname,
 								new seq138_seq_(
 									closure.var34_create_attribute_qname,
 									closure.var8_create_attribute_qname,
-									(Dalnezo.Mapforce.IMFNode)var33_filter.Current
+									(Altova.Mapforce.IMFNode)var33_filter.Current
 								)
 							);
 							pos++;
 							return true;
 						case 74:
 							state = 76;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var33_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var33_filter);
 							var33_filter = null;
 							goto case 76;
 						case 76:
 							state = 78;
-							if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+							if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 							{
 								state = 81;
 								goto case 81;
@@ -542,24 +542,24 @@ namespace XmlToDataSet
 								state = 79;
 								goto case 79;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(
+							current = Altova.Functions.Core.CreateElement(
 								closure.var3_create_qname,
 								new seq140_seq_(
 									closure.var36_create_attribute_qname,
 									closure.var8_create_attribute_qname,
-									(Dalnezo.Mapforce.IMFNode)var35_filter.Current
+									(Altova.Mapforce.IMFNode)var35_filter.Current
 								)
 							);
 							pos++;
 							return true;
 						case 79:
 							state = 81;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var35_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var35_filter);
 							var35_filter = null;
 							goto case 81;
 						case 81:
 							state = 83;
-							if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+							if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 							{
 								state = 86;
 								goto case 86;
@@ -573,31 +573,31 @@ namespace XmlToDataSet
 								state = 84;
 								goto case 84;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(
+							current = Altova.Functions.Core.CreateElement(
 								closure.var3_create_qname,
 								new seq142_seq_(
 									closure.var38_create_attribute_qname,
 									closure.var8_create_attribute_qname,
-									(Dalnezo.Mapforce.IMFNode)var37_filter.Current
+									(Altova.Mapforce.IMFNode)var37_filter.Current
 								)
 							);
 							pos++;
 							return true;
 						case 84:
 							state = 86;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var37_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var37_filter);
 							var37_filter = null;
 							goto case 86;
 						case 86:
 							state = 88;
-							if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+							if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 							{
 								state = 91;
 								goto case 91;
 							}
-							var39_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("ITR1", "http://incometaxindiaefiling.gov.in/ITR1"),
-								(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)
+							var39_filter_elements_qname = Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("ITR1", "http://incometaxindiaefiling.gov.in/ITR1"),
+								(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)
 							).GetEnumerator();
 							goto case 88;
 						case 88:
@@ -607,26 +607,26 @@ namespace XmlToDataSet
 								state = 89;
 								goto case 89;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(
+							current = Altova.Functions.Core.CreateElement(
 								closure.var3_create_qname,
 								new seq143_seq_(
 									closure.var40_create_attribute_qname,
 									closure.var8_create_attribute_qname,
-									(Dalnezo.Mapforce.IMFNode)var39_filter_elements_qname.Current
+									(Altova.Mapforce.IMFNode)var39_filter_elements_qname.Current
 								)
 							);
 							pos++;
 							return true;
 						case 89:
 							state = 91;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var39_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var39_filter_elements_qname);
 							var39_filter_elements_qname = null;
 							goto case 91;
 						// The last block returns false directly on empty input, since no block
 						// follows it to jump to.
 						case 91:
 							state = 93;
-							if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+							if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 							{
 								state = 0;
 								return false;
@@ -640,12 +640,12 @@ namespace XmlToDataSet
 								state = 94;
 								goto case 94;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(
+							current = Altova.Functions.Core.CreateElement(
 								closure.var3_create_qname,
 								new seq145_seq_(
 									closure.var42_create_attribute_qname,
 									closure.var8_create_attribute_qname,
-									(Dalnezo.Mapforce.IMFNode)var41_filter.Current
+									(Altova.Mapforce.IMFNode)var41_filter.Current
 								)
 							);
 							pos++;
@@ -654,7 +654,7 @@ namespace XmlToDataSet
 						// touching any enumerator.
 						case 94:
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var41_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var41_filter);
 							var41_filter = null;
 							return false;
 						}
@@ -669,43 +669,43 @@ namespace XmlToDataSet
 				/// </summary>
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var6_filter_elements_qname);
 					var6_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var9_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var9_filter_elements_qname);
 					var9_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var11_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var11_filter_elements_qname);
 					var11_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var13_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var13_filter);
 					var13_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var15_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var15_filter_elements_qname);
 					var15_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var17_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var17_filter_elements_qname);
 					var17_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var19_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var19_filter_elements_qname);
 					var19_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var21_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var21_filter_elements_qname);
 					var21_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var23_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var23_filter_elements_qname);
 					var23_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var25_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var25_filter);
 					var25_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var27_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var27_filter);
 					var27_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var29_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var29_filter_elements_qname);
 					var29_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var31_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var31_filter);
 					var31_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var33_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var33_filter);
 					var33_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var35_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var35_filter);
 					var35_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var37_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var37_filter);
 					var37_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var39_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var39_filter_elements_qname);
 					var39_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var41_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var41_filter);
 					var41_filter = null;
 				}
 			}
@@ -727,7 +727,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 
 				object current;
@@ -777,9 +777,9 @@ namespace XmlToDataSet
 						// sequence are ignored.
 						case 1:
 							state = 2;
-							var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("ITR1", "http://incometaxindiaefiling.gov.in/ITR1"),
-								(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)
+							var2_filter_elements_qname = Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("ITR1", "http://incometaxindiaefiling.gov.in/ITR1"),
+								(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)
 							).GetEnumerator();
 							goto case 2;
 						case 2:
@@ -797,13 +797,13 @@ namespace XmlToDataSet
 								// child has an IncomeFromSal element. Returns lacking it are
 								// skipped silently, so the salary cell built from this filter
 								// never reads a missing node.
-								if (Dalnezo.Functions.Core.Exists(
-									Dalnezo.Functions.Core.FilterElements(
-										Dalnezo.Functions.Core.CreateQName("IncomeFromSal", "http://incometaxindiaefiling.gov.in/master"),
-										(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-											Dalnezo.Functions.Core.FilterElements(
-												Dalnezo.Functions.Core.CreateQName("ITR1_IncomeDeductions", "http://incometaxindiaefiling.gov.in/master"),
-												(Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current
+								if (Altova.Functions.Core.Exists(
+									Altova.Functions.Core.FilterElements(
+										Altova.Functions.Core.CreateQName("IncomeFromSal", "http://incometaxindiaefiling.gov.in/master"),
+										(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+											Altova.Functions.Core.FilterElements(
+												Altova.Functions.Core.CreateQName("ITR1_IncomeDeductions", "http://incometaxindiaefiling.gov.in/master"),
+												(Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current
 											)
 										)
 									)
@@ -817,7 +817,7 @@ namespace XmlToDataSet
 						// Dispose afterwards finds null.
 						case 3:
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 							var2_filter_elements_qname = null;
 							return false;
 						}
@@ -827,7 +827,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -838,11 +838,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq118_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Types.QName var2_create_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Types.QName var2_create_qname;
+			Altova.Mapforce.IMFNode var3_current;
 
-			public seq118_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq118_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -852,7 +852,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 
 				object current;
@@ -902,9 +902,9 @@ namespace XmlToDataSet
 						// the attribute name supplied by the caller.
 						case 2:
 							state = 3;
-							current = Dalnezo.Functions.Core.CreateAttribute(
+							current = Altova.Functions.Core.CreateAttribute(
 								closure.var2_create_qname,
-								Dalnezo.Functions.Core.Box("n")
+								Altova.Functions.Core.Box("n")
 							);
 							pos++;
 							return true;
@@ -917,19 +917,19 @@ namespace XmlToDataSet
 							// For example, "45000.75" becomes 45000 and is written as "45000". A
 							// negative or non-numeric value fails in the parse or the unsigned
 							// conversion instead of producing a cell.
-							current = Dalnezo.CoreTypes.DoubleToString(
-								Dalnezo.CoreTypes.DecimalToDouble(
-									Dalnezo.CoreTypes.ULongToDecimal(
-										Dalnezo.CoreTypes.DecimalToULong(
-											Dalnezo.CoreTypes.DecimalToInteger(
-												Dalnezo.CoreTypes.ParseDecimal(
-													Dalnezo.CoreTypes.NodeToString(
-														(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-															Dalnezo.Functions.Core.FilterElements(
-																Dalnezo.Functions.Core.CreateQName("IncomeFromSal", "http://incometaxindiaefiling.gov.in/master"),
-																(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-																	Dalnezo.Functions.Core.FilterElements(
-																		Dalnezo.Functions.Core.CreateQName("ITR1_IncomeDeductions", "http://incometaxindiaefiling.gov.in/master"),
+							current = Altova.CoreTypes.DoubleToString(
+								Altova.CoreTypes.DecimalToDouble(
+									Altova.CoreTypes.ULongToDecimal(
+										Altova.CoreTypes.DecimalToULong(
+											Altova.CoreTypes.DecimalToInteger(
+												Altova.CoreTypes.ParseDecimal(
+													Altova.CoreTypes.NodeToString(
+														(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+															Altova.Functions.Core.FilterElements(
+																Altova.Functions.Core.CreateQName("IncomeFromSal", "http://incometaxindiaefiling.gov.in/master"),
+																(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+																	Altova.Functions.Core.FilterElements(
+																		Altova.Functions.Core.CreateQName("ITR1_IncomeDeductions", "http://incometaxindiaefiling.gov.in/master"),
 																		closure.var3_current
 																	)
 																)
@@ -959,11 +959,11 @@ namespace XmlToDataSet
 		}
 		private partial class seq119_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var3_current;
 
-			public seq119_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq119_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -973,7 +973,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 
 				object current;

@@ -6,9 +6,9 @@ namespace XmlToDataSet
 	using System.Xml;
 	using System.Xml.Xsl;
 	
-	public partial class MappingMapToExcel_file_1 : Dalnezo.TraceProvider {
+	public partial class MappingMapToExcel_file_1 : Altova.TraceProvider {
 	private partial class seq119_seq_ : System.Collections.IEnumerable {
-	private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+	private partial class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 	
 	/// <summary>
 	/// The first two calls yield the two attribute nodes held in the closure, and the third yields
@@ -37,7 +37,7 @@ namespace XmlToDataSet
 		// decimal, made an integer, and passed through long before becoming a string again. This
 		// means it must fit a signed 64-bit range, negative amounts included. For example,
 		// "250000" is written as "250000".
-		current = Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.LongToDecimal(Dalnezo.CoreTypes.DecimalToLong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements((System.Xml.XmlQualifiedName) Dalnezo.Functions.Core.CreateQName("TotalIncomeOfHP", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements((System.Xml.XmlQualifiedName) Dalnezo.Functions.Core.CreateQName("ITR1_IncomeDeductions", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) closure.var3_current))))))))));
+		current = Altova.CoreTypes.DecimalToString(Altova.CoreTypes.LongToDecimal(Altova.CoreTypes.DecimalToLong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements((System.Xml.XmlQualifiedName) Altova.Functions.Core.CreateQName("TotalIncomeOfHP", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements((System.Xml.XmlQualifiedName) Altova.Functions.Core.CreateQName("ITR1_IncomeDeductions", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) closure.var3_current))))))))));
 		pos++;
 		return true;
 		
@@ -58,10 +58,10 @@ namespace XmlToDataSet
 	/// ITR1_IncomeDeductions as a whole-number string.
 	/// </summary>
 	private class seq120_seq_ : System.Collections.IEnumerable {
-	private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-	private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-	private Dalnezo.Mapforce.IMFNode var3_current;
-	public seq120_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+	private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+	private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+	private Altova.Mapforce.IMFNode var3_current;
+	public seq120_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current) {
 	this.var1_create_attribute_qname = var1_create_attribute_qname;
 	this.var2_create_attribute_qname = var2_create_attribute_qname;
 	this.var3_current = var3_current;
@@ -69,7 +69,7 @@ namespace XmlToDataSet
 	public System.Collections.IEnumerator GetEnumerator() {
 		return new Enumerator(this);
 	}
-	private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+	private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 	
 	private object current;
 	private int pos;
@@ -117,7 +117,7 @@ namespace XmlToDataSet
 		state = 0;
 		// Same conversion chain as the other signed figures. IncomeOthSrc goes through long, so a
 		// negative amount survives as a negative string.
-		current = Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.LongToDecimal(Dalnezo.CoreTypes.DecimalToLong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements((System.Xml.XmlQualifiedName) Dalnezo.Functions.Core.CreateQName("IncomeOthSrc", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements((System.Xml.XmlQualifiedName) Dalnezo.Functions.Core.CreateQName("ITR1_IncomeDeductions", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) closure.var3_current))))))))));
+		current = Altova.CoreTypes.DecimalToString(Altova.CoreTypes.LongToDecimal(Altova.CoreTypes.DecimalToLong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements((System.Xml.XmlQualifiedName) Altova.Functions.Core.CreateQName("IncomeOthSrc", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements((System.Xml.XmlQualifiedName) Altova.Functions.Core.CreateQName("ITR1_IncomeDeductions", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) closure.var3_current))))))))));
 		pos++;
 		return true;
 		
@@ -136,10 +136,10 @@ namespace XmlToDataSet
 	/// as a whole-number string.
 	/// </summary>
 	private class seq121_seq_ : System.Collections.IEnumerable {
-	private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-	private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-	private Dalnezo.Mapforce.IMFNode var3_current;
-	public seq121_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+	private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+	private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+	private Altova.Mapforce.IMFNode var3_current;
+	public seq121_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current) {
 	this.var1_create_attribute_qname = var1_create_attribute_qname;
 	this.var2_create_attribute_qname = var2_create_attribute_qname;
 	this.var3_current = var3_current;
@@ -147,7 +147,7 @@ namespace XmlToDataSet
 	public System.Collections.IEnumerator GetEnumerator() {
 		return new Enumerator(this);
 	}
-	private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+	private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 	
 	private object current;
 	private int pos;
@@ -187,7 +187,7 @@ namespace XmlToDataSet
 		state = 0;
 		// GrossTotIncome is taken from the first matching element only, and then converted through
 		// decimal, integer and long.
-		current = Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.LongToDecimal(Dalnezo.CoreTypes.DecimalToLong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements((System.Xml.XmlQualifiedName) Dalnezo.Functions.Core.CreateQName("GrossTotIncome", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements((System.Xml.XmlQualifiedName) Dalnezo.Functions.Core.CreateQName("ITR1_IncomeDeductions", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) closure.var3_current))))))))));
+		current = Altova.CoreTypes.DecimalToString(Altova.CoreTypes.LongToDecimal(Altova.CoreTypes.DecimalToLong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements((System.Xml.XmlQualifiedName) Altova.Functions.Core.CreateQName("GrossTotIncome", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements((System.Xml.XmlQualifiedName) Altova.Functions.Core.CreateQName("ITR1_IncomeDeductions", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) closure.var3_current))))))))));
 		pos++;
 		return true;
 		
@@ -213,7 +213,7 @@ namespace XmlToDataSet
 	public System.Collections.IEnumerator GetEnumerator() {
 		return new Enumerator(this);
 	}
-	private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+	private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 	
 	private object current;
 	private int pos;
@@ -272,7 +272,7 @@ namespace XmlToDataSet
 		}
 		// Only the first ITR1_IncomeDeductions and its first DeductUndChapVIA are checked. Exists
 		// is true even when the element is empty.
-		if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements((System.Xml.XmlQualifiedName) Dalnezo.Functions.Core.CreateQName("TotalChapVIADeductions", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements((System.Xml.XmlQualifiedName) Dalnezo.Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements((System.Xml.XmlQualifiedName) Dalnezo.Functions.Core.CreateQName("ITR1_IncomeDeductions", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) var2_filter.Current)))))))
+		if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements((System.Xml.XmlQualifiedName) Altova.Functions.Core.CreateQName("TotalChapVIADeductions", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements((System.Xml.XmlQualifiedName) Altova.Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements((System.Xml.XmlQualifiedName) Altova.Functions.Core.CreateQName("ITR1_IncomeDeductions", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) var2_filter.Current)))))))
 		break;
 		state = 2;
 		}
@@ -284,7 +284,7 @@ namespace XmlToDataSet
 		state = 0;
 		// The inner enumerator is released as soon as it is exhausted. It is set to null so that
 		// Dispose does not act on it a second time.
-		Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+		Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 		var2_filter = null;
 		return false;
 		
@@ -297,7 +297,7 @@ namespace XmlToDataSet
 	/// the scan was left partway through.
 	/// </summary>
 	public void Dispose() {
-		Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+		Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 		var2_filter = null;
 	}
 	}
@@ -314,7 +314,7 @@ namespace XmlToDataSet
 	public System.Collections.IEnumerator GetEnumerator() {
 		return new Enumerator(this);
 	}
-	private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+	private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 	
 	private object current;
 	private int pos;
@@ -355,7 +355,7 @@ namespace XmlToDataSet
 		state = 2;
 		// Only the first node of the input is searched. Any further nodes in the input are
 		// ignored, and an empty input gives no returns.
-		var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements((System.Xml.XmlQualifiedName) Dalnezo.Functions.Core.CreateQName("ITR1", "http://incometaxindiaefiling.gov.in/ITR1"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+		var2_filter_elements_qname = Altova.Functions.Core.FilterElements((System.Xml.XmlQualifiedName) Altova.Functions.Core.CreateQName("ITR1", "http://incometaxindiaefiling.gov.in/ITR1"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 		var2_filter_elements_qname_label:
 		while(true) {
 		state = 2;
@@ -364,7 +364,7 @@ namespace XmlToDataSet
 		goto var2_filter_elements_qname_end_label;
 		}
 		// This tests for DeductUndChapVIA being present, not for it holding a value.
-		if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements((System.Xml.XmlQualifiedName) Dalnezo.Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements((System.Xml.XmlQualifiedName) Dalnezo.Functions.Core.CreateQName("ITR1_IncomeDeductions", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current)))))
+		if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements((System.Xml.XmlQualifiedName) Altova.Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements((System.Xml.XmlQualifiedName) Altova.Functions.Core.CreateQName("ITR1_IncomeDeductions", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current)))))
 		break;
 		state = 2;
 		}
@@ -374,7 +374,7 @@ namespace XmlToDataSet
 		var2_filter_elements_qname_end_label:
 		state = 0;
 		// The element enumerator is released once the scan reaches its end.
-		Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+		Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 		var2_filter_elements_qname = null;
 		return false;
 		
@@ -386,7 +386,7 @@ namespace XmlToDataSet
 	/// This releases the element enumerator when enumeration is abandoned early.
 	/// </summary>
 	public void Dispose() {
-		Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+		Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 		var2_filter_elements_qname = null;
 	}
 	}
@@ -396,10 +396,10 @@ namespace XmlToDataSet
 	/// DeductUndChapVIA inside ITR1_IncomeDeductions.
 	/// </summary>
 	private class seq124_seq_ : System.Collections.IEnumerable {
-	private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-	private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-	private Dalnezo.Mapforce.IMFNode var3_current;
-	public seq124_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+	private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+	private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+	private Altova.Mapforce.IMFNode var3_current;
+	public seq124_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current) {
 	this.var1_create_attribute_qname = var1_create_attribute_qname;
 	this.var2_create_attribute_qname = var2_create_attribute_qname;
 	this.var3_current = var3_current;
@@ -407,7 +407,7 @@ namespace XmlToDataSet
 	public System.Collections.IEnumerator GetEnumerator() {
 		return new Enumerator(this);
 	}
-	private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+	private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 	
 	private object current;
 	private int pos;
@@ -448,7 +448,7 @@ namespace XmlToDataSet
 		// This figure goes through ulong rather than long, so only values of zero or more fit. For
 		// example, "150000" is written as "150000". It is meant for returns that passed
 		// seq122_filter, where the element path exists.
-		current = Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements((System.Xml.XmlQualifiedName) Dalnezo.Functions.Core.CreateQName("TotalChapVIADeductions", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements((System.Xml.XmlQualifiedName) Dalnezo.Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements((System.Xml.XmlQualifiedName) Dalnezo.Functions.Core.CreateQName("ITR1_IncomeDeductions", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) closure.var3_current))))))))))));
+		current = Altova.CoreTypes.DecimalToString(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements((System.Xml.XmlQualifiedName) Altova.Functions.Core.CreateQName("TotalChapVIADeductions", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements((System.Xml.XmlQualifiedName) Altova.Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements((System.Xml.XmlQualifiedName) Altova.Functions.Core.CreateQName("ITR1_IncomeDeductions", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) closure.var3_current))))))))))));
 		pos++;
 		return true;
 		
@@ -467,10 +467,10 @@ namespace XmlToDataSet
 	/// a signed whole-number string.
 	/// </summary>
 	private class seq125_seq_ : System.Collections.IEnumerable {
-	private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-	private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-	private Dalnezo.Mapforce.IMFNode var3_current;
-	public seq125_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+	private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+	private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+	private Altova.Mapforce.IMFNode var3_current;
+	public seq125_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current) {
 	this.var1_create_attribute_qname = var1_create_attribute_qname;
 	this.var2_create_attribute_qname = var2_create_attribute_qname;
 	this.var3_current = var3_current;
@@ -478,7 +478,7 @@ namespace XmlToDataSet
 	public System.Collections.IEnumerator GetEnumerator() {
 		return new Enumerator(this);
 	}
-	private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+	private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 	
 	private object current;
 	private int pos;
@@ -517,7 +517,7 @@ namespace XmlToDataSet
 		case 3:
 		state = 0;
 		// TotalIncome uses the signed long path, unlike the tax figures, which use ulong.
-		current = Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.LongToDecimal(Dalnezo.CoreTypes.DecimalToLong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements((System.Xml.XmlQualifiedName) Dalnezo.Functions.Core.CreateQName("TotalIncome", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements((System.Xml.XmlQualifiedName) Dalnezo.Functions.Core.CreateQName("ITR1_IncomeDeductions", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) closure.var3_current))))))))));
+		current = Altova.CoreTypes.DecimalToString(Altova.CoreTypes.LongToDecimal(Altova.CoreTypes.DecimalToLong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements((System.Xml.XmlQualifiedName) Altova.Functions.Core.CreateQName("TotalIncome", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements((System.Xml.XmlQualifiedName) Altova.Functions.Core.CreateQName("ITR1_IncomeDeductions", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) closure.var3_current))))))))));
 		pos++;
 		return true;
 		
@@ -535,10 +535,10 @@ namespace XmlToDataSet
 	/// Sequence of three items: two attribute nodes, then TotalTaxPayable from ITR1_TaxComputation.
 	/// </summary>
 	private class seq126_seq_ : System.Collections.IEnumerable {
-	private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-	private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-	private Dalnezo.Mapforce.IMFNode var3_current;
-	public seq126_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+	private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+	private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+	private Altova.Mapforce.IMFNode var3_current;
+	public seq126_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current) {
 	this.var1_create_attribute_qname = var1_create_attribute_qname;
 	this.var2_create_attribute_qname = var2_create_attribute_qname;
 	this.var3_current = var3_current;
@@ -546,7 +546,7 @@ namespace XmlToDataSet
 	public System.Collections.IEnumerator GetEnumerator() {
 		return new Enumerator(this);
 	}
-	private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+	private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 	
 	private object current;
 	private int pos;
@@ -586,7 +586,7 @@ namespace XmlToDataSet
 		state = 0;
 		// Tax figures are read from ITR1_TaxComputation, not from the income section. They go
 		// through ulong, so they must be zero or more.
-		current = Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements((System.Xml.XmlQualifiedName) Dalnezo.Functions.Core.CreateQName("TotalTaxPayable", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements((System.Xml.XmlQualifiedName) Dalnezo.Functions.Core.CreateQName("ITR1_TaxComputation", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) closure.var3_current))))))))));
+		current = Altova.CoreTypes.DecimalToString(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements((System.Xml.XmlQualifiedName) Altova.Functions.Core.CreateQName("TotalTaxPayable", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements((System.Xml.XmlQualifiedName) Altova.Functions.Core.CreateQName("ITR1_TaxComputation", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) closure.var3_current))))))))));
 		pos++;
 		return true;
 		
@@ -604,10 +604,10 @@ namespace XmlToDataSet
 	/// Sequence of three items: two attribute nodes, then SurchargeOnTaxPayable taken as raw text.
 	/// </summary>
 	private class seq127_seq_ : System.Collections.IEnumerable {
-	private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-	private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-	private Dalnezo.Mapforce.IMFNode var3_current;
-	public seq127_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+	private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+	private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+	private Altova.Mapforce.IMFNode var3_current;
+	public seq127_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current) {
 	this.var1_create_attribute_qname = var1_create_attribute_qname;
 	this.var2_create_attribute_qname = var2_create_attribute_qname;
 	this.var3_current = var3_current;
@@ -615,7 +615,7 @@ namespace XmlToDataSet
 	public System.Collections.IEnumerator GetEnumerator() {
 		return new Enumerator(this);
 	}
-	private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+	private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 	
 	private object current;
 	private int pos;
@@ -655,7 +655,7 @@ namespace XmlToDataSet
 		state = 0;
 		// Surcharge gets no numeric conversion. The element's text is written exactly as it
 		// appears in the file, so "0" stays "0" and any decimals are kept.
-		current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements((System.Xml.XmlQualifiedName) Dalnezo.Functions.Core.CreateQName("SurchargeOnTaxPayable", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements((System.Xml.XmlQualifiedName) Dalnezo.Functions.Core.CreateQName("ITR1_TaxComputation", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) closure.var3_current)))));
+		current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements((System.Xml.XmlQualifiedName) Altova.Functions.Core.CreateQName("SurchargeOnTaxPayable", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements((System.Xml.XmlQualifiedName) Altova.Functions.Core.CreateQName("ITR1_TaxComputation", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) closure.var3_current)))));
 		pos++;
 		return true;
 		
@@ -674,10 +674,10 @@ namespace XmlToDataSet
 	/// string.
 	/// </summary>
 	private class seq128_seq_ : System.Collections.IEnumerable {
-	private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-	private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-	private Dalnezo.Mapforce.IMFNode var3_current;
-	public seq128_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+	private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+	private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+	private Altova.Mapforce.IMFNode var3_current;
+	public seq128_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current) {
 	this.var1_create_attribute_qname = var1_create_attribute_qname;
 	this.var2_create_attribute_qname = var2_create_attribute_qname;
 	this.var3_current = var3_current;
@@ -685,7 +685,7 @@ namespace XmlToDataSet
 	public System.Collections.IEnumerator GetEnumerator() {
 		return new Enumerator(this);
 	}
-	private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+	private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 	
 	private object current;
 	private int pos;
@@ -725,7 +725,7 @@ namespace XmlToDataSet
 		state = 0;
 		// EducationCess goes through decimal, integer and ulong. For example, "4500" is written as
 		// "4500".
-		current = Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements((System.Xml.XmlQualifiedName) Dalnezo.Functions.Core.CreateQName("EducationCess", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements((System.Xml.XmlQualifiedName) Dalnezo.Functions.Core.CreateQName("ITR1_TaxComputation", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) closure.var3_current))))))))));
+		current = Altova.CoreTypes.DecimalToString(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements((System.Xml.XmlQualifiedName) Altova.Functions.Core.CreateQName("EducationCess", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements((System.Xml.XmlQualifiedName) Altova.Functions.Core.CreateQName("ITR1_TaxComputation", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) closure.var3_current))))))))));
 		pos++;
 		return true;
 		
@@ -744,10 +744,10 @@ namespace XmlToDataSet
 	/// whole-number string.
 	/// </summary>
 	private class seq129_seq_ : System.Collections.IEnumerable {
-	private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-	private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-	private Dalnezo.Mapforce.IMFNode var3_current;
-	public seq129_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+	private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+	private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+	private Altova.Mapforce.IMFNode var3_current;
+	public seq129_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current) {
 	this.var1_create_attribute_qname = var1_create_attribute_qname;
 	this.var2_create_attribute_qname = var2_create_attribute_qname;
 	this.var3_current = var3_current;
@@ -755,7 +755,7 @@ namespace XmlToDataSet
 	public System.Collections.IEnumerator GetEnumerator() {
 		return new Enumerator(this);
 	}
-	private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+	private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 	
 	private object current;
 	private int pos;
@@ -794,7 +794,7 @@ namespace XmlToDataSet
 		case 3:
 		state = 0;
 		// GrossTaxLiability is read from the first ITR1_TaxComputation only.
-		current = Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements((System.Xml.XmlQualifiedName) Dalnezo.Functions.Core.CreateQName("GrossTaxLiability", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements((System.Xml.XmlQualifiedName) Dalnezo.Functions.Core.CreateQName("ITR1_TaxComputation", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) closure.var3_current))))))))));
+		current = Altova.CoreTypes.DecimalToString(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements((System.Xml.XmlQualifiedName) Altova.Functions.Core.CreateQName("GrossTaxLiability", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements((System.Xml.XmlQualifiedName) Altova.Functions.Core.CreateQName("ITR1_TaxComputation", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) closure.var3_current))))))))));
 		pos++;
 		return true;
 		
@@ -820,7 +820,7 @@ namespace XmlToDataSet
 	public System.Collections.IEnumerator GetEnumerator() {
 		return new Enumerator(this);
 	}
-	private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+	private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 	
 	private object current;
 	private int pos;
@@ -860,7 +860,7 @@ namespace XmlToDataSet
 		}
 		state = 2;
 		// The search covers the children of the first input node only.
-		var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements((System.Xml.XmlQualifiedName) Dalnezo.Functions.Core.CreateQName("ITR1", "http://incometaxindiaefiling.gov.in/ITR1"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+		var2_filter_elements_qname = Altova.Functions.Core.FilterElements((System.Xml.XmlQualifiedName) Altova.Functions.Core.CreateQName("ITR1", "http://incometaxindiaefiling.gov.in/ITR1"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 		var2_filter_elements_qname_label:
 		while(true) {
 		state = 2;
@@ -870,7 +870,7 @@ namespace XmlToDataSet
 		}
 		// Presence alone decides whether a return is kept. An empty Section89 element still passes
 		// this check.
-		if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements((System.Xml.XmlQualifiedName) Dalnezo.Functions.Core.CreateQName("Section89", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements((System.Xml.XmlQualifiedName) Dalnezo.Functions.Core.CreateQName("ITR1_TaxComputation", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current)))))
+		if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements((System.Xml.XmlQualifiedName) Altova.Functions.Core.CreateQName("Section89", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements((System.Xml.XmlQualifiedName) Altova.Functions.Core.CreateQName("ITR1_TaxComputation", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current)))))
 		break;
 		state = 2;
 		}
@@ -882,7 +882,7 @@ namespace XmlToDataSet
 		var2_filter_elements_qname_end_label:
 		state = 0;
 		// The scan is finished, so the element enumerator is released here and cleared to null.
-		Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+		Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 		var2_filter_elements_qname = null;
 		return false;
 		
@@ -894,7 +894,7 @@ namespace XmlToDataSet
 	/// This releases the element enumerator when a consumer stops before the end.
 	/// </summary>
 	public void Dispose() {
-		Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+		Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 		var2_filter_elements_qname = null;
 	}
 	}
@@ -904,10 +904,10 @@ namespace XmlToDataSet
 	/// These three fields give the two attribute nodes and the return to read from. They are fixed
 	/// at construction and shared by every enumerator this object creates.
 	/// </summary>
-	private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-	private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-	private Dalnezo.Mapforce.IMFNode var3_current;
-	public seq131_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+	private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+	private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+	private Altova.Mapforce.IMFNode var3_current;
+	public seq131_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current) {
 	this.var1_create_attribute_qname = var1_create_attribute_qname;
 	this.var2_create_attribute_qname = var2_create_attribute_qname;
 	this.var3_current = var3_current;
@@ -915,7 +915,7 @@ namespace XmlToDataSet
 	public System.Collections.IEnumerator GetEnumerator() {
 		return new Enumerator(this);
 	}
-	private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+	private partial class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 	
 	private object current;
 	private int pos;

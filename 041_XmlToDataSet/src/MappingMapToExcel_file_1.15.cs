@@ -1,18 +1,18 @@
 using System.Collections.Generic;
 using System.Linq;
-using Dalnezo;
-using Dalnezo.Functions;
-using Dalnezo.Mapforce;
+using Altova;
+using Altova.Functions;
+using Altova.Mapforce;
 namespace XmlToDataSet
 {
 	/// <summary>
 	/// Core class for the mapping task
 	/// </summary>
-	public partial class MappingMapToExcel_file_1 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_1 : Altova.TraceProvider
 	{
 		private partial class seq131_seq_ : System.Collections.IEnumerable
 		{
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public bool MoveNext()
 				{
@@ -29,7 +29,7 @@ namespace XmlToDataSet
 						// the current return. It is parsed as a decimal, cut to a whole number and
 						// printed, so the text never has a fractional part; for example "4500.75"
 						// becomes "4500".
-						if (state == 3) { state = 0; current = Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Section89", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR1_TaxComputation", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))); pos = pos + 1; return true; }
+						if (state == 3) { state = 0; current = Altova.CoreTypes.DecimalToString(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Section89", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR1_TaxComputation", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))); pos = pos + 1; return true; }
 					}
 					return false;
 				}
@@ -56,7 +56,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -85,15 +85,15 @@ namespace XmlToDataSet
 						// Only the first node of the input is searched, and only its ITR1 children
 						// in the ITR1 namespace. The inner enumerator is created lazily here, on
 						// the first MoveNext.
-						if (state == 1) { state = 2; var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR1", "http://incometaxindiaefiling.gov.in/ITR1"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator(); }
+						if (state == 1) { state = 2; var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR1", "http://incometaxindiaefiling.gov.in/ITR1"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator(); }
 						// Skips each return that has no Section90and91 under its first
 						// ITR1_TaxComputation. Only returns that have it are yielded, so reading
 						// that element's amount for a yielded return finds one. State stays 2
 						// between calls, so the next MoveNext resumes with the following return.
-						if (state == 2) { while (true) { state = 2; if (!var2_filter_elements_qname.MoveNext()) { state = 3;  break; } if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Section90and91", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR1_TaxComputation", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))))) break; } if (state == 2) { current = var2_filter_elements_qname.Current; pos = pos + 1; return true; } }
+						if (state == 2) { while (true) { state = 2; if (!var2_filter_elements_qname.MoveNext()) { state = 3;  break; } if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Section90and91", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR1_TaxComputation", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))))) break; } if (state == 2) { current = var2_filter_elements_qname.Current; pos = pos + 1; return true; } }
 						// When the returns run out, the inner enumerator is released here and
 						// cleared. Dispose can then run afterwards without touching it again.
-						if (state == 3) { state = 0; Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname=null; return false; }
+						if (state == 3) { state = 0; Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname=null; return false; }
 					}
 					return false;
 				}
@@ -102,7 +102,7 @@ namespace XmlToDataSet
 				{
 					// Releases the inner enumerator even when enumeration stopped early. Without
 					// this call it stays open.
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname=null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname=null;
 				}
 			}
 		}	
@@ -113,10 +113,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq133_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
-			public seq133_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var3_current;
+			public seq133_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				 this.var1_create_attribute_qname = var1_create_attribute_qname;
 				 this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -127,7 +127,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -153,7 +153,7 @@ namespace XmlToDataSet
 						// Same conversion as the other amounts: the first Section90and91 under the
 						// first ITR1_TaxComputation is parsed, truncated to an integer and written
 						// as text, so "120.40" gives "120".
-						if (state == 3) { state = 0; current = Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Section90and91", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR1_TaxComputation", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))); pos = pos + 1; return true; }
+						if (state == 3) { state = 0; current = Altova.CoreTypes.DecimalToString(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Section90and91", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR1_TaxComputation", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))); pos = pos + 1; return true; }
 					}
 					return false;
 				}
@@ -170,10 +170,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq134_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
-			public seq134_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var3_current;
+			public seq134_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				 this.var1_create_attribute_qname = var1_create_attribute_qname;
 				 this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -184,7 +184,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -209,7 +209,7 @@ namespace XmlToDataSet
 						if (state == 2) { state = 3; current = closure.var2_create_attribute_qname; pos = pos + 1; return true; }
 						// TotalIntrstPay is taken from the first ITR1_TaxComputation, and the
 						// fraction is dropped the same way as for the other amounts.
-						if (state == 3) { state = 0; current = Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TotalIntrstPay", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR1_TaxComputation", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))); pos = pos + 1; return true; }
+						if (state == 3) { state = 0; current = Altova.CoreTypes.DecimalToString(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TotalIntrstPay", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR1_TaxComputation", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))); pos = pos + 1; return true; }
 					}
 					return false;
 				}
@@ -236,7 +236,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -258,18 +258,18 @@ namespace XmlToDataSet
 				{
 					while (state != 0)
 					{
-						if (state == 1) { state = 2; var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR1", "http://incometaxindiaefiling.gov.in/ITR1"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator(); }
+						if (state == 1) { state = 2; var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR1", "http://incometaxindiaefiling.gov.in/ITR1"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator(); }
 						// Only the first TaxPaid and its first TaxesPaid are checked. An
 						// AdvanceTax under a later TaxPaid does not make the return qualify.
-						if (state == 2) { while (true) { state = 2; if (!var2_filter_elements_qname.MoveNext()) { state = 3;  break; } if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AdvanceTax", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TaxesPaid", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TaxPaid", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))))))) break; } if (state == 2) { current = var2_filter_elements_qname.Current; pos = pos + 1; return true; } }
-						if (state == 3) { state = 0; Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname=null; return false; }
+						if (state == 2) { while (true) { state = 2; if (!var2_filter_elements_qname.MoveNext()) { state = 3;  break; } if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AdvanceTax", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TaxesPaid", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TaxPaid", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))))))) break; } if (state == 2) { current = var2_filter_elements_qname.Current; pos = pos + 1; return true; } }
+						if (state == 3) { state = 0; Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname=null; return false; }
 					}
 					return false;
 				}
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname=null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname=null;
 				}
 			}
 		}	
@@ -279,10 +279,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq136_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
-			public seq136_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var3_current;
+			public seq136_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				 this.var1_create_attribute_qname = var1_create_attribute_qname;
 				 this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -293,7 +293,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -318,7 +318,7 @@ namespace XmlToDataSet
 						if (state == 2) { state = 3; current = closure.var2_create_attribute_qname; pos = pos + 1; return true; }
 						// Reads the first AdvanceTax along the same first-match path that the
 						// advance-tax filter tests. Its text is then truncated to a whole number.
-						if (state == 3) { state = 0; current = Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AdvanceTax", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TaxesPaid", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TaxPaid", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))); pos = pos + 1; return true; }
+						if (state == 3) { state = 0; current = Altova.CoreTypes.DecimalToString(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AdvanceTax", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TaxesPaid", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TaxPaid", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))); pos = pos + 1; return true; }
 					}
 					return false;
 				}
@@ -344,7 +344,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -366,19 +366,19 @@ namespace XmlToDataSet
 				{
 					while (state != 0)
 					{
-						if (state == 1) { state = 2; var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR1", "http://incometaxindiaefiling.gov.in/ITR1"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator(); }
+						if (state == 1) { state = 2; var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR1", "http://incometaxindiaefiling.gov.in/ITR1"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator(); }
 						// The existence test must follow the same path that the TDS value sequence
 						// reads. If the two paths differ, a return could pass the filter with no
 						// value to read.
-						if (state == 2) { while (true) { state = 2; if (!var2_filter_elements_qname.MoveNext()) { state = 3;  break; } if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TDS", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TaxesPaid", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TaxPaid", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))))))) break; } if (state == 2) { current = var2_filter_elements_qname.Current; pos = pos + 1; return true; } }
-						if (state == 3) { state = 0; Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname=null; return false; }
+						if (state == 2) { while (true) { state = 2; if (!var2_filter_elements_qname.MoveNext()) { state = 3;  break; } if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TDS", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TaxesPaid", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TaxPaid", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))))))) break; } if (state == 2) { current = var2_filter_elements_qname.Current; pos = pos + 1; return true; } }
+						if (state == 3) { state = 0; Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname=null; return false; }
 					}
 					return false;
 				}
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname=null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname=null;
 				}
 			}
 		}	
@@ -388,10 +388,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq138_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
-			public seq138_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var3_current;
+			public seq138_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				 this.var1_create_attribute_qname = var1_create_attribute_qname;
 				 this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -402,7 +402,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -427,7 +427,7 @@ namespace XmlToDataSet
 						if (state == 2) { state = 3; current = closure.var2_create_attribute_qname; pos = pos + 1; return true; }
 						// Takes the first TDS under the first TaxesPaid of the first TaxPaid, and
 						// drops its fractional part.
-						if (state == 3) { state = 0; current = Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TDS", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TaxesPaid", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TaxPaid", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))); pos = pos + 1; return true; }
+						if (state == 3) { state = 0; current = Altova.CoreTypes.DecimalToString(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TDS", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TaxesPaid", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TaxPaid", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))); pos = pos + 1; return true; }
 					}
 					return false;
 				}
@@ -453,7 +453,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -475,18 +475,18 @@ namespace XmlToDataSet
 				{
 					while (state != 0)
 					{
-						if (state == 1) { state = 2; var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR1", "http://incometaxindiaefiling.gov.in/ITR1"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator(); }
+						if (state == 1) { state = 2; var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR1", "http://incometaxindiaefiling.gov.in/ITR1"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator(); }
 						// The path here must stay in step with the TCS value sequence, in the same
 						// way as the other filters.
-						if (state == 2) { while (true) { state = 2; if (!var2_filter_elements_qname.MoveNext()) { state = 3;  break; } if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TCS", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TaxesPaid", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TaxPaid", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))))))) break; } if (state == 2) { current = var2_filter_elements_qname.Current; pos = pos + 1; return true; } }
-						if (state == 3) { state = 0; Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname=null; return false; }
+						if (state == 2) { while (true) { state = 2; if (!var2_filter_elements_qname.MoveNext()) { state = 3;  break; } if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TCS", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TaxesPaid", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TaxPaid", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))))))) break; } if (state == 2) { current = var2_filter_elements_qname.Current; pos = pos + 1; return true; } }
+						if (state == 3) { state = 0; Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname=null; return false; }
 					}
 					return false;
 				}
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname=null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname=null;
 				}
 			}
 		}	
@@ -496,10 +496,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq140_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
-			public seq140_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var3_current;
+			public seq140_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				 this.var1_create_attribute_qname = var1_create_attribute_qname;
 				 this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -510,7 +510,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -535,7 +535,7 @@ namespace XmlToDataSet
 						if (state == 2) { state = 3; current = closure.var2_create_attribute_qname; pos = pos + 1; return true; }
 						// Reads the first TCS along the filtered path, then converts it through
 						// decimal and integer to text.
-						if (state == 3) { state = 0; current = Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TCS", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TaxesPaid", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TaxPaid", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))); pos = pos + 1; return true; }
+						if (state == 3) { state = 0; current = Altova.CoreTypes.DecimalToString(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TCS", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TaxesPaid", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TaxPaid", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))); pos = pos + 1; return true; }
 					}
 					return false;
 				}
@@ -561,7 +561,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -583,28 +583,28 @@ namespace XmlToDataSet
 				{
 					while (state != 0)
 					{
-						if (state == 1) { state = 2; var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR1", "http://incometaxindiaefiling.gov.in/ITR1"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator(); }
+						if (state == 1) { state = 2; var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR1", "http://incometaxindiaefiling.gov.in/ITR1"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator(); }
 						// Returns without a SelfAssessmentTax under the first TaxPaid/TaxesPaid
 						// are skipped rather than yielded with an empty value.
-						if (state == 2) { while (true) { state = 2; if (!var2_filter_elements_qname.MoveNext()) { state = 3;  break; } if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("SelfAssessmentTax", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TaxesPaid", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TaxPaid", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))))))) break; } if (state == 2) { current = var2_filter_elements_qname.Current; pos = pos + 1; return true; } }
-						if (state == 3) { state = 0; Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname=null; return false; }
+						if (state == 2) { while (true) { state = 2; if (!var2_filter_elements_qname.MoveNext()) { state = 3;  break; } if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("SelfAssessmentTax", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TaxesPaid", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TaxPaid", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))))))) break; } if (state == 2) { current = var2_filter_elements_qname.Current; pos = pos + 1; return true; } }
+						if (state == 3) { state = 0; Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname=null; return false; }
 					}
 					return false;
 				}
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname=null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname=null;
 				}
 			}
 		}	
 
 		private partial class seq142_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
-			public seq142_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var3_current;
+			public seq142_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				 this.var1_create_attribute_qname = var1_create_attribute_qname;
 				 this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -615,7 +615,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;

@@ -5,11 +5,11 @@ using System.Xml.Schema;
 using System.Xml.Xsl;
 using System.Collections.Generic;
 using System.Data.SqlClient;
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_1 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_1 : Altova.TraceProvider
 	{
 		private partial class seq142_seq_ : IEnumerable
 		{
@@ -44,7 +44,7 @@ namespace XmlToDataSet
 								// non-negative figures that fit in a ulong reach the row. For
 								// example, "1500" from the SelfAssessmentTax element comes out as
 								// "1500". A negative amount cannot be held as a ulong.
-								current = Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("SelfAssessmentTax","http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TaxesPaid","http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TaxPaid","http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))));
+								current = Altova.CoreTypes.DecimalToString(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("SelfAssessmentTax","http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TaxesPaid","http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TaxPaid","http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))));
 								pos++;
 								return true;
 						}
@@ -62,11 +62,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq143_seq_ : IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var3_current;
 
-			public seq143_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq143_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -129,7 +129,7 @@ namespace XmlToDataSet
 								// The same conversion chain as the self-assessment amount applies
 								// to RefundDue, so a refund such as "2300" is written as "2300".
 								// Only the first Refund and its first RefundDue are read.
-								current = Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("RefundDue","http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Refund","http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))));
+								current = Altova.CoreTypes.DecimalToString(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("RefundDue","http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Refund","http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))));
 								pos++;
 								return true;
 						}
@@ -195,7 +195,7 @@ namespace XmlToDataSet
 								// Only the first node of the input sequence is searched. With an
 								// empty input, First has no node to supply and the filter sees
 								// nothing useful.
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR1","http://incometaxindiaefiling.gov.in/ITR1"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR1","http://incometaxindiaefiling.gov.in/ITR1"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								continue;
 							case 2:
 								// Loops past non-matching ITR1 elements without returning, so a
@@ -211,7 +211,7 @@ namespace XmlToDataSet
 										state = 3;
 										break;
 									}
-									if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TaxExmpIntInc","http://incometaxindiaefiling.gov.in/ITR1"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+									if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TaxExmpIntInc","http://incometaxindiaefiling.gov.in/ITR1"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
 									{
 										current = var2_filter_elements_qname.Current;
 										pos++;
@@ -224,7 +224,7 @@ namespace XmlToDataSet
 								// The inner enumerator is disposed here and set to null; Dispose
 								// below repeats this, so an early Dispose by the caller also
 								// releases it.
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 								var2_filter_elements_qname = null;
 								return false;
 						}
@@ -233,7 +233,7 @@ namespace XmlToDataSet
 				}
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -245,11 +245,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq145_seq_ : IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var3_current;
 
-			public seq145_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq145_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -304,7 +304,7 @@ namespace XmlToDataSet
 								// TaxExmpIntInc is looked up in the ITR1 namespace, not the master
 								// namespace used for the tax and refund figures. Changing either
 								// namespace string makes the lookup find nothing.
-								current = Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TaxExmpIntInc","http://incometaxindiaefiling.gov.in/ITR1"), closure.var3_current))))))));
+								current = Altova.CoreTypes.DecimalToString(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TaxExmpIntInc","http://incometaxindiaefiling.gov.in/ITR1"), closure.var3_current))))))));
 								pos++;
 								return true;
 						}
@@ -380,7 +380,7 @@ namespace XmlToDataSet
 									}
 									// Only the first Schedule80G is checked, so a Don100Percent in
 									// a later Schedule80G does not qualify the ITR1 element.
-									if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Don100Percent","http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule80G","http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))
+									if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Don100Percent","http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule80G","http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))
 									{
 										current = var2_filter.Current;
 										pos++;
@@ -390,7 +390,7 @@ namespace XmlToDataSet
 								continue;
 							case 3:
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 								var2_filter = null;
 								return false;
 						}
@@ -399,7 +399,7 @@ namespace XmlToDataSet
 				}
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -454,7 +454,7 @@ namespace XmlToDataSet
 							
 							case 1:
 								state = 2;
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR1","http://incometaxindiaefiling.gov.in/ITR1"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR1","http://incometaxindiaefiling.gov.in/ITR1"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								continue;
 							case 2:
 								while (true)
@@ -465,7 +465,7 @@ namespace XmlToDataSet
 										state = 3;
 										break;
 									}
-									if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule80G","http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+									if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule80G","http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
 									{
 										current = var2_filter_elements_qname.Current;
 										pos++;
@@ -475,7 +475,7 @@ namespace XmlToDataSet
 								continue;
 							case 3:
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 								var2_filter_elements_qname = null;
 								return false;
 						}
@@ -484,7 +484,7 @@ namespace XmlToDataSet
 				}
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -497,23 +497,23 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq148_join : IEnumerable
 		{
-			Dalnezo.Types.QName var1_create_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_element_qname;
-			Dalnezo.Types.QName var3_create_qname;
-			Dalnezo.Types.QName var4_create_qname;
-			Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var15_current;
+			Altova.Types.QName var1_create_qname;
+			Altova.Mapforce.IMFNode var2_create_element_qname;
+			Altova.Types.QName var3_create_qname;
+			Altova.Types.QName var4_create_qname;
+			Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			Altova.Mapforce.IMFNode var8_create_attribute_qname;
+			Altova.Mapforce.IMFNode var9_create_attribute_qname;
+			Altova.Mapforce.IMFNode var10_create_attribute_qname;
+			Altova.Mapforce.IMFNode var11_create_attribute_qname;
+			Altova.Mapforce.IMFNode var12_create_attribute_qname;
+			Altova.Mapforce.IMFNode var13_create_attribute_qname;
+			Altova.Mapforce.IMFNode var14_create_attribute_qname;
+			Altova.Mapforce.IMFNode var15_current;
 
-			public seq148_join(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_element_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Types.QName var4_create_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_current)
+			public seq148_join(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_element_qname, Altova.Types.QName var3_create_qname, Altova.Types.QName var4_create_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var12_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var14_create_attribute_qname, Altova.Mapforce.IMFNode var15_current)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_element_qname = var2_create_element_qname;
@@ -570,7 +570,7 @@ namespace XmlToDataSet
 								state = 2;
 								// The attribute value "80G100" is fixed text and marks every row
 								// from this block as a fully deductible donation.
-								current = Dalnezo.Functions.Core.CreateAttribute(closure.var1_create_qname, Dalnezo.Functions.Core.Box("80G100"));
+								current = Altova.Functions.Core.CreateAttribute(closure.var1_create_qname, Altova.Functions.Core.Box("80G100"));
 								pos++;
 								return true;
 							case 2:
@@ -582,7 +582,7 @@ namespace XmlToDataSet
 								state = 4;
 								// The header element uses seq149, which pairs var5 with the first
 								// column and var7 with the fifth.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq149_seq_(closure.var4_create_qname,closure.var5_create_attribute_qname,closure.var6_create_attribute_qname,closure.var7_create_attribute_qname,closure.var8_create_attribute_qname,closure.var9_create_attribute_qname,closure.var10_create_attribute_qname,closure.var11_create_attribute_qname,closure.var12_create_attribute_qname,closure.var13_create_attribute_qname,closure.var14_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq149_seq_(closure.var4_create_qname,closure.var5_create_attribute_qname,closure.var6_create_attribute_qname,closure.var7_create_attribute_qname,closure.var8_create_attribute_qname,closure.var9_create_attribute_qname,closure.var10_create_attribute_qname,closure.var11_create_attribute_qname,closure.var12_create_attribute_qname,closure.var13_create_attribute_qname,closure.var14_create_attribute_qname));
 								pos++;
 								return true;
 							case 4:
@@ -590,7 +590,7 @@ namespace XmlToDataSet
 								// DoneeWithPan entries are read only from the first Don100Percent
 								// of the first Schedule80G. If there are none, the block ends
 								// after the header with no donee elements.
-								var16_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DoneeWithPan","http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Don100Percent","http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule80G","http://incometaxindiaefiling.gov.in/master"), closure.var15_current))))).GetEnumerator();
+								var16_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DoneeWithPan","http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Don100Percent","http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule80G","http://incometaxindiaefiling.gov.in/master"), closure.var15_current))))).GetEnumerator();
 								continue;
 							// Each pass yields one element for one donee; state stays 5 until the
 							// donees run out.
@@ -604,14 +604,14 @@ namespace XmlToDataSet
 								// The arguments go to seq159 in a different order from seq149,
 								// var7 before var5. The positions here must match seq159's
 								// constructor, or donee values land under the wrong column.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq159_seq_(closure.var4_create_qname,closure.var7_create_attribute_qname,closure.var5_create_attribute_qname,(Dalnezo.Mapforce.IMFNode)var16_filter_elements_qname.Current,closure.var8_create_attribute_qname,closure.var9_create_attribute_qname,closure.var10_create_attribute_qname,closure.var11_create_attribute_qname,closure.var12_create_attribute_qname,closure.var13_create_attribute_qname,closure.var14_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq159_seq_(closure.var4_create_qname,closure.var7_create_attribute_qname,closure.var5_create_attribute_qname,(Altova.Mapforce.IMFNode)var16_filter_elements_qname.Current,closure.var8_create_attribute_qname,closure.var9_create_attribute_qname,closure.var10_create_attribute_qname,closure.var11_create_attribute_qname,closure.var12_create_attribute_qname,closure.var13_create_attribute_qname,closure.var14_create_attribute_qname));
 								pos++;
 								return true;
 							// State 6 releases the donee enumerator once all donees have been
 							// yielded.
 							case 6:
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var16_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var16_filter_elements_qname);
 								var16_filter_elements_qname = null;
 								return false;
 						}
@@ -620,7 +620,7 @@ namespace XmlToDataSet
 				}
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var16_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var16_filter_elements_qname);
 					var16_filter_elements_qname = null;
 				}
 			}
@@ -632,19 +632,19 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq149_seq_ : IEnumerable
 		{
-			Dalnezo.Types.QName var1_create_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
+			Altova.Types.QName var1_create_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var3_create_attribute_qname;
+			Altova.Mapforce.IMFNode var4_create_attribute_qname;
+			Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			Altova.Mapforce.IMFNode var8_create_attribute_qname;
+			Altova.Mapforce.IMFNode var9_create_attribute_qname;
+			Altova.Mapforce.IMFNode var10_create_attribute_qname;
+			Altova.Mapforce.IMFNode var11_create_attribute_qname;
 
-			public seq149_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname)
+			public seq149_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -696,47 +696,47 @@ namespace XmlToDataSet
 							// repeated across all nine.
 							case 1:
 								state = 2;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq150_seq_(closure.var2_create_attribute_qname,closure.var3_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq150_seq_(closure.var2_create_attribute_qname,closure.var3_create_attribute_qname));
 								pos++;
 								return true;
 							case 2:
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq151_seq_(closure.var2_create_attribute_qname,closure.var4_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq151_seq_(closure.var2_create_attribute_qname,closure.var4_create_attribute_qname));
 								pos++;
 								return true;
 							case 3:
 								state = 4;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq152_seq_(closure.var2_create_attribute_qname,closure.var5_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq152_seq_(closure.var2_create_attribute_qname,closure.var5_create_attribute_qname));
 								pos++;
 								return true;
 							case 4:
 								state = 5;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq153_seq_(closure.var2_create_attribute_qname,closure.var6_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq153_seq_(closure.var2_create_attribute_qname,closure.var6_create_attribute_qname));
 								pos++;
 								return true;
 							case 5:
 								state = 6;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq154_seq_(closure.var2_create_attribute_qname,closure.var7_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq154_seq_(closure.var2_create_attribute_qname,closure.var7_create_attribute_qname));
 								pos++;
 								return true;
 							case 6:
 								state = 7;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq155_seq_(closure.var2_create_attribute_qname,closure.var8_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq155_seq_(closure.var2_create_attribute_qname,closure.var8_create_attribute_qname));
 								pos++;
 								return true;
 							case 7:
 								state = 8;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq156_seq_(closure.var2_create_attribute_qname,closure.var9_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq156_seq_(closure.var2_create_attribute_qname,closure.var9_create_attribute_qname));
 								pos++;
 								return true;
 							case 8:
 								state = 9;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq157_seq_(closure.var2_create_attribute_qname,closure.var10_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq157_seq_(closure.var2_create_attribute_qname,closure.var10_create_attribute_qname));
 								pos++;
 								return true;
 							case 9:
 								state = 0;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq158_seq_(closure.var2_create_attribute_qname,closure.var11_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq158_seq_(closure.var2_create_attribute_qname,closure.var11_create_attribute_qname));
 								pos++;
 								return true;
 						}
@@ -756,10 +756,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq150_seq_ : IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq150_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq150_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -829,10 +829,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq151_seq_ : IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq151_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq151_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -902,10 +902,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq152_seq_ : IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq152_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq152_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;

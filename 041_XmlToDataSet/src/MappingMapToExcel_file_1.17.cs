@@ -1,7 +1,7 @@
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_1 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_1 : Altova.TraceProvider
 	{
 		#region string joins
 
@@ -12,14 +12,14 @@ namespace XmlToDataSet
 			/// seq153_seq_ yields exactly three items: the first node, the second node, then the
 			/// text "Address". It is the content of the address header cell.
 			/// </summary>
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
 			/// <summary>
 			/// The constructor only stores the two nodes. Nothing is read or yielded until MoveNext
 			/// runs.
 			/// </summary>
-			public seq153_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq153_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -111,10 +111,10 @@ namespace XmlToDataSet
 			/// <summary>
 			/// Same three-item shape as seq153_seq_, with "City" as the closing text.
 			/// </summary>
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq154_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq154_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -185,10 +185,10 @@ namespace XmlToDataSet
 			/// <summary>
 			/// Same three-item shape as seq153_seq_, with "State" as the closing text.
 			/// </summary>
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq155_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq155_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -259,10 +259,10 @@ namespace XmlToDataSet
 			/// <summary>
 			/// Same three-item shape as seq153_seq_, with "Pin" as the closing text.
 			/// </summary>
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq156_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq156_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -333,10 +333,10 @@ namespace XmlToDataSet
 			/// <summary>
 			/// Same three-item shape as seq153_seq_, with "DonationAmt" as the closing text.
 			/// </summary>
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq157_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq157_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -408,10 +408,10 @@ namespace XmlToDataSet
 			/// Same three-item shape as seq153_seq_, with "EligibleDonationAmt" as the closing
 			/// text.
 			/// </summary>
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq158_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq158_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -483,27 +483,27 @@ namespace XmlToDataSet
 			/// Every cell in the row is created with this same element name. The column a cell
 			/// belongs to is set only by its place in the sequence below.
 			/// </summary>
-			private Dalnezo.Types.QName var1_create_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Types.QName var1_create_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			/// <summary>
 			/// This node is passed as the second item to every cell, while each column gets its own
 			/// first node from var2 or var5 to var11.
 			/// </summary>
-			private Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_create_attribute_qname;
 			/// <summary>
 			/// This donee node is handed to every cell's content sequence. All eight cells in one
 			/// row therefore read from the same donee.
 			/// </summary>
-			private Dalnezo.Mapforce.IMFNode var4_current;
-			private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var4_current;
+			private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var10_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var11_create_attribute_qname;
 
-			public seq159_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, Dalnezo.Mapforce.IMFNode var4_current, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname)
+			public seq159_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, Altova.Mapforce.IMFNode var4_current, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -559,44 +559,44 @@ namespace XmlToDataSet
 								// it. The lookups into the donee node therefore run one cell at a
 								// time as the row is enumerated, not when the row object is
 								// created.
-								current = global::Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq160_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+								current = global::Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq160_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
 								pos++;
 								return true;
 							case 2:
 								state = 3;
-								current = global::Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq161_seq_(closure.var5_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+								current = global::Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq161_seq_(closure.var5_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
 								pos++;
 								return true;
 							case 3:
 								state = 4;
-								current = global::Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq162_seq_(closure.var6_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+								current = global::Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq162_seq_(closure.var6_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
 								pos++;
 								return true;
 							case 4:
 								state = 5;
-								current = global::Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq163_seq_(closure.var7_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+								current = global::Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq163_seq_(closure.var7_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
 								pos++;
 								return true;
 							case 5:
 								state = 6;
-								current = global::Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq164_seq_(closure.var8_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+								current = global::Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq164_seq_(closure.var8_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
 								pos++;
 								return true;
 							case 6:
 								state = 7;
-								current = global::Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq165_seq_(closure.var9_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+								current = global::Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq165_seq_(closure.var9_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
 								pos++;
 								return true;
 							case 7:
 								state = 8;
-								current = global::Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq166_seq_(closure.var10_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+								current = global::Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq166_seq_(closure.var10_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
 								pos++;
 								return true;
 							case 8:
 								// The eighth cell sets state to 0 together with its result, so the
 								// next MoveNext returns false and the row ends at eight cells.
 								state = 0;
-								current = global::Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq167_seq_(closure.var11_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+								current = global::Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq167_seq_(closure.var11_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
 								pos++;
 								return true;
 							default: 
@@ -618,15 +618,15 @@ namespace XmlToDataSet
 			/// Each donee cell yields three items: two nodes, then the text read from the donee
 			/// node passed as var3_current.
 			/// </summary>
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			/// <summary>
 			/// var3_current is the donee node that all the lookups below search. Only its direct
 			/// children are filtered.
 			/// </summary>
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq160_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq160_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -679,7 +679,7 @@ namespace XmlToDataSet
 								state = 0;
 								// Only the first DoneeWithPanName child of the donee node is read.
 								// If the element repeats, the later ones are skipped.
-								current = Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DoneeWithPanName", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
+								current = Altova.CoreTypes.NodeToString((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DoneeWithPanName", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
 								pos++;
 								return true;
 							default: 
@@ -700,11 +700,11 @@ namespace XmlToDataSet
 			/// <summary>
 			/// Same shape as seq160_seq_, with the tax ID as the third item.
 			/// </summary>
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq161_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq161_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -757,7 +757,7 @@ namespace XmlToDataSet
 								state = 0;
 								// The tax ID cell holds the text of the first DoneePAN child,
 								// unchanged.
-								current = Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DoneePAN", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
+								current = Altova.CoreTypes.NodeToString((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DoneePAN", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
 								pos++;
 								return true;
 							default: 
@@ -779,11 +779,11 @@ namespace XmlToDataSet
 			/// Same shape as seq160_seq_. The third item is found through AddressDetail rather than
 			/// directly under the donee.
 			/// </summary>
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq162_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq162_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -838,7 +838,7 @@ namespace XmlToDataSet
 								// child of the donee node, then the first AddrDetail child inside
 								// that. Any further AddressDetail or AddrDetail elements are
 								// ignored, so a donee with several addresses only shows the first.
-								current = Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AddrDetail", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))));
+								current = Altova.CoreTypes.NodeToString((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AddrDetail", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))));
 								pos++;
 								return true;
 							default: 
@@ -859,11 +859,11 @@ namespace XmlToDataSet
 			/// <summary>
 			/// Same shape as seq162_seq_, with the city as the third item.
 			/// </summary>
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq163_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq163_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -917,7 +917,7 @@ namespace XmlToDataSet
 								// This uses the same two-level lookup as the address cell. The
 								// city comes from the first CityOrTownOrDistrict inside the first
 								// AddressDetail of the donee.
-								current = Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CityOrTownOrDistrict", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))));
+								current = Altova.CoreTypes.NodeToString((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CityOrTownOrDistrict", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))));
 								pos++;
 								return true;
 							default: 
@@ -938,11 +938,11 @@ namespace XmlToDataSet
 			/// <summary>
 			/// Same shape as seq162_seq_, with the state code as the third item.
 			/// </summary>
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq164_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq164_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -995,7 +995,7 @@ namespace XmlToDataSet
 								state = 0;
 								// The state cell holds the StateCode text as found in the first
 								// AddressDetail. It is not mapped to a state name.
-								current = Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("StateCode", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))));
+								current = Altova.CoreTypes.NodeToString((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("StateCode", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))));
 								pos++;
 								return true;
 							default: 
@@ -1016,11 +1016,11 @@ namespace XmlToDataSet
 			/// <summary>
 			/// Same shape as seq162_seq_, with the PIN as the third item after numeric conversion.
 			/// </summary>
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq165_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq165_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1078,7 +1078,7 @@ namespace XmlToDataSet
 								// comes out as "4500", while "560001" stays "560001". The ulong
 								// step can only hold whole values from 0 to 18446744073709551615,
 								// so the PIN must fall in that range to pass through.
-								current = Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PinCode", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))));
+								current = Altova.CoreTypes.DecimalToString(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PinCode", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))));
 								pos++;
 								return true;
 							default: 
@@ -1100,11 +1100,11 @@ namespace XmlToDataSet
 			/// This class takes the same three constructor values as the other donee cells, and the
 			/// donee node is again var3_current.
 			/// </summary>
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq166_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq166_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;

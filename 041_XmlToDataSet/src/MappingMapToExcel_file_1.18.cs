@@ -4,11 +4,11 @@ namespace XmlToDataSet
 {
    using System.Collections;
 
-   public partial class MappingMapToExcel_file_1 : Dalnezo.TraceProvider
+   public partial class MappingMapToExcel_file_1 : Altova.TraceProvider
    {
       private partial class seq166_seq_ : IEnumerable
       {
-         private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+         private partial class Enumerator : Altova.Mapforce.IMFEnumerator
          {
             /// <summary>
             /// Yields exactly three items, in order: the two attribute nodes held by the closure,
@@ -37,7 +37,7 @@ namespace XmlToDataSet
                         // a whole number, passed through an unsigned 64-bit step and turned back
                         // into text, so the cell always holds an integer string. A value that
                         // parses as "1500" is written as "1500".
-                        current = Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DonationAmt", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))));
+                        current = Altova.CoreTypes.DecimalToString(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DonationAmt", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))));
                         pos++;
                         return true;
                   }
@@ -57,11 +57,11 @@ namespace XmlToDataSet
       /// </summary>
       private class seq167_seq_ : IEnumerable
       {
-         private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-         private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-         private Dalnezo.Mapforce.IMFNode var3_current;
+         private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+         private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+         private Altova.Mapforce.IMFNode var3_current;
 
-         public seq167_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+         public seq167_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
          {
             this.var1_create_attribute_qname = var1_create_attribute_qname;
             this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -73,7 +73,7 @@ namespace XmlToDataSet
             return new seq167_seq_.Enumerator(this);
          }
 
-         private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+         private class Enumerator : Altova.Mapforce.IMFEnumerator
          {
             private object current;
             private int pos;
@@ -131,7 +131,7 @@ namespace XmlToDataSet
                         // Same conversion chain as DonationAmt, read from the first
                         // EligibleDonationAmt child. The fraction is dropped and the text is
                         // written as an integer string.
-                        current = Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("EligibleDonationAmt", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))));
+                        current = Altova.CoreTypes.DecimalToString(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("EligibleDonationAmt", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))));
                         pos++;
                         return true;
                   }
@@ -164,7 +164,7 @@ namespace XmlToDataSet
             return new seq168_filter.Enumerator(this);
          }
 
-         private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+         private class Enumerator : Altova.Mapforce.IMFEnumerator
          {
             private object current;
             private int pos;
@@ -205,7 +205,7 @@ namespace XmlToDataSet
                         // Only the first input node is searched. The inner enumerator is created
                         // lazily here, on the first MoveNext, and stays open across calls until
                         // case 3.
-                        var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR1", "http://incometaxindiaefiling.gov.in/ITR1"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                        var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR1", "http://incometaxindiaefiling.gov.in/ITR1"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                         // Break instead of return lets the outer loop go straight on to state 2 in
                         // the same call.
                         break;
@@ -223,7 +223,7 @@ namespace XmlToDataSet
                            // Filters on the existence of TaxPayments. This guarantees that the
                            // TaxPayments lookup in seq169_join finds an element for each ITR1 that
                            // passes.
-                           if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TaxPayments", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+                           if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TaxPayments", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
                            {
                               current = var2_filter_elements_qname.Current;
                               pos++;
@@ -235,7 +235,7 @@ namespace XmlToDataSet
                         state = 0;
                         // The inner enumerator is released as soon as it runs dry and the field is
                         // nulled. A later Dispose call then has nothing left to release.
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                        Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                         var2_filter_elements_qname = null;
                         return false;
                   }
@@ -249,7 +249,7 @@ namespace XmlToDataSet
             /// </summary>
             public void Dispose()
             {
-               Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+               Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                var2_filter_elements_qname = null;
             }
          }
@@ -262,19 +262,19 @@ namespace XmlToDataSet
       /// </summary>
       private class seq169_join : IEnumerable
       {
-         private Dalnezo.Types.QName var1_create_qname;
-         private Dalnezo.Mapforce.IMFNode var2_create_element_qname;
-         private Dalnezo.Types.QName var3_create_qname;
-         private Dalnezo.Types.QName var4_create_qname;
-         private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-         private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-         private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-         private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-         private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-         private Dalnezo.Mapforce.IMFNode var10_current;
-         private Dalnezo.Types.QName var12_create_qname;
+         private Altova.Types.QName var1_create_qname;
+         private Altova.Mapforce.IMFNode var2_create_element_qname;
+         private Altova.Types.QName var3_create_qname;
+         private Altova.Types.QName var4_create_qname;
+         private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+         private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+         private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+         private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+         private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+         private Altova.Mapforce.IMFNode var10_current;
+         private Altova.Types.QName var12_create_qname;
 
-         public seq169_join(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_element_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Types.QName var4_create_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_current, Dalnezo.Types.QName var12_create_qname)
+         public seq169_join(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_element_qname, Altova.Types.QName var3_create_qname, Altova.Types.QName var4_create_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_current, Altova.Types.QName var12_create_qname)
          {
             this.var1_create_qname = var1_create_qname;
             this.var2_create_element_qname = var2_create_element_qname;
@@ -294,7 +294,7 @@ namespace XmlToDataSet
             return new seq169_join.Enumerator(this);
          }
 
-         private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+         private class Enumerator : Altova.Mapforce.IMFEnumerator
          {
             private object current;
             private int pos;
@@ -334,7 +334,7 @@ namespace XmlToDataSet
                         state = 2;
                         // The attribute is emitted first. Attributes have to precede child
                         // elements in the content sequence.
-                        current = Dalnezo.Functions.Core.CreateAttribute(closure.var1_create_qname, Dalnezo.Functions.Core.Box("AdvTax"));
+                        current = Altova.Functions.Core.CreateAttribute(closure.var1_create_qname, Altova.Functions.Core.Box("AdvTax"));
                         pos++;
                         return true;
                      case 2:
@@ -346,7 +346,7 @@ namespace XmlToDataSet
                         state = 4;
                         // Header row. seq170_seq_ produces the four column titles in the same
                         // order as the data cells built by seq175_seq_.
-                        current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq170_seq_(closure.var4_create_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname));
+                        current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq170_seq_(closure.var4_create_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname));
                         pos++;
                         return true;
                      case 4:
@@ -354,7 +354,7 @@ namespace XmlToDataSet
                         // Only the first TaxPayments element is used, and TaxPayment children of
                         // any later TaxPayments elements are skipped. Evaluation is deferred until
                         // after the header row has been yielded.
-                        var11_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TaxPayment", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TaxPayments", "http://incometaxindiaefiling.gov.in/master"), closure.var10_current))).GetEnumerator();
+                        var11_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TaxPayment", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TaxPayments", "http://incometaxindiaefiling.gov.in/master"), closure.var10_current))).GetEnumerator();
                         // Falls through to state 5 in the same call, without yielding anything.
                         break;
                      case 5:
@@ -370,7 +370,7 @@ namespace XmlToDataSet
                            // are passed to seq175_seq_ in a different order than to seq170_seq_
                            // (var6 before var5), so the cells of each row take their attributes in
                            // that order. Keep both lists aligned when adding columns.
-                           current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq175_seq_(closure.var4_create_qname, closure.var6_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var11_filter_elements_qname.Current, closure.var7_create_attribute_qname, closure.var12_create_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname));
+                           current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq175_seq_(closure.var4_create_qname, closure.var6_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var11_filter_elements_qname.Current, closure.var7_create_attribute_qname, closure.var12_create_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname));
                            pos++;
                            return true;
                         }
@@ -379,7 +379,7 @@ namespace XmlToDataSet
                         state = 0;
                         // The TaxPayment enumerator is disposed at the natural end. Dispose below
                         // handles early abandonment.
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var11_filter_elements_qname);
+                        Altova.Mapforce.MFEnumerator.Dispose(var11_filter_elements_qname);
                         var11_filter_elements_qname = null;
                         return false;
                   }
@@ -389,7 +389,7 @@ namespace XmlToDataSet
 
             public void Dispose()
             {
-               Dalnezo.Mapforce.MFEnumerator.Dispose(var11_filter_elements_qname);
+               Altova.Mapforce.MFEnumerator.Dispose(var11_filter_elements_qname);
                var11_filter_elements_qname = null;
             }
          }
@@ -401,14 +401,14 @@ namespace XmlToDataSet
       /// </summary>
       private class seq170_seq_ : IEnumerable
       {
-         private Dalnezo.Types.QName var1_create_qname;
-         private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-         private Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
-         private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-         private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-         private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
+         private Altova.Types.QName var1_create_qname;
+         private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+         private Altova.Mapforce.IMFNode var3_create_attribute_qname;
+         private Altova.Mapforce.IMFNode var4_create_attribute_qname;
+         private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+         private Altova.Mapforce.IMFNode var6_create_attribute_qname;
 
-         public seq170_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname)
+         public seq170_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname)
          {
             this.var1_create_qname = var1_create_qname;
             this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -423,7 +423,7 @@ namespace XmlToDataSet
             return new seq170_seq_.Enumerator(this);
          }
 
-         private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+         private class Enumerator : Altova.Mapforce.IMFEnumerator
          {
             private object current;
             private int pos;
@@ -463,22 +463,22 @@ namespace XmlToDataSet
                         // Each header cell gets var2 plus its own attribute node. The column
                         // position therefore comes from the second attribute, not from the order
                         // of yielding alone.
-                        current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq171_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
+                        current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq171_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
                         pos++;
                         return true;
                      case 2:
                         state = 3;
-                        current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq172_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
+                        current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq172_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
                         pos++;
                         return true;
                      case 3:
                         state = 4;
-                        current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq173_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
+                        current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq173_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
                         pos++;
                         return true;
                      case 4:
                         state = 0;
-                        current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq174_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
+                        current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq174_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
                         pos++;
                         return true;
                   }
@@ -498,10 +498,10 @@ namespace XmlToDataSet
       /// </summary>
       private class seq171_seq_ : IEnumerable
       {
-         private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-         private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+         private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+         private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-         public seq171_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+         public seq171_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
          {
             this.var1_create_attribute_qname = var1_create_attribute_qname;
             this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -512,7 +512,7 @@ namespace XmlToDataSet
             return new seq171_seq_.Enumerator(this);
          }
 
-         private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+         private class Enumerator : Altova.Mapforce.IMFEnumerator
          {
             private object current;
             private int pos;
@@ -577,10 +577,10 @@ namespace XmlToDataSet
 
       private class seq172_seq_ : IEnumerable
       {
-         private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-         private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+         private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+         private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-         public seq172_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+         public seq172_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
          {
             this.var1_create_attribute_qname = var1_create_attribute_qname;
             this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -591,7 +591,7 @@ namespace XmlToDataSet
             return new seq172_seq_.Enumerator(this);
          }
 
-         private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+         private class Enumerator : Altova.Mapforce.IMFEnumerator
          {
             private object current;
             private int pos;
@@ -656,10 +656,10 @@ namespace XmlToDataSet
 
       private class seq173_seq_ : IEnumerable
       {
-         private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-         private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+         private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+         private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-         public seq173_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+         public seq173_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
          {
             this.var1_create_attribute_qname = var1_create_attribute_qname;
             this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -670,7 +670,7 @@ namespace XmlToDataSet
             return new seq173_seq_.Enumerator(this);
          }
 
-         private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+         private class Enumerator : Altova.Mapforce.IMFEnumerator
          {
             private object current;
             private int pos;
@@ -734,10 +734,10 @@ namespace XmlToDataSet
 
       private class seq174_seq_ : IEnumerable
       {
-         private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-         private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+         private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+         private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-         public seq174_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+         public seq174_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
          {
             this.var1_create_attribute_qname = var1_create_attribute_qname;
             this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -748,7 +748,7 @@ namespace XmlToDataSet
             return new seq174_seq_.Enumerator(this);
          }
 
-         private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+         private class Enumerator : Altova.Mapforce.IMFEnumerator
          {
             private object current;
             private int pos;
@@ -817,16 +817,16 @@ namespace XmlToDataSet
       /// </summary>
       private class seq175_seq_ : IEnumerable
       {
-         private Dalnezo.Types.QName var1_create_qname;
-         private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-         private Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
-         private Dalnezo.Mapforce.IMFNode var4_current;
-         private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-         private Dalnezo.Types.QName var6_create_qname;
-         private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-         private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
+         private Altova.Types.QName var1_create_qname;
+         private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+         private Altova.Mapforce.IMFNode var3_create_attribute_qname;
+         private Altova.Mapforce.IMFNode var4_current;
+         private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+         private Altova.Types.QName var6_create_qname;
+         private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+         private Altova.Mapforce.IMFNode var8_create_attribute_qname;
 
-         public seq175_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, Dalnezo.Mapforce.IMFNode var4_current, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Types.QName var6_create_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname)
+         public seq175_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, Altova.Mapforce.IMFNode var4_current, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Types.QName var6_create_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname)
          {
             this.var1_create_qname = var1_create_qname;
             this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -843,7 +843,7 @@ namespace XmlToDataSet
             return new seq175_seq_.Enumerator(this);
          }
 
-         private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+         private class Enumerator : Altova.Mapforce.IMFEnumerator
          {
             private object current;
             private int pos;
@@ -880,24 +880,24 @@ namespace XmlToDataSet
                   {
                      case 1:
                         state = 2;
-                        current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq176_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+                        current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq176_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
                         pos++;
                         return true;
                      case 2:
                         state = 3;
-                        current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq177_seq_(closure.var5_create_attribute_qname, closure.var6_create_qname, closure.var4_current));
+                        current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq177_seq_(closure.var5_create_attribute_qname, closure.var6_create_qname, closure.var4_current));
                         pos++;
                         return true;
                      case 3:
                         state = 4;
                         // The third cell reuses var3, the same attribute node as the first cell,
                         // paired with its own var7.
-                        current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq178_seq_(closure.var7_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+                        current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq178_seq_(closure.var7_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
                         pos++;
                         return true;
                      case 4:
                         state = 0;
-                        current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq179_seq_(closure.var8_create_attribute_qname, closure.var6_create_qname, closure.var4_current));
+                        current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq179_seq_(closure.var8_create_attribute_qname, closure.var6_create_qname, closure.var4_current));
                         pos++;
                         return true;
                   }
@@ -916,11 +916,11 @@ namespace XmlToDataSet
       /// </summary>
       private class seq176_seq_ : IEnumerable
       {
-         private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-         private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-         private Dalnezo.Mapforce.IMFNode var3_current;
+         private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+         private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+         private Altova.Mapforce.IMFNode var3_current;
 
-         public seq176_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+         public seq176_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
          {
             this.var1_create_attribute_qname = var1_create_attribute_qname;
             this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -932,7 +932,7 @@ namespace XmlToDataSet
             return new seq176_seq_.Enumerator(this);
          }
 
-         private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+         private class Enumerator : Altova.Mapforce.IMFEnumerator
          {
             private object current;
             private int pos;
@@ -981,7 +981,7 @@ namespace XmlToDataSet
                         state = 0;
                         // The text is taken as written, with no numeric parse, so its characters
                         // are kept unchanged. Only the first BSRCode child is read.
-                        current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BSRCode", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
+                        current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BSRCode", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
                         pos++;
                         return true;
                   }
@@ -1002,11 +1002,11 @@ namespace XmlToDataSet
       /// </summary>
       private class seq177_seq_ : IEnumerable
       {
-         private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-         private Dalnezo.Types.QName var2_create_qname;
-         private Dalnezo.Mapforce.IMFNode var3_current;
+         private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+         private Altova.Types.QName var2_create_qname;
+         private Altova.Mapforce.IMFNode var3_current;
 
-         public seq177_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+         public seq177_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
          {
             this.var1_create_attribute_qname = var1_create_attribute_qname;
             this.var2_create_qname = var2_create_qname;
@@ -1018,7 +1018,7 @@ namespace XmlToDataSet
             return new seq177_seq_.Enumerator(this);
          }
 
-         private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+         private class Enumerator : Altova.Mapforce.IMFEnumerator
          {
             private object current;
             private int pos;
@@ -1060,14 +1060,14 @@ namespace XmlToDataSet
                         return true;
                      case 2:
                         state = 3;
-                        current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+                        current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
                         pos++;
                         return true;
                      case 3:
                         state = 4;
                         // The attributes are yielded before the value text, since attributes have
                         // to precede content.
-                        current = Dalnezo.Functions.Core.CreateAttribute(Dalnezo.Functions.Core.CreateQName("f", ""), Dalnezo.Functions.Core.Box("dt"));
+                        current = Altova.Functions.Core.CreateAttribute(Altova.Functions.Core.CreateQName("f", ""), Altova.Functions.Core.Box("dt"));
                         pos++;
                         return true;
                      case 4:
@@ -1076,7 +1076,7 @@ namespace XmlToDataSet
                         // written as the text of a double. A DateDep that does not parse as a date
                         // makes this step fail when the row is built, not when the row is created.
                         // Only the first DateDep child is read.
-                        current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.Functions.Xlsx.DatetimeToXLSX(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DateDep", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))));
+                        current = Altova.CoreTypes.DoubleToString(Altova.Functions.Xlsx.DatetimeToXLSX(Altova.CoreTypes.ParseDate(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DateDep", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))));
                         pos++;
                         return true;
                   }
@@ -1096,11 +1096,11 @@ namespace XmlToDataSet
          /// Same shape as the other data cells: two attribute nodes and the TaxPayment element the
          /// value is read from.
          /// </summary>
-         private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-         private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-         private Dalnezo.Mapforce.IMFNode var3_current;
+         private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+         private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+         private Altova.Mapforce.IMFNode var3_current;
 
-         public seq178_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+         public seq178_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
          {
             this.var1_create_attribute_qname = var1_create_attribute_qname;
             this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1112,7 +1112,7 @@ namespace XmlToDataSet
             return new seq178_seq_.Enumerator(this);
          }
 
-         private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+         private partial class Enumerator : Altova.Mapforce.IMFEnumerator
          {
             private object current;
             private int pos;

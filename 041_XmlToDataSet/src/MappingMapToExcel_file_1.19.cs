@@ -3,16 +3,16 @@ namespace XmlToDataSet
 	using System.Collections.Generic;
 	using System.Xml;
 	using global::System.Xml.XPath;
-	using Dalnezo;
-	using Dalnezo.Mapforce;
+	using Altova;
+	using Altova.Mapforce;
 	using global::System.Diagnostics;
-	using Functions = Dalnezo.Functions;
+	using Functions = Altova.Functions;
 	
-	public partial class MappingMapToExcel_file_1 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_1 : Altova.TraceProvider
 	{
 		private partial class seq178_seq_ : System.Collections.IEnumerable
 		{
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				/// <summary>
 				/// Yields the two prepared attributes and then the challan serial number text. It
@@ -67,10 +67,10 @@ namespace XmlToDataSet
 		private class seq179_seq_ : System.Collections.IEnumerable
 		{
 			private IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
+			private Altova.Types.QName var2_create_qname;
 			private IMFNode var3_current;
 			
-			public seq179_seq_(IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, IMFNode var3_current)
+			public seq179_seq_(IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -82,7 +82,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos = 0;
@@ -191,7 +191,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos = 0;
@@ -301,10 +301,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq181_join : System.Collections.IEnumerable
 		{
-			private Dalnezo.Types.QName var1_create_qname;
+			private Altova.Types.QName var1_create_qname;
 			private IMFNode var2_create_element_qname;
-			private Dalnezo.Types.QName var3_create_qname;
-			private Dalnezo.Types.QName var4_create_qname;
+			private Altova.Types.QName var3_create_qname;
+			private Altova.Types.QName var4_create_qname;
 			private IMFNode var5_create_attribute_qname;
 			private IMFNode var6_create_attribute_qname;
 			private IMFNode var7_create_attribute_qname;
@@ -312,7 +312,7 @@ namespace XmlToDataSet
 			private IMFNode var9_create_attribute_qname;
 			private IMFNode var10_current;
 			
-			public seq181_join(Dalnezo.Types.QName var1_create_qname, IMFNode var2_create_element_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Types.QName var4_create_qname, IMFNode var5_create_attribute_qname, IMFNode var6_create_attribute_qname, IMFNode var7_create_attribute_qname, IMFNode var8_create_attribute_qname, IMFNode var9_create_attribute_qname, IMFNode var10_current)
+			public seq181_join(Altova.Types.QName var1_create_qname, IMFNode var2_create_element_qname, Altova.Types.QName var3_create_qname, Altova.Types.QName var4_create_qname, IMFNode var5_create_attribute_qname, IMFNode var6_create_attribute_qname, IMFNode var7_create_attribute_qname, IMFNode var8_create_attribute_qname, IMFNode var9_create_attribute_qname, IMFNode var10_current)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_element_qname = var2_create_element_qname;
@@ -331,7 +331,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos = 0;
@@ -448,14 +448,14 @@ namespace XmlToDataSet
 		
 		private class seq182_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Types.QName var1_create_qname;
+			private Altova.Types.QName var1_create_qname;
 			private IMFNode var2_create_attribute_qname;
 			private IMFNode var3_create_attribute_qname;
 			private IMFNode var4_create_attribute_qname;
 			private IMFNode var5_create_attribute_qname;
 			private IMFNode var6_create_attribute_qname;
 			
-			public seq182_seq_(Dalnezo.Types.QName var1_create_qname, IMFNode var2_create_attribute_qname, IMFNode var3_create_attribute_qname, IMFNode var4_create_attribute_qname, IMFNode var5_create_attribute_qname, IMFNode var6_create_attribute_qname)
+			public seq182_seq_(Altova.Types.QName var1_create_qname, IMFNode var2_create_attribute_qname, IMFNode var3_create_attribute_qname, IMFNode var4_create_attribute_qname, IMFNode var5_create_attribute_qname, IMFNode var6_create_attribute_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -470,7 +470,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos = 0;
@@ -571,7 +571,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos = 0;
@@ -662,7 +662,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos = 0;
@@ -751,7 +751,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos = 0;
@@ -840,7 +840,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos = 0;
@@ -915,7 +915,7 @@ namespace XmlToDataSet
 		
 		private class seq187_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Types.QName var1_create_qname;
+			private Altova.Types.QName var1_create_qname;
 			private IMFNode var2_create_attribute_qname;
 			private IMFNode var3_create_attribute_qname;
 			private IMFNode var4_current;
@@ -923,7 +923,7 @@ namespace XmlToDataSet
 			private IMFNode var6_create_attribute_qname;
 			private IMFNode var7_create_attribute_qname;
 			
-			public seq187_seq_(Dalnezo.Types.QName var1_create_qname, IMFNode var2_create_attribute_qname, IMFNode var3_create_attribute_qname, IMFNode var4_current, IMFNode var5_create_attribute_qname, IMFNode var6_create_attribute_qname, IMFNode var7_create_attribute_qname)
+			public seq187_seq_(Altova.Types.QName var1_create_qname, IMFNode var2_create_attribute_qname, IMFNode var3_create_attribute_qname, IMFNode var4_current, IMFNode var5_create_attribute_qname, IMFNode var6_create_attribute_qname, IMFNode var7_create_attribute_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -939,7 +939,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos = 0;
@@ -1042,7 +1042,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos = 0;
@@ -1136,7 +1136,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos = 0;
@@ -1230,7 +1230,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos = 0;

@@ -2,18 +2,18 @@ using System.Collections;
 using System.Collections.Generic;
 
 
-using Dalnezo.Types;
+using Altova.Types;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_1 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_1 : Altova.TraceProvider
 	{
 		#region Enumerate structure typed sequences
 
 		#region "seq1_join" sequence
 		partial class seq1_join : System.Collections.IEnumerable
 		{
-			partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public bool MoveNext()
 				{
@@ -29,7 +29,7 @@ namespace XmlToDataSet
 							// groups, two single elements, then three filtered groups. Every
 							// element uses the var1 name, so reordering these cases changes the
 							// order of sibling elements in the output document.
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,
 								new seq2_seq_(closure.var2_create_qname, closure.var3_create_element_qname, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname, closure.var19_create_attribute_qname, closure.var20_create_attribute_qname, closure.var21_create_attribute_qname, closure.var22_create_attribute_qname, closure.var23_create_attribute_qname, closure.var24_create_attribute_qname, closure.var25_create_attribute_qname, closure.var26_create_attribute_qname, closure.var27_create_attribute_qname, closure.var28_create_attribute_qname, closure.var29_create_attribute_qname, closure.var30_create_attribute_qname, closure.var31_create_attribute_qname, closure.var32_create_attribute_qname, closure.var33_create_attribute_qname, closure.var34_create_attribute_qname, closure.var35_create_attribute_qname, closure.var36_create_attribute_qname, closure.var37_create_attribute_qname, closure.var38_create_attribute_qname, closure.var39_create_attribute_qname, closure.var40_create_attribute_qname, closure.var41_create_attribute_qname, closure.var42_create_attribute_qname, closure.var43_create_attribute_qname, closure.var44_create_attribute_qname, closure.var45_filter_elements_qname, closure.var46_create_qname)
 							);
 							// pos counts only the items that have been yielded. It is what
@@ -37,7 +37,7 @@ namespace XmlToDataSet
 							pos++;return true;
 						case 2:
 							state = 3;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,
 								new seq95_seq_(closure.var2_create_qname, closure.var3_create_element_qname, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname, closure.var19_create_attribute_qname, closure.var20_create_attribute_qname, closure.var21_create_attribute_qname, closure.var22_create_attribute_qname, closure.var23_create_attribute_qname, closure.var24_create_attribute_qname, closure.var25_create_attribute_qname, closure.var45_filter_elements_qname, closure.var46_create_qname)
 							);
 							pos++;return true;
@@ -48,7 +48,7 @@ namespace XmlToDataSet
 							// allow being enumerated again from the start. If Exists reports
 							// nothing, the group yields no elements, no enumerator is opened, and
 							// control jumps straight to the next group's setup.
-							if (Dalnezo.Functions.Core.Exists(closure.var45_filter_elements_qname))
+							if (Altova.Functions.Core.Exists(closure.var45_filter_elements_qname))
 							var47_filter = new seq146_filter(closure.var45_filter_elements_qname).GetEnumerator();
 							else state = 8; break;
 						// This case yields one element per item the filter returns and stays in
@@ -60,8 +60,8 @@ namespace XmlToDataSet
 							// The current filter item is passed as a node of its own, after the
 							// shared values. The join builds this one element's content from that
 							// item.
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,
-								new seq148_join(closure.var2_create_qname, closure.var3_create_element_qname, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var47_filter.Current)
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,
+								new seq148_join(closure.var2_create_qname, closure.var3_create_element_qname, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, (Altova.Mapforce.IMFNode)var47_filter.Current)
 							);
 							pos++;return true;
 						// The finished filter is disposed and cleared here, so Dispose below does
@@ -69,122 +69,122 @@ namespace XmlToDataSet
 						// the sequence has ended.
 						case 6:
 							state = 8;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var47_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var47_filter);
 							var47_filter = null; break;
 						case 8:
 							state = 10;
-							if (Dalnezo.Functions.Core.Exists(closure.var45_filter_elements_qname))
+							if (Altova.Functions.Core.Exists(closure.var45_filter_elements_qname))
 							var48_filter = new seq168_filter(closure.var45_filter_elements_qname).GetEnumerator();
 							else state = 13; break;
 						case 10:
 							if (var48_filter.MoveNext() == false) 
 							{state = 11; break;}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,
-								new seq169_join(closure.var2_create_qname, closure.var3_create_element_qname, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var48_filter.Current, closure.var46_create_qname)
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,
+								new seq169_join(closure.var2_create_qname, closure.var3_create_element_qname, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, (Altova.Mapforce.IMFNode)var48_filter.Current, closure.var46_create_qname)
 							);
 							pos++;return true;
 						case 11:
 							state = 13;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var48_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var48_filter);
 							var48_filter = null; break;
 						case 13:
 							state = 15;
-							if (Dalnezo.Functions.Core.Exists(closure.var45_filter_elements_qname))
+							if (Altova.Functions.Core.Exists(closure.var45_filter_elements_qname))
 							var49_filter = new seq180_filter(closure.var45_filter_elements_qname).GetEnumerator();
 							else state = 18; break;
 						case 15:
 							if (var49_filter.MoveNext() == false) 
 							{state = 16; break;}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,
-								new seq181_join(closure.var2_create_qname, closure.var3_create_element_qname, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var49_filter.Current)
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,
+								new seq181_join(closure.var2_create_qname, closure.var3_create_element_qname, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, (Altova.Mapforce.IMFNode)var49_filter.Current)
 							);
 							pos++;return true;
 						case 16:
 							state = 18;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var49_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var49_filter);
 							var49_filter = null; break;
 						case 18:
 							state = 20;
-							if (Dalnezo.Functions.Core.Exists(closure.var45_filter_elements_qname))
+							if (Altova.Functions.Core.Exists(closure.var45_filter_elements_qname))
 							var50_filter = new seq192_filter(closure.var45_filter_elements_qname).GetEnumerator();
 							else state = 23; break;
 						case 20:
 							if (var50_filter.MoveNext() == false) 
 							{state = 21; break;}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,
-								new seq193_join(closure.var2_create_qname, closure.var3_create_element_qname, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var50_filter.Current)
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,
+								new seq193_join(closure.var2_create_qname, closure.var3_create_element_qname, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, (Altova.Mapforce.IMFNode)var50_filter.Current)
 							);
 							pos++;return true;
 						case 21:
 							state = 23;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var50_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var50_filter);
 							var50_filter = null; break;
 						case 23:
 							state = 24;
 							// This single element is yielded whether or not any filtered group
 							// produced output. It receives the whole var45 source rather than a
 							// single item.
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,
 								new seq208_seq_(closure.var2_create_qname, closure.var3_create_element_qname, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var45_filter_elements_qname)
 							);
 							pos++;return true;
 						case 24:
 							state = 25;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,
 								new seq220_seq_(closure.var2_create_qname, closure.var3_create_element_qname, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname, closure.var19_create_attribute_qname, closure.var20_create_attribute_qname, closure.var21_create_attribute_qname, closure.var22_create_attribute_qname, closure.var23_create_attribute_qname, closure.var24_create_attribute_qname, closure.var25_create_attribute_qname, closure.var26_create_attribute_qname, closure.var27_create_attribute_qname, closure.var28_create_attribute_qname, closure.var29_create_attribute_qname, closure.var30_create_attribute_qname, closure.var31_create_attribute_qname, closure.var32_create_attribute_qname, closure.var33_create_attribute_qname, closure.var34_create_attribute_qname, closure.var35_create_attribute_qname, closure.var36_create_attribute_qname, closure.var45_filter_elements_qname, closure.var46_create_qname)
 							);
 							pos++;return true;
 						case 25:
 							state = 27;
-							if (Dalnezo.Functions.Core.Exists(closure.var45_filter_elements_qname))
+							if (Altova.Functions.Core.Exists(closure.var45_filter_elements_qname))
 							var51_filter = new seq341_filter(closure.var45_filter_elements_qname).GetEnumerator();
 							else state = 30; break;
 						case 27:
 							if (var51_filter.MoveNext() == false) 
 							{state = 28; break;}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,
-								new seq343_join(closure.var2_create_qname, closure.var3_create_element_qname, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var51_filter.Current)
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,
+								new seq343_join(closure.var2_create_qname, closure.var3_create_element_qname, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, (Altova.Mapforce.IMFNode)var51_filter.Current)
 							);
 							pos++;return true;
 						case 28:
 							state = 30;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var51_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var51_filter);
 							var51_filter = null; break;
 						case 30:
 							state = 32;
-							if (Dalnezo.Functions.Core.Exists(closure.var45_filter_elements_qname))
+							if (Altova.Functions.Core.Exists(closure.var45_filter_elements_qname))
 							var52_filter = new seq363_filter(closure.var45_filter_elements_qname).GetEnumerator();
 							else state = 35; break;
 						case 32:
 							if (var52_filter.MoveNext() == false) 
 							{state = 33; break;}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,
-								new seq365_join(closure.var2_create_qname, closure.var3_create_element_qname, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var52_filter.Current)
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,
+								new seq365_join(closure.var2_create_qname, closure.var3_create_element_qname, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, (Altova.Mapforce.IMFNode)var52_filter.Current)
 							);
 							pos++;return true;
 						case 33:
 							state = 35;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var52_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var52_filter);
 							var52_filter = null; break;
 						case 35:
 							state = 37;
 							// This is the last group. When its source does not exist, the state
 							// goes straight to 0 and the sequence ends.
-							if (Dalnezo.Functions.Core.Exists(closure.var45_filter_elements_qname))
+							if (Altova.Functions.Core.Exists(closure.var45_filter_elements_qname))
 							var53_filter = new seq385_filter(closure.var45_filter_elements_qname).GetEnumerator();
 							else state = 0; break;
 						case 37:
 							if (var53_filter.MoveNext() == false) 
 							{state = 38; break;}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,
-								new seq387_join(closure.var2_create_qname, closure.var3_create_element_qname, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var53_filter.Current)
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,
+								new seq387_join(closure.var2_create_qname, closure.var3_create_element_qname, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, (Altova.Mapforce.IMFNode)var53_filter.Current)
 							);
 							pos++;return true;
 						// Disposing this last filter also ends the sequence, because state 0 stops
 						// the loop and MoveNext returns false.
 						case 38:
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var53_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var53_filter);
 							var53_filter = null; break;
 					}
 					// This is reached only once state is 0. Any call after the sequence has
@@ -199,13 +199,13 @@ namespace XmlToDataSet
 				/// </summary>
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var47_filter); var47_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var48_filter); var48_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var49_filter); var49_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var50_filter); var50_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var51_filter); var51_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var52_filter); var52_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var53_filter); var53_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var47_filter); var47_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var48_filter); var48_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var49_filter); var49_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var50_filter); var50_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var51_filter); var51_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var52_filter); var52_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var53_filter); var53_filter = null;
 				}
 			}
 	
@@ -229,7 +229,7 @@ namespace XmlToDataSet
 			/// Each enumerator keeps its own state and position. Several enumerators over one
 			/// sequence therefore run independently while sharing the same closure values.
 			/// </summary>
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(seq2_seq_ closure)
 				{
@@ -252,7 +252,7 @@ namespace XmlToDataSet
 							state = 2;
 							// The attribute value is the fixed text "Ginfo". It does not depend on
 							// the input data.
-							current = Dalnezo.Functions.Core.CreateAttribute(closure.var1_create_qname, Dalnezo.Functions.Core.Box("Ginfo"));
+							current = Altova.Functions.Core.CreateAttribute(closure.var1_create_qname, Altova.Functions.Core.Box("Ginfo"));
 							pos++;return true;
 						case 2:
 							state = 3;
@@ -265,7 +265,7 @@ namespace XmlToDataSet
 							// This first element is built from fixed values only and is always
 							// yielded. The element in the next case holds the filtered child
 							// records.
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname,
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname,
 								new seq3_seq_(closure.var4_create_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname, closure.var19_create_attribute_qname, closure.var20_create_attribute_qname, closure.var21_create_attribute_qname, closure.var22_create_attribute_qname, closure.var23_create_attribute_qname, closure.var24_create_attribute_qname, closure.var25_create_attribute_qname, closure.var26_create_attribute_qname, closure.var27_create_attribute_qname, closure.var28_create_attribute_qname, closure.var29_create_attribute_qname, closure.var30_create_attribute_qname, closure.var31_create_attribute_qname, closure.var32_create_attribute_qname, closure.var33_create_attribute_qname, closure.var34_create_attribute_qname, closure.var35_create_attribute_qname, closure.var36_create_attribute_qname, closure.var37_create_attribute_qname, closure.var38_create_attribute_qname, closure.var39_create_attribute_qname, closure.var40_create_attribute_qname, closure.var41_create_attribute_qname, closure.var42_create_attribute_qname, closure.var43_create_attribute_qname)
 							);
 							pos++;return true;
@@ -276,7 +276,7 @@ namespace XmlToDataSet
 							// constructor expects, which puts var6 before var5 and places var45
 							// after var7. That order differs from the order passed to seq3_seq_
 							// above.
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname,
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname,
 								new seq42_join(closure.var44_filter_elements_qname, closure.var4_create_qname, closure.var6_create_attribute_qname, closure.var5_create_attribute_qname, closure.var7_create_attribute_qname, closure.var45_create_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname, closure.var19_create_attribute_qname, closure.var20_create_attribute_qname, closure.var21_create_attribute_qname, closure.var22_create_attribute_qname, closure.var23_create_attribute_qname, closure.var24_create_attribute_qname, closure.var25_create_attribute_qname, closure.var26_create_attribute_qname, closure.var27_create_attribute_qname, closure.var28_create_attribute_qname, closure.var29_create_attribute_qname, closure.var30_create_attribute_qname, closure.var31_create_attribute_qname, closure.var32_create_attribute_qname, closure.var33_create_attribute_qname, closure.var34_create_attribute_qname, closure.var35_create_attribute_qname, closure.var36_create_attribute_qname, closure.var37_create_attribute_qname, closure.var38_create_attribute_qname, closure.var39_create_attribute_qname, closure.var40_create_attribute_qname, closure.var41_create_attribute_qname, closure.var42_create_attribute_qname, closure.var43_create_attribute_qname)
 							);
 							pos++;return true;
@@ -300,57 +300,57 @@ namespace XmlToDataSet
 			}
 	
 			#region "seq2_seq_" sequence closure
-			private Dalnezo.Types.QName var1_create_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_element_qname;
-			private Dalnezo.Types.QName var3_create_qname;
-			private Dalnezo.Types.QName var4_create_qname;
-			private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var16_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var18_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var20_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var21_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var22_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var23_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var24_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var25_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var26_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var27_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var28_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var29_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var30_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var31_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var32_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var33_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var34_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var35_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var36_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var37_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var38_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var39_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var40_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var41_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var42_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var43_create_attribute_qname;
+			private Altova.Types.QName var1_create_qname;
+			private Altova.Mapforce.IMFNode var2_create_element_qname;
+			private Altova.Types.QName var3_create_qname;
+			private Altova.Types.QName var4_create_qname;
+			private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var10_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var12_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var13_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var14_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var15_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var16_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var17_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var18_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var19_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var20_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var21_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var22_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var23_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var24_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var25_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var26_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var27_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var28_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var29_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var30_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var31_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var32_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var33_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var34_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var35_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var36_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var37_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var38_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var39_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var40_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var41_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var42_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var43_create_attribute_qname;
 			/// <summary>
 			/// This is kept as an IEnumerable rather than a node, because it is the source that
 			/// seq42_join filters.
 			/// </summary>
 			private System.Collections.IEnumerable var44_filter_elements_qname;
-			private Dalnezo.Types.QName var45_create_qname;
+			private Altova.Types.QName var45_create_qname;
 
-			public seq2_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_element_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Types.QName var4_create_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, Dalnezo.Mapforce.IMFNode var16_create_attribute_qname, Dalnezo.Mapforce.IMFNode var17_create_attribute_qname, Dalnezo.Mapforce.IMFNode var18_create_attribute_qname, Dalnezo.Mapforce.IMFNode var19_create_attribute_qname, Dalnezo.Mapforce.IMFNode var20_create_attribute_qname, Dalnezo.Mapforce.IMFNode var21_create_attribute_qname, Dalnezo.Mapforce.IMFNode var22_create_attribute_qname, Dalnezo.Mapforce.IMFNode var23_create_attribute_qname, Dalnezo.Mapforce.IMFNode var24_create_attribute_qname, Dalnezo.Mapforce.IMFNode var25_create_attribute_qname, Dalnezo.Mapforce.IMFNode var26_create_attribute_qname, Dalnezo.Mapforce.IMFNode var27_create_attribute_qname, Dalnezo.Mapforce.IMFNode var28_create_attribute_qname, Dalnezo.Mapforce.IMFNode var29_create_attribute_qname, Dalnezo.Mapforce.IMFNode var30_create_attribute_qname, Dalnezo.Mapforce.IMFNode var31_create_attribute_qname, Dalnezo.Mapforce.IMFNode var32_create_attribute_qname, Dalnezo.Mapforce.IMFNode var33_create_attribute_qname, Dalnezo.Mapforce.IMFNode var34_create_attribute_qname, Dalnezo.Mapforce.IMFNode var35_create_attribute_qname, Dalnezo.Mapforce.IMFNode var36_create_attribute_qname, Dalnezo.Mapforce.IMFNode var37_create_attribute_qname, Dalnezo.Mapforce.IMFNode var38_create_attribute_qname, Dalnezo.Mapforce.IMFNode var39_create_attribute_qname, Dalnezo.Mapforce.IMFNode var40_create_attribute_qname, Dalnezo.Mapforce.IMFNode var41_create_attribute_qname, Dalnezo.Mapforce.IMFNode var42_create_attribute_qname, Dalnezo.Mapforce.IMFNode var43_create_attribute_qname, System.Collections.IEnumerable var44_filter_elements_qname, Dalnezo.Types.QName var45_create_qname)
+			public seq2_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_element_qname, Altova.Types.QName var3_create_qname, Altova.Types.QName var4_create_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var12_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var14_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname, Altova.Mapforce.IMFNode var16_create_attribute_qname, Altova.Mapforce.IMFNode var17_create_attribute_qname, Altova.Mapforce.IMFNode var18_create_attribute_qname, Altova.Mapforce.IMFNode var19_create_attribute_qname, Altova.Mapforce.IMFNode var20_create_attribute_qname, Altova.Mapforce.IMFNode var21_create_attribute_qname, Altova.Mapforce.IMFNode var22_create_attribute_qname, Altova.Mapforce.IMFNode var23_create_attribute_qname, Altova.Mapforce.IMFNode var24_create_attribute_qname, Altova.Mapforce.IMFNode var25_create_attribute_qname, Altova.Mapforce.IMFNode var26_create_attribute_qname, Altova.Mapforce.IMFNode var27_create_attribute_qname, Altova.Mapforce.IMFNode var28_create_attribute_qname, Altova.Mapforce.IMFNode var29_create_attribute_qname, Altova.Mapforce.IMFNode var30_create_attribute_qname, Altova.Mapforce.IMFNode var31_create_attribute_qname, Altova.Mapforce.IMFNode var32_create_attribute_qname, Altova.Mapforce.IMFNode var33_create_attribute_qname, Altova.Mapforce.IMFNode var34_create_attribute_qname, Altova.Mapforce.IMFNode var35_create_attribute_qname, Altova.Mapforce.IMFNode var36_create_attribute_qname, Altova.Mapforce.IMFNode var37_create_attribute_qname, Altova.Mapforce.IMFNode var38_create_attribute_qname, Altova.Mapforce.IMFNode var39_create_attribute_qname, Altova.Mapforce.IMFNode var40_create_attribute_qname, Altova.Mapforce.IMFNode var41_create_attribute_qname, Altova.Mapforce.IMFNode var42_create_attribute_qname, Altova.Mapforce.IMFNode var43_create_attribute_qname, System.Collections.IEnumerable var44_filter_elements_qname, Altova.Types.QName var45_create_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_element_qname = var2_create_element_qname;

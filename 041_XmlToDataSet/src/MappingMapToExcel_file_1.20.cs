@@ -1,10 +1,10 @@
 namespace XmlToDataSet {
-	using Dalnezo.Types;
-	using Dalnezo;
-	using Dalnezo.Mapforce;
+	using Altova.Types;
+	using Altova;
+	using Altova.Mapforce;
 	using System.Collections;
 	using System.Collections.Generic;
-	using Functions = Dalnezo.Functions;
+	using Functions = Altova.Functions;
 	
 	public partial class MappingMapToExcel_file_1 : TraceProvider {
 	

@@ -2,10 +2,10 @@
 
 #region Usings
 
-using Dalnezo.Mapforce;
-using Dalnezo.Types;
-using Functions = Dalnezo.Functions.Core;
-using Dalnezo;
+using Altova.Mapforce;
+using Altova.Types;
+using Functions = Altova.Functions.Core;
+using Altova;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
@@ -14,7 +14,7 @@ using System.Linq;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_1 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_1 : Altova.TraceProvider
 	{
 		private partial class seq202_seq_ : IEnumerable
 		{

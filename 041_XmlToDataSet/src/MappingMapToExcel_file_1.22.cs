@@ -1,10 +1,10 @@
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_1 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_1 : Altova.TraceProvider
 	{
 		private partial class seq214_filter : System.Collections.IEnumerable
 		{
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				/// <summary>
 				/// Counts the items already yielded. It is 1 after the first successful MoveNext
@@ -62,7 +62,7 @@ namespace XmlToDataSet
 						// Only the first node of the source sequence is searched. ITR1 elements
 						// below any later source nodes are never seen. If the source is empty,
 						// what First returns decides the outcome, and that is not handled here.
-						var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR1", "http://incometaxindiaefiling.gov.in/ITR1"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+						var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR1", "http://incometaxindiaefiling.gov.in/ITR1"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 						L0: ;
 						
 						while (true)
@@ -76,7 +76,7 @@ namespace XmlToDataSet
 							// Keeps only the ITR1 elements that have at least one
 							// TaxReturnPreparer child in the master namespace. Returns without a
 							// preparer are skipped silently, not yielded as empty rows.
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TaxReturnPreparer", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TaxReturnPreparer", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
 								break;
 							state = 2;
 						}
@@ -91,7 +91,7 @@ namespace XmlToDataSet
 						state = 0;
 						// The inner enumerator is released as soon as the scan ends, so a consumer
 						// that reads to the end leaks nothing even without calling Dispose.
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 						var2_filter_elements_qname = null;
 						return false;
 					}
@@ -106,7 +106,7 @@ namespace XmlToDataSet
 				/// </summary>
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -119,15 +119,15 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq215_seq_ : System.Collections.IEnumerable
 		{
-			private readonly Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private readonly Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private readonly Dalnezo.Mapforce.IMFNode var3_current;
+			private readonly Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private readonly Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private readonly Altova.Mapforce.IMFNode var3_current;
 			
 			/// <summary>
 			/// var3_current is the ITR1 element selected by the matching filter. The two attribute
 			/// nodes are shared, not copied, across rows.
 			/// </summary>
-			public seq215_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq215_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -139,7 +139,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_1.seq215_seq_.Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos = 0;
@@ -205,7 +205,7 @@ namespace XmlToDataSet
 								// first of each is read. The filter that selects the row already
 								// guarantees that a TaxReturnPreparer exists. The identification
 								// element itself is not checked before it is read.
-								current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IdentificationNoOfTRP", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TaxReturnPreparer", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))));
+								current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IdentificationNoOfTRP", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TaxReturnPreparer", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))));
 								pos++;
 								return true;
 							
@@ -239,7 +239,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_1.seq216_filter.Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos = 0;
@@ -297,7 +297,7 @@ namespace XmlToDataSet
 							
 						}
 						state = 2;
-						var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR1", "http://incometaxindiaefiling.gov.in/ITR1"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+						var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR1", "http://incometaxindiaefiling.gov.in/ITR1"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 						L0: ;
 						
 						while (true)
@@ -310,7 +310,7 @@ namespace XmlToDataSet
 							}
 							// ITR1 elements without a TaxReturnPreparer child are skipped, so this
 							// column lines up row for row with the identification number column.
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TaxReturnPreparer", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TaxReturnPreparer", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
 								break;
 							state = 2;
 						}
@@ -323,7 +323,7 @@ namespace XmlToDataSet
 						state = 0;
 						// The scan enumerator is released when the scan completes. A later
 						// MoveNext returns false because state is 0.
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 						var2_filter_elements_qname = null;
 						return false;
 					}
@@ -333,7 +333,7 @@ namespace XmlToDataSet
 				
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -345,11 +345,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq217_seq_ : System.Collections.IEnumerable
 		{
-			private readonly Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private readonly Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private readonly Dalnezo.Mapforce.IMFNode var3_current;
+			private readonly Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private readonly Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private readonly Altova.Mapforce.IMFNode var3_current;
 			
-			public seq217_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq217_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -361,7 +361,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_1.seq217_seq_.Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos = 0;
@@ -417,7 +417,7 @@ namespace XmlToDataSet
 								// Reads the first NameOfTRP under the first TaxReturnPreparer and
 								// takes its text content as is, with no trimming or type
 								// conversion.
-								current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("NameOfTRP", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TaxReturnPreparer", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))));
+								current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("NameOfTRP", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TaxReturnPreparer", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))));
 								pos++;
 								return true;
 							
@@ -451,7 +451,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_1.seq218_filter.Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos = 0;
@@ -505,7 +505,7 @@ namespace XmlToDataSet
 							
 						}
 						state = 2;
-						var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR1", "http://incometaxindiaefiling.gov.in/ITR1"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+						var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR1", "http://incometaxindiaefiling.gov.in/ITR1"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 						L0: ;
 						
 						while (true)
@@ -518,7 +518,7 @@ namespace XmlToDataSet
 							}
 							// Rows are kept only when a TaxReturnPreparer exists, so all three
 							// preparer columns cover the same set of returns.
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TaxReturnPreparer", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TaxReturnPreparer", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
 								break;
 							state = 2;
 						}
@@ -531,7 +531,7 @@ namespace XmlToDataSet
 						state = 0;
 						// The inner enumerator is released at the end of the scan, before false is
 						// returned.
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 						var2_filter_elements_qname = null;
 						return false;
 					}
@@ -541,7 +541,7 @@ namespace XmlToDataSet
 				
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -553,11 +553,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq219_seq_ : System.Collections.IEnumerable
 		{
-			private readonly Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private readonly Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private readonly Dalnezo.Mapforce.IMFNode var3_current;
+			private readonly Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private readonly Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private readonly Altova.Mapforce.IMFNode var3_current;
 			
-			public seq219_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq219_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -569,7 +569,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_1.seq219_seq_.Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos = 0;
@@ -628,7 +628,7 @@ namespace XmlToDataSet
 								// through an unsigned long, so only non-negative whole amounts
 								// within that range can come out. The cell always holds digits
 								// with no decimal point.
-								current = Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ReImbFrmGov", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TaxReturnPreparer", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))));
+								current = Altova.CoreTypes.DecimalToString(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ReImbFrmGov", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TaxReturnPreparer", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))));
 								pos++;
 								return true;
 							
@@ -651,49 +651,49 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq220_seq_ : System.Collections.IEnumerable
 		{
-			private readonly Dalnezo.Types.QName var1_create_qname;
-			private readonly Dalnezo.Mapforce.IMFNode var2_create_element_qname;
-			private readonly Dalnezo.Types.QName var3_create_qname;
-			private readonly Dalnezo.Types.QName var4_create_qname;
-			private readonly Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			private readonly Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			private readonly Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			private readonly Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-			private readonly Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-			private readonly Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-			private readonly Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-			private readonly Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-			private readonly Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-			private readonly Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-			private readonly Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-			private readonly Dalnezo.Mapforce.IMFNode var16_create_attribute_qname;
-			private readonly Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
-			private readonly Dalnezo.Mapforce.IMFNode var18_create_attribute_qname;
-			private readonly Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
-			private readonly Dalnezo.Mapforce.IMFNode var20_create_attribute_qname;
-			private readonly Dalnezo.Mapforce.IMFNode var21_create_attribute_qname;
-			private readonly Dalnezo.Mapforce.IMFNode var22_create_attribute_qname;
-			private readonly Dalnezo.Mapforce.IMFNode var23_create_attribute_qname;
-			private readonly Dalnezo.Mapforce.IMFNode var24_create_attribute_qname;
-			private readonly Dalnezo.Mapforce.IMFNode var25_create_attribute_qname;
-			private readonly Dalnezo.Mapforce.IMFNode var26_create_attribute_qname;
-			private readonly Dalnezo.Mapforce.IMFNode var27_create_attribute_qname;
-			private readonly Dalnezo.Mapforce.IMFNode var28_create_attribute_qname;
-			private readonly Dalnezo.Mapforce.IMFNode var29_create_attribute_qname;
-			private readonly Dalnezo.Mapforce.IMFNode var30_create_attribute_qname;
-			private readonly Dalnezo.Mapforce.IMFNode var31_create_attribute_qname;
-			private readonly Dalnezo.Mapforce.IMFNode var32_create_attribute_qname;
-			private readonly Dalnezo.Mapforce.IMFNode var33_create_attribute_qname;
-			private readonly Dalnezo.Mapforce.IMFNode var34_create_attribute_qname;
-			private readonly Dalnezo.Mapforce.IMFNode var35_create_attribute_qname;
+			private readonly Altova.Types.QName var1_create_qname;
+			private readonly Altova.Mapforce.IMFNode var2_create_element_qname;
+			private readonly Altova.Types.QName var3_create_qname;
+			private readonly Altova.Types.QName var4_create_qname;
+			private readonly Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			private readonly Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			private readonly Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			private readonly Altova.Mapforce.IMFNode var8_create_attribute_qname;
+			private readonly Altova.Mapforce.IMFNode var9_create_attribute_qname;
+			private readonly Altova.Mapforce.IMFNode var10_create_attribute_qname;
+			private readonly Altova.Mapforce.IMFNode var11_create_attribute_qname;
+			private readonly Altova.Mapforce.IMFNode var12_create_attribute_qname;
+			private readonly Altova.Mapforce.IMFNode var13_create_attribute_qname;
+			private readonly Altova.Mapforce.IMFNode var14_create_attribute_qname;
+			private readonly Altova.Mapforce.IMFNode var15_create_attribute_qname;
+			private readonly Altova.Mapforce.IMFNode var16_create_attribute_qname;
+			private readonly Altova.Mapforce.IMFNode var17_create_attribute_qname;
+			private readonly Altova.Mapforce.IMFNode var18_create_attribute_qname;
+			private readonly Altova.Mapforce.IMFNode var19_create_attribute_qname;
+			private readonly Altova.Mapforce.IMFNode var20_create_attribute_qname;
+			private readonly Altova.Mapforce.IMFNode var21_create_attribute_qname;
+			private readonly Altova.Mapforce.IMFNode var22_create_attribute_qname;
+			private readonly Altova.Mapforce.IMFNode var23_create_attribute_qname;
+			private readonly Altova.Mapforce.IMFNode var24_create_attribute_qname;
+			private readonly Altova.Mapforce.IMFNode var25_create_attribute_qname;
+			private readonly Altova.Mapforce.IMFNode var26_create_attribute_qname;
+			private readonly Altova.Mapforce.IMFNode var27_create_attribute_qname;
+			private readonly Altova.Mapforce.IMFNode var28_create_attribute_qname;
+			private readonly Altova.Mapforce.IMFNode var29_create_attribute_qname;
+			private readonly Altova.Mapforce.IMFNode var30_create_attribute_qname;
+			private readonly Altova.Mapforce.IMFNode var31_create_attribute_qname;
+			private readonly Altova.Mapforce.IMFNode var32_create_attribute_qname;
+			private readonly Altova.Mapforce.IMFNode var33_create_attribute_qname;
+			private readonly Altova.Mapforce.IMFNode var34_create_attribute_qname;
+			private readonly Altova.Mapforce.IMFNode var35_create_attribute_qname;
 			private readonly System.Collections.IEnumerable var36_filter_elements_qname;
-			private readonly Dalnezo.Types.QName var37_create_qname;
+			private readonly Altova.Types.QName var37_create_qname;
 			
 			/// <summary>
 			/// The thirty-one attribute nodes var5 to var35 are passed on unchanged to both child
 			/// builders, so both elements share the same column definitions.
 			/// </summary>
-			public seq220_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_element_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Types.QName var4_create_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, Dalnezo.Mapforce.IMFNode var16_create_attribute_qname, Dalnezo.Mapforce.IMFNode var17_create_attribute_qname, Dalnezo.Mapforce.IMFNode var18_create_attribute_qname, Dalnezo.Mapforce.IMFNode var19_create_attribute_qname, Dalnezo.Mapforce.IMFNode var20_create_attribute_qname, Dalnezo.Mapforce.IMFNode var21_create_attribute_qname, Dalnezo.Mapforce.IMFNode var22_create_attribute_qname, Dalnezo.Mapforce.IMFNode var23_create_attribute_qname, Dalnezo.Mapforce.IMFNode var24_create_attribute_qname, Dalnezo.Mapforce.IMFNode var25_create_attribute_qname, Dalnezo.Mapforce.IMFNode var26_create_attribute_qname, Dalnezo.Mapforce.IMFNode var27_create_attribute_qname, Dalnezo.Mapforce.IMFNode var28_create_attribute_qname, Dalnezo.Mapforce.IMFNode var29_create_attribute_qname, Dalnezo.Mapforce.IMFNode var30_create_attribute_qname, Dalnezo.Mapforce.IMFNode var31_create_attribute_qname, Dalnezo.Mapforce.IMFNode var32_create_attribute_qname, Dalnezo.Mapforce.IMFNode var33_create_attribute_qname, Dalnezo.Mapforce.IMFNode var34_create_attribute_qname, Dalnezo.Mapforce.IMFNode var35_create_attribute_qname, System.Collections.IEnumerable var36_filter_elements_qname, Dalnezo.Types.QName var37_create_qname)
+			public seq220_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_element_qname, Altova.Types.QName var3_create_qname, Altova.Types.QName var4_create_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var12_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var14_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname, Altova.Mapforce.IMFNode var16_create_attribute_qname, Altova.Mapforce.IMFNode var17_create_attribute_qname, Altova.Mapforce.IMFNode var18_create_attribute_qname, Altova.Mapforce.IMFNode var19_create_attribute_qname, Altova.Mapforce.IMFNode var20_create_attribute_qname, Altova.Mapforce.IMFNode var21_create_attribute_qname, Altova.Mapforce.IMFNode var22_create_attribute_qname, Altova.Mapforce.IMFNode var23_create_attribute_qname, Altova.Mapforce.IMFNode var24_create_attribute_qname, Altova.Mapforce.IMFNode var25_create_attribute_qname, Altova.Mapforce.IMFNode var26_create_attribute_qname, Altova.Mapforce.IMFNode var27_create_attribute_qname, Altova.Mapforce.IMFNode var28_create_attribute_qname, Altova.Mapforce.IMFNode var29_create_attribute_qname, Altova.Mapforce.IMFNode var30_create_attribute_qname, Altova.Mapforce.IMFNode var31_create_attribute_qname, Altova.Mapforce.IMFNode var32_create_attribute_qname, Altova.Mapforce.IMFNode var33_create_attribute_qname, Altova.Mapforce.IMFNode var34_create_attribute_qname, Altova.Mapforce.IMFNode var35_create_attribute_qname, System.Collections.IEnumerable var36_filter_elements_qname, Altova.Types.QName var37_create_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_element_qname = var2_create_element_qname;
@@ -739,7 +739,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_1.seq220_seq_.Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos = 0;
@@ -787,7 +787,7 @@ namespace XmlToDataSet
 								// The section is tagged with the literal value "Ded". Anything
 								// that looks up the section by this marker depends on the exact
 								// text.
-								current = Dalnezo.Functions.Core.CreateAttribute(closure.var1_create_qname, Dalnezo.Functions.Core.Box("Ded"));
+								current = Altova.Functions.Core.CreateAttribute(closure.var1_create_qname, Altova.Functions.Core.Box("Ded"));
 								pos++;
 								return true;
 							
@@ -804,7 +804,7 @@ namespace XmlToDataSet
 								// This element uses the same name as the one in state 4. The two
 								// are told apart only by position: this one comes first and holds
 								// the column nodes, as a header-like row.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_1.seq221_seq_(closure.var4_create_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname, closure.var19_create_attribute_qname, closure.var20_create_attribute_qname, closure.var21_create_attribute_qname, closure.var22_create_attribute_qname, closure.var23_create_attribute_qname, closure.var24_create_attribute_qname, closure.var25_create_attribute_qname, closure.var26_create_attribute_qname, closure.var27_create_attribute_qname, closure.var28_create_attribute_qname, closure.var29_create_attribute_qname, closure.var30_create_attribute_qname, closure.var31_create_attribute_qname, closure.var32_create_attribute_qname, closure.var33_create_attribute_qname, closure.var34_create_attribute_qname, closure.var35_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_1.seq221_seq_(closure.var4_create_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname, closure.var19_create_attribute_qname, closure.var20_create_attribute_qname, closure.var21_create_attribute_qname, closure.var22_create_attribute_qname, closure.var23_create_attribute_qname, closure.var24_create_attribute_qname, closure.var25_create_attribute_qname, closure.var26_create_attribute_qname, closure.var27_create_attribute_qname, closure.var28_create_attribute_qname, closure.var29_create_attribute_qname, closure.var30_create_attribute_qname, closure.var31_create_attribute_qname, closure.var32_create_attribute_qname, closure.var33_create_attribute_qname, closure.var34_create_attribute_qname, closure.var35_create_attribute_qname));
 								pos++;
 								return true;
 							
@@ -814,7 +814,7 @@ namespace XmlToDataSet
 								// var37. Their argument list therefore does not match the one in
 								// state 3 position for position, and that must be kept in mind
 								// when columns are reordered.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_1.seq252_join(closure.var36_filter_elements_qname, closure.var4_create_qname, closure.var6_create_attribute_qname, closure.var37_create_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname, closure.var19_create_attribute_qname, closure.var20_create_attribute_qname, closure.var21_create_attribute_qname, closure.var22_create_attribute_qname, closure.var23_create_attribute_qname, closure.var24_create_attribute_qname, closure.var25_create_attribute_qname, closure.var26_create_attribute_qname, closure.var27_create_attribute_qname, closure.var28_create_attribute_qname, closure.var29_create_attribute_qname, closure.var30_create_attribute_qname, closure.var31_create_attribute_qname, closure.var32_create_attribute_qname, closure.var33_create_attribute_qname, closure.var34_create_attribute_qname, closure.var35_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_1.seq252_join(closure.var36_filter_elements_qname, closure.var4_create_qname, closure.var6_create_attribute_qname, closure.var37_create_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname, closure.var19_create_attribute_qname, closure.var20_create_attribute_qname, closure.var21_create_attribute_qname, closure.var22_create_attribute_qname, closure.var23_create_attribute_qname, closure.var24_create_attribute_qname, closure.var25_create_attribute_qname, closure.var26_create_attribute_qname, closure.var27_create_attribute_qname, closure.var28_create_attribute_qname, closure.var29_create_attribute_qname, closure.var30_create_attribute_qname, closure.var31_create_attribute_qname, closure.var32_create_attribute_qname, closure.var33_create_attribute_qname, closure.var34_create_attribute_qname, closure.var35_create_attribute_qname));
 								pos++;
 								return true;
 							
@@ -840,38 +840,38 @@ namespace XmlToDataSet
 			/// Holds the name used for the row element, followed by the column attribute nodes in
 			/// output order.
 			/// </summary>
-			private readonly Dalnezo.Types.QName var1_create_qname;
-			private readonly Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private readonly Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
-			private readonly Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-			private readonly Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			private readonly Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			private readonly Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			private readonly Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-			private readonly Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-			private readonly Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-			private readonly Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-			private readonly Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-			private readonly Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-			private readonly Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-			private readonly Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-			private readonly Dalnezo.Mapforce.IMFNode var16_create_attribute_qname;
-			private readonly Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
-			private readonly Dalnezo.Mapforce.IMFNode var18_create_attribute_qname;
-			private readonly Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
-			private readonly Dalnezo.Mapforce.IMFNode var20_create_attribute_qname;
-			private readonly Dalnezo.Mapforce.IMFNode var21_create_attribute_qname;
-			private readonly Dalnezo.Mapforce.IMFNode var22_create_attribute_qname;
-			private readonly Dalnezo.Mapforce.IMFNode var23_create_attribute_qname;
-			private readonly Dalnezo.Mapforce.IMFNode var24_create_attribute_qname;
-			private readonly Dalnezo.Mapforce.IMFNode var25_create_attribute_qname;
-			private readonly Dalnezo.Mapforce.IMFNode var26_create_attribute_qname;
-			private readonly Dalnezo.Mapforce.IMFNode var27_create_attribute_qname;
-			private readonly Dalnezo.Mapforce.IMFNode var28_create_attribute_qname;
-			private readonly Dalnezo.Mapforce.IMFNode var29_create_attribute_qname;
-			private readonly Dalnezo.Mapforce.IMFNode var30_create_attribute_qname;
-			private readonly Dalnezo.Mapforce.IMFNode var31_create_attribute_qname;
-			private readonly Dalnezo.Mapforce.IMFNode var32_create_attribute_qname;
+			private readonly Altova.Types.QName var1_create_qname;
+			private readonly Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private readonly Altova.Mapforce.IMFNode var3_create_attribute_qname;
+			private readonly Altova.Mapforce.IMFNode var4_create_attribute_qname;
+			private readonly Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			private readonly Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			private readonly Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			private readonly Altova.Mapforce.IMFNode var8_create_attribute_qname;
+			private readonly Altova.Mapforce.IMFNode var9_create_attribute_qname;
+			private readonly Altova.Mapforce.IMFNode var10_create_attribute_qname;
+			private readonly Altova.Mapforce.IMFNode var11_create_attribute_qname;
+			private readonly Altova.Mapforce.IMFNode var12_create_attribute_qname;
+			private readonly Altova.Mapforce.IMFNode var13_create_attribute_qname;
+			private readonly Altova.Mapforce.IMFNode var14_create_attribute_qname;
+			private readonly Altova.Mapforce.IMFNode var15_create_attribute_qname;
+			private readonly Altova.Mapforce.IMFNode var16_create_attribute_qname;
+			private readonly Altova.Mapforce.IMFNode var17_create_attribute_qname;
+			private readonly Altova.Mapforce.IMFNode var18_create_attribute_qname;
+			private readonly Altova.Mapforce.IMFNode var19_create_attribute_qname;
+			private readonly Altova.Mapforce.IMFNode var20_create_attribute_qname;
+			private readonly Altova.Mapforce.IMFNode var21_create_attribute_qname;
+			private readonly Altova.Mapforce.IMFNode var22_create_attribute_qname;
+			private readonly Altova.Mapforce.IMFNode var23_create_attribute_qname;
+			private readonly Altova.Mapforce.IMFNode var24_create_attribute_qname;
+			private readonly Altova.Mapforce.IMFNode var25_create_attribute_qname;
+			private readonly Altova.Mapforce.IMFNode var26_create_attribute_qname;
+			private readonly Altova.Mapforce.IMFNode var27_create_attribute_qname;
+			private readonly Altova.Mapforce.IMFNode var28_create_attribute_qname;
+			private readonly Altova.Mapforce.IMFNode var29_create_attribute_qname;
+			private readonly Altova.Mapforce.IMFNode var30_create_attribute_qname;
+			private readonly Altova.Mapforce.IMFNode var31_create_attribute_qname;
+			private readonly Altova.Mapforce.IMFNode var32_create_attribute_qname;
 		}
 	}
 }

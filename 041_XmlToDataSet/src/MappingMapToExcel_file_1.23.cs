@@ -4,10 +4,10 @@ namespace XmlToDataSet
 	using System.Collections;
 	using System.Collections.Generic;
 	
-	using Dalnezo;
-	using Dalnezo.Types;
-	using Dalnezo.Mapforce;
-	using Functions = Dalnezo.Functions;
+	using Altova;
+	using Altova.Types;
+	using Altova.Mapforce;
+	using Functions = Altova.Functions;
 	
 	/// <summary>
 	/// Mapping code for Map XML structure to Excel format tabular file

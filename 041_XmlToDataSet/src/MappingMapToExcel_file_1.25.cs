@@ -1,15 +1,15 @@
 using System.Collections;
-using Dalnezo;
-using Dalnezo.Mapforce;
-using Core_Functions = Dalnezo.Functions.Core;
+using Altova;
+using Altova.Mapforce;
+using Core_Functions = Altova.Functions.Core;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_1 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_1 : Altova.TraceProvider
 	{
 		private partial class seq252_join : System.Collections.IEnumerable
 		{
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				/// <summary>
 				/// Advances to the next row. Each of the thirty stages yields one row for every
@@ -56,7 +56,7 @@ namespace XmlToDataSet
 								// name (var5). Only the attribute name changes from stage to
 								// stage, so it is the attribute that marks which filter produced
 								// the row.
-								this.current = Core_Functions.CreateElement(closure.var3_create_qname, new seq255_seq_(closure.var4_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var2_filter.Current));
+								this.current = Core_Functions.CreateElement(closure.var3_create_qname, new seq255_seq_(closure.var4_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var2_filter.Current));
 								// pos counts rows across all stages, not within a single filter.
 								// For example, if the first filter yields 2 rows and the second
 								// yields 3, pos ends at 5.
@@ -91,7 +91,7 @@ namespace XmlToDataSet
 								// This is the second stage, with the same layout as the first. It
 								// uses its own filter and attribute name, but the row element name
 								// and inner name are the same as before.
-								this.current = Core_Functions.CreateElement(closure.var3_create_qname, new seq258_seq_(closure.var7_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var6_filter.Current));
+								this.current = Core_Functions.CreateElement(closure.var3_create_qname, new seq258_seq_(closure.var7_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var6_filter.Current));
 								this.pos++;
 								return true;
 							case 9:
@@ -114,7 +114,7 @@ namespace XmlToDataSet
 									state = 14;
 									break;
 								}
-								this.current = Core_Functions.CreateElement(closure.var3_create_qname, new seq261_seq_(closure.var9_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var8_filter.Current));
+								this.current = Core_Functions.CreateElement(closure.var3_create_qname, new seq261_seq_(closure.var9_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var8_filter.Current));
 								this.pos++;
 								return true;
 							case 14:
@@ -137,7 +137,7 @@ namespace XmlToDataSet
 									state = 19;
 									break;
 								}
-								this.current = Core_Functions.CreateElement(closure.var3_create_qname, new seq264_seq_(closure.var11_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var10_filter.Current));
+								this.current = Core_Functions.CreateElement(closure.var3_create_qname, new seq264_seq_(closure.var11_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var10_filter.Current));
 								this.pos++;
 								return true;
 							case 19:
@@ -160,7 +160,7 @@ namespace XmlToDataSet
 									state = 24;
 									break;
 								}
-								this.current = Core_Functions.CreateElement(closure.var3_create_qname, new seq267_seq_(closure.var13_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var12_filter.Current));
+								this.current = Core_Functions.CreateElement(closure.var3_create_qname, new seq267_seq_(closure.var13_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var12_filter.Current));
 								this.pos++;
 								return true;
 							case 24:
@@ -183,7 +183,7 @@ namespace XmlToDataSet
 									state = 29;
 									break;
 								}
-								this.current = Core_Functions.CreateElement(closure.var3_create_qname, new seq270_seq_(closure.var15_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var14_filter.Current));
+								this.current = Core_Functions.CreateElement(closure.var3_create_qname, new seq270_seq_(closure.var15_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var14_filter.Current));
 								this.pos++;
 								return true;
 							case 29:
@@ -206,7 +206,7 @@ namespace XmlToDataSet
 									state = 34;
 									break;
 								}
-								this.current = Core_Functions.CreateElement(closure.var3_create_qname, new seq273_seq_(closure.var17_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var16_filter.Current));
+								this.current = Core_Functions.CreateElement(closure.var3_create_qname, new seq273_seq_(closure.var17_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var16_filter.Current));
 								this.pos++;
 								return true;
 							case 34:
@@ -229,7 +229,7 @@ namespace XmlToDataSet
 									state = 39;
 									break;
 								}
-								this.current = Core_Functions.CreateElement(closure.var3_create_qname, new seq276_seq_(closure.var19_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var18_filter.Current));
+								this.current = Core_Functions.CreateElement(closure.var3_create_qname, new seq276_seq_(closure.var19_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var18_filter.Current));
 								this.pos++;
 								return true;
 							case 39:
@@ -252,7 +252,7 @@ namespace XmlToDataSet
 									state = 44;
 									break;
 								}
-								this.current = Core_Functions.CreateElement(closure.var3_create_qname, new seq279_seq_(closure.var21_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var20_filter.Current));
+								this.current = Core_Functions.CreateElement(closure.var3_create_qname, new seq279_seq_(closure.var21_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var20_filter.Current));
 								this.pos++;
 								return true;
 							case 44:
@@ -275,7 +275,7 @@ namespace XmlToDataSet
 									state = 49;
 									break;
 								}
-								this.current = Core_Functions.CreateElement(closure.var3_create_qname, new seq282_seq_(closure.var23_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var22_filter.Current));
+								this.current = Core_Functions.CreateElement(closure.var3_create_qname, new seq282_seq_(closure.var23_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var22_filter.Current));
 								this.pos++;
 								return true;
 							case 49:
@@ -298,7 +298,7 @@ namespace XmlToDataSet
 									state = 54;
 									break;
 								}
-								this.current = Core_Functions.CreateElement(closure.var3_create_qname, new seq285_seq_(closure.var25_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var24_filter.Current));
+								this.current = Core_Functions.CreateElement(closure.var3_create_qname, new seq285_seq_(closure.var25_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var24_filter.Current));
 								this.pos++;
 								return true;
 							case 54:
@@ -321,7 +321,7 @@ namespace XmlToDataSet
 									state = 59;
 									break;
 								}
-								this.current = Core_Functions.CreateElement(closure.var3_create_qname, new seq288_seq_(closure.var27_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var26_filter.Current));
+								this.current = Core_Functions.CreateElement(closure.var3_create_qname, new seq288_seq_(closure.var27_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var26_filter.Current));
 								this.pos++;
 								return true;
 							case 59:
@@ -344,7 +344,7 @@ namespace XmlToDataSet
 									state = 64;
 									break;
 								}
-								this.current = Core_Functions.CreateElement(closure.var3_create_qname, new seq291_seq_(closure.var29_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var28_filter.Current));
+								this.current = Core_Functions.CreateElement(closure.var3_create_qname, new seq291_seq_(closure.var29_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var28_filter.Current));
 								this.pos++;
 								return true;
 							case 64:
@@ -370,7 +370,7 @@ namespace XmlToDataSet
 								// For every stage, rows are produced in the order the filter
 								// returns its matches. Rows from an earlier stage always come
 								// before any row from a later one.
-								this.current = Core_Functions.CreateElement(closure.var3_create_qname, new seq294_seq_(closure.var31_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var30_filter.Current));
+								this.current = Core_Functions.CreateElement(closure.var3_create_qname, new seq294_seq_(closure.var31_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var30_filter.Current));
 								this.pos++;
 								return true;
 							case 69:
@@ -393,7 +393,7 @@ namespace XmlToDataSet
 									state = 74;
 									break;
 								}
-								this.current = Core_Functions.CreateElement(closure.var3_create_qname, new seq297_seq_(closure.var33_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var32_filter.Current));
+								this.current = Core_Functions.CreateElement(closure.var3_create_qname, new seq297_seq_(closure.var33_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var32_filter.Current));
 								this.pos++;
 								return true;
 							case 74:
@@ -416,7 +416,7 @@ namespace XmlToDataSet
 									state = 79;
 									break;
 								}
-								this.current = Core_Functions.CreateElement(closure.var3_create_qname, new seq300_seq_(closure.var35_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var34_filter.Current));
+								this.current = Core_Functions.CreateElement(closure.var3_create_qname, new seq300_seq_(closure.var35_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var34_filter.Current));
 								this.pos++;
 								return true;
 							case 79:
@@ -439,7 +439,7 @@ namespace XmlToDataSet
 									state = 84;
 									break;
 								}
-								this.current = Core_Functions.CreateElement(closure.var3_create_qname, new seq303_seq_(closure.var37_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var36_filter.Current));
+								this.current = Core_Functions.CreateElement(closure.var3_create_qname, new seq303_seq_(closure.var37_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var36_filter.Current));
 								this.pos++;
 								return true;
 							case 84:
@@ -462,7 +462,7 @@ namespace XmlToDataSet
 									state = 89;
 									break;
 								}
-								this.current = Core_Functions.CreateElement(closure.var3_create_qname, new seq306_seq_(closure.var39_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var38_filter.Current));
+								this.current = Core_Functions.CreateElement(closure.var3_create_qname, new seq306_seq_(closure.var39_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var38_filter.Current));
 								this.pos++;
 								return true;
 							case 89:
@@ -485,7 +485,7 @@ namespace XmlToDataSet
 									state = 94;
 									break;
 								}
-								this.current = Core_Functions.CreateElement(closure.var3_create_qname, new seq309_seq_(closure.var41_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var40_filter.Current));
+								this.current = Core_Functions.CreateElement(closure.var3_create_qname, new seq309_seq_(closure.var41_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var40_filter.Current));
 								this.pos++;
 								return true;
 							case 94:
@@ -508,7 +508,7 @@ namespace XmlToDataSet
 									state = 99;
 									break;
 								}
-								this.current = Core_Functions.CreateElement(closure.var3_create_qname, new seq312_seq_(closure.var43_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var42_filter.Current));
+								this.current = Core_Functions.CreateElement(closure.var3_create_qname, new seq312_seq_(closure.var43_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var42_filter.Current));
 								this.pos++;
 								return true;
 							case 99:
@@ -531,7 +531,7 @@ namespace XmlToDataSet
 									state = 104;
 									break;
 								}
-								this.current = Core_Functions.CreateElement(closure.var3_create_qname, new seq315_seq_(closure.var45_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var44_filter.Current));
+								this.current = Core_Functions.CreateElement(closure.var3_create_qname, new seq315_seq_(closure.var45_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var44_filter.Current));
 								this.pos++;
 								return true;
 							case 104:
@@ -554,7 +554,7 @@ namespace XmlToDataSet
 									state = 109;
 									break;
 								}
-								this.current = Core_Functions.CreateElement(closure.var3_create_qname, new seq318_seq_(closure.var47_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var46_filter.Current));
+								this.current = Core_Functions.CreateElement(closure.var3_create_qname, new seq318_seq_(closure.var47_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var46_filter.Current));
 								this.pos++;
 								return true;
 							case 109:
@@ -577,7 +577,7 @@ namespace XmlToDataSet
 									state = 114;
 									break;
 								}
-								this.current = Core_Functions.CreateElement(closure.var3_create_qname, new seq321_seq_(closure.var49_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var48_filter.Current));
+								this.current = Core_Functions.CreateElement(closure.var3_create_qname, new seq321_seq_(closure.var49_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var48_filter.Current));
 								this.pos++;
 								return true;
 							case 114:
@@ -600,7 +600,7 @@ namespace XmlToDataSet
 									state = 119;
 									break;
 								}
-								this.current = Core_Functions.CreateElement(closure.var3_create_qname, new seq324_seq_(closure.var51_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var50_filter.Current));
+								this.current = Core_Functions.CreateElement(closure.var3_create_qname, new seq324_seq_(closure.var51_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var50_filter.Current));
 								this.pos++;
 								return true;
 							case 119:
@@ -623,7 +623,7 @@ namespace XmlToDataSet
 									state = 124;
 									break;
 								}
-								this.current = Core_Functions.CreateElement(closure.var3_create_qname, new seq327_seq_(closure.var53_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var52_filter.Current));
+								this.current = Core_Functions.CreateElement(closure.var3_create_qname, new seq327_seq_(closure.var53_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var52_filter.Current));
 								this.pos++;
 								return true;
 							case 124:
@@ -646,7 +646,7 @@ namespace XmlToDataSet
 									state = 129;
 									break;
 								}
-								this.current = Core_Functions.CreateElement(closure.var3_create_qname, new seq330_seq_(closure.var55_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var54_filter.Current));
+								this.current = Core_Functions.CreateElement(closure.var3_create_qname, new seq330_seq_(closure.var55_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var54_filter.Current));
 								this.pos++;
 								return true;
 							case 129:
@@ -669,7 +669,7 @@ namespace XmlToDataSet
 									state = 134;
 									break;
 								}
-								this.current = Core_Functions.CreateElement(closure.var3_create_qname, new seq333_seq_(closure.var57_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var56_filter.Current));
+								this.current = Core_Functions.CreateElement(closure.var3_create_qname, new seq333_seq_(closure.var57_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var56_filter.Current));
 								this.pos++;
 								return true;
 							case 134:
@@ -692,7 +692,7 @@ namespace XmlToDataSet
 									state = 139;
 									break;
 								}
-								this.current = Core_Functions.CreateElement(closure.var3_create_qname, new seq336_seq_(closure.var59_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var58_filter.Current));
+								this.current = Core_Functions.CreateElement(closure.var3_create_qname, new seq336_seq_(closure.var59_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var58_filter.Current));
 								this.pos++;
 								return true;
 							case 139:
@@ -715,7 +715,7 @@ namespace XmlToDataSet
 									state = 144;
 									break;
 								}
-								this.current = Core_Functions.CreateElement(closure.var3_create_qname, new seq338_seq_(closure.var61_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var60_filter.Current));
+								this.current = Core_Functions.CreateElement(closure.var3_create_qname, new seq338_seq_(closure.var61_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var60_filter.Current));
 								this.pos++;
 								return true;
 							case 144:
@@ -742,7 +742,7 @@ namespace XmlToDataSet
 									state = 149;
 									break;
 								}
-								this.current = Core_Functions.CreateElement(closure.var3_create_qname, new seq340_seq_(closure.var63_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var62_filter.Current));
+								this.current = Core_Functions.CreateElement(closure.var3_create_qname, new seq340_seq_(closure.var63_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var62_filter.Current));
 								this.pos++;
 								return true;
 							// This is the end of the final stage. The enumerator is released and

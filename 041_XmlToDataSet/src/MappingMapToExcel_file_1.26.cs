@@ -2,11 +2,11 @@ namespace XmlToDataSet
 {
     using System.Collections.Generic;
     using System.Collections;
-    using Dalnezo;
-    using Dalnezo.Mapforce;
-    using Dalnezo.Functions;
-    using Functions = Dalnezo.Functions;
-    using Types = Dalnezo.Types;
+    using Altova;
+    using Altova.Mapforce;
+    using Altova.Functions;
+    using Functions = Altova.Functions;
+    using Types = Altova.Types;
 
     public partial class MappingMapToExcel_file_1 : TraceProvider
     {

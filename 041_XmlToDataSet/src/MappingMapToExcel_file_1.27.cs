@@ -1,11 +1,11 @@
 using System;
-using Dalnezo;
-using Dalnezo.Mapforce;
-using Dalnezo.Functions;
+using Altova;
+using Altova.Mapforce;
+using Altova.Functions;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_1 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_1 : Altova.TraceProvider
 	{
 		private partial class seq263_filter : System.Collections.IEnumerable
 		{
@@ -15,7 +15,7 @@ namespace XmlToDataSet
 			/// machine runs in this order: state 1 builds the inner enumerator, state 2 scans it,
 			/// state 3 releases it, and state 0 means finished.
 			/// </summary>
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				/// <summary>
 				/// Holds the last ITR1 element that passed the test. It is only meaningful after
@@ -74,7 +74,7 @@ namespace XmlToDataSet
 							state = 2;
 							// Only the first node of the input sequence is searched. Any further
 							// input nodes are never examined for ITR1 elements.
-							var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ITR1" , "http://incometaxindiaefiling.gov.in/ITR1" ) , (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( closure.var1_filter_elements_qname ) ).GetEnumerator();
+							var2_filter_elements_qname = Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ITR1" , "http://incometaxindiaefiling.gov.in/ITR1" ) , (Altova.Mapforce.IMFNode)Altova.Functions.Core.First( closure.var1_filter_elements_qname ) ).GetEnumerator();
 						}
 						if (state == 2)
 						{
@@ -86,7 +86,7 @@ namespace XmlToDataSet
 								// Only the first ITR1_IncomeDeductions element is checked. A
 								// DeductUndChapVIA that appears only under a later
 								// ITR1_IncomeDeductions does not count.
-								if ( Dalnezo.Functions.Core.Exists( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "DeductUndChapVIA" , "http://incometaxindiaefiling.gov.in/master" ) , (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ITR1_IncomeDeductions" , "http://incometaxindiaefiling.gov.in/master" ) , (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current ) ) ) ) )
+								if ( Altova.Functions.Core.Exists( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "DeductUndChapVIA" , "http://incometaxindiaefiling.gov.in/master" ) , (Altova.Mapforce.IMFNode)Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ITR1_IncomeDeductions" , "http://incometaxindiaefiling.gov.in/master" ) , (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current ) ) ) ) )
 								{
 									current = var2_filter_elements_qname.Current;
 									pos++;
@@ -103,7 +103,7 @@ namespace XmlToDataSet
 							// The inner enumerator is released as soon as it is exhausted, so a
 							// caller that stops calling MoveNext without calling Dispose does not
 							// keep it alive.
-							Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
+							Altova.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
 							// Clearing the field stops a later Dispose from releasing the same
 							// enumerator a second time.
 							var2_filter_elements_qname = null;
@@ -121,7 +121,7 @@ namespace XmlToDataSet
 				/// </summary>
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
 					var2_filter_elements_qname = null;
 				}
 				#endregion
@@ -138,14 +138,14 @@ namespace XmlToDataSet
 			/// <summary>
 			/// This node is passed through unchanged as the first item.
 			/// </summary>
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
 			/// <summary>
 			/// This is the ITR1 element whose deduction amount is read. In this mapping it comes
 			/// from a filter that already confirmed DeductUndChapVIA is present.
 			/// </summary>
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq264_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq264_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -156,7 +156,7 @@ namespace XmlToDataSet
 			{
 				return new MappingMapToExcel_file_1.seq264_seq_.Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -214,7 +214,7 @@ namespace XmlToDataSet
 							case 2:
 							{
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateAttribute( closure.var2_create_qname , Dalnezo.Functions.Core.Box( "n" ) );
+								current = Altova.Functions.Core.CreateAttribute( closure.var2_create_qname , Altova.Functions.Core.Box( "n" ) );
 								pos++;
 								return true;
 							}
@@ -228,7 +228,7 @@ namespace XmlToDataSet
 								// change the output format or which inputs fail. Each step takes
 								// the first match only, so repeated elements beyond the first are
 								// ignored.
-								current = Dalnezo.CoreTypes.DoubleToString( Dalnezo.CoreTypes.DecimalToDouble( Dalnezo.CoreTypes.ULongToDecimal( Dalnezo.CoreTypes.DecimalToULong( Dalnezo.CoreTypes.DecimalToInteger( Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "Section80CCDEmployer" , "http://incometaxindiaefiling.gov.in/master" ) , (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "DeductUndChapVIA" , "http://incometaxindiaefiling.gov.in/master" ) , (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ITR1_IncomeDeductions" , "http://incometaxindiaefiling.gov.in/master" ) , closure.var3_current ) ) ) ) ) ) ) ) ) ) ) ) );
+								current = Altova.CoreTypes.DoubleToString( Altova.CoreTypes.DecimalToDouble( Altova.CoreTypes.ULongToDecimal( Altova.CoreTypes.DecimalToULong( Altova.CoreTypes.DecimalToInteger( Altova.CoreTypes.ParseDecimal( Altova.CoreTypes.NodeToString( (Altova.Mapforce.IMFNode)Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "Section80CCDEmployer" , "http://incometaxindiaefiling.gov.in/master" ) , (Altova.Mapforce.IMFNode)Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "DeductUndChapVIA" , "http://incometaxindiaefiling.gov.in/master" ) , (Altova.Mapforce.IMFNode)Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ITR1_IncomeDeductions" , "http://incometaxindiaefiling.gov.in/master" ) , closure.var3_current ) ) ) ) ) ) ) ) ) ) ) ) );
 								pos++;
 								return true;
 							}
@@ -265,7 +265,7 @@ namespace XmlToDataSet
 			{
 				return new MappingMapToExcel_file_1.seq265_filter.Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -320,7 +320,7 @@ namespace XmlToDataSet
 								// This repeats the DeductUndChapVIA path that seq266_filter
 								// already checked, and then requires a Section80CCF child under
 								// it.
-								if ( Dalnezo.Functions.Core.Exists( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "Section80CCF" , "http://incometaxindiaefiling.gov.in/master" ) , (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "DeductUndChapVIA" , "http://incometaxindiaefiling.gov.in/master" ) , (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ITR1_IncomeDeductions" , "http://incometaxindiaefiling.gov.in/master" ) , (Dalnezo.Mapforce.IMFNode)var2_filter.Current ) ) ) ) ) ) )
+								if ( Altova.Functions.Core.Exists( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "Section80CCF" , "http://incometaxindiaefiling.gov.in/master" ) , (Altova.Mapforce.IMFNode)Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "DeductUndChapVIA" , "http://incometaxindiaefiling.gov.in/master" ) , (Altova.Mapforce.IMFNode)Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ITR1_IncomeDeductions" , "http://incometaxindiaefiling.gov.in/master" ) , (Altova.Mapforce.IMFNode)var2_filter.Current ) ) ) ) ) ) )
 								{
 									current = var2_filter.Current;
 									pos++;
@@ -334,7 +334,7 @@ namespace XmlToDataSet
 							state = 0;
 							// The inner filter's enumerator is released at the end of the
 							// sequence, and it in turn releases its own enumerator.
-							Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter );
+							Altova.Mapforce.MFEnumerator.Dispose( var2_filter );
 							var2_filter = null;
 							return false;
 						}
@@ -346,7 +346,7 @@ namespace XmlToDataSet
 				#region IDisposable implementation
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter );
+					Altova.Mapforce.MFEnumerator.Dispose( var2_filter );
 					var2_filter = null;
 				}
 				#endregion
@@ -369,7 +369,7 @@ namespace XmlToDataSet
 			{
 				return new MappingMapToExcel_file_1.seq266_filter.Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -414,7 +414,7 @@ namespace XmlToDataSet
 						{
 							state = 2;
 							// Only the first node of the input sequence is searched.
-							var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ITR1" , "http://incometaxindiaefiling.gov.in/ITR1" ) , (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( closure.var1_filter_elements_qname ) ).GetEnumerator();
+							var2_filter_elements_qname = Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ITR1" , "http://incometaxindiaefiling.gov.in/ITR1" ) , (Altova.Mapforce.IMFNode)Altova.Functions.Core.First( closure.var1_filter_elements_qname ) ).GetEnumerator();
 						}
 						if (state == 2)
 						{
@@ -422,7 +422,7 @@ namespace XmlToDataSet
 							{
 								// Returns that lack DeductUndChapVIA are skipped here. The outer
 								// filter therefore never sees them.
-								if ( Dalnezo.Functions.Core.Exists( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "DeductUndChapVIA" , "http://incometaxindiaefiling.gov.in/master" ) , (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ITR1_IncomeDeductions" , "http://incometaxindiaefiling.gov.in/master" ) , (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current ) ) ) ) )
+								if ( Altova.Functions.Core.Exists( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "DeductUndChapVIA" , "http://incometaxindiaefiling.gov.in/master" ) , (Altova.Mapforce.IMFNode)Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ITR1_IncomeDeductions" , "http://incometaxindiaefiling.gov.in/master" ) , (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current ) ) ) ) )
 								{
 									current = var2_filter_elements_qname.Current;
 									pos++;
@@ -434,7 +434,7 @@ namespace XmlToDataSet
 						if (state == 3)
 						{
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
+							Altova.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
 							var2_filter_elements_qname = null;
 							return false;
 						}
@@ -446,7 +446,7 @@ namespace XmlToDataSet
 				#region IDisposable implementation
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
 					var2_filter_elements_qname = null;
 				}
 				#endregion
@@ -458,10 +458,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq267_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq267_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq267_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -472,7 +472,7 @@ namespace XmlToDataSet
 			{
 				return new MappingMapToExcel_file_1.seq267_seq_.Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -526,7 +526,7 @@ namespace XmlToDataSet
 								state = 3;
 								// This second item is always the same fixed value, whatever the
 								// return contains.
-								current = Dalnezo.Functions.Core.CreateAttribute( closure.var2_create_qname , Dalnezo.Functions.Core.Box( "n" ) );
+								current = Altova.Functions.Core.CreateAttribute( closure.var2_create_qname , Altova.Functions.Core.Box( "n" ) );
 								pos++;
 								return true;
 							}
@@ -536,7 +536,7 @@ namespace XmlToDataSet
 								// The same whole-number chain as for Section80CCDEmployer applies,
 								// read from the first Section80CCF element. For example, "20000"
 								// becomes "20000".
-								current = Dalnezo.CoreTypes.DoubleToString( Dalnezo.CoreTypes.DecimalToDouble( Dalnezo.CoreTypes.ULongToDecimal( Dalnezo.CoreTypes.DecimalToULong( Dalnezo.CoreTypes.DecimalToInteger( Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "Section80CCF" , "http://incometaxindiaefiling.gov.in/master" ) , (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "DeductUndChapVIA" , "http://incometaxindiaefiling.gov.in/master" ) , (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ITR1_IncomeDeductions" , "http://incometaxindiaefiling.gov.in/master" ) , closure.var3_current ) ) ) ) ) ) ) ) ) ) ) ) );
+								current = Altova.CoreTypes.DoubleToString( Altova.CoreTypes.DecimalToDouble( Altova.CoreTypes.ULongToDecimal( Altova.CoreTypes.DecimalToULong( Altova.CoreTypes.DecimalToInteger( Altova.CoreTypes.ParseDecimal( Altova.CoreTypes.NodeToString( (Altova.Mapforce.IMFNode)Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "Section80CCF" , "http://incometaxindiaefiling.gov.in/master" ) , (Altova.Mapforce.IMFNode)Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "DeductUndChapVIA" , "http://incometaxindiaefiling.gov.in/master" ) , (Altova.Mapforce.IMFNode)Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ITR1_IncomeDeductions" , "http://incometaxindiaefiling.gov.in/master" ) , closure.var3_current ) ) ) ) ) ) ) ) ) ) ) ) );
 								pos++;
 								return true;
 							}
@@ -569,7 +569,7 @@ namespace XmlToDataSet
 			{
 				return new MappingMapToExcel_file_1.seq268_filter.Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -623,7 +623,7 @@ namespace XmlToDataSet
 							{
 								// A return passes only if Section80D exists. Whether the element
 								// holds a usable number is not checked here.
-								if ( Dalnezo.Functions.Core.Exists( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "Section80D" , "http://incometaxindiaefiling.gov.in/master" ) , (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "DeductUndChapVIA" , "http://incometaxindiaefiling.gov.in/master" ) , (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ITR1_IncomeDeductions" , "http://incometaxindiaefiling.gov.in/master" ) , (Dalnezo.Mapforce.IMFNode)var2_filter.Current ) ) ) ) ) ) )
+								if ( Altova.Functions.Core.Exists( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "Section80D" , "http://incometaxindiaefiling.gov.in/master" ) , (Altova.Mapforce.IMFNode)Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "DeductUndChapVIA" , "http://incometaxindiaefiling.gov.in/master" ) , (Altova.Mapforce.IMFNode)Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ITR1_IncomeDeductions" , "http://incometaxindiaefiling.gov.in/master" ) , (Altova.Mapforce.IMFNode)var2_filter.Current ) ) ) ) ) ) )
 								{
 									current = var2_filter.Current;
 									pos++;
@@ -635,7 +635,7 @@ namespace XmlToDataSet
 						if (state == 3)
 						{
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter );
+							Altova.Mapforce.MFEnumerator.Dispose( var2_filter );
 							var2_filter = null;
 							return false;
 						}
@@ -650,7 +650,7 @@ namespace XmlToDataSet
 				/// </summary>
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter );
+					Altova.Mapforce.MFEnumerator.Dispose( var2_filter );
 					var2_filter = null;
 				}
 				#endregion
@@ -671,7 +671,7 @@ namespace XmlToDataSet
 			{
 				return new MappingMapToExcel_file_1.seq269_filter.Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -716,13 +716,13 @@ namespace XmlToDataSet
 						{
 							state = 2;
 							// Only the first input node is searched for ITR1 elements.
-							var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ITR1" , "http://incometaxindiaefiling.gov.in/ITR1" ) , (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( closure.var1_filter_elements_qname ) ).GetEnumerator();
+							var2_filter_elements_qname = Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ITR1" , "http://incometaxindiaefiling.gov.in/ITR1" ) , (Altova.Mapforce.IMFNode)Altova.Functions.Core.First( closure.var1_filter_elements_qname ) ).GetEnumerator();
 						}
 						if (state == 2)
 						{
 							while (var2_filter_elements_qname.MoveNext())
 							{
-								if ( Dalnezo.Functions.Core.Exists( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "DeductUndChapVIA" , "http://incometaxindiaefiling.gov.in/master" ) , (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ITR1_IncomeDeductions" , "http://incometaxindiaefiling.gov.in/master" ) , (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current ) ) ) ) )
+								if ( Altova.Functions.Core.Exists( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "DeductUndChapVIA" , "http://incometaxindiaefiling.gov.in/master" ) , (Altova.Mapforce.IMFNode)Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ITR1_IncomeDeductions" , "http://incometaxindiaefiling.gov.in/master" ) , (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current ) ) ) ) )
 								{
 									current = var2_filter_elements_qname.Current;
 									pos++;
@@ -734,7 +734,7 @@ namespace XmlToDataSet
 						if (state == 3)
 						{
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
+							Altova.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
 							var2_filter_elements_qname = null;
 							return false;
 						}
@@ -746,7 +746,7 @@ namespace XmlToDataSet
 				#region IDisposable implementation
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
 					var2_filter_elements_qname = null;
 				}
 				#endregion
@@ -758,10 +758,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq270_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq270_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq270_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -772,7 +772,7 @@ namespace XmlToDataSet
 			{
 				return new MappingMapToExcel_file_1.seq270_seq_.Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -824,7 +824,7 @@ namespace XmlToDataSet
 							case 2:
 							{
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateAttribute( closure.var2_create_qname , Dalnezo.Functions.Core.Box( "n" ) );
+								current = Altova.Functions.Core.CreateAttribute( closure.var2_create_qname , Altova.Functions.Core.Box( "n" ) );
 								pos++;
 								return true;
 							}
@@ -834,7 +834,7 @@ namespace XmlToDataSet
 								// The first Section80D element's text is turned into a
 								// whole-number string by the same parse and convert chain. For
 								// example, "25000" becomes "25000".
-								current = Dalnezo.CoreTypes.DoubleToString( Dalnezo.CoreTypes.DecimalToDouble( Dalnezo.CoreTypes.ULongToDecimal( Dalnezo.CoreTypes.DecimalToULong( Dalnezo.CoreTypes.DecimalToInteger( Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "Section80D" , "http://incometaxindiaefiling.gov.in/master" ) , (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "DeductUndChapVIA" , "http://incometaxindiaefiling.gov.in/master" ) , (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ITR1_IncomeDeductions" , "http://incometaxindiaefiling.gov.in/master" ) , closure.var3_current ) ) ) ) ) ) ) ) ) ) ) ) );
+								current = Altova.CoreTypes.DoubleToString( Altova.CoreTypes.DecimalToDouble( Altova.CoreTypes.ULongToDecimal( Altova.CoreTypes.DecimalToULong( Altova.CoreTypes.DecimalToInteger( Altova.CoreTypes.ParseDecimal( Altova.CoreTypes.NodeToString( (Altova.Mapforce.IMFNode)Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "Section80D" , "http://incometaxindiaefiling.gov.in/master" ) , (Altova.Mapforce.IMFNode)Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "DeductUndChapVIA" , "http://incometaxindiaefiling.gov.in/master" ) , (Altova.Mapforce.IMFNode)Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ITR1_IncomeDeductions" , "http://incometaxindiaefiling.gov.in/master" ) , closure.var3_current ) ) ) ) ) ) ) ) ) ) ) ) );
 								pos++;
 								return true;
 							}
@@ -867,7 +867,7 @@ namespace XmlToDataSet
 			{
 				return new MappingMapToExcel_file_1.seq271_filter.Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -919,7 +919,7 @@ namespace XmlToDataSet
 							{
 								// This requires Section80DD under the same first DeductUndChapVIA
 								// that the base filter tested.
-								if ( Dalnezo.Functions.Core.Exists( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "Section80DD" , "http://incometaxindiaefiling.gov.in/master" ) , (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "DeductUndChapVIA" , "http://incometaxindiaefiling.gov.in/master" ) , (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ITR1_IncomeDeductions" , "http://incometaxindiaefiling.gov.in/master" ) , (Dalnezo.Mapforce.IMFNode)var2_filter.Current ) ) ) ) ) ) )
+								if ( Altova.Functions.Core.Exists( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "Section80DD" , "http://incometaxindiaefiling.gov.in/master" ) , (Altova.Mapforce.IMFNode)Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "DeductUndChapVIA" , "http://incometaxindiaefiling.gov.in/master" ) , (Altova.Mapforce.IMFNode)Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ITR1_IncomeDeductions" , "http://incometaxindiaefiling.gov.in/master" ) , (Altova.Mapforce.IMFNode)var2_filter.Current ) ) ) ) ) ) )
 								{
 									current = var2_filter.Current;
 									pos++;
@@ -931,7 +931,7 @@ namespace XmlToDataSet
 						if (state == 3)
 						{
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter );
+							Altova.Mapforce.MFEnumerator.Dispose( var2_filter );
 							var2_filter = null;
 							return false;
 						}
@@ -943,7 +943,7 @@ namespace XmlToDataSet
 				#region IDisposable implementation
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter );
+					Altova.Mapforce.MFEnumerator.Dispose( var2_filter );
 					var2_filter = null;
 				}
 				#endregion
@@ -964,7 +964,7 @@ namespace XmlToDataSet
 			{
 				return new MappingMapToExcel_file_1.seq272_filter.Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -1009,13 +1009,13 @@ namespace XmlToDataSet
 						{
 							state = 2;
 							// Only the first input node is searched.
-							var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ITR1" , "http://incometaxindiaefiling.gov.in/ITR1" ) , (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( closure.var1_filter_elements_qname ) ).GetEnumerator();
+							var2_filter_elements_qname = Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ITR1" , "http://incometaxindiaefiling.gov.in/ITR1" ) , (Altova.Mapforce.IMFNode)Altova.Functions.Core.First( closure.var1_filter_elements_qname ) ).GetEnumerator();
 						}
 						if (state == 2)
 						{
 							while (var2_filter_elements_qname.MoveNext())
 							{
-								if ( Dalnezo.Functions.Core.Exists( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "DeductUndChapVIA" , "http://incometaxindiaefiling.gov.in/master" ) , (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ITR1_IncomeDeductions" , "http://incometaxindiaefiling.gov.in/master" ) , (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current ) ) ) ) )
+								if ( Altova.Functions.Core.Exists( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "DeductUndChapVIA" , "http://incometaxindiaefiling.gov.in/master" ) , (Altova.Mapforce.IMFNode)Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ITR1_IncomeDeductions" , "http://incometaxindiaefiling.gov.in/master" ) , (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current ) ) ) ) )
 								{
 									current = var2_filter_elements_qname.Current;
 									pos++;
@@ -1027,7 +1027,7 @@ namespace XmlToDataSet
 						if (state == 3)
 						{
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
+							Altova.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
 							var2_filter_elements_qname = null;
 							return false;
 						}
@@ -1039,7 +1039,7 @@ namespace XmlToDataSet
 				#region IDisposable implementation
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
 					var2_filter_elements_qname = null;
 				}
 				#endregion
@@ -1051,10 +1051,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq273_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq273_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq273_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -1065,7 +1065,7 @@ namespace XmlToDataSet
 			{
 				return new MappingMapToExcel_file_1.seq273_seq_.Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -1117,7 +1117,7 @@ namespace XmlToDataSet
 							case 2:
 							{
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateAttribute( closure.var2_create_qname , Dalnezo.Functions.Core.Box( "n" ) );
+								current = Altova.Functions.Core.CreateAttribute( closure.var2_create_qname , Altova.Functions.Core.Box( "n" ) );
 								pos++;
 								return true;
 							}
@@ -1126,7 +1126,7 @@ namespace XmlToDataSet
 								state = 0;
 								// The first Section80DD element's text goes through the same
 								// whole-number chain. For example, "75000" becomes "75000".
-								current = Dalnezo.CoreTypes.DoubleToString( Dalnezo.CoreTypes.DecimalToDouble( Dalnezo.CoreTypes.ULongToDecimal( Dalnezo.CoreTypes.DecimalToULong( Dalnezo.CoreTypes.DecimalToInteger( Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "Section80DD" , "http://incometaxindiaefiling.gov.in/master" ) , (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "DeductUndChapVIA" , "http://incometaxindiaefiling.gov.in/master" ) , (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ITR1_IncomeDeductions" , "http://incometaxindiaefiling.gov.in/master" ) , closure.var3_current ) ) ) ) ) ) ) ) ) ) ) ) );
+								current = Altova.CoreTypes.DoubleToString( Altova.CoreTypes.DecimalToDouble( Altova.CoreTypes.ULongToDecimal( Altova.CoreTypes.DecimalToULong( Altova.CoreTypes.DecimalToInteger( Altova.CoreTypes.ParseDecimal( Altova.CoreTypes.NodeToString( (Altova.Mapforce.IMFNode)Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "Section80DD" , "http://incometaxindiaefiling.gov.in/master" ) , (Altova.Mapforce.IMFNode)Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "DeductUndChapVIA" , "http://incometaxindiaefiling.gov.in/master" ) , (Altova.Mapforce.IMFNode)Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ITR1_IncomeDeductions" , "http://incometaxindiaefiling.gov.in/master" ) , closure.var3_current ) ) ) ) ) ) ) ) ) ) ) ) );
 								pos++;
 								return true;
 							}
@@ -1159,7 +1159,7 @@ namespace XmlToDataSet
 			{
 				return new MappingMapToExcel_file_1.seq274_filter.Enumerator(this);
 			}
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;

@@ -7,14 +7,14 @@ namespace XmlToDataSet {
 	/// Wrap the data conversion in a class to allow calling it
 	/// from other Java/.NET code
 	/// </summary>
-	public partial class MappingMapToExcel_file_1 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_1 : Altova.TraceProvider
 	{
 		/// <summary>
 		/// Section80DDB
 		/// </summary>
 		private partial class seq274_filter : System.Collections.IEnumerable
 				{
-					private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+					private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 					{
 						public bool MoveNext()
 						{
@@ -45,7 +45,7 @@ namespace XmlToDataSet {
 									// second DeductUndChapVIA or second ITR1_IncomeDeductions
 									// never counts. This check is what lets the row be emitted
 									// only for returns that claim this deduction.
-									if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"Section80DDB",@"http://incometaxindiaefiling.gov.in/master"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"DeductUndChapVIA",@"http://incometaxindiaefiling.gov.in/master"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ITR1_IncomeDeductions",@"http://incometaxindiaefiling.gov.in/master"),(Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))
+									if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"Section80DDB",@"http://incometaxindiaefiling.gov.in/master"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"DeductUndChapVIA",@"http://incometaxindiaefiling.gov.in/master"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ITR1_IncomeDeductions",@"http://incometaxindiaefiling.gov.in/master"),(Altova.Mapforce.IMFNode)var2_filter.Current)))))))
 									{
 										current = var2_filter.Current;
 										++pos;
@@ -57,7 +57,7 @@ namespace XmlToDataSet {
 									// The inner enumerator is disposed and nulled when the
 									// sequence runs out, so a later Dispose call does nothing. The
 									// code relies on MFEnumerator.Dispose accepting null.
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+									Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 									var2_filter = null;
 									return false;
 								}
@@ -66,7 +66,7 @@ namespace XmlToDataSet {
 						}
 						public void Dispose()
 						{
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 							var2_filter = null;
 						}
 					}
@@ -86,7 +86,7 @@ namespace XmlToDataSet {
 						return new Enumerator(this); 
 					}
 				
-					private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+					private class Enumerator : Altova.Mapforce.IMFEnumerator
 					{
 						object current = null;
 						int pos = 0;
@@ -128,7 +128,7 @@ namespace XmlToDataSet {
 									state = 2;
 									// Only the first item of the input sequence is searched for
 									// ITR1 children. Any later input items are never looked at.
-									var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ITR1",@"http://incometaxindiaefiling.gov.in/ITR1"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+									var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ITR1",@"http://incometaxindiaefiling.gov.in/ITR1"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 									break;
 								case 2:
 									if (!var2_filter_elements_qname.MoveNext())
@@ -140,7 +140,7 @@ namespace XmlToDataSet {
 									// ITR1_IncomeDeductions holds a DeductUndChapVIA. The outer
 									// filter then only has to look one level deeper for the
 									// specific section element.
-									if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"DeductUndChapVIA",@"http://incometaxindiaefiling.gov.in/master"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ITR1_IncomeDeductions",@"http://incometaxindiaefiling.gov.in/master"),(Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))
+									if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"DeductUndChapVIA",@"http://incometaxindiaefiling.gov.in/master"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ITR1_IncomeDeductions",@"http://incometaxindiaefiling.gov.in/master"),(Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))
 									{
 										current = var2_filter_elements_qname.Current;
 										++pos;
@@ -149,7 +149,7 @@ namespace XmlToDataSet {
 									break;
 								case 3:
 									state = 0;
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+									Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 									var2_filter_elements_qname = null;
 									return false;
 								}
@@ -158,7 +158,7 @@ namespace XmlToDataSet {
 						}
 						public void Dispose()
 						{
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 							var2_filter_elements_qname = null;
 						}
 					}
@@ -168,14 +168,14 @@ namespace XmlToDataSet {
 		/// </summary>
 		private class seq276_seq_ : System.Collections.IEnumerable
 				{
-					private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-					private Dalnezo.Types.QName var2_create_qname;
-					private Dalnezo.Mapforce.IMFNode var3_current;
+					private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+					private Altova.Types.QName var2_create_qname;
+					private Altova.Mapforce.IMFNode var3_current;
 					/// <summary>
 					/// Stores the inputs unchanged; the amount is read from var3_current only when
 					/// the third item is requested.
 					/// </summary>
-					public seq276_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Types.QName var2_create_qname,Dalnezo.Mapforce.IMFNode var3_current)
+					public seq276_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Types.QName var2_create_qname,Altova.Mapforce.IMFNode var3_current)
 					{
 						this.var1_create_attribute_qname = var1_create_attribute_qname;
 						this.var2_create_qname = var2_create_qname;
@@ -186,7 +186,7 @@ namespace XmlToDataSet {
 						return new Enumerator(this); 
 					}
 				
-					private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+					private class Enumerator : Altova.Mapforce.IMFEnumerator
 					{
 						object current = null;
 						int pos = 0;
@@ -237,7 +237,7 @@ namespace XmlToDataSet {
 								state = 3;
 								// The attribute value "n" is fixed for every row built here; only
 								// its name comes from the caller.
-								current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname,Dalnezo.Functions.Core.Box(@"n"));
+								current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname,Altova.Functions.Core.Box(@"n"));
 								++pos;
 								return true;
 							case 3:
@@ -249,7 +249,7 @@ namespace XmlToDataSet {
 								// is empty or not a number ParseDecimal fails. Either way the
 								// failure surfaces during enumeration, not when the sequence is
 								// built.
-								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"Section80DDB",@"http://incometaxindiaefiling.gov.in/master"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"DeductUndChapVIA",@"http://incometaxindiaefiling.gov.in/master"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ITR1_IncomeDeductions",@"http://incometaxindiaefiling.gov.in/master"),closure.var3_current)))))))))))));
+								current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"Section80DDB",@"http://incometaxindiaefiling.gov.in/master"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"DeductUndChapVIA",@"http://incometaxindiaefiling.gov.in/master"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ITR1_IncomeDeductions",@"http://incometaxindiaefiling.gov.in/master"),closure.var3_current)))))))))))));
 								++pos;
 								return true;
 							}
@@ -277,7 +277,7 @@ namespace XmlToDataSet {
 						return new Enumerator(this); 
 					}
 				
-					private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+					private class Enumerator : Altova.Mapforce.IMFEnumerator
 					{
 						object current = null;
 						int pos = 0;
@@ -326,7 +326,7 @@ namespace XmlToDataSet {
 									// The same existence check as the other filters, for
 									// Section80E. Only filings whose first deductions block
 									// contains it are passed through.
-									if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"Section80E",@"http://incometaxindiaefiling.gov.in/master"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"DeductUndChapVIA",@"http://incometaxindiaefiling.gov.in/master"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ITR1_IncomeDeductions",@"http://incometaxindiaefiling.gov.in/master"),(Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))
+									if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"Section80E",@"http://incometaxindiaefiling.gov.in/master"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"DeductUndChapVIA",@"http://incometaxindiaefiling.gov.in/master"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ITR1_IncomeDeductions",@"http://incometaxindiaefiling.gov.in/master"),(Altova.Mapforce.IMFNode)var2_filter.Current)))))))
 									{
 										current = var2_filter.Current;
 										++pos;
@@ -335,7 +335,7 @@ namespace XmlToDataSet {
 									break;
 								case 3:
 									state = 0;
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+									Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 									var2_filter = null;
 									return false;
 								}
@@ -344,7 +344,7 @@ namespace XmlToDataSet {
 						}
 						public void Dispose()
 						{
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 							var2_filter = null;
 						}
 					}
@@ -364,7 +364,7 @@ namespace XmlToDataSet {
 						return new Enumerator(this); 
 					}
 				
-					private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+					private class Enumerator : Altova.Mapforce.IMFEnumerator
 					{
 						object current = null;
 						int pos = 0;
@@ -404,7 +404,7 @@ namespace XmlToDataSet {
 									state = 2;
 									// Only the first input item is searched for ITR1 children;
 									// this matches the other inner filters.
-									var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ITR1",@"http://incometaxindiaefiling.gov.in/ITR1"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+									var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ITR1",@"http://incometaxindiaefiling.gov.in/ITR1"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 									break;
 								case 2:
 									if (!var2_filter_elements_qname.MoveNext())
@@ -412,7 +412,7 @@ namespace XmlToDataSet {
 										state = 3;
 										break;
 									}
-									if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"DeductUndChapVIA",@"http://incometaxindiaefiling.gov.in/master"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ITR1_IncomeDeductions",@"http://incometaxindiaefiling.gov.in/master"),(Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))
+									if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"DeductUndChapVIA",@"http://incometaxindiaefiling.gov.in/master"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ITR1_IncomeDeductions",@"http://incometaxindiaefiling.gov.in/master"),(Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))
 									{
 										current = var2_filter_elements_qname.Current;
 										++pos;
@@ -421,7 +421,7 @@ namespace XmlToDataSet {
 									break;
 								case 3:
 									state = 0;
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+									Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 									var2_filter_elements_qname = null;
 									return false;
 								}
@@ -430,7 +430,7 @@ namespace XmlToDataSet {
 						}
 						public void Dispose()
 						{
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 							var2_filter_elements_qname = null;
 						}
 					}
@@ -440,10 +440,10 @@ namespace XmlToDataSet {
 		/// </summary>
 		private class seq279_seq_ : System.Collections.IEnumerable
 				{
-					private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-					private Dalnezo.Types.QName var2_create_qname;
-					private Dalnezo.Mapforce.IMFNode var3_current;
-					public seq279_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Types.QName var2_create_qname,Dalnezo.Mapforce.IMFNode var3_current)
+					private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+					private Altova.Types.QName var2_create_qname;
+					private Altova.Mapforce.IMFNode var3_current;
+					public seq279_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Types.QName var2_create_qname,Altova.Mapforce.IMFNode var3_current)
 					{
 						this.var1_create_attribute_qname = var1_create_attribute_qname;
 						this.var2_create_qname = var2_create_qname;
@@ -454,7 +454,7 @@ namespace XmlToDataSet {
 						return new Enumerator(this); 
 					}
 				
-					private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+					private class Enumerator : Altova.Mapforce.IMFEnumerator
 					{
 						object current = null;
 						int pos = 0;
@@ -496,14 +496,14 @@ namespace XmlToDataSet {
 								return true;
 							case 2:
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname,Dalnezo.Functions.Core.Box(@"n"));
+								current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname,Altova.Functions.Core.Box(@"n"));
 								++pos;
 								return true;
 							case 3:
 								state = 0;
 								// The same integer truncation and failure cases as the other
 								// amount conversions apply here to the Section80E amount.
-								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"Section80E",@"http://incometaxindiaefiling.gov.in/master"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"DeductUndChapVIA",@"http://incometaxindiaefiling.gov.in/master"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ITR1_IncomeDeductions",@"http://incometaxindiaefiling.gov.in/master"),closure.var3_current)))))))))))));
+								current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"Section80E",@"http://incometaxindiaefiling.gov.in/master"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"DeductUndChapVIA",@"http://incometaxindiaefiling.gov.in/master"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ITR1_IncomeDeductions",@"http://incometaxindiaefiling.gov.in/master"),closure.var3_current)))))))))))));
 								++pos;
 								return true;
 							}
@@ -528,7 +528,7 @@ namespace XmlToDataSet {
 						return new Enumerator(this); 
 					}
 				
-					private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+					private class Enumerator : Altova.Mapforce.IMFEnumerator
 					{
 						object current = null;
 						int pos = 0;
@@ -576,7 +576,7 @@ namespace XmlToDataSet {
 									}
 									// Passes a filing through only if Section80G is present under
 									// the first DeductUndChapVIA.
-									if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"Section80G",@"http://incometaxindiaefiling.gov.in/master"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"DeductUndChapVIA",@"http://incometaxindiaefiling.gov.in/master"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ITR1_IncomeDeductions",@"http://incometaxindiaefiling.gov.in/master"),(Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))
+									if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"Section80G",@"http://incometaxindiaefiling.gov.in/master"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"DeductUndChapVIA",@"http://incometaxindiaefiling.gov.in/master"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ITR1_IncomeDeductions",@"http://incometaxindiaefiling.gov.in/master"),(Altova.Mapforce.IMFNode)var2_filter.Current)))))))
 									{
 										current = var2_filter.Current;
 										++pos;
@@ -585,7 +585,7 @@ namespace XmlToDataSet {
 									break;
 								case 3:
 									state = 0;
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+									Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 									var2_filter = null;
 									return false;
 								}
@@ -594,7 +594,7 @@ namespace XmlToDataSet {
 						}
 						public void Dispose()
 						{
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 							var2_filter = null;
 						}
 					}
@@ -614,7 +614,7 @@ namespace XmlToDataSet {
 						return new Enumerator(this); 
 					}
 				
-					private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+					private class Enumerator : Altova.Mapforce.IMFEnumerator
 					{
 						object current = null;
 						int pos = 0;
@@ -654,7 +654,7 @@ namespace XmlToDataSet {
 									state = 2;
 									// Only the first input item is searched for ITR1 children;
 									// this matches the other inner filters.
-									var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ITR1",@"http://incometaxindiaefiling.gov.in/ITR1"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+									var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ITR1",@"http://incometaxindiaefiling.gov.in/ITR1"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 									break;
 								case 2:
 									if (!var2_filter_elements_qname.MoveNext())
@@ -662,7 +662,7 @@ namespace XmlToDataSet {
 										state = 3;
 										break;
 									}
-									if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"DeductUndChapVIA",@"http://incometaxindiaefiling.gov.in/master"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ITR1_IncomeDeductions",@"http://incometaxindiaefiling.gov.in/master"),(Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))
+									if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"DeductUndChapVIA",@"http://incometaxindiaefiling.gov.in/master"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ITR1_IncomeDeductions",@"http://incometaxindiaefiling.gov.in/master"),(Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))
 									{
 										current = var2_filter_elements_qname.Current;
 										++pos;
@@ -671,7 +671,7 @@ namespace XmlToDataSet {
 									break;
 								case 3:
 									state = 0;
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+									Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 									var2_filter_elements_qname = null;
 									return false;
 								}
@@ -680,7 +680,7 @@ namespace XmlToDataSet {
 						}
 						public void Dispose()
 						{
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 							var2_filter_elements_qname = null;
 						}
 					}
@@ -690,10 +690,10 @@ namespace XmlToDataSet {
 		/// </summary>
 		private class seq282_seq_ : System.Collections.IEnumerable
 				{
-					private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-					private Dalnezo.Types.QName var2_create_qname;
-					private Dalnezo.Mapforce.IMFNode var3_current;
-					public seq282_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Types.QName var2_create_qname,Dalnezo.Mapforce.IMFNode var3_current)
+					private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+					private Altova.Types.QName var2_create_qname;
+					private Altova.Mapforce.IMFNode var3_current;
+					public seq282_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Types.QName var2_create_qname,Altova.Mapforce.IMFNode var3_current)
 					{
 						this.var1_create_attribute_qname = var1_create_attribute_qname;
 						this.var2_create_qname = var2_create_qname;
@@ -704,7 +704,7 @@ namespace XmlToDataSet {
 						return new Enumerator(this); 
 					}
 				
-					private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+					private class Enumerator : Altova.Mapforce.IMFEnumerator
 					{
 						object current = null;
 						int pos = 0;
@@ -746,14 +746,14 @@ namespace XmlToDataSet {
 								return true;
 							case 2:
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname,Dalnezo.Functions.Core.Box(@"n"));
+								current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname,Altova.Functions.Core.Box(@"n"));
 								++pos;
 								return true;
 							case 3:
 								state = 0;
 								// Truncates the Section80G amount to an integer. A negative or
 								// non-numeric value makes this step fail.
-								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"Section80G",@"http://incometaxindiaefiling.gov.in/master"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"DeductUndChapVIA",@"http://incometaxindiaefiling.gov.in/master"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ITR1_IncomeDeductions",@"http://incometaxindiaefiling.gov.in/master"),closure.var3_current)))))))))))));
+								current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"Section80G",@"http://incometaxindiaefiling.gov.in/master"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"DeductUndChapVIA",@"http://incometaxindiaefiling.gov.in/master"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ITR1_IncomeDeductions",@"http://incometaxindiaefiling.gov.in/master"),closure.var3_current)))))))))))));
 								++pos;
 								return true;
 							}
@@ -778,7 +778,7 @@ namespace XmlToDataSet {
 						return new Enumerator(this); 
 					}
 				
-					private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+					private class Enumerator : Altova.Mapforce.IMFEnumerator
 					{
 						object current = null;
 						int pos = 0;
@@ -826,7 +826,7 @@ namespace XmlToDataSet {
 									}
 									// Passes a filing through only if Section80GG is present under
 									// the first DeductUndChapVIA.
-									if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"Section80GG",@"http://incometaxindiaefiling.gov.in/master"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"DeductUndChapVIA",@"http://incometaxindiaefiling.gov.in/master"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ITR1_IncomeDeductions",@"http://incometaxindiaefiling.gov.in/master"),(Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))
+									if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"Section80GG",@"http://incometaxindiaefiling.gov.in/master"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"DeductUndChapVIA",@"http://incometaxindiaefiling.gov.in/master"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ITR1_IncomeDeductions",@"http://incometaxindiaefiling.gov.in/master"),(Altova.Mapforce.IMFNode)var2_filter.Current)))))))
 									{
 										current = var2_filter.Current;
 										++pos;
@@ -835,7 +835,7 @@ namespace XmlToDataSet {
 									break;
 								case 3:
 									state = 0;
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+									Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 									var2_filter = null;
 									return false;
 								}
@@ -844,7 +844,7 @@ namespace XmlToDataSet {
 						}
 						public void Dispose()
 						{
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 							var2_filter = null;
 						}
 					}
@@ -864,7 +864,7 @@ namespace XmlToDataSet {
 						return new Enumerator(this); 
 					}
 				
-					private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+					private class Enumerator : Altova.Mapforce.IMFEnumerator
 					{
 						object current = null;
 						int pos = 0;
@@ -904,7 +904,7 @@ namespace XmlToDataSet {
 									state = 2;
 									// Only the first input item is searched for ITR1 children;
 									// this matches the other inner filters.
-									var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ITR1",@"http://incometaxindiaefiling.gov.in/ITR1"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+									var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ITR1",@"http://incometaxindiaefiling.gov.in/ITR1"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 									break;
 								case 2:
 									if (!var2_filter_elements_qname.MoveNext())
@@ -912,7 +912,7 @@ namespace XmlToDataSet {
 										state = 3;
 										break;
 									}
-									if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"DeductUndChapVIA",@"http://incometaxindiaefiling.gov.in/master"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ITR1_IncomeDeductions",@"http://incometaxindiaefiling.gov.in/master"),(Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))
+									if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"DeductUndChapVIA",@"http://incometaxindiaefiling.gov.in/master"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ITR1_IncomeDeductions",@"http://incometaxindiaefiling.gov.in/master"),(Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))
 									{
 										current = var2_filter_elements_qname.Current;
 										++pos;
@@ -921,7 +921,7 @@ namespace XmlToDataSet {
 									break;
 								case 3:
 									state = 0;
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+									Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 									var2_filter_elements_qname = null;
 									return false;
 								}
@@ -930,7 +930,7 @@ namespace XmlToDataSet {
 						}
 						public void Dispose()
 						{
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 							var2_filter_elements_qname = null;
 						}
 					}
@@ -940,14 +940,14 @@ namespace XmlToDataSet {
 		/// </summary>
 		private partial class seq285_seq_ : System.Collections.IEnumerable
 				{
-					private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-					private Dalnezo.Types.QName var2_create_qname;
-					private Dalnezo.Mapforce.IMFNode var3_current;
+					private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+					private Altova.Types.QName var2_create_qname;
+					private Altova.Mapforce.IMFNode var3_current;
 					/// <summary>
 					/// Stores the inputs unchanged; nothing is read from the XML until the
 					/// enumerator runs.
 					/// </summary>
-					public seq285_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Types.QName var2_create_qname,Dalnezo.Mapforce.IMFNode var3_current)
+					public seq285_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Types.QName var2_create_qname,Altova.Mapforce.IMFNode var3_current)
 					{
 						this.var1_create_attribute_qname = var1_create_attribute_qname;
 						this.var2_create_qname = var2_create_qname;
@@ -958,7 +958,7 @@ namespace XmlToDataSet {
 						return new Enumerator(this); 
 					}
 				
-					private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+					private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 					{
 						object current = null;
 						int pos = 0;

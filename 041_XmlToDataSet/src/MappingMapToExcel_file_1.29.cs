@@ -1,9 +1,9 @@
 using System.Collections;
 
-using Dalnezo;
-using Dalnezo.Types;
-using Dalnezo.Mapforce;
-using Core = Dalnezo.Functions.Core;
+using Altova;
+using Altova.Types;
+using Altova.Mapforce;
+using Core = Altova.Functions.Core;
 
 
 namespace XmlToDataSet

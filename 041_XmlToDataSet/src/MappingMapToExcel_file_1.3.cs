@@ -3,7 +3,7 @@ using System.Xml.Schema;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_1 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_1 : Altova.TraceProvider
 	{
 		#region Mapping
 		
@@ -19,60 +19,60 @@ namespace XmlToDataSet
 			/// The element name used for every cell in the row. Changing it renames all 38 cells
 			/// together.
 			/// </summary>
-			private Dalnezo.Types.QName var1_create_qname;
+			private Altova.Types.QName var1_create_qname;
 			/// <summary>
 			/// The shared attribute. Every cell's content sequence receives it as its first
 			/// argument.
 			/// </summary>
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			/// <summary>
 			/// Attributes var3 through var40 each belong to just one cell, in the order their cases
 			/// run.
 			/// </summary>
-			private Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var16_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var18_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var20_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var21_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var22_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var23_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var24_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var25_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var26_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var27_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var28_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var29_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var30_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var31_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var32_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var33_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var34_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var35_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var36_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var37_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var38_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var39_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var40_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var4_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var10_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var12_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var13_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var14_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var15_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var16_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var17_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var18_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var19_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var20_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var21_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var22_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var23_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var24_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var25_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var26_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var27_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var28_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var29_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var30_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var31_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var32_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var33_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var34_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var35_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var36_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var37_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var38_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var39_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var40_create_attribute_qname;
 			
 			/// <summary>
 			/// Argument order sets column order: var3 feeds the first cell and var40 the last.
 			/// Swapping two arguments swaps those two cells' attributes without any error.
 			/// </summary>
-			public seq3_seq_ (Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, Dalnezo.Mapforce.IMFNode var16_create_attribute_qname, Dalnezo.Mapforce.IMFNode var17_create_attribute_qname, Dalnezo.Mapforce.IMFNode var18_create_attribute_qname, Dalnezo.Mapforce.IMFNode var19_create_attribute_qname, Dalnezo.Mapforce.IMFNode var20_create_attribute_qname, Dalnezo.Mapforce.IMFNode var21_create_attribute_qname, Dalnezo.Mapforce.IMFNode var22_create_attribute_qname, Dalnezo.Mapforce.IMFNode var23_create_attribute_qname, Dalnezo.Mapforce.IMFNode var24_create_attribute_qname, Dalnezo.Mapforce.IMFNode var25_create_attribute_qname, Dalnezo.Mapforce.IMFNode var26_create_attribute_qname, Dalnezo.Mapforce.IMFNode var27_create_attribute_qname, Dalnezo.Mapforce.IMFNode var28_create_attribute_qname, Dalnezo.Mapforce.IMFNode var29_create_attribute_qname, Dalnezo.Mapforce.IMFNode var30_create_attribute_qname, Dalnezo.Mapforce.IMFNode var31_create_attribute_qname, Dalnezo.Mapforce.IMFNode var32_create_attribute_qname, Dalnezo.Mapforce.IMFNode var33_create_attribute_qname, Dalnezo.Mapforce.IMFNode var34_create_attribute_qname, Dalnezo.Mapforce.IMFNode var35_create_attribute_qname, Dalnezo.Mapforce.IMFNode var36_create_attribute_qname, Dalnezo.Mapforce.IMFNode var37_create_attribute_qname, Dalnezo.Mapforce.IMFNode var38_create_attribute_qname, Dalnezo.Mapforce.IMFNode var39_create_attribute_qname, Dalnezo.Mapforce.IMFNode var40_create_attribute_qname)
+			public seq3_seq_ (Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var12_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var14_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname, Altova.Mapforce.IMFNode var16_create_attribute_qname, Altova.Mapforce.IMFNode var17_create_attribute_qname, Altova.Mapforce.IMFNode var18_create_attribute_qname, Altova.Mapforce.IMFNode var19_create_attribute_qname, Altova.Mapforce.IMFNode var20_create_attribute_qname, Altova.Mapforce.IMFNode var21_create_attribute_qname, Altova.Mapforce.IMFNode var22_create_attribute_qname, Altova.Mapforce.IMFNode var23_create_attribute_qname, Altova.Mapforce.IMFNode var24_create_attribute_qname, Altova.Mapforce.IMFNode var25_create_attribute_qname, Altova.Mapforce.IMFNode var26_create_attribute_qname, Altova.Mapforce.IMFNode var27_create_attribute_qname, Altova.Mapforce.IMFNode var28_create_attribute_qname, Altova.Mapforce.IMFNode var29_create_attribute_qname, Altova.Mapforce.IMFNode var30_create_attribute_qname, Altova.Mapforce.IMFNode var31_create_attribute_qname, Altova.Mapforce.IMFNode var32_create_attribute_qname, Altova.Mapforce.IMFNode var33_create_attribute_qname, Altova.Mapforce.IMFNode var34_create_attribute_qname, Altova.Mapforce.IMFNode var35_create_attribute_qname, Altova.Mapforce.IMFNode var36_create_attribute_qname, Altova.Mapforce.IMFNode var37_create_attribute_qname, Altova.Mapforce.IMFNode var38_create_attribute_qname, Altova.Mapforce.IMFNode var39_create_attribute_qname, Altova.Mapforce.IMFNode var40_create_attribute_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -127,7 +127,7 @@ namespace XmlToDataSet
 			/// A hand-written state machine, where state holds the next case to run and 0 means
 			/// done. It fills the role that yield return would play.
 			/// </summary>
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(MappingMapToExcel_file_1.seq3_seq_ closure)
 				{
@@ -185,189 +185,189 @@ namespace XmlToDataSet
 								// attribute var2 with var(n+2) and builds its children with
 								// seq(n+3). For example, case 1 uses var3 and seq4_seq_, and case
 								// 38 uses var40 and seq41_seq_.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq4_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq4_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
 								// Position counts the items handed out so far. After the last cell
 								// it is 38, one for each of var3 through var40.
 								pos++;
 								return true;
 							case 2:
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq5_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq5_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
 								pos++;
 								return true;
 							case 3:
 								state = 4;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq6_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq6_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
 								pos++;
 								return true;
 							case 4:
 								state = 5;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq7_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq7_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
 								pos++;
 								return true;
 							case 5:
 								state = 6;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq8_seq_(closure.var2_create_attribute_qname, closure.var7_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq8_seq_(closure.var2_create_attribute_qname, closure.var7_create_attribute_qname));
 								pos++;
 								return true;
 							case 6:
 								state = 7;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq9_seq_(closure.var2_create_attribute_qname, closure.var8_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq9_seq_(closure.var2_create_attribute_qname, closure.var8_create_attribute_qname));
 								pos++;
 								return true;
 							case 7:
 								state = 8;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq10_seq_(closure.var2_create_attribute_qname, closure.var9_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq10_seq_(closure.var2_create_attribute_qname, closure.var9_create_attribute_qname));
 								pos++;
 								return true;
 							case 8:
 								state = 9;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq11_seq_(closure.var2_create_attribute_qname, closure.var10_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq11_seq_(closure.var2_create_attribute_qname, closure.var10_create_attribute_qname));
 								pos++;
 								return true;
 							case 9:
 								state = 10;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq12_seq_(closure.var2_create_attribute_qname, closure.var11_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq12_seq_(closure.var2_create_attribute_qname, closure.var11_create_attribute_qname));
 								pos++;
 								return true;
 							case 10:
 								state = 11;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq13_seq_(closure.var2_create_attribute_qname, closure.var12_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq13_seq_(closure.var2_create_attribute_qname, closure.var12_create_attribute_qname));
 								pos++;
 								return true;
 							case 11:
 								state = 12;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq14_seq_(closure.var2_create_attribute_qname, closure.var13_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq14_seq_(closure.var2_create_attribute_qname, closure.var13_create_attribute_qname));
 								pos++;
 								return true;
 							case 12:
 								state = 13;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq15_seq_(closure.var2_create_attribute_qname, closure.var14_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq15_seq_(closure.var2_create_attribute_qname, closure.var14_create_attribute_qname));
 								pos++;
 								return true;
 							case 13:
 								state = 14;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq16_seq_(closure.var2_create_attribute_qname, closure.var15_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq16_seq_(closure.var2_create_attribute_qname, closure.var15_create_attribute_qname));
 								pos++;
 								return true;
 							case 14:
 								state = 15;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq17_seq_(closure.var2_create_attribute_qname, closure.var16_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq17_seq_(closure.var2_create_attribute_qname, closure.var16_create_attribute_qname));
 								pos++;
 								return true;
 							case 15:
 								state = 16;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq18_seq_(closure.var2_create_attribute_qname, closure.var17_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq18_seq_(closure.var2_create_attribute_qname, closure.var17_create_attribute_qname));
 								pos++;
 								return true;
 							case 16:
 								state = 17;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq19_seq_(closure.var2_create_attribute_qname, closure.var18_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq19_seq_(closure.var2_create_attribute_qname, closure.var18_create_attribute_qname));
 								pos++;
 								return true;
 							case 17:
 								state = 18;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq20_seq_(closure.var2_create_attribute_qname, closure.var19_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq20_seq_(closure.var2_create_attribute_qname, closure.var19_create_attribute_qname));
 								pos++;
 								return true;
 							case 18:
 								state = 19;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq21_seq_(closure.var2_create_attribute_qname, closure.var20_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq21_seq_(closure.var2_create_attribute_qname, closure.var20_create_attribute_qname));
 								pos++;
 								return true;
 							case 19:
 								state = 20;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq22_seq_(closure.var2_create_attribute_qname, closure.var21_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq22_seq_(closure.var2_create_attribute_qname, closure.var21_create_attribute_qname));
 								pos++;
 								return true;
 							case 20:
 								state = 21;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq23_seq_(closure.var2_create_attribute_qname, closure.var22_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq23_seq_(closure.var2_create_attribute_qname, closure.var22_create_attribute_qname));
 								pos++;
 								return true;
 							case 21:
 								state = 22;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq24_seq_(closure.var2_create_attribute_qname, closure.var23_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq24_seq_(closure.var2_create_attribute_qname, closure.var23_create_attribute_qname));
 								pos++;
 								return true;
 							case 22:
 								state = 23;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq25_seq_(closure.var2_create_attribute_qname, closure.var24_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq25_seq_(closure.var2_create_attribute_qname, closure.var24_create_attribute_qname));
 								pos++;
 								return true;
 							case 23:
 								state = 24;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq26_seq_(closure.var2_create_attribute_qname, closure.var25_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq26_seq_(closure.var2_create_attribute_qname, closure.var25_create_attribute_qname));
 								pos++;
 								return true;
 							case 24:
 								state = 25;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq27_seq_(closure.var2_create_attribute_qname, closure.var26_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq27_seq_(closure.var2_create_attribute_qname, closure.var26_create_attribute_qname));
 								pos++;
 								return true;
 							case 25:
 								state = 26;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq28_seq_(closure.var2_create_attribute_qname, closure.var27_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq28_seq_(closure.var2_create_attribute_qname, closure.var27_create_attribute_qname));
 								pos++;
 								return true;
 							case 26:
 								state = 27;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq29_seq_(closure.var2_create_attribute_qname, closure.var28_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq29_seq_(closure.var2_create_attribute_qname, closure.var28_create_attribute_qname));
 								pos++;
 								return true;
 							case 27:
 								state = 28;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq30_seq_(closure.var2_create_attribute_qname, closure.var29_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq30_seq_(closure.var2_create_attribute_qname, closure.var29_create_attribute_qname));
 								pos++;
 								return true;
 							case 28:
 								state = 29;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq31_seq_(closure.var2_create_attribute_qname, closure.var30_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq31_seq_(closure.var2_create_attribute_qname, closure.var30_create_attribute_qname));
 								pos++;
 								return true;
 							case 29:
 								state = 30;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq32_seq_(closure.var2_create_attribute_qname, closure.var31_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq32_seq_(closure.var2_create_attribute_qname, closure.var31_create_attribute_qname));
 								pos++;
 								return true;
 							case 30:
 								state = 31;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq33_seq_(closure.var2_create_attribute_qname, closure.var32_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq33_seq_(closure.var2_create_attribute_qname, closure.var32_create_attribute_qname));
 								pos++;
 								return true;
 							case 31:
 								state = 32;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq34_seq_(closure.var2_create_attribute_qname, closure.var33_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq34_seq_(closure.var2_create_attribute_qname, closure.var33_create_attribute_qname));
 								pos++;
 								return true;
 							case 32:
 								state = 33;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq35_seq_(closure.var2_create_attribute_qname, closure.var34_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq35_seq_(closure.var2_create_attribute_qname, closure.var34_create_attribute_qname));
 								pos++;
 								return true;
 							case 33:
 								state = 34;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq36_seq_(closure.var2_create_attribute_qname, closure.var35_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq36_seq_(closure.var2_create_attribute_qname, closure.var35_create_attribute_qname));
 								pos++;
 								return true;
 							case 34:
 								state = 35;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq37_seq_(closure.var2_create_attribute_qname, closure.var36_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq37_seq_(closure.var2_create_attribute_qname, closure.var36_create_attribute_qname));
 								pos++;
 								return true;
 							case 35:
 								state = 36;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq38_seq_(closure.var2_create_attribute_qname, closure.var37_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq38_seq_(closure.var2_create_attribute_qname, closure.var37_create_attribute_qname));
 								pos++;
 								return true;
 							case 36:
 								state = 37;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq39_seq_(closure.var2_create_attribute_qname, closure.var38_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq39_seq_(closure.var2_create_attribute_qname, closure.var38_create_attribute_qname));
 								pos++;
 								return true;
 							case 37:
 								state = 38;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq40_seq_(closure.var2_create_attribute_qname, closure.var39_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq40_seq_(closure.var2_create_attribute_qname, closure.var39_create_attribute_qname));
 								pos++;
 								return true;
 							case 38:
@@ -376,7 +376,7 @@ namespace XmlToDataSet
 								// moving this zero to a new last case and adding a constructor
 								// argument.
 								state = 0;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq41_seq_(closure.var2_create_attribute_qname, closure.var40_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq41_seq_(closure.var2_create_attribute_qname, closure.var40_create_attribute_qname));
 								pos++;
 								return true;
 						}
@@ -409,10 +409,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq4_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-			public seq4_seq_ (Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq4_seq_ (Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -423,7 +423,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_1.seq4_seq_.Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(MappingMapToExcel_file_1.seq4_seq_ closure)
 				{
@@ -504,10 +504,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq5_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-			public seq5_seq_ (Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq5_seq_ (Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -518,7 +518,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_1.seq5_seq_.Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(MappingMapToExcel_file_1.seq5_seq_ closure)
 				{
@@ -591,10 +591,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq6_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-			public seq6_seq_ (Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq6_seq_ (Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -605,7 +605,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_1.seq6_seq_.Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(MappingMapToExcel_file_1.seq6_seq_ closure)
 				{
@@ -677,10 +677,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq7_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-			public seq7_seq_ (Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq7_seq_ (Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -691,7 +691,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_1.seq7_seq_.Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(MappingMapToExcel_file_1.seq7_seq_ closure)
 				{
@@ -763,10 +763,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq8_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-			public seq8_seq_ (Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq8_seq_ (Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -777,7 +777,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_1.seq8_seq_.Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(MappingMapToExcel_file_1.seq8_seq_ closure)
 				{
@@ -849,10 +849,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq9_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-			public seq9_seq_ (Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq9_seq_ (Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -863,7 +863,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_1.seq9_seq_.Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(MappingMapToExcel_file_1.seq9_seq_ closure)
 				{
@@ -937,10 +937,10 @@ namespace XmlToDataSet
 			/// Same layout as the cells before it. Field 1 is the shared attribute and field 2 is
 			/// the seventh cell's own attribute.
 			/// </summary>
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-			public seq10_seq_ (Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq10_seq_ (Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -953,7 +953,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_1.seq10_seq_.Enumerator(this);
 			}
 			
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;

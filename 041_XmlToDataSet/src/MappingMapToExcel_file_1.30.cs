@@ -1,9 +1,9 @@
 namespace XmlToDataSet {
-    using Dalnezo;
+    using Altova;
     
     
     
-    using Dalnezo.Mapforce;
+    using Altova.Mapforce;
     
     using System;
     using System.Collections;
@@ -14,16 +14,16 @@ namespace XmlToDataSet {
     /// This class implements the main transformation from source component(s) to target component(s)
     /// with the given parameters.
     /// </summary>
-    public partial class MappingMapToExcel_file_1 : Dalnezo.TraceProvider {
+    public partial class MappingMapToExcel_file_1 : Altova.TraceProvider {
         private partial class seq296_filter : System.Collections.IEnumerable {
-            private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+            private partial class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
                 public bool MoveNext() {
                 while (state != 0) {
                 switch (state) {
                 case 1:
                 state = 2;
                 // Only the first node of the source sequence is searched for ITR1 children.
-                var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR1", "http://incometaxindiaefiling.gov.in/ITR1"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR1", "http://incometaxindiaefiling.gov.in/ITR1"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                 break;
                 case 2:
                 if (!var2_filter_elements_qname.MoveNext()) {
@@ -32,7 +32,7 @@ namespace XmlToDataSet {
         }
                 // Only the first ITR1_IncomeDeductions is inspected. An ITR1 node without
                 // DeductUndChapVIA is skipped rather than ending the sequence.
-                if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR1_IncomeDeductions", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))))) {
+                if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR1_IncomeDeductions", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))))) {
                 current = var2_filter_elements_qname.Current;
                 // Position counts the items returned so far, starting at 1 for the first item.
                 pos++;
@@ -43,7 +43,7 @@ namespace XmlToDataSet {
                 state = 0;
                 // The inner enumerator is released when the sequence ends, and the field is
                 // cleared so that Dispose does not release it again.
-                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                 var2_filter_elements_qname = null;
                 return false;
         }
@@ -51,7 +51,7 @@ namespace XmlToDataSet {
                 return false;
         }
                 public void Dispose() {
-                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                 var2_filter_elements_qname = null;
         }
         }
@@ -62,10 +62,10 @@ namespace XmlToDataSet {
         /// check belongs to the filter that selects the ITR1 node.
         /// </summary>
         private class seq297_seq_ : System.Collections.IEnumerable {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Types.QName var2_create_qname;
-            private Dalnezo.Mapforce.IMFNode var3_current;
-            public seq297_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Types.QName var2_create_qname;
+            private Altova.Mapforce.IMFNode var3_current;
+            public seq297_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
             this.var1_create_attribute_qname = var1_create_attribute_qname;
             this.var2_create_qname = var2_create_qname;
             this.var3_current = var3_current;
@@ -73,7 +73,7 @@ namespace XmlToDataSet {
             public System.Collections.IEnumerator GetEnumerator() {
             return new Enumerator(this);
         }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
                 private object current;
                 private int pos;
                 private MappingMapToExcel_file_1.seq297_seq_ closure;
@@ -113,7 +113,7 @@ namespace XmlToDataSet {
                 state = 3;
                 // Every cell built here carries the attribute value "n", which marks the cell as
                 // numeric, matching the numeric text produced in the next step.
-                current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+                current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
                 pos++;
                 return true;
                 case 3:
@@ -122,7 +122,7 @@ namespace XmlToDataSet {
                 // before becoming text, so fractions are dropped and a negative amount cannot pass
                 // the unsigned step; an amount of 1500.75 comes out as 1500. A missing element
                 // reaches NodeToString with no node.
-                current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Section80RRB", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR1_IncomeDeductions", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
+                current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Section80RRB", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR1_IncomeDeductions", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
                 pos++;
                 return true;
         }
@@ -149,7 +149,7 @@ namespace XmlToDataSet {
             public System.Collections.IEnumerator GetEnumerator() {
             return new Enumerator(this);
         }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
                 private object current;
                 private int pos;
                 private MappingMapToExcel_file_1.seq298_filter closure;
@@ -192,7 +192,7 @@ namespace XmlToDataSet {
         }
                 // Looks at the first ITR1_IncomeDeductions and the first DeductUndChapVIA only;
                 // later duplicates never decide the result.
-                if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Section80QQB", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR1_IncomeDeductions", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))) {
+                if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Section80QQB", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR1_IncomeDeductions", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current))))))) {
                 current = var2_filter.Current;
                 pos++;
                 return true;
@@ -203,7 +203,7 @@ namespace XmlToDataSet {
                 // Once the inner sequence is exhausted it is disposed here. Dispose below covers a
                 // caller that stops early; both null the field, so a second dispose finds nothing
                 // left to release.
-                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                 var2_filter = null;
                 return false;
         }
@@ -211,7 +211,7 @@ namespace XmlToDataSet {
                 return false;
         }
                 public void Dispose() {
-                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                 var2_filter = null;
         }
         }
@@ -229,7 +229,7 @@ namespace XmlToDataSet {
             public System.Collections.IEnumerator GetEnumerator() {
             return new Enumerator(this);
         }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
                 private object current;
                 private int pos;
                 private MappingMapToExcel_file_1.seq299_filter closure;
@@ -257,14 +257,14 @@ namespace XmlToDataSet {
                 switch (state) {
                 case 1:
                 state = 2;
-                var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR1", "http://incometaxindiaefiling.gov.in/ITR1"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR1", "http://incometaxindiaefiling.gov.in/ITR1"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                 break;
                 case 2:
                 if (!var2_filter_elements_qname.MoveNext()) {
                 state = 3;
                 break;
         }
-                if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR1_IncomeDeductions", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))))) {
+                if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR1_IncomeDeductions", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))))) {
                 current = var2_filter_elements_qname.Current;
                 pos++;
                 return true;
@@ -273,7 +273,7 @@ namespace XmlToDataSet {
                 case 3:
                 state = 0;
                 // Released on exhaustion and cleared, so a later Dispose call is harmless.
-                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                 var2_filter_elements_qname = null;
                 return false;
         }
@@ -281,7 +281,7 @@ namespace XmlToDataSet {
                 return false;
         }
                 public void Dispose() {
-                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                 var2_filter_elements_qname = null;
         }
         }
@@ -290,10 +290,10 @@ namespace XmlToDataSet {
         /// Yields the three items of one 80QQB cell, in the same order as the 80RRB sequence.
         /// </summary>
         private class seq300_seq_ : System.Collections.IEnumerable {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Types.QName var2_create_qname;
-            private Dalnezo.Mapforce.IMFNode var3_current;
-            public seq300_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Types.QName var2_create_qname;
+            private Altova.Mapforce.IMFNode var3_current;
+            public seq300_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
             this.var1_create_attribute_qname = var1_create_attribute_qname;
             this.var2_create_qname = var2_create_qname;
             this.var3_current = var3_current;
@@ -301,7 +301,7 @@ namespace XmlToDataSet {
             public System.Collections.IEnumerator GetEnumerator() {
             return new Enumerator(this);
         }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
                 private object current;
                 private int pos;
                 private MappingMapToExcel_file_1.seq300_seq_ closure;
@@ -336,7 +336,7 @@ namespace XmlToDataSet {
                 case 2:
                 state = 3;
                 // Marks the cell as numeric, like the 80RRB cell.
-                current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+                current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
                 pos++;
                 return true;
                 case 3:
@@ -344,7 +344,7 @@ namespace XmlToDataSet {
                 // Same conversion chain as the 80RRB cell: fractional rupees are truncated toward
                 // zero and the unsigned step admits no negative amount, so 2500.9 is written as
                 // 2500.
-                current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Section80QQB", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR1_IncomeDeductions", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
+                current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Section80QQB", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR1_IncomeDeductions", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
                 pos++;
                 return true;
         }
@@ -367,7 +367,7 @@ namespace XmlToDataSet {
             public System.Collections.IEnumerator GetEnumerator() {
             return new Enumerator(this);
         }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
                 private object current;
                 private int pos;
                 private MappingMapToExcel_file_1.seq301_filter closure;
@@ -404,7 +404,7 @@ namespace XmlToDataSet {
         }
                 // Like the 80QQB check, only the first ITR1_IncomeDeductions and the first
                 // DeductUndChapVIA are looked at.
-                if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Section80IA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR1_IncomeDeductions", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))) {
+                if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Section80IA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR1_IncomeDeductions", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current))))))) {
                 current = var2_filter.Current;
                 pos++;
                 return true;
@@ -412,7 +412,7 @@ namespace XmlToDataSet {
                 break;
                 case 3:
                 state = 0;
-                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                 var2_filter = null;
                 return false;
         }
@@ -420,7 +420,7 @@ namespace XmlToDataSet {
                 return false;
         }
                 public void Dispose() {
-                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                 var2_filter = null;
         }
         }
@@ -436,7 +436,7 @@ namespace XmlToDataSet {
             public System.Collections.IEnumerator GetEnumerator() {
             return new Enumerator(this);
         }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
                 private object current;
                 private int pos;
                 private MappingMapToExcel_file_1.seq302_filter closure;
@@ -464,14 +464,14 @@ namespace XmlToDataSet {
                 switch (state) {
                 case 1:
                 state = 2;
-                var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR1", "http://incometaxindiaefiling.gov.in/ITR1"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR1", "http://incometaxindiaefiling.gov.in/ITR1"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                 break;
                 case 2:
                 if (!var2_filter_elements_qname.MoveNext()) {
                 state = 3;
                 break;
         }
-                if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR1_IncomeDeductions", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))))) {
+                if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR1_IncomeDeductions", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))))) {
                 current = var2_filter_elements_qname.Current;
                 pos++;
                 return true;
@@ -479,7 +479,7 @@ namespace XmlToDataSet {
                 break;
                 case 3:
                 state = 0;
-                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                 var2_filter_elements_qname = null;
                 return false;
         }
@@ -487,7 +487,7 @@ namespace XmlToDataSet {
                 return false;
         }
                 public void Dispose() {
-                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                 var2_filter_elements_qname = null;
         }
         }
@@ -496,10 +496,10 @@ namespace XmlToDataSet {
         /// Yields the three items of one 80IA cell, in the same order as the 80RRB sequence.
         /// </summary>
         private class seq303_seq_ : System.Collections.IEnumerable {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Types.QName var2_create_qname;
-            private Dalnezo.Mapforce.IMFNode var3_current;
-            public seq303_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Types.QName var2_create_qname;
+            private Altova.Mapforce.IMFNode var3_current;
+            public seq303_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
             this.var1_create_attribute_qname = var1_create_attribute_qname;
             this.var2_create_qname = var2_create_qname;
             this.var3_current = var3_current;
@@ -507,7 +507,7 @@ namespace XmlToDataSet {
             public System.Collections.IEnumerator GetEnumerator() {
             return new Enumerator(this);
         }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
                 private object current;
                 private int pos;
                 private MappingMapToExcel_file_1.seq303_seq_ closure;
@@ -541,14 +541,14 @@ namespace XmlToDataSet {
                 case 2:
                 state = 3;
                 // Marks the cell as numeric, like the other section cells.
-                current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+                current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
                 pos++;
                 return true;
                 case 3:
                 state = 0;
                 // Same truncating conversion as the other sections, applied to the 80IA amount;
                 // 999.99 is written as 999.
-                current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Section80IA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR1_IncomeDeductions", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
+                current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Section80IA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR1_IncomeDeductions", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
                 pos++;
                 return true;
         }
@@ -571,7 +571,7 @@ namespace XmlToDataSet {
             public System.Collections.IEnumerator GetEnumerator() {
             return new Enumerator(this);
         }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
                 private object current;
                 private int pos;
                 private MappingMapToExcel_file_1.seq304_filter closure;
@@ -608,7 +608,7 @@ namespace XmlToDataSet {
         }
                 // Like the 80QQB check, only the first ITR1_IncomeDeductions and the first
                 // DeductUndChapVIA are looked at.
-                if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Section80IAB", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR1_IncomeDeductions", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))) {
+                if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Section80IAB", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR1_IncomeDeductions", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current))))))) {
                 current = var2_filter.Current;
                 pos++;
                 return true;
@@ -616,7 +616,7 @@ namespace XmlToDataSet {
                 break;
                 case 3:
                 state = 0;
-                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                 var2_filter = null;
                 return false;
         }
@@ -624,7 +624,7 @@ namespace XmlToDataSet {
                 return false;
         }
                 public void Dispose() {
-                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                 var2_filter = null;
         }
         }
@@ -640,7 +640,7 @@ namespace XmlToDataSet {
             public System.Collections.IEnumerator GetEnumerator() {
             return new Enumerator(this);
         }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
                 private object current;
                 private int pos;
                 private MappingMapToExcel_file_1.seq305_filter closure;
@@ -668,14 +668,14 @@ namespace XmlToDataSet {
                 switch (state) {
                 case 1:
                 state = 2;
-                var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR1", "http://incometaxindiaefiling.gov.in/ITR1"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR1", "http://incometaxindiaefiling.gov.in/ITR1"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                 break;
                 case 2:
                 if (!var2_filter_elements_qname.MoveNext()) {
                 state = 3;
                 break;
         }
-                if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR1_IncomeDeductions", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))))) {
+                if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR1_IncomeDeductions", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))))) {
                 current = var2_filter_elements_qname.Current;
                 pos++;
                 return true;
@@ -683,7 +683,7 @@ namespace XmlToDataSet {
                 break;
                 case 3:
                 state = 0;
-                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                 var2_filter_elements_qname = null;
                 return false;
         }
@@ -691,7 +691,7 @@ namespace XmlToDataSet {
                 return false;
         }
                 public void Dispose() {
-                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                 var2_filter_elements_qname = null;
         }
         }
@@ -700,10 +700,10 @@ namespace XmlToDataSet {
         /// Yields the three items of one 80IAB cell, in the same order as the 80RRB sequence.
         /// </summary>
         private class seq306_seq_ : System.Collections.IEnumerable {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Types.QName var2_create_qname;
-            private Dalnezo.Mapforce.IMFNode var3_current;
-            public seq306_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Types.QName var2_create_qname;
+            private Altova.Mapforce.IMFNode var3_current;
+            public seq306_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
             this.var1_create_attribute_qname = var1_create_attribute_qname;
             this.var2_create_qname = var2_create_qname;
             this.var3_current = var3_current;
@@ -711,7 +711,7 @@ namespace XmlToDataSet {
             public System.Collections.IEnumerator GetEnumerator() {
             return new Enumerator(this);
         }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
                 private object current;
                 private int pos;
                 private MappingMapToExcel_file_1.seq306_seq_ closure;
@@ -745,14 +745,14 @@ namespace XmlToDataSet {
                 case 2:
                 state = 3;
                 // Marks the cell as numeric, like the other section cells.
-                current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+                current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
                 pos++;
                 return true;
                 case 3:
                 state = 0;
                 // Same truncating conversion as the other sections, applied to the 80IAB amount;
                 // 120.5 is written as 120.
-                current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Section80IAB", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR1_IncomeDeductions", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
+                current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Section80IAB", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR1_IncomeDeductions", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
                 pos++;
                 return true;
         }
@@ -774,7 +774,7 @@ namespace XmlToDataSet {
             public System.Collections.IEnumerator GetEnumerator() {
             return new Enumerator(this);
         }
-            private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+            private partial class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
                 private object current;
                 private int pos;
                 private MappingMapToExcel_file_1.seq307_filter closure;

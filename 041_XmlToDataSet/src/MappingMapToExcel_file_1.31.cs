@@ -1,8 +1,8 @@
 namespace XmlToDataSet {
 	using System.Collections;
-	using Dalnezo;
-	using Dalnezo.Functions;
-	using Dalnezo.Mapforce;
+	using Altova;
+	using Altova.Functions;
+	using Altova.Mapforce;
 	
 	public partial class MappingMapToExcel_file_1 : TraceProvider
 	{
@@ -229,10 +229,10 @@ namespace XmlToDataSet {
 				}
 			}
 			// parameters 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq309_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq309_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
@@ -446,10 +446,10 @@ namespace XmlToDataSet {
 				}
 			}
 			// parameters 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq312_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq312_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
@@ -661,10 +661,10 @@ namespace XmlToDataSet {
 				}
 			}
 			// parameters 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq315_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq315_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
@@ -843,14 +843,14 @@ namespace XmlToDataSet {
 				}
 			}
 			// parameters 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			/// <summary>
 			/// Holds the same three inputs as the other cell builders, for the Section80JJA cell.
 			/// The element passed in should be one that passed seq316_filter.
 			/// </summary>
-			public seq318_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+			public seq318_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;

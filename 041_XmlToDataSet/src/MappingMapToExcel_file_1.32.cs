@@ -1,14 +1,14 @@
 using System.Collections;
 using System.Collections.Generic;
 using System.Xml.XPath;
-using Dalnezo.Mapforce;
-using Dalnezo;
+using Altova.Mapforce;
+using Altova;
 
 namespace XmlToDataSet {
-    public partial class MappingMapToExcel_file_1 : Dalnezo.TraceProvider
+    public partial class MappingMapToExcel_file_1 : Altova.TraceProvider
     {
         private partial class seq318_seq_ : System.Collections.IEnumerable  {
-            private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private partial class Enumerator : Altova.Mapforce.IMFEnumerator {
                 /// <summary>
                 /// Yields exactly three items in a fixed order: the attribute node handed in, a new
                 /// attribute holding the value "n", then the Section80JJA amount as text. Consumers
@@ -24,14 +24,14 @@ namespace XmlToDataSet {
                         // advances the state before returning, so the next call resumes at the
                         // following item.
                         case 1: state = 2; current = closure.var1_create_attribute_qname; pos++; return true;
-                        case 2: state = 3; current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n")); pos++; return true;
+                        case 2: state = 3; current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n")); pos++; return true;
                         // Walks ITR1_IncomeDeductions, then DeductUndChapVIA, then Section80JJA,
                         // taking the first match at each level, so repeated elements after the
                         // first are ignored. The amount is parsed as a decimal and passed through
                         // an integer and an unsigned long before being turned into a double and
                         // then text, so the cell always holds a whole number. For example, a
                         // stored 1234 comes out as "1234", not "1234.00".
-                        case 3: state = 0; current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Section80JJA", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR1_IncomeDeductions", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))); pos++; return true;
+                        case 3: state = 0; current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Section80JJA", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR1_IncomeDeductions", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))); pos++; return true;
 
                         }
                     }
@@ -50,7 +50,7 @@ namespace XmlToDataSet {
         /// filter has already dropped them.
         /// </summary>
         private class seq319_filter : System.Collections.IEnumerable  {
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 object current;
                 int pos = 0;
                 private XmlToDataSet.MappingMapToExcel_file_1.seq319_filter closure;
@@ -94,7 +94,7 @@ namespace XmlToDataSet {
                             // Skips ahead until a candidate passes the test. Only the first
                             // Schedule80G of each return is checked, so a Don100Percent under a
                             // later Schedule80G does not qualify the return.
-                            if(!(var2_filter.MoveNext())) { state = 3; goto SEQ3; } if(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Don100Percent", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule80G", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))) == false) goto SEQ2;
+                            if(!(var2_filter.MoveNext())) { state = 3; goto SEQ3; } if(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Don100Percent", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule80G", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)var2_filter.Current)))))) == false) goto SEQ2;
                             // State stays 2, so the next call goes to SEQ2 and pulls the next
                             // candidate from the same inner enumerator.
                             current = var2_filter.Current; pos++; return true;
@@ -102,7 +102,7 @@ namespace XmlToDataSet {
                             state = 0;
                             // The inner enumerator is released as soon as it runs dry, and set to
                             // null so that a later Dispose call does nothing harmful.
-                            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+                            Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
                             return false;
                     }
                     return false;
@@ -112,7 +112,7 @@ namespace XmlToDataSet {
                         // Covers a caller that stops reading early. Dispose can run after SEQ3 has
                         // already released the inner enumerator, because the field is null by
                         // then.
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+                        Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
                 }
             }
             public System.Collections.IEnumerator GetEnumerator()
@@ -133,7 +133,7 @@ namespace XmlToDataSet {
         /// Every node after the first is ignored.
         /// </summary>
         private class seq320_filter : System.Collections.IEnumerable  {
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 object current;
                 int pos = 0;
                 private XmlToDataSet.MappingMapToExcel_file_1.seq320_filter closure;
@@ -166,23 +166,23 @@ namespace XmlToDataSet {
                         // The ITR1 element is matched in its own namespace, while Schedule80G and
                         // the elements below it are matched in the master namespace. Changing
                         // either URI makes every filter in this chain yield nothing.
-                        state = 2; var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR1", "http://incometaxindiaefiling.gov.in/ITR1"), ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
+                        state = 2; var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR1", "http://incometaxindiaefiling.gov.in/ITR1"), ((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
                         SEQ2: 
                             state = 2;
                             // Returns without a Schedule80G are skipped here, so the outer filters
                             // and the value readers can assume one is present.
-                            if(!(var2_filter_elements_qname.MoveNext())) { state = 3; goto SEQ3; } if(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule80G", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) == false) goto SEQ2;
+                            if(!(var2_filter_elements_qname.MoveNext())) { state = 3; goto SEQ3; } if(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule80G", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) == false) goto SEQ2;
                             current = var2_filter_elements_qname.Current; pos++; return true;
                         SEQ3: 
                             state = 0;
-                            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+                            Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
                             return false;
                     }
                     return false;
                 }
 
                 public void Dispose() {
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+                        Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
                 }
             }
             public System.Collections.IEnumerator GetEnumerator()
@@ -200,11 +200,11 @@ namespace XmlToDataSet {
         /// Don100Percent, then TotDon100Percent of var3_current, rendered as a whole number.
         /// </summary>
         private class seq321_seq_ : System.Collections.IEnumerable  {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Types.QName var2_create_qname;
-            private Dalnezo.Mapforce.IMFNode var3_current;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Types.QName var2_create_qname;
+            private Altova.Mapforce.IMFNode var3_current;
 
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 object current;
                 int pos = 0;
                 private XmlToDataSet.MappingMapToExcel_file_1.seq321_seq_ closure;
@@ -229,11 +229,11 @@ namespace XmlToDataSet {
                         switch(state)
                         {
                         case 1: state = 2; current = closure.var1_create_attribute_qname; pos++; return true;
-                        case 2: state = 3; current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n")); pos++; return true;
+                        case 2: state = 3; current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n")); pos++; return true;
                         // The first match is taken at each level, and the same decimal, integer,
                         // unsigned long and double chain applies, so a total of 5000 is written as
                         // "5000".
-                        case 3: state = 0; current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TotDon100Percent", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Don100Percent", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule80G", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))); pos++; return true;
+                        case 3: state = 0; current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TotDon100Percent", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Don100Percent", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule80G", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))); pos++; return true;
 
                         }
                     }
@@ -251,7 +251,7 @@ namespace XmlToDataSet {
             /// var3_current is the ITR1 element to read from. The other two arguments are only
             /// passed through as the first two yielded items.
             /// </summary>
-            public seq321_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+            public seq321_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_qname = var2_create_qname;
@@ -263,7 +263,7 @@ namespace XmlToDataSet {
         /// kept as a separate instance so that each output column drives its own enumeration.
         /// </summary>
         private class seq322_filter : System.Collections.IEnumerable  {
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 object current;
                 int pos = 0;
                 private XmlToDataSet.MappingMapToExcel_file_1.seq322_filter closure;
@@ -301,18 +301,18 @@ namespace XmlToDataSet {
                             state = 2;
                             // As in seq319_filter, only the first Schedule80G is tested for a
                             // Don100Percent child.
-                            if(!(var2_filter.MoveNext())) { state = 3; goto SEQ3; } if(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Don100Percent", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule80G", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))) == false) goto SEQ2;
+                            if(!(var2_filter.MoveNext())) { state = 3; goto SEQ3; } if(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Don100Percent", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule80G", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)var2_filter.Current)))))) == false) goto SEQ2;
                             current = var2_filter.Current; pos++; return true;
                         SEQ3: 
                             state = 0;
-                            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+                            Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
                             return false;
                     }
                     return false;
                 }
 
                 public void Dispose() {
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+                        Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
                 }
             }
             public System.Collections.IEnumerator GetEnumerator()
@@ -329,7 +329,7 @@ namespace XmlToDataSet {
         /// Duplicates seq320_filter: the first input node's ITR1 children that hold a Schedule80G.
         /// </summary>
         private class seq323_filter : System.Collections.IEnumerable  {
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 object current;
                 int pos = 0;
                 private XmlToDataSet.MappingMapToExcel_file_1.seq323_filter closure;
@@ -359,21 +359,21 @@ namespace XmlToDataSet {
                         case 3: goto SEQ3;
                         default: continue;
                         }
-                        state = 2; var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR1", "http://incometaxindiaefiling.gov.in/ITR1"), ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
+                        state = 2; var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR1", "http://incometaxindiaefiling.gov.in/ITR1"), ((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
                         SEQ2: 
                             state = 2;
-                            if(!(var2_filter_elements_qname.MoveNext())) { state = 3; goto SEQ3; } if(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule80G", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) == false) goto SEQ2;
+                            if(!(var2_filter_elements_qname.MoveNext())) { state = 3; goto SEQ3; } if(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule80G", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) == false) goto SEQ2;
                             current = var2_filter_elements_qname.Current; pos++; return true;
                         SEQ3: 
                             state = 0;
-                            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+                            Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
                             return false;
                     }
                     return false;
                 }
 
                 public void Dispose() {
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+                        Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
                 }
             }
             public System.Collections.IEnumerator GetEnumerator()
@@ -392,11 +392,11 @@ namespace XmlToDataSet {
         /// number.
         /// </summary>
         private class seq324_seq_ : System.Collections.IEnumerable  {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Types.QName var2_create_qname;
-            private Dalnezo.Mapforce.IMFNode var3_current;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Types.QName var2_create_qname;
+            private Altova.Mapforce.IMFNode var3_current;
 
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 object current;
                 int pos = 0;
                 private XmlToDataSet.MappingMapToExcel_file_1.seq324_seq_ closure;
@@ -421,11 +421,11 @@ namespace XmlToDataSet {
                         switch(state)
                         {
                         case 1: state = 2; current = closure.var1_create_attribute_qname; pos++; return true;
-                        case 2: state = 3; current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n")); pos++; return true;
+                        case 2: state = 3; current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n")); pos++; return true;
                         // Reads the eligible total rather than the donated total read in
                         // seq321_seq_. Both go through the same whole-number conversion, for
                         // example 2500 becomes "2500".
-                        case 3: state = 0; current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TotEligibleDon100Percent", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Don100Percent", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule80G", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))); pos++; return true;
+                        case 3: state = 0; current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TotEligibleDon100Percent", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Don100Percent", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule80G", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))); pos++; return true;
 
                         }
                     }
@@ -439,7 +439,7 @@ namespace XmlToDataSet {
             {
                 return new XmlToDataSet.MappingMapToExcel_file_1.seq324_seq_.Enumerator(this);
             }
-            public seq324_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+            public seq324_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_qname = var2_create_qname;
@@ -452,7 +452,7 @@ namespace XmlToDataSet {
         /// chain and not the other.
         /// </summary>
         private class seq325_filter : System.Collections.IEnumerable  {
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 object current;
                 int pos = 0;
                 private XmlToDataSet.MappingMapToExcel_file_1.seq325_filter closure;
@@ -489,18 +489,18 @@ namespace XmlToDataSet {
                             state = 2;
                             // Only the first Schedule80G is tested, and here for
                             // Don50PercentNoApprReqd.
-                            if(!(var2_filter.MoveNext())) { state = 3; goto SEQ3; } if(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Don50PercentNoApprReqd", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule80G", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))) == false) goto SEQ2;
+                            if(!(var2_filter.MoveNext())) { state = 3; goto SEQ3; } if(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Don50PercentNoApprReqd", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule80G", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)var2_filter.Current)))))) == false) goto SEQ2;
                             current = var2_filter.Current; pos++; return true;
                         SEQ3: 
                             state = 0;
-                            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+                            Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
                             return false;
                     }
                     return false;
                 }
 
                 public void Dispose() {
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+                        Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
                 }
             }
             public System.Collections.IEnumerator GetEnumerator()
@@ -518,7 +518,7 @@ namespace XmlToDataSet {
         /// Schedule80G.
         /// </summary>
         private class seq326_filter : System.Collections.IEnumerable  {
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 object current;
                 int pos = 0;
                 private XmlToDataSet.MappingMapToExcel_file_1.seq326_filter closure;
@@ -548,21 +548,21 @@ namespace XmlToDataSet {
                         case 3: goto SEQ3;
                         default: continue;
                         }
-                        state = 2; var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR1", "http://incometaxindiaefiling.gov.in/ITR1"), ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
+                        state = 2; var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR1", "http://incometaxindiaefiling.gov.in/ITR1"), ((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
                         SEQ2: 
                             state = 2;
-                            if(!(var2_filter_elements_qname.MoveNext())) { state = 3; goto SEQ3; } if(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule80G", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) == false) goto SEQ2;
+                            if(!(var2_filter_elements_qname.MoveNext())) { state = 3; goto SEQ3; } if(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule80G", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) == false) goto SEQ2;
                             current = var2_filter_elements_qname.Current; pos++; return true;
                         SEQ3: 
                             state = 0;
-                            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+                            Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
                             return false;
                     }
                     return false;
                 }
 
                 public void Dispose() {
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+                        Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
                 }
             }
             public System.Collections.IEnumerator GetEnumerator()
@@ -580,11 +580,11 @@ namespace XmlToDataSet {
         /// TotDon50PercentNoApprReqd under the first Schedule80G and Don50PercentNoApprReqd.
         /// </summary>
         private class seq327_seq_ : System.Collections.IEnumerable  {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Types.QName var2_create_qname;
-            private Dalnezo.Mapforce.IMFNode var3_current;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Types.QName var2_create_qname;
+            private Altova.Mapforce.IMFNode var3_current;
 
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 object current;
                 int pos = 0;
                 private XmlToDataSet.MappingMapToExcel_file_1.seq327_seq_ closure;
@@ -609,10 +609,10 @@ namespace XmlToDataSet {
                         switch(state)
                         {
                         case 1: state = 2; current = closure.var1_create_attribute_qname; pos++; return true;
-                        case 2: state = 3; current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n")); pos++; return true;
+                        case 2: state = 3; current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n")); pos++; return true;
                         // Uses the same whole-number conversion as the other readers, so 800
                         // becomes "800".
-                        case 3: state = 0; current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TotDon50PercentNoApprReqd", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Don50PercentNoApprReqd", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule80G", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))); pos++; return true;
+                        case 3: state = 0; current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TotDon50PercentNoApprReqd", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Don50PercentNoApprReqd", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule80G", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))); pos++; return true;
 
                         }
                     }
@@ -626,7 +626,7 @@ namespace XmlToDataSet {
             {
                 return new XmlToDataSet.MappingMapToExcel_file_1.seq327_seq_.Enumerator(this);
             }
-            public seq327_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+            public seq327_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_qname = var2_create_qname;
@@ -638,7 +638,7 @@ namespace XmlToDataSet {
         /// instance.
         /// </summary>
         private class seq328_filter : System.Collections.IEnumerable  {
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 object current;
                 int pos = 0;
                 private XmlToDataSet.MappingMapToExcel_file_1.seq328_filter closure;
@@ -672,18 +672,18 @@ namespace XmlToDataSet {
                         SEQ2: 
                             state = 2;
                             // Only the first Schedule80G is examined for Don50PercentNoApprReqd.
-                            if(!(var2_filter.MoveNext())) { state = 3; goto SEQ3; } if(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Don50PercentNoApprReqd", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule80G", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))) == false) goto SEQ2;
+                            if(!(var2_filter.MoveNext())) { state = 3; goto SEQ3; } if(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Don50PercentNoApprReqd", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule80G", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)var2_filter.Current)))))) == false) goto SEQ2;
                             current = var2_filter.Current; pos++; return true;
                         SEQ3: 
                             state = 0;
-                            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+                            Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
                             return false;
                     }
                     return false;
                 }
 
                 public void Dispose() {
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+                        Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
                 }
             }
             public System.Collections.IEnumerator GetEnumerator()
@@ -700,7 +700,7 @@ namespace XmlToDataSet {
         /// Same selection as seq326_filter, applied to the first node of its input only.
         /// </summary>
         private class seq329_filter : System.Collections.IEnumerable  {
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 object current;
                 int pos = 0;
                 private XmlToDataSet.MappingMapToExcel_file_1.seq329_filter closure;
@@ -730,21 +730,21 @@ namespace XmlToDataSet {
                         case 3: goto SEQ3;
                         default: continue;
                         }
-                        state = 2; var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR1", "http://incometaxindiaefiling.gov.in/ITR1"), ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
+                        state = 2; var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR1", "http://incometaxindiaefiling.gov.in/ITR1"), ((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
                         SEQ2: 
                             state = 2;
-                            if(!(var2_filter_elements_qname.MoveNext())) { state = 3; goto SEQ3; } if(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule80G", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) == false) goto SEQ2;
+                            if(!(var2_filter_elements_qname.MoveNext())) { state = 3; goto SEQ3; } if(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule80G", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) == false) goto SEQ2;
                             current = var2_filter_elements_qname.Current; pos++; return true;
                         SEQ3: 
                             state = 0;
-                            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+                            Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
                             return false;
                     }
                     return false;
                 }
 
                 public void Dispose() {
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+                        Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
                 }
             }
             public System.Collections.IEnumerator GetEnumerator()
@@ -762,11 +762,11 @@ namespace XmlToDataSet {
             /// The fields mirror seq327_seq_. var3_current is the ITR1 element to read from, and
             /// the first two fields are yielded as they stand.
             /// </summary>
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Types.QName var2_create_qname;
-            private Dalnezo.Mapforce.IMFNode var3_current;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Types.QName var2_create_qname;
+            private Altova.Mapforce.IMFNode var3_current;
 
-            public seq330_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+            public seq330_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_qname = var2_create_qname;
@@ -777,7 +777,7 @@ namespace XmlToDataSet {
                 return new XmlToDataSet.MappingMapToExcel_file_1.seq330_seq_.Enumerator(this);
             }
 
-            private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private partial class Enumerator : Altova.Mapforce.IMFEnumerator {
                 object current;
                 /// <summary>
                 /// pos counts the items returned so far, so Position is 1 after the first

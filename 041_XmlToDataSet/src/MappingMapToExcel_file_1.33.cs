@@ -1,8 +1,8 @@
 namespace XmlToDataSet
 {
-	using Dalnezo.Mapforce;
+	using Altova.Mapforce;
 
-	public partial class MappingMapToExcel_file_1 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_1 : Altova.TraceProvider
 	{
 		#region Component seq342_filter
 		private partial class seq342_filter : System.Collections.IEnumerable
@@ -30,7 +30,7 @@ namespace XmlToDataSet
 								state = 2;
 								// Only the first node of the closure sequence is searched. ITR1
 								// elements under any later node are never visited.
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR1", "http://incometaxindiaefiling.gov.in/ITR1"), (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR1", "http://incometaxindiaefiling.gov.in/ITR1"), (IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							}
 
@@ -50,7 +50,7 @@ namespace XmlToDataSet
 									// The match uses the master namespace, while the ITR1 element
 									// itself uses the ITR1 namespace. An element with the right
 									// local name in another namespace does not count.
-									if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule80G", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter_elements_qname.Current)))
+									if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule80G", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter_elements_qname.Current)))
 									{
 										current = var2_filter_elements_qname.Current;
 										// pos counts only matched returns, so Position is the
@@ -102,10 +102,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq343_join : System.Collections.IEnumerable
 		{
-			private Dalnezo.Types.QName var1_create_qname;
+			private Altova.Types.QName var1_create_qname;
 			private IMFNode var2_create_element_qname;
-			private Dalnezo.Types.QName var3_create_qname;
-			private Dalnezo.Types.QName var4_create_qname;
+			private Altova.Types.QName var3_create_qname;
+			private Altova.Types.QName var4_create_qname;
 			private IMFNode var5_create_attribute_qname;
 			private IMFNode var6_create_attribute_qname;
 			private IMFNode var7_create_attribute_qname;
@@ -122,7 +122,7 @@ namespace XmlToDataSet
 			/// Holds the shared names and attribute nodes. Each enumerator reads these values and
 			/// never changes them, so one seq343_join can be enumerated more than once.
 			/// </summary>
-			public seq343_join(Dalnezo.Types.QName var1_create_qname, IMFNode var2_create_element_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Types.QName var4_create_qname, IMFNode var5_create_attribute_qname, IMFNode var6_create_attribute_qname, IMFNode var7_create_attribute_qname, IMFNode var8_create_attribute_qname, IMFNode var9_create_attribute_qname, IMFNode var10_create_attribute_qname, IMFNode var11_create_attribute_qname, IMFNode var12_create_attribute_qname, IMFNode var13_create_attribute_qname, IMFNode var14_create_attribute_qname, IMFNode var15_current)
+			public seq343_join(Altova.Types.QName var1_create_qname, IMFNode var2_create_element_qname, Altova.Types.QName var3_create_qname, Altova.Types.QName var4_create_qname, IMFNode var5_create_attribute_qname, IMFNode var6_create_attribute_qname, IMFNode var7_create_attribute_qname, IMFNode var8_create_attribute_qname, IMFNode var9_create_attribute_qname, IMFNode var10_create_attribute_qname, IMFNode var11_create_attribute_qname, IMFNode var12_create_attribute_qname, IMFNode var13_create_attribute_qname, IMFNode var14_create_attribute_qname, IMFNode var15_current)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_element_qname = var2_create_element_qname;
@@ -190,7 +190,7 @@ namespace XmlToDataSet
 								state = 2;
 								// The attribute value is the fixed literal "80G50". It does not
 								// depend on the input.
-								current = Dalnezo.Functions.Core.CreateAttribute(closure.var1_create_qname, Dalnezo.Functions.Core.Box("80G50"));
+								current = Altova.Functions.Core.CreateAttribute(closure.var1_create_qname, Altova.Functions.Core.Box("80G50"));
 								pos++;
 								return true;
 							}
@@ -208,7 +208,7 @@ namespace XmlToDataSet
 								state = 4;
 								// This is the header row. It uses the same row element name, var3,
 								// as the data rows, so header and data share one column layout.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq344_seq_(closure.var4_create_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq344_seq_(closure.var4_create_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname));
 								pos++;
 								return true;
 							}
@@ -220,7 +220,7 @@ namespace XmlToDataSet
 								// DoneeWithPan, and each step takes the first match only. Donees
 								// under a second Schedule80G or a second Don50PercentNoApprReqd
 								// are not read.
-								var16_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DoneeWithPan", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Don50PercentNoApprReqd", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule80G", "http://incometaxindiaefiling.gov.in/master"), closure.var15_current))))).GetEnumerator();
+								var16_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DoneeWithPan", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Don50PercentNoApprReqd", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule80G", "http://incometaxindiaefiling.gov.in/master"), closure.var15_current))))).GetEnumerator();
 								break;
 							}
 
@@ -238,7 +238,7 @@ namespace XmlToDataSet
 								// second and var5 third, which is the reverse of the seq344_seq_
 								// call above. Any change to either list must keep the column
 								// attributes lined up between the header and the data rows.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq354_seq_(closure.var4_create_qname, closure.var7_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode)var16_filter_elements_qname.Current, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq354_seq_(closure.var4_create_qname, closure.var7_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode)var16_filter_elements_qname.Current, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname));
 								pos++;
 								return true;
 							}
@@ -278,7 +278,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq344_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Types.QName var1_create_qname;
+			private Altova.Types.QName var1_create_qname;
 			private IMFNode var2_create_attribute_qname;
 			private IMFNode var3_create_attribute_qname;
 			private IMFNode var4_create_attribute_qname;
@@ -294,7 +294,7 @@ namespace XmlToDataSet
 			/// var2 is given to every cell, while var3 to var11 each belong to exactly one column.
 			/// Reordering the arguments moves labels to other columns.
 			/// </summary>
-			public seq344_seq_(Dalnezo.Types.QName var1_create_qname, IMFNode var2_create_attribute_qname, IMFNode var3_create_attribute_qname, IMFNode var4_create_attribute_qname, IMFNode var5_create_attribute_qname, IMFNode var6_create_attribute_qname, IMFNode var7_create_attribute_qname, IMFNode var8_create_attribute_qname, IMFNode var9_create_attribute_qname, IMFNode var10_create_attribute_qname, IMFNode var11_create_attribute_qname)
+			public seq344_seq_(Altova.Types.QName var1_create_qname, IMFNode var2_create_attribute_qname, IMFNode var3_create_attribute_qname, IMFNode var4_create_attribute_qname, IMFNode var5_create_attribute_qname, IMFNode var6_create_attribute_qname, IMFNode var7_create_attribute_qname, IMFNode var8_create_attribute_qname, IMFNode var9_create_attribute_qname, IMFNode var10_create_attribute_qname, IMFNode var11_create_attribute_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -350,7 +350,7 @@ namespace XmlToDataSet
 							case 1:
 							{
 								state = 2;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq345_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq345_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
 								pos++;
 								return true;
 							}
@@ -358,7 +358,7 @@ namespace XmlToDataSet
 							case 2:
 							{
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq346_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq346_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
 								pos++;
 								return true;
 							}
@@ -366,7 +366,7 @@ namespace XmlToDataSet
 							case 3:
 							{
 								state = 4;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq347_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq347_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
 								pos++;
 								return true;
 							}
@@ -374,7 +374,7 @@ namespace XmlToDataSet
 							case 4:
 							{
 								state = 5;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq348_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq348_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
 								pos++;
 								return true;
 							}
@@ -382,7 +382,7 @@ namespace XmlToDataSet
 							case 5:
 							{
 								state = 6;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq349_seq_(closure.var2_create_attribute_qname, closure.var7_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq349_seq_(closure.var2_create_attribute_qname, closure.var7_create_attribute_qname));
 								pos++;
 								return true;
 							}
@@ -390,7 +390,7 @@ namespace XmlToDataSet
 							case 6:
 							{
 								state = 7;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq350_seq_(closure.var2_create_attribute_qname, closure.var8_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq350_seq_(closure.var2_create_attribute_qname, closure.var8_create_attribute_qname));
 								pos++;
 								return true;
 							}
@@ -398,7 +398,7 @@ namespace XmlToDataSet
 							case 7:
 							{
 								state = 8;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq351_seq_(closure.var2_create_attribute_qname, closure.var9_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq351_seq_(closure.var2_create_attribute_qname, closure.var9_create_attribute_qname));
 								pos++;
 								return true;
 							}
@@ -406,7 +406,7 @@ namespace XmlToDataSet
 							case 8:
 							{
 								state = 9;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq352_seq_(closure.var2_create_attribute_qname, closure.var10_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq352_seq_(closure.var2_create_attribute_qname, closure.var10_create_attribute_qname));
 								pos++;
 								return true;
 							}
@@ -416,7 +416,7 @@ namespace XmlToDataSet
 								// State is set to 0 here, not to 10. The final cell is returned
 								// now, and the next call exits the loop and returns false.
 								state = 0;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq353_seq_(closure.var2_create_attribute_qname, closure.var11_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq353_seq_(closure.var2_create_attribute_qname, closure.var11_create_attribute_qname));
 								pos++;
 								return true;
 							}
@@ -1211,7 +1211,7 @@ namespace XmlToDataSet
 		#region Component seq354_seq_
 		private partial class seq354_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Types.QName var1_create_qname;
+			private Altova.Types.QName var1_create_qname;
 			private IMFNode var2_create_attribute_qname;
 			private IMFNode var3_create_attribute_qname;
 			private IMFNode var4_current;
@@ -1228,7 +1228,7 @@ namespace XmlToDataSet
 			/// arguments follow the same positional layout that the seq343_join call supplies, so
 			/// their order must match the header columns.
 			/// </summary>
-			public seq354_seq_(Dalnezo.Types.QName var1_create_qname, IMFNode var2_create_attribute_qname, IMFNode var3_create_attribute_qname, IMFNode var4_current, IMFNode var5_create_attribute_qname, IMFNode var6_create_attribute_qname, IMFNode var7_create_attribute_qname, IMFNode var8_create_attribute_qname, IMFNode var9_create_attribute_qname, IMFNode var10_create_attribute_qname, IMFNode var11_create_attribute_qname)
+			public seq354_seq_(Altova.Types.QName var1_create_qname, IMFNode var2_create_attribute_qname, IMFNode var3_create_attribute_qname, IMFNode var4_current, IMFNode var5_create_attribute_qname, IMFNode var6_create_attribute_qname, IMFNode var7_create_attribute_qname, IMFNode var8_create_attribute_qname, IMFNode var9_create_attribute_qname, IMFNode var10_create_attribute_qname, IMFNode var11_create_attribute_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;

@@ -5,7 +5,7 @@ using System.Xml;
 using System.Xml.XPath;
 using System.Xml.Schema;
 using System.Data.OleDb;
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 using XEX = System.Xml.Xsl.XslCompiledTransform;
 
 namespace XmlToDataSet
@@ -13,7 +13,7 @@ namespace XmlToDataSet
 	/// <summary>
 	/// Built-in Mapping Code
 	/// </summary>
-	public partial class MappingMapToExcel_file_1 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_1 : Altova.TraceProvider
 	{		// mapping code constructs 
 
 		private partial class seq354_seq_ : IEnumerable {
@@ -54,7 +54,7 @@ namespace XmlToDataSet
 							// attribute (var3); only the first attribute differs per column. The
 							// donee node var4 is passed down so each cell reads its own field from
 							// it.
-							this.current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_1.seq355_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+							this.current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_1.seq355_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
 							// pos counts the items yielded so far, so Position is 1 after the
 							// first cell and 8 after the last one.
 							this.pos++;
@@ -63,42 +63,42 @@ namespace XmlToDataSet
 
 						case 2: {
 							this.state = 3;
-							this.current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_1.seq356_seq_(closure.var5_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+							this.current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_1.seq356_seq_(closure.var5_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
 							this.pos++;
 							return true;
 						}
 
 						case 3: {
 							this.state = 4;
-							this.current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_1.seq357_seq_(closure.var6_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+							this.current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_1.seq357_seq_(closure.var6_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
 							this.pos++;
 							return true;
 						}
 
 						case 4: {
 							this.state = 5;
-							this.current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_1.seq358_seq_(closure.var7_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+							this.current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_1.seq358_seq_(closure.var7_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
 							this.pos++;
 							return true;
 						}
 
 						case 5: {
 							this.state = 6;
-							this.current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_1.seq359_seq_(closure.var8_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+							this.current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_1.seq359_seq_(closure.var8_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
 							this.pos++;
 							return true;
 						}
 
 						case 6: {
 							this.state = 7;
-							this.current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_1.seq360_seq_(closure.var9_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+							this.current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_1.seq360_seq_(closure.var9_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
 							this.pos++;
 							return true;
 						}
 
 						case 7: {
 							this.state = 8;
-							this.current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_1.seq361_seq_(closure.var10_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+							this.current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_1.seq361_seq_(closure.var10_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
 							this.pos++;
 							return true;
 						}
@@ -107,7 +107,7 @@ namespace XmlToDataSet
 							// State 0 marks the end. The next call skips the loop and returns
 							// false, so the sequence never yields more than eight items.
 							this.state = 0;
-							this.current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_1.seq362_seq_(closure.var11_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+							this.current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_1.seq362_seq_(closure.var11_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
 							this.pos++;
 							return true;
 						}
@@ -131,11 +131,11 @@ namespace XmlToDataSet
 		/// Builds the donee name cell.
 		/// </summary>
 		private class seq355_seq_ : IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq355_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+			public seq355_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 				this.var3_current = var3_current;
@@ -190,7 +190,7 @@ namespace XmlToDataSet
 							this.state = 0;
 							// The donee name is the text of the first DoneeWithPanName child. Any
 							// additional DoneeWithPanName children are ignored.
-							this.current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DoneeWithPanName","http://incometaxindiaefiling.gov.in/master"),closure.var3_current)));
+							this.current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DoneeWithPanName","http://incometaxindiaefiling.gov.in/master"),closure.var3_current)));
 							this.pos++;
 							return true;
 						}
@@ -214,11 +214,11 @@ namespace XmlToDataSet
 		/// Builds the PAN cell from the first DoneePAN child of the donee.
 		/// </summary>
 		private class seq356_seq_ : IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq356_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+			public seq356_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 				this.var3_current = var3_current;
@@ -266,7 +266,7 @@ namespace XmlToDataSet
 						}
 						case 3: {
 							this.state = 0;
-							this.current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DoneePAN", "http://incometaxindiaefiling.gov.in/master"),closure.var3_current)));
+							this.current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DoneePAN", "http://incometaxindiaefiling.gov.in/master"),closure.var3_current)));
 							this.pos++;
 							return true;
 						}
@@ -290,11 +290,11 @@ namespace XmlToDataSet
 		/// Builds the address cell.
 		/// </summary>
 		private class seq357_seq_ : IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq357_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+			public seq357_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 				this.var3_current = var3_current;
@@ -345,7 +345,7 @@ namespace XmlToDataSet
 							// The address is read from AddrDetail under the first AddressDetail.
 							// The city, state and pin cells repeat this same lookup, so all four
 							// address cells come from a single AddressDetail block.
-							this.current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AddrDetail","http://incometaxindiaefiling.gov.in/master"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AddressDetail","http://incometaxindiaefiling.gov.in/master"),closure.var3_current)))));
+							this.current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AddrDetail","http://incometaxindiaefiling.gov.in/master"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AddressDetail","http://incometaxindiaefiling.gov.in/master"),closure.var3_current)))));
 							this.pos++;
 							return true;
 						}
@@ -369,11 +369,11 @@ namespace XmlToDataSet
 		/// Builds the city cell.
 		/// </summary>
 		private class seq358_seq_ : IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq358_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+			public seq358_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 				this.var3_current = var3_current;
@@ -422,7 +422,7 @@ namespace XmlToDataSet
 						case 3: {
 							this.state = 0;
 							// The city cell uses the same first AddressDetail as the address cell.
-							this.current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CityOrTownOrDistrict","http://incometaxindiaefiling.gov.in/master"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AddressDetail","http://incometaxindiaefiling.gov.in/master"),closure.var3_current)))));
+							this.current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CityOrTownOrDistrict","http://incometaxindiaefiling.gov.in/master"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AddressDetail","http://incometaxindiaefiling.gov.in/master"),closure.var3_current)))));
 							this.pos++;
 							return true;
 						}
@@ -446,11 +446,11 @@ namespace XmlToDataSet
 		/// Builds the state cell.
 		/// </summary>
 		private class seq359_seq_ : IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq359_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+			public seq359_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 				this.var3_current = var3_current;
@@ -500,7 +500,7 @@ namespace XmlToDataSet
 							this.state = 0;
 							// The state is copied as text exactly as it appears in StateCode, with
 							// no conversion.
-							this.current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("StateCode","http://incometaxindiaefiling.gov.in/master"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AddressDetail","http://incometaxindiaefiling.gov.in/master"),closure.var3_current)))));
+							this.current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("StateCode","http://incometaxindiaefiling.gov.in/master"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AddressDetail","http://incometaxindiaefiling.gov.in/master"),closure.var3_current)))));
 							this.pos++;
 							return true;
 						}
@@ -524,11 +524,11 @@ namespace XmlToDataSet
 		/// Builds the pin code cell, written as a whole number.
 		/// </summary>
 		private class seq360_seq_ : IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq360_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+			public seq360_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 				this.var3_current = var3_current;
@@ -581,7 +581,7 @@ namespace XmlToDataSet
 							// therefore always a plain whole number with any fraction and
 							// formatting removed. For example, "110001" stays "110001", and
 							// "110001.0" becomes "110001".
-							this.current = Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PinCode","http://incometaxindiaefiling.gov.in/master"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AddressDetail","http://incometaxindiaefiling.gov.in/master"),closure.var3_current))))))))));
+							this.current = Altova.CoreTypes.DecimalToString(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PinCode","http://incometaxindiaefiling.gov.in/master"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AddressDetail","http://incometaxindiaefiling.gov.in/master"),closure.var3_current))))))))));
 							this.pos++;
 							return true;
 						}
@@ -605,11 +605,11 @@ namespace XmlToDataSet
 		/// Builds the donated amount cell, written as a whole number.
 		/// </summary>
 		private class seq361_seq_ : IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq361_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+			public seq361_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 				this.var3_current = var3_current;
@@ -660,7 +660,7 @@ namespace XmlToDataSet
 							// The donated amount goes through the same integer round trip as the
 							// pin code, so "25000.00" is written as "25000". Any fractional rupee
 							// part never reaches the output.
-							this.current = Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DonationAmt","http://incometaxindiaefiling.gov.in/master"),closure.var3_current))))))));
+							this.current = Altova.CoreTypes.DecimalToString(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DonationAmt","http://incometaxindiaefiling.gov.in/master"),closure.var3_current))))))));
 							this.pos++;
 							return true;
 						}
@@ -684,11 +684,11 @@ namespace XmlToDataSet
 		/// Builds the eligible amount cell, written as a whole number.
 		/// </summary>
 		private class seq362_seq_ : IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq362_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+			public seq362_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 				this.var3_current = var3_current;
@@ -739,7 +739,7 @@ namespace XmlToDataSet
 							// The eligible amount gets the same integer treatment as the donated
 							// amount, so the two columns are always whole numbers and compare on
 							// the same footing. For example, "12500.50" loses its ".50".
-							this.current = Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("EligibleDonationAmt","http://incometaxindiaefiling.gov.in/master"),closure.var3_current))))))));
+							this.current = Altova.CoreTypes.DecimalToString(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("EligibleDonationAmt","http://incometaxindiaefiling.gov.in/master"),closure.var3_current))))))));
 							this.pos++;
 							return true;
 						}
@@ -823,7 +823,7 @@ namespace XmlToDataSet
 								// tested, not its content, so an empty Don100PercentApprReqd
 								// element still lets the return through. Only the first
 								// Schedule80G is examined; any later ones are ignored here.
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Don100PercentApprReqd","http://incometaxindiaefiling.gov.in/master"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule80G","http://incometaxindiaefiling.gov.in/master"),(Dalnezo.Mapforce.IMFNode)var2_filter.Current))))) {
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Don100PercentApprReqd","http://incometaxindiaefiling.gov.in/master"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule80G","http://incometaxindiaefiling.gov.in/master"),(Altova.Mapforce.IMFNode)var2_filter.Current))))) {
 									this.current = var2_filter.Current;
 									this.pos++;
 									return true;
@@ -839,7 +839,7 @@ namespace XmlToDataSet
 							this.state = 0;
 							// The inner enumerator is released here when enumeration runs to the
 							// end. Dispose below covers the case where the caller stops early.
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 							// Clearing the field makes sure the exhausted enumerator is not kept
 							// alive after this sequence has finished.
 							var2_filter = null;
@@ -859,7 +859,7 @@ namespace XmlToDataSet
 				/// 3 is reached.
 				/// </summary>
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 
@@ -917,7 +917,7 @@ namespace XmlToDataSet
 							// input nodes produce no rows. Note that the ITR1 element name uses
 							// the ITR1 namespace, while every other element name uses the master
 							// namespace.
-							var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR1","http://incometaxindiaefiling.gov.in/ITR1"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR1","http://incometaxindiaefiling.gov.in/ITR1"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							continue;
 						}
 
@@ -927,7 +927,7 @@ namespace XmlToDataSet
 								// Drops ITR1 elements that have no Schedule80G at all. The outer
 								// filter depends on this, because it takes First of Schedule80G
 								// and would otherwise receive nothing to look inside.
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule80G","http://incometaxindiaefiling.gov.in/master"),(Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule80G","http://incometaxindiaefiling.gov.in/master"),(Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
 									this.current = var2_filter_elements_qname.Current;
 									this.pos++;
 									return true;
@@ -941,7 +941,7 @@ namespace XmlToDataSet
 							this.state = 0;
 							// Releases the child enumerator once every ITR1 child has been
 							// examined.
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 							var2_filter_elements_qname = null;
 							return false;
 						}
@@ -959,7 +959,7 @@ namespace XmlToDataSet
 				/// be left open.
 				/// </summary>
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 
@@ -968,23 +968,23 @@ namespace XmlToDataSet
 		}
 
 		private partial class seq365_join : IEnumerable {
-			private Dalnezo.Types.QName var1_create_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_element_qname;
-			private Dalnezo.Types.QName var3_create_qname;
-			private Dalnezo.Types.QName var4_create_qname;
-			private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var15_current;
+			private Altova.Types.QName var1_create_qname;
+			private Altova.Mapforce.IMFNode var2_create_element_qname;
+			private Altova.Types.QName var3_create_qname;
+			private Altova.Types.QName var4_create_qname;
+			private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var10_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var12_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var13_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var14_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var15_current;
 
-			public seq365_join(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_element_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Types.QName var4_create_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_current) {
+			public seq365_join(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_element_qname, Altova.Types.QName var3_create_qname, Altova.Types.QName var4_create_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var12_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var14_create_attribute_qname, Altova.Mapforce.IMFNode var15_current) {
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_element_qname = var2_create_element_qname;
 				this.var3_create_qname = var3_create_qname;

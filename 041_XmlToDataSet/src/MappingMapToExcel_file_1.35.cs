@@ -1,10 +1,10 @@
 namespace XmlToDataSet
 {
-  public partial class MappingMapToExcel_file_1 : Dalnezo.TraceProvider
+  public partial class MappingMapToExcel_file_1 : Altova.TraceProvider
   {
     private partial class seq365_join : System.Collections.IEnumerable
     {
-      private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+      private partial class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
       {
         public bool MoveNext()
         {
@@ -19,7 +19,7 @@ namespace XmlToDataSet
                 this.state = 2;
                 // This first item is an attribute whose value is the literal "80G100R". It is
                 // emitted before any row, so it attaches to the enclosing element.
-                this.current = Dalnezo.Functions.Core.CreateAttribute(this.closure.var1_create_qname, Dalnezo.Functions.Core.Box("80G100R"));
+                this.current = Altova.Functions.Core.CreateAttribute(this.closure.var1_create_qname, Altova.Functions.Core.Box("80G100R"));
                 this.pos++;
                 return true;
               case 2:
@@ -32,7 +32,7 @@ namespace XmlToDataSet
                 // This builds the header row, which comes before every data row. It passes the
                 // eleven closure values in their plain order, and seq366_seq_ turns them into nine
                 // cells.
-                this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new XmlToDataSet.MappingMapToExcel_file_1.seq366_seq_(this.closure.var4_create_qname, this.closure.var5_create_attribute_qname, this.closure.var6_create_attribute_qname, this.closure.var7_create_attribute_qname, this.closure.var8_create_attribute_qname, this.closure.var9_create_attribute_qname, this.closure.var10_create_attribute_qname, this.closure.var11_create_attribute_qname, this.closure.var12_create_attribute_qname, this.closure.var13_create_attribute_qname, this.closure.var14_create_attribute_qname));
+                this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new XmlToDataSet.MappingMapToExcel_file_1.seq366_seq_(this.closure.var4_create_qname, this.closure.var5_create_attribute_qname, this.closure.var6_create_attribute_qname, this.closure.var7_create_attribute_qname, this.closure.var8_create_attribute_qname, this.closure.var9_create_attribute_qname, this.closure.var10_create_attribute_qname, this.closure.var11_create_attribute_qname, this.closure.var12_create_attribute_qname, this.closure.var13_create_attribute_qname, this.closure.var14_create_attribute_qname));
                 this.pos++;
                 return true;
               case 4:
@@ -41,7 +41,7 @@ namespace XmlToDataSet
                 // Don100PercentApprReqd, then DoneeWithPan, taking only the first match at each of
                 // the first two levels. If either level is missing, First yields nothing to
                 // filter, so no donee rows are produced and the sequence still ends normally.
-                this.var16_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DoneeWithPan", "http://incometaxindiaefiling.gov.in/master"), Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Don100PercentApprReqd", "http://incometaxindiaefiling.gov.in/master"), Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule80G", "http://incometaxindiaefiling.gov.in/master"), this.closure.var15_current)) as Dalnezo.Mapforce.IMFNode)) as Dalnezo.Mapforce.IMFNode).GetEnumerator();
+                this.var16_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DoneeWithPan", "http://incometaxindiaefiling.gov.in/master"), Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Don100PercentApprReqd", "http://incometaxindiaefiling.gov.in/master"), Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule80G", "http://incometaxindiaefiling.gov.in/master"), this.closure.var15_current)) as Altova.Mapforce.IMFNode)) as Altova.Mapforce.IMFNode).GetEnumerator();
                 // This case returns nothing. Breaking, rather than returning, lets the while loop
                 // fall straight into state 5, so the first donee row comes out in this same
                 // MoveNext call.
@@ -59,14 +59,14 @@ namespace XmlToDataSet
                 // Note that seq376_seq_ takes its attribute nodes in a different order from the
                 // header: var7 comes second and var5 third. That swap is what puts each cell in
                 // the right slot, so keep it when editing.
-                this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new XmlToDataSet.MappingMapToExcel_file_1.seq376_seq_(this.closure.var4_create_qname, this.closure.var7_create_attribute_qname, this.closure.var5_create_attribute_qname, this.var16_filter_elements_qname.Current as Dalnezo.Mapforce.IMFNode, this.closure.var8_create_attribute_qname, this.closure.var9_create_attribute_qname, this.closure.var10_create_attribute_qname, this.closure.var11_create_attribute_qname, this.closure.var12_create_attribute_qname, this.closure.var13_create_attribute_qname, this.closure.var14_create_attribute_qname));
+                this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new XmlToDataSet.MappingMapToExcel_file_1.seq376_seq_(this.closure.var4_create_qname, this.closure.var7_create_attribute_qname, this.closure.var5_create_attribute_qname, this.var16_filter_elements_qname.Current as Altova.Mapforce.IMFNode, this.closure.var8_create_attribute_qname, this.closure.var9_create_attribute_qname, this.closure.var10_create_attribute_qname, this.closure.var11_create_attribute_qname, this.closure.var12_create_attribute_qname, this.closure.var13_create_attribute_qname, this.closure.var14_create_attribute_qname));
                 this.pos++;
                 return true;
               case 6:
                 this.state = 0;
                 // If a caller stops early and skips this step, Dispose below still releases the
                 // enumerator.
-                Dalnezo.Mapforce.MFEnumerator.Dispose(this.var16_filter_elements_qname);
+                Altova.Mapforce.MFEnumerator.Dispose(this.var16_filter_elements_qname);
                 this.var16_filter_elements_qname = null;
                 return false;
             }
@@ -79,7 +79,7 @@ namespace XmlToDataSet
         /// </summary>
         public void Dispose()
         {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(this.var16_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(this.var16_filter_elements_qname);
           this.var16_filter_elements_qname = null;
         }
       }
@@ -95,18 +95,18 @@ namespace XmlToDataSet
       {
         return new XmlToDataSet.MappingMapToExcel_file_1.seq366_seq_.Enumerator(this);
       }
-      private Dalnezo.Types.QName var1_create_qname;
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-      public seq366_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname)
+      private Altova.Types.QName var1_create_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var3_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var4_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var10_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+      public seq366_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname)
       {
         this.var1_create_qname = var1_create_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -120,7 +120,7 @@ namespace XmlToDataSet
         this.var10_create_attribute_qname = var10_create_attribute_qname;
         this.var11_create_attribute_qname = var11_create_attribute_qname;
       }
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+      private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
       {
         private object current;
         private int pos;
@@ -166,47 +166,47 @@ namespace XmlToDataSet
             {
               case 1:
                 this.state = 2;
-                this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_1.seq367_seq_(this.closure.var2_create_attribute_qname, this.closure.var3_create_attribute_qname));
+                this.current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_1.seq367_seq_(this.closure.var2_create_attribute_qname, this.closure.var3_create_attribute_qname));
                 this.pos++;
                 return true;
               case 2:
                 this.state = 3;
-                this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_1.seq368_seq_(this.closure.var2_create_attribute_qname, this.closure.var4_create_attribute_qname));
+                this.current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_1.seq368_seq_(this.closure.var2_create_attribute_qname, this.closure.var4_create_attribute_qname));
                 this.pos++;
                 return true;
               case 3:
                 this.state = 4;
-                this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_1.seq369_seq_(this.closure.var2_create_attribute_qname, this.closure.var5_create_attribute_qname));
+                this.current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_1.seq369_seq_(this.closure.var2_create_attribute_qname, this.closure.var5_create_attribute_qname));
                 this.pos++;
                 return true;
               case 4:
                 this.state = 5;
-                this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_1.seq370_seq_(this.closure.var2_create_attribute_qname, this.closure.var6_create_attribute_qname));
+                this.current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_1.seq370_seq_(this.closure.var2_create_attribute_qname, this.closure.var6_create_attribute_qname));
                 this.pos++;
                 return true;
               case 5:
                 this.state = 6;
-                this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_1.seq371_seq_(this.closure.var2_create_attribute_qname, this.closure.var7_create_attribute_qname));
+                this.current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_1.seq371_seq_(this.closure.var2_create_attribute_qname, this.closure.var7_create_attribute_qname));
                 this.pos++;
                 return true;
               case 6:
                 this.state = 7;
-                this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_1.seq372_seq_(this.closure.var2_create_attribute_qname, this.closure.var8_create_attribute_qname));
+                this.current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_1.seq372_seq_(this.closure.var2_create_attribute_qname, this.closure.var8_create_attribute_qname));
                 this.pos++;
                 return true;
               case 7:
                 this.state = 8;
-                this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_1.seq373_seq_(this.closure.var2_create_attribute_qname, this.closure.var9_create_attribute_qname));
+                this.current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_1.seq373_seq_(this.closure.var2_create_attribute_qname, this.closure.var9_create_attribute_qname));
                 this.pos++;
                 return true;
               case 8:
                 this.state = 9;
-                this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_1.seq374_seq_(this.closure.var2_create_attribute_qname, this.closure.var10_create_attribute_qname));
+                this.current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_1.seq374_seq_(this.closure.var2_create_attribute_qname, this.closure.var10_create_attribute_qname));
                 this.pos++;
                 return true;
               case 9:
                 this.state = 0;
-                this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_1.seq375_seq_(this.closure.var2_create_attribute_qname, this.closure.var11_create_attribute_qname));
+                this.current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_1.seq375_seq_(this.closure.var2_create_attribute_qname, this.closure.var11_create_attribute_qname));
                 this.pos++;
                 return true;
             }
@@ -229,14 +229,14 @@ namespace XmlToDataSet
       {
         return new XmlToDataSet.MappingMapToExcel_file_1.seq367_seq_.Enumerator(this);
       }
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-      public seq367_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+      public seq367_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
       }
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+      private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
       {
         private object current;
         private int pos;
@@ -303,14 +303,14 @@ namespace XmlToDataSet
       {
         return new XmlToDataSet.MappingMapToExcel_file_1.seq368_seq_.Enumerator(this);
       }
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-      public seq368_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+      public seq368_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
       }
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+      private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
       {
         private object current;
         private int pos;
@@ -375,14 +375,14 @@ namespace XmlToDataSet
       {
         return new XmlToDataSet.MappingMapToExcel_file_1.seq369_seq_.Enumerator(this);
       }
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-      public seq369_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+      public seq369_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
       }
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+      private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
       {
         private object current;
         private int pos;
@@ -447,14 +447,14 @@ namespace XmlToDataSet
       {
         return new XmlToDataSet.MappingMapToExcel_file_1.seq370_seq_.Enumerator(this);
       }
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-      public seq370_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+      public seq370_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
       }
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+      private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
       {
         private object current;
         private int pos;
@@ -519,14 +519,14 @@ namespace XmlToDataSet
       {
         return new XmlToDataSet.MappingMapToExcel_file_1.seq371_seq_.Enumerator(this);
       }
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-      public seq371_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+      public seq371_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
       }
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+      private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
       {
         private object current;
         private int pos;
@@ -591,14 +591,14 @@ namespace XmlToDataSet
       {
         return new XmlToDataSet.MappingMapToExcel_file_1.seq372_seq_.Enumerator(this);
       }
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-      public seq372_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+      public seq372_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
       }
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+      private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
       {
         private object current;
         private int pos;
@@ -663,14 +663,14 @@ namespace XmlToDataSet
       {
         return new XmlToDataSet.MappingMapToExcel_file_1.seq373_seq_.Enumerator(this);
       }
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-      public seq373_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+      public seq373_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
       }
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+      private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
       {
         private object current;
         private int pos;
@@ -735,14 +735,14 @@ namespace XmlToDataSet
       {
         return new XmlToDataSet.MappingMapToExcel_file_1.seq374_seq_.Enumerator(this);
       }
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-      public seq374_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+      public seq374_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
       }
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+      private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
       {
         private object current;
         private int pos;
@@ -807,14 +807,14 @@ namespace XmlToDataSet
       {
         return new XmlToDataSet.MappingMapToExcel_file_1.seq375_seq_.Enumerator(this);
       }
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-      public seq375_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+      public seq375_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
       }
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+      private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
       {
         private object current;
         private int pos;
@@ -884,18 +884,18 @@ namespace XmlToDataSet
       {
         return new XmlToDataSet.MappingMapToExcel_file_1.seq376_seq_.Enumerator(this);
       }
-      private Dalnezo.Types.QName var1_create_qname;
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var4_current;
-      private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-      public seq376_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, Dalnezo.Mapforce.IMFNode var4_current, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname)
+      private Altova.Types.QName var1_create_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var3_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var4_current;
+      private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var10_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+      public seq376_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, Altova.Mapforce.IMFNode var4_current, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname)
       {
         this.var1_create_qname = var1_create_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -909,7 +909,7 @@ namespace XmlToDataSet
         this.var10_create_attribute_qname = var10_create_attribute_qname;
         this.var11_create_attribute_qname = var11_create_attribute_qname;
       }
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+      private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
       {
         private object current;
         private int pos;
@@ -949,37 +949,37 @@ namespace XmlToDataSet
                 // Every cell gets the shared attribute var3 and the same donee node. Each seqNNN
                 // class takes a different value from that node, so the columns stay in step with
                 // the header order.
-                this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_1.seq377_seq_(this.closure.var2_create_attribute_qname, this.closure.var3_create_attribute_qname, this.closure.var4_current));
+                this.current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_1.seq377_seq_(this.closure.var2_create_attribute_qname, this.closure.var3_create_attribute_qname, this.closure.var4_current));
                 this.pos++;
                 return true;
               case 2:
                 this.state = 3;
-                this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_1.seq378_seq_(this.closure.var5_create_attribute_qname, this.closure.var3_create_attribute_qname, this.closure.var4_current));
+                this.current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_1.seq378_seq_(this.closure.var5_create_attribute_qname, this.closure.var3_create_attribute_qname, this.closure.var4_current));
                 this.pos++;
                 return true;
               case 3:
                 this.state = 4;
-                this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_1.seq379_seq_(this.closure.var6_create_attribute_qname, this.closure.var3_create_attribute_qname, this.closure.var4_current));
+                this.current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_1.seq379_seq_(this.closure.var6_create_attribute_qname, this.closure.var3_create_attribute_qname, this.closure.var4_current));
                 this.pos++;
                 return true;
               case 4:
                 this.state = 5;
-                this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_1.seq380_seq_(this.closure.var7_create_attribute_qname, this.closure.var3_create_attribute_qname, this.closure.var4_current));
+                this.current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_1.seq380_seq_(this.closure.var7_create_attribute_qname, this.closure.var3_create_attribute_qname, this.closure.var4_current));
                 this.pos++;
                 return true;
               case 5:
                 this.state = 6;
-                this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_1.seq381_seq_(this.closure.var8_create_attribute_qname, this.closure.var3_create_attribute_qname, this.closure.var4_current));
+                this.current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_1.seq381_seq_(this.closure.var8_create_attribute_qname, this.closure.var3_create_attribute_qname, this.closure.var4_current));
                 this.pos++;
                 return true;
               case 6:
                 this.state = 7;
-                this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_1.seq382_seq_(this.closure.var9_create_attribute_qname, this.closure.var3_create_attribute_qname, this.closure.var4_current));
+                this.current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_1.seq382_seq_(this.closure.var9_create_attribute_qname, this.closure.var3_create_attribute_qname, this.closure.var4_current));
                 this.pos++;
                 return true;
               case 7:
                 this.state = 8;
-                this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_1.seq383_seq_(this.closure.var10_create_attribute_qname, this.closure.var3_create_attribute_qname, this.closure.var4_current));
+                this.current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_1.seq383_seq_(this.closure.var10_create_attribute_qname, this.closure.var3_create_attribute_qname, this.closure.var4_current));
                 this.pos++;
                 return true;
               case 8:
@@ -987,7 +987,7 @@ namespace XmlToDataSet
                 // added after it would need a new case, and this case would then have to move to
                 // state 9.
                 this.state = 0;
-                this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_1.seq384_seq_(this.closure.var11_create_attribute_qname, this.closure.var3_create_attribute_qname, this.closure.var4_current));
+                this.current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_1.seq384_seq_(this.closure.var11_create_attribute_qname, this.closure.var3_create_attribute_qname, this.closure.var4_current));
                 this.pos++;
                 return true;
             }
@@ -1009,16 +1009,16 @@ namespace XmlToDataSet
       {
         return new XmlToDataSet.MappingMapToExcel_file_1.seq377_seq_.Enumerator(this);
       }
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var3_current;
-      public seq377_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var3_current;
+      public seq377_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
         this.var3_current = var3_current;
       }
-      private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+      private partial class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
       {
         private object current;
         private int pos;

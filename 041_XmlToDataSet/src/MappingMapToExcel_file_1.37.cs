@@ -3,11 +3,11 @@ using System.Xml.XPath;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_1 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_1 : Altova.TraceProvider
 	{
 		private partial class seq388_seq_ : System.Collections.IEnumerable
 		{
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				/// <summary>
 				/// Counts the cells yielded so far: 0 before the first MoveNext, 9 after the last
@@ -50,49 +50,49 @@ namespace XmlToDataSet
 						case 1:
 							this.state = 2;
 							// First column, titled "Don_Type" by seq389.
-							this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_1.seq389_seq_(this.closure.var2_create_attribute_qname, this.closure.var3_create_attribute_qname));
+							this.current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_1.seq389_seq_(this.closure.var2_create_attribute_qname, this.closure.var3_create_attribute_qname));
 							this.pos++;
 							return true;
 						case 2:
 							this.state = 3;
-							this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_1.seq390_seq_(this.closure.var2_create_attribute_qname, this.closure.var4_create_attribute_qname));
+							this.current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_1.seq390_seq_(this.closure.var2_create_attribute_qname, this.closure.var4_create_attribute_qname));
 							this.pos++;
 							return true;
 						case 3:
 							this.state = 4;
-							this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_1.seq391_seq_(this.closure.var2_create_attribute_qname, this.closure.var5_create_attribute_qname));
+							this.current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_1.seq391_seq_(this.closure.var2_create_attribute_qname, this.closure.var5_create_attribute_qname));
 							this.pos++;
 							return true;
 						case 4:
 							this.state = 5;
-							this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_1.seq392_seq_(this.closure.var2_create_attribute_qname, this.closure.var6_create_attribute_qname));
+							this.current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_1.seq392_seq_(this.closure.var2_create_attribute_qname, this.closure.var6_create_attribute_qname));
 							this.pos++;
 							return true;
 						case 5:
 							this.state = 6;
-							this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_1.seq393_seq_(this.closure.var2_create_attribute_qname, this.closure.var7_create_attribute_qname));
+							this.current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_1.seq393_seq_(this.closure.var2_create_attribute_qname, this.closure.var7_create_attribute_qname));
 							this.pos++;
 							return true;
 						case 6:
 							this.state = 7;
-							this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_1.seq394_seq_(this.closure.var2_create_attribute_qname, this.closure.var8_create_attribute_qname));
+							this.current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_1.seq394_seq_(this.closure.var2_create_attribute_qname, this.closure.var8_create_attribute_qname));
 							this.pos++;
 							return true;
 						case 7:
 							this.state = 8;
-							this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_1.seq395_seq_(this.closure.var2_create_attribute_qname, this.closure.var9_create_attribute_qname));
+							this.current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_1.seq395_seq_(this.closure.var2_create_attribute_qname, this.closure.var9_create_attribute_qname));
 							this.pos++;
 							return true;
 						case 8:
 							this.state = 9;
-							this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_1.seq396_seq_(this.closure.var2_create_attribute_qname, this.closure.var10_create_attribute_qname));
+							this.current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_1.seq396_seq_(this.closure.var2_create_attribute_qname, this.closure.var10_create_attribute_qname));
 							this.pos++;
 							return true;
 						case 9:
 							// Setting state to 0 before returning makes the next MoveNext return
 							// false without yielding.
 							this.state = 0;
-							this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_1.seq397_seq_(this.closure.var2_create_attribute_qname, this.closure.var11_create_attribute_qname));
+							this.current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_1.seq397_seq_(this.closure.var2_create_attribute_qname, this.closure.var11_create_attribute_qname));
 							this.pos++;
 							return true;
 						}
@@ -112,12 +112,12 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq389_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			/// <summary>
 			/// Only stores the node references. They are read later, when MoveNext runs.
 			/// </summary>
-			public seq389_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq389_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -130,7 +130,7 @@ namespace XmlToDataSet
 			{
 				return new MappingMapToExcel_file_1.seq389_seq_.Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private MappingMapToExcel_file_1.seq389_seq_ closure;
 				/// <summary>
@@ -207,9 +207,9 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq390_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq390_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq390_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -218,7 +218,7 @@ namespace XmlToDataSet
 			{
 				return new MappingMapToExcel_file_1.seq390_seq_.Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private MappingMapToExcel_file_1.seq390_seq_ closure;
 				private int state = 1;
@@ -282,9 +282,9 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq391_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq391_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq391_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -293,7 +293,7 @@ namespace XmlToDataSet
 			{
 				return new MappingMapToExcel_file_1.seq391_seq_.Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private MappingMapToExcel_file_1.seq391_seq_ closure;
 				private int state = 1;
@@ -357,9 +357,9 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq392_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq392_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq392_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -368,7 +368,7 @@ namespace XmlToDataSet
 			{
 				return new MappingMapToExcel_file_1.seq392_seq_.Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private MappingMapToExcel_file_1.seq392_seq_ closure;
 				private int state = 1;
@@ -432,9 +432,9 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq393_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq393_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq393_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -443,7 +443,7 @@ namespace XmlToDataSet
 			{
 				return new MappingMapToExcel_file_1.seq393_seq_.Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private MappingMapToExcel_file_1.seq393_seq_ closure;
 				private int state = 1;
@@ -507,9 +507,9 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq394_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq394_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq394_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -518,7 +518,7 @@ namespace XmlToDataSet
 			{
 				return new MappingMapToExcel_file_1.seq394_seq_.Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private MappingMapToExcel_file_1.seq394_seq_ closure;
 				private int state = 1;
@@ -582,9 +582,9 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq395_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq395_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq395_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -593,7 +593,7 @@ namespace XmlToDataSet
 			{
 				return new MappingMapToExcel_file_1.seq395_seq_.Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private MappingMapToExcel_file_1.seq395_seq_ closure;
 				private int state = 1;
@@ -657,9 +657,9 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq396_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq396_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq396_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -668,7 +668,7 @@ namespace XmlToDataSet
 			{
 				return new MappingMapToExcel_file_1.seq396_seq_.Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private MappingMapToExcel_file_1.seq396_seq_ closure;
 				private int state = 1;
@@ -732,9 +732,9 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq397_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq397_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq397_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -743,7 +743,7 @@ namespace XmlToDataSet
 			{
 				return new MappingMapToExcel_file_1.seq397_seq_.Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private MappingMapToExcel_file_1.seq397_seq_ closure;
 				private int state = 1;
@@ -810,25 +810,25 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq398_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Types.QName var1_create_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
+			private Altova.Types.QName var1_create_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_create_attribute_qname;
 			/// <summary>
 			/// The donation element the cells read from. Each cell looks up its own value under it.
 			/// </summary>
-			private Dalnezo.Mapforce.IMFNode var4_current;
-			private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var4_current;
+			private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var10_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var11_create_attribute_qname;
 			/// <summary>
 			/// Arguments are stored by position, and var4_current sits between the attribute nodes.
 			/// A shifted argument would pair the wrong attribute or source element with a cell.
 			/// </summary>
-			public seq398_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, Dalnezo.Mapforce.IMFNode var4_current, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname)
+			public seq398_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, Altova.Mapforce.IMFNode var4_current, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -846,7 +846,7 @@ namespace XmlToDataSet
 			{
 				return new MappingMapToExcel_file_1.seq398_seq_.Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private MappingMapToExcel_file_1.seq398_seq_ closure;
 				private int state = 1;
@@ -889,43 +889,43 @@ namespace XmlToDataSet
 							this.state = 2;
 							// First data cell, the donee name, with var2_create_attribute_qname as
 							// its per-cell attribute.
-							this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_1.seq399_seq_(this.closure.var2_create_attribute_qname, this.closure.var3_create_attribute_qname, this.closure.var4_current));
+							this.current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_1.seq399_seq_(this.closure.var2_create_attribute_qname, this.closure.var3_create_attribute_qname, this.closure.var4_current));
 							this.pos++;
 							return true;
 						case 2:
 							this.state = 3;
-							this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_1.seq400_seq_(this.closure.var5_create_attribute_qname, this.closure.var3_create_attribute_qname, this.closure.var4_current));
+							this.current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_1.seq400_seq_(this.closure.var5_create_attribute_qname, this.closure.var3_create_attribute_qname, this.closure.var4_current));
 							this.pos++;
 							return true;
 						case 3:
 							this.state = 4;
-							this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_1.seq401_seq_(this.closure.var6_create_attribute_qname, this.closure.var3_create_attribute_qname, this.closure.var4_current));
+							this.current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_1.seq401_seq_(this.closure.var6_create_attribute_qname, this.closure.var3_create_attribute_qname, this.closure.var4_current));
 							this.pos++;
 							return true;
 						case 4:
 							this.state = 5;
-							this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_1.seq402_seq_(this.closure.var7_create_attribute_qname, this.closure.var3_create_attribute_qname, this.closure.var4_current));
+							this.current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_1.seq402_seq_(this.closure.var7_create_attribute_qname, this.closure.var3_create_attribute_qname, this.closure.var4_current));
 							this.pos++;
 							return true;
 						case 5:
 							this.state = 6;
-							this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_1.seq403_seq_(this.closure.var8_create_attribute_qname, this.closure.var3_create_attribute_qname, this.closure.var4_current));
+							this.current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_1.seq403_seq_(this.closure.var8_create_attribute_qname, this.closure.var3_create_attribute_qname, this.closure.var4_current));
 							this.pos++;
 							return true;
 						case 6:
 							this.state = 7;
-							this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_1.seq404_seq_(this.closure.var9_create_attribute_qname, this.closure.var3_create_attribute_qname, this.closure.var4_current));
+							this.current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_1.seq404_seq_(this.closure.var9_create_attribute_qname, this.closure.var3_create_attribute_qname, this.closure.var4_current));
 							this.pos++;
 							return true;
 						case 7:
 							this.state = 8;
-							this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_1.seq405_seq_(this.closure.var10_create_attribute_qname, this.closure.var3_create_attribute_qname, this.closure.var4_current));
+							this.current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_1.seq405_seq_(this.closure.var10_create_attribute_qname, this.closure.var3_create_attribute_qname, this.closure.var4_current));
 							this.pos++;
 							return true;
 						case 8:
 							this.state = 0;
 							// Last data cell. State 0 makes the next MoveNext return false.
-							this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_1.seq406_seq_(this.closure.var11_create_attribute_qname, this.closure.var3_create_attribute_qname, this.closure.var4_current));
+							this.current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_1.seq406_seq_(this.closure.var11_create_attribute_qname, this.closure.var3_create_attribute_qname, this.closure.var4_current));
 							this.pos++;
 							return true;
 						}
@@ -943,13 +943,13 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq399_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			/// <summary>
 			/// The donation element the value is looked up in.
 			/// </summary>
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq399_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq399_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -959,7 +959,7 @@ namespace XmlToDataSet
 			{
 				return new MappingMapToExcel_file_1.seq399_seq_.Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private MappingMapToExcel_file_1.seq399_seq_ closure;
 				private int state = 1;
@@ -1010,7 +1010,7 @@ namespace XmlToDataSet
 							// elements are ignored. The name must carry exactly the master
 							// namespace URI; the same local name in another namespace does not
 							// match.
-							this.current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DoneeWithPanName", "http://incometaxindiaefiling.gov.in/master"), this.closure.var3_current)));
+							this.current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DoneeWithPanName", "http://incometaxindiaefiling.gov.in/master"), this.closure.var3_current)));
 							this.pos++;
 							return true;
 						}
@@ -1027,10 +1027,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq400_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq400_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq400_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1040,7 +1040,7 @@ namespace XmlToDataSet
 			{
 				return new MappingMapToExcel_file_1.seq400_seq_.Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private MappingMapToExcel_file_1.seq400_seq_ closure;
 				private int state = 1;
@@ -1089,7 +1089,7 @@ namespace XmlToDataSet
 							this.state = 0;
 							// Same lookup as for the name, on DoneePAN. A second DoneePAN under
 							// the same donation never reaches the row.
-							this.current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DoneePAN", "http://incometaxindiaefiling.gov.in/master"), this.closure.var3_current)));
+							this.current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DoneePAN", "http://incometaxindiaefiling.gov.in/master"), this.closure.var3_current)));
 							this.pos++;
 							return true;
 						}
@@ -1106,10 +1106,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq401_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq401_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq401_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1119,7 +1119,7 @@ namespace XmlToDataSet
 			{
 				return new MappingMapToExcel_file_1.seq401_seq_.Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private MappingMapToExcel_file_1.seq401_seq_ closure;
 				private int state = 1;
@@ -1168,7 +1168,7 @@ namespace XmlToDataSet
 							this.state = 0;
 							// First takes the first AddressDetail, then the first AddrDetail
 							// inside it. An AddrDetail under a later AddressDetail is never read.
-							this.current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AddrDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/master"), this.closure.var3_current)))));
+							this.current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AddrDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/master"), this.closure.var3_current)))));
 							this.pos++;
 							return true;
 						}
@@ -1186,10 +1186,10 @@ namespace XmlToDataSet
 			/// Holds the same three inputs as seq399 to seq401: the per-cell attribute, the shared
 			/// attribute and the donation element.
 			/// </summary>
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq402_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq402_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1199,7 +1199,7 @@ namespace XmlToDataSet
 			{
 				return new MappingMapToExcel_file_1.seq402_seq_.Enumerator(this);
 			}
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private MappingMapToExcel_file_1.seq402_seq_ closure;
 				/// <summary>

@@ -1,11 +1,11 @@
 using System;
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 using System.Collections;
 
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_1 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_1 : Altova.TraceProvider
 	{
 	private partial class seq10_seq_ : IEnumerable
 		{ // sequence CM_SequenceComponent: concat <E0, <UNDEFINED>>

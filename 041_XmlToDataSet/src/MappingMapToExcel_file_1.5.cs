@@ -8,7 +8,7 @@ using System.Xml.Serialization;
 using System.Data.SqlTypes;
 using System.Data.SqlClient;
 using Microsoft.SqlServer.Server;
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 
 namespace XmlToDataSet
 {
@@ -18,7 +18,7 @@ namespace XmlToDataSet
 	/// <summary>
 	/// Class which implements the conversion for file_1.
 	/// </summary>
-	public partial class MappingMapToExcel_file_1 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_1 : Altova.TraceProvider
 	{
 		private partial class seq29_seq_ : System.Collections.IEnumerable
 		{
@@ -26,7 +26,7 @@ namespace XmlToDataSet
 			/// Takes the two attribute nodes that precede the header text in this sequence. Both
 			/// are stored as given and are handed out unchanged on every enumeration.
 			/// </summary>
-			public seq29_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq29_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -46,7 +46,7 @@ namespace XmlToDataSet
 			/// stored node, then the literal "RStatus". Consumers that read items by position
 			/// depend on that order.
 			/// </summary>
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -152,14 +152,14 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq30_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
 			/// <summary>
 			/// Stores the two nodes yielded before the header. Every enumeration returns these same
 			/// instances.
 			/// </summary>
-			public seq30_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq30_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -170,7 +170,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -248,10 +248,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq31_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-			public seq31_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq31_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -262,7 +262,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -340,10 +340,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq32_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-			public seq32_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq32_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -354,7 +354,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -432,10 +432,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq33_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-			public seq33_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq33_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -446,7 +446,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -523,10 +523,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq34_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-			public seq34_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq34_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -537,7 +537,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -614,10 +614,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq35_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-			public seq35_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq35_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -628,7 +628,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -705,10 +705,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq36_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-			public seq36_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq36_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -719,7 +719,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -796,10 +796,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq37_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-			public seq37_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq37_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -810,7 +810,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -887,10 +887,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq38_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-			public seq38_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq38_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -901,7 +901,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -978,10 +978,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq39_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-			public seq39_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq39_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -992,7 +992,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -1069,10 +1069,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq40_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-			public seq40_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq40_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1083,7 +1083,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -1160,10 +1160,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq41_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-			public seq41_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq41_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1174,7 +1174,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -1256,53 +1256,53 @@ namespace XmlToDataSet
 			/// <summary>
 			/// Qualified name kept alongside the attribute nodes for use during enumeration.
 			/// </summary>
-			private Dalnezo.Types.QName var3_create_qname;
-			private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			private Dalnezo.Types.QName var8_create_qname;
-			private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var16_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var18_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var20_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var22_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var24_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var26_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var28_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var30_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var32_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var34_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var36_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var38_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var40_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var42_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var44_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var46_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var48_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var50_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var52_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var54_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var56_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var58_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var60_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var62_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var64_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var66_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var68_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var70_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var72_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var74_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var76_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var78_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var80_create_attribute_qname;
+			private Altova.Types.QName var3_create_qname;
+			private Altova.Mapforce.IMFNode var4_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			private Altova.Types.QName var8_create_qname;
+			private Altova.Mapforce.IMFNode var10_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var12_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var14_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var16_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var18_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var20_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var22_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var24_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var26_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var28_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var30_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var32_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var34_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var36_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var38_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var40_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var42_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var44_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var46_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var48_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var50_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var52_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var54_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var56_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var58_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var60_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var62_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var64_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var66_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var68_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var70_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var72_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var74_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var76_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var78_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var80_create_attribute_qname;
 			
 			/// <summary>
 			/// Only stores its arguments. No input is read here, so a lazy source is not touched
 			/// until enumeration begins.
 			/// </summary>
-			public seq42_join(System.Collections.IEnumerable var1_filter_elements_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Types.QName var8_create_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, Dalnezo.Mapforce.IMFNode var16_create_attribute_qname, Dalnezo.Mapforce.IMFNode var18_create_attribute_qname, Dalnezo.Mapforce.IMFNode var20_create_attribute_qname, Dalnezo.Mapforce.IMFNode var22_create_attribute_qname, Dalnezo.Mapforce.IMFNode var24_create_attribute_qname, Dalnezo.Mapforce.IMFNode var26_create_attribute_qname, Dalnezo.Mapforce.IMFNode var28_create_attribute_qname, Dalnezo.Mapforce.IMFNode var30_create_attribute_qname, Dalnezo.Mapforce.IMFNode var32_create_attribute_qname, Dalnezo.Mapforce.IMFNode var34_create_attribute_qname, Dalnezo.Mapforce.IMFNode var36_create_attribute_qname, Dalnezo.Mapforce.IMFNode var38_create_attribute_qname, Dalnezo.Mapforce.IMFNode var40_create_attribute_qname, Dalnezo.Mapforce.IMFNode var42_create_attribute_qname, Dalnezo.Mapforce.IMFNode var44_create_attribute_qname, Dalnezo.Mapforce.IMFNode var46_create_attribute_qname, Dalnezo.Mapforce.IMFNode var48_create_attribute_qname, Dalnezo.Mapforce.IMFNode var50_create_attribute_qname, Dalnezo.Mapforce.IMFNode var52_create_attribute_qname, Dalnezo.Mapforce.IMFNode var54_create_attribute_qname, Dalnezo.Mapforce.IMFNode var56_create_attribute_qname, Dalnezo.Mapforce.IMFNode var58_create_attribute_qname, Dalnezo.Mapforce.IMFNode var60_create_attribute_qname, Dalnezo.Mapforce.IMFNode var62_create_attribute_qname, Dalnezo.Mapforce.IMFNode var64_create_attribute_qname, Dalnezo.Mapforce.IMFNode var66_create_attribute_qname, Dalnezo.Mapforce.IMFNode var68_create_attribute_qname, Dalnezo.Mapforce.IMFNode var70_create_attribute_qname, Dalnezo.Mapforce.IMFNode var72_create_attribute_qname, Dalnezo.Mapforce.IMFNode var74_create_attribute_qname, Dalnezo.Mapforce.IMFNode var76_create_attribute_qname, Dalnezo.Mapforce.IMFNode var78_create_attribute_qname, Dalnezo.Mapforce.IMFNode var80_create_attribute_qname)
+			public seq42_join(System.Collections.IEnumerable var1_filter_elements_qname, Altova.Types.QName var3_create_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Types.QName var8_create_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var12_create_attribute_qname, Altova.Mapforce.IMFNode var14_create_attribute_qname, Altova.Mapforce.IMFNode var16_create_attribute_qname, Altova.Mapforce.IMFNode var18_create_attribute_qname, Altova.Mapforce.IMFNode var20_create_attribute_qname, Altova.Mapforce.IMFNode var22_create_attribute_qname, Altova.Mapforce.IMFNode var24_create_attribute_qname, Altova.Mapforce.IMFNode var26_create_attribute_qname, Altova.Mapforce.IMFNode var28_create_attribute_qname, Altova.Mapforce.IMFNode var30_create_attribute_qname, Altova.Mapforce.IMFNode var32_create_attribute_qname, Altova.Mapforce.IMFNode var34_create_attribute_qname, Altova.Mapforce.IMFNode var36_create_attribute_qname, Altova.Mapforce.IMFNode var38_create_attribute_qname, Altova.Mapforce.IMFNode var40_create_attribute_qname, Altova.Mapforce.IMFNode var42_create_attribute_qname, Altova.Mapforce.IMFNode var44_create_attribute_qname, Altova.Mapforce.IMFNode var46_create_attribute_qname, Altova.Mapforce.IMFNode var48_create_attribute_qname, Altova.Mapforce.IMFNode var50_create_attribute_qname, Altova.Mapforce.IMFNode var52_create_attribute_qname, Altova.Mapforce.IMFNode var54_create_attribute_qname, Altova.Mapforce.IMFNode var56_create_attribute_qname, Altova.Mapforce.IMFNode var58_create_attribute_qname, Altova.Mapforce.IMFNode var60_create_attribute_qname, Altova.Mapforce.IMFNode var62_create_attribute_qname, Altova.Mapforce.IMFNode var64_create_attribute_qname, Altova.Mapforce.IMFNode var66_create_attribute_qname, Altova.Mapforce.IMFNode var68_create_attribute_qname, Altova.Mapforce.IMFNode var70_create_attribute_qname, Altova.Mapforce.IMFNode var72_create_attribute_qname, Altova.Mapforce.IMFNode var74_create_attribute_qname, Altova.Mapforce.IMFNode var76_create_attribute_qname, Altova.Mapforce.IMFNode var78_create_attribute_qname, Altova.Mapforce.IMFNode var80_create_attribute_qname)
 			{
 				// Field and parameter names match one for one. Swapping two arguments of the same
 				// type at the call site compiles but mixes up the stored nodes.

@@ -1,7 +1,7 @@
 using System.Collections;
-using Dalnezo;
-using Dalnezo.Mapforce;
-using Dalnezo.Functions;
+using Altova;
+using Altova.Mapforce;
+using Altova.Functions;
 
 namespace XmlToDataSet
 {
@@ -29,7 +29,7 @@ namespace XmlToDataSet
 							state = 2;
 							// Only the first node of the input sequence is searched. Any later
 							// root nodes are ignored.
-							var2_filter_elements_qname = Core.@FilterElements(Core.@CreateQName("ITR1", "http://incometaxindiaefiling.gov.in/ITR1"), (Dalnezo.Mapforce.IMFNode)Core.@First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var2_filter_elements_qname = Core.@FilterElements(Core.@CreateQName("ITR1", "http://incometaxindiaefiling.gov.in/ITR1"), (Altova.Mapforce.IMFNode)Core.@First(closure.var1_filter_elements_qname)).GetEnumerator();
 							goto case 2;
 						}
 						case 2:
@@ -42,7 +42,7 @@ namespace XmlToDataSet
 								state= 3;
 								goto case 3;
 							}
-							else if (Core.@Exists(Core.@FilterElements(Core.@CreateQName("OrigRetFiledDate", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.@First(Core.@FilterElements(Core.@CreateQName("FilingStatus", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))))) 
+							else if (Core.@Exists(Core.@FilterElements(Core.@CreateQName("OrigRetFiledDate", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.@First(Core.@FilterElements(Core.@CreateQName("FilingStatus", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))))) 
 							{
 								current = var2_filter_elements_qname.Current;
 								pos++;
@@ -60,7 +60,7 @@ namespace XmlToDataSet
 							// Disposal here, and again in Dispose, covers both full iteration and
 							// early abandonment. Nulling the field makes the second call harmless
 							// when both run.
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 							var2_filter_elements_qname = null;
 							goto default;
 						}
@@ -71,7 +71,7 @@ namespace XmlToDataSet
 				}
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -83,11 +83,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq77_seq_ : IEnumerable
 		{
-			private global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private global::Dalnezo.Types.QName var2_create_qname;
-			private global::Dalnezo.Mapforce.IMFNode var3_current;
+			private global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private global::Altova.Types.QName var2_create_qname;
+			private global::Altova.Mapforce.IMFNode var3_current;
 			
-			public seq77_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Types.QName var2_create_qname, global::Dalnezo.Mapforce.IMFNode var3_current)
+			public seq77_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Types.QName var2_create_qname, global::Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -153,7 +153,7 @@ namespace XmlToDataSet
 							state = 3;
 							// Marks the cell value as numeric ("n"). The Excel date is a serial
 							// number, so it must not be written as text.
-							current = global::Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, global::Dalnezo.Functions.Core.Box("n"));
+							current = global::Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, global::Altova.Functions.Core.Box("n"));
 							pos++;
 							return true;
 						}
@@ -162,7 +162,7 @@ namespace XmlToDataSet
 							state = 4;
 							// Tags the cell with format "dt". Without it the serial number from
 							// the next state would show as a plain number rather than as a date.
-							current = global::Dalnezo.Functions.Core.CreateAttribute(Core.CreateQName("f", ""), global::Dalnezo.Functions.Core.Box("dt"));
+							current = global::Altova.Functions.Core.CreateAttribute(Core.CreateQName("f", ""), global::Altova.Functions.Core.Box("dt"));
 							pos++;
 							return true;
 						}
@@ -174,7 +174,7 @@ namespace XmlToDataSet
 							// as a date because of the "dt" format attribute emitted just before
 							// it. A text that does not parse as a date makes ParseDate fail at
 							// this point rather than yield an empty cell.
-							current = CoreTypes.@DoubleToString(Dalnezo.Functions.Xlsx.DatetimeToXLSX(CoreTypes.@ParseDate(CoreTypes.@NodeToString((Dalnezo.Mapforce.IMFNode)Core.@First(Core.@FilterElements(Core.@CreateQName("OrigRetFiledDate", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.@First(Core.@FilterElements(Core.@CreateQName("FilingStatus", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))));
+							current = CoreTypes.@DoubleToString(Altova.Functions.Xlsx.DatetimeToXLSX(CoreTypes.@ParseDate(CoreTypes.@NodeToString((Altova.Mapforce.IMFNode)Core.@First(Core.@FilterElements(Core.@CreateQName("OrigRetFiledDate", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.@First(Core.@FilterElements(Core.@CreateQName("FilingStatus", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))));
 							pos++;
 							return true;
 						}
@@ -195,11 +195,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq78_seq_ : IEnumerable
 		{
-			private global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var3_current;
+			private global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var3_current;
 			
-			public seq78_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var3_current)
+			public seq78_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Mapforce.IMFNode var2_create_attribute_qname, global::Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -265,7 +265,7 @@ namespace XmlToDataSet
 							// If FilingStatus or ResidentialStatus is absent, this reads from
 							// whatever First returns for an empty sequence. The shown code does
 							// not guard that case itself.
-							current = CoreTypes.@NodeToString((Dalnezo.Mapforce.IMFNode)Core.@First(Core.@FilterElements(Core.@CreateQName("ResidentialStatus", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.@First(Core.@FilterElements(Core.@CreateQName("FilingStatus", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))));
+							current = CoreTypes.@NodeToString((Altova.Mapforce.IMFNode)Core.@First(Core.@FilterElements(Core.@CreateQName("ResidentialStatus", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.@First(Core.@FilterElements(Core.@CreateQName("FilingStatus", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))));
 							pos++;
 							return true;
 						}
@@ -336,7 +336,7 @@ namespace XmlToDataSet
 						case 1:
 						{
 							state = 2;
-							var2_filter_elements_qname = Core.@FilterElements(Core.@CreateQName("ITR1", "http://incometaxindiaefiling.gov.in/ITR1"), (Dalnezo.Mapforce.IMFNode)Core.@First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var2_filter_elements_qname = Core.@FilterElements(Core.@CreateQName("ITR1", "http://incometaxindiaefiling.gov.in/ITR1"), (Altova.Mapforce.IMFNode)Core.@First(closure.var1_filter_elements_qname)).GetEnumerator();
 							goto case 2;
 						}
 						case 2:
@@ -347,7 +347,7 @@ namespace XmlToDataSet
 								state= 3;
 								goto case 3;
 							}
-							else if (Core.@Exists(Core.@FilterElements(Core.@CreateQName("AssesseeRep", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.@First(Core.@FilterElements(Core.@CreateQName("FilingStatus", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))))) 
+							else if (Core.@Exists(Core.@FilterElements(Core.@CreateQName("AssesseeRep", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.@First(Core.@FilterElements(Core.@CreateQName("FilingStatus", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))))) 
 							{
 								current = var2_filter_elements_qname.Current;
 								pos++;
@@ -360,7 +360,7 @@ namespace XmlToDataSet
 						case 3:
 						{
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 							var2_filter_elements_qname = null;
 							goto default;
 						}
@@ -371,7 +371,7 @@ namespace XmlToDataSet
 				}
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -382,11 +382,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq80_seq_ : IEnumerable
 		{
-			private global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var3_current;
+			private global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var3_current;
 			
-			public seq80_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var3_current)
+			public seq80_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Mapforce.IMFNode var2_create_attribute_qname, global::Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -451,7 +451,7 @@ namespace XmlToDataSet
 							state = 0;
 							// The path takes only the first match at each of the three levels.
 							// Duplicate FilingStatus or AssesseeRep elements contribute nothing.
-							current = CoreTypes.@NodeToString((Dalnezo.Mapforce.IMFNode)Core.@First(Core.@FilterElements(Core.@CreateQName("RepName", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.@First(Core.@FilterElements(Core.@CreateQName("AssesseeRep", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.@First(Core.@FilterElements(Core.@CreateQName("FilingStatus", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))));
+							current = CoreTypes.@NodeToString((Altova.Mapforce.IMFNode)Core.@First(Core.@FilterElements(Core.@CreateQName("RepName", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.@First(Core.@FilterElements(Core.@CreateQName("AssesseeRep", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.@First(Core.@FilterElements(Core.@CreateQName("FilingStatus", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))));
 							pos++;
 							return true;
 						}
@@ -522,7 +522,7 @@ namespace XmlToDataSet
 						case 1:
 						{
 							state = 2;
-							var2_filter_elements_qname = Core.@FilterElements(Core.@CreateQName("ITR1", "http://incometaxindiaefiling.gov.in/ITR1"), (Dalnezo.Mapforce.IMFNode)Core.@First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var2_filter_elements_qname = Core.@FilterElements(Core.@CreateQName("ITR1", "http://incometaxindiaefiling.gov.in/ITR1"), (Altova.Mapforce.IMFNode)Core.@First(closure.var1_filter_elements_qname)).GetEnumerator();
 							goto case 2;
 						}
 						case 2:
@@ -533,7 +533,7 @@ namespace XmlToDataSet
 								state= 3;
 								goto case 3;
 							}
-							else if (Core.@Exists(Core.@FilterElements(Core.@CreateQName("AssesseeRep", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.@First(Core.@FilterElements(Core.@CreateQName("FilingStatus", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))))) 
+							else if (Core.@Exists(Core.@FilterElements(Core.@CreateQName("AssesseeRep", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.@First(Core.@FilterElements(Core.@CreateQName("FilingStatus", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))))) 
 							{
 								current = var2_filter_elements_qname.Current;
 								pos++;
@@ -546,7 +546,7 @@ namespace XmlToDataSet
 						case 3:
 						{
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 							var2_filter_elements_qname = null;
 							goto default;
 						}
@@ -557,7 +557,7 @@ namespace XmlToDataSet
 				}
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -568,11 +568,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq82_seq_ : IEnumerable
 		{
-			private global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var3_current;
+			private global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var3_current;
 			
-			public seq82_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var3_current)
+			public seq82_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Mapforce.IMFNode var2_create_attribute_qname, global::Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -635,7 +635,7 @@ namespace XmlToDataSet
 						case 3:
 						{
 							state = 0;
-							current = CoreTypes.@NodeToString((Dalnezo.Mapforce.IMFNode)Core.@First(Core.@FilterElements(Core.@CreateQName("RepAddress", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.@First(Core.@FilterElements(Core.@CreateQName("AssesseeRep", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.@First(Core.@FilterElements(Core.@CreateQName("FilingStatus", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))));
+							current = CoreTypes.@NodeToString((Altova.Mapforce.IMFNode)Core.@First(Core.@FilterElements(Core.@CreateQName("RepAddress", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.@First(Core.@FilterElements(Core.@CreateQName("AssesseeRep", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.@First(Core.@FilterElements(Core.@CreateQName("FilingStatus", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))));
 							pos++;
 							return true;
 						}
@@ -720,7 +720,7 @@ namespace XmlToDataSet
 								state= 3;
 								goto case 3;
 							}
-							else if (Core.@Exists(Core.@FilterElements(Core.@CreateQName("RepPAN", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.@First(Core.@FilterElements(Core.@CreateQName("AssesseeRep", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.@First(Core.@FilterElements(Core.@CreateQName("FilingStatus", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))) 
+							else if (Core.@Exists(Core.@FilterElements(Core.@CreateQName("RepPAN", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.@First(Core.@FilterElements(Core.@CreateQName("AssesseeRep", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.@First(Core.@FilterElements(Core.@CreateQName("FilingStatus", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current))))))) 
 							{
 								current = var2_filter.Current;
 								pos++;
@@ -733,7 +733,7 @@ namespace XmlToDataSet
 						case 3:
 						{
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 							var2_filter = null;
 							goto default;
 						}
@@ -744,7 +744,7 @@ namespace XmlToDataSet
 				}
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -805,7 +805,7 @@ namespace XmlToDataSet
 						case 1:
 						{
 							state = 2;
-							var2_filter_elements_qname = Core.@FilterElements(Core.@CreateQName("ITR1", "http://incometaxindiaefiling.gov.in/ITR1"), (Dalnezo.Mapforce.IMFNode)Core.@First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var2_filter_elements_qname = Core.@FilterElements(Core.@CreateQName("ITR1", "http://incometaxindiaefiling.gov.in/ITR1"), (Altova.Mapforce.IMFNode)Core.@First(closure.var1_filter_elements_qname)).GetEnumerator();
 							goto case 2;
 						}
 						case 2:
@@ -816,7 +816,7 @@ namespace XmlToDataSet
 								state= 3;
 								goto case 3;
 							}
-							else if (Core.@Exists(Core.@FilterElements(Core.@CreateQName("AssesseeRep", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.@First(Core.@FilterElements(Core.@CreateQName("FilingStatus", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))))) 
+							else if (Core.@Exists(Core.@FilterElements(Core.@CreateQName("AssesseeRep", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.@First(Core.@FilterElements(Core.@CreateQName("FilingStatus", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))))) 
 							{
 								current = var2_filter_elements_qname.Current;
 								pos++;
@@ -829,7 +829,7 @@ namespace XmlToDataSet
 						case 3:
 						{
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 							var2_filter_elements_qname = null;
 							goto default;
 						}
@@ -840,7 +840,7 @@ namespace XmlToDataSet
 				}
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -851,11 +851,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq85_seq_ : IEnumerable
 		{
-			private global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var3_current;
+			private global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var3_current;
 			
-			public seq85_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var3_current)
+			public seq85_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Mapforce.IMFNode var2_create_attribute_qname, global::Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -918,7 +918,7 @@ namespace XmlToDataSet
 						case 3:
 						{
 							state = 0;
-							current = CoreTypes.@NodeToString((Dalnezo.Mapforce.IMFNode)Core.@First(Core.@FilterElements(Core.@CreateQName("RepPAN", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.@First(Core.@FilterElements(Core.@CreateQName("AssesseeRep", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.@First(Core.@FilterElements(Core.@CreateQName("FilingStatus", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))));
+							current = CoreTypes.@NodeToString((Altova.Mapforce.IMFNode)Core.@First(Core.@FilterElements(Core.@CreateQName("RepPAN", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.@First(Core.@FilterElements(Core.@CreateQName("AssesseeRep", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.@First(Core.@FilterElements(Core.@CreateQName("FilingStatus", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))));
 							pos++;
 							return true;
 						}
@@ -939,11 +939,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq86_seq_ : IEnumerable
 		{
-			private global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var3_current;
+			private global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var3_current;
 			
-			public seq86_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var3_current)
+			public seq86_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Mapforce.IMFNode var2_create_attribute_qname, global::Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1009,7 +1009,7 @@ namespace XmlToDataSet
 							// Only the first Refund and the first DepositToBankAccount are read,
 							// so a return listing several refund accounts yields the first
 							// account's code only.
-							current = CoreTypes.@NodeToString((Dalnezo.Mapforce.IMFNode)Core.@First(Core.@FilterElements(Core.@CreateQName("MICRCode", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.@First(Core.@FilterElements(Core.@CreateQName("DepositToBankAccount", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.@First(Core.@FilterElements(Core.@CreateQName("Refund", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))));
+							current = CoreTypes.@NodeToString((Altova.Mapforce.IMFNode)Core.@First(Core.@FilterElements(Core.@CreateQName("MICRCode", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.@First(Core.@FilterElements(Core.@CreateQName("DepositToBankAccount", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.@First(Core.@FilterElements(Core.@CreateQName("Refund", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))));
 							pos++;
 							return true;
 						}
@@ -1030,11 +1030,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq87_seq_ : IEnumerable
 		{
-			private global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var3_current;
+			private global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var3_current;
 			
-			public seq87_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var3_current)
+			public seq87_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Mapforce.IMFNode var2_create_attribute_qname, global::Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1099,7 +1099,7 @@ namespace XmlToDataSet
 							state = 0;
 							// The account type is copied as its raw text, with no mapping of codes
 							// to labels.
-							current = CoreTypes.@NodeToString((Dalnezo.Mapforce.IMFNode)Core.@First(Core.@FilterElements(Core.@CreateQName("BankAccountType", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.@First(Core.@FilterElements(Core.@CreateQName("DepositToBankAccount", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.@First(Core.@FilterElements(Core.@CreateQName("Refund", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))));
+							current = CoreTypes.@NodeToString((Altova.Mapforce.IMFNode)Core.@First(Core.@FilterElements(Core.@CreateQName("BankAccountType", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.@First(Core.@FilterElements(Core.@CreateQName("DepositToBankAccount", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.@First(Core.@FilterElements(Core.@CreateQName("Refund", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))));
 							pos++;
 							return true;
 						}
@@ -1120,11 +1120,11 @@ namespace XmlToDataSet
 			/// Holds the two cell attribute nodes and the context node, matching the layout of the
 			/// other seq*_seq_ closures.
 			/// </summary>
-			private global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var3_current;
+			private global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var3_current;
 			
-			public seq88_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var3_current)
+			public seq88_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Mapforce.IMFNode var2_create_attribute_qname, global::Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;

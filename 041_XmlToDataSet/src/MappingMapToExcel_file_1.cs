@@ -4,13 +4,13 @@ using System.Data;
 using System.IO;
 using System.Web;
 using System.Xml;
-using Dalnezo.Mapforce;
-using Dalnezo.Functions;
+using Altova.Mapforce;
+using Altova.Functions;
 
 
 namespace XmlToDataSet
 {
-    public partial class MappingMapToExcel_file_1 : Dalnezo.TraceProvider
+    public partial class MappingMapToExcel_file_1 : Altova.TraceProvider
     {
 
         /// <summary>
@@ -42,7 +42,7 @@ namespace XmlToDataSet
           XmlDocument ITRMain122InputFile;
           try
           {
-            ITRMain122InputFile = Dalnezo.Xml.XmlTreeOperations.LoadDocument(ITRMain122Source);
+            ITRMain122InputFile = Altova.Xml.XmlTreeOperations.LoadDocument(ITRMain122Source);
           }
           catch
           {
@@ -65,10 +65,10 @@ namespace XmlToDataSet
     
     // The input DOM is wrapped so the mapping can read it as MapForce nodes. "InputFile.xml" is
     // the name given to that wrapped document. Nothing here reads the file system.
-    main ExcelWorkbook = new main( new Dalnezo.Mapforce.DOMDocumentNodeAsMFNodeAdapter(m_ITRMain122Instance,"InputFile.xml") );  
+    main ExcelWorkbook = new main( new Altova.Mapforce.DOMDocumentNodeAsMFNodeAdapter(m_ITRMain122Instance,"InputFile.xml") );  
     // The single Workbook element produced by main is written into outputFile. It must be fully
     // written before the conversion to a DataSet below reads it.
-    Dalnezo.Mapforce.MFDomWriter.Write(ExcelWorkbook, outputFile);
+    Altova.Mapforce.MFDomWriter.Write(ExcelWorkbook, outputFile);
     
 
     
@@ -105,9 +105,9 @@ namespace XmlToDataSet
         private class main : System.Collections.IEnumerable
         {
 
-            private Dalnezo.Mapforce.IMFNode var1_instance_ITRMain12;
+            private Altova.Mapforce.IMFNode var1_instance_ITRMain12;
 
-            public main(Dalnezo.Mapforce.IMFNode var1_instance_ITRMain12)
+            public main(Altova.Mapforce.IMFNode var1_instance_ITRMain12)
             {
                 this.var1_instance_ITRMain12 = var1_instance_ITRMain12;
             }
@@ -131,54 +131,54 @@ namespace XmlToDataSet
                 /// </summary>
                 private int state = 2, pos = 0;
                 private MappingMapToExcel_file_1.main closure;
-                private Dalnezo.Types.QName var2_create_qname;
-                private Dalnezo.Types.QName var3_create_qname;
-                private Dalnezo.Types.QName var4_create_qname;
-                private Dalnezo.Types.QName var5_create_qname;
+                private Altova.Types.QName var2_create_qname;
+                private Altova.Types.QName var3_create_qname;
+                private Altova.Types.QName var4_create_qname;
+                private Altova.Types.QName var5_create_qname;
                 private System.Collections.IEnumerable var6_box;
-                private Dalnezo.Types.QName var7_create_qname;
-                private Dalnezo.Types.QName var8_create_qname;
-                private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-                private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-                private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-                private Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-                private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-                private Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-                private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-                private Dalnezo.Mapforce.IMFNode var16_create_attribute_qname;
-                private Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
-                private Dalnezo.Mapforce.IMFNode var18_create_attribute_qname;
-                private Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
-                private Dalnezo.Mapforce.IMFNode var20_create_attribute_qname;
-                private Dalnezo.Mapforce.IMFNode var21_create_attribute_qname;
-                private Dalnezo.Mapforce.IMFNode var22_create_attribute_qname;
-                private Dalnezo.Mapforce.IMFNode var23_create_attribute_qname;
-                private Dalnezo.Mapforce.IMFNode var24_create_attribute_qname;
-                private Dalnezo.Mapforce.IMFNode var25_create_attribute_qname;
-                private Dalnezo.Mapforce.IMFNode var26_create_attribute_qname;
-                private Dalnezo.Mapforce.IMFNode var27_create_attribute_qname;
-                private Dalnezo.Mapforce.IMFNode var28_create_attribute_qname;
-                private Dalnezo.Mapforce.IMFNode var29_create_attribute_qname;
-                private Dalnezo.Mapforce.IMFNode var30_create_attribute_qname;
+                private Altova.Types.QName var7_create_qname;
+                private Altova.Types.QName var8_create_qname;
+                private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+                private Altova.Mapforce.IMFNode var10_create_attribute_qname;
+                private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+                private Altova.Mapforce.IMFNode var12_create_attribute_qname;
+                private Altova.Mapforce.IMFNode var13_create_attribute_qname;
+                private Altova.Mapforce.IMFNode var14_create_attribute_qname;
+                private Altova.Mapforce.IMFNode var15_create_attribute_qname;
+                private Altova.Mapforce.IMFNode var16_create_attribute_qname;
+                private Altova.Mapforce.IMFNode var17_create_attribute_qname;
+                private Altova.Mapforce.IMFNode var18_create_attribute_qname;
+                private Altova.Mapforce.IMFNode var19_create_attribute_qname;
+                private Altova.Mapforce.IMFNode var20_create_attribute_qname;
+                private Altova.Mapforce.IMFNode var21_create_attribute_qname;
+                private Altova.Mapforce.IMFNode var22_create_attribute_qname;
+                private Altova.Mapforce.IMFNode var23_create_attribute_qname;
+                private Altova.Mapforce.IMFNode var24_create_attribute_qname;
+                private Altova.Mapforce.IMFNode var25_create_attribute_qname;
+                private Altova.Mapforce.IMFNode var26_create_attribute_qname;
+                private Altova.Mapforce.IMFNode var27_create_attribute_qname;
+                private Altova.Mapforce.IMFNode var28_create_attribute_qname;
+                private Altova.Mapforce.IMFNode var29_create_attribute_qname;
+                private Altova.Mapforce.IMFNode var30_create_attribute_qname;
                 private System.Collections.IEnumerable var31_filter_elements_qname;
-                private Dalnezo.Mapforce.IMFNode var32_create_attribute_qname;
-                private Dalnezo.Mapforce.IMFNode var33_create_attribute_qname;
-                private Dalnezo.Mapforce.IMFNode var34_create_attribute_qname;
-                private Dalnezo.Mapforce.IMFNode var35_create_attribute_qname;
-                private Dalnezo.Mapforce.IMFNode var36_create_attribute_qname;
-                private Dalnezo.Mapforce.IMFNode var37_create_attribute_qname;
-                private Dalnezo.Mapforce.IMFNode var38_create_attribute_qname;
-                private Dalnezo.Mapforce.IMFNode var39_create_attribute_qname;
-                private Dalnezo.Mapforce.IMFNode var40_create_attribute_qname;
-                private Dalnezo.Mapforce.IMFNode var41_create_attribute_qname;
-                private Dalnezo.Mapforce.IMFNode var42_create_attribute_qname;
-                private Dalnezo.Mapforce.IMFNode var43_create_attribute_qname;
-                private Dalnezo.Mapforce.IMFNode var44_create_attribute_qname;
-                private Dalnezo.Mapforce.IMFNode var45_create_attribute_qname;
-                private Dalnezo.Mapforce.IMFNode var46_create_attribute_qname;
-                private Dalnezo.Mapforce.IMFNode var47_create_attribute_qname;
-                private Dalnezo.Mapforce.IMFNode var48_create_attribute_qname;
-                private Dalnezo.Mapforce.IMFNode var49_create_element_qname;
+                private Altova.Mapforce.IMFNode var32_create_attribute_qname;
+                private Altova.Mapforce.IMFNode var33_create_attribute_qname;
+                private Altova.Mapforce.IMFNode var34_create_attribute_qname;
+                private Altova.Mapforce.IMFNode var35_create_attribute_qname;
+                private Altova.Mapforce.IMFNode var36_create_attribute_qname;
+                private Altova.Mapforce.IMFNode var37_create_attribute_qname;
+                private Altova.Mapforce.IMFNode var38_create_attribute_qname;
+                private Altova.Mapforce.IMFNode var39_create_attribute_qname;
+                private Altova.Mapforce.IMFNode var40_create_attribute_qname;
+                private Altova.Mapforce.IMFNode var41_create_attribute_qname;
+                private Altova.Mapforce.IMFNode var42_create_attribute_qname;
+                private Altova.Mapforce.IMFNode var43_create_attribute_qname;
+                private Altova.Mapforce.IMFNode var44_create_attribute_qname;
+                private Altova.Mapforce.IMFNode var45_create_attribute_qname;
+                private Altova.Mapforce.IMFNode var46_create_attribute_qname;
+                private Altova.Mapforce.IMFNode var47_create_attribute_qname;
+                private Altova.Mapforce.IMFNode var48_create_attribute_qname;
+                private Altova.Mapforce.IMFNode var49_create_element_qname;
 
                 public Enumerator(MappingMapToExcel_file_1.main closure)
                 {
@@ -216,70 +216,70 @@ namespace XmlToDataSet
 						    case 2:
 							    state = 0;
                                 
-								var2_create_qname = Dalnezo.Functions.Core.CreateQName("Name","");
-								var3_create_qname = Dalnezo.Functions.Core.CreateQName("Worksheet","");
-								var4_create_qname = Dalnezo.Functions.Core.CreateQName("Row","");
-								var5_create_qname = Dalnezo.Functions.Core.CreateQName("n","");
+								var2_create_qname = Altova.Functions.Core.CreateQName("Name","");
+								var3_create_qname = Altova.Functions.Core.CreateQName("Worksheet","");
+								var4_create_qname = Altova.Functions.Core.CreateQName("Row","");
+								var5_create_qname = Altova.Functions.Core.CreateQName("n","");
 								// The boxed "1" is cached once and shared by two places: the n="1"
 								// attribute (var34) and the "s" attribute of the RowMarker
 								// element. Changing this value changes both.
-								var6_box = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.Box("1"));
-								var7_create_qname = Dalnezo.Functions.Core.CreateQName("Cell","");
-								var8_create_qname = Dalnezo.Functions.Core.CreateQName("t","");
+								var6_box = new Altova.Functions.Core.SequenceCache(Altova.Functions.Core.Box("1"));
+								var7_create_qname = Altova.Functions.Core.CreateQName("Cell","");
+								var8_create_qname = Altova.Functions.Core.CreateQName("t","");
 								// All of these attributes share the name "n" (var5) and differ
 								// only in their numeric text. They are built once per enumeration
 								// and handed to seq1_join in numeric order.
-								var9_create_attribute_qname = Dalnezo.Functions.Core.CreateAttribute(var5_create_qname,Dalnezo.Functions.Core.Box("8"));
-								var10_create_attribute_qname = Dalnezo.Functions.Core.CreateAttribute(var5_create_qname,Dalnezo.Functions.Core.Box("2"));
-								var11_create_attribute_qname = Dalnezo.Functions.Core.CreateAttribute(var5_create_qname,Dalnezo.Functions.Core.Box("26"));
+								var9_create_attribute_qname = Altova.Functions.Core.CreateAttribute(var5_create_qname,Altova.Functions.Core.Box("8"));
+								var10_create_attribute_qname = Altova.Functions.Core.CreateAttribute(var5_create_qname,Altova.Functions.Core.Box("2"));
+								var11_create_attribute_qname = Altova.Functions.Core.CreateAttribute(var5_create_qname,Altova.Functions.Core.Box("26"));
 								// This is the one attribute named "t" rather than "n", with the
 								// value "s". It is passed to seq1_join ahead of the numeric
 								// attributes.
-								var12_create_attribute_qname = Dalnezo.Functions.Core.CreateAttribute(var8_create_qname,Dalnezo.Functions.Core.Box("s"));
-								var13_create_attribute_qname = Dalnezo.Functions.Core.CreateAttribute(var5_create_qname,Dalnezo.Functions.Core.Box("37"));
-								var14_create_attribute_qname = Dalnezo.Functions.Core.CreateAttribute(var5_create_qname,Dalnezo.Functions.Core.Box("17"));
-								var15_create_attribute_qname = Dalnezo.Functions.Core.CreateAttribute(var5_create_qname,Dalnezo.Functions.Core.Box("23"));
-								var16_create_attribute_qname = Dalnezo.Functions.Core.CreateAttribute(var5_create_qname,Dalnezo.Functions.Core.Box("21"));
-								var17_create_attribute_qname = Dalnezo.Functions.Core.CreateAttribute(var5_create_qname,Dalnezo.Functions.Core.Box("36"));
-								var18_create_attribute_qname = Dalnezo.Functions.Core.CreateAttribute(var5_create_qname,Dalnezo.Functions.Core.Box("18"));
-								var19_create_attribute_qname = Dalnezo.Functions.Core.CreateAttribute(var5_create_qname,Dalnezo.Functions.Core.Box("10"));
-								var20_create_attribute_qname = Dalnezo.Functions.Core.CreateAttribute(var5_create_qname,Dalnezo.Functions.Core.Box("9"));
-								var21_create_attribute_qname = Dalnezo.Functions.Core.CreateAttribute(var5_create_qname,Dalnezo.Functions.Core.Box("6"));
-								var22_create_attribute_qname = Dalnezo.Functions.Core.CreateAttribute(var5_create_qname,Dalnezo.Functions.Core.Box("5"));
-								var23_create_attribute_qname = Dalnezo.Functions.Core.CreateAttribute(var5_create_qname,Dalnezo.Functions.Core.Box("3"));
-								var24_create_attribute_qname = Dalnezo.Functions.Core.CreateAttribute(var5_create_qname,Dalnezo.Functions.Core.Box("35"));
-								var25_create_attribute_qname = Dalnezo.Functions.Core.CreateAttribute(var5_create_qname,Dalnezo.Functions.Core.Box("32"));
-								var26_create_attribute_qname = Dalnezo.Functions.Core.CreateAttribute(var5_create_qname,Dalnezo.Functions.Core.Box("19"));
-								var27_create_attribute_qname = Dalnezo.Functions.Core.CreateAttribute(var5_create_qname,Dalnezo.Functions.Core.Box("30"));
-								var28_create_attribute_qname = Dalnezo.Functions.Core.CreateAttribute(var5_create_qname,Dalnezo.Functions.Core.Box("7"));
-								var29_create_attribute_qname = Dalnezo.Functions.Core.CreateAttribute(var5_create_qname,Dalnezo.Functions.Core.Box("20"));
-								var30_create_attribute_qname = Dalnezo.Functions.Core.CreateAttribute(var5_create_qname,Dalnezo.Functions.Core.Box("4"));
+								var12_create_attribute_qname = Altova.Functions.Core.CreateAttribute(var8_create_qname,Altova.Functions.Core.Box("s"));
+								var13_create_attribute_qname = Altova.Functions.Core.CreateAttribute(var5_create_qname,Altova.Functions.Core.Box("37"));
+								var14_create_attribute_qname = Altova.Functions.Core.CreateAttribute(var5_create_qname,Altova.Functions.Core.Box("17"));
+								var15_create_attribute_qname = Altova.Functions.Core.CreateAttribute(var5_create_qname,Altova.Functions.Core.Box("23"));
+								var16_create_attribute_qname = Altova.Functions.Core.CreateAttribute(var5_create_qname,Altova.Functions.Core.Box("21"));
+								var17_create_attribute_qname = Altova.Functions.Core.CreateAttribute(var5_create_qname,Altova.Functions.Core.Box("36"));
+								var18_create_attribute_qname = Altova.Functions.Core.CreateAttribute(var5_create_qname,Altova.Functions.Core.Box("18"));
+								var19_create_attribute_qname = Altova.Functions.Core.CreateAttribute(var5_create_qname,Altova.Functions.Core.Box("10"));
+								var20_create_attribute_qname = Altova.Functions.Core.CreateAttribute(var5_create_qname,Altova.Functions.Core.Box("9"));
+								var21_create_attribute_qname = Altova.Functions.Core.CreateAttribute(var5_create_qname,Altova.Functions.Core.Box("6"));
+								var22_create_attribute_qname = Altova.Functions.Core.CreateAttribute(var5_create_qname,Altova.Functions.Core.Box("5"));
+								var23_create_attribute_qname = Altova.Functions.Core.CreateAttribute(var5_create_qname,Altova.Functions.Core.Box("3"));
+								var24_create_attribute_qname = Altova.Functions.Core.CreateAttribute(var5_create_qname,Altova.Functions.Core.Box("35"));
+								var25_create_attribute_qname = Altova.Functions.Core.CreateAttribute(var5_create_qname,Altova.Functions.Core.Box("32"));
+								var26_create_attribute_qname = Altova.Functions.Core.CreateAttribute(var5_create_qname,Altova.Functions.Core.Box("19"));
+								var27_create_attribute_qname = Altova.Functions.Core.CreateAttribute(var5_create_qname,Altova.Functions.Core.Box("30"));
+								var28_create_attribute_qname = Altova.Functions.Core.CreateAttribute(var5_create_qname,Altova.Functions.Core.Box("7"));
+								var29_create_attribute_qname = Altova.Functions.Core.CreateAttribute(var5_create_qname,Altova.Functions.Core.Box("20"));
+								var30_create_attribute_qname = Altova.Functions.Core.CreateAttribute(var5_create_qname,Altova.Functions.Core.Box("4"));
 								// Only "ITR" elements in this namespace are selected from the
 								// input root. A document without them gives an empty sequence,
 								// which still produces a Workbook. Wrapping the result in
 								// SequenceCache lets it be enumerated more than once without
 								// filtering the input again.
-								var31_filter_elements_qname = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR","http://incometaxindiaefiling.gov.in/main"),closure.var1_instance_ITRMain12));
-								var32_create_attribute_qname = Dalnezo.Functions.Core.CreateAttribute(var5_create_qname,Dalnezo.Functions.Core.Box("28"));
-								var33_create_attribute_qname = Dalnezo.Functions.Core.CreateAttribute(var5_create_qname,Dalnezo.Functions.Core.Box("33"));
-								var34_create_attribute_qname = Dalnezo.Functions.Core.CreateAttribute(var5_create_qname,var6_box);
-								var35_create_attribute_qname = Dalnezo.Functions.Core.CreateAttribute(var5_create_qname,Dalnezo.Functions.Core.Box("29"));
-								var36_create_attribute_qname = Dalnezo.Functions.Core.CreateAttribute(var5_create_qname,Dalnezo.Functions.Core.Box("38"));
-								var37_create_attribute_qname = Dalnezo.Functions.Core.CreateAttribute(var5_create_qname,Dalnezo.Functions.Core.Box("22"));
-								var38_create_attribute_qname = Dalnezo.Functions.Core.CreateAttribute(var5_create_qname,Dalnezo.Functions.Core.Box("11"));
-								var39_create_attribute_qname = Dalnezo.Functions.Core.CreateAttribute(var5_create_qname,Dalnezo.Functions.Core.Box("12"));
-								var40_create_attribute_qname = Dalnezo.Functions.Core.CreateAttribute(var5_create_qname,Dalnezo.Functions.Core.Box("24"));
-								var41_create_attribute_qname = Dalnezo.Functions.Core.CreateAttribute(var5_create_qname,Dalnezo.Functions.Core.Box("13"));
-								var42_create_attribute_qname = Dalnezo.Functions.Core.CreateAttribute(var5_create_qname,Dalnezo.Functions.Core.Box("14"));
-								var43_create_attribute_qname = Dalnezo.Functions.Core.CreateAttribute(var5_create_qname,Dalnezo.Functions.Core.Box("34"));
-								var44_create_attribute_qname = Dalnezo.Functions.Core.CreateAttribute(var5_create_qname,Dalnezo.Functions.Core.Box("15"));
-								var45_create_attribute_qname = Dalnezo.Functions.Core.CreateAttribute(var5_create_qname,Dalnezo.Functions.Core.Box("31"));
-								var46_create_attribute_qname = Dalnezo.Functions.Core.CreateAttribute(var5_create_qname,Dalnezo.Functions.Core.Box("16"));
-								var47_create_attribute_qname = Dalnezo.Functions.Core.CreateAttribute(var5_create_qname,Dalnezo.Functions.Core.Box("25"));
-								var48_create_attribute_qname = Dalnezo.Functions.Core.CreateAttribute(var5_create_qname,Dalnezo.Functions.Core.Box("27"));
+								var31_filter_elements_qname = new Altova.Functions.Core.SequenceCache(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR","http://incometaxindiaefiling.gov.in/main"),closure.var1_instance_ITRMain12));
+								var32_create_attribute_qname = Altova.Functions.Core.CreateAttribute(var5_create_qname,Altova.Functions.Core.Box("28"));
+								var33_create_attribute_qname = Altova.Functions.Core.CreateAttribute(var5_create_qname,Altova.Functions.Core.Box("33"));
+								var34_create_attribute_qname = Altova.Functions.Core.CreateAttribute(var5_create_qname,var6_box);
+								var35_create_attribute_qname = Altova.Functions.Core.CreateAttribute(var5_create_qname,Altova.Functions.Core.Box("29"));
+								var36_create_attribute_qname = Altova.Functions.Core.CreateAttribute(var5_create_qname,Altova.Functions.Core.Box("38"));
+								var37_create_attribute_qname = Altova.Functions.Core.CreateAttribute(var5_create_qname,Altova.Functions.Core.Box("22"));
+								var38_create_attribute_qname = Altova.Functions.Core.CreateAttribute(var5_create_qname,Altova.Functions.Core.Box("11"));
+								var39_create_attribute_qname = Altova.Functions.Core.CreateAttribute(var5_create_qname,Altova.Functions.Core.Box("12"));
+								var40_create_attribute_qname = Altova.Functions.Core.CreateAttribute(var5_create_qname,Altova.Functions.Core.Box("24"));
+								var41_create_attribute_qname = Altova.Functions.Core.CreateAttribute(var5_create_qname,Altova.Functions.Core.Box("13"));
+								var42_create_attribute_qname = Altova.Functions.Core.CreateAttribute(var5_create_qname,Altova.Functions.Core.Box("14"));
+								var43_create_attribute_qname = Altova.Functions.Core.CreateAttribute(var5_create_qname,Altova.Functions.Core.Box("34"));
+								var44_create_attribute_qname = Altova.Functions.Core.CreateAttribute(var5_create_qname,Altova.Functions.Core.Box("15"));
+								var45_create_attribute_qname = Altova.Functions.Core.CreateAttribute(var5_create_qname,Altova.Functions.Core.Box("31"));
+								var46_create_attribute_qname = Altova.Functions.Core.CreateAttribute(var5_create_qname,Altova.Functions.Core.Box("16"));
+								var47_create_attribute_qname = Altova.Functions.Core.CreateAttribute(var5_create_qname,Altova.Functions.Core.Box("25"));
+								var48_create_attribute_qname = Altova.Functions.Core.CreateAttribute(var5_create_qname,Altova.Functions.Core.Box("27"));
 								// The RowMarker element carries an "s" attribute whose value is
 								// the shared cached "1".
-								var49_create_element_qname = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("RowMarker",""),Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateAttribute(Dalnezo.Functions.Core.CreateQName("s",""),var6_box)));
+								var49_create_element_qname = Altova.Functions.Core.CreateElement(Altova.Functions.Core.CreateQName("RowMarker",""),Altova.Functions.Core.Box(Altova.Functions.Core.CreateAttribute(Altova.Functions.Core.CreateQName("s",""),var6_box)));
 								// The arguments are positional and must match the order of the
 								// seq1_join constructor parameters. The 38 "n" attributes are
 								// passed in ascending numeric order, 1 through 38, right after the
@@ -288,7 +288,7 @@ namespace XmlToDataSet
 								// example, var7 is n="1", var8 is n="2" and var44 is n="38".
 								// Moving, adding or removing one argument shifts every cell number
 								// that follows it.
-								current=Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Workbook",""),new seq1_join(var3_create_qname,var2_create_qname,var49_create_element_qname,var4_create_qname,var7_create_qname,var12_create_attribute_qname,var34_create_attribute_qname,var10_create_attribute_qname,var23_create_attribute_qname,var30_create_attribute_qname,var22_create_attribute_qname,var21_create_attribute_qname,var28_create_attribute_qname,var9_create_attribute_qname,var20_create_attribute_qname,var19_create_attribute_qname,var38_create_attribute_qname,var39_create_attribute_qname,var41_create_attribute_qname,var42_create_attribute_qname,var44_create_attribute_qname,var46_create_attribute_qname,var14_create_attribute_qname,var18_create_attribute_qname,var26_create_attribute_qname,var29_create_attribute_qname,var16_create_attribute_qname,var37_create_attribute_qname,var15_create_attribute_qname,var40_create_attribute_qname,var47_create_attribute_qname,var11_create_attribute_qname,var48_create_attribute_qname,var32_create_attribute_qname,var35_create_attribute_qname,var27_create_attribute_qname,var45_create_attribute_qname,var25_create_attribute_qname,var33_create_attribute_qname,var43_create_attribute_qname,var24_create_attribute_qname,var17_create_attribute_qname,var13_create_attribute_qname,var36_create_attribute_qname,var31_filter_elements_qname,var8_create_qname));
+								current=Altova.Functions.Core.CreateElement(Altova.Functions.Core.CreateQName("Workbook",""),new seq1_join(var3_create_qname,var2_create_qname,var49_create_element_qname,var4_create_qname,var7_create_qname,var12_create_attribute_qname,var34_create_attribute_qname,var10_create_attribute_qname,var23_create_attribute_qname,var30_create_attribute_qname,var22_create_attribute_qname,var21_create_attribute_qname,var28_create_attribute_qname,var9_create_attribute_qname,var20_create_attribute_qname,var19_create_attribute_qname,var38_create_attribute_qname,var39_create_attribute_qname,var41_create_attribute_qname,var42_create_attribute_qname,var44_create_attribute_qname,var46_create_attribute_qname,var14_create_attribute_qname,var18_create_attribute_qname,var26_create_attribute_qname,var29_create_attribute_qname,var16_create_attribute_qname,var37_create_attribute_qname,var15_create_attribute_qname,var40_create_attribute_qname,var47_create_attribute_qname,var11_create_attribute_qname,var48_create_attribute_qname,var32_create_attribute_qname,var35_create_attribute_qname,var27_create_attribute_qname,var45_create_attribute_qname,var25_create_attribute_qname,var33_create_attribute_qname,var43_create_attribute_qname,var24_create_attribute_qname,var17_create_attribute_qname,var13_create_attribute_qname,var36_create_attribute_qname,var31_filter_elements_qname,var8_create_qname));
 							    // pos is raised before returning true, so Position is 1 after the
 							    // workbook has been yielded.
 							    pos++; return true; 
@@ -312,59 +312,59 @@ namespace XmlToDataSet
         private partial class seq1_join : System.Collections.IEnumerable
         {
 
-            private Dalnezo.Types.QName var1_create_qname;
-            private Dalnezo.Types.QName var2_create_qname;
-            private Dalnezo.Mapforce.IMFNode var3_create_element_qname;
-            private Dalnezo.Types.QName var4_create_qname;
-            private Dalnezo.Types.QName var5_create_qname;
-            private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var16_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var18_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var20_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var21_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var22_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var23_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var24_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var25_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var26_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var27_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var28_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var29_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var30_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var31_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var32_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var33_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var34_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var35_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var36_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var37_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var38_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var39_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var40_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var41_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var42_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var43_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var44_create_attribute_qname;
+            private Altova.Types.QName var1_create_qname;
+            private Altova.Types.QName var2_create_qname;
+            private Altova.Mapforce.IMFNode var3_create_element_qname;
+            private Altova.Types.QName var4_create_qname;
+            private Altova.Types.QName var5_create_qname;
+            private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var10_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var12_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var13_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var14_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var15_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var16_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var17_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var18_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var19_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var20_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var21_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var22_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var23_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var24_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var25_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var26_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var27_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var28_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var29_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var30_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var31_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var32_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var33_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var34_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var35_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var36_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var37_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var38_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var39_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var40_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var41_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var42_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var43_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var44_create_attribute_qname;
             private System.Collections.IEnumerable var45_filter_elements_qname;
-            private Dalnezo.Types.QName var46_create_qname;
+            private Altova.Types.QName var46_create_qname;
 
             /// <summary>
             /// The parameter order is fixed: Worksheet, Name, the RowMarker element, Row, Cell, the
             /// t="s" attribute, the n attributes 1 to 38, the ITR element sequence, and the "t"
             /// QName. The caller in main must keep this same order.
             /// </summary>
-            public seq1_join(Dalnezo.Types.QName var1_create_qname,Dalnezo.Types.QName var2_create_qname,Dalnezo.Mapforce.IMFNode var3_create_element_qname,Dalnezo.Types.QName var4_create_qname,Dalnezo.Types.QName var5_create_qname,Dalnezo.Mapforce.IMFNode var6_create_attribute_qname,Dalnezo.Mapforce.IMFNode var7_create_attribute_qname,Dalnezo.Mapforce.IMFNode var8_create_attribute_qname,Dalnezo.Mapforce.IMFNode var9_create_attribute_qname,Dalnezo.Mapforce.IMFNode var10_create_attribute_qname,Dalnezo.Mapforce.IMFNode var11_create_attribute_qname,Dalnezo.Mapforce.IMFNode var12_create_attribute_qname,Dalnezo.Mapforce.IMFNode var13_create_attribute_qname,Dalnezo.Mapforce.IMFNode var14_create_attribute_qname,Dalnezo.Mapforce.IMFNode var15_create_attribute_qname,Dalnezo.Mapforce.IMFNode var16_create_attribute_qname,Dalnezo.Mapforce.IMFNode var17_create_attribute_qname,Dalnezo.Mapforce.IMFNode var18_create_attribute_qname,Dalnezo.Mapforce.IMFNode var19_create_attribute_qname,Dalnezo.Mapforce.IMFNode var20_create_attribute_qname,Dalnezo.Mapforce.IMFNode var21_create_attribute_qname,Dalnezo.Mapforce.IMFNode var22_create_attribute_qname,Dalnezo.Mapforce.IMFNode var23_create_attribute_qname,Dalnezo.Mapforce.IMFNode var24_create_attribute_qname,Dalnezo.Mapforce.IMFNode var25_create_attribute_qname,Dalnezo.Mapforce.IMFNode var26_create_attribute_qname,Dalnezo.Mapforce.IMFNode var27_create_attribute_qname,Dalnezo.Mapforce.IMFNode var28_create_attribute_qname,Dalnezo.Mapforce.IMFNode var29_create_attribute_qname,Dalnezo.Mapforce.IMFNode var30_create_attribute_qname,Dalnezo.Mapforce.IMFNode var31_create_attribute_qname,Dalnezo.Mapforce.IMFNode var32_create_attribute_qname,Dalnezo.Mapforce.IMFNode var33_create_attribute_qname,Dalnezo.Mapforce.IMFNode var34_create_attribute_qname,Dalnezo.Mapforce.IMFNode var35_create_attribute_qname,Dalnezo.Mapforce.IMFNode var36_create_attribute_qname,Dalnezo.Mapforce.IMFNode var37_create_attribute_qname,Dalnezo.Mapforce.IMFNode var38_create_attribute_qname,Dalnezo.Mapforce.IMFNode var39_create_attribute_qname,Dalnezo.Mapforce.IMFNode var40_create_attribute_qname,Dalnezo.Mapforce.IMFNode var41_create_attribute_qname,Dalnezo.Mapforce.IMFNode var42_create_attribute_qname,Dalnezo.Mapforce.IMFNode var43_create_attribute_qname,Dalnezo.Mapforce.IMFNode var44_create_attribute_qname,System.Collections.IEnumerable var45_filter_elements_qname,Dalnezo.Types.QName var46_create_qname)
+            public seq1_join(Altova.Types.QName var1_create_qname,Altova.Types.QName var2_create_qname,Altova.Mapforce.IMFNode var3_create_element_qname,Altova.Types.QName var4_create_qname,Altova.Types.QName var5_create_qname,Altova.Mapforce.IMFNode var6_create_attribute_qname,Altova.Mapforce.IMFNode var7_create_attribute_qname,Altova.Mapforce.IMFNode var8_create_attribute_qname,Altova.Mapforce.IMFNode var9_create_attribute_qname,Altova.Mapforce.IMFNode var10_create_attribute_qname,Altova.Mapforce.IMFNode var11_create_attribute_qname,Altova.Mapforce.IMFNode var12_create_attribute_qname,Altova.Mapforce.IMFNode var13_create_attribute_qname,Altova.Mapforce.IMFNode var14_create_attribute_qname,Altova.Mapforce.IMFNode var15_create_attribute_qname,Altova.Mapforce.IMFNode var16_create_attribute_qname,Altova.Mapforce.IMFNode var17_create_attribute_qname,Altova.Mapforce.IMFNode var18_create_attribute_qname,Altova.Mapforce.IMFNode var19_create_attribute_qname,Altova.Mapforce.IMFNode var20_create_attribute_qname,Altova.Mapforce.IMFNode var21_create_attribute_qname,Altova.Mapforce.IMFNode var22_create_attribute_qname,Altova.Mapforce.IMFNode var23_create_attribute_qname,Altova.Mapforce.IMFNode var24_create_attribute_qname,Altova.Mapforce.IMFNode var25_create_attribute_qname,Altova.Mapforce.IMFNode var26_create_attribute_qname,Altova.Mapforce.IMFNode var27_create_attribute_qname,Altova.Mapforce.IMFNode var28_create_attribute_qname,Altova.Mapforce.IMFNode var29_create_attribute_qname,Altova.Mapforce.IMFNode var30_create_attribute_qname,Altova.Mapforce.IMFNode var31_create_attribute_qname,Altova.Mapforce.IMFNode var32_create_attribute_qname,Altova.Mapforce.IMFNode var33_create_attribute_qname,Altova.Mapforce.IMFNode var34_create_attribute_qname,Altova.Mapforce.IMFNode var35_create_attribute_qname,Altova.Mapforce.IMFNode var36_create_attribute_qname,Altova.Mapforce.IMFNode var37_create_attribute_qname,Altova.Mapforce.IMFNode var38_create_attribute_qname,Altova.Mapforce.IMFNode var39_create_attribute_qname,Altova.Mapforce.IMFNode var40_create_attribute_qname,Altova.Mapforce.IMFNode var41_create_attribute_qname,Altova.Mapforce.IMFNode var42_create_attribute_qname,Altova.Mapforce.IMFNode var43_create_attribute_qname,Altova.Mapforce.IMFNode var44_create_attribute_qname,System.Collections.IEnumerable var45_filter_elements_qname,Altova.Types.QName var46_create_qname)
             {
                 this.var1_create_qname = var1_create_qname;
                 this.var2_create_qname = var2_create_qname;

@@ -1,14 +1,14 @@
 using System.Collections;
 using System.Xml.Schema;
-using Dalnezo;
-using Dalnezo.Functions;
-using Dalnezo.Types;
-using Mapforce = Dalnezo.Mapforce;
+using Altova;
+using Altova.Functions;
+using Altova.Types;
+using Mapforce = Altova.Mapforce;
 namespace XmlToDataSet {
 	public partial class MappingMapToExcel_file_2	: TraceProvider {
 		private partial class seq85_seq_ : IEnumerable {
 			
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator {
 			
 				/// <summary>
 				/// Yields the two attribute nodes and then the STD code text, in that order. Each
@@ -61,7 +61,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 		
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos;
 				private seq86_filter closure;
@@ -116,7 +116,7 @@ namespace XmlToDataSet {
 								state = 3;
 								break;
 							case 3: state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 								var2_filter_elements_qname = null;
 								return false;
 						}
@@ -127,7 +127,7 @@ namespace XmlToDataSet {
 					// Dispose can come before the sequence is finished, so the inner enumerator is
 					// released here as well as in state 3. Clearing it to null keeps a second call
 					// from disposing it twice.
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -152,7 +152,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 		
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos;
 				private seq87_seq_ closure;
@@ -259,7 +259,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 		
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos;
 				private seq88_seq_ closure;
@@ -358,7 +358,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 		
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos;
 				private seq89_seq_ closure;
@@ -453,7 +453,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 		
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos;
 				private seq90_seq_ closure;
@@ -517,7 +517,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 		
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos;
 				private seq91_seq_ closure;
@@ -579,7 +579,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 		
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos;
 				private seq92_seq_ closure;
@@ -641,7 +641,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 		
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos;
 				private seq93_seq_ closure;
@@ -703,7 +703,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 		
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos;
 				private seq94_seq_ closure;
@@ -765,7 +765,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 		
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos;
 				private seq95_seq_ closure;
@@ -828,7 +828,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 		
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos;
 				private seq96_seq_ closure;

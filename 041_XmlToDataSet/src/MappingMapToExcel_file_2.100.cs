@@ -4,18 +4,18 @@ using System.Web;
 using System.Xml.Schema;
 using System.Xml.XPath;
 using System.Xml.Xsl;
-using Dalnezo;
-using Dalnezo.Mapforce;
+using Altova;
+using Altova.Mapforce;
 
-using Dalnezo.Functions;
+using Altova.Functions;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_2 : Altova.TraceProvider
 	{
 		  private partial class seq1091_seq_: System.Collections.IEnumerable
 	   {
-		  private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		  private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 		  {
 			/// <summary>
 			/// Yields exactly three items in fixed order: the attribute passed in, a new attribute
@@ -79,7 +79,7 @@ namespace XmlToDataSet
 		
 		  private System.Collections.IEnumerable var1_filter_elements_qname;
 		
-		  private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		  private class Enumerator : Altova.Mapforce.IMFEnumerator
 		  {
 			public Enumerator(seq1092_filter closure)
 			{
@@ -188,7 +188,7 @@ namespace XmlToDataSet
 		
 		  private System.Collections.IEnumerable var1_filter_elements_qname;
 		
-		  private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		  private class Enumerator : Altova.Mapforce.IMFEnumerator
 		  {
 			public Enumerator(seq1093_filter closure)
 			{
@@ -279,7 +279,7 @@ namespace XmlToDataSet
 		  /// </summary>
 		  private class seq1094_seq_: System.Collections.IEnumerable
 	   {
-		  public seq1094_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+		  public seq1094_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 		  {
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_qname = var2_create_qname;
@@ -291,11 +291,11 @@ namespace XmlToDataSet
 			 return new Enumerator(this);
 		  }
 		
-		  private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		  private Dalnezo.Types.QName var2_create_qname;
-		  private Dalnezo.Mapforce.IMFNode var3_current;
+		  private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		  private Altova.Types.QName var2_create_qname;
+		  private Altova.Mapforce.IMFNode var3_current;
 		
-		  private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		  private class Enumerator : Altova.Mapforce.IMFEnumerator
 		  {
 			public Enumerator(seq1094_seq_ closure)
 			{
@@ -384,7 +384,7 @@ namespace XmlToDataSet
 		
 		  private System.Collections.IEnumerable var1_filter_elements_qname;
 		
-		  private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		  private class Enumerator : Altova.Mapforce.IMFEnumerator
 		  {
 			public Enumerator(seq1095_filter closure)
 			{
@@ -483,7 +483,7 @@ namespace XmlToDataSet
 		
 		  private System.Collections.IEnumerable var1_filter_elements_qname;
 		
-		  private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		  private class Enumerator : Altova.Mapforce.IMFEnumerator
 		  {
 			public Enumerator(seq1096_filter closure)
 			{
@@ -569,7 +569,7 @@ namespace XmlToDataSet
 		  /// </summary>
 		  private class seq1097_seq_: System.Collections.IEnumerable
 	   {
-		  public seq1097_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+		  public seq1097_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 		  {
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_qname = var2_create_qname;
@@ -581,11 +581,11 @@ namespace XmlToDataSet
 			 return new Enumerator(this);
 		  }
 		
-		  private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		  private Dalnezo.Types.QName var2_create_qname;
-		  private Dalnezo.Mapforce.IMFNode var3_current;
+		  private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		  private Altova.Types.QName var2_create_qname;
+		  private Altova.Mapforce.IMFNode var3_current;
 		
-		  private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		  private class Enumerator : Altova.Mapforce.IMFEnumerator
 		  {
 			public Enumerator(seq1097_seq_ closure)
 			{
@@ -674,7 +674,7 @@ namespace XmlToDataSet
 		
 		  private System.Collections.IEnumerable var1_filter_elements_qname;
 		
-		  private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		  private class Enumerator : Altova.Mapforce.IMFEnumerator
 		  {
 			public Enumerator(seq1098_filter closure)
 			{
@@ -756,7 +756,7 @@ namespace XmlToDataSet
 	   }
 		  private class seq1099_seq_: System.Collections.IEnumerable
 	   {
-		  public seq1099_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+		  public seq1099_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 		  {
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_qname = var2_create_qname;
@@ -768,11 +768,11 @@ namespace XmlToDataSet
 			 return new Enumerator(this);
 		  }
 		
-		  private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		  private Dalnezo.Types.QName var2_create_qname;
-		  private Dalnezo.Mapforce.IMFNode var3_current;
+		  private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		  private Altova.Types.QName var2_create_qname;
+		  private Altova.Mapforce.IMFNode var3_current;
 		
-		  private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		  private class Enumerator : Altova.Mapforce.IMFEnumerator
 		  {
 			public Enumerator(seq1099_seq_ closure)
 			{
@@ -860,7 +860,7 @@ namespace XmlToDataSet
 		
 		  private System.Collections.IEnumerable var1_filter_elements_qname;
 		
-		  private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		  private class Enumerator : Altova.Mapforce.IMFEnumerator
 		  {
 			public Enumerator(seq1100_filter closure)
 			{
@@ -946,7 +946,7 @@ namespace XmlToDataSet
 		  /// </summary>
 		  private class seq1101_seq_: System.Collections.IEnumerable
 	   {
-		  public seq1101_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+		  public seq1101_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 		  {
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_qname = var2_create_qname;
@@ -958,11 +958,11 @@ namespace XmlToDataSet
 			 return new Enumerator(this);
 		  }
 		
-		  private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		  private Dalnezo.Types.QName var2_create_qname;
-		  private Dalnezo.Mapforce.IMFNode var3_current;
+		  private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		  private Altova.Types.QName var2_create_qname;
+		  private Altova.Mapforce.IMFNode var3_current;
 		
-		  private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		  private class Enumerator : Altova.Mapforce.IMFEnumerator
 		  {
 			public Enumerator(seq1101_seq_ closure)
 			{

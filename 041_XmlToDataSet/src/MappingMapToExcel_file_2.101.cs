@@ -8,9 +8,9 @@
 // http://www.altova.com/mapforce
 //
 
-using Dalnezo;
-using Dalnezo.Mapforce;
-using Dalnezo.Functions;
+using Altova;
+using Altova.Mapforce;
+using Altova.Functions;
 
 
 
@@ -19,7 +19,7 @@ namespace XmlToDataSet
 	/// <summary>
 	/// Provides access to activated mapping for MapToExcel_file_2.mfd
 	/// </summary>
-	public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_2 : Altova.TraceProvider
 
 	{
 		#region NamedTemplates
@@ -38,7 +38,7 @@ namespace XmlToDataSet
 					return new Enumerator(this);
 				}
 
-				private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+				private class Enumerator : Altova.Mapforce.IMFEnumerator
 				{
 					private object current;
 					private int pos;
@@ -105,7 +105,7 @@ state2:
 								// match. This is the same path that seq1104_seq_ reads, so the
 								// value conversion there always has a node to work on for items
 								// this filter yields.
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BFlossPrevYrUndSameHeadSetoff", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("SpecifiedInc", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) var2_filter.Current)))))))))
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BFlossPrevYrUndSameHeadSetoff", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("SpecifiedInc", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) var2_filter.Current)))))))))
 								break;
 								// This line can never be reached, because it follows the
 								// unconditional break.
@@ -121,7 +121,7 @@ state3:
 							// The inner enumerator is released as soon as the input runs out, and
 							// the field is then nulled. This means a later Dispose call does not
 							// release it a second time.
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 							var2_filter = null;
 							return false;
 						}
@@ -134,7 +134,7 @@ state3:
 					/// </summary>
 					public void Dispose()
 					{
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 					}
 				}
@@ -154,7 +154,7 @@ state3:
 					return new Enumerator(this);
 				}
 
-				private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+				private class Enumerator : Altova.Mapforce.IMFEnumerator
 				{
 					private object current;
 					private int pos;
@@ -198,7 +198,7 @@ state3:
 							// Only the first item of the input sequence is used as the document
 							// root. Any further items are ignored, and ITR2 elements are looked
 							// for directly beneath it.
-							var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 state2: 
 							while (true)
 							{
@@ -210,7 +210,7 @@ state2:
 								// A return is kept only if its first ScheduleBFLA has a
 								// SpecifiedInc child. Returns without ScheduleBFLA or without
 								// SpecifiedInc are skipped.
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("SpecifiedInc", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current)))))
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("SpecifiedInc", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current)))))
 								break;
 								state = 2;
 							}
@@ -219,7 +219,7 @@ state2:
 							return true;
 state3: 
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 							var2_filter_elements_qname = null;
 							return false;
 						}
@@ -228,7 +228,7 @@ state3:
 
 					public void Dispose()
 					{
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 						var2_filter_elements_qname = null;
 					}
 				}
@@ -240,11 +240,11 @@ state3:
 			/// </summary>
 			private class seq1104_seq_ : System.Collections.IEnumerable
 			{
-				private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-				private Dalnezo.Types.QName var2_create_qname;
-				private Dalnezo.Mapforce.IMFNode var3_current;
+				private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+				private Altova.Types.QName var2_create_qname;
+				private Altova.Mapforce.IMFNode var3_current;
 
-				public seq1104_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+				public seq1104_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 				{
 					this.var1_create_attribute_qname = var1_create_attribute_qname;
 					this.var2_create_qname = var2_create_qname;
@@ -256,7 +256,7 @@ state3:
 					return new Enumerator(this);
 				}
 
-				private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+				private class Enumerator : Altova.Mapforce.IMFEnumerator
 				{
 					private object current;
 					private int pos;
@@ -310,7 +310,7 @@ state2:
 							state = 3;
 							// The literal "n" is the value of the numeric-type tag that goes with
 							// the amount. It is built anew on every pass through this state.
-							current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+							current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 							pos++;
 							return true;
 state3: 
@@ -322,7 +322,7 @@ state3:
 							// rounded. The unsigned-long step means the value must be non-negative
 							// and within the ulong range. The double step means integers above
 							// 2^53 can lose their low digits in the output string.
-							current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BFlossPrevYrUndSameHeadSetoff", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("SpecifiedInc", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
+							current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BFlossPrevYrUndSameHeadSetoff", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("SpecifiedInc", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
 							pos++;
 							return true;
 						}
@@ -354,7 +354,7 @@ state3:
 					return new Enumerator(this);
 				}
 
-				private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+				private class Enumerator : Altova.Mapforce.IMFEnumerator
 				{
 					private object current;
 					private int pos;
@@ -407,7 +407,7 @@ state2:
 								// This has the same shape as the check in seq1102, but for
 								// BFUnabsorbedDeprSetoff. It must name the same element that
 								// seq1107_seq_ converts.
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BFUnabsorbedDeprSetoff", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("SpecifiedInc", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) var2_filter.Current)))))))))
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BFUnabsorbedDeprSetoff", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("SpecifiedInc", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) var2_filter.Current)))))))))
 								break;
 								state = 2;
 							}
@@ -416,7 +416,7 @@ state2:
 							return true;
 state3: 
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 							var2_filter = null;
 							return false;
 						}
@@ -425,7 +425,7 @@ state3:
 
 					public void Dispose()
 					{
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 					}
 				}
@@ -445,7 +445,7 @@ state3:
 					return new Enumerator(this);
 				}
 
-				private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+				private class Enumerator : Altova.Mapforce.IMFEnumerator
 				{
 					private object current;
 					private int pos;
@@ -486,7 +486,7 @@ state3:
 								default: break;
 							}
 							state = 2;
-							var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 state2: 
 							while (true)
 							{
@@ -495,7 +495,7 @@ state2:
 									state = 3;
 									goto state3;
 								}
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("SpecifiedInc", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current)))))
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("SpecifiedInc", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current)))))
 								break;
 								state = 2;
 							}
@@ -504,7 +504,7 @@ state2:
 							return true;
 state3: 
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 							var2_filter_elements_qname = null;
 							return false;
 						}
@@ -513,7 +513,7 @@ state3:
 
 					public void Dispose()
 					{
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 						var2_filter_elements_qname = null;
 					}
 				}
@@ -524,11 +524,11 @@ state3:
 			/// </summary>
 			private class seq1107_seq_ : System.Collections.IEnumerable
 			{
-				private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-				private Dalnezo.Types.QName var2_create_qname;
-				private Dalnezo.Mapforce.IMFNode var3_current;
+				private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+				private Altova.Types.QName var2_create_qname;
+				private Altova.Mapforce.IMFNode var3_current;
 
-				public seq1107_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+				public seq1107_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 				{
 					this.var1_create_attribute_qname = var1_create_attribute_qname;
 					this.var2_create_qname = var2_create_qname;
@@ -540,7 +540,7 @@ state3:
 					return new Enumerator(this);
 				}
 
-				private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+				private class Enumerator : Altova.Mapforce.IMFEnumerator
 				{
 					private object current;
 					private int pos;
@@ -586,7 +586,7 @@ state1:
 							return true;
 state2: 
 							state = 3;
-							current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+							current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 							pos++;
 							return true;
 state3: 
@@ -595,7 +595,7 @@ state3:
 							// BFUnabsorbedDeprSetoff. Fractions are truncated, a negative amount
 							// cannot pass the unsigned-long step, and only the first matching
 							// element at each level is read.
-							current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BFUnabsorbedDeprSetoff", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("SpecifiedInc", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
+							current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BFUnabsorbedDeprSetoff", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("SpecifiedInc", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
 							pos++;
 							return true;
 						}
@@ -622,7 +622,7 @@ state3:
 					return new Enumerator(this);
 				}
 
-				private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+				private class Enumerator : Altova.Mapforce.IMFEnumerator
 				{
 					private object current;
 					private int pos;
@@ -674,7 +674,7 @@ state2:
 								}
 								// This check must stay in step with the element read by
 								// seq1110_seq_, which is BFAllUs35Cl4Setoff.
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BFAllUs35Cl4Setoff", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("SpecifiedInc", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) var2_filter.Current)))))))))
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BFAllUs35Cl4Setoff", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("SpecifiedInc", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) var2_filter.Current)))))))))
 								break;
 								state = 2;
 							}
@@ -683,7 +683,7 @@ state2:
 							return true;
 state3: 
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 							var2_filter = null;
 							return false;
 						}
@@ -692,7 +692,7 @@ state3:
 
 					public void Dispose()
 					{
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 					}
 				}
@@ -712,7 +712,7 @@ state3:
 					return new Enumerator(this);
 				}
 
-				private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+				private class Enumerator : Altova.Mapforce.IMFEnumerator
 				{
 					private object current;
 					private int pos;
@@ -753,7 +753,7 @@ state3:
 								default: break;
 							}
 							state = 2;
-							var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 state2: 
 							while (true)
 							{
@@ -762,7 +762,7 @@ state2:
 									state = 3;
 									goto state3;
 								}
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("SpecifiedInc", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current)))))
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("SpecifiedInc", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current)))))
 								break;
 								state = 2;
 							}
@@ -771,7 +771,7 @@ state2:
 							return true;
 state3: 
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 							var2_filter_elements_qname = null;
 							return false;
 						}
@@ -780,7 +780,7 @@ state3:
 
 					public void Dispose()
 					{
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 						var2_filter_elements_qname = null;
 					}
 				}
@@ -791,11 +791,11 @@ state3:
 			/// </summary>
 			private class seq1110_seq_ : System.Collections.IEnumerable
 			{
-				private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-				private Dalnezo.Types.QName var2_create_qname;
-				private Dalnezo.Mapforce.IMFNode var3_current;
+				private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+				private Altova.Types.QName var2_create_qname;
+				private Altova.Mapforce.IMFNode var3_current;
 
-				public seq1110_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+				public seq1110_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 				{
 					this.var1_create_attribute_qname = var1_create_attribute_qname;
 					this.var2_create_qname = var2_create_qname;
@@ -807,7 +807,7 @@ state3:
 					return new Enumerator(this);
 				}
 
-				private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+				private class Enumerator : Altova.Mapforce.IMFEnumerator
 				{
 					private object current;
 					private int pos;
@@ -853,14 +853,14 @@ state1:
 							return true;
 state2: 
 							state = 3;
-							current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+							current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 							pos++;
 							return true;
 state3: 
 							state = 0;
 							// Same truncating conversion for BFAllUs35Cl4Setoff. For example,
 							// "500.9" becomes "500".
-							current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BFAllUs35Cl4Setoff", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("SpecifiedInc", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
+							current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BFAllUs35Cl4Setoff", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("SpecifiedInc", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
 							pos++;
 							return true;
 						}
@@ -891,7 +891,7 @@ state3:
 					return new Enumerator(this);
 				}
 
-				private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+				private class Enumerator : Altova.Mapforce.IMFEnumerator
 				{
 					private object current;
 					private int pos;
@@ -932,7 +932,7 @@ state3:
 								default: break;
 							}
 							state = 2;
-							var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 state2: 
 							while (true)
 							{
@@ -941,7 +941,7 @@ state2:
 									state = 3;
 									goto state3;
 								}
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("SpecifiedInc", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current)))))
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("SpecifiedInc", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current)))))
 								break;
 								state = 2;
 							}
@@ -950,7 +950,7 @@ state2:
 							return true;
 state3: 
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 							var2_filter_elements_qname = null;
 							return false;
 						}
@@ -959,7 +959,7 @@ state3:
 
 					public void Dispose()
 					{
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 						var2_filter_elements_qname = null;
 					}
 				}
@@ -967,11 +967,11 @@ state3:
 
 			private partial class seq1112_seq_ : System.Collections.IEnumerable
 			{
-				private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-				private Dalnezo.Types.QName var2_create_qname;
-				private Dalnezo.Mapforce.IMFNode var3_current;
+				private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+				private Altova.Types.QName var2_create_qname;
+				private Altova.Mapforce.IMFNode var3_current;
 
-				public seq1112_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+				public seq1112_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 				{
 					this.var1_create_attribute_qname = var1_create_attribute_qname;
 					this.var2_create_qname = var2_create_qname;
@@ -983,7 +983,7 @@ state3:
 					return new Enumerator(this);
 				}
 
-				private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+				private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 				{
 					private object current;
 					private int pos;

@@ -4,11 +4,11 @@ namespace XmlToDataSet {
 	/// <summary>
 	/// MapForce MapToExcel_file_2 mapping
 	/// </summary>
-	public partial class MappingMapToExcel_file_2 : global::Dalnezo.TraceProvider {
+	public partial class MappingMapToExcel_file_2 : global::Altova.TraceProvider {
 		
 		private partial class seq1154_filter : global::System.Collections.IEnumerable {
 			
-			private partial class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator {
+			private partial class Enumerator : global::Altova.Mapforce.IMFEnumerator {
 				
 				/// <summary>
 				/// Yields each ITR2 element from seq1155_filter whose first ScheduleBFLA, first
@@ -34,7 +34,7 @@ namespace XmlToDataSet {
 								// Only the first node at each level is tested. A second
 								// ScheduleBFLA, OthSrcRaceHorse or IncBFLA under the same ITR2 is
 								// never looked at, even if it holds the set-off element.
-								if (global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("BFlossPrevYrUndSameHeadSetoff", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("OthSrcRaceHorse", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))))) {
+								if (global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("BFlossPrevYrUndSameHeadSetoff", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("OthSrcRaceHorse", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)var2_filter.Current))))))))) {
 									this.current = var2_filter.Current;
 									pos++;
 									return true;
@@ -44,7 +44,7 @@ namespace XmlToDataSet {
 								this.state = 0;
 								// The inner enumerator is released and nulled here, so the later
 								// Dispose call finds null and has nothing left to free.
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 								return false;
 						}
 					}
@@ -54,7 +54,7 @@ namespace XmlToDataSet {
 				}
 				
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 				}
 			}
 		}
@@ -76,7 +76,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : global::Altova.Mapforce.IMFEnumerator {
 				
 				private object current;
 				
@@ -124,7 +124,7 @@ namespace XmlToDataSet {
 								this.state = 2;
 								// Only the first node of the input is searched for ITR2 children.
 								// Any further input nodes are ignored.
-								var2_filter_elements_qname = global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							case 2:
 								if (!var2_filter_elements_qname.MoveNext()) {
@@ -134,7 +134,7 @@ namespace XmlToDataSet {
 								// ITR2 uses its own namespace, but ScheduleBFLA and everything
 								// below it sit in the master namespace. Both URIs must match the
 								// document exactly, or nothing is found.
-								if (global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("OthSrcRaceHorse", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))))) {
+								if (global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("OthSrcRaceHorse", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))))) {
 									this.current = var2_filter_elements_qname.Current;
 									pos++;
 									return true;
@@ -144,7 +144,7 @@ namespace XmlToDataSet {
 								this.state = 0;
 								// The ITR2 enumerator is freed once the candidates run out, before
 								// false is returned.
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 								return false;
 						}
 					}
@@ -152,7 +152,7 @@ namespace XmlToDataSet {
 				}
 				
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 				}
 			}
 		}
@@ -164,13 +164,13 @@ namespace XmlToDataSet {
 		/// </summary>
 		private class seq1156_seq_ : global::System.Collections.IEnumerable {
 			
-			private global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
 			
-			private global::Dalnezo.Types.QName var2_create_qname;
+			private global::Altova.Types.QName var2_create_qname;
 			
-			private global::Dalnezo.Mapforce.IMFNode var3_current;
+			private global::Altova.Mapforce.IMFNode var3_current;
 			
-			public seq1156_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+			public seq1156_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
@@ -183,7 +183,7 @@ namespace XmlToDataSet {
 			/// <summary>
 			/// This enumerator holds no inner enumerator, so Dispose has nothing to free.
 			/// </summary>
-			private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : global::Altova.Mapforce.IMFEnumerator {
 				
 				private object current;
 				
@@ -230,7 +230,7 @@ namespace XmlToDataSet {
 								this.state = 3;
 								// The attribute is built with the value "n", which marks the cell
 								// as numeric.
-								this.current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+								this.current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 								this.pos++;
 								return true;
 							case 3:
@@ -242,7 +242,7 @@ namespace XmlToDataSet {
 								// 25000.0. Input that is not a number, or a number outside the
 								// unsigned range, depends on how the CoreTypes conversions handle
 								// it.
-								this.current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("BFlossPrevYrUndSameHeadSetoff", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("OthSrcRaceHorse", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
+								this.current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((global::Altova.Mapforce.IMFNode)Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("BFlossPrevYrUndSameHeadSetoff", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("OthSrcRaceHorse", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
 								this.pos++;
 								return true;
 						}
@@ -271,7 +271,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : global::Altova.Mapforce.IMFEnumerator {
 				
 				private object current;
 				
@@ -318,7 +318,7 @@ namespace XmlToDataSet {
 								}
 								// Like the other filters, this looks only at the first
 								// ScheduleBFLA, OthSrcRaceHorse and IncBFLA under each candidate.
-								if (global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("BFUnabsorbedDeprSetoff", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("OthSrcRaceHorse", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))))) {
+								if (global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("BFUnabsorbedDeprSetoff", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("OthSrcRaceHorse", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)var2_filter.Current))))))))) {
 									this.current = var2_filter.Current;
 									pos++;
 									return true;
@@ -326,7 +326,7 @@ namespace XmlToDataSet {
 								break;
 							case 3:
 								this.state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 								return false;
 						}
 					}
@@ -334,7 +334,7 @@ namespace XmlToDataSet {
 				}
 				
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 				}
 			}
 		}
@@ -354,7 +354,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : global::Altova.Mapforce.IMFEnumerator {
 				
 				private object current;
 				
@@ -392,14 +392,14 @@ namespace XmlToDataSet {
 						switch (this.state) {
 							case 1:
 								this.state = 2;
-								var2_filter_elements_qname = global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							case 2:
 								if (!var2_filter_elements_qname.MoveNext()) {
 									this.state = 3;
 									break;
 								}
-								if (global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("OthSrcRaceHorse", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))))) {
+								if (global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("OthSrcRaceHorse", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))))) {
 									this.current = var2_filter_elements_qname.Current;
 									pos++;
 									return true;
@@ -407,7 +407,7 @@ namespace XmlToDataSet {
 								break;
 							case 3:
 								this.state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 								return false;
 						}
 					}
@@ -415,7 +415,7 @@ namespace XmlToDataSet {
 				}
 				
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 				}
 			}
 		}
@@ -426,13 +426,13 @@ namespace XmlToDataSet {
 		/// </summary>
 		private class seq1159_seq_ : global::System.Collections.IEnumerable {
 			
-			private global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
 			
-			private global::Dalnezo.Types.QName var2_create_qname;
+			private global::Altova.Types.QName var2_create_qname;
 			
-			private global::Dalnezo.Mapforce.IMFNode var3_current;
+			private global::Altova.Mapforce.IMFNode var3_current;
 			
-			public seq1159_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+			public seq1159_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
@@ -442,7 +442,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : global::Altova.Mapforce.IMFEnumerator {
 				
 				private object current;
 				
@@ -483,7 +483,7 @@ namespace XmlToDataSet {
 								return true;
 							case 2:
 								this.state = 3;
-								this.current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+								this.current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 								this.pos++;
 								return true;
 							case 3:
@@ -491,7 +491,7 @@ namespace XmlToDataSet {
 								// The conversion chain matches seq1156_seq_. For example, "800"
 								// becomes the string for 800.0. It reads the first
 								// BFUnabsorbedDeprSetoff along the first-node path.
-								this.current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("BFUnabsorbedDeprSetoff", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("OthSrcRaceHorse", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
+								this.current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((global::Altova.Mapforce.IMFNode)Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("BFUnabsorbedDeprSetoff", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("OthSrcRaceHorse", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
 								this.pos++;
 								return true;
 						}
@@ -520,7 +520,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : global::Altova.Mapforce.IMFEnumerator {
 				
 				private object current;
 				
@@ -567,7 +567,7 @@ namespace XmlToDataSet {
 								}
 								// Only the first node at each level is tested for
 								// BFAllUs35Cl4Setoff.
-								if (global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("BFAllUs35Cl4Setoff", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("OthSrcRaceHorse", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))))) {
+								if (global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("BFAllUs35Cl4Setoff", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("OthSrcRaceHorse", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)var2_filter.Current))))))))) {
 									this.current = var2_filter.Current;
 									pos++;
 									return true;
@@ -575,7 +575,7 @@ namespace XmlToDataSet {
 								break;
 							case 3:
 								this.state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 								return false;
 						}
 					}
@@ -583,7 +583,7 @@ namespace XmlToDataSet {
 				}
 				
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 				}
 			}
 		}
@@ -603,7 +603,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : global::Altova.Mapforce.IMFEnumerator {
 				
 				private object current;
 				
@@ -641,14 +641,14 @@ namespace XmlToDataSet {
 						switch (this.state) {
 							case 1:
 								this.state = 2;
-								var2_filter_elements_qname = global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							case 2:
 								if (!var2_filter_elements_qname.MoveNext()) {
 									this.state = 3;
 									break;
 								}
-								if (global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("OthSrcRaceHorse", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))))) {
+								if (global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("OthSrcRaceHorse", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))))) {
 									this.current = var2_filter_elements_qname.Current;
 									pos++;
 									return true;
@@ -656,7 +656,7 @@ namespace XmlToDataSet {
 								break;
 							case 3:
 								this.state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 								return false;
 						}
 					}
@@ -664,7 +664,7 @@ namespace XmlToDataSet {
 				}
 				
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 				}
 			}
 		}
@@ -675,13 +675,13 @@ namespace XmlToDataSet {
 		/// </summary>
 		private class seq1162_seq_ : global::System.Collections.IEnumerable {
 			
-			private global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
 			
-			private global::Dalnezo.Types.QName var2_create_qname;
+			private global::Altova.Types.QName var2_create_qname;
 			
-			private global::Dalnezo.Mapforce.IMFNode var3_current;
+			private global::Altova.Mapforce.IMFNode var3_current;
 			
-			public seq1162_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+			public seq1162_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
@@ -691,7 +691,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : global::Altova.Mapforce.IMFEnumerator {
 				
 				private object current;
 				
@@ -732,7 +732,7 @@ namespace XmlToDataSet {
 								return true;
 							case 2:
 								this.state = 3;
-								this.current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+								this.current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 								this.pos++;
 								return true;
 							case 3:
@@ -740,7 +740,7 @@ namespace XmlToDataSet {
 								// The conversion chain matches the other amount cells, so any
 								// fractional part of the amount is lost before it reaches the
 								// spreadsheet.
-								this.current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("BFAllUs35Cl4Setoff", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("OthSrcRaceHorse", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
+								this.current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((global::Altova.Mapforce.IMFNode)Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("BFAllUs35Cl4Setoff", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("OthSrcRaceHorse", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
 								this.pos++;
 								return true;
 						}
@@ -768,7 +768,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : global::Altova.Mapforce.IMFEnumerator {
 				
 				private object current;
 				
@@ -808,14 +808,14 @@ namespace XmlToDataSet {
 								this.state = 2;
 								// The input sequence is read again each time an enumerator starts,
 								// so it must still be able to yield its first node at that point.
-								var2_filter_elements_qname = global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							case 2:
 								if (!var2_filter_elements_qname.MoveNext()) {
 									this.state = 3;
 									break;
 								}
-								if (global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("OthSrcRaceHorse", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))))) {
+								if (global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("OthSrcRaceHorse", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))))) {
 									this.current = var2_filter_elements_qname.Current;
 									pos++;
 									return true;
@@ -823,7 +823,7 @@ namespace XmlToDataSet {
 								break;
 							case 3:
 								this.state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 								return false;
 						}
 					}
@@ -831,20 +831,20 @@ namespace XmlToDataSet {
 				}
 				
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 				}
 			}
 		}
 		
 		private partial class seq1164_seq_ : global::System.Collections.IEnumerable {
 			
-			private global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
 			
-			private global::Dalnezo.Types.QName var2_create_qname;
+			private global::Altova.Types.QName var2_create_qname;
 			
-			private global::Dalnezo.Mapforce.IMFNode var3_current;
+			private global::Altova.Mapforce.IMFNode var3_current;
 			
-			public seq1164_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+			public seq1164_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
@@ -854,7 +854,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 			
-			private partial class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator {
+			private partial class Enumerator : global::Altova.Mapforce.IMFEnumerator {
 				
 				private object current;
 				

@@ -1,16 +1,16 @@
 using System;
 using System.Collections;
-using Dalnezo.Functions;
+using Altova.Functions;
 
 namespace XmlToDataSet
 {
-    public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
+    public partial class MappingMapToExcel_file_2 : Altova.TraceProvider
     {
         #region sequence 'seq1164'
 
         private partial class seq1164_seq_ : System.Collections.IEnumerable
         {
-            private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private partial class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 #region MoveNext() method
                 /// <summary>
@@ -49,7 +49,7 @@ namespace XmlToDataSet
                         // amount cannot survive the unsigned step; a source text of "1234.75" ends
                         // up as "1234". Keep the chain intact if the exported figure must match
                         // the other cells built the same way.
-                        current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("IncOfCurYrAfterSetOffBFLosses", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("OthSrcRaceHorse", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))))))); pos++;
+                        current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("IncOfCurYrAfterSetOffBFLosses", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("OthSrcRaceHorse", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))))))); pos++;
                         return true;
                         
                         default:
@@ -82,7 +82,7 @@ namespace XmlToDataSet
             /// The context node is kept as given; nothing is looked up until MoveNext reaches the
             /// value step.
             /// </summary>
-            public seq1165_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+            public seq1165_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_qname = var2_create_qname;
@@ -105,7 +105,7 @@ namespace XmlToDataSet
             /// Hand-written state machine in place of an iterator block: state 1 to 3 are the
             /// items, 0 means finished.
             /// </summary>
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 public Enumerator(MappingMapToExcel_file_2.seq1165_seq_ closure) { this.closure = closure; }
                 /// <summary>
@@ -163,7 +163,7 @@ namespace XmlToDataSet
                         // decimal, cut it to an integer, pass it through unsigned long, then back
                         // through decimal and double to a string. A text of "50000.9" yields
                         // "50000", and a negative amount does not survive the unsigned step.
-                        current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("IncomeOfCurrYrAftCYLABFLA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))); pos++;
+                        current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("IncomeOfCurrYrAftCYLABFLA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))); pos++;
                         return true;
                         
                         default:
@@ -183,9 +183,9 @@ namespace XmlToDataSet
             }
             #endregion
             #region Local Variables
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Types.QName var2_create_qname;
-            private Dalnezo.Mapforce.IMFNode var3_current;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Types.QName var2_create_qname;
+            private Altova.Mapforce.IMFNode var3_current;
             #endregion
         }
         #endregion
@@ -198,7 +198,7 @@ namespace XmlToDataSet
             /// Only stores its ninety-nine inputs; nothing is evaluated until the enumerator runs,
             /// so a bad input shows up during enumeration, not here.
             /// </summary>
-            public seq1166_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_element_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Types.QName var4_create_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, Dalnezo.Mapforce.IMFNode var16_create_attribute_qname, Dalnezo.Mapforce.IMFNode var17_create_attribute_qname, Dalnezo.Mapforce.IMFNode var18_create_attribute_qname, Dalnezo.Mapforce.IMFNode var19_create_attribute_qname, Dalnezo.Mapforce.IMFNode var20_create_attribute_qname, Dalnezo.Mapforce.IMFNode var21_create_attribute_qname, Dalnezo.Mapforce.IMFNode var22_create_attribute_qname, Dalnezo.Mapforce.IMFNode var23_create_attribute_qname, Dalnezo.Mapforce.IMFNode var24_create_attribute_qname, Dalnezo.Mapforce.IMFNode var25_create_attribute_qname, Dalnezo.Mapforce.IMFNode var26_create_attribute_qname, Dalnezo.Mapforce.IMFNode var27_create_attribute_qname, Dalnezo.Mapforce.IMFNode var28_create_attribute_qname, Dalnezo.Mapforce.IMFNode var29_create_attribute_qname, Dalnezo.Mapforce.IMFNode var30_create_attribute_qname, Dalnezo.Mapforce.IMFNode var31_create_attribute_qname, Dalnezo.Mapforce.IMFNode var32_create_attribute_qname, Dalnezo.Mapforce.IMFNode var33_create_attribute_qname, Dalnezo.Mapforce.IMFNode var34_create_attribute_qname, Dalnezo.Mapforce.IMFNode var35_create_attribute_qname, Dalnezo.Mapforce.IMFNode var36_create_attribute_qname, Dalnezo.Mapforce.IMFNode var37_create_attribute_qname, Dalnezo.Mapforce.IMFNode var38_create_attribute_qname, Dalnezo.Mapforce.IMFNode var39_create_attribute_qname, Dalnezo.Mapforce.IMFNode var40_create_attribute_qname, Dalnezo.Mapforce.IMFNode var41_create_attribute_qname, Dalnezo.Mapforce.IMFNode var42_create_attribute_qname, Dalnezo.Mapforce.IMFNode var43_create_attribute_qname, Dalnezo.Mapforce.IMFNode var44_create_attribute_qname, Dalnezo.Mapforce.IMFNode var45_create_attribute_qname, Dalnezo.Mapforce.IMFNode var46_create_attribute_qname, Dalnezo.Mapforce.IMFNode var47_create_attribute_qname, Dalnezo.Mapforce.IMFNode var48_create_attribute_qname, Dalnezo.Mapforce.IMFNode var49_create_attribute_qname, Dalnezo.Mapforce.IMFNode var50_create_attribute_qname, Dalnezo.Mapforce.IMFNode var51_create_attribute_qname, Dalnezo.Mapforce.IMFNode var52_create_attribute_qname, Dalnezo.Mapforce.IMFNode var53_create_attribute_qname, Dalnezo.Mapforce.IMFNode var54_create_attribute_qname, Dalnezo.Mapforce.IMFNode var55_create_attribute_qname, Dalnezo.Mapforce.IMFNode var56_create_attribute_qname, Dalnezo.Mapforce.IMFNode var57_create_attribute_qname, Dalnezo.Mapforce.IMFNode var58_create_attribute_qname, Dalnezo.Mapforce.IMFNode var59_create_attribute_qname, Dalnezo.Mapforce.IMFNode var60_create_attribute_qname, Dalnezo.Mapforce.IMFNode var61_create_attribute_qname, Dalnezo.Mapforce.IMFNode var62_create_attribute_qname, Dalnezo.Mapforce.IMFNode var63_create_attribute_qname, Dalnezo.Mapforce.IMFNode var64_create_attribute_qname, Dalnezo.Mapforce.IMFNode var65_create_attribute_qname, Dalnezo.Mapforce.IMFNode var66_create_attribute_qname, Dalnezo.Mapforce.IMFNode var67_create_attribute_qname, Dalnezo.Mapforce.IMFNode var68_create_attribute_qname, Dalnezo.Mapforce.IMFNode var69_create_attribute_qname, Dalnezo.Mapforce.IMFNode var70_create_attribute_qname, Dalnezo.Mapforce.IMFNode var71_create_attribute_qname, Dalnezo.Mapforce.IMFNode var72_create_attribute_qname, Dalnezo.Mapforce.IMFNode var73_create_attribute_qname, Dalnezo.Mapforce.IMFNode var74_create_attribute_qname, Dalnezo.Mapforce.IMFNode var75_create_attribute_qname, Dalnezo.Mapforce.IMFNode var76_create_attribute_qname, Dalnezo.Mapforce.IMFNode var77_create_attribute_qname, Dalnezo.Mapforce.IMFNode var78_create_attribute_qname, Dalnezo.Mapforce.IMFNode var79_create_attribute_qname, Dalnezo.Mapforce.IMFNode var80_create_attribute_qname, Dalnezo.Mapforce.IMFNode var81_create_attribute_qname, Dalnezo.Mapforce.IMFNode var82_create_attribute_qname, Dalnezo.Mapforce.IMFNode var83_create_attribute_qname, Dalnezo.Mapforce.IMFNode var84_create_attribute_qname, Dalnezo.Mapforce.IMFNode var85_create_attribute_qname, Dalnezo.Mapforce.IMFNode var86_create_attribute_qname, Dalnezo.Mapforce.IMFNode var87_create_attribute_qname, Dalnezo.Mapforce.IMFNode var88_create_attribute_qname, Dalnezo.Mapforce.IMFNode var89_create_attribute_qname, Dalnezo.Mapforce.IMFNode var90_create_attribute_qname, Dalnezo.Mapforce.IMFNode var91_create_attribute_qname, Dalnezo.Mapforce.IMFNode var92_create_attribute_qname, Dalnezo.Mapforce.IMFNode var93_create_attribute_qname, Dalnezo.Mapforce.IMFNode var94_create_attribute_qname, Dalnezo.Mapforce.IMFNode var95_create_attribute_qname, Dalnezo.Mapforce.IMFNode var96_create_attribute_qname, Dalnezo.Mapforce.IMFNode var97_create_attribute_qname, System.Collections.IEnumerable var98_filter_elements_qname, Dalnezo.Types.QName var99_create_qname)
+            public seq1166_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_element_qname, Altova.Types.QName var3_create_qname, Altova.Types.QName var4_create_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var12_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var14_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname, Altova.Mapforce.IMFNode var16_create_attribute_qname, Altova.Mapforce.IMFNode var17_create_attribute_qname, Altova.Mapforce.IMFNode var18_create_attribute_qname, Altova.Mapforce.IMFNode var19_create_attribute_qname, Altova.Mapforce.IMFNode var20_create_attribute_qname, Altova.Mapforce.IMFNode var21_create_attribute_qname, Altova.Mapforce.IMFNode var22_create_attribute_qname, Altova.Mapforce.IMFNode var23_create_attribute_qname, Altova.Mapforce.IMFNode var24_create_attribute_qname, Altova.Mapforce.IMFNode var25_create_attribute_qname, Altova.Mapforce.IMFNode var26_create_attribute_qname, Altova.Mapforce.IMFNode var27_create_attribute_qname, Altova.Mapforce.IMFNode var28_create_attribute_qname, Altova.Mapforce.IMFNode var29_create_attribute_qname, Altova.Mapforce.IMFNode var30_create_attribute_qname, Altova.Mapforce.IMFNode var31_create_attribute_qname, Altova.Mapforce.IMFNode var32_create_attribute_qname, Altova.Mapforce.IMFNode var33_create_attribute_qname, Altova.Mapforce.IMFNode var34_create_attribute_qname, Altova.Mapforce.IMFNode var35_create_attribute_qname, Altova.Mapforce.IMFNode var36_create_attribute_qname, Altova.Mapforce.IMFNode var37_create_attribute_qname, Altova.Mapforce.IMFNode var38_create_attribute_qname, Altova.Mapforce.IMFNode var39_create_attribute_qname, Altova.Mapforce.IMFNode var40_create_attribute_qname, Altova.Mapforce.IMFNode var41_create_attribute_qname, Altova.Mapforce.IMFNode var42_create_attribute_qname, Altova.Mapforce.IMFNode var43_create_attribute_qname, Altova.Mapforce.IMFNode var44_create_attribute_qname, Altova.Mapforce.IMFNode var45_create_attribute_qname, Altova.Mapforce.IMFNode var46_create_attribute_qname, Altova.Mapforce.IMFNode var47_create_attribute_qname, Altova.Mapforce.IMFNode var48_create_attribute_qname, Altova.Mapforce.IMFNode var49_create_attribute_qname, Altova.Mapforce.IMFNode var50_create_attribute_qname, Altova.Mapforce.IMFNode var51_create_attribute_qname, Altova.Mapforce.IMFNode var52_create_attribute_qname, Altova.Mapforce.IMFNode var53_create_attribute_qname, Altova.Mapforce.IMFNode var54_create_attribute_qname, Altova.Mapforce.IMFNode var55_create_attribute_qname, Altova.Mapforce.IMFNode var56_create_attribute_qname, Altova.Mapforce.IMFNode var57_create_attribute_qname, Altova.Mapforce.IMFNode var58_create_attribute_qname, Altova.Mapforce.IMFNode var59_create_attribute_qname, Altova.Mapforce.IMFNode var60_create_attribute_qname, Altova.Mapforce.IMFNode var61_create_attribute_qname, Altova.Mapforce.IMFNode var62_create_attribute_qname, Altova.Mapforce.IMFNode var63_create_attribute_qname, Altova.Mapforce.IMFNode var64_create_attribute_qname, Altova.Mapforce.IMFNode var65_create_attribute_qname, Altova.Mapforce.IMFNode var66_create_attribute_qname, Altova.Mapforce.IMFNode var67_create_attribute_qname, Altova.Mapforce.IMFNode var68_create_attribute_qname, Altova.Mapforce.IMFNode var69_create_attribute_qname, Altova.Mapforce.IMFNode var70_create_attribute_qname, Altova.Mapforce.IMFNode var71_create_attribute_qname, Altova.Mapforce.IMFNode var72_create_attribute_qname, Altova.Mapforce.IMFNode var73_create_attribute_qname, Altova.Mapforce.IMFNode var74_create_attribute_qname, Altova.Mapforce.IMFNode var75_create_attribute_qname, Altova.Mapforce.IMFNode var76_create_attribute_qname, Altova.Mapforce.IMFNode var77_create_attribute_qname, Altova.Mapforce.IMFNode var78_create_attribute_qname, Altova.Mapforce.IMFNode var79_create_attribute_qname, Altova.Mapforce.IMFNode var80_create_attribute_qname, Altova.Mapforce.IMFNode var81_create_attribute_qname, Altova.Mapforce.IMFNode var82_create_attribute_qname, Altova.Mapforce.IMFNode var83_create_attribute_qname, Altova.Mapforce.IMFNode var84_create_attribute_qname, Altova.Mapforce.IMFNode var85_create_attribute_qname, Altova.Mapforce.IMFNode var86_create_attribute_qname, Altova.Mapforce.IMFNode var87_create_attribute_qname, Altova.Mapforce.IMFNode var88_create_attribute_qname, Altova.Mapforce.IMFNode var89_create_attribute_qname, Altova.Mapforce.IMFNode var90_create_attribute_qname, Altova.Mapforce.IMFNode var91_create_attribute_qname, Altova.Mapforce.IMFNode var92_create_attribute_qname, Altova.Mapforce.IMFNode var93_create_attribute_qname, Altova.Mapforce.IMFNode var94_create_attribute_qname, Altova.Mapforce.IMFNode var95_create_attribute_qname, Altova.Mapforce.IMFNode var96_create_attribute_qname, Altova.Mapforce.IMFNode var97_create_attribute_qname, System.Collections.IEnumerable var98_filter_elements_qname, Altova.Types.QName var99_create_qname)
             {
                 this.var1_create_qname = var1_create_qname;
                 this.var2_create_element_qname = var2_create_element_qname;
@@ -311,7 +311,7 @@ namespace XmlToDataSet
             }
             #endregion
             #region Enumerator class
-            private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private partial class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 public Enumerator(MappingMapToExcel_file_2.seq1166_seq_ closure) { this.closure = closure; }
                 /// <summary>
@@ -334,105 +334,105 @@ namespace XmlToDataSet
             }
             #endregion
             #region Local Variables
-            private Dalnezo.Types.QName var1_create_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_element_qname;
-            private Dalnezo.Types.QName var3_create_qname;
-            private Dalnezo.Types.QName var4_create_qname;
-            private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var16_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var18_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var20_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var21_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var22_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var23_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var24_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var25_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var26_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var27_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var28_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var29_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var30_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var31_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var32_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var33_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var34_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var35_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var36_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var37_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var38_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var39_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var40_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var41_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var42_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var43_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var44_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var45_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var46_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var47_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var48_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var49_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var50_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var51_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var52_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var53_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var54_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var55_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var56_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var57_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var58_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var59_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var60_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var61_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var62_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var63_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var64_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var65_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var66_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var67_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var68_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var69_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var70_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var71_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var72_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var73_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var74_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var75_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var76_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var77_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var78_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var79_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var80_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var81_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var82_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var83_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var84_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var85_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var86_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var87_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var88_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var89_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var90_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var91_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var92_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var93_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var94_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var95_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var96_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var97_create_attribute_qname;
+            private Altova.Types.QName var1_create_qname;
+            private Altova.Mapforce.IMFNode var2_create_element_qname;
+            private Altova.Types.QName var3_create_qname;
+            private Altova.Types.QName var4_create_qname;
+            private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var10_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var12_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var13_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var14_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var15_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var16_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var17_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var18_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var19_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var20_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var21_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var22_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var23_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var24_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var25_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var26_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var27_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var28_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var29_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var30_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var31_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var32_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var33_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var34_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var35_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var36_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var37_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var38_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var39_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var40_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var41_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var42_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var43_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var44_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var45_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var46_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var47_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var48_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var49_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var50_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var51_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var52_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var53_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var54_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var55_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var56_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var57_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var58_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var59_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var60_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var61_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var62_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var63_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var64_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var65_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var66_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var67_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var68_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var69_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var70_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var71_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var72_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var73_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var74_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var75_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var76_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var77_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var78_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var79_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var80_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var81_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var82_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var83_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var84_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var85_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var86_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var87_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var88_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var89_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var90_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var91_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var92_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var93_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var94_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var95_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var96_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var97_create_attribute_qname;
             private System.Collections.IEnumerable var98_filter_elements_qname;
-            private Dalnezo.Types.QName var99_create_qname;
+            private Altova.Types.QName var99_create_qname;
             #endregion
         }
         #endregion

@@ -1,14 +1,14 @@
 using System.Collections;
 using System.Collections.Generic;
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 using System.Xml.XPath;
 namespace XmlToDataSet
 {
-    public partial class MappingMapToExcel_file_2: Dalnezo.TraceProvider
+    public partial class MappingMapToExcel_file_2: Altova.TraceProvider
     {
         private partial class seq1167_seq_ : System.Collections.IEnumerable
         {
-            private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private partial class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 /// <summary>
                 /// Yields one element per column, in a fixed order of 92 states. Each call builds
@@ -25,466 +25,466 @@ namespace XmlToDataSet
                 // Only the second attribute node and the nested sequence class change from one
                 // column to the next. For example, state 1 pairs var3 with seq1168 and state 2
                 // pairs var4 with seq1169.
-                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1168_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
+                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1168_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
                 // pos counts the elements already yielded, so Position is 1 after the first
                 // element and 92 after the last one.
                 pos++;
                 return true;
             case 2:
                 state = 3;
-                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1169_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
+                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1169_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
                 pos++;
                 return true;
             case 3:
                 state = 4;
-                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1170_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
+                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1170_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
                 pos++;
                 return true;
             case 4:
                 state = 5;
-                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1171_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
+                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1171_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
                 pos++;
                 return true;
             case 5:
                 state = 6;
-                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1172_seq_(closure.var2_create_attribute_qname, closure.var7_create_attribute_qname));
+                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1172_seq_(closure.var2_create_attribute_qname, closure.var7_create_attribute_qname));
                 pos++;
                 return true;
             case 6:
                 state = 7;
-                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1173_seq_(closure.var2_create_attribute_qname, closure.var8_create_attribute_qname));
+                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1173_seq_(closure.var2_create_attribute_qname, closure.var8_create_attribute_qname));
                 pos++;
                 return true;
             case 7:
                 state = 8;
-                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1174_seq_(closure.var2_create_attribute_qname, closure.var9_create_attribute_qname));
+                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1174_seq_(closure.var2_create_attribute_qname, closure.var9_create_attribute_qname));
                 pos++;
                 return true;
             case 8:
                 state = 9;
-                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1175_seq_(closure.var2_create_attribute_qname, closure.var10_create_attribute_qname));
+                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1175_seq_(closure.var2_create_attribute_qname, closure.var10_create_attribute_qname));
                 pos++;
                 return true;
             case 9:
                 state = 10;
-                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1176_seq_(closure.var2_create_attribute_qname, closure.var11_create_attribute_qname));
+                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1176_seq_(closure.var2_create_attribute_qname, closure.var11_create_attribute_qname));
                 pos++;
                 return true;
             case 10:
                 state = 11;
-                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1177_seq_(closure.var2_create_attribute_qname, closure.var12_create_attribute_qname));
+                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1177_seq_(closure.var2_create_attribute_qname, closure.var12_create_attribute_qname));
                 pos++;
                 return true;
             case 11:
                 state = 12;
-                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1178_seq_(closure.var2_create_attribute_qname, closure.var13_create_attribute_qname));
+                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1178_seq_(closure.var2_create_attribute_qname, closure.var13_create_attribute_qname));
                 pos++;
                 return true;
             case 12:
                 state = 13;
-                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1179_seq_(closure.var2_create_attribute_qname, closure.var14_create_attribute_qname));
+                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1179_seq_(closure.var2_create_attribute_qname, closure.var14_create_attribute_qname));
                 pos++;
                 return true;
             case 13:
                 state = 14;
-                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1180_seq_(closure.var2_create_attribute_qname, closure.var15_create_attribute_qname));
+                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1180_seq_(closure.var2_create_attribute_qname, closure.var15_create_attribute_qname));
                 pos++;
                 return true;
             case 14:
                 state = 15;
-                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1181_seq_(closure.var2_create_attribute_qname, closure.var16_create_attribute_qname));
+                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1181_seq_(closure.var2_create_attribute_qname, closure.var16_create_attribute_qname));
                 pos++;
                 return true;
             case 15:
                 state = 16;
-                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1182_seq_(closure.var2_create_attribute_qname, closure.var17_create_attribute_qname));
+                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1182_seq_(closure.var2_create_attribute_qname, closure.var17_create_attribute_qname));
                 pos++;
                 return true;
             case 16:
                 state = 17;
-                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1183_seq_(closure.var2_create_attribute_qname, closure.var18_create_attribute_qname));
+                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1183_seq_(closure.var2_create_attribute_qname, closure.var18_create_attribute_qname));
                 pos++;
                 return true;
             case 17:
                 state = 18;
-                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1184_seq_(closure.var2_create_attribute_qname, closure.var19_create_attribute_qname));
+                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1184_seq_(closure.var2_create_attribute_qname, closure.var19_create_attribute_qname));
                 pos++;
                 return true;
             case 18:
                 state = 19;
-                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1185_seq_(closure.var2_create_attribute_qname, closure.var20_create_attribute_qname));
+                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1185_seq_(closure.var2_create_attribute_qname, closure.var20_create_attribute_qname));
                 pos++;
                 return true;
             case 19:
                 state = 20;
-                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1186_seq_(closure.var2_create_attribute_qname, closure.var21_create_attribute_qname));
+                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1186_seq_(closure.var2_create_attribute_qname, closure.var21_create_attribute_qname));
                 pos++;
                 return true;
             case 20:
                 state = 21;
-                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1187_seq_(closure.var2_create_attribute_qname, closure.var22_create_attribute_qname));
+                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1187_seq_(closure.var2_create_attribute_qname, closure.var22_create_attribute_qname));
                 pos++;
                 return true;
             case 21:
                 state = 22;
-                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1188_seq_(closure.var2_create_attribute_qname, closure.var23_create_attribute_qname));
+                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1188_seq_(closure.var2_create_attribute_qname, closure.var23_create_attribute_qname));
                 pos++;
                 return true;
             case 22:
                 state = 23;
-                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1189_seq_(closure.var2_create_attribute_qname, closure.var24_create_attribute_qname));
+                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1189_seq_(closure.var2_create_attribute_qname, closure.var24_create_attribute_qname));
                 pos++;
                 return true;
             case 23:
                 state = 24;
-                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1190_seq_(closure.var2_create_attribute_qname, closure.var25_create_attribute_qname));
+                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1190_seq_(closure.var2_create_attribute_qname, closure.var25_create_attribute_qname));
                 pos++;
                 return true;
             case 24:
                 state = 25;
-                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1191_seq_(closure.var2_create_attribute_qname, closure.var26_create_attribute_qname));
+                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1191_seq_(closure.var2_create_attribute_qname, closure.var26_create_attribute_qname));
                 pos++;
                 return true;
             case 25:
                 state = 26;
-                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1192_seq_(closure.var2_create_attribute_qname, closure.var27_create_attribute_qname));
+                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1192_seq_(closure.var2_create_attribute_qname, closure.var27_create_attribute_qname));
                 pos++;
                 return true;
             case 26:
                 state = 27;
-                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1193_seq_(closure.var2_create_attribute_qname, closure.var28_create_attribute_qname));
+                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1193_seq_(closure.var2_create_attribute_qname, closure.var28_create_attribute_qname));
                 pos++;
                 return true;
             case 27:
                 state = 28;
-                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1194_seq_(closure.var2_create_attribute_qname, closure.var29_create_attribute_qname));
+                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1194_seq_(closure.var2_create_attribute_qname, closure.var29_create_attribute_qname));
                 pos++;
                 return true;
             case 28:
                 state = 29;
-                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1195_seq_(closure.var2_create_attribute_qname, closure.var30_create_attribute_qname));
+                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1195_seq_(closure.var2_create_attribute_qname, closure.var30_create_attribute_qname));
                 pos++;
                 return true;
             case 29:
                 state = 30;
-                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1196_seq_(closure.var2_create_attribute_qname, closure.var31_create_attribute_qname));
+                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1196_seq_(closure.var2_create_attribute_qname, closure.var31_create_attribute_qname));
                 pos++;
                 return true;
             case 30:
                 state = 31;
-                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1197_seq_(closure.var2_create_attribute_qname, closure.var32_create_attribute_qname));
+                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1197_seq_(closure.var2_create_attribute_qname, closure.var32_create_attribute_qname));
                 pos++;
                 return true;
             case 31:
                 state = 32;
-                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1198_seq_(closure.var2_create_attribute_qname, closure.var33_create_attribute_qname));
+                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1198_seq_(closure.var2_create_attribute_qname, closure.var33_create_attribute_qname));
                 pos++;
                 return true;
             case 32:
                 state = 33;
-                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1199_seq_(closure.var2_create_attribute_qname, closure.var34_create_attribute_qname));
+                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1199_seq_(closure.var2_create_attribute_qname, closure.var34_create_attribute_qname));
                 pos++;
                 return true;
             case 33:
                 state = 34;
-                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1200_seq_(closure.var2_create_attribute_qname, closure.var35_create_attribute_qname));
+                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1200_seq_(closure.var2_create_attribute_qname, closure.var35_create_attribute_qname));
                 pos++;
                 return true;
             case 34:
                 state = 35;
-                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1201_seq_(closure.var2_create_attribute_qname, closure.var36_create_attribute_qname));
+                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1201_seq_(closure.var2_create_attribute_qname, closure.var36_create_attribute_qname));
                 pos++;
                 return true;
             case 35:
                 state = 36;
-                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1202_seq_(closure.var2_create_attribute_qname, closure.var37_create_attribute_qname));
+                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1202_seq_(closure.var2_create_attribute_qname, closure.var37_create_attribute_qname));
                 pos++;
                 return true;
             case 36:
                 state = 37;
-                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1203_seq_(closure.var2_create_attribute_qname, closure.var38_create_attribute_qname));
+                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1203_seq_(closure.var2_create_attribute_qname, closure.var38_create_attribute_qname));
                 pos++;
                 return true;
             case 37:
                 state = 38;
-                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1204_seq_(closure.var2_create_attribute_qname, closure.var39_create_attribute_qname));
+                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1204_seq_(closure.var2_create_attribute_qname, closure.var39_create_attribute_qname));
                 pos++;
                 return true;
             case 38:
                 state = 39;
-                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1205_seq_(closure.var2_create_attribute_qname, closure.var40_create_attribute_qname));
+                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1205_seq_(closure.var2_create_attribute_qname, closure.var40_create_attribute_qname));
                 pos++;
                 return true;
             case 39:
                 state = 40;
-                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1206_seq_(closure.var2_create_attribute_qname, closure.var41_create_attribute_qname));
+                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1206_seq_(closure.var2_create_attribute_qname, closure.var41_create_attribute_qname));
                 pos++;
                 return true;
             case 40:
                 state = 41;
-                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1207_seq_(closure.var2_create_attribute_qname, closure.var42_create_attribute_qname));
+                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1207_seq_(closure.var2_create_attribute_qname, closure.var42_create_attribute_qname));
                 pos++;
                 return true;
             case 41:
                 state = 42;
-                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1208_seq_(closure.var2_create_attribute_qname, closure.var43_create_attribute_qname));
+                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1208_seq_(closure.var2_create_attribute_qname, closure.var43_create_attribute_qname));
                 pos++;
                 return true;
             case 42:
                 state = 43;
-                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1209_seq_(closure.var2_create_attribute_qname, closure.var44_create_attribute_qname));
+                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1209_seq_(closure.var2_create_attribute_qname, closure.var44_create_attribute_qname));
                 pos++;
                 return true;
             case 43:
                 state = 44;
-                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1210_seq_(closure.var2_create_attribute_qname, closure.var45_create_attribute_qname));
+                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1210_seq_(closure.var2_create_attribute_qname, closure.var45_create_attribute_qname));
                 pos++;
                 return true;
             case 44:
                 state = 45;
-                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1211_seq_(closure.var2_create_attribute_qname, closure.var46_create_attribute_qname));
+                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1211_seq_(closure.var2_create_attribute_qname, closure.var46_create_attribute_qname));
                 pos++;
                 return true;
             case 45:
                 state = 46;
-                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1212_seq_(closure.var2_create_attribute_qname, closure.var47_create_attribute_qname));
+                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1212_seq_(closure.var2_create_attribute_qname, closure.var47_create_attribute_qname));
                 pos++;
                 return true;
             case 46:
                 state = 47;
-                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1213_seq_(closure.var2_create_attribute_qname, closure.var48_create_attribute_qname));
+                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1213_seq_(closure.var2_create_attribute_qname, closure.var48_create_attribute_qname));
                 pos++;
                 return true;
             case 47:
                 state = 48;
-                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1214_seq_(closure.var2_create_attribute_qname, closure.var49_create_attribute_qname));
+                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1214_seq_(closure.var2_create_attribute_qname, closure.var49_create_attribute_qname));
                 pos++;
                 return true;
             case 48:
                 state = 49;
-                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1215_seq_(closure.var2_create_attribute_qname, closure.var50_create_attribute_qname));
+                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1215_seq_(closure.var2_create_attribute_qname, closure.var50_create_attribute_qname));
                 pos++;
                 return true;
             case 49:
                 state = 50;
-                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1216_seq_(closure.var2_create_attribute_qname, closure.var51_create_attribute_qname));
+                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1216_seq_(closure.var2_create_attribute_qname, closure.var51_create_attribute_qname));
                 pos++;
                 return true;
             case 50:
                 state = 51;
-                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1217_seq_(closure.var2_create_attribute_qname, closure.var52_create_attribute_qname));
+                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1217_seq_(closure.var2_create_attribute_qname, closure.var52_create_attribute_qname));
                 pos++;
                 return true;
             case 51:
                 state = 52;
-                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1218_seq_(closure.var2_create_attribute_qname, closure.var53_create_attribute_qname));
+                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1218_seq_(closure.var2_create_attribute_qname, closure.var53_create_attribute_qname));
                 pos++;
                 return true;
             case 52:
                 state = 53;
-                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1219_seq_(closure.var2_create_attribute_qname, closure.var54_create_attribute_qname));
+                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1219_seq_(closure.var2_create_attribute_qname, closure.var54_create_attribute_qname));
                 pos++;
                 return true;
             case 53:
                 state = 54;
-                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1220_seq_(closure.var2_create_attribute_qname, closure.var55_create_attribute_qname));
+                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1220_seq_(closure.var2_create_attribute_qname, closure.var55_create_attribute_qname));
                 pos++;
                 return true;
             case 54:
                 state = 55;
-                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1221_seq_(closure.var2_create_attribute_qname, closure.var56_create_attribute_qname));
+                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1221_seq_(closure.var2_create_attribute_qname, closure.var56_create_attribute_qname));
                 pos++;
                 return true;
             case 55:
                 state = 56;
-                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1222_seq_(closure.var2_create_attribute_qname, closure.var57_create_attribute_qname));
+                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1222_seq_(closure.var2_create_attribute_qname, closure.var57_create_attribute_qname));
                 pos++;
                 return true;
             case 56:
                 state = 57;
-                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1223_seq_(closure.var2_create_attribute_qname, closure.var58_create_attribute_qname));
+                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1223_seq_(closure.var2_create_attribute_qname, closure.var58_create_attribute_qname));
                 pos++;
                 return true;
             case 57:
                 state = 58;
-                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1224_seq_(closure.var2_create_attribute_qname, closure.var59_create_attribute_qname));
+                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1224_seq_(closure.var2_create_attribute_qname, closure.var59_create_attribute_qname));
                 pos++;
                 return true;
             case 58:
                 state = 59;
-                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1225_seq_(closure.var2_create_attribute_qname, closure.var60_create_attribute_qname));
+                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1225_seq_(closure.var2_create_attribute_qname, closure.var60_create_attribute_qname));
                 pos++;
                 return true;
             case 59:
                 state = 60;
-                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1226_seq_(closure.var2_create_attribute_qname, closure.var61_create_attribute_qname));
+                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1226_seq_(closure.var2_create_attribute_qname, closure.var61_create_attribute_qname));
                 pos++;
                 return true;
             case 60:
                 state = 61;
-                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1227_seq_(closure.var2_create_attribute_qname, closure.var62_create_attribute_qname));
+                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1227_seq_(closure.var2_create_attribute_qname, closure.var62_create_attribute_qname));
                 pos++;
                 return true;
             case 61:
                 state = 62;
-                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1228_seq_(closure.var2_create_attribute_qname, closure.var63_create_attribute_qname));
+                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1228_seq_(closure.var2_create_attribute_qname, closure.var63_create_attribute_qname));
                 pos++;
                 return true;
             case 62:
                 state = 63;
-                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1229_seq_(closure.var2_create_attribute_qname, closure.var64_create_attribute_qname));
+                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1229_seq_(closure.var2_create_attribute_qname, closure.var64_create_attribute_qname));
                 pos++;
                 return true;
             case 63:
                 state = 64;
-                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1230_seq_(closure.var2_create_attribute_qname, closure.var65_create_attribute_qname));
+                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1230_seq_(closure.var2_create_attribute_qname, closure.var65_create_attribute_qname));
                 pos++;
                 return true;
             case 64:
                 state = 65;
-                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1231_seq_(closure.var2_create_attribute_qname, closure.var66_create_attribute_qname));
+                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1231_seq_(closure.var2_create_attribute_qname, closure.var66_create_attribute_qname));
                 pos++;
                 return true;
             case 65:
                 state = 66;
-                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1232_seq_(closure.var2_create_attribute_qname, closure.var67_create_attribute_qname));
+                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1232_seq_(closure.var2_create_attribute_qname, closure.var67_create_attribute_qname));
                 pos++;
                 return true;
             case 66:
                 state = 67;
-                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1233_seq_(closure.var2_create_attribute_qname, closure.var68_create_attribute_qname));
+                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1233_seq_(closure.var2_create_attribute_qname, closure.var68_create_attribute_qname));
                 pos++;
                 return true;
             case 67:
                 state = 68;
-                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1234_seq_(closure.var2_create_attribute_qname, closure.var69_create_attribute_qname));
+                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1234_seq_(closure.var2_create_attribute_qname, closure.var69_create_attribute_qname));
                 pos++;
                 return true;
             case 68:
                 state = 69;
-                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1235_seq_(closure.var2_create_attribute_qname, closure.var70_create_attribute_qname));
+                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1235_seq_(closure.var2_create_attribute_qname, closure.var70_create_attribute_qname));
                 pos++;
                 return true;
             case 69:
                 state = 70;
-                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1236_seq_(closure.var2_create_attribute_qname, closure.var71_create_attribute_qname));
+                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1236_seq_(closure.var2_create_attribute_qname, closure.var71_create_attribute_qname));
                 pos++;
                 return true;
             case 70:
                 state = 71;
-                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1237_seq_(closure.var2_create_attribute_qname, closure.var72_create_attribute_qname));
+                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1237_seq_(closure.var2_create_attribute_qname, closure.var72_create_attribute_qname));
                 pos++;
                 return true;
             case 71:
                 state = 72;
-                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1238_seq_(closure.var2_create_attribute_qname, closure.var73_create_attribute_qname));
+                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1238_seq_(closure.var2_create_attribute_qname, closure.var73_create_attribute_qname));
                 pos++;
                 return true;
             case 72:
                 state = 73;
-                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1239_seq_(closure.var2_create_attribute_qname, closure.var74_create_attribute_qname));
+                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1239_seq_(closure.var2_create_attribute_qname, closure.var74_create_attribute_qname));
                 pos++;
                 return true;
             case 73:
                 state = 74;
-                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1240_seq_(closure.var2_create_attribute_qname, closure.var75_create_attribute_qname));
+                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1240_seq_(closure.var2_create_attribute_qname, closure.var75_create_attribute_qname));
                 pos++;
                 return true;
             case 74:
                 state = 75;
-                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1241_seq_(closure.var2_create_attribute_qname, closure.var76_create_attribute_qname));
+                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1241_seq_(closure.var2_create_attribute_qname, closure.var76_create_attribute_qname));
                 pos++;
                 return true;
             case 75:
                 state = 76;
-                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1242_seq_(closure.var2_create_attribute_qname, closure.var77_create_attribute_qname));
+                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1242_seq_(closure.var2_create_attribute_qname, closure.var77_create_attribute_qname));
                 pos++;
                 return true;
             case 76:
                 state = 77;
-                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1243_seq_(closure.var2_create_attribute_qname, closure.var78_create_attribute_qname));
+                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1243_seq_(closure.var2_create_attribute_qname, closure.var78_create_attribute_qname));
                 pos++;
                 return true;
             case 77:
                 state = 78;
-                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1244_seq_(closure.var2_create_attribute_qname, closure.var79_create_attribute_qname));
+                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1244_seq_(closure.var2_create_attribute_qname, closure.var79_create_attribute_qname));
                 pos++;
                 return true;
             case 78:
                 state = 79;
-                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1245_seq_(closure.var2_create_attribute_qname, closure.var80_create_attribute_qname));
+                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1245_seq_(closure.var2_create_attribute_qname, closure.var80_create_attribute_qname));
                 pos++;
                 return true;
             case 79:
                 state = 80;
-                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1246_seq_(closure.var2_create_attribute_qname, closure.var81_create_attribute_qname));
+                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1246_seq_(closure.var2_create_attribute_qname, closure.var81_create_attribute_qname));
                 pos++;
                 return true;
             case 80:
                 state = 81;
-                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1247_seq_(closure.var2_create_attribute_qname, closure.var82_create_attribute_qname));
+                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1247_seq_(closure.var2_create_attribute_qname, closure.var82_create_attribute_qname));
                 pos++;
                 return true;
             case 81:
                 state = 82;
-                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1248_seq_(closure.var2_create_attribute_qname, closure.var83_create_attribute_qname));
+                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1248_seq_(closure.var2_create_attribute_qname, closure.var83_create_attribute_qname));
                 pos++;
                 return true;
             case 82:
                 state = 83;
-                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1249_seq_(closure.var2_create_attribute_qname, closure.var84_create_attribute_qname));
+                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1249_seq_(closure.var2_create_attribute_qname, closure.var84_create_attribute_qname));
                 pos++;
                 return true;
             case 83:
                 state = 84;
-                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1250_seq_(closure.var2_create_attribute_qname, closure.var85_create_attribute_qname));
+                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1250_seq_(closure.var2_create_attribute_qname, closure.var85_create_attribute_qname));
                 pos++;
                 return true;
             case 84:
                 state = 85;
-                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1251_seq_(closure.var2_create_attribute_qname, closure.var86_create_attribute_qname));
+                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1251_seq_(closure.var2_create_attribute_qname, closure.var86_create_attribute_qname));
                 pos++;
                 return true;
             case 85:
                 state = 86;
-                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1252_seq_(closure.var2_create_attribute_qname, closure.var87_create_attribute_qname));
+                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1252_seq_(closure.var2_create_attribute_qname, closure.var87_create_attribute_qname));
                 pos++;
                 return true;
             case 86:
                 state = 87;
-                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1253_seq_(closure.var2_create_attribute_qname, closure.var88_create_attribute_qname));
+                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1253_seq_(closure.var2_create_attribute_qname, closure.var88_create_attribute_qname));
                 pos++;
                 return true;
             case 87:
                 state = 88;
-                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1254_seq_(closure.var2_create_attribute_qname, closure.var89_create_attribute_qname));
+                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1254_seq_(closure.var2_create_attribute_qname, closure.var89_create_attribute_qname));
                 pos++;
                 return true;
             case 88:
                 state = 89;
-                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1255_seq_(closure.var2_create_attribute_qname, closure.var90_create_attribute_qname));
+                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1255_seq_(closure.var2_create_attribute_qname, closure.var90_create_attribute_qname));
                 pos++;
                 return true;
             case 89:
                 state = 90;
-                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1256_seq_(closure.var2_create_attribute_qname, closure.var91_create_attribute_qname));
+                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1256_seq_(closure.var2_create_attribute_qname, closure.var91_create_attribute_qname));
                 pos++;
                 return true;
             case 90:
                 state = 91;
-                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1257_seq_(closure.var2_create_attribute_qname, closure.var92_create_attribute_qname));
+                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1257_seq_(closure.var2_create_attribute_qname, closure.var92_create_attribute_qname));
                 pos++;
                 return true;
             case 91:
                 state = 92;
-                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1258_seq_(closure.var2_create_attribute_qname, closure.var93_create_attribute_qname));
+                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1258_seq_(closure.var2_create_attribute_qname, closure.var93_create_attribute_qname));
                 pos++;
                 return true;
             case 92:
                 // This is the last column. Setting the state to 0 here makes the next MoveNext
                 // return false.
                 state = 0;
-                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1259_seq_(closure.var2_create_attribute_qname, closure.var94_create_attribute_qname));
+                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new MappingMapToExcel_file_2.seq1259_seq_(closure.var2_create_attribute_qname, closure.var94_create_attribute_qname));
                 pos++;
                 return true;
                 }
@@ -510,13 +510,13 @@ namespace XmlToDataSet
         /// </summary>
         private class seq1168_seq_ : System.Collections.IEnumerable
         {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
             /// <summary>
             /// The nodes are stored as references and are read only when MoveNext reaches their
             /// state.
             /// </summary>
-            public seq1168_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+            public seq1168_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -530,7 +530,7 @@ namespace XmlToDataSet
             {
                 return new MappingMapToExcel_file_2.seq1168_seq_.Enumerator(this);
             }
-            private  class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private  class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 public Enumerator(MappingMapToExcel_file_2.seq1168_seq_ closure)
                 {
@@ -598,13 +598,13 @@ return false;
         }
         private partial class seq1169_seq_ : System.Collections.IEnumerable
         {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
             /// <summary>
             /// This sequence has the same shape as seq1168 and supplies the content of the second
             /// column element.
             /// </summary>
-            public seq1169_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+            public seq1169_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -618,7 +618,7 @@ return false;
             {
                 return new MappingMapToExcel_file_2.seq1169_seq_.Enumerator(this);
             }
-            private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private partial class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 public Enumerator(MappingMapToExcel_file_2.seq1169_seq_ closure)
                 {

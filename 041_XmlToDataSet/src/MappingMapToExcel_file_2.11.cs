@@ -6,11 +6,11 @@ namespace XmlToDataSet
 	/// <summary>
 	/// Implements the mappings from the source component(s) to the target component(s).
 	/// </summary>
-	public partial class MappingMapToExcel_file_2	:  Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_2	:  Altova.TraceProvider
 	{
 		partial class seq96_seq_ : IEnumerable
 		{
-			partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				/// <summary>
 				/// Yields exactly three items in order: the two attribute nodes, then the literal
@@ -76,9 +76,9 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq97_seq_ : IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq97_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq97_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -87,7 +87,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public bool MoveNext()
 				{
@@ -147,9 +147,9 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq98_seq_ : IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq98_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq98_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -158,7 +158,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public bool MoveNext()
 				{
@@ -218,9 +218,9 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq99_seq_ : IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq99_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq99_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -229,7 +229,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public bool MoveNext()
 				{
@@ -295,20 +295,20 @@ namespace XmlToDataSet
 		class seq100_join : IEnumerable
 		{
 			System.Collections.IEnumerable var1_filter_elements_qname;
-			Dalnezo.Types.QName var3_create_qname;
-			Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-			Dalnezo.Types.QName var12_create_qname;
-			Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var16_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var18_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var20_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var22_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var24_create_attribute_qname;
-			public seq100_join(System.Collections.IEnumerable var1_filter_elements_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Types.QName var12_create_qname, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, Dalnezo.Mapforce.IMFNode var16_create_attribute_qname, Dalnezo.Mapforce.IMFNode var18_create_attribute_qname, Dalnezo.Mapforce.IMFNode var20_create_attribute_qname, Dalnezo.Mapforce.IMFNode var22_create_attribute_qname, Dalnezo.Mapforce.IMFNode var24_create_attribute_qname)
+			Altova.Types.QName var3_create_qname;
+			Altova.Mapforce.IMFNode var4_create_attribute_qname;
+			Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			Altova.Mapforce.IMFNode var9_create_attribute_qname;
+			Altova.Mapforce.IMFNode var11_create_attribute_qname;
+			Altova.Types.QName var12_create_qname;
+			Altova.Mapforce.IMFNode var14_create_attribute_qname;
+			Altova.Mapforce.IMFNode var16_create_attribute_qname;
+			Altova.Mapforce.IMFNode var18_create_attribute_qname;
+			Altova.Mapforce.IMFNode var20_create_attribute_qname;
+			Altova.Mapforce.IMFNode var22_create_attribute_qname;
+			Altova.Mapforce.IMFNode var24_create_attribute_qname;
+			public seq100_join(System.Collections.IEnumerable var1_filter_elements_qname, Altova.Types.QName var3_create_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Types.QName var12_create_qname, Altova.Mapforce.IMFNode var14_create_attribute_qname, Altova.Mapforce.IMFNode var16_create_attribute_qname, Altova.Mapforce.IMFNode var18_create_attribute_qname, Altova.Mapforce.IMFNode var20_create_attribute_qname, Altova.Mapforce.IMFNode var22_create_attribute_qname, Altova.Mapforce.IMFNode var24_create_attribute_qname)
 			{
 				this.var1_filter_elements_qname = var1_filter_elements_qname;
 				this.var3_create_qname = var3_create_qname;
@@ -329,7 +329,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				/// <summary>
 				/// The state number picks the block and the step within it. An even state such as
@@ -348,7 +348,7 @@ namespace XmlToDataSet
 								// opening an enumerator, and control moves to the next block. The
 								// same check is repeated at the start of every block, so an empty
 								// source gives an empty join.
-								if(!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if(!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 6;
 									goto case 6;
@@ -356,7 +356,7 @@ namespace XmlToDataSet
 								// Every block of the join reads only the first node of the source
 								// sequence. ITR2 root elements under any later source node are
 								// ignored.
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( "ITR2", "http://incometaxindiaefiling.gov.in/ITR2" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( "ITR2", "http://incometaxindiaefiling.gov.in/ITR2" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								goto case 3;
 							case 3:
 								state = 3;
@@ -368,17 +368,17 @@ namespace XmlToDataSet
 								// One row element per ITR2 node, built from two attribute nodes
 								// and that node. Rows come out in the order of the ITR2 nodes in
 								// the document.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq101_seq_(closure.var4_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq101_seq_(closure.var4_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current));
 								pos++;
 								return true;
 							case 4:
 								state = 6;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 								var2_filter_elements_qname = null;
 								goto case 6;
 							case 6:
 								state = 8;
-								if(!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if(!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 11;
 									goto case 11;
@@ -395,17 +395,17 @@ namespace XmlToDataSet
 									state = 9;
 									goto case 9;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq103_seq_(closure.var7_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var6_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq103_seq_(closure.var7_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var6_filter.Current));
 								pos++;
 								return true;
 							case 9:
 								state = 11;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var6_filter);
 								var6_filter = null;
 								goto case 11;
 							case 11:
 								state = 13;
-								if(!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if(!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 16;
 									goto case 16;
@@ -419,17 +419,17 @@ namespace XmlToDataSet
 									state = 14;
 									goto case 14;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq105_seq_(closure.var9_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var8_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq105_seq_(closure.var9_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var8_filter.Current));
 								pos++;
 								return true;
 							case 14:
 								state = 16;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var8_filter);
 								var8_filter = null;
 								goto case 16;
 							case 16:
 								state = 18;
-								if(!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if(!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 21;
 									goto case 21;
@@ -446,22 +446,22 @@ namespace XmlToDataSet
 								// This block and the two others that pass var12_create_qname give
 								// a different second child to their rows than the blocks that pass
 								// var5.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq107_seq_(closure.var11_create_attribute_qname, closure.var12_create_qname, (Dalnezo.Mapforce.IMFNode)var10_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq107_seq_(closure.var11_create_attribute_qname, closure.var12_create_qname, (Altova.Mapforce.IMFNode)var10_filter.Current));
 								pos++;
 								return true;
 							case 19:
 								state = 21;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var10_filter);
 								var10_filter = null;
 								goto case 21;
 							case 21:
 								state = 23;
-								if(!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if(!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 26;
 									goto case 26;
 								}
-								var13_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( "ITR2", "http://incometaxindiaefiling.gov.in/ITR2" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var13_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( "ITR2", "http://incometaxindiaefiling.gov.in/ITR2" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								goto case 23;
 							case 23:
 								state = 23;
@@ -470,17 +470,17 @@ namespace XmlToDataSet
 									state = 24;
 									goto case 24;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq108_seq_(closure.var14_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var13_filter_elements_qname.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq108_seq_(closure.var14_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var13_filter_elements_qname.Current));
 								pos++;
 								return true;
 							case 24:
 								state = 26;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var13_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var13_filter_elements_qname);
 								var13_filter_elements_qname = null;
 								goto case 26;
 							case 26:
 								state = 28;
-								if(!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if(!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 31;
 									goto case 31;
@@ -494,17 +494,17 @@ namespace XmlToDataSet
 									state = 29;
 									goto case 29;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq110_seq_(closure.var16_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var15_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq110_seq_(closure.var16_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var15_filter.Current));
 								pos++;
 								return true;
 							case 29:
 								state = 31;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var15_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var15_filter);
 								var15_filter = null;
 								goto case 31;
 							case 31:
 								state = 33;
-								if(!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if(!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 36;
 									goto case 36;
@@ -518,22 +518,22 @@ namespace XmlToDataSet
 									state = 34;
 									goto case 34;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq112_seq_(closure.var18_create_attribute_qname, closure.var12_create_qname, (Dalnezo.Mapforce.IMFNode)var17_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq112_seq_(closure.var18_create_attribute_qname, closure.var12_create_qname, (Altova.Mapforce.IMFNode)var17_filter.Current));
 								pos++;
 								return true;
 							case 34:
 								state = 36;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var17_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var17_filter);
 								var17_filter = null;
 								goto case 36;
 							case 36:
 								state = 38;
-								if(!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if(!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 41;
 									goto case 41;
 								}
-								var19_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( "ITR2", "http://incometaxindiaefiling.gov.in/ITR2" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var19_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( "ITR2", "http://incometaxindiaefiling.gov.in/ITR2" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								goto case 38;
 							case 38:
 								state = 38;
@@ -542,22 +542,22 @@ namespace XmlToDataSet
 									state = 39;
 									goto case 39;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq113_seq_(closure.var20_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var19_filter_elements_qname.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq113_seq_(closure.var20_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var19_filter_elements_qname.Current));
 								pos++;
 								return true;
 							case 39:
 								state = 41;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var19_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var19_filter_elements_qname);
 								var19_filter_elements_qname = null;
 								goto case 41;
 							case 41:
 								state = 43;
-								if(!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if(!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 46;
 									goto case 46;
 								}
-								var21_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( "ITR2", "http://incometaxindiaefiling.gov.in/ITR2" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var21_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( "ITR2", "http://incometaxindiaefiling.gov.in/ITR2" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								goto case 43;
 							case 43:
 								state = 43;
@@ -566,22 +566,22 @@ namespace XmlToDataSet
 									state = 44;
 									goto case 44;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq114_seq_(closure.var22_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var21_filter_elements_qname.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq114_seq_(closure.var22_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var21_filter_elements_qname.Current));
 								pos++;
 								return true;
 							case 44:
 								state = 46;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var21_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var21_filter_elements_qname);
 								var21_filter_elements_qname = null;
 								goto case 46;
 							case 46:
 								state = 48;
-								if(!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if(!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 0;
 									return false;
 								}
-								var23_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( "ITR2", "http://incometaxindiaefiling.gov.in/ITR2" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var23_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( "ITR2", "http://incometaxindiaefiling.gov.in/ITR2" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								goto case 48;
 							case 48:
 								state = 48;
@@ -592,12 +592,12 @@ namespace XmlToDataSet
 									state = 49;
 									goto case 49;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq115_seq_(closure.var24_create_attribute_qname, closure.var12_create_qname, (Dalnezo.Mapforce.IMFNode)var23_filter_elements_qname.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq115_seq_(closure.var24_create_attribute_qname, closure.var12_create_qname, (Altova.Mapforce.IMFNode)var23_filter_elements_qname.Current));
 								pos++;
 								return true;
 							case 49:
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var23_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var23_filter_elements_qname);
 								var23_filter_elements_qname = null;
 								return false;
 						 }
@@ -648,25 +648,25 @@ namespace XmlToDataSet
 				/// </summary>
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var6_filter);
 					var6_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var8_filter);
 					var8_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var10_filter);
 					var10_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var13_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var13_filter_elements_qname);
 					var13_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var15_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var15_filter);
 					var15_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var17_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var17_filter);
 					var17_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var19_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var19_filter_elements_qname);
 					var19_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var21_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var21_filter_elements_qname);
 					var21_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var23_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var23_filter_elements_qname);
 					var23_filter_elements_qname = null;
 				}
 				
@@ -678,10 +678,10 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq101_seq_ : IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
-			public seq101_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var3_current;
+			public seq101_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -691,7 +691,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public bool MoveNext()
 				{
@@ -716,7 +716,7 @@ namespace XmlToDataSet
 								// "11.7" therefore comes out as "11". A value that is not numeric,
 								// or that is negative, fails in the conversion chain rather than
 								// giving an empty cell.
-								current = Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( "ReturnFileSec", "http://incometaxindiaefiling.gov.in/master" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( "FilingStatus", "http://incometaxindiaefiling.gov.in/master" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( "PartA_GEN1", "http://incometaxindiaefiling.gov.in/master" ), closure.var3_current))))))))))));
+								current = Altova.CoreTypes.DecimalToString(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( "ReturnFileSec", "http://incometaxindiaefiling.gov.in/master" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( "FilingStatus", "http://incometaxindiaefiling.gov.in/master" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( "PartA_GEN1", "http://incometaxindiaefiling.gov.in/master" ), closure.var3_current))))))))))));
 								pos++;
 								return true;
 					 	}
@@ -770,7 +770,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public bool MoveNext()
 				{
@@ -779,7 +779,7 @@ namespace XmlToDataSet
 						{
 							case 1:
 								state = 2;
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( "ITR2", "http://incometaxindiaefiling.gov.in/ITR2" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( "ITR2", "http://incometaxindiaefiling.gov.in/ITR2" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								goto case 2;
 							case 2:
 								state = 2;
@@ -790,7 +790,7 @@ namespace XmlToDataSet
 								}
 								// Nodes that fail the check are skipped by looping back to state 2
 								// without yielding, so pos counts only the nodes that were kept.
-								if(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( "AckNoOriginalReturn", "http://incometaxindiaefiling.gov.in/master" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( "FilingStatus", "http://incometaxindiaefiling.gov.in/master" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( "PartA_GEN1", "http://incometaxindiaefiling.gov.in/master" ), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))))
+								if(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( "AckNoOriginalReturn", "http://incometaxindiaefiling.gov.in/master" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( "FilingStatus", "http://incometaxindiaefiling.gov.in/master" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( "PartA_GEN1", "http://incometaxindiaefiling.gov.in/master" ), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))))
 								{
 									current = var2_filter_elements_qname.Current;
 									pos++;
@@ -802,7 +802,7 @@ namespace XmlToDataSet
 								state = 0;
 								// The inner enumerator is disposed as soon as it is used up, so
 								// Dispose later finds a null field.
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 								var2_filter_elements_qname = null;
 								return false;
 							}
@@ -832,7 +832,7 @@ namespace XmlToDataSet
 				}
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -844,10 +844,10 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq103_seq_ : IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
-			public seq103_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var3_current;
+			public seq103_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -857,7 +857,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public bool MoveNext()
 				{
@@ -879,7 +879,7 @@ namespace XmlToDataSet
 								// The acknowledgement number is copied as raw text with no numeric
 								// conversion, so leading zeros are kept. Only returns passed by
 								// seq102_filter reach this point, so the element is present.
-								current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( "AckNoOriginalReturn", "http://incometaxindiaefiling.gov.in/master" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( "FilingStatus", "http://incometaxindiaefiling.gov.in/master" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( "PartA_GEN1", "http://incometaxindiaefiling.gov.in/master" ), closure.var3_current)))))));
+								current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( "AckNoOriginalReturn", "http://incometaxindiaefiling.gov.in/master" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( "FilingStatus", "http://incometaxindiaefiling.gov.in/master" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( "PartA_GEN1", "http://incometaxindiaefiling.gov.in/master" ), closure.var3_current)))))));
 								pos++;
 								return true;
 					 	}

@@ -1,11 +1,11 @@
 using System;
 using System.Collections;
 
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_2 : Altova.TraceProvider
 	{
 
 		
@@ -27,7 +27,7 @@ namespace XmlToDataSet
 			/// attribute node, then the literal "SF6". States 1, 2 and 3 name the next item to
 			/// yield, and 0 means finished.
 			/// </summary>
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 			
 				public Enumerator(seq1188_seq_ closure)
@@ -139,7 +139,7 @@ namespace XmlToDataSet
 		  /// Arguments are stored without checks, so a null node is yielded as null rather than
 		  /// rejected.
 		  /// </summary>
-		  public seq1189_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		  public seq1189_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 	      {
 		  this.var1_create_attribute_qname = var1_create_attribute_qname;
 		  this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -150,7 +150,7 @@ namespace XmlToDataSet
 			return new Enumerator(this);
 		}
 
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 		
 			public Enumerator(seq1189_seq_ closure)
@@ -228,8 +228,8 @@ namespace XmlToDataSet
 			/// Set once in the constructor and only read afterwards, so every enumerator from one
 			/// instance yields the same node references.
 			/// </summary>
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 	}
 
 				/// <summary>
@@ -238,7 +238,7 @@ namespace XmlToDataSet
 				private class seq1190_seq_ : System.Collections.IEnumerable
 		{
 	  
-		  public seq1190_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		  public seq1190_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 	      {
 		  this.var1_create_attribute_qname = var1_create_attribute_qname;
 		  this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -249,7 +249,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 			
 				public Enumerator(seq1190_seq_ closure)
@@ -321,8 +321,8 @@ namespace XmlToDataSet
 
 				#endregion
 			}
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 		}
 	/// <summary>
 	/// Yields the first node, the second node, then "RACE6", and stops.
@@ -330,7 +330,7 @@ namespace XmlToDataSet
 	private class seq1191_seq_ : System.Collections.IEnumerable
 	{
 	  
-		  public seq1191_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		  public seq1191_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 	      {
 		  this.var1_create_attribute_qname = var1_create_attribute_qname;
 		  this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -341,7 +341,7 @@ namespace XmlToDataSet
 			return new Enumerator(this);
 		}
 
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 		
 			public Enumerator(seq1191_seq_ closure)
@@ -409,8 +409,8 @@ namespace XmlToDataSet
 
 			#endregion
 		}
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 	}
 	/// <summary>
 	/// Yields the first node, the second node, then "DT5", and stops.
@@ -418,7 +418,7 @@ namespace XmlToDataSet
 	private class seq1192_seq_ : System.Collections.IEnumerable
 	{
 	  
-		  public seq1192_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		  public seq1192_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 	      {
 		  this.var1_create_attribute_qname = var1_create_attribute_qname;
 		  this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -429,7 +429,7 @@ namespace XmlToDataSet
 			return new Enumerator(this);
 		}
 
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 		
 			public Enumerator(seq1192_seq_ closure)
@@ -497,8 +497,8 @@ namespace XmlToDataSet
 
 			#endregion
 		}
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 	}
 	/// <summary>
 	/// Yields the first node, the second node, then "HPLS5", and stops.
@@ -506,7 +506,7 @@ namespace XmlToDataSet
 	private class seq1193_seq_ : System.Collections.IEnumerable
 	{
 	  
-		  public seq1193_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		  public seq1193_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 	      {
 		  this.var1_create_attribute_qname = var1_create_attribute_qname;
 		  this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -517,7 +517,7 @@ namespace XmlToDataSet
 			return new Enumerator(this);
 		}
 
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 		
 			public Enumerator(seq1193_seq_ closure)
@@ -585,8 +585,8 @@ namespace XmlToDataSet
 
 			#endregion
 		}
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 	}
 	/// <summary>
 	/// Yields the first node, the second node, then "BP5", and stops.
@@ -594,7 +594,7 @@ namespace XmlToDataSet
 	private class seq1194_seq_ : System.Collections.IEnumerable
 	{
 	  
-		  public seq1194_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		  public seq1194_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 	      {
 		  this.var1_create_attribute_qname = var1_create_attribute_qname;
 		  this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -605,7 +605,7 @@ namespace XmlToDataSet
 			return new Enumerator(this);
 		}
 
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 		
 			public Enumerator(seq1194_seq_ closure)
@@ -673,8 +673,8 @@ namespace XmlToDataSet
 
 			#endregion
 		}
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 		}
 	/// <summary>
 	/// Yields the first node, the second node, then "BS5", and stops.
@@ -682,7 +682,7 @@ namespace XmlToDataSet
 	private class seq1195_seq_ : System.Collections.IEnumerable
 	{
 	  
-		  public seq1195_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		  public seq1195_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 	      {
 		  this.var1_create_attribute_qname = var1_create_attribute_qname;
 		  this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -693,7 +693,7 @@ namespace XmlToDataSet
 			return new Enumerator(this);
 		}
 
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 		
 			public Enumerator(seq1195_seq_ closure)
@@ -761,8 +761,8 @@ namespace XmlToDataSet
 
 			#endregion
 		}
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 		}
 	/// <summary>
 	/// Yields the first node, the second node, then "SF5", and stops.
@@ -770,7 +770,7 @@ namespace XmlToDataSet
 	private class seq1196_seq_ : System.Collections.IEnumerable
 	{
 	  
-		  public seq1196_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		  public seq1196_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 	      {
 		  this.var1_create_attribute_qname = var1_create_attribute_qname;
 		  this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -781,7 +781,7 @@ namespace XmlToDataSet
 			return new Enumerator(this);
 		}
 
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 		
 			public Enumerator(seq1196_seq_ closure)
@@ -849,8 +849,8 @@ namespace XmlToDataSet
 
 			#endregion
 		}
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 		}
 	/// <summary>
 	/// Yields the first node, the second node, then "ST5", and stops.
@@ -858,7 +858,7 @@ namespace XmlToDataSet
 	private class seq1197_seq_ : System.Collections.IEnumerable
 	{
 	  
-		  public seq1197_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		  public seq1197_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 	      {
 		  this.var1_create_attribute_qname = var1_create_attribute_qname;
 		  this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -869,7 +869,7 @@ namespace XmlToDataSet
 			return new Enumerator(this);
 		}
 
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 		
 			public Enumerator(seq1197_seq_ closure)
@@ -937,8 +937,8 @@ namespace XmlToDataSet
 
 			#endregion
 		}
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 		}
 	/// <summary>
 	/// Yields the first node, the second node, then "LT5", and stops.
@@ -946,7 +946,7 @@ namespace XmlToDataSet
 	private class seq1198_seq_ : System.Collections.IEnumerable
 	{
 	  
-		  public seq1198_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		  public seq1198_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 	      {
 		  this.var1_create_attribute_qname = var1_create_attribute_qname;
 		  this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -957,7 +957,7 @@ namespace XmlToDataSet
 			return new Enumerator(this);
 		}
 
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 		
 			public Enumerator(seq1198_seq_ closure)
@@ -1025,8 +1025,8 @@ namespace XmlToDataSet
 
 			#endregion
 		}
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 		}
 	/// <summary>
 	/// Yields the first node, the second node, then "RACE5", and stops.
@@ -1034,7 +1034,7 @@ namespace XmlToDataSet
 	private class seq1199_seq_ : System.Collections.IEnumerable
 	{
 	  
-		  public seq1199_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		  public seq1199_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 	      {
 		  this.var1_create_attribute_qname = var1_create_attribute_qname;
 		  this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1045,7 +1045,7 @@ namespace XmlToDataSet
 			return new Enumerator(this);
 		}
 
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 		
 			public Enumerator(seq1199_seq_ closure)
@@ -1113,8 +1113,8 @@ namespace XmlToDataSet
 
 			#endregion
 		}
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 		}
 	/// <summary>
 	/// Yields the first node, the second node, then "DT4", and stops.
@@ -1122,7 +1122,7 @@ namespace XmlToDataSet
 	private class seq1200_seq_ : System.Collections.IEnumerable
 	{
 	  
-		  public seq1200_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		  public seq1200_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 	      {
 		  this.var1_create_attribute_qname = var1_create_attribute_qname;
 		  this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1133,7 +1133,7 @@ namespace XmlToDataSet
 			return new Enumerator(this);
 		}
 
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 		
 			public Enumerator(seq1200_seq_ closure)
@@ -1203,8 +1203,8 @@ namespace XmlToDataSet
 
 			#endregion
 		}
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 		}
 	/// <summary>
 	/// Yields the first node, the second node, then "HPLS4", and stops.
@@ -1212,7 +1212,7 @@ namespace XmlToDataSet
 	private class seq1201_seq_ : System.Collections.IEnumerable
 	{
 	  
-		  public seq1201_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		  public seq1201_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 	      {
 		  this.var1_create_attribute_qname = var1_create_attribute_qname;
 		  this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1223,7 +1223,7 @@ namespace XmlToDataSet
 			return new Enumerator(this);
 		}
 
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 		
 			public Enumerator(seq1201_seq_ closure)
@@ -1291,8 +1291,8 @@ namespace XmlToDataSet
 
 			#endregion
 		}
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 		}
 	/// <summary>
 	/// Yields the first node, the second node, then "BP4", and stops.
@@ -1300,7 +1300,7 @@ namespace XmlToDataSet
 	private class seq1202_seq_ : System.Collections.IEnumerable
 	{
 	  
-		  public seq1202_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		  public seq1202_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 	      {
 		  this.var1_create_attribute_qname = var1_create_attribute_qname;
 		  this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1311,7 +1311,7 @@ namespace XmlToDataSet
 			return new Enumerator(this);
 		}
 
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 		
 			public Enumerator(seq1202_seq_ closure)
@@ -1379,8 +1379,8 @@ namespace XmlToDataSet
 
 			#endregion
 		}
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 		}
 	/// <summary>
 	/// Yields the first node, the second node, then "BS4", and stops.
@@ -1388,7 +1388,7 @@ namespace XmlToDataSet
 	private class seq1203_seq_ : System.Collections.IEnumerable
 	{
 	  
-		  public seq1203_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		  public seq1203_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 	      {
 		  this.var1_create_attribute_qname = var1_create_attribute_qname;
 		  this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1399,7 +1399,7 @@ namespace XmlToDataSet
 			return new Enumerator(this);
 		}
 
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 		
 			public Enumerator(seq1203_seq_ closure)
@@ -1467,8 +1467,8 @@ namespace XmlToDataSet
 
 			#endregion
 		}
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 		}
 	/// <summary>
 	/// Yields the first node, the second node, then "SF4", and stops.
@@ -1476,7 +1476,7 @@ namespace XmlToDataSet
 	private class seq1204_seq_ : System.Collections.IEnumerable
 	{
 	  
-		  public seq1204_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		  public seq1204_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 	      {
 		  this.var1_create_attribute_qname = var1_create_attribute_qname;
 		  this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1487,7 +1487,7 @@ namespace XmlToDataSet
 			return new Enumerator(this);
 		}
 
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 		
 			public Enumerator(seq1204_seq_ closure)
@@ -1555,8 +1555,8 @@ namespace XmlToDataSet
 
 			#endregion
 		}
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 		}
 	/// <summary>
 	/// Yields the first node, the second node, then "ST4", and stops.
@@ -1564,7 +1564,7 @@ namespace XmlToDataSet
 	private class seq1205_seq_ : System.Collections.IEnumerable
 	{
 	  
-		  public seq1205_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		  public seq1205_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 	      {
 		  this.var1_create_attribute_qname = var1_create_attribute_qname;
 		  this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1575,7 +1575,7 @@ namespace XmlToDataSet
 			return new Enumerator(this);
 		}
 
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 		
 			public Enumerator(seq1205_seq_ closure)
@@ -1643,8 +1643,8 @@ namespace XmlToDataSet
 
 			#endregion
 		}
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 		}
 	private partial class seq1206_seq_ : System.Collections.IEnumerable
 	{
@@ -1653,7 +1653,7 @@ namespace XmlToDataSet
 		  /// Uses the same constructor contract as the other sequences: both nodes are kept as
 		  /// given, including null.
 		  /// </summary>
-		  public seq1206_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		  public seq1206_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 	      {
 		  this.var1_create_attribute_qname = var1_create_attribute_qname;
 		  this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1664,7 +1664,7 @@ namespace XmlToDataSet
 			return new Enumerator(this);
 		}
 
-		private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 		
 			public Enumerator(seq1206_seq_ closure)
@@ -1698,8 +1698,8 @@ namespace XmlToDataSet
 			private int pos = 0;
 			private seq1206_seq_ closure;
 		}
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 		}
 	}
 }

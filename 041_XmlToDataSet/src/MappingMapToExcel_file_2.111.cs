@@ -1,8 +1,8 @@
 using System.Collections;
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using Dalnezo;
-using Dalnezo.Mapforce;
+using Altova;
+using Altova.Mapforce;
 
 
 

@@ -2,8 +2,8 @@ using System;
 using System.Xml.Schema;
 using System.Xml.Xsl;
 using System.Data.SqlClient;
-using Dalnezo;
-using Dalnezo.Mapforce;
+using Altova;
+using Altova.Mapforce;
 using System.Collections;
 
 

@@ -3,15 +3,15 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Security.Cryptography;
 using System.Xml.Xsl;
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 
 namespace XmlToDataSet
 {
-public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
+public partial class MappingMapToExcel_file_2 : Altova.TraceProvider
 {
    partial class seq1243_seq_ : System.Collections.IEnumerable 
    {
-      partial class Enumerator : System.Collections.IEnumerator, System.IDisposable, Dalnezo.Mapforce.IMFEnumerator
+      partial class Enumerator : System.Collections.IEnumerator, System.IDisposable, Altova.Mapforce.IMFEnumerator
       {
          /// <summary>
          /// Yields exactly three items in a fixed order: the first attribute node, the second
@@ -63,13 +63,13 @@ public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
    /// </summary>
    class seq1244_seq_ : System.Collections.IEnumerable 
    {
-      Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+      Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      Altova.Mapforce.IMFNode var2_create_attribute_qname;
       /// <summary>
       /// Only the references are stored and nothing is checked, so a null argument comes out as a
       /// null item.
       /// </summary>
-      public seq1244_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) 
+      public seq1244_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) 
       {
          this.var1_create_attribute_qname = var1_create_attribute_qname;
          this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -82,7 +82,7 @@ public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
       {
          return new Enumerator(this);
       }
-      class Enumerator : System.Collections.IEnumerator, System.IDisposable, Dalnezo.Mapforce.IMFEnumerator
+      class Enumerator : System.Collections.IEnumerator, System.IDisposable, Altova.Mapforce.IMFEnumerator
       {
          /// <summary>
          /// Runs 1, 2, 3, then 0. No other value is ever assigned here.
@@ -162,9 +162,9 @@ public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
    /// </summary>
    class seq1245_seq_ : System.Collections.IEnumerable 
    {
-      Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-      public seq1245_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) 
+      Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      Altova.Mapforce.IMFNode var2_create_attribute_qname;
+      public seq1245_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) 
       {
          this.var1_create_attribute_qname = var1_create_attribute_qname;
          this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -173,7 +173,7 @@ public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
       {
          return new Enumerator(this);
       }
-      class Enumerator : System.Collections.IEnumerator, System.IDisposable, Dalnezo.Mapforce.IMFEnumerator
+      class Enumerator : System.Collections.IEnumerator, System.IDisposable, Altova.Mapforce.IMFEnumerator
       {
          int state = 1;
          object current;
@@ -223,9 +223,9 @@ public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
    /// </summary>
    class seq1246_seq_ : System.Collections.IEnumerable 
    {
-      Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-      public seq1246_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) 
+      Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      Altova.Mapforce.IMFNode var2_create_attribute_qname;
+      public seq1246_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) 
       {
          this.var1_create_attribute_qname = var1_create_attribute_qname;
          this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -234,7 +234,7 @@ public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
       {
          return new Enumerator(this);
       }
-      class Enumerator : System.Collections.IEnumerator, System.IDisposable, Dalnezo.Mapforce.IMFEnumerator
+      class Enumerator : System.Collections.IEnumerator, System.IDisposable, Altova.Mapforce.IMFEnumerator
       {
          int state = 1;
          object current;
@@ -284,9 +284,9 @@ public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
    /// </summary>
    class seq1247_seq_ : System.Collections.IEnumerable 
    {
-      Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-      public seq1247_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) 
+      Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      Altova.Mapforce.IMFNode var2_create_attribute_qname;
+      public seq1247_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) 
       {
          this.var1_create_attribute_qname = var1_create_attribute_qname;
          this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -295,7 +295,7 @@ public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
       {
          return new Enumerator(this);
       }
-      class Enumerator : System.Collections.IEnumerator, System.IDisposable, Dalnezo.Mapforce.IMFEnumerator
+      class Enumerator : System.Collections.IEnumerator, System.IDisposable, Altova.Mapforce.IMFEnumerator
       {
          int state = 1;
          object current;
@@ -345,9 +345,9 @@ public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
    /// </summary>
    class seq1248_seq_ : System.Collections.IEnumerable 
    {
-      Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-      public seq1248_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) 
+      Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      Altova.Mapforce.IMFNode var2_create_attribute_qname;
+      public seq1248_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) 
       {
          this.var1_create_attribute_qname = var1_create_attribute_qname;
          this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -356,7 +356,7 @@ public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
       {
          return new Enumerator(this);
       }
-      class Enumerator : System.Collections.IEnumerator, System.IDisposable, Dalnezo.Mapforce.IMFEnumerator
+      class Enumerator : System.Collections.IEnumerator, System.IDisposable, Altova.Mapforce.IMFEnumerator
       {
          int state = 1;
          object current;
@@ -406,9 +406,9 @@ public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
    /// </summary>
    class seq1249_seq_ : System.Collections.IEnumerable 
    {
-      Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-      public seq1249_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) 
+      Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      Altova.Mapforce.IMFNode var2_create_attribute_qname;
+      public seq1249_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) 
       {
          this.var1_create_attribute_qname = var1_create_attribute_qname;
          this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -417,7 +417,7 @@ public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
       {
          return new Enumerator(this);
       }
-      class Enumerator : System.Collections.IEnumerator, System.IDisposable, Dalnezo.Mapforce.IMFEnumerator
+      class Enumerator : System.Collections.IEnumerator, System.IDisposable, Altova.Mapforce.IMFEnumerator
       {
          int state = 1;
          object current;
@@ -467,9 +467,9 @@ public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
    /// </summary>
    class seq1250_seq_ : System.Collections.IEnumerable 
    {
-      Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-      public seq1250_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) 
+      Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      Altova.Mapforce.IMFNode var2_create_attribute_qname;
+      public seq1250_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) 
       {
          this.var1_create_attribute_qname = var1_create_attribute_qname;
          this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -478,7 +478,7 @@ public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
       {
          return new Enumerator(this);
       }
-      class Enumerator : System.Collections.IEnumerator, System.IDisposable, Dalnezo.Mapforce.IMFEnumerator
+      class Enumerator : System.Collections.IEnumerator, System.IDisposable, Altova.Mapforce.IMFEnumerator
       {
          int state = 1;
          object current;
@@ -528,9 +528,9 @@ public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
    /// </summary>
    class seq1251_seq_ : System.Collections.IEnumerable 
    {
-      Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-      public seq1251_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) 
+      Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      Altova.Mapforce.IMFNode var2_create_attribute_qname;
+      public seq1251_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) 
       {
          this.var1_create_attribute_qname = var1_create_attribute_qname;
          this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -539,7 +539,7 @@ public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
       {
          return new Enumerator(this);
       }
-      class Enumerator : System.Collections.IEnumerator, System.IDisposable, Dalnezo.Mapforce.IMFEnumerator
+      class Enumerator : System.Collections.IEnumerator, System.IDisposable, Altova.Mapforce.IMFEnumerator
       {
          int state = 1;
          object current;
@@ -589,9 +589,9 @@ public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
    /// </summary>
    class seq1252_seq_ : System.Collections.IEnumerable 
    {
-      Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-      public seq1252_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) 
+      Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      Altova.Mapforce.IMFNode var2_create_attribute_qname;
+      public seq1252_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) 
       {
          this.var1_create_attribute_qname = var1_create_attribute_qname;
          this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -600,7 +600,7 @@ public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
       {
          return new Enumerator(this);
       }
-      class Enumerator : System.Collections.IEnumerator, System.IDisposable, Dalnezo.Mapforce.IMFEnumerator
+      class Enumerator : System.Collections.IEnumerator, System.IDisposable, Altova.Mapforce.IMFEnumerator
       {
          int state = 1;
          object current;
@@ -650,9 +650,9 @@ public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
    /// </summary>
    class seq1253_seq_ : System.Collections.IEnumerable 
    {
-      Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-      public seq1253_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) 
+      Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      Altova.Mapforce.IMFNode var2_create_attribute_qname;
+      public seq1253_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) 
       {
          this.var1_create_attribute_qname = var1_create_attribute_qname;
          this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -661,7 +661,7 @@ public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
       {
          return new Enumerator(this);
       }
-      class Enumerator : System.Collections.IEnumerator, System.IDisposable, Dalnezo.Mapforce.IMFEnumerator
+      class Enumerator : System.Collections.IEnumerator, System.IDisposable, Altova.Mapforce.IMFEnumerator
       {
          int state = 1;
          object current;
@@ -711,9 +711,9 @@ public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
    /// </summary>
    class seq1254_seq_ : System.Collections.IEnumerable 
    {
-      Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-      public seq1254_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) 
+      Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      Altova.Mapforce.IMFNode var2_create_attribute_qname;
+      public seq1254_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) 
       {
          this.var1_create_attribute_qname = var1_create_attribute_qname;
          this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -722,7 +722,7 @@ public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
       {
          return new Enumerator(this);
       }
-      class Enumerator : System.Collections.IEnumerator, System.IDisposable, Dalnezo.Mapforce.IMFEnumerator
+      class Enumerator : System.Collections.IEnumerator, System.IDisposable, Altova.Mapforce.IMFEnumerator
       {
          int state = 1;
          object current;
@@ -772,9 +772,9 @@ public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
    /// </summary>
    class seq1255_seq_ : System.Collections.IEnumerable 
    {
-      Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-      public seq1255_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) 
+      Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      Altova.Mapforce.IMFNode var2_create_attribute_qname;
+      public seq1255_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) 
       {
          this.var1_create_attribute_qname = var1_create_attribute_qname;
          this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -783,7 +783,7 @@ public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
       {
          return new Enumerator(this);
       }
-      class Enumerator : System.Collections.IEnumerator, System.IDisposable, Dalnezo.Mapforce.IMFEnumerator
+      class Enumerator : System.Collections.IEnumerator, System.IDisposable, Altova.Mapforce.IMFEnumerator
       {
          int state = 1;
          object current;
@@ -833,9 +833,9 @@ public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
    /// </summary>
    class seq1256_seq_ : System.Collections.IEnumerable 
    {
-      Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-      public seq1256_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) 
+      Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      Altova.Mapforce.IMFNode var2_create_attribute_qname;
+      public seq1256_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) 
       {
          this.var1_create_attribute_qname = var1_create_attribute_qname;
          this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -844,7 +844,7 @@ public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
       {
          return new Enumerator(this);
       }
-      class Enumerator : System.Collections.IEnumerator, System.IDisposable, Dalnezo.Mapforce.IMFEnumerator
+      class Enumerator : System.Collections.IEnumerator, System.IDisposable, Altova.Mapforce.IMFEnumerator
       {
          int state = 1;
          object current;
@@ -894,9 +894,9 @@ public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
    /// </summary>
    class seq1257_seq_ : System.Collections.IEnumerable 
    {
-      Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-      public seq1257_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) 
+      Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      Altova.Mapforce.IMFNode var2_create_attribute_qname;
+      public seq1257_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) 
       {
          this.var1_create_attribute_qname = var1_create_attribute_qname;
          this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -905,7 +905,7 @@ public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
       {
          return new Enumerator(this);
       }
-      class Enumerator : System.Collections.IEnumerator, System.IDisposable, Dalnezo.Mapforce.IMFEnumerator
+      class Enumerator : System.Collections.IEnumerator, System.IDisposable, Altova.Mapforce.IMFEnumerator
       {
          int state = 1;
          object current;
@@ -955,9 +955,9 @@ public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
    /// </summary>
    class seq1258_seq_ : System.Collections.IEnumerable 
    {
-      Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-      public seq1258_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) 
+      Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      Altova.Mapforce.IMFNode var2_create_attribute_qname;
+      public seq1258_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) 
       {
          this.var1_create_attribute_qname = var1_create_attribute_qname;
          this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -966,7 +966,7 @@ public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
       {
          return new Enumerator(this);
       }
-      class Enumerator : System.Collections.IEnumerator, System.IDisposable, Dalnezo.Mapforce.IMFEnumerator
+      class Enumerator : System.Collections.IEnumerator, System.IDisposable, Altova.Mapforce.IMFEnumerator
       {
          int state = 1;
          object current;
@@ -1016,9 +1016,9 @@ public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
    /// </summary>
    class seq1259_seq_ : System.Collections.IEnumerable 
    {
-      Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-      public seq1259_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) 
+      Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      Altova.Mapforce.IMFNode var2_create_attribute_qname;
+      public seq1259_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) 
       {
          this.var1_create_attribute_qname = var1_create_attribute_qname;
          this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1027,7 +1027,7 @@ public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
       {
          return new Enumerator(this);
       }
-      class Enumerator : System.Collections.IEnumerator, System.IDisposable, Dalnezo.Mapforce.IMFEnumerator
+      class Enumerator : System.Collections.IEnumerator, System.IDisposable, Altova.Mapforce.IMFEnumerator
       {
          int state = 1;
          object current;

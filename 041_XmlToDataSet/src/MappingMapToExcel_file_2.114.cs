@@ -7,12 +7,12 @@ namespace XmlToDataSet
 	/// <summary>
 	/// Mapping function MapToExcel_file_2
 	/// </summary>
-	public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_2 : Altova.TraceProvider
 	{
 		private partial class seq1260_join : System.Collections.IEnumerable
 		{
 			#region IEnumerable Members
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				#region IEnumerator Members
 				/// <summary>
@@ -39,7 +39,7 @@ namespace XmlToDataSet
 							// so there is nothing to dispose and the close state is bypassed.
 							case 1:
 							{
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									// Jumps straight to the next group's start state, not to this
 									// group's close state, because var2_filter was never opened.
@@ -68,7 +68,7 @@ namespace XmlToDataSet
 								// That argument is what tells the groups apart in the output. The
 								// cast throws InvalidCastException if the filter yields anything
 								// that is not an IMFNode.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1263_seq_(closure.var4_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var2_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1263_seq_(closure.var4_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var2_filter.Current));
 								// pos counts elements yielded across all groups together and is
 								// not reset between groups. After two matches in the first group
 								// and one in the second, it stands at 3.
@@ -82,7 +82,7 @@ namespace XmlToDataSet
 								// The state advances before Dispose runs. If Dispose throws, a
 								// later call will not try to dispose the same enumerator again.
 								state = 6;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 								// Clearing the field drops the reference to the finished
 								// enumerator so a disposed filter is never touched again.
 								var2_filter = null;
@@ -95,7 +95,7 @@ namespace XmlToDataSet
 								// Checks the same closure value that group one checked. Its result
 								// cannot differ from the earlier check unless something changes
 								// the closure between calls.
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 11;
 									break;
@@ -113,7 +113,7 @@ namespace XmlToDataSet
 								}
 								// Same wrapping as group one, but with var7 as the group-specific
 								// first argument.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1267_seq_(closure.var7_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var6_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1267_seq_(closure.var7_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var6_filter.Current));
 								pos++;
 								return true;
 							}
@@ -122,7 +122,7 @@ namespace XmlToDataSet
 								// Moves on to group three at state 11; the dispose-and-null
 								// pattern is the same as in state 4.
 								state = 11;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var6_filter);
 								var6_filter = null;
 								break;
 							}
@@ -132,7 +132,7 @@ namespace XmlToDataSet
 							// qname.
 							case 11:
 							{
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 16;
 									break;
@@ -148,20 +148,20 @@ namespace XmlToDataSet
 									state = 14;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1271_seq_(closure.var9_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var8_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1271_seq_(closure.var9_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var8_filter.Current));
 								pos++;
 								return true;
 							}
 							case 14:
 							{
 								state = 16;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var8_filter);
 								var8_filter = null;
 								break;
 							}
 							case 16:
 							{
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 21;
 									break;
@@ -177,20 +177,20 @@ namespace XmlToDataSet
 									state = 19;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1275_seq_(closure.var11_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var10_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1275_seq_(closure.var11_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var10_filter.Current));
 								pos++;
 								return true;
 							}
 							case 19:
 							{
 								state = 21;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var10_filter);
 								var10_filter = null;
 								break;
 							}
 							case 21:
 							{
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 26;
 									break;
@@ -206,20 +206,20 @@ namespace XmlToDataSet
 									state = 24;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1279_seq_(closure.var13_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var12_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1279_seq_(closure.var13_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var12_filter.Current));
 								pos++;
 								return true;
 							}
 							case 24:
 							{
 								state = 26;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var12_filter);
 								var12_filter = null;
 								break;
 							}
 							case 26:
 							{
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 31;
 									break;
@@ -235,20 +235,20 @@ namespace XmlToDataSet
 									state = 29;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1283_seq_(closure.var15_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var14_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1283_seq_(closure.var15_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var14_filter.Current));
 								pos++;
 								return true;
 							}
 							case 29:
 							{
 								state = 31;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var14_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var14_filter);
 								var14_filter = null;
 								break;
 							}
 							case 31:
 							{
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 36;
 									break;
@@ -264,20 +264,20 @@ namespace XmlToDataSet
 									state = 34;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1287_seq_(closure.var17_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var16_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1287_seq_(closure.var17_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var16_filter.Current));
 								pos++;
 								return true;
 							}
 							case 34:
 							{
 								state = 36;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var16_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var16_filter);
 								var16_filter = null;
 								break;
 							}
 							case 36:
 							{
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 41;
 									break;
@@ -293,20 +293,20 @@ namespace XmlToDataSet
 									state = 39;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1291_seq_(closure.var19_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var18_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1291_seq_(closure.var19_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var18_filter.Current));
 								pos++;
 								return true;
 							}
 							case 39:
 							{
 								state = 41;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var18_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var18_filter);
 								var18_filter = null;
 								break;
 							}
 							case 41:
 							{
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 46;
 									break;
@@ -322,20 +322,20 @@ namespace XmlToDataSet
 									state = 44;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1294_seq_(closure.var21_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var20_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1294_seq_(closure.var21_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var20_filter.Current));
 								pos++;
 								return true;
 							}
 							case 44:
 							{
 								state = 46;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var20_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var20_filter);
 								var20_filter = null;
 								break;
 							}
 							case 46:
 							{
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 51;
 									break;
@@ -351,20 +351,20 @@ namespace XmlToDataSet
 									state = 49;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1298_seq_(closure.var23_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var22_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1298_seq_(closure.var23_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var22_filter.Current));
 								pos++;
 								return true;
 							}
 							case 49:
 							{
 								state = 51;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var22_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var22_filter);
 								var22_filter = null;
 								break;
 							}
 							case 51:
 							{
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 56;
 									break;
@@ -380,20 +380,20 @@ namespace XmlToDataSet
 									state = 54;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1302_seq_(closure.var25_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var24_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1302_seq_(closure.var25_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var24_filter.Current));
 								pos++;
 								return true;
 							}
 							case 54:
 							{
 								state = 56;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var24_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var24_filter);
 								var24_filter = null;
 								break;
 							}
 							case 56:
 							{
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 61;
 									break;
@@ -409,20 +409,20 @@ namespace XmlToDataSet
 									state = 59;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1306_seq_(closure.var27_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var26_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1306_seq_(closure.var27_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var26_filter.Current));
 								pos++;
 								return true;
 							}
 							case 59:
 							{
 								state = 61;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var26_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var26_filter);
 								var26_filter = null;
 								break;
 							}
 							case 61:
 							{
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 66;
 									break;
@@ -438,20 +438,20 @@ namespace XmlToDataSet
 									state = 64;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1310_seq_(closure.var29_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var28_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1310_seq_(closure.var29_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var28_filter.Current));
 								pos++;
 								return true;
 							}
 							case 64:
 							{
 								state = 66;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var28_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var28_filter);
 								var28_filter = null;
 								break;
 							}
 							case 66:
 							{
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 71;
 									break;
@@ -467,20 +467,20 @@ namespace XmlToDataSet
 									state = 69;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1314_seq_(closure.var31_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var30_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1314_seq_(closure.var31_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var30_filter.Current));
 								pos++;
 								return true;
 							}
 							case 69:
 							{
 								state = 71;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var30_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var30_filter);
 								var30_filter = null;
 								break;
 							}
 							case 71:
 							{
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 76;
 									break;
@@ -496,20 +496,20 @@ namespace XmlToDataSet
 									state = 74;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1318_seq_(closure.var33_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var32_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1318_seq_(closure.var33_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var32_filter.Current));
 								pos++;
 								return true;
 							}
 							case 74:
 							{
 								state = 76;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var32_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var32_filter);
 								var32_filter = null;
 								break;
 							}
 							case 76:
 							{
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 81;
 									break;
@@ -525,20 +525,20 @@ namespace XmlToDataSet
 									state = 79;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1322_seq_(closure.var35_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var34_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1322_seq_(closure.var35_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var34_filter.Current));
 								pos++;
 								return true;
 							}
 							case 79:
 							{
 								state = 81;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var34_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var34_filter);
 								var34_filter = null;
 								break;
 							}
 							case 81:
 							{
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 86;
 									break;
@@ -554,20 +554,20 @@ namespace XmlToDataSet
 									state = 84;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1325_seq_(closure.var37_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var36_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1325_seq_(closure.var37_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var36_filter.Current));
 								pos++;
 								return true;
 							}
 							case 84:
 							{
 								state = 86;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var36_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var36_filter);
 								var36_filter = null;
 								break;
 							}
 							case 86:
 							{
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 91;
 									break;
@@ -583,20 +583,20 @@ namespace XmlToDataSet
 									state = 89;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1329_seq_(closure.var39_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var38_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1329_seq_(closure.var39_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var38_filter.Current));
 								pos++;
 								return true;
 							}
 							case 89:
 							{
 								state = 91;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var38_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var38_filter);
 								var38_filter = null;
 								break;
 							}
 							case 91:
 							{
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 96;
 									break;
@@ -612,20 +612,20 @@ namespace XmlToDataSet
 									state = 94;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1333_seq_(closure.var41_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var40_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1333_seq_(closure.var41_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var40_filter.Current));
 								pos++;
 								return true;
 							}
 							case 94:
 							{
 								state = 96;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var40_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var40_filter);
 								var40_filter = null;
 								break;
 							}
 							case 96:
 							{
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 101;
 									break;
@@ -641,20 +641,20 @@ namespace XmlToDataSet
 									state = 99;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1337_seq_(closure.var43_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var42_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1337_seq_(closure.var43_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var42_filter.Current));
 								pos++;
 								return true;
 							}
 							case 99:
 							{
 								state = 101;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var42_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var42_filter);
 								var42_filter = null;
 								break;
 							}
 							case 101:
 							{
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 106;
 									break;
@@ -670,20 +670,20 @@ namespace XmlToDataSet
 									state = 104;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1341_seq_(closure.var45_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var44_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1341_seq_(closure.var45_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var44_filter.Current));
 								pos++;
 								return true;
 							}
 							case 104:
 							{
 								state = 106;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var44_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var44_filter);
 								var44_filter = null;
 								break;
 							}
 							case 106:
 							{
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 111;
 									break;
@@ -699,20 +699,20 @@ namespace XmlToDataSet
 									state = 109;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1345_seq_(closure.var47_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var46_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1345_seq_(closure.var47_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var46_filter.Current));
 								pos++;
 								return true;
 							}
 							case 109:
 							{
 								state = 111;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var46_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var46_filter);
 								var46_filter = null;
 								break;
 							}
 							case 111:
 							{
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 116;
 									break;
@@ -728,20 +728,20 @@ namespace XmlToDataSet
 									state = 114;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1349_seq_(closure.var49_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var48_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1349_seq_(closure.var49_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var48_filter.Current));
 								pos++;
 								return true;
 							}
 							case 114:
 							{
 								state = 116;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var48_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var48_filter);
 								var48_filter = null;
 								break;
 							}
 							case 116:
 							{
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 121;
 									break;
@@ -757,20 +757,20 @@ namespace XmlToDataSet
 									state = 119;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1353_seq_(closure.var51_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var50_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1353_seq_(closure.var51_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var50_filter.Current));
 								pos++;
 								return true;
 							}
 							case 119:
 							{
 								state = 121;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var50_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var50_filter);
 								var50_filter = null;
 								break;
 							}
 							case 121:
 							{
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 126;
 									break;
@@ -786,20 +786,20 @@ namespace XmlToDataSet
 									state = 124;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1356_seq_(closure.var53_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var52_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1356_seq_(closure.var53_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var52_filter.Current));
 								pos++;
 								return true;
 							}
 							case 124:
 							{
 								state = 126;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var52_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var52_filter);
 								var52_filter = null;
 								break;
 							}
 							case 126:
 							{
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 131;
 									break;
@@ -815,20 +815,20 @@ namespace XmlToDataSet
 									state = 129;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1360_seq_(closure.var55_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var54_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1360_seq_(closure.var55_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var54_filter.Current));
 								pos++;
 								return true;
 							}
 							case 129:
 							{
 								state = 131;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var54_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var54_filter);
 								var54_filter = null;
 								break;
 							}
 							case 131:
 							{
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 136;
 									break;
@@ -844,20 +844,20 @@ namespace XmlToDataSet
 									state = 134;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1364_seq_(closure.var57_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var56_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1364_seq_(closure.var57_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var56_filter.Current));
 								pos++;
 								return true;
 							}
 							case 134:
 							{
 								state = 136;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var56_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var56_filter);
 								var56_filter = null;
 								break;
 							}
 							case 136:
 							{
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 141;
 									break;
@@ -873,20 +873,20 @@ namespace XmlToDataSet
 									state = 139;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1368_seq_(closure.var59_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var58_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1368_seq_(closure.var59_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var58_filter.Current));
 								pos++;
 								return true;
 							}
 							case 139:
 							{
 								state = 141;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var58_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var58_filter);
 								var58_filter = null;
 								break;
 							}
 							case 141:
 							{
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 146;
 									break;
@@ -902,20 +902,20 @@ namespace XmlToDataSet
 									state = 144;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1372_seq_(closure.var61_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var60_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1372_seq_(closure.var61_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var60_filter.Current));
 								pos++;
 								return true;
 							}
 							case 144:
 							{
 								state = 146;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var60_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var60_filter);
 								var60_filter = null;
 								break;
 							}
 							case 146:
 							{
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 151;
 									break;
@@ -931,20 +931,20 @@ namespace XmlToDataSet
 									state = 149;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1376_seq_(closure.var63_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var62_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1376_seq_(closure.var63_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var62_filter.Current));
 								pos++;
 								return true;
 							}
 							case 149:
 							{
 								state = 151;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var62_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var62_filter);
 								var62_filter = null;
 								break;
 							}
 							case 151:
 							{
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 156;
 									break;
@@ -960,20 +960,20 @@ namespace XmlToDataSet
 									state = 154;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1380_seq_(closure.var65_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var64_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1380_seq_(closure.var65_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var64_filter.Current));
 								pos++;
 								return true;
 							}
 							case 154:
 							{
 								state = 156;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var64_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var64_filter);
 								var64_filter = null;
 								break;
 							}
 							case 156:
 							{
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 161;
 									break;
@@ -989,20 +989,20 @@ namespace XmlToDataSet
 									state = 159;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1384_seq_(closure.var67_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var66_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1384_seq_(closure.var67_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var66_filter.Current));
 								pos++;
 								return true;
 							}
 							case 159:
 							{
 								state = 161;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var66_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var66_filter);
 								var66_filter = null;
 								break;
 							}
 							case 161:
 							{
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 166;
 									break;
@@ -1018,20 +1018,20 @@ namespace XmlToDataSet
 									state = 164;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1387_seq_(closure.var69_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var68_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1387_seq_(closure.var69_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var68_filter.Current));
 								pos++;
 								return true;
 							}
 							case 164:
 							{
 								state = 166;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var68_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var68_filter);
 								var68_filter = null;
 								break;
 							}
 							case 166:
 							{
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 171;
 									break;
@@ -1047,20 +1047,20 @@ namespace XmlToDataSet
 									state = 169;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1391_seq_(closure.var71_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var70_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1391_seq_(closure.var71_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var70_filter.Current));
 								pos++;
 								return true;
 							}
 							case 169:
 							{
 								state = 171;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var70_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var70_filter);
 								var70_filter = null;
 								break;
 							}
 							case 171:
 							{
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 176;
 									break;
@@ -1076,20 +1076,20 @@ namespace XmlToDataSet
 									state = 174;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1395_seq_(closure.var73_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var72_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1395_seq_(closure.var73_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var72_filter.Current));
 								pos++;
 								return true;
 							}
 							case 174:
 							{
 								state = 176;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var72_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var72_filter);
 								var72_filter = null;
 								break;
 							}
 							case 176:
 							{
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 181;
 									break;
@@ -1105,20 +1105,20 @@ namespace XmlToDataSet
 									state = 179;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1399_seq_(closure.var75_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var74_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1399_seq_(closure.var75_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var74_filter.Current));
 								pos++;
 								return true;
 							}
 							case 179:
 							{
 								state = 181;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var74_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var74_filter);
 								var74_filter = null;
 								break;
 							}
 							case 181:
 							{
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 186;
 									break;
@@ -1134,20 +1134,20 @@ namespace XmlToDataSet
 									state = 184;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1403_seq_(closure.var77_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var76_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1403_seq_(closure.var77_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var76_filter.Current));
 								pos++;
 								return true;
 							}
 							case 184:
 							{
 								state = 186;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var76_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var76_filter);
 								var76_filter = null;
 								break;
 							}
 							case 186:
 							{
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 191;
 									break;
@@ -1163,20 +1163,20 @@ namespace XmlToDataSet
 									state = 189;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1407_seq_(closure.var79_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var78_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1407_seq_(closure.var79_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var78_filter.Current));
 								pos++;
 								return true;
 							}
 							case 189:
 							{
 								state = 191;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var78_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var78_filter);
 								var78_filter = null;
 								break;
 							}
 							case 191:
 							{
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 196;
 									break;
@@ -1192,20 +1192,20 @@ namespace XmlToDataSet
 									state = 194;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1411_seq_(closure.var81_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var80_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1411_seq_(closure.var81_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var80_filter.Current));
 								pos++;
 								return true;
 							}
 							case 194:
 							{
 								state = 196;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var80_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var80_filter);
 								var80_filter = null;
 								break;
 							}
 							case 196:
 							{
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 201;
 									break;
@@ -1221,20 +1221,20 @@ namespace XmlToDataSet
 									state = 199;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1415_seq_(closure.var83_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var82_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1415_seq_(closure.var83_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var82_filter.Current));
 								pos++;
 								return true;
 							}
 							case 199:
 							{
 								state = 201;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var82_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var82_filter);
 								var82_filter = null;
 								break;
 							}
 							case 201:
 							{
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 206;
 									break;
@@ -1250,20 +1250,20 @@ namespace XmlToDataSet
 									state = 204;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1418_seq_(closure.var85_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var84_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1418_seq_(closure.var85_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var84_filter.Current));
 								pos++;
 								return true;
 							}
 							case 204:
 							{
 								state = 206;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var84_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var84_filter);
 								var84_filter = null;
 								break;
 							}
 							case 206:
 							{
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 211;
 									break;
@@ -1279,20 +1279,20 @@ namespace XmlToDataSet
 									state = 209;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1422_seq_(closure.var87_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var86_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1422_seq_(closure.var87_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var86_filter.Current));
 								pos++;
 								return true;
 							}
 							case 209:
 							{
 								state = 211;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var86_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var86_filter);
 								var86_filter = null;
 								break;
 							}
 							case 211:
 							{
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 216;
 									break;
@@ -1308,20 +1308,20 @@ namespace XmlToDataSet
 									state = 214;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1426_seq_(closure.var89_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var88_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1426_seq_(closure.var89_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var88_filter.Current));
 								pos++;
 								return true;
 							}
 							case 214:
 							{
 								state = 216;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var88_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var88_filter);
 								var88_filter = null;
 								break;
 							}
 							case 216:
 							{
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 221;
 									break;
@@ -1337,20 +1337,20 @@ namespace XmlToDataSet
 									state = 219;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1430_seq_(closure.var91_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var90_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1430_seq_(closure.var91_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var90_filter.Current));
 								pos++;
 								return true;
 							}
 							case 219:
 							{
 								state = 221;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var90_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var90_filter);
 								var90_filter = null;
 								break;
 							}
 							case 221:
 							{
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 226;
 									break;
@@ -1366,20 +1366,20 @@ namespace XmlToDataSet
 									state = 224;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1434_seq_(closure.var93_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var92_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1434_seq_(closure.var93_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var92_filter.Current));
 								pos++;
 								return true;
 							}
 							case 224:
 							{
 								state = 226;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var92_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var92_filter);
 								var92_filter = null;
 								break;
 							}
 							case 226:
 							{
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 231;
 									break;
@@ -1395,20 +1395,20 @@ namespace XmlToDataSet
 									state = 229;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1438_seq_(closure.var95_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var94_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1438_seq_(closure.var95_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var94_filter.Current));
 								pos++;
 								return true;
 							}
 							case 229:
 							{
 								state = 231;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var94_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var94_filter);
 								var94_filter = null;
 								break;
 							}
 							case 231:
 							{
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 236;
 									break;
@@ -1424,20 +1424,20 @@ namespace XmlToDataSet
 									state = 234;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1442_seq_(closure.var97_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var96_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1442_seq_(closure.var97_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var96_filter.Current));
 								pos++;
 								return true;
 							}
 							case 234:
 							{
 								state = 236;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var96_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var96_filter);
 								var96_filter = null;
 								break;
 							}
 							case 236:
 							{
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 241;
 									break;
@@ -1453,20 +1453,20 @@ namespace XmlToDataSet
 									state = 239;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1446_seq_(closure.var99_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var98_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1446_seq_(closure.var99_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var98_filter.Current));
 								pos++;
 								return true;
 							}
 							case 239:
 							{
 								state = 241;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var98_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var98_filter);
 								var98_filter = null;
 								break;
 							}
 							case 241:
 							{
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 246;
 									break;
@@ -1482,20 +1482,20 @@ namespace XmlToDataSet
 									state = 244;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1449_seq_(closure.var101_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var100_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1449_seq_(closure.var101_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var100_filter.Current));
 								pos++;
 								return true;
 							}
 							case 244:
 							{
 								state = 246;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var100_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var100_filter);
 								var100_filter = null;
 								break;
 							}
 							case 246:
 							{
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 251;
 									break;
@@ -1511,20 +1511,20 @@ namespace XmlToDataSet
 									state = 249;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1453_seq_(closure.var103_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var102_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1453_seq_(closure.var103_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var102_filter.Current));
 								pos++;
 								return true;
 							}
 							case 249:
 							{
 								state = 251;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var102_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var102_filter);
 								var102_filter = null;
 								break;
 							}
 							case 251:
 							{
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 256;
 									break;
@@ -1540,20 +1540,20 @@ namespace XmlToDataSet
 									state = 254;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1457_seq_(closure.var105_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var104_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1457_seq_(closure.var105_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var104_filter.Current));
 								pos++;
 								return true;
 							}
 							case 254:
 							{
 								state = 256;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var104_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var104_filter);
 								var104_filter = null;
 								break;
 							}
 							case 256:
 							{
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 261;
 									break;
@@ -1569,20 +1569,20 @@ namespace XmlToDataSet
 									state = 259;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1461_seq_(closure.var107_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var106_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1461_seq_(closure.var107_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var106_filter.Current));
 								pos++;
 								return true;
 							}
 							case 259:
 							{
 								state = 261;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var106_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var106_filter);
 								var106_filter = null;
 								break;
 							}
 							case 261:
 							{
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 266;
 									break;
@@ -1598,20 +1598,20 @@ namespace XmlToDataSet
 									state = 264;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1465_seq_(closure.var109_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var108_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1465_seq_(closure.var109_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var108_filter.Current));
 								pos++;
 								return true;
 							}
 							case 264:
 							{
 								state = 266;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var108_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var108_filter);
 								var108_filter = null;
 								break;
 							}
 							case 266:
 							{
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 271;
 									break;
@@ -1627,20 +1627,20 @@ namespace XmlToDataSet
 									state = 269;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1469_seq_(closure.var111_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var110_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1469_seq_(closure.var111_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var110_filter.Current));
 								pos++;
 								return true;
 							}
 							case 269:
 							{
 								state = 271;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var110_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var110_filter);
 								var110_filter = null;
 								break;
 							}
 							case 271:
 							{
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 276;
 									break;
@@ -1656,20 +1656,20 @@ namespace XmlToDataSet
 									state = 274;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1473_seq_(closure.var113_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var112_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1473_seq_(closure.var113_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var112_filter.Current));
 								pos++;
 								return true;
 							}
 							case 274:
 							{
 								state = 276;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var112_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var112_filter);
 								var112_filter = null;
 								break;
 							}
 							case 276:
 							{
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 281;
 									break;
@@ -1685,20 +1685,20 @@ namespace XmlToDataSet
 									state = 279;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1477_seq_(closure.var115_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var114_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1477_seq_(closure.var115_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var114_filter.Current));
 								pos++;
 								return true;
 							}
 							case 279:
 							{
 								state = 281;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var114_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var114_filter);
 								var114_filter = null;
 								break;
 							}
 							case 281:
 							{
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 286;
 									break;
@@ -1714,20 +1714,20 @@ namespace XmlToDataSet
 									state = 284;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1480_seq_(closure.var117_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var116_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1480_seq_(closure.var117_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var116_filter.Current));
 								pos++;
 								return true;
 							}
 							case 284:
 							{
 								state = 286;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var116_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var116_filter);
 								var116_filter = null;
 								break;
 							}
 							case 286:
 							{
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 291;
 									break;
@@ -1743,20 +1743,20 @@ namespace XmlToDataSet
 									state = 289;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1484_seq_(closure.var119_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var118_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1484_seq_(closure.var119_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var118_filter.Current));
 								pos++;
 								return true;
 							}
 							case 289:
 							{
 								state = 291;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var118_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var118_filter);
 								var118_filter = null;
 								break;
 							}
 							case 291:
 							{
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 296;
 									break;
@@ -1772,20 +1772,20 @@ namespace XmlToDataSet
 									state = 294;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1488_seq_(closure.var121_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var120_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1488_seq_(closure.var121_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var120_filter.Current));
 								pos++;
 								return true;
 							}
 							case 294:
 							{
 								state = 296;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var120_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var120_filter);
 								var120_filter = null;
 								break;
 							}
 							case 296:
 							{
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 301;
 									break;
@@ -1801,20 +1801,20 @@ namespace XmlToDataSet
 									state = 299;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1492_seq_(closure.var123_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var122_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1492_seq_(closure.var123_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var122_filter.Current));
 								pos++;
 								return true;
 							}
 							case 299:
 							{
 								state = 301;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var122_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var122_filter);
 								var122_filter = null;
 								break;
 							}
 							case 301:
 							{
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 306;
 									break;
@@ -1830,20 +1830,20 @@ namespace XmlToDataSet
 									state = 304;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1496_seq_(closure.var125_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var124_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1496_seq_(closure.var125_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var124_filter.Current));
 								pos++;
 								return true;
 							}
 							case 304:
 							{
 								state = 306;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var124_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var124_filter);
 								var124_filter = null;
 								break;
 							}
 							case 306:
 							{
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 311;
 									break;
@@ -1859,20 +1859,20 @@ namespace XmlToDataSet
 									state = 309;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1500_seq_(closure.var127_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var126_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1500_seq_(closure.var127_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var126_filter.Current));
 								pos++;
 								return true;
 							}
 							case 309:
 							{
 								state = 311;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var126_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var126_filter);
 								var126_filter = null;
 								break;
 							}
 							case 311:
 							{
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 316;
 									break;
@@ -1888,20 +1888,20 @@ namespace XmlToDataSet
 									state = 314;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1504_seq_(closure.var129_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var128_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1504_seq_(closure.var129_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var128_filter.Current));
 								pos++;
 								return true;
 							}
 							case 314:
 							{
 								state = 316;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var128_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var128_filter);
 								var128_filter = null;
 								break;
 							}
 							case 316:
 							{
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 321;
 									break;
@@ -1917,20 +1917,20 @@ namespace XmlToDataSet
 									state = 319;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1508_seq_(closure.var131_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var130_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1508_seq_(closure.var131_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var130_filter.Current));
 								pos++;
 								return true;
 							}
 							case 319:
 							{
 								state = 321;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var130_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var130_filter);
 								var130_filter = null;
 								break;
 							}
 							case 321:
 							{
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 326;
 									break;
@@ -1946,20 +1946,20 @@ namespace XmlToDataSet
 									state = 324;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1512_seq_(closure.var133_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var132_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1512_seq_(closure.var133_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var132_filter.Current));
 								pos++;
 								return true;
 							}
 							case 324:
 							{
 								state = 326;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var132_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var132_filter);
 								var132_filter = null;
 								break;
 							}
 							case 326:
 							{
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 331;
 									break;
@@ -1975,20 +1975,20 @@ namespace XmlToDataSet
 									state = 329;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1516_seq_(closure.var135_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var134_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1516_seq_(closure.var135_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var134_filter.Current));
 								pos++;
 								return true;
 							}
 							case 329:
 							{
 								state = 331;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var134_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var134_filter);
 								var134_filter = null;
 								break;
 							}
 							case 331:
 							{
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 336;
 									break;
@@ -2004,20 +2004,20 @@ namespace XmlToDataSet
 									state = 334;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1520_seq_(closure.var137_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var136_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1520_seq_(closure.var137_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var136_filter.Current));
 								pos++;
 								return true;
 							}
 							case 334:
 							{
 								state = 336;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var136_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var136_filter);
 								var136_filter = null;
 								break;
 							}
 							case 336:
 							{
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 341;
 									break;
@@ -2033,20 +2033,20 @@ namespace XmlToDataSet
 									state = 339;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1523_seq_(closure.var139_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var138_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1523_seq_(closure.var139_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var138_filter.Current));
 								pos++;
 								return true;
 							}
 							case 339:
 							{
 								state = 341;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var138_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var138_filter);
 								var138_filter = null;
 								break;
 							}
 							case 341:
 							{
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 346;
 									break;
@@ -2062,20 +2062,20 @@ namespace XmlToDataSet
 									state = 344;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1527_seq_(closure.var141_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var140_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1527_seq_(closure.var141_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var140_filter.Current));
 								pos++;
 								return true;
 							}
 							case 344:
 							{
 								state = 346;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var140_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var140_filter);
 								var140_filter = null;
 								break;
 							}
 							case 346:
 							{
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 351;
 									break;
@@ -2091,20 +2091,20 @@ namespace XmlToDataSet
 									state = 349;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1531_seq_(closure.var143_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var142_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1531_seq_(closure.var143_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var142_filter.Current));
 								pos++;
 								return true;
 							}
 							case 349:
 							{
 								state = 351;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var142_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var142_filter);
 								var142_filter = null;
 								break;
 							}
 							case 351:
 							{
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 356;
 									break;
@@ -2120,20 +2120,20 @@ namespace XmlToDataSet
 									state = 354;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1535_seq_(closure.var145_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var144_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1535_seq_(closure.var145_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var144_filter.Current));
 								pos++;
 								return true;
 							}
 							case 354:
 							{
 								state = 356;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var144_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var144_filter);
 								var144_filter = null;
 								break;
 							}
 							case 356:
 							{
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 361;
 									break;
@@ -2149,20 +2149,20 @@ namespace XmlToDataSet
 									state = 359;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1538_seq_(closure.var147_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var146_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1538_seq_(closure.var147_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var146_filter.Current));
 								pos++;
 								return true;
 							}
 							case 359:
 							{
 								state = 361;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var146_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var146_filter);
 								var146_filter = null;
 								break;
 							}
 							case 361:
 							{
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 366;
 									break;
@@ -2178,20 +2178,20 @@ namespace XmlToDataSet
 									state = 364;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1542_seq_(closure.var149_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var148_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1542_seq_(closure.var149_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var148_filter.Current));
 								pos++;
 								return true;
 							}
 							case 364:
 							{
 								state = 366;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var148_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var148_filter);
 								var148_filter = null;
 								break;
 							}
 							case 366:
 							{
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 371;
 									break;
@@ -2207,20 +2207,20 @@ namespace XmlToDataSet
 									state = 369;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1546_seq_(closure.var151_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var150_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1546_seq_(closure.var151_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var150_filter.Current));
 								pos++;
 								return true;
 							}
 							case 369:
 							{
 								state = 371;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var150_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var150_filter);
 								var150_filter = null;
 								break;
 							}
 							case 371:
 							{
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 376;
 									break;
@@ -2236,20 +2236,20 @@ namespace XmlToDataSet
 									state = 374;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1550_seq_(closure.var153_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var152_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1550_seq_(closure.var153_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var152_filter.Current));
 								pos++;
 								return true;
 							}
 							case 374:
 							{
 								state = 376;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var152_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var152_filter);
 								var152_filter = null;
 								break;
 							}
 							case 376:
 							{
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 381;
 									break;
@@ -2265,20 +2265,20 @@ namespace XmlToDataSet
 									state = 379;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1553_seq_(closure.var155_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var154_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1553_seq_(closure.var155_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var154_filter.Current));
 								pos++;
 								return true;
 							}
 							case 379:
 							{
 								state = 381;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var154_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var154_filter);
 								var154_filter = null;
 								break;
 							}
 							case 381:
 							{
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 386;
 									break;
@@ -2294,20 +2294,20 @@ namespace XmlToDataSet
 									state = 384;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1557_seq_(closure.var157_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var156_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1557_seq_(closure.var157_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var156_filter.Current));
 								pos++;
 								return true;
 							}
 							case 384:
 							{
 								state = 386;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var156_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var156_filter);
 								var156_filter = null;
 								break;
 							}
 							case 386:
 							{
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 391;
 									break;
@@ -2323,20 +2323,20 @@ namespace XmlToDataSet
 									state = 389;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1561_seq_(closure.var159_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var158_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1561_seq_(closure.var159_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var158_filter.Current));
 								pos++;
 								return true;
 							}
 							case 389:
 							{
 								state = 391;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var158_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var158_filter);
 								var158_filter = null;
 								break;
 							}
 							case 391:
 							{
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 396;
 									break;
@@ -2352,20 +2352,20 @@ namespace XmlToDataSet
 									state = 394;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1565_seq_(closure.var161_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var160_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1565_seq_(closure.var161_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var160_filter.Current));
 								pos++;
 								return true;
 							}
 							case 394:
 							{
 								state = 396;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var160_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var160_filter);
 								var160_filter = null;
 								break;
 							}
 							case 396:
 							{
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 401;
 									break;
@@ -2381,20 +2381,20 @@ namespace XmlToDataSet
 									state = 399;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1568_seq_(closure.var163_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var162_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1568_seq_(closure.var163_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var162_filter.Current));
 								pos++;
 								return true;
 							}
 							case 399:
 							{
 								state = 401;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var162_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var162_filter);
 								var162_filter = null;
 								break;
 							}
 							case 401:
 							{
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 406;
 									break;
@@ -2410,20 +2410,20 @@ namespace XmlToDataSet
 									state = 404;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1572_seq_(closure.var165_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var164_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1572_seq_(closure.var165_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var164_filter.Current));
 								pos++;
 								return true;
 							}
 							case 404:
 							{
 								state = 406;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var164_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var164_filter);
 								var164_filter = null;
 								break;
 							}
 							case 406:
 							{
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 411;
 									break;
@@ -2439,20 +2439,20 @@ namespace XmlToDataSet
 									state = 409;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1576_seq_(closure.var167_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var166_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1576_seq_(closure.var167_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var166_filter.Current));
 								pos++;
 								return true;
 							}
 							case 409:
 							{
 								state = 411;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var166_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var166_filter);
 								var166_filter = null;
 								break;
 							}
 							case 411:
 							{
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 416;
 									break;
@@ -2468,20 +2468,20 @@ namespace XmlToDataSet
 									state = 414;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1580_seq_(closure.var169_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var168_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1580_seq_(closure.var169_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var168_filter.Current));
 								pos++;
 								return true;
 							}
 							case 414:
 							{
 								state = 416;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var168_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var168_filter);
 								var168_filter = null;
 								break;
 							}
 							case 416:
 							{
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 421;
 									break;
@@ -2497,20 +2497,20 @@ namespace XmlToDataSet
 									state = 419;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1583_seq_(closure.var171_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var170_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1583_seq_(closure.var171_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var170_filter.Current));
 								pos++;
 								return true;
 							}
 							case 419:
 							{
 								state = 421;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var170_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var170_filter);
 								var170_filter = null;
 								break;
 							}
 							case 421:
 							{
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 426;
 									break;
@@ -2526,20 +2526,20 @@ namespace XmlToDataSet
 									state = 424;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1587_seq_(closure.var173_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var172_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1587_seq_(closure.var173_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var172_filter.Current));
 								pos++;
 								return true;
 							}
 							case 424:
 							{
 								state = 426;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var172_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var172_filter);
 								var172_filter = null;
 								break;
 							}
 							case 426:
 							{
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 431;
 									break;
@@ -2555,20 +2555,20 @@ namespace XmlToDataSet
 									state = 429;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1591_seq_(closure.var175_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var174_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1591_seq_(closure.var175_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var174_filter.Current));
 								pos++;
 								return true;
 							}
 							case 429:
 							{
 								state = 431;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var174_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var174_filter);
 								var174_filter = null;
 								break;
 							}
 							case 431:
 							{
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 436;
 									break;
@@ -2584,20 +2584,20 @@ namespace XmlToDataSet
 									state = 434;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1595_seq_(closure.var177_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var176_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1595_seq_(closure.var177_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var176_filter.Current));
 								pos++;
 								return true;
 							}
 							case 434:
 							{
 								state = 436;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var176_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var176_filter);
 								var176_filter = null;
 								break;
 							}
 							case 436:
 							{
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 441;
 									break;
@@ -2613,20 +2613,20 @@ namespace XmlToDataSet
 									state = 439;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1598_seq_(closure.var179_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var178_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1598_seq_(closure.var179_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var178_filter.Current));
 								pos++;
 								return true;
 							}
 							case 439:
 							{
 								state = 441;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var178_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var178_filter);
 								var178_filter = null;
 								break;
 							}
 							case 441:
 							{
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 446;
 									break;
@@ -2642,20 +2642,20 @@ namespace XmlToDataSet
 									state = 444;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1602_seq_(closure.var181_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var180_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1602_seq_(closure.var181_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var180_filter.Current));
 								pos++;
 								return true;
 							}
 							case 444:
 							{
 								state = 446;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var180_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var180_filter);
 								var180_filter = null;
 								break;
 							}
 							case 446:
 							{
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 451;
 									break;
@@ -2671,20 +2671,20 @@ namespace XmlToDataSet
 									state = 449;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1606_seq_(closure.var183_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var182_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1606_seq_(closure.var183_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var182_filter.Current));
 								pos++;
 								return true;
 							}
 							case 449:
 							{
 								state = 451;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var182_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var182_filter);
 								var182_filter = null;
 								break;
 							}
 							case 451:
 							{
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 456;
 									break;
@@ -2700,14 +2700,14 @@ namespace XmlToDataSet
 									state = 454;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1610_seq_(closure.var185_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var184_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1610_seq_(closure.var185_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var184_filter.Current));
 								pos++;
 								return true;
 							}
 							case 454:
 							{
 								state = 456;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var184_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var184_filter);
 								var184_filter = null;
 								break;
 							}
@@ -2716,7 +2716,7 @@ namespace XmlToDataSet
 							// falls through the while loop and returns false.
 							case 456:
 							{
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 0;
 									return false;
@@ -2734,7 +2734,7 @@ namespace XmlToDataSet
 									state = 459;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1613_seq_(closure.var187_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var186_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1613_seq_(closure.var187_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var186_filter.Current));
 								pos++;
 								return true;
 							}
@@ -2743,7 +2743,7 @@ namespace XmlToDataSet
 								// The final close sets state 0 before disposing, matching the
 								// other close states, and then reports the end of the sequence.
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var186_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var186_filter);
 								var186_filter = null;
 								return false;
 							}

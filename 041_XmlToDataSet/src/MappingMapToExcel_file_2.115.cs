@@ -3,14 +3,14 @@ using System.Collections;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_2 : Altova.TraceProvider
 	{
 		#region Conditional filter
 		private partial class seq1260_join : System.Collections.IEnumerable
 		{
 			#region IEnumerator Members
 
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
 			{
 				/// <summary>
 				/// Every nested filter enumerator is released and its field cleared, so a later
@@ -18,189 +18,189 @@ namespace XmlToDataSet
 				/// </summary>
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var6_filter);
 					var6_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var8_filter);
 					var8_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var10_filter);
 					var10_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var12_filter);
 					var12_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var14_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var14_filter);
 					var14_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var16_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var16_filter);
 					var16_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var18_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var18_filter);
 					var18_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var20_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var20_filter);
 					var20_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var22_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var22_filter);
 					var22_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var24_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var24_filter);
 					var24_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var26_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var26_filter);
 					var26_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var28_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var28_filter);
 					var28_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var30_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var30_filter);
 					var30_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var32_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var32_filter);
 					var32_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var34_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var34_filter);
 					var34_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var36_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var36_filter);
 					var36_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var38_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var38_filter);
 					var38_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var40_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var40_filter);
 					var40_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var42_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var42_filter);
 					var42_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var44_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var44_filter);
 					var44_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var46_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var46_filter);
 					var46_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var48_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var48_filter);
 					var48_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var50_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var50_filter);
 					var50_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var52_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var52_filter);
 					var52_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var54_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var54_filter);
 					var54_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var56_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var56_filter);
 					var56_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var58_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var58_filter);
 					var58_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var60_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var60_filter);
 					var60_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var62_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var62_filter);
 					var62_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var64_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var64_filter);
 					var64_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var66_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var66_filter);
 					var66_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var68_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var68_filter);
 					var68_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var70_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var70_filter);
 					var70_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var72_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var72_filter);
 					var72_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var74_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var74_filter);
 					var74_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var76_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var76_filter);
 					var76_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var78_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var78_filter);
 					var78_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var80_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var80_filter);
 					var80_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var82_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var82_filter);
 					var82_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var84_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var84_filter);
 					var84_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var86_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var86_filter);
 					var86_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var88_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var88_filter);
 					var88_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var90_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var90_filter);
 					var90_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var92_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var92_filter);
 					var92_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var94_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var94_filter);
 					var94_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var96_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var96_filter);
 					var96_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var98_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var98_filter);
 					var98_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var100_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var100_filter);
 					var100_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var102_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var102_filter);
 					var102_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var104_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var104_filter);
 					var104_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var106_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var106_filter);
 					var106_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var108_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var108_filter);
 					var108_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var110_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var110_filter);
 					var110_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var112_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var112_filter);
 					var112_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var114_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var114_filter);
 					var114_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var116_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var116_filter);
 					var116_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var118_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var118_filter);
 					var118_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var120_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var120_filter);
 					var120_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var122_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var122_filter);
 					var122_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var124_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var124_filter);
 					var124_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var126_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var126_filter);
 					var126_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var128_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var128_filter);
 					var128_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var130_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var130_filter);
 					var130_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var132_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var132_filter);
 					var132_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var134_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var134_filter);
 					var134_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var136_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var136_filter);
 					var136_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var138_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var138_filter);
 					var138_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var140_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var140_filter);
 					var140_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var142_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var142_filter);
 					var142_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var144_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var144_filter);
 					var144_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var146_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var146_filter);
 					var146_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var148_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var148_filter);
 					var148_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var150_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var150_filter);
 					var150_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var152_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var152_filter);
 					var152_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var154_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var154_filter);
 					var154_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var156_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var156_filter);
 					var156_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var158_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var158_filter);
 					var158_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var160_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var160_filter);
 					var160_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var162_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var162_filter);
 					var162_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var164_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var164_filter);
 					var164_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var166_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var166_filter);
 					var166_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var168_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var168_filter);
 					var168_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var170_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var170_filter);
 					var170_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var172_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var172_filter);
 					var172_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var174_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var174_filter);
 					var174_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var176_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var176_filter);
 					var176_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var178_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var178_filter);
 					var178_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var180_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var180_filter);
 					var180_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var182_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var182_filter);
 					var182_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var184_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var184_filter);
 					var184_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var186_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var186_filter);
 					var186_filter = null;
 				}
 			};
@@ -229,7 +229,7 @@ namespace XmlToDataSet
 
 			#region IEnumerator Members
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
 			{
 				seq1261_filter
 					closure;
@@ -308,8 +308,8 @@ namespace XmlToDataSet
 							// Only the first ScheduleCFL under each ITR2 element is checked. A
 							// return that lists several ScheduleCFL elements passes or fails on
 							// the first one alone, and the later ones are never looked at.
-							if(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))
-								&& Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DateOfFiling", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))))
+							if(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current))))
+								&& Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DateOfFiling", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))))))
 							break;
 							state = 2;
 						}
@@ -324,7 +324,7 @@ namespace XmlToDataSet
 						// When the source is used up, it is released straight away and the state
 						// goes to 0. Any further MoveNext then returns false without touching the
 						// source again.
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 						return false;
 					}
@@ -338,7 +338,7 @@ namespace XmlToDataSet
 				{
 					// This releases the inner enumerator if the caller stops before the source
 					// runs out. Clearing the field keeps a second Dispose from touching it again.
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			};
@@ -364,7 +364,7 @@ namespace XmlToDataSet
 
 			#region IEnumerator Members
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
 			{
 				seq1262_filter
 					closure;
@@ -421,7 +421,7 @@ namespace XmlToDataSet
 						// The ITR2 children are taken from the first item of the input sequence
 						// only. An empty input, or items after the first, produce no ITR2
 						// candidates here.
-						var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+						var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 					loop2_continue:
 						while(true)
 						{
@@ -434,7 +434,7 @@ namespace XmlToDataSet
 			
 							// An ITR2 element with no ScheduleCFL child is skipped, and the loop
 							// goes on to the next one.
-							if(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+							if(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
 							break;
 							state = 2;
 						}
@@ -444,7 +444,7 @@ namespace XmlToDataSet
 						return true;
 					loop2_end:
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 						var2_filter_elements_qname = null;
 						return false;
 					}
@@ -458,7 +458,7 @@ namespace XmlToDataSet
 				{
 					// This releases the ITR2 enumerator when iteration is dropped early, then
 					// clears the field.
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			};
@@ -470,14 +470,14 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1263_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode
+			private Altova.Mapforce.IMFNode
 				var1_create_attribute_qname;
-			private Dalnezo.Types.QName
+			private Altova.Types.QName
 				var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode
+			private Altova.Mapforce.IMFNode
 				var3_current;
 
-			public seq1263_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq1263_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -491,7 +491,7 @@ namespace XmlToDataSet
 
 			#region IEnumerator Members
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
 			{
 				seq1263_seq_
 					closure;
@@ -548,7 +548,7 @@ namespace XmlToDataSet
 								state = 3;
 								// The value "n" is written through the attribute name given to the
 								// constructor. The name itself is chosen by the caller.
-								current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+								current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 								pos++;
 								return true;
 				
@@ -557,7 +557,7 @@ namespace XmlToDataSet
 								// The f="d" attribute sits only on the date cell. The amount
 								// sequence in seq1267_seq_ leaves it out, so the two cells differ
 								// in this attribute.
-								current = Dalnezo.Functions.Core.CreateAttribute(Dalnezo.Functions.Core.CreateQName("f", ""), Dalnezo.Functions.Core.Box("d"));
+								current = Altova.Functions.Core.CreateAttribute(Altova.Functions.Core.CreateQName("f", ""), Altova.Functions.Core.Box("d"));
 								pos++;
 								return true;
 				
@@ -571,7 +571,7 @@ namespace XmlToDataSet
 								// feeding this row is what makes sure ScheduleCFL,
 								// LossCFFromPrev8thYearFromAY, CarryFwdLossDetail and DateOfFiling
 								// exist; this class reads them without a check of its own.
-								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.Functions.Xlsx.DateToXLSX(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DateOfFiling", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))));
+								current = Altova.CoreTypes.DoubleToString(Altova.Functions.Xlsx.DateToXLSX(Altova.CoreTypes.ParseDate(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DateOfFiling", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))));
 								pos++;
 								return true;
 						}
@@ -610,7 +610,7 @@ namespace XmlToDataSet
 
 			#region IEnumerator Members
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
 			{
 				seq1264_filter
 					closure;
@@ -681,7 +681,7 @@ namespace XmlToDataSet
 							// CarryFwdLossDetail must hold an HPLossCF element. Because of this
 							// check, a house-property loss cell is only produced where an amount
 							// is present.
-							if(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("HPLossCF", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))))
+							if(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("HPLossCF", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))))))
 							break;
 							state = 2;
 						}
@@ -693,7 +693,7 @@ namespace XmlToDataSet
 						state = 0;
 						// The source is released once it is used up, and the enumerator ends in
 						// state 0.
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 						return false;
 					}
@@ -705,7 +705,7 @@ namespace XmlToDataSet
 		
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			};
@@ -732,7 +732,7 @@ namespace XmlToDataSet
 
 			#region IEnumerator Members
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
 			{
 				seq1265_filter
 					closure;
@@ -801,7 +801,7 @@ namespace XmlToDataSet
 			
 							// Only the first ScheduleCFL is tested, the same way as in
 							// seq1261_filter.
-							if(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))
+							if(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))
 							break;
 							state = 2;
 						}
@@ -811,7 +811,7 @@ namespace XmlToDataSet
 						return true;
 					loop2_end:
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 						return false;
 					}
@@ -823,7 +823,7 @@ namespace XmlToDataSet
 		
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			};
@@ -849,7 +849,7 @@ namespace XmlToDataSet
 
 			#region IEnumerator Members
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
 			{
 				seq1266_filter
 					closure;
@@ -904,7 +904,7 @@ namespace XmlToDataSet
 		
 						state = 2;
 						// Only the first item of the input sequence is searched.
-						var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+						var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 					loop2_continue:
 						while(true)
 						{
@@ -916,7 +916,7 @@ namespace XmlToDataSet
 							}
 			
 							// An ITR2 element without a ScheduleCFL is skipped.
-							if(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+							if(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
 							break;
 							state = 2;
 						}
@@ -926,7 +926,7 @@ namespace XmlToDataSet
 						return true;
 					loop2_end:
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 						var2_filter_elements_qname = null;
 						return false;
 					}
@@ -938,7 +938,7 @@ namespace XmlToDataSet
 		
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			};
@@ -950,14 +950,14 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1267_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode
+			private Altova.Mapforce.IMFNode
 				var1_create_attribute_qname;
-			private Dalnezo.Types.QName
+			private Altova.Types.QName
 				var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode
+			private Altova.Mapforce.IMFNode
 				var3_current;
 
-			public seq1267_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq1267_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -971,7 +971,7 @@ namespace XmlToDataSet
 
 			#region IEnumerator Members
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
 			{
 				seq1267_seq_
 					closure;
@@ -1028,7 +1028,7 @@ namespace XmlToDataSet
 								state = 3;
 								// This uses the same "n" attribute as the date cell, so both
 								// columns are marked the same way.
-								current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+								current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 								pos++;
 								return true;
 				
@@ -1039,7 +1039,7 @@ namespace XmlToDataSet
 								// a double string. For example, the text "12345" becomes the cell
 								// text "12345". The result is meant to be a whole, non-negative
 								// number in cell form.
-								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("HPLossCF", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
+								current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("HPLossCF", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
 								pos++;
 								return true;
 						}
@@ -1077,7 +1077,7 @@ namespace XmlToDataSet
 
 			#region IEnumerator Members
 
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
 			{
 				seq1268_filter
 					closure;

@@ -1,14 +1,14 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 
 namespace XmlToDataSet
 {
 	/// <summary>
 	/// Summary description for MappingMapToExcel_file_2.
 	/// </summary>
-	public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_2 : Altova.TraceProvider
 	{
 		partial class seq1268_filter : System.Collections.IEnumerable
 		{
@@ -45,7 +45,7 @@ namespace XmlToDataSet
 								// the first ScheduleCFL. The value sequence reads that same
 								// element, so this check lets the value lookup find a node for
 								// every return passed on.
-								if(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BusLossOthThanSpecLossCF", "http://incometaxindiaefiling.gov.in/master"), ((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), ((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), ((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), ((IMFNode)(@var2_filter.Current))))))))))))))
+								if(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BusLossOthThanSpecLossCF", "http://incometaxindiaefiling.gov.in/master"), ((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), ((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), ((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), ((IMFNode)(@var2_filter.Current))))))))))))))
 								{
 									current = @var2_filter.Current;
 									pos = pos + 1;
@@ -142,7 +142,7 @@ namespace XmlToDataSet
 								// Second stage of the chain: passes only returns whose first
 								// ScheduleCFL contains a LossCFFromPrev8thYearFromAY element.
 								// Returns without it are skipped silently rather than reported.
-								if(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), ((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), ((IMFNode)(@var2_filter.Current))))))))
+								if(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), ((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), ((IMFNode)(@var2_filter.Current))))))))
 								{
 									current = @var2_filter.Current;
 									pos = pos + 1;
@@ -228,7 +228,7 @@ namespace XmlToDataSet
 								state = 2;
 								// Only the first node of the input sequence is searched for ITR2
 								// children. Any further nodes in that sequence are ignored.
-								@var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), ((IMFNode)Dalnezo.Functions.Core.First(closure.@var1_filter_elements_qname))).GetEnumerator();
+								@var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), ((IMFNode)Altova.Functions.Core.First(closure.@var1_filter_elements_qname))).GetEnumerator();
 								goto case 2;
 							}
 							case 2:
@@ -242,7 +242,7 @@ namespace XmlToDataSet
 								// Innermost stage: passes ITR2 elements that contain at least one
 								// ScheduleCFL. If the input has no such return, the whole filter
 								// chain yields nothing and no values are produced.
-								if(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), ((IMFNode)(@var2_filter_elements_qname.Current)))))
+								if(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), ((IMFNode)(@var2_filter_elements_qname.Current)))))
 								{
 									current = @var2_filter_elements_qname.Current;
 									pos = pos + 1;
@@ -344,7 +344,7 @@ namespace XmlToDataSet
 								// given QName whose value is always "n". The value is a marker,
 								// not a number, and it must come before the value item so that
 								// consumers read the marker first.
-								current = Dalnezo.Functions.Core.CreateAttribute(closure.@var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+								current = Altova.Functions.Core.CreateAttribute(closure.@var2_create_qname, Altova.Functions.Core.Box("n"));
 								
 								pos = pos + 1;
 								return true;
@@ -363,7 +363,7 @@ namespace XmlToDataSet
 								// first ScheduleCFL, first LossCFFromPrev8thYearFromAY and first
 								// CarryFwdLossDetail under the current node. Later siblings of any
 								// of these are never read.
-								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BusLossOthThanSpecLossCF", "http://incometaxindiaefiling.gov.in/master"), ((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), ((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), ((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.@var3_current)))))))))))))))))));
+								current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BusLossOthThanSpecLossCF", "http://incometaxindiaefiling.gov.in/master"), ((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), ((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), ((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.@var3_current)))))))))))))))))));
 								
 								pos = pos + 1;
 								return true;
@@ -387,12 +387,12 @@ namespace XmlToDataSet
 				}
 			}
 			
-			Dalnezo.Mapforce.IMFNode @var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode @var1_create_attribute_qname;
 			
-			Dalnezo.Types.QName @var2_create_qname;
+			Altova.Types.QName @var2_create_qname;
 			
-			Dalnezo.Mapforce.IMFNode @var3_current;
-			public seq1271_seq_(Dalnezo.Mapforce.IMFNode  @var1_create_attribute_qname, Dalnezo.Types.QName  @var2_create_qname, Dalnezo.Mapforce.IMFNode  @var3_current)
+			Altova.Mapforce.IMFNode @var3_current;
+			public seq1271_seq_(Altova.Mapforce.IMFNode  @var1_create_attribute_qname, Altova.Types.QName  @var2_create_qname, Altova.Mapforce.IMFNode  @var3_current)
 			{
 				this.@var1_create_attribute_qname = @var1_create_attribute_qname;
 				this.@var2_create_qname = @var2_create_qname;
@@ -466,7 +466,7 @@ namespace XmlToDataSet
 								// Passes only returns whose first-path CarryFwdLossDetail holds a
 								// LossFrmSpecBusCF element. The path must stay identical to the
 								// one read in seq1275_seq_.
-								if(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossFrmSpecBusCF", "http://incometaxindiaefiling.gov.in/master"), ((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), ((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), ((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), ((IMFNode)(@var2_filter.Current))))))))))))))
+								if(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossFrmSpecBusCF", "http://incometaxindiaefiling.gov.in/master"), ((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), ((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), ((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), ((IMFNode)(@var2_filter.Current))))))))))))))
 								{
 									current = @var2_filter.Current;
 									pos = pos + 1;
@@ -557,7 +557,7 @@ namespace XmlToDataSet
 									state = 3;
 									goto case 3;
 								}
-								if(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), ((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), ((IMFNode)(@var2_filter.Current))))))))
+								if(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), ((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), ((IMFNode)(@var2_filter.Current))))))))
 								{
 									current = @var2_filter.Current;
 									pos = pos + 1;
@@ -637,7 +637,7 @@ namespace XmlToDataSet
 							case 1:
 							{
 								state = 2;
-								@var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), ((IMFNode)Dalnezo.Functions.Core.First(closure.@var1_filter_elements_qname))).GetEnumerator();
+								@var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), ((IMFNode)Altova.Functions.Core.First(closure.@var1_filter_elements_qname))).GetEnumerator();
 								goto case 2;
 							}
 							case 2:
@@ -648,7 +648,7 @@ namespace XmlToDataSet
 									state = 3;
 									goto case 3;
 								}
-								if(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), ((IMFNode)(@var2_filter_elements_qname.Current)))))
+								if(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), ((IMFNode)(@var2_filter_elements_qname.Current)))))
 								{
 									current = @var2_filter_elements_qname.Current;
 									pos = pos + 1;
@@ -743,7 +743,7 @@ namespace XmlToDataSet
 								
 								// Type marker attribute with the fixed value "n", emitted between
 								// the given node and the numeric string.
-								current = Dalnezo.Functions.Core.CreateAttribute(closure.@var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+								current = Altova.Functions.Core.CreateAttribute(closure.@var2_create_qname, Altova.Functions.Core.Box("n"));
 								
 								pos = pos + 1;
 								return true;
@@ -757,7 +757,7 @@ namespace XmlToDataSet
 								// text "7000" becomes "7000". Any change to the chain here must be
 								// matched in the other value sequences, or the columns they feed
 								// will format differently.
-								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossFrmSpecBusCF", "http://incometaxindiaefiling.gov.in/master"), ((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), ((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), ((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.@var3_current)))))))))))))))))));
+								current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossFrmSpecBusCF", "http://incometaxindiaefiling.gov.in/master"), ((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), ((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), ((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.@var3_current)))))))))))))))))));
 								
 								pos = pos + 1;
 								return true;
@@ -776,12 +776,12 @@ namespace XmlToDataSet
 				}
 			}
 			
-			Dalnezo.Mapforce.IMFNode @var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode @var1_create_attribute_qname;
 			
-			Dalnezo.Types.QName @var2_create_qname;
+			Altova.Types.QName @var2_create_qname;
 			
-			Dalnezo.Mapforce.IMFNode @var3_current;
-			public seq1275_seq_(Dalnezo.Mapforce.IMFNode  @var1_create_attribute_qname, Dalnezo.Types.QName  @var2_create_qname, Dalnezo.Mapforce.IMFNode  @var3_current)
+			Altova.Mapforce.IMFNode @var3_current;
+			public seq1275_seq_(Altova.Mapforce.IMFNode  @var1_create_attribute_qname, Altova.Types.QName  @var2_create_qname, Altova.Mapforce.IMFNode  @var3_current)
 			{
 				this.@var1_create_attribute_qname = @var1_create_attribute_qname;
 				this.@var2_create_qname = @var2_create_qname;
@@ -854,7 +854,7 @@ namespace XmlToDataSet
 								// The element tested here is LossFrmSpecifiedBusCF, a different
 								// name from the LossFrmSpecBusCF used by seq1272_filter. Each
 								// filter keeps only returns holding its own element.
-								if(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossFrmSpecifiedBusCF", "http://incometaxindiaefiling.gov.in/master"), ((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), ((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), ((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), ((IMFNode)(@var2_filter.Current))))))))))))))
+								if(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossFrmSpecifiedBusCF", "http://incometaxindiaefiling.gov.in/master"), ((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), ((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), ((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), ((IMFNode)(@var2_filter.Current))))))))))))))
 								{
 									current = @var2_filter.Current;
 									pos = pos + 1;
@@ -945,7 +945,7 @@ namespace XmlToDataSet
 									state = 3;
 									goto case 3;
 								}
-								if(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), ((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), ((IMFNode)(@var2_filter.Current))))))))
+								if(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), ((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), ((IMFNode)(@var2_filter.Current))))))))
 								{
 									current = @var2_filter.Current;
 									pos = pos + 1;
@@ -1025,7 +1025,7 @@ namespace XmlToDataSet
 							case 1:
 							{
 								state = 2;
-								@var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), ((IMFNode)Dalnezo.Functions.Core.First(closure.@var1_filter_elements_qname))).GetEnumerator();
+								@var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), ((IMFNode)Altova.Functions.Core.First(closure.@var1_filter_elements_qname))).GetEnumerator();
 								goto case 2;
 							}
 							case 2:
@@ -1036,7 +1036,7 @@ namespace XmlToDataSet
 									state = 3;
 									goto case 3;
 								}
-								if(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), ((IMFNode)(@var2_filter_elements_qname.Current)))))
+								if(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), ((IMFNode)(@var2_filter_elements_qname.Current)))))
 								{
 									current = @var2_filter_elements_qname.Current;
 									pos = pos + 1;
@@ -1112,12 +1112,12 @@ namespace XmlToDataSet
 			/// Same three fields as the other value sequences: the node yielded first, the QName of
 			/// the marker attribute, and the return element the value is read from.
 			/// </summary>
-			Dalnezo.Mapforce.IMFNode @var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode @var1_create_attribute_qname;
 			
-			Dalnezo.Types.QName @var2_create_qname;
+			Altova.Types.QName @var2_create_qname;
 			
-			Dalnezo.Mapforce.IMFNode @var3_current;
-			public seq1279_seq_(Dalnezo.Mapforce.IMFNode  @var1_create_attribute_qname, Dalnezo.Types.QName  @var2_create_qname, Dalnezo.Mapforce.IMFNode  @var3_current)
+			Altova.Mapforce.IMFNode @var3_current;
+			public seq1279_seq_(Altova.Mapforce.IMFNode  @var1_create_attribute_qname, Altova.Types.QName  @var2_create_qname, Altova.Mapforce.IMFNode  @var3_current)
 			{
 				this.@var1_create_attribute_qname = @var1_create_attribute_qname;
 				this.@var2_create_qname = @var2_create_qname;

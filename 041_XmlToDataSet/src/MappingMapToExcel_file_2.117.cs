@@ -6,8 +6,8 @@ namespace XmlToDataSet
 	using System.Data.OleDb;
 	using System.Web;
 
-	using Dalnezo;
-	using Dalnezo.Mapforce;
+	using Altova;
+	using Altova.Mapforce;
 
 	/// <summary>
 	/// Declaration of MappingMapToExcel_file_2
@@ -43,7 +43,7 @@ namespace XmlToDataSet
 							{
 								{
 									state = 3;
-									current = (global::Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, global::Dalnezo.Functions.Core.Box("n")));
+									current = (global::Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, global::Altova.Functions.Core.Box("n")));
 									pos++;
 									return true;
 								}
@@ -60,7 +60,7 @@ namespace XmlToDataSet
 									// negative amount cannot pass through as a negative number,
 									// and the double step can lose exactness for whole numbers
 									// above 2^53.
-									current = (global::Dalnezo.CoreTypes.DoubleToString(global::Dalnezo.CoreTypes.DecimalToDouble(global::Dalnezo.CoreTypes.ULongToDecimal(global::Dalnezo.CoreTypes.DecimalToULong(global::Dalnezo.CoreTypes.DecimalToInteger(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("LossFrmSpecifiedBusCF", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))))))));
+									current = (global::Altova.CoreTypes.DoubleToString(global::Altova.CoreTypes.DecimalToDouble(global::Altova.CoreTypes.ULongToDecimal(global::Altova.CoreTypes.DecimalToULong(global::Altova.CoreTypes.DecimalToInteger(global::Altova.CoreTypes.ParseDecimal(global::Altova.CoreTypes.NodeToString((global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("LossFrmSpecifiedBusCF", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))))))));
 									pos++;
 									return true;
 								}
@@ -136,7 +136,7 @@ namespace XmlToDataSet
 									// LossCFFromPrev8thYearFromAY, CarryFwdLossDetail, STCGLossCF
 									// exists. The matching seq_ enumerator reads the same path, so
 									// this check should match that path step for step.
-									if ((bool)global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("STCGLossCF", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))))
+									if ((bool)global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("STCGLossCF", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)var2_filter.Current)))))))))
 									{ break; }
 								}
 								// State 3 means the inner sequence is exhausted. Breaking here
@@ -217,7 +217,7 @@ namespace XmlToDataSet
 										state = 3;
 										break;
 									}
-									if ((bool)global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)var2_filter.Current))))) { break; }
+									if ((bool)global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)var2_filter.Current))))) { break; }
 								}
 								if (state == 3)
 								{
@@ -279,7 +279,7 @@ namespace XmlToDataSet
 									// Only the first item of the input sequence is searched for
 									// ITR2 children. Any further items are ignored, and if the
 									// input is empty, First has nothing to search.
-									var2_filter_elements_qname = global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+									var2_filter_elements_qname = global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								}
 								for (;;)
 								{
@@ -289,7 +289,7 @@ namespace XmlToDataSet
 										state = 3;
 										break;
 									}
-									if ((bool)global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) { break; }
+									if ((bool)global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) { break; }
 								}
 								if (state == 3)
 								{
@@ -316,10 +316,10 @@ namespace XmlToDataSet
 	
 		private class seq1283_seq_ : System.Collections.IEnumerable
 		{
-			global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			global::Dalnezo.Types.QName var2_create_qname;
-			global::Dalnezo.Mapforce.IMFNode var3_current;
-			public seq1283_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Types.QName var2_create_qname, global::Dalnezo.Mapforce.IMFNode var3_current)
+			global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			global::Altova.Types.QName var2_create_qname;
+			global::Altova.Mapforce.IMFNode var3_current;
+			public seq1283_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Types.QName var2_create_qname, global::Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -362,7 +362,7 @@ namespace XmlToDataSet
 							{
 								{
 									state = 3;
-									current = (global::Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, global::Dalnezo.Functions.Core.Box("n")));
+									current = (global::Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, global::Altova.Functions.Core.Box("n")));
 									pos++;
 									return true;
 								}
@@ -377,7 +377,7 @@ namespace XmlToDataSet
 									// round-trip through unsigned long and double, then format as
 									// a string. Only the first element at each level of the path
 									// is read.
-									current = (global::Dalnezo.CoreTypes.DoubleToString(global::Dalnezo.CoreTypes.DecimalToDouble(global::Dalnezo.CoreTypes.ULongToDecimal(global::Dalnezo.CoreTypes.DecimalToULong(global::Dalnezo.CoreTypes.DecimalToInteger(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("STCGLossCF", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))))))));
+									current = (global::Altova.CoreTypes.DoubleToString(global::Altova.CoreTypes.DecimalToDouble(global::Altova.CoreTypes.ULongToDecimal(global::Altova.CoreTypes.DecimalToULong(global::Altova.CoreTypes.DecimalToInteger(global::Altova.CoreTypes.ParseDecimal(global::Altova.CoreTypes.NodeToString((global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("STCGLossCF", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))))))));
 									pos++;
 									return true;
 								}
@@ -439,7 +439,7 @@ namespace XmlToDataSet
 									// first ScheduleCFL, LossCFFromPrev8thYearFromAY and
 									// CarryFwdLossDetail. If this check and the path read in
 									// seq1287_seq_ differ, an empty node could reach the parse.
-									if ((bool)global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("LTCGLossCF", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))))
+									if ((bool)global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("LTCGLossCF", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)var2_filter.Current)))))))))
 									{ break; }
 								}
 								if (state == 3)
@@ -509,7 +509,7 @@ namespace XmlToDataSet
 										state = 3;
 										break;
 									}
-									if ((bool)global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)var2_filter.Current))))) { break; }
+									if ((bool)global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)var2_filter.Current))))) { break; }
 								}
 								if (state == 3)
 								{
@@ -570,7 +570,7 @@ namespace XmlToDataSet
 									state = 2;
 									// Same root step as in seq1282_filter: ITR2 children are
 									// looked for only under the first item of the input sequence.
-									var2_filter_elements_qname = global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+									var2_filter_elements_qname = global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								}
 								for (;;)
 								{
@@ -580,7 +580,7 @@ namespace XmlToDataSet
 										state = 3;
 										break;
 									}
-									if ((bool)global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) { break; }
+									if ((bool)global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) { break; }
 								}
 								if (state == 3)
 								{
@@ -607,10 +607,10 @@ namespace XmlToDataSet
 	
 		private class seq1287_seq_ : System.Collections.IEnumerable
 		{
-			global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			global::Dalnezo.Types.QName var2_create_qname;
-			global::Dalnezo.Mapforce.IMFNode var3_current;
-			public seq1287_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Types.QName var2_create_qname, global::Dalnezo.Mapforce.IMFNode var3_current)
+			global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			global::Altova.Types.QName var2_create_qname;
+			global::Altova.Mapforce.IMFNode var3_current;
+			public seq1287_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Types.QName var2_create_qname, global::Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -652,7 +652,7 @@ namespace XmlToDataSet
 							{
 								{
 									state = 3;
-									current = (global::Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, global::Dalnezo.Functions.Core.Box("n")));
+									current = (global::Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, global::Altova.Functions.Core.Box("n")));
 									pos++;
 									return true;
 								}
@@ -666,7 +666,7 @@ namespace XmlToDataSet
 									// parts are dropped, for example "500.9" becomes "500", and
 									// the unsigned step keeps a negative value from passing
 									// through as negative.
-									current = (global::Dalnezo.CoreTypes.DoubleToString(global::Dalnezo.CoreTypes.DecimalToDouble(global::Dalnezo.CoreTypes.ULongToDecimal(global::Dalnezo.CoreTypes.DecimalToULong(global::Dalnezo.CoreTypes.DecimalToInteger(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("LTCGLossCF", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))))))));
+									current = (global::Altova.CoreTypes.DoubleToString(global::Altova.CoreTypes.DecimalToDouble(global::Altova.CoreTypes.ULongToDecimal(global::Altova.CoreTypes.DecimalToULong(global::Altova.CoreTypes.DecimalToInteger(global::Altova.CoreTypes.ParseDecimal(global::Altova.CoreTypes.NodeToString((global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("LTCGLossCF", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))))))));
 									pos++;
 									return true;
 								}
@@ -727,7 +727,7 @@ namespace XmlToDataSet
 									}
 									// Keeps only returns that have an OthSrcLossRaceHorseCF entry
 									// along the same path of first matches.
-									if ((bool)global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("OthSrcLossRaceHorseCF", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))))
+									if ((bool)global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("OthSrcLossRaceHorseCF", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)var2_filter.Current)))))))))
 									{ break; }
 								}
 								if (state == 3)
@@ -797,7 +797,7 @@ namespace XmlToDataSet
 										state = 3;
 										break;
 									}
-									if ((bool)global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)var2_filter.Current))))) { break; }
+									if ((bool)global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)var2_filter.Current))))) { break; }
 								}
 								if (state == 3)
 								{

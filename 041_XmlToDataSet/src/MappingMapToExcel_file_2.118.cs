@@ -6,12 +6,12 @@ namespace XmlToDataSet {
 	using System.Xml.XPath;
 	using System.Xml.Serialization;
 	using System.Security.Cryptography;
-	using Dalnezo;
-	using Dalnezo.Mapforce;
-	using Dalnezo.Functions;
-	using QName = Dalnezo.Types.QName;
+	using Altova;
+	using Altova.Mapforce;
+	using Altova.Functions;
+	using QName = Altova.Types.QName;
 
-	public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider {
+	public partial class MappingMapToExcel_file_2 : Altova.TraceProvider {
 		private partial class seq1290_filter : System.Collections.IEnumerable {
 			private partial class Enumerator : IMFEnumerator {
 

@@ -1,11 +1,11 @@
 using System.Collections;
 using System.Collections.Generic;
 using System.Web;
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 
 namespace XmlToDataSet
 {
-  public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
+  public partial class MappingMapToExcel_file_2 : Altova.TraceProvider
   {
     partial class seq1301_filter : IEnumerable
     {
@@ -35,7 +35,7 @@ namespace XmlToDataSet
             state = 2;
             // Only the first item of the input sequence is used as the document root. Every return
             // element directly under it is then scanned, so any later input items are ignored.
-            var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ITR2", @"http://incometaxindiaefiling.gov.in/ITR2"), (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+            var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ITR2", @"http://incometaxindiaefiling.gov.in/ITR2"), (IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
           MFIteration7_continue:
             state = 2;
             if (!var2_filter_elements_qname.MoveNext())
@@ -45,7 +45,7 @@ namespace XmlToDataSet
 }
             // A return record is passed on only if it has at least one loss carry-forward schedule
             // child. Records without one are skipped by jumping back to the next inner item.
-            if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ScheduleCFL", @"http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter_elements_qname.Current)))
+            if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ScheduleCFL", @"http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter_elements_qname.Current)))
             {
               current = var2_filter_elements_qname.Current;
               pos++;
@@ -61,7 +61,7 @@ OnFailed:
             state = 0;
             // The field is nulled after disposal so that a later call to Dispose does not release
             // the same inner enumerator a second time.
-            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+            Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
             return false;
           }
           return false;
@@ -69,7 +69,7 @@ OnFailed:
 
         public void Dispose()
         {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
         }
         #endregion
       }
@@ -83,9 +83,9 @@ OnFailed:
     class seq1302_seq_ : IEnumerable
     {
       IMFNode var1_create_attribute_qname;
-      Dalnezo.Types.QName var2_create_qname;
+      Altova.Types.QName var2_create_qname;
       IMFNode var3_current;
-      public seq1302_seq_(IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, IMFNode var3_current)
+      public seq1302_seq_(IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, IMFNode var3_current)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_qname = var2_create_qname;
@@ -127,7 +127,7 @@ OnFailed:
                 // The attribute carries the boxed text "n" and is yielded before the number, which
                 // makes this the second of exactly three items. The consumer therefore sees the
                 // node, then this attribute, then the value.
-                current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box(@"n"));
+                current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box(@"n"));
                 pos++;
                 return true;
               case 3:
@@ -138,7 +138,7 @@ OnFailed:
                 // amount or one above its range cannot pass the narrowing step. Any fraction is
                 // dropped before the double is formatted, so an input of 1234.75 yields the text
                 // of 1234.
-                current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"BusLossOthThanSpecLossCF", @"http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"CarryFwdLossDetail", @"http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"LossCFFromPrev7thYearFromAY", @"http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ScheduleCFL", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
+                current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"BusLossOthThanSpecLossCF", @"http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"CarryFwdLossDetail", @"http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"LossCFFromPrev7thYearFromAY", @"http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ScheduleCFL", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
                 pos++;
                 return true;
             }
@@ -206,7 +206,7 @@ OnFailed:
 }
             // The existence test follows the same first-match path that the value sequence later
             // reads. This ensures that a record passed on has the element whose text gets parsed.
-            if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"LossFrmSpecBusCF", @"http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"CarryFwdLossDetail", @"http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"LossCFFromPrev7thYearFromAY", @"http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ScheduleCFL", @"http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter.Current)))))))))
+            if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"LossFrmSpecBusCF", @"http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"CarryFwdLossDetail", @"http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"LossCFFromPrev7thYearFromAY", @"http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ScheduleCFL", @"http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter.Current)))))))))
             {
               current = var2_filter.Current;
               pos++;
@@ -218,7 +218,7 @@ OnFailed:
 }
 OnFailed:
             state = 0;
-            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+            Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
             return false;
           }
           return false;
@@ -226,7 +226,7 @@ OnFailed:
 
         public void Dispose()
         {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
         }
         #endregion
       }
@@ -280,7 +280,7 @@ OnFailed:
               state = 3;
               goto OnFailed;
 }
-            if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"LossCFFromPrev7thYearFromAY", @"http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ScheduleCFL", @"http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter.Current)))))
+            if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"LossCFFromPrev7thYearFromAY", @"http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ScheduleCFL", @"http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter.Current)))))
             {
               current = var2_filter.Current;
               pos++;
@@ -292,7 +292,7 @@ OnFailed:
 }
 OnFailed:
             state = 0;
-            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+            Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
             return false;
           }
           return false;
@@ -300,7 +300,7 @@ OnFailed:
 
         public void Dispose()
         {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
         }
         #endregion
       }
@@ -346,7 +346,7 @@ OnFailed:
             }
           start:
             state = 2;
-            var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ITR2", @"http://incometaxindiaefiling.gov.in/ITR2"), (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+            var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ITR2", @"http://incometaxindiaefiling.gov.in/ITR2"), (IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
           MFIteration10_continue:
             state = 2;
             if (!var2_filter_elements_qname.MoveNext())
@@ -354,7 +354,7 @@ OnFailed:
               state = 3;
               goto OnFailed;
 }
-            if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ScheduleCFL", @"http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter_elements_qname.Current)))
+            if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ScheduleCFL", @"http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter_elements_qname.Current)))
             {
               current = var2_filter_elements_qname.Current;
               pos++;
@@ -366,7 +366,7 @@ OnFailed:
 }
 OnFailed:
             state = 0;
-            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+            Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
             return false;
           }
           return false;
@@ -374,7 +374,7 @@ OnFailed:
 
         public void Dispose()
         {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
         }
         #endregion
       }
@@ -387,9 +387,9 @@ OnFailed:
     class seq1306_seq_ : IEnumerable
     {
       IMFNode var1_create_attribute_qname;
-      Dalnezo.Types.QName var2_create_qname;
+      Altova.Types.QName var2_create_qname;
       IMFNode var3_current;
-      public seq1306_seq_(IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, IMFNode var3_current)
+      public seq1306_seq_(IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, IMFNode var3_current)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_qname = var2_create_qname;
@@ -420,7 +420,7 @@ OnFailed:
                 return true;
               case 2:
                 state = 3;
-                current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box(@"n"));
+                current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box(@"n"));
                 pos++;
                 return true;
               case 3:
@@ -430,7 +430,7 @@ OnFailed:
                 // integer and narrowed to an unsigned long before it becomes a double string. A
                 // negative amount or a value past the unsigned long range cannot reach the output
                 // unchanged.
-                current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"LossFrmSpecBusCF", @"http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"CarryFwdLossDetail", @"http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"LossCFFromPrev7thYearFromAY", @"http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ScheduleCFL", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
+                current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"LossFrmSpecBusCF", @"http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"CarryFwdLossDetail", @"http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"LossCFFromPrev7thYearFromAY", @"http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ScheduleCFL", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
                 pos++;
                 return true;
             }
@@ -495,7 +495,7 @@ OnFailed:
 }
             // The element name checked here differs from the one tested in the sibling chain. A
             // record passes only when this exact name is present along the first-match path.
-            if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"LossFrmSpecifiedBusCF", @"http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"CarryFwdLossDetail", @"http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"LossCFFromPrev7thYearFromAY", @"http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ScheduleCFL", @"http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter.Current)))))))))
+            if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"LossFrmSpecifiedBusCF", @"http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"CarryFwdLossDetail", @"http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"LossCFFromPrev7thYearFromAY", @"http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ScheduleCFL", @"http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter.Current)))))))))
             {
               current = var2_filter.Current;
               pos++;
@@ -507,7 +507,7 @@ OnFailed:
 }
 OnFailed:
             state = 0;
-            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+            Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
             return false;
           }
           return false;
@@ -515,7 +515,7 @@ OnFailed:
 
         public void Dispose()
         {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
         }
         #endregion
       }
@@ -569,7 +569,7 @@ OnFailed:
               state = 3;
               goto OnFailed;
 }
-            if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"LossCFFromPrev7thYearFromAY", @"http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ScheduleCFL", @"http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter.Current)))))
+            if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"LossCFFromPrev7thYearFromAY", @"http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ScheduleCFL", @"http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter.Current)))))
             {
               current = var2_filter.Current;
               pos++;
@@ -581,7 +581,7 @@ OnFailed:
 }
 OnFailed:
             state = 0;
-            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+            Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
             return false;
           }
           return false;
@@ -589,7 +589,7 @@ OnFailed:
 
         public void Dispose()
         {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
         }
         #endregion
       }
@@ -635,7 +635,7 @@ OnFailed:
             }
           start:
             state = 2;
-            var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ITR2", @"http://incometaxindiaefiling.gov.in/ITR2"), (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+            var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ITR2", @"http://incometaxindiaefiling.gov.in/ITR2"), (IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
           MFIteration13_continue:
             state = 2;
             if (!var2_filter_elements_qname.MoveNext())
@@ -643,7 +643,7 @@ OnFailed:
               state = 3;
               goto OnFailed;
 }
-            if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ScheduleCFL", @"http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter_elements_qname.Current)))
+            if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ScheduleCFL", @"http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter_elements_qname.Current)))
             {
               current = var2_filter_elements_qname.Current;
               pos++;
@@ -655,7 +655,7 @@ OnFailed:
 }
 OnFailed:
             state = 0;
-            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+            Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
             return false;
           }
           return false;
@@ -663,7 +663,7 @@ OnFailed:
 
         public void Dispose()
         {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
         }
         #endregion
       }
@@ -676,9 +676,9 @@ OnFailed:
     class seq1310_seq_ : IEnumerable
     {
       IMFNode var1_create_attribute_qname;
-      Dalnezo.Types.QName var2_create_qname;
+      Altova.Types.QName var2_create_qname;
       IMFNode var3_current;
-      public seq1310_seq_(IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, IMFNode var3_current)
+      public seq1310_seq_(IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, IMFNode var3_current)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_qname = var2_create_qname;
@@ -709,7 +709,7 @@ OnFailed:
                 return true;
               case 2:
                 state = 3;
-                current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box(@"n"));
+                current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box(@"n"));
                 pos++;
                 return true;
               case 3:
@@ -717,7 +717,7 @@ OnFailed:
                 // Uses the same conversion chain as the other value sequences, here over the
                 // specified business loss element. Each step down the path takes only the first
                 // matching element, so a repeated element after the first is never read.
-                current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"LossFrmSpecifiedBusCF", @"http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"CarryFwdLossDetail", @"http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"LossCFFromPrev7thYearFromAY", @"http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ScheduleCFL", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
+                current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"LossFrmSpecifiedBusCF", @"http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"CarryFwdLossDetail", @"http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"LossCFFromPrev7thYearFromAY", @"http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ScheduleCFL", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
                 pos++;
                 return true;
             }
@@ -782,7 +782,7 @@ OnFailed:
 }
             // A short-term capital loss element must exist along the first-match path for the
             // record to be yielded. Records without one are skipped.
-            if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"STCGLossCF", @"http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"CarryFwdLossDetail", @"http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"LossCFFromPrev7thYearFromAY", @"http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ScheduleCFL", @"http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter.Current)))))))))
+            if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"STCGLossCF", @"http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"CarryFwdLossDetail", @"http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"LossCFFromPrev7thYearFromAY", @"http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ScheduleCFL", @"http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter.Current)))))))))
             {
               current = var2_filter.Current;
               pos++;
@@ -794,7 +794,7 @@ OnFailed:
 }
 OnFailed:
             state = 0;
-            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+            Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
             return false;
           }
           return false;
@@ -802,7 +802,7 @@ OnFailed:
 
         public void Dispose()
         {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
         }
         #endregion
       }

@@ -2,11 +2,11 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 
-using Dalnezo.Mapforce;
-using Dalnezo.Types;
-using Dalnezo.Functions;
-using Dalnezo;
-using Functions = Dalnezo.Functions;
+using Altova.Mapforce;
+using Altova.Types;
+using Altova.Functions;
+using Altova;
+using Functions = Altova.Functions;
 
 namespace XmlToDataSet
 {

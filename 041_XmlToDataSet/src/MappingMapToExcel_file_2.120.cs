@@ -6,10 +6,10 @@ namespace XmlToDataSet {
     using System.Web;
     
     
-    public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider {
+    public partial class MappingMapToExcel_file_2 : Altova.TraceProvider {
         
         private partial class seq1312_filter : System.Collections.IEnumerable {
-            private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private partial class Enumerator : Altova.Mapforce.IMFEnumerator {
                 
                 public bool MoveNext() {
                     if (state == 1) {
@@ -24,7 +24,7 @@ namespace XmlToDataSet {
                             // LossCFFromPrev7thYearFromAY child. Returns that fail the test are
                             // skipped silently, so a return with no seventh-year block yields no
                             // row here.
-                            if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev7thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))) {
+                            if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev7thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current))))) {
                                 current = var2_filter.Current; pos++; return true;
                             }
                         }
@@ -38,7 +38,7 @@ namespace XmlToDataSet {
                         // The inner enumerator is freed as soon as it is used up, not only in
                         // Dispose. It is set to null so that a later Dispose does not free it
                         // twice.
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                         var2_filter = null;
                     }
                     return false;
@@ -49,7 +49,7 @@ namespace XmlToDataSet {
                 /// is still null, so the shared Dispose helper is given null.
                 /// </summary>
                 public void Dispose() {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                     var2_filter = null;
                 }
             }
@@ -70,7 +70,7 @@ namespace XmlToDataSet {
                 return new MappingMapToExcel_file_2.seq1313_filter.Enumerator(this);
             }
             
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 
                 private object current;
                 
@@ -116,14 +116,14 @@ namespace XmlToDataSet {
                         // The input sequence is narrowed to its first node, so only the ITR2
                         // children of that one root are examined. Any later nodes in the sequence
                         // are ignored.
-                        var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                        var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                     }
                     if (state == 2) {
                         while (var2_filter_elements_qname.MoveNext()) {
                             // Only ITR2 children that hold at least one ScheduleCFL element are
                             // yielded. The outer filter then reads the first of these, so this
                             // check keeps that lookup from seeing an empty sequence.
-                            if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
+                            if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
                                 current = var2_filter_elements_qname.Current; pos++; return true;
                             }
                         }
@@ -131,14 +131,14 @@ namespace XmlToDataSet {
                     }
                     if (state == 3) {
                         state = 0;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                        Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                         var2_filter_elements_qname = null;
                     }
                     return false;
                 }
                 
                 public void Dispose() {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                     var2_filter_elements_qname = null;
                 }
             }
@@ -150,13 +150,13 @@ namespace XmlToDataSet {
         /// state chain 1 to 2 to 3 to 0.
         /// </summary>
         private class seq1314_seq_ : System.Collections.IEnumerable {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
             
-            private Dalnezo.Types.QName var2_create_qname;
+            private Altova.Types.QName var2_create_qname;
             
-            private Dalnezo.Mapforce.IMFNode var3_current;
+            private Altova.Mapforce.IMFNode var3_current;
             
-            public seq1314_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+            public seq1314_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_qname = var2_create_qname;
                 this.var3_current = var3_current;
@@ -166,7 +166,7 @@ namespace XmlToDataSet {
                 return new MappingMapToExcel_file_2.seq1314_seq_.Enumerator(this);
             }
             
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 
                 private object current;
                 
@@ -209,7 +209,7 @@ namespace XmlToDataSet {
                                 state = 3;
                                 // The attribute name comes from the caller, while its value is
                                 // always the literal "n".
-                                current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n")); pos++; return true;
+                                current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n")); pos++; return true;
 
                             case 3:
                                 state = 0;
@@ -221,7 +221,7 @@ namespace XmlToDataSet {
                                 // value such as 1500.75 becomes 1500. A negative amount cannot be
                                 // held by the unsigned step, so what the conversion does with it
                                 // rests on the runtime conversion helper.
-                                current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("STCGLossCF", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev7thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))))))); pos++; return true;
+                                current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("STCGLossCF", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev7thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))))))); pos++; return true;
                         }
                     }
                     return false;
@@ -251,7 +251,7 @@ namespace XmlToDataSet {
                 return new MappingMapToExcel_file_2.seq1315_filter.Enumerator(this);
             }
             
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 
                 private object current;
                 
@@ -291,7 +291,7 @@ namespace XmlToDataSet {
                             // whose first instance has an LTCGLossCF child. Only returns that pass
                             // reach seq1318_seq_, which reads the same path with First at each
                             // level.
-                            if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LTCGLossCF", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev7thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))))) {
+                            if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LTCGLossCF", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev7thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current))))))))) {
                                 current = var2_filter.Current; pos++; return true;
                             }
                         }
@@ -299,14 +299,14 @@ namespace XmlToDataSet {
                     }
                     if (state == 3) {
                         state = 0;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                         var2_filter = null;
                     }
                     return false;
                 }
                 
                 public void Dispose() {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                     var2_filter = null;
                 }
             }
@@ -328,7 +328,7 @@ namespace XmlToDataSet {
                 return new MappingMapToExcel_file_2.seq1316_filter.Enumerator(this);
             }
             
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 
                 private object current;
                 
@@ -363,7 +363,7 @@ namespace XmlToDataSet {
                     }
                     if (state == 2) {
                         while (var2_filter.MoveNext()) {
-                            if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev7thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))) {
+                            if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev7thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current))))) {
                                 current = var2_filter.Current; pos++; return true;
                             }
                         }
@@ -371,14 +371,14 @@ namespace XmlToDataSet {
                     }
                     if (state == 3) {
                         state = 0;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                         var2_filter = null;
                     }
                     return false;
                 }
                 
                 public void Dispose() {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                     var2_filter = null;
                 }
             }
@@ -399,7 +399,7 @@ namespace XmlToDataSet {
                 return new MappingMapToExcel_file_2.seq1317_filter.Enumerator(this);
             }
             
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 
                 private object current;
                 
@@ -430,11 +430,11 @@ namespace XmlToDataSet {
                 public bool MoveNext() {
                     if (state == 1) {
                         state = 2;
-                        var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                        var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                     }
                     if (state == 2) {
                         while (var2_filter_elements_qname.MoveNext()) {
-                            if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
+                            if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
                                 current = var2_filter_elements_qname.Current; pos++; return true;
                             }
                         }
@@ -442,14 +442,14 @@ namespace XmlToDataSet {
                     }
                     if (state == 3) {
                         state = 0;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                        Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                         var2_filter_elements_qname = null;
                     }
                     return false;
                 }
                 
                 public void Dispose() {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                     var2_filter_elements_qname = null;
                 }
             }
@@ -460,13 +460,13 @@ namespace XmlToDataSet {
         /// then the LTCGLossCF amount as text.
         /// </summary>
         private class seq1318_seq_ : System.Collections.IEnumerable {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
             
-            private Dalnezo.Types.QName var2_create_qname;
+            private Altova.Types.QName var2_create_qname;
             
-            private Dalnezo.Mapforce.IMFNode var3_current;
+            private Altova.Mapforce.IMFNode var3_current;
             
-            public seq1318_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+            public seq1318_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_qname = var2_create_qname;
                 this.var3_current = var3_current;
@@ -476,7 +476,7 @@ namespace XmlToDataSet {
                 return new MappingMapToExcel_file_2.seq1318_seq_.Enumerator(this);
             }
             
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 
                 private object current;
                 
@@ -512,7 +512,7 @@ namespace XmlToDataSet {
 
                             case 2:
                                 state = 3;
-                                current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n")); pos++; return true;
+                                current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n")); pos++; return true;
 
                             case 3:
                                 state = 0;
@@ -520,7 +520,7 @@ namespace XmlToDataSet {
                                 // match at every level is used, the fraction is dropped (2300.4
                                 // becomes 2300), and the value passes through an unsigned long, so
                                 // a negative amount depends on how that conversion behaves.
-                                current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LTCGLossCF", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev7thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))))))); pos++; return true;
+                                current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LTCGLossCF", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev7thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))))))); pos++; return true;
                         }
                     }
                     return false;
@@ -546,7 +546,7 @@ namespace XmlToDataSet {
                 return new MappingMapToExcel_file_2.seq1319_filter.Enumerator(this);
             }
             
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 
                 private object current;
                 
@@ -584,7 +584,7 @@ namespace XmlToDataSet {
                             // The outer test of the race-horse chain: the first CarryFwdLossDetail
                             // must hold an OthSrcLossRaceHorseCF child. This keeps seq1322_seq_
                             // from reading an element that is absent.
-                            if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("OthSrcLossRaceHorseCF", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev7thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))))) {
+                            if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("OthSrcLossRaceHorseCF", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev7thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current))))))))) {
                                 current = var2_filter.Current; pos++; return true;
                             }
                         }
@@ -592,14 +592,14 @@ namespace XmlToDataSet {
                     }
                     if (state == 3) {
                         state = 0;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                         var2_filter = null;
                     }
                     return false;
                 }
                 
                 public void Dispose() {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                     var2_filter = null;
                 }
             }
@@ -619,7 +619,7 @@ namespace XmlToDataSet {
                 return new MappingMapToExcel_file_2.seq1320_filter.Enumerator(this);
             }
             
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 
                 private object current;
                 
@@ -654,7 +654,7 @@ namespace XmlToDataSet {
                     }
                     if (state == 2) {
                         while (var2_filter.MoveNext()) {
-                            if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev7thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))) {
+                            if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev7thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current))))) {
                                 current = var2_filter.Current; pos++; return true;
                             }
                         }
@@ -662,14 +662,14 @@ namespace XmlToDataSet {
                     }
                     if (state == 3) {
                         state = 0;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                         var2_filter = null;
                     }
                     return false;
                 }
                 
                 public void Dispose() {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                     var2_filter = null;
                 }
             }
@@ -689,7 +689,7 @@ namespace XmlToDataSet {
                 return new MappingMapToExcel_file_2.seq1321_filter.Enumerator(this);
             }
             
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 
                 private object current;
                 
@@ -720,11 +720,11 @@ namespace XmlToDataSet {
                 public bool MoveNext() {
                     if (state == 1) {
                         state = 2;
-                        var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                        var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                     }
                     if (state == 2) {
                         while (var2_filter_elements_qname.MoveNext()) {
-                            if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
+                            if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
                                 current = var2_filter_elements_qname.Current; pos++; return true;
                             }
                         }
@@ -732,14 +732,14 @@ namespace XmlToDataSet {
                     }
                     if (state == 3) {
                         state = 0;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                        Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                         var2_filter_elements_qname = null;
                     }
                     return false;
                 }
                 
                 public void Dispose() {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                     var2_filter_elements_qname = null;
                 }
             }
@@ -750,13 +750,13 @@ namespace XmlToDataSet {
         /// then the OthSrcLossRaceHorseCF amount as text.
         /// </summary>
         private class seq1322_seq_ : System.Collections.IEnumerable {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
             
-            private Dalnezo.Types.QName var2_create_qname;
+            private Altova.Types.QName var2_create_qname;
             
-            private Dalnezo.Mapforce.IMFNode var3_current;
+            private Altova.Mapforce.IMFNode var3_current;
             
-            public seq1322_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+            public seq1322_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_qname = var2_create_qname;
                 this.var3_current = var3_current;
@@ -766,7 +766,7 @@ namespace XmlToDataSet {
                 return new MappingMapToExcel_file_2.seq1322_seq_.Enumerator(this);
             }
             
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 
                 private object current;
                 
@@ -802,7 +802,7 @@ namespace XmlToDataSet {
 
                             case 2:
                                 state = 3;
-                                current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n")); pos++; return true;
+                                current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n")); pos++; return true;
 
                             case 3:
                                 state = 0;
@@ -810,7 +810,7 @@ namespace XmlToDataSet {
                                 // each level counts, the fraction is dropped (999.99 becomes 999),
                                 // and the unsigned long step gives no sign, so negative input
                                 // rests on the conversion helper.
-                                current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("OthSrcLossRaceHorseCF", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev7thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))))))); pos++; return true;
+                                current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("OthSrcLossRaceHorseCF", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev7thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))))))); pos++; return true;
                         }
                     }
                     return false;
@@ -836,7 +836,7 @@ namespace XmlToDataSet {
                 return new MappingMapToExcel_file_2.seq1323_filter.Enumerator(this);
             }
             
-            private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private partial class Enumerator : Altova.Mapforce.IMFEnumerator {
                 
                 private object current;
                 

@@ -1,10 +1,10 @@
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_2 : Altova.TraceProvider
 	{
 		private partial class seq1323_filter : System.Collections.IEnumerable
 		{
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				/// <summary>
 				/// The states run as follows: 1 has not started yet, 2 resumes the scan inside the
@@ -47,7 +47,7 @@ namespace XmlToDataSet
 							// is kept when that first schedule has at least one
 							// LossCFFromPrev6thYearFromAY child. Any later ScheduleCFL siblings
 							// never affect the result.
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev6thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev6thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))
 							{
 								break;
 							}
@@ -65,7 +65,7 @@ namespace XmlToDataSet
 						// The inner enumerator is released as soon as it is exhausted. Clearing
 						// the field makes the later Dispose call a no-op on an already released
 						// enumerator.
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 					}
 					return false;
@@ -75,7 +75,7 @@ namespace XmlToDataSet
                 {
                     // Dispose may be called before the sequence is exhausted, so it releases
                     // whatever inner enumerator is still open.
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                     var2_filter = null;
                 }
 
@@ -101,7 +101,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(XmlToDataSet.MappingMapToExcel_file_2.seq1324_filter closure)
 				{
@@ -157,7 +157,7 @@ namespace XmlToDataSet
 						// Only the first node of the input sequence is searched for ITR2 children.
 						// If the input holds several documents, the rest are ignored. An empty
 						// input leaves nothing to scan.
-						var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname/*generic_var_1*/)).GetEnumerator();
+						var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname/*generic_var_1*/)).GetEnumerator();
 						next1: 
 						while (true)
 						{
@@ -169,7 +169,7 @@ namespace XmlToDataSet
 							}
 							// Only the presence of ScheduleCFL is tested here, not its contents.
 							// Deeper requirements are checked by the wrapping filters.
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
 							{
 								break;
 							}
@@ -182,7 +182,7 @@ namespace XmlToDataSet
 						state = 0;
 						// The enumerator is released when the scan ends, so a caller that stops
 						// early must call Dispose to release it.
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 						var2_filter_elements_qname = null;
 					}
 					return false;
@@ -190,7 +190,7 @@ namespace XmlToDataSet
                 #region IDisposable Members
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                     var2_filter_elements_qname = null;
                 }
 
@@ -204,21 +204,21 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1325_seq_ : System.Collections.IEnumerable
 		{
-			public seq1325_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq1325_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
 			}
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			public System.Collections.IEnumerator GetEnumerator()
 			{
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(XmlToDataSet.MappingMapToExcel_file_2.seq1325_seq_ closure)
 				{
@@ -273,14 +273,14 @@ namespace XmlToDataSet
 						state = 3;
 						// The value "n" is the same in the numeric cells built by seq1329_seq_ and
 						// seq1333_seq_.
-						current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname/*generic_var_3*/, Dalnezo.Functions.Core.Box("n"));
+						current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname/*generic_var_3*/, Altova.Functions.Core.Box("n"));
 						pos++;
 						return true;
 						resume2: ;
 						state = 4;
 						// Only the date cell adds this f attribute. The numeric sequences end
 						// after the second attribute.
-						current = Dalnezo.Functions.Core.CreateAttribute(Dalnezo.Functions.Core.CreateQName("f", ""), Dalnezo.Functions.Core.Box("d"));
+						current = Altova.Functions.Core.CreateAttribute(Altova.Functions.Core.CreateQName("f", ""), Altova.Functions.Core.Box("d"));
 						pos++;
 						return true;
 						resume3: ;
@@ -293,7 +293,7 @@ namespace XmlToDataSet
 						// parsed as a date, converted to an Excel date serial number, and written
 						// as text. The path is evaluated lazily, only when this fourth item is
 						// requested.
-						current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.Functions.Xlsx.DateToXLSX(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DateOfFiling", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev6thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))));
+						current = Altova.CoreTypes.DoubleToString(Altova.Functions.Xlsx.DateToXLSX(Altova.CoreTypes.ParseDate(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DateOfFiling", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev6thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))));
     					pos++;
 						return true;
 					}
@@ -328,7 +328,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(XmlToDataSet.MappingMapToExcel_file_2.seq1326_filter closure)
 				{
@@ -388,7 +388,7 @@ namespace XmlToDataSet
 							}
 							// The presence of HPLossCF is what lets seq1329_seq_ read its value
 							// without finding an empty path.
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("HPLossCF", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev6thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))))
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("HPLossCF", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev6thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))))))
 							{
 								break;
 							}
@@ -399,7 +399,7 @@ namespace XmlToDataSet
 						return true;
 						next2: 
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 					}
 					return false;
@@ -407,7 +407,7 @@ namespace XmlToDataSet
                 #region IDisposable Members
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                     var2_filter = null;
                 }
 
@@ -430,7 +430,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(XmlToDataSet.MappingMapToExcel_file_2.seq1327_filter closure)
 				{
@@ -488,7 +488,7 @@ namespace XmlToDataSet
 							}
 							// Only the first ScheduleCFL is examined, matching the First calls in
 							// the value extraction.
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev6thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev6thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))
 							{
 								break;
 							}
@@ -499,7 +499,7 @@ namespace XmlToDataSet
 						return true;
 						next2: 
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 					}
 					return false;
@@ -507,7 +507,7 @@ namespace XmlToDataSet
                 #region IDisposable Members
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                     var2_filter = null;
                 }
 
@@ -529,7 +529,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(XmlToDataSet.MappingMapToExcel_file_2.seq1328_filter closure)
 				{
@@ -576,7 +576,7 @@ namespace XmlToDataSet
 						enter: ;
 						state = 2;
 						// Only the first input node is searched, as in seq1324_filter.
-						var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname/*generic_var_1*/)).GetEnumerator();
+						var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname/*generic_var_1*/)).GetEnumerator();
 						next1: 
 						while (true)
 						{
@@ -586,7 +586,7 @@ namespace XmlToDataSet
 								state = 3;
 								goto next2;
 							}
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
 							{
 								break;
 							}
@@ -597,7 +597,7 @@ namespace XmlToDataSet
 						return true;
 						next2: 
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 						var2_filter_elements_qname = null;
 					}
 					return false;
@@ -605,7 +605,7 @@ namespace XmlToDataSet
                 #region IDisposable Members
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                     var2_filter_elements_qname = null;
                 }
 
@@ -618,21 +618,21 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1329_seq_ : System.Collections.IEnumerable
 		{
-			public seq1329_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq1329_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
 			}
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			public System.Collections.IEnumerator GetEnumerator()
 			{
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(XmlToDataSet.MappingMapToExcel_file_2.seq1329_seq_ closure)
 				{
@@ -683,7 +683,7 @@ namespace XmlToDataSet
 						return true;
 						resume1: ;
 						state = 3;
-						current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname/*generic_var_3*/, Dalnezo.Functions.Core.Box("n"));
+						current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname/*generic_var_3*/, Altova.Functions.Core.Box("n"));
 						pos++;
 						return true;
 						resume2: ;
@@ -694,7 +694,7 @@ namespace XmlToDataSet
 						// through an unsigned long, and written out as a double. For example,
 						// "150000" becomes "150000". Only the first HPLossCF under the first of
 						// each parent element is read.
-						current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("HPLossCF", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev6thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
+						current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("HPLossCF", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev6thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
     					pos++;
 						return true;
 					}
@@ -727,7 +727,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(XmlToDataSet.MappingMapToExcel_file_2.seq1330_filter closure)
 				{
@@ -787,7 +787,7 @@ namespace XmlToDataSet
 							}
 							// Requiring BusLossOthThanSpecLossCF here keeps seq1333_seq_ from
 							// reading a missing element.
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BusLossOthThanSpecLossCF", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev6thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))))
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BusLossOthThanSpecLossCF", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev6thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))))))
 							{
 								break;
 							}
@@ -798,7 +798,7 @@ namespace XmlToDataSet
 						return true;
 						next2: 
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 					}
 					return false;
@@ -806,7 +806,7 @@ namespace XmlToDataSet
                 #region IDisposable Members
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                     var2_filter = null;
                 }
 
@@ -829,7 +829,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(XmlToDataSet.MappingMapToExcel_file_2.seq1331_filter closure)
 				{
@@ -885,7 +885,7 @@ namespace XmlToDataSet
 								state = 3;
 								goto next2;
 							}
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev6thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev6thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))
 							{
 								break;
 							}
@@ -896,7 +896,7 @@ namespace XmlToDataSet
 						return true;
 						next2: 
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 					}
 					return false;
@@ -904,7 +904,7 @@ namespace XmlToDataSet
                 #region IDisposable Members
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                     var2_filter = null;
                 }
 
@@ -926,7 +926,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(XmlToDataSet.MappingMapToExcel_file_2.seq1332_filter closure)
 				{
@@ -972,7 +972,7 @@ namespace XmlToDataSet
 						continue;
 						enter: ;
 						state = 2;
-						var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname/*generic_var_1*/)).GetEnumerator();
+						var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname/*generic_var_1*/)).GetEnumerator();
 						next1: 
 						while (true)
 						{
@@ -982,7 +982,7 @@ namespace XmlToDataSet
 								state = 3;
 								goto next2;
 							}
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
 							{
 								break;
 							}
@@ -993,7 +993,7 @@ namespace XmlToDataSet
 						return true;
 						next2: 
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 						var2_filter_elements_qname = null;
 					}
 					return false;
@@ -1001,7 +1001,7 @@ namespace XmlToDataSet
                 #region IDisposable Members
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                     var2_filter_elements_qname = null;
                 }
 
@@ -1014,21 +1014,21 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1333_seq_ : System.Collections.IEnumerable
 		{
-			public seq1333_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq1333_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
 			}
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			public System.Collections.IEnumerator GetEnumerator()
 			{
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(XmlToDataSet.MappingMapToExcel_file_2.seq1333_seq_ closure)
 				{
@@ -1078,14 +1078,14 @@ namespace XmlToDataSet
 						return true;
 						resume1: ;
 						state = 3;
-						current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname/*generic_var_3*/, Dalnezo.Functions.Core.Box("n"));
+						current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname/*generic_var_3*/, Altova.Functions.Core.Box("n"));
 						pos++;
 						return true;
 						resume2: ;
 						state = 0;
 						// The same decimal, integer, unsigned long and double chain applies here
 						// as in seq1329_seq_. For example, "82500" becomes "82500".
-						current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BusLossOthThanSpecLossCF", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev6thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
+						current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BusLossOthThanSpecLossCF", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev6thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
     					pos++;
 						return true;
 					}
@@ -1114,7 +1114,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(XmlToDataSet.MappingMapToExcel_file_2.seq1334_filter closure)
 				{

@@ -1,13 +1,13 @@
 using System.Collections;
 
 namespace XmlToDataSet {
-  public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
+  public partial class MappingMapToExcel_file_2 : Altova.TraceProvider
   {
 		// create_function_call
 		
 		partial class seq1334_filter : System.Collections.IEnumerable
 		{
-			partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				/// <summary>
 				/// Yields each ITR2 element that passed the inner filters and also has
@@ -50,19 +50,19 @@ namespace XmlToDataSet {
 						// ScheduleCFL or CarryFwdLossDetail holds the element is still skipped. A
 						// missing level gives an empty result, so the record is skipped rather
 						// than raising an error.
-						if (! Dalnezo.Functions.Core.Exists(
-							Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("LossFrmSpecBusCF", "http://incometaxindiaefiling.gov.in/master"), 
-								(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-									Dalnezo.Functions.Core.FilterElements(
-										Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), 
-										(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-											Dalnezo.Functions.Core.FilterElements(
-												Dalnezo.Functions.Core.CreateQName("LossCFFromPrev6thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), 
-												(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-													Dalnezo.Functions.Core.FilterElements(
-														Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), 
-														(Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))))
+						if (! Altova.Functions.Core.Exists(
+							Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("LossFrmSpecBusCF", "http://incometaxindiaefiling.gov.in/master"), 
+								(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+									Altova.Functions.Core.FilterElements(
+										Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), 
+										(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+											Altova.Functions.Core.FilterElements(
+												Altova.Functions.Core.CreateQName("LossCFFromPrev6thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), 
+												(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+													Altova.Functions.Core.FilterElements(
+														Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), 
+														(Altova.Mapforce.IMFNode)var2_filter.Current)))))))))
 						{
 							// Records that fail the test are skipped without returning, so
 							// Position counts only the records that were yielded.
@@ -80,7 +80,7 @@ namespace XmlToDataSet {
 						// The inner enumerator is disposed as soon as it runs out, so the caller
 						// does not have to call Dispose to free it. Dispose also handles the case
 						// where enumeration stops early.
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 						return false;
 					}
@@ -90,7 +90,7 @@ namespace XmlToDataSet {
 				public void Dispose()
 				{
 					// Safe to call more than once, because the field is cleared after disposal.
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -104,7 +104,7 @@ namespace XmlToDataSet {
 		/// </summary>
 		class seq1335_filter : System.Collections.IEnumerable
 		{
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 			object current;
 								int pos;
@@ -159,13 +159,13 @@ namespace XmlToDataSet {
 						}
 						// Only the first ScheduleCFL is checked, which matches the First calls the
 						// value extraction uses later.
-						if (! Dalnezo.Functions.Core.Exists(
-							Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("LossCFFromPrev6thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), 
-								(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-									Dalnezo.Functions.Core.FilterElements(
-										Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), 
-										(Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))
+						if (! Altova.Functions.Core.Exists(
+							Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("LossCFFromPrev6thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), 
+								(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+									Altova.Functions.Core.FilterElements(
+										Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), 
+										(Altova.Mapforce.IMFNode)var2_filter.Current)))))
 						{
 							goto have_next;
 						}
@@ -176,7 +176,7 @@ namespace XmlToDataSet {
 				
 						parent_loop_end:
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 						return false;
 					}
@@ -185,7 +185,7 @@ namespace XmlToDataSet {
 			
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -213,7 +213,7 @@ namespace XmlToDataSet {
 		/// </summary>
 		class seq1336_filter : System.Collections.IEnumerable
 		{
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 			object current;
 								int pos;
@@ -255,9 +255,9 @@ namespace XmlToDataSet {
 						state = 2;
 						// Only the first input node is searched. Any later nodes in
 						// var1_filter_elements_qname are ignored.
-						var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(
-							Dalnezo.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), 
-							(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+						var2_filter_elements_qname = Altova.Functions.Core.FilterElements(
+							Altova.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), 
+							(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 						filter:
 						have_next:
 						state = 2;
@@ -268,10 +268,10 @@ namespace XmlToDataSet {
 						}
 						// This test only checks that ScheduleCFL exists. Deeper elements are
 						// checked by the outer stages.
-						if (! Dalnezo.Functions.Core.Exists(
-							Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), 
-								(Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+						if (! Altova.Functions.Core.Exists(
+							Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), 
+								(Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
 						{
 							goto have_next;
 						}
@@ -282,7 +282,7 @@ namespace XmlToDataSet {
 				
 						parent_loop_end:
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 						var2_filter_elements_qname = null;
 						return false;
 					}
@@ -291,7 +291,7 @@ namespace XmlToDataSet {
 			
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -319,7 +319,7 @@ namespace XmlToDataSet {
 		/// </summary>
 		class seq1337_seq_ : System.Collections.IEnumerable
 		{
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				// closure variables
 				seq1337_seq_ closure;
@@ -362,7 +362,7 @@ namespace XmlToDataSet {
 							state = 3;
 							// The "n" value goes in the attribute built here, ahead of the amount,
 							// so the consumer receives it before the cell text.
-							current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+							current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 							pos++;
 							return true;
 					
@@ -375,25 +375,25 @@ namespace XmlToDataSet {
 							// "12500" comes out as "12500". Values above the range a double holds
 							// exactly may lose low digits in the final step. Text that does not
 							// parse as a decimal fails in ParseDecimal.
-							current = Dalnezo.CoreTypes.DoubleToString(
-								Dalnezo.CoreTypes.DecimalToDouble(
-									Dalnezo.CoreTypes.ULongToDecimal(
-										Dalnezo.CoreTypes.DecimalToULong(
-											Dalnezo.CoreTypes.DecimalToInteger(
-												Dalnezo.CoreTypes.ParseDecimal(
-													Dalnezo.CoreTypes.NodeToString(
-														(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-															Dalnezo.Functions.Core.FilterElements(
-																Dalnezo.Functions.Core.CreateQName("LossFrmSpecBusCF", "http://incometaxindiaefiling.gov.in/master"), 
-																(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-																	Dalnezo.Functions.Core.FilterElements(
-																		Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), 
-																		(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-																			Dalnezo.Functions.Core.FilterElements(
-																				Dalnezo.Functions.Core.CreateQName("LossCFFromPrev6thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), 
-																				(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-																					Dalnezo.Functions.Core.FilterElements(
-																						Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), 
+							current = Altova.CoreTypes.DoubleToString(
+								Altova.CoreTypes.DecimalToDouble(
+									Altova.CoreTypes.ULongToDecimal(
+										Altova.CoreTypes.DecimalToULong(
+											Altova.CoreTypes.DecimalToInteger(
+												Altova.CoreTypes.ParseDecimal(
+													Altova.CoreTypes.NodeToString(
+														(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+															Altova.Functions.Core.FilterElements(
+																Altova.Functions.Core.CreateQName("LossFrmSpecBusCF", "http://incometaxindiaefiling.gov.in/master"), 
+																(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+																	Altova.Functions.Core.FilterElements(
+																		Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), 
+																		(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+																			Altova.Functions.Core.FilterElements(
+																				Altova.Functions.Core.CreateQName("LossCFFromPrev6thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), 
+																				(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+																					Altova.Functions.Core.FilterElements(
+																						Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), 
 																						closure.var3_current))))))))
 													)
 												)
@@ -420,9 +420,9 @@ namespace XmlToDataSet {
 			}
 			
 			// closure variables
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Types.QName var2_create_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Types.QName var2_create_qname;
+			Altova.Mapforce.IMFNode var3_current;
 			
 			
 			/// <summary>
@@ -430,9 +430,9 @@ namespace XmlToDataSet {
 			/// the full path, or the First calls inside the extraction get no node.
 			/// </summary>
 			public seq1337_seq_(
-				Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,
-				Dalnezo.Types.QName var2_create_qname,
-				Dalnezo.Mapforce.IMFNode var3_current)
+				Altova.Mapforce.IMFNode var1_create_attribute_qname,
+				Altova.Types.QName var2_create_qname,
+				Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -449,7 +449,7 @@ namespace XmlToDataSet {
 		
 		class seq1338_filter : System.Collections.IEnumerable
 		{
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 			object current;
 								int pos;
@@ -500,19 +500,19 @@ namespace XmlToDataSet {
 						}
 						// Here the leaf is LossFrmSpecifiedBusCF, not LossFrmSpecBusCF. A return
 						// is selected only if the name it uses matches this one.
-						if (! Dalnezo.Functions.Core.Exists(
-							Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("LossFrmSpecifiedBusCF", "http://incometaxindiaefiling.gov.in/master"), 
-								(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-									Dalnezo.Functions.Core.FilterElements(
-										Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), 
-										(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-											Dalnezo.Functions.Core.FilterElements(
-												Dalnezo.Functions.Core.CreateQName("LossCFFromPrev6thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), 
-												(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-													Dalnezo.Functions.Core.FilterElements(
-														Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), 
-														(Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))))
+						if (! Altova.Functions.Core.Exists(
+							Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("LossFrmSpecifiedBusCF", "http://incometaxindiaefiling.gov.in/master"), 
+								(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+									Altova.Functions.Core.FilterElements(
+										Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), 
+										(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+											Altova.Functions.Core.FilterElements(
+												Altova.Functions.Core.CreateQName("LossCFFromPrev6thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), 
+												(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+													Altova.Functions.Core.FilterElements(
+														Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), 
+														(Altova.Mapforce.IMFNode)var2_filter.Current)))))))))
 						{
 							goto have_next;
 						}
@@ -523,7 +523,7 @@ namespace XmlToDataSet {
 				
 						parent_loop_end:
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 						return false;
 					}
@@ -532,7 +532,7 @@ namespace XmlToDataSet {
 			
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -559,7 +559,7 @@ namespace XmlToDataSet {
 		/// </summary>
 		class seq1339_filter : System.Collections.IEnumerable
 		{
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 			object current;
 								int pos;
@@ -608,13 +608,13 @@ namespace XmlToDataSet {
 							state = 3;
 							goto parent_loop_end;
 						}
-						if (! Dalnezo.Functions.Core.Exists(
-							Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("LossCFFromPrev6thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), 
-								(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-									Dalnezo.Functions.Core.FilterElements(
-										Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), 
-										(Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))
+						if (! Altova.Functions.Core.Exists(
+							Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("LossCFFromPrev6thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), 
+								(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+									Altova.Functions.Core.FilterElements(
+										Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), 
+										(Altova.Mapforce.IMFNode)var2_filter.Current)))))
 						{
 							goto have_next;
 						}
@@ -625,7 +625,7 @@ namespace XmlToDataSet {
 				
 						parent_loop_end:
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 						return false;
 					}
@@ -634,7 +634,7 @@ namespace XmlToDataSet {
 			
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -661,7 +661,7 @@ namespace XmlToDataSet {
 		/// </summary>
 		class seq1340_filter : System.Collections.IEnumerable
 		{
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 			object current;
 								int pos;
@@ -701,9 +701,9 @@ namespace XmlToDataSet {
 								goto parent_loop_end;
 						}
 						state = 2;
-						var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(
-							Dalnezo.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), 
-							(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+						var2_filter_elements_qname = Altova.Functions.Core.FilterElements(
+							Altova.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), 
+							(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 						filter:
 						have_next:
 						state = 2;
@@ -712,10 +712,10 @@ namespace XmlToDataSet {
 							state = 3;
 							goto parent_loop_end;
 						}
-						if (! Dalnezo.Functions.Core.Exists(
-							Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), 
-								(Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+						if (! Altova.Functions.Core.Exists(
+							Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), 
+								(Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
 						{
 							goto have_next;
 						}
@@ -726,7 +726,7 @@ namespace XmlToDataSet {
 				
 						parent_loop_end:
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 						var2_filter_elements_qname = null;
 						return false;
 					}
@@ -735,7 +735,7 @@ namespace XmlToDataSet {
 			
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -761,7 +761,7 @@ namespace XmlToDataSet {
 		/// </summary>
 		class seq1341_seq_ : System.Collections.IEnumerable
 		{
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				// closure variables
 				seq1341_seq_ closure;
@@ -798,7 +798,7 @@ namespace XmlToDataSet {
 						
 						case 2:
 							state = 3;
-							current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+							current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 							pos++;
 							return true;
 					
@@ -806,25 +806,25 @@ namespace XmlToDataSet {
 							state = 0;
 							// The same whole-number conversion as above. For example, text "40000"
 							// gives "40000".
-							current = Dalnezo.CoreTypes.DoubleToString(
-								Dalnezo.CoreTypes.DecimalToDouble(
-									Dalnezo.CoreTypes.ULongToDecimal(
-										Dalnezo.CoreTypes.DecimalToULong(
-											Dalnezo.CoreTypes.DecimalToInteger(
-												Dalnezo.CoreTypes.ParseDecimal(
-													Dalnezo.CoreTypes.NodeToString(
-														(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-															Dalnezo.Functions.Core.FilterElements(
-																Dalnezo.Functions.Core.CreateQName("LossFrmSpecifiedBusCF", "http://incometaxindiaefiling.gov.in/master"), 
-																(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-																	Dalnezo.Functions.Core.FilterElements(
-																		Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), 
-																		(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-																			Dalnezo.Functions.Core.FilterElements(
-																				Dalnezo.Functions.Core.CreateQName("LossCFFromPrev6thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), 
-																				(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-																					Dalnezo.Functions.Core.FilterElements(
-																						Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), 
+							current = Altova.CoreTypes.DoubleToString(
+								Altova.CoreTypes.DecimalToDouble(
+									Altova.CoreTypes.ULongToDecimal(
+										Altova.CoreTypes.DecimalToULong(
+											Altova.CoreTypes.DecimalToInteger(
+												Altova.CoreTypes.ParseDecimal(
+													Altova.CoreTypes.NodeToString(
+														(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+															Altova.Functions.Core.FilterElements(
+																Altova.Functions.Core.CreateQName("LossFrmSpecifiedBusCF", "http://incometaxindiaefiling.gov.in/master"), 
+																(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+																	Altova.Functions.Core.FilterElements(
+																		Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), 
+																		(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+																			Altova.Functions.Core.FilterElements(
+																				Altova.Functions.Core.CreateQName("LossCFFromPrev6thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), 
+																				(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+																					Altova.Functions.Core.FilterElements(
+																						Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), 
 																						closure.var3_current))))))))
 													)
 												)
@@ -847,15 +847,15 @@ namespace XmlToDataSet {
 			}
 			
 			// closure variables
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Types.QName var2_create_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Types.QName var2_create_qname;
+			Altova.Mapforce.IMFNode var3_current;
 			
 			
 			public seq1341_seq_(
-				Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,
-				Dalnezo.Types.QName var2_create_qname,
-				Dalnezo.Mapforce.IMFNode var3_current)
+				Altova.Mapforce.IMFNode var1_create_attribute_qname,
+				Altova.Types.QName var2_create_qname,
+				Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -872,7 +872,7 @@ namespace XmlToDataSet {
 		
 		class seq1342_filter : System.Collections.IEnumerable
 		{
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 			object current;
 								int pos;
@@ -923,19 +923,19 @@ namespace XmlToDataSet {
 						}
 						// Records without STCGLossCF under the first CarryFwdLossDetail are
 						// skipped, so they produce no row for this amount.
-						if (! Dalnezo.Functions.Core.Exists(
-							Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("STCGLossCF", "http://incometaxindiaefiling.gov.in/master"), 
-								(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-									Dalnezo.Functions.Core.FilterElements(
-										Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), 
-										(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-											Dalnezo.Functions.Core.FilterElements(
-												Dalnezo.Functions.Core.CreateQName("LossCFFromPrev6thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), 
-												(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-													Dalnezo.Functions.Core.FilterElements(
-														Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), 
-														(Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))))
+						if (! Altova.Functions.Core.Exists(
+							Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("STCGLossCF", "http://incometaxindiaefiling.gov.in/master"), 
+								(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+									Altova.Functions.Core.FilterElements(
+										Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), 
+										(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+											Altova.Functions.Core.FilterElements(
+												Altova.Functions.Core.CreateQName("LossCFFromPrev6thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), 
+												(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+													Altova.Functions.Core.FilterElements(
+														Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), 
+														(Altova.Mapforce.IMFNode)var2_filter.Current)))))))))
 						{
 							goto have_next;
 						}
@@ -946,7 +946,7 @@ namespace XmlToDataSet {
 				
 						parent_loop_end:
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 						return false;
 					}
@@ -955,7 +955,7 @@ namespace XmlToDataSet {
 			
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -981,7 +981,7 @@ namespace XmlToDataSet {
 		/// </summary>
 		class seq1343_filter : System.Collections.IEnumerable
 		{
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 			object current;
 								int pos;
@@ -1030,13 +1030,13 @@ namespace XmlToDataSet {
 							state = 3;
 							goto parent_loop_end;
 						}
-						if (! Dalnezo.Functions.Core.Exists(
-							Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("LossCFFromPrev6thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), 
-								(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-									Dalnezo.Functions.Core.FilterElements(
-										Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), 
-										(Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))
+						if (! Altova.Functions.Core.Exists(
+							Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("LossCFFromPrev6thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), 
+								(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+									Altova.Functions.Core.FilterElements(
+										Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), 
+										(Altova.Mapforce.IMFNode)var2_filter.Current)))))
 						{
 							goto have_next;
 						}
@@ -1047,7 +1047,7 @@ namespace XmlToDataSet {
 				
 						parent_loop_end:
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 						return false;
 					}
@@ -1056,7 +1056,7 @@ namespace XmlToDataSet {
 			
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -1082,7 +1082,7 @@ namespace XmlToDataSet {
 		/// </summary>
 		class seq1344_filter : System.Collections.IEnumerable
 		{
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 			object current;
 								int pos;
@@ -1122,9 +1122,9 @@ namespace XmlToDataSet {
 								goto parent_loop_end;
 						}
 						state = 2;
-						var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(
-							Dalnezo.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), 
-							(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+						var2_filter_elements_qname = Altova.Functions.Core.FilterElements(
+							Altova.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), 
+							(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 						filter:
 						have_next:
 						state = 2;
@@ -1133,10 +1133,10 @@ namespace XmlToDataSet {
 							state = 3;
 							goto parent_loop_end;
 						}
-						if (! Dalnezo.Functions.Core.Exists(
-							Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), 
-								(Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+						if (! Altova.Functions.Core.Exists(
+							Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), 
+								(Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
 						{
 							goto have_next;
 						}
@@ -1147,7 +1147,7 @@ namespace XmlToDataSet {
 				
 						parent_loop_end:
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 						var2_filter_elements_qname = null;
 						return false;
 					}
@@ -1156,7 +1156,7 @@ namespace XmlToDataSet {
 			
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -1178,7 +1178,7 @@ namespace XmlToDataSet {
 		
 		partial class seq1345_seq_ : System.Collections.IEnumerable
 		{
-			partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				// closure variables
 				seq1345_seq_ closure;
@@ -1207,9 +1207,9 @@ namespace XmlToDataSet {
 			}
 			
 			// closure variables
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Types.QName var2_create_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Types.QName var2_create_qname;
+			Altova.Mapforce.IMFNode var3_current;
 			
 			
 			/// <summary>
@@ -1217,9 +1217,9 @@ namespace XmlToDataSet {
 			/// exists when the amount is read.
 			/// </summary>
 			public seq1345_seq_(
-				Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,
-				Dalnezo.Types.QName var2_create_qname,
-				Dalnezo.Mapforce.IMFNode var3_current)
+				Altova.Mapforce.IMFNode var1_create_attribute_qname,
+				Altova.Types.QName var2_create_qname,
+				Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;

@@ -1,9 +1,9 @@
 using System.Collections;
 using System.Data.OleDb;
-using Dalnezo.Types;
-using Dalnezo;
-using Dalnezo.Functions;
-using Dalnezo.Mapforce;
+using Altova.Types;
+using Altova;
+using Altova.Functions;
+using Altova.Mapforce;
 namespace XmlToDataSet
 {
 	public partial class MappingMapToExcel_file_2: TraceProvider

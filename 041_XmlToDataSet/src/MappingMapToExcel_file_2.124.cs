@@ -1,14 +1,14 @@
 namespace XmlToDataSet {
 	using System.Collections;
 	using System.Xml.Xsl;
-	using Dalnezo.Mapforce;
+	using Altova.Mapforce;
 	
-	using Dalnezo;
+	using Altova;
 
-	public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider {
+	public partial class MappingMapToExcel_file_2 : Altova.TraceProvider {
 		private partial class seq1356_seq_ : System.Collections.IEnumerable {
 
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator {
 
 				/// <summary>
 				/// Yields exactly four items in a fixed order, the three attribute nodes first and
@@ -27,7 +27,7 @@ namespace XmlToDataSet {
 							// Reuses the qualified name passed in by the caller but always
 							// attaches the fixed value "n". The date branch differs from the
 							// amount branches only in the extra attribute that follows.
-							current = Dalnezo.Functions.Core.CreateAttribute( closure.var2_create_qname, Dalnezo.Functions.Core.Box( "n" ) );
+							current = Altova.Functions.Core.CreateAttribute( closure.var2_create_qname, Altova.Functions.Core.Box( "n" ) );
 							pos++;
 							return true;
 						case 3:
@@ -35,7 +35,7 @@ namespace XmlToDataSet {
 							// This extra attribute, named "f" in no namespace with the value "d",
 							// appears only in the date sequence. The amount sequences stop after
 							// the "n" attribute.
-							current = Dalnezo.Functions.Core.CreateAttribute( Dalnezo.Functions.Core.CreateQName( "f", "" ), Dalnezo.Functions.Core.Box( "d" ) );
+							current = Altova.Functions.Core.CreateAttribute( Altova.Functions.Core.CreateQName( "f", "" ), Altova.Functions.Core.Box( "d" ) );
 							pos++;
 							return true;
 						case 4:
@@ -46,7 +46,7 @@ namespace XmlToDataSet {
 							// number and written as a string. The path is not checked here, so the
 							// caller must supply a node that has already passed a filter for this
 							// path.
-							current = Dalnezo.CoreTypes.DoubleToString( Dalnezo.Functions.Xlsx.DateToXLSX( Dalnezo.CoreTypes.ParseDate( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "DateOfFiling", "http://incometaxindiaefiling.gov.in/master" ), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master" ), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "LossCFFromPrev5thYearFromAY", "http://incometaxindiaefiling.gov.in/master" ), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/master" ), closure.var3_current ) ) ) ) ) ) ) ) ) ) ) );
+							current = Altova.CoreTypes.DoubleToString( Altova.Functions.Xlsx.DateToXLSX( Altova.CoreTypes.ParseDate( Altova.CoreTypes.NodeToString( (Altova.Mapforce.IMFNode) Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "DateOfFiling", "http://incometaxindiaefiling.gov.in/master" ), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master" ), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "LossCFFromPrev5thYearFromAY", "http://incometaxindiaefiling.gov.in/master" ), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/master" ), closure.var3_current ) ) ) ) ) ) ) ) ) ) ) );
 							pos++;
 							return true;
 						default:
@@ -78,7 +78,7 @@ namespace XmlToDataSet {
 			/// Forward-only enumerator. Reset does not rewind it: it sets state to 0, so the next
 			/// MoveNext returns false at once.
 			/// </summary>
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos;
 				private MappingMapToExcel_file_2.seq1357_filter closure;
@@ -117,7 +117,7 @@ namespace XmlToDataSet {
 						// Matches are returned one at a time, and the loop resumes from the same
 						// inner position on the next call.
 						while ( var2_filter.MoveNext() ) {
-							if ( Dalnezo.Functions.Core.Exists( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "HPLossCF", "http://incometaxindiaefiling.gov.in/master" ), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master" ), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "LossCFFromPrev5thYearFromAY", "http://incometaxindiaefiling.gov.in/master" ), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/master" ), (Dalnezo.Mapforce.IMFNode) var2_filter.Current ) ) ) ) ) ) ) ) ) {
+							if ( Altova.Functions.Core.Exists( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "HPLossCF", "http://incometaxindiaefiling.gov.in/master" ), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master" ), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "LossCFFromPrev5thYearFromAY", "http://incometaxindiaefiling.gov.in/master" ), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/master" ), (Altova.Mapforce.IMFNode) var2_filter.Current ) ) ) ) ) ) ) ) ) {
 								current = var2_filter.Current;
 								pos++;
 								return true;
@@ -129,7 +129,7 @@ namespace XmlToDataSet {
 					}
 					if ( state == 3 ) {
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter );
+						Altova.Mapforce.MFEnumerator.Dispose( var2_filter );
 						var2_filter = null;
 					}
 					return false;
@@ -139,7 +139,7 @@ namespace XmlToDataSet {
 				/// The same null is then passed to MFEnumerator.Dispose.
 				/// </summary>
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter );
+					Altova.Mapforce.MFEnumerator.Dispose( var2_filter );
 					var2_filter = null;
 				}
 			}
@@ -161,7 +161,7 @@ namespace XmlToDataSet {
 				return new Enumerator( this );
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos;
 				private MappingMapToExcel_file_2.seq1358_filter closure;
@@ -196,7 +196,7 @@ namespace XmlToDataSet {
 						while ( var2_filter.MoveNext() ) {
 							// Only the first ScheduleCFL is examined. A later sibling that holds
 							// the element does not make the node pass.
-							if ( Dalnezo.Functions.Core.Exists( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "LossCFFromPrev5thYearFromAY", "http://incometaxindiaefiling.gov.in/master" ), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/master" ), (Dalnezo.Mapforce.IMFNode) var2_filter.Current ) ) ) ) ) {
+							if ( Altova.Functions.Core.Exists( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "LossCFFromPrev5thYearFromAY", "http://incometaxindiaefiling.gov.in/master" ), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/master" ), (Altova.Mapforce.IMFNode) var2_filter.Current ) ) ) ) ) {
 								current = var2_filter.Current;
 								pos++;
 								return true;
@@ -206,13 +206,13 @@ namespace XmlToDataSet {
 					}
 					if ( state == 3 ) {
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter );
+						Altova.Mapforce.MFEnumerator.Dispose( var2_filter );
 						var2_filter = null;
 					}
 					return false;
 				}
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter );
+					Altova.Mapforce.MFEnumerator.Dispose( var2_filter );
 					var2_filter = null;
 				}
 			}
@@ -234,7 +234,7 @@ namespace XmlToDataSet {
 				return new Enumerator( this );
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos;
 				private MappingMapToExcel_file_2.seq1359_filter closure;
@@ -263,13 +263,13 @@ namespace XmlToDataSet {
 						// The ITR2 element is matched in its own namespace, while every schedule
 						// element below it is matched in the master namespace. Changing either URI
 						// drops every return.
-						var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ITR2", "http://incometaxindiaefiling.gov.in/ITR2" ), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First( closure.var1_filter_elements_qname ) ).GetEnumerator();
+						var2_filter_elements_qname = Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ITR2", "http://incometaxindiaefiling.gov.in/ITR2" ), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First( closure.var1_filter_elements_qname ) ).GetEnumerator();
 					}
 					if ( state == 2 ) {
 						while ( var2_filter_elements_qname.MoveNext() ) {
 							// A return without ScheduleCFL is skipped silently, with no error
 							// raised.
-							if ( Dalnezo.Functions.Core.Exists( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/master" ), (Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current ) ) ) {
+							if ( Altova.Functions.Core.Exists( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/master" ), (Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current ) ) ) {
 								current = var2_filter_elements_qname.Current;
 								pos++;
 								return true;
@@ -280,13 +280,13 @@ namespace XmlToDataSet {
 					// Releases the enumerator over the ITR2 elements when they are exhausted.
 					if ( state == 3 ) {
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
+						Altova.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
 						var2_filter_elements_qname = null;
 					}
 					return false;
 				}
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -297,11 +297,11 @@ namespace XmlToDataSet {
 		/// attribute, an "n" attribute, and the whole-number amount string.
 		/// </summary>
 		private class seq1360_seq_ : System.Collections.IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			
-			public seq1360_seq_( Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current ) {
+			public seq1360_seq_( Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current ) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
@@ -311,7 +311,7 @@ namespace XmlToDataSet {
 				return new Enumerator( this );
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos;
 				private MappingMapToExcel_file_2.seq1360_seq_ closure;
@@ -347,7 +347,7 @@ namespace XmlToDataSet {
 							return true;
 						case 2:
 							state = 3;
-							current = Dalnezo.Functions.Core.CreateAttribute( closure.var2_create_qname, Dalnezo.Functions.Core.Box( "n" ) );
+							current = Altova.Functions.Core.CreateAttribute( closure.var2_create_qname, Altova.Functions.Core.Box( "n" ) );
 							pos++;
 							return true;
 						case 3:
@@ -357,7 +357,7 @@ namespace XmlToDataSet {
 							// a double, and finally a string. For example, "12345" comes out as
 							// the string form of 12345.0. The unsigned step means the value must
 							// fit the ulong range for the conversion to go through.
-							current = Dalnezo.CoreTypes.DoubleToString( Dalnezo.CoreTypes.DecimalToDouble( Dalnezo.CoreTypes.ULongToDecimal( Dalnezo.CoreTypes.DecimalToULong( Dalnezo.CoreTypes.DecimalToInteger( Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "HPLossCF", "http://incometaxindiaefiling.gov.in/master" ), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master" ), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "LossCFFromPrev5thYearFromAY", "http://incometaxindiaefiling.gov.in/master" ), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/master" ), closure.var3_current ) ) ) ) ) ) ) ) ) ) ) ) ) ) );
+							current = Altova.CoreTypes.DoubleToString( Altova.CoreTypes.DecimalToDouble( Altova.CoreTypes.ULongToDecimal( Altova.CoreTypes.DecimalToULong( Altova.CoreTypes.DecimalToInteger( Altova.CoreTypes.ParseDecimal( Altova.CoreTypes.NodeToString( (Altova.Mapforce.IMFNode) Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "HPLossCF", "http://incometaxindiaefiling.gov.in/master" ), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master" ), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "LossCFFromPrev5thYearFromAY", "http://incometaxindiaefiling.gov.in/master" ), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/master" ), closure.var3_current ) ) ) ) ) ) ) ) ) ) ) ) ) ) );
 							pos++;
 							return true;
 						default:
@@ -384,7 +384,7 @@ namespace XmlToDataSet {
 				return new Enumerator( this );
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos;
 				private MappingMapToExcel_file_2.seq1361_filter closure;
@@ -420,7 +420,7 @@ namespace XmlToDataSet {
 						while ( var2_filter.MoveNext() ) {
 							// If CarryFwdLossDetail has no BusLossOthThanSpecLossCF, the return is
 							// dropped, even when its house-property loss is present.
-							if ( Dalnezo.Functions.Core.Exists( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "BusLossOthThanSpecLossCF", "http://incometaxindiaefiling.gov.in/master" ), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master" ), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "LossCFFromPrev5thYearFromAY", "http://incometaxindiaefiling.gov.in/master" ), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/master" ), (Dalnezo.Mapforce.IMFNode) var2_filter.Current ) ) ) ) ) ) ) ) ) {
+							if ( Altova.Functions.Core.Exists( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "BusLossOthThanSpecLossCF", "http://incometaxindiaefiling.gov.in/master" ), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master" ), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "LossCFFromPrev5thYearFromAY", "http://incometaxindiaefiling.gov.in/master" ), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/master" ), (Altova.Mapforce.IMFNode) var2_filter.Current ) ) ) ) ) ) ) ) ) {
 								current = var2_filter.Current;
 								pos++;
 								return true;
@@ -430,13 +430,13 @@ namespace XmlToDataSet {
 					}
 					if ( state == 3 ) {
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter );
+						Altova.Mapforce.MFEnumerator.Dispose( var2_filter );
 						var2_filter = null;
 					}
 					return false;
 				}
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter );
+					Altova.Mapforce.MFEnumerator.Dispose( var2_filter );
 					var2_filter = null;
 				}
 			}
@@ -457,7 +457,7 @@ namespace XmlToDataSet {
 				return new Enumerator( this );
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos;
 				private MappingMapToExcel_file_2.seq1362_filter closure;
@@ -491,7 +491,7 @@ namespace XmlToDataSet {
 					}
 					if ( state == 2 ) {
 						while ( var2_filter.MoveNext() ) {
-							if ( Dalnezo.Functions.Core.Exists( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "LossCFFromPrev5thYearFromAY", "http://incometaxindiaefiling.gov.in/master" ), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/master" ), (Dalnezo.Mapforce.IMFNode) var2_filter.Current ) ) ) ) ) {
+							if ( Altova.Functions.Core.Exists( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "LossCFFromPrev5thYearFromAY", "http://incometaxindiaefiling.gov.in/master" ), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/master" ), (Altova.Mapforce.IMFNode) var2_filter.Current ) ) ) ) ) {
 								current = var2_filter.Current;
 								pos++;
 								return true;
@@ -501,13 +501,13 @@ namespace XmlToDataSet {
 					}
 					if ( state == 3 ) {
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter );
+						Altova.Mapforce.MFEnumerator.Dispose( var2_filter );
 						var2_filter = null;
 					}
 					return false;
 				}
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter );
+					Altova.Mapforce.MFEnumerator.Dispose( var2_filter );
 					var2_filter = null;
 				}
 			}
@@ -528,7 +528,7 @@ namespace XmlToDataSet {
 				return new Enumerator( this );
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos;
 				private MappingMapToExcel_file_2.seq1363_filter closure;
@@ -558,11 +558,11 @@ namespace XmlToDataSet {
 				public bool MoveNext() {
 					if ( state == 1 ) {
 						state = 2;
-						var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ITR2", "http://incometaxindiaefiling.gov.in/ITR2" ), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First( closure.var1_filter_elements_qname ) ).GetEnumerator();
+						var2_filter_elements_qname = Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ITR2", "http://incometaxindiaefiling.gov.in/ITR2" ), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First( closure.var1_filter_elements_qname ) ).GetEnumerator();
 					}
 					if ( state == 2 ) {
 						while ( var2_filter_elements_qname.MoveNext() ) {
-							if ( Dalnezo.Functions.Core.Exists( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/master" ), (Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current ) ) ) {
+							if ( Altova.Functions.Core.Exists( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/master" ), (Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current ) ) ) {
 								current = var2_filter_elements_qname.Current;
 								pos++;
 								return true;
@@ -572,13 +572,13 @@ namespace XmlToDataSet {
 					}
 					if ( state == 3 ) {
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
+						Altova.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
 						var2_filter_elements_qname = null;
 					}
 					return false;
 				}
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -588,11 +588,11 @@ namespace XmlToDataSet {
 		/// Attribute sequence for the business-loss cell. Its shape is the same as seq1360_seq_.
 		/// </summary>
 		private class seq1364_seq_ : System.Collections.IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			
-			public seq1364_seq_( Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current ) {
+			public seq1364_seq_( Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current ) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
@@ -602,7 +602,7 @@ namespace XmlToDataSet {
 				return new Enumerator( this );
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos;
 				private MappingMapToExcel_file_2.seq1364_seq_ closure;
@@ -637,7 +637,7 @@ namespace XmlToDataSet {
 							return true;
 						case 2:
 							state = 3;
-							current = Dalnezo.Functions.Core.CreateAttribute( closure.var2_create_qname, Dalnezo.Functions.Core.Box( "n" ) );
+							current = Altova.Functions.Core.CreateAttribute( closure.var2_create_qname, Altova.Functions.Core.Box( "n" ) );
 							pos++;
 							return true;
 						case 3:
@@ -646,7 +646,7 @@ namespace XmlToDataSet {
 							// BusLossOthThanSpecLossCF. A fractional input is reduced to an
 							// integer before it is written. The caller must pass a node from
 							// seq1361_filter so that the element exists.
-							current = Dalnezo.CoreTypes.DoubleToString( Dalnezo.CoreTypes.DecimalToDouble( Dalnezo.CoreTypes.ULongToDecimal( Dalnezo.CoreTypes.DecimalToULong( Dalnezo.CoreTypes.DecimalToInteger( Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "BusLossOthThanSpecLossCF", "http://incometaxindiaefiling.gov.in/master" ), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master" ), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "LossCFFromPrev5thYearFromAY", "http://incometaxindiaefiling.gov.in/master" ), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/master" ), closure.var3_current ) ) ) ) ) ) ) ) ) ) ) ) ) ) );
+							current = Altova.CoreTypes.DoubleToString( Altova.CoreTypes.DecimalToDouble( Altova.CoreTypes.ULongToDecimal( Altova.CoreTypes.DecimalToULong( Altova.CoreTypes.DecimalToInteger( Altova.CoreTypes.ParseDecimal( Altova.CoreTypes.NodeToString( (Altova.Mapforce.IMFNode) Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "BusLossOthThanSpecLossCF", "http://incometaxindiaefiling.gov.in/master" ), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master" ), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "LossCFFromPrev5thYearFromAY", "http://incometaxindiaefiling.gov.in/master" ), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/master" ), closure.var3_current ) ) ) ) ) ) ) ) ) ) ) ) ) ) );
 							pos++;
 							return true;
 						default:
@@ -673,7 +673,7 @@ namespace XmlToDataSet {
 				return new Enumerator( this );
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos;
 				private MappingMapToExcel_file_2.seq1365_filter closure;
@@ -709,7 +709,7 @@ namespace XmlToDataSet {
 						while ( var2_filter.MoveNext() ) {
 							// Returns that lack LossFrmSpecBusCF are skipped by this filter only.
 							// The other cells are unaffected.
-							if ( Dalnezo.Functions.Core.Exists( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "LossFrmSpecBusCF", "http://incometaxindiaefiling.gov.in/master" ), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master" ), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "LossCFFromPrev5thYearFromAY", "http://incometaxindiaefiling.gov.in/master" ), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/master" ), (Dalnezo.Mapforce.IMFNode) var2_filter.Current ) ) ) ) ) ) ) ) ) {
+							if ( Altova.Functions.Core.Exists( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "LossFrmSpecBusCF", "http://incometaxindiaefiling.gov.in/master" ), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master" ), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "LossCFFromPrev5thYearFromAY", "http://incometaxindiaefiling.gov.in/master" ), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/master" ), (Altova.Mapforce.IMFNode) var2_filter.Current ) ) ) ) ) ) ) ) ) {
 								current = var2_filter.Current;
 								pos++;
 								return true;
@@ -719,13 +719,13 @@ namespace XmlToDataSet {
 					}
 					if ( state == 3 ) {
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter );
+						Altova.Mapforce.MFEnumerator.Dispose( var2_filter );
 						var2_filter = null;
 					}
 					return false;
 				}
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter );
+					Altova.Mapforce.MFEnumerator.Dispose( var2_filter );
 					var2_filter = null;
 				}
 			}
@@ -746,7 +746,7 @@ namespace XmlToDataSet {
 				return new Enumerator( this );
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos;
 				private MappingMapToExcel_file_2.seq1366_filter closure;
@@ -780,7 +780,7 @@ namespace XmlToDataSet {
 					}
 					if ( state == 2 ) {
 						while ( var2_filter.MoveNext() ) {
-							if ( Dalnezo.Functions.Core.Exists( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "LossCFFromPrev5thYearFromAY", "http://incometaxindiaefiling.gov.in/master" ), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/master" ), (Dalnezo.Mapforce.IMFNode) var2_filter.Current ) ) ) ) ) {
+							if ( Altova.Functions.Core.Exists( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "LossCFFromPrev5thYearFromAY", "http://incometaxindiaefiling.gov.in/master" ), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/master" ), (Altova.Mapforce.IMFNode) var2_filter.Current ) ) ) ) ) {
 								current = var2_filter.Current;
 								pos++;
 								return true;
@@ -790,13 +790,13 @@ namespace XmlToDataSet {
 					}
 					if ( state == 3 ) {
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter );
+						Altova.Mapforce.MFEnumerator.Dispose( var2_filter );
 						var2_filter = null;
 					}
 					return false;
 				}
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter );
+					Altova.Mapforce.MFEnumerator.Dispose( var2_filter );
 					var2_filter = null;
 				}
 			}
@@ -817,7 +817,7 @@ namespace XmlToDataSet {
 				return new Enumerator( this );
 			}
 
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos;
 				private MappingMapToExcel_file_2.seq1367_filter closure;

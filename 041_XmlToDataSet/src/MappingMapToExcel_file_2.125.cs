@@ -1,4 +1,4 @@
-using Dalnezo; using Dalnezo.Types;
+using Altova; using Altova.Types;
 using System;
 using System.Xml.XPath;
 using System.Xml.Xsl;
@@ -7,9 +7,9 @@ using System.Xml.Schema;
 
 namespace XmlToDataSet {
 	///<summary>Class containing the mapping code converted to C#.</summary>
-	public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider {
+	public partial class MappingMapToExcel_file_2 : Altova.TraceProvider {
 	partial class seq1367_filter : System.Collections.IEnumerable {
-		partial class Enumerator :	Dalnezo.Mapforce.IMFEnumerator,
+		partial class Enumerator :	Altova.Mapforce.IMFEnumerator,
 					System.Collections.IEnumerator,
 					System.IDisposable {
 		public bool MoveNext() {
@@ -25,7 +25,7 @@ namespace XmlToDataSet {
 				// Built lazily on the first MoveNext so that no child enumeration starts until the
 				// sequence is actually read. Only the first node of the input is used; any later
 				// input nodes are ignored.
-				this.var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+				this.var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 				L0:
 				while (true) {
 					this.state = 2;
@@ -35,7 +35,7 @@ namespace XmlToDataSet {
 					}
 					// A return passes only if it has a ScheduleCFL child. Returns without one are
 					// skipped rather than producing an empty row.
-					if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)this.var2_filter_elements_qname.Current))) {
+					if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)this.var2_filter_elements_qname.Current))) {
 						break;					
 					}
 					this.state = 2;
@@ -48,7 +48,7 @@ namespace XmlToDataSet {
 				// Releases the inner enumerator as soon as the input is exhausted, so one that is
 				// never explicitly disposed does not hold it open. Nulling it makes a second
 				// Dispose a no-op.
-				Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
+				Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
 				this.var2_filter_elements_qname = null;
 				return false;
 			}
@@ -56,7 +56,7 @@ namespace XmlToDataSet {
 		} // MoveNext()
 
 		public void Dispose() { // Implement IDisposable
-			Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
+			Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
 			this.var2_filter_elements_qname = null;
 		} // Dispose()
 
@@ -69,7 +69,7 @@ namespace XmlToDataSet {
 		/// states must not be reordered.
 		/// </summary>
 		class seq1368_seq_ : System.Collections.IEnumerable {
-		class Enumerator :	Dalnezo.Mapforce.IMFEnumerator,
+		class Enumerator :	Altova.Mapforce.IMFEnumerator,
 					System.Collections.IEnumerator,
 					System.IDisposable {
 		object current;
@@ -98,7 +98,7 @@ namespace XmlToDataSet {
 					case 2:
 						this.state = 3;
 						// The second item marks the cell as numeric with the value "n".
-						this.current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+						this.current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 						pos++;
 						return true; // returns once for every movenext that returned true
 					case 3:
@@ -107,7 +107,7 @@ namespace XmlToDataSet {
 						// then back through decimal and double to a string. A value of "12345.67"
 						// becomes "12345". Negative or non-numeric text cannot survive the ulong
 						// step, so the figure is expected to be a non-negative number.
-						this.current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossFrmSpecBusCF", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev5thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
+						this.current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossFrmSpecBusCF", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev5thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
 						pos++;
 						return true; // returns once for every movenext that returned true
 
@@ -123,7 +123,7 @@ namespace XmlToDataSet {
 		} // Dispose()
 
 		} // class Enumerator
-		public seq1368_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+		public seq1368_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_qname = var2_create_qname;
 			this.var3_current = var3_current;
@@ -131,9 +131,9 @@ namespace XmlToDataSet {
 		public System.Collections.IEnumerator GetEnumerator() {
 			return new seq1368_seq_.Enumerator(this);
 		}
-		Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		Dalnezo.Types.QName var2_create_qname;
-		Dalnezo.Mapforce.IMFNode var3_current;
+		Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		Altova.Types.QName var2_create_qname;
+		Altova.Mapforce.IMFNode var3_current;
 	} // class seq1368_seq_
 
 	/// <summary>
@@ -142,7 +142,7 @@ namespace XmlToDataSet {
 	/// ScheduleCFL and LossCFFromPrev5thYearFromAY checks.
 	/// </summary>
 	class seq1369_filter : System.Collections.IEnumerable {
-		class Enumerator :	Dalnezo.Mapforce.IMFEnumerator,
+		class Enumerator :	Altova.Mapforce.IMFEnumerator,
 					System.Collections.IEnumerator,
 					System.IDisposable {
 		object current;
@@ -174,7 +174,7 @@ namespace XmlToDataSet {
 					}
 					// Each First takes the first match at its level. A second CarryFwdLossDetail
 					// or LossCFFromPrev5thYearFromAY block is never looked at.
-					if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossFrmSpecifiedBusCF", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev5thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)this.var2_filter.Current))))))))) {
+					if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossFrmSpecifiedBusCF", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev5thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)this.var2_filter.Current))))))))) {
 						break;					
 					}
 					this.state = 2;
@@ -185,7 +185,7 @@ namespace XmlToDataSet {
 				return true; // returns once for every movenext that returned true
 				L1:
 				this.state = 0;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter);
 				this.var2_filter = null;
 				return false;
 			}
@@ -193,7 +193,7 @@ namespace XmlToDataSet {
 		} // MoveNext()
 
 		public void Dispose() { // Implement IDisposable
-			Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter);
+			Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter);
 			this.var2_filter = null;
 		} // Dispose()
 
@@ -212,7 +212,7 @@ namespace XmlToDataSet {
 	/// LossCFFromPrev5thYearFromAY child.
 	/// </summary>
 	class seq1370_filter : System.Collections.IEnumerable {
-		class Enumerator :	Dalnezo.Mapforce.IMFEnumerator,
+		class Enumerator :	Altova.Mapforce.IMFEnumerator,
 					System.Collections.IEnumerator,
 					System.IDisposable {
 		object current;
@@ -244,7 +244,7 @@ namespace XmlToDataSet {
 					}
 					// A return can have ScheduleCFL without the fifth-year block. Without this
 					// check, the deeper paths in the outer filters would meet empty sequences.
-					if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev5thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)this.var2_filter.Current))))) {
+					if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev5thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)this.var2_filter.Current))))) {
 						break;					
 					}
 					this.state = 2;
@@ -254,7 +254,7 @@ namespace XmlToDataSet {
 				return true; // returns once for every movenext that returned true
 				L1:
 				this.state = 0;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter);
 				this.var2_filter = null;
 				return false;
 			}
@@ -262,7 +262,7 @@ namespace XmlToDataSet {
 		} // MoveNext()
 
 		public void Dispose() { // Implement IDisposable
-			Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter);
+			Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter);
 			this.var2_filter = null;
 		} // Dispose()
 
@@ -281,7 +281,7 @@ namespace XmlToDataSet {
 	/// output is the same as seq1367_filter's.
 	/// </summary>
 	class seq1371_filter : System.Collections.IEnumerable {
-		class Enumerator :	Dalnezo.Mapforce.IMFEnumerator,
+		class Enumerator :	Altova.Mapforce.IMFEnumerator,
 					System.Collections.IEnumerator,
 					System.IDisposable {
 		object current;
@@ -303,7 +303,7 @@ namespace XmlToDataSet {
 					case 3: goto L1;
 				}
 				this.state = 2;
-				this.var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+				this.var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 				L0:
 				while (true) {
 					this.state = 2;
@@ -311,7 +311,7 @@ namespace XmlToDataSet {
 						state = 3;
 						goto L1;
 					}
-					if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)this.var2_filter_elements_qname.Current))) {
+					if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)this.var2_filter_elements_qname.Current))) {
 						break;					
 					}
 					this.state = 2;
@@ -321,7 +321,7 @@ namespace XmlToDataSet {
 				return true; // returns once for every movenext that returned true
 				L1:
 				this.state = 0;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
+				Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
 				this.var2_filter_elements_qname = null;
 				return false;
 			}
@@ -329,7 +329,7 @@ namespace XmlToDataSet {
 		} // MoveNext()
 
 		public void Dispose() { // Implement IDisposable
-			Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
+			Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
 			this.var2_filter_elements_qname = null;
 		} // Dispose()
 
@@ -347,7 +347,7 @@ namespace XmlToDataSet {
 	/// Same three-item layout as seq1368_seq_, but it reads LossFrmSpecifiedBusCF.
 	/// </summary>
 	class seq1372_seq_ : System.Collections.IEnumerable {
-		class Enumerator :	Dalnezo.Mapforce.IMFEnumerator,
+		class Enumerator :	Altova.Mapforce.IMFEnumerator,
 					System.Collections.IEnumerator,
 					System.IDisposable {
 		object current;
@@ -370,7 +370,7 @@ namespace XmlToDataSet {
 						return true; // returns once for every movenext that returned true
 					case 2:
 						this.state = 3;
-						this.current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+						this.current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 						pos++;
 						return true; // returns once for every movenext that returned true
 					case 3:
@@ -380,7 +380,7 @@ namespace XmlToDataSet {
 						// element read here is LossFrmSpecifiedBusCF, the same one seq1369_filter
 						// tests for, so First never sees an empty sequence for rows that passed
 						// that filter.
-						this.current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossFrmSpecifiedBusCF", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev5thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
+						this.current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossFrmSpecifiedBusCF", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev5thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
 						pos++;
 						return true; // returns once for every movenext that returned true
 
@@ -393,7 +393,7 @@ namespace XmlToDataSet {
 		} // Dispose()
 
 		} // class Enumerator
-		public seq1372_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+		public seq1372_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_qname = var2_create_qname;
 			this.var3_current = var3_current;
@@ -401,9 +401,9 @@ namespace XmlToDataSet {
 		public System.Collections.IEnumerator GetEnumerator() {
 			return new seq1372_seq_.Enumerator(this);
 		}
-		Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		Dalnezo.Types.QName var2_create_qname;
-		Dalnezo.Mapforce.IMFNode var3_current;
+		Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		Altova.Types.QName var2_create_qname;
+		Altova.Mapforce.IMFNode var3_current;
 	} // class seq1372_seq_
 
 	/// <summary>
@@ -411,7 +411,7 @@ namespace XmlToDataSet {
 	/// adding one required element along the path.
 	/// </summary>
 	class seq1373_filter : System.Collections.IEnumerable {
-		class Enumerator :	Dalnezo.Mapforce.IMFEnumerator,
+		class Enumerator :	Altova.Mapforce.IMFEnumerator,
 					System.Collections.IEnumerator,
 					System.IDisposable {
 		object current;
@@ -441,7 +441,7 @@ namespace XmlToDataSet {
 						state = 3;
 						goto L1;
 					}
-					if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("STCGLossCF", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev5thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)this.var2_filter.Current))))))))) {
+					if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("STCGLossCF", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev5thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)this.var2_filter.Current))))))))) {
 						break;					
 					}
 					this.state = 2;
@@ -451,7 +451,7 @@ namespace XmlToDataSet {
 				return true; // returns once for every movenext that returned true
 				L1:
 				this.state = 0;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter);
 				this.var2_filter = null;
 				return false;
 			}
@@ -459,7 +459,7 @@ namespace XmlToDataSet {
 		} // MoveNext()
 
 		public void Dispose() { // Implement IDisposable
-			Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter);
+			Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter);
 			this.var2_filter = null;
 		} // Dispose()
 
@@ -477,7 +477,7 @@ namespace XmlToDataSet {
 	/// Middle stage of the short-term chain. It requires the fifth-year block under ScheduleCFL.
 	/// </summary>
 	class seq1374_filter : System.Collections.IEnumerable {
-		class Enumerator :	Dalnezo.Mapforce.IMFEnumerator,
+		class Enumerator :	Altova.Mapforce.IMFEnumerator,
 					System.Collections.IEnumerator,
 					System.IDisposable {
 		object current;
@@ -507,7 +507,7 @@ namespace XmlToDataSet {
 						state = 3;
 						goto L1;
 					}
-					if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev5thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)this.var2_filter.Current))))) {
+					if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev5thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)this.var2_filter.Current))))) {
 						break;					
 					}
 					this.state = 2;
@@ -517,7 +517,7 @@ namespace XmlToDataSet {
 				return true; // returns once for every movenext that returned true
 				L1:
 				this.state = 0;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter);
 				this.var2_filter = null;
 				return false;
 			}
@@ -525,7 +525,7 @@ namespace XmlToDataSet {
 		} // MoveNext()
 
 		public void Dispose() { // Implement IDisposable
-			Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter);
+			Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter);
 			this.var2_filter = null;
 		} // Dispose()
 
@@ -544,7 +544,7 @@ namespace XmlToDataSet {
 	/// only the first input node.
 	/// </summary>
 	class seq1375_filter : System.Collections.IEnumerable {
-		class Enumerator :	Dalnezo.Mapforce.IMFEnumerator,
+		class Enumerator :	Altova.Mapforce.IMFEnumerator,
 					System.Collections.IEnumerator,
 					System.IDisposable {
 		object current;
@@ -566,7 +566,7 @@ namespace XmlToDataSet {
 					case 3: goto L1;
 				}
 				this.state = 2;
-				this.var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+				this.var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 				L0:
 				while (true) {
 					this.state = 2;
@@ -574,7 +574,7 @@ namespace XmlToDataSet {
 						state = 3;
 						goto L1;
 					}
-					if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)this.var2_filter_elements_qname.Current))) {
+					if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)this.var2_filter_elements_qname.Current))) {
 						break;					
 					}
 					this.state = 2;
@@ -584,7 +584,7 @@ namespace XmlToDataSet {
 				return true; // returns once for every movenext that returned true
 				L1:
 				this.state = 0;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
+				Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
 				this.var2_filter_elements_qname = null;
 				return false;
 			}
@@ -592,7 +592,7 @@ namespace XmlToDataSet {
 		} // MoveNext()
 
 		public void Dispose() { // Implement IDisposable
-			Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
+			Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
 			this.var2_filter_elements_qname = null;
 		} // Dispose()
 
@@ -610,7 +610,7 @@ namespace XmlToDataSet {
 	/// Emits the attribute, the "n" marker, and the short-term capital loss figure, in that order.
 	/// </summary>
 	class seq1376_seq_ : System.Collections.IEnumerable {
-		class Enumerator :	Dalnezo.Mapforce.IMFEnumerator,
+		class Enumerator :	Altova.Mapforce.IMFEnumerator,
 					System.Collections.IEnumerator,
 					System.IDisposable {
 		object current;
@@ -633,7 +633,7 @@ namespace XmlToDataSet {
 						return true; // returns once for every movenext that returned true
 					case 2:
 						this.state = 3;
-						this.current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+						this.current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 						pos++;
 						return true; // returns once for every movenext that returned true
 					case 3:
@@ -642,7 +642,7 @@ namespace XmlToDataSet {
 						// seq1373_filter only passes returns where this element exists, so the
 						// chain of First calls has a node at every level for those rows. The value
 						// is truncated, not rounded: "999.99" becomes "999".
-						this.current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("STCGLossCF", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev5thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
+						this.current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("STCGLossCF", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev5thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
 						pos++;
 						return true; // returns once for every movenext that returned true
 
@@ -655,7 +655,7 @@ namespace XmlToDataSet {
 		} // Dispose()
 
 		} // class Enumerator
-		public seq1376_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+		public seq1376_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_qname = var2_create_qname;
 			this.var3_current = var3_current;
@@ -663,9 +663,9 @@ namespace XmlToDataSet {
 		public System.Collections.IEnumerator GetEnumerator() {
 			return new seq1376_seq_.Enumerator(this);
 		}
-		Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		Dalnezo.Types.QName var2_create_qname;
-		Dalnezo.Mapforce.IMFNode var3_current;
+		Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		Altova.Types.QName var2_create_qname;
+		Altova.Mapforce.IMFNode var3_current;
 	} // class seq1376_seq_
 
 	/// <summary>
@@ -673,7 +673,7 @@ namespace XmlToDataSet {
 	/// seq1378_filter, which is built fresh from the same input for each enumeration.
 	/// </summary>
 	class seq1377_filter : System.Collections.IEnumerable {
-		class Enumerator :	Dalnezo.Mapforce.IMFEnumerator,
+		class Enumerator :	Altova.Mapforce.IMFEnumerator,
 					System.Collections.IEnumerator,
 					System.IDisposable {
 		object current;
@@ -705,7 +705,7 @@ namespace XmlToDataSet {
 					}
 					// The test path mirrors the one used to read the value, so a row that passes
 					// always has an LTCGLossCF node to read.
-					if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LTCGLossCF", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev5thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)this.var2_filter.Current))))))))) {
+					if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LTCGLossCF", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev5thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)this.var2_filter.Current))))))))) {
 						break;					
 					}
 					this.state = 2;
@@ -715,7 +715,7 @@ namespace XmlToDataSet {
 				return true; // returns once for every movenext that returned true
 				L1:
 				this.state = 0;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter);
 				this.var2_filter = null;
 				return false;
 			}
@@ -723,7 +723,7 @@ namespace XmlToDataSet {
 		} // MoveNext()
 
 		public void Dispose() { // Implement IDisposable
-			Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter);
+			Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter);
 			this.var2_filter = null;
 		} // Dispose()
 
@@ -738,7 +738,7 @@ namespace XmlToDataSet {
 	} // class seq1377_filter
 
 	partial class seq1378_filter : System.Collections.IEnumerable {
-		partial class Enumerator :	Dalnezo.Mapforce.IMFEnumerator,
+		partial class Enumerator :	Altova.Mapforce.IMFEnumerator,
 					System.Collections.IEnumerator,
 					System.IDisposable {
 		object current;

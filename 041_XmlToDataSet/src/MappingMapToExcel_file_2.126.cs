@@ -3,14 +3,14 @@ namespace XmlToDataSet
 	using global::System;
 	using global::System.Data;
 	using global::System.Xml;
-	using Dalnezo.Functions;
-	using Dalnezo.Mapforce;
+	using Altova.Functions;
+	using Altova.Mapforce;
 	
-	public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_2 : Altova.TraceProvider
 	{
 		partial class seq1389_filter : System.Collections.IEnumerable
 		{
-			private partial class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			{
 				public bool MoveNext()
 				{
@@ -32,7 +32,7 @@ namespace XmlToDataSet
 	                            // LossCFFromPrev4thYearFromAY element; returns with a schedule but
 	                            // no fourth-year entry are skipped and do not advance the
 	                            // position.
-	                            if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev4thYearFromAY","http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL","http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))) {
+	                            if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev4thYearFromAY","http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL","http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current))))) {
 	                                current = var2_filter.Current;
 	                                ++pos;
 	                                return true;
@@ -48,7 +48,7 @@ namespace XmlToDataSet
 	                        state = 0; 
 	                        // The inner enumerator is released as soon as it is exhausted, and set
 	                        // to null so the later Dispose call does not release it twice.
-	                        global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+	                        global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 	                        var2_filter = null;
 	                        return false;
 	                    }
@@ -66,7 +66,7 @@ namespace XmlToDataSet
 	            public void Dispose() {
 	                // Dispose may run after the exhausted state already released the enumerator;
 	                // the field is null then.
-	                global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+	                global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 	                var2_filter = null;
 	            }
 			}
@@ -84,7 +84,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -118,7 +118,7 @@ namespace XmlToDataSet
 	                        // Only the first item of the input is searched for ITR2 children; any
 	                        // further input items are ignored. The ITR2 element sits in its own
 	                        // namespace while all schedule elements use the master namespace.
-	                        var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR2","http://incometaxindiaefiling.gov.in/ITR2"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+	                        var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR2","http://incometaxindiaefiling.gov.in/ITR2"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 	                        break;
 	                    }
 	                    case 2: {
@@ -127,7 +127,7 @@ namespace XmlToDataSet
 	                            // Passes on only ITR2 elements that contain a ScheduleCFL, so the
 	                            // filters stacked above can call First on it without an empty
 	                            // result.
-	                            if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL","http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
+	                            if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL","http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
 	                                current = var2_filter_elements_qname.Current;
 	                                ++pos;
 	                                return true;
@@ -141,7 +141,7 @@ namespace XmlToDataSet
 	                    }
 	                    case 3: {
 	                        state = 0; 
-	                        global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+	                        global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 	                        var2_filter_elements_qname = null;
 	                        return false;
 	                    }
@@ -156,7 +156,7 @@ namespace XmlToDataSet
 	            		}
 	            
 	            public void Dispose() {
-	                global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+	                global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 	                var2_filter_elements_qname = null;
 	            }
 			}
@@ -174,7 +174,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -214,7 +214,7 @@ namespace XmlToDataSet
 	                            // Keeps a return only if the business-loss element exists under
 	                            // the first CarryFwdLossDetail of the first fourth-year entry,
 	                            // which is the same path the value conversion later reads.
-	                            if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BusLossOthThanSpecLossCF","http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail","http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev4thYearFromAY","http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL","http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))))) {
+	                            if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BusLossOthThanSpecLossCF","http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CarryFwdLossDetail","http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev4thYearFromAY","http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL","http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current))))))))) {
 	                                current = var2_filter.Current;
 	                                ++pos;
 	                                return true;
@@ -228,7 +228,7 @@ namespace XmlToDataSet
 	                    }
 	                    case 3: {
 	                        state = 0; 
-	                        global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+	                        global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 	                        var2_filter = null;
 	                        return false;
 	                    }
@@ -243,7 +243,7 @@ namespace XmlToDataSet
 	            		}
 	            
 	            public void Dispose() {
-	                global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+	                global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 	                var2_filter = null;
 	            }
 			}
@@ -261,7 +261,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -299,7 +299,7 @@ namespace XmlToDataSet
 	                            // Same fourth-year test as the top-level filter; it is repeated
 	                            // here because each filter chain rebuilds its own enumerators from
 	                            // the raw input.
-	                            if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev4thYearFromAY","http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL","http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))) {
+	                            if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev4thYearFromAY","http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL","http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current))))) {
 	                                current = var2_filter.Current;
 	                                ++pos;
 	                                return true;
@@ -313,7 +313,7 @@ namespace XmlToDataSet
 	                    }
 	                    case 3: {
 	                        state = 0; 
-	                        global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+	                        global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 	                        var2_filter = null;
 	                        return false;
 	                    }
@@ -328,7 +328,7 @@ namespace XmlToDataSet
 	            		}
 	            
 	            public void Dispose() {
-	                global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+	                global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 	                var2_filter = null;
 	            }
 			}
@@ -346,7 +346,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -376,13 +376,13 @@ namespace XmlToDataSet
 	                        state = 2;
 	                        // Same ITR2 selection as the other base filter; each chain owns its
 	                        // enumerator, so the input is walked once per chain.
-	                        var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR2","http://incometaxindiaefiling.gov.in/ITR2"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+	                        var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR2","http://incometaxindiaefiling.gov.in/ITR2"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 	                        break;
 	                    }
 	                    case 2: {
 	                        state = 2;
 	                        if (var2_filter_elements_qname.MoveNext()) {
-	                            if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL","http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
+	                            if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL","http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
 	                                current = var2_filter_elements_qname.Current;
 	                                ++pos;
 	                                return true;
@@ -396,7 +396,7 @@ namespace XmlToDataSet
 	                    }
 	                    case 3: {
 	                        state = 0; 
-	                        global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+	                        global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 	                        var2_filter_elements_qname = null;
 	                        return false;
 	                    }
@@ -411,7 +411,7 @@ namespace XmlToDataSet
 	            		}
 	            
 	            public void Dispose() {
-	                global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+	                global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 	                var2_filter_elements_qname = null;
 	            }
 			}
@@ -429,7 +429,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -467,7 +467,7 @@ namespace XmlToDataSet
 	                        if (var2_filter.MoveNext()) {
 	                            // Keeps a return only if LossFrmSpecBusCF exists on the same
 	                            // first-match path the speculative-business value is read from.
-	                            if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossFrmSpecBusCF","http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail","http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev4thYearFromAY","http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL","http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))))) {
+	                            if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossFrmSpecBusCF","http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CarryFwdLossDetail","http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev4thYearFromAY","http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL","http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current))))))))) {
 	                                current = var2_filter.Current;
 	                                ++pos;
 	                                return true;
@@ -481,7 +481,7 @@ namespace XmlToDataSet
 	                    }
 	                    case 3: {
 	                        state = 0; 
-	                        global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+	                        global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 	                        var2_filter = null;
 	                        return false;
 	                    }
@@ -496,7 +496,7 @@ namespace XmlToDataSet
 	            		}
 	            
 	            public void Dispose() {
-	                global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+	                global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 	                var2_filter = null;
 	            }
 			}
@@ -514,7 +514,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -552,7 +552,7 @@ namespace XmlToDataSet
 	                        if (var2_filter.MoveNext()) {
 	                            // Repeats the fourth-year presence test for the speculative-loss
 	                            // chain.
-	                            if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev4thYearFromAY","http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL","http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))) {
+	                            if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev4thYearFromAY","http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL","http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current))))) {
 	                                current = var2_filter.Current;
 	                                ++pos;
 	                                return true;
@@ -566,7 +566,7 @@ namespace XmlToDataSet
 	                    }
 	                    case 3: {
 	                        state = 0; 
-	                        global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+	                        global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 	                        var2_filter = null;
 	                        return false;
 	                    }
@@ -581,7 +581,7 @@ namespace XmlToDataSet
 	            		}
 	            
 	            public void Dispose() {
-	                global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+	                global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 	                var2_filter = null;
 	            }
 			}
@@ -599,7 +599,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -629,13 +629,13 @@ namespace XmlToDataSet
 	                        state = 2;
 	                        // Base of the speculative chain; only the first input item is
 	                        // searched.
-	                        var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR2","http://incometaxindiaefiling.gov.in/ITR2"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+	                        var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR2","http://incometaxindiaefiling.gov.in/ITR2"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 	                        break;
 	                    }
 	                    case 2: {
 	                        state = 2;
 	                        if (var2_filter_elements_qname.MoveNext()) {
-	                            if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL","http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
+	                            if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL","http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
 	                                current = var2_filter_elements_qname.Current;
 	                                ++pos;
 	                                return true;
@@ -649,7 +649,7 @@ namespace XmlToDataSet
 	                    }
 	                    case 3: {
 	                        state = 0; 
-	                        global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+	                        global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 	                        var2_filter_elements_qname = null;
 	                        return false;
 	                    }
@@ -664,7 +664,7 @@ namespace XmlToDataSet
 	            		}
 	            
 	            public void Dispose() {
-	                global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+	                global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 	                var2_filter_elements_qname = null;
 	            }
 			}
@@ -682,7 +682,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			private partial class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -717,13 +717,13 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq1395_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			public seq1395_seq_(
-					 Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,
-					 Dalnezo.Types.QName var2_create_qname,
-					 Dalnezo.Mapforce.IMFNode var3_current)
+					 Altova.Mapforce.IMFNode var1_create_attribute_qname,
+					 Altova.Types.QName var2_create_qname,
+					 Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -733,7 +733,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -772,7 +772,7 @@ namespace XmlToDataSet
 	                    // The second item is an attribute built from the supplied name with the
 	                    // value "n"; it is emitted before the value so the consumer sees the
 	                    // cell's attributes ahead of its text.
-	                    current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+	                    current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 	                    ++pos;
 	                    return true;
 	                }
@@ -783,7 +783,7 @@ namespace XmlToDataSet
 	                    // fractional amount loses its fraction (for example 1234.75 becomes
 	                    // "1234"); a negative or non-numeric amount is not accepted by this chain
 	                    // and fails here rather than producing a cell.
-	                    current = global::Dalnezo.CoreTypes.DoubleToString(global::Dalnezo.CoreTypes.DecimalToDouble(global::Dalnezo.CoreTypes.ULongToDecimal(global::Dalnezo.CoreTypes.DecimalToULong(global::Dalnezo.CoreTypes.DecimalToInteger(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName("BusLossOthThanSpecLossCF","http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail","http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName("LossCFFromPrev4thYearFromAY","http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName("ScheduleCFL","http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
+	                    current = global::Altova.CoreTypes.DoubleToString(global::Altova.CoreTypes.DecimalToDouble(global::Altova.CoreTypes.ULongToDecimal(global::Altova.CoreTypes.DecimalToULong(global::Altova.CoreTypes.DecimalToInteger(global::Altova.CoreTypes.ParseDecimal(global::Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName("BusLossOthThanSpecLossCF","http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName("CarryFwdLossDetail","http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName("LossCFFromPrev4thYearFromAY","http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName("ScheduleCFL","http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
 	                    ++pos;
 	                    return true;
 	                }
@@ -805,13 +805,13 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq1391_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			public seq1391_seq_(
-					 Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,
-					 Dalnezo.Types.QName var2_create_qname,
-					 Dalnezo.Mapforce.IMFNode var3_current)
+					 Altova.Mapforce.IMFNode var1_create_attribute_qname,
+					 Altova.Types.QName var2_create_qname,
+					 Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -821,7 +821,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -854,7 +854,7 @@ namespace XmlToDataSet
 	                }
 	                case 2: {
 	                    state = 3;
-	                    current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+	                    current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 	                    ++pos;
 	                    return true;
 	                }
@@ -864,7 +864,7 @@ namespace XmlToDataSet
 	                    // amount is truncated to a whole number, so 5000.9 is written as "5000",
 	                    // and a negative or non-numeric value fails in the conversion instead of
 	                    // yielding text.
-	                    current = global::Dalnezo.CoreTypes.DoubleToString(global::Dalnezo.CoreTypes.DecimalToDouble(global::Dalnezo.CoreTypes.ULongToDecimal(global::Dalnezo.CoreTypes.DecimalToULong(global::Dalnezo.CoreTypes.DecimalToInteger(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName("HPLossCF","http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail","http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName("LossCFFromPrev4thYearFromAY","http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName("ScheduleCFL","http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
+	                    current = global::Altova.CoreTypes.DoubleToString(global::Altova.CoreTypes.DecimalToDouble(global::Altova.CoreTypes.ULongToDecimal(global::Altova.CoreTypes.DecimalToULong(global::Altova.CoreTypes.DecimalToInteger(global::Altova.CoreTypes.ParseDecimal(global::Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName("HPLossCF","http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName("CarryFwdLossDetail","http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName("LossCFFromPrev4thYearFromAY","http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName("ScheduleCFL","http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
 	                    ++pos;
 	                    return true;
 	                }
@@ -883,13 +883,13 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq1399_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			public seq1399_seq_(
-					 Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,
-					 Dalnezo.Types.QName var2_create_qname,
-					 Dalnezo.Mapforce.IMFNode var3_current)
+					 Altova.Mapforce.IMFNode var1_create_attribute_qname,
+					 Altova.Types.QName var2_create_qname,
+					 Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -899,7 +899,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -932,7 +932,7 @@ namespace XmlToDataSet
 	                }
 	                case 2: {
 	                    state = 3;
-	                    current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+	                    current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 	                    ++pos;
 	                    return true;
 	                }
@@ -941,7 +941,7 @@ namespace XmlToDataSet
 	                    // Same conversion chain for the speculative-business amount; only the
 	                    // first match at each level is read, so if a return repeats any element on
 	                    // the path, later occurrences are ignored.
-	                    current = global::Dalnezo.CoreTypes.DoubleToString(global::Dalnezo.CoreTypes.DecimalToDouble(global::Dalnezo.CoreTypes.ULongToDecimal(global::Dalnezo.CoreTypes.DecimalToULong(global::Dalnezo.CoreTypes.DecimalToInteger(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName("LossFrmSpecBusCF","http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail","http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName("LossCFFromPrev4thYearFromAY","http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName("ScheduleCFL","http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
+	                    current = global::Altova.CoreTypes.DoubleToString(global::Altova.CoreTypes.DecimalToDouble(global::Altova.CoreTypes.ULongToDecimal(global::Altova.CoreTypes.DecimalToULong(global::Altova.CoreTypes.DecimalToInteger(global::Altova.CoreTypes.ParseDecimal(global::Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName("LossFrmSpecBusCF","http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName("CarryFwdLossDetail","http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName("LossCFFromPrev4thYearFromAY","http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName("ScheduleCFL","http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
 	                    ++pos;
 	                    return true;
 	                }

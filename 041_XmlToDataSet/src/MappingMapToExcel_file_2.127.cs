@@ -1,7 +1,7 @@
 namespace XmlToDataSet
 {
 	using System.Collections;
-	using Dalnezo.Mapforce;
+	using Altova.Mapforce;
 
 	// <summary>
 	// Provides mapping operations
@@ -36,7 +36,7 @@ namespace XmlToDataSet
 									// ScheduleCFL, a second LossCFFromPrev4thYearFromAY or a
 									// second CarryFwdLossDetail is never examined, so a loss held
 									// only in a later sibling drops the element.
-									if (Dalnezo.Functions.Core.Exists( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "LossFrmSpecifiedBusCF", "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "LossCFFromPrev4thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (IMFNode) var2_filter.Current)))))))))
+									if (Altova.Functions.Core.Exists( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "LossFrmSpecifiedBusCF", "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "LossCFFromPrev4thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (IMFNode) var2_filter.Current)))))))))
 									{
 										current = var2_filter.Current;
 										// Position counts matches returned so far, starting at 1
@@ -128,7 +128,7 @@ namespace XmlToDataSet
 							case 2:
 								while (var2_filter.MoveNext())
 								{
-									if (Dalnezo.Functions.Core.Exists( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "LossCFFromPrev4thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (IMFNode) var2_filter.Current)))))
+									if (Altova.Functions.Core.Exists( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "LossCFFromPrev4thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (IMFNode) var2_filter.Current)))))
 									{
 										current = var2_filter.Current;
 										pos++;
@@ -209,7 +209,7 @@ namespace XmlToDataSet
 								state = 2;
 								// Only the first node of the input is searched. Any further nodes
 								// in the sequence never reach the filter.
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (IMFNode) Dalnezo.Functions.Core.First( closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (IMFNode) Altova.Functions.Core.First( closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							case 2:
 								// Elements that lack ScheduleCFL are skipped silently. If none
@@ -217,7 +217,7 @@ namespace XmlToDataSet
 								// nothing from this chain.
 								while (var2_filter_elements_qname.MoveNext())
 								{
-									if (Dalnezo.Functions.Core.Exists( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (IMFNode) var2_filter_elements_qname.Current)))
+									if (Altova.Functions.Core.Exists( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (IMFNode) var2_filter_elements_qname.Current)))
 									{
 										current = var2_filter_elements_qname.Current;
 										pos++;
@@ -255,7 +255,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1403_seq_ : System.Collections.IEnumerable
 		{
-			public seq1403_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq1403_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -307,7 +307,7 @@ namespace XmlToDataSet
 							return true;
 							case 2:
 							state = 3;
-							current = Dalnezo.Functions.Core.CreateAttribute( closure.var2_create_qname, Dalnezo.Functions.Core.Box( "n"));
+							current = Altova.Functions.Core.CreateAttribute( closure.var2_create_qname, Altova.Functions.Core.Box( "n"));
 							pos++;
 							return true;
 							case 3:
@@ -318,7 +318,7 @@ namespace XmlToDataSet
 							// For example, "125000" comes out as "125000". This step assumes the
 							// path exists, which the matching filter chain checks before a row is
 							// built.
-							current = Dalnezo.CoreTypes.DoubleToString( Dalnezo.CoreTypes.DecimalToDouble( Dalnezo.CoreTypes.ULongToDecimal( Dalnezo.CoreTypes.DecimalToULong( Dalnezo.CoreTypes.DecimalToInteger( Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( (IMFNode) Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "LossFrmSpecifiedBusCF", "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "LossCFFromPrev4thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
+							current = Altova.CoreTypes.DoubleToString( Altova.CoreTypes.DecimalToDouble( Altova.CoreTypes.ULongToDecimal( Altova.CoreTypes.DecimalToULong( Altova.CoreTypes.DecimalToInteger( Altova.CoreTypes.ParseDecimal( Altova.CoreTypes.NodeToString( (IMFNode) Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "LossFrmSpecifiedBusCF", "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "LossCFFromPrev4thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
 							pos++;
 							return true;
 						}
@@ -336,9 +336,9 @@ namespace XmlToDataSet
 				private seq1403_seq_ closure;
 				private int state = 1;
 			}
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 		}
 		/// <summary>
 		/// This is the outer stage of the short-term capital gains chain. It has the same structure
@@ -394,7 +394,7 @@ namespace XmlToDataSet
 								{
 									// Only the first element at each level is checked, the same as
 									// in the specified-business chain.
-									if (Dalnezo.Functions.Core.Exists( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "STCGLossCF", "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "LossCFFromPrev4thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (IMFNode) var2_filter.Current)))))))))
+									if (Altova.Functions.Core.Exists( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "STCGLossCF", "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "LossCFFromPrev4thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (IMFNode) var2_filter.Current)))))))))
 									{
 										current = var2_filter.Current;
 										pos++;
@@ -477,7 +477,7 @@ namespace XmlToDataSet
 							case 2:
 								while (var2_filter.MoveNext())
 								{
-									if (Dalnezo.Functions.Core.Exists( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "LossCFFromPrev4thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (IMFNode) var2_filter.Current)))))
+									if (Altova.Functions.Core.Exists( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "LossCFFromPrev4thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (IMFNode) var2_filter.Current)))))
 									{
 										current = var2_filter.Current;
 										pos++;
@@ -555,12 +555,12 @@ namespace XmlToDataSet
 						{
 							case 1:
 								state = 2;
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (IMFNode) Dalnezo.Functions.Core.First( closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (IMFNode) Altova.Functions.Core.First( closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							case 2:
 								while (var2_filter_elements_qname.MoveNext())
 								{
-									if (Dalnezo.Functions.Core.Exists( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (IMFNode) var2_filter_elements_qname.Current)))
+									if (Altova.Functions.Core.Exists( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (IMFNode) var2_filter_elements_qname.Current)))
 									{
 										current = var2_filter_elements_qname.Current;
 										pos++;
@@ -597,7 +597,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1407_seq_ : System.Collections.IEnumerable
 		{
-			public seq1407_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq1407_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -645,14 +645,14 @@ namespace XmlToDataSet
 							return true;
 							case 2:
 							state = 3;
-							current = Dalnezo.Functions.Core.CreateAttribute( closure.var2_create_qname, Dalnezo.Functions.Core.Box( "n"));
+							current = Altova.Functions.Core.CreateAttribute( closure.var2_create_qname, Altova.Functions.Core.Box( "n"));
 							pos++;
 							return true;
 							case 3:
 							state = 0;
 							// This uses the same conversion as the specified-business cell, but
 							// reads STCGLossCF. For example, "40000" comes out as "40000".
-							current = Dalnezo.CoreTypes.DoubleToString( Dalnezo.CoreTypes.DecimalToDouble( Dalnezo.CoreTypes.ULongToDecimal( Dalnezo.CoreTypes.DecimalToULong( Dalnezo.CoreTypes.DecimalToInteger( Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( (IMFNode) Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "STCGLossCF", "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "LossCFFromPrev4thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
+							current = Altova.CoreTypes.DoubleToString( Altova.CoreTypes.DecimalToDouble( Altova.CoreTypes.ULongToDecimal( Altova.CoreTypes.DecimalToULong( Altova.CoreTypes.DecimalToInteger( Altova.CoreTypes.ParseDecimal( Altova.CoreTypes.NodeToString( (IMFNode) Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "STCGLossCF", "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "LossCFFromPrev4thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
 							pos++;
 							return true;
 						}
@@ -667,9 +667,9 @@ namespace XmlToDataSet
 				private seq1407_seq_ closure;
 				private int state = 1;
 			}
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 		}
 		/// <summary>
 		/// This is the outer stage of the long-term capital gains chain. It keeps elements whose
@@ -723,7 +723,7 @@ namespace XmlToDataSet
 							case 2:
 								while (var2_filter.MoveNext())
 								{
-									if (Dalnezo.Functions.Core.Exists( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "LTCGLossCF", "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "LossCFFromPrev4thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (IMFNode) var2_filter.Current)))))))))
+									if (Altova.Functions.Core.Exists( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "LTCGLossCF", "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "LossCFFromPrev4thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (IMFNode) var2_filter.Current)))))))))
 									{
 										current = var2_filter.Current;
 										pos++;
@@ -805,7 +805,7 @@ namespace XmlToDataSet
 							case 2:
 								while (var2_filter.MoveNext())
 								{
-									if (Dalnezo.Functions.Core.Exists( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "LossCFFromPrev4thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (IMFNode) var2_filter.Current)))))
+									if (Altova.Functions.Core.Exists( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "LossCFFromPrev4thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (IMFNode) var2_filter.Current)))))
 									{
 										current = var2_filter.Current;
 										pos++;
@@ -883,12 +883,12 @@ namespace XmlToDataSet
 						{
 							case 1:
 								state = 2;
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (IMFNode) Dalnezo.Functions.Core.First( closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (IMFNode) Altova.Functions.Core.First( closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							case 2:
 								while (var2_filter_elements_qname.MoveNext())
 								{
-									if (Dalnezo.Functions.Core.Exists( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (IMFNode) var2_filter_elements_qname.Current)))
+									if (Altova.Functions.Core.Exists( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (IMFNode) var2_filter_elements_qname.Current)))
 									{
 										current = var2_filter_elements_qname.Current;
 										pos++;
@@ -921,7 +921,7 @@ namespace XmlToDataSet
 		}
 		private partial class seq1411_seq_ : System.Collections.IEnumerable
 		{
-			public seq1411_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq1411_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -965,9 +965,9 @@ namespace XmlToDataSet
 				private seq1411_seq_ closure;
 				private int state = 1;
 			}
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 		}
 	}
 }

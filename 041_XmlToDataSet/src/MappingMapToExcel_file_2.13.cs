@@ -2,15 +2,15 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Data.OleDb;
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 using System.Xml.XPath;
 using System.Xml.Xsl;
-using Types = Dalnezo.Types;
-using Mapforce = Dalnezo.Mapforce;
+using Types = Altova.Types;
+using Mapforce = Altova.Mapforce;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_2 : Altova.TraceProvider
 	{
 		private partial class seq115_seq_ : System.Collections.IEnumerable
 		{
@@ -35,7 +35,7 @@ namespace XmlToDataSet
 								return true;
 							case 2:
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateAttribute(this.closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+								current = Altova.Functions.Core.CreateAttribute(this.closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 								pos++;
 								return true;
 							case 3:
@@ -43,7 +43,7 @@ namespace XmlToDataSet
 								// The "f" attribute is built here with an empty namespace, unlike
 								// the attribute before it, which uses a QName passed in through
 								// the closure.
-								current = Dalnezo.Functions.Core.CreateAttribute(Dalnezo.Functions.Core.CreateQName("f", ""), Dalnezo.Functions.Core.Box("d"));
+								current = Altova.Functions.Core.CreateAttribute(Altova.Functions.Core.CreateQName("f", ""), Altova.Functions.Core.Box("d"));
 								pos++;
 								return true;
 							case 4:
@@ -56,7 +56,7 @@ namespace XmlToDataSet
 								// count, written as a number string so the cell stores a number
 								// and not text. Two dates one day apart give values that differ by
 								// 1.
-								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.Functions.Xlsx.DateToXLSX(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Date", "http://incometaxindiaefiling.gov.in/master"), (Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Verification", "http://incometaxindiaefiling.gov.in/master"), this.closure.var3_current))))))));
+								current = Altova.CoreTypes.DoubleToString(Altova.Functions.Xlsx.DateToXLSX(Altova.CoreTypes.ParseDate(Altova.CoreTypes.NodeToString((Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Date", "http://incometaxindiaefiling.gov.in/master"), (Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Verification", "http://incometaxindiaefiling.gov.in/master"), this.closure.var3_current))))))));
 								pos++;
 								return true;
 						}
@@ -259,7 +259,7 @@ namespace XmlToDataSet
 								state = 2;
 								// The first item is an attribute named by var1 with the fixed
 								// value "CT", so it comes before any child elements.
-								current = Dalnezo.Functions.Core.CreateAttribute(this.closure.var1_create_qname, Dalnezo.Functions.Core.Box("CT"));
+								current = Altova.Functions.Core.CreateAttribute(this.closure.var1_create_qname, Altova.Functions.Core.Box("CT"));
 								pos++;
 								return true;
 							case 2:
@@ -274,7 +274,7 @@ namespace XmlToDataSet
 								// The first var3 element gets its content from seq117_seq_, using
 								// var4 through var53. This includes var5, which the second element
 								// does not receive.
-								current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, (System.Collections.IEnumerable)new XmlToDataSet.MappingMapToExcel_file_2.seq117_seq_(this.closure.var4_create_qname, this.closure.var5_create_attribute_qname, this.closure.var6_create_attribute_qname, this.closure.var7_create_attribute_qname, this.closure.var8_create_attribute_qname, this.closure.var9_create_attribute_qname, this.closure.var10_create_attribute_qname, this.closure.var11_create_attribute_qname, this.closure.var12_create_attribute_qname, this.closure.var13_create_attribute_qname, this.closure.var14_create_attribute_qname, this.closure.var15_create_attribute_qname, this.closure.var16_create_attribute_qname, this.closure.var17_create_attribute_qname, this.closure.var18_create_attribute_qname, this.closure.var19_create_attribute_qname, this.closure.var20_create_attribute_qname, this.closure.var21_create_attribute_qname, this.closure.var22_create_attribute_qname, this.closure.var23_create_attribute_qname, this.closure.var24_create_attribute_qname, this.closure.var25_create_attribute_qname, this.closure.var26_create_attribute_qname, this.closure.var27_create_attribute_qname, this.closure.var28_create_attribute_qname, this.closure.var29_create_attribute_qname, this.closure.var30_create_attribute_qname, this.closure.var31_create_attribute_qname, this.closure.var32_create_attribute_qname, this.closure.var33_create_attribute_qname, this.closure.var34_create_attribute_qname, this.closure.var35_create_attribute_qname, this.closure.var36_create_attribute_qname, this.closure.var37_create_attribute_qname, this.closure.var38_create_attribute_qname, this.closure.var39_create_attribute_qname, this.closure.var40_create_attribute_qname, this.closure.var41_create_attribute_qname, this.closure.var42_create_attribute_qname, this.closure.var43_create_attribute_qname, this.closure.var44_create_attribute_qname, this.closure.var45_create_attribute_qname, this.closure.var46_create_attribute_qname, this.closure.var47_create_attribute_qname, this.closure.var48_create_attribute_qname, this.closure.var49_create_attribute_qname, this.closure.var50_create_attribute_qname, this.closure.var51_create_attribute_qname, this.closure.var52_create_attribute_qname, this.closure.var53_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, (System.Collections.IEnumerable)new XmlToDataSet.MappingMapToExcel_file_2.seq117_seq_(this.closure.var4_create_qname, this.closure.var5_create_attribute_qname, this.closure.var6_create_attribute_qname, this.closure.var7_create_attribute_qname, this.closure.var8_create_attribute_qname, this.closure.var9_create_attribute_qname, this.closure.var10_create_attribute_qname, this.closure.var11_create_attribute_qname, this.closure.var12_create_attribute_qname, this.closure.var13_create_attribute_qname, this.closure.var14_create_attribute_qname, this.closure.var15_create_attribute_qname, this.closure.var16_create_attribute_qname, this.closure.var17_create_attribute_qname, this.closure.var18_create_attribute_qname, this.closure.var19_create_attribute_qname, this.closure.var20_create_attribute_qname, this.closure.var21_create_attribute_qname, this.closure.var22_create_attribute_qname, this.closure.var23_create_attribute_qname, this.closure.var24_create_attribute_qname, this.closure.var25_create_attribute_qname, this.closure.var26_create_attribute_qname, this.closure.var27_create_attribute_qname, this.closure.var28_create_attribute_qname, this.closure.var29_create_attribute_qname, this.closure.var30_create_attribute_qname, this.closure.var31_create_attribute_qname, this.closure.var32_create_attribute_qname, this.closure.var33_create_attribute_qname, this.closure.var34_create_attribute_qname, this.closure.var35_create_attribute_qname, this.closure.var36_create_attribute_qname, this.closure.var37_create_attribute_qname, this.closure.var38_create_attribute_qname, this.closure.var39_create_attribute_qname, this.closure.var40_create_attribute_qname, this.closure.var41_create_attribute_qname, this.closure.var42_create_attribute_qname, this.closure.var43_create_attribute_qname, this.closure.var44_create_attribute_qname, this.closure.var45_create_attribute_qname, this.closure.var46_create_attribute_qname, this.closure.var47_create_attribute_qname, this.closure.var48_create_attribute_qname, this.closure.var49_create_attribute_qname, this.closure.var50_create_attribute_qname, this.closure.var51_create_attribute_qname, this.closure.var52_create_attribute_qname, this.closure.var53_create_attribute_qname));
 								pos++;
 								return true;
 							case 4:
@@ -282,7 +282,7 @@ namespace XmlToDataSet
 								// The second var3 element gets its content from seq166_join over
 								// the var54 element sequence. It drops var5 and inserts var55
 								// after var6, so its argument list is not a copy of the one above.
-								current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, (System.Collections.IEnumerable)new XmlToDataSet.MappingMapToExcel_file_2.seq166_join(this.closure.var54_filter_elements_qname, this.closure.var4_create_qname, this.closure.var6_create_attribute_qname, this.closure.var55_create_qname, this.closure.var7_create_attribute_qname, this.closure.var8_create_attribute_qname, this.closure.var9_create_attribute_qname, this.closure.var10_create_attribute_qname, this.closure.var11_create_attribute_qname, this.closure.var12_create_attribute_qname, this.closure.var13_create_attribute_qname, this.closure.var14_create_attribute_qname, this.closure.var15_create_attribute_qname, this.closure.var16_create_attribute_qname, this.closure.var17_create_attribute_qname, this.closure.var18_create_attribute_qname, this.closure.var19_create_attribute_qname, this.closure.var20_create_attribute_qname, this.closure.var21_create_attribute_qname, this.closure.var22_create_attribute_qname, this.closure.var23_create_attribute_qname, this.closure.var24_create_attribute_qname, this.closure.var25_create_attribute_qname, this.closure.var26_create_attribute_qname, this.closure.var27_create_attribute_qname, this.closure.var28_create_attribute_qname, this.closure.var29_create_attribute_qname, this.closure.var30_create_attribute_qname, this.closure.var31_create_attribute_qname, this.closure.var32_create_attribute_qname, this.closure.var33_create_attribute_qname, this.closure.var34_create_attribute_qname, this.closure.var35_create_attribute_qname, this.closure.var36_create_attribute_qname, this.closure.var37_create_attribute_qname, this.closure.var38_create_attribute_qname, this.closure.var39_create_attribute_qname, this.closure.var40_create_attribute_qname, this.closure.var41_create_attribute_qname, this.closure.var42_create_attribute_qname, this.closure.var43_create_attribute_qname, this.closure.var44_create_attribute_qname, this.closure.var45_create_attribute_qname, this.closure.var46_create_attribute_qname, this.closure.var47_create_attribute_qname, this.closure.var48_create_attribute_qname, this.closure.var49_create_attribute_qname, this.closure.var50_create_attribute_qname, this.closure.var51_create_attribute_qname, this.closure.var52_create_attribute_qname, this.closure.var53_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, (System.Collections.IEnumerable)new XmlToDataSet.MappingMapToExcel_file_2.seq166_join(this.closure.var54_filter_elements_qname, this.closure.var4_create_qname, this.closure.var6_create_attribute_qname, this.closure.var55_create_qname, this.closure.var7_create_attribute_qname, this.closure.var8_create_attribute_qname, this.closure.var9_create_attribute_qname, this.closure.var10_create_attribute_qname, this.closure.var11_create_attribute_qname, this.closure.var12_create_attribute_qname, this.closure.var13_create_attribute_qname, this.closure.var14_create_attribute_qname, this.closure.var15_create_attribute_qname, this.closure.var16_create_attribute_qname, this.closure.var17_create_attribute_qname, this.closure.var18_create_attribute_qname, this.closure.var19_create_attribute_qname, this.closure.var20_create_attribute_qname, this.closure.var21_create_attribute_qname, this.closure.var22_create_attribute_qname, this.closure.var23_create_attribute_qname, this.closure.var24_create_attribute_qname, this.closure.var25_create_attribute_qname, this.closure.var26_create_attribute_qname, this.closure.var27_create_attribute_qname, this.closure.var28_create_attribute_qname, this.closure.var29_create_attribute_qname, this.closure.var30_create_attribute_qname, this.closure.var31_create_attribute_qname, this.closure.var32_create_attribute_qname, this.closure.var33_create_attribute_qname, this.closure.var34_create_attribute_qname, this.closure.var35_create_attribute_qname, this.closure.var36_create_attribute_qname, this.closure.var37_create_attribute_qname, this.closure.var38_create_attribute_qname, this.closure.var39_create_attribute_qname, this.closure.var40_create_attribute_qname, this.closure.var41_create_attribute_qname, this.closure.var42_create_attribute_qname, this.closure.var43_create_attribute_qname, this.closure.var44_create_attribute_qname, this.closure.var45_create_attribute_qname, this.closure.var46_create_attribute_qname, this.closure.var47_create_attribute_qname, this.closure.var48_create_attribute_qname, this.closure.var49_create_attribute_qname, this.closure.var50_create_attribute_qname, this.closure.var51_create_attribute_qname, this.closure.var52_create_attribute_qname, this.closure.var53_create_attribute_qname));
 								pos++;
 								return true;
 						}

@@ -1,8 +1,8 @@
 namespace XmlToDataSet {
-    public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
+    public partial class MappingMapToExcel_file_2 : Altova.TraceProvider
     {
     private partial class seq1433_filter : System.Collections.IEnumerable {
-            private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private partial class Enumerator : Altova.Mapforce.IMFEnumerator {
                 /// <summary>
                 /// This filter runs over the ITR2 elements and yields only those that have a
                 /// ScheduleCFL child. Each call resumes from the last through state: 1 builds the
@@ -21,7 +21,7 @@ namespace XmlToDataSet {
                         // name and the namespace agree. ITR2 uses its own namespace, while every
                         // schedule element uses the master namespace, so swapping them finds no
                         // elements and the filter yields nothing.
-                        var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                        var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                     }
                     if (state == 2)
                     {
@@ -29,7 +29,7 @@ namespace XmlToDataSet {
                         {
                             // Exists tests presence only, so an ITR2 element whose ScheduleCFL
                             // element is empty still passes.
-                            if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+                            if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
                             {
                                 current = var2_filter_elements_qname.Current;
                                 // Position counts the items yielded, not the index within the
@@ -47,7 +47,7 @@ namespace XmlToDataSet {
                     {
                         state = 0;
                         // Once the source is exhausted, the enumerator stops holding it.
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                        Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                         var2_filter_elements_qname = null;
                     }
                     return false;
@@ -57,7 +57,7 @@ namespace XmlToDataSet {
                 /// the source is still open.
                 /// </summary>
                 public void Dispose() {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                     var2_filter_elements_qname = null;
                 }
             }
@@ -68,14 +68,14 @@ namespace XmlToDataSet {
     /// below the ScheduleCFL of var3_current.
     /// </summary>
     private class seq1434_seq_ : System.Collections.IEnumerable {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Types.QName var2_create_qname;
-            private Dalnezo.Mapforce.IMFNode var3_current;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Types.QName var2_create_qname;
+            private Altova.Mapforce.IMFNode var3_current;
             /// <summary>
             /// Only references are stored here. The XML is read on the third MoveNext, not at
             /// construction.
             /// </summary>
-            public seq1434_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+            public seq1434_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_qname = var2_create_qname;
                 this.var3_current = var3_current;
@@ -83,7 +83,7 @@ namespace XmlToDataSet {
             public System.Collections.IEnumerator GetEnumerator() {
                 return new MappingMapToExcel_file_2.seq1434_seq_.Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 private object current;
                 private int pos = 0;
                 private MappingMapToExcel_file_2.seq1434_seq_ closure;
@@ -111,7 +111,7 @@ namespace XmlToDataSet {
                             state = 3;
                             // The attribute name comes from the caller, and only its value "n" is
                             // fixed here.
-                            current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+                            current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
                             pos++;
                             return true;
                         case 3:
@@ -124,7 +124,7 @@ namespace XmlToDataSet {
                             // a whole number reaches the cell. For example, "250000" becomes
                             // 250000m, then 250000, then 250000UL, then 250000m, then 250000.0,
                             // and is then written back out as text.
-                            current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossFrmSpecifiedBusCF", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev3rdYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
+                            current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossFrmSpecifiedBusCF", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev3rdYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
                             pos++;
                             return true;
                     }
@@ -149,7 +149,7 @@ namespace XmlToDataSet {
             public System.Collections.IEnumerator GetEnumerator() {
                 return new MappingMapToExcel_file_2.seq1435_filter.Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 private object current;
                 private int pos = 0;
                 private MappingMapToExcel_file_2.seq1435_filter closure;
@@ -176,7 +176,7 @@ namespace XmlToDataSet {
                             // This follows the same path that seq1438_seq_ reads, taking the first
                             // match at each level. An element that passes here has a node at every
                             // step of that read.
-                            if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("STCGLossCF", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev3rdYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))))
+                            if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("STCGLossCF", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev3rdYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))))))
                             {
                                 current = var2_filter.Current;
                                 pos++;
@@ -188,7 +188,7 @@ namespace XmlToDataSet {
                     if (state == 3)
                     {
                         state = 0;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                         var2_filter = null;
                     }
                     return false;
@@ -198,7 +198,7 @@ namespace XmlToDataSet {
                 /// disposal is passed down stage by stage.
                 /// </summary>
                 public void Dispose() {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                     var2_filter = null;
                 }
             }
@@ -215,7 +215,7 @@ namespace XmlToDataSet {
             public System.Collections.IEnumerator GetEnumerator() {
                 return new MappingMapToExcel_file_2.seq1436_filter.Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 private object current;
                 private int pos = 0;
                 private MappingMapToExcel_file_2.seq1436_filter closure;
@@ -241,7 +241,7 @@ namespace XmlToDataSet {
                             // Only the first ScheduleCFL is checked. A return whose
                             // third-previous-year block sits under a later ScheduleCFL is dropped
                             // here.
-                            if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev3rdYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))
+                            if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev3rdYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))
                             {
                                 current = var2_filter.Current;
                                 pos++;
@@ -253,13 +253,13 @@ namespace XmlToDataSet {
                     if (state == 3)
                     {
                         state = 0;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                         var2_filter = null;
                     }
                     return false;
                 }
                 public void Dispose() {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                     var2_filter = null;
                 }
             }
@@ -276,7 +276,7 @@ namespace XmlToDataSet {
             public System.Collections.IEnumerator GetEnumerator() {
                 return new MappingMapToExcel_file_2.seq1437_filter.Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 private object current;
                 private int pos = 0;
                 private MappingMapToExcel_file_2.seq1437_filter closure;
@@ -291,7 +291,7 @@ namespace XmlToDataSet {
                     if (state == 1)
                     {
                         state = 2;
-                        var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                        var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                     }
                     if (state == 2)
                     {
@@ -299,7 +299,7 @@ namespace XmlToDataSet {
                         {
                             // Elements without a ScheduleCFL are skipped without yielding, so the
                             // output can be shorter than the set of ITR2 children.
-                            if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+                            if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
                             {
                                 current = var2_filter_elements_qname.Current;
                                 pos++;
@@ -311,13 +311,13 @@ namespace XmlToDataSet {
                     if (state == 3)
                     {
                         state = 0;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                        Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                         var2_filter_elements_qname = null;
                     }
                     return false;
                 }
                 public void Dispose() {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                     var2_filter_elements_qname = null;
                 }
             }
@@ -327,10 +327,10 @@ namespace XmlToDataSet {
     /// seq1434_seq_.
     /// </summary>
     private class seq1438_seq_ : System.Collections.IEnumerable {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Types.QName var2_create_qname;
-            private Dalnezo.Mapforce.IMFNode var3_current;
-            public seq1438_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Types.QName var2_create_qname;
+            private Altova.Mapforce.IMFNode var3_current;
+            public seq1438_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_qname = var2_create_qname;
                 this.var3_current = var3_current;
@@ -338,7 +338,7 @@ namespace XmlToDataSet {
             public System.Collections.IEnumerator GetEnumerator() {
                 return new MappingMapToExcel_file_2.seq1438_seq_.Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 private object current;
                 private int pos = 0;
                 private MappingMapToExcel_file_2.seq1438_seq_ closure;
@@ -359,7 +359,7 @@ namespace XmlToDataSet {
                             return true;
                         case 2:
                             state = 3;
-                            current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+                            current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
                             pos++;
                             return true;
                         case 3:
@@ -367,7 +367,7 @@ namespace XmlToDataSet {
                             // Only the last element name differs from the readers in seq1434_seq_
                             // and seq1442_seq_. The matching filter chain tests the same path, so
                             // change the path in both places together.
-                            current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("STCGLossCF", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev3rdYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
+                            current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("STCGLossCF", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev3rdYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
                             pos++;
                             return true;
                     }
@@ -388,7 +388,7 @@ namespace XmlToDataSet {
             public System.Collections.IEnumerator GetEnumerator() {
                 return new MappingMapToExcel_file_2.seq1439_filter.Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 private object current;
                 private int pos = 0;
                 private MappingMapToExcel_file_2.seq1439_filter closure;
@@ -411,7 +411,7 @@ namespace XmlToDataSet {
                         {
                             // This tests the same path that seq1442_seq_ reads, down to
                             // LTCGLossCF, taking the first match at each level.
-                            if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LTCGLossCF", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev3rdYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))))
+                            if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LTCGLossCF", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev3rdYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))))))
                             {
                                 current = var2_filter.Current;
                                 pos++;
@@ -423,13 +423,13 @@ namespace XmlToDataSet {
                     if (state == 3)
                     {
                         state = 0;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                         var2_filter = null;
                     }
                     return false;
                 }
                 public void Dispose() {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                     var2_filter = null;
                 }
             }
@@ -446,7 +446,7 @@ namespace XmlToDataSet {
             public System.Collections.IEnumerator GetEnumerator() {
                 return new MappingMapToExcel_file_2.seq1440_filter.Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 private object current;
                 private int pos = 0;
                 private MappingMapToExcel_file_2.seq1440_filter closure;
@@ -469,7 +469,7 @@ namespace XmlToDataSet {
                         {
                             // A ScheduleCFL without a third-previous-year block fails here, even
                             // though seq1441_filter let it through.
-                            if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev3rdYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))
+                            if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev3rdYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))
                             {
                                 current = var2_filter.Current;
                                 pos++;
@@ -481,13 +481,13 @@ namespace XmlToDataSet {
                     if (state == 3)
                     {
                         state = 0;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                         var2_filter = null;
                     }
                     return false;
                 }
                 public void Dispose() {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                     var2_filter = null;
                 }
             }
@@ -504,7 +504,7 @@ namespace XmlToDataSet {
             public System.Collections.IEnumerator GetEnumerator() {
                 return new MappingMapToExcel_file_2.seq1441_filter.Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 private object current;
                 private int pos = 0;
                 private MappingMapToExcel_file_2.seq1441_filter closure;
@@ -521,13 +521,13 @@ namespace XmlToDataSet {
                         state = 2;
                         // If the first input node has no ITR2 children, the scan below ends at
                         // once and nothing is yielded.
-                        var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                        var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                     }
                     if (state == 2)
                     {
                         while (var2_filter_elements_qname.MoveNext())
                         {
-                            if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+                            if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
                             {
                                 current = var2_filter_elements_qname.Current;
                                 pos++;
@@ -539,13 +539,13 @@ namespace XmlToDataSet {
                     if (state == 3)
                     {
                         state = 0;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                        Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                         var2_filter_elements_qname = null;
                     }
                     return false;
                 }
                 public void Dispose() {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                     var2_filter_elements_qname = null;
                 }
             }
@@ -555,10 +555,10 @@ namespace XmlToDataSet {
     /// attribute, the "n" attribute, then the whole-number amount.
     /// </summary>
     private class seq1442_seq_ : System.Collections.IEnumerable {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Types.QName var2_create_qname;
-            private Dalnezo.Mapforce.IMFNode var3_current;
-            public seq1442_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Types.QName var2_create_qname;
+            private Altova.Mapforce.IMFNode var3_current;
+            public seq1442_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_qname = var2_create_qname;
                 this.var3_current = var3_current;
@@ -566,7 +566,7 @@ namespace XmlToDataSet {
             public System.Collections.IEnumerator GetEnumerator() {
                 return new MappingMapToExcel_file_2.seq1442_seq_.Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 private object current;
                 private int pos = 0;
                 private MappingMapToExcel_file_2.seq1442_seq_ closure;
@@ -586,7 +586,7 @@ namespace XmlToDataSet {
                             return true;
                         case 2:
                             state = 3;
-                            current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+                            current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
                             pos++;
                             return true;
                         case 3:
@@ -594,7 +594,7 @@ namespace XmlToDataSet {
                             // The conversion here matches the business and short-term readers, so
                             // any fractional part of LTCGLossCF is not carried into the cell as a
                             // fraction.
-                            current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LTCGLossCF", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev3rdYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
+                            current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LTCGLossCF", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev3rdYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
                             pos++;
                             return true;
                     }
@@ -615,7 +615,7 @@ namespace XmlToDataSet {
             public System.Collections.IEnumerator GetEnumerator() {
                 return new MappingMapToExcel_file_2.seq1443_filter.Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 private object current;
                 private int pos = 0;
                 private MappingMapToExcel_file_2.seq1443_filter closure;
@@ -640,7 +640,7 @@ namespace XmlToDataSet {
                         {
                             // Presence is tested on the first match at each level, in the same way
                             // as the short-term and long-term filters.
-                            if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("OthSrcLossRaceHorseCF", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev3rdYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))))
+                            if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("OthSrcLossRaceHorseCF", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev3rdYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))))))
                             {
                                 current = var2_filter.Current;
                                 pos++;
@@ -652,13 +652,13 @@ namespace XmlToDataSet {
                     if (state == 3)
                     {
                         state = 0;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                         var2_filter = null;
                     }
                     return false;
                 }
                 public void Dispose() {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                     var2_filter = null;
                 }
             }
@@ -674,7 +674,7 @@ namespace XmlToDataSet {
             public System.Collections.IEnumerator GetEnumerator() {
                 return new MappingMapToExcel_file_2.seq1444_filter.Enumerator(this);
             }
-            private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private partial class Enumerator : Altova.Mapforce.IMFEnumerator {
                 private object current;
                 private int pos = 0;
                 private MappingMapToExcel_file_2.seq1444_filter closure;

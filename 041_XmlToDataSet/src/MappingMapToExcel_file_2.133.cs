@@ -1,17 +1,17 @@
-using Dalnezo;
-using Dalnezo.Mapforce;
-using Dalnezo.Functions;
+using Altova;
+using Altova.Mapforce;
+using Altova.Functions;
 using System;
 using System.Xml.Xsl;
 
 using ListOfLong = System.Collections.Generic.List<long>;
 using ListOfDouble = System.Collections.Generic.List<double>;
 using ListOfString = System.Collections.Generic.List<System.String>;
-using ListOfQName = System.Collections.Generic.List<Dalnezo.Types.QName>;
+using ListOfQName = System.Collections.Generic.List<Altova.Types.QName>;
 using ListOfBoolean = System.Collections.Generic.List<System.Boolean>;
 using ListOfDecimal = System.Collections.Generic.List<System.Decimal>;
 using ListOfDateTime = System.Collections.Generic.List<System.DateTime>;
-using ListOfIMFNode = System.Collections.Generic.List<Dalnezo.Mapforce.IMFNode>;
+using ListOfIMFNode = System.Collections.Generic.List<Altova.Mapforce.IMFNode>;
 using ListOfInt = System.Collections.Generic.List<int>;
 
 namespace XmlToDataSet {
@@ -327,15 +327,15 @@ namespace XmlToDataSet {
 				}
 			}
 			
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			
 			/// <summary>
 			/// The third argument is the ITR2 return the amount is read from. It must come from the
 			/// matching filter, or the chain of First calls has no ScheduleCFL to read.
 			/// </summary>
-			public seq1469_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq1469_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -657,11 +657,11 @@ namespace XmlToDataSet {
 				}
 			}
 			
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			
-			public seq1473_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq1473_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -949,15 +949,15 @@ namespace XmlToDataSet {
 				}
 			}
 			
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			
 			/// <summary>
 			/// Holds the same three inputs as seq1469_seq_ and seq1473_seq_: the attribute node to
 			/// yield first, the name for the "n" attribute, and the return to read.
 			/// </summary>
-			public seq1477_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq1477_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;

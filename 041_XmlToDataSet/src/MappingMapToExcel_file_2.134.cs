@@ -1,14 +1,14 @@
 using System.Collections;
 using System.Collections.Generic;
-using CoreConstants = Dalnezo.Functions.Core;
+using CoreConstants = Altova.Functions.Core;
 
 namespace XmlToDataSet
 {
-    public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
+    public partial class MappingMapToExcel_file_2 : Altova.TraceProvider
     {
         private partial class seq1477_seq_ : IEnumerable
         {
-            private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private partial class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 /// <summary>
                 /// Yields three items in a fixed order: the cell node passed in, an attribute named
@@ -50,7 +50,7 @@ namespace XmlToDataSet
                                 // decimal, whole integer, unsigned long, decimal and double, then
                                 // back to text. For example, "2500" gives 2500 and is written as
                                 // "2500".
-                                current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreConstants.First((System.Collections.IEnumerable)CoreConstants.FilterElements(CoreConstants.CreateQName("OthSrcLossRaceHorseCF", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)CoreConstants.First((System.Collections.IEnumerable)CoreConstants.FilterElements(CoreConstants.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)CoreConstants.First((System.Collections.IEnumerable)CoreConstants.FilterElements(CoreConstants.CreateQName("LossCFFromPrev2ndYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)CoreConstants.First((System.Collections.IEnumerable)CoreConstants.FilterElements(CoreConstants.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), this.closure.var3_current)))))))))))))));
+                                current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)CoreConstants.First((System.Collections.IEnumerable)CoreConstants.FilterElements(CoreConstants.CreateQName("OthSrcLossRaceHorseCF", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)CoreConstants.First((System.Collections.IEnumerable)CoreConstants.FilterElements(CoreConstants.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)CoreConstants.First((System.Collections.IEnumerable)CoreConstants.FilterElements(CoreConstants.CreateQName("LossCFFromPrev2ndYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)CoreConstants.First((System.Collections.IEnumerable)CoreConstants.FilterElements(CoreConstants.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), this.closure.var3_current)))))))))))))));
                                 pos++;
                                 return true;
                         }
@@ -89,7 +89,7 @@ namespace XmlToDataSet
                 return new Enumerator(this);
             }
 
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 object current;
                 int pos;
@@ -156,7 +156,7 @@ namespace XmlToDataSet
                                 // Only the first ScheduleCFL of the current item is looked at. A
                                 // LossCFFromPrevYrToAY under a later ScheduleCFL does not let the
                                 // item through.
-                                if (!CoreConstants.Exists(CoreConstants.FilterElements(CoreConstants.CreateQName("LossCFFromPrevYrToAY", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)CoreConstants.First((System.Collections.IEnumerable)CoreConstants.FilterElements(CoreConstants.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)this.var2_filter.Current)))))
+                                if (!CoreConstants.Exists(CoreConstants.FilterElements(CoreConstants.CreateQName("LossCFFromPrevYrToAY", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)CoreConstants.First((System.Collections.IEnumerable)CoreConstants.FilterElements(CoreConstants.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)this.var2_filter.Current)))))
                                     goto case 2;
                                 // Output(1/0): var2.filter
                                 current = var2_filter.Current;
@@ -167,7 +167,7 @@ namespace XmlToDataSet
                                 // State 0 is set first, so a repeat MoveNext after the end returns
                                 // false without touching the disposed enumerator.
                                 state = 0;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter);
+                                Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter);
                                 // The field is cleared after disposal, so the Dispose method below
                                 // passes null rather than the finished enumerator again.
                                 this.var2_filter = null;
@@ -184,7 +184,7 @@ namespace XmlToDataSet
                 /// </summary>
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter);
                     this.var2_filter = null;
                 }
             }
@@ -209,7 +209,7 @@ namespace XmlToDataSet
                 return new Enumerator(this);
             }
 
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 object current;
                 int pos;
@@ -249,7 +249,7 @@ namespace XmlToDataSet
                                 // ITR2 is matched in its own namespace, while ScheduleCFL and the
                                 // elements below it use the master namespace. Changing either
                                 // namespace string makes the match empty.
-                                var2_filter_elements_qname = CoreConstants.FilterElements(CoreConstants.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Dalnezo.Mapforce.IMFNode)CoreConstants.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                var2_filter_elements_qname = CoreConstants.FilterElements(CoreConstants.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Altova.Mapforce.IMFNode)CoreConstants.First(closure.var1_filter_elements_qname)).GetEnumerator();
 
                                 goto case 2;
 
@@ -262,7 +262,7 @@ namespace XmlToDataSet
                                 }
                                 // An ITR2 without ScheduleCFL is skipped here. The outer filters
                                 // can then call First on ScheduleCFL knowing at least one exists.
-                                if (!CoreConstants.Exists(CoreConstants.FilterElements(CoreConstants.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)this.var2_filter_elements_qname.Current)))
+                                if (!CoreConstants.Exists(CoreConstants.FilterElements(CoreConstants.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)this.var2_filter_elements_qname.Current)))
                                     goto case 2;
                                 // Output(1/0): var2.filter-elements-qname
                                 current = var2_filter_elements_qname.Current;
@@ -271,7 +271,7 @@ namespace XmlToDataSet
 
                             case 3:
                                 state = 0;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
                                 this.var2_filter_elements_qname = null;
                                 return false;
 
@@ -282,7 +282,7 @@ namespace XmlToDataSet
 
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
                     this.var2_filter_elements_qname = null;
                 }
             }
@@ -294,11 +294,11 @@ namespace XmlToDataSet
         /// </summary>
         private class seq1480_seq_ : IEnumerable
         {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Types.QName var2_create_qname;
-            private Dalnezo.Mapforce.IMFNode var3_current;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Types.QName var2_create_qname;
+            private Altova.Mapforce.IMFNode var3_current;
 
-            public seq1480_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+            public seq1480_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_qname = var2_create_qname;
@@ -310,7 +310,7 @@ namespace XmlToDataSet
                 return new Enumerator(this);
             }
 
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 object current;
                 int pos;
@@ -360,7 +360,7 @@ namespace XmlToDataSet
                                 state = 3;
                                 // The cast is a no-op on a field already typed QName. The value
                                 // "n" marks the cell content as a number.
-                                current = CoreConstants.CreateAttribute((Dalnezo.Types.QName)this.closure.var2_create_qname, CoreConstants.Box("n"));
+                                current = CoreConstants.CreateAttribute((Altova.Types.QName)this.closure.var2_create_qname, CoreConstants.Box("n"));
                                 pos++;
                                 return true;
 
@@ -378,7 +378,7 @@ namespace XmlToDataSet
                                 // not parse as a date makes ParseDate fail, so seq1481 or
                                 // seq1482-style filtering must keep such rows out. Only the first
                                 // match is used at each level.
-                                current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.Functions.Xlsx.DateToXLSX(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreConstants.First((System.Collections.IEnumerable)CoreConstants.FilterElements(CoreConstants.CreateQName("DateOfFiling", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)CoreConstants.First((System.Collections.IEnumerable)CoreConstants.FilterElements(CoreConstants.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)CoreConstants.First((System.Collections.IEnumerable)CoreConstants.FilterElements(CoreConstants.CreateQName("LossCFFromPrevYrToAY", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)CoreConstants.First((System.Collections.IEnumerable)CoreConstants.FilterElements(CoreConstants.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), this.closure.var3_current))))))))))));
+                                current = Altova.CoreTypes.DoubleToString(Altova.Functions.Xlsx.DateToXLSX(Altova.CoreTypes.ParseDate(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)CoreConstants.First((System.Collections.IEnumerable)CoreConstants.FilterElements(CoreConstants.CreateQName("DateOfFiling", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)CoreConstants.First((System.Collections.IEnumerable)CoreConstants.FilterElements(CoreConstants.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)CoreConstants.First((System.Collections.IEnumerable)CoreConstants.FilterElements(CoreConstants.CreateQName("LossCFFromPrevYrToAY", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)CoreConstants.First((System.Collections.IEnumerable)CoreConstants.FilterElements(CoreConstants.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), this.closure.var3_current))))))))))));
                                 pos++;
                                 return true;
                         }
@@ -411,7 +411,7 @@ namespace XmlToDataSet
                 return new Enumerator(this);
             }
 
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 object current;
                 int pos;
@@ -462,7 +462,7 @@ namespace XmlToDataSet
                                 // This check follows the same First chain that seq1484 reads.
                                 // Keeping the two paths the same is what stops seq1484 from
                                 // reading an element that is not there.
-                                if (!CoreConstants.Exists(CoreConstants.FilterElements(CoreConstants.CreateQName("HPLossCF", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)CoreConstants.First((System.Collections.IEnumerable)CoreConstants.FilterElements(CoreConstants.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)CoreConstants.First((System.Collections.IEnumerable)CoreConstants.FilterElements(CoreConstants.CreateQName("LossCFFromPrevYrToAY", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)CoreConstants.First((System.Collections.IEnumerable)CoreConstants.FilterElements(CoreConstants.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)this.var2_filter.Current)))))))))
+                                if (!CoreConstants.Exists(CoreConstants.FilterElements(CoreConstants.CreateQName("HPLossCF", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)CoreConstants.First((System.Collections.IEnumerable)CoreConstants.FilterElements(CoreConstants.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)CoreConstants.First((System.Collections.IEnumerable)CoreConstants.FilterElements(CoreConstants.CreateQName("LossCFFromPrevYrToAY", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)CoreConstants.First((System.Collections.IEnumerable)CoreConstants.FilterElements(CoreConstants.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)this.var2_filter.Current)))))))))
                                     goto case 2;
                                 // Output(1/0): var2.filter
                                 current = var2_filter.Current;
@@ -471,7 +471,7 @@ namespace XmlToDataSet
 
                             case 3:
                                 state = 0;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter);
+                                Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter);
                                 this.var2_filter = null;
                                 return false;
 
@@ -482,7 +482,7 @@ namespace XmlToDataSet
 
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter);
                     this.var2_filter = null;
                 }
             }
@@ -506,7 +506,7 @@ namespace XmlToDataSet
                 return new Enumerator(this);
             }
 
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 object current;
                 int pos;
@@ -554,7 +554,7 @@ namespace XmlToDataSet
                                     state = 3;
                                     goto case 3;
                                 }
-                                if (!CoreConstants.Exists(CoreConstants.FilterElements(CoreConstants.CreateQName("LossCFFromPrevYrToAY", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)CoreConstants.First((System.Collections.IEnumerable)CoreConstants.FilterElements(CoreConstants.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)this.var2_filter.Current)))))
+                                if (!CoreConstants.Exists(CoreConstants.FilterElements(CoreConstants.CreateQName("LossCFFromPrevYrToAY", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)CoreConstants.First((System.Collections.IEnumerable)CoreConstants.FilterElements(CoreConstants.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)this.var2_filter.Current)))))
                                     goto case 2;
                                 // Output(1/0): var2.filter
                                 current = var2_filter.Current;
@@ -563,7 +563,7 @@ namespace XmlToDataSet
 
                             case 3:
                                 state = 0;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter);
+                                Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter);
                                 this.var2_filter = null;
                                 return false;
 
@@ -574,7 +574,7 @@ namespace XmlToDataSet
 
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter);
                     this.var2_filter = null;
                 }
             }
@@ -598,7 +598,7 @@ namespace XmlToDataSet
                 return new Enumerator(this);
             }
 
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 object current;
                 int pos;
@@ -635,7 +635,7 @@ namespace XmlToDataSet
                         {
                             case 1:
                                 state = 2;
-                                var2_filter_elements_qname = CoreConstants.FilterElements(CoreConstants.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Dalnezo.Mapforce.IMFNode)CoreConstants.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                var2_filter_elements_qname = CoreConstants.FilterElements(CoreConstants.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Altova.Mapforce.IMFNode)CoreConstants.First(closure.var1_filter_elements_qname)).GetEnumerator();
 
                                 goto case 2;
 
@@ -646,7 +646,7 @@ namespace XmlToDataSet
                                     state = 3;
                                     goto case 3;
                                 }
-                                if (!CoreConstants.Exists(CoreConstants.FilterElements(CoreConstants.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)this.var2_filter_elements_qname.Current)))
+                                if (!CoreConstants.Exists(CoreConstants.FilterElements(CoreConstants.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)this.var2_filter_elements_qname.Current)))
                                     goto case 2;
                                 // Output(1/0): var2.filter-elements-qname
                                 current = var2_filter_elements_qname.Current;
@@ -655,7 +655,7 @@ namespace XmlToDataSet
 
                             case 3:
                                 state = 0;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
                                 this.var2_filter_elements_qname = null;
                                 return false;
 
@@ -666,7 +666,7 @@ namespace XmlToDataSet
 
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
                     this.var2_filter_elements_qname = null;
                 }
             }
@@ -678,11 +678,11 @@ namespace XmlToDataSet
         /// </summary>
         private class seq1484_seq_ : IEnumerable
         {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Types.QName var2_create_qname;
-            private Dalnezo.Mapforce.IMFNode var3_current;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Types.QName var2_create_qname;
+            private Altova.Mapforce.IMFNode var3_current;
 
-            public seq1484_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+            public seq1484_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_qname = var2_create_qname;
@@ -694,7 +694,7 @@ namespace XmlToDataSet
                 return new Enumerator(this);
             }
 
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 object current;
                 int pos;
@@ -747,7 +747,7 @@ namespace XmlToDataSet
                                 // The same numeric conversion as seq1477. For example, "12000" is
                                 // written as "12000". The value is made a whole number before the
                                 // unsigned conversion.
-                                current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreConstants.First((System.Collections.IEnumerable)CoreConstants.FilterElements(CoreConstants.CreateQName("HPLossCF", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)CoreConstants.First((System.Collections.IEnumerable)CoreConstants.FilterElements(CoreConstants.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)CoreConstants.First((System.Collections.IEnumerable)CoreConstants.FilterElements(CoreConstants.CreateQName("LossCFFromPrevYrToAY", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)CoreConstants.First((System.Collections.IEnumerable)CoreConstants.FilterElements(CoreConstants.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), this.closure.var3_current)))))))))))))));
+                                current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)CoreConstants.First((System.Collections.IEnumerable)CoreConstants.FilterElements(CoreConstants.CreateQName("HPLossCF", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)CoreConstants.First((System.Collections.IEnumerable)CoreConstants.FilterElements(CoreConstants.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)CoreConstants.First((System.Collections.IEnumerable)CoreConstants.FilterElements(CoreConstants.CreateQName("LossCFFromPrevYrToAY", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)CoreConstants.First((System.Collections.IEnumerable)CoreConstants.FilterElements(CoreConstants.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), this.closure.var3_current)))))))))))))));
                                 pos++;
                                 return true;
                         }
@@ -779,7 +779,7 @@ namespace XmlToDataSet
                 return new Enumerator(this);
             }
 
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 object current;
                 int pos;
@@ -830,7 +830,7 @@ namespace XmlToDataSet
                                 // Only the final element name differs from the HPLossCF check. Any
                                 // reader of this row must follow the same First chain for the
                                 // guard to hold.
-                                if (!CoreConstants.Exists(CoreConstants.FilterElements(CoreConstants.CreateQName("BusLossOthThanSpecLossCF", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)CoreConstants.First((System.Collections.IEnumerable)CoreConstants.FilterElements(CoreConstants.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)CoreConstants.First((System.Collections.IEnumerable)CoreConstants.FilterElements(CoreConstants.CreateQName("LossCFFromPrevYrToAY", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)CoreConstants.First((System.Collections.IEnumerable)CoreConstants.FilterElements(CoreConstants.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)this.var2_filter.Current)))))))))
+                                if (!CoreConstants.Exists(CoreConstants.FilterElements(CoreConstants.CreateQName("BusLossOthThanSpecLossCF", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)CoreConstants.First((System.Collections.IEnumerable)CoreConstants.FilterElements(CoreConstants.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)CoreConstants.First((System.Collections.IEnumerable)CoreConstants.FilterElements(CoreConstants.CreateQName("LossCFFromPrevYrToAY", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)CoreConstants.First((System.Collections.IEnumerable)CoreConstants.FilterElements(CoreConstants.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)this.var2_filter.Current)))))))))
                                     goto case 2;
                                 // Output(1/0): var2.filter
                                 current = var2_filter.Current;
@@ -839,7 +839,7 @@ namespace XmlToDataSet
 
                             case 3:
                                 state = 0;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter);
+                                Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter);
                                 this.var2_filter = null;
                                 return false;
 
@@ -850,7 +850,7 @@ namespace XmlToDataSet
 
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter);
                     this.var2_filter = null;
                 }
             }
@@ -874,7 +874,7 @@ namespace XmlToDataSet
                 return new Enumerator(this);
             }
 
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 object current;
                 int pos;
@@ -922,7 +922,7 @@ namespace XmlToDataSet
                                     state = 3;
                                     goto case 3;
                                 }
-                                if (!CoreConstants.Exists(CoreConstants.FilterElements(CoreConstants.CreateQName("LossCFFromPrevYrToAY", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)CoreConstants.First((System.Collections.IEnumerable)CoreConstants.FilterElements(CoreConstants.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)this.var2_filter.Current)))))
+                                if (!CoreConstants.Exists(CoreConstants.FilterElements(CoreConstants.CreateQName("LossCFFromPrevYrToAY", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)CoreConstants.First((System.Collections.IEnumerable)CoreConstants.FilterElements(CoreConstants.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)this.var2_filter.Current)))))
                                     goto case 2;
                                 // Output(1/0): var2.filter
                                 current = var2_filter.Current;
@@ -931,7 +931,7 @@ namespace XmlToDataSet
 
                             case 3:
                                 state = 0;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter);
+                                Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter);
                                 this.var2_filter = null;
                                 return false;
 
@@ -942,7 +942,7 @@ namespace XmlToDataSet
 
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter);
                     this.var2_filter = null;
                 }
             }
@@ -966,7 +966,7 @@ namespace XmlToDataSet
                 return new Enumerator(this);
             }
 
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 object current;
                 int pos;
@@ -1003,7 +1003,7 @@ namespace XmlToDataSet
                         {
                             case 1:
                                 state = 2;
-                                var2_filter_elements_qname = CoreConstants.FilterElements(CoreConstants.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Dalnezo.Mapforce.IMFNode)CoreConstants.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                var2_filter_elements_qname = CoreConstants.FilterElements(CoreConstants.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Altova.Mapforce.IMFNode)CoreConstants.First(closure.var1_filter_elements_qname)).GetEnumerator();
 
                                 goto case 2;
 
@@ -1014,7 +1014,7 @@ namespace XmlToDataSet
                                     state = 3;
                                     goto case 3;
                                 }
-                                if (!CoreConstants.Exists(CoreConstants.FilterElements(CoreConstants.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)this.var2_filter_elements_qname.Current)))
+                                if (!CoreConstants.Exists(CoreConstants.FilterElements(CoreConstants.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)this.var2_filter_elements_qname.Current)))
                                     goto case 2;
                                 // Output(1/0): var2.filter-elements-qname
                                 current = var2_filter_elements_qname.Current;
@@ -1023,7 +1023,7 @@ namespace XmlToDataSet
 
                             case 3:
                                 state = 0;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
                                 this.var2_filter_elements_qname = null;
                                 return false;
 
@@ -1034,7 +1034,7 @@ namespace XmlToDataSet
 
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
                     this.var2_filter_elements_qname = null;
                 }
             }
@@ -1045,14 +1045,14 @@ namespace XmlToDataSet
             /// <summary>
             /// Cell node yielded first, as in the other seq classes.
             /// </summary>
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
             /// <summary>
             /// Name of the type attribute given the value "n".
             /// </summary>
-            private Dalnezo.Types.QName var2_create_qname;
-            private Dalnezo.Mapforce.IMFNode var3_current;
+            private Altova.Types.QName var2_create_qname;
+            private Altova.Mapforce.IMFNode var3_current;
 
-            public seq1488_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+            public seq1488_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_qname = var2_create_qname;
@@ -1065,7 +1065,7 @@ namespace XmlToDataSet
                 return new Enumerator(this);
             }
 
-            private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private partial class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 object current;
                 int pos;

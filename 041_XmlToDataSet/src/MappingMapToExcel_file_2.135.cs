@@ -1,9 +1,9 @@
 namespace XmlToDataSet {
   using System.Collections;
   
-  public partial class MappingMapToExcel_file_2: Dalnezo.TraceProvider {
+  public partial class MappingMapToExcel_file_2: Altova.TraceProvider {
     private partial class seq1488_seq_: System.Collections.IEnumerable {
-      private partial class Enumerator: Dalnezo.Mapforce.IMFEnumerator {
+      private partial class Enumerator: Altova.Mapforce.IMFEnumerator {
         /// <summary>
         /// Yields exactly three items in this order: the attribute passed in, a new attribute with
         /// the value "n", and the converted loss value. State 0 ends the sequence, and after that
@@ -20,7 +20,7 @@ namespace XmlToDataSet {
               
               case (2):
                 state = ((int)(3));
-                current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+                current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
                 pos = ((int)((pos + 1)));
                 return true;
               
@@ -32,7 +32,7 @@ namespace XmlToDataSet {
                 // Only the first element is read at each level (ScheduleCFL, LossCFFromPrevYrToAY,
                 // CarryFwdLossDetail, BusLossOthThanSpecLossCF), so any later siblings are
                 // ignored.
-                current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BusLossOthThanSpecLossCF", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrevYrToAY", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
+                current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BusLossOthThanSpecLossCF", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrevYrToAY", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
                 pos = ((int)((pos + 1)));
                 return true;
             }
@@ -57,7 +57,7 @@ namespace XmlToDataSet {
       public System.Collections.IEnumerator GetEnumerator() {
         return new Enumerator(this);
       }
-      private class Enumerator: Dalnezo.Mapforce.IMFEnumerator {
+      private class Enumerator: Altova.Mapforce.IMFEnumerator {
         private object current;
         
         private int pos;
@@ -116,7 +116,7 @@ namespace XmlToDataSet {
                   // The test follows only the first ScheduleCFL, LossCFFromPrevYrToAY and
                   // CarryFwdLossDetail. If LossFrmSpecBusCF appears only under a later sibling,
                   // the ITR2 node is skipped.
-                  if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossFrmSpecBusCF", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrevYrToAY", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))))) {
+                  if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossFrmSpecBusCF", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrevYrToAY", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current))))))))) {
                     break;
                   }
                   state = ((int)(2));
@@ -129,7 +129,7 @@ namespace XmlToDataSet {
                 state = ((int)(0));
                 // The inner enumerator is released as soon as it is exhausted. It is set to null
                 // so that a later Dispose call does not release it a second time.
-                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                 var2_filter = null;
                 return false;
             }
@@ -141,7 +141,7 @@ namespace XmlToDataSet {
         /// enumerator is still open then and must be released here.
         /// </summary>
         public void Dispose() {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
           var2_filter = null;
         }
       }
@@ -160,7 +160,7 @@ namespace XmlToDataSet {
       public System.Collections.IEnumerator GetEnumerator() {
         return new Enumerator(this);
       }
-      private class Enumerator: Dalnezo.Mapforce.IMFEnumerator {
+      private class Enumerator: Altova.Mapforce.IMFEnumerator {
         private object current;
         
         private int pos;
@@ -205,7 +205,7 @@ namespace XmlToDataSet {
                   }
                   // The test looks only under the first ScheduleCFL. The next filter relies on
                   // LossCFFromPrevYrToAY being present, so it does not have to check it again.
-                  if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrevYrToAY", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))) {
+                  if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrevYrToAY", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current))))) {
                     break;
                   }
                   state = ((int)(2));
@@ -216,7 +216,7 @@ namespace XmlToDataSet {
                 
               case (3):
                 state = ((int)(0));
-                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                 var2_filter = null;
                 return false;
             }
@@ -224,7 +224,7 @@ namespace XmlToDataSet {
           return false;
         }
         public void Dispose() {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
           var2_filter = null;
         }
       }
@@ -243,7 +243,7 @@ namespace XmlToDataSet {
       public System.Collections.IEnumerator GetEnumerator() {
         return new Enumerator(this);
       }
-      private class Enumerator: Dalnezo.Mapforce.IMFEnumerator {
+      private class Enumerator: Altova.Mapforce.IMFEnumerator {
         private object current;
         
         private int pos;
@@ -278,7 +278,7 @@ namespace XmlToDataSet {
                 state = ((int)(2));
                 // Only the first node of the input sequence is searched for ITR2 children. If the
                 // input is empty, no items are produced.
-                var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                 goto case 2;
               
               case (2):
@@ -290,7 +290,7 @@ namespace XmlToDataSet {
                   }
                   // An ITR2 element is passed on only if it has a ScheduleCFL child. Every later
                   // step in the chain reads through that child.
-                  if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
+                  if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
                     break;
                   }
                   state = ((int)(2));
@@ -301,7 +301,7 @@ namespace XmlToDataSet {
                 
               case (3):
                 state = ((int)(0));
-                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                 var2_filter_elements_qname = null;
                 return false;
             }
@@ -309,7 +309,7 @@ namespace XmlToDataSet {
           return false;
         }
         public void Dispose() {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
           var2_filter_elements_qname = null;
         }
       }
@@ -320,17 +320,17 @@ namespace XmlToDataSet {
     /// var3_current. Nothing is read from the XML until the third MoveNext call.
     /// </summary>
     private class seq1492_seq_: System.Collections.IEnumerable {
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
       
-      private Dalnezo.Types.QName var2_create_qname;
+      private Altova.Types.QName var2_create_qname;
       
-      private Dalnezo.Mapforce.IMFNode var3_current;
+      private Altova.Mapforce.IMFNode var3_current;
       
       /// <summary>
       /// var3_current should be an ITR2 node that passed the seq1493-style filter chain. If it is
       /// not, the value step may find no element to convert.
       /// </summary>
-      internal seq1492_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+      internal seq1492_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_qname = var2_create_qname;
         this.var3_current = var3_current;
@@ -338,7 +338,7 @@ namespace XmlToDataSet {
       public System.Collections.IEnumerator GetEnumerator() {
         return new Enumerator(this);
       }
-      private class Enumerator: Dalnezo.Mapforce.IMFEnumerator {
+      private class Enumerator: Altova.Mapforce.IMFEnumerator {
         private object current;
         
         private int pos;
@@ -383,7 +383,7 @@ namespace XmlToDataSet {
               // constant text "n".
               case (2):
                 state = ((int)(3));
-                current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+                current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
                 pos = ((int)((pos + 1)));
                 return true;
               
@@ -391,7 +391,7 @@ namespace XmlToDataSet {
                 state = ((int)(0));
                 // Same whole-number conversion as the other value steps, applied to
                 // LossFrmSpecBusCF. Only the first element at each level of the path is read.
-                current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossFrmSpecBusCF", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrevYrToAY", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
+                current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossFrmSpecBusCF", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrevYrToAY", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
                 pos = ((int)((pos + 1)));
                 return true;
             }
@@ -420,7 +420,7 @@ namespace XmlToDataSet {
       public System.Collections.IEnumerator GetEnumerator() {
         return new Enumerator(this);
       }
-      private class Enumerator: Dalnezo.Mapforce.IMFEnumerator {
+      private class Enumerator: Altova.Mapforce.IMFEnumerator {
         private object current;
         
         private int pos;
@@ -465,7 +465,7 @@ namespace XmlToDataSet {
                   }
                   // The test looks for LossFrmSpecifiedBusCF under the first element at each
                   // level. This keeps seq1496_seq_ from reading a path that is missing.
-                  if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossFrmSpecifiedBusCF", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrevYrToAY", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))))) {
+                  if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossFrmSpecifiedBusCF", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrevYrToAY", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current))))))))) {
                     break;
                   }
                   state = ((int)(2));
@@ -476,7 +476,7 @@ namespace XmlToDataSet {
                 
               case (3):
                 state = ((int)(0));
-                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                 var2_filter = null;
                 return false;
             }
@@ -484,7 +484,7 @@ namespace XmlToDataSet {
           return false;
         }
         public void Dispose() {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
           var2_filter = null;
         }
       }
@@ -503,7 +503,7 @@ namespace XmlToDataSet {
       public System.Collections.IEnumerator GetEnumerator() {
         return new Enumerator(this);
       }
-      private class Enumerator: Dalnezo.Mapforce.IMFEnumerator {
+      private class Enumerator: Altova.Mapforce.IMFEnumerator {
         private object current;
         
         private int pos;
@@ -546,7 +546,7 @@ namespace XmlToDataSet {
                     state = ((int)(3));
                     goto case 3;
                   }
-                  if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrevYrToAY", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))) {
+                  if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrevYrToAY", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current))))) {
                     break;
                   }
                   state = ((int)(2));
@@ -557,7 +557,7 @@ namespace XmlToDataSet {
                 
               case (3):
                 state = ((int)(0));
-                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                 var2_filter = null;
                 return false;
             }
@@ -565,7 +565,7 @@ namespace XmlToDataSet {
           return false;
         }
         public void Dispose() {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
           var2_filter = null;
         }
       }
@@ -584,7 +584,7 @@ namespace XmlToDataSet {
       public System.Collections.IEnumerator GetEnumerator() {
         return new Enumerator(this);
       }
-      private class Enumerator: Dalnezo.Mapforce.IMFEnumerator {
+      private class Enumerator: Altova.Mapforce.IMFEnumerator {
         private object current;
         
         private int pos;
@@ -617,7 +617,7 @@ namespace XmlToDataSet {
             switch (state) {
               case (1):
                 state = ((int)(2));
-                var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                 goto case 2;
               
               case (2):
@@ -627,7 +627,7 @@ namespace XmlToDataSet {
                     state = ((int)(3));
                     goto case 3;
                   }
-                  if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
+                  if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
                     break;
                   }
                   state = ((int)(2));
@@ -638,7 +638,7 @@ namespace XmlToDataSet {
                 
               case (3):
                 state = ((int)(0));
-                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                 var2_filter_elements_qname = null;
                 return false;
             }
@@ -646,7 +646,7 @@ namespace XmlToDataSet {
           return false;
         }
         public void Dispose() {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
           var2_filter_elements_qname = null;
         }
       }
@@ -657,13 +657,13 @@ namespace XmlToDataSet {
     /// same as in seq1492_seq_.
     /// </summary>
     private class seq1496_seq_: System.Collections.IEnumerable {
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
       
-      private Dalnezo.Types.QName var2_create_qname;
+      private Altova.Types.QName var2_create_qname;
       
-      private Dalnezo.Mapforce.IMFNode var3_current;
+      private Altova.Mapforce.IMFNode var3_current;
       
-      internal seq1496_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+      internal seq1496_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_qname = var2_create_qname;
         this.var3_current = var3_current;
@@ -671,7 +671,7 @@ namespace XmlToDataSet {
       public System.Collections.IEnumerator GetEnumerator() {
         return new Enumerator(this);
       }
-      private class Enumerator: Dalnezo.Mapforce.IMFEnumerator {
+      private class Enumerator: Altova.Mapforce.IMFEnumerator {
         private object current;
         
         private int pos;
@@ -711,7 +711,7 @@ namespace XmlToDataSet {
               
               case (2):
                 state = ((int)(3));
-                current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+                current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
                 pos = ((int)((pos + 1)));
                 return true;
               
@@ -720,7 +720,7 @@ namespace XmlToDataSet {
                 // Same whole-number conversion, applied to LossFrmSpecifiedBusCF. This name is
                 // different from LossFrmSpecBusCF, which is read in seq1492_seq_, and each one has
                 // its own filter chain.
-                current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossFrmSpecifiedBusCF", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrevYrToAY", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
+                current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossFrmSpecifiedBusCF", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrevYrToAY", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
                 pos = ((int)((pos + 1)));
                 return true;
             }
@@ -744,7 +744,7 @@ namespace XmlToDataSet {
       public System.Collections.IEnumerator GetEnumerator() {
         return new Enumerator(this);
       }
-      private class Enumerator: Dalnezo.Mapforce.IMFEnumerator {
+      private class Enumerator: Altova.Mapforce.IMFEnumerator {
         private object current;
         
         private int pos;
@@ -789,7 +789,7 @@ namespace XmlToDataSet {
                   }
                   // The test looks for STCGLossCF under the first element at each level. ITR2
                   // nodes that fail the test are dropped without producing any output.
-                  if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("STCGLossCF", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrevYrToAY", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))))) {
+                  if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("STCGLossCF", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrevYrToAY", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current))))))))) {
                     break;
                   }
                   state = ((int)(2));
@@ -800,7 +800,7 @@ namespace XmlToDataSet {
                 
               case (3):
                 state = ((int)(0));
-                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                 var2_filter = null;
                 return false;
             }
@@ -808,7 +808,7 @@ namespace XmlToDataSet {
           return false;
         }
         public void Dispose() {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
           var2_filter = null;
         }
       }
@@ -826,7 +826,7 @@ namespace XmlToDataSet {
       public System.Collections.IEnumerator GetEnumerator() {
         return new Enumerator(this);
       }
-      private class Enumerator: Dalnezo.Mapforce.IMFEnumerator {
+      private class Enumerator: Altova.Mapforce.IMFEnumerator {
         private object current;
         
         private int pos;
@@ -869,7 +869,7 @@ namespace XmlToDataSet {
                     state = ((int)(3));
                     goto case 3;
                   }
-                  if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrevYrToAY", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))) {
+                  if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrevYrToAY", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current))))) {
                     break;
                   }
                   state = ((int)(2));
@@ -880,7 +880,7 @@ namespace XmlToDataSet {
                 
               case (3):
                 state = ((int)(0));
-                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                 var2_filter = null;
                 return false;
             }
@@ -888,7 +888,7 @@ namespace XmlToDataSet {
           return false;
         }
         public void Dispose() {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
           var2_filter = null;
         }
       }
@@ -903,7 +903,7 @@ namespace XmlToDataSet {
       public System.Collections.IEnumerator GetEnumerator() {
         return new Enumerator(this);
       }
-      private partial class Enumerator: Dalnezo.Mapforce.IMFEnumerator {
+      private partial class Enumerator: Altova.Mapforce.IMFEnumerator {
         private object current;
         
         private int pos;

@@ -1,11 +1,11 @@
 namespace XmlToDataSet {
-	using Dalnezo;
-	using Dalnezo.Functions;
-	using Dalnezo.Mapforce;
+	using Altova;
+	using Altova.Functions;
+	using Altova.Mapforce;
 	using System.Collections;
 	using System.Xml.Schema;
 	
-	public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider {
+	public partial class MappingMapToExcel_file_2 : Altova.TraceProvider {
 		
 		private partial class seq1499_filter : IEnumerable {
 			
@@ -60,7 +60,7 @@ namespace XmlToDataSet {
 		private class seq1500_seq_ : IEnumerable {
 			
 			private IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
+			private Altova.Types.QName var2_create_qname;
 			private IMFNode var3_current;
 			
 			private class Enumerator : IMFEnumerator {
@@ -130,7 +130,7 @@ namespace XmlToDataSet {
 				
 			}
 			
-			public seq1500_seq_(IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, IMFNode var3_current) {
+			public seq1500_seq_(IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
@@ -416,7 +416,7 @@ namespace XmlToDataSet {
 		private class seq1504_seq_ : IEnumerable {
 			
 			private IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
+			private Altova.Types.QName var2_create_qname;
 			private IMFNode var3_current;
 			
 			private class Enumerator : IMFEnumerator {
@@ -478,7 +478,7 @@ namespace XmlToDataSet {
 				
 			}
 			
-			public seq1504_seq_(IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, IMFNode var3_current) {
+			public seq1504_seq_(IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
@@ -737,7 +737,7 @@ namespace XmlToDataSet {
 		private class seq1508_seq_ : IEnumerable {
 			
 			private IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
+			private Altova.Types.QName var2_create_qname;
 			private IMFNode var3_current;
 			
 			private class Enumerator : IMFEnumerator {
@@ -797,7 +797,7 @@ namespace XmlToDataSet {
 				
 			}
 			
-			public seq1508_seq_(IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, IMFNode var3_current) {
+			public seq1508_seq_(IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;

@@ -2,12 +2,12 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Data.SqlTypes;
 using System.Web;
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_2: Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_2: Altova.TraceProvider
 	{
 		private partial class seq1510_filter: IEnumerable
 		{
@@ -39,7 +39,7 @@ namespace XmlToDataSet
 							// TotalOfBFLossesEarlierYrs child. The inner filter has already
 							// ensured that ScheduleCFL exists, so First is never taken over an
 							// empty set here.
-							if(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TotalOfBFLossesEarlierYrs", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))
+							if(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TotalOfBFLossesEarlierYrs", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))
 							{
 								current=var2_filter.Current;
 								pos++;
@@ -50,7 +50,7 @@ namespace XmlToDataSet
 							// The inner enumerator is released as soon as it is exhausted. Dispose
 							// releases it again if the caller stops early, and setting it to null
 							// means the second release finds nothing to free.
-							state=0;Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter=null;
+							state=0;Altova.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter=null;
 							return false;
 						}
 					}
@@ -58,7 +58,7 @@ namespace XmlToDataSet
 				}
 				
 				public void Dispose()
-				{Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter=null;
+				{Altova.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter=null;
 				}
 			}
 	        
@@ -80,7 +80,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator: Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(seq1511_filter closure)
 				{
@@ -127,7 +127,7 @@ namespace XmlToDataSet
 							state=2;
 							// An empty input sequence means First has no node to supply to
 							// FilterElements.
-							var2_filter_elements_qname=Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var2_filter_elements_qname=Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							break;
 						case 2:
 							if(!var2_filter_elements_qname.MoveNext())
@@ -137,7 +137,7 @@ namespace XmlToDataSet
 							}
 							// Only the ITR2 elements under the first input node are examined. Any
 							// further input nodes in var1_filter_elements_qname are never visited.
-							if(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+							if(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
 							{
 								current=var2_filter_elements_qname.Current;
 								pos++;
@@ -145,7 +145,7 @@ namespace XmlToDataSet
 							}
 							break;
 						case 3:
-							state=0;Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname=null;
+							state=0;Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname=null;
 							return false;
 						}
 					}
@@ -153,7 +153,7 @@ namespace XmlToDataSet
 				}
 				
 				public void Dispose()
-				{Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname=null;
+				{Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname=null;
 				}
 			}
 	        
@@ -167,7 +167,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1512_seq_: IEnumerable
 		{
-			public seq1512_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq1512_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname=var1_create_attribute_qname;
 				this.var2_create_qname=var2_create_qname;
@@ -179,7 +179,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator: Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(seq1512_seq_ closure)
 				{
@@ -228,7 +228,7 @@ namespace XmlToDataSet
 						return true;
 						case 2:
 						state=3;
-						current=Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+						current=Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 						pos++;
 						return true;
 						case 3:
@@ -238,7 +238,7 @@ namespace XmlToDataSet
 						// figure such as 125000 comes out as "125000" and a fractional one such as
 						// 125000.75 loses its fraction. A negative figure cannot be held as
 						// unsigned, so it is not carried through this chain unchanged.
-						current=Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("HPLossCF", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TotalOfBFLossesEarlierYrs", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
+						current=Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("HPLossCF", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TotalOfBFLossesEarlierYrs", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
 						pos++;
 						return true;
 						}
@@ -255,9 +255,9 @@ namespace XmlToDataSet
 				}
 			}
 	        
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 		}
         
 		/// <summary>
@@ -328,7 +328,7 @@ namespace XmlToDataSet
 							// ScheduleCFL/AdjTotBFLossInBFLA, and this one adds
 							// LossSummaryDetail/HPLossCF. With both in place, the value read in
 							// seq1516_seq_ always has a source node.
-							if(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("HPLossCF", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AdjTotBFLossInBFLA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))))
+							if(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("HPLossCF", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AdjTotBFLossInBFLA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))))))
 							{
 								current=var2_filter.Current;
 								pos++;
@@ -336,7 +336,7 @@ namespace XmlToDataSet
 							}
 							break;
 						case 3:
-							state=0;Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter=null;
+							state=0;Altova.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter=null;
 							return false;
 						}
 					}
@@ -344,7 +344,7 @@ namespace XmlToDataSet
 				}
 				
 				public void Dispose()
-				{Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter=null;
+				{Altova.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter=null;
 				}
 			}
 	        
@@ -363,7 +363,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator: Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(seq1514_filter closure)
 				{
@@ -411,7 +411,7 @@ namespace XmlToDataSet
 								state=3;
 								break;
 							}
-							if(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AdjTotBFLossInBFLA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))
+							if(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AdjTotBFLossInBFLA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))
 							{
 								current=var2_filter.Current;
 								pos++;
@@ -419,7 +419,7 @@ namespace XmlToDataSet
 							}
 							break;
 						case 3:
-							state=0;Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter=null;
+							state=0;Altova.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter=null;
 							return false;
 						}
 					}
@@ -427,7 +427,7 @@ namespace XmlToDataSet
 				}
 				
 				public void Dispose()
-				{Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter=null;
+				{Altova.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter=null;
 				}
 			}
 	        
@@ -446,7 +446,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator: Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(seq1515_filter closure)
 				{
@@ -486,7 +486,7 @@ namespace XmlToDataSet
 						{
 						case 1:
 							state=2;
-							var2_filter_elements_qname=Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var2_filter_elements_qname=Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							break;
 						case 2:
 							if(!var2_filter_elements_qname.MoveNext())
@@ -494,7 +494,7 @@ namespace XmlToDataSet
 								state=3;
 								break;
 							}
-							if(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+							if(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
 							{
 								current=var2_filter_elements_qname.Current;
 								pos++;
@@ -502,7 +502,7 @@ namespace XmlToDataSet
 							}
 							break;
 						case 3:
-							state=0;Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname=null;
+							state=0;Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname=null;
 							return false;
 						}
 					}
@@ -510,7 +510,7 @@ namespace XmlToDataSet
 				}
 				
 				public void Dispose()
-				{Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname=null;
+				{Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname=null;
 				}
 			}
 	        
@@ -523,7 +523,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1516_seq_: IEnumerable
 		{
-			public seq1516_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq1516_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname=var1_create_attribute_qname;
 				this.var2_create_qname=var2_create_qname;
@@ -535,7 +535,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator: Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(seq1516_seq_ closure)
 				{
@@ -579,7 +579,7 @@ namespace XmlToDataSet
 						return true;
 						case 2:
 						state=3;
-						current=Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+						current=Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 						pos++;
 						return true;
 						case 3:
@@ -587,7 +587,7 @@ namespace XmlToDataSet
 						// This uses the same integer-truncating conversion chain as the
 						// earlier-years sequence, applied to the HPLossCF figure under
 						// AdjTotBFLossInBFLA instead of TotalOfBFLossesEarlierYrs.
-						current=Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("HPLossCF", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AdjTotBFLossInBFLA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
+						current=Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("HPLossCF", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AdjTotBFLossInBFLA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
 						pos++;
 						return true;
 						}
@@ -600,9 +600,9 @@ namespace XmlToDataSet
 				}
 			}
 	        
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 		}
         
 		/// <summary>
@@ -672,7 +672,7 @@ namespace XmlToDataSet
 							// This test must require the same element path that seq1520_seq_
 							// reads. Otherwise First would be applied to an empty sequence when
 							// the value is built.
-							if(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("HPLossCF", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CurrentAYloss", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))))
+							if(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("HPLossCF", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CurrentAYloss", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))))))
 							{
 								current=var2_filter.Current;
 								pos++;
@@ -680,7 +680,7 @@ namespace XmlToDataSet
 							}
 							break;
 						case 3:
-							state=0;Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter=null;
+							state=0;Altova.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter=null;
 							return false;
 						}
 					}
@@ -688,7 +688,7 @@ namespace XmlToDataSet
 				}
 				
 				public void Dispose()
-				{Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter=null;
+				{Altova.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter=null;
 				}
 			}
 	        
@@ -707,7 +707,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator: Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(seq1518_filter closure)
 				{
@@ -755,7 +755,7 @@ namespace XmlToDataSet
 								state=3;
 								break;
 							}
-							if(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CurrentAYloss", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))
+							if(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CurrentAYloss", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))
 							{
 								current=var2_filter.Current;
 								pos++;
@@ -763,7 +763,7 @@ namespace XmlToDataSet
 							}
 							break;
 						case 3:
-							state=0;Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter=null;
+							state=0;Altova.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter=null;
 							return false;
 						}
 					}
@@ -771,7 +771,7 @@ namespace XmlToDataSet
 				}
 				
 				public void Dispose()
-				{Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter=null;
+				{Altova.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter=null;
 				}
 			}
 	        
@@ -790,7 +790,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator: Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(seq1519_filter closure)
 				{
@@ -830,7 +830,7 @@ namespace XmlToDataSet
 						{
 						case 1:
 							state=2;
-							var2_filter_elements_qname=Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var2_filter_elements_qname=Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							break;
 						case 2:
 							if(!var2_filter_elements_qname.MoveNext())
@@ -838,7 +838,7 @@ namespace XmlToDataSet
 								state=3;
 								break;
 							}
-							if(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+							if(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
 							{
 								current=var2_filter_elements_qname.Current;
 								pos++;
@@ -846,7 +846,7 @@ namespace XmlToDataSet
 							}
 							break;
 						case 3:
-							state=0;Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname=null;
+							state=0;Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname=null;
 							return false;
 						}
 					}
@@ -854,7 +854,7 @@ namespace XmlToDataSet
 				}
 				
 				public void Dispose()
-				{Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname=null;
+				{Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname=null;
 				}
 			}
 	        
@@ -867,7 +867,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1520_seq_: IEnumerable
 		{
-			public seq1520_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq1520_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname=var1_create_attribute_qname;
 				this.var2_create_qname=var2_create_qname;
@@ -879,7 +879,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator: Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(seq1520_seq_ closure)
 				{
@@ -923,7 +923,7 @@ namespace XmlToDataSet
 						return true;
 						case 2:
 						state=3;
-						current=Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+						current=Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 						pos++;
 						return true;
 						case 3:
@@ -931,7 +931,7 @@ namespace XmlToDataSet
 						// This uses the same conversion chain again, this time applied to HPLossCF
 						// under CurrentAYloss. Rows produced by the three sequences differ only in
 						// this path.
-						current=Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("HPLossCF", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CurrentAYloss", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
+						current=Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("HPLossCF", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CurrentAYloss", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
 						pos++;
 						return true;
 						}
@@ -944,9 +944,9 @@ namespace XmlToDataSet
 				}
 			}
 	        
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 		}
         
 		private partial class seq1521_filter: IEnumerable
@@ -961,7 +961,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private partial class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator: Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(seq1521_filter closure)
 				{

@@ -2,9 +2,9 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.Web;
-using Dalnezo;
-using Dalnezo.Functions;
-using Dalnezo.Mapforce;
+using Altova;
+using Altova.Functions;
+using Altova.Mapforce;
 
 namespace XmlToDataSet
 {
@@ -279,7 +279,7 @@ namespace XmlToDataSet
 			#endregion
  
 			// Constructor
-			public seq1523_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)   
+			public seq1523_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)   
 			{
 				// The three values are held as given and read again by each new enumerator.
 				this.var1_create_attribute_qname = var1_create_attribute_qname;   
@@ -288,9 +288,9 @@ namespace XmlToDataSet
 			}
  
 			// Values
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname; 
-			private Dalnezo.Types.QName var2_create_qname; 
-			private Dalnezo.Mapforce.IMFNode var3_current; 
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname; 
+			private Altova.Types.QName var2_create_qname; 
+			private Altova.Mapforce.IMFNode var3_current; 
 		}
 
 		/// <summary>
@@ -665,7 +665,7 @@ namespace XmlToDataSet
 			#endregion
  
 			// Constructor
-			public seq1527_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)   
+			public seq1527_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)   
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;   
 				this.var2_create_qname = var2_create_qname;   
@@ -673,9 +673,9 @@ namespace XmlToDataSet
 			}
  
 			// Values
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname; 
-			private Dalnezo.Types.QName var2_create_qname; 
-			private Dalnezo.Mapforce.IMFNode var3_current; 
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname; 
+			private Altova.Types.QName var2_create_qname; 
+			private Altova.Mapforce.IMFNode var3_current; 
 		}
 
 		/// <summary>
@@ -1043,7 +1043,7 @@ namespace XmlToDataSet
 			#endregion
  
 			// Constructor
-			public seq1531_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)   
+			public seq1531_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)   
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;   
 				this.var2_create_qname = var2_create_qname;   
@@ -1051,9 +1051,9 @@ namespace XmlToDataSet
 			}
  
 			// Values
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname; 
-			private Dalnezo.Types.QName var2_create_qname; 
-			private Dalnezo.Mapforce.IMFNode var3_current; 
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname; 
+			private Altova.Types.QName var2_create_qname; 
+			private Altova.Mapforce.IMFNode var3_current; 
 		}
 
 		private partial class seq1532_filter : IEnumerable

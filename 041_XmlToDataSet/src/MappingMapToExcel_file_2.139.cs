@@ -4,12 +4,12 @@ namespace XmlToDataSet
 	using global::System.Collections;
 	using global::System.Collections.Generic;
 	using global::System.Text;
-	using global::Dalnezo.Types;
+	using global::Altova.Types;
 	using global::System.ComponentModel;
-	using global::Dalnezo.Mapforce;
+	using global::Altova.Mapforce;
 	using global::System.Xml;
-	using global::Dalnezo;
-	using global::Dalnezo.Functions;
+	using global::Altova;
+	using global::Altova.Functions;
 	
 	public partial class MappingMapToExcel_file_2 : TraceProvider
 	{

@@ -4,13 +4,13 @@ namespace XmlToDataSet
 	using System.Xml.Xsl;
 	using System.Xml.XPath;
 	using System.Xml.Schema;
-	using Dalnezo.Mapforce;
+	using Altova.Mapforce;
 
 	/// <summary>
 	/// Class defining conversion for the
 	/// Altova MapForce User
 	/// </summary>
-	public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_2 : Altova.TraceProvider
 	{ // MappingMapToExcel_file_2
 
 		private partial class seq117_seq_ : IEnumerable
@@ -37,7 +37,7 @@ namespace XmlToDataSet
 								// retrying it.
 								state = 2;
 								// CreateElement
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq118_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq118_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
 								// After this first row, Position is 1, so Position counts the rows
 								// already returned.
 								pos++;
@@ -47,7 +47,7 @@ namespace XmlToDataSet
 							{ // state 2
 								state = 3;
 								// CreateElement
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq119_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq119_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
 								pos++;
 								return true;
 							} // state 2
@@ -55,7 +55,7 @@ namespace XmlToDataSet
 							{ // state 3
 								state = 4;
 								// CreateElement
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq120_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq120_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
 								pos++;
 								return true;
 							} // state 3
@@ -63,7 +63,7 @@ namespace XmlToDataSet
 							{ // state 4
 								state = 5;
 								// CreateElement
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq121_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq121_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
 								pos++;
 								return true;
 							} // state 4
@@ -71,7 +71,7 @@ namespace XmlToDataSet
 							{ // state 5
 								state = 6;
 								// CreateElement
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq122_seq_(closure.var2_create_attribute_qname, closure.var7_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq122_seq_(closure.var2_create_attribute_qname, closure.var7_create_attribute_qname));
 								pos++;
 								return true;
 							} // state 5
@@ -79,7 +79,7 @@ namespace XmlToDataSet
 							{ // state 6
 								state = 7;
 								// CreateElement
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq123_seq_(closure.var2_create_attribute_qname, closure.var8_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq123_seq_(closure.var2_create_attribute_qname, closure.var8_create_attribute_qname));
 								pos++;
 								return true;
 							} // state 6
@@ -87,7 +87,7 @@ namespace XmlToDataSet
 							{ // state 7
 								state = 8;
 								// CreateElement
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq124_seq_(closure.var2_create_attribute_qname, closure.var9_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq124_seq_(closure.var2_create_attribute_qname, closure.var9_create_attribute_qname));
 								pos++;
 								return true;
 							} // state 7
@@ -95,7 +95,7 @@ namespace XmlToDataSet
 							{ // state 8
 								state = 9;
 								// CreateElement
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq125_seq_(closure.var2_create_attribute_qname, closure.var10_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq125_seq_(closure.var2_create_attribute_qname, closure.var10_create_attribute_qname));
 								pos++;
 								return true;
 							} // state 8
@@ -103,7 +103,7 @@ namespace XmlToDataSet
 							{ // state 9
 								state = 10;
 								// CreateElement
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq126_seq_(closure.var2_create_attribute_qname, closure.var11_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq126_seq_(closure.var2_create_attribute_qname, closure.var11_create_attribute_qname));
 								pos++;
 								return true;
 							} // state 9
@@ -111,7 +111,7 @@ namespace XmlToDataSet
 							{ // state 10
 								state = 11;
 								// CreateElement
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq127_seq_(closure.var2_create_attribute_qname, closure.var12_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq127_seq_(closure.var2_create_attribute_qname, closure.var12_create_attribute_qname));
 								pos++;
 								return true;
 							} // state 10
@@ -119,7 +119,7 @@ namespace XmlToDataSet
 							{ // state 11
 								state = 12;
 								// CreateElement
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq128_seq_(closure.var2_create_attribute_qname, closure.var13_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq128_seq_(closure.var2_create_attribute_qname, closure.var13_create_attribute_qname));
 								pos++;
 								return true;
 							} // state 11
@@ -127,7 +127,7 @@ namespace XmlToDataSet
 							{ // state 12
 								state = 13;
 								// CreateElement
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq129_seq_(closure.var2_create_attribute_qname, closure.var14_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq129_seq_(closure.var2_create_attribute_qname, closure.var14_create_attribute_qname));
 								pos++;
 								return true;
 							} // state 12
@@ -135,7 +135,7 @@ namespace XmlToDataSet
 							{ // state 13
 								state = 14;
 								// CreateElement
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq130_seq_(closure.var2_create_attribute_qname, closure.var15_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq130_seq_(closure.var2_create_attribute_qname, closure.var15_create_attribute_qname));
 								pos++;
 								return true;
 							} // state 13
@@ -143,7 +143,7 @@ namespace XmlToDataSet
 							{ // state 14
 								state = 15;
 								// CreateElement
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq131_seq_(closure.var2_create_attribute_qname, closure.var16_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq131_seq_(closure.var2_create_attribute_qname, closure.var16_create_attribute_qname));
 								pos++;
 								return true;
 							} // state 14
@@ -151,7 +151,7 @@ namespace XmlToDataSet
 							{ // state 15
 								state = 16;
 								// CreateElement
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq132_seq_(closure.var2_create_attribute_qname, closure.var17_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq132_seq_(closure.var2_create_attribute_qname, closure.var17_create_attribute_qname));
 								pos++;
 								return true;
 							} // state 15
@@ -159,7 +159,7 @@ namespace XmlToDataSet
 							{ // state 16
 								state = 17;
 								// CreateElement
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq133_seq_(closure.var2_create_attribute_qname, closure.var18_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq133_seq_(closure.var2_create_attribute_qname, closure.var18_create_attribute_qname));
 								pos++;
 								return true;
 							} // state 16
@@ -167,7 +167,7 @@ namespace XmlToDataSet
 							{ // state 17
 								state = 18;
 								// CreateElement
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq134_seq_(closure.var2_create_attribute_qname, closure.var19_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq134_seq_(closure.var2_create_attribute_qname, closure.var19_create_attribute_qname));
 								pos++;
 								return true;
 							} // state 17
@@ -175,7 +175,7 @@ namespace XmlToDataSet
 							{ // state 18
 								state = 19;
 								// CreateElement
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq135_seq_(closure.var2_create_attribute_qname, closure.var20_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq135_seq_(closure.var2_create_attribute_qname, closure.var20_create_attribute_qname));
 								pos++;
 								return true;
 							} // state 18
@@ -183,7 +183,7 @@ namespace XmlToDataSet
 							{ // state 19
 								state = 20;
 								// CreateElement
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq136_seq_(closure.var2_create_attribute_qname, closure.var21_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq136_seq_(closure.var2_create_attribute_qname, closure.var21_create_attribute_qname));
 								pos++;
 								return true;
 							} // state 19
@@ -191,7 +191,7 @@ namespace XmlToDataSet
 							{ // state 20
 								state = 21;
 								// CreateElement
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq137_seq_(closure.var2_create_attribute_qname, closure.var22_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq137_seq_(closure.var2_create_attribute_qname, closure.var22_create_attribute_qname));
 								pos++;
 								return true;
 							} // state 20
@@ -199,7 +199,7 @@ namespace XmlToDataSet
 							{ // state 21
 								state = 22;
 								// CreateElement
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq138_seq_(closure.var2_create_attribute_qname, closure.var23_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq138_seq_(closure.var2_create_attribute_qname, closure.var23_create_attribute_qname));
 								pos++;
 								return true;
 							} // state 21
@@ -207,7 +207,7 @@ namespace XmlToDataSet
 							{ // state 22
 								state = 23;
 								// CreateElement
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq139_seq_(closure.var2_create_attribute_qname, closure.var24_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq139_seq_(closure.var2_create_attribute_qname, closure.var24_create_attribute_qname));
 								pos++;
 								return true;
 							} // state 22
@@ -215,7 +215,7 @@ namespace XmlToDataSet
 							{ // state 23
 								state = 24;
 								// CreateElement
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq140_seq_(closure.var2_create_attribute_qname, closure.var25_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq140_seq_(closure.var2_create_attribute_qname, closure.var25_create_attribute_qname));
 								pos++;
 								return true;
 							} // state 23
@@ -223,7 +223,7 @@ namespace XmlToDataSet
 							{ // state 24
 								state = 25;
 								// CreateElement
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq141_seq_(closure.var2_create_attribute_qname, closure.var26_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq141_seq_(closure.var2_create_attribute_qname, closure.var26_create_attribute_qname));
 								pos++;
 								return true;
 							} // state 24
@@ -231,7 +231,7 @@ namespace XmlToDataSet
 							{ // state 25
 								state = 26;
 								// CreateElement
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq142_seq_(closure.var2_create_attribute_qname, closure.var27_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq142_seq_(closure.var2_create_attribute_qname, closure.var27_create_attribute_qname));
 								pos++;
 								return true;
 							} // state 25
@@ -239,7 +239,7 @@ namespace XmlToDataSet
 							{ // state 26
 								state = 27;
 								// CreateElement
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq143_seq_(closure.var2_create_attribute_qname, closure.var28_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq143_seq_(closure.var2_create_attribute_qname, closure.var28_create_attribute_qname));
 								pos++;
 								return true;
 							} // state 26
@@ -247,7 +247,7 @@ namespace XmlToDataSet
 							{ // state 27
 								state = 28;
 								// CreateElement
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq144_seq_(closure.var2_create_attribute_qname, closure.var29_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq144_seq_(closure.var2_create_attribute_qname, closure.var29_create_attribute_qname));
 								pos++;
 								return true;
 							} // state 27
@@ -255,7 +255,7 @@ namespace XmlToDataSet
 							{ // state 28
 								state = 29;
 								// CreateElement
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq145_seq_(closure.var2_create_attribute_qname, closure.var30_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq145_seq_(closure.var2_create_attribute_qname, closure.var30_create_attribute_qname));
 								pos++;
 								return true;
 							} // state 28
@@ -263,7 +263,7 @@ namespace XmlToDataSet
 							{ // state 29
 								state = 30;
 								// CreateElement
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq146_seq_(closure.var2_create_attribute_qname, closure.var31_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq146_seq_(closure.var2_create_attribute_qname, closure.var31_create_attribute_qname));
 								pos++;
 								return true;
 							} // state 29
@@ -271,7 +271,7 @@ namespace XmlToDataSet
 							{ // state 30
 								state = 31;
 								// CreateElement
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq147_seq_(closure.var2_create_attribute_qname, closure.var32_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq147_seq_(closure.var2_create_attribute_qname, closure.var32_create_attribute_qname));
 								pos++;
 								return true;
 							} // state 30
@@ -279,7 +279,7 @@ namespace XmlToDataSet
 							{ // state 31
 								state = 32;
 								// CreateElement
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq148_seq_(closure.var2_create_attribute_qname, closure.var33_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq148_seq_(closure.var2_create_attribute_qname, closure.var33_create_attribute_qname));
 								pos++;
 								return true;
 							} // state 31
@@ -287,7 +287,7 @@ namespace XmlToDataSet
 							{ // state 32
 								state = 33;
 								// CreateElement
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq149_seq_(closure.var2_create_attribute_qname, closure.var34_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq149_seq_(closure.var2_create_attribute_qname, closure.var34_create_attribute_qname));
 								pos++;
 								return true;
 							} // state 32
@@ -295,7 +295,7 @@ namespace XmlToDataSet
 							{ // state 33
 								state = 34;
 								// CreateElement
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq150_seq_(closure.var2_create_attribute_qname, closure.var35_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq150_seq_(closure.var2_create_attribute_qname, closure.var35_create_attribute_qname));
 								pos++;
 								return true;
 							} // state 33
@@ -303,7 +303,7 @@ namespace XmlToDataSet
 							{ // state 34
 								state = 35;
 								// CreateElement
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq151_seq_(closure.var2_create_attribute_qname, closure.var36_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq151_seq_(closure.var2_create_attribute_qname, closure.var36_create_attribute_qname));
 								pos++;
 								return true;
 							} // state 34
@@ -311,7 +311,7 @@ namespace XmlToDataSet
 							{ // state 35
 								state = 36;
 								// CreateElement
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq152_seq_(closure.var2_create_attribute_qname, closure.var37_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq152_seq_(closure.var2_create_attribute_qname, closure.var37_create_attribute_qname));
 								pos++;
 								return true;
 							} // state 35
@@ -319,7 +319,7 @@ namespace XmlToDataSet
 							{ // state 36
 								state = 37;
 								// CreateElement
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq153_seq_(closure.var2_create_attribute_qname, closure.var38_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq153_seq_(closure.var2_create_attribute_qname, closure.var38_create_attribute_qname));
 								pos++;
 								return true;
 							} // state 36
@@ -327,7 +327,7 @@ namespace XmlToDataSet
 							{ // state 37
 								state = 38;
 								// CreateElement
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq154_seq_(closure.var2_create_attribute_qname, closure.var39_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq154_seq_(closure.var2_create_attribute_qname, closure.var39_create_attribute_qname));
 								pos++;
 								return true;
 							} // state 37
@@ -335,7 +335,7 @@ namespace XmlToDataSet
 							{ // state 38
 								state = 39;
 								// CreateElement
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq155_seq_(closure.var2_create_attribute_qname, closure.var40_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq155_seq_(closure.var2_create_attribute_qname, closure.var40_create_attribute_qname));
 								pos++;
 								return true;
 							} // state 38
@@ -343,7 +343,7 @@ namespace XmlToDataSet
 							{ // state 39
 								state = 40;
 								// CreateElement
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq156_seq_(closure.var2_create_attribute_qname, closure.var41_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq156_seq_(closure.var2_create_attribute_qname, closure.var41_create_attribute_qname));
 								pos++;
 								return true;
 							} // state 39
@@ -351,7 +351,7 @@ namespace XmlToDataSet
 							{ // state 40
 								state = 41;
 								// CreateElement
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq157_seq_(closure.var2_create_attribute_qname, closure.var42_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq157_seq_(closure.var2_create_attribute_qname, closure.var42_create_attribute_qname));
 								pos++;
 								return true;
 							} // state 40
@@ -359,7 +359,7 @@ namespace XmlToDataSet
 							{ // state 41
 								state = 42;
 								// CreateElement
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq158_seq_(closure.var2_create_attribute_qname, closure.var43_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq158_seq_(closure.var2_create_attribute_qname, closure.var43_create_attribute_qname));
 								pos++;
 								return true;
 							} // state 41
@@ -367,7 +367,7 @@ namespace XmlToDataSet
 							{ // state 42
 								state = 43;
 								// CreateElement
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq159_seq_(closure.var2_create_attribute_qname, closure.var44_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq159_seq_(closure.var2_create_attribute_qname, closure.var44_create_attribute_qname));
 								pos++;
 								return true;
 							} // state 42
@@ -375,7 +375,7 @@ namespace XmlToDataSet
 							{ // state 43
 								state = 44;
 								// CreateElement
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq160_seq_(closure.var2_create_attribute_qname, closure.var45_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq160_seq_(closure.var2_create_attribute_qname, closure.var45_create_attribute_qname));
 								pos++;
 								return true;
 							} // state 43
@@ -383,7 +383,7 @@ namespace XmlToDataSet
 							{ // state 44
 								state = 45;
 								// CreateElement
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq161_seq_(closure.var2_create_attribute_qname, closure.var46_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq161_seq_(closure.var2_create_attribute_qname, closure.var46_create_attribute_qname));
 								pos++;
 								return true;
 							} // state 44
@@ -391,7 +391,7 @@ namespace XmlToDataSet
 							{ // state 45
 								state = 46;
 								// CreateElement
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq162_seq_(closure.var2_create_attribute_qname, closure.var47_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq162_seq_(closure.var2_create_attribute_qname, closure.var47_create_attribute_qname));
 								pos++;
 								return true;
 							} // state 45
@@ -399,7 +399,7 @@ namespace XmlToDataSet
 							{ // state 46
 								state = 47;
 								// CreateElement
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq163_seq_(closure.var2_create_attribute_qname, closure.var48_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq163_seq_(closure.var2_create_attribute_qname, closure.var48_create_attribute_qname));
 								pos++;
 								return true;
 							} // state 46
@@ -407,7 +407,7 @@ namespace XmlToDataSet
 							{ // state 47
 								state = 48;
 								// CreateElement
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq164_seq_(closure.var2_create_attribute_qname, closure.var49_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq164_seq_(closure.var2_create_attribute_qname, closure.var49_create_attribute_qname));
 								pos++;
 								return true;
 							} // state 47
@@ -418,7 +418,7 @@ namespace XmlToDataSet
 								// (var3 to var50 paired with seq118 to seq165).
 								state = 0;
 								// CreateElement
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq165_seq_(closure.var2_create_attribute_qname, closure.var50_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq165_seq_(closure.var2_create_attribute_qname, closure.var50_create_attribute_qname));
 								pos++;
 								return true;
 							} // state 48

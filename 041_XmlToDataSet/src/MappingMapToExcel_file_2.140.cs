@@ -1,14 +1,14 @@
-using Dalnezo;
-using Dalnezo.Mapforce;
-using Dalnezo.Functions;
-using altova = Dalnezo.Functions;
-using Functions = Dalnezo.Functions;
+using Altova;
+using Altova.Mapforce;
+using Altova.Functions;
+using altova = Altova.Functions;
+using Functions = Altova.Functions;
 using System.Xml.Schema;
 using System.Collections;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_2 : Altova.TraceProvider
 	{
 		private partial class seq1543_filter : IEnumerable
 		{
@@ -375,14 +375,14 @@ namespace XmlToDataSet
 				}
 			}
 			private IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
+			private Altova.Types.QName var2_create_qname;
 			
 			/// <summary>
 			/// The return element whose loss figure is read; expected to come from seq1543 so that
 			/// the path exists.
 			/// </summary>
 			private IMFNode var3_current;
-			public seq1546_seq_(IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, IMFNode var3_current)
+			public seq1546_seq_(IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, IMFNode var3_current)
 			{
 				 this.var1_create_attribute_qname = var1_create_attribute_qname;
 				 this.var2_create_qname = var2_create_qname;
@@ -758,10 +758,10 @@ namespace XmlToDataSet
 				}
 			}
 			private IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
+			private Altova.Types.QName var2_create_qname;
 			
 			private IMFNode var3_current;
-			public seq1550_seq_(IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, IMFNode var3_current)
+			public seq1550_seq_(IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, IMFNode var3_current)
 			{
 				 this.var1_create_attribute_qname = var1_create_attribute_qname;
 				 this.var2_create_qname = var2_create_qname;
@@ -1037,10 +1037,10 @@ namespace XmlToDataSet
 				}
 			}
 			private IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
+			private Altova.Types.QName var2_create_qname;
 			
 			private IMFNode var3_current;
-			public seq1553_seq_(IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, IMFNode var3_current)
+			public seq1553_seq_(IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, IMFNode var3_current)
 			{
 				 this.var1_create_attribute_qname = var1_create_attribute_qname;
 				 this.var2_create_qname = var2_create_qname;

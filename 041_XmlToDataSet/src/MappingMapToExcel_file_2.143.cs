@@ -4,15 +4,15 @@ using System.Xml.Xsl;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using System.Resources;
-using Dalnezo;
-using Dalnezo.Mapforce;
-using Dalnezo.Functions;
+using Altova;
+using Altova.Mapforce;
+using Altova.Functions;
 
 
 namespace XmlToDataSet {
-	public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider {
+	public partial class MappingMapToExcel_file_2 : Altova.TraceProvider {
 		private partial class seq1576_seq_ : System.Collections.IEnumerable {
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 				/// <summary>
 				/// Yields the three parts of one output cell in a fixed order: the attribute passed
 				/// in, the type attribute set to "n", then the text value. The consumer receives
@@ -32,7 +32,7 @@ namespace XmlToDataSet {
 								state = 3;
 								// The type attribute holds "n", which marks the cell as numeric so
 								// the value is written as a number rather than text.
-								current = Dalnezo.Functions.Core.CreateAttribute (closure.var2_create_qname, Dalnezo.Functions.Core.Box ("n"));
+								current = Altova.Functions.Core.CreateAttribute (closure.var2_create_qname, Altova.Functions.Core.Box ("n"));
 								pos++;
 								return true;
 							case 3:
@@ -43,25 +43,25 @@ namespace XmlToDataSet {
 								// before formatting, so no fractional digits reach the cell. For
 								// example, "1500" becomes "1500". This step has no existence guard
 								// of its own; it relies on the filters that select var3_current.
-								current = Dalnezo.CoreTypes.DoubleToString (
-									Dalnezo.CoreTypes.DecimalToDouble (
-										Dalnezo.CoreTypes.ULongToDecimal (
-											Dalnezo.CoreTypes.DecimalToULong (
-												Dalnezo.CoreTypes.DecimalToInteger (
-													Dalnezo.CoreTypes.ParseDecimal (
-														Dalnezo.CoreTypes.NodeToString (
-															(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First (
-																Dalnezo.Functions.Core.FilterElements (
-																	Dalnezo.Functions.Core.CreateQName ("STCGLossCF", "http://incometaxindiaefiling.gov.in/master"), 
-																	(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First (
-																		Dalnezo.Functions.Core.FilterElements (
-																			Dalnezo.Functions.Core.CreateQName ("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/master"), 
-																			(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First (
-																				Dalnezo.Functions.Core.FilterElements (
-																					Dalnezo.Functions.Core.CreateQName ("AdjTotBFLossInBFLA", "http://incometaxindiaefiling.gov.in/master"), 
-																					(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First (
-																						Dalnezo.Functions.Core.FilterElements (
-																							Dalnezo.Functions.Core.CreateQName ("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master")
+								current = Altova.CoreTypes.DoubleToString (
+									Altova.CoreTypes.DecimalToDouble (
+										Altova.CoreTypes.ULongToDecimal (
+											Altova.CoreTypes.DecimalToULong (
+												Altova.CoreTypes.DecimalToInteger (
+													Altova.CoreTypes.ParseDecimal (
+														Altova.CoreTypes.NodeToString (
+															(Altova.Mapforce.IMFNode)Altova.Functions.Core.First (
+																Altova.Functions.Core.FilterElements (
+																	Altova.Functions.Core.CreateQName ("STCGLossCF", "http://incometaxindiaefiling.gov.in/master"), 
+																	(Altova.Mapforce.IMFNode)Altova.Functions.Core.First (
+																		Altova.Functions.Core.FilterElements (
+																			Altova.Functions.Core.CreateQName ("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/master"), 
+																			(Altova.Mapforce.IMFNode)Altova.Functions.Core.First (
+																				Altova.Functions.Core.FilterElements (
+																					Altova.Functions.Core.CreateQName ("AdjTotBFLossInBFLA", "http://incometaxindiaefiling.gov.in/master"), 
+																					(Altova.Mapforce.IMFNode)Altova.Functions.Core.First (
+																						Altova.Functions.Core.FilterElements (
+																							Altova.Functions.Core.CreateQName ("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master")
 																						, closure.var3_current)
 																					)
 																				)
@@ -106,7 +106,7 @@ namespace XmlToDataSet {
 			public System.Collections.IEnumerator GetEnumerator () {
 				return new Enumerator (this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 				private object current;
 				private int pos;
 				private seq1577_filter closure;
@@ -149,19 +149,19 @@ namespace XmlToDataSet {
 									// Each level uses First(), so only the first ScheduleCFL,
 									// CurrentAYloss and LossSummaryDetail are checked. An
 									// STCGLossCF under a later sibling does not count.
-									if (Dalnezo.Functions.Core.Exists (
-										Dalnezo.Functions.Core.FilterElements (
-											Dalnezo.Functions.Core.CreateQName ("STCGLossCF", "http://incometaxindiaefiling.gov.in/master"), 
-											(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First (
-												Dalnezo.Functions.Core.FilterElements (
-													Dalnezo.Functions.Core.CreateQName ("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/master"), 
-													(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First (
-														Dalnezo.Functions.Core.FilterElements (
-															Dalnezo.Functions.Core.CreateQName ("CurrentAYloss", "http://incometaxindiaefiling.gov.in/master"), 
-															(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First (
-																Dalnezo.Functions.Core.FilterElements (
-																	Dalnezo.Functions.Core.CreateQName ("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), 
-																	(Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))))) {
+									if (Altova.Functions.Core.Exists (
+										Altova.Functions.Core.FilterElements (
+											Altova.Functions.Core.CreateQName ("STCGLossCF", "http://incometaxindiaefiling.gov.in/master"), 
+											(Altova.Mapforce.IMFNode)Altova.Functions.Core.First (
+												Altova.Functions.Core.FilterElements (
+													Altova.Functions.Core.CreateQName ("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/master"), 
+													(Altova.Mapforce.IMFNode)Altova.Functions.Core.First (
+														Altova.Functions.Core.FilterElements (
+															Altova.Functions.Core.CreateQName ("CurrentAYloss", "http://incometaxindiaefiling.gov.in/master"), 
+															(Altova.Mapforce.IMFNode)Altova.Functions.Core.First (
+																Altova.Functions.Core.FilterElements (
+																	Altova.Functions.Core.CreateQName ("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), 
+																	(Altova.Mapforce.IMFNode)var2_filter.Current))))))))) {
 										// The candidate is passed through unchanged. This stage
 										// only filters and never changes the node.
 										current = var2_filter.Current;
@@ -177,7 +177,7 @@ namespace XmlToDataSet {
 								state = 0;
 								// The inner enumerator is released as soon as the sequence ends,
 								// not only when Dispose is called.
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 								// Setting the field to null makes a later Dispose call release
 								// nothing a second time.
 								var2_filter = null;
@@ -191,7 +191,7 @@ namespace XmlToDataSet {
 				public void Dispose () {
 					// Dispose can be called after normal exhaustion, when the field is already
 					// null, or part way through enumeration.
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -208,7 +208,7 @@ namespace XmlToDataSet {
 			public System.Collections.IEnumerator GetEnumerator () {
 				return new Enumerator (this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 				private object current;
 				private int pos;
 				private seq1578_filter closure;
@@ -245,13 +245,13 @@ namespace XmlToDataSet {
 									// This checks only for existence. STCGLossCF is tested by the
 									// outer stage, so a root can pass here and still be dropped
 									// later.
-									if (Dalnezo.Functions.Core.Exists (
-										Dalnezo.Functions.Core.FilterElements (
-											Dalnezo.Functions.Core.CreateQName ("CurrentAYloss", "http://incometaxindiaefiling.gov.in/master"), 
-											(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First (
-												Dalnezo.Functions.Core.FilterElements (
-													Dalnezo.Functions.Core.CreateQName ("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), 
-													(Dalnezo.Mapforce.IMFNode)var2_filter.Current))))) {
+									if (Altova.Functions.Core.Exists (
+										Altova.Functions.Core.FilterElements (
+											Altova.Functions.Core.CreateQName ("CurrentAYloss", "http://incometaxindiaefiling.gov.in/master"), 
+											(Altova.Mapforce.IMFNode)Altova.Functions.Core.First (
+												Altova.Functions.Core.FilterElements (
+													Altova.Functions.Core.CreateQName ("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), 
+													(Altova.Mapforce.IMFNode)var2_filter.Current))))) {
 										current = var2_filter.Current;
 										pos++;
 										return true;
@@ -262,7 +262,7 @@ namespace XmlToDataSet {
 								break;
 							case 3:
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 								var2_filter = null;
 								return false;
 							default:
@@ -272,7 +272,7 @@ namespace XmlToDataSet {
 					return false;
 				}
 				public void Dispose () {
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -289,7 +289,7 @@ namespace XmlToDataSet {
 			public System.Collections.IEnumerator GetEnumerator () {
 				return new Enumerator (this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 				private object current;
 				private int pos;
 				private seq1579_filter closure;
@@ -319,16 +319,16 @@ namespace XmlToDataSet {
 								state = 2;
 								// First() means only the first source node is used. Any further
 								// nodes in var1_filter_elements_qname are ignored.
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements (
-									Dalnezo.Functions.Core.CreateQName ("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), 
-									(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First (closure.var1_filter_elements_qname)).GetEnumerator ();
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements (
+									Altova.Functions.Core.CreateQName ("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), 
+									(Altova.Mapforce.IMFNode)Altova.Functions.Core.First (closure.var1_filter_elements_qname)).GetEnumerator ();
 								break;
 							case 2:
 								while (var2_filter_elements_qname.MoveNext ()) {
 									// ITR2 is matched in the ITR2 namespace, while ScheduleCFL and
 									// everything below it are matched in the master namespace.
 									// Changing either namespace makes the filter match nothing.
-									if (Dalnezo.Functions.Core.Exists (Dalnezo.Functions.Core.FilterElements (Dalnezo.Functions.Core.CreateQName ("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
+									if (Altova.Functions.Core.Exists (Altova.Functions.Core.FilterElements (Altova.Functions.Core.CreateQName ("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
 										current = var2_filter_elements_qname.Current;
 										pos++;
 										return true;
@@ -338,7 +338,7 @@ namespace XmlToDataSet {
 								break;
 							case 3:
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 								var2_filter_elements_qname = null;
 								return false;
 							default:
@@ -348,7 +348,7 @@ namespace XmlToDataSet {
 					return false;
 				}
 				public void Dispose () {
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -358,13 +358,13 @@ namespace XmlToDataSet {
 		/// as seq1576 but reads the value through CurrentAYloss.
 		/// </summary>
 		private class seq1580_seq_ : System.Collections.IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			public seq1580_seq_ (
-				Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, 
-				Dalnezo.Types.QName var2_create_qname, 
-				Dalnezo.Mapforce.IMFNode var3_current) {
+				Altova.Mapforce.IMFNode var1_create_attribute_qname, 
+				Altova.Types.QName var2_create_qname, 
+				Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
@@ -372,7 +372,7 @@ namespace XmlToDataSet {
 			public System.Collections.IEnumerator GetEnumerator () {
 				return new Enumerator (this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 				private object current;
 				private int pos;
 				private seq1580_seq_ closure;
@@ -406,7 +406,7 @@ namespace XmlToDataSet {
 								state = 3;
 								// Here too the type attribute holds "n", marking the cell as
 								// numeric.
-								current = Dalnezo.Functions.Core.CreateAttribute (closure.var2_create_qname, Dalnezo.Functions.Core.Box ("n"));
+								current = Altova.Functions.Core.CreateAttribute (closure.var2_create_qname, Altova.Functions.Core.Box ("n"));
 								pos++;
 								return true;
 							case 3:
@@ -415,25 +415,25 @@ namespace XmlToDataSet {
 								// STCGLossCF. The value is made a whole number before formatting,
 								// for example "2000" becomes "2000". var3_current is expected to
 								// be a node that passed the seq1577 chain, so the element exists.
-								current = Dalnezo.CoreTypes.DoubleToString (
-									Dalnezo.CoreTypes.DecimalToDouble (
-										Dalnezo.CoreTypes.ULongToDecimal (
-											Dalnezo.CoreTypes.DecimalToULong (
-												Dalnezo.CoreTypes.DecimalToInteger (
-													Dalnezo.CoreTypes.ParseDecimal (
-														Dalnezo.CoreTypes.NodeToString (
-															(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First (
-																Dalnezo.Functions.Core.FilterElements (
-																	Dalnezo.Functions.Core.CreateQName ("STCGLossCF", "http://incometaxindiaefiling.gov.in/master"), 
-																	(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First (
-																		Dalnezo.Functions.Core.FilterElements (
-																			Dalnezo.Functions.Core.CreateQName ("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/master"), 
-																			(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First (
-																				Dalnezo.Functions.Core.FilterElements (
-																					Dalnezo.Functions.Core.CreateQName ("CurrentAYloss", "http://incometaxindiaefiling.gov.in/master"), 
-																					(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First (
-																						Dalnezo.Functions.Core.FilterElements (
-																							Dalnezo.Functions.Core.CreateQName ("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master")
+								current = Altova.CoreTypes.DoubleToString (
+									Altova.CoreTypes.DecimalToDouble (
+										Altova.CoreTypes.ULongToDecimal (
+											Altova.CoreTypes.DecimalToULong (
+												Altova.CoreTypes.DecimalToInteger (
+													Altova.CoreTypes.ParseDecimal (
+														Altova.CoreTypes.NodeToString (
+															(Altova.Mapforce.IMFNode)Altova.Functions.Core.First (
+																Altova.Functions.Core.FilterElements (
+																	Altova.Functions.Core.CreateQName ("STCGLossCF", "http://incometaxindiaefiling.gov.in/master"), 
+																	(Altova.Mapforce.IMFNode)Altova.Functions.Core.First (
+																		Altova.Functions.Core.FilterElements (
+																			Altova.Functions.Core.CreateQName ("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/master"), 
+																			(Altova.Mapforce.IMFNode)Altova.Functions.Core.First (
+																				Altova.Functions.Core.FilterElements (
+																					Altova.Functions.Core.CreateQName ("CurrentAYloss", "http://incometaxindiaefiling.gov.in/master"), 
+																					(Altova.Mapforce.IMFNode)Altova.Functions.Core.First (
+																						Altova.Functions.Core.FilterElements (
+																							Altova.Functions.Core.CreateQName ("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master")
 																						, closure.var3_current)
 																					)
 																				)
@@ -473,7 +473,7 @@ namespace XmlToDataSet {
 			public System.Collections.IEnumerator GetEnumerator () {
 				return new Enumerator (this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 				private object current;
 				private int pos;
 				private seq1581_filter closure;
@@ -508,19 +508,19 @@ namespace XmlToDataSet {
 									// Only the first element is taken at each level, matching the
 									// First() lookups in seq1583, so the filter and the value read
 									// look at the same node.
-									if (Dalnezo.Functions.Core.Exists (
-										Dalnezo.Functions.Core.FilterElements (
-											Dalnezo.Functions.Core.CreateQName ("STCGLossCF", "http://incometaxindiaefiling.gov.in/master"), 
-											(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First (
-												Dalnezo.Functions.Core.FilterElements (
-													Dalnezo.Functions.Core.CreateQName ("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/master"), 
-													(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First (
-														Dalnezo.Functions.Core.FilterElements (
-															Dalnezo.Functions.Core.CreateQName ("TotalLossCFSummary", "http://incometaxindiaefiling.gov.in/master"), 
-															(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First (
-																Dalnezo.Functions.Core.FilterElements (
-																	Dalnezo.Functions.Core.CreateQName ("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), 
-																	(Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))))) {
+									if (Altova.Functions.Core.Exists (
+										Altova.Functions.Core.FilterElements (
+											Altova.Functions.Core.CreateQName ("STCGLossCF", "http://incometaxindiaefiling.gov.in/master"), 
+											(Altova.Mapforce.IMFNode)Altova.Functions.Core.First (
+												Altova.Functions.Core.FilterElements (
+													Altova.Functions.Core.CreateQName ("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/master"), 
+													(Altova.Mapforce.IMFNode)Altova.Functions.Core.First (
+														Altova.Functions.Core.FilterElements (
+															Altova.Functions.Core.CreateQName ("TotalLossCFSummary", "http://incometaxindiaefiling.gov.in/master"), 
+															(Altova.Mapforce.IMFNode)Altova.Functions.Core.First (
+																Altova.Functions.Core.FilterElements (
+																	Altova.Functions.Core.CreateQName ("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), 
+																	(Altova.Mapforce.IMFNode)var2_filter.Current))))))))) {
 										current = var2_filter.Current;
 										pos++;
 										return true;
@@ -530,7 +530,7 @@ namespace XmlToDataSet {
 								break;
 							case 3:
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 								var2_filter = null;
 								return false;
 							default:
@@ -540,7 +540,7 @@ namespace XmlToDataSet {
 					return false;
 				}
 				public void Dispose () {
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -557,7 +557,7 @@ namespace XmlToDataSet {
 			public System.Collections.IEnumerator GetEnumerator () {
 				return new Enumerator (this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 				private object current;
 				private int pos;
 				private seq1582_filter closure;
@@ -585,13 +585,13 @@ namespace XmlToDataSet {
 						switch (state) {
 							case 1:
 								state = 2;
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements (
-									Dalnezo.Functions.Core.CreateQName ("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), 
-									(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First (closure.var1_filter_elements_qname)).GetEnumerator ();
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements (
+									Altova.Functions.Core.CreateQName ("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), 
+									(Altova.Mapforce.IMFNode)Altova.Functions.Core.First (closure.var1_filter_elements_qname)).GetEnumerator ();
 								break;
 							case 2:
 								while (var2_filter_elements_qname.MoveNext ()) {
-									if (Dalnezo.Functions.Core.Exists (Dalnezo.Functions.Core.FilterElements (Dalnezo.Functions.Core.CreateQName ("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
+									if (Altova.Functions.Core.Exists (Altova.Functions.Core.FilterElements (Altova.Functions.Core.CreateQName ("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
 										current = var2_filter_elements_qname.Current;
 										pos++;
 										return true;
@@ -601,7 +601,7 @@ namespace XmlToDataSet {
 								break;
 							case 3:
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 								var2_filter_elements_qname = null;
 								return false;
 							default:
@@ -611,7 +611,7 @@ namespace XmlToDataSet {
 					return false;
 				}
 				public void Dispose () {
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -621,13 +621,13 @@ namespace XmlToDataSet {
 		/// TotalLossCFSummary.
 		/// </summary>
 		private class seq1583_seq_ : System.Collections.IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			public seq1583_seq_ (
-				Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, 
-				Dalnezo.Types.QName var2_create_qname, 
-				Dalnezo.Mapforce.IMFNode var3_current) {
+				Altova.Mapforce.IMFNode var1_create_attribute_qname, 
+				Altova.Types.QName var2_create_qname, 
+				Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
@@ -635,7 +635,7 @@ namespace XmlToDataSet {
 			public System.Collections.IEnumerator GetEnumerator () {
 				return new Enumerator (this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 				private object current;
 				private int pos;
 				private seq1583_seq_ closure;
@@ -667,7 +667,7 @@ namespace XmlToDataSet {
 								return true;
 							case 2:
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateAttribute (closure.var2_create_qname, Dalnezo.Functions.Core.Box ("n"));
+								current = Altova.Functions.Core.CreateAttribute (closure.var2_create_qname, Altova.Functions.Core.Box ("n"));
 								pos++;
 								return true;
 							case 3:
@@ -676,25 +676,25 @@ namespace XmlToDataSet {
 								// / STCGLossCF. The value is made a whole number before
 								// formatting. It relies on seq1581 having confirmed that the
 								// element exists.
-								current = Dalnezo.CoreTypes.DoubleToString (
-									Dalnezo.CoreTypes.DecimalToDouble (
-										Dalnezo.CoreTypes.ULongToDecimal (
-											Dalnezo.CoreTypes.DecimalToULong (
-												Dalnezo.CoreTypes.DecimalToInteger (
-													Dalnezo.CoreTypes.ParseDecimal (
-														Dalnezo.CoreTypes.NodeToString (
-															(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First (
-																Dalnezo.Functions.Core.FilterElements (
-																	Dalnezo.Functions.Core.CreateQName ("STCGLossCF", "http://incometaxindiaefiling.gov.in/master"), 
-																	(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First (
-																		Dalnezo.Functions.Core.FilterElements (
-																			Dalnezo.Functions.Core.CreateQName ("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/master"), 
-																			(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First (
-																				Dalnezo.Functions.Core.FilterElements (
-																					Dalnezo.Functions.Core.CreateQName ("TotalLossCFSummary", "http://incometaxindiaefiling.gov.in/master"), 
-																					(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First (
-																						Dalnezo.Functions.Core.FilterElements (
-																							Dalnezo.Functions.Core.CreateQName ("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master")
+								current = Altova.CoreTypes.DoubleToString (
+									Altova.CoreTypes.DecimalToDouble (
+										Altova.CoreTypes.ULongToDecimal (
+											Altova.CoreTypes.DecimalToULong (
+												Altova.CoreTypes.DecimalToInteger (
+													Altova.CoreTypes.ParseDecimal (
+														Altova.CoreTypes.NodeToString (
+															(Altova.Mapforce.IMFNode)Altova.Functions.Core.First (
+																Altova.Functions.Core.FilterElements (
+																	Altova.Functions.Core.CreateQName ("STCGLossCF", "http://incometaxindiaefiling.gov.in/master"), 
+																	(Altova.Mapforce.IMFNode)Altova.Functions.Core.First (
+																		Altova.Functions.Core.FilterElements (
+																			Altova.Functions.Core.CreateQName ("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/master"), 
+																			(Altova.Mapforce.IMFNode)Altova.Functions.Core.First (
+																				Altova.Functions.Core.FilterElements (
+																					Altova.Functions.Core.CreateQName ("TotalLossCFSummary", "http://incometaxindiaefiling.gov.in/master"), 
+																					(Altova.Mapforce.IMFNode)Altova.Functions.Core.First (
+																						Altova.Functions.Core.FilterElements (
+																							Altova.Functions.Core.CreateQName ("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master")
 																						, closure.var3_current)
 																					)
 																				)
@@ -734,7 +734,7 @@ namespace XmlToDataSet {
 			public System.Collections.IEnumerator GetEnumerator () {
 				return new Enumerator (this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 				private object current;
 				private int pos;
 				private seq1584_filter closure;
@@ -769,19 +769,19 @@ namespace XmlToDataSet {
 									// This stage tests LTCGLossCF, not STCGLossCF. Any cell built
 									// from this chain has to read the same element, or the filter
 									// and the value will disagree.
-									if (Dalnezo.Functions.Core.Exists (
-										Dalnezo.Functions.Core.FilterElements (
-											Dalnezo.Functions.Core.CreateQName ("LTCGLossCF", "http://incometaxindiaefiling.gov.in/master"), 
-											(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First (
-												Dalnezo.Functions.Core.FilterElements (
-													Dalnezo.Functions.Core.CreateQName ("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/master"), 
-													(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First (
-														Dalnezo.Functions.Core.FilterElements (
-															Dalnezo.Functions.Core.CreateQName ("TotalOfBFLossesEarlierYrs", "http://incometaxindiaefiling.gov.in/master"), 
-															(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First (
-																Dalnezo.Functions.Core.FilterElements (
-																	Dalnezo.Functions.Core.CreateQName ("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), 
-																	(Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))))) {
+									if (Altova.Functions.Core.Exists (
+										Altova.Functions.Core.FilterElements (
+											Altova.Functions.Core.CreateQName ("LTCGLossCF", "http://incometaxindiaefiling.gov.in/master"), 
+											(Altova.Mapforce.IMFNode)Altova.Functions.Core.First (
+												Altova.Functions.Core.FilterElements (
+													Altova.Functions.Core.CreateQName ("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/master"), 
+													(Altova.Mapforce.IMFNode)Altova.Functions.Core.First (
+														Altova.Functions.Core.FilterElements (
+															Altova.Functions.Core.CreateQName ("TotalOfBFLossesEarlierYrs", "http://incometaxindiaefiling.gov.in/master"), 
+															(Altova.Mapforce.IMFNode)Altova.Functions.Core.First (
+																Altova.Functions.Core.FilterElements (
+																	Altova.Functions.Core.CreateQName ("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), 
+																	(Altova.Mapforce.IMFNode)var2_filter.Current))))))))) {
 										current = var2_filter.Current;
 										pos++;
 										return true;
@@ -791,7 +791,7 @@ namespace XmlToDataSet {
 								break;
 							case 3:
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 								var2_filter = null;
 								return false;
 							default:
@@ -801,7 +801,7 @@ namespace XmlToDataSet {
 					return false;
 				}
 				public void Dispose () {
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -818,7 +818,7 @@ namespace XmlToDataSet {
 			public System.Collections.IEnumerator GetEnumerator () {
 				return new Enumerator (this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 				private object current;
 				private int pos;
 				private seq1585_filter closure;
@@ -850,13 +850,13 @@ namespace XmlToDataSet {
 								break;
 							case 2:
 								while (var2_filter.MoveNext ()) {
-									if (Dalnezo.Functions.Core.Exists (
-										Dalnezo.Functions.Core.FilterElements (
-											Dalnezo.Functions.Core.CreateQName ("TotalOfBFLossesEarlierYrs", "http://incometaxindiaefiling.gov.in/master"), 
-											(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First (
-												Dalnezo.Functions.Core.FilterElements (
-													Dalnezo.Functions.Core.CreateQName ("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), 
-													(Dalnezo.Mapforce.IMFNode)var2_filter.Current))))) {
+									if (Altova.Functions.Core.Exists (
+										Altova.Functions.Core.FilterElements (
+											Altova.Functions.Core.CreateQName ("TotalOfBFLossesEarlierYrs", "http://incometaxindiaefiling.gov.in/master"), 
+											(Altova.Mapforce.IMFNode)Altova.Functions.Core.First (
+												Altova.Functions.Core.FilterElements (
+													Altova.Functions.Core.CreateQName ("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), 
+													(Altova.Mapforce.IMFNode)var2_filter.Current))))) {
 										current = var2_filter.Current;
 										pos++;
 										return true;
@@ -866,7 +866,7 @@ namespace XmlToDataSet {
 								break;
 							case 3:
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 								var2_filter = null;
 								return false;
 							default:
@@ -876,7 +876,7 @@ namespace XmlToDataSet {
 					return false;
 				}
 				public void Dispose () {
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -893,7 +893,7 @@ namespace XmlToDataSet {
 			public System.Collections.IEnumerator GetEnumerator () {
 				return new Enumerator (this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 				private object current;
 				private int pos;
 				private seq1586_filter closure;
@@ -921,13 +921,13 @@ namespace XmlToDataSet {
 						switch (state) {
 							case 1:
 								state = 2;
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements (
-									Dalnezo.Functions.Core.CreateQName ("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), 
-									(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First (closure.var1_filter_elements_qname)).GetEnumerator ();
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements (
+									Altova.Functions.Core.CreateQName ("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), 
+									(Altova.Mapforce.IMFNode)Altova.Functions.Core.First (closure.var1_filter_elements_qname)).GetEnumerator ();
 								break;
 							case 2:
 								while (var2_filter_elements_qname.MoveNext ()) {
-									if (Dalnezo.Functions.Core.Exists (Dalnezo.Functions.Core.FilterElements (Dalnezo.Functions.Core.CreateQName ("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
+									if (Altova.Functions.Core.Exists (Altova.Functions.Core.FilterElements (Altova.Functions.Core.CreateQName ("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
 										current = var2_filter_elements_qname.Current;
 										pos++;
 										return true;
@@ -937,7 +937,7 @@ namespace XmlToDataSet {
 								break;
 							case 3:
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 								var2_filter_elements_qname = null;
 								return false;
 							default:
@@ -947,19 +947,19 @@ namespace XmlToDataSet {
 					return false;
 				}
 				public void Dispose () {
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
 		}
 		private partial class seq1587_seq_ : System.Collections.IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			public seq1587_seq_ (
-				Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, 
-				Dalnezo.Types.QName var2_create_qname, 
-				Dalnezo.Mapforce.IMFNode var3_current) {
+				Altova.Mapforce.IMFNode var1_create_attribute_qname, 
+				Altova.Types.QName var2_create_qname, 
+				Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
@@ -967,7 +967,7 @@ namespace XmlToDataSet {
 			public System.Collections.IEnumerator GetEnumerator () {
 				return new Enumerator (this);
 			}
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 				private object current;
 				private int pos;
 				private seq1587_seq_ closure;

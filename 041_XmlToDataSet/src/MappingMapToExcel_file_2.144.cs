@@ -5,14 +5,14 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Data.SqlTypes;
 using System.Web;
-using Dalnezo;
-using Dalnezo.Types;
-using Dalnezo.Mapforce;
-using Dalnezo.Functions;
+using Altova;
+using Altova.Types;
+using Altova.Mapforce;
+using Altova.Functions;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_2 : Altova.TraceProvider
 	{
 		private partial class seq1587_seq_ : IEnumerable
 		{

@@ -2,10 +2,10 @@
 
 namespace XmlToDataSet {
 	
-	public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider {
+	public partial class MappingMapToExcel_file_2 : Altova.TraceProvider {
 
 		private partial class seq1598_seq_ : System.Collections.IEnumerable {
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 				public bool MoveNext() {
 					while (state != 0) {switch (state) {
 						// Each MoveNext sets the next state before it yields. This way the three
@@ -17,7 +17,7 @@ namespace XmlToDataSet {
 						case 2: state = 3;
 							// The new attribute always holds the literal value "n", whatever the
 							// input.
-							current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+							current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 							pos++;
 							return true;
 						case 3: state = 0;
@@ -29,7 +29,7 @@ namespace XmlToDataSet {
 							// printed. For example, "12345.67" becomes 12345 and is printed as
 							// "12345". Unlike the OthSrcLossRaceHorseCF sequences below, this one
 							// has no filter shown that checks the nodes exist first.
-							current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LTCGLossCF", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TotalLossCFSummary", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
+							current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LTCGLossCF", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TotalLossCFSummary", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
 							pos++;
 							return true;
 					}}
@@ -52,7 +52,7 @@ namespace XmlToDataSet {
 			public System.Collections.IEnumerator GetEnumerator() {
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 				private object current;
 				/// <summary>
 				/// pos counts the items yielded so far and is exposed as Position.
@@ -100,7 +100,7 @@ namespace XmlToDataSet {
 								// TotalOfBFLossesEarlierYrs. This matches the path that
 								// seq1602_seq_ later reads, so the third item there has a node to
 								// parse.
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("OthSrcLossRaceHorseCF", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TotalOfBFLossesEarlierYrs", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))))) {
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("OthSrcLossRaceHorseCF", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TotalOfBFLossesEarlierYrs", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current))))))))) {
 									current = var2_filter.Current;
 									pos++;
 									return true;
@@ -111,7 +111,7 @@ namespace XmlToDataSet {
 						case 3: state = 0;
 							// The inner enumerator is released once it is exhausted. Setting it to
 							// null lets a later Dispose call run without disposing it twice.
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 							return false;
 					}}
 					return false;
@@ -121,7 +121,7 @@ namespace XmlToDataSet {
 				{
 				// Dispose can be called in the middle of enumeration. It releases the inner
 				// enumerator even when it has not been used up.
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;}
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;}
 			}
 		}
 
@@ -133,7 +133,7 @@ namespace XmlToDataSet {
 			public System.Collections.IEnumerator GetEnumerator() {
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 				private object current;
 				private int pos;
 				private MappingMapToExcel_file_2.seq1600_filter closure;
@@ -166,7 +166,7 @@ namespace XmlToDataSet {
 							while (var2_filter.MoveNext()) {
 								// The second stage of the filter chain keeps only ITR2 nodes whose
 								// first ScheduleCFL has a TotalOfBFLossesEarlierYrs child.
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TotalOfBFLossesEarlierYrs", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))) {
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TotalOfBFLossesEarlierYrs", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current))))) {
 									current = var2_filter.Current;
 									pos++;
 									return true;
@@ -175,7 +175,7 @@ namespace XmlToDataSet {
 							state = 3;
 							break;
 						case 3: state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 							return false;
 					}}
 					return false;
@@ -183,7 +183,7 @@ namespace XmlToDataSet {
 				
 				public void Dispose()
 				{
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;}
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;}
 			}
 		}
 
@@ -195,7 +195,7 @@ namespace XmlToDataSet {
 			public System.Collections.IEnumerator GetEnumerator() {
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 				private object current;
 				private int pos;
 				private MappingMapToExcel_file_2.seq1601_filter closure;
@@ -225,13 +225,13 @@ namespace XmlToDataSet {
 							// Only the first node of the input sequence is searched for ITR2
 							// children, so any later input nodes are ignored. If the input is
 							// empty, no rows are produced.
-							var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							break;
 						case 2:
 							while (var2_filter_elements_qname.MoveNext()) {
 								// Keeps only ITR2 nodes that contain ScheduleCFL. The outer
 								// filters can then look up further elements beneath it.
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
 									current = var2_filter_elements_qname.Current;
 									pos++;
 									return true;
@@ -240,7 +240,7 @@ namespace XmlToDataSet {
 							state = 3;
 							break;
 						case 3: state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 							return false;
 					}}
 					return false;
@@ -248,7 +248,7 @@ namespace XmlToDataSet {
 				
 				public void Dispose()
 				{
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;}
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;}
 			}
 		}
 
@@ -258,7 +258,7 @@ namespace XmlToDataSet {
 		/// items must not be reordered.
 		/// </summary>
 		private class seq1602_seq_ : System.Collections.IEnumerable {
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 				private object current;
 				private int pos;
 				private MappingMapToExcel_file_2.seq1602_seq_ closure;
@@ -288,7 +288,7 @@ namespace XmlToDataSet {
 							pos++;
 							return true;
 						case 2: state = 3;
-							current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+							current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 							pos++;
 							return true;
 						case 3: state = 0;
@@ -296,7 +296,7 @@ namespace XmlToDataSet {
 							// TotalOfBFLossesEarlierYrs as a whole-number string. For example,
 							// "800.9" becomes 800. The seq1599_filter chain has already confirmed
 							// that this path exists for the current ITR2 node.
-							current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("OthSrcLossRaceHorseCF", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TotalOfBFLossesEarlierYrs", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
+							current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("OthSrcLossRaceHorseCF", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TotalOfBFLossesEarlierYrs", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
 							pos++;
 							return true;
 					}}
@@ -310,10 +310,10 @@ namespace XmlToDataSet {
 				{}
 			}
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq1602_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq1602_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
@@ -336,7 +336,7 @@ namespace XmlToDataSet {
 			public System.Collections.IEnumerator GetEnumerator() {
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 				private object current;
 				private int pos;
 				private MappingMapToExcel_file_2.seq1603_filter closure;
@@ -370,7 +370,7 @@ namespace XmlToDataSet {
 								// Keeps only nodes whose AdjTotBFLossInBFLA summary has an
 								// OthSrcLossRaceHorseCF entry. This matches the path read by
 								// seq1606_seq_.
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("OthSrcLossRaceHorseCF", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AdjTotBFLossInBFLA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))))) {
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("OthSrcLossRaceHorseCF", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AdjTotBFLossInBFLA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current))))))))) {
 									current = var2_filter.Current;
 									pos++;
 									return true;
@@ -379,7 +379,7 @@ namespace XmlToDataSet {
 							state = 3;
 							break;
 						case 3: state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 							return false;
 					}}
 					return false;
@@ -387,7 +387,7 @@ namespace XmlToDataSet {
 				
 				public void Dispose()
 				{
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;}
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;}
 			}
 		}
 
@@ -399,7 +399,7 @@ namespace XmlToDataSet {
 			public System.Collections.IEnumerator GetEnumerator() {
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 				private object current;
 				private int pos;
 				private MappingMapToExcel_file_2.seq1604_filter closure;
@@ -432,7 +432,7 @@ namespace XmlToDataSet {
 							while (var2_filter.MoveNext()) {
 								// The second stage keeps only ITR2 nodes whose first ScheduleCFL
 								// has an AdjTotBFLossInBFLA child.
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AdjTotBFLossInBFLA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))) {
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AdjTotBFLossInBFLA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current))))) {
 									current = var2_filter.Current;
 									pos++;
 									return true;
@@ -441,7 +441,7 @@ namespace XmlToDataSet {
 							state = 3;
 							break;
 						case 3: state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 							return false;
 					}}
 					return false;
@@ -449,7 +449,7 @@ namespace XmlToDataSet {
 				
 				public void Dispose()
 				{
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;}
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;}
 			}
 		}
 
@@ -461,7 +461,7 @@ namespace XmlToDataSet {
 			public System.Collections.IEnumerator GetEnumerator() {
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 				private object current;
 				private int pos;
 				private MappingMapToExcel_file_2.seq1605_filter closure;
@@ -490,11 +490,11 @@ namespace XmlToDataSet {
 						case 1: state = 2;
 							// Like seq1601_filter, this reads only the first input node and looks
 							// at its ITR2 children that contain ScheduleCFL.
-							var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							break;
 						case 2:
 							while (var2_filter_elements_qname.MoveNext()) {
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
 									current = var2_filter_elements_qname.Current;
 									pos++;
 									return true;
@@ -503,7 +503,7 @@ namespace XmlToDataSet {
 							state = 3;
 							break;
 						case 3: state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 							return false;
 					}}
 					return false;
@@ -511,7 +511,7 @@ namespace XmlToDataSet {
 				
 				public void Dispose()
 				{
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;}
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;}
 			}
 		}
 
@@ -520,7 +520,7 @@ namespace XmlToDataSet {
 		/// taken from AdjTotBFLossInBFLA.
 		/// </summary>
 		private class seq1606_seq_ : System.Collections.IEnumerable {
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 				private object current;
 				private int pos;
 				private MappingMapToExcel_file_2.seq1606_seq_ closure;
@@ -550,7 +550,7 @@ namespace XmlToDataSet {
 							pos++;
 							return true;
 						case 2: state = 3;
-							current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+							current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 							pos++;
 							return true;
 						case 3: state = 0;
@@ -558,7 +558,7 @@ namespace XmlToDataSet {
 							// uses the same conversion chain, so any fraction is dropped, for
 							// example "50.5" becomes 50. The seq1603_filter chain has already
 							// confirmed that the path exists.
-							current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("OthSrcLossRaceHorseCF", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AdjTotBFLossInBFLA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
+							current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("OthSrcLossRaceHorseCF", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AdjTotBFLossInBFLA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
 							pos++;
 							return true;
 					}}
@@ -569,10 +569,10 @@ namespace XmlToDataSet {
 				{}
 			}
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq1606_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq1606_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
@@ -594,7 +594,7 @@ namespace XmlToDataSet {
 			public System.Collections.IEnumerator GetEnumerator() {
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 				private object current;
 				private int pos;
 				private MappingMapToExcel_file_2.seq1607_filter closure;
@@ -627,7 +627,7 @@ namespace XmlToDataSet {
 							while (var2_filter.MoveNext()) {
 								// Keeps only nodes whose CurrentAYloss summary has an
 								// OthSrcLossRaceHorseCF entry.
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("OthSrcLossRaceHorseCF", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CurrentAYloss", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))))) {
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("OthSrcLossRaceHorseCF", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CurrentAYloss", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current))))))))) {
 									current = var2_filter.Current;
 									pos++;
 									return true;
@@ -636,7 +636,7 @@ namespace XmlToDataSet {
 							state = 3;
 							break;
 						case 3: state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 							return false;
 					}}
 					return false;
@@ -644,7 +644,7 @@ namespace XmlToDataSet {
 				
 				public void Dispose()
 				{
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;}
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;}
 			}
 		}
 
@@ -656,7 +656,7 @@ namespace XmlToDataSet {
 			public System.Collections.IEnumerator GetEnumerator() {
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 				private object current;
 				private int pos;
 				private MappingMapToExcel_file_2.seq1608_filter closure;
@@ -689,7 +689,7 @@ namespace XmlToDataSet {
 							while (var2_filter.MoveNext()) {
 								// The second stage keeps only ITR2 nodes whose first ScheduleCFL
 								// has a CurrentAYloss child.
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CurrentAYloss", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))) {
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CurrentAYloss", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current))))) {
 									current = var2_filter.Current;
 									pos++;
 									return true;
@@ -698,7 +698,7 @@ namespace XmlToDataSet {
 							state = 3;
 							break;
 						case 3: state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 							return false;
 					}}
 					return false;
@@ -706,7 +706,7 @@ namespace XmlToDataSet {
 				
 				public void Dispose()
 				{
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;}
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;}
 			}
 		}
 
@@ -718,7 +718,7 @@ namespace XmlToDataSet {
 			public System.Collections.IEnumerator GetEnumerator() {
 				return new Enumerator(this);
 			}
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 				private object current;
 				private int pos;
 				private MappingMapToExcel_file_2.seq1609_filter closure;

@@ -1,15 +1,15 @@
-using Dalnezo;
-using Dalnezo.Types;
+using Altova;
+using Altova.Types;
 using System.Collections;
-using Dalnezo.Mapforce;
-using Dalnezo.Functions;
+using Altova.Mapforce;
+using Altova.Functions;
 using SB = System.Text;
 using System.Data.SqlClient;
 using System.Data.OleDb;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_2 : Altova.TraceProvider
 	{
 		private partial class seq1609_filter : IEnumerable
 		{

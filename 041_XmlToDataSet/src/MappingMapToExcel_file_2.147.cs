@@ -1,13 +1,13 @@
 namespace XmlToDataSet
 {
-    using Dalnezo.Types;
+    using Altova.Types;
 using System.Collections;
 using System.Collections.Generic;
-using Dalnezo;
+using Altova;
 using System.Web;
-using Dalnezo.Mapforce;
-using MapForceFunctions = Dalnezo.Functions.Core;
-using MapForceTypes = Dalnezo.CoreTypes;
+using Altova.Mapforce;
+using MapForceFunctions = Altova.Functions.Core;
+using MapForceTypes = Altova.CoreTypes;
 public partial class MappingMapToExcel_file_2 : TraceProvider {
 
 private partial class seq1620_filter : IEnumerable{

@@ -2,8 +2,8 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Xml.Schema;
-using Dalnezo;
-using Dalnezo.Mapforce;
+using Altova;
+using Altova.Mapforce;
 
 namespace XmlToDataSet
 {
@@ -20,7 +20,7 @@ namespace XmlToDataSet
 			/// Holds the two attribute nodes as they were passed in; nothing is built until
 			/// enumeration begins.
 			/// </summary>
-			public seq1632_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq1632_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -34,7 +34,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos = 0;
@@ -112,10 +112,10 @@ namespace XmlToDataSet
 
 		private class seq1633_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq1633_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq1633_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -126,7 +126,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos = 0;
@@ -204,10 +204,10 @@ namespace XmlToDataSet
 
 		private class seq1634_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq1634_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq1634_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -218,7 +218,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos = 0;
@@ -300,17 +300,17 @@ namespace XmlToDataSet
 		private class seq1635_join : System.Collections.IEnumerable
 		{
 			private System.Collections.IEnumerable var1_filter_elements_qname;
-			private Dalnezo.Types.QName var3_create_qname;
-			private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-			private Dalnezo.Types.QName var5_create_qname;
-			private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
+			private Altova.Types.QName var3_create_qname;
+			private Altova.Mapforce.IMFNode var4_create_attribute_qname;
+			private Altova.Types.QName var5_create_qname;
+			private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var13_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var15_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var17_create_attribute_qname;
 
-			public seq1635_join(System.Collections.IEnumerable var1_filter_elements_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Types.QName var5_create_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, Dalnezo.Mapforce.IMFNode var17_create_attribute_qname)
+			public seq1635_join(System.Collections.IEnumerable var1_filter_elements_qname, Altova.Types.QName var3_create_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Types.QName var5_create_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname, Altova.Mapforce.IMFNode var17_create_attribute_qname)
 			{
 				this.var1_filter_elements_qname = var1_filter_elements_qname;
 				this.var3_create_qname = var3_create_qname;
@@ -329,7 +329,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos = 0;
@@ -384,7 +384,7 @@ namespace XmlToDataSet
 								// building its filter; an absent input skips straight to the next
 								// block, and at the last block it ends the whole sequence with
 								// false.
-								if (!Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 								{
 									state = 6;
 									goto case 6;
@@ -404,9 +404,9 @@ namespace XmlToDataSet
 								// Every row in this join is built with the same element name, and
 								// the seven blocks differ only in which row attribute and which
 								// filter and value sequence they use.
-								this.current = Dalnezo.Functions.Core.CreateElement(
+								this.current = Altova.Functions.Core.CreateElement(
 									this.closure.var3_create_qname,
-									new seq1638_seq_(this.closure.var4_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) this.var2_filter.Current)
+									new seq1638_seq_(this.closure.var4_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode) this.var2_filter.Current)
 								);
 								pos++;
 								return true;
@@ -415,12 +415,12 @@ namespace XmlToDataSet
 								// The exhausted filter is disposed and nulled before the next
 								// block starts, so Dispose at the end never releases an enumerator
 								// twice.
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter);
 								this.var2_filter = null;
 								goto case 6;
 							case 6:
 								state = 8;
-								if (!Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 								{
 									state = 11;
 									goto case 11;
@@ -434,20 +434,20 @@ namespace XmlToDataSet
 									state = 9;
 									goto case 9;
 								}
-								this.current = Dalnezo.Functions.Core.CreateElement(
+								this.current = Altova.Functions.Core.CreateElement(
 									this.closure.var3_create_qname,
-									new seq1641_seq_(this.closure.var7_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) this.var6_filter.Current)
+									new seq1641_seq_(this.closure.var7_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode) this.var6_filter.Current)
 								);
 								pos++;
 								return true;
 							case 9:
 								state = 11;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var6_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var6_filter);
 								this.var6_filter = null;
 								goto case 11;
 							case 11:
 								state = 13;
-								if (!Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 								{
 									state = 16;
 									goto case 16;
@@ -461,20 +461,20 @@ namespace XmlToDataSet
 									state = 14;
 									goto case 14;
 								}
-								this.current = Dalnezo.Functions.Core.CreateElement(
+								this.current = Altova.Functions.Core.CreateElement(
 									this.closure.var3_create_qname,
-									new seq1644_seq_(this.closure.var9_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) this.var8_filter.Current)
+									new seq1644_seq_(this.closure.var9_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode) this.var8_filter.Current)
 								);
 								pos++;
 								return true;
 							case 14:
 								state = 16;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var8_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var8_filter);
 								this.var8_filter = null;
 								goto case 16;
 							case 16:
 								state = 18;
-								if (!Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 								{
 									state = 21;
 									goto case 21;
@@ -488,20 +488,20 @@ namespace XmlToDataSet
 									state = 19;
 									goto case 19;
 								}
-								this.current = Dalnezo.Functions.Core.CreateElement(
+								this.current = Altova.Functions.Core.CreateElement(
 									this.closure.var3_create_qname,
-									new seq1647_seq_(this.closure.var11_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) this.var10_filter.Current)
+									new seq1647_seq_(this.closure.var11_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode) this.var10_filter.Current)
 								);
 								pos++;
 								return true;
 							case 19:
 								state = 21;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var10_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var10_filter);
 								this.var10_filter = null;
 								goto case 21;
 							case 21:
 								state = 23;
-								if (!Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 								{
 									state = 26;
 									goto case 26;
@@ -515,20 +515,20 @@ namespace XmlToDataSet
 									state = 24;
 									goto case 24;
 								}
-								this.current = Dalnezo.Functions.Core.CreateElement(
+								this.current = Altova.Functions.Core.CreateElement(
 									this.closure.var3_create_qname,
-									new seq1650_seq_(this.closure.var13_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) this.var12_filter.Current)
+									new seq1650_seq_(this.closure.var13_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode) this.var12_filter.Current)
 								);
 								pos++;
 								return true;
 							case 24:
 								state = 26;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var12_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var12_filter);
 								this.var12_filter = null;
 								goto case 26;
 							case 26:
 								state = 28;
-								if (!Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 								{
 									state = 31;
 									goto case 31;
@@ -542,20 +542,20 @@ namespace XmlToDataSet
 									state = 29;
 									goto case 29;
 								}
-								this.current = Dalnezo.Functions.Core.CreateElement(
+								this.current = Altova.Functions.Core.CreateElement(
 									this.closure.var3_create_qname,
-									new seq1653_seq_(this.closure.var15_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) this.var14_filter.Current)
+									new seq1653_seq_(this.closure.var15_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode) this.var14_filter.Current)
 								);
 								pos++;
 								return true;
 							case 29:
 								state = 31;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var14_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var14_filter);
 								this.var14_filter = null;
 								goto case 31;
 							case 31:
 								state = 33;
-								if (!Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 								{
 									state = 0;
 									return false;
@@ -569,15 +569,15 @@ namespace XmlToDataSet
 									state = 34;
 									goto case 34;
 								}
-								this.current = Dalnezo.Functions.Core.CreateElement(
+								this.current = Altova.Functions.Core.CreateElement(
 									this.closure.var3_create_qname,
-									new seq1655_seq_(this.closure.var17_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) this.var16_filter.Current)
+									new seq1655_seq_(this.closure.var17_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode) this.var16_filter.Current)
 								);
 								pos++;
 								return true;
 							case 34:
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var16_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var16_filter);
 								this.var16_filter = null;
 								// This is the only exit after a full pass through all seven
 								// blocks; state 0 makes every later MoveNext call return false at
@@ -597,19 +597,19 @@ namespace XmlToDataSet
 				/// </summary>
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter);
 					this.var2_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var6_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var6_filter);
 					this.var6_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var8_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var8_filter);
 					this.var8_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var10_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var10_filter);
 					this.var10_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var12_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var12_filter);
 					this.var12_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var14_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var14_filter);
 					this.var14_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var16_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var16_filter);
 					this.var16_filter = null;
 				}
 				#endregion
@@ -632,7 +632,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos = 0;
@@ -692,13 +692,13 @@ namespace XmlToDataSet
 								// Only nodes whose first ScheduleEI child holds an InterestInc
 								// element pass; the value row built from such a node therefore
 								// always finds an InterestInc to read.
-								if (Dalnezo.Functions.Core.Exists(
-									Dalnezo.Functions.Core.FilterElements(
-										Dalnezo.Functions.Core.CreateQName("InterestInc", "http://incometaxindiaefiling.gov.in/master"),
-										(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(
-											Dalnezo.Functions.Core.FilterElements(
-												Dalnezo.Functions.Core.CreateQName("ScheduleEI", "http://incometaxindiaefiling.gov.in/master"),
-												(Dalnezo.Mapforce.IMFNode) this.var2_filter.Current
+								if (Altova.Functions.Core.Exists(
+									Altova.Functions.Core.FilterElements(
+										Altova.Functions.Core.CreateQName("InterestInc", "http://incometaxindiaefiling.gov.in/master"),
+										(Altova.Mapforce.IMFNode) Altova.Functions.Core.First(
+											Altova.Functions.Core.FilterElements(
+												Altova.Functions.Core.CreateQName("ScheduleEI", "http://incometaxindiaefiling.gov.in/master"),
+												(Altova.Mapforce.IMFNode) this.var2_filter.Current
 											)
 										)
 									)
@@ -718,7 +718,7 @@ namespace XmlToDataSet
 								// later MoveNext returns false and does not touch the nulled
 								// field.
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter);
 								this.var2_filter = null;
 								return false;
 						}
@@ -731,7 +731,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter);
 					this.var2_filter = null;
 				}
 				#endregion
@@ -752,7 +752,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos = 0;
@@ -799,9 +799,9 @@ namespace XmlToDataSet
 								state = 2;
 								// Only the first input node is searched, so any further input
 								// nodes never produce rows.
-								this.var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(
-									Dalnezo.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"),
-									(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_qname)
+								this.var2_filter_elements_qname = Altova.Functions.Core.FilterElements(
+									Altova.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"),
+									(Altova.Mapforce.IMFNode) Altova.Functions.Core.First(this.closure.var1_filter_elements_qname)
 								).GetEnumerator();
 								goto case 2;
 							case 2:
@@ -813,10 +813,10 @@ namespace XmlToDataSet
 								}
 								// ITR2 elements that have no ScheduleEI child are skipped here
 								// rather than producing empty rows further on.
-								if (Dalnezo.Functions.Core.Exists(
-									Dalnezo.Functions.Core.FilterElements(
-										Dalnezo.Functions.Core.CreateQName("ScheduleEI", "http://incometaxindiaefiling.gov.in/master"),
-										(Dalnezo.Mapforce.IMFNode) this.var2_filter_elements_qname.Current
+								if (Altova.Functions.Core.Exists(
+									Altova.Functions.Core.FilterElements(
+										Altova.Functions.Core.CreateQName("ScheduleEI", "http://incometaxindiaefiling.gov.in/master"),
+										(Altova.Mapforce.IMFNode) this.var2_filter_elements_qname.Current
 									)
 								))
 								{
@@ -831,7 +831,7 @@ namespace XmlToDataSet
 								}
 							case 3:
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
 								this.var2_filter_elements_qname = null;
 								return false;
 						}
@@ -844,7 +844,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
 					this.var2_filter_elements_qname = null;
 				}
 				#endregion
@@ -857,11 +857,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1638_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq1638_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq1638_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -873,7 +873,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos = 0;
@@ -925,7 +925,7 @@ namespace XmlToDataSet
 								// The value "n" is presumably the marker the consumer uses to
 								// treat this row's cell as a number, but the shown code only sets
 								// the attribute.
-								current = Dalnezo.Functions.Core.CreateAttribute(this.closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+								current = Altova.Functions.Core.CreateAttribute(this.closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 								pos++;
 								return true;
 							case 3:
@@ -935,19 +935,19 @@ namespace XmlToDataSet
 								// fraction is removed; for example "1500.75" would come out as
 								// 1500. Text that is not a number, or a negative value, makes one
 								// of these conversion steps fail instead of producing a cell.
-								current = Dalnezo.CoreTypes.DoubleToString(
-									Dalnezo.CoreTypes.DecimalToDouble(
-										Dalnezo.CoreTypes.ULongToDecimal(
-											Dalnezo.CoreTypes.DecimalToULong(
-												Dalnezo.CoreTypes.DecimalToInteger(
-													Dalnezo.CoreTypes.ParseDecimal(
-														Dalnezo.CoreTypes.NodeToString(
-															(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(
-																Dalnezo.Functions.Core.FilterElements(
-																	Dalnezo.Functions.Core.CreateQName("InterestInc", "http://incometaxindiaefiling.gov.in/master"),
-																	(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(
-																		Dalnezo.Functions.Core.FilterElements(
-																			Dalnezo.Functions.Core.CreateQName("ScheduleEI", "http://incometaxindiaefiling.gov.in/master"),
+								current = Altova.CoreTypes.DoubleToString(
+									Altova.CoreTypes.DecimalToDouble(
+										Altova.CoreTypes.ULongToDecimal(
+											Altova.CoreTypes.DecimalToULong(
+												Altova.CoreTypes.DecimalToInteger(
+													Altova.CoreTypes.ParseDecimal(
+														Altova.CoreTypes.NodeToString(
+															(Altova.Mapforce.IMFNode) Altova.Functions.Core.First(
+																Altova.Functions.Core.FilterElements(
+																	Altova.Functions.Core.CreateQName("InterestInc", "http://incometaxindiaefiling.gov.in/master"),
+																	(Altova.Mapforce.IMFNode) Altova.Functions.Core.First(
+																		Altova.Functions.Core.FilterElements(
+																			Altova.Functions.Core.CreateQName("ScheduleEI", "http://incometaxindiaefiling.gov.in/master"),
 																			this.closure.var3_current
 																		)
 																	)
@@ -991,7 +991,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos = 0;
@@ -1047,7 +1047,7 @@ namespace XmlToDataSet
 								}
 								// Same shape as the InterestInc filter, but it keeps only returns
 								// whose first ScheduleEI holds LTCGWhereSTTPaid.
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LTCGWhereSTTPaid", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleEI", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) this.var2_filter.Current)))))
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LTCGWhereSTTPaid", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleEI", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) this.var2_filter.Current)))))
 								{
 									current = this.var2_filter.Current;
 									pos++;
@@ -1060,7 +1060,7 @@ namespace XmlToDataSet
 								}
 							case 3:
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter);
 								this.var2_filter = null;
 								return false;
 						}
@@ -1073,7 +1073,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter);
 					this.var2_filter = null;
 				}
 				#endregion
@@ -1094,7 +1094,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos = 0;
@@ -1142,7 +1142,7 @@ namespace XmlToDataSet
 								// This repeats the ITR2 and ScheduleEI selection that the
 								// InterestInc path uses; a change to one of these filters should
 								// be made in both.
-								this.var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
+								this.var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
 								goto case 2;
 							case 2:
 								state = 2;
@@ -1151,7 +1151,7 @@ namespace XmlToDataSet
 									state = 3;
 									goto case 3;
 								}
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleEI", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) this.var2_filter_elements_qname.Current)))
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleEI", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) this.var2_filter_elements_qname.Current)))
 								{
 									current = this.var2_filter_elements_qname.Current;
 									pos++;
@@ -1164,7 +1164,7 @@ namespace XmlToDataSet
 								}
 							case 3:
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
 								this.var2_filter_elements_qname = null;
 								return false;
 						}
@@ -1177,7 +1177,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
 					this.var2_filter_elements_qname = null;
 				}
 				#endregion
@@ -1190,11 +1190,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1641_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq1641_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq1641_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -1206,7 +1206,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos = 0;
@@ -1255,7 +1255,7 @@ namespace XmlToDataSet
 								return true;
 							case 2:
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateAttribute(this.closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+								current = Altova.Functions.Core.CreateAttribute(this.closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 								pos++;
 								return true;
 							case 3:
@@ -1263,19 +1263,19 @@ namespace XmlToDataSet
 								// LTCGWhereSTTPaid is converted through the same chain as
 								// InterestInc, so both values lose their fraction and must be
 								// non-negative numbers.
-								current = Dalnezo.CoreTypes.DoubleToString(
-									Dalnezo.CoreTypes.DecimalToDouble(
-										Dalnezo.CoreTypes.ULongToDecimal(
-											Dalnezo.CoreTypes.DecimalToULong(
-												Dalnezo.CoreTypes.DecimalToInteger(
-													Dalnezo.CoreTypes.ParseDecimal(
-														Dalnezo.CoreTypes.NodeToString(
-															(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(
-																Dalnezo.Functions.Core.FilterElements(
-																	Dalnezo.Functions.Core.CreateQName("LTCGWhereSTTPaid", "http://incometaxindiaefiling.gov.in/master"),
-																	(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(
-																		Dalnezo.Functions.Core.FilterElements(
-																			Dalnezo.Functions.Core.CreateQName("ScheduleEI", "http://incometaxindiaefiling.gov.in/master"),
+								current = Altova.CoreTypes.DoubleToString(
+									Altova.CoreTypes.DecimalToDouble(
+										Altova.CoreTypes.ULongToDecimal(
+											Altova.CoreTypes.DecimalToULong(
+												Altova.CoreTypes.DecimalToInteger(
+													Altova.CoreTypes.ParseDecimal(
+														Altova.CoreTypes.NodeToString(
+															(Altova.Mapforce.IMFNode) Altova.Functions.Core.First(
+																Altova.Functions.Core.FilterElements(
+																	Altova.Functions.Core.CreateQName("LTCGWhereSTTPaid", "http://incometaxindiaefiling.gov.in/master"),
+																	(Altova.Mapforce.IMFNode) Altova.Functions.Core.First(
+																		Altova.Functions.Core.FilterElements(
+																			Altova.Functions.Core.CreateQName("ScheduleEI", "http://incometaxindiaefiling.gov.in/master"),
 																			this.closure.var3_current
 																		)
 																	)

@@ -6,7 +6,7 @@ using System.Web;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_2: Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_2: Altova.TraceProvider
 	{
 		
 		/*---------------------------------------------------------------------
@@ -20,7 +20,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -93,7 +93,7 @@ namespace XmlToDataSet
 								// a return whose later ScheduleEI holds the figure is skipped.
 								// This matches the First() lookup used when the value is read, so
 								// the filter and the read stay in step.
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ShareOfProfitFirmAOP", @"http://incometaxindiaefiling.gov.in/master")/*"{http://incometaxindiaefiling.gov.in/master}ShareOfProfitFirmAOP"*/, (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ScheduleEI", @"http://incometaxindiaefiling.gov.in/master")/*"{http://incometaxindiaefiling.gov.in/master}ScheduleEI"*/, (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))) break;
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ShareOfProfitFirmAOP", @"http://incometaxindiaefiling.gov.in/master")/*"{http://incometaxindiaefiling.gov.in/master}ShareOfProfitFirmAOP"*/, (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ScheduleEI", @"http://incometaxindiaefiling.gov.in/master")/*"{http://incometaxindiaefiling.gov.in/master}ScheduleEI"*/, (Altova.Mapforce.IMFNode)var2_filter.Current))))) break;
 								state = 2;
 							}
 							// Each kept ITR2 node is yielded unchanged. pos counts the yielded
@@ -105,14 +105,14 @@ namespace XmlToDataSet
 							state = 0;
 							// Clearing the field after disposal keeps a later Dispose call from
 							// disposing the same enumerator twice.
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 							return false;
 					}
 					return false;
 				}
 				
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -132,7 +132,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -181,7 +181,7 @@ namespace XmlToDataSet
 							state = 2;
 							// Only the first item of the input sequence is searched, and only its
 							// direct ITR2 children are taken. Any further input items are ignored.
-							var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ITR2", @"http://incometaxindiaefiling.gov.in/ITR2")/*"{http://incometaxindiaefiling.gov.in/ITR2}ITR2"*/, (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ITR2", @"http://incometaxindiaefiling.gov.in/ITR2")/*"{http://incometaxindiaefiling.gov.in/ITR2}ITR2"*/, (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 						state_2:
 							while(true)
 							{
@@ -192,7 +192,7 @@ namespace XmlToDataSet
 								}
 								// ITR2 elements with no ScheduleEI child are passed over, so every
 								// node yielded here has the exempt-income schedule.
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ScheduleEI", @"http://incometaxindiaefiling.gov.in/master")/*"{http://incometaxindiaefiling.gov.in/master}ScheduleEI"*/, (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) break;
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ScheduleEI", @"http://incometaxindiaefiling.gov.in/master")/*"{http://incometaxindiaefiling.gov.in/master}ScheduleEI"*/, (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) break;
 								state = 2;
 							}
 							current = var2_filter_elements_qname.Current;
@@ -202,14 +202,14 @@ namespace XmlToDataSet
 							state = 0;
 							// Clearing the field after disposal keeps Dispose from releasing the
 							// same enumerator a second time.
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 							return false;
 					}
 					return false;
 				}
 				
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -219,15 +219,15 @@ namespace XmlToDataSet
 		  seq
 		 ---------------------------------------------------------------------*/
 		private class seq1644_seq_ : System.Collections.IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			
 			/// <summary>
 			/// The three values are captured when the object is built and read each time the
 			/// sequence is enumerated. var3_current is the ITR2 node whose figure fills the cell.
 			/// </summary>
-			public seq1644_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+			public seq1644_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
@@ -237,7 +237,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -294,7 +294,7 @@ namespace XmlToDataSet
 							// The second item is the type attribute with the value "n", which
 							// marks the cell as numeric. It has to come before the value, so the
 							// attributes precede the text in the output.
-							current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname/*{http://www.w3.org/2001/XMLSchema-instance}:type*/, Dalnezo.Functions.Core.Box("n"));
+							current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname/*{http://www.w3.org/2001/XMLSchema-instance}:type*/, Altova.Functions.Core.Box("n"));
 							pos++;
 							return true;
 						
@@ -308,7 +308,7 @@ namespace XmlToDataSet
 							// such as "1500.00" therefore comes out as a whole-number string, so
 							// the cell never shows a fraction. Changing any step in this chain
 							// changes what text reaches the spreadsheet.
-							current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ShareOfProfitFirmAOP", @"http://incometaxindiaefiling.gov.in/master")/*"{http://incometaxindiaefiling.gov.in/master}ShareOfProfitFirmAOP"*/, (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ScheduleEI", @"http://incometaxindiaefiling.gov.in/master")/*"{http://incometaxindiaefiling.gov.in/master}ScheduleEI"*/, closure.var3_current)))))))))))/*value-map*/;
+							current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ShareOfProfitFirmAOP", @"http://incometaxindiaefiling.gov.in/master")/*"{http://incometaxindiaefiling.gov.in/master}ShareOfProfitFirmAOP"*/, (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ScheduleEI", @"http://incometaxindiaefiling.gov.in/master")/*"{http://incometaxindiaefiling.gov.in/master}ScheduleEI"*/, closure.var3_current)))))))))))/*value-map*/;
 							pos++;
 							return true;
 					}
@@ -337,7 +337,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -398,7 +398,7 @@ namespace XmlToDataSet
 								// This filter has the same shape as the one above, but it tests
 								// for Others under the first ScheduleEI. Returns that lack it
 								// produce no cell.
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"Others", @"http://incometaxindiaefiling.gov.in/master")/*"{http://incometaxindiaefiling.gov.in/master}Others"*/, (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ScheduleEI", @"http://incometaxindiaefiling.gov.in/master")/*"{http://incometaxindiaefiling.gov.in/master}ScheduleEI"*/, (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))) break;
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"Others", @"http://incometaxindiaefiling.gov.in/master")/*"{http://incometaxindiaefiling.gov.in/master}Others"*/, (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ScheduleEI", @"http://incometaxindiaefiling.gov.in/master")/*"{http://incometaxindiaefiling.gov.in/master}ScheduleEI"*/, (Altova.Mapforce.IMFNode)var2_filter.Current))))) break;
 								state = 2;
 							}
 							current = var2_filter.Current;
@@ -406,14 +406,14 @@ namespace XmlToDataSet
 							return true;
 						state_3:
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 							return false;
 					}
 					return false;
 				}
 				
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -433,7 +433,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -482,7 +482,7 @@ namespace XmlToDataSet
 							state = 2;
 							// The input is the first item of the source sequence, and only its
 							// direct ITR2 children are examined.
-							var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ITR2", @"http://incometaxindiaefiling.gov.in/ITR2")/*"{http://incometaxindiaefiling.gov.in/ITR2}ITR2"*/, (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ITR2", @"http://incometaxindiaefiling.gov.in/ITR2")/*"{http://incometaxindiaefiling.gov.in/ITR2}ITR2"*/, (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 						state_2:
 							while(true)
 							{
@@ -493,7 +493,7 @@ namespace XmlToDataSet
 								}
 								// Requiring ScheduleEI here lets the outer filter call First() on
 								// it without meeting an empty result.
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ScheduleEI", @"http://incometaxindiaefiling.gov.in/master")/*"{http://incometaxindiaefiling.gov.in/master}ScheduleEI"*/, (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) break;
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ScheduleEI", @"http://incometaxindiaefiling.gov.in/master")/*"{http://incometaxindiaefiling.gov.in/master}ScheduleEI"*/, (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) break;
 								state = 2;
 							}
 							current = var2_filter_elements_qname.Current;
@@ -501,14 +501,14 @@ namespace XmlToDataSet
 							return true;
 						state_3:
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 							return false;
 					}
 					return false;
 				}
 				
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -518,11 +518,11 @@ namespace XmlToDataSet
 		  seq
 		 ---------------------------------------------------------------------*/
 		private class seq1647_seq_ : System.Collections.IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			
-			public seq1647_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+			public seq1647_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
@@ -532,7 +532,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -586,7 +586,7 @@ namespace XmlToDataSet
 							state = 3;
 							// This is the numeric-cell marker; it must come after the passed-in
 							// attribute and before the value.
-							current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname/*{http://www.w3.org/2001/XMLSchema-instance}:type*/, Dalnezo.Functions.Core.Box("n"));
+							current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname/*{http://www.w3.org/2001/XMLSchema-instance}:type*/, Altova.Functions.Core.Box("n"));
 							pos++;
 							return true;
 						
@@ -596,7 +596,7 @@ namespace XmlToDataSet
 							// This chain is the same as for the farm-profit share but reads
 							// Others. The text is parsed as a decimal, made whole through the
 							// integer and ulong steps, and then written out as a double string.
-							current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"Others", @"http://incometaxindiaefiling.gov.in/master")/*"{http://incometaxindiaefiling.gov.in/master}Others"*/, (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ScheduleEI", @"http://incometaxindiaefiling.gov.in/master")/*"{http://incometaxindiaefiling.gov.in/master}ScheduleEI"*/, closure.var3_current)))))))))))/*value-map*/;
+							current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"Others", @"http://incometaxindiaefiling.gov.in/master")/*"{http://incometaxindiaefiling.gov.in/master}Others"*/, (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ScheduleEI", @"http://incometaxindiaefiling.gov.in/master")/*"{http://incometaxindiaefiling.gov.in/master}ScheduleEI"*/, closure.var3_current)))))))))))/*value-map*/;
 							pos++;
 							return true;
 					}
@@ -622,7 +622,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -680,7 +680,7 @@ namespace XmlToDataSet
 								}
 								// Only DividendInc under the first ScheduleEI is checked. This
 								// matches the element read later by the value-map.
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"DividendInc", @"http://incometaxindiaefiling.gov.in/master")/*"{http://incometaxindiaefiling.gov.in/master}DividendInc"*/, (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ScheduleEI", @"http://incometaxindiaefiling.gov.in/master")/*"{http://incometaxindiaefiling.gov.in/master}ScheduleEI"*/, (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))) break;
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"DividendInc", @"http://incometaxindiaefiling.gov.in/master")/*"{http://incometaxindiaefiling.gov.in/master}DividendInc"*/, (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ScheduleEI", @"http://incometaxindiaefiling.gov.in/master")/*"{http://incometaxindiaefiling.gov.in/master}ScheduleEI"*/, (Altova.Mapforce.IMFNode)var2_filter.Current))))) break;
 								state = 2;
 							}
 							current = var2_filter.Current;
@@ -688,14 +688,14 @@ namespace XmlToDataSet
 							return true;
 						state_3:
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 							return false;
 					}
 					return false;
 				}
 				
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -715,7 +715,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -764,7 +764,7 @@ namespace XmlToDataSet
 							state = 2;
 							// Only the first input item is searched for ITR2 children, as in the
 							// other schedule filters.
-							var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ITR2", @"http://incometaxindiaefiling.gov.in/ITR2")/*"{http://incometaxindiaefiling.gov.in/ITR2}ITR2"*/, (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ITR2", @"http://incometaxindiaefiling.gov.in/ITR2")/*"{http://incometaxindiaefiling.gov.in/ITR2}ITR2"*/, (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 						state_2:
 							while(true)
 							{
@@ -774,7 +774,7 @@ namespace XmlToDataSet
 									goto state_3; 
 								}
 								// Keeps only ITR2 elements that contain ScheduleEI.
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ScheduleEI", @"http://incometaxindiaefiling.gov.in/master")/*"{http://incometaxindiaefiling.gov.in/master}ScheduleEI"*/, (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) break;
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ScheduleEI", @"http://incometaxindiaefiling.gov.in/master")/*"{http://incometaxindiaefiling.gov.in/master}ScheduleEI"*/, (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) break;
 								state = 2;
 							}
 							current = var2_filter_elements_qname.Current;
@@ -782,14 +782,14 @@ namespace XmlToDataSet
 							return true;
 						state_3:
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 							return false;
 					}
 					return false;
 				}
 				
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -799,11 +799,11 @@ namespace XmlToDataSet
 		  seq
 		 ---------------------------------------------------------------------*/
 		private class seq1650_seq_ : System.Collections.IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			
-			public seq1650_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+			public seq1650_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
@@ -813,7 +813,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -867,7 +867,7 @@ namespace XmlToDataSet
 							state = 3;
 							// This is the "n" type attribute that makes the spreadsheet treat the
 							// cell as a number. It is the second of the three items.
-							current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname/*{http://www.w3.org/2001/XMLSchema-instance}:type*/, Dalnezo.Functions.Core.Box("n"));
+							current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname/*{http://www.w3.org/2001/XMLSchema-instance}:type*/, Altova.Functions.Core.Box("n"));
 							pos++;
 							return true;
 						
@@ -876,7 +876,7 @@ namespace XmlToDataSet
 							state = 0;
 							// DividendInc is read and turned into a whole-number string by the
 							// same parse, integer and ulong steps before output as text.
-							current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"DividendInc", @"http://incometaxindiaefiling.gov.in/master")/*"{http://incometaxindiaefiling.gov.in/master}DividendInc"*/, (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ScheduleEI", @"http://incometaxindiaefiling.gov.in/master")/*"{http://incometaxindiaefiling.gov.in/master}ScheduleEI"*/, closure.var3_current)))))))))))/*value-map*/;
+							current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"DividendInc", @"http://incometaxindiaefiling.gov.in/master")/*"{http://incometaxindiaefiling.gov.in/master}DividendInc"*/, (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ScheduleEI", @"http://incometaxindiaefiling.gov.in/master")/*"{http://incometaxindiaefiling.gov.in/master}ScheduleEI"*/, closure.var3_current)))))))))))/*value-map*/;
 							pos++;
 							return true;
 					}
@@ -902,7 +902,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -960,7 +960,7 @@ namespace XmlToDataSet
 								}
 								// The returns are narrowed to those whose first ScheduleEI holds
 								// NetAgriIncOrOthrIncRule7, the element that seq1653_seq_ reads.
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"NetAgriIncOrOthrIncRule7", @"http://incometaxindiaefiling.gov.in/master")/*"{http://incometaxindiaefiling.gov.in/master}NetAgriIncOrOthrIncRule7"*/, (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ScheduleEI", @"http://incometaxindiaefiling.gov.in/master")/*"{http://incometaxindiaefiling.gov.in/master}ScheduleEI"*/, (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))) break;
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"NetAgriIncOrOthrIncRule7", @"http://incometaxindiaefiling.gov.in/master")/*"{http://incometaxindiaefiling.gov.in/master}NetAgriIncOrOthrIncRule7"*/, (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ScheduleEI", @"http://incometaxindiaefiling.gov.in/master")/*"{http://incometaxindiaefiling.gov.in/master}ScheduleEI"*/, (Altova.Mapforce.IMFNode)var2_filter.Current))))) break;
 								state = 2;
 							}
 							current = var2_filter.Current;
@@ -968,14 +968,14 @@ namespace XmlToDataSet
 							return true;
 						state_3:
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 							return false;
 					}
 					return false;
 				}
 				
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -995,7 +995,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -1044,7 +1044,7 @@ namespace XmlToDataSet
 							state = 2;
 							// Only the first item of the input sequence is used. Its ITR2 children
 							// are the candidates.
-							var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ITR2", @"http://incometaxindiaefiling.gov.in/ITR2")/*"{http://incometaxindiaefiling.gov.in/ITR2}ITR2"*/, (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ITR2", @"http://incometaxindiaefiling.gov.in/ITR2")/*"{http://incometaxindiaefiling.gov.in/ITR2}ITR2"*/, (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 						state_2:
 							while(true)
 							{
@@ -1055,7 +1055,7 @@ namespace XmlToDataSet
 								}
 								// ITR2 elements without ScheduleEI are dropped here, before the
 								// outer filter looks for the agricultural figure.
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ScheduleEI", @"http://incometaxindiaefiling.gov.in/master")/*"{http://incometaxindiaefiling.gov.in/master}ScheduleEI"*/, (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) break;
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ScheduleEI", @"http://incometaxindiaefiling.gov.in/master")/*"{http://incometaxindiaefiling.gov.in/master}ScheduleEI"*/, (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) break;
 								state = 2;
 							}
 							current = var2_filter_elements_qname.Current;
@@ -1063,14 +1063,14 @@ namespace XmlToDataSet
 							return true;
 						state_3:
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 							return false;
 					}
 					return false;
 				}
 				
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -1080,11 +1080,11 @@ namespace XmlToDataSet
 		  seq
 		 ---------------------------------------------------------------------*/
 		private class seq1653_seq_ : System.Collections.IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			
-			public seq1653_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+			public seq1653_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
@@ -1094,7 +1094,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -1148,7 +1148,7 @@ namespace XmlToDataSet
 							state = 3;
 							// The numeric type marker comes between the passed-in attribute and
 							// the value, in the same order as the other cell sequences.
-							current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname/*{http://www.w3.org/2001/XMLSchema-instance}:type*/, Dalnezo.Functions.Core.Box("n"));
+							current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname/*{http://www.w3.org/2001/XMLSchema-instance}:type*/, Altova.Functions.Core.Box("n"));
 							pos++;
 							return true;
 						
@@ -1157,7 +1157,7 @@ namespace XmlToDataSet
 							state = 0;
 							// NetAgriIncOrOthrIncRule7 goes through the same decimal, integer,
 							// ulong and double steps, so the cell text is a whole number.
-							current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"NetAgriIncOrOthrIncRule7", @"http://incometaxindiaefiling.gov.in/master")/*"{http://incometaxindiaefiling.gov.in/master}NetAgriIncOrOthrIncRule7"*/, (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ScheduleEI", @"http://incometaxindiaefiling.gov.in/master")/*"{http://incometaxindiaefiling.gov.in/master}ScheduleEI"*/, closure.var3_current)))))))))))/*value-map*/;
+							current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"NetAgriIncOrOthrIncRule7", @"http://incometaxindiaefiling.gov.in/master")/*"{http://incometaxindiaefiling.gov.in/master}NetAgriIncOrOthrIncRule7"*/, (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ScheduleEI", @"http://incometaxindiaefiling.gov.in/master")/*"{http://incometaxindiaefiling.gov.in/master}ScheduleEI"*/, closure.var3_current)))))))))))/*value-map*/;
 							pos++;
 							return true;
 					}
@@ -1186,7 +1186,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;

@@ -1,11 +1,11 @@
 #nullable disable
 using System;
 using System.Collections;
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 
 namespace XmlToDataSet
 {
-public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
+public partial class MappingMapToExcel_file_2 : Altova.TraceProvider
 {
 	///////////////////////////////////////////////////////////////////////////
 	// object variables and temporaries
@@ -64,14 +64,14 @@ public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
 	/// </summary>
 	private class seq128_seq_ : System.Collections.IEnumerable
 	{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
 		/// <summary>
 		/// Both nodes are stored without a null check. A null argument is later yielded as a null
 		/// item and still counts toward the three.
 		/// </summary>
-		public seq128_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		public seq128_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -178,10 +178,10 @@ public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
 	/// </summary>
 	private class seq129_seq_ : System.Collections.IEnumerable
 	{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-		public seq129_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		public seq129_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -265,10 +265,10 @@ public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
 	/// </summary>
 	private class seq130_seq_ : System.Collections.IEnumerable
 	{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-		public seq130_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		public seq130_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -348,10 +348,10 @@ public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
 	/// </summary>
 	private class seq131_seq_ : System.Collections.IEnumerable
 	{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-		public seq131_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		public seq131_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -431,10 +431,10 @@ public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
 	/// </summary>
 	private class seq132_seq_ : System.Collections.IEnumerable
 	{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-		public seq132_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		public seq132_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -514,10 +514,10 @@ public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
 	/// </summary>
 	private class seq133_seq_ : System.Collections.IEnumerable
 	{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-		public seq133_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		public seq133_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -597,10 +597,10 @@ public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
 	/// </summary>
 	private class seq134_seq_ : System.Collections.IEnumerable
 	{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-		public seq134_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		public seq134_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -680,10 +680,10 @@ public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
 	/// </summary>
 	private class seq135_seq_ : System.Collections.IEnumerable
 	{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-		public seq135_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		public seq135_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -763,10 +763,10 @@ public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
 	/// </summary>
 	private class seq136_seq_ : System.Collections.IEnumerable
 	{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-		public seq136_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		public seq136_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -846,10 +846,10 @@ public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
 	/// </summary>
 	private class seq137_seq_ : System.Collections.IEnumerable
 	{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-		public seq137_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		public seq137_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -929,10 +929,10 @@ public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
 	/// </summary>
 	private class seq138_seq_ : System.Collections.IEnumerable
 	{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-		public seq138_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		public seq138_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1012,10 +1012,10 @@ public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
 	/// </summary>
 	private class seq139_seq_ : System.Collections.IEnumerable
 	{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-		public seq139_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		public seq139_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1095,10 +1095,10 @@ public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
 	/// </summary>
 	private class seq140_seq_ : System.Collections.IEnumerable
 	{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-		public seq140_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		public seq140_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1178,10 +1178,10 @@ public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
 	/// </summary>
 	private class seq141_seq_ : System.Collections.IEnumerable
 	{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-		public seq141_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		public seq141_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1261,10 +1261,10 @@ public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
 	/// </summary>
 	private class seq142_seq_ : System.Collections.IEnumerable
 	{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-		public seq142_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		public seq142_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1344,10 +1344,10 @@ public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
 	/// </summary>
 	private class seq143_seq_ : System.Collections.IEnumerable
 	{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-		public seq143_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		public seq143_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1427,10 +1427,10 @@ public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
 	/// </summary>
 	private class seq144_seq_ : System.Collections.IEnumerable
 	{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-		public seq144_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		public seq144_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1510,10 +1510,10 @@ public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
 	/// </summary>
 	private class seq145_seq_ : System.Collections.IEnumerable
 	{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-		public seq145_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		public seq145_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1598,13 +1598,13 @@ public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
 		/// Attribute nodes as handed to the constructor, kept by reference for the life of this
 		/// sequence object.
 		/// </summary>
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
 		/// <summary>
 		/// Stores both nodes as given, with no null check, so a null argument stays null here.
 		/// </summary>
-		public seq146_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		public seq146_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;

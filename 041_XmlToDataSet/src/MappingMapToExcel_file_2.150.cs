@@ -1,10 +1,10 @@
-using Dalnezo;
-using Dalnezo.Mapforce;
-using Dalnezo.Functions;
+using Altova;
+using Altova.Mapforce;
+using Altova.Functions;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_2 : Altova.TraceProvider
 	{
 		private partial class seq1654_filter : System.Collections.IEnumerable
 		{
@@ -69,14 +69,14 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1655_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Types.QName var2_create_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Types.QName var2_create_qname;
+			Altova.Mapforce.IMFNode var3_current;
 
 			public seq1655_seq_(
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, 
-			Dalnezo.Types.QName var2_create_qname, 
-			Dalnezo.Mapforce.IMFNode var3_current)
+			Altova.Mapforce.IMFNode var1_create_attribute_qname, 
+			Altova.Types.QName var2_create_qname, 
+			Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -249,30 +249,30 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1657_join : System.Collections.IEnumerable
 		{
-			Dalnezo.Types.QName var1_create_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_element_qname;
-			Dalnezo.Types.QName var3_create_qname;
-			Dalnezo.Types.QName var4_create_qname;
-			Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var10_current;
-			Dalnezo.Types.QName var12_create_qname;
+			Altova.Types.QName var1_create_qname;
+			Altova.Mapforce.IMFNode var2_create_element_qname;
+			Altova.Types.QName var3_create_qname;
+			Altova.Types.QName var4_create_qname;
+			Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			Altova.Mapforce.IMFNode var8_create_attribute_qname;
+			Altova.Mapforce.IMFNode var9_create_attribute_qname;
+			Altova.Mapforce.IMFNode var10_current;
+			Altova.Types.QName var12_create_qname;
 
 			public seq1657_join(
-			Dalnezo.Types.QName var1_create_qname, 
-			Dalnezo.Mapforce.IMFNode var2_create_element_qname, 
-			Dalnezo.Types.QName var3_create_qname, 
-			Dalnezo.Types.QName var4_create_qname, 
-			Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, 
-			Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, 
-			Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, 
-			Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, 
-			Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, 
-			Dalnezo.Mapforce.IMFNode var10_current, 
-			Dalnezo.Types.QName var12_create_qname)
+			Altova.Types.QName var1_create_qname, 
+			Altova.Mapforce.IMFNode var2_create_element_qname, 
+			Altova.Types.QName var3_create_qname, 
+			Altova.Types.QName var4_create_qname, 
+			Altova.Mapforce.IMFNode var5_create_attribute_qname, 
+			Altova.Mapforce.IMFNode var6_create_attribute_qname, 
+			Altova.Mapforce.IMFNode var7_create_attribute_qname, 
+			Altova.Mapforce.IMFNode var8_create_attribute_qname, 
+			Altova.Mapforce.IMFNode var9_create_attribute_qname, 
+			Altova.Mapforce.IMFNode var10_current, 
+			Altova.Types.QName var12_create_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_element_qname = var2_create_element_qname;
@@ -382,20 +382,20 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1658_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Types.QName var1_create_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
+			Altova.Types.QName var1_create_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var3_create_attribute_qname;
+			Altova.Mapforce.IMFNode var4_create_attribute_qname;
+			Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			Altova.Mapforce.IMFNode var6_create_attribute_qname;
 
 			public seq1658_seq_(
-			Dalnezo.Types.QName var1_create_qname, 
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, 
-			Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, 
-			Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, 
-			Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, 
-			Dalnezo.Mapforce.IMFNode var6_create_attribute_qname)
+			Altova.Types.QName var1_create_qname, 
+			Altova.Mapforce.IMFNode var2_create_attribute_qname, 
+			Altova.Mapforce.IMFNode var3_create_attribute_qname, 
+			Altova.Mapforce.IMFNode var4_create_attribute_qname, 
+			Altova.Mapforce.IMFNode var5_create_attribute_qname, 
+			Altova.Mapforce.IMFNode var6_create_attribute_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -473,12 +473,12 @@ namespace XmlToDataSet
 
 		private class seq1659_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
 			public seq1659_seq_(
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, 
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			Altova.Mapforce.IMFNode var1_create_attribute_qname, 
+			Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -549,12 +549,12 @@ namespace XmlToDataSet
 
 		private class seq1660_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
 			public seq1660_seq_(
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, 
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			Altova.Mapforce.IMFNode var1_create_attribute_qname, 
+			Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -621,12 +621,12 @@ namespace XmlToDataSet
 
 		private class seq1661_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
 			public seq1661_seq_(
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, 
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			Altova.Mapforce.IMFNode var1_create_attribute_qname, 
+			Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -693,12 +693,12 @@ namespace XmlToDataSet
 
 		private class seq1662_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
 			public seq1662_seq_(
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, 
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			Altova.Mapforce.IMFNode var1_create_attribute_qname, 
+			Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -769,24 +769,24 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1663_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Types.QName var1_create_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var4_current;
-			Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			Dalnezo.Types.QName var6_create_qname;
-			Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
+			Altova.Types.QName var1_create_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var3_create_attribute_qname;
+			Altova.Mapforce.IMFNode var4_current;
+			Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			Altova.Types.QName var6_create_qname;
+			Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			Altova.Mapforce.IMFNode var8_create_attribute_qname;
 
 			public seq1663_seq_(
-			Dalnezo.Types.QName var1_create_qname, 
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, 
-			Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, 
-			Dalnezo.Mapforce.IMFNode var4_current, 
-			Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, 
-			Dalnezo.Types.QName var6_create_qname, 
-			Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, 
-			Dalnezo.Mapforce.IMFNode var8_create_attribute_qname)
+			Altova.Types.QName var1_create_qname, 
+			Altova.Mapforce.IMFNode var2_create_attribute_qname, 
+			Altova.Mapforce.IMFNode var3_create_attribute_qname, 
+			Altova.Mapforce.IMFNode var4_current, 
+			Altova.Mapforce.IMFNode var5_create_attribute_qname, 
+			Altova.Types.QName var6_create_qname, 
+			Altova.Mapforce.IMFNode var7_create_attribute_qname, 
+			Altova.Mapforce.IMFNode var8_create_attribute_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -870,14 +870,14 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1664_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var3_current;
 
 			public seq1664_seq_(
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, 
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, 
-			Dalnezo.Mapforce.IMFNode var3_current)
+			Altova.Mapforce.IMFNode var1_create_attribute_qname, 
+			Altova.Mapforce.IMFNode var2_create_attribute_qname, 
+			Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -951,14 +951,14 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1665_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Types.QName var2_create_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Types.QName var2_create_qname;
+			Altova.Mapforce.IMFNode var3_current;
 
 			public seq1665_seq_(
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, 
-			Dalnezo.Types.QName var2_create_qname, 
-			Dalnezo.Mapforce.IMFNode var3_current)
+			Altova.Mapforce.IMFNode var1_create_attribute_qname, 
+			Altova.Types.QName var2_create_qname, 
+			Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -1029,14 +1029,14 @@ namespace XmlToDataSet
 
 		private partial class seq1666_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Types.QName var2_create_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Types.QName var2_create_qname;
+			Altova.Mapforce.IMFNode var3_current;
 
 			public seq1666_seq_(
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, 
-			Dalnezo.Types.QName var2_create_qname, 
-			Dalnezo.Mapforce.IMFNode var3_current)
+			Altova.Mapforce.IMFNode var1_create_attribute_qname, 
+			Altova.Types.QName var2_create_qname, 
+			Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;

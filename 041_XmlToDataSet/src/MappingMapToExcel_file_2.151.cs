@@ -6,9 +6,9 @@ namespace XmlToDataSet {
     
     #pragma warning disable 219
 
-    public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider {
+    public partial class MappingMapToExcel_file_2 : Altova.TraceProvider {
         private partial class seq1666_seq_ : System.Collections.IEnumerable {
-            private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private partial class Enumerator : Altova.Mapforce.IMFEnumerator {
                 public bool MoveNext() {
                     while (true) {
                         switch (state) {
@@ -21,7 +21,7 @@ namespace XmlToDataSet {
                                 return true; // yield
                             case 2: // after yield 2
                                 state = 3; // WHILE
-                                current = (Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box(@"n")));
+                                current = (Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box(@"n")));
                                 pos++;
                                 return true; // yield
                             case 3: // after yield 3
@@ -33,7 +33,7 @@ namespace XmlToDataSet {
                                 // double only feeds DoubleToString. Because of the unsigned step,
                                 // a negative rate cannot pass through this chain as a negative
                                 // number.
-                                current = (Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"SplRateInc", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))));
+                                current = (Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"SplRateInc", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))));
                                 pos++;
                                 return true; // yield
                         }
@@ -52,11 +52,11 @@ namespace XmlToDataSet {
         /// whole-number SplRateIncTax text.
         /// </summary>
         private class seq1667_seq_ : System.Collections.IEnumerable {
-            Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            Dalnezo.Types.QName var2_create_qname;
-            Dalnezo.Mapforce.IMFNode var3_current;
+            Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            Altova.Types.QName var2_create_qname;
+            Altova.Mapforce.IMFNode var3_current;
 
-            public seq1667_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+            public seq1667_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_qname = var2_create_qname;
@@ -71,7 +71,7 @@ namespace XmlToDataSet {
                 return new Enumerator(this);
             }
 
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 object current;
                 int pos;
                 seq1667_seq_ closure;
@@ -118,7 +118,7 @@ namespace XmlToDataSet {
                                 state = 3; // WHILE
                                 // The literal n is the value of the attribute named by
                                 // var2_create_qname.
-                                current = (Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box(@"n")));
+                                current = (Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box(@"n")));
                                 pos++;
                                 return true; // yield
                             case 3: // after yield 3
@@ -127,7 +127,7 @@ namespace XmlToDataSet {
                                 // SplRateIncTax. This keeps the rate column whole-numbered. Change
                                 // both cells together if the rounding or number format is meant to
                                 // match.
-                                current = (Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"SplRateIncTax", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))));
+                                current = (Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"SplRateIncTax", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))));
                                 pos++;
                                 return true; // yield
                         }
@@ -157,7 +157,7 @@ namespace XmlToDataSet {
                 return new Enumerator(this);
             }
 
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 object current;
                 int pos;
                 seq1668_filter closure;
@@ -193,7 +193,7 @@ namespace XmlToDataSet {
                                 // Only the first node of the input sequence is searched for ITR2
                                 // children. Any later nodes in var1_filter_elements_qname are
                                 // never visited.
-                                var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ITR2", @"http://incometaxindiaefiling.gov.in/ITR2"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ITR2", @"http://incometaxindiaefiling.gov.in/ITR2"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                                 continue;
                             case 2: // after yield 1
                                 // The enumerator is stored in a field, so the next MoveNext call
@@ -203,7 +203,7 @@ namespace XmlToDataSet {
                                     // An ITR2 element is passed on only if it has at least one
                                     // ScheduleSPI child. Returns without a ScheduleSPI schedule
                                     // produce nothing downstream.
-                                    if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ScheduleSPI", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
+                                    if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ScheduleSPI", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
                                         current = (var2_filter_elements_qname.Current);
                                         pos++;
                                         return true; // yield
@@ -214,7 +214,7 @@ namespace XmlToDataSet {
                             case 3: // loop end
                                 state = 0; // initial
                                 // begin Dispose
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                                 var2_filter_elements_qname = null;
                                 // end Dispose
                                 return false; // break
@@ -227,7 +227,7 @@ namespace XmlToDataSet {
                 public void Dispose() {
                     // Releases the ITR2 enumerator when the consumer abandons the filter before it
                     // ends.
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                     var2_filter_elements_qname = null;
                 }
             }
@@ -238,20 +238,20 @@ namespace XmlToDataSet {
         /// element supplied by the caller, a header row, then one row per specified person.
         /// </summary>
         private class seq1669_join : System.Collections.IEnumerable {
-            Dalnezo.Types.QName var1_create_qname;
-            Dalnezo.Mapforce.IMFNode var2_create_element_qname;
-            Dalnezo.Types.QName var3_create_qname;
-            Dalnezo.Types.QName var4_create_qname;
-            Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var11_current;
-            Dalnezo.Types.QName var13_create_qname;
+            Altova.Types.QName var1_create_qname;
+            Altova.Mapforce.IMFNode var2_create_element_qname;
+            Altova.Types.QName var3_create_qname;
+            Altova.Types.QName var4_create_qname;
+            Altova.Mapforce.IMFNode var5_create_attribute_qname;
+            Altova.Mapforce.IMFNode var6_create_attribute_qname;
+            Altova.Mapforce.IMFNode var7_create_attribute_qname;
+            Altova.Mapforce.IMFNode var8_create_attribute_qname;
+            Altova.Mapforce.IMFNode var9_create_attribute_qname;
+            Altova.Mapforce.IMFNode var10_create_attribute_qname;
+            Altova.Mapforce.IMFNode var11_current;
+            Altova.Types.QName var13_create_qname;
 
-            public seq1669_join(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_element_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Types.QName var4_create_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_current, Dalnezo.Types.QName var13_create_qname)
+            public seq1669_join(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_element_qname, Altova.Types.QName var3_create_qname, Altova.Types.QName var4_create_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var11_current, Altova.Types.QName var13_create_qname)
             {
                 this.var1_create_qname = var1_create_qname;
                 this.var2_create_element_qname = var2_create_element_qname;
@@ -271,7 +271,7 @@ namespace XmlToDataSet {
                 return new Enumerator(this);
             }
 
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 object current;
                 int pos;
                 seq1669_join closure;
@@ -306,7 +306,7 @@ namespace XmlToDataSet {
                                 state = 2; // WHILE
                                 // The literal Minor is stored as the value of the attribute named
                                 // by var1_create_qname. It is emitted before any element content.
-                                current = (Dalnezo.Functions.Core.CreateAttribute(closure.var1_create_qname, Dalnezo.Functions.Core.Box(@"Minor")));
+                                current = (Altova.Functions.Core.CreateAttribute(closure.var1_create_qname, Altova.Functions.Core.Box(@"Minor")));
                                 pos++;
                                 return true; // yield
                             case 2: // after yield 2
@@ -318,7 +318,7 @@ namespace XmlToDataSet {
                                 state = 4; // WHILE
                                 // Header row. It is built lazily from seq1670_seq_, so its cells
                                 // are created only when the row element is enumerated.
-                                current = (Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1670_seq_(closure.var4_create_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname)));
+                                current = (Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1670_seq_(closure.var4_create_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname)));
                                 pos++;
                                 return true; // yield
                             case 4: // after yield 4
@@ -326,7 +326,7 @@ namespace XmlToDataSet {
                                 // Only the first ScheduleSPI under the current node is read. Every
                                 // SpecifiedPerson inside it becomes one row, in document order. A
                                 // second ScheduleSPI element is ignored.
-                                var12_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"SpecifiedPerson", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ScheduleSPI", @"http://incometaxindiaefiling.gov.in/master"), closure.var11_current))).GetEnumerator();
+                                var12_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"SpecifiedPerson", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ScheduleSPI", @"http://incometaxindiaefiling.gov.in/master"), closure.var11_current))).GetEnumerator();
                                 continue;
                             case 5: // after yield 5
                                 // Staying in state 5 makes each MoveNext call yield one row, until
@@ -345,13 +345,13 @@ namespace XmlToDataSet {
                                 // The other one goes to the first cell. Keep the two argument
                                 // orders in step, or header and data cells will carry each other's
                                 // attributes.
-                                current = (Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1676_join(closure.var4_create_qname, closure.var6_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var12_filter_elements_qname.Current, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var13_create_qname)));
+                                current = (Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1676_join(closure.var4_create_qname, closure.var6_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var12_filter_elements_qname.Current, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var13_create_qname)));
                                 pos++;
                                 return true; // yield
                             case 6: // loop end
                                 state = 0; // initial
                                 // begin Dispose
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var12_filter_elements_qname);
                                 var12_filter_elements_qname = null;
                                 // end Dispose
                                 return false;
@@ -364,7 +364,7 @@ namespace XmlToDataSet {
                 public void Dispose() {
                     // Covers a consumer that stops early. It releases the person enumerator that
                     // loop end would otherwise have disposed.
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose(var12_filter_elements_qname);
                     var12_filter_elements_qname = null;
                 }
             }
@@ -376,15 +376,15 @@ namespace XmlToDataSet {
         /// which can be skipped.
         /// </summary>
         private class seq1670_seq_ : System.Collections.IEnumerable {
-            Dalnezo.Types.QName var1_create_qname;
-            Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
+            Altova.Types.QName var1_create_qname;
+            Altova.Mapforce.IMFNode var2_create_attribute_qname;
+            Altova.Mapforce.IMFNode var3_create_attribute_qname;
+            Altova.Mapforce.IMFNode var4_create_attribute_qname;
+            Altova.Mapforce.IMFNode var5_create_attribute_qname;
+            Altova.Mapforce.IMFNode var6_create_attribute_qname;
+            Altova.Mapforce.IMFNode var7_create_attribute_qname;
 
-            public seq1670_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname)
+            public seq1670_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname)
             {
                 this.var1_create_qname = var1_create_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -399,7 +399,7 @@ namespace XmlToDataSet {
                 return new Enumerator(this);
             }
 
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 object current;
                 int pos;
                 seq1670_seq_ closure;
@@ -433,27 +433,27 @@ namespace XmlToDataSet {
                                 state = 2; // WHILE
                                 // Each header cell gets the shared attribute var2 plus its own
                                 // column attribute, followed by the literal caption.
-                                current = (Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1671_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname)));
+                                current = (Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1671_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname)));
                                 pos++;
                                 return true; // yield
                             case 2: // after yield 2
                                 state = 3; // WHILE
-                                current = (Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1672_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname)));
+                                current = (Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1672_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname)));
                                 pos++;
                                 return true; // yield
                             case 3: // after yield 3
                                 state = 4; // WHILE
-                                current = (Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1673_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname)));
+                                current = (Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1673_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname)));
                                 pos++;
                                 return true; // yield
                             case 4: // after yield 4
                                 state = 5; // WHILE
-                                current = (Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1674_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname)));
+                                current = (Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1674_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname)));
                                 pos++;
                                 return true; // yield
                             case 5: // after yield 5
                                 state = 0; // WHILE
-                                current = (Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1675_seq_(closure.var2_create_attribute_qname, closure.var7_create_attribute_qname)));
+                                current = (Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1675_seq_(closure.var2_create_attribute_qname, closure.var7_create_attribute_qname)));
                                 pos++;
                                 return true; // yield
                         }
@@ -472,10 +472,10 @@ namespace XmlToDataSet {
         /// before the text so they attach to the element before any content.
         /// </summary>
         private class seq1671_seq_ : System.Collections.IEnumerable {
-            Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-            public seq1671_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+            public seq1671_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -485,7 +485,7 @@ namespace XmlToDataSet {
                 return new Enumerator(this);
             }
 
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 object current;
                 int pos;
                 seq1671_seq_ closure;
@@ -545,10 +545,10 @@ namespace XmlToDataSet {
         /// Header caption cell for PAN, built the same way as the other caption cells.
         /// </summary>
         private class seq1672_seq_ : System.Collections.IEnumerable {
-            Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-            public seq1672_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+            public seq1672_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -558,7 +558,7 @@ namespace XmlToDataSet {
                 return new Enumerator(this);
             }
 
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 object current;
                 int pos;
                 seq1672_seq_ closure;
@@ -618,10 +618,10 @@ namespace XmlToDataSet {
         /// Header caption cell for RelationShip. The spelling is emitted exactly as written.
         /// </summary>
         private class seq1673_seq_ : System.Collections.IEnumerable {
-            Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-            public seq1673_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+            public seq1673_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -631,7 +631,7 @@ namespace XmlToDataSet {
                 return new Enumerator(this);
             }
 
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 object current;
                 int pos;
                 seq1673_seq_ closure;
@@ -691,10 +691,10 @@ namespace XmlToDataSet {
         /// Header caption cell for Nature.
         /// </summary>
         private class seq1674_seq_ : System.Collections.IEnumerable {
-            Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-            public seq1674_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+            public seq1674_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -704,7 +704,7 @@ namespace XmlToDataSet {
                 return new Enumerator(this);
             }
 
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 object current;
                 int pos;
                 seq1674_seq_ closure;
@@ -764,10 +764,10 @@ namespace XmlToDataSet {
         /// Header caption cell for Amount. It is the last header column.
         /// </summary>
         private class seq1675_seq_ : System.Collections.IEnumerable {
-            Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-            public seq1675_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+            public seq1675_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -777,7 +777,7 @@ namespace XmlToDataSet {
                 return new Enumerator(this);
             }
 
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 object current;
                 int pos;
                 seq1675_seq_ closure;
@@ -838,17 +838,17 @@ namespace XmlToDataSet {
         /// that same person node.
         /// </summary>
         private class seq1676_join : System.Collections.IEnumerable {
-            Dalnezo.Types.QName var1_create_qname;
-            Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var4_current;
-            Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-            Dalnezo.Types.QName var9_create_qname;
+            Altova.Types.QName var1_create_qname;
+            Altova.Mapforce.IMFNode var2_create_attribute_qname;
+            Altova.Mapforce.IMFNode var3_create_attribute_qname;
+            Altova.Mapforce.IMFNode var4_current;
+            Altova.Mapforce.IMFNode var5_create_attribute_qname;
+            Altova.Mapforce.IMFNode var6_create_attribute_qname;
+            Altova.Mapforce.IMFNode var7_create_attribute_qname;
+            Altova.Mapforce.IMFNode var8_create_attribute_qname;
+            Altova.Types.QName var9_create_qname;
 
-            public seq1676_join(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, Dalnezo.Mapforce.IMFNode var4_current, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Types.QName var9_create_qname)
+            public seq1676_join(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, Altova.Mapforce.IMFNode var4_current, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Types.QName var9_create_qname)
             {
                 this.var1_create_qname = var1_create_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -865,7 +865,7 @@ namespace XmlToDataSet {
                 return new Enumerator(this);
             }
 
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 object current;
                 int pos;
                 seq1676_join closure;
@@ -899,7 +899,7 @@ namespace XmlToDataSet {
                                 state = 2; // WHILE
                                 // Name cell. The column attribute comes first, then the shared
                                 // attribute, the same as in the header.
-                                current = (Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1677_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current)));
+                                current = (Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1677_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current)));
                                 pos++;
                                 return true; // yield
                             case 2: // after yield 2
@@ -909,27 +909,27 @@ namespace XmlToDataSet {
                                 // test, so a missing PAN skips straight to the RelationShip cell.
                                 // That row then has one cell fewer than the header row, and any
                                 // cells after it shift left when read by position.
-                                if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"PANofSpecPerson", @"http://incometaxindiaefiling.gov.in/master"), closure.var4_current))) {
+                                if (!Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"PANofSpecPerson", @"http://incometaxindiaefiling.gov.in/master"), closure.var4_current))) {
                                     continue;
                                 }
-                                current = (Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1678_seq_(closure.var5_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current)));
+                                current = (Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1678_seq_(closure.var5_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current)));
                                 pos++;
                                 return true; // yield
                             case 5: // after yield 5
                                 state = 6; // WHILE
-                                current = (Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1679_seq_(closure.var6_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current)));
+                                current = (Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1679_seq_(closure.var6_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current)));
                                 pos++;
                                 return true; // yield
                             case 6: // after yield 6
                                 state = 7; // WHILE
-                                current = (Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1680_seq_(closure.var7_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current)));
+                                current = (Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1680_seq_(closure.var7_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current)));
                                 pos++;
                                 return true; // yield
                             case 7: // after yield 7
                                 state = 0; // WHILE
                                 // Amount cell. It takes the extra QName var9, unlike the other
                                 // cells, so its value is built differently from a plain text copy.
-                                current = (Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1681_seq_(closure.var8_create_attribute_qname, closure.var9_create_qname, closure.var4_current)));
+                                current = (Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1681_seq_(closure.var8_create_attribute_qname, closure.var9_create_qname, closure.var4_current)));
                                 pos++;
                                 return true; // yield
                         }
@@ -948,11 +948,11 @@ namespace XmlToDataSet {
         /// of the person.
         /// </summary>
         private class seq1677_seq_ : System.Collections.IEnumerable {
-            Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var3_current;
+            Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            Altova.Mapforce.IMFNode var2_create_attribute_qname;
+            Altova.Mapforce.IMFNode var3_current;
 
-            public seq1677_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+            public seq1677_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -963,7 +963,7 @@ namespace XmlToDataSet {
                 return new Enumerator(this);
             }
 
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 object current;
                 int pos;
                 seq1677_seq_ closure;
@@ -1007,7 +1007,7 @@ namespace XmlToDataSet {
                                 state = 0; // WHILE
                                 // Only the first SpecifiedPersonName child is used. Any repeats
                                 // are dropped.
-                                current = (Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"SpecifiedPersonName", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current))));
+                                current = (Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"SpecifiedPersonName", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current))));
                                 pos++;
                                 return true; // yield
                         }
@@ -1022,15 +1022,15 @@ namespace XmlToDataSet {
         }
 
         private partial class seq1678_seq_ : System.Collections.IEnumerable {
-            Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var3_current;
+            Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            Altova.Mapforce.IMFNode var2_create_attribute_qname;
+            Altova.Mapforce.IMFNode var3_current;
 
             /// <summary>
             /// PAN cell. The value comes from the person node in var3_current, under the same
             /// attribute-first ordering as the other cells.
             /// </summary>
-            public seq1678_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+            public seq1678_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1041,7 +1041,7 @@ namespace XmlToDataSet {
                 return new Enumerator(this);
             }
 
-            private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private partial class Enumerator : Altova.Mapforce.IMFEnumerator {
                 object current;
                 int pos;
                 seq1678_seq_ closure;

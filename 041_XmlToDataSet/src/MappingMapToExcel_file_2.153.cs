@@ -1,11 +1,11 @@
 namespace XmlToDataSet
 {
-    using Dalnezo;
-    using Dalnezo.Types;
+    using Altova;
+    using Altova.Types;
     using System.Collections;
     using System.Collections.Generic;
-    using Dalnezo.Mapforce;
-    using Dalnezo.Functions;
+    using Altova.Mapforce;
+    using Altova.Functions;
     
     	public partial class MappingMapToExcel_file_2 : TraceProvider
     	{

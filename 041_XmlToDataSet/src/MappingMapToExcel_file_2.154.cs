@@ -1,11 +1,11 @@
 using System.Collections;
-using Dalnezo;
-using Dalnezo.Types;
-using Mapforce = Dalnezo.Mapforce;
+using Altova;
+using Altova.Types;
+using Mapforce = Altova.Mapforce;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_2 : Altova.TraceProvider
 	{
 		/// <summary>
 		/// Yields exactly three items in a fixed order: two prebuilt attribute nodes, then the
@@ -14,7 +14,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1701_seq_ : IEnumerable
 		{
-			public seq1701_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq1701_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -145,7 +145,7 @@ namespace XmlToDataSet
 									state = 2;
 									// Only the first node of the input sequence is searched for
 									// ITR2 children. Any further input roots are ignored.
-									var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR2", @"http://incometaxindiaefiling.gov.in/ITR2"), (Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+									var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR2", @"http://incometaxindiaefiling.gov.in/ITR2"), (Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								}
 								while (true)
 								{
@@ -159,7 +159,7 @@ namespace XmlToDataSet
 									// Keep only ITR2 elements that contain a ScheduleFA child.
 									// Returns without that schedule produce no rows from this
 									// filter.
-									if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleFA", @"http://incometaxindiaefiling.gov.in/master"), (Mapforce.IMFNode)var2_filter_elements_qname.Current))) { break; }
+									if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleFA", @"http://incometaxindiaefiling.gov.in/master"), (Mapforce.IMFNode)var2_filter_elements_qname.Current))) { break; }
 									state = 2;
 								}
 								// State 3 means the inner loop ran out of ITR2 candidates. Loop
@@ -197,7 +197,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1703_seq_ : IEnumerable
 		{
-			public seq1703_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, Dalnezo.Mapforce.IMFNode var4_current, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname)
+			public seq1703_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, Altova.Mapforce.IMFNode var4_current, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -259,32 +259,32 @@ namespace XmlToDataSet
 								// Each cell is a fresh element wrapping a lazy sequence. The
 								// source field is read only when the element's content is
 								// enumerated.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (new seq1704_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current)));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (new seq1704_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current)));
 								pos++;
 								return true;
 							case 2:
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (new seq1705_seq_(closure.var5_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current)));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (new seq1705_seq_(closure.var5_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current)));
 								pos++;
 								return true;
 							case 3:
 								state = 4;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (new seq1706_seq_(closure.var6_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current)));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (new seq1706_seq_(closure.var6_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current)));
 								pos++;
 								return true;
 							case 4:
 								state = 5;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (new seq1707_seq_(closure.var7_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current)));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (new seq1707_seq_(closure.var7_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current)));
 								pos++;
 								return true;
 							case 5:
 								state = 6;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (new seq1708_seq_(closure.var8_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current)));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (new seq1708_seq_(closure.var8_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current)));
 								pos++;
 								return true;
 							case 6:
 								state = 0;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (new seq1709_seq_(closure.var9_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current)));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (new seq1709_seq_(closure.var9_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current)));
 								pos++;
 								return true;
 						}
@@ -307,7 +307,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1704_seq_ : IEnumerable
 		{
-			public seq1704_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq1704_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -366,7 +366,7 @@ namespace XmlToDataSet
 								state = 0;
 								// Only the first CountryName child is used. Any later duplicates
 								// are ignored.
-								current = Dalnezo.CoreTypes.NodeToString((Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CountryName", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
+								current = Altova.CoreTypes.NodeToString((Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CountryName", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
 								pos++;
 								return true;
 						}
@@ -384,7 +384,7 @@ namespace XmlToDataSet
 
 		private class seq1705_seq_ : IEnumerable
 		{
-			public seq1705_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq1705_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -441,7 +441,7 @@ namespace XmlToDataSet
 								return true;
 							case 3:
 								state = 0;
-								current = Dalnezo.CoreTypes.NodeToString((Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CountryCode", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
+								current = Altova.CoreTypes.NodeToString((Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CountryCode", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
 								pos++;
 								return true;
 						}
@@ -459,7 +459,7 @@ namespace XmlToDataSet
 
 		private class seq1706_seq_ : IEnumerable
 		{
-			public seq1706_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq1706_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -516,7 +516,7 @@ namespace XmlToDataSet
 								return true;
 							case 3:
 								state = 0;
-								current = Dalnezo.CoreTypes.NodeToString((Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Bankname", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
+								current = Altova.CoreTypes.NodeToString((Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Bankname", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
 								pos++;
 								return true;
 						}
@@ -534,7 +534,7 @@ namespace XmlToDataSet
 
 		private class seq1707_seq_ : IEnumerable
 		{
-			public seq1707_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq1707_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -591,7 +591,7 @@ namespace XmlToDataSet
 								return true;
 							case 3:
 								state = 0;
-								current = Dalnezo.CoreTypes.NodeToString((Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AddressOfBank", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
+								current = Altova.CoreTypes.NodeToString((Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AddressOfBank", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
 								pos++;
 								return true;
 						}
@@ -609,7 +609,7 @@ namespace XmlToDataSet
 
 		private class seq1708_seq_ : IEnumerable
 		{
-			public seq1708_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq1708_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -666,7 +666,7 @@ namespace XmlToDataSet
 								return true;
 							case 3:
 								state = 0;
-								current = Dalnezo.CoreTypes.NodeToString((Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("NameAsInAccount", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
+								current = Altova.CoreTypes.NodeToString((Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("NameAsInAccount", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
 								pos++;
 								return true;
 						}
@@ -684,7 +684,7 @@ namespace XmlToDataSet
 
 		private class seq1709_seq_ : IEnumerable
 		{
-			public seq1709_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq1709_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -747,7 +747,7 @@ namespace XmlToDataSet
 								// no fraction digits, e.g. "1500.75" becomes "1500". A negative or
 								// non-numeric balance depends on how these conversions fail;
 								// nothing here catches that.
-								current = Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PeakBalanceDuringYear", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))));
+								current = Altova.CoreTypes.DecimalToString(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PeakBalanceDuringYear", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))));
 								pos++;
 								return true;
 						}
@@ -770,7 +770,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1710_join : IEnumerable
 		{
-			public seq1710_join(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_element_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Mapforce.IMFNode var4_create_element_qname, Dalnezo.Mapforce.IMFNode var5_create_element_qname, Dalnezo.Mapforce.IMFNode var6_create_element_qname, Dalnezo.Types.QName var7_create_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, System.Collections.IEnumerable var12_filter_elements_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, Dalnezo.Mapforce.IMFNode var16_create_attribute_qname, Dalnezo.Mapforce.IMFNode var17_create_attribute_qname)
+			public seq1710_join(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_element_qname, Altova.Types.QName var3_create_qname, Altova.Mapforce.IMFNode var4_create_element_qname, Altova.Mapforce.IMFNode var5_create_element_qname, Altova.Mapforce.IMFNode var6_create_element_qname, Altova.Types.QName var7_create_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, System.Collections.IEnumerable var12_filter_elements_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname, Altova.Mapforce.IMFNode var16_create_attribute_qname, Altova.Mapforce.IMFNode var17_create_attribute_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_element_qname = var2_create_element_qname;
@@ -789,13 +789,13 @@ namespace XmlToDataSet
 				this.var17_create_attribute_qname = var17_create_attribute_qname;
 			}
 
-			private Dalnezo.Types.QName var1_create_qname;
+			private Altova.Types.QName var1_create_qname;
 			private Mapforce.IMFNode var2_create_element_qname;
-			private Dalnezo.Types.QName var3_create_qname;
+			private Altova.Types.QName var3_create_qname;
 			private Mapforce.IMFNode var4_create_element_qname;
 			private Mapforce.IMFNode var5_create_element_qname;
 			private Mapforce.IMFNode var6_create_element_qname;
-			private Dalnezo.Types.QName var7_create_qname;
+			private Altova.Types.QName var7_create_qname;
 			private Mapforce.IMFNode var8_create_attribute_qname;
 			private Mapforce.IMFNode var9_create_attribute_qname;
 			private Mapforce.IMFNode var10_create_attribute_qname;
@@ -846,7 +846,7 @@ namespace XmlToDataSet
 								state = 2;
 								// This attribute value marks the rows below as the foreign
 								// financial interest table.
-								current = Dalnezo.Functions.Core.CreateAttribute(closure.var1_create_qname, Dalnezo.Functions.Core.Box("ForeignFinInterest"));
+								current = Altova.Functions.Core.CreateAttribute(closure.var1_create_qname, Altova.Functions.Core.Box("ForeignFinInterest"));
 								pos++;
 								return true;
 							case 2:
@@ -856,7 +856,7 @@ namespace XmlToDataSet
 								return true;
 							case 3:
 								state = 4;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, (new seq1711_seq_(closure.var4_create_element_qname, closure.var5_create_element_qname, closure.var6_create_element_qname, closure.var7_create_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname)));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, (new seq1711_seq_(closure.var4_create_element_qname, closure.var5_create_element_qname, closure.var6_create_element_qname, closure.var7_create_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname)));
 								pos++;
 								return true;
 							case 4:
@@ -864,7 +864,7 @@ namespace XmlToDataSet
 								// With no filter input at all, the join ends after the three
 								// header items. The dispose path in case 7 is never reached,
 								// because var13_filter was never created.
-								if (Dalnezo.Functions.Core.Exists(closure.var12_filter_elements_qname))
+								if (Altova.Functions.Core.Exists(closure.var12_filter_elements_qname))
 								{
 									// The filter wraps the same source sequence. Only entries that
 									// carry a ScheduleFA are visited in state 6.
@@ -883,7 +883,7 @@ namespace XmlToDataSet
 									// Only the first ScheduleFA under each matched node is read.
 									// Every DetailsFinancialInterest child under it yields one
 									// output element in state 8.
-									var14_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DetailsFinancialInterest", @"http://incometaxindiaefiling.gov.in/master"), (Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleFA", @"http://incometaxindiaefiling.gov.in/master"), (Mapforce.IMFNode)var13_filter.Current))).GetEnumerator();
+									var14_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DetailsFinancialInterest", @"http://incometaxindiaefiling.gov.in/master"), (Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleFA", @"http://incometaxindiaefiling.gov.in/master"), (Mapforce.IMFNode)var13_filter.Current))).GetEnumerator();
 								}
 								else
 								{
@@ -906,7 +906,7 @@ namespace XmlToDataSet
 									// Each row gets its own seq1716_join built around the current
 									// DetailsFinancialInterest node. The shared attribute nodes
 									// are passed along unchanged.
-									current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, (new seq1716_join(closure.var7_create_qname, closure.var15_create_attribute_qname, closure.var8_create_attribute_qname, (Mapforce.IMFNode)var14_filter_elements_qname.Current, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname)));
+									current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, (new seq1716_join(closure.var7_create_qname, closure.var15_create_attribute_qname, closure.var8_create_attribute_qname, (Mapforce.IMFNode)var14_filter_elements_qname.Current, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname)));
 									pos++;
 									return true;
 								}
@@ -944,7 +944,7 @@ namespace XmlToDataSet
 			/// Holds the header row inputs for the financial interest table. The enumeration logic
 			/// lives in the other half of this partial class.
 			/// </summary>
-			public seq1711_seq_(Dalnezo.Mapforce.IMFNode var1_create_element_qname, Dalnezo.Mapforce.IMFNode var2_create_element_qname, Dalnezo.Mapforce.IMFNode var3_create_element_qname, Dalnezo.Types.QName var4_create_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname)
+			public seq1711_seq_(Altova.Mapforce.IMFNode var1_create_element_qname, Altova.Mapforce.IMFNode var2_create_element_qname, Altova.Mapforce.IMFNode var3_create_element_qname, Altova.Types.QName var4_create_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname)
 			{
 				this.var1_create_element_qname = var1_create_element_qname;
 				this.var2_create_element_qname = var2_create_element_qname;
@@ -959,7 +959,7 @@ namespace XmlToDataSet
 			private Mapforce.IMFNode var1_create_element_qname;
 			private Mapforce.IMFNode var2_create_element_qname;
 			private Mapforce.IMFNode var3_create_element_qname;
-			private Dalnezo.Types.QName var4_create_qname;
+			private Altova.Types.QName var4_create_qname;
 			private Mapforce.IMFNode var5_create_attribute_qname;
 			private Mapforce.IMFNode var6_create_attribute_qname;
 			private Mapforce.IMFNode var7_create_attribute_qname;

@@ -1,14 +1,14 @@
 using System;
-using Dalnezo;
+using Altova;
 using System.Collections;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_2 : Altova.TraceProvider
 	{
 		private partial class seq1711_seq_ : System.Collections.IEnumerable
 		{
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
 			{
 				/// <summary>
 				/// Emits the header: three ready-made elements, then three cells labelled
@@ -46,14 +46,14 @@ namespace XmlToDataSet
 							case 4:
 								{
 									state = 5;
-									current = Dalnezo.Functions.Core.CreateElement(closure.var4_create_qname, new seq1712_seq_(closure.var5_create_attribute_qname, closure.var6_create_attribute_qname));
+									current = Altova.Functions.Core.CreateElement(closure.var4_create_qname, new seq1712_seq_(closure.var5_create_attribute_qname, closure.var6_create_attribute_qname));
 									pos++;
 									return true;
 								}
 							case 5:
 								{
 									state = 6;
-									current = Dalnezo.Functions.Core.CreateElement(closure.var4_create_qname, new seq1713_seq_(closure.var5_create_attribute_qname, closure.var7_create_attribute_qname));
+									current = Altova.Functions.Core.CreateElement(closure.var4_create_qname, new seq1713_seq_(closure.var5_create_attribute_qname, closure.var7_create_attribute_qname));
 									pos++;
 									return true;
 								}
@@ -62,7 +62,7 @@ namespace XmlToDataSet
 									// This is the last header cell. The state becomes 0 so that
 									// the next MoveNext returns false.
 									state = 0;
-									current = Dalnezo.Functions.Core.CreateElement(closure.var4_create_qname, new seq1714_seq_(closure.var5_create_attribute_qname, closure.var8_create_attribute_qname));
+									current = Altova.Functions.Core.CreateElement(closure.var4_create_qname, new seq1714_seq_(closure.var5_create_attribute_qname, closure.var8_create_attribute_qname));
 									pos++;
 									return true;
 								}
@@ -82,10 +82,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1712_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-			public seq1712_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq1712_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -96,7 +96,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
 			{
 				private object current;
 				private int pos;
@@ -178,10 +178,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1713_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-			public seq1713_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq1713_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -192,7 +192,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
 			{
 				private object current;
 				private int pos;
@@ -264,10 +264,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1714_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-			public seq1714_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq1714_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -278,7 +278,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
 			{
 				private object current;
 				private int pos;
@@ -363,7 +363,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
 			{
 				private object current;
 				private int pos;
@@ -404,7 +404,7 @@ namespace XmlToDataSet
 								// Only the first node of the input sequence is searched for ITR2
 								// children. Any later documents in var1_filter_elements_qname are
 								// ignored.
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								// The filter enumerator is created once, in state 1. State 2
 								// resumes the same enumerator on each call, so every matching ITR2
 								// element is yielded in document order.
@@ -424,7 +424,7 @@ namespace XmlToDataSet
 									// Only ITR2 roots that contain at least one ScheduleFA child
 									// are passed on. A return without the schedule yields no
 									// element here, and so no foreign-asset rows.
-									if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleFA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) continue;
+									if (!Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleFA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) continue;
 									break;
 								}
 								{
@@ -437,7 +437,7 @@ namespace XmlToDataSet
 								// again in Dispose. That covers a caller that stops early as well
 								// as one that reads to the end.
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 								var2_filter_elements_qname = null;
 								return false;
 						}
@@ -447,7 +447,7 @@ namespace XmlToDataSet
 				
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -460,17 +460,17 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1716_join : System.Collections.IEnumerable
 		{
-			private Dalnezo.Types.QName var1_create_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var4_current;
-			private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
+			private Altova.Types.QName var1_create_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var4_current;
+			private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var9_create_attribute_qname;
 			
-			public seq1716_join(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, Dalnezo.Mapforce.IMFNode var4_current, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname)
+			public seq1716_join(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, Altova.Mapforce.IMFNode var4_current, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -488,7 +488,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
 			{
 				private object current;
 				private int pos;
@@ -533,14 +533,14 @@ namespace XmlToDataSet
 									// Every cell in the row is built with the same element name,
 									// var1_create_qname. Only the first attribute and the text
 									// differ between cells.
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1717_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1717_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
 									pos++;
 									return true;
 								}
 							case 2:
 								{
 									state = 3;
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1718_seq_(closure.var5_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1718_seq_(closure.var5_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
 									pos++;
 									return true;
 								}
@@ -554,34 +554,34 @@ namespace XmlToDataSet
 								// Only the nature cell is optional. The country, name, address and
 								// investment cells are always emitted, and First on an empty
 								// selection feeds NodeToString whatever it returns for no node.
-								if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("NatureOfEntity", "http://incometaxindiaefiling.gov.in/master"), closure.var4_current)))
+								if (!Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("NatureOfEntity", "http://incometaxindiaefiling.gov.in/master"), closure.var4_current)))
 								{
 									state = 6;
 									goto case 6;
 								}
 								{
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1719_seq_(closure.var6_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1719_seq_(closure.var6_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
 									pos++;
 									return true;
 								}
 							case 6:
 								{
 									state = 7;
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1720_seq_(closure.var7_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1720_seq_(closure.var7_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
 									pos++;
 									return true;
 								}
 							case 7:
 								{
 									state = 8;
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1721_seq_(closure.var8_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1721_seq_(closure.var8_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
 									pos++;
 									return true;
 								}
 							case 8:
 								{
 									state = 0;
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1722_seq_(closure.var9_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1722_seq_(closure.var9_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
 									pos++;
 									return true;
 								}
@@ -602,11 +602,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1717_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			
-			public seq1717_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq1717_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -618,7 +618,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
 			{
 				private object current;
 				private int pos;
@@ -670,7 +670,7 @@ namespace XmlToDataSet
 							case 3:
 								{
 									state = 0;
-									current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CountryName", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
+									current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CountryName", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
 									pos++;
 									return true;
 								}
@@ -690,11 +690,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1718_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			
-			public seq1718_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq1718_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -706,7 +706,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
 			{
 				private object current;
 				private int pos;
@@ -758,7 +758,7 @@ namespace XmlToDataSet
 							case 3:
 								{
 									state = 0;
-									current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CountryCode", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
+									current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CountryCode", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
 									pos++;
 									return true;
 								}
@@ -779,11 +779,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1719_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			
-			public seq1719_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq1719_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -795,7 +795,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
 			{
 				private object current;
 				private int pos;
@@ -847,7 +847,7 @@ namespace XmlToDataSet
 							case 3:
 								{
 									state = 0;
-									current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("NatureOfEntity", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
+									current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("NatureOfEntity", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
 									pos++;
 									return true;
 								}
@@ -867,11 +867,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1720_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			
-			public seq1720_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq1720_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -883,7 +883,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
 			{
 				private object current;
 				private int pos;
@@ -935,7 +935,7 @@ namespace XmlToDataSet
 							case 3:
 								{
 									state = 0;
-									current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("NameOfEntity", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
+									current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("NameOfEntity", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
 									pos++;
 									return true;
 								}
@@ -956,11 +956,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1721_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			
-			public seq1721_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq1721_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -972,7 +972,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
 			{
 				private object current;
 				private int pos;
@@ -1024,7 +1024,7 @@ namespace XmlToDataSet
 							case 3:
 								{
 									state = 0;
-									current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AddressOfEntity", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
+									current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AddressOfEntity", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
 									pos++;
 									return true;
 								}
@@ -1045,11 +1045,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1722_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			
-			public seq1722_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq1722_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1061,7 +1061,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
 			{
 				private object current;
 				private int pos;
@@ -1119,7 +1119,7 @@ namespace XmlToDataSet
 									// fraction. For example "12345.67" becomes "12345". A negative
 									// or non-numeric value fails in one of these conversions
 									// rather than producing a cell, and there is no fallback here.
-									current = Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TotalInvestment", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))));
+									current = Altova.CoreTypes.DecimalToString(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TotalInvestment", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))));
 									pos++;
 									return true;
 								}
@@ -1136,26 +1136,26 @@ namespace XmlToDataSet
 
 		private partial class seq1723_join : System.Collections.IEnumerable
 		{
-			private Dalnezo.Types.QName var1_create_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_element_qname;
-			private Dalnezo.Types.QName var3_create_qname;
-			private Dalnezo.Mapforce.IMFNode var4_create_element_qname;
-			private Dalnezo.Mapforce.IMFNode var5_create_element_qname;
-			private Dalnezo.Types.QName var6_create_qname;
-			private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var9_create_element_qname;
+			private Altova.Types.QName var1_create_qname;
+			private Altova.Mapforce.IMFNode var2_create_element_qname;
+			private Altova.Types.QName var3_create_qname;
+			private Altova.Mapforce.IMFNode var4_create_element_qname;
+			private Altova.Mapforce.IMFNode var5_create_element_qname;
+			private Altova.Types.QName var6_create_qname;
+			private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var9_create_element_qname;
 			/// <summary>
 			/// This field holds the input sequence of the whole mapping. The enumerators that read
 			/// it keep their own cursors in var11_filter and var12_filter_elements_qname, so each
 			/// GetEnumerator call starts a fresh pass.
 			/// </summary>
 			private System.Collections.IEnumerable var10_filter_elements_qname;
-			private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var13_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var14_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var15_create_attribute_qname;
 			
-			public seq1723_join(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_element_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Mapforce.IMFNode var4_create_element_qname, Dalnezo.Mapforce.IMFNode var5_create_element_qname, Dalnezo.Types.QName var6_create_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_element_qname, System.Collections.IEnumerable var10_filter_elements_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname)
+			public seq1723_join(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_element_qname, Altova.Types.QName var3_create_qname, Altova.Mapforce.IMFNode var4_create_element_qname, Altova.Mapforce.IMFNode var5_create_element_qname, Altova.Types.QName var6_create_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_element_qname, System.Collections.IEnumerable var10_filter_elements_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var14_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_element_qname = var2_create_element_qname;
@@ -1177,7 +1177,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
 			{
 				private object current;
 				private int pos;

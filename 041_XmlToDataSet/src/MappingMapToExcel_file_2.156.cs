@@ -3,12 +3,12 @@ namespace XmlToDataSet
 	using System;
 	using System.Collections;
 
-	public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_2 : Altova.TraceProvider
 	{
 		// 'attribute name=ForeignImmProperty' template
 		private partial class seq1723_join : System.Collections.IEnumerable
 		{
-			private sealed partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private sealed partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public bool MoveNext()
 				{
@@ -25,7 +25,7 @@ namespace XmlToDataSet
 								// The attribute value "ForeignImmProperty" names this section in
 								// the output. The ForeignOthAssets template below uses the same
 								// pattern with its own name.
-								current = Dalnezo.Functions.Core.CreateAttribute( closure.var1_create_qname, Dalnezo.Functions.Core.Box(  "ForeignImmProperty" ) );
+								current = Altova.Functions.Core.CreateAttribute( closure.var1_create_qname, Altova.Functions.Core.Box(  "ForeignImmProperty" ) );
 								pos++;
 								return true;
 
@@ -40,7 +40,7 @@ namespace XmlToDataSet
 								// This header element is built lazily from seq1724_seq_. Its
 								// children appear in the order the node arguments are passed, so
 								// reordering them reorders the header cells.
-								current = Dalnezo.Functions.Core.CreateElement( closure.var3_create_qname, new MappingMapToExcel_file_2.seq1724_seq_(closure.var4_create_element_qname,closure.var5_create_element_qname,closure.var6_create_qname,closure.var7_create_attribute_qname,closure.var8_create_attribute_qname,closure.var9_create_element_qname) );
+								current = Altova.Functions.Core.CreateElement( closure.var3_create_qname, new MappingMapToExcel_file_2.seq1724_seq_(closure.var4_create_element_qname,closure.var5_create_element_qname,closure.var6_create_qname,closure.var7_create_attribute_qname,closure.var8_create_attribute_qname,closure.var9_create_element_qname) );
 								pos++;
 								return true;
 
@@ -49,7 +49,7 @@ namespace XmlToDataSet
 								// If the source holds nothing, the sequence stops after the three
 								// leading items and emits no rows. No enumerator has been opened
 								// yet, so there is nothing to dispose.
-								if (!Dalnezo.Functions.Core.Exists(closure.var10_filter_elements_qname)) { state = 0; return false; }
+								if (!Altova.Functions.Core.Exists(closure.var10_filter_elements_qname)) { state = 0; return false; }
 								// The outer loop runs over ITR2 elements that contain a ScheduleFA
 								// element. See seq1726_filter.
 								var11_filter = new MappingMapToExcel_file_2.seq1726_filter( closure.var10_filter_elements_qname ).GetEnumerator();
@@ -60,12 +60,12 @@ namespace XmlToDataSet
 								if (!var11_filter.MoveNext()) { state = 7; continue; }
 								// Only the first ScheduleFA of each matching ITR2 is read. Any
 								// further ScheduleFA siblings are ignored.
-								var12_filter_elements_qname = Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "DetailsImmovableProperty", "http://incometaxindiaefiling.gov.in/master" ), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ScheduleFA", "http://incometaxindiaefiling.gov.in/master" ), (Dalnezo.Mapforce.IMFNode) var11_filter.Current ) ) ).GetEnumerator();
+								var12_filter_elements_qname = Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "DetailsImmovableProperty", "http://incometaxindiaefiling.gov.in/master" ), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ScheduleFA", "http://incometaxindiaefiling.gov.in/master" ), (Altova.Mapforce.IMFNode) var11_filter.Current ) ) ).GetEnumerator();
 								continue;
 
 							case 7:
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var11_filter); var11_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var11_filter); var11_filter = null;
 								return false;
 
 							case 8: 
@@ -76,7 +76,7 @@ namespace XmlToDataSet
 								// One row per property. The row nodes are shared closure values,
 								// and the current DetailsImmovableProperty node is passed in for
 								// the cell values.
-								current = Dalnezo.Functions.Core.CreateElement( closure.var3_create_qname, new MappingMapToExcel_file_2.seq1727_join(closure.var6_create_qname,closure.var13_create_attribute_qname,closure.var7_create_attribute_qname,(Dalnezo.Mapforce.IMFNode) var12_filter_elements_qname.Current,closure.var14_create_attribute_qname,closure.var8_create_attribute_qname,closure.var15_create_attribute_qname) );
+								current = Altova.Functions.Core.CreateElement( closure.var3_create_qname, new MappingMapToExcel_file_2.seq1727_join(closure.var6_create_qname,closure.var13_create_attribute_qname,closure.var7_create_attribute_qname,(Altova.Mapforce.IMFNode) var12_filter_elements_qname.Current,closure.var14_create_attribute_qname,closure.var8_create_attribute_qname,closure.var15_create_attribute_qname) );
 								pos++;
 								return true;
 
@@ -84,7 +84,7 @@ namespace XmlToDataSet
 								// The inner enumerator is released before the outer filter
 								// advances, so at most one inner enumerator is open at a time.
 								state = 6;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter_elements_qname); var12_filter_elements_qname = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var12_filter_elements_qname); var12_filter_elements_qname = null;
 								continue;
 						}
 					}
@@ -95,8 +95,8 @@ namespace XmlToDataSet
 				{
 					// The inner enumerator is released before the outer one, which covers a caller
 					// that abandons the sequence mid-row.
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter_elements_qname); var12_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var11_filter); var11_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var12_filter_elements_qname); var12_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var11_filter); var11_filter = null;
 				}
 			}
 		}
@@ -104,14 +104,14 @@ namespace XmlToDataSet
 		// sequence generator for 'Element'
 		private class seq1724_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_element_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_element_qname;
-			private Dalnezo.Types.QName var3_create_qname;
-			private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var6_create_element_qname;
+			private Altova.Mapforce.IMFNode var1_create_element_qname;
+			private Altova.Mapforce.IMFNode var2_create_element_qname;
+			private Altova.Types.QName var3_create_qname;
+			private Altova.Mapforce.IMFNode var4_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var6_create_element_qname;
 
-			public seq1724_seq_( Dalnezo.Mapforce.IMFNode var1_create_element_qname, Dalnezo.Mapforce.IMFNode var2_create_element_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_element_qname )
+			public seq1724_seq_( Altova.Mapforce.IMFNode var1_create_element_qname, Altova.Mapforce.IMFNode var2_create_element_qname, Altova.Types.QName var3_create_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_element_qname )
 			{
 				this.var1_create_element_qname = var1_create_element_qname;
 				this.var2_create_element_qname = var2_create_element_qname;
@@ -128,7 +128,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_2.seq1724_seq_.Enumerator(this);
 			}
 
-			private sealed class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private sealed class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private MappingMapToExcel_file_2.seq1724_seq_ closure;
 				private int pos;
@@ -177,7 +177,7 @@ namespace XmlToDataSet
 								state = 4;
 								// The element made here holds the two attribute nodes plus the
 								// literal text "Address".
-								current = Dalnezo.Functions.Core.CreateElement( closure.var3_create_qname, new MappingMapToExcel_file_2.seq1725_seq_(closure.var4_create_attribute_qname,closure.var5_create_attribute_qname) );
+								current = Altova.Functions.Core.CreateElement( closure.var3_create_qname, new MappingMapToExcel_file_2.seq1725_seq_(closure.var4_create_attribute_qname,closure.var5_create_attribute_qname) );
 								pos++;
 								return true;
 
@@ -201,10 +201,10 @@ namespace XmlToDataSet
 		// sequence generator for 'Attribute'
 		private class seq1725_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq1725_seq_( Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname )
+			public seq1725_seq_( Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname )
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -215,7 +215,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_2.seq1725_seq_.Enumerator(this);
 			}
 
-			private sealed class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private sealed class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private MappingMapToExcel_file_2.seq1725_seq_ closure;
 				private int pos;
@@ -291,7 +291,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_2.seq1726_filter.Enumerator(this);
 			}
 
-			private sealed class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private sealed class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private System.Collections.IEnumerator var2_filter_elements_qname;
 				private MappingMapToExcel_file_2.seq1726_filter closure;
@@ -321,7 +321,7 @@ namespace XmlToDataSet
 								// This selects the ITR2 children of the first input node, in the
 								// ITR2 namespace, which differs from the master namespace used for
 								// the schedule elements.
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ITR2", "http://incometaxindiaefiling.gov.in/ITR2" ), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First( closure.var1_filter_elements_qname ) ).GetEnumerator();
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ITR2", "http://incometaxindiaefiling.gov.in/ITR2" ), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First( closure.var1_filter_elements_qname ) ).GetEnumerator();
 								continue;
 
 							case 2: // filter operation
@@ -332,7 +332,7 @@ namespace XmlToDataSet
 								// ITR2 elements without a ScheduleFA child are skipped, so the
 								// join in seq1723_join only ever sees returns that have a
 								// schedule.
-								if (!Dalnezo.Functions.Core.Exists( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ScheduleFA", "http://incometaxindiaefiling.gov.in/master" ), (Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current ) )) continue;
+								if (!Altova.Functions.Core.Exists( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ScheduleFA", "http://incometaxindiaefiling.gov.in/master" ), (Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current ) )) continue;
 								current = var2_filter_elements_qname.Current;
 								pos++;
 								return true;
@@ -341,7 +341,7 @@ namespace XmlToDataSet
 								state = 0;
 								// The child enumerator is disposed once exhausted, and Dispose
 								// repeats this for early exit.
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 								return false;
 						}
 					}
@@ -350,7 +350,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 				}
 			}
 		}
@@ -358,15 +358,15 @@ namespace XmlToDataSet
 		// sequence generator for 'Element'
 		private class seq1727_join : System.Collections.IEnumerable
 		{
-			private Dalnezo.Types.QName var1_create_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var4_current;
-			private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
+			private Altova.Types.QName var1_create_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var4_current;
+			private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var7_create_attribute_qname;
 
-			public seq1727_join( Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, Dalnezo.Mapforce.IMFNode var4_current, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname )
+			public seq1727_join( Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, Altova.Mapforce.IMFNode var4_current, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname )
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -382,7 +382,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_2.seq1727_join.Enumerator(this);
 			}
 
-			private sealed class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private sealed class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private MappingMapToExcel_file_2.seq1727_join closure;
 				private int pos;
@@ -414,14 +414,14 @@ namespace XmlToDataSet
 								state = 2;
 								// The country name cell is always emitted, whether or not a
 								// CountryName child exists.
-								current = Dalnezo.Functions.Core.CreateElement( closure.var1_create_qname, new MappingMapToExcel_file_2.seq1728_seq_(closure.var2_create_attribute_qname,closure.var3_create_attribute_qname,closure.var4_current) );
+								current = Altova.Functions.Core.CreateElement( closure.var1_create_qname, new MappingMapToExcel_file_2.seq1728_seq_(closure.var2_create_attribute_qname,closure.var3_create_attribute_qname,closure.var4_current) );
 								pos++;
 								return true;
 
 							case 2: // 'Element' - 'join' generating one result
 								state = 3;
 								// The country code cell is always emitted.
-								current = Dalnezo.Functions.Core.CreateElement( closure.var1_create_qname, new MappingMapToExcel_file_2.seq1729_seq_(closure.var5_create_attribute_qname,closure.var3_create_attribute_qname,closure.var4_current) );
+								current = Altova.Functions.Core.CreateElement( closure.var1_create_qname, new MappingMapToExcel_file_2.seq1729_seq_(closure.var5_create_attribute_qname,closure.var3_create_attribute_qname,closure.var4_current) );
 								pos++;
 								return true;
 
@@ -431,8 +431,8 @@ namespace XmlToDataSet
 								// total investment cell. A row can therefore have three or four
 								// cells.
 								state = 6;
-								if (!Dalnezo.Functions.Core.Exists( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "AddressOfProperty", "http://incometaxindiaefiling.gov.in/master" ), closure.var4_current ) )) continue;
-								current = Dalnezo.Functions.Core.CreateElement( closure.var1_create_qname, new MappingMapToExcel_file_2.seq1730_seq_(closure.var6_create_attribute_qname,closure.var3_create_attribute_qname,closure.var4_current) );
+								if (!Altova.Functions.Core.Exists( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "AddressOfProperty", "http://incometaxindiaefiling.gov.in/master" ), closure.var4_current ) )) continue;
+								current = Altova.Functions.Core.CreateElement( closure.var1_create_qname, new MappingMapToExcel_file_2.seq1730_seq_(closure.var6_create_attribute_qname,closure.var3_create_attribute_qname,closure.var4_current) );
 								pos++;
 								return true;
 
@@ -440,7 +440,7 @@ namespace XmlToDataSet
 								// The total investment cell is the last one, and the row sequence
 								// ends here.
 								state = 0;
-								current = Dalnezo.Functions.Core.CreateElement( closure.var1_create_qname, new MappingMapToExcel_file_2.seq1731_seq_(closure.var7_create_attribute_qname,closure.var3_create_attribute_qname,closure.var4_current) );
+								current = Altova.Functions.Core.CreateElement( closure.var1_create_qname, new MappingMapToExcel_file_2.seq1731_seq_(closure.var7_create_attribute_qname,closure.var3_create_attribute_qname,closure.var4_current) );
 								pos++;
 								return true;
 						}
@@ -457,11 +457,11 @@ namespace XmlToDataSet
 		// sequence generator for 'Element'
 		private class seq1728_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq1728_seq_( Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current )
+			public seq1728_seq_( Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current )
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -473,7 +473,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_2.seq1728_seq_.Enumerator(this);
 			}
 
-			private sealed class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private sealed class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private MappingMapToExcel_file_2.seq1728_seq_ closure;
 				private int pos;
@@ -514,7 +514,7 @@ namespace XmlToDataSet
 								state = 0;
 								// Only the first CountryName child is read. Any later ones are
 								// ignored.
-								current = Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "CountryName", "http://incometaxindiaefiling.gov.in/master" ), closure.var3_current ) ) );
+								current = Altova.CoreTypes.NodeToString( (Altova.Mapforce.IMFNode) Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "CountryName", "http://incometaxindiaefiling.gov.in/master" ), closure.var3_current ) ) );
 								pos++;
 								return true;
 						}
@@ -531,11 +531,11 @@ namespace XmlToDataSet
 		// sequence generator for 'Element'
 		private class seq1729_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq1729_seq_( Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current )
+			public seq1729_seq_( Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current )
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -547,7 +547,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_2.seq1729_seq_.Enumerator(this);
 			}
 
-			private sealed class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private sealed class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private MappingMapToExcel_file_2.seq1729_seq_ closure;
 				private int pos;
@@ -587,7 +587,7 @@ namespace XmlToDataSet
 							case 3: // 'Element' - Element
 								state = 0;
 								// Only the first CountryCode child is read.
-								current = Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "CountryCode", "http://incometaxindiaefiling.gov.in/master" ), closure.var3_current ) ) );
+								current = Altova.CoreTypes.NodeToString( (Altova.Mapforce.IMFNode) Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "CountryCode", "http://incometaxindiaefiling.gov.in/master" ), closure.var3_current ) ) );
 								pos++;
 								return true;
 						}
@@ -604,11 +604,11 @@ namespace XmlToDataSet
 		// sequence generator for 'Element'
 		private class seq1730_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq1730_seq_( Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current )
+			public seq1730_seq_( Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current )
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -620,7 +620,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_2.seq1730_seq_.Enumerator(this);
 			}
 
-			private sealed class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private sealed class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private MappingMapToExcel_file_2.seq1730_seq_ closure;
 				private int pos;
@@ -661,7 +661,7 @@ namespace XmlToDataSet
 								state = 0;
 								// Only the first AddressOfProperty child is read. The caller emits
 								// this cell only when that child exists.
-								current = Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "AddressOfProperty", "http://incometaxindiaefiling.gov.in/master" ), closure.var3_current ) ) );
+								current = Altova.CoreTypes.NodeToString( (Altova.Mapforce.IMFNode) Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "AddressOfProperty", "http://incometaxindiaefiling.gov.in/master" ), closure.var3_current ) ) );
 								pos++;
 								return true;
 						}
@@ -678,11 +678,11 @@ namespace XmlToDataSet
 		// sequence generator for 'Element'
 		private class seq1731_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq1731_seq_( Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current )
+			public seq1731_seq_( Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current )
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -694,7 +694,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_2.seq1731_seq_.Enumerator(this);
 			}
 
-			private sealed class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private sealed class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private MappingMapToExcel_file_2.seq1731_seq_ closure;
 				private int pos;
@@ -738,7 +738,7 @@ namespace XmlToDataSet
 								// output. The cell therefore never shows fractional digits and
 								// holds only values an unsigned 64-bit type can represent. For
 								// example, "250000" is written as "250000".
-								current = Dalnezo.CoreTypes.DecimalToString( Dalnezo.CoreTypes.ULongToDecimal( Dalnezo.CoreTypes.DecimalToULong( Dalnezo.CoreTypes.DecimalToInteger( Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "TotalInvestment", "http://incometaxindiaefiling.gov.in/master" ), closure.var3_current ) ) ) ) ) ) ) );
+								current = Altova.CoreTypes.DecimalToString( Altova.CoreTypes.ULongToDecimal( Altova.CoreTypes.DecimalToULong( Altova.CoreTypes.DecimalToInteger( Altova.CoreTypes.ParseDecimal( Altova.CoreTypes.NodeToString( (Altova.Mapforce.IMFNode) Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "TotalInvestment", "http://incometaxindiaefiling.gov.in/master" ), closure.var3_current ) ) ) ) ) ) ) );
 								pos++;
 								return true;
 						}
@@ -755,23 +755,23 @@ namespace XmlToDataSet
 		// 'attribute name=ForeignOthAssets' template
 		private class seq1732_join : System.Collections.IEnumerable
 		{
-			private Dalnezo.Types.QName var1_create_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_element_qname;
-			private Dalnezo.Types.QName var3_create_qname;
-			private Dalnezo.Mapforce.IMFNode var4_create_element_qname;
-			private Dalnezo.Mapforce.IMFNode var5_create_element_qname;
-			private Dalnezo.Mapforce.IMFNode var6_create_element_qname;
-			private Dalnezo.Mapforce.IMFNode var7_create_element_qname;
+			private Altova.Types.QName var1_create_qname;
+			private Altova.Mapforce.IMFNode var2_create_element_qname;
+			private Altova.Types.QName var3_create_qname;
+			private Altova.Mapforce.IMFNode var4_create_element_qname;
+			private Altova.Mapforce.IMFNode var5_create_element_qname;
+			private Altova.Mapforce.IMFNode var6_create_element_qname;
+			private Altova.Mapforce.IMFNode var7_create_element_qname;
 			private System.Collections.IEnumerable var8_filter_elements_qname;
-			private Dalnezo.Types.QName var11_create_qname;
-			private Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var16_create_attribute_qname;
-			private Dalnezo.Types.QName var17_create_qname;
+			private Altova.Types.QName var11_create_qname;
+			private Altova.Mapforce.IMFNode var12_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var13_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var14_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var15_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var16_create_attribute_qname;
+			private Altova.Types.QName var17_create_qname;
 
-			public seq1732_join( Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_element_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Mapforce.IMFNode var4_create_element_qname, Dalnezo.Mapforce.IMFNode var5_create_element_qname, Dalnezo.Mapforce.IMFNode var6_create_element_qname, Dalnezo.Mapforce.IMFNode var7_create_element_qname, System.Collections.IEnumerable var8_filter_elements_qname, Dalnezo.Types.QName var11_create_qname, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, Dalnezo.Mapforce.IMFNode var16_create_attribute_qname, Dalnezo.Types.QName var17_create_qname )
+			public seq1732_join( Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_element_qname, Altova.Types.QName var3_create_qname, Altova.Mapforce.IMFNode var4_create_element_qname, Altova.Mapforce.IMFNode var5_create_element_qname, Altova.Mapforce.IMFNode var6_create_element_qname, Altova.Mapforce.IMFNode var7_create_element_qname, System.Collections.IEnumerable var8_filter_elements_qname, Altova.Types.QName var11_create_qname, Altova.Mapforce.IMFNode var12_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var14_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname, Altova.Mapforce.IMFNode var16_create_attribute_qname, Altova.Types.QName var17_create_qname )
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_element_qname = var2_create_element_qname;
@@ -795,7 +795,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_2.seq1732_join.Enumerator(this);
 			}
 
-			private sealed class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private sealed class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private System.Collections.IEnumerator var9_filter;
 				private System.Collections.IEnumerator var10_filter_elements_qname;
@@ -825,7 +825,7 @@ namespace XmlToDataSet
 						{
 							case 1: //attribute name=ForeignOthAssets
 								state = 2;
-								current = Dalnezo.Functions.Core.CreateAttribute( closure.var1_create_qname, Dalnezo.Functions.Core.Box(  "ForeignOthAssets" ) );
+								current = Altova.Functions.Core.CreateAttribute( closure.var1_create_qname, Altova.Functions.Core.Box(  "ForeignOthAssets" ) );
 								pos++;
 								return true;
 
@@ -837,7 +837,7 @@ namespace XmlToDataSet
 
 							case 3: //Element
 								state = 4;
-								current = Dalnezo.Functions.Core.CreateElement( closure.var3_create_qname, new MappingMapToExcel_file_2.seq1733_seq_(closure.var4_create_element_qname,closure.var5_create_element_qname,closure.var6_create_element_qname,closure.var7_create_element_qname) );
+								current = Altova.Functions.Core.CreateElement( closure.var3_create_qname, new MappingMapToExcel_file_2.seq1733_seq_(closure.var4_create_element_qname,closure.var5_create_element_qname,closure.var6_create_element_qname,closure.var7_create_element_qname) );
 								pos++;
 								return true;
 
@@ -845,7 +845,7 @@ namespace XmlToDataSet
 								state = 6;
 								// If the source is empty, the sequence ends after the three
 								// leading items, with no rows and nothing to dispose.
-								if (!Dalnezo.Functions.Core.Exists(closure.var8_filter_elements_qname)) { state = 0; return false; }
+								if (!Altova.Functions.Core.Exists(closure.var8_filter_elements_qname)) { state = 0; return false; }
 								// This has the same ITR2 and ScheduleFA gate as the immovable
 								// property section, through seq1734_filter.
 								var9_filter = new MappingMapToExcel_file_2.seq1734_filter( closure.var8_filter_elements_qname ).GetEnumerator();
@@ -856,12 +856,12 @@ namespace XmlToDataSet
 								if (!var9_filter.MoveNext()) { state = 7; continue; }
 								// Only the first ScheduleFA of each ITR2 is searched for
 								// DetailsOthAssets.
-								var10_filter_elements_qname = Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "DetailsOthAssets", "http://incometaxindiaefiling.gov.in/master" ), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ScheduleFA", "http://incometaxindiaefiling.gov.in/master" ), (Dalnezo.Mapforce.IMFNode) var9_filter.Current ) ) ).GetEnumerator();
+								var10_filter_elements_qname = Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "DetailsOthAssets", "http://incometaxindiaefiling.gov.in/master" ), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ScheduleFA", "http://incometaxindiaefiling.gov.in/master" ), (Altova.Mapforce.IMFNode) var9_filter.Current ) ) ).GetEnumerator();
 								continue;
 
 							case 7:
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var9_filter); var9_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var9_filter); var9_filter = null;
 								return false;
 
 							case 8: 
@@ -871,7 +871,7 @@ namespace XmlToDataSet
 								if (!var10_filter_elements_qname.MoveNext()) { state = 9; continue; }
 								// Each asset row is built lazily by seq1735_seq_ from the shared
 								// nodes and the current DetailsOthAssets node.
-								current = Dalnezo.Functions.Core.CreateElement( closure.var3_create_qname, new MappingMapToExcel_file_2.seq1735_seq_(closure.var11_create_qname,closure.var12_create_attribute_qname,closure.var13_create_attribute_qname,(Dalnezo.Mapforce.IMFNode) var10_filter_elements_qname.Current,closure.var14_create_attribute_qname,closure.var15_create_attribute_qname,closure.var16_create_attribute_qname,closure.var17_create_qname) );
+								current = Altova.Functions.Core.CreateElement( closure.var3_create_qname, new MappingMapToExcel_file_2.seq1735_seq_(closure.var11_create_qname,closure.var12_create_attribute_qname,closure.var13_create_attribute_qname,(Altova.Mapforce.IMFNode) var10_filter_elements_qname.Current,closure.var14_create_attribute_qname,closure.var15_create_attribute_qname,closure.var16_create_attribute_qname,closure.var17_create_qname) );
 								pos++;
 								return true;
 
@@ -879,7 +879,7 @@ namespace XmlToDataSet
 								state = 6;
 								// The inner enumerator is disposed before returning to state 6 to
 								// fetch the next ITR2.
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter_elements_qname); var10_filter_elements_qname = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var10_filter_elements_qname); var10_filter_elements_qname = null;
 								continue;
 						}
 					}
@@ -890,8 +890,8 @@ namespace XmlToDataSet
 				{
 					// The inner enumerator is disposed first, then the outer filter, for early
 					// abandonment.
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter_elements_qname); var10_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var9_filter); var9_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var10_filter_elements_qname); var10_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var9_filter); var9_filter = null;
 				}
 			}
 		}
@@ -899,12 +899,12 @@ namespace XmlToDataSet
 		// sequence generator for 'Element'
 		private partial class seq1733_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_element_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_element_qname;
-			private Dalnezo.Mapforce.IMFNode var3_create_element_qname;
-			private Dalnezo.Mapforce.IMFNode var4_create_element_qname;
+			private Altova.Mapforce.IMFNode var1_create_element_qname;
+			private Altova.Mapforce.IMFNode var2_create_element_qname;
+			private Altova.Mapforce.IMFNode var3_create_element_qname;
+			private Altova.Mapforce.IMFNode var4_create_element_qname;
 
-			public seq1733_seq_( Dalnezo.Mapforce.IMFNode var1_create_element_qname, Dalnezo.Mapforce.IMFNode var2_create_element_qname, Dalnezo.Mapforce.IMFNode var3_create_element_qname, Dalnezo.Mapforce.IMFNode var4_create_element_qname )
+			public seq1733_seq_( Altova.Mapforce.IMFNode var1_create_element_qname, Altova.Mapforce.IMFNode var2_create_element_qname, Altova.Mapforce.IMFNode var3_create_element_qname, Altova.Mapforce.IMFNode var4_create_element_qname )
 			{
 				// These four nodes become the header children in the order given.
 				this.var1_create_element_qname = var1_create_element_qname;
@@ -918,7 +918,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_2.seq1733_seq_.Enumerator(this);
 			}
 
-			private sealed partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private sealed partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private MappingMapToExcel_file_2.seq1733_seq_ closure;
 				private int pos;

@@ -3,13 +3,13 @@ using System.Xml.XPath;
 using System.Xml.Schema;
 using System.Collections;
 using System.Collections.Generic;
-using Dalnezo;
-using Dalnezo.Mapforce;
-using Dalnezo.Functions;
+using Altova;
+using Altova.Mapforce;
+using Altova.Functions;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_2 : Altova.TraceProvider
 	{
 		#region Generated Code - Variable and Parameter Wrappers
 
@@ -17,7 +17,7 @@ namespace XmlToDataSet
 
 		private partial class seq1733_seq_ : System.Collections.IEnumerable
 		{
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, IEnumerator, IDisposable
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator, IEnumerator, IDisposable
 			{
 				public bool MoveNext()
 				{
@@ -80,7 +80,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, IEnumerator, IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, IEnumerator, IDisposable
 			{
 				private int state = 1;
 				private seq1734_filter closure;
@@ -117,7 +117,7 @@ namespace XmlToDataSet
 								state = 2;
 								// Only the first item of the input sequence is searched for ITR2
 								// children; any later items in the sequence are ignored.
-								var2_filter_elements_qname = ((Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname))))).GetEnumerator();
+								var2_filter_elements_qname = ((Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(closure.var1_filter_elements_qname))))).GetEnumerator();
 								continue;
 							}
 							case 2:
@@ -133,7 +133,7 @@ namespace XmlToDataSet
 								// ITR2 elements without a ScheduleFA child are skipped here, so
 								// later stages can take the first ScheduleFA without an existence
 								// check.
-								if (!(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleFA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)(var2_filter_elements_qname.Current)))))
+								if (!(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleFA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)(var2_filter_elements_qname.Current)))))
 								{
 									state = 2;
 									continue;
@@ -147,7 +147,7 @@ namespace XmlToDataSet
 								// The enumerator is released as soon as the scan ends, so a later
 								// Dispose only sees null.
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 								var2_filter_elements_qname = null;
 								return false;
 							}
@@ -158,7 +158,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -178,14 +178,14 @@ namespace XmlToDataSet
 		private class seq1735_seq_ : System.Collections.IEnumerable
 		{
 			internal seq1735_seq_(
-				Dalnezo.Types.QName var1_create_qname,
-				Dalnezo.Mapforce.IMFNode var2_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var3_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var4_current,
-				Dalnezo.Mapforce.IMFNode var5_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var6_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var7_create_attribute_qname,
-				Dalnezo.Types.QName var8_create_qname)
+				Altova.Types.QName var1_create_qname,
+				Altova.Mapforce.IMFNode var2_create_attribute_qname,
+				Altova.Mapforce.IMFNode var3_create_attribute_qname,
+				Altova.Mapforce.IMFNode var4_current,
+				Altova.Mapforce.IMFNode var5_create_attribute_qname,
+				Altova.Mapforce.IMFNode var6_create_attribute_qname,
+				Altova.Mapforce.IMFNode var7_create_attribute_qname,
+				Altova.Types.QName var8_create_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -204,7 +204,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, IEnumerator, IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, IEnumerator, IDisposable
 			{
 				private int state = 1;
 				private seq1735_seq_ closure;
@@ -237,7 +237,7 @@ namespace XmlToDataSet
 								// The first two cells differ only in their leading attribute node;
 								// the shared second attribute and the source node are passed to
 								// all three text cells.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_2.seq1736_seq_(
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_2.seq1736_seq_(
 									closure.var2_create_attribute_qname,
 									closure.var3_create_attribute_qname,
 									closure.var4_current));
@@ -245,7 +245,7 @@ namespace XmlToDataSet
 								return true;
 							case 2:
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_2.seq1737_seq_(
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_2.seq1737_seq_(
 									closure.var5_create_attribute_qname,
 									closure.var3_create_attribute_qname,
 									closure.var4_current));
@@ -253,7 +253,7 @@ namespace XmlToDataSet
 								return true;
 							case 3:
 								state = 4;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_2.seq1738_seq_(
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_2.seq1738_seq_(
 									closure.var6_create_attribute_qname,
 									closure.var3_create_attribute_qname,
 									closure.var4_current));
@@ -263,7 +263,7 @@ namespace XmlToDataSet
 								state = 0;
 								// The last cell takes a QName instead of a prepared attribute so
 								// that its marker attribute is built inside seq1739_seq_.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_2.seq1739_seq_(
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_2.seq1739_seq_(
 									closure.var7_create_attribute_qname,
 									closure.var8_create_qname,
 									closure.var4_current));
@@ -280,14 +280,14 @@ namespace XmlToDataSet
 			}
 #endregion
 
-			Dalnezo.Types.QName var1_create_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var4_current;
-			Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			Dalnezo.Types.QName var8_create_qname;
+			Altova.Types.QName var1_create_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var3_create_attribute_qname;
+			Altova.Mapforce.IMFNode var4_current;
+			Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			Altova.Types.QName var8_create_qname;
 		}
 
 		#endregion
@@ -301,9 +301,9 @@ namespace XmlToDataSet
 		private class seq1736_seq_ : System.Collections.IEnumerable
 		{
 			internal seq1736_seq_(
-				Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var2_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var3_current)
+				Altova.Mapforce.IMFNode var1_create_attribute_qname,
+				Altova.Mapforce.IMFNode var2_create_attribute_qname,
+				Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -317,7 +317,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, IEnumerator, IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, IEnumerator, IDisposable
 			{
 				private int state = 1;
 				private seq1736_seq_ closure;
@@ -359,7 +359,7 @@ namespace XmlToDataSet
 								state = 0;
 								// When CountryName is absent, First yields nothing, and the
 								// resulting text depends on how NodeToString handles that.
-								current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CountryName", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))));
+								current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CountryName", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))));
 								++pos;
 								return true;
 						}
@@ -373,9 +373,9 @@ namespace XmlToDataSet
 			}
 #endregion
 
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var3_current;
 		}
 
 		#endregion
@@ -388,9 +388,9 @@ namespace XmlToDataSet
 		private class seq1737_seq_ : System.Collections.IEnumerable
 		{
 			internal seq1737_seq_(
-				Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var2_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var3_current)
+				Altova.Mapforce.IMFNode var1_create_attribute_qname,
+				Altova.Mapforce.IMFNode var2_create_attribute_qname,
+				Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -404,7 +404,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, IEnumerator, IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, IEnumerator, IDisposable
 			{
 				private int state = 1;
 				private seq1737_seq_ closure;
@@ -444,7 +444,7 @@ namespace XmlToDataSet
 								return true;
 							case 3:
 								state = 0;
-								current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CountryCode", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))));
+								current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CountryCode", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))));
 								++pos;
 								return true;
 						}
@@ -458,9 +458,9 @@ namespace XmlToDataSet
 			}
 #endregion
 
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var3_current;
 		}
 
 		#endregion
@@ -473,9 +473,9 @@ namespace XmlToDataSet
 		private class seq1738_seq_ : System.Collections.IEnumerable
 		{
 			internal seq1738_seq_(
-				Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var2_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var3_current)
+				Altova.Mapforce.IMFNode var1_create_attribute_qname,
+				Altova.Mapforce.IMFNode var2_create_attribute_qname,
+				Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -489,7 +489,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, IEnumerator, IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, IEnumerator, IDisposable
 			{
 				private int state = 1;
 				private seq1738_seq_ closure;
@@ -529,7 +529,7 @@ namespace XmlToDataSet
 								return true;
 							case 3:
 								state = 0;
-								current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("NatureOfAsset", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))));
+								current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("NatureOfAsset", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))));
 								++pos;
 								return true;
 						}
@@ -543,9 +543,9 @@ namespace XmlToDataSet
 			}
 #endregion
 
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var3_current;
 		}
 
 		#endregion
@@ -559,9 +559,9 @@ namespace XmlToDataSet
 		private class seq1739_seq_ : System.Collections.IEnumerable
 		{
 			internal seq1739_seq_(
-				Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,
-				Dalnezo.Types.QName var2_create_qname,
-				Dalnezo.Mapforce.IMFNode var3_current)
+				Altova.Mapforce.IMFNode var1_create_attribute_qname,
+				Altova.Types.QName var2_create_qname,
+				Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -575,7 +575,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, IEnumerator, IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, IEnumerator, IDisposable
 			{
 				private int state = 1;
 				private seq1739_seq_ closure;
@@ -614,7 +614,7 @@ namespace XmlToDataSet
 								// the one holding the number, while the three text cells carry a
 								// different attribute; keeping the pair lined up with the numeric
 								// value is what separates it from the text cells.
-								current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+								current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 								++pos;
 								return true;
 							case 3:
@@ -624,7 +624,7 @@ namespace XmlToDataSet
 								// before formatting, so any fraction is dropped: "1234.75" becomes
 								// the text of 1234. A negative or out-of-range amount fails in the
 								// unsigned conversion step rather than producing a cell.
-								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TotalInvestment", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))));
+								current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TotalInvestment", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))));
 								++pos;
 								return true;
 						}
@@ -638,9 +638,9 @@ namespace XmlToDataSet
 			}
 #endregion
 
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Types.QName var2_create_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Types.QName var2_create_qname;
+			Altova.Mapforce.IMFNode var3_current;
 		}
 
 		#endregion
@@ -654,15 +654,15 @@ namespace XmlToDataSet
 		private class seq1740_join : System.Collections.IEnumerable
 		{
 			internal seq1740_join(
-				Dalnezo.Types.QName var1_create_qname,
-				Dalnezo.Mapforce.IMFNode var2_create_element_qname,
-				Dalnezo.Types.QName var3_create_qname,
-				Dalnezo.Types.QName var4_create_qname,
-				Dalnezo.Mapforce.IMFNode var5_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var6_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var7_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var8_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var9_create_attribute_qname,
+				Altova.Types.QName var1_create_qname,
+				Altova.Mapforce.IMFNode var2_create_element_qname,
+				Altova.Types.QName var3_create_qname,
+				Altova.Types.QName var4_create_qname,
+				Altova.Mapforce.IMFNode var5_create_attribute_qname,
+				Altova.Mapforce.IMFNode var6_create_attribute_qname,
+				Altova.Mapforce.IMFNode var7_create_attribute_qname,
+				Altova.Mapforce.IMFNode var8_create_attribute_qname,
+				Altova.Mapforce.IMFNode var9_create_attribute_qname,
 				System.Collections.IEnumerable var10_filter_elements_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
@@ -684,7 +684,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, IEnumerator, IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, IEnumerator, IDisposable
 			{
 				private int state = 1;
 				private seq1740_join closure;
@@ -719,7 +719,7 @@ namespace XmlToDataSet
 							{
 								state = 2;
 								// The fixed value "ForeignInstitution" labels the whole block.
-								current = Dalnezo.Functions.Core.CreateAttribute(closure.var1_create_qname, Dalnezo.Functions.Core.Box("ForeignInstitution"));
+								current = Altova.Functions.Core.CreateAttribute(closure.var1_create_qname, Altova.Functions.Core.Box("ForeignInstitution"));
 								++pos;
 								return true;
 							}
@@ -735,7 +735,7 @@ namespace XmlToDataSet
 								state = 4;
 								// The label row is always emitted, even when no detail rows
 								// follow.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_2.seq1741_seq_(
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_2.seq1741_seq_(
 									closure.var4_create_qname,
 									closure.var5_create_attribute_qname,
 									closure.var6_create_attribute_qname,
@@ -754,7 +754,7 @@ namespace XmlToDataSet
 								// If the source has no matching returns, the row ends after the
 								// header, the fixed element and the label row, and no detail rows
 								// are produced.
-								if (!(Dalnezo.Functions.Core.Exists(closure.var10_filter_elements_qname)))
+								if (!(Altova.Functions.Core.Exists(closure.var10_filter_elements_qname)))
 								{
 									state = 0;
 									return false;
@@ -773,7 +773,7 @@ namespace XmlToDataSet
 								// Only the first ScheduleFA under each filtered ITR2 is read, and
 								// every DetailsOfAccntsHvngSigningAuth inside it becomes one
 								// output row, in document order.
-								var12_filter_elements_qname = ((Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DetailsOfAccntsHvngSigningAuth", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleFA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)(var11_filter.Current))))))).GetEnumerator();
+								var12_filter_elements_qname = ((Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DetailsOfAccntsHvngSigningAuth", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleFA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)(var11_filter.Current))))))).GetEnumerator();
 								continue;
 							}
 							case 7:
@@ -781,7 +781,7 @@ namespace XmlToDataSet
 								// Releases the outer enumerator after the last ITR2 has been
 								// handled.
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var11_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var11_filter);
 								var11_filter = null;
 								return false;
 							}
@@ -800,11 +800,11 @@ namespace XmlToDataSet
 								// order compared with the label row in state 3, so the detail
 								// row's first two attribute nodes come out in the opposite order
 								// from the label row's.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_2.seq1747_seq_(
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_2.seq1747_seq_(
 									closure.var4_create_qname,
 									closure.var6_create_attribute_qname,
 									closure.var5_create_attribute_qname,
-									(Dalnezo.Mapforce.IMFNode)(var12_filter_elements_qname.Current),
+									(Altova.Mapforce.IMFNode)(var12_filter_elements_qname.Current),
 									closure.var7_create_attribute_qname,
 									closure.var8_create_attribute_qname,
 									closure.var9_create_attribute_qname));
@@ -816,7 +816,7 @@ namespace XmlToDataSet
 								// The inner enumerator is released before the outer one advances,
 								// so at most one inner enumerator is live at a time.
 								state = 6;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var12_filter_elements_qname);
 								var12_filter_elements_qname = null;
 								continue;
 							}
@@ -831,23 +831,23 @@ namespace XmlToDataSet
 				/// </summary>
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var12_filter_elements_qname);
 					var12_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var11_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var11_filter);
 					var11_filter = null;
 				}
 			}
 #endregion
 
-			Dalnezo.Types.QName var1_create_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_element_qname;
-			Dalnezo.Types.QName var3_create_qname;
-			Dalnezo.Types.QName var4_create_qname;
-			Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
+			Altova.Types.QName var1_create_qname;
+			Altova.Mapforce.IMFNode var2_create_element_qname;
+			Altova.Types.QName var3_create_qname;
+			Altova.Types.QName var4_create_qname;
+			Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			Altova.Mapforce.IMFNode var8_create_attribute_qname;
+			Altova.Mapforce.IMFNode var9_create_attribute_qname;
 			System.Collections.IEnumerable var10_filter_elements_qname;
 		}
 
@@ -862,12 +862,12 @@ namespace XmlToDataSet
 		private class seq1741_seq_ : System.Collections.IEnumerable
 		{
 			internal seq1741_seq_(
-				Dalnezo.Types.QName var1_create_qname,
-				Dalnezo.Mapforce.IMFNode var2_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var3_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var4_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var5_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var6_create_attribute_qname)
+				Altova.Types.QName var1_create_qname,
+				Altova.Mapforce.IMFNode var2_create_attribute_qname,
+				Altova.Mapforce.IMFNode var3_create_attribute_qname,
+				Altova.Mapforce.IMFNode var4_create_attribute_qname,
+				Altova.Mapforce.IMFNode var5_create_attribute_qname,
+				Altova.Mapforce.IMFNode var6_create_attribute_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -884,7 +884,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, IEnumerator, IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, IEnumerator, IDisposable
 			{
 				private int state = 1;
 				private seq1741_seq_ closure;
@@ -914,28 +914,28 @@ namespace XmlToDataSet
 						{
 							case 1:
 								state = 2;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_2.seq1742_seq_(
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_2.seq1742_seq_(
 									closure.var2_create_attribute_qname,
 									closure.var3_create_attribute_qname));
 								++pos;
 								return true;
 							case 2:
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_2.seq1743_seq_(
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_2.seq1743_seq_(
 									closure.var2_create_attribute_qname,
 									closure.var4_create_attribute_qname));
 								++pos;
 								return true;
 							case 3:
 								state = 4;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_2.seq1744_seq_(
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_2.seq1744_seq_(
 									closure.var2_create_attribute_qname,
 									closure.var5_create_attribute_qname));
 								++pos;
 								return true;
 							case 4:
 								state = 0;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_2.seq1745_seq_(
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_2.seq1745_seq_(
 									closure.var2_create_attribute_qname,
 									closure.var6_create_attribute_qname));
 								++pos;
@@ -951,12 +951,12 @@ namespace XmlToDataSet
 			}
 #endregion
 
-			Dalnezo.Types.QName var1_create_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
+			Altova.Types.QName var1_create_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var3_create_attribute_qname;
+			Altova.Mapforce.IMFNode var4_create_attribute_qname;
+			Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			Altova.Mapforce.IMFNode var6_create_attribute_qname;
 		}
 
 		#endregion
@@ -969,8 +969,8 @@ namespace XmlToDataSet
 		private class seq1742_seq_ : System.Collections.IEnumerable
 		{
 			internal seq1742_seq_(
-				Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+				Altova.Mapforce.IMFNode var1_create_attribute_qname,
+				Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -983,7 +983,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, IEnumerator, IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, IEnumerator, IDisposable
 			{
 				private int state = 1;
 				private seq1742_seq_ closure;
@@ -1037,8 +1037,8 @@ namespace XmlToDataSet
 			}
 #endregion
 
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
 		}
 
 		#endregion
@@ -1051,8 +1051,8 @@ namespace XmlToDataSet
 		private class seq1743_seq_ : System.Collections.IEnumerable
 		{
 			internal seq1743_seq_(
-				Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+				Altova.Mapforce.IMFNode var1_create_attribute_qname,
+				Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1065,7 +1065,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, IEnumerator, IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, IEnumerator, IDisposable
 			{
 				private int state = 1;
 				private seq1743_seq_ closure;
@@ -1119,8 +1119,8 @@ namespace XmlToDataSet
 			}
 #endregion
 
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
 		}
 
 		#endregion
@@ -1133,8 +1133,8 @@ namespace XmlToDataSet
 		private class seq1744_seq_ : System.Collections.IEnumerable
 		{
 			internal seq1744_seq_(
-				Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+				Altova.Mapforce.IMFNode var1_create_attribute_qname,
+				Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1147,7 +1147,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, IEnumerator, IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, IEnumerator, IDisposable
 			{
 				private int state = 1;
 				private seq1744_seq_ closure;
@@ -1201,8 +1201,8 @@ namespace XmlToDataSet
 			}
 #endregion
 
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
 		}
 
 		#endregion
@@ -1212,8 +1212,8 @@ namespace XmlToDataSet
 		private partial class seq1745_seq_ : System.Collections.IEnumerable
 		{
 			internal seq1745_seq_(
-				Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+				Altova.Mapforce.IMFNode var1_create_attribute_qname,
+				Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1226,7 +1226,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, IEnumerator, IDisposable
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator, IEnumerator, IDisposable
 			{
 				private int state = 1;
 				private seq1745_seq_ closure;
@@ -1250,8 +1250,8 @@ namespace XmlToDataSet
 			}
 #endregion
 
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
 		}
 
 		#endregion

@@ -1,13 +1,13 @@
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_2: Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_2: Altova.TraceProvider
 	{
 		#pragma warning disable 0219
 
 		partial class seq1745_seq_ // internal type for sequence seq1745/seq
 			: System.Collections.IEnumerable
 		{
-			partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public bool MoveNext()
 				{
@@ -55,7 +55,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			System.Collections.IEnumerable var1_filter_elements_qname;
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -89,7 +89,7 @@ namespace XmlToDataSet
 						// elements in the ITR2 namespace. Any further input nodes are ignored. The
 						// child enumerator is created once, on the first MoveNext call, and kept
 						// across calls so iteration can resume where it stopped.
-						var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName("ITR2","http://incometaxindiaefiling.gov.in/ITR2") ,(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( closure.var1_filter_elements_qname ) ).GetEnumerator();
+						var2_filter_elements_qname = Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName("ITR2","http://incometaxindiaefiling.gov.in/ITR2") ,(Altova.Mapforce.IMFNode)Altova.Functions.Core.First( closure.var1_filter_elements_qname ) ).GetEnumerator();
 					}
 					if (state == 2) // iteration
 					{
@@ -104,7 +104,7 @@ namespace XmlToDataSet
 								break;
 							}
 							// condition - call_test
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName("ScheduleFA","http://incometaxindiaefiling.gov.in/master") , (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current ) ))
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName("ScheduleFA","http://incometaxindiaefiling.gov.in/master") , (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current ) ))
 							{
 								current = var2_filter_elements_qname.Current;
 								pos++;
@@ -118,7 +118,7 @@ namespace XmlToDataSet
 					if (state == 3) // enumerator exhausted
 					{
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 						var2_filter_elements_qname = null;
 					}
 					return false;
@@ -129,7 +129,7 @@ namespace XmlToDataSet
 				/// </summary>
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -141,7 +141,7 @@ namespace XmlToDataSet
 			/// The seven nodes are captured when this sequence is constructed. The four row
 			/// elements are built lazily, one per MoveNext call, from these captured values.
 			/// </summary>
-			public seq1747_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, Dalnezo.Mapforce.IMFNode var4_current, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname)
+			public seq1747_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, Altova.Mapforce.IMFNode var4_current, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -155,14 +155,14 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			Dalnezo.Types.QName var1_create_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var4_current;
-			Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			Altova.Types.QName var1_create_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var3_create_attribute_qname;
+			Altova.Mapforce.IMFNode var4_current;
+			Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -197,22 +197,22 @@ namespace XmlToDataSet
 						// reordering these cases reorders the spreadsheet columns.
 						case 1: // invoke var1-create-qname
 							state = 2;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,new MappingMapToExcel_file_2.seq1748_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,new MappingMapToExcel_file_2.seq1748_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
 							pos++;
 							return true;
 						case 2: // invoke var1-create-qname
 							state = 3;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,new MappingMapToExcel_file_2.seq1749_seq_(closure.var5_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,new MappingMapToExcel_file_2.seq1749_seq_(closure.var5_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
 							pos++;
 							return true;
 						case 3: // invoke var1-create-qname
 							state = 4;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,new MappingMapToExcel_file_2.seq1750_seq_(closure.var6_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,new MappingMapToExcel_file_2.seq1750_seq_(closure.var6_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
 							pos++;
 							return true;
 						case 4: // invoke var1-create-qname
 							state = 0;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,new MappingMapToExcel_file_2.seq1751_seq_(closure.var7_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,new MappingMapToExcel_file_2.seq1751_seq_(closure.var7_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
 							pos++;
 							return true;
 					}
@@ -226,7 +226,7 @@ namespace XmlToDataSet
 		class seq1748_seq_ // internal type for sequence seq1748/seq
 			: System.Collections.IEnumerable
 		{
-			public seq1748_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq1748_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -236,10 +236,10 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var3_current;
+			class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -284,7 +284,7 @@ namespace XmlToDataSet
 							state = 0;
 							// Only the first NameOfInstitution child of the account node is used.
 							// Additional ones are ignored.
-							current = Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName("NameOfInstitution","http://incometaxindiaefiling.gov.in/master") , closure.var3_current ) ) );
+							current = Altova.CoreTypes.NodeToString( (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName("NameOfInstitution","http://incometaxindiaefiling.gov.in/master") , closure.var3_current ) ) );
 							pos++;
 							return true;
 					}
@@ -298,7 +298,7 @@ namespace XmlToDataSet
 		class seq1749_seq_ // internal type for sequence seq1749/seq
 			: System.Collections.IEnumerable
 		{
-			public seq1749_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq1749_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -308,10 +308,10 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var3_current;
+			class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -353,7 +353,7 @@ namespace XmlToDataSet
 							state = 0;
 							// Only the first AddressOfInstitution child of the account node is
 							// used.
-							current = Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName("AddressOfInstitution","http://incometaxindiaefiling.gov.in/master") , closure.var3_current ) ) );
+							current = Altova.CoreTypes.NodeToString( (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName("AddressOfInstitution","http://incometaxindiaefiling.gov.in/master") , closure.var3_current ) ) );
 							pos++;
 							return true;
 					}
@@ -367,7 +367,7 @@ namespace XmlToDataSet
 		class seq1750_seq_ // internal type for sequence seq1750/seq
 			: System.Collections.IEnumerable
 		{
-			public seq1750_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq1750_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -377,10 +377,10 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var3_current;
+			class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -422,7 +422,7 @@ namespace XmlToDataSet
 							state = 0;
 							// Only the first NameMentionedInAccnt child of the account node is
 							// used.
-							current = Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName("NameMentionedInAccnt","http://incometaxindiaefiling.gov.in/master") , closure.var3_current ) ) );
+							current = Altova.CoreTypes.NodeToString( (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName("NameMentionedInAccnt","http://incometaxindiaefiling.gov.in/master") , closure.var3_current ) ) );
 							pos++;
 							return true;
 					}
@@ -436,7 +436,7 @@ namespace XmlToDataSet
 		class seq1751_seq_ // internal type for sequence seq1751/seq
 			: System.Collections.IEnumerable
 		{
-			public seq1751_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq1751_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -446,10 +446,10 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var3_current;
+			class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -494,7 +494,7 @@ namespace XmlToDataSet
 							// cell always holds a whole number. For example, "1234.56" parses to
 							// 1234.56, truncates to 1234 and is written as "1234". Only the first
 							// PeakBalanceOrInvestment child of the account node is read.
-							current = Dalnezo.CoreTypes.DecimalToString( Dalnezo.CoreTypes.ULongToDecimal( Dalnezo.CoreTypes.DecimalToULong( Dalnezo.CoreTypes.DecimalToInteger( Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName("PeakBalanceOrInvestment","http://incometaxindiaefiling.gov.in/master") , closure.var3_current ) ) ) ) ) ) ) );
+							current = Altova.CoreTypes.DecimalToString( Altova.CoreTypes.ULongToDecimal( Altova.CoreTypes.DecimalToULong( Altova.CoreTypes.DecimalToInteger( Altova.CoreTypes.ParseDecimal( Altova.CoreTypes.NodeToString( (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName("PeakBalanceOrInvestment","http://incometaxindiaefiling.gov.in/master") , closure.var3_current ) ) ) ) ) ) ) );
 							pos++;
 							return true;
 					}
@@ -512,7 +512,7 @@ namespace XmlToDataSet
 		class Outer // internal type for sequence Outer
 			: System.Collections.IEnumerable
 		{
-			public Outer(Dalnezo.Mapforce.IMFNode var1_instance_ITRMain12)
+			public Outer(Altova.Mapforce.IMFNode var1_instance_ITRMain12)
 			{
 				this.var1_instance_ITRMain12 = var1_instance_ITRMain12;
 			}
@@ -520,8 +520,8 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			Dalnezo.Mapforce.IMFNode var1_instance_ITRMain12;
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			Altova.Mapforce.IMFNode var1_instance_ITRMain12;
+			class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -571,7 +571,7 @@ namespace XmlToDataSet
 					if (state == 3) // after inner iterator end
 					{
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_box);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_box);
 						var2_box = null;
 					}
 					return false;
@@ -582,7 +582,7 @@ namespace XmlToDataSet
 				/// </summary>
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_box);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_box);
 					var2_box = null;
 				}
 			}

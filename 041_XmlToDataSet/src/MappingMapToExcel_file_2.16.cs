@@ -6,7 +6,7 @@ namespace XmlToDataSet
     using System.Web.Services.Protocols;
     using System.Xml.XPath;
     using XmlToDataSet;
-    public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
+    public partial class MappingMapToExcel_file_2 : Altova.TraceProvider
     {
         private partial class seq146_seq_ : IEnumerable
         {
@@ -17,7 +17,7 @@ namespace XmlToDataSet
                 return new Enumerator(this);
             }
             
-            class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            class Enumerator : Altova.Mapforce.IMFEnumerator {
                 
                 private object current;
                 /// <summary>
@@ -122,15 +122,15 @@ namespace XmlToDataSet
         private class seq147_seq_ : IEnumerable
         {
             
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
             
             /// <summary>
             /// Both nodes are stored without a null check. A null node is later yielded as a null
             /// item rather than skipped, so the sequence still has three items.
             /// </summary>
-            public seq147_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+            public seq147_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
             {
                 
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
@@ -145,7 +145,7 @@ namespace XmlToDataSet
                 return new Enumerator(this);
             }
             
-            class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            class Enumerator : Altova.Mapforce.IMFEnumerator {
                 
                 private object current;
                 /// <summary>
@@ -221,14 +221,14 @@ namespace XmlToDataSet
         private class seq148_seq_ : IEnumerable
         {
             
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
             
             /// <summary>
             /// The nodes are stored as given, and either may be null.
             /// </summary>
-            public seq148_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+            public seq148_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
             {
                 
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
@@ -241,7 +241,7 @@ namespace XmlToDataSet
                 return new Enumerator(this);
             }
             
-            class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            class Enumerator : Altova.Mapforce.IMFEnumerator {
                 
                 private object current;
                 private int state = 1;
@@ -310,14 +310,14 @@ namespace XmlToDataSet
         private class seq149_seq_ : IEnumerable
         {
             
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
             
             /// <summary>
             /// The nodes are stored as given; a null node becomes a null item.
             /// </summary>
-            public seq149_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+            public seq149_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
             {
                 
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
@@ -330,7 +330,7 @@ namespace XmlToDataSet
                 return new Enumerator(this);
             }
             
-            class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            class Enumerator : Altova.Mapforce.IMFEnumerator {
                 
                 private object current;
                 private int state = 1;
@@ -398,14 +398,14 @@ namespace XmlToDataSet
         private class seq150_seq_ : IEnumerable
         {
             
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
             
             /// <summary>
             /// The nodes are stored as given, and either may be null.
             /// </summary>
-            public seq150_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+            public seq150_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
             {
                 
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
@@ -418,7 +418,7 @@ namespace XmlToDataSet
                 return new Enumerator(this);
             }
             
-            class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            class Enumerator : Altova.Mapforce.IMFEnumerator {
                 
                 private object current;
                 private int state = 1;
@@ -487,14 +487,14 @@ namespace XmlToDataSet
         private class seq151_seq_ : IEnumerable
         {
             
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
             
             /// <summary>
             /// The nodes are stored as given; a null node is yielded as null, not dropped.
             /// </summary>
-            public seq151_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+            public seq151_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
             {
                 
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
@@ -507,7 +507,7 @@ namespace XmlToDataSet
                 return new Enumerator(this);
             }
             
-            class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            class Enumerator : Altova.Mapforce.IMFEnumerator {
                 
                 private object current;
                 private int state = 1;
@@ -576,14 +576,14 @@ namespace XmlToDataSet
         private class seq152_seq_ : IEnumerable
         {
             
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
             
             /// <summary>
             /// The nodes are stored as given, and either may be null.
             /// </summary>
-            public seq152_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+            public seq152_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
             {
                 
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
@@ -596,7 +596,7 @@ namespace XmlToDataSet
                 return new Enumerator(this);
             }
             
-            class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            class Enumerator : Altova.Mapforce.IMFEnumerator {
                 
                 private object current;
                 private int state = 1;
@@ -664,14 +664,14 @@ namespace XmlToDataSet
         private class seq153_seq_ : IEnumerable
         {
             
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
             
             /// <summary>
             /// The nodes are stored as given; a null node becomes a null item.
             /// </summary>
-            public seq153_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+            public seq153_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
             {
                 
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
@@ -684,7 +684,7 @@ namespace XmlToDataSet
                 return new Enumerator(this);
             }
             
-            class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            class Enumerator : Altova.Mapforce.IMFEnumerator {
                 
                 private object current;
                 private int state = 1;
@@ -751,14 +751,14 @@ namespace XmlToDataSet
         private class seq154_seq_ : IEnumerable
         {
             
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
             
             /// <summary>
             /// The nodes are stored as given, and either may be null.
             /// </summary>
-            public seq154_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+            public seq154_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
             {
                 
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
@@ -771,7 +771,7 @@ namespace XmlToDataSet
                 return new Enumerator(this);
             }
             
-            class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            class Enumerator : Altova.Mapforce.IMFEnumerator {
                 
                 private object current;
                 private int state = 1;
@@ -838,14 +838,14 @@ namespace XmlToDataSet
         private class seq155_seq_ : IEnumerable
         {
             
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
             
             /// <summary>
             /// The nodes are stored as given; a null node is yielded as null.
             /// </summary>
-            public seq155_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+            public seq155_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
             {
                 
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
@@ -858,7 +858,7 @@ namespace XmlToDataSet
                 return new Enumerator(this);
             }
             
-            class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            class Enumerator : Altova.Mapforce.IMFEnumerator {
                 
                 private object current;
                 private int state = 1;
@@ -925,14 +925,14 @@ namespace XmlToDataSet
         private class seq156_seq_ : IEnumerable
         {
             
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
             
             /// <summary>
             /// The nodes are stored as given, and either may be null.
             /// </summary>
-            public seq156_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+            public seq156_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
             {
                 
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
@@ -945,7 +945,7 @@ namespace XmlToDataSet
                 return new Enumerator(this);
             }
             
-            class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            class Enumerator : Altova.Mapforce.IMFEnumerator {
                 
                 private object current;
                 private int state = 1;
@@ -1012,14 +1012,14 @@ namespace XmlToDataSet
         private class seq157_seq_ : IEnumerable
         {
             
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
             
             /// <summary>
             /// The nodes are stored as given; a null node becomes a null item.
             /// </summary>
-            public seq157_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+            public seq157_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
             {
                 
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
@@ -1032,7 +1032,7 @@ namespace XmlToDataSet
                 return new Enumerator(this);
             }
             
-            class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            class Enumerator : Altova.Mapforce.IMFEnumerator {
                 
                 private object current;
                 private int state = 1;
@@ -1099,14 +1099,14 @@ namespace XmlToDataSet
         private class seq158_seq_ : IEnumerable
         {
             
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
             
             /// <summary>
             /// The nodes are stored as given, and either may be null.
             /// </summary>
-            public seq158_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+            public seq158_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
             {
                 
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
@@ -1119,7 +1119,7 @@ namespace XmlToDataSet
                 return new Enumerator(this);
             }
             
-            class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            class Enumerator : Altova.Mapforce.IMFEnumerator {
                 
                 private object current;
                 private int state = 1;
@@ -1186,14 +1186,14 @@ namespace XmlToDataSet
         private class seq159_seq_ : IEnumerable
         {
             
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
             
             /// <summary>
             /// The nodes are stored as given; a null node is yielded as null.
             /// </summary>
-            public seq159_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+            public seq159_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
             {
                 
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
@@ -1206,7 +1206,7 @@ namespace XmlToDataSet
                 return new Enumerator(this);
             }
             
-            class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            class Enumerator : Altova.Mapforce.IMFEnumerator {
                 
                 private object current;
                 private int state = 1;
@@ -1273,14 +1273,14 @@ namespace XmlToDataSet
         private class seq160_seq_ : IEnumerable
         {
             
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
             
             /// <summary>
             /// The nodes are stored as given, and either may be null.
             /// </summary>
-            public seq160_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+            public seq160_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
             {
                 
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
@@ -1293,7 +1293,7 @@ namespace XmlToDataSet
                 return new Enumerator(this);
             }
             
-            class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            class Enumerator : Altova.Mapforce.IMFEnumerator {
                 
                 private object current;
                 private int state = 1;
@@ -1360,14 +1360,14 @@ namespace XmlToDataSet
         private class seq161_seq_ : IEnumerable
         {
             
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
             
             /// <summary>
             /// The nodes are stored as given; a null node becomes a null item.
             /// </summary>
-            public seq161_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+            public seq161_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
             {
                 
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
@@ -1380,7 +1380,7 @@ namespace XmlToDataSet
                 return new Enumerator(this);
             }
             
-            class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            class Enumerator : Altova.Mapforce.IMFEnumerator {
                 
                 private object current;
                 private int state = 1;
@@ -1448,14 +1448,14 @@ namespace XmlToDataSet
         private class seq162_seq_ : IEnumerable
         {
             
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
             
             /// <summary>
             /// The nodes are stored as given, and either may be null.
             /// </summary>
-            public seq162_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+            public seq162_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
             {
                 
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
@@ -1468,7 +1468,7 @@ namespace XmlToDataSet
                 return new Enumerator(this);
             }
             
-            class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            class Enumerator : Altova.Mapforce.IMFEnumerator {
                 
                 private object current;
                 private int state = 1;
@@ -1536,14 +1536,14 @@ namespace XmlToDataSet
         private class seq163_seq_ : IEnumerable
         {
             
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
             
             /// <summary>
             /// The nodes are stored as given; a null node is yielded as null.
             /// </summary>
-            public seq163_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+            public seq163_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
             {
                 
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
@@ -1556,7 +1556,7 @@ namespace XmlToDataSet
                 return new Enumerator(this);
             }
             
-            class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            class Enumerator : Altova.Mapforce.IMFEnumerator {
                 
                 private object current;
                 private int state = 1;
@@ -1623,15 +1623,15 @@ namespace XmlToDataSet
             /// <summary>
             /// This is the first of the two nodes the sequence hands out.
             /// </summary>
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
             
             /// <summary>
             /// Both nodes are stored as given, with no null check, and are read later by the
             /// enumerator through its closure.
             /// </summary>
-            public seq164_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+            public seq164_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
             {
                 
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
@@ -1646,7 +1646,7 @@ namespace XmlToDataSet
                 return new Enumerator(this);
             }
             
-            partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            partial class Enumerator : Altova.Mapforce.IMFEnumerator {
                 
                 private object current;
                 /// <summary>

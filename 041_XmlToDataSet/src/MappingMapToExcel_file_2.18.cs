@@ -5,9 +5,9 @@ using System.Collections;
 using System.Web;
 using System.Xml.Serialization;
 
-using Dalnezo;
-using Dalnezo.Mapforce;
-using Functions = Dalnezo.Functions;
+using Altova;
+using Altova.Mapforce;
+using Functions = Altova.Functions;
 
 #endregion
 

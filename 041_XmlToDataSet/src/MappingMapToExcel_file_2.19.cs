@@ -3,13 +3,13 @@
 namespace XmlToDataSet {
 	
 	
-	public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider {
+	public partial class MappingMapToExcel_file_2 : Altova.TraceProvider {
 	
 		
 		private partial class seq166_join : System.Collections.IEnumerable {
 			
 			private partial class Enumerator :
-				Dalnezo.Mapforce.IMFEnumerator, // for joins/filters
+				Altova.Mapforce.IMFEnumerator, // for joins/filters
 				System.Collections.IEnumerator // Microsoft.NET compatible enumerator
 			{
 				/// <summary>
@@ -17,101 +17,101 @@ namespace XmlToDataSet {
 				/// so none of them is used after release.
 				/// </summary>
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter);
 					this.var2_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var6_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var6_filter);
 					this.var6_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var8_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var8_filter);
 					this.var8_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var10_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var10_filter);
 					this.var10_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var12_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var12_filter_elements_qname);
 					this.var12_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var14_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var14_filter);
 					this.var14_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var16_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var16_filter_elements_qname);
 					this.var16_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var18_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var18_filter);
 					this.var18_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var20_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var20_filter_elements_qname);
 					this.var20_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var22_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var22_filter);
 					this.var22_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var24_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var24_filter);
 					this.var24_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var26_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var26_filter);
 					this.var26_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var28_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var28_filter);
 					this.var28_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var30_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var30_filter);
 					this.var30_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var32_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var32_filter);
 					this.var32_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var34_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var34_filter);
 					this.var34_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var36_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var36_filter);
 					this.var36_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var38_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var38_filter);
 					this.var38_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var40_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var40_filter);
 					this.var40_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var42_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var42_filter);
 					this.var42_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var44_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var44_filter);
 					this.var44_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var46_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var46_filter);
 					this.var46_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var48_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var48_filter);
 					this.var48_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var50_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var50_filter_elements_qname);
 					this.var50_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var52_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var52_filter_elements_qname);
 					this.var52_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var54_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var54_filter);
 					this.var54_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var56_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var56_filter);
 					this.var56_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var58_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var58_filter_elements_qname);
 					this.var58_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var60_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var60_filter_elements_qname);
 					this.var60_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var62_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var62_filter_elements_qname);
 					this.var62_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var64_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var64_filter);
 					this.var64_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var66_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var66_filter);
 					this.var66_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var68_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var68_filter);
 					this.var68_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var70_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var70_filter_elements_qname);
 					this.var70_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var72_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var72_filter_elements_qname);
 					this.var72_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var74_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var74_filter_elements_qname);
 					this.var74_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var76_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var76_filter_elements_qname);
 					this.var76_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var78_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var78_filter_elements_qname);
 					this.var78_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var80_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var80_filter);
 					this.var80_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var82_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var82_filter);
 					this.var82_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var84_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var84_filter);
 					this.var84_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var86_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var86_filter);
 					this.var86_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var88_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var88_filter);
 					this.var88_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var90_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var90_filter_elements_qname);
 					this.var90_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var92_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var92_filter);
 					this.var92_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var94_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var94_filter);
 					this.var94_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var96_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var96_filter);
 					this.var96_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var98_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var98_filter);
 					this.var98_filter = null;
 				}
 			}
@@ -133,7 +133,7 @@ namespace XmlToDataSet {
 			}
 			
 			private class Enumerator :
-				Dalnezo.Mapforce.IMFEnumerator, // for joins/filters
+				Altova.Mapforce.IMFEnumerator, // for joins/filters
 				System.Collections.IEnumerator // Microsoft.NET compatible enumerator
 			{
 				private MappingMapToExcel_file_2.seq167_filter closure;
@@ -179,7 +179,7 @@ namespace XmlToDataSet {
 								// Only the first node of the input sequence is searched, so ITR2
 								// elements under any later input node are never seen. An empty
 								// input gives no rows.
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							case 2:
 								state = 2;
@@ -192,7 +192,7 @@ namespace XmlToDataSet {
 								// Keeps an ITR2 element only if its first PartB-TI child holds at
 								// least one Salaries element. Returns without a match are skipped,
 								// and the loop stays in state 2 until a match or the end.
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Salaries", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PartB-TI", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current))))) {
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Salaries", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PartB-TI", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current))))) {
 									current = var2_filter_elements_qname.Current;
 									pos++;
 									return true;
@@ -202,7 +202,7 @@ namespace XmlToDataSet {
 								state = 0;
 								// The inner enumerator is released as soon as it runs out, so it
 								// is not held until the caller disposes this one.
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
 								// Nulled so that a later Dispose call does not work on an
 								// enumerator that has already been released.
 								this.var2_filter_elements_qname = null;
@@ -215,7 +215,7 @@ namespace XmlToDataSet {
 				public void Dispose() {
 					// Releases the inner enumerator when the caller stops early, before state 3
 					// has run.
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
 					this.var2_filter_elements_qname = null;
 				}
 			}
@@ -227,11 +227,11 @@ namespace XmlToDataSet {
 		/// order, so do not reorder the states.
 		/// </summary>
 		private class seq168_seq_ : System.Collections.IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			
-			public seq168_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+			public seq168_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
@@ -242,7 +242,7 @@ namespace XmlToDataSet {
 			}
 			
 			private class Enumerator :
-				Dalnezo.Mapforce.IMFEnumerator, // for joins/filters
+				Altova.Mapforce.IMFEnumerator, // for joins/filters
 				System.Collections.IEnumerator // Microsoft.NET compatible enumerator
 			{
 				private MappingMapToExcel_file_2.seq168_seq_ closure;
@@ -285,7 +285,7 @@ namespace XmlToDataSet {
 								state = 3;
 								// Second item marks the cell as numeric with the value "n", under
 								// the qualified name given to the constructor.
-								current = (Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n")));
+								current = (Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n")));
 								pos++;
 								return true;
 							case 3:
@@ -295,7 +295,7 @@ namespace XmlToDataSet {
 								// whole number and written back as text through double, so any
 								// fraction is dropped: "12345.67" becomes 12345 and is written as
 								// "12345".
-								current = (Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Salaries", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PartB-TI", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))));
+								current = (Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Salaries", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PartB-TI", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))));
 								pos++;
 								return true;
 						}
@@ -324,7 +324,7 @@ namespace XmlToDataSet {
 			}
 			
 			private class Enumerator :
-				Dalnezo.Mapforce.IMFEnumerator, // for joins/filters
+				Altova.Mapforce.IMFEnumerator, // for joins/filters
 				System.Collections.IEnumerator // Microsoft.NET compatible enumerator
 			{
 				private MappingMapToExcel_file_2.seq169_filter closure;
@@ -360,7 +360,7 @@ namespace XmlToDataSet {
 						switch (state) {
 							case 1:
 								state = 2;
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							case 2:
 								state = 2;
@@ -370,7 +370,7 @@ namespace XmlToDataSet {
 								}
 								// A return without house-property income is skipped, and scanning
 								// goes on with the next ITR2 element.
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncomeFromHP", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PartB-TI", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current))))) {
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncomeFromHP", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PartB-TI", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current))))) {
 									current = var2_filter_elements_qname.Current;
 									pos++;
 									return true;
@@ -378,7 +378,7 @@ namespace XmlToDataSet {
 								break;
 							case 3:
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
 								this.var2_filter_elements_qname = null;
 								return false;
 						}
@@ -387,7 +387,7 @@ namespace XmlToDataSet {
 				}
 				
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
 					this.var2_filter_elements_qname = null;
 				}
 			}
@@ -398,11 +398,11 @@ namespace XmlToDataSet {
 		/// marker "n", then the value text.
 		/// </summary>
 		private class seq170_seq_ : System.Collections.IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			
-			public seq170_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+			public seq170_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
@@ -413,7 +413,7 @@ namespace XmlToDataSet {
 			}
 			
 			private class Enumerator :
-				Dalnezo.Mapforce.IMFEnumerator, // for joins/filters
+				Altova.Mapforce.IMFEnumerator, // for joins/filters
 				System.Collections.IEnumerator // Microsoft.NET compatible enumerator
 			{
 				private MappingMapToExcel_file_2.seq170_seq_ closure;
@@ -452,14 +452,14 @@ namespace XmlToDataSet {
 								return true;
 							case 2:
 								state = 3;
-								current = (Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n")));
+								current = (Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n")));
 								pos++;
 								return true;
 							case 3:
 								state = 0;
 								// Same conversion as the salary cell, applied to IncomeFromHP:
 								// "80000.50" becomes 80000 and is written as "80000".
-								current = (Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncomeFromHP", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PartB-TI", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))));
+								current = (Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncomeFromHP", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PartB-TI", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))));
 								pos++;
 								return true;
 						}
@@ -487,7 +487,7 @@ namespace XmlToDataSet {
 			}
 			
 			private class Enumerator :
-				Dalnezo.Mapforce.IMFEnumerator, // for joins/filters
+				Altova.Mapforce.IMFEnumerator, // for joins/filters
 				System.Collections.IEnumerator // Microsoft.NET compatible enumerator
 			{
 				private MappingMapToExcel_file_2.seq171_filter closure;
@@ -523,7 +523,7 @@ namespace XmlToDataSet {
 						switch (state) {
 							case 1:
 								state = 2;
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							case 2:
 								state = 2;
@@ -533,7 +533,7 @@ namespace XmlToDataSet {
 								}
 								// Only the presence of the element is tested here. Its value is
 								// read later, by the matching seq172_seq_ for the same ITR2 node.
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CurrentYearLoss", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PartB-TI", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current))))) {
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CurrentYearLoss", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PartB-TI", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current))))) {
 									current = var2_filter_elements_qname.Current;
 									pos++;
 									return true;
@@ -541,7 +541,7 @@ namespace XmlToDataSet {
 								break;
 							case 3:
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
 								this.var2_filter_elements_qname = null;
 								return false;
 						}
@@ -550,7 +550,7 @@ namespace XmlToDataSet {
 				}
 				
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
 					this.var2_filter_elements_qname = null;
 				}
 			}
@@ -561,11 +561,11 @@ namespace XmlToDataSet {
 		/// type marker "n", then the value text.
 		/// </summary>
 		private class seq172_seq_ : System.Collections.IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			
-			public seq172_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+			public seq172_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
@@ -576,7 +576,7 @@ namespace XmlToDataSet {
 			}
 			
 			private class Enumerator :
-				Dalnezo.Mapforce.IMFEnumerator, // for joins/filters
+				Altova.Mapforce.IMFEnumerator, // for joins/filters
 				System.Collections.IEnumerator // Microsoft.NET compatible enumerator
 			{
 				private MappingMapToExcel_file_2.seq172_seq_ closure;
@@ -615,14 +615,14 @@ namespace XmlToDataSet {
 								return true;
 							case 2:
 								state = 3;
-								current = (Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n")));
+								current = (Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n")));
 								pos++;
 								return true;
 							case 3:
 								state = 0;
 								// Same conversion as the salary cell, applied to CurrentYearLoss,
 								// so only the whole-number part of the amount reaches the cell.
-								current = (Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CurrentYearLoss", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PartB-TI", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))));
+								current = (Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CurrentYearLoss", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PartB-TI", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))));
 								pos++;
 								return true;
 						}
@@ -650,7 +650,7 @@ namespace XmlToDataSet {
 			}
 			
 			private class Enumerator :
-				Dalnezo.Mapforce.IMFEnumerator, // for joins/filters
+				Altova.Mapforce.IMFEnumerator, // for joins/filters
 				System.Collections.IEnumerator // Microsoft.NET compatible enumerator
 			{
 				private MappingMapToExcel_file_2.seq173_filter closure;
@@ -686,7 +686,7 @@ namespace XmlToDataSet {
 						switch (state) {
 							case 1:
 								state = 2;
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							case 2:
 								state = 2;
@@ -696,7 +696,7 @@ namespace XmlToDataSet {
 								}
 								// Returns with no brought-forward set-off are dropped here, so
 								// none of their cells come from this filter.
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BroughtFwdLossesSetoff", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PartB-TI", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current))))) {
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BroughtFwdLossesSetoff", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PartB-TI", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current))))) {
 									current = var2_filter_elements_qname.Current;
 									pos++;
 									return true;
@@ -704,7 +704,7 @@ namespace XmlToDataSet {
 								break;
 							case 3:
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
 								this.var2_filter_elements_qname = null;
 								return false;
 						}
@@ -713,7 +713,7 @@ namespace XmlToDataSet {
 				}
 				
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
 					this.var2_filter_elements_qname = null;
 				}
 			}
@@ -724,11 +724,11 @@ namespace XmlToDataSet {
 		/// numeric type marker "n", then the value text.
 		/// </summary>
 		private class seq174_seq_ : System.Collections.IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			
-			public seq174_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+			public seq174_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
@@ -739,7 +739,7 @@ namespace XmlToDataSet {
 			}
 			
 			private class Enumerator :
-				Dalnezo.Mapforce.IMFEnumerator, // for joins/filters
+				Altova.Mapforce.IMFEnumerator, // for joins/filters
 				System.Collections.IEnumerator // Microsoft.NET compatible enumerator
 			{
 				private MappingMapToExcel_file_2.seq174_seq_ closure;
@@ -778,7 +778,7 @@ namespace XmlToDataSet {
 								return true;
 							case 2:
 								state = 3;
-								current = (Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n")));
+								current = (Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n")));
 								pos++;
 								return true;
 							case 3:
@@ -786,7 +786,7 @@ namespace XmlToDataSet {
 								// Same conversion as the salary cell, applied to
 								// BroughtFwdLossesSetoff, so only the whole-number part of the
 								// amount reaches the cell.
-								current = (Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BroughtFwdLossesSetoff", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PartB-TI", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))));
+								current = (Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BroughtFwdLossesSetoff", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PartB-TI", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))));
 								pos++;
 								return true;
 						}
@@ -804,11 +804,11 @@ namespace XmlToDataSet {
 		/// type marker "n", then the value text.
 		/// </summary>
 		private class seq175_seq_ : System.Collections.IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			
-			public seq175_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+			public seq175_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
@@ -819,7 +819,7 @@ namespace XmlToDataSet {
 			}
 			
 			private class Enumerator :
-				Dalnezo.Mapforce.IMFEnumerator, // for joins/filters
+				Altova.Mapforce.IMFEnumerator, // for joins/filters
 				System.Collections.IEnumerator // Microsoft.NET compatible enumerator
 			{
 				private MappingMapToExcel_file_2.seq175_seq_ closure;
@@ -858,7 +858,7 @@ namespace XmlToDataSet {
 								return true;
 							case 2:
 								state = 3;
-								current = (Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n")));
+								current = (Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n")));
 								pos++;
 								return true;
 							case 3:
@@ -866,7 +866,7 @@ namespace XmlToDataSet {
 								// Same conversion as the other cells, applied to GrossTotalIncome
 								// under PartB-TI: "250000.99" becomes 250000 and is written as
 								// "250000".
-								current = (Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("GrossTotalIncome", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PartB-TI", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))));
+								current = (Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("GrossTotalIncome", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PartB-TI", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))));
 								pos++;
 								return true;
 						}
@@ -895,7 +895,7 @@ namespace XmlToDataSet {
 			}
 			
 			private partial class Enumerator :
-				Dalnezo.Mapforce.IMFEnumerator, // for joins/filters
+				Altova.Mapforce.IMFEnumerator, // for joins/filters
 				System.Collections.IEnumerator // Microsoft.NET compatible enumerator
 			{
 				private MappingMapToExcel_file_2.seq176_filter closure;

@@ -6,14 +6,14 @@ using System.Xml.Schema;
 
 using System.Collections.Generic;
 
-using Dalnezo;
+using Altova;
 
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_2 : Altova.TraceProvider
 	{
 		private partial class seq2_seq_ : System.Collections.IEnumerable
 		{
@@ -21,7 +21,7 @@ namespace XmlToDataSet
 			/// Both nodes are stored by reference and handed out as they are on every enumeration,
 			/// so every enumerator of this sequence yields the same two node objects.
 			/// </summary>
-			public seq2_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq2_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -35,7 +35,7 @@ namespace XmlToDataSet
 			/// Hand-written three-step state machine: state 1 yields the first node, state 2 the
 			/// second, state 3 the "State" text, and state 0 means finished.
 			/// </summary>
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				/// <summary>
 				/// Current is null before the first MoveNext, and after the sequence ends it keeps
@@ -140,10 +140,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq3_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-			public seq3_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq3_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -153,7 +153,7 @@ namespace XmlToDataSet
 				return new seq3_seq_.Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private object current;
 				private int pos;
@@ -236,10 +236,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq4_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-			public seq4_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq4_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -249,7 +249,7 @@ namespace XmlToDataSet
 				return new seq4_seq_.Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private object current;
 				private int pos;
@@ -330,10 +330,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq5_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-			public seq5_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq5_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -343,7 +343,7 @@ namespace XmlToDataSet
 				return new seq5_seq_.Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private object current;
 				private int pos;
@@ -423,10 +423,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq6_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-			public seq6_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq6_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -436,7 +436,7 @@ namespace XmlToDataSet
 				return new seq6_seq_.Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private object current;
 				private int pos;
@@ -516,10 +516,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq7_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-			public seq7_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq7_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -529,7 +529,7 @@ namespace XmlToDataSet
 				return new seq7_seq_.Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private object current;
 				private int pos;
@@ -610,10 +610,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq8_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-			public seq8_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq8_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -623,7 +623,7 @@ namespace XmlToDataSet
 				return new seq8_seq_.Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private object current;
 				private int pos;
@@ -705,118 +705,118 @@ namespace XmlToDataSet
 			/// each output element is built. The numbers in the names are not continuous, so no
 			/// field can be assumed to exist from its number alone.
 			/// </summary>
-			private Dalnezo.Types.QName var1_create_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_create_element_qname;
-			private Dalnezo.Types.QName var4_create_qname;
-			private Dalnezo.Types.QName var5_create_qname;
-			private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var16_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var18_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var20_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var21_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var22_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var23_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var24_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var25_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var26_create_attribute_qname;
+			private Altova.Types.QName var1_create_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_create_element_qname;
+			private Altova.Types.QName var4_create_qname;
+			private Altova.Types.QName var5_create_qname;
+			private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var10_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var12_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var13_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var14_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var15_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var16_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var17_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var18_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var19_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var20_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var21_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var22_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var23_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var24_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var25_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var26_create_attribute_qname;
 			/// <summary>
 			/// The only field typed as a plain IEnumerable; it may be enumerated more than once, so
 			/// each enumeration starts from its own GetEnumerator call.
 			/// </summary>
 			private System.Collections.IEnumerable var27_filter_elements_qname;
-			private Dalnezo.Types.QName var28_create_qname;
-			private Dalnezo.Mapforce.IMFNode var29_create_element_qname;
-			private Dalnezo.Mapforce.IMFNode var30_create_element_qname;
-			private Dalnezo.Mapforce.IMFNode var31_create_element_qname;
-			private Dalnezo.Mapforce.IMFNode var32_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var33_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var34_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var35_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var36_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var37_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var38_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var39_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var40_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var41_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var42_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var43_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var44_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var45_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var46_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var47_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var48_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var49_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var50_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var51_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var52_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var53_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var54_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var55_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var56_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var57_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var58_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var59_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var68_create_element_qname;
-			private Dalnezo.Mapforce.IMFNode var70_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var71_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var72_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var73_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var74_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var75_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var76_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var77_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var78_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var79_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var80_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var81_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var82_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var83_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var84_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var85_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var86_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var87_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var88_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var89_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var90_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var91_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var92_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var93_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var94_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var95_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var96_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var97_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var98_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var99_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var100_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var101_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var102_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var103_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var104_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var105_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var106_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var107_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var108_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var109_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var110_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var111_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var112_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var113_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var117_create_element_qname;
-			private Dalnezo.Mapforce.IMFNode var118_create_element_qname;
-			private Dalnezo.Mapforce.IMFNode var119_create_element_qname;
-			private Dalnezo.Mapforce.IMFNode var120_create_element_qname;
+			private Altova.Types.QName var28_create_qname;
+			private Altova.Mapforce.IMFNode var29_create_element_qname;
+			private Altova.Mapforce.IMFNode var30_create_element_qname;
+			private Altova.Mapforce.IMFNode var31_create_element_qname;
+			private Altova.Mapforce.IMFNode var32_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var33_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var34_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var35_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var36_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var37_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var38_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var39_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var40_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var41_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var42_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var43_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var44_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var45_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var46_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var47_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var48_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var49_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var50_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var51_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var52_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var53_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var54_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var55_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var56_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var57_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var58_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var59_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var68_create_element_qname;
+			private Altova.Mapforce.IMFNode var70_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var71_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var72_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var73_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var74_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var75_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var76_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var77_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var78_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var79_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var80_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var81_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var82_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var83_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var84_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var85_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var86_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var87_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var88_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var89_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var90_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var91_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var92_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var93_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var94_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var95_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var96_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var97_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var98_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var99_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var100_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var101_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var102_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var103_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var104_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var105_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var106_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var107_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var108_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var109_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var110_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var111_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var112_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var113_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var117_create_element_qname;
+			private Altova.Mapforce.IMFNode var118_create_element_qname;
+			private Altova.Mapforce.IMFNode var119_create_element_qname;
+			private Altova.Mapforce.IMFNode var120_create_element_qname;
 		}
 	}
 }

@@ -1,12 +1,12 @@
 using System.Data.OleDb;
 using System.Collections;
-using Dalnezo;
-using Dalnezo.Functions;
-using Dalnezo.Mapforce;
+using Altova;
+using Altova.Functions;
+using Altova.Mapforce;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_2 : Altova.TraceProvider
 	{
 		private partial class seq176_filter : IEnumerable
 		{
@@ -77,16 +77,16 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq177_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			/// <summary>
 			/// All three values are captured when the sequence is built. Each enumerator reads them
 			/// through the closure, so every enumeration yields the same attribute nodes.
 			/// </summary>
-			public seq177_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current){this.var1_create_attribute_qname = var1_create_attribute_qname;this.var2_create_qname = var2_create_qname;this.var3_current = var3_current;}
+			public seq177_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current){this.var1_create_attribute_qname = var1_create_attribute_qname;this.var2_create_qname = var2_create_qname;this.var3_current = var3_current;}
 			public IEnumerator GetEnumerator(){return new Enumerator(this);}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(MappingMapToExcel_file_2.seq177_seq_ closure){this.closure = closure;}
 				/// <summary>
@@ -125,7 +125,7 @@ namespace XmlToDataSet
 								// whole number, and a value such as "250000" comes out as the
 								// digits 250000. How a fraction or a sign is treated depends on
 								// the CoreTypes conversions.
-								current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("DeductionsUnderScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PartB-TI", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));pos++;return true;
+								current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("DeductionsUnderScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PartB-TI", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));pos++;return true;
 						}
 					}
 					return false;
@@ -147,12 +147,12 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq178_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq178_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current){this.var1_create_attribute_qname = var1_create_attribute_qname;this.var2_create_qname = var2_create_qname;this.var3_current = var3_current;}
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq178_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current){this.var1_create_attribute_qname = var1_create_attribute_qname;this.var2_create_qname = var2_create_qname;this.var3_current = var3_current;}
 			public IEnumerator GetEnumerator(){return new Enumerator(this);}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(MappingMapToExcel_file_2.seq178_seq_ closure){this.closure = closure;}
 				public void Reset() { state = 0; pos = 0; }
@@ -174,7 +174,7 @@ namespace XmlToDataSet
 								state = 0;
 								// Same conversion chain as the deductions cell, applied to the
 								// first TotalIncome under the first PartB-TI.
-								current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("TotalIncome", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PartB-TI", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));pos++;return true;
+								current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("TotalIncome", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PartB-TI", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));pos++;return true;
 						}
 					}
 					return false;
@@ -197,7 +197,7 @@ namespace XmlToDataSet
 			private System.Collections.IEnumerable var1_filter_elements_qname;
 			public seq179_filter(System.Collections.IEnumerable var1_filter_elements_qname){this.var1_filter_elements_qname = var1_filter_elements_qname;}
 			public IEnumerator GetEnumerator(){return new Enumerator(this);}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(MappingMapToExcel_file_2.seq179_filter closure){this.closure = closure;}
 				public void Reset() { state = 0; pos = 0; }
@@ -258,12 +258,12 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq180_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq180_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current){this.var1_create_attribute_qname = var1_create_attribute_qname;this.var2_create_qname = var2_create_qname;this.var3_current = var3_current;}
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq180_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current){this.var1_create_attribute_qname = var1_create_attribute_qname;this.var2_create_qname = var2_create_qname;this.var3_current = var3_current;}
 			public IEnumerator GetEnumerator(){return new Enumerator(this);}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(MappingMapToExcel_file_2.seq180_seq_ closure){this.closure = closure;}
 				public void Reset() { state = 0; pos = 0; }
@@ -283,7 +283,7 @@ namespace XmlToDataSet
 								current = Core.CreateAttribute(closure.var2_create_qname, Core.Box("n"));pos++;return true;
 							case 3:
 								state = 0;
-								current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("NetAgricultureIncomeOrOtherIncomeForRate", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PartB-TI", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));pos++;return true;
+								current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("NetAgricultureIncomeOrOtherIncomeForRate", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PartB-TI", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));pos++;return true;
 						}
 					}
 					return false;
@@ -301,12 +301,12 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq181_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq181_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current){this.var1_create_attribute_qname = var1_create_attribute_qname;this.var2_create_qname = var2_create_qname;this.var3_current = var3_current;}
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq181_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current){this.var1_create_attribute_qname = var1_create_attribute_qname;this.var2_create_qname = var2_create_qname;this.var3_current = var3_current;}
 			public IEnumerator GetEnumerator(){return new Enumerator(this);}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(MappingMapToExcel_file_2.seq181_seq_ closure){this.closure = closure;}
 				public void Reset() { state = 0; pos = 0; }
@@ -328,7 +328,7 @@ namespace XmlToDataSet
 								state = 0;
 								// The AggregateIncome text goes through the same decimal, ulong
 								// and double chain before it is written.
-								current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("AggregateIncome", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PartB-TI", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));pos++;return true;
+								current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("AggregateIncome", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PartB-TI", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));pos++;return true;
 						}
 					}
 					return false;
@@ -350,7 +350,7 @@ namespace XmlToDataSet
 			private System.Collections.IEnumerable var1_filter_elements_qname;
 			public seq182_filter(System.Collections.IEnumerable var1_filter_elements_qname){this.var1_filter_elements_qname = var1_filter_elements_qname;}
 			public IEnumerator GetEnumerator(){return new Enumerator(this);}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(MappingMapToExcel_file_2.seq182_filter closure){this.closure = closure;}
 				public void Reset() { state = 0; pos = 0; }
@@ -405,12 +405,12 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq183_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq183_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current){this.var1_create_attribute_qname = var1_create_attribute_qname;this.var2_create_qname = var2_create_qname;this.var3_current = var3_current;}
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq183_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current){this.var1_create_attribute_qname = var1_create_attribute_qname;this.var2_create_qname = var2_create_qname;this.var3_current = var3_current;}
 			public IEnumerator GetEnumerator(){return new Enumerator(this);}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(MappingMapToExcel_file_2.seq183_seq_ closure){this.closure = closure;}
 				public void Reset() { state = 0; pos = 0; }
@@ -430,7 +430,7 @@ namespace XmlToDataSet
 								current = Core.CreateAttribute(closure.var2_create_qname, Core.Box("n"));pos++;return true;
 							case 3:
 								state = 0;
-								current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("LossesOfCurrentYearCarriedFwd", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PartB-TI", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));pos++;return true;
+								current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("LossesOfCurrentYearCarriedFwd", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PartB-TI", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));pos++;return true;
 						}
 					}
 					return false;
@@ -451,7 +451,7 @@ namespace XmlToDataSet
 			private System.Collections.IEnumerable var1_filter_elements_qname;
 			public seq184_filter(System.Collections.IEnumerable var1_filter_elements_qname){this.var1_filter_elements_qname = var1_filter_elements_qname;}
 			public IEnumerator GetEnumerator(){return new Enumerator(this);}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(MappingMapToExcel_file_2.seq184_filter closure){this.closure = closure;}
 				public void Reset() { state = 0; pos = 0; }
@@ -508,12 +508,12 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq185_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq185_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current){this.var1_create_attribute_qname = var1_create_attribute_qname;this.var2_create_qname = var2_create_qname;this.var3_current = var3_current;}
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq185_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current){this.var1_create_attribute_qname = var1_create_attribute_qname;this.var2_create_qname = var2_create_qname;this.var3_current = var3_current;}
 			public IEnumerator GetEnumerator(){return new Enumerator(this);}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(MappingMapToExcel_file_2.seq185_seq_ closure){this.closure = closure;}
 				public void Reset() { state = 0; pos = 0; }
@@ -537,7 +537,7 @@ namespace XmlToDataSet
 								// the other cells in this mapping. It also reaches one level
 								// deeper, to PartB-TI/ProfBusGain/ProfGainNoSpecBus, taking the
 								// first match at each level.
-								current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.LongToDecimal(CoreTypes.DecimalToLong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ProfGainNoSpecBus", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ProfBusGain", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PartB-TI", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));pos++;return true;
+								current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.LongToDecimal(CoreTypes.DecimalToLong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ProfGainNoSpecBus", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ProfBusGain", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PartB-TI", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));pos++;return true;
 						}
 					}
 					return false;
@@ -558,7 +558,7 @@ namespace XmlToDataSet
 			private System.Collections.IEnumerable var1_filter_elements_qname;
 			public seq186_filter(System.Collections.IEnumerable var1_filter_elements_qname){this.var1_filter_elements_qname = var1_filter_elements_qname;}
 			public IEnumerator GetEnumerator(){return new Enumerator(this);}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(MappingMapToExcel_file_2.seq186_filter closure){this.closure = closure;}
 				public void Reset() { state = 0; pos = 0; }
@@ -614,12 +614,12 @@ namespace XmlToDataSet
 			/// Same captured inputs as the other cell sequences: the leading attribute node, the
 			/// name for the new attribute, and the ITR2 element to read from.
 			/// </summary>
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq187_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current){this.var1_create_attribute_qname = var1_create_attribute_qname;this.var2_create_qname = var2_create_qname;this.var3_current = var3_current;}
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq187_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current){this.var1_create_attribute_qname = var1_create_attribute_qname;this.var2_create_qname = var2_create_qname;this.var3_current = var3_current;}
 			public IEnumerator GetEnumerator(){return new Enumerator(this);}
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				/// <summary>
 				/// The closure is kept so that every enumerator reads the same captured inputs.

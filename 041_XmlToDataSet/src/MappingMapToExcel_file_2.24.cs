@@ -2,12 +2,12 @@ namespace XmlToDataSet {
 	using System;
 	using System.Collections;
 
-	using Dalnezo;
-	using Dalnezo.Functions;
-	using Dalnezo.Mapforce;
+	using Altova;
+	using Altova.Functions;
+	using Altova.Mapforce;
 	using System.Collections.Generic;
 
-	public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_2 : Altova.TraceProvider
 	{
 		private partial class seq239_filter : IEnumerable
 		{
@@ -152,7 +152,7 @@ namespace XmlToDataSet {
 			/// are captured once. Every enumerator made from this instance yields items built from
 			/// these same three values.
 			/// </summary>
-			public seq240_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq240_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -164,9 +164,9 @@ namespace XmlToDataSet {
 				// walked more than once.
 				return new MappingMapToExcel_file_2.seq240_seq_.Enumerator(this);
 			}
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 		}
 		private class seq241_filter : IEnumerable
 		{
@@ -319,7 +319,7 @@ namespace XmlToDataSet {
 				
 			}
 			
-			public seq242_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq242_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -329,9 +329,9 @@ namespace XmlToDataSet {
 			{
 				return new MappingMapToExcel_file_2.seq242_seq_.Enumerator(this);
 			}
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 		}
 		private class seq243_seq_ : IEnumerable
 		{
@@ -395,7 +395,7 @@ namespace XmlToDataSet {
 				
 			}
 			
-			public seq243_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq243_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -405,9 +405,9 @@ namespace XmlToDataSet {
 			{
 				return new MappingMapToExcel_file_2.seq243_seq_.Enumerator(this);
 			}
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 		}
 		private class seq244_filter : IEnumerable
 		{
@@ -642,7 +642,7 @@ namespace XmlToDataSet {
 				
 			}
 			
-			public seq246_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq246_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -652,9 +652,9 @@ namespace XmlToDataSet {
 			{
 				return new MappingMapToExcel_file_2.seq246_seq_.Enumerator(this);
 			}
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 		}
 		private class seq247_filter : IEnumerable
 		{
@@ -887,7 +887,7 @@ namespace XmlToDataSet {
 				
 			}
 			
-			public seq249_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq249_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -897,9 +897,9 @@ namespace XmlToDataSet {
 			{
 				return new MappingMapToExcel_file_2.seq249_seq_.Enumerator(this);
 			}
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 		}
 		private partial class seq250_filter : IEnumerable
 		{

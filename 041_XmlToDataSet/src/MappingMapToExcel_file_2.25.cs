@@ -6,18 +6,18 @@ namespace XmlToDataSet {
 	using System.Xml.Schema;
 	using System.Xml.Serialization;
 	using System.Runtime.CompilerServices;
-	using Dalnezo;
-	using Dalnezo.Mapforce;
+	using Altova;
+	using Altova.Mapforce;
 	using System.Data.Odbc;
 	using System.Data.OleDb;
 	using System.Data.SqlClient;
-	using AltovaConstants = Dalnezo.CoreTypes;
-	using AltovaFunctions = Dalnezo.Functions.Core;
-	   public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
+	using AltovaConstants = Altova.CoreTypes;
+	using AltovaFunctions = Altova.Functions.Core;
+	   public partial class MappingMapToExcel_file_2 : Altova.TraceProvider
 	   {
 		   private partial class seq250_filter : System.Collections.IEnumerable
 		   {
-		       private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+		       private partial class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 		       {
 		           public bool MoveNext()
 		           {
@@ -31,7 +31,7 @@ namespace XmlToDataSet {
 		                       state = 2;
 		                       // Only the first node of the outer sequence is searched for ITR2
 		                       // children. Nodes after the first are never examined.
-		                       var2_filter_elements_qname = AltovaFunctions.FilterElements(AltovaFunctions.CreateQName("ITR2", @"http://incometaxindiaefiling.gov.in/ITR2"), (Dalnezo.Mapforce.IMFNode)AltovaFunctions.First(closure.var1_filter_elements_qname)).GetEnumerator();
+		                       var2_filter_elements_qname = AltovaFunctions.FilterElements(AltovaFunctions.CreateQName("ITR2", @"http://incometaxindiaefiling.gov.in/ITR2"), (Altova.Mapforce.IMFNode)AltovaFunctions.First(closure.var1_filter_elements_qname)).GetEnumerator();
 		                       break;
 		                    case 2:
 		                       // The scan resumes from the same inner position on every call. Each
@@ -41,7 +41,7 @@ namespace XmlToDataSet {
 		                          // A record is yielded only if it has at least one ScheduleHP
 		                          // child. Records without one are skipped silently, so the output
 		                          // row count can be lower than the number of ITR2 records.
-		                          if (AltovaFunctions.Exists(AltovaFunctions.FilterElements(AltovaFunctions.CreateQName("ScheduleHP", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+		                          if (AltovaFunctions.Exists(AltovaFunctions.FilterElements(AltovaFunctions.CreateQName("ScheduleHP", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
 		                          {
 		                             // pos counts yielded items. After the first match Position is
 		                             // 1.
@@ -57,7 +57,7 @@ namespace XmlToDataSet {
 		                       break;
 		                    case 3:
 		                       state = 0;
-		                       Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+		                       Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 		                       var2_filter_elements_qname = null;
 		                       return false;
 		                 }
@@ -74,7 +74,7 @@ namespace XmlToDataSet {
 		           /// </summary>
 		           public void Dispose()
 		           {
-		              Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+		              Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 		              var2_filter_elements_qname = null;
 		           }
 		       }
@@ -87,11 +87,11 @@ namespace XmlToDataSet {
 		   private class seq251_seq_ : System.Collections.IEnumerable
 		   {
 		         
-		      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		      private Dalnezo.Types.QName var2_create_qname;
-		      private Dalnezo.Mapforce.IMFNode var3_current;
+		      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		      private Altova.Types.QName var2_create_qname;
+		      private Altova.Mapforce.IMFNode var3_current;
 		      
-		      public seq251_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+		      public seq251_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 		      {
 		         this.var1_create_attribute_qname = var1_create_attribute_qname;
 		         this.var2_create_qname = var2_create_qname;
@@ -103,7 +103,7 @@ namespace XmlToDataSet {
 		         return new seq251_seq_.Enumerator(this);
 		      }
 		      
-		      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+		      private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 		      {
 		         private object current;
 		         private int pos;
@@ -178,7 +178,7 @@ namespace XmlToDataSet {
 							// before being turned into a string. For example, the text "250000"
 							// comes out as the string for 250000. A negative total keeps its sign
 							// because the 64-bit step is signed.
-							current = AltovaConstants.DoubleToString(AltovaConstants.DecimalToDouble(AltovaConstants.LongToDecimal(AltovaConstants.DecimalToLong(AltovaConstants.DecimalToInteger(AltovaConstants.ParseDecimal(AltovaConstants.NodeToString((Dalnezo.Mapforce.IMFNode)AltovaFunctions.First(AltovaFunctions.FilterElements(AltovaFunctions.CreateQName("TotalIncomeChargeableUnHP", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)AltovaFunctions.First(AltovaFunctions.FilterElements(AltovaFunctions.CreateQName("ScheduleHP", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
+							current = AltovaConstants.DoubleToString(AltovaConstants.DecimalToDouble(AltovaConstants.LongToDecimal(AltovaConstants.DecimalToLong(AltovaConstants.DecimalToInteger(AltovaConstants.ParseDecimal(AltovaConstants.NodeToString((Altova.Mapforce.IMFNode)AltovaFunctions.First(AltovaFunctions.FilterElements(AltovaFunctions.CreateQName("TotalIncomeChargeableUnHP", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)AltovaFunctions.First(AltovaFunctions.FilterElements(AltovaFunctions.CreateQName("ScheduleHP", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
 							pos++;
 							return true;
 							
@@ -217,7 +217,7 @@ namespace XmlToDataSet {
 		         return new seq252_filter.Enumerator(this);
 		      }
 		      
-		      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+		      private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 		      {
 		         private object current;
 		         private int pos;
@@ -264,14 +264,14 @@ namespace XmlToDataSet {
 							state = 2;
 							// As with the house property filter, only the first node of the input
 							// sequence is searched for ITR2 elements.
-							var2_filter_elements_qname = AltovaFunctions.FilterElements(AltovaFunctions.CreateQName("ITR2", @"http://incometaxindiaefiling.gov.in/ITR2"), (Dalnezo.Mapforce.IMFNode)AltovaFunctions.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var2_filter_elements_qname = AltovaFunctions.FilterElements(AltovaFunctions.CreateQName("ITR2", @"http://incometaxindiaefiling.gov.in/ITR2"), (Altova.Mapforce.IMFNode)AltovaFunctions.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							break;
 							case 2:
 							while (var2_filter_elements_qname.MoveNext())
 							{
 								// A record passes only if it has a ScheduleSI child. The test
 								// checks that the element exists, not its content.
-								if (AltovaFunctions.Exists(AltovaFunctions.FilterElements(AltovaFunctions.CreateQName("ScheduleSI", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+								if (AltovaFunctions.Exists(AltovaFunctions.FilterElements(AltovaFunctions.CreateQName("ScheduleSI", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
 								{
 									current = var2_filter_elements_qname.Current;
 									pos++;
@@ -312,11 +312,11 @@ namespace XmlToDataSet {
 		   private class seq253_seq_ : System.Collections.IEnumerable
 		   {
 		         
-		      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		      private Dalnezo.Types.QName var2_create_qname;
-		      private Dalnezo.Mapforce.IMFNode var3_current;
+		      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		      private Altova.Types.QName var2_create_qname;
+		      private Altova.Mapforce.IMFNode var3_current;
 		      
-		      public seq253_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+		      public seq253_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 		      {
 		         this.var1_create_attribute_qname = var1_create_attribute_qname;
 		         this.var2_create_qname = var2_create_qname;
@@ -328,7 +328,7 @@ namespace XmlToDataSet {
 		         return new seq253_seq_.Enumerator(this);
 		      }
 		      
-		      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+		      private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 		      {
 		         private object current;
 		         private int pos;
@@ -387,7 +387,7 @@ namespace XmlToDataSet {
 							// 64-bit step is unsigned (ULong) rather than signed. If you change
 							// either chain, check that the two columns still produce the same text
 							// as before for the same input.
-							current = AltovaConstants.DoubleToString(AltovaConstants.DecimalToDouble(AltovaConstants.ULongToDecimal(AltovaConstants.DecimalToULong(AltovaConstants.DecimalToInteger(AltovaConstants.ParseDecimal(AltovaConstants.NodeToString((Dalnezo.Mapforce.IMFNode)AltovaFunctions.First(AltovaFunctions.FilterElements(AltovaFunctions.CreateQName("TotSplRateIncTax", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)AltovaFunctions.First(AltovaFunctions.FilterElements(AltovaFunctions.CreateQName("ScheduleSI", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
+							current = AltovaConstants.DoubleToString(AltovaConstants.DecimalToDouble(AltovaConstants.ULongToDecimal(AltovaConstants.DecimalToULong(AltovaConstants.DecimalToInteger(AltovaConstants.ParseDecimal(AltovaConstants.NodeToString((Altova.Mapforce.IMFNode)AltovaFunctions.First(AltovaFunctions.FilterElements(AltovaFunctions.CreateQName("TotSplRateIncTax", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)AltovaFunctions.First(AltovaFunctions.FilterElements(AltovaFunctions.CreateQName("ScheduleSI", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
 							pos++;
 							return true;
 							
@@ -413,50 +413,50 @@ namespace XmlToDataSet {
 		   private class seq254_seq_ : System.Collections.IEnumerable
 		   {
 		         
-		      private Dalnezo.Types.QName var1_create_qname;
-		      private Dalnezo.Mapforce.IMFNode var2_create_element_qname;
-		      private Dalnezo.Types.QName var3_create_qname;
-		      private Dalnezo.Types.QName var4_create_qname;
-		      private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-		      private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-		      private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-		      private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-		      private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-		      private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-		      private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-		      private Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-		      private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-		      private Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-		      private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-		      private Dalnezo.Mapforce.IMFNode var16_create_attribute_qname;
-		      private Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
-		      private Dalnezo.Mapforce.IMFNode var18_create_attribute_qname;
-		      private Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
-		      private Dalnezo.Mapforce.IMFNode var20_create_attribute_qname;
-		      private Dalnezo.Mapforce.IMFNode var21_create_attribute_qname;
-		      private Dalnezo.Mapforce.IMFNode var22_create_attribute_qname;
-		      private Dalnezo.Mapforce.IMFNode var23_create_attribute_qname;
-		      private Dalnezo.Mapforce.IMFNode var24_create_attribute_qname;
-		      private Dalnezo.Mapforce.IMFNode var25_create_attribute_qname;
-		      private Dalnezo.Mapforce.IMFNode var26_create_attribute_qname;
-		      private Dalnezo.Mapforce.IMFNode var27_create_attribute_qname;
-		      private Dalnezo.Mapforce.IMFNode var28_create_attribute_qname;
-		      private Dalnezo.Mapforce.IMFNode var29_create_attribute_qname;
-		      private Dalnezo.Mapforce.IMFNode var30_create_attribute_qname;
-		      private Dalnezo.Mapforce.IMFNode var31_create_attribute_qname;
-		      private Dalnezo.Mapforce.IMFNode var32_create_attribute_qname;
-		      private Dalnezo.Mapforce.IMFNode var33_create_attribute_qname;
-		      private Dalnezo.Mapforce.IMFNode var34_create_attribute_qname;
-		      private Dalnezo.Mapforce.IMFNode var35_create_attribute_qname;
+		      private Altova.Types.QName var1_create_qname;
+		      private Altova.Mapforce.IMFNode var2_create_element_qname;
+		      private Altova.Types.QName var3_create_qname;
+		      private Altova.Types.QName var4_create_qname;
+		      private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+		      private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+		      private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+		      private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+		      private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+		      private Altova.Mapforce.IMFNode var10_create_attribute_qname;
+		      private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+		      private Altova.Mapforce.IMFNode var12_create_attribute_qname;
+		      private Altova.Mapforce.IMFNode var13_create_attribute_qname;
+		      private Altova.Mapforce.IMFNode var14_create_attribute_qname;
+		      private Altova.Mapforce.IMFNode var15_create_attribute_qname;
+		      private Altova.Mapforce.IMFNode var16_create_attribute_qname;
+		      private Altova.Mapforce.IMFNode var17_create_attribute_qname;
+		      private Altova.Mapforce.IMFNode var18_create_attribute_qname;
+		      private Altova.Mapforce.IMFNode var19_create_attribute_qname;
+		      private Altova.Mapforce.IMFNode var20_create_attribute_qname;
+		      private Altova.Mapforce.IMFNode var21_create_attribute_qname;
+		      private Altova.Mapforce.IMFNode var22_create_attribute_qname;
+		      private Altova.Mapforce.IMFNode var23_create_attribute_qname;
+		      private Altova.Mapforce.IMFNode var24_create_attribute_qname;
+		      private Altova.Mapforce.IMFNode var25_create_attribute_qname;
+		      private Altova.Mapforce.IMFNode var26_create_attribute_qname;
+		      private Altova.Mapforce.IMFNode var27_create_attribute_qname;
+		      private Altova.Mapforce.IMFNode var28_create_attribute_qname;
+		      private Altova.Mapforce.IMFNode var29_create_attribute_qname;
+		      private Altova.Mapforce.IMFNode var30_create_attribute_qname;
+		      private Altova.Mapforce.IMFNode var31_create_attribute_qname;
+		      private Altova.Mapforce.IMFNode var32_create_attribute_qname;
+		      private Altova.Mapforce.IMFNode var33_create_attribute_qname;
+		      private Altova.Mapforce.IMFNode var34_create_attribute_qname;
+		      private Altova.Mapforce.IMFNode var35_create_attribute_qname;
 		      private System.Collections.IEnumerable var36_filter_elements_qname;
-		      private Dalnezo.Types.QName var37_create_qname;
+		      private Altova.Types.QName var37_create_qname;
 		      
 		      /// <summary>
 		      /// The order of the arguments decides which stored attribute goes to which nested
 		      /// builder. Swapping two arguments of the same type still compiles but moves the
 		      /// column.
 		      /// </summary>
-		      public seq254_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_element_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Types.QName var4_create_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, Dalnezo.Mapforce.IMFNode var16_create_attribute_qname, Dalnezo.Mapforce.IMFNode var17_create_attribute_qname, Dalnezo.Mapforce.IMFNode var18_create_attribute_qname, Dalnezo.Mapforce.IMFNode var19_create_attribute_qname, Dalnezo.Mapforce.IMFNode var20_create_attribute_qname, Dalnezo.Mapforce.IMFNode var21_create_attribute_qname, Dalnezo.Mapforce.IMFNode var22_create_attribute_qname, Dalnezo.Mapforce.IMFNode var23_create_attribute_qname, Dalnezo.Mapforce.IMFNode var24_create_attribute_qname, Dalnezo.Mapforce.IMFNode var25_create_attribute_qname, Dalnezo.Mapforce.IMFNode var26_create_attribute_qname, Dalnezo.Mapforce.IMFNode var27_create_attribute_qname, Dalnezo.Mapforce.IMFNode var28_create_attribute_qname, Dalnezo.Mapforce.IMFNode var29_create_attribute_qname, Dalnezo.Mapforce.IMFNode var30_create_attribute_qname, Dalnezo.Mapforce.IMFNode var31_create_attribute_qname, Dalnezo.Mapforce.IMFNode var32_create_attribute_qname, Dalnezo.Mapforce.IMFNode var33_create_attribute_qname, Dalnezo.Mapforce.IMFNode var34_create_attribute_qname, Dalnezo.Mapforce.IMFNode var35_create_attribute_qname, System.Collections.IEnumerable var36_filter_elements_qname, Dalnezo.Types.QName var37_create_qname)
+		      public seq254_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_element_qname, Altova.Types.QName var3_create_qname, Altova.Types.QName var4_create_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var12_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var14_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname, Altova.Mapforce.IMFNode var16_create_attribute_qname, Altova.Mapforce.IMFNode var17_create_attribute_qname, Altova.Mapforce.IMFNode var18_create_attribute_qname, Altova.Mapforce.IMFNode var19_create_attribute_qname, Altova.Mapforce.IMFNode var20_create_attribute_qname, Altova.Mapforce.IMFNode var21_create_attribute_qname, Altova.Mapforce.IMFNode var22_create_attribute_qname, Altova.Mapforce.IMFNode var23_create_attribute_qname, Altova.Mapforce.IMFNode var24_create_attribute_qname, Altova.Mapforce.IMFNode var25_create_attribute_qname, Altova.Mapforce.IMFNode var26_create_attribute_qname, Altova.Mapforce.IMFNode var27_create_attribute_qname, Altova.Mapforce.IMFNode var28_create_attribute_qname, Altova.Mapforce.IMFNode var29_create_attribute_qname, Altova.Mapforce.IMFNode var30_create_attribute_qname, Altova.Mapforce.IMFNode var31_create_attribute_qname, Altova.Mapforce.IMFNode var32_create_attribute_qname, Altova.Mapforce.IMFNode var33_create_attribute_qname, Altova.Mapforce.IMFNode var34_create_attribute_qname, Altova.Mapforce.IMFNode var35_create_attribute_qname, System.Collections.IEnumerable var36_filter_elements_qname, Altova.Types.QName var37_create_qname)
 		      {
 		         this.var1_create_qname = var1_create_qname;
 		         this.var2_create_element_qname = var2_create_element_qname;
@@ -502,7 +502,7 @@ namespace XmlToDataSet {
 		         return new seq254_seq_.Enumerator(this);
 		      }
 		      
-		      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+		      private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 		      {
 		         private object current;
 		         private int pos;
@@ -593,44 +593,44 @@ namespace XmlToDataSet {
 		   private partial class seq255_seq_ : System.Collections.IEnumerable
 		   {
 		         
-		      private Dalnezo.Types.QName var1_create_qname;
-		      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		      private Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
-		      private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-		      private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-		      private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-		      private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-		      private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-		      private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-		      private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-		      private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-		      private Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-		      private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-		      private Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-		      private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-		      private Dalnezo.Mapforce.IMFNode var16_create_attribute_qname;
-		      private Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
-		      private Dalnezo.Mapforce.IMFNode var18_create_attribute_qname;
-		      private Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
-		      private Dalnezo.Mapforce.IMFNode var20_create_attribute_qname;
-		      private Dalnezo.Mapforce.IMFNode var21_create_attribute_qname;
-		      private Dalnezo.Mapforce.IMFNode var22_create_attribute_qname;
-		      private Dalnezo.Mapforce.IMFNode var23_create_attribute_qname;
-		      private Dalnezo.Mapforce.IMFNode var24_create_attribute_qname;
-		      private Dalnezo.Mapforce.IMFNode var25_create_attribute_qname;
-		      private Dalnezo.Mapforce.IMFNode var26_create_attribute_qname;
-		      private Dalnezo.Mapforce.IMFNode var27_create_attribute_qname;
-		      private Dalnezo.Mapforce.IMFNode var28_create_attribute_qname;
-		      private Dalnezo.Mapforce.IMFNode var29_create_attribute_qname;
-		      private Dalnezo.Mapforce.IMFNode var30_create_attribute_qname;
-		      private Dalnezo.Mapforce.IMFNode var31_create_attribute_qname;
-		      private Dalnezo.Mapforce.IMFNode var32_create_attribute_qname;
+		      private Altova.Types.QName var1_create_qname;
+		      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		      private Altova.Mapforce.IMFNode var3_create_attribute_qname;
+		      private Altova.Mapforce.IMFNode var4_create_attribute_qname;
+		      private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+		      private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+		      private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+		      private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+		      private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+		      private Altova.Mapforce.IMFNode var10_create_attribute_qname;
+		      private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+		      private Altova.Mapforce.IMFNode var12_create_attribute_qname;
+		      private Altova.Mapforce.IMFNode var13_create_attribute_qname;
+		      private Altova.Mapforce.IMFNode var14_create_attribute_qname;
+		      private Altova.Mapforce.IMFNode var15_create_attribute_qname;
+		      private Altova.Mapforce.IMFNode var16_create_attribute_qname;
+		      private Altova.Mapforce.IMFNode var17_create_attribute_qname;
+		      private Altova.Mapforce.IMFNode var18_create_attribute_qname;
+		      private Altova.Mapforce.IMFNode var19_create_attribute_qname;
+		      private Altova.Mapforce.IMFNode var20_create_attribute_qname;
+		      private Altova.Mapforce.IMFNode var21_create_attribute_qname;
+		      private Altova.Mapforce.IMFNode var22_create_attribute_qname;
+		      private Altova.Mapforce.IMFNode var23_create_attribute_qname;
+		      private Altova.Mapforce.IMFNode var24_create_attribute_qname;
+		      private Altova.Mapforce.IMFNode var25_create_attribute_qname;
+		      private Altova.Mapforce.IMFNode var26_create_attribute_qname;
+		      private Altova.Mapforce.IMFNode var27_create_attribute_qname;
+		      private Altova.Mapforce.IMFNode var28_create_attribute_qname;
+		      private Altova.Mapforce.IMFNode var29_create_attribute_qname;
+		      private Altova.Mapforce.IMFNode var30_create_attribute_qname;
+		      private Altova.Mapforce.IMFNode var31_create_attribute_qname;
+		      private Altova.Mapforce.IMFNode var32_create_attribute_qname;
 		      
 		      /// <summary>
 		      /// All 32 parameters after the first are attribute nodes of one type. The compiler
 		      /// cannot catch a reordered argument, so keep callers aligned with this order.
 		      /// </summary>
-		      public seq255_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, Dalnezo.Mapforce.IMFNode var16_create_attribute_qname, Dalnezo.Mapforce.IMFNode var17_create_attribute_qname, Dalnezo.Mapforce.IMFNode var18_create_attribute_qname, Dalnezo.Mapforce.IMFNode var19_create_attribute_qname, Dalnezo.Mapforce.IMFNode var20_create_attribute_qname, Dalnezo.Mapforce.IMFNode var21_create_attribute_qname, Dalnezo.Mapforce.IMFNode var22_create_attribute_qname, Dalnezo.Mapforce.IMFNode var23_create_attribute_qname, Dalnezo.Mapforce.IMFNode var24_create_attribute_qname, Dalnezo.Mapforce.IMFNode var25_create_attribute_qname, Dalnezo.Mapforce.IMFNode var26_create_attribute_qname, Dalnezo.Mapforce.IMFNode var27_create_attribute_qname, Dalnezo.Mapforce.IMFNode var28_create_attribute_qname, Dalnezo.Mapforce.IMFNode var29_create_attribute_qname, Dalnezo.Mapforce.IMFNode var30_create_attribute_qname, Dalnezo.Mapforce.IMFNode var31_create_attribute_qname, Dalnezo.Mapforce.IMFNode var32_create_attribute_qname)
+		      public seq255_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var12_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var14_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname, Altova.Mapforce.IMFNode var16_create_attribute_qname, Altova.Mapforce.IMFNode var17_create_attribute_qname, Altova.Mapforce.IMFNode var18_create_attribute_qname, Altova.Mapforce.IMFNode var19_create_attribute_qname, Altova.Mapforce.IMFNode var20_create_attribute_qname, Altova.Mapforce.IMFNode var21_create_attribute_qname, Altova.Mapforce.IMFNode var22_create_attribute_qname, Altova.Mapforce.IMFNode var23_create_attribute_qname, Altova.Mapforce.IMFNode var24_create_attribute_qname, Altova.Mapforce.IMFNode var25_create_attribute_qname, Altova.Mapforce.IMFNode var26_create_attribute_qname, Altova.Mapforce.IMFNode var27_create_attribute_qname, Altova.Mapforce.IMFNode var28_create_attribute_qname, Altova.Mapforce.IMFNode var29_create_attribute_qname, Altova.Mapforce.IMFNode var30_create_attribute_qname, Altova.Mapforce.IMFNode var31_create_attribute_qname, Altova.Mapforce.IMFNode var32_create_attribute_qname)
 		      {
 		         this.var1_create_qname = var1_create_qname;
 		         this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -671,7 +671,7 @@ namespace XmlToDataSet {
 		         return new seq255_seq_.Enumerator(this);
 		      }
 		      
-		      private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+		      private partial class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 		      {
 		         private object current;
 		         private int pos;

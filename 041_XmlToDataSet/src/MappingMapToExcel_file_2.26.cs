@@ -3,16 +3,16 @@ using System.Xml.Schema;
 using System.CodeDom.Compiler;
 using System.Collections;
 using System.Collections.Generic;
-using Dalnezo;
-using Dalnezo.Mapforce;
+using Altova;
+using Altova.Mapforce;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_2 : Altova.TraceProvider
 	{
 		private partial class seq255_seq_ : System.Collections.IEnumerable
 		{
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				/// <summary>
 				/// Yields the 30 cell elements of this sequence, one per call, in case order 1 to
@@ -32,7 +32,7 @@ namespace XmlToDataSet
 							// Consumers see the elements in yield order, so moving a case or
 							// changing the state it sets reorders the cells in the output.
 							case 1:
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, 
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, 
 									new seq256_seq_ (closure.var2_create_attribute_qname , closure.var3_create_attribute_qname )
 								);
 								// Position counts the elements yielded so far: it is 1 after the
@@ -41,203 +41,203 @@ namespace XmlToDataSet
 								state = 2;
 								return true;
 							case 2:
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, 
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, 
 									new seq257_seq_ (closure.var2_create_attribute_qname , closure.var4_create_attribute_qname )
 								);
 								pos++;
 								state = 3;
 								return true;
 							case 3:
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, 
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, 
 									new seq258_seq_ (closure.var2_create_attribute_qname , closure.var5_create_attribute_qname )
 								);
 								pos++;
 								state = 4;
 								return true;
 							case 4:
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, 
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, 
 									new seq259_seq_ (closure.var2_create_attribute_qname , closure.var6_create_attribute_qname )
 								);
 								pos++;
 								state = 5;
 								return true;
 							case 5:
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, 
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, 
 									new seq260_seq_ (closure.var2_create_attribute_qname , closure.var7_create_attribute_qname )
 								);
 								pos++;
 								state = 6;
 								return true;
 							case 6:
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, 
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, 
 									new seq261_seq_ (closure.var2_create_attribute_qname , closure.var8_create_attribute_qname )
 								);
 								pos++;
 								state = 7;
 								return true;
 							case 7:
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, 
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, 
 									new seq262_seq_ (closure.var2_create_attribute_qname , closure.var9_create_attribute_qname )
 								);
 								pos++;
 								state = 8;
 								return true;
 							case 8:
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, 
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, 
 									new seq263_seq_ (closure.var2_create_attribute_qname , closure.var10_create_attribute_qname )
 								);
 								pos++;
 								state = 9;
 								return true;
 							case 9:
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, 
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, 
 									new seq264_seq_ (closure.var2_create_attribute_qname , closure.var11_create_attribute_qname )
 								);
 								pos++;
 								state = 10;
 								return true;
 							case 10:
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, 
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, 
 									new seq265_seq_ (closure.var2_create_attribute_qname , closure.var12_create_attribute_qname )
 								);
 								pos++;
 								state = 11;
 								return true;
 							case 11:
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, 
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, 
 									new seq266_seq_ (closure.var2_create_attribute_qname , closure.var13_create_attribute_qname )
 								);
 								pos++;
 								state = 12;
 								return true;
 							case 12:
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, 
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, 
 									new seq267_seq_ (closure.var2_create_attribute_qname , closure.var14_create_attribute_qname )
 								);
 								pos++;
 								state = 13;
 								return true;
 							case 13:
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, 
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, 
 									new seq268_seq_ (closure.var2_create_attribute_qname , closure.var15_create_attribute_qname )
 								);
 								pos++;
 								state = 14;
 								return true;
 							case 14:
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, 
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, 
 									new seq269_seq_ (closure.var2_create_attribute_qname , closure.var16_create_attribute_qname )
 								);
 								pos++;
 								state = 15;
 								return true;
 							case 15:
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, 
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, 
 									new seq270_seq_ (closure.var2_create_attribute_qname , closure.var17_create_attribute_qname )
 								);
 								pos++;
 								state = 16;
 								return true;
 							case 16:
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, 
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, 
 									new seq271_seq_ (closure.var2_create_attribute_qname , closure.var18_create_attribute_qname )
 								);
 								pos++;
 								state = 17;
 								return true;
 							case 17:
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, 
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, 
 									new seq272_seq_ (closure.var2_create_attribute_qname , closure.var19_create_attribute_qname )
 								);
 								pos++;
 								state = 18;
 								return true;
 							case 18:
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, 
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, 
 									new seq273_seq_ (closure.var2_create_attribute_qname , closure.var20_create_attribute_qname )
 								);
 								pos++;
 								state = 19;
 								return true;
 							case 19:
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, 
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, 
 									new seq274_seq_ (closure.var2_create_attribute_qname , closure.var21_create_attribute_qname )
 								);
 								pos++;
 								state = 20;
 								return true;
 							case 20:
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, 
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, 
 									new seq275_seq_ (closure.var2_create_attribute_qname , closure.var22_create_attribute_qname )
 								);
 								pos++;
 								state = 21;
 								return true;
 							case 21:
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, 
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, 
 									new seq276_seq_ (closure.var2_create_attribute_qname , closure.var23_create_attribute_qname )
 								);
 								pos++;
 								state = 22;
 								return true;
 							case 22:
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, 
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, 
 									new seq277_seq_ (closure.var2_create_attribute_qname , closure.var24_create_attribute_qname )
 								);
 								pos++;
 								state = 23;
 								return true;
 							case 23:
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, 
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, 
 									new seq278_seq_ (closure.var2_create_attribute_qname , closure.var25_create_attribute_qname )
 								);
 								pos++;
 								state = 24;
 								return true;
 							case 24:
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, 
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, 
 									new seq279_seq_ (closure.var2_create_attribute_qname , closure.var26_create_attribute_qname )
 								);
 								pos++;
 								state = 25;
 								return true;
 							case 25:
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, 
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, 
 									new seq280_seq_ (closure.var2_create_attribute_qname , closure.var27_create_attribute_qname )
 								);
 								pos++;
 								state = 26;
 								return true;
 							case 26:
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, 
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, 
 									new seq281_seq_ (closure.var2_create_attribute_qname , closure.var28_create_attribute_qname )
 								);
 								pos++;
 								state = 27;
 								return true;
 							case 27:
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, 
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, 
 									new seq282_seq_ (closure.var2_create_attribute_qname , closure.var29_create_attribute_qname )
 								);
 								pos++;
 								state = 28;
 								return true;
 							case 28:
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, 
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, 
 									new seq283_seq_ (closure.var2_create_attribute_qname , closure.var30_create_attribute_qname )
 								);
 								pos++;
 								state = 29;
 								return true;
 							case 29:
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, 
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, 
 									new seq284_seq_ (closure.var2_create_attribute_qname , closure.var31_create_attribute_qname )
 								);
 								pos++;
 								state = 30;
 								return true;
 							case 30:
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, 
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, 
 									new seq285_seq_ (closure.var2_create_attribute_qname , closure.var32_create_attribute_qname )
 								);
 								pos++;
@@ -282,7 +282,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private seq256_seq_ closure;
 				private object current;
@@ -374,7 +374,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private seq257_seq_ closure;
 				private object current;
@@ -451,7 +451,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private seq258_seq_ closure;
 				private object current;
@@ -528,7 +528,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private seq259_seq_ closure;
 				private object current;
@@ -605,7 +605,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private seq260_seq_ closure;
 				private object current;
@@ -682,7 +682,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private seq261_seq_ closure;
 				private object current;
@@ -759,7 +759,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private seq262_seq_ closure;
 				private object current;
@@ -836,7 +836,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private seq263_seq_ closure;
 				private object current;
@@ -913,7 +913,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private seq264_seq_ closure;
 				private object current;
@@ -990,7 +990,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private seq265_seq_ closure;
 				private object current;
@@ -1067,7 +1067,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private seq266_seq_ closure;
 				private object current;
@@ -1144,7 +1144,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private seq267_seq_ closure;
 				private object current;
@@ -1221,7 +1221,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private seq268_seq_ closure;
 				private object current;

@@ -2,13 +2,13 @@ namespace XmlToDataSet
 {
 	using System.Xml.Schema;
 	using System.Collections;
-	using Dalnezo.Types;
-	using Dalnezo.Mapforce;
+	using Altova.Types;
+	using Altova.Mapforce;
 	using System.Xml.Serialization;
 	using System.Xml.Xsl;
 	using ArrayList = System.Collections.ArrayList;
 
-	public partial class MappingMapToExcel_file_2: Dalnezo.TraceProvider // MapForce-generated
+	public partial class MappingMapToExcel_file_2: Altova.TraceProvider // MapForce-generated
 	{
 
 		private partial class seq269_seq_ : System.Collections.IEnumerable // MapForce-generated
@@ -32,7 +32,7 @@ namespace XmlToDataSet
             }
 
 			// MapForce-generated
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				/// <summary>
 				/// State 1 starts the sequence, 2 and 3 are the later steps, and 0 means finished;
@@ -155,7 +155,7 @@ namespace XmlToDataSet
             }
 
 			// MapForce-generated
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				int state = 1;
 				object current;
@@ -243,7 +243,7 @@ namespace XmlToDataSet
             }
 
 			// MapForce-generated
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				int state = 1;
 				object current;
@@ -329,7 +329,7 @@ namespace XmlToDataSet
             }
 
 			// MapForce-generated
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				int state = 1;
 				object current;
@@ -415,7 +415,7 @@ namespace XmlToDataSet
             }
 
 			// MapForce-generated
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				int state = 1;
 				object current;
@@ -501,7 +501,7 @@ namespace XmlToDataSet
             }
 
 			// MapForce-generated
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				int state = 1;
 				object current;
@@ -587,7 +587,7 @@ namespace XmlToDataSet
             }
 
 			// MapForce-generated
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				int state = 1;
 				object current;
@@ -673,7 +673,7 @@ namespace XmlToDataSet
             }
 
 			// MapForce-generated
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				int state = 1;
 				object current;
@@ -759,7 +759,7 @@ namespace XmlToDataSet
             }
 
 			// MapForce-generated
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				int state = 1;
 				object current;
@@ -845,7 +845,7 @@ namespace XmlToDataSet
             }
 
 			// MapForce-generated
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				int state = 1;
 				object current;
@@ -931,7 +931,7 @@ namespace XmlToDataSet
             }
 
 			// MapForce-generated
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				int state = 1;
 				object current;
@@ -1017,7 +1017,7 @@ namespace XmlToDataSet
             }
 
 			// MapForce-generated
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				int state = 1;
 				object current;
@@ -1103,7 +1103,7 @@ namespace XmlToDataSet
             }
 
 			// MapForce-generated
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				int state = 1;
 				object current;
@@ -1189,7 +1189,7 @@ namespace XmlToDataSet
             }
 
 			// MapForce-generated
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				int state = 1;
 				object current;
@@ -1275,7 +1275,7 @@ namespace XmlToDataSet
             }
 
 			// MapForce-generated
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				int state = 1;
 				object current;
@@ -1361,7 +1361,7 @@ namespace XmlToDataSet
             }
 
 			// MapForce-generated
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				int state = 1;
 				object current;
@@ -1447,7 +1447,7 @@ namespace XmlToDataSet
             }
 
 			// MapForce-generated
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				int state = 1;
 				object current;

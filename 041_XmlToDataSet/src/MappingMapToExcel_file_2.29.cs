@@ -1,16 +1,16 @@
 using System.Collections;
 using System.Web;
 using System.Collections.Generic;
-using Dalnezo;
-using Functions = Dalnezo.Functions;
+using Altova;
+using Functions = Altova.Functions;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_2 : Altova.TraceProvider
 	{
 		private partial class seq286_join : IEnumerable
 		{
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				/// <summary>
 				/// Resumable state machine: each call runs until one output element is ready
@@ -66,7 +66,7 @@ namespace XmlToDataSet
 									// attribute name (var4 here), the shared name var5 and the
 									// matched node. Passes differ only in the filter class and the
 									// attribute name.
-									current = Functions.Core.CreateElement(closure.var3_create_qname, new seq290_seq_(closure.var4_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var2_filter.Current));
+									current = Functions.Core.CreateElement(closure.var3_create_qname, new seq290_seq_(closure.var4_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var2_filter.Current));
 									// pos counts produced elements across all passes, not per
 									// pass. With three matches in the first pass and two in the
 									// second, pos ends at 5.
@@ -81,7 +81,7 @@ namespace XmlToDataSet
 									// later call moves on to the next pass instead of disposing
 									// the same enumerator again.
 									state = 6;
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+									Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 									// Clearing the field leaves no stale enumerator behind once
 									// the pass ends, so nothing outside this step can reach a
 									// disposed one.
@@ -116,14 +116,14 @@ namespace XmlToDataSet
 									}
 									// var5 and the element name var3 are shared by every pass;
 									// only the attribute name selected per pass changes.
-									current = Functions.Core.CreateElement(closure.var3_create_qname, new seq294_seq_(closure.var7_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var6_filter.Current));
+									current = Functions.Core.CreateElement(closure.var3_create_qname, new seq294_seq_(closure.var7_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var6_filter.Current));
 									pos++;
 									return true;
 								}
 							case 9:
 								{
 									state = 11;
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter);
+									Altova.Mapforce.MFEnumerator.Dispose(var6_filter);
 									var6_filter = null;
 									continue;
 								}
@@ -147,14 +147,14 @@ namespace XmlToDataSet
 										state = 14;
 										continue;
 									}
-									current = Functions.Core.CreateElement(closure.var3_create_qname, new seq298_seq_(closure.var9_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var8_filter.Current));
+									current = Functions.Core.CreateElement(closure.var3_create_qname, new seq298_seq_(closure.var9_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var8_filter.Current));
 									pos++;
 									return true;
 								}
 							case 14:
 								{
 									state = 16;
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter);
+									Altova.Mapforce.MFEnumerator.Dispose(var8_filter);
 									var8_filter = null;
 									continue;
 								}
@@ -177,14 +177,14 @@ namespace XmlToDataSet
 										state = 19;
 										continue;
 									}
-									current = Functions.Core.CreateElement(closure.var3_create_qname, new seq302_seq_(closure.var11_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var10_filter.Current));
+									current = Functions.Core.CreateElement(closure.var3_create_qname, new seq302_seq_(closure.var11_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var10_filter.Current));
 									pos++;
 									return true;
 								}
 							case 19:
 								{
 									state = 21;
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter);
+									Altova.Mapforce.MFEnumerator.Dispose(var10_filter);
 									var10_filter = null;
 									continue;
 								}
@@ -204,14 +204,14 @@ namespace XmlToDataSet
 										state = 24;
 										continue;
 									}
-									current = Functions.Core.CreateElement(closure.var3_create_qname, new seq306_seq_(closure.var13_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var12_filter.Current));
+									current = Functions.Core.CreateElement(closure.var3_create_qname, new seq306_seq_(closure.var13_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var12_filter.Current));
 									pos++;
 									return true;
 								}
 							case 24:
 								{
 									state = 26;
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter);
+									Altova.Mapforce.MFEnumerator.Dispose(var12_filter);
 									var12_filter = null;
 									continue;
 								}
@@ -231,14 +231,14 @@ namespace XmlToDataSet
 										state = 29;
 										continue;
 									}
-									current = Functions.Core.CreateElement(closure.var3_create_qname, new seq310_seq_(closure.var15_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var14_filter.Current));
+									current = Functions.Core.CreateElement(closure.var3_create_qname, new seq310_seq_(closure.var15_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var14_filter.Current));
 									pos++;
 									return true;
 								}
 							case 29:
 								{
 									state = 31;
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var14_filter);
+									Altova.Mapforce.MFEnumerator.Dispose(var14_filter);
 									var14_filter = null;
 									continue;
 								}
@@ -258,14 +258,14 @@ namespace XmlToDataSet
 										state = 34;
 										continue;
 									}
-									current = Functions.Core.CreateElement(closure.var3_create_qname, new seq314_seq_(closure.var17_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var16_filter.Current));
+									current = Functions.Core.CreateElement(closure.var3_create_qname, new seq314_seq_(closure.var17_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var16_filter.Current));
 									pos++;
 									return true;
 								}
 							case 34:
 								{
 									state = 36;
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var16_filter);
+									Altova.Mapforce.MFEnumerator.Dispose(var16_filter);
 									var16_filter = null;
 									continue;
 								}
@@ -285,14 +285,14 @@ namespace XmlToDataSet
 										state = 39;
 										continue;
 									}
-									current = Functions.Core.CreateElement(closure.var3_create_qname, new seq318_seq_(closure.var19_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var18_filter.Current));
+									current = Functions.Core.CreateElement(closure.var3_create_qname, new seq318_seq_(closure.var19_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var18_filter.Current));
 									pos++;
 									return true;
 								}
 							case 39:
 								{
 									state = 41;
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var18_filter);
+									Altova.Mapforce.MFEnumerator.Dispose(var18_filter);
 									var18_filter = null;
 									continue;
 								}
@@ -312,14 +312,14 @@ namespace XmlToDataSet
 										state = 44;
 										continue;
 									}
-									current = Functions.Core.CreateElement(closure.var3_create_qname, new seq322_seq_(closure.var21_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var20_filter.Current));
+									current = Functions.Core.CreateElement(closure.var3_create_qname, new seq322_seq_(closure.var21_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var20_filter.Current));
 									pos++;
 									return true;
 								}
 							case 44:
 								{
 									state = 46;
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var20_filter);
+									Altova.Mapforce.MFEnumerator.Dispose(var20_filter);
 									var20_filter = null;
 									continue;
 								}
@@ -339,14 +339,14 @@ namespace XmlToDataSet
 										state = 49;
 										continue;
 									}
-									current = Functions.Core.CreateElement(closure.var3_create_qname, new seq326_seq_(closure.var23_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var22_filter.Current));
+									current = Functions.Core.CreateElement(closure.var3_create_qname, new seq326_seq_(closure.var23_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var22_filter.Current));
 									pos++;
 									return true;
 								}
 							case 49:
 								{
 									state = 51;
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var22_filter);
+									Altova.Mapforce.MFEnumerator.Dispose(var22_filter);
 									var22_filter = null;
 									continue;
 								}
@@ -366,14 +366,14 @@ namespace XmlToDataSet
 										state = 54;
 										continue;
 									}
-									current = Functions.Core.CreateElement(closure.var3_create_qname, new seq330_seq_(closure.var25_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var24_filter.Current));
+									current = Functions.Core.CreateElement(closure.var3_create_qname, new seq330_seq_(closure.var25_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var24_filter.Current));
 									pos++;
 									return true;
 								}
 							case 54:
 								{
 									state = 56;
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var24_filter);
+									Altova.Mapforce.MFEnumerator.Dispose(var24_filter);
 									var24_filter = null;
 									continue;
 								}
@@ -393,14 +393,14 @@ namespace XmlToDataSet
 										state = 59;
 										continue;
 									}
-									current = Functions.Core.CreateElement(closure.var3_create_qname, new seq334_seq_(closure.var27_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var26_filter.Current));
+									current = Functions.Core.CreateElement(closure.var3_create_qname, new seq334_seq_(closure.var27_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var26_filter.Current));
 									pos++;
 									return true;
 								}
 							case 59:
 								{
 									state = 61;
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var26_filter);
+									Altova.Mapforce.MFEnumerator.Dispose(var26_filter);
 									var26_filter = null;
 									continue;
 								}
@@ -420,14 +420,14 @@ namespace XmlToDataSet
 										state = 64;
 										continue;
 									}
-									current = Functions.Core.CreateElement(closure.var3_create_qname, new seq338_seq_(closure.var29_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var28_filter.Current));
+									current = Functions.Core.CreateElement(closure.var3_create_qname, new seq338_seq_(closure.var29_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var28_filter.Current));
 									pos++;
 									return true;
 								}
 							case 64:
 								{
 									state = 66;
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var28_filter);
+									Altova.Mapforce.MFEnumerator.Dispose(var28_filter);
 									var28_filter = null;
 									continue;
 								}
@@ -447,14 +447,14 @@ namespace XmlToDataSet
 										state = 69;
 										continue;
 									}
-									current = Functions.Core.CreateElement(closure.var3_create_qname, new seq342_seq_(closure.var31_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var30_filter.Current));
+									current = Functions.Core.CreateElement(closure.var3_create_qname, new seq342_seq_(closure.var31_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var30_filter.Current));
 									pos++;
 									return true;
 								}
 							case 69:
 								{
 									state = 71;
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var30_filter);
+									Altova.Mapforce.MFEnumerator.Dispose(var30_filter);
 									var30_filter = null;
 									continue;
 								}
@@ -474,14 +474,14 @@ namespace XmlToDataSet
 										state = 74;
 										continue;
 									}
-									current = Functions.Core.CreateElement(closure.var3_create_qname, new seq346_seq_(closure.var33_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var32_filter.Current));
+									current = Functions.Core.CreateElement(closure.var3_create_qname, new seq346_seq_(closure.var33_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var32_filter.Current));
 									pos++;
 									return true;
 								}
 							case 74:
 								{
 									state = 76;
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var32_filter);
+									Altova.Mapforce.MFEnumerator.Dispose(var32_filter);
 									var32_filter = null;
 									continue;
 								}
@@ -501,14 +501,14 @@ namespace XmlToDataSet
 										state = 79;
 										continue;
 									}
-									current = Functions.Core.CreateElement(closure.var3_create_qname, new seq350_seq_(closure.var35_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var34_filter.Current));
+									current = Functions.Core.CreateElement(closure.var3_create_qname, new seq350_seq_(closure.var35_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var34_filter.Current));
 									pos++;
 									return true;
 								}
 							case 79:
 								{
 									state = 81;
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var34_filter);
+									Altova.Mapforce.MFEnumerator.Dispose(var34_filter);
 									var34_filter = null;
 									continue;
 								}
@@ -528,14 +528,14 @@ namespace XmlToDataSet
 										state = 84;
 										continue;
 									}
-									current = Functions.Core.CreateElement(closure.var3_create_qname, new seq354_seq_(closure.var37_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var36_filter.Current));
+									current = Functions.Core.CreateElement(closure.var3_create_qname, new seq354_seq_(closure.var37_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var36_filter.Current));
 									pos++;
 									return true;
 								}
 							case 84:
 								{
 									state = 86;
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var36_filter);
+									Altova.Mapforce.MFEnumerator.Dispose(var36_filter);
 									var36_filter = null;
 									continue;
 								}
@@ -555,14 +555,14 @@ namespace XmlToDataSet
 										state = 89;
 										continue;
 									}
-									current = Functions.Core.CreateElement(closure.var3_create_qname, new seq358_seq_(closure.var39_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var38_filter.Current));
+									current = Functions.Core.CreateElement(closure.var3_create_qname, new seq358_seq_(closure.var39_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var38_filter.Current));
 									pos++;
 									return true;
 								}
 							case 89:
 								{
 									state = 91;
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var38_filter);
+									Altova.Mapforce.MFEnumerator.Dispose(var38_filter);
 									var38_filter = null;
 									continue;
 								}
@@ -582,14 +582,14 @@ namespace XmlToDataSet
 										state = 94;
 										continue;
 									}
-									current = Functions.Core.CreateElement(closure.var3_create_qname, new seq362_seq_(closure.var41_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var40_filter.Current));
+									current = Functions.Core.CreateElement(closure.var3_create_qname, new seq362_seq_(closure.var41_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var40_filter.Current));
 									pos++;
 									return true;
 								}
 							case 94:
 								{
 									state = 96;
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var40_filter);
+									Altova.Mapforce.MFEnumerator.Dispose(var40_filter);
 									var40_filter = null;
 									continue;
 								}
@@ -609,14 +609,14 @@ namespace XmlToDataSet
 										state = 99;
 										continue;
 									}
-									current = Functions.Core.CreateElement(closure.var3_create_qname, new seq366_seq_(closure.var43_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var42_filter.Current));
+									current = Functions.Core.CreateElement(closure.var3_create_qname, new seq366_seq_(closure.var43_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var42_filter.Current));
 									pos++;
 									return true;
 								}
 							case 99:
 								{
 									state = 101;
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var42_filter);
+									Altova.Mapforce.MFEnumerator.Dispose(var42_filter);
 									var42_filter = null;
 									continue;
 								}
@@ -636,14 +636,14 @@ namespace XmlToDataSet
 										state = 104;
 										continue;
 									}
-									current = Functions.Core.CreateElement(closure.var3_create_qname, new seq370_seq_(closure.var45_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var44_filter.Current));
+									current = Functions.Core.CreateElement(closure.var3_create_qname, new seq370_seq_(closure.var45_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var44_filter.Current));
 									pos++;
 									return true;
 								}
 							case 104:
 								{
 									state = 106;
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var44_filter);
+									Altova.Mapforce.MFEnumerator.Dispose(var44_filter);
 									var44_filter = null;
 									continue;
 								}
@@ -663,14 +663,14 @@ namespace XmlToDataSet
 										state = 109;
 										continue;
 									}
-									current = Functions.Core.CreateElement(closure.var3_create_qname, new seq374_seq_(closure.var47_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var46_filter.Current));
+									current = Functions.Core.CreateElement(closure.var3_create_qname, new seq374_seq_(closure.var47_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var46_filter.Current));
 									pos++;
 									return true;
 								}
 							case 109:
 								{
 									state = 111;
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var46_filter);
+									Altova.Mapforce.MFEnumerator.Dispose(var46_filter);
 									var46_filter = null;
 									continue;
 								}
@@ -690,14 +690,14 @@ namespace XmlToDataSet
 										state = 114;
 										continue;
 									}
-									current = Functions.Core.CreateElement(closure.var3_create_qname, new seq377_seq_(closure.var49_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var48_filter.Current));
+									current = Functions.Core.CreateElement(closure.var3_create_qname, new seq377_seq_(closure.var49_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var48_filter.Current));
 									pos++;
 									return true;
 								}
 							case 114:
 								{
 									state = 116;
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var48_filter);
+									Altova.Mapforce.MFEnumerator.Dispose(var48_filter);
 									var48_filter = null;
 									continue;
 								}
@@ -717,14 +717,14 @@ namespace XmlToDataSet
 										state = 119;
 										continue;
 									}
-									current = Functions.Core.CreateElement(closure.var3_create_qname, new seq380_seq_(closure.var51_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var50_filter.Current));
+									current = Functions.Core.CreateElement(closure.var3_create_qname, new seq380_seq_(closure.var51_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var50_filter.Current));
 									pos++;
 									return true;
 								}
 							case 119:
 								{
 									state = 121;
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var50_filter);
+									Altova.Mapforce.MFEnumerator.Dispose(var50_filter);
 									var50_filter = null;
 									continue;
 								}
@@ -744,14 +744,14 @@ namespace XmlToDataSet
 										state = 124;
 										continue;
 									}
-									current = Functions.Core.CreateElement(closure.var3_create_qname, new seq383_seq_(closure.var53_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var52_filter.Current));
+									current = Functions.Core.CreateElement(closure.var3_create_qname, new seq383_seq_(closure.var53_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var52_filter.Current));
 									pos++;
 									return true;
 								}
 							case 124:
 								{
 									state = 126;
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var52_filter);
+									Altova.Mapforce.MFEnumerator.Dispose(var52_filter);
 									var52_filter = null;
 									continue;
 								}
@@ -771,14 +771,14 @@ namespace XmlToDataSet
 										state = 129;
 										continue;
 									}
-									current = Functions.Core.CreateElement(closure.var3_create_qname, new seq386_seq_(closure.var55_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var54_filter.Current));
+									current = Functions.Core.CreateElement(closure.var3_create_qname, new seq386_seq_(closure.var55_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var54_filter.Current));
 									pos++;
 									return true;
 								}
 							case 129:
 								{
 									state = 131;
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var54_filter);
+									Altova.Mapforce.MFEnumerator.Dispose(var54_filter);
 									var54_filter = null;
 									continue;
 								}
@@ -798,14 +798,14 @@ namespace XmlToDataSet
 										state = 134;
 										continue;
 									}
-									current = Functions.Core.CreateElement(closure.var3_create_qname, new seq389_seq_(closure.var57_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var56_filter.Current));
+									current = Functions.Core.CreateElement(closure.var3_create_qname, new seq389_seq_(closure.var57_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var56_filter.Current));
 									pos++;
 									return true;
 								}
 							case 134:
 								{
 									state = 136;
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var56_filter);
+									Altova.Mapforce.MFEnumerator.Dispose(var56_filter);
 									var56_filter = null;
 									continue;
 								}
@@ -825,14 +825,14 @@ namespace XmlToDataSet
 										state = 139;
 										continue;
 									}
-									current = Functions.Core.CreateElement(closure.var3_create_qname, new seq392_seq_(closure.var59_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var58_filter.Current));
+									current = Functions.Core.CreateElement(closure.var3_create_qname, new seq392_seq_(closure.var59_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var58_filter.Current));
 									pos++;
 									return true;
 								}
 							case 139:
 								{
 									state = 141;
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var58_filter);
+									Altova.Mapforce.MFEnumerator.Dispose(var58_filter);
 									var58_filter = null;
 									continue;
 								}
@@ -852,14 +852,14 @@ namespace XmlToDataSet
 										state = 144;
 										continue;
 									}
-									current = Functions.Core.CreateElement(closure.var3_create_qname, new seq395_seq_(closure.var61_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var60_filter.Current));
+									current = Functions.Core.CreateElement(closure.var3_create_qname, new seq395_seq_(closure.var61_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var60_filter.Current));
 									pos++;
 									return true;
 								}
 							case 144:
 								{
 									state = 146;
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var60_filter);
+									Altova.Mapforce.MFEnumerator.Dispose(var60_filter);
 									var60_filter = null;
 									continue;
 								}
@@ -887,7 +887,7 @@ namespace XmlToDataSet
 									}
 									// The final pass's elements are the last in the output
 									// sequence.
-									current = Functions.Core.CreateElement(closure.var3_create_qname, new seq398_seq_(closure.var63_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var62_filter.Current));
+									current = Functions.Core.CreateElement(closure.var3_create_qname, new seq398_seq_(closure.var63_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var62_filter.Current));
 									pos++;
 									return true;
 								}
@@ -900,7 +900,7 @@ namespace XmlToDataSet
 									// enumerator fails, later calls do not retry it and simply
 									// return false.
 									state = 0;
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var62_filter);
+									Altova.Mapforce.MFEnumerator.Dispose(var62_filter);
 									var62_filter = null;
 									return false;
 								}

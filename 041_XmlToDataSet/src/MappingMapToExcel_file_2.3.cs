@@ -3,13 +3,13 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Web;
 
-using Dalnezo;
-using Dalnezo.Types;
-using Dalnezo.Mapforce;
+using Altova;
+using Altova.Types;
+using Altova.Mapforce;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_2: Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_2: Altova.TraceProvider
 	{
 		private partial class seq9_join : System.Collections.IEnumerable
 		{

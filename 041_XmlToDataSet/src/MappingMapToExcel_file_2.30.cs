@@ -1,15 +1,15 @@
 using System.Data.SqlClient;
 using System.Collections;
-using Dalnezo.Mapforce;
-using Dalnezo;
-using Dalnezo.Functions;
+using Altova.Mapforce;
+using Altova;
+using Altova.Functions;
 namespace XmlToDataSet
 {
-    public partial class MappingMapToExcel_file_2 :Dalnezo.TraceProvider
+    public partial class MappingMapToExcel_file_2 :Altova.TraceProvider
     {
 		private partial class seq286_join : System.Collections.IEnumerable
 		{
-			private partial class Enumerator :Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator :Altova.Mapforce.IMFEnumerator
 			{
 				/// <summary>
 				/// This releases every filter enumerator held by the join and nulls each one, so
@@ -17,65 +17,65 @@ namespace XmlToDataSet
 				/// </summary>
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var6_filter);
 					var6_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var8_filter);
 					var8_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var10_filter);
 					var10_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var12_filter);
 					var12_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var14_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var14_filter);
 					var14_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var16_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var16_filter);
 					var16_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var18_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var18_filter);
 					var18_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var20_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var20_filter);
 					var20_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var22_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var22_filter);
 					var22_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var24_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var24_filter);
 					var24_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var26_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var26_filter);
 					var26_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var28_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var28_filter);
 					var28_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var30_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var30_filter);
 					var30_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var32_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var32_filter);
 					var32_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var34_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var34_filter);
 					var34_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var36_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var36_filter);
 					var36_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var38_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var38_filter);
 					var38_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var40_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var40_filter);
 					var40_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var42_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var42_filter);
 					var42_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var44_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var44_filter);
 					var44_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var46_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var46_filter);
 					var46_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var48_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var48_filter);
 					var48_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var50_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var50_filter);
 					var50_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var52_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var52_filter);
 					var52_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var54_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var54_filter);
 					var54_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var56_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var56_filter);
 					var56_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var58_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var58_filter);
 					var58_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var60_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var60_filter);
 					var60_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var62_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var62_filter);
 					var62_filter = null;
 				}
 			}
@@ -101,7 +101,7 @@ namespace XmlToDataSet
 				return new seq287_filter.Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 
@@ -173,7 +173,7 @@ namespace XmlToDataSet
 						  // seq288_filter is yielded only if its first ScheduleVIA's first
 						  // DeductUndChapVIA contains at least one Section80C. Nodes that fail the
 						  // test are skipped rather than ending the sequence.
-						  if (Core.Exists(Core.FilterElements(Core.CreateQName(@"Section80C", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName(@"DeductUndChapVIA", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName(@"ScheduleVIA", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))) break;
+						  if (Core.Exists(Core.FilterElements(Core.CreateQName(@"Section80C", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName(@"DeductUndChapVIA", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName(@"ScheduleVIA", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current))))))) break;
 						  this.state = 2;
 					   };
 					   current = var2_filter.Current;
@@ -183,7 +183,7 @@ namespace XmlToDataSet
 				// Dispose can then run safely afterwards, because it disposes a null reference.
 				breakLoop1:;
 					   state = 0;
-					   Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					   Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					   var2_filter = null;
 					   return false;
 				   }
@@ -191,7 +191,7 @@ namespace XmlToDataSet
 			   }
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                     var2_filter = null;
 				}
 			}
@@ -213,7 +213,7 @@ namespace XmlToDataSet
 				return new seq288_filter.Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 
@@ -269,7 +269,7 @@ namespace XmlToDataSet
 						  // This middle filter keeps only those nodes whose first ScheduleVIA has
 						  // a DeductUndChapVIA child. The outer filter therefore never calls
 						  // Core.First on a ScheduleVIA that has no DeductUndChapVIA.
-						  if (Core.Exists(Core.FilterElements(Core.CreateQName(@"DeductUndChapVIA", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName(@"ScheduleVIA", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))) break;
+						  if (Core.Exists(Core.FilterElements(Core.CreateQName(@"DeductUndChapVIA", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName(@"ScheduleVIA", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current))))) break;
 						  this.state = 2;
 					   };
 					   current = var2_filter.Current;
@@ -277,7 +277,7 @@ namespace XmlToDataSet
 					   return true;
 				breakLoop1:;
 					   state = 0;
-					   Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					   Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					   var2_filter = null;
 					   return false;
 				   }
@@ -285,7 +285,7 @@ namespace XmlToDataSet
 			   }
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                     var2_filter = null;
 				}
 			}
@@ -307,7 +307,7 @@ namespace XmlToDataSet
 				return new seq289_filter.Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 
@@ -358,7 +358,7 @@ namespace XmlToDataSet
 						// and ITR2 elements under it are filtered in the ITR2 namespace. The child
 						// elements below ITR2 use the separate master namespace, so the two
 						// namespace strings must not be swapped.
-						var2_filter_elements_qname = Core.FilterElements(Core.CreateQName(@"ITR2", @"http://incometaxindiaefiling.gov.in/ITR2"), (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+						var2_filter_elements_qname = Core.FilterElements(Core.CreateQName(@"ITR2", @"http://incometaxindiaefiling.gov.in/ITR2"), (Altova.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 				continueLoop1:;
 					   while(true)	
 					   {
@@ -367,7 +367,7 @@ namespace XmlToDataSet
 						  // This innermost filter keeps only ITR2 elements that have a ScheduleVIA
 						  // child, so the filters above it always find a ScheduleVIA to take First
 						  // of.
-						  if (Core.Exists(Core.FilterElements(Core.CreateQName(@"ScheduleVIA", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) break;
+						  if (Core.Exists(Core.FilterElements(Core.CreateQName(@"ScheduleVIA", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) break;
 						  this.state = 2;
 					   };
 					   current = var2_filter_elements_qname.Current;
@@ -375,7 +375,7 @@ namespace XmlToDataSet
 					   return true;
 				breakLoop1:;
 					   state = 0;
-					   Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					   Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					   var2_filter_elements_qname = null;
 					   return false;
 				   }
@@ -383,7 +383,7 @@ namespace XmlToDataSet
 			   }
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                     var2_filter_elements_qname = null;
 				}
 			}
@@ -392,14 +392,14 @@ namespace XmlToDataSet
 
 		private class seq290_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-			private Dalnezo.Types.QName var2_create_qname;
+			private Altova.Types.QName var2_create_qname;
 
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var3_current;
 
 
-			public seq290_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) 
+			public seq290_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) 
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -411,7 +411,7 @@ namespace XmlToDataSet
 				return new seq290_seq_.Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 
@@ -478,7 +478,7 @@ namespace XmlToDataSet
 								  // later duplicates are ignored. This step relies on
 								  // seq287_filter having already confirmed that the full path
 								  // exists for this node.
-								  current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName(@"Section80C", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName(@"DeductUndChapVIA", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName(@"ScheduleVIA", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
+								  current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName(@"Section80C", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName(@"DeductUndChapVIA", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName(@"ScheduleVIA", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
 								  pos++;
 								  return true;
 						}
@@ -511,7 +511,7 @@ namespace XmlToDataSet
 				return new seq291_filter.Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 
@@ -568,7 +568,7 @@ namespace XmlToDataSet
 						  // tests for Section80CCC. It runs over its own chain of seq292_filter
 						  // and seq293_filter, so the return document is walked again for this
 						  // section.
-						  if (Core.Exists(Core.FilterElements(Core.CreateQName(@"Section80CCC", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName(@"DeductUndChapVIA", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName(@"ScheduleVIA", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))) break;
+						  if (Core.Exists(Core.FilterElements(Core.CreateQName(@"Section80CCC", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName(@"DeductUndChapVIA", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName(@"ScheduleVIA", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current))))))) break;
 						  this.state = 2;
 					   };
 					   current = var2_filter.Current;
@@ -576,7 +576,7 @@ namespace XmlToDataSet
 					   return true;
 				breakLoop1:;
 					   state = 0;
-					   Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					   Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					   var2_filter = null;
 					   return false;
 				   }
@@ -584,7 +584,7 @@ namespace XmlToDataSet
 			   }
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                     var2_filter = null;
 				}
 			}
@@ -606,7 +606,7 @@ namespace XmlToDataSet
 				return new seq292_filter.Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 
@@ -659,7 +659,7 @@ namespace XmlToDataSet
 					   {
 						  this.state = 2;
 						  if (!var2_filter.MoveNext()) { state = 3; goto breakLoop1; }
-						  if (Core.Exists(Core.FilterElements(Core.CreateQName(@"DeductUndChapVIA", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName(@"ScheduleVIA", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))) break;
+						  if (Core.Exists(Core.FilterElements(Core.CreateQName(@"DeductUndChapVIA", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName(@"ScheduleVIA", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current))))) break;
 						  this.state = 2;
 					   };
 					   current = var2_filter.Current;
@@ -667,7 +667,7 @@ namespace XmlToDataSet
 					   return true;
 				breakLoop1:;
 					   state = 0;
-					   Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					   Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					   var2_filter = null;
 					   return false;
 				   }
@@ -675,7 +675,7 @@ namespace XmlToDataSet
 			   }
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                     var2_filter = null;
 				}
 			}
@@ -697,7 +697,7 @@ namespace XmlToDataSet
 				return new seq293_filter.Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 
@@ -746,13 +746,13 @@ namespace XmlToDataSet
 						state = 2;
 						// This does the same as seq289_filter: only the first input item is used,
 						// and ITR2 children are looked up in the ITR2 namespace.
-						var2_filter_elements_qname = Core.FilterElements(Core.CreateQName(@"ITR2", @"http://incometaxindiaefiling.gov.in/ITR2"), (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+						var2_filter_elements_qname = Core.FilterElements(Core.CreateQName(@"ITR2", @"http://incometaxindiaefiling.gov.in/ITR2"), (Altova.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 				continueLoop1:;
 					   while(true)	
 					   {
 						  this.state = 2;
 						  if (!var2_filter_elements_qname.MoveNext()) { state = 3; goto breakLoop1; }
-						  if (Core.Exists(Core.FilterElements(Core.CreateQName(@"ScheduleVIA", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) break;
+						  if (Core.Exists(Core.FilterElements(Core.CreateQName(@"ScheduleVIA", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) break;
 						  this.state = 2;
 					   };
 					   current = var2_filter_elements_qname.Current;
@@ -760,7 +760,7 @@ namespace XmlToDataSet
 					   return true;
 				breakLoop1:;
 					   state = 0;
-					   Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					   Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					   var2_filter_elements_qname = null;
 					   return false;
 				   }
@@ -768,7 +768,7 @@ namespace XmlToDataSet
 			   }
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                     var2_filter_elements_qname = null;
 				}
 			}
@@ -777,14 +777,14 @@ namespace XmlToDataSet
 
 		private class seq294_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-			private Dalnezo.Types.QName var2_create_qname;
+			private Altova.Types.QName var2_create_qname;
 
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var3_current;
 
 
-			public seq294_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) 
+			public seq294_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) 
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -796,7 +796,7 @@ namespace XmlToDataSet
 				return new seq294_seq_.Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 
@@ -849,7 +849,7 @@ namespace XmlToDataSet
 								  // first Section80CCC under the first DeductUndChapVIA of the
 								  // first ScheduleVIA. It relies on seq291_filter having already
 								  // confirmed that the path exists for this node.
-								  current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName(@"Section80CCC", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName(@"DeductUndChapVIA", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName(@"ScheduleVIA", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
+								  current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName(@"Section80CCC", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName(@"DeductUndChapVIA", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName(@"ScheduleVIA", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
 								  pos++;
 								  return true;
 						}
@@ -882,7 +882,7 @@ namespace XmlToDataSet
 				return new seq295_filter.Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 
@@ -938,7 +938,7 @@ namespace XmlToDataSet
 						  // This tests for Section80CCDEmployeeOrSE under the first
 						  // DeductUndChapVIA of the first ScheduleVIA, using the seq296_filter and
 						  // seq297_filter chain.
-						  if (Core.Exists(Core.FilterElements(Core.CreateQName(@"Section80CCDEmployeeOrSE", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName(@"DeductUndChapVIA", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName(@"ScheduleVIA", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))) break;
+						  if (Core.Exists(Core.FilterElements(Core.CreateQName(@"Section80CCDEmployeeOrSE", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName(@"DeductUndChapVIA", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName(@"ScheduleVIA", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current))))))) break;
 						  this.state = 2;
 					   };
 					   current = var2_filter.Current;
@@ -946,7 +946,7 @@ namespace XmlToDataSet
 					   return true;
 				breakLoop1:;
 					   state = 0;
-					   Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					   Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					   var2_filter = null;
 					   return false;
 				   }
@@ -954,7 +954,7 @@ namespace XmlToDataSet
 			   }
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                     var2_filter = null;
 				}
 			}
@@ -976,7 +976,7 @@ namespace XmlToDataSet
 				return new seq296_filter.Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 
@@ -1029,7 +1029,7 @@ namespace XmlToDataSet
 					   {
 						  this.state = 2;
 						  if (!var2_filter.MoveNext()) { state = 3; goto breakLoop1; }
-						  if (Core.Exists(Core.FilterElements(Core.CreateQName(@"DeductUndChapVIA", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName(@"ScheduleVIA", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))) break;
+						  if (Core.Exists(Core.FilterElements(Core.CreateQName(@"DeductUndChapVIA", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName(@"ScheduleVIA", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current))))) break;
 						  this.state = 2;
 					   };
 					   current = var2_filter.Current;
@@ -1037,7 +1037,7 @@ namespace XmlToDataSet
 					   return true;
 				breakLoop1:;
 					   state = 0;
-					   Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					   Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					   var2_filter = null;
 					   return false;
 				   }
@@ -1045,7 +1045,7 @@ namespace XmlToDataSet
 			   }
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                     var2_filter = null;
 				}
 			}
@@ -1067,7 +1067,7 @@ namespace XmlToDataSet
 				return new seq297_filter.Enumerator(this);
 			}
 
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 

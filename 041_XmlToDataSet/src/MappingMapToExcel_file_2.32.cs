@@ -4,13 +4,13 @@ namespace XmlToDataSet {
 	using System.Collections.Generic;
 	using System.Xml.Schema;
 	
-	using Dalnezo;
-	using Dalnezo.Types;
-	using Dalnezo.Mapforce;
-	using Dalnezo.Functions;
+	using Altova;
+	using Altova.Types;
+	using Altova.Mapforce;
+	using Altova.Functions;
 	#endregion
 
-	public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider 
+	public partial class MappingMapToExcel_file_2 : Altova.TraceProvider 
 	{
 		private partial class seq309_filter	: IEnumerable
 		{

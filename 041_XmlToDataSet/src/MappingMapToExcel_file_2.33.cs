@@ -1,10 +1,10 @@
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_2: Dalnezo.TraceProvider 
+	public partial class MappingMapToExcel_file_2: Altova.TraceProvider 
 	{
 		private partial class seq321_filter:System.Collections.IEnumerable
 		{
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator: Altova.Mapforce.IMFEnumerator
 			{
 				private object current ;
 				private int pos ;
@@ -47,7 +47,7 @@ namespace XmlToDataSet
 								// As in the other ITR2 filters, only the first input node is
 								// searched, and the ITR2 name must match in the ITR2 namespace
 								// exactly.
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ITR2", @"http://incometaxindiaefiling.gov.in/ITR2"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ITR2", @"http://incometaxindiaefiling.gov.in/ITR2"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							case 2:
 								// This loop advances the inner enumerator until a match is found,
@@ -64,7 +64,7 @@ namespace XmlToDataSet
 									}
 									// A return passes only if it holds at least one ScheduleVIA.
 									// Returns without the deductions schedule produce no row.
-									if (Dalnezo.Functions.Core.Exists((System.Collections.IEnumerable)Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ScheduleVIA", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)(Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+									if (Altova.Functions.Core.Exists((System.Collections.IEnumerable)Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ScheduleVIA", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)(Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
 									{
 										break;
 									}
@@ -74,7 +74,7 @@ namespace XmlToDataSet
 								// Current of an exhausted enumerator.
 								if (state==3)
 									break;
-								current=(Dalnezo.Mapforce.IMFNode)(Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current;
+								current=(Altova.Mapforce.IMFNode)(Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current;
 								// Position counts the items returned so far, so it is 1 after the
 								// first match.
 								pos++;
@@ -84,7 +84,7 @@ namespace XmlToDataSet
 								state=0;
 								// After this the state is 0, so every further MoveNext returns
 								// false without touching the released enumerator.
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname=null;
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname=null;
 								return false;
 						}
 					}
@@ -95,7 +95,7 @@ namespace XmlToDataSet
 				{
 					// Disposing before the end releases the inner enumerator early. Setting it to
 					// null stops a second release from reaching the same object.
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname=null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname=null;
 				}
 			}
 		}
@@ -106,7 +106,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq322_seq_:System.Collections.IEnumerable
 		{
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator: Altova.Mapforce.IMFEnumerator
 			{
 				private object current ;
 				private int pos ;
@@ -147,7 +147,7 @@ namespace XmlToDataSet
 								// whose value is "n", then the amount text. A reader that takes
 								// items by position depends on this order, so the cases must not
 								// be reordered.
-								current=(Dalnezo.Mapforce.IMFNode)closure.var1_create_attribute_qname;
+								current=(Altova.Mapforce.IMFNode)closure.var1_create_attribute_qname;
 								pos++;
 								return true;
 							case 2:
@@ -155,7 +155,7 @@ namespace XmlToDataSet
 								// The attribute is built fresh on each pass from the stored
 								// qualified name, with the literal value "n". It sits in the
 								// second slot, after the caller's attribute and before the amount.
-								current=(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box(@"n"));
+								current=(Altova.Mapforce.IMFNode)Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box(@"n"));
 								pos++;
 								return true;
 							case 3:
@@ -168,7 +168,7 @@ namespace XmlToDataSet
 								// first DeductUndChapVIA under the first ScheduleVIA of the
 								// current return. Later siblings with the same names are never
 								// read.
-								current=Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First((System.Collections.IEnumerable)Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"Section80E", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First((System.Collections.IEnumerable)Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"DeductUndChapVIA", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First((System.Collections.IEnumerable)Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ScheduleVIA", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)closure.var3_current)))))))))))));
+								current=Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First((System.Collections.IEnumerable)Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"Section80E", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First((System.Collections.IEnumerable)Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"DeductUndChapVIA", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First((System.Collections.IEnumerable)Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ScheduleVIA", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)closure.var3_current)))))))))))));
 								pos++;
 								return true;
 						}
@@ -184,7 +184,7 @@ namespace XmlToDataSet
 				}
 			}
 
-			public seq322_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq322_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -196,9 +196,9 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
 		}
 
@@ -208,7 +208,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq323_filter:System.Collections.IEnumerable
 		{
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator: Altova.Mapforce.IMFEnumerator
 			{
 				private object current ;
 				private int pos ;
@@ -266,7 +266,7 @@ namespace XmlToDataSet
 										// returns arriving here have already been checked for
 										// those two parents. That check guarantees the Section80G
 										// amount read later has an element to start from.
-										if (Dalnezo.Functions.Core.Exists((System.Collections.IEnumerable)Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"Section80G", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First((System.Collections.IEnumerable)Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"DeductUndChapVIA", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First((System.Collections.IEnumerable)Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ScheduleVIA", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))
+										if (Altova.Functions.Core.Exists((System.Collections.IEnumerable)Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"Section80G", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First((System.Collections.IEnumerable)Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"DeductUndChapVIA", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First((System.Collections.IEnumerable)Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ScheduleVIA", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))))
 										{
 											break;
 										}
@@ -275,13 +275,13 @@ namespace XmlToDataSet
 								}
 								if (state==3)
 									break;
-								current=(Dalnezo.Mapforce.IMFNode)var2_filter.Current;
+								current=(Altova.Mapforce.IMFNode)var2_filter.Current;
 								pos++;
 								return true;
 	
 							case 3:
 								state=0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter=null;
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter=null;
 								return false;
 						}
 					}
@@ -290,7 +290,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter=null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter=null;
 				}
 			}
 
@@ -313,7 +313,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq324_filter:System.Collections.IEnumerable
 		{
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator: Altova.Mapforce.IMFEnumerator
 			{
 				private object current ;
 				private int pos ;
@@ -367,7 +367,7 @@ namespace XmlToDataSet
 										// a DeductUndChapVIA. A return whose ScheduleVIA is empty
 										// of that element is skipped here, before any
 										// section-level test runs.
-										if (Dalnezo.Functions.Core.Exists((System.Collections.IEnumerable)Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"DeductUndChapVIA", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First((System.Collections.IEnumerable)Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ScheduleVIA", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))
+										if (Altova.Functions.Core.Exists((System.Collections.IEnumerable)Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"DeductUndChapVIA", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First((System.Collections.IEnumerable)Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ScheduleVIA", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))
 										{
 											break;
 										}
@@ -376,13 +376,13 @@ namespace XmlToDataSet
 								}
 								if (state==3)
 									break;
-								current=(Dalnezo.Mapforce.IMFNode)var2_filter.Current;
+								current=(Altova.Mapforce.IMFNode)var2_filter.Current;
 								pos++;
 								return true;
 	
 							case 3:
 								state=0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter=null;
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter=null;
 								return false;
 						}
 					}
@@ -391,7 +391,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter=null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter=null;
 				}
 			}
 
@@ -414,7 +414,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq325_filter:System.Collections.IEnumerable
 		{
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator: Altova.Mapforce.IMFEnumerator
 			{
 				private object current ;
 				private int pos ;
@@ -454,7 +454,7 @@ namespace XmlToDataSet
 								state=2;
 								// Only the first node of the input sequence is searched for ITR2
 								// children. Any further input nodes are never looked at.
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ITR2", @"http://incometaxindiaefiling.gov.in/ITR2"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ITR2", @"http://incometaxindiaefiling.gov.in/ITR2"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							case 2:
 								while (true)
@@ -469,7 +469,7 @@ namespace XmlToDataSet
 									// name is matched in the ITR2 namespace, while the schedule
 									// names are matched in the master namespace. An element with
 									// the right local name in another namespace does not match.
-									if (Dalnezo.Functions.Core.Exists((System.Collections.IEnumerable)Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ScheduleVIA", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)(Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+									if (Altova.Functions.Core.Exists((System.Collections.IEnumerable)Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ScheduleVIA", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)(Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
 									{
 										break;
 									}
@@ -477,13 +477,13 @@ namespace XmlToDataSet
 								}
 								if (state==3)
 									break;
-								current=(Dalnezo.Mapforce.IMFNode)(Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current;
+								current=(Altova.Mapforce.IMFNode)(Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current;
 								pos++;
 								return true;
 	
 							case 3:
 								state=0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname=null;
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname=null;
 								return false;
 						}
 					}
@@ -492,7 +492,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname=null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname=null;
 				}
 			}
 
@@ -515,7 +515,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq326_seq_:System.Collections.IEnumerable
 		{
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator: Altova.Mapforce.IMFEnumerator
 			{
 				private object current ;
 				private int pos ;
@@ -551,12 +551,12 @@ namespace XmlToDataSet
 						{
 							case 1:
 								state=2;
-								current=(Dalnezo.Mapforce.IMFNode)closure.var1_create_attribute_qname;
+								current=(Altova.Mapforce.IMFNode)closure.var1_create_attribute_qname;
 								pos++;
 								return true;
 							case 2:
 								state=3;
-								current=(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box(@"n"));
+								current=(Altova.Mapforce.IMFNode)Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box(@"n"));
 								pos++;
 								return true;
 							case 3:
@@ -566,7 +566,7 @@ namespace XmlToDataSet
 								// of the first ScheduleVIA. It truncates rather than rounds, so
 								// "1999.99" is written as "1999". Only the first of each repeated
 								// element feeds the output.
-								current=Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First((System.Collections.IEnumerable)Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"Section80G", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First((System.Collections.IEnumerable)Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"DeductUndChapVIA", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First((System.Collections.IEnumerable)Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ScheduleVIA", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)closure.var3_current)))))))))))));
+								current=Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First((System.Collections.IEnumerable)Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"Section80G", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First((System.Collections.IEnumerable)Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"DeductUndChapVIA", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First((System.Collections.IEnumerable)Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ScheduleVIA", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)closure.var3_current)))))))))))));
 								pos++;
 								return true;
 						}
@@ -579,7 +579,7 @@ namespace XmlToDataSet
 				}
 			}
 
-			public seq326_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq326_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -591,9 +591,9 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
 		}
 
@@ -603,7 +603,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq327_filter:System.Collections.IEnumerable
 		{
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator: Altova.Mapforce.IMFEnumerator
 			{
 				private object current ;
 				private int pos ;
@@ -657,7 +657,7 @@ namespace XmlToDataSet
 										// the first DeductUndChapVIA of its first ScheduleVIA. The
 										// inner filters have already ensured both of those parents
 										// exist.
-										if (Dalnezo.Functions.Core.Exists((System.Collections.IEnumerable)Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"Section80GG", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First((System.Collections.IEnumerable)Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"DeductUndChapVIA", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First((System.Collections.IEnumerable)Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ScheduleVIA", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))
+										if (Altova.Functions.Core.Exists((System.Collections.IEnumerable)Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"Section80GG", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First((System.Collections.IEnumerable)Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"DeductUndChapVIA", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First((System.Collections.IEnumerable)Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ScheduleVIA", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))))
 										{
 											break;
 										}
@@ -666,13 +666,13 @@ namespace XmlToDataSet
 								}
 								if (state==3)
 									break;
-								current=(Dalnezo.Mapforce.IMFNode)var2_filter.Current;
+								current=(Altova.Mapforce.IMFNode)var2_filter.Current;
 								pos++;
 								return true;
 	
 							case 3:
 								state=0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter=null;
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter=null;
 								return false;
 						}
 					}
@@ -681,7 +681,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter=null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter=null;
 				}
 			}
 
@@ -701,7 +701,7 @@ namespace XmlToDataSet
 
 		private class seq328_filter:System.Collections.IEnumerable
 		{
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator: Altova.Mapforce.IMFEnumerator
 			{
 				private object current ;
 				private int pos ;
@@ -753,7 +753,7 @@ namespace XmlToDataSet
 									{
 										// The same DeductUndChapVIA test as in seq324_filter is
 										// applied here for the Section80GG chain.
-										if (Dalnezo.Functions.Core.Exists((System.Collections.IEnumerable)Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"DeductUndChapVIA", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First((System.Collections.IEnumerable)Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ScheduleVIA", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))
+										if (Altova.Functions.Core.Exists((System.Collections.IEnumerable)Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"DeductUndChapVIA", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First((System.Collections.IEnumerable)Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ScheduleVIA", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))
 										{
 											break;
 										}
@@ -762,13 +762,13 @@ namespace XmlToDataSet
 								}
 								if (state==3)
 									break;
-								current=(Dalnezo.Mapforce.IMFNode)var2_filter.Current;
+								current=(Altova.Mapforce.IMFNode)var2_filter.Current;
 								pos++;
 								return true;
 	
 							case 3:
 								state=0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter=null;
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter=null;
 								return false;
 						}
 					}
@@ -777,7 +777,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter=null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter=null;
 				}
 			}
 
@@ -797,7 +797,7 @@ namespace XmlToDataSet
 
 		private class seq329_filter:System.Collections.IEnumerable
 		{
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator: Altova.Mapforce.IMFEnumerator
 			{
 				private object current ;
 				private int pos ;
@@ -835,7 +835,7 @@ namespace XmlToDataSet
 						{
 							case 1:
 								state=2;
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ITR2", @"http://incometaxindiaefiling.gov.in/ITR2"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ITR2", @"http://incometaxindiaefiling.gov.in/ITR2"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							case 2:
 								while (true)
@@ -848,7 +848,7 @@ namespace XmlToDataSet
 									}
 									// The same ScheduleVIA test is applied here for the
 									// Section80GG chain.
-									if (Dalnezo.Functions.Core.Exists((System.Collections.IEnumerable)Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ScheduleVIA", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)(Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+									if (Altova.Functions.Core.Exists((System.Collections.IEnumerable)Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ScheduleVIA", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)(Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
 									{
 										break;
 									}
@@ -856,13 +856,13 @@ namespace XmlToDataSet
 								}
 								if (state==3)
 									break;
-								current=(Dalnezo.Mapforce.IMFNode)(Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current;
+								current=(Altova.Mapforce.IMFNode)(Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current;
 								pos++;
 								return true;
 	
 							case 3:
 								state=0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname=null;
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname=null;
 								return false;
 						}
 					}
@@ -871,7 +871,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname=null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname=null;
 				}
 			}
 
@@ -894,7 +894,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq330_seq_:System.Collections.IEnumerable
 		{
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator: Altova.Mapforce.IMFEnumerator
 			{
 				private object current ;
 				private int pos ;
@@ -930,12 +930,12 @@ namespace XmlToDataSet
 						{
 							case 1:
 								state=2;
-								current=(Dalnezo.Mapforce.IMFNode)closure.var1_create_attribute_qname;
+								current=(Altova.Mapforce.IMFNode)closure.var1_create_attribute_qname;
 								pos++;
 								return true;
 							case 2:
 								state=3;
-								current=(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box(@"n"));
+								current=(Altova.Mapforce.IMFNode)Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box(@"n"));
 								pos++;
 								return true;
 							case 3:
@@ -945,7 +945,7 @@ namespace XmlToDataSet
 								// becomes 60000 and is written as "60000". Every step uses the
 								// first match only, so a second Section80GG in a return is
 								// ignored.
-								current=Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First((System.Collections.IEnumerable)Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"Section80GG", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First((System.Collections.IEnumerable)Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"DeductUndChapVIA", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First((System.Collections.IEnumerable)Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ScheduleVIA", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)closure.var3_current)))))))))))));
+								current=Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First((System.Collections.IEnumerable)Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"Section80GG", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First((System.Collections.IEnumerable)Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"DeductUndChapVIA", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First((System.Collections.IEnumerable)Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ScheduleVIA", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)closure.var3_current)))))))))))));
 								pos++;
 								return true;
 						}
@@ -958,7 +958,7 @@ namespace XmlToDataSet
 				}
 			}
 
-			public seq330_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq330_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -970,9 +970,9 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
 		}
 
@@ -981,7 +981,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq331_filter:System.Collections.IEnumerable
 		{
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator: Altova.Mapforce.IMFEnumerator
 			{
 				private object current ;
 				private int pos ;
@@ -1034,7 +1034,7 @@ namespace XmlToDataSet
 										// This keeps a return only when a Section80GGA exists
 										// under the first DeductUndChapVIA of its first
 										// ScheduleVIA. Returns without it are skipped silently.
-										if (Dalnezo.Functions.Core.Exists((System.Collections.IEnumerable)Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"Section80GGA", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First((System.Collections.IEnumerable)Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"DeductUndChapVIA", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First((System.Collections.IEnumerable)Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ScheduleVIA", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))
+										if (Altova.Functions.Core.Exists((System.Collections.IEnumerable)Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"Section80GGA", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First((System.Collections.IEnumerable)Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"DeductUndChapVIA", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First((System.Collections.IEnumerable)Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ScheduleVIA", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))))
 										{
 											break;
 										}
@@ -1043,13 +1043,13 @@ namespace XmlToDataSet
 								}
 								if (state==3)
 									break;
-								current=(Dalnezo.Mapforce.IMFNode)var2_filter.Current;
+								current=(Altova.Mapforce.IMFNode)var2_filter.Current;
 								pos++;
 								return true;
 	
 							case 3:
 								state=0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter=null;
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter=null;
 								return false;
 						}
 					}
@@ -1058,7 +1058,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter=null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter=null;
 				}
 			}
 
@@ -1082,7 +1082,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq332_filter:System.Collections.IEnumerable
 		{
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator: Altova.Mapforce.IMFEnumerator
 			{
 				private object current ;
 				private int pos ;
@@ -1136,7 +1136,7 @@ namespace XmlToDataSet
 									{
 										// The same DeductUndChapVIA test is applied here for the
 										// Section80GGA chain.
-										if (Dalnezo.Functions.Core.Exists((System.Collections.IEnumerable)Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"DeductUndChapVIA", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First((System.Collections.IEnumerable)Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ScheduleVIA", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))
+										if (Altova.Functions.Core.Exists((System.Collections.IEnumerable)Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"DeductUndChapVIA", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First((System.Collections.IEnumerable)Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ScheduleVIA", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))
 										{
 											break;
 										}
@@ -1145,13 +1145,13 @@ namespace XmlToDataSet
 								}
 								if (state==3)
 									break;
-								current=(Dalnezo.Mapforce.IMFNode)var2_filter.Current;
+								current=(Altova.Mapforce.IMFNode)var2_filter.Current;
 								pos++;
 								return true;
 	
 							case 3:
 								state=0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter=null;
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter=null;
 								return false;
 						}
 					}
@@ -1160,7 +1160,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter=null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter=null;
 				}
 			}
 

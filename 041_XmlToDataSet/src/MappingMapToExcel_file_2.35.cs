@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_2 : Altova.TraceProvider
 	{
 		private partial class seq345_filter : IEnumerable
 		{
@@ -21,7 +21,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -65,7 +65,7 @@ namespace XmlToDataSet
 						// later input nodes are never visited. The child enumerator is created on
 						// the first MoveNext call rather than in the constructor, so building the
 						// sequence costs nothing until it is walked.
-						this.var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
+						this.var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
 					}
 					if (this.state == 2)
 					{
@@ -74,7 +74,7 @@ namespace XmlToDataSet
 							// Keeps an ITR2 element only if it has a ScheduleVIA child. Elements
 							// without one are skipped silently, so a return with no ScheduleVIA
 							// produces no row at all.
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)this.var2_filter_elements_qname.Current)))
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)this.var2_filter_elements_qname.Current)))
 							{
 								this.current = this.var2_filter_elements_qname.Current;
 								this.pos++;
@@ -89,7 +89,7 @@ namespace XmlToDataSet
 					if (this.state == 3)
 					{
 						this.state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
 						this.var2_filter_elements_qname = null;
 					}
 					return false;
@@ -98,7 +98,7 @@ namespace XmlToDataSet
 				{
 					// Dispose may run before, during or after the walk. The field is nulled so
 					// that the state-3 cleanup and Dispose can both run without error.
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
 					this.var2_filter_elements_qname = null;
 				}
 			}
@@ -106,11 +106,11 @@ namespace XmlToDataSet
 
 		private class seq346_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq346_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq346_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -122,7 +122,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -176,7 +176,7 @@ namespace XmlToDataSet
 							case 2:
 							{
 								this.state = 3;
-								this.current = Dalnezo.Functions.Core.CreateAttribute(this.closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+								this.current = Altova.Functions.Core.CreateAttribute(this.closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 								this.pos++;
 								return true;
 							}
@@ -190,7 +190,7 @@ namespace XmlToDataSet
 								// out as a double string, so "1500.75" becomes "1500". A negative
 								// or non-numeric value fails in the parse or in the unsigned
 								// conversion rather than producing a cell.
-								this.current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Section80RRB", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), this.closure.var3_current)))))))))))));
+								this.current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Section80RRB", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), this.closure.var3_current)))))))))))));
 								this.pos++;
 								return true;
 							}
@@ -221,7 +221,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -272,7 +272,7 @@ namespace XmlToDataSet
 							// first ScheduleVIA and its first DeductUndChapVIA are tested for
 							// Section80QQB. This matches the path seq350 later reads the amount
 							// from.
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Section80QQB", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)this.var2_filter.Current)))))))
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Section80QQB", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)this.var2_filter.Current)))))))
 							{
 								this.current = this.var2_filter.Current;
 								this.pos++;
@@ -284,14 +284,14 @@ namespace XmlToDataSet
 					if (this.state == 3)
 					{
 						this.state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter);
 						this.var2_filter = null;
 					}
 					return false;
 				}
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter);
 					this.var2_filter = null;
 				}
 			}
@@ -311,7 +311,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -357,7 +357,7 @@ namespace XmlToDataSet
 							// Keeps only returns whose first ScheduleVIA holds a DeductUndChapVIA.
 							// This guarantees that the outer Section filters have a node to look
 							// into.
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)this.var2_filter.Current)))))
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)this.var2_filter.Current)))))
 							{
 								this.current = this.var2_filter.Current;
 								this.pos++;
@@ -369,14 +369,14 @@ namespace XmlToDataSet
 					if (this.state == 3)
 					{
 						this.state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter);
 						this.var2_filter = null;
 					}
 					return false;
 				}
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter);
 					this.var2_filter = null;
 				}
 			}
@@ -396,7 +396,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -435,13 +435,13 @@ namespace XmlToDataSet
 						this.state = 2;
 						// Does the same work as seq345: only ITR2 children of the first input item
 						// that contain a ScheduleVIA are passed on.
-						this.var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
+						this.var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
 					}
 					if (this.state == 2)
 					{
 						while (this.var2_filter_elements_qname.MoveNext())
 						{
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)this.var2_filter_elements_qname.Current)))
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)this.var2_filter_elements_qname.Current)))
 							{
 								this.current = this.var2_filter_elements_qname.Current;
 								this.pos++;
@@ -453,14 +453,14 @@ namespace XmlToDataSet
 					if (this.state == 3)
 					{
 						this.state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
 						this.var2_filter_elements_qname = null;
 					}
 					return false;
 				}
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
 					this.var2_filter_elements_qname = null;
 				}
 			}
@@ -468,11 +468,11 @@ namespace XmlToDataSet
 
 		private class seq350_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq350_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq350_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -484,7 +484,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -536,7 +536,7 @@ namespace XmlToDataSet
 							case 2:
 							{
 								this.state = 3;
-								this.current = Dalnezo.Functions.Core.CreateAttribute(this.closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+								this.current = Altova.Functions.Core.CreateAttribute(this.closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 								this.pos++;
 								return true;
 							}
@@ -547,7 +547,7 @@ namespace XmlToDataSet
 								// Section80QQB, so "2500.40" comes out as "2500". Going through
 								// DecimalToULong rejects negative amounts, so changing the middle
 								// type changes which inputs fail.
-								this.current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Section80QQB", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), this.closure.var3_current)))))))))))));
+								this.current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Section80QQB", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), this.closure.var3_current)))))))))))));
 								this.pos++;
 								return true;
 							}
@@ -575,7 +575,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -623,7 +623,7 @@ namespace XmlToDataSet
 						{
 							// Tests for Section80IA under the first DeductUndChapVIA of the first
 							// ScheduleVIA, which is the same path seq354 reads the amount from.
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Section80IA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)this.var2_filter.Current)))))))
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Section80IA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)this.var2_filter.Current)))))))
 							{
 								this.current = this.var2_filter.Current;
 								this.pos++;
@@ -635,14 +635,14 @@ namespace XmlToDataSet
 					if (this.state == 3)
 					{
 						this.state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter);
 						this.var2_filter = null;
 					}
 					return false;
 				}
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter);
 					this.var2_filter = null;
 				}
 			}
@@ -662,7 +662,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -707,7 +707,7 @@ namespace XmlToDataSet
 						{
 							// Passes on only returns whose first ScheduleVIA has a
 							// DeductUndChapVIA.
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)this.var2_filter.Current)))))
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)this.var2_filter.Current)))))
 							{
 								this.current = this.var2_filter.Current;
 								this.pos++;
@@ -719,14 +719,14 @@ namespace XmlToDataSet
 					if (this.state == 3)
 					{
 						this.state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter);
 						this.var2_filter = null;
 					}
 					return false;
 				}
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter);
 					this.var2_filter = null;
 				}
 			}
@@ -746,7 +746,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -784,13 +784,13 @@ namespace XmlToDataSet
 					{
 						this.state = 2;
 						// Only the first input item is searched for ITR2 children.
-						this.var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
+						this.var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
 					}
 					if (this.state == 2)
 					{
 						while (this.var2_filter_elements_qname.MoveNext())
 						{
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)this.var2_filter_elements_qname.Current)))
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)this.var2_filter_elements_qname.Current)))
 							{
 								this.current = this.var2_filter_elements_qname.Current;
 								this.pos++;
@@ -802,14 +802,14 @@ namespace XmlToDataSet
 					if (this.state == 3)
 					{
 						this.state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
 						this.var2_filter_elements_qname = null;
 					}
 					return false;
 				}
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
 					this.var2_filter_elements_qname = null;
 				}
 			}
@@ -817,11 +817,11 @@ namespace XmlToDataSet
 
 		private class seq354_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq354_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq354_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -833,7 +833,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -885,7 +885,7 @@ namespace XmlToDataSet
 							case 2:
 							{
 								this.state = 3;
-								this.current = Dalnezo.Functions.Core.CreateAttribute(this.closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+								this.current = Altova.Functions.Core.CreateAttribute(this.closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 								this.pos++;
 								return true;
 							}
@@ -895,7 +895,7 @@ namespace XmlToDataSet
 								// Uses the same chain as the other amount cells but reads
 								// Section80IA. Only the first match at each level is used, and any
 								// fraction is dropped before the value is output.
-								this.current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Section80IA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), this.closure.var3_current)))))))))))));
+								this.current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Section80IA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), this.closure.var3_current)))))))))))));
 								this.pos++;
 								return true;
 							}
@@ -923,7 +923,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -971,7 +971,7 @@ namespace XmlToDataSet
 						{
 							// Only the first ScheduleVIA and its first DeductUndChapVIA are
 							// checked for Section80IAB. A match under a later sibling is not seen.
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Section80IAB", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)this.var2_filter.Current)))))))
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Section80IAB", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)this.var2_filter.Current)))))))
 							{
 								this.current = this.var2_filter.Current;
 								this.pos++;
@@ -983,14 +983,14 @@ namespace XmlToDataSet
 					if (this.state == 3)
 					{
 						this.state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter);
 						this.var2_filter = null;
 					}
 					return false;
 				}
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter);
 					this.var2_filter = null;
 				}
 			}
@@ -1010,7 +1010,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -1055,7 +1055,7 @@ namespace XmlToDataSet
 						{
 							// Passes on only returns whose first ScheduleVIA holds a
 							// DeductUndChapVIA, ahead of the Section80IAB test.
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)this.var2_filter.Current)))))
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)this.var2_filter.Current)))))
 							{
 								this.current = this.var2_filter.Current;
 								this.pos++;
@@ -1067,14 +1067,14 @@ namespace XmlToDataSet
 					if (this.state == 3)
 					{
 						this.state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter);
 						this.var2_filter = null;
 					}
 					return false;
 				}
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter);
 					this.var2_filter = null;
 				}
 			}

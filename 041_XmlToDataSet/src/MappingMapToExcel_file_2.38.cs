@@ -1,5 +1,5 @@
 using System.Collections;
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 
 namespace XmlToDataSet
 {
@@ -7,7 +7,7 @@ namespace XmlToDataSet
 	/// MapForce mapping
 	/// </summary>
 	
-	public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_2 : Altova.TraceProvider
 	{
 		private partial class seq380_seq_ : IEnumerable {
 			private partial class Enumerator : IMFEnumerator {
@@ -26,7 +26,7 @@ namespace XmlToDataSet
 								return true;
 							case 2:
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname,Dalnezo.Functions.Core.Box("n"));
+								current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname,Altova.Functions.Core.Box("n"));
 								++pos;
 								return true;
 							case 3:
@@ -35,7 +35,7 @@ namespace XmlToDataSet
 								// and back to decimal, then to double and string, so a fraction is
 								// dropped before output. A negative total cannot pass through the
 								// unsigned long step unchanged.
-								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TotEligibleDon100Percent",@"http://incometaxindiaefiling.gov.in/master"),(IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Don100Percent",@"http://incometaxindiaefiling.gov.in/master"),(IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule80G",@"http://incometaxindiaefiling.gov.in/master"),closure.var3_current)))))))))))));
+								current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TotEligibleDon100Percent",@"http://incometaxindiaefiling.gov.in/master"),(IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Don100Percent",@"http://incometaxindiaefiling.gov.in/master"),(IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule80G",@"http://incometaxindiaefiling.gov.in/master"),closure.var3_current)))))))))))));
 								++pos;
 								return true;
 						}
@@ -104,7 +104,7 @@ namespace XmlToDataSet
 										// Keeps an ITR2 node only when its first Schedule80G has a
 										// Don50PercentNoApprReqd child. That way the value cell
 										// built later for this node has a block to read.
-										if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Don50PercentNoApprReqd",@"http://incometaxindiaefiling.gov.in/master"),(IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule80G",@"http://incometaxindiaefiling.gov.in/master"),(IMFNode)var2_filter.Current))))) {
+										if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Don50PercentNoApprReqd",@"http://incometaxindiaefiling.gov.in/master"),(IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule80G",@"http://incometaxindiaefiling.gov.in/master"),(IMFNode)var2_filter.Current))))) {
 											current = var2_filter.Current; ++pos; return true;
 										}
 										// A rejected node leaves the state at 2, so the loop pulls
@@ -119,7 +119,7 @@ namespace XmlToDataSet
 									// After state 0 the enclosing while loop stops, so any later
 									// MoveNext returns false without touching the disposed
 									// enumerator.
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null; return false;
+									Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null; return false;
 								}
 						}
 					}
@@ -130,7 +130,7 @@ namespace XmlToDataSet
 				/// Dispose may be called before the sequence ends. It releases the inner
 				/// enumerator, and the null assignment makes a second call harmless.
 				/// </summary>
-				public void Dispose() { Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null; }
+				public void Dispose() { Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null; }
 			}
 		}
 		
@@ -173,7 +173,7 @@ namespace XmlToDataSet
 									state = 2;
 									// Only the first node of the input is searched for ITR2
 									// children; any later nodes in that sequence are ignored.
-									var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR2",@"http://incometaxindiaefiling.gov.in/ITR2"),(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+									var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR2",@"http://incometaxindiaefiling.gov.in/ITR2"),(IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								}
 								goto case 2;
 							case 2:
@@ -187,7 +187,7 @@ namespace XmlToDataSet
 										// Existence alone decides the filter. An empty Schedule80G
 										// element still passes, and the value lookups downstream
 										// then meet missing children.
-										if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule80G",@"http://incometaxindiaefiling.gov.in/master"),(IMFNode)var2_filter_elements_qname.Current))) {
+										if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule80G",@"http://incometaxindiaefiling.gov.in/master"),(IMFNode)var2_filter_elements_qname.Current))) {
 											current = var2_filter_elements_qname.Current; ++pos; return true;
 										}
 										state = 2;
@@ -197,14 +197,14 @@ namespace XmlToDataSet
 							case 3:
 								{
 									state = 0;
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null; return false;
+									Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null; return false;
 								}
 						}
 					}
 					return false;
 				}
 				
-				public void Dispose() { Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null; }
+				public void Dispose() { Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null; }
 			}
 		}
 		
@@ -213,11 +213,11 @@ namespace XmlToDataSet
 		/// in the same three-item layout as seq380_seq_.
 		/// </summary>
 		private class seq383_seq_ : IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			
-			public seq383_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+			public seq383_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
@@ -252,7 +252,7 @@ namespace XmlToDataSet
 								return true;
 							case 2:
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname,Dalnezo.Functions.Core.Box("n"));
+								current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname,Altova.Functions.Core.Box("n"));
 								++pos;
 								return true;
 							case 3:
@@ -261,7 +261,7 @@ namespace XmlToDataSet
 								// first Don50PercentNoApprReqd, then the first
 								// TotDon50PercentNoApprReqd, parsed as decimal and cut to a whole
 								// number before it becomes a string.
-								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TotDon50PercentNoApprReqd",@"http://incometaxindiaefiling.gov.in/master"),(IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Don50PercentNoApprReqd",@"http://incometaxindiaefiling.gov.in/master"),(IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule80G",@"http://incometaxindiaefiling.gov.in/master"),closure.var3_current)))))))))))));
+								current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TotDon50PercentNoApprReqd",@"http://incometaxindiaefiling.gov.in/master"),(IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Don50PercentNoApprReqd",@"http://incometaxindiaefiling.gov.in/master"),(IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule80G",@"http://incometaxindiaefiling.gov.in/master"),closure.var3_current)))))))))))));
 								++pos;
 								return true;
 						}
@@ -321,7 +321,7 @@ namespace XmlToDataSet
 										break;
 									}
 									else {
-										if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Don50PercentNoApprReqd",@"http://incometaxindiaefiling.gov.in/master"),(IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule80G",@"http://incometaxindiaefiling.gov.in/master"),(IMFNode)var2_filter.Current))))) {
+										if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Don50PercentNoApprReqd",@"http://incometaxindiaefiling.gov.in/master"),(IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule80G",@"http://incometaxindiaefiling.gov.in/master"),(IMFNode)var2_filter.Current))))) {
 											current = var2_filter.Current; ++pos; return true;
 										}
 										state = 2;
@@ -331,14 +331,14 @@ namespace XmlToDataSet
 							case 3:
 								{
 									state = 0;
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null; return false;
+									Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null; return false;
 								}
 						}
 					}
 					return false;
 				}
 				
-				public void Dispose() { Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null; }
+				public void Dispose() { Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null; }
 			}
 		}
 		
@@ -378,7 +378,7 @@ namespace XmlToDataSet
 							case 1:
 								{
 									state = 2;
-									var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR2",@"http://incometaxindiaefiling.gov.in/ITR2"),(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+									var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR2",@"http://incometaxindiaefiling.gov.in/ITR2"),(IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								}
 								goto case 2;
 							case 2:
@@ -389,7 +389,7 @@ namespace XmlToDataSet
 										break;
 									}
 									else {
-										if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule80G",@"http://incometaxindiaefiling.gov.in/master"),(IMFNode)var2_filter_elements_qname.Current))) {
+										if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule80G",@"http://incometaxindiaefiling.gov.in/master"),(IMFNode)var2_filter_elements_qname.Current))) {
 											current = var2_filter_elements_qname.Current; ++pos; return true;
 										}
 										state = 2;
@@ -399,14 +399,14 @@ namespace XmlToDataSet
 							case 3:
 								{
 									state = 0;
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null; return false;
+									Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null; return false;
 								}
 						}
 					}
 					return false;
 				}
 				
-				public void Dispose() { Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null; }
+				public void Dispose() { Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null; }
 			}
 		}
 		
@@ -414,11 +414,11 @@ namespace XmlToDataSet
 		/// Cell for TotEligibleDon50Percent, paired with the filter chain in seq384_filter.
 		/// </summary>
 		private class seq386_seq_ : IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			
-			public seq386_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+			public seq386_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
@@ -453,7 +453,7 @@ namespace XmlToDataSet
 								return true;
 							case 2:
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname,Dalnezo.Functions.Core.Box("n"));
+								current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname,Altova.Functions.Core.Box("n"));
 								++pos;
 								return true;
 							case 3:
@@ -461,7 +461,7 @@ namespace XmlToDataSet
 								// Reads TotEligibleDon50Percent from the same
 								// Don50PercentNoApprReqd block as seq383_seq_, so both cells of a
 								// row come from one Schedule80G section.
-								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TotEligibleDon50Percent",@"http://incometaxindiaefiling.gov.in/master"),(IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Don50PercentNoApprReqd",@"http://incometaxindiaefiling.gov.in/master"),(IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule80G",@"http://incometaxindiaefiling.gov.in/master"),closure.var3_current)))))))))))));
+								current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TotEligibleDon50Percent",@"http://incometaxindiaefiling.gov.in/master"),(IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Don50PercentNoApprReqd",@"http://incometaxindiaefiling.gov.in/master"),(IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule80G",@"http://incometaxindiaefiling.gov.in/master"),closure.var3_current)))))))))))));
 								++pos;
 								return true;
 						}
@@ -523,7 +523,7 @@ namespace XmlToDataSet
 									else {
 										// Only the first Schedule80G is tested, which matches how
 										// seq389_seq_ reads its value.
-										if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Don100PercentApprReqd",@"http://incometaxindiaefiling.gov.in/master"),(IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule80G",@"http://incometaxindiaefiling.gov.in/master"),(IMFNode)var2_filter.Current))))) {
+										if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Don100PercentApprReqd",@"http://incometaxindiaefiling.gov.in/master"),(IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule80G",@"http://incometaxindiaefiling.gov.in/master"),(IMFNode)var2_filter.Current))))) {
 											current = var2_filter.Current; ++pos; return true;
 										}
 										state = 2;
@@ -533,14 +533,14 @@ namespace XmlToDataSet
 							case 3:
 								{
 									state = 0;
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null; return false;
+									Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null; return false;
 								}
 						}
 					}
 					return false;
 				}
 				
-				public void Dispose() { Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null; }
+				public void Dispose() { Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null; }
 			}
 		}
 		
@@ -580,7 +580,7 @@ namespace XmlToDataSet
 							case 1:
 								{
 									state = 2;
-									var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR2",@"http://incometaxindiaefiling.gov.in/ITR2"),(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+									var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR2",@"http://incometaxindiaefiling.gov.in/ITR2"),(IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								}
 								goto case 2;
 							case 2:
@@ -591,7 +591,7 @@ namespace XmlToDataSet
 										break;
 									}
 									else {
-										if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule80G",@"http://incometaxindiaefiling.gov.in/master"),(IMFNode)var2_filter_elements_qname.Current))) {
+										if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule80G",@"http://incometaxindiaefiling.gov.in/master"),(IMFNode)var2_filter_elements_qname.Current))) {
 											current = var2_filter_elements_qname.Current; ++pos; return true;
 										}
 										state = 2;
@@ -601,14 +601,14 @@ namespace XmlToDataSet
 							case 3:
 								{
 									state = 0;
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null; return false;
+									Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null; return false;
 								}
 						}
 					}
 					return false;
 				}
 				
-				public void Dispose() { Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null; }
+				public void Dispose() { Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null; }
 			}
 		}
 		
@@ -616,11 +616,11 @@ namespace XmlToDataSet
 		/// Cell for TotDon100PercentApprReqd in the same three-item layout.
 		/// </summary>
 		private class seq389_seq_ : IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			
-			public seq389_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+			public seq389_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
@@ -655,7 +655,7 @@ namespace XmlToDataSet
 								return true;
 							case 2:
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname,Dalnezo.Functions.Core.Box("n"));
+								current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname,Altova.Functions.Core.Box("n"));
 								++pos;
 								return true;
 							case 3:
@@ -663,7 +663,7 @@ namespace XmlToDataSet
 								// Reads TotDon100PercentApprReqd under Don100PercentApprReqd.
 								// seq387_filter only lets through ITR2 nodes that have this block,
 								// so the lookup here normally finds it.
-								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TotDon100PercentApprReqd",@"http://incometaxindiaefiling.gov.in/master"),(IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Don100PercentApprReqd",@"http://incometaxindiaefiling.gov.in/master"),(IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule80G",@"http://incometaxindiaefiling.gov.in/master"),closure.var3_current)))))))))))));
+								current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TotDon100PercentApprReqd",@"http://incometaxindiaefiling.gov.in/master"),(IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Don100PercentApprReqd",@"http://incometaxindiaefiling.gov.in/master"),(IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule80G",@"http://incometaxindiaefiling.gov.in/master"),closure.var3_current)))))))))))));
 								++pos;
 								return true;
 						}
@@ -723,7 +723,7 @@ namespace XmlToDataSet
 										break;
 									}
 									else {
-										if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Don100PercentApprReqd",@"http://incometaxindiaefiling.gov.in/master"),(IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule80G",@"http://incometaxindiaefiling.gov.in/master"),(IMFNode)var2_filter.Current))))) {
+										if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Don100PercentApprReqd",@"http://incometaxindiaefiling.gov.in/master"),(IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule80G",@"http://incometaxindiaefiling.gov.in/master"),(IMFNode)var2_filter.Current))))) {
 											current = var2_filter.Current; ++pos; return true;
 										}
 										state = 2;
@@ -733,14 +733,14 @@ namespace XmlToDataSet
 							case 3:
 								{
 									state = 0;
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null; return false;
+									Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null; return false;
 								}
 						}
 					}
 					return false;
 				}
 				
-				public void Dispose() { Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null; }
+				public void Dispose() { Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null; }
 			}
 		}
 		
@@ -780,7 +780,7 @@ namespace XmlToDataSet
 							case 1:
 								{
 									state = 2;
-									var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR2",@"http://incometaxindiaefiling.gov.in/ITR2"),(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+									var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR2",@"http://incometaxindiaefiling.gov.in/ITR2"),(IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								}
 								goto case 2;
 							case 2:
@@ -791,7 +791,7 @@ namespace XmlToDataSet
 										break;
 									}
 									else {
-										if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule80G",@"http://incometaxindiaefiling.gov.in/master"),(IMFNode)var2_filter_elements_qname.Current))) {
+										if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule80G",@"http://incometaxindiaefiling.gov.in/master"),(IMFNode)var2_filter_elements_qname.Current))) {
 											current = var2_filter_elements_qname.Current; ++pos; return true;
 										}
 										state = 2;
@@ -801,23 +801,23 @@ namespace XmlToDataSet
 							case 3:
 								{
 									state = 0;
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null; return false;
+									Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null; return false;
 								}
 						}
 					}
 					return false;
 				}
 				
-				public void Dispose() { Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null; }
+				public void Dispose() { Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null; }
 			}
 		}
 		
 		private partial class seq392_seq_ : IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			
-			public seq392_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+			public seq392_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;

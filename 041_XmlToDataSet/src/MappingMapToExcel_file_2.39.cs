@@ -2,7 +2,7 @@ using System.Xml.Xsl;
 using System.Collections;
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_2 : Altova.TraceProvider
 	{
 		/// <summary>
 		/// Lazily yields one output element per ITR2 root element, four times over, in a fixed
@@ -12,19 +12,19 @@ namespace XmlToDataSet
 		private class seq405_join : System.Collections.IEnumerable
 		{
 			private System.Collections.IEnumerable var1_filter_elements_qname;
-			private Dalnezo.Types.QName var3_create_qname;
-			private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
+			private Altova.Types.QName var3_create_qname;
+			private Altova.Mapforce.IMFNode var4_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var11_create_attribute_qname;
 
 			/// <summary>
 			/// var5 is passed as the second attribute to every row, while var4, var7, var9 and
 			/// var11 each supply the first attribute of one row kind. Swapping them changes which
 			/// label goes with which value.
 			/// </summary>
-			public seq405_join(System.Collections.IEnumerable var1_filter_elements_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname)
+			public seq405_join(System.Collections.IEnumerable var1_filter_elements_qname, Altova.Types.QName var3_create_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname)
 			{
 				this.var1_filter_elements_qname = var1_filter_elements_qname;
 				this.var3_create_qname = var3_create_qname;
@@ -40,7 +40,7 @@ namespace XmlToDataSet
 				return new seq405_join.Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				/// <summary>
 				/// State 1 is the entry point and 0 means finished. The odd numbers follow the
@@ -79,13 +79,13 @@ namespace XmlToDataSet
 								// If the input is empty, this pass yields nothing and control
 								// moves on to the next pass's own existence check. So an empty
 								// input gives an empty sequence, not an exception.
-								if ((!(Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))))
+								if ((!(Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))))
 								{
 									state = 6 ; goto case 6;
 								}
 								// Only the first input node is searched. Any further nodes in var1
 								// are ignored by every pass.
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
 								goto case 3;
 							case 3:
 								// Re-entry point after a yield. MoveNext resumes here and pulls
@@ -100,7 +100,7 @@ namespace XmlToDataSet
 									// The element is built from a lazy child sequence, so the
 									// field lookup inside seq406_seq_ runs only when that sequence
 									// is enumerated.
-									current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq406_seq_(closure.var4_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)(var2_filter_elements_qname.Current)));
+									current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq406_seq_(closure.var4_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)(var2_filter_elements_qname.Current)));
 									pos++;
 									return true;
 								}
@@ -109,16 +109,16 @@ namespace XmlToDataSet
 								// The inner enumerator is disposed and cleared before the next
 								// pass opens its own. Dispose below then skips it, since it is
 								// already null.
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 								var2_filter_elements_qname = null;
 								goto case 6;
 							case 6:
 								state = 8;
-								if ((!(Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))))
+								if ((!(Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))))
 								{
 									state = 11 ; goto case 11;
 								}
-								var6_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
+								var6_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
 								goto case 8;
 							case 8:
 								state = 8;
@@ -128,22 +128,22 @@ namespace XmlToDataSet
 								}
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq407_seq_(closure.var7_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)(var6_filter_elements_qname.Current)));
+									current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq407_seq_(closure.var7_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)(var6_filter_elements_qname.Current)));
 									pos++;
 									return true;
 								}
 							case 9:
 								state = 11;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var6_filter_elements_qname);
 								var6_filter_elements_qname = null;
 								goto case 11;
 							case 11:
 								state = 13;
-								if ((!(Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))))
+								if ((!(Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))))
 								{
 									state = 16 ; goto case 16;
 								}
-								var8_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
+								var8_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
 								goto case 13;
 							case 13:
 								state = 13;
@@ -153,24 +153,24 @@ namespace XmlToDataSet
 								}
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq408_seq_(closure.var9_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)(var8_filter_elements_qname.Current)));
+									current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq408_seq_(closure.var9_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)(var8_filter_elements_qname.Current)));
 									pos++;
 									return true;
 								}
 							case 14:
 								state = 16;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var8_filter_elements_qname);
 								var8_filter_elements_qname = null;
 								goto case 16;
 							case 16:
 								state = 18;
-								if ((!(Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))))
+								if ((!(Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))))
 								{
 									// This is the last pass, so an empty input ends the whole
 									// sequence here rather than jumping further.
 									state = 0; return false;
 								}
-								var10_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
+								var10_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
 								goto case 18;
 							case 18:
 								state = 18;
@@ -180,13 +180,13 @@ namespace XmlToDataSet
 								}
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq409_seq_(closure.var11_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)(var10_filter_elements_qname.Current)));
+									current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq409_seq_(closure.var11_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)(var10_filter_elements_qname.Current)));
 									pos++;
 									return true;
 								}
 							case 19:
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var10_filter_elements_qname);
 								var10_filter_elements_qname = null;
 								return false;
 						}
@@ -200,10 +200,10 @@ namespace XmlToDataSet
 				/// </summary>
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter_elements_qname); var6_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter_elements_qname); var8_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter_elements_qname); var10_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var6_filter_elements_qname); var6_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var8_filter_elements_qname); var8_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var10_filter_elements_qname); var10_filter_elements_qname = null;
 				}
 			}
 		}
@@ -214,11 +214,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq406_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq406_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq406_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -230,7 +230,7 @@ namespace XmlToDataSet
 				return new seq406_seq_.Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private int state = 1;
 				private object current = null;
@@ -266,7 +266,7 @@ namespace XmlToDataSet
 								// Each step takes only the first matching child. If PartB_TTI,
 								// Refund or BankAccountNumber has several occurrences, the later
 								// ones are never read.
-								current = Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BankAccountNumber", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Refund", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PartB_TTI", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
+								current = Altova.CoreTypes.NodeToString(((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BankAccountNumber", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Refund", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PartB_TTI", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
 								pos++;
 								return true;
 						}
@@ -285,11 +285,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq407_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq407_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq407_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -301,7 +301,7 @@ namespace XmlToDataSet
 				return new seq407_seq_.Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private int state = 1;
 				private object current = null;
@@ -336,7 +336,7 @@ namespace XmlToDataSet
 								state = 0;
 								// Only the first EcsRequired under the first Refund of the first
 								// PartB_TTI is read.
-								current = Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("EcsRequired", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Refund", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PartB_TTI", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
+								current = Altova.CoreTypes.NodeToString(((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("EcsRequired", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Refund", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PartB_TTI", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
 								pos++;
 								return true;
 						}
@@ -356,11 +356,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq408_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq408_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq408_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -372,7 +372,7 @@ namespace XmlToDataSet
 				return new seq408_seq_.Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private int state = 1;
 				private object current = null;
@@ -407,7 +407,7 @@ namespace XmlToDataSet
 								state = 0;
 								// The path goes through DepositToBankAccount. BankAccountNumber
 								// and EcsRequired above are read directly under Refund instead.
-								current = Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("MICRCode", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DepositToBankAccount", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Refund", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PartB_TTI", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))));
+								current = Altova.CoreTypes.NodeToString(((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("MICRCode", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DepositToBankAccount", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Refund", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PartB_TTI", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))));
 								pos++;
 								return true;
 						}
@@ -426,11 +426,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq409_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq409_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq409_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -442,7 +442,7 @@ namespace XmlToDataSet
 				return new seq409_seq_.Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private int state = 1;
 				private object current = null;
@@ -475,7 +475,7 @@ namespace XmlToDataSet
 								return true;
 							case 3:
 								state = 0;
-								current = Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BankAccountType", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DepositToBankAccount", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Refund", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PartB_TTI", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))));
+								current = Altova.CoreTypes.NodeToString(((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BankAccountType", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DepositToBankAccount", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Refund", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PartB_TTI", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))));
 								pos++;
 								return true;
 						}
@@ -508,7 +508,7 @@ namespace XmlToDataSet
 				return new seq410_filter.Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private int state = 1;
 				private object current = null;
@@ -540,7 +540,7 @@ namespace XmlToDataSet
 								{
 									state = 3 ; goto case 3;
 								}
-								else if((bool)(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Don100Percent", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule80G", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)(var2_filter.Current) /* DOC_ELEMENT (ITR2:ITR2) */)))))))){
+								else if((bool)(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Don100Percent", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule80G", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)(var2_filter.Current) /* DOC_ELEMENT (ITR2:ITR2) */)))))))){
 									current = var2_filter.Current;
 									pos++;
 									return true;
@@ -548,7 +548,7 @@ namespace XmlToDataSet
 								else goto case 2;
 							case 3:
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 								var2_filter = null;
 								return false;
 						}
@@ -558,7 +558,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 				}
 			}
 		}
@@ -581,7 +581,7 @@ namespace XmlToDataSet
 				return new seq411_filter.Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private int state = 1;
 				private object current = null;
@@ -606,7 +606,7 @@ namespace XmlToDataSet
 							case 1:
 								state = 2;
 								// As in seq405_join, only the first node of var1 is searched.
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
 								goto case 2;
 							case 2:
 								state = 2;
@@ -614,7 +614,7 @@ namespace XmlToDataSet
 								{
 									state = 3 ; goto case 3;
 								}
-								else if((bool)(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule80G", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)(var2_filter_elements_qname.Current) /* DOC_ELEMENT (ITR2:ITR2) */)))){
+								else if((bool)(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule80G", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)(var2_filter_elements_qname.Current) /* DOC_ELEMENT (ITR2:ITR2) */)))){
 									current = var2_filter_elements_qname.Current;
 									pos++;
 									return true;
@@ -622,7 +622,7 @@ namespace XmlToDataSet
 								else goto case 2;
 							case 3:
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 								var2_filter_elements_qname = null;
 								return false;
 						}
@@ -632,7 +632,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 				}
 			}
 		}
@@ -643,27 +643,27 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq412_join : System.Collections.IEnumerable
 		{
-			private Dalnezo.Types.QName var1_create_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_element_qname;
-			private Dalnezo.Types.QName var3_create_qname;
-			private Dalnezo.Types.QName var4_create_qname;
-			private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var10_create_element_qname;
-			private Dalnezo.Mapforce.IMFNode var11_create_element_qname;
-			private Dalnezo.Mapforce.IMFNode var12_create_element_qname;
-			private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var15_current;
-			private Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var18_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
-			private Dalnezo.Types.QName var20_create_qname;
+			private Altova.Types.QName var1_create_qname;
+			private Altova.Mapforce.IMFNode var2_create_element_qname;
+			private Altova.Types.QName var3_create_qname;
+			private Altova.Types.QName var4_create_qname;
+			private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var10_create_element_qname;
+			private Altova.Mapforce.IMFNode var11_create_element_qname;
+			private Altova.Mapforce.IMFNode var12_create_element_qname;
+			private Altova.Mapforce.IMFNode var13_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var14_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var15_current;
+			private Altova.Mapforce.IMFNode var17_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var18_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var19_create_attribute_qname;
+			private Altova.Types.QName var20_create_qname;
 
-			public seq412_join(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_element_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Types.QName var4_create_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_element_qname, Dalnezo.Mapforce.IMFNode var11_create_element_qname, Dalnezo.Mapforce.IMFNode var12_create_element_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_current, Dalnezo.Mapforce.IMFNode var17_create_attribute_qname, Dalnezo.Mapforce.IMFNode var18_create_attribute_qname, Dalnezo.Mapforce.IMFNode var19_create_attribute_qname, Dalnezo.Types.QName var20_create_qname)
+			public seq412_join(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_element_qname, Altova.Types.QName var3_create_qname, Altova.Types.QName var4_create_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_element_qname, Altova.Mapforce.IMFNode var11_create_element_qname, Altova.Mapforce.IMFNode var12_create_element_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var14_create_attribute_qname, Altova.Mapforce.IMFNode var15_current, Altova.Mapforce.IMFNode var17_create_attribute_qname, Altova.Mapforce.IMFNode var18_create_attribute_qname, Altova.Mapforce.IMFNode var19_create_attribute_qname, Altova.Types.QName var20_create_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_element_qname = var2_create_element_qname;
@@ -691,7 +691,7 @@ namespace XmlToDataSet
 				return new seq412_join.Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private int state = 1;
 				private object current = null;
@@ -717,7 +717,7 @@ namespace XmlToDataSet
 								state = 2;
 								// The literal "80G100" is the marker value put on this section's
 								// attribute, distinct from the other 80G sections built elsewhere.
-								current = Dalnezo.Functions.Core.CreateAttribute(closure.var1_create_qname, Dalnezo.Functions.Core.Box("80G100"));
+								current = Altova.Functions.Core.CreateAttribute(closure.var1_create_qname, Altova.Functions.Core.Box("80G100"));
 								pos++;
 								return true;
 							case 2:
@@ -729,7 +729,7 @@ namespace XmlToDataSet
 								state = 4;
 								// The heading row uses var4 and eleven fixed nodes and reads no
 								// input, so it is emitted even when there are no donees.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq413_seq_(closure.var4_create_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_element_qname, closure.var11_create_element_qname, closure.var12_create_element_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq413_seq_(closure.var4_create_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_element_qname, closure.var11_create_element_qname, closure.var12_create_element_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname));
 								pos++;
 								return true;
 							case 4:
@@ -737,7 +737,7 @@ namespace XmlToDataSet
 								// Donees are taken only from the first Don100Percent under the
 								// first Schedule80G of var15. With no DoneeWithPan, only the three
 								// leading items are produced.
-								var16_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DoneeWithPan", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Don100Percent", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule80G", "http://incometaxindiaefiling.gov.in/master"), closure.var15_current))))))))).GetEnumerator();
+								var16_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DoneeWithPan", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Don100Percent", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule80G", "http://incometaxindiaefiling.gov.in/master"), closure.var15_current))))))))).GetEnumerator();
 								goto case 5;
 							case 5:
 								state = 5;
@@ -750,7 +750,7 @@ namespace XmlToDataSet
 									// var7 and var5 are passed in the reverse of the order used
 									// for the heading row. This order decides the attribute order
 									// in each donee row, so the two calls must be kept consistent.
-									current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq420_seq_(closure.var4_create_qname, closure.var7_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)(var16_filter_elements_qname.Current), closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname, closure.var19_create_attribute_qname, closure.var13_create_attribute_qname, closure.var20_create_qname, closure.var14_create_attribute_qname));
+									current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq420_seq_(closure.var4_create_qname, closure.var7_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)(var16_filter_elements_qname.Current), closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname, closure.var19_create_attribute_qname, closure.var13_create_attribute_qname, closure.var20_create_qname, closure.var14_create_attribute_qname));
 									pos++;
 									return true;
 								}
@@ -758,7 +758,7 @@ namespace XmlToDataSet
 								state = 0;
 								// Disposal happens before returning false, so a fully consumed
 								// enumerator holds no open child enumerator.
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var16_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var16_filter_elements_qname);
 								var16_filter_elements_qname = null;
 								return false;
 						}
@@ -768,7 +768,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var16_filter_elements_qname); var16_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var16_filter_elements_qname); var16_filter_elements_qname = null;
 				}
 			}
 		}

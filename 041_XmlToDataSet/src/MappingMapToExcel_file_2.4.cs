@@ -1,12 +1,12 @@
-using Dalnezo.Functions;
-using Dalnezo.Mapforce;
+using Altova.Functions;
+using Altova.Mapforce;
 using System;
 using System.Collections;
 using System.Web;
 
 namespace XmlToDataSet
 {
-  public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
+  public partial class MappingMapToExcel_file_2 : Altova.TraceProvider
   {
   private partial class seq9_join: System.Collections.IEnumerable {
     private partial class Enumerator: IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {

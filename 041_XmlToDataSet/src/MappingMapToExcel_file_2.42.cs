@@ -1,17 +1,17 @@
 namespace XmlToDataSet
 {
 
-	using Dalnezo.Types;
-	using CoreTypes = Dalnezo.CoreTypes;
+	using Altova.Types;
+	using CoreTypes = Altova.CoreTypes;
 
-	using Dalnezo.Mapforce;
-	using Core = Dalnezo.Functions.Core;
+	using Altova.Mapforce;
+	using Core = Altova.Functions.Core;
 
 	using System.Collections;
 
 
 
-	public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_2 : Altova.TraceProvider
 	{
 		private partial class seq436_seq_ : IEnumerable
 		{

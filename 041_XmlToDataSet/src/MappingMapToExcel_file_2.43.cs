@@ -4,7 +4,7 @@ namespace XmlToDataSet
 {
 	#region Mapping Class
 
-	public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_2 : Altova.TraceProvider
 	{
 		#region Mapping Instance Roots
 
@@ -16,7 +16,7 @@ namespace XmlToDataSet
 			/// A state machine over the ITR2 children. current and pos keep their last values after
 			/// the end, so read Current only after MoveNext has returned true.
 			/// </summary>
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos = 0;
 				private seq449_filter closure = null;
@@ -65,7 +65,7 @@ namespace XmlToDataSet
 							state = 2; 
 							// The child enumerator is built lazily on the first MoveNext, so
 							// nothing is read from the source until enumeration starts.
-							var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ITR2", @"http://incometaxindiaefiling.gov.in/ITR2"), (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
+							var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ITR2", @"http://incometaxindiaefiling.gov.in/ITR2"), (Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
 							break;
 						case 2:
 							// Returns from inside the loop without leaving state 2. The next call
@@ -75,7 +75,7 @@ namespace XmlToDataSet
 							{
 								// This only checks that Schedule80G exists. Its content is read
 								// later, by seq450_join.
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"Schedule80G", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)(var2_filter_elements_qname.Current)))) {
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"Schedule80G", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)(var2_filter_elements_qname.Current)))) {
 									current = var2_filter_elements_qname.Current;
 									// Position counts the items yielded so far: 1 after the first
 									// match, 2 after the second.
@@ -89,7 +89,7 @@ namespace XmlToDataSet
 							break;
 						case 3:
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 							var2_filter_elements_qname = null;
 							return false;
 						}
@@ -100,7 +100,7 @@ namespace XmlToDataSet
 				void System.IDisposable.Dispose() {
 					// Also runs when enumeration stops early. Once state 3 has run, the field is
 					// null and this repeats the release on an already cleared field.
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 
@@ -114,26 +114,26 @@ namespace XmlToDataSet
 		/// then one data row for each donee.
 		/// </summary>
 		private class seq450_join : System.Collections.IEnumerable {
-			private Dalnezo.Types.QName var1_create_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_element_qname;
-			private Dalnezo.Types.QName var3_create_qname;
-			private Dalnezo.Types.QName var4_create_qname;
-			private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var10_create_element_qname;
-			private Dalnezo.Mapforce.IMFNode var11_create_element_qname;
-			private Dalnezo.Mapforce.IMFNode var12_create_element_qname;
-			private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var15_current;
-			private Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var18_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
-			private Dalnezo.Types.QName var20_create_qname;
-			public seq450_join(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_element_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Types.QName var4_create_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_element_qname, Dalnezo.Mapforce.IMFNode var11_create_element_qname, Dalnezo.Mapforce.IMFNode var12_create_element_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_current, Dalnezo.Mapforce.IMFNode var17_create_attribute_qname, Dalnezo.Mapforce.IMFNode var18_create_attribute_qname, Dalnezo.Mapforce.IMFNode var19_create_attribute_qname, Dalnezo.Types.QName var20_create_qname) {
+			private Altova.Types.QName var1_create_qname;
+			private Altova.Mapforce.IMFNode var2_create_element_qname;
+			private Altova.Types.QName var3_create_qname;
+			private Altova.Types.QName var4_create_qname;
+			private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var10_create_element_qname;
+			private Altova.Mapforce.IMFNode var11_create_element_qname;
+			private Altova.Mapforce.IMFNode var12_create_element_qname;
+			private Altova.Mapforce.IMFNode var13_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var14_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var15_current;
+			private Altova.Mapforce.IMFNode var17_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var18_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var19_create_attribute_qname;
+			private Altova.Types.QName var20_create_qname;
+			public seq450_join(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_element_qname, Altova.Types.QName var3_create_qname, Altova.Types.QName var4_create_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_element_qname, Altova.Mapforce.IMFNode var11_create_element_qname, Altova.Mapforce.IMFNode var12_create_element_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var14_create_attribute_qname, Altova.Mapforce.IMFNode var15_current, Altova.Mapforce.IMFNode var17_create_attribute_qname, Altova.Mapforce.IMFNode var18_create_attribute_qname, Altova.Mapforce.IMFNode var19_create_attribute_qname, Altova.Types.QName var20_create_qname) {
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_element_qname = var2_create_element_qname;
 				this.var3_create_qname = var3_create_qname;
@@ -161,7 +161,7 @@ namespace XmlToDataSet
 			/// Holds the donee enumerator between calls so that rows can be produced one at a time
 			/// as the caller pulls them.
 			/// </summary>
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos = 0;
 				private seq450_join closure = null;
@@ -202,7 +202,7 @@ namespace XmlToDataSet
 						switch (state) {
 						case 1:
 							state = 2; 
-							current = Dalnezo.Functions.Core.CreateAttribute(closure.var1_create_qname, Dalnezo.Functions.Core.Box(@"80G100R"));
+							current = Altova.Functions.Core.CreateAttribute(closure.var1_create_qname, Altova.Functions.Core.Box(@"80G100R"));
 							pos++;
 							return true;
 						case 2:
@@ -214,7 +214,7 @@ namespace XmlToDataSet
 							state = 4; 
 							// Each call creates a new header row element from the same captured
 							// nodes. Rows are not shared between enumerations.
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new seq451_seq_(closure.var4_create_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_element_qname, closure.var11_create_element_qname, closure.var12_create_element_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new seq451_seq_(closure.var4_create_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_element_qname, closure.var11_create_element_qname, closure.var12_create_element_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname));
 							pos++;
 							return true;
 						case 4:
@@ -224,7 +224,7 @@ namespace XmlToDataSet
 							// under any later sibling with those names never become rows. Case 4
 							// breaks instead of returning, so the loop moves straight to state 5
 							// in the same call.
-							var16_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"DoneeWithPan", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"Don100PercentApprReqd", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"Schedule80G", @"http://incometaxindiaefiling.gov.in/master"), closure.var15_current))))))).GetEnumerator();
+							var16_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"DoneeWithPan", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"Don100PercentApprReqd", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"Schedule80G", @"http://incometaxindiaefiling.gov.in/master"), closure.var15_current))))))).GetEnumerator();
 							break;
 						case 5:
 							// This is an if, not a loop. Each MoveNext yields exactly one row and
@@ -236,7 +236,7 @@ namespace XmlToDataSet
 								// second argument (here var5) becomes the attribute shared by
 								// every cell, and the first (var7) is used for the first cell
 								// only. Swapping them changes which attribute goes on which cell.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new seq458_seq_(closure.var4_create_qname, closure.var7_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)(var16_filter_elements_qname.Current), closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname, closure.var19_create_attribute_qname, closure.var13_create_attribute_qname, closure.var20_create_qname, closure.var14_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new seq458_seq_(closure.var4_create_qname, closure.var7_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)(var16_filter_elements_qname.Current), closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname, closure.var19_create_attribute_qname, closure.var13_create_attribute_qname, closure.var20_create_qname, closure.var14_create_attribute_qname));
 								pos++;
 								return true;
 							}
@@ -246,7 +246,7 @@ namespace XmlToDataSet
 							state = 0;
 							// The donee enumerator is released here on normal completion. Dispose
 							// covers the case where the caller stops early.
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var16_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var16_filter_elements_qname);
 							var16_filter_elements_qname = null;
 							return false;
 						}
@@ -255,7 +255,7 @@ namespace XmlToDataSet
 				}
 
 				void System.IDisposable.Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var16_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var16_filter_elements_qname);
 					var16_filter_elements_qname = null;
 				}
 
@@ -270,18 +270,18 @@ namespace XmlToDataSet
 		/// and 9 are the header cells DonationAmt and EligibleDonationAmt.
 		/// </summary>
 		private class seq451_seq_ : System.Collections.IEnumerable {
-			private Dalnezo.Types.QName var1_create_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var7_create_element_qname;
-			private Dalnezo.Mapforce.IMFNode var8_create_element_qname;
-			private Dalnezo.Mapforce.IMFNode var9_create_element_qname;
-			private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-			public seq451_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_element_qname, Dalnezo.Mapforce.IMFNode var8_create_element_qname, Dalnezo.Mapforce.IMFNode var9_create_element_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname) {
+			private Altova.Types.QName var1_create_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var4_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var7_create_element_qname;
+			private Altova.Mapforce.IMFNode var8_create_element_qname;
+			private Altova.Mapforce.IMFNode var9_create_element_qname;
+			private Altova.Mapforce.IMFNode var10_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+			public seq451_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_element_qname, Altova.Mapforce.IMFNode var8_create_element_qname, Altova.Mapforce.IMFNode var9_create_element_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname) {
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 				this.var3_create_attribute_qname = var3_create_attribute_qname;
@@ -297,7 +297,7 @@ namespace XmlToDataSet
 			public System.Collections.IEnumerator GetEnumerator() {
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos = 0;
 				private seq451_seq_ closure = null;
@@ -337,22 +337,22 @@ namespace XmlToDataSet
 							state = 2; 
 							// Every header cell receives var2 as its first attribute and its own
 							// column attribute as the second. All cells use the element name var1.
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)new seq452_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)new seq452_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
 							pos++;
 							return true;
 						case 2:
 							state = 3; 
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)new seq453_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)new seq453_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
 							pos++;
 							return true;
 						case 3:
 							state = 4; 
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)new seq454_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)new seq454_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
 							pos++;
 							return true;
 						case 4:
 							state = 5; 
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)new seq455_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)new seq455_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
 							pos++;
 							return true;
 						case 5:
@@ -375,12 +375,12 @@ namespace XmlToDataSet
 							return true;
 						case 8:
 							state = 9; 
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)new seq456_seq_(closure.var2_create_attribute_qname, closure.var10_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)new seq456_seq_(closure.var2_create_attribute_qname, closure.var10_create_attribute_qname));
 							pos++;
 							return true;
 						case 9:
 							state = 0; 
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)new seq457_seq_(closure.var2_create_attribute_qname, closure.var11_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)new seq457_seq_(closure.var2_create_attribute_qname, closure.var11_create_attribute_qname));
 							pos++;
 							return true;
 						}
@@ -404,16 +404,16 @@ namespace XmlToDataSet
 		/// attributes come before the element's text content.
 		/// </summary>
 		private class seq452_seq_ : System.Collections.IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq452_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq452_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
 			public System.Collections.IEnumerator GetEnumerator() {
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos = 0;
 				private seq452_seq_ closure = null;
@@ -478,16 +478,16 @@ namespace XmlToDataSet
 		} // class seq452_seq_
 
 		private class seq453_seq_ : System.Collections.IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq453_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq453_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
 			public System.Collections.IEnumerator GetEnumerator() {
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos = 0;
 				private seq453_seq_ closure = null;
@@ -547,16 +547,16 @@ namespace XmlToDataSet
 		} // class seq453_seq_
 
 		private class seq454_seq_ : System.Collections.IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq454_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq454_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
 			public System.Collections.IEnumerator GetEnumerator() {
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos = 0;
 				private seq454_seq_ closure = null;
@@ -616,16 +616,16 @@ namespace XmlToDataSet
 		} // class seq454_seq_
 
 		private class seq455_seq_ : System.Collections.IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq455_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq455_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
 			public System.Collections.IEnumerator GetEnumerator() {
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos = 0;
 				private seq455_seq_ closure = null;
@@ -685,16 +685,16 @@ namespace XmlToDataSet
 		} // class seq455_seq_
 
 		private class seq456_seq_ : System.Collections.IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq456_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq456_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
 			public System.Collections.IEnumerator GetEnumerator() {
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos = 0;
 				private seq456_seq_ closure = null;
@@ -754,16 +754,16 @@ namespace XmlToDataSet
 		} // class seq456_seq_
 
 		private class seq457_seq_ : System.Collections.IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq457_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq457_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
 			public System.Collections.IEnumerator GetEnumerator() {
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos = 0;
 				private seq457_seq_ closure = null;
@@ -827,19 +827,19 @@ namespace XmlToDataSet
 		/// order: six built with element name var1 and attribute var3, and then two more.
 		/// </summary>
 		private class seq458_seq_ : System.Collections.IEnumerable {
-			private Dalnezo.Types.QName var1_create_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var4_current;
-			private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-			private Dalnezo.Types.QName var11_create_qname;
-			private Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-			public seq458_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, Dalnezo.Mapforce.IMFNode var4_current, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Types.QName var11_create_qname, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname) {
+			private Altova.Types.QName var1_create_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var4_current;
+			private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var10_create_attribute_qname;
+			private Altova.Types.QName var11_create_qname;
+			private Altova.Mapforce.IMFNode var12_create_attribute_qname;
+			public seq458_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, Altova.Mapforce.IMFNode var4_current, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Types.QName var11_create_qname, Altova.Mapforce.IMFNode var12_create_attribute_qname) {
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 				this.var3_create_attribute_qname = var3_create_attribute_qname;
@@ -856,7 +856,7 @@ namespace XmlToDataSet
 			public System.Collections.IEnumerator GetEnumerator() {
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos = 0;
 				private seq458_seq_ closure = null;
@@ -893,32 +893,32 @@ namespace XmlToDataSet
 							// The first cell uses var2, the attribute that seq450_join took from
 							// its var7, as its own attribute. The other five var1 cells use var5
 							// to var9 in sequence.
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)new seq459_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)new seq459_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
 							pos++;
 							return true;
 						case 2:
 							state = 3; 
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)new seq460_seq_(closure.var5_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)new seq460_seq_(closure.var5_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
 							pos++;
 							return true;
 						case 3:
 							state = 4; 
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)new seq461_seq_(closure.var6_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)new seq461_seq_(closure.var6_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
 							pos++;
 							return true;
 						case 4:
 							state = 5; 
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)new seq462_seq_(closure.var7_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)new seq462_seq_(closure.var7_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
 							pos++;
 							return true;
 						case 5:
 							state = 6; 
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)new seq463_seq_(closure.var8_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)new seq463_seq_(closure.var8_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
 							pos++;
 							return true;
 						case 6:
 							state = 7; 
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)new seq464_seq_(closure.var9_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)new seq464_seq_(closure.var9_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
 							pos++;
 							return true;
 						case 7:
@@ -927,14 +927,14 @@ namespace XmlToDataSet
 							// name var11 instead of var1, with var10 and var12 as their
 							// attributes. This gives them a different child element name from the
 							// text columns.
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)new seq465_seq_(closure.var10_create_attribute_qname, closure.var11_create_qname, closure.var4_current));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)new seq465_seq_(closure.var10_create_attribute_qname, closure.var11_create_qname, closure.var4_current));
 							pos++;
 							return true;
 						case 8:
 							// The eighth cell ends the sequence. Going from six to eight cells
 							// means matching the nine children of the header in seq451_seq_.
 							state = 0; 
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)new seq466_seq_(closure.var12_create_attribute_qname, closure.var11_create_qname, closure.var4_current));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)new seq466_seq_(closure.var12_create_attribute_qname, closure.var11_create_qname, closure.var4_current));
 							pos++;
 							return true;
 						}
@@ -950,10 +950,10 @@ namespace XmlToDataSet
 		} // class seq458_seq_
 
 		private partial class seq459_seq_ : System.Collections.IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq459_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq459_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 				this.var3_current = var3_current;

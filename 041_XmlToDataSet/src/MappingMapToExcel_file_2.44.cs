@@ -1,13 +1,13 @@
 namespace XmlToDataSet
 {
 using System.Collections;
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 
-public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
+public partial class MappingMapToExcel_file_2 : Altova.TraceProvider
 {
 	private partial class seq459_seq_ : IEnumerable
 	{
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			public Enumerator(seq459_seq_ closure)
 			{
@@ -57,7 +57,7 @@ public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
 							state = 0;
 							// The donee name comes from the first DoneeWithPanName child of the
 							// current donee element. Extra name elements are ignored.
-							current = (Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DoneeWithPanName", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))));
+							current = (Altova.CoreTypes.NodeToString((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DoneeWithPanName", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))));
 							pos++;
 							return true;
 					}
@@ -99,7 +99,7 @@ public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
 			return new Enumerator(this);
 		}
 
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			public Enumerator(seq460_seq_ closure)
 			{
@@ -144,7 +144,7 @@ public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
 						case 3:
 							state = 0;
 							// The tax ID is emitted as text, so its stored form is kept unchanged.
-							current = (Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DoneePAN", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))));
+							current = (Altova.CoreTypes.NodeToString((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DoneePAN", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))));
 							pos++;
 							return true;
 					}
@@ -183,7 +183,7 @@ public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
 			return new Enumerator(this);
 		}
 
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			public Enumerator(seq461_seq_ closure)
 			{
@@ -230,7 +230,7 @@ public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
 							// The street text comes from the first AddrDetail under the first
 							// AddressDetail. Any further address blocks for the same donee are not
 							// read.
-							current = (Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AddrDetail", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))));
+							current = (Altova.CoreTypes.NodeToString((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AddrDetail", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))));
 							pos++;
 							return true;
 					}
@@ -269,7 +269,7 @@ public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
 			return new Enumerator(this);
 		}
 
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			public Enumerator(seq462_seq_ closure)
 			{
@@ -315,7 +315,7 @@ public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
 							state = 0;
 							// The city comes from the first AddressDetail only, matching the
 							// street column so both cells describe the same address.
-							current = (Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CityOrTownOrDistrict", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))));
+							current = (Altova.CoreTypes.NodeToString((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CityOrTownOrDistrict", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))));
 							pos++;
 							return true;
 					}
@@ -354,7 +354,7 @@ public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
 			return new Enumerator(this);
 		}
 
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			public Enumerator(seq463_seq_ closure)
 			{
@@ -400,7 +400,7 @@ public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
 							state = 0;
 							// The state code is copied as text without conversion, so its cell
 							// stays a string rather than a number.
-							current = (Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("StateCode", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))));
+							current = (Altova.CoreTypes.NodeToString((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("StateCode", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))));
 							pos++;
 							return true;
 					}
@@ -439,7 +439,7 @@ public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
 			return new Enumerator(this);
 		}
 
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			public Enumerator(seq464_seq_ closure)
 			{
@@ -489,7 +489,7 @@ public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
 							// then passed through an unsigned long and back to decimal before
 							// becoming text. A fractional part never reaches the cell, and the
 							// value must fit an unsigned long for the conversion to hold.
-							current = (Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PinCode", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
+							current = (Altova.CoreTypes.DecimalToString(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PinCode", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
 							pos++;
 							return true;
 					}
@@ -515,10 +515,10 @@ public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
 	private class seq465_seq_ : IEnumerable
 	{
 		private IMFNode var1_create_attribute_qname;
-		private Dalnezo.Types.QName var2_create_qname;
+		private Altova.Types.QName var2_create_qname;
 		private IMFNode var3_current;
 
-		public seq465_seq_(IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, IMFNode var3_current)
+		public seq465_seq_(IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, IMFNode var3_current)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_qname = var2_create_qname;
@@ -529,7 +529,7 @@ public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
 			return new Enumerator(this);
 		}
 
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			public Enumerator(seq465_seq_ closure)
 			{
@@ -570,7 +570,7 @@ public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
 							state = 3;
 							// A fresh attribute is created on every pass with the value "n".
 							// Unlike the text columns, the amount cells carry this attribute.
-							current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box(("n")));
+							current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box(("n")));
 							pos++;
 							return true;
 						case 3:
@@ -578,7 +578,7 @@ public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
 							// The amount is parsed as decimal, cut to a whole number through
 							// integer and unsigned long, then written as a double. A donation of
 							// 1500.75 would therefore appear as 1500.
-							current = (Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DonationAmt", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))));
+							current = (Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DonationAmt", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))));
 							pos++;
 							return true;
 					}
@@ -603,10 +603,10 @@ public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
 	private class seq466_seq_ : IEnumerable
 	{
 		private IMFNode var1_create_attribute_qname;
-		private Dalnezo.Types.QName var2_create_qname;
+		private Altova.Types.QName var2_create_qname;
 		private IMFNode var3_current;
 
-		public seq466_seq_(IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, IMFNode var3_current)
+		public seq466_seq_(IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, IMFNode var3_current)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_qname = var2_create_qname;
@@ -617,7 +617,7 @@ public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
 			return new Enumerator(this);
 		}
 
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			public Enumerator(seq466_seq_ closure)
 			{
@@ -658,14 +658,14 @@ public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
 							state = 3;
 							// The attribute is rebuilt each time rather than shared, unlike the
 							// two nodes the caller passes in.
-							current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box(("n")));
+							current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box(("n")));
 							pos++;
 							return true;
 						case 3:
 							state = 0;
 							// This follows the same whole-number path as DonationAmt, so eligible
 							// amounts lose any fraction as well.
-							current = (Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("EligibleDonationAmt", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))));
+							current = (Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("EligibleDonationAmt", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))));
 							pos++;
 							return true;
 					}
@@ -701,7 +701,7 @@ public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
 			return new Enumerator(this);
 		}
 
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			public Enumerator(seq467_filter closure)
 			{
@@ -749,7 +749,7 @@ public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
 							// An ITR2 element passes only if the first Schedule80G under it
 							// contains at least one Don50PercentApprReqd child. A return without
 							// that group yields no rows.
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Don50PercentApprReqd", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule80G", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter.Current)))))
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Don50PercentApprReqd", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule80G", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter.Current)))))
 							{
 								current = var2_filter.Current;
 								pos++;
@@ -762,7 +762,7 @@ public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
 							state = 0;
 							// Releasing the inner filter here and again in Dispose keeps both the
 							// normal end and an early stop from leaving it open.
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 							var2_filter = null;
 							return false;
 					}
@@ -772,7 +772,7 @@ public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
 
 			public void Dispose()
 			{
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 				var2_filter = null;
 			}
 
@@ -800,7 +800,7 @@ public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
 			return new Enumerator(this);
 		}
 
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			public Enumerator(seq468_filter closure)
 			{
@@ -836,7 +836,7 @@ public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
 							state = 2;
 							// Only the first node of the input is searched for ITR2 children with
 							// the ITR2 namespace. Any further input nodes are ignored.
-							var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							break;
 						case 2:
 							if (!var2_filter_elements_qname.MoveNext())
@@ -846,7 +846,7 @@ public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
 							}
 							// An ITR2 element is kept only when some Schedule80G child exists, so
 							// later stages can take First of it.
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule80G", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter_elements_qname.Current)))
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule80G", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter_elements_qname.Current)))
 							{
 								current = var2_filter_elements_qname.Current;
 								pos++;
@@ -857,7 +857,7 @@ public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
 							state = 0;
 							// The released enumerator is cleared so Dispose does not act on it a
 							// second time.
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 							var2_filter_elements_qname = null;
 							return false;
 					}
@@ -867,7 +867,7 @@ public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
 
 			public void Dispose()
 			{
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 				var2_filter_elements_qname = null;
 			}
 
@@ -885,10 +885,10 @@ public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
 	/// </summary>
 	private class seq469_join : IEnumerable
 	{
-		private Dalnezo.Types.QName var1_create_qname;
+		private Altova.Types.QName var1_create_qname;
 		private IMFNode var2_create_element_qname;
-		private Dalnezo.Types.QName var3_create_qname;
-		private Dalnezo.Types.QName var4_create_qname;
+		private Altova.Types.QName var3_create_qname;
+		private Altova.Types.QName var4_create_qname;
 		private IMFNode var5_create_attribute_qname;
 		private IMFNode var6_create_attribute_qname;
 		private IMFNode var7_create_attribute_qname;
@@ -903,9 +903,9 @@ public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
 		private IMFNode var17_create_attribute_qname;
 		private IMFNode var18_create_attribute_qname;
 		private IMFNode var19_create_attribute_qname;
-		private Dalnezo.Types.QName var20_create_qname;
+		private Altova.Types.QName var20_create_qname;
 
-		public seq469_join(Dalnezo.Types.QName var1_create_qname, IMFNode var2_create_element_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Types.QName var4_create_qname, IMFNode var5_create_attribute_qname, IMFNode var6_create_attribute_qname, IMFNode var7_create_attribute_qname, IMFNode var8_create_attribute_qname, IMFNode var9_create_attribute_qname, IMFNode var10_create_element_qname, IMFNode var11_create_element_qname, IMFNode var12_create_element_qname, IMFNode var13_create_attribute_qname, IMFNode var14_create_attribute_qname, IMFNode var15_current, IMFNode var17_create_attribute_qname, IMFNode var18_create_attribute_qname, IMFNode var19_create_attribute_qname, Dalnezo.Types.QName var20_create_qname)
+		public seq469_join(Altova.Types.QName var1_create_qname, IMFNode var2_create_element_qname, Altova.Types.QName var3_create_qname, Altova.Types.QName var4_create_qname, IMFNode var5_create_attribute_qname, IMFNode var6_create_attribute_qname, IMFNode var7_create_attribute_qname, IMFNode var8_create_attribute_qname, IMFNode var9_create_attribute_qname, IMFNode var10_create_element_qname, IMFNode var11_create_element_qname, IMFNode var12_create_element_qname, IMFNode var13_create_attribute_qname, IMFNode var14_create_attribute_qname, IMFNode var15_current, IMFNode var17_create_attribute_qname, IMFNode var18_create_attribute_qname, IMFNode var19_create_attribute_qname, Altova.Types.QName var20_create_qname)
 		{
 			this.var1_create_qname = var1_create_qname;
 			this.var2_create_element_qname = var2_create_element_qname;
@@ -932,7 +932,7 @@ public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
 			return new Enumerator(this);
 		}
 
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			public Enumerator(seq469_join closure)
 			{
@@ -969,7 +969,7 @@ public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
 							// The sequence opens with an attribute whose value is the literal
 							// "80G50R", then a fixed element, then the header row, then one row
 							// per donee. Consumers depend on this order.
-							current = Dalnezo.Functions.Core.CreateAttribute(closure.var1_create_qname, Dalnezo.Functions.Core.Box(("80G50R")));
+							current = Altova.Functions.Core.CreateAttribute(closure.var1_create_qname, Altova.Functions.Core.Box(("80G50R")));
 							pos++;
 							return true;
 						case 2:
@@ -981,7 +981,7 @@ public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
 							state = 4;
 							// The header row is built from the same cell templates as the donee
 							// rows, so it always comes before any donee row.
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq470_seq_(closure.var4_create_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_element_qname, closure.var11_create_element_qname, closure.var12_create_element_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq470_seq_(closure.var4_create_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_element_qname, closure.var11_create_element_qname, closure.var12_create_element_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname));
 							pos++;
 							return true;
 						case 4:
@@ -990,7 +990,7 @@ public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
 							// state 5 starts producing rows. Only the first Schedule80G and the
 							// first Don50PercentApprReqd under it are searched, so donees under
 							// any later ones are not emitted.
-							var16_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DoneeWithPan", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Don50PercentApprReqd", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule80G", "http://incometaxindiaefiling.gov.in/master"), closure.var15_current))))).GetEnumerator();
+							var16_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DoneeWithPan", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Don50PercentApprReqd", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule80G", "http://incometaxindiaefiling.gov.in/master"), closure.var15_current))))).GetEnumerator();
 							break;
 						case 5:
 							// Each DoneeWithPan element becomes one row, so rows follow document
@@ -1003,7 +1003,7 @@ public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
 							// The arguments reach seq477_seq_ in a different order from the header
 							// call: var7 comes before var5 here. Any reordering has to match
 							// seq477_seq_'s parameter list, or cells land in the wrong columns.
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq477_seq_(closure.var4_create_qname, closure.var7_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode)var16_filter_elements_qname.Current, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname, closure.var19_create_attribute_qname, closure.var13_create_attribute_qname, closure.var20_create_qname, closure.var14_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq477_seq_(closure.var4_create_qname, closure.var7_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode)var16_filter_elements_qname.Current, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname, closure.var19_create_attribute_qname, closure.var13_create_attribute_qname, closure.var20_create_qname, closure.var14_create_attribute_qname));
 							pos++;
 							return true;
 						case 6:
@@ -1011,7 +1011,7 @@ public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
 							// The donee enumerator is released once it is exhausted and the field
 							// is cleared, so the enumerator no longer holds it when Dispose runs
 							// later.
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var16_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var16_filter_elements_qname);
 							var16_filter_elements_qname = null;
 							return false;
 					}
@@ -1023,7 +1023,7 @@ public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
 			{
 				// This also covers enumeration that is abandoned before state 6 releases the donee
 				// enumerator.
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var16_filter_elements_qname);
+				Altova.Mapforce.MFEnumerator.Dispose(var16_filter_elements_qname);
 				var16_filter_elements_qname = null;
 			}
 
@@ -1037,7 +1037,7 @@ public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
 
 	private partial class seq470_seq_ : IEnumerable
 	{
-		private Dalnezo.Types.QName var1_create_qname;
+		private Altova.Types.QName var1_create_qname;
 		private IMFNode var2_create_attribute_qname;
 		private IMFNode var3_create_attribute_qname;
 		private IMFNode var4_create_attribute_qname;

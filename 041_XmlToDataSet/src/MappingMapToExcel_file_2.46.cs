@@ -1,7 +1,7 @@
 using System.Collections;
-using Dalnezo;
-using Dalnezo.Types;
-using Dalnezo.Mapforce;
+using Altova;
+using Altova.Types;
+using Altova.Mapforce;
 using System.Xml.Xsl;
 using System.Web;
 using System.Collections.Generic;
@@ -87,7 +87,7 @@ namespace XmlToDataSet
 							// number and a negative one cannot pass the unsigned conversion. With
 							// no AddressDetail or PinCode element, First yields no node and the
 							// conversion chain gets nothing to parse.
-							current = Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PinCode", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))));
+							current = Altova.CoreTypes.DecimalToString(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PinCode", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))));
 							
 							pos++;
 							return true;
@@ -163,7 +163,7 @@ namespace XmlToDataSet
 							// The attribute value "n" is emitted between the shared attribute and
 							// the cell text, so this cell is marked with "n" while the PIN code
 							// cell in seq483 carries two shared attributes instead.
-							current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+							current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 							
 							pos++;
 							return true;
@@ -173,7 +173,7 @@ namespace XmlToDataSet
 							// long, then widened to double for the cell text, so a value such as
 							// 1500.75 is written as 1500 and a negative amount fails the unsigned
 							// step.
-							current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DonationAmt", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))));
+							current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DonationAmt", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))));
 							
 							pos++;
 							return true;
@@ -247,7 +247,7 @@ namespace XmlToDataSet
 							state = 3;
 							// Marks the cell with the attribute value "n", in the same place in
 							// the sequence as in seq484.
-							current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+							current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 							
 							pos++;
 							return true;
@@ -256,7 +256,7 @@ namespace XmlToDataSet
 							// Same conversion as the DonationAmt cell but for EligibleDonationAmt,
 							// so the two cells stay comparable: both drop any fraction and both
 							// reject negative values at the unsigned step.
-							current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("EligibleDonationAmt", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))));
+							current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("EligibleDonationAmt", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))));
 							
 							pos++;
 							return true;
@@ -321,7 +321,7 @@ namespace XmlToDataSet
 							state = 2;
 							// Only the first node of the input sequence is searched for ITR2
 							// children; any later input nodes are ignored.
-							var2_filter_elements_qname = (Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
+							var2_filter_elements_qname = (Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
 							
 							break;
 						case 2:
@@ -329,7 +329,7 @@ namespace XmlToDataSet
 							if (!var2_filter_elements_qname.MoveNext()) { state = 3; break; }
 							// ITR2 elements without a ScheduleTDS1 child are skipped, so no TDS1
 							// rows are built for returns that lack that schedule.
-							if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleTDS1", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter_elements_qname.Current))) break;
+							if (!Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleTDS1", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter_elements_qname.Current))) break;
 							current = var2_filter_elements_qname.Current;
 								
 							pos++;
@@ -434,7 +434,7 @@ namespace XmlToDataSet
 					while (true) switch (state) {
 						case 1:
 							state = 2;
-							current = Dalnezo.Functions.Core.CreateAttribute(closure.var1_create_qname, Dalnezo.Functions.Core.Box("TDS1"));
+							current = Altova.Functions.Core.CreateAttribute(closure.var1_create_qname, Altova.Functions.Core.Box("TDS1"));
 							
 							pos++;
 							return true;
@@ -448,7 +448,7 @@ namespace XmlToDataSet
 							state = 4;
 							// The header row shares its row element name with the data rows built
 							// in state 5, so both use the same row QName.
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq488_seq_(closure.var4_create_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq488_seq_(closure.var4_create_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname));
 							
 							pos++;
 							return true;
@@ -457,7 +457,7 @@ namespace XmlToDataSet
 							state = 5;
 							// Only the first ScheduleTDS1 under the current node is read;
 							// TDSonSalary entries in any later ScheduleTDS1 produce no rows.
-							var11_filter_elements_qname = (Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TDSonSalary", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleTDS1", "http://incometaxindiaefiling.gov.in/master"), closure.var10_current)))).GetEnumerator();
+							var11_filter_elements_qname = (Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TDSonSalary", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleTDS1", "http://incometaxindiaefiling.gov.in/master"), closure.var10_current)))).GetEnumerator();
 							
 							break;
 						case 5:
@@ -467,7 +467,7 @@ namespace XmlToDataSet
 							// header row, so the data cells take the shared attributes in a
 							// different order than the header cells; keep this order in step with
 							// seq493's use of them.
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq493_seq_(closure.var4_create_qname, closure.var6_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode)var11_filter_elements_qname.Current, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var12_create_qname, closure.var9_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq493_seq_(closure.var4_create_qname, closure.var6_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode)var11_filter_elements_qname.Current, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var12_create_qname, closure.var9_create_attribute_qname));
 								
 							pos++;
 							return true;
@@ -554,25 +554,25 @@ namespace XmlToDataSet
 					while (true) switch (state) {
 						case 1:
 							state = 2;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq489_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq489_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
 							
 							pos++;
 							return true;
 						case 2:
 							state = 3;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq490_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq490_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
 							
 							pos++;
 							return true;
 						case 3:
 							state = 4;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq491_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq491_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
 							
 							pos++;
 							return true;
 						case 4:
 							state = 0;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq492_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq492_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
 							
 							pos++;
 							return true;
@@ -956,13 +956,13 @@ namespace XmlToDataSet
 							state = 2;
 							// The TAN cell is passed the entry as its current node; the second
 							// attribute is shared with the name cell.
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq494_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq494_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
 							
 							pos++;
 							return true;
 						case 2:
 							state = 3;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq495_seq_(closure.var5_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq495_seq_(closure.var5_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
 							
 							pos++;
 							return true;
@@ -970,13 +970,13 @@ namespace XmlToDataSet
 							state = 4;
 							// The two amount cells take the QName used for the "n" attribute, as
 							// in the donation cells.
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq496_seq_(closure.var6_create_attribute_qname, closure.var7_create_qname, closure.var4_current));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq496_seq_(closure.var6_create_attribute_qname, closure.var7_create_qname, closure.var4_current));
 							
 							pos++;
 							return true;
 						case 4:
 							state = 0;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq497_seq_(closure.var8_create_attribute_qname, closure.var7_create_qname, closure.var4_current));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq497_seq_(closure.var8_create_attribute_qname, closure.var7_create_qname, closure.var4_current));
 							
 							pos++;
 							return true;
@@ -1054,7 +1054,7 @@ namespace XmlToDataSet
 							// The TAN is written as raw text with no numeric conversion, so
 							// letters in the identifier are kept. Only the first
 							// EmployerOrDeductorOrCollectDetl of the entry is read.
-							current = Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TAN", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("EmployerOrDeductorOrCollectDetl", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))));
+							current = Altova.CoreTypes.NodeToString((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TAN", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("EmployerOrDeductorOrCollectDetl", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))));
 							
 							pos++;
 							return true;

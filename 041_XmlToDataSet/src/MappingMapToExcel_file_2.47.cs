@@ -1,10 +1,10 @@
 using REx = System.Text.RegularExpressions;
 using System.Collections;
-using Dalnezo;
-using Dalnezo.Types;
-using Dalnezo.Mapforce;
-using Dalnezo.Functions;
-using Node = Dalnezo.Mapforce.IMFNode;
+using Altova;
+using Altova.Types;
+using Altova.Mapforce;
+using Altova.Functions;
+using Node = Altova.Mapforce.IMFNode;
 using System.Collections.Generic;
 using System.Web;
 

@@ -1,10 +1,10 @@
 namespace XmlToDataSet
 {
 	using System;
-	using Dalnezo;
-	using Dalnezo.Types;
-	using Dalnezo.Mapforce;
-	using Dalnezo.Functions;
+	using Altova;
+	using Altova.Types;
+	using Altova.Mapforce;
+	using Altova.Functions;
 
 	public partial class MappingMapToExcel_file_2 : TraceProvider
 	{
@@ -75,12 +75,12 @@ namespace XmlToDataSet
 						{
 							case 1:
 								state = 2;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq508_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq508_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
 								pos++;
 								return true;
 							case 2:
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq509_seq_(closure.var5_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq509_seq_(closure.var5_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
 								pos++;
 								return true;
 							case 3:
@@ -90,9 +90,9 @@ namespace XmlToDataSet
 								// (var2, var5, var6 and so on), so dropping this cell never gives
 								// the next one this cell's attribute.
 								state = 6;
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("UniqueTDSCerNo", "http://incometaxindiaefiling.gov.in/master"), closure.var4_current)))
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("UniqueTDSCerNo", "http://incometaxindiaefiling.gov.in/master"), closure.var4_current)))
 								{
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq510_seq_(closure.var6_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq510_seq_(closure.var6_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
 									pos++;
 									return true;
 								}
@@ -101,9 +101,9 @@ namespace XmlToDataSet
 								// DeductedYr is optional in the same way. Without it the row goes
 								// straight to the amount cells, and it has no year cell at all.
 								state = 9;
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductedYr", "http://incometaxindiaefiling.gov.in/master"), closure.var4_current)))
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductedYr", "http://incometaxindiaefiling.gov.in/master"), closure.var4_current)))
 								{
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq511_seq_(closure.var7_create_attribute_qname, closure.var8_create_qname, closure.var4_current));
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq511_seq_(closure.var7_create_attribute_qname, closure.var8_create_qname, closure.var4_current));
 									pos++;
 									return true;
 								}
@@ -112,7 +112,7 @@ namespace XmlToDataSet
 							// always emitted, even when the element they read from is absent.
 							case 9:
 								state = 10;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq512_seq_(closure.var9_create_attribute_qname, closure.var8_create_qname, closure.var4_current));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq512_seq_(closure.var9_create_attribute_qname, closure.var8_create_qname, closure.var4_current));
 								pos++;
 								return true;
 							case 10:
@@ -120,7 +120,7 @@ namespace XmlToDataSet
 								// and return false, which ends the row after the claimed-amount
 								// cell.
 								state = 0;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq513_seq_(closure.var10_create_attribute_qname, closure.var8_create_qname, closure.var4_current));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq513_seq_(closure.var10_create_attribute_qname, closure.var8_create_qname, closure.var4_current));
 								pos++;
 								return true;
 						}
@@ -216,7 +216,7 @@ namespace XmlToDataSet
 							// only the first TAN within it. Any further occurrences are ignored.
 							case 3:
 								state = 0;
-								current = Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TAN", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("EmployerOrDeductorOrCollectDetl", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))));
+								current = Altova.CoreTypes.NodeToString((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TAN", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("EmployerOrDeductorOrCollectDetl", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))));
 								pos++;
 								return true;
 						}
@@ -310,7 +310,7 @@ namespace XmlToDataSet
 								return true;
 							case 3:
 								state = 0;
-								current = Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("EmployerOrDeductorOrCollecterName", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("EmployerOrDeductorOrCollectDetl", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))));
+								current = Altova.CoreTypes.NodeToString((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("EmployerOrDeductorOrCollecterName", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("EmployerOrDeductorOrCollectDetl", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))));
 								pos++;
 								return true;
 						}
@@ -406,7 +406,7 @@ namespace XmlToDataSet
 							// deductor-details element.
 							case 3:
 								state = 0;
-								current = Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("UniqueTDSCerNo", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
+								current = Altova.CoreTypes.NodeToString((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("UniqueTDSCerNo", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
 								pos++;
 								return true;
 						}
@@ -431,10 +431,10 @@ namespace XmlToDataSet
 		class seq511_seq_ : System.Collections.IEnumerable
 		{
 			private IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
+			private Altova.Types.QName var2_create_qname;
 			private IMFNode var3_current;
 
-			public seq511_seq_(IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, IMFNode var3_current)
+			public seq511_seq_(IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -498,7 +498,7 @@ namespace XmlToDataSet
 							// the caller.
 							case 2:
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+								current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 								pos++;
 								return true;
 							// The value goes through decimal, integer, unsigned long, decimal,
@@ -507,7 +507,7 @@ namespace XmlToDataSet
 							// value has to fit the unsigned long range for the step through ulong.
 							case 3:
 								state = 0;
-								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductedYr", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))));
+								current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductedYr", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))));
 								pos++;
 								return true;
 						}
@@ -531,10 +531,10 @@ namespace XmlToDataSet
 		class seq512_seq_ : System.Collections.IEnumerable
 		{
 			private IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
+			private Altova.Types.QName var2_create_qname;
 			private IMFNode var3_current;
 
-			public seq512_seq_(IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, IMFNode var3_current)
+			public seq512_seq_(IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -595,7 +595,7 @@ namespace XmlToDataSet
 								return true;
 							case 2:
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+								current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 								pos++;
 								return true;
 							// Amounts pass through the same integer conversion, so paise are
@@ -603,7 +603,7 @@ namespace XmlToDataSet
 							// part. Negative amounts cannot be held by the unsigned long step.
 							case 3:
 								state = 0;
-								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TotTDSOnAmtPaid", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))));
+								current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TotTDSOnAmtPaid", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))));
 								pos++;
 								return true;
 						}
@@ -628,10 +628,10 @@ namespace XmlToDataSet
 		class seq513_seq_ : System.Collections.IEnumerable
 		{
 			private IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
+			private Altova.Types.QName var2_create_qname;
 			private IMFNode var3_current;
 
-			public seq513_seq_(IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, IMFNode var3_current)
+			public seq513_seq_(IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -692,12 +692,12 @@ namespace XmlToDataSet
 								return true;
 							case 2:
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+								current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 								pos++;
 								return true;
 							case 3:
 								state = 0;
-								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ClaimOutOfTotTDSOnAmtPaid", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))));
+								current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ClaimOutOfTotTDSOnAmtPaid", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))));
 								pos++;
 								return true;
 						}
@@ -721,19 +721,19 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq515_join : System.Collections.IEnumerable
 		{
-			private Dalnezo.Types.QName var1_create_qname;
+			private Altova.Types.QName var1_create_qname;
 			private IMFNode var2_create_element_qname;
-			private Dalnezo.Types.QName var3_create_qname;
-			private Dalnezo.Types.QName var4_create_qname;
+			private Altova.Types.QName var3_create_qname;
+			private Altova.Types.QName var4_create_qname;
 			private IMFNode var5_create_attribute_qname;
 			private IMFNode var6_create_attribute_qname;
 			private IMFNode var7_create_attribute_qname;
 			private IMFNode var8_create_attribute_qname;
 			private IMFNode var9_create_attribute_qname;
 			private IMFNode var10_current;
-			private Dalnezo.Types.QName var12_create_qname;
+			private Altova.Types.QName var12_create_qname;
 
-			public seq515_join(Dalnezo.Types.QName var1_create_qname, IMFNode var2_create_element_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Types.QName var4_create_qname, IMFNode var5_create_attribute_qname, IMFNode var6_create_attribute_qname, IMFNode var7_create_attribute_qname, IMFNode var8_create_attribute_qname, IMFNode var9_create_attribute_qname, IMFNode var10_current, Dalnezo.Types.QName var12_create_qname)
+			public seq515_join(Altova.Types.QName var1_create_qname, IMFNode var2_create_element_qname, Altova.Types.QName var3_create_qname, Altova.Types.QName var4_create_qname, IMFNode var5_create_attribute_qname, IMFNode var6_create_attribute_qname, IMFNode var7_create_attribute_qname, IMFNode var8_create_attribute_qname, IMFNode var9_create_attribute_qname, IMFNode var10_current, Altova.Types.QName var12_create_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_element_qname = var2_create_element_qname;
@@ -802,7 +802,7 @@ namespace XmlToDataSet
 						{
 							case 1:
 								state = 2;
-								current = Dalnezo.Functions.Core.CreateAttribute(closure.var1_create_qname, Dalnezo.Functions.Core.Box("AdvTax"));
+								current = Altova.Functions.Core.CreateAttribute(closure.var1_create_qname, Altova.Functions.Core.Box("AdvTax"));
 								pos++;
 								return true;
 							case 2:
@@ -812,14 +812,14 @@ namespace XmlToDataSet
 								return true;
 							case 3:
 								state = 4;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq516_seq_(closure.var4_create_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq516_seq_(closure.var4_create_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname));
 								pos++;
 								return true;
 							// Only the first ScheduleIT under var10_current is searched.
 							// TaxPayment elements in any later ScheduleIT produce no rows.
 							case 4:
 								state = 5;
-								var11_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TaxPayment", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleIT", "http://incometaxindiaefiling.gov.in/master"), closure.var10_current))).GetEnumerator();
+								var11_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TaxPayment", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleIT", "http://incometaxindiaefiling.gov.in/master"), closure.var10_current))).GetEnumerator();
 								// Break with no return: it only sets up the source iterator, and
 								// the loop goes straight into state 5 to produce the first row.
 								break;
@@ -829,7 +829,7 @@ namespace XmlToDataSet
 								// row.
 								if (var11_filter_elements_qname.MoveNext())
 								{
-									current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq521_seq_(closure.var4_create_qname, closure.var6_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode)var11_filter_elements_qname.Current, closure.var7_create_attribute_qname, closure.var12_create_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname));
+									current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq521_seq_(closure.var4_create_qname, closure.var6_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode)var11_filter_elements_qname.Current, closure.var7_create_attribute_qname, closure.var12_create_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname));
 									pos++;
 									return true;
 								}
@@ -840,7 +840,7 @@ namespace XmlToDataSet
 							// that has already been released.
 							case 6:
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var11_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var11_filter_elements_qname);
 								var11_filter_elements_qname = null;
 								return false;
 						}
@@ -857,7 +857,7 @@ namespace XmlToDataSet
 				/// </summary>
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var11_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var11_filter_elements_qname);
 					var11_filter_elements_qname = null;
 				}
 				#endregion
@@ -871,14 +871,14 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq516_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Types.QName var1_create_qname;
+			private Altova.Types.QName var1_create_qname;
 			private IMFNode var2_create_attribute_qname;
 			private IMFNode var3_create_attribute_qname;
 			private IMFNode var4_create_attribute_qname;
 			private IMFNode var5_create_attribute_qname;
 			private IMFNode var6_create_attribute_qname;
 
-			public seq516_seq_(Dalnezo.Types.QName var1_create_qname, IMFNode var2_create_attribute_qname, IMFNode var3_create_attribute_qname, IMFNode var4_create_attribute_qname, IMFNode var5_create_attribute_qname, IMFNode var6_create_attribute_qname)
+			public seq516_seq_(Altova.Types.QName var1_create_qname, IMFNode var2_create_attribute_qname, IMFNode var3_create_attribute_qname, IMFNode var4_create_attribute_qname, IMFNode var5_create_attribute_qname, IMFNode var6_create_attribute_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -939,22 +939,22 @@ namespace XmlToDataSet
 							// code first.
 							case 1:
 								state = 2;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq517_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq517_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
 								pos++;
 								return true;
 							case 2:
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq518_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq518_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
 								pos++;
 								return true;
 							case 3:
 								state = 4;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq519_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq519_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
 								pos++;
 								return true;
 							case 4:
 								state = 0;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq520_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq520_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
 								pos++;
 								return true;
 						}
@@ -1182,7 +1182,7 @@ namespace XmlToDataSet
 							// ScheduleIT uses the master namespace.
 							case 1:
 								state = 2;
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							case 2:
 								if (var2_filter_elements_qname.MoveNext())
@@ -1190,7 +1190,7 @@ namespace XmlToDataSet
 									// Returns without a ScheduleIT are skipped here. Because the
 									// state stays 2, the loop tests the next ITR2 in the same call
 									// instead of ending.
-									if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleIT", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter_elements_qname.Current)))
+									if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleIT", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter_elements_qname.Current)))
 									{
 										current = var2_filter_elements_qname.Current;
 										pos++;
@@ -1205,7 +1205,7 @@ namespace XmlToDataSet
 							// method below has nothing left to release after a full run.
 							case 3:
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 								var2_filter_elements_qname = null;
 								return false;
 						}
@@ -1218,7 +1218,7 @@ namespace XmlToDataSet
 				#region IDispose Members
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 				#endregion

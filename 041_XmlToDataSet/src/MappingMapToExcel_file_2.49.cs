@@ -1,10 +1,10 @@
 using System.Collections;
 using System.Collections.Generic;
-using Dalnezo;
-using Dalnezo.Types;
-using Dalnezo.Mapforce;
-using core = Dalnezo.Functions.Core;
-using xl = Dalnezo.Functions.Xlsx;
+using Altova;
+using Altova.Types;
+using Altova.Mapforce;
+using core = Altova.Functions.Core;
+using xl = Altova.Functions.Xlsx;
 
 namespace XmlToDataSet
 {

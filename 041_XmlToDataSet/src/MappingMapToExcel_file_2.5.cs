@@ -1,16 +1,16 @@
-using Dalnezo;
+using Altova;
 using System;
 using System.Collections;
 using System.Web;
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_2 : Altova.TraceProvider
 	{
 		private partial class seq9_join : System.Collections.IEnumerable
 		{
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				/// <summary>
 				/// Releases every filter enumerator the join holds and nulls each field, so the
@@ -19,29 +19,29 @@ namespace XmlToDataSet
 				/// </summary>
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var60_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var60_filter);
 					var60_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var61_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var61_filter);
 					var61_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var62_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var62_filter);
 					var62_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var63_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var63_filter);
 					var63_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var64_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var64_filter);
 					var64_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var65_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var65_filter);
 					var65_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var66_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var66_filter);
 					var66_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var67_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var67_filter);
 					var67_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var69_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var69_filter);
 					var69_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var114_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var114_filter);
 					var114_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var115_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var115_filter);
 					var115_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var116_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var116_filter);
 					var116_filter = null;
 				}
 			}
@@ -54,39 +54,39 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq10_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Types.QName var1_create_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_element_qname;
-			private Dalnezo.Types.QName var3_create_qname;
-			private Dalnezo.Types.QName var4_create_qname;
-			private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var16_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var18_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var20_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var21_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var22_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var23_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var24_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var25_create_attribute_qname;
+			private Altova.Types.QName var1_create_qname;
+			private Altova.Mapforce.IMFNode var2_create_element_qname;
+			private Altova.Types.QName var3_create_qname;
+			private Altova.Types.QName var4_create_qname;
+			private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var10_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var12_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var13_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var14_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var15_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var16_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var17_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var18_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var19_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var20_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var21_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var22_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var23_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var24_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var25_create_attribute_qname;
 			private System.Collections.IEnumerable var26_filter_elements_qname;
-			private Dalnezo.Types.QName var27_create_qname;
+			private Altova.Types.QName var27_create_qname;
 			/// <summary>
 			/// Only stores references. No node is built and no input is read until an enumerator is
 			/// advanced, so the values passed here must stay valid for as long as the sequence may
 			/// be enumerated.
 			/// </summary>
-			public seq10_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_element_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Types.QName var4_create_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, Dalnezo.Mapforce.IMFNode var16_create_attribute_qname, Dalnezo.Mapforce.IMFNode var17_create_attribute_qname, Dalnezo.Mapforce.IMFNode var18_create_attribute_qname, Dalnezo.Mapforce.IMFNode var19_create_attribute_qname, Dalnezo.Mapforce.IMFNode var20_create_attribute_qname, Dalnezo.Mapforce.IMFNode var21_create_attribute_qname, Dalnezo.Mapforce.IMFNode var22_create_attribute_qname, Dalnezo.Mapforce.IMFNode var23_create_attribute_qname, Dalnezo.Mapforce.IMFNode var24_create_attribute_qname, Dalnezo.Mapforce.IMFNode var25_create_attribute_qname, System.Collections.IEnumerable var26_filter_elements_qname, Dalnezo.Types.QName var27_create_qname)
+			public seq10_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_element_qname, Altova.Types.QName var3_create_qname, Altova.Types.QName var4_create_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var12_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var14_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname, Altova.Mapforce.IMFNode var16_create_attribute_qname, Altova.Mapforce.IMFNode var17_create_attribute_qname, Altova.Mapforce.IMFNode var18_create_attribute_qname, Altova.Mapforce.IMFNode var19_create_attribute_qname, Altova.Mapforce.IMFNode var20_create_attribute_qname, Altova.Mapforce.IMFNode var21_create_attribute_qname, Altova.Mapforce.IMFNode var22_create_attribute_qname, Altova.Mapforce.IMFNode var23_create_attribute_qname, Altova.Mapforce.IMFNode var24_create_attribute_qname, Altova.Mapforce.IMFNode var25_create_attribute_qname, System.Collections.IEnumerable var26_filter_elements_qname, Altova.Types.QName var27_create_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_element_qname = var2_create_element_qname;
@@ -122,7 +122,7 @@ namespace XmlToDataSet
 				// walked more than once. Every walk builds new header and row elements.
 				return new MappingMapToExcel_file_2.seq10_seq_.Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private object current;
 				private int pos;
@@ -180,7 +180,7 @@ namespace XmlToDataSet
 								// The attribute comes first so that it is attached to the parent
 								// before any child element is added. If it moved after an element,
 								// it would land after content.
-								current = Dalnezo.Functions.Core.CreateAttribute(closure.var1_create_qname, Dalnezo.Functions.Core.Box("PM"));
+								current = Altova.Functions.Core.CreateAttribute(closure.var1_create_qname, Altova.Functions.Core.Box("PM"));
 								pos++;
 								return true;
 							case 2:
@@ -195,7 +195,7 @@ namespace XmlToDataSet
 								// This builds the header row. It uses the same element name, var3,
 								// as the data-row wrapper below, so both are rows of the same
 								// kind. var4 names each cell.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_2.seq11_seq_(closure.var4_create_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname, closure.var19_create_attribute_qname, closure.var20_create_attribute_qname, closure.var21_create_attribute_qname, closure.var22_create_attribute_qname, closure.var23_create_attribute_qname, closure.var24_create_attribute_qname, closure.var25_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_2.seq11_seq_(closure.var4_create_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname, closure.var19_create_attribute_qname, closure.var20_create_attribute_qname, closure.var21_create_attribute_qname, closure.var22_create_attribute_qname, closure.var23_create_attribute_qname, closure.var24_create_attribute_qname, closure.var25_create_attribute_qname));
 								pos++;
 								return true;
 							case 4:
@@ -207,7 +207,7 @@ namespace XmlToDataSet
 								// constructor order. That order differs from seq11: var6 comes
 								// before var5, and var27 is inserted after var7. Keep both call
 								// sites in step when a column is added or removed.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_2.seq32_join(closure.var26_filter_elements_qname, closure.var4_create_qname, closure.var6_create_attribute_qname, closure.var5_create_attribute_qname, closure.var7_create_attribute_qname, closure.var27_create_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname, closure.var19_create_attribute_qname, closure.var20_create_attribute_qname, closure.var21_create_attribute_qname, closure.var22_create_attribute_qname, closure.var23_create_attribute_qname, closure.var24_create_attribute_qname, closure.var25_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_2.seq32_join(closure.var26_filter_elements_qname, closure.var4_create_qname, closure.var6_create_attribute_qname, closure.var5_create_attribute_qname, closure.var7_create_attribute_qname, closure.var27_create_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname, closure.var19_create_attribute_qname, closure.var20_create_attribute_qname, closure.var21_create_attribute_qname, closure.var22_create_attribute_qname, closure.var23_create_attribute_qname, closure.var24_create_attribute_qname, closure.var25_create_attribute_qname));
 								pos++;
 								return true;
 						}
@@ -229,33 +229,33 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq11_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Types.QName var1_create_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var16_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var18_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var20_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var21_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var22_create_attribute_qname;
+			private Altova.Types.QName var1_create_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var4_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var10_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var12_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var13_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var14_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var15_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var16_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var17_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var18_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var19_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var20_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var21_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var22_create_attribute_qname;
 			/// <summary>
 			/// Only stores references. Cell N uses constructor argument N+2, so cell 1 uses var3
 			/// and cell 20 uses var22.
 			/// </summary>
-			public seq11_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, Dalnezo.Mapforce.IMFNode var16_create_attribute_qname, Dalnezo.Mapforce.IMFNode var17_create_attribute_qname, Dalnezo.Mapforce.IMFNode var18_create_attribute_qname, Dalnezo.Mapforce.IMFNode var19_create_attribute_qname, Dalnezo.Mapforce.IMFNode var20_create_attribute_qname, Dalnezo.Mapforce.IMFNode var21_create_attribute_qname, Dalnezo.Mapforce.IMFNode var22_create_attribute_qname)
+			public seq11_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var12_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var14_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname, Altova.Mapforce.IMFNode var16_create_attribute_qname, Altova.Mapforce.IMFNode var17_create_attribute_qname, Altova.Mapforce.IMFNode var18_create_attribute_qname, Altova.Mapforce.IMFNode var19_create_attribute_qname, Altova.Mapforce.IMFNode var20_create_attribute_qname, Altova.Mapforce.IMFNode var21_create_attribute_qname, Altova.Mapforce.IMFNode var22_create_attribute_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -284,7 +284,7 @@ namespace XmlToDataSet
 			{
 				return new MappingMapToExcel_file_2.seq11_seq_.Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private object current;
 				private int pos;
@@ -330,109 +330,109 @@ namespace XmlToDataSet
 								state = 2;
 								// The first cell is the form name column. Its content comes from
 								// seq12.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq12_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq12_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
 								pos++;
 								return true;
 							case 2:
 								state = 3;
 								// The year column, from seq13.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq13_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq13_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
 								pos++;
 								return true;
 							case 3:
 								state = 4;
 								// The first-name column, from seq14.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq14_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq14_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
 								pos++;
 								return true;
 							case 4:
 								state = 5;
 								// The middle-name column, from seq15.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq15_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq15_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
 								pos++;
 								return true;
 							case 5:
 								state = 6;
 								// The last-name column, from seq16.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq16_seq_(closure.var2_create_attribute_qname, closure.var7_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq16_seq_(closure.var2_create_attribute_qname, closure.var7_create_attribute_qname));
 								pos++;
 								return true;
 							case 6:
 								state = 7;
 								// The date-of-birth column, from seq17.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq17_seq_(closure.var2_create_attribute_qname, closure.var8_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq17_seq_(closure.var2_create_attribute_qname, closure.var8_create_attribute_qname));
 								pos++;
 								return true;
 							case 7:
 								state = 8;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq18_seq_(closure.var2_create_attribute_qname, closure.var9_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq18_seq_(closure.var2_create_attribute_qname, closure.var9_create_attribute_qname));
 								pos++;
 								return true;
 							case 8:
 								state = 9;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq19_seq_(closure.var2_create_attribute_qname, closure.var10_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq19_seq_(closure.var2_create_attribute_qname, closure.var10_create_attribute_qname));
 								pos++;
 								return true;
 							case 9:
 								state = 10;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq20_seq_(closure.var2_create_attribute_qname, closure.var11_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq20_seq_(closure.var2_create_attribute_qname, closure.var11_create_attribute_qname));
 								pos++;
 								return true;
 							case 10:
 								state = 11;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq21_seq_(closure.var2_create_attribute_qname, closure.var12_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq21_seq_(closure.var2_create_attribute_qname, closure.var12_create_attribute_qname));
 								pos++;
 								return true;
 							case 11:
 								state = 12;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq22_seq_(closure.var2_create_attribute_qname, closure.var13_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq22_seq_(closure.var2_create_attribute_qname, closure.var13_create_attribute_qname));
 								pos++;
 								return true;
 							case 12:
 								state = 13;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq23_seq_(closure.var2_create_attribute_qname, closure.var14_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq23_seq_(closure.var2_create_attribute_qname, closure.var14_create_attribute_qname));
 								pos++;
 								return true;
 							case 13:
 								state = 14;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq24_seq_(closure.var2_create_attribute_qname, closure.var15_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq24_seq_(closure.var2_create_attribute_qname, closure.var15_create_attribute_qname));
 								pos++;
 								return true;
 							case 14:
 								state = 15;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq25_seq_(closure.var2_create_attribute_qname, closure.var16_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq25_seq_(closure.var2_create_attribute_qname, closure.var16_create_attribute_qname));
 								pos++;
 								return true;
 							case 15:
 								state = 16;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq26_seq_(closure.var2_create_attribute_qname, closure.var17_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq26_seq_(closure.var2_create_attribute_qname, closure.var17_create_attribute_qname));
 								pos++;
 								return true;
 							case 16:
 								state = 17;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq27_seq_(closure.var2_create_attribute_qname, closure.var18_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq27_seq_(closure.var2_create_attribute_qname, closure.var18_create_attribute_qname));
 								pos++;
 								return true;
 							case 17:
 								state = 18;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq28_seq_(closure.var2_create_attribute_qname, closure.var19_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq28_seq_(closure.var2_create_attribute_qname, closure.var19_create_attribute_qname));
 								pos++;
 								return true;
 							case 18:
 								state = 19;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq29_seq_(closure.var2_create_attribute_qname, closure.var20_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq29_seq_(closure.var2_create_attribute_qname, closure.var20_create_attribute_qname));
 								pos++;
 								return true;
 							case 19:
 								state = 20;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq30_seq_(closure.var2_create_attribute_qname, closure.var21_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq30_seq_(closure.var2_create_attribute_qname, closure.var21_create_attribute_qname));
 								pos++;
 								return true;
 							case 20:
 								// The last cell sets state 0 before returning, so exactly 20 cells
 								// are yielded.
 								state = 0;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq31_seq_(closure.var2_create_attribute_qname, closure.var22_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq31_seq_(closure.var2_create_attribute_qname, closure.var22_create_attribute_qname));
 								pos++;
 								return true;
 						}
@@ -451,13 +451,13 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq12_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			/// <summary>
 			/// The first argument is the attribute node shared by all cells. The second is this
 			/// cell's own attribute.
 			/// </summary>
-			public seq12_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq12_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -466,7 +466,7 @@ namespace XmlToDataSet
 			{
 				return new MappingMapToExcel_file_2.seq12_seq_.Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private object current;
 				private int pos;
@@ -539,9 +539,9 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq13_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq13_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq13_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -550,7 +550,7 @@ namespace XmlToDataSet
 			{
 				return new MappingMapToExcel_file_2.seq13_seq_.Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private object current;
 				private int pos;
@@ -619,9 +619,9 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq14_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq14_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq14_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -630,7 +630,7 @@ namespace XmlToDataSet
 			{
 				return new MappingMapToExcel_file_2.seq14_seq_.Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private object current;
 				private int pos;
@@ -699,9 +699,9 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq15_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq15_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq15_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -710,7 +710,7 @@ namespace XmlToDataSet
 			{
 				return new MappingMapToExcel_file_2.seq15_seq_.Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private object current;
 				private int pos;
@@ -779,9 +779,9 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq16_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq16_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq16_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -790,7 +790,7 @@ namespace XmlToDataSet
 			{
 				return new MappingMapToExcel_file_2.seq16_seq_.Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private object current;
 				private int pos;
@@ -859,9 +859,9 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq17_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq17_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq17_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -870,7 +870,7 @@ namespace XmlToDataSet
 			{
 				return new MappingMapToExcel_file_2.seq17_seq_.Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private object current;
 				private int pos;

@@ -10,12 +10,12 @@ using System.Data.OleDb;
 using System.Data.SqlClient;
 using System.Data.Common;
 using System.Runtime.Versioning;
-using Dalnezo;
-using Dalnezo.Mapforce;
+using Altova;
+using Altova.Mapforce;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_2 : Altova.TraceProvider
 	{ 
 		private partial class seq528_seq_ : IEnumerable
 		{
@@ -47,17 +47,17 @@ namespace XmlToDataSet
 								// seq529_seq_. Every cell gets the same element name (var2) and
 								// the same first attribute (var3). Only the second attribute and
 								// the column text change from cell to cell.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new seq529_seq_(closure.var3_create_attribute_qname, closure.var4_create_attribute_qname)); pos++; return true;
+								current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, new seq529_seq_(closure.var3_create_attribute_qname, closure.var4_create_attribute_qname)); pos++; return true;
 							}
 							case 3:
 							{
 								state = 4;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new seq530_seq_(closure.var3_create_attribute_qname, closure.var5_create_attribute_qname)); pos++; return true;
+								current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, new seq530_seq_(closure.var3_create_attribute_qname, closure.var5_create_attribute_qname)); pos++; return true;
 							}
 							case 4:
 							{
 								state = 5;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new seq531_seq_(closure.var3_create_attribute_qname, closure.var6_create_attribute_qname)); pos++; return true;
+								current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, new seq531_seq_(closure.var3_create_attribute_qname, closure.var6_create_attribute_qname)); pos++; return true;
 							}
 							case 5:
 							{
@@ -71,44 +71,44 @@ namespace XmlToDataSet
 							case 6:
 							{
 								state = 7;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new seq532_seq_(closure.var3_create_attribute_qname, closure.var8_create_attribute_qname)); pos++; return true;
+								current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, new seq532_seq_(closure.var3_create_attribute_qname, closure.var8_create_attribute_qname)); pos++; return true;
 							}
 							case 7:
 							{
 								state = 8;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new seq533_seq_(closure.var3_create_attribute_qname, closure.var9_create_attribute_qname)); pos++; return true;
+								current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, new seq533_seq_(closure.var3_create_attribute_qname, closure.var9_create_attribute_qname)); pos++; return true;
 							}
 							case 8:
 							{
 								state = 9;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new seq534_seq_(closure.var3_create_attribute_qname, closure.var10_create_attribute_qname)); pos++; return true;
+								current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, new seq534_seq_(closure.var3_create_attribute_qname, closure.var10_create_attribute_qname)); pos++; return true;
 							}
 							case 9:
 							{
 								state = 10;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new seq535_seq_(closure.var3_create_attribute_qname, closure.var11_create_attribute_qname)); pos++; return true;
+								current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, new seq535_seq_(closure.var3_create_attribute_qname, closure.var11_create_attribute_qname)); pos++; return true;
 							}
 							case 10:
 							{
 								state = 11;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new seq536_seq_(closure.var3_create_attribute_qname, closure.var12_create_attribute_qname)); pos++; return true;
+								current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, new seq536_seq_(closure.var3_create_attribute_qname, closure.var12_create_attribute_qname)); pos++; return true;
 							}
 							case 11:
 							{
 								state = 12;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new seq537_seq_(closure.var3_create_attribute_qname, closure.var13_create_attribute_qname)); pos++; return true;
+								current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, new seq537_seq_(closure.var3_create_attribute_qname, closure.var13_create_attribute_qname)); pos++; return true;
 							}
 							case 12:
 							{
 								state = 13;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new seq538_seq_(closure.var3_create_attribute_qname, closure.var14_create_attribute_qname)); pos++; return true;
+								current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, new seq538_seq_(closure.var3_create_attribute_qname, closure.var14_create_attribute_qname)); pos++; return true;
 							}
 							case 13:
 							{
 								// This is the last header cell, so the state is set to 0 here. Any
 								// further MoveNext call leaves the loop and returns false.
 								state = 0;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new seq539_seq_(closure.var3_create_attribute_qname, closure.var15_create_attribute_qname)); pos++; return true;
+								current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, new seq539_seq_(closure.var3_create_attribute_qname, closure.var15_create_attribute_qname)); pos++; return true;
 							}
 						}
 					}
@@ -188,13 +188,13 @@ namespace XmlToDataSet
 				}
 				#endregion
 			}
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			/// <summary>
 			/// The constructor only stores the two nodes. Nothing is built until enumeration, so
 			/// each pass builds its elements again.
 			/// </summary>
-			public seq529_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq529_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -247,9 +247,9 @@ namespace XmlToDataSet
 				}
 				#endregion
 			}
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq530_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq530_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -300,9 +300,9 @@ namespace XmlToDataSet
 				}
 				#endregion
 			}
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq531_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq531_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -353,9 +353,9 @@ namespace XmlToDataSet
 				}
 				#endregion
 			}
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq532_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq532_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -406,9 +406,9 @@ namespace XmlToDataSet
 				}
 				#endregion
 			}
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq533_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq533_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -459,9 +459,9 @@ namespace XmlToDataSet
 				}
 				#endregion
 			}
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq534_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq534_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -512,9 +512,9 @@ namespace XmlToDataSet
 				}
 				#endregion
 			}
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq535_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq535_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -565,9 +565,9 @@ namespace XmlToDataSet
 				}
 				#endregion
 			}
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq536_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq536_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -618,9 +618,9 @@ namespace XmlToDataSet
 				}
 				#endregion
 			}
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq537_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq537_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -671,9 +671,9 @@ namespace XmlToDataSet
 				}
 				#endregion
 			}
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq538_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq538_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -725,9 +725,9 @@ namespace XmlToDataSet
 				}
 				#endregion
 			}
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq539_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq539_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -759,7 +759,7 @@ namespace XmlToDataSet
 							case 1:
 							{
 								state = 2;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq541_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current)); pos++; return true;
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq541_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current)); pos++; return true;
 							}
 							case 2:
 							{
@@ -769,10 +769,10 @@ namespace XmlToDataSet
 								// continue skips to the next case and no tax-number cell is made
 								// for this record. In that case the record yields one fewer cell
 								// than the nine header cells.
-								if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PANofEmployer", "http://incometaxindiaefiling.gov.in/master"), closure.var4_current))) { state = 5; continue; }
+								if (!Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PANofEmployer", "http://incometaxindiaefiling.gov.in/master"), closure.var4_current))) { state = 5; continue; }
 								// This cell is made only when the PANofEmployer check above found
 								// at least one matching child.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq542_seq_(closure.var5_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current)); pos++; return true;
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq542_seq_(closure.var5_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current)); pos++; return true;
 							}
 							case 5:
 							{
@@ -780,22 +780,22 @@ namespace XmlToDataSet
 								// State 5 is reached both after the tax-number cell and straight
 								// from the skip above. Keep it as the target of both if the states
 								// are renumbered.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq543_seq_(closure.var6_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current)); pos++; return true;
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq543_seq_(closure.var6_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current)); pos++; return true;
 							}
 							case 6:
 							{
 								state = 7;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq544_seq_(closure.var7_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current)); pos++; return true;
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq544_seq_(closure.var7_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current)); pos++; return true;
 							}
 							case 7:
 							{
 								state = 8;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq545_seq_(closure.var8_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current)); pos++; return true;
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq545_seq_(closure.var8_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current)); pos++; return true;
 							}
 							case 8:
 							{
 								state = 9;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq546_seq_(closure.var9_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current)); pos++; return true;
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq546_seq_(closure.var9_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current)); pos++; return true;
 							}
 							case 9:
 							{
@@ -805,34 +805,34 @@ namespace XmlToDataSet
 								// (states 1, 2, 5, 6 and 7) pass var3, and the last five (states 9
 								// to 14) pass var11. When adding a column, keep it on the same
 								// side of this split as its neighbours.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq547_seq_(closure.var10_create_attribute_qname, closure.var11_create_qname, closure.var4_current)); pos++; return true;
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq547_seq_(closure.var10_create_attribute_qname, closure.var11_create_qname, closure.var4_current)); pos++; return true;
 							}
 							case 10:
 							{
 								state = 11;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq548_seq_(closure.var12_create_attribute_qname, closure.var11_create_qname, closure.var4_current)); pos++; return true;
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq548_seq_(closure.var12_create_attribute_qname, closure.var11_create_qname, closure.var4_current)); pos++; return true;
 							}
 							case 11:
 							{
 								state = 12;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq549_seq_(closure.var13_create_attribute_qname, closure.var11_create_qname, closure.var4_current)); pos++; return true;
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq549_seq_(closure.var13_create_attribute_qname, closure.var11_create_qname, closure.var4_current)); pos++; return true;
 							}
 							case 12:
 							{
 								state = 13;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq550_seq_(closure.var14_create_attribute_qname, closure.var11_create_qname, closure.var4_current)); pos++; return true;
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq550_seq_(closure.var14_create_attribute_qname, closure.var11_create_qname, closure.var4_current)); pos++; return true;
 							}
 							case 13:
 							{
 								state = 14;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq551_seq_(closure.var15_create_attribute_qname, closure.var11_create_qname, closure.var4_current)); pos++; return true;
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq551_seq_(closure.var15_create_attribute_qname, closure.var11_create_qname, closure.var4_current)); pos++; return true;
 							}
 							case 14:
 							{
 								// This is the final value cell, so the state is set to 0. Later
 								// MoveNext calls return false.
 								state = 0;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq552_seq_(closure.var16_create_attribute_qname, closure.var11_create_qname, closure.var4_current)); pos++; return true;
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq552_seq_(closure.var16_create_attribute_qname, closure.var11_create_qname, closure.var4_current)); pos++; return true;
 							}
 						}
 					}
@@ -845,28 +845,28 @@ namespace XmlToDataSet
 				}
 				#endregion
 			}
-			private Dalnezo.Types.QName var1_create_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var4_current;
-			private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-			private Dalnezo.Types.QName var11_create_qname;
-			private Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var16_create_attribute_qname;
+			private Altova.Types.QName var1_create_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var4_current;
+			private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var10_create_attribute_qname;
+			private Altova.Types.QName var11_create_qname;
+			private Altova.Mapforce.IMFNode var12_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var13_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var14_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var15_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var16_create_attribute_qname;
 			/// <summary>
 			/// The sixteen arguments are matched by position, so callers must pass them in exactly
 			/// this order. var1 and var11 are QNames and the rest are nodes. var4_current is the
 			/// source record that every value cell reads from.
 			/// </summary>
-			public seq540_join(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, Dalnezo.Mapforce.IMFNode var4_current, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Types.QName var11_create_qname, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, Dalnezo.Mapforce.IMFNode var16_create_attribute_qname)
+			public seq540_join(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, Altova.Mapforce.IMFNode var4_current, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Types.QName var11_create_qname, Altova.Mapforce.IMFNode var12_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var14_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname, Altova.Mapforce.IMFNode var16_create_attribute_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -899,15 +899,15 @@ namespace XmlToDataSet
 				private int pos;
 				private seq541_seq_ closure;
 			}
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			/// <summary>
 			/// This holds two attribute nodes and the source record, var3_current, for the cell
 			/// built in the first state of seq540_join. Its enumerator is defined in another part
 			/// of this partial class.
 			/// </summary>
-			public seq541_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq541_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;

@@ -1,9 +1,9 @@
 using System.Xml.Schema;
 using System.Collections;
 using System.CodeDom.Compiler;
-using Dalnezo;
-using Dalnezo.Mapforce;
-using Dalnezo.Functions;
+using Altova;
+using Altova.Mapforce;
+using Altova.Functions;
 using System.Linq;
 
 
@@ -13,13 +13,13 @@ namespace XmlToDataSet {
 	/// class is a lazy sequence that reads the source only when it is enumerated, so evaluation
 	/// follows the consumer's enumeration order.
 	/// </summary>
-	public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_2 : Altova.TraceProvider
 	{
 		private partial class seq541_seq_ : System.Collections.IEnumerable
 		{
 			#region Enumerator implementation
 
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				#region Constructor
 
@@ -83,7 +83,7 @@ namespace XmlToDataSet {
 								// Only the first NameOfEmployer child in the master namespace is
 								// read; any later ones are ignored. The cast assumes Core.First
 								// returns a node.
-								current = CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements(Core.CreateQName("NameOfEmployer", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
+								current = CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Core.First(Core.FilterElements(Core.CreateQName("NameOfEmployer", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
 								pos++;
 								return true;
 							}
@@ -129,7 +129,7 @@ namespace XmlToDataSet {
 			/// The two attribute nodes are stored as given and yielded unchanged, so a caller that
 			/// passes the same nodes into several cells shares them between those cells.
 			/// </summary>
-			public seq542_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq542_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -149,7 +149,7 @@ namespace XmlToDataSet {
 			
 			#region Enumerator implementation
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				#region Constructor
 				
@@ -204,7 +204,7 @@ namespace XmlToDataSet {
 								// Reads the text of the first PANofEmployer child. It is kept as
 								// text with no numeric conversion, so leading zeros and letters
 								// stay as written.
-								current = CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements(Core.CreateQName("PANofEmployer", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
+								current = CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Core.First(Core.FilterElements(Core.CreateQName("PANofEmployer", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
 								pos++;
 								return true;
 							}
@@ -240,9 +240,9 @@ namespace XmlToDataSet {
 			
 			#region Declarations
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
 			#endregion
 		}
@@ -255,7 +255,7 @@ namespace XmlToDataSet {
 		{
 			#region Constructor
 			
-			public seq543_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq543_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -275,7 +275,7 @@ namespace XmlToDataSet {
 			
 			#region Enumerator implementation
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				#region Constructor
 				
@@ -329,7 +329,7 @@ namespace XmlToDataSet {
 								state = 0;
 								// If there is more than one AddressDetail, only the first is used.
 								// The AddrDetail is looked up only under that first element.
-								current = CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements(Core.CreateQName("AddrDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements(Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))));
+								current = CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Core.First(Core.FilterElements(Core.CreateQName("AddrDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Core.First(Core.FilterElements(Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))));
 								pos++;
 								return true;
 							}
@@ -365,9 +365,9 @@ namespace XmlToDataSet {
 			
 			#region Declarations
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
 			#endregion
 		}
@@ -380,7 +380,7 @@ namespace XmlToDataSet {
 		{
 			#region Constructor
 			
-			public seq544_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq544_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -400,7 +400,7 @@ namespace XmlToDataSet {
 			
 			#region Enumerator implementation
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				#region Constructor
 				
@@ -454,7 +454,7 @@ namespace XmlToDataSet {
 								state = 0;
 								// The CityOrTownOrDistrict value is copied as text without
 								// conversion.
-								current = CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements(Core.CreateQName("CityOrTownOrDistrict", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements(Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))));
+								current = CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Core.First(Core.FilterElements(Core.CreateQName("CityOrTownOrDistrict", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Core.First(Core.FilterElements(Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))));
 								pos++;
 								return true;
 							}
@@ -490,9 +490,9 @@ namespace XmlToDataSet {
 			
 			#region Declarations
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
 			#endregion
 		}
@@ -504,7 +504,7 @@ namespace XmlToDataSet {
 		{
 			#region Constructor
 			
-			public seq545_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq545_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -524,7 +524,7 @@ namespace XmlToDataSet {
 			
 			#region Enumerator implementation
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				#region Constructor
 				
@@ -578,7 +578,7 @@ namespace XmlToDataSet {
 								state = 0;
 								// StateCode is kept as a string, so a code with leading zeros
 								// keeps them.
-								current = CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements(Core.CreateQName("StateCode", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements(Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))));
+								current = CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Core.First(Core.FilterElements(Core.CreateQName("StateCode", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Core.First(Core.FilterElements(Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))));
 								pos++;
 								return true;
 							}
@@ -614,9 +614,9 @@ namespace XmlToDataSet {
 			
 			#region Declarations
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
 			#endregion
 		}
@@ -629,7 +629,7 @@ namespace XmlToDataSet {
 		{
 			#region Constructor
 			
-			public seq546_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq546_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -649,7 +649,7 @@ namespace XmlToDataSet {
 			
 			#region Enumerator implementation
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				#region Constructor
 				
@@ -706,7 +706,7 @@ namespace XmlToDataSet {
 								// For example, the text "560001" comes back out as "560001".
 								// Because it passes through numbers, leading zeros are not kept,
 								// so "012345" comes out as "12345".
-								current = CoreTypes.DecimalToString(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements(Core.CreateQName("PinCode", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements(Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))));
+								current = CoreTypes.DecimalToString(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Core.First(Core.FilterElements(Core.CreateQName("PinCode", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Core.First(Core.FilterElements(Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))));
 								pos++;
 								return true;
 							}
@@ -742,9 +742,9 @@ namespace XmlToDataSet {
 			
 			#region Declarations
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
 			#endregion
 		}
@@ -757,7 +757,7 @@ namespace XmlToDataSet {
 		{
 			#region Constructor
 			
-			public seq547_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq547_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -777,7 +777,7 @@ namespace XmlToDataSet {
 			
 			#region Enumerator implementation
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				#region Constructor
 				
@@ -838,7 +838,7 @@ namespace XmlToDataSet {
 								// fractional part is gone before formatting. For example, "450000"
 								// becomes the number 450000 again. Any value that does not fit
 								// through the ulong step will fail here, not later.
-								current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements(Core.CreateQName("Salary", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements(Core.CreateQName("Salarys", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
+								current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Core.First(Core.FilterElements(Core.CreateQName("Salary", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Core.First(Core.FilterElements(Core.CreateQName("Salarys", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
 								pos++;
 								return true;
 							}
@@ -874,9 +874,9 @@ namespace XmlToDataSet {
 			
 			#region Declarations
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
 			#endregion
 		}
@@ -888,7 +888,7 @@ namespace XmlToDataSet {
 		{
 			#region Constructor
 			
-			public seq548_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq548_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -908,7 +908,7 @@ namespace XmlToDataSet {
 			
 			#region Enumerator implementation
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				#region Constructor
 				
@@ -962,7 +962,7 @@ namespace XmlToDataSet {
 								state = 0;
 								// Same integer-through-ulong-to-double conversion as Salary. It
 								// reads from the first Salarys element only.
-								current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements(Core.CreateQName("AllowancesExemptUSection10", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements(Core.CreateQName("Salarys", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
+								current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Core.First(Core.FilterElements(Core.CreateQName("AllowancesExemptUSection10", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Core.First(Core.FilterElements(Core.CreateQName("Salarys", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
 								pos++;
 								return true;
 							}
@@ -998,9 +998,9 @@ namespace XmlToDataSet {
 			
 			#region Declarations
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
 			#endregion
 		}
@@ -1012,7 +1012,7 @@ namespace XmlToDataSet {
 		{
 			#region Constructor
 			
-			public seq549_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq549_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -1032,7 +1032,7 @@ namespace XmlToDataSet {
 			
 			#region Enumerator implementation
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				#region Constructor
 				
@@ -1084,7 +1084,7 @@ namespace XmlToDataSet {
 							case 3:
 							{
 								state = 0;
-								current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements(Core.CreateQName("AllowancesNotExempt", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements(Core.CreateQName("Salarys", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
+								current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Core.First(Core.FilterElements(Core.CreateQName("AllowancesNotExempt", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Core.First(Core.FilterElements(Core.CreateQName("Salarys", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
 								pos++;
 								return true;
 							}
@@ -1120,9 +1120,9 @@ namespace XmlToDataSet {
 			
 			#region Declarations
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
 			#endregion
 		}
@@ -1134,7 +1134,7 @@ namespace XmlToDataSet {
 		{
 			#region Constructor
 			
-			public seq550_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq550_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -1154,7 +1154,7 @@ namespace XmlToDataSet {
 			
 			#region Enumerator implementation
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				#region Constructor
 				
@@ -1206,7 +1206,7 @@ namespace XmlToDataSet {
 							case 3:
 							{
 								state = 0;
-								current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements(Core.CreateQName("ValueOfPerquisites", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements(Core.CreateQName("Salarys", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
+								current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Core.First(Core.FilterElements(Core.CreateQName("ValueOfPerquisites", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Core.First(Core.FilterElements(Core.CreateQName("Salarys", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
 								pos++;
 								return true;
 							}
@@ -1242,9 +1242,9 @@ namespace XmlToDataSet {
 			
 			#region Declarations
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
 			#endregion
 		}
@@ -1256,7 +1256,7 @@ namespace XmlToDataSet {
 		{
 			#region Constructor
 			
-			public seq551_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq551_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -1276,7 +1276,7 @@ namespace XmlToDataSet {
 			
 			#region Enumerator implementation
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				#region Constructor
 				
@@ -1328,7 +1328,7 @@ namespace XmlToDataSet {
 							case 3:
 							{
 								state = 0;
-								current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements(Core.CreateQName("ProfitsinLieuOfSalary", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements(Core.CreateQName("Salarys", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
+								current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Core.First(Core.FilterElements(Core.CreateQName("ProfitsinLieuOfSalary", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Core.First(Core.FilterElements(Core.CreateQName("Salarys", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
 								pos++;
 								return true;
 							}
@@ -1364,9 +1364,9 @@ namespace XmlToDataSet {
 			
 			#region Declarations
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
 			#endregion
 		}
@@ -1378,7 +1378,7 @@ namespace XmlToDataSet {
 		{
 			#region Constructor
 			
-			public seq552_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq552_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -1398,7 +1398,7 @@ namespace XmlToDataSet {
 			
 			#region Enumerator implementation
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				#region Constructor
 				
@@ -1450,7 +1450,7 @@ namespace XmlToDataSet {
 							case 3:
 							{
 								state = 0;
-								current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements(Core.CreateQName("IncomeFromSalary", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements(Core.CreateQName("Salarys", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
+								current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Core.First(Core.FilterElements(Core.CreateQName("IncomeFromSalary", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Core.First(Core.FilterElements(Core.CreateQName("Salarys", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
 								pos++;
 								return true;
 							}
@@ -1486,9 +1486,9 @@ namespace XmlToDataSet {
 			
 			#region Declarations
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
 			#endregion
 		}
@@ -1520,7 +1520,7 @@ namespace XmlToDataSet {
 			
 			#region Enumerator implementation
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				#region Constructor
 				
@@ -1566,7 +1566,7 @@ namespace XmlToDataSet {
 								// Only the first item of the input is used, and it is cast to a
 								// node. The input sequence itself is never enumerated past that
 								// first item.
-								var2_filter_elements_qname = Core.FilterElements(Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Dalnezo.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = Core.FilterElements(Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Altova.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							}
 							case 2:
@@ -1584,7 +1584,7 @@ namespace XmlToDataSet {
 									}
 									// Exists only checks for presence, so an empty ScheduleHP
 									// element still counts as a match.
-									if (Core.Exists(Core.FilterElements(Core.CreateQName("ScheduleHP", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current)))
+									if (Core.Exists(Core.FilterElements(Core.CreateQName("ScheduleHP", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current)))
 									{
 										break;
 									}

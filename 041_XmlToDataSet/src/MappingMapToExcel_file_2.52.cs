@@ -1,46 +1,46 @@
 namespace XmlToDataSet {
-	public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider {
+	public partial class MappingMapToExcel_file_2 : Altova.TraceProvider {
 		/// <summary>
 		/// Lazily produces the children of the sheet element: an attribute, the element held in
 		/// var2_create_element_qname, one header row, then one data row per PropertyDetails element
 		/// under the first ScheduleHP of var29_current.
 		/// </summary>
 		private class seq554_join : System.Collections.IEnumerable {
-			private Dalnezo.Types.QName var1_create_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_element_qname;
-			private Dalnezo.Types.QName var3_create_qname;
-			private Dalnezo.Mapforce.IMFNode var4_create_element_qname;
-			private Dalnezo.Types.QName var5_create_qname;
-			private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var16_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var18_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var20_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var21_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var22_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var23_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var24_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var25_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var26_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var27_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var28_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var29_current;
-			private Dalnezo.Types.QName var31_create_qname;
+			private Altova.Types.QName var1_create_qname;
+			private Altova.Mapforce.IMFNode var2_create_element_qname;
+			private Altova.Types.QName var3_create_qname;
+			private Altova.Mapforce.IMFNode var4_create_element_qname;
+			private Altova.Types.QName var5_create_qname;
+			private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var10_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var12_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var13_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var14_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var15_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var16_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var17_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var18_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var19_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var20_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var21_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var22_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var23_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var24_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var25_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var26_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var27_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var28_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var29_current;
+			private Altova.Types.QName var31_create_qname;
 			/// <summary>
 			/// Stores the values the enumerator reads. The same node instances are handed to the
 			/// header row and to every data row, so they are shared, not rebuilt per row.
 			/// </summary>
-			public seq554_join(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_element_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Mapforce.IMFNode var4_create_element_qname, Dalnezo.Types.QName var5_create_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, Dalnezo.Mapforce.IMFNode var16_create_attribute_qname, Dalnezo.Mapforce.IMFNode var17_create_attribute_qname, Dalnezo.Mapforce.IMFNode var18_create_attribute_qname, Dalnezo.Mapforce.IMFNode var19_create_attribute_qname, Dalnezo.Mapforce.IMFNode var20_create_attribute_qname, Dalnezo.Mapforce.IMFNode var21_create_attribute_qname, Dalnezo.Mapforce.IMFNode var22_create_attribute_qname, Dalnezo.Mapforce.IMFNode var23_create_attribute_qname, Dalnezo.Mapforce.IMFNode var24_create_attribute_qname, Dalnezo.Mapforce.IMFNode var25_create_attribute_qname, Dalnezo.Mapforce.IMFNode var26_create_attribute_qname, Dalnezo.Mapforce.IMFNode var27_create_attribute_qname, Dalnezo.Mapforce.IMFNode var28_create_attribute_qname, Dalnezo.Mapforce.IMFNode var29_current, Dalnezo.Types.QName var31_create_qname) {
+			public seq554_join(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_element_qname, Altova.Types.QName var3_create_qname, Altova.Mapforce.IMFNode var4_create_element_qname, Altova.Types.QName var5_create_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var12_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var14_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname, Altova.Mapforce.IMFNode var16_create_attribute_qname, Altova.Mapforce.IMFNode var17_create_attribute_qname, Altova.Mapforce.IMFNode var18_create_attribute_qname, Altova.Mapforce.IMFNode var19_create_attribute_qname, Altova.Mapforce.IMFNode var20_create_attribute_qname, Altova.Mapforce.IMFNode var21_create_attribute_qname, Altova.Mapforce.IMFNode var22_create_attribute_qname, Altova.Mapforce.IMFNode var23_create_attribute_qname, Altova.Mapforce.IMFNode var24_create_attribute_qname, Altova.Mapforce.IMFNode var25_create_attribute_qname, Altova.Mapforce.IMFNode var26_create_attribute_qname, Altova.Mapforce.IMFNode var27_create_attribute_qname, Altova.Mapforce.IMFNode var28_create_attribute_qname, Altova.Mapforce.IMFNode var29_current, Altova.Types.QName var31_create_qname) {
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_element_qname = var2_create_element_qname;
 				this.var3_create_qname = var3_create_qname;
@@ -83,7 +83,7 @@ namespace XmlToDataSet {
 			/// A hand-written state machine. state holds the next step, 0 means finished, and pos
 			/// counts the items handed out so far.
 			/// </summary>
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				public Enumerator(MappingMapToExcel_file_2.seq554_join closure) {
 					this.closure = closure;
 				}
@@ -116,7 +116,7 @@ namespace XmlToDataSet {
 						// Attribute named by var1_create_qname with the fixed value "House".
 						case 1:
 							state = 2;
-							current = Dalnezo.Functions.Core.CreateAttribute(closure.var1_create_qname, Dalnezo.Functions.Core.Box("House"));
+							current = Altova.Functions.Core.CreateAttribute(closure.var1_create_qname, Altova.Functions.Core.Box("House"));
 							pos++;
 							return true;
 						case 2:
@@ -129,7 +129,7 @@ namespace XmlToDataSet {
 						// third item, at pos 3.
 						case 3:
 							state = 4;
-							current = Dalnezo.Functions.Core.CreateElement(
+							current = Altova.Functions.Core.CreateElement(
 								closure.var3_create_qname, 
 								new MappingMapToExcel_file_2.seq555_seq_(
 									closure.var4_create_element_qname, 
@@ -167,7 +167,7 @@ namespace XmlToDataSet {
 						// are ignored.
 						case 4:
 							state = 5;
-							var30_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PropertyDetails", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleHP", "http://incometaxindiaefiling.gov.in/master"), closure.var29_current))).GetEnumerator();
+							var30_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PropertyDetails", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleHP", "http://incometaxindiaefiling.gov.in/master"), closure.var29_current))).GetEnumerator();
 							break;
 						// One data row per PropertyDetails, in document order. With three
 						// properties, MoveNext returns true for pos 4, 5 and 6, then false. With
@@ -180,13 +180,13 @@ namespace XmlToDataSet {
 							// The data row receives its own subset and ordering of the captured
 							// attribute nodes plus var31_create_qname. The current PropertyDetails
 							// node is passed in, and its values are read from there.
-							current = Dalnezo.Functions.Core.CreateElement(
+							current = Altova.Functions.Core.CreateElement(
 								closure.var3_create_qname, 
 								new MappingMapToExcel_file_2.seq578_join(
 									closure.var5_create_qname, 
 									closure.var7_create_attribute_qname, 
 									closure.var31_create_qname, 
-									(Dalnezo.Mapforce.IMFNode)var30_filter_elements_qname.Current, 
+									(Altova.Mapforce.IMFNode)var30_filter_elements_qname.Current, 
 									closure.var8_create_attribute_qname, 
 									closure.var6_create_attribute_qname, 
 									closure.var9_create_attribute_qname, 
@@ -215,7 +215,7 @@ namespace XmlToDataSet {
 						// the source.
 						case 6:
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var30_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var30_filter_elements_qname);
 							var30_filter_elements_qname = null;
 							return false;
 						}
@@ -227,7 +227,7 @@ namespace XmlToDataSet {
 				/// released even if case 6 was never reached.
 				/// </summary>
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var30_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var30_filter_elements_qname);
 					var30_filter_elements_qname = null;
 				}
 				private object current;
@@ -244,36 +244,36 @@ namespace XmlToDataSet {
 		/// A possible nested sequence of nodes inside a xsl:for-each.
 		/// </summary>
 		private class seq555_seq_ : System.Collections.IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_element_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var16_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var18_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var20_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var21_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var22_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var23_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var24_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var25_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_element_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var4_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var10_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var12_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var13_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var14_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var15_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var16_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var17_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var18_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var19_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var20_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var21_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var22_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var23_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var24_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var25_create_attribute_qname;
 			/// <summary>
 			/// var2_create_qname names every title cell. var3_create_attribute_qname is given to
 			/// every cell, and var4 to var25 each go to one cell, in order.
 			/// </summary>
-			public seq555_seq_(Dalnezo.Mapforce.IMFNode var1_create_element_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, Dalnezo.Mapforce.IMFNode var16_create_attribute_qname, Dalnezo.Mapforce.IMFNode var17_create_attribute_qname, Dalnezo.Mapforce.IMFNode var18_create_attribute_qname, Dalnezo.Mapforce.IMFNode var19_create_attribute_qname, Dalnezo.Mapforce.IMFNode var20_create_attribute_qname, Dalnezo.Mapforce.IMFNode var21_create_attribute_qname, Dalnezo.Mapforce.IMFNode var22_create_attribute_qname, Dalnezo.Mapforce.IMFNode var23_create_attribute_qname, Dalnezo.Mapforce.IMFNode var24_create_attribute_qname, Dalnezo.Mapforce.IMFNode var25_create_attribute_qname) {
+			public seq555_seq_(Altova.Mapforce.IMFNode var1_create_element_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var12_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var14_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname, Altova.Mapforce.IMFNode var16_create_attribute_qname, Altova.Mapforce.IMFNode var17_create_attribute_qname, Altova.Mapforce.IMFNode var18_create_attribute_qname, Altova.Mapforce.IMFNode var19_create_attribute_qname, Altova.Mapforce.IMFNode var20_create_attribute_qname, Altova.Mapforce.IMFNode var21_create_attribute_qname, Altova.Mapforce.IMFNode var22_create_attribute_qname, Altova.Mapforce.IMFNode var23_create_attribute_qname, Altova.Mapforce.IMFNode var24_create_attribute_qname, Altova.Mapforce.IMFNode var25_create_attribute_qname) {
 				this.var1_create_element_qname = var1_create_element_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_create_attribute_qname = var3_create_attribute_qname;
@@ -303,7 +303,7 @@ namespace XmlToDataSet {
 			public System.Collections.IEnumerator GetEnumerator() {
 				return new MappingMapToExcel_file_2.seq555_seq_.Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				public Enumerator(MappingMapToExcel_file_2.seq555_seq_ closure) {
 					this.closure = closure;
 				}
@@ -338,111 +338,111 @@ namespace XmlToDataSet {
 						// First column, titled HPSNo.
 						case 2:
 							state = 3;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new MappingMapToExcel_file_2.seq556_seq_(closure.var3_create_attribute_qname, closure.var4_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, new MappingMapToExcel_file_2.seq556_seq_(closure.var3_create_attribute_qname, closure.var4_create_attribute_qname));
 							pos++;
 							return true;
 						// Second column, titled AddrDetail.
 						case 3:
 							state = 4;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new MappingMapToExcel_file_2.seq557_seq_(closure.var3_create_attribute_qname, closure.var5_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, new MappingMapToExcel_file_2.seq557_seq_(closure.var3_create_attribute_qname, closure.var5_create_attribute_qname));
 							pos++;
 							return true;
 						// Third column, titled City.
 						case 4:
 							state = 5;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new MappingMapToExcel_file_2.seq558_seq_(closure.var3_create_attribute_qname, closure.var6_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, new MappingMapToExcel_file_2.seq558_seq_(closure.var3_create_attribute_qname, closure.var6_create_attribute_qname));
 							pos++;
 							return true;
 						// Fourth column, titled StateCode.
 						case 5:
 							state = 6;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new MappingMapToExcel_file_2.seq559_seq_(closure.var3_create_attribute_qname, closure.var7_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, new MappingMapToExcel_file_2.seq559_seq_(closure.var3_create_attribute_qname, closure.var7_create_attribute_qname));
 							pos++;
 							return true;
 						// Fifth column, titled PinCode.
 						case 6:
 							state = 7;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new MappingMapToExcel_file_2.seq560_seq_(closure.var3_create_attribute_qname, closure.var8_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, new MappingMapToExcel_file_2.seq560_seq_(closure.var3_create_attribute_qname, closure.var8_create_attribute_qname));
 							pos++;
 							return true;
 						case 7:
 							state = 8;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new MappingMapToExcel_file_2.seq561_seq_(closure.var3_create_attribute_qname, closure.var9_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, new MappingMapToExcel_file_2.seq561_seq_(closure.var3_create_attribute_qname, closure.var9_create_attribute_qname));
 							pos++;
 							return true;
 						case 8:
 							state = 9;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new MappingMapToExcel_file_2.seq562_seq_(closure.var3_create_attribute_qname, closure.var10_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, new MappingMapToExcel_file_2.seq562_seq_(closure.var3_create_attribute_qname, closure.var10_create_attribute_qname));
 							pos++;
 							return true;
 						case 9:
 							state = 10;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new MappingMapToExcel_file_2.seq563_seq_(closure.var3_create_attribute_qname, closure.var11_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, new MappingMapToExcel_file_2.seq563_seq_(closure.var3_create_attribute_qname, closure.var11_create_attribute_qname));
 							pos++;
 							return true;
 						case 10:
 							state = 11;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new MappingMapToExcel_file_2.seq564_seq_(closure.var3_create_attribute_qname, closure.var12_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, new MappingMapToExcel_file_2.seq564_seq_(closure.var3_create_attribute_qname, closure.var12_create_attribute_qname));
 							pos++;
 							return true;
 						case 11:
 							state = 12;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new MappingMapToExcel_file_2.seq565_seq_(closure.var3_create_attribute_qname, closure.var13_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, new MappingMapToExcel_file_2.seq565_seq_(closure.var3_create_attribute_qname, closure.var13_create_attribute_qname));
 							pos++;
 							return true;
 						case 12:
 							state = 13;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new MappingMapToExcel_file_2.seq566_seq_(closure.var3_create_attribute_qname, closure.var14_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, new MappingMapToExcel_file_2.seq566_seq_(closure.var3_create_attribute_qname, closure.var14_create_attribute_qname));
 							pos++;
 							return true;
 						case 13:
 							state = 14;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new MappingMapToExcel_file_2.seq567_seq_(closure.var3_create_attribute_qname, closure.var15_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, new MappingMapToExcel_file_2.seq567_seq_(closure.var3_create_attribute_qname, closure.var15_create_attribute_qname));
 							pos++;
 							return true;
 						case 14:
 							state = 15;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new MappingMapToExcel_file_2.seq568_seq_(closure.var3_create_attribute_qname, closure.var16_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, new MappingMapToExcel_file_2.seq568_seq_(closure.var3_create_attribute_qname, closure.var16_create_attribute_qname));
 							pos++;
 							return true;
 						case 15:
 							state = 16;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new MappingMapToExcel_file_2.seq569_seq_(closure.var3_create_attribute_qname, closure.var17_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, new MappingMapToExcel_file_2.seq569_seq_(closure.var3_create_attribute_qname, closure.var17_create_attribute_qname));
 							pos++;
 							return true;
 						case 16:
 							state = 17;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new MappingMapToExcel_file_2.seq570_seq_(closure.var3_create_attribute_qname, closure.var18_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, new MappingMapToExcel_file_2.seq570_seq_(closure.var3_create_attribute_qname, closure.var18_create_attribute_qname));
 							pos++;
 							return true;
 						case 17:
 							state = 18;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new MappingMapToExcel_file_2.seq571_seq_(closure.var3_create_attribute_qname, closure.var19_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, new MappingMapToExcel_file_2.seq571_seq_(closure.var3_create_attribute_qname, closure.var19_create_attribute_qname));
 							pos++;
 							return true;
 						case 18:
 							state = 19;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new MappingMapToExcel_file_2.seq572_seq_(closure.var3_create_attribute_qname, closure.var20_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, new MappingMapToExcel_file_2.seq572_seq_(closure.var3_create_attribute_qname, closure.var20_create_attribute_qname));
 							pos++;
 							return true;
 						case 19:
 							state = 20;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new MappingMapToExcel_file_2.seq573_seq_(closure.var3_create_attribute_qname, closure.var21_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, new MappingMapToExcel_file_2.seq573_seq_(closure.var3_create_attribute_qname, closure.var21_create_attribute_qname));
 							pos++;
 							return true;
 						case 20:
 							state = 21;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new MappingMapToExcel_file_2.seq574_seq_(closure.var3_create_attribute_qname, closure.var22_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, new MappingMapToExcel_file_2.seq574_seq_(closure.var3_create_attribute_qname, closure.var22_create_attribute_qname));
 							pos++;
 							return true;
 						case 21:
 							state = 22;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new MappingMapToExcel_file_2.seq575_seq_(closure.var3_create_attribute_qname, closure.var23_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, new MappingMapToExcel_file_2.seq575_seq_(closure.var3_create_attribute_qname, closure.var23_create_attribute_qname));
 							pos++;
 							return true;
 						case 22:
 							state = 23;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new MappingMapToExcel_file_2.seq576_seq_(closure.var3_create_attribute_qname, closure.var24_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, new MappingMapToExcel_file_2.seq576_seq_(closure.var3_create_attribute_qname, closure.var24_create_attribute_qname));
 							pos++;
 							return true;
 						// Last cell. state goes straight to 0 here, so the next MoveNext returns
@@ -450,7 +450,7 @@ namespace XmlToDataSet {
 						// it, of which the final 22 are cells.
 						case 23:
 							state = 0;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new MappingMapToExcel_file_2.seq577_seq_(closure.var3_create_attribute_qname, closure.var25_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, new MappingMapToExcel_file_2.seq577_seq_(closure.var3_create_attribute_qname, closure.var25_create_attribute_qname));
 							pos++;
 							return true;
 						}
@@ -472,20 +472,20 @@ namespace XmlToDataSet {
 		/// A possible nested sequence of nodes inside a xsl:for-each.
 		/// </summary>
 		private class seq556_seq_ : System.Collections.IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			/// <summary>
 			/// var1_create_attribute_qname is the attribute shared by all cells, and
 			/// var2_create_attribute_qname is the one specific to this column.
 			/// </summary>
-			public seq556_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			public seq556_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
 			public System.Collections.IEnumerator GetEnumerator() {
 				return new MappingMapToExcel_file_2.seq556_seq_.Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				public Enumerator(MappingMapToExcel_file_2.seq556_seq_ closure) {
 					this.closure = closure;
 				}
@@ -543,16 +543,16 @@ namespace XmlToDataSet {
 		/// A possible nested sequence of nodes inside a xsl:for-each.
 		/// </summary>
 		private class seq557_seq_ : System.Collections.IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq557_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq557_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
 			public System.Collections.IEnumerator GetEnumerator() {
 				return new MappingMapToExcel_file_2.seq557_seq_.Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				public Enumerator(MappingMapToExcel_file_2.seq557_seq_ closure) {
 					this.closure = closure;
 				}
@@ -604,16 +604,16 @@ namespace XmlToDataSet {
 		/// A possible nested sequence of nodes inside a xsl:for-each.
 		/// </summary>
 		private class seq558_seq_ : System.Collections.IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq558_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq558_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
 			public System.Collections.IEnumerator GetEnumerator() {
 				return new MappingMapToExcel_file_2.seq558_seq_.Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				public Enumerator(MappingMapToExcel_file_2.seq558_seq_ closure) {
 					this.closure = closure;
 				}
@@ -665,16 +665,16 @@ namespace XmlToDataSet {
 		/// A possible nested sequence of nodes inside a xsl:for-each.
 		/// </summary>
 		private class seq559_seq_ : System.Collections.IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq559_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq559_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
 			public System.Collections.IEnumerator GetEnumerator() {
 				return new MappingMapToExcel_file_2.seq559_seq_.Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				public Enumerator(MappingMapToExcel_file_2.seq559_seq_ closure) {
 					this.closure = closure;
 				}
@@ -726,16 +726,16 @@ namespace XmlToDataSet {
 		/// A possible nested sequence of nodes inside a xsl:for-each.
 		/// </summary>
 		private class seq560_seq_ : System.Collections.IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq560_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq560_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
 			public System.Collections.IEnumerator GetEnumerator() {
 				return new MappingMapToExcel_file_2.seq560_seq_.Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				public Enumerator(MappingMapToExcel_file_2.seq560_seq_ closure) {
 					this.closure = closure;
 				}
@@ -787,8 +787,8 @@ namespace XmlToDataSet {
 		/// A possible nested sequence of nodes inside a xsl:for-each.
 		/// </summary>
 		private partial class seq561_seq_ : System.Collections.IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 		}
 	}
 }

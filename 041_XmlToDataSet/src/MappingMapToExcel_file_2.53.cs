@@ -2,12 +2,12 @@ namespace XmlToDataSet {
 	using System.Web;
 	using System.Collections;
 	using System.Collections.Generic;
-	using Dalnezo.Mapforce;
+	using Altova.Mapforce;
 	
 	/// <summary>
 	/// Mapping MapToExcel implementation
 	/// </summary>
-	public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider {
+	public partial class MappingMapToExcel_file_2 : Altova.TraceProvider {
 	    private partial class seq561_seq_ : System.Collections.IEnumerable {
 	
 	        /// <summary>
@@ -16,7 +16,7 @@ namespace XmlToDataSet {
 	        /// the sequence always has exactly three items. If both arguments are the same node,
 	        /// that node is yielded twice.
 	        /// </summary>
-	        public seq561_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+	        public seq561_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 	            this.var1_create_attribute_qname = var1_create_attribute_qname;
 	            this.var2_create_attribute_qname = var2_create_attribute_qname;
 	        }
@@ -35,7 +35,7 @@ namespace XmlToDataSet {
 	        /// 3 as var1, var2 and "PropCoOwnedFlg" are yielded. The fourth call returns false, and
 	        /// Position stays 3.
 	        /// </summary>
-	        private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+	        private class Enumerator : Altova.Mapforce.IMFEnumerator {
 	            private object current;
 	            /// <summary>
 	            /// Starts at 1 so the first MoveNext yields the first node. The value 0 is reserved
@@ -127,10 +127,10 @@ namespace XmlToDataSet {
 	    /// "AsseseeShareProperty". It walks the same states as seq561_seq_, and Position ends at 3.
 	    /// </summary>
 	    private class seq562_seq_ : System.Collections.IEnumerable {
-	        private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-	        private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+	        private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+	        private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 	
-	        public seq562_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+	        public seq562_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 	            this.var1_create_attribute_qname = var1_create_attribute_qname;
 	            this.var2_create_attribute_qname = var2_create_attribute_qname;
 	        }
@@ -139,7 +139,7 @@ namespace XmlToDataSet {
 	            return new Enumerator(this);
 	        }
 	
-	        private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+	        private class Enumerator : Altova.Mapforce.IMFEnumerator {
 	            private object current;
 	            private int state = 1;
 	            private int pos = 0;
@@ -200,10 +200,10 @@ namespace XmlToDataSet {
 	    /// item. A null node is yielded as is, so the count stays three.
 	    /// </summary>
 	    private class seq563_seq_ : System.Collections.IEnumerable {
-	        private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-	        private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+	        private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+	        private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 	
-	        public seq563_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+	        public seq563_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 	            this.var1_create_attribute_qname = var1_create_attribute_qname;
 	            this.var2_create_attribute_qname = var2_create_attribute_qname;
 	        }
@@ -212,7 +212,7 @@ namespace XmlToDataSet {
 	            return new Enumerator(this);
 	        }
 	
-	        private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+	        private class Enumerator : Altova.Mapforce.IMFEnumerator {
 	            private object current;
 	            private int state = 1;
 	            private int pos = 0;
@@ -273,10 +273,10 @@ namespace XmlToDataSet {
 	    /// MoveNext returns false on every call.
 	    /// </summary>
 	    private class seq564_seq_ : System.Collections.IEnumerable {
-	        private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-	        private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+	        private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+	        private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 	
-	        public seq564_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+	        public seq564_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 	            this.var1_create_attribute_qname = var1_create_attribute_qname;
 	            this.var2_create_attribute_qname = var2_create_attribute_qname;
 	        }
@@ -285,7 +285,7 @@ namespace XmlToDataSet {
 	            return new Enumerator(this);
 	        }
 	
-	        private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+	        private class Enumerator : Altova.Mapforce.IMFEnumerator {
 	            private object current;
 	            private int state = 1;
 	            private int pos = 0;
@@ -346,10 +346,10 @@ namespace XmlToDataSet {
 	    /// restarts at the first node.
 	    /// </summary>
 	    private class seq565_seq_ : System.Collections.IEnumerable {
-	        private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-	        private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+	        private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+	        private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 	
-	        public seq565_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+	        public seq565_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 	            this.var1_create_attribute_qname = var1_create_attribute_qname;
 	            this.var2_create_attribute_qname = var2_create_attribute_qname;
 	        }
@@ -358,7 +358,7 @@ namespace XmlToDataSet {
 	            return new Enumerator(this);
 	        }
 	
-	        private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+	        private class Enumerator : Altova.Mapforce.IMFEnumerator {
 	            private object current;
 	            private int state = 1;
 	            private int pos = 0;
@@ -419,10 +419,10 @@ namespace XmlToDataSet {
 	    /// string once the sequence is exhausted.
 	    /// </summary>
 	    private class seq566_seq_ : System.Collections.IEnumerable {
-	        private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-	        private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+	        private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+	        private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 	
-	        public seq566_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+	        public seq566_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 	            this.var1_create_attribute_qname = var1_create_attribute_qname;
 	            this.var2_create_attribute_qname = var2_create_attribute_qname;
 	        }
@@ -431,7 +431,7 @@ namespace XmlToDataSet {
 	            return new Enumerator(this);
 	        }
 	
-	        private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+	        private class Enumerator : Altova.Mapforce.IMFEnumerator {
 	            private object current;
 	            private int state = 1;
 	            private int pos = 0;
@@ -492,10 +492,10 @@ namespace XmlToDataSet {
 	    /// constructor argument order.
 	    /// </summary>
 	    private class seq567_seq_ : System.Collections.IEnumerable {
-	        private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-	        private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+	        private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+	        private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 	
-	        public seq567_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+	        public seq567_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 	            this.var1_create_attribute_qname = var1_create_attribute_qname;
 	            this.var2_create_attribute_qname = var2_create_attribute_qname;
 	        }
@@ -504,7 +504,7 @@ namespace XmlToDataSet {
 	            return new Enumerator(this);
 	        }
 	
-	        private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+	        private class Enumerator : Altova.Mapforce.IMFEnumerator {
 	            private object current;
 	            private int state = 1;
 	            private int pos = 0;
@@ -565,10 +565,10 @@ namespace XmlToDataSet {
 	    /// Position 3.
 	    /// </summary>
 	    private class seq568_seq_ : System.Collections.IEnumerable {
-	        private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-	        private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+	        private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+	        private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 	
-	        public seq568_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+	        public seq568_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 	            this.var1_create_attribute_qname = var1_create_attribute_qname;
 	            this.var2_create_attribute_qname = var2_create_attribute_qname;
 	        }
@@ -577,7 +577,7 @@ namespace XmlToDataSet {
 	            return new Enumerator(this);
 	        }
 	
-	        private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+	        private class Enumerator : Altova.Mapforce.IMFEnumerator {
 	            private object current;
 	            private int state = 1;
 	            private int pos = 0;
@@ -637,10 +637,10 @@ namespace XmlToDataSet {
 	    /// Yields the two constructor nodes, then "IntOnBorwCap". Neither node is null-checked.
 	    /// </summary>
 	    private class seq569_seq_ : System.Collections.IEnumerable {
-	        private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-	        private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+	        private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+	        private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 	
-	        public seq569_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+	        public seq569_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 	            this.var1_create_attribute_qname = var1_create_attribute_qname;
 	            this.var2_create_attribute_qname = var2_create_attribute_qname;
 	        }
@@ -649,7 +649,7 @@ namespace XmlToDataSet {
 	            return new Enumerator(this);
 	        }
 	
-	        private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+	        private class Enumerator : Altova.Mapforce.IMFEnumerator {
 	            private object current;
 	            private int state = 1;
 	            private int pos = 0;
@@ -710,10 +710,10 @@ namespace XmlToDataSet {
 	    /// returns false.
 	    /// </summary>
 	    private class seq570_seq_ : System.Collections.IEnumerable {
-	        private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-	        private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+	        private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+	        private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 	
-	        public seq570_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+	        public seq570_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 	            this.var1_create_attribute_qname = var1_create_attribute_qname;
 	            this.var2_create_attribute_qname = var2_create_attribute_qname;
 	        }
@@ -722,7 +722,7 @@ namespace XmlToDataSet {
 	            return new Enumerator(this);
 	        }
 	
-	        private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+	        private class Enumerator : Altova.Mapforce.IMFEnumerator {
 	            private object current;
 	            private int state = 1;
 	            private int pos = 0;
@@ -783,10 +783,10 @@ namespace XmlToDataSet {
 	    /// steps as the other sequences.
 	    /// </summary>
 	    private class seq571_seq_ : System.Collections.IEnumerable {
-	        private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-	        private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+	        private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+	        private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 	
-	        public seq571_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+	        public seq571_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 	            this.var1_create_attribute_qname = var1_create_attribute_qname;
 	            this.var2_create_attribute_qname = var2_create_attribute_qname;
 	        }
@@ -795,7 +795,7 @@ namespace XmlToDataSet {
 	            return new Enumerator(this);
 	        }
 	
-	        private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+	        private class Enumerator : Altova.Mapforce.IMFEnumerator {
 	            private object current;
 	            private int state = 1;
 	            private int pos = 0;
@@ -855,10 +855,10 @@ namespace XmlToDataSet {
 	    /// Yields the two constructor nodes, then "NotUsed2" as the third item.
 	    /// </summary>
 	    private class seq572_seq_ : System.Collections.IEnumerable {
-	        private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-	        private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+	        private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+	        private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 	
-	        public seq572_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+	        public seq572_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 	            this.var1_create_attribute_qname = var1_create_attribute_qname;
 	            this.var2_create_attribute_qname = var2_create_attribute_qname;
 	        }
@@ -867,7 +867,7 @@ namespace XmlToDataSet {
 	            return new Enumerator(this);
 	        }
 	
-	        private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+	        private class Enumerator : Altova.Mapforce.IMFEnumerator {
 	            private object current;
 	            private int state = 1;
 	            private int pos = 0;
@@ -927,10 +927,10 @@ namespace XmlToDataSet {
 	    /// Yields the two constructor nodes, then "NotUsed3" as the third item.
 	    /// </summary>
 	    private class seq573_seq_ : System.Collections.IEnumerable {
-	        private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-	        private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+	        private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+	        private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 	
-	        public seq573_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+	        public seq573_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 	            this.var1_create_attribute_qname = var1_create_attribute_qname;
 	            this.var2_create_attribute_qname = var2_create_attribute_qname;
 	        }
@@ -939,7 +939,7 @@ namespace XmlToDataSet {
 	            return new Enumerator(this);
 	        }
 	
-	        private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+	        private class Enumerator : Altova.Mapforce.IMFEnumerator {
 	            private object current;
 	            private int state = 1;
 	            private int pos = 0;
@@ -1000,10 +1000,10 @@ namespace XmlToDataSet {
 	    /// at the step that yields them.
 	    /// </summary>
 	    private class seq574_seq_ : System.Collections.IEnumerable {
-	        private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-	        private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+	        private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+	        private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 	
-	        public seq574_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+	        public seq574_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 	            this.var1_create_attribute_qname = var1_create_attribute_qname;
 	            this.var2_create_attribute_qname = var2_create_attribute_qname;
 	        }
@@ -1012,7 +1012,7 @@ namespace XmlToDataSet {
 	            return new Enumerator(this);
 	        }
 	
-	        private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+	        private class Enumerator : Altova.Mapforce.IMFEnumerator {
 	            private object current;
 	            private int state = 1;
 	            private int pos = 0;
@@ -1073,10 +1073,10 @@ namespace XmlToDataSet {
 	    /// in argument order.
 	    /// </summary>
 	    private class seq575_seq_ : System.Collections.IEnumerable {
-	        private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-	        private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+	        private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+	        private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 	
-	        public seq575_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+	        public seq575_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 	            this.var1_create_attribute_qname = var1_create_attribute_qname;
 	            this.var2_create_attribute_qname = var2_create_attribute_qname;
 	        }
@@ -1085,7 +1085,7 @@ namespace XmlToDataSet {
 	            return new Enumerator(this);
 	        }
 	
-	        private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+	        private class Enumerator : Altova.Mapforce.IMFEnumerator {
 	            private object current;
 	            private int state = 1;
 	            private int pos = 0;
@@ -1146,10 +1146,10 @@ namespace XmlToDataSet {
 	    /// three items.
 	    /// </summary>
 	    private class seq576_seq_ : System.Collections.IEnumerable {
-	        private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-	        private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+	        private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+	        private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 	
-	        public seq576_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+	        public seq576_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 	            this.var1_create_attribute_qname = var1_create_attribute_qname;
 	            this.var2_create_attribute_qname = var2_create_attribute_qname;
 	        }
@@ -1158,7 +1158,7 @@ namespace XmlToDataSet {
 	            return new Enumerator(this);
 	        }
 	
-	        private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+	        private class Enumerator : Altova.Mapforce.IMFEnumerator {
 	            private object current;
 	            private int state = 1;
 	            private int pos = 0;
@@ -1219,10 +1219,10 @@ namespace XmlToDataSet {
 	    /// MoveNext keeps returning false.
 	    /// </summary>
 	    private class seq577_seq_ : System.Collections.IEnumerable {
-	        private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-	        private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+	        private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+	        private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 	
-	        public seq577_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+	        public seq577_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 	            this.var1_create_attribute_qname = var1_create_attribute_qname;
 	            this.var2_create_attribute_qname = var2_create_attribute_qname;
 	        }
@@ -1231,7 +1231,7 @@ namespace XmlToDataSet {
 	            return new Enumerator(this);
 	        }
 	
-	        private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+	        private class Enumerator : Altova.Mapforce.IMFEnumerator {
 	            private object current;
 	            private int state = 1;
 	            private int pos = 0;
@@ -1292,29 +1292,29 @@ namespace XmlToDataSet {
 	        /// State of the join: two qualified names in var1 and var3, the node in var4_current,
 	        /// and twenty attribute nodes in var2 and var5 through var23.
 	        /// </summary>
-	        private Dalnezo.Types.QName var1_create_qname;
-	        private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-	        private Dalnezo.Types.QName var3_create_qname;
-	        private Dalnezo.Mapforce.IMFNode var4_current;
-	        private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-	        private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-	        private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-	        private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-	        private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-	        private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-	        private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-	        private Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-	        private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-	        private Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-	        private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-	        private Dalnezo.Mapforce.IMFNode var16_create_attribute_qname;
-	        private Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
-	        private Dalnezo.Mapforce.IMFNode var18_create_attribute_qname;
-	        private Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
-	        private Dalnezo.Mapforce.IMFNode var20_create_attribute_qname;
-	        private Dalnezo.Mapforce.IMFNode var21_create_attribute_qname;
-	        private Dalnezo.Mapforce.IMFNode var22_create_attribute_qname;
-	        private Dalnezo.Mapforce.IMFNode var23_create_attribute_qname;
+	        private Altova.Types.QName var1_create_qname;
+	        private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+	        private Altova.Types.QName var3_create_qname;
+	        private Altova.Mapforce.IMFNode var4_current;
+	        private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+	        private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+	        private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+	        private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+	        private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+	        private Altova.Mapforce.IMFNode var10_create_attribute_qname;
+	        private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+	        private Altova.Mapforce.IMFNode var12_create_attribute_qname;
+	        private Altova.Mapforce.IMFNode var13_create_attribute_qname;
+	        private Altova.Mapforce.IMFNode var14_create_attribute_qname;
+	        private Altova.Mapforce.IMFNode var15_create_attribute_qname;
+	        private Altova.Mapforce.IMFNode var16_create_attribute_qname;
+	        private Altova.Mapforce.IMFNode var17_create_attribute_qname;
+	        private Altova.Mapforce.IMFNode var18_create_attribute_qname;
+	        private Altova.Mapforce.IMFNode var19_create_attribute_qname;
+	        private Altova.Mapforce.IMFNode var20_create_attribute_qname;
+	        private Altova.Mapforce.IMFNode var21_create_attribute_qname;
+	        private Altova.Mapforce.IMFNode var22_create_attribute_qname;
+	        private Altova.Mapforce.IMFNode var23_create_attribute_qname;
 	
 	    }
 	}

@@ -1,7 +1,7 @@
 namespace XmlToDataSet {
-public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider {
+public partial class MappingMapToExcel_file_2 : Altova.TraceProvider {
 private partial class seq586_seq_ : System.Collections.IEnumerable {
-private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+private partial class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 public bool MoveNext() {
 // Each MoveNext call hands back exactly one item and moves the state forward: 1 gives the first
 // attribute, 2 the "n" attribute, 3 the value text. State 0 means the sequence is exhausted, so
@@ -21,7 +21,7 @@ case 2:
 state = 3;
 // The second item is an attribute whose value is "n"; it comes before the value text, so the
 // content it marks is the amount produced in the next state.
-current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 pos++;
 return true;
 case 3:
@@ -30,7 +30,7 @@ state = 0;
 // Rentdetails elements are ignored. The chain parses the text as decimal, rounds it to an integer,
 // narrows it to ulong, then widens it back to decimal and double for the string, so a negative or
 // non-numeric value makes a conversion step fail.
-current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AnnualLetableValue", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rentdetails", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
+current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AnnualLetableValue", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rentdetails", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
 pos++;
 return true;
 }
@@ -48,10 +48,10 @@ public void Dispose() {
 /// than once.
 /// </summary>
 private class seq587_seq_ : System.Collections.IEnumerable {
-private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-private Dalnezo.Types.QName var2_create_qname;
-private Dalnezo.Mapforce.IMFNode var3_current;
-public seq587_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+private Altova.Types.QName var2_create_qname;
+private Altova.Mapforce.IMFNode var3_current;
+public seq587_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
 	this.var1_create_attribute_qname = var1_create_attribute_qname;
 	this.var2_create_qname = var2_create_qname;
 	this.var3_current = var3_current;
@@ -59,7 +59,7 @@ public seq587_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo
 public System.Collections.IEnumerator GetEnumerator() {
 	return new MappingMapToExcel_file_2.seq587_seq_.Enumerator(this);
 }
-private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 private object current;
 private int pos;
 private MappingMapToExcel_file_2.seq587_seq_ closure;
@@ -95,7 +95,7 @@ pos++;
 return true;
 case 2:
 state = 3;
-current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 pos++;
 return true;
 case 3:
@@ -105,7 +105,7 @@ state = 0;
 // string. Text that is not a decimal, or a value below zero or beyond the ulong range, makes a
 // conversion step fail instead of producing a cell value. An input of "1500.00" comes out as
 // "1500".
-current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("RentNotRealized", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rentdetails", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
+current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("RentNotRealized", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rentdetails", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
 pos++;
 return true;
 }
@@ -117,10 +117,10 @@ public void Dispose() {
 }
 }
 private class seq588_seq_ : System.Collections.IEnumerable {
-private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-private Dalnezo.Types.QName var2_create_qname;
-private Dalnezo.Mapforce.IMFNode var3_current;
-public seq588_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+private Altova.Types.QName var2_create_qname;
+private Altova.Mapforce.IMFNode var3_current;
+public seq588_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
 	this.var1_create_attribute_qname = var1_create_attribute_qname;
 	this.var2_create_qname = var2_create_qname;
 	this.var3_current = var3_current;
@@ -132,7 +132,7 @@ public seq588_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo
 public System.Collections.IEnumerator GetEnumerator() {
 	return new MappingMapToExcel_file_2.seq588_seq_.Enumerator(this);
 }
-private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 private object current;
 private int pos;
 private MappingMapToExcel_file_2.seq588_seq_ closure;
@@ -164,14 +164,14 @@ pos++;
 return true;
 case 2:
 state = 3;
-current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 pos++;
 return true;
 case 3:
 state = 0;
 // LocalTaxes goes through the same round-to-integer and ulong narrowing as the other amounts, so
 // fractional paise are dropped by rounding and a negative value fails conversion.
-current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LocalTaxes", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rentdetails", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
+current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LocalTaxes", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rentdetails", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
 pos++;
 return true;
 }
@@ -183,10 +183,10 @@ public void Dispose() {
 }
 }
 private class seq589_seq_ : System.Collections.IEnumerable {
-private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-private Dalnezo.Types.QName var2_create_qname;
-private Dalnezo.Mapforce.IMFNode var3_current;
-public seq589_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+private Altova.Types.QName var2_create_qname;
+private Altova.Mapforce.IMFNode var3_current;
+public seq589_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
 	this.var1_create_attribute_qname = var1_create_attribute_qname;
 	this.var2_create_qname = var2_create_qname;
 	this.var3_current = var3_current;
@@ -194,7 +194,7 @@ public seq589_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo
 public System.Collections.IEnumerator GetEnumerator() {
 	return new MappingMapToExcel_file_2.seq589_seq_.Enumerator(this);
 }
-private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 private object current;
 private int pos;
 private MappingMapToExcel_file_2.seq589_seq_ closure;
@@ -226,14 +226,14 @@ pos++;
 return true;
 case 2:
 state = 3;
-current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 pos++;
 return true;
 case 3:
 state = 0;
 // TotalUnrealizedAndTax is taken as stored in the source file. It is not recomputed here from the
 // unrealised rent and local taxes, so the cell shows whatever total the return carries.
-current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TotalUnrealizedAndTax", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rentdetails", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
+current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TotalUnrealizedAndTax", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rentdetails", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
 pos++;
 return true;
 }
@@ -245,10 +245,10 @@ public void Dispose() {
 }
 }
 private class seq590_seq_ : System.Collections.IEnumerable {
-private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-private Dalnezo.Types.QName var2_create_qname;
-private Dalnezo.Mapforce.IMFNode var3_current;
-public seq590_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+private Altova.Types.QName var2_create_qname;
+private Altova.Mapforce.IMFNode var3_current;
+public seq590_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
 	this.var1_create_attribute_qname = var1_create_attribute_qname;
 	this.var2_create_qname = var2_create_qname;
 	this.var3_current = var3_current;
@@ -256,7 +256,7 @@ public seq590_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo
 public System.Collections.IEnumerator GetEnumerator() {
 	return new MappingMapToExcel_file_2.seq590_seq_.Enumerator(this);
 }
-private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 private object current;
 private int pos;
 private MappingMapToExcel_file_2.seq590_seq_ closure;
@@ -288,7 +288,7 @@ pos++;
 return true;
 case 2:
 state = 3;
-current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 pos++;
 return true;
 case 3:
@@ -296,7 +296,7 @@ state = 0;
 // BalanceALV passes through a signed long, not the unsigned ulong used by the neighbouring
 // amounts, so a negative balance such as "-2500" survives as "-2500". Switching this chain to the
 // ulong form would make negative balances fail.
-current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.LongToDecimal(Dalnezo.CoreTypes.DecimalToLong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BalanceALV", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rentdetails", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
+current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.LongToDecimal(Altova.CoreTypes.DecimalToLong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BalanceALV", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rentdetails", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
 pos++;
 return true;
 }
@@ -308,10 +308,10 @@ public void Dispose() {
 }
 }
 private class seq591_seq_ : System.Collections.IEnumerable {
-private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-private Dalnezo.Types.QName var2_create_qname;
-private Dalnezo.Mapforce.IMFNode var3_current;
-public seq591_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+private Altova.Types.QName var2_create_qname;
+private Altova.Mapforce.IMFNode var3_current;
+public seq591_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
 	this.var1_create_attribute_qname = var1_create_attribute_qname;
 	this.var2_create_qname = var2_create_qname;
 	this.var3_current = var3_current;
@@ -319,7 +319,7 @@ public seq591_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo
 public System.Collections.IEnumerator GetEnumerator() {
 	return new MappingMapToExcel_file_2.seq591_seq_.Enumerator(this);
 }
-private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 private object current;
 private int pos;
 private MappingMapToExcel_file_2.seq591_seq_ closure;
@@ -351,7 +351,7 @@ pos++;
 return true;
 case 2:
 state = 3;
-current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 pos++;
 return true;
 case 3:
@@ -359,7 +359,7 @@ state = 0;
 // ThirtyPercentOfBalance is read from the file, not derived from BalanceALV. For example, a
 // balance of 100000 would show whatever the return states, which is expected to be 30000, and no
 // check is made here.
-current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ThirtyPercentOfBalance", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rentdetails", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
+current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ThirtyPercentOfBalance", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rentdetails", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
 pos++;
 return true;
 }
@@ -371,10 +371,10 @@ public void Dispose() {
 }
 }
 private class seq592_seq_ : System.Collections.IEnumerable {
-private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-private Dalnezo.Types.QName var2_create_qname;
-private Dalnezo.Mapforce.IMFNode var3_current;
-public seq592_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+private Altova.Types.QName var2_create_qname;
+private Altova.Mapforce.IMFNode var3_current;
+public seq592_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
 	this.var1_create_attribute_qname = var1_create_attribute_qname;
 	this.var2_create_qname = var2_create_qname;
 	this.var3_current = var3_current;
@@ -382,7 +382,7 @@ public seq592_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo
 public System.Collections.IEnumerator GetEnumerator() {
 	return new MappingMapToExcel_file_2.seq592_seq_.Enumerator(this);
 }
-private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 private object current;
 private int pos;
 private MappingMapToExcel_file_2.seq592_seq_ closure;
@@ -414,13 +414,13 @@ pos++;
 return true;
 case 2:
 state = 3;
-current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 pos++;
 return true;
 case 3:
 state = 0;
 // IntOnBorwCap uses the ulong path, so this amount must be a non-negative number.
-current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IntOnBorwCap", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rentdetails", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
+current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IntOnBorwCap", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rentdetails", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
 pos++;
 return true;
 }
@@ -432,10 +432,10 @@ public void Dispose() {
 }
 }
 private class seq593_seq_ : System.Collections.IEnumerable {
-private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-private Dalnezo.Types.QName var2_create_qname;
-private Dalnezo.Mapforce.IMFNode var3_current;
-public seq593_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+private Altova.Types.QName var2_create_qname;
+private Altova.Mapforce.IMFNode var3_current;
+public seq593_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
 	this.var1_create_attribute_qname = var1_create_attribute_qname;
 	this.var2_create_qname = var2_create_qname;
 	this.var3_current = var3_current;
@@ -443,7 +443,7 @@ public seq593_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo
 public System.Collections.IEnumerator GetEnumerator() {
 	return new MappingMapToExcel_file_2.seq593_seq_.Enumerator(this);
 }
-private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 private object current;
 private int pos;
 private MappingMapToExcel_file_2.seq593_seq_ closure;
@@ -475,14 +475,14 @@ pos++;
 return true;
 case 2:
 state = 3;
-current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 pos++;
 return true;
 case 3:
 state = 0;
 // TotalDeduct is read as stored; it is not summed here from the thirty-percent figure and the
 // interest.
-current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TotalDeduct", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rentdetails", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
+current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TotalDeduct", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rentdetails", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
 pos++;
 return true;
 }
@@ -494,10 +494,10 @@ public void Dispose() {
 }
 }
 private class seq594_seq_ : System.Collections.IEnumerable {
-private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-private Dalnezo.Types.QName var2_create_qname;
-private Dalnezo.Mapforce.IMFNode var3_current;
-public seq594_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+private Altova.Types.QName var2_create_qname;
+private Altova.Mapforce.IMFNode var3_current;
+public seq594_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
 	this.var1_create_attribute_qname = var1_create_attribute_qname;
 	this.var2_create_qname = var2_create_qname;
 	this.var3_current = var3_current;
@@ -505,7 +505,7 @@ public seq594_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo
 public System.Collections.IEnumerator GetEnumerator() {
 	return new MappingMapToExcel_file_2.seq594_seq_.Enumerator(this);
 }
-private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 private object current;
 private int pos;
 private MappingMapToExcel_file_2.seq594_seq_ closure;
@@ -537,14 +537,14 @@ pos++;
 return true;
 case 2:
 state = 3;
-current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 pos++;
 return true;
 case 3:
 state = 0;
 // IncomeOfHP also uses the signed long path, so a loss from house property keeps its minus sign in
 // the exported cell.
-current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.LongToDecimal(Dalnezo.CoreTypes.DecimalToLong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncomeOfHP", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rentdetails", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
+current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.LongToDecimal(Altova.CoreTypes.DecimalToLong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncomeOfHP", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rentdetails", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
 pos++;
 return true;
 }
@@ -560,10 +560,10 @@ public void Dispose() {
 /// "n" attribute is added, and there is no numeric conversion, so the value is exported verbatim.
 /// </summary>
 private class seq595_seq_ : System.Collections.IEnumerable {
-private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-private Dalnezo.Mapforce.IMFNode var3_current;
-public seq595_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+private Altova.Mapforce.IMFNode var3_current;
+public seq595_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current) {
 	this.var1_create_attribute_qname = var1_create_attribute_qname;
 	this.var2_create_attribute_qname = var2_create_attribute_qname;
 	this.var3_current = var3_current;
@@ -571,7 +571,7 @@ public seq595_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo
 public System.Collections.IEnumerator GetEnumerator() {
 	return new MappingMapToExcel_file_2.seq595_seq_.Enumerator(this);
 }
-private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 private object current;
 private int pos;
 private MappingMapToExcel_file_2.seq595_seq_ closure;
@@ -610,7 +610,7 @@ case 3:
 state = 0;
 // ifLetOut is looked up directly under the current node rather than under Rentdetails, and only
 // the first match is used.
-current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ifLetOut", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
+current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ifLetOut", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
 pos++;
 return true;
 }
@@ -622,10 +622,10 @@ public void Dispose() {
 }
 }
 private class seq596_seq_ : System.Collections.IEnumerable {
-private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-private Dalnezo.Mapforce.IMFNode var3_current;
-public seq596_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+private Altova.Mapforce.IMFNode var3_current;
+public seq596_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current) {
 	this.var1_create_attribute_qname = var1_create_attribute_qname;
 	this.var2_create_attribute_qname = var2_create_attribute_qname;
 	this.var3_current = var3_current;
@@ -633,7 +633,7 @@ public seq596_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo
 public System.Collections.IEnumerator GetEnumerator() {
 	return new MappingMapToExcel_file_2.seq596_seq_.Enumerator(this);
 }
-private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 private object current;
 private int pos;
 private MappingMapToExcel_file_2.seq596_seq_ closure;
@@ -672,7 +672,7 @@ case 3:
 state = 0;
 // The tenant name is copied as plain text from the first NameofTenant child, with no trimming or
 // formatting.
-current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("NameofTenant", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
+current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("NameofTenant", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
 pos++;
 return true;
 }
@@ -684,10 +684,10 @@ public void Dispose() {
 }
 }
 private class seq597_seq_ : System.Collections.IEnumerable {
-private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-private Dalnezo.Mapforce.IMFNode var3_current;
-public seq597_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+private Altova.Mapforce.IMFNode var3_current;
+public seq597_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current) {
 	this.var1_create_attribute_qname = var1_create_attribute_qname;
 	this.var2_create_attribute_qname = var2_create_attribute_qname;
 	this.var3_current = var3_current;
@@ -695,7 +695,7 @@ public seq597_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo
 public System.Collections.IEnumerator GetEnumerator() {
 	return new MappingMapToExcel_file_2.seq597_seq_.Enumerator(this);
 }
-private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 private object current;
 private int pos;
 private MappingMapToExcel_file_2.seq597_seq_ closure;
@@ -734,7 +734,7 @@ case 3:
 state = 0;
 // The tenant PAN is kept as text. Passing it through the numeric chain would fail, because a PAN
 // is not a decimal number.
-current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PANofTenant", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
+current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PANofTenant", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
 pos++;
 return true;
 }
@@ -746,23 +746,23 @@ public void Dispose() {
 }
 }
 private partial class seq598_join : System.Collections.IEnumerable {
-private Dalnezo.Types.QName var1_create_qname;
-private Dalnezo.Mapforce.IMFNode var2_create_element_qname;
-private Dalnezo.Types.QName var3_create_qname;
-private Dalnezo.Mapforce.IMFNode var4_create_element_qname;
-private Dalnezo.Types.QName var5_create_qname;
-private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
+private Altova.Types.QName var1_create_qname;
+private Altova.Mapforce.IMFNode var2_create_element_qname;
+private Altova.Types.QName var3_create_qname;
+private Altova.Mapforce.IMFNode var4_create_element_qname;
+private Altova.Types.QName var5_create_qname;
+private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+private Altova.Mapforce.IMFNode var10_create_attribute_qname;
 /// <summary>
 /// Source node sequence captured from the caller; it is iterated lazily when enumeration runs, not
 /// when this object is constructed.
 /// </summary>
 private System.Collections.IEnumerable var11_filter_elements_qname;
-private Dalnezo.Types.QName var15_create_qname;
-public seq598_join(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_element_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Mapforce.IMFNode var4_create_element_qname, Dalnezo.Types.QName var5_create_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, System.Collections.IEnumerable var11_filter_elements_qname, Dalnezo.Types.QName var15_create_qname) {
+private Altova.Types.QName var15_create_qname;
+public seq598_join(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_element_qname, Altova.Types.QName var3_create_qname, Altova.Mapforce.IMFNode var4_create_element_qname, Altova.Types.QName var5_create_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, System.Collections.IEnumerable var11_filter_elements_qname, Altova.Types.QName var15_create_qname) {
 	this.var1_create_qname = var1_create_qname;
 	this.var2_create_element_qname = var2_create_element_qname;
 	this.var3_create_qname = var3_create_qname;
@@ -779,7 +779,7 @@ public seq598_join(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNo
 public System.Collections.IEnumerator GetEnumerator() {
 	return new MappingMapToExcel_file_2.seq598_join.Enumerator(this);
 }
-private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+private partial class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 private object current;
 private int pos;
 private MappingMapToExcel_file_2.seq598_join closure;

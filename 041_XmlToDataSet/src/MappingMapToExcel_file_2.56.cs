@@ -1,5 +1,5 @@
-using Dalnezo;
-using Dalnezo.Mapforce;
+using Altova;
+using Altova.Mapforce;
 using System.Collections;
 using System.Xml.Schema;
 using System.Xml.XPath;
@@ -7,7 +7,7 @@ using System.Web.UI;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_2 : Altova.TraceProvider
 	{
 		private partial class seq598_join : System.Collections.IEnumerable
 		{
@@ -37,7 +37,7 @@ namespace XmlToDataSet
 							// the rows so it lands on the enclosing element rather than on a
 							// child.
 							case 1: state = 2;
-								current = Dalnezo.Functions.Core.CreateAttribute((Dalnezo.Types.QName)closure.var1_create_qname,Dalnezo.Functions.Core.Box("Co-Owner"));
+								current = Altova.Functions.Core.CreateAttribute((Altova.Types.QName)closure.var1_create_qname,Altova.Functions.Core.Box("Co-Owner"));
 								++pos;
 								return true;
 							
@@ -50,7 +50,7 @@ namespace XmlToDataSet
 							// emitted even when no co-owners exist, so an empty input still yields
 							// the column names.
 							case 3: state = 4;
-								current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Types.QName)closure.var3_create_qname,new MappingMapToExcel_file_2.seq599_seq_(closure.var4_create_element_qname, closure.var5_create_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement((Altova.Types.QName)closure.var3_create_qname,new MappingMapToExcel_file_2.seq599_seq_(closure.var4_create_element_qname, closure.var5_create_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname));
 								++pos;
 								return true;
 							
@@ -58,7 +58,7 @@ namespace XmlToDataSet
 							// three items yielded. The outer filter enumerator is never created in
 							// that case, so there is nothing to dispose.
 							case 4: state = 6;
-								if (!Dalnezo.Functions.Core.Exists(closure.var11_filter_elements_qname)) { state = 0; return false; }
+								if (!Altova.Functions.Core.Exists(closure.var11_filter_elements_qname)) { state = 0; return false; }
 								var12_filter = new MappingMapToExcel_file_2.seq604_filter(closure.var11_filter_elements_qname).GetEnumerator();
 								goto case 6;
 								
@@ -71,12 +71,12 @@ namespace XmlToDataSet
 								// First may return null when ScheduleHP is absent. seq604_filter
 								// only yields returns that have a ScheduleHP, though, so the node
 								// passed on here is always present.
-								var13_filter_elements_qname = Dalnezo.Functions.Core.FilterElements((Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName("PropertyDetails","http://incometaxindiaefiling.gov.in/master"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements((Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName("ScheduleHP","http://incometaxindiaefiling.gov.in/master"),(Dalnezo.Mapforce.IMFNode)var12_filter.Current))).GetEnumerator();
+								var13_filter_elements_qname = Altova.Functions.Core.FilterElements((Altova.Types.QName)Altova.Functions.Core.CreateQName("PropertyDetails","http://incometaxindiaefiling.gov.in/master"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements((Altova.Types.QName)Altova.Functions.Core.CreateQName("ScheduleHP","http://incometaxindiaefiling.gov.in/master"),(Altova.Mapforce.IMFNode)var12_filter.Current))).GetEnumerator();
 								goto case 8;
 								
 							case 8: state = 10;
 								if (!var13_filter_elements_qname.MoveNext()) { state = 9; goto case 9; }
-								var14_filter_elements_qname = Dalnezo.Functions.Core.FilterElements((Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName("CoOwners","http://incometaxindiaefiling.gov.in/master"),(Dalnezo.Mapforce.IMFNode)var13_filter_elements_qname.Current).GetEnumerator();
+								var14_filter_elements_qname = Altova.Functions.Core.FilterElements((Altova.Types.QName)Altova.Functions.Core.CreateQName("CoOwners","http://incometaxindiaefiling.gov.in/master"),(Altova.Mapforce.IMFNode)var13_filter_elements_qname.Current).GetEnumerator();
 								goto case 10;
 								
 							// The state stays 10 so the next call resumes with the next co-owner
@@ -86,7 +86,7 @@ namespace XmlToDataSet
 								// Each data row is a seq605_join built around the current CoOwners
 								// node, which is captured by reference. Cells are therefore
 								// computed lazily when that row itself is enumerated.
-								current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Types.QName)closure.var3_create_qname,new MappingMapToExcel_file_2.seq605_join(closure.var5_create_qname, closure.var7_create_attribute_qname, closure.var6_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var14_filter_elements_qname.Current, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var15_create_qname, closure.var10_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement((Altova.Types.QName)closure.var3_create_qname,new MappingMapToExcel_file_2.seq605_join(closure.var5_create_qname, closure.var7_create_attribute_qname, closure.var6_create_attribute_qname, (Altova.Mapforce.IMFNode)var14_filter_elements_qname.Current, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var15_create_qname, closure.var10_create_attribute_qname));
 								++pos;
 								return true;
 							
@@ -95,21 +95,21 @@ namespace XmlToDataSet
 							// disposed and nulled before moving to the next property. Without
 							// this, the Dispose method would release it a second time.
 							case 11: state = 8;
-								Dalnezo.Mapforce.MFEnumerator.Dispose( var14_filter_elements_qname );
+								Altova.Mapforce.MFEnumerator.Dispose( var14_filter_elements_qname );
 								var14_filter_elements_qname = null;
 								goto case 8;
 							
 							// The same cleanup runs one level up, after all properties of a return
 							// have been read, before advancing to the next return.
 							case 9: state = 6;
-								Dalnezo.Mapforce.MFEnumerator.Dispose( var13_filter_elements_qname );
+								Altova.Mapforce.MFEnumerator.Dispose( var13_filter_elements_qname );
 								var13_filter_elements_qname = null;
 								goto case 6;
 							
 							// Final cleanup runs only when the outermost filter is exhausted. An
 							// enumeration abandoned early relies on Dispose instead.
 							case 7: state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose( var12_filter );
+								Altova.Mapforce.MFEnumerator.Dispose( var12_filter );
 								var12_filter = null;
 								return false;
 							
@@ -123,11 +123,11 @@ namespace XmlToDataSet
 				/// </summary>
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var14_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var14_filter_elements_qname );
 					var14_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var13_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var13_filter_elements_qname );
 					var13_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var12_filter );
+					Altova.Mapforce.MFEnumerator.Dispose( var12_filter );
 					var12_filter = null;
 					
 				}
@@ -141,15 +141,15 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq599_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_element_qname; 
-			private Dalnezo.Types.QName var2_create_qname; 
-			private Dalnezo.Mapforce.IMFNode var3_create_attribute_qname; 
-			private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname; 
-			private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname; 
-			private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname; 
-			private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname; 
+			private Altova.Mapforce.IMFNode var1_create_element_qname; 
+			private Altova.Types.QName var2_create_qname; 
+			private Altova.Mapforce.IMFNode var3_create_attribute_qname; 
+			private Altova.Mapforce.IMFNode var4_create_attribute_qname; 
+			private Altova.Mapforce.IMFNode var5_create_attribute_qname; 
+			private Altova.Mapforce.IMFNode var6_create_attribute_qname; 
+			private Altova.Mapforce.IMFNode var7_create_attribute_qname; 
 	
-			public seq599_seq_(Dalnezo.Mapforce.IMFNode var1_create_element_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname)
+			public seq599_seq_(Altova.Mapforce.IMFNode var1_create_element_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname)
 			{
 				this.var1_create_element_qname = var1_create_element_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -199,22 +199,22 @@ namespace XmlToDataSet
 									// The name and PAN headers share var3 as their first node.
 									// Each header then gets its own second node (var4..var7),
 									// matching the per-column attributes used in the data rows.
-									current = Dalnezo.Functions.Core.CreateElement( (Dalnezo.Types.QName)closure.var2_create_qname,new seq600_seq_(closure.var3_create_attribute_qname, closure.var4_create_attribute_qname));	
+									current = Altova.Functions.Core.CreateElement( (Altova.Types.QName)closure.var2_create_qname,new seq600_seq_(closure.var3_create_attribute_qname, closure.var4_create_attribute_qname));	
 									++pos;
 									return true;
 									
 							case 3: state = 4;
-									current = Dalnezo.Functions.Core.CreateElement( (Dalnezo.Types.QName)closure.var2_create_qname,new seq601_seq_(closure.var3_create_attribute_qname, closure.var5_create_attribute_qname));	
+									current = Altova.Functions.Core.CreateElement( (Altova.Types.QName)closure.var2_create_qname,new seq601_seq_(closure.var3_create_attribute_qname, closure.var5_create_attribute_qname));	
 									++pos;
 									return true;
 									
 							case 4: state = 5;
-									current = Dalnezo.Functions.Core.CreateElement( (Dalnezo.Types.QName)closure.var2_create_qname,new seq602_seq_(closure.var3_create_attribute_qname, closure.var6_create_attribute_qname));	
+									current = Altova.Functions.Core.CreateElement( (Altova.Types.QName)closure.var2_create_qname,new seq602_seq_(closure.var3_create_attribute_qname, closure.var6_create_attribute_qname));	
 									++pos;
 									return true;
 									
 							case 5: state = 0;
-									current = Dalnezo.Functions.Core.CreateElement( (Dalnezo.Types.QName)closure.var2_create_qname,new seq603_seq_(closure.var3_create_attribute_qname, closure.var7_create_attribute_qname));	
+									current = Altova.Functions.Core.CreateElement( (Altova.Types.QName)closure.var2_create_qname,new seq603_seq_(closure.var3_create_attribute_qname, closure.var7_create_attribute_qname));	
 									++pos;
 									return true;
 							
@@ -231,10 +231,10 @@ namespace XmlToDataSet
 	
 		private class seq600_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname; 
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname; 
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname; 
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname; 
 	
-			public seq600_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq600_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -298,10 +298,10 @@ namespace XmlToDataSet
 	
 		private class seq601_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname; 
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname; 
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname; 
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname; 
 	
-			public seq601_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq601_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -364,10 +364,10 @@ namespace XmlToDataSet
 	
 		private class seq602_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname; 
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname; 
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname; 
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname; 
 	
-			public seq602_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq602_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -430,10 +430,10 @@ namespace XmlToDataSet
 	
 		private class seq603_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname; 
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname; 
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname; 
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname; 
 	
-			public seq603_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq603_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -539,7 +539,7 @@ namespace XmlToDataSet
 							case 1: state = 2;
 									// Only the first node of the source sequence is searched, so
 									// any later nodes in it are never examined.
-									var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements((Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName("ITR2","http://incometaxindiaefiling.gov.in/ITR2"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+									var2_filter_elements_qname = Altova.Functions.Core.FilterElements((Altova.Types.QName)Altova.Functions.Core.CreateQName("ITR2","http://incometaxindiaefiling.gov.in/ITR2"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 									goto case 2;
 							
 							// This loop skips non-matching returns inside a single MoveNext call.
@@ -550,7 +550,7 @@ namespace XmlToDataSet
 									state = 2;
 									if (!var2_filter_elements_qname.MoveNext()) { state = 3; goto case 3; }
 
-									if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements((Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName("ScheduleHP","http://incometaxindiaefiling.gov.in/master"),(Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) break;
+									if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements((Altova.Types.QName)Altova.Functions.Core.CreateQName("ScheduleHP","http://incometaxindiaefiling.gov.in/master"),(Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) break;
 									} while(true);
 									
 									current = var2_filter_elements_qname.Current;
@@ -559,7 +559,7 @@ namespace XmlToDataSet
 							
 							
 							case 3: state = 0;
-									Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
+									Altova.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
 									var2_filter_elements_qname = null;
 									return false;
 							
@@ -569,7 +569,7 @@ namespace XmlToDataSet
 				}
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
 					var2_filter_elements_qname = null;
 					
 				}
@@ -582,16 +582,16 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq605_join : System.Collections.IEnumerable
 		{
-			private Dalnezo.Types.QName var1_create_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var4_current;
-			private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			private Dalnezo.Types.QName var7_create_qname;
-			private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
+			private Altova.Types.QName var1_create_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var4_current;
+			private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			private Altova.Types.QName var7_create_qname;
+			private Altova.Mapforce.IMFNode var8_create_attribute_qname;
 	
-			public seq605_join(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, Dalnezo.Mapforce.IMFNode var4_current, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Types.QName var7_create_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname)
+			public seq605_join(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, Altova.Mapforce.IMFNode var4_current, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Types.QName var7_create_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -636,34 +636,34 @@ namespace XmlToDataSet
 							// row still gets this cell, holding whatever NodeToString produces for
 							// the absent node.
 							case 1: state = 2;
-								current = Dalnezo.Functions.Core.CreateElement( (Dalnezo.Types.QName)closure.var1_create_qname,new seq606_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname ,closure.var4_current));
+								current = Altova.Functions.Core.CreateElement( (Altova.Types.QName)closure.var1_create_qname,new seq606_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname ,closure.var4_current));
 								++pos;
 								return true;
 							// If PAN_CoOwner is absent the cell is omitted entirely, not written
 							// blank. Any later cells in the row then sit one position earlier.
 							case 2: state = 5;	
-								if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements((Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName("PAN_CoOwner","http://incometaxindiaefiling.gov.in/master"),(Dalnezo.Mapforce.IMFNode)closure.var4_current))) {
+								if (!Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements((Altova.Types.QName)Altova.Functions.Core.CreateQName("PAN_CoOwner","http://incometaxindiaefiling.gov.in/master"),(Altova.Mapforce.IMFNode)closure.var4_current))) {
 									state = 5; goto case 5;
 								}
 
-								current = Dalnezo.Functions.Core.CreateElement( (Dalnezo.Types.QName)closure.var1_create_qname,new seq607_seq_(closure.var5_create_attribute_qname,closure.var3_create_attribute_qname , closure.var4_current));
+								current = Altova.Functions.Core.CreateElement( (Altova.Types.QName)closure.var1_create_qname,new seq607_seq_(closure.var5_create_attribute_qname,closure.var3_create_attribute_qname , closure.var4_current));
 								++pos;
 								return true;
 								
 							// An absent PercentShareProperty is likewise skipped rather than
 							// written as an empty cell.
 							case 5: state = 8;
-							    if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements((Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName("PercentShareProperty","http://incometaxindiaefiling.gov.in/master"),(Dalnezo.Mapforce.IMFNode)closure.var4_current))) {
+							    if (!Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements((Altova.Types.QName)Altova.Functions.Core.CreateQName("PercentShareProperty","http://incometaxindiaefiling.gov.in/master"),(Altova.Mapforce.IMFNode)closure.var4_current))) {
 							        state = 8; goto case 8;
 							    }
 
-								current = Dalnezo.Functions.Core.CreateElement( (Dalnezo.Types.QName)closure.var1_create_qname,new seq608_seq_(closure.var6_create_attribute_qname,closure.var7_create_qname , closure.var4_current));
+								current = Altova.Functions.Core.CreateElement( (Altova.Types.QName)closure.var1_create_qname,new seq608_seq_(closure.var6_create_attribute_qname,closure.var7_create_qname , closure.var4_current));
 								++pos;
 								return true;
 							// The serial-number cell is always last and always emitted, even when
 							// the CoOwnersSNo element is absent.
 							case 8: state = 0;
-								current = Dalnezo.Functions.Core.CreateElement( (Dalnezo.Types.QName)closure.var1_create_qname,new seq609_seq_(closure.var8_create_attribute_qname,closure.var7_create_qname , closure.var4_current));
+								current = Altova.Functions.Core.CreateElement( (Altova.Types.QName)closure.var1_create_qname,new seq609_seq_(closure.var8_create_attribute_qname,closure.var7_create_qname , closure.var4_current));
 								++pos;
 								return true;
 							
@@ -684,11 +684,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq606_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname; 
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname; 
-			private Dalnezo.Mapforce.IMFNode var3_current; 
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname; 
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname; 
+			private Altova.Mapforce.IMFNode var3_current; 
 	
-			public seq606_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq606_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -733,7 +733,7 @@ namespace XmlToDataSet
 									return true;
 									
 							case 3: state = 0;
-									current = CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements((Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName("NameCoOwner","http://incometaxindiaefiling.gov.in/master"),(Dalnezo.Mapforce.IMFNode)closure.var3_current)));	
+									current = CoreTypes.NodeToString( (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements((Altova.Types.QName)Altova.Functions.Core.CreateQName("NameCoOwner","http://incometaxindiaefiling.gov.in/master"),(Altova.Mapforce.IMFNode)closure.var3_current)));	
 									++pos;
 									return true;
 							
@@ -753,11 +753,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq607_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname; 
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname; 
-			private Dalnezo.Mapforce.IMFNode var3_current; 
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname; 
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname; 
+			private Altova.Mapforce.IMFNode var3_current; 
 			
-			public seq607_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq607_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -802,7 +802,7 @@ namespace XmlToDataSet
 									return true;
 									
 							case 3: state = 0;
-									current = CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements((Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName("PAN_CoOwner","http://incometaxindiaefiling.gov.in/master"),(Dalnezo.Mapforce.IMFNode)closure.var3_current)));	
+									current = CoreTypes.NodeToString( (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements((Altova.Types.QName)Altova.Functions.Core.CreateQName("PAN_CoOwner","http://incometaxindiaefiling.gov.in/master"),(Altova.Mapforce.IMFNode)closure.var3_current)));	
 									++pos;
 									return true;
 							
@@ -823,11 +823,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq608_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname; 
-			private Dalnezo.Types.QName var2_create_qname; 
-			private Dalnezo.Mapforce.IMFNode var3_current; 
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname; 
+			private Altova.Types.QName var2_create_qname; 
+			private Altova.Mapforce.IMFNode var3_current; 
 	
-			public seq608_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq608_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -867,7 +867,7 @@ namespace XmlToDataSet
 									return true;
 							
 							case 2: state = 3;
-									current = Dalnezo.Functions.Core.CreateAttribute( (Dalnezo.Types.QName)closure.var2_create_qname,Dalnezo.Functions.Core.Box("n"));	
+									current = Altova.Functions.Core.CreateAttribute( (Altova.Types.QName)closure.var2_create_qname,Altova.Functions.Core.Box("n"));	
 									++pos;
 									return true;
 									
@@ -876,7 +876,7 @@ namespace XmlToDataSet
 									// textual form may change. Example: "50.00" becomes the
 									// DoubleToString form of 50. A value that cannot be parsed is
 									// not guarded against here.
-									current = CoreTypes.DoubleToString( CoreTypes.ParseDouble(CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements((Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName("PercentShareProperty","http://incometaxindiaefiling.gov.in/master"),(Dalnezo.Mapforce.IMFNode)closure.var3_current)))) );	
+									current = CoreTypes.DoubleToString( CoreTypes.ParseDouble(CoreTypes.NodeToString( (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements((Altova.Types.QName)Altova.Functions.Core.CreateQName("PercentShareProperty","http://incometaxindiaefiling.gov.in/master"),(Altova.Mapforce.IMFNode)closure.var3_current)))) );	
 									++pos;
 									return true;
 							
@@ -896,11 +896,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq609_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname; 
-			private Dalnezo.Types.QName var2_create_qname; 
-			private Dalnezo.Mapforce.IMFNode var3_current; 
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname; 
+			private Altova.Types.QName var2_create_qname; 
+			private Altova.Mapforce.IMFNode var3_current; 
 	
-			public seq609_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq609_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -940,7 +940,7 @@ namespace XmlToDataSet
 									return true;
 							
 							case 2: state = 3;
-									current = Dalnezo.Functions.Core.CreateAttribute( (Dalnezo.Types.QName)closure.var2_create_qname,Dalnezo.Functions.Core.Box("n"));	
+									current = Altova.Functions.Core.CreateAttribute( (Altova.Types.QName)closure.var2_create_qname,Altova.Functions.Core.Box("n"));	
 									++pos;
 									return true;
 									
@@ -951,7 +951,7 @@ namespace XmlToDataSet
 									// example "3.7" comes out as 3 or 4 depending on that
 									// function's rounding. The LongToInt step limits the value to
 									// the 32-bit int range.
-									current = CoreTypes.DoubleToString( CoreTypes.DecimalToDouble( CoreTypes.LongToDecimal( CoreTypes.IntToLong( CoreTypes.LongToInt( CoreTypes.DecimalToLong( CoreTypes.DecimalToInteger( CoreTypes.ParseDecimal( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements((Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName("CoOwnersSNo","http://incometaxindiaefiling.gov.in/master"),(Dalnezo.Mapforce.IMFNode)closure.var3_current)))))))))) );	
+									current = CoreTypes.DoubleToString( CoreTypes.DecimalToDouble( CoreTypes.LongToDecimal( CoreTypes.IntToLong( CoreTypes.LongToInt( CoreTypes.DecimalToLong( CoreTypes.DecimalToInteger( CoreTypes.ParseDecimal( CoreTypes.NodeToString( (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements((Altova.Types.QName)Altova.Functions.Core.CreateQName("CoOwnersSNo","http://incometaxindiaefiling.gov.in/master"),(Altova.Mapforce.IMFNode)closure.var3_current)))))))))) );	
 									++pos;
 									return true;
 							

@@ -1,10 +1,10 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using Dalnezo;
-using Dalnezo.Functions;
-using Dalnezo.Mapforce;
-using Dalnezo.Types;
+using Altova;
+using Altova.Functions;
+using Altova.Mapforce;
+using Altova.Types;
 
 namespace XmlToDataSet
 {

@@ -1,15 +1,15 @@
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Data.OleDb;
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_2 : Altova.TraceProvider
 	{
 		private partial class seq631_join : System.Collections.IEnumerable
 		{
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				/// <summary>
 				/// Emits the rows of all nineteen row builders one after another, in the fixed
@@ -31,7 +31,7 @@ namespace XmlToDataSet
 								// An empty input skips this builder and jumps straight to the next
 								// builder's opening state. No filter enumerator is created in that
 								// case, so the matching dispose state is bypassed too.
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 6;
 									break;
@@ -49,12 +49,12 @@ namespace XmlToDataSet
 								// attribute name var5_create_qname. Only the first attribute node
 								// differs from builder to builder, and it is what sets the rows of
 								// one builder apart.
-								current = Dalnezo.Functions.Core.CreateElement(
+								current = Altova.Functions.Core.CreateElement(
 									closure.var3_create_qname,
 									new seq634_seq_(
 										closure.var4_create_attribute_qname,
 										closure.var5_create_qname,
-										(Dalnezo.Mapforce.IMFNode)var2_filter.Current
+										(Altova.Mapforce.IMFNode)var2_filter.Current
 									)
 								);
 								// Position counts rows yielded across all builders, not rows
@@ -67,13 +67,13 @@ namespace XmlToDataSet
 								// The finished filter is disposed and nulled before the next
 								// builder starts. Dispose() can then run at any time without
 								// touching an enumerator twice through a stale reference.
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 								var2_filter = null;
 								break;
 							
 							case 6:
 								state = 8;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 11;
 									break;
@@ -87,12 +87,12 @@ namespace XmlToDataSet
 									state = 9;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(
+								current = Altova.Functions.Core.CreateElement(
 									closure.var3_create_qname,
 									new seq637_seq_(
 										closure.var7_create_attribute_qname,
 										closure.var5_create_qname,
-										(Dalnezo.Mapforce.IMFNode)var6_filter.Current
+										(Altova.Mapforce.IMFNode)var6_filter.Current
 									)
 								);
 								pos++;
@@ -100,13 +100,13 @@ namespace XmlToDataSet
 							
 							case 9:
 								state = 11;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var6_filter);
 								var6_filter = null;
 								break;
 							
 							case 11:
 								state = 13;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 16;
 									break;
@@ -120,12 +120,12 @@ namespace XmlToDataSet
 									state = 14;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(
+								current = Altova.Functions.Core.CreateElement(
 									closure.var3_create_qname,
 									new seq640_seq_(
 										closure.var9_create_attribute_qname,
 										closure.var5_create_qname,
-										(Dalnezo.Mapforce.IMFNode)var8_filter.Current
+										(Altova.Mapforce.IMFNode)var8_filter.Current
 									)
 								);
 								pos++;
@@ -133,13 +133,13 @@ namespace XmlToDataSet
 							
 							case 14:
 								state = 16;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var8_filter);
 								var8_filter = null;
 								break;
 							
 							case 16:
 								state = 18;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 21;
 									break;
@@ -153,12 +153,12 @@ namespace XmlToDataSet
 									state = 19;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(
+								current = Altova.Functions.Core.CreateElement(
 									closure.var3_create_qname,
 									new seq643_seq_(
 										closure.var11_create_attribute_qname,
 										closure.var5_create_qname,
-										(Dalnezo.Mapforce.IMFNode)var10_filter.Current
+										(Altova.Mapforce.IMFNode)var10_filter.Current
 									)
 								);
 								pos++;
@@ -166,13 +166,13 @@ namespace XmlToDataSet
 							
 							case 19:
 								state = 21;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var10_filter);
 								var10_filter = null;
 								break;
 							
 							case 21:
 								state = 23;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 26;
 									break;
@@ -186,12 +186,12 @@ namespace XmlToDataSet
 									state = 24;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(
+								current = Altova.Functions.Core.CreateElement(
 									closure.var3_create_qname,
 									new seq646_seq_(
 										closure.var13_create_attribute_qname,
 										closure.var5_create_qname,
-										(Dalnezo.Mapforce.IMFNode)var12_filter.Current
+										(Altova.Mapforce.IMFNode)var12_filter.Current
 									)
 								);
 								pos++;
@@ -199,13 +199,13 @@ namespace XmlToDataSet
 							
 							case 24:
 								state = 26;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var12_filter);
 								var12_filter = null;
 								break;
 							
 							case 26:
 								state = 28;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 31;
 									break;
@@ -219,12 +219,12 @@ namespace XmlToDataSet
 									state = 29;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(
+								current = Altova.Functions.Core.CreateElement(
 									closure.var3_create_qname,
 									new seq650_seq_(
 										closure.var15_create_attribute_qname,
 										closure.var5_create_qname,
-										(Dalnezo.Mapforce.IMFNode)var14_filter.Current
+										(Altova.Mapforce.IMFNode)var14_filter.Current
 									)
 								);
 								pos++;
@@ -232,13 +232,13 @@ namespace XmlToDataSet
 							
 							case 29:
 								state = 31;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var14_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var14_filter);
 								var14_filter = null;
 								break;
 							
 							case 31:
 								state = 33;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 36;
 									break;
@@ -252,12 +252,12 @@ namespace XmlToDataSet
 									state = 34;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(
+								current = Altova.Functions.Core.CreateElement(
 									closure.var3_create_qname,
 									new seq653_seq_(
 										closure.var17_create_attribute_qname,
 										closure.var5_create_qname,
-										(Dalnezo.Mapforce.IMFNode)var16_filter.Current
+										(Altova.Mapforce.IMFNode)var16_filter.Current
 									)
 								);
 								pos++;
@@ -265,13 +265,13 @@ namespace XmlToDataSet
 							
 							case 34:
 								state = 36;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var16_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var16_filter);
 								var16_filter = null;
 								break;
 							
 							case 36:
 								state = 38;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 41;
 									break;
@@ -285,12 +285,12 @@ namespace XmlToDataSet
 									state = 39;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(
+								current = Altova.Functions.Core.CreateElement(
 									closure.var3_create_qname,
 									new seq656_seq_(
 										closure.var19_create_attribute_qname,
 										closure.var5_create_qname,
-										(Dalnezo.Mapforce.IMFNode)var18_filter.Current
+										(Altova.Mapforce.IMFNode)var18_filter.Current
 									)
 								);
 								pos++;
@@ -298,13 +298,13 @@ namespace XmlToDataSet
 							
 							case 39:
 								state = 41;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var18_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var18_filter);
 								var18_filter = null;
 								break;
 							
 							case 41:
 								state = 43;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 46;
 									break;
@@ -318,12 +318,12 @@ namespace XmlToDataSet
 									state = 44;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(
+								current = Altova.Functions.Core.CreateElement(
 									closure.var3_create_qname,
 									new seq659_seq_(
 										closure.var21_create_attribute_qname,
 										closure.var5_create_qname,
-										(Dalnezo.Mapforce.IMFNode)var20_filter.Current
+										(Altova.Mapforce.IMFNode)var20_filter.Current
 									)
 								);
 								pos++;
@@ -331,13 +331,13 @@ namespace XmlToDataSet
 							
 							case 44:
 								state = 46;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var20_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var20_filter);
 								var20_filter = null;
 								break;
 							
 							case 46:
 								state = 48;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 51;
 									break;
@@ -351,12 +351,12 @@ namespace XmlToDataSet
 									state = 49;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(
+								current = Altova.Functions.Core.CreateElement(
 									closure.var3_create_qname,
 									new seq662_seq_(
 										closure.var23_create_attribute_qname,
 										closure.var5_create_qname,
-										(Dalnezo.Mapforce.IMFNode)var22_filter.Current
+										(Altova.Mapforce.IMFNode)var22_filter.Current
 									)
 								);
 								pos++;
@@ -364,13 +364,13 @@ namespace XmlToDataSet
 							
 							case 49:
 								state = 51;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var22_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var22_filter);
 								var22_filter = null;
 								break;
 							
 							case 51:
 								state = 53;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 56;
 									break;
@@ -384,12 +384,12 @@ namespace XmlToDataSet
 									state = 54;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(
+								current = Altova.Functions.Core.CreateElement(
 									closure.var3_create_qname,
 									new seq665_seq_(
 										closure.var25_create_attribute_qname,
 										closure.var5_create_qname,
-										(Dalnezo.Mapforce.IMFNode)var24_filter.Current
+										(Altova.Mapforce.IMFNode)var24_filter.Current
 									)
 								);
 								pos++;
@@ -397,13 +397,13 @@ namespace XmlToDataSet
 							
 							case 54:
 								state = 56;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var24_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var24_filter);
 								var24_filter = null;
 								break;
 							
 							case 56:
 								state = 58;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 61;
 									break;
@@ -417,12 +417,12 @@ namespace XmlToDataSet
 									state = 59;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(
+								current = Altova.Functions.Core.CreateElement(
 									closure.var3_create_qname,
 									new seq669_seq_(
 										closure.var27_create_attribute_qname,
 										closure.var5_create_qname,
-										(Dalnezo.Mapforce.IMFNode)var26_filter.Current
+										(Altova.Mapforce.IMFNode)var26_filter.Current
 									)
 								);
 								pos++;
@@ -430,13 +430,13 @@ namespace XmlToDataSet
 							
 							case 59:
 								state = 61;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var26_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var26_filter);
 								var26_filter = null;
 								break;
 							
 							case 61:
 								state = 63;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 66;
 									break;
@@ -450,12 +450,12 @@ namespace XmlToDataSet
 									state = 64;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(
+								current = Altova.Functions.Core.CreateElement(
 									closure.var3_create_qname,
 									new seq673_seq_(
 										closure.var29_create_attribute_qname,
 										closure.var5_create_qname,
-										(Dalnezo.Mapforce.IMFNode)var28_filter.Current
+										(Altova.Mapforce.IMFNode)var28_filter.Current
 									)
 								);
 								pos++;
@@ -463,13 +463,13 @@ namespace XmlToDataSet
 							
 							case 64:
 								state = 66;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var28_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var28_filter);
 								var28_filter = null;
 								break;
 							
 							case 66:
 								state = 68;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 71;
 									break;
@@ -483,12 +483,12 @@ namespace XmlToDataSet
 									state = 69;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(
+								current = Altova.Functions.Core.CreateElement(
 									closure.var3_create_qname,
 									new seq677_seq_(
 										closure.var31_create_attribute_qname,
 										closure.var5_create_qname,
-										(Dalnezo.Mapforce.IMFNode)var30_filter.Current
+										(Altova.Mapforce.IMFNode)var30_filter.Current
 									)
 								);
 								pos++;
@@ -496,13 +496,13 @@ namespace XmlToDataSet
 							
 							case 69:
 								state = 71;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var30_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var30_filter);
 								var30_filter = null;
 								break;
 							
 							case 71:
 								state = 73;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 76;
 									break;
@@ -516,12 +516,12 @@ namespace XmlToDataSet
 									state = 74;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(
+								current = Altova.Functions.Core.CreateElement(
 									closure.var3_create_qname,
 									new seq681_seq_(
 										closure.var33_create_attribute_qname,
 										closure.var5_create_qname,
-										(Dalnezo.Mapforce.IMFNode)var32_filter.Current
+										(Altova.Mapforce.IMFNode)var32_filter.Current
 									)
 								);
 								pos++;
@@ -529,13 +529,13 @@ namespace XmlToDataSet
 							
 							case 74:
 								state = 76;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var32_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var32_filter);
 								var32_filter = null;
 								break;
 							
 							case 76:
 								state = 78;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 81;
 									break;
@@ -549,12 +549,12 @@ namespace XmlToDataSet
 									state = 79;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(
+								current = Altova.Functions.Core.CreateElement(
 									closure.var3_create_qname,
 									new seq685_seq_(
 										closure.var35_create_attribute_qname,
 										closure.var5_create_qname,
-										(Dalnezo.Mapforce.IMFNode)var34_filter.Current
+										(Altova.Mapforce.IMFNode)var34_filter.Current
 									)
 								);
 								pos++;
@@ -562,13 +562,13 @@ namespace XmlToDataSet
 							
 							case 79:
 								state = 81;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var34_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var34_filter);
 								var34_filter = null;
 								break;
 							
 							case 81:
 								state = 83;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 86;
 									break;
@@ -582,12 +582,12 @@ namespace XmlToDataSet
 									state = 84;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(
+								current = Altova.Functions.Core.CreateElement(
 									closure.var3_create_qname,
 									new seq689_seq_(
 										closure.var37_create_attribute_qname,
 										closure.var5_create_qname,
-										(Dalnezo.Mapforce.IMFNode)var36_filter.Current
+										(Altova.Mapforce.IMFNode)var36_filter.Current
 									)
 								);
 								pos++;
@@ -595,13 +595,13 @@ namespace XmlToDataSet
 							
 							case 84:
 								state = 86;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var36_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var36_filter);
 								var36_filter = null;
 								break;
 							
 							case 86:
 								state = 88;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 91;
 									break;
@@ -615,12 +615,12 @@ namespace XmlToDataSet
 									state = 89;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(
+								current = Altova.Functions.Core.CreateElement(
 									closure.var3_create_qname,
 									new seq693_seq_(
 										closure.var39_create_attribute_qname,
 										closure.var5_create_qname,
-										(Dalnezo.Mapforce.IMFNode)var38_filter.Current
+										(Altova.Mapforce.IMFNode)var38_filter.Current
 									)
 								);
 								pos++;
@@ -628,13 +628,13 @@ namespace XmlToDataSet
 							
 							case 89:
 								state = 91;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var38_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var38_filter);
 								var38_filter = null;
 								break;
 							
 							case 91:
 								state = 93;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									// This is the last builder, so an empty input here ends the
 									// whole sequence. It does not jump to a further state.
@@ -650,12 +650,12 @@ namespace XmlToDataSet
 									state = 94;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(
+								current = Altova.Functions.Core.CreateElement(
 									closure.var3_create_qname,
 									new seq697_seq_(
 										closure.var41_create_attribute_qname,
 										closure.var5_create_qname,
-										(Dalnezo.Mapforce.IMFNode)var40_filter.Current
+										(Altova.Mapforce.IMFNode)var40_filter.Current
 									)
 								);
 								pos++;
@@ -665,7 +665,7 @@ namespace XmlToDataSet
 								// The last filter is released before reporting the end, so nothing
 								// stays open once the sequence is exhausted.
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var40_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var40_filter);
 								var40_filter = null;
 								return false;
 						}
@@ -681,43 +681,43 @@ namespace XmlToDataSet
 				/// </summary>
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var6_filter);
 					var6_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var8_filter);
 					var8_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var10_filter);
 					var10_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var12_filter);
 					var12_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var14_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var14_filter);
 					var14_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var16_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var16_filter);
 					var16_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var18_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var18_filter);
 					var18_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var20_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var20_filter);
 					var20_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var22_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var22_filter);
 					var22_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var24_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var24_filter);
 					var24_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var26_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var26_filter);
 					var26_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var28_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var28_filter);
 					var28_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var30_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var30_filter);
 					var30_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var32_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var32_filter);
 					var32_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var34_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var34_filter);
 					var34_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var36_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var36_filter);
 					var36_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var38_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var38_filter);
 					var38_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var40_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var40_filter);
 					var40_filter = null;
 				}
 			}
@@ -737,7 +737,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -803,7 +803,7 @@ namespace XmlToDataSet
 								// has at least one ShortTermCapGainFor23 element. Records with no
 								// ScheduleCGFor23 at all are already dropped by seq633_filter,
 								// which feeds this loop.
-								if ((Dalnezo.Functions.Core.Exists((Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ShortTermCapGainFor23", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))) == true)
+								if ((Altova.Functions.Core.Exists((Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ShortTermCapGainFor23", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))) == true)
 								{
 									current = var2_filter.Current;
 									pos++;
@@ -815,7 +815,7 @@ namespace XmlToDataSet
 							// soon as the filter runs dry.
 							case 3:
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 								var2_filter = null;
 								return false;
 						}
@@ -828,7 +828,7 @@ namespace XmlToDataSet
 				/// </summary>
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -847,7 +847,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -892,9 +892,9 @@ namespace XmlToDataSet
 								// Only the first item of the input sequence is searched for ITR2
 								// children. Any later items in var1_filter_elements_qname are
 								// ignored by this filter.
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(
-									Dalnezo.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"),
-									(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements(
+									Altova.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"),
+									(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
 										closure.var1_filter_elements_qname
 									)
 								).GetEnumerator();
@@ -909,7 +909,7 @@ namespace XmlToDataSet
 								// Passes on an ITR2 element only when it has a ScheduleCGFor23
 								// child. seq632_filter relies on that and tests just the first
 								// one.
-								if ((Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) == true)
+								if ((Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) == true)
 								{
 									current = var2_filter_elements_qname.Current;
 									pos++;
@@ -921,7 +921,7 @@ namespace XmlToDataSet
 							// checked.
 							case 3:
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 								var2_filter_elements_qname = null;
 								return false;
 						}
@@ -933,7 +933,7 @@ namespace XmlToDataSet
 				/// </summary>
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -945,10 +945,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq634_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq634_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq634_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -958,7 +958,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -1008,9 +1008,9 @@ namespace XmlToDataSet
 								state = 3;
 								// The value "n" is a fixed literal and does not depend on the
 								// record.
-								current = Dalnezo.Functions.Core.CreateAttribute(
+								current = Altova.Functions.Core.CreateAttribute(
 									closure.var2_create_qname,
-									Dalnezo.Functions.Core.Box(
+									Altova.Functions.Core.Box(
 										"n"
 									)
 								);
@@ -1028,7 +1028,7 @@ namespace XmlToDataSet
 								// Those steps are the first ScheduleCGFor23, the first
 								// ShortTermCapGainFor23 under it, the first OtherAsset under that,
 								// and the first FullConsideration there.
-								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("FullConsideration", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("OtherAsset", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ShortTermCapGainFor23", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
+								current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("FullConsideration", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("OtherAsset", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ShortTermCapGainFor23", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
 								pos++;
 								return true;
 						}
@@ -1058,7 +1058,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;

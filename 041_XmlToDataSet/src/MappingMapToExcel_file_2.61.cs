@@ -2,15 +2,15 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Schema;
-using Dalnezo;
+using Altova;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_2 : Altova.TraceProvider
 	{
 		partial class seq646_seq_ : System.Collections.IEnumerable 
 		{
-			partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator 
+			partial class Enumerator : Altova.Mapforce.IMFEnumerator 
 			{
 				/// <summary>
 				/// Yields three items, one per call, as state runs 1, 2, 3 and then 0: the
@@ -34,7 +34,7 @@ namespace XmlToDataSet
 							state = 3;
 							// Only the attribute name comes from the caller. The value "n" is
 							// fixed.
-							current = Dalnezo.Functions.Core.CreateAttribute (closure.var2_create_qname, Dalnezo.Functions.Core.Box((string) "n"));
+							current = Altova.Functions.Core.CreateAttribute (closure.var2_create_qname, Altova.Functions.Core.Box((string) "n"));
 
 							pos++;
 							return true;
@@ -49,7 +49,7 @@ namespace XmlToDataSet
 							// amount must be non-negative and within ulong range, and whole values
 							// above 2^53 can lose digits in the double step. Example: "45000"
 							// keeps the value 45000 at every step.
-							current = Dalnezo.CoreTypes.DoubleToString (Dalnezo.CoreTypes.DecimalToDouble (Dalnezo.CoreTypes.ULongToDecimal (Dalnezo.CoreTypes.DecimalToULong (Dalnezo.CoreTypes.DecimalToInteger (Dalnezo.CoreTypes.ParseDecimal (Dalnezo.CoreTypes.NodeToString ((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First (Dalnezo.Functions.Core.FilterElements (Dalnezo.Functions.Core.CreateQName ("ExpOnTrans", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First (Dalnezo.Functions.Core.FilterElements (Dalnezo.Functions.Core.CreateQName ("DeductSec48", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First (Dalnezo.Functions.Core.FilterElements (Dalnezo.Functions.Core.CreateQName ("OtherAsset", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First (Dalnezo.Functions.Core.FilterElements (Dalnezo.Functions.Core.CreateQName ("ShortTermCapGainFor23", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First (Dalnezo.Functions.Core.FilterElements (Dalnezo.Functions.Core.CreateQName ("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))));
+							current = Altova.CoreTypes.DoubleToString (Altova.CoreTypes.DecimalToDouble (Altova.CoreTypes.ULongToDecimal (Altova.CoreTypes.DecimalToULong (Altova.CoreTypes.DecimalToInteger (Altova.CoreTypes.ParseDecimal (Altova.CoreTypes.NodeToString ((Altova.Mapforce.IMFNode) Altova.Functions.Core.First (Altova.Functions.Core.FilterElements (Altova.Functions.Core.CreateQName ("ExpOnTrans", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First (Altova.Functions.Core.FilterElements (Altova.Functions.Core.CreateQName ("DeductSec48", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First (Altova.Functions.Core.FilterElements (Altova.Functions.Core.CreateQName ("OtherAsset", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First (Altova.Functions.Core.FilterElements (Altova.Functions.Core.CreateQName ("ShortTermCapGainFor23", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First (Altova.Functions.Core.FilterElements (Altova.Functions.Core.CreateQName ("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))));
 
 							pos++;
 							return true;
@@ -87,7 +87,7 @@ namespace XmlToDataSet
 				return new Enumerator (this);
 			}
 			
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator 
+			class Enumerator : Altova.Mapforce.IMFEnumerator 
 			{
 				object current;
 				int pos = 0;
@@ -146,7 +146,7 @@ namespace XmlToDataSet
 							// one. State stays 2, so the next call resumes from the same source.
 							if (var2_filter.MoveNext ()) {
 								state = 2;
-								if (Dalnezo.Functions.Core.Exists (Dalnezo.Functions.Core.FilterElements (Dalnezo.Functions.Core.CreateQName ("LossSec94of7Or94of8", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First (Dalnezo.Functions.Core.FilterElements (Dalnezo.Functions.Core.CreateQName ("OtherAsset", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First (Dalnezo.Functions.Core.FilterElements (Dalnezo.Functions.Core.CreateQName ("ShortTermCapGainFor23", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First (Dalnezo.Functions.Core.FilterElements (Dalnezo.Functions.Core.CreateQName ("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) var2_filter.Current))))))))) {
+								if (Altova.Functions.Core.Exists (Altova.Functions.Core.FilterElements (Altova.Functions.Core.CreateQName ("LossSec94of7Or94of8", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First (Altova.Functions.Core.FilterElements (Altova.Functions.Core.CreateQName ("OtherAsset", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First (Altova.Functions.Core.FilterElements (Altova.Functions.Core.CreateQName ("ShortTermCapGainFor23", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First (Altova.Functions.Core.FilterElements (Altova.Functions.Core.CreateQName ("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) var2_filter.Current))))))))) {
 
 								} else
 									goto case 2;
@@ -164,7 +164,7 @@ namespace XmlToDataSet
 							// The source is disposed as soon as it runs out, not only when the
 							// caller disposes this enumerator. The field is then nulled, so a
 							// later Dispose receives null rather than the spent enumerator.
-							Dalnezo.Mapforce.MFEnumerator.Dispose (var2_filter);
+							Altova.Mapforce.MFEnumerator.Dispose (var2_filter);
 							var2_filter = null;
 						
 							return false;
@@ -182,7 +182,7 @@ namespace XmlToDataSet
 				/// </summary>
 				public void Dispose ()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose (var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose (var2_filter);
 					var2_filter = null;
 				}
 
@@ -208,7 +208,7 @@ namespace XmlToDataSet
 				return new Enumerator (this);
 			}
 			
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator 
+			class Enumerator : Altova.Mapforce.IMFEnumerator 
 			{
 				object current;
 				int pos = 0;
@@ -258,7 +258,7 @@ namespace XmlToDataSet
 							if (var2_filter.MoveNext ()) {
 								state = 2;
 								// Only the first ScheduleCGFor23 of each ITR2 node is examined.
-								if (Dalnezo.Functions.Core.Exists (Dalnezo.Functions.Core.FilterElements (Dalnezo.Functions.Core.CreateQName ("ShortTermCapGainFor23", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First (Dalnezo.Functions.Core.FilterElements (Dalnezo.Functions.Core.CreateQName ("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) var2_filter.Current))))) {
+								if (Altova.Functions.Core.Exists (Altova.Functions.Core.FilterElements (Altova.Functions.Core.CreateQName ("ShortTermCapGainFor23", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First (Altova.Functions.Core.FilterElements (Altova.Functions.Core.CreateQName ("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) var2_filter.Current))))) {
 
 								} else
 									goto case 2;
@@ -270,7 +270,7 @@ namespace XmlToDataSet
 								goto case 3;
 						case 3:
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose (var2_filter);
+							Altova.Mapforce.MFEnumerator.Dispose (var2_filter);
 							var2_filter = null;
 						
 							return false;
@@ -284,7 +284,7 @@ namespace XmlToDataSet
 
 				public void Dispose ()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose (var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose (var2_filter);
 					var2_filter = null;
 				}
 
@@ -309,7 +309,7 @@ namespace XmlToDataSet
 				return new Enumerator (this);
 			}
 			
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator 
+			class Enumerator : Altova.Mapforce.IMFEnumerator 
 			{
 				object current;
 				int pos = 0;
@@ -356,13 +356,13 @@ namespace XmlToDataSet
 							// match, the filter yields nothing rather than failing. Only the first
 							// item of the input sequence is searched, and any further items are
 							// ignored.
-							var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements (Dalnezo.Functions.Core.CreateQName ("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First (closure.var1_filter_elements_qname)).GetEnumerator ();
+							var2_filter_elements_qname = Altova.Functions.Core.FilterElements (Altova.Functions.Core.CreateQName ("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First (closure.var1_filter_elements_qname)).GetEnumerator ();
 							goto case 2;
 						case 2:
 							state = 2;
 							if (var2_filter_elements_qname.MoveNext ()) {
 								state = 2;
-								if (Dalnezo.Functions.Core.Exists (Dalnezo.Functions.Core.FilterElements (Dalnezo.Functions.Core.CreateQName ("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current))) {
+								if (Altova.Functions.Core.Exists (Altova.Functions.Core.FilterElements (Altova.Functions.Core.CreateQName ("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current))) {
 
 								} else
 									goto case 2;
@@ -374,7 +374,7 @@ namespace XmlToDataSet
 								goto case 3;
 						case 3:
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose (var2_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose (var2_filter_elements_qname);
 							var2_filter_elements_qname = null;
 						
 							return false;
@@ -388,7 +388,7 @@ namespace XmlToDataSet
 
 				public void Dispose ()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose (var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose (var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 
@@ -401,11 +401,11 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq650_seq_ : System.Collections.IEnumerable 
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Types.QName var2_create_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Types.QName var2_create_qname;
+			Altova.Mapforce.IMFNode var3_current;
 			
-			public seq650_seq_ (Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq650_seq_ (Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -417,7 +417,7 @@ namespace XmlToDataSet
 				return new Enumerator (this);
 			}
 			
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator 
+			class Enumerator : Altova.Mapforce.IMFEnumerator 
 			{
 				object current;
 				int pos = 0;
@@ -464,7 +464,7 @@ namespace XmlToDataSet
 							return true;
 						case 2:
 							state = 3;
-							current = Dalnezo.Functions.Core.CreateAttribute (closure.var2_create_qname, Dalnezo.Functions.Core.Box((string) "n"));
+							current = Altova.Functions.Core.CreateAttribute (closure.var2_create_qname, Altova.Functions.Core.Box((string) "n"));
 
 							pos++;
 							return true;
@@ -474,7 +474,7 @@ namespace XmlToDataSet
 							// Same conversion chain and the same non-negative, ulong and double
 							// limits as in seq646_seq_. Only the first element at each level is
 							// read.
-							current = Dalnezo.CoreTypes.DoubleToString (Dalnezo.CoreTypes.DecimalToDouble (Dalnezo.CoreTypes.ULongToDecimal (Dalnezo.CoreTypes.DecimalToULong (Dalnezo.CoreTypes.DecimalToInteger (Dalnezo.CoreTypes.ParseDecimal (Dalnezo.CoreTypes.NodeToString ((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First (Dalnezo.Functions.Core.FilterElements (Dalnezo.Functions.Core.CreateQName ("LossSec94of7Or94of8", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First (Dalnezo.Functions.Core.FilterElements (Dalnezo.Functions.Core.CreateQName ("OtherAsset", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First (Dalnezo.Functions.Core.FilterElements (Dalnezo.Functions.Core.CreateQName ("ShortTermCapGainFor23", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First (Dalnezo.Functions.Core.FilterElements (Dalnezo.Functions.Core.CreateQName ("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
+							current = Altova.CoreTypes.DoubleToString (Altova.CoreTypes.DecimalToDouble (Altova.CoreTypes.ULongToDecimal (Altova.CoreTypes.DecimalToULong (Altova.CoreTypes.DecimalToInteger (Altova.CoreTypes.ParseDecimal (Altova.CoreTypes.NodeToString ((Altova.Mapforce.IMFNode) Altova.Functions.Core.First (Altova.Functions.Core.FilterElements (Altova.Functions.Core.CreateQName ("LossSec94of7Or94of8", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First (Altova.Functions.Core.FilterElements (Altova.Functions.Core.CreateQName ("OtherAsset", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First (Altova.Functions.Core.FilterElements (Altova.Functions.Core.CreateQName ("ShortTermCapGainFor23", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First (Altova.Functions.Core.FilterElements (Altova.Functions.Core.CreateQName ("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
 
 							pos++;
 							return true;
@@ -510,7 +510,7 @@ namespace XmlToDataSet
 				return new Enumerator (this);
 			}
 			
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator 
+			class Enumerator : Altova.Mapforce.IMFEnumerator 
 			{
 				object current;
 				int pos = 0;
@@ -560,7 +560,7 @@ namespace XmlToDataSet
 							state = 2;
 							if (var2_filter.MoveNext ()) {
 								state = 2;
-								if (Dalnezo.Functions.Core.Exists (Dalnezo.Functions.Core.FilterElements (Dalnezo.Functions.Core.CreateQName ("ShortTermCapGainFor23", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First (Dalnezo.Functions.Core.FilterElements (Dalnezo.Functions.Core.CreateQName ("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) var2_filter.Current))))) {
+								if (Altova.Functions.Core.Exists (Altova.Functions.Core.FilterElements (Altova.Functions.Core.CreateQName ("ShortTermCapGainFor23", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First (Altova.Functions.Core.FilterElements (Altova.Functions.Core.CreateQName ("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) var2_filter.Current))))) {
 
 								} else
 									goto case 2;
@@ -572,7 +572,7 @@ namespace XmlToDataSet
 								goto case 3;
 						case 3:
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose (var2_filter);
+							Altova.Mapforce.MFEnumerator.Dispose (var2_filter);
 							var2_filter = null;
 						
 							return false;
@@ -586,7 +586,7 @@ namespace XmlToDataSet
 
 				public void Dispose ()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose (var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose (var2_filter);
 					var2_filter = null;
 				}
 
@@ -611,7 +611,7 @@ namespace XmlToDataSet
 				return new Enumerator (this);
 			}
 			
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator 
+			class Enumerator : Altova.Mapforce.IMFEnumerator 
 			{
 				object current;
 				int pos = 0;
@@ -655,13 +655,13 @@ namespace XmlToDataSet
 
 							// The ITR2 namespace differs from the master namespace used below it.
 							// Only the first input item is searched.
-							var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements (Dalnezo.Functions.Core.CreateQName ("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First (closure.var1_filter_elements_qname)).GetEnumerator ();
+							var2_filter_elements_qname = Altova.Functions.Core.FilterElements (Altova.Functions.Core.CreateQName ("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First (closure.var1_filter_elements_qname)).GetEnumerator ();
 							goto case 2;
 						case 2:
 							state = 2;
 							if (var2_filter_elements_qname.MoveNext ()) {
 								state = 2;
-								if (Dalnezo.Functions.Core.Exists (Dalnezo.Functions.Core.FilterElements (Dalnezo.Functions.Core.CreateQName ("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current))) {
+								if (Altova.Functions.Core.Exists (Altova.Functions.Core.FilterElements (Altova.Functions.Core.CreateQName ("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current))) {
 
 								} else
 									goto case 2;
@@ -673,7 +673,7 @@ namespace XmlToDataSet
 								goto case 3;
 						case 3:
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose (var2_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose (var2_filter_elements_qname);
 							var2_filter_elements_qname = null;
 						
 							return false;
@@ -687,7 +687,7 @@ namespace XmlToDataSet
 
 				public void Dispose ()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose (var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose (var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 
@@ -700,11 +700,11 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq653_seq_ : System.Collections.IEnumerable 
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Types.QName var2_create_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Types.QName var2_create_qname;
+			Altova.Mapforce.IMFNode var3_current;
 			
-			public seq653_seq_ (Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq653_seq_ (Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -716,7 +716,7 @@ namespace XmlToDataSet
 				return new Enumerator (this);
 			}
 			
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator 
+			class Enumerator : Altova.Mapforce.IMFEnumerator 
 			{
 				object current;
 				int pos = 0;
@@ -763,7 +763,7 @@ namespace XmlToDataSet
 						case 2:
 							state = 3;
 							// The value "n" is fixed. The name comes from var2_create_qname.
-							current = Dalnezo.Functions.Core.CreateAttribute (closure.var2_create_qname, Dalnezo.Functions.Core.Box((string) "n"));
+							current = Altova.Functions.Core.CreateAttribute (closure.var2_create_qname, Altova.Functions.Core.Box((string) "n"));
 
 							pos++;
 							return true;
@@ -772,7 +772,7 @@ namespace XmlToDataSet
 						
 							// Same conversion chain and limits as in seq646_seq_. Only the first
 							// match at each level is read.
-							current = Dalnezo.CoreTypes.DoubleToString (Dalnezo.CoreTypes.DecimalToDouble (Dalnezo.CoreTypes.ULongToDecimal (Dalnezo.CoreTypes.DecimalToULong (Dalnezo.CoreTypes.DecimalToInteger (Dalnezo.CoreTypes.ParseDecimal (Dalnezo.CoreTypes.NodeToString ((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First (Dalnezo.Functions.Core.FilterElements (Dalnezo.Functions.Core.CreateQName ("ExemptionOrDednUs54s", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First (Dalnezo.Functions.Core.FilterElements (Dalnezo.Functions.Core.CreateQName ("OtherAsset", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First (Dalnezo.Functions.Core.FilterElements (Dalnezo.Functions.Core.CreateQName ("ShortTermCapGainFor23", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First (Dalnezo.Functions.Core.FilterElements (Dalnezo.Functions.Core.CreateQName ("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
+							current = Altova.CoreTypes.DoubleToString (Altova.CoreTypes.DecimalToDouble (Altova.CoreTypes.ULongToDecimal (Altova.CoreTypes.DecimalToULong (Altova.CoreTypes.DecimalToInteger (Altova.CoreTypes.ParseDecimal (Altova.CoreTypes.NodeToString ((Altova.Mapforce.IMFNode) Altova.Functions.Core.First (Altova.Functions.Core.FilterElements (Altova.Functions.Core.CreateQName ("ExemptionOrDednUs54s", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First (Altova.Functions.Core.FilterElements (Altova.Functions.Core.CreateQName ("OtherAsset", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First (Altova.Functions.Core.FilterElements (Altova.Functions.Core.CreateQName ("ShortTermCapGainFor23", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First (Altova.Functions.Core.FilterElements (Altova.Functions.Core.CreateQName ("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
 
 							pos++;
 							return true;
@@ -808,7 +808,7 @@ namespace XmlToDataSet
 				return new Enumerator (this);
 			}
 			
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator 
+			class Enumerator : Altova.Mapforce.IMFEnumerator 
 			{
 				object current;
 				int pos = 0;
@@ -858,7 +858,7 @@ namespace XmlToDataSet
 							state = 2;
 							if (var2_filter.MoveNext ()) {
 								state = 2;
-								if (Dalnezo.Functions.Core.Exists (Dalnezo.Functions.Core.FilterElements (Dalnezo.Functions.Core.CreateQName ("ShortTermCapGainFor23", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First (Dalnezo.Functions.Core.FilterElements (Dalnezo.Functions.Core.CreateQName ("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) var2_filter.Current))))) {
+								if (Altova.Functions.Core.Exists (Altova.Functions.Core.FilterElements (Altova.Functions.Core.CreateQName ("ShortTermCapGainFor23", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First (Altova.Functions.Core.FilterElements (Altova.Functions.Core.CreateQName ("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) var2_filter.Current))))) {
 
 								} else
 									goto case 2;
@@ -870,7 +870,7 @@ namespace XmlToDataSet
 								goto case 3;
 						case 3:
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose (var2_filter);
+							Altova.Mapforce.MFEnumerator.Dispose (var2_filter);
 							var2_filter = null;
 						
 							return false;
@@ -884,7 +884,7 @@ namespace XmlToDataSet
 
 				public void Dispose ()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose (var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose (var2_filter);
 					var2_filter = null;
 				}
 
@@ -909,7 +909,7 @@ namespace XmlToDataSet
 				return new Enumerator (this);
 			}
 			
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator 
+			class Enumerator : Altova.Mapforce.IMFEnumerator 
 			{
 				object current;
 				int pos = 0;
@@ -953,13 +953,13 @@ namespace XmlToDataSet
 
 							// The root name is in the ITR2 namespace and the schedule names are in
 							// the master namespace. Only the first input item is searched.
-							var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements (Dalnezo.Functions.Core.CreateQName ("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First (closure.var1_filter_elements_qname)).GetEnumerator ();
+							var2_filter_elements_qname = Altova.Functions.Core.FilterElements (Altova.Functions.Core.CreateQName ("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First (closure.var1_filter_elements_qname)).GetEnumerator ();
 							goto case 2;
 						case 2:
 							state = 2;
 							if (var2_filter_elements_qname.MoveNext ()) {
 								state = 2;
-								if (Dalnezo.Functions.Core.Exists (Dalnezo.Functions.Core.FilterElements (Dalnezo.Functions.Core.CreateQName ("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current))) {
+								if (Altova.Functions.Core.Exists (Altova.Functions.Core.FilterElements (Altova.Functions.Core.CreateQName ("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current))) {
 
 								} else
 									goto case 2;
@@ -972,7 +972,7 @@ namespace XmlToDataSet
 						case 3:
 							state = 0;
 							// Released as soon as the ITR2 children run out.
-							Dalnezo.Mapforce.MFEnumerator.Dispose (var2_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose (var2_filter_elements_qname);
 							var2_filter_elements_qname = null;
 						
 							return false;
@@ -986,7 +986,7 @@ namespace XmlToDataSet
 
 				public void Dispose ()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose (var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose (var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 
@@ -999,11 +999,11 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq656_seq_ : System.Collections.IEnumerable 
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Types.QName var2_create_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Types.QName var2_create_qname;
+			Altova.Mapforce.IMFNode var3_current;
 			
-			public seq656_seq_ (Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq656_seq_ (Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -1015,7 +1015,7 @@ namespace XmlToDataSet
 				return new Enumerator (this);
 			}
 			
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator 
+			class Enumerator : Altova.Mapforce.IMFEnumerator 
 			{
 				object current;
 				int pos = 0;
@@ -1061,7 +1061,7 @@ namespace XmlToDataSet
 							return true;
 						case 2:
 							state = 3;
-							current = Dalnezo.Functions.Core.CreateAttribute (closure.var2_create_qname, Dalnezo.Functions.Core.Box((string) "n"));
+							current = Altova.Functions.Core.CreateAttribute (closure.var2_create_qname, Altova.Functions.Core.Box((string) "n"));
 
 							pos++;
 							return true;
@@ -1071,7 +1071,7 @@ namespace XmlToDataSet
 							// The path has no OtherAsset level, unlike the other amounts. The same
 							// parse, whole-number, ulong and double steps apply, so the value must
 							// be non-negative and within ulong range.
-							current = Dalnezo.CoreTypes.DoubleToString (Dalnezo.CoreTypes.DecimalToDouble (Dalnezo.CoreTypes.ULongToDecimal (Dalnezo.CoreTypes.DecimalToULong (Dalnezo.CoreTypes.DecimalToInteger (Dalnezo.CoreTypes.ParseDecimal (Dalnezo.CoreTypes.NodeToString ((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First (Dalnezo.Functions.Core.FilterElements (Dalnezo.Functions.Core.CreateQName ("AmtDeemedCGSec54", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First (Dalnezo.Functions.Core.FilterElements (Dalnezo.Functions.Core.CreateQName ("ShortTermCapGainFor23", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First (Dalnezo.Functions.Core.FilterElements (Dalnezo.Functions.Core.CreateQName ("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
+							current = Altova.CoreTypes.DoubleToString (Altova.CoreTypes.DecimalToDouble (Altova.CoreTypes.ULongToDecimal (Altova.CoreTypes.DecimalToULong (Altova.CoreTypes.DecimalToInteger (Altova.CoreTypes.ParseDecimal (Altova.CoreTypes.NodeToString ((Altova.Mapforce.IMFNode) Altova.Functions.Core.First (Altova.Functions.Core.FilterElements (Altova.Functions.Core.CreateQName ("AmtDeemedCGSec54", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First (Altova.Functions.Core.FilterElements (Altova.Functions.Core.CreateQName ("ShortTermCapGainFor23", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First (Altova.Functions.Core.FilterElements (Altova.Functions.Core.CreateQName ("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
 
 							pos++;
 							return true;
@@ -1108,7 +1108,7 @@ namespace XmlToDataSet
 				return new Enumerator (this);
 			}
 			
-			partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator 
+			partial class Enumerator : Altova.Mapforce.IMFEnumerator 
 			{
 				object current;
 				int pos = 0;

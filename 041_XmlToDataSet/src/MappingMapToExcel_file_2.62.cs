@@ -7,12 +7,12 @@ using System.Security;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_2 : Altova.TraceProvider
 	{
 		#region Sequence expressions
 		partial class seq657_filter : System.Collections.IEnumerable
 		{
-			partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				/// <summary>
 				/// The pass goes in order through state 1 (start), state 2 (scan) and state 3
@@ -41,7 +41,7 @@ namespace XmlToDataSet
 									// Only the first ScheduleCGFor23 of each return is tested. A
 									// short-term block inside a later schedule does not qualify
 									// that return.
-									if (Dalnezo.Functions.Core.@Exists(Dalnezo.Functions.Core.@FilterElements(Dalnezo.Functions.Core.@CreateQName("ShortTermCapGainFor23", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.@First(Dalnezo.Functions.Core.@FilterElements(Dalnezo.Functions.Core.@CreateQName("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))) break;
+									if (Altova.Functions.Core.@Exists(Altova.Functions.Core.@FilterElements(Altova.Functions.Core.@CreateQName("ShortTermCapGainFor23", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.@First(Altova.Functions.Core.@FilterElements(Altova.Functions.Core.@CreateQName("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current))))) break;
 									state = 2;
 								}
 								// The yielded item is the whole ITR2 element, not the schedule, so
@@ -54,7 +54,7 @@ namespace XmlToDataSet
 								// The inner enumerator is released and set to null as soon as it
 								// runs out. A later Dispose then passes null, and the same cleanup
 								// can safely run twice.
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter=null;
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter=null;
 								return false;
 						}
 					}
@@ -66,7 +66,7 @@ namespace XmlToDataSet
 				{
 					// This can run before the first MoveNext, while the inner enumerator is still
 					// null, or after state 3 has already released it.
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter=null;		
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter=null;		
 				}
 			}
 		}
@@ -90,7 +90,7 @@ namespace XmlToDataSet
 			/// The position count starts at 0 and goes up by one for each element yielded, so the
 			/// first match reports Position 1.
 			/// </summary>
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -132,7 +132,7 @@ namespace XmlToDataSet
 								// The element query runs once, on the first MoveNext, and not in
 								// the constructor. Building the sequence therefore reads nothing
 								// until enumeration starts.
-								var2_filter_elements_qname = Dalnezo.Functions.Core.@FilterElements(Dalnezo.Functions.Core.@CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.@First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = Altova.Functions.Core.@FilterElements(Altova.Functions.Core.@CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.@First(closure.var1_filter_elements_qname)).GetEnumerator();
 								// Jumps straight into the scan without resetting state. The loop
 								// below keeps the state at 2 while it skips elements that do not
 								// match.
@@ -144,7 +144,7 @@ namespace XmlToDataSet
 									if (! var2_filter_elements_qname.MoveNext()) goto case 3;
 									// The test is for existence only. An empty ScheduleCGFor23
 									// element still makes the return qualify.
-									if (Dalnezo.Functions.Core.@Exists(Dalnezo.Functions.Core.@FilterElements(Dalnezo.Functions.Core.@CreateQName("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) break;
+									if (Altova.Functions.Core.@Exists(Altova.Functions.Core.@FilterElements(Altova.Functions.Core.@CreateQName("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) break;
 									state = 2;
 								}
 								current = var2_filter_elements_qname.Current;
@@ -154,7 +154,7 @@ namespace XmlToDataSet
 								state = 0;
 								// Reaching the end releases the element enumerator at once. It
 								// does not wait for Dispose.
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname=null;
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname=null;
 								return false;
 						}
 					}
@@ -164,7 +164,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname=null;		
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname=null;		
 				}
 			}
 		}
@@ -175,14 +175,14 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq659_seq_ : System.Collections.IEnumerable
 		{
-			internal  Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			internal  Dalnezo.Types.QName var2_create_qname;
-			internal  Dalnezo.Mapforce.IMFNode var3_current;
+			internal  Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			internal  Altova.Types.QName var2_create_qname;
+			internal  Altova.Mapforce.IMFNode var3_current;
 			/// <summary>
 			/// The last argument must be an ITR2 element from the return filter. The value path
 			/// starts from its ScheduleCGFor23 child.
 			/// </summary>
-			public seq659_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq659_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -193,7 +193,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -237,7 +237,7 @@ namespace XmlToDataSet
 								state = 3;
 								// The constant "n" is the second item and is the same for every
 								// cell this sequence builds.
-								current = Dalnezo.Functions.Core.@CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.@Box("n"));
+								current = Altova.Functions.Core.@CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.@Box("n"));
 								pos++;
 								return true;
 							case 3:
@@ -248,7 +248,7 @@ namespace XmlToDataSet
 								// "1500", and a fraction part such as ".00" does not appear in the
 								// output. Only the first ShortTermCapGainFor23 of the first
 								// ScheduleCGFor23 is read.
-								current = Dalnezo.CoreTypes.@DoubleToString(Dalnezo.CoreTypes.@DecimalToDouble(Dalnezo.CoreTypes.@LongToDecimal(Dalnezo.CoreTypes.@DecimalToLong(Dalnezo.CoreTypes.@DecimalToInteger(Dalnezo.CoreTypes.@ParseDecimal(Dalnezo.CoreTypes.@NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.@First(Dalnezo.Functions.Core.@FilterElements(Dalnezo.Functions.Core.@CreateQName("TotalSTCG", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.@First(Dalnezo.Functions.Core.@FilterElements(Dalnezo.Functions.Core.@CreateQName("ShortTermCapGainFor23", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.@First(Dalnezo.Functions.Core.@FilterElements(Dalnezo.Functions.Core.@CreateQName("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
+								current = Altova.CoreTypes.@DoubleToString(Altova.CoreTypes.@DecimalToDouble(Altova.CoreTypes.@LongToDecimal(Altova.CoreTypes.@DecimalToLong(Altova.CoreTypes.@DecimalToInteger(Altova.CoreTypes.@ParseDecimal(Altova.CoreTypes.@NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.@First(Altova.Functions.Core.@FilterElements(Altova.Functions.Core.@CreateQName("TotalSTCG", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.@First(Altova.Functions.Core.@FilterElements(Altova.Functions.Core.@CreateQName("ShortTermCapGainFor23", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.@First(Altova.Functions.Core.@FilterElements(Altova.Functions.Core.@CreateQName("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
 								pos++;
 								// This is the last item. The state is already 0, so the next
 								// MoveNext returns false.
@@ -284,7 +284,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -327,7 +327,7 @@ namespace XmlToDataSet
 								{
 									state = 2;
 									if (! var2_filter.MoveNext()) goto case 3;
-									if (Dalnezo.Functions.Core.@Exists(Dalnezo.Functions.Core.@FilterElements(Dalnezo.Functions.Core.@CreateQName("ShortTermCapGainFor23", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.@First(Dalnezo.Functions.Core.@FilterElements(Dalnezo.Functions.Core.@CreateQName("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))) break;
+									if (Altova.Functions.Core.@Exists(Altova.Functions.Core.@FilterElements(Altova.Functions.Core.@CreateQName("ShortTermCapGainFor23", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.@First(Altova.Functions.Core.@FilterElements(Altova.Functions.Core.@CreateQName("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current))))) break;
 									state = 2;
 								}
 								current = var2_filter.Current;
@@ -335,7 +335,7 @@ namespace XmlToDataSet
 								return true;
 							case 3:
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter=null;
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter=null;
 								return false;
 						}
 					}
@@ -345,7 +345,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter=null;		
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter=null;		
 				}
 			}
 		}
@@ -365,7 +365,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -401,14 +401,14 @@ namespace XmlToDataSet
 						{
 							case 1:
 								state = 2;
-								var2_filter_elements_qname = Dalnezo.Functions.Core.@FilterElements(Dalnezo.Functions.Core.@CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.@First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = Altova.Functions.Core.@FilterElements(Altova.Functions.Core.@CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.@First(closure.var1_filter_elements_qname)).GetEnumerator();
 								goto case 2;
 							case 2:
 								while (true)
 								{
 									state = 2;
 									if (! var2_filter_elements_qname.MoveNext()) goto case 3;
-									if (Dalnezo.Functions.Core.@Exists(Dalnezo.Functions.Core.@FilterElements(Dalnezo.Functions.Core.@CreateQName("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) break;
+									if (Altova.Functions.Core.@Exists(Altova.Functions.Core.@FilterElements(Altova.Functions.Core.@CreateQName("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) break;
 									state = 2;
 								}
 								current = var2_filter_elements_qname.Current;
@@ -416,7 +416,7 @@ namespace XmlToDataSet
 								return true;
 							case 3:
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname=null;
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname=null;
 								return false;
 						}
 					}
@@ -426,7 +426,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname=null;		
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname=null;		
 				}
 			}
 		}
@@ -436,10 +436,10 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq662_seq_ : System.Collections.IEnumerable
 		{
-			internal  Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			internal  Dalnezo.Types.QName var2_create_qname;
-			internal  Dalnezo.Mapforce.IMFNode var3_current;
-			public seq662_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			internal  Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			internal  Altova.Types.QName var2_create_qname;
+			internal  Altova.Mapforce.IMFNode var3_current;
+			public seq662_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -450,7 +450,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -490,7 +490,7 @@ namespace XmlToDataSet
 								return true;
 							case 2:
 								state = 3;
-								current = Dalnezo.Functions.Core.@CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.@Box("n"));
+								current = Altova.Functions.Core.@CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.@Box("n"));
 								pos++;
 								return true;
 							case 3:
@@ -498,7 +498,7 @@ namespace XmlToDataSet
 								// The same conversion chain as the total, so this amount is also
 								// written as a whole number. Only the first STCGSec111A under the
 								// first short-term block is read.
-								current = Dalnezo.CoreTypes.@DoubleToString(Dalnezo.CoreTypes.@DecimalToDouble(Dalnezo.CoreTypes.@LongToDecimal(Dalnezo.CoreTypes.@DecimalToLong(Dalnezo.CoreTypes.@DecimalToInteger(Dalnezo.CoreTypes.@ParseDecimal(Dalnezo.CoreTypes.@NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.@First(Dalnezo.Functions.Core.@FilterElements(Dalnezo.Functions.Core.@CreateQName("STCGSec111A", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.@First(Dalnezo.Functions.Core.@FilterElements(Dalnezo.Functions.Core.@CreateQName("ShortTermCapGainFor23", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.@First(Dalnezo.Functions.Core.@FilterElements(Dalnezo.Functions.Core.@CreateQName("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
+								current = Altova.CoreTypes.@DoubleToString(Altova.CoreTypes.@DecimalToDouble(Altova.CoreTypes.@LongToDecimal(Altova.CoreTypes.@DecimalToLong(Altova.CoreTypes.@DecimalToInteger(Altova.CoreTypes.@ParseDecimal(Altova.CoreTypes.@NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.@First(Altova.Functions.Core.@FilterElements(Altova.Functions.Core.@CreateQName("STCGSec111A", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.@First(Altova.Functions.Core.@FilterElements(Altova.Functions.Core.@CreateQName("ShortTermCapGainFor23", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.@First(Altova.Functions.Core.@FilterElements(Altova.Functions.Core.@CreateQName("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
 								pos++;
 								return true;
 						}
@@ -528,7 +528,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -571,7 +571,7 @@ namespace XmlToDataSet
 								{
 									state = 2;
 									if (! var2_filter.MoveNext()) goto case 3;
-									if (Dalnezo.Functions.Core.@Exists(Dalnezo.Functions.Core.@FilterElements(Dalnezo.Functions.Core.@CreateQName("ShortTermCapGainFor23", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.@First(Dalnezo.Functions.Core.@FilterElements(Dalnezo.Functions.Core.@CreateQName("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))) break;
+									if (Altova.Functions.Core.@Exists(Altova.Functions.Core.@FilterElements(Altova.Functions.Core.@CreateQName("ShortTermCapGainFor23", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.@First(Altova.Functions.Core.@FilterElements(Altova.Functions.Core.@CreateQName("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current))))) break;
 									state = 2;
 								}
 								current = var2_filter.Current;
@@ -579,7 +579,7 @@ namespace XmlToDataSet
 								return true;
 							case 3:
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter=null;
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter=null;
 								return false;
 						}
 					}
@@ -589,7 +589,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter=null;		
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter=null;		
 				}
 			}
 		}
@@ -609,7 +609,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -645,14 +645,14 @@ namespace XmlToDataSet
 						{
 							case 1:
 								state = 2;
-								var2_filter_elements_qname = Dalnezo.Functions.Core.@FilterElements(Dalnezo.Functions.Core.@CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.@First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = Altova.Functions.Core.@FilterElements(Altova.Functions.Core.@CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.@First(closure.var1_filter_elements_qname)).GetEnumerator();
 								goto case 2;
 							case 2:
 								while (true)
 								{
 									state = 2;
 									if (! var2_filter_elements_qname.MoveNext()) goto case 3;
-									if (Dalnezo.Functions.Core.@Exists(Dalnezo.Functions.Core.@FilterElements(Dalnezo.Functions.Core.@CreateQName("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) break;
+									if (Altova.Functions.Core.@Exists(Altova.Functions.Core.@FilterElements(Altova.Functions.Core.@CreateQName("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) break;
 									state = 2;
 								}
 								current = var2_filter_elements_qname.Current;
@@ -660,7 +660,7 @@ namespace XmlToDataSet
 								return true;
 							case 3:
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname=null;
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname=null;
 								return false;
 						}
 					}
@@ -670,7 +670,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname=null;		
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname=null;		
 				}
 			}
 		}
@@ -679,10 +679,10 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq665_seq_ : System.Collections.IEnumerable
 		{
-			internal  Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			internal  Dalnezo.Types.QName var2_create_qname;
-			internal  Dalnezo.Mapforce.IMFNode var3_current;
-			public seq665_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			internal  Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			internal  Altova.Types.QName var2_create_qname;
+			internal  Altova.Mapforce.IMFNode var3_current;
+			public seq665_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -693,7 +693,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -733,14 +733,14 @@ namespace XmlToDataSet
 								return true;
 							case 2:
 								state = 3;
-								current = Dalnezo.Functions.Core.@CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.@Box("n"));
+								current = Altova.Functions.Core.@CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.@Box("n"));
 								pos++;
 								return true;
 							case 3:
 								state = 0;
 								// Uses the same whole-number conversion as the other two amounts,
 								// so all three cells have the same format.
-								current = Dalnezo.CoreTypes.@DoubleToString(Dalnezo.CoreTypes.@DecimalToDouble(Dalnezo.CoreTypes.@LongToDecimal(Dalnezo.CoreTypes.@DecimalToLong(Dalnezo.CoreTypes.@DecimalToInteger(Dalnezo.CoreTypes.@ParseDecimal(Dalnezo.CoreTypes.@NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.@First(Dalnezo.Functions.Core.@FilterElements(Dalnezo.Functions.Core.@CreateQName("STCGNotSec111A", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.@First(Dalnezo.Functions.Core.@FilterElements(Dalnezo.Functions.Core.@CreateQName("ShortTermCapGainFor23", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.@First(Dalnezo.Functions.Core.@FilterElements(Dalnezo.Functions.Core.@CreateQName("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
+								current = Altova.CoreTypes.@DoubleToString(Altova.CoreTypes.@DecimalToDouble(Altova.CoreTypes.@LongToDecimal(Altova.CoreTypes.@DecimalToLong(Altova.CoreTypes.@DecimalToInteger(Altova.CoreTypes.@ParseDecimal(Altova.CoreTypes.@NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.@First(Altova.Functions.Core.@FilterElements(Altova.Functions.Core.@CreateQName("STCGNotSec111A", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.@First(Altova.Functions.Core.@FilterElements(Altova.Functions.Core.@CreateQName("ShortTermCapGainFor23", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.@First(Altova.Functions.Core.@FilterElements(Altova.Functions.Core.@CreateQName("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
 								pos++;
 								return true;
 						}
@@ -771,7 +771,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -816,7 +816,7 @@ namespace XmlToDataSet
 									if (! var2_filter.MoveNext()) goto case 3;
 									// Each level takes only the first matching element. A second
 									// AccruOrRecOfCG inside the same schedule is never tested.
-									if (Dalnezo.Functions.Core.@Exists(Dalnezo.Functions.Core.@FilterElements(Dalnezo.Functions.Core.@CreateQName("Short-Term-Under-111A", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.@First(Dalnezo.Functions.Core.@FilterElements(Dalnezo.Functions.Core.@CreateQName("AccruOrRecOfCG", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.@First(Dalnezo.Functions.Core.@FilterElements(Dalnezo.Functions.Core.@CreateQName("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))) break;
+									if (Altova.Functions.Core.@Exists(Altova.Functions.Core.@FilterElements(Altova.Functions.Core.@CreateQName("Short-Term-Under-111A", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.@First(Altova.Functions.Core.@FilterElements(Altova.Functions.Core.@CreateQName("AccruOrRecOfCG", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.@First(Altova.Functions.Core.@FilterElements(Altova.Functions.Core.@CreateQName("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current))))))) break;
 									state = 2;
 								}
 								current = var2_filter.Current;
@@ -824,7 +824,7 @@ namespace XmlToDataSet
 								return true;
 							case 3:
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter=null;
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter=null;
 								return false;
 						}
 					}
@@ -834,7 +834,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter=null;		
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter=null;		
 				}
 			}
 		}
@@ -854,7 +854,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -899,7 +899,7 @@ namespace XmlToDataSet
 									if (! var2_filter.MoveNext()) goto case 3;
 									// If the schedule has no AccruOrRecOfCG, the return is skipped
 									// here. The outer level therefore never sees it.
-									if (Dalnezo.Functions.Core.@Exists(Dalnezo.Functions.Core.@FilterElements(Dalnezo.Functions.Core.@CreateQName("AccruOrRecOfCG", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.@First(Dalnezo.Functions.Core.@FilterElements(Dalnezo.Functions.Core.@CreateQName("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))) break;
+									if (Altova.Functions.Core.@Exists(Altova.Functions.Core.@FilterElements(Altova.Functions.Core.@CreateQName("AccruOrRecOfCG", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.@First(Altova.Functions.Core.@FilterElements(Altova.Functions.Core.@CreateQName("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current))))) break;
 									state = 2;
 								}
 								current = var2_filter.Current;
@@ -907,7 +907,7 @@ namespace XmlToDataSet
 								return true;
 							case 3:
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter=null;
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter=null;
 								return false;
 						}
 					}
@@ -917,7 +917,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter=null;		
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter=null;		
 				}
 			}
 		}
@@ -937,7 +937,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -973,14 +973,14 @@ namespace XmlToDataSet
 						{
 							case 1:
 								state = 2;
-								var2_filter_elements_qname = Dalnezo.Functions.Core.@FilterElements(Dalnezo.Functions.Core.@CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.@First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = Altova.Functions.Core.@FilterElements(Altova.Functions.Core.@CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.@First(closure.var1_filter_elements_qname)).GetEnumerator();
 								goto case 2;
 							case 2:
 								while (true)
 								{
 									state = 2;
 									if (! var2_filter_elements_qname.MoveNext()) goto case 3;
-									if (Dalnezo.Functions.Core.@Exists(Dalnezo.Functions.Core.@FilterElements(Dalnezo.Functions.Core.@CreateQName("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) break;
+									if (Altova.Functions.Core.@Exists(Altova.Functions.Core.@FilterElements(Altova.Functions.Core.@CreateQName("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) break;
 									state = 2;
 								}
 								current = var2_filter_elements_qname.Current;
@@ -988,7 +988,7 @@ namespace XmlToDataSet
 								return true;
 							case 3:
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname=null;
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname=null;
 								return false;
 						}
 					}
@@ -998,7 +998,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname=null;		
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname=null;		
 				}
 			}
 		}
@@ -1008,10 +1008,10 @@ namespace XmlToDataSet
 			/// These three fields keep the values from construction, and every enumerator made by
 			/// GetEnumerator reads from them.
 			/// </summary>
-			internal  Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			internal  Dalnezo.Types.QName var2_create_qname;
-			internal  Dalnezo.Mapforce.IMFNode var3_current;
-			public seq669_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			internal  Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			internal  Altova.Types.QName var2_create_qname;
+			internal  Altova.Mapforce.IMFNode var3_current;
+			public seq669_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -1024,7 +1024,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;

@@ -9,7 +9,7 @@ using System.Xml.XPath;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_2 : Altova.TraceProvider
 	{
 		private partial class seq699_seq_ : IEnumerable
 		{
@@ -18,7 +18,7 @@ namespace XmlToDataSet
 			/// into every row. Each of var3 through var25 goes into exactly one row, which gives 23
 			/// rows. Row n (1 to 23) uses var(n+2): row 1 uses var3 and row 23 uses var25.
 			/// </summary>
-			public seq699_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, Dalnezo.Mapforce.IMFNode var16_create_attribute_qname, Dalnezo.Mapforce.IMFNode var17_create_attribute_qname, Dalnezo.Mapforce.IMFNode var18_create_attribute_qname, Dalnezo.Mapforce.IMFNode var19_create_attribute_qname, Dalnezo.Mapforce.IMFNode var20_create_attribute_qname, Dalnezo.Mapforce.IMFNode var21_create_attribute_qname, Dalnezo.Mapforce.IMFNode var22_create_attribute_qname, Dalnezo.Mapforce.IMFNode var23_create_attribute_qname, Dalnezo.Mapforce.IMFNode var24_create_attribute_qname, Dalnezo.Mapforce.IMFNode var25_create_attribute_qname)
+			public seq699_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var12_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var14_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname, Altova.Mapforce.IMFNode var16_create_attribute_qname, Altova.Mapforce.IMFNode var17_create_attribute_qname, Altova.Mapforce.IMFNode var18_create_attribute_qname, Altova.Mapforce.IMFNode var19_create_attribute_qname, Altova.Mapforce.IMFNode var20_create_attribute_qname, Altova.Mapforce.IMFNode var21_create_attribute_qname, Altova.Mapforce.IMFNode var22_create_attribute_qname, Altova.Mapforce.IMFNode var23_create_attribute_qname, Altova.Mapforce.IMFNode var24_create_attribute_qname, Altova.Mapforce.IMFNode var25_create_attribute_qname)
 			{
 				// Everything is only stored here. No element is built until the enumerator is
 				// advanced.
@@ -64,7 +64,7 @@ namespace XmlToDataSet
 			/// following rows, and state 0 means finished. Each MoveNext call builds at most one
 			/// element.
 			/// </summary>
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{			
 				/// <summary>
 				/// Stays null until the first successful MoveNext. After MoveNext returns false, it
@@ -123,119 +123,119 @@ namespace XmlToDataSet
 								// Every row uses the same element name var1 and the same first
 								// attribute var2. Only the second attribute and the label differ
 								// from row to row.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq700_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq700_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
 								pos++;
 								return true;
 							case 2:
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq701_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq701_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
 								pos++;
 								return true;
 							case 3:
 								state = 4;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq702_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq702_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
 								pos++;
 								return true;
 							case 4:
 								state = 5;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq703_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq703_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
 								pos++;
 								return true;
 							case 5:
 								state = 6;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq704_seq_(closure.var2_create_attribute_qname, closure.var7_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq704_seq_(closure.var2_create_attribute_qname, closure.var7_create_attribute_qname));
 								pos++;
 								return true;
 							case 6:
 								state = 7;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq705_seq_(closure.var2_create_attribute_qname, closure.var8_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq705_seq_(closure.var2_create_attribute_qname, closure.var8_create_attribute_qname));
 								pos++;
 								return true;
 							case 7:
 								state = 8;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq706_seq_(closure.var2_create_attribute_qname, closure.var9_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq706_seq_(closure.var2_create_attribute_qname, closure.var9_create_attribute_qname));
 								pos++;
 								return true;
 							case 8:
 								state = 9;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq707_seq_(closure.var2_create_attribute_qname, closure.var10_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq707_seq_(closure.var2_create_attribute_qname, closure.var10_create_attribute_qname));
 								pos++;
 								return true;
 							case 9:
 								state = 10;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq708_seq_(closure.var2_create_attribute_qname, closure.var11_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq708_seq_(closure.var2_create_attribute_qname, closure.var11_create_attribute_qname));
 								pos++;
 								return true;
 							case 10:
 								state = 11;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq709_seq_(closure.var2_create_attribute_qname, closure.var12_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq709_seq_(closure.var2_create_attribute_qname, closure.var12_create_attribute_qname));
 								pos++;
 								return true;
 							case 11:
 								state = 12;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq710_seq_(closure.var2_create_attribute_qname, closure.var13_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq710_seq_(closure.var2_create_attribute_qname, closure.var13_create_attribute_qname));
 								pos++;
 								return true;
 							case 12:
 								state = 13;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq711_seq_(closure.var2_create_attribute_qname, closure.var14_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq711_seq_(closure.var2_create_attribute_qname, closure.var14_create_attribute_qname));
 								pos++;
 								return true;
 							case 13:
 								state = 14;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq712_seq_(closure.var2_create_attribute_qname, closure.var15_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq712_seq_(closure.var2_create_attribute_qname, closure.var15_create_attribute_qname));
 								pos++;
 								return true;
 							case 14:
 								state = 15;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq713_seq_(closure.var2_create_attribute_qname, closure.var16_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq713_seq_(closure.var2_create_attribute_qname, closure.var16_create_attribute_qname));
 								pos++;
 								return true;
 							case 15:
 								state = 16;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq714_seq_(closure.var2_create_attribute_qname, closure.var17_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq714_seq_(closure.var2_create_attribute_qname, closure.var17_create_attribute_qname));
 								pos++;
 								return true;
 							case 16:
 								state = 17;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq715_seq_(closure.var2_create_attribute_qname, closure.var18_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq715_seq_(closure.var2_create_attribute_qname, closure.var18_create_attribute_qname));
 								pos++;
 								return true;
 							case 17:
 								state = 18;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq716_seq_(closure.var2_create_attribute_qname, closure.var19_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq716_seq_(closure.var2_create_attribute_qname, closure.var19_create_attribute_qname));
 								pos++;
 								return true;
 							case 18:
 								state = 19;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq717_seq_(closure.var2_create_attribute_qname, closure.var20_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq717_seq_(closure.var2_create_attribute_qname, closure.var20_create_attribute_qname));
 								pos++;
 								return true;
 							case 19:
 								state = 20;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq718_seq_(closure.var2_create_attribute_qname, closure.var21_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq718_seq_(closure.var2_create_attribute_qname, closure.var21_create_attribute_qname));
 								pos++;
 								return true;
 							case 20:
 								state = 21;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq719_seq_(closure.var2_create_attribute_qname, closure.var22_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq719_seq_(closure.var2_create_attribute_qname, closure.var22_create_attribute_qname));
 								pos++;
 								return true;
 							case 21:
 								state = 22;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq720_seq_(closure.var2_create_attribute_qname, closure.var23_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq720_seq_(closure.var2_create_attribute_qname, closure.var23_create_attribute_qname));
 								pos++;
 								return true;
 							case 22:
 								state = 23;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq721_seq_(closure.var2_create_attribute_qname, closure.var24_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq721_seq_(closure.var2_create_attribute_qname, closure.var24_create_attribute_qname));
 								pos++;
 								return true;
 							// The last row sets state to 0 rather than 24. The next MoveNext then
 							// skips the loop and reports the end, giving exactly 23 items.
 							case 23:
 								state = 0;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq722_seq_(closure.var2_create_attribute_qname, closure.var25_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq722_seq_(closure.var2_create_attribute_qname, closure.var25_create_attribute_qname));
 								pos++;
 								return true;
 						}
@@ -261,13 +261,13 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq700_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
 			/// <summary>
 			/// Both nodes are stored as given, and the same node objects are yielded on every walk.
 			/// </summary>
-			public seq700_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq700_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -282,7 +282,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 		
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{			
 				private object current;
 				private int pos;
@@ -356,10 +356,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq701_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-			public seq701_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq701_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -370,7 +370,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 		
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{			
 				private object current;
 				private int pos;
@@ -433,10 +433,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq702_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-			public seq702_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq702_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -447,7 +447,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 		
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{			
 				private object current;
 				private int pos;
@@ -509,10 +509,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq703_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-			public seq703_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq703_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -523,7 +523,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 		
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{			
 				private object current;
 				private int pos;
@@ -585,10 +585,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq704_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-			public seq704_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq704_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -599,7 +599,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 		
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{			
 				private object current;
 				private int pos;
@@ -661,10 +661,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq705_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-			public seq705_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq705_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -675,7 +675,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 		
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{			
 				private object current;
 				private int pos;
@@ -737,10 +737,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq706_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-			public seq706_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq706_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -751,7 +751,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 		
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{			
 				private object current;
 				private int pos;
@@ -812,10 +812,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq707_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-			public seq707_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq707_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -826,7 +826,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 		
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{			
 				private object current;
 				private int pos;
@@ -888,10 +888,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq708_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-			public seq708_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq708_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -902,7 +902,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 		
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{			
 				private object current;
 				private int pos;
@@ -963,10 +963,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq709_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-			public seq709_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq709_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -977,7 +977,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 		
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{			
 				private object current;
 				private int pos;
@@ -1039,10 +1039,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq710_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-			public seq710_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq710_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1053,7 +1053,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 		
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{			
 				private object current;
 				private int pos;
@@ -1114,10 +1114,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq711_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-			public seq711_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq711_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1128,7 +1128,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 		
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{			
 				private object current;
 				private int pos;

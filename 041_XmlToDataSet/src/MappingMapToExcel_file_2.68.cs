@@ -1,9 +1,9 @@
 using System;
 using System.Collections;
-using Dalnezo.Types;
-using Dalnezo.Mapforce;
+using Altova.Types;
+using Altova.Mapforce;
 using System.Collections.Generic;
-using Dalnezo;
+using Altova;
 
 
 namespace XmlToDataSet
@@ -34,7 +34,7 @@ namespace XmlToDataSet
                                 // has no items, each block jumps straight to the next check, and
                                 // the last one returns false. No filter enumerator is created, and
                                 // the sequence yields nothing.
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 6;
                                     break;
@@ -56,7 +56,7 @@ namespace XmlToDataSet
                                 // return's element for the first mapping comes out before any
                                 // element for the second. Code that reads this output and expects
                                 // row-by-row order has to regroup it.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq726_seq_(closure.var4_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var2_filter.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq726_seq_(closure.var4_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var2_filter.Current));
                                 // pos counts all elements yielded across every column, not within
                                 // one column. With 2 matching returns, the first element of the
                                 // second column has position 3.
@@ -68,11 +68,11 @@ namespace XmlToDataSet
                                 // is exhausted, and its field is set to null. This means the outer
                                 // Dispose never touches it a second time. It also means at most
                                 // one filter enumerator is open at any moment.
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter = null;
+                                Altova.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter = null;
                                 break;
                             case 6:
                                 state = 8;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 11;
                                     break;
@@ -85,16 +85,16 @@ namespace XmlToDataSet
                                     state = 9;
                                     break;
                                 }
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq729_seq_(closure.var7_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var6_filter.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq729_seq_(closure.var7_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var6_filter.Current));
                                 pos++;
                                 return true;
                             case 9:
                                 state = 11;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter);var6_filter = null;
+                                Altova.Mapforce.MFEnumerator.Dispose(var6_filter);var6_filter = null;
                                 break;
                             case 11:
                                 state = 13;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 16;
                                     break;
@@ -107,16 +107,16 @@ namespace XmlToDataSet
                                     state = 14;
                                     break;
                                 }
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq732_seq_(closure.var9_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var8_filter.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq732_seq_(closure.var9_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var8_filter.Current));
                                 pos++;
                                 return true;
                             case 14:
                                 state = 16;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter);var8_filter = null;
+                                Altova.Mapforce.MFEnumerator.Dispose(var8_filter);var8_filter = null;
                                 break;
                             case 16:
                                 state = 18;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 21;
                                     break;
@@ -129,16 +129,16 @@ namespace XmlToDataSet
                                     state = 19;
                                     break;
                                 }
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq735_seq_(closure.var11_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var10_filter.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq735_seq_(closure.var11_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var10_filter.Current));
                                 pos++;
                                 return true;
                             case 19:
                                 state = 21;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter);var10_filter = null;
+                                Altova.Mapforce.MFEnumerator.Dispose(var10_filter);var10_filter = null;
                                 break;
                             case 21:
                                 state = 23;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 26;
                                     break;
@@ -151,16 +151,16 @@ namespace XmlToDataSet
                                     state = 24;
                                     break;
                                 }
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq738_seq_(closure.var13_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var12_filter.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq738_seq_(closure.var13_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var12_filter.Current));
                                 pos++;
                                 return true;
                             case 24:
                                 state = 26;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter);var12_filter = null;
+                                Altova.Mapforce.MFEnumerator.Dispose(var12_filter);var12_filter = null;
                                 break;
                             case 26:
                                 state = 28;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 31;
                                     break;
@@ -173,16 +173,16 @@ namespace XmlToDataSet
                                     state = 29;
                                     break;
                                 }
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq741_seq_(closure.var15_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var14_filter.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq741_seq_(closure.var15_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var14_filter.Current));
                                 pos++;
                                 return true;
                             case 29:
                                 state = 31;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var14_filter);var14_filter = null;
+                                Altova.Mapforce.MFEnumerator.Dispose(var14_filter);var14_filter = null;
                                 break;
                             case 31:
                                 state = 33;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 36;
                                     break;
@@ -195,16 +195,16 @@ namespace XmlToDataSet
                                     state = 34;
                                     break;
                                 }
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq744_seq_(closure.var17_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var16_filter.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq744_seq_(closure.var17_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var16_filter.Current));
                                 pos++;
                                 return true;
                             case 34:
                                 state = 36;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var16_filter);var16_filter = null;
+                                Altova.Mapforce.MFEnumerator.Dispose(var16_filter);var16_filter = null;
                                 break;
                             case 36:
                                 state = 38;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 41;
                                     break;
@@ -217,16 +217,16 @@ namespace XmlToDataSet
                                     state = 39;
                                     break;
                                 }
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq747_seq_(closure.var19_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var18_filter.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq747_seq_(closure.var19_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var18_filter.Current));
                                 pos++;
                                 return true;
                             case 39:
                                 state = 41;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var18_filter);var18_filter = null;
+                                Altova.Mapforce.MFEnumerator.Dispose(var18_filter);var18_filter = null;
                                 break;
                             case 41:
                                 state = 43;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 46;
                                     break;
@@ -239,16 +239,16 @@ namespace XmlToDataSet
                                     state = 44;
                                     break;
                                 }
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq750_seq_(closure.var21_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var20_filter.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq750_seq_(closure.var21_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var20_filter.Current));
                                 pos++;
                                 return true;
                             case 44:
                                 state = 46;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var20_filter);var20_filter = null;
+                                Altova.Mapforce.MFEnumerator.Dispose(var20_filter);var20_filter = null;
                                 break;
                             case 46:
                                 state = 48;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 51;
                                     break;
@@ -261,16 +261,16 @@ namespace XmlToDataSet
                                     state = 49;
                                     break;
                                 }
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq753_seq_(closure.var23_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var22_filter.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq753_seq_(closure.var23_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var22_filter.Current));
                                 pos++;
                                 return true;
                             case 49:
                                 state = 51;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var22_filter);var22_filter = null;
+                                Altova.Mapforce.MFEnumerator.Dispose(var22_filter);var22_filter = null;
                                 break;
                             case 51:
                                 state = 53;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 56;
                                     break;
@@ -283,16 +283,16 @@ namespace XmlToDataSet
                                     state = 54;
                                     break;
                                 }
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq756_seq_(closure.var25_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var24_filter.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq756_seq_(closure.var25_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var24_filter.Current));
                                 pos++;
                                 return true;
                             case 54:
                                 state = 56;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var24_filter);var24_filter = null;
+                                Altova.Mapforce.MFEnumerator.Dispose(var24_filter);var24_filter = null;
                                 break;
                             case 56:
                                 state = 58;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 61;
                                     break;
@@ -305,16 +305,16 @@ namespace XmlToDataSet
                                     state = 59;
                                     break;
                                 }
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq759_seq_(closure.var27_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var26_filter.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq759_seq_(closure.var27_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var26_filter.Current));
                                 pos++;
                                 return true;
                             case 59:
                                 state = 61;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var26_filter);var26_filter = null;
+                                Altova.Mapforce.MFEnumerator.Dispose(var26_filter);var26_filter = null;
                                 break;
                             case 61:
                                 state = 63;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 66;
                                     break;
@@ -327,16 +327,16 @@ namespace XmlToDataSet
                                     state = 64;
                                     break;
                                 }
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq762_seq_(closure.var29_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var28_filter.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq762_seq_(closure.var29_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var28_filter.Current));
                                 pos++;
                                 return true;
                             case 64:
                                 state = 66;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var28_filter);var28_filter = null;
+                                Altova.Mapforce.MFEnumerator.Dispose(var28_filter);var28_filter = null;
                                 break;
                             case 66:
                                 state = 68;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 71;
                                     break;
@@ -349,16 +349,16 @@ namespace XmlToDataSet
                                     state = 69;
                                     break;
                                 }
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq765_seq_(closure.var31_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var30_filter.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq765_seq_(closure.var31_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var30_filter.Current));
                                 pos++;
                                 return true;
                             case 69:
                                 state = 71;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var30_filter);var30_filter = null;
+                                Altova.Mapforce.MFEnumerator.Dispose(var30_filter);var30_filter = null;
                                 break;
                             case 71:
                                 state = 73;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 76;
                                     break;
@@ -371,16 +371,16 @@ namespace XmlToDataSet
                                     state = 74;
                                     break;
                                 }
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq768_seq_(closure.var33_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var32_filter.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq768_seq_(closure.var33_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var32_filter.Current));
                                 pos++;
                                 return true;
                             case 74:
                                 state = 76;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var32_filter);var32_filter = null;
+                                Altova.Mapforce.MFEnumerator.Dispose(var32_filter);var32_filter = null;
                                 break;
                             case 76:
                                 state = 78;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 81;
                                     break;
@@ -393,16 +393,16 @@ namespace XmlToDataSet
                                     state = 79;
                                     break;
                                 }
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq772_seq_(closure.var35_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var34_filter.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq772_seq_(closure.var35_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var34_filter.Current));
                                 pos++;
                                 return true;
                             case 79:
                                 state = 81;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var34_filter);var34_filter = null;
+                                Altova.Mapforce.MFEnumerator.Dispose(var34_filter);var34_filter = null;
                                 break;
                             case 81:
                                 state = 83;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 86;
                                     break;
@@ -415,16 +415,16 @@ namespace XmlToDataSet
                                     state = 84;
                                     break;
                                 }
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq776_seq_(closure.var37_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var36_filter.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq776_seq_(closure.var37_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var36_filter.Current));
                                 pos++;
                                 return true;
                             case 84:
                                 state = 86;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var36_filter);var36_filter = null;
+                                Altova.Mapforce.MFEnumerator.Dispose(var36_filter);var36_filter = null;
                                 break;
                             case 86:
                                 state = 88;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 91;
                                     break;
@@ -437,16 +437,16 @@ namespace XmlToDataSet
                                     state = 89;
                                     break;
                                 }
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq780_seq_(closure.var39_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var38_filter.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq780_seq_(closure.var39_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var38_filter.Current));
                                 pos++;
                                 return true;
                             case 89:
                                 state = 91;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var38_filter);var38_filter = null;
+                                Altova.Mapforce.MFEnumerator.Dispose(var38_filter);var38_filter = null;
                                 break;
                             case 91:
                                 state = 93;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 96;
                                     break;
@@ -459,16 +459,16 @@ namespace XmlToDataSet
                                     state = 94;
                                     break;
                                 }
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq784_seq_(closure.var41_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var40_filter.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq784_seq_(closure.var41_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var40_filter.Current));
                                 pos++;
                                 return true;
                             case 94:
                                 state = 96;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var40_filter);var40_filter = null;
+                                Altova.Mapforce.MFEnumerator.Dispose(var40_filter);var40_filter = null;
                                 break;
                             case 96:
                                 state = 98;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 101;
                                     break;
@@ -481,16 +481,16 @@ namespace XmlToDataSet
                                     state = 99;
                                     break;
                                 }
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq788_seq_(closure.var43_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var42_filter.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq788_seq_(closure.var43_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var42_filter.Current));
                                 pos++;
                                 return true;
                             case 99:
                                 state = 101;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var42_filter);var42_filter = null;
+                                Altova.Mapforce.MFEnumerator.Dispose(var42_filter);var42_filter = null;
                                 break;
                             case 101:
                                 state = 103;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 106;
                                     break;
@@ -503,16 +503,16 @@ namespace XmlToDataSet
                                     state = 104;
                                     break;
                                 }
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq792_seq_(closure.var45_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var44_filter.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq792_seq_(closure.var45_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var44_filter.Current));
                                 pos++;
                                 return true;
                             case 104:
                                 state = 106;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var44_filter);var44_filter = null;
+                                Altova.Mapforce.MFEnumerator.Dispose(var44_filter);var44_filter = null;
                                 break;
                             case 106:
                                 state = 108;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 111;
                                     break;
@@ -525,16 +525,16 @@ namespace XmlToDataSet
                                     state = 109;
                                     break;
                                 }
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq796_seq_(closure.var47_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var46_filter.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq796_seq_(closure.var47_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var46_filter.Current));
                                 pos++;
                                 return true;
                             case 109:
                                 state = 111;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var46_filter);var46_filter = null;
+                                Altova.Mapforce.MFEnumerator.Dispose(var46_filter);var46_filter = null;
                                 break;
                             case 111:
                                 state = 113;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     // If the last check finds no input, the method returns false
                                     // directly, because there is no further block to fall through
@@ -550,7 +550,7 @@ namespace XmlToDataSet
                                     state = 114;
                                     break;
                                 }
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq800_seq_(closure.var49_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var48_filter.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq800_seq_(closure.var49_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var48_filter.Current));
                                 pos++;
                                 return true;
                             case 114:
@@ -558,7 +558,7 @@ namespace XmlToDataSet
                                 // call return false at once. The while condition fails, and no
                                 // filter is built again.
                                 state = 0;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var48_filter);var48_filter = null;
+                                Altova.Mapforce.MFEnumerator.Dispose(var48_filter);var48_filter = null;
                                 return false;
                             // Every state the code assigns has its own case, so this branch is
                             // reached only if the numbering is broken. If it is reached, the while
@@ -576,29 +576,29 @@ namespace XmlToDataSet
                 /// </summary>
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter);var6_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter);var8_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter);var10_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter);var12_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var14_filter);var14_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var16_filter);var16_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var18_filter);var18_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var20_filter);var20_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var22_filter);var22_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var24_filter);var24_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var26_filter);var26_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var28_filter);var28_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var30_filter);var30_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var32_filter);var32_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var34_filter);var34_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var36_filter);var36_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var38_filter);var38_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var40_filter);var40_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var42_filter);var42_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var44_filter);var44_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var46_filter);var46_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var48_filter);var48_filter = null;
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter = null;
+                    Altova.Mapforce.MFEnumerator.Dispose(var6_filter);var6_filter = null;
+                    Altova.Mapforce.MFEnumerator.Dispose(var8_filter);var8_filter = null;
+                    Altova.Mapforce.MFEnumerator.Dispose(var10_filter);var10_filter = null;
+                    Altova.Mapforce.MFEnumerator.Dispose(var12_filter);var12_filter = null;
+                    Altova.Mapforce.MFEnumerator.Dispose(var14_filter);var14_filter = null;
+                    Altova.Mapforce.MFEnumerator.Dispose(var16_filter);var16_filter = null;
+                    Altova.Mapforce.MFEnumerator.Dispose(var18_filter);var18_filter = null;
+                    Altova.Mapforce.MFEnumerator.Dispose(var20_filter);var20_filter = null;
+                    Altova.Mapforce.MFEnumerator.Dispose(var22_filter);var22_filter = null;
+                    Altova.Mapforce.MFEnumerator.Dispose(var24_filter);var24_filter = null;
+                    Altova.Mapforce.MFEnumerator.Dispose(var26_filter);var26_filter = null;
+                    Altova.Mapforce.MFEnumerator.Dispose(var28_filter);var28_filter = null;
+                    Altova.Mapforce.MFEnumerator.Dispose(var30_filter);var30_filter = null;
+                    Altova.Mapforce.MFEnumerator.Dispose(var32_filter);var32_filter = null;
+                    Altova.Mapforce.MFEnumerator.Dispose(var34_filter);var34_filter = null;
+                    Altova.Mapforce.MFEnumerator.Dispose(var36_filter);var36_filter = null;
+                    Altova.Mapforce.MFEnumerator.Dispose(var38_filter);var38_filter = null;
+                    Altova.Mapforce.MFEnumerator.Dispose(var40_filter);var40_filter = null;
+                    Altova.Mapforce.MFEnumerator.Dispose(var42_filter);var42_filter = null;
+                    Altova.Mapforce.MFEnumerator.Dispose(var44_filter);var44_filter = null;
+                    Altova.Mapforce.MFEnumerator.Dispose(var46_filter);var46_filter = null;
+                    Altova.Mapforce.MFEnumerator.Dispose(var48_filter);var48_filter = null;
                 }
             }
         }
@@ -682,7 +682,7 @@ namespace XmlToDataSet
                                 // the same return are never looked at. Because seq725_filter
                                 // already guarantees that at least one ScheduleCGFor23 exists,
                                 // First here always has a node to work on.
-                                if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LongTermCapGain23", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCGFor23", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))
+                                if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LongTermCapGain23", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCGFor23", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))
                                 {
                                     current = var2_filter.Current;
                                     pos++;
@@ -696,7 +696,7 @@ namespace XmlToDataSet
                                 // The source is released before false is returned, so an
                                 // enumeration that runs to the end leaves nothing open for
                                 // Dispose.
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter = null;
+                                Altova.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter = null;
                                 return false;
                             default: continue;
                         }
@@ -710,7 +710,7 @@ namespace XmlToDataSet
                 /// </summary>
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter = null;
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter = null;
                 }
             }
         }
@@ -771,7 +771,7 @@ namespace XmlToDataSet
                                 // Only the first input node is searched for ITR2 children. If the
                                 // input is empty, First has nothing to return, and what happens
                                 // then depends on the runtime, not on this code.
-                                var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR2", @"http://incometaxindiaefiling.gov.in/ITR2"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR2", @"http://incometaxindiaefiling.gov.in/ITR2"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                                 break;
                             case 2:
                                 if (!var2_filter_elements_qname.MoveNext()) 
@@ -781,7 +781,7 @@ namespace XmlToDataSet
                                 }
                                 // Returns without a ScheduleCGFor23 element are dropped here. They
                                 // never reach the long-term gain check in seq724_filter.
-                                if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCGFor23", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+                                if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCGFor23", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
                                 {
                                     current = var2_filter_elements_qname.Current;
                                     pos++;
@@ -792,7 +792,7 @@ namespace XmlToDataSet
                                 state = 0;
                                 // Clearing the field after disposing it keeps Dispose from
                                 // releasing the same enumerator twice.
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname = null;
+                                Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname = null;
                                 return false;
                             default: continue;
                         }
@@ -806,7 +806,7 @@ namespace XmlToDataSet
                 /// </summary>
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname = null;
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname = null;
                 }
             }
         }
@@ -817,23 +817,23 @@ namespace XmlToDataSet
             /// This is the attribute node that holds the column's name. It is given separately to
             /// each of the 23 seq7xx_seq_ types by the join.
             /// </summary>
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
             /// <summary>
             /// This is the same qualified name for every column; the join always passes
             /// var5_create_qname.
             /// </summary>
-            private Dalnezo.Types.QName var2_create_qname;
+            private Altova.Types.QName var2_create_qname;
             /// <summary>
             /// This is the return element being turned into one output cell. It is stored as given,
             /// and nothing here reads from it yet.
             /// </summary>
-            private Dalnezo.Mapforce.IMFNode var3_current;
+            private Altova.Mapforce.IMFNode var3_current;
             
             /// <summary>
             /// All three values are only stored here. They are first used when the element contents
             /// are enumerated.
             /// </summary>
-            public seq726_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) 
+            public seq726_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) 
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_qname = var2_create_qname;

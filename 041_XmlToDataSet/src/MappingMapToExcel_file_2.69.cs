@@ -11,10 +11,10 @@ namespace XmlToDataSet
   using System.Data.OleDb;
   using System.Data.OracleClient;
   using System.ServiceModel;
-  using Dalnezo.Mapforce;
-  using Functx = Dalnezo.Functions;
+  using Altova.Mapforce;
+  using Functx = Altova.Functions;
 
-  public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
+  public partial class MappingMapToExcel_file_2 : Altova.TraceProvider
   {
     private partial class seq726_seq_ : System.Collections.IEnumerable
     {
@@ -22,7 +22,7 @@ namespace XmlToDataSet
       /// Enumerator that yields the three items of one spreadsheet attribute entry for the full
       /// sale value. Each item is computed lazily when MoveNext reaches its state.
       /// </summary>
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         object current;
 
@@ -66,7 +66,7 @@ namespace XmlToDataSet
 
               case 2: // init
                 state = 3;
-                current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box(@"n"));
+                current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box(@"n"));
                 pos++;
                 return true;
 
@@ -79,7 +79,7 @@ namespace XmlToDataSet
                 // and is written as "1234". A negative figure cannot be held in an unsigned long,
                 // so the conversion is expected to fail rather than emit a signed value;
                 // non-numeric or empty text fails at ParseDecimal.
-                current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"FullConsideration", @"http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"OtherAssetNoProviso112", @"http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"LongTermCapGain23", @"http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ScheduleCGFor23", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))))));
+                current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"FullConsideration", @"http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"OtherAssetNoProviso112", @"http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"LongTermCapGain23", @"http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ScheduleCGFor23", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))))));
                 pos++;
                 return true;
             }
@@ -120,7 +120,7 @@ namespace XmlToDataSet
         return new Enumerator(this);
       }
 
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         object current;
 
@@ -170,7 +170,7 @@ namespace XmlToDataSet
                 // LongTermCapGain23. That means the value sequences, which call First on that same
                 // path, find a node at that level. Deeper elements such as OtherAssetNoProviso112
                 // or DeductSec48 are not checked here.
-                if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"LongTermCapGain23", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ScheduleCGFor23", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))) { goto case 2; }
+                if (!Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"LongTermCapGain23", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ScheduleCGFor23", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current))))) { goto case 2; }
 
                 current = var2_filter.Current;
                 pos++;
@@ -183,7 +183,7 @@ namespace XmlToDataSet
                   // The inner enumerator is released and nulled on normal exit. Dispose can also
                   // run afterwards and is then given null; the same pair of statements appears
                   // there for an enumeration that is abandoned early.
-                  Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+                  Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
                   return false;
                 }
             }
@@ -194,7 +194,7 @@ namespace XmlToDataSet
 
         public void Dispose()
         {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
         }
 
         int state = 1;
@@ -226,7 +226,7 @@ namespace XmlToDataSet
         return new Enumerator(this);
       }
 
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         object current;
 
@@ -260,7 +260,7 @@ namespace XmlToDataSet
                 // are never looked at. The namespace used for ITR2 differs from the master
                 // namespace used for the schedule elements below it, so both must match the source
                 // files.
-                var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ITR2", @"http://incometaxindiaefiling.gov.in/ITR2"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ITR2", @"http://incometaxindiaefiling.gov.in/ITR2"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 
                 goto case 2;
 
@@ -274,7 +274,7 @@ namespace XmlToDataSet
 
                 // Drops ITR2 elements without a ScheduleCGFor23 child, so the outer filter can
                 // call First on that child and never receive an empty sequence at that level.
-                if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ScheduleCGFor23", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) { goto case 2; }
+                if (!Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ScheduleCGFor23", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) { goto case 2; }
 
                 current = var2_filter_elements_qname.Current;
                 pos++;
@@ -284,7 +284,7 @@ namespace XmlToDataSet
                 {
                   state = 0;
 
-                  Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+                  Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
                   return false;
                 }
             }
@@ -295,7 +295,7 @@ namespace XmlToDataSet
 
         public void Dispose()
         {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
         }
 
         int state = 1;
@@ -316,11 +316,11 @@ namespace XmlToDataSet
     /// </summary>
     private class seq729_seq_ : System.Collections.IEnumerable
     {
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Types.QName var2_create_qname;
-      private Dalnezo.Mapforce.IMFNode var3_current;
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Types.QName var2_create_qname;
+      private Altova.Mapforce.IMFNode var3_current;
 
-      public seq729_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+      public seq729_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_qname = var2_create_qname;
@@ -332,7 +332,7 @@ namespace XmlToDataSet
         return new Enumerator(this);
       }
 
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         object current;
 
@@ -368,7 +368,7 @@ namespace XmlToDataSet
 
               case 2: // init
                 state = 3;
-                current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box(@"n"));
+                current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box(@"n"));
                 pos++;
                 return true;
 
@@ -378,7 +378,7 @@ namespace XmlToDataSet
                 // AquisitCostIndexed under DeductSec48. A missing DeductSec48 or
                 // AquisitCostIndexed leaves First with nothing to return, and the failure surfaces
                 // here on the third MoveNext, not when the sequence is built.
-                current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"AquisitCostIndexed", @"http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"DeductSec48", @"http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"OtherAssetNoProviso112", @"http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"LongTermCapGain23", @"http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ScheduleCGFor23", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))))))))))))));
+                current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"AquisitCostIndexed", @"http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"DeductSec48", @"http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"OtherAssetNoProviso112", @"http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"LongTermCapGain23", @"http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ScheduleCGFor23", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))))))))))))));
                 pos++;
                 return true;
             }
@@ -419,7 +419,7 @@ namespace XmlToDataSet
         return new Enumerator(this);
       }
 
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         object current;
 
@@ -461,7 +461,7 @@ namespace XmlToDataSet
                   goto case 3;
                 }
 
-                if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"LongTermCapGain23", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ScheduleCGFor23", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))) { goto case 2; }
+                if (!Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"LongTermCapGain23", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ScheduleCGFor23", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current))))) { goto case 2; }
 
                 current = var2_filter.Current;
                 pos++;
@@ -471,7 +471,7 @@ namespace XmlToDataSet
                 {
                   state = 0;
 
-                  Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+                  Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
                   return false;
                 }
             }
@@ -482,7 +482,7 @@ namespace XmlToDataSet
 
         public void Dispose()
         {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
         }
 
         int state = 1;
@@ -510,7 +510,7 @@ namespace XmlToDataSet
         return new Enumerator(this);
       }
 
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         object current;
 
@@ -540,7 +540,7 @@ namespace XmlToDataSet
             {
               case 1: // init
                 state = 2;
-                var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ITR2", @"http://incometaxindiaefiling.gov.in/ITR2"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ITR2", @"http://incometaxindiaefiling.gov.in/ITR2"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 
                 goto case 2;
 
@@ -552,7 +552,7 @@ namespace XmlToDataSet
                   goto case 3;
                 }
 
-                if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ScheduleCGFor23", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) { goto case 2; }
+                if (!Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ScheduleCGFor23", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) { goto case 2; }
 
                 current = var2_filter_elements_qname.Current;
                 pos++;
@@ -562,7 +562,7 @@ namespace XmlToDataSet
                 {
                   state = 0;
 
-                  Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+                  Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
                   return false;
                 }
             }
@@ -573,7 +573,7 @@ namespace XmlToDataSet
 
         public void Dispose()
         {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
         }
 
         int state = 1;
@@ -593,11 +593,11 @@ namespace XmlToDataSet
     /// </summary>
     private class seq732_seq_ : System.Collections.IEnumerable
     {
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Types.QName var2_create_qname;
-      private Dalnezo.Mapforce.IMFNode var3_current;
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Types.QName var2_create_qname;
+      private Altova.Mapforce.IMFNode var3_current;
 
-      public seq732_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+      public seq732_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_qname = var2_create_qname;
@@ -609,7 +609,7 @@ namespace XmlToDataSet
         return new Enumerator(this);
       }
 
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         object current;
 
@@ -645,7 +645,7 @@ namespace XmlToDataSet
 
               case 2: // init
                 state = 3;
-                current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box(@"n"));
+                current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box(@"n"));
                 pos++;
                 return true;
 
@@ -653,7 +653,7 @@ namespace XmlToDataSet
                 state = 0;
                 // Same whole-number conversion, applied to ImproveCostIndexed under DeductSec48;
                 // only the first matching node at each level is read.
-                current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ImproveCostIndexed", @"http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"DeductSec48", @"http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"OtherAssetNoProviso112", @"http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"LongTermCapGain23", @"http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ScheduleCGFor23", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))))))))))))));
+                current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ImproveCostIndexed", @"http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"DeductSec48", @"http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"OtherAssetNoProviso112", @"http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"LongTermCapGain23", @"http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ScheduleCGFor23", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))))))))))))));
                 pos++;
                 return true;
             }
@@ -694,7 +694,7 @@ namespace XmlToDataSet
         return new Enumerator(this);
       }
 
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         object current;
 
@@ -736,7 +736,7 @@ namespace XmlToDataSet
                   goto case 3;
                 }
 
-                if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"LongTermCapGain23", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ScheduleCGFor23", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))) { goto case 2; }
+                if (!Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"LongTermCapGain23", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ScheduleCGFor23", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current))))) { goto case 2; }
 
                 current = var2_filter.Current;
                 pos++;
@@ -746,7 +746,7 @@ namespace XmlToDataSet
                 {
                   state = 0;
 
-                  Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+                  Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
                   return false;
                 }
             }
@@ -757,7 +757,7 @@ namespace XmlToDataSet
 
         public void Dispose()
         {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
         }
 
         int state = 1;
@@ -785,7 +785,7 @@ namespace XmlToDataSet
         return new Enumerator(this);
       }
 
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         object current;
 
@@ -815,7 +815,7 @@ namespace XmlToDataSet
             {
               case 1: // init
                 state = 2;
-                var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ITR2", @"http://incometaxindiaefiling.gov.in/ITR2"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ITR2", @"http://incometaxindiaefiling.gov.in/ITR2"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 
                 goto case 2;
 
@@ -827,7 +827,7 @@ namespace XmlToDataSet
                   goto case 3;
                 }
 
-                if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ScheduleCGFor23", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) { goto case 2; }
+                if (!Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ScheduleCGFor23", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) { goto case 2; }
 
                 current = var2_filter_elements_qname.Current;
                 pos++;
@@ -837,7 +837,7 @@ namespace XmlToDataSet
                 {
                   state = 0;
 
-                  Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+                  Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
                   return false;
                 }
             }
@@ -848,7 +848,7 @@ namespace XmlToDataSet
 
         public void Dispose()
         {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
         }
 
         int state = 1;
@@ -868,11 +868,11 @@ namespace XmlToDataSet
     /// </summary>
     private class seq735_seq_ : System.Collections.IEnumerable
     {
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Types.QName var2_create_qname;
-      private Dalnezo.Mapforce.IMFNode var3_current;
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Types.QName var2_create_qname;
+      private Altova.Mapforce.IMFNode var3_current;
 
-      public seq735_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+      public seq735_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_qname = var2_create_qname;
@@ -884,7 +884,7 @@ namespace XmlToDataSet
         return new Enumerator(this);
       }
 
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         object current;
 
@@ -920,7 +920,7 @@ namespace XmlToDataSet
 
               case 2: // init
                 state = 3;
-                current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box(@"n"));
+                current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box(@"n"));
                 pos++;
                 return true;
 
@@ -929,7 +929,7 @@ namespace XmlToDataSet
                 // Same whole-number conversion, applied to ExpOnTrans under DeductSec48; a value
                 // such as "500.9" is written as "500" because the decimal is truncated, not
                 // rounded.
-                current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ExpOnTrans", @"http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"DeductSec48", @"http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"OtherAssetNoProviso112", @"http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"LongTermCapGain23", @"http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ScheduleCGFor23", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))))))))))))));
+                current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ExpOnTrans", @"http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"DeductSec48", @"http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"OtherAssetNoProviso112", @"http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"LongTermCapGain23", @"http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ScheduleCGFor23", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))))))))))))));
                 pos++;
                 return true;
             }
@@ -970,7 +970,7 @@ namespace XmlToDataSet
         return new Enumerator(this);
       }
 
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         object current;
 
@@ -1012,7 +1012,7 @@ namespace XmlToDataSet
                   goto case 3;
                 }
 
-                if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"LongTermCapGain23", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ScheduleCGFor23", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))) { goto case 2; }
+                if (!Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"LongTermCapGain23", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ScheduleCGFor23", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current))))) { goto case 2; }
 
                 current = var2_filter.Current;
                 pos++;
@@ -1022,7 +1022,7 @@ namespace XmlToDataSet
                 {
                   state = 0;
 
-                  Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+                  Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
                   return false;
                 }
             }
@@ -1033,7 +1033,7 @@ namespace XmlToDataSet
 
         public void Dispose()
         {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
         }
 
         int state = 1;
@@ -1061,7 +1061,7 @@ namespace XmlToDataSet
         return new Enumerator(this);
       }
 
-      private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private partial class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         object current;
 

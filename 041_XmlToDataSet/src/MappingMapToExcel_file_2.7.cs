@@ -1,15 +1,15 @@
 using System;
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 using System.Collections;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_2 : global::Dalnezo.TraceProvider {
+	public partial class MappingMapToExcel_file_2 : global::Altova.TraceProvider {
 		
 		private partial class seq32_join : System.Collections.IEnumerable
 		{
 			
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				/// <summary>
 				/// Only asks whether the captured source sequence has any item. It is re-checked
@@ -18,7 +18,7 @@ namespace XmlToDataSet
 				/// </summary>
 				private bool SourceExists()
 				{
-					return Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname);
+					return Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname);
 				}
 				
 				private System.Collections.IEnumerator FilterItr2Elements()
@@ -26,7 +26,7 @@ namespace XmlToDataSet
 					// Re-filters the first source node for ITR2 children on every call. Each
 					// section therefore gets its own fresh enumerator, and no section depends on
 					// how far an earlier one advanced.
-					return Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
+					return Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
 				}
 				
 				/// <summary>
@@ -36,7 +36,7 @@ namespace XmlToDataSet
 				/// </summary>
 				private bool Emit(System.Collections.IEnumerable content)
 				{
-					this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, content);
+					this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, content);
 					this.pos++;
 					return (true);
 				}
@@ -74,7 +74,7 @@ namespace XmlToDataSet
 								// 3, so the next MoveNext call continues from this same
 								// enumerator.
 								if (this.var2_filter_elements_qname.MoveNext())
-									return this.Emit(new MappingMapToExcel_file_2.seq33_seq_(this.closure.var4_create_attribute_qname, this.closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)this.var2_filter_elements_qname.Current));
+									return this.Emit(new MappingMapToExcel_file_2.seq33_seq_(this.closure.var4_create_attribute_qname, this.closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)this.var2_filter_elements_qname.Current));
 								this.state = 4;
 								break;
 							case 4:
@@ -82,7 +82,7 @@ namespace XmlToDataSet
 								// machine is re-entered, it resumes in the next section and not in
 								// a section whose enumerator is already gone.
 								this.state = 6;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
 								// The field is cleared after disposal so that the bulk Dispose
 								// below, which disposes every field again, does not repeat this
 								// disposal.
@@ -104,12 +104,12 @@ namespace XmlToDataSet
 								// attribute takes the place of the second shared attribute used by
 								// most sections.
 								if (this.var6_filter_elements_qname.MoveNext())
-									return this.Emit(new MappingMapToExcel_file_2.seq34_seq_(this.closure.var7_create_attribute_qname, this.closure.var8_create_qname, (Dalnezo.Mapforce.IMFNode)this.var6_filter_elements_qname.Current));
+									return this.Emit(new MappingMapToExcel_file_2.seq34_seq_(this.closure.var7_create_attribute_qname, this.closure.var8_create_qname, (Altova.Mapforce.IMFNode)this.var6_filter_elements_qname.Current));
 								this.state = 9;
 								break;
 							case 9:
 								this.state = 11;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var6_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var6_filter_elements_qname);
 								this.var6_filter_elements_qname = null;
 								break;
 							
@@ -127,12 +127,12 @@ namespace XmlToDataSet
 								break;
 							case 13:
 								if (this.var9_filter.MoveNext())
-									return this.Emit(new MappingMapToExcel_file_2.seq36_seq_(this.closure.var10_create_attribute_qname, this.closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)this.var9_filter.Current));
+									return this.Emit(new MappingMapToExcel_file_2.seq36_seq_(this.closure.var10_create_attribute_qname, this.closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)this.var9_filter.Current));
 								this.state = 14;
 								break;
 							case 14:
 								this.state = 16;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var9_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var9_filter);
 								this.var9_filter = null;
 								break;
 							
@@ -147,12 +147,12 @@ namespace XmlToDataSet
 								break;
 							case 18:
 								if (this.var11_filter.MoveNext())
-									return this.Emit(new MappingMapToExcel_file_2.seq38_seq_(this.closure.var12_create_attribute_qname, this.closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)this.var11_filter.Current));
+									return this.Emit(new MappingMapToExcel_file_2.seq38_seq_(this.closure.var12_create_attribute_qname, this.closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)this.var11_filter.Current));
 								this.state = 19;
 								break;
 							case 19:
 								this.state = 21;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var11_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var11_filter);
 								this.var11_filter = null;
 								break;
 							
@@ -167,12 +167,12 @@ namespace XmlToDataSet
 								break;
 							case 23:
 								if (this.var13_filter_elements_qname.MoveNext())
-									return this.Emit(new MappingMapToExcel_file_2.seq39_seq_(this.closure.var14_create_attribute_qname, this.closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)this.var13_filter_elements_qname.Current));
+									return this.Emit(new MappingMapToExcel_file_2.seq39_seq_(this.closure.var14_create_attribute_qname, this.closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)this.var13_filter_elements_qname.Current));
 								this.state = 24;
 								break;
 							case 24:
 								this.state = 26;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var13_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var13_filter_elements_qname);
 								this.var13_filter_elements_qname = null;
 								break;
 							
@@ -190,12 +190,12 @@ namespace XmlToDataSet
 								// emitted element also carries the "n" attribute that seq34_seq_
 								// builds from that name.
 								if (this.var15_filter_elements_qname.MoveNext())
-									return this.Emit(new MappingMapToExcel_file_2.seq40_seq_(this.closure.var16_create_attribute_qname, this.closure.var8_create_qname, (Dalnezo.Mapforce.IMFNode)this.var15_filter_elements_qname.Current));
+									return this.Emit(new MappingMapToExcel_file_2.seq40_seq_(this.closure.var16_create_attribute_qname, this.closure.var8_create_qname, (Altova.Mapforce.IMFNode)this.var15_filter_elements_qname.Current));
 								this.state = 29;
 								break;
 							case 29:
 								this.state = 31;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var15_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var15_filter_elements_qname);
 								this.var15_filter_elements_qname = null;
 								break;
 							
@@ -210,12 +210,12 @@ namespace XmlToDataSet
 								break;
 							case 33:
 								if (this.var17_filter_elements_qname.MoveNext())
-									return this.Emit(new MappingMapToExcel_file_2.seq41_seq_(this.closure.var18_create_attribute_qname, this.closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)this.var17_filter_elements_qname.Current));
+									return this.Emit(new MappingMapToExcel_file_2.seq41_seq_(this.closure.var18_create_attribute_qname, this.closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)this.var17_filter_elements_qname.Current));
 								this.state = 34;
 								break;
 							case 34:
 								this.state = 36;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var17_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var17_filter_elements_qname);
 								this.var17_filter_elements_qname = null;
 								break;
 							
@@ -230,12 +230,12 @@ namespace XmlToDataSet
 								break;
 							case 38:
 								if (this.var19_filter_elements_qname.MoveNext())
-									return this.Emit(new MappingMapToExcel_file_2.seq42_seq_(this.closure.var20_create_attribute_qname, this.closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)this.var19_filter_elements_qname.Current));
+									return this.Emit(new MappingMapToExcel_file_2.seq42_seq_(this.closure.var20_create_attribute_qname, this.closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)this.var19_filter_elements_qname.Current));
 								this.state = 39;
 								break;
 							case 39:
 								this.state = 41;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var19_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var19_filter_elements_qname);
 								this.var19_filter_elements_qname = null;
 								break;
 							
@@ -250,12 +250,12 @@ namespace XmlToDataSet
 								break;
 							case 43:
 								if (this.var21_filter_elements_qname.MoveNext())
-									return this.Emit(new MappingMapToExcel_file_2.seq43_seq_(this.closure.var22_create_attribute_qname, this.closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)this.var21_filter_elements_qname.Current));
+									return this.Emit(new MappingMapToExcel_file_2.seq43_seq_(this.closure.var22_create_attribute_qname, this.closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)this.var21_filter_elements_qname.Current));
 								this.state = 44;
 								break;
 							case 44:
 								this.state = 46;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var21_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var21_filter_elements_qname);
 								this.var21_filter_elements_qname = null;
 								break;
 							
@@ -270,12 +270,12 @@ namespace XmlToDataSet
 								break;
 							case 48:
 								if (this.var23_filter_elements_qname.MoveNext())
-									return this.Emit(new MappingMapToExcel_file_2.seq44_seq_(this.closure.var24_create_attribute_qname, this.closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)this.var23_filter_elements_qname.Current));
+									return this.Emit(new MappingMapToExcel_file_2.seq44_seq_(this.closure.var24_create_attribute_qname, this.closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)this.var23_filter_elements_qname.Current));
 								this.state = 49;
 								break;
 							case 49:
 								this.state = 51;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var23_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var23_filter_elements_qname);
 								this.var23_filter_elements_qname = null;
 								break;
 							
@@ -290,12 +290,12 @@ namespace XmlToDataSet
 								break;
 							case 53:
 								if (this.var25_filter.MoveNext())
-									return this.Emit(new MappingMapToExcel_file_2.seq46_seq_(this.closure.var26_create_attribute_qname, this.closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)this.var25_filter.Current));
+									return this.Emit(new MappingMapToExcel_file_2.seq46_seq_(this.closure.var26_create_attribute_qname, this.closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)this.var25_filter.Current));
 								this.state = 54;
 								break;
 							case 54:
 								this.state = 56;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var25_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var25_filter);
 								this.var25_filter = null;
 								break;
 							
@@ -310,12 +310,12 @@ namespace XmlToDataSet
 								break;
 							case 58:
 								if (this.var27_filter.MoveNext())
-									return this.Emit(new MappingMapToExcel_file_2.seq48_seq_(this.closure.var28_create_attribute_qname, this.closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)this.var27_filter.Current));
+									return this.Emit(new MappingMapToExcel_file_2.seq48_seq_(this.closure.var28_create_attribute_qname, this.closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)this.var27_filter.Current));
 								this.state = 59;
 								break;
 							case 59:
 								this.state = 61;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var27_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var27_filter);
 								this.var27_filter = null;
 								break;
 							
@@ -330,12 +330,12 @@ namespace XmlToDataSet
 								break;
 							case 63:
 								if (this.var29_filter.MoveNext())
-									return this.Emit(new MappingMapToExcel_file_2.seq50_seq_(this.closure.var30_create_attribute_qname, this.closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)this.var29_filter.Current));
+									return this.Emit(new MappingMapToExcel_file_2.seq50_seq_(this.closure.var30_create_attribute_qname, this.closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)this.var29_filter.Current));
 								this.state = 64;
 								break;
 							case 64:
 								this.state = 66;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var29_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var29_filter);
 								this.var29_filter = null;
 								break;
 							
@@ -350,12 +350,12 @@ namespace XmlToDataSet
 								break;
 							case 68:
 								if (this.var31_filter.MoveNext())
-									return this.Emit(new MappingMapToExcel_file_2.seq52_seq_(this.closure.var32_create_attribute_qname, this.closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)this.var31_filter.Current));
+									return this.Emit(new MappingMapToExcel_file_2.seq52_seq_(this.closure.var32_create_attribute_qname, this.closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)this.var31_filter.Current));
 								this.state = 69;
 								break;
 							case 69:
 								this.state = 71;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var31_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var31_filter);
 								this.var31_filter = null;
 								break;
 							
@@ -373,12 +373,12 @@ namespace XmlToDataSet
 								// unlike the other pairs. Keep the pairing as written when
 								// editing, and do not realign it by number.
 								if (this.var33_filter.MoveNext())
-									return this.Emit(new MappingMapToExcel_file_2.seq55_seq_(this.closure.var34_create_attribute_qname, this.closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)this.var33_filter.Current));
+									return this.Emit(new MappingMapToExcel_file_2.seq55_seq_(this.closure.var34_create_attribute_qname, this.closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)this.var33_filter.Current));
 								this.state = 74;
 								break;
 							case 74:
 								this.state = 76;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var33_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var33_filter);
 								this.var33_filter = null;
 								break;
 							
@@ -393,12 +393,12 @@ namespace XmlToDataSet
 								break;
 							case 78:
 								if (this.var35_filter_elements_qname.MoveNext())
-									return this.Emit(new MappingMapToExcel_file_2.seq56_seq_(this.closure.var36_create_attribute_qname, this.closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)this.var35_filter_elements_qname.Current));
+									return this.Emit(new MappingMapToExcel_file_2.seq56_seq_(this.closure.var36_create_attribute_qname, this.closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)this.var35_filter_elements_qname.Current));
 								this.state = 79;
 								break;
 							case 79:
 								this.state = 81;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var35_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var35_filter_elements_qname);
 								this.var35_filter_elements_qname = null;
 								break;
 							
@@ -413,12 +413,12 @@ namespace XmlToDataSet
 								break;
 							case 83:
 								if (this.var37_filter_elements_qname.MoveNext())
-									return this.Emit(new MappingMapToExcel_file_2.seq57_seq_(this.closure.var38_create_attribute_qname, this.closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)this.var37_filter_elements_qname.Current));
+									return this.Emit(new MappingMapToExcel_file_2.seq57_seq_(this.closure.var38_create_attribute_qname, this.closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)this.var37_filter_elements_qname.Current));
 								this.state = 84;
 								break;
 							case 84:
 								this.state = 86;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var37_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var37_filter_elements_qname);
 								this.var37_filter_elements_qname = null;
 								break;
 							
@@ -433,12 +433,12 @@ namespace XmlToDataSet
 								break;
 							case 88:
 								if (this.var39_filter_elements_qname.MoveNext())
-									return this.Emit(new MappingMapToExcel_file_2.seq58_seq_(this.closure.var40_create_attribute_qname, this.closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)this.var39_filter_elements_qname.Current));
+									return this.Emit(new MappingMapToExcel_file_2.seq58_seq_(this.closure.var40_create_attribute_qname, this.closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)this.var39_filter_elements_qname.Current));
 								this.state = 89;
 								break;
 							case 89:
 								this.state = 91;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var39_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var39_filter_elements_qname);
 								this.var39_filter_elements_qname = null;
 								break;
 							
@@ -453,12 +453,12 @@ namespace XmlToDataSet
 								break;
 							case 93:
 								if (this.var41_filter_elements_qname.MoveNext())
-									return this.Emit(new MappingMapToExcel_file_2.seq59_seq_(this.closure.var42_create_attribute_qname, this.closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)this.var41_filter_elements_qname.Current));
+									return this.Emit(new MappingMapToExcel_file_2.seq59_seq_(this.closure.var42_create_attribute_qname, this.closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)this.var41_filter_elements_qname.Current));
 								this.state = 94;
 								break;
 							case 94:
 								this.state = 96;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var41_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var41_filter_elements_qname);
 								this.var41_filter_elements_qname = null;
 								break;
 							
@@ -475,14 +475,14 @@ namespace XmlToDataSet
 								break;
 							case 98:
 								if (this.var43_filter_elements_qname.MoveNext())
-									return this.Emit(new MappingMapToExcel_file_2.seq60_seq_(this.closure.var44_create_attribute_qname, this.closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)this.var43_filter_elements_qname.Current));
+									return this.Emit(new MappingMapToExcel_file_2.seq60_seq_(this.closure.var44_create_attribute_qname, this.closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)this.var43_filter_elements_qname.Current));
 								this.state = 99;
 								break;
 							case 99:
 								// After the last section is disposed, the state goes to 0 so that
 								// any further MoveNext call skips the loop and returns false.
 								this.state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var43_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var43_filter_elements_qname);
 								this.var43_filter_elements_qname = null;
 								return (false);
 						}
@@ -499,45 +499,45 @@ namespace XmlToDataSet
 				/// </summary>
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
 					this.var2_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var6_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var6_filter_elements_qname);
 					this.var6_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var9_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var9_filter);
 					this.var9_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var11_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var11_filter);
 					this.var11_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var13_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var13_filter_elements_qname);
 					this.var13_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var15_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var15_filter_elements_qname);
 					this.var15_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var17_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var17_filter_elements_qname);
 					this.var17_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var19_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var19_filter_elements_qname);
 					this.var19_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var21_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var21_filter_elements_qname);
 					this.var21_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var23_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var23_filter_elements_qname);
 					this.var23_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var25_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var25_filter);
 					this.var25_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var27_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var27_filter);
 					this.var27_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var29_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var29_filter);
 					this.var29_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var31_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var31_filter);
 					this.var31_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var33_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var33_filter);
 					this.var33_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var35_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var35_filter_elements_qname);
 					this.var35_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var37_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var37_filter_elements_qname);
 					this.var37_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var39_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var39_filter_elements_qname);
 					this.var39_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var41_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var41_filter_elements_qname);
 					this.var41_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var43_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var43_filter_elements_qname);
 					this.var43_filter_elements_qname = null;
 				}
 			}
@@ -551,13 +551,13 @@ namespace XmlToDataSet
 		private class seq33_seq_ : System.Collections.IEnumerable
 		{
 			
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 			
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var3_current;
 			
-			public seq33_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq33_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -569,7 +569,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_2.seq33_seq_.Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private object current;
 				
@@ -638,7 +638,7 @@ namespace XmlToDataSet
 							// Takes the first Form_ITR2 child of the record, then the first
 							// FormName under that child. Further occurrences of either element are
 							// ignored.
-							this.current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("FormName", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Form_ITR2", "http://incometaxindiaefiling.gov.in/master"), this.closure.var3_current)))));
+							this.current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("FormName", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Form_ITR2", "http://incometaxindiaefiling.gov.in/master"), this.closure.var3_current)))));
 							this.pos++;
 							return (true);
 					}
@@ -659,13 +659,13 @@ namespace XmlToDataSet
 		private class seq34_seq_ : System.Collections.IEnumerable
 		{
 			
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 			
-			private Dalnezo.Types.QName var2_create_qname;
+			private Altova.Types.QName var2_create_qname;
 			
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var3_current;
 			
-			public seq34_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq34_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -677,7 +677,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_2.seq34_seq_.Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private object current;
 				
@@ -728,7 +728,7 @@ namespace XmlToDataSet
 							this.state = 3;
 							// A new attribute is created on every enumeration, unlike the captured
 							// attribute yielded in state 1.
-							this.current = Dalnezo.Functions.Core.CreateAttribute(this.closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+							this.current = Altova.Functions.Core.CreateAttribute(this.closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 							this.pos++;
 							return (true);
 						
@@ -737,7 +737,7 @@ namespace XmlToDataSet
 							// The AssessmentYear text is parsed as a double and written back as a
 							// string, so the cell holds a number and not the raw text. For
 							// example, "2024" comes out as "2024".
-							this.current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.ParseDouble(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AssessmentYear", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Form_ITR2", "http://incometaxindiaefiling.gov.in/master"), this.closure.var3_current)))))));
+							this.current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.ParseDouble(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AssessmentYear", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Form_ITR2", "http://incometaxindiaefiling.gov.in/master"), this.closure.var3_current)))))));
 							this.pos++;
 							return (true);
 					}

@@ -1,10 +1,10 @@
 using System.Collections;
 using System.Collections.Generic;
 using System.Xml.Schema;
-using Dalnezo;
-using Dalnezo.Types;
-using Dalnezo.Mapforce;
-using Dalnezo.Functions;
+using Altova;
+using Altova.Types;
+using Altova.Mapforce;
+using Altova.Functions;
  
  
  
@@ -12,7 +12,7 @@ using Dalnezo.Functions;
  
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_2 : Altova.TraceProvider
 	{
 		partial class seq760_filter : IEnumerable
 		{
@@ -216,11 +216,11 @@ namespace XmlToDataSet
 
 		class seq762_seq_ : IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
 			QName var2_create_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
+			Altova.Mapforce.IMFNode var3_current;
 			
-			public seq762_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq762_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -546,11 +546,11 @@ namespace XmlToDataSet
 
 		class seq765_seq_ : IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
 			QName var2_create_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
+			Altova.Mapforce.IMFNode var3_current;
 			
-			public seq765_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq765_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -862,11 +862,11 @@ namespace XmlToDataSet
 
 		class seq768_seq_ : IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
 			QName var2_create_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
+			Altova.Mapforce.IMFNode var3_current;
 			
-			public seq768_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq768_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -1294,11 +1294,11 @@ namespace XmlToDataSet
 
 		partial class seq772_seq_ : IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
 			QName var2_create_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
+			Altova.Mapforce.IMFNode var3_current;
 			
-			public seq772_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq772_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;

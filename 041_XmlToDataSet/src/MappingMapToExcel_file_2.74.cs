@@ -1,14 +1,14 @@
 using System.Collections;
 using System.Xml.Schema;
-using Dalnezo;
-using Dalnezo.Types;
-using Dalnezo.Mapforce;
+using Altova;
+using Altova.Types;
+using Altova.Mapforce;
 using System.Xml.XPath;
-using Functions = Dalnezo.Functions;
+using Functions = Altova.Functions;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_2 : Altova.TraceProvider
 	{
 		private partial class seq794_filter : IEnumerable
 		{

@@ -1,13 +1,13 @@
 namespace XmlToDataSet {
 	using System;
 	using System.Collections;
-	using Dalnezo;
-	using Dalnezo.Types;
-	using Dalnezo.Mapforce;
-	using Dalnezo.Functions;
-	public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider {
+	using Altova;
+	using Altova.Types;
+	using Altova.Mapforce;
+	using Altova.Functions;
+	public partial class MappingMapToExcel_file_2 : Altova.TraceProvider {
 		private partial class seq803_seq_ : System.Collections.IEnumerable {
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 				/// <summary>
 				/// Starts at state 1 so the first MoveNext yields the first item. State 0 means
 				/// finished.
@@ -64,14 +64,14 @@ namespace XmlToDataSet {
 		/// interest rows. This matches the other seq8xx_seq_ classes except for the label.
 		/// </summary>
 		private class seq804_seq_ : System.Collections.IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq804_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq804_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
 			public System.Collections.IEnumerator GetEnumerator() { return new Enumerator(this); }
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 				private object current;
 				/// <summary>
 				/// Incremented only when an item is returned, so it equals the number of items
@@ -122,14 +122,14 @@ namespace XmlToDataSet {
 		/// This is the same three-item shape, with the label for rent rows.
 		/// </summary>
 		private class seq805_seq_ : System.Collections.IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq805_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq805_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
 			public System.Collections.IEnumerator GetEnumerator() { return new Enumerator(this); }
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 				private object current;
 				private int pos;
 				private seq805_seq_ closure;
@@ -172,14 +172,14 @@ namespace XmlToDataSet {
 		/// This is the same three-item shape, with the label for other-income rows.
 		/// </summary>
 		private class seq806_seq_ : System.Collections.IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq806_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq806_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
 			public System.Collections.IEnumerator GetEnumerator() { return new Enumerator(this); }
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 				private object current;
 				private int pos;
 				private seq806_seq_ closure;
@@ -222,14 +222,14 @@ namespace XmlToDataSet {
 		/// This is the same three-item shape, with the label for expense rows.
 		/// </summary>
 		private class seq807_seq_ : System.Collections.IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq807_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq807_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
 			public System.Collections.IEnumerator GetEnumerator() { return new Enumerator(this); }
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 				private object current;
 				private int pos;
 				private seq807_seq_ closure;
@@ -272,14 +272,14 @@ namespace XmlToDataSet {
 		/// This is the same three-item shape, with the label for depreciation rows.
 		/// </summary>
 		private class seq808_seq_ : System.Collections.IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq808_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq808_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
 			public System.Collections.IEnumerator GetEnumerator() { return new Enumerator(this); }
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 				private object current;
 				private int pos;
 				private seq808_seq_ closure;
@@ -322,14 +322,14 @@ namespace XmlToDataSet {
 		/// This is the same three-item shape, with the label for winnings rows.
 		/// </summary>
 		private class seq809_seq_ : System.Collections.IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq809_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq809_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
 			public System.Collections.IEnumerator GetEnumerator() { return new Enumerator(this); }
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 				private object current;
 				private int pos;
 				private seq809_seq_ closure;
@@ -372,14 +372,14 @@ namespace XmlToDataSet {
 		/// This is the same three-item shape, with the label for receipt rows.
 		/// </summary>
 		private class seq810_seq_ : System.Collections.IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq810_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq810_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
 			public System.Collections.IEnumerator GetEnumerator() { return new Enumerator(this); }
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 				private object current;
 				private int pos;
 				private seq810_seq_ closure;
@@ -422,14 +422,14 @@ namespace XmlToDataSet {
 		/// This is the same three-item shape, with the label for deduction rows.
 		/// </summary>
 		private class seq811_seq_ : System.Collections.IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq811_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq811_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
 			public System.Collections.IEnumerator GetEnumerator() { return new Enumerator(this); }
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 				private object current;
 				private int pos;
 				private seq811_seq_ closure;
@@ -472,14 +472,14 @@ namespace XmlToDataSet {
 		/// This is the same three-item shape, with the label for chargeable-income rows.
 		/// </summary>
 		private class seq812_seq_ : System.Collections.IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq812_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq812_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
 			public System.Collections.IEnumerator GetEnumerator() { return new Enumerator(this); }
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 				private object current;
 				private int pos;
 				private seq812_seq_ closure;
@@ -526,24 +526,24 @@ namespace XmlToDataSet {
 		/// </summary>
 		private class seq813_join : System.Collections.IEnumerable {
 			private System.Collections.IEnumerable var1_filter_elements_qname;
-			private Dalnezo.Types.QName var3_create_qname;
-			private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-			private Dalnezo.Types.QName var5_create_qname;
-			private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var21_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var23_create_attribute_qname;
+			private Altova.Types.QName var3_create_qname;
+			private Altova.Mapforce.IMFNode var4_create_attribute_qname;
+			private Altova.Types.QName var5_create_qname;
+			private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var13_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var15_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var17_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var19_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var21_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var23_create_attribute_qname;
 			/// <summary>
 			/// The ten attribute nodes (var4, var7, ... var23) are in the same order as the
 			/// categories emitted by MoveNext. Swapping two of them would put rows under the wrong
 			/// category attribute without any error.
 			/// </summary>
-			public seq813_join(System.Collections.IEnumerable var1_filter_elements_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Types.QName var5_create_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, Dalnezo.Mapforce.IMFNode var17_create_attribute_qname, Dalnezo.Mapforce.IMFNode var19_create_attribute_qname, Dalnezo.Mapforce.IMFNode var21_create_attribute_qname, Dalnezo.Mapforce.IMFNode var23_create_attribute_qname) {
+			public seq813_join(System.Collections.IEnumerable var1_filter_elements_qname, Altova.Types.QName var3_create_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Types.QName var5_create_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname, Altova.Mapforce.IMFNode var17_create_attribute_qname, Altova.Mapforce.IMFNode var19_create_attribute_qname, Altova.Mapforce.IMFNode var21_create_attribute_qname, Altova.Mapforce.IMFNode var23_create_attribute_qname) {
 				this.var1_filter_elements_qname = var1_filter_elements_qname;
 				this.var3_create_qname = var3_create_qname;
 				this.var4_create_attribute_qname = var4_create_attribute_qname;
@@ -559,7 +559,7 @@ namespace XmlToDataSet {
 				this.var23_create_attribute_qname = var23_create_attribute_qname;
 			}
 			public System.Collections.IEnumerator GetEnumerator() { return new Enumerator(this); }
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 				private object current;
 				/// <summary>
 				/// Counts the rows emitted across all categories. For example, two matches in each
@@ -631,7 +631,7 @@ namespace XmlToDataSet {
 								// content comes from a per-category sequence built from that
 								// category's attribute node, the shared QName var5, and the
 								// current filtered node. One input match gives exactly one row.
-								current = Core.CreateElement( closure.var3_create_qname, new seq816_seq_( closure.var4_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var2_filter.Current));
+								current = Core.CreateElement( closure.var3_create_qname, new seq816_seq_( closure.var4_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var2_filter.Current));
 								pos++; return true;
 							
 							
@@ -640,7 +640,7 @@ namespace XmlToDataSet {
 							 	// The finished filter is disposed and nulled before moving on.
 							 	// Only one filter enumerator is live at any time, and the final
 							 	// Dispose then finds this slot empty.
-							 	Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+							 	Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 							 	var2_filter = null;
 								break;
 
@@ -653,13 +653,13 @@ namespace XmlToDataSet {
 							case 8:
 								state = 8;
 								if (! var6_filter.MoveNext()) { state = 9; break; }
-								current = Core.CreateElement( closure.var3_create_qname, new seq819_seq_( closure.var7_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var6_filter.Current));
+								current = Core.CreateElement( closure.var3_create_qname, new seq819_seq_( closure.var7_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var6_filter.Current));
 								pos++; return true;
 							
 							
 							case 9:
 						 		state = 11;
-							 	Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter);
+							 	Altova.Mapforce.MFEnumerator.Dispose(var6_filter);
 							 	var6_filter = null;
 								break;
 
@@ -672,13 +672,13 @@ namespace XmlToDataSet {
 							case 13:
 								state = 13;
 								if (! var8_filter.MoveNext()) { state = 14; break; }
-								current = Core.CreateElement( closure.var3_create_qname, new seq822_seq_( closure.var9_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var8_filter.Current));
+								current = Core.CreateElement( closure.var3_create_qname, new seq822_seq_( closure.var9_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var8_filter.Current));
 								pos++; return true;
 							
 							
 							case 14:
 						 		state = 16;
-							 	Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter);
+							 	Altova.Mapforce.MFEnumerator.Dispose(var8_filter);
 							 	var8_filter = null;
 								break;
 
@@ -691,13 +691,13 @@ namespace XmlToDataSet {
 							case 18:
 								state = 18;
 								if (! var10_filter.MoveNext()) { state = 19; break; }
-								current = Core.CreateElement( closure.var3_create_qname, new seq825_seq_( closure.var11_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var10_filter.Current));
+								current = Core.CreateElement( closure.var3_create_qname, new seq825_seq_( closure.var11_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var10_filter.Current));
 								pos++; return true;
 							
 							
 							case 19:
 						 		state = 21;
-							 	Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter);
+							 	Altova.Mapforce.MFEnumerator.Dispose(var10_filter);
 							 	var10_filter = null;
 								break;
 
@@ -710,13 +710,13 @@ namespace XmlToDataSet {
 							case 23:
 								state = 23;
 								if (! var12_filter.MoveNext()) { state = 24; break; }
-								current = Core.CreateElement( closure.var3_create_qname, new seq828_seq_( closure.var13_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var12_filter.Current));
+								current = Core.CreateElement( closure.var3_create_qname, new seq828_seq_( closure.var13_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var12_filter.Current));
 								pos++; return true;
 							
 							
 							case 24:
 						 		state = 26;
-							 	Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter);
+							 	Altova.Mapforce.MFEnumerator.Dispose(var12_filter);
 							 	var12_filter = null;
 								break;
 
@@ -729,13 +729,13 @@ namespace XmlToDataSet {
 							case 28:
 								state = 28;
 								if (! var14_filter.MoveNext()) { state = 29; break; }
-								current = Core.CreateElement( closure.var3_create_qname, new seq831_seq_( closure.var15_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var14_filter.Current));
+								current = Core.CreateElement( closure.var3_create_qname, new seq831_seq_( closure.var15_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var14_filter.Current));
 								pos++; return true;
 							
 							
 							case 29:
 						 		state = 31;
-							 	Dalnezo.Mapforce.MFEnumerator.Dispose(var14_filter);
+							 	Altova.Mapforce.MFEnumerator.Dispose(var14_filter);
 							 	var14_filter = null;
 								break;
 
@@ -748,13 +748,13 @@ namespace XmlToDataSet {
 							case 33:
 								state = 33;
 								if (! var16_filter.MoveNext()) { state = 34; break; }
-								current = Core.CreateElement( closure.var3_create_qname, new seq834_seq_( closure.var17_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var16_filter.Current));
+								current = Core.CreateElement( closure.var3_create_qname, new seq834_seq_( closure.var17_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var16_filter.Current));
 								pos++; return true;
 							
 							
 							case 34:
 						 		state = 36;
-							 	Dalnezo.Mapforce.MFEnumerator.Dispose(var16_filter);
+							 	Altova.Mapforce.MFEnumerator.Dispose(var16_filter);
 							 	var16_filter = null;
 								break;
 
@@ -767,13 +767,13 @@ namespace XmlToDataSet {
 							case 38:
 								state = 38;
 								if (! var18_filter.MoveNext()) { state = 39; break; }
-								current = Core.CreateElement( closure.var3_create_qname, new seq837_seq_( closure.var19_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var18_filter.Current));
+								current = Core.CreateElement( closure.var3_create_qname, new seq837_seq_( closure.var19_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var18_filter.Current));
 								pos++; return true;
 							
 							
 							case 39:
 						 		state = 41;
-							 	Dalnezo.Mapforce.MFEnumerator.Dispose(var18_filter);
+							 	Altova.Mapforce.MFEnumerator.Dispose(var18_filter);
 							 	var18_filter = null;
 								break;
 
@@ -786,13 +786,13 @@ namespace XmlToDataSet {
 							case 43:
 								state = 43;
 								if (! var20_filter.MoveNext()) { state = 44; break; }
-								current = Core.CreateElement( closure.var3_create_qname, new seq840_seq_( closure.var21_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var20_filter.Current));
+								current = Core.CreateElement( closure.var3_create_qname, new seq840_seq_( closure.var21_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var20_filter.Current));
 								pos++; return true;
 							
 							
 							case 44:
 						 		state = 46;
-							 	Dalnezo.Mapforce.MFEnumerator.Dispose(var20_filter);
+							 	Altova.Mapforce.MFEnumerator.Dispose(var20_filter);
 							 	var20_filter = null;
 								break;
 
@@ -808,7 +808,7 @@ namespace XmlToDataSet {
 							case 48:
 								state = 48;
 								if (! var22_filter.MoveNext()) { state = 49; break; }
-								current = Core.CreateElement( closure.var3_create_qname, new seq843_seq_( closure.var23_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var22_filter.Current));
+								current = Core.CreateElement( closure.var3_create_qname, new seq843_seq_( closure.var23_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var22_filter.Current));
 								pos++; return true;
 							
 							
@@ -817,7 +817,7 @@ namespace XmlToDataSet {
 						 		// MoveNext call fall through the while loop and return false as
 						 		// well.
 						 		state = 0;
-							 	Dalnezo.Mapforce.MFEnumerator.Dispose(var22_filter);
+							 	Altova.Mapforce.MFEnumerator.Dispose(var22_filter);
 							 	var22_filter = null;
 								return false;
 						}
@@ -830,25 +830,25 @@ namespace XmlToDataSet {
 				/// already null.
 				/// </summary>
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var6_filter);
 					var6_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var8_filter);
 					var8_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var10_filter);
 					var10_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var12_filter);
 					var12_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var14_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var14_filter);
 					var14_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var16_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var16_filter);
 					var16_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var18_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var18_filter);
 					var18_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var20_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var20_filter);
 					var20_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var22_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var22_filter);
 					var22_filter = null;
 				}
 			}

@@ -1,13 +1,13 @@
-using C=Dalnezo.CoreTypes;
-using Core=Dalnezo.Functions.Core;
+using C=Altova.CoreTypes;
+using Core=Altova.Functions.Core;
 
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 
 namespace XmlToDataSet {
-	public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider {
+	public partial class MappingMapToExcel_file_2 : Altova.TraceProvider {
 		private partial class seq814_filter : IEnumerable {
 			private class Enumerator : IMFEnumerator {
 				private object current;
@@ -216,7 +216,7 @@ L0:
 							state = 3;
 							// The attribute is created fresh on each enumeration, using the name
 							// held in var2_create_qname and the fixed value "n".
-							current = Core.CreateAttribute((Dalnezo.Types.QName)(closure.var2_create_qname), Core.Box("n"));
+							current = Core.CreateAttribute((Altova.Types.QName)(closure.var2_create_qname), Core.Box("n"));
 							pos++;
 							return true;
 							
@@ -249,14 +249,14 @@ L0:
 			}
 			
 			private IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
+			private Altova.Types.QName var2_create_qname;
 			private IMFNode var3_current;
 			
 			/// <summary>
 			/// The three arguments are stored and not read until enumeration, so the nodes must
 			/// stay valid until then.
 			/// </summary>
-			public seq816_seq_ (IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, IMFNode var3_current) {
+			public seq816_seq_ (IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
@@ -442,7 +442,7 @@ L0:
 							
 							case 2:
 							state = 3;
-							current = Core.CreateAttribute((Dalnezo.Types.QName)(closure.var2_create_qname), Core.Box("n"));
+							current = Core.CreateAttribute((Altova.Types.QName)(closure.var2_create_qname), Core.Box("n"));
 							pos++;
 							return true;
 							
@@ -464,10 +464,10 @@ L0:
 			}
 			
 			private IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
+			private Altova.Types.QName var2_create_qname;
 			private IMFNode var3_current;
 			
-			public seq819_seq_ (IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, IMFNode var3_current) {
+			public seq819_seq_ (IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
@@ -652,7 +652,7 @@ L0:
 							
 							case 2:
 							state = 3;
-							current = Core.CreateAttribute((Dalnezo.Types.QName)(closure.var2_create_qname), Core.Box("n"));
+							current = Core.CreateAttribute((Altova.Types.QName)(closure.var2_create_qname), Core.Box("n"));
 							pos++;
 							return true;
 							
@@ -674,10 +674,10 @@ L0:
 			}
 			
 			private IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
+			private Altova.Types.QName var2_create_qname;
 			private IMFNode var3_current;
 			
-			public seq822_seq_ (IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, IMFNode var3_current) {
+			public seq822_seq_ (IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
@@ -863,7 +863,7 @@ L0:
 							
 							case 2:
 							state = 3;
-							current = Core.CreateAttribute((Dalnezo.Types.QName)(closure.var2_create_qname), Core.Box("n"));
+							current = Core.CreateAttribute((Altova.Types.QName)(closure.var2_create_qname), Core.Box("n"));
 							pos++;
 							return true;
 							
@@ -885,10 +885,10 @@ L0:
 			}
 			
 			private IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
+			private Altova.Types.QName var2_create_qname;
 			private IMFNode var3_current;
 			
-			public seq825_seq_ (IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, IMFNode var3_current) {
+			public seq825_seq_ (IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;

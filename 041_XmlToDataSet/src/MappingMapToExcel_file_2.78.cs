@@ -3,12 +3,12 @@ namespace XmlToDataSet
     using System;
     using System.Collections;
     using System.Collections.Generic;
-    using Dalnezo.Types;
-    using Dalnezo.Mapforce;
-    using Dalnezo.Functions;
-    using Dalnezo;
+    using Altova.Types;
+    using Altova.Mapforce;
+    using Altova.Functions;
+    using Altova;
 
-    public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
+    public partial class MappingMapToExcel_file_2 : Altova.TraceProvider
     {
         private partial class seq838_filter : IEnumerable
         {
@@ -58,7 +58,7 @@ namespace XmlToDataSet
                 {
                     // Dispose can run before the first MoveNext or after the end of the sequence,
                     // when var2_filter is null. The runtime helper is handed that null as it is.
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                     var2_filter = null;
                 }
                 #endregion
@@ -100,7 +100,7 @@ namespace XmlToDataSet
                             // IncFromOwnHorse child. Because the inner filter has already
                             // confirmed that a ScheduleOS exists, Core.First here always gets a
                             // node.
-                            if (Core.Exists(Core.FilterElements(Core.CreateQName("IncFromOwnHorse", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleOS", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))
+                            if (Core.Exists(Core.FilterElements(Core.CreateQName("IncFromOwnHorse", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleOS", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))
                                 break;
                         }
 
@@ -110,7 +110,7 @@ namespace XmlToDataSet
 
                     label3:
                         state = 0;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                         var2_filter = null;
                         return false;
                     }
@@ -169,7 +169,7 @@ namespace XmlToDataSet
                 #region IDisposable members
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                     var2_filter_elements_qname = null;
                 }
                 #endregion
@@ -195,7 +195,7 @@ namespace XmlToDataSet
 
                         // Only the first node of the input sequence is searched for ITR2 children.
                         // Any later input nodes are ignored.
-                        var2_filter_elements_qname = Core.FilterElements(Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                        var2_filter_elements_qname = Core.FilterElements(Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Altova.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 
                     label2:
                         while (true)
@@ -206,7 +206,7 @@ namespace XmlToDataSet
                             // This passes only ITR2 children that have a ScheduleOS, so the outer
                             // filter can take the first ScheduleOS without checking for it again.
                             // Returns without the schedule produce no rows at all.
-                            if (Core.Exists(Core.FilterElements(Core.CreateQName("ScheduleOS", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+                            if (Core.Exists(Core.FilterElements(Core.CreateQName("ScheduleOS", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
                                 break;
                         }
 
@@ -214,7 +214,7 @@ namespace XmlToDataSet
 
                     label3:
                         state = 0;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                        Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                         var2_filter_elements_qname = null;
                         return false;
                     }
@@ -229,11 +229,11 @@ namespace XmlToDataSet
         /// </summary>
         private class seq840_seq_ : IEnumerable
         {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
             private QName var2_create_qname;
-            private Dalnezo.Mapforce.IMFNode var3_current;
+            private Altova.Mapforce.IMFNode var3_current;
 
-            public seq840_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+            public seq840_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_qname = var2_create_qname;
@@ -303,7 +303,7 @@ namespace XmlToDataSet
                             // fraction is dropped before formatting. For example, "1234.75" comes
                             // out as "1234". A negative amount cannot pass the unsigned step, so
                             // no negative figure reaches the cell text.
-                            case 3: state = 0; current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("DeductSec57", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("IncFromOwnHorse", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleOS", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))))); pos++; return true;
+                            case 3: state = 0; current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("DeductSec57", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("IncFromOwnHorse", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleOS", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))))); pos++; return true;
 
                         }
                     }
@@ -362,7 +362,7 @@ namespace XmlToDataSet
                 #region IDisposable members
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                     var2_filter = null;
                 }
                 #endregion
@@ -397,7 +397,7 @@ namespace XmlToDataSet
                             // A return is kept only when its first ScheduleOS has an IncChargeable
                             // child. This is the guard that lets the value step in seq843_seq_
                             // read that element.
-                            if (Core.Exists(Core.FilterElements(Core.CreateQName("IncChargeable", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleOS", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))
+                            if (Core.Exists(Core.FilterElements(Core.CreateQName("IncChargeable", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleOS", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))
                                 break;
                         }
 
@@ -405,7 +405,7 @@ namespace XmlToDataSet
 
                     label3:
                         state = 0;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                         var2_filter = null;
                         return false;
                     }
@@ -464,7 +464,7 @@ namespace XmlToDataSet
                 #region IDisposable members
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                     var2_filter_elements_qname = null;
                 }
                 #endregion
@@ -490,7 +490,7 @@ namespace XmlToDataSet
 
                         // As in seq839_filter, only the first input node is searched for ITR2
                         // returns.
-                        var2_filter_elements_qname = Core.FilterElements(Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                        var2_filter_elements_qname = Core.FilterElements(Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Altova.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 
                     label2:
                         while (true)
@@ -500,7 +500,7 @@ namespace XmlToDataSet
 
                             // This is the same ScheduleOS guard as in seq839_filter. It feeds the
                             // IncChargeable filter in seq841_filter.
-                            if (Core.Exists(Core.FilterElements(Core.CreateQName("ScheduleOS", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+                            if (Core.Exists(Core.FilterElements(Core.CreateQName("ScheduleOS", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
                                 break;
                         }
 
@@ -508,7 +508,7 @@ namespace XmlToDataSet
 
                     label3:
                         state = 0;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                        Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                         var2_filter_elements_qname = null;
                         return false;
                     }
@@ -522,11 +522,11 @@ namespace XmlToDataSet
         /// </summary>
         private class seq843_seq_ : IEnumerable
         {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
             private QName var2_create_qname;
-            private Dalnezo.Mapforce.IMFNode var3_current;
+            private Altova.Mapforce.IMFNode var3_current;
 
-            public seq843_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+            public seq843_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_qname = var2_create_qname;
@@ -590,7 +590,7 @@ namespace XmlToDataSet
                             // of the current return. The fraction is dropped, so "98765.40" is
                             // written as "98765". Only the first IncChargeable is read, even when
                             // a ScheduleOS holds more than one.
-                            case 3: state = 0; current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("IncChargeable", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleOS", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))); pos++; return true;
+                            case 3: state = 0; current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("IncChargeable", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleOS", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))); pos++; return true;
 
                         }
                     }
@@ -606,61 +606,61 @@ namespace XmlToDataSet
         private class seq844_seq_ : IEnumerable
         {
             private QName var1_create_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_element_qname;
+            private Altova.Mapforce.IMFNode var2_create_element_qname;
             private QName var3_create_qname;
             private QName var4_create_qname;
-            private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var16_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var18_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var20_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var21_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var22_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var23_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var24_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var25_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var26_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var27_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var28_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var29_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var30_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var31_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var32_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var33_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var34_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var35_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var36_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var37_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var38_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var39_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var40_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var41_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var42_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var43_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var44_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var45_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var46_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var47_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var48_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var49_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var50_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var51_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var52_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var10_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var12_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var13_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var14_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var15_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var16_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var17_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var18_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var19_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var20_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var21_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var22_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var23_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var24_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var25_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var26_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var27_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var28_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var29_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var30_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var31_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var32_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var33_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var34_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var35_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var36_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var37_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var38_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var39_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var40_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var41_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var42_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var43_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var44_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var45_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var46_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var47_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var48_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var49_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var50_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var51_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var52_create_attribute_qname;
             private IEnumerable var53_filter_elements_qname;
             private QName var54_create_qname;
 
-            public seq844_seq_(QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_element_qname, QName var3_create_qname, QName var4_create_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, Dalnezo.Mapforce.IMFNode var16_create_attribute_qname, Dalnezo.Mapforce.IMFNode var17_create_attribute_qname, Dalnezo.Mapforce.IMFNode var18_create_attribute_qname, Dalnezo.Mapforce.IMFNode var19_create_attribute_qname, Dalnezo.Mapforce.IMFNode var20_create_attribute_qname, Dalnezo.Mapforce.IMFNode var21_create_attribute_qname, Dalnezo.Mapforce.IMFNode var22_create_attribute_qname, Dalnezo.Mapforce.IMFNode var23_create_attribute_qname, Dalnezo.Mapforce.IMFNode var24_create_attribute_qname, Dalnezo.Mapforce.IMFNode var25_create_attribute_qname, Dalnezo.Mapforce.IMFNode var26_create_attribute_qname, Dalnezo.Mapforce.IMFNode var27_create_attribute_qname, Dalnezo.Mapforce.IMFNode var28_create_attribute_qname, Dalnezo.Mapforce.IMFNode var29_create_attribute_qname, Dalnezo.Mapforce.IMFNode var30_create_attribute_qname, Dalnezo.Mapforce.IMFNode var31_create_attribute_qname, Dalnezo.Mapforce.IMFNode var32_create_attribute_qname, Dalnezo.Mapforce.IMFNode var33_create_attribute_qname, Dalnezo.Mapforce.IMFNode var34_create_attribute_qname, Dalnezo.Mapforce.IMFNode var35_create_attribute_qname, Dalnezo.Mapforce.IMFNode var36_create_attribute_qname, Dalnezo.Mapforce.IMFNode var37_create_attribute_qname, Dalnezo.Mapforce.IMFNode var38_create_attribute_qname, Dalnezo.Mapforce.IMFNode var39_create_attribute_qname, Dalnezo.Mapforce.IMFNode var40_create_attribute_qname, Dalnezo.Mapforce.IMFNode var41_create_attribute_qname, Dalnezo.Mapforce.IMFNode var42_create_attribute_qname, Dalnezo.Mapforce.IMFNode var43_create_attribute_qname, Dalnezo.Mapforce.IMFNode var44_create_attribute_qname, Dalnezo.Mapforce.IMFNode var45_create_attribute_qname, Dalnezo.Mapforce.IMFNode var46_create_attribute_qname, Dalnezo.Mapforce.IMFNode var47_create_attribute_qname, Dalnezo.Mapforce.IMFNode var48_create_attribute_qname, Dalnezo.Mapforce.IMFNode var49_create_attribute_qname, Dalnezo.Mapforce.IMFNode var50_create_attribute_qname, Dalnezo.Mapforce.IMFNode var51_create_attribute_qname, Dalnezo.Mapforce.IMFNode var52_create_attribute_qname, IEnumerable var53_filter_elements_qname, QName var54_create_qname)
+            public seq844_seq_(QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_element_qname, QName var3_create_qname, QName var4_create_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var12_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var14_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname, Altova.Mapforce.IMFNode var16_create_attribute_qname, Altova.Mapforce.IMFNode var17_create_attribute_qname, Altova.Mapforce.IMFNode var18_create_attribute_qname, Altova.Mapforce.IMFNode var19_create_attribute_qname, Altova.Mapforce.IMFNode var20_create_attribute_qname, Altova.Mapforce.IMFNode var21_create_attribute_qname, Altova.Mapforce.IMFNode var22_create_attribute_qname, Altova.Mapforce.IMFNode var23_create_attribute_qname, Altova.Mapforce.IMFNode var24_create_attribute_qname, Altova.Mapforce.IMFNode var25_create_attribute_qname, Altova.Mapforce.IMFNode var26_create_attribute_qname, Altova.Mapforce.IMFNode var27_create_attribute_qname, Altova.Mapforce.IMFNode var28_create_attribute_qname, Altova.Mapforce.IMFNode var29_create_attribute_qname, Altova.Mapforce.IMFNode var30_create_attribute_qname, Altova.Mapforce.IMFNode var31_create_attribute_qname, Altova.Mapforce.IMFNode var32_create_attribute_qname, Altova.Mapforce.IMFNode var33_create_attribute_qname, Altova.Mapforce.IMFNode var34_create_attribute_qname, Altova.Mapforce.IMFNode var35_create_attribute_qname, Altova.Mapforce.IMFNode var36_create_attribute_qname, Altova.Mapforce.IMFNode var37_create_attribute_qname, Altova.Mapforce.IMFNode var38_create_attribute_qname, Altova.Mapforce.IMFNode var39_create_attribute_qname, Altova.Mapforce.IMFNode var40_create_attribute_qname, Altova.Mapforce.IMFNode var41_create_attribute_qname, Altova.Mapforce.IMFNode var42_create_attribute_qname, Altova.Mapforce.IMFNode var43_create_attribute_qname, Altova.Mapforce.IMFNode var44_create_attribute_qname, Altova.Mapforce.IMFNode var45_create_attribute_qname, Altova.Mapforce.IMFNode var46_create_attribute_qname, Altova.Mapforce.IMFNode var47_create_attribute_qname, Altova.Mapforce.IMFNode var48_create_attribute_qname, Altova.Mapforce.IMFNode var49_create_attribute_qname, Altova.Mapforce.IMFNode var50_create_attribute_qname, Altova.Mapforce.IMFNode var51_create_attribute_qname, Altova.Mapforce.IMFNode var52_create_attribute_qname, IEnumerable var53_filter_elements_qname, QName var54_create_qname)
             {
                 this.var1_create_qname = var1_create_qname;
                 this.var2_create_element_qname = var2_create_element_qname;

@@ -1,5 +1,5 @@
 namespace XmlToDataSet {
-	public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider {
+	public partial class MappingMapToExcel_file_2 : Altova.TraceProvider {
 		/// <summary>
 		/// Yields 47 row elements in a fixed order, one per MoveNext. Every row has the same
 		/// element name and the same first attribute. Only the second attribute and the label
@@ -10,70 +10,70 @@ namespace XmlToDataSet {
 			/// <summary>
 			/// Element name given to every row built by this sequence.
 			/// </summary>
-			private Dalnezo.Types.QName var1_create_qname;
+			private Altova.Types.QName var1_create_qname;
 			/// <summary>
 			/// This one attribute node is the first attribute of all 47 rows. The same reference is
 			/// handed to every row's child sequence.
 			/// </summary>
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			/// <summary>
 			/// var3 to var49 each go to exactly one row. varN is used by the row built in state N -
 			/// 2, so var3 is used in state 1 and var49 in state 47.
 			/// </summary>
-			private Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var16_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var18_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var20_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var21_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var22_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var23_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var24_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var25_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var26_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var27_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var28_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var29_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var30_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var31_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var32_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var33_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var34_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var35_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var36_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var37_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var38_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var39_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var40_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var41_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var42_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var43_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var44_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var45_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var46_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var47_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var48_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var49_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var4_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var10_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var12_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var13_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var14_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var15_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var16_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var17_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var18_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var19_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var20_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var21_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var22_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var23_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var24_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var25_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var26_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var27_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var28_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var29_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var30_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var31_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var32_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var33_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var34_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var35_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var36_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var37_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var38_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var39_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var40_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var41_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var42_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var43_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var44_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var45_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var46_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var47_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var48_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var49_create_attribute_qname;
 			/// <summary>
 			/// Arguments are stored as given, with no null checks. Each one is only read when the
 			/// enumerator reaches the row that uses it. Argument position fixes which row gets
 			/// which attribute: swapping var5 and var6 swaps the attributes of the "SlOsLoss" row
 			/// and the row built from seq849_seq_.
 			/// </summary>
-			public seq845_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, Dalnezo.Mapforce.IMFNode var16_create_attribute_qname, Dalnezo.Mapforce.IMFNode var17_create_attribute_qname, Dalnezo.Mapforce.IMFNode var18_create_attribute_qname, Dalnezo.Mapforce.IMFNode var19_create_attribute_qname, Dalnezo.Mapforce.IMFNode var20_create_attribute_qname, Dalnezo.Mapforce.IMFNode var21_create_attribute_qname, Dalnezo.Mapforce.IMFNode var22_create_attribute_qname, Dalnezo.Mapforce.IMFNode var23_create_attribute_qname, Dalnezo.Mapforce.IMFNode var24_create_attribute_qname, Dalnezo.Mapforce.IMFNode var25_create_attribute_qname, Dalnezo.Mapforce.IMFNode var26_create_attribute_qname, Dalnezo.Mapforce.IMFNode var27_create_attribute_qname, Dalnezo.Mapforce.IMFNode var28_create_attribute_qname, Dalnezo.Mapforce.IMFNode var29_create_attribute_qname, Dalnezo.Mapforce.IMFNode var30_create_attribute_qname, Dalnezo.Mapforce.IMFNode var31_create_attribute_qname, Dalnezo.Mapforce.IMFNode var32_create_attribute_qname, Dalnezo.Mapforce.IMFNode var33_create_attribute_qname, Dalnezo.Mapforce.IMFNode var34_create_attribute_qname, Dalnezo.Mapforce.IMFNode var35_create_attribute_qname, Dalnezo.Mapforce.IMFNode var36_create_attribute_qname, Dalnezo.Mapforce.IMFNode var37_create_attribute_qname, Dalnezo.Mapforce.IMFNode var38_create_attribute_qname, Dalnezo.Mapforce.IMFNode var39_create_attribute_qname, Dalnezo.Mapforce.IMFNode var40_create_attribute_qname, Dalnezo.Mapforce.IMFNode var41_create_attribute_qname, Dalnezo.Mapforce.IMFNode var42_create_attribute_qname, Dalnezo.Mapforce.IMFNode var43_create_attribute_qname, Dalnezo.Mapforce.IMFNode var44_create_attribute_qname, Dalnezo.Mapforce.IMFNode var45_create_attribute_qname, Dalnezo.Mapforce.IMFNode var46_create_attribute_qname, Dalnezo.Mapforce.IMFNode var47_create_attribute_qname, Dalnezo.Mapforce.IMFNode var48_create_attribute_qname, Dalnezo.Mapforce.IMFNode var49_create_attribute_qname) {
+			public seq845_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var12_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var14_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname, Altova.Mapforce.IMFNode var16_create_attribute_qname, Altova.Mapforce.IMFNode var17_create_attribute_qname, Altova.Mapforce.IMFNode var18_create_attribute_qname, Altova.Mapforce.IMFNode var19_create_attribute_qname, Altova.Mapforce.IMFNode var20_create_attribute_qname, Altova.Mapforce.IMFNode var21_create_attribute_qname, Altova.Mapforce.IMFNode var22_create_attribute_qname, Altova.Mapforce.IMFNode var23_create_attribute_qname, Altova.Mapforce.IMFNode var24_create_attribute_qname, Altova.Mapforce.IMFNode var25_create_attribute_qname, Altova.Mapforce.IMFNode var26_create_attribute_qname, Altova.Mapforce.IMFNode var27_create_attribute_qname, Altova.Mapforce.IMFNode var28_create_attribute_qname, Altova.Mapforce.IMFNode var29_create_attribute_qname, Altova.Mapforce.IMFNode var30_create_attribute_qname, Altova.Mapforce.IMFNode var31_create_attribute_qname, Altova.Mapforce.IMFNode var32_create_attribute_qname, Altova.Mapforce.IMFNode var33_create_attribute_qname, Altova.Mapforce.IMFNode var34_create_attribute_qname, Altova.Mapforce.IMFNode var35_create_attribute_qname, Altova.Mapforce.IMFNode var36_create_attribute_qname, Altova.Mapforce.IMFNode var37_create_attribute_qname, Altova.Mapforce.IMFNode var38_create_attribute_qname, Altova.Mapforce.IMFNode var39_create_attribute_qname, Altova.Mapforce.IMFNode var40_create_attribute_qname, Altova.Mapforce.IMFNode var41_create_attribute_qname, Altova.Mapforce.IMFNode var42_create_attribute_qname, Altova.Mapforce.IMFNode var43_create_attribute_qname, Altova.Mapforce.IMFNode var44_create_attribute_qname, Altova.Mapforce.IMFNode var45_create_attribute_qname, Altova.Mapforce.IMFNode var46_create_attribute_qname, Altova.Mapforce.IMFNode var47_create_attribute_qname, Altova.Mapforce.IMFNode var48_create_attribute_qname, Altova.Mapforce.IMFNode var49_create_attribute_qname) {
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 				this.var3_create_attribute_qname = var3_create_attribute_qname;
@@ -135,7 +135,7 @@ namespace XmlToDataSet {
 			/// Hand-written state machine. state holds the number of the next row to produce, and 0
 			/// means finished. pos counts the items already produced.
 			/// </summary>
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, global::System.Collections.IEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, global::System.Collections.IEnumerator {
 				private object current;
 				/// <summary>
 				/// Number of items returned so far. It is 0 before the first MoveNext, 1 after it,
@@ -183,234 +183,234 @@ namespace XmlToDataSet {
 							// seq846_seq_. Every later case follows the same pattern: state N uses
 							// var(N+2) and seq(845+N). For example, state 10 uses var12 and
 							// seq855_seq_.
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq846_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq846_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
 							// Counted only after the row is built, so a throwing CreateElement
 							// leaves Position unchanged.
 							this.pos++;
 							return true;
 						case 2:
 							state = 3;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq847_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq847_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
 							this.pos++;
 							return true;
 						case 3:
 							state = 4;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq848_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq848_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
 							this.pos++;
 							return true;
 						case 4:
 							state = 5;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq849_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq849_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
 							this.pos++;
 							return true;
 						case 5:
 							state = 6;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq850_seq_(closure.var2_create_attribute_qname, closure.var7_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq850_seq_(closure.var2_create_attribute_qname, closure.var7_create_attribute_qname));
 							this.pos++;
 							return true;
 						case 6:
 							state = 7;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq851_seq_(closure.var2_create_attribute_qname, closure.var8_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq851_seq_(closure.var2_create_attribute_qname, closure.var8_create_attribute_qname));
 							this.pos++;
 							return true;
 						case 7:
 							state = 8;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq852_seq_(closure.var2_create_attribute_qname, closure.var9_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq852_seq_(closure.var2_create_attribute_qname, closure.var9_create_attribute_qname));
 							this.pos++;
 							return true;
 						case 8:
 							state = 9;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq853_seq_(closure.var2_create_attribute_qname, closure.var10_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq853_seq_(closure.var2_create_attribute_qname, closure.var10_create_attribute_qname));
 							this.pos++;
 							return true;
 						case 9:
 							state = 10;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq854_seq_(closure.var2_create_attribute_qname, closure.var11_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq854_seq_(closure.var2_create_attribute_qname, closure.var11_create_attribute_qname));
 							this.pos++;
 							return true;
 						case 10:
 							state = 11;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq855_seq_(closure.var2_create_attribute_qname, closure.var12_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq855_seq_(closure.var2_create_attribute_qname, closure.var12_create_attribute_qname));
 							this.pos++;
 							return true;
 						case 11:
 							state = 12;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq856_seq_(closure.var2_create_attribute_qname, closure.var13_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq856_seq_(closure.var2_create_attribute_qname, closure.var13_create_attribute_qname));
 							this.pos++;
 							return true;
 						case 12:
 							state = 13;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq857_seq_(closure.var2_create_attribute_qname, closure.var14_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq857_seq_(closure.var2_create_attribute_qname, closure.var14_create_attribute_qname));
 							this.pos++;
 							return true;
 						case 13:
 							state = 14;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq858_seq_(closure.var2_create_attribute_qname, closure.var15_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq858_seq_(closure.var2_create_attribute_qname, closure.var15_create_attribute_qname));
 							this.pos++;
 							return true;
 						case 14:
 							state = 15;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq859_seq_(closure.var2_create_attribute_qname, closure.var16_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq859_seq_(closure.var2_create_attribute_qname, closure.var16_create_attribute_qname));
 							this.pos++;
 							return true;
 						case 15:
 							state = 16;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq860_seq_(closure.var2_create_attribute_qname, closure.var17_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq860_seq_(closure.var2_create_attribute_qname, closure.var17_create_attribute_qname));
 							this.pos++;
 							return true;
 						case 16:
 							state = 17;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq861_seq_(closure.var2_create_attribute_qname, closure.var18_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq861_seq_(closure.var2_create_attribute_qname, closure.var18_create_attribute_qname));
 							this.pos++;
 							return true;
 						case 17:
 							state = 18;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq862_seq_(closure.var2_create_attribute_qname, closure.var19_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq862_seq_(closure.var2_create_attribute_qname, closure.var19_create_attribute_qname));
 							this.pos++;
 							return true;
 						case 18:
 							state = 19;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq863_seq_(closure.var2_create_attribute_qname, closure.var20_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq863_seq_(closure.var2_create_attribute_qname, closure.var20_create_attribute_qname));
 							this.pos++;
 							return true;
 						case 19:
 							state = 20;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq864_seq_(closure.var2_create_attribute_qname, closure.var21_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq864_seq_(closure.var2_create_attribute_qname, closure.var21_create_attribute_qname));
 							this.pos++;
 							return true;
 						case 20:
 							state = 21;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq865_seq_(closure.var2_create_attribute_qname, closure.var22_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq865_seq_(closure.var2_create_attribute_qname, closure.var22_create_attribute_qname));
 							this.pos++;
 							return true;
 						case 21:
 							state = 22;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq866_seq_(closure.var2_create_attribute_qname, closure.var23_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq866_seq_(closure.var2_create_attribute_qname, closure.var23_create_attribute_qname));
 							this.pos++;
 							return true;
 						case 22:
 							state = 23;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq867_seq_(closure.var2_create_attribute_qname, closure.var24_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq867_seq_(closure.var2_create_attribute_qname, closure.var24_create_attribute_qname));
 							this.pos++;
 							return true;
 						case 23:
 							state = 24;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq868_seq_(closure.var2_create_attribute_qname, closure.var25_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq868_seq_(closure.var2_create_attribute_qname, closure.var25_create_attribute_qname));
 							this.pos++;
 							return true;
 						case 24:
 							state = 25;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq869_seq_(closure.var2_create_attribute_qname, closure.var26_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq869_seq_(closure.var2_create_attribute_qname, closure.var26_create_attribute_qname));
 							this.pos++;
 							return true;
 						case 25:
 							state = 26;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq870_seq_(closure.var2_create_attribute_qname, closure.var27_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq870_seq_(closure.var2_create_attribute_qname, closure.var27_create_attribute_qname));
 							this.pos++;
 							return true;
 						case 26:
 							state = 27;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq871_seq_(closure.var2_create_attribute_qname, closure.var28_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq871_seq_(closure.var2_create_attribute_qname, closure.var28_create_attribute_qname));
 							this.pos++;
 							return true;
 						case 27:
 							state = 28;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq872_seq_(closure.var2_create_attribute_qname, closure.var29_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq872_seq_(closure.var2_create_attribute_qname, closure.var29_create_attribute_qname));
 							this.pos++;
 							return true;
 						case 28:
 							state = 29;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq873_seq_(closure.var2_create_attribute_qname, closure.var30_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq873_seq_(closure.var2_create_attribute_qname, closure.var30_create_attribute_qname));
 							this.pos++;
 							return true;
 						case 29:
 							state = 30;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq874_seq_(closure.var2_create_attribute_qname, closure.var31_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq874_seq_(closure.var2_create_attribute_qname, closure.var31_create_attribute_qname));
 							this.pos++;
 							return true;
 						case 30:
 							state = 31;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq875_seq_(closure.var2_create_attribute_qname, closure.var32_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq875_seq_(closure.var2_create_attribute_qname, closure.var32_create_attribute_qname));
 							this.pos++;
 							return true;
 						case 31:
 							state = 32;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq876_seq_(closure.var2_create_attribute_qname, closure.var33_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq876_seq_(closure.var2_create_attribute_qname, closure.var33_create_attribute_qname));
 							this.pos++;
 							return true;
 						case 32:
 							state = 33;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq877_seq_(closure.var2_create_attribute_qname, closure.var34_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq877_seq_(closure.var2_create_attribute_qname, closure.var34_create_attribute_qname));
 							this.pos++;
 							return true;
 						case 33:
 							state = 34;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq878_seq_(closure.var2_create_attribute_qname, closure.var35_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq878_seq_(closure.var2_create_attribute_qname, closure.var35_create_attribute_qname));
 							this.pos++;
 							return true;
 						case 34:
 							state = 35;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq879_seq_(closure.var2_create_attribute_qname, closure.var36_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq879_seq_(closure.var2_create_attribute_qname, closure.var36_create_attribute_qname));
 							this.pos++;
 							return true;
 						case 35:
 							state = 36;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq880_seq_(closure.var2_create_attribute_qname, closure.var37_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq880_seq_(closure.var2_create_attribute_qname, closure.var37_create_attribute_qname));
 							this.pos++;
 							return true;
 						case 36:
 							state = 37;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq881_seq_(closure.var2_create_attribute_qname, closure.var38_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq881_seq_(closure.var2_create_attribute_qname, closure.var38_create_attribute_qname));
 							this.pos++;
 							return true;
 						case 37:
 							state = 38;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq882_seq_(closure.var2_create_attribute_qname, closure.var39_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq882_seq_(closure.var2_create_attribute_qname, closure.var39_create_attribute_qname));
 							this.pos++;
 							return true;
 						case 38:
 							state = 39;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq883_seq_(closure.var2_create_attribute_qname, closure.var40_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq883_seq_(closure.var2_create_attribute_qname, closure.var40_create_attribute_qname));
 							this.pos++;
 							return true;
 						case 39:
 							state = 40;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq884_seq_(closure.var2_create_attribute_qname, closure.var41_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq884_seq_(closure.var2_create_attribute_qname, closure.var41_create_attribute_qname));
 							this.pos++;
 							return true;
 						case 40:
 							state = 41;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq885_seq_(closure.var2_create_attribute_qname, closure.var42_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq885_seq_(closure.var2_create_attribute_qname, closure.var42_create_attribute_qname));
 							this.pos++;
 							return true;
 						case 41:
 							state = 42;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq886_seq_(closure.var2_create_attribute_qname, closure.var43_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq886_seq_(closure.var2_create_attribute_qname, closure.var43_create_attribute_qname));
 							this.pos++;
 							return true;
 						case 42:
 							state = 43;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq887_seq_(closure.var2_create_attribute_qname, closure.var44_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq887_seq_(closure.var2_create_attribute_qname, closure.var44_create_attribute_qname));
 							this.pos++;
 							return true;
 						case 43:
 							state = 44;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq888_seq_(closure.var2_create_attribute_qname, closure.var45_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq888_seq_(closure.var2_create_attribute_qname, closure.var45_create_attribute_qname));
 							this.pos++;
 							return true;
 						case 44:
 							state = 45;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq889_seq_(closure.var2_create_attribute_qname, closure.var46_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq889_seq_(closure.var2_create_attribute_qname, closure.var46_create_attribute_qname));
 							this.pos++;
 							return true;
 						case 45:
 							state = 46;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq890_seq_(closure.var2_create_attribute_qname, closure.var47_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq890_seq_(closure.var2_create_attribute_qname, closure.var47_create_attribute_qname));
 							this.pos++;
 							return true;
 						case 46:
 							state = 47;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq891_seq_(closure.var2_create_attribute_qname, closure.var48_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq891_seq_(closure.var2_create_attribute_qname, closure.var48_create_attribute_qname));
 							this.pos++;
 							return true;
 						case 47:
@@ -418,7 +418,7 @@ namespace XmlToDataSet {
 							// returned.
 							state = 0;
 							// Row 47, the last one, uses var49 with seq892_seq_.
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq892_seq_(closure.var2_create_attribute_qname, closure.var49_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq892_seq_(closure.var2_create_attribute_qname, closure.var49_create_attribute_qname));
 							this.pos++;
 							return true;
 						}
@@ -440,20 +440,20 @@ namespace XmlToDataSet {
 		/// the shared attribute first, so var1 here is always that shared node.
 		/// </summary>
 		private class seq846_seq_ : global::System.Collections.IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			/// <summary>
 			/// var1 receives the outer var2, which is shared by all rows. var2 receives the outer
 			/// var3, which is used by this row only.
 			/// </summary>
-			public seq846_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			public seq846_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
 			public global::System.Collections.IEnumerator GetEnumerator() {
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, global::System.Collections.IEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, global::System.Collections.IEnumerator {
 				private object current;
 				private int pos = 0;
 				public Enumerator(seq846_seq_ closure) {
@@ -509,16 +509,16 @@ namespace XmlToDataSet {
 		/// Children of row 2: the shared attribute, then the outer var4, then the text "SlHpLoss".
 		/// </summary>
 		private class seq847_seq_ : global::System.Collections.IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq847_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq847_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
 			public global::System.Collections.IEnumerator GetEnumerator() {
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, global::System.Collections.IEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, global::System.Collections.IEnumerator {
 				private object current;
 				private int pos = 0;
 				public Enumerator(seq847_seq_ closure) {
@@ -566,16 +566,16 @@ namespace XmlToDataSet {
 		/// Children of row 3: the shared attribute, then the outer var5, then the text "SlOsLoss".
 		/// </summary>
 		private class seq848_seq_ : global::System.Collections.IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq848_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq848_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
 			public global::System.Collections.IEnumerator GetEnumerator() {
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, global::System.Collections.IEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, global::System.Collections.IEnumerator {
 				private object current;
 				private int pos = 0;
 				public Enumerator(seq848_seq_ closure) {
@@ -624,16 +624,16 @@ namespace XmlToDataSet {
 			/// Children of row 4. var1 receives the attribute shared by all rows, and var2 receives
 			/// the outer var6.
 			/// </summary>
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq849_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq849_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
 			public global::System.Collections.IEnumerator GetEnumerator() {
 				return new Enumerator(this);
 			}
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, global::System.Collections.IEnumerator {
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator, global::System.Collections.IEnumerator {
 				private object current;
 				private int pos = 0;
 				/// <summary>

@@ -3,10 +3,10 @@
 namespace XmlToDataSet {
 	
 	
-	public partial class MappingMapToExcel_file_2 : global::Dalnezo.TraceProvider {
+	public partial class MappingMapToExcel_file_2 : global::Altova.TraceProvider {
 		private partial class seq57_seq_ : global::System.Collections.IEnumerable {
 			
-			private partial class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator {
+			private partial class Enumerator : global::Altova.Mapforce.IMFEnumerator {
 				/// <summary>
 				/// The steps run 1 → 2 → 3 → 0, and each call yields exactly one item. Items are
 				/// the two attribute nodes, then the father name read from
@@ -31,7 +31,7 @@ namespace XmlToDataSet {
 								// Each step of the path takes only the first matching element, so
 								// repeated Verification, Declaration or FatherName elements
 								// contribute only their first occurrence.
-								current = global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("FatherName", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("Declaration", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("Verification", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))));
+								current = global::Altova.CoreTypes.NodeToString((global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("FatherName", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("Declaration", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("Verification", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))));
 								pos++;
 								return true;
 						}
@@ -48,14 +48,14 @@ namespace XmlToDataSet {
 		/// the same three fields.
 		/// </summary>
 		private class seq58_seq_ : global::System.Collections.IEnumerable {
-			private global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var3_current;
+			private global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var3_current;
 			/// <summary>
 			/// The constructor only captures its arguments. Nothing is read from the source until
 			/// an enumerator is advanced.
 			/// </summary>
-			public seq58_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var3_current) {
+			public seq58_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Mapforce.IMFNode var2_create_attribute_qname, global::Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 				this.var3_current = var3_current;
@@ -67,7 +67,7 @@ namespace XmlToDataSet {
 			public global::System.Collections.IEnumerator GetEnumerator() {
 				return new Enumerator(this);
 			}
-			private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : global::Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos;
 				private seq58_seq_ closure;
@@ -117,7 +117,7 @@ namespace XmlToDataSet {
 								// var3_current, with the first match taken at each level. The same
 								// namespace string must appear in all three QNames, or the filters
 								// will not match.
-								current = global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("AssesseeVerPAN", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("Declaration", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("Verification", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))));
+								current = global::Altova.CoreTypes.NodeToString((global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("AssesseeVerPAN", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("Declaration", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("Verification", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))));
 								pos++;
 								return true;
 						}
@@ -133,10 +133,10 @@ namespace XmlToDataSet {
 		/// under PartB_TTI, which is a two-level path rather than three.
 		/// </summary>
 		private class seq59_seq_ : global::System.Collections.IEnumerable {
-			private global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var3_current;
-			public seq59_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var3_current) {
+			private global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var3_current;
+			public seq59_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Mapforce.IMFNode var2_create_attribute_qname, global::Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 				this.var3_current = var3_current;
@@ -144,7 +144,7 @@ namespace XmlToDataSet {
 			public global::System.Collections.IEnumerator GetEnumerator() {
 				return new Enumerator(this);
 			}
-			private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : global::Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos;
 				private seq59_seq_ closure;
@@ -175,7 +175,7 @@ namespace XmlToDataSet {
 								state = 0;
 								// Only two FilterElements levels are used here, so var3_current
 								// must be the element that directly contains PartB_TTI.
-								current = global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("AssetOutIndiaFlag", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("PartB_TTI", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))));
+								current = global::Altova.CoreTypes.NodeToString((global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("AssetOutIndiaFlag", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("PartB_TTI", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))));
 								pos++;
 								return true;
 						}
@@ -191,10 +191,10 @@ namespace XmlToDataSet {
 		/// PartA_GEN1/FilingStatus.
 		/// </summary>
 		private class seq60_seq_ : global::System.Collections.IEnumerable {
-			private global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var3_current;
-			public seq60_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var3_current) {
+			private global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var3_current;
+			public seq60_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Mapforce.IMFNode var2_create_attribute_qname, global::Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 				this.var3_current = var3_current;
@@ -202,7 +202,7 @@ namespace XmlToDataSet {
 			public global::System.Collections.IEnumerator GetEnumerator() {
 				return new Enumerator(this);
 			}
-			private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : global::Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos;
 				private seq60_seq_ closure;
@@ -234,7 +234,7 @@ namespace XmlToDataSet {
 								// The path is PartA_GEN1/FilingStatus/ResidentialStatus, and the
 								// first match is taken at each level, as in the other value
 								// sequences.
-								current = global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ResidentialStatus", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("FilingStatus", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("PartA_GEN1", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))));
+								current = global::Altova.CoreTypes.NodeToString((global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ResidentialStatus", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("FilingStatus", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("PartA_GEN1", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))));
 								pos++;
 								return true;
 						}
@@ -252,35 +252,35 @@ namespace XmlToDataSet {
 		/// rows produced by seq71_join over var17.
 		/// </summary>
 		private class seq61_seq_ : global::System.Collections.IEnumerable {
-			private global::Dalnezo.Types.QName var1_create_qname;
-			private global::Dalnezo.Mapforce.IMFNode var2_create_element_qname;
-			private global::Dalnezo.Types.QName var3_create_qname;
-			private global::Dalnezo.Types.QName var4_create_qname;
-			private global::Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var10_create_element_qname;
-			private global::Dalnezo.Mapforce.IMFNode var11_create_element_qname;
-			private global::Dalnezo.Mapforce.IMFNode var12_create_element_qname;
-			private global::Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var16_create_attribute_qname;
+			private global::Altova.Types.QName var1_create_qname;
+			private global::Altova.Mapforce.IMFNode var2_create_element_qname;
+			private global::Altova.Types.QName var3_create_qname;
+			private global::Altova.Types.QName var4_create_qname;
+			private global::Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var8_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var9_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var10_create_element_qname;
+			private global::Altova.Mapforce.IMFNode var11_create_element_qname;
+			private global::Altova.Mapforce.IMFNode var12_create_element_qname;
+			private global::Altova.Mapforce.IMFNode var13_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var14_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var15_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var16_create_attribute_qname;
 			/// <summary>
 			/// This is the only enumerable field. It is handed to seq71_join, which iterates it, so
 			/// it is not consumed here.
 			/// </summary>
 			private global::System.Collections.IEnumerable var17_filter_elements_qname;
-			private global::Dalnezo.Mapforce.IMFNode var18_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var20_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var18_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var19_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var20_create_attribute_qname;
 			/// <summary>
 			/// Twenty positional arguments of similar types. Passing them in a different order
 			/// compiles silently and moves values into other cells.
 			/// </summary>
-			public seq61_seq_(global::Dalnezo.Types.QName var1_create_qname, global::Dalnezo.Mapforce.IMFNode var2_create_element_qname, global::Dalnezo.Types.QName var3_create_qname, global::Dalnezo.Types.QName var4_create_qname, global::Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var10_create_element_qname, global::Dalnezo.Mapforce.IMFNode var11_create_element_qname, global::Dalnezo.Mapforce.IMFNode var12_create_element_qname, global::Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var16_create_attribute_qname, global::System.Collections.IEnumerable var17_filter_elements_qname, global::Dalnezo.Mapforce.IMFNode var18_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var19_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var20_create_attribute_qname) {
+			public seq61_seq_(global::Altova.Types.QName var1_create_qname, global::Altova.Mapforce.IMFNode var2_create_element_qname, global::Altova.Types.QName var3_create_qname, global::Altova.Types.QName var4_create_qname, global::Altova.Mapforce.IMFNode var5_create_attribute_qname, global::Altova.Mapforce.IMFNode var6_create_attribute_qname, global::Altova.Mapforce.IMFNode var7_create_attribute_qname, global::Altova.Mapforce.IMFNode var8_create_attribute_qname, global::Altova.Mapforce.IMFNode var9_create_attribute_qname, global::Altova.Mapforce.IMFNode var10_create_element_qname, global::Altova.Mapforce.IMFNode var11_create_element_qname, global::Altova.Mapforce.IMFNode var12_create_element_qname, global::Altova.Mapforce.IMFNode var13_create_attribute_qname, global::Altova.Mapforce.IMFNode var14_create_attribute_qname, global::Altova.Mapforce.IMFNode var15_create_attribute_qname, global::Altova.Mapforce.IMFNode var16_create_attribute_qname, global::System.Collections.IEnumerable var17_filter_elements_qname, global::Altova.Mapforce.IMFNode var18_create_attribute_qname, global::Altova.Mapforce.IMFNode var19_create_attribute_qname, global::Altova.Mapforce.IMFNode var20_create_attribute_qname) {
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_element_qname = var2_create_element_qname;
 				this.var3_create_qname = var3_create_qname;
@@ -305,7 +305,7 @@ namespace XmlToDataSet {
 			public global::System.Collections.IEnumerator GetEnumerator() {
 				return new Enumerator(this);
 			}
-			private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : global::Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos;
 				private seq61_seq_ closure;
@@ -327,7 +327,7 @@ namespace XmlToDataSet {
 								// A new attribute is created on every enumeration, so two walks of
 								// this sequence produce two distinct attribute nodes with the same
 								// name and value.
-								current = global::Dalnezo.Functions.Core.CreateAttribute(closure.var1_create_qname, global::Dalnezo.Functions.Core.Box("Address"));
+								current = global::Altova.Functions.Core.CreateAttribute(closure.var1_create_qname, global::Altova.Functions.Core.Box("Address"));
 								pos++;
 								return true;
 							case 2:
@@ -340,7 +340,7 @@ namespace XmlToDataSet {
 								// The label element is built eagerly when this step runs. Its
 								// children come lazily from seq62 when the element is
 								// materialised.
-								current = global::Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq62_seq_(closure.var4_create_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_element_qname, closure.var11_create_element_qname, closure.var12_create_element_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname));
+								current = global::Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq62_seq_(closure.var4_create_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_element_qname, closure.var11_create_element_qname, closure.var12_create_element_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname));
 								pos++;
 								return true;
 							case 4:
@@ -350,7 +350,7 @@ namespace XmlToDataSet {
 								// positional, so this ordering decides which attribute node seq71
 								// uses in each slot. var18–var20 take the places that the prebuilt
 								// elements var10–var12 hold in seq62.
-								current = global::Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq71_join(closure.var17_filter_elements_qname, closure.var4_create_qname, closure.var6_create_attribute_qname, closure.var5_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var18_create_attribute_qname, closure.var19_create_attribute_qname, closure.var20_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname));
+								current = global::Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq71_join(closure.var17_filter_elements_qname, closure.var4_create_qname, closure.var6_create_attribute_qname, closure.var5_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var18_create_attribute_qname, closure.var19_create_attribute_qname, closure.var20_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname));
 								pos++;
 								return true;
 						}
@@ -368,20 +368,20 @@ namespace XmlToDataSet {
 		/// first attribute.
 		/// </summary>
 		private class seq62_seq_ : global::System.Collections.IEnumerable {
-			private global::Dalnezo.Types.QName var1_create_qname;
-			private global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var7_create_element_qname;
-			private global::Dalnezo.Mapforce.IMFNode var8_create_element_qname;
-			private global::Dalnezo.Mapforce.IMFNode var9_create_element_qname;
-			private global::Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-			public seq62_seq_(global::Dalnezo.Types.QName var1_create_qname, global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var7_create_element_qname, global::Dalnezo.Mapforce.IMFNode var8_create_element_qname, global::Dalnezo.Mapforce.IMFNode var9_create_element_qname, global::Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var12_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var13_create_attribute_qname) {
+			private global::Altova.Types.QName var1_create_qname;
+			private global::Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var3_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var4_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var7_create_element_qname;
+			private global::Altova.Mapforce.IMFNode var8_create_element_qname;
+			private global::Altova.Mapforce.IMFNode var9_create_element_qname;
+			private global::Altova.Mapforce.IMFNode var10_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var11_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var12_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var13_create_attribute_qname;
+			public seq62_seq_(global::Altova.Types.QName var1_create_qname, global::Altova.Mapforce.IMFNode var2_create_attribute_qname, global::Altova.Mapforce.IMFNode var3_create_attribute_qname, global::Altova.Mapforce.IMFNode var4_create_attribute_qname, global::Altova.Mapforce.IMFNode var5_create_attribute_qname, global::Altova.Mapforce.IMFNode var6_create_attribute_qname, global::Altova.Mapforce.IMFNode var7_create_element_qname, global::Altova.Mapforce.IMFNode var8_create_element_qname, global::Altova.Mapforce.IMFNode var9_create_element_qname, global::Altova.Mapforce.IMFNode var10_create_attribute_qname, global::Altova.Mapforce.IMFNode var11_create_attribute_qname, global::Altova.Mapforce.IMFNode var12_create_attribute_qname, global::Altova.Mapforce.IMFNode var13_create_attribute_qname) {
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 				this.var3_create_attribute_qname = var3_create_attribute_qname;
@@ -399,7 +399,7 @@ namespace XmlToDataSet {
 			public global::System.Collections.IEnumerator GetEnumerator() {
 				return new Enumerator(this);
 			}
-			private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : global::Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos;
 				private seq62_seq_ closure;
@@ -424,22 +424,22 @@ namespace XmlToDataSet {
 								state = 2;
 								// The same var2 node instance is passed to every cell, so each
 								// cell receives that one node object as its first attribute.
-								current = global::Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq63_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
+								current = global::Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq63_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
 								pos++;
 								return true;
 							case 2:
 								state = 3;
-								current = global::Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq64_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
+								current = global::Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq64_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
 								pos++;
 								return true;
 							case 3:
 								state = 4;
-								current = global::Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq65_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
+								current = global::Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq65_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
 								pos++;
 								return true;
 							case 4:
 								state = 5;
-								current = global::Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq66_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
+								current = global::Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq66_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
 								pos++;
 								return true;
 							case 5:
@@ -462,22 +462,22 @@ namespace XmlToDataSet {
 								return true;
 							case 8:
 								state = 9;
-								current = global::Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq67_seq_(closure.var2_create_attribute_qname, closure.var10_create_attribute_qname));
+								current = global::Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq67_seq_(closure.var2_create_attribute_qname, closure.var10_create_attribute_qname));
 								pos++;
 								return true;
 							case 9:
 								state = 10;
-								current = global::Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq68_seq_(closure.var2_create_attribute_qname, closure.var11_create_attribute_qname));
+								current = global::Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq68_seq_(closure.var2_create_attribute_qname, closure.var11_create_attribute_qname));
 								pos++;
 								return true;
 							case 10:
 								state = 11;
-								current = global::Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq69_seq_(closure.var2_create_attribute_qname, closure.var12_create_attribute_qname));
+								current = global::Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq69_seq_(closure.var2_create_attribute_qname, closure.var12_create_attribute_qname));
 								pos++;
 								return true;
 							case 11:
 								state = 0;
-								current = global::Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq70_seq_(closure.var2_create_attribute_qname, closure.var13_create_attribute_qname));
+								current = global::Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq70_seq_(closure.var2_create_attribute_qname, closure.var13_create_attribute_qname));
 								pos++;
 								return true;
 						}
@@ -494,16 +494,16 @@ namespace XmlToDataSet {
 		/// following its content.
 		/// </summary>
 		private class seq63_seq_ : global::System.Collections.IEnumerable {
-			private global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq63_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			private global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq63_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
 			public global::System.Collections.IEnumerator GetEnumerator() {
 				return new Enumerator(this);
 			}
-			private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : global::Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos;
 				private seq63_seq_ closure;
@@ -550,16 +550,16 @@ namespace XmlToDataSet {
 		/// of seq62.
 		/// </summary>
 		private class seq64_seq_ : global::System.Collections.IEnumerable {
-			private global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq64_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			private global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq64_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
 			public global::System.Collections.IEnumerator GetEnumerator() {
 				return new Enumerator(this);
 			}
-			private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : global::Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos;
 				private seq64_seq_ closure;
@@ -604,16 +604,16 @@ namespace XmlToDataSet {
 		/// of seq62.
 		/// </summary>
 		private class seq65_seq_ : global::System.Collections.IEnumerable {
-			private global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq65_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			private global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq65_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
 			public global::System.Collections.IEnumerator GetEnumerator() {
 				return new Enumerator(this);
 			}
-			private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : global::Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos;
 				private seq65_seq_ closure;
@@ -658,16 +658,16 @@ namespace XmlToDataSet {
 		/// var6 of seq62.
 		/// </summary>
 		private class seq66_seq_ : global::System.Collections.IEnumerable {
-			private global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq66_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			private global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq66_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
 			public global::System.Collections.IEnumerator GetEnumerator() {
 				return new Enumerator(this);
 			}
-			private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : global::Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos;
 				private seq66_seq_ closure;
@@ -712,16 +712,16 @@ namespace XmlToDataSet {
 		/// prebuilt elements.
 		/// </summary>
 		private class seq67_seq_ : global::System.Collections.IEnumerable {
-			private global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq67_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			private global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq67_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
 			public global::System.Collections.IEnumerator GetEnumerator() {
 				return new Enumerator(this);
 			}
-			private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : global::Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos;
 				private seq67_seq_ closure;
@@ -766,16 +766,16 @@ namespace XmlToDataSet {
 		/// seq62.
 		/// </summary>
 		private class seq68_seq_ : global::System.Collections.IEnumerable {
-			private global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq68_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			private global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq68_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
 			public global::System.Collections.IEnumerator GetEnumerator() {
 				return new Enumerator(this);
 			}
-			private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : global::Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos;
 				private seq68_seq_ closure;

@@ -9,18 +9,18 @@
 using System.Data.SqlClient;
 using System.Collections.Generic;
 
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 
 
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_2 : Altova.TraceProvider
 	{
 		
 		private partial class seq849_seq_ : System.Collections.IEnumerable
 		{
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public bool MoveNext()
 				{
@@ -57,7 +57,7 @@ namespace XmlToDataSet
 		
 		private class seq850_seq_ : System.Collections.IEnumerable
 		{
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -116,11 +116,11 @@ namespace XmlToDataSet
 				}
 
 			}
-						private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+						private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-			public seq850_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq850_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -134,7 +134,7 @@ namespace XmlToDataSet
 		
 		private class seq851_seq_ : System.Collections.IEnumerable
 		{
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -193,11 +193,11 @@ namespace XmlToDataSet
 				}
 
 			}
-						private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+						private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-			public seq851_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq851_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -211,7 +211,7 @@ namespace XmlToDataSet
 		
 		private class seq852_seq_ : System.Collections.IEnumerable
 		{
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -270,11 +270,11 @@ namespace XmlToDataSet
 				}
 
 			}
-						private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+						private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-			public seq852_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq852_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -288,7 +288,7 @@ namespace XmlToDataSet
 		
 		private class seq853_seq_ : System.Collections.IEnumerable
 		{
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -347,11 +347,11 @@ namespace XmlToDataSet
 				}
 
 			}
-						private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+						private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-			public seq853_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq853_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -365,7 +365,7 @@ namespace XmlToDataSet
 		
 		private class seq854_seq_ : System.Collections.IEnumerable
 		{
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -424,11 +424,11 @@ namespace XmlToDataSet
 				}
 
 			}
-						private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+						private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-			public seq854_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq854_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -442,7 +442,7 @@ namespace XmlToDataSet
 		
 		private class seq855_seq_ : System.Collections.IEnumerable
 		{
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -501,11 +501,11 @@ namespace XmlToDataSet
 				}
 
 			}
-						private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+						private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-			public seq855_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq855_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -519,7 +519,7 @@ namespace XmlToDataSet
 		
 		private class seq856_seq_ : System.Collections.IEnumerable
 		{
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -578,11 +578,11 @@ namespace XmlToDataSet
 				}
 
 			}
-						private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+						private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-			public seq856_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq856_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -596,7 +596,7 @@ namespace XmlToDataSet
 		
 		private class seq857_seq_ : System.Collections.IEnumerable
 		{
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -655,11 +655,11 @@ namespace XmlToDataSet
 				}
 
 			}
-						private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+						private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-			public seq857_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq857_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -673,7 +673,7 @@ namespace XmlToDataSet
 		
 		private class seq858_seq_ : System.Collections.IEnumerable
 		{
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -732,11 +732,11 @@ namespace XmlToDataSet
 				}
 
 			}
-						private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+						private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-			public seq858_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq858_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -750,7 +750,7 @@ namespace XmlToDataSet
 		
 		private class seq859_seq_ : System.Collections.IEnumerable
 		{
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -809,11 +809,11 @@ namespace XmlToDataSet
 				}
 
 			}
-						private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+						private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-			public seq859_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq859_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -827,7 +827,7 @@ namespace XmlToDataSet
 		
 		private class seq860_seq_ : System.Collections.IEnumerable
 		{
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -886,11 +886,11 @@ namespace XmlToDataSet
 				}
 
 			}
-						private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+						private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-			public seq860_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq860_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -904,7 +904,7 @@ namespace XmlToDataSet
 		
 		private class seq861_seq_ : System.Collections.IEnumerable
 		{
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -963,11 +963,11 @@ namespace XmlToDataSet
 				}
 
 			}
-						private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+						private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-			public seq861_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq861_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -981,7 +981,7 @@ namespace XmlToDataSet
 		
 		private class seq862_seq_ : System.Collections.IEnumerable
 		{
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -1040,11 +1040,11 @@ namespace XmlToDataSet
 				}
 
 			}
-						private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+						private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-			public seq862_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq862_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1058,7 +1058,7 @@ namespace XmlToDataSet
 		
 		private class seq863_seq_ : System.Collections.IEnumerable
 		{
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -1117,11 +1117,11 @@ namespace XmlToDataSet
 				}
 
 			}
-						private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+						private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-			public seq863_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq863_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1135,7 +1135,7 @@ namespace XmlToDataSet
 		
 		private class seq864_seq_ : System.Collections.IEnumerable
 		{
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -1194,11 +1194,11 @@ namespace XmlToDataSet
 				}
 
 			}
-						private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+						private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-			public seq864_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq864_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1212,7 +1212,7 @@ namespace XmlToDataSet
 		
 		private class seq865_seq_ : System.Collections.IEnumerable
 		{
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -1271,11 +1271,11 @@ namespace XmlToDataSet
 				}
 
 			}
-						private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+						private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-			public seq865_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq865_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1289,7 +1289,7 @@ namespace XmlToDataSet
 		
 		private class seq866_seq_ : System.Collections.IEnumerable
 		{
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -1348,11 +1348,11 @@ namespace XmlToDataSet
 				}
 
 			}
-						private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+						private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-			public seq866_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq866_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1366,7 +1366,7 @@ namespace XmlToDataSet
 		
 		private class seq867_seq_ : System.Collections.IEnumerable
 		{
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -1425,11 +1425,11 @@ namespace XmlToDataSet
 				}
 
 			}
-						private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+						private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-			public seq867_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq867_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1443,11 +1443,11 @@ namespace XmlToDataSet
 		
 		private partial class seq868_seq_ : System.Collections.IEnumerable
 		{
-						private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+						private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-			public seq868_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq868_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;

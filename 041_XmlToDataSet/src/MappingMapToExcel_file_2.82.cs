@@ -1,17 +1,17 @@
 using System.Collections.Generic;
 using System.Web;
 using System.Xml.Schema;
-using Dalnezo.Types;
-using Dalnezo.Functions;
+using Altova.Types;
+using Altova.Functions;
 using System.Collections;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_2 : Altova.TraceProvider
 	{
 		private partial class seq893_join : IEnumerable
 		{
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				/// <summary>
 				/// Advances across 48 filter groups in a fixed order and yields one created element
@@ -48,7 +48,7 @@ namespace XmlToDataSet
 								// the next group opens its own. So at most one group filter is
 								// open at a time. Disposal is reached only through the exhausted
 								// branch of its yield state.
-								Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter);
+								Altova.Mapforce.MFEnumerator.Dispose( var2_filter);
 								var2_filter = null;
 								continue;
 							case 6:
@@ -61,7 +61,7 @@ namespace XmlToDataSet
 								continue;
 							case 9:
 								state = 11;
-								Dalnezo.Mapforce.MFEnumerator.Dispose( var6_filter);
+								Altova.Mapforce.MFEnumerator.Dispose( var6_filter);
 								var6_filter = null;
 								continue;
 							case 11:
@@ -71,7 +71,7 @@ namespace XmlToDataSet
 								continue;
 							case 14:
 								state = 16;
-								Dalnezo.Mapforce.MFEnumerator.Dispose( var8_filter);
+								Altova.Mapforce.MFEnumerator.Dispose( var8_filter);
 								var8_filter = null;
 								continue;
 							case 16:
@@ -81,7 +81,7 @@ namespace XmlToDataSet
 								continue;
 							case 19:
 								state = 21;
-								Dalnezo.Mapforce.MFEnumerator.Dispose( var10_filter);
+								Altova.Mapforce.MFEnumerator.Dispose( var10_filter);
 								var10_filter = null;
 								continue;
 							case 21:
@@ -91,7 +91,7 @@ namespace XmlToDataSet
 								continue;
 							case 24:
 								state = 26;
-								Dalnezo.Mapforce.MFEnumerator.Dispose( var12_filter);
+								Altova.Mapforce.MFEnumerator.Dispose( var12_filter);
 								var12_filter = null;
 								continue;
 							case 26:
@@ -101,7 +101,7 @@ namespace XmlToDataSet
 								continue;
 							case 29:
 								state = 31;
-								Dalnezo.Mapforce.MFEnumerator.Dispose( var14_filter);
+								Altova.Mapforce.MFEnumerator.Dispose( var14_filter);
 								var14_filter = null;
 								continue;
 							case 31:
@@ -111,7 +111,7 @@ namespace XmlToDataSet
 								continue;
 							case 34:
 								state = 36;
-								Dalnezo.Mapforce.MFEnumerator.Dispose( var16_filter);
+								Altova.Mapforce.MFEnumerator.Dispose( var16_filter);
 								var16_filter = null;
 								continue;
 							case 36:
@@ -121,7 +121,7 @@ namespace XmlToDataSet
 								continue;
 							case 39:
 								state = 41;
-								Dalnezo.Mapforce.MFEnumerator.Dispose( var18_filter);
+								Altova.Mapforce.MFEnumerator.Dispose( var18_filter);
 								var18_filter = null;
 								continue;
 							case 41:
@@ -131,7 +131,7 @@ namespace XmlToDataSet
 								continue;
 							case 44:
 								state = 46;
-								Dalnezo.Mapforce.MFEnumerator.Dispose( var20_filter);
+								Altova.Mapforce.MFEnumerator.Dispose( var20_filter);
 								var20_filter = null;
 								continue;
 							case 46:
@@ -141,7 +141,7 @@ namespace XmlToDataSet
 								continue;
 							case 49:
 								state = 51;
-								Dalnezo.Mapforce.MFEnumerator.Dispose( var22_filter);
+								Altova.Mapforce.MFEnumerator.Dispose( var22_filter);
 								var22_filter = null;
 								continue;
 							case 51:
@@ -151,7 +151,7 @@ namespace XmlToDataSet
 								continue;
 							case 54:
 								state = 56;
-								Dalnezo.Mapforce.MFEnumerator.Dispose( var24_filter);
+								Altova.Mapforce.MFEnumerator.Dispose( var24_filter);
 								var24_filter = null;
 								continue;
 							case 56:
@@ -161,7 +161,7 @@ namespace XmlToDataSet
 								continue;
 							case 59:
 								state = 61;
-								Dalnezo.Mapforce.MFEnumerator.Dispose( var26_filter);
+								Altova.Mapforce.MFEnumerator.Dispose( var26_filter);
 								var26_filter = null;
 								continue;
 							case 61:
@@ -171,7 +171,7 @@ namespace XmlToDataSet
 								continue;
 							case 64:
 								state = 66;
-								Dalnezo.Mapforce.MFEnumerator.Dispose( var28_filter);
+								Altova.Mapforce.MFEnumerator.Dispose( var28_filter);
 								var28_filter = null;
 								continue;
 							case 66:
@@ -181,7 +181,7 @@ namespace XmlToDataSet
 								continue;
 							case 69:
 								state = 71;
-								Dalnezo.Mapforce.MFEnumerator.Dispose( var30_filter);
+								Altova.Mapforce.MFEnumerator.Dispose( var30_filter);
 								var30_filter = null;
 								continue;
 							case 71:
@@ -191,7 +191,7 @@ namespace XmlToDataSet
 								continue;
 							case 74:
 								state = 76;
-								Dalnezo.Mapforce.MFEnumerator.Dispose( var32_filter);
+								Altova.Mapforce.MFEnumerator.Dispose( var32_filter);
 								var32_filter = null;
 								continue;
 							case 76:
@@ -201,7 +201,7 @@ namespace XmlToDataSet
 								continue;
 							case 79:
 								state = 81;
-								Dalnezo.Mapforce.MFEnumerator.Dispose( var34_filter);
+								Altova.Mapforce.MFEnumerator.Dispose( var34_filter);
 								var34_filter = null;
 								continue;
 							case 81:
@@ -211,7 +211,7 @@ namespace XmlToDataSet
 								continue;
 							case 84:
 								state = 86;
-								Dalnezo.Mapforce.MFEnumerator.Dispose( var36_filter);
+								Altova.Mapforce.MFEnumerator.Dispose( var36_filter);
 								var36_filter = null;
 								continue;
 							case 86:
@@ -221,7 +221,7 @@ namespace XmlToDataSet
 								continue;
 							case 89:
 								state = 91;
-								Dalnezo.Mapforce.MFEnumerator.Dispose( var38_filter);
+								Altova.Mapforce.MFEnumerator.Dispose( var38_filter);
 								var38_filter = null;
 								continue;
 							case 91:
@@ -231,7 +231,7 @@ namespace XmlToDataSet
 								continue;
 							case 94:
 								state = 96;
-								Dalnezo.Mapforce.MFEnumerator.Dispose( var40_filter);
+								Altova.Mapforce.MFEnumerator.Dispose( var40_filter);
 								var40_filter = null;
 								continue;
 							case 96:
@@ -241,7 +241,7 @@ namespace XmlToDataSet
 								continue;
 							case 99:
 								state = 101;
-								Dalnezo.Mapforce.MFEnumerator.Dispose( var42_filter);
+								Altova.Mapforce.MFEnumerator.Dispose( var42_filter);
 								var42_filter = null;
 								continue;
 							case 101:
@@ -251,7 +251,7 @@ namespace XmlToDataSet
 								continue;
 							case 104:
 								state = 106;
-								Dalnezo.Mapforce.MFEnumerator.Dispose( var44_filter);
+								Altova.Mapforce.MFEnumerator.Dispose( var44_filter);
 								var44_filter = null;
 								continue;
 							case 106:
@@ -261,7 +261,7 @@ namespace XmlToDataSet
 								continue;
 							case 109:
 								state = 111;
-								Dalnezo.Mapforce.MFEnumerator.Dispose( var46_filter);
+								Altova.Mapforce.MFEnumerator.Dispose( var46_filter);
 								var46_filter = null;
 								continue;
 							case 111:
@@ -271,7 +271,7 @@ namespace XmlToDataSet
 								continue;
 							case 114:
 								state = 116;
-								Dalnezo.Mapforce.MFEnumerator.Dispose( var48_filter);
+								Altova.Mapforce.MFEnumerator.Dispose( var48_filter);
 								var48_filter = null;
 								continue;
 							case 116:
@@ -281,7 +281,7 @@ namespace XmlToDataSet
 								continue;
 							case 119:
 								state = 121;
-								Dalnezo.Mapforce.MFEnumerator.Dispose( var50_filter);
+								Altova.Mapforce.MFEnumerator.Dispose( var50_filter);
 								var50_filter = null;
 								continue;
 							case 121:
@@ -291,7 +291,7 @@ namespace XmlToDataSet
 								continue;
 							case 124:
 								state = 126;
-								Dalnezo.Mapforce.MFEnumerator.Dispose( var52_filter);
+								Altova.Mapforce.MFEnumerator.Dispose( var52_filter);
 								var52_filter = null;
 								continue;
 							case 126:
@@ -301,7 +301,7 @@ namespace XmlToDataSet
 								continue;
 							case 129:
 								state = 131;
-								Dalnezo.Mapforce.MFEnumerator.Dispose( var54_filter);
+								Altova.Mapforce.MFEnumerator.Dispose( var54_filter);
 								var54_filter = null;
 								continue;
 							case 131:
@@ -311,7 +311,7 @@ namespace XmlToDataSet
 								continue;
 							case 134:
 								state = 136;
-								Dalnezo.Mapforce.MFEnumerator.Dispose( var56_filter);
+								Altova.Mapforce.MFEnumerator.Dispose( var56_filter);
 								var56_filter = null;
 								continue;
 							case 136:
@@ -321,7 +321,7 @@ namespace XmlToDataSet
 								continue;
 							case 139:
 								state = 141;
-								Dalnezo.Mapforce.MFEnumerator.Dispose( var58_filter);
+								Altova.Mapforce.MFEnumerator.Dispose( var58_filter);
 								var58_filter = null;
 								continue;
 							case 141:
@@ -331,7 +331,7 @@ namespace XmlToDataSet
 								continue;
 							case 144:
 								state = 146;
-								Dalnezo.Mapforce.MFEnumerator.Dispose( var60_filter);
+								Altova.Mapforce.MFEnumerator.Dispose( var60_filter);
 								var60_filter = null;
 								continue;
 							case 146:
@@ -341,7 +341,7 @@ namespace XmlToDataSet
 								continue;
 							case 149:
 								state = 151;
-								Dalnezo.Mapforce.MFEnumerator.Dispose( var62_filter);
+								Altova.Mapforce.MFEnumerator.Dispose( var62_filter);
 								var62_filter = null;
 								continue;
 							case 151:
@@ -351,7 +351,7 @@ namespace XmlToDataSet
 								continue;
 							case 154:
 								state = 156;
-								Dalnezo.Mapforce.MFEnumerator.Dispose( var64_filter);
+								Altova.Mapforce.MFEnumerator.Dispose( var64_filter);
 								var64_filter = null;
 								continue;
 							case 156:
@@ -361,7 +361,7 @@ namespace XmlToDataSet
 								continue;
 							case 159:
 								state = 161;
-								Dalnezo.Mapforce.MFEnumerator.Dispose( var66_filter);
+								Altova.Mapforce.MFEnumerator.Dispose( var66_filter);
 								var66_filter = null;
 								continue;
 							case 161:
@@ -371,7 +371,7 @@ namespace XmlToDataSet
 								continue;
 							case 164:
 								state = 166;
-								Dalnezo.Mapforce.MFEnumerator.Dispose( var68_filter);
+								Altova.Mapforce.MFEnumerator.Dispose( var68_filter);
 								var68_filter = null;
 								continue;
 							case 166:
@@ -381,7 +381,7 @@ namespace XmlToDataSet
 								continue;
 							case 169:
 								state = 171;
-								Dalnezo.Mapforce.MFEnumerator.Dispose( var70_filter);
+								Altova.Mapforce.MFEnumerator.Dispose( var70_filter);
 								var70_filter = null;
 								continue;
 							case 171:
@@ -391,7 +391,7 @@ namespace XmlToDataSet
 								continue;
 							case 174:
 								state = 176;
-								Dalnezo.Mapforce.MFEnumerator.Dispose( var72_filter);
+								Altova.Mapforce.MFEnumerator.Dispose( var72_filter);
 								var72_filter = null;
 								continue;
 							case 176:
@@ -401,7 +401,7 @@ namespace XmlToDataSet
 								continue;
 							case 179:
 								state = 181;
-								Dalnezo.Mapforce.MFEnumerator.Dispose( var74_filter);
+								Altova.Mapforce.MFEnumerator.Dispose( var74_filter);
 								var74_filter = null;
 								continue;
 							case 181:
@@ -411,7 +411,7 @@ namespace XmlToDataSet
 								continue;
 							case 184:
 								state = 186;
-								Dalnezo.Mapforce.MFEnumerator.Dispose( var76_filter);
+								Altova.Mapforce.MFEnumerator.Dispose( var76_filter);
 								var76_filter = null;
 								continue;
 							case 186:
@@ -421,7 +421,7 @@ namespace XmlToDataSet
 								continue;
 							case 189:
 								state = 191;
-								Dalnezo.Mapforce.MFEnumerator.Dispose( var78_filter);
+								Altova.Mapforce.MFEnumerator.Dispose( var78_filter);
 								var78_filter = null;
 								continue;
 							case 191:
@@ -431,7 +431,7 @@ namespace XmlToDataSet
 								continue;
 							case 194:
 								state = 196;
-								Dalnezo.Mapforce.MFEnumerator.Dispose( var80_filter);
+								Altova.Mapforce.MFEnumerator.Dispose( var80_filter);
 								var80_filter = null;
 								continue;
 							case 196:
@@ -441,7 +441,7 @@ namespace XmlToDataSet
 								continue;
 							case 199:
 								state = 201;
-								Dalnezo.Mapforce.MFEnumerator.Dispose( var82_filter);
+								Altova.Mapforce.MFEnumerator.Dispose( var82_filter);
 								var82_filter = null;
 								continue;
 							case 201:
@@ -451,7 +451,7 @@ namespace XmlToDataSet
 								continue;
 							case 204:
 								state = 206;
-								Dalnezo.Mapforce.MFEnumerator.Dispose( var84_filter);
+								Altova.Mapforce.MFEnumerator.Dispose( var84_filter);
 								var84_filter = null;
 								continue;
 							case 206:
@@ -461,7 +461,7 @@ namespace XmlToDataSet
 								continue;
 							case 209:
 								state = 211;
-								Dalnezo.Mapforce.MFEnumerator.Dispose( var86_filter);
+								Altova.Mapforce.MFEnumerator.Dispose( var86_filter);
 								var86_filter = null;
 								continue;
 							case 211:
@@ -471,7 +471,7 @@ namespace XmlToDataSet
 								continue;
 							case 214:
 								state = 216;
-								Dalnezo.Mapforce.MFEnumerator.Dispose( var88_filter);
+								Altova.Mapforce.MFEnumerator.Dispose( var88_filter);
 								var88_filter = null;
 								continue;
 							case 216:
@@ -481,7 +481,7 @@ namespace XmlToDataSet
 								continue;
 							case 219:
 								state = 221;
-								Dalnezo.Mapforce.MFEnumerator.Dispose( var90_filter);
+								Altova.Mapforce.MFEnumerator.Dispose( var90_filter);
 								var90_filter = null;
 								continue;
 							case 221:
@@ -491,7 +491,7 @@ namespace XmlToDataSet
 								continue;
 							case 224:
 								state = 226;
-								Dalnezo.Mapforce.MFEnumerator.Dispose( var92_filter);
+								Altova.Mapforce.MFEnumerator.Dispose( var92_filter);
 								var92_filter = null;
 								continue;
 							case 226:
@@ -501,7 +501,7 @@ namespace XmlToDataSet
 								continue;
 							case 229:
 								state = 231;
-								Dalnezo.Mapforce.MFEnumerator.Dispose( var94_filter);
+								Altova.Mapforce.MFEnumerator.Dispose( var94_filter);
 								var94_filter = null;
 								continue;
 							case 231:
@@ -520,7 +520,7 @@ namespace XmlToDataSet
 								// fails on any later MoveNext call. The method then returns false
 								// without touching the disposed filter again.
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose( var96_filter);
+								Altova.Mapforce.MFEnumerator.Dispose( var96_filter);
 								var96_filter = null;
 								return false;
 						}
@@ -537,7 +537,7 @@ namespace XmlToDataSet
 								// into its content. Only the attribute qname and the content
 								// sequence class change from group to group. The current source
 								// node is cast to IMFNode and handed to the content sequence.
-								current = Core.CreateElement( closure.var3_create_qname, (IEnumerable)(new seq895_seq_(closure.var4_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var2_filter.Current)));
+								current = Core.CreateElement( closure.var3_create_qname, (IEnumerable)(new seq895_seq_(closure.var4_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var2_filter.Current)));
 								// pos counts elements yielded so far across all groups and is
 								// never reset between them. For example, if three nodes come from
 								// the first group, the first node of the next group is yielded
@@ -560,7 +560,7 @@ namespace XmlToDataSet
 						{
 							if (var6_filter.MoveNext())
 							{
-								current = Core.CreateElement( closure.var3_create_qname, (IEnumerable)(new seq898_seq_(closure.var7_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var6_filter.Current)));
+								current = Core.CreateElement( closure.var3_create_qname, (IEnumerable)(new seq898_seq_(closure.var7_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var6_filter.Current)));
 								pos++;
 								return true;
 							}
@@ -574,7 +574,7 @@ namespace XmlToDataSet
 						{
 							if (var8_filter.MoveNext())
 							{
-								current = Core.CreateElement( closure.var3_create_qname, (IEnumerable)(new seq901_seq_(closure.var9_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var8_filter.Current)));
+								current = Core.CreateElement( closure.var3_create_qname, (IEnumerable)(new seq901_seq_(closure.var9_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var8_filter.Current)));
 								pos++;
 								return true;
 							}
@@ -588,7 +588,7 @@ namespace XmlToDataSet
 						{
 							if (var10_filter.MoveNext())
 							{
-								current = Core.CreateElement( closure.var3_create_qname, (IEnumerable)(new seq903_seq_(closure.var11_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var10_filter.Current)));
+								current = Core.CreateElement( closure.var3_create_qname, (IEnumerable)(new seq903_seq_(closure.var11_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var10_filter.Current)));
 								pos++;
 								return true;
 							}
@@ -602,7 +602,7 @@ namespace XmlToDataSet
 						{
 							if (var12_filter.MoveNext())
 							{
-								current = Core.CreateElement( closure.var3_create_qname, (IEnumerable)(new seq905_seq_(closure.var13_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var12_filter.Current)));
+								current = Core.CreateElement( closure.var3_create_qname, (IEnumerable)(new seq905_seq_(closure.var13_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var12_filter.Current)));
 								pos++;
 								return true;
 							}
@@ -616,7 +616,7 @@ namespace XmlToDataSet
 						{
 							if (var14_filter.MoveNext())
 							{
-								current = Core.CreateElement( closure.var3_create_qname, (IEnumerable)(new seq908_seq_(closure.var15_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var14_filter.Current)));
+								current = Core.CreateElement( closure.var3_create_qname, (IEnumerable)(new seq908_seq_(closure.var15_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var14_filter.Current)));
 								pos++;
 								return true;
 							}
@@ -630,7 +630,7 @@ namespace XmlToDataSet
 						{
 							if (var16_filter.MoveNext())
 							{
-								current = Core.CreateElement( closure.var3_create_qname, (IEnumerable)(new seq911_seq_(closure.var17_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var16_filter.Current)));
+								current = Core.CreateElement( closure.var3_create_qname, (IEnumerable)(new seq911_seq_(closure.var17_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var16_filter.Current)));
 								pos++;
 								return true;
 							}
@@ -644,7 +644,7 @@ namespace XmlToDataSet
 						{
 							if (var18_filter.MoveNext())
 							{
-								current = Core.CreateElement( closure.var3_create_qname, (IEnumerable)(new seq913_seq_(closure.var19_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var18_filter.Current)));
+								current = Core.CreateElement( closure.var3_create_qname, (IEnumerable)(new seq913_seq_(closure.var19_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var18_filter.Current)));
 								pos++;
 								return true;
 							}
@@ -658,7 +658,7 @@ namespace XmlToDataSet
 						{
 							if (var20_filter.MoveNext())
 							{
-								current = Core.CreateElement( closure.var3_create_qname, (IEnumerable)(new seq915_seq_(closure.var21_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var20_filter.Current)));
+								current = Core.CreateElement( closure.var3_create_qname, (IEnumerable)(new seq915_seq_(closure.var21_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var20_filter.Current)));
 								pos++;
 								return true;
 							}
@@ -672,7 +672,7 @@ namespace XmlToDataSet
 						{
 							if (var22_filter.MoveNext())
 							{
-								current = Core.CreateElement( closure.var3_create_qname, (IEnumerable)(new seq918_seq_(closure.var23_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var22_filter.Current)));
+								current = Core.CreateElement( closure.var3_create_qname, (IEnumerable)(new seq918_seq_(closure.var23_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var22_filter.Current)));
 								pos++;
 								return true;
 							}
@@ -686,7 +686,7 @@ namespace XmlToDataSet
 						{
 							if (var24_filter.MoveNext())
 							{
-								current = Core.CreateElement( closure.var3_create_qname, (IEnumerable)(new seq921_seq_(closure.var25_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var24_filter.Current)));
+								current = Core.CreateElement( closure.var3_create_qname, (IEnumerable)(new seq921_seq_(closure.var25_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var24_filter.Current)));
 								pos++;
 								return true;
 							}
@@ -700,7 +700,7 @@ namespace XmlToDataSet
 						{
 							if (var26_filter.MoveNext())
 							{
-								current = Core.CreateElement( closure.var3_create_qname, (IEnumerable)(new seq923_seq_(closure.var27_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var26_filter.Current)));
+								current = Core.CreateElement( closure.var3_create_qname, (IEnumerable)(new seq923_seq_(closure.var27_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var26_filter.Current)));
 								pos++;
 								return true;
 							}
@@ -714,7 +714,7 @@ namespace XmlToDataSet
 						{
 							if (var28_filter.MoveNext())
 							{
-								current = Core.CreateElement( closure.var3_create_qname, (IEnumerable)(new seq925_seq_(closure.var29_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var28_filter.Current)));
+								current = Core.CreateElement( closure.var3_create_qname, (IEnumerable)(new seq925_seq_(closure.var29_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var28_filter.Current)));
 								pos++;
 								return true;
 							}
@@ -728,7 +728,7 @@ namespace XmlToDataSet
 						{
 							if (var30_filter.MoveNext())
 							{
-								current = Core.CreateElement( closure.var3_create_qname, (IEnumerable)(new seq928_seq_(closure.var31_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var30_filter.Current)));
+								current = Core.CreateElement( closure.var3_create_qname, (IEnumerable)(new seq928_seq_(closure.var31_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var30_filter.Current)));
 								pos++;
 								return true;
 							}
@@ -742,7 +742,7 @@ namespace XmlToDataSet
 						{
 							if (var32_filter.MoveNext())
 							{
-								current = Core.CreateElement( closure.var3_create_qname, (IEnumerable)(new seq931_seq_(closure.var33_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var32_filter.Current)));
+								current = Core.CreateElement( closure.var3_create_qname, (IEnumerable)(new seq931_seq_(closure.var33_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var32_filter.Current)));
 								pos++;
 								return true;
 							}
@@ -756,7 +756,7 @@ namespace XmlToDataSet
 						{
 							if (var34_filter.MoveNext())
 							{
-								current = Core.CreateElement( closure.var3_create_qname, (IEnumerable)(new seq933_seq_(closure.var35_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var34_filter.Current)));
+								current = Core.CreateElement( closure.var3_create_qname, (IEnumerable)(new seq933_seq_(closure.var35_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var34_filter.Current)));
 								pos++;
 								return true;
 							}
@@ -770,7 +770,7 @@ namespace XmlToDataSet
 						{
 							if (var36_filter.MoveNext())
 							{
-								current = Core.CreateElement( closure.var3_create_qname, (IEnumerable)(new seq935_seq_(closure.var37_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var36_filter.Current)));
+								current = Core.CreateElement( closure.var3_create_qname, (IEnumerable)(new seq935_seq_(closure.var37_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var36_filter.Current)));
 								pos++;
 								return true;
 							}
@@ -784,7 +784,7 @@ namespace XmlToDataSet
 						{
 							if (var38_filter.MoveNext())
 							{
-								current = Core.CreateElement( closure.var3_create_qname, (IEnumerable)(new seq938_seq_(closure.var39_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var38_filter.Current)));
+								current = Core.CreateElement( closure.var3_create_qname, (IEnumerable)(new seq938_seq_(closure.var39_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var38_filter.Current)));
 								pos++;
 								return true;
 							}
@@ -798,7 +798,7 @@ namespace XmlToDataSet
 						{
 							if (var40_filter.MoveNext())
 							{
-								current = Core.CreateElement( closure.var3_create_qname, (IEnumerable)(new seq941_seq_(closure.var41_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var40_filter.Current)));
+								current = Core.CreateElement( closure.var3_create_qname, (IEnumerable)(new seq941_seq_(closure.var41_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var40_filter.Current)));
 								pos++;
 								return true;
 							}
@@ -812,7 +812,7 @@ namespace XmlToDataSet
 						{
 							if (var42_filter.MoveNext())
 							{
-								current = Core.CreateElement( closure.var3_create_qname, (IEnumerable)(new seq943_seq_(closure.var43_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var42_filter.Current)));
+								current = Core.CreateElement( closure.var3_create_qname, (IEnumerable)(new seq943_seq_(closure.var43_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var42_filter.Current)));
 								pos++;
 								return true;
 							}
@@ -826,7 +826,7 @@ namespace XmlToDataSet
 						{
 							if (var44_filter.MoveNext())
 							{
-								current = Core.CreateElement( closure.var3_create_qname, (IEnumerable)(new seq945_seq_(closure.var45_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var44_filter.Current)));
+								current = Core.CreateElement( closure.var3_create_qname, (IEnumerable)(new seq945_seq_(closure.var45_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var44_filter.Current)));
 								pos++;
 								return true;
 							}
@@ -840,7 +840,7 @@ namespace XmlToDataSet
 						{
 							if (var46_filter.MoveNext())
 							{
-								current = Core.CreateElement( closure.var3_create_qname, (IEnumerable)(new seq948_seq_(closure.var47_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var46_filter.Current)));
+								current = Core.CreateElement( closure.var3_create_qname, (IEnumerable)(new seq948_seq_(closure.var47_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var46_filter.Current)));
 								pos++;
 								return true;
 							}
@@ -854,7 +854,7 @@ namespace XmlToDataSet
 						{
 							if (var48_filter.MoveNext())
 							{
-								current = Core.CreateElement( closure.var3_create_qname, (IEnumerable)(new seq951_seq_(closure.var49_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var48_filter.Current)));
+								current = Core.CreateElement( closure.var3_create_qname, (IEnumerable)(new seq951_seq_(closure.var49_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var48_filter.Current)));
 								pos++;
 								return true;
 							}
@@ -868,7 +868,7 @@ namespace XmlToDataSet
 						{
 							if (var50_filter.MoveNext())
 							{
-								current = Core.CreateElement( closure.var3_create_qname, (IEnumerable)(new seq954_seq_(closure.var51_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var50_filter.Current)));
+								current = Core.CreateElement( closure.var3_create_qname, (IEnumerable)(new seq954_seq_(closure.var51_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var50_filter.Current)));
 								pos++;
 								return true;
 							}
@@ -882,7 +882,7 @@ namespace XmlToDataSet
 						{
 							if (var52_filter.MoveNext())
 							{
-								current = Core.CreateElement( closure.var3_create_qname, (IEnumerable)(new seq956_seq_(closure.var53_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var52_filter.Current)));
+								current = Core.CreateElement( closure.var3_create_qname, (IEnumerable)(new seq956_seq_(closure.var53_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var52_filter.Current)));
 								pos++;
 								return true;
 							}
@@ -896,7 +896,7 @@ namespace XmlToDataSet
 						{
 							if (var54_filter.MoveNext())
 							{
-								current = Core.CreateElement( closure.var3_create_qname, (IEnumerable)(new seq958_seq_(closure.var55_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var54_filter.Current)));
+								current = Core.CreateElement( closure.var3_create_qname, (IEnumerable)(new seq958_seq_(closure.var55_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var54_filter.Current)));
 								pos++;
 								return true;
 							}
@@ -910,7 +910,7 @@ namespace XmlToDataSet
 						{
 							if (var56_filter.MoveNext())
 							{
-								current = Core.CreateElement( closure.var3_create_qname, (IEnumerable)(new seq961_seq_(closure.var57_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var56_filter.Current)));
+								current = Core.CreateElement( closure.var3_create_qname, (IEnumerable)(new seq961_seq_(closure.var57_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var56_filter.Current)));
 								pos++;
 								return true;
 							}
@@ -924,7 +924,7 @@ namespace XmlToDataSet
 						{
 							if (var58_filter.MoveNext())
 							{
-								current = Core.CreateElement( closure.var3_create_qname, (IEnumerable)(new seq964_seq_(closure.var59_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var58_filter.Current)));
+								current = Core.CreateElement( closure.var3_create_qname, (IEnumerable)(new seq964_seq_(closure.var59_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var58_filter.Current)));
 								pos++;
 								return true;
 							}
@@ -938,7 +938,7 @@ namespace XmlToDataSet
 						{
 							if (var60_filter.MoveNext())
 							{
-								current = Core.CreateElement( closure.var3_create_qname, (IEnumerable)(new seq967_seq_(closure.var61_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var60_filter.Current)));
+								current = Core.CreateElement( closure.var3_create_qname, (IEnumerable)(new seq967_seq_(closure.var61_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var60_filter.Current)));
 								pos++;
 								return true;
 							}
@@ -952,7 +952,7 @@ namespace XmlToDataSet
 						{
 							if (var62_filter.MoveNext())
 							{
-								current = Core.CreateElement( closure.var3_create_qname, (IEnumerable)(new seq969_seq_(closure.var63_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var62_filter.Current)));
+								current = Core.CreateElement( closure.var3_create_qname, (IEnumerable)(new seq969_seq_(closure.var63_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var62_filter.Current)));
 								pos++;
 								return true;
 							}
@@ -966,7 +966,7 @@ namespace XmlToDataSet
 						{
 							if (var64_filter.MoveNext())
 							{
-								current = Core.CreateElement( closure.var3_create_qname, (IEnumerable)(new seq971_seq_(closure.var65_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var64_filter.Current)));
+								current = Core.CreateElement( closure.var3_create_qname, (IEnumerable)(new seq971_seq_(closure.var65_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var64_filter.Current)));
 								pos++;
 								return true;
 							}
@@ -980,7 +980,7 @@ namespace XmlToDataSet
 						{
 							if (var66_filter.MoveNext())
 							{
-								current = Core.CreateElement( closure.var3_create_qname, (IEnumerable)(new seq974_seq_(closure.var67_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var66_filter.Current)));
+								current = Core.CreateElement( closure.var3_create_qname, (IEnumerable)(new seq974_seq_(closure.var67_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var66_filter.Current)));
 								pos++;
 								return true;
 							}
@@ -994,7 +994,7 @@ namespace XmlToDataSet
 						{
 							if (var68_filter.MoveNext())
 							{
-								current = Core.CreateElement( closure.var3_create_qname, (IEnumerable)(new seq977_seq_(closure.var69_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var68_filter.Current)));
+								current = Core.CreateElement( closure.var3_create_qname, (IEnumerable)(new seq977_seq_(closure.var69_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var68_filter.Current)));
 								pos++;
 								return true;
 							}
@@ -1008,7 +1008,7 @@ namespace XmlToDataSet
 						{
 							if (var70_filter.MoveNext())
 							{
-								current = Core.CreateElement( closure.var3_create_qname, (IEnumerable)(new seq979_seq_(closure.var71_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var70_filter.Current)));
+								current = Core.CreateElement( closure.var3_create_qname, (IEnumerable)(new seq979_seq_(closure.var71_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var70_filter.Current)));
 								pos++;
 								return true;
 							}
@@ -1022,7 +1022,7 @@ namespace XmlToDataSet
 						{
 							if (var72_filter.MoveNext())
 							{
-								current = Core.CreateElement( closure.var3_create_qname, (IEnumerable)(new seq981_seq_(closure.var73_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var72_filter.Current)));
+								current = Core.CreateElement( closure.var3_create_qname, (IEnumerable)(new seq981_seq_(closure.var73_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var72_filter.Current)));
 								pos++;
 								return true;
 							}
@@ -1036,7 +1036,7 @@ namespace XmlToDataSet
 						{
 							if (var74_filter.MoveNext())
 							{
-								current = Core.CreateElement( closure.var3_create_qname, (IEnumerable)(new seq984_seq_(closure.var75_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var74_filter.Current)));
+								current = Core.CreateElement( closure.var3_create_qname, (IEnumerable)(new seq984_seq_(closure.var75_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var74_filter.Current)));
 								pos++;
 								return true;
 							}
@@ -1050,7 +1050,7 @@ namespace XmlToDataSet
 						{
 							if (var76_filter.MoveNext())
 							{
-								current = Core.CreateElement( closure.var3_create_qname, (IEnumerable)(new seq987_seq_(closure.var77_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var76_filter.Current)));
+								current = Core.CreateElement( closure.var3_create_qname, (IEnumerable)(new seq987_seq_(closure.var77_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var76_filter.Current)));
 								pos++;
 								return true;
 							}
@@ -1064,7 +1064,7 @@ namespace XmlToDataSet
 						{
 							if (var78_filter.MoveNext())
 							{
-								current = Core.CreateElement( closure.var3_create_qname, (IEnumerable)(new seq989_seq_(closure.var79_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var78_filter.Current)));
+								current = Core.CreateElement( closure.var3_create_qname, (IEnumerable)(new seq989_seq_(closure.var79_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var78_filter.Current)));
 								pos++;
 								return true;
 							}
@@ -1078,7 +1078,7 @@ namespace XmlToDataSet
 						{
 							if (var80_filter.MoveNext())
 							{
-								current = Core.CreateElement( closure.var3_create_qname, (IEnumerable)(new seq992_seq_(closure.var81_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var80_filter.Current)));
+								current = Core.CreateElement( closure.var3_create_qname, (IEnumerable)(new seq992_seq_(closure.var81_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var80_filter.Current)));
 								pos++;
 								return true;
 							}
@@ -1092,7 +1092,7 @@ namespace XmlToDataSet
 						{
 							if (var82_filter.MoveNext())
 							{
-								current = Core.CreateElement( closure.var3_create_qname, (IEnumerable)(new seq995_seq_(closure.var83_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var82_filter.Current)));
+								current = Core.CreateElement( closure.var3_create_qname, (IEnumerable)(new seq995_seq_(closure.var83_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var82_filter.Current)));
 								pos++;
 								return true;
 							}
@@ -1106,7 +1106,7 @@ namespace XmlToDataSet
 						{
 							if (var84_filter.MoveNext())
 							{
-								current = Core.CreateElement( closure.var3_create_qname, (IEnumerable)(new seq998_seq_(closure.var85_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var84_filter.Current)));
+								current = Core.CreateElement( closure.var3_create_qname, (IEnumerable)(new seq998_seq_(closure.var85_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var84_filter.Current)));
 								pos++;
 								return true;
 							}
@@ -1120,7 +1120,7 @@ namespace XmlToDataSet
 						{
 							if (var86_filter.MoveNext())
 							{
-								current = Core.CreateElement( closure.var3_create_qname, (IEnumerable)(new seq1001_seq_(closure.var87_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var86_filter.Current)));
+								current = Core.CreateElement( closure.var3_create_qname, (IEnumerable)(new seq1001_seq_(closure.var87_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var86_filter.Current)));
 								pos++;
 								return true;
 							}
@@ -1134,7 +1134,7 @@ namespace XmlToDataSet
 						{
 							if (var88_filter.MoveNext())
 							{
-								current = Core.CreateElement( closure.var3_create_qname, (IEnumerable)(new seq1004_seq_(closure.var89_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var88_filter.Current)));
+								current = Core.CreateElement( closure.var3_create_qname, (IEnumerable)(new seq1004_seq_(closure.var89_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var88_filter.Current)));
 								pos++;
 								return true;
 							}
@@ -1148,7 +1148,7 @@ namespace XmlToDataSet
 						{
 							if (var90_filter.MoveNext())
 							{
-								current = Core.CreateElement( closure.var3_create_qname, (IEnumerable)(new seq1007_seq_(closure.var91_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var90_filter.Current)));
+								current = Core.CreateElement( closure.var3_create_qname, (IEnumerable)(new seq1007_seq_(closure.var91_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var90_filter.Current)));
 								pos++;
 								return true;
 							}
@@ -1162,7 +1162,7 @@ namespace XmlToDataSet
 						{
 							if (var92_filter.MoveNext())
 							{
-								current = Core.CreateElement( closure.var3_create_qname, (IEnumerable)(new seq1010_seq_(closure.var93_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var92_filter.Current)));
+								current = Core.CreateElement( closure.var3_create_qname, (IEnumerable)(new seq1010_seq_(closure.var93_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var92_filter.Current)));
 								pos++;
 								return true;
 							}
@@ -1176,7 +1176,7 @@ namespace XmlToDataSet
 						{
 							if (var94_filter.MoveNext())
 							{
-								current = Core.CreateElement( closure.var3_create_qname, (IEnumerable)(new seq1013_seq_(closure.var95_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var94_filter.Current)));
+								current = Core.CreateElement( closure.var3_create_qname, (IEnumerable)(new seq1013_seq_(closure.var95_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var94_filter.Current)));
 								pos++;
 								return true;
 							}
@@ -1193,7 +1193,7 @@ namespace XmlToDataSet
 								// The last group uses closure.var97_create_attribute_qname for the
 								// attribute. The element name and the shared qname are the same as
 								// in every other group.
-								current = Core.CreateElement( closure.var3_create_qname, (IEnumerable)(new seq1016_seq_(closure.var97_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var96_filter.Current)));
+								current = Core.CreateElement( closure.var3_create_qname, (IEnumerable)(new seq1016_seq_(closure.var97_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var96_filter.Current)));
 								pos++;
 								return true;
 							}

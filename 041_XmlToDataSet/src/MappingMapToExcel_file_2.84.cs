@@ -5,12 +5,12 @@ using System.Linq;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_2 : Altova.TraceProvider
 	{
 
 		private partial class seq913_seq_ : System.Collections.IEnumerable
 		{
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				/// <summary>
 				/// Yields exactly three items in a fixed order for the HP head. These are the node
@@ -36,7 +36,7 @@ namespace XmlToDataSet
 							case 2:
 							{
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+								current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 								pos++;
 								return true;
 							}
@@ -52,25 +52,25 @@ namespace XmlToDataSet
 								// string. Because of the ulong step the result cannot be negative.
 								// A value like 1234 stays 1234 before formatting. Past 2^53 the
 								// double step can lose exactness.
-								current = Dalnezo.CoreTypes.DoubleToString(
-								Dalnezo.CoreTypes.DecimalToDouble(
-								Dalnezo.CoreTypes.ULongToDecimal(
-								Dalnezo.CoreTypes.DecimalToULong(
-								Dalnezo.CoreTypes.DecimalToInteger(
-								Dalnezo.CoreTypes.ParseDecimal(
-								Dalnezo.CoreTypes.NodeToString(
-								(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-								Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("IncOfCurYrAfterSetOff", "http://incometaxindiaefiling.gov.in/master"), 
-								(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-								Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("IncCYLA", "http://incometaxindiaefiling.gov.in/master"), 
-								(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-								Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("HP", "http://incometaxindiaefiling.gov.in/master"), 
-								(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-								Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/master"), 
+								current = Altova.CoreTypes.DoubleToString(
+								Altova.CoreTypes.DecimalToDouble(
+								Altova.CoreTypes.ULongToDecimal(
+								Altova.CoreTypes.DecimalToULong(
+								Altova.CoreTypes.DecimalToInteger(
+								Altova.CoreTypes.ParseDecimal(
+								Altova.CoreTypes.NodeToString(
+								(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+								Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("IncOfCurYrAfterSetOff", "http://incometaxindiaefiling.gov.in/master"), 
+								(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+								Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("IncCYLA", "http://incometaxindiaefiling.gov.in/master"), 
+								(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+								Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("HP", "http://incometaxindiaefiling.gov.in/master"), 
+								(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+								Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/master"), 
 								closure.var3_current)))))))))))))));
 								pos++;
 								return true;
@@ -106,7 +106,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_2.seq914_filter.Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				#region Iterator[914] definitions
 
@@ -154,9 +154,9 @@ namespace XmlToDataSet
 								state = 2;
 								// Only the first node of the input sequence is searched for ITR2
 								// children. Any further input nodes are never looked at.
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), 
-								(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), 
+								(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								// The break leaves only the switch, so the while loop goes
 								// straight into state 2 in the same MoveNext call.
 								break;
@@ -170,13 +170,13 @@ namespace XmlToDataSet
 									// The test looks only at the first ScheduleCYLA of each ITR2.
 									// A BusProfExclSpecProf under a later ScheduleCYLA does not
 									// make the return pass.
-									if (Dalnezo.Functions.Core.Exists(
-									Dalnezo.Functions.Core.FilterElements(
-									Dalnezo.Functions.Core.CreateQName("BusProfExclSpecProf", "http://incometaxindiaefiling.gov.in/master"), 
-									(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-									Dalnezo.Functions.Core.FilterElements(
-									Dalnezo.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/master"), 
-									(Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))
+									if (Altova.Functions.Core.Exists(
+									Altova.Functions.Core.FilterElements(
+									Altova.Functions.Core.CreateQName("BusProfExclSpecProf", "http://incometaxindiaefiling.gov.in/master"), 
+									(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+									Altova.Functions.Core.FilterElements(
+									Altova.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/master"), 
+									(Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))
 									{
 										current = var2_filter_elements_qname.Current;
 										pos++;
@@ -192,7 +192,7 @@ namespace XmlToDataSet
 								// The inner enumerator is released as soon as the input runs out,
 								// before false is returned. A caller that stops early relies on
 								// Dispose instead.
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 								var2_filter_elements_qname = null;
 								return false;
 							}
@@ -208,7 +208,7 @@ namespace XmlToDataSet
 				/// </summary>
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -221,11 +221,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq915_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq915_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq915_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -237,7 +237,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_2.seq915_seq_.Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				#region Iterator[915] definitions
 
@@ -282,7 +282,7 @@ namespace XmlToDataSet
 							case 2:
 							{
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+								current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 								pos++;
 								return true;
 							}
@@ -293,25 +293,25 @@ namespace XmlToDataSet
 								// IncOfCurYrUnderThatHead under BusProfExclSpecProf. Only the
 								// first element at each level is read. The ulong step means a
 								// negative amount cannot come out as a negative string.
-								current = Dalnezo.CoreTypes.DoubleToString(
-								Dalnezo.CoreTypes.DecimalToDouble(
-								Dalnezo.CoreTypes.ULongToDecimal(
-								Dalnezo.CoreTypes.DecimalToULong(
-								Dalnezo.CoreTypes.DecimalToInteger(
-								Dalnezo.CoreTypes.ParseDecimal(
-								Dalnezo.CoreTypes.NodeToString(
-								(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-								Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("IncOfCurYrUnderThatHead", "http://incometaxindiaefiling.gov.in/master"), 
-								(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-								Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("IncCYLA", "http://incometaxindiaefiling.gov.in/master"), 
-								(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-								Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("BusProfExclSpecProf", "http://incometaxindiaefiling.gov.in/master"), 
-								(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-								Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/master"), 
+								current = Altova.CoreTypes.DoubleToString(
+								Altova.CoreTypes.DecimalToDouble(
+								Altova.CoreTypes.ULongToDecimal(
+								Altova.CoreTypes.DecimalToULong(
+								Altova.CoreTypes.DecimalToInteger(
+								Altova.CoreTypes.ParseDecimal(
+								Altova.CoreTypes.NodeToString(
+								(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+								Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("IncOfCurYrUnderThatHead", "http://incometaxindiaefiling.gov.in/master"), 
+								(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+								Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("IncCYLA", "http://incometaxindiaefiling.gov.in/master"), 
+								(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+								Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("BusProfExclSpecProf", "http://incometaxindiaefiling.gov.in/master"), 
+								(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+								Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/master"), 
 								closure.var3_current)))))))))))))));
 								pos++;
 								return true;
@@ -349,7 +349,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_2.seq916_filter.Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				#region Iterator[916] definitions
 
@@ -402,19 +402,19 @@ namespace XmlToDataSet
 									// Again only the first element at each level is checked. An
 									// HPlossCurYrSetoff sitting under a second IncCYLA does not
 									// count.
-									if (Dalnezo.Functions.Core.Exists(
-									Dalnezo.Functions.Core.FilterElements(
-									Dalnezo.Functions.Core.CreateQName("HPlossCurYrSetoff", "http://incometaxindiaefiling.gov.in/master"), 
-									(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-									Dalnezo.Functions.Core.FilterElements(
-									Dalnezo.Functions.Core.CreateQName("IncCYLA", "http://incometaxindiaefiling.gov.in/master"), 
-									(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-									Dalnezo.Functions.Core.FilterElements(
-									Dalnezo.Functions.Core.CreateQName("BusProfExclSpecProf", "http://incometaxindiaefiling.gov.in/master"), 
-									(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-									Dalnezo.Functions.Core.FilterElements(
-									Dalnezo.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/master"), 
-									(Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))))
+									if (Altova.Functions.Core.Exists(
+									Altova.Functions.Core.FilterElements(
+									Altova.Functions.Core.CreateQName("HPlossCurYrSetoff", "http://incometaxindiaefiling.gov.in/master"), 
+									(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+									Altova.Functions.Core.FilterElements(
+									Altova.Functions.Core.CreateQName("IncCYLA", "http://incometaxindiaefiling.gov.in/master"), 
+									(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+									Altova.Functions.Core.FilterElements(
+									Altova.Functions.Core.CreateQName("BusProfExclSpecProf", "http://incometaxindiaefiling.gov.in/master"), 
+									(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+									Altova.Functions.Core.FilterElements(
+									Altova.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/master"), 
+									(Altova.Mapforce.IMFNode)var2_filter.Current)))))))))
 									{
 										current = var2_filter.Current;
 										pos++;
@@ -429,7 +429,7 @@ namespace XmlToDataSet
 								state = 0;
 								// The chained enumerator is disposed once the input is exhausted,
 								// which also frees the ITR2 enumerator it holds.
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 								var2_filter = null;
 								return false;
 							}
@@ -441,7 +441,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -465,7 +465,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_2.seq917_filter.Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				#region Iterator[917] definitions
 
@@ -504,22 +504,22 @@ namespace XmlToDataSet
 							case 1:
 							{
 								state = 2;
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), 
-								(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), 
+								(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							}
 							case 2:
 							{
 								while (var2_filter_elements_qname.MoveNext())
 								{
-									if (Dalnezo.Functions.Core.Exists(
-									Dalnezo.Functions.Core.FilterElements(
-									Dalnezo.Functions.Core.CreateQName("BusProfExclSpecProf", "http://incometaxindiaefiling.gov.in/master"), 
-									(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-									Dalnezo.Functions.Core.FilterElements(
-									Dalnezo.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/master"), 
-									(Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))
+									if (Altova.Functions.Core.Exists(
+									Altova.Functions.Core.FilterElements(
+									Altova.Functions.Core.CreateQName("BusProfExclSpecProf", "http://incometaxindiaefiling.gov.in/master"), 
+									(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+									Altova.Functions.Core.FilterElements(
+									Altova.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/master"), 
+									(Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))
 									{
 										current = var2_filter_elements_qname.Current;
 										pos++;
@@ -532,7 +532,7 @@ namespace XmlToDataSet
 							case 3:
 							{
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 								var2_filter_elements_qname = null;
 								return false;
 							}
@@ -544,7 +544,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -556,11 +556,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq918_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq918_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq918_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -572,7 +572,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_2.seq918_seq_.Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				#region Iterator[918] definitions
 
@@ -617,7 +617,7 @@ namespace XmlToDataSet
 							case 2:
 							{
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+								current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 								pos++;
 								return true;
 							}
@@ -629,25 +629,25 @@ namespace XmlToDataSet
 								// this step come through the filter that has already seen this
 								// element under the first ScheduleCYLA, BusProfExclSpecProf and
 								// IncCYLA.
-								current = Dalnezo.CoreTypes.DoubleToString(
-								Dalnezo.CoreTypes.DecimalToDouble(
-								Dalnezo.CoreTypes.ULongToDecimal(
-								Dalnezo.CoreTypes.DecimalToULong(
-								Dalnezo.CoreTypes.DecimalToInteger(
-								Dalnezo.CoreTypes.ParseDecimal(
-								Dalnezo.CoreTypes.NodeToString(
-								(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-								Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("HPlossCurYrSetoff", "http://incometaxindiaefiling.gov.in/master"), 
-								(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-								Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("IncCYLA", "http://incometaxindiaefiling.gov.in/master"), 
-								(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-								Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("BusProfExclSpecProf", "http://incometaxindiaefiling.gov.in/master"), 
-								(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-								Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/master"), 
+								current = Altova.CoreTypes.DoubleToString(
+								Altova.CoreTypes.DecimalToDouble(
+								Altova.CoreTypes.ULongToDecimal(
+								Altova.CoreTypes.DecimalToULong(
+								Altova.CoreTypes.DecimalToInteger(
+								Altova.CoreTypes.ParseDecimal(
+								Altova.CoreTypes.NodeToString(
+								(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+								Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("HPlossCurYrSetoff", "http://incometaxindiaefiling.gov.in/master"), 
+								(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+								Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("IncCYLA", "http://incometaxindiaefiling.gov.in/master"), 
+								(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+								Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("BusProfExclSpecProf", "http://incometaxindiaefiling.gov.in/master"), 
+								(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+								Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/master"), 
 								closure.var3_current)))))))))))))));
 								pos++;
 								return true;
@@ -682,7 +682,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_2.seq919_filter.Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				#region Iterator[919] definitions
 
@@ -734,19 +734,19 @@ namespace XmlToDataSet
 									// The condition runs four levels deep and always takes the
 									// first element at each level. A missing deeper element just
 									// fails the test.
-									if (Dalnezo.Functions.Core.Exists(
-									Dalnezo.Functions.Core.FilterElements(
-									Dalnezo.Functions.Core.CreateQName("OthSrcLossNoRaceHorseSetoff", "http://incometaxindiaefiling.gov.in/master"), 
-									(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-									Dalnezo.Functions.Core.FilterElements(
-									Dalnezo.Functions.Core.CreateQName("IncCYLA", "http://incometaxindiaefiling.gov.in/master"), 
-									(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-									Dalnezo.Functions.Core.FilterElements(
-									Dalnezo.Functions.Core.CreateQName("BusProfExclSpecProf", "http://incometaxindiaefiling.gov.in/master"), 
-									(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-									Dalnezo.Functions.Core.FilterElements(
-									Dalnezo.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/master"), 
-									(Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))))
+									if (Altova.Functions.Core.Exists(
+									Altova.Functions.Core.FilterElements(
+									Altova.Functions.Core.CreateQName("OthSrcLossNoRaceHorseSetoff", "http://incometaxindiaefiling.gov.in/master"), 
+									(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+									Altova.Functions.Core.FilterElements(
+									Altova.Functions.Core.CreateQName("IncCYLA", "http://incometaxindiaefiling.gov.in/master"), 
+									(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+									Altova.Functions.Core.FilterElements(
+									Altova.Functions.Core.CreateQName("BusProfExclSpecProf", "http://incometaxindiaefiling.gov.in/master"), 
+									(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+									Altova.Functions.Core.FilterElements(
+									Altova.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/master"), 
+									(Altova.Mapforce.IMFNode)var2_filter.Current)))))))))
 									{
 										current = var2_filter.Current;
 										pos++;
@@ -759,7 +759,7 @@ namespace XmlToDataSet
 							case 3:
 							{
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 								var2_filter = null;
 								return false;
 							}
@@ -771,7 +771,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -795,7 +795,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_2.seq920_filter.Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				#region Iterator[920] definitions
 
@@ -834,22 +834,22 @@ namespace XmlToDataSet
 							case 1:
 							{
 								state = 2;
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), 
-								(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), 
+								(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							}
 							case 2:
 							{
 								while (var2_filter_elements_qname.MoveNext())
 								{
-									if (Dalnezo.Functions.Core.Exists(
-									Dalnezo.Functions.Core.FilterElements(
-									Dalnezo.Functions.Core.CreateQName("BusProfExclSpecProf", "http://incometaxindiaefiling.gov.in/master"), 
-									(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-									Dalnezo.Functions.Core.FilterElements(
-									Dalnezo.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/master"), 
-									(Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))
+									if (Altova.Functions.Core.Exists(
+									Altova.Functions.Core.FilterElements(
+									Altova.Functions.Core.CreateQName("BusProfExclSpecProf", "http://incometaxindiaefiling.gov.in/master"), 
+									(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+									Altova.Functions.Core.FilterElements(
+									Altova.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/master"), 
+									(Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))
 									{
 										current = var2_filter_elements_qname.Current;
 										pos++;
@@ -862,7 +862,7 @@ namespace XmlToDataSet
 							case 3:
 							{
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 								var2_filter_elements_qname = null;
 								return false;
 							}
@@ -874,7 +874,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -886,11 +886,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq921_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq921_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq921_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -902,7 +902,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_2.seq921_seq_.Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				#region Iterator[921] definitions
 
@@ -947,7 +947,7 @@ namespace XmlToDataSet
 							case 2:
 							{
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+								current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 								pos++;
 								return true;
 							}
@@ -957,25 +957,25 @@ namespace XmlToDataSet
 								// Reads OthSrcLossNoRaceHorseSetoff under BusProfExclSpecProf with
 								// the same conversion chain. The filter that checks this element
 								// exists supplies the matching returns.
-								current = Dalnezo.CoreTypes.DoubleToString(
-								Dalnezo.CoreTypes.DecimalToDouble(
-								Dalnezo.CoreTypes.ULongToDecimal(
-								Dalnezo.CoreTypes.DecimalToULong(
-								Dalnezo.CoreTypes.DecimalToInteger(
-								Dalnezo.CoreTypes.ParseDecimal(
-								Dalnezo.CoreTypes.NodeToString(
-								(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-								Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("OthSrcLossNoRaceHorseSetoff", "http://incometaxindiaefiling.gov.in/master"), 
-								(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-								Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("IncCYLA", "http://incometaxindiaefiling.gov.in/master"), 
-								(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-								Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("BusProfExclSpecProf", "http://incometaxindiaefiling.gov.in/master"), 
-								(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-								Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/master"), 
+								current = Altova.CoreTypes.DoubleToString(
+								Altova.CoreTypes.DecimalToDouble(
+								Altova.CoreTypes.ULongToDecimal(
+								Altova.CoreTypes.DecimalToULong(
+								Altova.CoreTypes.DecimalToInteger(
+								Altova.CoreTypes.ParseDecimal(
+								Altova.CoreTypes.NodeToString(
+								(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+								Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("OthSrcLossNoRaceHorseSetoff", "http://incometaxindiaefiling.gov.in/master"), 
+								(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+								Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("IncCYLA", "http://incometaxindiaefiling.gov.in/master"), 
+								(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+								Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("BusProfExclSpecProf", "http://incometaxindiaefiling.gov.in/master"), 
+								(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+								Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/master"), 
 								closure.var3_current)))))))))))))));
 								pos++;
 								return true;
@@ -1010,7 +1010,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_2.seq922_filter.Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				#region Iterator[922] definitions
 
@@ -1049,22 +1049,22 @@ namespace XmlToDataSet
 							case 1:
 							{
 								state = 2;
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), 
-								(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), 
+								(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							}
 							case 2:
 							{
 								while (var2_filter_elements_qname.MoveNext())
 								{
-									if (Dalnezo.Functions.Core.Exists(
-									Dalnezo.Functions.Core.FilterElements(
-									Dalnezo.Functions.Core.CreateQName("BusProfExclSpecProf", "http://incometaxindiaefiling.gov.in/master"), 
-									(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-									Dalnezo.Functions.Core.FilterElements(
-									Dalnezo.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/master"), 
-									(Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))
+									if (Altova.Functions.Core.Exists(
+									Altova.Functions.Core.FilterElements(
+									Altova.Functions.Core.CreateQName("BusProfExclSpecProf", "http://incometaxindiaefiling.gov.in/master"), 
+									(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+									Altova.Functions.Core.FilterElements(
+									Altova.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/master"), 
+									(Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))
 									{
 										current = var2_filter_elements_qname.Current;
 										pos++;
@@ -1077,7 +1077,7 @@ namespace XmlToDataSet
 							case 3:
 							{
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 								var2_filter_elements_qname = null;
 								return false;
 							}
@@ -1089,7 +1089,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -1101,11 +1101,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq923_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq923_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq923_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -1117,7 +1117,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_2.seq923_seq_.Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				#region Iterator[923] definitions
 
@@ -1162,7 +1162,7 @@ namespace XmlToDataSet
 							case 2:
 							{
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+								current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 								pos++;
 								return true;
 							}
@@ -1172,25 +1172,25 @@ namespace XmlToDataSet
 								// Reads IncOfCurYrAfterSetOff under BusProfExclSpecProf with the
 								// same conversion chain. Only the first element at each level is
 								// used.
-								current = Dalnezo.CoreTypes.DoubleToString(
-								Dalnezo.CoreTypes.DecimalToDouble(
-								Dalnezo.CoreTypes.ULongToDecimal(
-								Dalnezo.CoreTypes.DecimalToULong(
-								Dalnezo.CoreTypes.DecimalToInteger(
-								Dalnezo.CoreTypes.ParseDecimal(
-								Dalnezo.CoreTypes.NodeToString(
-								(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-								Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("IncOfCurYrAfterSetOff", "http://incometaxindiaefiling.gov.in/master"), 
-								(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-								Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("IncCYLA", "http://incometaxindiaefiling.gov.in/master"), 
-								(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-								Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("BusProfExclSpecProf", "http://incometaxindiaefiling.gov.in/master"), 
-								(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-								Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/master"), 
+								current = Altova.CoreTypes.DoubleToString(
+								Altova.CoreTypes.DecimalToDouble(
+								Altova.CoreTypes.ULongToDecimal(
+								Altova.CoreTypes.DecimalToULong(
+								Altova.CoreTypes.DecimalToInteger(
+								Altova.CoreTypes.ParseDecimal(
+								Altova.CoreTypes.NodeToString(
+								(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+								Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("IncOfCurYrAfterSetOff", "http://incometaxindiaefiling.gov.in/master"), 
+								(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+								Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("IncCYLA", "http://incometaxindiaefiling.gov.in/master"), 
+								(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+								Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("BusProfExclSpecProf", "http://incometaxindiaefiling.gov.in/master"), 
+								(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+								Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/master"), 
 								closure.var3_current)))))))))))))));
 								pos++;
 								return true;

@@ -1,10 +1,10 @@
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
-using Dalnezo;
-using Dalnezo.Types;
-using Dalnezo.Mapforce;
-using Functions = Dalnezo.Functions;
+using Altova;
+using Altova.Types;
+using Altova.Mapforce;
+using Functions = Altova.Functions;
 
 namespace XmlToDataSet {
 	public partial class MappingMapToExcel_file_2: TraceProvider {

@@ -9,15 +9,15 @@ using System.Web;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.Services;
-using Dalnezo;
-using Dalnezo.Mapforce;
+using Altova;
+using Altova.Mapforce;
 
 namespace XmlToDataSet
 {
   /// <summary>
   /// Summary description for MappingMapToExcel_file_2.
   /// </summary>
-  public partial class MappingMapToExcel_file_2 : global::Dalnezo.TraceProvider
+  public partial class MappingMapToExcel_file_2 : global::Altova.TraceProvider
   {
     private partial class seq976_filter : System.Collections.IEnumerable
     {
@@ -39,7 +39,7 @@ namespace XmlToDataSet
               state = 2;
               // Only the first node of the input sequence is searched for ITR2 children. Any later
               // input nodes are ignored.
-              this.var2_filter_elements_qname = global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+              this.var2_filter_elements_qname = global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (IMFNode)global::Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
               break;
             case 2:
               while (true)
@@ -54,7 +54,7 @@ namespace XmlToDataSet
                 }
                 // An ITR2 element passes only if the first ScheduleCYLA child has an
                 // OthSrcExclRaceHorse child. A ScheduleCYLA after the first is never checked.
-                if (global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("OthSrcExclRaceHorse", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)this.var2_filter_elements_qname.Current)))))
+                if (global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("OthSrcExclRaceHorse", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)this.var2_filter_elements_qname.Current)))))
                 {
                   // The method returns with the state still 2, so the next call continues the scan
                   // after this element rather than starting over.
@@ -69,7 +69,7 @@ namespace XmlToDataSet
             // release the same enumerator twice.
             case 3:
               state = 0;
-              global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+              global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
               var2_filter_elements_qname = null;
               return false;
             }
@@ -83,7 +83,7 @@ namespace XmlToDataSet
         /// </summary>
         public void Dispose()
         {
-          global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+          global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
           var2_filter_elements_qname = null;
         }
       }
@@ -96,10 +96,10 @@ namespace XmlToDataSet
     private class seq977_seq_ : System.Collections.IEnumerable
     {
       IMFNode var1_create_attribute_qname;
-      Dalnezo.Types.QName var2_create_qname;
+      Altova.Types.QName var2_create_qname;
       IMFNode var3_current;
 
-      public seq977_seq_(IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, IMFNode var3_current)
+      public seq977_seq_(IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, IMFNode var3_current)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_qname = var2_create_qname;
@@ -151,7 +151,7 @@ namespace XmlToDataSet
             case 2:
               state = 3;
               // The second item pairs the caller's name with the fixed value "n".
-              this.current = global::Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, global::Dalnezo.Functions.Core.Box("n"));
+              this.current = global::Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, global::Altova.Functions.Core.Box("n"));
               pos++;
               return true;
             case 3:
@@ -163,7 +163,7 @@ namespace XmlToDataSet
               // decimal and cut to an integer before it goes through ulong and double and back to
               // text. For example, "1234.00" becomes 1234 and is then written from the double
               // 1234.
-              this.current = global::Dalnezo.CoreTypes.DoubleToString(global::Dalnezo.CoreTypes.DecimalToDouble(global::Dalnezo.CoreTypes.ULongToDecimal(global::Dalnezo.CoreTypes.DecimalToULong(global::Dalnezo.CoreTypes.DecimalToInteger(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("BusLossSetoff", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("IncCYLA", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("OthSrcExclRaceHorse", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
+              this.current = global::Altova.CoreTypes.DoubleToString(global::Altova.CoreTypes.DecimalToDouble(global::Altova.CoreTypes.ULongToDecimal(global::Altova.CoreTypes.DecimalToULong(global::Altova.CoreTypes.DecimalToInteger(global::Altova.CoreTypes.ParseDecimal(global::Altova.CoreTypes.NodeToString((IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("BusLossSetoff", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("IncCYLA", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("OthSrcExclRaceHorse", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
               pos++;
               return true;
             }
@@ -229,7 +229,7 @@ namespace XmlToDataSet
               state = 2;
               // Only the first input node is looked at. An empty input sequence gives First
               // nothing to search.
-              this.var2_filter_elements_qname = global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+              this.var2_filter_elements_qname = global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (IMFNode)global::Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
               break;
             case 2:
               while (true)
@@ -242,7 +242,7 @@ namespace XmlToDataSet
                 }
                 // Only the first ScheduleCYLA is tested. An element that lacks OthSrcExclRaceHorse
                 // there is skipped, and the scan continues.
-                if (global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("OthSrcExclRaceHorse", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)this.var2_filter_elements_qname.Current)))))
+                if (global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("OthSrcExclRaceHorse", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)this.var2_filter_elements_qname.Current)))))
                 {
                   this.current = this.var2_filter_elements_qname.Current;
                   pos++;
@@ -255,7 +255,7 @@ namespace XmlToDataSet
               state = 0;
               // The inner enumerator is released once the scan ends, and the field is cleared so
               // Dispose does not release it again.
-              global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+              global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
               var2_filter_elements_qname = null;
               return false;
             }
@@ -265,7 +265,7 @@ namespace XmlToDataSet
 
         public void Dispose()
         {
-          global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+          global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
           var2_filter_elements_qname = null;
         }
       }
@@ -277,10 +277,10 @@ namespace XmlToDataSet
     private class seq979_seq_ : System.Collections.IEnumerable
     {
       IMFNode var1_create_attribute_qname;
-      Dalnezo.Types.QName var2_create_qname;
+      Altova.Types.QName var2_create_qname;
       IMFNode var3_current;
 
-      public seq979_seq_(IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, IMFNode var3_current)
+      public seq979_seq_(IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, IMFNode var3_current)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_qname = var2_create_qname;
@@ -329,7 +329,7 @@ namespace XmlToDataSet
               return true;
             case 2:
               state = 3;
-              this.current = global::Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, global::Dalnezo.Functions.Core.Box("n"));
+              this.current = global::Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, global::Altova.Functions.Core.Box("n"));
               pos++;
               return true;
             case 3:
@@ -337,7 +337,7 @@ namespace XmlToDataSet
               // Follows the first ScheduleCYLA, OthSrcExclRaceHorse and IncCYLA, then reads
               // IncOfCurYrAfterSetOff. Any fraction is cut by the integer step. For example,
               // "500.75" is exported as 500.
-              this.current = global::Dalnezo.CoreTypes.DoubleToString(global::Dalnezo.CoreTypes.DecimalToDouble(global::Dalnezo.CoreTypes.ULongToDecimal(global::Dalnezo.CoreTypes.DecimalToULong(global::Dalnezo.CoreTypes.DecimalToInteger(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("IncOfCurYrAfterSetOff", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("IncCYLA", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("OthSrcExclRaceHorse", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
+              this.current = global::Altova.CoreTypes.DoubleToString(global::Altova.CoreTypes.DecimalToDouble(global::Altova.CoreTypes.ULongToDecimal(global::Altova.CoreTypes.DecimalToULong(global::Altova.CoreTypes.DecimalToInteger(global::Altova.CoreTypes.ParseDecimal(global::Altova.CoreTypes.NodeToString((IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("IncOfCurYrAfterSetOff", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("IncCYLA", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("OthSrcExclRaceHorse", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
               pos++;
               return true;
             }
@@ -399,7 +399,7 @@ namespace XmlToDataSet
             case 1:
               state = 2;
               // Only the first node of the input sequence is searched for ITR2 children.
-              this.var2_filter_elements_qname = global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+              this.var2_filter_elements_qname = global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (IMFNode)global::Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
               break;
             case 2:
               while (true)
@@ -412,7 +412,7 @@ namespace XmlToDataSet
                 }
                 // An ITR2 element is kept only if its first ScheduleCYLA has an OthSrcRaceHorse
                 // child.
-                if (global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("OthSrcRaceHorse", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)this.var2_filter_elements_qname.Current)))))
+                if (global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("OthSrcRaceHorse", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)this.var2_filter_elements_qname.Current)))))
                 {
                   this.current = this.var2_filter_elements_qname.Current;
                   pos++;
@@ -425,7 +425,7 @@ namespace XmlToDataSet
               state = 0;
               // The scan is finished, so the inner enumerator is released and the field is cleared
               // before returning false.
-              global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+              global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
               var2_filter_elements_qname = null;
               return false;
             }
@@ -435,7 +435,7 @@ namespace XmlToDataSet
 
         public void Dispose()
         {
-          global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+          global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
           var2_filter_elements_qname = null;
         }
       }
@@ -448,10 +448,10 @@ namespace XmlToDataSet
     private class seq981_seq_ : System.Collections.IEnumerable
     {
       IMFNode var1_create_attribute_qname;
-      Dalnezo.Types.QName var2_create_qname;
+      Altova.Types.QName var2_create_qname;
       IMFNode var3_current;
 
-      public seq981_seq_(IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, IMFNode var3_current)
+      public seq981_seq_(IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, IMFNode var3_current)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_qname = var2_create_qname;
@@ -497,7 +497,7 @@ namespace XmlToDataSet
               return true;
             case 2:
               state = 3;
-              this.current = global::Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, global::Dalnezo.Functions.Core.Box("n"));
+              this.current = global::Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, global::Altova.Functions.Core.Box("n"));
               pos++;
               return true;
             case 3:
@@ -505,7 +505,7 @@ namespace XmlToDataSet
               // The path is ScheduleCYLA, OthSrcRaceHorse, IncCYLA, IncOfCurYrUnderThatHead,
               // taking the first match at each step. The value is truncated to an integer before
               // it is turned back into text.
-              this.current = global::Dalnezo.CoreTypes.DoubleToString(global::Dalnezo.CoreTypes.DecimalToDouble(global::Dalnezo.CoreTypes.ULongToDecimal(global::Dalnezo.CoreTypes.DecimalToULong(global::Dalnezo.CoreTypes.DecimalToInteger(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("IncOfCurYrUnderThatHead", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("IncCYLA", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("OthSrcRaceHorse", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
+              this.current = global::Altova.CoreTypes.DoubleToString(global::Altova.CoreTypes.DecimalToDouble(global::Altova.CoreTypes.ULongToDecimal(global::Altova.CoreTypes.DecimalToULong(global::Altova.CoreTypes.DecimalToInteger(global::Altova.CoreTypes.ParseDecimal(global::Altova.CoreTypes.NodeToString((IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("IncOfCurYrUnderThatHead", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("IncCYLA", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("OthSrcRaceHorse", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
               pos++;
               return true;
             }
@@ -581,7 +581,7 @@ namespace XmlToDataSet
                 }
                 // Each level takes only its first match: ScheduleCYLA, then OthSrcRaceHorse, then
                 // IncCYLA. HPlossCurYrSetoff elsewhere does not count.
-                if (global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("HPlossCurYrSetoff", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("IncCYLA", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("OthSrcRaceHorse", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)this.var2_filter.Current)))))))))
+                if (global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("HPlossCurYrSetoff", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("IncCYLA", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("OthSrcRaceHorse", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)this.var2_filter.Current)))))))))
                 {
                   this.current = this.var2_filter.Current;
                   pos++;
@@ -594,7 +594,7 @@ namespace XmlToDataSet
               state = 0;
               // Disposing the outer filter's enumerator also goes through the MapForce helper, and
               // the field is cleared so Dispose does not repeat the release.
-              global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+              global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
               var2_filter = null;
               return false;
             }
@@ -604,7 +604,7 @@ namespace XmlToDataSet
 
         public void Dispose()
         {
-          global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+          global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
           var2_filter = null;
         }
       }
@@ -657,7 +657,7 @@ namespace XmlToDataSet
             {
             case 1:
               state = 2;
-              this.var2_filter_elements_qname = global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+              this.var2_filter_elements_qname = global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (IMFNode)global::Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
               break;
             case 2:
               while (true)
@@ -670,7 +670,7 @@ namespace XmlToDataSet
                 }
                 // This is the same OthSrcRaceHorse test as in seq980_filter. The extra IncCYLA
                 // condition is added by the caller, seq982_filter.
-                if (global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("OthSrcRaceHorse", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)this.var2_filter_elements_qname.Current)))))
+                if (global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("OthSrcRaceHorse", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)this.var2_filter_elements_qname.Current)))))
                 {
                   this.current = this.var2_filter_elements_qname.Current;
                   pos++;
@@ -681,7 +681,7 @@ namespace XmlToDataSet
               break;
             case 3:
               state = 0;
-              global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+              global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
               var2_filter_elements_qname = null;
               return false;
             }
@@ -691,7 +691,7 @@ namespace XmlToDataSet
 
         public void Dispose()
         {
-          global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+          global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
           var2_filter_elements_qname = null;
         }
       }
@@ -703,10 +703,10 @@ namespace XmlToDataSet
     private class seq984_seq_ : System.Collections.IEnumerable
     {
       IMFNode var1_create_attribute_qname;
-      Dalnezo.Types.QName var2_create_qname;
+      Altova.Types.QName var2_create_qname;
       IMFNode var3_current;
 
-      public seq984_seq_(IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, IMFNode var3_current)
+      public seq984_seq_(IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, IMFNode var3_current)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_qname = var2_create_qname;
@@ -752,14 +752,14 @@ namespace XmlToDataSet
               return true;
             case 2:
               state = 3;
-              this.current = global::Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, global::Dalnezo.Functions.Core.Box("n"));
+              this.current = global::Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, global::Altova.Functions.Core.Box("n"));
               pos++;
               return true;
             case 3:
               state = 0;
               // Reads the first HPlossCurYrSetoff under ScheduleCYLA, OthSrcRaceHorse and IncCYLA,
               // parses it as a decimal, and truncates it. For example, "2000" is exported as 2000.
-              this.current = global::Dalnezo.CoreTypes.DoubleToString(global::Dalnezo.CoreTypes.DecimalToDouble(global::Dalnezo.CoreTypes.ULongToDecimal(global::Dalnezo.CoreTypes.DecimalToULong(global::Dalnezo.CoreTypes.DecimalToInteger(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("HPlossCurYrSetoff", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("IncCYLA", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("OthSrcRaceHorse", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
+              this.current = global::Altova.CoreTypes.DoubleToString(global::Altova.CoreTypes.DecimalToDouble(global::Altova.CoreTypes.ULongToDecimal(global::Altova.CoreTypes.DecimalToULong(global::Altova.CoreTypes.DecimalToInteger(global::Altova.CoreTypes.ParseDecimal(global::Altova.CoreTypes.NodeToString((IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("HPlossCurYrSetoff", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("IncCYLA", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("OthSrcRaceHorse", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
               pos++;
               return true;
             }
@@ -835,7 +835,7 @@ namespace XmlToDataSet
                 }
                 // Only the first match at each level counts, so a BusLossSetoff under a second
                 // IncCYLA does not make the element pass.
-                if (global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("BusLossSetoff", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("IncCYLA", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("OthSrcRaceHorse", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)this.var2_filter.Current)))))))))
+                if (global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("BusLossSetoff", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("IncCYLA", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("OthSrcRaceHorse", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)this.var2_filter.Current)))))))))
                 {
                   this.current = this.var2_filter.Current;
                   pos++;
@@ -848,7 +848,7 @@ namespace XmlToDataSet
               state = 0;
               // The inner filter enumerator is released once here, and clearing the field keeps
               // Dispose from releasing it again.
-              global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+              global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
               var2_filter = null;
               return false;
             }
@@ -858,7 +858,7 @@ namespace XmlToDataSet
 
         public void Dispose()
         {
-          global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+          global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
           var2_filter = null;
         }
       }
@@ -911,7 +911,7 @@ namespace XmlToDataSet
             {
             case 1:
               state = 2;
-              this.var2_filter_elements_qname = global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+              this.var2_filter_elements_qname = global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (IMFNode)global::Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
               break;
             case 2:
               while (true)
@@ -924,7 +924,7 @@ namespace XmlToDataSet
                 }
                 // This stage tests only for OthSrcRaceHorse. The BusLossSetoff test is made by
                 // seq985_filter on what this stage yields.
-                if (global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("OthSrcRaceHorse", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)this.var2_filter_elements_qname.Current)))))
+                if (global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("OthSrcRaceHorse", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)this.var2_filter_elements_qname.Current)))))
                 {
                   this.current = this.var2_filter_elements_qname.Current;
                   pos++;
@@ -935,7 +935,7 @@ namespace XmlToDataSet
               break;
             case 3:
               state = 0;
-              global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+              global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
               var2_filter_elements_qname = null;
               return false;
             }
@@ -948,7 +948,7 @@ namespace XmlToDataSet
         /// </summary>
         public void Dispose()
         {
-          global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+          global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
           var2_filter_elements_qname = null;
         }
       }
@@ -956,7 +956,7 @@ namespace XmlToDataSet
     private partial class seq987_seq_ : System.Collections.IEnumerable
     {
       IMFNode var1_create_attribute_qname;
-      Dalnezo.Types.QName var2_create_qname;
+      Altova.Types.QName var2_create_qname;
       IMFNode var3_current;
     }
   }

@@ -1,9 +1,9 @@
-using The_Core_runtime_library_version_2 = Dalnezo.Mapforce;
-using static Dalnezo.Functions.Core;
-using Dalnezo.Types;
+using The_Core_runtime_library_version_2 = Altova.Mapforce;
+using static Altova.Functions.Core;
+using Altova.Types;
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_2: Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_2: Altova.TraceProvider
 	{
 		/// <summary>
 		/// This is a fixed sequence for one label cell: two caller-supplied attribute nodes
@@ -284,7 +284,7 @@ namespace XmlToDataSet
 								// input node there is nothing to filter, so the block is skipped
 								// and control jumps to the next block's guard. Only the first
 								// input node is used, through First.
-								if (!Dalnezo.Functions.Core.Exists((object)closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists((object)closure.var1_filter_elements_qname))
 								{
 									state = (int)6;
 									goto case (int)6;
@@ -292,7 +292,7 @@ namespace XmlToDataSet
 								// The enumerator is kept in a field so the block can resume on the
 								// next MoveNext call. It selects ITR2 child elements of the first
 								// input node, and each match yields one output row below.
-								var2_filter_elements_qname = (FilterElements(CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (The_Core_runtime_library_version_2.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
+								var2_filter_elements_qname = (FilterElements(CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (The_Core_runtime_library_version_2.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
 							}
 							goto case (int)3;
 							case (int)3:
@@ -328,7 +328,7 @@ namespace XmlToDataSet
 							case (int)6:
 							{
 								state = (int)8;
-								if (!Dalnezo.Functions.Core.Exists((object)closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists((object)closure.var1_filter_elements_qname))
 								{
 									state = (int)11;
 									goto case (int)11;
@@ -369,7 +369,7 @@ namespace XmlToDataSet
 							case (int)11:
 							{
 								state = (int)13;
-								if (!Dalnezo.Functions.Core.Exists((object)closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists((object)closure.var1_filter_elements_qname))
 								{
 									state = (int)16;
 									goto case (int)16;
@@ -402,12 +402,12 @@ namespace XmlToDataSet
 							case (int)16:
 							{
 								state = (int)18;
-								if (!Dalnezo.Functions.Core.Exists((object)closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists((object)closure.var1_filter_elements_qname))
 								{
 									state = (int)21;
 									goto case (int)21;
 								}
-								var10_filter_elements_qname = (FilterElements(CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (The_Core_runtime_library_version_2.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
+								var10_filter_elements_qname = (FilterElements(CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (The_Core_runtime_library_version_2.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
 							}
 							goto case (int)18;
 							case (int)18:
@@ -435,12 +435,12 @@ namespace XmlToDataSet
 							case (int)21:
 							{
 								state = (int)23;
-								if (!Dalnezo.Functions.Core.Exists((object)closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists((object)closure.var1_filter_elements_qname))
 								{
 									state = (int)26;
 									goto case (int)26;
 								}
-								var12_filter_elements_qname = (FilterElements(CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (The_Core_runtime_library_version_2.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
+								var12_filter_elements_qname = (FilterElements(CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (The_Core_runtime_library_version_2.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
 							}
 							goto case (int)23;
 							case (int)23:
@@ -468,12 +468,12 @@ namespace XmlToDataSet
 							case (int)26:
 							{
 								state = (int)28;
-								if (!Dalnezo.Functions.Core.Exists((object)closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists((object)closure.var1_filter_elements_qname))
 								{
 									state = (int)31;
 									goto case (int)31;
 								}
-								var14_filter_elements_qname = (FilterElements(CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (The_Core_runtime_library_version_2.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
+								var14_filter_elements_qname = (FilterElements(CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (The_Core_runtime_library_version_2.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
 							}
 							goto case (int)28;
 							case (int)28:
@@ -501,12 +501,12 @@ namespace XmlToDataSet
 							case (int)31:
 							{
 								state = (int)33;
-								if (!Dalnezo.Functions.Core.Exists((object)closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists((object)closure.var1_filter_elements_qname))
 								{
 									state = (int)36;
 									goto case (int)36;
 								}
-								var16_filter_elements_qname = (FilterElements(CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (The_Core_runtime_library_version_2.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
+								var16_filter_elements_qname = (FilterElements(CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (The_Core_runtime_library_version_2.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
 							}
 							goto case (int)33;
 							case (int)33:
@@ -534,7 +534,7 @@ namespace XmlToDataSet
 							case (int)36:
 							{
 								state = (int)38;
-								if (!Dalnezo.Functions.Core.Exists((object)closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists((object)closure.var1_filter_elements_qname))
 								{
 									state = (int)41;
 									goto case (int)41;
@@ -567,12 +567,12 @@ namespace XmlToDataSet
 							case (int)41:
 							{
 								state = (int)43;
-								if (!Dalnezo.Functions.Core.Exists((object)closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists((object)closure.var1_filter_elements_qname))
 								{
 									state = (int)46;
 									goto case (int)46;
 								}
-								var20_filter_elements_qname = (FilterElements(CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (The_Core_runtime_library_version_2.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
+								var20_filter_elements_qname = (FilterElements(CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (The_Core_runtime_library_version_2.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
 							}
 							goto case (int)43;
 							case (int)43:
@@ -600,7 +600,7 @@ namespace XmlToDataSet
 							case (int)46:
 							{
 								state = (int)48;
-								if (!Dalnezo.Functions.Core.Exists((object)closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists((object)closure.var1_filter_elements_qname))
 								{
 									state = (int)51;
 									goto case (int)51;
@@ -635,7 +635,7 @@ namespace XmlToDataSet
 								// This is the last block. With no input it ends the whole sequence
 								// at once instead of falling into a next guard.
 								state = (int)53;
-								if (!Dalnezo.Functions.Core.Exists((object)closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists((object)closure.var1_filter_elements_qname))
 								{
 									state = (int)0;
 									return false;
@@ -782,7 +782,7 @@ namespace XmlToDataSet
 								// PartA_GEN1, PersonalInfo and Address of this ITR2 node. The path
 								// elements are in the master namespace, while the ITR2 root is in
 								// the ITR2 namespace.
-								current = (object)Dalnezo.CoreTypes.NodeToString((The_Core_runtime_library_version_2.IMFNode)Dalnezo.Functions.Core.First(FilterElements(CreateQName("ResidenceNo", "http://incometaxindiaefiling.gov.in/master"), (The_Core_runtime_library_version_2.IMFNode)Dalnezo.Functions.Core.First(FilterElements(CreateQName("Address", "http://incometaxindiaefiling.gov.in/master"), (The_Core_runtime_library_version_2.IMFNode)Dalnezo.Functions.Core.First(FilterElements(CreateQName("PersonalInfo", "http://incometaxindiaefiling.gov.in/master"), (The_Core_runtime_library_version_2.IMFNode)Dalnezo.Functions.Core.First(FilterElements(CreateQName("PartA_GEN1", "http://incometaxindiaefiling.gov.in/master"), (The_Core_runtime_library_version_2.IMFNode)closure.var3_current)))))))));
+								current = (object)Altova.CoreTypes.NodeToString((The_Core_runtime_library_version_2.IMFNode)Altova.Functions.Core.First(FilterElements(CreateQName("ResidenceNo", "http://incometaxindiaefiling.gov.in/master"), (The_Core_runtime_library_version_2.IMFNode)Altova.Functions.Core.First(FilterElements(CreateQName("Address", "http://incometaxindiaefiling.gov.in/master"), (The_Core_runtime_library_version_2.IMFNode)Altova.Functions.Core.First(FilterElements(CreateQName("PersonalInfo", "http://incometaxindiaefiling.gov.in/master"), (The_Core_runtime_library_version_2.IMFNode)Altova.Functions.Core.First(FilterElements(CreateQName("PartA_GEN1", "http://incometaxindiaefiling.gov.in/master"), (The_Core_runtime_library_version_2.IMFNode)closure.var3_current)))))))));
 								pos++;
 								return true;
 							}
@@ -857,7 +857,7 @@ namespace XmlToDataSet
 								// Like the join, the filter looks only at the first node of its
 								// input sequence. The callers guard with Exists before they build
 								// it.
-								var2_filter_elements_qname = (FilterElements(CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (The_Core_runtime_library_version_2.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
+								var2_filter_elements_qname = (FilterElements(CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (The_Core_runtime_library_version_2.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
 							}
 							goto case (int)2;
 							case (int)2:
@@ -873,7 +873,7 @@ namespace XmlToDataSet
 										state = (int)3;
 										goto case (int)3;
 									}
-									if (Dalnezo.Functions.Core.Exists((object)FilterElements(CreateQName("ResidenceName", "http://incometaxindiaefiling.gov.in/master"), (The_Core_runtime_library_version_2.IMFNode)Dalnezo.Functions.Core.First(FilterElements(CreateQName("Address", "http://incometaxindiaefiling.gov.in/master"), (The_Core_runtime_library_version_2.IMFNode)Dalnezo.Functions.Core.First(FilterElements(CreateQName("PersonalInfo", "http://incometaxindiaefiling.gov.in/master"), (The_Core_runtime_library_version_2.IMFNode)Dalnezo.Functions.Core.First(FilterElements(CreateQName("PartA_GEN1", "http://incometaxindiaefiling.gov.in/master"), (The_Core_runtime_library_version_2.IMFNode)var2_filter_elements_qname.Current)))))))))
+									if (Altova.Functions.Core.Exists((object)FilterElements(CreateQName("ResidenceName", "http://incometaxindiaefiling.gov.in/master"), (The_Core_runtime_library_version_2.IMFNode)Altova.Functions.Core.First(FilterElements(CreateQName("Address", "http://incometaxindiaefiling.gov.in/master"), (The_Core_runtime_library_version_2.IMFNode)Altova.Functions.Core.First(FilterElements(CreateQName("PersonalInfo", "http://incometaxindiaefiling.gov.in/master"), (The_Core_runtime_library_version_2.IMFNode)Altova.Functions.Core.First(FilterElements(CreateQName("PartA_GEN1", "http://incometaxindiaefiling.gov.in/master"), (The_Core_runtime_library_version_2.IMFNode)var2_filter_elements_qname.Current)))))))))
 									{
 										break;
 									}
@@ -977,7 +977,7 @@ namespace XmlToDataSet
 								// This uses the same path as the ResidenceNo case but reads
 								// ResidenceName. The feeding filter guarantees that element
 								// exists.
-								current = (object)Dalnezo.CoreTypes.NodeToString((The_Core_runtime_library_version_2.IMFNode)Dalnezo.Functions.Core.First(FilterElements(CreateQName("ResidenceName", "http://incometaxindiaefiling.gov.in/master"), (The_Core_runtime_library_version_2.IMFNode)Dalnezo.Functions.Core.First(FilterElements(CreateQName("Address", "http://incometaxindiaefiling.gov.in/master"), (The_Core_runtime_library_version_2.IMFNode)Dalnezo.Functions.Core.First(FilterElements(CreateQName("PersonalInfo", "http://incometaxindiaefiling.gov.in/master"), (The_Core_runtime_library_version_2.IMFNode)Dalnezo.Functions.Core.First(FilterElements(CreateQName("PartA_GEN1", "http://incometaxindiaefiling.gov.in/master"), (The_Core_runtime_library_version_2.IMFNode)closure.var3_current)))))))));
+								current = (object)Altova.CoreTypes.NodeToString((The_Core_runtime_library_version_2.IMFNode)Altova.Functions.Core.First(FilterElements(CreateQName("ResidenceName", "http://incometaxindiaefiling.gov.in/master"), (The_Core_runtime_library_version_2.IMFNode)Altova.Functions.Core.First(FilterElements(CreateQName("Address", "http://incometaxindiaefiling.gov.in/master"), (The_Core_runtime_library_version_2.IMFNode)Altova.Functions.Core.First(FilterElements(CreateQName("PersonalInfo", "http://incometaxindiaefiling.gov.in/master"), (The_Core_runtime_library_version_2.IMFNode)Altova.Functions.Core.First(FilterElements(CreateQName("PartA_GEN1", "http://incometaxindiaefiling.gov.in/master"), (The_Core_runtime_library_version_2.IMFNode)closure.var3_current)))))))));
 								pos++;
 								return true;
 							}

@@ -5,7 +5,7 @@ using System.Linq;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_2 : Altova.TraceProvider
 	{
 		private partial class seq987_seq_ : System.Collections.IEnumerable
 		{
@@ -13,7 +13,7 @@ namespace XmlToDataSet
 			/// Holds the pieces for one numeric cell: a ready-made node, the attribute name that
 			/// gets the value "n", and the ITR2 element that the figure is read from.
 			/// </summary>
-			public seq987_seq_(Dalnezo.Mapforce.IMFNode _var1_create_attribute_qname, Dalnezo.Types.QName _var2_create_qname, Dalnezo.Mapforce.IMFNode _var3_current)
+			public seq987_seq_(Altova.Mapforce.IMFNode _var1_create_attribute_qname, Altova.Types.QName _var2_create_qname, Altova.Mapforce.IMFNode _var3_current)
 			{
 				var1_create_attribute_qname = _var1_create_attribute_qname;
 				var2_create_qname = _var2_create_qname;
@@ -23,7 +23,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			private class Enumerator : System.IDisposable, System.Collections.IEnumerator, Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : System.IDisposable, System.Collections.IEnumerator, Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -66,7 +66,7 @@ namespace XmlToDataSet
 							// The attribute value "n" goes out together with the value node from
 							// the first step, so the spreadsheet writer gets the cell type before
 							// the cell text. The third step must follow these two.
-							current = Dalnezo.Functions.Core.CreateAttribute (closure.var2_create_qname, Dalnezo.Functions.Core.Box ("n"));
+							current = Altova.Functions.Core.CreateAttribute (closure.var2_create_qname, Altova.Functions.Core.Box ("n"));
 							pos ++;
 							return true;
 						case 3:
@@ -77,7 +77,7 @@ namespace XmlToDataSet
 							// means a negative figure cannot pass through unchanged, so any figure
 							// written here must be zero or positive in the source XML. Example:
 							// "1234.75" becomes 1234, then 1234.0, then the string "1234".
-							current = Dalnezo.CoreTypes.DoubleToString (Dalnezo.CoreTypes.DecimalToDouble (Dalnezo.CoreTypes.ULongToDecimal (Dalnezo.CoreTypes.DecimalToULong (Dalnezo.CoreTypes.DecimalToInteger (Dalnezo.CoreTypes.ParseDecimal (Dalnezo.CoreTypes.NodeToString ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First (Dalnezo.Functions.Core.FilterElements (Dalnezo.Functions.Core.CreateQName ("BusLossSetoff", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First (Dalnezo.Functions.Core.FilterElements (Dalnezo.Functions.Core.CreateQName ("IncCYLA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First (Dalnezo.Functions.Core.FilterElements (Dalnezo.Functions.Core.CreateQName ("OthSrcRaceHorse", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First (Dalnezo.Functions.Core.FilterElements (Dalnezo.Functions.Core.CreateQName ("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
+							current = Altova.CoreTypes.DoubleToString (Altova.CoreTypes.DecimalToDouble (Altova.CoreTypes.ULongToDecimal (Altova.CoreTypes.DecimalToULong (Altova.CoreTypes.DecimalToInteger (Altova.CoreTypes.ParseDecimal (Altova.CoreTypes.NodeToString ((Altova.Mapforce.IMFNode)Altova.Functions.Core.First (Altova.Functions.Core.FilterElements (Altova.Functions.Core.CreateQName ("BusLossSetoff", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First (Altova.Functions.Core.FilterElements (Altova.Functions.Core.CreateQName ("IncCYLA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First (Altova.Functions.Core.FilterElements (Altova.Functions.Core.CreateQName ("OthSrcRaceHorse", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First (Altova.Functions.Core.FilterElements (Altova.Functions.Core.CreateQName ("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
 							pos ++;
 							return true;
 						}
@@ -103,7 +103,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			private class Enumerator : System.IDisposable, System.Collections.IEnumerator, Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : System.IDisposable, System.Collections.IEnumerator, Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -135,7 +135,7 @@ namespace XmlToDataSet
 						state = 2;
 						// The ITR2 children are read only under the first node of the input
 						// sequence. Other top-level nodes in the input are never searched.
-						var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements (Dalnezo.Functions.Core.CreateQName ("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First (closure.var1_filter_elements_qname)).GetEnumerator ();
+						var2_filter_elements_qname = Altova.Functions.Core.FilterElements (Altova.Functions.Core.CreateQName ("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First (closure.var1_filter_elements_qname)).GetEnumerator ();
 					}
 					if (state == 2) {
 						while (var2_filter_elements_qname.MoveNext ()) {
@@ -143,7 +143,7 @@ namespace XmlToDataSet
 							// exists under it. This keeps seq987_seq_ from trying to parse a
 							// missing parent. Note that it does not check that the BusLossSetoff
 							// or IncOfCurYrAfterSetOff leaf itself is present.
-							if (Dalnezo.Functions.Core.Exists (Dalnezo.Functions.Core.FilterElements (Dalnezo.Functions.Core.CreateQName ("OthSrcRaceHorse", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First (Dalnezo.Functions.Core.FilterElements (Dalnezo.Functions.Core.CreateQName ("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))))) {
+							if (Altova.Functions.Core.Exists (Altova.Functions.Core.FilterElements (Altova.Functions.Core.CreateQName ("OthSrcRaceHorse", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First (Altova.Functions.Core.FilterElements (Altova.Functions.Core.CreateQName ("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))))) {
 								current = var2_filter_elements_qname.Current;
 								pos ++;
 								return true;
@@ -156,7 +156,7 @@ namespace XmlToDataSet
 					}
 					if (state == 3) {
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose (var2_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose (var2_filter_elements_qname);
 						var2_filter_elements_qname = null;
 					}
 					return false;
@@ -165,7 +165,7 @@ namespace XmlToDataSet
 					// Dispose lets a consumer that stops early release the inner enumerator. After
 					// a normal finish the field is already null, so that path disposes nothing a
 					// second time.
-					Dalnezo.Mapforce.MFEnumerator.Dispose (var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose (var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -177,10 +177,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq989_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Types.QName var2_create_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
-			public seq989_seq_(Dalnezo.Mapforce.IMFNode _var1_create_attribute_qname, Dalnezo.Types.QName _var2_create_qname, Dalnezo.Mapforce.IMFNode _var3_current)
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Types.QName var2_create_qname;
+			Altova.Mapforce.IMFNode var3_current;
+			public seq989_seq_(Altova.Mapforce.IMFNode _var1_create_attribute_qname, Altova.Types.QName _var2_create_qname, Altova.Mapforce.IMFNode _var3_current)
 			{
 				var1_create_attribute_qname = _var1_create_attribute_qname;
 				var2_create_qname = _var2_create_qname;
@@ -190,7 +190,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			private class Enumerator : System.IDisposable, System.Collections.IEnumerator, Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : System.IDisposable, System.Collections.IEnumerator, Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -226,7 +226,7 @@ namespace XmlToDataSet
 							return true;
 						case 2:
 							state = 3;
-							current = Dalnezo.Functions.Core.CreateAttribute (closure.var2_create_qname, Dalnezo.Functions.Core.Box ("n"));
+							current = Altova.Functions.Core.CreateAttribute (closure.var2_create_qname, Altova.Functions.Core.Box ("n"));
 							pos ++;
 							return true;
 						case 3:
@@ -234,7 +234,7 @@ namespace XmlToDataSet
 							// Only the leaf name differs from the business-loss set-off cell. If
 							// you change the path here, also change the guard in seq988_filter so
 							// that the two stay in step.
-							current = Dalnezo.CoreTypes.DoubleToString (Dalnezo.CoreTypes.DecimalToDouble (Dalnezo.CoreTypes.ULongToDecimal (Dalnezo.CoreTypes.DecimalToULong (Dalnezo.CoreTypes.DecimalToInteger (Dalnezo.CoreTypes.ParseDecimal (Dalnezo.CoreTypes.NodeToString ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First (Dalnezo.Functions.Core.FilterElements (Dalnezo.Functions.Core.CreateQName ("IncOfCurYrAfterSetOff", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First (Dalnezo.Functions.Core.FilterElements (Dalnezo.Functions.Core.CreateQName ("IncCYLA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First (Dalnezo.Functions.Core.FilterElements (Dalnezo.Functions.Core.CreateQName ("OthSrcRaceHorse", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First (Dalnezo.Functions.Core.FilterElements (Dalnezo.Functions.Core.CreateQName ("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
+							current = Altova.CoreTypes.DoubleToString (Altova.CoreTypes.DecimalToDouble (Altova.CoreTypes.ULongToDecimal (Altova.CoreTypes.DecimalToULong (Altova.CoreTypes.DecimalToInteger (Altova.CoreTypes.ParseDecimal (Altova.CoreTypes.NodeToString ((Altova.Mapforce.IMFNode)Altova.Functions.Core.First (Altova.Functions.Core.FilterElements (Altova.Functions.Core.CreateQName ("IncOfCurYrAfterSetOff", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First (Altova.Functions.Core.FilterElements (Altova.Functions.Core.CreateQName ("IncCYLA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First (Altova.Functions.Core.FilterElements (Altova.Functions.Core.CreateQName ("OthSrcRaceHorse", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First (Altova.Functions.Core.FilterElements (Altova.Functions.Core.CreateQName ("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
 							pos ++;
 							return true;
 						}
@@ -261,7 +261,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			private class Enumerator : System.IDisposable, System.Collections.IEnumerator, Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : System.IDisposable, System.Collections.IEnumerator, Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -301,7 +301,7 @@ namespace XmlToDataSet
 							// exists before seq992_seq_ parses it. Without it, a return that has
 							// TotalCurYr but no TotHPlossCurYr would reach the conversion chain
 							// with no node.
-							if (Dalnezo.Functions.Core.Exists (Dalnezo.Functions.Core.FilterElements (Dalnezo.Functions.Core.CreateQName ("TotHPlossCurYr", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First (Dalnezo.Functions.Core.FilterElements (Dalnezo.Functions.Core.CreateQName ("TotalCurYr", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First (Dalnezo.Functions.Core.FilterElements (Dalnezo.Functions.Core.CreateQName ("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))) {
+							if (Altova.Functions.Core.Exists (Altova.Functions.Core.FilterElements (Altova.Functions.Core.CreateQName ("TotHPlossCurYr", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First (Altova.Functions.Core.FilterElements (Altova.Functions.Core.CreateQName ("TotalCurYr", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First (Altova.Functions.Core.FilterElements (Altova.Functions.Core.CreateQName ("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current))))))) {
 								current = var2_filter.Current;
 								pos ++;
 								return true;
@@ -311,13 +311,13 @@ namespace XmlToDataSet
 					}
 					if (state == 3) {
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose (var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose (var2_filter);
 						var2_filter = null;
 					}
 					return false;
 				}
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose (var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose (var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -338,7 +338,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			private class Enumerator : System.IDisposable, System.Collections.IEnumerator, Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : System.IDisposable, System.Collections.IEnumerator, Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -368,13 +368,13 @@ namespace XmlToDataSet
 				{
 					if (state == 1) {
 						state = 2;
-						var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements (Dalnezo.Functions.Core.CreateQName ("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First (closure.var1_filter_elements_qname)).GetEnumerator ();
+						var2_filter_elements_qname = Altova.Functions.Core.FilterElements (Altova.Functions.Core.CreateQName ("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First (closure.var1_filter_elements_qname)).GetEnumerator ();
 					}
 					if (state == 2) {
 						while (var2_filter_elements_qname.MoveNext ()) {
 							// Only the first ScheduleCYLA is inspected. A TotalCurYr that sits
 							// only in a later ScheduleCYLA does not qualify its ITR2.
-							if (Dalnezo.Functions.Core.Exists (Dalnezo.Functions.Core.FilterElements (Dalnezo.Functions.Core.CreateQName ("TotalCurYr", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First (Dalnezo.Functions.Core.FilterElements (Dalnezo.Functions.Core.CreateQName ("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))))) {
+							if (Altova.Functions.Core.Exists (Altova.Functions.Core.FilterElements (Altova.Functions.Core.CreateQName ("TotalCurYr", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First (Altova.Functions.Core.FilterElements (Altova.Functions.Core.CreateQName ("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))))) {
 								current = var2_filter_elements_qname.Current;
 								pos ++;
 								return true;
@@ -384,13 +384,13 @@ namespace XmlToDataSet
 					}
 					if (state == 3) {
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose (var2_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose (var2_filter_elements_qname);
 						var2_filter_elements_qname = null;
 					}
 					return false;
 				}
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose (var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose (var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -401,10 +401,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq992_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Types.QName var2_create_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
-			public seq992_seq_(Dalnezo.Mapforce.IMFNode _var1_create_attribute_qname, Dalnezo.Types.QName _var2_create_qname, Dalnezo.Mapforce.IMFNode _var3_current)
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Types.QName var2_create_qname;
+			Altova.Mapforce.IMFNode var3_current;
+			public seq992_seq_(Altova.Mapforce.IMFNode _var1_create_attribute_qname, Altova.Types.QName _var2_create_qname, Altova.Mapforce.IMFNode _var3_current)
 			{
 				var1_create_attribute_qname = _var1_create_attribute_qname;
 				var2_create_qname = _var2_create_qname;
@@ -414,7 +414,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			private class Enumerator : System.IDisposable, System.Collections.IEnumerator, Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : System.IDisposable, System.Collections.IEnumerator, Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -450,7 +450,7 @@ namespace XmlToDataSet
 							return true;
 						case 2:
 							state = 3;
-							current = Dalnezo.Functions.Core.CreateAttribute (closure.var2_create_qname, Dalnezo.Functions.Core.Box ("n"));
+							current = Altova.Functions.Core.CreateAttribute (closure.var2_create_qname, Altova.Functions.Core.Box ("n"));
 							pos ++;
 							return true;
 						case 3:
@@ -458,7 +458,7 @@ namespace XmlToDataSet
 							// The value is read from ScheduleCYLA/TotalCurYr/TotHPlossCurYr. Any
 							// fraction is dropped by truncation, for example 5000.9 becomes
 							// "5000".
-							current = Dalnezo.CoreTypes.DoubleToString (Dalnezo.CoreTypes.DecimalToDouble (Dalnezo.CoreTypes.ULongToDecimal (Dalnezo.CoreTypes.DecimalToULong (Dalnezo.CoreTypes.DecimalToInteger (Dalnezo.CoreTypes.ParseDecimal (Dalnezo.CoreTypes.NodeToString ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First (Dalnezo.Functions.Core.FilterElements (Dalnezo.Functions.Core.CreateQName ("TotHPlossCurYr", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First (Dalnezo.Functions.Core.FilterElements (Dalnezo.Functions.Core.CreateQName ("TotalCurYr", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First (Dalnezo.Functions.Core.FilterElements (Dalnezo.Functions.Core.CreateQName ("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
+							current = Altova.CoreTypes.DoubleToString (Altova.CoreTypes.DecimalToDouble (Altova.CoreTypes.ULongToDecimal (Altova.CoreTypes.DecimalToULong (Altova.CoreTypes.DecimalToInteger (Altova.CoreTypes.ParseDecimal (Altova.CoreTypes.NodeToString ((Altova.Mapforce.IMFNode)Altova.Functions.Core.First (Altova.Functions.Core.FilterElements (Altova.Functions.Core.CreateQName ("TotHPlossCurYr", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First (Altova.Functions.Core.FilterElements (Altova.Functions.Core.CreateQName ("TotalCurYr", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First (Altova.Functions.Core.FilterElements (Altova.Functions.Core.CreateQName ("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
 							pos ++;
 							return true;
 						}
@@ -484,7 +484,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			private class Enumerator : System.IDisposable, System.Collections.IEnumerator, Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : System.IDisposable, System.Collections.IEnumerator, Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -523,7 +523,7 @@ namespace XmlToDataSet
 							// The test walks from the ITR2 element again rather than reusing any
 							// earlier result. The path here must match the path read in
 							// seq995_seq_.
-							if (Dalnezo.Functions.Core.Exists (Dalnezo.Functions.Core.FilterElements (Dalnezo.Functions.Core.CreateQName ("TotBusLoss", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First (Dalnezo.Functions.Core.FilterElements (Dalnezo.Functions.Core.CreateQName ("TotalCurYr", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First (Dalnezo.Functions.Core.FilterElements (Dalnezo.Functions.Core.CreateQName ("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))) {
+							if (Altova.Functions.Core.Exists (Altova.Functions.Core.FilterElements (Altova.Functions.Core.CreateQName ("TotBusLoss", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First (Altova.Functions.Core.FilterElements (Altova.Functions.Core.CreateQName ("TotalCurYr", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First (Altova.Functions.Core.FilterElements (Altova.Functions.Core.CreateQName ("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current))))))) {
 								current = var2_filter.Current;
 								pos ++;
 								return true;
@@ -533,13 +533,13 @@ namespace XmlToDataSet
 					}
 					if (state == 3) {
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose (var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose (var2_filter);
 						var2_filter = null;
 					}
 					return false;
 				}
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose (var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose (var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -559,7 +559,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			private class Enumerator : System.IDisposable, System.Collections.IEnumerator, Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : System.IDisposable, System.Collections.IEnumerator, Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -589,11 +589,11 @@ namespace XmlToDataSet
 				{
 					if (state == 1) {
 						state = 2;
-						var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements (Dalnezo.Functions.Core.CreateQName ("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First (closure.var1_filter_elements_qname)).GetEnumerator ();
+						var2_filter_elements_qname = Altova.Functions.Core.FilterElements (Altova.Functions.Core.CreateQName ("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First (closure.var1_filter_elements_qname)).GetEnumerator ();
 					}
 					if (state == 2) {
 						while (var2_filter_elements_qname.MoveNext ()) {
-							if (Dalnezo.Functions.Core.Exists (Dalnezo.Functions.Core.FilterElements (Dalnezo.Functions.Core.CreateQName ("TotalCurYr", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First (Dalnezo.Functions.Core.FilterElements (Dalnezo.Functions.Core.CreateQName ("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))))) {
+							if (Altova.Functions.Core.Exists (Altova.Functions.Core.FilterElements (Altova.Functions.Core.CreateQName ("TotalCurYr", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First (Altova.Functions.Core.FilterElements (Altova.Functions.Core.CreateQName ("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))))) {
 								current = var2_filter_elements_qname.Current;
 								pos ++;
 								return true;
@@ -603,13 +603,13 @@ namespace XmlToDataSet
 					}
 					if (state == 3) {
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose (var2_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose (var2_filter_elements_qname);
 						var2_filter_elements_qname = null;
 					}
 					return false;
 				}
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose (var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose (var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -620,10 +620,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq995_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Types.QName var2_create_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
-			public seq995_seq_(Dalnezo.Mapforce.IMFNode _var1_create_attribute_qname, Dalnezo.Types.QName _var2_create_qname, Dalnezo.Mapforce.IMFNode _var3_current)
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Types.QName var2_create_qname;
+			Altova.Mapforce.IMFNode var3_current;
+			public seq995_seq_(Altova.Mapforce.IMFNode _var1_create_attribute_qname, Altova.Types.QName _var2_create_qname, Altova.Mapforce.IMFNode _var3_current)
 			{
 				var1_create_attribute_qname = _var1_create_attribute_qname;
 				var2_create_qname = _var2_create_qname;
@@ -633,7 +633,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			private class Enumerator : System.IDisposable, System.Collections.IEnumerator, Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : System.IDisposable, System.Collections.IEnumerator, Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -669,7 +669,7 @@ namespace XmlToDataSet
 							return true;
 						case 2:
 							state = 3;
-							current = Dalnezo.Functions.Core.CreateAttribute (closure.var2_create_qname, Dalnezo.Functions.Core.Box ("n"));
+							current = Altova.Functions.Core.CreateAttribute (closure.var2_create_qname, Altova.Functions.Core.Box ("n"));
 							pos ++;
 							return true;
 						case 3:
@@ -677,7 +677,7 @@ namespace XmlToDataSet
 							// The conversion is the same as for the other figures. A value too
 							// large for decimal or ulong fails in the conversion chain instead of
 							// being clipped.
-							current = Dalnezo.CoreTypes.DoubleToString (Dalnezo.CoreTypes.DecimalToDouble (Dalnezo.CoreTypes.ULongToDecimal (Dalnezo.CoreTypes.DecimalToULong (Dalnezo.CoreTypes.DecimalToInteger (Dalnezo.CoreTypes.ParseDecimal (Dalnezo.CoreTypes.NodeToString ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First (Dalnezo.Functions.Core.FilterElements (Dalnezo.Functions.Core.CreateQName ("TotBusLoss", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First (Dalnezo.Functions.Core.FilterElements (Dalnezo.Functions.Core.CreateQName ("TotalCurYr", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First (Dalnezo.Functions.Core.FilterElements (Dalnezo.Functions.Core.CreateQName ("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
+							current = Altova.CoreTypes.DoubleToString (Altova.CoreTypes.DecimalToDouble (Altova.CoreTypes.ULongToDecimal (Altova.CoreTypes.DecimalToULong (Altova.CoreTypes.DecimalToInteger (Altova.CoreTypes.ParseDecimal (Altova.CoreTypes.NodeToString ((Altova.Mapforce.IMFNode)Altova.Functions.Core.First (Altova.Functions.Core.FilterElements (Altova.Functions.Core.CreateQName ("TotBusLoss", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First (Altova.Functions.Core.FilterElements (Altova.Functions.Core.CreateQName ("TotalCurYr", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First (Altova.Functions.Core.FilterElements (Altova.Functions.Core.CreateQName ("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
 							pos ++;
 							return true;
 						}
@@ -703,7 +703,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			private class Enumerator : System.IDisposable, System.Collections.IEnumerator, Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : System.IDisposable, System.Collections.IEnumerator, Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -740,7 +740,7 @@ namespace XmlToDataSet
 							// If ITR2 elements are filtered out here, there are fewer cells for
 							// this figure than for the other totals, so the output rows are not
 							// aligned one to one across figures.
-							if (Dalnezo.Functions.Core.Exists (Dalnezo.Functions.Core.FilterElements (Dalnezo.Functions.Core.CreateQName ("TotOthSrcLossNoRaceHorse", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First (Dalnezo.Functions.Core.FilterElements (Dalnezo.Functions.Core.CreateQName ("TotalCurYr", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First (Dalnezo.Functions.Core.FilterElements (Dalnezo.Functions.Core.CreateQName ("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))) {
+							if (Altova.Functions.Core.Exists (Altova.Functions.Core.FilterElements (Altova.Functions.Core.CreateQName ("TotOthSrcLossNoRaceHorse", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First (Altova.Functions.Core.FilterElements (Altova.Functions.Core.CreateQName ("TotalCurYr", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First (Altova.Functions.Core.FilterElements (Altova.Functions.Core.CreateQName ("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current))))))) {
 								current = var2_filter.Current;
 								pos ++;
 								return true;
@@ -750,13 +750,13 @@ namespace XmlToDataSet
 					}
 					if (state == 3) {
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose (var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose (var2_filter);
 						var2_filter = null;
 					}
 					return false;
 				}
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose (var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose (var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -776,7 +776,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			private class Enumerator : System.IDisposable, System.Collections.IEnumerator, Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : System.IDisposable, System.Collections.IEnumerator, Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -806,11 +806,11 @@ namespace XmlToDataSet
 				{
 					if (state == 1) {
 						state = 2;
-						var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements (Dalnezo.Functions.Core.CreateQName ("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First (closure.var1_filter_elements_qname)).GetEnumerator ();
+						var2_filter_elements_qname = Altova.Functions.Core.FilterElements (Altova.Functions.Core.CreateQName ("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First (closure.var1_filter_elements_qname)).GetEnumerator ();
 					}
 					if (state == 2) {
 						while (var2_filter_elements_qname.MoveNext ()) {
-							if (Dalnezo.Functions.Core.Exists (Dalnezo.Functions.Core.FilterElements (Dalnezo.Functions.Core.CreateQName ("TotalCurYr", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First (Dalnezo.Functions.Core.FilterElements (Dalnezo.Functions.Core.CreateQName ("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))))) {
+							if (Altova.Functions.Core.Exists (Altova.Functions.Core.FilterElements (Altova.Functions.Core.CreateQName ("TotalCurYr", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First (Altova.Functions.Core.FilterElements (Altova.Functions.Core.CreateQName ("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))))) {
 								current = var2_filter_elements_qname.Current;
 								pos ++;
 								return true;
@@ -820,13 +820,13 @@ namespace XmlToDataSet
 					}
 					if (state == 3) {
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose (var2_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose (var2_filter_elements_qname);
 						var2_filter_elements_qname = null;
 					}
 					return false;
 				}
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose (var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose (var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -837,10 +837,10 @@ namespace XmlToDataSet
 			/// These fields keep the constructor arguments for the lifetime of the sequence. Every
 			/// enumerator created from it reads the same node, attribute name and source element.
 			/// </summary>
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Types.QName var2_create_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
-			public seq998_seq_(Dalnezo.Mapforce.IMFNode _var1_create_attribute_qname, Dalnezo.Types.QName _var2_create_qname, Dalnezo.Mapforce.IMFNode _var3_current)
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Types.QName var2_create_qname;
+			Altova.Mapforce.IMFNode var3_current;
+			public seq998_seq_(Altova.Mapforce.IMFNode _var1_create_attribute_qname, Altova.Types.QName _var2_create_qname, Altova.Mapforce.IMFNode _var3_current)
 			{
 				var1_create_attribute_qname = _var1_create_attribute_qname;
 				var2_create_qname = _var2_create_qname;

@@ -1,16 +1,16 @@
 using System.Xml.Xsl;
 using System.Collections;
-using Dalnezo.Types;
-using Dalnezo.Mapforce;
+using Altova.Types;
+using Altova.Mapforce;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_2 : Altova.TraceProvider
 	{
 		private partial class seq1017_seq_ : System.Collections.IEnumerable
 		{
 			
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				/// <summary>
 				/// The enumerator reads its node and name values from the owning sequence each time
@@ -76,7 +76,7 @@ namespace XmlToDataSet
 									// Attributes have to come before child content when the parent
 									// element is built, so moving this case later would change the
 									// output.
-									current = Dalnezo.Functions.Core.CreateAttribute(closure.var1_create_qname, Dalnezo.Functions.Core.Box("BFLA"));
+									current = Altova.Functions.Core.CreateAttribute(closure.var1_create_qname, Altova.Functions.Core.Box("BFLA"));
 									pos++;
 									return true;
 								case 2:
@@ -91,7 +91,7 @@ namespace XmlToDataSet
 									// The header row is the third item and the data row the
 									// fourth. A consumer that splits header from data by position
 									// relies on this order.
-									current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_2.seq1018_seq_(closure.var4_create_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname, closure.var19_create_attribute_qname, closure.var20_create_attribute_qname, closure.var21_create_attribute_qname, closure.var22_create_attribute_qname, closure.var23_create_attribute_qname, closure.var24_create_attribute_qname, closure.var25_create_attribute_qname, closure.var26_create_attribute_qname, closure.var27_create_attribute_qname, closure.var28_create_attribute_qname, closure.var29_create_attribute_qname, closure.var30_create_attribute_qname, closure.var31_create_attribute_qname, closure.var32_create_attribute_qname, closure.var33_create_attribute_qname, closure.var34_create_attribute_qname, closure.var35_create_attribute_qname, closure.var36_create_attribute_qname, closure.var37_create_attribute_qname, closure.var38_create_attribute_qname, closure.var39_create_attribute_qname, closure.var40_create_attribute_qname, closure.var41_create_attribute_qname, closure.var42_create_attribute_qname, closure.var43_create_attribute_qname, closure.var44_create_attribute_qname, closure.var45_create_attribute_qname, closure.var46_create_attribute_qname));
+									current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_2.seq1018_seq_(closure.var4_create_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname, closure.var19_create_attribute_qname, closure.var20_create_attribute_qname, closure.var21_create_attribute_qname, closure.var22_create_attribute_qname, closure.var23_create_attribute_qname, closure.var24_create_attribute_qname, closure.var25_create_attribute_qname, closure.var26_create_attribute_qname, closure.var27_create_attribute_qname, closure.var28_create_attribute_qname, closure.var29_create_attribute_qname, closure.var30_create_attribute_qname, closure.var31_create_attribute_qname, closure.var32_create_attribute_qname, closure.var33_create_attribute_qname, closure.var34_create_attribute_qname, closure.var35_create_attribute_qname, closure.var36_create_attribute_qname, closure.var37_create_attribute_qname, closure.var38_create_attribute_qname, closure.var39_create_attribute_qname, closure.var40_create_attribute_qname, closure.var41_create_attribute_qname, closure.var42_create_attribute_qname, closure.var43_create_attribute_qname, closure.var44_create_attribute_qname, closure.var45_create_attribute_qname, closure.var46_create_attribute_qname));
 									pos++;
 									return true;
 								case 4:
@@ -104,7 +104,7 @@ namespace XmlToDataSet
 									// and does not get var5. Any change to the header attributes
 									// must be matched here, or header and data columns stop lining
 									// up.
-									current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_2.seq1060_join(closure.var47_filter_elements_qname, closure.var4_create_qname, closure.var6_create_attribute_qname, closure.var48_create_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname, closure.var19_create_attribute_qname, closure.var20_create_attribute_qname, closure.var21_create_attribute_qname, closure.var22_create_attribute_qname, closure.var23_create_attribute_qname, closure.var24_create_attribute_qname, closure.var25_create_attribute_qname, closure.var26_create_attribute_qname, closure.var27_create_attribute_qname, closure.var28_create_attribute_qname, closure.var29_create_attribute_qname, closure.var30_create_attribute_qname, closure.var31_create_attribute_qname, closure.var32_create_attribute_qname, closure.var33_create_attribute_qname, closure.var34_create_attribute_qname, closure.var35_create_attribute_qname, closure.var36_create_attribute_qname, closure.var37_create_attribute_qname, closure.var38_create_attribute_qname, closure.var39_create_attribute_qname, closure.var40_create_attribute_qname, closure.var41_create_attribute_qname, closure.var42_create_attribute_qname, closure.var43_create_attribute_qname, closure.var44_create_attribute_qname, closure.var45_create_attribute_qname, closure.var46_create_attribute_qname));
+									current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_2.seq1060_join(closure.var47_filter_elements_qname, closure.var4_create_qname, closure.var6_create_attribute_qname, closure.var48_create_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname, closure.var19_create_attribute_qname, closure.var20_create_attribute_qname, closure.var21_create_attribute_qname, closure.var22_create_attribute_qname, closure.var23_create_attribute_qname, closure.var24_create_attribute_qname, closure.var25_create_attribute_qname, closure.var26_create_attribute_qname, closure.var27_create_attribute_qname, closure.var28_create_attribute_qname, closure.var29_create_attribute_qname, closure.var30_create_attribute_qname, closure.var31_create_attribute_qname, closure.var32_create_attribute_qname, closure.var33_create_attribute_qname, closure.var34_create_attribute_qname, closure.var35_create_attribute_qname, closure.var36_create_attribute_qname, closure.var37_create_attribute_qname, closure.var38_create_attribute_qname, closure.var39_create_attribute_qname, closure.var40_create_attribute_qname, closure.var41_create_attribute_qname, closure.var42_create_attribute_qname, closure.var43_create_attribute_qname, closure.var44_create_attribute_qname, closure.var45_create_attribute_qname, closure.var46_create_attribute_qname));
 									pos++;
 									return true;
 							}
@@ -130,55 +130,55 @@ namespace XmlToDataSet
 			/// <summary>
 			/// This element name is used for all 41 cells.
 			/// </summary>
-			private Dalnezo.Types.QName var1_create_qname;
+			private Altova.Types.QName var1_create_qname;
 			/// <summary>
 			/// This attribute goes onto every header cell, not just one of them.
 			/// </summary>
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			/// <summary>
 			/// var3 through var43 are the per-cell attributes, in column order.
 			/// </summary>
-			private Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var16_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var18_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var20_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var21_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var22_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var23_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var24_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var25_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var26_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var27_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var28_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var29_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var30_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var31_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var32_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var33_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var34_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var35_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var36_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var37_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var38_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var39_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var40_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var41_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var42_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var43_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var4_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var10_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var12_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var13_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var14_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var15_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var16_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var17_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var18_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var19_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var20_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var21_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var22_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var23_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var24_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var25_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var26_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var27_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var28_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var29_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var30_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var31_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var32_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var33_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var34_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var35_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var36_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var37_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var38_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var39_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var40_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var41_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var42_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var43_create_attribute_qname;
 			
 			/// <summary>
 			/// Takes the element name used for every header cell (var1), one attribute repeated on
@@ -186,7 +186,7 @@ namespace XmlToDataSet
 			/// 43 arguments are all positional, so a swapped argument moves a cell without any
 			/// compile error.
 			/// </summary>
-			public seq1018_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, Dalnezo.Mapforce.IMFNode var16_create_attribute_qname, Dalnezo.Mapforce.IMFNode var17_create_attribute_qname, Dalnezo.Mapforce.IMFNode var18_create_attribute_qname, Dalnezo.Mapforce.IMFNode var19_create_attribute_qname, Dalnezo.Mapforce.IMFNode var20_create_attribute_qname, Dalnezo.Mapforce.IMFNode var21_create_attribute_qname, Dalnezo.Mapforce.IMFNode var22_create_attribute_qname, Dalnezo.Mapforce.IMFNode var23_create_attribute_qname, Dalnezo.Mapforce.IMFNode var24_create_attribute_qname, Dalnezo.Mapforce.IMFNode var25_create_attribute_qname, Dalnezo.Mapforce.IMFNode var26_create_attribute_qname, Dalnezo.Mapforce.IMFNode var27_create_attribute_qname, Dalnezo.Mapforce.IMFNode var28_create_attribute_qname, Dalnezo.Mapforce.IMFNode var29_create_attribute_qname, Dalnezo.Mapforce.IMFNode var30_create_attribute_qname, Dalnezo.Mapforce.IMFNode var31_create_attribute_qname, Dalnezo.Mapforce.IMFNode var32_create_attribute_qname, Dalnezo.Mapforce.IMFNode var33_create_attribute_qname, Dalnezo.Mapforce.IMFNode var34_create_attribute_qname, Dalnezo.Mapforce.IMFNode var35_create_attribute_qname, Dalnezo.Mapforce.IMFNode var36_create_attribute_qname, Dalnezo.Mapforce.IMFNode var37_create_attribute_qname, Dalnezo.Mapforce.IMFNode var38_create_attribute_qname, Dalnezo.Mapforce.IMFNode var39_create_attribute_qname, Dalnezo.Mapforce.IMFNode var40_create_attribute_qname, Dalnezo.Mapforce.IMFNode var41_create_attribute_qname, Dalnezo.Mapforce.IMFNode var42_create_attribute_qname, Dalnezo.Mapforce.IMFNode var43_create_attribute_qname)
+			public seq1018_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var12_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var14_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname, Altova.Mapforce.IMFNode var16_create_attribute_qname, Altova.Mapforce.IMFNode var17_create_attribute_qname, Altova.Mapforce.IMFNode var18_create_attribute_qname, Altova.Mapforce.IMFNode var19_create_attribute_qname, Altova.Mapforce.IMFNode var20_create_attribute_qname, Altova.Mapforce.IMFNode var21_create_attribute_qname, Altova.Mapforce.IMFNode var22_create_attribute_qname, Altova.Mapforce.IMFNode var23_create_attribute_qname, Altova.Mapforce.IMFNode var24_create_attribute_qname, Altova.Mapforce.IMFNode var25_create_attribute_qname, Altova.Mapforce.IMFNode var26_create_attribute_qname, Altova.Mapforce.IMFNode var27_create_attribute_qname, Altova.Mapforce.IMFNode var28_create_attribute_qname, Altova.Mapforce.IMFNode var29_create_attribute_qname, Altova.Mapforce.IMFNode var30_create_attribute_qname, Altova.Mapforce.IMFNode var31_create_attribute_qname, Altova.Mapforce.IMFNode var32_create_attribute_qname, Altova.Mapforce.IMFNode var33_create_attribute_qname, Altova.Mapforce.IMFNode var34_create_attribute_qname, Altova.Mapforce.IMFNode var35_create_attribute_qname, Altova.Mapforce.IMFNode var36_create_attribute_qname, Altova.Mapforce.IMFNode var37_create_attribute_qname, Altova.Mapforce.IMFNode var38_create_attribute_qname, Altova.Mapforce.IMFNode var39_create_attribute_qname, Altova.Mapforce.IMFNode var40_create_attribute_qname, Altova.Mapforce.IMFNode var41_create_attribute_qname, Altova.Mapforce.IMFNode var42_create_attribute_qname, Altova.Mapforce.IMFNode var43_create_attribute_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -246,7 +246,7 @@ namespace XmlToDataSet
 			/// Yields 41 cell elements, one per state from 1 to 41. Position ends at 41 and the
 			/// next call returns false.
 			/// </summary>
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private MappingMapToExcel_file_2.seq1018_seq_ closure;
 				
@@ -296,7 +296,7 @@ namespace XmlToDataSet
 									state = 2;
 									// Column 1 has the shared attribute, then var3, then the text
 									// from seq1019_seq_.
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq1019_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq1019_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
 									pos++;
 									return true;
 								case 2:
@@ -304,204 +304,204 @@ namespace XmlToDataSet
 									// Column 2 follows the same pattern with var4. Every later
 									// case moves both the attribute index and the sequence class
 									// number up by one.
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq1020_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq1020_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
 									pos++;
 									return true;
 								case 3:
 									state = 4;
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq1021_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq1021_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
 									pos++;
 									return true;
 								case 4:
 									state = 5;
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq1022_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq1022_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
 									pos++;
 									return true;
 								case 5:
 									state = 6;
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq1023_seq_(closure.var2_create_attribute_qname, closure.var7_create_attribute_qname));
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq1023_seq_(closure.var2_create_attribute_qname, closure.var7_create_attribute_qname));
 									pos++;
 									return true;
 								case 6:
 									state = 7;
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq1024_seq_(closure.var2_create_attribute_qname, closure.var8_create_attribute_qname));
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq1024_seq_(closure.var2_create_attribute_qname, closure.var8_create_attribute_qname));
 									pos++;
 									return true;
 								case 7:
 									state = 8;
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq1025_seq_(closure.var2_create_attribute_qname, closure.var9_create_attribute_qname));
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq1025_seq_(closure.var2_create_attribute_qname, closure.var9_create_attribute_qname));
 									pos++;
 									return true;
 								case 8:
 									state = 9;
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq1026_seq_(closure.var2_create_attribute_qname, closure.var10_create_attribute_qname));
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq1026_seq_(closure.var2_create_attribute_qname, closure.var10_create_attribute_qname));
 									pos++;
 									return true;
 								case 9:
 									state = 10;
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq1027_seq_(closure.var2_create_attribute_qname, closure.var11_create_attribute_qname));
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq1027_seq_(closure.var2_create_attribute_qname, closure.var11_create_attribute_qname));
 									pos++;
 									return true;
 								case 10:
 									state = 11;
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq1028_seq_(closure.var2_create_attribute_qname, closure.var12_create_attribute_qname));
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq1028_seq_(closure.var2_create_attribute_qname, closure.var12_create_attribute_qname));
 									pos++;
 									return true;
 								case 11:
 									state = 12;
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq1029_seq_(closure.var2_create_attribute_qname, closure.var13_create_attribute_qname));
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq1029_seq_(closure.var2_create_attribute_qname, closure.var13_create_attribute_qname));
 									pos++;
 									return true;
 								case 12:
 									state = 13;
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq1030_seq_(closure.var2_create_attribute_qname, closure.var14_create_attribute_qname));
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq1030_seq_(closure.var2_create_attribute_qname, closure.var14_create_attribute_qname));
 									pos++;
 									return true;
 								case 13:
 									state = 14;
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq1031_seq_(closure.var2_create_attribute_qname, closure.var15_create_attribute_qname));
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq1031_seq_(closure.var2_create_attribute_qname, closure.var15_create_attribute_qname));
 									pos++;
 									return true;
 								case 14:
 									state = 15;
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq1032_seq_(closure.var2_create_attribute_qname, closure.var16_create_attribute_qname));
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq1032_seq_(closure.var2_create_attribute_qname, closure.var16_create_attribute_qname));
 									pos++;
 									return true;
 								case 15:
 									state = 16;
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq1033_seq_(closure.var2_create_attribute_qname, closure.var17_create_attribute_qname));
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq1033_seq_(closure.var2_create_attribute_qname, closure.var17_create_attribute_qname));
 									pos++;
 									return true;
 								case 16:
 									state = 17;
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq1034_seq_(closure.var2_create_attribute_qname, closure.var18_create_attribute_qname));
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq1034_seq_(closure.var2_create_attribute_qname, closure.var18_create_attribute_qname));
 									pos++;
 									return true;
 								case 17:
 									state = 18;
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq1035_seq_(closure.var2_create_attribute_qname, closure.var19_create_attribute_qname));
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq1035_seq_(closure.var2_create_attribute_qname, closure.var19_create_attribute_qname));
 									pos++;
 									return true;
 								case 18:
 									state = 19;
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq1036_seq_(closure.var2_create_attribute_qname, closure.var20_create_attribute_qname));
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq1036_seq_(closure.var2_create_attribute_qname, closure.var20_create_attribute_qname));
 									pos++;
 									return true;
 								case 19:
 									state = 20;
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq1037_seq_(closure.var2_create_attribute_qname, closure.var21_create_attribute_qname));
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq1037_seq_(closure.var2_create_attribute_qname, closure.var21_create_attribute_qname));
 									pos++;
 									return true;
 								case 20:
 									state = 21;
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq1038_seq_(closure.var2_create_attribute_qname, closure.var22_create_attribute_qname));
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq1038_seq_(closure.var2_create_attribute_qname, closure.var22_create_attribute_qname));
 									pos++;
 									return true;
 								case 21:
 									state = 22;
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq1039_seq_(closure.var2_create_attribute_qname, closure.var23_create_attribute_qname));
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq1039_seq_(closure.var2_create_attribute_qname, closure.var23_create_attribute_qname));
 									pos++;
 									return true;
 								case 22:
 									state = 23;
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq1040_seq_(closure.var2_create_attribute_qname, closure.var24_create_attribute_qname));
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq1040_seq_(closure.var2_create_attribute_qname, closure.var24_create_attribute_qname));
 									pos++;
 									return true;
 								case 23:
 									state = 24;
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq1041_seq_(closure.var2_create_attribute_qname, closure.var25_create_attribute_qname));
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq1041_seq_(closure.var2_create_attribute_qname, closure.var25_create_attribute_qname));
 									pos++;
 									return true;
 								case 24:
 									state = 25;
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq1042_seq_(closure.var2_create_attribute_qname, closure.var26_create_attribute_qname));
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq1042_seq_(closure.var2_create_attribute_qname, closure.var26_create_attribute_qname));
 									pos++;
 									return true;
 								case 25:
 									state = 26;
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq1043_seq_(closure.var2_create_attribute_qname, closure.var27_create_attribute_qname));
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq1043_seq_(closure.var2_create_attribute_qname, closure.var27_create_attribute_qname));
 									pos++;
 									return true;
 								case 26:
 									state = 27;
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq1044_seq_(closure.var2_create_attribute_qname, closure.var28_create_attribute_qname));
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq1044_seq_(closure.var2_create_attribute_qname, closure.var28_create_attribute_qname));
 									pos++;
 									return true;
 								case 27:
 									state = 28;
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq1045_seq_(closure.var2_create_attribute_qname, closure.var29_create_attribute_qname));
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq1045_seq_(closure.var2_create_attribute_qname, closure.var29_create_attribute_qname));
 									pos++;
 									return true;
 								case 28:
 									state = 29;
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq1046_seq_(closure.var2_create_attribute_qname, closure.var30_create_attribute_qname));
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq1046_seq_(closure.var2_create_attribute_qname, closure.var30_create_attribute_qname));
 									pos++;
 									return true;
 								case 29:
 									state = 30;
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq1047_seq_(closure.var2_create_attribute_qname, closure.var31_create_attribute_qname));
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq1047_seq_(closure.var2_create_attribute_qname, closure.var31_create_attribute_qname));
 									pos++;
 									return true;
 								case 30:
 									state = 31;
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq1048_seq_(closure.var2_create_attribute_qname, closure.var32_create_attribute_qname));
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq1048_seq_(closure.var2_create_attribute_qname, closure.var32_create_attribute_qname));
 									pos++;
 									return true;
 								case 31:
 									state = 32;
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq1049_seq_(closure.var2_create_attribute_qname, closure.var33_create_attribute_qname));
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq1049_seq_(closure.var2_create_attribute_qname, closure.var33_create_attribute_qname));
 									pos++;
 									return true;
 								case 32:
 									state = 33;
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq1050_seq_(closure.var2_create_attribute_qname, closure.var34_create_attribute_qname));
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq1050_seq_(closure.var2_create_attribute_qname, closure.var34_create_attribute_qname));
 									pos++;
 									return true;
 								case 33:
 									state = 34;
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq1051_seq_(closure.var2_create_attribute_qname, closure.var35_create_attribute_qname));
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq1051_seq_(closure.var2_create_attribute_qname, closure.var35_create_attribute_qname));
 									pos++;
 									return true;
 								case 34:
 									state = 35;
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq1052_seq_(closure.var2_create_attribute_qname, closure.var36_create_attribute_qname));
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq1052_seq_(closure.var2_create_attribute_qname, closure.var36_create_attribute_qname));
 									pos++;
 									return true;
 								case 35:
 									state = 36;
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq1053_seq_(closure.var2_create_attribute_qname, closure.var37_create_attribute_qname));
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq1053_seq_(closure.var2_create_attribute_qname, closure.var37_create_attribute_qname));
 									pos++;
 									return true;
 								case 36:
 									state = 37;
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq1054_seq_(closure.var2_create_attribute_qname, closure.var38_create_attribute_qname));
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq1054_seq_(closure.var2_create_attribute_qname, closure.var38_create_attribute_qname));
 									pos++;
 									return true;
 								case 37:
 									state = 38;
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq1055_seq_(closure.var2_create_attribute_qname, closure.var39_create_attribute_qname));
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq1055_seq_(closure.var2_create_attribute_qname, closure.var39_create_attribute_qname));
 									pos++;
 									return true;
 								case 38:
 									state = 39;
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq1056_seq_(closure.var2_create_attribute_qname, closure.var40_create_attribute_qname));
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq1056_seq_(closure.var2_create_attribute_qname, closure.var40_create_attribute_qname));
 									pos++;
 									return true;
 								case 39:
 									state = 40;
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq1057_seq_(closure.var2_create_attribute_qname, closure.var41_create_attribute_qname));
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq1057_seq_(closure.var2_create_attribute_qname, closure.var41_create_attribute_qname));
 									pos++;
 									return true;
 								case 40:
 									state = 41;
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq1058_seq_(closure.var2_create_attribute_qname, closure.var42_create_attribute_qname));
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq1058_seq_(closure.var2_create_attribute_qname, closure.var42_create_attribute_qname));
 									pos++;
 									return true;
 								case 41:
 									state = 0;
 									// Column 41 is the last. It uses var43 and seq1059_seq_, and
 									// setting state to 0 here ends the row.
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq1059_seq_(closure.var2_create_attribute_qname, closure.var43_create_attribute_qname));
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_2.seq1059_seq_(closure.var2_create_attribute_qname, closure.var43_create_attribute_qname));
 									pos++;
 									return true;
 							}
@@ -523,10 +523,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1019_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-			public seq1019_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq1019_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -537,7 +537,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_2.seq1019_seq_.Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private MappingMapToExcel_file_2.seq1019_seq_ closure;
 				
@@ -615,10 +615,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1020_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-			public seq1020_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq1020_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -629,7 +629,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_2.seq1020_seq_.Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private MappingMapToExcel_file_2.seq1020_seq_ closure;
 				
@@ -700,10 +700,10 @@ namespace XmlToDataSet
 			/// The first field holds the shared attribute and the second holds the column's own
 			/// attribute, matching the argument order used in the header row.
 			/// </summary>
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-			public seq1021_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq1021_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -714,7 +714,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_2.seq1021_seq_.Enumerator(this);
 			}
 			
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private MappingMapToExcel_file_2.seq1021_seq_ closure;
 				

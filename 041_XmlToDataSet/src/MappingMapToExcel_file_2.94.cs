@@ -2,17 +2,17 @@ namespace XmlToDataSet
 {
   #region Supplementary Namespaces
   using System;
-  using Dalnezo.Mapforce;
-  using Dalnezo;
+  using Altova.Mapforce;
+  using Altova;
 
 
   #endregion
 
-  public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
+  public partial class MappingMapToExcel_file_2 : Altova.TraceProvider
   {		
   		private partial class seq1021_seq_ : System.Collections.IEnumerable 
   		{
-  			private sealed partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+  			private sealed partial class Enumerator : Altova.Mapforce.IMFEnumerator
   			{
   				/// <summary>
   				/// Same three-step order as seq1022_seq_: two nodes, then the label, with state 0
@@ -58,11 +58,11 @@ namespace XmlToDataSet
   		/// </summary>
   		private class seq1022_seq_ : System.Collections.IEnumerable 
   		{
-  			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+  			Altova.Mapforce.IMFNode var1_create_attribute_qname;
  
-  			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+  			Altova.Mapforce.IMFNode var2_create_attribute_qname;
  
-  			public seq1022_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+  			public seq1022_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
   			{
   				// There is no null check. A null node is stored here and later yielded as a null
   				// item in its place.
@@ -79,7 +79,7 @@ namespace XmlToDataSet
   				return new Enumerator(this);
   			}
 
-  			private sealed class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+  			private sealed class Enumerator : Altova.Mapforce.IMFEnumerator
   			{
   				object current;
   				[System.NonSerialized] int pos = 0;
@@ -168,11 +168,11 @@ namespace XmlToDataSet
   			/// Yielded first; the reference is kept as given and shared by every enumerator of this
   			/// sequence.
   			/// </summary>
-  			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+  			Altova.Mapforce.IMFNode var1_create_attribute_qname;
  
-  			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+  			Altova.Mapforce.IMFNode var2_create_attribute_qname;
  
-  			public seq1023_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+  			public seq1023_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
   			{
   				// There is no null check, so a null node is stored here and later yielded as a
   				// null item.
@@ -189,7 +189,7 @@ namespace XmlToDataSet
   				return new Enumerator(this);
   			}
 
-  			private sealed class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+  			private sealed class Enumerator : Altova.Mapforce.IMFEnumerator
   			{
   				object current;
   				[System.NonSerialized] int pos = 0;
@@ -257,11 +257,11 @@ namespace XmlToDataSet
   		/// </summary>
   		private class seq1024_seq_ : System.Collections.IEnumerable 
   		{
-  			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+  			Altova.Mapforce.IMFNode var1_create_attribute_qname;
  
-  			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+  			Altova.Mapforce.IMFNode var2_create_attribute_qname;
  
-  			public seq1024_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+  			public seq1024_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
   			{
   				this.var1_create_attribute_qname = var1_create_attribute_qname;
  
@@ -274,7 +274,7 @@ namespace XmlToDataSet
   				return new Enumerator(this);
   			}
 
-  			private sealed class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+  			private sealed class Enumerator : Altova.Mapforce.IMFEnumerator
   			{
   				object current;
   				[System.NonSerialized] int pos = 0;
@@ -338,11 +338,11 @@ namespace XmlToDataSet
   		/// </summary>
   		private class seq1025_seq_ : System.Collections.IEnumerable 
   		{
-  			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+  			Altova.Mapforce.IMFNode var1_create_attribute_qname;
  
-  			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+  			Altova.Mapforce.IMFNode var2_create_attribute_qname;
  
-  			public seq1025_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+  			public seq1025_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
   			{
   				this.var1_create_attribute_qname = var1_create_attribute_qname;
  
@@ -355,7 +355,7 @@ namespace XmlToDataSet
   				return new Enumerator(this);
   			}
 
-  			private sealed class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+  			private sealed class Enumerator : Altova.Mapforce.IMFEnumerator
   			{
   				object current;
   				[System.NonSerialized] int pos = 0;
@@ -419,11 +419,11 @@ namespace XmlToDataSet
   		/// </summary>
   		private class seq1026_seq_ : System.Collections.IEnumerable 
   		{
-  			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+  			Altova.Mapforce.IMFNode var1_create_attribute_qname;
  
-  			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+  			Altova.Mapforce.IMFNode var2_create_attribute_qname;
  
-  			public seq1026_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+  			public seq1026_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
   			{
   				this.var1_create_attribute_qname = var1_create_attribute_qname;
  
@@ -436,7 +436,7 @@ namespace XmlToDataSet
   				return new Enumerator(this);
   			}
 
-  			private sealed class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+  			private sealed class Enumerator : Altova.Mapforce.IMFEnumerator
   			{
   				object current;
   				[System.NonSerialized] int pos = 0;
@@ -500,11 +500,11 @@ namespace XmlToDataSet
   		/// </summary>
   		private class seq1027_seq_ : System.Collections.IEnumerable 
   		{
-  			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+  			Altova.Mapforce.IMFNode var1_create_attribute_qname;
  
-  			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+  			Altova.Mapforce.IMFNode var2_create_attribute_qname;
  
-  			public seq1027_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+  			public seq1027_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
   			{
   				this.var1_create_attribute_qname = var1_create_attribute_qname;
  
@@ -517,7 +517,7 @@ namespace XmlToDataSet
   				return new Enumerator(this);
   			}
 
-  			private sealed class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+  			private sealed class Enumerator : Altova.Mapforce.IMFEnumerator
   			{
   				object current;
   				[System.NonSerialized] int pos = 0;
@@ -581,11 +581,11 @@ namespace XmlToDataSet
   		/// </summary>
   		private class seq1028_seq_ : System.Collections.IEnumerable 
   		{
-  			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+  			Altova.Mapforce.IMFNode var1_create_attribute_qname;
  
-  			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+  			Altova.Mapforce.IMFNode var2_create_attribute_qname;
  
-  			public seq1028_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+  			public seq1028_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
   			{
   				this.var1_create_attribute_qname = var1_create_attribute_qname;
  
@@ -598,7 +598,7 @@ namespace XmlToDataSet
   				return new Enumerator(this);
   			}
 
-  			private sealed class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+  			private sealed class Enumerator : Altova.Mapforce.IMFEnumerator
   			{
   				object current;
   				[System.NonSerialized] int pos = 0;
@@ -662,11 +662,11 @@ namespace XmlToDataSet
   		/// </summary>
   		private class seq1029_seq_ : System.Collections.IEnumerable 
   		{
-  			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+  			Altova.Mapforce.IMFNode var1_create_attribute_qname;
  
-  			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+  			Altova.Mapforce.IMFNode var2_create_attribute_qname;
  
-  			public seq1029_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+  			public seq1029_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
   			{
   				this.var1_create_attribute_qname = var1_create_attribute_qname;
  
@@ -679,7 +679,7 @@ namespace XmlToDataSet
   				return new Enumerator(this);
   			}
 
-  			private sealed class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+  			private sealed class Enumerator : Altova.Mapforce.IMFEnumerator
   			{
   				object current;
   				[System.NonSerialized] int pos = 0;
@@ -743,11 +743,11 @@ namespace XmlToDataSet
   		/// </summary>
   		private class seq1030_seq_ : System.Collections.IEnumerable 
   		{
-  			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+  			Altova.Mapforce.IMFNode var1_create_attribute_qname;
  
-  			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+  			Altova.Mapforce.IMFNode var2_create_attribute_qname;
  
-  			public seq1030_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+  			public seq1030_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
   			{
   				this.var1_create_attribute_qname = var1_create_attribute_qname;
  
@@ -760,7 +760,7 @@ namespace XmlToDataSet
   				return new Enumerator(this);
   			}
 
-  			private sealed class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+  			private sealed class Enumerator : Altova.Mapforce.IMFEnumerator
   			{
   				object current;
   				[System.NonSerialized] int pos = 0;
@@ -824,11 +824,11 @@ namespace XmlToDataSet
   		/// </summary>
   		private class seq1031_seq_ : System.Collections.IEnumerable 
   		{
-  			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+  			Altova.Mapforce.IMFNode var1_create_attribute_qname;
  
-  			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+  			Altova.Mapforce.IMFNode var2_create_attribute_qname;
  
-  			public seq1031_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+  			public seq1031_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
   			{
   				this.var1_create_attribute_qname = var1_create_attribute_qname;
  
@@ -841,7 +841,7 @@ namespace XmlToDataSet
   				return new Enumerator(this);
   			}
 
-  			private sealed class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+  			private sealed class Enumerator : Altova.Mapforce.IMFEnumerator
   			{
   				object current;
   				[System.NonSerialized] int pos = 0;
@@ -905,11 +905,11 @@ namespace XmlToDataSet
   		/// </summary>
   		private class seq1032_seq_ : System.Collections.IEnumerable 
   		{
-  			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+  			Altova.Mapforce.IMFNode var1_create_attribute_qname;
  
-  			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+  			Altova.Mapforce.IMFNode var2_create_attribute_qname;
  
-  			public seq1032_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+  			public seq1032_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
   			{
   				this.var1_create_attribute_qname = var1_create_attribute_qname;
  
@@ -922,7 +922,7 @@ namespace XmlToDataSet
   				return new Enumerator(this);
   			}
 
-  			private sealed class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+  			private sealed class Enumerator : Altova.Mapforce.IMFEnumerator
   			{
   				object current;
   				[System.NonSerialized] int pos = 0;
@@ -986,11 +986,11 @@ namespace XmlToDataSet
   		/// </summary>
   		private class seq1033_seq_ : System.Collections.IEnumerable 
   		{
-  			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+  			Altova.Mapforce.IMFNode var1_create_attribute_qname;
  
-  			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+  			Altova.Mapforce.IMFNode var2_create_attribute_qname;
  
-  			public seq1033_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+  			public seq1033_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
   			{
   				this.var1_create_attribute_qname = var1_create_attribute_qname;
  
@@ -1003,7 +1003,7 @@ namespace XmlToDataSet
   				return new Enumerator(this);
   			}
 
-  			private sealed class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+  			private sealed class Enumerator : Altova.Mapforce.IMFEnumerator
   			{
   				object current;
   				[System.NonSerialized] int pos = 0;
@@ -1067,11 +1067,11 @@ namespace XmlToDataSet
   		/// </summary>
   		private class seq1034_seq_ : System.Collections.IEnumerable 
   		{
-  			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+  			Altova.Mapforce.IMFNode var1_create_attribute_qname;
  
-  			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+  			Altova.Mapforce.IMFNode var2_create_attribute_qname;
  
-  			public seq1034_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+  			public seq1034_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
   			{
   				this.var1_create_attribute_qname = var1_create_attribute_qname;
  
@@ -1084,7 +1084,7 @@ namespace XmlToDataSet
   				return new Enumerator(this);
   			}
 
-  			private sealed class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+  			private sealed class Enumerator : Altova.Mapforce.IMFEnumerator
   			{
   				object current;
   				[System.NonSerialized] int pos = 0;
@@ -1148,11 +1148,11 @@ namespace XmlToDataSet
   		/// </summary>
   		private class seq1035_seq_ : System.Collections.IEnumerable 
   		{
-  			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+  			Altova.Mapforce.IMFNode var1_create_attribute_qname;
  
-  			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+  			Altova.Mapforce.IMFNode var2_create_attribute_qname;
  
-  			public seq1035_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+  			public seq1035_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
   			{
   				this.var1_create_attribute_qname = var1_create_attribute_qname;
  
@@ -1165,7 +1165,7 @@ namespace XmlToDataSet
   				return new Enumerator(this);
   			}
 
-  			private sealed class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+  			private sealed class Enumerator : Altova.Mapforce.IMFEnumerator
   			{
   				object current;
   				[System.NonSerialized] int pos = 0;
@@ -1229,11 +1229,11 @@ namespace XmlToDataSet
   		/// </summary>
   		private class seq1036_seq_ : System.Collections.IEnumerable 
   		{
-  			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+  			Altova.Mapforce.IMFNode var1_create_attribute_qname;
  
-  			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+  			Altova.Mapforce.IMFNode var2_create_attribute_qname;
  
-  			public seq1036_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+  			public seq1036_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
   			{
   				this.var1_create_attribute_qname = var1_create_attribute_qname;
  
@@ -1246,7 +1246,7 @@ namespace XmlToDataSet
   				return new Enumerator(this);
   			}
 
-  			private sealed class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+  			private sealed class Enumerator : Altova.Mapforce.IMFEnumerator
   			{
   				object current;
   				[System.NonSerialized] int pos = 0;
@@ -1310,11 +1310,11 @@ namespace XmlToDataSet
   		/// </summary>
   		private class seq1037_seq_ : System.Collections.IEnumerable 
   		{
-  			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+  			Altova.Mapforce.IMFNode var1_create_attribute_qname;
  
-  			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+  			Altova.Mapforce.IMFNode var2_create_attribute_qname;
  
-  			public seq1037_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+  			public seq1037_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
   			{
   				this.var1_create_attribute_qname = var1_create_attribute_qname;
  
@@ -1327,7 +1327,7 @@ namespace XmlToDataSet
   				return new Enumerator(this);
   			}
 
-  			private sealed class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+  			private sealed class Enumerator : Altova.Mapforce.IMFEnumerator
   			{
   				object current;
   				[System.NonSerialized] int pos = 0;
@@ -1391,11 +1391,11 @@ namespace XmlToDataSet
   		/// </summary>
   		private class seq1038_seq_ : System.Collections.IEnumerable 
   		{
-  			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+  			Altova.Mapforce.IMFNode var1_create_attribute_qname;
  
-  			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+  			Altova.Mapforce.IMFNode var2_create_attribute_qname;
  
-  			public seq1038_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+  			public seq1038_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
   			{
   				this.var1_create_attribute_qname = var1_create_attribute_qname;
  
@@ -1408,7 +1408,7 @@ namespace XmlToDataSet
   				return new Enumerator(this);
   			}
 
-  			private sealed class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+  			private sealed class Enumerator : Altova.Mapforce.IMFEnumerator
   			{
   				object current;
   				[System.NonSerialized] int pos = 0;
@@ -1472,11 +1472,11 @@ namespace XmlToDataSet
   		/// </summary>
   		private class seq1039_seq_ : System.Collections.IEnumerable 
   		{
-  			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+  			Altova.Mapforce.IMFNode var1_create_attribute_qname;
  
-  			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+  			Altova.Mapforce.IMFNode var2_create_attribute_qname;
  
-  			public seq1039_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+  			public seq1039_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
   			{
   				this.var1_create_attribute_qname = var1_create_attribute_qname;
  
@@ -1489,7 +1489,7 @@ namespace XmlToDataSet
   				return new Enumerator(this);
   			}
 
-  			private sealed class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+  			private sealed class Enumerator : Altova.Mapforce.IMFEnumerator
   			{
   				object current;
   				[System.NonSerialized] int pos = 0;
@@ -1553,15 +1553,15 @@ namespace XmlToDataSet
   			/// <summary>
   			/// Holds the node yielded first, before the second node.
   			/// </summary>
-  			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+  			Altova.Mapforce.IMFNode var1_create_attribute_qname;
  
-  			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+  			Altova.Mapforce.IMFNode var2_create_attribute_qname;
  
   			/// <summary>
   			/// Stores both nodes as given, in the same order as the other sequences, with no null
   			/// check.
   			/// </summary>
-  			public seq1040_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+  			public seq1040_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
   			{
   				this.var1_create_attribute_qname = var1_create_attribute_qname;
  

@@ -1,11 +1,11 @@
 using System.Collections;
 using System.Data.OleDb;
-using Dalnezo.Types;
-using Dalnezo.Mapforce;
+using Altova.Types;
+using Altova.Mapforce;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_2 : Altova.TraceProvider
 	{
 		private partial class seq1058_seq_ : System.Collections.IEnumerable
 		{					

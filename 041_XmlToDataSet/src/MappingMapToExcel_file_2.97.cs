@@ -1,6 +1,6 @@
-using Dalnezo;
-using Dalnezo.Functions;
-using Dalnezo.Mapforce;
+using Altova;
+using Altova.Functions;
+using Altova.Mapforce;
 
 namespace XmlToDataSet
 {
@@ -8,7 +8,7 @@ namespace XmlToDataSet
 	{
 		private partial class seq1060_join : System.Collections.IEnumerable
 		{
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				/// <summary>
 				/// Yields the output of 37 groups, one after another, into a single stream of
@@ -51,7 +51,7 @@ namespace XmlToDataSet
 							// starts. Each group creates a new enumerator, so dropping this step
 							// would leave the finished one open.
 							case 4:
-								state = 6; Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+								state = 6; Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 								continue;
 
 							// Every later group repeats the pattern of the first. Only the filter
@@ -71,7 +71,7 @@ namespace XmlToDataSet
 							// Disposal runs only after MoveNext reports no more items. A group
 							// that is left early never reaches this state.
 							case 9:
-								state = 11; Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter); var6_filter = null;
+								state = 11; Altova.Mapforce.MFEnumerator.Dispose(var6_filter); var6_filter = null;
 								continue;
 
 							// The open, drain and dispose steps are the same as in the groups
@@ -82,7 +82,7 @@ namespace XmlToDataSet
 							case 13:
 								state = 13; if (!var8_filter.MoveNext()) { state = 14; continue; } current = Core.CreateElement(closure.var3_create_qname, new seq1068_seq_(closure.var9_create_attribute_qname, closure.var5_create_qname, var8_filter.Current)); pos++; return true;
 							case 14:
-								state = 16; Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter); var8_filter = null;
+								state = 16; Altova.Mapforce.MFEnumerator.Dispose(var8_filter); var8_filter = null;
 								continue;
 
 							case 16:
@@ -91,7 +91,7 @@ namespace XmlToDataSet
 							case 18:
 								state = 18; if (!var10_filter.MoveNext()) { state = 19; continue; } current = Core.CreateElement(closure.var3_create_qname, new seq1071_seq_(closure.var11_create_attribute_qname, closure.var5_create_qname, var10_filter.Current)); pos++; return true;
 							case 19:
-								state = 21; Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter); var10_filter = null;
+								state = 21; Altova.Mapforce.MFEnumerator.Dispose(var10_filter); var10_filter = null;
 								continue;
 
 							case 21:
@@ -100,7 +100,7 @@ namespace XmlToDataSet
 							case 23:
 								state = 23; if (!var12_filter.MoveNext()) { state = 24; continue; } current = Core.CreateElement(closure.var3_create_qname, new seq1073_seq_(closure.var13_create_attribute_qname, closure.var5_create_qname, var12_filter.Current)); pos++; return true;
 							case 24:
-								state = 26; Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter); var12_filter = null;
+								state = 26; Altova.Mapforce.MFEnumerator.Dispose(var12_filter); var12_filter = null;
 								continue;
 
 							case 26:
@@ -109,7 +109,7 @@ namespace XmlToDataSet
 							case 28:
 								state = 28; if (!var14_filter.MoveNext()) { state = 29; continue; } current = Core.CreateElement(closure.var3_create_qname, new seq1075_seq_(closure.var15_create_attribute_qname, closure.var5_create_qname, var14_filter.Current)); pos++; return true;
 							case 29:
-								state = 31; Dalnezo.Mapforce.MFEnumerator.Dispose(var14_filter); var14_filter = null;
+								state = 31; Altova.Mapforce.MFEnumerator.Dispose(var14_filter); var14_filter = null;
 								continue;
 
 							case 31:
@@ -118,7 +118,7 @@ namespace XmlToDataSet
 							case 33:
 								state = 33; if (!var16_filter.MoveNext()) { state = 34; continue; } current = Core.CreateElement(closure.var3_create_qname, new seq1078_seq_(closure.var17_create_attribute_qname, closure.var5_create_qname, var16_filter.Current)); pos++; return true;
 							case 34:
-								state = 36; Dalnezo.Mapforce.MFEnumerator.Dispose(var16_filter); var16_filter = null;
+								state = 36; Altova.Mapforce.MFEnumerator.Dispose(var16_filter); var16_filter = null;
 								continue;
 
 							case 36:
@@ -127,7 +127,7 @@ namespace XmlToDataSet
 							case 38:
 								state = 38; if (!var18_filter.MoveNext()) { state = 39; continue; } current = Core.CreateElement(closure.var3_create_qname, new seq1081_seq_(closure.var19_create_attribute_qname, closure.var5_create_qname, var18_filter.Current)); pos++; return true;
 							case 39:
-								state = 41; Dalnezo.Mapforce.MFEnumerator.Dispose(var18_filter); var18_filter = null;
+								state = 41; Altova.Mapforce.MFEnumerator.Dispose(var18_filter); var18_filter = null;
 								continue;
 
 							case 41:
@@ -136,7 +136,7 @@ namespace XmlToDataSet
 							case 43:
 								state = 43; if (!var20_filter.MoveNext()) { state = 44; continue; } current = Core.CreateElement(closure.var3_create_qname, new seq1084_seq_(closure.var21_create_attribute_qname, closure.var5_create_qname, var20_filter.Current)); pos++; return true;
 							case 44:
-								state = 46; Dalnezo.Mapforce.MFEnumerator.Dispose(var20_filter); var20_filter = null;
+								state = 46; Altova.Mapforce.MFEnumerator.Dispose(var20_filter); var20_filter = null;
 								continue;
 
 							case 46:
@@ -145,7 +145,7 @@ namespace XmlToDataSet
 							case 48:
 								state = 48; if (!var22_filter.MoveNext()) { state = 49; continue; } current = Core.CreateElement(closure.var3_create_qname, new seq1086_seq_(closure.var23_create_attribute_qname, closure.var5_create_qname, var22_filter.Current)); pos++; return true;
 							case 49:
-								state = 51; Dalnezo.Mapforce.MFEnumerator.Dispose(var22_filter); var22_filter = null;
+								state = 51; Altova.Mapforce.MFEnumerator.Dispose(var22_filter); var22_filter = null;
 								continue;
 
 							// The pattern is unchanged here. The attribute name argument and the
@@ -157,7 +157,7 @@ namespace XmlToDataSet
 							case 53:
 								state = 53; if (!var24_filter.MoveNext()) { state = 54; continue; } current = Core.CreateElement(closure.var3_create_qname, new seq1088_seq_(closure.var25_create_attribute_qname, closure.var5_create_qname, var24_filter.Current)); pos++; return true;
 							case 54:
-								state = 56; Dalnezo.Mapforce.MFEnumerator.Dispose(var24_filter); var24_filter = null;
+								state = 56; Altova.Mapforce.MFEnumerator.Dispose(var24_filter); var24_filter = null;
 								continue;
 
 							case 56:
@@ -166,7 +166,7 @@ namespace XmlToDataSet
 							case 58:
 								state = 58; if (!var26_filter.MoveNext()) { state = 59; continue; } current = Core.CreateElement(closure.var3_create_qname, new seq1091_seq_(closure.var27_create_attribute_qname, closure.var5_create_qname, var26_filter.Current)); pos++; return true;
 							case 59:
-								state = 61; Dalnezo.Mapforce.MFEnumerator.Dispose(var26_filter); var26_filter = null;
+								state = 61; Altova.Mapforce.MFEnumerator.Dispose(var26_filter); var26_filter = null;
 								continue;
 
 							case 61:
@@ -175,7 +175,7 @@ namespace XmlToDataSet
 							case 63:
 								state = 63; if (!var28_filter.MoveNext()) { state = 64; continue; } current = Core.CreateElement(closure.var3_create_qname, new seq1094_seq_(closure.var29_create_attribute_qname, closure.var5_create_qname, var28_filter.Current)); pos++; return true;
 							case 64:
-								state = 66; Dalnezo.Mapforce.MFEnumerator.Dispose(var28_filter); var28_filter = null;
+								state = 66; Altova.Mapforce.MFEnumerator.Dispose(var28_filter); var28_filter = null;
 								continue;
 
 							case 66:
@@ -184,7 +184,7 @@ namespace XmlToDataSet
 							case 68:
 								state = 68; if (!var30_filter.MoveNext()) { state = 69; continue; } current = Core.CreateElement(closure.var3_create_qname, new seq1097_seq_(closure.var31_create_attribute_qname, closure.var5_create_qname, var30_filter.Current)); pos++; return true;
 							case 69:
-								state = 71; Dalnezo.Mapforce.MFEnumerator.Dispose(var30_filter); var30_filter = null;
+								state = 71; Altova.Mapforce.MFEnumerator.Dispose(var30_filter); var30_filter = null;
 								continue;
 
 							case 71:
@@ -193,7 +193,7 @@ namespace XmlToDataSet
 							case 73:
 								state = 73; if (!var32_filter.MoveNext()) { state = 74; continue; } current = Core.CreateElement(closure.var3_create_qname, new seq1099_seq_(closure.var33_create_attribute_qname, closure.var5_create_qname, var32_filter.Current)); pos++; return true;
 							case 74:
-								state = 76; Dalnezo.Mapforce.MFEnumerator.Dispose(var32_filter); var32_filter = null;
+								state = 76; Altova.Mapforce.MFEnumerator.Dispose(var32_filter); var32_filter = null;
 								continue;
 
 							case 76:
@@ -202,7 +202,7 @@ namespace XmlToDataSet
 							case 78:
 								state = 78; if (!var34_filter.MoveNext()) { state = 79; continue; } current = Core.CreateElement(closure.var3_create_qname, new seq1101_seq_(closure.var35_create_attribute_qname, closure.var5_create_qname, var34_filter.Current)); pos++; return true;
 							case 79:
-								state = 81; Dalnezo.Mapforce.MFEnumerator.Dispose(var34_filter); var34_filter = null;
+								state = 81; Altova.Mapforce.MFEnumerator.Dispose(var34_filter); var34_filter = null;
 								continue;
 
 							case 81:
@@ -211,7 +211,7 @@ namespace XmlToDataSet
 							case 83:
 								state = 83; if (!var36_filter.MoveNext()) { state = 84; continue; } current = Core.CreateElement(closure.var3_create_qname, new seq1104_seq_(closure.var37_create_attribute_qname, closure.var5_create_qname, var36_filter.Current)); pos++; return true;
 							case 84:
-								state = 86; Dalnezo.Mapforce.MFEnumerator.Dispose(var36_filter); var36_filter = null;
+								state = 86; Altova.Mapforce.MFEnumerator.Dispose(var36_filter); var36_filter = null;
 								continue;
 
 							case 86:
@@ -220,7 +220,7 @@ namespace XmlToDataSet
 							case 88:
 								state = 88; if (!var38_filter.MoveNext()) { state = 89; continue; } current = Core.CreateElement(closure.var3_create_qname, new seq1107_seq_(closure.var39_create_attribute_qname, closure.var5_create_qname, var38_filter.Current)); pos++; return true;
 							case 89:
-								state = 91; Dalnezo.Mapforce.MFEnumerator.Dispose(var38_filter); var38_filter = null;
+								state = 91; Altova.Mapforce.MFEnumerator.Dispose(var38_filter); var38_filter = null;
 								continue;
 
 							case 91:
@@ -229,7 +229,7 @@ namespace XmlToDataSet
 							case 93:
 								state = 93; if (!var40_filter.MoveNext()) { state = 94; continue; } current = Core.CreateElement(closure.var3_create_qname, new seq1110_seq_(closure.var41_create_attribute_qname, closure.var5_create_qname, var40_filter.Current)); pos++; return true;
 							case 94:
-								state = 96; Dalnezo.Mapforce.MFEnumerator.Dispose(var40_filter); var40_filter = null;
+								state = 96; Altova.Mapforce.MFEnumerator.Dispose(var40_filter); var40_filter = null;
 								continue;
 
 							case 96:
@@ -238,7 +238,7 @@ namespace XmlToDataSet
 							case 98:
 								state = 98; if (!var42_filter.MoveNext()) { state = 99; continue; } current = Core.CreateElement(closure.var3_create_qname, new seq1112_seq_(closure.var43_create_attribute_qname, closure.var5_create_qname, var42_filter.Current)); pos++; return true;
 							case 99:
-								state = 101; Dalnezo.Mapforce.MFEnumerator.Dispose(var42_filter); var42_filter = null;
+								state = 101; Altova.Mapforce.MFEnumerator.Dispose(var42_filter); var42_filter = null;
 								continue;
 
 							// The last group also follows the same pattern, and after it the
@@ -249,7 +249,7 @@ namespace XmlToDataSet
 							case 103:
 								state = 103; if (!var44_filter.MoveNext()) { state = 104; continue; } current = Core.CreateElement(closure.var3_create_qname, new seq1114_seq_(closure.var45_create_attribute_qname, closure.var5_create_qname, var44_filter.Current)); pos++; return true;
 							case 104:
-								state = 106; Dalnezo.Mapforce.MFEnumerator.Dispose(var44_filter); var44_filter = null;
+								state = 106; Altova.Mapforce.MFEnumerator.Dispose(var44_filter); var44_filter = null;
 								continue;
 
 							case 106:
@@ -258,7 +258,7 @@ namespace XmlToDataSet
 							case 108:
 								state = 108; if (!var46_filter.MoveNext()) { state = 109; continue; } current = Core.CreateElement(closure.var3_create_qname, new seq1117_seq_(closure.var47_create_attribute_qname, closure.var5_create_qname, var46_filter.Current)); pos++; return true;
 							case 109:
-								state = 111; Dalnezo.Mapforce.MFEnumerator.Dispose(var46_filter); var46_filter = null;
+								state = 111; Altova.Mapforce.MFEnumerator.Dispose(var46_filter); var46_filter = null;
 								continue;
 
 							case 111:
@@ -267,7 +267,7 @@ namespace XmlToDataSet
 							case 113:
 								state = 113; if (!var48_filter.MoveNext()) { state = 114; continue; } current = Core.CreateElement(closure.var3_create_qname, new seq1120_seq_(closure.var49_create_attribute_qname, closure.var5_create_qname, var48_filter.Current)); pos++; return true;
 							case 114:
-								state = 116; Dalnezo.Mapforce.MFEnumerator.Dispose(var48_filter); var48_filter = null;
+								state = 116; Altova.Mapforce.MFEnumerator.Dispose(var48_filter); var48_filter = null;
 								continue;
 
 							case 116:
@@ -276,7 +276,7 @@ namespace XmlToDataSet
 							case 118:
 								state = 118; if (!var50_filter.MoveNext()) { state = 119; continue; } current = Core.CreateElement(closure.var3_create_qname, new seq1123_seq_(closure.var51_create_attribute_qname, closure.var5_create_qname, var50_filter.Current)); pos++; return true;
 							case 119:
-								state = 121; Dalnezo.Mapforce.MFEnumerator.Dispose(var50_filter); var50_filter = null;
+								state = 121; Altova.Mapforce.MFEnumerator.Dispose(var50_filter); var50_filter = null;
 								continue;
 
 							case 121:
@@ -285,7 +285,7 @@ namespace XmlToDataSet
 							case 123:
 								state = 123; if (!var52_filter.MoveNext()) { state = 124; continue; } current = Core.CreateElement(closure.var3_create_qname, new seq1125_seq_(closure.var53_create_attribute_qname, closure.var5_create_qname, var52_filter.Current)); pos++; return true;
 							case 124:
-								state = 126; Dalnezo.Mapforce.MFEnumerator.Dispose(var52_filter); var52_filter = null;
+								state = 126; Altova.Mapforce.MFEnumerator.Dispose(var52_filter); var52_filter = null;
 								continue;
 
 							case 126:
@@ -294,7 +294,7 @@ namespace XmlToDataSet
 							case 128:
 								state = 128; if (!var54_filter.MoveNext()) { state = 129; continue; } current = Core.CreateElement(closure.var3_create_qname, new seq1127_seq_(closure.var55_create_attribute_qname, closure.var5_create_qname, var54_filter.Current)); pos++; return true;
 							case 129:
-								state = 131; Dalnezo.Mapforce.MFEnumerator.Dispose(var54_filter); var54_filter = null;
+								state = 131; Altova.Mapforce.MFEnumerator.Dispose(var54_filter); var54_filter = null;
 								continue;
 
 							case 131:
@@ -303,7 +303,7 @@ namespace XmlToDataSet
 							case 133:
 								state = 133; if (!var56_filter.MoveNext()) { state = 134; continue; } current = Core.CreateElement(closure.var3_create_qname, new seq1130_seq_(closure.var57_create_attribute_qname, closure.var5_create_qname, var56_filter.Current)); pos++; return true;
 							case 134:
-								state = 136; Dalnezo.Mapforce.MFEnumerator.Dispose(var56_filter); var56_filter = null;
+								state = 136; Altova.Mapforce.MFEnumerator.Dispose(var56_filter); var56_filter = null;
 								continue;
 
 							case 136:
@@ -312,7 +312,7 @@ namespace XmlToDataSet
 							case 138:
 								state = 138; if (!var58_filter.MoveNext()) { state = 139; continue; } current = Core.CreateElement(closure.var3_create_qname, new seq1133_seq_(closure.var59_create_attribute_qname, closure.var5_create_qname, var58_filter.Current)); pos++; return true;
 							case 139:
-								state = 141; Dalnezo.Mapforce.MFEnumerator.Dispose(var58_filter); var58_filter = null;
+								state = 141; Altova.Mapforce.MFEnumerator.Dispose(var58_filter); var58_filter = null;
 								continue;
 
 							case 141:
@@ -321,7 +321,7 @@ namespace XmlToDataSet
 							case 143:
 								state = 143; if (!var60_filter.MoveNext()) { state = 144; continue; } current = Core.CreateElement(closure.var3_create_qname, new seq1136_seq_(closure.var61_create_attribute_qname, closure.var5_create_qname, var60_filter.Current)); pos++; return true;
 							case 144:
-								state = 146; Dalnezo.Mapforce.MFEnumerator.Dispose(var60_filter); var60_filter = null;
+								state = 146; Altova.Mapforce.MFEnumerator.Dispose(var60_filter); var60_filter = null;
 								continue;
 
 							case 146:
@@ -330,7 +330,7 @@ namespace XmlToDataSet
 							case 148:
 								state = 148; if (!var62_filter.MoveNext()) { state = 149; continue; } current = Core.CreateElement(closure.var3_create_qname, new seq1138_seq_(closure.var63_create_attribute_qname, closure.var5_create_qname, var62_filter.Current)); pos++; return true;
 							case 149:
-								state = 151; Dalnezo.Mapforce.MFEnumerator.Dispose(var62_filter); var62_filter = null;
+								state = 151; Altova.Mapforce.MFEnumerator.Dispose(var62_filter); var62_filter = null;
 								continue;
 
 							case 151:
@@ -339,7 +339,7 @@ namespace XmlToDataSet
 							case 153:
 								state = 153; if (!var64_filter.MoveNext()) { state = 154; continue; } current = Core.CreateElement(closure.var3_create_qname, new seq1140_seq_(closure.var65_create_attribute_qname, closure.var5_create_qname, var64_filter.Current)); pos++; return true;
 							case 154:
-								state = 156; Dalnezo.Mapforce.MFEnumerator.Dispose(var64_filter); var64_filter = null;
+								state = 156; Altova.Mapforce.MFEnumerator.Dispose(var64_filter); var64_filter = null;
 								continue;
 
 							case 156:
@@ -348,7 +348,7 @@ namespace XmlToDataSet
 							case 158:
 								state = 158; if (!var66_filter.MoveNext()) { state = 159; continue; } current = Core.CreateElement(closure.var3_create_qname, new seq1143_seq_(closure.var67_create_attribute_qname, closure.var5_create_qname, var66_filter.Current)); pos++; return true;
 							case 159:
-								state = 161; Dalnezo.Mapforce.MFEnumerator.Dispose(var66_filter); var66_filter = null;
+								state = 161; Altova.Mapforce.MFEnumerator.Dispose(var66_filter); var66_filter = null;
 								continue;
 
 							case 161:
@@ -357,7 +357,7 @@ namespace XmlToDataSet
 							case 163:
 								state = 163; if (!var68_filter.MoveNext()) { state = 164; continue; } current = Core.CreateElement(closure.var3_create_qname, new seq1146_seq_(closure.var69_create_attribute_qname, closure.var5_create_qname, var68_filter.Current)); pos++; return true;
 							case 164:
-								state = 166; Dalnezo.Mapforce.MFEnumerator.Dispose(var68_filter); var68_filter = null;
+								state = 166; Altova.Mapforce.MFEnumerator.Dispose(var68_filter); var68_filter = null;
 								continue;
 
 							case 166:
@@ -366,7 +366,7 @@ namespace XmlToDataSet
 							case 168:
 								state = 168; if (!var70_filter.MoveNext()) { state = 169; continue; } current = Core.CreateElement(closure.var3_create_qname, new seq1149_seq_(closure.var71_create_attribute_qname, closure.var5_create_qname, var70_filter.Current)); pos++; return true;
 							case 169:
-								state = 171; Dalnezo.Mapforce.MFEnumerator.Dispose(var70_filter); var70_filter = null;
+								state = 171; Altova.Mapforce.MFEnumerator.Dispose(var70_filter); var70_filter = null;
 								continue;
 
 							case 171:
@@ -375,7 +375,7 @@ namespace XmlToDataSet
 							case 173:
 								state = 173; if (!var72_filter.MoveNext()) { state = 174; continue; } current = Core.CreateElement(closure.var3_create_qname, new seq1151_seq_(closure.var73_create_attribute_qname, closure.var5_create_qname, var72_filter.Current)); pos++; return true;
 							case 174:
-								state = 176; Dalnezo.Mapforce.MFEnumerator.Dispose(var72_filter); var72_filter = null;
+								state = 176; Altova.Mapforce.MFEnumerator.Dispose(var72_filter); var72_filter = null;
 								continue;
 
 							case 176:
@@ -384,7 +384,7 @@ namespace XmlToDataSet
 							case 178:
 								state = 178; if (!var74_filter.MoveNext()) { state = 179; continue; } current = Core.CreateElement(closure.var3_create_qname, new seq1153_seq_(closure.var75_create_attribute_qname, closure.var5_create_qname, var74_filter.Current)); pos++; return true;
 							case 179:
-								state = 181; Dalnezo.Mapforce.MFEnumerator.Dispose(var74_filter); var74_filter = null;
+								state = 181; Altova.Mapforce.MFEnumerator.Dispose(var74_filter); var74_filter = null;
 								continue;
 
 							case 181:
@@ -393,7 +393,7 @@ namespace XmlToDataSet
 							case 183:
 								state = 183; if (!var76_filter.MoveNext()) { state = 184; continue; } current = Core.CreateElement(closure.var3_create_qname, new seq1156_seq_(closure.var77_create_attribute_qname, closure.var5_create_qname, var76_filter.Current)); pos++; return true;
 							case 184:
-								state = 186; Dalnezo.Mapforce.MFEnumerator.Dispose(var76_filter); var76_filter = null;
+								state = 186; Altova.Mapforce.MFEnumerator.Dispose(var76_filter); var76_filter = null;
 								continue;
 
 							case 186:
@@ -402,7 +402,7 @@ namespace XmlToDataSet
 							case 188:
 								state = 188; if (!var78_filter.MoveNext()) { state = 189; continue; } current = Core.CreateElement(closure.var3_create_qname, new seq1159_seq_(closure.var79_create_attribute_qname, closure.var5_create_qname, var78_filter.Current)); pos++; return true;
 							case 189:
-								state = 191; Dalnezo.Mapforce.MFEnumerator.Dispose(var78_filter); var78_filter = null;
+								state = 191; Altova.Mapforce.MFEnumerator.Dispose(var78_filter); var78_filter = null;
 								continue;
 
 							case 191:
@@ -411,7 +411,7 @@ namespace XmlToDataSet
 							case 193:
 								state = 193; if (!var80_filter.MoveNext()) { state = 194; continue; } current = Core.CreateElement(closure.var3_create_qname, new seq1162_seq_(closure.var81_create_attribute_qname, closure.var5_create_qname, var80_filter.Current)); pos++; return true;
 							case 194:
-								state = 196; Dalnezo.Mapforce.MFEnumerator.Dispose(var80_filter); var80_filter = null;
+								state = 196; Altova.Mapforce.MFEnumerator.Dispose(var80_filter); var80_filter = null;
 								continue;
 
 							case 196:
@@ -420,7 +420,7 @@ namespace XmlToDataSet
 							case 198:
 								state = 198; if (!var82_filter.MoveNext()) { state = 199; continue; } current = Core.CreateElement(closure.var3_create_qname, new seq1164_seq_(closure.var83_create_attribute_qname, closure.var5_create_qname, var82_filter.Current)); pos++; return true;
 							case 199:
-								state = 201; Dalnezo.Mapforce.MFEnumerator.Dispose(var82_filter); var82_filter = null;
+								state = 201; Altova.Mapforce.MFEnumerator.Dispose(var82_filter); var82_filter = null;
 								continue;
 
 							// The final group differs from the others. If the source does not
@@ -445,7 +445,7 @@ namespace XmlToDataSet
 							// disposed, the state becomes 0 and false is returned. Any later call
 							// to MoveNext falls through the while loop and returns false again.
 							case 204:
-								state = 0; Dalnezo.Mapforce.MFEnumerator.Dispose(var84_filter_elements_qname); var84_filter_elements_qname = null; return false;
+								state = 0; Altova.Mapforce.MFEnumerator.Dispose(var84_filter_elements_qname); var84_filter_elements_qname = null; return false;
 
 							// No reachable state maps here. If an unexpected state value did land
 							// here, it would loop forever, because continue does not change the

@@ -5,55 +5,55 @@ using System.Web;
 
 namespace XmlToDataSet 
 {
-	public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider {
+	public partial class MappingMapToExcel_file_2 : Altova.TraceProvider {
 		private partial class seq1060_join : System.Collections.IEnumerable {
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 				/// <summary>
 				/// This releases every nested filter enumerator held by the join, and each field is
 				/// cleared after it is released.
 				/// </summary>
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter);var6_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter);var8_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter);var10_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter);var12_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var14_filter);var14_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var16_filter);var16_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var18_filter);var18_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var20_filter);var20_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var22_filter);var22_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var24_filter);var24_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var26_filter);var26_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var28_filter);var28_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var30_filter);var30_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var32_filter);var32_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var34_filter);var34_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var36_filter);var36_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var38_filter);var38_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var40_filter);var40_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var42_filter);var42_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var44_filter);var44_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var46_filter);var46_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var48_filter);var48_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var50_filter);var50_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var52_filter);var52_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var54_filter);var54_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var56_filter);var56_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var58_filter);var58_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var60_filter);var60_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var62_filter);var62_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var64_filter);var64_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var66_filter);var66_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var68_filter);var68_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var70_filter);var70_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var72_filter);var72_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var74_filter);var74_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var76_filter);var76_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var78_filter);var78_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var80_filter);var80_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var82_filter);var82_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var84_filter_elements_qname);var84_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var6_filter);var6_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var8_filter);var8_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var10_filter);var10_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var12_filter);var12_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var14_filter);var14_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var16_filter);var16_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var18_filter);var18_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var20_filter);var20_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var22_filter);var22_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var24_filter);var24_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var26_filter);var26_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var28_filter);var28_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var30_filter);var30_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var32_filter);var32_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var34_filter);var34_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var36_filter);var36_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var38_filter);var38_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var40_filter);var40_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var42_filter);var42_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var44_filter);var44_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var46_filter);var46_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var48_filter);var48_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var50_filter);var50_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var52_filter);var52_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var54_filter);var54_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var56_filter);var56_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var58_filter);var58_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var60_filter);var60_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var62_filter);var62_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var64_filter);var64_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var66_filter);var66_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var68_filter);var68_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var70_filter);var70_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var72_filter);var72_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var74_filter);var74_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var76_filter);var76_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var78_filter);var78_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var80_filter);var80_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var82_filter);var82_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var84_filter_elements_qname);var84_filter_elements_qname = null;
 				}
 			}
 		}
@@ -67,7 +67,7 @@ namespace XmlToDataSet
 				this.var1_filter_elements_qname = var1_filter_elements_qname;
 			}
 			public System.Collections.IEnumerator GetEnumerator() {return new Enumerator(this);}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 				private object current;
 				private int pos;
 				private seq1061_filter closure;
@@ -102,7 +102,7 @@ namespace XmlToDataSet
 						// so any later items are never examined. ITR2 is matched in its own
 						// namespace, while the schedule elements below it use the master
 						// namespace.
-						var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+						var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 						L0:;
 						while (true) {
 							// The state is set back to 2 before each step so that a later MoveNext
@@ -116,7 +116,7 @@ namespace XmlToDataSet
 							// An ITR2 element is kept only if the first ScheduleBFLA under it has
 							// at least one HP child. Roots without HP are skipped silently rather
 							// than producing an empty row.
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("HP", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("HP", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))
 							{
 								break;
 							}
@@ -132,13 +132,13 @@ namespace XmlToDataSet
 						// when this enumerator is disposed.
 						L1:;
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname = null;
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname = null;
 						return false;
 					}
 					return false;
 				}
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname = null;
 				}
 			}
 		}
@@ -147,16 +147,16 @@ namespace XmlToDataSet
 		/// navigates ScheduleBFLA/HP/IncBFLA/IncOfCurYrUndHeadFromCYLA on var3_current.
 		/// </summary>
 		private class seq1062_seq_ : System.Collections.IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq1062_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq1062_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
 			}
 			public System.Collections.IEnumerator GetEnumerator() {return new Enumerator(this);}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 				private object current;
 				private int pos;
 				private seq1062_seq_ closure;
@@ -189,7 +189,7 @@ namespace XmlToDataSet
 							state = 3;
 							// A fresh attribute is created on every enumeration, so two passes
 							// over the sequence yield different node objects.
-							current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+							current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 							pos++;
 							return true;
 						case 3:
@@ -200,7 +200,7 @@ namespace XmlToDataSet
 							// an integer, passed through unsigned long and back out through
 							// double, so the row always gets whole-number text: a source value of
 							// "2500" comes out as "2500".
-							current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncOfCurYrUndHeadFromCYLA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("HP", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
+							current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncOfCurYrUndHeadFromCYLA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("HP", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
 							pos++;
 							return true;
 						}
@@ -221,7 +221,7 @@ namespace XmlToDataSet
 				this.var1_filter_elements_qname = var1_filter_elements_qname;
 			}
 			public System.Collections.IEnumerator GetEnumerator() {return new Enumerator(this);}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 				private object current;
 				private int pos;
 				private seq1063_filter closure;
@@ -260,7 +260,7 @@ namespace XmlToDataSet
 							// only if its first ScheduleBFLA has an HP child and that HP's first
 							// IncBFLA holds BFlossPrevYrUndSameHeadSetoff. This check guards the
 							// value read later in seq1065_seq_.
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BFlossPrevYrUndSameHeadSetoff", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("HP", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))))
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BFlossPrevYrUndSameHeadSetoff", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("HP", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))))))
 							{
 								break;
 							}
@@ -273,13 +273,13 @@ namespace XmlToDataSet
 						L1:;
 						state = 0;
 						// The inner filter is released once it is exhausted.
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter = null;
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter = null;
 						return false;
 					}
 					return false;
 				}
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter = null;
 				}
 			}
 		}
@@ -292,7 +292,7 @@ namespace XmlToDataSet
 				this.var1_filter_elements_qname = var1_filter_elements_qname;
 			}
 			public System.Collections.IEnumerator GetEnumerator() {return new Enumerator(this);}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 				private object current;
 				private int pos;
 				private seq1064_filter closure;
@@ -319,7 +319,7 @@ namespace XmlToDataSet
 						// Only the first input item is searched, as in seq1061_filter. ITR2 is
 						// read in the ITR2 namespace and the elements under it in the master
 						// namespace.
-						var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+						var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 						L0:;
 						while (true) {
 							state = 2;
@@ -329,7 +329,7 @@ namespace XmlToDataSet
 								goto L1;
 							}
 							// This applies the same HP test as seq1061_filter.
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("HP", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("HP", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))
 							{
 								break;
 							}
@@ -341,27 +341,27 @@ namespace XmlToDataSet
 						return true;
 						L1:;
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname = null;
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname = null;
 						return false;
 					}
 					return false;
 				}
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname = null;
 				}
 			}
 		}
 		private class seq1065_seq_ : System.Collections.IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq1065_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq1065_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
 			}
 			public System.Collections.IEnumerator GetEnumerator() {return new Enumerator(this);}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 				private object current;
 				private int pos;
 				private seq1065_seq_ closure;
@@ -387,7 +387,7 @@ namespace XmlToDataSet
 							return true;
 						case 2:
 							state = 3;
-							current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+							current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 							pos++;
 							return true;
 						case 3:
@@ -395,7 +395,7 @@ namespace XmlToDataSet
 							// Same conversion chain as in seq1062_seq_, applied to
 							// BFlossPrevYrUndSameHeadSetoff. Only the first element at each level
 							// of the path is read, and the result is whole-number text.
-							current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BFlossPrevYrUndSameHeadSetoff", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("HP", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
+							current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BFlossPrevYrUndSameHeadSetoff", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("HP", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
 							pos++;
 							return true;
 						}
@@ -415,7 +415,7 @@ namespace XmlToDataSet
 				this.var1_filter_elements_qname = var1_filter_elements_qname;
 			}
 			public System.Collections.IEnumerator GetEnumerator() {return new Enumerator(this);}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 				private object current;
 				private int pos;
 				private seq1066_filter closure;
@@ -454,7 +454,7 @@ namespace XmlToDataSet
 							// step adds the condition that BFUnabsorbedDeprSetoff exists under the
 							// first IncBFLA. The conversion in seq1068_seq_ therefore only sees
 							// roots that carry the element.
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BFUnabsorbedDeprSetoff", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("HP", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))))
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BFUnabsorbedDeprSetoff", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("HP", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))))))
 							{
 								break;
 							}
@@ -466,13 +466,13 @@ namespace XmlToDataSet
 						return true;
 						L1:;
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter = null;
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter = null;
 						return false;
 					}
 					return false;
 				}
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter = null;
 				}
 			}
 		}
@@ -485,7 +485,7 @@ namespace XmlToDataSet
 				this.var1_filter_elements_qname = var1_filter_elements_qname;
 			}
 			public System.Collections.IEnumerator GetEnumerator() {return new Enumerator(this);}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 				private object current;
 				private int pos;
 				private seq1067_filter closure;
@@ -510,7 +510,7 @@ namespace XmlToDataSet
 						}
 						state = 2;
 						// Only the first input item is searched for ITR2 elements.
-						var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+						var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 						L0:;
 						while (true) {
 							state = 2;
@@ -520,7 +520,7 @@ namespace XmlToDataSet
 								goto L1;
 							}
 							// This applies the same HP test as seq1061_filter.
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("HP", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("HP", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))
 							{
 								break;
 							}
@@ -532,13 +532,13 @@ namespace XmlToDataSet
 						return true;
 						L1:;
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname = null;
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname = null;
 						return false;
 					}
 					return false;
 				}
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname = null;
 				}
 			}
 		}
@@ -547,16 +547,16 @@ namespace XmlToDataSet
 		/// ITR2 node.
 		/// </summary>
 		private class seq1068_seq_ : System.Collections.IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq1068_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq1068_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
 			}
 			public System.Collections.IEnumerator GetEnumerator() {return new Enumerator(this);}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 				private object current;
 				private int pos;
 				private seq1068_seq_ closure;
@@ -582,14 +582,14 @@ namespace XmlToDataSet
 							return true;
 						case 2:
 							state = 3;
-							current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+							current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 							pos++;
 							return true;
 						case 3:
 							state = 0;
 							// Same conversion chain, applied to BFUnabsorbedDeprSetoff. The path
 							// and the first-match rule are the same as in the other two sequences.
-							current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BFUnabsorbedDeprSetoff", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("HP", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
+							current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BFUnabsorbedDeprSetoff", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("HP", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
 							pos++;
 							return true;
 						}
@@ -609,7 +609,7 @@ namespace XmlToDataSet
 				this.var1_filter_elements_qname = var1_filter_elements_qname;
 			}
 			public System.Collections.IEnumerator GetEnumerator() {return new Enumerator(this);}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 				private object current;
 				private int pos;
 				private seq1069_filter closure;
@@ -647,7 +647,7 @@ namespace XmlToDataSet
 							// Rows reach this point only after seq1070_filter has matched them,
 							// and this step further requires BFAllUs35Cl4Setoff under the first
 							// IncBFLA of the first HP.
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BFAllUs35Cl4Setoff", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("HP", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))))
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BFAllUs35Cl4Setoff", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("HP", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))))))
 							{
 								break;
 							}
@@ -659,13 +659,13 @@ namespace XmlToDataSet
 						return true;
 						L1:;
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter = null;
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter = null;
 						return false;
 					}
 					return false;
 				}
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter = null;
 				}
 			}
 		}
@@ -675,7 +675,7 @@ namespace XmlToDataSet
 				this.var1_filter_elements_qname = var1_filter_elements_qname;
 			}
 			public System.Collections.IEnumerator GetEnumerator() {return new Enumerator(this);}
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 				private object current;
 				private int pos;
 				private seq1070_filter closure;

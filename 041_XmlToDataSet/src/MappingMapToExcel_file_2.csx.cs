@@ -1,15 +1,15 @@
 using System.Collections;
 using System.Xml.Schema;
 using System.Web;
-using Dalnezo;
+using Altova;
 
 namespace XmlToDataSet
 {
-    public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
+    public partial class MappingMapToExcel_file_2 : Altova.TraceProvider
     {
 		private partial class seq198_filter:IEnumerable
 		{
-			private partial class Enumerator:Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator:Altova.Mapforce.IMFEnumerator
 			{
 				private int pos = 0;
 
@@ -33,7 +33,7 @@ namespace XmlToDataSet
 						// Only the first node of the input sequence is searched for ITR2 children,
 						// and any later input nodes are ignored. The enumerator created here is
 						// owned by this object and released at state 3 or in Dispose.
-						var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ITR2", "http://incometaxindiaefiling.gov.in/ITR2" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( closure.var1_filter_elements_qname ) ).GetEnumerator();
+						var2_filter_elements_qname = Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ITR2", "http://incometaxindiaefiling.gov.in/ITR2" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First( closure.var1_filter_elements_qname ) ).GetEnumerator();
 					L2:
 						for(;;)
 						{
@@ -51,7 +51,7 @@ namespace XmlToDataSet
 							// An ITR2 element is yielded only when its first PartB-TI child has at
 							// least one CapGain child. Returns without that branch are skipped and
 							// get no row from this filter.
-							if ( Dalnezo.Functions.Core.Exists( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "CapGain", "http://incometaxindiaefiling.gov.in/master" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "PartB-TI", "http://incometaxindiaefiling.gov.in/master" ), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current ) ) ) ) )
+							if ( Altova.Functions.Core.Exists( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "CapGain", "http://incometaxindiaefiling.gov.in/master" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "PartB-TI", "http://incometaxindiaefiling.gov.in/master" ), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current ) ) ) ) )
 								break;
 							state = 2;
 						};
@@ -64,7 +64,7 @@ namespace XmlToDataSet
 					L3:		state = 0;
 						// The enumerator is nulled after release so that a later Dispose call is
 						// harmless.
-						Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
+						Altova.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
 						var2_filter_elements_qname = null;
 
 						return false;
@@ -77,7 +77,7 @@ namespace XmlToDataSet
 				{
 					// Dispose can run after the release at L3. By then the field is null, so the
 					// enumerator is not released twice.
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
 					var2_filter_elements_qname = null;
 				}
 
@@ -92,15 +92,15 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq199_seq_ :IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
 			/// <summary>
 			/// The arguments are stored and not checked. They are only read when MoveNext reaches
 			/// the matching state, so a bad node is found at enumeration time, not here.
 			/// </summary>
-			public seq199_seq_( Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current )
+			public seq199_seq_( Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current )
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -113,7 +113,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			class Enumerator:Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator:Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator( seq199_seq_ closure )
 				{
@@ -162,7 +162,7 @@ namespace XmlToDataSet
 					// is "n".
 					L2:		state = 3;
 
-						current = Dalnezo.Functions.Core.CreateAttribute( closure.var2_create_qname, Dalnezo.Functions.Core.Box( "n" ) );
+						current = Altova.Functions.Core.CreateAttribute( closure.var2_create_qname, Altova.Functions.Core.Box( "n" ) );
 						++pos;
 						return true;
 
@@ -177,11 +177,11 @@ namespace XmlToDataSet
 						// finally written as a string. A source of "1500" gives the string form of
 						// 1500.0. Short-term totals go through a signed long, so the sign of the
 						// source figure is kept through the narrowing step.
-						current = Dalnezo.CoreTypes.DoubleToString( Dalnezo.CoreTypes.DecimalToDouble( Dalnezo.CoreTypes.LongToDecimal( Dalnezo.CoreTypes.DecimalToLong( Dalnezo.CoreTypes.DecimalToInteger( Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString(
-							(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "TotalShortTerm", "http://incometaxindiaefiling.gov.in/master" ),
-							(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ShortTerm", "http://incometaxindiaefiling.gov.in/master" ),
-							(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "CapGain", "http://incometaxindiaefiling.gov.in/master" ),
-							(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "PartB-TI", "http://incometaxindiaefiling.gov.in/master" ), closure.var3_current ) ) ) ) ) ) ) ) ) ) ) ) ) ) );
+						current = Altova.CoreTypes.DoubleToString( Altova.CoreTypes.DecimalToDouble( Altova.CoreTypes.LongToDecimal( Altova.CoreTypes.DecimalToLong( Altova.CoreTypes.DecimalToInteger( Altova.CoreTypes.ParseDecimal( Altova.CoreTypes.NodeToString(
+							(Altova.Mapforce.IMFNode)Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "TotalShortTerm", "http://incometaxindiaefiling.gov.in/master" ),
+							(Altova.Mapforce.IMFNode)Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ShortTerm", "http://incometaxindiaefiling.gov.in/master" ),
+							(Altova.Mapforce.IMFNode)Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "CapGain", "http://incometaxindiaefiling.gov.in/master" ),
+							(Altova.Mapforce.IMFNode)Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "PartB-TI", "http://incometaxindiaefiling.gov.in/master" ), closure.var3_current ) ) ) ) ) ) ) ) ) ) ) ) ) ) );
 						++pos;
 						return true;
 					}
@@ -215,7 +215,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			class Enumerator:Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator:Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator( seq200_filter closure )
 				{
@@ -249,7 +249,7 @@ namespace XmlToDataSet
 						continue;
 
 					L1:		state = 2;  // seq()[ self::itr:ITR2 ]
-						var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ITR2", "http://incometaxindiaefiling.gov.in/ITR2" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( closure.var1_filter_elements_qname ) ).GetEnumerator();
+						var2_filter_elements_qname = Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ITR2", "http://incometaxindiaefiling.gov.in/ITR2" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First( closure.var1_filter_elements_qname ) ).GetEnumerator();
 					L2:
 						for(;;)
 						{
@@ -259,7 +259,7 @@ namespace XmlToDataSet
 								state = 3;
 								goto L3;
 							}
-							if ( Dalnezo.Functions.Core.Exists( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "CapGain", "http://incometaxindiaefiling.gov.in/master" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "PartB-TI", "http://incometaxindiaefiling.gov.in/master" ), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current ) ) ) ) )
+							if ( Altova.Functions.Core.Exists( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "CapGain", "http://incometaxindiaefiling.gov.in/master" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "PartB-TI", "http://incometaxindiaefiling.gov.in/master" ), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current ) ) ) ) )
 								break;
 							state = 2;
 						};
@@ -268,7 +268,7 @@ namespace XmlToDataSet
 						return true;
 
 					L3:		state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
+						Altova.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
 						var2_filter_elements_qname = null;
 
 						return false;
@@ -279,7 +279,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -291,11 +291,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq201_seq_ :IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq201_seq_( Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current )
+			public seq201_seq_( Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current )
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -308,7 +308,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			class Enumerator:Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator:Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator( seq201_seq_ closure )
 				{
@@ -348,7 +348,7 @@ namespace XmlToDataSet
 
 					L2:		state = 3;
 
-						current = Dalnezo.Functions.Core.CreateAttribute( closure.var2_create_qname, Dalnezo.Functions.Core.Box( "n" ) );
+						current = Altova.Functions.Core.CreateAttribute( closure.var2_create_qname, Altova.Functions.Core.Box( "n" ) );
 						++pos;
 						return true;
 
@@ -357,11 +357,11 @@ namespace XmlToDataSet
 						// This chain is the same as the short-term one, except the narrowing goes
 						// through DecimalToULong and ULongToDecimal instead of the signed long
 						// pair.
-						current = Dalnezo.CoreTypes.DoubleToString( Dalnezo.CoreTypes.DecimalToDouble( Dalnezo.CoreTypes.ULongToDecimal( Dalnezo.CoreTypes.DecimalToULong( Dalnezo.CoreTypes.DecimalToInteger( Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString(
-							(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "LongTermIndexation", "http://incometaxindiaefiling.gov.in/master" ),
-							(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "LongTerm", "http://incometaxindiaefiling.gov.in/master" ),
-							(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "CapGain", "http://incometaxindiaefiling.gov.in/master" ),
-							(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "PartB-TI", "http://incometaxindiaefiling.gov.in/master" ), closure.var3_current ) ) ) ) ) ) ) ) ) ) ) ) ) ) );
+						current = Altova.CoreTypes.DoubleToString( Altova.CoreTypes.DecimalToDouble( Altova.CoreTypes.ULongToDecimal( Altova.CoreTypes.DecimalToULong( Altova.CoreTypes.DecimalToInteger( Altova.CoreTypes.ParseDecimal( Altova.CoreTypes.NodeToString(
+							(Altova.Mapforce.IMFNode)Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "LongTermIndexation", "http://incometaxindiaefiling.gov.in/master" ),
+							(Altova.Mapforce.IMFNode)Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "LongTerm", "http://incometaxindiaefiling.gov.in/master" ),
+							(Altova.Mapforce.IMFNode)Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "CapGain", "http://incometaxindiaefiling.gov.in/master" ),
+							(Altova.Mapforce.IMFNode)Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "PartB-TI", "http://incometaxindiaefiling.gov.in/master" ), closure.var3_current ) ) ) ) ) ) ) ) ) ) ) ) ) ) );
 						++pos;
 						return true;
 					}
@@ -391,7 +391,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			class Enumerator:Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator:Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator( seq202_filter closure )
 				{
@@ -425,7 +425,7 @@ namespace XmlToDataSet
 						continue;
 
 					L1:		state = 2;  // seq()[ self::itr:ITR2 ]
-						var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ITR2", "http://incometaxindiaefiling.gov.in/ITR2" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( closure.var1_filter_elements_qname ) ).GetEnumerator();
+						var2_filter_elements_qname = Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ITR2", "http://incometaxindiaefiling.gov.in/ITR2" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First( closure.var1_filter_elements_qname ) ).GetEnumerator();
 					L2:
 						for(;;)
 						{
@@ -435,7 +435,7 @@ namespace XmlToDataSet
 								state = 3;
 								goto L3;
 							}
-							if ( Dalnezo.Functions.Core.Exists( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "CapGain", "http://incometaxindiaefiling.gov.in/master" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "PartB-TI", "http://incometaxindiaefiling.gov.in/master" ), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current ) ) ) ) )
+							if ( Altova.Functions.Core.Exists( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "CapGain", "http://incometaxindiaefiling.gov.in/master" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "PartB-TI", "http://incometaxindiaefiling.gov.in/master" ), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current ) ) ) ) )
 								break;
 							state = 2;
 						};
@@ -444,7 +444,7 @@ namespace XmlToDataSet
 						return true;
 
 					L3:		state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
+						Altova.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
 						var2_filter_elements_qname = null;
 
 						return false;
@@ -455,7 +455,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -467,11 +467,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq203_seq_ :IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq203_seq_( Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current )
+			public seq203_seq_( Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current )
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -484,7 +484,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			class Enumerator:Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator:Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator( seq203_seq_ closure )
 				{
@@ -524,7 +524,7 @@ namespace XmlToDataSet
 
 					L2:		state = 3;
 
-						current = Dalnezo.Functions.Core.CreateAttribute( closure.var2_create_qname, Dalnezo.Functions.Core.Box( "n" ) );
+						current = Altova.Functions.Core.CreateAttribute( closure.var2_create_qname, Altova.Functions.Core.Box( "n" ) );
 						++pos;
 						return true;
 
@@ -532,11 +532,11 @@ namespace XmlToDataSet
 
 						// This uses the same unsigned chain as the indexed long-term value,
 						// applied to LongTermWOIndexation.
-						current = Dalnezo.CoreTypes.DoubleToString( Dalnezo.CoreTypes.DecimalToDouble( Dalnezo.CoreTypes.ULongToDecimal( Dalnezo.CoreTypes.DecimalToULong( Dalnezo.CoreTypes.DecimalToInteger( Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString(
-							(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "LongTermWOIndexation", "http://incometaxindiaefiling.gov.in/master" ),
-							(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "LongTerm", "http://incometaxindiaefiling.gov.in/master" ),
-							(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "CapGain", "http://incometaxindiaefiling.gov.in/master" ),
-							(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "PartB-TI", "http://incometaxindiaefiling.gov.in/master" ), closure.var3_current ) ) ) ) ) ) ) ) ) ) ) ) ) ) );
+						current = Altova.CoreTypes.DoubleToString( Altova.CoreTypes.DecimalToDouble( Altova.CoreTypes.ULongToDecimal( Altova.CoreTypes.DecimalToULong( Altova.CoreTypes.DecimalToInteger( Altova.CoreTypes.ParseDecimal( Altova.CoreTypes.NodeToString(
+							(Altova.Mapforce.IMFNode)Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "LongTermWOIndexation", "http://incometaxindiaefiling.gov.in/master" ),
+							(Altova.Mapforce.IMFNode)Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "LongTerm", "http://incometaxindiaefiling.gov.in/master" ),
+							(Altova.Mapforce.IMFNode)Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "CapGain", "http://incometaxindiaefiling.gov.in/master" ),
+							(Altova.Mapforce.IMFNode)Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "PartB-TI", "http://incometaxindiaefiling.gov.in/master" ), closure.var3_current ) ) ) ) ) ) ) ) ) ) ) ) ) ) );
 						++pos;
 						return true;
 					}
@@ -566,7 +566,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			class Enumerator:Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator:Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator( seq204_filter closure )
 				{
@@ -600,7 +600,7 @@ namespace XmlToDataSet
 						continue;
 
 					L1:		state = 2;  // seq()[ self::itr:ITR2 ]
-						var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ITR2", "http://incometaxindiaefiling.gov.in/ITR2" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( closure.var1_filter_elements_qname ) ).GetEnumerator();
+						var2_filter_elements_qname = Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ITR2", "http://incometaxindiaefiling.gov.in/ITR2" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First( closure.var1_filter_elements_qname ) ).GetEnumerator();
 					L2:
 						for(;;)
 						{
@@ -610,7 +610,7 @@ namespace XmlToDataSet
 								state = 3;
 								goto L3;
 							}
-							if ( Dalnezo.Functions.Core.Exists( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "CapGain", "http://incometaxindiaefiling.gov.in/master" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "PartB-TI", "http://incometaxindiaefiling.gov.in/master" ), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current ) ) ) ) )
+							if ( Altova.Functions.Core.Exists( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "CapGain", "http://incometaxindiaefiling.gov.in/master" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "PartB-TI", "http://incometaxindiaefiling.gov.in/master" ), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current ) ) ) ) )
 								break;
 							state = 2;
 						};
@@ -619,7 +619,7 @@ namespace XmlToDataSet
 						return true;
 
 					L3:		state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
+						Altova.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
 						var2_filter_elements_qname = null;
 
 						return false;
@@ -630,7 +630,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -642,11 +642,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq205_seq_ :IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq205_seq_( Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current )
+			public seq205_seq_( Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current )
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -659,7 +659,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			class Enumerator:Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator:Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator( seq205_seq_ closure )
 				{
@@ -699,18 +699,18 @@ namespace XmlToDataSet
 
 					L2:		state = 3;
 
-						current = Dalnezo.Functions.Core.CreateAttribute( closure.var2_create_qname, Dalnezo.Functions.Core.Box( "n" ) );
+						current = Altova.Functions.Core.CreateAttribute( closure.var2_create_qname, Altova.Functions.Core.Box( "n" ) );
 						++pos;
 						return true;
 
 					L3:		state = 0;
 
 						// This uses the same unsigned chain, applied to TotalLongTerm.
-						current = Dalnezo.CoreTypes.DoubleToString( Dalnezo.CoreTypes.DecimalToDouble( Dalnezo.CoreTypes.ULongToDecimal( Dalnezo.CoreTypes.DecimalToULong( Dalnezo.CoreTypes.DecimalToInteger( Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString(
-							(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "TotalLongTerm", "http://incometaxindiaefiling.gov.in/master" ),
-							(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "LongTerm", "http://incometaxindiaefiling.gov.in/master" ),
-							(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "CapGain", "http://incometaxindiaefiling.gov.in/master" ),
-							(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "PartB-TI", "http://incometaxindiaefiling.gov.in/master" ), closure.var3_current ) ) ) ) ) ) ) ) ) ) ) ) ) ) );
+						current = Altova.CoreTypes.DoubleToString( Altova.CoreTypes.DecimalToDouble( Altova.CoreTypes.ULongToDecimal( Altova.CoreTypes.DecimalToULong( Altova.CoreTypes.DecimalToInteger( Altova.CoreTypes.ParseDecimal( Altova.CoreTypes.NodeToString(
+							(Altova.Mapforce.IMFNode)Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "TotalLongTerm", "http://incometaxindiaefiling.gov.in/master" ),
+							(Altova.Mapforce.IMFNode)Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "LongTerm", "http://incometaxindiaefiling.gov.in/master" ),
+							(Altova.Mapforce.IMFNode)Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "CapGain", "http://incometaxindiaefiling.gov.in/master" ),
+							(Altova.Mapforce.IMFNode)Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "PartB-TI", "http://incometaxindiaefiling.gov.in/master" ), closure.var3_current ) ) ) ) ) ) ) ) ) ) ) ) ) ) );
 						++pos;
 						return true;
 					}
@@ -741,7 +741,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			class Enumerator:Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator:Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator( seq206_filter closure )
 				{
@@ -775,7 +775,7 @@ namespace XmlToDataSet
 						continue;
 
 					L1:		state = 2;  // seq()[ self::itr:ITR2 ]
-						var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ITR2", "http://incometaxindiaefiling.gov.in/ITR2" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( closure.var1_filter_elements_qname ) ).GetEnumerator();
+						var2_filter_elements_qname = Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ITR2", "http://incometaxindiaefiling.gov.in/ITR2" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First( closure.var1_filter_elements_qname ) ).GetEnumerator();
 					L2:
 						for(;;)
 						{
@@ -788,7 +788,7 @@ namespace XmlToDataSet
 							// This filter keys on IncFromOS instead of CapGain. A return can pass
 							// this filter and fail the capital-gain filters, or the other way
 							// round.
-							if ( Dalnezo.Functions.Core.Exists( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "IncFromOS", "http://incometaxindiaefiling.gov.in/master" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "PartB-TI", "http://incometaxindiaefiling.gov.in/master" ), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current ) ) ) ) )
+							if ( Altova.Functions.Core.Exists( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "IncFromOS", "http://incometaxindiaefiling.gov.in/master" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "PartB-TI", "http://incometaxindiaefiling.gov.in/master" ), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current ) ) ) ) )
 								break;
 							state = 2;
 						};
@@ -797,7 +797,7 @@ namespace XmlToDataSet
 						return true;
 
 					L3:		state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
+						Altova.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
 						var2_filter_elements_qname = null;
 
 						return false;
@@ -808,7 +808,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -820,11 +820,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq207_seq_ :IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq207_seq_( Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current )
+			public seq207_seq_( Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current )
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -837,7 +837,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			class Enumerator:Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator:Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator( seq207_seq_ closure )
 				{
@@ -877,7 +877,7 @@ namespace XmlToDataSet
 
 					L2:		state = 3;
 
-						current = Dalnezo.Functions.Core.CreateAttribute( closure.var2_create_qname, Dalnezo.Functions.Core.Box( "n" ) );
+						current = Altova.Functions.Core.CreateAttribute( closure.var2_create_qname, Altova.Functions.Core.Box( "n" ) );
 						++pos;
 						return true;
 
@@ -886,10 +886,10 @@ namespace XmlToDataSet
 						// The path here is one level shorter than the capital-gain paths:
 						// PartB-TI, then IncFromOS, then OtherSrcThanOwnRaceHorse. There is no
 						// grouping element between them.
-						current = Dalnezo.CoreTypes.DoubleToString( Dalnezo.CoreTypes.DecimalToDouble( Dalnezo.CoreTypes.ULongToDecimal( Dalnezo.CoreTypes.DecimalToULong( Dalnezo.CoreTypes.DecimalToInteger( Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString(
-							(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "OtherSrcThanOwnRaceHorse", "http://incometaxindiaefiling.gov.in/master" ),
-							(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "IncFromOS", "http://incometaxindiaefiling.gov.in/master" ),
-							(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "PartB-TI", "http://incometaxindiaefiling.gov.in/master" ), closure.var3_current ) ) ) ) ) ) ) ) ) ) ) ) );
+						current = Altova.CoreTypes.DoubleToString( Altova.CoreTypes.DecimalToDouble( Altova.CoreTypes.ULongToDecimal( Altova.CoreTypes.DecimalToULong( Altova.CoreTypes.DecimalToInteger( Altova.CoreTypes.ParseDecimal( Altova.CoreTypes.NodeToString(
+							(Altova.Mapforce.IMFNode)Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "OtherSrcThanOwnRaceHorse", "http://incometaxindiaefiling.gov.in/master" ),
+							(Altova.Mapforce.IMFNode)Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "IncFromOS", "http://incometaxindiaefiling.gov.in/master" ),
+							(Altova.Mapforce.IMFNode)Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "PartB-TI", "http://incometaxindiaefiling.gov.in/master" ), closure.var3_current ) ) ) ) ) ) ) ) ) ) ) ) );
 						++pos;
 						return true;
 					}
@@ -919,7 +919,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			class Enumerator:Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator:Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator( seq208_filter closure )
 				{
@@ -953,7 +953,7 @@ namespace XmlToDataSet
 						continue;
 
 					L1:		state = 2;  // seq()[ self::itr:ITR2 ]
-						var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ITR2", "http://incometaxindiaefiling.gov.in/ITR2" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( closure.var1_filter_elements_qname ) ).GetEnumerator();
+						var2_filter_elements_qname = Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ITR2", "http://incometaxindiaefiling.gov.in/ITR2" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First( closure.var1_filter_elements_qname ) ).GetEnumerator();
 					L2:
 						for(;;)
 						{
@@ -965,7 +965,7 @@ namespace XmlToDataSet
 							}
 							// This is the same IncFromOS test as in seq206_filter. Both filters
 							// must keep the same condition if their rows are to line up.
-							if ( Dalnezo.Functions.Core.Exists( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "IncFromOS", "http://incometaxindiaefiling.gov.in/master" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "PartB-TI", "http://incometaxindiaefiling.gov.in/master" ), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current ) ) ) ) )
+							if ( Altova.Functions.Core.Exists( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "IncFromOS", "http://incometaxindiaefiling.gov.in/master" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "PartB-TI", "http://incometaxindiaefiling.gov.in/master" ), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current ) ) ) ) )
 								break;
 							state = 2;
 						};
@@ -974,7 +974,7 @@ namespace XmlToDataSet
 						return true;
 
 					L3:		state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
+						Altova.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
 						var2_filter_elements_qname = null;
 
 						return false;
@@ -985,7 +985,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -993,11 +993,11 @@ namespace XmlToDataSet
 
 		private partial class seq209_seq_ :IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq209_seq_( Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current )
+			public seq209_seq_( Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current )
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;

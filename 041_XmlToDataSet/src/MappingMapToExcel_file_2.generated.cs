@@ -1,8 +1,8 @@
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_2 : Altova.TraceProvider
 	{
 		private partial class seq868_seq_ : System.Collections.IEnumerable
 		{
@@ -14,7 +14,7 @@ namespace XmlToDataSet
 		{
 			return new Enumerator(this);
 		}
-		class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 		/// <summary>
 		/// This is null until the first successful MoveNext. Nothing clears it afterwards, so it
@@ -129,7 +129,7 @@ this.var2_create_attribute_qname = var2_create_attribute_qname;
 		{
 			return new Enumerator(this);
 		}
-		class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 		private object current;
 		private int pos;
@@ -216,7 +216,7 @@ this.var2_create_attribute_qname = var2_create_attribute_qname;
 		{
 			return new Enumerator(this);
 		}
-		class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 		private object current;
 		private int pos;
@@ -297,7 +297,7 @@ this.var2_create_attribute_qname = var2_create_attribute_qname;
 		{
 			return new Enumerator(this);
 		}
-		class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 		private object current;
 		private int pos;
@@ -378,7 +378,7 @@ this.var2_create_attribute_qname = var2_create_attribute_qname;
 		{
 			return new Enumerator(this);
 		}
-		class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 		private object current;
 		private int pos;
@@ -459,7 +459,7 @@ this.var2_create_attribute_qname = var2_create_attribute_qname;
 		{
 			return new Enumerator(this);
 		}
-		class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 		private object current;
 		private int pos;
@@ -540,7 +540,7 @@ this.var2_create_attribute_qname = var2_create_attribute_qname;
 		{
 			return new Enumerator(this);
 		}
-		class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 		private object current;
 		private int pos;
@@ -621,7 +621,7 @@ this.var2_create_attribute_qname = var2_create_attribute_qname;
 		{
 			return new Enumerator(this);
 		}
-		class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 		private object current;
 		private int pos;
@@ -702,7 +702,7 @@ this.var2_create_attribute_qname = var2_create_attribute_qname;
 		{
 			return new Enumerator(this);
 		}
-		class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 		private object current;
 		private int pos;
@@ -783,7 +783,7 @@ this.var2_create_attribute_qname = var2_create_attribute_qname;
 		{
 			return new Enumerator(this);
 		}
-		class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 		private object current;
 		private int pos;
@@ -864,7 +864,7 @@ this.var2_create_attribute_qname = var2_create_attribute_qname;
 		{
 			return new Enumerator(this);
 		}
-		class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 		private object current;
 		private int pos;
@@ -946,7 +946,7 @@ this.var2_create_attribute_qname = var2_create_attribute_qname;
 		{
 			return new Enumerator(this);
 		}
-		class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 		private object current;
 		private int pos;
@@ -1027,7 +1027,7 @@ this.var2_create_attribute_qname = var2_create_attribute_qname;
 		{
 			return new Enumerator(this);
 		}
-		class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 		private object current;
 		private int pos;
@@ -1108,7 +1108,7 @@ this.var2_create_attribute_qname = var2_create_attribute_qname;
 		{
 			return new Enumerator(this);
 		}
-		class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 		private object current;
 		private int pos;
@@ -1189,7 +1189,7 @@ this.var2_create_attribute_qname = var2_create_attribute_qname;
 		{
 			return new Enumerator(this);
 		}
-		class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 		private object current;
 		private int pos;
@@ -1270,7 +1270,7 @@ this.var2_create_attribute_qname = var2_create_attribute_qname;
 		{
 			return new Enumerator(this);
 		}
-		class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 		private object current;
 		private int pos;
@@ -1351,7 +1351,7 @@ this.var2_create_attribute_qname = var2_create_attribute_qname;
 		{
 			return new Enumerator(this);
 		}
-		class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 		private object current;
 		private int pos;
@@ -1432,7 +1432,7 @@ this.var2_create_attribute_qname = var2_create_attribute_qname;
 		{
 			return new Enumerator(this);
 		}
-		class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 		private object current;
 		private int pos;
@@ -1513,7 +1513,7 @@ this.var2_create_attribute_qname = var2_create_attribute_qname;
 		{
 			return new Enumerator(this);
 		}
-		class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 		private object current;
 		private int pos;

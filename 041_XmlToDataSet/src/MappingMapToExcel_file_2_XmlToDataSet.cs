@@ -4,11 +4,11 @@ using System.Collections.Generic;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_2 : Altova.TraceProvider
 	{
 		private partial class seq1169_seq_ : IEnumerable
 		{
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				/// <summary>
 				/// Same three steps as the other sequences: the first attribute node, the second,
@@ -54,9 +54,9 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1170_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				/// <summary>
 				/// Typed Object because the items differ: two IMFNode values, then a string. It is
@@ -151,7 +151,7 @@ namespace XmlToDataSet
 			/// Stores the two attribute nodes for the enumerators to read. Neither is checked, so
 			/// null is kept as passed.
 			/// </summary>
-			public seq1170_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq1170_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -171,9 +171,9 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1171_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private Object current;
 				private int pos = 0;
@@ -235,7 +235,7 @@ namespace XmlToDataSet
 				public void Dispose() {}
 
 			}
-			public seq1171_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq1171_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -251,9 +251,9 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1172_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private Object current;
 				private int pos = 0;
@@ -315,7 +315,7 @@ namespace XmlToDataSet
 				public void Dispose() {}
 
 			}
-			public seq1172_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq1172_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -331,9 +331,9 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1173_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private Object current;
 				private int pos = 0;
@@ -395,7 +395,7 @@ namespace XmlToDataSet
 				public void Dispose() {}
 
 			}
-			public seq1173_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq1173_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -411,9 +411,9 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1174_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private Object current;
 				private int pos = 0;
@@ -475,7 +475,7 @@ namespace XmlToDataSet
 				public void Dispose() {}
 
 			}
-			public seq1174_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq1174_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -491,9 +491,9 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1175_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private Object current;
 				private int pos = 0;
@@ -555,7 +555,7 @@ namespace XmlToDataSet
 				public void Dispose() {}
 
 			}
-			public seq1175_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq1175_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -571,9 +571,9 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1176_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private Object current;
 				private int pos = 0;
@@ -635,7 +635,7 @@ namespace XmlToDataSet
 				public void Dispose() {}
 
 			}
-			public seq1176_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq1176_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -651,9 +651,9 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1177_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private Object current;
 				private int pos = 0;
@@ -715,7 +715,7 @@ namespace XmlToDataSet
 				public void Dispose() {}
 
 			}
-			public seq1177_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq1177_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -731,9 +731,9 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1178_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private Object current;
 				private int pos = 0;
@@ -795,7 +795,7 @@ namespace XmlToDataSet
 				public void Dispose() {}
 
 			}
-			public seq1178_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq1178_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -811,9 +811,9 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1179_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private Object current;
 				private int pos = 0;
@@ -875,7 +875,7 @@ namespace XmlToDataSet
 				public void Dispose() {}
 
 			}
-			public seq1179_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq1179_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -891,9 +891,9 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1180_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private Object current;
 				private int pos = 0;
@@ -955,7 +955,7 @@ namespace XmlToDataSet
 				public void Dispose() {}
 
 			}
-			public seq1180_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq1180_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -971,9 +971,9 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1181_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private Object current;
 				private int pos = 0;
@@ -1035,7 +1035,7 @@ namespace XmlToDataSet
 				public void Dispose() {}
 
 			}
-			public seq1181_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq1181_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1051,9 +1051,9 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1182_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private Object current;
 				private int pos = 0;
@@ -1115,7 +1115,7 @@ namespace XmlToDataSet
 				public void Dispose() {}
 
 			}
-			public seq1182_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq1182_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1131,9 +1131,9 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1183_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private Object current;
 				private int pos = 0;
@@ -1195,7 +1195,7 @@ namespace XmlToDataSet
 				public void Dispose() {}
 
 			}
-			public seq1183_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq1183_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1211,9 +1211,9 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1184_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private Object current;
 				private int pos = 0;
@@ -1275,7 +1275,7 @@ namespace XmlToDataSet
 				public void Dispose() {}
 
 			}
-			public seq1184_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq1184_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1290,9 +1290,9 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1185_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private Object current;
 				private int pos = 0;
@@ -1354,7 +1354,7 @@ namespace XmlToDataSet
 				public void Dispose() {}
 
 			}
-			public seq1185_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq1185_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1370,9 +1370,9 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1186_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private Object current;
 				private int pos = 0;
@@ -1434,7 +1434,7 @@ namespace XmlToDataSet
 				public void Dispose() {}
 
 			}
-			public seq1186_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq1186_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1450,9 +1450,9 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1187_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private Object current;
 				private int pos = 0;
@@ -1514,7 +1514,7 @@ namespace XmlToDataSet
 				public void Dispose() {}
 
 			}
-			public seq1187_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq1187_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1527,13 +1527,13 @@ namespace XmlToDataSet
 
 		private partial class seq1188_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			/// <summary>
 			/// Stores the two attribute nodes for this sequence. Neither is checked, so null is
 			/// kept as passed.
 			/// </summary>
-			public seq1188_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq1188_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;

@@ -2,11 +2,11 @@ using System.Collections;
 using System.Collections.Generic;
 using UTF8Encoding = System.Text.UTF8Encoding;
 using System.Text;
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_2 : Altova.TraceProvider
 	{
 		private partial class seq737_filter : IEnumerable
 		{
@@ -22,7 +22,7 @@ namespace XmlToDataSet
 							state = 2;
 							// Only the first node of the source sequence is searched for ITR2
 							// children, so any further input roots are ignored.
-							var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ITR2", "http://incometaxindiaefiling.gov.in/ITR2" ), Dalnezo.Functions.Core.First( closure.var1_filter_elements_qname ) ).GetEnumerator();
+							var2_filter_elements_qname = Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ITR2", "http://incometaxindiaefiling.gov.in/ITR2" ), Altova.Functions.Core.First( closure.var1_filter_elements_qname ) ).GetEnumerator();
 							break;
 						case 2:
 							// This loop resumes where it left off on each call, so every matching
@@ -32,7 +32,7 @@ namespace XmlToDataSet
 								// An ITR2 element passes only if it has at least one
 								// ScheduleCGFor23 child. Elements without one are skipped silently
 								// rather than producing empty cells.
-								if (Dalnezo.Functions.Core.Exists( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master" ), var2_filter_elements_qname.Current ) ))
+								if (Altova.Functions.Core.Exists( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master" ), var2_filter_elements_qname.Current ) ))
 								{
 									current = var2_filter_elements_qname.Current;
 									pos++;
@@ -77,7 +77,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq738_seq_ : IEnumerable
 		{
-			public seq738_seq_ ( IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, IMFNode var3_current )
+			public seq738_seq_ ( IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, IMFNode var3_current )
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -131,7 +131,7 @@ namespace XmlToDataSet
 							// The attribute named by var2_create_qname is always given the value
 							// "n", which marks the cell as numeric, independent of the amount that
 							// follows.
-							current = Dalnezo.Functions.Core.CreateAttribute( closure.var2_create_qname, Dalnezo.Functions.Core.Box( "n" ) );
+							current = Altova.Functions.Core.CreateAttribute( closure.var2_create_qname, Altova.Functions.Core.Box( "n" ) );
 							pos++;
 							return true;
 						case 3:
@@ -141,7 +141,7 @@ namespace XmlToDataSet
 							// conversion instead of producing a cell. The double round trip makes
 							// the emitted text a whole number, for example "12345.67" becomes
 							// 12345 and is written as "12345".
-							current = Dalnezo.CoreTypes.DoubleToString( Dalnezo.CoreTypes.DecimalToDouble( Dalnezo.CoreTypes.ULongToDecimal( Dalnezo.CoreTypes.DecimalToULong( Dalnezo.CoreTypes.DecimalToInteger( Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ExemptionOrDednUs54s", "http://incometaxindiaefiling.gov.in/master" ), Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "OtherAssetNoProviso112", "http://incometaxindiaefiling.gov.in/master" ), Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "LongTermCapGain23", "http://incometaxindiaefiling.gov.in/master" ), Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master" ), closure.var3_current ) ) ) ) ) ) ) ) ) ) ) ) ) ) );
+							current = Altova.CoreTypes.DoubleToString( Altova.CoreTypes.DecimalToDouble( Altova.CoreTypes.ULongToDecimal( Altova.CoreTypes.DecimalToULong( Altova.CoreTypes.DecimalToInteger( Altova.CoreTypes.ParseDecimal( Altova.CoreTypes.NodeToString( Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ExemptionOrDednUs54s", "http://incometaxindiaefiling.gov.in/master" ), Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "OtherAssetNoProviso112", "http://incometaxindiaefiling.gov.in/master" ), Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "LongTermCapGain23", "http://incometaxindiaefiling.gov.in/master" ), Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master" ), closure.var3_current ) ) ) ) ) ) ) ) ) ) ) ) ) ) );
 							pos++;
 							return true;
 						}
@@ -166,9 +166,9 @@ namespace XmlToDataSet
 				#pragma warning restore 219, 162
 			}
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 		}
 
 		/// <summary>
@@ -229,7 +229,7 @@ namespace XmlToDataSet
 								// Only the first ScheduleCGFor23 is checked. A second schedule
 								// that does contain LongTermCapGain23 would not make the element
 								// pass.
-								if (Dalnezo.Functions.Core.Exists( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "LongTermCapGain23", "http://incometaxindiaefiling.gov.in/master" ), Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master" ), var2_filter.Current ) ) ) ))
+								if (Altova.Functions.Core.Exists( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "LongTermCapGain23", "http://incometaxindiaefiling.gov.in/master" ), Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master" ), var2_filter.Current ) ) ) ))
 								{
 									current = var2_filter.Current;
 									pos++;
@@ -316,12 +316,12 @@ namespace XmlToDataSet
 						{
 						case 1:
 							state = 2;
-							var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ITR2", "http://incometaxindiaefiling.gov.in/ITR2" ), Dalnezo.Functions.Core.First( closure.var1_filter_elements_qname ) ).GetEnumerator();
+							var2_filter_elements_qname = Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ITR2", "http://incometaxindiaefiling.gov.in/ITR2" ), Altova.Functions.Core.First( closure.var1_filter_elements_qname ) ).GetEnumerator();
 							break;
 						case 2:
 							while (var2_filter_elements_qname.MoveNext( ))
 							{
-								if (Dalnezo.Functions.Core.Exists( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master" ), var2_filter_elements_qname.Current ) ))
+								if (Altova.Functions.Core.Exists( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master" ), var2_filter_elements_qname.Current ) ))
 								{
 									current = var2_filter_elements_qname.Current;
 									pos++;
@@ -366,7 +366,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq741_seq_ : IEnumerable
 		{
-			public seq741_seq_ ( IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, IMFNode var3_current )
+			public seq741_seq_ ( IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, IMFNode var3_current )
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -415,7 +415,7 @@ namespace XmlToDataSet
 							state = 3;
 							// The second item always gives the attribute the value "n", so the
 							// cell is typed as numeric.
-							current = Dalnezo.Functions.Core.CreateAttribute( closure.var2_create_qname, Dalnezo.Functions.Core.Box( "n" ) );
+							current = Altova.Functions.Core.CreateAttribute( closure.var2_create_qname, Altova.Functions.Core.Box( "n" ) );
 							pos++;
 							return true;
 						case 3:
@@ -424,7 +424,7 @@ namespace XmlToDataSet
 							// signed long, so a negative value such as "-500.40" survives as -500
 							// and is written as "-500". Switching it to the unsigned chain would
 							// make negative figures fail.
-							current = Dalnezo.CoreTypes.DoubleToString( Dalnezo.CoreTypes.DecimalToDouble( Dalnezo.CoreTypes.LongToDecimal( Dalnezo.CoreTypes.DecimalToLong( Dalnezo.CoreTypes.DecimalToInteger( Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "NRIAssetSec48", "http://incometaxindiaefiling.gov.in/master" ), Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "LongTermCapGain23", "http://incometaxindiaefiling.gov.in/master" ), Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master" ), closure.var3_current ) ) ) ) ) ) ) ) ) ) ) ) );
+							current = Altova.CoreTypes.DoubleToString( Altova.CoreTypes.DecimalToDouble( Altova.CoreTypes.LongToDecimal( Altova.CoreTypes.DecimalToLong( Altova.CoreTypes.DecimalToInteger( Altova.CoreTypes.ParseDecimal( Altova.CoreTypes.NodeToString( Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "NRIAssetSec48", "http://incometaxindiaefiling.gov.in/master" ), Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "LongTermCapGain23", "http://incometaxindiaefiling.gov.in/master" ), Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master" ), closure.var3_current ) ) ) ) ) ) ) ) ) ) ) ) );
 							pos++;
 							return true;
 						}
@@ -445,9 +445,9 @@ namespace XmlToDataSet
 				#pragma warning restore 219, 162
 			}
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 		}
 
 		/// <summary>
@@ -503,7 +503,7 @@ namespace XmlToDataSet
 						case 2:
 							while (var2_filter.MoveNext())
 							{
-								if (Dalnezo.Functions.Core.Exists( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "LongTermCapGain23", "http://incometaxindiaefiling.gov.in/master" ), Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master" ), var2_filter.Current ) ) ) ))
+								if (Altova.Functions.Core.Exists( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "LongTermCapGain23", "http://incometaxindiaefiling.gov.in/master" ), Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master" ), var2_filter.Current ) ) ) ))
 								{
 									current = var2_filter.Current;
 									pos++;
@@ -586,12 +586,12 @@ namespace XmlToDataSet
 						{
 						case 1:
 							state = 2;
-							var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ITR2", "http://incometaxindiaefiling.gov.in/ITR2" ), Dalnezo.Functions.Core.First( closure.var1_filter_elements_qname ) ).GetEnumerator();
+							var2_filter_elements_qname = Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ITR2", "http://incometaxindiaefiling.gov.in/ITR2" ), Altova.Functions.Core.First( closure.var1_filter_elements_qname ) ).GetEnumerator();
 							break;
 						case 2:
 							while (var2_filter_elements_qname.MoveNext( ))
 							{
-								if (Dalnezo.Functions.Core.Exists( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master" ), var2_filter_elements_qname.Current ) ))
+								if (Altova.Functions.Core.Exists( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master" ), var2_filter_elements_qname.Current ) ))
 								{
 									current = var2_filter_elements_qname.Current;
 									pos++;
@@ -636,7 +636,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq744_seq_ : IEnumerable
 		{
-			public seq744_seq_ ( IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, IMFNode var3_current )
+			public seq744_seq_ ( IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, IMFNode var3_current )
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -683,7 +683,7 @@ namespace XmlToDataSet
 							return true;
 						case 2:
 							state = 3;
-							current = Dalnezo.Functions.Core.CreateAttribute( closure.var2_create_qname, Dalnezo.Functions.Core.Box( "n" ) );
+							current = Altova.Functions.Core.CreateAttribute( closure.var2_create_qname, Altova.Functions.Core.Box( "n" ) );
 							pos++;
 							return true;
 						case 3:
@@ -691,7 +691,7 @@ namespace XmlToDataSet
 							// The same unsigned conversion as the other amount cells: the fraction
 							// is dropped before the cast, so "1000.99" is written as 1000, and a
 							// negative amount cannot pass the unsigned step.
-							current = Dalnezo.CoreTypes.DoubleToString( Dalnezo.CoreTypes.DecimalToDouble( Dalnezo.CoreTypes.ULongToDecimal( Dalnezo.CoreTypes.DecimalToULong( Dalnezo.CoreTypes.DecimalToInteger( Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "FullConsideration", "http://incometaxindiaefiling.gov.in/master" ), Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "OtherAssetProviso112", "http://incometaxindiaefiling.gov.in/master" ), Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "LongTermCapGain23", "http://incometaxindiaefiling.gov.in/master" ), Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master" ), closure.var3_current ) ) ) ) ) ) ) ) ) ) ) ) ) ) );
+							current = Altova.CoreTypes.DoubleToString( Altova.CoreTypes.DecimalToDouble( Altova.CoreTypes.ULongToDecimal( Altova.CoreTypes.DecimalToULong( Altova.CoreTypes.DecimalToInteger( Altova.CoreTypes.ParseDecimal( Altova.CoreTypes.NodeToString( Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "FullConsideration", "http://incometaxindiaefiling.gov.in/master" ), Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "OtherAssetProviso112", "http://incometaxindiaefiling.gov.in/master" ), Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "LongTermCapGain23", "http://incometaxindiaefiling.gov.in/master" ), Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master" ), closure.var3_current ) ) ) ) ) ) ) ) ) ) ) ) ) ) );
 							pos++;
 							return true;
 						}
@@ -712,9 +712,9 @@ namespace XmlToDataSet
 				#pragma warning restore 219, 162
 			}
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 		}
 
 		/// <summary>
@@ -769,7 +769,7 @@ namespace XmlToDataSet
 						case 2:
 							while (var2_filter.MoveNext())
 							{
-								if (Dalnezo.Functions.Core.Exists( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "LongTermCapGain23", "http://incometaxindiaefiling.gov.in/master" ), Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master" ), var2_filter.Current ) ) ) ))
+								if (Altova.Functions.Core.Exists( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "LongTermCapGain23", "http://incometaxindiaefiling.gov.in/master" ), Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master" ), var2_filter.Current ) ) ) ))
 								{
 									current = var2_filter.Current;
 									pos++;
@@ -852,12 +852,12 @@ namespace XmlToDataSet
 						{
 						case 1:
 							state = 2;
-							var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ITR2", "http://incometaxindiaefiling.gov.in/ITR2" ), Dalnezo.Functions.Core.First( closure.var1_filter_elements_qname ) ).GetEnumerator();
+							var2_filter_elements_qname = Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ITR2", "http://incometaxindiaefiling.gov.in/ITR2" ), Altova.Functions.Core.First( closure.var1_filter_elements_qname ) ).GetEnumerator();
 							break;
 						case 2:
 							while (var2_filter_elements_qname.MoveNext( ))
 							{
-								if (Dalnezo.Functions.Core.Exists( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master" ), var2_filter_elements_qname.Current ) ))
+								if (Altova.Functions.Core.Exists( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master" ), var2_filter_elements_qname.Current ) ))
 								{
 									current = var2_filter_elements_qname.Current;
 									pos++;
@@ -902,7 +902,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq747_seq_ : IEnumerable
 		{
-			public seq747_seq_ ( IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, IMFNode var3_current )
+			public seq747_seq_ ( IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, IMFNode var3_current )
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -949,7 +949,7 @@ namespace XmlToDataSet
 							return true;
 						case 2:
 							state = 3;
-							current = Dalnezo.Functions.Core.CreateAttribute( closure.var2_create_qname, Dalnezo.Functions.Core.Box( "n" ) );
+							current = Altova.Functions.Core.CreateAttribute( closure.var2_create_qname, Altova.Functions.Core.Box( "n" ) );
 							pos++;
 							return true;
 						case 3:
@@ -957,7 +957,7 @@ namespace XmlToDataSet
 							// This walks five levels down, one deeper than its siblings, through
 							// DeductSec48 under OtherAssetProviso112. If any level is absent,
 							// First yields nothing, and the parse step then has no text to read.
-							current = Dalnezo.CoreTypes.DoubleToString( Dalnezo.CoreTypes.DecimalToDouble( Dalnezo.CoreTypes.ULongToDecimal( Dalnezo.CoreTypes.DecimalToULong( Dalnezo.CoreTypes.DecimalToInteger( Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "AquisitCostNoIndex", "http://incometaxindiaefiling.gov.in/master" ), Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "DeductSec48", "http://incometaxindiaefiling.gov.in/master" ), Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "OtherAssetProviso112", "http://incometaxindiaefiling.gov.in/master" ), Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "LongTermCapGain23", "http://incometaxindiaefiling.gov.in/master" ), Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master" ), closure.var3_current ) ) ) ) ) ) ) ) ) ) ) ) ) ) ) ) );
+							current = Altova.CoreTypes.DoubleToString( Altova.CoreTypes.DecimalToDouble( Altova.CoreTypes.ULongToDecimal( Altova.CoreTypes.DecimalToULong( Altova.CoreTypes.DecimalToInteger( Altova.CoreTypes.ParseDecimal( Altova.CoreTypes.NodeToString( Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "AquisitCostNoIndex", "http://incometaxindiaefiling.gov.in/master" ), Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "DeductSec48", "http://incometaxindiaefiling.gov.in/master" ), Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "OtherAssetProviso112", "http://incometaxindiaefiling.gov.in/master" ), Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "LongTermCapGain23", "http://incometaxindiaefiling.gov.in/master" ), Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master" ), closure.var3_current ) ) ) ) ) ) ) ) ) ) ) ) ) ) ) ) );
 							pos++;
 							return true;
 						}
@@ -978,9 +978,9 @@ namespace XmlToDataSet
 				#pragma warning restore 219, 162
 			}
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 		}
 
 		/// <summary>
@@ -1036,7 +1036,7 @@ namespace XmlToDataSet
 						case 2:
 							while (var2_filter.MoveNext())
 							{
-								if (Dalnezo.Functions.Core.Exists( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "LongTermCapGain23", "http://incometaxindiaefiling.gov.in/master" ), Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master" ), var2_filter.Current ) ) ) ))
+								if (Altova.Functions.Core.Exists( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "LongTermCapGain23", "http://incometaxindiaefiling.gov.in/master" ), Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master" ), var2_filter.Current ) ) ) ))
 								{
 									current = var2_filter.Current;
 									pos++;

@@ -1,19 +1,19 @@
 using System;
 using System.Collections;
 
-using Dalnezo.Functions;
-using Dalnezo.Mapforce;
+using Altova.Functions;
+using Altova.Mapforce;
 
 
 
 namespace XmlToDataSet
 {
 
-	public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_2 : Altova.TraceProvider
 	{
 	private partial class seq1070_filter : System.Collections.IEnumerable
 		{
-		private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+		private partial class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 		{
 			public Enumerator(MappingMapToExcel_file_2.seq1070_filter closure)
 				{
@@ -40,14 +40,14 @@ namespace XmlToDataSet
 						// constructor, so constructing this sequence reads nothing from the
 						// document. Only the first item of the input is used, and its ITR2
 						// children are the candidates.
-						var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First((closure.var1_filter_elements_qname))).GetEnumerator();
+						var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First((closure.var1_filter_elements_qname))).GetEnumerator();
 					}
 					// State 2 walks the candidates and yields only those whose first ScheduleBFLA
 					// child has at least one HP child. A return without ScheduleBFLA gives an
 					// empty child set, so it is skipped rather than failing.
 					while (state == 2) {
 						if (!(var2_filter_elements_qname.MoveNext())) { state = 3; break; }
-						if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("HP", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current)))))  {
+						if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("HP", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current)))))  {
 							current = var2_filter_elements_qname.Current;
 							pos++;
 							return true;
@@ -58,7 +58,7 @@ namespace XmlToDataSet
 					// without touching the released enumerator.
 					if (state == 3) {
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 						var2_filter_elements_qname = null;
 					}
 					return false;
@@ -69,7 +69,7 @@ namespace XmlToDataSet
 			/// </summary>
 			public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			private int state = 1;
@@ -83,7 +83,7 @@ namespace XmlToDataSet
 	/// </summary>
 	private class seq1071_seq_ : System.Collections.IEnumerable
 		{
-		public seq1071_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+		public seq1071_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -93,7 +93,7 @@ namespace XmlToDataSet
 			{
 				return new MappingMapToExcel_file_2.seq1071_seq_.Enumerator(this);
 			}
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+		private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 		{
 			public Enumerator(MappingMapToExcel_file_2.seq1071_seq_ closure)
 				{
@@ -130,7 +130,7 @@ namespace XmlToDataSet
 							case 2:
 							{
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateAttribute((closure.var2_create_qname), (Dalnezo.Functions.Core.Box("n")));
+								current = Altova.Functions.Core.CreateAttribute((closure.var2_create_qname), (Altova.Functions.Core.Box("n")));
 								pos++;
 								return true;
 							}
@@ -143,7 +143,7 @@ namespace XmlToDataSet
 								// passed through ulong and back to decimal, then formatted from a
 								// double. For example, "1234.00" becomes 1234 and is written as
 								// "1234".
-								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BFAllUs35Cl4Setoff", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("HP", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
+								current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BFAllUs35Cl4Setoff", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("HP", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
 								pos++;
 								return true;
 							}
@@ -162,9 +162,9 @@ namespace XmlToDataSet
 			private MappingMapToExcel_file_2.seq1071_seq_ closure;
 			private int state = 1;
 			}
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Types.QName var2_create_qname;
-		private Dalnezo.Mapforce.IMFNode var3_current;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Types.QName var2_create_qname;
+		private Altova.Mapforce.IMFNode var3_current;
 		}
 	/// <summary>
 	/// Same selection as seq1070_filter: ITR2 returns from the first input item whose first
@@ -180,7 +180,7 @@ namespace XmlToDataSet
 			{
 				return new MappingMapToExcel_file_2.seq1072_filter.Enumerator(this);
 			}
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+		private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 		{
 			public Enumerator(MappingMapToExcel_file_2.seq1072_filter closure)
 				{
@@ -205,11 +205,11 @@ namespace XmlToDataSet
 					// state is 0, so this branch does not run again.
 					if (state == 1) {
 						state = 2;
-						var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First((closure.var1_filter_elements_qname))).GetEnumerator();
+						var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First((closure.var1_filter_elements_qname))).GetEnumerator();
 					}
 					while (state == 2) {
 						if (!(var2_filter_elements_qname.MoveNext())) { state = 3; break; }
-						if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("HP", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current)))))  {
+						if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("HP", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current)))))  {
 							current = var2_filter_elements_qname.Current;
 							pos++;
 							return true;
@@ -217,7 +217,7 @@ namespace XmlToDataSet
 					}
 					if (state == 3) {
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 						var2_filter_elements_qname = null;
 					}
 					return false;
@@ -227,7 +227,7 @@ namespace XmlToDataSet
 			/// </summary>
 			public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			private object current;
@@ -244,7 +244,7 @@ namespace XmlToDataSet
 	/// </summary>
 	private class seq1073_seq_ : System.Collections.IEnumerable
 		{
-		public seq1073_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+		public seq1073_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -254,7 +254,7 @@ namespace XmlToDataSet
 			{
 				return new MappingMapToExcel_file_2.seq1073_seq_.Enumerator(this);
 			}
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+		private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 		{
 			public Enumerator(MappingMapToExcel_file_2.seq1073_seq_ closure)
 				{
@@ -287,7 +287,7 @@ namespace XmlToDataSet
 							case 2:
 							{
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateAttribute((closure.var2_create_qname), (Dalnezo.Functions.Core.Box("n")));
+								current = Altova.Functions.Core.CreateAttribute((closure.var2_create_qname), (Altova.Functions.Core.Box("n")));
 								pos++;
 								return true;
 							}
@@ -298,7 +298,7 @@ namespace XmlToDataSet
 								// ScheduleBFLA/HP/IncBFLA, converted through the same decimal,
 								// integer, ulong and double chain. For example, "500.75" is
 								// parsed, converted to an integer and written without a fraction.
-								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncOfCurYrAfterSetOffBFLosses", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("HP", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
+								current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncOfCurYrAfterSetOffBFLosses", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("HP", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
 								pos++;
 								return true;
 							}
@@ -314,9 +314,9 @@ namespace XmlToDataSet
 			private MappingMapToExcel_file_2.seq1073_seq_ closure;
 			private int state = 1;
 			}
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Types.QName var2_create_qname;
-		private Dalnezo.Mapforce.IMFNode var3_current;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Types.QName var2_create_qname;
+		private Altova.Mapforce.IMFNode var3_current;
 		}
 	/// <summary>
 	/// Selects ITR2 returns whose first ScheduleBFLA has a BusProfExclSpecProf child, which is the
@@ -332,7 +332,7 @@ namespace XmlToDataSet
 			{
 				return new MappingMapToExcel_file_2.seq1074_filter.Enumerator(this);
 			}
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+		private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 		{
 			public Enumerator(MappingMapToExcel_file_2.seq1074_filter closure)
 				{
@@ -355,13 +355,13 @@ namespace XmlToDataSet
 				{
 					if (state == 1) {
 						state = 2;
-						var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First((closure.var1_filter_elements_qname))).GetEnumerator();
+						var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First((closure.var1_filter_elements_qname))).GetEnumerator();
 					}
 					while (state == 2) {
 						if (!(var2_filter_elements_qname.MoveNext())) { state = 3; break; }
 						// Only the first ScheduleBFLA is tested. A second ScheduleBFLA element in
 						// the same return is never examined.
-						if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BusProfExclSpecProf", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current)))))  {
+						if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BusProfExclSpecProf", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current)))))  {
 							current = var2_filter_elements_qname.Current;
 							pos++;
 							return true;
@@ -369,14 +369,14 @@ namespace XmlToDataSet
 					}
 					if (state == 3) {
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 						var2_filter_elements_qname = null;
 					}
 					return false;
 				}
 			public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			private object current;
@@ -393,7 +393,7 @@ namespace XmlToDataSet
 	/// </summary>
 	private class seq1075_seq_ : System.Collections.IEnumerable
 		{
-		public seq1075_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+		public seq1075_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -403,7 +403,7 @@ namespace XmlToDataSet
 			{
 				return new MappingMapToExcel_file_2.seq1075_seq_.Enumerator(this);
 			}
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+		private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 		{
 			public Enumerator(MappingMapToExcel_file_2.seq1075_seq_ closure)
 				{
@@ -436,7 +436,7 @@ namespace XmlToDataSet
 							case 2:
 							{
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateAttribute((closure.var2_create_qname), (Dalnezo.Functions.Core.Box("n")));
+								current = Altova.Functions.Core.CreateAttribute((closure.var2_create_qname), (Altova.Functions.Core.Box("n")));
 								pos++;
 								return true;
 							}
@@ -448,7 +448,7 @@ namespace XmlToDataSet
 								// using the first match at each step. The number goes through the
 								// same conversion chain, so any fraction is dropped from the
 								// written cell.
-								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncOfCurYrUndHeadFromCYLA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BusProfExclSpecProf", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
+								current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncOfCurYrUndHeadFromCYLA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BusProfExclSpecProf", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
 								pos++;
 								return true;
 							}
@@ -464,9 +464,9 @@ namespace XmlToDataSet
 			private MappingMapToExcel_file_2.seq1075_seq_ closure;
 			private int state = 1;
 			}
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Types.QName var2_create_qname;
-		private Dalnezo.Mapforce.IMFNode var3_current;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Types.QName var2_create_qname;
+		private Altova.Mapforce.IMFNode var3_current;
 		}
 	/// <summary>
 	/// Applies a second filter on top of seq1077_filter. A return is yielded only if it has the
@@ -483,7 +483,7 @@ namespace XmlToDataSet
 			{
 				return new MappingMapToExcel_file_2.seq1076_filter.Enumerator(this);
 			}
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+		private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 		{
 			public Enumerator(MappingMapToExcel_file_2.seq1076_filter closure)
 				{
@@ -515,7 +515,7 @@ namespace XmlToDataSet
 						if (!(var2_filter.MoveNext())) { state = 3; break; }
 						// Exists tests only for the presence of the element. A return whose value
 						// is present but zero is still yielded.
-						if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BFlossPrevYrUndSameHeadSetoff", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BusProfExclSpecProf", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) var2_filter.Current)))))))))  {
+						if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BFlossPrevYrUndSameHeadSetoff", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BusProfExclSpecProf", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) var2_filter.Current)))))))))  {
 							current = var2_filter.Current;
 							pos++;
 							return true;
@@ -525,14 +525,14 @@ namespace XmlToDataSet
 					// the ITR2 enumerator in turn.
 					if (state == 3) {
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 					}
 					return false;
 				}
 			public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			private object current;
@@ -557,7 +557,7 @@ namespace XmlToDataSet
 			{
 				return new MappingMapToExcel_file_2.seq1077_filter.Enumerator(this);
 			}
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+		private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 		{
 			public Enumerator(MappingMapToExcel_file_2.seq1077_filter closure)
 				{
@@ -580,11 +580,11 @@ namespace XmlToDataSet
 				{
 					if (state == 1) {
 						state = 2;
-						var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First((closure.var1_filter_elements_qname))).GetEnumerator();
+						var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First((closure.var1_filter_elements_qname))).GetEnumerator();
 					}
 					while (state == 2) {
 						if (!(var2_filter_elements_qname.MoveNext())) { state = 3; break; }
-						if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BusProfExclSpecProf", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current)))))  {
+						if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BusProfExclSpecProf", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current)))))  {
 							current = var2_filter_elements_qname.Current;
 							pos++;
 							return true;
@@ -592,14 +592,14 @@ namespace XmlToDataSet
 					}
 					if (state == 3) {
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 						var2_filter_elements_qname = null;
 					}
 					return false;
 				}
 			public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			private object current;
@@ -616,7 +616,7 @@ namespace XmlToDataSet
 	/// </summary>
 	private class seq1078_seq_ : System.Collections.IEnumerable
 		{
-		public seq1078_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+		public seq1078_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -626,7 +626,7 @@ namespace XmlToDataSet
 			{
 				return new MappingMapToExcel_file_2.seq1078_seq_.Enumerator(this);
 			}
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+		private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 		{
 			public Enumerator(MappingMapToExcel_file_2.seq1078_seq_ closure)
 				{
@@ -659,7 +659,7 @@ namespace XmlToDataSet
 							case 2:
 							{
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateAttribute((closure.var2_create_qname), (Dalnezo.Functions.Core.Box("n")));
+								current = Altova.Functions.Core.CreateAttribute((closure.var2_create_qname), (Altova.Functions.Core.Box("n")));
 								pos++;
 								return true;
 							}
@@ -670,7 +670,7 @@ namespace XmlToDataSet
 								// ScheduleBFLA/BusProfExclSpecProf/IncBFLA/BFlossPrevYrUndSameHeadSetoff.
 								// The seq1076_filter check ensures this element exists for the
 								// returns it yields.
-								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BFlossPrevYrUndSameHeadSetoff", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BusProfExclSpecProf", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
+								current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BFlossPrevYrUndSameHeadSetoff", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BusProfExclSpecProf", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
 								pos++;
 								return true;
 							}
@@ -686,9 +686,9 @@ namespace XmlToDataSet
 			private MappingMapToExcel_file_2.seq1078_seq_ closure;
 			private int state = 1;
 			}
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Types.QName var2_create_qname;
-		private Dalnezo.Mapforce.IMFNode var3_current;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Types.QName var2_create_qname;
+		private Altova.Mapforce.IMFNode var3_current;
 		}
 	/// <summary>
 	/// Applies a second filter on top of seq1080_filter. A return is kept only if it has the
@@ -704,7 +704,7 @@ namespace XmlToDataSet
 			{
 				return new MappingMapToExcel_file_2.seq1079_filter.Enumerator(this);
 			}
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+		private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 		{
 			public Enumerator(MappingMapToExcel_file_2.seq1079_filter closure)
 				{
@@ -735,7 +735,7 @@ namespace XmlToDataSet
 						if (!(var2_filter.MoveNext())) { state = 3; break; }
 						// Only the presence of BFUnabsorbedDeprSetoff is tested here. Its value is
 						// not read in this filter.
-						if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BFUnabsorbedDeprSetoff", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BusProfExclSpecProf", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) var2_filter.Current)))))))))  {
+						if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BFUnabsorbedDeprSetoff", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BusProfExclSpecProf", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) var2_filter.Current)))))))))  {
 							current = var2_filter.Current;
 							pos++;
 							return true;
@@ -743,7 +743,7 @@ namespace XmlToDataSet
 					}
 					if (state == 3) {
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 					}
 					return false;
@@ -754,7 +754,7 @@ namespace XmlToDataSet
 			/// </summary>
 			public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			private object current;
@@ -775,7 +775,7 @@ namespace XmlToDataSet
 			{
 				return new MappingMapToExcel_file_2.seq1080_filter.Enumerator(this);
 			}
-		private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+		private partial class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 		{
 			public Enumerator(MappingMapToExcel_file_2.seq1080_filter closure)
 				{
@@ -800,11 +800,11 @@ namespace XmlToDataSet
 					// sequence is searched for ITR2 children.
 					if (state == 1) {
 						state = 2;
-						var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First((closure.var1_filter_elements_qname))).GetEnumerator();
+						var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First((closure.var1_filter_elements_qname))).GetEnumerator();
 					}
 					while (state == 2) {
 						if (!(var2_filter_elements_qname.MoveNext())) { state = 3; break; }
-						if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BusProfExclSpecProf", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current)))))  {
+						if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BusProfExclSpecProf", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current)))))  {
 							current = var2_filter_elements_qname.Current;
 							pos++;
 							return true;
@@ -814,7 +814,7 @@ namespace XmlToDataSet
 					// of the class does not declare Dispose.
 					if (state == 3) {
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 						var2_filter_elements_qname = null;
 					}
 					return false;

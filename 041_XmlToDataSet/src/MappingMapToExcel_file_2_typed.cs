@@ -1,8 +1,8 @@
-using Dalnezo;
+using Altova;
 namespace XmlToDataSet
 {
 	#region Mapping Class
-	public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_2 : Altova.TraceProvider
 	{
 		private partial class seq1260_join : System.Collections.IEnumerable
 		{
@@ -16,104 +16,104 @@ namespace XmlToDataSet
 			/// var3 and var5 are the only QName inputs. Every other captured value apart from the
 			/// element source is an attribute node.
 			/// </summary>
-			private Dalnezo.Types.QName var3_create_qname;
+			private Altova.Types.QName var3_create_qname;
 			/// <summary>
 			/// The attribute node fields are stored references. Every enumerator made from this
 			/// sequence sees the same node objects.
 			/// </summary>
-			private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-			private Dalnezo.Types.QName var5_create_qname;
-			private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var21_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var23_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var25_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var27_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var29_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var31_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var33_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var35_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var37_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var39_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var41_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var43_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var45_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var47_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var49_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var51_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var53_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var55_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var57_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var59_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var61_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var63_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var65_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var67_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var69_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var71_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var73_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var75_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var77_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var79_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var81_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var83_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var85_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var87_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var89_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var91_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var93_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var95_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var97_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var99_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var101_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var103_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var105_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var107_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var109_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var111_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var113_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var115_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var117_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var119_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var121_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var123_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var125_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var127_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var129_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var131_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var133_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var135_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var137_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var139_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var141_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var143_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var145_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var147_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var149_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var151_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var153_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var155_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var157_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var159_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var161_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var163_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var165_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var167_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var169_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var171_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var173_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var175_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var177_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var179_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var181_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var183_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var185_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var187_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var4_create_attribute_qname;
+			private Altova.Types.QName var5_create_qname;
+			private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var13_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var15_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var17_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var19_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var21_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var23_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var25_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var27_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var29_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var31_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var33_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var35_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var37_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var39_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var41_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var43_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var45_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var47_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var49_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var51_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var53_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var55_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var57_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var59_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var61_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var63_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var65_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var67_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var69_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var71_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var73_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var75_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var77_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var79_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var81_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var83_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var85_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var87_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var89_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var91_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var93_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var95_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var97_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var99_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var101_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var103_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var105_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var107_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var109_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var111_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var113_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var115_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var117_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var119_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var121_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var123_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var125_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var127_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var129_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var131_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var133_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var135_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var137_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var139_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var141_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var143_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var145_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var147_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var149_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var151_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var153_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var155_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var157_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var159_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var161_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var163_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var165_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var167_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var169_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var171_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var173_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var175_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var177_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var179_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var181_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var183_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var185_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var187_create_attribute_qname;
 			
 			/// <summary>
 			/// The constructor only stores the references it receives. It checks none of them for
@@ -122,7 +122,7 @@ namespace XmlToDataSet
 			/// attribute nodes are var4 plus every odd number from 7 to 187: 1 + 91 = 92 nodes,
 			/// next to two QNames, var3 and var5.
 			/// </summary>
-			public seq1260_join(System.Collections.IEnumerable var1_filter_elements_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Types.QName var5_create_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, Dalnezo.Mapforce.IMFNode var17_create_attribute_qname, Dalnezo.Mapforce.IMFNode var19_create_attribute_qname, Dalnezo.Mapforce.IMFNode var21_create_attribute_qname, Dalnezo.Mapforce.IMFNode var23_create_attribute_qname, Dalnezo.Mapforce.IMFNode var25_create_attribute_qname, Dalnezo.Mapforce.IMFNode var27_create_attribute_qname, Dalnezo.Mapforce.IMFNode var29_create_attribute_qname, Dalnezo.Mapforce.IMFNode var31_create_attribute_qname, Dalnezo.Mapforce.IMFNode var33_create_attribute_qname, Dalnezo.Mapforce.IMFNode var35_create_attribute_qname, Dalnezo.Mapforce.IMFNode var37_create_attribute_qname, Dalnezo.Mapforce.IMFNode var39_create_attribute_qname, Dalnezo.Mapforce.IMFNode var41_create_attribute_qname, Dalnezo.Mapforce.IMFNode var43_create_attribute_qname, Dalnezo.Mapforce.IMFNode var45_create_attribute_qname, Dalnezo.Mapforce.IMFNode var47_create_attribute_qname, Dalnezo.Mapforce.IMFNode var49_create_attribute_qname, Dalnezo.Mapforce.IMFNode var51_create_attribute_qname, Dalnezo.Mapforce.IMFNode var53_create_attribute_qname, Dalnezo.Mapforce.IMFNode var55_create_attribute_qname, Dalnezo.Mapforce.IMFNode var57_create_attribute_qname, Dalnezo.Mapforce.IMFNode var59_create_attribute_qname, Dalnezo.Mapforce.IMFNode var61_create_attribute_qname, Dalnezo.Mapforce.IMFNode var63_create_attribute_qname, Dalnezo.Mapforce.IMFNode var65_create_attribute_qname, Dalnezo.Mapforce.IMFNode var67_create_attribute_qname, Dalnezo.Mapforce.IMFNode var69_create_attribute_qname, Dalnezo.Mapforce.IMFNode var71_create_attribute_qname, Dalnezo.Mapforce.IMFNode var73_create_attribute_qname, Dalnezo.Mapforce.IMFNode var75_create_attribute_qname, Dalnezo.Mapforce.IMFNode var77_create_attribute_qname, Dalnezo.Mapforce.IMFNode var79_create_attribute_qname, Dalnezo.Mapforce.IMFNode var81_create_attribute_qname, Dalnezo.Mapforce.IMFNode var83_create_attribute_qname, Dalnezo.Mapforce.IMFNode var85_create_attribute_qname, Dalnezo.Mapforce.IMFNode var87_create_attribute_qname, Dalnezo.Mapforce.IMFNode var89_create_attribute_qname, Dalnezo.Mapforce.IMFNode var91_create_attribute_qname, Dalnezo.Mapforce.IMFNode var93_create_attribute_qname, Dalnezo.Mapforce.IMFNode var95_create_attribute_qname, Dalnezo.Mapforce.IMFNode var97_create_attribute_qname, Dalnezo.Mapforce.IMFNode var99_create_attribute_qname, Dalnezo.Mapforce.IMFNode var101_create_attribute_qname, Dalnezo.Mapforce.IMFNode var103_create_attribute_qname, Dalnezo.Mapforce.IMFNode var105_create_attribute_qname, Dalnezo.Mapforce.IMFNode var107_create_attribute_qname, Dalnezo.Mapforce.IMFNode var109_create_attribute_qname, Dalnezo.Mapforce.IMFNode var111_create_attribute_qname, Dalnezo.Mapforce.IMFNode var113_create_attribute_qname, Dalnezo.Mapforce.IMFNode var115_create_attribute_qname, Dalnezo.Mapforce.IMFNode var117_create_attribute_qname, Dalnezo.Mapforce.IMFNode var119_create_attribute_qname, Dalnezo.Mapforce.IMFNode var121_create_attribute_qname, Dalnezo.Mapforce.IMFNode var123_create_attribute_qname, Dalnezo.Mapforce.IMFNode var125_create_attribute_qname, Dalnezo.Mapforce.IMFNode var127_create_attribute_qname, Dalnezo.Mapforce.IMFNode var129_create_attribute_qname, Dalnezo.Mapforce.IMFNode var131_create_attribute_qname, Dalnezo.Mapforce.IMFNode var133_create_attribute_qname, Dalnezo.Mapforce.IMFNode var135_create_attribute_qname, Dalnezo.Mapforce.IMFNode var137_create_attribute_qname, Dalnezo.Mapforce.IMFNode var139_create_attribute_qname, Dalnezo.Mapforce.IMFNode var141_create_attribute_qname, Dalnezo.Mapforce.IMFNode var143_create_attribute_qname, Dalnezo.Mapforce.IMFNode var145_create_attribute_qname, Dalnezo.Mapforce.IMFNode var147_create_attribute_qname, Dalnezo.Mapforce.IMFNode var149_create_attribute_qname, Dalnezo.Mapforce.IMFNode var151_create_attribute_qname, Dalnezo.Mapforce.IMFNode var153_create_attribute_qname, Dalnezo.Mapforce.IMFNode var155_create_attribute_qname, Dalnezo.Mapforce.IMFNode var157_create_attribute_qname, Dalnezo.Mapforce.IMFNode var159_create_attribute_qname, Dalnezo.Mapforce.IMFNode var161_create_attribute_qname, Dalnezo.Mapforce.IMFNode var163_create_attribute_qname, Dalnezo.Mapforce.IMFNode var165_create_attribute_qname, Dalnezo.Mapforce.IMFNode var167_create_attribute_qname, Dalnezo.Mapforce.IMFNode var169_create_attribute_qname, Dalnezo.Mapforce.IMFNode var171_create_attribute_qname, Dalnezo.Mapforce.IMFNode var173_create_attribute_qname, Dalnezo.Mapforce.IMFNode var175_create_attribute_qname, Dalnezo.Mapforce.IMFNode var177_create_attribute_qname, Dalnezo.Mapforce.IMFNode var179_create_attribute_qname, Dalnezo.Mapforce.IMFNode var181_create_attribute_qname, Dalnezo.Mapforce.IMFNode var183_create_attribute_qname, Dalnezo.Mapforce.IMFNode var185_create_attribute_qname, Dalnezo.Mapforce.IMFNode var187_create_attribute_qname)
+			public seq1260_join(System.Collections.IEnumerable var1_filter_elements_qname, Altova.Types.QName var3_create_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Types.QName var5_create_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname, Altova.Mapforce.IMFNode var17_create_attribute_qname, Altova.Mapforce.IMFNode var19_create_attribute_qname, Altova.Mapforce.IMFNode var21_create_attribute_qname, Altova.Mapforce.IMFNode var23_create_attribute_qname, Altova.Mapforce.IMFNode var25_create_attribute_qname, Altova.Mapforce.IMFNode var27_create_attribute_qname, Altova.Mapforce.IMFNode var29_create_attribute_qname, Altova.Mapforce.IMFNode var31_create_attribute_qname, Altova.Mapforce.IMFNode var33_create_attribute_qname, Altova.Mapforce.IMFNode var35_create_attribute_qname, Altova.Mapforce.IMFNode var37_create_attribute_qname, Altova.Mapforce.IMFNode var39_create_attribute_qname, Altova.Mapforce.IMFNode var41_create_attribute_qname, Altova.Mapforce.IMFNode var43_create_attribute_qname, Altova.Mapforce.IMFNode var45_create_attribute_qname, Altova.Mapforce.IMFNode var47_create_attribute_qname, Altova.Mapforce.IMFNode var49_create_attribute_qname, Altova.Mapforce.IMFNode var51_create_attribute_qname, Altova.Mapforce.IMFNode var53_create_attribute_qname, Altova.Mapforce.IMFNode var55_create_attribute_qname, Altova.Mapforce.IMFNode var57_create_attribute_qname, Altova.Mapforce.IMFNode var59_create_attribute_qname, Altova.Mapforce.IMFNode var61_create_attribute_qname, Altova.Mapforce.IMFNode var63_create_attribute_qname, Altova.Mapforce.IMFNode var65_create_attribute_qname, Altova.Mapforce.IMFNode var67_create_attribute_qname, Altova.Mapforce.IMFNode var69_create_attribute_qname, Altova.Mapforce.IMFNode var71_create_attribute_qname, Altova.Mapforce.IMFNode var73_create_attribute_qname, Altova.Mapforce.IMFNode var75_create_attribute_qname, Altova.Mapforce.IMFNode var77_create_attribute_qname, Altova.Mapforce.IMFNode var79_create_attribute_qname, Altova.Mapforce.IMFNode var81_create_attribute_qname, Altova.Mapforce.IMFNode var83_create_attribute_qname, Altova.Mapforce.IMFNode var85_create_attribute_qname, Altova.Mapforce.IMFNode var87_create_attribute_qname, Altova.Mapforce.IMFNode var89_create_attribute_qname, Altova.Mapforce.IMFNode var91_create_attribute_qname, Altova.Mapforce.IMFNode var93_create_attribute_qname, Altova.Mapforce.IMFNode var95_create_attribute_qname, Altova.Mapforce.IMFNode var97_create_attribute_qname, Altova.Mapforce.IMFNode var99_create_attribute_qname, Altova.Mapforce.IMFNode var101_create_attribute_qname, Altova.Mapforce.IMFNode var103_create_attribute_qname, Altova.Mapforce.IMFNode var105_create_attribute_qname, Altova.Mapforce.IMFNode var107_create_attribute_qname, Altova.Mapforce.IMFNode var109_create_attribute_qname, Altova.Mapforce.IMFNode var111_create_attribute_qname, Altova.Mapforce.IMFNode var113_create_attribute_qname, Altova.Mapforce.IMFNode var115_create_attribute_qname, Altova.Mapforce.IMFNode var117_create_attribute_qname, Altova.Mapforce.IMFNode var119_create_attribute_qname, Altova.Mapforce.IMFNode var121_create_attribute_qname, Altova.Mapforce.IMFNode var123_create_attribute_qname, Altova.Mapforce.IMFNode var125_create_attribute_qname, Altova.Mapforce.IMFNode var127_create_attribute_qname, Altova.Mapforce.IMFNode var129_create_attribute_qname, Altova.Mapforce.IMFNode var131_create_attribute_qname, Altova.Mapforce.IMFNode var133_create_attribute_qname, Altova.Mapforce.IMFNode var135_create_attribute_qname, Altova.Mapforce.IMFNode var137_create_attribute_qname, Altova.Mapforce.IMFNode var139_create_attribute_qname, Altova.Mapforce.IMFNode var141_create_attribute_qname, Altova.Mapforce.IMFNode var143_create_attribute_qname, Altova.Mapforce.IMFNode var145_create_attribute_qname, Altova.Mapforce.IMFNode var147_create_attribute_qname, Altova.Mapforce.IMFNode var149_create_attribute_qname, Altova.Mapforce.IMFNode var151_create_attribute_qname, Altova.Mapforce.IMFNode var153_create_attribute_qname, Altova.Mapforce.IMFNode var155_create_attribute_qname, Altova.Mapforce.IMFNode var157_create_attribute_qname, Altova.Mapforce.IMFNode var159_create_attribute_qname, Altova.Mapforce.IMFNode var161_create_attribute_qname, Altova.Mapforce.IMFNode var163_create_attribute_qname, Altova.Mapforce.IMFNode var165_create_attribute_qname, Altova.Mapforce.IMFNode var167_create_attribute_qname, Altova.Mapforce.IMFNode var169_create_attribute_qname, Altova.Mapforce.IMFNode var171_create_attribute_qname, Altova.Mapforce.IMFNode var173_create_attribute_qname, Altova.Mapforce.IMFNode var175_create_attribute_qname, Altova.Mapforce.IMFNode var177_create_attribute_qname, Altova.Mapforce.IMFNode var179_create_attribute_qname, Altova.Mapforce.IMFNode var181_create_attribute_qname, Altova.Mapforce.IMFNode var183_create_attribute_qname, Altova.Mapforce.IMFNode var185_create_attribute_qname, Altova.Mapforce.IMFNode var187_create_attribute_qname)
 			{
 				// The references are assigned in the same order as the parameters. Adding or
 				// removing one attribute means changing the field, the parameter and this
@@ -238,7 +238,7 @@ namespace XmlToDataSet
 				return new Enumerator( this );
 			}
 			
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				/// <summary>
 				/// Holds the last item stored, not a copy. Before anything is stored it is null,

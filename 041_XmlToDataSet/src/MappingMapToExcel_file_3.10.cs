@@ -1,10 +1,10 @@
 using System;
 using System.Collections;
-using Dalnezo;
-using Dalnezo.Mapforce;
-using Functions = Dalnezo.Functions;
+using Altova;
+using Altova.Mapforce;
+using Functions = Altova.Functions;
 namespace XmlToDataSet {
-	public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider {
+	public partial class MappingMapToExcel_file_3 : Altova.TraceProvider {
 		/// <summary>
 		/// A fixed three-item sequence whose content does not depend on the input document.
 		/// </summary>
@@ -136,7 +136,7 @@ namespace XmlToDataSet {
 		/// </summary>
 		private class seq72_join : IEnumerable {
 			private IEnumerable var1_filter_elements_qname;
-			private Dalnezo.Types.QName var3_create_qname;
+			private Altova.Types.QName var3_create_qname;
 			private IMFNode var4_create_attribute_qname;
 			private IMFNode var5_create_attribute_qname;
 			private IMFNode var7_create_attribute_qname;
@@ -149,7 +149,7 @@ namespace XmlToDataSet {
 			private IMFNode var21_create_attribute_qname;
 			private IMFNode var23_create_attribute_qname;
 			private IMFNode var25_create_attribute_qname;
-			public seq72_join (IEnumerable var1_filter_elements_qname, Dalnezo.Types.QName var3_create_qname, IMFNode var4_create_attribute_qname, IMFNode var5_create_attribute_qname, IMFNode var7_create_attribute_qname, IMFNode var9_create_attribute_qname, IMFNode var11_create_attribute_qname, IMFNode var13_create_attribute_qname, IMFNode var15_create_attribute_qname, IMFNode var17_create_attribute_qname, IMFNode var19_create_attribute_qname, IMFNode var21_create_attribute_qname, IMFNode var23_create_attribute_qname, IMFNode var25_create_attribute_qname) {
+			public seq72_join (IEnumerable var1_filter_elements_qname, Altova.Types.QName var3_create_qname, IMFNode var4_create_attribute_qname, IMFNode var5_create_attribute_qname, IMFNode var7_create_attribute_qname, IMFNode var9_create_attribute_qname, IMFNode var11_create_attribute_qname, IMFNode var13_create_attribute_qname, IMFNode var15_create_attribute_qname, IMFNode var17_create_attribute_qname, IMFNode var19_create_attribute_qname, IMFNode var21_create_attribute_qname, IMFNode var23_create_attribute_qname, IMFNode var25_create_attribute_qname) {
 				this.var1_filter_elements_qname = var1_filter_elements_qname;
 				this.var3_create_qname = var3_create_qname;
 				this.var4_create_attribute_qname = var4_create_attribute_qname;
@@ -547,7 +547,7 @@ namespace XmlToDataSet {
 								// ResidenceNo, all in the master namespace, taking the first match
 								// at each level. Only the first ResidenceNo under the first
 								// Address is converted.
-								current = Dalnezo.CoreTypes.NodeToString( (IMFNode) Functions.Core.First( Functions.Core.FilterElements( Functions.Core.CreateQName( "ResidenceNo", "http://incometaxindiaefiling.gov.in/master" ), (IMFNode) Functions.Core.First( Functions.Core.FilterElements( Functions.Core.CreateQName( "Address", "http://incometaxindiaefiling.gov.in/master" ), (IMFNode) Functions.Core.First( Functions.Core.FilterElements( Functions.Core.CreateQName( "PersonalInfo", "http://incometaxindiaefiling.gov.in/master" ), (IMFNode) Functions.Core.First( Functions.Core.FilterElements( Functions.Core.CreateQName( "PartA_GEN1", "http://incometaxindiaefiling.gov.in/master" ), closure.var3_current ) ) ) ) ) ) ) ) );
+								current = Altova.CoreTypes.NodeToString( (IMFNode) Functions.Core.First( Functions.Core.FilterElements( Functions.Core.CreateQName( "ResidenceNo", "http://incometaxindiaefiling.gov.in/master" ), (IMFNode) Functions.Core.First( Functions.Core.FilterElements( Functions.Core.CreateQName( "Address", "http://incometaxindiaefiling.gov.in/master" ), (IMFNode) Functions.Core.First( Functions.Core.FilterElements( Functions.Core.CreateQName( "PersonalInfo", "http://incometaxindiaefiling.gov.in/master" ), (IMFNode) Functions.Core.First( Functions.Core.FilterElements( Functions.Core.CreateQName( "PartA_GEN1", "http://incometaxindiaefiling.gov.in/master" ), closure.var3_current ) ) ) ) ) ) ) ) );
 								pos++;
 								return true;
 						}
@@ -688,7 +688,7 @@ namespace XmlToDataSet {
 								// The same path as the ResidenceNo cell, ending at ResidenceName
 								// instead. The join only builds this cell for nodes that passed
 								// seq74_filter, so ResidenceName exists here.
-								current = Dalnezo.CoreTypes.NodeToString( (IMFNode) Functions.Core.First( Functions.Core.FilterElements( Functions.Core.CreateQName( "ResidenceName", "http://incometaxindiaefiling.gov.in/master" ), (IMFNode) Functions.Core.First( Functions.Core.FilterElements( Functions.Core.CreateQName( "Address", "http://incometaxindiaefiling.gov.in/master" ), (IMFNode) Functions.Core.First( Functions.Core.FilterElements( Functions.Core.CreateQName( "PersonalInfo", "http://incometaxindiaefiling.gov.in/master" ), (IMFNode) Functions.Core.First( Functions.Core.FilterElements( Functions.Core.CreateQName( "PartA_GEN1", "http://incometaxindiaefiling.gov.in/master" ), closure.var3_current ) ) ) ) ) ) ) ) );
+								current = Altova.CoreTypes.NodeToString( (IMFNode) Functions.Core.First( Functions.Core.FilterElements( Functions.Core.CreateQName( "ResidenceName", "http://incometaxindiaefiling.gov.in/master" ), (IMFNode) Functions.Core.First( Functions.Core.FilterElements( Functions.Core.CreateQName( "Address", "http://incometaxindiaefiling.gov.in/master" ), (IMFNode) Functions.Core.First( Functions.Core.FilterElements( Functions.Core.CreateQName( "PersonalInfo", "http://incometaxindiaefiling.gov.in/master" ), (IMFNode) Functions.Core.First( Functions.Core.FilterElements( Functions.Core.CreateQName( "PartA_GEN1", "http://incometaxindiaefiling.gov.in/master" ), closure.var3_current ) ) ) ) ) ) ) ) );
 								pos++;
 								return true;
 						}

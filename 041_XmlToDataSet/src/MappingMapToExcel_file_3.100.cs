@@ -1,10 +1,10 @@
 using System.Collections.Generic;
-using Dalnezo.Mapforce;
-using Dalnezo.Types;
+using Altova.Mapforce;
+using Altova.Types;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_3 : Altova.TraceProvider
 	{
 
 		private partial class seq1087_seq_ : System.Collections.IEnumerable {

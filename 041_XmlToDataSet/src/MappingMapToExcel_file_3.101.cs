@@ -3,12 +3,12 @@ namespace XmlToDataSet {
 	using System.Collections;
 	using System.Web;
 	using System.Security.Cryptography;
-	using Dalnezo.Mapforce;
-	using Functions = Dalnezo.Functions;
+	using Altova.Mapforce;
+	using Functions = Altova.Functions;
 
-	public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider {
+	public partial class MappingMapToExcel_file_3 : Altova.TraceProvider {
 		private partial class seq1089_join: System.Collections.IEnumerable { 
-			private partial class Enumerator: Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable { 
+			private partial class Enumerator: Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable { 
 				/// <summary>
 				/// Each call yields at most one created element. The enumerator resumes where it
 				/// left off by keeping its position in `state`. A value of 0 means the sequence is
@@ -330,7 +330,7 @@ namespace XmlToDataSet {
 						this.state = 6;
 						// Each section's filter is disposed before the next section opens its own,
 						// so at most one filter enumerator is held open at a time.
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						// Clearing the field drops the reference once the section is finished.
 						// Only the current section's field is non-null while it runs.
 						var2_filter = null;
@@ -360,7 +360,7 @@ namespace XmlToDataSet {
 
 						State_9:;
 						this.state = 11;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var6_filter);
 						var6_filter = null;
 
 						State_11:;
@@ -382,7 +382,7 @@ namespace XmlToDataSet {
 
 						State_14:;
 						this.state = 16;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var8_filter);
 						var8_filter = null;
 
 						State_16:;
@@ -404,7 +404,7 @@ namespace XmlToDataSet {
 
 						State_19:;
 						this.state = 21;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var10_filter);
 						var10_filter = null;
 
 						State_21:;
@@ -426,7 +426,7 @@ namespace XmlToDataSet {
 
 						State_24:;
 						this.state = 26;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var12_filter);
 						var12_filter = null;
 
 						State_26:;
@@ -448,7 +448,7 @@ namespace XmlToDataSet {
 
 						State_29:;
 						this.state = 31;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var14_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var14_filter);
 						var14_filter = null;
 
 						State_31:;
@@ -470,7 +470,7 @@ namespace XmlToDataSet {
 
 						State_34:;
 						this.state = 36;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var16_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var16_filter);
 						var16_filter = null;
 
 						State_36:;
@@ -492,7 +492,7 @@ namespace XmlToDataSet {
 
 						State_39:;
 						this.state = 41;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var18_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var18_filter);
 						var18_filter = null;
 
 						State_41:;
@@ -514,7 +514,7 @@ namespace XmlToDataSet {
 
 						State_44:;
 						this.state = 46;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var20_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var20_filter);
 						var20_filter = null;
 
 						State_46:;
@@ -536,7 +536,7 @@ namespace XmlToDataSet {
 
 						State_49:;
 						this.state = 51;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var22_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var22_filter);
 						var22_filter = null;
 
 						State_51:;
@@ -558,7 +558,7 @@ namespace XmlToDataSet {
 
 						State_54:;
 						this.state = 56;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var24_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var24_filter);
 						var24_filter = null;
 
 						State_56:;
@@ -580,7 +580,7 @@ namespace XmlToDataSet {
 
 						State_59:;
 						this.state = 61;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var26_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var26_filter);
 						var26_filter = null;
 
 						State_61:;
@@ -602,7 +602,7 @@ namespace XmlToDataSet {
 
 						State_64:;
 						this.state = 66;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var28_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var28_filter);
 						var28_filter = null;
 
 						State_66:;
@@ -624,7 +624,7 @@ namespace XmlToDataSet {
 
 						State_69:;
 						this.state = 71;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var30_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var30_filter);
 						var30_filter = null;
 
 						State_71:;
@@ -646,7 +646,7 @@ namespace XmlToDataSet {
 
 						State_74:;
 						this.state = 76;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var32_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var32_filter);
 						var32_filter = null;
 
 						State_76:;
@@ -668,7 +668,7 @@ namespace XmlToDataSet {
 
 						State_79:;
 						this.state = 81;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var34_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var34_filter);
 						var34_filter = null;
 
 						State_81:;
@@ -690,7 +690,7 @@ namespace XmlToDataSet {
 
 						State_84:;
 						this.state = 86;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var36_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var36_filter);
 						var36_filter = null;
 
 						State_86:;
@@ -712,7 +712,7 @@ namespace XmlToDataSet {
 
 						State_89:;
 						this.state = 91;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var38_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var38_filter);
 						var38_filter = null;
 
 						State_91:;
@@ -734,7 +734,7 @@ namespace XmlToDataSet {
 
 						State_94:;
 						this.state = 96;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var40_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var40_filter);
 						var40_filter = null;
 
 						State_96:;
@@ -756,7 +756,7 @@ namespace XmlToDataSet {
 
 						State_99:;
 						this.state = 101;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var42_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var42_filter);
 						var42_filter = null;
 
 						State_101:;
@@ -778,7 +778,7 @@ namespace XmlToDataSet {
 
 						State_104:;
 						this.state = 106;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var44_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var44_filter);
 						var44_filter = null;
 
 						State_106:;
@@ -800,7 +800,7 @@ namespace XmlToDataSet {
 
 						State_109:;
 						this.state = 111;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var46_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var46_filter);
 						var46_filter = null;
 
 						State_111:;
@@ -822,7 +822,7 @@ namespace XmlToDataSet {
 
 						State_114:;
 						this.state = 116;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var48_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var48_filter);
 						var48_filter = null;
 
 						State_116:;
@@ -844,7 +844,7 @@ namespace XmlToDataSet {
 
 						State_119:;
 						this.state = 121;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var50_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var50_filter);
 						var50_filter = null;
 
 						State_121:;
@@ -866,7 +866,7 @@ namespace XmlToDataSet {
 
 						State_124:;
 						this.state = 126;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var52_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var52_filter);
 						var52_filter = null;
 
 						State_126:;
@@ -888,7 +888,7 @@ namespace XmlToDataSet {
 
 						State_129:;
 						this.state = 131;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var54_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var54_filter);
 						var54_filter = null;
 
 						State_131:;
@@ -910,7 +910,7 @@ namespace XmlToDataSet {
 
 						State_134:;
 						this.state = 136;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var56_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var56_filter);
 						var56_filter = null;
 
 						State_136:;
@@ -932,7 +932,7 @@ namespace XmlToDataSet {
 
 						State_139:;
 						this.state = 141;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var58_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var58_filter);
 						var58_filter = null;
 
 						State_141:;
@@ -954,7 +954,7 @@ namespace XmlToDataSet {
 
 						State_144:;
 						this.state = 146;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var60_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var60_filter);
 						var60_filter = null;
 
 						State_146:;
@@ -976,7 +976,7 @@ namespace XmlToDataSet {
 
 						State_149:;
 						this.state = 151;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var62_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var62_filter);
 						var62_filter = null;
 
 						State_151:;
@@ -998,7 +998,7 @@ namespace XmlToDataSet {
 
 						State_154:;
 						this.state = 156;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var64_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var64_filter);
 						var64_filter = null;
 
 						State_156:;
@@ -1020,7 +1020,7 @@ namespace XmlToDataSet {
 
 						State_159:;
 						this.state = 161;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var66_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var66_filter);
 						var66_filter = null;
 
 						State_161:;
@@ -1042,7 +1042,7 @@ namespace XmlToDataSet {
 
 						State_164:;
 						this.state = 166;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var68_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var68_filter);
 						var68_filter = null;
 
 						State_166:;
@@ -1064,7 +1064,7 @@ namespace XmlToDataSet {
 
 						State_169:;
 						this.state = 171;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var70_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var70_filter);
 						var70_filter = null;
 
 						State_171:;
@@ -1086,7 +1086,7 @@ namespace XmlToDataSet {
 
 						State_174:;
 						this.state = 176;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var72_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var72_filter);
 						var72_filter = null;
 
 						State_176:;
@@ -1108,7 +1108,7 @@ namespace XmlToDataSet {
 
 						State_179:;
 						this.state = 181;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var74_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var74_filter);
 						var74_filter = null;
 
 						State_181:;
@@ -1130,7 +1130,7 @@ namespace XmlToDataSet {
 
 						State_184:;
 						this.state = 186;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var76_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var76_filter);
 						var76_filter = null;
 
 						State_186:;
@@ -1152,7 +1152,7 @@ namespace XmlToDataSet {
 
 						State_189:;
 						this.state = 191;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var78_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var78_filter);
 						var78_filter = null;
 
 						State_191:;
@@ -1174,7 +1174,7 @@ namespace XmlToDataSet {
 
 						State_194:;
 						this.state = 196;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var80_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var80_filter);
 						var80_filter = null;
 
 						// This is the last section built on a filter class. After its cleanup,
@@ -1198,7 +1198,7 @@ namespace XmlToDataSet {
 
 						State_199:;
 						this.state = 201;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var82_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var82_filter);
 						var82_filter = null;
 
 						// The final section does not use a filter class. It reads only the first
@@ -1235,7 +1235,7 @@ namespace XmlToDataSet {
 						// before disposing, so later calls return false even if disposal fails.
 						State_204:;
 						this.state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var84_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var84_filter_elements_qname);
 						var84_filter_elements_qname = null;
 						// This is the normal end once every section has been run or skipped.
 						return false;					

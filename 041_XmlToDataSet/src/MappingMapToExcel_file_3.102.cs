@@ -1,12 +1,12 @@
 using System.Collections;
 using System.Collections.Generic;
-using Dalnezo;
-using Dalnezo.Mapforce;
-using Dalnezo.Functions;
+using Altova;
+using Altova.Mapforce;
+using Altova.Functions;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_3 : Altova.TraceProvider
 	{
 		#region Join Helper Classes
 
@@ -189,9 +189,9 @@ namespace XmlToDataSet
 						state = 2;
 						// Only the first node of the input sequence is searched; any further nodes
 						// in it are ignored.
-						var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(
-							Dalnezo.Functions.Core.CreateQName(
-								@"ITR3", @"http://incometaxindiaefiling.gov.in/ITR3"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( closure.var1_filter_elements_qname ) ).GetEnumerator();
+						var2_filter_elements_qname = Altova.Functions.Core.FilterElements(
+							Altova.Functions.Core.CreateQName(
+								@"ITR3", @"http://incometaxindiaefiling.gov.in/ITR3"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First( closure.var1_filter_elements_qname ) ).GetEnumerator();
 						cp_2:;
 
 						for ( ; ; )
@@ -208,11 +208,11 @@ namespace XmlToDataSet
 
 							// Only the first ScheduleBFLA is looked at. A second ScheduleBFLA
 							// under the same return never makes the entry qualify.
-							if ( Dalnezo.Functions.Core.Exists( Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName(
-									@"HP", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements(
-									Dalnezo.Functions.Core.CreateQName(
-										@"ScheduleBFLA", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current ) ) ) ) )
+							if ( Altova.Functions.Core.Exists( Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName(
+									@"HP", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First( Altova.Functions.Core.FilterElements(
+									Altova.Functions.Core.CreateQName(
+										@"ScheduleBFLA", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current ) ) ) ) )
 								break;
 
 							state = 2;
@@ -226,7 +226,7 @@ namespace XmlToDataSet
 						// disposes.
 						cp_3:;
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 							var2_filter_elements_qname = null ;
 							return false;
 						}
@@ -236,7 +236,7 @@ namespace XmlToDataSet
 
 					public void Dispose()
 					{
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 						var2_filter_elements_qname = null ;
 					}
 				}}
@@ -249,18 +249,18 @@ namespace XmlToDataSet
 		private class seq1091_seq_ : System.Collections.IEnumerable
 		{
 			#region Constructor and Fields
-			private global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private global::Dalnezo.Types.QName var2_create_qname;
-			private global::Dalnezo.Mapforce.IMFNode var3_current;
+			private global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private global::Altova.Types.QName var2_create_qname;
+			private global::Altova.Mapforce.IMFNode var3_current;
 
 			/// <summary>
 			/// var3_current is the return entry whose amount is read. The attribute node and the
 			/// qname are passed through unchanged into the first two items.
 			/// </summary>
 			public seq1091_seq_(
-				global::Dalnezo.Mapforce.IMFNode  var1_create_attribute_qname,
-				global::Dalnezo.Types.QName  var2_create_qname,
-				global::Dalnezo.Mapforce.IMFNode  var3_current)
+				global::Altova.Mapforce.IMFNode  var1_create_attribute_qname,
+				global::Altova.Types.QName  var2_create_qname,
+				global::Altova.Mapforce.IMFNode  var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -331,9 +331,9 @@ namespace XmlToDataSet
 
 						cp_2:;
 						state = 3;
-						current = Dalnezo.Functions.Core.CreateAttribute(
+						current = Altova.Functions.Core.CreateAttribute(
 							closure.var2_create_qname,
-							Dalnezo.Functions.Core.Box(
+							Altova.Functions.Core.Box(
 								@"n" ) );
 						pos += 1;
 						return true;
@@ -346,14 +346,14 @@ namespace XmlToDataSet
 						// For example "2500.00" becomes "2500". Text that does not parse as a
 						// decimal, or a missing element, fails inside these conversions rather
 						// than yielding a blank cell.
-						current = Dalnezo.CoreTypes.DoubleToString( Dalnezo.CoreTypes.DecimalToDouble( Dalnezo.CoreTypes.ULongToDecimal( Dalnezo.CoreTypes.DecimalToULong( Dalnezo.CoreTypes.DecimalToInteger( Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements(
-							Dalnezo.Functions.Core.CreateQName(
-								@"IncOfCurYrUndHeadFromCYLA", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements(
-							Dalnezo.Functions.Core.CreateQName(
-								@"IncBFLA", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements(
-							Dalnezo.Functions.Core.CreateQName(
-								@"HP", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements(
-							Dalnezo.Functions.Core.CreateQName(
+						current = Altova.CoreTypes.DoubleToString( Altova.CoreTypes.DecimalToDouble( Altova.CoreTypes.ULongToDecimal( Altova.CoreTypes.DecimalToULong( Altova.CoreTypes.DecimalToInteger( Altova.CoreTypes.ParseDecimal( Altova.CoreTypes.NodeToString( (Altova.Mapforce.IMFNode)Altova.Functions.Core.First( Altova.Functions.Core.FilterElements(
+							Altova.Functions.Core.CreateQName(
+								@"IncOfCurYrUndHeadFromCYLA", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First( Altova.Functions.Core.FilterElements(
+							Altova.Functions.Core.CreateQName(
+								@"IncBFLA", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First( Altova.Functions.Core.FilterElements(
+							Altova.Functions.Core.CreateQName(
+								@"HP", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First( Altova.Functions.Core.FilterElements(
+							Altova.Functions.Core.CreateQName(
 								@"ScheduleBFLA", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current ) ) ) ) ) ) ) ) ) ) ) ) ) ) );
 						pos += 1;
 						return true;
@@ -458,15 +458,15 @@ namespace XmlToDataSet
 
 							// Each level takes only its first matching child. The test is on
 							// presence, not value, so an element that holds zero still qualifies.
-							if ( Dalnezo.Functions.Core.Exists( Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName(
-									@"BFlossPrevYrUndSameHeadSetoff", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements(
-									Dalnezo.Functions.Core.CreateQName(
-										@"IncBFLA", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements(
-									Dalnezo.Functions.Core.CreateQName(
-										@"HP", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements(
-									Dalnezo.Functions.Core.CreateQName(
-										@"ScheduleBFLA", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current ) ) ) ) ) ) ) ) )
+							if ( Altova.Functions.Core.Exists( Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName(
+									@"BFlossPrevYrUndSameHeadSetoff", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First( Altova.Functions.Core.FilterElements(
+									Altova.Functions.Core.CreateQName(
+										@"IncBFLA", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First( Altova.Functions.Core.FilterElements(
+									Altova.Functions.Core.CreateQName(
+										@"HP", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First( Altova.Functions.Core.FilterElements(
+									Altova.Functions.Core.CreateQName(
+										@"ScheduleBFLA", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current ) ) ) ) ) ) ) ) )
 								break;
 
 							state = 2;
@@ -479,7 +479,7 @@ namespace XmlToDataSet
 						// set to 0.
 						cp_3:;
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 							var2_filter = null ;
 							return false;
 						}
@@ -489,7 +489,7 @@ namespace XmlToDataSet
 
 					public void Dispose()
 					{
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null ;
 					}
 				}}
@@ -564,9 +564,9 @@ namespace XmlToDataSet
 
 						cp_1:;
 						state = 2;
-						var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(
-							Dalnezo.Functions.Core.CreateQName(
-								@"ITR3", @"http://incometaxindiaefiling.gov.in/ITR3"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( closure.var1_filter_elements_qname ) ).GetEnumerator();
+						var2_filter_elements_qname = Altova.Functions.Core.FilterElements(
+							Altova.Functions.Core.CreateQName(
+								@"ITR3", @"http://incometaxindiaefiling.gov.in/ITR3"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First( closure.var1_filter_elements_qname ) ).GetEnumerator();
 						cp_2:;
 
 						for ( ; ; )
@@ -578,11 +578,11 @@ namespace XmlToDataSet
 								goto cp_3;
 							}
 
-							if ( Dalnezo.Functions.Core.Exists( Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName(
-									@"HP", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements(
-									Dalnezo.Functions.Core.CreateQName(
-										@"ScheduleBFLA", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current ) ) ) ) )
+							if ( Altova.Functions.Core.Exists( Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName(
+									@"HP", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First( Altova.Functions.Core.FilterElements(
+									Altova.Functions.Core.CreateQName(
+										@"ScheduleBFLA", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current ) ) ) ) )
 								break;
 
 							state = 2;
@@ -593,7 +593,7 @@ namespace XmlToDataSet
 						return true;
 						cp_3:;
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 							var2_filter_elements_qname = null ;
 							return false;
 						}
@@ -603,7 +603,7 @@ namespace XmlToDataSet
 
 					public void Dispose()
 					{
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 						var2_filter_elements_qname = null ;
 					}
 				}}
@@ -615,14 +615,14 @@ namespace XmlToDataSet
 		private class seq1094_seq_ : System.Collections.IEnumerable
 		{
 			#region Constructor and Fields
-			private global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private global::Dalnezo.Types.QName var2_create_qname;
-			private global::Dalnezo.Mapforce.IMFNode var3_current;
+			private global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private global::Altova.Types.QName var2_create_qname;
+			private global::Altova.Mapforce.IMFNode var3_current;
 
 			public seq1094_seq_(
-				global::Dalnezo.Mapforce.IMFNode  var1_create_attribute_qname,
-				global::Dalnezo.Types.QName  var2_create_qname,
-				global::Dalnezo.Mapforce.IMFNode  var3_current)
+				global::Altova.Mapforce.IMFNode  var1_create_attribute_qname,
+				global::Altova.Types.QName  var2_create_qname,
+				global::Altova.Mapforce.IMFNode  var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -689,9 +689,9 @@ namespace XmlToDataSet
 
 						cp_2:;
 						state = 3;
-						current = Dalnezo.Functions.Core.CreateAttribute(
+						current = Altova.Functions.Core.CreateAttribute(
 							closure.var2_create_qname,
-							Dalnezo.Functions.Core.Box(
+							Altova.Functions.Core.Box(
 								@"n" ) );
 						pos += 1;
 						return true;
@@ -701,14 +701,14 @@ namespace XmlToDataSet
 						// The path is the same one seq1092_filter tests, so entries from that
 						// filter always have the element this reads. For example "1800" stays
 						// "1800".
-						current = Dalnezo.CoreTypes.DoubleToString( Dalnezo.CoreTypes.DecimalToDouble( Dalnezo.CoreTypes.ULongToDecimal( Dalnezo.CoreTypes.DecimalToULong( Dalnezo.CoreTypes.DecimalToInteger( Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements(
-							Dalnezo.Functions.Core.CreateQName(
-								@"BFlossPrevYrUndSameHeadSetoff", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements(
-							Dalnezo.Functions.Core.CreateQName(
-								@"IncBFLA", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements(
-							Dalnezo.Functions.Core.CreateQName(
-								@"HP", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements(
-							Dalnezo.Functions.Core.CreateQName(
+						current = Altova.CoreTypes.DoubleToString( Altova.CoreTypes.DecimalToDouble( Altova.CoreTypes.ULongToDecimal( Altova.CoreTypes.DecimalToULong( Altova.CoreTypes.DecimalToInteger( Altova.CoreTypes.ParseDecimal( Altova.CoreTypes.NodeToString( (Altova.Mapforce.IMFNode)Altova.Functions.Core.First( Altova.Functions.Core.FilterElements(
+							Altova.Functions.Core.CreateQName(
+								@"BFlossPrevYrUndSameHeadSetoff", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First( Altova.Functions.Core.FilterElements(
+							Altova.Functions.Core.CreateQName(
+								@"IncBFLA", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First( Altova.Functions.Core.FilterElements(
+							Altova.Functions.Core.CreateQName(
+								@"HP", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First( Altova.Functions.Core.FilterElements(
+							Altova.Functions.Core.CreateQName(
 								@"ScheduleBFLA", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current ) ) ) ) ) ) ) ) ) ) ) ) ) ) );
 						pos += 1;
 						return true;
@@ -806,15 +806,15 @@ namespace XmlToDataSet
 							}
 
 							// Presence test only. The amount itself is read later by seq1097_seq_.
-							if ( Dalnezo.Functions.Core.Exists( Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName(
-									@"BFUnabsorbedDeprSetoff", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements(
-									Dalnezo.Functions.Core.CreateQName(
-										@"IncBFLA", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements(
-									Dalnezo.Functions.Core.CreateQName(
-										@"HP", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements(
-									Dalnezo.Functions.Core.CreateQName(
-										@"ScheduleBFLA", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current ) ) ) ) ) ) ) ) )
+							if ( Altova.Functions.Core.Exists( Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName(
+									@"BFUnabsorbedDeprSetoff", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First( Altova.Functions.Core.FilterElements(
+									Altova.Functions.Core.CreateQName(
+										@"IncBFLA", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First( Altova.Functions.Core.FilterElements(
+									Altova.Functions.Core.CreateQName(
+										@"HP", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First( Altova.Functions.Core.FilterElements(
+									Altova.Functions.Core.CreateQName(
+										@"ScheduleBFLA", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current ) ) ) ) ) ) ) ) )
 								break;
 
 							state = 2;
@@ -825,7 +825,7 @@ namespace XmlToDataSet
 						return true;
 						cp_3:;
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 							var2_filter = null ;
 							return false;
 						}
@@ -835,7 +835,7 @@ namespace XmlToDataSet
 
 					public void Dispose()
 					{
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null ;
 					}
 				}}
@@ -909,9 +909,9 @@ namespace XmlToDataSet
 
 						cp_1:;
 						state = 2;
-						var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(
-							Dalnezo.Functions.Core.CreateQName(
-								@"ITR3", @"http://incometaxindiaefiling.gov.in/ITR3"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( closure.var1_filter_elements_qname ) ).GetEnumerator();
+						var2_filter_elements_qname = Altova.Functions.Core.FilterElements(
+							Altova.Functions.Core.CreateQName(
+								@"ITR3", @"http://incometaxindiaefiling.gov.in/ITR3"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First( closure.var1_filter_elements_qname ) ).GetEnumerator();
 						cp_2:;
 
 						for ( ; ; )
@@ -923,11 +923,11 @@ namespace XmlToDataSet
 								goto cp_3;
 							}
 
-							if ( Dalnezo.Functions.Core.Exists( Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName(
-									@"HP", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements(
-									Dalnezo.Functions.Core.CreateQName(
-										@"ScheduleBFLA", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current ) ) ) ) )
+							if ( Altova.Functions.Core.Exists( Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName(
+									@"HP", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First( Altova.Functions.Core.FilterElements(
+									Altova.Functions.Core.CreateQName(
+										@"ScheduleBFLA", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current ) ) ) ) )
 								break;
 
 							state = 2;
@@ -938,7 +938,7 @@ namespace XmlToDataSet
 						return true;
 						cp_3:;
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 							var2_filter_elements_qname = null ;
 							return false;
 						}
@@ -948,7 +948,7 @@ namespace XmlToDataSet
 
 					public void Dispose()
 					{
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 						var2_filter_elements_qname = null ;
 					}
 				}}
@@ -960,14 +960,14 @@ namespace XmlToDataSet
 		private class seq1097_seq_ : System.Collections.IEnumerable
 		{
 			#region Constructor and Fields
-			private global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private global::Dalnezo.Types.QName var2_create_qname;
-			private global::Dalnezo.Mapforce.IMFNode var3_current;
+			private global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private global::Altova.Types.QName var2_create_qname;
+			private global::Altova.Mapforce.IMFNode var3_current;
 
 			public seq1097_seq_(
-				global::Dalnezo.Mapforce.IMFNode  var1_create_attribute_qname,
-				global::Dalnezo.Types.QName  var2_create_qname,
-				global::Dalnezo.Mapforce.IMFNode  var3_current)
+				global::Altova.Mapforce.IMFNode  var1_create_attribute_qname,
+				global::Altova.Types.QName  var2_create_qname,
+				global::Altova.Mapforce.IMFNode  var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -1034,9 +1034,9 @@ namespace XmlToDataSet
 
 						cp_2:;
 						state = 3;
-						current = Dalnezo.Functions.Core.CreateAttribute(
+						current = Altova.Functions.Core.CreateAttribute(
 							closure.var2_create_qname,
-							Dalnezo.Functions.Core.Box(
+							Altova.Functions.Core.Box(
 								@"n" ) );
 						pos += 1;
 						return true;
@@ -1045,14 +1045,14 @@ namespace XmlToDataSet
 						state = 0;
 						// Same conversion chain as the other amounts. For example "700.00" becomes
 						// "700".
-						current = Dalnezo.CoreTypes.DoubleToString( Dalnezo.CoreTypes.DecimalToDouble( Dalnezo.CoreTypes.ULongToDecimal( Dalnezo.CoreTypes.DecimalToULong( Dalnezo.CoreTypes.DecimalToInteger( Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements(
-							Dalnezo.Functions.Core.CreateQName(
-								@"BFUnabsorbedDeprSetoff", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements(
-							Dalnezo.Functions.Core.CreateQName(
-								@"IncBFLA", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements(
-							Dalnezo.Functions.Core.CreateQName(
-								@"HP", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements(
-							Dalnezo.Functions.Core.CreateQName(
+						current = Altova.CoreTypes.DoubleToString( Altova.CoreTypes.DecimalToDouble( Altova.CoreTypes.ULongToDecimal( Altova.CoreTypes.DecimalToULong( Altova.CoreTypes.DecimalToInteger( Altova.CoreTypes.ParseDecimal( Altova.CoreTypes.NodeToString( (Altova.Mapforce.IMFNode)Altova.Functions.Core.First( Altova.Functions.Core.FilterElements(
+							Altova.Functions.Core.CreateQName(
+								@"BFUnabsorbedDeprSetoff", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First( Altova.Functions.Core.FilterElements(
+							Altova.Functions.Core.CreateQName(
+								@"IncBFLA", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First( Altova.Functions.Core.FilterElements(
+							Altova.Functions.Core.CreateQName(
+								@"HP", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First( Altova.Functions.Core.FilterElements(
+							Altova.Functions.Core.CreateQName(
 								@"ScheduleBFLA", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current ) ) ) ) ) ) ) ) ) ) ) ) ) ) );
 						pos += 1;
 						return true;
@@ -1151,15 +1151,15 @@ namespace XmlToDataSet
 
 							// Only the first IncBFLA under the first HP is checked. Later siblings
 							// are never considered.
-							if ( Dalnezo.Functions.Core.Exists( Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName(
-									@"BFAllUs35Cl4Setoff", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements(
-									Dalnezo.Functions.Core.CreateQName(
-										@"IncBFLA", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements(
-									Dalnezo.Functions.Core.CreateQName(
-										@"HP", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements(
-									Dalnezo.Functions.Core.CreateQName(
-										@"ScheduleBFLA", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current ) ) ) ) ) ) ) ) )
+							if ( Altova.Functions.Core.Exists( Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName(
+									@"BFAllUs35Cl4Setoff", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First( Altova.Functions.Core.FilterElements(
+									Altova.Functions.Core.CreateQName(
+										@"IncBFLA", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First( Altova.Functions.Core.FilterElements(
+									Altova.Functions.Core.CreateQName(
+										@"HP", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First( Altova.Functions.Core.FilterElements(
+									Altova.Functions.Core.CreateQName(
+										@"ScheduleBFLA", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current ) ) ) ) ) ) ) ) )
 								break;
 
 							state = 2;
@@ -1170,7 +1170,7 @@ namespace XmlToDataSet
 						return true;
 						cp_3:;
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 							var2_filter = null ;
 							return false;
 						}
@@ -1180,7 +1180,7 @@ namespace XmlToDataSet
 
 					public void Dispose()
 					{
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null ;
 					}
 				}}

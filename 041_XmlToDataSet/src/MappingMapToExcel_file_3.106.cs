@@ -2,14 +2,14 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Xml;
 using System.Xml.Schema;
-using Dalnezo;
-using Dalnezo.Mapforce;
-using Dalnezo.Types;
-using Functions = Dalnezo.Functions;
+using Altova;
+using Altova.Mapforce;
+using Altova.Types;
+using Functions = Altova.Functions;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_3 : Altova.TraceProvider
 	{
 		private partial class seq1131_filter : IEnumerable
 		{
@@ -114,7 +114,7 @@ namespace XmlToDataSet
 							// keeps the second release from acting on a live object.
 							case 3:
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 								return false;
 
 							default:
@@ -127,7 +127,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 				} // Dispose()
 			} // Enumerator
 		}
@@ -215,7 +215,7 @@ namespace XmlToDataSet
 
 							case 3:
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 								return false;
 
 							default:
@@ -226,7 +226,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 				} // Dispose()
 			} // Enumerator
 		}
@@ -427,7 +427,7 @@ namespace XmlToDataSet
 
 							case 3:
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 								return false;
 
 							default:
@@ -438,7 +438,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 				} // Dispose()
 			} // Enumerator
 		}
@@ -521,7 +521,7 @@ namespace XmlToDataSet
 
 							case 3:
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 								return false;
 
 							default:
@@ -532,7 +532,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 				} // Dispose()
 			} // Enumerator
 		}
@@ -719,7 +719,7 @@ namespace XmlToDataSet
 
 							case 3:
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 								return false;
 
 							default:
@@ -730,7 +730,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 				} // Dispose()
 			} // Enumerator
 		}
@@ -812,7 +812,7 @@ namespace XmlToDataSet
 
 							case 3:
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 								return false;
 
 							default:
@@ -823,7 +823,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 				} // Dispose()
 			} // Enumerator
 		}
@@ -1009,7 +1009,7 @@ namespace XmlToDataSet
 
 							case 3:
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 								return false;
 
 							default:
@@ -1020,7 +1020,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 				} // Dispose()
 			} // Enumerator
 		}

@@ -1,5 +1,5 @@
-using Dalnezo.Mapforce;
-using Dalnezo;
+using Altova.Mapforce;
+using Altova;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
@@ -10,7 +10,7 @@ namespace XmlToDataSet
   #region Mapping
   public partial class MappingMapToExcel_file_3 : TraceProvider
   {
-    #region seq1162: Dalnezo.Functions.Core.CreateAttribute and 4 more (inline seq)
+    #region seq1162: Altova.Functions.Core.CreateAttribute and 4 more (inline seq)
     private partial class seq1162_seq_ : IEnumerable
     {
       private partial class Enumerator : IMFEnumerator
@@ -41,7 +41,7 @@ namespace XmlToDataSet
             // The attribute is built from the qualified name passed in and always carries the
             // literal value "n". It is yielded before the value, so the attributes reach the
             // reader ahead of the cell text.
-            current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+            current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
             pos++; /* increment position */
             return true; /* position found */
           case 3: /* next step */
@@ -52,7 +52,7 @@ namespace XmlToDataSet
             // later duplicates of any element are ignored. The text is parsed as a decimal and
             // passed through an integer and an unsigned long before it becomes a double and then
             // text. An input of "1500" therefore comes out as the cell text for 1500.
-            current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BFUnabsorbedDeprSetoff", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LTCG", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
+            current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BFUnabsorbedDeprSetoff", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LTCG", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
             pos++; /* increment position */
             return true; /* position found */
 
@@ -67,7 +67,7 @@ namespace XmlToDataSet
       }
     }
     #endregion
-    #region seq1163: Dalnezo.Functions.Core.Exists and 4 more (inline filter)
+    #region seq1163: Altova.Functions.Core.Exists and 4 more (inline filter)
     /// <summary>
     /// This class keeps only the ITR3 records from the inner filter whose ScheduleBFLA, then LTCG,
     /// then IncBFLA holds at least one BFAllUs35Cl4Setoff element. Records without that element
@@ -111,7 +111,7 @@ namespace XmlToDataSet
 
         public void Dispose()
         {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
           var2_filter = null;
         }
 
@@ -142,7 +142,7 @@ namespace XmlToDataSet
                 // Only the first ScheduleBFLA, the first LTCG and the first IncBFLA are checked. A
                 // set-off element that sits under a second occurrence of any of these will not
                 // make the record match.
-                if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BFAllUs35Cl4Setoff", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LTCG", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter.Current)))))))))
+                if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BFAllUs35Cl4Setoff", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LTCG", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter.Current)))))))))
                 {
                   current = var2_filter.Current;
                   pos++; /* increment position */
@@ -161,7 +161,7 @@ namespace XmlToDataSet
               // The inner enumerator is released as soon as it is exhausted and the field is
               // cleared. A later Dispose call on this enumerator then has no live enumerator to
               // release.
-              Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+              Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
               var2_filter = null;
               return false; /* exhausted */
             }
@@ -222,7 +222,7 @@ namespace XmlToDataSet
 
         public void Dispose()
         {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
           var2_filter_elements_qname = null;
         }
 
@@ -243,7 +243,7 @@ namespace XmlToDataSet
               // The ITR3 name uses its own namespace, while the child elements checked below use
               // the master namespace. Changing either URI makes every record fail the match
               // without any error.
-              var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+              var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
               state = 2;
             }
 
@@ -253,7 +253,7 @@ namespace XmlToDataSet
               {
                 // This check only needs an LTCG element to exist. Its content is not examined
                 // here.
-                if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LTCG", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter_elements_qname.Current)))))
+                if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LTCG", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter_elements_qname.Current)))))
                 {
                   current = var2_filter_elements_qname.Current;
                   pos++; /* increment position */
@@ -269,7 +269,7 @@ namespace XmlToDataSet
               state = 0;
               // The element enumerator is released at exhaustion. Dispose repeats this and is
               // harmless once the field has been set to null.
-              Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+              Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
               var2_filter_elements_qname = null;
               return false; /* exhausted */
             }
@@ -290,7 +290,7 @@ namespace XmlToDataSet
       private System.Collections.IEnumerable var1_filter_elements_qname;
     }
     #endregion
-    #region seq1165: Dalnezo.Functions.Core.CreateAttribute and 4 more (inline seq)
+    #region seq1165: Altova.Functions.Core.CreateAttribute and 4 more (inline seq)
     /// <summary>
     /// This class holds the same three-item sequence as the one above it, but the value comes from
     /// BFAllUs35Cl4Setoff. It pairs with the seq1163 filter, which guarantees that this element
@@ -298,7 +298,7 @@ namespace XmlToDataSet
     /// </summary>
     private class seq1165_seq_ : IEnumerable
     {
-      public seq1165_seq_(IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, IMFNode var3_current)
+      public seq1165_seq_(IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, IMFNode var3_current)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_qname = var2_create_qname;
@@ -355,7 +355,7 @@ namespace XmlToDataSet
             state = 3;
             // The literal "n" is the attribute value here as well, so every cell built in this
             // file carries the same attribute value.
-            current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+            current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
             pos++; /* increment position */
             return true; /* position found */
           case 3: /* next step */
@@ -363,7 +363,7 @@ namespace XmlToDataSet
             // The element exists for each record that reaches this point. Only the first one found
             // along the path is converted, by the same parse, integer, unsigned long, double and
             // text chain. For example, "250000" comes out as the text for 250000.
-            current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BFAllUs35Cl4Setoff", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LTCG", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
+            current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BFAllUs35Cl4Setoff", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LTCG", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
             pos++; /* increment position */
             return true; /* position found */
 
@@ -383,7 +383,7 @@ namespace XmlToDataSet
       }
 
       private IMFNode var1_create_attribute_qname;
-      private Dalnezo.Types.QName var2_create_qname;
+      private Altova.Types.QName var2_create_qname;
       private IMFNode var3_current;
     }
     #endregion
@@ -426,7 +426,7 @@ namespace XmlToDataSet
 
         public void Dispose()
         {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
           var2_filter_elements_qname = null;
         }
 
@@ -444,7 +444,7 @@ namespace XmlToDataSet
           {
             if (state == 1) /* next step */
             {
-              var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+              var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
               state = 2;
             }
 
@@ -454,7 +454,7 @@ namespace XmlToDataSet
               {
                 // Only LTCG is required. A record that has LTCG but no
                 // IncOfCurYrAfterSetOffBFLosses still gets through to the conversion in seq1167.
-                if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LTCG", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter_elements_qname.Current)))))
+                if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LTCG", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter_elements_qname.Current)))))
                 {
                   current = var2_filter_elements_qname.Current;
                   pos++; /* increment position */
@@ -468,7 +468,7 @@ namespace XmlToDataSet
             if (state == 3) /* done */
             {
               state = 0;
-              Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+              Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
               var2_filter_elements_qname = null;
               return false; /* exhausted */
             }
@@ -489,14 +489,14 @@ namespace XmlToDataSet
       private System.Collections.IEnumerable var1_filter_elements_qname;
     }
     #endregion
-    #region seq1167: Dalnezo.Functions.Core.CreateAttribute and 4 more (inline seq)
+    #region seq1167: Altova.Functions.Core.CreateAttribute and 4 more (inline seq)
     /// <summary>
     /// This sequence emits IncOfCurYrAfterSetOffBFLosses read from ScheduleBFLA, then LTCG, then
     /// IncBFLA. It uses the same attribute, "n", value order as the other sequences.
     /// </summary>
     private class seq1167_seq_ : IEnumerable
     {
-      public seq1167_seq_(IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, IMFNode var3_current)
+      public seq1167_seq_(IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, IMFNode var3_current)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_qname = var2_create_qname;
@@ -551,7 +551,7 @@ namespace XmlToDataSet
             return true; /* position found */
           case 2: /* next step */
             state = 3;
-            current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+            current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
             pos++; /* increment position */
             return true; /* position found */
           case 3: /* next step */
@@ -559,7 +559,7 @@ namespace XmlToDataSet
             // The filter feeding this value checks only for LTCG, so this target element is not
             // guaranteed to exist. What First and the parse return when it is absent is decided
             // inside the library.
-            current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncOfCurYrAfterSetOffBFLosses", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LTCG", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
+            current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncOfCurYrAfterSetOffBFLosses", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LTCG", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
             pos++; /* increment position */
             return true; /* position found */
 
@@ -579,7 +579,7 @@ namespace XmlToDataSet
       }
 
       private IMFNode var1_create_attribute_qname;
-      private Dalnezo.Types.QName var2_create_qname;
+      private Altova.Types.QName var2_create_qname;
       private IMFNode var3_current;
     }
     #endregion
@@ -622,7 +622,7 @@ namespace XmlToDataSet
 
         public void Dispose()
         {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
           var2_filter_elements_qname = null;
         }
 
@@ -640,7 +640,7 @@ namespace XmlToDataSet
           {
             if (state == 1) /* next step */
             {
-              var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+              var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
               state = 2;
             }
 
@@ -650,7 +650,7 @@ namespace XmlToDataSet
               {
                 // The test stops at OthSrcExclRaceHorse and does not look for IncBFLA or any
                 // amount inside it.
-                if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("OthSrcExclRaceHorse", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter_elements_qname.Current)))))
+                if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("OthSrcExclRaceHorse", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter_elements_qname.Current)))))
                 {
                   current = var2_filter_elements_qname.Current;
                   pos++; /* increment position */
@@ -664,7 +664,7 @@ namespace XmlToDataSet
             if (state == 3) /* done */
             {
               state = 0;
-              Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+              Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
               var2_filter_elements_qname = null;
               return false; /* exhausted */
             }
@@ -685,14 +685,14 @@ namespace XmlToDataSet
       private System.Collections.IEnumerable var1_filter_elements_qname;
     }
     #endregion
-    #region seq1169: Dalnezo.Functions.Core.CreateAttribute and 4 more (inline seq)
+    #region seq1169: Altova.Functions.Core.CreateAttribute and 4 more (inline seq)
     /// <summary>
     /// This sequence emits IncOfCurYrUndHeadFromCYLA from ScheduleBFLA, then OthSrcExclRaceHorse,
     /// then IncBFLA. It uses the same three-step order as the other sequences.
     /// </summary>
     private class seq1169_seq_ : IEnumerable
     {
-      public seq1169_seq_(IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, IMFNode var3_current)
+      public seq1169_seq_(IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, IMFNode var3_current)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_qname = var2_create_qname;
@@ -747,7 +747,7 @@ namespace XmlToDataSet
             return true; /* position found */
           case 2: /* next step */
             state = 3;
-            current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+            current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
             pos++; /* increment position */
             return true; /* position found */
           case 3: /* next step */
@@ -755,7 +755,7 @@ namespace XmlToDataSet
             // The path shares its first two steps with the filter in seq1168, but IncBFLA and the
             // amount element themselves are not checked beforehand. A value such as "75000" comes
             // out as the text for 75000.
-            current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncOfCurYrUndHeadFromCYLA", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("OthSrcExclRaceHorse", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
+            current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncOfCurYrUndHeadFromCYLA", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("OthSrcExclRaceHorse", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
             pos++; /* increment position */
             return true; /* position found */
 
@@ -775,11 +775,11 @@ namespace XmlToDataSet
       }
 
       private IMFNode var1_create_attribute_qname;
-      private Dalnezo.Types.QName var2_create_qname;
+      private Altova.Types.QName var2_create_qname;
       private IMFNode var3_current;
     }
     #endregion
-    #region seq1170: Dalnezo.Functions.Core.Exists and 4 more (inline filter)
+    #region seq1170: Altova.Functions.Core.Exists and 4 more (inline filter)
     /// <summary>
     /// This filter narrows the seq1171 results to records whose OthSrcExclRaceHorse IncBFLA holds
     /// BFlossPrevYrUndSameHeadSetoff. It is the guarded pair of seq1172.
@@ -818,7 +818,7 @@ namespace XmlToDataSet
 
         public void Dispose()
         {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
           var2_filter = null;
         }
 
@@ -849,7 +849,7 @@ namespace XmlToDataSet
                 // This existence test uses the same first-match path that seq1172 later reads. If
                 // the two paths are kept identical, every record that passes has a value to
                 // convert.
-                if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BFlossPrevYrUndSameHeadSetoff", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("OthSrcExclRaceHorse", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter.Current)))))))))
+                if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BFlossPrevYrUndSameHeadSetoff", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("OthSrcExclRaceHorse", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter.Current)))))))))
                 {
                   current = var2_filter.Current;
                   pos++; /* increment position */
@@ -865,7 +865,7 @@ namespace XmlToDataSet
               state = 0;
               // The inner enumerator is disposed as soon as it runs out, so no reader stays open
               // after the last match.
-              Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+              Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
               var2_filter = null;
               return false; /* exhausted */
             }
@@ -925,7 +925,7 @@ namespace XmlToDataSet
 
         public void Dispose()
         {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
           var2_filter_elements_qname = null;
         }
 
@@ -944,7 +944,7 @@ namespace XmlToDataSet
             if (state == 1) /* next step */
             {
               // Only the first item of the input sequence is searched for ITR3 children.
-              var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+              var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
               state = 2;
             }
 
@@ -952,7 +952,7 @@ namespace XmlToDataSet
             {
               while (var2_filter_elements_qname.MoveNext())
               {
-                if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("OthSrcExclRaceHorse", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter_elements_qname.Current)))))
+                if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("OthSrcExclRaceHorse", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter_elements_qname.Current)))))
                 {
                   current = var2_filter_elements_qname.Current;
                   pos++; /* increment position */
@@ -966,7 +966,7 @@ namespace XmlToDataSet
             if (state == 3) /* done */
             {
               state = 0;
-              Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+              Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
               var2_filter_elements_qname = null;
               return false; /* exhausted */
             }
@@ -987,14 +987,14 @@ namespace XmlToDataSet
       private System.Collections.IEnumerable var1_filter_elements_qname;
     }
     #endregion
-    #region seq1172: Dalnezo.Functions.Core.CreateAttribute and 4 more (inline seq)
+    #region seq1172: Altova.Functions.Core.CreateAttribute and 4 more (inline seq)
     /// <summary>
     /// This sequence emits the BFlossPrevYrUndSameHeadSetoff amount. Its three items come in the
     /// order: attribute node, attribute "n", value text.
     /// </summary>
     private class seq1172_seq_ : IEnumerable
     {
-      public seq1172_seq_(IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, IMFNode var3_current)
+      public seq1172_seq_(IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, IMFNode var3_current)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_qname = var2_create_qname;
@@ -1050,7 +1050,7 @@ namespace XmlToDataSet
             return true; /* position found */
           case 2: /* next step */
             state = 3;
-            current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+            current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
             pos++; /* increment position */
             return true; /* position found */
           case 3: /* next step */
@@ -1058,7 +1058,7 @@ namespace XmlToDataSet
             // Because of the seq1170 filter, the element exists for each record that reaches this
             // point. The amount goes through the same integer and unsigned long chain, so "40000"
             // comes out as the text for 40000.
-            current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BFlossPrevYrUndSameHeadSetoff", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("OthSrcExclRaceHorse", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
+            current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BFlossPrevYrUndSameHeadSetoff", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("OthSrcExclRaceHorse", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
             pos++; /* increment position */
             return true; /* position found */
 
@@ -1078,7 +1078,7 @@ namespace XmlToDataSet
       }
 
       private IMFNode var1_create_attribute_qname;
-      private Dalnezo.Types.QName var2_create_qname;
+      private Altova.Types.QName var2_create_qname;
       private IMFNode var3_current;
     }
     #endregion

@@ -2,12 +2,12 @@ using System.Collections.Generic;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 using System.Runtime.Remoting.Messaging;
-using Dalnezo;
-using Dalnezo.Functions;
+using Altova;
+using Altova.Functions;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_3 : Altova.TraceProvider
 	{
 		/// <summary>
 		/// Lazy filter over ITR3 elements, built on seq1174_filter. It passes through only those
@@ -28,7 +28,7 @@ namespace XmlToDataSet
 				return new Enumerator( this );
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private int state = 1;
 				private object current;
@@ -103,7 +103,7 @@ namespace XmlToDataSet
 							// one BFUnabsorbedDeprSetoff. Core.First means only the first match at
 							// each level is tested, so a second ScheduleBFLA or IncBFLA is never
 							// looked at.
-							if ( Core.Exists( Core.FilterElements( Core.CreateQName( "BFUnabsorbedDeprSetoff", "http://incometaxindiaefiling.gov.in/master" ), (Dalnezo.Mapforce.IMFNode) Core.First( Core.FilterElements( Core.CreateQName( "IncBFLA", "http://incometaxindiaefiling.gov.in/master" ), (Dalnezo.Mapforce.IMFNode) Core.First( Core.FilterElements( Core.CreateQName( "OthSrcExclRaceHorse", "http://incometaxindiaefiling.gov.in/master" ), (Dalnezo.Mapforce.IMFNode) Core.First( Core.FilterElements( Core.CreateQName( "ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master" ), (Dalnezo.Mapforce.IMFNode) var2_filter.Current ) ) ) ) ) ) ) ) )
+							if ( Core.Exists( Core.FilterElements( Core.CreateQName( "BFUnabsorbedDeprSetoff", "http://incometaxindiaefiling.gov.in/master" ), (Altova.Mapforce.IMFNode) Core.First( Core.FilterElements( Core.CreateQName( "IncBFLA", "http://incometaxindiaefiling.gov.in/master" ), (Altova.Mapforce.IMFNode) Core.First( Core.FilterElements( Core.CreateQName( "OthSrcExclRaceHorse", "http://incometaxindiaefiling.gov.in/master" ), (Altova.Mapforce.IMFNode) Core.First( Core.FilterElements( Core.CreateQName( "ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master" ), (Altova.Mapforce.IMFNode) var2_filter.Current ) ) ) ) ) ) ) ) )
 							{
 								break;
 							}
@@ -119,7 +119,7 @@ namespace XmlToDataSet
 						state = 0;
 						// The inner enumerator is released as soon as it runs dry, so Dispose
 						// later finds null and has nothing left to free.
-						Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter );
+						Altova.Mapforce.MFEnumerator.Dispose( var2_filter );
 						var2_filter = null;
 						return false;
 					}
@@ -128,7 +128,7 @@ namespace XmlToDataSet
 
 				public void Dispose( )
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter );
+					Altova.Mapforce.MFEnumerator.Dispose( var2_filter );
 					var2_filter = null;
 				}
 			}
@@ -153,7 +153,7 @@ namespace XmlToDataSet
 				return new Enumerator( this );
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private int state = 1;
 				private object current;
@@ -207,7 +207,7 @@ namespace XmlToDataSet
 						// ITR3 names are matched in the ITR3 form namespace, while the schedule
 						// elements below are matched in the master namespace. A prefix mismatch
 						// does not matter, but a namespace mismatch finds nothing.
-						var2_filter_elements_qname = Core.FilterElements( Core.CreateQName( "ITR3", "http://incometaxindiaefiling.gov.in/ITR3" ), (Dalnezo.Mapforce.IMFNode) Core.First( closure.var1_filter_elements_qname ) ).GetEnumerator( );
+						var2_filter_elements_qname = Core.FilterElements( Core.CreateQName( "ITR3", "http://incometaxindiaefiling.gov.in/ITR3" ), (Altova.Mapforce.IMFNode) Core.First( closure.var1_filter_elements_qname ) ).GetEnumerator( );
 						L0: 
 						while ( true )
 						{
@@ -219,7 +219,7 @@ namespace XmlToDataSet
 							}
 							// Only existence is checked here; the amount elements further down are
 							// tested by the outer filter.
-							if ( Core.Exists( Core.FilterElements( Core.CreateQName( "OthSrcExclRaceHorse", "http://incometaxindiaefiling.gov.in/master" ), (Dalnezo.Mapforce.IMFNode) Core.First( Core.FilterElements( Core.CreateQName( "ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master" ), (Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current ) ) ) ) )
+							if ( Core.Exists( Core.FilterElements( Core.CreateQName( "OthSrcExclRaceHorse", "http://incometaxindiaefiling.gov.in/master" ), (Altova.Mapforce.IMFNode) Core.First( Core.FilterElements( Core.CreateQName( "ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master" ), (Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current ) ) ) ) )
 							{
 								break;
 							}
@@ -231,7 +231,7 @@ namespace XmlToDataSet
 
 						L1: 
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
+						Altova.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
 						var2_filter_elements_qname = null;
 						return false;
 					}
@@ -240,7 +240,7 @@ namespace XmlToDataSet
 
 				public void Dispose( )
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -253,11 +253,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1175_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq1175_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq1175_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -269,7 +269,7 @@ namespace XmlToDataSet
 				return new Enumerator( this );
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private int state = 1;
 				private object current;
@@ -330,7 +330,7 @@ namespace XmlToDataSet
 							// value must fit the unsigned long range at the ulong step, which
 							// means negative amounts cannot be represented there. The path below
 							// is assumed to exist because the matching filter checked it first.
-							current = CoreTypes.DoubleToString( CoreTypes.DecimalToDouble( CoreTypes.ULongToDecimal( CoreTypes.DecimalToULong( CoreTypes.DecimalToInteger( CoreTypes.ParseDecimal( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode) Core.First( Core.FilterElements( Core.CreateQName( "BFUnabsorbedDeprSetoff", "http://incometaxindiaefiling.gov.in/master" ), (Dalnezo.Mapforce.IMFNode) Core.First( Core.FilterElements( Core.CreateQName( "IncBFLA", "http://incometaxindiaefiling.gov.in/master" ), (Dalnezo.Mapforce.IMFNode) Core.First( Core.FilterElements( Core.CreateQName( "OthSrcExclRaceHorse", "http://incometaxindiaefiling.gov.in/master" ), (Dalnezo.Mapforce.IMFNode) Core.First( Core.FilterElements( Core.CreateQName( "ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master" ), closure.var3_current ) ) ) ) ) ) ) ) ) ) ) ) ) ) );
+							current = CoreTypes.DoubleToString( CoreTypes.DecimalToDouble( CoreTypes.ULongToDecimal( CoreTypes.DecimalToULong( CoreTypes.DecimalToInteger( CoreTypes.ParseDecimal( CoreTypes.NodeToString( (Altova.Mapforce.IMFNode) Core.First( Core.FilterElements( Core.CreateQName( "BFUnabsorbedDeprSetoff", "http://incometaxindiaefiling.gov.in/master" ), (Altova.Mapforce.IMFNode) Core.First( Core.FilterElements( Core.CreateQName( "IncBFLA", "http://incometaxindiaefiling.gov.in/master" ), (Altova.Mapforce.IMFNode) Core.First( Core.FilterElements( Core.CreateQName( "OthSrcExclRaceHorse", "http://incometaxindiaefiling.gov.in/master" ), (Altova.Mapforce.IMFNode) Core.First( Core.FilterElements( Core.CreateQName( "ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master" ), closure.var3_current ) ) ) ) ) ) ) ) ) ) ) ) ) ) );
 							pos++;
 							return true;
 						}
@@ -362,7 +362,7 @@ namespace XmlToDataSet
 				return new Enumerator( this );
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private int state = 1;
 				private object current;
@@ -426,7 +426,7 @@ namespace XmlToDataSet
 							// Only the first node at each level of
 							// ScheduleBFLA/OthSrcExclRaceHorse/IncBFLA is tested for a
 							// BFAllUs35Cl4Setoff child.
-							if ( Core.Exists( Core.FilterElements( Core.CreateQName( "BFAllUs35Cl4Setoff", "http://incometaxindiaefiling.gov.in/master" ), (Dalnezo.Mapforce.IMFNode) Core.First( Core.FilterElements( Core.CreateQName( "IncBFLA", "http://incometaxindiaefiling.gov.in/master" ), (Dalnezo.Mapforce.IMFNode) Core.First( Core.FilterElements( Core.CreateQName( "OthSrcExclRaceHorse", "http://incometaxindiaefiling.gov.in/master" ), (Dalnezo.Mapforce.IMFNode) Core.First( Core.FilterElements( Core.CreateQName( "ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master" ), (Dalnezo.Mapforce.IMFNode) var2_filter.Current ) ) ) ) ) ) ) ) )
+							if ( Core.Exists( Core.FilterElements( Core.CreateQName( "BFAllUs35Cl4Setoff", "http://incometaxindiaefiling.gov.in/master" ), (Altova.Mapforce.IMFNode) Core.First( Core.FilterElements( Core.CreateQName( "IncBFLA", "http://incometaxindiaefiling.gov.in/master" ), (Altova.Mapforce.IMFNode) Core.First( Core.FilterElements( Core.CreateQName( "OthSrcExclRaceHorse", "http://incometaxindiaefiling.gov.in/master" ), (Altova.Mapforce.IMFNode) Core.First( Core.FilterElements( Core.CreateQName( "ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master" ), (Altova.Mapforce.IMFNode) var2_filter.Current ) ) ) ) ) ) ) ) )
 							{
 								break;
 							}
@@ -438,7 +438,7 @@ namespace XmlToDataSet
 
 						L1: 
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter );
+						Altova.Mapforce.MFEnumerator.Dispose( var2_filter );
 						var2_filter = null;
 						return false;
 					}
@@ -447,7 +447,7 @@ namespace XmlToDataSet
 
 				public void Dispose( )
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter );
+					Altova.Mapforce.MFEnumerator.Dispose( var2_filter );
 					var2_filter = null;
 				}
 			}
@@ -471,7 +471,7 @@ namespace XmlToDataSet
 				return new Enumerator( this );
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private int state = 1;
 				private object current;
@@ -522,7 +522,7 @@ namespace XmlToDataSet
 						}
 
 						state = 2;
-						var2_filter_elements_qname = Core.FilterElements( Core.CreateQName( "ITR3", "http://incometaxindiaefiling.gov.in/ITR3" ), (Dalnezo.Mapforce.IMFNode) Core.First( closure.var1_filter_elements_qname ) ).GetEnumerator( );
+						var2_filter_elements_qname = Core.FilterElements( Core.CreateQName( "ITR3", "http://incometaxindiaefiling.gov.in/ITR3" ), (Altova.Mapforce.IMFNode) Core.First( closure.var1_filter_elements_qname ) ).GetEnumerator( );
 						L0: 
 						while ( true )
 						{
@@ -532,7 +532,7 @@ namespace XmlToDataSet
 								state = 3;
 								goto L1;
 							}
-							if ( Core.Exists( Core.FilterElements( Core.CreateQName( "OthSrcExclRaceHorse", "http://incometaxindiaefiling.gov.in/master" ), (Dalnezo.Mapforce.IMFNode) Core.First( Core.FilterElements( Core.CreateQName( "ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master" ), (Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current ) ) ) ) )
+							if ( Core.Exists( Core.FilterElements( Core.CreateQName( "OthSrcExclRaceHorse", "http://incometaxindiaefiling.gov.in/master" ), (Altova.Mapforce.IMFNode) Core.First( Core.FilterElements( Core.CreateQName( "ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master" ), (Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current ) ) ) ) )
 							{
 								break;
 							}
@@ -544,7 +544,7 @@ namespace XmlToDataSet
 
 						L1: 
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
+						Altova.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
 						var2_filter_elements_qname = null;
 						return false;
 					}
@@ -553,7 +553,7 @@ namespace XmlToDataSet
 
 				public void Dispose( )
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -564,11 +564,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1178_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq1178_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq1178_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -580,7 +580,7 @@ namespace XmlToDataSet
 				return new Enumerator( this );
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private int state = 1;
 				private object current;
@@ -633,7 +633,7 @@ namespace XmlToDataSet
 							state = 0;
 							// The same truncating chain as for the other amounts. For example,
 							// "500" yields "500", and "500.9" yields "500".
-							current = CoreTypes.DoubleToString( CoreTypes.DecimalToDouble( CoreTypes.ULongToDecimal( CoreTypes.DecimalToULong( CoreTypes.DecimalToInteger( CoreTypes.ParseDecimal( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode) Core.First( Core.FilterElements( Core.CreateQName( "BFAllUs35Cl4Setoff", "http://incometaxindiaefiling.gov.in/master" ), (Dalnezo.Mapforce.IMFNode) Core.First( Core.FilterElements( Core.CreateQName( "IncBFLA", "http://incometaxindiaefiling.gov.in/master" ), (Dalnezo.Mapforce.IMFNode) Core.First( Core.FilterElements( Core.CreateQName( "OthSrcExclRaceHorse", "http://incometaxindiaefiling.gov.in/master" ), (Dalnezo.Mapforce.IMFNode) Core.First( Core.FilterElements( Core.CreateQName( "ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master" ), closure.var3_current ) ) ) ) ) ) ) ) ) ) ) ) ) ) );
+							current = CoreTypes.DoubleToString( CoreTypes.DecimalToDouble( CoreTypes.ULongToDecimal( CoreTypes.DecimalToULong( CoreTypes.DecimalToInteger( CoreTypes.ParseDecimal( CoreTypes.NodeToString( (Altova.Mapforce.IMFNode) Core.First( Core.FilterElements( Core.CreateQName( "BFAllUs35Cl4Setoff", "http://incometaxindiaefiling.gov.in/master" ), (Altova.Mapforce.IMFNode) Core.First( Core.FilterElements( Core.CreateQName( "IncBFLA", "http://incometaxindiaefiling.gov.in/master" ), (Altova.Mapforce.IMFNode) Core.First( Core.FilterElements( Core.CreateQName( "OthSrcExclRaceHorse", "http://incometaxindiaefiling.gov.in/master" ), (Altova.Mapforce.IMFNode) Core.First( Core.FilterElements( Core.CreateQName( "ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master" ), closure.var3_current ) ) ) ) ) ) ) ) ) ) ) ) ) ) );
 							pos++;
 							return true;
 						}
@@ -666,7 +666,7 @@ namespace XmlToDataSet
 				return new Enumerator( this );
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private int state = 1;
 				private object current;
@@ -717,7 +717,7 @@ namespace XmlToDataSet
 						}
 
 						state = 2;
-						var2_filter_elements_qname = Core.FilterElements( Core.CreateQName( "ITR3", "http://incometaxindiaefiling.gov.in/ITR3" ), (Dalnezo.Mapforce.IMFNode) Core.First( closure.var1_filter_elements_qname ) ).GetEnumerator( );
+						var2_filter_elements_qname = Core.FilterElements( Core.CreateQName( "ITR3", "http://incometaxindiaefiling.gov.in/ITR3" ), (Altova.Mapforce.IMFNode) Core.First( closure.var1_filter_elements_qname ) ).GetEnumerator( );
 						L0: 
 						while ( true )
 						{
@@ -727,7 +727,7 @@ namespace XmlToDataSet
 								state = 3;
 								goto L1;
 							}
-							if ( Core.Exists( Core.FilterElements( Core.CreateQName( "OthSrcExclRaceHorse", "http://incometaxindiaefiling.gov.in/master" ), (Dalnezo.Mapforce.IMFNode) Core.First( Core.FilterElements( Core.CreateQName( "ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master" ), (Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current ) ) ) ) )
+							if ( Core.Exists( Core.FilterElements( Core.CreateQName( "OthSrcExclRaceHorse", "http://incometaxindiaefiling.gov.in/master" ), (Altova.Mapforce.IMFNode) Core.First( Core.FilterElements( Core.CreateQName( "ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master" ), (Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current ) ) ) ) )
 							{
 								break;
 							}
@@ -739,7 +739,7 @@ namespace XmlToDataSet
 
 						L1: 
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
+						Altova.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
 						var2_filter_elements_qname = null;
 						return false;
 					}
@@ -748,7 +748,7 @@ namespace XmlToDataSet
 
 				public void Dispose( )
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -760,11 +760,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1180_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq1180_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq1180_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -776,7 +776,7 @@ namespace XmlToDataSet
 				return new Enumerator( this );
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private int state = 1;
 				private object current;
@@ -830,7 +830,7 @@ namespace XmlToDataSet
 							// Reads IncOfCurYrAfterSetOffBFLosses through the first match at each
 							// level. The value is truncated to a whole number, so "2000.40" gives
 							// "2000".
-							current = CoreTypes.DoubleToString( CoreTypes.DecimalToDouble( CoreTypes.ULongToDecimal( CoreTypes.DecimalToULong( CoreTypes.DecimalToInteger( CoreTypes.ParseDecimal( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode) Core.First( Core.FilterElements( Core.CreateQName( "IncOfCurYrAfterSetOffBFLosses", "http://incometaxindiaefiling.gov.in/master" ), (Dalnezo.Mapforce.IMFNode) Core.First( Core.FilterElements( Core.CreateQName( "IncBFLA", "http://incometaxindiaefiling.gov.in/master" ), (Dalnezo.Mapforce.IMFNode) Core.First( Core.FilterElements( Core.CreateQName( "OthSrcExclRaceHorse", "http://incometaxindiaefiling.gov.in/master" ), (Dalnezo.Mapforce.IMFNode) Core.First( Core.FilterElements( Core.CreateQName( "ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master" ), closure.var3_current ) ) ) ) ) ) ) ) ) ) ) ) ) ) );
+							current = CoreTypes.DoubleToString( CoreTypes.DecimalToDouble( CoreTypes.ULongToDecimal( CoreTypes.DecimalToULong( CoreTypes.DecimalToInteger( CoreTypes.ParseDecimal( CoreTypes.NodeToString( (Altova.Mapforce.IMFNode) Core.First( Core.FilterElements( Core.CreateQName( "IncOfCurYrAfterSetOffBFLosses", "http://incometaxindiaefiling.gov.in/master" ), (Altova.Mapforce.IMFNode) Core.First( Core.FilterElements( Core.CreateQName( "IncBFLA", "http://incometaxindiaefiling.gov.in/master" ), (Altova.Mapforce.IMFNode) Core.First( Core.FilterElements( Core.CreateQName( "OthSrcExclRaceHorse", "http://incometaxindiaefiling.gov.in/master" ), (Altova.Mapforce.IMFNode) Core.First( Core.FilterElements( Core.CreateQName( "ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master" ), closure.var3_current ) ) ) ) ) ) ) ) ) ) ) ) ) ) );
 							pos++;
 							return true;
 						}
@@ -862,7 +862,7 @@ namespace XmlToDataSet
 				return new Enumerator( this );
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private int state = 1;
 				private object current;
@@ -913,7 +913,7 @@ namespace XmlToDataSet
 						}
 
 						state = 2;
-						var2_filter_elements_qname = Core.FilterElements( Core.CreateQName( "ITR3", "http://incometaxindiaefiling.gov.in/ITR3" ), (Dalnezo.Mapforce.IMFNode) Core.First( closure.var1_filter_elements_qname ) ).GetEnumerator( );
+						var2_filter_elements_qname = Core.FilterElements( Core.CreateQName( "ITR3", "http://incometaxindiaefiling.gov.in/ITR3" ), (Altova.Mapforce.IMFNode) Core.First( closure.var1_filter_elements_qname ) ).GetEnumerator( );
 						L0: 
 						while ( true )
 						{
@@ -925,7 +925,7 @@ namespace XmlToDataSet
 							}
 							// Only OthSrcRaceHorse is tested. The IncBFLA and amount elements read
 							// later by seq1182_seq_ are not checked here.
-							if ( Core.Exists( Core.FilterElements( Core.CreateQName( "OthSrcRaceHorse", "http://incometaxindiaefiling.gov.in/master" ), (Dalnezo.Mapforce.IMFNode) Core.First( Core.FilterElements( Core.CreateQName( "ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master" ), (Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current ) ) ) ) )
+							if ( Core.Exists( Core.FilterElements( Core.CreateQName( "OthSrcRaceHorse", "http://incometaxindiaefiling.gov.in/master" ), (Altova.Mapforce.IMFNode) Core.First( Core.FilterElements( Core.CreateQName( "ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master" ), (Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current ) ) ) ) )
 							{
 								break;
 							}
@@ -937,7 +937,7 @@ namespace XmlToDataSet
 
 						L1: 
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
+						Altova.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
 						var2_filter_elements_qname = null;
 						return false;
 					}
@@ -946,7 +946,7 @@ namespace XmlToDataSet
 
 				public void Dispose( )
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -958,11 +958,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1182_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq1182_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq1182_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -974,7 +974,7 @@ namespace XmlToDataSet
 				return new Enumerator( this );
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private int state = 1;
 				private object current;
@@ -1028,7 +1028,7 @@ namespace XmlToDataSet
 							// The source element here sits under OthSrcRaceHorse rather than
 							// OthSrcExclRaceHorse. The value is truncated to a whole number, and
 							// it must also fit the unsigned long range.
-							current = CoreTypes.DoubleToString( CoreTypes.DecimalToDouble( CoreTypes.ULongToDecimal( CoreTypes.DecimalToULong( CoreTypes.DecimalToInteger( CoreTypes.ParseDecimal( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode) Core.First( Core.FilterElements( Core.CreateQName( "IncOfCurYrUndHeadFromCYLA", "http://incometaxindiaefiling.gov.in/master" ), (Dalnezo.Mapforce.IMFNode) Core.First( Core.FilterElements( Core.CreateQName( "IncBFLA", "http://incometaxindiaefiling.gov.in/master" ), (Dalnezo.Mapforce.IMFNode) Core.First( Core.FilterElements( Core.CreateQName( "OthSrcRaceHorse", "http://incometaxindiaefiling.gov.in/master" ), (Dalnezo.Mapforce.IMFNode) Core.First( Core.FilterElements( Core.CreateQName( "ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master" ), closure.var3_current ) ) ) ) ) ) ) ) ) ) ) ) ) ) );
+							current = CoreTypes.DoubleToString( CoreTypes.DecimalToDouble( CoreTypes.ULongToDecimal( CoreTypes.DecimalToULong( CoreTypes.DecimalToInteger( CoreTypes.ParseDecimal( CoreTypes.NodeToString( (Altova.Mapforce.IMFNode) Core.First( Core.FilterElements( Core.CreateQName( "IncOfCurYrUndHeadFromCYLA", "http://incometaxindiaefiling.gov.in/master" ), (Altova.Mapforce.IMFNode) Core.First( Core.FilterElements( Core.CreateQName( "IncBFLA", "http://incometaxindiaefiling.gov.in/master" ), (Altova.Mapforce.IMFNode) Core.First( Core.FilterElements( Core.CreateQName( "OthSrcRaceHorse", "http://incometaxindiaefiling.gov.in/master" ), (Altova.Mapforce.IMFNode) Core.First( Core.FilterElements( Core.CreateQName( "ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master" ), closure.var3_current ) ) ) ) ) ) ) ) ) ) ) ) ) ) );
 							pos++;
 							return true;
 						}
@@ -1059,7 +1059,7 @@ namespace XmlToDataSet
 				return new Enumerator( this );
 			}
 
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				/// <summary>
 				/// Enumeration starts in state 1, so the first MoveNext sets up the inner

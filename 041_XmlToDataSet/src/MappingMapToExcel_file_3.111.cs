@@ -1,10 +1,10 @@
 namespace XmlToDataSet
 {
-	using Dalnezo.Types;
+	using Altova.Types;
 	using System.Collections;
-	using Dalnezo;
-	using Dalnezo.Functions;
-	using Dalnezo.Mapforce;
+	using Altova;
+	using Altova.Functions;
+	using Altova.Mapforce;
 
 	public partial class MappingMapToExcel_file_3 : TraceProvider
 	{

@@ -1,14 +1,14 @@
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 using System;
 using System.Collections;
 
 namespace XmlToDataSet
 {
-    public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
+    public partial class MappingMapToExcel_file_3 : Altova.TraceProvider
     {
         private partial class seq1193_seq_ : System.Collections.IEnumerable
         {
-            private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+            private partial class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
             {
                 /// <summary>
                 /// Yields exactly three items, in a fixed order: the prepared node, then the "n"
@@ -32,7 +32,7 @@ namespace XmlToDataSet
                             case 2: state = 3;
                                 // The attribute is built anew on every pass, so enumerating the
                                 // sequence twice creates two separate attribute nodes.
-                                current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+                                current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
                                 pos++;
                                 return true;
                             case 3: state = 0;
@@ -45,7 +45,7 @@ namespace XmlToDataSet
                                 // back into text via double, so the cell holds a whole number; for
                                 // example, "5000" comes out as "5000". Setting state to 0 first
                                 // means the next MoveNext returns false.
-                                current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncOfCurYrAfterSetOffBFLosses", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("OthSrcRaceHorse", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
+                                current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncOfCurYrAfterSetOffBFLosses", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("OthSrcRaceHorse", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
                                 pos++;
                                 return true;
                         }
@@ -69,14 +69,14 @@ namespace XmlToDataSet
         /// </summary>
         private class seq1194_seq_ : System.Collections.IEnumerable
         {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Types.QName var2_create_qname;
-            private Dalnezo.Mapforce.IMFNode var3_current;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Types.QName var2_create_qname;
+            private Altova.Mapforce.IMFNode var3_current;
             /// <summary>
             /// The arguments are positional and all have similar types. Swapping the two nodes
             /// would still compile, but it would read figures from the wrong node.
             /// </summary>
-            public seq1194_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+            public seq1194_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_qname = var2_create_qname;
@@ -92,7 +92,7 @@ namespace XmlToDataSet
                 return new Enumerator(this);
             }
 
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+            private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
             {
                 private object current;
                 private int pos;
@@ -163,7 +163,7 @@ namespace XmlToDataSet
                             case 2: state = 3;
                                 // A new attribute node is created on each enumeration. It is not
                                 // cached in the closure.
-                                current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+                                current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
                                 pos++;
                                 return true;
                             case 3: state = 0;
@@ -176,7 +176,7 @@ namespace XmlToDataSet
                                 // to text via double, so only a whole number reaches the cell;
                                 // "72000" stays "72000". Setting state to 0 before returning ends
                                 // the sequence on the next call.
-                                current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncomeOfCurrYrAftCYLABFLA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
+                                current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncomeOfCurrYrAftCYLABFLA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
                                 pos++;
                                 return true;
                         }
@@ -192,114 +192,114 @@ namespace XmlToDataSet
 
         private partial class seq1195_seq_ : System.Collections.IEnumerable
         {
-            private Dalnezo.Types.QName var1_create_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_element_qname;
-            private Dalnezo.Types.QName var3_create_qname;
-            private Dalnezo.Types.QName var4_create_qname;
-            private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var16_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var18_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var20_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var21_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var22_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var23_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var24_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var25_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var26_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var27_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var28_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var29_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var30_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var31_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var32_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var33_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var34_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var35_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var36_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var37_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var38_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var39_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var40_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var41_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var42_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var43_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var44_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var45_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var46_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var47_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var48_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var49_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var50_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var51_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var52_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var53_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var54_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var55_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var56_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var57_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var58_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var59_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var60_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var61_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var62_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var63_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var64_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var65_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var66_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var67_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var68_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var69_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var70_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var71_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var72_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var73_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var74_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var75_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var76_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var77_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var78_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var79_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var80_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var81_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var82_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var83_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var84_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var85_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var86_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var87_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var88_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var89_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var90_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var91_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var92_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var93_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var94_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var95_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var96_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var97_create_attribute_qname;
+            private Altova.Types.QName var1_create_qname;
+            private Altova.Mapforce.IMFNode var2_create_element_qname;
+            private Altova.Types.QName var3_create_qname;
+            private Altova.Types.QName var4_create_qname;
+            private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var10_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var12_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var13_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var14_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var15_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var16_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var17_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var18_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var19_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var20_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var21_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var22_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var23_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var24_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var25_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var26_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var27_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var28_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var29_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var30_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var31_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var32_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var33_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var34_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var35_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var36_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var37_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var38_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var39_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var40_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var41_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var42_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var43_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var44_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var45_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var46_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var47_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var48_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var49_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var50_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var51_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var52_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var53_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var54_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var55_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var56_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var57_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var58_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var59_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var60_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var61_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var62_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var63_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var64_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var65_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var66_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var67_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var68_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var69_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var70_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var71_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var72_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var73_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var74_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var75_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var76_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var77_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var78_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var79_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var80_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var81_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var82_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var83_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var84_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var85_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var86_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var87_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var88_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var89_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var90_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var91_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var92_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var93_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var94_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var95_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var96_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var97_create_attribute_qname;
             /// <summary>
             /// This is the only field held as a sequence rather than as a single node or name.
             /// </summary>
             private System.Collections.IEnumerable var98_filter_elements_qname;
-            private Dalnezo.Types.QName var99_create_qname;
+            private Altova.Types.QName var99_create_qname;
             /// <summary>
             /// Ninety-nine captured values, passed by position. The order here must match both the
             /// caller and the field assignments below, because most of them share the same type and
             /// a mix-up would not be caught by the compiler.
             /// </summary>
-            public seq1195_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_element_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Types.QName var4_create_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, Dalnezo.Mapforce.IMFNode var16_create_attribute_qname, Dalnezo.Mapforce.IMFNode var17_create_attribute_qname, Dalnezo.Mapforce.IMFNode var18_create_attribute_qname, Dalnezo.Mapforce.IMFNode var19_create_attribute_qname, Dalnezo.Mapforce.IMFNode var20_create_attribute_qname, Dalnezo.Mapforce.IMFNode var21_create_attribute_qname, Dalnezo.Mapforce.IMFNode var22_create_attribute_qname, Dalnezo.Mapforce.IMFNode var23_create_attribute_qname, Dalnezo.Mapforce.IMFNode var24_create_attribute_qname, Dalnezo.Mapforce.IMFNode var25_create_attribute_qname, Dalnezo.Mapforce.IMFNode var26_create_attribute_qname, Dalnezo.Mapforce.IMFNode var27_create_attribute_qname, Dalnezo.Mapforce.IMFNode var28_create_attribute_qname, Dalnezo.Mapforce.IMFNode var29_create_attribute_qname, Dalnezo.Mapforce.IMFNode var30_create_attribute_qname, Dalnezo.Mapforce.IMFNode var31_create_attribute_qname, Dalnezo.Mapforce.IMFNode var32_create_attribute_qname, Dalnezo.Mapforce.IMFNode var33_create_attribute_qname, Dalnezo.Mapforce.IMFNode var34_create_attribute_qname, Dalnezo.Mapforce.IMFNode var35_create_attribute_qname, Dalnezo.Mapforce.IMFNode var36_create_attribute_qname, Dalnezo.Mapforce.IMFNode var37_create_attribute_qname, Dalnezo.Mapforce.IMFNode var38_create_attribute_qname, Dalnezo.Mapforce.IMFNode var39_create_attribute_qname, Dalnezo.Mapforce.IMFNode var40_create_attribute_qname, Dalnezo.Mapforce.IMFNode var41_create_attribute_qname, Dalnezo.Mapforce.IMFNode var42_create_attribute_qname, Dalnezo.Mapforce.IMFNode var43_create_attribute_qname, Dalnezo.Mapforce.IMFNode var44_create_attribute_qname, Dalnezo.Mapforce.IMFNode var45_create_attribute_qname, Dalnezo.Mapforce.IMFNode var46_create_attribute_qname, Dalnezo.Mapforce.IMFNode var47_create_attribute_qname, Dalnezo.Mapforce.IMFNode var48_create_attribute_qname, Dalnezo.Mapforce.IMFNode var49_create_attribute_qname, Dalnezo.Mapforce.IMFNode var50_create_attribute_qname, Dalnezo.Mapforce.IMFNode var51_create_attribute_qname, Dalnezo.Mapforce.IMFNode var52_create_attribute_qname, Dalnezo.Mapforce.IMFNode var53_create_attribute_qname, Dalnezo.Mapforce.IMFNode var54_create_attribute_qname, Dalnezo.Mapforce.IMFNode var55_create_attribute_qname, Dalnezo.Mapforce.IMFNode var56_create_attribute_qname, Dalnezo.Mapforce.IMFNode var57_create_attribute_qname, Dalnezo.Mapforce.IMFNode var58_create_attribute_qname, Dalnezo.Mapforce.IMFNode var59_create_attribute_qname, Dalnezo.Mapforce.IMFNode var60_create_attribute_qname, Dalnezo.Mapforce.IMFNode var61_create_attribute_qname, Dalnezo.Mapforce.IMFNode var62_create_attribute_qname, Dalnezo.Mapforce.IMFNode var63_create_attribute_qname, Dalnezo.Mapforce.IMFNode var64_create_attribute_qname, Dalnezo.Mapforce.IMFNode var65_create_attribute_qname, Dalnezo.Mapforce.IMFNode var66_create_attribute_qname, Dalnezo.Mapforce.IMFNode var67_create_attribute_qname, Dalnezo.Mapforce.IMFNode var68_create_attribute_qname, Dalnezo.Mapforce.IMFNode var69_create_attribute_qname, Dalnezo.Mapforce.IMFNode var70_create_attribute_qname, Dalnezo.Mapforce.IMFNode var71_create_attribute_qname, Dalnezo.Mapforce.IMFNode var72_create_attribute_qname, Dalnezo.Mapforce.IMFNode var73_create_attribute_qname, Dalnezo.Mapforce.IMFNode var74_create_attribute_qname, Dalnezo.Mapforce.IMFNode var75_create_attribute_qname, Dalnezo.Mapforce.IMFNode var76_create_attribute_qname, Dalnezo.Mapforce.IMFNode var77_create_attribute_qname, Dalnezo.Mapforce.IMFNode var78_create_attribute_qname, Dalnezo.Mapforce.IMFNode var79_create_attribute_qname, Dalnezo.Mapforce.IMFNode var80_create_attribute_qname, Dalnezo.Mapforce.IMFNode var81_create_attribute_qname, Dalnezo.Mapforce.IMFNode var82_create_attribute_qname, Dalnezo.Mapforce.IMFNode var83_create_attribute_qname, Dalnezo.Mapforce.IMFNode var84_create_attribute_qname, Dalnezo.Mapforce.IMFNode var85_create_attribute_qname, Dalnezo.Mapforce.IMFNode var86_create_attribute_qname, Dalnezo.Mapforce.IMFNode var87_create_attribute_qname, Dalnezo.Mapforce.IMFNode var88_create_attribute_qname, Dalnezo.Mapforce.IMFNode var89_create_attribute_qname, Dalnezo.Mapforce.IMFNode var90_create_attribute_qname, Dalnezo.Mapforce.IMFNode var91_create_attribute_qname, Dalnezo.Mapforce.IMFNode var92_create_attribute_qname, Dalnezo.Mapforce.IMFNode var93_create_attribute_qname, Dalnezo.Mapforce.IMFNode var94_create_attribute_qname, Dalnezo.Mapforce.IMFNode var95_create_attribute_qname, Dalnezo.Mapforce.IMFNode var96_create_attribute_qname, Dalnezo.Mapforce.IMFNode var97_create_attribute_qname, System.Collections.IEnumerable var98_filter_elements_qname, Dalnezo.Types.QName var99_create_qname)
+            public seq1195_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_element_qname, Altova.Types.QName var3_create_qname, Altova.Types.QName var4_create_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var12_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var14_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname, Altova.Mapforce.IMFNode var16_create_attribute_qname, Altova.Mapforce.IMFNode var17_create_attribute_qname, Altova.Mapforce.IMFNode var18_create_attribute_qname, Altova.Mapforce.IMFNode var19_create_attribute_qname, Altova.Mapforce.IMFNode var20_create_attribute_qname, Altova.Mapforce.IMFNode var21_create_attribute_qname, Altova.Mapforce.IMFNode var22_create_attribute_qname, Altova.Mapforce.IMFNode var23_create_attribute_qname, Altova.Mapforce.IMFNode var24_create_attribute_qname, Altova.Mapforce.IMFNode var25_create_attribute_qname, Altova.Mapforce.IMFNode var26_create_attribute_qname, Altova.Mapforce.IMFNode var27_create_attribute_qname, Altova.Mapforce.IMFNode var28_create_attribute_qname, Altova.Mapforce.IMFNode var29_create_attribute_qname, Altova.Mapforce.IMFNode var30_create_attribute_qname, Altova.Mapforce.IMFNode var31_create_attribute_qname, Altova.Mapforce.IMFNode var32_create_attribute_qname, Altova.Mapforce.IMFNode var33_create_attribute_qname, Altova.Mapforce.IMFNode var34_create_attribute_qname, Altova.Mapforce.IMFNode var35_create_attribute_qname, Altova.Mapforce.IMFNode var36_create_attribute_qname, Altova.Mapforce.IMFNode var37_create_attribute_qname, Altova.Mapforce.IMFNode var38_create_attribute_qname, Altova.Mapforce.IMFNode var39_create_attribute_qname, Altova.Mapforce.IMFNode var40_create_attribute_qname, Altova.Mapforce.IMFNode var41_create_attribute_qname, Altova.Mapforce.IMFNode var42_create_attribute_qname, Altova.Mapforce.IMFNode var43_create_attribute_qname, Altova.Mapforce.IMFNode var44_create_attribute_qname, Altova.Mapforce.IMFNode var45_create_attribute_qname, Altova.Mapforce.IMFNode var46_create_attribute_qname, Altova.Mapforce.IMFNode var47_create_attribute_qname, Altova.Mapforce.IMFNode var48_create_attribute_qname, Altova.Mapforce.IMFNode var49_create_attribute_qname, Altova.Mapforce.IMFNode var50_create_attribute_qname, Altova.Mapforce.IMFNode var51_create_attribute_qname, Altova.Mapforce.IMFNode var52_create_attribute_qname, Altova.Mapforce.IMFNode var53_create_attribute_qname, Altova.Mapforce.IMFNode var54_create_attribute_qname, Altova.Mapforce.IMFNode var55_create_attribute_qname, Altova.Mapforce.IMFNode var56_create_attribute_qname, Altova.Mapforce.IMFNode var57_create_attribute_qname, Altova.Mapforce.IMFNode var58_create_attribute_qname, Altova.Mapforce.IMFNode var59_create_attribute_qname, Altova.Mapforce.IMFNode var60_create_attribute_qname, Altova.Mapforce.IMFNode var61_create_attribute_qname, Altova.Mapforce.IMFNode var62_create_attribute_qname, Altova.Mapforce.IMFNode var63_create_attribute_qname, Altova.Mapforce.IMFNode var64_create_attribute_qname, Altova.Mapforce.IMFNode var65_create_attribute_qname, Altova.Mapforce.IMFNode var66_create_attribute_qname, Altova.Mapforce.IMFNode var67_create_attribute_qname, Altova.Mapforce.IMFNode var68_create_attribute_qname, Altova.Mapforce.IMFNode var69_create_attribute_qname, Altova.Mapforce.IMFNode var70_create_attribute_qname, Altova.Mapforce.IMFNode var71_create_attribute_qname, Altova.Mapforce.IMFNode var72_create_attribute_qname, Altova.Mapforce.IMFNode var73_create_attribute_qname, Altova.Mapforce.IMFNode var74_create_attribute_qname, Altova.Mapforce.IMFNode var75_create_attribute_qname, Altova.Mapforce.IMFNode var76_create_attribute_qname, Altova.Mapforce.IMFNode var77_create_attribute_qname, Altova.Mapforce.IMFNode var78_create_attribute_qname, Altova.Mapforce.IMFNode var79_create_attribute_qname, Altova.Mapforce.IMFNode var80_create_attribute_qname, Altova.Mapforce.IMFNode var81_create_attribute_qname, Altova.Mapforce.IMFNode var82_create_attribute_qname, Altova.Mapforce.IMFNode var83_create_attribute_qname, Altova.Mapforce.IMFNode var84_create_attribute_qname, Altova.Mapforce.IMFNode var85_create_attribute_qname, Altova.Mapforce.IMFNode var86_create_attribute_qname, Altova.Mapforce.IMFNode var87_create_attribute_qname, Altova.Mapforce.IMFNode var88_create_attribute_qname, Altova.Mapforce.IMFNode var89_create_attribute_qname, Altova.Mapforce.IMFNode var90_create_attribute_qname, Altova.Mapforce.IMFNode var91_create_attribute_qname, Altova.Mapforce.IMFNode var92_create_attribute_qname, Altova.Mapforce.IMFNode var93_create_attribute_qname, Altova.Mapforce.IMFNode var94_create_attribute_qname, Altova.Mapforce.IMFNode var95_create_attribute_qname, Altova.Mapforce.IMFNode var96_create_attribute_qname, Altova.Mapforce.IMFNode var97_create_attribute_qname, System.Collections.IEnumerable var98_filter_elements_qname, Altova.Types.QName var99_create_qname)
             {
                 this.var1_create_qname = var1_create_qname;
                 this.var2_create_element_qname = var2_create_element_qname;
@@ -411,7 +411,7 @@ namespace XmlToDataSet
                 return new Enumerator(this);
             }
 
-            private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+            private partial class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
             {
                 private object current;
                 private int pos;

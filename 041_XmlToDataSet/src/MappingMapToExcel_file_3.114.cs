@@ -1,12 +1,12 @@
 using System;
 using System.Collections;
-using Dalnezo.Mapforce;
-using A = Dalnezo.Functions;
+using Altova.Mapforce;
+using A = Altova.Functions;
 
 namespace XmlToDataSet {
-	public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider {
+	public partial class MappingMapToExcel_file_3 : Altova.TraceProvider {
 		private partial class seq1196_seq_ : System.Collections.IEnumerable {
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 				/// <summary>
 				/// Yields exactly 92 elements in a fixed order, one per call, and then stops. State
 				/// 1 is the first step and 0 is the end state. Each case moves state forward before
@@ -505,13 +505,13 @@ namespace XmlToDataSet {
 		/// consumes it, so keep the constructor argument order when editing the callers above.
 		/// </summary>
 		private class seq1197_seq_ : System.Collections.IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			/// <summary>
 			/// Stores the nodes as given. Nothing here checks for null, so a null argument is
 			/// yielded as a null item.
 			/// </summary>
-			public seq1197_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			public seq1197_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
@@ -522,7 +522,7 @@ namespace XmlToDataSet {
 			public System.Collections.IEnumerator GetEnumerator() {
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 				private System.Object current;
 				private System.Int32 pos;
 				private seq1197_seq_ closure;
@@ -584,13 +584,13 @@ namespace XmlToDataSet {
 		}
 		
 		private partial class seq1198_seq_ : System.Collections.IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			/// <summary>
 			/// Keeps the shared attribute first and the element-specific attribute second, matching
 			/// the order passed in by case 2 above.
 			/// </summary>
-			public seq1198_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			public seq1198_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
@@ -601,7 +601,7 @@ namespace XmlToDataSet {
 			public System.Collections.IEnumerator GetEnumerator() {
 				return new Enumerator(this);
 			}
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 				private System.Object current;
 				private System.Int32 pos;
 				private seq1198_seq_ closure;

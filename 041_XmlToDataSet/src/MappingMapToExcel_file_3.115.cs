@@ -2,15 +2,15 @@ using System.Xml.Schema;
 using System.Xml.XPath;
 using System.Collections;
 using System.Collections.Generic;
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 
 
 
 namespace XmlToDataSet {
-	public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider {
+	public partial class MappingMapToExcel_file_3 : Altova.TraceProvider {
 		private partial class seq1198_seq_ : System.Collections.IEnumerable {
 
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator {
 				/// <summary>
 				/// Each enumerator yields exactly three items in a fixed order: the first attribute
 				/// node, the second attribute node, then the code string. Renumbering or swapping
@@ -63,17 +63,17 @@ namespace XmlToDataSet {
 			/// <summary>
 			/// Set only by the constructor and read by the enumerator on its first MoveNext.
 			/// </summary>
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 			/// <summary>
 			/// Set only by the constructor and read by the enumerator on its second MoveNext.
 			/// </summary>
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
 			/// <summary>
 			/// The arguments are stored unchecked. A null node is yielded as a null item, and
 			/// MoveNext still returns true for it.
 			/// </summary>
-			public seq1199_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			public seq1199_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
@@ -89,7 +89,7 @@ namespace XmlToDataSet {
 			/// Hand-written state machine doing the work of an iterator block. It supplies the
 			/// Position property that IMFEnumerator adds to the standard enumerator.
 			/// </summary>
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				/// <summary>
 				/// Stays null until the first successful MoveNext, because nothing assigns it
 				/// earlier.
@@ -186,10 +186,10 @@ namespace XmlToDataSet {
 		/// Same three-item walk as seq1199_seq_, ending with the code "BS8".
 		/// </summary>
 		private class seq1200_seq_ : System.Collections.IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq1200_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			public seq1200_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
@@ -198,7 +198,7 @@ namespace XmlToDataSet {
 				return new XmlToDataSet.MappingMapToExcel_file_3.seq1200_seq_.Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos;
 				private XmlToDataSet.MappingMapToExcel_file_3.seq1200_seq_ closure;
@@ -256,10 +256,10 @@ namespace XmlToDataSet {
 		/// Same three-item walk as seq1199_seq_, ending with the code "SF8".
 		/// </summary>
 		private class seq1201_seq_ : System.Collections.IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq1201_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			public seq1201_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
@@ -268,7 +268,7 @@ namespace XmlToDataSet {
 				return new XmlToDataSet.MappingMapToExcel_file_3.seq1201_seq_.Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos;
 				private XmlToDataSet.MappingMapToExcel_file_3.seq1201_seq_ closure;
@@ -326,10 +326,10 @@ namespace XmlToDataSet {
 		/// Same three-item walk as seq1199_seq_, ending with the code "ST8".
 		/// </summary>
 		private class seq1202_seq_ : System.Collections.IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq1202_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			public seq1202_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
@@ -338,7 +338,7 @@ namespace XmlToDataSet {
 				return new XmlToDataSet.MappingMapToExcel_file_3.seq1202_seq_.Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos;
 				private XmlToDataSet.MappingMapToExcel_file_3.seq1202_seq_ closure;
@@ -396,10 +396,10 @@ namespace XmlToDataSet {
 		/// Same three-item walk as seq1199_seq_, ending with the code "LT8".
 		/// </summary>
 		private class seq1203_seq_ : System.Collections.IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq1203_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			public seq1203_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
@@ -408,7 +408,7 @@ namespace XmlToDataSet {
 				return new XmlToDataSet.MappingMapToExcel_file_3.seq1203_seq_.Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos;
 				private XmlToDataSet.MappingMapToExcel_file_3.seq1203_seq_ closure;
@@ -466,10 +466,10 @@ namespace XmlToDataSet {
 		/// Same three-item walk as seq1199_seq_, ending with the code "RACE8".
 		/// </summary>
 		private class seq1204_seq_ : System.Collections.IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq1204_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			public seq1204_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
@@ -478,7 +478,7 @@ namespace XmlToDataSet {
 				return new XmlToDataSet.MappingMapToExcel_file_3.seq1204_seq_.Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos;
 				private XmlToDataSet.MappingMapToExcel_file_3.seq1204_seq_ closure;
@@ -537,10 +537,10 @@ namespace XmlToDataSet {
 		/// trailing digit in the codes drops from 8 to 7.
 		/// </summary>
 		private class seq1205_seq_ : System.Collections.IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq1205_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			public seq1205_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
@@ -549,7 +549,7 @@ namespace XmlToDataSet {
 				return new XmlToDataSet.MappingMapToExcel_file_3.seq1205_seq_.Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos;
 				private XmlToDataSet.MappingMapToExcel_file_3.seq1205_seq_ closure;
@@ -607,10 +607,10 @@ namespace XmlToDataSet {
 		/// Same three-item walk as seq1199_seq_, ending with the code "HPLS7".
 		/// </summary>
 		private class seq1206_seq_ : System.Collections.IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq1206_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			public seq1206_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
@@ -619,7 +619,7 @@ namespace XmlToDataSet {
 				return new XmlToDataSet.MappingMapToExcel_file_3.seq1206_seq_.Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos;
 				private XmlToDataSet.MappingMapToExcel_file_3.seq1206_seq_ closure;
@@ -677,10 +677,10 @@ namespace XmlToDataSet {
 		/// Same three-item walk as seq1199_seq_, ending with the code "BP7".
 		/// </summary>
 		private class seq1207_seq_ : System.Collections.IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq1207_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			public seq1207_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
@@ -689,7 +689,7 @@ namespace XmlToDataSet {
 				return new XmlToDataSet.MappingMapToExcel_file_3.seq1207_seq_.Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos;
 				private XmlToDataSet.MappingMapToExcel_file_3.seq1207_seq_ closure;
@@ -747,10 +747,10 @@ namespace XmlToDataSet {
 		/// Same three-item walk as seq1199_seq_, ending with the code "BS7".
 		/// </summary>
 		private class seq1208_seq_ : System.Collections.IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq1208_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			public seq1208_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
@@ -759,7 +759,7 @@ namespace XmlToDataSet {
 				return new XmlToDataSet.MappingMapToExcel_file_3.seq1208_seq_.Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos;
 				private XmlToDataSet.MappingMapToExcel_file_3.seq1208_seq_ closure;
@@ -817,10 +817,10 @@ namespace XmlToDataSet {
 		/// Same three-item walk as seq1199_seq_, ending with the code "SF7".
 		/// </summary>
 		private class seq1209_seq_ : System.Collections.IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq1209_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			public seq1209_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
@@ -829,7 +829,7 @@ namespace XmlToDataSet {
 				return new XmlToDataSet.MappingMapToExcel_file_3.seq1209_seq_.Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos;
 				private XmlToDataSet.MappingMapToExcel_file_3.seq1209_seq_ closure;
@@ -887,10 +887,10 @@ namespace XmlToDataSet {
 		/// Same three-item walk as seq1199_seq_, ending with the code "ST7".
 		/// </summary>
 		private class seq1210_seq_ : System.Collections.IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq1210_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			public seq1210_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
@@ -899,7 +899,7 @@ namespace XmlToDataSet {
 				return new XmlToDataSet.MappingMapToExcel_file_3.seq1210_seq_.Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos;
 				private XmlToDataSet.MappingMapToExcel_file_3.seq1210_seq_ closure;
@@ -957,10 +957,10 @@ namespace XmlToDataSet {
 		/// Same three-item walk as seq1199_seq_, ending with the code "LT7".
 		/// </summary>
 		private class seq1211_seq_ : System.Collections.IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq1211_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			public seq1211_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
@@ -969,7 +969,7 @@ namespace XmlToDataSet {
 				return new XmlToDataSet.MappingMapToExcel_file_3.seq1211_seq_.Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos;
 				private XmlToDataSet.MappingMapToExcel_file_3.seq1211_seq_ closure;
@@ -1027,10 +1027,10 @@ namespace XmlToDataSet {
 		/// Same three-item walk as seq1199_seq_, ending with the code "RACE7".
 		/// </summary>
 		private class seq1212_seq_ : System.Collections.IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq1212_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			public seq1212_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
@@ -1039,7 +1039,7 @@ namespace XmlToDataSet {
 				return new XmlToDataSet.MappingMapToExcel_file_3.seq1212_seq_.Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos;
 				private XmlToDataSet.MappingMapToExcel_file_3.seq1212_seq_ closure;
@@ -1098,10 +1098,10 @@ namespace XmlToDataSet {
 		/// trailing digit in the codes is 6.
 		/// </summary>
 		private class seq1213_seq_ : System.Collections.IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq1213_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			public seq1213_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
@@ -1110,7 +1110,7 @@ namespace XmlToDataSet {
 				return new XmlToDataSet.MappingMapToExcel_file_3.seq1213_seq_.Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos;
 				private XmlToDataSet.MappingMapToExcel_file_3.seq1213_seq_ closure;
@@ -1168,10 +1168,10 @@ namespace XmlToDataSet {
 		/// Same three-item walk as seq1199_seq_, ending with the code "HPLS6".
 		/// </summary>
 		private class seq1214_seq_ : System.Collections.IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq1214_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			public seq1214_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
@@ -1180,7 +1180,7 @@ namespace XmlToDataSet {
 				return new XmlToDataSet.MappingMapToExcel_file_3.seq1214_seq_.Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos;
 				private XmlToDataSet.MappingMapToExcel_file_3.seq1214_seq_ closure;
@@ -1238,10 +1238,10 @@ namespace XmlToDataSet {
 		/// Same three-item walk as seq1199_seq_, ending with the code "BP6".
 		/// </summary>
 		private class seq1215_seq_ : System.Collections.IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq1215_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			public seq1215_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
@@ -1250,7 +1250,7 @@ namespace XmlToDataSet {
 				return new XmlToDataSet.MappingMapToExcel_file_3.seq1215_seq_.Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos;
 				private XmlToDataSet.MappingMapToExcel_file_3.seq1215_seq_ closure;
@@ -1308,10 +1308,10 @@ namespace XmlToDataSet {
 		/// Same three-item walk as seq1199_seq_, ending with the code "BS6".
 		/// </summary>
 		private class seq1216_seq_ : System.Collections.IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq1216_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			public seq1216_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
@@ -1320,7 +1320,7 @@ namespace XmlToDataSet {
 				return new XmlToDataSet.MappingMapToExcel_file_3.seq1216_seq_.Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos;
 				private XmlToDataSet.MappingMapToExcel_file_3.seq1216_seq_ closure;
@@ -1378,16 +1378,16 @@ namespace XmlToDataSet {
 			/// <summary>
 			/// Holds the first node for the whole lifetime of the sequence object.
 			/// </summary>
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 			/// <summary>
 			/// Holds the second node for the whole lifetime of the sequence object.
 			/// </summary>
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
 			/// <summary>
 			/// Stores both nodes without checks, so a null argument is kept as null.
 			/// </summary>
-			public seq1217_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			public seq1217_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}

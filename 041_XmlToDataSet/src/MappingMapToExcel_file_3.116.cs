@@ -7,7 +7,7 @@ namespace XmlToDataSet
 	using System.Xml.Schema;
 	using System.Data.SqlTypes;
 
-	public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_3 : Altova.TraceProvider
 	{
 		
 
@@ -30,7 +30,7 @@ namespace XmlToDataSet
 			/// output order is always node, node, label, and anything that reads these items by
 			/// position depends on that order.
 			/// </summary>
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private seq1217_seq_ closure;
 				/// <summary>
@@ -138,14 +138,14 @@ namespace XmlToDataSet
 			/// Set only by the constructor and never reassigned, so every walk of one instance
 			/// yields the same two nodes.
 			/// </summary>
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
 			/// <summary>
 			/// The arguments are stored without any check. A null argument is yielded as a null
 			/// item in its position, and the label still comes third.
 			/// </summary>
-			public seq1218_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq1218_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname=var1_create_attribute_qname;
 				this.var2_create_attribute_qname=var2_create_attribute_qname;
@@ -156,7 +156,7 @@ namespace XmlToDataSet
 				return new seq1218_seq_.Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private seq1218_seq_ closure;
 				/// <summary>
@@ -231,10 +231,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1219_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq1219_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq1219_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname=var1_create_attribute_qname;
 				this.var2_create_attribute_qname=var2_create_attribute_qname;
@@ -245,7 +245,7 @@ namespace XmlToDataSet
 				return new seq1219_seq_.Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private seq1219_seq_ closure;
 				private int state = 1;
@@ -316,10 +316,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1220_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq1220_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq1220_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname=var1_create_attribute_qname;
 				this.var2_create_attribute_qname=var2_create_attribute_qname;
@@ -330,7 +330,7 @@ namespace XmlToDataSet
 				return new seq1220_seq_.Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private seq1220_seq_ closure;
 				private int state = 1;
@@ -401,10 +401,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1221_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq1221_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq1221_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname=var1_create_attribute_qname;
 				this.var2_create_attribute_qname=var2_create_attribute_qname;
@@ -415,7 +415,7 @@ namespace XmlToDataSet
 				return new seq1221_seq_.Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private seq1221_seq_ closure;
 				private int state = 1;
@@ -486,10 +486,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1222_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq1222_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq1222_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname=var1_create_attribute_qname;
 				this.var2_create_attribute_qname=var2_create_attribute_qname;
@@ -500,7 +500,7 @@ namespace XmlToDataSet
 				return new seq1222_seq_.Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private seq1222_seq_ closure;
 				private int state = 1;
@@ -571,10 +571,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1223_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq1223_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq1223_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname=var1_create_attribute_qname;
 				this.var2_create_attribute_qname=var2_create_attribute_qname;
@@ -585,7 +585,7 @@ namespace XmlToDataSet
 				return new seq1223_seq_.Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private seq1223_seq_ closure;
 				private int state = 1;
@@ -656,10 +656,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1224_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq1224_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq1224_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname=var1_create_attribute_qname;
 				this.var2_create_attribute_qname=var2_create_attribute_qname;
@@ -670,7 +670,7 @@ namespace XmlToDataSet
 				return new seq1224_seq_.Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private seq1224_seq_ closure;
 				private int state = 1;
@@ -742,10 +742,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1225_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq1225_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq1225_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname=var1_create_attribute_qname;
 				this.var2_create_attribute_qname=var2_create_attribute_qname;
@@ -756,7 +756,7 @@ namespace XmlToDataSet
 				return new seq1225_seq_.Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private seq1225_seq_ closure;
 				private int state = 1;
@@ -827,10 +827,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1226_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq1226_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq1226_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname=var1_create_attribute_qname;
 				this.var2_create_attribute_qname=var2_create_attribute_qname;
@@ -841,7 +841,7 @@ namespace XmlToDataSet
 				return new seq1226_seq_.Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private seq1226_seq_ closure;
 				private int state = 1;
@@ -912,10 +912,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1227_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq1227_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq1227_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname=var1_create_attribute_qname;
 				this.var2_create_attribute_qname=var2_create_attribute_qname;
@@ -926,7 +926,7 @@ namespace XmlToDataSet
 				return new seq1227_seq_.Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private seq1227_seq_ closure;
 				private int state = 1;
@@ -997,10 +997,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1228_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq1228_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq1228_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname=var1_create_attribute_qname;
 				this.var2_create_attribute_qname=var2_create_attribute_qname;
@@ -1011,7 +1011,7 @@ namespace XmlToDataSet
 				return new seq1228_seq_.Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private seq1228_seq_ closure;
 				private int state = 1;
@@ -1082,10 +1082,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1229_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq1229_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq1229_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname=var1_create_attribute_qname;
 				this.var2_create_attribute_qname=var2_create_attribute_qname;
@@ -1096,7 +1096,7 @@ namespace XmlToDataSet
 				return new seq1229_seq_.Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private seq1229_seq_ closure;
 				private int state = 1;
@@ -1167,10 +1167,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1230_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq1230_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq1230_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname=var1_create_attribute_qname;
 				this.var2_create_attribute_qname=var2_create_attribute_qname;
@@ -1181,7 +1181,7 @@ namespace XmlToDataSet
 				return new seq1230_seq_.Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private seq1230_seq_ closure;
 				private int state = 1;
@@ -1252,10 +1252,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1231_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq1231_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq1231_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname=var1_create_attribute_qname;
 				this.var2_create_attribute_qname=var2_create_attribute_qname;
@@ -1266,7 +1266,7 @@ namespace XmlToDataSet
 				return new seq1231_seq_.Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private seq1231_seq_ closure;
 				private int state = 1;
@@ -1337,10 +1337,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1232_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq1232_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq1232_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname=var1_create_attribute_qname;
 				this.var2_create_attribute_qname=var2_create_attribute_qname;
@@ -1351,7 +1351,7 @@ namespace XmlToDataSet
 				return new seq1232_seq_.Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private seq1232_seq_ closure;
 				private int state = 1;
@@ -1422,10 +1422,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1233_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq1233_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq1233_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname=var1_create_attribute_qname;
 				this.var2_create_attribute_qname=var2_create_attribute_qname;
@@ -1436,7 +1436,7 @@ namespace XmlToDataSet
 				return new seq1233_seq_.Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private seq1233_seq_ closure;
 				private int state = 1;
@@ -1507,10 +1507,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1234_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq1234_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq1234_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname=var1_create_attribute_qname;
 				this.var2_create_attribute_qname=var2_create_attribute_qname;
@@ -1521,7 +1521,7 @@ namespace XmlToDataSet
 				return new seq1234_seq_.Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private seq1234_seq_ closure;
 				private int state = 1;
@@ -1593,14 +1593,14 @@ namespace XmlToDataSet
 			/// Like the other sequences, both nodes are fixed for the life of the instance, and the
 			/// first one passed to the constructor is always yielded first.
 			/// </summary>
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
 			/// <summary>
 			/// The order of the arguments decides the order of the first two items, so swapping
 			/// them at a call site swaps the output columns.
 			/// </summary>
-			public seq1235_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq1235_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname=var1_create_attribute_qname;
 				this.var2_create_attribute_qname=var2_create_attribute_qname;
@@ -1615,7 +1615,7 @@ namespace XmlToDataSet
 				return new seq1235_seq_.Enumerator(this);
 			}
 
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private seq1235_seq_ closure;
 				/// <summary>

@@ -1,4 +1,4 @@
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 
 
 using System.Data.SqlClient;   // use this for working with SQL data base in MS SQL Server
@@ -7,11 +7,11 @@ using System.Collections.Generic;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_3 : Altova.TraceProvider
 	{
 		private partial class seq1235_seq_ : IEnumerable
 		{
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				/// <summary>
 				/// This yields the first node, then the second node, then "LT4", and then returns
@@ -55,7 +55,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1236_seq_ : IEnumerable
 		{
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				/// <summary>
 				/// State 1 is the start, and 2 and 3 select the next item. State 0 means the walk
@@ -138,13 +138,13 @@ namespace XmlToDataSet
 				{
 				}
 			}
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			/// <summary>
 			/// This stores the two node references without checks. Nothing else assigns them, so
 			/// every walk sees the same pair.
 			/// </summary>
-			public seq1236_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq1236_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname=var1_create_attribute_qname;
 				this.var2_create_attribute_qname=var2_create_attribute_qname;
@@ -162,7 +162,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1237_seq_ : IEnumerable
 		{
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private int state = 1;
 				private object current;
@@ -228,9 +228,9 @@ namespace XmlToDataSet
 				{
 				}
 			}
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq1237_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq1237_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname=var1_create_attribute_qname;
 				this.var2_create_attribute_qname=var2_create_attribute_qname;
@@ -245,7 +245,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1238_seq_ : IEnumerable
 		{
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private int state = 1;
 				private object current;
@@ -311,9 +311,9 @@ namespace XmlToDataSet
 				{
 				}
 			}
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq1238_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq1238_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname=var1_create_attribute_qname;
 				this.var2_create_attribute_qname=var2_create_attribute_qname;
@@ -328,7 +328,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1239_seq_ : IEnumerable
 		{
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private int state = 1;
 				private object current;
@@ -394,9 +394,9 @@ namespace XmlToDataSet
 				{
 				}
 			}
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq1239_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq1239_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname=var1_create_attribute_qname;
 				this.var2_create_attribute_qname=var2_create_attribute_qname;
@@ -411,7 +411,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1240_seq_ : IEnumerable
 		{
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private int state = 1;
 				private object current;
@@ -477,9 +477,9 @@ namespace XmlToDataSet
 				{
 				}
 			}
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq1240_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq1240_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname=var1_create_attribute_qname;
 				this.var2_create_attribute_qname=var2_create_attribute_qname;
@@ -494,7 +494,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1241_seq_ : IEnumerable
 		{
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private int state = 1;
 				private object current;
@@ -560,9 +560,9 @@ namespace XmlToDataSet
 				{
 				}
 			}
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq1241_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq1241_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname=var1_create_attribute_qname;
 				this.var2_create_attribute_qname=var2_create_attribute_qname;
@@ -577,7 +577,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1242_seq_ : IEnumerable
 		{
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private int state = 1;
 				private object current;
@@ -643,9 +643,9 @@ namespace XmlToDataSet
 				{
 				}
 			}
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq1242_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq1242_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname=var1_create_attribute_qname;
 				this.var2_create_attribute_qname=var2_create_attribute_qname;
@@ -660,7 +660,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1243_seq_ : IEnumerable
 		{
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private int state = 1;
 				private object current;
@@ -726,9 +726,9 @@ namespace XmlToDataSet
 				{
 				}
 			}
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq1243_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq1243_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname=var1_create_attribute_qname;
 				this.var2_create_attribute_qname=var2_create_attribute_qname;
@@ -743,7 +743,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1244_seq_ : IEnumerable
 		{
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private int state = 1;
 				private object current;
@@ -809,9 +809,9 @@ namespace XmlToDataSet
 				{
 				}
 			}
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq1244_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq1244_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname=var1_create_attribute_qname;
 				this.var2_create_attribute_qname=var2_create_attribute_qname;
@@ -826,7 +826,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1245_seq_ : IEnumerable
 		{
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private int state = 1;
 				private object current;
@@ -892,9 +892,9 @@ namespace XmlToDataSet
 				{
 				}
 			}
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq1245_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq1245_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname=var1_create_attribute_qname;
 				this.var2_create_attribute_qname=var2_create_attribute_qname;
@@ -909,7 +909,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1246_seq_ : IEnumerable
 		{
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private int state = 1;
 				private object current;
@@ -975,9 +975,9 @@ namespace XmlToDataSet
 				{
 				}
 			}
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq1246_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq1246_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname=var1_create_attribute_qname;
 				this.var2_create_attribute_qname=var2_create_attribute_qname;
@@ -993,7 +993,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1247_seq_ : IEnumerable
 		{
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private int state = 1;
 				private object current;
@@ -1059,9 +1059,9 @@ namespace XmlToDataSet
 				{
 				}
 			}
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq1247_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq1247_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname=var1_create_attribute_qname;
 				this.var2_create_attribute_qname=var2_create_attribute_qname;
@@ -1076,7 +1076,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1248_seq_ : IEnumerable
 		{
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private int state = 1;
 				private object current;
@@ -1142,9 +1142,9 @@ namespace XmlToDataSet
 				{
 				}
 			}
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq1248_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq1248_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname=var1_create_attribute_qname;
 				this.var2_create_attribute_qname=var2_create_attribute_qname;
@@ -1159,7 +1159,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1249_seq_ : IEnumerable
 		{
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private int state = 1;
 				private object current;
@@ -1225,9 +1225,9 @@ namespace XmlToDataSet
 				{
 				}
 			}
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq1249_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq1249_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname=var1_create_attribute_qname;
 				this.var2_create_attribute_qname=var2_create_attribute_qname;
@@ -1242,7 +1242,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1250_seq_ : IEnumerable
 		{
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private int state = 1;
 				private object current;
@@ -1308,9 +1308,9 @@ namespace XmlToDataSet
 				{
 				}
 			}
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq1250_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq1250_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname=var1_create_attribute_qname;
 				this.var2_create_attribute_qname=var2_create_attribute_qname;
@@ -1325,7 +1325,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1251_seq_ : IEnumerable
 		{
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private int state = 1;
 				private object current;
@@ -1391,9 +1391,9 @@ namespace XmlToDataSet
 				{
 				}
 			}
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq1251_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq1251_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname=var1_create_attribute_qname;
 				this.var2_create_attribute_qname=var2_create_attribute_qname;
@@ -1409,7 +1409,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1252_seq_ : IEnumerable
 		{
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private int state = 1;
 				private object current;
@@ -1475,9 +1475,9 @@ namespace XmlToDataSet
 				{
 				}
 			}
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq1252_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq1252_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname=var1_create_attribute_qname;
 				this.var2_create_attribute_qname=var2_create_attribute_qname;
@@ -1492,7 +1492,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1253_seq_ : IEnumerable
 		{
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private int state = 1;
 				private object current;
@@ -1558,9 +1558,9 @@ namespace XmlToDataSet
 				{
 				}
 			}
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq1253_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq1253_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname=var1_create_attribute_qname;
 				this.var2_create_attribute_qname=var2_create_attribute_qname;
@@ -1572,13 +1572,13 @@ namespace XmlToDataSet
 		}
 		private partial class seq1254_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			/// <summary>
 			/// This stores the two node references without checks. They are assigned only here, so
 			/// they stay fixed for the life of the sequence.
 			/// </summary>
-			public seq1254_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq1254_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname=var1_create_attribute_qname;
 				this.var2_create_attribute_qname=var2_create_attribute_qname;

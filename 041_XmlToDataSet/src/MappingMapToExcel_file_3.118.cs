@@ -1,6 +1,6 @@
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_3: Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_3: Altova.TraceProvider
 	{
 		private partial class seq1254_seq_: System.Collections.IEnumerable
 		{
@@ -21,7 +21,7 @@ namespace XmlToDataSet
 			/// yields the literal "HPLS1" and moves to 0, after which MoveNext keeps returning
 			/// false.
 			/// </summary>
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator: Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				/// <summary>
 				/// Null until the first MoveNext that returns true. After the end it still holds
@@ -52,7 +52,7 @@ namespace XmlToDataSet
 				{
 					this.closure = closure;
 				}
-				#region Dalnezo.Mapforce.IMFEnumerator implementation
+				#region Altova.Mapforce.IMFEnumerator implementation
 				/// <summary>
 				/// Mirrors pos. After MoveNext returns true it is the 1-based index of Current, so
 				/// it is 1 for the first node and 3 when Current is the literal.
@@ -127,14 +127,14 @@ namespace XmlToDataSet
 		private class seq1255_seq_: System.Collections.IEnumerable
 		{
 			#region Construction
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			/// <summary>
 			/// Stores both nodes without checks. They become the first two items, in argument
 			/// order, followed by the literal "BP1". A null argument is later yielded as a null
 			/// Current.
 			/// </summary>
-			public seq1255_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq1255_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -156,7 +156,7 @@ namespace XmlToDataSet
 			/// Same three-step machine: var1_create_attribute_qname, then
 			/// var2_create_attribute_qname, then "BP1", then false on every later call.
 			/// </summary>
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator: Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				/// <summary>
 				/// Null before the first item. It holds an IMFNode for items 1 and 2 and a string
@@ -174,7 +174,7 @@ namespace XmlToDataSet
 				{
 					this.closure = closure;
 				}
-				#region Dalnezo.Mapforce.IMFEnumerator implementation
+				#region Altova.Mapforce.IMFEnumerator implementation
 				/// <summary>
 				/// It is 3 when Current is "BP1", and it remains 3 after MoveNext has returned
 				/// false.
@@ -240,13 +240,13 @@ namespace XmlToDataSet
 		private class seq1256_seq_: System.Collections.IEnumerable
 		{
 			#region Construction
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			/// <summary>
 			/// Three items: the two nodes in argument order, then "BS1". Each GetEnumerator call
 			/// starts a fresh pass.
 			/// </summary>
-			public seq1256_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq1256_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -260,7 +260,7 @@ namespace XmlToDataSet
 			}
 			#endregion
 			
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator: Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private object current;
 				private int state = 1; /* 1: uninitialized, 0: finished */
@@ -271,7 +271,7 @@ namespace XmlToDataSet
 				{
 					this.closure = closure;
 				}
-				#region Dalnezo.Mapforce.IMFEnumerator implementation
+				#region Altova.Mapforce.IMFEnumerator implementation
 				public int Position
 				{
 					get { return pos; }
@@ -329,13 +329,13 @@ namespace XmlToDataSet
 		private class seq1257_seq_: System.Collections.IEnumerable
 		{
 			#region Construction
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			/// <summary>
 			/// Three items: the two nodes in argument order, then "SF1". Nothing is checked, so
 			/// null nodes pass through as null items.
 			/// </summary>
-			public seq1257_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq1257_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -349,7 +349,7 @@ namespace XmlToDataSet
 			}
 			#endregion
 			
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator: Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private object current;
 				private int state = 1; /* 1: uninitialized, 0: finished */
@@ -360,7 +360,7 @@ namespace XmlToDataSet
 				{
 					this.closure = closure;
 				}
-				#region Dalnezo.Mapforce.IMFEnumerator implementation
+				#region Altova.Mapforce.IMFEnumerator implementation
 				public int Position
 				{
 					get { return pos; }
@@ -416,13 +416,13 @@ namespace XmlToDataSet
 		private class seq1258_seq_: System.Collections.IEnumerable
 		{
 			#region Construction
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			/// <summary>
 			/// Three items: the two nodes in argument order, then "ST1". Position reaches 3 on the
 			/// literal.
 			/// </summary>
-			public seq1258_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq1258_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -436,7 +436,7 @@ namespace XmlToDataSet
 			}
 			#endregion
 			
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator: Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private object current;
 				private int state = 1; /* 1: uninitialized, 0: finished */
@@ -447,7 +447,7 @@ namespace XmlToDataSet
 				{
 					this.closure = closure;
 				}
-				#region Dalnezo.Mapforce.IMFEnumerator implementation
+				#region Altova.Mapforce.IMFEnumerator implementation
 				public int Position
 				{
 					get { return pos; }
@@ -503,12 +503,12 @@ namespace XmlToDataSet
 		private class seq1259_seq_: System.Collections.IEnumerable
 		{
 			#region Construction
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			/// <summary>
 			/// Three items: the two nodes in argument order, then "LT1".
 			/// </summary>
-			public seq1259_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq1259_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -522,7 +522,7 @@ namespace XmlToDataSet
 			}
 			#endregion
 			
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator: Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private object current;
 				private int state = 1; /* 1: uninitialized, 0: finished */
@@ -533,7 +533,7 @@ namespace XmlToDataSet
 				{
 					this.closure = closure;
 				}
-				#region Dalnezo.Mapforce.IMFEnumerator implementation
+				#region Altova.Mapforce.IMFEnumerator implementation
 				public int Position
 				{
 					get { return pos; }
@@ -589,12 +589,12 @@ namespace XmlToDataSet
 		private class seq1260_seq_: System.Collections.IEnumerable
 		{
 			#region Construction
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			/// <summary>
 			/// Three items: the two nodes in argument order, then "RACE1".
 			/// </summary>
-			public seq1260_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq1260_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -608,7 +608,7 @@ namespace XmlToDataSet
 			}
 			#endregion
 			
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator: Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private object current;
 				private int state = 1; /* 1: uninitialized, 0: finished */
@@ -619,7 +619,7 @@ namespace XmlToDataSet
 				{
 					this.closure = closure;
 				}
-				#region Dalnezo.Mapforce.IMFEnumerator implementation
+				#region Altova.Mapforce.IMFEnumerator implementation
 				public int Position
 				{
 					get { return pos; }
@@ -675,12 +675,12 @@ namespace XmlToDataSet
 		private class seq1261_seq_: System.Collections.IEnumerable
 		{
 			#region Construction
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			/// <summary>
 			/// Three items: the two nodes in argument order, then "HPLSTOT".
 			/// </summary>
-			public seq1261_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq1261_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -694,7 +694,7 @@ namespace XmlToDataSet
 			}
 			#endregion
 			
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator: Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private object current;
 				private int state = 1; /* 1: uninitialized, 0: finished */
@@ -705,7 +705,7 @@ namespace XmlToDataSet
 				{
 					this.closure = closure;
 				}
-				#region Dalnezo.Mapforce.IMFEnumerator implementation
+				#region Altova.Mapforce.IMFEnumerator implementation
 				public int Position
 				{
 					get { return pos; }
@@ -761,12 +761,12 @@ namespace XmlToDataSet
 		private class seq1262_seq_: System.Collections.IEnumerable
 		{
 			#region Construction
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			/// <summary>
 			/// Three items: the two nodes in argument order, then "HPLSA".
 			/// </summary>
-			public seq1262_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq1262_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -780,7 +780,7 @@ namespace XmlToDataSet
 			}
 			#endregion
 			
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator: Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private object current;
 				private int state = 1; /* 1: uninitialized, 0: finished */
@@ -791,7 +791,7 @@ namespace XmlToDataSet
 				{
 					this.closure = closure;
 				}
-				#region Dalnezo.Mapforce.IMFEnumerator implementation
+				#region Altova.Mapforce.IMFEnumerator implementation
 				public int Position
 				{
 					get { return pos; }
@@ -847,12 +847,12 @@ namespace XmlToDataSet
 		private class seq1263_seq_: System.Collections.IEnumerable
 		{
 			#region Construction
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			/// <summary>
 			/// Three items: the two nodes in argument order, then "HPLSCU".
 			/// </summary>
-			public seq1263_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq1263_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -866,7 +866,7 @@ namespace XmlToDataSet
 			}
 			#endregion
 			
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator: Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private object current;
 				private int state = 1; /* 1: uninitialized, 0: finished */
@@ -877,7 +877,7 @@ namespace XmlToDataSet
 				{
 					this.closure = closure;
 				}
-				#region Dalnezo.Mapforce.IMFEnumerator implementation
+				#region Altova.Mapforce.IMFEnumerator implementation
 				public int Position
 				{
 					get { return pos; }
@@ -933,12 +933,12 @@ namespace XmlToDataSet
 		private class seq1264_seq_: System.Collections.IEnumerable
 		{
 			#region Construction
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			/// <summary>
 			/// Three items: the two nodes in argument order, then "HPLSCF".
 			/// </summary>
-			public seq1264_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq1264_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -952,7 +952,7 @@ namespace XmlToDataSet
 			}
 			#endregion
 			
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator: Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private object current;
 				private int state = 1; /* 1: uninitialized, 0: finished */
@@ -963,7 +963,7 @@ namespace XmlToDataSet
 				{
 					this.closure = closure;
 				}
-				#region Dalnezo.Mapforce.IMFEnumerator implementation
+				#region Altova.Mapforce.IMFEnumerator implementation
 				public int Position
 				{
 					get { return pos; }
@@ -1019,12 +1019,12 @@ namespace XmlToDataSet
 		private class seq1265_seq_: System.Collections.IEnumerable
 		{
 			#region Construction
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			/// <summary>
 			/// Three items: the two nodes in argument order, then "BPLSTOT".
 			/// </summary>
-			public seq1265_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq1265_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1038,7 +1038,7 @@ namespace XmlToDataSet
 			}
 			#endregion
 			
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator: Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private object current;
 				private int state = 1; /* 1: uninitialized, 0: finished */
@@ -1049,7 +1049,7 @@ namespace XmlToDataSet
 				{
 					this.closure = closure;
 				}
-				#region Dalnezo.Mapforce.IMFEnumerator implementation
+				#region Altova.Mapforce.IMFEnumerator implementation
 				public int Position
 				{
 					get { return pos; }
@@ -1105,12 +1105,12 @@ namespace XmlToDataSet
 		private class seq1266_seq_: System.Collections.IEnumerable
 		{
 			#region Construction
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			/// <summary>
 			/// Three items: the two nodes in argument order, then "BPLSA".
 			/// </summary>
-			public seq1266_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq1266_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1124,7 +1124,7 @@ namespace XmlToDataSet
 			}
 			#endregion
 			
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator: Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private object current;
 				private int state = 1; /* 1: uninitialized, 0: finished */
@@ -1135,7 +1135,7 @@ namespace XmlToDataSet
 				{
 					this.closure = closure;
 				}
-				#region Dalnezo.Mapforce.IMFEnumerator implementation
+				#region Altova.Mapforce.IMFEnumerator implementation
 				public int Position
 				{
 					get { return pos; }
@@ -1191,12 +1191,12 @@ namespace XmlToDataSet
 		private class seq1267_seq_: System.Collections.IEnumerable
 		{
 			#region Construction
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			/// <summary>
 			/// Three items: the two nodes in argument order, then "BPLSCU".
 			/// </summary>
-			public seq1267_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq1267_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1210,7 +1210,7 @@ namespace XmlToDataSet
 			}
 			#endregion
 			
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator: Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private object current;
 				private int state = 1; /* 1: uninitialized, 0: finished */
@@ -1221,7 +1221,7 @@ namespace XmlToDataSet
 				{
 					this.closure = closure;
 				}
-				#region Dalnezo.Mapforce.IMFEnumerator implementation
+				#region Altova.Mapforce.IMFEnumerator implementation
 				public int Position
 				{
 					get { return pos; }
@@ -1277,12 +1277,12 @@ namespace XmlToDataSet
 		private class seq1268_seq_: System.Collections.IEnumerable
 		{
 			#region Construction
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			/// <summary>
 			/// Three items: the two nodes in argument order, then "BPLSCF".
 			/// </summary>
-			public seq1268_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq1268_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1296,7 +1296,7 @@ namespace XmlToDataSet
 			}
 			#endregion
 			
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator: Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private object current;
 				private int state = 1; /* 1: uninitialized, 0: finished */
@@ -1307,7 +1307,7 @@ namespace XmlToDataSet
 				{
 					this.closure = closure;
 				}
-				#region Dalnezo.Mapforce.IMFEnumerator implementation
+				#region Altova.Mapforce.IMFEnumerator implementation
 				public int Position
 				{
 					get { return pos; }
@@ -1363,12 +1363,12 @@ namespace XmlToDataSet
 		private class seq1269_seq_: System.Collections.IEnumerable
 		{
 			#region Construction
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			/// <summary>
 			/// Three items: the two nodes in argument order, then "BSLSTOT".
 			/// </summary>
-			public seq1269_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq1269_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1382,7 +1382,7 @@ namespace XmlToDataSet
 			}
 			#endregion
 			
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator: Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private object current;
 				private int state = 1; /* 1: uninitialized, 0: finished */
@@ -1393,7 +1393,7 @@ namespace XmlToDataSet
 				{
 					this.closure = closure;
 				}
-				#region Dalnezo.Mapforce.IMFEnumerator implementation
+				#region Altova.Mapforce.IMFEnumerator implementation
 				public int Position
 				{
 					get { return pos; }
@@ -1449,12 +1449,12 @@ namespace XmlToDataSet
 		private class seq1270_seq_: System.Collections.IEnumerable
 		{
 			#region Construction
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			/// <summary>
 			/// Three items: the two nodes in argument order, then "BSLSA".
 			/// </summary>
-			public seq1270_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq1270_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1468,7 +1468,7 @@ namespace XmlToDataSet
 			}
 			#endregion
 			
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator: Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private object current;
 				private int state = 1; /* 1: uninitialized, 0: finished */
@@ -1479,7 +1479,7 @@ namespace XmlToDataSet
 				{
 					this.closure = closure;
 				}
-				#region Dalnezo.Mapforce.IMFEnumerator implementation
+				#region Altova.Mapforce.IMFEnumerator implementation
 				public int Position
 				{
 					get { return pos; }
@@ -1535,12 +1535,12 @@ namespace XmlToDataSet
 		private class seq1271_seq_: System.Collections.IEnumerable
 		{
 			#region Construction
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			/// <summary>
 			/// Three items: the two nodes in argument order, then "BSLSCU".
 			/// </summary>
-			public seq1271_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq1271_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1554,7 +1554,7 @@ namespace XmlToDataSet
 			}
 			#endregion
 			
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator: Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private object current;
 				private int state = 1; /* 1: uninitialized, 0: finished */
@@ -1565,7 +1565,7 @@ namespace XmlToDataSet
 				{
 					this.closure = closure;
 				}
-				#region Dalnezo.Mapforce.IMFEnumerator implementation
+				#region Altova.Mapforce.IMFEnumerator implementation
 				public int Position
 				{
 					get { return pos; }
@@ -1621,13 +1621,13 @@ namespace XmlToDataSet
 		private partial class seq1272_seq_: System.Collections.IEnumerable
 		{
 			#region Construction
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			/// <summary>
 			/// Stores both nodes without checks for the enumerator to read. Every GetEnumerator
 			/// call builds a new Enumerator over this instance.
 			/// </summary>
-			public seq1272_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq1272_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1641,7 +1641,7 @@ namespace XmlToDataSet
 			}
 			#endregion
 			
-			private partial class Enumerator: Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private partial class Enumerator: Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				/// <summary>
 				/// Null until an item has been produced; there is no other assignment in this part
@@ -1660,7 +1660,7 @@ namespace XmlToDataSet
 				{
 					this.closure = closure;
 				}
-				#region Dalnezo.Mapforce.IMFEnumerator implementation
+				#region Altova.Mapforce.IMFEnumerator implementation
 				/// <summary>
 				/// Reads pos directly, so it is 0 until an item has been counted.
 				/// </summary>

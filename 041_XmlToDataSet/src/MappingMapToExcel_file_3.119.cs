@@ -3,11 +3,11 @@ using System.Collections.Generic;
 using System.Xml.Schema;
 using System.Xml.XPath;
 using System.Xml.Xsl;
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_3 : Altova.TraceProvider
 	{		partial class seq1272_seq_ : IEnumerable
 		{
 			partial class Enumerator : IMFEnumerator

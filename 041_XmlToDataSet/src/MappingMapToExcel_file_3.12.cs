@@ -1,10 +1,10 @@
 using System.Collections;
 using System.Web;
 using System.Xml.Schema;
-using Dalnezo;
-using Dalnezo.Mapforce;
-using QName = Dalnezo.Types.QName;
-using Core = Dalnezo.Functions.Core;
+using Altova;
+using Altova.Mapforce;
+using QName = Altova.Types.QName;
+using Core = Altova.Functions.Core;
 
 namespace XmlToDataSet
 {

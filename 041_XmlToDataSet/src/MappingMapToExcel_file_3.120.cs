@@ -1,6 +1,6 @@
 using System.Collections;
-using altova = Dalnezo;
-using Dalnezo.Mapforce;
+using altova = Altova;
+using Altova.Mapforce;
 
 namespace XmlToDataSet
 {

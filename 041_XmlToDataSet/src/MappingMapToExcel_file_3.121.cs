@@ -3,11 +3,11 @@ using System.Data.Odbc;
 using System.Data.OleDb;
 using System.Data.SqlClient;
 using System.Collections;
-using Dalnezo;
-using Dalnezo.Mapforce;
+using Altova;
+using Altova.Mapforce;
 
-using altova = Dalnezo.TraceProvider;
-using core = Dalnezo.Functions.Core;
+using altova = Altova.TraceProvider;
+using core = Altova.Functions.Core;
 
 namespace XmlToDataSet
 {

@@ -1,112 +1,112 @@
 using System.Collections;
 using System.Collections.Generic;
-using Dalnezo.Types;
-using Dalnezo.Mapforce;
+using Altova.Types;
+using Altova.Mapforce;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_3 : Altova.TraceProvider
 	{
 		private partial class seq1289_join : IEnumerable
 		{
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public void Dispose()
 				{
 					// Each filter enumerator is disposed and then nulled, so a second Dispose call
 					// passes null instead of disposing the same enumerator twice.
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter); var6_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter); var8_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter); var10_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter); var12_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var14_filter); var14_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var16_filter); var16_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var18_filter); var18_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var20_filter); var20_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var22_filter); var22_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var24_filter); var24_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var26_filter); var26_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var28_filter); var28_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var30_filter); var30_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var32_filter); var32_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var34_filter); var34_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var36_filter); var36_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var38_filter); var38_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var40_filter); var40_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var42_filter); var42_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var44_filter); var44_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var46_filter); var46_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var48_filter); var48_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var50_filter); var50_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var52_filter); var52_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var54_filter); var54_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var56_filter); var56_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var58_filter); var58_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var60_filter); var60_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var62_filter); var62_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var64_filter); var64_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var66_filter); var66_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var68_filter); var68_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var70_filter); var70_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var72_filter); var72_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var74_filter); var74_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var76_filter); var76_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var78_filter); var78_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var80_filter); var80_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var82_filter); var82_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var84_filter); var84_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var86_filter); var86_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var88_filter); var88_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var90_filter); var90_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var92_filter); var92_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var94_filter); var94_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var96_filter); var96_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var98_filter); var98_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var100_filter); var100_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var102_filter); var102_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var104_filter); var104_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var106_filter); var106_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var108_filter); var108_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var110_filter); var110_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var112_filter); var112_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var114_filter); var114_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var116_filter); var116_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var118_filter); var118_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var120_filter); var120_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var122_filter); var122_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var124_filter); var124_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var126_filter); var126_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var128_filter); var128_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var130_filter); var130_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var132_filter); var132_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var134_filter); var134_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var136_filter); var136_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var138_filter); var138_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var140_filter); var140_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var142_filter); var142_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var144_filter); var144_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var146_filter); var146_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var148_filter); var148_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var150_filter); var150_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var152_filter); var152_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var154_filter); var154_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var156_filter); var156_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var158_filter); var158_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var160_filter); var160_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var162_filter); var162_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var164_filter); var164_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var166_filter); var166_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var168_filter); var168_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var170_filter); var170_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var172_filter); var172_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var174_filter); var174_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var176_filter); var176_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var178_filter); var178_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var180_filter); var180_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var182_filter); var182_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var184_filter); var184_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var186_filter); var186_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var6_filter); var6_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var8_filter); var8_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var10_filter); var10_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var12_filter); var12_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var14_filter); var14_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var16_filter); var16_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var18_filter); var18_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var20_filter); var20_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var22_filter); var22_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var24_filter); var24_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var26_filter); var26_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var28_filter); var28_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var30_filter); var30_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var32_filter); var32_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var34_filter); var34_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var36_filter); var36_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var38_filter); var38_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var40_filter); var40_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var42_filter); var42_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var44_filter); var44_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var46_filter); var46_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var48_filter); var48_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var50_filter); var50_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var52_filter); var52_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var54_filter); var54_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var56_filter); var56_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var58_filter); var58_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var60_filter); var60_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var62_filter); var62_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var64_filter); var64_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var66_filter); var66_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var68_filter); var68_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var70_filter); var70_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var72_filter); var72_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var74_filter); var74_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var76_filter); var76_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var78_filter); var78_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var80_filter); var80_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var82_filter); var82_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var84_filter); var84_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var86_filter); var86_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var88_filter); var88_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var90_filter); var90_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var92_filter); var92_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var94_filter); var94_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var96_filter); var96_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var98_filter); var98_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var100_filter); var100_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var102_filter); var102_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var104_filter); var104_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var106_filter); var106_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var108_filter); var108_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var110_filter); var110_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var112_filter); var112_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var114_filter); var114_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var116_filter); var116_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var118_filter); var118_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var120_filter); var120_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var122_filter); var122_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var124_filter); var124_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var126_filter); var126_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var128_filter); var128_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var130_filter); var130_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var132_filter); var132_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var134_filter); var134_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var136_filter); var136_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var138_filter); var138_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var140_filter); var140_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var142_filter); var142_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var144_filter); var144_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var146_filter); var146_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var148_filter); var148_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var150_filter); var150_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var152_filter); var152_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var154_filter); var154_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var156_filter); var156_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var158_filter); var158_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var160_filter); var160_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var162_filter); var162_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var164_filter); var164_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var166_filter); var166_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var168_filter); var168_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var170_filter); var170_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var172_filter); var172_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var174_filter); var174_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var176_filter); var176_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var178_filter); var178_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var180_filter); var180_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var182_filter); var182_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var184_filter); var184_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var186_filter); var186_filter = null;
 				}
 			} // Enumerator
 			
@@ -123,7 +123,7 @@ namespace XmlToDataSet
 			private IEnumerable var1_filter_elements_qname;
 			public seq1290_filter(IEnumerable var1_filter_elements_qname) { this.var1_filter_elements_qname = var1_filter_elements_qname; }
 			public IEnumerator GetEnumerator() { return new Enumerator(this); }
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -166,8 +166,8 @@ namespace XmlToDataSet
 							// LossCFFromPrev8thYearFromAY child with a filing date. Later
 							// ScheduleCFL siblings are never tested, so a match in them alone does
 							// not count.
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter.Current))))
-								&& Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DateOfFiling", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter.Current))))))))) { break; }
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter.Current))))
+								&& Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DateOfFiling", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter.Current))))))))) { break; }
 							state = 2;
 						}
 						
@@ -176,7 +176,7 @@ namespace XmlToDataSet
 						return true;
 			L1:			
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 						return false;
 					}
 					return false;
@@ -185,7 +185,7 @@ namespace XmlToDataSet
 				{
 					// This may run before MoveNext has finished or after L1 has already released
 					// the enumerator. In the second case the field is null by then.
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 				}								
 			} // Enumerator
 
@@ -200,7 +200,7 @@ namespace XmlToDataSet
 			private IEnumerable var1_filter_elements_qname;
 			public seq1291_filter(IEnumerable var1_filter_elements_qname) { this.var1_filter_elements_qname = var1_filter_elements_qname; }
 			public IEnumerator GetEnumerator() { return new Enumerator(this); }
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -227,7 +227,7 @@ namespace XmlToDataSet
 						// Only the first item of the input sequence is searched for ITR3 children
 						// in the ITR3 namespace. An empty input gives no ITR3 root to search, so
 						// the filter yields nothing.
-						var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+						var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 			L0:			
 						while (true)
 						{
@@ -236,7 +236,7 @@ namespace XmlToDataSet
 							// An ITR3 element is kept only when it has at least one ScheduleCFL
 							// child. Elements without one are skipped, and enumeration continues
 							// with the next sibling.
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter_elements_qname.Current))) { break; }
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter_elements_qname.Current))) { break; }
 							state = 2;
 						}
 						
@@ -245,14 +245,14 @@ namespace XmlToDataSet
 						return true;
 			L1:			
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 						return false;
 					}
 					return false;
 				}
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 				}								
 			} // Enumerator
 
@@ -270,7 +270,7 @@ namespace XmlToDataSet
 			private IMFNode var3_current;
 			public seq1292_seq_(IMFNode var1_create_attribute_qname, QName var2_create_qname, IMFNode var3_current) { this.var1_create_attribute_qname = var1_create_attribute_qname; this.var2_create_qname = var2_create_qname; this.var3_current = var3_current; }
 			public IEnumerator GetEnumerator() { return new Enumerator(this); }
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -297,7 +297,7 @@ namespace XmlToDataSet
 								// The qname comes from the caller and the value is always "n". The
 								// order of the yields is fixed: the caller's attribute, then this
 								// one, then the value text.
-								current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+								current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 								++pos;
 								return true;
 							case 3:	
@@ -305,7 +305,7 @@ namespace XmlToDataSet
 								// This second attribute carries the value "d" and is emitted only
 								// in the date sequence. The amount sequence in seq1296_seq_ stops
 								// after the "n" attribute and has no such state.
-								current = Dalnezo.Functions.Core.CreateAttribute(Dalnezo.Functions.Core.CreateQName("f", ""), Dalnezo.Functions.Core.Box("d"));
+								current = Altova.Functions.Core.CreateAttribute(Altova.Functions.Core.CreateQName("f", ""), Altova.Functions.Core.Box("d"));
 								++pos;
 								return true;
 							case 4:
@@ -316,7 +316,7 @@ namespace XmlToDataSet
 								// turned into an Excel date serial, so a text of 2000-01-01
 								// becomes 36526. A malformed date is not caught here and
 								// surfaces from the parse call.
-								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.Functions.Xlsx.DateToXLSX(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DateOfFiling", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))));
+								current = Altova.CoreTypes.DoubleToString(Altova.Functions.Xlsx.DateToXLSX(Altova.CoreTypes.ParseDate(Altova.CoreTypes.NodeToString((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DateOfFiling", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))));
 								++pos;
 								return true;
 						}
@@ -339,7 +339,7 @@ namespace XmlToDataSet
 			private IEnumerable var1_filter_elements_qname;
 			public seq1293_filter(IEnumerable var1_filter_elements_qname) { this.var1_filter_elements_qname = var1_filter_elements_qname; }
 			public IEnumerator GetEnumerator() { return new Enumerator(this); }
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -373,7 +373,7 @@ namespace XmlToDataSet
 							// reads, down to HPLossCF. Because of that, every record yielded here
 							// has the node the amount conversion expects. Keep the two paths
 							// identical when changing either one.
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("HPLossCF", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter.Current))))))))) { break; }
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("HPLossCF", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter.Current))))))))) { break; }
 							state = 2;
 						}
 						
@@ -382,14 +382,14 @@ namespace XmlToDataSet
 						return true;
 			L1:			
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 						return false;
 					}
 					return false;
 				}
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 				}								
 			} // Enumerator
 
@@ -404,7 +404,7 @@ namespace XmlToDataSet
 			private IEnumerable var1_filter_elements_qname;
 			public seq1294_filter(IEnumerable var1_filter_elements_qname) { this.var1_filter_elements_qname = var1_filter_elements_qname; }
 			public IEnumerator GetEnumerator() { return new Enumerator(this); }
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -437,7 +437,7 @@ namespace XmlToDataSet
 							// This repeats the test in seq1290_filter, but on the feed that leads
 							// toward the HPLossCF path. The inner HPLossCF test in seq1293_filter
 							// depends on this level having already passed.
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter.Current))))) { break; }
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter.Current))))) { break; }
 							state = 2;
 						}
 						
@@ -446,14 +446,14 @@ namespace XmlToDataSet
 						return true;
 			L1:			
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 						return false;
 					}
 					return false;
 				}
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 				}								
 			} // Enumerator
 
@@ -468,7 +468,7 @@ namespace XmlToDataSet
 			private IEnumerable var1_filter_elements_qname;
 			public seq1295_filter(IEnumerable var1_filter_elements_qname) { this.var1_filter_elements_qname = var1_filter_elements_qname; }
 			public IEnumerator GetEnumerator() { return new Enumerator(this); }
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -495,13 +495,13 @@ namespace XmlToDataSet
 						// This is the same ITR3 lookup as in seq1291_filter, rebuilt separately
 						// for the house-property loss chain. It reads only the first item of the
 						// input.
-						var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+						var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 			L0:			
 						while (true)
 						{
 							state = 2;
 							if (!var2_filter_elements_qname.MoveNext())	{ state = 3; goto L1; }
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter_elements_qname.Current))) { break; }
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter_elements_qname.Current))) { break; }
 							state = 2;
 						}
 						
@@ -510,14 +510,14 @@ namespace XmlToDataSet
 						return true;
 			L1:			
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 						return false;
 					}
 					return false;
 				}
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 				}								
 			} // Enumerator
 
@@ -534,7 +534,7 @@ namespace XmlToDataSet
 			private IMFNode var3_current;
 			public seq1296_seq_(IMFNode var1_create_attribute_qname, QName var2_create_qname, IMFNode var3_current) { this.var1_create_attribute_qname = var1_create_attribute_qname; this.var2_create_qname = var2_create_qname; this.var3_current = var3_current; }
 			public IEnumerator GetEnumerator() { return new Enumerator(this); }
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -558,7 +558,7 @@ namespace XmlToDataSet
 								return true;
 							case 2:	
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+								current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 								++pos;
 								return true;
 							case 3:
@@ -569,7 +569,7 @@ namespace XmlToDataSet
 								// unsigned step has no room for a negative value, so what happens
 								// on a negative loss depends on that conversion and not on this
 								// code.
-								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("HPLossCF", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
+								current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("HPLossCF", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
 								++pos;
 								return true;
 						}
@@ -588,7 +588,7 @@ namespace XmlToDataSet
 			private IEnumerable var1_filter_elements_qname;
 			public seq1297_filter(IEnumerable var1_filter_elements_qname) { this.var1_filter_elements_qname = var1_filter_elements_qname; }
 			public IEnumerator GetEnumerator() { return new Enumerator(this); }
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;

@@ -8,9 +8,9 @@ namespace XmlToDataSet {
 	using System.Data.OleDb;
 	
 
-	public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider {
+	public partial class MappingMapToExcel_file_3 : Altova.TraceProvider {
 		partial class seq1308_seq_ : System.Collections.IEnumerable {
-			partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, IEnumerator, IDisposable {
+			partial class Enumerator : Altova.Mapforce.IMFEnumerator, IEnumerator, IDisposable {
 				public bool MoveNext() {
 					// State 0 marks the end of the sequence; once a case sets it, any further
 					// MoveNext call returns false.
@@ -27,7 +27,7 @@ namespace XmlToDataSet {
 							return true;
 						case 2:
 							state = 3; 
-							current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+							current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 							pos++; 
 							return true;
 						case 3:
@@ -39,7 +39,7 @@ namespace XmlToDataSet {
 							// value, so the conversion fails or wraps rather than yielding a
 							// negative number; keep the ULong step in mind before feeding signed
 							// data here.
-							current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossFrmSpecifiedBusCF", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
+							current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossFrmSpecifiedBusCF", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
 							pos++; 
 							return true;
 						}
@@ -65,7 +65,7 @@ namespace XmlToDataSet {
 			public IEnumerator GetEnumerator() {
 				return new Enumerator(this);
 			}
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator, IEnumerator, IDisposable {
+			class Enumerator : Altova.Mapforce.IMFEnumerator, IEnumerator, IDisposable {
 				public Enumerator(seq1309_filter closure) {
 					this.closure = closure;
 				}
@@ -109,7 +109,7 @@ namespace XmlToDataSet {
 								// / CarryFwdLossDetail path holds at least one STCGLossCF element
 								// pass. This guard is what lets the value reader for STCGLossCF
 								// follow the same path without finding it empty.
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("STCGLossCF", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))))
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("STCGLossCF", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))))))
 									break;
 								state = 2; 
 							}
@@ -120,7 +120,7 @@ namespace XmlToDataSet {
 							state = 0; 
 							// The inner enumerator is disposed and cleared when it runs out, so a
 							// later Dispose call finds null and has nothing left to release.
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); 
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter); 
 							var2_filter = null;
 							return false;
 						}
@@ -129,7 +129,7 @@ namespace XmlToDataSet {
 				}
 
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 				private object current;
@@ -153,7 +153,7 @@ namespace XmlToDataSet {
 			public IEnumerator GetEnumerator() {
 				return new Enumerator(this);
 			}
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator, IEnumerator, IDisposable {
+			class Enumerator : Altova.Mapforce.IMFEnumerator, IEnumerator, IDisposable {
 				public Enumerator(seq1310_filter closure) {
 					this.closure = closure;
 				}
@@ -188,7 +188,7 @@ namespace XmlToDataSet {
 								// The check only looks under the first ScheduleCFL; a
 								// LossCFFromPrev8thYearFromAY that sits under a later ScheduleCFL
 								// does not count.
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))
 									break;
 								state = 2; 
 							}
@@ -197,7 +197,7 @@ namespace XmlToDataSet {
 							return true;
 						case 3:
 							state = 0; 
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); 
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter); 
 							var2_filter = null;
 							return false;
 						}
@@ -206,7 +206,7 @@ namespace XmlToDataSet {
 				}
 
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 				private object current;
@@ -229,7 +229,7 @@ namespace XmlToDataSet {
 			public IEnumerator GetEnumerator() {
 				return new Enumerator(this);
 			}
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator, IEnumerator, IDisposable {
+			class Enumerator : Altova.Mapforce.IMFEnumerator, IEnumerator, IDisposable {
 				public Enumerator(seq1311_filter closure) {
 					this.closure = closure;
 				}
@@ -255,7 +255,7 @@ namespace XmlToDataSet {
 							// Only the first input node is looked at. With an empty input, First
 							// has no node to return, and how FilterElements handles that decides
 							// whether the sequence is empty or fails.
-							var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							goto case 2;
 						case 2:
 							while (true) {
@@ -267,7 +267,7 @@ namespace XmlToDataSet {
 								// ITR3 elements with no ScheduleCFL are skipped quietly, so a
 								// return without that schedule adds no rows instead of adding
 								// empty ones.
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
 									break;
 								state = 2; 
 							}
@@ -278,7 +278,7 @@ namespace XmlToDataSet {
 							state = 0; 
 							// The enumerator is released as soon as the ITR3 elements run out,
 							// without waiting for the caller to call Dispose.
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); 
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); 
 							var2_filter_elements_qname = null;
 							return false;
 						}
@@ -287,7 +287,7 @@ namespace XmlToDataSet {
 				}
 
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 				private object current;
@@ -302,10 +302,10 @@ namespace XmlToDataSet {
 		/// "n", and the whole-number text of the first STCGLossCF value.
 		/// </summary>
 		class seq1312_seq_ : System.Collections.IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq1312_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq1312_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
@@ -313,7 +313,7 @@ namespace XmlToDataSet {
 			public IEnumerator GetEnumerator() {
 				return new Enumerator(this);
 			}
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator, IEnumerator, IDisposable {
+			class Enumerator : Altova.Mapforce.IMFEnumerator, IEnumerator, IDisposable {
 				public Enumerator(seq1312_seq_ closure) {
 					this.closure = closure;
 				}
@@ -341,7 +341,7 @@ namespace XmlToDataSet {
 							return true;
 						case 2:
 							state = 3; 
-							current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+							current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 							pos++; 
 							return true;
 						case 3:
@@ -350,7 +350,7 @@ namespace XmlToDataSet {
 							// truncated and a negative value fails or wraps at the unsigned step.
 							// Text that does not parse as a decimal makes ParseDecimal fail during
 							// enumeration.
-							current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("STCGLossCF", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
+							current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("STCGLossCF", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
 							pos++; 
 							return true;
 						}
@@ -383,7 +383,7 @@ namespace XmlToDataSet {
 			public IEnumerator GetEnumerator() {
 				return new Enumerator(this);
 			}
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator, IEnumerator, IDisposable {
+			class Enumerator : Altova.Mapforce.IMFEnumerator, IEnumerator, IDisposable {
 				public Enumerator(seq1313_filter closure) {
 					this.closure = closure;
 				}
@@ -415,7 +415,7 @@ namespace XmlToDataSet {
 									state = 3;
 									goto case 3;
 								}
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LTCGLossCF", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))))
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LTCGLossCF", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))))))
 									break;
 								state = 2; 
 							}
@@ -424,7 +424,7 @@ namespace XmlToDataSet {
 							return true;
 						case 3:
 							state = 0; 
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); 
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter); 
 							var2_filter = null;
 							return false;
 						}
@@ -433,7 +433,7 @@ namespace XmlToDataSet {
 				}
 
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 				private object current;
@@ -457,7 +457,7 @@ namespace XmlToDataSet {
 			public IEnumerator GetEnumerator() {
 				return new Enumerator(this);
 			}
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator, IEnumerator, IDisposable {
+			class Enumerator : Altova.Mapforce.IMFEnumerator, IEnumerator, IDisposable {
 				public Enumerator(seq1314_filter closure) {
 					this.closure = closure;
 				}
@@ -489,7 +489,7 @@ namespace XmlToDataSet {
 									state = 3;
 									goto case 3;
 								}
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))
 									break;
 								state = 2; 
 							}
@@ -498,7 +498,7 @@ namespace XmlToDataSet {
 							return true;
 						case 3:
 							state = 0; 
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); 
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter); 
 							var2_filter = null;
 							return false;
 						}
@@ -507,7 +507,7 @@ namespace XmlToDataSet {
 				}
 
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 				private object current;
@@ -530,7 +530,7 @@ namespace XmlToDataSet {
 			public IEnumerator GetEnumerator() {
 				return new Enumerator(this);
 			}
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator, IEnumerator, IDisposable {
+			class Enumerator : Altova.Mapforce.IMFEnumerator, IEnumerator, IDisposable {
 				public Enumerator(seq1315_filter closure) {
 					this.closure = closure;
 				}
@@ -553,7 +553,7 @@ namespace XmlToDataSet {
 						switch (state) {
 						case 1:
 							state = 2;
-							var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							goto case 2;
 						case 2:
 							while (true) {
@@ -562,7 +562,7 @@ namespace XmlToDataSet {
 									state = 3;
 									goto case 3;
 								}
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
 									break;
 								state = 2; 
 							}
@@ -571,7 +571,7 @@ namespace XmlToDataSet {
 							return true;
 						case 3:
 							state = 0; 
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); 
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); 
 							var2_filter_elements_qname = null;
 							return false;
 						}
@@ -580,7 +580,7 @@ namespace XmlToDataSet {
 				}
 
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 				private object current;
@@ -595,10 +595,10 @@ namespace XmlToDataSet {
 		/// attribute node, attribute "n", whole-number text.
 		/// </summary>
 		class seq1316_seq_ : System.Collections.IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq1316_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq1316_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
@@ -606,7 +606,7 @@ namespace XmlToDataSet {
 			public IEnumerator GetEnumerator() {
 				return new Enumerator(this);
 			}
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator, IEnumerator, IDisposable {
+			class Enumerator : Altova.Mapforce.IMFEnumerator, IEnumerator, IDisposable {
 				public Enumerator(seq1316_seq_ closure) {
 					this.closure = closure;
 				}
@@ -634,14 +634,14 @@ namespace XmlToDataSet {
 							return true;
 						case 2:
 							state = 3; 
-							current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+							current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 							pos++; 
 							return true;
 						case 3:
 							state = 0; 
 							// Any fraction in LTCGLossCF is dropped, and a negative value cannot
 							// pass through the unsigned step.
-							current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LTCGLossCF", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
+							current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LTCGLossCF", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
 							pos++; 
 							return true;
 						}
@@ -671,7 +671,7 @@ namespace XmlToDataSet {
 			public IEnumerator GetEnumerator() {
 				return new Enumerator(this);
 			}
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator, IEnumerator, IDisposable {
+			class Enumerator : Altova.Mapforce.IMFEnumerator, IEnumerator, IDisposable {
 				public Enumerator(seq1317_filter closure) {
 					this.closure = closure;
 				}
@@ -703,7 +703,7 @@ namespace XmlToDataSet {
 									state = 3;
 									goto case 3;
 								}
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("OthSrcLossRaceHorseCF", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))))
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("OthSrcLossRaceHorseCF", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))))))
 									break;
 								state = 2; 
 							}
@@ -712,7 +712,7 @@ namespace XmlToDataSet {
 							return true;
 						case 3:
 							state = 0; 
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); 
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter); 
 							var2_filter = null;
 							return false;
 						}
@@ -721,7 +721,7 @@ namespace XmlToDataSet {
 				}
 
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 				private object current;
@@ -744,7 +744,7 @@ namespace XmlToDataSet {
 			public IEnumerator GetEnumerator() {
 				return new Enumerator(this);
 			}
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator, IEnumerator, IDisposable {
+			class Enumerator : Altova.Mapforce.IMFEnumerator, IEnumerator, IDisposable {
 				public Enumerator(seq1318_filter closure) {
 					this.closure = closure;
 				}
@@ -776,7 +776,7 @@ namespace XmlToDataSet {
 									state = 3;
 									goto case 3;
 								}
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))
 									break;
 								state = 2; 
 							}
@@ -785,7 +785,7 @@ namespace XmlToDataSet {
 							return true;
 						case 3:
 							state = 0; 
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); 
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter); 
 							var2_filter = null;
 							return false;
 						}
@@ -794,7 +794,7 @@ namespace XmlToDataSet {
 				}
 
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 				private object current;
@@ -813,7 +813,7 @@ namespace XmlToDataSet {
 			public IEnumerator GetEnumerator() {
 				return new Enumerator(this);
 			}
-			partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, IEnumerator, IDisposable {
+			partial class Enumerator : Altova.Mapforce.IMFEnumerator, IEnumerator, IDisposable {
 				public Enumerator(seq1319_filter closure) {
 					this.closure = closure;
 				}

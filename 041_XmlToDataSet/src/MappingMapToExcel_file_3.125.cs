@@ -1,10 +1,10 @@
 using System.Collections;
 using System.Xml.Schema;
 using System.Xml.XPath;
-using Dalnezo;
-using Dalnezo.Mapforce;
-using Dalnezo.Types;
-using Functions = Dalnezo.Functions;
+using Altova;
+using Altova.Mapforce;
+using Altova.Types;
+using Functions = Altova.Functions;
 namespace XmlToDataSet
 {
 	public partial class MappingMapToExcel_file_3: TraceProvider

@@ -2,14 +2,14 @@ using System;
 using System.Collections;
 using System.Xml.Serialization;
 using System.Xml.Xsl;
-using Dalnezo;
-using Dalnezo.Functions;
-using Dalnezo.Mapforce;
+using Altova;
+using Altova.Functions;
+using Altova.Mapforce;
 namespace XmlToDataSet
 {
-public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider {
+public partial class MappingMapToExcel_file_3 : Altova.TraceProvider {
 	private partial class seq1363_filter : System.Collections.IEnumerable {
-		private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+		private partial class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 			public bool MoveNext() {
 				// The state machine works like this. State 1 means not started, state 2 means the
 				// inner filter is open and being read, state 3 means that enumerator is exhausted,
@@ -42,7 +42,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider {
 						// looks only at the first matching child, so a LossFrmSpecBusCF under a
 						// second CarryFwdLossDetail or a later schedule is ignored. This matches
 						// how seq1366_seq_ reads the value.
-						if(Core.Exists(Core.FilterElements(Core.CreateQName("LossFrmSpecBusCF", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("LossCFFromPrev6thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))))) {
+						if(Core.Exists(Core.FilterElements(Core.CreateQName("LossFrmSpecBusCF", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("LossCFFromPrev6thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current))))))))) {
 							break;
 						}
 						state = 2;
@@ -56,7 +56,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider {
 					state = 0;
 					// When input runs out, the inner enumerator is released and set to null.
 					// Because state is 0, later MoveNext calls return false without touching it.
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 					return false;
 				}
@@ -68,7 +68,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider {
 			/// null. In both cases it passes through the same Altova dispose helper.
 			/// </summary>
 			public void Dispose() {
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 				var2_filter = null;
 			}
 		}
@@ -86,7 +86,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider {
 		public System.Collections.IEnumerator GetEnumerator() {
 			return new MappingMapToExcel_file_3.seq1364_filter.Enumerator(this);
 		}
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+		private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 			private object current;
 			private int pos = 0;
 			private MappingMapToExcel_file_3.seq1364_filter closure;
@@ -128,7 +128,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider {
 						// This is the middle stage of the filter chain. It keeps returns whose
 						// first ScheduleCFL holds a LossCFFromPrev6thYearFromAY, and
 						// seq1363_filter then tests deeper elements of those same returns.
-						if(Core.Exists(Core.FilterElements(Core.CreateQName("LossCFFromPrev6thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))) {
+						if(Core.Exists(Core.FilterElements(Core.CreateQName("LossCFFromPrev6thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current))))) {
 							break;
 						}
 						state = 2;
@@ -138,7 +138,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider {
 					return true;
 					L1:
 					state = 0;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 					return false;
 				}
@@ -146,7 +146,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider {
 			}
 			
 			public void Dispose() {
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 				var2_filter = null;
 			}
 		}
@@ -160,7 +160,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider {
 		public System.Collections.IEnumerator GetEnumerator() {
 			return new MappingMapToExcel_file_3.seq1365_filter.Enumerator(this);
 		}
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+		private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 			private object current;
 			private int pos = 0;
 			private MappingMapToExcel_file_3.seq1365_filter closure;
@@ -192,7 +192,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider {
 					// Only the first node of the input sequence is used as the document root, and
 					// each ITR3 child under it is a candidate. If the input is empty, Core.First
 					// has no node to give.
-					var2_filter_elements_qname = Core.FilterElements(Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+					var2_filter_elements_qname = Core.FilterElements(Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (Altova.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 					L0:
 					while(true) {
 						state = 2;
@@ -202,7 +202,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider {
 						}
 						// An ITR3 with no ScheduleCFL child is skipped here, so the outer filters
 						// only ever see returns that have the schedule.
-						if(Core.Exists(Core.FilterElements(Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
+						if(Core.Exists(Core.FilterElements(Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
 							break;
 						}
 						state = 2;
@@ -212,7 +212,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider {
 					return true;
 					L1:
 					state = 0;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 					return false;
 				}
@@ -220,7 +220,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider {
 			}
 			
 			public void Dispose() {
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 				var2_filter_elements_qname = null;
 			}
 		}
@@ -231,11 +231,11 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider {
 	/// this order, so do not reorder the cases.
 	/// </summary>
 	private class seq1366_seq_ : System.Collections.IEnumerable {
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Types.QName var2_create_qname;
-		private Dalnezo.Mapforce.IMFNode var3_current;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Types.QName var2_create_qname;
+		private Altova.Mapforce.IMFNode var3_current;
 		
-		public seq1366_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+		public seq1366_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_qname = var2_create_qname;
 			this.var3_current = var3_current;
@@ -243,7 +243,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider {
 		public System.Collections.IEnumerator GetEnumerator() {
 			return new MappingMapToExcel_file_3.seq1366_seq_.Enumerator(this);
 		}
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+		private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 			private object current;
 			private int pos = 0;
 			private MappingMapToExcel_file_3.seq1366_seq_ closure;
@@ -285,7 +285,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider {
 							// "12345.67" becomes 12345 when converted to integer, so the cell gets
 							// a whole number. A negative amount cannot be represented as ulong, so
 							// negative losses do not come through as negative cells.
-							current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("LossFrmSpecBusCF", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("LossCFFromPrev6thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
+							current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("LossFrmSpecBusCF", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("LossCFFromPrev6thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
 							pos++;
 							return true;
 					}
@@ -309,7 +309,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider {
 		public System.Collections.IEnumerator GetEnumerator() {
 			return new MappingMapToExcel_file_3.seq1367_filter.Enumerator(this);
 		}
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+		private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 			private object current;
 			private int pos = 0;
 			private MappingMapToExcel_file_3.seq1367_filter closure;
@@ -349,7 +349,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider {
 						// This is the same chain as seq1363_filter, with LossFrmSpecifiedBusCF as
 						// the last element. The two element names differ, and each filter feeds
 						// its own cell sequence.
-						if(Core.Exists(Core.FilterElements(Core.CreateQName("LossFrmSpecifiedBusCF", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("LossCFFromPrev6thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))))) {
+						if(Core.Exists(Core.FilterElements(Core.CreateQName("LossFrmSpecifiedBusCF", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("LossCFFromPrev6thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current))))))))) {
 							break;
 						}
 						state = 2;
@@ -359,7 +359,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider {
 					return true;
 					L1:
 					state = 0;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 					return false;
 				}
@@ -367,7 +367,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider {
 			}
 			
 			public void Dispose() {
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 				var2_filter = null;
 			}
 		}
@@ -381,7 +381,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider {
 		public System.Collections.IEnumerator GetEnumerator() {
 			return new MappingMapToExcel_file_3.seq1368_filter.Enumerator(this);
 		}
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+		private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 			private object current;
 			private int pos = 0;
 			private MappingMapToExcel_file_3.seq1368_filter closure;
@@ -418,7 +418,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider {
 							state = 3;
 							goto L1;
 						}
-						if(Core.Exists(Core.FilterElements(Core.CreateQName("LossCFFromPrev6thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))) {
+						if(Core.Exists(Core.FilterElements(Core.CreateQName("LossCFFromPrev6thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current))))) {
 							break;
 						}
 						state = 2;
@@ -428,7 +428,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider {
 					return true;
 					L1:
 					state = 0;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 					return false;
 				}
@@ -436,7 +436,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider {
 			}
 			
 			public void Dispose() {
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 				var2_filter = null;
 			}
 		}
@@ -450,7 +450,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider {
 		public System.Collections.IEnumerator GetEnumerator() {
 			return new MappingMapToExcel_file_3.seq1369_filter.Enumerator(this);
 		}
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+		private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 			private object current;
 			private int pos = 0;
 			private MappingMapToExcel_file_3.seq1369_filter closure;
@@ -481,7 +481,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider {
 					state = 2;
 					// This uses the same root and ITR3 step as seq1365_filter. Only the first
 					// input node is searched.
-					var2_filter_elements_qname = Core.FilterElements(Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+					var2_filter_elements_qname = Core.FilterElements(Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (Altova.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 					L0:
 					while(true) {
 						state = 2;
@@ -489,7 +489,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider {
 							state = 3;
 							goto L1;
 						}
-						if(Core.Exists(Core.FilterElements(Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
+						if(Core.Exists(Core.FilterElements(Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
 							break;
 						}
 						state = 2;
@@ -499,7 +499,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider {
 					return true;
 					L1:
 					state = 0;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 					return false;
 				}
@@ -507,7 +507,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider {
 			}
 			
 			public void Dispose() {
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 				var2_filter_elements_qname = null;
 			}
 		}
@@ -517,11 +517,11 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider {
 	/// LossFrmSpecifiedBusCF instead.
 	/// </summary>
 	private class seq1370_seq_ : System.Collections.IEnumerable {
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Types.QName var2_create_qname;
-		private Dalnezo.Mapforce.IMFNode var3_current;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Types.QName var2_create_qname;
+		private Altova.Mapforce.IMFNode var3_current;
 		
-		public seq1370_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+		public seq1370_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_qname = var2_create_qname;
 			this.var3_current = var3_current;
@@ -529,7 +529,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider {
 		public System.Collections.IEnumerator GetEnumerator() {
 			return new MappingMapToExcel_file_3.seq1370_seq_.Enumerator(this);
 		}
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+		private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 			private object current;
 			private int pos = 0;
 			private MappingMapToExcel_file_3.seq1370_seq_ closure;
@@ -563,7 +563,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider {
 							// LossFrmSpecifiedBusCF. For "980.5" the integer step gives 980 and
 							// the cell text is the double 980 written as a string. The element
 							// path must exist, which seq1367_filter checks first.
-							current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("LossFrmSpecifiedBusCF", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("LossCFFromPrev6thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
+							current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("LossFrmSpecifiedBusCF", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("LossCFFromPrev6thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
 							pos++;
 							return true;
 					}
@@ -586,7 +586,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider {
 			// seq1372_filter and seq1373_filter.
 			return new MappingMapToExcel_file_3.seq1371_filter.Enumerator(this);
 		}
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+		private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 			private object current;
 			private int pos = 0;
 			private MappingMapToExcel_file_3.seq1371_filter closure;
@@ -625,7 +625,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider {
 						}
 						// This filter requires STCGLossCF under the first CarryFwdLossDetail of
 						// the first LossCFFromPrev6thYearFromAY of the first ScheduleCFL.
-						if(Core.Exists(Core.FilterElements(Core.CreateQName("STCGLossCF", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("LossCFFromPrev6thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))))) {
+						if(Core.Exists(Core.FilterElements(Core.CreateQName("STCGLossCF", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("LossCFFromPrev6thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current))))))))) {
 							break;
 						}
 						state = 2;
@@ -635,7 +635,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider {
 					return true;
 					L1:
 					state = 0;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 					return false;
 				}
@@ -643,7 +643,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider {
 			}
 			
 			public void Dispose() {
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 				var2_filter = null;
 			}
 		}
@@ -657,7 +657,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider {
 		public System.Collections.IEnumerator GetEnumerator() {
 			return new MappingMapToExcel_file_3.seq1372_filter.Enumerator(this);
 		}
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+		private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 			private object current;
 			private int pos = 0;
 			private MappingMapToExcel_file_3.seq1372_filter closure;
@@ -694,7 +694,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider {
 							state = 3;
 							goto L1;
 						}
-						if(Core.Exists(Core.FilterElements(Core.CreateQName("LossCFFromPrev6thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))) {
+						if(Core.Exists(Core.FilterElements(Core.CreateQName("LossCFFromPrev6thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current))))) {
 							break;
 						}
 						state = 2;
@@ -704,7 +704,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider {
 					return true;
 					L1:
 					state = 0;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 					return false;
 				}
@@ -712,7 +712,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider {
 			}
 			
 			public void Dispose() {
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 				var2_filter = null;
 			}
 		}
@@ -726,7 +726,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider {
 		public System.Collections.IEnumerator GetEnumerator() {
 			return new MappingMapToExcel_file_3.seq1373_filter.Enumerator(this);
 		}
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+		private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 			private object current;
 			private int pos = 0;
 			private MappingMapToExcel_file_3.seq1373_filter closure;
@@ -755,7 +755,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider {
 							continue;
 					}
 					state = 2;
-					var2_filter_elements_qname = Core.FilterElements(Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+					var2_filter_elements_qname = Core.FilterElements(Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (Altova.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 					L0:
 					while(true) {
 						state = 2;
@@ -763,7 +763,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider {
 							state = 3;
 							goto L1;
 						}
-						if(Core.Exists(Core.FilterElements(Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
+						if(Core.Exists(Core.FilterElements(Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
 							break;
 						}
 						state = 2;
@@ -773,7 +773,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider {
 					return true;
 					L1:
 					state = 0;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 					return false;
 				}
@@ -781,17 +781,17 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider {
 			}
 			
 			public void Dispose() {
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 				var2_filter_elements_qname = null;
 			}
 		}
 	}
 	private partial class seq1374_seq_ : System.Collections.IEnumerable {
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Types.QName var2_create_qname;
-		private Dalnezo.Mapforce.IMFNode var3_current;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Types.QName var2_create_qname;
+		private Altova.Mapforce.IMFNode var3_current;
 		
-		public seq1374_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+		public seq1374_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_qname = var2_create_qname;
 			this.var3_current = var3_current;
@@ -799,7 +799,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider {
 		public System.Collections.IEnumerator GetEnumerator() {
 			return new MappingMapToExcel_file_3.seq1374_seq_.Enumerator(this);
 		}
-		private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+		private partial class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 			private object current;
 			private int pos = 0;
 			private MappingMapToExcel_file_3.seq1374_seq_ closure;

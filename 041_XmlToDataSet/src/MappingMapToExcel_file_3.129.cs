@@ -1,9 +1,9 @@
 using System;
 
 namespace XmlToDataSet {
-	public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider {
+	public partial class MappingMapToExcel_file_3 : Altova.TraceProvider {
 		partial class seq1374_seq_ : System.Collections.IEnumerable {
-			partial class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator {
+			partial class Enumerator : global::Altova.Mapforce.IMFEnumerator {
 				public bool MoveNext () {
 					// Each case sets the next state before returning, so the sequence has exactly
 					// three items and then ends. State 0 means finished.
@@ -22,7 +22,7 @@ namespace XmlToDataSet {
 								// the value "n". It sits between the passed-in attribute and the
 								// amount, and the consumer gets the three items in exactly this
 								// order.
-								current = global::Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, global::Dalnezo.Functions.Core.Box("n"));
+								current = global::Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, global::Altova.Functions.Core.Box("n"));
 								pos++;
 								return true;
 							case 3:
@@ -35,7 +35,7 @@ namespace XmlToDataSet {
 								// before a document reaches here. Text "1500" parses to decimal
 								// 1500, stays 1500 through the integer, unsigned long, decimal and
 								// double steps, and is emitted as a string.
-								current = global::Dalnezo.CoreTypes.DoubleToString(global::Dalnezo.CoreTypes.DecimalToDouble(global::Dalnezo.CoreTypes.ULongToDecimal(global::Dalnezo.CoreTypes.DecimalToULong(global::Dalnezo.CoreTypes.DecimalToInteger(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("STCGLossCF", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("LossCFFromPrev6thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
+								current = global::Altova.CoreTypes.DoubleToString(global::Altova.CoreTypes.DecimalToDouble(global::Altova.CoreTypes.ULongToDecimal(global::Altova.CoreTypes.DecimalToULong(global::Altova.CoreTypes.DecimalToInteger(global::Altova.CoreTypes.ParseDecimal(global::Altova.CoreTypes.NodeToString((global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("STCGLossCF", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("LossCFFromPrev6thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
 								pos++;
 								return true;
 						}
@@ -63,7 +63,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 
-			class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator {
+			class Enumerator : global::Altova.Mapforce.IMFEnumerator {
 				Object current;
 				int pos;
 				seq1375_filter closure;
@@ -114,7 +114,7 @@ namespace XmlToDataSet {
 								}
 								// This tests existence only. An empty LTCGLossCF still passes, and
 								// its text is parsed later.
-								if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LTCGLossCF", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev6thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)var2_filter_.Current))))))))) {
+								if (!Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LTCGLossCF", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev6thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)var2_filter_.Current))))))))) {
 									break;
 								}
 								current = var2_filter_.Current;
@@ -125,7 +125,7 @@ namespace XmlToDataSet {
 								// The inner enumerator is released as soon as it is exhausted. It
 								// is set to null so that a later Dispose call does not repeat the
 								// release.
-								global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_);
+								global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_);
 								var2_filter_ = null;
 								return false;
 						}
@@ -134,7 +134,7 @@ namespace XmlToDataSet {
 				}
 
                 public void Dispose() {
-                    global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_);
+                    global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_);
                     var2_filter_ = null;
                 }
             }
@@ -154,7 +154,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 
-			class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator {
+			class Enumerator : global::Altova.Mapforce.IMFEnumerator {
 				Object current;
 				int pos;
 				seq1376_filter closure;
@@ -194,7 +194,7 @@ namespace XmlToDataSet {
 									state = 3;
 									break;
 								}
-								if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev6thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)var2_filter_.Current))))) {
+								if (!Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev6thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)var2_filter_.Current))))) {
 									break;
 								}
 								current = var2_filter_.Current;
@@ -202,7 +202,7 @@ namespace XmlToDataSet {
 								return true;
 							case 3:
 								state = 0;
-								global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_);
+								global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_);
 								var2_filter_ = null;
 								return false;
 						}
@@ -211,7 +211,7 @@ namespace XmlToDataSet {
 				}
 
                 public void Dispose() {
-                    global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_);
+                    global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_);
                     var2_filter_ = null;
                 }
             }
@@ -232,7 +232,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 
-			class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator {
+			class Enumerator : global::Altova.Mapforce.IMFEnumerator {
 				Object current;
 				int pos;
 				seq1377_filter closure;
@@ -265,7 +265,7 @@ namespace XmlToDataSet {
 								// ITR3 is matched in its own namespace, while every schedule
 								// element below it uses the master namespace. The two URIs must
 								// not be swapped.
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							case 2:
 								state = 2;
@@ -273,7 +273,7 @@ namespace XmlToDataSet {
 									state = 3;
 									break;
 								}
-								if (!global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
+								if (!global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
 									break;
 								}
 								current = var2_filter_elements_qname.Current;
@@ -281,7 +281,7 @@ namespace XmlToDataSet {
 								return true;
 							case 3:
 								state = 0;
-								global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+								global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 								var2_filter_elements_qname = null;
 								return false;
 						}
@@ -290,7 +290,7 @@ namespace XmlToDataSet {
 				}
 
                 public void Dispose() {
-                    global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                    global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                     var2_filter_elements_qname = null;
                 }
             }
@@ -300,11 +300,11 @@ namespace XmlToDataSet {
 		/// seq1375_filter checks for that element before a document is used here.
 		/// </summary>
 		class seq1378_seq_ : System.Collections.IEnumerable {
-			global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			global::Dalnezo.Types.QName var2_create_qname;
-			global::Dalnezo.Mapforce.IMFNode var3_current;
+			global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			global::Altova.Types.QName var2_create_qname;
+			global::Altova.Mapforce.IMFNode var3_current;
 
-			public seq1378_seq_ (global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Types.QName var2_create_qname, global::Dalnezo.Mapforce.IMFNode var3_current) {
+			public seq1378_seq_ (global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Types.QName var2_create_qname, global::Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
@@ -314,7 +314,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 
-			class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator {
+			class Enumerator : global::Altova.Mapforce.IMFEnumerator {
 				Object current;
 				int pos;
 				seq1378_seq_ closure;
@@ -347,7 +347,7 @@ namespace XmlToDataSet {
 								return true;
 							case 2:
 								state = 3;
-								current = global::Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, global::Dalnezo.Functions.Core.Box("n"));
+								current = global::Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, global::Altova.Functions.Core.Box("n"));
 								pos++;
 								return true;
 							case 3:
@@ -355,7 +355,7 @@ namespace XmlToDataSet {
 								// This is the same conversion chain as the STCG amount, and the
 								// same First-only rule applies at each level. Only the leaf
 								// element name differs.
-								current = global::Dalnezo.CoreTypes.DoubleToString(global::Dalnezo.CoreTypes.DecimalToDouble(global::Dalnezo.CoreTypes.ULongToDecimal(global::Dalnezo.CoreTypes.DecimalToULong(global::Dalnezo.CoreTypes.DecimalToInteger(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("LTCGLossCF", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("LossCFFromPrev6thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
+								current = global::Altova.CoreTypes.DoubleToString(global::Altova.CoreTypes.DecimalToDouble(global::Altova.CoreTypes.ULongToDecimal(global::Altova.CoreTypes.DecimalToULong(global::Altova.CoreTypes.DecimalToInteger(global::Altova.CoreTypes.ParseDecimal(global::Altova.CoreTypes.NodeToString((global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("LTCGLossCF", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("LossCFFromPrev6thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
 								pos++;
 								return true;
 						}
@@ -382,7 +382,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 
-			class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator {
+			class Enumerator : global::Altova.Mapforce.IMFEnumerator {
 				Object current;
 				int pos;
 				seq1379_filter closure;
@@ -425,7 +425,7 @@ namespace XmlToDataSet {
 								}
 								// Only existence is tested here. The value is not read until
 								// seq1382_seq_ runs.
-								if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("OthSrcLossRaceHorseCF", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev6thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)var2_filter_.Current))))))))) {
+								if (!Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("OthSrcLossRaceHorseCF", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev6thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)var2_filter_.Current))))))))) {
 									break;
 								}
 								current = var2_filter_.Current;
@@ -433,7 +433,7 @@ namespace XmlToDataSet {
 								return true;
 							case 3:
 								state = 0;
-								global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_);
+								global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_);
 								var2_filter_ = null;
 								return false;
 						}
@@ -442,7 +442,7 @@ namespace XmlToDataSet {
 				}
 
                 public void Dispose() {
-                    global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_);
+                    global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_);
                     var2_filter_ = null;
                 }
             }
@@ -462,7 +462,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 
-			class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator {
+			class Enumerator : global::Altova.Mapforce.IMFEnumerator {
 				Object current;
 				int pos;
 				seq1380_filter closure;
@@ -500,7 +500,7 @@ namespace XmlToDataSet {
 									state = 3;
 									break;
 								}
-								if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev6thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)var2_filter_.Current))))) {
+								if (!Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev6thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)var2_filter_.Current))))) {
 									break;
 								}
 								current = var2_filter_.Current;
@@ -508,7 +508,7 @@ namespace XmlToDataSet {
 								return true;
 							case 3:
 								state = 0;
-								global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_);
+								global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_);
 								var2_filter_ = null;
 								return false;
 						}
@@ -517,7 +517,7 @@ namespace XmlToDataSet {
 				}
 
                 public void Dispose() {
-                    global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_);
+                    global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_);
                     var2_filter_ = null;
                 }
             }
@@ -537,7 +537,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 
-			class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator {
+			class Enumerator : global::Altova.Mapforce.IMFEnumerator {
 				Object current;
 				int pos;
 				seq1381_filter closure;
@@ -567,7 +567,7 @@ namespace XmlToDataSet {
 						switch (state) {
 							case 1:
 								state = 2;
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							case 2:
 								state = 2;
@@ -575,7 +575,7 @@ namespace XmlToDataSet {
 									state = 3;
 									break;
 								}
-								if (!global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
+								if (!global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
 									break;
 								}
 								current = var2_filter_elements_qname.Current;
@@ -583,7 +583,7 @@ namespace XmlToDataSet {
 								return true;
 							case 3:
 								state = 0;
-								global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+								global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 								var2_filter_elements_qname = null;
 								return false;
 						}
@@ -592,7 +592,7 @@ namespace XmlToDataSet {
 				}
 
                 public void Dispose() {
-                    global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                    global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                     var2_filter_elements_qname = null;
                 }
             }
@@ -602,11 +602,11 @@ namespace XmlToDataSet {
 		/// OthSrcLossRaceHorseCF amount as a whole-number string.
 		/// </summary>
 		class seq1382_seq_ : System.Collections.IEnumerable {
-			global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			global::Dalnezo.Types.QName var2_create_qname;
-			global::Dalnezo.Mapforce.IMFNode var3_current;
+			global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			global::Altova.Types.QName var2_create_qname;
+			global::Altova.Mapforce.IMFNode var3_current;
 
-			public seq1382_seq_ (global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Types.QName var2_create_qname, global::Dalnezo.Mapforce.IMFNode var3_current) {
+			public seq1382_seq_ (global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Types.QName var2_create_qname, global::Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
@@ -616,7 +616,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 
-			class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator {
+			class Enumerator : global::Altova.Mapforce.IMFEnumerator {
 				Object current;
 				int pos;
 				seq1382_seq_ closure;
@@ -649,14 +649,14 @@ namespace XmlToDataSet {
 								return true;
 							case 2:
 								state = 3;
-								current = global::Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, global::Dalnezo.Functions.Core.Box("n"));
+								current = global::Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, global::Altova.Functions.Core.Box("n"));
 								pos++;
 								return true;
 							case 3:
 								state = 0;
 								// The path matches the one checked in seq1379_filter, so the
 								// amount comes from the element that filter found.
-								current = global::Dalnezo.CoreTypes.DoubleToString(global::Dalnezo.CoreTypes.DecimalToDouble(global::Dalnezo.CoreTypes.ULongToDecimal(global::Dalnezo.CoreTypes.DecimalToULong(global::Dalnezo.CoreTypes.DecimalToInteger(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("OthSrcLossRaceHorseCF", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("LossCFFromPrev6thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
+								current = global::Altova.CoreTypes.DoubleToString(global::Altova.CoreTypes.DecimalToDouble(global::Altova.CoreTypes.ULongToDecimal(global::Altova.CoreTypes.DecimalToULong(global::Altova.CoreTypes.DecimalToInteger(global::Altova.CoreTypes.ParseDecimal(global::Altova.CoreTypes.NodeToString((global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("OthSrcLossRaceHorseCF", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("LossCFFromPrev6thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
 								pos++;
 								return true;
 						}
@@ -684,7 +684,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 
-			class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator {
+			class Enumerator : global::Altova.Mapforce.IMFEnumerator {
 				Object current;
 				int pos;
 				seq1383_filter closure;
@@ -725,7 +725,7 @@ namespace XmlToDataSet {
 								// Only the first ScheduleCFL is examined. A
 								// LossCFFromPrev5thYearFromAY under a later ScheduleCFL does not
 								// qualify the document.
-								if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev5thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)var2_filter_.Current))))) {
+								if (!Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev5thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)var2_filter_.Current))))) {
 									break;
 								}
 								current = var2_filter_.Current;
@@ -733,7 +733,7 @@ namespace XmlToDataSet {
 								return true;
 							case 3:
 								state = 0;
-								global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_);
+								global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_);
 								var2_filter_ = null;
 								return false;
 						}
@@ -742,7 +742,7 @@ namespace XmlToDataSet {
 				}
 
                 public void Dispose() {
-                    global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_);
+                    global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_);
                     var2_filter_ = null;
                 }
             }
@@ -762,7 +762,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 
-			class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator {
+			class Enumerator : global::Altova.Mapforce.IMFEnumerator {
 				Object current;
 				int pos;
 				seq1384_filter closure;
@@ -792,7 +792,7 @@ namespace XmlToDataSet {
 						switch (state) {
 							case 1:
 								state = 2;
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							case 2:
 								state = 2;
@@ -800,7 +800,7 @@ namespace XmlToDataSet {
 									state = 3;
 									break;
 								}
-								if (!global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
+								if (!global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
 									break;
 								}
 								current = var2_filter_elements_qname.Current;
@@ -808,7 +808,7 @@ namespace XmlToDataSet {
 								return true;
 							case 3:
 								state = 0;
-								global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+								global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 								var2_filter_elements_qname = null;
 								return false;
 						}
@@ -817,7 +817,7 @@ namespace XmlToDataSet {
 				}
 
                 public void Dispose() {
-                    global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                    global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                     var2_filter_elements_qname = null;
                 }
             }
@@ -827,11 +827,11 @@ namespace XmlToDataSet {
 			/// This holds the same three inputs as the other _seq_ classes: the attribute to emit
 			/// first, the name for the "n" attribute, and the node the amount is read from.
 			/// </summary>
-			global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			global::Dalnezo.Types.QName var2_create_qname;
-			global::Dalnezo.Mapforce.IMFNode var3_current;
+			global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			global::Altova.Types.QName var2_create_qname;
+			global::Altova.Mapforce.IMFNode var3_current;
 
-			public seq1385_seq_ (global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Types.QName var2_create_qname, global::Dalnezo.Mapforce.IMFNode var3_current) {
+			public seq1385_seq_ (global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Types.QName var2_create_qname, global::Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
@@ -841,7 +841,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 
-			partial class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator {
+			partial class Enumerator : global::Altova.Mapforce.IMFEnumerator {
 				Object current;
 				int pos;
 				seq1385_seq_ closure;

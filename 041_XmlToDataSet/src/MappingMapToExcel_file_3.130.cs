@@ -2,17 +2,17 @@ using System.Collections.Generic;
 using System.Xml;
 using System.Xml.Schema;
 using System.Xml.Xsl;
-using Dalnezo.Mapforce;
-using CoreFunctions = global::Dalnezo.Functions.Core;
+using Altova.Mapforce;
+using CoreFunctions = global::Altova.Functions.Core;
 
 namespace XmlToDataSet
 {
-public partial class MappingMapToExcel_file_3 : global::Dalnezo.TraceProvider
+public partial class MappingMapToExcel_file_3 : global::Altova.TraceProvider
 {
 
 		private partial class seq1385_seq_ : global::System.Collections.IEnumerable
 		{
-				private partial class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+				private partial class Enumerator : global::Altova.Mapforce.IMFEnumerator
 				{
 					/// <summary>
 					/// This yields the attributes and value for one date cell in a fixed order: the
@@ -50,7 +50,7 @@ public partial class MappingMapToExcel_file_3 : global::Dalnezo.TraceProvider
 								// DateOfFiling element or any element above it is absent, the
 								// First calls have nothing to return, so this selector must only
 								// run on returns that passed the matching existence filters.
-								current = global::Dalnezo.CoreTypes.DoubleToString(global::Dalnezo.Functions.Xlsx.DateToXLSX(global::Dalnezo.CoreTypes.ParseDate(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("DateOfFiling","http://incometaxindiaefiling.gov.in/master"),(global::Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("CarryFwdLossDetail","http://incometaxindiaefiling.gov.in/master"),(global::Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("LossCFFromPrev5thYearFromAY","http://incometaxindiaefiling.gov.in/master"),(global::Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("ScheduleCFL","http://incometaxindiaefiling.gov.in/master"),closure.var3_current))))))))))));
+								current = global::Altova.CoreTypes.DoubleToString(global::Altova.Functions.Xlsx.DateToXLSX(global::Altova.CoreTypes.ParseDate(global::Altova.CoreTypes.NodeToString((global::Altova.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("DateOfFiling","http://incometaxindiaefiling.gov.in/master"),(global::Altova.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("CarryFwdLossDetail","http://incometaxindiaefiling.gov.in/master"),(global::Altova.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("LossCFFromPrev5thYearFromAY","http://incometaxindiaefiling.gov.in/master"),(global::Altova.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("ScheduleCFL","http://incometaxindiaefiling.gov.in/master"),closure.var3_current))))))))))));
 								pos++;
 								return true;
 							}
@@ -81,7 +81,7 @@ public partial class MappingMapToExcel_file_3 : global::Dalnezo.TraceProvider
 				return new Enumerator(this);
 			}
 
-				private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+				private class Enumerator : global::Altova.Mapforce.IMFEnumerator
 				{
 					private object current;
 					private int pos = default(int);
@@ -134,7 +134,7 @@ public partial class MappingMapToExcel_file_3 : global::Dalnezo.TraceProvider
 								// resolves to at least one element. Without this check the
 								// house-property amount selector would be reached on a return with
 								// no amount to read.
-								if (CoreFunctions.Exists(CoreFunctions.FilterElements(CoreFunctions.CreateQName("HPLossCF","http://incometaxindiaefiling.gov.in/master"),(global::Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("CarryFwdLossDetail","http://incometaxindiaefiling.gov.in/master"),(global::Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("LossCFFromPrev5thYearFromAY","http://incometaxindiaefiling.gov.in/master"),(global::Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("ScheduleCFL","http://incometaxindiaefiling.gov.in/master"),(global::Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))))
+								if (CoreFunctions.Exists(CoreFunctions.FilterElements(CoreFunctions.CreateQName("HPLossCF","http://incometaxindiaefiling.gov.in/master"),(global::Altova.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("CarryFwdLossDetail","http://incometaxindiaefiling.gov.in/master"),(global::Altova.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("LossCFFromPrev5thYearFromAY","http://incometaxindiaefiling.gov.in/master"),(global::Altova.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("ScheduleCFL","http://incometaxindiaefiling.gov.in/master"),(global::Altova.Mapforce.IMFNode)var2_filter.Current)))))))))
 								{
 									current = var2_filter.Current;
 									pos++;
@@ -152,7 +152,7 @@ public partial class MappingMapToExcel_file_3 : global::Dalnezo.TraceProvider
 							// The inner enumerator is set to null after disposal. That lets a
 							// later Dispose call pass null without releasing the same enumerator a
 							// second time.
-							global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+							global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 							var2_filter = null;
 						}
 						return false;
@@ -160,7 +160,7 @@ public partial class MappingMapToExcel_file_3 : global::Dalnezo.TraceProvider
 
 					public void Dispose()
 					{
-						global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 					}
 				}
@@ -180,7 +180,7 @@ public partial class MappingMapToExcel_file_3 : global::Dalnezo.TraceProvider
 				return new Enumerator(this);
 			}
 
-				private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+				private class Enumerator : global::Altova.Mapforce.IMFEnumerator
 				{
 					private object current;
 					private int pos = default(int);
@@ -223,7 +223,7 @@ public partial class MappingMapToExcel_file_3 : global::Dalnezo.TraceProvider
 								// This stage keeps only returns whose first ScheduleCFL holds a
 								// LossCFFromPrev5thYearFromAY element. The next stage then looks
 								// inside that element without checking whether it exists.
-								if (CoreFunctions.Exists(CoreFunctions.FilterElements(CoreFunctions.CreateQName("LossCFFromPrev5thYearFromAY","http://incometaxindiaefiling.gov.in/master"),(global::Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("ScheduleCFL","http://incometaxindiaefiling.gov.in/master"),(global::Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))
+								if (CoreFunctions.Exists(CoreFunctions.FilterElements(CoreFunctions.CreateQName("LossCFFromPrev5thYearFromAY","http://incometaxindiaefiling.gov.in/master"),(global::Altova.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("ScheduleCFL","http://incometaxindiaefiling.gov.in/master"),(global::Altova.Mapforce.IMFNode)var2_filter.Current)))))
 								{
 									current = var2_filter.Current;
 									pos++;
@@ -235,7 +235,7 @@ public partial class MappingMapToExcel_file_3 : global::Dalnezo.TraceProvider
 						if (state == 3)
 						{
 							state = 0;
-							global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+							global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 							var2_filter = null;
 						}
 						return false;
@@ -243,7 +243,7 @@ public partial class MappingMapToExcel_file_3 : global::Dalnezo.TraceProvider
 
 					public void Dispose()
 					{
-						global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 					}
 				}
@@ -263,7 +263,7 @@ public partial class MappingMapToExcel_file_3 : global::Dalnezo.TraceProvider
 				return new Enumerator(this);
 			}
 
-				private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+				private class Enumerator : global::Altova.Mapforce.IMFEnumerator
 				{
 					private object current;
 					private int pos = default(int);
@@ -300,13 +300,13 @@ public partial class MappingMapToExcel_file_3 : global::Dalnezo.TraceProvider
 							// The ITR3 elements are searched only under the first node of the
 							// input sequence, so any further input nodes are never read. A return
 							// is passed on only when it has at least one ScheduleCFL child.
-							var2_filter_elements_qname = CoreFunctions.FilterElements(CoreFunctions.CreateQName("ITR3","http://incometaxindiaefiling.gov.in/ITR3"),(global::Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var2_filter_elements_qname = CoreFunctions.FilterElements(CoreFunctions.CreateQName("ITR3","http://incometaxindiaefiling.gov.in/ITR3"),(global::Altova.Mapforce.IMFNode)CoreFunctions.First(closure.var1_filter_elements_qname)).GetEnumerator();
 						}
 						if (state == 2)
 						{
 							while (var2_filter_elements_qname.MoveNext())
 							{
-								if (CoreFunctions.Exists(CoreFunctions.FilterElements(CoreFunctions.CreateQName("ScheduleCFL","http://incometaxindiaefiling.gov.in/master"),(global::Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+								if (CoreFunctions.Exists(CoreFunctions.FilterElements(CoreFunctions.CreateQName("ScheduleCFL","http://incometaxindiaefiling.gov.in/master"),(global::Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
 								{
 									current = var2_filter_elements_qname.Current;
 									pos++;
@@ -318,7 +318,7 @@ public partial class MappingMapToExcel_file_3 : global::Dalnezo.TraceProvider
 						if (state == 3)
 						{
 							state = 0;
-							global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+							global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 							var2_filter_elements_qname = null;
 						}
 						return false;
@@ -326,7 +326,7 @@ public partial class MappingMapToExcel_file_3 : global::Dalnezo.TraceProvider
 
 					public void Dispose()
 					{
-						global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+						global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 						var2_filter_elements_qname = null;
 					}
 				}
@@ -338,11 +338,11 @@ public partial class MappingMapToExcel_file_3 : global::Dalnezo.TraceProvider
 			/// This is the attribute yielded first, as given by the caller. The "n" attribute that
 			/// follows uses the name var2_create_qname.
 			/// </summary>
-			private global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private global::Dalnezo.Types.QName var2_create_qname;
-			private global::Dalnezo.Mapforce.IMFNode var3_current;
+			private global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private global::Altova.Types.QName var2_create_qname;
+			private global::Altova.Mapforce.IMFNode var3_current;
 
-			public seq1389_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,global::Dalnezo.Types.QName var2_create_qname,global::Dalnezo.Mapforce.IMFNode var3_current)
+			public seq1389_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname,global::Altova.Types.QName var2_create_qname,global::Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -354,7 +354,7 @@ public partial class MappingMapToExcel_file_3 : global::Dalnezo.TraceProvider
 				return new Enumerator(this);
 			}
 
-				private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+				private class Enumerator : global::Altova.Mapforce.IMFEnumerator
 				{
 					private object current;
 					private int pos = default(int);
@@ -409,7 +409,7 @@ public partial class MappingMapToExcel_file_3 : global::Dalnezo.TraceProvider
 								// form, so a negative value written in this field does not come
 								// out as a negative cell number. A fractional amount loses its
 								// fraction, so 1500.75 becomes the cell text for 1500.
-								current = global::Dalnezo.CoreTypes.DoubleToString(global::Dalnezo.CoreTypes.DecimalToDouble(global::Dalnezo.CoreTypes.ULongToDecimal(global::Dalnezo.CoreTypes.DecimalToULong(global::Dalnezo.CoreTypes.DecimalToInteger(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("HPLossCF","http://incometaxindiaefiling.gov.in/master"),(global::Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("CarryFwdLossDetail","http://incometaxindiaefiling.gov.in/master"),(global::Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("LossCFFromPrev5thYearFromAY","http://incometaxindiaefiling.gov.in/master"),(global::Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("ScheduleCFL","http://incometaxindiaefiling.gov.in/master"),closure.var3_current)))))))))))))));
+								current = global::Altova.CoreTypes.DoubleToString(global::Altova.CoreTypes.DecimalToDouble(global::Altova.CoreTypes.ULongToDecimal(global::Altova.CoreTypes.DecimalToULong(global::Altova.CoreTypes.DecimalToInteger(global::Altova.CoreTypes.ParseDecimal(global::Altova.CoreTypes.NodeToString((global::Altova.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("HPLossCF","http://incometaxindiaefiling.gov.in/master"),(global::Altova.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("CarryFwdLossDetail","http://incometaxindiaefiling.gov.in/master"),(global::Altova.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("LossCFFromPrev5thYearFromAY","http://incometaxindiaefiling.gov.in/master"),(global::Altova.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("ScheduleCFL","http://incometaxindiaefiling.gov.in/master"),closure.var3_current)))))))))))))));
 								pos++;
 								return true;
 							}
@@ -437,7 +437,7 @@ public partial class MappingMapToExcel_file_3 : global::Dalnezo.TraceProvider
 				return new Enumerator(this);
 			}
 
-				private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+				private class Enumerator : global::Altova.Mapforce.IMFEnumerator
 				{
 					private object current;
 					private int pos = default(int);
@@ -481,7 +481,7 @@ public partial class MappingMapToExcel_file_3 : global::Dalnezo.TraceProvider
 								// requires BusLossOthThanSpecLossCF instead. This keeps the
 								// business-loss amount selector off returns where that element is
 								// absent.
-								if (CoreFunctions.Exists(CoreFunctions.FilterElements(CoreFunctions.CreateQName("BusLossOthThanSpecLossCF","http://incometaxindiaefiling.gov.in/master"),(global::Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("CarryFwdLossDetail","http://incometaxindiaefiling.gov.in/master"),(global::Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("LossCFFromPrev5thYearFromAY","http://incometaxindiaefiling.gov.in/master"),(global::Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("ScheduleCFL","http://incometaxindiaefiling.gov.in/master"),(global::Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))))
+								if (CoreFunctions.Exists(CoreFunctions.FilterElements(CoreFunctions.CreateQName("BusLossOthThanSpecLossCF","http://incometaxindiaefiling.gov.in/master"),(global::Altova.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("CarryFwdLossDetail","http://incometaxindiaefiling.gov.in/master"),(global::Altova.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("LossCFFromPrev5thYearFromAY","http://incometaxindiaefiling.gov.in/master"),(global::Altova.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("ScheduleCFL","http://incometaxindiaefiling.gov.in/master"),(global::Altova.Mapforce.IMFNode)var2_filter.Current)))))))))
 								{
 									current = var2_filter.Current;
 									pos++;
@@ -493,7 +493,7 @@ public partial class MappingMapToExcel_file_3 : global::Dalnezo.TraceProvider
 						if (state == 3)
 						{
 							state = 0;
-							global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+							global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 							var2_filter = null;
 						}
 						return false;
@@ -501,7 +501,7 @@ public partial class MappingMapToExcel_file_3 : global::Dalnezo.TraceProvider
 
 					public void Dispose()
 					{
-						global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 					}
 				}
@@ -521,7 +521,7 @@ public partial class MappingMapToExcel_file_3 : global::Dalnezo.TraceProvider
 				return new Enumerator(this);
 			}
 
-				private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+				private class Enumerator : global::Altova.Mapforce.IMFEnumerator
 				{
 					private object current;
 					private int pos = default(int);
@@ -561,7 +561,7 @@ public partial class MappingMapToExcel_file_3 : global::Dalnezo.TraceProvider
 						{
 							while (var2_filter.MoveNext())
 							{
-								if (CoreFunctions.Exists(CoreFunctions.FilterElements(CoreFunctions.CreateQName("LossCFFromPrev5thYearFromAY","http://incometaxindiaefiling.gov.in/master"),(global::Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("ScheduleCFL","http://incometaxindiaefiling.gov.in/master"),(global::Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))
+								if (CoreFunctions.Exists(CoreFunctions.FilterElements(CoreFunctions.CreateQName("LossCFFromPrev5thYearFromAY","http://incometaxindiaefiling.gov.in/master"),(global::Altova.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("ScheduleCFL","http://incometaxindiaefiling.gov.in/master"),(global::Altova.Mapforce.IMFNode)var2_filter.Current)))))
 								{
 									current = var2_filter.Current;
 									pos++;
@@ -573,7 +573,7 @@ public partial class MappingMapToExcel_file_3 : global::Dalnezo.TraceProvider
 						if (state == 3)
 						{
 							state = 0;
-							global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+							global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 							var2_filter = null;
 						}
 						return false;
@@ -581,7 +581,7 @@ public partial class MappingMapToExcel_file_3 : global::Dalnezo.TraceProvider
 
 					public void Dispose()
 					{
-						global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 					}
 				}
@@ -601,7 +601,7 @@ public partial class MappingMapToExcel_file_3 : global::Dalnezo.TraceProvider
 				return new Enumerator(this);
 			}
 
-				private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+				private class Enumerator : global::Altova.Mapforce.IMFEnumerator
 				{
 					private object current;
 					private int pos = default(int);
@@ -638,13 +638,13 @@ public partial class MappingMapToExcel_file_3 : global::Dalnezo.TraceProvider
 							// This is the outermost stage of its chain. It applies the same ITR3
 							// and ScheduleCFL test as the house-property chain, so every
 							// loss-amount column starts from the same set of returns.
-							var2_filter_elements_qname = CoreFunctions.FilterElements(CoreFunctions.CreateQName("ITR3","http://incometaxindiaefiling.gov.in/ITR3"),(global::Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var2_filter_elements_qname = CoreFunctions.FilterElements(CoreFunctions.CreateQName("ITR3","http://incometaxindiaefiling.gov.in/ITR3"),(global::Altova.Mapforce.IMFNode)CoreFunctions.First(closure.var1_filter_elements_qname)).GetEnumerator();
 						}
 						if (state == 2)
 						{
 							while (var2_filter_elements_qname.MoveNext())
 							{
-								if (CoreFunctions.Exists(CoreFunctions.FilterElements(CoreFunctions.CreateQName("ScheduleCFL","http://incometaxindiaefiling.gov.in/master"),(global::Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+								if (CoreFunctions.Exists(CoreFunctions.FilterElements(CoreFunctions.CreateQName("ScheduleCFL","http://incometaxindiaefiling.gov.in/master"),(global::Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
 								{
 									current = var2_filter_elements_qname.Current;
 									pos++;
@@ -656,7 +656,7 @@ public partial class MappingMapToExcel_file_3 : global::Dalnezo.TraceProvider
 						if (state == 3)
 						{
 							state = 0;
-							global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+							global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 							var2_filter_elements_qname = null;
 						}
 						return false;
@@ -664,7 +664,7 @@ public partial class MappingMapToExcel_file_3 : global::Dalnezo.TraceProvider
 
 					public void Dispose()
 					{
-						global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+						global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 						var2_filter_elements_qname = null;
 					}
 				}
@@ -672,11 +672,11 @@ public partial class MappingMapToExcel_file_3 : global::Dalnezo.TraceProvider
 
 		private class seq1393_seq_ : global::System.Collections.IEnumerable
 		{
-			private global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private global::Dalnezo.Types.QName var2_create_qname;
-			private global::Dalnezo.Mapforce.IMFNode var3_current;
+			private global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private global::Altova.Types.QName var2_create_qname;
+			private global::Altova.Mapforce.IMFNode var3_current;
 
-			public seq1393_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,global::Dalnezo.Types.QName var2_create_qname,global::Dalnezo.Mapforce.IMFNode var3_current)
+			public seq1393_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname,global::Altova.Types.QName var2_create_qname,global::Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -688,7 +688,7 @@ public partial class MappingMapToExcel_file_3 : global::Dalnezo.TraceProvider
 				return new Enumerator(this);
 			}
 
-				private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+				private class Enumerator : global::Altova.Mapforce.IMFEnumerator
 				{
 					private object current;
 					private int pos = default(int);
@@ -741,7 +741,7 @@ public partial class MappingMapToExcel_file_3 : global::Dalnezo.TraceProvider
 								// ignored. The amount is converted through integer and unsigned
 								// types like the house-property amount, so fractions are dropped
 								// and negative values cannot come through as negative numbers.
-								current = global::Dalnezo.CoreTypes.DoubleToString(global::Dalnezo.CoreTypes.DecimalToDouble(global::Dalnezo.CoreTypes.ULongToDecimal(global::Dalnezo.CoreTypes.DecimalToULong(global::Dalnezo.CoreTypes.DecimalToInteger(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("BusLossOthThanSpecLossCF","http://incometaxindiaefiling.gov.in/master"),(global::Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("CarryFwdLossDetail","http://incometaxindiaefiling.gov.in/master"),(global::Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("LossCFFromPrev5thYearFromAY","http://incometaxindiaefiling.gov.in/master"),(global::Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("ScheduleCFL","http://incometaxindiaefiling.gov.in/master"),closure.var3_current)))))))))))))));
+								current = global::Altova.CoreTypes.DoubleToString(global::Altova.CoreTypes.DecimalToDouble(global::Altova.CoreTypes.ULongToDecimal(global::Altova.CoreTypes.DecimalToULong(global::Altova.CoreTypes.DecimalToInteger(global::Altova.CoreTypes.ParseDecimal(global::Altova.CoreTypes.NodeToString((global::Altova.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("BusLossOthThanSpecLossCF","http://incometaxindiaefiling.gov.in/master"),(global::Altova.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("CarryFwdLossDetail","http://incometaxindiaefiling.gov.in/master"),(global::Altova.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("LossCFFromPrev5thYearFromAY","http://incometaxindiaefiling.gov.in/master"),(global::Altova.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("ScheduleCFL","http://incometaxindiaefiling.gov.in/master"),closure.var3_current)))))))))))))));
 								pos++;
 								return true;
 							}
@@ -769,7 +769,7 @@ public partial class MappingMapToExcel_file_3 : global::Dalnezo.TraceProvider
 				return new Enumerator(this);
 			}
 
-				private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+				private class Enumerator : global::Altova.Mapforce.IMFEnumerator
 				{
 					private object current;
 					private int pos = default(int);
@@ -811,7 +811,7 @@ public partial class MappingMapToExcel_file_3 : global::Dalnezo.TraceProvider
 							{
 								// Returns are kept only when the first CarryFwdLossDetail under
 								// LossCFFromPrev5thYearFromAY has a LossFrmSpecBusCF element.
-								if (CoreFunctions.Exists(CoreFunctions.FilterElements(CoreFunctions.CreateQName("LossFrmSpecBusCF","http://incometaxindiaefiling.gov.in/master"),(global::Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("CarryFwdLossDetail","http://incometaxindiaefiling.gov.in/master"),(global::Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("LossCFFromPrev5thYearFromAY","http://incometaxindiaefiling.gov.in/master"),(global::Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("ScheduleCFL","http://incometaxindiaefiling.gov.in/master"),(global::Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))))
+								if (CoreFunctions.Exists(CoreFunctions.FilterElements(CoreFunctions.CreateQName("LossFrmSpecBusCF","http://incometaxindiaefiling.gov.in/master"),(global::Altova.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("CarryFwdLossDetail","http://incometaxindiaefiling.gov.in/master"),(global::Altova.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("LossCFFromPrev5thYearFromAY","http://incometaxindiaefiling.gov.in/master"),(global::Altova.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("ScheduleCFL","http://incometaxindiaefiling.gov.in/master"),(global::Altova.Mapforce.IMFNode)var2_filter.Current)))))))))
 								{
 									current = var2_filter.Current;
 									pos++;
@@ -823,7 +823,7 @@ public partial class MappingMapToExcel_file_3 : global::Dalnezo.TraceProvider
 						if (state == 3)
 						{
 							state = 0;
-							global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+							global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 							var2_filter = null;
 						}
 						return false;
@@ -831,7 +831,7 @@ public partial class MappingMapToExcel_file_3 : global::Dalnezo.TraceProvider
 
 					public void Dispose()
 					{
-						global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 					}
 				}
@@ -851,7 +851,7 @@ public partial class MappingMapToExcel_file_3 : global::Dalnezo.TraceProvider
 				return new Enumerator(this);
 			}
 
-				private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+				private class Enumerator : global::Altova.Mapforce.IMFEnumerator
 				{
 					private object current;
 					private int pos = default(int);
@@ -891,7 +891,7 @@ public partial class MappingMapToExcel_file_3 : global::Dalnezo.TraceProvider
 						{
 							while (var2_filter.MoveNext())
 							{
-								if (CoreFunctions.Exists(CoreFunctions.FilterElements(CoreFunctions.CreateQName("LossCFFromPrev5thYearFromAY","http://incometaxindiaefiling.gov.in/master"),(global::Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("ScheduleCFL","http://incometaxindiaefiling.gov.in/master"),(global::Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))
+								if (CoreFunctions.Exists(CoreFunctions.FilterElements(CoreFunctions.CreateQName("LossCFFromPrev5thYearFromAY","http://incometaxindiaefiling.gov.in/master"),(global::Altova.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("ScheduleCFL","http://incometaxindiaefiling.gov.in/master"),(global::Altova.Mapforce.IMFNode)var2_filter.Current)))))
 								{
 									current = var2_filter.Current;
 									pos++;
@@ -903,7 +903,7 @@ public partial class MappingMapToExcel_file_3 : global::Dalnezo.TraceProvider
 						if (state == 3)
 						{
 							state = 0;
-							global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+							global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 							var2_filter = null;
 						}
 						return false;
@@ -911,7 +911,7 @@ public partial class MappingMapToExcel_file_3 : global::Dalnezo.TraceProvider
 
 					public void Dispose()
 					{
-						global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 					}
 				}
@@ -931,7 +931,7 @@ public partial class MappingMapToExcel_file_3 : global::Dalnezo.TraceProvider
 				return new Enumerator(this);
 			}
 
-				private partial class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+				private partial class Enumerator : global::Altova.Mapforce.IMFEnumerator
 				{
 					private object current;
 					private int pos = default(int);

@@ -4,15 +4,15 @@ namespace XmlToDataSet
 	using System.Collections.Generic;
 	using System.Xml.Serialization;
 	
-	using Dalnezo;
-	using Dalnezo.Mapforce;
-	using Dalnezo.Functions;
+	using Altova;
+	using Altova.Mapforce;
+	using Altova.Functions;
 
-	public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_3 : Altova.TraceProvider
 	{
 		private partial class seq1418_filter : System.Collections.IEnumerable
 		{
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				#region IEnumerator Members
 				
@@ -69,7 +69,7 @@ namespace XmlToDataSet
 
 		private class seq1419_filter : System.Collections.IEnumerable
 		{
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(seq1419_filter closure)
 				{
@@ -171,7 +171,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1420_seq_ : System.Collections.IEnumerable
 		{
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(seq1420_seq_ closure)
 				{
@@ -251,11 +251,11 @@ namespace XmlToDataSet
 			#endregion
 
             #region data members
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Types.QName var2_create_qname;
-            private Dalnezo.Mapforce.IMFNode var3_current;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Types.QName var2_create_qname;
+            private Altova.Mapforce.IMFNode var3_current;
 
-            public seq1420_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+            public seq1420_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
             {
                              this.var1_create_attribute_qname = var1_create_attribute_qname;
                              this.var2_create_qname = var2_create_qname;
@@ -271,7 +271,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1421_filter : System.Collections.IEnumerable
 		{
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(seq1421_filter closure)
 				{
@@ -365,7 +365,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1422_filter : System.Collections.IEnumerable
 		{
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(seq1422_filter closure)
 				{
@@ -455,7 +455,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1423_filter : System.Collections.IEnumerable
 		{
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(seq1423_filter closure)
 				{
@@ -545,7 +545,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1424_seq_ : System.Collections.IEnumerable
 		{
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(seq1424_seq_ closure)
 				{
@@ -612,11 +612,11 @@ namespace XmlToDataSet
 			#endregion
 
             #region data members
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Types.QName var2_create_qname;
-            private Dalnezo.Mapforce.IMFNode var3_current;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Types.QName var2_create_qname;
+            private Altova.Mapforce.IMFNode var3_current;
 
-            public seq1424_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+            public seq1424_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
             {
                              this.var1_create_attribute_qname = var1_create_attribute_qname;
                              this.var2_create_qname = var2_create_qname;
@@ -631,7 +631,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1425_filter : System.Collections.IEnumerable
 		{
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(seq1425_filter closure)
 				{
@@ -721,7 +721,7 @@ namespace XmlToDataSet
 
 		private class seq1426_filter : System.Collections.IEnumerable
 		{
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(seq1426_filter closure)
 				{
@@ -808,7 +808,7 @@ namespace XmlToDataSet
 
 		private class seq1427_filter : System.Collections.IEnumerable
 		{
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(seq1427_filter closure)
 				{
@@ -898,7 +898,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1428_seq_ : System.Collections.IEnumerable
 		{
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(seq1428_seq_ closure)
 				{
@@ -964,11 +964,11 @@ namespace XmlToDataSet
 			#endregion
 
             #region data members
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Types.QName var2_create_qname;
-            private Dalnezo.Mapforce.IMFNode var3_current;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Types.QName var2_create_qname;
+            private Altova.Mapforce.IMFNode var3_current;
 
-            public seq1428_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+            public seq1428_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
             {
                              this.var1_create_attribute_qname = var1_create_attribute_qname;
                              this.var2_create_qname = var2_create_qname;
@@ -980,7 +980,7 @@ namespace XmlToDataSet
 
 		private partial class seq1429_filter : System.Collections.IEnumerable
 		{
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(seq1429_filter closure)
 				{

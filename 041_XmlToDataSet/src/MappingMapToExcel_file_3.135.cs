@@ -1,15 +1,15 @@
 using System.Collections;
 using System.Collections.Generic;
-using Dalnezo;
-using Dalnezo.Mapforce;
+using Altova;
+using Altova.Mapforce;
 
-using Dalnezo.Functions;
-using Functions = Dalnezo.Functions;
+using Altova.Functions;
+using Functions = Altova.Functions;
 
 
 namespace XmlToDataSet
 {
-    public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
+    public partial class MappingMapToExcel_file_3 : Altova.TraceProvider
     {
 		partial class seq1440_seq_ : IEnumerable
 		{
@@ -386,9 +386,9 @@ namespace XmlToDataSet
 		class seq1444_seq_ : IEnumerable
 		{
 			IMFNode var1_create_attribute_qname;
-			Dalnezo.Types.QName var2_create_qname;
+			Altova.Types.QName var2_create_qname;
 			IMFNode var3_current;
-			public seq1444_seq_(IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, IMFNode var3_current)
+			public seq1444_seq_(IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -662,9 +662,9 @@ namespace XmlToDataSet
 		class seq1447_seq_ : IEnumerable
 		{
 			IMFNode var1_create_attribute_qname;
-			Dalnezo.Types.QName var2_create_qname;
+			Altova.Types.QName var2_create_qname;
 			IMFNode var3_current;
-			public seq1447_seq_(IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, IMFNode var3_current)
+			public seq1447_seq_(IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -1041,13 +1041,13 @@ namespace XmlToDataSet
 		partial class seq1451_seq_ : IEnumerable
 		{
 			IMFNode var1_create_attribute_qname;
-			Dalnezo.Types.QName var2_create_qname;
+			Altova.Types.QName var2_create_qname;
 			IMFNode var3_current;
 			/// <summary>
 			/// The same three inputs as the other cell sequences. They are stored once and read by
 			/// each step of the enumerator.
 			/// </summary>
-			public seq1451_seq_(IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, IMFNode var3_current)
+			public seq1451_seq_(IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;

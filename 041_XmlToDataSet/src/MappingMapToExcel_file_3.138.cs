@@ -2,10 +2,10 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Web;
-using Dalnezo.Mapforce;
-using Dalnezo.Functions;
+using Altova.Mapforce;
+using Altova.Functions;
 namespace XmlToDataSet {
-	public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider  {
+	public partial class MappingMapToExcel_file_3 : Altova.TraceProvider  {
 		partial class seq1473_filter : System.Collections.IEnumerable {
 			partial class Enumerator : IMFEnumerator {
 				/// <summary>
@@ -30,8 +30,8 @@ namespace XmlToDataSet {
 									state = 3;
 									goto case 3;
 								}
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName((String) "LossCFFromPrev3rdYearFromAY", (String) "http://incometaxindiaefiling.gov.in/master"), 
-									(IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName((String) "ScheduleCFL", (String) "http://incometaxindiaefiling.gov.in/master"), 
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName((String) "LossCFFromPrev3rdYearFromAY", (String) "http://incometaxindiaefiling.gov.in/master"), 
+									(IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName((String) "ScheduleCFL", (String) "http://incometaxindiaefiling.gov.in/master"), 
 									(IMFNode)var2_filter.Current)))))
 									break;
 								state = 2;
@@ -111,8 +111,8 @@ namespace XmlToDataSet {
 							// Filtering starts lazily on the first MoveNext, not in the
 							// constructor, so enumerating the same instance twice re-reads the
 							// input from the start.
-							var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName((String) "ITR3", (String) "http://incometaxindiaefiling.gov.in/ITR3"), 
-								(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName((String) "ITR3", (String) "http://incometaxindiaefiling.gov.in/ITR3"), 
+								(IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							goto case 2;
 						}
 						case 2: {
@@ -125,7 +125,7 @@ namespace XmlToDataSet {
 								// Keeps only ITR3 elements that have at least one ScheduleCFL
 								// child. The inner loop skips the others without yielding, so an
 								// input with no match yields nothing at all.
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName((String) "ScheduleCFL", (String) "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter_elements_qname.Current)))
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName((String) "ScheduleCFL", (String) "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter_elements_qname.Current)))
 									break;
 								state = 2;
 							}
@@ -161,10 +161,10 @@ namespace XmlToDataSet {
 			public System.Collections.IEnumerator GetEnumerator() {
 				return new Enumerator(this);
 			}
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Types.QName var2_create_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
-			public seq1475_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Types.QName var2_create_qname;
+			Altova.Mapforce.IMFNode var3_current;
+			public seq1475_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
@@ -206,8 +206,8 @@ namespace XmlToDataSet {
 						case 2: {
 							state = 3;
 							{
-								current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, 
-									Dalnezo.Functions.Core.Box("n"));
+								current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, 
+									Altova.Functions.Core.Box("n"));
 								pos++;
 								return true;
 							}
@@ -222,11 +222,11 @@ namespace XmlToDataSet {
 								// non-numeric element makes ParseDecimal fail. Either way the
 								// exception ends the enumeration part-way, after the attribute
 								// items have already been yielded.
-								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(
-									Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName((String) "OthSrcLossRaceHorseCF", 
-										(String) "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName((String) "CarryFwdLossDetail", (String) "http://incometaxindiaefiling.gov.in/master"), 
-										(IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName((String) "LossCFFromPrev3rdYearFromAY", (String) "http://incometaxindiaefiling.gov.in/master"), 
-										(IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName((String) "ScheduleCFL", (String) "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
+								current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(
+									Altova.CoreTypes.NodeToString((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName((String) "OthSrcLossRaceHorseCF", 
+										(String) "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName((String) "CarryFwdLossDetail", (String) "http://incometaxindiaefiling.gov.in/master"), 
+										(IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName((String) "LossCFFromPrev3rdYearFromAY", (String) "http://incometaxindiaefiling.gov.in/master"), 
+										(IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName((String) "ScheduleCFL", (String) "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
 								pos++;
 								return true;
 							}
@@ -290,8 +290,8 @@ namespace XmlToDataSet {
 									state = 3;
 									goto case 3;
 								}
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName((String) "LossCFFromPrev2ndYearFromAY", (String) "http://incometaxindiaefiling.gov.in/master"), 
-									(IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName((String) "ScheduleCFL", (String) "http://incometaxindiaefiling.gov.in/master"), 
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName((String) "LossCFFromPrev2ndYearFromAY", (String) "http://incometaxindiaefiling.gov.in/master"), 
+									(IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName((String) "ScheduleCFL", (String) "http://incometaxindiaefiling.gov.in/master"), 
 									(IMFNode)var2_filter.Current)))))
 									break;
 								state = 2;
@@ -352,8 +352,8 @@ namespace XmlToDataSet {
 						switch(state) {
 						case 1: {
 							state = 2;
-							var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName((String) "ITR3", (String) "http://incometaxindiaefiling.gov.in/ITR3"), 
-								(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName((String) "ITR3", (String) "http://incometaxindiaefiling.gov.in/ITR3"), 
+								(IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							goto case 2;
 						}
 						case 2: {
@@ -363,7 +363,7 @@ namespace XmlToDataSet {
 									state = 3;
 									goto case 3;
 								}
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName((String) "ScheduleCFL", (String) "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter_elements_qname.Current)))
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName((String) "ScheduleCFL", (String) "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter_elements_qname.Current)))
 									break;
 								state = 2;
 							}
@@ -397,10 +397,10 @@ namespace XmlToDataSet {
 			public System.Collections.IEnumerator GetEnumerator() {
 				return new Enumerator(this);
 			}
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Types.QName var2_create_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
-			public seq1478_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Types.QName var2_create_qname;
+			Altova.Mapforce.IMFNode var3_current;
+			public seq1478_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
@@ -437,8 +437,8 @@ namespace XmlToDataSet {
 						case 2: {
 							state = 3;
 							{
-								current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, 
-									Dalnezo.Functions.Core.Box("n"));
+								current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, 
+									Altova.Functions.Core.Box("n"));
 								pos++;
 								return true;
 							}
@@ -449,8 +449,8 @@ namespace XmlToDataSet {
 								// Adds a second attribute, "f" = "d", so the numeric serial is
 								// tagged as a date and not a plain number. Only the date cell gets
 								// this attribute; the amount sequences skip it.
-								current = Dalnezo.Functions.Core.CreateAttribute(Dalnezo.Functions.Core.CreateQName((String) "f", (String) ""), 
-									Dalnezo.Functions.Core.Box("d"));
+								current = Altova.Functions.Core.CreateAttribute(Altova.Functions.Core.CreateQName((String) "f", (String) ""), 
+									Altova.Functions.Core.Box("d"));
 								pos++;
 								return true;
 							}
@@ -462,10 +462,10 @@ namespace XmlToDataSet {
 								// date serial, a day count rendered as a double string. The text
 								// must parse as a date, or the enumeration throws after the three
 								// attribute items have been yielded.
-								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.Functions.Xlsx.DateToXLSX(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName((String) "DateOfFiling", 
-										(String) "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName((String) "CarryFwdLossDetail", (String) "http://incometaxindiaefiling.gov.in/master"), 
-										(IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName((String) "LossCFFromPrev2ndYearFromAY", (String) "http://incometaxindiaefiling.gov.in/master"), 
-										(IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName((String) "ScheduleCFL", (String) "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))));
+								current = Altova.CoreTypes.DoubleToString(Altova.Functions.Xlsx.DateToXLSX(Altova.CoreTypes.ParseDate(Altova.CoreTypes.NodeToString((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName((String) "DateOfFiling", 
+										(String) "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName((String) "CarryFwdLossDetail", (String) "http://incometaxindiaefiling.gov.in/master"), 
+										(IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName((String) "LossCFFromPrev2ndYearFromAY", (String) "http://incometaxindiaefiling.gov.in/master"), 
+										(IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName((String) "ScheduleCFL", (String) "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))));
 								pos++;
 								return true;
 							}
@@ -528,10 +528,10 @@ namespace XmlToDataSet {
 									state = 3;
 									goto case 3;
 								}
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName((String) "HPLossCF", (String) "http://incometaxindiaefiling.gov.in/master"), 
-									(IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName((String) "CarryFwdLossDetail", (String) "http://incometaxindiaefiling.gov.in/master"), 
-									(IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName((String) "LossCFFromPrev2ndYearFromAY", (String) "http://incometaxindiaefiling.gov.in/master"), 
-									(IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName((String) "ScheduleCFL", (String) "http://incometaxindiaefiling.gov.in/master"), 
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName((String) "HPLossCF", (String) "http://incometaxindiaefiling.gov.in/master"), 
+									(IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName((String) "CarryFwdLossDetail", (String) "http://incometaxindiaefiling.gov.in/master"), 
+									(IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName((String) "LossCFFromPrev2ndYearFromAY", (String) "http://incometaxindiaefiling.gov.in/master"), 
+									(IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName((String) "ScheduleCFL", (String) "http://incometaxindiaefiling.gov.in/master"), 
 									(IMFNode)var2_filter.Current)))))))))
 									break;
 								state = 2;
@@ -602,8 +602,8 @@ namespace XmlToDataSet {
 									state = 3;
 									goto case 3;
 								}
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName((String) "LossCFFromPrev2ndYearFromAY", (String) "http://incometaxindiaefiling.gov.in/master"), 
-									(IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName((String) "ScheduleCFL", (String) "http://incometaxindiaefiling.gov.in/master"), 
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName((String) "LossCFFromPrev2ndYearFromAY", (String) "http://incometaxindiaefiling.gov.in/master"), 
+									(IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName((String) "ScheduleCFL", (String) "http://incometaxindiaefiling.gov.in/master"), 
 									(IMFNode)var2_filter.Current)))))
 									break;
 								state = 2;
@@ -664,8 +664,8 @@ namespace XmlToDataSet {
 						switch(state) {
 						case 1: {
 							state = 2;
-							var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName((String) "ITR3", (String) "http://incometaxindiaefiling.gov.in/ITR3"), 
-								(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName((String) "ITR3", (String) "http://incometaxindiaefiling.gov.in/ITR3"), 
+								(IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							goto case 2;
 						}
 						case 2: {
@@ -675,7 +675,7 @@ namespace XmlToDataSet {
 									state = 3;
 									goto case 3;
 								}
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName((String) "ScheduleCFL", (String) "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter_elements_qname.Current)))
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName((String) "ScheduleCFL", (String) "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter_elements_qname.Current)))
 									break;
 								state = 2;
 							}
@@ -709,10 +709,10 @@ namespace XmlToDataSet {
 			public System.Collections.IEnumerator GetEnumerator() {
 				return new Enumerator(this);
 			}
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Types.QName var2_create_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
-			public seq1482_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Types.QName var2_create_qname;
+			Altova.Mapforce.IMFNode var3_current;
+			public seq1482_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
@@ -749,8 +749,8 @@ namespace XmlToDataSet {
 						case 2: {
 							state = 3;
 							{
-								current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, 
-									Dalnezo.Functions.Core.Box("n"));
+								current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, 
+									Altova.Functions.Core.Box("n"));
 								pos++;
 								return true;
 							}
@@ -762,11 +762,11 @@ namespace XmlToDataSet {
 								// amount, here for HPLossCF under the second-year entry. A
 								// fractional value is truncated, so "500.9" becomes "500", and the
 								// value must be non-negative and parseable.
-								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(
-									Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName((String) "HPLossCF", 
-										(String) "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName((String) "CarryFwdLossDetail", (String) "http://incometaxindiaefiling.gov.in/master"), 
-										(IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName((String) "LossCFFromPrev2ndYearFromAY", (String) "http://incometaxindiaefiling.gov.in/master"), 
-										(IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName((String) "ScheduleCFL", (String) "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
+								current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(
+									Altova.CoreTypes.NodeToString((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName((String) "HPLossCF", 
+										(String) "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName((String) "CarryFwdLossDetail", (String) "http://incometaxindiaefiling.gov.in/master"), 
+										(IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName((String) "LossCFFromPrev2ndYearFromAY", (String) "http://incometaxindiaefiling.gov.in/master"), 
+										(IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName((String) "ScheduleCFL", (String) "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
 								pos++;
 								return true;
 							}
@@ -827,10 +827,10 @@ namespace XmlToDataSet {
 									state = 3;
 									goto case 3;
 								}
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName((String) "BusLossOthThanSpecLossCF", (String) "http://incometaxindiaefiling.gov.in/master"), 
-									(IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName((String) "CarryFwdLossDetail", (String) "http://incometaxindiaefiling.gov.in/master"), 
-									(IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName((String) "LossCFFromPrev2ndYearFromAY", (String) "http://incometaxindiaefiling.gov.in/master"), 
-									(IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName((String) "ScheduleCFL", (String) "http://incometaxindiaefiling.gov.in/master"), 
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName((String) "BusLossOthThanSpecLossCF", (String) "http://incometaxindiaefiling.gov.in/master"), 
+									(IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName((String) "CarryFwdLossDetail", (String) "http://incometaxindiaefiling.gov.in/master"), 
+									(IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName((String) "LossCFFromPrev2ndYearFromAY", (String) "http://incometaxindiaefiling.gov.in/master"), 
+									(IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName((String) "ScheduleCFL", (String) "http://incometaxindiaefiling.gov.in/master"), 
 									(IMFNode)var2_filter.Current)))))))))
 									break;
 								state = 2;

@@ -1,6 +1,6 @@
-using Dalnezo;
-using Dalnezo.Functions;
-using Dalnezo.Mapforce;
+using Altova;
+using Altova.Functions;
+using Altova.Mapforce;
 using System.Collections;
 using System.Collections.Generic;
 using System.Resources;
@@ -8,13 +8,13 @@ using System.Xml.Xsl;
 using System.Xml.XPath;
 
 
-using Types = Dalnezo.Types;
-using Functions = Dalnezo.Functions;
-using Mapforce = Dalnezo.Mapforce;
+using Types = Altova.Types;
+using Functions = Altova.Functions;
+using Mapforce = Altova.Mapforce;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_3 : Altova.TraceProvider
 	{
 		private partial class seq1484_filter : IEnumerable
 		{

@@ -5,13 +5,13 @@ namespace XmlToDataSet
 	using System.Xml.Xsl;
 	using System.Xml.Schema;
 	using System.Xml.XPath;
-	using Dalnezo;
+	using Altova;
 
-	public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_3 : Altova.TraceProvider
 	{
 		private partial class seq1528_filter : System.Collections.IEnumerable
 		{
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				/// <summary>
 				/// State machine. State 1 builds the inner enumerator, state 2 scans and yields
@@ -30,7 +30,7 @@ namespace XmlToDataSet
 								state = 2;
 								// Only the first node of the input is searched for ITR3 children.
 								// Any further input nodes are never examined.
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(/* ITR3 */"ITR3", /* http://incometaxindiaefiling.gov.in/ITR3 */"http://incometaxindiaefiling.gov.in/ITR3"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(/* var1_filter_elements_qname */ closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(/* ITR3 */"ITR3", /* http://incometaxindiaefiling.gov.in/ITR3 */"http://incometaxindiaefiling.gov.in/ITR3"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(/* var1_filter_elements_qname */ closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							case 2:
 								// Stays in state 2, so each MoveNext call resumes scanning after
@@ -46,7 +46,7 @@ namespace XmlToDataSet
 								// An ITR3 element is yielded only if it has a ScheduleCFL child.
 								// Elements without one are skipped and the loop continues in state
 								// 2.
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(/* ScheduleCFL */"ScheduleCFL", /* http://incometaxindiaefiling.gov.in/master */"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(/* ScheduleCFL */"ScheduleCFL", /* http://incometaxindiaefiling.gov.in/master */"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
 								{
 									current = var2_filter_elements_qname.Current;
 									// pos counts yielded items only, so Position is 1 after the
@@ -61,7 +61,7 @@ namespace XmlToDataSet
 								state = 0;
 								// The field is nulled after disposal, so a later Dispose call
 								// passes null rather than disposing twice.
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 								return false;
 						}
 					}
@@ -72,7 +72,7 @@ namespace XmlToDataSet
 				{
 					// Also covers early abandonment. If enumeration stops in state 2, the inner
 					// enumerator is released here.
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 				}
 			}
 		}
@@ -84,7 +84,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1529_seq_ : System.Collections.IEnumerable
 		{
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				
 				private object current;
@@ -147,7 +147,7 @@ namespace XmlToDataSet
 								state = 3;
 								// The second item is a freshly created attribute whose value is
 								// the literal "n".
-								current = Dalnezo.Functions.Core.CreateAttribute(/* var2_create_qname */ closure.var2_create_qname, Dalnezo.Functions.Core.Box(/* n */"n"));
+								current = Altova.Functions.Core.CreateAttribute(/* var2_create_qname */ closure.var2_create_qname, Altova.Functions.Core.Box(/* n */"n"));
 								pos++;
 								return true;
 							case 3:
@@ -158,7 +158,7 @@ namespace XmlToDataSet
 								// form of the double 12345. Only the first match is read at each
 								// level (ScheduleCFL, LossCFFromPrevYrToAY, CarryFwdLossDetail,
 								// STCGLossCF). Later siblings are ignored.
-								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(/* STCGLossCF */"STCGLossCF", /* http://incometaxindiaefiling.gov.in/master */"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(/* CarryFwdLossDetail */"CarryFwdLossDetail", /* http://incometaxindiaefiling.gov.in/master */"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(/* LossCFFromPrevYrToAY */"LossCFFromPrevYrToAY", /* http://incometaxindiaefiling.gov.in/master */"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(/* ScheduleCFL */"ScheduleCFL", /* http://incometaxindiaefiling.gov.in/master */"http://incometaxindiaefiling.gov.in/master"), /* var3_current */ closure.var3_current)))))))))))))));
+								current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(/* STCGLossCF */"STCGLossCF", /* http://incometaxindiaefiling.gov.in/master */"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(/* CarryFwdLossDetail */"CarryFwdLossDetail", /* http://incometaxindiaefiling.gov.in/master */"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(/* LossCFFromPrevYrToAY */"LossCFFromPrevYrToAY", /* http://incometaxindiaefiling.gov.in/master */"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(/* ScheduleCFL */"ScheduleCFL", /* http://incometaxindiaefiling.gov.in/master */"http://incometaxindiaefiling.gov.in/master"), /* var3_current */ closure.var3_current)))))))))))))));
 								pos++;
 								return true;
 						}
@@ -180,7 +180,7 @@ namespace XmlToDataSet
 			/// var3_current is the ITR3 element from which the value path is resolved, and it is
 			/// held by reference.
 			/// </summary>
-			public seq1529_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq1529_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_qname = var2_create_qname;
@@ -192,9 +192,9 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 		}
 		
 		/// <summary>
@@ -203,7 +203,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1530_filter : System.Collections.IEnumerable
 		{
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				
 				private object current;
@@ -268,7 +268,7 @@ namespace XmlToDataSet
 								// ScheduleCFL, first LossCFFromPrevYrToAY and first
 								// CarryFwdLossDetail. This guard comes before the value is read in
 								// seq1533_seq_, so rows without that path yield nothing.
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(/* LTCGLossCF */"LTCGLossCF", /* http://incometaxindiaefiling.gov.in/master */"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(/* CarryFwdLossDetail */"CarryFwdLossDetail", /* http://incometaxindiaefiling.gov.in/master */"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(/* LossCFFromPrevYrToAY */"LossCFFromPrevYrToAY", /* http://incometaxindiaefiling.gov.in/master */"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(/* ScheduleCFL */"ScheduleCFL", /* http://incometaxindiaefiling.gov.in/master */"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))))
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(/* LTCGLossCF */"LTCGLossCF", /* http://incometaxindiaefiling.gov.in/master */"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(/* CarryFwdLossDetail */"CarryFwdLossDetail", /* http://incometaxindiaefiling.gov.in/master */"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(/* LossCFFromPrevYrToAY */"LossCFFromPrevYrToAY", /* http://incometaxindiaefiling.gov.in/master */"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(/* ScheduleCFL */"ScheduleCFL", /* http://incometaxindiaefiling.gov.in/master */"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))))))
 								{
 									current = var2_filter.Current;
 									pos++;
@@ -279,7 +279,7 @@ namespace XmlToDataSet
 								state = 0;
 								// The whole nested chain is released through this single dispose,
 								// since each stage disposes its own inner enumerator in turn.
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 								return false;
 						}
 					}
@@ -288,7 +288,7 @@ namespace XmlToDataSet
 				
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 				}
 			}
 			
@@ -311,7 +311,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1531_filter : System.Collections.IEnumerable
 		{
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				
 				private object current;
@@ -374,7 +374,7 @@ namespace XmlToDataSet
 								// ScheduleCFL has a LossCFFromPrevYrToAY child. The outer filter
 								// then checks deeper, so every stage narrows the same element
 								// stream.
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(/* LossCFFromPrevYrToAY */"LossCFFromPrevYrToAY", /* http://incometaxindiaefiling.gov.in/master */"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(/* ScheduleCFL */"ScheduleCFL", /* http://incometaxindiaefiling.gov.in/master */"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(/* LossCFFromPrevYrToAY */"LossCFFromPrevYrToAY", /* http://incometaxindiaefiling.gov.in/master */"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(/* ScheduleCFL */"ScheduleCFL", /* http://incometaxindiaefiling.gov.in/master */"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))
 								{
 									current = var2_filter.Current;
 									pos++;
@@ -383,7 +383,7 @@ namespace XmlToDataSet
 								break;
 							case 3:
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 								return false;
 						}
 					}
@@ -392,7 +392,7 @@ namespace XmlToDataSet
 				
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 				}
 			}
 			
@@ -415,7 +415,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1532_filter : System.Collections.IEnumerable
 		{
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				
 				private object current;
@@ -466,7 +466,7 @@ namespace XmlToDataSet
 								// The ITR3 name uses the ITR3 namespace, while every schedule
 								// element below it uses the master namespace. Changing either one
 								// makes the filters match nothing.
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(/* ITR3 */"ITR3", /* http://incometaxindiaefiling.gov.in/ITR3 */"http://incometaxindiaefiling.gov.in/ITR3"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(/* var1_filter_elements_qname */ closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(/* ITR3 */"ITR3", /* http://incometaxindiaefiling.gov.in/ITR3 */"http://incometaxindiaefiling.gov.in/ITR3"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(/* var1_filter_elements_qname */ closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							case 2:
 								state = 2;
@@ -475,7 +475,7 @@ namespace XmlToDataSet
 									state = 3;
 									break;
 								}
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(/* ScheduleCFL */"ScheduleCFL", /* http://incometaxindiaefiling.gov.in/master */"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(/* ScheduleCFL */"ScheduleCFL", /* http://incometaxindiaefiling.gov.in/master */"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
 								{
 									current = var2_filter_elements_qname.Current;
 									pos++;
@@ -484,7 +484,7 @@ namespace XmlToDataSet
 								break;
 							case 3:
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 								return false;
 						}
 					}
@@ -493,7 +493,7 @@ namespace XmlToDataSet
 				
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 				}
 			}
 			
@@ -515,7 +515,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1533_seq_ : System.Collections.IEnumerable
 		{
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				
 				private object current;
@@ -566,7 +566,7 @@ namespace XmlToDataSet
 								return true;
 							case 2:
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateAttribute(/* var2_create_qname */ closure.var2_create_qname, Dalnezo.Functions.Core.Box(/* n */"n"));
+								current = Altova.Functions.Core.CreateAttribute(/* var2_create_qname */ closure.var2_create_qname, Altova.Functions.Core.Box(/* n */"n"));
 								pos++;
 								return true;
 							case 3:
@@ -574,7 +574,7 @@ namespace XmlToDataSet
 								// Same conversion chain as the short-term cell, applied to the
 								// first LTCGLossCF under the first CarryFwdLossDetail. An input of
 								// "500" yields the string form of the double 500.
-								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(/* LTCGLossCF */"LTCGLossCF", /* http://incometaxindiaefiling.gov.in/master */"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(/* CarryFwdLossDetail */"CarryFwdLossDetail", /* http://incometaxindiaefiling.gov.in/master */"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(/* LossCFFromPrevYrToAY */"LossCFFromPrevYrToAY", /* http://incometaxindiaefiling.gov.in/master */"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(/* ScheduleCFL */"ScheduleCFL", /* http://incometaxindiaefiling.gov.in/master */"http://incometaxindiaefiling.gov.in/master"), /* var3_current */ closure.var3_current)))))))))))))));
+								current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(/* LTCGLossCF */"LTCGLossCF", /* http://incometaxindiaefiling.gov.in/master */"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(/* CarryFwdLossDetail */"CarryFwdLossDetail", /* http://incometaxindiaefiling.gov.in/master */"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(/* LossCFFromPrevYrToAY */"LossCFFromPrevYrToAY", /* http://incometaxindiaefiling.gov.in/master */"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(/* ScheduleCFL */"ScheduleCFL", /* http://incometaxindiaefiling.gov.in/master */"http://incometaxindiaefiling.gov.in/master"), /* var3_current */ closure.var3_current)))))))))))))));
 								pos++;
 								return true;
 						}
@@ -589,7 +589,7 @@ namespace XmlToDataSet
 				private int state = 1;
 			}
 			
-			public seq1533_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq1533_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_qname = var2_create_qname;
@@ -601,9 +601,9 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 		}
 		
 		/// <summary>
@@ -611,7 +611,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1534_filter : System.Collections.IEnumerable
 		{
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				
 				private object current;
@@ -672,7 +672,7 @@ namespace XmlToDataSet
 								}
 								// Same guard as the long-term filter, for OthSrcLossRaceHorseCF.
 								// Rows lacking it are skipped, not written as empty cells.
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(/* OthSrcLossRaceHorseCF */"OthSrcLossRaceHorseCF", /* http://incometaxindiaefiling.gov.in/master */"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(/* CarryFwdLossDetail */"CarryFwdLossDetail", /* http://incometaxindiaefiling.gov.in/master */"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(/* LossCFFromPrevYrToAY */"LossCFFromPrevYrToAY", /* http://incometaxindiaefiling.gov.in/master */"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(/* ScheduleCFL */"ScheduleCFL", /* http://incometaxindiaefiling.gov.in/master */"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))))
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(/* OthSrcLossRaceHorseCF */"OthSrcLossRaceHorseCF", /* http://incometaxindiaefiling.gov.in/master */"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(/* CarryFwdLossDetail */"CarryFwdLossDetail", /* http://incometaxindiaefiling.gov.in/master */"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(/* LossCFFromPrevYrToAY */"LossCFFromPrevYrToAY", /* http://incometaxindiaefiling.gov.in/master */"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(/* ScheduleCFL */"ScheduleCFL", /* http://incometaxindiaefiling.gov.in/master */"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))))))
 								{
 									current = var2_filter.Current;
 									pos++;
@@ -681,7 +681,7 @@ namespace XmlToDataSet
 								break;
 							case 3:
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 								return false;
 						}
 					}
@@ -690,7 +690,7 @@ namespace XmlToDataSet
 				
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 				}
 			}
 			
@@ -712,7 +712,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1535_filter : System.Collections.IEnumerable
 		{
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				
 				private object current;
@@ -773,7 +773,7 @@ namespace XmlToDataSet
 								}
 								// Same middle stage as seq1531_filter, feeding the race-horse
 								// filter.
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(/* LossCFFromPrevYrToAY */"LossCFFromPrevYrToAY", /* http://incometaxindiaefiling.gov.in/master */"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(/* ScheduleCFL */"ScheduleCFL", /* http://incometaxindiaefiling.gov.in/master */"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(/* LossCFFromPrevYrToAY */"LossCFFromPrevYrToAY", /* http://incometaxindiaefiling.gov.in/master */"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(/* ScheduleCFL */"ScheduleCFL", /* http://incometaxindiaefiling.gov.in/master */"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))
 								{
 									current = var2_filter.Current;
 									pos++;
@@ -782,7 +782,7 @@ namespace XmlToDataSet
 								break;
 							case 3:
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 								return false;
 						}
 					}
@@ -791,7 +791,7 @@ namespace XmlToDataSet
 				
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 				}
 			}
 			
@@ -813,7 +813,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1536_filter : System.Collections.IEnumerable
 		{
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				
 				private object current;
@@ -861,7 +861,7 @@ namespace XmlToDataSet
 						{
 							case 1:
 								state = 2;
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(/* ITR3 */"ITR3", /* http://incometaxindiaefiling.gov.in/ITR3 */"http://incometaxindiaefiling.gov.in/ITR3"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(/* var1_filter_elements_qname */ closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(/* ITR3 */"ITR3", /* http://incometaxindiaefiling.gov.in/ITR3 */"http://incometaxindiaefiling.gov.in/ITR3"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(/* var1_filter_elements_qname */ closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							case 2:
 								state = 2;
@@ -870,7 +870,7 @@ namespace XmlToDataSet
 									state = 3;
 									break;
 								}
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(/* ScheduleCFL */"ScheduleCFL", /* http://incometaxindiaefiling.gov.in/master */"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(/* ScheduleCFL */"ScheduleCFL", /* http://incometaxindiaefiling.gov.in/master */"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
 								{
 									current = var2_filter_elements_qname.Current;
 									pos++;
@@ -879,7 +879,7 @@ namespace XmlToDataSet
 								break;
 							case 3:
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 								return false;
 						}
 					}
@@ -888,7 +888,7 @@ namespace XmlToDataSet
 				
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 				}
 			}
 			
@@ -910,7 +910,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1537_seq_ : System.Collections.IEnumerable
 		{
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				
 				private object current;
@@ -961,7 +961,7 @@ namespace XmlToDataSet
 								return true;
 							case 2:
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateAttribute(/* var2_create_qname */ closure.var2_create_qname, Dalnezo.Functions.Core.Box(/* n */"n"));
+								current = Altova.Functions.Core.CreateAttribute(/* var2_create_qname */ closure.var2_create_qname, Altova.Functions.Core.Box(/* n */"n"));
 								pos++;
 								return true;
 							case 3:
@@ -969,7 +969,7 @@ namespace XmlToDataSet
 								// Same conversion chain, applied to the first
 								// OthSrcLossRaceHorseCF. Which cell this fills depends only on the
 								// two attribute values yielded before it.
-								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(/* OthSrcLossRaceHorseCF */"OthSrcLossRaceHorseCF", /* http://incometaxindiaefiling.gov.in/master */"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(/* CarryFwdLossDetail */"CarryFwdLossDetail", /* http://incometaxindiaefiling.gov.in/master */"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(/* LossCFFromPrevYrToAY */"LossCFFromPrevYrToAY", /* http://incometaxindiaefiling.gov.in/master */"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(/* ScheduleCFL */"ScheduleCFL", /* http://incometaxindiaefiling.gov.in/master */"http://incometaxindiaefiling.gov.in/master"), /* var3_current */ closure.var3_current)))))))))))))));
+								current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(/* OthSrcLossRaceHorseCF */"OthSrcLossRaceHorseCF", /* http://incometaxindiaefiling.gov.in/master */"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(/* CarryFwdLossDetail */"CarryFwdLossDetail", /* http://incometaxindiaefiling.gov.in/master */"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(/* LossCFFromPrevYrToAY */"LossCFFromPrevYrToAY", /* http://incometaxindiaefiling.gov.in/master */"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(/* ScheduleCFL */"ScheduleCFL", /* http://incometaxindiaefiling.gov.in/master */"http://incometaxindiaefiling.gov.in/master"), /* var3_current */ closure.var3_current)))))))))))))));
 								pos++;
 								return true;
 						}
@@ -984,7 +984,7 @@ namespace XmlToDataSet
 				private int state = 1;
 			}
 			
-			public seq1537_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq1537_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_qname = var2_create_qname;
@@ -996,9 +996,9 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 		}
 		
 		/// <summary>
@@ -1007,7 +1007,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1538_filter : System.Collections.IEnumerable
 		{
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				
 				private object current;
@@ -1069,7 +1069,7 @@ namespace XmlToDataSet
 								// This guard follows a different branch,
 								// TotalOfBFLossesEarlierYrs/LossSummaryDetail/HPLossCF, not the
 								// carried-forward detail path used by the other filters.
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(/* HPLossCF */"HPLossCF", /* http://incometaxindiaefiling.gov.in/master */"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(/* LossSummaryDetail */"LossSummaryDetail", /* http://incometaxindiaefiling.gov.in/master */"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(/* TotalOfBFLossesEarlierYrs */"TotalOfBFLossesEarlierYrs", /* http://incometaxindiaefiling.gov.in/master */"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(/* ScheduleCFL */"ScheduleCFL", /* http://incometaxindiaefiling.gov.in/master */"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))))
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(/* HPLossCF */"HPLossCF", /* http://incometaxindiaefiling.gov.in/master */"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(/* LossSummaryDetail */"LossSummaryDetail", /* http://incometaxindiaefiling.gov.in/master */"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(/* TotalOfBFLossesEarlierYrs */"TotalOfBFLossesEarlierYrs", /* http://incometaxindiaefiling.gov.in/master */"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(/* ScheduleCFL */"ScheduleCFL", /* http://incometaxindiaefiling.gov.in/master */"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))))))
 								{
 									current = var2_filter.Current;
 									pos++;
@@ -1078,7 +1078,7 @@ namespace XmlToDataSet
 								break;
 							case 3:
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 								return false;
 						}
 					}
@@ -1087,7 +1087,7 @@ namespace XmlToDataSet
 				
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 				}
 			}
 			
@@ -1106,7 +1106,7 @@ namespace XmlToDataSet
 		
 		private partial class seq1539_filter : System.Collections.IEnumerable
 		{
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				
 				private object current;

@@ -1,10 +1,10 @@
 namespace XmlToDataSet {
     using System.Collections;
     using System.Data.OleDb;
-    using Dalnezo;
-    using Dalnezo.Types;
-    using Dalnezo.Mapforce;
-    using Dalnezo.Functions;
+    using Altova;
+    using Altova.Types;
+    using Altova.Mapforce;
+    using Altova.Functions;
     
     
     public partial class MappingMapToExcel_file_3 : TraceProvider {

@@ -1,14 +1,14 @@
 namespace XmlToDataSet {
     using System;
     using System.Data.OleDb;
-    using C = Dalnezo.Functions.Core;
+    using C = Altova.Functions.Core;
     
     
     #pragma warning disable 1591
     
-    public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider {
+    public partial class MappingMapToExcel_file_3 : Altova.TraceProvider {
         private partial class seq1583_filter : System.Collections.IEnumerable {
-            private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+            private partial class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
                 
                 public bool MoveNext() {
                     // State 1 builds the inner enumerator, state 2 pulls from it until a match or
@@ -34,7 +34,7 @@ namespace XmlToDataSet {
                                 // exists. Each step looks only at the first match, so a second
                                 // ScheduleCFL or LossSummaryDetail is never examined. This check
                                 // guards the value read in seq1586_seq_.
-                                if (C.Exists(C.FilterElements(C.CreateQName("LossFrmSpecifiedBusCF", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)(C.First(C.FilterElements(C.CreateQName("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)(C.First(C.FilterElements(C.CreateQName("TotalOfBFLossesEarlierYrs", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)(C.First(C.FilterElements(C.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)(this.var2_filter.Current))))))))))))))))) {
+                                if (C.Exists(C.FilterElements(C.CreateQName("LossFrmSpecifiedBusCF", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)(C.First(C.FilterElements(C.CreateQName("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)(C.First(C.FilterElements(C.CreateQName("TotalOfBFLossesEarlierYrs", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)(C.First(C.FilterElements(C.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)(this.var2_filter.Current))))))))))))))))) {
                                     this.current = this.var2_filter.Current;
                                     // pos counts only the items that have been returned, so
                                     // Position is 1 after the first match. Skipped items do not
@@ -49,7 +49,7 @@ namespace XmlToDataSet {
                                 this.state = 0;
                                 // The inner enumerator is released as soon as it runs out.
                                 // Clearing the field keeps a later Dispose from touching it again.
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                                Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                                 var2_filter = null;
                                 return false;
                         }
@@ -60,7 +60,7 @@ namespace XmlToDataSet {
                 public void Dispose() {
                     // Handles enumeration that stops early, before state 3 has run. The field is
                     // null if state 3 already released it.
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                     var2_filter = null;
                 }
             }
@@ -82,7 +82,7 @@ namespace XmlToDataSet {
                 return new Enumerator(this);
             }
             
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
                 private object current;
                 private int pos;
                 private seq1584_filter closure;
@@ -133,7 +133,7 @@ namespace XmlToDataSet {
                                 // Middle stage of the filter chain. It narrows the ITR3 elements
                                 // from seq1585_filter to those whose first ScheduleCFL has a
                                 // TotalOfBFLossesEarlierYrs child.
-                                if (C.Exists(C.FilterElements(C.CreateQName("TotalOfBFLossesEarlierYrs", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)(C.First(C.FilterElements(C.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)(this.var2_filter.Current))))))))) {
+                                if (C.Exists(C.FilterElements(C.CreateQName("TotalOfBFLossesEarlierYrs", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)(C.First(C.FilterElements(C.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)(this.var2_filter.Current))))))))) {
                                     this.current = this.var2_filter.Current;
                                     this.pos = (this.pos + 1);
                                     return true;
@@ -141,7 +141,7 @@ namespace XmlToDataSet {
                                 break;
                             case 3:
                                 this.state = 0;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                                Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                                 var2_filter = null;
                                 return false;
                         }
@@ -150,7 +150,7 @@ namespace XmlToDataSet {
                 }
                 
                 public void Dispose() {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                     var2_filter = null;
                 }
             }
@@ -172,7 +172,7 @@ namespace XmlToDataSet {
                 return new Enumerator(this);
             }
             
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
                 private object current;
                 private int pos;
                 private seq1585_filter closure;
@@ -213,7 +213,7 @@ namespace XmlToDataSet {
                                 // further input nodes are ignored. Its ITR3 children are matched
                                 // in the ITR3 namespace, while the schedules below them use the
                                 // master namespace.
-                                this.var2_filter_elements_qname = C.FilterElements(C.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), ((Dalnezo.Mapforce.IMFNode)(C.First(this.closure.var1_filter_elements_qname)))).GetEnumerator();
+                                this.var2_filter_elements_qname = C.FilterElements(C.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), ((Altova.Mapforce.IMFNode)(C.First(this.closure.var1_filter_elements_qname)))).GetEnumerator();
                                 break;
                             case 2:
                                 this.state = 2;
@@ -224,7 +224,7 @@ namespace XmlToDataSet {
                                 // Lets through only the ITR3 elements that have at least one
                                 // ScheduleCFL child. An ITR3 element without one is skipped
                                 // silently rather than raising an error.
-                                if (C.Exists(C.FilterElements(C.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)(this.var2_filter_elements_qname.Current))))) {
+                                if (C.Exists(C.FilterElements(C.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)(this.var2_filter_elements_qname.Current))))) {
                                     this.current = this.var2_filter_elements_qname.Current;
                                     this.pos = (this.pos + 1);
                                     return true;
@@ -232,7 +232,7 @@ namespace XmlToDataSet {
                                 break;
                             case 3:
                                 this.state = 0;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                                 var2_filter_elements_qname = null;
                                 return false;
                         }
@@ -241,7 +241,7 @@ namespace XmlToDataSet {
                 }
                 
                 public void Dispose() {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                     var2_filter_elements_qname = null;
                 }
             }
@@ -253,13 +253,13 @@ namespace XmlToDataSet {
         /// </summary>
         private class seq1586_seq_ : System.Collections.IEnumerable {
             
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
             
-            private Dalnezo.Types.QName var2_create_qname;
+            private Altova.Types.QName var2_create_qname;
             
-            private Dalnezo.Mapforce.IMFNode var3_current;
+            private Altova.Mapforce.IMFNode var3_current;
             
-            public seq1586_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+            public seq1586_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_qname = var2_create_qname;
                 this.var3_current = var3_current;
@@ -269,7 +269,7 @@ namespace XmlToDataSet {
                 return new Enumerator(this);
             }
             
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
                 private object current;
                 private int pos;
                 private seq1586_seq_ closure;
@@ -324,7 +324,7 @@ namespace XmlToDataSet {
                                 // example "1234.56" becomes 1234 and then "1234". The text and the
                                 // path are those that seq1583_filter required to exist, so this
                                 // step only runs on returns it has already matched.
-                                this.current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(C.First(C.FilterElements(C.CreateQName("LossFrmSpecifiedBusCF", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)(C.First(C.FilterElements(C.CreateQName("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)(C.First(C.FilterElements(C.CreateQName("TotalOfBFLossesEarlierYrs", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)(C.First(C.FilterElements(C.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))))))))));
+                                this.current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(((Altova.Mapforce.IMFNode)(C.First(C.FilterElements(C.CreateQName("LossFrmSpecifiedBusCF", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)(C.First(C.FilterElements(C.CreateQName("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)(C.First(C.FilterElements(C.CreateQName("TotalOfBFLossesEarlierYrs", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)(C.First(C.FilterElements(C.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))))))))));
                                 this.pos = (this.pos + 1);
                                 return true;
                         }
@@ -353,7 +353,7 @@ namespace XmlToDataSet {
             public System.Collections.IEnumerator GetEnumerator() {
                 return new Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
                 private object current;
                 private int pos;
                 private seq1587_filter closure;
@@ -385,7 +385,7 @@ namespace XmlToDataSet {
                                 }
                                 // Same guard as seq1583_filter, but for the AdjTotBFLossInBFLA
                                 // branch. Only the first element at each level is considered.
-                                if (C.Exists(C.FilterElements(C.CreateQName("LossFrmSpecifiedBusCF", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)(C.First(C.FilterElements(C.CreateQName("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)(C.First(C.FilterElements(C.CreateQName("AdjTotBFLossInBFLA", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)(C.First(C.FilterElements(C.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)(this.var2_filter.Current))))))))))))))))) {
+                                if (C.Exists(C.FilterElements(C.CreateQName("LossFrmSpecifiedBusCF", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)(C.First(C.FilterElements(C.CreateQName("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)(C.First(C.FilterElements(C.CreateQName("AdjTotBFLossInBFLA", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)(C.First(C.FilterElements(C.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)(this.var2_filter.Current))))))))))))))))) {
                                     this.current = this.var2_filter.Current;
                                     this.pos = (this.pos + 1);
                                     return true;
@@ -393,7 +393,7 @@ namespace XmlToDataSet {
                                 break;
                             case 3:
                                 this.state = 0;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                                Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                                 var2_filter = null;
                                 return false;
                         }
@@ -401,7 +401,7 @@ namespace XmlToDataSet {
                     return false;
                 }
                 public void Dispose() {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                     var2_filter = null;
                 }
             }
@@ -415,7 +415,7 @@ namespace XmlToDataSet {
             public System.Collections.IEnumerator GetEnumerator() {
                 return new Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
                 private object current;
                 private int pos;
                 private seq1588_filter closure;
@@ -448,7 +448,7 @@ namespace XmlToDataSet {
                                 }
                                 // Narrows the ITR3 elements to those whose first ScheduleCFL
                                 // contains AdjTotBFLossInBFLA.
-                                if (C.Exists(C.FilterElements(C.CreateQName("AdjTotBFLossInBFLA", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)(C.First(C.FilterElements(C.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)(this.var2_filter.Current))))))))) {
+                                if (C.Exists(C.FilterElements(C.CreateQName("AdjTotBFLossInBFLA", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)(C.First(C.FilterElements(C.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)(this.var2_filter.Current))))))))) {
                                     this.current = this.var2_filter.Current;
                                     this.pos = (this.pos + 1);
                                     return true;
@@ -456,7 +456,7 @@ namespace XmlToDataSet {
                                 break;
                             case 3:
                                 this.state = 0;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                                Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                                 var2_filter = null;
                                 return false;
                         }
@@ -464,7 +464,7 @@ namespace XmlToDataSet {
                     return false;
                 }
                 public void Dispose() {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                     var2_filter = null;
                 }
             }
@@ -478,7 +478,7 @@ namespace XmlToDataSet {
             public System.Collections.IEnumerator GetEnumerator() {
                 return new Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
                 private object current;
                 private int pos;
                 private seq1589_filter closure;
@@ -501,7 +501,7 @@ namespace XmlToDataSet {
                                 this.state = 2;
                                 // Only the first input node is used. ITR3 is looked up in its own
                                 // namespace, unlike the master namespace used for ScheduleCFL.
-                                this.var2_filter_elements_qname = C.FilterElements(C.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), ((Dalnezo.Mapforce.IMFNode)(C.First(this.closure.var1_filter_elements_qname)))).GetEnumerator();
+                                this.var2_filter_elements_qname = C.FilterElements(C.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), ((Altova.Mapforce.IMFNode)(C.First(this.closure.var1_filter_elements_qname)))).GetEnumerator();
                                 break;
                             case 2:
                                 this.state = 2;
@@ -511,7 +511,7 @@ namespace XmlToDataSet {
                                 }
                                 // Lets through only the ITR3 elements that have a ScheduleCFL
                                 // child. The others are skipped without error.
-                                if (C.Exists(C.FilterElements(C.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)(this.var2_filter_elements_qname.Current))))) {
+                                if (C.Exists(C.FilterElements(C.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)(this.var2_filter_elements_qname.Current))))) {
                                     this.current = this.var2_filter_elements_qname.Current;
                                     this.pos = (this.pos + 1);
                                     return true;
@@ -519,7 +519,7 @@ namespace XmlToDataSet {
                                 break;
                             case 3:
                                 this.state = 0;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                                 var2_filter_elements_qname = null;
                                 return false;
                         }
@@ -527,7 +527,7 @@ namespace XmlToDataSet {
                     return false;
                 }
                 public void Dispose() {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                     var2_filter_elements_qname = null;
                 }
             }
@@ -538,11 +538,11 @@ namespace XmlToDataSet {
         /// (AdjTotBFLossInBFLA).
         /// </summary>
         private class seq1590_seq_ : System.Collections.IEnumerable {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Types.QName var2_create_qname;
-            private Dalnezo.Mapforce.IMFNode var3_current;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Types.QName var2_create_qname;
+            private Altova.Mapforce.IMFNode var3_current;
             
-            public seq1590_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+            public seq1590_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_qname = var2_create_qname;
                 this.var3_current = var3_current;
@@ -550,7 +550,7 @@ namespace XmlToDataSet {
             public System.Collections.IEnumerator GetEnumerator() {
                 return new Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
                 private object current;
                 private int pos;
                 private seq1590_seq_ closure;
@@ -586,7 +586,7 @@ namespace XmlToDataSet {
                                 // Same conversion chain as in seq1586_seq_, but it reads the path
                                 // under AdjTotBFLossInBFLA. A value such as "500.9" is truncated
                                 // to 500, not rounded, before it is written out.
-                                this.current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(C.First(C.FilterElements(C.CreateQName("LossFrmSpecifiedBusCF", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)(C.First(C.FilterElements(C.CreateQName("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)(C.First(C.FilterElements(C.CreateQName("AdjTotBFLossInBFLA", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)(C.First(C.FilterElements(C.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))))))))));
+                                this.current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(((Altova.Mapforce.IMFNode)(C.First(C.FilterElements(C.CreateQName("LossFrmSpecifiedBusCF", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)(C.First(C.FilterElements(C.CreateQName("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)(C.First(C.FilterElements(C.CreateQName("AdjTotBFLossInBFLA", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)(C.First(C.FilterElements(C.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))))))))));
                                 this.pos = (this.pos + 1);
                                 return true;
                         }
@@ -613,7 +613,7 @@ namespace XmlToDataSet {
             public System.Collections.IEnumerator GetEnumerator() {
                 return new Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
                 private object current;
                 private int pos;
                 private seq1591_filter closure;
@@ -645,7 +645,7 @@ namespace XmlToDataSet {
                                 // Keeps an ITR3 element only if
                                 // ScheduleCFL/CurrentAYloss/LossSummaryDetail/LossFrmSpecifiedBusCF
                                 // exists under it. Only the first match is used at each level.
-                                if (C.Exists(C.FilterElements(C.CreateQName("LossFrmSpecifiedBusCF", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)(C.First(C.FilterElements(C.CreateQName("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)(C.First(C.FilterElements(C.CreateQName("CurrentAYloss", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)(C.First(C.FilterElements(C.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)(this.var2_filter.Current))))))))))))))))) {
+                                if (C.Exists(C.FilterElements(C.CreateQName("LossFrmSpecifiedBusCF", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)(C.First(C.FilterElements(C.CreateQName("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)(C.First(C.FilterElements(C.CreateQName("CurrentAYloss", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)(C.First(C.FilterElements(C.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)(this.var2_filter.Current))))))))))))))))) {
                                     this.current = this.var2_filter.Current;
                                     this.pos = (this.pos + 1);
                                     return true;
@@ -653,7 +653,7 @@ namespace XmlToDataSet {
                                 break;
                             case 3:
                                 this.state = 0;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                                Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                                 var2_filter = null;
                                 return false;
                         }
@@ -661,7 +661,7 @@ namespace XmlToDataSet {
                     return false;
                 }
                 public void Dispose() {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                     var2_filter = null;
                 }
             }
@@ -678,7 +678,7 @@ namespace XmlToDataSet {
                 return new Enumerator(this);
             }
             
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
                 private object current;
                 private int pos;
                 private seq1592_filter closure;
@@ -719,7 +719,7 @@ namespace XmlToDataSet {
                                 }
                                 // Narrows the ITR3 elements to those whose first ScheduleCFL
                                 // contains CurrentAYloss.
-                                if (C.Exists(C.FilterElements(C.CreateQName("CurrentAYloss", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)(C.First(C.FilterElements(C.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)(this.var2_filter.Current))))))))) {
+                                if (C.Exists(C.FilterElements(C.CreateQName("CurrentAYloss", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)(C.First(C.FilterElements(C.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)(this.var2_filter.Current))))))))) {
                                     this.current = this.var2_filter.Current;
                                     this.pos = (this.pos + 1);
                                     return true;
@@ -727,7 +727,7 @@ namespace XmlToDataSet {
                                 break;
                             case 3:
                                 this.state = 0;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                                Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                                 var2_filter = null;
                                 return false;
                         }
@@ -735,7 +735,7 @@ namespace XmlToDataSet {
                     return false;
                 }
                 public void Dispose() {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                     var2_filter = null;
                 }
             }
@@ -751,7 +751,7 @@ namespace XmlToDataSet {
             public System.Collections.IEnumerator GetEnumerator() {
                 return new Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
                 private object current;
                 private int pos;
                 private seq1593_filter closure;
@@ -780,7 +780,7 @@ namespace XmlToDataSet {
                                 this.state = 2;
                                 // Only the first input node is used. ITR3 is looked up in its own
                                 // namespace, unlike the master namespace used for ScheduleCFL.
-                                this.var2_filter_elements_qname = C.FilterElements(C.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), ((Dalnezo.Mapforce.IMFNode)(C.First(closure.var1_filter_elements_qname)))).GetEnumerator();
+                                this.var2_filter_elements_qname = C.FilterElements(C.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), ((Altova.Mapforce.IMFNode)(C.First(closure.var1_filter_elements_qname)))).GetEnumerator();
                                 break;
                             case 2:
                                 this.state = 2;
@@ -790,7 +790,7 @@ namespace XmlToDataSet {
                                 }
                                 // Lets through only the ITR3 elements that have a ScheduleCFL
                                 // child. The others are skipped without error.
-                                if (C.Exists(C.FilterElements(C.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)(this.var2_filter_elements_qname.Current))))) {
+                                if (C.Exists(C.FilterElements(C.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)(this.var2_filter_elements_qname.Current))))) {
                                     this.current = this.var2_filter_elements_qname.Current;
                                     this.pos = (this.pos + 1);
                                     return true;
@@ -798,7 +798,7 @@ namespace XmlToDataSet {
                                 break;
                             case 3:
                                 this.state = 0;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                                 var2_filter_elements_qname = null;
                                 return false;
                         }
@@ -806,18 +806,18 @@ namespace XmlToDataSet {
                     return false;
                 }
                 public void Dispose() {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                     var2_filter_elements_qname = null;
                 }
             }
         }
         
         private partial class seq1594_seq_ : System.Collections.IEnumerable {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Types.QName var2_create_qname;
-            private Dalnezo.Mapforce.IMFNode var3_current;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Types.QName var2_create_qname;
+            private Altova.Mapforce.IMFNode var3_current;
             
-            public seq1594_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+            public seq1594_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_qname = var2_create_qname;
                 this.var3_current = var3_current;
@@ -825,7 +825,7 @@ namespace XmlToDataSet {
             public System.Collections.IEnumerator GetEnumerator() {
                 return new Enumerator(this);
             }
-            private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+            private partial class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
                 private object current;
                 private int pos;
                 private seq1594_seq_ closure;

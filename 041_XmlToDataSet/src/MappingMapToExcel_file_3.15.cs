@@ -1,17 +1,17 @@
 namespace XmlToDataSet {
 	using System.Collections;
 	using System.Collections.Generic;
-	using Dalnezo;
-	using Dalnezo.Mapforce;
+	using Altova;
+	using Altova.Mapforce;
 
 	/// <summary>
 	/// MapForce Proxy class that performs the transformation.
 	/// </summary>
-	public partial class MappingMapToExcel_file_3: Dalnezo.TraceProvider {
+	public partial class MappingMapToExcel_file_3: Altova.TraceProvider {
 
 		private partial class seq118_seq_ : System.Collections.IEnumerable {
 
-			private partial class Enumerator: Dalnezo.Mapforce.IMFEnumerator {
+			private partial class Enumerator: Altova.Mapforce.IMFEnumerator {
 
 				/// <summary>
 				/// Yields one element per state, 48 in all, each built from var1_create_qname and a
@@ -27,238 +27,238 @@ namespace XmlToDataSet {
 							// Each row pairs the shared attribute var2_create_attribute_qname with
 							// a row-specific one (var3 here, rising by one per state), followed by
 							// that row's fixed heading from its seqNNN_seq_ class.
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq119_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq119_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
 							// pos counts elements already yielded; after the 48th row it reads 48.
 							pos++;
 							return true;
 						case 2:
 							state = 3;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq120_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq120_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
 							pos++;
 							return true;
 						case 3:
 							state = 4;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq121_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq121_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
 							pos++;
 							return true;
 						case 4:
 							state = 5;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq122_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq122_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
 							pos++;
 							return true;
 						case 5:
 							state = 6;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq123_seq_(closure.var2_create_attribute_qname, closure.var7_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq123_seq_(closure.var2_create_attribute_qname, closure.var7_create_attribute_qname));
 							pos++;
 							return true;
 						case 6:
 							state = 7;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq124_seq_(closure.var2_create_attribute_qname, closure.var8_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq124_seq_(closure.var2_create_attribute_qname, closure.var8_create_attribute_qname));
 							pos++;
 							return true;
 						case 7:
 							state = 8;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq125_seq_(closure.var2_create_attribute_qname, closure.var9_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq125_seq_(closure.var2_create_attribute_qname, closure.var9_create_attribute_qname));
 							pos++;
 							return true;
 						case 8:
 							state = 9;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq126_seq_(closure.var2_create_attribute_qname, closure.var10_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq126_seq_(closure.var2_create_attribute_qname, closure.var10_create_attribute_qname));
 							pos++;
 							return true;
 						case 9:
 							state = 10;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq127_seq_(closure.var2_create_attribute_qname, closure.var11_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq127_seq_(closure.var2_create_attribute_qname, closure.var11_create_attribute_qname));
 							pos++;
 							return true;
 						case 10:
 							state = 11;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq128_seq_(closure.var2_create_attribute_qname, closure.var12_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq128_seq_(closure.var2_create_attribute_qname, closure.var12_create_attribute_qname));
 							pos++;
 							return true;
 						case 11:
 							state = 12;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq129_seq_(closure.var2_create_attribute_qname, closure.var13_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq129_seq_(closure.var2_create_attribute_qname, closure.var13_create_attribute_qname));
 							pos++;
 							return true;
 						case 12:
 							state = 13;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq130_seq_(closure.var2_create_attribute_qname, closure.var14_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq130_seq_(closure.var2_create_attribute_qname, closure.var14_create_attribute_qname));
 							pos++;
 							return true;
 						case 13:
 							state = 14;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq131_seq_(closure.var2_create_attribute_qname, closure.var15_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq131_seq_(closure.var2_create_attribute_qname, closure.var15_create_attribute_qname));
 							pos++;
 							return true;
 						case 14:
 							state = 15;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq132_seq_(closure.var2_create_attribute_qname, closure.var16_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq132_seq_(closure.var2_create_attribute_qname, closure.var16_create_attribute_qname));
 							pos++;
 							return true;
 						case 15:
 							state = 16;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq133_seq_(closure.var2_create_attribute_qname, closure.var17_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq133_seq_(closure.var2_create_attribute_qname, closure.var17_create_attribute_qname));
 							pos++;
 							return true;
 						case 16:
 							state = 17;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq134_seq_(closure.var2_create_attribute_qname, closure.var18_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq134_seq_(closure.var2_create_attribute_qname, closure.var18_create_attribute_qname));
 							pos++;
 							return true;
 						case 17:
 							state = 18;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq135_seq_(closure.var2_create_attribute_qname, closure.var19_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq135_seq_(closure.var2_create_attribute_qname, closure.var19_create_attribute_qname));
 							pos++;
 							return true;
 						case 18:
 							state = 19;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq136_seq_(closure.var2_create_attribute_qname, closure.var20_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq136_seq_(closure.var2_create_attribute_qname, closure.var20_create_attribute_qname));
 							pos++;
 							return true;
 						case 19:
 							state = 20;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq137_seq_(closure.var2_create_attribute_qname, closure.var21_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq137_seq_(closure.var2_create_attribute_qname, closure.var21_create_attribute_qname));
 							pos++;
 							return true;
 						case 20:
 							state = 21;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq138_seq_(closure.var2_create_attribute_qname, closure.var22_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq138_seq_(closure.var2_create_attribute_qname, closure.var22_create_attribute_qname));
 							pos++;
 							return true;
 						case 21:
 							state = 22;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq139_seq_(closure.var2_create_attribute_qname, closure.var23_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq139_seq_(closure.var2_create_attribute_qname, closure.var23_create_attribute_qname));
 							pos++;
 							return true;
 						case 22:
 							state = 23;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq140_seq_(closure.var2_create_attribute_qname, closure.var24_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq140_seq_(closure.var2_create_attribute_qname, closure.var24_create_attribute_qname));
 							pos++;
 							return true;
 						case 23:
 							state = 24;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq141_seq_(closure.var2_create_attribute_qname, closure.var25_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq141_seq_(closure.var2_create_attribute_qname, closure.var25_create_attribute_qname));
 							pos++;
 							return true;
 						case 24:
 							state = 25;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq142_seq_(closure.var2_create_attribute_qname, closure.var26_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq142_seq_(closure.var2_create_attribute_qname, closure.var26_create_attribute_qname));
 							pos++;
 							return true;
 						case 25:
 							state = 26;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq143_seq_(closure.var2_create_attribute_qname, closure.var27_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq143_seq_(closure.var2_create_attribute_qname, closure.var27_create_attribute_qname));
 							pos++;
 							return true;
 						case 26:
 							state = 27;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq144_seq_(closure.var2_create_attribute_qname, closure.var28_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq144_seq_(closure.var2_create_attribute_qname, closure.var28_create_attribute_qname));
 							pos++;
 							return true;
 						case 27:
 							state = 28;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq145_seq_(closure.var2_create_attribute_qname, closure.var29_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq145_seq_(closure.var2_create_attribute_qname, closure.var29_create_attribute_qname));
 							pos++;
 							return true;
 						case 28:
 							state = 29;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq146_seq_(closure.var2_create_attribute_qname, closure.var30_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq146_seq_(closure.var2_create_attribute_qname, closure.var30_create_attribute_qname));
 							pos++;
 							return true;
 						case 29:
 							state = 30;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq147_seq_(closure.var2_create_attribute_qname, closure.var31_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq147_seq_(closure.var2_create_attribute_qname, closure.var31_create_attribute_qname));
 							pos++;
 							return true;
 						case 30:
 							state = 31;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq148_seq_(closure.var2_create_attribute_qname, closure.var32_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq148_seq_(closure.var2_create_attribute_qname, closure.var32_create_attribute_qname));
 							pos++;
 							return true;
 						case 31:
 							state = 32;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq149_seq_(closure.var2_create_attribute_qname, closure.var33_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq149_seq_(closure.var2_create_attribute_qname, closure.var33_create_attribute_qname));
 							pos++;
 							return true;
 						case 32:
 							state = 33;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq150_seq_(closure.var2_create_attribute_qname, closure.var34_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq150_seq_(closure.var2_create_attribute_qname, closure.var34_create_attribute_qname));
 							pos++;
 							return true;
 						case 33:
 							state = 34;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq151_seq_(closure.var2_create_attribute_qname, closure.var35_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq151_seq_(closure.var2_create_attribute_qname, closure.var35_create_attribute_qname));
 							pos++;
 							return true;
 						case 34:
 							state = 35;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq152_seq_(closure.var2_create_attribute_qname, closure.var36_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq152_seq_(closure.var2_create_attribute_qname, closure.var36_create_attribute_qname));
 							pos++;
 							return true;
 						case 35:
 							state = 36;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq153_seq_(closure.var2_create_attribute_qname, closure.var37_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq153_seq_(closure.var2_create_attribute_qname, closure.var37_create_attribute_qname));
 							pos++;
 							return true;
 						case 36:
 							state = 37;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq154_seq_(closure.var2_create_attribute_qname, closure.var38_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq154_seq_(closure.var2_create_attribute_qname, closure.var38_create_attribute_qname));
 							pos++;
 							return true;
 						case 37:
 							state = 38;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq155_seq_(closure.var2_create_attribute_qname, closure.var39_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq155_seq_(closure.var2_create_attribute_qname, closure.var39_create_attribute_qname));
 							pos++;
 							return true;
 						case 38:
 							state = 39;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq156_seq_(closure.var2_create_attribute_qname, closure.var40_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq156_seq_(closure.var2_create_attribute_qname, closure.var40_create_attribute_qname));
 							pos++;
 							return true;
 						case 39:
 							state = 40;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq157_seq_(closure.var2_create_attribute_qname, closure.var41_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq157_seq_(closure.var2_create_attribute_qname, closure.var41_create_attribute_qname));
 							pos++;
 							return true;
 						case 40:
 							state = 41;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq158_seq_(closure.var2_create_attribute_qname, closure.var42_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq158_seq_(closure.var2_create_attribute_qname, closure.var42_create_attribute_qname));
 							pos++;
 							return true;
 						case 41:
 							state = 42;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq159_seq_(closure.var2_create_attribute_qname, closure.var43_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq159_seq_(closure.var2_create_attribute_qname, closure.var43_create_attribute_qname));
 							pos++;
 							return true;
 						case 42:
 							state = 43;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq160_seq_(closure.var2_create_attribute_qname, closure.var44_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq160_seq_(closure.var2_create_attribute_qname, closure.var44_create_attribute_qname));
 							pos++;
 							return true;
 						case 43:
 							state = 44;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq161_seq_(closure.var2_create_attribute_qname, closure.var45_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq161_seq_(closure.var2_create_attribute_qname, closure.var45_create_attribute_qname));
 							pos++;
 							return true;
 						case 44:
 							state = 45;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq162_seq_(closure.var2_create_attribute_qname, closure.var46_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq162_seq_(closure.var2_create_attribute_qname, closure.var46_create_attribute_qname));
 							pos++;
 							return true;
 						case 45:
 							state = 46;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq163_seq_(closure.var2_create_attribute_qname, closure.var47_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq163_seq_(closure.var2_create_attribute_qname, closure.var47_create_attribute_qname));
 							pos++;
 							return true;
 						case 46:
 							state = 47;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq164_seq_(closure.var2_create_attribute_qname, closure.var48_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq164_seq_(closure.var2_create_attribute_qname, closure.var48_create_attribute_qname));
 							pos++;
 							return true;
 						case 47:
 							state = 48;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq165_seq_(closure.var2_create_attribute_qname, closure.var49_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq165_seq_(closure.var2_create_attribute_qname, closure.var49_create_attribute_qname));
 							pos++;
 							return true;
 						// The last state sets state to 0 before returning true, so the 48th
@@ -266,7 +266,7 @@ namespace XmlToDataSet {
 						// returns false.
 						case 48:
 							state = 0;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq166_seq_(closure.var2_create_attribute_qname, closure.var50_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq166_seq_(closure.var2_create_attribute_qname, closure.var50_create_attribute_qname));
 							pos++;
 							return true;
 						// Unreachable for states 1 to 48; any other non-zero state ends the
@@ -289,7 +289,7 @@ namespace XmlToDataSet {
 		/// </summary>
 		private class seq119_seq_ : System.Collections.IEnumerable {
 
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator: Altova.Mapforce.IMFEnumerator {
 
 				private object current;
 
@@ -368,14 +368,14 @@ namespace XmlToDataSet {
 				public void Dispose() {
 				}
 			}
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
 			/// <summary>
 			/// Stores the nodes without checking them; a null node is yielded as a null item.
 			/// </summary>
-			public seq119_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			public seq119_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
@@ -395,7 +395,7 @@ namespace XmlToDataSet {
 		/// </summary>
 		private class seq120_seq_ : System.Collections.IEnumerable {
 
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator: Altova.Mapforce.IMFEnumerator {
 
 				private object current;
 
@@ -452,11 +452,11 @@ namespace XmlToDataSet {
 				public void Dispose() {
 				}
 			}
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq120_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			public seq120_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
@@ -472,7 +472,7 @@ namespace XmlToDataSet {
 		/// </summary>
 		private class seq121_seq_ : System.Collections.IEnumerable {
 
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator: Altova.Mapforce.IMFEnumerator {
 
 				private object current;
 
@@ -527,11 +527,11 @@ namespace XmlToDataSet {
 				public void Dispose() {
 				}
 			}
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq121_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			public seq121_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
@@ -547,7 +547,7 @@ namespace XmlToDataSet {
 		/// </summary>
 		private class seq122_seq_ : System.Collections.IEnumerable {
 
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator: Altova.Mapforce.IMFEnumerator {
 
 				private object current;
 
@@ -602,11 +602,11 @@ namespace XmlToDataSet {
 				public void Dispose() {
 				}
 			}
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq122_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			public seq122_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
@@ -621,7 +621,7 @@ namespace XmlToDataSet {
 		/// </summary>
 		private class seq123_seq_ : System.Collections.IEnumerable {
 
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator: Altova.Mapforce.IMFEnumerator {
 
 				private object current;
 
@@ -676,11 +676,11 @@ namespace XmlToDataSet {
 				public void Dispose() {
 				}
 			}
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq123_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			public seq123_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
@@ -695,7 +695,7 @@ namespace XmlToDataSet {
 		/// </summary>
 		private class seq124_seq_ : System.Collections.IEnumerable {
 
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator: Altova.Mapforce.IMFEnumerator {
 
 				private object current;
 
@@ -751,11 +751,11 @@ namespace XmlToDataSet {
 				public void Dispose() {
 				}
 			}
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq124_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			public seq124_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
@@ -770,7 +770,7 @@ namespace XmlToDataSet {
 		/// </summary>
 		private class seq125_seq_ : System.Collections.IEnumerable {
 
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator: Altova.Mapforce.IMFEnumerator {
 
 				private object current;
 
@@ -825,11 +825,11 @@ namespace XmlToDataSet {
 				public void Dispose() {
 				}
 			}
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq125_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			public seq125_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
@@ -844,7 +844,7 @@ namespace XmlToDataSet {
 		/// </summary>
 		private class seq126_seq_ : System.Collections.IEnumerable {
 
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator: Altova.Mapforce.IMFEnumerator {
 
 				private object current;
 
@@ -900,11 +900,11 @@ namespace XmlToDataSet {
 				public void Dispose() {
 				}
 			}
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq126_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			public seq126_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
@@ -919,7 +919,7 @@ namespace XmlToDataSet {
 		/// </summary>
 		private class seq127_seq_ : System.Collections.IEnumerable {
 
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator: Altova.Mapforce.IMFEnumerator {
 
 				private object current;
 
@@ -974,11 +974,11 @@ namespace XmlToDataSet {
 				public void Dispose() {
 				}
 			}
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq127_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			public seq127_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
@@ -990,7 +990,7 @@ namespace XmlToDataSet {
 
 		private partial class seq128_seq_ : System.Collections.IEnumerable {
 
-			private partial class Enumerator: Dalnezo.Mapforce.IMFEnumerator {
+			private partial class Enumerator: Altova.Mapforce.IMFEnumerator {
 
 				private object current;
 
@@ -1031,14 +1031,14 @@ namespace XmlToDataSet {
 			/// First attribute node, always passed as var2_create_attribute_qname from the outer
 			/// sequence, so it is shared by every row.
 			/// </summary>
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
 			/// <summary>
 			/// Second attribute node, different for each row of the outer sequence.
 			/// </summary>
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq128_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			public seq128_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}

@@ -1,15 +1,15 @@
-using Dalnezo.Types;
+using Altova.Types;
 using System.Collections;
 using System.Collections.Generic;
-using Dalnezo;
-using Dalnezo.Mapforce;
+using Altova;
+using Altova.Mapforce;
 namespace XmlToDataSet
 {
-    public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
+    public partial class MappingMapToExcel_file_3 : Altova.TraceProvider
     {
         private partial class seq1605_seq_ : IEnumerable
         {
-            private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				/// <summary>
 				/// Each call advances one state and returns true until all three items are out.
@@ -33,7 +33,7 @@ namespace XmlToDataSet
 							// The attribute value is the literal "n", emitted just before the
 							// figure so the spreadsheet side treats the cell as numeric. It never
 							// depends on the input.
-							current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+							current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 							pos++;
 							return true;
 							case 3: state =0; 
@@ -42,7 +42,7 @@ namespace XmlToDataSet
 							// "1500.75" becomes "1500". A negative figure cannot pass through the
 							// unsigned step, and the value that reaches the string is whatever the
 							// runtime's double formatting gives.
-							current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("STCGLossCF", "http://incometaxindiaefiling.gov.in/master"), Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/master"), Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AdjTotBFLossInBFLA", "http://incometaxindiaefiling.gov.in/master"), Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
+							current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("STCGLossCF", "http://incometaxindiaefiling.gov.in/master"), Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/master"), Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AdjTotBFLossInBFLA", "http://incometaxindiaefiling.gov.in/master"), Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
 							pos++;
 							return true;
 						}
@@ -76,7 +76,7 @@ namespace XmlToDataSet
                 return new Enumerator(this);
             }
             
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current; 
 				private int pos = 0;
@@ -142,7 +142,7 @@ namespace XmlToDataSet
 							// Keep only returns whose ScheduleCFL/CurrentAYloss/LossSummaryDetail
 							// has an STCGLossCF child. The seq1609_seq_ conversion reads that
 							// element with First, so this check runs before it.
-							if(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("STCGLossCF", "http://incometaxindiaefiling.gov.in/master"), Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/master"), Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CurrentAYloss", "http://incometaxindiaefiling.gov.in/master"), Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), var2_filter.Current)))))))))
+							if(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("STCGLossCF", "http://incometaxindiaefiling.gov.in/master"), Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/master"), Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CurrentAYloss", "http://incometaxindiaefiling.gov.in/master"), Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), var2_filter.Current)))))))))
 							{
 								break;
 							}
@@ -158,7 +158,7 @@ namespace XmlToDataSet
 						state = 0;
 						// Release the inner enumerator as soon as the scan ends, not only in
 						// Dispose. Both paths null the field, so a second release gets null.
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 						return false;
 					}
@@ -167,7 +167,7 @@ namespace XmlToDataSet
 				
 				public void Dispose() 
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -190,7 +190,7 @@ namespace XmlToDataSet
                 return new Enumerator(this);
             }
             
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current; 
 				private int pos = 0;
@@ -245,7 +245,7 @@ namespace XmlToDataSet
 							
 							// Only the first ScheduleCFL is checked. A return whose CurrentAYloss
 							// sits under a second ScheduleCFL is dropped.
-							if(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CurrentAYloss", "http://incometaxindiaefiling.gov.in/master"), Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), var2_filter.Current)))))
+							if(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CurrentAYloss", "http://incometaxindiaefiling.gov.in/master"), Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), var2_filter.Current)))))
 							{
 								break;
 							}
@@ -259,7 +259,7 @@ namespace XmlToDataSet
 
 						L1:
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 						return false;
 					}
@@ -268,7 +268,7 @@ namespace XmlToDataSet
 				
 				public void Dispose() 
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -291,7 +291,7 @@ namespace XmlToDataSet
                 return new Enumerator(this);
             }
             
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current; 
 				private int pos = 0;
@@ -337,7 +337,7 @@ namespace XmlToDataSet
 						// children in the ITR3 namespace. The schedule elements themselves are in
 						// the master namespace. If the input is empty, First gives nothing and no
 						// rows are produced.
-						var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+						var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 						
 						L0:
 						while(true)
@@ -351,7 +351,7 @@ namespace XmlToDataSet
 							
 							// Skip ITR3 elements without a ScheduleCFL, so the later stages can
 							// always take the first one.
-							if(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), var2_filter_elements_qname.Current)))
+							if(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), var2_filter_elements_qname.Current)))
 							{
 								break;
 							}
@@ -365,7 +365,7 @@ namespace XmlToDataSet
 
 						L1:
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 						var2_filter_elements_qname = null;
 						return false;
 					}
@@ -374,7 +374,7 @@ namespace XmlToDataSet
 				
 				public void Dispose() 
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -405,7 +405,7 @@ namespace XmlToDataSet
                 return new Enumerator(this);
             }
             
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current; 
 				private int pos = 0;
@@ -444,14 +444,14 @@ namespace XmlToDataSet
 							pos++;
 							return true;
 							case 2: state =3; 
-							current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+							current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 							pos++;
 							return true;
 							case 3: state =0; 
 							// Same conversion as the other rows: decimal text is truncated to a
 							// whole number, and a negative value cannot pass the unsigned step.
 							// Only the first element at each level is read.
-							current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("STCGLossCF", "http://incometaxindiaefiling.gov.in/master"), Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/master"), Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CurrentAYloss", "http://incometaxindiaefiling.gov.in/master"), Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
+							current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("STCGLossCF", "http://incometaxindiaefiling.gov.in/master"), Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/master"), Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CurrentAYloss", "http://incometaxindiaefiling.gov.in/master"), Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
 							pos++;
 							return true;
 						}
@@ -482,7 +482,7 @@ namespace XmlToDataSet
                 return new Enumerator(this);
             }
             
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current; 
 				private int pos = 0;
@@ -538,7 +538,7 @@ namespace XmlToDataSet
 							// Unlike the CurrentAYloss chain, the inner stage seq1611_filter only
 							// requires ScheduleCFL. This single test covers the whole
 							// TotalLossCFSummary path.
-							if(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("STCGLossCF", "http://incometaxindiaefiling.gov.in/master"), Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/master"), Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TotalLossCFSummary", "http://incometaxindiaefiling.gov.in/master"), Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), var2_filter.Current)))))))))
+							if(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("STCGLossCF", "http://incometaxindiaefiling.gov.in/master"), Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/master"), Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TotalLossCFSummary", "http://incometaxindiaefiling.gov.in/master"), Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), var2_filter.Current)))))))))
 							{
 								break;
 							}
@@ -552,7 +552,7 @@ namespace XmlToDataSet
 
 						L1:
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 						return false;
 					}
@@ -561,7 +561,7 @@ namespace XmlToDataSet
 				
 				public void Dispose() 
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -584,7 +584,7 @@ namespace XmlToDataSet
                 return new Enumerator(this);
             }
             
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current; 
 				private int pos = 0;
@@ -626,7 +626,7 @@ namespace XmlToDataSet
 						}
 						
 						state = 2;
-						var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+						var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 						
 						L0:
 						while(true)
@@ -638,7 +638,7 @@ namespace XmlToDataSet
 								goto L1;
 							}
 							
-							if(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), var2_filter_elements_qname.Current)))
+							if(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), var2_filter_elements_qname.Current)))
 							{
 								break;
 							}
@@ -652,7 +652,7 @@ namespace XmlToDataSet
 
 						L1:
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 						var2_filter_elements_qname = null;
 						return false;
 					}
@@ -661,7 +661,7 @@ namespace XmlToDataSet
 				
 				public void Dispose() 
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -688,7 +688,7 @@ namespace XmlToDataSet
                 return new Enumerator(this);
             }
             
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current; 
 				private int pos = 0;
@@ -727,14 +727,14 @@ namespace XmlToDataSet
 							pos++;
 							return true;
 							case 2: state =3; 
-							current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+							current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 							pos++;
 							return true;
 							case 3: state =0; 
 							// Reads the first
 							// ScheduleCFL/TotalLossCFSummary/LossSummaryDetail/STCGLossCF. The
 							// decimal is truncated, so "2000.9" becomes "2000".
-							current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("STCGLossCF", "http://incometaxindiaefiling.gov.in/master"), Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/master"), Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TotalLossCFSummary", "http://incometaxindiaefiling.gov.in/master"), Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
+							current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("STCGLossCF", "http://incometaxindiaefiling.gov.in/master"), Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/master"), Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TotalLossCFSummary", "http://incometaxindiaefiling.gov.in/master"), Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
 							pos++;
 							return true;
 						}
@@ -766,7 +766,7 @@ namespace XmlToDataSet
                 return new Enumerator(this);
             }
             
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current; 
 				private int pos = 0;
@@ -821,7 +821,7 @@ namespace XmlToDataSet
 							
 							// Tests for LTCGLossCF. Any sequence that reads from returns chosen
 							// here must read that same path, or First will meet an empty set.
-							if(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LTCGLossCF", "http://incometaxindiaefiling.gov.in/master"), Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/master"), Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TotalOfBFLossesEarlierYrs", "http://incometaxindiaefiling.gov.in/master"), Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), var2_filter.Current)))))))))
+							if(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LTCGLossCF", "http://incometaxindiaefiling.gov.in/master"), Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/master"), Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TotalOfBFLossesEarlierYrs", "http://incometaxindiaefiling.gov.in/master"), Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), var2_filter.Current)))))))))
 							{
 								break;
 							}
@@ -835,7 +835,7 @@ namespace XmlToDataSet
 
 						L1:
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 						return false;
 					}
@@ -844,7 +844,7 @@ namespace XmlToDataSet
 				
 				public void Dispose() 
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -867,7 +867,7 @@ namespace XmlToDataSet
                 return new Enumerator(this);
             }
             
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current; 
 				private int pos = 0;
@@ -920,7 +920,7 @@ namespace XmlToDataSet
 								goto L1;
 							}
 							
-							if(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TotalOfBFLossesEarlierYrs", "http://incometaxindiaefiling.gov.in/master"), Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), var2_filter.Current)))))
+							if(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TotalOfBFLossesEarlierYrs", "http://incometaxindiaefiling.gov.in/master"), Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), var2_filter.Current)))))
 							{
 								break;
 							}
@@ -934,7 +934,7 @@ namespace XmlToDataSet
 
 						L1:
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 						return false;
 					}
@@ -943,7 +943,7 @@ namespace XmlToDataSet
 				
 				public void Dispose() 
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -966,7 +966,7 @@ namespace XmlToDataSet
                 return new Enumerator(this);
             }
             
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current; 
 				private int pos = 0;
@@ -1009,7 +1009,7 @@ namespace XmlToDataSet
 						state = 2;
 						// Only the first input node is searched. Any further documents in the
 						// input sequence are never examined here.
-						var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+						var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 						
 						L0:
 						while(true)
@@ -1021,7 +1021,7 @@ namespace XmlToDataSet
 								goto L1;
 							}
 							
-							if(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), var2_filter_elements_qname.Current)))
+							if(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), var2_filter_elements_qname.Current)))
 							{
 								break;
 							}
@@ -1035,7 +1035,7 @@ namespace XmlToDataSet
 
 						L1:
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 						var2_filter_elements_qname = null;
 						return false;
 					}
@@ -1044,7 +1044,7 @@ namespace XmlToDataSet
 				
 				public void Dispose() 
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -1071,7 +1071,7 @@ namespace XmlToDataSet
                 return new Enumerator(this);
             }
             
-            private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current; 
 				private int pos = 0;

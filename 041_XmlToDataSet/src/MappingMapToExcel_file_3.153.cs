@@ -1,13 +1,13 @@
 namespace XmlToDataSet {
-    using Dalnezo;
-    using Dalnezo.Types;
+    using Altova;
+    using Altova.Types;
     using System.Collections;
     using System.Xml.Schema;
 
-    public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider {
+    public partial class MappingMapToExcel_file_3 : Altova.TraceProvider {
         private partial class seq1638_filter : IEnumerable {
 
-            private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private partial class Enumerator : Altova.Mapforce.IMFEnumerator {
 
                 /// <summary>
                 /// State machine: 1 opens the ITR3 enumerator, 2 yields the matches that pass the
@@ -23,7 +23,7 @@ namespace XmlToDataSet {
                                 // The ITR3 match is made under the first node of the input
                                 // sequence only. Any later nodes in that sequence are never
                                 // examined.
-                                var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                                 break;
 
                             case 2:
@@ -36,7 +36,7 @@ namespace XmlToDataSet {
                                 // Siblings without that schedule are skipped silently, so an input
                                 // with no ScheduleCFL gives an empty sequence rather than an
                                 // error.
-                                if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current))) {
+                                if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current))) {
                                     current = var2_filter_elements_qname.Current;
                                     pos++;
                                     return true;
@@ -45,7 +45,7 @@ namespace XmlToDataSet {
 
                             case 3:
                                 state = 0;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                                 var2_filter_elements_qname = null;
                                 return false;
                         }
@@ -55,7 +55,7 @@ namespace XmlToDataSet {
                 }
 
                 public void Dispose() {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                     var2_filter_elements_qname = null;
                 }
             }
@@ -68,11 +68,11 @@ namespace XmlToDataSet {
         /// </summary>
         private class seq1639_seq_ : IEnumerable {
 
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Types.QName var2_create_qname;
-            private Dalnezo.Mapforce.IMFNode var3_current;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Types.QName var2_create_qname;
+            private Altova.Mapforce.IMFNode var3_current;
 
-            public seq1639_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+            public seq1639_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_qname = var2_create_qname;
                 this.var3_current = var3_current;
@@ -82,7 +82,7 @@ namespace XmlToDataSet {
                 return new Enumerator(this);
             }
 
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
 
                 private object current;
                 private int pos;
@@ -131,7 +131,7 @@ namespace XmlToDataSet {
 
                             case 2:
                                 state = 3;
-                                current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+                                current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
                                 pos++;
                                 return true;
 
@@ -147,7 +147,7 @@ namespace XmlToDataSet {
                                 // same number. If any element on the path is absent, First yields
                                 // no node, and what the conversion chain does then is decided by
                                 // the runtime, not here.
-                                current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("OthSrcLossRaceHorseCF", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CurrentAYloss", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
+                                current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("OthSrcLossRaceHorseCF", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CurrentAYloss", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
                                 pos++;
                                 return true;
                         }
@@ -182,7 +182,7 @@ namespace XmlToDataSet {
                 return new Enumerator(this);
             }
 
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
 
                 private object current;
                 private int pos;
@@ -236,7 +236,7 @@ namespace XmlToDataSet {
                                 // exists along the first match of each step. This guard is what
                                 // stops the amount conversion in seq1642_seq_ from running against
                                 // an empty node set, so both must name the same path.
-                                if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("OthSrcLossRaceHorseCF", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TotalLossCFSummary", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) var2_filter.Current))))))))) {
+                                if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("OthSrcLossRaceHorseCF", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TotalLossCFSummary", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) var2_filter.Current))))))))) {
                                     current = var2_filter.Current;
                                     pos++;
                                     return true;
@@ -245,7 +245,7 @@ namespace XmlToDataSet {
 
                             case 3:
                                 state = 0;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                                Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                                 var2_filter = null;
                                 return false;
                         }
@@ -255,7 +255,7 @@ namespace XmlToDataSet {
                 }
 
                 public void Dispose() {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                     var2_filter = null;
                 }
             }
@@ -277,7 +277,7 @@ namespace XmlToDataSet {
                 return new Enumerator(this);
             }
 
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
 
                 private object current;
                 private int pos;
@@ -314,7 +314,7 @@ namespace XmlToDataSet {
                                 state = 2;
                                 // As in seq1638_filter, only the first node of the input is
                                 // searched for ITR3 children.
-                                var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                                 break;
 
                             case 2:
@@ -326,7 +326,7 @@ namespace XmlToDataSet {
                                 // Same ScheduleCFL presence test as seq1638_filter. The total-loss
                                 // filter in seq1640_filter builds on this one and then narrows
                                 // further, so any input it yields has already passed this check.
-                                if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current))) {
+                                if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current))) {
                                     current = var2_filter_elements_qname.Current;
                                     pos++;
                                     return true;
@@ -335,7 +335,7 @@ namespace XmlToDataSet {
 
                             case 3:
                                 state = 0;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                                 var2_filter_elements_qname = null;
                                 return false;
                         }
@@ -345,7 +345,7 @@ namespace XmlToDataSet {
                 }
 
                 public void Dispose() {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                     var2_filter_elements_qname = null;
                 }
             }
@@ -354,11 +354,11 @@ namespace XmlToDataSet {
 
         private class seq1642_seq_ : IEnumerable {
 
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Types.QName var2_create_qname;
-            private Dalnezo.Mapforce.IMFNode var3_current;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Types.QName var2_create_qname;
+            private Altova.Mapforce.IMFNode var3_current;
 
-            public seq1642_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+            public seq1642_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_qname = var2_create_qname;
                 this.var3_current = var3_current;
@@ -368,7 +368,7 @@ namespace XmlToDataSet {
                 return new Enumerator(this);
             }
 
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
 
                 private object current;
                 private int pos;
@@ -412,7 +412,7 @@ namespace XmlToDataSet {
 
                             case 2:
                                 state = 3;
-                                current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+                                current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
                                 pos++;
                                 return true;
 
@@ -422,7 +422,7 @@ namespace XmlToDataSet {
                                 // runs through TotalLossCFSummary instead of CurrentAYloss. Keep
                                 // the two chains identical so both rows format amounts the same
                                 // way; "2000.9" becomes "2000" in either case.
-                                current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("OthSrcLossRaceHorseCF", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TotalLossCFSummary", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
+                                current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("OthSrcLossRaceHorseCF", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TotalLossCFSummary", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
                                 pos++;
                                 return true;
                         }
@@ -443,18 +443,18 @@ namespace XmlToDataSet {
         /// </summary>
         private class seq1643_seq_ : IEnumerable {
 
-            private Dalnezo.Types.QName var1_create_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_element_qname;
-            private Dalnezo.Types.QName var3_create_qname;
-            private Dalnezo.Types.QName var4_create_qname;
-            private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
+            private Altova.Types.QName var1_create_qname;
+            private Altova.Mapforce.IMFNode var2_create_element_qname;
+            private Altova.Types.QName var3_create_qname;
+            private Altova.Types.QName var4_create_qname;
+            private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var8_create_attribute_qname;
             private System.Collections.IEnumerable var9_filter_elements_qname;
-            private Dalnezo.Types.QName var10_create_qname;
+            private Altova.Types.QName var10_create_qname;
 
-            public seq1643_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_element_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Types.QName var4_create_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, System.Collections.IEnumerable var9_filter_elements_qname, Dalnezo.Types.QName var10_create_qname) {
+            public seq1643_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_element_qname, Altova.Types.QName var3_create_qname, Altova.Types.QName var4_create_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, System.Collections.IEnumerable var9_filter_elements_qname, Altova.Types.QName var10_create_qname) {
                 this.var1_create_qname = var1_create_qname;
                 this.var2_create_element_qname = var2_create_element_qname;
                 this.var3_create_qname = var3_create_qname;
@@ -471,7 +471,7 @@ namespace XmlToDataSet {
                 return new Enumerator(this);
             }
 
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
 
                 private object current;
                 private int pos;
@@ -511,7 +511,7 @@ namespace XmlToDataSet {
                         switch (state) {
                             case 1:
                                 state = 2;
-                                current = Dalnezo.Functions.Core.CreateAttribute(closure.var1_create_qname, Dalnezo.Functions.Core.Box("TRP"));
+                                current = Altova.Functions.Core.CreateAttribute(closure.var1_create_qname, Altova.Functions.Core.Box("TRP"));
                                 pos++;
                                 return true;
 
@@ -525,7 +525,7 @@ namespace XmlToDataSet {
                                 state = 4;
                                 // The header row uses seq1644_seq_, whose cells carry the literal
                                 // titles TrpNo, TrpName and Amt in that order.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1644_seq_(closure.var4_create_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1644_seq_(closure.var4_create_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname));
                                 pos++;
                                 return true;
 
@@ -535,7 +535,7 @@ namespace XmlToDataSet {
                                 // attribute nodes in a different order from the header (var6
                                 // before var5), so the positions have to be matched against
                                 // seq1648_join's parameters and not against the header's.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1648_join(closure.var9_filter_elements_qname, closure.var4_create_qname, closure.var6_create_attribute_qname, closure.var5_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var10_create_qname));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1648_join(closure.var9_filter_elements_qname, closure.var4_create_qname, closure.var6_create_attribute_qname, closure.var5_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var10_create_qname));
                                 pos++;
                                 return true;
                         }
@@ -552,13 +552,13 @@ namespace XmlToDataSet {
 
         private class seq1644_seq_ : IEnumerable {
 
-            private Dalnezo.Types.QName var1_create_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
+            private Altova.Types.QName var1_create_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var3_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var4_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var5_create_attribute_qname;
 
-            public seq1644_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname) {
+            public seq1644_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname) {
                 this.var1_create_qname = var1_create_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
                 this.var3_create_attribute_qname = var3_create_attribute_qname;
@@ -570,7 +570,7 @@ namespace XmlToDataSet {
                 return new Enumerator(this);
             }
 
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
 
                 private object current;
                 private int pos;
@@ -610,19 +610,19 @@ namespace XmlToDataSet {
                         switch (state) {
                             case 1:
                                 state = 2;
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1645_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
+                                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1645_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
                                 pos++;
                                 return true;
 
                             case 2:
                                 state = 3;
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1646_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
+                                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1646_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
                                 pos++;
                                 return true;
 
                             case 3:
                                 state = 0;
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1647_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
+                                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1647_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
                                 pos++;
                                 return true;
                         }
@@ -639,10 +639,10 @@ namespace XmlToDataSet {
 
         private class seq1645_seq_ : IEnumerable {
 
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-            public seq1645_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            public seq1645_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
@@ -651,7 +651,7 @@ namespace XmlToDataSet {
                 return new Enumerator(this);
             }
 
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
 
                 private object current;
                 private int pos;
@@ -718,10 +718,10 @@ namespace XmlToDataSet {
 
         private class seq1646_seq_ : IEnumerable {
 
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-            public seq1646_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            public seq1646_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
@@ -730,7 +730,7 @@ namespace XmlToDataSet {
                 return new Enumerator(this);
             }
 
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
 
                 private object current;
                 private int pos;
@@ -796,10 +796,10 @@ namespace XmlToDataSet {
 
         private class seq1647_seq_ : IEnumerable {
 
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-            public seq1647_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            public seq1647_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
@@ -808,7 +808,7 @@ namespace XmlToDataSet {
                 return new Enumerator(this);
             }
 
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
 
                 private object current;
                 private int pos;
@@ -878,14 +878,14 @@ namespace XmlToDataSet {
         private class seq1648_join : IEnumerable {
 
             private System.Collections.IEnumerable var1_filter_elements_qname;
-            private Dalnezo.Types.QName var3_create_qname;
-            private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-            private Dalnezo.Types.QName var10_create_qname;
+            private Altova.Types.QName var3_create_qname;
+            private Altova.Mapforce.IMFNode var4_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+            private Altova.Types.QName var10_create_qname;
 
-            public seq1648_join(System.Collections.IEnumerable var1_filter_elements_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Types.QName var10_create_qname) {
+            public seq1648_join(System.Collections.IEnumerable var1_filter_elements_qname, Altova.Types.QName var3_create_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Types.QName var10_create_qname) {
                 this.var1_filter_elements_qname = var1_filter_elements_qname;
                 this.var3_create_qname = var3_create_qname;
                 this.var4_create_attribute_qname = var4_create_attribute_qname;
@@ -899,7 +899,7 @@ namespace XmlToDataSet {
                 return new Enumerator(this);
             }
 
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
 
                 private object current;
                 private int pos;
@@ -945,7 +945,7 @@ namespace XmlToDataSet {
                                 // With no input nodes the first group is skipped. The same Exists
                                 // test is repeated before the other two groups, so empty input
                                 // ends the sequence without yielding a row.
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
                                     state = 6;
                                     break;
                                 }
@@ -960,7 +960,7 @@ namespace XmlToDataSet {
                                     break;
                                 }
 
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1650_seq_(closure.var4_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var2_filter.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1650_seq_(closure.var4_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode) var2_filter.Current));
                                 pos++;
                                 return true;
 
@@ -969,12 +969,12 @@ namespace XmlToDataSet {
                             // never disposes it a second time through a stale reference.
                             case 4:
                                 state = 6;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                                Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                                 var2_filter = null;
                                 break;
 
                             case 6:
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
                                     state = 11;
                                     break;
                                 }
@@ -989,20 +989,20 @@ namespace XmlToDataSet {
                                     break;
                                 }
 
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1652_seq_(closure.var7_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var6_filter.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1652_seq_(closure.var7_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode) var6_filter.Current));
                                 pos++;
                                 return true;
 
                             case 9:
                                 state = 11;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter);
+                                Altova.Mapforce.MFEnumerator.Dispose(var6_filter);
                                 var6_filter = null;
                                 break;
 
                             case 11:
                                 // The last group's check returns false directly instead of moving
                                 // to another state, because nothing follows it.
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
                                     state = 0;
                                     return false;
                                 }
@@ -1017,13 +1017,13 @@ namespace XmlToDataSet {
                                     break;
                                 }
 
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1654_seq_(closure.var9_create_attribute_qname, closure.var10_create_qname, (Dalnezo.Mapforce.IMFNode) var8_filter.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1654_seq_(closure.var9_create_attribute_qname, closure.var10_create_qname, (Altova.Mapforce.IMFNode) var8_filter.Current));
                                 pos++;
                                 return true;
 
                             case 14:
                                 state = 0;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter);
+                                Altova.Mapforce.MFEnumerator.Dispose(var8_filter);
                                 var8_filter = null;
                                 return false;
                         }
@@ -1037,11 +1037,11 @@ namespace XmlToDataSet {
                 /// through any group. Any that were already finished hold null by this point.
                 /// </summary>
                 public void Dispose() {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                     var2_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var6_filter);
                     var6_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var8_filter);
                     var8_filter = null;
                 }
             }

@@ -1,11 +1,11 @@
-using Dalnezo.Types;
+using Altova.Types;
 using System.Collections;
 using System.Collections.Generic;
 using System.Xml.Schema;
 using System.Xml.XPath;
-using Dalnezo.Mapforce;
-using Dalnezo.Functions;
-using Dalnezo;
+using Altova.Mapforce;
+using Altova.Functions;
+using Altova;
 namespace XmlToDataSet
 {
 	public partial class MappingMapToExcel_file_3  : TraceProvider

@@ -5,17 +5,17 @@ namespace XmlToDataSet
     using System.Xml.Serialization;
     using System.Xml.Schema;
     using System.Xml.Xsl;
-    using Dalnezo;
-    using Dalnezo.Types;
-    using Dalnezo.Mapforce;
-    using mapforce = Dalnezo.Mapforce;
+    using Altova;
+    using Altova.Types;
+    using Altova.Mapforce;
+    using mapforce = Altova.Mapforce;
 	
 	#region mapping class
-    public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
+    public partial class MappingMapToExcel_file_3 : Altova.TraceProvider
     {
     	partial class seq1661_seq_ : System.Collections.IEnumerable
     	{
-    		public seq1661_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+    		public seq1661_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
     		{
     			this.var1_create_attribute_qname = var1_create_attribute_qname;
     			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -26,7 +26,7 @@ namespace XmlToDataSet
     			return new Enumerator(this);
     		}
     	
-    		class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+    		class Enumerator : Altova.Mapforce.IMFEnumerator
     		{
     			object current;
     			int pos;
@@ -92,10 +92,10 @@ namespace XmlToDataSet
     	/// </summary>
     	class seq1662_seq_ : System.Collections.IEnumerable
     	{
-    		Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-    		Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+    		Altova.Mapforce.IMFNode var1_create_attribute_qname;
+    		Altova.Mapforce.IMFNode var2_create_attribute_qname;
     		
-    		public seq1662_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+    		public seq1662_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
     		{
     			this.var1_create_attribute_qname = var1_create_attribute_qname;
     			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -106,7 +106,7 @@ namespace XmlToDataSet
     			return new Enumerator(this);
     		}
     	
-    		class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+    		class Enumerator : Altova.Mapforce.IMFEnumerator
     		{
     			object current;
     			int pos;
@@ -167,10 +167,10 @@ namespace XmlToDataSet
     	/// </summary>
     	class seq1663_seq_ : System.Collections.IEnumerable
     	{
-    		Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-    		Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+    		Altova.Mapforce.IMFNode var1_create_attribute_qname;
+    		Altova.Mapforce.IMFNode var2_create_attribute_qname;
     		
-    		public seq1663_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+    		public seq1663_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
     		{
     			this.var1_create_attribute_qname = var1_create_attribute_qname;
     			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -181,7 +181,7 @@ namespace XmlToDataSet
     			return new Enumerator(this);
     		}
     	
-    		class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+    		class Enumerator : Altova.Mapforce.IMFEnumerator
     		{
     			object current;
     			int pos;
@@ -244,17 +244,17 @@ namespace XmlToDataSet
     		/// row-content class.
     		/// </summary>
     		System.Collections.IEnumerable var1_filter_elements_qname;
-    		Dalnezo.Types.QName var3_create_qname;
-    		Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-    		Dalnezo.Types.QName var5_create_qname;
-    		Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-    		Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-    		Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-    		Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-    		Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-    		Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
+    		Altova.Types.QName var3_create_qname;
+    		Altova.Mapforce.IMFNode var4_create_attribute_qname;
+    		Altova.Types.QName var5_create_qname;
+    		Altova.Mapforce.IMFNode var7_create_attribute_qname;
+    		Altova.Mapforce.IMFNode var9_create_attribute_qname;
+    		Altova.Mapforce.IMFNode var11_create_attribute_qname;
+    		Altova.Mapforce.IMFNode var13_create_attribute_qname;
+    		Altova.Mapforce.IMFNode var15_create_attribute_qname;
+    		Altova.Mapforce.IMFNode var17_create_attribute_qname;
     		
-    		public seq1664_join(System.Collections.IEnumerable var1_filter_elements_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Types.QName var5_create_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, Dalnezo.Mapforce.IMFNode var17_create_attribute_qname)
+    		public seq1664_join(System.Collections.IEnumerable var1_filter_elements_qname, Altova.Types.QName var3_create_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Types.QName var5_create_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname, Altova.Mapforce.IMFNode var17_create_attribute_qname)
     		{
     			this.var1_filter_elements_qname = var1_filter_elements_qname;
     			this.var3_create_qname = var3_create_qname;
@@ -273,7 +273,7 @@ namespace XmlToDataSet
     			return new Enumerator(this);
     		}
     	
-    		class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+    		class Enumerator : Altova.Mapforce.IMFEnumerator
     		{
     			object current;
     			int pos;
@@ -324,7 +324,7 @@ namespace XmlToDataSet
     						// without creating a filter enumerator.
     						state = 3; //start first join branch for closure.var3_create_qname as $local0 in
     						//evaluate condition for $local0 in closure.var3_create_qname
-    						if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+    						if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
     						{
     							state = 6;
     							goto case 6;
@@ -340,10 +340,10 @@ namespace XmlToDataSet
     							// Row content is built from the branch's first attribute, an
     							// attribute named by var5_create_qname with the value "n", and the
     							// value text taken from the current return.
-    							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname,
+    							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname,
     								new seq1667_seq_(closure.var4_create_attribute_qname,
     								closure.var5_create_qname,
-    								(Dalnezo.Mapforce.IMFNode)var2_filter.Current));
+    								(Altova.Mapforce.IMFNode)var2_filter.Current));
     							pos++;
     							return true;
     						#endregion closure.var3_create_qname
@@ -356,13 +356,13 @@ namespace XmlToDataSet
     						// the next branch begins. Because of this, Dispose below can safely
     						// call MFEnumerator.Dispose on every field, whether or not that branch
     						// was ever started.
-    						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+    						Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
     						var2_filter = null;
     						goto case 6;
     					case 6:
     						state = 8; //start second join branch for closure.var3_create_qname as $local1 in
     						//evaluate condition for $local1 in closure.var3_create_qname
-    						if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+    						if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
     						{
     							state = 11;
     							goto case 11;
@@ -375,10 +375,10 @@ namespace XmlToDataSet
     						if (var6_filter.MoveNext())
     						{
     						#region closure.var3_create_qname
-    							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname,
+    							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname,
     								new seq1670_seq_(closure.var7_create_attribute_qname,
     								closure.var5_create_qname,
-    								(Dalnezo.Mapforce.IMFNode)var6_filter.Current));
+    								(Altova.Mapforce.IMFNode)var6_filter.Current));
     							pos++;
     							return true;
     						#endregion closure.var3_create_qname
@@ -387,13 +387,13 @@ namespace XmlToDataSet
     						goto case 9;
     					case 9:
     						state = 11;
-    						Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter);
+    						Altova.Mapforce.MFEnumerator.Dispose(var6_filter);
     						var6_filter = null;
     						goto case 11;
     					case 11:
     						state = 13; //start third join branch for closure.var3_create_qname as $local2 in
     						//evaluate condition for $local2 in closure.var3_create_qname
-    						if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+    						if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
     						{
     							state = 16;
     							goto case 16;
@@ -406,10 +406,10 @@ namespace XmlToDataSet
     						if (var8_filter.MoveNext())
     						{
     						#region closure.var3_create_qname
-    							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname,
+    							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname,
     								new seq1673_seq_(closure.var9_create_attribute_qname,
     								closure.var5_create_qname,
-    								(Dalnezo.Mapforce.IMFNode)var8_filter.Current));
+    								(Altova.Mapforce.IMFNode)var8_filter.Current));
     							pos++;
     							return true;
     						#endregion closure.var3_create_qname
@@ -418,13 +418,13 @@ namespace XmlToDataSet
     						goto case 14;
     					case 14:
     						state = 16;
-    						Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter);
+    						Altova.Mapforce.MFEnumerator.Dispose(var8_filter);
     						var8_filter = null;
     						goto case 16;
     					case 16:
     						state = 18; //start fourth join branch for closure.var3_create_qname as $local3 in
     						//evaluate condition for $local3 in closure.var3_create_qname
-    						if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+    						if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
     						{
     							state = 21;
     							goto case 21;
@@ -437,10 +437,10 @@ namespace XmlToDataSet
     						if (var10_filter.MoveNext())
     						{
     						#region closure.var3_create_qname
-    							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname,
+    							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname,
     								new seq1676_seq_(closure.var11_create_attribute_qname,
     								closure.var5_create_qname,
-    								(Dalnezo.Mapforce.IMFNode)var10_filter.Current));
+    								(Altova.Mapforce.IMFNode)var10_filter.Current));
     							pos++;
     							return true;
     						#endregion closure.var3_create_qname
@@ -449,13 +449,13 @@ namespace XmlToDataSet
     						goto case 19;
     					case 19:
     						state = 21;
-    						Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter);
+    						Altova.Mapforce.MFEnumerator.Dispose(var10_filter);
     						var10_filter = null;
     						goto case 21;
     					case 21:
     						state = 23; //start fifth join branch for closure.var3_create_qname as $local4 in
     						//evaluate condition for $local4 in closure.var3_create_qname
-    						if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+    						if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
     						{
     							state = 26;
     							goto case 26;
@@ -468,10 +468,10 @@ namespace XmlToDataSet
     						if (var12_filter.MoveNext())
     						{
     						#region closure.var3_create_qname
-    							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname,
+    							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname,
     								new seq1679_seq_(closure.var13_create_attribute_qname,
     								closure.var5_create_qname,
-    								(Dalnezo.Mapforce.IMFNode)var12_filter.Current));
+    								(Altova.Mapforce.IMFNode)var12_filter.Current));
     							pos++;
     							return true;
     						#endregion closure.var3_create_qname
@@ -480,13 +480,13 @@ namespace XmlToDataSet
     						goto case 24;
     					case 24:
     						state = 26;
-    						Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter);
+    						Altova.Mapforce.MFEnumerator.Dispose(var12_filter);
     						var12_filter = null;
     						goto case 26;
     					case 26:
     						state = 28; //start sixth join branch for closure.var3_create_qname as $local5 in
     						//evaluate condition for $local5 in closure.var3_create_qname
-    						if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+    						if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
     						{
     							state = 31;
     							goto case 31;
@@ -499,10 +499,10 @@ namespace XmlToDataSet
     						if (var14_filter.MoveNext())
     						{
     						#region closure.var3_create_qname
-    							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname,
+    							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname,
     								new seq1682_seq_(closure.var15_create_attribute_qname,
     								closure.var5_create_qname,
-    								(Dalnezo.Mapforce.IMFNode)var14_filter.Current));
+    								(Altova.Mapforce.IMFNode)var14_filter.Current));
     							pos++;
     							return true;
     						#endregion closure.var3_create_qname
@@ -511,13 +511,13 @@ namespace XmlToDataSet
     						goto case 29;
     					case 29:
     						state = 31;
-    						Dalnezo.Mapforce.MFEnumerator.Dispose(var14_filter);
+    						Altova.Mapforce.MFEnumerator.Dispose(var14_filter);
     						var14_filter = null;
     						goto case 31;
     					case 31:
     						state = 33; //start seventh join branch for closure.var3_create_qname as $local6 in
     						//evaluate condition for $local6 in closure.var3_create_qname
-    						if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+    						if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
     						{
     							// If the input is empty when the last branch is reached, the
     							// sequence simply ends here. There is no later branch to move on
@@ -533,10 +533,10 @@ namespace XmlToDataSet
     						if (var16_filter.MoveNext())
     						{
     						#region closure.var3_create_qname
-    							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname,
+    							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname,
     								new seq1684_seq_(closure.var17_create_attribute_qname,
     								closure.var5_create_qname,
-    								(Dalnezo.Mapforce.IMFNode)var16_filter.Current));
+    								(Altova.Mapforce.IMFNode)var16_filter.Current));
     							pos++;
     							return true;
     						#endregion closure.var3_create_qname
@@ -545,7 +545,7 @@ namespace XmlToDataSet
     						goto case 34;
     					case 34:
     						state = 0;
-    						Dalnezo.Mapforce.MFEnumerator.Dispose(var16_filter);
+    						Altova.Mapforce.MFEnumerator.Dispose(var16_filter);
     						var16_filter = null;
     						// The sequence ends once the seventh branch is exhausted. State is set
     						// to 0 so that any further MoveNext call returns false.
@@ -560,19 +560,19 @@ namespace XmlToDataSet
     			/// </summary>
     			public void Dispose() 
     			{
-    				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+    				Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
     				var2_filter = null;
-    				Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter);
+    				Altova.Mapforce.MFEnumerator.Dispose(var6_filter);
     				var6_filter = null;
-    				Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter);
+    				Altova.Mapforce.MFEnumerator.Dispose(var8_filter);
     				var8_filter = null;
-    				Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter);
+    				Altova.Mapforce.MFEnumerator.Dispose(var10_filter);
     				var10_filter = null;
-    				Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter);
+    				Altova.Mapforce.MFEnumerator.Dispose(var12_filter);
     				var12_filter = null;
-    				Dalnezo.Mapforce.MFEnumerator.Dispose(var14_filter);
+    				Altova.Mapforce.MFEnumerator.Dispose(var14_filter);
     				var14_filter = null;
-    				Dalnezo.Mapforce.MFEnumerator.Dispose(var16_filter);
+    				Altova.Mapforce.MFEnumerator.Dispose(var16_filter);
     				var16_filter = null;
     			}
     		}
@@ -595,7 +595,7 @@ namespace XmlToDataSet
     			return new Enumerator(this);
     		}
     	
-    		class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+    		class Enumerator : Altova.Mapforce.IMFEnumerator
     		{
     			object current;
     			int pos;
@@ -647,7 +647,7 @@ namespace XmlToDataSet
     							// InterestInc child. This matches the path that seq1667_seq_ reads
     							// later, so the value lookup in that class is never reached for a
     							// return without that element.
-    							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("InterestInc", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleEI", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))
+    							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("InterestInc", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleEI", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))
     							{
     								break;
     							}
@@ -663,7 +663,7 @@ namespace XmlToDataSet
     						state = 0;
     						// The inner enumerator is released as soon as the filter is exhausted,
     						// rather than being left open until Dispose is called.
-    						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+    						Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
     						var2_filter = null;
     						return false;
     				}
@@ -672,7 +672,7 @@ namespace XmlToDataSet
     
     			public void Dispose()
     			{
-    				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+    				Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
     				var2_filter = null;
     			}
     		}
@@ -695,7 +695,7 @@ namespace XmlToDataSet
     			return new Enumerator(this);
     		}
     	
-    		class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+    		class Enumerator : Altova.Mapforce.IMFEnumerator
     		{
     			object current;
     			int pos;
@@ -734,7 +734,7 @@ namespace XmlToDataSet
     						// Only the first item of the input sequence is searched for ITR3
     						// children. Any later items in var1_filter_elements_qname are ignored
     						// here.
-    						var2_filter_elements_qname = (Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
+    						var2_filter_elements_qname = (Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
     						goto case 2;
     					case 2:
     						while (true)
@@ -749,7 +749,7 @@ namespace XmlToDataSet
     							// An ITR3 node passes this filter only if it has at least one
     							// ScheduleEI child. The filter one level up then narrows the
     							// result further to returns that hold a particular field.
-    							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleEI", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+    							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleEI", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
     							{
     								break;
     							}
@@ -760,7 +760,7 @@ namespace XmlToDataSet
     						return true;
     					case 3:
     						state = 0;
-    						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+    						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
     						var2_filter_elements_qname = null;
     						return false;
     				}
@@ -769,7 +769,7 @@ namespace XmlToDataSet
     
     			public void Dispose()
     			{
-    				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+    				Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
     				var2_filter_elements_qname = null;
     			}
     		}
@@ -780,11 +780,11 @@ namespace XmlToDataSet
     	/// </summary>
     	class seq1667_seq_ : System.Collections.IEnumerable
     	{
-    		Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-    		Dalnezo.Types.QName var2_create_qname;
-    		Dalnezo.Mapforce.IMFNode var3_current;
+    		Altova.Mapforce.IMFNode var1_create_attribute_qname;
+    		Altova.Types.QName var2_create_qname;
+    		Altova.Mapforce.IMFNode var3_current;
     		
-    		public seq1667_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+    		public seq1667_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
     		{
     			this.var1_create_attribute_qname = var1_create_attribute_qname;
     			this.var2_create_qname = var2_create_qname;
@@ -796,7 +796,7 @@ namespace XmlToDataSet
     			return new Enumerator(this);
     		}
     	
-    		class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+    		class Enumerator : Altova.Mapforce.IMFEnumerator
     		{
     			object current;
     			int pos;
@@ -836,7 +836,7 @@ namespace XmlToDataSet
     						return true;
     					case 2:
     						state = 3;
-    						current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+    						current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
     						pos++;
     						return true;
     					case 3:
@@ -847,7 +847,7 @@ namespace XmlToDataSet
     						// "12345", because the fraction is dropped before the string is built.
     						// A value that will not parse as a decimal, or a negative amount,
     						// fails in this chain rather than producing a cell.
-    						current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("InterestInc", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleEI", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
+    						current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("InterestInc", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleEI", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
     						pos++;
     						return true;
     				}
@@ -875,7 +875,7 @@ namespace XmlToDataSet
     			return new Enumerator(this);
     		}
     	
-    		class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+    		class Enumerator : Altova.Mapforce.IMFEnumerator
     		{
     			object current;
     			int pos;
@@ -927,7 +927,7 @@ namespace XmlToDataSet
     							// LTCGWhereSTTPaid child. Later ScheduleEI elements are not
     							// checked, so this test must stay aligned with the First() call in
     							// seq1670_seq_.
-    							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LTCGWhereSTTPaid", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleEI", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))
+    							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LTCGWhereSTTPaid", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleEI", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))
     							{
     								break;
     							}
@@ -938,7 +938,7 @@ namespace XmlToDataSet
     						return true;
     					case 3:
     						state = 0;
-    						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+    						Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
     						var2_filter = null;
     						return false;
     				}
@@ -947,7 +947,7 @@ namespace XmlToDataSet
     
     			public void Dispose()
     			{
-    				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+    				Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
     				var2_filter = null;
     			}
     		}
@@ -970,7 +970,7 @@ namespace XmlToDataSet
     			return new Enumerator(this);
     		}
     	
-    		class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+    		class Enumerator : Altova.Mapforce.IMFEnumerator
     		{
     			object current;
     			int pos;
@@ -1006,7 +1006,7 @@ namespace XmlToDataSet
     				{
     					case 1:
     						state = 2;
-    						var2_filter_elements_qname = (Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
+    						var2_filter_elements_qname = (Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
     						goto case 2;
     					case 2:
     						while (true)
@@ -1018,7 +1018,7 @@ namespace XmlToDataSet
     								state = 3;
     								goto case 3;
     							}
-    							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleEI", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+    							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleEI", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
     							{
     								break;
     							}
@@ -1029,7 +1029,7 @@ namespace XmlToDataSet
     						return true;
     					case 3:
     						state = 0;
-    						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+    						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
     						var2_filter_elements_qname = null;
     						return false;
     				}
@@ -1038,7 +1038,7 @@ namespace XmlToDataSet
     
     			public void Dispose()
     			{
-    				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+    				Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
     				var2_filter_elements_qname = null;
     			}
     		}
@@ -1049,11 +1049,11 @@ namespace XmlToDataSet
     	/// </summary>
     	class seq1670_seq_ : System.Collections.IEnumerable
     	{
-    		Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-    		Dalnezo.Types.QName var2_create_qname;
-    		Dalnezo.Mapforce.IMFNode var3_current;
+    		Altova.Mapforce.IMFNode var1_create_attribute_qname;
+    		Altova.Types.QName var2_create_qname;
+    		Altova.Mapforce.IMFNode var3_current;
     		
-    		public seq1670_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+    		public seq1670_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
     		{
     			this.var1_create_attribute_qname = var1_create_attribute_qname;
     			this.var2_create_qname = var2_create_qname;
@@ -1065,7 +1065,7 @@ namespace XmlToDataSet
     			return new Enumerator(this);
     		}
     	
-    		class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+    		class Enumerator : Altova.Mapforce.IMFEnumerator
     		{
     			object current;
     			int pos;
@@ -1105,7 +1105,7 @@ namespace XmlToDataSet
     						return true;
     					case 2:
     						state = 3;
-    						current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+    						current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
     						pos++;
     						return true;
     					case 3:
@@ -1114,7 +1114,7 @@ namespace XmlToDataSet
     						// to LTCGWhereSTTPaid instead of InterestInc. With an input of "980.4"
     						// the result is "980". Only the first ScheduleEI and its first
     						// LTCGWhereSTTPaid child are read.
-    						current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LTCGWhereSTTPaid", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleEI", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
+    						current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LTCGWhereSTTPaid", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleEI", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
     						pos++;
     						return true;
     				}

@@ -1,19 +1,19 @@
 using System.Collections;
 
-using global::Dalnezo;
+using global::Altova;
 
-using global::Dalnezo.Mapforce;
+using global::Altova.Mapforce;
 
-using global::Dalnezo.Types;
+using global::Altova.Types;
 
-using global::Dalnezo.Functions;
+using global::Altova.Functions;
 
-using global::Dalnezo;
+using global::Altova;
 
 
 namespace XmlToDataSet
 {
-public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
+public partial class MappingMapToExcel_file_3 : Altova.TraceProvider
 {
   partial class seq1671_filter : IEnumerable
   {
@@ -66,7 +66,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
             // A return passes only if its first ScheduleEI holds at least one
             // ShareOfProfitFirmAOP. Only the first ScheduleEI is tested, so an entry that sits in
             // a later ScheduleEI is never seen.
-            if(Core.Exists(Dalnezo.Functions.Core.FilterElements(Core.CreateQName("ShareOfProfitFirmAOP","http://incometaxindiaefiling.gov.in/master"), (IMFNode) Core.First(Core.FilterElements(Core.CreateQName("ScheduleEI","http://incometaxindiaefiling.gov.in/master"), (IMFNode) var2_filter.Current)))))
+            if(Core.Exists(Altova.Functions.Core.FilterElements(Core.CreateQName("ShareOfProfitFirmAOP","http://incometaxindiaefiling.gov.in/master"), (IMFNode) Core.First(Core.FilterElements(Core.CreateQName("ScheduleEI","http://incometaxindiaefiling.gov.in/master"), (IMFNode) var2_filter.Current)))))
             {
               state = 2;
               current= var2_filter.Current;
@@ -164,7 +164,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
             }
             // Keeps only ITR3 children that contain at least one ScheduleEI, so the outer filter
             // can always take a first ScheduleEI from every item it receives.
-            if(Core.Exists(Dalnezo.Functions.Core.FilterElements(Core.CreateQName("ScheduleEI","http://incometaxindiaefiling.gov.in/master"), (IMFNode) var2_filter_elements_qname.Current)))
+            if(Core.Exists(Altova.Functions.Core.FilterElements(Core.CreateQName("ScheduleEI","http://incometaxindiaefiling.gov.in/master"), (IMFNode) var2_filter_elements_qname.Current)))
             {
               state = 2;
               current= var2_filter_elements_qname.Current;
@@ -333,7 +333,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
             }
             // The test uses the first ScheduleEI only; an Others element under any later
             // ScheduleEI is not considered.
-            if(Core.Exists(Dalnezo.Functions.Core.FilterElements(Core.CreateQName("Others","http://incometaxindiaefiling.gov.in/master"), (IMFNode) Core.First(Core.FilterElements(Core.CreateQName("ScheduleEI","http://incometaxindiaefiling.gov.in/master"), (IMFNode) var2_filter.Current)))))
+            if(Core.Exists(Altova.Functions.Core.FilterElements(Core.CreateQName("Others","http://incometaxindiaefiling.gov.in/master"), (IMFNode) Core.First(Core.FilterElements(Core.CreateQName("ScheduleEI","http://incometaxindiaefiling.gov.in/master"), (IMFNode) var2_filter.Current)))))
             {
               state = 2;
               current= var2_filter.Current;
@@ -419,7 +419,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
               state = 3;
               break;
             }
-            if(Core.Exists(Dalnezo.Functions.Core.FilterElements(Core.CreateQName("ScheduleEI","http://incometaxindiaefiling.gov.in/master"), (IMFNode) var2_filter_elements_qname.Current)))
+            if(Core.Exists(Altova.Functions.Core.FilterElements(Core.CreateQName("ScheduleEI","http://incometaxindiaefiling.gov.in/master"), (IMFNode) var2_filter_elements_qname.Current)))
             {
               state = 2;
               current= var2_filter_elements_qname.Current;
@@ -578,7 +578,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
               state = 3;
               break;
             }
-            if(Core.Exists(Dalnezo.Functions.Core.FilterElements(Core.CreateQName("DividendInc","http://incometaxindiaefiling.gov.in/master"), (IMFNode) Core.First(Core.FilterElements(Core.CreateQName("ScheduleEI","http://incometaxindiaefiling.gov.in/master"), (IMFNode) var2_filter.Current)))))
+            if(Core.Exists(Altova.Functions.Core.FilterElements(Core.CreateQName("DividendInc","http://incometaxindiaefiling.gov.in/master"), (IMFNode) Core.First(Core.FilterElements(Core.CreateQName("ScheduleEI","http://incometaxindiaefiling.gov.in/master"), (IMFNode) var2_filter.Current)))))
             {
               state = 2;
               current= var2_filter.Current;
@@ -663,7 +663,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
               state = 3;
               break;
             }
-            if(Core.Exists(Dalnezo.Functions.Core.FilterElements(Core.CreateQName("ScheduleEI","http://incometaxindiaefiling.gov.in/master"), (IMFNode) var2_filter_elements_qname.Current)))
+            if(Core.Exists(Altova.Functions.Core.FilterElements(Core.CreateQName("ScheduleEI","http://incometaxindiaefiling.gov.in/master"), (IMFNode) var2_filter_elements_qname.Current)))
             {
               state = 2;
               current= var2_filter_elements_qname.Current;
@@ -821,7 +821,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
               state = 3;
               break;
             }
-            if(Core.Exists(Dalnezo.Functions.Core.FilterElements(Core.CreateQName("NetAgriIncOrOthrIncRule7","http://incometaxindiaefiling.gov.in/master"), (IMFNode) Core.First(Core.FilterElements(Core.CreateQName("ScheduleEI","http://incometaxindiaefiling.gov.in/master"), (IMFNode) var2_filter.Current)))))
+            if(Core.Exists(Altova.Functions.Core.FilterElements(Core.CreateQName("NetAgriIncOrOthrIncRule7","http://incometaxindiaefiling.gov.in/master"), (IMFNode) Core.First(Core.FilterElements(Core.CreateQName("ScheduleEI","http://incometaxindiaefiling.gov.in/master"), (IMFNode) var2_filter.Current)))))
             {
               state = 2;
               current= var2_filter.Current;
@@ -906,7 +906,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
               state = 3;
               break;
             }
-            if(Core.Exists(Dalnezo.Functions.Core.FilterElements(Core.CreateQName("ScheduleEI","http://incometaxindiaefiling.gov.in/master"), (IMFNode) var2_filter_elements_qname.Current)))
+            if(Core.Exists(Altova.Functions.Core.FilterElements(Core.CreateQName("ScheduleEI","http://incometaxindiaefiling.gov.in/master"), (IMFNode) var2_filter_elements_qname.Current)))
             {
               state = 2;
               current= var2_filter_elements_qname.Current;

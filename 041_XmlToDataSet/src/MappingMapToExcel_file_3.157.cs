@@ -1,8 +1,8 @@
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using Dalnezo;
-using Dalnezo.Mapforce;
-using QName = Dalnezo.Types.QName;
+using Altova;
+using Altova.Mapforce;
+using QName = Altova.Types.QName;
 
 namespace XmlToDataSet
 {
@@ -22,7 +22,7 @@ namespace XmlToDataSet
 								this.state = 2;
 								// Only ITR3 children of the first node of the input sequence are
 								// examined. Nodes after the first are never looked at.
-								this.var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
+								this.var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), Altova.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							case 2:
 								// The loop skips ITR3 elements without a ScheduleEI child, and
@@ -35,7 +35,7 @@ namespace XmlToDataSet
 									// Exists only checks presence. A return with an empty
 									// ScheduleEI still passes the filter, and it reaches the
 									// conversion at 126 without a TotalExemptInc.
-									if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleEI", "http://incometaxindiaefiling.gov.in/master"), var2_filter_elements_qname.Current)))
+									if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleEI", "http://incometaxindiaefiling.gov.in/master"), var2_filter_elements_qname.Current)))
 									{
 										this.current = this.var2_filter_elements_qname.Current;
 										this.pos++;
@@ -48,7 +48,7 @@ namespace XmlToDataSet
 								// The inner enumerator is released as soon as the sequence ends,
 								// and the field is nulled. That way the later Dispose call passes
 								// null instead of releasing it twice.
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname); this.var2_filter_elements_qname = null;
+								Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname); this.var2_filter_elements_qname = null;
 								return false;
 						}
 					}
@@ -57,7 +57,7 @@ namespace XmlToDataSet
 				
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname); this.var2_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname); this.var2_filter_elements_qname = null;
 				}
 			}
 		}
@@ -70,10 +70,10 @@ namespace XmlToDataSet
 		private class seq1684_seq_: System.Collections.IEnumerable
 		{
 			private IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
+			private Altova.Types.QName var2_create_qname;
 			private IMFNode var3_current;
 			
-			public seq1684_seq_(IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, IMFNode var3_current)
+			public seq1684_seq_(IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -138,7 +138,7 @@ namespace XmlToDataSet
 								this.state = 3;
 								// The "n" value marks the cell as numeric. Text cells such as
 								// those from seq1693_seq_ get no such attribute.
-								this.current = Dalnezo.Functions.Core.CreateAttribute(this.closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+								this.current = Altova.Functions.Core.CreateAttribute(this.closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 								this.pos++;
 								return true;
 							case 3:
@@ -148,7 +148,7 @@ namespace XmlToDataSet
 								// Any fractional part is gone by the time it reaches the cell, so
 								// "1234.75" cannot come out with its decimals. Only the first
 								// ScheduleEI and its first TotalExemptInc are read.
-								this.current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TotalExemptInc", "http://incometaxindiaefiling.gov.in/master"), Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleEI", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
+								this.current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TotalExemptInc", "http://incometaxindiaefiling.gov.in/master"), Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleEI", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
 								this.pos++;
 								return true;
 						}
@@ -221,7 +221,7 @@ namespace XmlToDataSet
 								this.state = 2;
 								// Filtering is lazy. The inner enumerator is created on the first
 								// MoveNext, not when the enumerator is constructed.
-								this.var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
+								this.var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), Altova.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							case 2:
 								while (true)
@@ -230,7 +230,7 @@ namespace XmlToDataSet
 									// When no ITR3 remains, the state moves to 3 so the next pass
 									// of the outer loop releases the enumerator and returns false.
 									if (!var2_filter_elements_qname.MoveNext()) { this.state = 3; break; }
-									if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleSI", "http://incometaxindiaefiling.gov.in/master"), var2_filter_elements_qname.Current)))
+									if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleSI", "http://incometaxindiaefiling.gov.in/master"), var2_filter_elements_qname.Current)))
 									{
 										this.current = this.var2_filter_elements_qname.Current;
 										this.pos++;
@@ -240,7 +240,7 @@ namespace XmlToDataSet
 								break;
 							case 3:
 								this.state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname); this.var2_filter_elements_qname = null;
+								Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname); this.var2_filter_elements_qname = null;
 								return false;
 						}
 					}
@@ -251,7 +251,7 @@ namespace XmlToDataSet
 				{
 					// Disposing before the sequence ends also releases the inner enumerator. That
 					// covers consumers that stop early.
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname); this.var2_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname); this.var2_filter_elements_qname = null;
 				}
 			}
 		}
@@ -264,19 +264,19 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1686_join: System.Collections.IEnumerable
 		{
-			private Dalnezo.Types.QName var1_create_qname;
+			private Altova.Types.QName var1_create_qname;
 			private IMFNode var2_create_element_qname;
-			private Dalnezo.Types.QName var3_create_qname;
-			private Dalnezo.Types.QName var4_create_qname;
+			private Altova.Types.QName var3_create_qname;
+			private Altova.Types.QName var4_create_qname;
 			private IMFNode var5_create_attribute_qname;
 			private IMFNode var6_create_attribute_qname;
 			private IMFNode var7_create_attribute_qname;
 			private IMFNode var8_create_attribute_qname;
 			private IMFNode var9_create_attribute_qname;
 			private IMFNode var10_current;
-			private Dalnezo.Types.QName var12_create_qname;
+			private Altova.Types.QName var12_create_qname;
 			
-			public seq1686_join(Dalnezo.Types.QName var1_create_qname, IMFNode var2_create_element_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Types.QName var4_create_qname, IMFNode var5_create_attribute_qname, IMFNode var6_create_attribute_qname, IMFNode var7_create_attribute_qname, IMFNode var8_create_attribute_qname, IMFNode var9_create_attribute_qname, IMFNode var10_current, Dalnezo.Types.QName var12_create_qname)
+			public seq1686_join(Altova.Types.QName var1_create_qname, IMFNode var2_create_element_qname, Altova.Types.QName var3_create_qname, Altova.Types.QName var4_create_qname, IMFNode var5_create_attribute_qname, IMFNode var6_create_attribute_qname, IMFNode var7_create_attribute_qname, IMFNode var8_create_attribute_qname, IMFNode var9_create_attribute_qname, IMFNode var10_current, Altova.Types.QName var12_create_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_element_qname = var2_create_element_qname;
@@ -342,7 +342,7 @@ namespace XmlToDataSet
 							// output.
 							case 1:
 								this.state = 2;
-								this.current = Dalnezo.Functions.Core.CreateAttribute(this.closure.var1_create_qname, Dalnezo.Functions.Core.Box("SPInc"));
+								this.current = Altova.Functions.Core.CreateAttribute(this.closure.var1_create_qname, Altova.Functions.Core.Box("SPInc"));
 								this.pos++;
 								return true;
 							case 2:
@@ -352,14 +352,14 @@ namespace XmlToDataSet
 								return true;
 							case 3:
 								this.state = 4;
-								this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_3.seq1687_seq_(this.closure.var4_create_qname, this.closure.var5_create_attribute_qname, this.closure.var6_create_attribute_qname, this.closure.var7_create_attribute_qname, this.closure.var8_create_attribute_qname, this.closure.var9_create_attribute_qname));
+								this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_3.seq1687_seq_(this.closure.var4_create_qname, this.closure.var5_create_attribute_qname, this.closure.var6_create_attribute_qname, this.closure.var7_create_attribute_qname, this.closure.var8_create_attribute_qname, this.closure.var9_create_attribute_qname));
 								this.pos++;
 								return true;
 							case 4:
 								this.state = 5;
 								// Only the first ScheduleSI of the return is searched.
 								// SplCodeRateTax entries in any later ScheduleSI produce no rows.
-								this.var11_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("SplCodeRateTax", "http://incometaxindiaefiling.gov.in/master"), Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleSI", "http://incometaxindiaefiling.gov.in/master"), this.closure.var10_current))).GetEnumerator();
+								this.var11_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("SplCodeRateTax", "http://incometaxindiaefiling.gov.in/master"), Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleSI", "http://incometaxindiaefiling.gov.in/master"), this.closure.var10_current))).GetEnumerator();
 								break;
 							// This state is re-entered once per SplCodeRateTax and yields one data
 							// row each time, in document order. With no entries, the sequence ends
@@ -375,12 +375,12 @@ namespace XmlToDataSet
 								// var9, matching the header columns. Instead of var5, each numeric
 								// cell gets a type attribute built from var12, so keep the two
 								// argument lists aligned when adding a column.
-								this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_3.seq1692_seq_(this.closure.var4_create_qname, this.closure.var6_create_attribute_qname, this.closure.var5_create_attribute_qname, var11_filter_elements_qname.Current, this.closure.var7_create_attribute_qname, this.closure.var12_create_qname, this.closure.var8_create_attribute_qname, this.closure.var9_create_attribute_qname));
+								this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_3.seq1692_seq_(this.closure.var4_create_qname, this.closure.var6_create_attribute_qname, this.closure.var5_create_attribute_qname, var11_filter_elements_qname.Current, this.closure.var7_create_attribute_qname, this.closure.var12_create_qname, this.closure.var8_create_attribute_qname, this.closure.var9_create_attribute_qname));
 								this.pos++;
 								return true;
 							case 6:
 								this.state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var11_filter_elements_qname); this.var11_filter_elements_qname = null;
+								Altova.Mapforce.MFEnumerator.Dispose(this.var11_filter_elements_qname); this.var11_filter_elements_qname = null;
 								return false;
 						}
 					}
@@ -389,7 +389,7 @@ namespace XmlToDataSet
 				
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var11_filter_elements_qname); this.var11_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(this.var11_filter_elements_qname); this.var11_filter_elements_qname = null;
 				}
 			}
 		}
@@ -402,14 +402,14 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1687_seq_: System.Collections.IEnumerable
 		{
-			private Dalnezo.Types.QName var1_create_qname;
+			private Altova.Types.QName var1_create_qname;
 			private IMFNode var2_create_attribute_qname;
 			private IMFNode var3_create_attribute_qname;
 			private IMFNode var4_create_attribute_qname;
 			private IMFNode var5_create_attribute_qname;
 			private IMFNode var6_create_attribute_qname;
 			
-			public seq1687_seq_(Dalnezo.Types.QName var1_create_qname, IMFNode var2_create_attribute_qname, IMFNode var3_create_attribute_qname, IMFNode var4_create_attribute_qname, IMFNode var5_create_attribute_qname, IMFNode var6_create_attribute_qname)
+			public seq1687_seq_(Altova.Types.QName var1_create_qname, IMFNode var2_create_attribute_qname, IMFNode var3_create_attribute_qname, IMFNode var4_create_attribute_qname, IMFNode var5_create_attribute_qname, IMFNode var6_create_attribute_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -463,22 +463,22 @@ namespace XmlToDataSet
 								this.state = 2;
 								// Every header cell shares the attribute in var2 and adds its own
 								// column attribute from var3 to var6.
-								this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_3.seq1688_seq_(this.closure.var2_create_attribute_qname, this.closure.var3_create_attribute_qname));
+								this.current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_3.seq1688_seq_(this.closure.var2_create_attribute_qname, this.closure.var3_create_attribute_qname));
 								this.pos++;
 								return true;
 							case 2:
 								this.state = 3;
-								this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_3.seq1689_seq_(this.closure.var2_create_attribute_qname, this.closure.var4_create_attribute_qname));
+								this.current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_3.seq1689_seq_(this.closure.var2_create_attribute_qname, this.closure.var4_create_attribute_qname));
 								this.pos++;
 								return true;
 							case 3:
 								this.state = 4;
-								this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_3.seq1690_seq_(this.closure.var2_create_attribute_qname, this.closure.var5_create_attribute_qname));
+								this.current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_3.seq1690_seq_(this.closure.var2_create_attribute_qname, this.closure.var5_create_attribute_qname));
 								this.pos++;
 								return true;
 							case 4:
 								this.state = 0;
-								this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_3.seq1691_seq_(this.closure.var2_create_attribute_qname, this.closure.var6_create_attribute_qname));
+								this.current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_3.seq1691_seq_(this.closure.var2_create_attribute_qname, this.closure.var6_create_attribute_qname));
 								this.pos++;
 								return true;
 						}
@@ -815,16 +815,16 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1692_seq_: System.Collections.IEnumerable
 		{
-			private Dalnezo.Types.QName var1_create_qname;
+			private Altova.Types.QName var1_create_qname;
 			private IMFNode var2_create_attribute_qname;
 			private IMFNode var3_create_attribute_qname;
 			private IMFNode var4_current;
 			private IMFNode var5_create_attribute_qname;
-			private Dalnezo.Types.QName var6_create_qname;
+			private Altova.Types.QName var6_create_qname;
 			private IMFNode var7_create_attribute_qname;
 			private IMFNode var8_create_attribute_qname;
 			
-			public seq1692_seq_(Dalnezo.Types.QName var1_create_qname, IMFNode var2_create_attribute_qname, IMFNode var3_create_attribute_qname, IMFNode var4_current, IMFNode var5_create_attribute_qname, Dalnezo.Types.QName var6_create_qname, IMFNode var7_create_attribute_qname, IMFNode var8_create_attribute_qname)
+			public seq1692_seq_(Altova.Types.QName var1_create_qname, IMFNode var2_create_attribute_qname, IMFNode var3_create_attribute_qname, IMFNode var4_current, IMFNode var5_create_attribute_qname, Altova.Types.QName var6_create_qname, IMFNode var7_create_attribute_qname, IMFNode var8_create_attribute_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -881,22 +881,22 @@ namespace XmlToDataSet
 								// The section code is written as text without the numeric type
 								// attribute, so a code is kept exactly as it appears in the
 								// source.
-								this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_3.seq1693_seq_(this.closure.var2_create_attribute_qname, this.closure.var3_create_attribute_qname, this.closure.var4_current));
+								this.current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_3.seq1693_seq_(this.closure.var2_create_attribute_qname, this.closure.var3_create_attribute_qname, this.closure.var4_current));
 								this.pos++;
 								return true;
 							case 2:
 								this.state = 3;
-								this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_3.seq1694_seq_(this.closure.var5_create_attribute_qname, this.closure.var6_create_qname, this.closure.var4_current));
+								this.current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_3.seq1694_seq_(this.closure.var5_create_attribute_qname, this.closure.var6_create_qname, this.closure.var4_current));
 								this.pos++;
 								return true;
 							case 3:
 								this.state = 4;
-								this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_3.seq1695_seq_(this.closure.var7_create_attribute_qname, this.closure.var6_create_qname, this.closure.var4_current));
+								this.current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_3.seq1695_seq_(this.closure.var7_create_attribute_qname, this.closure.var6_create_qname, this.closure.var4_current));
 								this.pos++;
 								return true;
 							case 4:
 								this.state = 0;
-								this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_3.seq1696_seq_(this.closure.var8_create_attribute_qname, this.closure.var6_create_qname, this.closure.var4_current));
+								this.current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_3.seq1696_seq_(this.closure.var8_create_attribute_qname, this.closure.var6_create_qname, this.closure.var4_current));
 								this.pos++;
 								return true;
 						}
@@ -980,7 +980,7 @@ namespace XmlToDataSet
 								return true;
 							case 3:
 								this.state = 0;
-								this.current = Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("SecCode", "http://incometaxindiaefiling.gov.in/master"), this.closure.var3_current)));
+								this.current = Altova.CoreTypes.NodeToString(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("SecCode", "http://incometaxindiaefiling.gov.in/master"), this.closure.var3_current)));
 								this.pos++;
 								return true;
 						}
@@ -1002,10 +1002,10 @@ namespace XmlToDataSet
 		private class seq1694_seq_: System.Collections.IEnumerable
 		{
 			private IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
+			private Altova.Types.QName var2_create_qname;
 			private IMFNode var3_current;
 			
-			public seq1694_seq_(IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, IMFNode var3_current)
+			public seq1694_seq_(IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -1061,7 +1061,7 @@ namespace XmlToDataSet
 								this.state = 3;
 								// The type attribute is created fresh for each cell, because a
 								// single attribute node cannot be reused for several parents.
-								this.current = Dalnezo.Functions.Core.CreateAttribute(this.closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+								this.current = Altova.Functions.Core.CreateAttribute(this.closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 								this.pos++;
 								return true;
 							case 3:
@@ -1070,7 +1070,7 @@ namespace XmlToDataSet
 								// straight to a double and keeps its fraction, so a rate such as
 								// "7.5" is written as 7.5. Only the first SplRatePercent of the
 								// current SplCodeRateTax is read.
-								this.current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.ParseDouble(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("SplRatePercent", "http://incometaxindiaefiling.gov.in/master"), this.closure.var3_current)))));
+								this.current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.ParseDouble(Altova.CoreTypes.NodeToString(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("SplRatePercent", "http://incometaxindiaefiling.gov.in/master"), this.closure.var3_current)))));
 								this.pos++;
 								return true;
 						}
@@ -1088,10 +1088,10 @@ namespace XmlToDataSet
 		private partial class seq1695_seq_: System.Collections.IEnumerable
 		{
 			private IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
+			private Altova.Types.QName var2_create_qname;
 			private IMFNode var3_current;
 			
-			public seq1695_seq_(IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, IMFNode var3_current)
+			public seq1695_seq_(IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;

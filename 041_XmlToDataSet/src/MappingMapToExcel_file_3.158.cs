@@ -1,9 +1,9 @@
-using Dalnezo.Mapforce;
-using Dalnezo;
+using Altova.Mapforce;
+using Altova;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_3 : Altova.TraceProvider
 	{
 		partial class seq1695_seq_ : System.Collections.IEnumerable
 		{
@@ -33,7 +33,7 @@ namespace XmlToDataSet
 								// Every value cell produced here carries an attribute whose value
 								// is "n". The special-rate cells are marked this way, while text
 								// cells such as name and PAN are not.
-								current = global::Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+								current = global::Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 								pos++;
 								return true;
 
@@ -43,7 +43,7 @@ namespace XmlToDataSet
 								// step and an unsigned long step before it becomes text. The
 								// fractional part therefore does not reach the output. A value of
 								// "1250" comes out as the text of 1250.
-								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("SplRateInc", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))));
+								current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("SplRateInc", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))));
 								pos++;
 								return true;
 						}
@@ -62,15 +62,15 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq1696_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Types.QName var2_create_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Types.QName var2_create_qname;
+			Altova.Mapforce.IMFNode var3_current;
 
 			/// <summary>
 			/// All three nodes are captured when the sequence is built. Each call to GetEnumerator
 			/// starts a new pass over the same nodes.
 			/// </summary>
-			public seq1696_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq1696_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -117,7 +117,7 @@ namespace XmlToDataSet
 								state = 3;
 								// The "n" attribute is the only thing that sets this tax cell
 								// apart from a plain text cell.
-								current = global::Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+								current = global::Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 								pos++;
 								return true;
 
@@ -127,7 +127,7 @@ namespace XmlToDataSet
 								// income cell, but it reads SplRateIncTax instead of SplRateInc.
 								// Any fractional part is not kept, so "400" yields the text of
 								// 400.
-								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("SplRateIncTax", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))));
+								current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("SplRateIncTax", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))));
 								pos++;
 								return true;
 						}
@@ -186,7 +186,7 @@ namespace XmlToDataSet
 								state = 2;
 								// Only the first node of the input sequence is searched. Any
 								// further input nodes are ignored.
-								var2_filter_elements_qname = global::Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = global::Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								goto case 2;
 
 							case 2:
@@ -204,7 +204,7 @@ namespace XmlToDataSet
 									// A return qualifies if it holds at least one ScheduleSPI
 									// element, even an empty one. An ITR3 element without the
 									// schedule is skipped without being yielded.
-									if (global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleSPI", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) break;
+									if (global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleSPI", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) break;
 									state = 2;
 								}
 								current = var2_filter_elements_qname.Current;
@@ -216,7 +216,7 @@ namespace XmlToDataSet
 								// The inner enumerator is released as soon as the scan ends. It is
 								// then set to null, so a later Dispose call does not release it a
 								// second time.
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 								var2_filter_elements_qname = null;
 								return false;
 						}
@@ -227,7 +227,7 @@ namespace XmlToDataSet
 				public void Dispose()
 				{
 					// Dispose also covers a scan that was abandoned partway through.
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -240,20 +240,20 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq1698_join : System.Collections.IEnumerable
 		{
-			Dalnezo.Types.QName var1_create_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_element_qname;
-			Dalnezo.Types.QName var3_create_qname;
-			Dalnezo.Types.QName var4_create_qname;
-			Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var11_current;
-			Dalnezo.Types.QName var13_create_qname;
+			Altova.Types.QName var1_create_qname;
+			Altova.Mapforce.IMFNode var2_create_element_qname;
+			Altova.Types.QName var3_create_qname;
+			Altova.Types.QName var4_create_qname;
+			Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			Altova.Mapforce.IMFNode var8_create_attribute_qname;
+			Altova.Mapforce.IMFNode var9_create_attribute_qname;
+			Altova.Mapforce.IMFNode var10_create_attribute_qname;
+			Altova.Mapforce.IMFNode var11_current;
+			Altova.Types.QName var13_create_qname;
 
-			public seq1698_join(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_element_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Types.QName var4_create_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_current, Dalnezo.Types.QName var13_create_qname)
+			public seq1698_join(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_element_qname, Altova.Types.QName var3_create_qname, Altova.Types.QName var4_create_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var11_current, Altova.Types.QName var13_create_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_element_qname = var2_create_element_qname;
@@ -300,7 +300,7 @@ namespace XmlToDataSet
 								state = 2;
 								// The "Minor" attribute is yielded first so that it lands on the
 								// element this sequence fills, before any child row.
-								current = global::Dalnezo.Functions.Core.CreateAttribute(closure.var1_create_qname, Dalnezo.Functions.Core.Box("Minor"));
+								current = global::Altova.Functions.Core.CreateAttribute(closure.var1_create_qname, Altova.Functions.Core.Box("Minor"));
 								pos++;
 								return true;
 
@@ -315,7 +315,7 @@ namespace XmlToDataSet
 								// The header row reuses the row name from var3 and takes every
 								// cell attribute in the closure except var13. In this way its
 								// columns line up with the data rows built further down.
-								current = global::Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)(new seq1699_seq_(closure.var4_create_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname)));
+								current = global::Altova.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)(new seq1699_seq_(closure.var4_create_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname)));
 								pos++;
 								return true;
 
@@ -324,7 +324,7 @@ namespace XmlToDataSet
 								// Persons are read only from the first ScheduleSPI element. If
 								// there is none, First is given an empty sequence, and the header
 								// is then the last row produced.
-								var12_filter_elements_qname = global::Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("SpecifiedPerson", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleSPI", "http://incometaxindiaefiling.gov.in/master"), closure.var11_current))).GetEnumerator();
+								var12_filter_elements_qname = global::Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("SpecifiedPerson", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleSPI", "http://incometaxindiaefiling.gov.in/master"), closure.var11_current))).GetEnumerator();
 
 								goto case 5;
 
@@ -342,7 +342,7 @@ namespace XmlToDataSet
 									// the header row. Inside seq1705_join, var2 is the name cell's
 									// own attribute and var3 is the attribute shared by every cell
 									// of the row.
-									current = global::Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)(new seq1705_join(closure.var4_create_qname, closure.var6_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var12_filter_elements_qname.Current, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var13_create_qname)));
+									current = global::Altova.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)(new seq1705_join(closure.var4_create_qname, closure.var6_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var12_filter_elements_qname.Current, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var13_create_qname)));
 									pos++;
 									return true;
 								}
@@ -353,7 +353,7 @@ namespace XmlToDataSet
 								state = 0;
 								// The person enumerator is released as soon as the last row is
 								// produced.
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var12_filter_elements_qname);
 								var12_filter_elements_qname = null;
 								return false;
 						}
@@ -363,7 +363,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var12_filter_elements_qname);
 					var12_filter_elements_qname = null;
 				}
 			}
@@ -376,15 +376,15 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq1699_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Types.QName var1_create_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
+			Altova.Types.QName var1_create_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var3_create_attribute_qname;
+			Altova.Mapforce.IMFNode var4_create_attribute_qname;
+			Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			Altova.Mapforce.IMFNode var7_create_attribute_qname;
 
-			public seq1699_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname)
+			public seq1699_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -426,31 +426,31 @@ namespace XmlToDataSet
 								// Every header cell uses the same element name from var1, so only
 								// the column attribute and the label set one cell apart from
 								// another.
-								current = global::Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)(new seq1700_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname)));
+								current = global::Altova.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)(new seq1700_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname)));
 								pos++;
 								return true;
 
 							case 2:
 								state = 3;
-								current = global::Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)(new seq1701_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname)));
+								current = global::Altova.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)(new seq1701_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname)));
 								pos++;
 								return true;
 
 							case 3:
 								state = 4;
-								current = global::Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)(new seq1702_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname)));
+								current = global::Altova.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)(new seq1702_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname)));
 								pos++;
 								return true;
 
 							case 4:
 								state = 5;
-								current = global::Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)(new seq1703_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname)));
+								current = global::Altova.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)(new seq1703_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname)));
 								pos++;
 								return true;
 
 							case 5:
 								state = 0;
-								current = global::Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)(new seq1704_seq_(closure.var2_create_attribute_qname, closure.var7_create_attribute_qname)));
+								current = global::Altova.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)(new seq1704_seq_(closure.var2_create_attribute_qname, closure.var7_create_attribute_qname)));
 								pos++;
 								return true;
 						}
@@ -471,10 +471,10 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq1700_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq1700_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq1700_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -538,10 +538,10 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq1701_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq1701_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq1701_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -605,10 +605,10 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq1702_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq1702_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq1702_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -672,10 +672,10 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq1703_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq1703_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq1703_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -739,10 +739,10 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq1704_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq1704_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq1704_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -808,17 +808,17 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq1705_join : System.Collections.IEnumerable
 		{
-			Dalnezo.Types.QName var1_create_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var4_current;
-			Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-			Dalnezo.Types.QName var9_create_qname;
+			Altova.Types.QName var1_create_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var3_create_attribute_qname;
+			Altova.Mapforce.IMFNode var4_current;
+			Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			Altova.Mapforce.IMFNode var8_create_attribute_qname;
+			Altova.Types.QName var9_create_qname;
 
-			public seq1705_join(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, Dalnezo.Mapforce.IMFNode var4_current, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Types.QName var9_create_qname)
+			public seq1705_join(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, Altova.Mapforce.IMFNode var4_current, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Types.QName var9_create_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -859,7 +859,7 @@ namespace XmlToDataSet
 						{
 							case 1:
 								state = 2;
-								current = global::Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)(new seq1706_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current)));
+								current = global::Altova.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)(new seq1706_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current)));
 								pos++;
 								return true;
 
@@ -868,13 +868,13 @@ namespace XmlToDataSet
 									// The PAN cell is emitted only if PANofSpecPerson is present.
 									// Without it the row has four cells, while the header has
 									// five.
-									bool c1 = global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PANofSpecPerson", "http://incometaxindiaefiling.gov.in/master"), closure.var4_current));
+									bool c1 = global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PANofSpecPerson", "http://incometaxindiaefiling.gov.in/master"), closure.var4_current));
 									// The state is set to 5 before the test, so the row continues
 									// to the next cell whether or not the PAN cell was produced.
 									state = 5;
 									if (c1)
 									{
-										current = global::Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)(new seq1707_seq_(closure.var5_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current)));
+										current = global::Altova.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)(new seq1707_seq_(closure.var5_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current)));
 										pos++;
 										return true;
 									}
@@ -886,13 +886,13 @@ namespace XmlToDataSet
 								// In the data cells the column attribute comes first and the
 								// shared row attribute second, which is the reverse of the order
 								// used in the header cells.
-								current = global::Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)(new seq1708_seq_(closure.var6_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current)));
+								current = global::Altova.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)(new seq1708_seq_(closure.var6_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current)));
 								pos++;
 								return true;
 
 							case 6:
 								state = 7;
-								current = global::Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)(new seq1709_seq_(closure.var7_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current)));
+								current = global::Altova.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)(new seq1709_seq_(closure.var7_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current)));
 								pos++;
 								return true;
 
@@ -900,7 +900,7 @@ namespace XmlToDataSet
 								state = 0;
 								// The amount cell is the only one that also receives var9, which
 								// is a QName and not an attribute node.
-								current = global::Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)(new seq1710_seq_(closure.var8_create_attribute_qname, closure.var9_create_qname, closure.var4_current)));
+								current = global::Altova.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)(new seq1710_seq_(closure.var8_create_attribute_qname, closure.var9_create_qname, closure.var4_current)));
 								pos++;
 								return true;
 						}
@@ -920,11 +920,11 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq1706_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var3_current;
 
-			public seq1706_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq1706_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -974,7 +974,7 @@ namespace XmlToDataSet
 								// If the person has no SpecifiedPersonName, First is given an
 								// empty sequence and the cell text depends on how NodeToString
 								// handles that case.
-								current = global::Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("SpecifiedPersonName", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
+								current = global::Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("SpecifiedPersonName", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
 								pos++;
 								return true;
 						}
@@ -989,11 +989,11 @@ namespace XmlToDataSet
 		}
 		partial class seq1707_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var3_current;
 
-			public seq1707_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq1707_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;

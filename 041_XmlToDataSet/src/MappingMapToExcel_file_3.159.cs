@@ -1,16 +1,16 @@
 using System.Collections;
 using System.Linq;
-using CoreTypes = Dalnezo.CoreTypes;
-using Functions = Dalnezo.Functions;
+using CoreTypes = Altova.CoreTypes;
+using Functions = Altova.Functions;
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_3 : Altova.TraceProvider
 	{
 		#region "seq1707"
 		private partial class seq1707_seq_: IEnumerable
 		{
 			
-			private partial class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator: Altova.Mapforce.IMFEnumerator
 			{
 				/// <summary>
 				/// Each enumerator holds only a reference to its sequence, so one sequence can be
@@ -78,7 +78,7 @@ namespace XmlToDataSet
 								// The cell text comes from the first PANofSpecPerson child in the
 								// master namespace. Any further children with that name are
 								// ignored.
-								current=CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("PANofSpecPerson", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
+								current=CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("PANofSpecPerson", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
 								pos++;
 								return true;
 							
@@ -112,7 +112,7 @@ namespace XmlToDataSet
 		private class seq1708_seq_: IEnumerable
 		{
 			
-			public seq1708_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq1708_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -124,7 +124,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator: Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(MappingMapToExcel_file_3.seq1708_seq_ closure)
 				{
@@ -174,7 +174,7 @@ namespace XmlToDataSet
 							case 3:
 								state = 0;
 								// Only the first ReltnShip child of the entry is read.
-								current=CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("ReltnShip", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
+								current=CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("ReltnShip", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
 								pos++;
 								return true;
 							
@@ -194,9 +194,9 @@ namespace XmlToDataSet
 			}
 			
 			
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 		}
 		
 		#endregion
@@ -207,7 +207,7 @@ namespace XmlToDataSet
 		private class seq1709_seq_: IEnumerable
 		{
 			
-			public seq1709_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq1709_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -219,7 +219,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator: Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(MappingMapToExcel_file_3.seq1709_seq_ closure)
 				{
@@ -269,7 +269,7 @@ namespace XmlToDataSet
 							case 3:
 								state = 0;
 								// Only the first NatureOfInc child of the entry is read.
-								current=CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("NatureOfInc", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
+								current=CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("NatureOfInc", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
 								pos++;
 								return true;
 							
@@ -289,9 +289,9 @@ namespace XmlToDataSet
 			}
 			
 			
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 		}
 		
 		#endregion
@@ -303,7 +303,7 @@ namespace XmlToDataSet
 		private class seq1710_seq_: IEnumerable
 		{
 			
-			public seq1710_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq1710_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -315,7 +315,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator: Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(MappingMapToExcel_file_3.seq1710_seq_ closure)
 				{
@@ -374,7 +374,7 @@ namespace XmlToDataSet
 								// lost. Text that does not parse as a decimal reaches ParseDecimal
 								// unchanged, so whatever it does with bad input decides the
 								// outcome.
-								current=CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.LongToDecimal(CoreTypes.DecimalToLong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("AmtIncluded", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))));
+								current=CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.LongToDecimal(CoreTypes.DecimalToLong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("AmtIncluded", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))));
 								pos++;
 								return true;
 							
@@ -394,9 +394,9 @@ namespace XmlToDataSet
 			}
 			
 			
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 		}
 		
 		#endregion
@@ -418,7 +418,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator: Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(MappingMapToExcel_file_3.seq1711_filter closure)
 				{
@@ -457,7 +457,7 @@ namespace XmlToDataSet
 								state = 2;
 								// Only the first item of the input sequence is searched. Any later
 								// items are never looked at.
-								var2_filter_elements_qname=Functions.Core.FilterElements(Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname=Functions.Core.FilterElements(Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (Altova.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							
 							case 2:
@@ -466,7 +466,7 @@ namespace XmlToDataSet
 								// the next call.
 								while(var2_filter_elements_qname.MoveNext())
 								{
-									if(Functions.Core.Exists(Functions.Core.FilterElements(Functions.Core.CreateQName("ScheduleTR1", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+									if(Functions.Core.Exists(Functions.Core.FilterElements(Functions.Core.CreateQName("ScheduleTR1", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
 									{
 										current=var2_filter_elements_qname.Current;
 										pos++;
@@ -483,7 +483,7 @@ namespace XmlToDataSet
 								// The inner enumerator is disposed and set to null before false is
 								// returned. A later Dispose call then passes null and does not
 								// release it twice.
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 								var2_filter_elements_qname=null;
 								return false;
 						}
@@ -497,7 +497,7 @@ namespace XmlToDataSet
 				/// </summary>
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname=null;
 				}
 				
@@ -526,7 +526,7 @@ namespace XmlToDataSet
 			/// var13 is absent from the parameters because it is the per-call enumerator held in
 			/// the Enumerator, not a shared value.
 			/// </summary>
-			public seq1712_join(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_element_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Mapforce.IMFNode var4_create_element_qname, Dalnezo.Mapforce.IMFNode var5_create_element_qname, Dalnezo.Types.QName var6_create_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var12_current, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, Dalnezo.Types.QName var16_create_qname)
+			public seq1712_join(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_element_qname, Altova.Types.QName var3_create_qname, Altova.Mapforce.IMFNode var4_create_element_qname, Altova.Mapforce.IMFNode var5_create_element_qname, Altova.Types.QName var6_create_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var12_current, Altova.Mapforce.IMFNode var14_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname, Altova.Types.QName var16_create_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_element_qname = var2_create_element_qname;
@@ -550,7 +550,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator: Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(MappingMapToExcel_file_3.seq1712_join closure)
 				{
@@ -611,7 +611,7 @@ namespace XmlToDataSet
 								state = 5;
 								// Only the first ScheduleTR1 under the current node is searched.
 								// Its ScheduleTR children become the data rows in document order.
-								var13_filter_elements_qname=Functions.Core.FilterElements(Functions.Core.CreateQName("ScheduleTR", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("ScheduleTR1", "http://incometaxindiaefiling.gov.in/master"), closure.var12_current))).GetEnumerator();
+								var13_filter_elements_qname=Functions.Core.FilterElements(Functions.Core.CreateQName("ScheduleTR", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("ScheduleTR1", "http://incometaxindiaefiling.gov.in/master"), closure.var12_current))).GetEnumerator();
 								break;
 							
 							case 5:
@@ -625,7 +625,7 @@ namespace XmlToDataSet
 								// A new row sequence is created for each entry, carrying that
 								// entry as its current node. The shared attribute nodes are passed
 								// again to every row.
-								current=Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)(new MappingMapToExcel_file_3.seq1718_seq_(closure.var6_create_qname, closure.var14_create_attribute_qname, closure.var7_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var13_filter_elements_qname.Current, closure.var15_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var16_create_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname)));
+								current=Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)(new MappingMapToExcel_file_3.seq1718_seq_(closure.var6_create_qname, closure.var14_create_attribute_qname, closure.var7_create_attribute_qname, (Altova.Mapforce.IMFNode)var13_filter_elements_qname.Current, closure.var15_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var16_create_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname)));
 								pos++;
 								return true;
 							
@@ -634,7 +634,7 @@ namespace XmlToDataSet
 								// The entry enumerator is released before false is returned, and
 								// its field is cleared so that Dispose does nothing more
 								// afterwards.
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var13_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var13_filter_elements_qname);
 								var13_filter_elements_qname=null;
 								return false;
 						}
@@ -648,7 +648,7 @@ namespace XmlToDataSet
 				/// </summary>
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var13_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var13_filter_elements_qname);
 					var13_filter_elements_qname=null;
 				}
 				
@@ -660,21 +660,21 @@ namespace XmlToDataSet
 			}
 			
 			
-			private Dalnezo.Types.QName var1_create_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_element_qname;
-			private Dalnezo.Types.QName var3_create_qname;
-			private Dalnezo.Mapforce.IMFNode var4_create_element_qname;
-			private Dalnezo.Mapforce.IMFNode var5_create_element_qname;
-			private Dalnezo.Types.QName var6_create_qname;
-			private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var12_current;
-			private Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-			private Dalnezo.Types.QName var16_create_qname;
+			private Altova.Types.QName var1_create_qname;
+			private Altova.Mapforce.IMFNode var2_create_element_qname;
+			private Altova.Types.QName var3_create_qname;
+			private Altova.Mapforce.IMFNode var4_create_element_qname;
+			private Altova.Mapforce.IMFNode var5_create_element_qname;
+			private Altova.Types.QName var6_create_qname;
+			private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var10_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var12_current;
+			private Altova.Mapforce.IMFNode var14_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var15_create_attribute_qname;
+			private Altova.Types.QName var16_create_qname;
 		}
 		
 		#endregion
@@ -687,7 +687,7 @@ namespace XmlToDataSet
 		private class seq1713_seq_: IEnumerable
 		{
 			
-			public seq1713_seq_(Dalnezo.Mapforce.IMFNode var1_create_element_qname, Dalnezo.Mapforce.IMFNode var2_create_element_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname)
+			public seq1713_seq_(Altova.Mapforce.IMFNode var1_create_element_qname, Altova.Mapforce.IMFNode var2_create_element_qname, Altova.Types.QName var3_create_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname)
 			{
 				this.var1_create_element_qname = var1_create_element_qname;
 				this.var2_create_element_qname = var2_create_element_qname;
@@ -704,7 +704,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator: Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(MappingMapToExcel_file_3.seq1713_seq_ closure)
 				{
@@ -795,14 +795,14 @@ namespace XmlToDataSet
 			}
 			
 			
-			private Dalnezo.Mapforce.IMFNode var1_create_element_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_element_qname;
-			private Dalnezo.Types.QName var3_create_qname;
-			private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_element_qname;
+			private Altova.Mapforce.IMFNode var2_create_element_qname;
+			private Altova.Types.QName var3_create_qname;
+			private Altova.Mapforce.IMFNode var4_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var8_create_attribute_qname;
 		}
 		
 		#endregion
@@ -813,7 +813,7 @@ namespace XmlToDataSet
 		private class seq1714_seq_: IEnumerable
 		{
 			
-			public seq1714_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq1714_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -824,7 +824,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator: Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(MappingMapToExcel_file_3.seq1714_seq_ closure)
 				{
@@ -893,8 +893,8 @@ namespace XmlToDataSet
 			}
 			
 			
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 		}
 		
 		#endregion
@@ -905,7 +905,7 @@ namespace XmlToDataSet
 		private class seq1715_seq_: IEnumerable
 		{
 			
-			public seq1715_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq1715_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -916,7 +916,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator: Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(MappingMapToExcel_file_3.seq1715_seq_ closure)
 				{
@@ -985,8 +985,8 @@ namespace XmlToDataSet
 			}
 			
 			
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 		}
 		
 		#endregion
@@ -997,7 +997,7 @@ namespace XmlToDataSet
 		private class seq1716_seq_: IEnumerable
 		{
 			
-			public seq1716_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq1716_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1008,7 +1008,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator: Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(MappingMapToExcel_file_3.seq1716_seq_ closure)
 				{
@@ -1077,8 +1077,8 @@ namespace XmlToDataSet
 			}
 			
 			
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 		}
 		
 		#endregion
@@ -1089,7 +1089,7 @@ namespace XmlToDataSet
 		private class seq1717_seq_: IEnumerable
 		{
 			
-			public seq1717_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq1717_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1100,7 +1100,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator: Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(MappingMapToExcel_file_3.seq1717_seq_ closure)
 				{
@@ -1169,8 +1169,8 @@ namespace XmlToDataSet
 			}
 			
 			
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 		}
 		
 		#endregion
@@ -1183,7 +1183,7 @@ namespace XmlToDataSet
 			/// cell values are read from, and the remaining parameters are the attribute nodes and
 			/// QNames shared with the header.
 			/// </summary>
-			public seq1718_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, Dalnezo.Mapforce.IMFNode var4_current, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Types.QName var8_create_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname)
+			public seq1718_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, Altova.Mapforce.IMFNode var4_current, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Types.QName var8_create_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1202,7 +1202,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private partial class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator: Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(MappingMapToExcel_file_3.seq1718_seq_ closure)
 				{
@@ -1239,16 +1239,16 @@ namespace XmlToDataSet
 			}
 			
 			
-			private Dalnezo.Types.QName var1_create_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var4_current;
-			private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			private Dalnezo.Types.QName var8_create_qname;
-			private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
+			private Altova.Types.QName var1_create_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var4_current;
+			private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			private Altova.Types.QName var8_create_qname;
+			private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var10_create_attribute_qname;
 		}
 		
 		#endregion

@@ -1,10 +1,10 @@
 namespace XmlToDataSet {
-	using Dalnezo;
-	using Dalnezo.Types;
-	using Dalnezo.Mapforce;
+	using Altova;
+	using Altova.Types;
+	using Altova.Mapforce;
 	using System.Collections;
 	using System.Xml.Schema;
-	using Functions = Dalnezo.Functions;
+	using Functions = Altova.Functions;
 	public partial class MappingMapToExcel_file_3 : TraceProvider {
 		private partial class seq1718_seq_ : IEnumerable {
 			private partial class Enumerator : IMFEnumerator {

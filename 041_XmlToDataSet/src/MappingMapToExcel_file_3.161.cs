@@ -1,11 +1,11 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_3 : Altova.TraceProvider
 	{
 		/// <summary>
 		/// Yields three items in fixed order: the two attribute nodes given to the constructor,
@@ -14,11 +14,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1730_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			public seq1730_seq_(
-				 Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,
-				 Dalnezo.Mapforce.IMFNode var2_create_attribute_qname
+				 Altova.Mapforce.IMFNode var1_create_attribute_qname,
+				 Altova.Mapforce.IMFNode var2_create_attribute_qname
 			) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -167,7 +167,7 @@ namespace XmlToDataSet
 							state = 2;
 							// The child enumerator is built lazily on the first MoveNext, so
 							// constructing or enumerating nothing does no tree work.
-							var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							break;
 							case 2:
 							// The state stays 2 so the loop keeps pulling ITR3 children until one
@@ -180,7 +180,7 @@ namespace XmlToDataSet
 							}
 							// An existence test only. The ScheduleFA element itself is not yielded
 							// here; callers search it again from the yielded ITR3 node.
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleFA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleFA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
 							{
 								this.current = var2_filter_elements_qname.Current;
 								pos++;
@@ -221,25 +221,25 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1732_seq_ : IEnumerable
 		{
-			private Dalnezo.Types.QName var1_create_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var4_current;
-			private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
+			private Altova.Types.QName var1_create_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var4_current;
+			private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var9_create_attribute_qname;
 			public seq1732_seq_(
-				 Dalnezo.Types.QName var1_create_qname,
-				 Dalnezo.Mapforce.IMFNode var2_create_attribute_qname,
-				 Dalnezo.Mapforce.IMFNode var3_create_attribute_qname,
-				 Dalnezo.Mapforce.IMFNode var4_current,
-				 Dalnezo.Mapforce.IMFNode var5_create_attribute_qname,
-				 Dalnezo.Mapforce.IMFNode var6_create_attribute_qname,
-				 Dalnezo.Mapforce.IMFNode var7_create_attribute_qname,
-				 Dalnezo.Mapforce.IMFNode var8_create_attribute_qname,
-				 Dalnezo.Mapforce.IMFNode var9_create_attribute_qname
+				 Altova.Types.QName var1_create_qname,
+				 Altova.Mapforce.IMFNode var2_create_attribute_qname,
+				 Altova.Mapforce.IMFNode var3_create_attribute_qname,
+				 Altova.Mapforce.IMFNode var4_current,
+				 Altova.Mapforce.IMFNode var5_create_attribute_qname,
+				 Altova.Mapforce.IMFNode var6_create_attribute_qname,
+				 Altova.Mapforce.IMFNode var7_create_attribute_qname,
+				 Altova.Mapforce.IMFNode var8_create_attribute_qname,
+				 Altova.Mapforce.IMFNode var9_create_attribute_qname
 			) {
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -297,32 +297,32 @@ namespace XmlToDataSet
 							state = 2;
 							// Each cell's content is handed over as a lazy sequence, so the value
 							// is read from var4 only when that cell's content is enumerated.
-							this.current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1733_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+							this.current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1733_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
 							pos++;
 							return true;
 							case 2:
 							state = 3;
-							this.current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1734_seq_(closure.var5_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+							this.current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1734_seq_(closure.var5_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
 							pos++;
 							return true;
 							case 3:
 							state = 4;
-							this.current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1735_seq_(closure.var6_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+							this.current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1735_seq_(closure.var6_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
 							pos++;
 							return true;
 							case 4:
 							state = 5;
-							this.current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1736_seq_(closure.var7_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+							this.current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1736_seq_(closure.var7_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
 							pos++;
 							return true;
 							case 5:
 							state = 6;
-							this.current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1737_seq_(closure.var8_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+							this.current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1737_seq_(closure.var8_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
 							pos++;
 							return true;
 							case 6:
 							state = 0;
-							this.current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1738_seq_(closure.var9_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+							this.current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1738_seq_(closure.var9_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
 							pos++;
 							return true;
 						}
@@ -348,13 +348,13 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1733_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			public seq1733_seq_(
-				 Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,
-				 Dalnezo.Mapforce.IMFNode var2_create_attribute_qname,
-				 Dalnezo.Mapforce.IMFNode var3_current
+				 Altova.Mapforce.IMFNode var1_create_attribute_qname,
+				 Altova.Mapforce.IMFNode var2_create_attribute_qname,
+				 Altova.Mapforce.IMFNode var3_current
 			) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -414,7 +414,7 @@ namespace XmlToDataSet
 							return true;
 							case 3:
 							state = 0;
-							this.current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CountryName", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
+							this.current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CountryName", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
 							pos++;
 							return true;
 						}
@@ -434,13 +434,13 @@ namespace XmlToDataSet
 
 		private class seq1734_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			public seq1734_seq_(
-				 Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,
-				 Dalnezo.Mapforce.IMFNode var2_create_attribute_qname,
-				 Dalnezo.Mapforce.IMFNode var3_current
+				 Altova.Mapforce.IMFNode var1_create_attribute_qname,
+				 Altova.Mapforce.IMFNode var2_create_attribute_qname,
+				 Altova.Mapforce.IMFNode var3_current
 			) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -500,7 +500,7 @@ namespace XmlToDataSet
 							return true;
 							case 3:
 							state = 0;
-							this.current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CountryCode", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
+							this.current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CountryCode", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
 							pos++;
 							return true;
 						}
@@ -520,13 +520,13 @@ namespace XmlToDataSet
 
 		private class seq1735_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			public seq1735_seq_(
-				 Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,
-				 Dalnezo.Mapforce.IMFNode var2_create_attribute_qname,
-				 Dalnezo.Mapforce.IMFNode var3_current
+				 Altova.Mapforce.IMFNode var1_create_attribute_qname,
+				 Altova.Mapforce.IMFNode var2_create_attribute_qname,
+				 Altova.Mapforce.IMFNode var3_current
 			) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -586,7 +586,7 @@ namespace XmlToDataSet
 							return true;
 							case 3:
 							state = 0;
-							this.current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Bankname", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
+							this.current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Bankname", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
 							pos++;
 							return true;
 						}
@@ -606,13 +606,13 @@ namespace XmlToDataSet
 
 		private class seq1736_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			public seq1736_seq_(
-				 Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,
-				 Dalnezo.Mapforce.IMFNode var2_create_attribute_qname,
-				 Dalnezo.Mapforce.IMFNode var3_current
+				 Altova.Mapforce.IMFNode var1_create_attribute_qname,
+				 Altova.Mapforce.IMFNode var2_create_attribute_qname,
+				 Altova.Mapforce.IMFNode var3_current
 			) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -672,7 +672,7 @@ namespace XmlToDataSet
 							return true;
 							case 3:
 							state = 0;
-							this.current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AddressOfBank", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
+							this.current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AddressOfBank", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
 							pos++;
 							return true;
 						}
@@ -692,13 +692,13 @@ namespace XmlToDataSet
 
 		private class seq1737_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			public seq1737_seq_(
-				 Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,
-				 Dalnezo.Mapforce.IMFNode var2_create_attribute_qname,
-				 Dalnezo.Mapforce.IMFNode var3_current
+				 Altova.Mapforce.IMFNode var1_create_attribute_qname,
+				 Altova.Mapforce.IMFNode var2_create_attribute_qname,
+				 Altova.Mapforce.IMFNode var3_current
 			) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -758,7 +758,7 @@ namespace XmlToDataSet
 							return true;
 							case 3:
 							state = 0;
-							this.current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("NameAsInAccount", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
+							this.current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("NameAsInAccount", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
 							pos++;
 							return true;
 						}
@@ -782,13 +782,13 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1738_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			public seq1738_seq_(
-				 Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,
-				 Dalnezo.Mapforce.IMFNode var2_create_attribute_qname,
-				 Dalnezo.Mapforce.IMFNode var3_current
+				 Altova.Mapforce.IMFNode var1_create_attribute_qname,
+				 Altova.Mapforce.IMFNode var2_create_attribute_qname,
+				 Altova.Mapforce.IMFNode var3_current
 			) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -852,7 +852,7 @@ namespace XmlToDataSet
 							// an unsigned 64-bit conversion before being turned back into text. A
 							// value such as "125000.00" comes out as "125000". The text must parse
 							// as a decimal for this step to succeed.
-							this.current = Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PeakBalanceDuringYear", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))));
+							this.current = Altova.CoreTypes.DecimalToString(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PeakBalanceDuringYear", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))));
 							pos++;
 							return true;
 						}
@@ -879,41 +879,41 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1739_join : IEnumerable
 		{
-			private Dalnezo.Types.QName var1_create_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_element_qname;
-			private Dalnezo.Types.QName var3_create_qname;
-			private Dalnezo.Mapforce.IMFNode var4_create_element_qname;
-			private Dalnezo.Mapforce.IMFNode var5_create_element_qname;
-			private Dalnezo.Mapforce.IMFNode var6_create_element_qname;
-			private Dalnezo.Types.QName var7_create_qname;
-			private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
+			private Altova.Types.QName var1_create_qname;
+			private Altova.Mapforce.IMFNode var2_create_element_qname;
+			private Altova.Types.QName var3_create_qname;
+			private Altova.Mapforce.IMFNode var4_create_element_qname;
+			private Altova.Mapforce.IMFNode var5_create_element_qname;
+			private Altova.Mapforce.IMFNode var6_create_element_qname;
+			private Altova.Types.QName var7_create_qname;
+			private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var10_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var11_create_attribute_qname;
 			/// <summary>
 			/// The source nodes in which ITR3 is looked up. Only the first of them is used, through
 			/// seq1731_filter.
 			/// </summary>
 			private IEnumerable var12_filter_elements_qname;
-			private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var16_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var15_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var16_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var17_create_attribute_qname;
 			public seq1739_join(
-				 Dalnezo.Types.QName var1_create_qname,
-				 Dalnezo.Mapforce.IMFNode var2_create_element_qname,
-				 Dalnezo.Types.QName var3_create_qname,
-				 Dalnezo.Mapforce.IMFNode var4_create_element_qname,
-				 Dalnezo.Mapforce.IMFNode var5_create_element_qname,
-				 Dalnezo.Mapforce.IMFNode var6_create_element_qname,
-				 Dalnezo.Types.QName var7_create_qname,
-				 Dalnezo.Mapforce.IMFNode var8_create_attribute_qname,
-				 Dalnezo.Mapforce.IMFNode var9_create_attribute_qname,
-				 Dalnezo.Mapforce.IMFNode var10_create_attribute_qname,
-				 Dalnezo.Mapforce.IMFNode var11_create_attribute_qname,
+				 Altova.Types.QName var1_create_qname,
+				 Altova.Mapforce.IMFNode var2_create_element_qname,
+				 Altova.Types.QName var3_create_qname,
+				 Altova.Mapforce.IMFNode var4_create_element_qname,
+				 Altova.Mapforce.IMFNode var5_create_element_qname,
+				 Altova.Mapforce.IMFNode var6_create_element_qname,
+				 Altova.Types.QName var7_create_qname,
+				 Altova.Mapforce.IMFNode var8_create_attribute_qname,
+				 Altova.Mapforce.IMFNode var9_create_attribute_qname,
+				 Altova.Mapforce.IMFNode var10_create_attribute_qname,
+				 Altova.Mapforce.IMFNode var11_create_attribute_qname,
 				 IEnumerable var12_filter_elements_qname,
-				 Dalnezo.Mapforce.IMFNode var15_create_attribute_qname,
-				 Dalnezo.Mapforce.IMFNode var16_create_attribute_qname,
-				 Dalnezo.Mapforce.IMFNode var17_create_attribute_qname
+				 Altova.Mapforce.IMFNode var15_create_attribute_qname,
+				 Altova.Mapforce.IMFNode var16_create_attribute_qname,
+				 Altova.Mapforce.IMFNode var17_create_attribute_qname
 			) {
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_element_qname = var2_create_element_qname;
@@ -977,7 +977,7 @@ namespace XmlToDataSet
 						switch (state) {
 							case 1:
 							state = 2;
-							this.current = Dalnezo.Functions.Core.CreateAttribute(closure.var1_create_qname, Dalnezo.Functions.Core.Box("ForeignFinInterest"));
+							this.current = Altova.Functions.Core.CreateAttribute(closure.var1_create_qname, Altova.Functions.Core.Box("ForeignFinInterest"));
 							pos++;
 							return true;
 							case 2:
@@ -989,7 +989,7 @@ namespace XmlToDataSet
 							state = 4;
 							// The header row is built from the three prebuilt header cells plus
 							// the arguments that seq1740 uses to build the remaining header cells.
-							this.current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1740_seq_(closure.var4_create_element_qname, closure.var5_create_element_qname, closure.var6_create_element_qname, closure.var7_create_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname));
+							this.current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1740_seq_(closure.var4_create_element_qname, closure.var5_create_element_qname, closure.var6_create_element_qname, closure.var7_create_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname));
 							pos++;
 							return true;
 							case 4:
@@ -997,7 +997,7 @@ namespace XmlToDataSet
 							// With no source nodes, the enumeration ends right after the header,
 							// and no filter enumerator is ever created. This means there is
 							// nothing to dispose on this path.
-							if (!Dalnezo.Functions.Core.Exists(closure.var12_filter_elements_qname))
+							if (!Altova.Functions.Core.Exists(closure.var12_filter_elements_qname))
 							{
 								state = 0;
 								return false;
@@ -1016,7 +1016,7 @@ namespace XmlToDataSet
 							}
 							// Only the first ScheduleFA of each ITR3 node is read. Rows under any
 							// further ScheduleFA elements are not emitted.
-							var14_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DetailsFinancialInterest", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleFA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var13_filter.Current))).GetEnumerator();
+							var14_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DetailsFinancialInterest", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleFA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var13_filter.Current))).GetEnumerator();
 							break;
 							// The outer loop has run out: release the outer enumerator and finish.
 							case 7:
@@ -1036,7 +1036,7 @@ namespace XmlToDataSet
 							// Each data row shares the cell element name and attributes with the
 							// header. Its values come from the current DetailsFinancialInterest
 							// node, so the column order matches the header.
-							this.current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1745_join(closure.var7_create_qname, closure.var15_create_attribute_qname, closure.var8_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var14_filter_elements_qname.Current, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname));
+							this.current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1745_join(closure.var7_create_qname, closure.var15_create_attribute_qname, closure.var8_create_attribute_qname, (Altova.Mapforce.IMFNode)var14_filter_elements_qname.Current, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname));
 							pos++;
 							return true;
 							// The inner enumerator is disposed before returning to state 6.
@@ -1071,23 +1071,23 @@ namespace XmlToDataSet
 
 		private partial class seq1740_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_element_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_element_qname;
-			private Dalnezo.Mapforce.IMFNode var3_create_element_qname;
-			private Dalnezo.Types.QName var4_create_qname;
-			private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_element_qname;
+			private Altova.Mapforce.IMFNode var2_create_element_qname;
+			private Altova.Mapforce.IMFNode var3_create_element_qname;
+			private Altova.Types.QName var4_create_qname;
+			private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var8_create_attribute_qname;
 			public seq1740_seq_(
-				 Dalnezo.Mapforce.IMFNode var1_create_element_qname,
-				 Dalnezo.Mapforce.IMFNode var2_create_element_qname,
-				 Dalnezo.Mapforce.IMFNode var3_create_element_qname,
-				 Dalnezo.Types.QName var4_create_qname,
-				 Dalnezo.Mapforce.IMFNode var5_create_attribute_qname,
-				 Dalnezo.Mapforce.IMFNode var6_create_attribute_qname,
-				 Dalnezo.Mapforce.IMFNode var7_create_attribute_qname,
-				 Dalnezo.Mapforce.IMFNode var8_create_attribute_qname
+				 Altova.Mapforce.IMFNode var1_create_element_qname,
+				 Altova.Mapforce.IMFNode var2_create_element_qname,
+				 Altova.Mapforce.IMFNode var3_create_element_qname,
+				 Altova.Types.QName var4_create_qname,
+				 Altova.Mapforce.IMFNode var5_create_attribute_qname,
+				 Altova.Mapforce.IMFNode var6_create_attribute_qname,
+				 Altova.Mapforce.IMFNode var7_create_attribute_qname,
+				 Altova.Mapforce.IMFNode var8_create_attribute_qname
 			) {
 				this.var1_create_element_qname = var1_create_element_qname;
 				this.var2_create_element_qname = var2_create_element_qname;

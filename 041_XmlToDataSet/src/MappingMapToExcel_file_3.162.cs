@@ -1,8 +1,8 @@
-using Dalnezo;
-using Dalnezo.Functions;
+using Altova;
+using Altova.Functions;
 using System.Collections;
 using System.Collections.Generic;
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 
 namespace XmlToDataSet
 {
@@ -83,7 +83,7 @@ namespace XmlToDataSet
 							// ScheduleFA child is used, and every DetailsImmovableProperty under
 							// it becomes one output element; other ScheduleFA siblings are
 							// ignored.
-							var12_filter_elements_qname = Core.FilterElements(Core.CreateQName("DetailsImmovableProperty", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements(Core.CreateQName("ScheduleFA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) var11_filter.Current))).GetEnumerator();
+							var12_filter_elements_qname = Core.FilterElements(Core.CreateQName("DetailsImmovableProperty", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Core.First(Core.FilterElements(Core.CreateQName("ScheduleFA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) var11_filter.Current))).GetEnumerator();
 							goto L8;
 						}
 						
@@ -103,7 +103,7 @@ namespace XmlToDataSet
 						}
 						else
 						{
-							current = Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_3.seq1756_join(closure.var6_create_qname, closure.var13_create_attribute_qname, closure.var7_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var12_filter_elements_qname.Current, closure.var14_create_attribute_qname, closure.var8_create_attribute_qname, closure.var15_create_attribute_qname));
+							current = Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_3.seq1756_join(closure.var6_create_qname, closure.var13_create_attribute_qname, closure.var7_create_attribute_qname, (Altova.Mapforce.IMFNode) var12_filter_elements_qname.Current, closure.var14_create_attribute_qname, closure.var8_create_attribute_qname, closure.var15_create_attribute_qname));
 							pos++;
 							return true;
 						}
@@ -143,7 +143,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1753_seq_ : IEnumerable
 		{
-			public seq1753_seq_(Dalnezo.Mapforce.IMFNode var1_create_element_qname, Dalnezo.Mapforce.IMFNode var2_create_element_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_element_qname)
+			public seq1753_seq_(Altova.Mapforce.IMFNode var1_create_element_qname, Altova.Mapforce.IMFNode var2_create_element_qname, Altova.Types.QName var3_create_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_element_qname)
 			{
 				this.var1_create_element_qname = var1_create_element_qname;
 				this.var2_create_element_qname = var2_create_element_qname;
@@ -158,12 +158,12 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_3.seq1753_seq_.Enumerator(this);
 			}
 			
-			private Dalnezo.Mapforce.IMFNode var1_create_element_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_element_qname;
-			private Dalnezo.Types.QName var3_create_qname;
-			private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var6_create_element_qname;
+			private Altova.Mapforce.IMFNode var1_create_element_qname;
+			private Altova.Mapforce.IMFNode var2_create_element_qname;
+			private Altova.Types.QName var3_create_qname;
+			private Altova.Mapforce.IMFNode var4_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var6_create_element_qname;
 			
 			private class Enumerator : IMFEnumerator
 			{
@@ -248,7 +248,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1754_seq_ : IEnumerable
 		{
-			public seq1754_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq1754_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -259,8 +259,8 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_3.seq1754_seq_.Enumerator(this);
 			}
 			
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
 			private class Enumerator : IMFEnumerator
 			{
@@ -387,7 +387,7 @@ namespace XmlToDataSet
 						state = 2;
 						// Only the first node of the source sequence is searched for ITR3
 						// children; any further source nodes are not visited.
-						var2_filter_elements_qname = Core.FilterElements(Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (Dalnezo.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+						var2_filter_elements_qname = Core.FilterElements(Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (Altova.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 						
 						L2:
 						while(true)
@@ -404,7 +404,7 @@ namespace XmlToDataSet
 							// ITR3 elements without a ScheduleFA child are skipped, so every item
 							// handed to the caller is known to have at least one ScheduleFA and
 							// Core.First on it has something to return.
-							if (Core.Exists(Core.FilterElements(Core.CreateQName("ScheduleFA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current)))
+							if (Core.Exists(Core.FilterElements(Core.CreateQName("ScheduleFA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current)))
 								break;
 							state = 2;
 						}
@@ -440,7 +440,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1756_join : IEnumerable
 		{
-			public seq1756_join(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, Dalnezo.Mapforce.IMFNode var4_current, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname)
+			public seq1756_join(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, Altova.Mapforce.IMFNode var4_current, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -456,13 +456,13 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_3.seq1756_join.Enumerator(this);
 			}
 			
-			private Dalnezo.Types.QName var1_create_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var4_current;
-			private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
+			private Altova.Types.QName var1_create_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var4_current;
+			private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var7_create_attribute_qname;
 			
 			private class Enumerator : IMFEnumerator
 			{
@@ -557,7 +557,7 @@ namespace XmlToDataSet
 		
 		private class seq1757_seq_ : IEnumerable
 		{
-			public seq1757_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq1757_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -569,9 +569,9 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_3.seq1757_seq_.Enumerator(this);
 			}
 			
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			
 			private class Enumerator : IMFEnumerator
 			{
@@ -626,7 +626,7 @@ namespace XmlToDataSet
 						L3:
 						state = 0;
 						// Only the first CountryName child is used; later ones are ignored.
-						current = CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements(Core.CreateQName("CountryName", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
+						current = CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Core.First(Core.FilterElements(Core.CreateQName("CountryName", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
 						pos++;
 						return true;
 					}
@@ -644,7 +644,7 @@ namespace XmlToDataSet
 		
 		private class seq1758_seq_ : IEnumerable
 		{
-			public seq1758_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq1758_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -656,9 +656,9 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_3.seq1758_seq_.Enumerator(this);
 			}
 			
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			
 			private class Enumerator : IMFEnumerator
 			{
@@ -712,7 +712,7 @@ namespace XmlToDataSet
 						
 						L3:
 						state = 0;
-						current = CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements(Core.CreateQName("CountryCode", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
+						current = CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Core.First(Core.FilterElements(Core.CreateQName("CountryCode", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
 						pos++;
 						return true;
 					}
@@ -730,7 +730,7 @@ namespace XmlToDataSet
 		
 		private class seq1759_seq_ : IEnumerable
 		{
-			public seq1759_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq1759_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -742,9 +742,9 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_3.seq1759_seq_.Enumerator(this);
 			}
 			
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			
 			private class Enumerator : IMFEnumerator
 			{
@@ -800,7 +800,7 @@ namespace XmlToDataSet
 						state = 0;
 						// Reached only after the caller has checked that AddressOfProperty exists,
 						// so Core.First has a node to convert.
-						current = CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements(Core.CreateQName("AddressOfProperty", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
+						current = CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Core.First(Core.FilterElements(Core.CreateQName("AddressOfProperty", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
 						pos++;
 						return true;
 					}
@@ -818,7 +818,7 @@ namespace XmlToDataSet
 		
 		private class seq1760_seq_ : IEnumerable
 		{
-			public seq1760_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq1760_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -830,9 +830,9 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_3.seq1760_seq_.Enumerator(this);
 			}
 			
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			
 			private class Enumerator : IMFEnumerator
 			{
@@ -894,7 +894,7 @@ namespace XmlToDataSet
 						// depends on the schedule holding non-negative totals; a missing or
 						// non-numeric TotalInvestment fails inside ParseDecimal rather than
 						// yielding an empty cell.
-						current = CoreTypes.DecimalToString(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements(Core.CreateQName("TotalInvestment", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))));
+						current = CoreTypes.DecimalToString(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Core.First(Core.FilterElements(Core.CreateQName("TotalInvestment", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))));
 						pos++;
 						return true;
 					}
@@ -916,7 +916,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1761_join : IEnumerable
 		{
-			public seq1761_join(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_element_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Mapforce.IMFNode var4_create_element_qname, Dalnezo.Mapforce.IMFNode var5_create_element_qname, Dalnezo.Mapforce.IMFNode var6_create_element_qname, Dalnezo.Mapforce.IMFNode var7_create_element_qname, System.Collections.IEnumerable var8_filter_elements_qname, Dalnezo.Types.QName var11_create_qname, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, Dalnezo.Mapforce.IMFNode var16_create_attribute_qname, Dalnezo.Types.QName var17_create_qname)
+			public seq1761_join(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_element_qname, Altova.Types.QName var3_create_qname, Altova.Mapforce.IMFNode var4_create_element_qname, Altova.Mapforce.IMFNode var5_create_element_qname, Altova.Mapforce.IMFNode var6_create_element_qname, Altova.Mapforce.IMFNode var7_create_element_qname, System.Collections.IEnumerable var8_filter_elements_qname, Altova.Types.QName var11_create_qname, Altova.Mapforce.IMFNode var12_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var14_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname, Altova.Mapforce.IMFNode var16_create_attribute_qname, Altova.Types.QName var17_create_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_element_qname = var2_create_element_qname;
@@ -940,21 +940,21 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_3.seq1761_join.Enumerator(this);
 			}
 			
-			private Dalnezo.Types.QName var1_create_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_element_qname;
-			private Dalnezo.Types.QName var3_create_qname;
-			private Dalnezo.Mapforce.IMFNode var4_create_element_qname;
-			private Dalnezo.Mapforce.IMFNode var5_create_element_qname;
-			private Dalnezo.Mapforce.IMFNode var6_create_element_qname;
-			private Dalnezo.Mapforce.IMFNode var7_create_element_qname;
+			private Altova.Types.QName var1_create_qname;
+			private Altova.Mapforce.IMFNode var2_create_element_qname;
+			private Altova.Types.QName var3_create_qname;
+			private Altova.Mapforce.IMFNode var4_create_element_qname;
+			private Altova.Mapforce.IMFNode var5_create_element_qname;
+			private Altova.Mapforce.IMFNode var6_create_element_qname;
+			private Altova.Mapforce.IMFNode var7_create_element_qname;
 			private System.Collections.IEnumerable var8_filter_elements_qname;
-			private Dalnezo.Types.QName var11_create_qname;
-			private Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var16_create_attribute_qname;
-			private Dalnezo.Types.QName var17_create_qname;
+			private Altova.Types.QName var11_create_qname;
+			private Altova.Mapforce.IMFNode var12_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var13_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var14_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var15_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var16_create_attribute_qname;
+			private Altova.Types.QName var17_create_qname;
 			
 			private class Enumerator : IMFEnumerator
 			{
@@ -1043,7 +1043,7 @@ namespace XmlToDataSet
 							// Same shape as the immovable property branch: only the first
 							// ScheduleFA of each matching ITR3 is read, and each DetailsOthAssets
 							// under it becomes one output element.
-							var10_filter_elements_qname = Core.FilterElements(Core.CreateQName("DetailsOthAssets", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements(Core.CreateQName("ScheduleFA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) var9_filter.Current))).GetEnumerator();
+							var10_filter_elements_qname = Core.FilterElements(Core.CreateQName("DetailsOthAssets", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Core.First(Core.FilterElements(Core.CreateQName("ScheduleFA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) var9_filter.Current))).GetEnumerator();
 							goto L8;
 						}
 						
@@ -1061,7 +1061,7 @@ namespace XmlToDataSet
 						}
 						else
 						{
-							current = Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_3.seq1764_seq_(closure.var11_create_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var10_filter_elements_qname.Current, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_qname));
+							current = Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_3.seq1764_seq_(closure.var11_create_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, (Altova.Mapforce.IMFNode) var10_filter_elements_qname.Current, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_qname));
 							pos++;
 							return true;
 						}
@@ -1096,7 +1096,7 @@ namespace XmlToDataSet
 		
 		private partial class seq1762_seq_ : IEnumerable
 		{
-			public seq1762_seq_(Dalnezo.Mapforce.IMFNode var1_create_element_qname, Dalnezo.Mapforce.IMFNode var2_create_element_qname, Dalnezo.Mapforce.IMFNode var3_create_element_qname, Dalnezo.Mapforce.IMFNode var4_create_element_qname)
+			public seq1762_seq_(Altova.Mapforce.IMFNode var1_create_element_qname, Altova.Mapforce.IMFNode var2_create_element_qname, Altova.Mapforce.IMFNode var3_create_element_qname, Altova.Mapforce.IMFNode var4_create_element_qname)
 			{
 				this.var1_create_element_qname = var1_create_element_qname;
 				this.var2_create_element_qname = var2_create_element_qname;
@@ -1109,10 +1109,10 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_3.seq1762_seq_.Enumerator(this);
 			}
 			
-			private Dalnezo.Mapforce.IMFNode var1_create_element_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_element_qname;
-			private Dalnezo.Mapforce.IMFNode var3_create_element_qname;
-			private Dalnezo.Mapforce.IMFNode var4_create_element_qname;
+			private Altova.Mapforce.IMFNode var1_create_element_qname;
+			private Altova.Mapforce.IMFNode var2_create_element_qname;
+			private Altova.Mapforce.IMFNode var3_create_element_qname;
+			private Altova.Mapforce.IMFNode var4_create_element_qname;
 			
 			private partial class Enumerator : IMFEnumerator
 			{

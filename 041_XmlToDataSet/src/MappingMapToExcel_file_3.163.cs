@@ -1,10 +1,10 @@
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider {
+	public partial class MappingMapToExcel_file_3 : Altova.TraceProvider {
 
 		private partial class seq1762_seq_ : System.Collections.IEnumerable {
 
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator {
 
 				public bool MoveNext() {
 					// A fixed four-item sequence. Each call yields the next prebuilt element and
@@ -70,7 +70,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_3.seq1763_filter.Enumerator(this);
 			} // GetEnumerator
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 
 				private object current;
 				private int pos;
@@ -109,7 +109,7 @@ namespace XmlToDataSet
 								state = 2;
 								// Only the first node of the input is searched for ITR3 children.
 								// Any later nodes in var1_filter_elements_qname are ignored.
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							}
 							case 2: {
@@ -123,7 +123,7 @@ namespace XmlToDataSet
 								// A return is yielded only if it has at least one ScheduleFA
 								// child. Returns without the schedule are skipped, so they produce
 								// no rows downstream.
-								if(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleFA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))){
+								if(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleFA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))){
 									current = var2_filter_elements_qname.Current;
 									pos++;
 									return true;
@@ -134,7 +134,7 @@ namespace XmlToDataSet
 								state = 0;
 								// The field is nulled after disposal, so a later Dispose call
 								// finds nothing to release.
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 								return false;
 							}
 						}
@@ -145,7 +145,7 @@ namespace XmlToDataSet
 				public void Dispose() {
 					// This may run after state 3 has already released the enumerator. The null
 					// field set there keeps this from disposing twice.
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 				} // Dispose
 
 			} // Enumerator
@@ -159,16 +159,16 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1764_seq_ : System.Collections.IEnumerable {
 
-			private Dalnezo.Types.QName var1_create_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var4_current;
-			private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			private Dalnezo.Types.QName var8_create_qname;
+			private Altova.Types.QName var1_create_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var4_current;
+			private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			private Altova.Types.QName var8_create_qname;
 
-			public seq1764_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, Dalnezo.Mapforce.IMFNode var4_current, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Types.QName var8_create_qname) {
+			public seq1764_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, Altova.Mapforce.IMFNode var4_current, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Types.QName var8_create_qname) {
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 				this.var3_create_attribute_qname = var3_create_attribute_qname;
@@ -183,7 +183,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_3.seq1764_seq_.Enumerator(this);
 			} // GetEnumerator
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 
 				private object current;
 				private int pos;
@@ -223,19 +223,19 @@ namespace XmlToDataSet
 								// var3_create_attribute_qname is passed to the first three cells.
 								// The fourth cell gets var8_create_qname instead, because its type
 								// attribute is built inside seq1768_seq_.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_3.seq1765_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_3.seq1765_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
 								pos++;
 								return true;
 							}
 							case 2: {
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_3.seq1766_seq_(closure.var5_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_3.seq1766_seq_(closure.var5_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
 								pos++;
 								return true;
 							}
 							case 3: {
 								state = 4;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_3.seq1767_seq_(closure.var6_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_3.seq1767_seq_(closure.var6_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
 								pos++;
 								return true;
 							}
@@ -244,7 +244,7 @@ namespace XmlToDataSet
 								// Only the investment cell takes a QName rather than a ready-made
 								// attribute. Its second attribute is created fresh with the value
 								// "n".
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_3.seq1768_seq_(closure.var7_create_attribute_qname, closure.var8_create_qname, closure.var4_current));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_3.seq1768_seq_(closure.var7_create_attribute_qname, closure.var8_create_qname, closure.var4_current));
 								pos++;
 								return true;
 							}
@@ -265,11 +265,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1765_seq_ : System.Collections.IEnumerable {
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq1765_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+			public seq1765_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 				this.var3_current = var3_current;
@@ -279,7 +279,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_3.seq1765_seq_.Enumerator(this);
 			} // GetEnumerator
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 
 				private object current;
 				private int pos;
@@ -327,7 +327,7 @@ namespace XmlToDataSet
 								state = 0;
 								// If CountryName is absent, First yields nothing. The resulting
 								// text then depends on how NodeToString handles that input.
-								current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CountryName", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
+								current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CountryName", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
 								pos++;
 								return true;
 							}
@@ -347,11 +347,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1766_seq_ : System.Collections.IEnumerable {
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq1766_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+			public seq1766_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 				this.var3_current = var3_current;
@@ -361,7 +361,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_3.seq1766_seq_.Enumerator(this);
 			} // GetEnumerator
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 
 				private object current;
 				private int pos;
@@ -404,7 +404,7 @@ namespace XmlToDataSet
 							}
 							case 3: {
 								state = 0;
-								current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CountryCode", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
+								current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CountryCode", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
 								pos++;
 								return true;
 							}
@@ -424,11 +424,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1767_seq_ : System.Collections.IEnumerable {
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq1767_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+			public seq1767_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 				this.var3_current = var3_current;
@@ -438,7 +438,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_3.seq1767_seq_.Enumerator(this);
 			} // GetEnumerator
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 
 				private object current;
 				private int pos;
@@ -481,7 +481,7 @@ namespace XmlToDataSet
 							}
 							case 3: {
 								state = 0;
-								current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("NatureOfAsset", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
+								current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("NatureOfAsset", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
 								pos++;
 								return true;
 							}
@@ -502,11 +502,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1768_seq_ : System.Collections.IEnumerable {
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq1768_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+			public seq1768_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
@@ -516,7 +516,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_3.seq1768_seq_.Enumerator(this);
 			} // GetEnumerator
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 
 				private object current;
 				private int pos;
@@ -555,7 +555,7 @@ namespace XmlToDataSet
 								state = 3;
 								// A new attribute node is created on each call. Repeated
 								// enumeration therefore gives distinct but equal nodes.
-								current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+								current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 								pos++;
 								return true;
 							}
@@ -568,7 +568,7 @@ namespace XmlToDataSet
 								// out as the string of the double 250000. A missing element or
 								// non-numeric text fails inside the parse step, not here. Changing
 								// any step in the chain can change the cell text.
-								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TotalInvestment", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))));
+								current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TotalInvestment", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))));
 								pos++;
 								return true;
 							}
@@ -590,18 +590,18 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1769_join : System.Collections.IEnumerable {
 
-			private Dalnezo.Types.QName var1_create_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_element_qname;
-			private Dalnezo.Types.QName var3_create_qname;
-			private Dalnezo.Types.QName var4_create_qname;
-			private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
+			private Altova.Types.QName var1_create_qname;
+			private Altova.Mapforce.IMFNode var2_create_element_qname;
+			private Altova.Types.QName var3_create_qname;
+			private Altova.Types.QName var4_create_qname;
+			private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var9_create_attribute_qname;
 			private System.Collections.IEnumerable var10_filter_elements_qname;
 
-			public seq1769_join(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_element_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Types.QName var4_create_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, System.Collections.IEnumerable var10_filter_elements_qname) {
+			public seq1769_join(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_element_qname, Altova.Types.QName var3_create_qname, Altova.Types.QName var4_create_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, System.Collections.IEnumerable var10_filter_elements_qname) {
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_element_qname = var2_create_element_qname;
 				this.var3_create_qname = var3_create_qname;
@@ -618,7 +618,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_3.seq1769_join.Enumerator(this);
 			} // GetEnumerator
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 
 				private object current;
 				private int pos;
@@ -657,7 +657,7 @@ namespace XmlToDataSet
 								state = 2;
 								// The label attribute comes first, so it is attached before any
 								// child elements are added.
-								current = Dalnezo.Functions.Core.CreateAttribute(closure.var1_create_qname, Dalnezo.Functions.Core.Box("ForeignInstitution"));
+								current = Altova.Functions.Core.CreateAttribute(closure.var1_create_qname, Altova.Functions.Core.Box("ForeignInstitution"));
 								pos++;
 								return true;
 							}
@@ -671,7 +671,7 @@ namespace XmlToDataSet
 								state = 4;
 								// The header row is emitted once, before any data rows. This holds
 								// even when the input later proves empty.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_3.seq1770_seq_(closure.var4_create_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_3.seq1770_seq_(closure.var4_create_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname));
 								pos++;
 								return true;
 							}
@@ -680,7 +680,7 @@ namespace XmlToDataSet
 								// An empty input ends the sequence after the label attribute, the
 								// element and the header row. No account rows follow, and the
 								// filter enumerator is never created.
-								if(!Dalnezo.Functions.Core.Exists(closure.var10_filter_elements_qname)) {
+								if(!Altova.Functions.Core.Exists(closure.var10_filter_elements_qname)) {
 									state = 0;
 									return false;
 								}
@@ -696,14 +696,14 @@ namespace XmlToDataSet
 								// only disposes fields that are still non-null.
 								if(!var11_filter.MoveNext()){
 									state = 0;
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var11_filter); var11_filter = null;
+									Altova.Mapforce.MFEnumerator.Dispose(var11_filter); var11_filter = null;
 									return false;
 								}
 								// For each return that passed the filter, only the first
 								// ScheduleFA is searched. Every DetailsOfAccntsHvngSigningAuth
 								// under it becomes one row in state 8. A second ScheduleFA in the
 								// same return is not read.
-								var12_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DetailsOfAccntsHvngSigningAuth", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleFA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var11_filter.Current))).GetEnumerator();
+								var12_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DetailsOfAccntsHvngSigningAuth", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleFA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var11_filter.Current))).GetEnumerator();
 								break;
 							}
 							case 8: {
@@ -716,7 +716,7 @@ namespace XmlToDataSet
 									// first two attribute nodes are passed in the opposite order
 									// from the header row built in state 3. The column order of
 									// this row depends on seq1776_seq_ taking them in that order.
-									current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_3.seq1776_seq_(closure.var4_create_qname, closure.var6_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var12_filter_elements_qname.Current, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname));
+									current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_3.seq1776_seq_(closure.var4_create_qname, closure.var6_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var12_filter_elements_qname.Current, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname));
 									pos++;
 									return true;
 								}
@@ -724,7 +724,7 @@ namespace XmlToDataSet
 								// either starts a new inner enumeration or finishes the whole
 								// sequence.
 								state = 6;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter_elements_qname); var12_filter_elements_qname = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var12_filter_elements_qname); var12_filter_elements_qname = null;
 								break;
 							}
 						}
@@ -737,8 +737,8 @@ namespace XmlToDataSet
 				/// are nulled, so repeated calls do nothing.
 				/// </summary>
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter_elements_qname); var12_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var11_filter); var11_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var12_filter_elements_qname); var12_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var11_filter); var11_filter = null;
 				} // Dispose
 
 			} // Enumerator
@@ -751,14 +751,14 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1770_seq_ : System.Collections.IEnumerable {
 
-			private Dalnezo.Types.QName var1_create_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
+			private Altova.Types.QName var1_create_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var4_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var6_create_attribute_qname;
 
-			public seq1770_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname) {
+			public seq1770_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname) {
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 				this.var3_create_attribute_qname = var3_create_attribute_qname;
@@ -771,7 +771,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_3.seq1770_seq_.Enumerator(this);
 			} // GetEnumerator
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 
 				private object current;
 				private int pos;
@@ -804,25 +804,25 @@ namespace XmlToDataSet
 						switch(state){
 							case 1: {
 								state = 2;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_3.seq1771_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_3.seq1771_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
 								pos++;
 								return true;
 							}
 							case 2: {
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_3.seq1772_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_3.seq1772_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
 								pos++;
 								return true;
 							}
 							case 3: {
 								state = 4;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_3.seq1773_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_3.seq1773_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
 								pos++;
 								return true;
 							}
 							case 4: {
 								state = 0;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_3.seq1774_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_3.seq1774_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
 								pos++;
 								return true;
 							}
@@ -842,10 +842,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1771_seq_ : System.Collections.IEnumerable {
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq1771_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			public seq1771_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			} // seq1771_seq_
@@ -854,7 +854,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_3.seq1771_seq_.Enumerator(this);
 			} // GetEnumerator
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 
 				private object current;
 				private int pos;
@@ -917,10 +917,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1772_seq_ : System.Collections.IEnumerable {
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq1772_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			public seq1772_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			} // seq1772_seq_
@@ -929,7 +929,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_3.seq1772_seq_.Enumerator(this);
 			} // GetEnumerator
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 
 				private object current;
 				private int pos;
@@ -992,10 +992,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1773_seq_ : System.Collections.IEnumerable {
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq1773_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			public seq1773_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			} // seq1773_seq_
@@ -1004,7 +1004,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_3.seq1773_seq_.Enumerator(this);
 			} // GetEnumerator
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 
 				private object current;
 				private int pos;
@@ -1064,10 +1064,10 @@ namespace XmlToDataSet
 
 		private partial class seq1774_seq_ : System.Collections.IEnumerable {
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq1774_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			public seq1774_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			} // seq1774_seq_
@@ -1076,7 +1076,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_3.seq1774_seq_.Enumerator(this);
 			} // GetEnumerator
 
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator {
 
 				private object current;
 				private int pos;

@@ -1,9 +1,9 @@
 using System.Collections;
-using Dalnezo.Types;
+using Altova.Types;
 using CustomFunctions = global::XmlToDataSet.MappingMapToExcel_file_3;
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_3 : Altova.TraceProvider
 	{
 		/// <summary>
 		/// Wraps the main sequence for this mapping so it can be enumerated lazily. The inner
@@ -11,9 +11,9 @@ namespace XmlToDataSet
 		/// </summary>
 		class Outer : IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_instance_ITRMain12;
+			Altova.Mapforce.IMFNode var1_instance_ITRMain12;
 			
-			public Outer(Dalnezo.Mapforce.IMFNode var1_instance_ITRMain12)
+			public Outer(Altova.Mapforce.IMFNode var1_instance_ITRMain12)
 			{
 				this.var1_instance_ITRMain12 = var1_instance_ITRMain12;
 			}
@@ -23,7 +23,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos = 0;
@@ -83,7 +83,7 @@ namespace XmlToDataSet
 								// The inner enumerator is released as soon as it runs out, so
 								// resources are freed even if the caller never calls Dispose.
 								// Setting it to null makes the later Dispose call do nothing more.
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_box);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_box);
 								var2_box = null;
 								return false;
 						}
@@ -94,7 +94,7 @@ namespace XmlToDataSet
 				
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_box);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_box);
 					var2_box = null;
 				}
 			}
@@ -102,7 +102,7 @@ namespace XmlToDataSet
 		
 		partial class seq1774_seq_ : IEnumerable
 		{
-			partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				/// <summary>
 				/// Yields exactly three items, then stops. There is no state 4, so after the third
@@ -161,7 +161,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos = 0;
@@ -202,7 +202,7 @@ namespace XmlToDataSet
 								// children, so any later input nodes are ignored. The namespace
 								// here is the ITR3 one, while the schedule elements below use the
 								// master namespace; swapping the two would match nothing.
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								goto case 2;
 							case 2: // iterate
 								state = 2;
@@ -212,7 +212,7 @@ namespace XmlToDataSet
 								// An ITR3 element is yielded only when it has a ScheduleFA child.
 								// Returns with no foreign-assets schedule give no rows at all, and
 								// there is no error.
-								if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleFA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+								if (!Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleFA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
 									goto case 2;
 								
 								current = var2_filter_elements_qname.Current;
@@ -222,7 +222,7 @@ namespace XmlToDataSet
 								state = 0;
 								// The filter enumerator is disposed and set to null when it ends,
 								// so that a later Dispose does not release it a second time.
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 								var2_filter_elements_qname = null;
 								return false;
 						}
@@ -233,7 +233,7 @@ namespace XmlToDataSet
 				
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -246,14 +246,14 @@ namespace XmlToDataSet
 		class seq1776_seq_ : IEnumerable
 		{
 			private QName var1_create_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var4_current;
-			private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var4_current;
+			private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var7_create_attribute_qname;
 			
-			public seq1776_seq_(QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, Dalnezo.Mapforce.IMFNode var4_current, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname)
+			public seq1776_seq_(QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, Altova.Mapforce.IMFNode var4_current, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -269,7 +269,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos = 0;
@@ -310,22 +310,22 @@ namespace XmlToDataSet
 								// peak balance. The order comes from the states and not from the
 								// input. Each row shares the same second attribute (var3) and the
 								// same source node (var4).
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_3.seq1777_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_3.seq1777_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
 								pos++;
 								return true;
 							case 2: // next sibling
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_3.seq1778_seq_(closure.var5_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_3.seq1778_seq_(closure.var5_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
 								pos++;
 								return true;
 							case 3: // next sibling
 								state = 4;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_3.seq1779_seq_(closure.var6_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_3.seq1779_seq_(closure.var6_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
 								pos++;
 								return true;
 							case 4: // next sibling
 								state = 0;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_3.seq1780_seq_(closure.var7_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_3.seq1780_seq_(closure.var7_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
 								pos++;
 								return true;
 						}
@@ -345,11 +345,11 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq1777_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			
-			public seq1777_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq1777_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -361,7 +361,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos = 0;
@@ -413,7 +413,7 @@ namespace XmlToDataSet
 								// Only the first NameOfInstitution child is used, so further
 								// matches are dropped. What NodeToString gives when none is
 								// present depends on the runtime.
-								current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("NameOfInstitution", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
+								current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("NameOfInstitution", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
 								pos++;
 								return true;
 						}
@@ -434,11 +434,11 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq1778_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			
-			public seq1778_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq1778_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -450,7 +450,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos = 0;
@@ -499,7 +499,7 @@ namespace XmlToDataSet
 								// Takes the first AddressOfInstitution child in the same way as
 								// the name row. Any further address elements do not appear in the
 								// output.
-								current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AddressOfInstitution", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
+								current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AddressOfInstitution", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
 								pos++;
 								return true;
 						}
@@ -519,11 +519,11 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq1779_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			
-			public seq1779_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq1779_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -535,7 +535,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos = 0;
@@ -582,7 +582,7 @@ namespace XmlToDataSet
 							case 3: // next sibling
 								state = 0;
 								// Takes the first NameMentionedInAccnt child of the current entry.
-								current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("NameMentionedInAccnt", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
+								current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("NameMentionedInAccnt", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
 								pos++;
 								return true;
 						}
@@ -602,11 +602,11 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq1780_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			
-			public seq1780_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq1780_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -618,7 +618,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos = 0;
@@ -670,7 +670,7 @@ namespace XmlToDataSet
 								// cannot pass through unchanged. For example, "125000.75" becomes
 								// "125000" if DecimalToInteger truncates, or "125001" if it
 								// rounds.
-								current = Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PeakBalanceOrInvestment", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))));
+								current = Altova.CoreTypes.DecimalToString(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PeakBalanceOrInvestment", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))));
 								pos++;
 								return true;
 						}

@@ -1,14 +1,14 @@
 using System.Xml.Schema;
 using System.Collections;
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider 
+	public partial class MappingMapToExcel_file_3 : Altova.TraceProvider 
 	{
 		private partial class seq165_seq_ : System.Collections.IEnumerable
 		{
-			partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public bool MoveNext()
 				{
@@ -67,14 +67,14 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq166_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
 			/// <summary>
 			/// Both nodes are stored as given, with no null check. A null argument is yielded as a
 			/// null Current and does not end the sequence.
 			/// </summary>
-			public seq166_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq166_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				{
 					this.var1_create_attribute_qname = var1_create_attribute_qname;
@@ -89,7 +89,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				/// <summary>
 				/// Read-only access to the captured nodes. The enumerator keeps its own position in
@@ -177,62 +177,62 @@ namespace XmlToDataSet
 			/// when the enumerator runs, so changes to it before then are seen.
 			/// </summary>
 			private System.Collections.IEnumerable var1_filter_elements_qname;
-			private Dalnezo.Types.QName var3_create_qname;
-			private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-			private Dalnezo.Types.QName var5_create_qname;
-			private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var21_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var23_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var25_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var27_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var29_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var31_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var33_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var35_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var37_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var39_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var41_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var43_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var45_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var47_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var49_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var51_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var53_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var55_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var57_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var59_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var61_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var63_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var65_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var67_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var69_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var71_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var73_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var75_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var77_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var79_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var81_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var83_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var85_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var87_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var89_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var91_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var93_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var95_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var97_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var99_create_attribute_qname;
+			private Altova.Types.QName var3_create_qname;
+			private Altova.Mapforce.IMFNode var4_create_attribute_qname;
+			private Altova.Types.QName var5_create_qname;
+			private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var13_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var15_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var17_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var19_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var21_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var23_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var25_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var27_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var29_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var31_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var33_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var35_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var37_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var39_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var41_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var43_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var45_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var47_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var49_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var51_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var53_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var55_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var57_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var59_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var61_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var63_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var65_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var67_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var69_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var71_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var73_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var75_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var77_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var79_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var81_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var83_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var85_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var87_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var89_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var91_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var93_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var95_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var97_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var99_create_attribute_qname;
 
 			/// <summary>
 			/// Captures the source sequence, two QNames and the attribute nodes used to build each
 			/// output row. Every argument is stored as is, without validation.
 			/// </summary>
-			public seq167_join(System.Collections.IEnumerable var1_filter_elements_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Types.QName var5_create_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, Dalnezo.Mapforce.IMFNode var17_create_attribute_qname, Dalnezo.Mapforce.IMFNode var19_create_attribute_qname, Dalnezo.Mapforce.IMFNode var21_create_attribute_qname, Dalnezo.Mapforce.IMFNode var23_create_attribute_qname, Dalnezo.Mapforce.IMFNode var25_create_attribute_qname, Dalnezo.Mapforce.IMFNode var27_create_attribute_qname, Dalnezo.Mapforce.IMFNode var29_create_attribute_qname, Dalnezo.Mapforce.IMFNode var31_create_attribute_qname, Dalnezo.Mapforce.IMFNode var33_create_attribute_qname, Dalnezo.Mapforce.IMFNode var35_create_attribute_qname, Dalnezo.Mapforce.IMFNode var37_create_attribute_qname, Dalnezo.Mapforce.IMFNode var39_create_attribute_qname, Dalnezo.Mapforce.IMFNode var41_create_attribute_qname, Dalnezo.Mapforce.IMFNode var43_create_attribute_qname, Dalnezo.Mapforce.IMFNode var45_create_attribute_qname, Dalnezo.Mapforce.IMFNode var47_create_attribute_qname, Dalnezo.Mapforce.IMFNode var49_create_attribute_qname, Dalnezo.Mapforce.IMFNode var51_create_attribute_qname, Dalnezo.Mapforce.IMFNode var53_create_attribute_qname, Dalnezo.Mapforce.IMFNode var55_create_attribute_qname, Dalnezo.Mapforce.IMFNode var57_create_attribute_qname, Dalnezo.Mapforce.IMFNode var59_create_attribute_qname, Dalnezo.Mapforce.IMFNode var61_create_attribute_qname, Dalnezo.Mapforce.IMFNode var63_create_attribute_qname, Dalnezo.Mapforce.IMFNode var65_create_attribute_qname, Dalnezo.Mapforce.IMFNode var67_create_attribute_qname, Dalnezo.Mapforce.IMFNode var69_create_attribute_qname, Dalnezo.Mapforce.IMFNode var71_create_attribute_qname, Dalnezo.Mapforce.IMFNode var73_create_attribute_qname, Dalnezo.Mapforce.IMFNode var75_create_attribute_qname, Dalnezo.Mapforce.IMFNode var77_create_attribute_qname, Dalnezo.Mapforce.IMFNode var79_create_attribute_qname, Dalnezo.Mapforce.IMFNode var81_create_attribute_qname, Dalnezo.Mapforce.IMFNode var83_create_attribute_qname, Dalnezo.Mapforce.IMFNode var85_create_attribute_qname, Dalnezo.Mapforce.IMFNode var87_create_attribute_qname, Dalnezo.Mapforce.IMFNode var89_create_attribute_qname, Dalnezo.Mapforce.IMFNode var91_create_attribute_qname, Dalnezo.Mapforce.IMFNode var93_create_attribute_qname, Dalnezo.Mapforce.IMFNode var95_create_attribute_qname, Dalnezo.Mapforce.IMFNode var97_create_attribute_qname, Dalnezo.Mapforce.IMFNode var99_create_attribute_qname)
+			public seq167_join(System.Collections.IEnumerable var1_filter_elements_qname, Altova.Types.QName var3_create_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Types.QName var5_create_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname, Altova.Mapforce.IMFNode var17_create_attribute_qname, Altova.Mapforce.IMFNode var19_create_attribute_qname, Altova.Mapforce.IMFNode var21_create_attribute_qname, Altova.Mapforce.IMFNode var23_create_attribute_qname, Altova.Mapforce.IMFNode var25_create_attribute_qname, Altova.Mapforce.IMFNode var27_create_attribute_qname, Altova.Mapforce.IMFNode var29_create_attribute_qname, Altova.Mapforce.IMFNode var31_create_attribute_qname, Altova.Mapforce.IMFNode var33_create_attribute_qname, Altova.Mapforce.IMFNode var35_create_attribute_qname, Altova.Mapforce.IMFNode var37_create_attribute_qname, Altova.Mapforce.IMFNode var39_create_attribute_qname, Altova.Mapforce.IMFNode var41_create_attribute_qname, Altova.Mapforce.IMFNode var43_create_attribute_qname, Altova.Mapforce.IMFNode var45_create_attribute_qname, Altova.Mapforce.IMFNode var47_create_attribute_qname, Altova.Mapforce.IMFNode var49_create_attribute_qname, Altova.Mapforce.IMFNode var51_create_attribute_qname, Altova.Mapforce.IMFNode var53_create_attribute_qname, Altova.Mapforce.IMFNode var55_create_attribute_qname, Altova.Mapforce.IMFNode var57_create_attribute_qname, Altova.Mapforce.IMFNode var59_create_attribute_qname, Altova.Mapforce.IMFNode var61_create_attribute_qname, Altova.Mapforce.IMFNode var63_create_attribute_qname, Altova.Mapforce.IMFNode var65_create_attribute_qname, Altova.Mapforce.IMFNode var67_create_attribute_qname, Altova.Mapforce.IMFNode var69_create_attribute_qname, Altova.Mapforce.IMFNode var71_create_attribute_qname, Altova.Mapforce.IMFNode var73_create_attribute_qname, Altova.Mapforce.IMFNode var75_create_attribute_qname, Altova.Mapforce.IMFNode var77_create_attribute_qname, Altova.Mapforce.IMFNode var79_create_attribute_qname, Altova.Mapforce.IMFNode var81_create_attribute_qname, Altova.Mapforce.IMFNode var83_create_attribute_qname, Altova.Mapforce.IMFNode var85_create_attribute_qname, Altova.Mapforce.IMFNode var87_create_attribute_qname, Altova.Mapforce.IMFNode var89_create_attribute_qname, Altova.Mapforce.IMFNode var91_create_attribute_qname, Altova.Mapforce.IMFNode var93_create_attribute_qname, Altova.Mapforce.IMFNode var95_create_attribute_qname, Altova.Mapforce.IMFNode var97_create_attribute_qname, Altova.Mapforce.IMFNode var99_create_attribute_qname)
 			{
 				{
 					this.var1_filter_elements_qname = var1_filter_elements_qname;
@@ -296,7 +296,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				/// <summary>
 				/// Shared captured inputs. All enumerators of one seq167_join read the same fields.

@@ -1,9 +1,9 @@
 namespace XmlToDataSet {
   using System.Collections;
   using System.Collections.Generic;
-  using Dalnezo.Mapforce;
+  using Altova.Mapforce;
   
-  public partial class MappingMapToExcel_file_3: Dalnezo.TraceProvider {
+  public partial class MappingMapToExcel_file_3: Altova.TraceProvider {
     
     /// <summary>
     /// Yields exactly three items in fixed order: the two attribute nodes given to the constructor,
@@ -650,11 +650,11 @@ namespace XmlToDataSet {
       /// The join's state is held as fields, so the QNames, element nodes and attribute nodes built
       /// once are reused for every joined record.
       /// </summary>
-      private Dalnezo.Types.QName var1_create_qname;
-      private Dalnezo.Types.QName var2_create_qname;
+      private Altova.Types.QName var1_create_qname;
+      private Altova.Types.QName var2_create_qname;
       private IMFNode var3_create_element_qname;
-      private Dalnezo.Types.QName var4_create_qname;
-      private Dalnezo.Types.QName var5_create_qname;
+      private Altova.Types.QName var4_create_qname;
+      private Altova.Types.QName var5_create_qname;
       private IMFNode var6_create_attribute_qname;
       private IMFNode var7_create_attribute_qname;
       private IMFNode var8_create_attribute_qname;
@@ -680,7 +680,7 @@ namespace XmlToDataSet {
       /// This is the only field held as a plain IEnumerable rather than a single node or QName.
       /// </summary>
       private IEnumerable var27_filter_elements_qname;
-      private Dalnezo.Types.QName var28_create_qname;
+      private Altova.Types.QName var28_create_qname;
       private IMFNode var29_create_element_qname;
       private IMFNode var30_create_element_qname;
       private IMFNode var31_create_element_qname;

@@ -1,11 +1,11 @@
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_3 : Altova.TraceProvider
 	{
 
 		private partial class seq167_join : System.Collections.IEnumerable
 		{
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				/// <summary>
 				/// Each nested filter enumerator is released, then set to null so the same one is
@@ -13,101 +13,101 @@ namespace XmlToDataSet
 				/// </summary>
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var6_filter);
 					var6_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var8_filter);
 					var8_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var10_filter);
 					var10_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var12_filter_elements_qname);
 					var12_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var14_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var14_filter);
 					var14_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var16_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var16_filter_elements_qname);
 					var16_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var18_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var18_filter);
 					var18_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var20_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var20_filter_elements_qname);
 					var20_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var22_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var22_filter);
 					var22_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var24_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var24_filter);
 					var24_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var26_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var26_filter);
 					var26_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var28_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var28_filter);
 					var28_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var30_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var30_filter);
 					var30_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var32_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var32_filter);
 					var32_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var34_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var34_filter);
 					var34_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var36_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var36_filter);
 					var36_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var38_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var38_filter);
 					var38_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var40_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var40_filter);
 					var40_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var42_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var42_filter);
 					var42_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var44_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var44_filter);
 					var44_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var46_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var46_filter);
 					var46_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var48_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var48_filter);
 					var48_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var50_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var50_filter_elements_qname);
 					var50_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var52_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var52_filter_elements_qname);
 					var52_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var54_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var54_filter);
 					var54_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var56_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var56_filter);
 					var56_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var58_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var58_filter_elements_qname);
 					var58_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var60_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var60_filter_elements_qname);
 					var60_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var62_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var62_filter_elements_qname);
 					var62_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var64_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var64_filter);
 					var64_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var66_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var66_filter);
 					var66_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var68_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var68_filter);
 					var68_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var70_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var70_filter_elements_qname);
 					var70_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var72_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var72_filter_elements_qname);
 					var72_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var74_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var74_filter_elements_qname);
 					var74_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var76_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var76_filter_elements_qname);
 					var76_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var78_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var78_filter_elements_qname);
 					var78_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var80_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var80_filter);
 					var80_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var82_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var82_filter);
 					var82_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var84_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var84_filter);
 					var84_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var86_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var86_filter);
 					var86_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var88_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var88_filter);
 					var88_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var90_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var90_filter_elements_qname);
 					var90_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var92_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var92_filter);
 					var92_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var94_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var94_filter);
 					var94_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var96_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var96_filter);
 					var96_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var98_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var98_filter);
 					var98_filter = null;
 				}
 			}
@@ -131,7 +131,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -176,14 +176,14 @@ namespace XmlToDataSet
 							// children. Any later input nodes are ignored. The enumerator is built
 							// here, on the first MoveNext, and not in the constructor, so nothing
 							// is read until enumeration begins.
-							var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( @"ITR3", @"http://incometaxindiaefiling.gov.in/ITR3"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( @"ITR3", @"http://incometaxindiaefiling.gov.in/ITR3"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 						}
 						if (state == 2) {
 							while (var2_filter_elements_qname.MoveNext()) {
 								// Only the first PartB-TI child is checked for Salaries. A
 								// Salaries element under a later PartB-TI does not make the ITR3
 								// node match, and it is never read by the paired value sequence.
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( @"Salaries", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( @"PartB-TI", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current))))) {
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( @"Salaries", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( @"PartB-TI", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current))))) {
 									current = var2_filter_elements_qname.Current;
 									// pos counts the items yielded so far, so it is 1 after the
 									// first match.
@@ -200,7 +200,7 @@ namespace XmlToDataSet
 							// The inner enumerator is released as soon as the end is reached, not
 							// only when Dispose is called. The field is set to null so that a
 							// later Dispose does not see it as still live.
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 							var2_filter_elements_qname = null;
 							return false;
 						}
@@ -214,7 +214,7 @@ namespace XmlToDataSet
 				/// </summary>
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -227,11 +227,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq169_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq169_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq169_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -243,7 +243,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -286,7 +286,7 @@ namespace XmlToDataSet
 								state = 3;
 								// The second item is always a new attribute with the fixed text
 								// "n", whatever the return holds.
-								current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box( @"n"));
+								current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box( @"n"));
 								pos = pos + 1;
 								return true;
 							case 3:
@@ -299,7 +299,7 @@ namespace XmlToDataSet
 								// a non-negative 64-bit type, so a negative or very large value
 								// depends on how that conversion treats it. Keep the steps in this
 								// order if the cell format must stay the same.
-								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( @"Salaries", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( @"PartB-TI", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
+								current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( @"Salaries", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( @"PartB-TI", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
 								pos = pos + 1;
 								return true;
 						}
@@ -336,7 +336,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -371,12 +371,12 @@ namespace XmlToDataSet
 					while (state != 0) {
 						if (state == 1) {
 							state = 2;
-							var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( @"ITR3", @"http://incometaxindiaefiling.gov.in/ITR3"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( @"ITR3", @"http://incometaxindiaefiling.gov.in/ITR3"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 						}
 						if (state == 2) {
 							while (var2_filter_elements_qname.MoveNext()) {
 								// Only the first PartB-TI is checked for IncomeFromHP.
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( @"IncomeFromHP", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( @"PartB-TI", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current))))) {
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( @"IncomeFromHP", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( @"PartB-TI", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current))))) {
 									current = var2_filter_elements_qname.Current;
 									pos = pos + 1;
 									return true;
@@ -386,7 +386,7 @@ namespace XmlToDataSet
 						}
 						if (state == 3) {
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 							var2_filter_elements_qname = null;
 							return false;
 						}
@@ -396,7 +396,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -408,11 +408,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq171_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq171_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq171_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -424,7 +424,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -463,7 +463,7 @@ namespace XmlToDataSet
 								return true;
 							case 2:
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box( @"n"));
+								current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box( @"n"));
 								pos = pos + 1;
 								return true;
 							case 3:
@@ -471,7 +471,7 @@ namespace XmlToDataSet
 								// This uses the same whole-number conversion chain as the salary
 								// value. Only the first IncomeFromHP under the first PartB-TI is
 								// read.
-								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( @"IncomeFromHP", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( @"PartB-TI", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
+								current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( @"IncomeFromHP", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( @"PartB-TI", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
 								pos = pos + 1;
 								return true;
 						}
@@ -503,7 +503,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -538,12 +538,12 @@ namespace XmlToDataSet
 					while (state != 0) {
 						if (state == 1) {
 							state = 2;
-							var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( @"ITR3", @"http://incometaxindiaefiling.gov.in/ITR3"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( @"ITR3", @"http://incometaxindiaefiling.gov.in/ITR3"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 						}
 						if (state == 2) {
 							while (var2_filter_elements_qname.MoveNext()) {
 								// Only the first PartB-TI is checked for CurrentYearLoss.
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( @"CurrentYearLoss", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( @"PartB-TI", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current))))) {
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( @"CurrentYearLoss", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( @"PartB-TI", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current))))) {
 									current = var2_filter_elements_qname.Current;
 									pos = pos + 1;
 									return true;
@@ -553,7 +553,7 @@ namespace XmlToDataSet
 						}
 						if (state == 3) {
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 							var2_filter_elements_qname = null;
 							return false;
 						}
@@ -563,7 +563,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -575,11 +575,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq173_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq173_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq173_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -591,7 +591,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -630,14 +630,14 @@ namespace XmlToDataSet
 								return true;
 							case 2:
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box( @"n"));
+								current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box( @"n"));
 								pos = pos + 1;
 								return true;
 							case 3:
 								state = 0;
 								// This uses the same conversion chain, so a loss entered as a
 								// negative amount passes through the unsigned-long step.
-								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( @"CurrentYearLoss", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( @"PartB-TI", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
+								current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( @"CurrentYearLoss", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( @"PartB-TI", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
 								pos = pos + 1;
 								return true;
 						}
@@ -669,7 +669,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -704,12 +704,12 @@ namespace XmlToDataSet
 					while (state != 0) {
 						if (state == 1) {
 							state = 2;
-							var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( @"ITR3", @"http://incometaxindiaefiling.gov.in/ITR3"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( @"ITR3", @"http://incometaxindiaefiling.gov.in/ITR3"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 						}
 						if (state == 2) {
 							while (var2_filter_elements_qname.MoveNext()) {
 								// Only the first PartB-TI is checked for BroughtFwdLossesSetoff.
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( @"BroughtFwdLossesSetoff", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( @"PartB-TI", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current))))) {
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( @"BroughtFwdLossesSetoff", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( @"PartB-TI", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current))))) {
 									current = var2_filter_elements_qname.Current;
 									pos = pos + 1;
 									return true;
@@ -719,7 +719,7 @@ namespace XmlToDataSet
 						}
 						if (state == 3) {
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 							var2_filter_elements_qname = null;
 							return false;
 						}
@@ -729,7 +729,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -741,11 +741,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq175_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq175_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq175_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -757,7 +757,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -796,14 +796,14 @@ namespace XmlToDataSet
 								return true;
 							case 2:
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box( @"n"));
+								current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box( @"n"));
 								pos = pos + 1;
 								return true;
 							case 3:
 								state = 0;
 								// This uses the same whole-number conversion chain as the other
 								// figures.
-								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( @"BroughtFwdLossesSetoff", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( @"PartB-TI", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
+								current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( @"BroughtFwdLossesSetoff", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( @"PartB-TI", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
 								pos = pos + 1;
 								return true;
 						}
@@ -823,11 +823,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq176_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq176_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq176_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -839,7 +839,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -878,7 +878,7 @@ namespace XmlToDataSet
 								return true;
 							case 2:
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box( @"n"));
+								current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box( @"n"));
 								pos = pos + 1;
 								return true;
 							case 3:
@@ -886,7 +886,7 @@ namespace XmlToDataSet
 								// No existence test is made in this class before the value is
 								// read. What happens when GrossTotalIncome is absent depends on
 								// how First and NodeToString treat an empty sequence.
-								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( @"GrossTotalIncome", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( @"PartB-TI", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
+								current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( @"GrossTotalIncome", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( @"PartB-TI", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
 								pos = pos + 1;
 								return true;
 						}
@@ -917,7 +917,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;

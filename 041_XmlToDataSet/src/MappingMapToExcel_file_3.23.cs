@@ -4,11 +4,11 @@ using System.Web;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_3 : Altova.TraceProvider
 	{
 		partial class seq199_filter : IEnumerable
 		{
-			partial class Enumerator :  Dalnezo.Mapforce.IMFEnumerator
+			partial class Enumerator :  Altova.Mapforce.IMFEnumerator
 			{
 				public bool MoveNext()
 				{
@@ -28,7 +28,7 @@ namespace XmlToDataSet
 						state = 2;
 						// Only the first node of the input sequence is searched for ITR3 children;
 						// any further input nodes are ignored.
-						var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR3", @"http://incometaxindiaefiling.gov.in/ITR3"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+						var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR3", @"http://incometaxindiaefiling.gov.in/ITR3"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 					
 					
 					
@@ -49,7 +49,7 @@ namespace XmlToDataSet
 						// A record passes only when its first PartB-TI child holds at least one
 						// CapGain element; records without PartB-TI, or with an empty one, are
 						// skipped rather than yielded.
-						if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CapGain", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PartB-TI", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))
+						if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CapGain", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PartB-TI", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))
 						break;
 						state = 2;
 						}
@@ -66,7 +66,7 @@ namespace XmlToDataSet
 						// Setting the state to 0 before disposing means further MoveNext calls
 						// return false at once instead of reopening the inner enumerator.
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 						var2_filter_elements_qname = null;
 					
 						#endregion Final_Block
@@ -78,7 +78,7 @@ namespace XmlToDataSet
 				{
 					// Dispose may be called before the scan ends; releasing the inner enumerator
 					// here covers early exit, and nulling it keeps a second Dispose harmless.
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -91,14 +91,14 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq200_seq_ : IEnumerable
 		{
-			public seq200_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq200_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
 			}
 			
-			class Enumerator :  Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator :  Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos = 0;
@@ -156,7 +156,7 @@ namespace XmlToDataSet
 								state = 3;
 								// The created attribute carries the value "n" under the given
 								// name, which marks this cell as numeric.
-								current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+								current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 								pos++;
 								return true;
 								#endregion Yield_Sequence_Element
@@ -170,7 +170,7 @@ namespace XmlToDataSet
 								// 1234.75 becomes "1234". Text that does not parse as a decimal,
 								// or a missing TotalShortTerm element, fails here rather than
 								// yielding an empty cell.
-								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.LongToDecimal(Dalnezo.CoreTypes.DecimalToLong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TotalShortTerm", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ShortTerm", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CapGain", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PartB-TI", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
+								current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.LongToDecimal(Altova.CoreTypes.DecimalToLong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TotalShortTerm", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ShortTerm", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CapGain", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PartB-TI", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
 								pos++;
 								return true;
 								#endregion Yield_Sequence_Element
@@ -192,9 +192,9 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname = null;
-			Dalnezo.Types.QName var2_create_qname = null;
-			Dalnezo.Mapforce.IMFNode var3_current = null;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname = null;
+			Altova.Types.QName var2_create_qname = null;
+			Altova.Mapforce.IMFNode var3_current = null;
 		}
 		/// <summary>
 		/// Same record filter as the others in this file: walks the ITR3 children of the first
@@ -207,7 +207,7 @@ namespace XmlToDataSet
 				this.var1_filter_elements_qname = var1_filter_elements_qname;
 			}
 			
-			class Enumerator :  Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator :  Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos = 0;
@@ -258,7 +258,7 @@ namespace XmlToDataSet
 						// The ITR3 elements are looked up by the ITR3 namespace, while the
 						// sections beneath them use the master namespace; both must match the
 						// input for anything to be found.
-						var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR3", @"http://incometaxindiaefiling.gov.in/ITR3"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+						var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR3", @"http://incometaxindiaefiling.gov.in/ITR3"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 					
 					
 					
@@ -274,7 +274,7 @@ namespace XmlToDataSet
 						else
 						{
 							
-						if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CapGain", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PartB-TI", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))
+						if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CapGain", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PartB-TI", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))
 						break;
 						state = 2;
 						}
@@ -289,7 +289,7 @@ namespace XmlToDataSet
 						L1: ;
 						#region Final_Block
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 						var2_filter_elements_qname = null;
 					
 						#endregion Final_Block
@@ -299,7 +299,7 @@ namespace XmlToDataSet
 			
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -317,14 +317,14 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq202_seq_ : IEnumerable
 		{
-			public seq202_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq202_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
 			}
 			
-			class Enumerator :  Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator :  Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos = 0;
@@ -376,7 +376,7 @@ namespace XmlToDataSet
 								#region Yield_Sequence_Element
 								
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+								current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 								pos++;
 								return true;
 								#endregion Yield_Sequence_Element
@@ -389,7 +389,7 @@ namespace XmlToDataSet
 								// -500 cannot be represented as ulong and fails the conversion
 								// instead of producing "-500". Fractions are truncated, so 8200.9
 								// is written as "8200".
-								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LongTermIndexation", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LongTerm", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CapGain", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PartB-TI", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
+								current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LongTermIndexation", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LongTerm", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CapGain", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PartB-TI", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
 								pos++;
 								return true;
 								#endregion Yield_Sequence_Element
@@ -407,9 +407,9 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname = null;
-			Dalnezo.Types.QName var2_create_qname = null;
-			Dalnezo.Mapforce.IMFNode var3_current = null;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname = null;
+			Altova.Types.QName var2_create_qname = null;
+			Altova.Mapforce.IMFNode var3_current = null;
 		}
 		class seq203_filter : IEnumerable
 		{
@@ -418,7 +418,7 @@ namespace XmlToDataSet
 				this.var1_filter_elements_qname = var1_filter_elements_qname;
 			}
 			
-			class Enumerator :  Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator :  Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos = 0;
@@ -466,7 +466,7 @@ namespace XmlToDataSet
 						#region Initial_Setup
 					
 						state = 2;
-						var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR3", @"http://incometaxindiaefiling.gov.in/ITR3"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+						var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR3", @"http://incometaxindiaefiling.gov.in/ITR3"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 					
 					
 					
@@ -482,7 +482,7 @@ namespace XmlToDataSet
 						else
 						{
 							
-						if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CapGain", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PartB-TI", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))
+						if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CapGain", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PartB-TI", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))
 						break;
 						state = 2;
 						}
@@ -495,7 +495,7 @@ namespace XmlToDataSet
 						L1: ;
 						#region Final_Block
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 						var2_filter_elements_qname = null;
 					
 						#endregion Final_Block
@@ -505,7 +505,7 @@ namespace XmlToDataSet
 			
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -522,14 +522,14 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq204_seq_ : IEnumerable
 		{
-			public seq204_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq204_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
 			}
 			
-			class Enumerator :  Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator :  Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos = 0;
@@ -581,7 +581,7 @@ namespace XmlToDataSet
 								#region Yield_Sequence_Element
 								
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+								current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 								pos++;
 								return true;
 								#endregion Yield_Sequence_Element
@@ -592,7 +592,7 @@ namespace XmlToDataSet
 								// Same unsigned conversion as the indexed long-term cell: negative
 								// amounts do not survive the ulong step, and any fractional part
 								// is dropped before the value is written as text.
-								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LongTermWOIndexation", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LongTerm", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CapGain", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PartB-TI", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
+								current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LongTermWOIndexation", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LongTerm", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CapGain", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PartB-TI", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
 								pos++;
 								return true;
 								#endregion Yield_Sequence_Element
@@ -610,9 +610,9 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname = null;
-			Dalnezo.Types.QName var2_create_qname = null;
-			Dalnezo.Mapforce.IMFNode var3_current = null;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname = null;
+			Altova.Types.QName var2_create_qname = null;
+			Altova.Mapforce.IMFNode var3_current = null;
 		}
 		class seq205_filter : IEnumerable
 		{
@@ -621,7 +621,7 @@ namespace XmlToDataSet
 				this.var1_filter_elements_qname = var1_filter_elements_qname;
 			}
 			
-			class Enumerator :  Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator :  Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos = 0;
@@ -669,7 +669,7 @@ namespace XmlToDataSet
 						#region Initial_Setup
 					
 						state = 2;
-						var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR3", @"http://incometaxindiaefiling.gov.in/ITR3"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+						var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR3", @"http://incometaxindiaefiling.gov.in/ITR3"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 					
 					
 					
@@ -685,7 +685,7 @@ namespace XmlToDataSet
 						else
 						{
 							
-						if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CapGain", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PartB-TI", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))
+						if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CapGain", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PartB-TI", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))
 						break;
 						state = 2;
 						}
@@ -698,7 +698,7 @@ namespace XmlToDataSet
 						L1: ;
 						#region Final_Block
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 						var2_filter_elements_qname = null;
 					
 						#endregion Final_Block
@@ -708,7 +708,7 @@ namespace XmlToDataSet
 			
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -725,14 +725,14 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq206_seq_ : IEnumerable
 		{
-			public seq206_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq206_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
 			}
 			
-			class Enumerator :  Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator :  Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos = 0;
@@ -784,7 +784,7 @@ namespace XmlToDataSet
 								#region Yield_Sequence_Element
 								
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+								current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 								pos++;
 								return true;
 								#endregion Yield_Sequence_Element
@@ -795,7 +795,7 @@ namespace XmlToDataSet
 								// Total long-term figure, converted through ulong like the other
 								// long-term cells, so only whole non-negative amounts map cleanly;
 								// 15000.5 becomes "15000".
-								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TotalLongTerm", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LongTerm", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CapGain", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PartB-TI", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
+								current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TotalLongTerm", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LongTerm", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CapGain", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PartB-TI", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
 								pos++;
 								return true;
 								#endregion Yield_Sequence_Element
@@ -813,9 +813,9 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname = null;
-			Dalnezo.Types.QName var2_create_qname = null;
-			Dalnezo.Mapforce.IMFNode var3_current = null;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname = null;
+			Altova.Types.QName var2_create_qname = null;
+			Altova.Mapforce.IMFNode var3_current = null;
 		}
 		class seq207_filter : IEnumerable
 		{
@@ -824,7 +824,7 @@ namespace XmlToDataSet
 				this.var1_filter_elements_qname = var1_filter_elements_qname;
 			}
 			
-			class Enumerator :  Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator :  Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos = 0;
@@ -872,7 +872,7 @@ namespace XmlToDataSet
 						#region Initial_Setup
 					
 						state = 2;
-						var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR3", @"http://incometaxindiaefiling.gov.in/ITR3"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+						var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR3", @"http://incometaxindiaefiling.gov.in/ITR3"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 					
 					
 					
@@ -890,7 +890,7 @@ namespace XmlToDataSet
 							
 						// This filter keys on IncFromOS instead of CapGain, so it yields the
 						// records that feed the other-source income cell.
-						if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncFromOS", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PartB-TI", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))
+						if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncFromOS", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PartB-TI", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))
 						break;
 						state = 2;
 						}
@@ -903,7 +903,7 @@ namespace XmlToDataSet
 						L1: ;
 						#region Final_Block
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 						var2_filter_elements_qname = null;
 					
 						#endregion Final_Block
@@ -913,7 +913,7 @@ namespace XmlToDataSet
 			
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -931,14 +931,14 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq208_seq_ : IEnumerable
 		{
-			public seq208_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq208_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
 			}
 			
-			class Enumerator :  Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator :  Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos = 0;
@@ -990,7 +990,7 @@ namespace XmlToDataSet
 								#region Yield_Sequence_Element
 								
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+								current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 								pos++;
 								return true;
 								#endregion Yield_Sequence_Element
@@ -1002,7 +1002,7 @@ namespace XmlToDataSet
 								// level shallower than the capital-gain paths. The unsigned
 								// conversion means a negative amount here fails instead of being
 								// written.
-								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("OtherSrcThanOwnRaceHorse", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncFromOS", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PartB-TI", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
+								current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("OtherSrcThanOwnRaceHorse", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncFromOS", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PartB-TI", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
 								pos++;
 								return true;
 								#endregion Yield_Sequence_Element
@@ -1020,9 +1020,9 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname = null;
-			Dalnezo.Types.QName var2_create_qname = null;
-			Dalnezo.Mapforce.IMFNode var3_current = null;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname = null;
+			Altova.Types.QName var2_create_qname = null;
+			Altova.Mapforce.IMFNode var3_current = null;
 		}
 		class seq209_filter : IEnumerable
 		{
@@ -1031,7 +1031,7 @@ namespace XmlToDataSet
 				this.var1_filter_elements_qname = var1_filter_elements_qname;
 			}
 			
-			class Enumerator :  Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator :  Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos = 0;
@@ -1079,7 +1079,7 @@ namespace XmlToDataSet
 						#region Initial_Setup
 					
 						state = 2;
-						var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR3", @"http://incometaxindiaefiling.gov.in/ITR3"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+						var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR3", @"http://incometaxindiaefiling.gov.in/ITR3"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 					
 					
 					
@@ -1097,7 +1097,7 @@ namespace XmlToDataSet
 							
 						// Same IncFromOS test as the other other-source filter; a record with
 						// neither section passes none of the filters and produces no cells.
-						if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncFromOS", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PartB-TI", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))
+						if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncFromOS", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PartB-TI", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))
 						break;
 						state = 2;
 						}
@@ -1110,7 +1110,7 @@ namespace XmlToDataSet
 						L1: ;
 						#region Final_Block
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 						var2_filter_elements_qname = null;
 					
 						#endregion Final_Block
@@ -1120,7 +1120,7 @@ namespace XmlToDataSet
 			
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -1138,7 +1138,7 @@ namespace XmlToDataSet
 			/// Holds the three inputs the cell sequence needs; the enumerator reads them through
 			/// the closure when it is walked, not when this object is built.
 			/// </summary>
-			public seq210_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq210_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -1150,9 +1150,9 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname = null;
-			Dalnezo.Types.QName var2_create_qname = null;
-			Dalnezo.Mapforce.IMFNode var3_current = null;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname = null;
+			Altova.Types.QName var2_create_qname = null;
+			Altova.Mapforce.IMFNode var3_current = null;
 		}
 	}
 }

@@ -1,15 +1,15 @@
 using System;
 using System.Collections;
-using Dalnezo.Types;
-using Dalnezo.Mapforce;
-using Functions = Dalnezo.Functions.Core;
+using Altova.Types;
+using Altova.Mapforce;
+using Functions = Altova.Functions.Core;
 
 namespace XmlToDataSet
 {
 	/// <summary>
 	/// Mapping for MapToExcel_file_3
 	/// </summary>
-	public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_3 : Altova.TraceProvider
 	{
 		partial class seq251_filter : IEnumerable
 		{
@@ -131,7 +131,7 @@ namespace XmlToDataSet
 						// has no fraction part. A value outside the long range or text that does
 						// not parse makes the runtime conversion fail, and the failure surfaces
 						// from MoveNext while the row is being built.
-						current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.LongToDecimal(Dalnezo.CoreTypes.DecimalToLong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements(Functions.CreateQName("TotalIncomeChargeableUnHP", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Functions.First(Functions.FilterElements(Functions.CreateQName("ScheduleHP", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
+						current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.LongToDecimal(Altova.CoreTypes.DecimalToLong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements(Functions.CreateQName("TotalIncomeChargeableUnHP", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Functions.First(Functions.FilterElements(Functions.CreateQName("ScheduleHP", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
 						pos++;
 						return true;
 					}
@@ -286,7 +286,7 @@ namespace XmlToDataSet
 						// unsigned 64-bit value. A negative special-rate tax total cannot be held
 						// there, so a negative input fails here rather than giving a negative
 						// cell. "5000.9" ends up as a whole-number string.
-						current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements(Functions.CreateQName("TotSplRateIncTax", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Functions.First(Functions.FilterElements(Functions.CreateQName("ScheduleSI", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
+						current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements(Functions.CreateQName("TotSplRateIncTax", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Functions.First(Functions.FilterElements(Functions.CreateQName("ScheduleSI", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
 						pos++;
 						return true;
 					}

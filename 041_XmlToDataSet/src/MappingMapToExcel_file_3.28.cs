@@ -1,8 +1,8 @@
 using System.Collections.Generic;
 using System.Collections;
 using System.Xml.XPath;
-using Dalnezo;
-using Dalnezo.Mapforce;
+using Altova;
+using Altova.Mapforce;
 
 #region Mapping-specific namespace using directives
 
@@ -39,156 +39,156 @@ namespace XmlToDataSet
 						// name in var2. Only the second attribute name changes from case to case
 						// (var3 through var32). Each seqNNN_seq_ also adds its own fixed literal
 						// as the third content item.
-						current = global::Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq257_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
+						current = global::Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq257_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
 						// pos counts the items yielded so far. After the last case it is 30, and
 						// it stays there because the finished state never increments it.
 						pos++;
 						return true;
 						case 2:
 						state = 3;
-						current = global::Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq258_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
+						current = global::Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq258_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
 						pos++;
 						return true;
 						case 3:
 						state = 4;
-						current = global::Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq259_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
+						current = global::Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq259_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
 						pos++;
 						return true;
 						case 4:
 						state = 5;
-						current = global::Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq260_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
+						current = global::Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq260_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
 						pos++;
 						return true;
 						case 5:
 						state = 6;
-						current = global::Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq261_seq_(closure.var2_create_attribute_qname, closure.var7_create_attribute_qname));
+						current = global::Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq261_seq_(closure.var2_create_attribute_qname, closure.var7_create_attribute_qname));
 						pos++;
 						return true;
 						case 6:
 						state = 7;
-						current = global::Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq262_seq_(closure.var2_create_attribute_qname, closure.var8_create_attribute_qname));
+						current = global::Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq262_seq_(closure.var2_create_attribute_qname, closure.var8_create_attribute_qname));
 						pos++;
 						return true;
 						case 7:
 						state = 8;
-						current = global::Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq263_seq_(closure.var2_create_attribute_qname, closure.var9_create_attribute_qname));
+						current = global::Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq263_seq_(closure.var2_create_attribute_qname, closure.var9_create_attribute_qname));
 						pos++;
 						return true;
 						case 8:
 						state = 9;
-						current = global::Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq264_seq_(closure.var2_create_attribute_qname, closure.var10_create_attribute_qname));
+						current = global::Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq264_seq_(closure.var2_create_attribute_qname, closure.var10_create_attribute_qname));
 						pos++;
 						return true;
 						case 9:
 						state = 10;
-						current = global::Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq265_seq_(closure.var2_create_attribute_qname, closure.var11_create_attribute_qname));
+						current = global::Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq265_seq_(closure.var2_create_attribute_qname, closure.var11_create_attribute_qname));
 						pos++;
 						return true;
 						case 10:
 						state = 11;
-						current = global::Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq266_seq_(closure.var2_create_attribute_qname, closure.var12_create_attribute_qname));
+						current = global::Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq266_seq_(closure.var2_create_attribute_qname, closure.var12_create_attribute_qname));
 						pos++;
 						return true;
 						case 11:
 						state = 12;
-						current = global::Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq267_seq_(closure.var2_create_attribute_qname, closure.var13_create_attribute_qname));
+						current = global::Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq267_seq_(closure.var2_create_attribute_qname, closure.var13_create_attribute_qname));
 						pos++;
 						return true;
 						case 12:
 						state = 13;
-						current = global::Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq268_seq_(closure.var2_create_attribute_qname, closure.var14_create_attribute_qname));
+						current = global::Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq268_seq_(closure.var2_create_attribute_qname, closure.var14_create_attribute_qname));
 						pos++;
 						return true;
 						case 13:
 						state = 14;
-						current = global::Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq269_seq_(closure.var2_create_attribute_qname, closure.var15_create_attribute_qname));
+						current = global::Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq269_seq_(closure.var2_create_attribute_qname, closure.var15_create_attribute_qname));
 						pos++;
 						return true;
 						case 14:
 						state = 15;
-						current = global::Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq270_seq_(closure.var2_create_attribute_qname, closure.var16_create_attribute_qname));
+						current = global::Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq270_seq_(closure.var2_create_attribute_qname, closure.var16_create_attribute_qname));
 						pos++;
 						return true;
 						case 15:
 						state = 16;
-						current = global::Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq271_seq_(closure.var2_create_attribute_qname, closure.var17_create_attribute_qname));
+						current = global::Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq271_seq_(closure.var2_create_attribute_qname, closure.var17_create_attribute_qname));
 						pos++;
 						return true;
 						case 16:
 						state = 17;
-						current = global::Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq272_seq_(closure.var2_create_attribute_qname, closure.var18_create_attribute_qname));
+						current = global::Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq272_seq_(closure.var2_create_attribute_qname, closure.var18_create_attribute_qname));
 						pos++;
 						return true;
 						case 17:
 						state = 18;
-						current = global::Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq273_seq_(closure.var2_create_attribute_qname, closure.var19_create_attribute_qname));
+						current = global::Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq273_seq_(closure.var2_create_attribute_qname, closure.var19_create_attribute_qname));
 						pos++;
 						return true;
 						case 18:
 						state = 19;
-						current = global::Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq274_seq_(closure.var2_create_attribute_qname, closure.var20_create_attribute_qname));
+						current = global::Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq274_seq_(closure.var2_create_attribute_qname, closure.var20_create_attribute_qname));
 						pos++;
 						return true;
 						case 19:
 						state = 20;
-						current = global::Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq275_seq_(closure.var2_create_attribute_qname, closure.var21_create_attribute_qname));
+						current = global::Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq275_seq_(closure.var2_create_attribute_qname, closure.var21_create_attribute_qname));
 						pos++;
 						return true;
 						case 20:
 						state = 21;
-						current = global::Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq276_seq_(closure.var2_create_attribute_qname, closure.var22_create_attribute_qname));
+						current = global::Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq276_seq_(closure.var2_create_attribute_qname, closure.var22_create_attribute_qname));
 						pos++;
 						return true;
 						case 21:
 						state = 22;
-						current = global::Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq277_seq_(closure.var2_create_attribute_qname, closure.var23_create_attribute_qname));
+						current = global::Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq277_seq_(closure.var2_create_attribute_qname, closure.var23_create_attribute_qname));
 						pos++;
 						return true;
 						case 22:
 						state = 23;
-						current = global::Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq278_seq_(closure.var2_create_attribute_qname, closure.var24_create_attribute_qname));
+						current = global::Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq278_seq_(closure.var2_create_attribute_qname, closure.var24_create_attribute_qname));
 						pos++;
 						return true;
 						case 23:
 						state = 24;
-						current = global::Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq279_seq_(closure.var2_create_attribute_qname, closure.var25_create_attribute_qname));
+						current = global::Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq279_seq_(closure.var2_create_attribute_qname, closure.var25_create_attribute_qname));
 						pos++;
 						return true;
 						case 24:
 						state = 25;
-						current = global::Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq280_seq_(closure.var2_create_attribute_qname, closure.var26_create_attribute_qname));
+						current = global::Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq280_seq_(closure.var2_create_attribute_qname, closure.var26_create_attribute_qname));
 						pos++;
 						return true;
 						case 25:
 						state = 26;
-						current = global::Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq281_seq_(closure.var2_create_attribute_qname, closure.var27_create_attribute_qname));
+						current = global::Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq281_seq_(closure.var2_create_attribute_qname, closure.var27_create_attribute_qname));
 						pos++;
 						return true;
 						case 26:
 						state = 27;
-						current = global::Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq282_seq_(closure.var2_create_attribute_qname, closure.var28_create_attribute_qname));
+						current = global::Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq282_seq_(closure.var2_create_attribute_qname, closure.var28_create_attribute_qname));
 						pos++;
 						return true;
 						case 27:
 						state = 28;
-						current = global::Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq283_seq_(closure.var2_create_attribute_qname, closure.var29_create_attribute_qname));
+						current = global::Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq283_seq_(closure.var2_create_attribute_qname, closure.var29_create_attribute_qname));
 						pos++;
 						return true;
 						case 28:
 						state = 29;
-						current = global::Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq284_seq_(closure.var2_create_attribute_qname, closure.var30_create_attribute_qname));
+						current = global::Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq284_seq_(closure.var2_create_attribute_qname, closure.var30_create_attribute_qname));
 						pos++;
 						return true;
 						case 29:
 						state = 30;
-						current = global::Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq285_seq_(closure.var2_create_attribute_qname, closure.var31_create_attribute_qname));
+						current = global::Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq285_seq_(closure.var2_create_attribute_qname, closure.var31_create_attribute_qname));
 						pos++;
 						return true;
 						case 30:
 						// Setting state 0 here, rather than 31, ends the sequence. The next
 						// MoveNext returns false without entering the switch.
 						state = 0;
-						current = global::Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq286_seq_(closure.var2_create_attribute_qname, closure.var32_create_attribute_qname));
+						current = global::Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq286_seq_(closure.var2_create_attribute_qname, closure.var32_create_attribute_qname));
 						pos++;
 						return true;
 						}

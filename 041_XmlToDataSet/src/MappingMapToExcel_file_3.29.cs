@@ -3,13 +3,13 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Xml.Schema;
 using System.Web;
-using Dalnezo;
-using Dalnezo.Mapforce;
-using Dalnezo.Types;
+using Altova;
+using Altova.Mapforce;
+using Altova.Types;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_3 : Altova.TraceProvider
 	{
 		#region enumerator classes
 

@@ -4,7 +4,7 @@ using g = global::System.Collections.Generic;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_3 : global::Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_3 : global::Altova.TraceProvider
 	{
 		private partial class seq287_join : __rt_1.IEnumerable
 		{
@@ -13,7 +13,7 @@ namespace XmlToDataSet
 			/// on the first argument and on the prepared qualified names and attribute nodes, and
 			/// they are read later through the closure rather than here.
 			/// </summary>
-			public seq287_join(__rt_1.IEnumerable var1_filter_elements_qname, global::Dalnezo.Types.QName var3_create_qname, global::Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, global::Dalnezo.Types.QName var5_create_qname, global::Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var17_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var19_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var21_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var23_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var25_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var27_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var29_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var31_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var33_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var35_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var37_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var39_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var41_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var43_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var45_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var47_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var49_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var51_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var53_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var55_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var57_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var59_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var61_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var63_create_attribute_qname)
+			public seq287_join(__rt_1.IEnumerable var1_filter_elements_qname, global::Altova.Types.QName var3_create_qname, global::Altova.Mapforce.IMFNode var4_create_attribute_qname, global::Altova.Types.QName var5_create_qname, global::Altova.Mapforce.IMFNode var7_create_attribute_qname, global::Altova.Mapforce.IMFNode var9_create_attribute_qname, global::Altova.Mapforce.IMFNode var11_create_attribute_qname, global::Altova.Mapforce.IMFNode var13_create_attribute_qname, global::Altova.Mapforce.IMFNode var15_create_attribute_qname, global::Altova.Mapforce.IMFNode var17_create_attribute_qname, global::Altova.Mapforce.IMFNode var19_create_attribute_qname, global::Altova.Mapforce.IMFNode var21_create_attribute_qname, global::Altova.Mapforce.IMFNode var23_create_attribute_qname, global::Altova.Mapforce.IMFNode var25_create_attribute_qname, global::Altova.Mapforce.IMFNode var27_create_attribute_qname, global::Altova.Mapforce.IMFNode var29_create_attribute_qname, global::Altova.Mapforce.IMFNode var31_create_attribute_qname, global::Altova.Mapforce.IMFNode var33_create_attribute_qname, global::Altova.Mapforce.IMFNode var35_create_attribute_qname, global::Altova.Mapforce.IMFNode var37_create_attribute_qname, global::Altova.Mapforce.IMFNode var39_create_attribute_qname, global::Altova.Mapforce.IMFNode var41_create_attribute_qname, global::Altova.Mapforce.IMFNode var43_create_attribute_qname, global::Altova.Mapforce.IMFNode var45_create_attribute_qname, global::Altova.Mapforce.IMFNode var47_create_attribute_qname, global::Altova.Mapforce.IMFNode var49_create_attribute_qname, global::Altova.Mapforce.IMFNode var51_create_attribute_qname, global::Altova.Mapforce.IMFNode var53_create_attribute_qname, global::Altova.Mapforce.IMFNode var55_create_attribute_qname, global::Altova.Mapforce.IMFNode var57_create_attribute_qname, global::Altova.Mapforce.IMFNode var59_create_attribute_qname, global::Altova.Mapforce.IMFNode var61_create_attribute_qname, global::Altova.Mapforce.IMFNode var63_create_attribute_qname)
 			{
 				this.var1_filter_elements_qname = var1_filter_elements_qname;
 				this.var3_create_qname = var3_create_qname;
@@ -58,7 +58,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private partial class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator, __rt_1.IEnumerator, system.IDisposable
+			private partial class Enumerator : global::Altova.Mapforce.IMFEnumerator, __rt_1.IEnumerator, system.IDisposable
 			{
 				/// <summary>
 				/// Current returns whatever was stored here last. It holds its default value until

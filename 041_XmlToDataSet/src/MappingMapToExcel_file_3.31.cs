@@ -2,7 +2,7 @@ using System.Collections;
 using System.Xml.Schema;
 using System.Security;
 using System.Web;
-using Dalnezo;
+using Altova;
 
 
 namespace XmlToDataSet
@@ -10,7 +10,7 @@ namespace XmlToDataSet
 	/// <summary>
 	/// Class that implements a mapping between two structures.
 	/// </summary>
-	public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_3 : Altova.TraceProvider
 	{
 
 
@@ -20,7 +20,7 @@ namespace XmlToDataSet
 		// seq287: join
 		private partial class seq287_join : System.Collections.IEnumerable
 		{
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				/// <summary>
 				/// Resumable state machine: each call yields at most one created element and
@@ -48,7 +48,7 @@ namespace XmlToDataSet
 						// When the source element sequence does not exist, this group yields
 						// nothing and the filter is never created. Control jumps past the cleanup
 						// state, because there is no enumerator to dispose.
-						if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+						if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 						{
 							state = 6;
 							goto case 6;
@@ -67,7 +67,7 @@ namespace XmlToDataSet
 								// var3. Its content is built from this group's attribute name
 								// (var4), the shared name var5 and the node itself. Only the
 								// attribute name and the seq types change between groups.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq291_seq_(closure.var4_create_attribute_qname, closure.var5_create_qname, ((Dalnezo.Mapforce.IMFNode)var2_filter.Current)));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq291_seq_(closure.var4_create_attribute_qname, closure.var5_create_qname, ((Altova.Mapforce.IMFNode)var2_filter.Current)));
 								// pos counts the elements yielded across all groups, not per
 								// group. After two items in the first group and one in the second,
 								// pos is 3.
@@ -86,7 +86,7 @@ namespace XmlToDataSet
 						// step is not repeated on a later call. The field is then cleared so the
 						// drained enumerator is not held.
 						state = 6;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 						goto case 6;
 					case 6:
@@ -94,7 +94,7 @@ namespace XmlToDataSet
 						// The same source sequence, var1, feeds every group, and each group checks
 						// it for existence again. A missing source therefore skips each group in
 						// turn without yielding anything.
-						if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+						if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 						{
 							state = 11;
 							goto case 11;
@@ -110,7 +110,7 @@ namespace XmlToDataSet
 								// group but a different attribute name (var7) and a different
 								// content builder. Every group after this one repeats that pattern
 								// with its own numbered attribute name.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq295_seq_(closure.var7_create_attribute_qname, closure.var5_create_qname, ((Dalnezo.Mapforce.IMFNode)var6_filter.Current)));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq295_seq_(closure.var7_create_attribute_qname, closure.var5_create_qname, ((Altova.Mapforce.IMFNode)var6_filter.Current)));
 								pos++;
 								return true;
 							} else
@@ -124,12 +124,12 @@ namespace XmlToDataSet
 						goto case 9;
 					case 9:
 						state = 11;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var6_filter);
 						var6_filter = null;
 						goto case 11;
 					case 11:
 						state = 13;
-						if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+						if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 						{
 							state = 16;
 							goto case 16;
@@ -141,7 +141,7 @@ namespace XmlToDataSet
 							state = 13;
 							if (var8_filter.MoveNext())
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq299_seq_(closure.var9_create_attribute_qname, closure.var5_create_qname, ((Dalnezo.Mapforce.IMFNode)var8_filter.Current)));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq299_seq_(closure.var9_create_attribute_qname, closure.var5_create_qname, ((Altova.Mapforce.IMFNode)var8_filter.Current)));
 								pos++;
 								return true;
 							} else
@@ -152,12 +152,12 @@ namespace XmlToDataSet
 						goto case 14;
 					case 14:
 						state = 16;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var8_filter);
 						var8_filter = null;
 						goto case 16;
 					case 16:
 						state = 18;
-						if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+						if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 						{
 							state = 21;
 							goto case 21;
@@ -169,7 +169,7 @@ namespace XmlToDataSet
 							state = 18;
 							if (var10_filter.MoveNext())
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq303_seq_(closure.var11_create_attribute_qname, closure.var5_create_qname, ((Dalnezo.Mapforce.IMFNode)var10_filter.Current)));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq303_seq_(closure.var11_create_attribute_qname, closure.var5_create_qname, ((Altova.Mapforce.IMFNode)var10_filter.Current)));
 								pos++;
 								return true;
 							} else
@@ -180,12 +180,12 @@ namespace XmlToDataSet
 						goto case 19;
 					case 19:
 						state = 21;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var10_filter);
 						var10_filter = null;
 						goto case 21;
 					case 21:
 						state = 23;
-						if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+						if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 						{
 							state = 26;
 							goto case 26;
@@ -197,7 +197,7 @@ namespace XmlToDataSet
 							state = 23;
 							if (var12_filter.MoveNext())
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq307_seq_(closure.var13_create_attribute_qname, closure.var5_create_qname, ((Dalnezo.Mapforce.IMFNode)var12_filter.Current)));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq307_seq_(closure.var13_create_attribute_qname, closure.var5_create_qname, ((Altova.Mapforce.IMFNode)var12_filter.Current)));
 								pos++;
 								return true;
 							} else
@@ -208,12 +208,12 @@ namespace XmlToDataSet
 						goto case 24;
 					case 24:
 						state = 26;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var12_filter);
 						var12_filter = null;
 						goto case 26;
 					case 26:
 						state = 28;
-						if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+						if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 						{
 							state = 31;
 							goto case 31;
@@ -225,7 +225,7 @@ namespace XmlToDataSet
 							state = 28;
 							if (var14_filter.MoveNext())
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq311_seq_(closure.var15_create_attribute_qname, closure.var5_create_qname, ((Dalnezo.Mapforce.IMFNode)var14_filter.Current)));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq311_seq_(closure.var15_create_attribute_qname, closure.var5_create_qname, ((Altova.Mapforce.IMFNode)var14_filter.Current)));
 								pos++;
 								return true;
 							} else
@@ -236,12 +236,12 @@ namespace XmlToDataSet
 						goto case 29;
 					case 29:
 						state = 31;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var14_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var14_filter);
 						var14_filter = null;
 						goto case 31;
 					case 31:
 						state = 33;
-						if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+						if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 						{
 							state = 36;
 							goto case 36;
@@ -253,7 +253,7 @@ namespace XmlToDataSet
 							state = 33;
 							if (var16_filter.MoveNext())
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq315_seq_(closure.var17_create_attribute_qname, closure.var5_create_qname, ((Dalnezo.Mapforce.IMFNode)var16_filter.Current)));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq315_seq_(closure.var17_create_attribute_qname, closure.var5_create_qname, ((Altova.Mapforce.IMFNode)var16_filter.Current)));
 								pos++;
 								return true;
 							} else
@@ -264,12 +264,12 @@ namespace XmlToDataSet
 						goto case 34;
 					case 34:
 						state = 36;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var16_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var16_filter);
 						var16_filter = null;
 						goto case 36;
 					case 36:
 						state = 38;
-						if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+						if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 						{
 							state = 41;
 							goto case 41;
@@ -281,7 +281,7 @@ namespace XmlToDataSet
 							state = 38;
 							if (var18_filter.MoveNext())
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq319_seq_(closure.var19_create_attribute_qname, closure.var5_create_qname, ((Dalnezo.Mapforce.IMFNode)var18_filter.Current)));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq319_seq_(closure.var19_create_attribute_qname, closure.var5_create_qname, ((Altova.Mapforce.IMFNode)var18_filter.Current)));
 								pos++;
 								return true;
 							} else
@@ -292,12 +292,12 @@ namespace XmlToDataSet
 						goto case 39;
 					case 39:
 						state = 41;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var18_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var18_filter);
 						var18_filter = null;
 						goto case 41;
 					case 41:
 						state = 43;
-						if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+						if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 						{
 							state = 46;
 							goto case 46;
@@ -309,7 +309,7 @@ namespace XmlToDataSet
 							state = 43;
 							if (var20_filter.MoveNext())
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq323_seq_(closure.var21_create_attribute_qname, closure.var5_create_qname, ((Dalnezo.Mapforce.IMFNode)var20_filter.Current)));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq323_seq_(closure.var21_create_attribute_qname, closure.var5_create_qname, ((Altova.Mapforce.IMFNode)var20_filter.Current)));
 								pos++;
 								return true;
 							} else
@@ -320,12 +320,12 @@ namespace XmlToDataSet
 						goto case 44;
 					case 44:
 						state = 46;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var20_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var20_filter);
 						var20_filter = null;
 						goto case 46;
 					case 46:
 						state = 48;
-						if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+						if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 						{
 							state = 51;
 							goto case 51;
@@ -337,7 +337,7 @@ namespace XmlToDataSet
 							state = 48;
 							if (var22_filter.MoveNext())
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq327_seq_(closure.var23_create_attribute_qname, closure.var5_create_qname, ((Dalnezo.Mapforce.IMFNode)var22_filter.Current)));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq327_seq_(closure.var23_create_attribute_qname, closure.var5_create_qname, ((Altova.Mapforce.IMFNode)var22_filter.Current)));
 								pos++;
 								return true;
 							} else
@@ -348,12 +348,12 @@ namespace XmlToDataSet
 						goto case 49;
 					case 49:
 						state = 51;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var22_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var22_filter);
 						var22_filter = null;
 						goto case 51;
 					case 51:
 						state = 53;
-						if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+						if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 						{
 							state = 56;
 							goto case 56;
@@ -365,7 +365,7 @@ namespace XmlToDataSet
 							state = 53;
 							if (var24_filter.MoveNext())
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq331_seq_(closure.var25_create_attribute_qname, closure.var5_create_qname, ((Dalnezo.Mapforce.IMFNode)var24_filter.Current)));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq331_seq_(closure.var25_create_attribute_qname, closure.var5_create_qname, ((Altova.Mapforce.IMFNode)var24_filter.Current)));
 								pos++;
 								return true;
 							} else
@@ -376,12 +376,12 @@ namespace XmlToDataSet
 						goto case 54;
 					case 54:
 						state = 56;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var24_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var24_filter);
 						var24_filter = null;
 						goto case 56;
 					case 56:
 						state = 58;
-						if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+						if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 						{
 							state = 61;
 							goto case 61;
@@ -393,7 +393,7 @@ namespace XmlToDataSet
 							state = 58;
 							if (var26_filter.MoveNext())
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq335_seq_(closure.var27_create_attribute_qname, closure.var5_create_qname, ((Dalnezo.Mapforce.IMFNode)var26_filter.Current)));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq335_seq_(closure.var27_create_attribute_qname, closure.var5_create_qname, ((Altova.Mapforce.IMFNode)var26_filter.Current)));
 								pos++;
 								return true;
 							} else
@@ -404,12 +404,12 @@ namespace XmlToDataSet
 						goto case 59;
 					case 59:
 						state = 61;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var26_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var26_filter);
 						var26_filter = null;
 						goto case 61;
 					case 61:
 						state = 63;
-						if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+						if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 						{
 							state = 66;
 							goto case 66;
@@ -421,7 +421,7 @@ namespace XmlToDataSet
 							state = 63;
 							if (var28_filter.MoveNext())
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq339_seq_(closure.var29_create_attribute_qname, closure.var5_create_qname, ((Dalnezo.Mapforce.IMFNode)var28_filter.Current)));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq339_seq_(closure.var29_create_attribute_qname, closure.var5_create_qname, ((Altova.Mapforce.IMFNode)var28_filter.Current)));
 								pos++;
 								return true;
 							} else
@@ -432,12 +432,12 @@ namespace XmlToDataSet
 						goto case 64;
 					case 64:
 						state = 66;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var28_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var28_filter);
 						var28_filter = null;
 						goto case 66;
 					case 66:
 						state = 68;
-						if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+						if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 						{
 							state = 71;
 							goto case 71;
@@ -449,7 +449,7 @@ namespace XmlToDataSet
 							state = 68;
 							if (var30_filter.MoveNext())
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq343_seq_(closure.var31_create_attribute_qname, closure.var5_create_qname, ((Dalnezo.Mapforce.IMFNode)var30_filter.Current)));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq343_seq_(closure.var31_create_attribute_qname, closure.var5_create_qname, ((Altova.Mapforce.IMFNode)var30_filter.Current)));
 								pos++;
 								return true;
 							} else
@@ -460,12 +460,12 @@ namespace XmlToDataSet
 						goto case 69;
 					case 69:
 						state = 71;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var30_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var30_filter);
 						var30_filter = null;
 						goto case 71;
 					case 71:
 						state = 73;
-						if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+						if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 						{
 							state = 76;
 							goto case 76;
@@ -477,7 +477,7 @@ namespace XmlToDataSet
 							state = 73;
 							if (var32_filter.MoveNext())
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq347_seq_(closure.var33_create_attribute_qname, closure.var5_create_qname, ((Dalnezo.Mapforce.IMFNode)var32_filter.Current)));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq347_seq_(closure.var33_create_attribute_qname, closure.var5_create_qname, ((Altova.Mapforce.IMFNode)var32_filter.Current)));
 								pos++;
 								return true;
 							} else
@@ -488,12 +488,12 @@ namespace XmlToDataSet
 						goto case 74;
 					case 74:
 						state = 76;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var32_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var32_filter);
 						var32_filter = null;
 						goto case 76;
 					case 76:
 						state = 78;
-						if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+						if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 						{
 							state = 81;
 							goto case 81;
@@ -505,7 +505,7 @@ namespace XmlToDataSet
 							state = 78;
 							if (var34_filter.MoveNext())
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq351_seq_(closure.var35_create_attribute_qname, closure.var5_create_qname, ((Dalnezo.Mapforce.IMFNode)var34_filter.Current)));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq351_seq_(closure.var35_create_attribute_qname, closure.var5_create_qname, ((Altova.Mapforce.IMFNode)var34_filter.Current)));
 								pos++;
 								return true;
 							} else
@@ -516,12 +516,12 @@ namespace XmlToDataSet
 						goto case 79;
 					case 79:
 						state = 81;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var34_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var34_filter);
 						var34_filter = null;
 						goto case 81;
 					case 81:
 						state = 83;
-						if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+						if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 						{
 							state = 86;
 							goto case 86;
@@ -533,7 +533,7 @@ namespace XmlToDataSet
 							state = 83;
 							if (var36_filter.MoveNext())
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq355_seq_(closure.var37_create_attribute_qname, closure.var5_create_qname, ((Dalnezo.Mapforce.IMFNode)var36_filter.Current)));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq355_seq_(closure.var37_create_attribute_qname, closure.var5_create_qname, ((Altova.Mapforce.IMFNode)var36_filter.Current)));
 								pos++;
 								return true;
 							} else
@@ -544,12 +544,12 @@ namespace XmlToDataSet
 						goto case 84;
 					case 84:
 						state = 86;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var36_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var36_filter);
 						var36_filter = null;
 						goto case 86;
 					case 86:
 						state = 88;
-						if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+						if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 						{
 							state = 91;
 							goto case 91;
@@ -561,7 +561,7 @@ namespace XmlToDataSet
 							state = 88;
 							if (var38_filter.MoveNext())
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq359_seq_(closure.var39_create_attribute_qname, closure.var5_create_qname, ((Dalnezo.Mapforce.IMFNode)var38_filter.Current)));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq359_seq_(closure.var39_create_attribute_qname, closure.var5_create_qname, ((Altova.Mapforce.IMFNode)var38_filter.Current)));
 								pos++;
 								return true;
 							} else
@@ -572,12 +572,12 @@ namespace XmlToDataSet
 						goto case 89;
 					case 89:
 						state = 91;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var38_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var38_filter);
 						var38_filter = null;
 						goto case 91;
 					case 91:
 						state = 93;
-						if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+						if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 						{
 							state = 96;
 							goto case 96;
@@ -589,7 +589,7 @@ namespace XmlToDataSet
 							state = 93;
 							if (var40_filter.MoveNext())
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq363_seq_(closure.var41_create_attribute_qname, closure.var5_create_qname, ((Dalnezo.Mapforce.IMFNode)var40_filter.Current)));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq363_seq_(closure.var41_create_attribute_qname, closure.var5_create_qname, ((Altova.Mapforce.IMFNode)var40_filter.Current)));
 								pos++;
 								return true;
 							} else
@@ -600,12 +600,12 @@ namespace XmlToDataSet
 						goto case 94;
 					case 94:
 						state = 96;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var40_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var40_filter);
 						var40_filter = null;
 						goto case 96;
 					case 96:
 						state = 98;
-						if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+						if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 						{
 							state = 101;
 							goto case 101;
@@ -617,7 +617,7 @@ namespace XmlToDataSet
 							state = 98;
 							if (var42_filter.MoveNext())
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq367_seq_(closure.var43_create_attribute_qname, closure.var5_create_qname, ((Dalnezo.Mapforce.IMFNode)var42_filter.Current)));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq367_seq_(closure.var43_create_attribute_qname, closure.var5_create_qname, ((Altova.Mapforce.IMFNode)var42_filter.Current)));
 								pos++;
 								return true;
 							} else
@@ -628,12 +628,12 @@ namespace XmlToDataSet
 						goto case 99;
 					case 99:
 						state = 101;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var42_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var42_filter);
 						var42_filter = null;
 						goto case 101;
 					case 101:
 						state = 103;
-						if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+						if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 						{
 							state = 106;
 							goto case 106;
@@ -645,7 +645,7 @@ namespace XmlToDataSet
 							state = 103;
 							if (var44_filter.MoveNext())
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq371_seq_(closure.var45_create_attribute_qname, closure.var5_create_qname, ((Dalnezo.Mapforce.IMFNode)var44_filter.Current)));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq371_seq_(closure.var45_create_attribute_qname, closure.var5_create_qname, ((Altova.Mapforce.IMFNode)var44_filter.Current)));
 								pos++;
 								return true;
 							} else
@@ -656,12 +656,12 @@ namespace XmlToDataSet
 						goto case 104;
 					case 104:
 						state = 106;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var44_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var44_filter);
 						var44_filter = null;
 						goto case 106;
 					case 106:
 						state = 108;
-						if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+						if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 						{
 							state = 111;
 							goto case 111;
@@ -673,7 +673,7 @@ namespace XmlToDataSet
 							state = 108;
 							if (var46_filter.MoveNext())
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq375_seq_(closure.var47_create_attribute_qname, closure.var5_create_qname, ((Dalnezo.Mapforce.IMFNode)var46_filter.Current)));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq375_seq_(closure.var47_create_attribute_qname, closure.var5_create_qname, ((Altova.Mapforce.IMFNode)var46_filter.Current)));
 								pos++;
 								return true;
 							} else
@@ -684,12 +684,12 @@ namespace XmlToDataSet
 						goto case 109;
 					case 109:
 						state = 111;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var46_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var46_filter);
 						var46_filter = null;
 						goto case 111;
 					case 111:
 						state = 113;
-						if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+						if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 						{
 							state = 116;
 							goto case 116;
@@ -701,7 +701,7 @@ namespace XmlToDataSet
 							state = 113;
 							if (var48_filter.MoveNext())
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq378_seq_(closure.var49_create_attribute_qname, closure.var5_create_qname, ((Dalnezo.Mapforce.IMFNode)var48_filter.Current)));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq378_seq_(closure.var49_create_attribute_qname, closure.var5_create_qname, ((Altova.Mapforce.IMFNode)var48_filter.Current)));
 								pos++;
 								return true;
 							} else
@@ -712,12 +712,12 @@ namespace XmlToDataSet
 						goto case 114;
 					case 114:
 						state = 116;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var48_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var48_filter);
 						var48_filter = null;
 						goto case 116;
 					case 116:
 						state = 118;
-						if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+						if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 						{
 							state = 121;
 							goto case 121;
@@ -729,7 +729,7 @@ namespace XmlToDataSet
 							state = 118;
 							if (var50_filter.MoveNext())
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq381_seq_(closure.var51_create_attribute_qname, closure.var5_create_qname, ((Dalnezo.Mapforce.IMFNode)var50_filter.Current)));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq381_seq_(closure.var51_create_attribute_qname, closure.var5_create_qname, ((Altova.Mapforce.IMFNode)var50_filter.Current)));
 								pos++;
 								return true;
 							} else
@@ -740,12 +740,12 @@ namespace XmlToDataSet
 						goto case 119;
 					case 119:
 						state = 121;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var50_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var50_filter);
 						var50_filter = null;
 						goto case 121;
 					case 121:
 						state = 123;
-						if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+						if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 						{
 							state = 126;
 							goto case 126;
@@ -757,7 +757,7 @@ namespace XmlToDataSet
 							state = 123;
 							if (var52_filter.MoveNext())
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq384_seq_(closure.var53_create_attribute_qname, closure.var5_create_qname, ((Dalnezo.Mapforce.IMFNode)var52_filter.Current)));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq384_seq_(closure.var53_create_attribute_qname, closure.var5_create_qname, ((Altova.Mapforce.IMFNode)var52_filter.Current)));
 								pos++;
 								return true;
 							} else
@@ -768,12 +768,12 @@ namespace XmlToDataSet
 						goto case 124;
 					case 124:
 						state = 126;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var52_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var52_filter);
 						var52_filter = null;
 						goto case 126;
 					case 126:
 						state = 128;
-						if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+						if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 						{
 							state = 131;
 							goto case 131;
@@ -785,7 +785,7 @@ namespace XmlToDataSet
 							state = 128;
 							if (var54_filter.MoveNext())
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq387_seq_(closure.var55_create_attribute_qname, closure.var5_create_qname, ((Dalnezo.Mapforce.IMFNode)var54_filter.Current)));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq387_seq_(closure.var55_create_attribute_qname, closure.var5_create_qname, ((Altova.Mapforce.IMFNode)var54_filter.Current)));
 								pos++;
 								return true;
 							} else
@@ -796,12 +796,12 @@ namespace XmlToDataSet
 						goto case 129;
 					case 129:
 						state = 131;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var54_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var54_filter);
 						var54_filter = null;
 						goto case 131;
 					case 131:
 						state = 133;
-						if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+						if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 						{
 							state = 136;
 							goto case 136;
@@ -813,7 +813,7 @@ namespace XmlToDataSet
 							state = 133;
 							if (var56_filter.MoveNext())
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq390_seq_(closure.var57_create_attribute_qname, closure.var5_create_qname, ((Dalnezo.Mapforce.IMFNode)var56_filter.Current)));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq390_seq_(closure.var57_create_attribute_qname, closure.var5_create_qname, ((Altova.Mapforce.IMFNode)var56_filter.Current)));
 								pos++;
 								return true;
 							} else
@@ -824,12 +824,12 @@ namespace XmlToDataSet
 						goto case 134;
 					case 134:
 						state = 136;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var56_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var56_filter);
 						var56_filter = null;
 						goto case 136;
 					case 136:
 						state = 138;
-						if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+						if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 						{
 							state = 141;
 							goto case 141;
@@ -841,7 +841,7 @@ namespace XmlToDataSet
 							state = 138;
 							if (var58_filter.MoveNext())
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq393_seq_(closure.var59_create_attribute_qname, closure.var5_create_qname, ((Dalnezo.Mapforce.IMFNode)var58_filter.Current)));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq393_seq_(closure.var59_create_attribute_qname, closure.var5_create_qname, ((Altova.Mapforce.IMFNode)var58_filter.Current)));
 								pos++;
 								return true;
 							} else
@@ -852,12 +852,12 @@ namespace XmlToDataSet
 						goto case 139;
 					case 139:
 						state = 141;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var58_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var58_filter);
 						var58_filter = null;
 						goto case 141;
 					case 141:
 						state = 143;
-						if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+						if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 						{
 							state = 146;
 							goto case 146;
@@ -869,7 +869,7 @@ namespace XmlToDataSet
 							state = 143;
 							if (var60_filter.MoveNext())
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq396_seq_(closure.var61_create_attribute_qname, closure.var5_create_qname, ((Dalnezo.Mapforce.IMFNode)var60_filter.Current)));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq396_seq_(closure.var61_create_attribute_qname, closure.var5_create_qname, ((Altova.Mapforce.IMFNode)var60_filter.Current)));
 								pos++;
 								return true;
 							} else
@@ -880,7 +880,7 @@ namespace XmlToDataSet
 						goto case 144;
 					case 144:
 						state = 146;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var60_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var60_filter);
 						var60_filter = null;
 						goto case 146;
 					case 146:
@@ -888,7 +888,7 @@ namespace XmlToDataSet
 						// This is the last group. If the source does not exist here, there is
 						// nothing left to run, so the machine finishes directly by setting state 0
 						// and returning false.
-						if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+						if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 						{
 							state = 0;
 							return false;
@@ -904,7 +904,7 @@ namespace XmlToDataSet
 							{
 								// The final group's attribute name is var63, paired with the
 								// content builder seq399.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq399_seq_(closure.var63_create_attribute_qname, closure.var5_create_qname, ((Dalnezo.Mapforce.IMFNode)var62_filter.Current)));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq399_seq_(closure.var63_create_attribute_qname, closure.var5_create_qname, ((Altova.Mapforce.IMFNode)var62_filter.Current)));
 								pos++;
 								return true;
 							} else
@@ -917,7 +917,7 @@ namespace XmlToDataSet
 						// State is set to 0 before disposing the enumerator, so every later call
 						// returns false immediately, even if Dispose throws.
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var62_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var62_filter);
 						var62_filter = null;
 						return false;
 					}

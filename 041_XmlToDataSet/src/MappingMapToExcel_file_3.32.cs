@@ -1,16 +1,16 @@
 namespace XmlToDataSet
 {
-	using Dalnezo.Types;
+	using Altova.Types;
 	using System.Collections.Generic;
 	using System.Linq;
 	using System.Xml.Xsl;
-	using Dalnezo;
+	using Altova;
 	using System.Collections;
 	using System.Xml.Schema;
-	using Dalnezo.Mapforce;
-	using Dalnezo.Functions;
+	using Altova.Mapforce;
+	using Altova.Functions;
 
-	public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_3 : Altova.TraceProvider
 	{
 		#region Embedded Functions
 

@@ -2,8 +2,8 @@ using System;
 using System.Collections;
 using System.Xml.Schema;
 
-using Dalnezo.Mapforce;
-using Dalnezo;
+using Altova.Mapforce;
+using Altova;
 
 using System.Data.SqlClient;
 using System.Data.OleDb;
@@ -14,9 +14,9 @@ namespace XmlToDataSet
 	///
 	/// Mapping class that provides the mapping between ITR355-17_210_XML.xsd file and MapToExcel.xsd.
 	///
-	public partial class MappingMapToExcel_file_3: Dalnezo.TraceProvider {
+	public partial class MappingMapToExcel_file_3: Altova.TraceProvider {
 		partial class seq298_filter : System.Collections.IEnumerable {
-			partial class Enumerator: Dalnezo.Mapforce.IMFEnumerator {
+			partial class Enumerator: Altova.Mapforce.IMFEnumerator {
 				/// <summary>
 				/// Yields each ITR3 child of the first source node that has at least one
 				/// ScheduleVIA child, in the order FilterElements returns them, and then returns
@@ -35,9 +35,9 @@ namespace XmlToDataSet
 							// the source is read only when enumeration starts. Only the first node
 							// of the source sequence is searched; later nodes are ignored.
 							var2_filter_elements_qname=
-							Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("ITR3","http://incometaxindiaefiling.gov.in/ITR3"),
-								(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname))
+							Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("ITR3","http://incometaxindiaefiling.gov.in/ITR3"),
+								(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname))
 							.GetEnumerator();;
 							goto case 2;
 							
@@ -48,9 +48,9 @@ namespace XmlToDataSet
 							}
 							// A candidate without ScheduleVIA loops back to case 2 instead of
 							// returning, so the caller never sees it.
-							if (!(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("ScheduleVIA","http://incometaxindiaefiling.gov.in/master"),
-								(Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))) {
+							if (!(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("ScheduleVIA","http://incometaxindiaefiling.gov.in/master"),
+								(Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))) {
 								goto case 2;
 							}
 							current = var2_filter_elements_qname.Current;
@@ -90,7 +90,7 @@ namespace XmlToDataSet
 		/// The state numbers fix this order, so reordering the cases reorders the output.
 		/// </summary>
 		class seq299_seq_ : System.Collections.IEnumerable {
-			class Enumerator: Dalnezo.Mapforce.IMFEnumerator {
+			class Enumerator: Altova.Mapforce.IMFEnumerator {
 				object current = null;
 				int pos = 0;
 
@@ -148,9 +148,9 @@ namespace XmlToDataSet
 						case 2:
 							state = 3;
 							// create attribute N
-							current = Dalnezo.Functions.Core.CreateAttribute(
+							current = Altova.Functions.Core.CreateAttribute(
 								closure.var2_create_qname,
-								Dalnezo.Functions.Core.Box("n"));
+								Altova.Functions.Core.Box("n"));
 							pos++;
 							return true;
 
@@ -164,22 +164,22 @@ namespace XmlToDataSet
 							// example, an element holding 1500.75 can only come out as a whole
 							// number.
 							current =
-							Dalnezo.CoreTypes.DoubleToString(
-							Dalnezo.CoreTypes.DecimalToDouble(
-							Dalnezo.CoreTypes.ULongToDecimal(
-							Dalnezo.CoreTypes.DecimalToULong(
-							Dalnezo.CoreTypes.DecimalToInteger(
-							Dalnezo.CoreTypes.ParseDecimal(
-							Dalnezo.CoreTypes.NodeToString(
-							(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-							Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("Section80CCDEmployeeOrSE","http://incometaxindiaefiling.gov.in/master"),
-								(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-								Dalnezo.Functions.Core.FilterElements(
-									Dalnezo.Functions.Core.CreateQName("DeductUndChapVIA","http://incometaxindiaefiling.gov.in/master"),
-									(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-									Dalnezo.Functions.Core.FilterElements(
-										Dalnezo.Functions.Core.CreateQName("ScheduleVIA","http://incometaxindiaefiling.gov.in/master"),
+							Altova.CoreTypes.DoubleToString(
+							Altova.CoreTypes.DecimalToDouble(
+							Altova.CoreTypes.ULongToDecimal(
+							Altova.CoreTypes.DecimalToULong(
+							Altova.CoreTypes.DecimalToInteger(
+							Altova.CoreTypes.ParseDecimal(
+							Altova.CoreTypes.NodeToString(
+							(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+							Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("Section80CCDEmployeeOrSE","http://incometaxindiaefiling.gov.in/master"),
+								(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+								Altova.Functions.Core.FilterElements(
+									Altova.Functions.Core.CreateQName("DeductUndChapVIA","http://incometaxindiaefiling.gov.in/master"),
+									(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+									Altova.Functions.Core.FilterElements(
+										Altova.Functions.Core.CreateQName("ScheduleVIA","http://incometaxindiaefiling.gov.in/master"),
 										closure.var3_current)))))))))))));
 							pos++;
 							return true;
@@ -194,14 +194,14 @@ namespace XmlToDataSet
 				public void Dispose() {}
 			}
 
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Types.QName var2_create_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Types.QName var2_create_qname;
+			Altova.Mapforce.IMFNode var3_current;
 			/// <summary>
 			/// The captured values are used only when the matching state is reached, not at
 			/// construction.
 			/// </summary>
-			public seq299_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Types.QName var2_create_qname,Dalnezo.Mapforce.IMFNode var3_current)
+			public seq299_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Types.QName var2_create_qname,Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -219,7 +219,7 @@ namespace XmlToDataSet
 		/// a Section80CCDEmployer child. seq303_seq_ reads the value along this same path.
 		/// </summary>
 		class seq300_filter : System.Collections.IEnumerable {
-			class Enumerator: Dalnezo.Mapforce.IMFEnumerator {
+			class Enumerator: Altova.Mapforce.IMFEnumerator {
 				object current = null;
 				int pos = 0;
 
@@ -277,15 +277,15 @@ namespace XmlToDataSet
 							// Only the first element at each level is checked. A
 							// Section80CCDEmployer under a second ScheduleVIA or a second
 							// DeductUndChapVIA does not count.
-							if (!(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("Section80CCDEmployer","http://incometaxindiaefiling.gov.in/master"),
-								(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-								Dalnezo.Functions.Core.FilterElements(
-									Dalnezo.Functions.Core.CreateQName("DeductUndChapVIA","http://incometaxindiaefiling.gov.in/master"),
-									(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-									Dalnezo.Functions.Core.FilterElements(
-										Dalnezo.Functions.Core.CreateQName("ScheduleVIA","http://incometaxindiaefiling.gov.in/master"),
-										(Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))) {
+							if (!(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("Section80CCDEmployer","http://incometaxindiaefiling.gov.in/master"),
+								(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+								Altova.Functions.Core.FilterElements(
+									Altova.Functions.Core.CreateQName("DeductUndChapVIA","http://incometaxindiaefiling.gov.in/master"),
+									(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+									Altova.Functions.Core.FilterElements(
+										Altova.Functions.Core.CreateQName("ScheduleVIA","http://incometaxindiaefiling.gov.in/master"),
+										(Altova.Mapforce.IMFNode)var2_filter.Current)))))))) {
 								goto case 2;
 							}
 							current = var2_filter.Current;
@@ -330,7 +330,7 @@ namespace XmlToDataSet
 		/// here always has an element to return.
 		/// </summary>
 		class seq301_filter : System.Collections.IEnumerable {
-			class Enumerator: Dalnezo.Mapforce.IMFEnumerator {
+			class Enumerator: Altova.Mapforce.IMFEnumerator {
 				object current = null;
 				int pos = 0;
 
@@ -386,12 +386,12 @@ namespace XmlToDataSet
 							}
 							// A node whose first ScheduleVIA lacks DeductUndChapVIA is skipped,
 							// and the loop moves to the next candidate.
-							if (!(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("DeductUndChapVIA","http://incometaxindiaefiling.gov.in/master"),
-								(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-								Dalnezo.Functions.Core.FilterElements(
-									Dalnezo.Functions.Core.CreateQName("ScheduleVIA","http://incometaxindiaefiling.gov.in/master"),
-									(Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))) {
+							if (!(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("DeductUndChapVIA","http://incometaxindiaefiling.gov.in/master"),
+								(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+								Altova.Functions.Core.FilterElements(
+									Altova.Functions.Core.CreateQName("ScheduleVIA","http://incometaxindiaefiling.gov.in/master"),
+									(Altova.Mapforce.IMFNode)var2_filter.Current)))))) {
 								goto case 2;
 							}
 							current = var2_filter.Current;
@@ -433,7 +433,7 @@ namespace XmlToDataSet
 		/// source node that have ScheduleVIA, with the same logic as seq298_filter.
 		/// </summary>
 		class seq302_filter : System.Collections.IEnumerable {
-			class Enumerator: Dalnezo.Mapforce.IMFEnumerator {
+			class Enumerator: Altova.Mapforce.IMFEnumerator {
 				object current = null;
 				int pos = 0;
 
@@ -477,9 +477,9 @@ namespace XmlToDataSet
 							state = 2;
 							// Only the first node of the source is searched for ITR3 children.
 							var2_filter_elements_qname=
-							Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("ITR3","http://incometaxindiaefiling.gov.in/ITR3"),
-								(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname))
+							Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("ITR3","http://incometaxindiaefiling.gov.in/ITR3"),
+								(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname))
 							.GetEnumerator();;
 							goto case 2;
 							
@@ -488,9 +488,9 @@ namespace XmlToDataSet
 								state = 3;
 								goto case 3;
 							}
-							if (!(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("ScheduleVIA","http://incometaxindiaefiling.gov.in/master"),
-								(Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))) {
+							if (!(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("ScheduleVIA","http://incometaxindiaefiling.gov.in/master"),
+								(Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))) {
 								goto case 2;
 							}
 							current = var2_filter_elements_qname.Current;
@@ -532,7 +532,7 @@ namespace XmlToDataSet
 		/// and then the Section80CCDEmployer amount.
 		/// </summary>
 		class seq303_seq_ : System.Collections.IEnumerable {
-			class Enumerator: Dalnezo.Mapforce.IMFEnumerator {
+			class Enumerator: Altova.Mapforce.IMFEnumerator {
 				object current = null;
 				int pos = 0;
 
@@ -579,9 +579,9 @@ namespace XmlToDataSet
 						case 2:
 							state = 3;
 							// create attribute N
-							current = Dalnezo.Functions.Core.CreateAttribute(
+							current = Altova.Functions.Core.CreateAttribute(
 								closure.var2_create_qname,
-								Dalnezo.Functions.Core.Box("n"));
+								Altova.Functions.Core.Box("n"));
 							pos++;
 							return true;
 
@@ -591,22 +591,22 @@ namespace XmlToDataSet
 							// comes out as a whole-number string. Keep the chains alike if the
 							// deduction types should be formatted the same way.
 							current =
-							Dalnezo.CoreTypes.DoubleToString(
-							Dalnezo.CoreTypes.DecimalToDouble(
-							Dalnezo.CoreTypes.ULongToDecimal(
-							Dalnezo.CoreTypes.DecimalToULong(
-							Dalnezo.CoreTypes.DecimalToInteger(
-							Dalnezo.CoreTypes.ParseDecimal(
-							Dalnezo.CoreTypes.NodeToString(
-							(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-							Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("Section80CCDEmployer","http://incometaxindiaefiling.gov.in/master"),
-								(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-								Dalnezo.Functions.Core.FilterElements(
-									Dalnezo.Functions.Core.CreateQName("DeductUndChapVIA","http://incometaxindiaefiling.gov.in/master"),
-									(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-									Dalnezo.Functions.Core.FilterElements(
-										Dalnezo.Functions.Core.CreateQName("ScheduleVIA","http://incometaxindiaefiling.gov.in/master"),
+							Altova.CoreTypes.DoubleToString(
+							Altova.CoreTypes.DecimalToDouble(
+							Altova.CoreTypes.ULongToDecimal(
+							Altova.CoreTypes.DecimalToULong(
+							Altova.CoreTypes.DecimalToInteger(
+							Altova.CoreTypes.ParseDecimal(
+							Altova.CoreTypes.NodeToString(
+							(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+							Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("Section80CCDEmployer","http://incometaxindiaefiling.gov.in/master"),
+								(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+								Altova.Functions.Core.FilterElements(
+									Altova.Functions.Core.CreateQName("DeductUndChapVIA","http://incometaxindiaefiling.gov.in/master"),
+									(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+									Altova.Functions.Core.FilterElements(
+										Altova.Functions.Core.CreateQName("ScheduleVIA","http://incometaxindiaefiling.gov.in/master"),
 										closure.var3_current)))))))))))));
 							pos++;
 							return true;
@@ -621,10 +621,10 @@ namespace XmlToDataSet
 				public void Dispose() {}
 			}
 
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Types.QName var2_create_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
-			public seq303_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Types.QName var2_create_qname,Dalnezo.Mapforce.IMFNode var3_current)
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Types.QName var2_create_qname;
+			Altova.Mapforce.IMFNode var3_current;
+			public seq303_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Types.QName var2_create_qname,Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -643,7 +643,7 @@ namespace XmlToDataSet
 		/// seq307_seq_ reads.
 		/// </summary>
 		class seq304_filter : System.Collections.IEnumerable {
-			class Enumerator: Dalnezo.Mapforce.IMFEnumerator {
+			class Enumerator: Altova.Mapforce.IMFEnumerator {
 				object current = null;
 				int pos = 0;
 
@@ -697,15 +697,15 @@ namespace XmlToDataSet
 							}
 							// Only the first ScheduleVIA and the first DeductUndChapVIA are
 							// checked, matching the First calls in seq307_seq_.
-							if (!(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("Section80CCF","http://incometaxindiaefiling.gov.in/master"),
-								(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-								Dalnezo.Functions.Core.FilterElements(
-									Dalnezo.Functions.Core.CreateQName("DeductUndChapVIA","http://incometaxindiaefiling.gov.in/master"),
-									(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-									Dalnezo.Functions.Core.FilterElements(
-										Dalnezo.Functions.Core.CreateQName("ScheduleVIA","http://incometaxindiaefiling.gov.in/master"),
-										(Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))) {
+							if (!(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("Section80CCF","http://incometaxindiaefiling.gov.in/master"),
+								(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+								Altova.Functions.Core.FilterElements(
+									Altova.Functions.Core.CreateQName("DeductUndChapVIA","http://incometaxindiaefiling.gov.in/master"),
+									(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+									Altova.Functions.Core.FilterElements(
+										Altova.Functions.Core.CreateQName("ScheduleVIA","http://incometaxindiaefiling.gov.in/master"),
+										(Altova.Mapforce.IMFNode)var2_filter.Current)))))))) {
 								goto case 2;
 							}
 							current = var2_filter.Current;
@@ -747,7 +747,7 @@ namespace XmlToDataSet
 		/// DeductUndChapVIA. ScheduleVIA is already guaranteed by seq306_filter.
 		/// </summary>
 		class seq305_filter : System.Collections.IEnumerable {
-			class Enumerator: Dalnezo.Mapforce.IMFEnumerator {
+			class Enumerator: Altova.Mapforce.IMFEnumerator {
 				object current = null;
 				int pos = 0;
 
@@ -799,12 +799,12 @@ namespace XmlToDataSet
 								state = 3;
 								goto case 3;
 							}
-							if (!(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("DeductUndChapVIA","http://incometaxindiaefiling.gov.in/master"),
-								(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-								Dalnezo.Functions.Core.FilterElements(
-									Dalnezo.Functions.Core.CreateQName("ScheduleVIA","http://incometaxindiaefiling.gov.in/master"),
-									(Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))) {
+							if (!(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("DeductUndChapVIA","http://incometaxindiaefiling.gov.in/master"),
+								(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+								Altova.Functions.Core.FilterElements(
+									Altova.Functions.Core.CreateQName("ScheduleVIA","http://incometaxindiaefiling.gov.in/master"),
+									(Altova.Mapforce.IMFNode)var2_filter.Current)))))) {
 								goto case 2;
 							}
 							current = var2_filter.Current;
@@ -846,7 +846,7 @@ namespace XmlToDataSet
 		/// have ScheduleVIA.
 		/// </summary>
 		class seq306_filter : System.Collections.IEnumerable {
-			class Enumerator: Dalnezo.Mapforce.IMFEnumerator {
+			class Enumerator: Altova.Mapforce.IMFEnumerator {
 				object current = null;
 				int pos = 0;
 
@@ -889,9 +889,9 @@ namespace XmlToDataSet
 							// get variable var2_filter_elements_qname
 							state = 2;
 							var2_filter_elements_qname=
-							Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("ITR3","http://incometaxindiaefiling.gov.in/ITR3"),
-								(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname))
+							Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("ITR3","http://incometaxindiaefiling.gov.in/ITR3"),
+								(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname))
 							.GetEnumerator();;
 							goto case 2;
 							
@@ -900,9 +900,9 @@ namespace XmlToDataSet
 								state = 3;
 								goto case 3;
 							}
-							if (!(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("ScheduleVIA","http://incometaxindiaefiling.gov.in/master"),
-								(Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))) {
+							if (!(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("ScheduleVIA","http://incometaxindiaefiling.gov.in/master"),
+								(Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))) {
 								goto case 2;
 							}
 							current = var2_filter_elements_qname.Current;
@@ -944,7 +944,7 @@ namespace XmlToDataSet
 		/// that order.
 		/// </summary>
 		class seq307_seq_ : System.Collections.IEnumerable {
-			class Enumerator: Dalnezo.Mapforce.IMFEnumerator {
+			class Enumerator: Altova.Mapforce.IMFEnumerator {
 				object current = null;
 				int pos = 0;
 
@@ -991,9 +991,9 @@ namespace XmlToDataSet
 						case 2:
 							state = 3;
 							// create attribute N
-							current = Dalnezo.Functions.Core.CreateAttribute(
+							current = Altova.Functions.Core.CreateAttribute(
 								closure.var2_create_qname,
-								Dalnezo.Functions.Core.Box("n"));
+								Altova.Functions.Core.Box("n"));
 							pos++;
 							return true;
 
@@ -1002,22 +1002,22 @@ namespace XmlToDataSet
 							// Same read path and whole-number conversion as seq299_seq_, but the
 							// read ends at Section80CCF.
 							current =
-							Dalnezo.CoreTypes.DoubleToString(
-							Dalnezo.CoreTypes.DecimalToDouble(
-							Dalnezo.CoreTypes.ULongToDecimal(
-							Dalnezo.CoreTypes.DecimalToULong(
-							Dalnezo.CoreTypes.DecimalToInteger(
-							Dalnezo.CoreTypes.ParseDecimal(
-							Dalnezo.CoreTypes.NodeToString(
-							(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-							Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("Section80CCF","http://incometaxindiaefiling.gov.in/master"),
-								(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-								Dalnezo.Functions.Core.FilterElements(
-									Dalnezo.Functions.Core.CreateQName("DeductUndChapVIA","http://incometaxindiaefiling.gov.in/master"),
-									(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-									Dalnezo.Functions.Core.FilterElements(
-										Dalnezo.Functions.Core.CreateQName("ScheduleVIA","http://incometaxindiaefiling.gov.in/master"),
+							Altova.CoreTypes.DoubleToString(
+							Altova.CoreTypes.DecimalToDouble(
+							Altova.CoreTypes.ULongToDecimal(
+							Altova.CoreTypes.DecimalToULong(
+							Altova.CoreTypes.DecimalToInteger(
+							Altova.CoreTypes.ParseDecimal(
+							Altova.CoreTypes.NodeToString(
+							(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+							Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("Section80CCF","http://incometaxindiaefiling.gov.in/master"),
+								(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+								Altova.Functions.Core.FilterElements(
+									Altova.Functions.Core.CreateQName("DeductUndChapVIA","http://incometaxindiaefiling.gov.in/master"),
+									(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+									Altova.Functions.Core.FilterElements(
+										Altova.Functions.Core.CreateQName("ScheduleVIA","http://incometaxindiaefiling.gov.in/master"),
 										closure.var3_current)))))))))))));
 							pos++;
 							return true;
@@ -1029,10 +1029,10 @@ namespace XmlToDataSet
 				public void Dispose() {}
 			}
 
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Types.QName var2_create_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
-			public seq307_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Types.QName var2_create_qname,Dalnezo.Mapforce.IMFNode var3_current)
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Types.QName var2_create_qname;
+			Altova.Mapforce.IMFNode var3_current;
+			public seq307_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Types.QName var2_create_qname,Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -1050,7 +1050,7 @@ namespace XmlToDataSet
 		/// first ScheduleVIA's first DeductUndChapVIA has a Section80D child.
 		/// </summary>
 		class seq308_filter : System.Collections.IEnumerable {
-			class Enumerator: Dalnezo.Mapforce.IMFEnumerator {
+			class Enumerator: Altova.Mapforce.IMFEnumerator {
 				object current = null;
 				int pos = 0;
 
@@ -1104,15 +1104,15 @@ namespace XmlToDataSet
 							}
 							// A Section80D that exists only under a later ScheduleVIA or a later
 							// DeductUndChapVIA is not seen, so that node is skipped.
-							if (!(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("Section80D","http://incometaxindiaefiling.gov.in/master"),
-								(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-								Dalnezo.Functions.Core.FilterElements(
-									Dalnezo.Functions.Core.CreateQName("DeductUndChapVIA","http://incometaxindiaefiling.gov.in/master"),
-									(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-									Dalnezo.Functions.Core.FilterElements(
-										Dalnezo.Functions.Core.CreateQName("ScheduleVIA","http://incometaxindiaefiling.gov.in/master"),
-										(Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))) {
+							if (!(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("Section80D","http://incometaxindiaefiling.gov.in/master"),
+								(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+								Altova.Functions.Core.FilterElements(
+									Altova.Functions.Core.CreateQName("DeductUndChapVIA","http://incometaxindiaefiling.gov.in/master"),
+									(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+									Altova.Functions.Core.FilterElements(
+										Altova.Functions.Core.CreateQName("ScheduleVIA","http://incometaxindiaefiling.gov.in/master"),
+										(Altova.Mapforce.IMFNode)var2_filter.Current)))))))) {
 								goto case 2;
 							}
 							current = var2_filter.Current;
@@ -1154,7 +1154,7 @@ namespace XmlToDataSet
 		/// DeductUndChapVIA.
 		/// </summary>
 		class seq309_filter : System.Collections.IEnumerable {
-			class Enumerator: Dalnezo.Mapforce.IMFEnumerator {
+			class Enumerator: Altova.Mapforce.IMFEnumerator {
 				object current = null;
 				int pos = 0;
 
@@ -1206,12 +1206,12 @@ namespace XmlToDataSet
 								state = 3;
 								goto case 3;
 							}
-							if (!(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("DeductUndChapVIA","http://incometaxindiaefiling.gov.in/master"),
-								(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-								Dalnezo.Functions.Core.FilterElements(
-									Dalnezo.Functions.Core.CreateQName("ScheduleVIA","http://incometaxindiaefiling.gov.in/master"),
-									(Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))) {
+							if (!(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("DeductUndChapVIA","http://incometaxindiaefiling.gov.in/master"),
+								(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+								Altova.Functions.Core.FilterElements(
+									Altova.Functions.Core.CreateQName("ScheduleVIA","http://incometaxindiaefiling.gov.in/master"),
+									(Altova.Mapforce.IMFNode)var2_filter.Current)))))) {
 								goto case 2;
 							}
 							current = var2_filter.Current;
@@ -1249,7 +1249,7 @@ namespace XmlToDataSet
 		}
 
 		partial class seq310_filter : System.Collections.IEnumerable {
-			partial class Enumerator: Dalnezo.Mapforce.IMFEnumerator {
+			partial class Enumerator: Altova.Mapforce.IMFEnumerator {
 				object current = null;
 				int pos = 0;
 

@@ -3,11 +3,11 @@ namespace XmlToDataSet {
 	using System.Collections;
 	using System.Xml.Schema;
 	using System.Data.OleDb;
-	using Dalnezo;
-	using Dalnezo.Types;
-	using Dalnezo.Mapforce;
+	using Altova;
+	using Altova.Types;
+	using Altova.Mapforce;
 	using System.Linq;
-	using Functions = Dalnezo.Functions;
+	using Functions = Altova.Functions;
 	
 	public partial class MappingMapToExcel_file_3 : TraceProvider
 	{

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using System.Web;
 
 namespace XmlToDataSet {
-   public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
+   public partial class MappingMapToExcel_file_3 : Altova.TraceProvider
     {
 	#region Enumerators
 	private partial class seq322_filter : System.Collections.IEnumerable
@@ -11,7 +11,7 @@ namespace XmlToDataSet {
 		/// Lazy filter over ITR3 elements. Each call to MoveNext advances to the next ITR3 element
 		/// that contains a ScheduleVIA child.
 		/// </summary>
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			private object current;
 			private int pos;
@@ -60,7 +60,7 @@ namespace XmlToDataSet {
 							// Only the first node of the input is searched, so any further input
 							// nodes are never looked at. Every ITR3 child of that node is a
 							// candidate.
-							var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							state = 2;
 							break;
 						case 2:
@@ -72,7 +72,7 @@ namespace XmlToDataSet {
 							// ITR3 elements that have no ScheduleVIA child are skipped rather than
 							// ending the walk, so an empty or partial return simply yields fewer
 							// items.
-							if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+							if (!Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
 								break;
 							current = var2_filter_elements_qname.Current;
 							pos++;
@@ -82,7 +82,7 @@ namespace XmlToDataSet {
 							// The inner enumerator is released as soon as it runs out, so that an
 							// early stop and a full walk both leave nothing open. Dispose below
 							// does the same for a walk that is abandoned partway.
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 							var2_filter_elements_qname = null;
 							return false;
 					}
@@ -92,7 +92,7 @@ namespace XmlToDataSet {
 		
 			public void Dispose()
 			{
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 				var2_filter_elements_qname = null;
 			}
 		}
@@ -104,11 +104,11 @@ namespace XmlToDataSet {
 	/// </summary>
 	private class seq323_seq_ : System.Collections.IEnumerable
 	{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Types.QName var2_create_qname;
-		private Dalnezo.Mapforce.IMFNode var3_current;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Types.QName var2_create_qname;
+		private Altova.Mapforce.IMFNode var3_current;
 
-		public seq323_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+		public seq323_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_qname = var2_create_qname;
@@ -120,7 +120,7 @@ namespace XmlToDataSet {
 			return new Enumerator(this);
 		}
 
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			private object current;
 			private int pos;
@@ -176,7 +176,7 @@ namespace XmlToDataSet {
 							// the literal "n", placed right after the caller-supplied attribute
 							// node. The amount text must come last, after both attributes, so that
 							// the cell content follows its attributes in the output.
-							current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+							current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 							pos++;
 							return true;
 						case 3:
@@ -185,16 +185,16 @@ namespace XmlToDataSet {
 							// first ScheduleVIA, the first DeductUndChapVIA and the first section
 							// element; any further siblings are ignored.
 							state = 0;
-							Dalnezo.Mapforce.IMFNode scheduleNode = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current));
-							Dalnezo.Mapforce.IMFNode deductionNode = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), scheduleNode));
-							Dalnezo.Mapforce.IMFNode sectionNode = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Section80E", "http://incometaxindiaefiling.gov.in/master"), deductionNode));
+							Altova.Mapforce.IMFNode scheduleNode = (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current));
+							Altova.Mapforce.IMFNode deductionNode = (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), scheduleNode));
+							Altova.Mapforce.IMFNode sectionNode = (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Section80E", "http://incometaxindiaefiling.gov.in/master"), deductionNode));
 							// Value pipeline: the node's text is parsed as a decimal, cut to an
 							// integer, forced through an unsigned 64-bit value, then turned to a
 							// double and back to a string. A value like "15000.75" therefore comes
 							// out as "15000". A negative amount cannot pass through the unsigned
 							// step, so a section holding a negative figure will not produce a cell
 							// value the way a positive one does.
-							current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(sectionNode)))))));
+							current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(sectionNode)))))));
 							pos++;
 							return true;
 					}
@@ -224,7 +224,7 @@ namespace XmlToDataSet {
 			return new Enumerator(this);
 		}
 
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			private object current;
 			private int pos;
@@ -277,20 +277,20 @@ namespace XmlToDataSet {
 								state = 3;
 								break;
 							}
-							Dalnezo.Mapforce.IMFNode scheduleNode = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current));
-							Dalnezo.Mapforce.IMFNode deductionNode = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), scheduleNode));
+							Altova.Mapforce.IMFNode scheduleNode = (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current));
+							Altova.Mapforce.IMFNode deductionNode = (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), scheduleNode));
 							// Only the first ScheduleVIA and the first DeductUndChapVIA are
 							// examined, which matches the path that seq327_seq_ later reads the
 							// value from. If these two were to diverge, a return could pass the
 							// filter yet yield its amount from a different node.
-							if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Section80G", "http://incometaxindiaefiling.gov.in/master"), deductionNode)))
+							if (!Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Section80G", "http://incometaxindiaefiling.gov.in/master"), deductionNode)))
 								break;
 							current = var2_filter.Current;
 							pos++;
 							return true;
 						case 3:
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 							var2_filter = null;
 							return false;
 					}
@@ -300,7 +300,7 @@ namespace XmlToDataSet {
 		
 			public void Dispose()
 			{
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 				var2_filter = null;
 			}
 		}
@@ -324,7 +324,7 @@ namespace XmlToDataSet {
 			return new Enumerator(this);
 		}
 
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			private object current;
 			private int pos;
@@ -377,15 +377,15 @@ namespace XmlToDataSet {
 								state = 3;
 								break;
 							}
-							Dalnezo.Mapforce.IMFNode scheduleNode = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current));
-							if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), scheduleNode)))
+							Altova.Mapforce.IMFNode scheduleNode = (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current));
+							if (!Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), scheduleNode)))
 								break;
 							current = var2_filter.Current;
 							pos++;
 							return true;
 						case 3:
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 							var2_filter = null;
 							return false;
 					}
@@ -395,7 +395,7 @@ namespace XmlToDataSet {
 		
 			public void Dispose()
 			{
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 				var2_filter = null;
 			}
 		}
@@ -418,7 +418,7 @@ namespace XmlToDataSet {
 			return new Enumerator(this);
 		}
 
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			private object current;
 			private int pos;
@@ -462,7 +462,7 @@ namespace XmlToDataSet {
 					switch (state)
 					{
 						case 1:
-							var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							state = 2;
 							break;
 						case 2:
@@ -471,14 +471,14 @@ namespace XmlToDataSet {
 								state = 3;
 								break;
 							}
-							if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+							if (!Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
 								break;
 							current = var2_filter_elements_qname.Current;
 							pos++;
 							return true;
 						case 3:
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 							var2_filter_elements_qname = null;
 							return false;
 					}
@@ -488,7 +488,7 @@ namespace XmlToDataSet {
 		
 			public void Dispose()
 			{
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 				var2_filter_elements_qname = null;
 			}
 		}
@@ -499,11 +499,11 @@ namespace XmlToDataSet {
 	/// </summary>
 	private class seq327_seq_ : System.Collections.IEnumerable
 	{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Types.QName var2_create_qname;
-		private Dalnezo.Mapforce.IMFNode var3_current;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Types.QName var2_create_qname;
+		private Altova.Mapforce.IMFNode var3_current;
 
-		public seq327_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+		public seq327_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_qname = var2_create_qname;
@@ -515,7 +515,7 @@ namespace XmlToDataSet {
 			return new Enumerator(this);
 		}
 
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			private object current;
 			private int pos;
@@ -564,21 +564,21 @@ namespace XmlToDataSet {
 							return true;
 						case 2:
 							state = 3;
-							current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+							current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 							pos++;
 							return true;
 						case 3:
 							state = 0;
-							Dalnezo.Mapforce.IMFNode scheduleNode = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current));
-							Dalnezo.Mapforce.IMFNode deductionNode = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), scheduleNode));
-							Dalnezo.Mapforce.IMFNode sectionNode = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Section80G", "http://incometaxindiaefiling.gov.in/master"), deductionNode));
+							Altova.Mapforce.IMFNode scheduleNode = (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current));
+							Altova.Mapforce.IMFNode deductionNode = (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), scheduleNode));
+							Altova.Mapforce.IMFNode sectionNode = (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Section80G", "http://incometaxindiaefiling.gov.in/master"), deductionNode));
 							// Same integer pipeline as the Section80E cell: the Section80G text is
 							// parsed as a decimal, truncated, passed through an unsigned 64-bit
 							// value and written out as a double string, so "2500.9" yields "2500".
 							// This step runs only for returns that seq324_filter let through,
 							// which guarantees a Section80G element exists under the first
 							// ScheduleVIA/DeductUndChapVIA.
-							current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(sectionNode)))))));
+							current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(sectionNode)))))));
 							pos++;
 							return true;
 					}
@@ -608,7 +608,7 @@ namespace XmlToDataSet {
 			return new Enumerator(this);
 		}
 
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			private object current;
 			private int pos;
@@ -661,19 +661,19 @@ namespace XmlToDataSet {
 								state = 3;
 								break;
 							}
-							Dalnezo.Mapforce.IMFNode scheduleNode = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current));
-							Dalnezo.Mapforce.IMFNode deductionNode = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), scheduleNode));
+							Altova.Mapforce.IMFNode scheduleNode = (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current));
+							Altova.Mapforce.IMFNode deductionNode = (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), scheduleNode));
 							// This test must stay on the same first-element path that seq331_seq_
 							// reads from. Otherwise an item could pass the filter here and then
 							// produce its amount from a different node.
-							if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Section80GG", "http://incometaxindiaefiling.gov.in/master"), deductionNode)))
+							if (!Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Section80GG", "http://incometaxindiaefiling.gov.in/master"), deductionNode)))
 								break;
 							current = var2_filter.Current;
 							pos++;
 							return true;
 						case 3:
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 							var2_filter = null;
 							return false;
 					}
@@ -683,7 +683,7 @@ namespace XmlToDataSet {
 		
 			public void Dispose()
 			{
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 				var2_filter = null;
 			}
 		}
@@ -702,7 +702,7 @@ namespace XmlToDataSet {
 			return new Enumerator(this);
 		}
 
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			private object current;
 			private int pos;
@@ -755,15 +755,15 @@ namespace XmlToDataSet {
 								state = 3;
 								break;
 							}
-							Dalnezo.Mapforce.IMFNode scheduleNode = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current));
-							if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), scheduleNode)))
+							Altova.Mapforce.IMFNode scheduleNode = (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current));
+							if (!Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), scheduleNode)))
 								break;
 							current = var2_filter.Current;
 							pos++;
 							return true;
 						case 3:
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 							var2_filter = null;
 							return false;
 					}
@@ -773,7 +773,7 @@ namespace XmlToDataSet {
 		
 			public void Dispose()
 			{
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 				var2_filter = null;
 			}
 		}
@@ -792,7 +792,7 @@ namespace XmlToDataSet {
 			return new Enumerator(this);
 		}
 
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			private object current;
 			private int pos;
@@ -836,7 +836,7 @@ namespace XmlToDataSet {
 					switch (state)
 					{
 						case 1:
-							var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							state = 2;
 							break;
 						case 2:
@@ -845,14 +845,14 @@ namespace XmlToDataSet {
 								state = 3;
 								break;
 							}
-							if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+							if (!Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
 								break;
 							current = var2_filter_elements_qname.Current;
 							pos++;
 							return true;
 						case 3:
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 							var2_filter_elements_qname = null;
 							return false;
 					}
@@ -862,7 +862,7 @@ namespace XmlToDataSet {
 		
 			public void Dispose()
 			{
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 				var2_filter_elements_qname = null;
 			}
 		}
@@ -873,11 +873,11 @@ namespace XmlToDataSet {
 	/// </summary>
 	private class seq331_seq_ : System.Collections.IEnumerable
 	{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Types.QName var2_create_qname;
-		private Dalnezo.Mapforce.IMFNode var3_current;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Types.QName var2_create_qname;
+		private Altova.Mapforce.IMFNode var3_current;
 
-		public seq331_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+		public seq331_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_qname = var2_create_qname;
@@ -889,7 +889,7 @@ namespace XmlToDataSet {
 			return new Enumerator(this);
 		}
 
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			private object current;
 			private int pos;
@@ -938,19 +938,19 @@ namespace XmlToDataSet {
 							return true;
 						case 2:
 							state = 3;
-							current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+							current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 							pos++;
 							return true;
 						case 3:
 							state = 0;
-							Dalnezo.Mapforce.IMFNode scheduleNode = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current));
-							Dalnezo.Mapforce.IMFNode deductionNode = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), scheduleNode));
-							Dalnezo.Mapforce.IMFNode sectionNode = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Section80GG", "http://incometaxindiaefiling.gov.in/master"), deductionNode));
+							Altova.Mapforce.IMFNode scheduleNode = (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current));
+							Altova.Mapforce.IMFNode deductionNode = (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), scheduleNode));
+							Altova.Mapforce.IMFNode sectionNode = (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Section80GG", "http://incometaxindiaefiling.gov.in/master"), deductionNode));
 							// Section80GG amount, using the same truncating decimal to unsigned to
 							// double conversion as the other sections. Inputs reach here only
 							// after seq328_filter confirmed a Section80GG element, so the lookup
 							// of the first matching element has something to read.
-							current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(sectionNode)))))));
+							current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(sectionNode)))))));
 							pos++;
 							return true;
 					}
@@ -979,7 +979,7 @@ namespace XmlToDataSet {
 			return new Enumerator(this);
 		}
 
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			private object current;
 			private int pos;
@@ -1032,18 +1032,18 @@ namespace XmlToDataSet {
 								state = 3;
 								break;
 							}
-							Dalnezo.Mapforce.IMFNode scheduleNode = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current));
-							Dalnezo.Mapforce.IMFNode deductionNode = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), scheduleNode));
+							Altova.Mapforce.IMFNode scheduleNode = (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current));
+							Altova.Mapforce.IMFNode deductionNode = (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), scheduleNode));
 							// Returns that lack Section80GGA are skipped here, so no cell for that
 							// section is produced from them.
-							if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Section80GGA", "http://incometaxindiaefiling.gov.in/master"), deductionNode)))
+							if (!Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Section80GGA", "http://incometaxindiaefiling.gov.in/master"), deductionNode)))
 								break;
 							current = var2_filter.Current;
 							pos++;
 							return true;
 						case 3:
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 							var2_filter = null;
 							return false;
 					}
@@ -1053,7 +1053,7 @@ namespace XmlToDataSet {
 		
 			public void Dispose()
 			{
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 				var2_filter = null;
 			}
 		}
@@ -1076,7 +1076,7 @@ namespace XmlToDataSet {
 			return new Enumerator(this);
 		}
 
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			private object current;
 			private int pos;
@@ -1129,15 +1129,15 @@ namespace XmlToDataSet {
 								state = 3;
 								break;
 							}
-							Dalnezo.Mapforce.IMFNode scheduleNode = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current));
-							if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), scheduleNode)))
+							Altova.Mapforce.IMFNode scheduleNode = (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current));
+							if (!Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), scheduleNode)))
 								break;
 							current = var2_filter.Current;
 							pos++;
 							return true;
 						case 3:
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 							var2_filter = null;
 							return false;
 					}
@@ -1147,7 +1147,7 @@ namespace XmlToDataSet {
 		
 			public void Dispose()
 			{
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 				var2_filter = null;
 			}
 		}

@@ -1,5 +1,5 @@
 namespace XmlToDataSet {
-    public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider {
+    public partial class MappingMapToExcel_file_3 : Altova.TraceProvider {
         private partial class seq334_filter : System.Collections.IEnumerable {
             /// <summary>
             /// Each call returns a new enumerator that starts in state 1, so every pass re-reads
@@ -8,7 +8,7 @@ namespace XmlToDataSet {
             public System.Collections.IEnumerator GetEnumerator() {
                 return new MappingMapToExcel_file_3.seq334_filter.Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
                 private object current;
                 private int pos;
                 private MappingMapToExcel_file_3.seq334_filter closure;
@@ -53,13 +53,13 @@ namespace XmlToDataSet {
                             // nodes are ignored. ITR3 uses the ITR3 namespace while the schedule
                             // elements under it use the master namespace, so each name carries its
                             // own namespace URI.
-                            var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                            var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                             break;
                         case 2:
                             while (var2_filter_elements_qname.MoveNext()) {
                                 // Presence is tested before yielding, so later steps that read
                                 // ScheduleVIA through First always find at least one element.
-                                if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
+                                if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
                                     current = var2_filter_elements_qname.Current;
                                     // pos counts yielded items, so Position is 0 before the first
                                     // match and 1 after it.
@@ -74,7 +74,7 @@ namespace XmlToDataSet {
                             break;
                         case 3:
                             state = 0;
-                            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                            Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                             var2_filter_elements_qname = null;
                             return false;
                         }
@@ -86,7 +86,7 @@ namespace XmlToDataSet {
                 /// enumerator. After the end the field is already null.
                 /// </summary>
                 public void Dispose() {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                     var2_filter_elements_qname = null;
                 }
             }
@@ -97,10 +97,10 @@ namespace XmlToDataSet {
         /// value "n", then the Section80GGA amount as text.
         /// </summary>
         private class seq335_seq_ : System.Collections.IEnumerable {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Types.QName var2_create_qname;
-            private Dalnezo.Mapforce.IMFNode var3_current;
-            public seq335_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Types.QName var2_create_qname;
+            private Altova.Mapforce.IMFNode var3_current;
+            public seq335_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_qname = var2_create_qname;
                 this.var3_current = var3_current;
@@ -108,7 +108,7 @@ namespace XmlToDataSet {
             public System.Collections.IEnumerator GetEnumerator() {
                 return new MappingMapToExcel_file_3.seq335_seq_.Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
                 private object current;
                 private int pos;
                 private MappingMapToExcel_file_3.seq335_seq_ closure;
@@ -147,7 +147,7 @@ namespace XmlToDataSet {
                         break;
                     case 2:
                         // A new attribute is built on each pass rather than shared between passes.
-                        current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+                        current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
                         state = 3;
                         break;
                     case 3:
@@ -160,7 +160,7 @@ namespace XmlToDataSet {
                         // so the amount is expected to be non-negative and within the 64-bit
                         // unsigned range. This work runs only on the third MoveNext, so a
                         // malformed amount surfaces on that call, not when the sequence is built.
-                        current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Section80GGA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
+                        current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Section80GGA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
                         state = 0;
                         break;
                     default:
@@ -190,7 +190,7 @@ namespace XmlToDataSet {
             public System.Collections.IEnumerator GetEnumerator() {
                 return new MappingMapToExcel_file_3.seq336_filter.Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
                 private object current;
                 private int pos;
                 private MappingMapToExcel_file_3.seq336_filter closure;
@@ -229,7 +229,7 @@ namespace XmlToDataSet {
                                 // first ScheduleVIA and the first DeductUndChapVIA are examined. A
                                 // Section80GGC under a second occurrence does not qualify the
                                 // return.
-                                if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Section80GGC", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))) {
+                                if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Section80GGC", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current))))))) {
                                     current = var2_filter.Current;
                                     pos++;
                                     return true;
@@ -241,7 +241,7 @@ namespace XmlToDataSet {
                             state = 0;
                             // Disposing here closes the whole chain, since each filter disposes
                             // its own inner enumerator when it ends.
-                            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                            Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                             var2_filter = null;
                             return false;
                         }
@@ -249,7 +249,7 @@ namespace XmlToDataSet {
                     return false;
                 }
                 public void Dispose() {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                     var2_filter = null;
                 }
             }
@@ -267,7 +267,7 @@ namespace XmlToDataSet {
             public System.Collections.IEnumerator GetEnumerator() {
                 return new MappingMapToExcel_file_3.seq337_filter.Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
                 private object current;
                 private int pos;
                 private MappingMapToExcel_file_3.seq337_filter closure;
@@ -301,7 +301,7 @@ namespace XmlToDataSet {
                             while (var2_filter.MoveNext()) {
                                 // First is applied to ScheduleVIA, which seq338_filter has already
                                 // shown to be present on every return it yields.
-                                if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))) {
+                                if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current))))) {
                                     current = var2_filter.Current;
                                     pos++;
                                     return true;
@@ -311,7 +311,7 @@ namespace XmlToDataSet {
                             break;
                         case 3:
                             state = 0;
-                            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                            Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                             var2_filter = null;
                             return false;
                         }
@@ -319,7 +319,7 @@ namespace XmlToDataSet {
                     return false;
                 }
                 public void Dispose() {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                     var2_filter = null;
                 }
             }
@@ -336,7 +336,7 @@ namespace XmlToDataSet {
             public System.Collections.IEnumerator GetEnumerator() {
                 return new MappingMapToExcel_file_3.seq338_filter.Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
                 private object current;
                 private int pos;
                 private MappingMapToExcel_file_3.seq338_filter closure;
@@ -366,11 +366,11 @@ namespace XmlToDataSet {
                             state = 2;
                             // Only the first input node is read, and further input nodes are
                             // ignored.
-                            var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                            var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                             break;
                         case 2:
                             while (var2_filter_elements_qname.MoveNext()) {
-                                if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
+                                if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
                                     current = var2_filter_elements_qname.Current;
                                     pos++;
                                     return true;
@@ -380,7 +380,7 @@ namespace XmlToDataSet {
                             break;
                         case 3:
                             state = 0;
-                            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                            Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                             var2_filter_elements_qname = null;
                             return false;
                         }
@@ -388,7 +388,7 @@ namespace XmlToDataSet {
                     return false;
                 }
                 public void Dispose() {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                     var2_filter_elements_qname = null;
                 }
             }
@@ -399,10 +399,10 @@ namespace XmlToDataSet {
         /// exists.
         /// </summary>
         private class seq339_seq_ : System.Collections.IEnumerable {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Types.QName var2_create_qname;
-            private Dalnezo.Mapforce.IMFNode var3_current;
-            public seq339_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Types.QName var2_create_qname;
+            private Altova.Mapforce.IMFNode var3_current;
+            public seq339_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_qname = var2_create_qname;
                 this.var3_current = var3_current;
@@ -410,7 +410,7 @@ namespace XmlToDataSet {
             public System.Collections.IEnumerator GetEnumerator() {
                 return new MappingMapToExcel_file_3.seq339_seq_.Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
                 private object current;
                 private int pos;
                 private MappingMapToExcel_file_3.seq339_seq_ closure;
@@ -440,14 +440,14 @@ namespace XmlToDataSet {
                         state = 2;
                         break;
                     case 2:
-                        current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+                        current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
                         state = 3;
                         break;
                     case 3:
                         // Same parsing as the Section80GGA value: a decimal is cut to a whole
                         // number, so "2400.9" comes out as 2400. The value must fit an unsigned
                         // long, and a malformed amount surfaces on this third MoveNext.
-                        current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Section80GGC", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
+                        current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Section80GGC", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
                         state = 0;
                         break;
                     default:
@@ -473,7 +473,7 @@ namespace XmlToDataSet {
             public System.Collections.IEnumerator GetEnumerator() {
                 return new MappingMapToExcel_file_3.seq340_filter.Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
                 private object current;
                 private int pos;
                 private MappingMapToExcel_file_3.seq340_filter closure;
@@ -510,7 +510,7 @@ namespace XmlToDataSet {
                                 // Both First calls find an element because seq341_filter has
                                 // already required DeductUndChapVIA. A Section80U under a second
                                 // ScheduleVIA or DeductUndChapVIA does not count.
-                                if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Section80U", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))) {
+                                if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Section80U", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current))))))) {
                                     current = var2_filter.Current;
                                     pos++;
                                     return true;
@@ -520,7 +520,7 @@ namespace XmlToDataSet {
                             break;
                         case 3:
                             state = 0;
-                            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                            Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                             var2_filter = null;
                             return false;
                         }
@@ -528,7 +528,7 @@ namespace XmlToDataSet {
                     return false;
                 }
                 public void Dispose() {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                     var2_filter = null;
                 }
             }
@@ -544,7 +544,7 @@ namespace XmlToDataSet {
             public System.Collections.IEnumerator GetEnumerator() {
                 return new MappingMapToExcel_file_3.seq341_filter.Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
                 private object current;
                 private int pos;
                 private MappingMapToExcel_file_3.seq341_filter closure;
@@ -578,7 +578,7 @@ namespace XmlToDataSet {
                             while (var2_filter.MoveNext()) {
                                 // ScheduleVIA is known to exist here because seq342_filter yields
                                 // only returns that hold it.
-                                if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))) {
+                                if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current))))) {
                                     current = var2_filter.Current;
                                     pos++;
                                     return true;
@@ -588,7 +588,7 @@ namespace XmlToDataSet {
                             break;
                         case 3:
                             state = 0;
-                            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                            Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                             var2_filter = null;
                             return false;
                         }
@@ -596,7 +596,7 @@ namespace XmlToDataSet {
                     return false;
                 }
                 public void Dispose() {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                     var2_filter = null;
                 }
             }
@@ -612,7 +612,7 @@ namespace XmlToDataSet {
             public System.Collections.IEnumerator GetEnumerator() {
                 return new MappingMapToExcel_file_3.seq342_filter.Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
                 private object current;
                 private int pos;
                 private MappingMapToExcel_file_3.seq342_filter closure;
@@ -641,11 +641,11 @@ namespace XmlToDataSet {
                         case 1:
                             state = 2;
                             // Only the first input node is searched for ITR3 children.
-                            var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                            var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                             break;
                         case 2:
                             while (var2_filter_elements_qname.MoveNext()) {
-                                if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
+                                if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
                                     current = var2_filter_elements_qname.Current;
                                     pos++;
                                     return true;
@@ -655,7 +655,7 @@ namespace XmlToDataSet {
                             break;
                         case 3:
                             state = 0;
-                            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                            Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                             var2_filter_elements_qname = null;
                             return false;
                         }
@@ -663,7 +663,7 @@ namespace XmlToDataSet {
                     return false;
                 }
                 public void Dispose() {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                     var2_filter_elements_qname = null;
                 }
             }
@@ -674,10 +674,10 @@ namespace XmlToDataSet {
         /// Section80U, which the seq340_filter chain ensures.
         /// </summary>
         private class seq343_seq_ : System.Collections.IEnumerable {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Types.QName var2_create_qname;
-            private Dalnezo.Mapforce.IMFNode var3_current;
-            public seq343_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Types.QName var2_create_qname;
+            private Altova.Mapforce.IMFNode var3_current;
+            public seq343_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_qname = var2_create_qname;
                 this.var3_current = var3_current;
@@ -685,7 +685,7 @@ namespace XmlToDataSet {
             public System.Collections.IEnumerator GetEnumerator() {
                 return new MappingMapToExcel_file_3.seq343_seq_.Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
                 private object current;
                 private int pos;
                 private MappingMapToExcel_file_3.seq343_seq_ closure;
@@ -715,14 +715,14 @@ namespace XmlToDataSet {
                         state = 2;
                         break;
                     case 2:
-                        current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+                        current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
                         state = 3;
                         break;
                     case 3:
                         // A decimal amount is cut to a whole number before conversion to a double
                         // string, so "75000.5" comes out as 75000. It must fit the unsigned long
                         // range, and parse problems appear on this third MoveNext call.
-                        current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Section80U", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
+                        current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Section80U", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
                         state = 0;
                         break;
                     default:
@@ -750,7 +750,7 @@ namespace XmlToDataSet {
             public System.Collections.IEnumerator GetEnumerator() {
                 return new MappingMapToExcel_file_3.seq344_filter.Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
                 private object current;
                 private int pos;
                 private MappingMapToExcel_file_3.seq344_filter closure;
@@ -787,7 +787,7 @@ namespace XmlToDataSet {
                                 // Both First calls find an element because seq345_filter has
                                 // already required ScheduleVIA and DeductUndChapVIA. Only those
                                 // first occurrences are examined for Section80RRB.
-                                if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Section80RRB", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))) {
+                                if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Section80RRB", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current))))))) {
                                     current = var2_filter.Current;
                                     pos++;
                                     return true;
@@ -799,7 +799,7 @@ namespace XmlToDataSet {
                             state = 0;
                             // Ending this filter disposes the chain beneath it, since each level
                             // disposes its own inner enumerator when exhausted.
-                            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                            Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                             var2_filter = null;
                             return false;
                         }
@@ -807,7 +807,7 @@ namespace XmlToDataSet {
                     return false;
                 }
                 public void Dispose() {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                     var2_filter = null;
                 }
             }
@@ -824,7 +824,7 @@ namespace XmlToDataSet {
             public System.Collections.IEnumerator GetEnumerator() {
                 return new MappingMapToExcel_file_3.seq345_filter.Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
                 private object current;
                 private int pos;
                 private MappingMapToExcel_file_3.seq345_filter closure;
@@ -860,7 +860,7 @@ namespace XmlToDataSet {
                             while (var2_filter.MoveNext()) {
                                 // First on ScheduleVIA relies on the inner filter yielding only
                                 // returns that have ScheduleVIA.
-                                if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))) {
+                                if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current))))) {
                                     current = var2_filter.Current;
                                     pos++;
                                     return true;
@@ -870,7 +870,7 @@ namespace XmlToDataSet {
                             break;
                         case 3:
                             state = 0;
-                            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                            Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                             var2_filter = null;
                             return false;
                         }
@@ -878,7 +878,7 @@ namespace XmlToDataSet {
                     return false;
                 }
                 public void Dispose() {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                     var2_filter = null;
                 }
             }

@@ -1,6 +1,6 @@
-using Dalnezo;
-using Dalnezo.Mapforce;
-using Dalnezo.Types;
+using Altova;
+using Altova.Mapforce;
+using Altova.Types;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
@@ -8,7 +8,7 @@ using System.Linq.Expressions;
 using System.Web;
 using System.Xml.Xsl;
 using XmlToDataSet;
-using Functions = Dalnezo.Functions;
+using Functions = Altova.Functions;
 
 namespace XmlToDataSet
 {

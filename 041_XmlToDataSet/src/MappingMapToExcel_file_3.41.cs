@@ -5,9 +5,9 @@ namespace XmlToDataSet {
 	using System.Xml.Schema;
 	using System.Xml.Serialization;
 	
-	public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider {
+	public partial class MappingMapToExcel_file_3 : Altova.TraceProvider {
 		partial class seq393_seq_ : IEnumerable {
-			partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			partial class Enumerator : Altova.Mapforce.IMFEnumerator {
 				/// <summary>
 				/// Each sequence enumerator is a small state machine: state 1 is the first item, 0
 				/// is finished, and pos counts the items yielded so far.
@@ -28,7 +28,7 @@ namespace XmlToDataSet {
 						state = 3;
 					// A new attribute is created on every enumeration, while the node passed in by
 					// the caller is reused as it is.
-					current  =  Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n")); pos++;
+					current  =  Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n")); pos++;
 						return true;
 		
 					case 3:
@@ -40,7 +40,7 @@ namespace XmlToDataSet {
 					// into a string, so fractional parts are dropped. A value of 12345.67 comes
 					// out as 12345, and a negative total cannot pass through the unsigned step
 					// unchanged.
-					current  =  Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TotEligibleDon100PercentApprReqd", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Don100PercentApprReqd", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule80G", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
+					current  =  Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TotEligibleDon100PercentApprReqd", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Don100PercentApprReqd", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule80G", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
 						pos++;
 						return true;
 		
@@ -61,7 +61,7 @@ namespace XmlToDataSet {
 				this.var1_filter_elements_qname = var1_filter_elements_qname;
 			}
 			public IEnumerator GetEnumerator() { return new seq394_filter.Enumerator(this); }
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			class Enumerator : Altova.Mapforce.IMFEnumerator {
 				/// <summary>
 				/// Reset sets state to 0, which is the finished state, so a reset enumerator yields
 				/// nothing. A new enumerator from GetEnumerator is needed to walk the sequence
@@ -88,7 +88,7 @@ namespace XmlToDataSet {
 							// Don50PercentApprReqd child. A return that has the schedule but not
 							// this block is skipped, and the donation cells are never produced for
 							// it.
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Don50PercentApprReqd", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule80G", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))) {
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Don50PercentApprReqd", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule80G", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current))))) {
 								current = var2_filter.Current; pos++;
 								return true;
 							}
@@ -101,14 +101,14 @@ namespace XmlToDataSet {
 					if (state != 3)
 						return false;
 					state = 0;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 					return false;
 				}
 				/// <summary>
 				/// Safe to call after the normal end of the walk, since the field is nulled both
 				/// here and when the sequence is exhausted.
 				/// </summary>
-				public void Dispose() { Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null; }
+				public void Dispose() { Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null; }
 			}
 		}
 		/// <summary>
@@ -120,7 +120,7 @@ namespace XmlToDataSet {
 				this.var1_filter_elements_qname = var1_filter_elements_qname;
 			}
 			public IEnumerator GetEnumerator() { return new seq395_filter.Enumerator(this); }
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			class Enumerator : Altova.Mapforce.IMFEnumerator {
 				public void Reset() { state = 0; pos = 0;}
 				public int Position { get { return pos; } }
 				public object Current { get { return current; } }
@@ -137,14 +137,14 @@ namespace XmlToDataSet {
 						// Only the first node of the input is searched, and only for its direct
 						// ITR3 children. Any later input nodes are ignored, and an empty input
 						// yields nothing here.
-						var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+						var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 					}
 					if (state == 2) {
 						while (var2_filter_elements_qname.MoveNext()) {
 							// Drops ITR3 nodes that have no Schedule80G, so the outer filter can
 							// take First of that schedule without getting an empty result on the
 							// returns this one passes.
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule80G", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule80G", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
 								current = var2_filter_elements_qname.Current; pos++;
 								return true;
 							}
@@ -156,26 +156,26 @@ namespace XmlToDataSet {
 					// Falls through to state 0 so that repeated MoveNext calls after the end keep
 					// returning false.
 					state = 0;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 					return false;
 				}
-				public void Dispose() { Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;}
+				public void Dispose() { Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;}
 			}
 		}
 		/// <summary>
 		/// Yields the cell for the total of donations in the 50 percent, approval-required block.
 		/// </summary>
 		class seq396_seq_ : IEnumerable {
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Types.QName var2_create_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
-			public seq396_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Types.QName var2_create_qname;
+			Altova.Mapforce.IMFNode var3_current;
+			public seq396_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
 			}
 			public IEnumerator GetEnumerator() { return new seq396_seq_.Enumerator(this); }
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			class Enumerator : Altova.Mapforce.IMFEnumerator {
 				public void Reset() { state = 0; pos = 0;}
 				public int Position { get { return pos; } }
 				public object Current { get { return current; } }
@@ -197,7 +197,7 @@ namespace XmlToDataSet {
 		
 					case 2:
 						state = 3;
-					current  =  Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n")); pos++;
+					current  =  Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n")); pos++;
 						return true;
 		
 					case 3:
@@ -205,7 +205,7 @@ namespace XmlToDataSet {
 					// Same conversion chain as the other total cells, here for
 					// TotDon50PercentApprReqd. A text of 5000.9 becomes 5000, because the integer
 					// step truncates before the double is formed.
-					current  =  Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TotDon50PercentApprReqd", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Don50PercentApprReqd", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule80G", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
+					current  =  Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TotDon50PercentApprReqd", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Don50PercentApprReqd", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule80G", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
 						pos++;
 						return true;
 		
@@ -225,7 +225,7 @@ namespace XmlToDataSet {
 				this.var1_filter_elements_qname = var1_filter_elements_qname;
 			}
 			public IEnumerator GetEnumerator() { return new seq397_filter.Enumerator(this); }
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			class Enumerator : Altova.Mapforce.IMFEnumerator {
 				public void Reset() { state = 0; pos = 0;}
 				public int Position { get { return pos; } }
 				public object Current { get { return current; } }
@@ -246,7 +246,7 @@ namespace XmlToDataSet {
 							// Same test as seq394_filter over its own copy of seq398_filter. Each
 							// filter keeps separate enumerator state, so the two donation blocks
 							// can be walked on their own without sharing a position.
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Don50PercentApprReqd", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule80G", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))) {
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Don50PercentApprReqd", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule80G", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current))))) {
 								current = var2_filter.Current; pos++;
 								return true;
 							}
@@ -256,10 +256,10 @@ namespace XmlToDataSet {
 					if (state != 3)
 						return false;
 					state = 0;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 					return false;
 				}
-				public void Dispose() { Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null; }
+				public void Dispose() { Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null; }
 			}
 		}
 		/// <summary>
@@ -271,7 +271,7 @@ namespace XmlToDataSet {
 				this.var1_filter_elements_qname = var1_filter_elements_qname;
 			}
 			public IEnumerator GetEnumerator() { return new seq398_filter.Enumerator(this); }
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			class Enumerator : Altova.Mapforce.IMFEnumerator {
 				public void Reset() { state = 0; pos = 0;}
 				public int Position { get { return pos; } }
 				public object Current { get { return current; } }
@@ -288,11 +288,11 @@ namespace XmlToDataSet {
 						// Mirrors seq395_filter: it looks for ITR3 children of the first input
 						// node only, in the ITR3 namespace, while the schedule names below are in
 						// the master namespace.
-						var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+						var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 					}
 					if (state == 2) {
 						while (var2_filter_elements_qname.MoveNext()) {
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule80G", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule80G", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
 								current = var2_filter_elements_qname.Current; pos++;
 								return true;
 							}
@@ -302,26 +302,26 @@ namespace XmlToDataSet {
 					if (state != 3)
 						return false;
 					state = 0;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 					return false;
 				}
-				public void Dispose() { Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;}
+				public void Dispose() { Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;}
 			}
 		}
 		/// <summary>
 		/// Yields the eligible-total cell for the 50 percent, approval-required block.
 		/// </summary>
 		class seq399_seq_ : IEnumerable {
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Types.QName var2_create_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
-			public seq399_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Types.QName var2_create_qname;
+			Altova.Mapforce.IMFNode var3_current;
+			public seq399_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
 			}
 			public IEnumerator GetEnumerator() { return new seq399_seq_.Enumerator(this); }
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			class Enumerator : Altova.Mapforce.IMFEnumerator {
 				public void Reset() { state = 0; pos = 0;}
 				public int Position { get { return pos; } }
 				public object Current { get { return current; } }
@@ -342,7 +342,7 @@ namespace XmlToDataSet {
 		
 					case 2:
 						state = 3;
-					current  =  Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n")); pos++;
+					current  =  Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n")); pos++;
 						return true;
 		
 					case 3:
@@ -350,7 +350,7 @@ namespace XmlToDataSet {
 					// Same path and conversion as the cell above but for
 					// TotEligibleDon50PercentApprReqd. Only the first Schedule80G and the first
 					// Don50PercentApprReqd are read, so any later siblings never reach this cell.
-					current  =  Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TotEligibleDon50PercentApprReqd", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Don50PercentApprReqd", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule80G", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
+					current  =  Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TotEligibleDon50PercentApprReqd", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Don50PercentApprReqd", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule80G", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
 						pos++;
 						return true;
 		
@@ -366,17 +366,17 @@ namespace XmlToDataSet {
 		/// caller, a header row, then the data rows.
 		/// </summary>
 		class seq400_seq_ : IEnumerable {
-			Dalnezo.Types.QName var1_create_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_element_qname;
-			Dalnezo.Types.QName var3_create_qname;
-			Dalnezo.Types.QName var4_create_qname;
-			Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
+			Altova.Types.QName var1_create_qname;
+			Altova.Mapforce.IMFNode var2_create_element_qname;
+			Altova.Types.QName var3_create_qname;
+			Altova.Types.QName var4_create_qname;
+			Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			Altova.Mapforce.IMFNode var8_create_attribute_qname;
+			Altova.Mapforce.IMFNode var9_create_attribute_qname;
 			IEnumerable var10_filter_elements_qname;
-			public seq400_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_element_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Types.QName var4_create_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, IEnumerable var10_filter_elements_qname) {
+			public seq400_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_element_qname, Altova.Types.QName var3_create_qname, Altova.Types.QName var4_create_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, IEnumerable var10_filter_elements_qname) {
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_element_qname = var2_create_element_qname;
 				this.var3_create_qname = var3_create_qname;
@@ -389,7 +389,7 @@ namespace XmlToDataSet {
 				this.var10_filter_elements_qname = var10_filter_elements_qname;
 			}
 			public IEnumerator GetEnumerator() { return new seq400_seq_.Enumerator(this); }
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			class Enumerator : Altova.Mapforce.IMFEnumerator {
 				public void Reset() { state = 0; pos = 0;}
 				public int Position { get { return pos; } }
 				public object Current { get { return current; } }
@@ -405,7 +405,7 @@ namespace XmlToDataSet {
 					case 1:
 						state = 2;
 					// The sheet name attribute is produced first, ahead of any child element.
-					current  =  Dalnezo.Functions.Core.CreateAttribute(closure.var1_create_qname, Dalnezo.Functions.Core.Box("Bank")); pos++;
+					current  =  Altova.Functions.Core.CreateAttribute(closure.var1_create_qname, Altova.Functions.Core.Box("Bank")); pos++;
 						return true;
 		
 					case 2:
@@ -418,7 +418,7 @@ namespace XmlToDataSet {
 					// Header row, built before the data row so the column titles come first. It
 					// uses the same row name as step 4, and the attribute nodes it gets are also
 					// passed to the join.
-					current  =  Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq401_seq_(closure.var4_create_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname)); pos++;
+					current  =  Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq401_seq_(closure.var4_create_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname)); pos++;
 						return true;
 		
 					case 4:
@@ -428,7 +428,7 @@ namespace XmlToDataSet {
 					// join receives the fifth and sixth attribute arguments in swapped order
 					// compared with the header row in step 3, and that order has to match what
 					// seq406_join expects.
-					current  =  Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq406_join(closure.var10_filter_elements_qname, closure.var4_create_qname, closure.var6_create_attribute_qname, closure.var5_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname)); pos++;
+					current  =  Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq406_join(closure.var10_filter_elements_qname, closure.var4_create_qname, closure.var6_create_attribute_qname, closure.var5_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname)); pos++;
 						return true;
 		
 					default:
@@ -443,13 +443,13 @@ namespace XmlToDataSet {
 		/// second attribute, and the order here fixes the column order.
 		/// </summary>
 		class seq401_seq_ : IEnumerable {
-			Dalnezo.Types.QName var1_create_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			public seq401_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname) {
+			Altova.Types.QName var1_create_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var3_create_attribute_qname;
+			Altova.Mapforce.IMFNode var4_create_attribute_qname;
+			Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			public seq401_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname) {
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 				this.var3_create_attribute_qname = var3_create_attribute_qname;
@@ -458,7 +458,7 @@ namespace XmlToDataSet {
 				this.var6_create_attribute_qname = var6_create_attribute_qname;
 			}
 			public IEnumerator GetEnumerator() { return new seq401_seq_.Enumerator(this); }
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			class Enumerator : Altova.Mapforce.IMFEnumerator {
 				public void Reset() { state = 0; pos = 0;}
 				public int Position { get { return pos; } }
 				public object Current { get { return current; } }
@@ -475,22 +475,22 @@ namespace XmlToDataSet {
 						state = 2;
 					// The column order is account number, ECS flag, MICR code and account type,
 					// matching seq402 through seq405.
-					current  =  Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq402_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname)); pos++;
+					current  =  Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq402_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname)); pos++;
 						return true;
 		
 					case 2:
 						state = 3;
-					current  =  Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq403_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname)); pos++;
+					current  =  Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq403_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname)); pos++;
 						return true;
 		
 					case 3:
 						state = 4;
-					current  =  Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq404_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname)); pos++;
+					current  =  Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq404_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname)); pos++;
 						return true;
 		
 					case 4:
 						state = 0;
-					current  =  Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq405_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname)); pos++;
+					current  =  Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq405_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname)); pos++;
 						return true;
 		
 					default:
@@ -504,14 +504,14 @@ namespace XmlToDataSet {
 		/// A header cell: two attribute nodes followed by the literal column title as text content.
 		/// </summary>
 		class seq402_seq_ : IEnumerable {
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq402_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq402_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
 			public IEnumerator GetEnumerator() { return new seq402_seq_.Enumerator(this); }
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			class Enumerator : Altova.Mapforce.IMFEnumerator {
 				public void Reset() { state = 0; pos = 0;}
 				public int Position { get { return pos; } }
 				public object Current { get { return current; } }
@@ -552,14 +552,14 @@ namespace XmlToDataSet {
 		/// Header cell for the ECS column.
 		/// </summary>
 		class seq403_seq_ : IEnumerable {
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq403_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq403_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
 			public IEnumerator GetEnumerator() { return new seq403_seq_.Enumerator(this); }
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			class Enumerator : Altova.Mapforce.IMFEnumerator {
 				public void Reset() { state = 0; pos = 0;}
 				public int Position { get { return pos; } }
 				public object Current { get { return current; } }
@@ -598,14 +598,14 @@ namespace XmlToDataSet {
 		/// Header cell for the MICR column.
 		/// </summary>
 		class seq404_seq_ : IEnumerable {
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq404_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq404_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
 			public IEnumerator GetEnumerator() { return new seq404_seq_.Enumerator(this); }
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			class Enumerator : Altova.Mapforce.IMFEnumerator {
 				public void Reset() { state = 0; pos = 0;}
 				public int Position { get { return pos; } }
 				public object Current { get { return current; } }
@@ -644,14 +644,14 @@ namespace XmlToDataSet {
 		/// Header cell for the account type column.
 		/// </summary>
 		class seq405_seq_ : IEnumerable {
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq405_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq405_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
 			public IEnumerator GetEnumerator() { return new seq405_seq_.Enumerator(this); }
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			class Enumerator : Altova.Mapforce.IMFEnumerator {
 				public void Reset() { state = 0; pos = 0;}
 				public int Position { get { return pos; } }
 				public object Current { get { return current; } }

@@ -2,11 +2,11 @@ using System.Collections;
 using System.Collections.Generic;
 namespace XmlToDataSet
 {
-public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
+public partial class MappingMapToExcel_file_3 : Altova.TraceProvider
 { 
      private partial class seq426_seq_ : IEnumerable
      {
-          private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+          private partial class Enumerator : Altova.Mapforce.IMFEnumerator
           {
                public bool MoveNext()
                {
@@ -32,7 +32,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
                               // StateCode is copied as plain node text with no numeric conversion,
                               // unlike PinCode. Only the first AddressDetail child and its first
                               // StateCode child are read.
-                              current = Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("StateCode", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))));
+                              current = Altova.CoreTypes.NodeToString(((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("StateCode", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))));
                               pos++;
                               return true;
 
@@ -55,10 +55,10 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
           /// <summary>
           /// These attribute nodes are built by the caller and emitted as they are, in field order.
           /// </summary>
-          private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-          private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-          private Dalnezo.Mapforce.IMFNode var3_current;
-          public seq427_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+          private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+          private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+          private Altova.Mapforce.IMFNode var3_current;
+          public seq427_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
           {
                this.var1_create_attribute_qname = var1_create_attribute_qname;
                this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -68,7 +68,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
           {
                return new Enumerator(this);
           }
-          private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+          private class Enumerator : Altova.Mapforce.IMFEnumerator
           {
                private object current;
                /// <summary>
@@ -125,7 +125,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
                               // back to decimal and text, so the cell holds a whole-number string,
                               // e.g. "560001" stays "560001". The element text must parse as a
                               // decimal for this chain to produce a value.
-                              current = Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PinCode", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))))));
+                              current = Altova.CoreTypes.DecimalToString(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PinCode", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))))));
                               pos++;
                               return true;
 
@@ -145,14 +145,14 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
      /// </summary>
      private class seq428_seq_ : IEnumerable
      {
-          private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+          private Altova.Mapforce.IMFNode var1_create_attribute_qname;
           /// <summary>
           /// The QName is kept rather than an attribute node because the attribute is built inside
           /// MoveNext on each enumeration.
           /// </summary>
-          private Dalnezo.Types.QName var2_create_qname;
-          private Dalnezo.Mapforce.IMFNode var3_current;
-          public seq428_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+          private Altova.Types.QName var2_create_qname;
+          private Altova.Mapforce.IMFNode var3_current;
+          public seq428_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
           {
                this.var1_create_attribute_qname = var1_create_attribute_qname;
                this.var2_create_qname = var2_create_qname;
@@ -162,7 +162,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
           {
                return new Enumerator(this);
           }
-          private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+          private class Enumerator : Altova.Mapforce.IMFEnumerator
           {
                private object current;
                private int pos;
@@ -202,7 +202,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
                               // attribute itself, with the literal value "n", from the QName it
                               // was given. It is emitted before the text, so the attribute always
                               // precedes the amount value.
-                              current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+                              current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
                               pos++;
                               return true;
 
@@ -212,7 +212,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
                               // ulong steps, then widened to double before the string is made, so
                               // the cell text comes from the double form, not the decimal form.
                               // The element text must parse as a decimal.
-                              current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DonationAmt", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
+                              current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DonationAmt", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
                               pos++;
                               return true;
 
@@ -231,10 +231,10 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
      /// </summary>
      private class seq429_seq_ : IEnumerable
      {
-          private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-          private Dalnezo.Types.QName var2_create_qname;
-          private Dalnezo.Mapforce.IMFNode var3_current;
-          public seq429_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+          private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+          private Altova.Types.QName var2_create_qname;
+          private Altova.Mapforce.IMFNode var3_current;
+          public seq429_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
           {
                this.var1_create_attribute_qname = var1_create_attribute_qname;
                this.var2_create_qname = var2_create_qname;
@@ -244,7 +244,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
           {
                return new Enumerator(this);
           }
-          private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+          private class Enumerator : Altova.Mapforce.IMFEnumerator
           {
                private object current;
                private int pos;
@@ -282,7 +282,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
                               state = 3;
                               // This builds the same "n" attribute as the DonationAmt cell, so
                               // both amount cells carry matching attributes.
-                              current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+                              current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
                               pos++;
                               return true;
 
@@ -292,7 +292,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
                               // EligibleDonationAmt, so both amount columns are formatted the same
                               // way. Changing one chain without the other makes the two columns
                               // render differently.
-                              current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("EligibleDonationAmt", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
+                              current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("EligibleDonationAmt", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
                               pos++;
                               return true;
 
@@ -321,7 +321,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
           {
                return new Enumerator(this);
           }
-          private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+          private class Enumerator : Altova.Mapforce.IMFEnumerator
           {
                private object current;
                private int pos;
@@ -366,7 +366,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
                                         // A node passes only if the first Schedule80G child has at
                                         // least one Don50PercentNoApprReqd child. Later
                                         // Schedule80G siblings are never examined.
-                                        if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Don50PercentNoApprReqd", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule80G", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)(var2_filter.Current)))))))))
+                                        if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Don50PercentNoApprReqd", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule80G", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)(var2_filter.Current)))))))))
                                         {
                                              current = var2_filter.Current;
                                              pos++;
@@ -380,7 +380,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
                                    state = 0;
                                    // Once the inner filter is exhausted it is released here. The
                                    // field is cleared so that Dispose does not repeat the release.
-                                   Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                                   Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                                    var2_filter = null;
                                    return false;
 
@@ -393,7 +393,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
                {
                     // This covers early abandonment: if enumeration stops before cleanup runs, the
                     // inner filter is released here instead.
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                     var2_filter = null;
                }
           }
@@ -413,7 +413,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
           {
                return new Enumerator(this);
           }
-          private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+          private class Enumerator : Altova.Mapforce.IMFEnumerator
           {
                private object current;
                private int pos;
@@ -448,7 +448,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
                                    state = 2;
                                    // Only the first item of the input sequence is searched for
                                    // ITR3 children. Any further items in the sequence are ignored.
-                                   var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), ((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)))).GetEnumerator();
+                                   var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), ((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(closure.var1_filter_elements_qname)))).GetEnumerator();
                                    break;
 
                               case 2:
@@ -457,7 +457,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
                                         // An ITR3 element with no Schedule80G child is skipped
                                         // here, so the outer filter only ever sees elements that
                                         // have one.
-                                        if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule80G", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)(var2_filter_elements_qname.Current)))))
+                                        if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule80G", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)(var2_filter_elements_qname.Current)))))
                                         {
                                              current = var2_filter_elements_qname.Current;
                                              pos++;
@@ -471,7 +471,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
                                    state = 0;
                                    // This releases the ITR3 enumerator after the last match. The
                                    // null keeps Dispose from releasing it again.
-                                   Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                                   Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                                    var2_filter_elements_qname = null;
                                    return false;
 
@@ -484,7 +484,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
                {
                     // If enumeration is abandoned before the end, this releases the ITR3
                     // enumerator instead.
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                     var2_filter_elements_qname = null;
                }
           }
@@ -496,26 +496,26 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
      /// </summary>
      private class seq432_join : IEnumerable
      {
-          private Dalnezo.Types.QName var1_create_qname;
-          private Dalnezo.Mapforce.IMFNode var2_create_element_qname;
-          private Dalnezo.Types.QName var3_create_qname;
-          private Dalnezo.Types.QName var4_create_qname;
-          private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-          private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-          private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-          private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-          private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-          private Dalnezo.Mapforce.IMFNode var10_create_element_qname;
-          private Dalnezo.Mapforce.IMFNode var11_create_element_qname;
-          private Dalnezo.Mapforce.IMFNode var12_create_element_qname;
-          private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-          private Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-          private Dalnezo.Mapforce.IMFNode var15_current;
-          private Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
-          private Dalnezo.Mapforce.IMFNode var18_create_attribute_qname;
-          private Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
-          private Dalnezo.Types.QName var20_create_qname;
-          public seq432_join(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_element_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Types.QName var4_create_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_element_qname, Dalnezo.Mapforce.IMFNode var11_create_element_qname, Dalnezo.Mapforce.IMFNode var12_create_element_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_current, Dalnezo.Mapforce.IMFNode var17_create_attribute_qname, Dalnezo.Mapforce.IMFNode var18_create_attribute_qname, Dalnezo.Mapforce.IMFNode var19_create_attribute_qname, Dalnezo.Types.QName var20_create_qname)
+          private Altova.Types.QName var1_create_qname;
+          private Altova.Mapforce.IMFNode var2_create_element_qname;
+          private Altova.Types.QName var3_create_qname;
+          private Altova.Types.QName var4_create_qname;
+          private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+          private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+          private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+          private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+          private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+          private Altova.Mapforce.IMFNode var10_create_element_qname;
+          private Altova.Mapforce.IMFNode var11_create_element_qname;
+          private Altova.Mapforce.IMFNode var12_create_element_qname;
+          private Altova.Mapforce.IMFNode var13_create_attribute_qname;
+          private Altova.Mapforce.IMFNode var14_create_attribute_qname;
+          private Altova.Mapforce.IMFNode var15_current;
+          private Altova.Mapforce.IMFNode var17_create_attribute_qname;
+          private Altova.Mapforce.IMFNode var18_create_attribute_qname;
+          private Altova.Mapforce.IMFNode var19_create_attribute_qname;
+          private Altova.Types.QName var20_create_qname;
+          public seq432_join(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_element_qname, Altova.Types.QName var3_create_qname, Altova.Types.QName var4_create_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_element_qname, Altova.Mapforce.IMFNode var11_create_element_qname, Altova.Mapforce.IMFNode var12_create_element_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var14_create_attribute_qname, Altova.Mapforce.IMFNode var15_current, Altova.Mapforce.IMFNode var17_create_attribute_qname, Altova.Mapforce.IMFNode var18_create_attribute_qname, Altova.Mapforce.IMFNode var19_create_attribute_qname, Altova.Types.QName var20_create_qname)
           {
                this.var1_create_qname = var1_create_qname;
                this.var2_create_element_qname = var2_create_element_qname;
@@ -541,7 +541,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
           {
                return new Enumerator(this);
           }
-          private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+          private class Enumerator : Altova.Mapforce.IMFEnumerator
           {
                private object current;
                private int pos;
@@ -576,7 +576,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
                                    state = 2;
                                    // The literal "80G50" attribute is the first item this join
                                    // yields, ahead of every element.
-                                   current = Dalnezo.Functions.Core.CreateAttribute(closure.var1_create_qname, Dalnezo.Functions.Core.Box("80G50"));
+                                   current = Altova.Functions.Core.CreateAttribute(closure.var1_create_qname, Altova.Functions.Core.Box("80G50"));
                                    pos++;
                                    return true;
 
@@ -592,7 +592,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
                                    state = 4;
                                    // The header row comes before any data rows, so it is emitted
                                    // even when there are no donees.
-                                   current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, ((IEnumerable)(new seq433_seq_(closure.var4_create_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_element_qname, closure.var11_create_element_qname, closure.var12_create_element_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname))));
+                                   current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, ((IEnumerable)(new seq433_seq_(closure.var4_create_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_element_qname, closure.var11_create_element_qname, closure.var12_create_element_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname))));
                                    pos++;
                                    return true;
 
@@ -601,7 +601,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
                                    // Rows come from every DoneeWithPan under the first
                                    // Don50PercentNoApprReqd of the first Schedule80G. Donees in
                                    // other groups or other schedules produce no row.
-                                   var16_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DoneeWithPan", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Don50PercentNoApprReqd", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule80G", "http://incometaxindiaefiling.gov.in/master"), closure.var15_current))))))))).GetEnumerator();
+                                   var16_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DoneeWithPan", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Don50PercentNoApprReqd", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule80G", "http://incometaxindiaefiling.gov.in/master"), closure.var15_current))))))))).GetEnumerator();
                                    break;
 
                               case 5:
@@ -614,7 +614,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
                                         // passed in a different order than for the header
                                         // sequence, so their positions must be preserved when
                                         // editing.
-                                        current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, ((IEnumerable)(new seq440_seq_(closure.var4_create_qname, closure.var7_create_attribute_qname, closure.var5_create_attribute_qname, ((Dalnezo.Mapforce.IMFNode)(var16_filter_elements_qname.Current)), closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname, closure.var19_create_attribute_qname, closure.var13_create_attribute_qname, closure.var20_create_qname, closure.var14_create_attribute_qname))));
+                                        current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, ((IEnumerable)(new seq440_seq_(closure.var4_create_qname, closure.var7_create_attribute_qname, closure.var5_create_attribute_qname, ((Altova.Mapforce.IMFNode)(var16_filter_elements_qname.Current)), closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname, closure.var19_create_attribute_qname, closure.var13_create_attribute_qname, closure.var20_create_qname, closure.var14_create_attribute_qname))));
                                         pos++;
                                         return true;
                                    }
@@ -626,7 +626,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
                                    // The donee enumerator is released as soon as it is exhausted.
                                    // Setting the field to null afterwards keeps the later Dispose
                                    // call from acting on it a second time.
-                                   Dalnezo.Mapforce.MFEnumerator.Dispose(var16_filter_elements_qname);
+                                   Altova.Mapforce.MFEnumerator.Dispose(var16_filter_elements_qname);
                                    var16_filter_elements_qname = null;
                                    return false;
 
@@ -639,7 +639,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
                {
                     // If enumeration stops before the last donee, this releases the donee
                     // enumerator instead.
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var16_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose(var16_filter_elements_qname);
                     var16_filter_elements_qname = null;
                }
           }
@@ -650,18 +650,18 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
      /// </summary>
      private class seq433_seq_ : IEnumerable
      {
-          private Dalnezo.Types.QName var1_create_qname;
-          private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-          private Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
-          private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-          private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-          private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-          private Dalnezo.Mapforce.IMFNode var7_create_element_qname;
-          private Dalnezo.Mapforce.IMFNode var8_create_element_qname;
-          private Dalnezo.Mapforce.IMFNode var9_create_element_qname;
-          private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-          private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-          public seq433_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_element_qname, Dalnezo.Mapforce.IMFNode var8_create_element_qname, Dalnezo.Mapforce.IMFNode var9_create_element_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname)
+          private Altova.Types.QName var1_create_qname;
+          private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+          private Altova.Mapforce.IMFNode var3_create_attribute_qname;
+          private Altova.Mapforce.IMFNode var4_create_attribute_qname;
+          private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+          private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+          private Altova.Mapforce.IMFNode var7_create_element_qname;
+          private Altova.Mapforce.IMFNode var8_create_element_qname;
+          private Altova.Mapforce.IMFNode var9_create_element_qname;
+          private Altova.Mapforce.IMFNode var10_create_attribute_qname;
+          private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+          public seq433_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_element_qname, Altova.Mapforce.IMFNode var8_create_element_qname, Altova.Mapforce.IMFNode var9_create_element_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname)
           {
                this.var1_create_qname = var1_create_qname;
                this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -679,7 +679,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
           {
                return new Enumerator(this);
           }
-          private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+          private class Enumerator : Altova.Mapforce.IMFEnumerator
           {
                private object current;
                private int pos;
@@ -711,25 +711,25 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
                               state = 2;
                               // Each header cell shares the cell QName and the first attribute
                               // node. Only the second attribute and the text differ between cells.
-                              current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, ((IEnumerable)(new seq434_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname))));
+                              current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, ((IEnumerable)(new seq434_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname))));
                               pos++;
                               return true;
 
                          case 2:
                               state = 3;
-                              current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, ((IEnumerable)(new seq435_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname))));
+                              current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, ((IEnumerable)(new seq435_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname))));
                               pos++;
                               return true;
 
                          case 3:
                               state = 4;
-                              current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, ((IEnumerable)(new seq436_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname))));
+                              current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, ((IEnumerable)(new seq436_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname))));
                               pos++;
                               return true;
 
                          case 4:
                               state = 5;
-                              current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, ((IEnumerable)(new seq437_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname))));
+                              current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, ((IEnumerable)(new seq437_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname))));
                               pos++;
                               return true;
 
@@ -755,7 +755,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
 
                          case 8:
                               state = 9;
-                              current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, ((IEnumerable)(new seq438_seq_(closure.var2_create_attribute_qname, closure.var10_create_attribute_qname))));
+                              current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, ((IEnumerable)(new seq438_seq_(closure.var2_create_attribute_qname, closure.var10_create_attribute_qname))));
                               pos++;
                               return true;
 
@@ -763,7 +763,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
                               // The last header cell sets state 0 directly, so a tenth MoveNext
                               // returns false.
                               state = 0;
-                              current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, ((IEnumerable)(new seq439_seq_(closure.var2_create_attribute_qname, closure.var11_create_attribute_qname))));
+                              current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, ((IEnumerable)(new seq439_seq_(closure.var2_create_attribute_qname, closure.var11_create_attribute_qname))));
                               pos++;
                               return true;
 
@@ -782,9 +782,9 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
      /// </summary>
      private class seq434_seq_ : IEnumerable
      {
-          private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-          private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-          public seq434_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+          private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+          private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+          public seq434_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
           {
                this.var1_create_attribute_qname = var1_create_attribute_qname;
                this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -793,7 +793,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
           {
                return new Enumerator(this);
           }
-          private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+          private class Enumerator : Altova.Mapforce.IMFEnumerator
           {
                private object current;
                private int pos;
@@ -855,9 +855,9 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
      /// </summary>
      private class seq435_seq_ : IEnumerable
      {
-          private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-          private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-          public seq435_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+          private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+          private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+          public seq435_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
           {
                this.var1_create_attribute_qname = var1_create_attribute_qname;
                this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -866,7 +866,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
           {
                return new Enumerator(this);
           }
-          private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+          private class Enumerator : Altova.Mapforce.IMFEnumerator
           {
                private object current;
                private int pos;
@@ -927,9 +927,9 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
      /// </summary>
      private class seq436_seq_ : IEnumerable
      {
-          private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-          private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-          public seq436_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+          private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+          private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+          public seq436_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
           {
                this.var1_create_attribute_qname = var1_create_attribute_qname;
                this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -938,7 +938,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
           {
                return new Enumerator(this);
           }
-          private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+          private class Enumerator : Altova.Mapforce.IMFEnumerator
           {
                private object current;
                private int pos;
@@ -996,9 +996,9 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
      }
      private partial class seq437_seq_ : IEnumerable
      {
-          private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-          private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-          public seq437_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+          private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+          private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+          public seq437_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
           {
                this.var1_create_attribute_qname = var1_create_attribute_qname;
                this.var2_create_attribute_qname = var2_create_attribute_qname;

@@ -4,9 +4,9 @@ namespace XmlToDataSet {
   using System.Xml.Schema;
   using System.Collections;
 
-  using Dalnezo.Mapforce;
+  using Altova.Mapforce;
 
-  public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider {
+  public partial class MappingMapToExcel_file_3 : Altova.TraceProvider {
 
     private partial class seq450_filter : System.Collections.IEnumerable {
       /// <summary>
@@ -65,7 +65,7 @@ namespace XmlToDataSet {
                 // Only the first node held in the closure is searched. Any further nodes in that
                 // sequence are ignored. The enumerator runs over that node's ITR3 children in the
                 // ITR3 namespace.
-                var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
+                var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
               // The break leaves the switch but not the while loop, so state 2 runs in this same
               // call and the first MoveNext can already return an item.
               break;
@@ -74,7 +74,7 @@ namespace XmlToDataSet {
                 // An ITR3 element is kept only if it has at least one Schedule80G child in the
                 // master namespace. Returns without that schedule yield nothing, so they add no
                 // rows further on.
-                if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule80G", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current))) {
+                if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule80G", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current))) {
                   // The state stays 2, so the next MoveNext continues the same for loop from the
                   // following ITR3 element instead of starting over.
                   state = 2;
@@ -113,32 +113,32 @@ namespace XmlToDataSet {
     /// number. Consumers rely on this order.
     /// </summary>
     private class seq451_join : System.Collections.IEnumerable {
-      private Dalnezo.Types.QName var1_create_qname;
-      private Dalnezo.Mapforce.IMFNode var2_create_element_qname;
-      private Dalnezo.Types.QName var3_create_qname;
-      private Dalnezo.Types.QName var4_create_qname;
-      private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var10_create_element_qname;
-      private Dalnezo.Mapforce.IMFNode var11_create_element_qname;
-      private Dalnezo.Mapforce.IMFNode var12_create_element_qname;
-      private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var15_current;
-      private Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var18_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
-      private Dalnezo.Types.QName var20_create_qname;
+      private Altova.Types.QName var1_create_qname;
+      private Altova.Mapforce.IMFNode var2_create_element_qname;
+      private Altova.Types.QName var3_create_qname;
+      private Altova.Types.QName var4_create_qname;
+      private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var10_create_element_qname;
+      private Altova.Mapforce.IMFNode var11_create_element_qname;
+      private Altova.Mapforce.IMFNode var12_create_element_qname;
+      private Altova.Mapforce.IMFNode var13_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var14_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var15_current;
+      private Altova.Mapforce.IMFNode var17_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var18_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var19_create_attribute_qname;
+      private Altova.Types.QName var20_create_qname;
 
       /// <summary>
       /// The constructor only stores the values. No node is read and nothing is created until the
       /// sequence is enumerated. The fields are positional, so swapping two arguments of the same
       /// type still compiles but moves data to other cells.
       /// </summary>
-      public seq451_join(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_element_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Types.QName var4_create_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_element_qname, Dalnezo.Mapforce.IMFNode var11_create_element_qname, Dalnezo.Mapforce.IMFNode var12_create_element_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_current, Dalnezo.Mapforce.IMFNode var17_create_attribute_qname, Dalnezo.Mapforce.IMFNode var18_create_attribute_qname, Dalnezo.Mapforce.IMFNode var19_create_attribute_qname, Dalnezo.Types.QName var20_create_qname) {
+      public seq451_join(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_element_qname, Altova.Types.QName var3_create_qname, Altova.Types.QName var4_create_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_element_qname, Altova.Mapforce.IMFNode var11_create_element_qname, Altova.Mapforce.IMFNode var12_create_element_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var14_create_attribute_qname, Altova.Mapforce.IMFNode var15_current, Altova.Mapforce.IMFNode var17_create_attribute_qname, Altova.Mapforce.IMFNode var18_create_attribute_qname, Altova.Mapforce.IMFNode var19_create_attribute_qname, Altova.Types.QName var20_create_qname) {
         this.var1_create_qname = var1_create_qname;
         this.var2_create_element_qname = var2_create_element_qname;
         this.var3_create_qname = var3_create_qname;
@@ -199,7 +199,7 @@ namespace XmlToDataSet {
                 state = 2;
                 // The first item is an attribute holding the fixed value 80G100R. It is created
                 // fresh on every pass and is not taken from the closure.
-                current = Dalnezo.Functions.Core.CreateAttribute(this.closure.var1_create_qname, Dalnezo.Functions.Core.Box("80G100R"));
+                current = Altova.Functions.Core.CreateAttribute(this.closure.var1_create_qname, Altova.Functions.Core.Box("80G100R"));
                 pos++;
                 return true;
               case 2:
@@ -211,7 +211,7 @@ namespace XmlToDataSet {
                 state = 4;
                 // The header row is built from a new seq452_seq_ on each pass, so every
                 // enumeration produces its own header nodes.
-                current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new seq452_seq_(this.closure.var4_create_qname, this.closure.var5_create_attribute_qname, this.closure.var6_create_attribute_qname, this.closure.var7_create_attribute_qname, this.closure.var8_create_attribute_qname, this.closure.var9_create_attribute_qname, this.closure.var10_create_element_qname, this.closure.var11_create_element_qname, this.closure.var12_create_element_qname, this.closure.var13_create_attribute_qname, this.closure.var14_create_attribute_qname));
+                current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new seq452_seq_(this.closure.var4_create_qname, this.closure.var5_create_attribute_qname, this.closure.var6_create_attribute_qname, this.closure.var7_create_attribute_qname, this.closure.var8_create_attribute_qname, this.closure.var9_create_attribute_qname, this.closure.var10_create_element_qname, this.closure.var11_create_element_qname, this.closure.var12_create_element_qname, this.closure.var13_create_attribute_qname, this.closure.var14_create_attribute_qname));
                 pos++;
                 return true;
               case 4:
@@ -220,7 +220,7 @@ namespace XmlToDataSet {
                 // DoneeWithPan children. Only the first match is taken at each of the two upper
                 // levels, so donees under a second Schedule80G or a second Don100PercentApprReqd
                 // are not listed.
-                var16_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DoneeWithPan", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Don100PercentApprReqd", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule80G", "http://incometaxindiaefiling.gov.in/master"), this.closure.var15_current))))).GetEnumerator();
+                var16_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DoneeWithPan", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Don100PercentApprReqd", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule80G", "http://incometaxindiaefiling.gov.in/master"), this.closure.var15_current))))).GetEnumerator();
               // The break loops back into the while, so the first data row, if any, is produced in
               // this same call.
               break;
@@ -234,7 +234,7 @@ namespace XmlToDataSet {
                   // Each donee becomes one row element. The argument order differs from the header
                   // call (var7 comes before var5 here), and each position decides which cell an
                   // attribute ends up on.
-                  current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new seq459_seq_(this.closure.var4_create_qname, this.closure.var7_create_attribute_qname, this.closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var16_filter_elements_qname.Current, this.closure.var8_create_attribute_qname, this.closure.var9_create_attribute_qname, this.closure.var17_create_attribute_qname, this.closure.var18_create_attribute_qname, this.closure.var19_create_attribute_qname, this.closure.var13_create_attribute_qname, this.closure.var20_create_qname, this.closure.var14_create_attribute_qname));
+                  current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new seq459_seq_(this.closure.var4_create_qname, this.closure.var7_create_attribute_qname, this.closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode) var16_filter_elements_qname.Current, this.closure.var8_create_attribute_qname, this.closure.var9_create_attribute_qname, this.closure.var17_create_attribute_qname, this.closure.var18_create_attribute_qname, this.closure.var19_create_attribute_qname, this.closure.var13_create_attribute_qname, this.closure.var20_create_qname, this.closure.var14_create_attribute_qname));
                   pos++;
                   return true;
                 }
@@ -266,19 +266,19 @@ namespace XmlToDataSet {
     /// adds its own second one.
     /// </summary>
     private class seq452_seq_ : System.Collections.IEnumerable {
-      private Dalnezo.Types.QName var1_create_qname;
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var7_create_element_qname;
-      private Dalnezo.Mapforce.IMFNode var8_create_element_qname;
-      private Dalnezo.Mapforce.IMFNode var9_create_element_qname;
-      private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
+      private Altova.Types.QName var1_create_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var3_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var4_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var7_create_element_qname;
+      private Altova.Mapforce.IMFNode var8_create_element_qname;
+      private Altova.Mapforce.IMFNode var9_create_element_qname;
+      private Altova.Mapforce.IMFNode var10_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var11_create_attribute_qname;
 
-      public seq452_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_element_qname, Dalnezo.Mapforce.IMFNode var8_create_element_qname, Dalnezo.Mapforce.IMFNode var9_create_element_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname) {
+      public seq452_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_element_qname, Altova.Mapforce.IMFNode var8_create_element_qname, Altova.Mapforce.IMFNode var9_create_element_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname) {
         this.var1_create_qname = var1_create_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
         this.var3_create_attribute_qname = var3_create_attribute_qname;
@@ -330,22 +330,22 @@ namespace XmlToDataSet {
                 state = 2;
                 // The same QName is used for every titled cell. Only the attribute pair and the
                 // literal text tell the cells apart.
-                current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq453_seq_(this.closure.var2_create_attribute_qname, this.closure.var3_create_attribute_qname));
+                current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq453_seq_(this.closure.var2_create_attribute_qname, this.closure.var3_create_attribute_qname));
                 pos++;
                 return true;
               case 2:
                 state = 3;
-                current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq454_seq_(this.closure.var2_create_attribute_qname, this.closure.var4_create_attribute_qname));
+                current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq454_seq_(this.closure.var2_create_attribute_qname, this.closure.var4_create_attribute_qname));
                 pos++;
                 return true;
               case 3:
                 state = 4;
-                current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq455_seq_(this.closure.var2_create_attribute_qname, this.closure.var5_create_attribute_qname));
+                current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq455_seq_(this.closure.var2_create_attribute_qname, this.closure.var5_create_attribute_qname));
                 pos++;
                 return true;
               case 4:
                 state = 5;
-                current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq456_seq_(this.closure.var2_create_attribute_qname, this.closure.var6_create_attribute_qname));
+                current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq456_seq_(this.closure.var2_create_attribute_qname, this.closure.var6_create_attribute_qname));
                 pos++;
                 return true;
               case 5:
@@ -367,12 +367,12 @@ namespace XmlToDataSet {
                 return true;
               case 8:
                 state = 9;
-                current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq457_seq_(this.closure.var2_create_attribute_qname, this.closure.var10_create_attribute_qname));
+                current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq457_seq_(this.closure.var2_create_attribute_qname, this.closure.var10_create_attribute_qname));
                 pos++;
                 return true;
               case 9:
                 state = 0;
-                current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq458_seq_(this.closure.var2_create_attribute_qname, this.closure.var11_create_attribute_qname));
+                current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq458_seq_(this.closure.var2_create_attribute_qname, this.closure.var11_create_attribute_qname));
                 pos++;
                 return true;
             }
@@ -390,10 +390,10 @@ namespace XmlToDataSet {
     /// Don_Type. Attributes come before the text, as element content expects.
     /// </summary>
     private class seq453_seq_ : System.Collections.IEnumerable {
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-      public seq453_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+      public seq453_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
       }
@@ -458,10 +458,10 @@ namespace XmlToDataSet {
     /// The same shape as seq453_seq_, with the title DonName.
     /// </summary>
     private class seq454_seq_ : System.Collections.IEnumerable {
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-      public seq454_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+      public seq454_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
       }
@@ -525,10 +525,10 @@ namespace XmlToDataSet {
     /// The same shape as seq453_seq_, with the title DonPAN.
     /// </summary>
     private class seq455_seq_ : System.Collections.IEnumerable {
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-      public seq455_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+      public seq455_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
       }
@@ -592,10 +592,10 @@ namespace XmlToDataSet {
     /// The same shape as seq453_seq_, with the title Address.
     /// </summary>
     private class seq456_seq_ : System.Collections.IEnumerable {
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-      public seq456_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+      public seq456_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
       }
@@ -659,10 +659,10 @@ namespace XmlToDataSet {
     /// The same shape as seq453_seq_, with the title DonationAmt.
     /// </summary>
     private class seq457_seq_ : System.Collections.IEnumerable {
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-      public seq457_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+      public seq457_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
       }
@@ -726,10 +726,10 @@ namespace XmlToDataSet {
     /// The same shape as seq453_seq_, with the title EligibleDonationAmt.
     /// </summary>
     private class seq458_seq_ : System.Collections.IEnumerable {
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-      public seq458_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+      public seq458_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
       }
@@ -795,19 +795,19 @@ namespace XmlToDataSet {
     /// two, which use var11_create_qname instead.
     /// </summary>
     private class seq459_seq_ : System.Collections.IEnumerable {
-      private Dalnezo.Types.QName var1_create_qname;
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var4_current;
-      private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-      private Dalnezo.Types.QName var11_create_qname;
-      private Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-      public seq459_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, Dalnezo.Mapforce.IMFNode var4_current, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Types.QName var11_create_qname, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname) {
+      private Altova.Types.QName var1_create_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var3_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var4_current;
+      private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var10_create_attribute_qname;
+      private Altova.Types.QName var11_create_qname;
+      private Altova.Mapforce.IMFNode var12_create_attribute_qname;
+      public seq459_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, Altova.Mapforce.IMFNode var4_current, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Types.QName var11_create_qname, Altova.Mapforce.IMFNode var12_create_attribute_qname) {
         this.var1_create_qname = var1_create_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
         this.var3_create_attribute_qname = var3_create_attribute_qname;
@@ -858,44 +858,44 @@ namespace XmlToDataSet {
             switch (state) {
               case 1:
                 state = 2;
-                current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq460_seq_(this.closure.var2_create_attribute_qname, this.closure.var3_create_attribute_qname, this.closure.var4_current));
+                current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq460_seq_(this.closure.var2_create_attribute_qname, this.closure.var3_create_attribute_qname, this.closure.var4_current));
                 pos++;
                 return true;
               case 2:
                 state = 3;
-                current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq461_seq_(this.closure.var5_create_attribute_qname, this.closure.var3_create_attribute_qname, this.closure.var4_current));
+                current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq461_seq_(this.closure.var5_create_attribute_qname, this.closure.var3_create_attribute_qname, this.closure.var4_current));
                 pos++;
                 return true;
               case 3:
                 state = 4;
-                current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq462_seq_(this.closure.var6_create_attribute_qname, this.closure.var3_create_attribute_qname, this.closure.var4_current));
+                current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq462_seq_(this.closure.var6_create_attribute_qname, this.closure.var3_create_attribute_qname, this.closure.var4_current));
                 pos++;
                 return true;
               case 4:
                 state = 5;
-                current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq463_seq_(this.closure.var7_create_attribute_qname, this.closure.var3_create_attribute_qname, this.closure.var4_current));
+                current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq463_seq_(this.closure.var7_create_attribute_qname, this.closure.var3_create_attribute_qname, this.closure.var4_current));
                 pos++;
                 return true;
               case 5:
                 state = 6;
-                current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq464_seq_(this.closure.var8_create_attribute_qname, this.closure.var3_create_attribute_qname, this.closure.var4_current));
+                current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq464_seq_(this.closure.var8_create_attribute_qname, this.closure.var3_create_attribute_qname, this.closure.var4_current));
                 pos++;
                 return true;
               case 6:
                 state = 7;
-                current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq465_seq_(this.closure.var9_create_attribute_qname, this.closure.var3_create_attribute_qname, this.closure.var4_current));
+                current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq465_seq_(this.closure.var9_create_attribute_qname, this.closure.var3_create_attribute_qname, this.closure.var4_current));
                 pos++;
                 return true;
               case 7:
                 state = 8;
                 // From this cell on, the second argument is a QName and not an attribute node, so
                 // the two amount-style cells are built differently from the earlier ones.
-                current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq466_seq_(this.closure.var10_create_attribute_qname, this.closure.var11_create_qname, this.closure.var4_current));
+                current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq466_seq_(this.closure.var10_create_attribute_qname, this.closure.var11_create_qname, this.closure.var4_current));
                 pos++;
                 return true;
               case 8:
                 state = 0;
-                current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq467_seq_(this.closure.var12_create_attribute_qname, this.closure.var11_create_qname, this.closure.var4_current));
+                current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq467_seq_(this.closure.var12_create_attribute_qname, this.closure.var11_create_qname, this.closure.var4_current));
                 pos++;
                 return true;
             }
@@ -909,15 +909,15 @@ namespace XmlToDataSet {
     }
 
     private partial class seq460_seq_ : System.Collections.IEnumerable {
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var3_current;
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var3_current;
 
       /// <summary>
       /// Holds the cell's own attribute, the shared attribute and the donee node that the cell
       /// value is read from. Nothing is read until the sequence is enumerated.
       /// </summary>
-      public seq460_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+      public seq460_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current) {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
         this.var3_current = var3_current;

@@ -1,14 +1,14 @@
 using System.Collections;
 using System.Xml.Schema;
 using System.Timers;
-using Dalnezo.Functions;
-using Dalnezo;
-using Dalnezo.Mapforce;
+using Altova.Functions;
+using Altova;
+using Altova.Mapforce;
 
 
 namespace XmlToDataSet
 {
-    public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
+    public partial class MappingMapToExcel_file_3 : Altova.TraceProvider
     {
 
         partial class seq460_seq_ : System.Collections.IEnumerable
@@ -16,7 +16,7 @@ namespace XmlToDataSet
 
             #region Enumerator
 
-            class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 #region Data members
 
@@ -77,7 +77,7 @@ case 3: state = 0;
                                     // Only the first DoneeWithPanName child is read; when none
                                     // exists First yields nothing and the cell is built from an
                                     // empty node.
-                                    current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(((Dalnezo.Functions.Core.FilterElements(((Dalnezo.Functions.Core.CreateQName("DoneeWithPanName", "http://incometaxindiaefiling.gov.in/master"))), (Dalnezo.Mapforce.IMFNode)(closure.var3_current))))) ));
+                                    current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(((Altova.Functions.Core.FilterElements(((Altova.Functions.Core.CreateQName("DoneeWithPanName", "http://incometaxindiaefiling.gov.in/master"))), (Altova.Mapforce.IMFNode)(closure.var3_current))))) ));
                                         ++pos;
                                     return true;
 
@@ -99,10 +99,10 @@ case 3: state = 0;
         /// </summary>
         class seq461_seq_ : System.Collections.IEnumerable
         {
-            Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var3_current;
-            public seq461_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname,Dalnezo.Mapforce.IMFNode var3_current)
+            Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            Altova.Mapforce.IMFNode var2_create_attribute_qname;
+            Altova.Mapforce.IMFNode var3_current;
+            public seq461_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname,Altova.Mapforce.IMFNode var3_current)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -120,7 +120,7 @@ case 3: state = 0;
 
             #region Enumerator
 
-            class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 #region Data members
 
@@ -175,7 +175,7 @@ case 2: state = 3;
 case 3: state = 0;
                                     // Only the first DoneePAN is used, taken as plain text without
                                     // any format check.
-                                    current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(((Dalnezo.Functions.Core.FilterElements(((Dalnezo.Functions.Core.CreateQName("DoneePAN", "http://incometaxindiaefiling.gov.in/master"))), (Dalnezo.Mapforce.IMFNode)(closure.var3_current))))) ));
+                                    current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(((Altova.Functions.Core.FilterElements(((Altova.Functions.Core.CreateQName("DoneePAN", "http://incometaxindiaefiling.gov.in/master"))), (Altova.Mapforce.IMFNode)(closure.var3_current))))) ));
                                         ++pos;
                                     return true;
 
@@ -196,10 +196,10 @@ case 3: state = 0;
         /// </summary>
         class seq462_seq_ : System.Collections.IEnumerable
         {
-            Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var3_current;
-            public seq462_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname,Dalnezo.Mapforce.IMFNode var3_current)
+            Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            Altova.Mapforce.IMFNode var2_create_attribute_qname;
+            Altova.Mapforce.IMFNode var3_current;
+            public seq462_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname,Altova.Mapforce.IMFNode var3_current)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -217,7 +217,7 @@ case 3: state = 0;
 
             #region Enumerator
 
-            class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 #region Data members
 
@@ -272,7 +272,7 @@ case 2: state = 3;
 case 3: state = 0;
                                     // Reads the first AddrDetail inside the first AddressDetail; a
                                     // second address block on the same donee is never seen.
-                                    current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(((Dalnezo.Functions.Core.FilterElements(((Dalnezo.Functions.Core.CreateQName("AddrDetail", "http://incometaxindiaefiling.gov.in/master"))), (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(((Dalnezo.Functions.Core.FilterElements(((Dalnezo.Functions.Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/master"))), (Dalnezo.Mapforce.IMFNode)(closure.var3_current)))))))))) ));
+                                    current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(((Altova.Functions.Core.FilterElements(((Altova.Functions.Core.CreateQName("AddrDetail", "http://incometaxindiaefiling.gov.in/master"))), (Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(((Altova.Functions.Core.FilterElements(((Altova.Functions.Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/master"))), (Altova.Mapforce.IMFNode)(closure.var3_current)))))))))) ));
                                         ++pos;
                                     return true;
 
@@ -290,10 +290,10 @@ case 3: state = 0;
         }
         class seq463_seq_ : System.Collections.IEnumerable
         {
-            Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var3_current;
-            public seq463_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname,Dalnezo.Mapforce.IMFNode var3_current)
+            Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            Altova.Mapforce.IMFNode var2_create_attribute_qname;
+            Altova.Mapforce.IMFNode var3_current;
+            public seq463_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname,Altova.Mapforce.IMFNode var3_current)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -311,7 +311,7 @@ case 3: state = 0;
 
             #region Enumerator
 
-            class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 #region Data members
 
@@ -366,7 +366,7 @@ case 2: state = 3;
 case 3: state = 0;
                                     // The city comes from the same first AddressDetail as the
                                     // street, so the two always describe one address.
-                                    current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(((Dalnezo.Functions.Core.FilterElements(((Dalnezo.Functions.Core.CreateQName("CityOrTownOrDistrict", "http://incometaxindiaefiling.gov.in/master"))), (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(((Dalnezo.Functions.Core.FilterElements(((Dalnezo.Functions.Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/master"))), (Dalnezo.Mapforce.IMFNode)(closure.var3_current)))))))))) ));
+                                    current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(((Altova.Functions.Core.FilterElements(((Altova.Functions.Core.CreateQName("CityOrTownOrDistrict", "http://incometaxindiaefiling.gov.in/master"))), (Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(((Altova.Functions.Core.FilterElements(((Altova.Functions.Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/master"))), (Altova.Mapforce.IMFNode)(closure.var3_current)))))))))) ));
                                         ++pos;
                                     return true;
 
@@ -384,10 +384,10 @@ case 3: state = 0;
         }
         class seq464_seq_ : System.Collections.IEnumerable
         {
-            Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var3_current;
-            public seq464_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname,Dalnezo.Mapforce.IMFNode var3_current)
+            Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            Altova.Mapforce.IMFNode var2_create_attribute_qname;
+            Altova.Mapforce.IMFNode var3_current;
+            public seq464_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname,Altova.Mapforce.IMFNode var3_current)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -405,7 +405,7 @@ case 3: state = 0;
 
             #region Enumerator
 
-            class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 #region Data members
 
@@ -460,7 +460,7 @@ case 2: state = 3;
 case 3: state = 0;
                                     // The state code is copied as written in the XML; no lookup to
                                     // a state name is done here.
-                                    current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(((Dalnezo.Functions.Core.FilterElements(((Dalnezo.Functions.Core.CreateQName("StateCode", "http://incometaxindiaefiling.gov.in/master"))), (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(((Dalnezo.Functions.Core.FilterElements(((Dalnezo.Functions.Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/master"))), (Dalnezo.Mapforce.IMFNode)(closure.var3_current)))))))))) ));
+                                    current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(((Altova.Functions.Core.FilterElements(((Altova.Functions.Core.CreateQName("StateCode", "http://incometaxindiaefiling.gov.in/master"))), (Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(((Altova.Functions.Core.FilterElements(((Altova.Functions.Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/master"))), (Altova.Mapforce.IMFNode)(closure.var3_current)))))))))) ));
                                         ++pos;
                                     return true;
 
@@ -478,10 +478,10 @@ case 3: state = 0;
         }
         class seq465_seq_ : System.Collections.IEnumerable
         {
-            Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var3_current;
-            public seq465_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname,Dalnezo.Mapforce.IMFNode var3_current)
+            Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            Altova.Mapforce.IMFNode var2_create_attribute_qname;
+            Altova.Mapforce.IMFNode var3_current;
+            public seq465_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname,Altova.Mapforce.IMFNode var3_current)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -499,7 +499,7 @@ case 3: state = 0;
 
             #region Enumerator
 
-            class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 #region Data members
 
@@ -557,7 +557,7 @@ case 3: state = 0;
                                     // value like "400001.0" comes out as "400001". A negative,
                                     // non-numeric or empty PinCode cannot pass the unsigned
                                     // conversion and fails here rather than giving a blank cell.
-                                    current = Dalnezo.CoreTypes.DecimalToString(((Dalnezo.CoreTypes.ULongToDecimal((Dalnezo.CoreTypes.DecimalToULong((Dalnezo.CoreTypes.DecimalToInteger((Dalnezo.CoreTypes.ParseDecimal((Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(((Dalnezo.Functions.Core.FilterElements(((Dalnezo.Functions.Core.CreateQName("PinCode", "http://incometaxindiaefiling.gov.in/master"))), (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(((Dalnezo.Functions.Core.FilterElements(((Dalnezo.Functions.Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/master"))), (Dalnezo.Mapforce.IMFNode)(closure.var3_current)))))))))) )))))))))) )));
+                                    current = Altova.CoreTypes.DecimalToString(((Altova.CoreTypes.ULongToDecimal((Altova.CoreTypes.DecimalToULong((Altova.CoreTypes.DecimalToInteger((Altova.CoreTypes.ParseDecimal((Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(((Altova.Functions.Core.FilterElements(((Altova.Functions.Core.CreateQName("PinCode", "http://incometaxindiaefiling.gov.in/master"))), (Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(((Altova.Functions.Core.FilterElements(((Altova.Functions.Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/master"))), (Altova.Mapforce.IMFNode)(closure.var3_current)))))))))) )))))))))) )));
                                         ++pos;
                                     return true;
 
@@ -579,10 +579,10 @@ case 3: state = 0;
         /// </summary>
         class seq466_seq_ : System.Collections.IEnumerable
         {
-            Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            Dalnezo.Types.QName var2_create_qname;
-            Dalnezo.Mapforce.IMFNode var3_current;
-            public seq466_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Types.QName var2_create_qname,Dalnezo.Mapforce.IMFNode var3_current)
+            Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            Altova.Types.QName var2_create_qname;
+            Altova.Mapforce.IMFNode var3_current;
+            public seq466_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Types.QName var2_create_qname,Altova.Mapforce.IMFNode var3_current)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_qname = var2_create_qname;
@@ -600,7 +600,7 @@ case 3: state = 0;
 
             #region Enumerator
 
-            class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 #region Data members
 
@@ -652,7 +652,7 @@ case 2: state = 3;
                                     // Marks the value cell with an attribute holding "n", built
                                     // fresh on each enumeration, so that the amount that follows
                                     // is flagged as a number rather than text.
-                                    current = (Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, (Dalnezo.Functions.Core.Box("n"))));
+                                    current = (Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, (Altova.Functions.Core.Box("n"))));
                                         ++pos;
                                     return true;
 case 3: state = 0;
@@ -661,7 +661,7 @@ case 3: state = 0;
                                     // numeric string; e.g. "2500.75" becomes 2500. Amounts beyond
                                     // double's 15–16 significant digits lose precision in that
                                     // last step.
-                                    current = Dalnezo.CoreTypes.DoubleToString(((Dalnezo.CoreTypes.DecimalToDouble((Dalnezo.CoreTypes.ULongToDecimal((Dalnezo.CoreTypes.DecimalToULong((Dalnezo.CoreTypes.DecimalToInteger((Dalnezo.CoreTypes.ParseDecimal((Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(((Dalnezo.Functions.Core.FilterElements(((Dalnezo.Functions.Core.CreateQName("DonationAmt", "http://incometaxindiaefiling.gov.in/master"))), (Dalnezo.Mapforce.IMFNode)(closure.var3_current))))) )))))))))))) )));
+                                    current = Altova.CoreTypes.DoubleToString(((Altova.CoreTypes.DecimalToDouble((Altova.CoreTypes.ULongToDecimal((Altova.CoreTypes.DecimalToULong((Altova.CoreTypes.DecimalToInteger((Altova.CoreTypes.ParseDecimal((Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(((Altova.Functions.Core.FilterElements(((Altova.Functions.Core.CreateQName("DonationAmt", "http://incometaxindiaefiling.gov.in/master"))), (Altova.Mapforce.IMFNode)(closure.var3_current))))) )))))))))))) )));
                                         ++pos;
                                     return true;
 
@@ -679,10 +679,10 @@ case 3: state = 0;
         }
         class seq467_seq_ : System.Collections.IEnumerable
         {
-            Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            Dalnezo.Types.QName var2_create_qname;
-            Dalnezo.Mapforce.IMFNode var3_current;
-            public seq467_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Types.QName var2_create_qname,Dalnezo.Mapforce.IMFNode var3_current)
+            Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            Altova.Types.QName var2_create_qname;
+            Altova.Mapforce.IMFNode var3_current;
+            public seq467_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Types.QName var2_create_qname,Altova.Mapforce.IMFNode var3_current)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_qname = var2_create_qname;
@@ -700,7 +700,7 @@ case 3: state = 0;
 
             #region Enumerator
 
-            class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 #region Data members
 
@@ -749,14 +749,14 @@ case 3: state = 0;
                                         ++pos;
                                     return true;
 case 2: state = 3;
-                                    current = (Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, (Dalnezo.Functions.Core.Box("n"))));
+                                    current = (Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, (Altova.Functions.Core.Box("n"))));
                                         ++pos;
                                     return true;
 case 3: state = 0;
                                     // Same conversion as the donated amount: fractional rupees are
                                     // dropped and a negative or missing EligibleDonationAmt fails
                                     // instead of producing an empty value.
-                                    current = Dalnezo.CoreTypes.DoubleToString(((Dalnezo.CoreTypes.DecimalToDouble((Dalnezo.CoreTypes.ULongToDecimal((Dalnezo.CoreTypes.DecimalToULong((Dalnezo.CoreTypes.DecimalToInteger((Dalnezo.CoreTypes.ParseDecimal((Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(((Dalnezo.Functions.Core.FilterElements(((Dalnezo.Functions.Core.CreateQName("EligibleDonationAmt", "http://incometaxindiaefiling.gov.in/master"))), (Dalnezo.Mapforce.IMFNode)(closure.var3_current))))) )))))))))))) )));
+                                    current = Altova.CoreTypes.DoubleToString(((Altova.CoreTypes.DecimalToDouble((Altova.CoreTypes.ULongToDecimal((Altova.CoreTypes.DecimalToULong((Altova.CoreTypes.DecimalToInteger((Altova.CoreTypes.ParseDecimal((Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(((Altova.Functions.Core.FilterElements(((Altova.Functions.Core.CreateQName("EligibleDonationAmt", "http://incometaxindiaefiling.gov.in/master"))), (Altova.Mapforce.IMFNode)(closure.var3_current))))) )))))))))))) )));
                                         ++pos;
                                     return true;
 
@@ -795,7 +795,7 @@ case 3: state = 0;
 
             #region Enumerator
 
-            class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 #region Data members
                 object current;
@@ -846,7 +846,7 @@ case 2: while (var2_filter.MoveNext())
                                         // Keeps only returns whose first Schedule80G holds a
                                         // Don50PercentApprReqd section, so the join never runs for
                                         // returns without this category of donation.
-                                        if ((Dalnezo.Functions.Core.Exists(((Dalnezo.Functions.Core.FilterElements(((Dalnezo.Functions.Core.CreateQName("Don50PercentApprReqd", "http://incometaxindiaefiling.gov.in/master"))), (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(((Dalnezo.Functions.Core.FilterElements(((Dalnezo.Functions.Core.CreateQName("Schedule80G", "http://incometaxindiaefiling.gov.in/master"))), (Dalnezo.Mapforce.IMFNode)(var2_filter.Current))))))))))))
+                                        if ((Altova.Functions.Core.Exists(((Altova.Functions.Core.FilterElements(((Altova.Functions.Core.CreateQName("Don50PercentApprReqd", "http://incometaxindiaefiling.gov.in/master"))), (Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(((Altova.Functions.Core.FilterElements(((Altova.Functions.Core.CreateQName("Schedule80G", "http://incometaxindiaefiling.gov.in/master"))), (Altova.Mapforce.IMFNode)(var2_filter.Current))))))))))))
                                         {
                                             current = var2_filter.Current;
 		                                    ++pos;
@@ -858,7 +858,7 @@ case 2: while (var2_filter.MoveNext())
 case 3: state = 0;
                                         // Disposes the inner filter as soon as it is exhausted so
                                         // its XML iterator does not outlive the scan.
-                                        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                                        Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                                         var2_filter = null;
                                     return false;
 
@@ -869,7 +869,7 @@ case 3: state = 0;
 
                 public void Dispose() 
                 { 
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                     var2_filter = null;
                 }
 
@@ -897,7 +897,7 @@ case 3: state = 0;
 
             #region Enumerator
 
-            class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 #region Data members
                 object current;
@@ -943,13 +943,13 @@ case 3: state = 0;
                             case 1: state = 2;
                                     // Only the first node of the input sequence is searched for
                                     // ITR3 children; any further input documents are ignored.
-                                    var2_filter_elements_qname = ((Dalnezo.Functions.Core.FilterElements(((Dalnezo.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"))), (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)))).GetEnumerator());
+                                    var2_filter_elements_qname = ((Altova.Functions.Core.FilterElements(((Altova.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"))), (Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(closure.var1_filter_elements_qname)))).GetEnumerator());
                                     break;
 case 2: while (var2_filter_elements_qname.MoveNext())
                                     {
                                         // Drops ITR3 nodes without a Schedule80G, so the outer
                                         // filter's First on Schedule80G always finds one.
-                                        if ((Dalnezo.Functions.Core.Exists(((Dalnezo.Functions.Core.FilterElements(((Dalnezo.Functions.Core.CreateQName("Schedule80G", "http://incometaxindiaefiling.gov.in/master"))), (Dalnezo.Mapforce.IMFNode)(var2_filter_elements_qname.Current)))))))
+                                        if ((Altova.Functions.Core.Exists(((Altova.Functions.Core.FilterElements(((Altova.Functions.Core.CreateQName("Schedule80G", "http://incometaxindiaefiling.gov.in/master"))), (Altova.Mapforce.IMFNode)(var2_filter_elements_qname.Current)))))))
                                         {
                                             current = var2_filter_elements_qname.Current;
 		                                    ++pos;
@@ -959,7 +959,7 @@ case 2: while (var2_filter_elements_qname.MoveNext())
                                     state = 3;
                                     break;
 case 3: state = 0;
-                                        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                                        Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                                         var2_filter_elements_qname = null;
                                     return false;
 
@@ -970,7 +970,7 @@ case 3: state = 0;
 
                 public void Dispose() 
                 { 
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                     var2_filter_elements_qname = null;
                 }
 
@@ -986,26 +986,26 @@ case 3: state = 0;
         /// </summary>
         class seq470_join : System.Collections.IEnumerable
         {
-            Dalnezo.Types.QName var1_create_qname;
-            Dalnezo.Mapforce.IMFNode var2_create_element_qname;
-            Dalnezo.Types.QName var3_create_qname;
-            Dalnezo.Types.QName var4_create_qname;
-            Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var10_create_element_qname;
-            Dalnezo.Mapforce.IMFNode var11_create_element_qname;
-            Dalnezo.Mapforce.IMFNode var12_create_element_qname;
-            Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var15_current;
-            Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var18_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
-            Dalnezo.Types.QName var20_create_qname;
-            public seq470_join(Dalnezo.Types.QName var1_create_qname,Dalnezo.Mapforce.IMFNode var2_create_element_qname,Dalnezo.Types.QName var3_create_qname,Dalnezo.Types.QName var4_create_qname,Dalnezo.Mapforce.IMFNode var5_create_attribute_qname,Dalnezo.Mapforce.IMFNode var6_create_attribute_qname,Dalnezo.Mapforce.IMFNode var7_create_attribute_qname,Dalnezo.Mapforce.IMFNode var8_create_attribute_qname,Dalnezo.Mapforce.IMFNode var9_create_attribute_qname,Dalnezo.Mapforce.IMFNode var10_create_element_qname,Dalnezo.Mapforce.IMFNode var11_create_element_qname,Dalnezo.Mapforce.IMFNode var12_create_element_qname,Dalnezo.Mapforce.IMFNode var13_create_attribute_qname,Dalnezo.Mapforce.IMFNode var14_create_attribute_qname,Dalnezo.Mapforce.IMFNode var15_current,Dalnezo.Mapforce.IMFNode var17_create_attribute_qname,Dalnezo.Mapforce.IMFNode var18_create_attribute_qname,Dalnezo.Mapforce.IMFNode var19_create_attribute_qname,Dalnezo.Types.QName var20_create_qname)
+            Altova.Types.QName var1_create_qname;
+            Altova.Mapforce.IMFNode var2_create_element_qname;
+            Altova.Types.QName var3_create_qname;
+            Altova.Types.QName var4_create_qname;
+            Altova.Mapforce.IMFNode var5_create_attribute_qname;
+            Altova.Mapforce.IMFNode var6_create_attribute_qname;
+            Altova.Mapforce.IMFNode var7_create_attribute_qname;
+            Altova.Mapforce.IMFNode var8_create_attribute_qname;
+            Altova.Mapforce.IMFNode var9_create_attribute_qname;
+            Altova.Mapforce.IMFNode var10_create_element_qname;
+            Altova.Mapforce.IMFNode var11_create_element_qname;
+            Altova.Mapforce.IMFNode var12_create_element_qname;
+            Altova.Mapforce.IMFNode var13_create_attribute_qname;
+            Altova.Mapforce.IMFNode var14_create_attribute_qname;
+            Altova.Mapforce.IMFNode var15_current;
+            Altova.Mapforce.IMFNode var17_create_attribute_qname;
+            Altova.Mapforce.IMFNode var18_create_attribute_qname;
+            Altova.Mapforce.IMFNode var19_create_attribute_qname;
+            Altova.Types.QName var20_create_qname;
+            public seq470_join(Altova.Types.QName var1_create_qname,Altova.Mapforce.IMFNode var2_create_element_qname,Altova.Types.QName var3_create_qname,Altova.Types.QName var4_create_qname,Altova.Mapforce.IMFNode var5_create_attribute_qname,Altova.Mapforce.IMFNode var6_create_attribute_qname,Altova.Mapforce.IMFNode var7_create_attribute_qname,Altova.Mapforce.IMFNode var8_create_attribute_qname,Altova.Mapforce.IMFNode var9_create_attribute_qname,Altova.Mapforce.IMFNode var10_create_element_qname,Altova.Mapforce.IMFNode var11_create_element_qname,Altova.Mapforce.IMFNode var12_create_element_qname,Altova.Mapforce.IMFNode var13_create_attribute_qname,Altova.Mapforce.IMFNode var14_create_attribute_qname,Altova.Mapforce.IMFNode var15_current,Altova.Mapforce.IMFNode var17_create_attribute_qname,Altova.Mapforce.IMFNode var18_create_attribute_qname,Altova.Mapforce.IMFNode var19_create_attribute_qname,Altova.Types.QName var20_create_qname)
             {
                 this.var1_create_qname = var1_create_qname;
                 this.var2_create_element_qname = var2_create_element_qname;
@@ -1039,7 +1039,7 @@ case 3: state = 0;
 
             #region Enumerator
 
-            class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 #region Data members
 
@@ -1087,7 +1087,7 @@ case 3: state = 0;
                                     // First item of the output is an attribute carrying the fixed
                                     // value "80G50R", which tags every record this join produces
                                     // as the 50%-with-approval donation section.
-                                    current = (Dalnezo.Functions.Core.CreateAttribute(closure.var1_create_qname, (Dalnezo.Functions.Core.Box("80G50R"))));
+                                    current = (Altova.Functions.Core.CreateAttribute(closure.var1_create_qname, (Altova.Functions.Core.Box("80G50R"))));
                                         ++pos;
                                     return true;
 case 2: state = 3;
@@ -1097,7 +1097,7 @@ case 2: state = 3;
 case 3: state = 4;
                                     // The header row is emitted once, before any donee rows, so a
                                     // return with no donees still yields a header.
-                                    current = (Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq471_seq_(closure.var4_create_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_element_qname, closure.var11_create_element_qname, closure.var12_create_element_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname)));
+                                    current = (Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq471_seq_(closure.var4_create_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_element_qname, closure.var11_create_element_qname, closure.var12_create_element_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname)));
                                         ++pos;
                                     return true;
 case 4: state = 5;
@@ -1105,7 +1105,7 @@ case 4: state = 5;
                                     // and its first Don50PercentApprReqd; further occurrences of
                                     // either parent are ignored. If either is absent the sequence
                                     // is empty and no donee rows are produced.
-                                    var16_filter_elements_qname = ((Dalnezo.Functions.Core.FilterElements(((Dalnezo.Functions.Core.CreateQName("DoneeWithPan", "http://incometaxindiaefiling.gov.in/master"))), (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(((Dalnezo.Functions.Core.FilterElements(((Dalnezo.Functions.Core.CreateQName("Don50PercentApprReqd", "http://incometaxindiaefiling.gov.in/master"))), (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(((Dalnezo.Functions.Core.FilterElements(((Dalnezo.Functions.Core.CreateQName("Schedule80G", "http://incometaxindiaefiling.gov.in/master"))), closure.var15_current)))))))))))).GetEnumerator());
+                                    var16_filter_elements_qname = ((Altova.Functions.Core.FilterElements(((Altova.Functions.Core.CreateQName("DoneeWithPan", "http://incometaxindiaefiling.gov.in/master"))), (Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(((Altova.Functions.Core.FilterElements(((Altova.Functions.Core.CreateQName("Don50PercentApprReqd", "http://incometaxindiaefiling.gov.in/master"))), (Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(((Altova.Functions.Core.FilterElements(((Altova.Functions.Core.CreateQName("Schedule80G", "http://incometaxindiaefiling.gov.in/master"))), closure.var15_current)))))))))))).GetEnumerator());
                                     break;
 // States 5 and 6 loop until the donee enumerator runs dry; state 6 then disposes it so the
 // underlying node iterator is released even when the caller stops only by exhausting the sequence.
@@ -1119,11 +1119,11 @@ case 5: if (!var16_filter_elements_qname.MoveNext())
                                             // state 3 (var7 before var5), so the order seq478_seq_
                                             // expects must be kept in step with the constructor
                                             // here.
-                                            current = (Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq478_seq_(closure.var4_create_qname, closure.var7_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)(var16_filter_elements_qname.Current), closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname, closure.var19_create_attribute_qname, closure.var13_create_attribute_qname, closure.var20_create_qname, closure.var14_create_attribute_qname)));
+                                            current = (Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq478_seq_(closure.var4_create_qname, closure.var7_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)(var16_filter_elements_qname.Current), closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname, closure.var19_create_attribute_qname, closure.var13_create_attribute_qname, closure.var20_create_qname, closure.var14_create_attribute_qname)));
                                             ++pos;
                                         return true;
 case 6: state = 0;
-                                        Dalnezo.Mapforce.MFEnumerator.Dispose(var16_filter_elements_qname);
+                                        Altova.Mapforce.MFEnumerator.Dispose(var16_filter_elements_qname);
                                         var16_filter_elements_qname = null;
                                     return false;
 
@@ -1139,7 +1139,7 @@ case 6: state = 0;
                 /// </summary>
                 public void Dispose() 
                 { 
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var16_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose(var16_filter_elements_qname);
                     var16_filter_elements_qname = null;
                 }
 
@@ -1150,17 +1150,17 @@ case 6: state = 0;
         }
         partial class seq471_seq_ : System.Collections.IEnumerable
         {
-            Dalnezo.Types.QName var1_create_qname;
-            Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var7_create_element_qname;
-            Dalnezo.Mapforce.IMFNode var8_create_element_qname;
-            Dalnezo.Mapforce.IMFNode var9_create_element_qname;
-            Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
+            Altova.Types.QName var1_create_qname;
+            Altova.Mapforce.IMFNode var2_create_attribute_qname;
+            Altova.Mapforce.IMFNode var3_create_attribute_qname;
+            Altova.Mapforce.IMFNode var4_create_attribute_qname;
+            Altova.Mapforce.IMFNode var5_create_attribute_qname;
+            Altova.Mapforce.IMFNode var6_create_attribute_qname;
+            Altova.Mapforce.IMFNode var7_create_element_qname;
+            Altova.Mapforce.IMFNode var8_create_element_qname;
+            Altova.Mapforce.IMFNode var9_create_element_qname;
+            Altova.Mapforce.IMFNode var10_create_attribute_qname;
+            Altova.Mapforce.IMFNode var11_create_attribute_qname;
         }
     }
 }

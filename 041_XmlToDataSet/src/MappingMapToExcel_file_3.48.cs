@@ -3,10 +3,10 @@ namespace XmlToDataSet {
     using System.Collections;
     using System.Collections.Generic;
     using System.Xml.XPath;
-    using Dalnezo;
-    using Dalnezo.Mapforce;
+    using Altova;
+    using Altova.Mapforce;
     
-    public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider {
+    public partial class MappingMapToExcel_file_3 : Altova.TraceProvider {
         /// <summary>
         /// Yields the three children of the PIN code cell in a fixed order: two prebuilt attribute
         /// nodes, then the cell text. The cell text is computed lazily, only when the enumerator
@@ -74,7 +74,7 @@ namespace XmlToDataSet {
                                 // cannot pass the unsigned step, and an empty or non-numeric
                                 // PinCode makes the parse fail, so the AddressDetail must carry a
                                 // numeric, non-negative PinCode.
-                                current = CoreTypes.DecimalToString(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PinCode", "http://incometaxindiaefiling.gov.in/master"), ((IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))));
+                                current = CoreTypes.DecimalToString(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PinCode", "http://incometaxindiaefiling.gov.in/master"), ((IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))));
                                 pos++;
                                 return true;
                         }
@@ -93,9 +93,9 @@ namespace XmlToDataSet {
         /// </summary>
         private class seq485_seq_ : IEnumerable {
             IMFNode var1_create_attribute_qname;
-            Dalnezo.Types.QName var2_create_qname;
+            Altova.Types.QName var2_create_qname;
             IMFNode var3_current;
-            public seq485_seq_(IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, IMFNode var3_current) {
+            public seq485_seq_(IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, IMFNode var3_current) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_qname = var2_create_qname;
                 this.var3_current = var3_current;
@@ -141,7 +141,7 @@ namespace XmlToDataSet {
                                 // the amount cells, not to the PIN code or text cells, so it marks
                                 // the cell as numeric for the spreadsheet output. Dropping it
                                 // would leave the amount as a text cell.
-                                current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+                                current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
                                 pos++;
                                 return true;
                             case 3:
@@ -151,7 +151,7 @@ namespace XmlToDataSet {
                                 // "2500". Unlike the PIN code path, this value is emitted through
                                 // the double formatter, which is what the number-typed cell
                                 // expects.
-                                current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DonationAmt", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))));
+                                current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DonationAmt", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))));
                                 pos++;
                                 return true;
                         }
@@ -168,9 +168,9 @@ namespace XmlToDataSet {
         /// </summary>
         private class seq486_seq_ : IEnumerable {
             IMFNode var1_create_attribute_qname;
-            Dalnezo.Types.QName var2_create_qname;
+            Altova.Types.QName var2_create_qname;
             IMFNode var3_current;
-            public seq486_seq_(IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, IMFNode var3_current) {
+            public seq486_seq_(IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, IMFNode var3_current) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_qname = var2_create_qname;
                 this.var3_current = var3_current;
@@ -214,7 +214,7 @@ namespace XmlToDataSet {
                                 state = 3;
                                 // As with the donation amount, the "n" attribute marks this cell
                                 // as numeric.
-                                current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+                                current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
                                 pos++;
                                 return true;
                             case 3:
@@ -222,7 +222,7 @@ namespace XmlToDataSet {
                                 // The same truncation as the donation amount applies: any
                                 // fractional part of EligibleDonationAmt is lost, and a negative
                                 // amount cannot pass the unsigned conversion.
-                                current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("EligibleDonationAmt", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))));
+                                current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("EligibleDonationAmt", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))));
                                 pos++;
                                 return true;
                         }
@@ -280,7 +280,7 @@ namespace XmlToDataSet {
                                 state = 2;
                                 // Only the first node of the input is searched; any further nodes
                                 // in the sequence are ignored.
-                                var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), ((IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
+                                var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), ((IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
                                 continue;
                             case 2: 
                                 state = 2;
@@ -290,7 +290,7 @@ namespace XmlToDataSet {
                                 }
                                 // ITR3 elements without a ScheduleTDS1 child are skipped rather
                                 // than producing an empty block.
-                                if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleTDS1", "http://incometaxindiaefiling.gov.in/master"), ((IMFNode) var2_filter_elements_qname.Current))))
+                                if (!Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleTDS1", "http://incometaxindiaefiling.gov.in/master"), ((IMFNode) var2_filter_elements_qname.Current))))
                                     continue;
                                 current = var2_filter_elements_qname.Current;
                                 pos++;
@@ -321,18 +321,18 @@ namespace XmlToDataSet {
         /// before the data rows because the output reads rows in order.
         /// </summary>
         private class seq488_join : IEnumerable {
-            Dalnezo.Types.QName var1_create_qname;
+            Altova.Types.QName var1_create_qname;
             IMFNode var2_create_element_qname;
-            Dalnezo.Types.QName var3_create_qname;
-            Dalnezo.Types.QName var4_create_qname;
+            Altova.Types.QName var3_create_qname;
+            Altova.Types.QName var4_create_qname;
             IMFNode var5_create_attribute_qname;
             IMFNode var6_create_attribute_qname;
             IMFNode var7_create_attribute_qname;
             IMFNode var8_create_attribute_qname;
             IMFNode var9_create_attribute_qname;
             IMFNode var10_current;
-            Dalnezo.Types.QName var12_create_qname;
-            public seq488_join(Dalnezo.Types.QName var1_create_qname, IMFNode var2_create_element_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Types.QName var4_create_qname, IMFNode var5_create_attribute_qname, IMFNode var6_create_attribute_qname, IMFNode var7_create_attribute_qname, IMFNode var8_create_attribute_qname, IMFNode var9_create_attribute_qname, IMFNode var10_current, Dalnezo.Types.QName var12_create_qname) {
+            Altova.Types.QName var12_create_qname;
+            public seq488_join(Altova.Types.QName var1_create_qname, IMFNode var2_create_element_qname, Altova.Types.QName var3_create_qname, Altova.Types.QName var4_create_qname, IMFNode var5_create_attribute_qname, IMFNode var6_create_attribute_qname, IMFNode var7_create_attribute_qname, IMFNode var8_create_attribute_qname, IMFNode var9_create_attribute_qname, IMFNode var10_current, Altova.Types.QName var12_create_qname) {
                 this.var1_create_qname = var1_create_qname;
                 this.var2_create_element_qname = var2_create_element_qname;
                 this.var3_create_qname = var3_create_qname;
@@ -381,7 +381,7 @@ namespace XmlToDataSet {
                                 state = 2;
                                 // The literal "TDS1" names this block in the output, so changing
                                 // it renames the target sheet.
-                                current = Dalnezo.Functions.Core.CreateAttribute(closure.var1_create_qname, Dalnezo.Functions.Core.Box("TDS1"));
+                                current = Altova.Functions.Core.CreateAttribute(closure.var1_create_qname, Altova.Functions.Core.Box("TDS1"));
                                 pos++;
                                 return true;
                             case 2:
@@ -393,7 +393,7 @@ namespace XmlToDataSet {
                                 state = 4;
                                 // Header row; its four cells appear in the same order as the data
                                 // cells produced by seq494_seq_, so the columns line up.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq489_seq_(closure.var4_create_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq489_seq_(closure.var4_create_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname));
                                 pos++;
                                 return true;
                             case 4: 
@@ -401,7 +401,7 @@ namespace XmlToDataSet {
                                 // Only the first ScheduleTDS1 is read; TDSonSalary entries in any
                                 // later ScheduleTDS1 are not turned into rows. With no TDSonSalary
                                 // entries the block holds only the header row.
-                                var11_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TDSonSalary", "http://incometaxindiaefiling.gov.in/master"), ((IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleTDS1", "http://incometaxindiaefiling.gov.in/master"), closure.var10_current)))).GetEnumerator();
+                                var11_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TDSonSalary", "http://incometaxindiaefiling.gov.in/master"), ((IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleTDS1", "http://incometaxindiaefiling.gov.in/master"), closure.var10_current)))).GetEnumerator();
                                 continue;
                             case 5: 
                                 state = 5;
@@ -413,7 +413,7 @@ namespace XmlToDataSet {
                                 // call, because seq494_seq_ takes its cell attributes in a
                                 // different parameter order. Keep the two calls in step when the
                                 // cell formats change.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq494_seq_(closure.var4_create_qname, closure.var6_create_attribute_qname, closure.var5_create_attribute_qname, ((IMFNode) var11_filter_elements_qname.Current), closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var12_create_qname, closure.var9_create_attribute_qname));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq494_seq_(closure.var4_create_qname, closure.var6_create_attribute_qname, closure.var5_create_attribute_qname, ((IMFNode) var11_filter_elements_qname.Current), closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var12_create_qname, closure.var9_create_attribute_qname));
                                 pos++;
                                 return true;
                             case 6:
@@ -441,13 +441,13 @@ namespace XmlToDataSet {
         /// seq494_seq_.
         /// </summary>
         private class seq489_seq_ : IEnumerable {
-            Dalnezo.Types.QName var1_create_qname;
+            Altova.Types.QName var1_create_qname;
             IMFNode var2_create_attribute_qname;
             IMFNode var3_create_attribute_qname;
             IMFNode var4_create_attribute_qname;
             IMFNode var5_create_attribute_qname;
             IMFNode var6_create_attribute_qname;
-            public seq489_seq_(Dalnezo.Types.QName var1_create_qname, IMFNode var2_create_attribute_qname, IMFNode var3_create_attribute_qname, IMFNode var4_create_attribute_qname, IMFNode var5_create_attribute_qname, IMFNode var6_create_attribute_qname) {
+            public seq489_seq_(Altova.Types.QName var1_create_qname, IMFNode var2_create_attribute_qname, IMFNode var3_create_attribute_qname, IMFNode var4_create_attribute_qname, IMFNode var5_create_attribute_qname, IMFNode var6_create_attribute_qname) {
                 this.var1_create_qname = var1_create_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
                 this.var3_create_attribute_qname = var3_create_attribute_qname;
@@ -487,22 +487,22 @@ namespace XmlToDataSet {
                         switch (state) {
                             case 1:
                                 state = 2;
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq490_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
+                                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq490_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
                                 pos++;
                                 return true;
                             case 2:
                                 state = 3;
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq491_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
+                                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq491_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
                                 pos++;
                                 return true;
                             case 3:
                                 state = 4;
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq492_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
+                                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq492_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
                                 pos++;
                                 return true;
                             case 4:
                                 state = 0;
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq493_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
+                                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq493_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
                                 pos++;
                                 return true;
                         }
@@ -775,15 +775,15 @@ namespace XmlToDataSet {
         /// deductor name, taxable salary, tax deducted. All four read from the same entry node.
         /// </summary>
         private class seq494_seq_ : IEnumerable {
-            Dalnezo.Types.QName var1_create_qname;
+            Altova.Types.QName var1_create_qname;
             IMFNode var2_create_attribute_qname;
             IMFNode var3_create_attribute_qname;
             IMFNode var4_current;
             IMFNode var5_create_attribute_qname;
             IMFNode var6_create_attribute_qname;
-            Dalnezo.Types.QName var7_create_qname;
+            Altova.Types.QName var7_create_qname;
             IMFNode var8_create_attribute_qname;
-            public seq494_seq_(Dalnezo.Types.QName var1_create_qname, IMFNode var2_create_attribute_qname, IMFNode var3_create_attribute_qname, IMFNode var4_current, IMFNode var5_create_attribute_qname, IMFNode var6_create_attribute_qname, Dalnezo.Types.QName var7_create_qname, IMFNode var8_create_attribute_qname) {
+            public seq494_seq_(Altova.Types.QName var1_create_qname, IMFNode var2_create_attribute_qname, IMFNode var3_create_attribute_qname, IMFNode var4_current, IMFNode var5_create_attribute_qname, IMFNode var6_create_attribute_qname, Altova.Types.QName var7_create_qname, IMFNode var8_create_attribute_qname) {
                 this.var1_create_qname = var1_create_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
                 this.var3_create_attribute_qname = var3_create_attribute_qname;
@@ -825,12 +825,12 @@ namespace XmlToDataSet {
                         switch (state) {
                             case 1:
                                 state = 2;
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq495_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+                                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq495_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
                                 pos++;
                                 return true;
                             case 2:
                                 state = 3;
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq496_seq_(closure.var5_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+                                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq496_seq_(closure.var5_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
                                 pos++;
                                 return true;
                             case 3:
@@ -838,12 +838,12 @@ namespace XmlToDataSet {
                                 // The third and fourth cells receive the QName used for the
                                 // numeric marker attribute, so they are numeric cells; the first
                                 // two are text cells.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq497_seq_(closure.var6_create_attribute_qname, closure.var7_create_qname, closure.var4_current));
+                                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq497_seq_(closure.var6_create_attribute_qname, closure.var7_create_qname, closure.var4_current));
                                 pos++;
                                 return true;
                             case 4:
                                 state = 0;
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq498_seq_(closure.var8_create_attribute_qname, closure.var7_create_qname, closure.var4_current));
+                                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq498_seq_(closure.var8_create_attribute_qname, closure.var7_create_qname, closure.var4_current));
                                 pos++;
                                 return true;
                         }
@@ -912,7 +912,7 @@ namespace XmlToDataSet {
                                 state = 0;
                                 // The TAN is copied unchanged as a string, so leading zeros or
                                 // letters survive; no numeric conversion is applied here.
-                                current = CoreTypes.NodeToString(((IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TAN", "http://incometaxindiaefiling.gov.in/master"), ((IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("EmployerOrDeductorOrCollectDetl", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))));
+                                current = CoreTypes.NodeToString(((IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TAN", "http://incometaxindiaefiling.gov.in/master"), ((IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("EmployerOrDeductorOrCollectDetl", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))));
                                 pos++;
                                 return true;
                         }

@@ -1,7 +1,7 @@
-using Dalnezo;
-using Dalnezo.Types;
-using Dalnezo.Functions;
-using Dalnezo.Mapforce;
+using Altova;
+using Altova.Types;
+using Altova.Functions;
+using Altova.Mapforce;
 using System.Collections;
 using System.Collections.Generic;
 

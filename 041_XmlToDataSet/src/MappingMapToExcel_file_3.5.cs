@@ -1,17 +1,17 @@
 namespace XmlToDataSet
 {
   using System.Xml.Serialization;
-  using Dalnezo.Mapforce;
-  using Dalnezo.Types;
+  using Altova.Mapforce;
+  using Altova.Types;
 
-  public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
+  public partial class MappingMapToExcel_file_3 : Altova.TraceProvider
   {
     /// <summary>
     /// "seq10_join"
     /// </summary>
     private partial class seq10_join : System.Collections.IEnumerable
     {
-      private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private partial class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         /// <summary>
         /// Releases every filter enumerator this join holds. Each field is cleared after its
@@ -19,33 +19,33 @@ namespace XmlToDataSet
         /// </summary>
         public void Dispose()
         {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var60_filter);
+          Altova.Mapforce.MFEnumerator.Dispose(var60_filter);
           var60_filter = null;
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var61_filter);
+          Altova.Mapforce.MFEnumerator.Dispose(var61_filter);
           var61_filter = null;
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var62_filter);
+          Altova.Mapforce.MFEnumerator.Dispose(var62_filter);
           var62_filter = null;
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var63_filter);
+          Altova.Mapforce.MFEnumerator.Dispose(var63_filter);
           var63_filter = null;
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var64_filter);
+          Altova.Mapforce.MFEnumerator.Dispose(var64_filter);
           var64_filter = null;
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var65_filter);
+          Altova.Mapforce.MFEnumerator.Dispose(var65_filter);
           var65_filter = null;
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var66_filter);
+          Altova.Mapforce.MFEnumerator.Dispose(var66_filter);
           var66_filter = null;
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var67_filter);
+          Altova.Mapforce.MFEnumerator.Dispose(var67_filter);
           var67_filter = null;
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var69_filter);
+          Altova.Mapforce.MFEnumerator.Dispose(var69_filter);
           var69_filter = null;
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var70_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var70_filter_elements_qname);
           var70_filter_elements_qname = null;
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var71_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var71_filter_elements_qname);
           var71_filter_elements_qname = null;
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var117_filter);
+          Altova.Mapforce.MFEnumerator.Dispose(var117_filter);
           var117_filter = null;
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var118_filter);
+          Altova.Mapforce.MFEnumerator.Dispose(var118_filter);
           var118_filter = null;
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var119_filter);
+          Altova.Mapforce.MFEnumerator.Dispose(var119_filter);
           var119_filter = null;
         }
       }
@@ -56,39 +56,39 @@ namespace XmlToDataSet
     /// </summary>
     private class seq11_seq_ : System.Collections.IEnumerable
     {
-      private Dalnezo.Types.QName                var1_create_qname;
-      private Dalnezo.Mapforce.IMFNode        var2_create_element_qname;
-      private Dalnezo.Types.QName                var3_create_qname;
-      private Dalnezo.Types.QName                var4_create_qname;
-      private Dalnezo.Mapforce.IMFNode        var5_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode        var6_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode        var7_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode        var8_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode        var9_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode        var10_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode        var11_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode        var12_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode        var13_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode        var14_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode        var15_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode        var16_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode        var17_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode        var18_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode        var19_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode        var20_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode        var21_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode        var22_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode        var23_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode        var24_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode        var25_create_attribute_qname;
+      private Altova.Types.QName                var1_create_qname;
+      private Altova.Mapforce.IMFNode        var2_create_element_qname;
+      private Altova.Types.QName                var3_create_qname;
+      private Altova.Types.QName                var4_create_qname;
+      private Altova.Mapforce.IMFNode        var5_create_attribute_qname;
+      private Altova.Mapforce.IMFNode        var6_create_attribute_qname;
+      private Altova.Mapforce.IMFNode        var7_create_attribute_qname;
+      private Altova.Mapforce.IMFNode        var8_create_attribute_qname;
+      private Altova.Mapforce.IMFNode        var9_create_attribute_qname;
+      private Altova.Mapforce.IMFNode        var10_create_attribute_qname;
+      private Altova.Mapforce.IMFNode        var11_create_attribute_qname;
+      private Altova.Mapforce.IMFNode        var12_create_attribute_qname;
+      private Altova.Mapforce.IMFNode        var13_create_attribute_qname;
+      private Altova.Mapforce.IMFNode        var14_create_attribute_qname;
+      private Altova.Mapforce.IMFNode        var15_create_attribute_qname;
+      private Altova.Mapforce.IMFNode        var16_create_attribute_qname;
+      private Altova.Mapforce.IMFNode        var17_create_attribute_qname;
+      private Altova.Mapforce.IMFNode        var18_create_attribute_qname;
+      private Altova.Mapforce.IMFNode        var19_create_attribute_qname;
+      private Altova.Mapforce.IMFNode        var20_create_attribute_qname;
+      private Altova.Mapforce.IMFNode        var21_create_attribute_qname;
+      private Altova.Mapforce.IMFNode        var22_create_attribute_qname;
+      private Altova.Mapforce.IMFNode        var23_create_attribute_qname;
+      private Altova.Mapforce.IMFNode        var24_create_attribute_qname;
+      private Altova.Mapforce.IMFNode        var25_create_attribute_qname;
       private System.Collections.IEnumerable var26_filter_elements_qname;
-      private Dalnezo.Types.QName                var27_create_qname;
+      private Altova.Types.QName                var27_create_qname;
 
       /// <summary>
       /// Stores its arguments without checking them. A null argument surfaces only when MoveNext
       /// reaches the state that uses it.
       /// </summary>
-      public seq11_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_element_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Types.QName var4_create_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, Dalnezo.Mapforce.IMFNode var16_create_attribute_qname, Dalnezo.Mapforce.IMFNode var17_create_attribute_qname, Dalnezo.Mapforce.IMFNode var18_create_attribute_qname, Dalnezo.Mapforce.IMFNode var19_create_attribute_qname, Dalnezo.Mapforce.IMFNode var20_create_attribute_qname, Dalnezo.Mapforce.IMFNode var21_create_attribute_qname, Dalnezo.Mapforce.IMFNode var22_create_attribute_qname, Dalnezo.Mapforce.IMFNode var23_create_attribute_qname, Dalnezo.Mapforce.IMFNode var24_create_attribute_qname, Dalnezo.Mapforce.IMFNode var25_create_attribute_qname, System.Collections.IEnumerable var26_filter_elements_qname, Dalnezo.Types.QName var27_create_qname)
+      public seq11_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_element_qname, Altova.Types.QName var3_create_qname, Altova.Types.QName var4_create_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var12_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var14_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname, Altova.Mapforce.IMFNode var16_create_attribute_qname, Altova.Mapforce.IMFNode var17_create_attribute_qname, Altova.Mapforce.IMFNode var18_create_attribute_qname, Altova.Mapforce.IMFNode var19_create_attribute_qname, Altova.Mapforce.IMFNode var20_create_attribute_qname, Altova.Mapforce.IMFNode var21_create_attribute_qname, Altova.Mapforce.IMFNode var22_create_attribute_qname, Altova.Mapforce.IMFNode var23_create_attribute_qname, Altova.Mapforce.IMFNode var24_create_attribute_qname, Altova.Mapforce.IMFNode var25_create_attribute_qname, System.Collections.IEnumerable var26_filter_elements_qname, Altova.Types.QName var27_create_qname)
       {
         this.var1_create_qname = var1_create_qname;
         this.var2_create_element_qname = var2_create_element_qname;
@@ -128,7 +128,7 @@ namespace XmlToDataSet
         return new Enumerator(this);
       }
 
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         private int state = 1;
         private object current;
@@ -179,10 +179,10 @@ namespace XmlToDataSet
                 // Yields the marker attribute with the fixed value "PM" under the name in
                 // var1_create_qname. Being first in the sequence, it is the first content of the
                 // element built from this sequence, ahead of any child element.
-                current = Dalnezo.Functions.Core.CreateAttribute
+                current = Altova.Functions.Core.CreateAttribute
                 (
                   closure.var1_create_qname, 
-                  Dalnezo.Functions.Core.Box("PM"));
+                  Altova.Functions.Core.Box("PM"));
                 pos += 1; return true;
               case 2:
                 state = 3;
@@ -194,7 +194,7 @@ namespace XmlToDataSet
                 state = 4;
                 // The child sequence is created only when this state is reached, so its field
                 // elements are not built until the caller has consumed the first two items.
-                current = Dalnezo.Functions.Core.CreateElement
+                current = Altova.Functions.Core.CreateElement
                 (
                   closure.var3_create_qname, 
                   new MappingMapToExcel_file_3.seq12_seq_
@@ -230,7 +230,7 @@ namespace XmlToDataSet
                 // joined rows. The argument order follows seq33_join's parameter list, not
                 // seq12_seq_'s. It passes var6 before var5 and adds var26 and var27, so a
                 // reordering here must match that constructor exactly.
-                current = Dalnezo.Functions.Core.CreateElement
+                current = Altova.Functions.Core.CreateElement
                 (
                   closure.var3_create_qname, 
                   new MappingMapToExcel_file_3.seq33_join
@@ -277,34 +277,34 @@ namespace XmlToDataSet
     /// </summary>
     private class seq12_seq_ : System.Collections.IEnumerable
     {
-      private Dalnezo.Types.QName                var1_create_qname;
-      private Dalnezo.Mapforce.IMFNode        var2_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode        var3_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode        var4_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode        var5_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode        var6_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode        var7_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode        var8_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode        var9_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode        var10_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode        var11_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode        var12_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode        var13_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode        var14_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode        var15_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode        var16_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode        var17_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode        var18_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode        var19_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode        var20_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode        var21_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode        var22_create_attribute_qname;
+      private Altova.Types.QName                var1_create_qname;
+      private Altova.Mapforce.IMFNode        var2_create_attribute_qname;
+      private Altova.Mapforce.IMFNode        var3_create_attribute_qname;
+      private Altova.Mapforce.IMFNode        var4_create_attribute_qname;
+      private Altova.Mapforce.IMFNode        var5_create_attribute_qname;
+      private Altova.Mapforce.IMFNode        var6_create_attribute_qname;
+      private Altova.Mapforce.IMFNode        var7_create_attribute_qname;
+      private Altova.Mapforce.IMFNode        var8_create_attribute_qname;
+      private Altova.Mapforce.IMFNode        var9_create_attribute_qname;
+      private Altova.Mapforce.IMFNode        var10_create_attribute_qname;
+      private Altova.Mapforce.IMFNode        var11_create_attribute_qname;
+      private Altova.Mapforce.IMFNode        var12_create_attribute_qname;
+      private Altova.Mapforce.IMFNode        var13_create_attribute_qname;
+      private Altova.Mapforce.IMFNode        var14_create_attribute_qname;
+      private Altova.Mapforce.IMFNode        var15_create_attribute_qname;
+      private Altova.Mapforce.IMFNode        var16_create_attribute_qname;
+      private Altova.Mapforce.IMFNode        var17_create_attribute_qname;
+      private Altova.Mapforce.IMFNode        var18_create_attribute_qname;
+      private Altova.Mapforce.IMFNode        var19_create_attribute_qname;
+      private Altova.Mapforce.IMFNode        var20_create_attribute_qname;
+      private Altova.Mapforce.IMFNode        var21_create_attribute_qname;
+      private Altova.Mapforce.IMFNode        var22_create_attribute_qname;
 
       /// <summary>
       /// Parameters 3 to 22 map one to one onto the field elements in case order, for example var3
       /// to the "FormName" element and var4 to "Ayear".
       /// </summary>
-      public seq12_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, Dalnezo.Mapforce.IMFNode var16_create_attribute_qname, Dalnezo.Mapforce.IMFNode var17_create_attribute_qname, Dalnezo.Mapforce.IMFNode var18_create_attribute_qname, Dalnezo.Mapforce.IMFNode var19_create_attribute_qname, Dalnezo.Mapforce.IMFNode var20_create_attribute_qname, Dalnezo.Mapforce.IMFNode var21_create_attribute_qname, Dalnezo.Mapforce.IMFNode var22_create_attribute_qname)
+      public seq12_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var12_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var14_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname, Altova.Mapforce.IMFNode var16_create_attribute_qname, Altova.Mapforce.IMFNode var17_create_attribute_qname, Altova.Mapforce.IMFNode var18_create_attribute_qname, Altova.Mapforce.IMFNode var19_create_attribute_qname, Altova.Mapforce.IMFNode var20_create_attribute_qname, Altova.Mapforce.IMFNode var21_create_attribute_qname, Altova.Mapforce.IMFNode var22_create_attribute_qname)
       {
         this.var1_create_qname = var1_create_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -335,7 +335,7 @@ namespace XmlToDataSet
         return new Enumerator(this);
       }
 
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         private int state = 1;
         private object current;
@@ -379,7 +379,7 @@ namespace XmlToDataSet
                 // The attribute node var2 is passed to every field element, while each field gets
                 // a different second attribute. Moving var2 into a different position would change
                 // the attribute order in all twenty elements.
-                current = Dalnezo.Functions.Core.CreateElement
+                current = Altova.Functions.Core.CreateElement
                 (
                   closure.var1_create_qname, 
                   new MappingMapToExcel_file_3.seq13_seq_
@@ -391,7 +391,7 @@ namespace XmlToDataSet
                 pos += 1; return true;
                 case 2:
                 state = 3;
-                current = Dalnezo.Functions.Core.CreateElement
+                current = Altova.Functions.Core.CreateElement
                 (
                   closure.var1_create_qname, 
                   new MappingMapToExcel_file_3.seq14_seq_
@@ -403,7 +403,7 @@ namespace XmlToDataSet
                 pos += 1; return true;
                 case 3:
                 state = 4;
-                current = Dalnezo.Functions.Core.CreateElement
+                current = Altova.Functions.Core.CreateElement
                 (
                   closure.var1_create_qname, 
                   new MappingMapToExcel_file_3.seq15_seq_
@@ -415,7 +415,7 @@ namespace XmlToDataSet
                 pos += 1; return true;
                 case 4:
                 state = 5;
-                current = Dalnezo.Functions.Core.CreateElement
+                current = Altova.Functions.Core.CreateElement
                 (
                   closure.var1_create_qname, 
                   new MappingMapToExcel_file_3.seq16_seq_
@@ -427,7 +427,7 @@ namespace XmlToDataSet
                 pos += 1; return true;
                 case 5:
                 state = 6;
-                current = Dalnezo.Functions.Core.CreateElement
+                current = Altova.Functions.Core.CreateElement
                 (
                   closure.var1_create_qname, 
                   new MappingMapToExcel_file_3.seq17_seq_
@@ -439,7 +439,7 @@ namespace XmlToDataSet
                 pos += 1; return true;
                 case 6:
                 state = 7;
-                current = Dalnezo.Functions.Core.CreateElement
+                current = Altova.Functions.Core.CreateElement
                 (
                   closure.var1_create_qname, 
                   new MappingMapToExcel_file_3.seq18_seq_
@@ -451,7 +451,7 @@ namespace XmlToDataSet
                 pos += 1; return true;
                 case 7:
                 state = 8;
-                current = Dalnezo.Functions.Core.CreateElement
+                current = Altova.Functions.Core.CreateElement
                 (
                   closure.var1_create_qname, 
                   new MappingMapToExcel_file_3.seq19_seq_
@@ -463,7 +463,7 @@ namespace XmlToDataSet
                 pos += 1; return true;
                 case 8:
                 state = 9;
-                current = Dalnezo.Functions.Core.CreateElement
+                current = Altova.Functions.Core.CreateElement
                 (
                   closure.var1_create_qname, 
                   new MappingMapToExcel_file_3.seq20_seq_
@@ -475,7 +475,7 @@ namespace XmlToDataSet
                 pos += 1; return true;
                 case 9:
                 state = 10;
-                current = Dalnezo.Functions.Core.CreateElement
+                current = Altova.Functions.Core.CreateElement
                 (
                   closure.var1_create_qname, 
                   new MappingMapToExcel_file_3.seq21_seq_
@@ -487,7 +487,7 @@ namespace XmlToDataSet
                 pos += 1; return true;
                 case 10:
                 state = 11;
-                current = Dalnezo.Functions.Core.CreateElement
+                current = Altova.Functions.Core.CreateElement
                 (
                   closure.var1_create_qname, 
                   new MappingMapToExcel_file_3.seq22_seq_
@@ -499,7 +499,7 @@ namespace XmlToDataSet
                 pos += 1; return true;
                 case 11:
                 state = 12;
-                current = Dalnezo.Functions.Core.CreateElement
+                current = Altova.Functions.Core.CreateElement
                 (
                   closure.var1_create_qname, 
                   new MappingMapToExcel_file_3.seq23_seq_
@@ -511,7 +511,7 @@ namespace XmlToDataSet
                 pos += 1; return true;
                 case 12:
                 state = 13;
-                current = Dalnezo.Functions.Core.CreateElement
+                current = Altova.Functions.Core.CreateElement
                 (
                   closure.var1_create_qname, 
                   new MappingMapToExcel_file_3.seq24_seq_
@@ -523,7 +523,7 @@ namespace XmlToDataSet
                 pos += 1; return true;
                 case 13:
                 state = 14;
-                current = Dalnezo.Functions.Core.CreateElement
+                current = Altova.Functions.Core.CreateElement
                 (
                   closure.var1_create_qname, 
                   new MappingMapToExcel_file_3.seq25_seq_
@@ -535,7 +535,7 @@ namespace XmlToDataSet
                 pos += 1; return true;
                 case 14:
                 state = 15;
-                current = Dalnezo.Functions.Core.CreateElement
+                current = Altova.Functions.Core.CreateElement
                 (
                   closure.var1_create_qname, 
                   new MappingMapToExcel_file_3.seq26_seq_
@@ -547,7 +547,7 @@ namespace XmlToDataSet
                 pos += 1; return true;
                 case 15:
                 state = 16;
-                current = Dalnezo.Functions.Core.CreateElement
+                current = Altova.Functions.Core.CreateElement
                 (
                   closure.var1_create_qname, 
                   new MappingMapToExcel_file_3.seq27_seq_
@@ -559,7 +559,7 @@ namespace XmlToDataSet
                 pos += 1; return true;
                 case 16:
                 state = 17;
-                current = Dalnezo.Functions.Core.CreateElement
+                current = Altova.Functions.Core.CreateElement
                 (
                   closure.var1_create_qname, 
                   new MappingMapToExcel_file_3.seq28_seq_
@@ -571,7 +571,7 @@ namespace XmlToDataSet
                 pos += 1; return true;
                 case 17:
                 state = 18;
-                current = Dalnezo.Functions.Core.CreateElement
+                current = Altova.Functions.Core.CreateElement
                 (
                   closure.var1_create_qname, 
                   new MappingMapToExcel_file_3.seq29_seq_
@@ -583,7 +583,7 @@ namespace XmlToDataSet
                 pos += 1; return true;
                 case 18:
                 state = 19;
-                current = Dalnezo.Functions.Core.CreateElement
+                current = Altova.Functions.Core.CreateElement
                 (
                   closure.var1_create_qname, 
                   new MappingMapToExcel_file_3.seq30_seq_
@@ -595,7 +595,7 @@ namespace XmlToDataSet
                 pos += 1; return true;
                 case 19:
                 state = 20;
-                current = Dalnezo.Functions.Core.CreateElement
+                current = Altova.Functions.Core.CreateElement
                 (
                   closure.var1_create_qname, 
                   new MappingMapToExcel_file_3.seq31_seq_
@@ -609,7 +609,7 @@ namespace XmlToDataSet
                 // Last field element. Setting state to 0 here ends the sequence after twenty
                 // items.
                 state = 0;
-                current = Dalnezo.Functions.Core.CreateElement
+                current = Altova.Functions.Core.CreateElement
                 (
                   closure.var1_create_qname, 
                   new MappingMapToExcel_file_3.seq32_seq_
@@ -635,10 +635,10 @@ namespace XmlToDataSet
     /// </summary>
     private class seq13_seq_ : System.Collections.IEnumerable
     {
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-      public seq13_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+      public seq13_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -649,7 +649,7 @@ namespace XmlToDataSet
         return new Enumerator(this);
       }
 
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         private int state = 1;
         private object current;
@@ -717,10 +717,10 @@ namespace XmlToDataSet
     /// </summary>
     private class seq14_seq_ : System.Collections.IEnumerable
     {
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-      public seq14_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+      public seq14_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -731,7 +731,7 @@ namespace XmlToDataSet
         return new Enumerator(this);
       }
 
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         private int state = 1;
         private object current;
@@ -796,10 +796,10 @@ namespace XmlToDataSet
     /// </summary>
     private class seq15_seq_ : System.Collections.IEnumerable
     {
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-      public seq15_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+      public seq15_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -810,7 +810,7 @@ namespace XmlToDataSet
         return new Enumerator(this);
       }
 
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         private int state = 1;
         private object current;
@@ -875,10 +875,10 @@ namespace XmlToDataSet
     /// </summary>
     private class seq16_seq_ : System.Collections.IEnumerable
     {
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-      public seq16_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+      public seq16_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -889,7 +889,7 @@ namespace XmlToDataSet
         return new Enumerator(this);
       }
 
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         private int state = 1;
         private object current;
@@ -954,10 +954,10 @@ namespace XmlToDataSet
     /// </summary>
     private class seq17_seq_ : System.Collections.IEnumerable
     {
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-      public seq17_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+      public seq17_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -968,7 +968,7 @@ namespace XmlToDataSet
         return new Enumerator(this);
       }
 
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         private int state = 1;
         private object current;
@@ -1033,14 +1033,14 @@ namespace XmlToDataSet
     /// </summary>
     private partial class seq18_seq_ : System.Collections.IEnumerable
     {
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
       /// <summary>
       /// Takes the shared attribute node first and this field's own attribute node second, the same
       /// order used by seq13_seq_ through seq17_seq_.
       /// </summary>
-      public seq18_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+      public seq18_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1051,7 +1051,7 @@ namespace XmlToDataSet
         return new Enumerator(this);
       }
 
-      private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private partial class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         /// <summary>
         /// Starts at 1 like the other field sequences. Only a new enumerator restarts the sequence,

@@ -3,7 +3,7 @@ namespace XmlToDataSet
 	using System;
 
 
-	public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_3 : Altova.TraceProvider
 	{
         #region MappingInstance
 
@@ -13,7 +13,7 @@ namespace XmlToDataSet
 	/// </summary>
 	private partial class seq529_seq_ : System.Collections.IEnumerable
 	{
-		private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+		private partial class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 		{
 			/// <summary>
 			/// Yields the header row's children in a fixed order. Cases 1 and 5 pass closure nodes
@@ -42,17 +42,17 @@ namespace XmlToDataSet
 						state = 3;
 						// Every header cell shares the element name var2 and the first attribute
 						// var3. Only the second attribute and the text differ from cell to cell.
-						current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new MappingMapToExcel_file_3.seq530_seq_(closure.var3_create_attribute_qname, closure.var4_create_attribute_qname));
+						current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, new MappingMapToExcel_file_3.seq530_seq_(closure.var3_create_attribute_qname, closure.var4_create_attribute_qname));
 						pos++;
 						return true;
 				case 3:
 						state = 4;
-						current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new MappingMapToExcel_file_3.seq531_seq_(closure.var3_create_attribute_qname, closure.var5_create_attribute_qname));
+						current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, new MappingMapToExcel_file_3.seq531_seq_(closure.var3_create_attribute_qname, closure.var5_create_attribute_qname));
 						pos++;
 						return true;
 				case 4:
 						state = 5;
-						current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new MappingMapToExcel_file_3.seq532_seq_(closure.var3_create_attribute_qname, closure.var6_create_attribute_qname));
+						current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, new MappingMapToExcel_file_3.seq532_seq_(closure.var3_create_attribute_qname, closure.var6_create_attribute_qname));
 						pos++;
 						return true;
 				case 5:
@@ -64,44 +64,44 @@ namespace XmlToDataSet
 						return true;
 				case 6:
 						state = 7;
-						current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new MappingMapToExcel_file_3.seq533_seq_(closure.var3_create_attribute_qname, closure.var8_create_attribute_qname));
+						current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, new MappingMapToExcel_file_3.seq533_seq_(closure.var3_create_attribute_qname, closure.var8_create_attribute_qname));
 						pos++;
 						return true;
 				case 7:
 						state = 8;
-						current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new MappingMapToExcel_file_3.seq534_seq_(closure.var3_create_attribute_qname, closure.var9_create_attribute_qname));
+						current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, new MappingMapToExcel_file_3.seq534_seq_(closure.var3_create_attribute_qname, closure.var9_create_attribute_qname));
 						pos++;
 						return true;
 				case 8:
 						state = 9;
-						current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new MappingMapToExcel_file_3.seq535_seq_(closure.var3_create_attribute_qname, closure.var10_create_attribute_qname));
+						current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, new MappingMapToExcel_file_3.seq535_seq_(closure.var3_create_attribute_qname, closure.var10_create_attribute_qname));
 						pos++;
 						return true;
 				case 9:
 						state = 10;
-						current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new MappingMapToExcel_file_3.seq536_seq_(closure.var3_create_attribute_qname, closure.var11_create_attribute_qname));
+						current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, new MappingMapToExcel_file_3.seq536_seq_(closure.var3_create_attribute_qname, closure.var11_create_attribute_qname));
 						pos++;
 						return true;
 				case 10:
 						state = 11;
-						current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new MappingMapToExcel_file_3.seq537_seq_(closure.var3_create_attribute_qname, closure.var12_create_attribute_qname));
+						current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, new MappingMapToExcel_file_3.seq537_seq_(closure.var3_create_attribute_qname, closure.var12_create_attribute_qname));
 						pos++;
 						return true;
 				case 11:
 						state = 12;
-						current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new MappingMapToExcel_file_3.seq538_seq_(closure.var3_create_attribute_qname, closure.var13_create_attribute_qname));
+						current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, new MappingMapToExcel_file_3.seq538_seq_(closure.var3_create_attribute_qname, closure.var13_create_attribute_qname));
 						pos++;
 						return true;
 				case 12:
 						state = 13;
-						current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new MappingMapToExcel_file_3.seq539_seq_(closure.var3_create_attribute_qname, closure.var14_create_attribute_qname));
+						current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, new MappingMapToExcel_file_3.seq539_seq_(closure.var3_create_attribute_qname, closure.var14_create_attribute_qname));
 						pos++;
 						return true;
 				case 13:
 						// The last case sets state to 0 before returning, so the next MoveNext
 						// call returns false.
 						state = 0;
-						current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new MappingMapToExcel_file_3.seq540_seq_(closure.var3_create_attribute_qname, closure.var15_create_attribute_qname));
+						current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, new MappingMapToExcel_file_3.seq540_seq_(closure.var3_create_attribute_qname, closure.var15_create_attribute_qname));
 						pos++;
 						return true;
 					}
@@ -127,9 +127,9 @@ namespace XmlToDataSet
 		/// These are captured once in the constructor. Every enumerator made from this instance
 		/// reads the same two nodes.
 		/// </summary>
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		public seq530_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		public seq530_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -147,7 +147,7 @@ namespace XmlToDataSet
 		/// <summary>
 		/// Enumerator class of seqseq_2
 		/// </summary>
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+		private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 		{
 			private object current;
 			private int pos = 0;
@@ -226,9 +226,9 @@ namespace XmlToDataSet
 	/// </summary>
 	private class seq531_seq_ : System.Collections.IEnumerable
 	{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		public seq531_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		public seq531_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -242,7 +242,7 @@ namespace XmlToDataSet
 		/// <summary>
 		/// Enumerator class of seqseq_3
 		/// </summary>
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+		private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 		{
 			private object current;
 			private int pos = 0;
@@ -305,9 +305,9 @@ namespace XmlToDataSet
 	/// </summary>
 	private class seq532_seq_ : System.Collections.IEnumerable
 	{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		public seq532_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		public seq532_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -321,7 +321,7 @@ namespace XmlToDataSet
 		/// <summary>
 		/// Enumerator class of seqseq_4
 		/// </summary>
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+		private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 		{
 			private object current;
 			private int pos = 0;
@@ -384,9 +384,9 @@ namespace XmlToDataSet
 	/// </summary>
 	private class seq533_seq_ : System.Collections.IEnumerable
 	{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		public seq533_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		public seq533_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -400,7 +400,7 @@ namespace XmlToDataSet
 		/// <summary>
 		/// Enumerator class of seqseq_5
 		/// </summary>
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+		private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 		{
 			private object current;
 			private int pos = 0;
@@ -463,9 +463,9 @@ namespace XmlToDataSet
 	/// </summary>
 	private class seq534_seq_ : System.Collections.IEnumerable
 	{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		public seq534_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		public seq534_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -479,7 +479,7 @@ namespace XmlToDataSet
 		/// <summary>
 		/// Enumerator class of seqseq_6
 		/// </summary>
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+		private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 		{
 			private object current;
 			private int pos = 0;
@@ -542,9 +542,9 @@ namespace XmlToDataSet
 	/// </summary>
 	private class seq535_seq_ : System.Collections.IEnumerable
 	{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		public seq535_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		public seq535_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -558,7 +558,7 @@ namespace XmlToDataSet
 		/// <summary>
 		/// Enumerator class of seqseq_7
 		/// </summary>
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+		private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 		{
 			private object current;
 			private int pos = 0;
@@ -621,9 +621,9 @@ namespace XmlToDataSet
 	/// </summary>
 	private class seq536_seq_ : System.Collections.IEnumerable
 	{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		public seq536_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		public seq536_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -637,7 +637,7 @@ namespace XmlToDataSet
 		/// <summary>
 		/// Enumerator class of seqseq_8
 		/// </summary>
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+		private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 		{
 			private object current;
 			private int pos = 0;
@@ -700,9 +700,9 @@ namespace XmlToDataSet
 	/// </summary>
 	private class seq537_seq_ : System.Collections.IEnumerable
 	{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		public seq537_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		public seq537_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -716,7 +716,7 @@ namespace XmlToDataSet
 		/// <summary>
 		/// Enumerator class of seqseq_9
 		/// </summary>
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+		private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 		{
 			private object current;
 			private int pos = 0;
@@ -779,9 +779,9 @@ namespace XmlToDataSet
 	/// </summary>
 	private class seq538_seq_ : System.Collections.IEnumerable
 	{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		public seq538_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		public seq538_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -795,7 +795,7 @@ namespace XmlToDataSet
 		/// <summary>
 		/// Enumerator class of seqseq_10
 		/// </summary>
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+		private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 		{
 			private object current;
 			private int pos = 0;
@@ -858,9 +858,9 @@ namespace XmlToDataSet
 	/// </summary>
 	private class seq539_seq_ : System.Collections.IEnumerable
 	{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		public seq539_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		public seq539_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -874,7 +874,7 @@ namespace XmlToDataSet
 		/// <summary>
 		/// Enumerator class of seqseq_11
 		/// </summary>
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+		private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 		{
 			private object current;
 			private int pos = 0;
@@ -937,9 +937,9 @@ namespace XmlToDataSet
 	/// </summary>
 	private class seq540_seq_ : System.Collections.IEnumerable
 	{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		public seq540_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		public seq540_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -953,7 +953,7 @@ namespace XmlToDataSet
 		/// <summary>
 		/// Enumerator class of seqseq_12
 		/// </summary>
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+		private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 		{
 			private object current;
 			private int pos = 0;
@@ -1020,26 +1020,26 @@ namespace XmlToDataSet
 		/// This holds the inputs for one data row. var4_current is the source record, and every
 		/// cell is filled from it.
 		/// </summary>
-		private Dalnezo.Types.QName var1_create_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
-    private Dalnezo.Mapforce.IMFNode var4_current;
-		private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
+		private Altova.Types.QName var1_create_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var3_create_attribute_qname;
+    private Altova.Mapforce.IMFNode var4_current;
+		private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var10_create_attribute_qname;
 		/// <summary>
 		/// The first six cells use var3 as their shared child name, and the last six use var11.
 		/// </summary>
-		private Dalnezo.Types.QName var11_create_qname;
-		private Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var16_create_attribute_qname;
-		public seq541_join(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, Dalnezo.Mapforce.IMFNode var4_current, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Types.QName var11_create_qname, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, Dalnezo.Mapforce.IMFNode var16_create_attribute_qname)
+		private Altova.Types.QName var11_create_qname;
+		private Altova.Mapforce.IMFNode var12_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var13_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var14_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var15_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var16_create_attribute_qname;
+		public seq541_join(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, Altova.Mapforce.IMFNode var4_current, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Types.QName var11_create_qname, Altova.Mapforce.IMFNode var12_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var14_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname, Altova.Mapforce.IMFNode var16_create_attribute_qname)
 		{
 			this.var1_create_qname = var1_create_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1067,7 +1067,7 @@ namespace XmlToDataSet
 		/// <summary>
 		/// Enumerator class of seqjoin
 		/// </summary>
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+		private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 		{
 			private object current;
 			private int pos = 0;
@@ -1108,7 +1108,7 @@ namespace XmlToDataSet
 							state = 2;
 							// Every data cell uses the element name var1 and takes the source
 							// record var4, so each cell can read its own field from that record.
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq542_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq542_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
 							pos++;
 							return true;
 					case 2:
@@ -1119,7 +1119,7 @@ namespace XmlToDataSet
 						// The employer number cell is emitted only when the record has a
 						// PANofEmployer element in this namespace. When it is absent, no empty
 						// cell is written, and every later cell moves one column left.
-						if (!(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PANofEmployer", "http://incometaxindiaefiling.gov.in/master"), closure.var4_current))))
+						if (!(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PANofEmployer", "http://incometaxindiaefiling.gov.in/master"), closure.var4_current))))
 						{
 							state = 5;
 							// Breaking out of the switch goes around the while loop again, which
@@ -1129,60 +1129,60 @@ namespace XmlToDataSet
 						}
               // This cell pairs attribute var5 with the shared var3. The first cell uses var2, so
               // the two cells differ only in that attribute.
-              current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq543_seq_(closure.var5_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+              current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq543_seq_(closure.var5_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
 							pos++;
 							return true;
 					case 5:
 							state = 6;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq544_seq_(closure.var6_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq544_seq_(closure.var6_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
 							pos++;
 							return true;
 					case 6:
 							state = 7;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq545_seq_(closure.var7_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq545_seq_(closure.var7_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
 							pos++;
 							return true;
 					case 7:
 							state = 8;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq546_seq_(closure.var8_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq546_seq_(closure.var8_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
 							pos++;
 							return true;
 					case 8:
 							state = 9;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq547_seq_(closure.var9_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq547_seq_(closure.var9_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
 							pos++;
 							return true;
 					case 9:
 							state = 10;
 							// From here on, the cells switch their shared child name from var3 to
 							// var11.
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq548_seq_(closure.var10_create_attribute_qname, closure.var11_create_qname, closure.var4_current));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq548_seq_(closure.var10_create_attribute_qname, closure.var11_create_qname, closure.var4_current));
 							pos++;
 							return true;
 					case 10:
 							state = 11;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq549_seq_(closure.var12_create_attribute_qname, closure.var11_create_qname, closure.var4_current));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq549_seq_(closure.var12_create_attribute_qname, closure.var11_create_qname, closure.var4_current));
 							pos++;
 							return true;
 					case 11:
 							state = 12;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq550_seq_(closure.var13_create_attribute_qname, closure.var11_create_qname, closure.var4_current));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq550_seq_(closure.var13_create_attribute_qname, closure.var11_create_qname, closure.var4_current));
 							pos++;
 							return true;
 					case 12:
 							state = 13;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq551_seq_(closure.var14_create_attribute_qname, closure.var11_create_qname, closure.var4_current));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq551_seq_(closure.var14_create_attribute_qname, closure.var11_create_qname, closure.var4_current));
 							pos++;
 							return true;
 					case 13:
 							state = 14;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq552_seq_(closure.var15_create_attribute_qname, closure.var11_create_qname, closure.var4_current));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq552_seq_(closure.var15_create_attribute_qname, closure.var11_create_qname, closure.var4_current));
 							pos++;
 							return true;
 					case 14:
 							// Setting state to 0 here ends the row after this cell.
 							state = 0;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq553_seq_(closure.var16_create_attribute_qname, closure.var11_create_qname, closure.var4_current));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq553_seq_(closure.var16_create_attribute_qname, closure.var11_create_qname, closure.var4_current));
 							pos++;
 							return true;
 					}
@@ -1200,14 +1200,14 @@ namespace XmlToDataSet
 	/// </summary>
 	private partial class seq542_seq_ : System.Collections.IEnumerable
 	{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
     /// <summary>
     /// This is the source record the cell's content is read from. It is kept by reference and read
     /// when the cell's sequence is enumerated.
     /// </summary>
-    private Dalnezo.Mapforce.IMFNode var3_current;
-		public seq542_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+    private Altova.Mapforce.IMFNode var3_current;
+		public seq542_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1222,7 +1222,7 @@ namespace XmlToDataSet
 		/// <summary>
 		/// Enumerator class of seqseq_13
 		/// </summary>
-		private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+		private partial class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 		{
 			private object current;
 			private int pos = 0;

@@ -1,15 +1,15 @@
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 using System.Collections;
 using System.Collections.Generic;
-using Dalnezo.Functions;
+using Altova.Functions;
 
 namespace XmlToDataSet  
 {
-	public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_3 : Altova.TraceProvider
 	{
 		private partial class seq542_seq_ : System.Collections.IEnumerable
 		{
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private int state = 1;
 				
@@ -38,7 +38,7 @@ namespace XmlToDataSet
 							case 2: state = 3; current = closure.var2_create_attribute_qname; pos++; return true;
 							// Only the first NameOfEmployer child of the current node is read. The
 							// text of the node is taken as it stands, with no numeric conversion.
-							case 3: state = 0; current = Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("NameOfEmployer", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))); pos++; return true;
+							case 3: state = 0; current = Altova.CoreTypes.NodeToString(((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("NameOfEmployer", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))); pos++; return true;
 						}
 					}
 					return false;
@@ -54,11 +54,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq543_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			
-			public seq543_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+			public seq543_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 				this.var3_current = var3_current;
@@ -71,7 +71,7 @@ namespace XmlToDataSet
 			/// Hand-written state machine for the sequence: state 1 yields the first attribute,
 			/// state 2 the second, state 3 the value, and state 0 means the sequence is finished.
 			/// </summary>
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private int state = 1;
 				private object current = null;
@@ -102,7 +102,7 @@ namespace XmlToDataSet
 							case 1: state = 2; current = closure.var1_create_attribute_qname; pos++; return true;
 							case 2: state = 3; current = closure.var2_create_attribute_qname; pos++; return true;
 							// Only the first PANofEmployer child is read, and it is kept as text.
-							case 3: state = 0; current = Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PANofEmployer", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))); pos++; return true;
+							case 3: state = 0; current = Altova.CoreTypes.NodeToString(((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PANofEmployer", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))); pos++; return true;
 						}
 					}
 					return false;
@@ -116,11 +116,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq544_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			
-			public seq544_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+			public seq544_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 				this.var3_current = var3_current;
@@ -129,7 +129,7 @@ namespace XmlToDataSet
 			public System.Collections.IEnumerator GetEnumerator() {
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private int state = 1;
 				private object current = null;
@@ -154,7 +154,7 @@ namespace XmlToDataSet
 							// Takes the first AddrDetail under the first AddressDetail of the
 							// current node. Any further AddressDetail or AddrDetail elements are
 							// ignored.
-							case 3: state = 0; current = Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("AddrDetail", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))); pos++; return true;
+							case 3: state = 0; current = Altova.CoreTypes.NodeToString(((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("AddrDetail", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))); pos++; return true;
 						}
 					}
 					return false;
@@ -169,11 +169,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq545_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			
-			public seq545_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+			public seq545_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 				this.var3_current = var3_current;
@@ -182,7 +182,7 @@ namespace XmlToDataSet
 			public System.Collections.IEnumerator GetEnumerator() {
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private int state = 1;
 				private object current = null;
@@ -205,7 +205,7 @@ namespace XmlToDataSet
 							case 1: state = 2; current = closure.var1_create_attribute_qname; pos++; return true;
 							case 2: state = 3; current = closure.var2_create_attribute_qname; pos++; return true;
 							// Reads CityOrTownOrDistrict from the first AddressDetail only.
-							case 3: state = 0; current = Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("CityOrTownOrDistrict", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))); pos++; return true;
+							case 3: state = 0; current = Altova.CoreTypes.NodeToString(((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("CityOrTownOrDistrict", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))); pos++; return true;
 						}
 					}
 					return false;
@@ -219,11 +219,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq546_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			
-			public seq546_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+			public seq546_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 				this.var3_current = var3_current;
@@ -232,7 +232,7 @@ namespace XmlToDataSet
 			public System.Collections.IEnumerator GetEnumerator() {
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private int state = 1;
 				private object current = null;
@@ -255,7 +255,7 @@ namespace XmlToDataSet
 							case 1: state = 2; current = closure.var1_create_attribute_qname; pos++; return true;
 							case 2: state = 3; current = closure.var2_create_attribute_qname; pos++; return true;
 							// StateCode is written as the node's text, not converted to a number.
-							case 3: state = 0; current = Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("StateCode", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))); pos++; return true;
+							case 3: state = 0; current = Altova.CoreTypes.NodeToString(((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("StateCode", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))); pos++; return true;
 						}
 					}
 					return false;
@@ -270,11 +270,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq547_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			
-			public seq547_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+			public seq547_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 				this.var3_current = var3_current;
@@ -283,7 +283,7 @@ namespace XmlToDataSet
 			public System.Collections.IEnumerator GetEnumerator() {
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private int state = 1;
 				private object current = null;
@@ -309,7 +309,7 @@ namespace XmlToDataSet
 							// unsigned long, like the salary figures, but it is written back as a
 							// decimal string rather than a double. "560001" stays "560001", and
 							// any fraction is dropped.
-							case 3: state = 0; current = Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PinCode", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))); pos++; return true;
+							case 3: state = 0; current = Altova.CoreTypes.DecimalToString(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PinCode", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))); pos++; return true;
 						}
 					}
 					return false;
@@ -324,11 +324,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq548_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			
-			public seq548_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+			public seq548_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
@@ -337,7 +337,7 @@ namespace XmlToDataSet
 			public System.Collections.IEnumerator GetEnumerator() {
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private int state = 1;
 				private object current = null;
@@ -368,7 +368,7 @@ namespace XmlToDataSet
 							// on to double for output. A fraction is dropped, so "1500.75" comes
 							// out as 1500. A negative amount cannot be held by the unsigned long
 							// step.
-							case 3: state = 0; current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("Salary", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("Salarys", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))))); pos++; return true;
+							case 3: state = 0; current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("Salary", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("Salarys", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))))); pos++; return true;
 						}
 					}
 					return false;
@@ -382,11 +382,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq549_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			
-			public seq549_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+			public seq549_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
@@ -395,7 +395,7 @@ namespace XmlToDataSet
 			public System.Collections.IEnumerator GetEnumerator() {
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private int state = 1;
 				private object current = null;
@@ -419,7 +419,7 @@ namespace XmlToDataSet
 							case 2: state = 3; current = Core.CreateAttribute(closure.var2_create_qname, Core.Box("n")); pos++; return true;
 							// Converted in the same way as Salary, so fractions are dropped here
 							// too.
-							case 3: state = 0; current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("AllowancesExemptUSection10", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("Salarys", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))))); pos++; return true;
+							case 3: state = 0; current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("AllowancesExemptUSection10", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("Salarys", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))))); pos++; return true;
 						}
 					}
 					return false;
@@ -433,11 +433,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq550_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			
-			public seq550_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+			public seq550_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
@@ -446,7 +446,7 @@ namespace XmlToDataSet
 			public System.Collections.IEnumerator GetEnumerator() {
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private int state = 1;
 				private object current = null;
@@ -468,7 +468,7 @@ namespace XmlToDataSet
 						{
 							case 1: state = 2; current = closure.var1_create_attribute_qname; pos++; return true;
 							case 2: state = 3; current = Core.CreateAttribute(closure.var2_create_qname, Core.Box("n")); pos++; return true;
-							case 3: state = 0; current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("AllowancesNotExempt", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("Salarys", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))))); pos++; return true;
+							case 3: state = 0; current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("AllowancesNotExempt", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("Salarys", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))))); pos++; return true;
 						}
 					}
 					return false;
@@ -482,11 +482,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq551_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			
-			public seq551_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+			public seq551_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
@@ -495,7 +495,7 @@ namespace XmlToDataSet
 			public System.Collections.IEnumerator GetEnumerator() {
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private int state = 1;
 				private object current = null;
@@ -517,7 +517,7 @@ namespace XmlToDataSet
 						{
 							case 1: state = 2; current = closure.var1_create_attribute_qname; pos++; return true;
 							case 2: state = 3; current = Core.CreateAttribute(closure.var2_create_qname, Core.Box("n")); pos++; return true;
-							case 3: state = 0; current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ValueOfPerquisites", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("Salarys", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))))); pos++; return true;
+							case 3: state = 0; current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ValueOfPerquisites", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("Salarys", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))))); pos++; return true;
 						}
 					}
 					return false;
@@ -531,11 +531,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq552_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			
-			public seq552_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+			public seq552_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
@@ -544,7 +544,7 @@ namespace XmlToDataSet
 			public System.Collections.IEnumerator GetEnumerator() {
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private int state = 1;
 				private object current = null;
@@ -566,7 +566,7 @@ namespace XmlToDataSet
 						{
 							case 1: state = 2; current = closure.var1_create_attribute_qname; pos++; return true;
 							case 2: state = 3; current = Core.CreateAttribute(closure.var2_create_qname, Core.Box("n")); pos++; return true;
-							case 3: state = 0; current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ProfitsinLieuOfSalary", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("Salarys", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))))); pos++; return true;
+							case 3: state = 0; current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ProfitsinLieuOfSalary", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("Salarys", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))))); pos++; return true;
 						}
 					}
 					return false;
@@ -580,11 +580,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq553_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			
-			public seq553_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+			public seq553_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
@@ -593,7 +593,7 @@ namespace XmlToDataSet
 			public System.Collections.IEnumerator GetEnumerator() {
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private int state = 1;
 				private object current = null;
@@ -615,7 +615,7 @@ namespace XmlToDataSet
 						{
 							case 1: state = 2; current = closure.var1_create_attribute_qname; pos++; return true;
 							case 2: state = 3; current = Core.CreateAttribute(closure.var2_create_qname, Core.Box("n")); pos++; return true;
-							case 3: state = 0; current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("IncomeFromSalary", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("Salarys", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))))); pos++; return true;
+							case 3: state = 0; current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("IncomeFromSalary", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("Salarys", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))))); pos++; return true;
 						}
 					}
 					return false;
@@ -640,7 +640,7 @@ namespace XmlToDataSet
 			public System.Collections.IEnumerator GetEnumerator() {
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private int state = 1;
 				private object current = null;
@@ -665,7 +665,7 @@ namespace XmlToDataSet
 							// elements. Only that first input node is looked at, so any further
 							// nodes in the input sequence are ignored; an empty input gives
 							// Core.First nothing to filter on.
-							case 1: state = 2; var2_filter_elements_qname = Core.FilterElements(Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), ((Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_qname))).GetEnumerator(); goto case 2;
+							case 1: state = 2; var2_filter_elements_qname = Core.FilterElements(Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), ((Altova.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_qname))).GetEnumerator(); goto case 2;
 							case 2: while (true) { state = 2;
 							// When the ITR3 elements run out, control jumps to state 3, which
 							// disposes the inner enumerator and ends the sequence.
@@ -673,7 +673,7 @@ namespace XmlToDataSet
 							// An ITR3 element is yielded only when it has at least one ScheduleHP
 							// child in the master namespace. Elements without one are skipped and
 							// the loop reads the next element.
-							if (Core.Exists(Core.FilterElements(Core.CreateQName("ScheduleHP", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))) break;
+							if (Core.Exists(Core.FilterElements(Core.CreateQName("ScheduleHP", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))) break;
 							state = 2; }
 							// State stays 2 at this point, so the next MoveNext call goes on from
 							// the element after the one just yielded.
@@ -681,7 +681,7 @@ namespace XmlToDataSet
 							// Terminal state: the inner enumerator is released here once it is
 							// exhausted. Dispose below also releases it, for callers that stop
 							// early.
-							case 3: state = 0; Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null; return false;
+							case 3: state = 0; Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null; return false;
 						}
 					}
 					return false;
@@ -693,7 +693,7 @@ namespace XmlToDataSet
 				/// enumerator.
 				/// </summary>
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}

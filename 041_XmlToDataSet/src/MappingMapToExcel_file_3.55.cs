@@ -2,10 +2,10 @@ using System;
 using System.Collections;
 using System.Web;
 using System.Xml.Schema;
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 
 namespace XmlToDataSet {
-	public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider {
+	public partial class MappingMapToExcel_file_3 : Altova.TraceProvider {
 		sealed partial class seq579_join : System.Collections.IEnumerable {
 			#region enumerator "MappingMapToExcel_file_3.seq579_join_enumerator"
 			/// <summary>
@@ -13,7 +13,7 @@ namespace XmlToDataSet {
 			/// column order. Each cell is a new element named var1_create_qname, built from
 			/// var4_current, the property node being converted.
 			/// </summary>
-			sealed class seq579_join_enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			sealed class seq579_join_enumerator : Altova.Mapforce.IMFEnumerator {
 				public seq579_join_enumerator(seq579_join closure) {
 					this.closure = closure;
 				}
@@ -23,7 +23,7 @@ namespace XmlToDataSet {
 					pos = 0;
 				}
 				
-				int Dalnezo.Mapforce.IMFEnumerator.Position {
+				int Altova.Mapforce.IMFEnumerator.Position {
 					get {
 						return pos;
 					}
@@ -45,37 +45,37 @@ namespace XmlToDataSet {
 						// in this order.
 						case 1:
 						state = 2;
-						current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_3.seq580_seq_(this.closure.var2_create_attribute_qname,this.closure.var3_create_qname,this.closure.var4_current));
+						current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_3.seq580_seq_(this.closure.var2_create_attribute_qname,this.closure.var3_create_qname,this.closure.var4_current));
 						pos++;
 						return true;
 						case 2:
 						state = 3;
-						current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_3.seq581_seq_(this.closure.var5_create_attribute_qname,this.closure.var6_create_attribute_qname,this.closure.var4_current));
+						current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_3.seq581_seq_(this.closure.var5_create_attribute_qname,this.closure.var6_create_attribute_qname,this.closure.var4_current));
 						pos++;
 						return true;
 						case 3:
 						state = 4;
-						current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_3.seq582_seq_(this.closure.var7_create_attribute_qname,this.closure.var6_create_attribute_qname,this.closure.var4_current));
+						current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_3.seq582_seq_(this.closure.var7_create_attribute_qname,this.closure.var6_create_attribute_qname,this.closure.var4_current));
 						pos++;
 						return true;
 						case 4:
 						state = 5;
-						current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_3.seq583_seq_(this.closure.var8_create_attribute_qname,this.closure.var6_create_attribute_qname,this.closure.var4_current));
+						current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_3.seq583_seq_(this.closure.var8_create_attribute_qname,this.closure.var6_create_attribute_qname,this.closure.var4_current));
 						pos++;
 						return true;
 						case 5:
 						state = 6;
-						current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_3.seq584_seq_(this.closure.var9_create_attribute_qname,this.closure.var6_create_attribute_qname,this.closure.var4_current));
+						current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_3.seq584_seq_(this.closure.var9_create_attribute_qname,this.closure.var6_create_attribute_qname,this.closure.var4_current));
 						pos++;
 						return true;
 						case 6:
 						state = 7;
-						current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_3.seq585_seq_(this.closure.var10_create_attribute_qname,this.closure.var6_create_attribute_qname,this.closure.var4_current));
+						current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_3.seq585_seq_(this.closure.var10_create_attribute_qname,this.closure.var6_create_attribute_qname,this.closure.var4_current));
 						pos++;
 						return true;
 						case 7:
 						state = 8;
-						current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_3.seq586_seq_(this.closure.var11_create_attribute_qname,this.closure.var6_create_attribute_qname,this.closure.var4_current));
+						current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_3.seq586_seq_(this.closure.var11_create_attribute_qname,this.closure.var6_create_attribute_qname,this.closure.var4_current));
 						pos++;
 						return true;
 						// Cases 8 to 32 are emitted only when the property has a Rentdetails
@@ -86,75 +86,75 @@ namespace XmlToDataSet {
 						// here are ever reached, so a new case must be wired in by changing the
 						// preceding "state =" line.
 						state = 11;
-						if (!(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rentdetails", "http://incometaxindiaefiling.gov.in/master"), this.closure.var4_current)))) break;
+						if (!(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rentdetails", "http://incometaxindiaefiling.gov.in/master"), this.closure.var4_current)))) break;
 						// The rent cells pass var3_create_qname where the address cells pass
 						// var6_create_attribute_qname. The matching seq classes take a QName and
 						// an IMFNode in that slot, so these two groups cannot be swapped without
 						// changing their constructors.
-						current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_3.seq587_seq_(this.closure.var12_create_attribute_qname,this.closure.var3_create_qname,this.closure.var4_current));
+						current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_3.seq587_seq_(this.closure.var12_create_attribute_qname,this.closure.var3_create_qname,this.closure.var4_current));
 						pos++;
 						return true;
 						case 11:
 						state = 14;
-						if (!(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rentdetails", "http://incometaxindiaefiling.gov.in/master"), this.closure.var4_current)))) break;
-						current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_3.seq588_seq_(this.closure.var13_create_attribute_qname,this.closure.var3_create_qname,this.closure.var4_current));
+						if (!(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rentdetails", "http://incometaxindiaefiling.gov.in/master"), this.closure.var4_current)))) break;
+						current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_3.seq588_seq_(this.closure.var13_create_attribute_qname,this.closure.var3_create_qname,this.closure.var4_current));
 						pos++;
 						return true;
 						case 14:
 						state = 17;
-						if (!(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rentdetails", "http://incometaxindiaefiling.gov.in/master"), this.closure.var4_current)))) break;
-						current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_3.seq589_seq_(this.closure.var14_create_attribute_qname,this.closure.var3_create_qname,this.closure.var4_current));
+						if (!(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rentdetails", "http://incometaxindiaefiling.gov.in/master"), this.closure.var4_current)))) break;
+						current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_3.seq589_seq_(this.closure.var14_create_attribute_qname,this.closure.var3_create_qname,this.closure.var4_current));
 						pos++;
 						return true;
 						case 17:
 						state = 20;
-						if (!(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rentdetails", "http://incometaxindiaefiling.gov.in/master"), this.closure.var4_current)))) break;
-						current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_3.seq590_seq_(this.closure.var15_create_attribute_qname,this.closure.var3_create_qname,this.closure.var4_current));
+						if (!(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rentdetails", "http://incometaxindiaefiling.gov.in/master"), this.closure.var4_current)))) break;
+						current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_3.seq590_seq_(this.closure.var15_create_attribute_qname,this.closure.var3_create_qname,this.closure.var4_current));
 						pos++;
 						return true;
 						case 20:
 						state = 23;
-						if (!(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rentdetails", "http://incometaxindiaefiling.gov.in/master"), this.closure.var4_current)))) break;
-						current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_3.seq591_seq_(this.closure.var16_create_attribute_qname,this.closure.var3_create_qname,this.closure.var4_current));
+						if (!(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rentdetails", "http://incometaxindiaefiling.gov.in/master"), this.closure.var4_current)))) break;
+						current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_3.seq591_seq_(this.closure.var16_create_attribute_qname,this.closure.var3_create_qname,this.closure.var4_current));
 						pos++;
 						return true;
 						case 23:
 						state = 26;
-						if (!(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rentdetails", "http://incometaxindiaefiling.gov.in/master"), this.closure.var4_current)))) break;
-						current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_3.seq592_seq_(this.closure.var17_create_attribute_qname,this.closure.var3_create_qname,this.closure.var4_current));
+						if (!(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rentdetails", "http://incometaxindiaefiling.gov.in/master"), this.closure.var4_current)))) break;
+						current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_3.seq592_seq_(this.closure.var17_create_attribute_qname,this.closure.var3_create_qname,this.closure.var4_current));
 						pos++;
 						return true;
 						case 26:
 						state = 29;
-						if (!(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rentdetails", "http://incometaxindiaefiling.gov.in/master"), this.closure.var4_current)))) break;
-						current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_3.seq593_seq_(this.closure.var18_create_attribute_qname,this.closure.var3_create_qname,this.closure.var4_current));
+						if (!(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rentdetails", "http://incometaxindiaefiling.gov.in/master"), this.closure.var4_current)))) break;
+						current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_3.seq593_seq_(this.closure.var18_create_attribute_qname,this.closure.var3_create_qname,this.closure.var4_current));
 						pos++;
 						return true;
 						case 29:
 						state = 32;
-						if (!(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rentdetails", "http://incometaxindiaefiling.gov.in/master"), this.closure.var4_current)))) break;
-						current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_3.seq594_seq_(this.closure.var19_create_attribute_qname,this.closure.var3_create_qname,this.closure.var4_current));
+						if (!(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rentdetails", "http://incometaxindiaefiling.gov.in/master"), this.closure.var4_current)))) break;
+						current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_3.seq594_seq_(this.closure.var19_create_attribute_qname,this.closure.var3_create_qname,this.closure.var4_current));
 						pos++;
 						return true;
 						case 32:
 						state = 35;
-						if (!(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rentdetails", "http://incometaxindiaefiling.gov.in/master"), this.closure.var4_current)))) break;
-						current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_3.seq595_seq_(this.closure.var20_create_attribute_qname,this.closure.var3_create_qname,this.closure.var4_current));
+						if (!(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rentdetails", "http://incometaxindiaefiling.gov.in/master"), this.closure.var4_current)))) break;
+						current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_3.seq595_seq_(this.closure.var20_create_attribute_qname,this.closure.var3_create_qname,this.closure.var4_current));
 						pos++;
 						return true;
 						// Case 35 has no Rentdetails guard, so this cell appears whether or not
 						// rent details exist.
 						case 35:
 						state = 36;
-						current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_3.seq596_seq_(this.closure.var21_create_attribute_qname,this.closure.var6_create_attribute_qname,this.closure.var4_current));
+						current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_3.seq596_seq_(this.closure.var21_create_attribute_qname,this.closure.var6_create_attribute_qname,this.closure.var4_current));
 						pos++;
 						return true;
 						case 36:
 						// The tenant-name cell depends only on NameofTenant being present, not on
 						// Rentdetails. It can appear on a row that has no rent cells.
 						state = 39;
-						if (!(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("NameofTenant", "http://incometaxindiaefiling.gov.in/master"), this.closure.var4_current)))) break;
-						current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_3.seq597_seq_(this.closure.var22_create_attribute_qname,this.closure.var6_create_attribute_qname,this.closure.var4_current));
+						if (!(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("NameofTenant", "http://incometaxindiaefiling.gov.in/master"), this.closure.var4_current)))) break;
+						current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_3.seq597_seq_(this.closure.var22_create_attribute_qname,this.closure.var6_create_attribute_qname,this.closure.var4_current));
 						pos++;
 						return true;
 						case 39:
@@ -162,8 +162,8 @@ namespace XmlToDataSet {
 						// returns false at once and the row ends. If it is present, the cell is
 						// returned and the next call falls out of the loop and returns false.
 						state = 0;
-						if (!(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PANofTenant", "http://incometaxindiaefiling.gov.in/master"), this.closure.var4_current)))) return false;
-						current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_3.seq598_seq_(this.closure.var23_create_attribute_qname,this.closure.var6_create_attribute_qname,this.closure.var4_current));
+						if (!(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PANofTenant", "http://incometaxindiaefiling.gov.in/master"), this.closure.var4_current)))) return false;
+						current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_3.seq598_seq_(this.closure.var23_create_attribute_qname,this.closure.var6_create_attribute_qname,this.closure.var4_current));
 						pos++;
 						return true;
 					}
@@ -194,7 +194,7 @@ namespace XmlToDataSet {
 			/// later, when the enumerator builds each cell, so evaluation is deferred until the row
 			/// is walked.
 			/// </summary>
-			public seq579_join(Dalnezo.Types.QName var1_create_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname,Dalnezo.Types.QName var3_create_qname,Dalnezo.Mapforce.IMFNode var4_current,Dalnezo.Mapforce.IMFNode var5_create_attribute_qname,Dalnezo.Mapforce.IMFNode var6_create_attribute_qname,Dalnezo.Mapforce.IMFNode var7_create_attribute_qname,Dalnezo.Mapforce.IMFNode var8_create_attribute_qname,Dalnezo.Mapforce.IMFNode var9_create_attribute_qname,Dalnezo.Mapforce.IMFNode var10_create_attribute_qname,Dalnezo.Mapforce.IMFNode var11_create_attribute_qname,Dalnezo.Mapforce.IMFNode var12_create_attribute_qname,Dalnezo.Mapforce.IMFNode var13_create_attribute_qname,Dalnezo.Mapforce.IMFNode var14_create_attribute_qname,Dalnezo.Mapforce.IMFNode var15_create_attribute_qname,Dalnezo.Mapforce.IMFNode var16_create_attribute_qname,Dalnezo.Mapforce.IMFNode var17_create_attribute_qname,Dalnezo.Mapforce.IMFNode var18_create_attribute_qname,Dalnezo.Mapforce.IMFNode var19_create_attribute_qname,Dalnezo.Mapforce.IMFNode var20_create_attribute_qname,Dalnezo.Mapforce.IMFNode var21_create_attribute_qname,Dalnezo.Mapforce.IMFNode var22_create_attribute_qname,Dalnezo.Mapforce.IMFNode var23_create_attribute_qname) {
+			public seq579_join(Altova.Types.QName var1_create_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname,Altova.Types.QName var3_create_qname,Altova.Mapforce.IMFNode var4_current,Altova.Mapforce.IMFNode var5_create_attribute_qname,Altova.Mapforce.IMFNode var6_create_attribute_qname,Altova.Mapforce.IMFNode var7_create_attribute_qname,Altova.Mapforce.IMFNode var8_create_attribute_qname,Altova.Mapforce.IMFNode var9_create_attribute_qname,Altova.Mapforce.IMFNode var10_create_attribute_qname,Altova.Mapforce.IMFNode var11_create_attribute_qname,Altova.Mapforce.IMFNode var12_create_attribute_qname,Altova.Mapforce.IMFNode var13_create_attribute_qname,Altova.Mapforce.IMFNode var14_create_attribute_qname,Altova.Mapforce.IMFNode var15_create_attribute_qname,Altova.Mapforce.IMFNode var16_create_attribute_qname,Altova.Mapforce.IMFNode var17_create_attribute_qname,Altova.Mapforce.IMFNode var18_create_attribute_qname,Altova.Mapforce.IMFNode var19_create_attribute_qname,Altova.Mapforce.IMFNode var20_create_attribute_qname,Altova.Mapforce.IMFNode var21_create_attribute_qname,Altova.Mapforce.IMFNode var22_create_attribute_qname,Altova.Mapforce.IMFNode var23_create_attribute_qname) {
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 				this.var3_create_qname = var3_create_qname;
@@ -235,7 +235,7 @@ namespace XmlToDataSet {
 		/// </summary>
 		sealed class seq580_seq_ : System.Collections.IEnumerable {
 			#region enumerator "MappingMapToExcel_file_3.seq580_seq_enumerator"
-			sealed class seq580_seq_enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			sealed class seq580_seq_enumerator : Altova.Mapforce.IMFEnumerator {
 				public seq580_seq_enumerator(seq580_seq_ closure) {
 					this.closure = closure;
 				}
@@ -245,7 +245,7 @@ namespace XmlToDataSet {
 					pos = 0;
 				}
 				
-				int Dalnezo.Mapforce.IMFEnumerator.Position {
+				int Altova.Mapforce.IMFEnumerator.Position {
 					get {
 						return pos;
 					}
@@ -272,7 +272,7 @@ namespace XmlToDataSet {
 						state = 3;
 						// The attribute name comes from the caller's QName, but its value is the
 						// fixed literal given here, not anything read from the return.
-						current = Dalnezo.Functions.Core.CreateAttribute(this.closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+						current = Altova.Functions.Core.CreateAttribute(this.closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 						pos++;
 						return true;
 						case 3:
@@ -281,7 +281,7 @@ namespace XmlToDataSet {
 						// through long to int, then widened back and printed through double. Any
 						// fraction is dropped, and the value must fit the int range. For example,
 						// the text "3" becomes the number 3 before it is formatted as a string.
-						current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.LongToDecimal(Dalnezo.CoreTypes.IntToLong(Dalnezo.CoreTypes.LongToInt(Dalnezo.CoreTypes.DecimalToLong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("HPSNo", "http://incometaxindiaefiling.gov.in/master"), this.closure.var3_current)))))))))));
+						current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.LongToDecimal(Altova.CoreTypes.IntToLong(Altova.CoreTypes.LongToInt(Altova.CoreTypes.DecimalToLong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("HPSNo", "http://incometaxindiaefiling.gov.in/master"), this.closure.var3_current)))))))))));
 						pos++;
 						return true;
 					}
@@ -298,7 +298,7 @@ namespace XmlToDataSet {
 			}
 			#endregion
 			
-			public seq580_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Types.QName var2_create_qname,Dalnezo.Mapforce.IMFNode var3_current) {
+			public seq580_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Types.QName var2_create_qname,Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
@@ -308,9 +308,9 @@ namespace XmlToDataSet {
 				return new seq580_seq_enumerator(this);
 			}
 			
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 		};
 		
 		/// <summary>
@@ -319,7 +319,7 @@ namespace XmlToDataSet {
 		/// </summary>
 		sealed class seq581_seq_ : System.Collections.IEnumerable {
 			#region enumerator "MappingMapToExcel_file_3.seq581_seq_enumerator"
-			sealed class seq581_seq_enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			sealed class seq581_seq_enumerator : Altova.Mapforce.IMFEnumerator {
 				public seq581_seq_enumerator(seq581_seq_ closure) {
 					this.closure = closure;
 				}
@@ -329,7 +329,7 @@ namespace XmlToDataSet {
 					pos = 0;
 				}
 				
-				int Dalnezo.Mapforce.IMFEnumerator.Position {
+				int Altova.Mapforce.IMFEnumerator.Position {
 					get {
 						return pos;
 					}
@@ -359,7 +359,7 @@ namespace XmlToDataSet {
 						return true;
 						case 3:
 						state = 0;
-						current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AddrDetail", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/master"), this.closure.var3_current)))));
+						current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AddrDetail", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/master"), this.closure.var3_current)))));
 						pos++;
 						return true;
 					}
@@ -376,7 +376,7 @@ namespace XmlToDataSet {
 			}
 			#endregion
 			
-			public seq581_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname,Dalnezo.Mapforce.IMFNode var3_current) {
+			public seq581_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname,Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 				this.var3_current = var3_current;
@@ -386,9 +386,9 @@ namespace XmlToDataSet {
 				return new seq581_seq_enumerator(this);
 			}
 			
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 		};
 		
 		/// <summary>
@@ -397,7 +397,7 @@ namespace XmlToDataSet {
 		/// </summary>
 		sealed class seq582_seq_ : System.Collections.IEnumerable {
 			#region enumerator "MappingMapToExcel_file_3.seq582_seq_enumerator"
-			sealed class seq582_seq_enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			sealed class seq582_seq_enumerator : Altova.Mapforce.IMFEnumerator {
 				public seq582_seq_enumerator(seq582_seq_ closure) {
 					this.closure = closure;
 				}
@@ -407,7 +407,7 @@ namespace XmlToDataSet {
 					pos = 0;
 				}
 				
-				int Dalnezo.Mapforce.IMFEnumerator.Position {
+				int Altova.Mapforce.IMFEnumerator.Position {
 					get {
 						return pos;
 					}
@@ -433,7 +433,7 @@ namespace XmlToDataSet {
 						return true;
 						case 3:
 						state = 0;
-						current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CityOrTownOrDistrict", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/master"), this.closure.var3_current)))));
+						current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CityOrTownOrDistrict", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/master"), this.closure.var3_current)))));
 						pos++;
 						return true;
 					}
@@ -450,7 +450,7 @@ namespace XmlToDataSet {
 			}
 			#endregion
 			
-			public seq582_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname,Dalnezo.Mapforce.IMFNode var3_current) {
+			public seq582_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname,Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 				this.var3_current = var3_current;
@@ -460,9 +460,9 @@ namespace XmlToDataSet {
 				return new seq582_seq_enumerator(this);
 			}
 			
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 		};
 		
 		/// <summary>
@@ -471,7 +471,7 @@ namespace XmlToDataSet {
 		/// </summary>
 		sealed class seq583_seq_ : System.Collections.IEnumerable {
 			#region enumerator "MappingMapToExcel_file_3.seq583_seq_enumerator"
-			sealed class seq583_seq_enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			sealed class seq583_seq_enumerator : Altova.Mapforce.IMFEnumerator {
 				public seq583_seq_enumerator(seq583_seq_ closure) {
 					this.closure = closure;
 				}
@@ -481,7 +481,7 @@ namespace XmlToDataSet {
 					pos = 0;
 				}
 				
-				int Dalnezo.Mapforce.IMFEnumerator.Position {
+				int Altova.Mapforce.IMFEnumerator.Position {
 					get {
 						return pos;
 					}
@@ -507,7 +507,7 @@ namespace XmlToDataSet {
 						return true;
 						case 3:
 						state = 0;
-						current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("StateCode", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/master"), this.closure.var3_current)))));
+						current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("StateCode", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/master"), this.closure.var3_current)))));
 						pos++;
 						return true;
 					}
@@ -524,7 +524,7 @@ namespace XmlToDataSet {
 			}
 			#endregion
 			
-			public seq583_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname,Dalnezo.Mapforce.IMFNode var3_current) {
+			public seq583_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname,Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 				this.var3_current = var3_current;
@@ -534,9 +534,9 @@ namespace XmlToDataSet {
 				return new seq583_seq_enumerator(this);
 			}
 			
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 		};
 		
 		/// <summary>
@@ -544,7 +544,7 @@ namespace XmlToDataSet {
 		/// </summary>
 		sealed class seq584_seq_ : System.Collections.IEnumerable {
 			#region enumerator "MappingMapToExcel_file_3.seq584_seq_enumerator"
-			sealed class seq584_seq_enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			sealed class seq584_seq_enumerator : Altova.Mapforce.IMFEnumerator {
 				public seq584_seq_enumerator(seq584_seq_ closure) {
 					this.closure = closure;
 				}
@@ -554,7 +554,7 @@ namespace XmlToDataSet {
 					pos = 0;
 				}
 				
-				int Dalnezo.Mapforce.IMFEnumerator.Position {
+				int Altova.Mapforce.IMFEnumerator.Position {
 					get {
 						return pos;
 					}
@@ -584,7 +584,7 @@ namespace XmlToDataSet {
 						// an unsigned 64-bit value and printed back as a decimal. Leading zeros
 						// and any fraction do not survive. For example, "560001" comes out as
 						// "560001", while "0560001" would lose its leading zero.
-						current = Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PinCode", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/master"), this.closure.var3_current))))))))));
+						current = Altova.CoreTypes.DecimalToString(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PinCode", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/master"), this.closure.var3_current))))))))));
 						pos++;
 						return true;
 					}
@@ -601,7 +601,7 @@ namespace XmlToDataSet {
 			}
 			#endregion
 			
-			public seq584_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname,Dalnezo.Mapforce.IMFNode var3_current) {
+			public seq584_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname,Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 				this.var3_current = var3_current;
@@ -611,9 +611,9 @@ namespace XmlToDataSet {
 				return new seq584_seq_enumerator(this);
 			}
 			
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 		};
 		
 		/// <summary>
@@ -622,7 +622,7 @@ namespace XmlToDataSet {
 		/// </summary>
 		sealed class seq585_seq_ : System.Collections.IEnumerable {
 			#region enumerator "MappingMapToExcel_file_3.seq585_seq_enumerator"
-			sealed class seq585_seq_enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			sealed class seq585_seq_enumerator : Altova.Mapforce.IMFEnumerator {
 				public seq585_seq_enumerator(seq585_seq_ closure) {
 					this.closure = closure;
 				}
@@ -632,7 +632,7 @@ namespace XmlToDataSet {
 					pos = 0;
 				}
 				
-				int Dalnezo.Mapforce.IMFEnumerator.Position {
+				int Altova.Mapforce.IMFEnumerator.Position {
 					get {
 						return pos;
 					}
@@ -658,7 +658,7 @@ namespace XmlToDataSet {
 						return true;
 						case 3:
 						state = 0;
-						current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PropCoOwnedFlg", "http://incometaxindiaefiling.gov.in/master"), this.closure.var3_current)));
+						current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PropCoOwnedFlg", "http://incometaxindiaefiling.gov.in/master"), this.closure.var3_current)));
 						pos++;
 						return true;
 					}
@@ -675,7 +675,7 @@ namespace XmlToDataSet {
 			}
 			#endregion
 			
-			public seq585_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname,Dalnezo.Mapforce.IMFNode var3_current) {
+			public seq585_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname,Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 				this.var3_current = var3_current;
@@ -685,9 +685,9 @@ namespace XmlToDataSet {
 				return new seq585_seq_enumerator(this);
 			}
 			
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 		};
 		
 		/// <summary>
@@ -696,7 +696,7 @@ namespace XmlToDataSet {
 		/// </summary>
 		sealed class seq586_seq_ : System.Collections.IEnumerable {
 			#region enumerator "MappingMapToExcel_file_3.seq586_seq_enumerator"
-			sealed class seq586_seq_enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			sealed class seq586_seq_enumerator : Altova.Mapforce.IMFEnumerator {
 				public seq586_seq_enumerator(seq586_seq_ closure) {
 					this.closure = closure;
 				}
@@ -706,7 +706,7 @@ namespace XmlToDataSet {
 					pos = 0;
 				}
 				
-				int Dalnezo.Mapforce.IMFEnumerator.Position {
+				int Altova.Mapforce.IMFEnumerator.Position {
 					get {
 						return pos;
 					}
@@ -735,7 +735,7 @@ namespace XmlToDataSet {
 						// The share is parsed and reprinted, so values that differ only in
 						// formatting, such as "50" and "50.0", end up as the same number before
 						// output.
-						current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.ParseDouble(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AsseseeShareProperty", "http://incometaxindiaefiling.gov.in/master"), this.closure.var3_current)))));
+						current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.ParseDouble(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AsseseeShareProperty", "http://incometaxindiaefiling.gov.in/master"), this.closure.var3_current)))));
 						pos++;
 						return true;
 					}
@@ -752,7 +752,7 @@ namespace XmlToDataSet {
 			}
 			#endregion
 			
-			public seq586_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname,Dalnezo.Mapforce.IMFNode var3_current) {
+			public seq586_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname,Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 				this.var3_current = var3_current;
@@ -762,14 +762,14 @@ namespace XmlToDataSet {
 				return new seq586_seq_enumerator(this);
 			}
 			
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 		};
 		
 		sealed partial class seq587_seq_ : System.Collections.IEnumerable {
 			#region enumerator "MappingMapToExcel_file_3.seq587_seq_.Enumerator"
-			sealed partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			sealed partial class Enumerator : Altova.Mapforce.IMFEnumerator {
 				/// <summary>
 				/// This enumerator belongs to the first rent cell. Its MoveNext and Dispose are
 				/// declared in the other half of this partial class.
@@ -783,7 +783,7 @@ namespace XmlToDataSet {
 					pos = 0;
 				}
 				
-				int Dalnezo.Mapforce.IMFEnumerator.Position {
+				int Altova.Mapforce.IMFEnumerator.Position {
 					get {
 						return pos;
 					}
@@ -810,7 +810,7 @@ namespace XmlToDataSet {
 			/// The second argument here is a QName, not an attribute node. This is why seq579_join
 			/// passes var3_create_qname into this cell instead of var6_create_attribute_qname.
 			/// </summary>
-			public seq587_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Types.QName var2_create_qname,Dalnezo.Mapforce.IMFNode var3_current) {
+			public seq587_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Types.QName var2_create_qname,Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
@@ -820,9 +820,9 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 			
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 		};
 	}
 }

@@ -3,11 +3,11 @@ using System.Collections.Generic;
 
 namespace XmlToDataSet
 {
- public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider {
+ public partial class MappingMapToExcel_file_3 : Altova.TraceProvider {
 
   private partial class seq587_seq_ : IEnumerable {
 
-   private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+   private partial class Enumerator : Altova.Mapforce.IMFEnumerator
    {
     /// <summary>
     /// Yields three items in a fixed order: the prebuilt attribute, a created attribute with value
@@ -29,7 +29,7 @@ namespace XmlToDataSet
         this.state = 3;
         // The "n" attribute is created under var2_create_qname on every enumeration, so each pass
         // produces a new attribute node.
-        this.current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+        this.current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
         this.pos++;
         return true;
        case 3:
@@ -38,7 +38,7 @@ namespace XmlToDataSet
         // AnnualLetableValue child. The text is parsed as a decimal, cut to an integer, and passed
         // through an unsigned 64-bit value before it is turned into a double and then a string. A
         // negative amount cannot pass the unsigned step.
-        this.current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AnnualLetableValue", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rentdetails", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
+        this.current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AnnualLetableValue", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rentdetails", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
         this.pos++;
         return true;
       }
@@ -59,15 +59,15 @@ namespace XmlToDataSet
   /// them.
   /// </summary>
   private class seq588_seq_ : IEnumerable {
-   private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-   private Dalnezo.Types.QName var2_create_qname;
-   private Dalnezo.Mapforce.IMFNode var3_current;
+   private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+   private Altova.Types.QName var2_create_qname;
+   private Altova.Mapforce.IMFNode var3_current;
 
    /// <summary>
    /// Stores references only. The node and qname are read lazily when the third item is produced,
    /// so the context node must stay valid until enumeration finishes.
    /// </summary>
-   public seq588_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+   public seq588_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
    {
     this.var1_create_attribute_qname = var1_create_attribute_qname;
     this.var2_create_qname = var2_create_qname;
@@ -79,7 +79,7 @@ namespace XmlToDataSet
     return new MappingMapToExcel_file_3.seq588_seq_.Enumerator(this);
    }
 
-   private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+   private class Enumerator : Altova.Mapforce.IMFEnumerator
    {
     private object current;
     private int pos;
@@ -134,7 +134,7 @@ namespace XmlToDataSet
         return true;
        case 2:
         this.state = 3;
-        this.current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+        this.current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
         this.pos++;
         return true;
        case 3:
@@ -142,7 +142,7 @@ namespace XmlToDataSet
         // Same chain as the other unsigned columns, applied to the first RentNotRealized under the
         // first Rentdetails. Any fractional part is dropped by DecimalToInteger before the
         // unsigned conversion, so 1500.75 comes out as the string for 1500.
-        this.current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("RentNotRealized", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rentdetails", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
+        this.current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("RentNotRealized", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rentdetails", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
         this.pos++;
         return true;
       }
@@ -157,11 +157,11 @@ namespace XmlToDataSet
   }
 
   private class seq589_seq_ : IEnumerable {
-   private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-   private Dalnezo.Types.QName var2_create_qname;
-   private Dalnezo.Mapforce.IMFNode var3_current;
+   private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+   private Altova.Types.QName var2_create_qname;
+   private Altova.Mapforce.IMFNode var3_current;
 
-   public seq589_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+   public seq589_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
    {
     this.var1_create_attribute_qname = var1_create_attribute_qname;
     this.var2_create_qname = var2_create_qname;
@@ -173,7 +173,7 @@ namespace XmlToDataSet
     return new MappingMapToExcel_file_3.seq589_seq_.Enumerator(this);
    }
 
-   private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+   private class Enumerator : Altova.Mapforce.IMFEnumerator
    {
     private object current;
     private int pos;
@@ -220,7 +220,7 @@ namespace XmlToDataSet
         return true;
        case 2:
         this.state = 3;
-        this.current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+        this.current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
         this.pos++;
         return true;
        case 3:
@@ -228,7 +228,7 @@ namespace XmlToDataSet
         // LocalTaxes goes through the unsigned 64-bit path. A value that cannot be parsed as a
         // decimal, or a missing element, is handled by whatever the runtime's ParseDecimal and
         // NodeToString do. Nothing in this method guards against it.
-        this.current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LocalTaxes", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rentdetails", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
+        this.current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LocalTaxes", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rentdetails", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
         this.pos++;
         return true;
       }
@@ -243,11 +243,11 @@ namespace XmlToDataSet
   }
 
   private class seq590_seq_ : IEnumerable {
-   private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-   private Dalnezo.Types.QName var2_create_qname;
-   private Dalnezo.Mapforce.IMFNode var3_current;
+   private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+   private Altova.Types.QName var2_create_qname;
+   private Altova.Mapforce.IMFNode var3_current;
 
-   public seq590_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+   public seq590_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
    {
     this.var1_create_attribute_qname = var1_create_attribute_qname;
     this.var2_create_qname = var2_create_qname;
@@ -259,7 +259,7 @@ namespace XmlToDataSet
     return new MappingMapToExcel_file_3.seq590_seq_.Enumerator(this);
    }
 
-   private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+   private class Enumerator : Altova.Mapforce.IMFEnumerator
    {
     private object current;
     private int pos;
@@ -306,14 +306,14 @@ namespace XmlToDataSet
         return true;
        case 2:
         this.state = 3;
-        this.current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+        this.current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
         this.pos++;
         return true;
        case 3:
         this.state = 0;
         // TotalUnrealizedAndTax goes through the same unsigned 64-bit path as the other
         // non-negative amounts.
-        this.current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TotalUnrealizedAndTax", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rentdetails", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
+        this.current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TotalUnrealizedAndTax", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rentdetails", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
         this.pos++;
         return true;
       }
@@ -328,11 +328,11 @@ namespace XmlToDataSet
   }
 
   private class seq591_seq_ : IEnumerable {
-   private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-   private Dalnezo.Types.QName var2_create_qname;
-   private Dalnezo.Mapforce.IMFNode var3_current;
+   private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+   private Altova.Types.QName var2_create_qname;
+   private Altova.Mapforce.IMFNode var3_current;
 
-   public seq591_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+   public seq591_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
    {
     this.var1_create_attribute_qname = var1_create_attribute_qname;
     this.var2_create_qname = var2_create_qname;
@@ -344,7 +344,7 @@ namespace XmlToDataSet
     return new MappingMapToExcel_file_3.seq591_seq_.Enumerator(this);
    }
 
-   private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+   private class Enumerator : Altova.Mapforce.IMFEnumerator
    {
     private object current;
     private int pos;
@@ -391,7 +391,7 @@ namespace XmlToDataSet
         return true;
        case 2:
         this.state = 3;
-        this.current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+        this.current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
         this.pos++;
         return true;
        case 3:
@@ -399,7 +399,7 @@ namespace XmlToDataSet
         // BalanceALV differs from its neighbours: it goes through DecimalToLong and LongToDecimal,
         // a signed 64-bit path. A negative balance such as -2000 is kept as the string for -2000
         // rather than meeting the unsigned conversion. Keep this signed if the column is edited.
-        this.current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.LongToDecimal(Dalnezo.CoreTypes.DecimalToLong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BalanceALV", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rentdetails", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
+        this.current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.LongToDecimal(Altova.CoreTypes.DecimalToLong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BalanceALV", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rentdetails", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
         this.pos++;
         return true;
       }
@@ -414,11 +414,11 @@ namespace XmlToDataSet
   }
 
   private class seq592_seq_ : IEnumerable {
-   private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-   private Dalnezo.Types.QName var2_create_qname;
-   private Dalnezo.Mapforce.IMFNode var3_current;
+   private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+   private Altova.Types.QName var2_create_qname;
+   private Altova.Mapforce.IMFNode var3_current;
 
-   public seq592_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+   public seq592_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
    {
     this.var1_create_attribute_qname = var1_create_attribute_qname;
     this.var2_create_qname = var2_create_qname;
@@ -430,7 +430,7 @@ namespace XmlToDataSet
     return new MappingMapToExcel_file_3.seq592_seq_.Enumerator(this);
    }
 
-   private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+   private class Enumerator : Altova.Mapforce.IMFEnumerator
    {
     private object current;
     private int pos;
@@ -477,14 +477,14 @@ namespace XmlToDataSet
         return true;
        case 2:
         this.state = 3;
-        this.current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+        this.current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
         this.pos++;
         return true;
        case 3:
         this.state = 0;
         // ThirtyPercentOfBalance is read as stored and not computed here. It takes the unsigned
         // path, so fractions are truncated, and 3000.9 yields the string for 3000.
-        this.current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ThirtyPercentOfBalance", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rentdetails", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
+        this.current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ThirtyPercentOfBalance", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rentdetails", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
         this.pos++;
         return true;
       }
@@ -499,11 +499,11 @@ namespace XmlToDataSet
   }
 
   private class seq593_seq_ : IEnumerable {
-   private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-   private Dalnezo.Types.QName var2_create_qname;
-   private Dalnezo.Mapforce.IMFNode var3_current;
+   private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+   private Altova.Types.QName var2_create_qname;
+   private Altova.Mapforce.IMFNode var3_current;
 
-   public seq593_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+   public seq593_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
    {
     this.var1_create_attribute_qname = var1_create_attribute_qname;
     this.var2_create_qname = var2_create_qname;
@@ -515,7 +515,7 @@ namespace XmlToDataSet
     return new MappingMapToExcel_file_3.seq593_seq_.Enumerator(this);
    }
 
-   private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+   private class Enumerator : Altova.Mapforce.IMFEnumerator
    {
     private object current;
     private int pos;
@@ -562,13 +562,13 @@ namespace XmlToDataSet
         return true;
        case 2:
         this.state = 3;
-        this.current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+        this.current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
         this.pos++;
         return true;
        case 3:
         this.state = 0;
         // IntOnBorwCap uses the unsigned 64-bit path like the other deduction columns.
-        this.current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IntOnBorwCap", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rentdetails", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
+        this.current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IntOnBorwCap", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rentdetails", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
         this.pos++;
         return true;
       }
@@ -583,11 +583,11 @@ namespace XmlToDataSet
   }
 
   private class seq594_seq_ : IEnumerable {
-   private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-   private Dalnezo.Types.QName var2_create_qname;
-   private Dalnezo.Mapforce.IMFNode var3_current;
+   private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+   private Altova.Types.QName var2_create_qname;
+   private Altova.Mapforce.IMFNode var3_current;
 
-   public seq594_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+   public seq594_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
    {
     this.var1_create_attribute_qname = var1_create_attribute_qname;
     this.var2_create_qname = var2_create_qname;
@@ -599,7 +599,7 @@ namespace XmlToDataSet
     return new MappingMapToExcel_file_3.seq594_seq_.Enumerator(this);
    }
 
-   private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+   private class Enumerator : Altova.Mapforce.IMFEnumerator
    {
     private object current;
     private int pos;
@@ -646,14 +646,14 @@ namespace XmlToDataSet
         return true;
        case 2:
         this.state = 3;
-        this.current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+        this.current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
         this.pos++;
         return true;
        case 3:
         this.state = 0;
         // TotalDeduct uses the unsigned 64-bit path. The total is read from the document and not
         // recomputed from the preceding columns.
-        this.current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TotalDeduct", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rentdetails", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
+        this.current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TotalDeduct", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rentdetails", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
         this.pos++;
         return true;
       }
@@ -668,11 +668,11 @@ namespace XmlToDataSet
   }
 
   private class seq595_seq_ : IEnumerable {
-   private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-   private Dalnezo.Types.QName var2_create_qname;
-   private Dalnezo.Mapforce.IMFNode var3_current;
+   private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+   private Altova.Types.QName var2_create_qname;
+   private Altova.Mapforce.IMFNode var3_current;
 
-   public seq595_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+   public seq595_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
    {
     this.var1_create_attribute_qname = var1_create_attribute_qname;
     this.var2_create_qname = var2_create_qname;
@@ -684,7 +684,7 @@ namespace XmlToDataSet
     return new MappingMapToExcel_file_3.seq595_seq_.Enumerator(this);
    }
 
-   private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+   private class Enumerator : Altova.Mapforce.IMFEnumerator
    {
     private object current;
     private int pos;
@@ -731,14 +731,14 @@ namespace XmlToDataSet
         return true;
        case 2:
         this.state = 3;
-        this.current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+        this.current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
         this.pos++;
         return true;
        case 3:
         this.state = 0;
         // IncomeOfHP is the second column on the signed 64-bit path. Income from house property
         // may be negative, for example a loss of -150000, and this path keeps the sign.
-        this.current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.LongToDecimal(Dalnezo.CoreTypes.DecimalToLong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncomeOfHP", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rentdetails", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
+        this.current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.LongToDecimal(Altova.CoreTypes.DecimalToLong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncomeOfHP", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rentdetails", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
         this.pos++;
         return true;
       }
@@ -757,11 +757,11 @@ namespace XmlToDataSet
   /// caller, instead of one prebuilt attribute and one "n" attribute created here.
   /// </summary>
   private class seq596_seq_ : IEnumerable {
-   private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-   private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-   private Dalnezo.Mapforce.IMFNode var3_current;
+   private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+   private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+   private Altova.Mapforce.IMFNode var3_current;
 
-   public seq596_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+   public seq596_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
    {
     this.var1_create_attribute_qname = var1_create_attribute_qname;
     this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -773,7 +773,7 @@ namespace XmlToDataSet
     return new MappingMapToExcel_file_3.seq596_seq_.Enumerator(this);
    }
 
-   private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+   private class Enumerator : Altova.Mapforce.IMFEnumerator
    {
     private object current;
     private int pos;
@@ -832,7 +832,7 @@ namespace XmlToDataSet
         // ifLetOut is copied as raw element text with no numeric conversion. Only the first
         // matching child of the current node is used, and it is looked up directly under the
         // current node, not under Rentdetails.
-        this.current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ifLetOut", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
+        this.current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ifLetOut", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
         this.pos++;
         return true;
       }
@@ -847,11 +847,11 @@ namespace XmlToDataSet
   }
 
   private class seq597_seq_ : IEnumerable {
-   private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-   private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-   private Dalnezo.Mapforce.IMFNode var3_current;
+   private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+   private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+   private Altova.Mapforce.IMFNode var3_current;
 
-   public seq597_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+   public seq597_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
    {
     this.var1_create_attribute_qname = var1_create_attribute_qname;
     this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -863,7 +863,7 @@ namespace XmlToDataSet
     return new MappingMapToExcel_file_3.seq597_seq_.Enumerator(this);
    }
 
-   private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+   private class Enumerator : Altova.Mapforce.IMFEnumerator
    {
     private object current;
     private int pos;
@@ -917,7 +917,7 @@ namespace XmlToDataSet
         this.state = 0;
         // NameofTenant is emitted as plain text, taken from the first matching child of the
         // current node.
-        this.current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("NameofTenant", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
+        this.current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("NameofTenant", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
         this.pos++;
         return true;
       }
@@ -932,11 +932,11 @@ namespace XmlToDataSet
   }
 
   private class seq598_seq_ : IEnumerable {
-   private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-   private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-   private Dalnezo.Mapforce.IMFNode var3_current;
+   private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+   private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+   private Altova.Mapforce.IMFNode var3_current;
 
-   public seq598_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+   public seq598_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
    {
     this.var1_create_attribute_qname = var1_create_attribute_qname;
     this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -948,7 +948,7 @@ namespace XmlToDataSet
     return new MappingMapToExcel_file_3.seq598_seq_.Enumerator(this);
    }
 
-   private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+   private class Enumerator : Altova.Mapforce.IMFEnumerator
    {
     private object current;
     private int pos;
@@ -1002,7 +1002,7 @@ namespace XmlToDataSet
         this.state = 0;
         // PANofTenant is also passed through as text, so its leading characters and letters are
         // kept exactly as written.
-        this.current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PANofTenant", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
+        this.current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PANofTenant", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
         this.pos++;
         return true;
       }
@@ -1017,20 +1017,20 @@ namespace XmlToDataSet
   }
 
   private partial class seq599_join : IEnumerable {
-   private Dalnezo.Types.QName var1_create_qname;
-   private Dalnezo.Mapforce.IMFNode var2_create_element_qname;
-   private Dalnezo.Types.QName var3_create_qname;
-   private Dalnezo.Mapforce.IMFNode var4_create_element_qname;
-   private Dalnezo.Types.QName var5_create_qname;
-   private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-   private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-   private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-   private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-   private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
+   private Altova.Types.QName var1_create_qname;
+   private Altova.Mapforce.IMFNode var2_create_element_qname;
+   private Altova.Types.QName var3_create_qname;
+   private Altova.Mapforce.IMFNode var4_create_element_qname;
+   private Altova.Types.QName var5_create_qname;
+   private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+   private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+   private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+   private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+   private Altova.Mapforce.IMFNode var10_create_attribute_qname;
    private System.Collections.IEnumerable var11_filter_elements_qname;
-   private Dalnezo.Types.QName var15_create_qname;
+   private Altova.Types.QName var15_create_qname;
 
-   public seq599_join(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_element_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Mapforce.IMFNode var4_create_element_qname, Dalnezo.Types.QName var5_create_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, System.Collections.IEnumerable var11_filter_elements_qname, Dalnezo.Types.QName var15_create_qname)
+   public seq599_join(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_element_qname, Altova.Types.QName var3_create_qname, Altova.Mapforce.IMFNode var4_create_element_qname, Altova.Types.QName var5_create_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, System.Collections.IEnumerable var11_filter_elements_qname, Altova.Types.QName var15_create_qname)
    {
     this.var1_create_qname = var1_create_qname;
     this.var2_create_element_qname = var2_create_element_qname;
@@ -1051,7 +1051,7 @@ namespace XmlToDataSet
     return new MappingMapToExcel_file_3.seq599_join.Enumerator(this);
    }
 
-   private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+   private partial class Enumerator : Altova.Mapforce.IMFEnumerator
    {
     private object current;
     private int pos;

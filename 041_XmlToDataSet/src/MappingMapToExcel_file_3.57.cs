@@ -1,13 +1,13 @@
-using Dalnezo;
-using Dalnezo.Mapforce;
-using Dalnezo.Functions;
+using Altova;
+using Altova.Mapforce;
+using Altova.Functions;
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_3 : Altova.TraceProvider
 	{
 		partial class seq599_join : System.Collections.IEnumerable
 		{
-			partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				#region IMFEnumerator Members
 				/// <summary>
@@ -34,7 +34,7 @@ namespace XmlToDataSet
 							{
 								state = 2;
 
-								current = Dalnezo.Functions.Core.CreateAttribute(closure.var1_create_qname, Core.Box("Co-Owner"));
+								current = Altova.Functions.Core.CreateAttribute(closure.var1_create_qname, Core.Box("Co-Owner"));
 								pos++;
 								return true;
 							}
@@ -52,7 +52,7 @@ namespace XmlToDataSet
 							{
 								state = 4;
 
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq600_seq_(closure.var4_create_element_qname, closure.var5_create_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq600_seq_(closure.var4_create_element_qname, closure.var5_create_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname));
 								pos++;
 								return true;
 							}
@@ -84,7 +84,7 @@ namespace XmlToDataSet
 								{
 									// Only the first ScheduleHP under each root is read. Every
 									// PropertyDetails in it adds its co-owners.
-									var13_filter_elements_qname = Core.FilterElements(Core.CreateQName("PropertyDetails", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleHP", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var12_filter.Current))).GetEnumerator();
+									var13_filter_elements_qname = Core.FilterElements(Core.CreateQName("PropertyDetails", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleHP", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var12_filter.Current))).GetEnumerator();
 									goto case 8;
 								}
 								else
@@ -96,7 +96,7 @@ namespace XmlToDataSet
 								state = 0;
 								// All roots are done. The outermost enumerator is released and the
 								// sequence ends for good, since state is 0.
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter); var12_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var12_filter); var12_filter = null;
 								return false;
 							}
 							break;
@@ -107,7 +107,7 @@ namespace XmlToDataSet
 								{
 									// A property with no CoOwners child adds no rows. The loop
 									// then falls through to the next property.
-									var14_filter_elements_qname = Core.FilterElements(Core.CreateQName("CoOwners", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var13_filter_elements_qname.Current).GetEnumerator();
+									var14_filter_elements_qname = Core.FilterElements(Core.CreateQName("CoOwners", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var13_filter_elements_qname.Current).GetEnumerator();
 									goto case 10;
 								}
 								else
@@ -119,7 +119,7 @@ namespace XmlToDataSet
 								// When the properties of one root run out, control returns to the
 								// root loop, which moves to the next qualifying root.
 								state = 6;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var13_filter_elements_qname); var13_filter_elements_qname = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var13_filter_elements_qname); var13_filter_elements_qname = null;
 								goto case 6;
 							}
 							break;
@@ -134,7 +134,7 @@ namespace XmlToDataSet
 									// Each co-owner row is built from the current CoOwners node.
 									// The attribute nodes are passed in a different order than for
 									// the header, to match the parameter layout of seq606_join.
-									current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq606_join(closure.var5_create_qname, closure.var7_create_attribute_qname, closure.var6_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var14_filter_elements_qname.Current, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var15_create_qname, closure.var10_create_attribute_qname));
+									current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq606_join(closure.var5_create_qname, closure.var7_create_attribute_qname, closure.var6_create_attribute_qname, (Altova.Mapforce.IMFNode)var14_filter_elements_qname.Current, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var15_create_qname, closure.var10_create_attribute_qname));
 									pos++;
 									return true;
 								}
@@ -148,7 +148,7 @@ namespace XmlToDataSet
 								// cleared before going back to the next property, so only live
 								// enumerators stay referenced.
 								state = 8;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var14_filter_elements_qname); var14_filter_elements_qname = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var14_filter_elements_qname); var14_filter_elements_qname = null;
 								goto case 8;
 							}
 							break;
@@ -167,9 +167,9 @@ namespace XmlToDataSet
 				/// </summary>
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var14_filter_elements_qname); var14_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var13_filter_elements_qname); var13_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter); var12_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var14_filter_elements_qname); var14_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var13_filter_elements_qname); var13_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var12_filter); var12_filter = null;
 				}
 				#endregion
 			}
@@ -181,9 +181,9 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq600_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_element_qname; Dalnezo.Types.QName var2_create_qname; Dalnezo.Mapforce.IMFNode var3_create_attribute_qname; Dalnezo.Mapforce.IMFNode var4_create_attribute_qname; Dalnezo.Mapforce.IMFNode var5_create_attribute_qname; Dalnezo.Mapforce.IMFNode var6_create_attribute_qname; Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_element_qname; Altova.Types.QName var2_create_qname; Altova.Mapforce.IMFNode var3_create_attribute_qname; Altova.Mapforce.IMFNode var4_create_attribute_qname; Altova.Mapforce.IMFNode var5_create_attribute_qname; Altova.Mapforce.IMFNode var6_create_attribute_qname; Altova.Mapforce.IMFNode var7_create_attribute_qname;
 
-			public seq600_seq_(Dalnezo.Mapforce.IMFNode var1_create_element_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname)
+			public seq600_seq_(Altova.Mapforce.IMFNode var1_create_element_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname)
 			{
 				this.var1_create_element_qname = var1_create_element_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -200,7 +200,7 @@ namespace XmlToDataSet
 			return new Enumerator(this);
 		}
 		#endregion
-		class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			object current; int pos;  seq600_seq_ closure;
 			int state = 1;
@@ -250,7 +250,7 @@ namespace XmlToDataSet
 						{
 							state = 3;
 
-							current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new seq601_seq_(closure.var3_create_attribute_qname, closure.var4_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, new seq601_seq_(closure.var3_create_attribute_qname, closure.var4_create_attribute_qname));
 							pos++;
 							return true;
 						}
@@ -259,7 +259,7 @@ namespace XmlToDataSet
 						{
 							state = 4;
 
-							current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new seq602_seq_(closure.var3_create_attribute_qname, closure.var5_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, new seq602_seq_(closure.var3_create_attribute_qname, closure.var5_create_attribute_qname));
 							pos++;
 							return true;
 						}
@@ -268,7 +268,7 @@ namespace XmlToDataSet
 						{
 							state = 5;
 
-							current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new seq603_seq_(closure.var3_create_attribute_qname, closure.var6_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, new seq603_seq_(closure.var3_create_attribute_qname, closure.var6_create_attribute_qname));
 							pos++;
 							return true;
 						}
@@ -277,7 +277,7 @@ namespace XmlToDataSet
 						{
 							state = 0;
 
-							current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new seq604_seq_(closure.var3_create_attribute_qname, closure.var7_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, new seq604_seq_(closure.var3_create_attribute_qname, closure.var7_create_attribute_qname));
 							pos++;
 							return true;
 						}
@@ -302,9 +302,9 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq601_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname; Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname; Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq601_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq601_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -316,7 +316,7 @@ namespace XmlToDataSet
 			return new Enumerator(this);
 		}
 		#endregion
-		class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			object current; int pos;  seq601_seq_ closure;
 			int state = 1;
@@ -391,9 +391,9 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq602_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname; Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname; Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq602_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq602_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -405,7 +405,7 @@ namespace XmlToDataSet
 			return new Enumerator(this);
 		}
 		#endregion
-		class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			object current; int pos;  seq602_seq_ closure;
 			int state = 1;
@@ -480,9 +480,9 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq603_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname; Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname; Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq603_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq603_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -494,7 +494,7 @@ namespace XmlToDataSet
 			return new Enumerator(this);
 		}
 		#endregion
-		class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			object current; int pos;  seq603_seq_ closure;
 			int state = 1;
@@ -569,9 +569,9 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq604_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname; Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname; Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq604_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq604_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -583,7 +583,7 @@ namespace XmlToDataSet
 			return new Enumerator(this);
 		}
 		#endregion
-		class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			object current; int pos;  seq604_seq_ closure;
 			int state = 1;
@@ -671,7 +671,7 @@ namespace XmlToDataSet
 			return new Enumerator(this);
 		}
 		#endregion
-		class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			object current; int pos;  seq605_filter closure;
 			System.Collections.IEnumerator var2_filter_elements_qname;
@@ -706,7 +706,7 @@ namespace XmlToDataSet
 
 							// Only the first item of the input is looked at; any further items are
 							// ignored.
-							var2_filter_elements_qname = Core.FilterElements(Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var2_filter_elements_qname = Core.FilterElements(Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (Altova.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							goto case 2;
 						}
 						break;
@@ -717,7 +717,7 @@ namespace XmlToDataSet
 							state = 2;
 							if (var2_filter_elements_qname.MoveNext())
 							{
-								if (Core.Exists(Core.FilterElements(Core.CreateQName("ScheduleHP", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+								if (Core.Exists(Core.FilterElements(Core.CreateQName("ScheduleHP", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
 								{
 
 									current = var2_filter_elements_qname.Current;
@@ -736,7 +736,7 @@ namespace XmlToDataSet
 							// The child enumerator is released as soon as it is exhausted. Dispose
 							// covers the case where enumeration stops before that.
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 							return false;
 						}
 						break;
@@ -750,7 +750,7 @@ namespace XmlToDataSet
 			#region IDisposable Members
 			public void Dispose()
 			{
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 			}
 			#endregion
 		}
@@ -763,9 +763,9 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq606_join : System.Collections.IEnumerable
 		{
-			Dalnezo.Types.QName var1_create_qname; Dalnezo.Mapforce.IMFNode var2_create_attribute_qname; Dalnezo.Mapforce.IMFNode var3_create_attribute_qname; Dalnezo.Mapforce.IMFNode var4_current; Dalnezo.Mapforce.IMFNode var5_create_attribute_qname; Dalnezo.Mapforce.IMFNode var6_create_attribute_qname; Dalnezo.Types.QName var7_create_qname; Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
+			Altova.Types.QName var1_create_qname; Altova.Mapforce.IMFNode var2_create_attribute_qname; Altova.Mapforce.IMFNode var3_create_attribute_qname; Altova.Mapforce.IMFNode var4_current; Altova.Mapforce.IMFNode var5_create_attribute_qname; Altova.Mapforce.IMFNode var6_create_attribute_qname; Altova.Types.QName var7_create_qname; Altova.Mapforce.IMFNode var8_create_attribute_qname;
 
-			public seq606_join(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, Dalnezo.Mapforce.IMFNode var4_current, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Types.QName var7_create_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname)
+			public seq606_join(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, Altova.Mapforce.IMFNode var4_current, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Types.QName var7_create_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -783,7 +783,7 @@ namespace XmlToDataSet
 			return new Enumerator(this);
 		}
 		#endregion
-		class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			object current; int pos;  seq606_join closure;
 			int state = 1;
@@ -815,7 +815,7 @@ namespace XmlToDataSet
 						{
 							state = 2;
 
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq607_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq607_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
 							pos++;
 							return true;
 						}
@@ -828,7 +828,7 @@ namespace XmlToDataSet
 							if (Core.Exists(Core.FilterElements(Core.CreateQName("PAN_CoOwner", "http://incometaxindiaefiling.gov.in/master"), closure.var4_current)))
 							{
 
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq608_seq_(closure.var5_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq608_seq_(closure.var5_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
 								pos++;
 								return true;
 							}
@@ -844,7 +844,7 @@ namespace XmlToDataSet
 							if (Core.Exists(Core.FilterElements(Core.CreateQName("PercentShareProperty", "http://incometaxindiaefiling.gov.in/master"), closure.var4_current)))
 							{
 
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq609_seq_(closure.var6_create_attribute_qname, closure.var7_create_qname, closure.var4_current));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq609_seq_(closure.var6_create_attribute_qname, closure.var7_create_qname, closure.var4_current));
 								pos++;
 								return true;
 							}
@@ -858,7 +858,7 @@ namespace XmlToDataSet
 							// conversion in seq610_seq_ gets no node to read.
 							state = 0;
 
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq610_seq_(closure.var8_create_attribute_qname, closure.var7_create_qname, closure.var4_current));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq610_seq_(closure.var8_create_attribute_qname, closure.var7_create_qname, closure.var4_current));
 							pos++;
 							return true;
 						}
@@ -883,9 +883,9 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq607_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname; Dalnezo.Mapforce.IMFNode var2_create_attribute_qname; Dalnezo.Mapforce.IMFNode var3_current;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname; Altova.Mapforce.IMFNode var2_create_attribute_qname; Altova.Mapforce.IMFNode var3_current;
 
-			public seq607_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq607_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -898,7 +898,7 @@ namespace XmlToDataSet
 			return new Enumerator(this);
 		}
 		#endregion
-		class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			object current; int pos;  seq607_seq_ closure;
 			int state = 1;
@@ -950,7 +950,7 @@ namespace XmlToDataSet
 
 							// Only the first matching element is read, and it is read as text with
 							// no conversion.
-							current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("NameCoOwner", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
+							current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("NameCoOwner", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
 							pos++;
 							return true;
 						}
@@ -975,9 +975,9 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq608_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname; Dalnezo.Mapforce.IMFNode var2_create_attribute_qname; Dalnezo.Mapforce.IMFNode var3_current;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname; Altova.Mapforce.IMFNode var2_create_attribute_qname; Altova.Mapforce.IMFNode var3_current;
 
-			public seq608_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq608_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -990,7 +990,7 @@ namespace XmlToDataSet
 			return new Enumerator(this);
 		}
 		#endregion
-		class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			object current; int pos;  seq608_seq_ closure;
 			int state = 1;
@@ -1040,7 +1040,7 @@ namespace XmlToDataSet
 						{
 							state = 0;
 
-							current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PAN_CoOwner", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
+							current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PAN_CoOwner", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
 							pos++;
 							return true;
 						}
@@ -1065,9 +1065,9 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq609_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname; Dalnezo.Types.QName var2_create_qname; Dalnezo.Mapforce.IMFNode var3_current;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname; Altova.Types.QName var2_create_qname; Altova.Mapforce.IMFNode var3_current;
 
-			public seq609_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq609_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -1080,7 +1080,7 @@ namespace XmlToDataSet
 			return new Enumerator(this);
 		}
 		#endregion
-		class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			object current; int pos;  seq609_seq_ closure;
 			int state = 1;
@@ -1123,7 +1123,7 @@ namespace XmlToDataSet
 
 							// The "n" value is the same marker used for the serial cell. Keep the
 							// two consistent if the numeric marking changes.
-							current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Core.Box("n"));
+							current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Core.Box("n"));
 							pos++;
 							return true;
 						}
@@ -1135,7 +1135,7 @@ namespace XmlToDataSet
 							// The text is parsed as a double and then written back, so the output
 							// is the numeric form rather than the raw text. Text that cannot be
 							// parsed as a number does not go through unchanged.
-							current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.ParseDouble(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PercentShareProperty", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))));
+							current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.ParseDouble(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PercentShareProperty", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))));
 							pos++;
 							return true;
 						}
@@ -1160,9 +1160,9 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq610_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname; Dalnezo.Types.QName var2_create_qname; Dalnezo.Mapforce.IMFNode var3_current;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname; Altova.Types.QName var2_create_qname; Altova.Mapforce.IMFNode var3_current;
 
-			public seq610_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq610_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -1175,7 +1175,7 @@ namespace XmlToDataSet
 			return new Enumerator(this);
 		}
 		#endregion
-		class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			object current; int pos;  seq610_seq_ closure;
 			int state = 1;
@@ -1216,7 +1216,7 @@ namespace XmlToDataSet
 						{
 							state = 3;
 
-							current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Core.Box("n"));
+							current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Core.Box("n"));
 							pos++;
 							return true;
 						}
@@ -1230,7 +1230,7 @@ namespace XmlToDataSet
 							// for output. Any fractional part is removed by the integer step, so
 							// "2.0" ends up as 2. The value must also fit in the int range to pass
 							// the narrowing step.
-							current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.LongToDecimal(Dalnezo.CoreTypes.IntToLong(Dalnezo.CoreTypes.LongToInt(Dalnezo.CoreTypes.DecimalToLong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("CoOwnersSNo", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
+							current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.LongToDecimal(Altova.CoreTypes.IntToLong(Altova.CoreTypes.LongToInt(Altova.CoreTypes.DecimalToLong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("CoOwnersSNo", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
 							pos++;
 							return true;
 						}
@@ -1255,7 +1255,7 @@ namespace XmlToDataSet
 			/// Holds the element names, attribute nodes and current node that the enumerator of
 			/// this join reads when it builds its output.
 			/// </summary>
-			Dalnezo.Types.QName var1_create_qname; Dalnezo.Mapforce.IMFNode var2_create_element_qname; Dalnezo.Types.QName var3_create_qname; Dalnezo.Types.QName var4_create_qname; Dalnezo.Mapforce.IMFNode var5_create_attribute_qname; Dalnezo.Mapforce.IMFNode var6_create_attribute_qname; Dalnezo.Mapforce.IMFNode var7_create_attribute_qname; Dalnezo.Mapforce.IMFNode var8_create_attribute_qname; Dalnezo.Mapforce.IMFNode var9_create_attribute_qname; Dalnezo.Mapforce.IMFNode var10_create_attribute_qname; Dalnezo.Mapforce.IMFNode var11_create_attribute_qname; Dalnezo.Mapforce.IMFNode var12_create_attribute_qname; Dalnezo.Mapforce.IMFNode var13_current;
+			Altova.Types.QName var1_create_qname; Altova.Mapforce.IMFNode var2_create_element_qname; Altova.Types.QName var3_create_qname; Altova.Types.QName var4_create_qname; Altova.Mapforce.IMFNode var5_create_attribute_qname; Altova.Mapforce.IMFNode var6_create_attribute_qname; Altova.Mapforce.IMFNode var7_create_attribute_qname; Altova.Mapforce.IMFNode var8_create_attribute_qname; Altova.Mapforce.IMFNode var9_create_attribute_qname; Altova.Mapforce.IMFNode var10_create_attribute_qname; Altova.Mapforce.IMFNode var11_create_attribute_qname; Altova.Mapforce.IMFNode var12_create_attribute_qname; Altova.Mapforce.IMFNode var13_current;
 		}
 	}
 }

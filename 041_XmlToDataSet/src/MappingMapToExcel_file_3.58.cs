@@ -1,12 +1,12 @@
 using System.Collections;
 using System.Collections.Generic;
 using System.Xml.Schema;
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 using frm = System.Windows.Forms;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_3 : Altova.TraceProvider
 	{	
 		private partial class seq611_join : System.Collections.IEnumerable {
 			/// <summary>
@@ -14,7 +14,7 @@ namespace XmlToDataSet
 			/// var13_current is the source node whose ScheduleIF child supplies the partner firms.
 			/// The class is only a closure; no work happens until enumeration.
 			/// </summary>
-			public seq611_join(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_element_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Types.QName var4_create_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_current) {
+			public seq611_join(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_element_qname, Altova.Types.QName var3_create_qname, Altova.Types.QName var4_create_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var12_create_attribute_qname, Altova.Mapforce.IMFNode var13_current) {
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_element_qname = var2_create_element_qname;
 				this.var3_create_qname = var3_create_qname;
@@ -38,7 +38,7 @@ namespace XmlToDataSet
 			/// Enumerator for seq611_join. Reset sets state to 0 rather than 1, so after Reset,
 			/// MoveNext returns false instead of starting again; call GetEnumerator for a new pass.
 			/// </summary>
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				object current;
 				int pos;
 				private seq611_join closure;
@@ -71,7 +71,7 @@ namespace XmlToDataSet
 								state = 2;
 								// Attribute whose value is the literal "ScheduleIf". Note the case
 								// differs from the "ScheduleIF" element name searched in step 4.
-								current = Dalnezo.Functions.Core.CreateAttribute( closure.var1_create_qname, Dalnezo.Functions.Core.Box(@"ScheduleIf") );
+								current = Altova.Functions.Core.CreateAttribute( closure.var1_create_qname, Altova.Functions.Core.Box(@"ScheduleIf") );
 								++pos;
 								return true;
 							}
@@ -87,7 +87,7 @@ namespace XmlToDataSet
 								state = 4;
 								// Header row: one element built from the fixed column titles in
 								// seq612_seq_.
-								current = Dalnezo.Functions.Core.CreateElement( closure.var3_create_qname, new seq612_seq_(closure.var4_create_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname) );
+								current = Altova.Functions.Core.CreateElement( closure.var3_create_qname, new seq612_seq_(closure.var4_create_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname) );
 								++pos;
 								return true;
 							}
@@ -98,7 +98,7 @@ namespace XmlToDataSet
 								// the loop falls straight into state 5. Only the first ScheduleIF
 								// child of var13_current is searched, and every PartnerFirmDetails
 								// element under it becomes one data row.
-								var14_filter_elements_qname = Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName(@"PartnerFirmDetails", @"http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName(@"ScheduleIF", @"http://incometaxindiaefiling.gov.in/master"), closure.var13_current ) ) ).GetEnumerator();
+								var14_filter_elements_qname = Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName(@"PartnerFirmDetails", @"http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName(@"ScheduleIF", @"http://incometaxindiaefiling.gov.in/master"), closure.var13_current ) ) ).GetEnumerator();
 								break;
 							}
 							
@@ -118,7 +118,7 @@ namespace XmlToDataSet
 								// order, so seq620_seq_ receives them swapped. Reorder these
 								// arguments together with seq620_seq_'s constructor, not
 								// separately.
-								current = Dalnezo.Functions.Core.CreateElement( closure.var3_create_qname, new seq620_seq_(closure.var4_create_qname, closure.var6_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode)var14_filter_elements_qname.Current, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname) );
+								current = Altova.Functions.Core.CreateElement( closure.var3_create_qname, new seq620_seq_(closure.var4_create_qname, closure.var6_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode)var14_filter_elements_qname.Current, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname) );
 								++pos;
 								return true;
 							}
@@ -153,17 +153,17 @@ namespace XmlToDataSet
 		/// node together with its fixed title text.
 		/// </summary>
 		private class seq612_seq_ : System.Collections.IEnumerable {
-			Dalnezo.Types.QName var1_create_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
+			Altova.Types.QName var1_create_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var3_create_attribute_qname;
+			Altova.Mapforce.IMFNode var4_create_attribute_qname;
+			Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			Altova.Mapforce.IMFNode var8_create_attribute_qname;
+			Altova.Mapforce.IMFNode var9_create_attribute_qname;
 			
-			public seq612_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname) {
+			public seq612_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname) {
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 				this.var3_create_attribute_qname = var3_create_attribute_qname;
@@ -179,7 +179,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				object current;
 				int pos;
 				private seq612_seq_ closure;
@@ -211,35 +211,35 @@ namespace XmlToDataSet
 								// Each cell shares var2 as its first child, and the second child
 								// differs per column. The seq613 to seq619 classes supply those
 								// children.
-								current = Dalnezo.Functions.Core.CreateElement( closure.var1_create_qname, new seq613_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname) );
+								current = Altova.Functions.Core.CreateElement( closure.var1_create_qname, new seq613_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname) );
 								++pos;
 								return true;
 							}
 							
 							case 2: {
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateElement( closure.var1_create_qname, new seq614_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname) );
+								current = Altova.Functions.Core.CreateElement( closure.var1_create_qname, new seq614_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname) );
 								++pos;
 								return true;
 							}
 							
 							case 3: {
 								state = 4;
-								current = Dalnezo.Functions.Core.CreateElement( closure.var1_create_qname, new seq615_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname) );
+								current = Altova.Functions.Core.CreateElement( closure.var1_create_qname, new seq615_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname) );
 								++pos;
 								return true;
 							}
 							
 							case 4: {
 								state = 5;
-								current = Dalnezo.Functions.Core.CreateElement( closure.var1_create_qname, new seq616_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname) );
+								current = Altova.Functions.Core.CreateElement( closure.var1_create_qname, new seq616_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname) );
 								++pos;
 								return true;
 							}
 							
 							case 5: {
 								state = 6;
-								current = Dalnezo.Functions.Core.CreateElement( closure.var1_create_qname, new seq617_seq_(closure.var2_create_attribute_qname, closure.var7_create_attribute_qname) );
+								current = Altova.Functions.Core.CreateElement( closure.var1_create_qname, new seq617_seq_(closure.var2_create_attribute_qname, closure.var7_create_attribute_qname) );
 								++pos;
 								return true;
 							}
@@ -248,14 +248,14 @@ namespace XmlToDataSet
 								state = 7;
 								// The last two columns carry an empty title. Their cells are still
 								// emitted so the column count matches the seven attribute slots.
-								current = Dalnezo.Functions.Core.CreateElement( closure.var1_create_qname, new seq618_seq_(closure.var2_create_attribute_qname, closure.var8_create_attribute_qname) );
+								current = Altova.Functions.Core.CreateElement( closure.var1_create_qname, new seq618_seq_(closure.var2_create_attribute_qname, closure.var8_create_attribute_qname) );
 								++pos;
 								return true;
 							}
 							
 							case 7: {
 								state = 0;
-								current = Dalnezo.Functions.Core.CreateElement( closure.var1_create_qname, new seq619_seq_(closure.var2_create_attribute_qname, closure.var9_create_attribute_qname) );
+								current = Altova.Functions.Core.CreateElement( closure.var1_create_qname, new seq619_seq_(closure.var2_create_attribute_qname, closure.var9_create_attribute_qname) );
 								++pos;
 								return true;
 							}
@@ -277,10 +277,10 @@ namespace XmlToDataSet
 		/// seq619 follow the same three-item pattern with other titles.
 		/// </summary>
 		private class seq613_seq_ : System.Collections.IEnumerable {
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-			public seq613_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			public seq613_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
@@ -289,7 +289,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				object current;
 				int pos;
 				private seq613_seq_ closure;
@@ -352,10 +352,10 @@ namespace XmlToDataSet
 		}
 		
 		private class seq614_seq_ : System.Collections.IEnumerable {
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-			public seq614_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			public seq614_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
@@ -364,7 +364,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				object current;
 				int pos;
 				private seq614_seq_ closure;
@@ -418,10 +418,10 @@ namespace XmlToDataSet
 		}
 		
 		private class seq615_seq_ : System.Collections.IEnumerable {
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-			public seq615_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			public seq615_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
@@ -430,7 +430,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				object current;
 				int pos;
 				private seq615_seq_ closure;
@@ -484,10 +484,10 @@ namespace XmlToDataSet
 		}
 		
 		private class seq616_seq_ : System.Collections.IEnumerable {
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-			public seq616_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			public seq616_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
@@ -496,7 +496,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				object current;
 				int pos;
 				private seq616_seq_ closure;
@@ -550,10 +550,10 @@ namespace XmlToDataSet
 		}
 		
 		private class seq617_seq_ : System.Collections.IEnumerable {
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-			public seq617_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			public seq617_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
@@ -562,7 +562,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				object current;
 				int pos;
 				private seq617_seq_ closure;
@@ -616,10 +616,10 @@ namespace XmlToDataSet
 		}
 		
 		private class seq618_seq_ : System.Collections.IEnumerable {
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-			public seq618_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			public seq618_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
@@ -628,7 +628,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				object current;
 				int pos;
 				private seq618_seq_ closure;
@@ -682,10 +682,10 @@ namespace XmlToDataSet
 		}
 		
 		private class seq619_seq_ : System.Collections.IEnumerable {
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-			public seq619_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			public seq619_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
@@ -694,7 +694,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				object current;
 				int pos;
 				private seq619_seq_ closure;
@@ -752,16 +752,16 @@ namespace XmlToDataSet
 		/// so the last two header columns get no value in data rows.
 		/// </summary>
 		private class seq620_seq_ : System.Collections.IEnumerable {
-			Dalnezo.Types.QName var1_create_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var4_current;
-			Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
+			Altova.Types.QName var1_create_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var3_create_attribute_qname;
+			Altova.Mapforce.IMFNode var4_current;
+			Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			Altova.Mapforce.IMFNode var8_create_attribute_qname;
 			
-			public seq620_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, Dalnezo.Mapforce.IMFNode var4_current, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname) {
+			public seq620_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, Altova.Mapforce.IMFNode var4_current, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname) {
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 				this.var3_create_attribute_qname = var3_create_attribute_qname;
@@ -776,7 +776,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				object current;
 				int pos;
 				private seq620_seq_ closure;
@@ -804,35 +804,35 @@ namespace XmlToDataSet
 								// Every data cell shares var3 as its second child and
 								// var4_current, the PartnerFirmDetails element, as its source.
 								// Only the first attribute differs per column.
-								current = Dalnezo.Functions.Core.CreateElement( closure.var1_create_qname, new seq621_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current) );
+								current = Altova.Functions.Core.CreateElement( closure.var1_create_qname, new seq621_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current) );
 								++pos;
 								return true;
 							}
 							
 							case 2: {
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateElement( closure.var1_create_qname, new seq622_seq_(closure.var5_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current) );
+								current = Altova.Functions.Core.CreateElement( closure.var1_create_qname, new seq622_seq_(closure.var5_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current) );
 								++pos;
 								return true;
 							}
 							
 							case 3: {
 								state = 4;
-								current = Dalnezo.Functions.Core.CreateElement( closure.var1_create_qname, new seq623_seq_(closure.var6_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current) );
+								current = Altova.Functions.Core.CreateElement( closure.var1_create_qname, new seq623_seq_(closure.var6_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current) );
 								++pos;
 								return true;
 							}
 							
 							case 4: {
 								state = 5;
-								current = Dalnezo.Functions.Core.CreateElement( closure.var1_create_qname, new seq624_seq_(closure.var7_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current) );
+								current = Altova.Functions.Core.CreateElement( closure.var1_create_qname, new seq624_seq_(closure.var7_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current) );
 								++pos;
 								return true;
 							}
 							
 							case 5: {
 								state = 0;
-								current = Dalnezo.Functions.Core.CreateElement( closure.var1_create_qname, new seq625_seq_(closure.var8_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current) );
+								current = Altova.Functions.Core.CreateElement( closure.var1_create_qname, new seq625_seq_(closure.var8_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current) );
 								++pos;
 								return true;
 							}
@@ -850,11 +850,11 @@ namespace XmlToDataSet
 		/// Data cell holding the text of the partner's FirmName element.
 		/// </summary>
 		private class seq621_seq_ : System.Collections.IEnumerable {
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var3_current;
 			
-			public seq621_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+			public seq621_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 				this.var3_current = var3_current;
@@ -864,7 +864,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				object current;
 				int pos;
 				private seq621_seq_ closure;
@@ -906,7 +906,7 @@ namespace XmlToDataSet
 								// Takes only the first FirmName child of the firm element.
 								// Duplicate FirmName elements are ignored; what an absent one
 								// yields depends on First and NodeToString.
-								current = Dalnezo.CoreTypes.NodeToString( (IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName(@"FirmName", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current ) ) );
+								current = Altova.CoreTypes.NodeToString( (IMFNode)Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName(@"FirmName", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current ) ) );
 								++pos;
 								return true;
 							}
@@ -924,11 +924,11 @@ namespace XmlToDataSet
 		/// Data cell holding the text of the partner's FirmPAN element.
 		/// </summary>
 		private class seq622_seq_ : System.Collections.IEnumerable {
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var3_current;
 			
-			public seq622_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+			public seq622_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 				this.var3_current = var3_current;
@@ -938,7 +938,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				object current;
 				int pos;
 				private seq622_seq_ closure;
@@ -978,7 +978,7 @@ namespace XmlToDataSet
 							case 3: {
 								state = 0;
 								// Like the FirmName cell: only the first FirmPAN child is read.
-								current = Dalnezo.CoreTypes.NodeToString( (IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName(@"FirmPAN", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current ) ) );
+								current = Altova.CoreTypes.NodeToString( (IMFNode)Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName(@"FirmPAN", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current ) ) );
 								++pos;
 								return true;
 							}
@@ -993,11 +993,11 @@ namespace XmlToDataSet
 		}
 		
 		private partial class seq623_seq_ : System.Collections.IEnumerable {
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var3_current;
 			
-			public seq623_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+			public seq623_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 				this.var3_current = var3_current;
@@ -1007,7 +1007,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator {
 				object current;
 				int pos;
 				private seq623_seq_ closure;

@@ -4,9 +4,9 @@ namespace XmlToDataSet {
     /// <summary>
     /// Mapping component
     /// </summary>
-    public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider {
+    public partial class MappingMapToExcel_file_3 : Altova.TraceProvider {
         private partial class seq623_seq_ : System.Collections.IEnumerable {
-            private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+            private partial class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
                 /// <summary>
                 /// Yields two attributes and then the ProfitSharePercent value. The value goes
                 /// through a double, so fractional percentages are kept; for example, 33.33 stays a
@@ -29,7 +29,7 @@ namespace XmlToDataSet {
                                 state = 0;
                                 // Only the first ProfitSharePercent child of the firm is read. The
                                 // text must parse as a number for this cell to be produced.
-                                current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.ParseDouble(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ProfitSharePercent", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))));
+                                current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.ParseDouble(Altova.CoreTypes.NodeToString(((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ProfitSharePercent", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))));
                                 pos = (pos + 1);
                                 return true;
                         }
@@ -46,10 +46,10 @@ namespace XmlToDataSet {
         /// number.
         /// </summary>
         private class seq624_seq_ : System.Collections.IEnumerable {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var3_current;
-            public seq624_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var3_current;
+            public seq624_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
                 this.var3_current = var3_current;
@@ -57,7 +57,7 @@ namespace XmlToDataSet {
             public System.Collections.IEnumerator GetEnumerator() {
                 return new MappingMapToExcel_file_3.seq624_seq_.Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
                 private object current;
                 private int pos;
                 private MappingMapToExcel_file_3.seq624_seq_ closure;
@@ -111,7 +111,7 @@ namespace XmlToDataSet {
                                 // before it is turned back into text, so any fractional part is
                                 // dropped. For example, 1234.75 becomes 1234. The value must also
                                 // fit in a long for the DecimalToLong step.
-                                current = Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.LongToDecimal(Dalnezo.CoreTypes.DecimalToLong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ProfitShareAmt", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))));
+                                current = Altova.CoreTypes.DecimalToString(Altova.CoreTypes.LongToDecimal(Altova.CoreTypes.DecimalToLong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ProfitShareAmt", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))));
                                 pos = (pos + 1);
                                 return true;
                         }
@@ -128,10 +128,10 @@ namespace XmlToDataSet {
         /// ProfitShareAmt, so 50000.40 becomes 50000.
         /// </summary>
         private class seq625_seq_ : System.Collections.IEnumerable {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var3_current;
-            public seq625_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var3_current;
+            public seq625_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
                 this.var3_current = var3_current;
@@ -139,7 +139,7 @@ namespace XmlToDataSet {
             public System.Collections.IEnumerator GetEnumerator() {
                 return new MappingMapToExcel_file_3.seq625_seq_.Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
                 private object current;
                 private int pos;
                 private MappingMapToExcel_file_3.seq625_seq_ closure;
@@ -182,7 +182,7 @@ namespace XmlToDataSet {
                                 state = 0;
                                 // Only the first FirmCapBalOn31Mar child is read. Its text has to
                                 // parse as a decimal, and the integer value has to fit in a long.
-                                current = Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.LongToDecimal(Dalnezo.CoreTypes.DecimalToLong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("FirmCapBalOn31Mar", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))));
+                                current = Altova.CoreTypes.DecimalToString(Altova.CoreTypes.LongToDecimal(Altova.CoreTypes.DecimalToLong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("FirmCapBalOn31Mar", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))));
                                 pos = (pos + 1);
                                 return true;
                         }
@@ -200,20 +200,20 @@ namespace XmlToDataSet {
         /// is read from the input until MoveNext reaches that step.
         /// </summary>
         private class seq626_join : System.Collections.IEnumerable {
-            private Dalnezo.Types.QName var1_create_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_element_qname;
-            private Dalnezo.Types.QName var3_create_qname;
-            private Dalnezo.Types.QName var4_create_qname;
-            private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var10_create_element_qname;
-            private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var12_current;
-            private Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-            public seq626_join(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_element_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Types.QName var4_create_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_element_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var12_current, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname) {
+            private Altova.Types.QName var1_create_qname;
+            private Altova.Mapforce.IMFNode var2_create_element_qname;
+            private Altova.Types.QName var3_create_qname;
+            private Altova.Types.QName var4_create_qname;
+            private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var10_create_element_qname;
+            private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var12_current;
+            private Altova.Mapforce.IMFNode var14_create_attribute_qname;
+            public seq626_join(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_element_qname, Altova.Types.QName var3_create_qname, Altova.Types.QName var4_create_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_element_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var12_current, Altova.Mapforce.IMFNode var14_create_attribute_qname) {
                 this.var1_create_qname = var1_create_qname;
                 this.var2_create_element_qname = var2_create_element_qname;
                 this.var3_create_qname = var3_create_qname;
@@ -231,7 +231,7 @@ namespace XmlToDataSet {
             public System.Collections.IEnumerator GetEnumerator() {
                 return new MappingMapToExcel_file_3.seq626_join.Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
                 private object current;
                 private int pos;
                 private MappingMapToExcel_file_3.seq626_join closure;
@@ -271,7 +271,7 @@ namespace XmlToDataSet {
                                 state = 2;
                                 // The sheet-name attribute comes first, so it is attached to the
                                 // enclosing element before any row element is produced.
-                                current = Dalnezo.Functions.Core.CreateAttribute(closure.var1_create_qname, Dalnezo.Functions.Core.Box("ScheduleBpa"));
+                                current = Altova.Functions.Core.CreateAttribute(closure.var1_create_qname, Altova.Functions.Core.Box("ScheduleBpa"));
                                 pos = (pos + 1);
                                 return true;
                             case 2:
@@ -285,7 +285,7 @@ namespace XmlToDataSet {
                                 // data rows below. If a column is added or moved here, the
                                 // matching cell in seq633_seq_ must change too, or the headers
                                 // will no longer line up with the values.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_3.seq627_seq_(closure.var4_create_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_element_qname, closure.var11_create_attribute_qname));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_3.seq627_seq_(closure.var4_create_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_element_qname, closure.var11_create_attribute_qname));
                                 pos = (pos + 1);
                                 return true;
                             // This state only opens the enumerator and then breaks instead of
@@ -298,7 +298,7 @@ namespace XmlToDataSet {
                                 // searched. PartnerFirmIncomes elements under any later
                                 // ScheduleBPA element are not exported. Firms come out in document
                                 // order.
-                                var13_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PartnerFirmIncomes", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBPA", "http://incometaxindiaefiling.gov.in/master"), closure.var12_current))))).GetEnumerator();
+                                var13_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PartnerFirmIncomes", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBPA", "http://incometaxindiaefiling.gov.in/master"), closure.var12_current))))).GetEnumerator();
                                 break;
                             // State 5 stays in place while firms remain, so each MoveNext call
                             // yields exactly one row. When there are no PartnerFirmIncomes
@@ -313,7 +313,7 @@ namespace XmlToDataSet {
                                 // header row. In data rows, each cell receives its column-specific
                                 // attribute first and the shared attribute second. Keep this
                                 // pairing when editing either list.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_3.seq633_seq_(closure.var4_create_qname, closure.var6_create_attribute_qname, closure.var5_create_attribute_qname, ((Dalnezo.Mapforce.IMFNode)(var13_filter_elements_qname.Current)), closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var14_create_attribute_qname, closure.var11_create_attribute_qname));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_3.seq633_seq_(closure.var4_create_qname, closure.var6_create_attribute_qname, closure.var5_create_attribute_qname, ((Altova.Mapforce.IMFNode)(var13_filter_elements_qname.Current)), closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var14_create_attribute_qname, closure.var11_create_attribute_qname));
                                 pos = (pos + 1);
                                 return true;
                             // Releasing the enumerator here, and again in Dispose, means the firm
@@ -322,7 +322,7 @@ namespace XmlToDataSet {
                             // release a no-op on a null reference.
                             case 6:
                                 state = 0;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var13_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var13_filter_elements_qname);
                                 var13_filter_elements_qname = null;
                                 return false;
                         }
@@ -334,7 +334,7 @@ namespace XmlToDataSet {
                 /// the firm enumerator that was opened in state 4.
                 /// </summary>
                 public void Dispose() {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var13_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose(var13_filter_elements_qname);
                     var13_filter_elements_qname = null;
                 }
             }
@@ -346,15 +346,15 @@ namespace XmlToDataSet {
         /// the same qualified name.
         /// </summary>
         private class seq627_seq_ : System.Collections.IEnumerable {
-            private Dalnezo.Types.QName var1_create_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var7_create_element_qname;
-            private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-            public seq627_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_element_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname) {
+            private Altova.Types.QName var1_create_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var3_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var4_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var7_create_element_qname;
+            private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+            public seq627_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_element_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname) {
                 this.var1_create_qname = var1_create_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
                 this.var3_create_attribute_qname = var3_create_attribute_qname;
@@ -367,7 +367,7 @@ namespace XmlToDataSet {
             public System.Collections.IEnumerator GetEnumerator() {
                 return new MappingMapToExcel_file_3.seq627_seq_.Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
                 private object current;
                 private int pos;
                 private MappingMapToExcel_file_3.seq627_seq_ closure;
@@ -401,22 +401,22 @@ namespace XmlToDataSet {
                         switch (state) {
                             case 1:
                                 state = 2;
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_3.seq628_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
+                                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_3.seq628_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
                                 pos = (pos + 1);
                                 return true;
                             case 2:
                                 state = 3;
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_3.seq629_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
+                                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_3.seq629_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
                                 pos = (pos + 1);
                                 return true;
                             case 3:
                                 state = 4;
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_3.seq630_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
+                                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_3.seq630_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
                                 pos = (pos + 1);
                                 return true;
                             case 4:
                                 state = 5;
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_3.seq631_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
+                                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_3.seq631_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
                                 pos = (pos + 1);
                                 return true;
                             case 5:
@@ -428,7 +428,7 @@ namespace XmlToDataSet {
                                 state = 0;
                                 // This is the last header cell, so state is set to 0 here and the
                                 // next MoveNext returns false.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_3.seq632_seq_(closure.var2_create_attribute_qname, closure.var8_create_attribute_qname));
+                                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_3.seq632_seq_(closure.var2_create_attribute_qname, closure.var8_create_attribute_qname));
                                 pos = (pos + 1);
                                 return true;
                         }
@@ -445,16 +445,16 @@ namespace XmlToDataSet {
         /// The attributes must come before the text so that they attach to the cell element.
         /// </summary>
         private class seq628_seq_ : System.Collections.IEnumerable {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-            public seq628_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+            public seq628_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
             public System.Collections.IEnumerator GetEnumerator() {
                 return new MappingMapToExcel_file_3.seq628_seq_.Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
                 private object current;
                 private int pos;
                 private MappingMapToExcel_file_3.seq628_seq_ closure;
@@ -508,16 +508,16 @@ namespace XmlToDataSet {
         /// Remuneration. Its layout is the same as the FirmPAN header cell.
         /// </summary>
         private class seq629_seq_ : System.Collections.IEnumerable {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-            public seq629_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+            public seq629_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
             public System.Collections.IEnumerator GetEnumerator() {
                 return new MappingMapToExcel_file_3.seq629_seq_.Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
                 private object current;
                 private int pos;
                 private MappingMapToExcel_file_3.seq629_seq_ closure;
@@ -571,16 +571,16 @@ namespace XmlToDataSet {
         /// Interest.
         /// </summary>
         private class seq630_seq_ : System.Collections.IEnumerable {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-            public seq630_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+            public seq630_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
             public System.Collections.IEnumerator GetEnumerator() {
                 return new MappingMapToExcel_file_3.seq630_seq_.Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
                 private object current;
                 private int pos;
                 private MappingMapToExcel_file_3.seq630_seq_ closure;
@@ -634,16 +634,16 @@ namespace XmlToDataSet {
         /// TotalIncome.
         /// </summary>
         private class seq631_seq_ : System.Collections.IEnumerable {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-            public seq631_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+            public seq631_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
             public System.Collections.IEnumerator GetEnumerator() {
                 return new MappingMapToExcel_file_3.seq631_seq_.Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
                 private object current;
                 private int pos;
                 private MappingMapToExcel_file_3.seq631_seq_ closure;
@@ -697,16 +697,16 @@ namespace XmlToDataSet {
         /// NetIncome.
         /// </summary>
         private class seq632_seq_ : System.Collections.IEnumerable {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-            public seq632_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+            public seq632_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
             public System.Collections.IEnumerator GetEnumerator() {
                 return new MappingMapToExcel_file_3.seq632_seq_.Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
                 private object current;
                 private int pos;
                 private MappingMapToExcel_file_3.seq632_seq_ closure;
@@ -761,16 +761,16 @@ namespace XmlToDataSet {
         /// element.
         /// </summary>
         private class seq633_seq_ : System.Collections.IEnumerable {
-            private Dalnezo.Types.QName var1_create_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var4_current;
-            private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-            public seq633_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, Dalnezo.Mapforce.IMFNode var4_current, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname) {
+            private Altova.Types.QName var1_create_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var3_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var4_current;
+            private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+            public seq633_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, Altova.Mapforce.IMFNode var4_current, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname) {
                 this.var1_create_qname = var1_create_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
                 this.var3_create_attribute_qname = var3_create_attribute_qname;
@@ -784,7 +784,7 @@ namespace XmlToDataSet {
             public System.Collections.IEnumerator GetEnumerator() {
                 return new MappingMapToExcel_file_3.seq633_seq_.Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
                 private object current;
                 private int pos;
                 private MappingMapToExcel_file_3.seq633_seq_ closure;
@@ -817,34 +817,34 @@ namespace XmlToDataSet {
                             case 1:
                                 state = 2;
                                 // The first column is FirmPAN, taken as raw text.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_3.seq634_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+                                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_3.seq634_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
                                 pos = (pos + 1);
                                 return true;
                             case 2:
                                 state = 3;
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_3.seq635_seq_(closure.var5_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+                                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_3.seq635_seq_(closure.var5_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
                                 pos = (pos + 1);
                                 return true;
                             case 3:
                                 state = 4;
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_3.seq636_seq_(closure.var6_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+                                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_3.seq636_seq_(closure.var6_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
                                 pos = (pos + 1);
                                 return true;
                             case 4:
                                 state = 5;
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_3.seq637_seq_(closure.var7_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+                                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_3.seq637_seq_(closure.var7_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
                                 pos = (pos + 1);
                                 return true;
                             case 5:
                                 state = 6;
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_3.seq638_seq_(closure.var8_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+                                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_3.seq638_seq_(closure.var8_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
                                 pos = (pos + 1);
                                 return true;
                             case 6:
                                 state = 0;
                                 // This is the sixth and last cell, so the row ends once it has
                                 // been yielded.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_3.seq639_seq_(closure.var9_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+                                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_3.seq639_seq_(closure.var9_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
                                 pos = (pos + 1);
                                 return true;
                         }
@@ -861,10 +861,10 @@ namespace XmlToDataSet {
         /// in the XML. The text is not parsed, so leading zeros and letter case are kept.
         /// </summary>
         private class seq634_seq_ : System.Collections.IEnumerable {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var3_current;
-            public seq634_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var3_current;
+            public seq634_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
                 this.var3_current = var3_current;
@@ -872,7 +872,7 @@ namespace XmlToDataSet {
             public System.Collections.IEnumerator GetEnumerator() {
                 return new MappingMapToExcel_file_3.seq634_seq_.Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
                 private object current;
                 private int pos;
                 private MappingMapToExcel_file_3.seq634_seq_ closure;
@@ -911,7 +911,7 @@ namespace XmlToDataSet {
                                 state = 0;
                                 // Only the first FirmPAN child is used, and any further duplicates
                                 // are ignored.
-                                current = Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("FirmPAN", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))));
+                                current = Altova.CoreTypes.NodeToString(((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("FirmPAN", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))));
                                 pos = (pos + 1);
                                 return true;
                         }
@@ -928,10 +928,10 @@ namespace XmlToDataSet {
             /// This is a data cell for the second column. It holds the column attribute, the shared
             /// attribute, and the firm node whose value fills the cell.
             /// </summary>
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var3_current;
-            public seq635_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var3_current;
+            public seq635_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
                 this.var3_current = var3_current;

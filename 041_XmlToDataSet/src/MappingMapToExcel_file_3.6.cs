@@ -1,13 +1,13 @@
-using Dalnezo.Types;
+using Altova.Types;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using System.Collections;
 using System;
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 using System.Web;
 
 namespace XmlToDataSet {
-	public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider {
+	public partial class MappingMapToExcel_file_3 : Altova.TraceProvider {
 			private partial class seq18_seq_ : System.Collections.IEnumerable
 			{
 				private partial class Enumerator : IMFEnumerator, System.Collections.IEnumerator, System.IDisposable

@@ -1,13 +1,13 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using aa = Dalnezo;
-using af = Dalnezo.Functions;
-using Dalnezo.Mapforce;
+using aa = Altova;
+using af = Altova.Functions;
+using Altova.Mapforce;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_3 : Altova.TraceProvider
 	{
 		#region Mapping flowchart
 

@@ -2,11 +2,11 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Xml.Schema;
 
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_3 : Altova.TraceProvider
 	{
 		/// <summary>
 		/// Produces the output rows as 20 consecutive passes over the same input. Each pass applies
@@ -18,27 +18,27 @@ namespace XmlToDataSet
 		private class seq661_join : System.Collections.IEnumerable
 		{
 			private System.Collections.IEnumerable var1_filter_elements_qname;
-			private Dalnezo.Types.QName var3_create_qname;
-			private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-			private Dalnezo.Types.QName var5_create_qname;
-			private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var21_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var23_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var25_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var27_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var29_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var31_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var33_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var35_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var37_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var39_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var41_create_attribute_qname;
+			private Altova.Types.QName var3_create_qname;
+			private Altova.Mapforce.IMFNode var4_create_attribute_qname;
+			private Altova.Types.QName var5_create_qname;
+			private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var13_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var15_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var17_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var19_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var21_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var23_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var25_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var27_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var29_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var31_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var33_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var35_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var37_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var39_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var41_create_attribute_qname;
 		
 			/// <summary>
 			/// Each of the 20 attribute nodes belongs to exactly one pass, in order: var4 to the
@@ -46,7 +46,7 @@ namespace XmlToDataSet
 			/// are shared by all passes. Swapping two attribute arguments swaps which pass gets
 			/// which attribute.
 			/// </summary>
-			public seq661_join(System.Collections.IEnumerable var1_filter_elements_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Types.QName var5_create_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, Dalnezo.Mapforce.IMFNode var17_create_attribute_qname, Dalnezo.Mapforce.IMFNode var19_create_attribute_qname, Dalnezo.Mapforce.IMFNode var21_create_attribute_qname, Dalnezo.Mapforce.IMFNode var23_create_attribute_qname, Dalnezo.Mapforce.IMFNode var25_create_attribute_qname, Dalnezo.Mapforce.IMFNode var27_create_attribute_qname, Dalnezo.Mapforce.IMFNode var29_create_attribute_qname, Dalnezo.Mapforce.IMFNode var31_create_attribute_qname, Dalnezo.Mapforce.IMFNode var33_create_attribute_qname, Dalnezo.Mapforce.IMFNode var35_create_attribute_qname, Dalnezo.Mapforce.IMFNode var37_create_attribute_qname, Dalnezo.Mapforce.IMFNode var39_create_attribute_qname, Dalnezo.Mapforce.IMFNode var41_create_attribute_qname)
+			public seq661_join(System.Collections.IEnumerable var1_filter_elements_qname, Altova.Types.QName var3_create_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Types.QName var5_create_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname, Altova.Mapforce.IMFNode var17_create_attribute_qname, Altova.Mapforce.IMFNode var19_create_attribute_qname, Altova.Mapforce.IMFNode var21_create_attribute_qname, Altova.Mapforce.IMFNode var23_create_attribute_qname, Altova.Mapforce.IMFNode var25_create_attribute_qname, Altova.Mapforce.IMFNode var27_create_attribute_qname, Altova.Mapforce.IMFNode var29_create_attribute_qname, Altova.Mapforce.IMFNode var31_create_attribute_qname, Altova.Mapforce.IMFNode var33_create_attribute_qname, Altova.Mapforce.IMFNode var35_create_attribute_qname, Altova.Mapforce.IMFNode var37_create_attribute_qname, Altova.Mapforce.IMFNode var39_create_attribute_qname, Altova.Mapforce.IMFNode var41_create_attribute_qname)
 			{
 				this.var1_filter_elements_qname = var1_filter_elements_qname;
 				this.var3_create_qname = var3_create_qname;
@@ -77,7 +77,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				/// <summary>
@@ -147,7 +147,7 @@ namespace XmlToDataSet
 							state = 3;
 							// An empty input skips this pass and jumps straight to the next pass's
 							// opening case, so no filter enumerator is created for it.
-							if (Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname) == false)
+							if (Altova.Functions.Core.Exists(closure.var1_filter_elements_qname) == false)
 							{
 								state = 6;
 								goto case 6;
@@ -166,19 +166,19 @@ namespace XmlToDataSet
 							// The element's content comes from this pass's attribute node, the
 							// shared var5 name and the current record. The record is cast to
 							// IMFNode, so the filter must yield nodes.
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq664_seq_(closure.var4_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var2_filter.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq664_seq_(closure.var4_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var2_filter.Current));
 							pos++;
 							return true;
 						case 4: 
 							state = 6;
 							// The finished filter enumerator is disposed and cleared before the
 							// next pass opens. This way Dispose never releases it a second time.
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 							var2_filter = null;
 							goto case 6;
 						case 6: 
 							state = 8;
-							if (Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname) == false)
+							if (Altova.Functions.Core.Exists(closure.var1_filter_elements_qname) == false)
 							{
 								state = 11;
 								goto case 11;
@@ -192,17 +192,17 @@ namespace XmlToDataSet
 								state = 9;
 								goto case 9;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq667_seq_(closure.var7_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var6_filter.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq667_seq_(closure.var7_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var6_filter.Current));
 							pos++;
 							return true;
 						case 9: 
 							state = 11;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var6_filter);
 							var6_filter = null;
 							goto case 11;
 						case 11: 
 							state = 13;
-							if (Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname) == false)
+							if (Altova.Functions.Core.Exists(closure.var1_filter_elements_qname) == false)
 							{
 								state = 16;
 								goto case 16;
@@ -216,17 +216,17 @@ namespace XmlToDataSet
 								state = 14;
 								goto case 14;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq670_seq_(closure.var9_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var8_filter.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq670_seq_(closure.var9_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var8_filter.Current));
 							pos++;
 							return true;
 						case 14: 
 							state = 16;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var8_filter);
 							var8_filter = null;
 							goto case 16;
 						case 16: 
 							state = 18;
-							if (Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname) == false)
+							if (Altova.Functions.Core.Exists(closure.var1_filter_elements_qname) == false)
 							{
 								state = 21;
 								goto case 21;
@@ -240,17 +240,17 @@ namespace XmlToDataSet
 								state = 19;
 								goto case 19;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq673_seq_(closure.var11_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var10_filter.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq673_seq_(closure.var11_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var10_filter.Current));
 							pos++;
 							return true;
 						case 19: 
 							state = 21;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var10_filter);
 							var10_filter = null;
 							goto case 21;
 						case 21: 
 							state = 23;
-							if (Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname) == false)
+							if (Altova.Functions.Core.Exists(closure.var1_filter_elements_qname) == false)
 							{
 								state = 26;
 								goto case 26;
@@ -264,17 +264,17 @@ namespace XmlToDataSet
 								state = 24;
 								goto case 24;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq676_seq_(closure.var13_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var12_filter.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq676_seq_(closure.var13_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var12_filter.Current));
 							pos++;
 							return true;
 						case 24: 
 							state = 26;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var12_filter);
 							var12_filter = null;
 							goto case 26;
 						case 26: 
 							state = 28;
-							if (Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname) == false)
+							if (Altova.Functions.Core.Exists(closure.var1_filter_elements_qname) == false)
 							{
 								state = 31;
 								goto case 31;
@@ -288,17 +288,17 @@ namespace XmlToDataSet
 								state = 29;
 								goto case 29;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq680_seq_(closure.var15_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var14_filter.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq680_seq_(closure.var15_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var14_filter.Current));
 							pos++;
 							return true;
 						case 29: 
 							state = 31;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var14_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var14_filter);
 							var14_filter = null;
 							goto case 31;
 						case 31: 
 							state = 33;
-							if (Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname) == false)
+							if (Altova.Functions.Core.Exists(closure.var1_filter_elements_qname) == false)
 							{
 								state = 36;
 								goto case 36;
@@ -312,17 +312,17 @@ namespace XmlToDataSet
 								state = 34;
 								goto case 34;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq683_seq_(closure.var17_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var16_filter.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq683_seq_(closure.var17_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var16_filter.Current));
 							pos++;
 							return true;
 						case 34: 
 							state = 36;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var16_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var16_filter);
 							var16_filter = null;
 							goto case 36;
 						case 36: 
 							state = 38;
-							if (Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname) == false)
+							if (Altova.Functions.Core.Exists(closure.var1_filter_elements_qname) == false)
 							{
 								state = 41;
 								goto case 41;
@@ -336,17 +336,17 @@ namespace XmlToDataSet
 								state = 39;
 								goto case 39;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq686_seq_(closure.var19_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var18_filter.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq686_seq_(closure.var19_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var18_filter.Current));
 							pos++;
 							return true;
 						case 39: 
 							state = 41;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var18_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var18_filter);
 							var18_filter = null;
 							goto case 41;
 						case 41: 
 							state = 43;
-							if (Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname) == false)
+							if (Altova.Functions.Core.Exists(closure.var1_filter_elements_qname) == false)
 							{
 								state = 46;
 								goto case 46;
@@ -360,17 +360,17 @@ namespace XmlToDataSet
 								state = 44;
 								goto case 44;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq689_seq_(closure.var21_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var20_filter.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq689_seq_(closure.var21_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var20_filter.Current));
 							pos++;
 							return true;
 						case 44: 
 							state = 46;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var20_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var20_filter);
 							var20_filter = null;
 							goto case 46;
 						case 46: 
 							state = 48;
-							if (Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname) == false)
+							if (Altova.Functions.Core.Exists(closure.var1_filter_elements_qname) == false)
 							{
 								state = 51;
 								goto case 51;
@@ -384,17 +384,17 @@ namespace XmlToDataSet
 								state = 49;
 								goto case 49;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq692_seq_(closure.var23_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var22_filter.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq692_seq_(closure.var23_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var22_filter.Current));
 							pos++;
 							return true;
 						case 49: 
 							state = 51;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var22_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var22_filter);
 							var22_filter = null;
 							goto case 51;
 						case 51: 
 							state = 53;
-							if (Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname) == false)
+							if (Altova.Functions.Core.Exists(closure.var1_filter_elements_qname) == false)
 							{
 								state = 56;
 								goto case 56;
@@ -408,17 +408,17 @@ namespace XmlToDataSet
 								state = 54;
 								goto case 54;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq695_seq_(closure.var25_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var24_filter.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq695_seq_(closure.var25_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var24_filter.Current));
 							pos++;
 							return true;
 						case 54: 
 							state = 56;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var24_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var24_filter);
 							var24_filter = null;
 							goto case 56;
 						case 56: 
 							state = 58;
-							if (Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname) == false)
+							if (Altova.Functions.Core.Exists(closure.var1_filter_elements_qname) == false)
 							{
 								state = 61;
 								goto case 61;
@@ -432,17 +432,17 @@ namespace XmlToDataSet
 								state = 59;
 								goto case 59;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq699_seq_(closure.var27_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var26_filter.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq699_seq_(closure.var27_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var26_filter.Current));
 							pos++;
 							return true;
 						case 59: 
 							state = 61;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var26_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var26_filter);
 							var26_filter = null;
 							goto case 61;
 						case 61: 
 							state = 63;
-							if (Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname) == false)
+							if (Altova.Functions.Core.Exists(closure.var1_filter_elements_qname) == false)
 							{
 								state = 66;
 								goto case 66;
@@ -456,17 +456,17 @@ namespace XmlToDataSet
 								state = 64;
 								goto case 64;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq703_seq_(closure.var29_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var28_filter.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq703_seq_(closure.var29_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var28_filter.Current));
 							pos++;
 							return true;
 						case 64: 
 							state = 66;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var28_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var28_filter);
 							var28_filter = null;
 							goto case 66;
 						case 66: 
 							state = 68;
-							if (Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname) == false)
+							if (Altova.Functions.Core.Exists(closure.var1_filter_elements_qname) == false)
 							{
 								state = 71;
 								goto case 71;
@@ -480,17 +480,17 @@ namespace XmlToDataSet
 								state = 69;
 								goto case 69;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq707_seq_(closure.var31_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var30_filter.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq707_seq_(closure.var31_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var30_filter.Current));
 							pos++;
 							return true;
 						case 69: 
 							state = 71;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var30_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var30_filter);
 							var30_filter = null;
 							goto case 71;
 						case 71: 
 							state = 73;
-							if (Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname) == false)
+							if (Altova.Functions.Core.Exists(closure.var1_filter_elements_qname) == false)
 							{
 								state = 76;
 								goto case 76;
@@ -504,17 +504,17 @@ namespace XmlToDataSet
 								state = 74;
 								goto case 74;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq711_seq_(closure.var33_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var32_filter.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq711_seq_(closure.var33_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var32_filter.Current));
 							pos++;
 							return true;
 						case 74: 
 							state = 76;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var32_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var32_filter);
 							var32_filter = null;
 							goto case 76;
 						case 76: 
 							state = 78;
-							if (Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname) == false)
+							if (Altova.Functions.Core.Exists(closure.var1_filter_elements_qname) == false)
 							{
 								state = 81;
 								goto case 81;
@@ -528,17 +528,17 @@ namespace XmlToDataSet
 								state = 79;
 								goto case 79;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq715_seq_(closure.var35_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var34_filter.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq715_seq_(closure.var35_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var34_filter.Current));
 							pos++;
 							return true;
 						case 79: 
 							state = 81;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var34_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var34_filter);
 							var34_filter = null;
 							goto case 81;
 						case 81: 
 							state = 83;
-							if (Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname) == false)
+							if (Altova.Functions.Core.Exists(closure.var1_filter_elements_qname) == false)
 							{
 								state = 86;
 								goto case 86;
@@ -552,17 +552,17 @@ namespace XmlToDataSet
 								state = 84;
 								goto case 84;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq719_seq_(closure.var37_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var36_filter.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq719_seq_(closure.var37_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var36_filter.Current));
 							pos++;
 							return true;
 						case 84: 
 							state = 86;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var36_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var36_filter);
 							var36_filter = null;
 							goto case 86;
 						case 86: 
 							state = 88;
-							if (Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname) == false)
+							if (Altova.Functions.Core.Exists(closure.var1_filter_elements_qname) == false)
 							{
 								state = 91;
 								goto case 91;
@@ -576,19 +576,19 @@ namespace XmlToDataSet
 								state = 89;
 								goto case 89;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq723_seq_(closure.var39_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var38_filter.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq723_seq_(closure.var39_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var38_filter.Current));
 							pos++;
 							return true;
 						case 89: 
 							state = 91;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var38_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var38_filter);
 							var38_filter = null;
 							goto case 91;
 						case 91: 
 							state = 93;
 							// In the last pass an empty input ends the whole sequence at once,
 							// because no later pass remains to jump to.
-							if (Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname) == false)
+							if (Altova.Functions.Core.Exists(closure.var1_filter_elements_qname) == false)
 							{
 								state = 0;
 								return false;
@@ -602,14 +602,14 @@ namespace XmlToDataSet
 								state = 94;
 								goto case 94;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq727_seq_(closure.var41_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var40_filter.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq727_seq_(closure.var41_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var40_filter.Current));
 							pos++;
 							return true;
 						case 94: 
 							// Setting state 0 before returning false makes every later MoveNext
 							// call return false without touching any enumerator.
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var40_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var40_filter);
 							var40_filter = null;
 							return false;
 						default: 
@@ -624,43 +624,43 @@ namespace XmlToDataSet
 				/// </summary>
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var6_filter);
 					var6_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var8_filter);
 					var8_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var10_filter);
 					var10_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var12_filter);
 					var12_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var14_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var14_filter);
 					var14_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var16_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var16_filter);
 					var16_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var18_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var18_filter);
 					var18_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var20_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var20_filter);
 					var20_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var22_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var22_filter);
 					var22_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var24_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var24_filter);
 					var24_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var26_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var26_filter);
 					var26_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var28_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var28_filter);
 					var28_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var30_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var30_filter);
 					var30_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var32_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var32_filter);
 					var32_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var34_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var34_filter);
 					var34_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var36_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var36_filter);
 					var36_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var38_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var38_filter);
 					var38_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var40_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var40_filter);
 					var40_filter = null;
 				}
 			}
@@ -685,7 +685,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos = 0;
@@ -735,7 +735,7 @@ namespace XmlToDataSet
 							// ShortTermCapGainFor23 inside a second ScheduleCGFor23 does not
 							// qualify the record. A record with no ScheduleCGFor23 at all is
 							// dropped.
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ShortTermCapGainFor23", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))) == false)
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ShortTermCapGainFor23", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current)))) == false)
 							{
 								// A rejected record loops back without returning or changing pos,
 								// so one MoveNext call may consume many input records before it
@@ -750,7 +750,7 @@ namespace XmlToDataSet
 							// later MoveNext returns false instead of using the released
 							// enumerator.
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 							var2_filter = null;
 							return false;
 						default: 
@@ -764,7 +764,7 @@ namespace XmlToDataSet
 				/// </summary>
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -784,7 +784,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos = 0;

@@ -3,18 +3,18 @@ using System.Collections.Generic;
 using System.Data.OleDb;
 using System.Data.Odbc;
 using System.IO.Ports;
-using Dalnezo;
-using Dalnezo.Mapforce;
-using Dalnezo.Functions;
+using Altova;
+using Altova.Mapforce;
+using Altova.Functions;
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_3 : Altova.TraceProvider
 	{
 		#region Filter support
 		private partial class seq674_filter : IEnumerable
 		{
 			#region class enumerator
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				/// <summary>
 				/// Move to next element of enumeration
@@ -49,9 +49,9 @@ namespace XmlToDataSet
 								// short-term section. Only the first ScheduleCGFor23 is examined,
 								// so a short-term section under a later schedule element does not
 								// count.
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ShortTermCapGainFor23", "http://incometaxindiaefiling.gov.in/master"),
-									(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"),
-									(Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ShortTermCapGainFor23", "http://incometaxindiaefiling.gov.in/master"),
+									(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"),
+									(Altova.Mapforce.IMFNode)var2_filter.Current)))))
 								{
 									current = var2_filter.Current;
 									pos++;
@@ -65,7 +65,7 @@ namespace XmlToDataSet
 								// The inner enumerator is released as soon as it is exhausted, and
 								// the field is cleared. A later call to Dispose then finds nothing
 								// left to release.
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 								var2_filter = null;
 								return false;
 							}
@@ -80,7 +80,7 @@ namespace XmlToDataSet
 				{
 					// Dispose may be called before the sequence is exhausted, so the inner
 					// enumerator is released here as well.
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -109,7 +109,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			#region class enumerator
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object iCurrent;
 				seq675_filter fClosure;
@@ -163,8 +163,8 @@ namespace XmlToDataSet
 								// Only the first node of the input sequence is searched for ITR3
 								// children, so ITR3 elements under any later input nodes are never
 								// visited. An empty input makes First return nothing to search.
-								Innervar2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"),
-									(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(fClosure.var1_filter_elements_qname)).GetEnumerator();
+								Innervar2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"),
+									(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(fClosure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							}
 							case 2:
@@ -177,8 +177,8 @@ namespace XmlToDataSet
 								// A return is kept only if it has at least one ScheduleCGFor23
 								// child. This check is repeated at each level so that every deeper
 								// lookup starts from an existing schedule.
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"),
-									(Dalnezo.Mapforce.IMFNode)Innervar2_filter_elements_qname.Current)))
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"),
+									(Altova.Mapforce.IMFNode)Innervar2_filter_elements_qname.Current)))
 								{
 									iCurrent = Innervar2_filter_elements_qname.Current;
 									iPos++;
@@ -189,7 +189,7 @@ namespace XmlToDataSet
 							case 3:
 							{
 								__state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(Innervar2_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(Innervar2_filter_elements_qname);
 								Innervar2_filter_elements_qname = null;
 								return false;
 							}
@@ -202,7 +202,7 @@ namespace XmlToDataSet
 				/// </summary>
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(Innervar2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(Innervar2_filter_elements_qname);
 					Innervar2_filter_elements_qname = null;
 				}
 			}
@@ -217,11 +217,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq676_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 		
-			public seq676_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq676_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 				:base()
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
@@ -236,7 +236,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			#region class enumerator
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object iCurrent;
 				seq676_seq_ fClosure;
@@ -295,8 +295,8 @@ namespace XmlToDataSet
 								__state = 3;
 								// The attribute value "n" appears to mark the cell as numeric; the
 								// figure that follows is emitted as a number string.
-								iCurrent = Dalnezo.Functions.Core.CreateAttribute(fClosure.var2_create_qname
-								, Dalnezo.Functions.Core.Box("n"));
+								iCurrent = Altova.Functions.Core.CreateAttribute(fClosure.var2_create_qname
+								, Altova.Functions.Core.Box("n"));
 								iPos++;
 								return true;
 							}
@@ -311,12 +311,12 @@ namespace XmlToDataSet
 								// a negative figure does not pass through this chain unchanged. A
 								// missing or non-numeric element reaches ParseDecimal as text it
 								// cannot parse.
-								iCurrent = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(
-									(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ExpOnTrans", "http://incometaxindiaefiling.gov.in/master"),
-									(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductSec48", "http://incometaxindiaefiling.gov.in/master"),
-									(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("OtherAsset", "http://incometaxindiaefiling.gov.in/master"),
-									(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ShortTermCapGainFor23", "http://incometaxindiaefiling.gov.in/master"),
-									(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"),
+								iCurrent = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(
+									(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ExpOnTrans", "http://incometaxindiaefiling.gov.in/master"),
+									(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductSec48", "http://incometaxindiaefiling.gov.in/master"),
+									(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("OtherAsset", "http://incometaxindiaefiling.gov.in/master"),
+									(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ShortTermCapGainFor23", "http://incometaxindiaefiling.gov.in/master"),
+									(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"),
 									fClosure.var3_current)))))))))))))))));
 								iPos++;
 								return true;
@@ -358,7 +358,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			#region class enumerator
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object iCurrent;
 				seq677_filter fClosure;
@@ -424,11 +424,11 @@ namespace XmlToDataSet
 								// section's first OtherAsset all exist and OtherAsset contains the
 								// loss element. This guarantees that seq680_seq_ has a node to
 								// read for every return that passes.
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossSec94of7Or94of8", "http://incometaxindiaefiling.gov.in/master"),
-									(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("OtherAsset", "http://incometaxindiaefiling.gov.in/master"),
-									(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ShortTermCapGainFor23", "http://incometaxindiaefiling.gov.in/master"),
-									(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"),
-									(Dalnezo.Mapforce.IMFNode)Innervar2_filter.Current)))))))))
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossSec94of7Or94of8", "http://incometaxindiaefiling.gov.in/master"),
+									(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("OtherAsset", "http://incometaxindiaefiling.gov.in/master"),
+									(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ShortTermCapGainFor23", "http://incometaxindiaefiling.gov.in/master"),
+									(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"),
+									(Altova.Mapforce.IMFNode)Innervar2_filter.Current)))))))))
 								{
 									iCurrent = Innervar2_filter.Current;
 									iPos++;
@@ -442,7 +442,7 @@ namespace XmlToDataSet
 								// Releasing the inner enumerator here, and again in Dispose, is
 								// harmless because MFEnumerator.Dispose is given null after the
 								// first release.
-								Dalnezo.Mapforce.MFEnumerator.Dispose(Innervar2_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(Innervar2_filter);
 								Innervar2_filter = null;
 								return false;
 							}
@@ -455,7 +455,7 @@ namespace XmlToDataSet
 				/// </summary>
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(Innervar2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(Innervar2_filter);
 					Innervar2_filter = null;
 				}
 			}
@@ -484,7 +484,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			#region class enumerator
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object iCurrent;
 				seq678_filter fClosure;
@@ -545,9 +545,9 @@ namespace XmlToDataSet
 								}
 								// Only the first ScheduleCGFor23 is checked, which matches the
 								// first-element path that the value readers follow later.
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ShortTermCapGainFor23", "http://incometaxindiaefiling.gov.in/master"),
-									(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"),
-									(Dalnezo.Mapforce.IMFNode)Innervar2_filter.Current)))))
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ShortTermCapGainFor23", "http://incometaxindiaefiling.gov.in/master"),
+									(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"),
+									(Altova.Mapforce.IMFNode)Innervar2_filter.Current)))))
 								{
 									iCurrent = Innervar2_filter.Current;
 									iPos++;
@@ -558,7 +558,7 @@ namespace XmlToDataSet
 							case 3:
 							{
 								__state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(Innervar2_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(Innervar2_filter);
 								Innervar2_filter = null;
 								return false;
 							}
@@ -571,7 +571,7 @@ namespace XmlToDataSet
 				/// </summary>
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(Innervar2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(Innervar2_filter);
 					Innervar2_filter = null;
 				}
 			}
@@ -600,7 +600,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			#region class enumerator
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object iCurrent;
 				seq679_filter fClosure;
@@ -649,8 +649,8 @@ namespace XmlToDataSet
 							case 1:
 							{
 								__state = 2;
-								Innervar2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"),
-									(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(fClosure.var1_filter_elements_qname)).GetEnumerator();
+								Innervar2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"),
+									(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(fClosure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							}
 							case 2:
@@ -660,8 +660,8 @@ namespace XmlToDataSet
 									__state = 3;
 									break;
 								}
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"),
-									(Dalnezo.Mapforce.IMFNode)Innervar2_filter_elements_qname.Current)))
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"),
+									(Altova.Mapforce.IMFNode)Innervar2_filter_elements_qname.Current)))
 								{
 									iCurrent = Innervar2_filter_elements_qname.Current;
 									iPos++;
@@ -672,7 +672,7 @@ namespace XmlToDataSet
 							case 3:
 							{
 								__state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(Innervar2_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(Innervar2_filter_elements_qname);
 								Innervar2_filter_elements_qname = null;
 								return false;
 							}
@@ -685,7 +685,7 @@ namespace XmlToDataSet
 				/// </summary>
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(Innervar2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(Innervar2_filter_elements_qname);
 					Innervar2_filter_elements_qname = null;
 				}
 			}
@@ -699,11 +699,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq680_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 		
-			public seq680_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq680_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 				:base()
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
@@ -718,7 +718,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			#region class enumerator
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object iCurrent;
 				seq680_seq_ fClosure;
@@ -773,8 +773,8 @@ namespace XmlToDataSet
 							case 2:
 							{
 								__state = 3;
-								iCurrent = Dalnezo.Functions.Core.CreateAttribute(fClosure.var2_create_qname
-								, Dalnezo.Functions.Core.Box("n"));
+								iCurrent = Altova.Functions.Core.CreateAttribute(fClosure.var2_create_qname
+								, Altova.Functions.Core.Box("n"));
 								iPos++;
 								return true;
 							}
@@ -785,11 +785,11 @@ namespace XmlToDataSet
 								// string chain as the transfer expense value, so any fraction in
 								// the loss figure is dropped before it reaches the cell. A
 								// negative loss cannot be held in the unsigned long step.
-								iCurrent = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(
-									(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossSec94of7Or94of8", "http://incometaxindiaefiling.gov.in/master"),
-									(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("OtherAsset", "http://incometaxindiaefiling.gov.in/master"),
-									(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ShortTermCapGainFor23", "http://incometaxindiaefiling.gov.in/master"),
-									(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"),
+								iCurrent = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(
+									(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossSec94of7Or94of8", "http://incometaxindiaefiling.gov.in/master"),
+									(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("OtherAsset", "http://incometaxindiaefiling.gov.in/master"),
+									(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ShortTermCapGainFor23", "http://incometaxindiaefiling.gov.in/master"),
+									(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"),
 									fClosure.var3_current)))))))))))))));
 								iPos++;
 								return true;
@@ -831,7 +831,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			#region class enumerator
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object iCurrent;
 				seq681_filter fClosure;
@@ -890,9 +890,9 @@ namespace XmlToDataSet
 									__state = 3;
 									break;
 								}
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ShortTermCapGainFor23", "http://incometaxindiaefiling.gov.in/master"),
-									(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"),
-									(Dalnezo.Mapforce.IMFNode)Innervar2_filter.Current)))))
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ShortTermCapGainFor23", "http://incometaxindiaefiling.gov.in/master"),
+									(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"),
+									(Altova.Mapforce.IMFNode)Innervar2_filter.Current)))))
 								{
 									iCurrent = Innervar2_filter.Current;
 									iPos++;
@@ -903,7 +903,7 @@ namespace XmlToDataSet
 							case 3:
 							{
 								__state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(Innervar2_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(Innervar2_filter);
 								Innervar2_filter = null;
 								return false;
 							}
@@ -916,7 +916,7 @@ namespace XmlToDataSet
 				/// </summary>
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(Innervar2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(Innervar2_filter);
 					Innervar2_filter = null;
 				}
 			}
@@ -941,7 +941,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			#region class enumerator
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object iCurrent;
 				seq682_filter fClosure;
@@ -990,8 +990,8 @@ namespace XmlToDataSet
 							case 1:
 							{
 								__state = 2;
-								Innervar2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"),
-									(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(fClosure.var1_filter_elements_qname)).GetEnumerator();
+								Innervar2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"),
+									(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(fClosure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							}
 							case 2:
@@ -1001,8 +1001,8 @@ namespace XmlToDataSet
 									__state = 3;
 									break;
 								}
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"),
-									(Dalnezo.Mapforce.IMFNode)Innervar2_filter_elements_qname.Current)))
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"),
+									(Altova.Mapforce.IMFNode)Innervar2_filter_elements_qname.Current)))
 								{
 									iCurrent = Innervar2_filter_elements_qname.Current;
 									iPos++;
@@ -1013,7 +1013,7 @@ namespace XmlToDataSet
 							case 3:
 							{
 								__state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(Innervar2_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(Innervar2_filter_elements_qname);
 								Innervar2_filter_elements_qname = null;
 								return false;
 							}
@@ -1026,7 +1026,7 @@ namespace XmlToDataSet
 				/// </summary>
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(Innervar2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(Innervar2_filter_elements_qname);
 					Innervar2_filter_elements_qname = null;
 				}
 			}
@@ -1040,11 +1040,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq683_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 		
-			public seq683_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq683_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 				:base()
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
@@ -1059,7 +1059,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			#region class enumerator
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object iCurrent;
 				seq683_seq_ fClosure;
@@ -1114,8 +1114,8 @@ namespace XmlToDataSet
 							case 2:
 							{
 								__state = 3;
-								iCurrent = Dalnezo.Functions.Core.CreateAttribute(fClosure.var2_create_qname
-								, Dalnezo.Functions.Core.Box("n"));
+								iCurrent = Altova.Functions.Core.CreateAttribute(fClosure.var2_create_qname
+								, Altova.Functions.Core.Box("n"));
 								iPos++;
 								return true;
 							}
@@ -1125,11 +1125,11 @@ namespace XmlToDataSet
 								// This uses the same truncating chain for the exemption or
 								// deduction figure: any fraction is cut off, and a negative value
 								// cannot pass through the unsigned long conversion.
-								iCurrent = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(
-									(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ExemptionOrDednUs54s", "http://incometaxindiaefiling.gov.in/master"),
-									(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("OtherAsset", "http://incometaxindiaefiling.gov.in/master"),
-									(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ShortTermCapGainFor23", "http://incometaxindiaefiling.gov.in/master"),
-									(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"),
+								iCurrent = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(
+									(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ExemptionOrDednUs54s", "http://incometaxindiaefiling.gov.in/master"),
+									(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("OtherAsset", "http://incometaxindiaefiling.gov.in/master"),
+									(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ShortTermCapGainFor23", "http://incometaxindiaefiling.gov.in/master"),
+									(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"),
 									fClosure.var3_current)))))))))))))));
 								iPos++;
 								return true;
@@ -1170,7 +1170,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			#region class enumerator
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object iCurrent;
 				seq684_filter fClosure;
@@ -1229,9 +1229,9 @@ namespace XmlToDataSet
 									__state = 3;
 									break;
 								}
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ShortTermCapGainFor23", "http://incometaxindiaefiling.gov.in/master"),
-									(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"),
-									(Dalnezo.Mapforce.IMFNode)Innervar2_filter.Current)))))
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ShortTermCapGainFor23", "http://incometaxindiaefiling.gov.in/master"),
+									(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"),
+									(Altova.Mapforce.IMFNode)Innervar2_filter.Current)))))
 								{
 									iCurrent = Innervar2_filter.Current;
 									iPos++;
@@ -1242,7 +1242,7 @@ namespace XmlToDataSet
 							case 3:
 							{
 								__state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(Innervar2_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(Innervar2_filter);
 								Innervar2_filter = null;
 								return false;
 							}
@@ -1255,7 +1255,7 @@ namespace XmlToDataSet
 				/// </summary>
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(Innervar2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(Innervar2_filter);
 					Innervar2_filter = null;
 				}
 			}
@@ -1280,7 +1280,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			#region class enumerator
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object iCurrent;
 				seq685_filter fClosure;
@@ -1336,8 +1336,8 @@ namespace XmlToDataSet
 								__state = 2;
 								// Only ITR3 children of the first input node are considered here,
 								// as in the other base filters.
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"),
-									(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(fClosure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"),
+									(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(fClosure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							}
 							case 2:
@@ -1347,8 +1347,8 @@ namespace XmlToDataSet
 									__state = 3;
 									break;
 								}
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"),
-									(Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"),
+									(Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
 								{
 									iCurrent = var2_filter_elements_qname.Current;
 									iPos++;
@@ -1359,7 +1359,7 @@ namespace XmlToDataSet
 							case 3:
 							{
 								__state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 								var2_filter_elements_qname = null;
 								return false;
 							}

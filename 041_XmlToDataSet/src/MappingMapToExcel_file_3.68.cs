@@ -5,11 +5,11 @@ using System.Data.SqlClient;
 
 namespace XmlToDataSet
 {
-    public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
+    public partial class MappingMapToExcel_file_3 : Altova.TraceProvider
     {
                  private partial class seq719_seq_ : IEnumerable
             {
-                 private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+                 private partial class Enumerator : Altova.Mapforce.IMFEnumerator
                 {
                      /// <summary>
                      /// Yields three items in a fixed order: the prebuilt attribute node, a new
@@ -35,7 +35,7 @@ namespace XmlToDataSet
                                     // The attribute name comes from the closure, but its value is
                                     // always the literal "n". This holds for each of the three
                                     // cell sequences shown.
-                                    current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+                                    current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
                                     ++pos;
                                     return true;
                                 case 3:
@@ -48,7 +48,7 @@ namespace XmlToDataSet
                                     // the first matching element, so a repeated ScheduleCGFor23,
                                     // AccruOrRecOfCG, Short-Term or DateRange element after the
                                     // first is ignored.
-                                    current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Up16Of9To15Of12","http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DateRange","http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Short-Term","http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AccruOrRecOfCG","http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCGFor23","http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))));
+                                    current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Up16Of9To15Of12","http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DateRange","http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Short-Term","http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AccruOrRecOfCG","http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCGFor23","http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))));
                                     ++pos;
                                     return true;
                             }
@@ -81,7 +81,7 @@ namespace XmlToDataSet
                     // over the same filter therefore do not share position.
                     return new Enumerator(this);
                 }
-                private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+                private class Enumerator : Altova.Mapforce.IMFEnumerator
                 {
                     private object current = null;
                     private int pos = 0;
@@ -129,7 +129,7 @@ namespace XmlToDataSet
                                         // the individual date-range elements are not checked here,
                                         // so an item that passes may still lack the amount that is
                                         // read later.
-                                        if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Short-Term","http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AccruOrRecOfCG","http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCGFor23","http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))
+                                        if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Short-Term","http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AccruOrRecOfCG","http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCGFor23","http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))))
                                         {
                                         }
                                         else
@@ -160,7 +160,7 @@ namespace XmlToDataSet
                                      // The field is cleared after disposal. The Dispose method
                                      // below then has no live enumerator left to release a second
                                      // time.
-                                     Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter = null;
+                                     Altova.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter = null;
                                     return false;
                             }
                         }
@@ -173,7 +173,7 @@ namespace XmlToDataSet
                     /// This releases the inner enumerator when enumeration is abandoned before the
                     /// end. The state field is not changed here.
                     /// </summary>
-                    public void Dispose() { Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter = null; }
+                    public void Dispose() { Altova.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter = null; }
                 }
             }
             /// <summary>
@@ -192,7 +192,7 @@ namespace XmlToDataSet
                 {
                     return new Enumerator(this);
                 }
-                private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+                private class Enumerator : Altova.Mapforce.IMFEnumerator
                 {
                     private object current = null;
                     private int pos = 0;
@@ -229,7 +229,7 @@ namespace XmlToDataSet
                                         // Only the first ScheduleCGFor23 is examined. A later
                                         // ScheduleCGFor23 that holds AccruOrRecOfCG does not let
                                         // the item through.
-                                        if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AccruOrRecOfCG","http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCGFor23","http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))
+                                        if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AccruOrRecOfCG","http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCGFor23","http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))
                                         {
                                         }
                                         else
@@ -250,7 +250,7 @@ namespace XmlToDataSet
                                     }
                                 case 3:
                                     state = 0;
-                                     Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter = null;
+                                     Altova.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter = null;
                                     return false;
                             }
                         }
@@ -259,7 +259,7 @@ namespace XmlToDataSet
                     
                     public object Current { get { return current; } }
                     public int Position { get { return pos; } }
-                    public void Dispose() { Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter = null; }
+                    public void Dispose() { Altova.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter = null; }
                 }
             }
             /// <summary>
@@ -278,7 +278,7 @@ namespace XmlToDataSet
                 {
                     return new Enumerator(this);
                 }
-                private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+                private class Enumerator : Altova.Mapforce.IMFEnumerator
                 {
                     private object current = null;
                     private int pos = 0;
@@ -308,7 +308,7 @@ namespace XmlToDataSet
                                     // later nodes in that sequence contribute no ITR3 elements.
                                     // The ITR3 element uses the ITR3 namespace, while every
                                     // schedule element below it uses the master namespace.
-                                    var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR3","http://incometaxindiaefiling.gov.in/ITR3"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                    var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR3","http://incometaxindiaefiling.gov.in/ITR3"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                                     goto case 2;
                                 case 2:
                                     if(var2_filter_elements_qname.MoveNext())
@@ -317,7 +317,7 @@ namespace XmlToDataSet
                                         // The check is only for existence. A ScheduleCGFor23
                                         // without AccruOrRecOfCG still passes here and is removed
                                         // by seq721_filter.
-                                        if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCGFor23","http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+                                        if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCGFor23","http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
                                         {
                                         }
                                         else
@@ -338,7 +338,7 @@ namespace XmlToDataSet
                                     state = 0;
                                      // The enumerator obtained from FilterElements is released as
                                      // soon as it is exhausted.
-                                     Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname = null;
+                                     Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname = null;
                                     return false;
                             }
                         }
@@ -347,7 +347,7 @@ namespace XmlToDataSet
                     
                     public object Current { get { return current; } }
                     public int Position { get { return pos; } }
-                    public void Dispose() { Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname = null; }
+                    public void Dispose() { Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname = null; }
                 }
             }
             /// <summary>
@@ -356,15 +356,15 @@ namespace XmlToDataSet
             /// </summary>
             private class seq723_seq_ : IEnumerable
             {
-                private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-                private Dalnezo.Types.QName var2_create_qname;
-                private Dalnezo.Mapforce.IMFNode var3_current;
+                private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+                private Altova.Types.QName var2_create_qname;
+                private Altova.Mapforce.IMFNode var3_current;
                 
                 /// <summary>
                 /// All three values are captured at construction. The amount is not read until the
                 /// third MoveNext.
                 /// </summary>
-                public seq723_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+                public seq723_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
                 {
                     this.var1_create_attribute_qname = var1_create_attribute_qname;
                     this.var2_create_qname = var2_create_qname;
@@ -374,7 +374,7 @@ namespace XmlToDataSet
                 {
                     return new Enumerator(this);
                 }
-                private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+                private class Enumerator : Altova.Mapforce.IMFEnumerator
                 {
                     private object current = null;
                     private int pos = 0;
@@ -407,7 +407,7 @@ namespace XmlToDataSet
                                     // A new attribute node is created on every pass through this
                                     // case. Enumerating twice therefore yields distinct attribute
                                     // objects.
-                                    current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+                                    current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
                                     ++pos;
                                     return true;
                                 case 3:
@@ -416,7 +416,7 @@ namespace XmlToDataSet
                                     // conversion chain as in seq719_seq_. Again, only the first
                                     // element matched at each level is used. For example, the text
                                     // "120000" is written as "120000".
-                                    current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Up16Of12To15Of3","http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DateRange","http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Short-Term","http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AccruOrRecOfCG","http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCGFor23","http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))));
+                                    current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Up16Of12To15Of3","http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DateRange","http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Short-Term","http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AccruOrRecOfCG","http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCGFor23","http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))));
                                     ++pos;
                                     return true;
                             }
@@ -443,7 +443,7 @@ namespace XmlToDataSet
                 {
                     return new Enumerator(this);
                 }
-                private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+                private class Enumerator : Altova.Mapforce.IMFEnumerator
                 {
                     private object current = null;
                     private int pos = 0;
@@ -478,7 +478,7 @@ namespace XmlToDataSet
                                         state = 2;
                                         // Only the existence of Short-Term under the first
                                         // ScheduleCGFor23 and first AccruOrRecOfCG is tested.
-                                        if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Short-Term","http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AccruOrRecOfCG","http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCGFor23","http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))
+                                        if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Short-Term","http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AccruOrRecOfCG","http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCGFor23","http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))))
                                         {
                                         }
                                         else
@@ -500,7 +500,7 @@ namespace XmlToDataSet
                                 case 3:
                                     state = 0;
                                      // The inner enumerator is released once it is exhausted.
-                                     Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter = null;
+                                     Altova.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter = null;
                                     return false;
                             }
                         }
@@ -509,7 +509,7 @@ namespace XmlToDataSet
                     
                     public object Current { get { return current; } }
                     public int Position { get { return pos; } }
-                    public void Dispose() { Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter = null; }
+                    public void Dispose() { Altova.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter = null; }
                 }
             }
             /// <summary>
@@ -528,7 +528,7 @@ namespace XmlToDataSet
                 {
                     return new Enumerator(this);
                 }
-                private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+                private class Enumerator : Altova.Mapforce.IMFEnumerator
                 {
                     private object current = null;
                     private int pos = 0;
@@ -562,7 +562,7 @@ namespace XmlToDataSet
                                     {
                                         state = 2;
                                         // Only the first ScheduleCGFor23 of each item is examined.
-                                        if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AccruOrRecOfCG","http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCGFor23","http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))
+                                        if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AccruOrRecOfCG","http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCGFor23","http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))
                                         {
                                         }
                                         else
@@ -581,7 +581,7 @@ namespace XmlToDataSet
                                     }
                                 case 3:
                                     state = 0;
-                                     Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter = null;
+                                     Altova.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter = null;
                                     return false;
                             }
                         }
@@ -590,7 +590,7 @@ namespace XmlToDataSet
                     
                     public object Current { get { return current; } }
                     public int Position { get { return pos; } }
-                    public void Dispose() { Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter = null; }
+                    public void Dispose() { Altova.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter = null; }
                 }
             }
             /// <summary>
@@ -609,7 +609,7 @@ namespace XmlToDataSet
                 {
                     return new Enumerator(this);
                 }
-                private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+                private class Enumerator : Altova.Mapforce.IMFEnumerator
                 {
                     private object current = null;
                     private int pos = 0;
@@ -637,7 +637,7 @@ namespace XmlToDataSet
                                     state = 2;
                                     // Only the first node of the source is searched for ITR3
                                     // children.
-                                    var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR3","http://incometaxindiaefiling.gov.in/ITR3"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                    var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR3","http://incometaxindiaefiling.gov.in/ITR3"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                                     goto case 2;
                                 case 2:
                                     if(var2_filter_elements_qname.MoveNext())
@@ -645,7 +645,7 @@ namespace XmlToDataSet
                                         state = 2;
                                         // The check is for existence only. Deeper levels are
                                         // tested by the outer stages.
-                                        if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCGFor23","http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+                                        if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCGFor23","http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
                                         {
                                         }
                                         else
@@ -666,7 +666,7 @@ namespace XmlToDataSet
                                     state = 0;
                                      // The enumerator from FilterElements is released on
                                      // exhaustion.
-                                     Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname = null;
+                                     Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname = null;
                                     return false;
                             }
                         }
@@ -675,7 +675,7 @@ namespace XmlToDataSet
                     
                     public object Current { get { return current; } }
                     public int Position { get { return pos; } }
-                    public void Dispose() { Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname = null; }
+                    public void Dispose() { Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname = null; }
                 }
             }
             /// <summary>
@@ -683,11 +683,11 @@ namespace XmlToDataSet
             /// </summary>
             private class seq727_seq_ : IEnumerable
             {
-                private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-                private Dalnezo.Types.QName var2_create_qname;
-                private Dalnezo.Mapforce.IMFNode var3_current;
+                private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+                private Altova.Types.QName var2_create_qname;
+                private Altova.Mapforce.IMFNode var3_current;
                 
-                public seq727_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+                public seq727_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
                 {
                     this.var1_create_attribute_qname = var1_create_attribute_qname;
                     this.var2_create_qname = var2_create_qname;
@@ -697,7 +697,7 @@ namespace XmlToDataSet
                 {
                     return new Enumerator(this);
                 }
-                private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+                private class Enumerator : Altova.Mapforce.IMFEnumerator
                 {
                     private object current = null;
                     private int pos = 0;
@@ -729,7 +729,7 @@ namespace XmlToDataSet
                                     state = 3;
                                     // The attribute value is again the literal "n". Only the
                                     // attribute name comes from the closure.
-                                    current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+                                    current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
                                     ++pos;
                                     return true;
                                 case 3:
@@ -737,7 +737,7 @@ namespace XmlToDataSet
                                     // Reads the Up16Of3To31Of3 amount through the same path and
                                     // conversion chain as the other two cell sequences. For
                                     // example, the text "75000" is written as "75000".
-                                    current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Up16Of3To31Of3","http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DateRange","http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Short-Term","http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AccruOrRecOfCG","http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCGFor23","http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))));
+                                    current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Up16Of3To31Of3","http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DateRange","http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Short-Term","http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AccruOrRecOfCG","http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCGFor23","http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))));
                                     ++pos;
                                     return true;
                             }
@@ -754,46 +754,46 @@ namespace XmlToDataSet
                 /// The sequence that assembles the larger output. All thirty values are captured at
                 /// construction and are kept only by reference in these fields.
                 /// </summary>
-                private Dalnezo.Types.QName var1_create_qname;
-                private Dalnezo.Mapforce.IMFNode var2_create_element_qname;
-                private Dalnezo.Types.QName var3_create_qname;
-                private Dalnezo.Types.QName var4_create_qname;
-                private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-                private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-                private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-                private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-                private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-                private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-                private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-                private Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-                private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-                private Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-                private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-                private Dalnezo.Mapforce.IMFNode var16_create_attribute_qname;
-                private Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
-                private Dalnezo.Mapforce.IMFNode var18_create_attribute_qname;
-                private Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
-                private Dalnezo.Mapforce.IMFNode var20_create_attribute_qname;
-                private Dalnezo.Mapforce.IMFNode var21_create_attribute_qname;
-                private Dalnezo.Mapforce.IMFNode var22_create_attribute_qname;
-                private Dalnezo.Mapforce.IMFNode var23_create_attribute_qname;
-                private Dalnezo.Mapforce.IMFNode var24_create_attribute_qname;
-                private Dalnezo.Mapforce.IMFNode var25_create_attribute_qname;
-                private Dalnezo.Mapforce.IMFNode var26_create_attribute_qname;
-                private Dalnezo.Mapforce.IMFNode var27_create_attribute_qname;
-                private Dalnezo.Mapforce.IMFNode var28_create_attribute_qname;
+                private Altova.Types.QName var1_create_qname;
+                private Altova.Mapforce.IMFNode var2_create_element_qname;
+                private Altova.Types.QName var3_create_qname;
+                private Altova.Types.QName var4_create_qname;
+                private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+                private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+                private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+                private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+                private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+                private Altova.Mapforce.IMFNode var10_create_attribute_qname;
+                private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+                private Altova.Mapforce.IMFNode var12_create_attribute_qname;
+                private Altova.Mapforce.IMFNode var13_create_attribute_qname;
+                private Altova.Mapforce.IMFNode var14_create_attribute_qname;
+                private Altova.Mapforce.IMFNode var15_create_attribute_qname;
+                private Altova.Mapforce.IMFNode var16_create_attribute_qname;
+                private Altova.Mapforce.IMFNode var17_create_attribute_qname;
+                private Altova.Mapforce.IMFNode var18_create_attribute_qname;
+                private Altova.Mapforce.IMFNode var19_create_attribute_qname;
+                private Altova.Mapforce.IMFNode var20_create_attribute_qname;
+                private Altova.Mapforce.IMFNode var21_create_attribute_qname;
+                private Altova.Mapforce.IMFNode var22_create_attribute_qname;
+                private Altova.Mapforce.IMFNode var23_create_attribute_qname;
+                private Altova.Mapforce.IMFNode var24_create_attribute_qname;
+                private Altova.Mapforce.IMFNode var25_create_attribute_qname;
+                private Altova.Mapforce.IMFNode var26_create_attribute_qname;
+                private Altova.Mapforce.IMFNode var27_create_attribute_qname;
+                private Altova.Mapforce.IMFNode var28_create_attribute_qname;
                 /// <summary>
                 /// This field is the only one of the thirty that is a sequence rather than a single
                 /// node or name. It is kept unevaluated until enumeration reaches it.
                 /// </summary>
                 private System.Collections.IEnumerable var29_filter_elements_qname;
-                private Dalnezo.Types.QName var30_create_qname;
+                private Altova.Types.QName var30_create_qname;
                 
                 /// <summary>
                 /// Arguments are stored in the order they are given. Swapping two of them of the
                 /// same type still compiles, but places a node or name in the wrong slot.
                 /// </summary>
-                public seq728_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_element_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Types.QName var4_create_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, Dalnezo.Mapforce.IMFNode var16_create_attribute_qname, Dalnezo.Mapforce.IMFNode var17_create_attribute_qname, Dalnezo.Mapforce.IMFNode var18_create_attribute_qname, Dalnezo.Mapforce.IMFNode var19_create_attribute_qname, Dalnezo.Mapforce.IMFNode var20_create_attribute_qname, Dalnezo.Mapforce.IMFNode var21_create_attribute_qname, Dalnezo.Mapforce.IMFNode var22_create_attribute_qname, Dalnezo.Mapforce.IMFNode var23_create_attribute_qname, Dalnezo.Mapforce.IMFNode var24_create_attribute_qname, Dalnezo.Mapforce.IMFNode var25_create_attribute_qname, Dalnezo.Mapforce.IMFNode var26_create_attribute_qname, Dalnezo.Mapforce.IMFNode var27_create_attribute_qname, Dalnezo.Mapforce.IMFNode var28_create_attribute_qname, System.Collections.IEnumerable var29_filter_elements_qname, Dalnezo.Types.QName var30_create_qname)
+                public seq728_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_element_qname, Altova.Types.QName var3_create_qname, Altova.Types.QName var4_create_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var12_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var14_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname, Altova.Mapforce.IMFNode var16_create_attribute_qname, Altova.Mapforce.IMFNode var17_create_attribute_qname, Altova.Mapforce.IMFNode var18_create_attribute_qname, Altova.Mapforce.IMFNode var19_create_attribute_qname, Altova.Mapforce.IMFNode var20_create_attribute_qname, Altova.Mapforce.IMFNode var21_create_attribute_qname, Altova.Mapforce.IMFNode var22_create_attribute_qname, Altova.Mapforce.IMFNode var23_create_attribute_qname, Altova.Mapforce.IMFNode var24_create_attribute_qname, Altova.Mapforce.IMFNode var25_create_attribute_qname, Altova.Mapforce.IMFNode var26_create_attribute_qname, Altova.Mapforce.IMFNode var27_create_attribute_qname, Altova.Mapforce.IMFNode var28_create_attribute_qname, System.Collections.IEnumerable var29_filter_elements_qname, Altova.Types.QName var30_create_qname)
                 {
                     this.var1_create_qname = var1_create_qname;
                     this.var2_create_element_qname = var2_create_element_qname;
@@ -830,7 +830,7 @@ namespace XmlToDataSet
                 {
                     return new Enumerator(this);
                 }
-                private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+                private partial class Enumerator : Altova.Mapforce.IMFEnumerator
                 {
                     private object current = null;
                     private int pos = 0;

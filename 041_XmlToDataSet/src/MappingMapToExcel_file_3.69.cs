@@ -5,17 +5,17 @@ using System.Data.OleDb;
 using System.Web.Services.Protocols;
 using System.Xml.Schema;
 using System.Xml.XPath;
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 
 #pragma warning disable 1591
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_3 : Altova.TraceProvider
 	{
 		private partial class seq728_seq_ : System.Collections.IEnumerable
 		{
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				/// <summary>
 				/// Yields four items, one per call: an attribute whose value is "LG", a prebuilt
@@ -36,7 +36,7 @@ namespace XmlToDataSet
 							state = 2;
 							// The attribute is built on each pass through state 1 and is not
 							// cached. Its value is the fixed text "LG".
-							current = Dalnezo.Functions.Core.CreateAttribute(closure.var1_create_qname, Dalnezo.Functions.Core.Box("LG"));
+							current = Altova.Functions.Core.CreateAttribute(closure.var1_create_qname, Altova.Functions.Core.Box("LG"));
 							pos++;
                             return true;
 						case 2:
@@ -51,7 +51,7 @@ namespace XmlToDataSet
 							// This row is built from seq729_seq_, which yields the fixed text
 							// labels in order. Both this row and the next one use
 							// var3_create_qname as the row element name.
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq729_seq_(closure.var4_create_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname, closure.var19_create_attribute_qname, closure.var20_create_attribute_qname, closure.var21_create_attribute_qname, closure.var22_create_attribute_qname, closure.var23_create_attribute_qname, closure.var24_create_attribute_qname, closure.var25_create_attribute_qname, closure.var26_create_attribute_qname, closure.var27_create_attribute_qname, closure.var28_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq729_seq_(closure.var4_create_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname, closure.var19_create_attribute_qname, closure.var20_create_attribute_qname, closure.var21_create_attribute_qname, closure.var22_create_attribute_qname, closure.var23_create_attribute_qname, closure.var24_create_attribute_qname, closure.var25_create_attribute_qname, closure.var26_create_attribute_qname, closure.var27_create_attribute_qname, closure.var28_create_attribute_qname));
 							pos++;
                             return true;
 						case 4: // CreateElement
@@ -64,7 +64,7 @@ namespace XmlToDataSet
 							// var29_filter_elements_qname and var30_create_qname are added.
 							// seq753_join's parameter order must match this call exactly, because
 							// every argument is a plain positional node or name.
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq753_join(closure.var29_filter_elements_qname, closure.var4_create_qname, closure.var6_create_attribute_qname, closure.var30_create_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname, closure.var19_create_attribute_qname, closure.var20_create_attribute_qname, closure.var21_create_attribute_qname, closure.var22_create_attribute_qname, closure.var23_create_attribute_qname, closure.var24_create_attribute_qname, closure.var25_create_attribute_qname, closure.var26_create_attribute_qname, closure.var27_create_attribute_qname, closure.var28_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq753_join(closure.var29_filter_elements_qname, closure.var4_create_qname, closure.var6_create_attribute_qname, closure.var30_create_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname, closure.var19_create_attribute_qname, closure.var20_create_attribute_qname, closure.var21_create_attribute_qname, closure.var22_create_attribute_qname, closure.var23_create_attribute_qname, closure.var24_create_attribute_qname, closure.var25_create_attribute_qname, closure.var26_create_attribute_qname, closure.var27_create_attribute_qname, closure.var28_create_attribute_qname));
 							pos++;
                             return true;
 						}
@@ -86,38 +86,38 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq729_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Types.QName var1_create_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var16_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var18_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var20_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var21_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var22_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var23_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var24_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var25_create_attribute_qname;
+			Altova.Types.QName var1_create_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var3_create_attribute_qname;
+			Altova.Mapforce.IMFNode var4_create_attribute_qname;
+			Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			Altova.Mapforce.IMFNode var8_create_attribute_qname;
+			Altova.Mapforce.IMFNode var9_create_attribute_qname;
+			Altova.Mapforce.IMFNode var10_create_attribute_qname;
+			Altova.Mapforce.IMFNode var11_create_attribute_qname;
+			Altova.Mapforce.IMFNode var12_create_attribute_qname;
+			Altova.Mapforce.IMFNode var13_create_attribute_qname;
+			Altova.Mapforce.IMFNode var14_create_attribute_qname;
+			Altova.Mapforce.IMFNode var15_create_attribute_qname;
+			Altova.Mapforce.IMFNode var16_create_attribute_qname;
+			Altova.Mapforce.IMFNode var17_create_attribute_qname;
+			Altova.Mapforce.IMFNode var18_create_attribute_qname;
+			Altova.Mapforce.IMFNode var19_create_attribute_qname;
+			Altova.Mapforce.IMFNode var20_create_attribute_qname;
+			Altova.Mapforce.IMFNode var21_create_attribute_qname;
+			Altova.Mapforce.IMFNode var22_create_attribute_qname;
+			Altova.Mapforce.IMFNode var23_create_attribute_qname;
+			Altova.Mapforce.IMFNode var24_create_attribute_qname;
+			Altova.Mapforce.IMFNode var25_create_attribute_qname;
 
 			/// <summary>
 			/// The arguments are stored as given and only read when enumerated, so nodes passed in
 			/// are shared by every enumerator made from this instance. Passing a null here only
 			/// shows up later, at CreateElement time.
 			/// </summary>
-			public seq729_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, Dalnezo.Mapforce.IMFNode var16_create_attribute_qname, Dalnezo.Mapforce.IMFNode var17_create_attribute_qname, Dalnezo.Mapforce.IMFNode var18_create_attribute_qname, Dalnezo.Mapforce.IMFNode var19_create_attribute_qname, Dalnezo.Mapforce.IMFNode var20_create_attribute_qname, Dalnezo.Mapforce.IMFNode var21_create_attribute_qname, Dalnezo.Mapforce.IMFNode var22_create_attribute_qname, Dalnezo.Mapforce.IMFNode var23_create_attribute_qname, Dalnezo.Mapforce.IMFNode var24_create_attribute_qname, Dalnezo.Mapforce.IMFNode var25_create_attribute_qname)
+			public seq729_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var12_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var14_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname, Altova.Mapforce.IMFNode var16_create_attribute_qname, Altova.Mapforce.IMFNode var17_create_attribute_qname, Altova.Mapforce.IMFNode var18_create_attribute_qname, Altova.Mapforce.IMFNode var19_create_attribute_qname, Altova.Mapforce.IMFNode var20_create_attribute_qname, Altova.Mapforce.IMFNode var21_create_attribute_qname, Altova.Mapforce.IMFNode var22_create_attribute_qname, Altova.Mapforce.IMFNode var23_create_attribute_qname, Altova.Mapforce.IMFNode var24_create_attribute_qname, Altova.Mapforce.IMFNode var25_create_attribute_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -155,7 +155,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -199,7 +199,7 @@ namespace XmlToDataSet
 							state = 2;
 							// The first cell pairs var3 with the label "FullConsiderationIdx" from
 							// seq730_seq_.
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq730_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq730_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
 							pos++;
                             return true;
 						case 2: // CreateElement
@@ -207,116 +207,116 @@ namespace XmlToDataSet
 							// The pairing continues: var4 goes with seq731 "AquisitCostIndexed",
 							// var5 with seq732, and so on. Each seqN class is paired with field
 							// var(N minus 727). For example, seq740 goes with var13.
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq731_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq731_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
 							pos++;
                             return true;
 						case 3: // CreateElement
 							state = 4;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq732_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq732_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
 							pos++;
                             return true;
 						case 4: // CreateElement
 							state = 5;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq733_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq733_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
 							pos++;
                             return true;
 						case 5: // CreateElement
 							state = 6;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq734_seq_(closure.var2_create_attribute_qname, closure.var7_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq734_seq_(closure.var2_create_attribute_qname, closure.var7_create_attribute_qname));
 							pos++;
                             return true;
 						case 6: // CreateElement
 							state = 7;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq735_seq_(closure.var2_create_attribute_qname, closure.var8_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq735_seq_(closure.var2_create_attribute_qname, closure.var8_create_attribute_qname));
 							pos++;
                             return true;
 						case 7: // CreateElement
 							state = 8;
 							// The seventh cell, "FullConsiderationNoIdx", begins the unindexed
 							// labels. They follow the indexed ones and do not alternate with them.
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq736_seq_(closure.var2_create_attribute_qname, closure.var9_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq736_seq_(closure.var2_create_attribute_qname, closure.var9_create_attribute_qname));
 							pos++;
                             return true;
 						case 8: // CreateElement
 							state = 9;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq737_seq_(closure.var2_create_attribute_qname, closure.var10_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq737_seq_(closure.var2_create_attribute_qname, closure.var10_create_attribute_qname));
 							pos++;
                             return true;
 						case 9: // CreateElement
 							state = 10;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq738_seq_(closure.var2_create_attribute_qname, closure.var11_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq738_seq_(closure.var2_create_attribute_qname, closure.var11_create_attribute_qname));
 							pos++;
                             return true;
 						case 10: // CreateElement
 							state = 11;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq739_seq_(closure.var2_create_attribute_qname, closure.var12_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq739_seq_(closure.var2_create_attribute_qname, closure.var12_create_attribute_qname));
 							pos++;
                             return true;
 						case 11: // CreateElement
 							state = 12;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq740_seq_(closure.var2_create_attribute_qname, closure.var13_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq740_seq_(closure.var2_create_attribute_qname, closure.var13_create_attribute_qname));
 							pos++;
                             return true;
 						case 12: // CreateElement
 							state = 13;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq741_seq_(closure.var2_create_attribute_qname, closure.var14_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq741_seq_(closure.var2_create_attribute_qname, closure.var14_create_attribute_qname));
 							pos++;
                             return true;
 						case 13: // CreateElement
 							state = 14;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq742_seq_(closure.var2_create_attribute_qname, closure.var15_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq742_seq_(closure.var2_create_attribute_qname, closure.var15_create_attribute_qname));
 							pos++;
                             return true;
 						case 14: // CreateElement
 							state = 15;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq743_seq_(closure.var2_create_attribute_qname, closure.var16_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq743_seq_(closure.var2_create_attribute_qname, closure.var16_create_attribute_qname));
 							pos++;
                             return true;
 						case 15: // CreateElement
 							state = 16;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq744_seq_(closure.var2_create_attribute_qname, closure.var17_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq744_seq_(closure.var2_create_attribute_qname, closure.var17_create_attribute_qname));
 							pos++;
                             return true;
 						case 16: // CreateElement
 							state = 17;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq745_seq_(closure.var2_create_attribute_qname, closure.var18_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq745_seq_(closure.var2_create_attribute_qname, closure.var18_create_attribute_qname));
 							pos++;
                             return true;
 						case 17: // CreateElement
 							state = 18;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq746_seq_(closure.var2_create_attribute_qname, closure.var19_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq746_seq_(closure.var2_create_attribute_qname, closure.var19_create_attribute_qname));
 							pos++;
                             return true;
 						case 18: // CreateElement
 							state = 19;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq747_seq_(closure.var2_create_attribute_qname, closure.var20_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq747_seq_(closure.var2_create_attribute_qname, closure.var20_create_attribute_qname));
 							pos++;
                             return true;
 						case 19: // CreateElement
 							state = 20;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq748_seq_(closure.var2_create_attribute_qname, closure.var21_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq748_seq_(closure.var2_create_attribute_qname, closure.var21_create_attribute_qname));
 							pos++;
                             return true;
 						case 20: // CreateElement
 							state = 21;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq749_seq_(closure.var2_create_attribute_qname, closure.var22_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq749_seq_(closure.var2_create_attribute_qname, closure.var22_create_attribute_qname));
 							pos++;
                             return true;
 						case 21: // CreateElement
 							state = 22;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq750_seq_(closure.var2_create_attribute_qname, closure.var23_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq750_seq_(closure.var2_create_attribute_qname, closure.var23_create_attribute_qname));
 							pos++;
                             return true;
 						case 22: // CreateElement
 							state = 23;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq751_seq_(closure.var2_create_attribute_qname, closure.var24_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq751_seq_(closure.var2_create_attribute_qname, closure.var24_create_attribute_qname));
 							pos++;
                             return true;
 						case 23: // CreateElement
 							// This is the last cell. Setting state 0 ends the row after exactly 23
 							// elements.
 							state = 0;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq752_seq_(closure.var2_create_attribute_qname, closure.var25_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq752_seq_(closure.var2_create_attribute_qname, closure.var25_create_attribute_qname));
 							pos++;
                             return true;
 						}
@@ -337,10 +337,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq730_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq730_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq730_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -351,7 +351,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -412,10 +412,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq731_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq731_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq731_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -426,7 +426,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -487,10 +487,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq732_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq732_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq732_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -501,7 +501,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -560,10 +560,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq733_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq733_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq733_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -574,7 +574,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -633,10 +633,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq734_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq734_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq734_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -647,7 +647,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -708,10 +708,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq735_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq735_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq735_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -722,7 +722,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -781,10 +781,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq736_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq736_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq736_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -795,7 +795,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -854,10 +854,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq737_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq737_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq737_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -868,7 +868,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -929,10 +929,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq738_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq738_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq738_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -943,7 +943,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -1002,11 +1002,11 @@ namespace XmlToDataSet
 			/// <summary>
 			/// This holds the shared attribute that seq729_seq_ passes to every cell.
 			/// </summary>
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
 			/// <summary>
 			/// This holds var12_create_attribute_qname, passed in by seq729_seq_.
 			/// </summary>
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
 		}
 	}
 }

@@ -1,12 +1,12 @@
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_3 : Altova.TraceProvider
 	{
 		
 		
 		private partial class seq33_join : System.Collections.IEnumerable
 		{
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public bool MoveNext()
 				{
@@ -25,11 +25,11 @@ namespace XmlToDataSet
 								// straight to the next block's entry state. Every later block
 								// repeats this check, so an empty input yields nothing at all and
 								// never throws.
-								if(!( Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname) )) { state = 6; break; }
+								if(!( Altova.Functions.Core.Exists(closure.var1_filter_elements_qname) )) { state = 6; break; }
 								// Only the first input node is searched for ITR3 children. Any
 								// further input nodes are ignored by this block and by every block
 								// built the same way.
-								var2_filter_elements_qname = (System.Collections.IEnumerator)Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = (System.Collections.IEnumerator)Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							
 							case 3:
@@ -37,7 +37,7 @@ namespace XmlToDataSet
 								// Each ITR3 child found produces exactly one output element. Its
 								// content is built by seq34_seq_ from two shared attribute nodes
 								// and the matched child.
-								current = (object)Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq34_seq_(closure.var4_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current));
+								current = (object)Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq34_seq_(closure.var4_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current));
 								pos++;
 								return true;
 							
@@ -47,18 +47,18 @@ namespace XmlToDataSet
 								// own, so only one inner enumerator is open at a time in normal
 								// flow. It is then set to null so that the Dispose method below
 								// does not release it a second time.
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 								var2_filter_elements_qname = null;
 								break;
 							
 							case 6:
 								state = 8;
-								if(!( Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname) )) { state = 11; break; }
+								if(!( Altova.Functions.Core.Exists(closure.var1_filter_elements_qname) )) { state = 11; break; }
 								// This block searches the same ITR3 children again with a fresh
 								// enumerator. Each block has to start its own pass, because the
 								// enumerator from the earlier block has already been used up and
 								// disposed.
-								var6_filter_elements_qname = (System.Collections.IEnumerator)Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var6_filter_elements_qname = (System.Collections.IEnumerator)Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							
 							case 8:
@@ -66,19 +66,19 @@ namespace XmlToDataSet
 								// This element takes a QName rather than a second attribute node.
 								// seq35_seq_ uses that QName to build a new attribute on every
 								// call, while the other blocks share prebuilt attribute nodes.
-								current = (object)Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq35_seq_(closure.var7_create_attribute_qname, closure.var8_create_qname, (Dalnezo.Mapforce.IMFNode)var6_filter_elements_qname.Current));
+								current = (object)Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq35_seq_(closure.var7_create_attribute_qname, closure.var8_create_qname, (Altova.Mapforce.IMFNode)var6_filter_elements_qname.Current));
 								pos++;
 								return true;
 							
 							case 9:
 								state = 11;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var6_filter_elements_qname);
 								var6_filter_elements_qname = null;
 								break;
 							
 							case 11:
 								state = 13;
-								if(!( Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname) )) { state = 16; break; }
+								if(!( Altova.Functions.Core.Exists(closure.var1_filter_elements_qname) )) { state = 16; break; }
 								// This block takes its items from seq36_filter over the whole
 								// input sequence, not from the ITR3 children of the first node.
 								// Which items it yields depends on that filter's enumerator.
@@ -90,220 +90,220 @@ namespace XmlToDataSet
 								// Every block passes the same element name, var3_create_qname. All
 								// output elements therefore share one element name and differ only
 								// in their attributes and content.
-								current = (object)Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq37_seq_(closure.var10_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var9_filter.Current));
+								current = (object)Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq37_seq_(closure.var10_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var9_filter.Current));
 								pos++;
 								return true;
 							
 							case 14:
 								state = 16;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var9_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var9_filter);
 								var9_filter = null;
 								break;
 							
 							case 16:
 								state = 18;
-								if(!( Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname) )) { state = 21; break; }
+								if(!( Altova.Functions.Core.Exists(closure.var1_filter_elements_qname) )) { state = 21; break; }
 								var11_filter = (System.Collections.IEnumerator)new seq38_filter(closure.var1_filter_elements_qname).GetEnumerator();
 								break;
 							
 							case 18:
 								if(!( var11_filter.MoveNext() )) { state = 19; break; }
-								current = (object)Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq39_seq_(closure.var12_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var11_filter.Current));
+								current = (object)Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq39_seq_(closure.var12_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var11_filter.Current));
 								pos++;
 								return true;
 							
 							case 19:
 								state = 21;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var11_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var11_filter);
 								var11_filter = null;
 								break;
 							
 							case 21:
 								state = 23;
-								if(!( Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname) )) { state = 26; break; }
+								if(!( Altova.Functions.Core.Exists(closure.var1_filter_elements_qname) )) { state = 26; break; }
 								// From this point the blocks follow the same pattern as those
 								// above. Only the enumerator fields, the seq*_seq_ content builder
 								// and the first attribute passed to it change from block to block.
-								var13_filter_elements_qname = (System.Collections.IEnumerator)Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var13_filter_elements_qname = (System.Collections.IEnumerator)Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							
 							case 23:
 								if(!( var13_filter_elements_qname.MoveNext() )) { state = 24; break; }
-								current = (object)Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq40_seq_(closure.var14_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var13_filter_elements_qname.Current));
+								current = (object)Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq40_seq_(closure.var14_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var13_filter_elements_qname.Current));
 								pos++;
 								return true;
 							
 							case 24:
 								state = 26;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var13_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var13_filter_elements_qname);
 								var13_filter_elements_qname = null;
 								break;
 							
 							case 26:
 								state = 28;
-								if(!( Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname) )) { state = 31; break; }
-								var15_filter_elements_qname = (System.Collections.IEnumerator)Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								if(!( Altova.Functions.Core.Exists(closure.var1_filter_elements_qname) )) { state = 31; break; }
+								var15_filter_elements_qname = (System.Collections.IEnumerator)Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							
 							case 28:
 								if(!( var15_filter_elements_qname.MoveNext() )) { state = 29; break; }
-								current = (object)Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq41_seq_(closure.var16_create_attribute_qname, closure.var8_create_qname, (Dalnezo.Mapforce.IMFNode)var15_filter_elements_qname.Current));
+								current = (object)Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq41_seq_(closure.var16_create_attribute_qname, closure.var8_create_qname, (Altova.Mapforce.IMFNode)var15_filter_elements_qname.Current));
 								pos++;
 								return true;
 							
 							case 29:
 								state = 31;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var15_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var15_filter_elements_qname);
 								var15_filter_elements_qname = null;
 								break;
 							
 							case 31:
 								state = 33;
-								if(!( Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname) )) { state = 36; break; }
-								var17_filter_elements_qname = (System.Collections.IEnumerator)Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								if(!( Altova.Functions.Core.Exists(closure.var1_filter_elements_qname) )) { state = 36; break; }
+								var17_filter_elements_qname = (System.Collections.IEnumerator)Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							
 							case 33:
 								if(!( var17_filter_elements_qname.MoveNext() )) { state = 34; break; }
-								current = (object)Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq42_seq_(closure.var18_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var17_filter_elements_qname.Current));
+								current = (object)Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq42_seq_(closure.var18_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var17_filter_elements_qname.Current));
 								pos++;
 								return true;
 							
 							case 34:
 								state = 36;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var17_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var17_filter_elements_qname);
 								var17_filter_elements_qname = null;
 								break;
 							
 							case 36:
 								state = 38;
-								if(!( Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname) )) { state = 41; break; }
-								var19_filter_elements_qname = (System.Collections.IEnumerator)Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								if(!( Altova.Functions.Core.Exists(closure.var1_filter_elements_qname) )) { state = 41; break; }
+								var19_filter_elements_qname = (System.Collections.IEnumerator)Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							
 							case 38:
 								if(!( var19_filter_elements_qname.MoveNext() )) { state = 39; break; }
-								current = (object)Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq43_seq_(closure.var20_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var19_filter_elements_qname.Current));
+								current = (object)Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq43_seq_(closure.var20_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var19_filter_elements_qname.Current));
 								pos++;
 								return true;
 							
 							case 39:
 								state = 41;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var19_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var19_filter_elements_qname);
 								var19_filter_elements_qname = null;
 								break;
 							
 							case 41:
 								state = 43;
-								if(!( Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname) )) { state = 46; break; }
-								var21_filter_elements_qname = (System.Collections.IEnumerator)Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								if(!( Altova.Functions.Core.Exists(closure.var1_filter_elements_qname) )) { state = 46; break; }
+								var21_filter_elements_qname = (System.Collections.IEnumerator)Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							
 							case 43:
 								if(!( var21_filter_elements_qname.MoveNext() )) { state = 44; break; }
-								current = (object)Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq44_seq_(closure.var22_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var21_filter_elements_qname.Current));
+								current = (object)Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq44_seq_(closure.var22_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var21_filter_elements_qname.Current));
 								pos++;
 								return true;
 							
 							case 44:
 								state = 46;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var21_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var21_filter_elements_qname);
 								var21_filter_elements_qname = null;
 								break;
 							
 							case 46:
 								state = 48;
-								if(!( Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname) )) { state = 51; break; }
-								var23_filter_elements_qname = (System.Collections.IEnumerator)Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								if(!( Altova.Functions.Core.Exists(closure.var1_filter_elements_qname) )) { state = 51; break; }
+								var23_filter_elements_qname = (System.Collections.IEnumerator)Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							
 							case 48:
 								if(!( var23_filter_elements_qname.MoveNext() )) { state = 49; break; }
-								current = (object)Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq45_seq_(closure.var24_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var23_filter_elements_qname.Current));
+								current = (object)Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq45_seq_(closure.var24_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var23_filter_elements_qname.Current));
 								pos++;
 								return true;
 							
 							case 49:
 								state = 51;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var23_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var23_filter_elements_qname);
 								var23_filter_elements_qname = null;
 								break;
 							
 							case 51:
 								state = 53;
-								if(!( Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname) )) { state = 56; break; }
+								if(!( Altova.Functions.Core.Exists(closure.var1_filter_elements_qname) )) { state = 56; break; }
 								var25_filter = (System.Collections.IEnumerator)new seq46_filter(closure.var1_filter_elements_qname).GetEnumerator();
 								break;
 							
 							case 53:
 								if(!( var25_filter.MoveNext() )) { state = 54; break; }
-								current = (object)Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq47_seq_(closure.var26_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var25_filter.Current));
+								current = (object)Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq47_seq_(closure.var26_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var25_filter.Current));
 								pos++;
 								return true;
 							
 							case 54:
 								state = 56;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var25_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var25_filter);
 								var25_filter = null;
 								break;
 							
 							case 56:
 								state = 58;
-								if(!( Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname) )) { state = 61; break; }
+								if(!( Altova.Functions.Core.Exists(closure.var1_filter_elements_qname) )) { state = 61; break; }
 								var27_filter = (System.Collections.IEnumerator)new seq48_filter(closure.var1_filter_elements_qname).GetEnumerator();
 								break;
 							
 							case 58:
 								if(!( var27_filter.MoveNext() )) { state = 59; break; }
-								current = (object)Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq49_seq_(closure.var28_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var27_filter.Current));
+								current = (object)Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq49_seq_(closure.var28_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var27_filter.Current));
 								pos++;
 								return true;
 							
 							case 59:
 								state = 61;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var27_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var27_filter);
 								var27_filter = null;
 								break;
 							
 							case 61:
 								state = 63;
-								if(!( Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname) )) { state = 66; break; }
+								if(!( Altova.Functions.Core.Exists(closure.var1_filter_elements_qname) )) { state = 66; break; }
 								var29_filter = (System.Collections.IEnumerator)new seq50_filter(closure.var1_filter_elements_qname).GetEnumerator();
 								break;
 							
 							case 63:
 								if(!( var29_filter.MoveNext() )) { state = 64; break; }
-								current = (object)Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq51_seq_(closure.var30_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var29_filter.Current));
+								current = (object)Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq51_seq_(closure.var30_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var29_filter.Current));
 								pos++;
 								return true;
 							
 							case 64:
 								state = 66;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var29_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var29_filter);
 								var29_filter = null;
 								break;
 							
 							case 66:
 								state = 68;
-								if(!( Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname) )) { state = 71; break; }
+								if(!( Altova.Functions.Core.Exists(closure.var1_filter_elements_qname) )) { state = 71; break; }
 								var31_filter = (System.Collections.IEnumerator)new seq52_filter(closure.var1_filter_elements_qname).GetEnumerator();
 								break;
 							
 							case 68:
 								if(!( var31_filter.MoveNext() )) { state = 69; break; }
-								current = (object)Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq53_seq_(closure.var32_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var31_filter.Current));
+								current = (object)Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq53_seq_(closure.var32_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var31_filter.Current));
 								pos++;
 								return true;
 							
 							case 69:
 								state = 71;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var31_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var31_filter);
 								var31_filter = null;
 								break;
 							
 							case 71:
 								state = 73;
-								if(!( Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname) )) { state = 76; break; }
+								if(!( Altova.Functions.Core.Exists(closure.var1_filter_elements_qname) )) { state = 76; break; }
 								var33_filter = (System.Collections.IEnumerator)new seq54_filter(closure.var1_filter_elements_qname).GetEnumerator();
 								break;
 							
@@ -312,85 +312,85 @@ namespace XmlToDataSet
 								// The content builder here is seq56_seq_, not seq55. The filter
 								// and builder numbers are not paired by simple arithmetic, so
 								// check both names when editing a block.
-								current = (object)Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq56_seq_(closure.var34_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var33_filter.Current));
+								current = (object)Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq56_seq_(closure.var34_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var33_filter.Current));
 								pos++;
 								return true;
 							
 							case 74:
 								state = 76;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var33_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var33_filter);
 								var33_filter = null;
 								break;
 							
 							case 76:
 								state = 78;
-								if(!( Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname) )) { state = 81; break; }
-								var35_filter_elements_qname = (System.Collections.IEnumerator)Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								if(!( Altova.Functions.Core.Exists(closure.var1_filter_elements_qname) )) { state = 81; break; }
+								var35_filter_elements_qname = (System.Collections.IEnumerator)Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							
 							case 78:
 								if(!( var35_filter_elements_qname.MoveNext() )) { state = 79; break; }
-								current = (object)Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq57_seq_(closure.var36_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var35_filter_elements_qname.Current));
+								current = (object)Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq57_seq_(closure.var36_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var35_filter_elements_qname.Current));
 								pos++;
 								return true;
 							
 							case 79:
 								state = 81;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var35_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var35_filter_elements_qname);
 								var35_filter_elements_qname = null;
 								break;
 							
 							case 81:
 								state = 83;
-								if(!( Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname) )) { state = 86; break; }
-								var37_filter_elements_qname = (System.Collections.IEnumerator)Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								if(!( Altova.Functions.Core.Exists(closure.var1_filter_elements_qname) )) { state = 86; break; }
+								var37_filter_elements_qname = (System.Collections.IEnumerator)Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							
 							case 83:
 								if(!( var37_filter_elements_qname.MoveNext() )) { state = 84; break; }
-								current = (object)Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq58_seq_(closure.var38_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var37_filter_elements_qname.Current));
+								current = (object)Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq58_seq_(closure.var38_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var37_filter_elements_qname.Current));
 								pos++;
 								return true;
 							
 							case 84:
 								state = 86;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var37_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var37_filter_elements_qname);
 								var37_filter_elements_qname = null;
 								break;
 							
 							case 86:
 								state = 88;
-								if(!( Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname) )) { state = 91; break; }
-								var39_filter_elements_qname = (System.Collections.IEnumerator)Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								if(!( Altova.Functions.Core.Exists(closure.var1_filter_elements_qname) )) { state = 91; break; }
+								var39_filter_elements_qname = (System.Collections.IEnumerator)Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							
 							case 88:
 								if(!( var39_filter_elements_qname.MoveNext() )) { state = 89; break; }
-								current = (object)Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq59_seq_(closure.var40_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var39_filter_elements_qname.Current));
+								current = (object)Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq59_seq_(closure.var40_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var39_filter_elements_qname.Current));
 								pos++;
 								return true;
 							
 							case 89:
 								state = 91;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var39_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var39_filter_elements_qname);
 								var39_filter_elements_qname = null;
 								break;
 							
 							case 91:
 								state = 93;
-								if(!( Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname) )) { state = 96; break; }
-								var41_filter_elements_qname = (System.Collections.IEnumerator)Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								if(!( Altova.Functions.Core.Exists(closure.var1_filter_elements_qname) )) { state = 96; break; }
+								var41_filter_elements_qname = (System.Collections.IEnumerator)Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							
 							case 93:
 								if(!( var41_filter_elements_qname.MoveNext() )) { state = 94; break; }
-								current = (object)Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq60_seq_(closure.var42_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var41_filter_elements_qname.Current));
+								current = (object)Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq60_seq_(closure.var42_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var41_filter_elements_qname.Current));
 								pos++;
 								return true;
 							
 							case 94:
 								state = 96;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var41_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var41_filter_elements_qname);
 								var41_filter_elements_qname = null;
 								break;
 							
@@ -399,13 +399,13 @@ namespace XmlToDataSet
 								// The last block has no following block to fall through to, so a
 								// missing input ends the sequence here and sets state 0, which
 								// makes any later MoveNext call return false at once.
-								if(!( Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname) )) { state = 0; return false; }
-								var43_filter_elements_qname = (System.Collections.IEnumerator)Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								if(!( Altova.Functions.Core.Exists(closure.var1_filter_elements_qname) )) { state = 0; return false; }
+								var43_filter_elements_qname = (System.Collections.IEnumerator)Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							
 							case 98:
 								if(!( var43_filter_elements_qname.MoveNext() )) { state = 99; break; }
-								current = (object)Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq61_seq_(closure.var44_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var43_filter_elements_qname.Current));
+								current = (object)Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq61_seq_(closure.var44_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var43_filter_elements_qname.Current));
 								pos++;
 								return true;
 							
@@ -413,7 +413,7 @@ namespace XmlToDataSet
 								// Normal end of the sequence. State 0 keeps any further MoveNext
 								// calls returning false.
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var43_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var43_filter_elements_qname);
 								var43_filter_elements_qname = null;
 								return false;
 							
@@ -434,45 +434,45 @@ namespace XmlToDataSet
 				/// </summary>
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var6_filter_elements_qname);
 					var6_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var9_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var9_filter);
 					var9_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var11_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var11_filter);
 					var11_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var13_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var13_filter_elements_qname);
 					var13_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var15_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var15_filter_elements_qname);
 					var15_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var17_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var17_filter_elements_qname);
 					var17_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var19_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var19_filter_elements_qname);
 					var19_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var21_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var21_filter_elements_qname);
 					var21_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var23_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var23_filter_elements_qname);
 					var23_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var25_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var25_filter);
 					var25_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var27_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var27_filter);
 					var27_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var29_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var29_filter);
 					var29_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var31_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var31_filter);
 					var31_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var33_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var33_filter);
 					var33_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var35_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var35_filter_elements_qname);
 					var35_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var37_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var37_filter_elements_qname);
 					var37_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var39_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var39_filter_elements_qname);
 					var39_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var41_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var41_filter_elements_qname);
 					var41_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var43_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var43_filter_elements_qname);
 					var43_filter_elements_qname = null;
 				}
 			}
@@ -486,11 +486,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq34_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			
-			public seq34_seq_( Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,  Dalnezo.Mapforce.IMFNode var2_create_attribute_qname,  Dalnezo.Mapforce.IMFNode var3_current)
+			public seq34_seq_( Altova.Mapforce.IMFNode var1_create_attribute_qname,  Altova.Mapforce.IMFNode var2_create_attribute_qname,  Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -502,7 +502,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				/// <summary>
 				/// The captured nodes are shared. The same attribute node objects are handed out on
@@ -581,7 +581,7 @@ namespace XmlToDataSet
 									// Only the first Form_ITR3 element and the first FormName
 									// element inside it are used. If there are further matches,
 									// they are ignored.
-									current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("FormName", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Form_ITR3", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))));
+									current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("FormName", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Form_ITR3", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))));
 									pos++;
 									return true;
 								}
@@ -614,11 +614,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq35_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			
-			public seq35_seq_( Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,  Dalnezo.Types.QName var2_create_qname,  Dalnezo.Mapforce.IMFNode var3_current)
+			public seq35_seq_( Altova.Mapforce.IMFNode var1_create_attribute_qname,  Altova.Types.QName var2_create_qname,  Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -630,7 +630,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private MappingMapToExcel_file_3.seq35_seq_ closure;
 				private object current = null;
@@ -683,7 +683,7 @@ namespace XmlToDataSet
 									// A new attribute node is created on every enumeration. Unlike
 									// the nodes passed into the constructor, it is never shared
 									// between output elements.
-									current = (object)Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+									current = (object)Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 									pos++;
 									return true;
 								}
@@ -698,7 +698,7 @@ namespace XmlToDataSet
 									// to a string. This makes the number follow DoubleToString's
 									// format instead of the text exactly as it appears in the
 									// source document.
-									current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.ParseDouble(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AssessmentYear", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Form_ITR3", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))));
+									current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.ParseDouble(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AssessmentYear", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Form_ITR3", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))));
 									pos++;
 									return true;
 								}

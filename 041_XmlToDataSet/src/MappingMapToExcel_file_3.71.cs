@@ -5,14 +5,14 @@ using System.Collections.Generic;
 
 using System.Xml.Schema;
 
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 
 namespace XmlToDataSet {
-	public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider {
+	public partial class MappingMapToExcel_file_3 : Altova.TraceProvider {
 
 		private partial class seq753_join : System.Collections.IEnumerable {
 
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 
 				/// <summary>
 				/// Walks twenty-three column groups in a fixed order. Each group opens a filter
@@ -34,7 +34,7 @@ namespace XmlToDataSet {
 								// no enumerator is created. The same test is repeated for every
 								// group because each group opens its own fresh filter over the
 								// same source.
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 									state = 6;
 									break;
 								}
@@ -49,7 +49,7 @@ namespace XmlToDataSet {
 								// group's own attribute value. The element name and the second
 								// argument are the same for every group, so only the attribute
 								// tells the rows of different groups apart.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq756_seq_(closure.var4_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var2_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq756_seq_(closure.var4_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var2_filter.Current));
 								// Position counts elements yielded across all groups together and
 								// does not restart at each new group.
 								pos++;
@@ -59,7 +59,7 @@ namespace XmlToDataSet {
 								// The group's enumerator is disposed and set to null before moving
 								// on. Dispose below may then run on it a second time, which is why
 								// each field is cleared here.
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 								var2_filter = null;
 								break;
 
@@ -67,7 +67,7 @@ namespace XmlToDataSet {
 							// their own filter type, enumerator field and attribute value.
 							case 6:
 								state = 8;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 									state = 11;
 									break;
 								}
@@ -78,18 +78,18 @@ namespace XmlToDataSet {
 									state = 9;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq759_seq_(closure.var7_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var6_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq759_seq_(closure.var7_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var6_filter.Current));
 								pos++;
 								return true;
 							case 9:
 								state = 11;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var6_filter);
 								var6_filter = null;
 								break;
 
 							case 11:
 								state = 13;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 									state = 16;
 									break;
 								}
@@ -100,18 +100,18 @@ namespace XmlToDataSet {
 									state = 14;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq762_seq_(closure.var9_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var8_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq762_seq_(closure.var9_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var8_filter.Current));
 								pos++;
 								return true;
 							case 14:
 								state = 16;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var8_filter);
 								var8_filter = null;
 								break;
 
 							case 16:
 								state = 18;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 									state = 21;
 									break;
 								}
@@ -122,18 +122,18 @@ namespace XmlToDataSet {
 									state = 19;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq765_seq_(closure.var11_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var10_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq765_seq_(closure.var11_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var10_filter.Current));
 								pos++;
 								return true;
 							case 19:
 								state = 21;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var10_filter);
 								var10_filter = null;
 								break;
 
 							case 21:
 								state = 23;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 									state = 26;
 									break;
 								}
@@ -144,18 +144,18 @@ namespace XmlToDataSet {
 									state = 24;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq768_seq_(closure.var13_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var12_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq768_seq_(closure.var13_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var12_filter.Current));
 								pos++;
 								return true;
 							case 24:
 								state = 26;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var12_filter);
 								var12_filter = null;
 								break;
 
 							case 26:
 								state = 28;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 									state = 31;
 									break;
 								}
@@ -166,18 +166,18 @@ namespace XmlToDataSet {
 									state = 29;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq771_seq_(closure.var15_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var14_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq771_seq_(closure.var15_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var14_filter.Current));
 								pos++;
 								return true;
 							case 29:
 								state = 31;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var14_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var14_filter);
 								var14_filter = null;
 								break;
 
 							case 31:
 								state = 33;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 									state = 36;
 									break;
 								}
@@ -188,18 +188,18 @@ namespace XmlToDataSet {
 									state = 34;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq774_seq_(closure.var17_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var16_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq774_seq_(closure.var17_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var16_filter.Current));
 								pos++;
 								return true;
 							case 34:
 								state = 36;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var16_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var16_filter);
 								var16_filter = null;
 								break;
 
 							case 36:
 								state = 38;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 									state = 41;
 									break;
 								}
@@ -210,18 +210,18 @@ namespace XmlToDataSet {
 									state = 39;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq777_seq_(closure.var19_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var18_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq777_seq_(closure.var19_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var18_filter.Current));
 								pos++;
 								return true;
 							case 39:
 								state = 41;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var18_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var18_filter);
 								var18_filter = null;
 								break;
 
 							case 41:
 								state = 43;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 									state = 46;
 									break;
 								}
@@ -232,18 +232,18 @@ namespace XmlToDataSet {
 									state = 44;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq780_seq_(closure.var21_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var20_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq780_seq_(closure.var21_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var20_filter.Current));
 								pos++;
 								return true;
 							case 44:
 								state = 46;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var20_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var20_filter);
 								var20_filter = null;
 								break;
 
 							case 46:
 								state = 48;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 									state = 51;
 									break;
 								}
@@ -254,18 +254,18 @@ namespace XmlToDataSet {
 									state = 49;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq783_seq_(closure.var23_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var22_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq783_seq_(closure.var23_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var22_filter.Current));
 								pos++;
 								return true;
 							case 49:
 								state = 51;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var22_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var22_filter);
 								var22_filter = null;
 								break;
 
 							case 51:
 								state = 53;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 									state = 56;
 									break;
 								}
@@ -276,18 +276,18 @@ namespace XmlToDataSet {
 									state = 54;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq786_seq_(closure.var25_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var24_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq786_seq_(closure.var25_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var24_filter.Current));
 								pos++;
 								return true;
 							case 54:
 								state = 56;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var24_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var24_filter);
 								var24_filter = null;
 								break;
 
 							case 56:
 								state = 58;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 									state = 61;
 									break;
 								}
@@ -298,18 +298,18 @@ namespace XmlToDataSet {
 									state = 59;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq789_seq_(closure.var27_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var26_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq789_seq_(closure.var27_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var26_filter.Current));
 								pos++;
 								return true;
 							case 59:
 								state = 61;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var26_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var26_filter);
 								var26_filter = null;
 								break;
 
 							case 61:
 								state = 63;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 									state = 66;
 									break;
 								}
@@ -320,18 +320,18 @@ namespace XmlToDataSet {
 									state = 64;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq792_seq_(closure.var29_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var28_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq792_seq_(closure.var29_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var28_filter.Current));
 								pos++;
 								return true;
 							case 64:
 								state = 66;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var28_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var28_filter);
 								var28_filter = null;
 								break;
 
 							case 66:
 								state = 68;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 									state = 71;
 									break;
 								}
@@ -342,18 +342,18 @@ namespace XmlToDataSet {
 									state = 69;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq795_seq_(closure.var31_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var30_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq795_seq_(closure.var31_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var30_filter.Current));
 								pos++;
 								return true;
 							case 69:
 								state = 71;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var30_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var30_filter);
 								var30_filter = null;
 								break;
 
 							case 71:
 								state = 73;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 									state = 76;
 									break;
 								}
@@ -364,18 +364,18 @@ namespace XmlToDataSet {
 									state = 74;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq798_seq_(closure.var33_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var32_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq798_seq_(closure.var33_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var32_filter.Current));
 								pos++;
 								return true;
 							case 74:
 								state = 76;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var32_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var32_filter);
 								var32_filter = null;
 								break;
 
 							case 76:
 								state = 78;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 									state = 81;
 									break;
 								}
@@ -386,18 +386,18 @@ namespace XmlToDataSet {
 									state = 79;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq802_seq_(closure.var35_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var34_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq802_seq_(closure.var35_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var34_filter.Current));
 								pos++;
 								return true;
 							case 79:
 								state = 81;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var34_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var34_filter);
 								var34_filter = null;
 								break;
 
 							case 81:
 								state = 83;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 									state = 86;
 									break;
 								}
@@ -408,18 +408,18 @@ namespace XmlToDataSet {
 									state = 84;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq806_seq_(closure.var37_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var36_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq806_seq_(closure.var37_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var36_filter.Current));
 								pos++;
 								return true;
 							case 84:
 								state = 86;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var36_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var36_filter);
 								var36_filter = null;
 								break;
 
 							case 86:
 								state = 88;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 									state = 91;
 									break;
 								}
@@ -430,18 +430,18 @@ namespace XmlToDataSet {
 									state = 89;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq810_seq_(closure.var39_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var38_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq810_seq_(closure.var39_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var38_filter.Current));
 								pos++;
 								return true;
 							case 89:
 								state = 91;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var38_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var38_filter);
 								var38_filter = null;
 								break;
 
 							case 91:
 								state = 93;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 									state = 96;
 									break;
 								}
@@ -452,18 +452,18 @@ namespace XmlToDataSet {
 									state = 94;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq814_seq_(closure.var41_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var40_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq814_seq_(closure.var41_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var40_filter.Current));
 								pos++;
 								return true;
 							case 94:
 								state = 96;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var40_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var40_filter);
 								var40_filter = null;
 								break;
 
 							case 96:
 								state = 98;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 									state = 101;
 									break;
 								}
@@ -474,18 +474,18 @@ namespace XmlToDataSet {
 									state = 99;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq818_seq_(closure.var43_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var42_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq818_seq_(closure.var43_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var42_filter.Current));
 								pos++;
 								return true;
 							case 99:
 								state = 101;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var42_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var42_filter);
 								var42_filter = null;
 								break;
 
 							case 101:
 								state = 103;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 									state = 106;
 									break;
 								}
@@ -496,18 +496,18 @@ namespace XmlToDataSet {
 									state = 104;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq822_seq_(closure.var45_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var44_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq822_seq_(closure.var45_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var44_filter.Current));
 								pos++;
 								return true;
 							case 104:
 								state = 106;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var44_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var44_filter);
 								var44_filter = null;
 								break;
 
 							case 106:
 								state = 108;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 									state = 111;
 									break;
 								}
@@ -518,18 +518,18 @@ namespace XmlToDataSet {
 									state = 109;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq826_seq_(closure.var47_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var46_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq826_seq_(closure.var47_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var46_filter.Current));
 								pos++;
 								return true;
 							case 109:
 								state = 111;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var46_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var46_filter);
 								var46_filter = null;
 								break;
 
 							case 111:
 								state = 113;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 									// In the last group an empty source ends the enumeration at
 									// once, since no group follows. State 0 makes any further
 									// MoveNext call return false.
@@ -543,7 +543,7 @@ namespace XmlToDataSet {
 									state = 114;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq830_seq_(closure.var49_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var48_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq830_seq_(closure.var49_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var48_filter.Current));
 								pos++;
 								return true;
 							case 114:
@@ -551,7 +551,7 @@ namespace XmlToDataSet {
 								// calls made after the end return false without reading the
 								// disposed enumerator again.
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var48_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var48_filter);
 								var48_filter = null;
 								return false;
 						}
@@ -565,73 +565,73 @@ namespace XmlToDataSet {
 				/// already finished has a null field at this point.
 				/// </summary>
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var6_filter);
 					var6_filter = null;
 
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var8_filter);
 					var8_filter = null;
 
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var10_filter);
 					var10_filter = null;
 
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var12_filter);
 					var12_filter = null;
 
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var14_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var14_filter);
 					var14_filter = null;
 
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var16_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var16_filter);
 					var16_filter = null;
 
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var18_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var18_filter);
 					var18_filter = null;
 
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var20_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var20_filter);
 					var20_filter = null;
 
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var22_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var22_filter);
 					var22_filter = null;
 
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var24_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var24_filter);
 					var24_filter = null;
 
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var26_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var26_filter);
 					var26_filter = null;
 
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var28_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var28_filter);
 					var28_filter = null;
 
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var30_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var30_filter);
 					var30_filter = null;
 
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var32_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var32_filter);
 					var32_filter = null;
 
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var34_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var34_filter);
 					var34_filter = null;
 
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var36_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var36_filter);
 					var36_filter = null;
 
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var38_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var38_filter);
 					var38_filter = null;
 
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var40_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var40_filter);
 					var40_filter = null;
 
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var42_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var42_filter);
 					var42_filter = null;
 
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var44_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var44_filter);
 					var44_filter = null;
 
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var46_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var46_filter);
 					var46_filter = null;
 
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var48_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var48_filter);
 					var48_filter = null;
 
 				}
@@ -661,7 +661,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 				private System.Collections.IEnumerator var2_filter;
 
 				/// <summary>
@@ -716,7 +716,7 @@ namespace XmlToDataSet {
 								// Only the first ScheduleCGFor23 child is examined. A
 								// LongTermCapGain23 that appears under a second schedule of the
 								// same name does not make the element pass.
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LongTermCapGain23", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))) {
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LongTermCapGain23", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current))))) {
 									// The yielded value is the return element itself, not the
 									// schedule or the gain node, so later groups can read any part
 									// of the return.
@@ -733,7 +733,7 @@ namespace XmlToDataSet {
 								// The inner enumerator is disposed as soon as it is used up, and
 								// its field is cleared so that Dispose can run afterwards without
 								// harm.
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 								var2_filter = null;
 								return false;
 						}
@@ -742,7 +742,7 @@ namespace XmlToDataSet {
 				}
 
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 
 				}
@@ -771,7 +771,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 				private System.Collections.IEnumerator var2_filter_elements_qname;
 
 				private int state = 1;
@@ -809,7 +809,7 @@ namespace XmlToDataSet {
 								// The lookup is made in the ITR3 namespace, while the schedule
 								// test below uses the master namespace. An ITR3 element in any
 								// other namespace is not matched.
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 
 							case 2:
@@ -819,7 +819,7 @@ namespace XmlToDataSet {
 								}
 								// This is only an existence test. An ITR3 element with several
 								// ScheduleCGFor23 children is still yielded just once.
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
 									// The ITR3 element is yielded unchanged, and its position
 									// counter increases only for elements that pass the test.
 									current = var2_filter_elements_qname.Current;
@@ -833,7 +833,7 @@ namespace XmlToDataSet {
 								// Disposing the enumerator at the end releases the inner
 								// enumerator before false is returned. Clearing the field keeps
 								// the later call to Dispose from acting on it again.
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 								var2_filter_elements_qname = null;
 								return false;
 						}
@@ -842,7 +842,7 @@ namespace XmlToDataSet {
 				}
 
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 
 				}
@@ -861,11 +861,11 @@ namespace XmlToDataSet {
 			/// Holds the inputs for one output row: the group's attribute value, the element name,
 			/// and the matched return node. Nothing is read until the enumerator runs.
 			/// </summary>
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq756_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+			public seq756_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;

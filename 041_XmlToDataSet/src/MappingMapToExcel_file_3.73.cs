@@ -2,13 +2,13 @@ using System.Xml.Schema;
 using System.Data.OleDb;
 using System.Collections;
 using System.Collections.Generic;
-using Dalnezo;
-using Dalnezo.Mapforce;
-using Dalnezo.Functions;
+using Altova;
+using Altova.Mapforce;
+using Altova.Functions;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_3 : Altova.TraceProvider
 	{
 		/// <summary>
 		/// Yields each ITR3 element under the first input node that has a ScheduleCGFor23 child; it
@@ -28,7 +28,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int state = 1;
@@ -81,7 +81,7 @@ namespace XmlToDataSet
 						this.state = 2;
 						// Only the first node of the input is searched, so any further input nodes
 						// are ignored.
-						this.var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR3" , "http://incometaxindiaefiling.gov.in/ITR3") , (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
+						this.var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR3" , "http://incometaxindiaefiling.gov.in/ITR3") , (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
 					}
 
 					if (this.state == 2)
@@ -92,7 +92,7 @@ namespace XmlToDataSet
 						{
 							// A node with no ScheduleCGFor23 child is skipped rather than yielded
 							// with empty amounts.
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCGFor23" , "http://incometaxindiaefiling.gov.in/master") , ((Dalnezo.Mapforce.IMFNode)(this.var2_filter_elements_qname.Current)))))
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCGFor23" , "http://incometaxindiaefiling.gov.in/master") , ((Altova.Mapforce.IMFNode)(this.var2_filter_elements_qname.Current)))))
 							{
 								this.current = this.var2_filter_elements_qname.Current;
 								this.pos++;
@@ -109,7 +109,7 @@ namespace XmlToDataSet
 						this.state = 0;
 						// Set to null after release so Dispose, if it is called later, does not
 						// act on the same enumerator a second time.
-						Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
 						this.var2_filter_elements_qname = null;
 					}
 					return false;
@@ -117,7 +117,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
 					this.var2_filter_elements_qname = null;
 				}
 			}
@@ -128,11 +128,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq780_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq780_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname , Dalnezo.Types.QName var2_create_qname , Dalnezo.Mapforce.IMFNode var3_current)
+			public seq780_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname , Altova.Types.QName var2_create_qname , Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -144,7 +144,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int state = 1;
@@ -201,7 +201,7 @@ namespace XmlToDataSet
 								this.state = 3;
 								// A new attribute is built on every pass through this state; it is
 								// not cached in the closure.
-								this.current = Dalnezo.Functions.Core.CreateAttribute(this.closure.var2_create_qname , Dalnezo.Functions.Core.Box("n"));
+								this.current = Altova.Functions.Core.CreateAttribute(this.closure.var2_create_qname , Altova.Functions.Core.Box("n"));
 								this.pos++;
 								return true;
 							case 3:
@@ -209,7 +209,7 @@ namespace XmlToDataSet
 								// Path
 								// ScheduleCGFor23/LongTermCapGain23/OtherAssetProviso112/DeductSec48/ImproveCostNoIndex,
 								// taking only the first element at each level.
-								this.current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ImproveCostNoIndex" , "http://incometaxindiaefiling.gov.in/master") , (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductSec48" , "http://incometaxindiaefiling.gov.in/master") , (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("OtherAssetProviso112" , "http://incometaxindiaefiling.gov.in/master") , (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LongTermCapGain23" , "http://incometaxindiaefiling.gov.in/master") , (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCGFor23" , "http://incometaxindiaefiling.gov.in/master") , this.closure.var3_current)))))))))))))))));
+								this.current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ImproveCostNoIndex" , "http://incometaxindiaefiling.gov.in/master") , (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductSec48" , "http://incometaxindiaefiling.gov.in/master") , (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("OtherAssetProviso112" , "http://incometaxindiaefiling.gov.in/master") , (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LongTermCapGain23" , "http://incometaxindiaefiling.gov.in/master") , (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCGFor23" , "http://incometaxindiaefiling.gov.in/master") , this.closure.var3_current)))))))))))))))));
 								this.pos++;
 								return true;
 						}
@@ -244,7 +244,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int state = 1;
@@ -295,7 +295,7 @@ namespace XmlToDataSet
 						{
 							// Only the first ScheduleCGFor23 is checked, so a LongTermCapGain23
 							// under a later one does not let the node through.
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LongTermCapGain23" , "http://incometaxindiaefiling.gov.in/master") , (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCGFor23" , "http://incometaxindiaefiling.gov.in/master") , ((Dalnezo.Mapforce.IMFNode)(this.var2_filter.Current)))))))
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LongTermCapGain23" , "http://incometaxindiaefiling.gov.in/master") , (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCGFor23" , "http://incometaxindiaefiling.gov.in/master") , ((Altova.Mapforce.IMFNode)(this.var2_filter.Current)))))))
 							{
 								this.current = this.var2_filter.Current;
 								this.pos++;
@@ -310,7 +310,7 @@ namespace XmlToDataSet
 						this.state = 0;
 						// The inner filter is released once it is exhausted, which also releases
 						// its own ITR3 enumerator.
-						Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter);
 						this.var2_filter = null;
 					}
 					return false;
@@ -322,7 +322,7 @@ namespace XmlToDataSet
 				/// </summary>
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter);
 					this.var2_filter = null;
 				}
 			}
@@ -345,7 +345,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int state = 1;
@@ -385,14 +385,14 @@ namespace XmlToDataSet
 					if (this.state == 1)
 					{
 						this.state = 2;
-						this.var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR3" , "http://incometaxindiaefiling.gov.in/ITR3") , (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
+						this.var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR3" , "http://incometaxindiaefiling.gov.in/ITR3") , (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
 					}
 
 					if (this.state == 2)
 					{
 						while (this.var2_filter_elements_qname.MoveNext())
 						{
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCGFor23" , "http://incometaxindiaefiling.gov.in/master") , ((Dalnezo.Mapforce.IMFNode)(this.var2_filter_elements_qname.Current)))))
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCGFor23" , "http://incometaxindiaefiling.gov.in/master") , ((Altova.Mapforce.IMFNode)(this.var2_filter_elements_qname.Current)))))
 							{
 								this.current = this.var2_filter_elements_qname.Current;
 								this.pos++;
@@ -405,7 +405,7 @@ namespace XmlToDataSet
 					if (this.state == 3)
 					{
 						this.state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
 						this.var2_filter_elements_qname = null;
 					}
 					return false;
@@ -413,7 +413,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
 					this.var2_filter_elements_qname = null;
 				}
 			}
@@ -424,11 +424,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq783_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq783_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname , Dalnezo.Types.QName var2_create_qname , Dalnezo.Mapforce.IMFNode var3_current)
+			public seq783_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname , Altova.Types.QName var2_create_qname , Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -440,7 +440,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int state = 1;
@@ -487,14 +487,14 @@ namespace XmlToDataSet
 								return true;
 							case 2:
 								this.state = 3;
-								this.current = Dalnezo.Functions.Core.CreateAttribute(this.closure.var2_create_qname , Dalnezo.Functions.Core.Box("n"));
+								this.current = Altova.Functions.Core.CreateAttribute(this.closure.var2_create_qname , Altova.Functions.Core.Box("n"));
 								this.pos++;
 								return true;
 							case 3:
 								this.state = 0;
 								// Uses the same whole-number text conversion as the improvement
 								// cost; for example "2500" becomes "2500".
-								this.current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ExpOnTrans" , "http://incometaxindiaefiling.gov.in/master") , (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductSec48" , "http://incometaxindiaefiling.gov.in/master") , (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("OtherAssetProviso112" , "http://incometaxindiaefiling.gov.in/master") , (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LongTermCapGain23" , "http://incometaxindiaefiling.gov.in/master") , (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCGFor23" , "http://incometaxindiaefiling.gov.in/master") , this.closure.var3_current)))))))))))))))));
+								this.current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ExpOnTrans" , "http://incometaxindiaefiling.gov.in/master") , (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductSec48" , "http://incometaxindiaefiling.gov.in/master") , (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("OtherAssetProviso112" , "http://incometaxindiaefiling.gov.in/master") , (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LongTermCapGain23" , "http://incometaxindiaefiling.gov.in/master") , (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCGFor23" , "http://incometaxindiaefiling.gov.in/master") , this.closure.var3_current)))))))))))))))));
 								this.pos++;
 								return true;
 						}
@@ -525,7 +525,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int state = 1;
@@ -574,7 +574,7 @@ namespace XmlToDataSet
 					{
 						while (this.var2_filter.MoveNext())
 						{
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LongTermCapGain23" , "http://incometaxindiaefiling.gov.in/master") , (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCGFor23" , "http://incometaxindiaefiling.gov.in/master") , ((Dalnezo.Mapforce.IMFNode)(this.var2_filter.Current)))))))
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LongTermCapGain23" , "http://incometaxindiaefiling.gov.in/master") , (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCGFor23" , "http://incometaxindiaefiling.gov.in/master") , ((Altova.Mapforce.IMFNode)(this.var2_filter.Current)))))))
 							{
 								this.current = this.var2_filter.Current;
 								this.pos++;
@@ -587,7 +587,7 @@ namespace XmlToDataSet
 					if (this.state == 3)
 					{
 						this.state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter);
 						this.var2_filter = null;
 					}
 					return false;
@@ -595,7 +595,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter);
 					this.var2_filter = null;
 				}
 			}
@@ -617,7 +617,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int state = 1;
@@ -657,14 +657,14 @@ namespace XmlToDataSet
 					if (this.state == 1)
 					{
 						this.state = 2;
-						this.var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR3" , "http://incometaxindiaefiling.gov.in/ITR3") , (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
+						this.var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR3" , "http://incometaxindiaefiling.gov.in/ITR3") , (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
 					}
 
 					if (this.state == 2)
 					{
 						while (this.var2_filter_elements_qname.MoveNext())
 						{
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCGFor23" , "http://incometaxindiaefiling.gov.in/master") , ((Dalnezo.Mapforce.IMFNode)(this.var2_filter_elements_qname.Current)))))
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCGFor23" , "http://incometaxindiaefiling.gov.in/master") , ((Altova.Mapforce.IMFNode)(this.var2_filter_elements_qname.Current)))))
 							{
 								this.current = this.var2_filter_elements_qname.Current;
 								this.pos++;
@@ -677,7 +677,7 @@ namespace XmlToDataSet
 					if (this.state == 3)
 					{
 						this.state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
 						this.var2_filter_elements_qname = null;
 					}
 					return false;
@@ -685,7 +685,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
 					this.var2_filter_elements_qname = null;
 				}
 			}
@@ -696,11 +696,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq786_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq786_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname , Dalnezo.Types.QName var2_create_qname , Dalnezo.Mapforce.IMFNode var3_current)
+			public seq786_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname , Altova.Types.QName var2_create_qname , Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -712,7 +712,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int state = 1;
@@ -759,14 +759,14 @@ namespace XmlToDataSet
 								return true;
 							case 2:
 								this.state = 3;
-								this.current = Dalnezo.Functions.Core.CreateAttribute(this.closure.var2_create_qname , Dalnezo.Functions.Core.Box("n"));
+								this.current = Altova.Functions.Core.CreateAttribute(this.closure.var2_create_qname , Altova.Functions.Core.Box("n"));
 								this.pos++;
 								return true;
 							case 3:
 								this.state = 0;
 								// The path is one level shorter than the cost and expense rows, so
 								// moving this element would need only this chain changed.
-								this.current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ExemptionOrDednUs54s" , "http://incometaxindiaefiling.gov.in/master") , (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("OtherAssetProviso112" , "http://incometaxindiaefiling.gov.in/master") , (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LongTermCapGain23" , "http://incometaxindiaefiling.gov.in/master") , (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCGFor23" , "http://incometaxindiaefiling.gov.in/master") , this.closure.var3_current)))))))))))))));
+								this.current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ExemptionOrDednUs54s" , "http://incometaxindiaefiling.gov.in/master") , (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("OtherAssetProviso112" , "http://incometaxindiaefiling.gov.in/master") , (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LongTermCapGain23" , "http://incometaxindiaefiling.gov.in/master") , (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCGFor23" , "http://incometaxindiaefiling.gov.in/master") , this.closure.var3_current)))))))))))))));
 								this.pos++;
 								return true;
 						}
@@ -796,7 +796,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int state = 1;
@@ -845,7 +845,7 @@ namespace XmlToDataSet
 					{
 						while (this.var2_filter.MoveNext())
 						{
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LongTermCapGain23" , "http://incometaxindiaefiling.gov.in/master") , (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCGFor23" , "http://incometaxindiaefiling.gov.in/master") , ((Dalnezo.Mapforce.IMFNode)(this.var2_filter.Current)))))))
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LongTermCapGain23" , "http://incometaxindiaefiling.gov.in/master") , (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCGFor23" , "http://incometaxindiaefiling.gov.in/master") , ((Altova.Mapforce.IMFNode)(this.var2_filter.Current)))))))
 							{
 								this.current = this.var2_filter.Current;
 								this.pos++;
@@ -858,7 +858,7 @@ namespace XmlToDataSet
 					if (this.state == 3)
 					{
 						this.state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter);
 						this.var2_filter = null;
 					}
 					return false;
@@ -866,7 +866,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter);
 					this.var2_filter = null;
 				}
 			}
@@ -888,7 +888,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int state = 1;
@@ -928,14 +928,14 @@ namespace XmlToDataSet
 					if (this.state == 1)
 					{
 						this.state = 2;
-						this.var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR3" , "http://incometaxindiaefiling.gov.in/ITR3") , (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
+						this.var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR3" , "http://incometaxindiaefiling.gov.in/ITR3") , (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
 					}
 
 					if (this.state == 2)
 					{
 						while (this.var2_filter_elements_qname.MoveNext())
 						{
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCGFor23" , "http://incometaxindiaefiling.gov.in/master") , ((Dalnezo.Mapforce.IMFNode)(this.var2_filter_elements_qname.Current)))))
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCGFor23" , "http://incometaxindiaefiling.gov.in/master") , ((Altova.Mapforce.IMFNode)(this.var2_filter_elements_qname.Current)))))
 							{
 								this.current = this.var2_filter_elements_qname.Current;
 								this.pos++;
@@ -948,7 +948,7 @@ namespace XmlToDataSet
 					if (this.state == 3)
 					{
 						this.state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
 						this.var2_filter_elements_qname = null;
 					}
 					return false;
@@ -956,7 +956,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
 					this.var2_filter_elements_qname = null;
 				}
 			}
@@ -967,11 +967,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq789_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq789_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname , Dalnezo.Types.QName var2_create_qname , Dalnezo.Mapforce.IMFNode var3_current)
+			public seq789_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname , Altova.Types.QName var2_create_qname , Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -983,7 +983,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int state = 1;
@@ -1030,7 +1030,7 @@ namespace XmlToDataSet
 								return true;
 							case 2:
 								this.state = 3;
-								this.current = Dalnezo.Functions.Core.CreateAttribute(this.closure.var2_create_qname , Dalnezo.Functions.Core.Box("n"));
+								this.current = Altova.Functions.Core.CreateAttribute(this.closure.var2_create_qname , Altova.Functions.Core.Box("n"));
 								this.pos++;
 								return true;
 							case 3:
@@ -1038,7 +1038,7 @@ namespace XmlToDataSet
 								// Only the first AmtDeemedCGSec54 under the first
 								// LongTermCapGain23 is converted; repeated elements are not
 								// summed.
-								this.current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AmtDeemedCGSec54" , "http://incometaxindiaefiling.gov.in/master") , (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LongTermCapGain23" , "http://incometaxindiaefiling.gov.in/master") , (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCGFor23" , "http://incometaxindiaefiling.gov.in/master") , this.closure.var3_current)))))))))))));
+								this.current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AmtDeemedCGSec54" , "http://incometaxindiaefiling.gov.in/master") , (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LongTermCapGain23" , "http://incometaxindiaefiling.gov.in/master") , (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCGFor23" , "http://incometaxindiaefiling.gov.in/master") , this.closure.var3_current)))))))))))));
 								this.pos++;
 								return true;
 						}
@@ -1065,7 +1065,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int state = 1;

@@ -1,6 +1,6 @@
 namespace XmlToDataSet {
-	using Dalnezo;
-	using Dalnezo.Mapforce;
+	using Altova;
+	using Altova.Mapforce;
 	using System.CodeDom.Compiler;
 	using System.Collections;
 	using System.Collections.Generic;
@@ -8,15 +8,15 @@ namespace XmlToDataSet {
 	using System.Xml.Schema;
 	using System.Xml.XPath;
 	using System.Xml.Xsl;
-	using Functions = Dalnezo.Functions;
-	using Mapforce = Dalnezo.Mapforce;
+	using Functions = Altova.Functions;
+	using Mapforce = Altova.Mapforce;
 	
 	
-	public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider {
+	public partial class MappingMapToExcel_file_3 : Altova.TraceProvider {
 		
 		private partial class seq790_filter : System.Collections.IEnumerable {
 			
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator {
 				
 				public bool MoveNext() {
 					// State 1 opens the inner enumerator once, on the first MoveNext. State 2
@@ -77,7 +77,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				
 				private object @current;
 				
@@ -155,11 +155,11 @@ namespace XmlToDataSet {
 			
 			private Mapforce.IMFNode @var1_create_attribute_qname;
 			
-			private Dalnezo.Types.QName @var2_create_qname;
+			private Altova.Types.QName @var2_create_qname;
 			
 			private Mapforce.IMFNode @var3_current;
 			
-			public seq792_seq_(Mapforce.IMFNode @var1_create_attribute_qname, Dalnezo.Types.QName @var2_create_qname, Mapforce.IMFNode @var3_current) {
+			public seq792_seq_(Mapforce.IMFNode @var1_create_attribute_qname, Altova.Types.QName @var2_create_qname, Mapforce.IMFNode @var3_current) {
 				this.@var1_create_attribute_qname = var1_create_attribute_qname;
 				this.@var2_create_qname = var2_create_qname;
 				this.@var3_current = var3_current;
@@ -169,7 +169,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				
 				private object @current;
 				
@@ -256,7 +256,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				
 				private object @current;
 				
@@ -335,7 +335,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				
 				private object @current;
 				
@@ -406,11 +406,11 @@ namespace XmlToDataSet {
 			
 			private Mapforce.IMFNode @var1_create_attribute_qname;
 			
-			private Dalnezo.Types.QName @var2_create_qname;
+			private Altova.Types.QName @var2_create_qname;
 			
 			private Mapforce.IMFNode @var3_current;
 			
-			public seq795_seq_(Mapforce.IMFNode @var1_create_attribute_qname, Dalnezo.Types.QName @var2_create_qname, Mapforce.IMFNode @var3_current) {
+			public seq795_seq_(Mapforce.IMFNode @var1_create_attribute_qname, Altova.Types.QName @var2_create_qname, Mapforce.IMFNode @var3_current) {
 				this.@var1_create_attribute_qname = var1_create_attribute_qname;
 				this.@var2_create_qname = var2_create_qname;
 				this.@var3_current = var3_current;
@@ -420,7 +420,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				
 				private object @current;
 				
@@ -498,7 +498,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				
 				private object @current;
 				
@@ -577,7 +577,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				
 				private object @current;
 				
@@ -647,11 +647,11 @@ namespace XmlToDataSet {
 			
 			private Mapforce.IMFNode @var1_create_attribute_qname;
 			
-			private Dalnezo.Types.QName @var2_create_qname;
+			private Altova.Types.QName @var2_create_qname;
 			
 			private Mapforce.IMFNode @var3_current;
 			
-			public seq798_seq_(Mapforce.IMFNode @var1_create_attribute_qname, Dalnezo.Types.QName @var2_create_qname, Mapforce.IMFNode @var3_current) {
+			public seq798_seq_(Mapforce.IMFNode @var1_create_attribute_qname, Altova.Types.QName @var2_create_qname, Mapforce.IMFNode @var3_current) {
 				this.@var1_create_attribute_qname = var1_create_attribute_qname;
 				this.@var2_create_qname = var2_create_qname;
 				this.@var3_current = var3_current;
@@ -661,7 +661,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				
 				private object @current;
 				
@@ -737,7 +737,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				
 				private object @current;
 				
@@ -820,7 +820,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				
 				private object @current;
 				
@@ -901,7 +901,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				
 				private object @current;
 				
@@ -968,7 +968,7 @@ namespace XmlToDataSet {
 			
 			private Mapforce.IMFNode @var1_create_attribute_qname;
 			
-			private Dalnezo.Types.QName @var2_create_qname;
+			private Altova.Types.QName @var2_create_qname;
 			
 			private Mapforce.IMFNode @var3_current;
 			
@@ -977,7 +977,7 @@ namespace XmlToDataSet {
 			/// through closure. Each GetEnumerator call therefore starts a fresh sequence over the
 			/// same nodes.
 			/// </summary>
-			public seq802_seq_(Mapforce.IMFNode @var1_create_attribute_qname, Dalnezo.Types.QName @var2_create_qname, Mapforce.IMFNode @var3_current) {
+			public seq802_seq_(Mapforce.IMFNode @var1_create_attribute_qname, Altova.Types.QName @var2_create_qname, Mapforce.IMFNode @var3_current) {
 				this.@var1_create_attribute_qname = var1_create_attribute_qname;
 				this.@var2_create_qname = var2_create_qname;
 				this.@var3_current = var3_current;
@@ -987,7 +987,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 			
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator {
 				
 				private object @current;
 				

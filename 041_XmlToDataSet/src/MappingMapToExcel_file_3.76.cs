@@ -1,7 +1,7 @@
 namespace XmlToDataSet {
-    public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider {
+    public partial class MappingMapToExcel_file_3 : Altova.TraceProvider {
         private partial class seq813_filter : System.Collections.IEnumerable {
-	        private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+	        private partial class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
                 /// <summary>
                 /// State 1 means not started, 2 means scanning the ITR3 children, 3 means the
                 /// source is exhausted, and 0 means finished. Each call resumes the scan where the
@@ -27,7 +27,7 @@ namespace XmlToDataSet {
 												        // Only the first item of the source is searched for
 												        // ITR3 children in the ITR3 namespace. Any further
 												        // items in the source are ignored.
-												        var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+												        var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							            L0: ;
 							            while (true)
 							            {
@@ -41,7 +41,7 @@ namespace XmlToDataSet {
 											                // An ITR3 element is yielded only if it has a
 											                // ScheduleCGFor23 child in the master namespace.
 											                // Returns without that schedule are skipped.
-											                if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
+											                if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
 							                    break;
 							                }
 
@@ -56,7 +56,7 @@ namespace XmlToDataSet {
 							        // Dispose does not reach it again.
 							        L1: ;
 							        state = 0;
-							        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+							        Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 							        var2_filter_elements_qname = null;
 							        return false;
 			        }
@@ -64,7 +64,7 @@ namespace XmlToDataSet {
 		        }
 		        public void Dispose()
 		        {
-		            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+		            Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 			        var2_filter_elements_qname = null;
 		        }
 	        }
@@ -76,11 +76,11 @@ namespace XmlToDataSet {
         /// gain text for the Up16Of3To31Of3 range read under var3_current.
         /// </summary>
         private class seq814_seq_ : System.Collections.IEnumerable {
-	        private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Types.QName var2_create_qname;
-            private Dalnezo.Mapforce.IMFNode var3_current;
+	        private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Types.QName var2_create_qname;
+            private Altova.Mapforce.IMFNode var3_current;
 
-            public seq814_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+            public seq814_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 	        {
 		        this.var1_create_attribute_qname = var1_create_attribute_qname;
 		        this.var2_create_qname = var2_create_qname;
@@ -91,7 +91,7 @@ namespace XmlToDataSet {
 	        {
 		        return new Enumerator(this);
 	        }
-	        private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+	        private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
                 private object current;
                 private int pos;
 
@@ -154,7 +154,7 @@ namespace XmlToDataSet {
 						        // numeric-type marker that goes with the value emitted next. The
 						        // order is fixed: the given attribute, then the marker, then the
 						        // value.
-						        current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+						        current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 						        pos++;
 						        return true;
 							case 3:
@@ -168,7 +168,7 @@ namespace XmlToDataSet {
 						        // For example, "1234.00" becomes 1234 and is emitted as "1234".
 						        // This path goes through Long-Term-112_1_Applicable, unlike the
 						        // other two date-range sequences, which go through Long-Term.
-						        current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Up16Of3To31Of3", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DateRange", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Long-Term-112_1_Applicable", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AccruOrRecOfCG", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))));
+						        current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Up16Of3To31Of3", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DateRange", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Long-Term-112_1_Applicable", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AccruOrRecOfCG", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))));
 						        pos++;
                                 return true;
 						}
@@ -198,7 +198,7 @@ namespace XmlToDataSet {
 	        {
 		        return new Enumerator(this);
 	        }
-	        private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+	        private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
                 private object current;
                 private int pos;
 
@@ -265,7 +265,7 @@ namespace XmlToDataSet {
 				            // A Long-Term element must exist under the first AccruOrRecOfCG of the
 				            // first ScheduleCGFor23. A Long-Term element under a second schedule
 				            // does not qualify.
-				            if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Long-Term", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AccruOrRecOfCG", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))) {
+				            if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Long-Term", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AccruOrRecOfCG", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current))))))) {
 				                break;
 				            }
 
@@ -279,7 +279,7 @@ namespace XmlToDataSet {
 							// touching it.
 							L1:
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 							var2_filter = null;
 					        return false;
 				    }
@@ -292,7 +292,7 @@ namespace XmlToDataSet {
                 /// </summary>
                 public void Dispose()
                 {
-		            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+		            Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 			        var2_filter = null;
                 }
 	        }
@@ -312,7 +312,7 @@ namespace XmlToDataSet {
 	        {
 		        return new Enumerator(this);
 	        }
-	        private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+	        private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
                 private object current;
                 private int pos;
 
@@ -376,7 +376,7 @@ namespace XmlToDataSet {
 
 				            // Only the first ScheduleCGFor23 is checked. The ScheduleCGFor23 test
 				            // itself is already guaranteed by seq817.
-				            if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AccruOrRecOfCG", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))) {
+				            if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AccruOrRecOfCG", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current))))) {
 				                break;
 				            }
 
@@ -387,7 +387,7 @@ namespace XmlToDataSet {
                         return true;
 							L1:
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 							var2_filter = null;
 					        return false;
 				    }
@@ -396,7 +396,7 @@ namespace XmlToDataSet {
 
                 public void Dispose()
                 {
-		            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+		            Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 			        var2_filter = null;
                 }
 	        }
@@ -416,7 +416,7 @@ namespace XmlToDataSet {
 	        {
 		        return new Enumerator(this);
 	        }
-	        private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+	        private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
                 private object current;
                 private int pos;
 
@@ -468,7 +468,7 @@ namespace XmlToDataSet {
 								        state = 2;
 												        // Only the first item of the source is used as the
 												        // parent to search for ITR3 children.
-												        var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+												        var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							            L0: ;
 							            while (true)
 							            {
@@ -481,7 +481,7 @@ namespace XmlToDataSet {
 
 											                // Returns without a ScheduleCGFor23 child are
 											                // skipped and never reach the outer filters.
-											                if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
+											                if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
 							                    break;
 							                }
 
@@ -493,7 +493,7 @@ namespace XmlToDataSet {
                         return true;
 							        L1: ;
 							        state = 0;
-							        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+							        Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 							        var2_filter_elements_qname = null;
 							        return false;
 			        }
@@ -501,7 +501,7 @@ namespace XmlToDataSet {
 		        }
 		        public void Dispose()
 		        {
-		            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+		            Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 			        var2_filter_elements_qname = null;
 		        }
 	        }
@@ -512,11 +512,11 @@ namespace XmlToDataSet {
         /// for the Upto15Of9 range under Long-Term.
         /// </summary>
         private class seq818_seq_ : System.Collections.IEnumerable {
-	        private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Types.QName var2_create_qname;
-            private Dalnezo.Mapforce.IMFNode var3_current;
+	        private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Types.QName var2_create_qname;
+            private Altova.Mapforce.IMFNode var3_current;
 
-            public seq818_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+            public seq818_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 	        {
 		        this.var1_create_attribute_qname = var1_create_attribute_qname;
 		        this.var2_create_qname = var2_create_qname;
@@ -527,7 +527,7 @@ namespace XmlToDataSet {
 	        {
 		        return new Enumerator(this);
 	        }
-	        private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+	        private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
                 private object current;
                 private int pos;
 
@@ -580,7 +580,7 @@ namespace XmlToDataSet {
 						        state = 3;
 						        // The numeric-type marker comes second, between the given
 						        // attribute and the converted value.
-						        current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+						        current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 						        pos++;
 						        return true;
 							case 3:
@@ -588,7 +588,7 @@ namespace XmlToDataSet {
 						        // Same conversion chain as the other date-range values, but read
 						        // from Long-Term/DateRange/Upto15Of9. Only the first element at
 						        // each level is used. For example, "500.00" is emitted as "500".
-						        current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Upto15Of9", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DateRange", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Long-Term", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AccruOrRecOfCG", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))));
+						        current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Upto15Of9", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DateRange", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Long-Term", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AccruOrRecOfCG", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))));
 						        pos++;
                                 return true;
 						}
@@ -616,7 +616,7 @@ namespace XmlToDataSet {
 	        {
 		        return new Enumerator(this);
 	        }
-	        private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+	        private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
                 private object current;
                 private int pos;
 
@@ -682,7 +682,7 @@ namespace XmlToDataSet {
 
 				            // Checks Long-Term under the first AccruOrRecOfCG of the first
 				            // ScheduleCGFor23. The outer levels are already guaranteed by seq820.
-				            if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Long-Term", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AccruOrRecOfCG", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))) {
+				            if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Long-Term", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AccruOrRecOfCG", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current))))))) {
 				                break;
 				            }
 
@@ -693,7 +693,7 @@ namespace XmlToDataSet {
                         return true;
 							L1:
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 							var2_filter = null;
 					        return false;
 				    }
@@ -702,7 +702,7 @@ namespace XmlToDataSet {
 
                 public void Dispose()
                 {
-		            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+		            Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 			        var2_filter = null;
                 }
 	        }
@@ -722,7 +722,7 @@ namespace XmlToDataSet {
 	        {
 		        return new Enumerator(this);
 	        }
-	        private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+	        private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
                 private object current;
                 private int pos;
 
@@ -786,7 +786,7 @@ namespace XmlToDataSet {
 
 				            // Only the first ScheduleCGFor23 is examined. Other schedules in the
 				            // same return do not count.
-				            if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AccruOrRecOfCG", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))) {
+				            if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AccruOrRecOfCG", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current))))) {
 				                break;
 				            }
 
@@ -797,7 +797,7 @@ namespace XmlToDataSet {
                         return true;
 							L1:
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 							var2_filter = null;
 					        return false;
 				    }
@@ -806,7 +806,7 @@ namespace XmlToDataSet {
 
                 public void Dispose()
                 {
-		            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+		            Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 			        var2_filter = null;
                 }
 	        }
@@ -826,7 +826,7 @@ namespace XmlToDataSet {
 	        {
 		        return new Enumerator(this);
 	        }
-	        private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+	        private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
                 private object current;
                 private int pos;
 
@@ -879,7 +879,7 @@ namespace XmlToDataSet {
 												        // Only the first item of the source is searched. An
 												        // empty source gives an ITR3 scan over whatever
 												        // First returns for an empty sequence.
-												        var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+												        var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							            L0: ;
 							            while (true)
 							            {
@@ -892,7 +892,7 @@ namespace XmlToDataSet {
 
 											                // A return with no ScheduleCGFor23 is passed over,
 											                // and the scan continues with the next ITR3 sibling.
-											                if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
+											                if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
 							                    break;
 							                }
 
@@ -904,7 +904,7 @@ namespace XmlToDataSet {
                         return true;
 							        L1: ;
 							        state = 0;
-							        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+							        Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 							        var2_filter_elements_qname = null;
 							        return false;
 			        }
@@ -912,7 +912,7 @@ namespace XmlToDataSet {
 		        }
 		        public void Dispose()
 		        {
-		            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+		            Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 			        var2_filter_elements_qname = null;
 		        }
 	        }
@@ -923,11 +923,11 @@ namespace XmlToDataSet {
         /// Up16Of9To15Of12 range under Long-Term.
         /// </summary>
         private class seq822_seq_ : System.Collections.IEnumerable {
-	        private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Types.QName var2_create_qname;
-            private Dalnezo.Mapforce.IMFNode var3_current;
+	        private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Types.QName var2_create_qname;
+            private Altova.Mapforce.IMFNode var3_current;
 
-            public seq822_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+            public seq822_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 	        {
 		        this.var1_create_attribute_qname = var1_create_attribute_qname;
 		        this.var2_create_qname = var2_create_qname;
@@ -938,7 +938,7 @@ namespace XmlToDataSet {
 	        {
 		        return new Enumerator(this);
 	        }
-	        private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+	        private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
                 private object current;
                 private int pos;
 
@@ -991,7 +991,7 @@ namespace XmlToDataSet {
 						        state = 3;
 						        // The numeric-type marker comes second, between the given
 						        // attribute and the converted value.
-						        current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+						        current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 						        pos++;
 						        return true;
 							case 3:
@@ -1000,7 +1000,7 @@ namespace XmlToDataSet {
 						        // Long-Term/DateRange/Up16Of9To15Of12. The output column therefore
 						        // holds whole-number text with no fraction, such as "42" for an
 						        // input of "42.00".
-						        current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Up16Of9To15Of12", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DateRange", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Long-Term", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AccruOrRecOfCG", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))));
+						        current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Up16Of9To15Of12", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DateRange", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Long-Term", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AccruOrRecOfCG", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))));
 						        pos++;
                                 return true;
 						}
@@ -1028,7 +1028,7 @@ namespace XmlToDataSet {
 	        {
 		        return new Enumerator(this);
 	        }
-	        private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+	        private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
                 private object current;
                 private int pos;
 
@@ -1094,7 +1094,7 @@ namespace XmlToDataSet {
 
 				            // Long-Term is tested only under the first AccruOrRecOfCG of the first
 				            // schedule.
-				            if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Long-Term", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AccruOrRecOfCG", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))) {
+				            if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Long-Term", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AccruOrRecOfCG", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current))))))) {
 				                break;
 				            }
 
@@ -1107,7 +1107,7 @@ namespace XmlToDataSet {
 							// state finished.
 							L1:
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 							var2_filter = null;
 					        return false;
 				    }
@@ -1120,7 +1120,7 @@ namespace XmlToDataSet {
                 /// </summary>
                 public void Dispose()
                 {
-		            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+		            Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 			        var2_filter = null;
                 }
 	        }
@@ -1138,7 +1138,7 @@ namespace XmlToDataSet {
 		        // so the sequence can be walked more than once.
 		        return new Enumerator(this);
 	        }
-	        private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+	        private partial class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
                 private object current;
                 private int pos;
 

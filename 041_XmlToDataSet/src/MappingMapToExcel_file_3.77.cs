@@ -1,9 +1,9 @@
 using System.Data.OleDb;
-using Dalnezo;
-using Dalnezo.Mapforce;
+using Altova;
+using Altova.Mapforce;
 
 namespace XmlToDataSet {
-	public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_3 : Altova.TraceProvider
 	{
 		private partial class seq824_filter : System.Collections.IEnumerable {
 			private partial class Enumerator : IMFEnumerator {
@@ -32,10 +32,10 @@ namespace XmlToDataSet {
 								// Tests AccruOrRecOfCG under the first ScheduleCGFor23 only. A
 								// return whose later schedules hold the element but whose first
 								// does not is dropped.
-								if (Dalnezo.Functions.Core.Exists(
-									Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AccruOrRecOfCG","http://incometaxindiaefiling.gov.in/master"),
-									(IMFNode)Dalnezo.Functions.Core.First(
-									Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCGFor23","http://incometaxindiaefiling.gov.in/master"),
+								if (Altova.Functions.Core.Exists(
+									Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AccruOrRecOfCG","http://incometaxindiaefiling.gov.in/master"),
+									(IMFNode)Altova.Functions.Core.First(
+									Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCGFor23","http://incometaxindiaefiling.gov.in/master"),
 									(IMFNode)var2_filter.Current)))))
 								{
 									current = var2_filter.Current;
@@ -47,7 +47,7 @@ namespace XmlToDataSet {
 							// false without touching the inner enumerator.
 							case 3:
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 								// The field is cleared after disposal so that the enumerator
 								// already disposed here is not used again.
 								var2_filter = null;
@@ -58,7 +58,7 @@ namespace XmlToDataSet {
 				
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -130,8 +130,8 @@ namespace XmlToDataSet {
 								state = 2;
 								// Only the first node of the input sequence is searched for ITR3
 								// children. Any further input nodes are never examined.
-								var2_filter_elements_qname = (Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR3","http://incometaxindiaefiling.gov.in/ITR3"),
-									(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
+								var2_filter_elements_qname = (Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR3","http://incometaxindiaefiling.gov.in/ITR3"),
+									(IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
 								break;
 							case 2:
 								state = 2;
@@ -139,8 +139,8 @@ namespace XmlToDataSet {
 									state = 3;
 									break;
 								}
-								if (Dalnezo.Functions.Core.Exists(
-									Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCGFor23","http://incometaxindiaefiling.gov.in/master"),
+								if (Altova.Functions.Core.Exists(
+									Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCGFor23","http://incometaxindiaefiling.gov.in/master"),
 									(IMFNode)var2_filter_elements_qname.Current)))
 								{
 									current = var2_filter_elements_qname.Current;
@@ -150,7 +150,7 @@ namespace XmlToDataSet {
 								break;
 							case 3:
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 								var2_filter_elements_qname = null;
 								return false;
 						}
@@ -159,7 +159,7 @@ namespace XmlToDataSet {
 				
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -170,11 +170,11 @@ namespace XmlToDataSet {
 		/// followed by the Up16Of12To15Of3 long-term figure.
 		/// </summary>
 		private class seq826_seq_ : System.Collections.IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			
-			public seq826_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq826_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -233,28 +233,28 @@ namespace XmlToDataSet {
 								return true;
 							case 2:
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname,
-									Dalnezo.Functions.Core.Box("n"));
+								current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname,
+									Altova.Functions.Core.Box("n"));
 								pos++;
 								return true;
 							case 3:
 								state = 0;
-								current = Dalnezo.CoreTypes.DoubleToString(
-									Dalnezo.CoreTypes.DecimalToDouble(
-									Dalnezo.CoreTypes.ULongToDecimal(
-									Dalnezo.CoreTypes.DecimalToULong(
-									Dalnezo.CoreTypes.DecimalToInteger(
-									Dalnezo.CoreTypes.ParseDecimal(
-									Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(
-									Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Up16Of12To15Of3","http://incometaxindiaefiling.gov.in/master"),
-									(IMFNode)Dalnezo.Functions.Core.First(
-									Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DateRange","http://incometaxindiaefiling.gov.in/master"),
-									(IMFNode)Dalnezo.Functions.Core.First(
-									Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Long-Term","http://incometaxindiaefiling.gov.in/master"),
-									(IMFNode)Dalnezo.Functions.Core.First(
-									Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AccruOrRecOfCG","http://incometaxindiaefiling.gov.in/master"),
-									(IMFNode)Dalnezo.Functions.Core.First(
-									Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCGFor23","http://incometaxindiaefiling.gov.in/master"),
+								current = Altova.CoreTypes.DoubleToString(
+									Altova.CoreTypes.DecimalToDouble(
+									Altova.CoreTypes.ULongToDecimal(
+									Altova.CoreTypes.DecimalToULong(
+									Altova.CoreTypes.DecimalToInteger(
+									Altova.CoreTypes.ParseDecimal(
+									Altova.CoreTypes.NodeToString((IMFNode)Altova.Functions.Core.First(
+									Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Up16Of12To15Of3","http://incometaxindiaefiling.gov.in/master"),
+									(IMFNode)Altova.Functions.Core.First(
+									Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DateRange","http://incometaxindiaefiling.gov.in/master"),
+									(IMFNode)Altova.Functions.Core.First(
+									Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Long-Term","http://incometaxindiaefiling.gov.in/master"),
+									(IMFNode)Altova.Functions.Core.First(
+									Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AccruOrRecOfCG","http://incometaxindiaefiling.gov.in/master"),
+									(IMFNode)Altova.Functions.Core.First(
+									Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCGFor23","http://incometaxindiaefiling.gov.in/master"),
 									closure.var3_current)))))))))))))))));
 								pos++;
 								return true;
@@ -338,12 +338,12 @@ namespace XmlToDataSet {
 								// AccruOrRecOfCG in ScheduleCGFor23. Returns that seq828_filter
 								// passes but that lack this element are skipped, so no row is
 								// built for them.
-								if (Dalnezo.Functions.Core.Exists(
-									Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Long-Term","http://incometaxindiaefiling.gov.in/master"),
-									(IMFNode)Dalnezo.Functions.Core.First(
-									Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AccruOrRecOfCG","http://incometaxindiaefiling.gov.in/master"),
-									(IMFNode)Dalnezo.Functions.Core.First(
-									Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCGFor23","http://incometaxindiaefiling.gov.in/master"),
+								if (Altova.Functions.Core.Exists(
+									Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Long-Term","http://incometaxindiaefiling.gov.in/master"),
+									(IMFNode)Altova.Functions.Core.First(
+									Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AccruOrRecOfCG","http://incometaxindiaefiling.gov.in/master"),
+									(IMFNode)Altova.Functions.Core.First(
+									Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCGFor23","http://incometaxindiaefiling.gov.in/master"),
 									(IMFNode)var2_filter.Current)))))))
 								{
 									current = var2_filter.Current;
@@ -353,7 +353,7 @@ namespace XmlToDataSet {
 								break;
 							case 3:
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 								var2_filter = null;
 								return false;
 						}
@@ -362,7 +362,7 @@ namespace XmlToDataSet {
 				
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -428,10 +428,10 @@ namespace XmlToDataSet {
 									state = 3;
 									break;
 								}
-								if (Dalnezo.Functions.Core.Exists(
-									Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AccruOrRecOfCG","http://incometaxindiaefiling.gov.in/master"),
-									(IMFNode)Dalnezo.Functions.Core.First(
-									Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCGFor23","http://incometaxindiaefiling.gov.in/master"),
+								if (Altova.Functions.Core.Exists(
+									Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AccruOrRecOfCG","http://incometaxindiaefiling.gov.in/master"),
+									(IMFNode)Altova.Functions.Core.First(
+									Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCGFor23","http://incometaxindiaefiling.gov.in/master"),
 									(IMFNode)var2_filter.Current)))))
 								{
 									current = var2_filter.Current;
@@ -441,7 +441,7 @@ namespace XmlToDataSet {
 								break;
 							case 3:
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 								var2_filter = null;
 								return false;
 						}
@@ -450,7 +450,7 @@ namespace XmlToDataSet {
 				
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -511,8 +511,8 @@ namespace XmlToDataSet {
 						{
 							case 1:
 								state = 2;
-								var2_filter_elements_qname = (Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR3","http://incometaxindiaefiling.gov.in/ITR3"),
-									(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
+								var2_filter_elements_qname = (Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR3","http://incometaxindiaefiling.gov.in/ITR3"),
+									(IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
 								break;
 							case 2:
 								state = 2;
@@ -520,8 +520,8 @@ namespace XmlToDataSet {
 									state = 3;
 									break;
 								}
-								if (Dalnezo.Functions.Core.Exists(
-									Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCGFor23","http://incometaxindiaefiling.gov.in/master"),
+								if (Altova.Functions.Core.Exists(
+									Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCGFor23","http://incometaxindiaefiling.gov.in/master"),
 									(IMFNode)var2_filter_elements_qname.Current)))
 								{
 									current = var2_filter_elements_qname.Current;
@@ -531,7 +531,7 @@ namespace XmlToDataSet {
 								break;
 							case 3:
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 								var2_filter_elements_qname = null;
 								return false;
 						}
@@ -540,18 +540,18 @@ namespace XmlToDataSet {
 				
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
 		}
 		
 		private class seq830_seq_ : System.Collections.IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			
-			public seq830_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq830_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -607,30 +607,30 @@ namespace XmlToDataSet {
 								return true;
 							case 2:
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname,
-									Dalnezo.Functions.Core.Box("n"));
+								current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname,
+									Altova.Functions.Core.Box("n"));
 								pos++;
 								return true;
 							case 3:
 								state = 0;
 								// Same conversion chain as in seq826_seq_, applied to the
 								// Up16Of3To31Of3 date range.
-								current = Dalnezo.CoreTypes.DoubleToString(
-									Dalnezo.CoreTypes.DecimalToDouble(
-									Dalnezo.CoreTypes.ULongToDecimal(
-									Dalnezo.CoreTypes.DecimalToULong(
-									Dalnezo.CoreTypes.DecimalToInteger(
-									Dalnezo.CoreTypes.ParseDecimal(
-									Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(
-									Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Up16Of3To31Of3","http://incometaxindiaefiling.gov.in/master"),
-									(IMFNode)Dalnezo.Functions.Core.First(
-									Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DateRange","http://incometaxindiaefiling.gov.in/master"),
-									(IMFNode)Dalnezo.Functions.Core.First(
-									Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Long-Term","http://incometaxindiaefiling.gov.in/master"),
-									(IMFNode)Dalnezo.Functions.Core.First(
-									Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AccruOrRecOfCG","http://incometaxindiaefiling.gov.in/master"),
-									(IMFNode)Dalnezo.Functions.Core.First(
-									Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCGFor23","http://incometaxindiaefiling.gov.in/master"),
+								current = Altova.CoreTypes.DoubleToString(
+									Altova.CoreTypes.DecimalToDouble(
+									Altova.CoreTypes.ULongToDecimal(
+									Altova.CoreTypes.DecimalToULong(
+									Altova.CoreTypes.DecimalToInteger(
+									Altova.CoreTypes.ParseDecimal(
+									Altova.CoreTypes.NodeToString((IMFNode)Altova.Functions.Core.First(
+									Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Up16Of3To31Of3","http://incometaxindiaefiling.gov.in/master"),
+									(IMFNode)Altova.Functions.Core.First(
+									Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DateRange","http://incometaxindiaefiling.gov.in/master"),
+									(IMFNode)Altova.Functions.Core.First(
+									Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Long-Term","http://incometaxindiaefiling.gov.in/master"),
+									(IMFNode)Altova.Functions.Core.First(
+									Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AccruOrRecOfCG","http://incometaxindiaefiling.gov.in/master"),
+									(IMFNode)Altova.Functions.Core.First(
+									Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCGFor23","http://incometaxindiaefiling.gov.in/master"),
 									closure.var3_current)))))))))))))))));
 								pos++;
 								return true;
@@ -647,26 +647,26 @@ namespace XmlToDataSet {
 		/// of the output children.
 		/// </summary>
 		private class seq831_seq_ : System.Collections.IEnumerable {
-			private Dalnezo.Types.QName var1_create_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_element_qname;
-			private Dalnezo.Types.QName var3_create_qname;
-			private Dalnezo.Types.QName var4_create_qname;
-			private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var10_create_element_qname;
-			private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
+			private Altova.Types.QName var1_create_qname;
+			private Altova.Mapforce.IMFNode var2_create_element_qname;
+			private Altova.Types.QName var3_create_qname;
+			private Altova.Types.QName var4_create_qname;
+			private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var10_create_element_qname;
+			private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var12_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var13_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var14_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var15_create_attribute_qname;
 			private System.Collections.IEnumerable var16_filter_elements_qname;
-			private Dalnezo.Types.QName var17_create_qname;
-			private Dalnezo.Mapforce.IMFNode var18_create_attribute_qname;
+			private Altova.Types.QName var17_create_qname;
+			private Altova.Mapforce.IMFNode var18_create_attribute_qname;
 			
-			public seq831_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_element_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Types.QName var4_create_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_element_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, System.Collections.IEnumerable var16_filter_elements_qname, Dalnezo.Types.QName var17_create_qname, Dalnezo.Mapforce.IMFNode var18_create_attribute_qname)
+			public seq831_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_element_qname, Altova.Types.QName var3_create_qname, Altova.Types.QName var4_create_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_element_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var12_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var14_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname, System.Collections.IEnumerable var16_filter_elements_qname, Altova.Types.QName var17_create_qname, Altova.Mapforce.IMFNode var18_create_attribute_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_element_qname = var2_create_element_qname;
@@ -736,8 +736,8 @@ namespace XmlToDataSet {
 							// filtered input.
 							case 1:
 								state = 2;
-								current = Dalnezo.Functions.Core.CreateAttribute(closure.var1_create_qname,
-									Dalnezo.Functions.Core.Box("OS"));
+								current = Altova.Functions.Core.CreateAttribute(closure.var1_create_qname,
+									Altova.Functions.Core.Box("OS"));
 								pos++;
 								return true;
 							case 2:
@@ -747,7 +747,7 @@ namespace XmlToDataSet {
 								return true;
 							case 3:
 								state = 4;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname,
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname,
 									( 
 									
 									new seq832_seq_(closure.var4_create_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_element_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname)));
@@ -758,7 +758,7 @@ namespace XmlToDataSet {
 							// same order is what keeps the two rows' parameters from mixing.
 							case 4:
 								state = 0;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname,
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname,
 									( 
 									
 									new seq842_join(closure.var16_filter_elements_qname, closure.var4_create_qname, closure.var6_create_attribute_qname, closure.var17_create_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var18_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname)));
@@ -778,20 +778,20 @@ namespace XmlToDataSet {
 		/// reads no input data.
 		/// </summary>
 		private class seq832_seq_ : System.Collections.IEnumerable {
-			private Dalnezo.Types.QName var1_create_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var7_create_element_qname;
-			private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
+			private Altova.Types.QName var1_create_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var4_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var7_create_element_qname;
+			private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var10_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var12_create_attribute_qname;
 			
-			public seq832_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_element_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname)
+			public seq832_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_element_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var12_create_attribute_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -854,7 +854,7 @@ namespace XmlToDataSet {
 							// the fifth item is the prebuilt element passed in unchanged.
 							case 1:
 								state = 2;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,
 									( 
 									
 									new seq833_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname)));
@@ -862,7 +862,7 @@ namespace XmlToDataSet {
 								return true;
 							case 2:
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,
 									( 
 									
 									new seq834_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname)));
@@ -870,7 +870,7 @@ namespace XmlToDataSet {
 								return true;
 							case 3:
 								state = 4;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,
 									( 
 									
 									new seq835_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname)));
@@ -878,7 +878,7 @@ namespace XmlToDataSet {
 								return true;
 							case 4:
 								state = 5;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,
 									( 
 									
 									new seq836_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname)));
@@ -894,7 +894,7 @@ namespace XmlToDataSet {
 								return true;
 							case 6:
 								state = 7;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,
 									( 
 									
 									new seq837_seq_(closure.var2_create_attribute_qname, closure.var8_create_attribute_qname)));
@@ -902,7 +902,7 @@ namespace XmlToDataSet {
 								return true;
 							case 7:
 								state = 8;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,
 									( 
 									
 									new seq838_seq_(closure.var2_create_attribute_qname, closure.var9_create_attribute_qname)));
@@ -910,7 +910,7 @@ namespace XmlToDataSet {
 								return true;
 							case 8:
 								state = 9;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,
 									( 
 									
 									new seq839_seq_(closure.var2_create_attribute_qname, closure.var10_create_attribute_qname)));
@@ -918,7 +918,7 @@ namespace XmlToDataSet {
 								return true;
 							case 9:
 								state = 10;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,
 									( 
 									
 									new seq840_seq_(closure.var2_create_attribute_qname, closure.var11_create_attribute_qname)));
@@ -926,7 +926,7 @@ namespace XmlToDataSet {
 								return true;
 							case 10:
 								state = 0;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,
 									( 
 									
 									new seq841_seq_(closure.var2_create_attribute_qname, closure.var12_create_attribute_qname)));
@@ -942,10 +942,10 @@ namespace XmlToDataSet {
 		}
 		
 		private partial class seq833_seq_ : System.Collections.IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-			public seq833_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq833_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;

@@ -1,8 +1,8 @@
-using Dalnezo;
+using Altova;
 
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 
-using Dalnezo.Types;
+using Altova.Types;
 
 
 
@@ -13,7 +13,7 @@ using System.Collections;
 
  
 
-using COREFunctions = Dalnezo.Functions.Core;
+using COREFunctions = Altova.Functions.Core;
 
 namespace XmlToDataSet
 

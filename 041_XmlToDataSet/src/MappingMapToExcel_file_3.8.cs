@@ -1,20 +1,20 @@
 using System.Collections;
 
 
-using Dalnezo;
-using Dalnezo.Mapforce;
-using Dalnezo.Functions;
+using Altova;
+using Altova.Mapforce;
+using Altova.Functions;
 
 namespace XmlToDataSet {
 /// <summary>
 /// C# class built from an Altova MapForce mapping.
 /// </summary>
-public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
+public partial class MappingMapToExcel_file_3 : Altova.TraceProvider
 {
 	private partial class seq47_seq_ :	System.Collections.IEnumerable
 
 	{
-		private partial class Enumerator :	 Dalnezo.Mapforce.IMFEnumerator
+		private partial class Enumerator :	 Altova.Mapforce.IMFEnumerator
 		{
 			/// <summary>
 			/// Reset only zeroes the state and the counter. With state 0, the next MoveNext call
@@ -56,7 +56,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
 							// The path goes PartA_GEN1, then FilingStatus, then
 							// DesigOfficerWardorCircle. Each step takes only the first matching
 							// child, so any repeated elements after the first are ignored.
-							current = CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DesigOfficerWardorCircle", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("FilingStatus", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PartA_GEN1", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))));
+							current = CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DesigOfficerWardorCircle", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("FilingStatus", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PartA_GEN1", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))));
 							pos++;
 							return true;
 						}
@@ -87,7 +87,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
 		{
 			return new Enumerator(this);
 		}
-		private class Enumerator :	 Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator :	 Altova.Mapforce.IMFEnumerator
 		{
 			private object current;
 			public Enumerator(seq48_filter closure)
@@ -121,7 +121,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
 						state = 2;
 						// Only the first node of the input sequence is searched. Any later input
 						// nodes are never visited by this filter.
-						var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+						var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 						goto case 2;
 					case 2: // scan node filter
 						while( true )
@@ -136,7 +136,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
 							}
 							// The element name must match the XML exactly, spelling included. If
 							// the string differs, nothing matches and the filter yields nothing.
-							if ( Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AsseseeRepFlg", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("FilingStatus", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PartA_GEN1", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))) )
+							if ( Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AsseseeRepFlg", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("FilingStatus", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PartA_GEN1", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))) )
 								break;
 							state = 2;
 						}
@@ -149,7 +149,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
 					case 3: // closeNode filter
 						state = 0;
 						if( var2_filter_elements_qname != null )
-							Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
+							Altova.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
 						var2_filter_elements_qname = null;
 
 						return false; 
@@ -165,7 +165,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
 			public void Dispose()
 			{
 				if( var2_filter_elements_qname != null )
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
 				var2_filter_elements_qname = null;
 			}
 		}
@@ -178,15 +178,15 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
 	private class seq49_seq_ :	System.Collections.IEnumerable
 
 	{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var3_current;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var3_current;
 
 		/// <summary>
 		/// The three arguments are stored, not evaluated. The value path is read from var3_current
 		/// only when the third item is requested.
 		/// </summary>
-		public seq49_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+		public seq49_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -196,7 +196,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
 		{
 			return new Enumerator(this);
 		}
-		private class Enumerator :	 Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator :	 Altova.Mapforce.IMFEnumerator
 		{
 			private object current;
 			public Enumerator(seq49_seq_ closure)
@@ -237,7 +237,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
 							// The same element name as in the filter is used here. If the two
 							// differ, the filter and the value would disagree about which returns
 							// have the flag.
-							current = CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AsseseeRepFlg", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("FilingStatus", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PartA_GEN1", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))));
+							current = CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AsseseeRepFlg", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("FilingStatus", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PartA_GEN1", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))));
 							pos++;
 							return true;
 						}
@@ -268,7 +268,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
 		{
 			return new Enumerator(this);
 		}
-		private class Enumerator :	 Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator :	 Altova.Mapforce.IMFEnumerator
 		{
 			private object current;
 			public Enumerator(seq50_filter closure)
@@ -296,7 +296,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
 					{
 					case 1:// node filter
 						state = 2;
-						var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+						var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 						goto case 2;
 					case 2: // scan node filter
 						while( true )
@@ -309,7 +309,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
 							}
 							// This only checks that AssesseeRep exists. The returns it yields may
 							// still lack RepName or RepAddress inside it.
-							if ( Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AssesseeRep", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("FilingStatus", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PartA_GEN1", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))) )
+							if ( Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AssesseeRep", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("FilingStatus", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PartA_GEN1", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))) )
 								break;
 							state = 2;
 						}
@@ -320,7 +320,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
 					case 3: // closeNode filter
 						state = 0;
 						if( var2_filter_elements_qname != null )
-							Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
+							Altova.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
 						var2_filter_elements_qname = null;
 
 						return false; 
@@ -331,7 +331,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
 			public void Dispose()
 			{
 				if( var2_filter_elements_qname != null )
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
 				var2_filter_elements_qname = null;
 			}
 		}
@@ -343,11 +343,11 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
 	private class seq51_seq_ :	System.Collections.IEnumerable
 
 	{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var3_current;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var3_current;
 
-		public seq51_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+		public seq51_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -357,7 +357,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
 		{
 			return new Enumerator(this);
 		}
-		private class Enumerator :	 Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator :	 Altova.Mapforce.IMFEnumerator
 		{
 			private object current;
 			public Enumerator(seq51_seq_ closure)
@@ -397,7 +397,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
 						{
 							// This goes four levels deep, one level more than the filing-status
 							// fields, because RepName sits inside AssesseeRep.
-							current = CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("RepName", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AssesseeRep", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("FilingStatus", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PartA_GEN1", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))));
+							current = CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("RepName", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AssesseeRep", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("FilingStatus", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PartA_GEN1", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))));
 							pos++;
 							return true;
 						}
@@ -428,7 +428,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
 		{
 			return new Enumerator(this);
 		}
-		private class Enumerator :	 Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator :	 Altova.Mapforce.IMFEnumerator
 		{
 			private object current;
 			public Enumerator(seq52_filter closure)
@@ -456,7 +456,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
 					{
 					case 1:// node filter
 						state = 2;
-						var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+						var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 						goto case 2;
 					case 2: // scan node filter
 						while( true )
@@ -467,7 +467,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
 								state = 3;
 								goto case 3;
 							}
-							if ( Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AssesseeRep", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("FilingStatus", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PartA_GEN1", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))) )
+							if ( Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AssesseeRep", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("FilingStatus", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PartA_GEN1", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))) )
 								break;
 							state = 2;
 						}
@@ -478,7 +478,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
 					case 3: // closeNode filter
 						state = 0;
 						if( var2_filter_elements_qname != null )
-							Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
+							Altova.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
 						var2_filter_elements_qname = null;
 
 						return false; 
@@ -489,7 +489,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
 			public void Dispose()
 			{
 				if( var2_filter_elements_qname != null )
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
 				var2_filter_elements_qname = null;
 			}
 		}
@@ -500,11 +500,11 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
 	private class seq53_seq_ :	System.Collections.IEnumerable
 
 	{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var3_current;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var3_current;
 
-		public seq53_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+		public seq53_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -514,7 +514,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
 		{
 			return new Enumerator(this);
 		}
-		private class Enumerator :	 Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator :	 Altova.Mapforce.IMFEnumerator
 		{
 			private object current;
 			public Enumerator(seq53_seq_ closure)
@@ -552,7 +552,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
 					case 3: // value element
 						state = 0;
 						{
-							current = CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("RepAddress", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AssesseeRep", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("FilingStatus", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PartA_GEN1", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))));
+							current = CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("RepAddress", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AssesseeRep", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("FilingStatus", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PartA_GEN1", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))));
 							pos++;
 							return true;
 						}
@@ -585,7 +585,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
 		{
 			return new Enumerator(this);
 		}
-		private class Enumerator :	 Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator :	 Altova.Mapforce.IMFEnumerator
 		{
 			private object current;
 			public Enumerator(seq54_filter closure)
@@ -629,7 +629,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
 							}
 							// The full path from PartA_GEN1 is evaluated again for each candidate,
 							// even though seq55_filter already checked the AssesseeRep level.
-							if ( Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("RepPAN", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AssesseeRep", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("FilingStatus", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PartA_GEN1", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))) )
+							if ( Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("RepPAN", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AssesseeRep", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("FilingStatus", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PartA_GEN1", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))))) )
 								break;
 							state = 2;
 						}
@@ -640,7 +640,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
 					case 3: // closeNode filter
 						state = 0;
 						if( var2_filter != null )
-							Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter );
+							Altova.Mapforce.MFEnumerator.Dispose( var2_filter );
 						var2_filter = null;
 
 						return false; 
@@ -651,7 +651,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
 			public void Dispose()
 			{
 				if( var2_filter != null )
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter );
+					Altova.Mapforce.MFEnumerator.Dispose( var2_filter );
 				var2_filter = null;
 			}
 		}
@@ -674,7 +674,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
 		{
 			return new Enumerator(this);
 		}
-		private class Enumerator :	 Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator :	 Altova.Mapforce.IMFEnumerator
 		{
 			private object current;
 			public Enumerator(seq55_filter closure)
@@ -702,7 +702,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
 					{
 					case 1:// node filter
 						state = 2;
-						var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+						var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 						goto case 2;
 					case 2: // scan node filter
 						while( true )
@@ -713,7 +713,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
 								state = 3;
 								goto case 3;
 							}
-							if ( Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AssesseeRep", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("FilingStatus", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PartA_GEN1", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))) )
+							if ( Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AssesseeRep", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("FilingStatus", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PartA_GEN1", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))) )
 								break;
 							state = 2;
 						}
@@ -724,7 +724,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
 					case 3: // closeNode filter
 						state = 0;
 						if( var2_filter_elements_qname != null )
-							Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
+							Altova.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
 						var2_filter_elements_qname = null;
 
 						return false; 
@@ -735,7 +735,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
 			public void Dispose()
 			{
 				if( var2_filter_elements_qname != null )
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
 				var2_filter_elements_qname = null;
 			}
 		}
@@ -747,11 +747,11 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
 	private class seq56_seq_ :	System.Collections.IEnumerable
 
 	{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var3_current;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var3_current;
 
-		public seq56_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+		public seq56_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -761,7 +761,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
 		{
 			return new Enumerator(this);
 		}
-		private class Enumerator :	 Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator :	 Altova.Mapforce.IMFEnumerator
 		{
 			private object current;
 			public Enumerator(seq56_seq_ closure)
@@ -799,7 +799,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
 					case 3: // value element
 						state = 0;
 						{
-							current = CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("RepPAN", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AssesseeRep", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("FilingStatus", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PartA_GEN1", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))));
+							current = CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("RepPAN", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AssesseeRep", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("FilingStatus", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PartA_GEN1", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))));
 							pos++;
 							return true;
 						}
@@ -820,11 +820,11 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
 	private class seq57_seq_ :	System.Collections.IEnumerable
 
 	{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var3_current;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var3_current;
 
-		public seq57_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+		public seq57_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -834,7 +834,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
 		{
 			return new Enumerator(this);
 		}
-		private class Enumerator :	 Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator :	 Altova.Mapforce.IMFEnumerator
 		{
 			private object current;
 			public Enumerator(seq57_seq_ closure)
@@ -873,7 +873,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
 						state = 0;
 						{
 							// At each of the three levels only the first matching child is read.
-							current = CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AssesseeVerName", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Declaration", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Verification", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))));
+							current = CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AssesseeVerName", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Declaration", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Verification", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))));
 							pos++;
 							return true;
 						}
@@ -889,15 +889,15 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
 	private partial class seq58_seq_ :	System.Collections.IEnumerable
 
 	{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var3_current;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var3_current;
 
 		/// <summary>
 		/// This sequence stores the same triple as the others: two attribute nodes to emit first,
 		/// and the node from which a value is read.
 		/// </summary>
-		public seq58_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+		public seq58_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -907,7 +907,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
 		{
 			return new Enumerator(this);
 		}
-		private partial class Enumerator :	 Dalnezo.Mapforce.IMFEnumerator
+		private partial class Enumerator :	 Altova.Mapforce.IMFEnumerator
 		{
 			private object current;
 			public Enumerator(seq58_seq_ closure)

@@ -2,12 +2,12 @@ using System;
 using System.Collections;
 using System.Xml.XPath;
 using System.Xml.Schema;
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_3 : Altova.TraceProvider
 	{
 		/// <summary>
 		/// Yields one row element per value attribute, 47 in all, each named by var1_create_qname
@@ -18,67 +18,67 @@ namespace XmlToDataSet
 			/// <summary>
 			/// Element name used for every row this sequence yields.
 			/// </summary>
-			Dalnezo.Types.QName var1_create_qname;
+			Altova.Types.QName var1_create_qname;
 			/// <summary>
 			/// Shared attribute; the same node goes into every row, not a separate one per row.
 			/// </summary>
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			/// <summary>
 			/// var3 through var49 are the value attributes, one per row; var3 feeds row 1 and var49
 			/// feeds row 47.
 			/// </summary>
-			Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var16_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var18_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var20_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var21_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var22_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var23_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var24_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var25_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var26_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var27_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var28_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var29_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var30_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var31_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var32_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var33_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var34_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var35_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var36_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var37_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var38_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var39_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var40_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var41_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var42_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var43_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var44_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var45_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var46_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var47_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var48_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var49_create_attribute_qname;
+			Altova.Mapforce.IMFNode var3_create_attribute_qname;
+			Altova.Mapforce.IMFNode var4_create_attribute_qname;
+			Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			Altova.Mapforce.IMFNode var8_create_attribute_qname;
+			Altova.Mapforce.IMFNode var9_create_attribute_qname;
+			Altova.Mapforce.IMFNode var10_create_attribute_qname;
+			Altova.Mapforce.IMFNode var11_create_attribute_qname;
+			Altova.Mapforce.IMFNode var12_create_attribute_qname;
+			Altova.Mapforce.IMFNode var13_create_attribute_qname;
+			Altova.Mapforce.IMFNode var14_create_attribute_qname;
+			Altova.Mapforce.IMFNode var15_create_attribute_qname;
+			Altova.Mapforce.IMFNode var16_create_attribute_qname;
+			Altova.Mapforce.IMFNode var17_create_attribute_qname;
+			Altova.Mapforce.IMFNode var18_create_attribute_qname;
+			Altova.Mapforce.IMFNode var19_create_attribute_qname;
+			Altova.Mapforce.IMFNode var20_create_attribute_qname;
+			Altova.Mapforce.IMFNode var21_create_attribute_qname;
+			Altova.Mapforce.IMFNode var22_create_attribute_qname;
+			Altova.Mapforce.IMFNode var23_create_attribute_qname;
+			Altova.Mapforce.IMFNode var24_create_attribute_qname;
+			Altova.Mapforce.IMFNode var25_create_attribute_qname;
+			Altova.Mapforce.IMFNode var26_create_attribute_qname;
+			Altova.Mapforce.IMFNode var27_create_attribute_qname;
+			Altova.Mapforce.IMFNode var28_create_attribute_qname;
+			Altova.Mapforce.IMFNode var29_create_attribute_qname;
+			Altova.Mapforce.IMFNode var30_create_attribute_qname;
+			Altova.Mapforce.IMFNode var31_create_attribute_qname;
+			Altova.Mapforce.IMFNode var32_create_attribute_qname;
+			Altova.Mapforce.IMFNode var33_create_attribute_qname;
+			Altova.Mapforce.IMFNode var34_create_attribute_qname;
+			Altova.Mapforce.IMFNode var35_create_attribute_qname;
+			Altova.Mapforce.IMFNode var36_create_attribute_qname;
+			Altova.Mapforce.IMFNode var37_create_attribute_qname;
+			Altova.Mapforce.IMFNode var38_create_attribute_qname;
+			Altova.Mapforce.IMFNode var39_create_attribute_qname;
+			Altova.Mapforce.IMFNode var40_create_attribute_qname;
+			Altova.Mapforce.IMFNode var41_create_attribute_qname;
+			Altova.Mapforce.IMFNode var42_create_attribute_qname;
+			Altova.Mapforce.IMFNode var43_create_attribute_qname;
+			Altova.Mapforce.IMFNode var44_create_attribute_qname;
+			Altova.Mapforce.IMFNode var45_create_attribute_qname;
+			Altova.Mapforce.IMFNode var46_create_attribute_qname;
+			Altova.Mapforce.IMFNode var47_create_attribute_qname;
+			Altova.Mapforce.IMFNode var48_create_attribute_qname;
+			Altova.Mapforce.IMFNode var49_create_attribute_qname;
 			/// <summary>
 			/// All arguments are kept as given, and nothing is built until enumeration. A null here
 			/// only shows up once the row that uses it is built.
 			/// </summary>
-			public seq874_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, Dalnezo.Mapforce.IMFNode var16_create_attribute_qname, Dalnezo.Mapforce.IMFNode var17_create_attribute_qname, Dalnezo.Mapforce.IMFNode var18_create_attribute_qname, Dalnezo.Mapforce.IMFNode var19_create_attribute_qname, Dalnezo.Mapforce.IMFNode var20_create_attribute_qname, Dalnezo.Mapforce.IMFNode var21_create_attribute_qname, Dalnezo.Mapforce.IMFNode var22_create_attribute_qname, Dalnezo.Mapforce.IMFNode var23_create_attribute_qname, Dalnezo.Mapforce.IMFNode var24_create_attribute_qname, Dalnezo.Mapforce.IMFNode var25_create_attribute_qname, Dalnezo.Mapforce.IMFNode var26_create_attribute_qname, Dalnezo.Mapforce.IMFNode var27_create_attribute_qname, Dalnezo.Mapforce.IMFNode var28_create_attribute_qname, Dalnezo.Mapforce.IMFNode var29_create_attribute_qname, Dalnezo.Mapforce.IMFNode var30_create_attribute_qname, Dalnezo.Mapforce.IMFNode var31_create_attribute_qname, Dalnezo.Mapforce.IMFNode var32_create_attribute_qname, Dalnezo.Mapforce.IMFNode var33_create_attribute_qname, Dalnezo.Mapforce.IMFNode var34_create_attribute_qname, Dalnezo.Mapforce.IMFNode var35_create_attribute_qname, Dalnezo.Mapforce.IMFNode var36_create_attribute_qname, Dalnezo.Mapforce.IMFNode var37_create_attribute_qname, Dalnezo.Mapforce.IMFNode var38_create_attribute_qname, Dalnezo.Mapforce.IMFNode var39_create_attribute_qname, Dalnezo.Mapforce.IMFNode var40_create_attribute_qname, Dalnezo.Mapforce.IMFNode var41_create_attribute_qname, Dalnezo.Mapforce.IMFNode var42_create_attribute_qname, Dalnezo.Mapforce.IMFNode var43_create_attribute_qname, Dalnezo.Mapforce.IMFNode var44_create_attribute_qname, Dalnezo.Mapforce.IMFNode var45_create_attribute_qname, Dalnezo.Mapforce.IMFNode var46_create_attribute_qname, Dalnezo.Mapforce.IMFNode var47_create_attribute_qname, Dalnezo.Mapforce.IMFNode var48_create_attribute_qname, Dalnezo.Mapforce.IMFNode var49_create_attribute_qname)
+			public seq874_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var12_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var14_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname, Altova.Mapforce.IMFNode var16_create_attribute_qname, Altova.Mapforce.IMFNode var17_create_attribute_qname, Altova.Mapforce.IMFNode var18_create_attribute_qname, Altova.Mapforce.IMFNode var19_create_attribute_qname, Altova.Mapforce.IMFNode var20_create_attribute_qname, Altova.Mapforce.IMFNode var21_create_attribute_qname, Altova.Mapforce.IMFNode var22_create_attribute_qname, Altova.Mapforce.IMFNode var23_create_attribute_qname, Altova.Mapforce.IMFNode var24_create_attribute_qname, Altova.Mapforce.IMFNode var25_create_attribute_qname, Altova.Mapforce.IMFNode var26_create_attribute_qname, Altova.Mapforce.IMFNode var27_create_attribute_qname, Altova.Mapforce.IMFNode var28_create_attribute_qname, Altova.Mapforce.IMFNode var29_create_attribute_qname, Altova.Mapforce.IMFNode var30_create_attribute_qname, Altova.Mapforce.IMFNode var31_create_attribute_qname, Altova.Mapforce.IMFNode var32_create_attribute_qname, Altova.Mapforce.IMFNode var33_create_attribute_qname, Altova.Mapforce.IMFNode var34_create_attribute_qname, Altova.Mapforce.IMFNode var35_create_attribute_qname, Altova.Mapforce.IMFNode var36_create_attribute_qname, Altova.Mapforce.IMFNode var37_create_attribute_qname, Altova.Mapforce.IMFNode var38_create_attribute_qname, Altova.Mapforce.IMFNode var39_create_attribute_qname, Altova.Mapforce.IMFNode var40_create_attribute_qname, Altova.Mapforce.IMFNode var41_create_attribute_qname, Altova.Mapforce.IMFNode var42_create_attribute_qname, Altova.Mapforce.IMFNode var43_create_attribute_qname, Altova.Mapforce.IMFNode var44_create_attribute_qname, Altova.Mapforce.IMFNode var45_create_attribute_qname, Altova.Mapforce.IMFNode var46_create_attribute_qname, Altova.Mapforce.IMFNode var47_create_attribute_qname, Altova.Mapforce.IMFNode var48_create_attribute_qname, Altova.Mapforce.IMFNode var49_create_attribute_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -252,7 +252,7 @@ namespace XmlToDataSet
 					// on the next MoveNext.
 					state = (state == 47) ? 0 : state + 1;
 					// Creates the row element from the name and the three-item content.
-					current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, content);
+					current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, content);
 					// Counts only rows that were actually built.
 					pos++;
 					return true;
@@ -271,12 +271,12 @@ namespace XmlToDataSet
 			/// <summary>
 			/// Shared attribute from the outer sequence; it is emitted first.
 			/// </summary>
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
 			/// <summary>
 			/// Value attribute for this row; it is emitted second.
 			/// </summary>
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq875_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq875_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -361,9 +361,9 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq876_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq876_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq876_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -442,9 +442,9 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq877_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq877_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq877_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -523,12 +523,12 @@ namespace XmlToDataSet
 			/// <summary>
 			/// Shared attribute for row 4, the same node that every other row receives.
 			/// </summary>
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
 			/// <summary>
 			/// Value attribute for row 4, taken from var6 of the outer sequence.
 			/// </summary>
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq878_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq878_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;

@@ -4,11 +4,11 @@ using System.Data.OleDb;
 
 
 namespace XmlToDataSet {
-public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
+public partial class MappingMapToExcel_file_3 : Altova.TraceProvider
 {
 	private partial class seq878_seq_ : IEnumerable
 	{
-		private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			/// <summary>
 			/// This runs the same three-step walk as the sequences below: the two nodes taken from
@@ -57,14 +57,14 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
 		/// This is always yielded before var2_create_attribute_qname. Swapping the two fields
 		/// changes the order of the produced attribute nodes.
 		/// </summary>
-		Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+		Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
 		/// <summary>
 		/// Both nodes are stored exactly as passed, with no check. A null argument is later yielded
 		/// as a null item, and MoveNext still returns true for it.
 		/// </summary>
-		public seq879_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		public seq879_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -79,7 +79,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
 			return new Enumerator(this);
 		}
 
-		class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			object current;
 			int pos;
@@ -174,10 +174,10 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
 	/// </summary>
 	private class seq880_seq_ : IEnumerable
 	{
-		Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+		Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-		public seq880_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		public seq880_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -188,7 +188,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
 			return new Enumerator(this);
 		}
 
-		class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			object current;
 			int pos;
@@ -255,10 +255,10 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
 	/// </summary>
 	private class seq881_seq_ : IEnumerable
 	{
-		Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+		Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-		public seq881_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		public seq881_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -269,7 +269,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
 			return new Enumerator(this);
 		}
 
-		class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			object current;
 			int pos;
@@ -330,10 +330,10 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
 	/// </summary>
 	private class seq882_seq_ : IEnumerable
 	{
-		Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+		Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-		public seq882_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		public seq882_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -344,7 +344,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
 			return new Enumerator(this);
 		}
 
-		class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			object current;
 			int pos;
@@ -405,10 +405,10 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
 	/// </summary>
 	private class seq883_seq_ : IEnumerable
 	{
-		Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+		Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-		public seq883_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		public seq883_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -419,7 +419,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
 			return new Enumerator(this);
 		}
 
-		class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			object current;
 			int pos;
@@ -480,10 +480,10 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
 	/// </summary>
 	private class seq884_seq_ : IEnumerable
 	{
-		Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+		Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-		public seq884_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		public seq884_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -494,7 +494,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
 			return new Enumerator(this);
 		}
 
-		class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			object current;
 			int pos;
@@ -555,10 +555,10 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
 	/// </summary>
 	private class seq885_seq_ : IEnumerable
 	{
-		Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+		Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-		public seq885_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		public seq885_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -569,7 +569,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
 			return new Enumerator(this);
 		}
 
-		class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			object current;
 			int pos;
@@ -630,10 +630,10 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
 	/// </summary>
 	private class seq886_seq_ : IEnumerable
 	{
-		Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+		Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-		public seq886_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		public seq886_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -644,7 +644,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
 			return new Enumerator(this);
 		}
 
-		class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			object current;
 			int pos;
@@ -705,10 +705,10 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
 	/// </summary>
 	private class seq887_seq_ : IEnumerable
 	{
-		Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+		Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-		public seq887_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		public seq887_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -719,7 +719,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
 			return new Enumerator(this);
 		}
 
-		class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			object current;
 			int pos;
@@ -781,10 +781,10 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
 	/// </summary>
 	private class seq888_seq_ : IEnumerable
 	{
-		Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+		Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-		public seq888_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		public seq888_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -797,7 +797,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
 			return new Enumerator(this);
 		}
 
-		class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			object current;
 			int pos;
@@ -858,10 +858,10 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
 	/// </summary>
 	private class seq889_seq_ : IEnumerable
 	{
-		Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+		Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-		public seq889_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		public seq889_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -872,7 +872,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
 			return new Enumerator(this);
 		}
 
-		class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			object current;
 			int pos;
@@ -933,10 +933,10 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
 	/// </summary>
 	private class seq890_seq_ : IEnumerable
 	{
-		Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+		Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-		public seq890_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		public seq890_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -947,7 +947,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
 			return new Enumerator(this);
 		}
 
-		class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			object current;
 			int pos;
@@ -1008,10 +1008,10 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
 	/// </summary>
 	private class seq891_seq_ : IEnumerable
 	{
-		Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+		Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-		public seq891_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		public seq891_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1022,7 +1022,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
 			return new Enumerator(this);
 		}
 
-		class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			object current;
 			int pos;
@@ -1083,10 +1083,10 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
 	/// </summary>
 	private class seq892_seq_ : IEnumerable
 	{
-		Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+		Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-		public seq892_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		public seq892_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1097,7 +1097,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
 			return new Enumerator(this);
 		}
 
-		class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			object current;
 			int pos;
@@ -1158,10 +1158,10 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
 	/// </summary>
 	private class seq893_seq_ : IEnumerable
 	{
-		Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+		Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-		public seq893_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		public seq893_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1172,7 +1172,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
 			return new Enumerator(this);
 		}
 
-		class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			object current;
 			int pos;
@@ -1233,10 +1233,10 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
 	/// </summary>
 	private class seq894_seq_ : IEnumerable
 	{
-		Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+		Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-		public seq894_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		public seq894_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1247,7 +1247,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
 			return new Enumerator(this);
 		}
 
-		class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			object current;
 			int pos;
@@ -1308,10 +1308,10 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
 	/// </summary>
 	private class seq895_seq_ : IEnumerable
 	{
-		Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+		Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-		public seq895_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		public seq895_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1322,7 +1322,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
 			return new Enumerator(this);
 		}
 
-		class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			object current;
 			int pos;
@@ -1384,10 +1384,10 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
 	/// </summary>
 	private class seq896_seq_ : IEnumerable
 	{
-		Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+		Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-		public seq896_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		public seq896_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1398,7 +1398,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
 			return new Enumerator(this);
 		}
 
-		class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			object current;
 			int pos;
@@ -1456,14 +1456,14 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
 
 	private partial class seq897_seq_ : IEnumerable
 	{
-		Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+		Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
 		/// <summary>
 		/// Both attribute nodes are kept exactly as passed, with no check made here, so null is
 		/// accepted.
 		/// </summary>
-		public seq897_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		public seq897_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;

@@ -4,8 +4,8 @@ using System.Data.SqlClient;
 using System.Data.OleDb;
 using System.Data.Odbc;
 using System.Data.SqlTypes;
-using Dalnezo;
-using Dalnezo.Mapforce;
+using Altova;
+using Altova.Mapforce;
 namespace XmlToDataSet
 {
 	public partial class MappingMapToExcel_file_3 : TraceProvider

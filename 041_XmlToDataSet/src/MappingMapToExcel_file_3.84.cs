@@ -1,8 +1,8 @@
 namespace XmlToDataSet {
-    public partial class MappingMapToExcel_file_3: Dalnezo.TraceProvider {
+    public partial class MappingMapToExcel_file_3: Altova.TraceProvider {
 
 private partial class seq922_join: System.Collections.IEnumerable {
-	private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+	private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 	{
 		/// <summary>
 		/// Advances a resumable state machine through 47 stages, one per filter over the same input
@@ -28,7 +28,7 @@ private partial class seq922_join: System.Collections.IEnumerable {
 					// Every stage repeats this check on the same input. With an empty input,
 					// control hops from entry to entry (1, 6, 11, ..., 231) and the sequence ends
 					// having produced nothing.
-					if (!Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 					{
 						this.state = 6;
 						break;
@@ -48,7 +48,7 @@ private partial class seq922_join: System.Collections.IEnumerable {
 					// The child sequence pairs this stage's own attribute name with the shared
 					// var5_create_qname and the current match. Elements from different stages
 					// differ only in that attribute name.
-					this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_3.seq924_seq_(this.closure.var4_create_attribute_qname, this.closure.var5_create_qname, this.var2_filter.Current));
+					this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_3.seq924_seq_(this.closure.var4_create_attribute_qname, this.closure.var5_create_qname, this.var2_filter.Current));
 					// pos counts every element produced across all stages, not per stage. For
 					// example, 3 matches in stage one and 2 in stage two leave pos at 5.
 					this.pos++;
@@ -57,7 +57,7 @@ private partial class seq922_join: System.Collections.IEnumerable {
 				// nulled so a finished enumerator is never touched again.
 				case 4:
 					this.state = 6;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter);
 					this.var2_filter = null;
 					break;
 				// Stage two follows the same pattern: check the input, open its own filter, yield
@@ -65,7 +65,7 @@ private partial class seq922_join: System.Collections.IEnumerable {
 				// all elements from one filter come before any from the next.
 				case 6:
 					this.state = 8;
-					if (!Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 					{
 						this.state = 11;
 						break;
@@ -78,17 +78,17 @@ private partial class seq922_join: System.Collections.IEnumerable {
 						this.state = 9;
 						break;
 					}
-					this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_3.seq927_seq_(this.closure.var7_create_attribute_qname, this.closure.var5_create_qname, this.var6_filter.Current));
+					this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_3.seq927_seq_(this.closure.var7_create_attribute_qname, this.closure.var5_create_qname, this.var6_filter.Current));
 					this.pos++;
 					return true;
 				case 9:
 					this.state = 11;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var6_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var6_filter);
 					this.var6_filter = null;
 					break;
 				case 11:
 					this.state = 13;
-					if (!Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 					{
 						this.state = 16;
 						break;
@@ -101,17 +101,17 @@ private partial class seq922_join: System.Collections.IEnumerable {
 						this.state = 14;
 						break;
 					}
-					this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_3.seq930_seq_(this.closure.var9_create_attribute_qname, this.closure.var5_create_qname, this.var8_filter.Current));
+					this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_3.seq930_seq_(this.closure.var9_create_attribute_qname, this.closure.var5_create_qname, this.var8_filter.Current));
 					this.pos++;
 					return true;
 				case 14:
 					this.state = 16;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var8_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var8_filter);
 					this.var8_filter = null;
 					break;
 				case 16:
 					this.state = 18;
-					if (!Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 					{
 						this.state = 21;
 						break;
@@ -124,17 +124,17 @@ private partial class seq922_join: System.Collections.IEnumerable {
 						this.state = 19;
 						break;
 					}
-					this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_3.seq932_seq_(this.closure.var11_create_attribute_qname, this.closure.var5_create_qname, this.var10_filter.Current));
+					this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_3.seq932_seq_(this.closure.var11_create_attribute_qname, this.closure.var5_create_qname, this.var10_filter.Current));
 					this.pos++;
 					return true;
 				case 19:
 					this.state = 21;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var10_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var10_filter);
 					this.var10_filter = null;
 					break;
 				case 21:
 					this.state = 23;
-					if (!Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 					{
 						this.state = 26;
 						break;
@@ -147,17 +147,17 @@ private partial class seq922_join: System.Collections.IEnumerable {
 						this.state = 24;
 						break;
 					}
-					this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_3.seq934_seq_(this.closure.var13_create_attribute_qname, this.closure.var5_create_qname, this.var12_filter.Current));
+					this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_3.seq934_seq_(this.closure.var13_create_attribute_qname, this.closure.var5_create_qname, this.var12_filter.Current));
 					this.pos++;
 					return true;
 				case 24:
 					this.state = 26;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var12_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var12_filter);
 					this.var12_filter = null;
 					break;
 				case 26:
 					this.state = 28;
-					if (!Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 					{
 						this.state = 31;
 						break;
@@ -170,17 +170,17 @@ private partial class seq922_join: System.Collections.IEnumerable {
 						this.state = 29;
 						break;
 					}
-					this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_3.seq937_seq_(this.closure.var15_create_attribute_qname, this.closure.var5_create_qname, this.var14_filter.Current));
+					this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_3.seq937_seq_(this.closure.var15_create_attribute_qname, this.closure.var5_create_qname, this.var14_filter.Current));
 					this.pos++;
 					return true;
 				case 29:
 					this.state = 31;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var14_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var14_filter);
 					this.var14_filter = null;
 					break;
 				case 31:
 					this.state = 33;
-					if (!Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 					{
 						this.state = 36;
 						break;
@@ -193,17 +193,17 @@ private partial class seq922_join: System.Collections.IEnumerable {
 						this.state = 34;
 						break;
 					}
-					this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_3.seq940_seq_(this.closure.var17_create_attribute_qname, this.closure.var5_create_qname, this.var16_filter.Current));
+					this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_3.seq940_seq_(this.closure.var17_create_attribute_qname, this.closure.var5_create_qname, this.var16_filter.Current));
 					this.pos++;
 					return true;
 				case 34:
 					this.state = 36;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var16_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var16_filter);
 					this.var16_filter = null;
 					break;
 				case 36:
 					this.state = 38;
-					if (!Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 					{
 						this.state = 41;
 						break;
@@ -216,17 +216,17 @@ private partial class seq922_join: System.Collections.IEnumerable {
 						this.state = 39;
 						break;
 					}
-					this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_3.seq942_seq_(this.closure.var19_create_attribute_qname, this.closure.var5_create_qname, this.var18_filter.Current));
+					this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_3.seq942_seq_(this.closure.var19_create_attribute_qname, this.closure.var5_create_qname, this.var18_filter.Current));
 					this.pos++;
 					return true;
 				case 39:
 					this.state = 41;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var18_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var18_filter);
 					this.var18_filter = null;
 					break;
 				case 41:
 					this.state = 43;
-					if (!Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 					{
 						this.state = 46;
 						break;
@@ -239,17 +239,17 @@ private partial class seq922_join: System.Collections.IEnumerable {
 						this.state = 44;
 						break;
 					}
-					this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_3.seq944_seq_(this.closure.var21_create_attribute_qname, this.closure.var5_create_qname, this.var20_filter.Current));
+					this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_3.seq944_seq_(this.closure.var21_create_attribute_qname, this.closure.var5_create_qname, this.var20_filter.Current));
 					this.pos++;
 					return true;
 				case 44:
 					this.state = 46;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var20_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var20_filter);
 					this.var20_filter = null;
 					break;
 				case 46:
 					this.state = 48;
-					if (!Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 					{
 						this.state = 51;
 						break;
@@ -262,17 +262,17 @@ private partial class seq922_join: System.Collections.IEnumerable {
 						this.state = 49;
 						break;
 					}
-					this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_3.seq947_seq_(this.closure.var23_create_attribute_qname, this.closure.var5_create_qname, this.var22_filter.Current));
+					this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_3.seq947_seq_(this.closure.var23_create_attribute_qname, this.closure.var5_create_qname, this.var22_filter.Current));
 					this.pos++;
 					return true;
 				case 49:
 					this.state = 51;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var22_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var22_filter);
 					this.var22_filter = null;
 					break;
 				case 51:
 					this.state = 53;
-					if (!Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 					{
 						this.state = 56;
 						break;
@@ -285,17 +285,17 @@ private partial class seq922_join: System.Collections.IEnumerable {
 						this.state = 54;
 						break;
 					}
-					this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_3.seq950_seq_(this.closure.var25_create_attribute_qname, this.closure.var5_create_qname, this.var24_filter.Current));
+					this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_3.seq950_seq_(this.closure.var25_create_attribute_qname, this.closure.var5_create_qname, this.var24_filter.Current));
 					this.pos++;
 					return true;
 				case 54:
 					this.state = 56;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var24_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var24_filter);
 					this.var24_filter = null;
 					break;
 				case 56:
 					this.state = 58;
-					if (!Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 					{
 						this.state = 61;
 						break;
@@ -308,17 +308,17 @@ private partial class seq922_join: System.Collections.IEnumerable {
 						this.state = 59;
 						break;
 					}
-					this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_3.seq952_seq_(this.closure.var27_create_attribute_qname, this.closure.var5_create_qname, this.var26_filter.Current));
+					this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_3.seq952_seq_(this.closure.var27_create_attribute_qname, this.closure.var5_create_qname, this.var26_filter.Current));
 					this.pos++;
 					return true;
 				case 59:
 					this.state = 61;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var26_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var26_filter);
 					this.var26_filter = null;
 					break;
 				case 61:
 					this.state = 63;
-					if (!Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 					{
 						this.state = 66;
 						break;
@@ -331,17 +331,17 @@ private partial class seq922_join: System.Collections.IEnumerable {
 						this.state = 64;
 						break;
 					}
-					this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_3.seq954_seq_(this.closure.var29_create_attribute_qname, this.closure.var5_create_qname, this.var28_filter.Current));
+					this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_3.seq954_seq_(this.closure.var29_create_attribute_qname, this.closure.var5_create_qname, this.var28_filter.Current));
 					this.pos++;
 					return true;
 				case 64:
 					this.state = 66;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var28_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var28_filter);
 					this.var28_filter = null;
 					break;
 				case 66:
 					this.state = 68;
-					if (!Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 					{
 						this.state = 71;
 						break;
@@ -354,17 +354,17 @@ private partial class seq922_join: System.Collections.IEnumerable {
 						this.state = 69;
 						break;
 					}
-					this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_3.seq957_seq_(this.closure.var31_create_attribute_qname, this.closure.var5_create_qname, this.var30_filter.Current));
+					this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_3.seq957_seq_(this.closure.var31_create_attribute_qname, this.closure.var5_create_qname, this.var30_filter.Current));
 					this.pos++;
 					return true;
 				case 69:
 					this.state = 71;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var30_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var30_filter);
 					this.var30_filter = null;
 					break;
 				case 71:
 					this.state = 73;
-					if (!Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 					{
 						this.state = 76;
 						break;
@@ -377,17 +377,17 @@ private partial class seq922_join: System.Collections.IEnumerable {
 						this.state = 74;
 						break;
 					}
-					this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_3.seq960_seq_(this.closure.var33_create_attribute_qname, this.closure.var5_create_qname, this.var32_filter.Current));
+					this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_3.seq960_seq_(this.closure.var33_create_attribute_qname, this.closure.var5_create_qname, this.var32_filter.Current));
 					this.pos++;
 					return true;
 				case 74:
 					this.state = 76;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var32_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var32_filter);
 					this.var32_filter = null;
 					break;
 				case 76:
 					this.state = 78;
-					if (!Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 					{
 						this.state = 81;
 						break;
@@ -400,17 +400,17 @@ private partial class seq922_join: System.Collections.IEnumerable {
 						this.state = 79;
 						break;
 					}
-					this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_3.seq962_seq_(this.closure.var35_create_attribute_qname, this.closure.var5_create_qname, this.var34_filter.Current));
+					this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_3.seq962_seq_(this.closure.var35_create_attribute_qname, this.closure.var5_create_qname, this.var34_filter.Current));
 					this.pos++;
 					return true;
 				case 79:
 					this.state = 81;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var34_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var34_filter);
 					this.var34_filter = null;
 					break;
 				case 81:
 					this.state = 83;
-					if (!Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 					{
 						this.state = 86;
 						break;
@@ -423,17 +423,17 @@ private partial class seq922_join: System.Collections.IEnumerable {
 						this.state = 84;
 						break;
 					}
-					this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_3.seq964_seq_(this.closure.var37_create_attribute_qname, this.closure.var5_create_qname, this.var36_filter.Current));
+					this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_3.seq964_seq_(this.closure.var37_create_attribute_qname, this.closure.var5_create_qname, this.var36_filter.Current));
 					this.pos++;
 					return true;
 				case 84:
 					this.state = 86;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var36_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var36_filter);
 					this.var36_filter = null;
 					break;
 				case 86:
 					this.state = 88;
-					if (!Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 					{
 						this.state = 91;
 						break;
@@ -446,17 +446,17 @@ private partial class seq922_join: System.Collections.IEnumerable {
 						this.state = 89;
 						break;
 					}
-					this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_3.seq967_seq_(this.closure.var39_create_attribute_qname, this.closure.var5_create_qname, this.var38_filter.Current));
+					this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_3.seq967_seq_(this.closure.var39_create_attribute_qname, this.closure.var5_create_qname, this.var38_filter.Current));
 					this.pos++;
 					return true;
 				case 89:
 					this.state = 91;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var38_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var38_filter);
 					this.var38_filter = null;
 					break;
 				case 91:
 					this.state = 93;
-					if (!Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 					{
 						this.state = 96;
 						break;
@@ -469,17 +469,17 @@ private partial class seq922_join: System.Collections.IEnumerable {
 						this.state = 94;
 						break;
 					}
-					this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_3.seq970_seq_(this.closure.var41_create_attribute_qname, this.closure.var5_create_qname, this.var40_filter.Current));
+					this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_3.seq970_seq_(this.closure.var41_create_attribute_qname, this.closure.var5_create_qname, this.var40_filter.Current));
 					this.pos++;
 					return true;
 				case 94:
 					this.state = 96;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var40_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var40_filter);
 					this.var40_filter = null;
 					break;
 				case 96:
 					this.state = 98;
-					if (!Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 					{
 						this.state = 101;
 						break;
@@ -492,17 +492,17 @@ private partial class seq922_join: System.Collections.IEnumerable {
 						this.state = 99;
 						break;
 					}
-					this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_3.seq972_seq_(this.closure.var43_create_attribute_qname, this.closure.var5_create_qname, this.var42_filter.Current));
+					this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_3.seq972_seq_(this.closure.var43_create_attribute_qname, this.closure.var5_create_qname, this.var42_filter.Current));
 					this.pos++;
 					return true;
 				case 99:
 					this.state = 101;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var42_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var42_filter);
 					this.var42_filter = null;
 					break;
 				case 101:
 					this.state = 103;
-					if (!Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 					{
 						this.state = 106;
 						break;
@@ -515,17 +515,17 @@ private partial class seq922_join: System.Collections.IEnumerable {
 						this.state = 104;
 						break;
 					}
-					this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_3.seq974_seq_(this.closure.var45_create_attribute_qname, this.closure.var5_create_qname, this.var44_filter.Current));
+					this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_3.seq974_seq_(this.closure.var45_create_attribute_qname, this.closure.var5_create_qname, this.var44_filter.Current));
 					this.pos++;
 					return true;
 				case 104:
 					this.state = 106;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var44_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var44_filter);
 					this.var44_filter = null;
 					break;
 				case 106:
 					this.state = 108;
-					if (!Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 					{
 						this.state = 111;
 						break;
@@ -538,17 +538,17 @@ private partial class seq922_join: System.Collections.IEnumerable {
 						this.state = 109;
 						break;
 					}
-					this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_3.seq977_seq_(this.closure.var47_create_attribute_qname, this.closure.var5_create_qname, this.var46_filter.Current));
+					this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_3.seq977_seq_(this.closure.var47_create_attribute_qname, this.closure.var5_create_qname, this.var46_filter.Current));
 					this.pos++;
 					return true;
 				case 109:
 					this.state = 111;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var46_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var46_filter);
 					this.var46_filter = null;
 					break;
 				case 111:
 					this.state = 113;
-					if (!Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 					{
 						this.state = 116;
 						break;
@@ -561,17 +561,17 @@ private partial class seq922_join: System.Collections.IEnumerable {
 						this.state = 114;
 						break;
 					}
-					this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_3.seq980_seq_(this.closure.var49_create_attribute_qname, this.closure.var5_create_qname, this.var48_filter.Current));
+					this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_3.seq980_seq_(this.closure.var49_create_attribute_qname, this.closure.var5_create_qname, this.var48_filter.Current));
 					this.pos++;
 					return true;
 				case 114:
 					this.state = 116;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var48_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var48_filter);
 					this.var48_filter = null;
 					break;
 				case 116:
 					this.state = 118;
-					if (!Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 					{
 						this.state = 121;
 						break;
@@ -584,17 +584,17 @@ private partial class seq922_join: System.Collections.IEnumerable {
 						this.state = 119;
 						break;
 					}
-					this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_3.seq983_seq_(this.closure.var51_create_attribute_qname, this.closure.var5_create_qname, this.var50_filter.Current));
+					this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_3.seq983_seq_(this.closure.var51_create_attribute_qname, this.closure.var5_create_qname, this.var50_filter.Current));
 					this.pos++;
 					return true;
 				case 119:
 					this.state = 121;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var50_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var50_filter);
 					this.var50_filter = null;
 					break;
 				case 121:
 					this.state = 123;
-					if (!Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 					{
 						this.state = 126;
 						break;
@@ -607,17 +607,17 @@ private partial class seq922_join: System.Collections.IEnumerable {
 						this.state = 124;
 						break;
 					}
-					this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_3.seq985_seq_(this.closure.var53_create_attribute_qname, this.closure.var5_create_qname, this.var52_filter.Current));
+					this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_3.seq985_seq_(this.closure.var53_create_attribute_qname, this.closure.var5_create_qname, this.var52_filter.Current));
 					this.pos++;
 					return true;
 				case 124:
 					this.state = 126;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var52_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var52_filter);
 					this.var52_filter = null;
 					break;
 				case 126:
 					this.state = 128;
-					if (!Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 					{
 						this.state = 131;
 						break;
@@ -630,17 +630,17 @@ private partial class seq922_join: System.Collections.IEnumerable {
 						this.state = 129;
 						break;
 					}
-					this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_3.seq987_seq_(this.closure.var55_create_attribute_qname, this.closure.var5_create_qname, this.var54_filter.Current));
+					this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_3.seq987_seq_(this.closure.var55_create_attribute_qname, this.closure.var5_create_qname, this.var54_filter.Current));
 					this.pos++;
 					return true;
 				case 129:
 					this.state = 131;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var54_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var54_filter);
 					this.var54_filter = null;
 					break;
 				case 131:
 					this.state = 133;
-					if (!Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 					{
 						this.state = 136;
 						break;
@@ -653,17 +653,17 @@ private partial class seq922_join: System.Collections.IEnumerable {
 						this.state = 134;
 						break;
 					}
-					this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_3.seq990_seq_(this.closure.var57_create_attribute_qname, this.closure.var5_create_qname, this.var56_filter.Current));
+					this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_3.seq990_seq_(this.closure.var57_create_attribute_qname, this.closure.var5_create_qname, this.var56_filter.Current));
 					this.pos++;
 					return true;
 				case 134:
 					this.state = 136;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var56_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var56_filter);
 					this.var56_filter = null;
 					break;
 				case 136:
 					this.state = 138;
-					if (!Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 					{
 						this.state = 141;
 						break;
@@ -676,17 +676,17 @@ private partial class seq922_join: System.Collections.IEnumerable {
 						this.state = 139;
 						break;
 					}
-					this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_3.seq993_seq_(this.closure.var59_create_attribute_qname, this.closure.var5_create_qname, this.var58_filter.Current));
+					this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_3.seq993_seq_(this.closure.var59_create_attribute_qname, this.closure.var5_create_qname, this.var58_filter.Current));
 					this.pos++;
 					return true;
 				case 139:
 					this.state = 141;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var58_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var58_filter);
 					this.var58_filter = null;
 					break;
 				case 141:
 					this.state = 143;
-					if (!Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 					{
 						this.state = 146;
 						break;
@@ -699,17 +699,17 @@ private partial class seq922_join: System.Collections.IEnumerable {
 						this.state = 144;
 						break;
 					}
-					this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_3.seq996_seq_(this.closure.var61_create_attribute_qname, this.closure.var5_create_qname, this.var60_filter.Current));
+					this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_3.seq996_seq_(this.closure.var61_create_attribute_qname, this.closure.var5_create_qname, this.var60_filter.Current));
 					this.pos++;
 					return true;
 				case 144:
 					this.state = 146;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var60_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var60_filter);
 					this.var60_filter = null;
 					break;
 				case 146:
 					this.state = 148;
-					if (!Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 					{
 						this.state = 151;
 						break;
@@ -722,17 +722,17 @@ private partial class seq922_join: System.Collections.IEnumerable {
 						this.state = 149;
 						break;
 					}
-					this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_3.seq998_seq_(this.closure.var63_create_attribute_qname, this.closure.var5_create_qname, this.var62_filter.Current));
+					this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_3.seq998_seq_(this.closure.var63_create_attribute_qname, this.closure.var5_create_qname, this.var62_filter.Current));
 					this.pos++;
 					return true;
 				case 149:
 					this.state = 151;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var62_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var62_filter);
 					this.var62_filter = null;
 					break;
 				case 151:
 					this.state = 153;
-					if (!Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 					{
 						this.state = 156;
 						break;
@@ -745,17 +745,17 @@ private partial class seq922_join: System.Collections.IEnumerable {
 						this.state = 154;
 						break;
 					}
-					this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_3.seq1000_seq_(this.closure.var65_create_attribute_qname, this.closure.var5_create_qname, this.var64_filter.Current));
+					this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_3.seq1000_seq_(this.closure.var65_create_attribute_qname, this.closure.var5_create_qname, this.var64_filter.Current));
 					this.pos++;
 					return true;
 				case 154:
 					this.state = 156;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var64_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var64_filter);
 					this.var64_filter = null;
 					break;
 				case 156:
 					this.state = 158;
-					if (!Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 					{
 						this.state = 161;
 						break;
@@ -768,17 +768,17 @@ private partial class seq922_join: System.Collections.IEnumerable {
 						this.state = 159;
 						break;
 					}
-					this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_3.seq1003_seq_(this.closure.var67_create_attribute_qname, this.closure.var5_create_qname, this.var66_filter.Current));
+					this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_3.seq1003_seq_(this.closure.var67_create_attribute_qname, this.closure.var5_create_qname, this.var66_filter.Current));
 					this.pos++;
 					return true;
 				case 159:
 					this.state = 161;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var66_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var66_filter);
 					this.var66_filter = null;
 					break;
 				case 161:
 					this.state = 163;
-					if (!Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 					{
 						this.state = 166;
 						break;
@@ -791,17 +791,17 @@ private partial class seq922_join: System.Collections.IEnumerable {
 						this.state = 164;
 						break;
 					}
-					this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_3.seq1006_seq_(this.closure.var69_create_attribute_qname, this.closure.var5_create_qname, this.var68_filter.Current));
+					this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_3.seq1006_seq_(this.closure.var69_create_attribute_qname, this.closure.var5_create_qname, this.var68_filter.Current));
 					this.pos++;
 					return true;
 				case 164:
 					this.state = 166;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var68_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var68_filter);
 					this.var68_filter = null;
 					break;
 				case 166:
 					this.state = 168;
-					if (!Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 					{
 						this.state = 171;
 						break;
@@ -814,17 +814,17 @@ private partial class seq922_join: System.Collections.IEnumerable {
 						this.state = 169;
 						break;
 					}
-					this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_3.seq1008_seq_(this.closure.var71_create_attribute_qname, this.closure.var5_create_qname, this.var70_filter.Current));
+					this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_3.seq1008_seq_(this.closure.var71_create_attribute_qname, this.closure.var5_create_qname, this.var70_filter.Current));
 					this.pos++;
 					return true;
 				case 169:
 					this.state = 171;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var70_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var70_filter);
 					this.var70_filter = null;
 					break;
 				case 171:
 					this.state = 173;
-					if (!Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 					{
 						this.state = 176;
 						break;
@@ -837,17 +837,17 @@ private partial class seq922_join: System.Collections.IEnumerable {
 						this.state = 174;
 						break;
 					}
-					this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_3.seq1010_seq_(this.closure.var73_create_attribute_qname, this.closure.var5_create_qname, this.var72_filter.Current));
+					this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_3.seq1010_seq_(this.closure.var73_create_attribute_qname, this.closure.var5_create_qname, this.var72_filter.Current));
 					this.pos++;
 					return true;
 				case 174:
 					this.state = 176;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var72_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var72_filter);
 					this.var72_filter = null;
 					break;
 				case 176:
 					this.state = 178;
-					if (!Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 					{
 						this.state = 181;
 						break;
@@ -860,17 +860,17 @@ private partial class seq922_join: System.Collections.IEnumerable {
 						this.state = 179;
 						break;
 					}
-					this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_3.seq1013_seq_(this.closure.var75_create_attribute_qname, this.closure.var5_create_qname, this.var74_filter.Current));
+					this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_3.seq1013_seq_(this.closure.var75_create_attribute_qname, this.closure.var5_create_qname, this.var74_filter.Current));
 					this.pos++;
 					return true;
 				case 179:
 					this.state = 181;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var74_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var74_filter);
 					this.var74_filter = null;
 					break;
 				case 181:
 					this.state = 183;
-					if (!Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 					{
 						this.state = 186;
 						break;
@@ -883,17 +883,17 @@ private partial class seq922_join: System.Collections.IEnumerable {
 						this.state = 184;
 						break;
 					}
-					this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_3.seq1016_seq_(this.closure.var77_create_attribute_qname, this.closure.var5_create_qname, this.var76_filter.Current));
+					this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_3.seq1016_seq_(this.closure.var77_create_attribute_qname, this.closure.var5_create_qname, this.var76_filter.Current));
 					this.pos++;
 					return true;
 				case 184:
 					this.state = 186;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var76_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var76_filter);
 					this.var76_filter = null;
 					break;
 				case 186:
 					this.state = 188;
-					if (!Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 					{
 						this.state = 191;
 						break;
@@ -906,17 +906,17 @@ private partial class seq922_join: System.Collections.IEnumerable {
 						this.state = 189;
 						break;
 					}
-					this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_3.seq1018_seq_(this.closure.var79_create_attribute_qname, this.closure.var5_create_qname, this.var78_filter.Current));
+					this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_3.seq1018_seq_(this.closure.var79_create_attribute_qname, this.closure.var5_create_qname, this.var78_filter.Current));
 					this.pos++;
 					return true;
 				case 189:
 					this.state = 191;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var78_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var78_filter);
 					this.var78_filter = null;
 					break;
 				case 191:
 					this.state = 193;
-					if (!Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 					{
 						this.state = 196;
 						break;
@@ -929,17 +929,17 @@ private partial class seq922_join: System.Collections.IEnumerable {
 						this.state = 194;
 						break;
 					}
-					this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_3.seq1021_seq_(this.closure.var81_create_attribute_qname, this.closure.var5_create_qname, this.var80_filter.Current));
+					this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_3.seq1021_seq_(this.closure.var81_create_attribute_qname, this.closure.var5_create_qname, this.var80_filter.Current));
 					this.pos++;
 					return true;
 				case 194:
 					this.state = 196;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var80_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var80_filter);
 					this.var80_filter = null;
 					break;
 				case 196:
 					this.state = 198;
-					if (!Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 					{
 						this.state = 201;
 						break;
@@ -952,17 +952,17 @@ private partial class seq922_join: System.Collections.IEnumerable {
 						this.state = 199;
 						break;
 					}
-					this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_3.seq1024_seq_(this.closure.var83_create_attribute_qname, this.closure.var5_create_qname, this.var82_filter.Current));
+					this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_3.seq1024_seq_(this.closure.var83_create_attribute_qname, this.closure.var5_create_qname, this.var82_filter.Current));
 					this.pos++;
 					return true;
 				case 199:
 					this.state = 201;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var82_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var82_filter);
 					this.var82_filter = null;
 					break;
 				case 201:
 					this.state = 203;
-					if (!Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 					{
 						this.state = 206;
 						break;
@@ -975,17 +975,17 @@ private partial class seq922_join: System.Collections.IEnumerable {
 						this.state = 204;
 						break;
 					}
-					this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_3.seq1027_seq_(this.closure.var85_create_attribute_qname, this.closure.var5_create_qname, this.var84_filter.Current));
+					this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_3.seq1027_seq_(this.closure.var85_create_attribute_qname, this.closure.var5_create_qname, this.var84_filter.Current));
 					this.pos++;
 					return true;
 				case 204:
 					this.state = 206;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var84_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var84_filter);
 					this.var84_filter = null;
 					break;
 				case 206:
 					this.state = 208;
-					if (!Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 					{
 						this.state = 211;
 						break;
@@ -998,17 +998,17 @@ private partial class seq922_join: System.Collections.IEnumerable {
 						this.state = 209;
 						break;
 					}
-					this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_3.seq1030_seq_(this.closure.var87_create_attribute_qname, this.closure.var5_create_qname, this.var86_filter.Current));
+					this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_3.seq1030_seq_(this.closure.var87_create_attribute_qname, this.closure.var5_create_qname, this.var86_filter.Current));
 					this.pos++;
 					return true;
 				case 209:
 					this.state = 211;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var86_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var86_filter);
 					this.var86_filter = null;
 					break;
 				case 211:
 					this.state = 213;
-					if (!Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 					{
 						this.state = 216;
 						break;
@@ -1021,17 +1021,17 @@ private partial class seq922_join: System.Collections.IEnumerable {
 						this.state = 214;
 						break;
 					}
-					this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_3.seq1033_seq_(this.closure.var89_create_attribute_qname, this.closure.var5_create_qname, this.var88_filter.Current));
+					this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_3.seq1033_seq_(this.closure.var89_create_attribute_qname, this.closure.var5_create_qname, this.var88_filter.Current));
 					this.pos++;
 					return true;
 				case 214:
 					this.state = 216;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var88_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var88_filter);
 					this.var88_filter = null;
 					break;
 				case 216:
 					this.state = 218;
-					if (!Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 					{
 						this.state = 221;
 						break;
@@ -1044,17 +1044,17 @@ private partial class seq922_join: System.Collections.IEnumerable {
 						this.state = 219;
 						break;
 					}
-					this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_3.seq1036_seq_(this.closure.var91_create_attribute_qname, this.closure.var5_create_qname, this.var90_filter.Current));
+					this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_3.seq1036_seq_(this.closure.var91_create_attribute_qname, this.closure.var5_create_qname, this.var90_filter.Current));
 					this.pos++;
 					return true;
 				case 219:
 					this.state = 221;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var90_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var90_filter);
 					this.var90_filter = null;
 					break;
 				case 221:
 					this.state = 223;
-					if (!Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 					{
 						this.state = 226;
 						break;
@@ -1067,17 +1067,17 @@ private partial class seq922_join: System.Collections.IEnumerable {
 						this.state = 224;
 						break;
 					}
-					this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_3.seq1039_seq_(this.closure.var93_create_attribute_qname, this.closure.var5_create_qname, this.var92_filter.Current));
+					this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_3.seq1039_seq_(this.closure.var93_create_attribute_qname, this.closure.var5_create_qname, this.var92_filter.Current));
 					this.pos++;
 					return true;
 				case 224:
 					this.state = 226;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var92_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var92_filter);
 					this.var92_filter = null;
 					break;
 				case 226:
 					this.state = 228;
-					if (!Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 					{
 						this.state = 231;
 						break;
@@ -1090,19 +1090,19 @@ private partial class seq922_join: System.Collections.IEnumerable {
 						this.state = 229;
 						break;
 					}
-					this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_3.seq1042_seq_(this.closure.var95_create_attribute_qname, this.closure.var5_create_qname, this.var94_filter.Current));
+					this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_3.seq1042_seq_(this.closure.var95_create_attribute_qname, this.closure.var5_create_qname, this.var94_filter.Current));
 					this.pos++;
 					return true;
 				case 229:
 					this.state = 231;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var94_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var94_filter);
 					this.var94_filter = null;
 					break;
 				// Entry of the last stage. There is no next stage to skip to, so an empty input
 				// ends the sequence here at once with state 0.
 				case 231:
 					this.state = 233;
-					if (!Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 					{
 						this.state = 0;
 						return false;
@@ -1115,14 +1115,14 @@ private partial class seq922_join: System.Collections.IEnumerable {
 						this.state = 234;
 						break;
 					}
-					this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_3.seq1045_seq_(this.closure.var97_create_attribute_qname, this.closure.var5_create_qname, this.var96_filter.Current));
+					this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_3.seq1045_seq_(this.closure.var97_create_attribute_qname, this.closure.var5_create_qname, this.var96_filter.Current));
 					this.pos++;
 					return true;
 				// The sequence ends after the last filter is released. State 0 stops the while
 				// loop on any further call.
 				case 234:
 					this.state = 0;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var96_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var96_filter);
 					this.var96_filter = null;
 					return false;
 				}

@@ -2,7 +2,7 @@ namespace XmlToDataSet {
 	///<summary>
 	/// Represents a class that is part of the transformation defined by the mapping "MappingMapToExcel_file_3".
 	///</summary>
-	public partial class MappingMapToExcel_file_3 : global::Dalnezo.TraceProvider {
+	public partial class MappingMapToExcel_file_3 : global::Altova.TraceProvider {
 		///<summary>
 		///Represents the filter with an XML Schema path of 
 		///<root xmlns:ns0="http://incometaxindiaefiling.gov.in/ITR3" xmlns:ns1="http://incometaxindiaefiling.gov.in/master"><ns0:ITR><ns0:ITR3></ns0:ITR3></ns0:ITR></root>
@@ -15,7 +15,7 @@ namespace XmlToDataSet {
 			public System.Collections.IEnumerator GetEnumerator() {
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos;
 				private global::XmlToDataSet.MappingMapToExcel_file_3.seq995_filter closure;
@@ -59,7 +59,7 @@ namespace XmlToDataSet {
 							// Only the first node of the input sequence is searched, so ITR3
 							// elements under any later input node are never visited. Both the
 							// element name and its namespace must match.
-							this.var2_filter_elements_qname = global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName(@"ITR3", @"http://incometaxindiaefiling.gov.in/ITR3"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
+							this.var2_filter_elements_qname = global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName(@"ITR3", @"http://incometaxindiaefiling.gov.in/ITR3"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
 							break;
 						case 2:
 							if (!this.var2_filter_elements_qname.MoveNext()) {
@@ -70,7 +70,7 @@ namespace XmlToDataSet {
 							// one LTCG child. Any other ScheduleCYLA elements in the same record
 							// are not examined. Records that fail are skipped silently, so an
 							// input with none of them yields an empty sequence.
-							if (global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName(@"LTCG", @"http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName(@"ScheduleCYLA", @"http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)this.var2_filter_elements_qname.Current))))) {
+							if (global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName(@"LTCG", @"http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName(@"ScheduleCYLA", @"http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)this.var2_filter_elements_qname.Current))))) {
 								this.current = this.var2_filter_elements_qname.Current;
 								// pos counts the records returned so far, so it equals 1 after the
 								// first kept record.
@@ -83,7 +83,7 @@ namespace XmlToDataSet {
 						// release it twice.
 						case 3:
 							this.state = 0;
-							global::Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
+							global::Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
 							this.var2_filter_elements_qname = null;
 							return false;
 						}
@@ -96,7 +96,7 @@ namespace XmlToDataSet {
 				/// only the first record still releases the ITR3 enumerator.
 				/// </summary>
 				public void Dispose() {
-					global::Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
+					global::Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
 					this.var2_filter_elements_qname = null;
 				}
 			}
@@ -106,15 +106,15 @@ namespace XmlToDataSet {
 		///<root xmlns:ns0="http://incometaxindiaefiling.gov.in/ITR3" xmlns:ns1="http://incometaxindiaefiling.gov.in/master"><ns0:ITR><ns0:ITR3></ns0:ITR3></ns0:ITR></root>
 		///</summary>
 		private class seq996_seq_ : global::System.Collections.IEnumerable {
-			private global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private global::Dalnezo.Types.QName var2_create_qname;
-			private global::Dalnezo.Mapforce.IMFNode var3_current;
+			private global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private global::Altova.Types.QName var2_create_qname;
+			private global::Altova.Mapforce.IMFNode var3_current;
 			/// <summary>
 			/// The first argument is passed through unchanged as the first item. The QName is only
 			/// used to name the "n" attribute, and the node is the ITR3 record that the amount is
 			/// read from.
 			/// </summary>
-			public seq996_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Types.QName var2_create_qname, global::Dalnezo.Mapforce.IMFNode var3_current) {
+			public seq996_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Types.QName var2_create_qname, global::Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
@@ -122,7 +122,7 @@ namespace XmlToDataSet {
 			public System.Collections.IEnumerator GetEnumerator() {
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos;
 				private global::XmlToDataSet.MappingMapToExcel_file_3.seq996_seq_ closure;
@@ -160,7 +160,7 @@ namespace XmlToDataSet {
 							this.state = 3;
 							// The literal "n" marks the value as numeric. A new attribute node is
 							// built on every walk.
-							this.current = global::Dalnezo.Functions.Core.CreateAttribute(this.closure.var2_create_qname, global::Dalnezo.Functions.Core.Box("n"));
+							this.current = global::Altova.Functions.Core.CreateAttribute(this.closure.var2_create_qname, global::Altova.Functions.Core.Box("n"));
 							++pos;
 							return true;
 						case 3:
@@ -172,7 +172,7 @@ namespace XmlToDataSet {
 							// comes out as "1500". Text that cannot be parsed as a decimal, or a
 							// value outside the ulong range, fails in the conversion helpers
 							// rather than producing a cell.
-							this.current = global::Dalnezo.CoreTypes.DoubleToString(global::Dalnezo.CoreTypes.DecimalToDouble(global::Dalnezo.CoreTypes.ULongToDecimal(global::Dalnezo.CoreTypes.DecimalToULong(global::Dalnezo.CoreTypes.DecimalToInteger(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName(@"OthSrcLossNoRaceHorseSetoff", @"http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName(@"IncCYLA", @"http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName(@"LTCG", @"http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName(@"ScheduleCYLA", @"http://incometaxindiaefiling.gov.in/master"), this.closure.var3_current)))))))))))))));
+							this.current = global::Altova.CoreTypes.DoubleToString(global::Altova.CoreTypes.DecimalToDouble(global::Altova.CoreTypes.ULongToDecimal(global::Altova.CoreTypes.DecimalToULong(global::Altova.CoreTypes.DecimalToInteger(global::Altova.CoreTypes.ParseDecimal(global::Altova.CoreTypes.NodeToString((global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName(@"OthSrcLossNoRaceHorseSetoff", @"http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName(@"IncCYLA", @"http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName(@"LTCG", @"http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName(@"ScheduleCYLA", @"http://incometaxindiaefiling.gov.in/master"), this.closure.var3_current)))))))))))))));
 							++pos;
 							return true;
 						}
@@ -199,7 +199,7 @@ namespace XmlToDataSet {
 			public System.Collections.IEnumerator GetEnumerator() {
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos;
 				private global::XmlToDataSet.MappingMapToExcel_file_3.seq997_filter closure;
@@ -236,7 +236,7 @@ namespace XmlToDataSet {
 							this.state = 2;
 							// Only the first node of the input sequence is searched for ITR3
 							// children.
-							this.var2_filter_elements_qname = global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName(@"ITR3", @"http://incometaxindiaefiling.gov.in/ITR3"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
+							this.var2_filter_elements_qname = global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName(@"ITR3", @"http://incometaxindiaefiling.gov.in/ITR3"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
 							break;
 						case 2:
 							if (!this.var2_filter_elements_qname.MoveNext()) {
@@ -245,7 +245,7 @@ namespace XmlToDataSet {
 							}
 							// The test is an existence check only. An LTCG element that is present
 							// but empty still lets the record through.
-							if (global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName(@"LTCG", @"http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName(@"ScheduleCYLA", @"http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)this.var2_filter_elements_qname.Current))))) {
+							if (global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName(@"LTCG", @"http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName(@"ScheduleCYLA", @"http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)this.var2_filter_elements_qname.Current))))) {
 								this.current = this.var2_filter_elements_qname.Current;
 								++pos;
 								return true;
@@ -254,7 +254,7 @@ namespace XmlToDataSet {
 						case 3:
 							this.state = 0;
 							// Released here, and nulled, so that a later Dispose does nothing.
-							global::Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
+							global::Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
 							this.var2_filter_elements_qname = null;
 							return false;
 						}
@@ -263,7 +263,7 @@ namespace XmlToDataSet {
 				}
 	
 				public void Dispose() {
-					global::Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
+					global::Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
 					this.var2_filter_elements_qname = null;
 				}
 			}
@@ -273,10 +273,10 @@ namespace XmlToDataSet {
 		///<root xmlns:ns0="http://incometaxindiaefiling.gov.in/ITR3" xmlns:ns1="http://incometaxindiaefiling.gov.in/master"><ns0:ITR><ns0:ITR3></ns0:ITR3></ns0:ITR></root>
 		///</summary>
 		private class seq998_seq_ : global::System.Collections.IEnumerable {
-			private global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private global::Dalnezo.Types.QName var2_create_qname;
-			private global::Dalnezo.Mapforce.IMFNode var3_current;
-			public seq998_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Types.QName var2_create_qname, global::Dalnezo.Mapforce.IMFNode var3_current) {
+			private global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private global::Altova.Types.QName var2_create_qname;
+			private global::Altova.Mapforce.IMFNode var3_current;
+			public seq998_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Types.QName var2_create_qname, global::Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
@@ -284,7 +284,7 @@ namespace XmlToDataSet {
 			public System.Collections.IEnumerator GetEnumerator() {
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos;
 				private global::XmlToDataSet.MappingMapToExcel_file_3.seq998_seq_ closure;
@@ -316,7 +316,7 @@ namespace XmlToDataSet {
 							return true;
 						case 2:
 							this.state = 3;
-							this.current = global::Dalnezo.Functions.Core.CreateAttribute(this.closure.var2_create_qname, global::Dalnezo.Functions.Core.Box("n"));
+							this.current = global::Altova.Functions.Core.CreateAttribute(this.closure.var2_create_qname, global::Altova.Functions.Core.Box("n"));
 							++pos;
 							return true;
 						case 3:
@@ -325,7 +325,7 @@ namespace XmlToDataSet {
 							// IncOfCurYrAfterSetOff, taking the first match at each step. The
 							// conversion chain is the same as for the other amounts, so "2000" is
 							// written as "2000".
-							this.current = global::Dalnezo.CoreTypes.DoubleToString(global::Dalnezo.CoreTypes.DecimalToDouble(global::Dalnezo.CoreTypes.ULongToDecimal(global::Dalnezo.CoreTypes.DecimalToULong(global::Dalnezo.CoreTypes.DecimalToInteger(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName(@"IncOfCurYrAfterSetOff", @"http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName(@"IncCYLA", @"http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName(@"LTCG", @"http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName(@"ScheduleCYLA", @"http://incometaxindiaefiling.gov.in/master"), this.closure.var3_current)))))))))))))));
+							this.current = global::Altova.CoreTypes.DoubleToString(global::Altova.CoreTypes.DecimalToDouble(global::Altova.CoreTypes.ULongToDecimal(global::Altova.CoreTypes.DecimalToULong(global::Altova.CoreTypes.DecimalToInteger(global::Altova.CoreTypes.ParseDecimal(global::Altova.CoreTypes.NodeToString((global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName(@"IncOfCurYrAfterSetOff", @"http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName(@"IncCYLA", @"http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName(@"LTCG", @"http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName(@"ScheduleCYLA", @"http://incometaxindiaefiling.gov.in/master"), this.closure.var3_current)))))))))))))));
 							++pos;
 							return true;
 						}
@@ -349,7 +349,7 @@ namespace XmlToDataSet {
 			public System.Collections.IEnumerator GetEnumerator() {
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos;
 				private global::XmlToDataSet.MappingMapToExcel_file_3.seq999_filter closure;
@@ -384,7 +384,7 @@ namespace XmlToDataSet {
 						switch (this.state) {
 						case 1:
 							this.state = 2;
-							this.var2_filter_elements_qname = global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName(@"ITR3", @"http://incometaxindiaefiling.gov.in/ITR3"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
+							this.var2_filter_elements_qname = global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName(@"ITR3", @"http://incometaxindiaefiling.gov.in/ITR3"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
 							break;
 						case 2:
 							if (!this.var2_filter_elements_qname.MoveNext()) {
@@ -393,7 +393,7 @@ namespace XmlToDataSet {
 							}
 							// Only presence is checked. The amount itself is read later by the
 							// matching cell sequence.
-							if (global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName(@"OthSrcExclRaceHorse", @"http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName(@"ScheduleCYLA", @"http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)this.var2_filter_elements_qname.Current))))) {
+							if (global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName(@"OthSrcExclRaceHorse", @"http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName(@"ScheduleCYLA", @"http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)this.var2_filter_elements_qname.Current))))) {
 								this.current = this.var2_filter_elements_qname.Current;
 								++pos;
 								return true;
@@ -401,7 +401,7 @@ namespace XmlToDataSet {
 							break;
 						case 3:
 							this.state = 0;
-							global::Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
+							global::Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
 							this.var2_filter_elements_qname = null;
 							return false;
 						}
@@ -410,7 +410,7 @@ namespace XmlToDataSet {
 				}
 	
 				public void Dispose() {
-					global::Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
+					global::Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
 					this.var2_filter_elements_qname = null;
 				}
 			}
@@ -420,10 +420,10 @@ namespace XmlToDataSet {
 		///<root xmlns:ns0="http://incometaxindiaefiling.gov.in/ITR3" xmlns:ns1="http://incometaxindiaefiling.gov.in/master"><ns0:ITR><ns0:ITR3></ns0:ITR3></ns0:ITR></root>
 		///</summary>
 		private class seq1000_seq_ : global::System.Collections.IEnumerable {
-			private global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private global::Dalnezo.Types.QName var2_create_qname;
-			private global::Dalnezo.Mapforce.IMFNode var3_current;
-			public seq1000_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Types.QName var2_create_qname, global::Dalnezo.Mapforce.IMFNode var3_current) {
+			private global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private global::Altova.Types.QName var2_create_qname;
+			private global::Altova.Mapforce.IMFNode var3_current;
+			public seq1000_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Types.QName var2_create_qname, global::Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
@@ -431,7 +431,7 @@ namespace XmlToDataSet {
 			public System.Collections.IEnumerator GetEnumerator() {
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos;
 				private global::XmlToDataSet.MappingMapToExcel_file_3.seq1000_seq_ closure;
@@ -463,7 +463,7 @@ namespace XmlToDataSet {
 							return true;
 						case 2:
 							this.state = 3;
-							this.current = global::Dalnezo.Functions.Core.CreateAttribute(this.closure.var2_create_qname, global::Dalnezo.Functions.Core.Box("n"));
+							this.current = global::Altova.Functions.Core.CreateAttribute(this.closure.var2_create_qname, global::Altova.Functions.Core.Box("n"));
 							++pos;
 							return true;
 						case 3:
@@ -471,7 +471,7 @@ namespace XmlToDataSet {
 							// The first IncOfCurYrUnderThatHead under ScheduleCYLA, then
 							// OthSrcExclRaceHorse, then IncCYLA is converted to whole-number text.
 							// For example, "750" is written as "750".
-							this.current = global::Dalnezo.CoreTypes.DoubleToString(global::Dalnezo.CoreTypes.DecimalToDouble(global::Dalnezo.CoreTypes.ULongToDecimal(global::Dalnezo.CoreTypes.DecimalToULong(global::Dalnezo.CoreTypes.DecimalToInteger(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName(@"IncOfCurYrUnderThatHead", @"http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName(@"IncCYLA", @"http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName(@"OthSrcExclRaceHorse", @"http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName(@"ScheduleCYLA", @"http://incometaxindiaefiling.gov.in/master"), this.closure.var3_current)))))))))))))));
+							this.current = global::Altova.CoreTypes.DoubleToString(global::Altova.CoreTypes.DecimalToDouble(global::Altova.CoreTypes.ULongToDecimal(global::Altova.CoreTypes.DecimalToULong(global::Altova.CoreTypes.DecimalToInteger(global::Altova.CoreTypes.ParseDecimal(global::Altova.CoreTypes.NodeToString((global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName(@"IncOfCurYrUnderThatHead", @"http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName(@"IncCYLA", @"http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName(@"OthSrcExclRaceHorse", @"http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName(@"ScheduleCYLA", @"http://incometaxindiaefiling.gov.in/master"), this.closure.var3_current)))))))))))))));
 							++pos;
 							return true;
 						}
@@ -495,7 +495,7 @@ namespace XmlToDataSet {
 			public System.Collections.IEnumerator GetEnumerator() {
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos;
 				private global::XmlToDataSet.MappingMapToExcel_file_3.seq1001_filter closure;
@@ -543,7 +543,7 @@ namespace XmlToDataSet {
 							// IncCYLA, then HPlossCurYrSetoff, taking the first match at each
 							// level. Records that passed the inner stage but lack this element are
 							// skipped.
-							if (global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName(@"HPlossCurYrSetoff", @"http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName(@"IncCYLA", @"http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName(@"OthSrcExclRaceHorse", @"http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName(@"ScheduleCYLA", @"http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)this.var2_filter.Current))))))))) {
+							if (global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName(@"HPlossCurYrSetoff", @"http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName(@"IncCYLA", @"http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName(@"OthSrcExclRaceHorse", @"http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName(@"ScheduleCYLA", @"http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)this.var2_filter.Current))))))))) {
 								this.current = this.var2_filter.Current;
 								++pos;
 								return true;
@@ -553,7 +553,7 @@ namespace XmlToDataSet {
 							this.state = 0;
 							// This disposes the inner filter's enumerator, which in turn releases
 							// its own ITR3 enumerator when it is disposed.
-							global::Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter);
+							global::Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter);
 							this.var2_filter = null;
 							return false;
 						}
@@ -562,7 +562,7 @@ namespace XmlToDataSet {
 				}
 	
 				public void Dispose() {
-					global::Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter);
+					global::Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter);
 					this.var2_filter = null;
 				}
 			}
@@ -579,7 +579,7 @@ namespace XmlToDataSet {
 			public System.Collections.IEnumerator GetEnumerator() {
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos;
 				private global::XmlToDataSet.MappingMapToExcel_file_3.seq1002_filter closure;
@@ -616,14 +616,14 @@ namespace XmlToDataSet {
 							this.state = 2;
 							// As in the other filters, only ITR3 children of the first input node
 							// are considered.
-							this.var2_filter_elements_qname = global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName(@"ITR3", @"http://incometaxindiaefiling.gov.in/ITR3"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
+							this.var2_filter_elements_qname = global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName(@"ITR3", @"http://incometaxindiaefiling.gov.in/ITR3"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
 							break;
 						case 2:
 							if (!this.var2_filter_elements_qname.MoveNext()) {
 								this.state = 3;
 								break;
 							}
-							if (global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName(@"OthSrcExclRaceHorse", @"http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName(@"ScheduleCYLA", @"http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)this.var2_filter_elements_qname.Current))))) {
+							if (global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName(@"OthSrcExclRaceHorse", @"http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName(@"ScheduleCYLA", @"http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)this.var2_filter_elements_qname.Current))))) {
 								this.current = this.var2_filter_elements_qname.Current;
 								++pos;
 								return true;
@@ -631,7 +631,7 @@ namespace XmlToDataSet {
 							break;
 						case 3:
 							this.state = 0;
-							global::Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
+							global::Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
 							this.var2_filter_elements_qname = null;
 							return false;
 						}
@@ -640,7 +640,7 @@ namespace XmlToDataSet {
 				}
 	
 				public void Dispose() {
-					global::Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
+					global::Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
 					this.var2_filter_elements_qname = null;
 				}
 			}
@@ -650,10 +650,10 @@ namespace XmlToDataSet {
 		///<root xmlns:ns0="http://incometaxindiaefiling.gov.in/ITR3" xmlns:ns1="http://incometaxindiaefiling.gov.in/master"><ns0:ITR><ns0:ITR3></ns0:ITR3></ns0:ITR></root>
 		///</summary>
 		private class seq1003_seq_ : global::System.Collections.IEnumerable {
-			private global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private global::Dalnezo.Types.QName var2_create_qname;
-			private global::Dalnezo.Mapforce.IMFNode var3_current;
-			public seq1003_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Types.QName var2_create_qname, global::Dalnezo.Mapforce.IMFNode var3_current) {
+			private global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private global::Altova.Types.QName var2_create_qname;
+			private global::Altova.Mapforce.IMFNode var3_current;
+			public seq1003_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Types.QName var2_create_qname, global::Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
@@ -661,7 +661,7 @@ namespace XmlToDataSet {
 			public System.Collections.IEnumerator GetEnumerator() {
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos;
 				private global::XmlToDataSet.MappingMapToExcel_file_3.seq1003_seq_ closure;
@@ -693,14 +693,14 @@ namespace XmlToDataSet {
 							return true;
 						case 2:
 							this.state = 3;
-							this.current = global::Dalnezo.Functions.Core.CreateAttribute(this.closure.var2_create_qname, global::Dalnezo.Functions.Core.Box("n"));
+							this.current = global::Altova.Functions.Core.CreateAttribute(this.closure.var2_create_qname, global::Altova.Functions.Core.Box("n"));
 							++pos;
 							return true;
 						case 3:
 							this.state = 0;
 							// HPlossCurYrSetoff text is converted the same way as the other
 							// amounts. For example, "300" is written as "300".
-							this.current = global::Dalnezo.CoreTypes.DoubleToString(global::Dalnezo.CoreTypes.DecimalToDouble(global::Dalnezo.CoreTypes.ULongToDecimal(global::Dalnezo.CoreTypes.DecimalToULong(global::Dalnezo.CoreTypes.DecimalToInteger(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName(@"HPlossCurYrSetoff", @"http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName(@"IncCYLA", @"http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName(@"OthSrcExclRaceHorse", @"http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName(@"ScheduleCYLA", @"http://incometaxindiaefiling.gov.in/master"), this.closure.var3_current)))))))))))))));
+							this.current = global::Altova.CoreTypes.DoubleToString(global::Altova.CoreTypes.DecimalToDouble(global::Altova.CoreTypes.ULongToDecimal(global::Altova.CoreTypes.DecimalToULong(global::Altova.CoreTypes.DecimalToInteger(global::Altova.CoreTypes.ParseDecimal(global::Altova.CoreTypes.NodeToString((global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName(@"HPlossCurYrSetoff", @"http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName(@"IncCYLA", @"http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName(@"OthSrcExclRaceHorse", @"http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName(@"ScheduleCYLA", @"http://incometaxindiaefiling.gov.in/master"), this.closure.var3_current)))))))))))))));
 							++pos;
 							return true;
 						}
@@ -724,7 +724,7 @@ namespace XmlToDataSet {
 			public System.Collections.IEnumerator GetEnumerator() {
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos;
 				private global::XmlToDataSet.MappingMapToExcel_file_3.seq1004_filter closure;
@@ -770,7 +770,7 @@ namespace XmlToDataSet {
 							// Only presence of the first-level path is tested. Each level takes
 							// its first match, so a BusLossSetoff in a later OthSrcExclRaceHorse
 							// or IncCYLA is not seen.
-							if (global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName(@"BusLossSetoff", @"http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName(@"IncCYLA", @"http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName(@"OthSrcExclRaceHorse", @"http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName(@"ScheduleCYLA", @"http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)this.var2_filter.Current))))))))) {
+							if (global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName(@"BusLossSetoff", @"http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName(@"IncCYLA", @"http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName(@"OthSrcExclRaceHorse", @"http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName(@"ScheduleCYLA", @"http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)this.var2_filter.Current))))))))) {
 								this.current = this.var2_filter.Current;
 								++pos;
 								return true;
@@ -780,7 +780,7 @@ namespace XmlToDataSet {
 							this.state = 0;
 							// This releases the inner filter's enumerator and clears the
 							// reference, so a later Dispose is harmless.
-							global::Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter);
+							global::Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter);
 							this.var2_filter = null;
 							return false;
 						}
@@ -789,7 +789,7 @@ namespace XmlToDataSet {
 				}
 	
 				public void Dispose() {
-					global::Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter);
+					global::Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter);
 					this.var2_filter = null;
 				}
 			}
@@ -806,7 +806,7 @@ namespace XmlToDataSet {
 			public System.Collections.IEnumerator GetEnumerator() {
 				return new Enumerator(this);
 			}
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos;
 				private global::XmlToDataSet.MappingMapToExcel_file_3.seq1005_filter closure;

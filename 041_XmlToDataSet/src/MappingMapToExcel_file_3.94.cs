@@ -3,7 +3,7 @@ namespace XmlToDataSet
 	/// <summary>
 	/// MapToExcel mapping file
 	/// </summary>
-	public partial class MappingMapToExcel_file_3 : global::Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_3 : global::Altova.TraceProvider
 	{
 		/// <summary>
 		/// Yields three items in a fixed order: the attribute node passed in, a new attribute with
@@ -12,7 +12,7 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq1016_seq_ : global::System.Collections.IEnumerable
 		{
-			class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			{
 				private int state = 1;
 				private object current;
@@ -57,7 +57,7 @@ namespace XmlToDataSet
 								return true;				
 							case 2:
 								state = 3;
-								current = global::Dalnezo.Functions.Core.CreateAttribute( closure.var2_create_qname,global::Dalnezo.Functions.Core.Box("n"));
+								current = global::Altova.Functions.Core.CreateAttribute( closure.var2_create_qname,global::Altova.Functions.Core.Box("n"));
 								pos += 1;
 								return true;				
 							case 3:
@@ -67,7 +67,7 @@ namespace XmlToDataSet
 								// parsed as a decimal, cut to an integer, passed through ulong and
 								// double, and printed. For example, "1234.75" becomes 1234 and
 								// then "1234". Repeated elements after the first are ignored.
-								current = global::Dalnezo.CoreTypes.DoubleToString(global::Dalnezo.CoreTypes.DecimalToDouble(global::Dalnezo.CoreTypes.ULongToDecimal(global::Dalnezo.CoreTypes.DecimalToULong(global::Dalnezo.CoreTypes.DecimalToInteger(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("BusLossSetoff","http://incometaxindiaefiling.gov.in/master"),(global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("IncCYLA","http://incometaxindiaefiling.gov.in/master"),(global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("OthSrcRaceHorse","http://incometaxindiaefiling.gov.in/master"),(global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleCYLA","http://incometaxindiaefiling.gov.in/master"),closure.var3_current)))))))))))))));
+								current = global::Altova.CoreTypes.DoubleToString(global::Altova.CoreTypes.DecimalToDouble(global::Altova.CoreTypes.ULongToDecimal(global::Altova.CoreTypes.DecimalToULong(global::Altova.CoreTypes.DecimalToInteger(global::Altova.CoreTypes.ParseDecimal(global::Altova.CoreTypes.NodeToString((global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("BusLossSetoff","http://incometaxindiaefiling.gov.in/master"),(global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("IncCYLA","http://incometaxindiaefiling.gov.in/master"),(global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("OthSrcRaceHorse","http://incometaxindiaefiling.gov.in/master"),(global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleCYLA","http://incometaxindiaefiling.gov.in/master"),closure.var3_current)))))))))))))));
 								pos += 1;
 								return true;				
 						}
@@ -82,11 +82,11 @@ namespace XmlToDataSet
 				}
 			}
 
-			private global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private global::Dalnezo.Types.QName var2_create_qname;
-			private global::Dalnezo.Mapforce.IMFNode var3_current;
+			private global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private global::Altova.Types.QName var2_create_qname;
+			private global::Altova.Mapforce.IMFNode var3_current;
 			
-			public seq1016_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Types.QName var2_create_qname, global::Dalnezo.Mapforce.IMFNode var3_current)
+			public seq1016_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Types.QName var2_create_qname, global::Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -106,7 +106,7 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq1017_filter : global::System.Collections.IEnumerable
 		{
-			class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			{
 				private int state = 1;
 				private object current;
@@ -148,7 +148,7 @@ namespace XmlToDataSet
 							state = 2;
 							// Only the first node of the input sequence is searched for ITR3
 							// children. Any further input nodes are never looked at.
-							var2_filter_elements_qname = global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ITR3","http://incometaxindiaefiling.gov.in/ITR3"),(global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var2_filter_elements_qname = global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ITR3","http://incometaxindiaefiling.gov.in/ITR3"),(global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							break;
 							case 2:
 							// Skips ITR3 elements that fail the test. state is set back to 2 on
@@ -167,7 +167,7 @@ namespace XmlToDataSet
 								// A return is kept only if the first ScheduleCYLA under it has an
 								// OthSrcRaceHorse child. This is the same path seq1016_seq_ reads
 								// from, so every yielded node has at least that part of the path.
-								if (global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("OthSrcRaceHorse","http://incometaxindiaefiling.gov.in/master"),(global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleCYLA","http://incometaxindiaefiling.gov.in/master"),(global::Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))break;
+								if (global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("OthSrcRaceHorse","http://incometaxindiaefiling.gov.in/master"),(global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleCYLA","http://incometaxindiaefiling.gov.in/master"),(global::Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))break;
 							};
 							
 							// The inner loop ran out, so control goes to case 3 to dispose the
@@ -181,7 +181,7 @@ namespace XmlToDataSet
 							state = 0;
 							// Disposes and clears the source here when it runs out, so that a
 							// later Dispose call does not dispose it again through this field.
-							global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+							global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 							var2_filter_elements_qname = null;
 
 							return false;
@@ -195,7 +195,7 @@ namespace XmlToDataSet
 				{
 					// Covers callers that stop before the end of the sequence. If the sequence ran
 					// to completion, the field is already null.
-					global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 
 				}
@@ -219,7 +219,7 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq1018_seq_ : global::System.Collections.IEnumerable
 		{
-			class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			{
 				private int state = 1;
 				private object current;
@@ -260,7 +260,7 @@ namespace XmlToDataSet
 								return true;				
 							case 2:
 								state = 3;
-								current = global::Dalnezo.Functions.Core.CreateAttribute( closure.var2_create_qname,global::Dalnezo.Functions.Core.Box("n"));
+								current = global::Altova.Functions.Core.CreateAttribute( closure.var2_create_qname,global::Altova.Functions.Core.Box("n"));
 								pos += 1;
 								return true;				
 							case 3:
@@ -268,7 +268,7 @@ namespace XmlToDataSet
 								// Reads IncOfCurYrAfterSetOff, taking the first match at each
 								// level. The fraction is dropped before output, so "500.9" is
 								// written as "500".
-								current = global::Dalnezo.CoreTypes.DoubleToString(global::Dalnezo.CoreTypes.DecimalToDouble(global::Dalnezo.CoreTypes.ULongToDecimal(global::Dalnezo.CoreTypes.DecimalToULong(global::Dalnezo.CoreTypes.DecimalToInteger(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("IncOfCurYrAfterSetOff","http://incometaxindiaefiling.gov.in/master"),(global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("IncCYLA","http://incometaxindiaefiling.gov.in/master"),(global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("OthSrcRaceHorse","http://incometaxindiaefiling.gov.in/master"),(global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleCYLA","http://incometaxindiaefiling.gov.in/master"),closure.var3_current)))))))))))))));
+								current = global::Altova.CoreTypes.DoubleToString(global::Altova.CoreTypes.DecimalToDouble(global::Altova.CoreTypes.ULongToDecimal(global::Altova.CoreTypes.DecimalToULong(global::Altova.CoreTypes.DecimalToInteger(global::Altova.CoreTypes.ParseDecimal(global::Altova.CoreTypes.NodeToString((global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("IncOfCurYrAfterSetOff","http://incometaxindiaefiling.gov.in/master"),(global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("IncCYLA","http://incometaxindiaefiling.gov.in/master"),(global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("OthSrcRaceHorse","http://incometaxindiaefiling.gov.in/master"),(global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleCYLA","http://incometaxindiaefiling.gov.in/master"),closure.var3_current)))))))))))))));
 								pos += 1;
 								return true;				
 						}
@@ -283,11 +283,11 @@ namespace XmlToDataSet
 				}
 			}
 
-			private global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private global::Dalnezo.Types.QName var2_create_qname;
-			private global::Dalnezo.Mapforce.IMFNode var3_current;
+			private global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private global::Altova.Types.QName var2_create_qname;
+			private global::Altova.Mapforce.IMFNode var3_current;
 			
-			public seq1018_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Types.QName var2_create_qname, global::Dalnezo.Mapforce.IMFNode var3_current)
+			public seq1018_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Types.QName var2_create_qname, global::Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -307,7 +307,7 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq1019_filter : global::System.Collections.IEnumerable
 		{
-			class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			{
 				private int state = 1;
 				private object current;
@@ -363,7 +363,7 @@ namespace XmlToDataSet
 								// Only the first ScheduleCYLA and its first TotalCurYr are tested.
 								// A TotHPlossCurYr under a later TotalCurYr does not qualify the
 								// return.
-								if (global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("TotHPlossCurYr","http://incometaxindiaefiling.gov.in/master"),(global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("TotalCurYr","http://incometaxindiaefiling.gov.in/master"),(global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleCYLA","http://incometaxindiaefiling.gov.in/master"),(global::Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))break;
+								if (global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("TotHPlossCurYr","http://incometaxindiaefiling.gov.in/master"),(global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("TotalCurYr","http://incometaxindiaefiling.gov.in/master"),(global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleCYLA","http://incometaxindiaefiling.gov.in/master"),(global::Altova.Mapforce.IMFNode)var2_filter.Current)))))))break;
 							};
 							
 							if (state == 3) break;
@@ -373,7 +373,7 @@ namespace XmlToDataSet
 							return true;															
 							case 3:
 							state = 0;
-							global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+							global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 							var2_filter = null;
 							
 							return false;
@@ -385,7 +385,7 @@ namespace XmlToDataSet
 				
 				public void Dispose()
 				{
-					global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 					
 				}
@@ -410,7 +410,7 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq1020_filter : global::System.Collections.IEnumerable
 		{
-			class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			{
 				private int state = 1;
 				private object current;
@@ -448,7 +448,7 @@ namespace XmlToDataSet
 						{
 							case 1:
 							state = 2;
-							var2_filter_elements_qname = global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ITR3","http://incometaxindiaefiling.gov.in/ITR3"),(global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var2_filter_elements_qname = global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ITR3","http://incometaxindiaefiling.gov.in/ITR3"),(global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							break;
 							case 2:
 							while (true)
@@ -461,7 +461,7 @@ namespace XmlToDataSet
 									break;
 								}
 								
-								if (global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("TotalCurYr","http://incometaxindiaefiling.gov.in/master"),(global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleCYLA","http://incometaxindiaefiling.gov.in/master"),(global::Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))break;
+								if (global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("TotalCurYr","http://incometaxindiaefiling.gov.in/master"),(global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleCYLA","http://incometaxindiaefiling.gov.in/master"),(global::Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))break;
 							};
 							
 							if (state == 3) break;
@@ -471,7 +471,7 @@ namespace XmlToDataSet
 							return true;															
 							case 3:
 							state = 0;
-							global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+							global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 							var2_filter_elements_qname = null;
 
 							return false;
@@ -483,7 +483,7 @@ namespace XmlToDataSet
 				
 				public void Dispose()
 				{
-					global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 
 				}
@@ -507,7 +507,7 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq1021_seq_ : global::System.Collections.IEnumerable
 		{
-			class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			{
 				private int state = 1;
 				private object current;
@@ -548,7 +548,7 @@ namespace XmlToDataSet
 								return true;				
 							case 2:
 								state = 3;
-								current = global::Dalnezo.Functions.Core.CreateAttribute( closure.var2_create_qname,global::Dalnezo.Functions.Core.Box("n"));
+								current = global::Altova.Functions.Core.CreateAttribute( closure.var2_create_qname,global::Altova.Functions.Core.Box("n"));
 								pos += 1;
 								return true;				
 							case 3:
@@ -556,7 +556,7 @@ namespace XmlToDataSet
 								// Converts the amount the same way as the other rows: decimal,
 								// then integer, ulong, double, string. For example, "75000.00"
 								// becomes "75000".
-								current = global::Dalnezo.CoreTypes.DoubleToString(global::Dalnezo.CoreTypes.DecimalToDouble(global::Dalnezo.CoreTypes.ULongToDecimal(global::Dalnezo.CoreTypes.DecimalToULong(global::Dalnezo.CoreTypes.DecimalToInteger(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("TotHPlossCurYr","http://incometaxindiaefiling.gov.in/master"),(global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("TotalCurYr","http://incometaxindiaefiling.gov.in/master"),(global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleCYLA","http://incometaxindiaefiling.gov.in/master"),closure.var3_current)))))))))))));
+								current = global::Altova.CoreTypes.DoubleToString(global::Altova.CoreTypes.DecimalToDouble(global::Altova.CoreTypes.ULongToDecimal(global::Altova.CoreTypes.DecimalToULong(global::Altova.CoreTypes.DecimalToInteger(global::Altova.CoreTypes.ParseDecimal(global::Altova.CoreTypes.NodeToString((global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("TotHPlossCurYr","http://incometaxindiaefiling.gov.in/master"),(global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("TotalCurYr","http://incometaxindiaefiling.gov.in/master"),(global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleCYLA","http://incometaxindiaefiling.gov.in/master"),closure.var3_current)))))))))))));
 								pos += 1;
 								return true;				
 						}
@@ -571,11 +571,11 @@ namespace XmlToDataSet
 				}
 			}
 
-			private global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private global::Dalnezo.Types.QName var2_create_qname;
-			private global::Dalnezo.Mapforce.IMFNode var3_current;
+			private global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private global::Altova.Types.QName var2_create_qname;
+			private global::Altova.Mapforce.IMFNode var3_current;
 			
-			public seq1021_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Types.QName var2_create_qname, global::Dalnezo.Mapforce.IMFNode var3_current)
+			public seq1021_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Types.QName var2_create_qname, global::Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -594,7 +594,7 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq1022_filter : global::System.Collections.IEnumerable
 		{
-			class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			{
 				private int state = 1;
 				private object current;
@@ -647,7 +647,7 @@ namespace XmlToDataSet
 								
 								// The test applies only to the first ScheduleCYLA and first
 								// TotalCurYr, which matches the path seq1024_seq_ later reads.
-								if (global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("TotBusLoss","http://incometaxindiaefiling.gov.in/master"),(global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("TotalCurYr","http://incometaxindiaefiling.gov.in/master"),(global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleCYLA","http://incometaxindiaefiling.gov.in/master"),(global::Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))break;
+								if (global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("TotBusLoss","http://incometaxindiaefiling.gov.in/master"),(global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("TotalCurYr","http://incometaxindiaefiling.gov.in/master"),(global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleCYLA","http://incometaxindiaefiling.gov.in/master"),(global::Altova.Mapforce.IMFNode)var2_filter.Current)))))))break;
 							};
 							
 							if (state == 3) break;
@@ -657,7 +657,7 @@ namespace XmlToDataSet
 							return true;															
 							case 3:
 							state = 0;
-							global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+							global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 							var2_filter = null;
 							
 							return false;
@@ -669,7 +669,7 @@ namespace XmlToDataSet
 				
 				public void Dispose()
 				{
-					global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 					
 				}
@@ -693,7 +693,7 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq1023_filter : global::System.Collections.IEnumerable
 		{
-			class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			{
 				private int state = 1;
 				private object current;
@@ -731,7 +731,7 @@ namespace XmlToDataSet
 						{
 							case 1:
 							state = 2;
-							var2_filter_elements_qname = global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ITR3","http://incometaxindiaefiling.gov.in/ITR3"),(global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var2_filter_elements_qname = global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ITR3","http://incometaxindiaefiling.gov.in/ITR3"),(global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							break;
 							case 2:
 							while (true)
@@ -744,7 +744,7 @@ namespace XmlToDataSet
 									break;
 								}
 								
-								if (global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("TotalCurYr","http://incometaxindiaefiling.gov.in/master"),(global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleCYLA","http://incometaxindiaefiling.gov.in/master"),(global::Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))break;
+								if (global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("TotalCurYr","http://incometaxindiaefiling.gov.in/master"),(global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleCYLA","http://incometaxindiaefiling.gov.in/master"),(global::Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))break;
 							};
 							
 							if (state == 3) break;
@@ -754,7 +754,7 @@ namespace XmlToDataSet
 							return true;															
 							case 3:
 							state = 0;
-							global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+							global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 							var2_filter_elements_qname = null;
 
 							return false;
@@ -766,7 +766,7 @@ namespace XmlToDataSet
 				
 				public void Dispose()
 				{
-					global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 
 				}
@@ -790,7 +790,7 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq1024_seq_ : global::System.Collections.IEnumerable
 		{
-			class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			{
 				private int state = 1;
 				private object current;
@@ -831,14 +831,14 @@ namespace XmlToDataSet
 								return true;				
 							case 2:
 								state = 3;
-								current = global::Dalnezo.Functions.Core.CreateAttribute( closure.var2_create_qname,global::Dalnezo.Functions.Core.Box("n"));
+								current = global::Altova.Functions.Core.CreateAttribute( closure.var2_create_qname,global::Altova.Functions.Core.Box("n"));
 								pos += 1;
 								return true;				
 							case 3:
 								state = 0;
 								// The fractional part is dropped, so "1200.5" is written as
 								// "1200". Only the first element at each level is read.
-								current = global::Dalnezo.CoreTypes.DoubleToString(global::Dalnezo.CoreTypes.DecimalToDouble(global::Dalnezo.CoreTypes.ULongToDecimal(global::Dalnezo.CoreTypes.DecimalToULong(global::Dalnezo.CoreTypes.DecimalToInteger(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("TotBusLoss","http://incometaxindiaefiling.gov.in/master"),(global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("TotalCurYr","http://incometaxindiaefiling.gov.in/master"),(global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleCYLA","http://incometaxindiaefiling.gov.in/master"),closure.var3_current)))))))))))));
+								current = global::Altova.CoreTypes.DoubleToString(global::Altova.CoreTypes.DecimalToDouble(global::Altova.CoreTypes.ULongToDecimal(global::Altova.CoreTypes.DecimalToULong(global::Altova.CoreTypes.DecimalToInteger(global::Altova.CoreTypes.ParseDecimal(global::Altova.CoreTypes.NodeToString((global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("TotBusLoss","http://incometaxindiaefiling.gov.in/master"),(global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("TotalCurYr","http://incometaxindiaefiling.gov.in/master"),(global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleCYLA","http://incometaxindiaefiling.gov.in/master"),closure.var3_current)))))))))))));
 								pos += 1;
 								return true;				
 						}
@@ -853,11 +853,11 @@ namespace XmlToDataSet
 				}
 			}
 
-			private global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private global::Dalnezo.Types.QName var2_create_qname;
-			private global::Dalnezo.Mapforce.IMFNode var3_current;
+			private global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private global::Altova.Types.QName var2_create_qname;
+			private global::Altova.Mapforce.IMFNode var3_current;
 			
-			public seq1024_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Types.QName var2_create_qname, global::Dalnezo.Mapforce.IMFNode var3_current)
+			public seq1024_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Types.QName var2_create_qname, global::Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -876,7 +876,7 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq1025_filter : global::System.Collections.IEnumerable
 		{
-			class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			{
 				private int state = 1;
 				private object current;
@@ -929,7 +929,7 @@ namespace XmlToDataSet
 								
 								// Only the first TotalCurYr under the first ScheduleCYLA is
 								// tested.
-								if (global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("TotOthSrcLossNoRaceHorse","http://incometaxindiaefiling.gov.in/master"),(global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("TotalCurYr","http://incometaxindiaefiling.gov.in/master"),(global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleCYLA","http://incometaxindiaefiling.gov.in/master"),(global::Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))break;
+								if (global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("TotOthSrcLossNoRaceHorse","http://incometaxindiaefiling.gov.in/master"),(global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("TotalCurYr","http://incometaxindiaefiling.gov.in/master"),(global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleCYLA","http://incometaxindiaefiling.gov.in/master"),(global::Altova.Mapforce.IMFNode)var2_filter.Current)))))))break;
 							};
 							
 							if (state == 3) break;
@@ -939,7 +939,7 @@ namespace XmlToDataSet
 							return true;															
 							case 3:
 							state = 0;
-							global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+							global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 							var2_filter = null;
 							
 							return false;
@@ -951,7 +951,7 @@ namespace XmlToDataSet
 				
 				public void Dispose()
 				{
-					global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 					
 				}
@@ -975,7 +975,7 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq1026_filter : global::System.Collections.IEnumerable
 		{
-			class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			{
 				private int state = 1;
 				private object current;
@@ -1013,7 +1013,7 @@ namespace XmlToDataSet
 						{
 							case 1:
 							state = 2;
-							var2_filter_elements_qname = global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ITR3","http://incometaxindiaefiling.gov.in/ITR3"),(global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var2_filter_elements_qname = global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ITR3","http://incometaxindiaefiling.gov.in/ITR3"),(global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							break;
 							case 2:
 							while (true)
@@ -1026,7 +1026,7 @@ namespace XmlToDataSet
 									break;
 								}
 								
-								if (global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("TotalCurYr","http://incometaxindiaefiling.gov.in/master"),(global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleCYLA","http://incometaxindiaefiling.gov.in/master"),(global::Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))break;
+								if (global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("TotalCurYr","http://incometaxindiaefiling.gov.in/master"),(global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleCYLA","http://incometaxindiaefiling.gov.in/master"),(global::Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))break;
 							};
 							
 							if (state == 3) break;
@@ -1036,7 +1036,7 @@ namespace XmlToDataSet
 							return true;															
 							case 3:
 							state = 0;
-							global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+							global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 							var2_filter_elements_qname = null;
 
 							return false;
@@ -1048,7 +1048,7 @@ namespace XmlToDataSet
 				
 				public void Dispose()
 				{
-					global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 
 				}
@@ -1073,9 +1073,9 @@ namespace XmlToDataSet
 			/// node to yield first, the name for the "n" attribute, and the return node the amount
 			/// is read from.
 			/// </summary>
-			private global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private global::Dalnezo.Types.QName var2_create_qname;
-			private global::Dalnezo.Mapforce.IMFNode var3_current;
+			private global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private global::Altova.Types.QName var2_create_qname;
+			private global::Altova.Mapforce.IMFNode var3_current;
 
 		}
 	}

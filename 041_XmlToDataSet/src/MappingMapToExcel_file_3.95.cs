@@ -4,14 +4,14 @@ using System.Diagnostics;
 using System.Linq;
 
 
-using Dalnezo.Types;
-using Dalnezo.Mapforce;
-using CoreTypes = Dalnezo.CoreTypes;
-using Core = Dalnezo.Functions.Core;
+using Altova.Types;
+using Altova.Mapforce;
+using CoreTypes = Altova.CoreTypes;
+using Core = Altova.Functions.Core;
 
 
 namespace XmlToDataSet {
-  public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
+  public partial class MappingMapToExcel_file_3 : Altova.TraceProvider
   {
     #region IMFunction classes
     

@@ -1,11 +1,11 @@
 namespace XmlToDataSet
 {
-public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
+public partial class MappingMapToExcel_file_3 : Altova.TraceProvider
     {
 
         private partial class seq1038_filter : System.Collections.IEnumerable
         {
-            private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private partial class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 public object Current { get { return current; } }
 
@@ -22,7 +22,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
                             state = 2;
                             // Runs once: starts an iteration over the ITR3 children of the first
                             // input node only. Any other nodes in the input sequence are ignored.
-                            var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                            var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                             break;
                         case 2:
                             if (!var2_filter_elements_qname.MoveNext())
@@ -33,7 +33,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
                             // A return passes only if its first ScheduleCYLA holds a
                             // LossRemAftSetOff element. Returns without the schedule yield nothing
                             // here, so they produce no row instead of an empty one.
-                            if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossRemAftSetOff", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))
+                            if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossRemAftSetOff", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))
                             {
                                 current = var2_filter_elements_qname.Current;
                                 pos++;
@@ -45,7 +45,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
                             state = 0;
                             // The source enumerator is released as soon as it runs dry, so a
                             // caller that never calls Dispose still frees it.
-                            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                            Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                             var2_filter_elements_qname = null;
                             return false;
                         }
@@ -57,7 +57,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
                 {
                     // Also used for early abandonment. The field is nulled after release, so a
                     // later state 3 or a second Dispose passes null and does not release twice.
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                     var2_filter_elements_qname = null;
                 }
             }
@@ -69,11 +69,11 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
         /// </summary>
         private class seq1039_seq_ : System.Collections.IEnumerable
         {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Types.QName var2_create_qname;
-            private Dalnezo.Mapforce.IMFNode var3_current;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Types.QName var2_create_qname;
+            private Altova.Mapforce.IMFNode var3_current;
 
-            public seq1039_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+            public seq1039_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_qname = var2_create_qname;
@@ -85,7 +85,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
                 return new XmlToDataSet.MappingMapToExcel_file_3.seq1039_seq_.Enumerator(this);
             }
 
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 private object current;
                 private int pos;
@@ -126,7 +126,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
                             state = 3;
                             // A new attribute node is built on each enumeration rather than
                             // shared, so no two cells share this node.
-                            current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+                            current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
                             pos++;
                             return true;
                         case 3:
@@ -138,7 +138,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
                             // 15000 and the cell reads 15000. Each First call takes only the first
                             // match, so any later ScheduleCYLA or LossRemAftSetOff elements in the
                             // same return are never read.
-                            current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BalHPlossCurYrAftSetoff", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossRemAftSetOff", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
+                            current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BalHPlossCurYrAftSetoff", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossRemAftSetOff", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
                             pos++;
                             return true;
                         }
@@ -172,7 +172,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
                 return new XmlToDataSet.MappingMapToExcel_file_3.seq1040_filter.Enumerator(this);
             }
 
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 private object current;
                 private int pos;
@@ -216,7 +216,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
                             // only if BalBusLossAftSetoff is present. seq1042_seq_ reads that
                             // element without its own check, so this test must stay in step with
                             // the path used there.
-                            if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BalBusLossAftSetoff", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossRemAftSetOff", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))
+                            if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BalBusLossAftSetoff", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossRemAftSetOff", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))))
                             {
                                 current = var2_filter.Current;
                                 pos++;
@@ -225,7 +225,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
                             break;
                         case 3:
                             state = 0;
-                            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                            Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                             var2_filter = null;
                             return false;
                         }
@@ -235,7 +235,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
 
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                     var2_filter = null;
                 }
             }
@@ -258,7 +258,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
                 return new XmlToDataSet.MappingMapToExcel_file_3.seq1041_filter.Enumerator(this);
             }
 
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 private object current;
                 private int pos;
@@ -290,7 +290,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
                             state = 2;
                             // Runs once: takes the ITR3 children of the first input node only, as
                             // in seq1038_filter.
-                            var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                            var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                             break;
                         case 2:
                             if (!var2_filter_elements_qname.MoveNext())
@@ -300,7 +300,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
                             }
                             // Same LossRemAftSetOff test as in seq1038_filter. It feeds
                             // seq1040_filter, which then also requires the business loss element.
-                            if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossRemAftSetOff", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))
+                            if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossRemAftSetOff", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))
                             {
                                 current = var2_filter_elements_qname.Current;
                                 pos++;
@@ -309,7 +309,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
                             break;
                         case 3:
                             state = 0;
-                            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                            Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                             var2_filter_elements_qname = null;
                             return false;
                         }
@@ -319,7 +319,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
 
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                     var2_filter_elements_qname = null;
                 }
             }
@@ -330,11 +330,11 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
         /// </summary>
         private class seq1042_seq_ : System.Collections.IEnumerable
         {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Types.QName var2_create_qname;
-            private Dalnezo.Mapforce.IMFNode var3_current;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Types.QName var2_create_qname;
+            private Altova.Mapforce.IMFNode var3_current;
 
-            public seq1042_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+            public seq1042_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_qname = var2_create_qname;
@@ -346,7 +346,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
                 return new XmlToDataSet.MappingMapToExcel_file_3.seq1042_seq_.Enumerator(this);
             }
 
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 private object current;
                 private int pos;
@@ -380,7 +380,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
                             return true;
                         case 2:
                             state = 3;
-                            current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+                            current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
                             pos++;
                             return true;
                         case 3:
@@ -390,7 +390,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
                             // fit an unsigned 64-bit range, so a negative amount in the return
                             // goes through that conversion rather than being written as a signed
                             // number. For "250000" the cell reads 250000.
-                            current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BalBusLossAftSetoff", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossRemAftSetOff", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
+                            current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BalBusLossAftSetoff", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossRemAftSetOff", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
                             pos++;
                             return true;
                         }
@@ -421,7 +421,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
                 return new XmlToDataSet.MappingMapToExcel_file_3.seq1043_filter.Enumerator(this);
             }
 
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 private object current;
                 private int pos;
@@ -464,7 +464,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
                             // have BalOthSrcLossNoRaceHorseAftSetoff under the first
                             // ScheduleCYLA/LossRemAftSetOff reach seq1045_seq_, which reads that
                             // value directly.
-                            if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BalOthSrcLossNoRaceHorseAftSetoff", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossRemAftSetOff", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))
+                            if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BalOthSrcLossNoRaceHorseAftSetoff", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossRemAftSetOff", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))))
                             {
                                 current = var2_filter.Current;
                                 pos++;
@@ -473,7 +473,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
                             break;
                         case 3:
                             state = 0;
-                            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                            Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                             var2_filter = null;
                             return false;
                         }
@@ -483,7 +483,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
 
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                     var2_filter = null;
                 }
             }
@@ -506,7 +506,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
                 return new XmlToDataSet.MappingMapToExcel_file_3.seq1044_filter.Enumerator(this);
             }
 
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 private object current;
                 private int pos;
@@ -537,7 +537,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
                         case 1:
                             state = 2;
                             // Runs once: takes the ITR3 children of the first input node only.
-                            var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                            var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                             break;
                         case 2:
                             if (!var2_filter_elements_qname.MoveNext())
@@ -547,7 +547,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
                             }
                             // Same LossRemAftSetOff test. It feeds seq1043_filter, which then also
                             // requires the other-source loss element.
-                            if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossRemAftSetOff", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))
+                            if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossRemAftSetOff", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))
                             {
                                 current = var2_filter_elements_qname.Current;
                                 pos++;
@@ -556,7 +556,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
                             break;
                         case 3:
                             state = 0;
-                            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                            Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                             var2_filter_elements_qname = null;
                             return false;
                         }
@@ -566,7 +566,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
 
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                     var2_filter_elements_qname = null;
                 }
             }
@@ -577,11 +577,11 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
         /// </summary>
         private class seq1045_seq_ : System.Collections.IEnumerable
         {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Types.QName var2_create_qname;
-            private Dalnezo.Mapforce.IMFNode var3_current;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Types.QName var2_create_qname;
+            private Altova.Mapforce.IMFNode var3_current;
 
-            public seq1045_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+            public seq1045_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_qname = var2_create_qname;
@@ -593,7 +593,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
                 return new XmlToDataSet.MappingMapToExcel_file_3.seq1045_seq_.Enumerator(this);
             }
 
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 private object current;
                 private int pos;
@@ -627,7 +627,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
                             return true;
                         case 2:
                             state = 3;
-                            current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+                            current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
                             pos++;
                             return true;
                         case 3:
@@ -637,7 +637,7 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
                             // conversions changes where the fraction is dropped and which values
                             // fail, so all three cells must keep the same order if they are to
                             // stay consistent.
-                            current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BalOthSrcLossNoRaceHorseAftSetoff", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossRemAftSetOff", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
+                            current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BalOthSrcLossNoRaceHorseAftSetoff", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossRemAftSetOff", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
                             pos++;
                             return true;
                         }
@@ -652,56 +652,56 @@ public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
         }
         private partial class seq1046_seq_ : System.Collections.IEnumerable
         {
-            private Dalnezo.Types.QName var1_create_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_element_qname;
-            private Dalnezo.Types.QName var3_create_qname;
-            private Dalnezo.Types.QName var4_create_qname;
-            private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var16_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var18_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var20_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var21_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var22_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var23_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var24_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var25_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var26_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var27_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var28_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var29_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var30_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var31_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var32_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var33_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var34_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var35_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var36_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var37_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var38_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var39_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var40_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var41_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var42_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var43_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var44_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var45_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var46_create_attribute_qname;
+            private Altova.Types.QName var1_create_qname;
+            private Altova.Mapforce.IMFNode var2_create_element_qname;
+            private Altova.Types.QName var3_create_qname;
+            private Altova.Types.QName var4_create_qname;
+            private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var10_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var12_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var13_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var14_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var15_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var16_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var17_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var18_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var19_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var20_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var21_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var22_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var23_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var24_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var25_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var26_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var27_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var28_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var29_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var30_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var31_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var32_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var33_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var34_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var35_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var36_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var37_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var38_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var39_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var40_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var41_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var42_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var43_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var44_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var45_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var46_create_attribute_qname;
             private System.Collections.IEnumerable var47_filter_elements_qname;
-            private Dalnezo.Types.QName var48_create_qname;
+            private Altova.Types.QName var48_create_qname;
 
-            public seq1046_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_element_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Types.QName var4_create_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, Dalnezo.Mapforce.IMFNode var16_create_attribute_qname, Dalnezo.Mapforce.IMFNode var17_create_attribute_qname, Dalnezo.Mapforce.IMFNode var18_create_attribute_qname, Dalnezo.Mapforce.IMFNode var19_create_attribute_qname, Dalnezo.Mapforce.IMFNode var20_create_attribute_qname, Dalnezo.Mapforce.IMFNode var21_create_attribute_qname, Dalnezo.Mapforce.IMFNode var22_create_attribute_qname, Dalnezo.Mapforce.IMFNode var23_create_attribute_qname, Dalnezo.Mapforce.IMFNode var24_create_attribute_qname, Dalnezo.Mapforce.IMFNode var25_create_attribute_qname, Dalnezo.Mapforce.IMFNode var26_create_attribute_qname, Dalnezo.Mapforce.IMFNode var27_create_attribute_qname, Dalnezo.Mapforce.IMFNode var28_create_attribute_qname, Dalnezo.Mapforce.IMFNode var29_create_attribute_qname, Dalnezo.Mapforce.IMFNode var30_create_attribute_qname, Dalnezo.Mapforce.IMFNode var31_create_attribute_qname, Dalnezo.Mapforce.IMFNode var32_create_attribute_qname, Dalnezo.Mapforce.IMFNode var33_create_attribute_qname, Dalnezo.Mapforce.IMFNode var34_create_attribute_qname, Dalnezo.Mapforce.IMFNode var35_create_attribute_qname, Dalnezo.Mapforce.IMFNode var36_create_attribute_qname, Dalnezo.Mapforce.IMFNode var37_create_attribute_qname, Dalnezo.Mapforce.IMFNode var38_create_attribute_qname, Dalnezo.Mapforce.IMFNode var39_create_attribute_qname, Dalnezo.Mapforce.IMFNode var40_create_attribute_qname, Dalnezo.Mapforce.IMFNode var41_create_attribute_qname, Dalnezo.Mapforce.IMFNode var42_create_attribute_qname, Dalnezo.Mapforce.IMFNode var43_create_attribute_qname, Dalnezo.Mapforce.IMFNode var44_create_attribute_qname, Dalnezo.Mapforce.IMFNode var45_create_attribute_qname, Dalnezo.Mapforce.IMFNode var46_create_attribute_qname, System.Collections.IEnumerable var47_filter_elements_qname, Dalnezo.Types.QName var48_create_qname)
+            public seq1046_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_element_qname, Altova.Types.QName var3_create_qname, Altova.Types.QName var4_create_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var12_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var14_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname, Altova.Mapforce.IMFNode var16_create_attribute_qname, Altova.Mapforce.IMFNode var17_create_attribute_qname, Altova.Mapforce.IMFNode var18_create_attribute_qname, Altova.Mapforce.IMFNode var19_create_attribute_qname, Altova.Mapforce.IMFNode var20_create_attribute_qname, Altova.Mapforce.IMFNode var21_create_attribute_qname, Altova.Mapforce.IMFNode var22_create_attribute_qname, Altova.Mapforce.IMFNode var23_create_attribute_qname, Altova.Mapforce.IMFNode var24_create_attribute_qname, Altova.Mapforce.IMFNode var25_create_attribute_qname, Altova.Mapforce.IMFNode var26_create_attribute_qname, Altova.Mapforce.IMFNode var27_create_attribute_qname, Altova.Mapforce.IMFNode var28_create_attribute_qname, Altova.Mapforce.IMFNode var29_create_attribute_qname, Altova.Mapforce.IMFNode var30_create_attribute_qname, Altova.Mapforce.IMFNode var31_create_attribute_qname, Altova.Mapforce.IMFNode var32_create_attribute_qname, Altova.Mapforce.IMFNode var33_create_attribute_qname, Altova.Mapforce.IMFNode var34_create_attribute_qname, Altova.Mapforce.IMFNode var35_create_attribute_qname, Altova.Mapforce.IMFNode var36_create_attribute_qname, Altova.Mapforce.IMFNode var37_create_attribute_qname, Altova.Mapforce.IMFNode var38_create_attribute_qname, Altova.Mapforce.IMFNode var39_create_attribute_qname, Altova.Mapforce.IMFNode var40_create_attribute_qname, Altova.Mapforce.IMFNode var41_create_attribute_qname, Altova.Mapforce.IMFNode var42_create_attribute_qname, Altova.Mapforce.IMFNode var43_create_attribute_qname, Altova.Mapforce.IMFNode var44_create_attribute_qname, Altova.Mapforce.IMFNode var45_create_attribute_qname, Altova.Mapforce.IMFNode var46_create_attribute_qname, System.Collections.IEnumerable var47_filter_elements_qname, Altova.Types.QName var48_create_qname)
             {
                 this.var1_create_qname = var1_create_qname;
                 this.var2_create_element_qname = var2_create_element_qname;

@@ -1,10 +1,10 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using Dalnezo;
-using Dalnezo.Types;
-using Dalnezo.Mapforce;
-using QName = Dalnezo.Types.QName;
+using Altova;
+using Altova.Types;
+using Altova.Mapforce;
+using QName = Altova.Types.QName;
 
 namespace XmlToDataSet {
 	public partial class MappingMapToExcel_file_3 : TraceProvider 
@@ -75,7 +75,7 @@ namespace XmlToDataSet {
 								// The first item is an attribute holding the fixed value "BFLA".
 								// It comes ahead of the elements, so it belongs to whatever
 								// element consumes this sequence.
-								current = Dalnezo.Functions.Core.CreateAttribute(closure.var1_create_qname, Dalnezo.Functions.Core.Box("BFLA"));
+								current = Altova.Functions.Core.CreateAttribute(closure.var1_create_qname, Altova.Functions.Core.Box("BFLA"));
 								pos++;
 								return true;
 							}
@@ -101,7 +101,7 @@ namespace XmlToDataSet {
 								// closure.var46 as attribute nodes, 43 arguments in all. Their
 								// order decides which attribute lands on which header cell, so
 								// inserting or removing one argument shifts every cell after it.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1047_seq_(closure.var4_create_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname, closure.var19_create_attribute_qname, closure.var20_create_attribute_qname, closure.var21_create_attribute_qname, closure.var22_create_attribute_qname, closure.var23_create_attribute_qname, closure.var24_create_attribute_qname, closure.var25_create_attribute_qname, closure.var26_create_attribute_qname, closure.var27_create_attribute_qname, closure.var28_create_attribute_qname, closure.var29_create_attribute_qname, closure.var30_create_attribute_qname, closure.var31_create_attribute_qname, closure.var32_create_attribute_qname, closure.var33_create_attribute_qname, closure.var34_create_attribute_qname, closure.var35_create_attribute_qname, closure.var36_create_attribute_qname, closure.var37_create_attribute_qname, closure.var38_create_attribute_qname, closure.var39_create_attribute_qname, closure.var40_create_attribute_qname, closure.var41_create_attribute_qname, closure.var42_create_attribute_qname, closure.var43_create_attribute_qname, closure.var44_create_attribute_qname, closure.var45_create_attribute_qname, closure.var46_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1047_seq_(closure.var4_create_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname, closure.var19_create_attribute_qname, closure.var20_create_attribute_qname, closure.var21_create_attribute_qname, closure.var22_create_attribute_qname, closure.var23_create_attribute_qname, closure.var24_create_attribute_qname, closure.var25_create_attribute_qname, closure.var26_create_attribute_qname, closure.var27_create_attribute_qname, closure.var28_create_attribute_qname, closure.var29_create_attribute_qname, closure.var30_create_attribute_qname, closure.var31_create_attribute_qname, closure.var32_create_attribute_qname, closure.var33_create_attribute_qname, closure.var34_create_attribute_qname, closure.var35_create_attribute_qname, closure.var36_create_attribute_qname, closure.var37_create_attribute_qname, closure.var38_create_attribute_qname, closure.var39_create_attribute_qname, closure.var40_create_attribute_qname, closure.var41_create_attribute_qname, closure.var42_create_attribute_qname, closure.var43_create_attribute_qname, closure.var44_create_attribute_qname, closure.var45_create_attribute_qname, closure.var46_create_attribute_qname));
 								pos++;
 								return true;
 							}
@@ -120,7 +120,7 @@ namespace XmlToDataSet {
 								// join receives var6 through var46 after var48, so its argument
 								// order is not the header's order and the two lists must not be
 								// copied into each other.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1089_join(closure.var47_filter_elements_qname, closure.var4_create_qname, closure.var6_create_attribute_qname, closure.var48_create_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname, closure.var19_create_attribute_qname, closure.var20_create_attribute_qname, closure.var21_create_attribute_qname, closure.var22_create_attribute_qname, closure.var23_create_attribute_qname, closure.var24_create_attribute_qname, closure.var25_create_attribute_qname, closure.var26_create_attribute_qname, closure.var27_create_attribute_qname, closure.var28_create_attribute_qname, closure.var29_create_attribute_qname, closure.var30_create_attribute_qname, closure.var31_create_attribute_qname, closure.var32_create_attribute_qname, closure.var33_create_attribute_qname, closure.var34_create_attribute_qname, closure.var35_create_attribute_qname, closure.var36_create_attribute_qname, closure.var37_create_attribute_qname, closure.var38_create_attribute_qname, closure.var39_create_attribute_qname, closure.var40_create_attribute_qname, closure.var41_create_attribute_qname, closure.var42_create_attribute_qname, closure.var43_create_attribute_qname, closure.var44_create_attribute_qname, closure.var45_create_attribute_qname, closure.var46_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1089_join(closure.var47_filter_elements_qname, closure.var4_create_qname, closure.var6_create_attribute_qname, closure.var48_create_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname, closure.var19_create_attribute_qname, closure.var20_create_attribute_qname, closure.var21_create_attribute_qname, closure.var22_create_attribute_qname, closure.var23_create_attribute_qname, closure.var24_create_attribute_qname, closure.var25_create_attribute_qname, closure.var26_create_attribute_qname, closure.var27_create_attribute_qname, closure.var28_create_attribute_qname, closure.var29_create_attribute_qname, closure.var30_create_attribute_qname, closure.var31_create_attribute_qname, closure.var32_create_attribute_qname, closure.var33_create_attribute_qname, closure.var34_create_attribute_qname, closure.var35_create_attribute_qname, closure.var36_create_attribute_qname, closure.var37_create_attribute_qname, closure.var38_create_attribute_qname, closure.var39_create_attribute_qname, closure.var40_create_attribute_qname, closure.var41_create_attribute_qname, closure.var42_create_attribute_qname, closure.var43_create_attribute_qname, closure.var44_create_attribute_qname, closure.var45_create_attribute_qname, closure.var46_create_attribute_qname));
 								pos++;
 								return true;
 							}
@@ -289,7 +289,7 @@ namespace XmlToDataSet {
 								// Each cell has its own sequence class (seq1048 through seq1088)
 								// because each one carries a different fixed label. Rearranging
 								// these cases reorders both the attributes and the labels.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1048_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1048_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
 								pos++;
 								return true;
 							}
@@ -298,7 +298,7 @@ namespace XmlToDataSet {
 							case 2:
 							{
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1049_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1049_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
 								pos++;
 								return true;
 							}
@@ -307,7 +307,7 @@ namespace XmlToDataSet {
 							case 3:
 							{
 								state = 4;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1050_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1050_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
 								pos++;
 								return true;
 							}
@@ -316,7 +316,7 @@ namespace XmlToDataSet {
 							case 4:
 							{
 								state = 5;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1051_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1051_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
 								pos++;
 								return true;
 							}
@@ -325,7 +325,7 @@ namespace XmlToDataSet {
 							case 5:
 							{
 								state = 6;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1052_seq_(closure.var2_create_attribute_qname, closure.var7_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1052_seq_(closure.var2_create_attribute_qname, closure.var7_create_attribute_qname));
 								pos++;
 								return true;
 							}
@@ -334,7 +334,7 @@ namespace XmlToDataSet {
 							case 6:
 							{
 								state = 7;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1053_seq_(closure.var2_create_attribute_qname, closure.var8_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1053_seq_(closure.var2_create_attribute_qname, closure.var8_create_attribute_qname));
 								pos++;
 								return true;
 							}
@@ -343,7 +343,7 @@ namespace XmlToDataSet {
 							case 7:
 							{
 								state = 8;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1054_seq_(closure.var2_create_attribute_qname, closure.var9_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1054_seq_(closure.var2_create_attribute_qname, closure.var9_create_attribute_qname));
 								pos++;
 								return true;
 							}
@@ -352,7 +352,7 @@ namespace XmlToDataSet {
 							case 8:
 							{
 								state = 9;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1055_seq_(closure.var2_create_attribute_qname, closure.var10_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1055_seq_(closure.var2_create_attribute_qname, closure.var10_create_attribute_qname));
 								pos++;
 								return true;
 							}
@@ -361,7 +361,7 @@ namespace XmlToDataSet {
 							case 9:
 							{
 								state = 10;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1056_seq_(closure.var2_create_attribute_qname, closure.var11_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1056_seq_(closure.var2_create_attribute_qname, closure.var11_create_attribute_qname));
 								pos++;
 								return true;
 							}
@@ -370,7 +370,7 @@ namespace XmlToDataSet {
 							case 10:
 							{
 								state = 11;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1057_seq_(closure.var2_create_attribute_qname, closure.var12_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1057_seq_(closure.var2_create_attribute_qname, closure.var12_create_attribute_qname));
 								pos++;
 								return true;
 							}
@@ -379,7 +379,7 @@ namespace XmlToDataSet {
 							case 11:
 							{
 								state = 12;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1058_seq_(closure.var2_create_attribute_qname, closure.var13_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1058_seq_(closure.var2_create_attribute_qname, closure.var13_create_attribute_qname));
 								pos++;
 								return true;
 							}
@@ -388,7 +388,7 @@ namespace XmlToDataSet {
 							case 12:
 							{
 								state = 13;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1059_seq_(closure.var2_create_attribute_qname, closure.var14_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1059_seq_(closure.var2_create_attribute_qname, closure.var14_create_attribute_qname));
 								pos++;
 								return true;
 							}
@@ -397,7 +397,7 @@ namespace XmlToDataSet {
 							case 13:
 							{
 								state = 14;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1060_seq_(closure.var2_create_attribute_qname, closure.var15_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1060_seq_(closure.var2_create_attribute_qname, closure.var15_create_attribute_qname));
 								pos++;
 								return true;
 							}
@@ -406,7 +406,7 @@ namespace XmlToDataSet {
 							case 14:
 							{
 								state = 15;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1061_seq_(closure.var2_create_attribute_qname, closure.var16_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1061_seq_(closure.var2_create_attribute_qname, closure.var16_create_attribute_qname));
 								pos++;
 								return true;
 							}
@@ -415,7 +415,7 @@ namespace XmlToDataSet {
 							case 15:
 							{
 								state = 16;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1062_seq_(closure.var2_create_attribute_qname, closure.var17_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1062_seq_(closure.var2_create_attribute_qname, closure.var17_create_attribute_qname));
 								pos++;
 								return true;
 							}
@@ -424,7 +424,7 @@ namespace XmlToDataSet {
 							case 16:
 							{
 								state = 17;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1063_seq_(closure.var2_create_attribute_qname, closure.var18_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1063_seq_(closure.var2_create_attribute_qname, closure.var18_create_attribute_qname));
 								pos++;
 								return true;
 							}
@@ -433,7 +433,7 @@ namespace XmlToDataSet {
 							case 17:
 							{
 								state = 18;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1064_seq_(closure.var2_create_attribute_qname, closure.var19_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1064_seq_(closure.var2_create_attribute_qname, closure.var19_create_attribute_qname));
 								pos++;
 								return true;
 							}
@@ -442,7 +442,7 @@ namespace XmlToDataSet {
 							case 18:
 							{
 								state = 19;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1065_seq_(closure.var2_create_attribute_qname, closure.var20_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1065_seq_(closure.var2_create_attribute_qname, closure.var20_create_attribute_qname));
 								pos++;
 								return true;
 							}
@@ -451,7 +451,7 @@ namespace XmlToDataSet {
 							case 19:
 							{
 								state = 20;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1066_seq_(closure.var2_create_attribute_qname, closure.var21_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1066_seq_(closure.var2_create_attribute_qname, closure.var21_create_attribute_qname));
 								pos++;
 								return true;
 							}
@@ -460,7 +460,7 @@ namespace XmlToDataSet {
 							case 20:
 							{
 								state = 21;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1067_seq_(closure.var2_create_attribute_qname, closure.var22_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1067_seq_(closure.var2_create_attribute_qname, closure.var22_create_attribute_qname));
 								pos++;
 								return true;
 							}
@@ -469,7 +469,7 @@ namespace XmlToDataSet {
 							case 21:
 							{
 								state = 22;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1068_seq_(closure.var2_create_attribute_qname, closure.var23_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1068_seq_(closure.var2_create_attribute_qname, closure.var23_create_attribute_qname));
 								pos++;
 								return true;
 							}
@@ -478,7 +478,7 @@ namespace XmlToDataSet {
 							case 22:
 							{
 								state = 23;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1069_seq_(closure.var2_create_attribute_qname, closure.var24_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1069_seq_(closure.var2_create_attribute_qname, closure.var24_create_attribute_qname));
 								pos++;
 								return true;
 							}
@@ -487,7 +487,7 @@ namespace XmlToDataSet {
 							case 23:
 							{
 								state = 24;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1070_seq_(closure.var2_create_attribute_qname, closure.var25_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1070_seq_(closure.var2_create_attribute_qname, closure.var25_create_attribute_qname));
 								pos++;
 								return true;
 							}
@@ -496,7 +496,7 @@ namespace XmlToDataSet {
 							case 24:
 							{
 								state = 25;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1071_seq_(closure.var2_create_attribute_qname, closure.var26_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1071_seq_(closure.var2_create_attribute_qname, closure.var26_create_attribute_qname));
 								pos++;
 								return true;
 							}
@@ -505,7 +505,7 @@ namespace XmlToDataSet {
 							case 25:
 							{
 								state = 26;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1072_seq_(closure.var2_create_attribute_qname, closure.var27_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1072_seq_(closure.var2_create_attribute_qname, closure.var27_create_attribute_qname));
 								pos++;
 								return true;
 							}
@@ -514,7 +514,7 @@ namespace XmlToDataSet {
 							case 26:
 							{
 								state = 27;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1073_seq_(closure.var2_create_attribute_qname, closure.var28_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1073_seq_(closure.var2_create_attribute_qname, closure.var28_create_attribute_qname));
 								pos++;
 								return true;
 							}
@@ -523,7 +523,7 @@ namespace XmlToDataSet {
 							case 27:
 							{
 								state = 28;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1074_seq_(closure.var2_create_attribute_qname, closure.var29_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1074_seq_(closure.var2_create_attribute_qname, closure.var29_create_attribute_qname));
 								pos++;
 								return true;
 							}
@@ -532,7 +532,7 @@ namespace XmlToDataSet {
 							case 28:
 							{
 								state = 29;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1075_seq_(closure.var2_create_attribute_qname, closure.var30_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1075_seq_(closure.var2_create_attribute_qname, closure.var30_create_attribute_qname));
 								pos++;
 								return true;
 							}
@@ -541,7 +541,7 @@ namespace XmlToDataSet {
 							case 29:
 							{
 								state = 30;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1076_seq_(closure.var2_create_attribute_qname, closure.var31_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1076_seq_(closure.var2_create_attribute_qname, closure.var31_create_attribute_qname));
 								pos++;
 								return true;
 							}
@@ -550,7 +550,7 @@ namespace XmlToDataSet {
 							case 30:
 							{
 								state = 31;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1077_seq_(closure.var2_create_attribute_qname, closure.var32_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1077_seq_(closure.var2_create_attribute_qname, closure.var32_create_attribute_qname));
 								pos++;
 								return true;
 							}
@@ -559,7 +559,7 @@ namespace XmlToDataSet {
 							case 31:
 							{
 								state = 32;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1078_seq_(closure.var2_create_attribute_qname, closure.var33_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1078_seq_(closure.var2_create_attribute_qname, closure.var33_create_attribute_qname));
 								pos++;
 								return true;
 							}
@@ -568,7 +568,7 @@ namespace XmlToDataSet {
 							case 32:
 							{
 								state = 33;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1079_seq_(closure.var2_create_attribute_qname, closure.var34_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1079_seq_(closure.var2_create_attribute_qname, closure.var34_create_attribute_qname));
 								pos++;
 								return true;
 							}
@@ -577,7 +577,7 @@ namespace XmlToDataSet {
 							case 33:
 							{
 								state = 34;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1080_seq_(closure.var2_create_attribute_qname, closure.var35_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1080_seq_(closure.var2_create_attribute_qname, closure.var35_create_attribute_qname));
 								pos++;
 								return true;
 							}
@@ -586,7 +586,7 @@ namespace XmlToDataSet {
 							case 34:
 							{
 								state = 35;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1081_seq_(closure.var2_create_attribute_qname, closure.var36_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1081_seq_(closure.var2_create_attribute_qname, closure.var36_create_attribute_qname));
 								pos++;
 								return true;
 							}
@@ -595,7 +595,7 @@ namespace XmlToDataSet {
 							case 35:
 							{
 								state = 36;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1082_seq_(closure.var2_create_attribute_qname, closure.var37_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1082_seq_(closure.var2_create_attribute_qname, closure.var37_create_attribute_qname));
 								pos++;
 								return true;
 							}
@@ -604,7 +604,7 @@ namespace XmlToDataSet {
 							case 36:
 							{
 								state = 37;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1083_seq_(closure.var2_create_attribute_qname, closure.var38_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1083_seq_(closure.var2_create_attribute_qname, closure.var38_create_attribute_qname));
 								pos++;
 								return true;
 							}
@@ -613,7 +613,7 @@ namespace XmlToDataSet {
 							case 37:
 							{
 								state = 38;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1084_seq_(closure.var2_create_attribute_qname, closure.var39_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1084_seq_(closure.var2_create_attribute_qname, closure.var39_create_attribute_qname));
 								pos++;
 								return true;
 							}
@@ -622,7 +622,7 @@ namespace XmlToDataSet {
 							case 38:
 							{
 								state = 39;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1085_seq_(closure.var2_create_attribute_qname, closure.var40_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1085_seq_(closure.var2_create_attribute_qname, closure.var40_create_attribute_qname));
 								pos++;
 								return true;
 							}
@@ -631,7 +631,7 @@ namespace XmlToDataSet {
 							case 39:
 							{
 								state = 40;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1086_seq_(closure.var2_create_attribute_qname, closure.var41_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1086_seq_(closure.var2_create_attribute_qname, closure.var41_create_attribute_qname));
 								pos++;
 								return true;
 							}
@@ -640,7 +640,7 @@ namespace XmlToDataSet {
 							case 40:
 							{
 								state = 41;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1087_seq_(closure.var2_create_attribute_qname, closure.var42_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1087_seq_(closure.var2_create_attribute_qname, closure.var42_create_attribute_qname));
 								pos++;
 								return true;
 							}
@@ -652,7 +652,7 @@ namespace XmlToDataSet {
 								// field, a constructor parameter, a case and a sequence class, and
 								// the state numbers must stay consecutive.
 								state = 0;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1088_seq_(closure.var2_create_attribute_qname, closure.var43_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1088_seq_(closure.var2_create_attribute_qname, closure.var43_create_attribute_qname));
 								pos++;
 								return true;
 							}

@@ -2,11 +2,11 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Xml.Schema;
 using System.Xml.XPath;
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_3 : Altova.TraceProvider
 	{
 		private partial class seq1069_seq_ : IEnumerable
 		{

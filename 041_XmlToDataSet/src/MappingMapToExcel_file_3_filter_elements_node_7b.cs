@@ -1,13 +1,13 @@
 using System;
 using System.Collections;
 
-using Dalnezo;
-using Dalnezo.Mapforce;
-using CoreFunctions = Dalnezo.Functions.Core;
+using Altova;
+using Altova.Mapforce;
+using CoreFunctions = Altova.Functions.Core;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_3 : Altova.TraceProvider
 	{
 		#region Lazy MapForce 2017 Helpers
 		
@@ -19,7 +19,7 @@ namespace XmlToDataSet
 		
 		private partial class seq767_filter : System.Collections.IEnumerable
 		{
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				#region System.Collections.IEnumerator Member Impementations
 				/// <summary>
@@ -45,7 +45,7 @@ namespace XmlToDataSet
 						state = 2;
 						// Only the first node of the input sequence is searched; any later input
 						// nodes are ignored.
-						var2_filter_elements_qname = CoreFunctions.FilterElements(CoreFunctions.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var1_filter_elements_qname)).GetEnumerator();
+						var2_filter_elements_qname = CoreFunctions.FilterElements(CoreFunctions.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (Altova.Mapforce.IMFNode)CoreFunctions.First(closure.var1_filter_elements_qname)).GetEnumerator();
 						var2_labelext_filter_elements_qname:
 						while (true)
 						{
@@ -53,7 +53,7 @@ namespace XmlToDataSet
 							if (! var2_filter_elements_qname.MoveNext()) { state = 3; goto var2_labelnext; }
 							// An ITR3 element is yielded only if it has at least one
 							// ScheduleCGFor23 child; elements without one are skipped silently.
-							if (CoreFunctions.Exists(CoreFunctions.FilterElements(CoreFunctions.CreateQName("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) break;
+							if (CoreFunctions.Exists(CoreFunctions.FilterElements(CoreFunctions.CreateQName("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) break;
 							state = 2;
 						}
 	

@@ -1,11 +1,11 @@
 namespace XmlToDataSet {
-	using Dalnezo;
-	using CoreFunctions = Dalnezo.Functions.Core;
+	using Altova;
+	using CoreFunctions = Altova.Functions.Core;
 	
 	
 	#region XSLT Compatibility Helpers
 	#endregion
 	
-	public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider {
+	public partial class MappingMapToExcel_file_3 : Altova.TraceProvider {
 	}
 }

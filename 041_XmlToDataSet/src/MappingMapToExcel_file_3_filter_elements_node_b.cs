@@ -1,13 +1,13 @@
 using System;
 using System.Collections;
 
-using Dalnezo;
-using Dalnezo.Mapforce;
-using CoreFunctions = Dalnezo.Functions.Core;
+using Altova;
+using Altova.Mapforce;
+using CoreFunctions = Altova.Functions.Core;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_3 : Altova.TraceProvider
 	{
 		#region Lazy MapForce 2017 Helpers
 		
@@ -28,7 +28,7 @@ namespace XmlToDataSet
 				this.var1_filter_elements_qname = var1_filter_elements_qname;
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				
 				public Enumerator(seq772_filter closure)
@@ -87,7 +87,7 @@ namespace XmlToDataSet
 							if (! var2_filter.MoveNext()) { state = 3; goto var2_labelnext; }
 							// A return with a schedule but no long-term section is skipped, so the
 							// amount readers can expect LongTermCapGain23 to exist.
-							if (CoreFunctions.Exists(CoreFunctions.FilterElements(CoreFunctions.CreateQName("LongTermCapGain23", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))) break;
+							if (CoreFunctions.Exists(CoreFunctions.FilterElements(CoreFunctions.CreateQName("LongTermCapGain23", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current))))) break;
 							state = 2;
 						}
 	

@@ -1,13 +1,13 @@
 using System;
 using System.Collections;
 
-using Dalnezo;
-using Dalnezo.Mapforce;
-using CoreFunctions = Dalnezo.Functions.Core;
+using Altova;
+using Altova.Mapforce;
+using CoreFunctions = Altova.Functions.Core;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_3 : Altova.TraceProvider
 	{
 		#region Lazy MapForce 2017 Helpers
 		
@@ -28,7 +28,7 @@ namespace XmlToDataSet
 				this.var1_filter_elements_qname = var1_filter_elements_qname;
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				
 				public Enumerator(seq773_filter closure)
@@ -78,7 +78,7 @@ namespace XmlToDataSet
 						}
 						state = 2;
 						// Nodes after the first in the input sequence are never searched.
-						var2_filter_elements_qname = CoreFunctions.FilterElements(CoreFunctions.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var1_filter_elements_qname)).GetEnumerator();
+						var2_filter_elements_qname = CoreFunctions.FilterElements(CoreFunctions.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"), (Altova.Mapforce.IMFNode)CoreFunctions.First(closure.var1_filter_elements_qname)).GetEnumerator();
 						var2_labelext_filter_elements_qname:
 						while (true)
 						{
@@ -86,7 +86,7 @@ namespace XmlToDataSet
 							if (! var2_filter_elements_qname.MoveNext()) { state = 3; goto var2_labelnext; }
 							// Exists is true for one or more schedules; the count does not matter
 							// here.
-							if (CoreFunctions.Exists(CoreFunctions.FilterElements(CoreFunctions.CreateQName("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) break;
+							if (CoreFunctions.Exists(CoreFunctions.FilterElements(CoreFunctions.CreateQName("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) break;
 							state = 2;
 						}
 	

@@ -1,10 +1,10 @@
 namespace XmlToDataSet {
 	#pragma warning disable 1591
 
-	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_4 : Altova.TraceProvider
 	{
 		private partial class seq104_seq_ : System.Collections.IEnumerable {
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos;
 				private seq104_seq_ closure;
@@ -75,9 +75,9 @@ namespace XmlToDataSet {
 		/// A fixed three-item sequence: the two stored attribute nodes, then a literal label.
 		/// </summary>
 		private class seq105_seq_ : System.Collections.IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq105_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq105_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
@@ -86,7 +86,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos;
 				private seq105_seq_ closure;
@@ -152,9 +152,9 @@ namespace XmlToDataSet {
 		/// A fixed three-item sequence: the two stored attribute nodes, then a literal label.
 		/// </summary>
 		private class seq106_seq_ : System.Collections.IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq106_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq106_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
@@ -163,7 +163,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos;
 				private seq106_seq_ closure;
@@ -228,9 +228,9 @@ namespace XmlToDataSet {
 		/// A fixed three-item sequence: the two stored attribute nodes, then a literal label.
 		/// </summary>
 		private class seq107_seq_ : System.Collections.IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq107_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq107_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
@@ -239,7 +239,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos;
 				private seq107_seq_ closure;
@@ -307,20 +307,20 @@ namespace XmlToDataSet {
 		/// </summary>
 		private class seq108_join : System.Collections.IEnumerable {
 			private System.Collections.IEnumerable var1_filter_elements_qname;
-			private Dalnezo.Types.QName var3_create_qname;
-			private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var21_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var23_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var25_create_attribute_qname;
-			public seq108_join(System.Collections.IEnumerable var1_filter_elements_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, Dalnezo.Mapforce.IMFNode var17_create_attribute_qname, Dalnezo.Mapforce.IMFNode var19_create_attribute_qname, Dalnezo.Mapforce.IMFNode var21_create_attribute_qname, Dalnezo.Mapforce.IMFNode var23_create_attribute_qname, Dalnezo.Mapforce.IMFNode var25_create_attribute_qname) {
+			private Altova.Types.QName var3_create_qname;
+			private Altova.Mapforce.IMFNode var4_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var13_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var15_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var17_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var19_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var21_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var23_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var25_create_attribute_qname;
+			public seq108_join(System.Collections.IEnumerable var1_filter_elements_qname, Altova.Types.QName var3_create_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname, Altova.Mapforce.IMFNode var17_create_attribute_qname, Altova.Mapforce.IMFNode var19_create_attribute_qname, Altova.Mapforce.IMFNode var21_create_attribute_qname, Altova.Mapforce.IMFNode var23_create_attribute_qname, Altova.Mapforce.IMFNode var25_create_attribute_qname) {
 				this.var1_filter_elements_qname = var1_filter_elements_qname;
 				this.var3_create_qname = var3_create_qname;
 				this.var4_create_attribute_qname = var4_create_attribute_qname;
@@ -341,7 +341,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos;
 				private seq108_join closure;
@@ -395,14 +395,14 @@ namespace XmlToDataSet {
 								// An empty input skips this block and jumps to the next one. var1
 								// never changes, so an empty input skips every block and the
 								// sequence yields no rows.
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 6;
 									goto case 6;
 								}
 								// Only the first item of var1 is searched. Any later items in the
 								// input never produce rows.
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", @"http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", @"http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								goto case 3;
 							}
 							case 3: // Elements
@@ -418,7 +418,7 @@ namespace XmlToDataSet {
 									// from the matched element. var5 is the second attribute in
 									// every block, and only the first attribute differs from block
 									// to block.
-									current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq109_seq_(closure.var4_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current));
+									current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq109_seq_(closure.var4_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current));
 									pos++;
 									return true;
 								}
@@ -429,14 +429,14 @@ namespace XmlToDataSet {
 								// The inner enumerator is released as soon as its block ends. It
 								// is then set to null so the enumerator's own Dispose does not
 								// pass it on a second time.
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 								var2_filter_elements_qname = null;
 								goto case 6;
 							}
 							case 6: // Filter Elements
 							{
 								state = 8;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 11;
 									goto case 11;
@@ -454,7 +454,7 @@ namespace XmlToDataSet {
 									state = 9;
 									goto case 9;
 								} else {
-									current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq111_seq_(closure.var7_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var6_filter.Current));
+									current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq111_seq_(closure.var7_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var6_filter.Current));
 									pos++;
 									return true;
 								}
@@ -462,14 +462,14 @@ namespace XmlToDataSet {
 							case 9: // Elements completed
 							{
 								state = 11;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var6_filter);
 								var6_filter = null;
 								goto case 11;
 							}
 							case 11: // Filter Elements
 							{
 								state = 13;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 16;
 									goto case 16;
@@ -484,7 +484,7 @@ namespace XmlToDataSet {
 									state = 14;
 									goto case 14;
 								} else {
-									current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq113_seq_(closure.var9_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var8_filter.Current));
+									current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq113_seq_(closure.var9_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var8_filter.Current));
 									pos++;
 									return true;
 								}
@@ -492,19 +492,19 @@ namespace XmlToDataSet {
 							case 14: // Elements completed
 							{
 								state = 16;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var8_filter);
 								var8_filter = null;
 								goto case 16;
 							}
 							case 16: // Filter Elements
 							{
 								state = 18;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 21;
 									goto case 21;
 								}
-								var10_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", @"http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var10_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", @"http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								goto case 18;
 							}
 							case 18: // Elements
@@ -514,7 +514,7 @@ namespace XmlToDataSet {
 									state = 19;
 									goto case 19;
 								} else {
-									current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq114_seq_(closure.var11_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var10_filter_elements_qname.Current));
+									current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq114_seq_(closure.var11_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var10_filter_elements_qname.Current));
 									pos++;
 									return true;
 								}
@@ -522,19 +522,19 @@ namespace XmlToDataSet {
 							case 19: // Elements completed
 							{
 								state = 21;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var10_filter_elements_qname);
 								var10_filter_elements_qname = null;
 								goto case 21;
 							}
 							case 21: // Filter Elements
 							{
 								state = 23;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 26;
 									goto case 26;
 								}
-								var12_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", @"http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var12_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", @"http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								goto case 23;
 							}
 							case 23: // Elements
@@ -544,7 +544,7 @@ namespace XmlToDataSet {
 									state = 24;
 									goto case 24;
 								} else {
-									current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq115_seq_(closure.var13_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var12_filter_elements_qname.Current));
+									current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq115_seq_(closure.var13_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var12_filter_elements_qname.Current));
 									pos++;
 									return true;
 								}
@@ -552,19 +552,19 @@ namespace XmlToDataSet {
 							case 24: // Elements completed
 							{
 								state = 26;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var12_filter_elements_qname);
 								var12_filter_elements_qname = null;
 								goto case 26;
 							}
 							case 26: // Filter Elements
 							{
 								state = 28;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 31;
 									goto case 31;
 								}
-								var14_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", @"http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var14_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", @"http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								goto case 28;
 							}
 							case 28: // Elements
@@ -574,7 +574,7 @@ namespace XmlToDataSet {
 									state = 29;
 									goto case 29;
 								} else {
-									current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq116_seq_(closure.var15_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var14_filter_elements_qname.Current));
+									current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq116_seq_(closure.var15_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var14_filter_elements_qname.Current));
 									pos++;
 									return true;
 								}
@@ -582,19 +582,19 @@ namespace XmlToDataSet {
 							case 29: // Elements completed
 							{
 								state = 31;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var14_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var14_filter_elements_qname);
 								var14_filter_elements_qname = null;
 								goto case 31;
 							}
 							case 31: // Filter Elements
 							{
 								state = 33;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 36;
 									goto case 36;
 								}
-								var16_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", @"http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var16_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", @"http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								goto case 33;
 							}
 							case 33: // Elements
@@ -604,7 +604,7 @@ namespace XmlToDataSet {
 									state = 34;
 									goto case 34;
 								} else {
-									current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq117_seq_(closure.var17_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var16_filter_elements_qname.Current));
+									current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq117_seq_(closure.var17_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var16_filter_elements_qname.Current));
 									pos++;
 									return true;
 								}
@@ -612,14 +612,14 @@ namespace XmlToDataSet {
 							case 34: // Elements completed
 							{
 								state = 36;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var16_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var16_filter_elements_qname);
 								var16_filter_elements_qname = null;
 								goto case 36;
 							}
 							case 36: // Filter Elements
 							{
 								state = 38;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 41;
 									goto case 41;
@@ -634,7 +634,7 @@ namespace XmlToDataSet {
 									state = 39;
 									goto case 39;
 								} else {
-									current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq119_seq_(closure.var19_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var18_filter.Current));
+									current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq119_seq_(closure.var19_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var18_filter.Current));
 									pos++;
 									return true;
 								}
@@ -642,19 +642,19 @@ namespace XmlToDataSet {
 							case 39: // Elements completed
 							{
 								state = 41;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var18_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var18_filter);
 								var18_filter = null;
 								goto case 41;
 							}
 							case 41: // Filter Elements
 							{
 								state = 43;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 46;
 									goto case 46;
 								}
-								var20_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", @"http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var20_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", @"http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								goto case 43;
 							}
 							case 43: // Elements
@@ -664,7 +664,7 @@ namespace XmlToDataSet {
 									state = 44;
 									goto case 44;
 								} else {
-									current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq120_seq_(closure.var21_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var20_filter_elements_qname.Current));
+									current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq120_seq_(closure.var21_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var20_filter_elements_qname.Current));
 									pos++;
 									return true;
 								}
@@ -672,14 +672,14 @@ namespace XmlToDataSet {
 							case 44: // Elements completed
 							{
 								state = 46;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var20_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var20_filter_elements_qname);
 								var20_filter_elements_qname = null;
 								goto case 46;
 							}
 							case 46: // Filter Elements
 							{
 								state = 48;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 51;
 									goto case 51;
@@ -694,7 +694,7 @@ namespace XmlToDataSet {
 									state = 49;
 									goto case 49;
 								} else {
-									current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq122_seq_(closure.var23_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var22_filter.Current));
+									current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq122_seq_(closure.var23_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var22_filter.Current));
 									pos++;
 									return true;
 								}
@@ -702,7 +702,7 @@ namespace XmlToDataSet {
 							case 49: // Elements completed
 							{
 								state = 51;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var22_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var22_filter);
 								var22_filter = null;
 								goto case 51;
 							}
@@ -711,7 +711,7 @@ namespace XmlToDataSet {
 								state = 53;
 								// This is the last block, so an empty input ends the whole
 								// sequence here and does not jump onward.
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 0;
 									return false;
@@ -726,7 +726,7 @@ namespace XmlToDataSet {
 									state = 54;
 									goto case 54;
 								} else {
-									current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq124_seq_(closure.var25_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var24_filter.Current));
+									current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq124_seq_(closure.var25_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var24_filter.Current));
 									pos++;
 									return true;
 								}
@@ -736,7 +736,7 @@ namespace XmlToDataSet {
 								// Setting the state to 0 ends the while loop, and every later
 								// MoveNext call returns false.
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var24_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var24_filter);
 								var24_filter = null;
 								break;
 							}
@@ -755,27 +755,27 @@ namespace XmlToDataSet {
 				/// already finished.
 				/// </summary>
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var6_filter);
 					var6_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var8_filter);
 					var8_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var10_filter_elements_qname);
 					var10_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var12_filter_elements_qname);
 					var12_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var14_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var14_filter_elements_qname);
 					var14_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var16_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var16_filter_elements_qname);
 					var16_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var18_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var18_filter);
 					var18_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var20_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var20_filter_elements_qname);
 					var20_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var22_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var22_filter);
 					var22_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var24_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var24_filter);
 					var24_filter = null;
 				}
 			}
@@ -786,10 +786,10 @@ namespace XmlToDataSet {
 		/// text of the matched return.
 		/// </summary>
 		private class seq109_seq_ : System.Collections.IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq109_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq109_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 				this.var3_current = var3_current;
@@ -799,7 +799,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos;
 				private seq109_seq_ closure;
@@ -849,7 +849,7 @@ namespace XmlToDataSet {
 								// Follows PartA_GEN1, PersonalInfo, Address and then ResidenceNo,
 								// taking the first match at each step. Only the first occurrence
 								// of each element counts.
-								current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ResidenceNo", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Address", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PersonalInfo", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PartA_GEN1", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))));
+								current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ResidenceNo", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Address", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PersonalInfo", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PartA_GEN1", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))));
 								pos++;
 								return true;
 							}
@@ -877,7 +877,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos;
 				private seq110_filter closure;
@@ -910,7 +910,7 @@ namespace XmlToDataSet {
 							{
 								state = 2;
 								// As in the join, only the first item of the input is searched.
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", @"http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", @"http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								goto case 2;
 							}
 							case 2: // Elements
@@ -926,7 +926,7 @@ namespace XmlToDataSet {
 									}
 									// Only the presence of ResidenceName is tested. Its value is
 									// not read here.
-									if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ResidenceName", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Address", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PersonalInfo", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PartA_GEN1", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))))))))) {
+									if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ResidenceName", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Address", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PersonalInfo", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PartA_GEN1", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))))))))) {
 										break;
 									}
 								}
@@ -942,7 +942,7 @@ namespace XmlToDataSet {
 								// Runs once, when the filtered elements run out. The enumerator is
 								// then set to null so the enumerator's own Dispose does not pass
 								// it on a second time.
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 								var2_filter_elements_qname = null;
 								break;
 							}
@@ -957,17 +957,17 @@ namespace XmlToDataSet {
 				/// Releases the inner enumerator if iteration stopped before it ran out.
 				/// </summary>
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
 		}
 
 		private partial class seq111_seq_ : System.Collections.IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq111_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq111_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 				this.var3_current = var3_current;
@@ -977,7 +977,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos;
 				private seq111_seq_ closure;

@@ -3,9 +3,9 @@ namespace XmlToDataSet {
     using System.Xml.XPath;
     using System.Collections;
     using System.Collections.Generic;
-    using Dalnezo;
-    using Dalnezo.Mapforce;
-    using Dalnezo.Functions;
+    using Altova;
+    using Altova.Mapforce;
+    using Altova.Functions;
     
     
     #region Mapping Source-Code
@@ -19,7 +19,7 @@ namespace XmlToDataSet {
             /// Keeps the two attribute nodes and the return element so that nothing is read from
             /// the document until enumeration reaches the third item.
             /// </summary>
-            public seq1094_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+            public seq1094_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
                 this.var3_current = var3_current;
@@ -34,7 +34,7 @@ namespace XmlToDataSet {
             /// already yielded, and 0 means finished. pos counts the items yielded so far and is
             /// exposed through Position.
             /// </summary>
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
                 private object current;
                 private int pos;
                 private seq1094_seq_ closure;
@@ -83,7 +83,7 @@ namespace XmlToDataSet {
                         // and double back to a string. The chain leaves a whole number, so a value
                         // such as "1234.00" is meant to come out as "1234". Only the first match
                         // at each level is read; later siblings with the same name are ignored.
-                        current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("TotOthSrcLossNoRaceHorse", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("TotalCurYr", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
+                        current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("TotOthSrcLossNoRaceHorse", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("TotalCurYr", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
                         // Setting state 0 after the amount makes this a one-shot enumerator; call
                         // GetEnumerator again for a second pass.
                         state = 0;
@@ -119,7 +119,7 @@ namespace XmlToDataSet {
             /// State 1 builds the inner filter, state 2 drains it, and state 3 releases it and
             /// ends. The loop in MoveNext repeats until a match is returned or state reaches 0.
             /// </summary>
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
                 private object current;
                 private int pos;
                 private seq1095_filter closure;
@@ -160,7 +160,7 @@ namespace XmlToDataSet {
                                 // TotalLossSetOff containing a TotHPlossCurYrSetoff element. The
                                 // matching seq1097_seq_ reads that element through the same path,
                                 // so this check and that read path must change together.
-                                if (Core.Exists(Core.FilterElements(Core.CreateQName("TotHPlossCurYrSetoff", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("TotalLossSetOff", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))) {
+                                if (Core.Exists(Core.FilterElements(Core.CreateQName("TotHPlossCurYrSetoff", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("TotalLossSetOff", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current))))))) {
                                     current = var2_filter.Current;
                                     pos++;
                                     return true;
@@ -212,7 +212,7 @@ namespace XmlToDataSet {
             /// Same three states as the outer filters, but the inner enumerator walks the ITR4
             /// children themselves instead of another filter.
             /// </summary>
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
                 private object current;
                 private int pos;
                 private seq1096_filter closure;
@@ -249,7 +249,7 @@ namespace XmlToDataSet {
                             // enumerated. ITR4 is matched in the ITR4 namespace, while every
                             // schedule element below it is matched in the master namespace.
                             // Changing either namespace URI stops all matches.
-                            var2_filter_elements_qname = Core.FilterElements(Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                            var2_filter_elements_qname = Core.FilterElements(Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                             state = 2;
                             break;
                         case 2:
@@ -257,7 +257,7 @@ namespace XmlToDataSet {
                                 // Passes a return only when its first ScheduleCYLA has a
                                 // TotalLossSetOff child. A return with no ScheduleCYLA, or whose
                                 // first ScheduleCYLA lacks that child, is skipped, not reported.
-                                if (Core.Exists(Core.FilterElements(Core.CreateQName("TotalLossSetOff", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))))) {
+                                if (Core.Exists(Core.FilterElements(Core.CreateQName("TotalLossSetOff", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))))) {
                                     current = var2_filter_elements_qname.Current;
                                     pos++;
                                     return true;
@@ -288,15 +288,15 @@ namespace XmlToDataSet {
         /// Yields the two attribute nodes and then the TotHPlossCurYrSetoff amount of one return.
         /// </summary>
         private class seq1097_seq_ : System.Collections.IEnumerable {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var3_current;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var3_current;
 
             /// <summary>
             /// Holds the two attribute nodes and one ITR4 return element selected by
             /// seq1095_filter.
             /// </summary>
-            public seq1097_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+            public seq1097_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
                 this.var3_current = var3_current;
@@ -306,7 +306,7 @@ namespace XmlToDataSet {
                 return new Enumerator(this);
             }
 
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
                 private object current;
                 private int pos;
                 private seq1097_seq_ closure;
@@ -349,7 +349,7 @@ namespace XmlToDataSet {
                         // string by the same conversion chain as the other amounts. seq1095_filter
                         // checks beforehand that this element exists, so this sequence is meant to
                         // receive only returns that passed that filter.
-                        current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("TotHPlossCurYrSetoff", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("TotalLossSetOff", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
+                        current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("TotHPlossCurYrSetoff", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("TotalLossSetOff", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
                         state = 0;
                         break;
                     default:
@@ -379,7 +379,7 @@ namespace XmlToDataSet {
                 return new Enumerator(this);
             }
 
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
                 private object current;
                 private int pos;
                 private seq1098_filter closure;
@@ -420,7 +420,7 @@ namespace XmlToDataSet {
                                 // Keeps only returns whose first ScheduleCYLA has a
                                 // TotalLossSetOff with a TotBusLossSetoff child; seq1100_seq_
                                 // reads the same path.
-                                if (Core.Exists(Core.FilterElements(Core.CreateQName("TotBusLossSetoff", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("TotalLossSetOff", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))) {
+                                if (Core.Exists(Core.FilterElements(Core.CreateQName("TotBusLossSetoff", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("TotalLossSetOff", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current))))))) {
                                     current = var2_filter.Current;
                                     pos++;
                                     return true;
@@ -460,7 +460,7 @@ namespace XmlToDataSet {
                 return new Enumerator(this);
             }
 
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
                 private object current;
                 private int pos;
                 private seq1099_filter closure;
@@ -490,14 +490,14 @@ namespace XmlToDataSet {
                         case 1:
                             // As in seq1096_filter: only the first input item is used, and its
                             // ITR4 children are walked in the ITR4 namespace.
-                            var2_filter_elements_qname = Core.FilterElements(Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                            var2_filter_elements_qname = Core.FilterElements(Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                             state = 2;
                             break;
                         case 2:
                             while (var2_filter_elements_qname.MoveNext()) {
                                 // Drops returns without a TotalLossSetOff under their first
                                 // ScheduleCYLA.
-                                if (Core.Exists(Core.FilterElements(Core.CreateQName("TotalLossSetOff", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))))) {
+                                if (Core.Exists(Core.FilterElements(Core.CreateQName("TotalLossSetOff", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))))) {
                                     current = var2_filter_elements_qname.Current;
                                     pos++;
                                     return true;
@@ -526,14 +526,14 @@ namespace XmlToDataSet {
         /// Yields the two attribute nodes and then the TotBusLossSetoff amount of one return.
         /// </summary>
         private class seq1100_seq_ : System.Collections.IEnumerable {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var3_current;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var3_current;
 
             /// <summary>
             /// Holds the two attribute nodes and a return element that passed seq1098_filter.
             /// </summary>
-            public seq1100_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+            public seq1100_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
                 this.var3_current = var3_current;
@@ -543,7 +543,7 @@ namespace XmlToDataSet {
                 return new Enumerator(this);
             }
 
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
                 private object current;
                 private int pos;
                 private seq1100_seq_ closure;
@@ -582,7 +582,7 @@ namespace XmlToDataSet {
                     case 3:
                         // Third item: the first TotBusLossSetoff under TotalLossSetOff of the
                         // first ScheduleCYLA, converted to a whole-number string.
-                        current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("TotBusLossSetoff", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("TotalLossSetOff", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
+                        current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("TotBusLossSetoff", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("TotalLossSetOff", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
                         state = 0;
                         break;
                     default:
@@ -612,7 +612,7 @@ namespace XmlToDataSet {
                 return new Enumerator(this);
             }
 
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
                 private object current;
                 private int pos;
                 private seq1101_filter closure;
@@ -652,7 +652,7 @@ namespace XmlToDataSet {
                                 // Keeps only returns whose first ScheduleCYLA has a
                                 // TotalLossSetOff containing a TotOthSrcLossNoRaceHorseSetoff
                                 // element; seq1103_seq_ reads the same element.
-                                if (Core.Exists(Core.FilterElements(Core.CreateQName("TotOthSrcLossNoRaceHorseSetoff", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("TotalLossSetOff", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))) {
+                                if (Core.Exists(Core.FilterElements(Core.CreateQName("TotOthSrcLossNoRaceHorseSetoff", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("TotalLossSetOff", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current))))))) {
                                     current = var2_filter.Current;
                                     pos++;
                                     return true;
@@ -692,7 +692,7 @@ namespace XmlToDataSet {
                 return new Enumerator(this);
             }
 
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
                 private object current;
                 private int pos;
                 private seq1102_filter closure;
@@ -722,14 +722,14 @@ namespace XmlToDataSet {
                         case 1:
                             // Walks the ITR4 children of the first input item only; any further
                             // input items are ignored.
-                            var2_filter_elements_qname = Core.FilterElements(Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                            var2_filter_elements_qname = Core.FilterElements(Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                             state = 2;
                             break;
                         case 2:
                             while (var2_filter_elements_qname.MoveNext()) {
                                 // Requires a TotalLossSetOff under the first ScheduleCYLA before
                                 // the outer filter tests for a specific figure.
-                                if (Core.Exists(Core.FilterElements(Core.CreateQName("TotalLossSetOff", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))))) {
+                                if (Core.Exists(Core.FilterElements(Core.CreateQName("TotalLossSetOff", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))))) {
                                     current = var2_filter_elements_qname.Current;
                                     pos++;
                                     return true;
@@ -759,14 +759,14 @@ namespace XmlToDataSet {
         /// return.
         /// </summary>
         private class seq1103_seq_ : System.Collections.IEnumerable {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var3_current;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var3_current;
 
             /// <summary>
             /// Holds the two attribute nodes and a return element that passed seq1101_filter.
             /// </summary>
-            public seq1103_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+            public seq1103_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
                 this.var3_current = var3_current;
@@ -776,7 +776,7 @@ namespace XmlToDataSet {
                 return new Enumerator(this);
             }
 
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
                 private object current;
                 private int pos;
                 private seq1103_seq_ closure;
@@ -816,7 +816,7 @@ namespace XmlToDataSet {
                     case 3:
                         // Third item: the first TotOthSrcLossNoRaceHorseSetoff under
                         // TotalLossSetOff of the first ScheduleCYLA, as a whole-number string.
-                        current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("TotOthSrcLossNoRaceHorseSetoff", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("TotalLossSetOff", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
+                        current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("TotOthSrcLossNoRaceHorseSetoff", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("TotalLossSetOff", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
                         state = 0;
                         break;
                     default:
@@ -846,7 +846,7 @@ namespace XmlToDataSet {
                 return new Enumerator(this);
             }
 
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
                 private object current;
                 private int pos;
                 private seq1104_filter closure;
@@ -887,7 +887,7 @@ namespace XmlToDataSet {
                                 // Keeps only returns whose first ScheduleCYLA has a
                                 // LossRemAftSetOff containing BalHPlossCurYrAftSetoff. This filter
                                 // tests LossRemAftSetOff, not TotalLossSetOff, in its own step.
-                                if (Core.Exists(Core.FilterElements(Core.CreateQName("BalHPlossCurYrAftSetoff", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("LossRemAftSetOff", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))) {
+                                if (Core.Exists(Core.FilterElements(Core.CreateQName("BalHPlossCurYrAftSetoff", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("LossRemAftSetOff", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current))))))) {
                                     current = var2_filter.Current;
                                     pos++;
                                     return true;
@@ -933,7 +933,7 @@ namespace XmlToDataSet {
                 return new Enumerator(this);
             }
 
-            private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+            private partial class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
                 private object current;
                 private int pos;
                 private seq1105_filter closure;

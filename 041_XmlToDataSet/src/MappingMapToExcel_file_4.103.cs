@@ -9,11 +9,11 @@ namespace XmlToDataSet
 	// XML and EDIFACT mapping.
 
 
-	using Dalnezo.Mapforce;
+	using Altova.Mapforce;
 
 	public partial class MappingMapToExcel_file_4 :
 		
-		Dalnezo.TraceProvider
+		Altova.TraceProvider
 	{
 
 	// We use a separate class for each sequence function.
@@ -24,7 +24,7 @@ namespace XmlToDataSet
 	// Aside from the list, all arguments must be atomic nodes.
 	private partial class seq1117_seq_ : System.Collections.IEnumerable
 	{
-		private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			/// <summary>
 			/// Same three-step order: first name, second name, then "HP3". State 0 ends the walk,
@@ -72,13 +72,13 @@ namespace XmlToDataSet
 	// Aside from the list, all arguments must be atomic nodes.
 	private class seq1118_seq_ : System.Collections.IEnumerable
 	{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 		/// <summary>
 		/// Stores the two nodes without any check. A null argument is later yielded as a null item
 		/// while MoveNext still returns true.
 		/// </summary>
-		public seq1118_seq_ (Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		public seq1118_seq_ (Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -89,7 +89,7 @@ namespace XmlToDataSet
 			// be walked more than once, and separate walks do not share progress.
 			return new seq1118_seq_.Enumerator(this);
 		}
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			/// <summary>
 			/// Holds a node for the first two items and a string for the third. That is why it is
@@ -199,9 +199,9 @@ namespace XmlToDataSet
 	// Aside from the list, all arguments must be atomic nodes.
 	private class seq1119_seq_ : System.Collections.IEnumerable
 	{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		public seq1119_seq_ (Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		public seq1119_seq_ (Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -210,7 +210,7 @@ namespace XmlToDataSet
 		{
 			return new seq1119_seq_.Enumerator(this);
 		}
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			private object current;
 			private int pos;
@@ -287,9 +287,9 @@ namespace XmlToDataSet
 	// Aside from the list, all arguments must be atomic nodes.
 	private class seq1120_seq_ : System.Collections.IEnumerable
 	{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		public seq1120_seq_ (Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		public seq1120_seq_ (Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -298,7 +298,7 @@ namespace XmlToDataSet
 		{
 			return new seq1120_seq_.Enumerator(this);
 		}
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			private object current;
 			private int pos;
@@ -374,9 +374,9 @@ namespace XmlToDataSet
 	// Aside from the list, all arguments must be atomic nodes.
 	private class seq1121_seq_ : System.Collections.IEnumerable
 	{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		public seq1121_seq_ (Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		public seq1121_seq_ (Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -385,7 +385,7 @@ namespace XmlToDataSet
 		{
 			return new seq1121_seq_.Enumerator(this);
 		}
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			private object current;
 			private int pos;
@@ -462,9 +462,9 @@ namespace XmlToDataSet
 	// Aside from the list, all arguments must be atomic nodes.
 	private class seq1122_seq_ : System.Collections.IEnumerable
 	{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		public seq1122_seq_ (Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		public seq1122_seq_ (Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -473,7 +473,7 @@ namespace XmlToDataSet
 		{
 			return new seq1122_seq_.Enumerator(this);
 		}
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			private object current;
 			private int pos;
@@ -548,9 +548,9 @@ namespace XmlToDataSet
 	// Aside from the list, all arguments must be atomic nodes.
 	private class seq1123_seq_ : System.Collections.IEnumerable
 	{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		public seq1123_seq_ (Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		public seq1123_seq_ (Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -559,7 +559,7 @@ namespace XmlToDataSet
 		{
 			return new seq1123_seq_.Enumerator(this);
 		}
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			private object current;
 			private int pos;
@@ -634,9 +634,9 @@ namespace XmlToDataSet
 	// Aside from the list, all arguments must be atomic nodes.
 	private class seq1124_seq_ : System.Collections.IEnumerable
 	{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		public seq1124_seq_ (Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		public seq1124_seq_ (Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -645,7 +645,7 @@ namespace XmlToDataSet
 		{
 			return new seq1124_seq_.Enumerator(this);
 		}
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			private object current;
 			private int pos;
@@ -719,9 +719,9 @@ namespace XmlToDataSet
 	// Aside from the list, all arguments must be atomic nodes.
 	private class seq1125_seq_ : System.Collections.IEnumerable
 	{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		public seq1125_seq_ (Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		public seq1125_seq_ (Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -730,7 +730,7 @@ namespace XmlToDataSet
 		{
 			return new seq1125_seq_.Enumerator(this);
 		}
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			private object current;
 			private int pos;
@@ -805,9 +805,9 @@ namespace XmlToDataSet
 	// Aside from the list, all arguments must be atomic nodes.
 	private class seq1126_seq_ : System.Collections.IEnumerable
 	{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		public seq1126_seq_ (Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		public seq1126_seq_ (Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -816,7 +816,7 @@ namespace XmlToDataSet
 		{
 			return new seq1126_seq_.Enumerator(this);
 		}
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			private object current;
 			private int pos;
@@ -891,9 +891,9 @@ namespace XmlToDataSet
 	// Aside from the list, all arguments must be atomic nodes.
 	private class seq1127_seq_ : System.Collections.IEnumerable
 	{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		public seq1127_seq_ (Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		public seq1127_seq_ (Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -902,7 +902,7 @@ namespace XmlToDataSet
 		{
 			return new seq1127_seq_.Enumerator(this);
 		}
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			private object current;
 			private int pos;
@@ -976,9 +976,9 @@ namespace XmlToDataSet
 	// Aside from the list, all arguments must be atomic nodes.
 	private class seq1128_seq_ : System.Collections.IEnumerable
 	{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		public seq1128_seq_ (Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		public seq1128_seq_ (Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -987,7 +987,7 @@ namespace XmlToDataSet
 		{
 			return new seq1128_seq_.Enumerator(this);
 		}
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			private object current;
 			private int pos;
@@ -1062,9 +1062,9 @@ namespace XmlToDataSet
 	// Aside from the list, all arguments must be atomic nodes.
 	private class seq1129_seq_ : System.Collections.IEnumerable
 	{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		public seq1129_seq_ (Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		public seq1129_seq_ (Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1073,7 +1073,7 @@ namespace XmlToDataSet
 		{
 			return new seq1129_seq_.Enumerator(this);
 		}
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			private object current;
 			private int pos;
@@ -1147,9 +1147,9 @@ namespace XmlToDataSet
 	// Aside from the list, all arguments must be atomic nodes.
 	private class seq1130_seq_ : System.Collections.IEnumerable
 	{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		public seq1130_seq_ (Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		public seq1130_seq_ (Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1158,7 +1158,7 @@ namespace XmlToDataSet
 		{
 			return new seq1130_seq_.Enumerator(this);
 		}
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			private object current;
 			private int pos;
@@ -1232,9 +1232,9 @@ namespace XmlToDataSet
 	// Aside from the list, all arguments must be atomic nodes.
 	private class seq1131_seq_ : System.Collections.IEnumerable
 	{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		public seq1131_seq_ (Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		public seq1131_seq_ (Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1243,7 +1243,7 @@ namespace XmlToDataSet
 		{
 			return new seq1131_seq_.Enumerator(this);
 		}
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			private object current;
 			private int pos;
@@ -1317,9 +1317,9 @@ namespace XmlToDataSet
 	// Aside from the list, all arguments must be atomic nodes.
 	private class seq1132_seq_ : System.Collections.IEnumerable
 	{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		public seq1132_seq_ (Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		public seq1132_seq_ (Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1328,7 +1328,7 @@ namespace XmlToDataSet
 		{
 			return new seq1132_seq_.Enumerator(this);
 		}
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			private object current;
 			private int pos;
@@ -1402,9 +1402,9 @@ namespace XmlToDataSet
 	// Aside from the list, all arguments must be atomic nodes.
 	private class seq1133_seq_ : System.Collections.IEnumerable
 	{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		public seq1133_seq_ (Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		public seq1133_seq_ (Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1413,7 +1413,7 @@ namespace XmlToDataSet
 		{
 			return new seq1133_seq_.Enumerator(this);
 		}
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			private object current;
 			private int pos;
@@ -1488,9 +1488,9 @@ namespace XmlToDataSet
 	// Aside from the list, all arguments must be atomic nodes.
 	private class seq1134_seq_ : System.Collections.IEnumerable
 	{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		public seq1134_seq_ (Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		public seq1134_seq_ (Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1499,7 +1499,7 @@ namespace XmlToDataSet
 		{
 			return new seq1134_seq_.Enumerator(this);
 		}
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			private object current;
 			private int pos;
@@ -1573,9 +1573,9 @@ namespace XmlToDataSet
 	// Aside from the list, all arguments must be atomic nodes.
 	private class seq1135_seq_ : System.Collections.IEnumerable
 	{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		public seq1135_seq_ (Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		public seq1135_seq_ (Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1584,7 +1584,7 @@ namespace XmlToDataSet
 		{
 			return new seq1135_seq_.Enumerator(this);
 		}
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			private object current;
 			private int pos;
@@ -1659,13 +1659,13 @@ namespace XmlToDataSet
 	// Aside from the list, all arguments must be atomic nodes.
 	private partial class seq1136_seq_ : System.Collections.IEnumerable
 	{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 		/// <summary>
 		/// Keeps the arguments in the given order, first name then second. Neither is checked, so
 		/// null is stored as it is.
 		/// </summary>
-		public seq1136_seq_ (Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		public seq1136_seq_ (Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;

@@ -2,10 +2,10 @@ namespace XmlToDataSet {
 	using System.Collections;
 	using System.Collections.Generic;
 	using XmlToDataSet;
-	using Dalnezo.Mapforce;
-	using Dalnezo.Types;
+	using Altova.Mapforce;
+	using Altova.Types;
 	
-	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider {
+	public partial class MappingMapToExcel_file_4 : Altova.TraceProvider {
 		private partial class seq1154_seq_ : IEnumerable {
 			private partial class Enumerator : IMFEnumerator {
 				

@@ -1,6 +1,6 @@
 using System.Collections;
 using System.Collections.Generic;
-using Dalnezo;
+using Altova;
 using System.Data.SqlClient;
 
 
@@ -13,7 +13,7 @@ namespace XmlToDataSet
 
 		private partial class seq1156_join : System.Collections.IEnumerable
 		{
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				/// <summary>
 				/// MoveNext is a resumable state machine: each call runs until it yields one row
@@ -38,7 +38,7 @@ namespace XmlToDataSet
 							// source. When it finds nothing, the section is skipped and its
 							// enumerator is never created, so its dispose step must be skipped
 							// too, which is why the else branch jumps past it.
-							if ((Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) == true)
+							if ((Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) == true)
 							{
 								// Each section uses its own filter class over the same source
 								// nodes, so every section picks out a different set of records
@@ -63,7 +63,7 @@ namespace XmlToDataSet
 								// second attribute name (var5). Only the first attribute name and
 								// the section's sequence class differ, and that is what tells the
 								// rows of each section apart.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new  MappingMapToExcel_file_4.seq1158_seq_(closure.var4_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var2_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new  MappingMapToExcel_file_4.seq1158_seq_(closure.var4_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var2_filter.Current));
 								// pos counts the rows yielded so far across all sections. It is
 								// not reset between sections, so after two rows from one section
 								// and one from the next it reads 3.
@@ -80,7 +80,7 @@ namespace XmlToDataSet
 						// a later call does not try to dispose the same enumerator again.
 						case 4:
 							state = 6;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 							var2_filter = null;
 							goto case 6;
 						// The sections run strictly one after another in a fixed order. Rows from
@@ -92,7 +92,7 @@ namespace XmlToDataSet
 							// once at the top. The outcome is the same each time unless the source
 							// changes during enumeration, so every section is either tried or
 							// skipped on the same condition.
-							if ((Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) == true)
+							if ((Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) == true)
 							{
 								var6_filter = new  MappingMapToExcel_file_4.seq1159_filter(closure.var1_filter_elements_qname).GetEnumerator();
 								goto case 8;
@@ -112,7 +112,7 @@ namespace XmlToDataSet
 								// seq1161, mean the pairing between filter class and row class is
 								// not a simple plus one, so a new section must copy both names
 								// exactly.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new  MappingMapToExcel_file_4.seq1161_seq_(closure.var7_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var6_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new  MappingMapToExcel_file_4.seq1161_seq_(closure.var7_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var6_filter.Current));
 								++pos;
 								return true;
 							}
@@ -123,12 +123,12 @@ namespace XmlToDataSet
 							}
 						case 9:
 							state = 11;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var6_filter);
 							var6_filter = null;
 							goto case 11;
 						case 11:
 							state = 13;
-							if ((Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) == true)
+							if ((Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) == true)
 							{
 								var8_filter = new  MappingMapToExcel_file_4.seq1162_filter(closure.var1_filter_elements_qname).GetEnumerator();
 								goto case 13;
@@ -142,7 +142,7 @@ namespace XmlToDataSet
 							state = 13;
 							if (var8_filter.MoveNext())
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new  MappingMapToExcel_file_4.seq1164_seq_(closure.var9_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var8_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new  MappingMapToExcel_file_4.seq1164_seq_(closure.var9_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var8_filter.Current));
 								++pos;
 								return true;
 							}
@@ -153,12 +153,12 @@ namespace XmlToDataSet
 							}
 						case 14:
 							state = 16;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var8_filter);
 							var8_filter = null;
 							goto case 16;
 						case 16:
 							state = 18;
-							if ((Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) == true)
+							if ((Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) == true)
 							{
 								var10_filter = new  MappingMapToExcel_file_4.seq1165_filter(closure.var1_filter_elements_qname).GetEnumerator();
 								goto case 18;
@@ -172,7 +172,7 @@ namespace XmlToDataSet
 							state = 18;
 							if (var10_filter.MoveNext())
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new  MappingMapToExcel_file_4.seq1167_seq_(closure.var11_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var10_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new  MappingMapToExcel_file_4.seq1167_seq_(closure.var11_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var10_filter.Current));
 								++pos;
 								return true;
 							}
@@ -183,12 +183,12 @@ namespace XmlToDataSet
 							}
 						case 19:
 							state = 21;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var10_filter);
 							var10_filter = null;
 							goto case 21;
 						case 21:
 							state = 23;
-							if ((Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) == true)
+							if ((Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) == true)
 							{
 								var12_filter = new  MappingMapToExcel_file_4.seq1168_filter(closure.var1_filter_elements_qname).GetEnumerator();
 								goto case 23;
@@ -202,7 +202,7 @@ namespace XmlToDataSet
 							state = 23;
 							if (var12_filter.MoveNext())
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new  MappingMapToExcel_file_4.seq1169_seq_(closure.var13_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var12_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new  MappingMapToExcel_file_4.seq1169_seq_(closure.var13_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var12_filter.Current));
 								++pos;
 								return true;
 							}
@@ -213,12 +213,12 @@ namespace XmlToDataSet
 							}
 						case 24:
 							state = 26;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var12_filter);
 							var12_filter = null;
 							goto case 26;
 						case 26:
 							state = 28;
-							if ((Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) == true)
+							if ((Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) == true)
 							{
 								var14_filter = new  MappingMapToExcel_file_4.seq1170_filter(closure.var1_filter_elements_qname).GetEnumerator();
 								goto case 28;
@@ -232,7 +232,7 @@ namespace XmlToDataSet
 							state = 28;
 							if (var14_filter.MoveNext())
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new  MappingMapToExcel_file_4.seq1171_seq_(closure.var15_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var14_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new  MappingMapToExcel_file_4.seq1171_seq_(closure.var15_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var14_filter.Current));
 								++pos;
 								return true;
 							}
@@ -243,12 +243,12 @@ namespace XmlToDataSet
 							}
 						case 29:
 							state = 31;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var14_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var14_filter);
 							var14_filter = null;
 							goto case 31;
 						case 31:
 							state = 33;
-							if ((Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) == true)
+							if ((Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) == true)
 							{
 								var16_filter = new  MappingMapToExcel_file_4.seq1172_filter(closure.var1_filter_elements_qname).GetEnumerator();
 								goto case 33;
@@ -262,7 +262,7 @@ namespace XmlToDataSet
 							state = 33;
 							if (var16_filter.MoveNext())
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new  MappingMapToExcel_file_4.seq1174_seq_(closure.var17_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var16_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new  MappingMapToExcel_file_4.seq1174_seq_(closure.var17_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var16_filter.Current));
 								++pos;
 								return true;
 							}
@@ -273,12 +273,12 @@ namespace XmlToDataSet
 							}
 						case 34:
 							state = 36;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var16_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var16_filter);
 							var16_filter = null;
 							goto case 36;
 						case 36:
 							state = 38;
-							if ((Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) == true)
+							if ((Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) == true)
 							{
 								var18_filter = new  MappingMapToExcel_file_4.seq1175_filter(closure.var1_filter_elements_qname).GetEnumerator();
 								goto case 38;
@@ -292,7 +292,7 @@ namespace XmlToDataSet
 							state = 38;
 							if (var18_filter.MoveNext())
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new  MappingMapToExcel_file_4.seq1177_seq_(closure.var19_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var18_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new  MappingMapToExcel_file_4.seq1177_seq_(closure.var19_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var18_filter.Current));
 								++pos;
 								return true;
 							}
@@ -303,12 +303,12 @@ namespace XmlToDataSet
 							}
 						case 39:
 							state = 41;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var18_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var18_filter);
 							var18_filter = null;
 							goto case 41;
 						case 41:
 							state = 43;
-							if ((Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) == true)
+							if ((Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) == true)
 							{
 								var20_filter = new  MappingMapToExcel_file_4.seq1178_filter(closure.var1_filter_elements_qname).GetEnumerator();
 								goto case 43;
@@ -322,7 +322,7 @@ namespace XmlToDataSet
 							state = 43;
 							if (var20_filter.MoveNext())
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new  MappingMapToExcel_file_4.seq1180_seq_(closure.var21_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var20_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new  MappingMapToExcel_file_4.seq1180_seq_(closure.var21_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var20_filter.Current));
 								++pos;
 								return true;
 							}
@@ -333,12 +333,12 @@ namespace XmlToDataSet
 							}
 						case 44:
 							state = 46;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var20_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var20_filter);
 							var20_filter = null;
 							goto case 46;
 						case 46:
 							state = 48;
-							if ((Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) == true)
+							if ((Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) == true)
 							{
 								var22_filter = new  MappingMapToExcel_file_4.seq1181_filter(closure.var1_filter_elements_qname).GetEnumerator();
 								goto case 48;
@@ -352,7 +352,7 @@ namespace XmlToDataSet
 							state = 48;
 							if (var22_filter.MoveNext())
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new  MappingMapToExcel_file_4.seq1182_seq_(closure.var23_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var22_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new  MappingMapToExcel_file_4.seq1182_seq_(closure.var23_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var22_filter.Current));
 								++pos;
 								return true;
 							}
@@ -363,12 +363,12 @@ namespace XmlToDataSet
 							}
 						case 49:
 							state = 51;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var22_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var22_filter);
 							var22_filter = null;
 							goto case 51;
 						case 51:
 							state = 53;
-							if ((Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) == true)
+							if ((Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) == true)
 							{
 								var24_filter = new  MappingMapToExcel_file_4.seq1183_filter(closure.var1_filter_elements_qname).GetEnumerator();
 								goto case 53;
@@ -382,7 +382,7 @@ namespace XmlToDataSet
 							state = 53;
 							if (var24_filter.MoveNext())
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new  MappingMapToExcel_file_4.seq1184_seq_(closure.var25_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var24_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new  MappingMapToExcel_file_4.seq1184_seq_(closure.var25_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var24_filter.Current));
 								++pos;
 								return true;
 							}
@@ -393,12 +393,12 @@ namespace XmlToDataSet
 							}
 						case 54:
 							state = 56;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var24_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var24_filter);
 							var24_filter = null;
 							goto case 56;
 						case 56:
 							state = 58;
-							if ((Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) == true)
+							if ((Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) == true)
 							{
 								var26_filter = new  MappingMapToExcel_file_4.seq1185_filter(closure.var1_filter_elements_qname).GetEnumerator();
 								goto case 58;
@@ -412,7 +412,7 @@ namespace XmlToDataSet
 							state = 58;
 							if (var26_filter.MoveNext())
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new  MappingMapToExcel_file_4.seq1187_seq_(closure.var27_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var26_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new  MappingMapToExcel_file_4.seq1187_seq_(closure.var27_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var26_filter.Current));
 								++pos;
 								return true;
 							}
@@ -423,12 +423,12 @@ namespace XmlToDataSet
 							}
 						case 59:
 							state = 61;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var26_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var26_filter);
 							var26_filter = null;
 							goto case 61;
 						case 61:
 							state = 63;
-							if ((Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) == true)
+							if ((Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) == true)
 							{
 								var28_filter = new  MappingMapToExcel_file_4.seq1188_filter(closure.var1_filter_elements_qname).GetEnumerator();
 								goto case 63;
@@ -442,7 +442,7 @@ namespace XmlToDataSet
 							state = 63;
 							if (var28_filter.MoveNext())
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new  MappingMapToExcel_file_4.seq1190_seq_(closure.var29_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var28_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new  MappingMapToExcel_file_4.seq1190_seq_(closure.var29_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var28_filter.Current));
 								++pos;
 								return true;
 							}
@@ -453,12 +453,12 @@ namespace XmlToDataSet
 							}
 						case 64:
 							state = 66;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var28_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var28_filter);
 							var28_filter = null;
 							goto case 66;
 						case 66:
 							state = 68;
-							if ((Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) == true)
+							if ((Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) == true)
 							{
 								var30_filter = new  MappingMapToExcel_file_4.seq1191_filter(closure.var1_filter_elements_qname).GetEnumerator();
 								goto case 68;
@@ -472,7 +472,7 @@ namespace XmlToDataSet
 							state = 68;
 							if (var30_filter.MoveNext())
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new  MappingMapToExcel_file_4.seq1193_seq_(closure.var31_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var30_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new  MappingMapToExcel_file_4.seq1193_seq_(closure.var31_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var30_filter.Current));
 								++pos;
 								return true;
 							}
@@ -483,12 +483,12 @@ namespace XmlToDataSet
 							}
 						case 69:
 							state = 71;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var30_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var30_filter);
 							var30_filter = null;
 							goto case 71;
 						case 71:
 							state = 73;
-							if ((Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) == true)
+							if ((Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) == true)
 							{
 								var32_filter = new  MappingMapToExcel_file_4.seq1194_filter(closure.var1_filter_elements_qname).GetEnumerator();
 								goto case 73;
@@ -502,7 +502,7 @@ namespace XmlToDataSet
 							state = 73;
 							if (var32_filter.MoveNext())
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new  MappingMapToExcel_file_4.seq1195_seq_(closure.var33_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var32_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new  MappingMapToExcel_file_4.seq1195_seq_(closure.var33_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var32_filter.Current));
 								++pos;
 								return true;
 							}
@@ -513,12 +513,12 @@ namespace XmlToDataSet
 							}
 						case 74:
 							state = 76;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var32_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var32_filter);
 							var32_filter = null;
 							goto case 76;
 						case 76:
 							state = 78;
-							if ((Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) == true)
+							if ((Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) == true)
 							{
 								var34_filter = new  MappingMapToExcel_file_4.seq1196_filter(closure.var1_filter_elements_qname).GetEnumerator();
 								goto case 78;
@@ -532,7 +532,7 @@ namespace XmlToDataSet
 							state = 78;
 							if (var34_filter.MoveNext())
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new  MappingMapToExcel_file_4.seq1197_seq_(closure.var35_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var34_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new  MappingMapToExcel_file_4.seq1197_seq_(closure.var35_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var34_filter.Current));
 								++pos;
 								return true;
 							}
@@ -543,12 +543,12 @@ namespace XmlToDataSet
 							}
 						case 79:
 							state = 81;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var34_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var34_filter);
 							var34_filter = null;
 							goto case 81;
 						case 81:
 							state = 83;
-							if ((Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) == true)
+							if ((Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) == true)
 							{
 								var36_filter = new  MappingMapToExcel_file_4.seq1198_filter(closure.var1_filter_elements_qname).GetEnumerator();
 								goto case 83;
@@ -562,7 +562,7 @@ namespace XmlToDataSet
 							state = 83;
 							if (var36_filter.MoveNext())
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new  MappingMapToExcel_file_4.seq1200_seq_(closure.var37_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var36_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new  MappingMapToExcel_file_4.seq1200_seq_(closure.var37_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var36_filter.Current));
 								++pos;
 								return true;
 							}
@@ -573,12 +573,12 @@ namespace XmlToDataSet
 							}
 						case 84:
 							state = 86;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var36_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var36_filter);
 							var36_filter = null;
 							goto case 86;
 						case 86:
 							state = 88;
-							if ((Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) == true)
+							if ((Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) == true)
 							{
 								var38_filter = new  MappingMapToExcel_file_4.seq1201_filter(closure.var1_filter_elements_qname).GetEnumerator();
 								goto case 88;
@@ -592,7 +592,7 @@ namespace XmlToDataSet
 							state = 88;
 							if (var38_filter.MoveNext())
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new  MappingMapToExcel_file_4.seq1203_seq_(closure.var39_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var38_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new  MappingMapToExcel_file_4.seq1203_seq_(closure.var39_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var38_filter.Current));
 								++pos;
 								return true;
 							}
@@ -603,12 +603,12 @@ namespace XmlToDataSet
 							}
 						case 89:
 							state = 91;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var38_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var38_filter);
 							var38_filter = null;
 							goto case 91;
 						case 91:
 							state = 93;
-							if ((Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) == true)
+							if ((Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) == true)
 							{
 								var40_filter = new  MappingMapToExcel_file_4.seq1204_filter(closure.var1_filter_elements_qname).GetEnumerator();
 								goto case 93;
@@ -622,7 +622,7 @@ namespace XmlToDataSet
 							state = 93;
 							if (var40_filter.MoveNext())
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new  MappingMapToExcel_file_4.seq1206_seq_(closure.var41_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var40_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new  MappingMapToExcel_file_4.seq1206_seq_(closure.var41_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var40_filter.Current));
 								++pos;
 								return true;
 							}
@@ -633,12 +633,12 @@ namespace XmlToDataSet
 							}
 						case 94:
 							state = 96;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var40_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var40_filter);
 							var40_filter = null;
 							goto case 96;
 						case 96:
 							state = 98;
-							if ((Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) == true)
+							if ((Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) == true)
 							{
 								var42_filter = new  MappingMapToExcel_file_4.seq1207_filter(closure.var1_filter_elements_qname).GetEnumerator();
 								goto case 98;
@@ -652,7 +652,7 @@ namespace XmlToDataSet
 							state = 98;
 							if (var42_filter.MoveNext())
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new  MappingMapToExcel_file_4.seq1208_seq_(closure.var43_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var42_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new  MappingMapToExcel_file_4.seq1208_seq_(closure.var43_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var42_filter.Current));
 								++pos;
 								return true;
 							}
@@ -663,12 +663,12 @@ namespace XmlToDataSet
 							}
 						case 99:
 							state = 101;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var42_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var42_filter);
 							var42_filter = null;
 							goto case 101;
 						case 101:
 							state = 103;
-							if ((Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) == true)
+							if ((Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) == true)
 							{
 								var44_filter = new  MappingMapToExcel_file_4.seq1209_filter(closure.var1_filter_elements_qname).GetEnumerator();
 								goto case 103;
@@ -682,7 +682,7 @@ namespace XmlToDataSet
 							state = 103;
 							if (var44_filter.MoveNext())
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new  MappingMapToExcel_file_4.seq1210_seq_(closure.var45_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var44_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new  MappingMapToExcel_file_4.seq1210_seq_(closure.var45_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var44_filter.Current));
 								++pos;
 								return true;
 							}
@@ -693,12 +693,12 @@ namespace XmlToDataSet
 							}
 						case 104:
 							state = 106;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var44_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var44_filter);
 							var44_filter = null;
 							goto case 106;
 						case 106:
 							state = 108;
-							if ((Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) == true)
+							if ((Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) == true)
 							{
 								var46_filter = new  MappingMapToExcel_file_4.seq1211_filter(closure.var1_filter_elements_qname).GetEnumerator();
 								goto case 108;
@@ -712,7 +712,7 @@ namespace XmlToDataSet
 							state = 108;
 							if (var46_filter.MoveNext())
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new  MappingMapToExcel_file_4.seq1213_seq_(closure.var47_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var46_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new  MappingMapToExcel_file_4.seq1213_seq_(closure.var47_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var46_filter.Current));
 								++pos;
 								return true;
 							}
@@ -723,12 +723,12 @@ namespace XmlToDataSet
 							}
 						case 109:
 							state = 111;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var46_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var46_filter);
 							var46_filter = null;
 							goto case 111;
 						case 111:
 							state = 113;
-							if ((Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) == true)
+							if ((Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) == true)
 							{
 								var48_filter = new  MappingMapToExcel_file_4.seq1214_filter(closure.var1_filter_elements_qname).GetEnumerator();
 								goto case 113;
@@ -742,7 +742,7 @@ namespace XmlToDataSet
 							state = 113;
 							if (var48_filter.MoveNext())
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new  MappingMapToExcel_file_4.seq1216_seq_(closure.var49_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var48_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new  MappingMapToExcel_file_4.seq1216_seq_(closure.var49_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var48_filter.Current));
 								++pos;
 								return true;
 							}
@@ -753,12 +753,12 @@ namespace XmlToDataSet
 							}
 						case 114:
 							state = 116;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var48_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var48_filter);
 							var48_filter = null;
 							goto case 116;
 						case 116:
 							state = 118;
-							if ((Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) == true)
+							if ((Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) == true)
 							{
 								var50_filter = new  MappingMapToExcel_file_4.seq1217_filter(closure.var1_filter_elements_qname).GetEnumerator();
 								goto case 118;
@@ -772,7 +772,7 @@ namespace XmlToDataSet
 							state = 118;
 							if (var50_filter.MoveNext())
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new  MappingMapToExcel_file_4.seq1219_seq_(closure.var51_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var50_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new  MappingMapToExcel_file_4.seq1219_seq_(closure.var51_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var50_filter.Current));
 								++pos;
 								return true;
 							}
@@ -783,12 +783,12 @@ namespace XmlToDataSet
 							}
 						case 119:
 							state = 121;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var50_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var50_filter);
 							var50_filter = null;
 							goto case 121;
 						case 121:
 							state = 123;
-							if ((Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) == true)
+							if ((Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) == true)
 							{
 								var52_filter = new  MappingMapToExcel_file_4.seq1220_filter(closure.var1_filter_elements_qname).GetEnumerator();
 								goto case 123;
@@ -802,7 +802,7 @@ namespace XmlToDataSet
 							state = 123;
 							if (var52_filter.MoveNext())
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new  MappingMapToExcel_file_4.seq1221_seq_(closure.var53_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var52_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new  MappingMapToExcel_file_4.seq1221_seq_(closure.var53_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var52_filter.Current));
 								++pos;
 								return true;
 							}
@@ -813,12 +813,12 @@ namespace XmlToDataSet
 							}
 						case 124:
 							state = 126;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var52_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var52_filter);
 							var52_filter = null;
 							goto case 126;
 						case 126:
 							state = 128;
-							if ((Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) == true)
+							if ((Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) == true)
 							{
 								var54_filter = new  MappingMapToExcel_file_4.seq1222_filter(closure.var1_filter_elements_qname).GetEnumerator();
 								goto case 128;
@@ -832,7 +832,7 @@ namespace XmlToDataSet
 							state = 128;
 							if (var54_filter.MoveNext())
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new  MappingMapToExcel_file_4.seq1223_seq_(closure.var55_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var54_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new  MappingMapToExcel_file_4.seq1223_seq_(closure.var55_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var54_filter.Current));
 								++pos;
 								return true;
 							}
@@ -843,12 +843,12 @@ namespace XmlToDataSet
 							}
 						case 129:
 							state = 131;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var54_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var54_filter);
 							var54_filter = null;
 							goto case 131;
 						case 131:
 							state = 133;
-							if ((Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) == true)
+							if ((Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) == true)
 							{
 								var56_filter = new  MappingMapToExcel_file_4.seq1224_filter(closure.var1_filter_elements_qname).GetEnumerator();
 								goto case 133;
@@ -862,7 +862,7 @@ namespace XmlToDataSet
 							state = 133;
 							if (var56_filter.MoveNext())
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new  MappingMapToExcel_file_4.seq1226_seq_(closure.var57_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var56_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new  MappingMapToExcel_file_4.seq1226_seq_(closure.var57_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var56_filter.Current));
 								++pos;
 								return true;
 							}
@@ -873,12 +873,12 @@ namespace XmlToDataSet
 							}
 						case 134:
 							state = 136;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var56_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var56_filter);
 							var56_filter = null;
 							goto case 136;
 						case 136:
 							state = 138;
-							if ((Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) == true)
+							if ((Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) == true)
 							{
 								var58_filter = new  MappingMapToExcel_file_4.seq1227_filter(closure.var1_filter_elements_qname).GetEnumerator();
 								goto case 138;
@@ -892,7 +892,7 @@ namespace XmlToDataSet
 							state = 138;
 							if (var58_filter.MoveNext())
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new  MappingMapToExcel_file_4.seq1229_seq_(closure.var59_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var58_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new  MappingMapToExcel_file_4.seq1229_seq_(closure.var59_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var58_filter.Current));
 								++pos;
 								return true;
 							}
@@ -903,12 +903,12 @@ namespace XmlToDataSet
 							}
 						case 139:
 							state = 141;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var58_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var58_filter);
 							var58_filter = null;
 							goto case 141;
 						case 141:
 							state = 143;
-							if ((Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) == true)
+							if ((Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) == true)
 							{
 								var60_filter = new  MappingMapToExcel_file_4.seq1230_filter(closure.var1_filter_elements_qname).GetEnumerator();
 								goto case 143;
@@ -922,7 +922,7 @@ namespace XmlToDataSet
 							state = 143;
 							if (var60_filter.MoveNext())
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new  MappingMapToExcel_file_4.seq1232_seq_(closure.var61_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var60_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new  MappingMapToExcel_file_4.seq1232_seq_(closure.var61_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var60_filter.Current));
 								++pos;
 								return true;
 							}
@@ -933,12 +933,12 @@ namespace XmlToDataSet
 							}
 						case 144:
 							state = 146;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var60_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var60_filter);
 							var60_filter = null;
 							goto case 146;
 						case 146:
 							state = 148;
-							if ((Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) == true)
+							if ((Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) == true)
 							{
 								var62_filter = new  MappingMapToExcel_file_4.seq1233_filter(closure.var1_filter_elements_qname).GetEnumerator();
 								goto case 148;
@@ -952,7 +952,7 @@ namespace XmlToDataSet
 							state = 148;
 							if (var62_filter.MoveNext())
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new  MappingMapToExcel_file_4.seq1234_seq_(closure.var63_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var62_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new  MappingMapToExcel_file_4.seq1234_seq_(closure.var63_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var62_filter.Current));
 								++pos;
 								return true;
 							}
@@ -963,12 +963,12 @@ namespace XmlToDataSet
 							}
 						case 149:
 							state = 151;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var62_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var62_filter);
 							var62_filter = null;
 							goto case 151;
 						case 151:
 							state = 153;
-							if ((Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) == true)
+							if ((Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) == true)
 							{
 								var64_filter = new  MappingMapToExcel_file_4.seq1235_filter(closure.var1_filter_elements_qname).GetEnumerator();
 								goto case 153;
@@ -982,7 +982,7 @@ namespace XmlToDataSet
 							state = 153;
 							if (var64_filter.MoveNext())
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new  MappingMapToExcel_file_4.seq1236_seq_(closure.var65_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var64_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new  MappingMapToExcel_file_4.seq1236_seq_(closure.var65_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var64_filter.Current));
 								++pos;
 								return true;
 							}
@@ -993,12 +993,12 @@ namespace XmlToDataSet
 							}
 						case 154:
 							state = 156;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var64_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var64_filter);
 							var64_filter = null;
 							goto case 156;
 						case 156:
 							state = 158;
-							if ((Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) == true)
+							if ((Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) == true)
 							{
 								var66_filter = new  MappingMapToExcel_file_4.seq1237_filter(closure.var1_filter_elements_qname).GetEnumerator();
 								goto case 158;
@@ -1012,7 +1012,7 @@ namespace XmlToDataSet
 							state = 158;
 							if (var66_filter.MoveNext())
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new  MappingMapToExcel_file_4.seq1239_seq_(closure.var67_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var66_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new  MappingMapToExcel_file_4.seq1239_seq_(closure.var67_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var66_filter.Current));
 								++pos;
 								return true;
 							}
@@ -1023,12 +1023,12 @@ namespace XmlToDataSet
 							}
 						case 159:
 							state = 161;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var66_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var66_filter);
 							var66_filter = null;
 							goto case 161;
 						case 161:
 							state = 163;
-							if ((Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) == true)
+							if ((Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) == true)
 							{
 								var68_filter = new  MappingMapToExcel_file_4.seq1240_filter(closure.var1_filter_elements_qname).GetEnumerator();
 								goto case 163;
@@ -1042,7 +1042,7 @@ namespace XmlToDataSet
 							state = 163;
 							if (var68_filter.MoveNext())
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new  MappingMapToExcel_file_4.seq1242_seq_(closure.var69_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var68_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new  MappingMapToExcel_file_4.seq1242_seq_(closure.var69_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var68_filter.Current));
 								++pos;
 								return true;
 							}
@@ -1053,12 +1053,12 @@ namespace XmlToDataSet
 							}
 						case 164:
 							state = 166;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var68_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var68_filter);
 							var68_filter = null;
 							goto case 166;
 						case 166:
 							state = 168;
-							if ((Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) == true)
+							if ((Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) == true)
 							{
 								var70_filter = new  MappingMapToExcel_file_4.seq1243_filter(closure.var1_filter_elements_qname).GetEnumerator();
 								goto case 168;
@@ -1072,7 +1072,7 @@ namespace XmlToDataSet
 							state = 168;
 							if (var70_filter.MoveNext())
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new  MappingMapToExcel_file_4.seq1245_seq_(closure.var71_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var70_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new  MappingMapToExcel_file_4.seq1245_seq_(closure.var71_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var70_filter.Current));
 								++pos;
 								return true;
 							}
@@ -1083,12 +1083,12 @@ namespace XmlToDataSet
 							}
 						case 169:
 							state = 171;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var70_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var70_filter);
 							var70_filter = null;
 							goto case 171;
 						case 171:
 							state = 173;
-							if ((Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) == true)
+							if ((Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) == true)
 							{
 								var72_filter = new  MappingMapToExcel_file_4.seq1246_filter(closure.var1_filter_elements_qname).GetEnumerator();
 								goto case 173;
@@ -1102,7 +1102,7 @@ namespace XmlToDataSet
 							state = 173;
 							if (var72_filter.MoveNext())
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new  MappingMapToExcel_file_4.seq1247_seq_(closure.var73_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var72_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new  MappingMapToExcel_file_4.seq1247_seq_(closure.var73_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var72_filter.Current));
 								++pos;
 								return true;
 							}
@@ -1113,12 +1113,12 @@ namespace XmlToDataSet
 							}
 						case 174:
 							state = 176;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var72_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var72_filter);
 							var72_filter = null;
 							goto case 176;
 						case 176:
 							state = 178;
-							if ((Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) == true)
+							if ((Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) == true)
 							{
 								var74_filter = new  MappingMapToExcel_file_4.seq1248_filter(closure.var1_filter_elements_qname).GetEnumerator();
 								goto case 178;
@@ -1132,7 +1132,7 @@ namespace XmlToDataSet
 							state = 178;
 							if (var74_filter.MoveNext())
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new  MappingMapToExcel_file_4.seq1249_seq_(closure.var75_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var74_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new  MappingMapToExcel_file_4.seq1249_seq_(closure.var75_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var74_filter.Current));
 								++pos;
 								return true;
 							}
@@ -1143,12 +1143,12 @@ namespace XmlToDataSet
 							}
 						case 179:
 							state = 181;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var74_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var74_filter);
 							var74_filter = null;
 							goto case 181;
 						case 181:
 							state = 183;
-							if ((Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) == true)
+							if ((Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) == true)
 							{
 								var76_filter = new  MappingMapToExcel_file_4.seq1250_filter(closure.var1_filter_elements_qname).GetEnumerator();
 								goto case 183;
@@ -1162,7 +1162,7 @@ namespace XmlToDataSet
 							state = 183;
 							if (var76_filter.MoveNext())
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new  MappingMapToExcel_file_4.seq1252_seq_(closure.var77_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var76_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new  MappingMapToExcel_file_4.seq1252_seq_(closure.var77_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var76_filter.Current));
 								++pos;
 								return true;
 							}
@@ -1173,12 +1173,12 @@ namespace XmlToDataSet
 							}
 						case 184:
 							state = 186;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var76_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var76_filter);
 							var76_filter = null;
 							goto case 186;
 						case 186:
 							state = 188;
-							if ((Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) == true)
+							if ((Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) == true)
 							{
 								var78_filter = new  MappingMapToExcel_file_4.seq1253_filter(closure.var1_filter_elements_qname).GetEnumerator();
 								goto case 188;
@@ -1192,7 +1192,7 @@ namespace XmlToDataSet
 							state = 188;
 							if (var78_filter.MoveNext())
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new  MappingMapToExcel_file_4.seq1255_seq_(closure.var79_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var78_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new  MappingMapToExcel_file_4.seq1255_seq_(closure.var79_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var78_filter.Current));
 								++pos;
 								return true;
 							}
@@ -1203,12 +1203,12 @@ namespace XmlToDataSet
 							}
 						case 189:
 							state = 191;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var78_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var78_filter);
 							var78_filter = null;
 							goto case 191;
 						case 191:
 							state = 193;
-							if ((Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) == true)
+							if ((Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) == true)
 							{
 								var80_filter = new  MappingMapToExcel_file_4.seq1256_filter(closure.var1_filter_elements_qname).GetEnumerator();
 								goto case 193;
@@ -1222,7 +1222,7 @@ namespace XmlToDataSet
 							state = 193;
 							if (var80_filter.MoveNext())
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new  MappingMapToExcel_file_4.seq1258_seq_(closure.var81_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var80_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new  MappingMapToExcel_file_4.seq1258_seq_(closure.var81_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var80_filter.Current));
 								++pos;
 								return true;
 							}
@@ -1233,12 +1233,12 @@ namespace XmlToDataSet
 							}
 						case 194:
 							state = 196;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var80_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var80_filter);
 							var80_filter = null;
 							goto case 196;
 						case 196:
 							state = 198;
-							if ((Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) == true)
+							if ((Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) == true)
 							{
 								var82_filter = new  MappingMapToExcel_file_4.seq1259_filter(closure.var1_filter_elements_qname).GetEnumerator();
 								goto case 198;
@@ -1252,7 +1252,7 @@ namespace XmlToDataSet
 							state = 198;
 							if (var82_filter.MoveNext())
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new  MappingMapToExcel_file_4.seq1260_seq_(closure.var83_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var82_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new  MappingMapToExcel_file_4.seq1260_seq_(closure.var83_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var82_filter.Current));
 								++pos;
 								return true;
 							}
@@ -1263,7 +1263,7 @@ namespace XmlToDataSet
 							}
 						case 199:
 							state = 201;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var82_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var82_filter);
 							var82_filter = null;
 							goto case 201;
 						// The last section does not use a dedicated filter class. It filters
@@ -1272,12 +1272,12 @@ namespace XmlToDataSet
 						// not seen here.
 						case 201:
 							state = 203;
-							if ((Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) == true)
+							if ((Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) == true)
 							{
 								// First is applied to the filtered source, so this section depends
 								// on the existence test just above. Without that guard there would
 								// be no first node to pass to FilterElements.
-								var84_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", @"http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var84_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", @"http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								goto case 203;
 							}
 							else
@@ -1294,7 +1294,7 @@ namespace XmlToDataSet
 							state = 203;
 							if (var84_filter_elements_qname.MoveNext())
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new  MappingMapToExcel_file_4.seq1261_seq_(closure.var85_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var84_filter_elements_qname.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new  MappingMapToExcel_file_4.seq1261_seq_(closure.var85_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var84_filter_elements_qname.Current));
 								++pos;
 								return true;
 							}
@@ -1308,7 +1308,7 @@ namespace XmlToDataSet
 						// returns false.
 						case 204:
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var84_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var84_filter_elements_qname);
 							var84_filter_elements_qname = null;
 							return false;
 						}

@@ -1,13 +1,13 @@
 using System;
 using System.Collections;
 using System.Xml.Xsl;
-using altova = Dalnezo;
-using Dalnezo;
-using Dalnezo.Mapforce;
+using altova = Altova;
+using Altova;
+using Altova.Mapforce;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_4 : Altova.TraceProvider
 	{
 		// Component seq1166_filter 
 		private partial class seq1166_filter : IEnumerable

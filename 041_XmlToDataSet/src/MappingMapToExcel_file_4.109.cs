@@ -4,10 +4,10 @@ using System.Xml.XPath;
 using System.Data.SqlClient;
 using System.Collections;
 using System.Collections.Generic;
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 
 #region MapForce TraceProvider
-public partial class MappingMapToExcel_file_4: Dalnezo.TraceProvider {
+public partial class MappingMapToExcel_file_4: Altova.TraceProvider {
 	#region MapForce functions section
 	private partial class seq1176_filter : System.Collections.IEnumerable {
 		// Enumerator
@@ -29,11 +29,11 @@ public partial class MappingMapToExcel_file_4: Dalnezo.TraceProvider {
 	/// the return node given as var3_current.
 	/// </summary>
 	private class seq1177_seq_ : IEnumerable {
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var3_current;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var3_current;
 
-		public seq1177_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+		public seq1177_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current) {
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
 			this.var3_current = var3_current;
@@ -72,20 +72,20 @@ public partial class MappingMapToExcel_file_4: Dalnezo.TraceProvider {
 				case 3: {
 					state = 0;
 					string ns = "http://incometaxindiaefiling.gov.in/master";
-					Dalnezo.Mapforce.IMFNode node = closure.var3_current;
+					Altova.Mapforce.IMFNode node = closure.var3_current;
 					// The path is walked again from the ITR4 node itself, because the filters
 					// yield the ITR4 element rather than the matched child. First keeps only the
 					// first match at each level, so a repeated element contributes only its first
 					// occurrence.
-					node = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", ns), node));
-					node = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BusProfExclSpecProf", ns), node));
-					node = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncBFLA", ns), node));
-					node = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BFUnabsorbedDeprSetoff", ns), node));
+					node = (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", ns), node));
+					node = (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BusProfExclSpecProf", ns), node));
+					node = (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncBFLA", ns), node));
+					node = (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BFUnabsorbedDeprSetoff", ns), node));
 					// The amount is parsed as a decimal, turned into an integer, then passed
 					// through ulong and back through decimal and double before it becomes text.
 					// The string written to the row therefore carries a whole number with no
 					// fractional digits.
-					current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(node)))))));
+					current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(node)))))));
 					pos++;
 					return true;
 				}
@@ -151,14 +151,14 @@ public partial class MappingMapToExcel_file_4: Dalnezo.TraceProvider {
 				}
 				if (state == 2) {
 					while (var2_filter.MoveNext()) {
-						Dalnezo.Mapforce.IMFNode node = (Dalnezo.Mapforce.IMFNode)var2_filter.Current;
+						Altova.Mapforce.IMFNode node = (Altova.Mapforce.IMFNode)var2_filter.Current;
 						// Only the first ScheduleBFLA, BusProfExclSpecProf and IncBFLA at each
 						// step are examined. A return whose first element lacks BFAllUs35Cl4Setoff
 						// is skipped, even if a later sibling has it.
-						node = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", ns), node));
-						node = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BusProfExclSpecProf", ns), node));
-						node = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncBFLA", ns), node));
-						if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BFAllUs35Cl4Setoff", ns), node))) {
+						node = (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", ns), node));
+						node = (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BusProfExclSpecProf", ns), node));
+						node = (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncBFLA", ns), node));
+						if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BFAllUs35Cl4Setoff", ns), node))) {
 							// The yielded value is the ITR4 node from the inner filter, not the
 							// IncBFLA child, so consumers navigate from the return root.
 							current = var2_filter.Current;
@@ -232,13 +232,13 @@ public partial class MappingMapToExcel_file_4: Dalnezo.TraceProvider {
 					state = 2;
 					// The ITR4 element lives in its own namespace, unlike the schedule elements
 					// below it, which use the master namespace held in ns.
-					var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+					var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 				}
 				if (state == 2) {
 					while (var2_filter_elements_qname.MoveNext()) {
-						Dalnezo.Mapforce.IMFNode node = (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current;
-						node = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", ns), node));
-						if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BusProfExclSpecProf", ns), node))) {
+						Altova.Mapforce.IMFNode node = (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current;
+						node = (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", ns), node));
+						if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BusProfExclSpecProf", ns), node))) {
 							current = var2_filter_elements_qname.Current;
 							pos++;
 							return true;
@@ -280,11 +280,11 @@ public partial class MappingMapToExcel_file_4: Dalnezo.TraceProvider {
 	/// seq1177_seq_: two attribute nodes, then the whole-number amount.
 	/// </summary>
 	private class seq1180_seq_ : IEnumerable {
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var3_current;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var3_current;
 
-		public seq1180_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+		public seq1180_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current) {
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
 			this.var3_current = var3_current;
@@ -320,14 +320,14 @@ public partial class MappingMapToExcel_file_4: Dalnezo.TraceProvider {
 				case 3: {
 					state = 0;
 					string ns = "http://incometaxindiaefiling.gov.in/master";
-					Dalnezo.Mapforce.IMFNode node = closure.var3_current;
-					node = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", ns), node));
-					node = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BusProfExclSpecProf", ns), node));
-					node = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncBFLA", ns), node));
-					node = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BFAllUs35Cl4Setoff", ns), node));
+					Altova.Mapforce.IMFNode node = closure.var3_current;
+					node = (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", ns), node));
+					node = (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BusProfExclSpecProf", ns), node));
+					node = (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncBFLA", ns), node));
+					node = (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BFAllUs35Cl4Setoff", ns), node));
 					// Same conversion chain as the other amounts, so all columns share one number
 					// format.
-					current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(node)))))));
+					current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(node)))))));
 					pos++;
 					return true;
 				}
@@ -379,13 +379,13 @@ public partial class MappingMapToExcel_file_4: Dalnezo.TraceProvider {
 				string ns = "http://incometaxindiaefiling.gov.in/master";
 				if (state == 1) {
 					state = 2;
-					var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+					var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 				}
 				if (state == 2) {
 					while (var2_filter_elements_qname.MoveNext()) {
-						Dalnezo.Mapforce.IMFNode node = (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current;
-						node = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", ns), node));
-						if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BusProfExclSpecProf", ns), node))) {
+						Altova.Mapforce.IMFNode node = (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current;
+						node = (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", ns), node));
+						if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BusProfExclSpecProf", ns), node))) {
 							current = var2_filter_elements_qname.Current;
 							pos++;
 							return true;
@@ -423,11 +423,11 @@ public partial class MappingMapToExcel_file_4: Dalnezo.TraceProvider {
 	/// Its items are the two attribute nodes, then the amount.
 	/// </summary>
 	private class seq1182_seq_ : IEnumerable {
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var3_current;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var3_current;
 
-		public seq1182_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+		public seq1182_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current) {
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
 			this.var3_current = var3_current;
@@ -463,12 +463,12 @@ public partial class MappingMapToExcel_file_4: Dalnezo.TraceProvider {
 				case 3: {
 					state = 0;
 					string ns = "http://incometaxindiaefiling.gov.in/master";
-					Dalnezo.Mapforce.IMFNode node = closure.var3_current;
-					node = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", ns), node));
-					node = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BusProfExclSpecProf", ns), node));
-					node = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncBFLA", ns), node));
-					node = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncOfCurYrAfterSetOffBFLosses", ns), node));
-					current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(node)))))));
+					Altova.Mapforce.IMFNode node = closure.var3_current;
+					node = (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", ns), node));
+					node = (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BusProfExclSpecProf", ns), node));
+					node = (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncBFLA", ns), node));
+					node = (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncOfCurYrAfterSetOffBFLosses", ns), node));
+					current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(node)))))));
 					pos++;
 					return true;
 				}
@@ -520,13 +520,13 @@ public partial class MappingMapToExcel_file_4: Dalnezo.TraceProvider {
 				string ns = "http://incometaxindiaefiling.gov.in/master";
 				if (state == 1) {
 					state = 2;
-					var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+					var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 				}
 				if (state == 2) {
 					while (var2_filter_elements_qname.MoveNext()) {
-						Dalnezo.Mapforce.IMFNode node = (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current;
-						node = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", ns), node));
-						if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("SpeculativeInc", ns), node))) {
+						Altova.Mapforce.IMFNode node = (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current;
+						node = (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", ns), node));
+						if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("SpeculativeInc", ns), node))) {
 							current = var2_filter_elements_qname.Current;
 							pos++;
 							return true;
@@ -563,11 +563,11 @@ public partial class MappingMapToExcel_file_4: Dalnezo.TraceProvider {
 	/// Builds the row for IncOfCurYrUndHeadFromCYLA under ScheduleBFLA/SpeculativeInc/IncBFLA.
 	/// </summary>
 	private class seq1184_seq_ : IEnumerable {
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var3_current;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var3_current;
 
-		public seq1184_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+		public seq1184_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current) {
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
 			this.var3_current = var3_current;
@@ -603,14 +603,14 @@ public partial class MappingMapToExcel_file_4: Dalnezo.TraceProvider {
 				case 3: {
 					state = 0;
 					string ns = "http://incometaxindiaefiling.gov.in/master";
-					Dalnezo.Mapforce.IMFNode node = closure.var3_current;
-					node = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", ns), node));
+					Altova.Mapforce.IMFNode node = closure.var3_current;
+					node = (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", ns), node));
 					// This path goes through SpeculativeInc, not BusProfExclSpecProf. Only the
 					// first SpeculativeInc is read.
-					node = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("SpeculativeInc", ns), node));
-					node = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncBFLA", ns), node));
-					node = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncOfCurYrUndHeadFromCYLA", ns), node));
-					current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(node)))))));
+					node = (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("SpeculativeInc", ns), node));
+					node = (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncBFLA", ns), node));
+					node = (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncOfCurYrUndHeadFromCYLA", ns), node));
+					current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(node)))))));
 					pos++;
 					return true;
 				}
@@ -668,11 +668,11 @@ public partial class MappingMapToExcel_file_4: Dalnezo.TraceProvider {
 				}
 				if (state == 2) {
 					while (var2_filter.MoveNext()) {
-						Dalnezo.Mapforce.IMFNode node = (Dalnezo.Mapforce.IMFNode)var2_filter.Current;
-						node = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", ns), node));
-						node = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("SpeculativeInc", ns), node));
-						node = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncBFLA", ns), node));
-						if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BFlossPrevYrUndSameHeadSetoff", ns), node))) {
+						Altova.Mapforce.IMFNode node = (Altova.Mapforce.IMFNode)var2_filter.Current;
+						node = (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", ns), node));
+						node = (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("SpeculativeInc", ns), node));
+						node = (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncBFLA", ns), node));
+						if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BFlossPrevYrUndSameHeadSetoff", ns), node))) {
 							current = var2_filter.Current;
 							pos++;
 							return true;
@@ -735,13 +735,13 @@ public partial class MappingMapToExcel_file_4: Dalnezo.TraceProvider {
 				string ns = "http://incometaxindiaefiling.gov.in/master";
 				if (state == 1) {
 					state = 2;
-					var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+					var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 				}
 				if (state == 2) {
 					while (var2_filter_elements_qname.MoveNext()) {
-						Dalnezo.Mapforce.IMFNode node = (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current;
-						node = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", ns), node));
-						if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("SpeculativeInc", ns), node))) {
+						Altova.Mapforce.IMFNode node = (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current;
+						node = (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", ns), node));
+						if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("SpeculativeInc", ns), node))) {
 							current = var2_filter_elements_qname.Current;
 							pos++;
 							return true;
@@ -775,11 +775,11 @@ public partial class MappingMapToExcel_file_4: Dalnezo.TraceProvider {
 	}
 
 	private partial class seq1187_seq_ : IEnumerable {
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var3_current;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var3_current;
 
-		public seq1187_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+		public seq1187_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current) {
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
 			this.var3_current = var3_current;

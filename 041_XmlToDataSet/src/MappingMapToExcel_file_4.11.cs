@@ -3,18 +3,18 @@ using System.Xml.Schema;
 using System.Collections;
 using System.Collections.Generic;
 
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 
 namespace XmlToDataSet
 {
- public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
+ public partial class MappingMapToExcel_file_4 : Altova.TraceProvider
  {
 
 private partial class seq122_seq_ : System.Collections.IEnumerable
 {
 #region ForEach-Members
 
-public seq122_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+public seq122_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 {
 this.var1_create_attribute_qname = var1_create_attribute_qname;
 this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -95,7 +95,7 @@ state = 0;
 // back to a string. This drops a fractional part and any leading zeros, so a text of "011" is
 // emitted as "11". A value that does not parse as a decimal, or is negative, goes to the Altova
 // conversion routines, and the shown code does not catch what they raise.
-current = Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("STDcode", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Phone", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Address", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PersonalInfo", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PartA_GEN1", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))))))));
+current = Altova.CoreTypes.DecimalToString(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("STDcode", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Phone", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Address", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PersonalInfo", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PartA_GEN1", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))))))));
 pos++;
 return true;
 }            // switch statement
@@ -183,7 +183,7 @@ case 1:
 state = 2;
 // Takes only the first node of the input sequence and lists its ITR4 child elements from the ITR4
 // namespace. Any further input nodes are ignored.
-var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
+var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
 break;
 case 2: 
 // When the ITR4 elements run out, go to state 3, which releases the inner enumerator before the
@@ -197,7 +197,7 @@ break;
 // later number conversions read STDcode and PhoneNo under that Phone, so returns with no Phone are
 // left out here instead of reaching those conversions. The test does not check that STDcode or
 // PhoneNo are present.
-if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Phone", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Address", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PersonalInfo", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PartA_GEN1", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)(var2_filter_elements_qname.Current)))))))))))))
+if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Phone", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Address", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PersonalInfo", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PartA_GEN1", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)(var2_filter_elements_qname.Current)))))))))))))
 {
 current = var2_filter_elements_qname.Current;
 pos++;
@@ -210,7 +210,7 @@ case 3:
 state = 0;
 // Disposes the inner enumerator and sets it to null, so Dispose on this enumerator afterwards does
 // not release it a second time.
-Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 return false;
 }            // switch statement
 }            // while(true)
@@ -220,7 +220,7 @@ public void Dispose()
 {
 // Covers callers that stop before reaching the end, which would otherwise leave the inner
 // enumerator open.
-Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 }
 }    // Enumerator class
 }
@@ -229,11 +229,11 @@ private class seq124_seq_ : System.Collections.IEnumerable
 {
 #region ForEach-Members
 
-private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-private Dalnezo.Mapforce.IMFNode var3_current;
+private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+private Altova.Mapforce.IMFNode var3_current;
 
-public seq124_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+public seq124_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 {
 this.var1_create_attribute_qname = var1_create_attribute_qname;
 this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -307,7 +307,7 @@ state = 0;
 // string chain applied to PhoneNo. A text of "0098765" comes out as "98765", and a text of "12.7"
 // loses its fraction. Each First call takes only the first match at its level, so a second Phone
 // or Address element is never read.
-current = Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PhoneNo", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Phone", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Address", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PersonalInfo", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PartA_GEN1", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))))))));
+current = Altova.CoreTypes.DecimalToString(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PhoneNo", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Phone", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Address", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PersonalInfo", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PartA_GEN1", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))))))));
 pos++;
 return true;
 }            // switch statement
@@ -325,25 +325,25 @@ private class seq125_seq_ : System.Collections.IEnumerable
 {
 #region ForEach-Members
 
-private Dalnezo.Types.QName var1_create_qname;
-private Dalnezo.Mapforce.IMFNode var2_create_element_qname;
-private Dalnezo.Types.QName var3_create_qname;
-private Dalnezo.Types.QName var4_create_qname;
-private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-private Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-private Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
+private Altova.Types.QName var1_create_qname;
+private Altova.Mapforce.IMFNode var2_create_element_qname;
+private Altova.Types.QName var3_create_qname;
+private Altova.Types.QName var4_create_qname;
+private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+private Altova.Mapforce.IMFNode var10_create_attribute_qname;
+private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+private Altova.Mapforce.IMFNode var12_create_attribute_qname;
+private Altova.Mapforce.IMFNode var13_create_attribute_qname;
+private Altova.Mapforce.IMFNode var14_create_attribute_qname;
+private Altova.Mapforce.IMFNode var15_create_attribute_qname;
 private System.Collections.IEnumerable var16_filter_elements_qname;
-private Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
+private Altova.Mapforce.IMFNode var17_create_attribute_qname;
 
-public seq125_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_element_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Types.QName var4_create_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, System.Collections.IEnumerable var16_filter_elements_qname, Dalnezo.Mapforce.IMFNode var17_create_attribute_qname)
+public seq125_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_element_qname, Altova.Types.QName var3_create_qname, Altova.Types.QName var4_create_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var12_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var14_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname, System.Collections.IEnumerable var16_filter_elements_qname, Altova.Mapforce.IMFNode var17_create_attribute_qname)
 {
 this.var1_create_qname = var1_create_qname;
 this.var2_create_element_qname = var2_create_element_qname;
@@ -418,7 +418,7 @@ default: return false;
 case 1: 
 state = 2;
 // First child is an attribute whose value is the fixed text "NT".
-current = Dalnezo.Functions.Core.CreateAttribute(closure.var1_create_qname, Dalnezo.Functions.Core.Box("NT"));
+current = Altova.Functions.Core.CreateAttribute(closure.var1_create_qname, Altova.Functions.Core.Box("NT"));
 pos++;
 return true;
 case 2: 
@@ -430,7 +430,7 @@ case 3:
 state = 4;
 // Third child wraps the ten header cells built in seq126_seq_. It uses the same element name as
 // the fourth child, so the result is a header row followed by a data row.
-current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)(new seq126_seq_(closure.var4_create_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname)));
+current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)(new seq126_seq_(closure.var4_create_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname)));
 pos++;
 return true;
 case 4: 
@@ -438,7 +438,7 @@ state = 0;
 // Fourth child is the data row taken from seq137_join over var16. The attribute arguments are not
 // passed in constructor order: var6 comes before var5, and var17 is inserted after var9. Keep that
 // order when editing, because the join reads them by position.
-current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)(new seq137_join(closure.var16_filter_elements_qname, closure.var4_create_qname, closure.var6_create_attribute_qname, closure.var5_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var17_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname)));
+current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)(new seq137_join(closure.var16_filter_elements_qname, closure.var4_create_qname, closure.var6_create_attribute_qname, closure.var5_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var17_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname)));
 pos++;
 return true;
 }            // switch statement
@@ -456,20 +456,20 @@ private class seq126_seq_ : System.Collections.IEnumerable
 {
 #region ForEach-Members
 
-private Dalnezo.Types.QName var1_create_qname;
-private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-private Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
-private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-private Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
+private Altova.Types.QName var1_create_qname;
+private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+private Altova.Mapforce.IMFNode var3_create_attribute_qname;
+private Altova.Mapforce.IMFNode var4_create_attribute_qname;
+private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+private Altova.Mapforce.IMFNode var10_create_attribute_qname;
+private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+private Altova.Mapforce.IMFNode var12_create_attribute_qname;
 
-public seq126_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname)
+public seq126_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var12_create_attribute_qname)
 {
 this.var1_create_qname = var1_create_qname;
 this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -540,52 +540,52 @@ case 1:
 state = 2;
 // The cells from case 1 to case 10 must keep this order so that they line up with the data row
 // built by seq137_join.
-current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)(new seq127_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname)));
+current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)(new seq127_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname)));
 pos++;
 return true;
 case 2: 
 state = 3;
-current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)(new seq128_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname)));
+current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)(new seq128_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname)));
 pos++;
 return true;
 case 3: 
 state = 4;
-current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)(new seq129_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname)));
+current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)(new seq129_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname)));
 pos++;
 return true;
 case 4: 
 state = 5;
-current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)(new seq130_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname)));
+current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)(new seq130_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname)));
 pos++;
 return true;
 case 5: 
 state = 6;
-current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)(new seq131_seq_(closure.var2_create_attribute_qname, closure.var7_create_attribute_qname)));
+current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)(new seq131_seq_(closure.var2_create_attribute_qname, closure.var7_create_attribute_qname)));
 pos++;
 return true;
 case 6: 
 state = 7;
-current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)(new seq132_seq_(closure.var2_create_attribute_qname, closure.var8_create_attribute_qname)));
+current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)(new seq132_seq_(closure.var2_create_attribute_qname, closure.var8_create_attribute_qname)));
 pos++;
 return true;
 case 7: 
 state = 8;
-current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)(new seq133_seq_(closure.var2_create_attribute_qname, closure.var9_create_attribute_qname)));
+current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)(new seq133_seq_(closure.var2_create_attribute_qname, closure.var9_create_attribute_qname)));
 pos++;
 return true;
 case 8: 
 state = 9;
-current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)(new seq134_seq_(closure.var2_create_attribute_qname, closure.var10_create_attribute_qname)));
+current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)(new seq134_seq_(closure.var2_create_attribute_qname, closure.var10_create_attribute_qname)));
 pos++;
 return true;
 case 9: 
 state = 10;
-current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)(new seq135_seq_(closure.var2_create_attribute_qname, closure.var11_create_attribute_qname)));
+current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)(new seq135_seq_(closure.var2_create_attribute_qname, closure.var11_create_attribute_qname)));
 pos++;
 return true;
 case 10: 
 state = 0;
-current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)(new seq136_seq_(closure.var2_create_attribute_qname, closure.var12_create_attribute_qname)));
+current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)(new seq136_seq_(closure.var2_create_attribute_qname, closure.var12_create_attribute_qname)));
 pos++;
 return true;
 }            // switch statement
@@ -603,10 +603,10 @@ private class seq127_seq_ : System.Collections.IEnumerable
 {
 #region ForEach-Members
 
-private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-public seq127_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+public seq127_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 {
 this.var1_create_attribute_qname = var1_create_attribute_qname;
 this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -695,10 +695,10 @@ private class seq128_seq_ : System.Collections.IEnumerable
 {
 #region ForEach-Members
 
-private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-public seq128_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+public seq128_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 {
 this.var1_create_attribute_qname = var1_create_attribute_qname;
 this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -785,10 +785,10 @@ private class seq129_seq_ : System.Collections.IEnumerable
 {
 #region ForEach-Members
 
-private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-public seq129_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+public seq129_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 {
 this.var1_create_attribute_qname = var1_create_attribute_qname;
 this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -875,10 +875,10 @@ private class seq130_seq_ : System.Collections.IEnumerable
 {
 #region ForEach-Members
 
-private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-public seq130_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+public seq130_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 {
 this.var1_create_attribute_qname = var1_create_attribute_qname;
 this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -965,10 +965,10 @@ private class seq131_seq_ : System.Collections.IEnumerable
 {
 #region ForEach-Members
 
-private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-public seq131_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+public seq131_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 {
 this.var1_create_attribute_qname = var1_create_attribute_qname;
 this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1055,10 +1055,10 @@ private partial class seq132_seq_ : System.Collections.IEnumerable
 {
 #region ForEach-Members
 
-private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-public seq132_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+public seq132_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 {
 this.var1_create_attribute_qname = var1_create_attribute_qname;
 this.var2_create_attribute_qname = var2_create_attribute_qname;

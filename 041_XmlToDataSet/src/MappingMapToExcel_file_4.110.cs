@@ -1,16 +1,16 @@
 using System.Collections.Generic;
 using System.Xml.Schema;
 using System.Xml.XPath;
-using Dalnezo.Mapforce;
-using Dalnezo.Functions;
-using Dalnezo;
+using Altova.Mapforce;
+using Altova.Functions;
+using Altova;
 namespace XmlToDataSet
 {
-public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider{
+public partial class MappingMapToExcel_file_4 : Altova.TraceProvider{
 			private partial class seq1187_seq_ : System.Collections.IEnumerable	
 			{
 				private partial class Enumerator :
-					Dalnezo.Mapforce.IMFEnumerator
+					Altova.Mapforce.IMFEnumerator
 				{
 					/// <summary>
 					/// Yields exactly three items, in a fixed order: the first attribute node, the
@@ -63,26 +63,26 @@ public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider{
 									// before the ulong step. Changing this chain changes the exact
 									// text written to the cell.
 									current =  
-											Dalnezo.CoreTypes.DoubleToString(
-												Dalnezo.CoreTypes.DecimalToDouble(
-													Dalnezo.CoreTypes.ULongToDecimal(
-														Dalnezo.CoreTypes.DecimalToULong(
-															Dalnezo.CoreTypes.DecimalToInteger(
-																Dalnezo.CoreTypes.ParseDecimal(
-																	Dalnezo.CoreTypes.NodeToString(
-																		(Dalnezo.Mapforce.IMFNode) 
+											Altova.CoreTypes.DoubleToString(
+												Altova.CoreTypes.DecimalToDouble(
+													Altova.CoreTypes.ULongToDecimal(
+														Altova.CoreTypes.DecimalToULong(
+															Altova.CoreTypes.DecimalToInteger(
+																Altova.CoreTypes.ParseDecimal(
+																	Altova.CoreTypes.NodeToString(
+																		(Altova.Mapforce.IMFNode) 
 																		 
-																Dalnezo.Functions.Core.First(
-																	Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BFlossPrevYrUndSameHeadSetoff", "http://incometaxindiaefiling.gov.in/master"),
-																		(Dalnezo.Mapforce.IMFNode)
-																		Dalnezo.Functions.Core.First(
-																			Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/master"),
-																				(Dalnezo.Mapforce.IMFNode)
-																				Dalnezo.Functions.Core.First(
-																					Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("SpeculativeInc", "http://incometaxindiaefiling.gov.in/master"),
-																						(Dalnezo.Mapforce.IMFNode)
-																						Dalnezo.Functions.Core.First(
-																							Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"),
+																Altova.Functions.Core.First(
+																	Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BFlossPrevYrUndSameHeadSetoff", "http://incometaxindiaefiling.gov.in/master"),
+																		(Altova.Mapforce.IMFNode)
+																		Altova.Functions.Core.First(
+																			Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/master"),
+																				(Altova.Mapforce.IMFNode)
+																				Altova.Functions.Core.First(
+																					Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("SpeculativeInc", "http://incometaxindiaefiling.gov.in/master"),
+																						(Altova.Mapforce.IMFNode)
+																						Altova.Functions.Core.First(
+																							Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"),
 																								closure.var3_current ) ) ) ) ) ) ) ) )
 																)
 															)
@@ -132,7 +132,7 @@ public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider{
 				}
 				
 				private class Enumerator :
-					Dalnezo.Mapforce.IMFEnumerator
+					Altova.Mapforce.IMFEnumerator
 				{
 					private object current;
 					
@@ -211,18 +211,18 @@ public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider{
 										// Each First takes one node per level. If a level has
 										// several matching children, only the first is examined.
 										if (
-											Dalnezo.Functions.Core.Exists(
-												Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BFUnabsorbedDeprSetoff", "http://incometaxindiaefiling.gov.in/master"),
-													(Dalnezo.Mapforce.IMFNode)
-													Dalnezo.Functions.Core.First(
-														Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/master"),
-															(Dalnezo.Mapforce.IMFNode)
-															Dalnezo.Functions.Core.First(
-																Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("SpeculativeInc", "http://incometaxindiaefiling.gov.in/master"),
-																	(Dalnezo.Mapforce.IMFNode)
-																	Dalnezo.Functions.Core.First(
-																		Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"),
-																			(Dalnezo.Mapforce.IMFNode)
+											Altova.Functions.Core.Exists(
+												Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BFUnabsorbedDeprSetoff", "http://incometaxindiaefiling.gov.in/master"),
+													(Altova.Mapforce.IMFNode)
+													Altova.Functions.Core.First(
+														Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/master"),
+															(Altova.Mapforce.IMFNode)
+															Altova.Functions.Core.First(
+																Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("SpeculativeInc", "http://incometaxindiaefiling.gov.in/master"),
+																	(Altova.Mapforce.IMFNode)
+																	Altova.Functions.Core.First(
+																		Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"),
+																			(Altova.Mapforce.IMFNode)
 																			var2_filter.Current
 																		)
 																	)
@@ -252,7 +252,7 @@ public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider{
 									
 									// The release goes through MFEnumerator.Dispose, because the
 									// field is typed as a plain IEnumerator.
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); 
+									Altova.Mapforce.MFEnumerator.Dispose(var2_filter); 
 									
 									var2_filter = null;
 									
@@ -270,7 +270,7 @@ public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider{
 					/// </summary>
 					public void Dispose()
 					{
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); 
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter); 
 						
 						var2_filter = null;
 					}
@@ -295,7 +295,7 @@ public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider{
 				}
 				
 				private class Enumerator :
-					Dalnezo.Mapforce.IMFEnumerator
+					Altova.Mapforce.IMFEnumerator
 				{
 					private object current;
 					
@@ -340,8 +340,8 @@ public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider{
 									// Only the first input item is used as the root. Any further
 									// items in var1_filter_elements_qname are ignored.
 									var2_filter_elements_qname = 
-											Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"),
-												(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( 
+											Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"),
+												(Altova.Mapforce.IMFNode)Altova.Functions.Core.First( 
 												closure.var1_filter_elements_qname )
 											).GetEnumerator();
 									goto case 2;
@@ -360,12 +360,12 @@ public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider{
 										// Only the first ScheduleBFLA child is tested for a
 										// SpeculativeInc child.
 										if (
-											Dalnezo.Functions.Core.Exists(
-												Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("SpeculativeInc", "http://incometaxindiaefiling.gov.in/master"),
-													(Dalnezo.Mapforce.IMFNode)
-													Dalnezo.Functions.Core.First(
-														Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"),
-															(Dalnezo.Mapforce.IMFNode)
+											Altova.Functions.Core.Exists(
+												Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("SpeculativeInc", "http://incometaxindiaefiling.gov.in/master"),
+													(Altova.Mapforce.IMFNode)
+													Altova.Functions.Core.First(
+														Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"),
+															(Altova.Mapforce.IMFNode)
 															var2_filter_elements_qname.Current
 														)
 													)
@@ -389,7 +389,7 @@ public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider{
 	
 									state = 0;
 									
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); 
+									Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); 
 									
 									var2_filter_elements_qname = null;
 									
@@ -403,7 +403,7 @@ public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider{
 					
 					public void Dispose()
 					{
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); 
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); 
 						
 						var2_filter_elements_qname = null;
 					}
@@ -418,17 +418,17 @@ public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider{
 			/// </summary>
 			private class seq1190_seq_ : System.Collections.IEnumerable	
 			{
-				private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 				
-				private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 				
 				/// <summary>
 				/// The filing node from which the ScheduleBFLA path is read. It is expected to be
 				/// an ITR4 node yielded by a filter.
 				/// </summary>
-				private Dalnezo.Mapforce.IMFNode var3_current;
+				private Altova.Mapforce.IMFNode var3_current;
 				
-				public seq1190_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+				public seq1190_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 				{
 					this.var1_create_attribute_qname = var1_create_attribute_qname;
 					this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -440,7 +440,7 @@ public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider{
 				}
 				
 				private class Enumerator :
-					Dalnezo.Mapforce.IMFEnumerator
+					Altova.Mapforce.IMFEnumerator
 				{
 					private object current;
 					
@@ -514,26 +514,26 @@ public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider{
 									// therefore has a node to step into, as long as both are fed
 									// from the same node.
 									current =  
-											Dalnezo.CoreTypes.DoubleToString(
-												Dalnezo.CoreTypes.DecimalToDouble(
-													Dalnezo.CoreTypes.ULongToDecimal(
-														Dalnezo.CoreTypes.DecimalToULong(
-															Dalnezo.CoreTypes.DecimalToInteger(
-																Dalnezo.CoreTypes.ParseDecimal(
-																	Dalnezo.CoreTypes.NodeToString(
-																		(Dalnezo.Mapforce.IMFNode) 
+											Altova.CoreTypes.DoubleToString(
+												Altova.CoreTypes.DecimalToDouble(
+													Altova.CoreTypes.ULongToDecimal(
+														Altova.CoreTypes.DecimalToULong(
+															Altova.CoreTypes.DecimalToInteger(
+																Altova.CoreTypes.ParseDecimal(
+																	Altova.CoreTypes.NodeToString(
+																		(Altova.Mapforce.IMFNode) 
 																		 
-																Dalnezo.Functions.Core.First(
-																	Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BFUnabsorbedDeprSetoff", "http://incometaxindiaefiling.gov.in/master"),
-																		(Dalnezo.Mapforce.IMFNode)
-																		Dalnezo.Functions.Core.First(
-																			Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/master"),
-																				(Dalnezo.Mapforce.IMFNode)
-																				Dalnezo.Functions.Core.First(
-																					Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("SpeculativeInc", "http://incometaxindiaefiling.gov.in/master"),
-																						(Dalnezo.Mapforce.IMFNode)
-																						Dalnezo.Functions.Core.First(
-																							Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"),
+																Altova.Functions.Core.First(
+																	Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BFUnabsorbedDeprSetoff", "http://incometaxindiaefiling.gov.in/master"),
+																		(Altova.Mapforce.IMFNode)
+																		Altova.Functions.Core.First(
+																			Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/master"),
+																				(Altova.Mapforce.IMFNode)
+																				Altova.Functions.Core.First(
+																					Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("SpeculativeInc", "http://incometaxindiaefiling.gov.in/master"),
+																						(Altova.Mapforce.IMFNode)
+																						Altova.Functions.Core.First(
+																							Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"),
 																								closure.var3_current ) ) ) ) ) ) ) ) )
 																)
 															)
@@ -578,7 +578,7 @@ public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider{
 				}
 				
 				private class Enumerator :
-					Dalnezo.Mapforce.IMFEnumerator
+					Altova.Mapforce.IMFEnumerator
 				{
 					private object current;
 					
@@ -638,18 +638,18 @@ public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider{
 										// exists under the first
 										// ScheduleBFLA/SpeculativeInc/IncBFLA chain.
 										if (
-											Dalnezo.Functions.Core.Exists(
-												Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BFAllUs35Cl4Setoff", "http://incometaxindiaefiling.gov.in/master"),
-													(Dalnezo.Mapforce.IMFNode)
-													Dalnezo.Functions.Core.First(
-														Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/master"),
-															(Dalnezo.Mapforce.IMFNode)
-															Dalnezo.Functions.Core.First(
-																Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("SpeculativeInc", "http://incometaxindiaefiling.gov.in/master"),
-																	(Dalnezo.Mapforce.IMFNode)
-																	Dalnezo.Functions.Core.First(
-																		Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"),
-																			(Dalnezo.Mapforce.IMFNode)
+											Altova.Functions.Core.Exists(
+												Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BFAllUs35Cl4Setoff", "http://incometaxindiaefiling.gov.in/master"),
+													(Altova.Mapforce.IMFNode)
+													Altova.Functions.Core.First(
+														Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/master"),
+															(Altova.Mapforce.IMFNode)
+															Altova.Functions.Core.First(
+																Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("SpeculativeInc", "http://incometaxindiaefiling.gov.in/master"),
+																	(Altova.Mapforce.IMFNode)
+																	Altova.Functions.Core.First(
+																		Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"),
+																			(Altova.Mapforce.IMFNode)
 																			var2_filter.Current
 																		)
 																	)
@@ -673,7 +673,7 @@ public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider{
 	
 									state = 0;
 									
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); 
+									Altova.Mapforce.MFEnumerator.Dispose(var2_filter); 
 									
 									var2_filter = null;
 									
@@ -687,7 +687,7 @@ public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider{
 					
 					public void Dispose()
 					{
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); 
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter); 
 						
 						var2_filter = null;
 					}
@@ -712,7 +712,7 @@ public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider{
 				}
 				
 				private class Enumerator :
-					Dalnezo.Mapforce.IMFEnumerator
+					Altova.Mapforce.IMFEnumerator
 				{
 					private object current;
 					
@@ -755,8 +755,8 @@ public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider{
 									state = 2;
 									
 									var2_filter_elements_qname = 
-											Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"),
-												(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( 
+											Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"),
+												(Altova.Mapforce.IMFNode)Altova.Functions.Core.First( 
 												closure.var1_filter_elements_qname )
 											).GetEnumerator();
 									goto case 2;
@@ -773,12 +773,12 @@ public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider{
 											goto case 3;
 										}
 										if (
-											Dalnezo.Functions.Core.Exists(
-												Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("SpeculativeInc", "http://incometaxindiaefiling.gov.in/master"),
-													(Dalnezo.Mapforce.IMFNode)
-													Dalnezo.Functions.Core.First(
-														Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"),
-															(Dalnezo.Mapforce.IMFNode)
+											Altova.Functions.Core.Exists(
+												Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("SpeculativeInc", "http://incometaxindiaefiling.gov.in/master"),
+													(Altova.Mapforce.IMFNode)
+													Altova.Functions.Core.First(
+														Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"),
+															(Altova.Mapforce.IMFNode)
 															var2_filter_elements_qname.Current
 														)
 													)
@@ -798,7 +798,7 @@ public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider{
 	
 									state = 0;
 									
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); 
+									Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); 
 									
 									var2_filter_elements_qname = null;
 									
@@ -812,7 +812,7 @@ public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider{
 					
 					public void Dispose()
 					{
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); 
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); 
 						
 						var2_filter_elements_qname = null;
 					}
@@ -826,13 +826,13 @@ public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider{
 			/// </summary>
 			private class seq1193_seq_ : System.Collections.IEnumerable	
 			{
-				private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 				
-				private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 				
-				private Dalnezo.Mapforce.IMFNode var3_current;
+				private Altova.Mapforce.IMFNode var3_current;
 				
-				public seq1193_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+				public seq1193_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 				{
 					this.var1_create_attribute_qname = var1_create_attribute_qname;
 					this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -844,7 +844,7 @@ public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider{
 				}
 				
 				private class Enumerator :
-					Dalnezo.Mapforce.IMFEnumerator
+					Altova.Mapforce.IMFEnumerator
 				{
 					private object current;
 					
@@ -911,26 +911,26 @@ public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider{
 									// seq1191_filter admits only ITR4 nodes that contain this
 									// element, so the path is present for nodes it yields.
 									current =  
-											Dalnezo.CoreTypes.DoubleToString(
-												Dalnezo.CoreTypes.DecimalToDouble(
-													Dalnezo.CoreTypes.ULongToDecimal(
-														Dalnezo.CoreTypes.DecimalToULong(
-															Dalnezo.CoreTypes.DecimalToInteger(
-																Dalnezo.CoreTypes.ParseDecimal(
-																	Dalnezo.CoreTypes.NodeToString(
-																		(Dalnezo.Mapforce.IMFNode) 
+											Altova.CoreTypes.DoubleToString(
+												Altova.CoreTypes.DecimalToDouble(
+													Altova.CoreTypes.ULongToDecimal(
+														Altova.CoreTypes.DecimalToULong(
+															Altova.CoreTypes.DecimalToInteger(
+																Altova.CoreTypes.ParseDecimal(
+																	Altova.CoreTypes.NodeToString(
+																		(Altova.Mapforce.IMFNode) 
 																		 
-																Dalnezo.Functions.Core.First(
-																	Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BFAllUs35Cl4Setoff", "http://incometaxindiaefiling.gov.in/master"),
-																		(Dalnezo.Mapforce.IMFNode)
-																		Dalnezo.Functions.Core.First(
-																			Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/master"),
-																				(Dalnezo.Mapforce.IMFNode)
-																				Dalnezo.Functions.Core.First(
-																					Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("SpeculativeInc", "http://incometaxindiaefiling.gov.in/master"),
-																						(Dalnezo.Mapforce.IMFNode)
-																						Dalnezo.Functions.Core.First(
-																							Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"),
+																Altova.Functions.Core.First(
+																	Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BFAllUs35Cl4Setoff", "http://incometaxindiaefiling.gov.in/master"),
+																		(Altova.Mapforce.IMFNode)
+																		Altova.Functions.Core.First(
+																			Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/master"),
+																				(Altova.Mapforce.IMFNode)
+																				Altova.Functions.Core.First(
+																					Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("SpeculativeInc", "http://incometaxindiaefiling.gov.in/master"),
+																						(Altova.Mapforce.IMFNode)
+																						Altova.Functions.Core.First(
+																							Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"),
 																								closure.var3_current ) ) ) ) ) ) ) ) )
 																)
 															)
@@ -973,7 +973,7 @@ public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider{
 				}
 				
 				private class Enumerator :
-					Dalnezo.Mapforce.IMFEnumerator
+					Altova.Mapforce.IMFEnumerator
 				{
 					private object current;
 					
@@ -1016,8 +1016,8 @@ public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider{
 									state = 2;
 									
 									var2_filter_elements_qname = 
-											Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"),
-												(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( 
+											Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"),
+												(Altova.Mapforce.IMFNode)Altova.Functions.Core.First( 
 												closure.var1_filter_elements_qname )
 											).GetEnumerator();
 									goto case 2;
@@ -1036,12 +1036,12 @@ public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider{
 										// Only the existence of SpeculativeInc is tested. Its
 										// IncBFLA content may be absent.
 										if (
-											Dalnezo.Functions.Core.Exists(
-												Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("SpeculativeInc", "http://incometaxindiaefiling.gov.in/master"),
-													(Dalnezo.Mapforce.IMFNode)
-													Dalnezo.Functions.Core.First(
-														Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"),
-															(Dalnezo.Mapforce.IMFNode)
+											Altova.Functions.Core.Exists(
+												Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("SpeculativeInc", "http://incometaxindiaefiling.gov.in/master"),
+													(Altova.Mapforce.IMFNode)
+													Altova.Functions.Core.First(
+														Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"),
+															(Altova.Mapforce.IMFNode)
 															var2_filter_elements_qname.Current
 														)
 													)
@@ -1061,7 +1061,7 @@ public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider{
 	
 									state = 0;
 									
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); 
+									Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); 
 									
 									var2_filter_elements_qname = null;
 									
@@ -1075,7 +1075,7 @@ public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider{
 					
 					public void Dispose()
 					{
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); 
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); 
 						
 						var2_filter_elements_qname = null;
 					}
@@ -1089,13 +1089,13 @@ public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider{
 			/// </summary>
 			private class seq1195_seq_ : System.Collections.IEnumerable	
 			{
-				private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 				
-				private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 				
-				private Dalnezo.Mapforce.IMFNode var3_current;
+				private Altova.Mapforce.IMFNode var3_current;
 				
-				public seq1195_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+				public seq1195_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 				{
 					this.var1_create_attribute_qname = var1_create_attribute_qname;
 					this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1107,7 +1107,7 @@ public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider{
 				}
 				
 				private class Enumerator :
-					Dalnezo.Mapforce.IMFEnumerator
+					Altova.Mapforce.IMFEnumerator
 				{
 					private object current;
 					
@@ -1176,26 +1176,26 @@ public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider{
 									// the deeper IncBFLA and leaf elements are not checked before
 									// this read.
 									current =  
-											Dalnezo.CoreTypes.DoubleToString(
-												Dalnezo.CoreTypes.DecimalToDouble(
-													Dalnezo.CoreTypes.ULongToDecimal(
-														Dalnezo.CoreTypes.DecimalToULong(
-															Dalnezo.CoreTypes.DecimalToInteger(
-																Dalnezo.CoreTypes.ParseDecimal(
-																	Dalnezo.CoreTypes.NodeToString(
-																		(Dalnezo.Mapforce.IMFNode) 
+											Altova.CoreTypes.DoubleToString(
+												Altova.CoreTypes.DecimalToDouble(
+													Altova.CoreTypes.ULongToDecimal(
+														Altova.CoreTypes.DecimalToULong(
+															Altova.CoreTypes.DecimalToInteger(
+																Altova.CoreTypes.ParseDecimal(
+																	Altova.CoreTypes.NodeToString(
+																		(Altova.Mapforce.IMFNode) 
 																		 
-																Dalnezo.Functions.Core.First(
-																	Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncOfCurYrAfterSetOffBFLosses", "http://incometaxindiaefiling.gov.in/master"),
-																		(Dalnezo.Mapforce.IMFNode)
-																		Dalnezo.Functions.Core.First(
-																			Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/master"),
-																				(Dalnezo.Mapforce.IMFNode)
-																				Dalnezo.Functions.Core.First(
-																					Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("SpeculativeInc", "http://incometaxindiaefiling.gov.in/master"),
-																						(Dalnezo.Mapforce.IMFNode)
-																						Dalnezo.Functions.Core.First(
-																							Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"),
+																Altova.Functions.Core.First(
+																	Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncOfCurYrAfterSetOffBFLosses", "http://incometaxindiaefiling.gov.in/master"),
+																		(Altova.Mapforce.IMFNode)
+																		Altova.Functions.Core.First(
+																			Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/master"),
+																				(Altova.Mapforce.IMFNode)
+																				Altova.Functions.Core.First(
+																					Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("SpeculativeInc", "http://incometaxindiaefiling.gov.in/master"),
+																						(Altova.Mapforce.IMFNode)
+																						Altova.Functions.Core.First(
+																							Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"),
 																								closure.var3_current ) ) ) ) ) ) ) ) )
 																)
 															)
@@ -1238,7 +1238,7 @@ public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider{
 				}
 				
 				private class Enumerator :
-					Dalnezo.Mapforce.IMFEnumerator
+					Altova.Mapforce.IMFEnumerator
 				{
 					private object current;
 					
@@ -1281,8 +1281,8 @@ public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider{
 									state = 2;
 									
 									var2_filter_elements_qname = 
-											Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"),
-												(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( 
+											Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"),
+												(Altova.Mapforce.IMFNode)Altova.Functions.Core.First( 
 												closure.var1_filter_elements_qname )
 											).GetEnumerator();
 									goto case 2;
@@ -1301,12 +1301,12 @@ public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider{
 										// Tests the SpecifiedInc branch, where the other filters
 										// in this file test SpeculativeInc.
 										if (
-											Dalnezo.Functions.Core.Exists(
-												Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("SpecifiedInc", "http://incometaxindiaefiling.gov.in/master"),
-													(Dalnezo.Mapforce.IMFNode)
-													Dalnezo.Functions.Core.First(
-														Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"),
-															(Dalnezo.Mapforce.IMFNode)
+											Altova.Functions.Core.Exists(
+												Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("SpecifiedInc", "http://incometaxindiaefiling.gov.in/master"),
+													(Altova.Mapforce.IMFNode)
+													Altova.Functions.Core.First(
+														Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"),
+															(Altova.Mapforce.IMFNode)
 															var2_filter_elements_qname.Current
 														)
 													)
@@ -1326,7 +1326,7 @@ public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider{
 	
 									state = 0;
 									
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); 
+									Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); 
 									
 									var2_filter_elements_qname = null;
 									
@@ -1340,7 +1340,7 @@ public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider{
 					
 					public void Dispose()
 					{
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); 
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); 
 						
 						var2_filter_elements_qname = null;
 					}
@@ -1354,13 +1354,13 @@ public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider{
 			/// </summary>
 			private class seq1197_seq_ : System.Collections.IEnumerable	
 			{
-				private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 				
-				private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 				
-				private Dalnezo.Mapforce.IMFNode var3_current;
+				private Altova.Mapforce.IMFNode var3_current;
 				
-				public seq1197_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+				public seq1197_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 				{
 					this.var1_create_attribute_qname = var1_create_attribute_qname;
 					this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1372,7 +1372,7 @@ public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider{
 				}
 				
 				private class Enumerator :
-					Dalnezo.Mapforce.IMFEnumerator
+					Altova.Mapforce.IMFEnumerator
 				{
 					private object current;
 					
@@ -1440,26 +1440,26 @@ public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider{
 									// IncOfCurYrUndHeadFromCYLA. seq1196_filter checks only that
 									// SpecifiedInc exists.
 									current =  
-											Dalnezo.CoreTypes.DoubleToString(
-												Dalnezo.CoreTypes.DecimalToDouble(
-													Dalnezo.CoreTypes.ULongToDecimal(
-														Dalnezo.CoreTypes.DecimalToULong(
-															Dalnezo.CoreTypes.DecimalToInteger(
-																Dalnezo.CoreTypes.ParseDecimal(
-																	Dalnezo.CoreTypes.NodeToString(
-																		(Dalnezo.Mapforce.IMFNode) 
+											Altova.CoreTypes.DoubleToString(
+												Altova.CoreTypes.DecimalToDouble(
+													Altova.CoreTypes.ULongToDecimal(
+														Altova.CoreTypes.DecimalToULong(
+															Altova.CoreTypes.DecimalToInteger(
+																Altova.CoreTypes.ParseDecimal(
+																	Altova.CoreTypes.NodeToString(
+																		(Altova.Mapforce.IMFNode) 
 																		 
-																Dalnezo.Functions.Core.First(
-																	Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncOfCurYrUndHeadFromCYLA", "http://incometaxindiaefiling.gov.in/master"),
-																		(Dalnezo.Mapforce.IMFNode)
-																		Dalnezo.Functions.Core.First(
-																			Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/master"),
-																				(Dalnezo.Mapforce.IMFNode)
-																				Dalnezo.Functions.Core.First(
-																					Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("SpecifiedInc", "http://incometaxindiaefiling.gov.in/master"),
-																						(Dalnezo.Mapforce.IMFNode)
-																						Dalnezo.Functions.Core.First(
-																							Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"),
+																Altova.Functions.Core.First(
+																	Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncOfCurYrUndHeadFromCYLA", "http://incometaxindiaefiling.gov.in/master"),
+																		(Altova.Mapforce.IMFNode)
+																		Altova.Functions.Core.First(
+																			Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/master"),
+																				(Altova.Mapforce.IMFNode)
+																				Altova.Functions.Core.First(
+																					Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("SpecifiedInc", "http://incometaxindiaefiling.gov.in/master"),
+																						(Altova.Mapforce.IMFNode)
+																						Altova.Functions.Core.First(
+																							Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"),
 																								closure.var3_current ) ) ) ) ) ) ) ) )
 																)
 															)

@@ -2,14 +2,14 @@ namespace XmlToDataSet
 {
   using System.Collections;
   
-  using Dalnezo;
-  using Dalnezo.Functions;
+  using Altova;
+  using Altova.Functions;
   
   using System.Data.SqlClient;
   using System.Collections.Generic;
   using System.Data.OleDb;
   
-  using Dalnezo.Mapforce;
+  using Altova.Mapforce;
   
   using System.Web;
   
@@ -257,7 +257,7 @@ namespace XmlToDataSet
   		/// Yields exactly three items for one ITR4 element: the two attribute nodes passed in, in
   		/// that order, then the BFlossPrevYrUndSameHeadSetoff amount as whole-number text.
   		/// </summary>
-  		public seq1200_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+  		public seq1200_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
   		{
   			this.var1_create_attribute_qname = var1_create_attribute_qname;
   			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -362,9 +362,9 @@ namespace XmlToDataSet
   			}
   		}
   		
-  		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-  		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-  		private Dalnezo.Mapforce.IMFNode var3_current;
+  		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+  		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+  		private Altova.Mapforce.IMFNode var3_current;
   	}
   	
   	class seq1201_filter : System.Collections.IEnumerable
@@ -583,7 +583,7 @@ namespace XmlToDataSet
   		/// Same three-item sequence as seq1200_seq_, with the amount taken from
   		/// BFUnabsorbedDeprSetoff; its paired filter is seq1201_filter.
   		/// </summary>
-  		public seq1203_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+  		public seq1203_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
   		{
   			this.var1_create_attribute_qname = var1_create_attribute_qname;
   			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -674,9 +674,9 @@ namespace XmlToDataSet
   			}
   		}
   		
-  		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-  		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-  		private Dalnezo.Mapforce.IMFNode var3_current;
+  		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+  		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+  		private Altova.Mapforce.IMFNode var3_current;
   	}
   	
   	class seq1204_filter : System.Collections.IEnumerable
@@ -895,7 +895,7 @@ namespace XmlToDataSet
   		/// Same three-item sequence as seq1200_seq_, with the amount taken from BFAllUs35Cl4Setoff;
   		/// its paired filter is seq1204_filter.
   		/// </summary>
-  		public seq1206_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+  		public seq1206_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
   		{
   			this.var1_create_attribute_qname = var1_create_attribute_qname;
   			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -986,9 +986,9 @@ namespace XmlToDataSet
   			}
   		}
   		
-  		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-  		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-  		private Dalnezo.Mapforce.IMFNode var3_current;
+  		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+  		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+  		private Altova.Mapforce.IMFNode var3_current;
   	}
   	
   	class seq1207_filter : System.Collections.IEnumerable
@@ -1104,7 +1104,7 @@ namespace XmlToDataSet
   		/// Holds the two attribute nodes and the ITR4 element for a further three-item sequence
   		/// built in the same way as seq1200_seq_.
   		/// </summary>
-  		public seq1208_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+  		public seq1208_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
   		{
   			this.var1_create_attribute_qname = var1_create_attribute_qname;
   			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1151,9 +1151,9 @@ namespace XmlToDataSet
   			}
   		}
   		
-  		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-  		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-  		private Dalnezo.Mapforce.IMFNode var3_current;
+  		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+  		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+  		private Altova.Mapforce.IMFNode var3_current;
   	}
   }
 }

@@ -8,11 +8,11 @@ namespace XmlToDataSet
   using System.Web.Security;
 
 
-  public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
+  public partial class MappingMapToExcel_file_4 : Altova.TraceProvider
   {
     private partial class seq1229_seq_ : System.Collections.IEnumerable
     {
-      private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private partial class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         public bool MoveNext()
         {
@@ -45,7 +45,7 @@ namespace XmlToDataSet
                 // BFUnabsorbedDeprSetoff is read. Any later siblings with the same names are
                 // ignored.
                 current = 
-Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BFUnabsorbedDeprSetoff", "http://incometaxindiaefiling.gov.in/master"), Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/master"), Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LTCG", "http://incometaxindiaefiling.gov.in/master"), Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
+Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BFUnabsorbedDeprSetoff", "http://incometaxindiaefiling.gov.in/master"), Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/master"), Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LTCG", "http://incometaxindiaefiling.gov.in/master"), Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
                 pos++;
                 return true;
             }
@@ -83,7 +83,7 @@ Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreT
         return new Enumerator(this);
       }
 
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         public Enumerator(seq1230_filter closure)
         {
@@ -156,7 +156,7 @@ Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreT
               // A return element passes only if its ScheduleBFLA, LTCG and IncBFLA path ends in at
               // least one BFAllUs35Cl4Setoff child. At each level only the first match is
               // followed, so a second LTCG or IncBFLA is never looked at.
-              if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BFAllUs35Cl4Setoff", "http://incometaxindiaefiling.gov.in/master"), Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/master"), Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LTCG", "http://incometaxindiaefiling.gov.in/master"), Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), var2_filter.Current)))))))))
+              if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BFAllUs35Cl4Setoff", "http://incometaxindiaefiling.gov.in/master"), Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/master"), Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LTCG", "http://incometaxindiaefiling.gov.in/master"), Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), var2_filter.Current)))))))))
               {
                 break;
               }
@@ -173,7 +173,7 @@ Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreT
             // The inner enumerator is released and set to null before false is returned. From here
             // on the state stays 0, so later calls return false right away.
             state = 0;
-            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+            Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
             var2_filter = null;
             return false;
           }
@@ -184,7 +184,7 @@ Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreT
         {
           // Disposing before the sequence ends releases the inner enumerator that is still open.
           // Setting it to null makes a second Dispose harmless as far as this field goes.
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
           var2_filter = null;
         }
 
@@ -215,7 +215,7 @@ Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreT
         return new Enumerator(this);
       }
 
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         public Enumerator(seq1231_filter closure)
         {
@@ -265,7 +265,7 @@ Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreT
             // Only the first item of the input sequence is searched for ITR4 children, and any
             // further input items are skipped. An empty input gives no ITR4 elements, so the
             // filter yields nothing.
-            var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+            var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
             L0:;
             while (true)
             {
@@ -278,7 +278,7 @@ Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreT
               // This keeps ITR4 elements whose first ScheduleBFLA has at least one LTCG child. An
               // element with no ScheduleBFLA fails the test and is skipped, and no error is
               // raised.
-              if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LTCG", "http://incometaxindiaefiling.gov.in/master"), Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), var2_filter_elements_qname.Current)))))
+              if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LTCG", "http://incometaxindiaefiling.gov.in/master"), Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), var2_filter_elements_qname.Current)))))
               {
                 break;
               }
@@ -289,7 +289,7 @@ Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreT
             return true;
             L1:;
             state = 0;
-            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+            Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
             var2_filter_elements_qname = null;
             return false;
           }
@@ -298,7 +298,7 @@ Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreT
 
         public void Dispose()
         {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
           var2_filter_elements_qname = null;
         }
 
@@ -318,23 +318,23 @@ Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreT
       /// is read from var3_current only when the third item is requested, not when the object is
       /// built.
       /// </summary>
-      public seq1232_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+      public seq1232_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
         this.var3_current = var3_current;
       }
 
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var3_current;
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var3_current;
 
       public System.Collections.IEnumerator GetEnumerator()
       {
         return new Enumerator(this);
       }
 
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         public Enumerator(seq1232_seq_ closure)
         {
@@ -387,7 +387,7 @@ Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreT
                 // is BFAllUs35Cl4Setoff under ScheduleBFLA, LTCG and IncBFLA. Each step takes only
                 // the first matching child. Text of "2000" yields the whole-number text 2000.
                 current = 
-Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BFAllUs35Cl4Setoff", "http://incometaxindiaefiling.gov.in/master"), Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/master"), Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LTCG", "http://incometaxindiaefiling.gov.in/master"), Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
+Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BFAllUs35Cl4Setoff", "http://incometaxindiaefiling.gov.in/master"), Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/master"), Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LTCG", "http://incometaxindiaefiling.gov.in/master"), Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
                 pos++;
                 return true;
             }
@@ -422,7 +422,7 @@ Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreT
         return new Enumerator(this);
       }
 
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         public Enumerator(seq1233_filter closure)
         {
@@ -469,7 +469,7 @@ Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreT
                 continue;
             }
             state = 2;
-            var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+            var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
             L0:;
             while (true)
             {
@@ -480,7 +480,7 @@ Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreT
                 state = 3;
                 goto L1;
               }
-              if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LTCG", "http://incometaxindiaefiling.gov.in/master"), Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), var2_filter_elements_qname.Current)))))
+              if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LTCG", "http://incometaxindiaefiling.gov.in/master"), Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), var2_filter_elements_qname.Current)))))
               {
                 break;
               }
@@ -491,7 +491,7 @@ Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreT
             return true;
             L1:;
             state = 0;
-            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+            Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
             var2_filter_elements_qname = null;
             return false;
           }
@@ -500,7 +500,7 @@ Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreT
 
         public void Dispose()
         {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
           var2_filter_elements_qname = null;
         }
 
@@ -515,23 +515,23 @@ Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreT
 
     private class seq1234_seq_ : System.Collections.IEnumerable
     {
-      public seq1234_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+      public seq1234_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
         this.var3_current = var3_current;
       }
 
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var3_current;
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var3_current;
 
       public System.Collections.IEnumerator GetEnumerator()
       {
         return new Enumerator(this);
       }
 
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         public Enumerator(seq1234_seq_ closure)
         {
@@ -584,7 +584,7 @@ Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreT
                 // parsed as a decimal, cut to a whole number and written back out as text by the
                 // same chain.
                 current = 
-Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncOfCurYrAfterSetOffBFLosses", "http://incometaxindiaefiling.gov.in/master"), Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/master"), Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LTCG", "http://incometaxindiaefiling.gov.in/master"), Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
+Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncOfCurYrAfterSetOffBFLosses", "http://incometaxindiaefiling.gov.in/master"), Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/master"), Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LTCG", "http://incometaxindiaefiling.gov.in/master"), Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
                 pos++;
                 return true;
             }
@@ -619,7 +619,7 @@ Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreT
         return new Enumerator(this);
       }
 
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         public Enumerator(seq1235_filter closure)
         {
@@ -666,7 +666,7 @@ Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreT
                 continue;
             }
             state = 2;
-            var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+            var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
             L0:;
             while (true)
             {
@@ -678,7 +678,7 @@ Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreT
               }
               // This test checks for the OthSrcExclRaceHorse child instead of LTCG. Otherwise it
               // follows the same rules as seq1231_filter and seq1233_filter.
-              if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("OthSrcExclRaceHorse", "http://incometaxindiaefiling.gov.in/master"), Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), var2_filter_elements_qname.Current)))))
+              if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("OthSrcExclRaceHorse", "http://incometaxindiaefiling.gov.in/master"), Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), var2_filter_elements_qname.Current)))))
               {
                 break;
               }
@@ -689,7 +689,7 @@ Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreT
             return true;
             L1:;
             state = 0;
-            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+            Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
             var2_filter_elements_qname = null;
             return false;
           }
@@ -698,7 +698,7 @@ Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreT
 
         public void Dispose()
         {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
           var2_filter_elements_qname = null;
         }
 
@@ -713,23 +713,23 @@ Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreT
 
     private class seq1236_seq_ : System.Collections.IEnumerable
     {
-      public seq1236_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+      public seq1236_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
         this.var3_current = var3_current;
       }
 
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var3_current;
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var3_current;
 
       public System.Collections.IEnumerator GetEnumerator()
       {
         return new Enumerator(this);
       }
 
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         public Enumerator(seq1236_seq_ closure)
         {
@@ -782,7 +782,7 @@ Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreT
                 // is IncOfCurYrUndHeadFromCYLA, and it is converted by the same
                 // decimal-to-whole-number chain.
                 current = 
-Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncOfCurYrUndHeadFromCYLA", "http://incometaxindiaefiling.gov.in/master"), Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/master"), Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("OthSrcExclRaceHorse", "http://incometaxindiaefiling.gov.in/master"), Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
+Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncOfCurYrUndHeadFromCYLA", "http://incometaxindiaefiling.gov.in/master"), Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/master"), Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("OthSrcExclRaceHorse", "http://incometaxindiaefiling.gov.in/master"), Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
                 pos++;
                 return true;
             }
@@ -817,7 +817,7 @@ Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreT
         return new Enumerator(this);
       }
 
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         public Enumerator(seq1237_filter closure)
         {
@@ -875,7 +875,7 @@ Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreT
               // This is a two-stage filter. seq1238_filter supplies ITR4 elements that have
               // OthSrcExclRaceHorse, and this test keeps only those whose IncBFLA holds
               // BFlossPrevYrUndSameHeadSetoff.
-              if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BFlossPrevYrUndSameHeadSetoff", "http://incometaxindiaefiling.gov.in/master"), Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/master"), Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("OthSrcExclRaceHorse", "http://incometaxindiaefiling.gov.in/master"), Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), var2_filter.Current)))))))))
+              if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BFlossPrevYrUndSameHeadSetoff", "http://incometaxindiaefiling.gov.in/master"), Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/master"), Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("OthSrcExclRaceHorse", "http://incometaxindiaefiling.gov.in/master"), Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), var2_filter.Current)))))))))
               {
                 break;
               }
@@ -886,7 +886,7 @@ Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreT
             return true;
             L1:;
             state = 0;
-            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+            Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
             var2_filter = null;
             return false;
           }
@@ -895,7 +895,7 @@ Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreT
 
         public void Dispose()
         {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
           var2_filter = null;
         }
 
@@ -923,7 +923,7 @@ Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreT
         return new Enumerator(this);
       }
 
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         public Enumerator(seq1238_filter closure)
         {
@@ -970,7 +970,7 @@ Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreT
                 continue;
             }
             state = 2;
-            var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+            var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
             L0:;
             while (true)
             {
@@ -981,7 +981,7 @@ Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreT
                 goto L1;
               }
               // The test here matches seq1235_filter. Only the consumer differs.
-              if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("OthSrcExclRaceHorse", "http://incometaxindiaefiling.gov.in/master"), Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), var2_filter_elements_qname.Current)))))
+              if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("OthSrcExclRaceHorse", "http://incometaxindiaefiling.gov.in/master"), Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), var2_filter_elements_qname.Current)))))
               {
                 break;
               }
@@ -992,7 +992,7 @@ Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreT
             return true;
             L1:;
             state = 0;
-            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+            Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
             var2_filter_elements_qname = null;
             return false;
           }
@@ -1001,7 +1001,7 @@ Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreT
 
         public void Dispose()
         {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
           var2_filter_elements_qname = null;
         }
 
@@ -1016,23 +1016,23 @@ Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreT
 
     private class seq1239_seq_ : System.Collections.IEnumerable
     {
-      public seq1239_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+      public seq1239_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
         this.var3_current = var3_current;
       }
 
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var3_current;
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var3_current;
 
       public System.Collections.IEnumerator GetEnumerator()
       {
         return new Enumerator(this);
       }
 
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         public Enumerator(seq1239_seq_ closure)
         {
@@ -1085,7 +1085,7 @@ Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreT
                 // matches the element whose presence seq1237_filter tests, so every item that gets
                 // past that filter has this leaf.
                 current = 
-Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BFlossPrevYrUndSameHeadSetoff", "http://incometaxindiaefiling.gov.in/master"), Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/master"), Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("OthSrcExclRaceHorse", "http://incometaxindiaefiling.gov.in/master"), Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
+Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BFlossPrevYrUndSameHeadSetoff", "http://incometaxindiaefiling.gov.in/master"), Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/master"), Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("OthSrcExclRaceHorse", "http://incometaxindiaefiling.gov.in/master"), Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
                 pos++;
                 return true;
             }

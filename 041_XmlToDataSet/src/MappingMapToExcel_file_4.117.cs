@@ -1,10 +1,10 @@
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_4 : Altova.TraceProvider
 	{
 		private partial class seq1260_seq_ : System.Collections.IEnumerable
 		{
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				#region IDisposable Members
 
@@ -26,14 +26,14 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1261_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var3_current;
 			/// <summary>
 			/// The constructor only captures its arguments. No XML is read until the third MoveNext
 			/// call.
 			/// </summary>
-			public seq1261_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq1261_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -47,7 +47,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				#region IMFEnumerator Members
 
@@ -134,7 +134,7 @@ namespace XmlToDataSet
 								// negative figures depend on how DecimalToULong treats them, so
 								// check that before feeding losses written with a minus sign
 								// through this path.
-								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncomeOfCurrYrAftCYLABFLA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
+								current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First( Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncomeOfCurrYrAftCYLABFLA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First( Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
 								pos++;
 								return true;
 						}
@@ -170,106 +170,106 @@ namespace XmlToDataSet
 			/// <summary>
 			/// This name is used only for the "CFL" attribute in case 1.
 			/// </summary>
-			Dalnezo.Types.QName var1_create_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_element_qname;
+			Altova.Types.QName var1_create_qname;
+			Altova.Mapforce.IMFNode var2_create_element_qname;
 			/// <summary>
 			/// This element name is shared by both row elements yielded in cases 3 and 4.
 			/// </summary>
-			Dalnezo.Types.QName var3_create_qname;
-			Dalnezo.Types.QName var4_create_qname;
-			Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var16_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var18_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var20_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var21_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var22_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var23_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var24_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var25_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var26_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var27_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var28_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var29_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var30_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var31_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var32_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var33_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var34_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var35_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var36_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var37_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var38_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var39_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var40_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var41_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var42_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var43_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var44_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var45_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var46_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var47_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var48_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var49_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var50_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var51_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var52_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var53_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var54_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var55_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var56_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var57_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var58_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var59_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var60_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var61_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var62_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var63_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var64_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var65_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var66_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var67_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var68_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var69_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var70_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var71_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var72_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var73_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var74_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var75_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var76_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var77_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var78_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var79_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var80_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var81_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var82_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var83_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var84_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var85_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var86_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var87_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var88_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var89_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var90_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var91_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var92_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var93_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var94_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var95_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var96_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var97_create_attribute_qname;
+			Altova.Types.QName var3_create_qname;
+			Altova.Types.QName var4_create_qname;
+			Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			Altova.Mapforce.IMFNode var8_create_attribute_qname;
+			Altova.Mapforce.IMFNode var9_create_attribute_qname;
+			Altova.Mapforce.IMFNode var10_create_attribute_qname;
+			Altova.Mapforce.IMFNode var11_create_attribute_qname;
+			Altova.Mapforce.IMFNode var12_create_attribute_qname;
+			Altova.Mapforce.IMFNode var13_create_attribute_qname;
+			Altova.Mapforce.IMFNode var14_create_attribute_qname;
+			Altova.Mapforce.IMFNode var15_create_attribute_qname;
+			Altova.Mapforce.IMFNode var16_create_attribute_qname;
+			Altova.Mapforce.IMFNode var17_create_attribute_qname;
+			Altova.Mapforce.IMFNode var18_create_attribute_qname;
+			Altova.Mapforce.IMFNode var19_create_attribute_qname;
+			Altova.Mapforce.IMFNode var20_create_attribute_qname;
+			Altova.Mapforce.IMFNode var21_create_attribute_qname;
+			Altova.Mapforce.IMFNode var22_create_attribute_qname;
+			Altova.Mapforce.IMFNode var23_create_attribute_qname;
+			Altova.Mapforce.IMFNode var24_create_attribute_qname;
+			Altova.Mapforce.IMFNode var25_create_attribute_qname;
+			Altova.Mapforce.IMFNode var26_create_attribute_qname;
+			Altova.Mapforce.IMFNode var27_create_attribute_qname;
+			Altova.Mapforce.IMFNode var28_create_attribute_qname;
+			Altova.Mapforce.IMFNode var29_create_attribute_qname;
+			Altova.Mapforce.IMFNode var30_create_attribute_qname;
+			Altova.Mapforce.IMFNode var31_create_attribute_qname;
+			Altova.Mapforce.IMFNode var32_create_attribute_qname;
+			Altova.Mapforce.IMFNode var33_create_attribute_qname;
+			Altova.Mapforce.IMFNode var34_create_attribute_qname;
+			Altova.Mapforce.IMFNode var35_create_attribute_qname;
+			Altova.Mapforce.IMFNode var36_create_attribute_qname;
+			Altova.Mapforce.IMFNode var37_create_attribute_qname;
+			Altova.Mapforce.IMFNode var38_create_attribute_qname;
+			Altova.Mapforce.IMFNode var39_create_attribute_qname;
+			Altova.Mapforce.IMFNode var40_create_attribute_qname;
+			Altova.Mapforce.IMFNode var41_create_attribute_qname;
+			Altova.Mapforce.IMFNode var42_create_attribute_qname;
+			Altova.Mapforce.IMFNode var43_create_attribute_qname;
+			Altova.Mapforce.IMFNode var44_create_attribute_qname;
+			Altova.Mapforce.IMFNode var45_create_attribute_qname;
+			Altova.Mapforce.IMFNode var46_create_attribute_qname;
+			Altova.Mapforce.IMFNode var47_create_attribute_qname;
+			Altova.Mapforce.IMFNode var48_create_attribute_qname;
+			Altova.Mapforce.IMFNode var49_create_attribute_qname;
+			Altova.Mapforce.IMFNode var50_create_attribute_qname;
+			Altova.Mapforce.IMFNode var51_create_attribute_qname;
+			Altova.Mapforce.IMFNode var52_create_attribute_qname;
+			Altova.Mapforce.IMFNode var53_create_attribute_qname;
+			Altova.Mapforce.IMFNode var54_create_attribute_qname;
+			Altova.Mapforce.IMFNode var55_create_attribute_qname;
+			Altova.Mapforce.IMFNode var56_create_attribute_qname;
+			Altova.Mapforce.IMFNode var57_create_attribute_qname;
+			Altova.Mapforce.IMFNode var58_create_attribute_qname;
+			Altova.Mapforce.IMFNode var59_create_attribute_qname;
+			Altova.Mapforce.IMFNode var60_create_attribute_qname;
+			Altova.Mapforce.IMFNode var61_create_attribute_qname;
+			Altova.Mapforce.IMFNode var62_create_attribute_qname;
+			Altova.Mapforce.IMFNode var63_create_attribute_qname;
+			Altova.Mapforce.IMFNode var64_create_attribute_qname;
+			Altova.Mapforce.IMFNode var65_create_attribute_qname;
+			Altova.Mapforce.IMFNode var66_create_attribute_qname;
+			Altova.Mapforce.IMFNode var67_create_attribute_qname;
+			Altova.Mapforce.IMFNode var68_create_attribute_qname;
+			Altova.Mapforce.IMFNode var69_create_attribute_qname;
+			Altova.Mapforce.IMFNode var70_create_attribute_qname;
+			Altova.Mapforce.IMFNode var71_create_attribute_qname;
+			Altova.Mapforce.IMFNode var72_create_attribute_qname;
+			Altova.Mapforce.IMFNode var73_create_attribute_qname;
+			Altova.Mapforce.IMFNode var74_create_attribute_qname;
+			Altova.Mapforce.IMFNode var75_create_attribute_qname;
+			Altova.Mapforce.IMFNode var76_create_attribute_qname;
+			Altova.Mapforce.IMFNode var77_create_attribute_qname;
+			Altova.Mapforce.IMFNode var78_create_attribute_qname;
+			Altova.Mapforce.IMFNode var79_create_attribute_qname;
+			Altova.Mapforce.IMFNode var80_create_attribute_qname;
+			Altova.Mapforce.IMFNode var81_create_attribute_qname;
+			Altova.Mapforce.IMFNode var82_create_attribute_qname;
+			Altova.Mapforce.IMFNode var83_create_attribute_qname;
+			Altova.Mapforce.IMFNode var84_create_attribute_qname;
+			Altova.Mapforce.IMFNode var85_create_attribute_qname;
+			Altova.Mapforce.IMFNode var86_create_attribute_qname;
+			Altova.Mapforce.IMFNode var87_create_attribute_qname;
+			Altova.Mapforce.IMFNode var88_create_attribute_qname;
+			Altova.Mapforce.IMFNode var89_create_attribute_qname;
+			Altova.Mapforce.IMFNode var90_create_attribute_qname;
+			Altova.Mapforce.IMFNode var91_create_attribute_qname;
+			Altova.Mapforce.IMFNode var92_create_attribute_qname;
+			Altova.Mapforce.IMFNode var93_create_attribute_qname;
+			Altova.Mapforce.IMFNode var94_create_attribute_qname;
+			Altova.Mapforce.IMFNode var95_create_attribute_qname;
+			Altova.Mapforce.IMFNode var96_create_attribute_qname;
+			Altova.Mapforce.IMFNode var97_create_attribute_qname;
 			/// <summary>
 			/// This field holds a sequence rather than a single node. It is iterated only when the
 			/// joined row in case 4 is enumerated, so its contents are read at that point and not
@@ -280,13 +280,13 @@ namespace XmlToDataSet
 			/// This field is passed only to the joined row in case 4, in the slot that case 3 fills
 			/// with var5.
 			/// </summary>
-			Dalnezo.Mapforce.IMFNode var99_create_attribute_qname;
+			Altova.Mapforce.IMFNode var99_create_attribute_qname;
 			/// <summary>
 			/// The constructor only stores references to the nodes it is given. The row elements
 			/// themselves are built later, during MoveNext, and they are built again each time the
 			/// sequence is enumerated.
 			/// </summary>
-			public seq1262_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_element_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Types.QName var4_create_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, Dalnezo.Mapforce.IMFNode var16_create_attribute_qname, Dalnezo.Mapforce.IMFNode var17_create_attribute_qname, Dalnezo.Mapforce.IMFNode var18_create_attribute_qname, Dalnezo.Mapforce.IMFNode var19_create_attribute_qname, Dalnezo.Mapforce.IMFNode var20_create_attribute_qname, Dalnezo.Mapforce.IMFNode var21_create_attribute_qname, Dalnezo.Mapforce.IMFNode var22_create_attribute_qname, Dalnezo.Mapforce.IMFNode var23_create_attribute_qname, Dalnezo.Mapforce.IMFNode var24_create_attribute_qname, Dalnezo.Mapforce.IMFNode var25_create_attribute_qname, Dalnezo.Mapforce.IMFNode var26_create_attribute_qname, Dalnezo.Mapforce.IMFNode var27_create_attribute_qname, Dalnezo.Mapforce.IMFNode var28_create_attribute_qname, Dalnezo.Mapforce.IMFNode var29_create_attribute_qname, Dalnezo.Mapforce.IMFNode var30_create_attribute_qname, Dalnezo.Mapforce.IMFNode var31_create_attribute_qname, Dalnezo.Mapforce.IMFNode var32_create_attribute_qname, Dalnezo.Mapforce.IMFNode var33_create_attribute_qname, Dalnezo.Mapforce.IMFNode var34_create_attribute_qname, Dalnezo.Mapforce.IMFNode var35_create_attribute_qname, Dalnezo.Mapforce.IMFNode var36_create_attribute_qname, Dalnezo.Mapforce.IMFNode var37_create_attribute_qname, Dalnezo.Mapforce.IMFNode var38_create_attribute_qname, Dalnezo.Mapforce.IMFNode var39_create_attribute_qname, Dalnezo.Mapforce.IMFNode var40_create_attribute_qname, Dalnezo.Mapforce.IMFNode var41_create_attribute_qname, Dalnezo.Mapforce.IMFNode var42_create_attribute_qname, Dalnezo.Mapforce.IMFNode var43_create_attribute_qname, Dalnezo.Mapforce.IMFNode var44_create_attribute_qname, Dalnezo.Mapforce.IMFNode var45_create_attribute_qname, Dalnezo.Mapforce.IMFNode var46_create_attribute_qname, Dalnezo.Mapforce.IMFNode var47_create_attribute_qname, Dalnezo.Mapforce.IMFNode var48_create_attribute_qname, Dalnezo.Mapforce.IMFNode var49_create_attribute_qname, Dalnezo.Mapforce.IMFNode var50_create_attribute_qname, Dalnezo.Mapforce.IMFNode var51_create_attribute_qname, Dalnezo.Mapforce.IMFNode var52_create_attribute_qname, Dalnezo.Mapforce.IMFNode var53_create_attribute_qname, Dalnezo.Mapforce.IMFNode var54_create_attribute_qname, Dalnezo.Mapforce.IMFNode var55_create_attribute_qname, Dalnezo.Mapforce.IMFNode var56_create_attribute_qname, Dalnezo.Mapforce.IMFNode var57_create_attribute_qname, Dalnezo.Mapforce.IMFNode var58_create_attribute_qname, Dalnezo.Mapforce.IMFNode var59_create_attribute_qname, Dalnezo.Mapforce.IMFNode var60_create_attribute_qname, Dalnezo.Mapforce.IMFNode var61_create_attribute_qname, Dalnezo.Mapforce.IMFNode var62_create_attribute_qname, Dalnezo.Mapforce.IMFNode var63_create_attribute_qname, Dalnezo.Mapforce.IMFNode var64_create_attribute_qname, Dalnezo.Mapforce.IMFNode var65_create_attribute_qname, Dalnezo.Mapforce.IMFNode var66_create_attribute_qname, Dalnezo.Mapforce.IMFNode var67_create_attribute_qname, Dalnezo.Mapforce.IMFNode var68_create_attribute_qname, Dalnezo.Mapforce.IMFNode var69_create_attribute_qname, Dalnezo.Mapforce.IMFNode var70_create_attribute_qname, Dalnezo.Mapforce.IMFNode var71_create_attribute_qname, Dalnezo.Mapforce.IMFNode var72_create_attribute_qname, Dalnezo.Mapforce.IMFNode var73_create_attribute_qname, Dalnezo.Mapforce.IMFNode var74_create_attribute_qname, Dalnezo.Mapforce.IMFNode var75_create_attribute_qname, Dalnezo.Mapforce.IMFNode var76_create_attribute_qname, Dalnezo.Mapforce.IMFNode var77_create_attribute_qname, Dalnezo.Mapforce.IMFNode var78_create_attribute_qname, Dalnezo.Mapforce.IMFNode var79_create_attribute_qname, Dalnezo.Mapforce.IMFNode var80_create_attribute_qname, Dalnezo.Mapforce.IMFNode var81_create_attribute_qname, Dalnezo.Mapforce.IMFNode var82_create_attribute_qname, Dalnezo.Mapforce.IMFNode var83_create_attribute_qname, Dalnezo.Mapforce.IMFNode var84_create_attribute_qname, Dalnezo.Mapforce.IMFNode var85_create_attribute_qname, Dalnezo.Mapforce.IMFNode var86_create_attribute_qname, Dalnezo.Mapforce.IMFNode var87_create_attribute_qname, Dalnezo.Mapforce.IMFNode var88_create_attribute_qname, Dalnezo.Mapforce.IMFNode var89_create_attribute_qname, Dalnezo.Mapforce.IMFNode var90_create_attribute_qname, Dalnezo.Mapforce.IMFNode var91_create_attribute_qname, Dalnezo.Mapforce.IMFNode var92_create_attribute_qname, Dalnezo.Mapforce.IMFNode var93_create_attribute_qname, Dalnezo.Mapforce.IMFNode var94_create_attribute_qname, Dalnezo.Mapforce.IMFNode var95_create_attribute_qname, Dalnezo.Mapforce.IMFNode var96_create_attribute_qname, Dalnezo.Mapforce.IMFNode var97_create_attribute_qname, System.Collections.IEnumerable var98_filter_elements_qname, Dalnezo.Mapforce.IMFNode var99_create_attribute_qname)
+			public seq1262_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_element_qname, Altova.Types.QName var3_create_qname, Altova.Types.QName var4_create_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var12_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var14_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname, Altova.Mapforce.IMFNode var16_create_attribute_qname, Altova.Mapforce.IMFNode var17_create_attribute_qname, Altova.Mapforce.IMFNode var18_create_attribute_qname, Altova.Mapforce.IMFNode var19_create_attribute_qname, Altova.Mapforce.IMFNode var20_create_attribute_qname, Altova.Mapforce.IMFNode var21_create_attribute_qname, Altova.Mapforce.IMFNode var22_create_attribute_qname, Altova.Mapforce.IMFNode var23_create_attribute_qname, Altova.Mapforce.IMFNode var24_create_attribute_qname, Altova.Mapforce.IMFNode var25_create_attribute_qname, Altova.Mapforce.IMFNode var26_create_attribute_qname, Altova.Mapforce.IMFNode var27_create_attribute_qname, Altova.Mapforce.IMFNode var28_create_attribute_qname, Altova.Mapforce.IMFNode var29_create_attribute_qname, Altova.Mapforce.IMFNode var30_create_attribute_qname, Altova.Mapforce.IMFNode var31_create_attribute_qname, Altova.Mapforce.IMFNode var32_create_attribute_qname, Altova.Mapforce.IMFNode var33_create_attribute_qname, Altova.Mapforce.IMFNode var34_create_attribute_qname, Altova.Mapforce.IMFNode var35_create_attribute_qname, Altova.Mapforce.IMFNode var36_create_attribute_qname, Altova.Mapforce.IMFNode var37_create_attribute_qname, Altova.Mapforce.IMFNode var38_create_attribute_qname, Altova.Mapforce.IMFNode var39_create_attribute_qname, Altova.Mapforce.IMFNode var40_create_attribute_qname, Altova.Mapforce.IMFNode var41_create_attribute_qname, Altova.Mapforce.IMFNode var42_create_attribute_qname, Altova.Mapforce.IMFNode var43_create_attribute_qname, Altova.Mapforce.IMFNode var44_create_attribute_qname, Altova.Mapforce.IMFNode var45_create_attribute_qname, Altova.Mapforce.IMFNode var46_create_attribute_qname, Altova.Mapforce.IMFNode var47_create_attribute_qname, Altova.Mapforce.IMFNode var48_create_attribute_qname, Altova.Mapforce.IMFNode var49_create_attribute_qname, Altova.Mapforce.IMFNode var50_create_attribute_qname, Altova.Mapforce.IMFNode var51_create_attribute_qname, Altova.Mapforce.IMFNode var52_create_attribute_qname, Altova.Mapforce.IMFNode var53_create_attribute_qname, Altova.Mapforce.IMFNode var54_create_attribute_qname, Altova.Mapforce.IMFNode var55_create_attribute_qname, Altova.Mapforce.IMFNode var56_create_attribute_qname, Altova.Mapforce.IMFNode var57_create_attribute_qname, Altova.Mapforce.IMFNode var58_create_attribute_qname, Altova.Mapforce.IMFNode var59_create_attribute_qname, Altova.Mapforce.IMFNode var60_create_attribute_qname, Altova.Mapforce.IMFNode var61_create_attribute_qname, Altova.Mapforce.IMFNode var62_create_attribute_qname, Altova.Mapforce.IMFNode var63_create_attribute_qname, Altova.Mapforce.IMFNode var64_create_attribute_qname, Altova.Mapforce.IMFNode var65_create_attribute_qname, Altova.Mapforce.IMFNode var66_create_attribute_qname, Altova.Mapforce.IMFNode var67_create_attribute_qname, Altova.Mapforce.IMFNode var68_create_attribute_qname, Altova.Mapforce.IMFNode var69_create_attribute_qname, Altova.Mapforce.IMFNode var70_create_attribute_qname, Altova.Mapforce.IMFNode var71_create_attribute_qname, Altova.Mapforce.IMFNode var72_create_attribute_qname, Altova.Mapforce.IMFNode var73_create_attribute_qname, Altova.Mapforce.IMFNode var74_create_attribute_qname, Altova.Mapforce.IMFNode var75_create_attribute_qname, Altova.Mapforce.IMFNode var76_create_attribute_qname, Altova.Mapforce.IMFNode var77_create_attribute_qname, Altova.Mapforce.IMFNode var78_create_attribute_qname, Altova.Mapforce.IMFNode var79_create_attribute_qname, Altova.Mapforce.IMFNode var80_create_attribute_qname, Altova.Mapforce.IMFNode var81_create_attribute_qname, Altova.Mapforce.IMFNode var82_create_attribute_qname, Altova.Mapforce.IMFNode var83_create_attribute_qname, Altova.Mapforce.IMFNode var84_create_attribute_qname, Altova.Mapforce.IMFNode var85_create_attribute_qname, Altova.Mapforce.IMFNode var86_create_attribute_qname, Altova.Mapforce.IMFNode var87_create_attribute_qname, Altova.Mapforce.IMFNode var88_create_attribute_qname, Altova.Mapforce.IMFNode var89_create_attribute_qname, Altova.Mapforce.IMFNode var90_create_attribute_qname, Altova.Mapforce.IMFNode var91_create_attribute_qname, Altova.Mapforce.IMFNode var92_create_attribute_qname, Altova.Mapforce.IMFNode var93_create_attribute_qname, Altova.Mapforce.IMFNode var94_create_attribute_qname, Altova.Mapforce.IMFNode var95_create_attribute_qname, Altova.Mapforce.IMFNode var96_create_attribute_qname, Altova.Mapforce.IMFNode var97_create_attribute_qname, System.Collections.IEnumerable var98_filter_elements_qname, Altova.Mapforce.IMFNode var99_create_attribute_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_element_qname = var2_create_element_qname;
@@ -396,7 +396,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				#region IMFEnumerator Members
 
@@ -455,7 +455,7 @@ namespace XmlToDataSet
 								// The literal "CFL" is attached as an attribute under
 								// var1_create_qname, and it is yielded first so that it precedes
 								// the child elements of the enclosing element.
-								current = Dalnezo.Functions.Core.CreateAttribute(closure.var1_create_qname, (System.Collections.IEnumerable)Dalnezo.Functions.Core.Box("CFL"));
+								current = Altova.Functions.Core.CreateAttribute(closure.var1_create_qname, (System.Collections.IEnumerable)Altova.Functions.Core.Box("CFL"));
 								pos++;
 								return true;
 							case 2:
@@ -477,7 +477,7 @@ namespace XmlToDataSet
 								// becomes. A row built here must stay ahead of the joined rows
 								// from case 4, because the rows come out in the order this
 								// enumerator yields them.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new seq1263_seq_(closure.var4_create_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname, closure.var19_create_attribute_qname, closure.var20_create_attribute_qname, closure.var21_create_attribute_qname, closure.var22_create_attribute_qname, closure.var23_create_attribute_qname, closure.var24_create_attribute_qname, closure.var25_create_attribute_qname, closure.var26_create_attribute_qname, closure.var27_create_attribute_qname, closure.var28_create_attribute_qname, closure.var29_create_attribute_qname, closure.var30_create_attribute_qname, closure.var31_create_attribute_qname, closure.var32_create_attribute_qname, closure.var33_create_attribute_qname, closure.var34_create_attribute_qname, closure.var35_create_attribute_qname, closure.var36_create_attribute_qname, closure.var37_create_attribute_qname, closure.var38_create_attribute_qname, closure.var39_create_attribute_qname, closure.var40_create_attribute_qname, closure.var41_create_attribute_qname, closure.var42_create_attribute_qname, closure.var43_create_attribute_qname, closure.var44_create_attribute_qname, closure.var45_create_attribute_qname, closure.var46_create_attribute_qname, closure.var47_create_attribute_qname, closure.var48_create_attribute_qname, closure.var49_create_attribute_qname, closure.var50_create_attribute_qname, closure.var51_create_attribute_qname, closure.var52_create_attribute_qname, closure.var53_create_attribute_qname, closure.var54_create_attribute_qname, closure.var55_create_attribute_qname, closure.var56_create_attribute_qname, closure.var57_create_attribute_qname, closure.var58_create_attribute_qname, closure.var59_create_attribute_qname, closure.var60_create_attribute_qname, closure.var61_create_attribute_qname, closure.var62_create_attribute_qname, closure.var63_create_attribute_qname, closure.var64_create_attribute_qname, closure.var65_create_attribute_qname, closure.var66_create_attribute_qname, closure.var67_create_attribute_qname, closure.var68_create_attribute_qname, closure.var69_create_attribute_qname, closure.var70_create_attribute_qname, closure.var71_create_attribute_qname, closure.var72_create_attribute_qname, closure.var73_create_attribute_qname, closure.var74_create_attribute_qname, closure.var75_create_attribute_qname, closure.var76_create_attribute_qname, closure.var77_create_attribute_qname, closure.var78_create_attribute_qname, closure.var79_create_attribute_qname, closure.var80_create_attribute_qname, closure.var81_create_attribute_qname, closure.var82_create_attribute_qname, closure.var83_create_attribute_qname, closure.var84_create_attribute_qname, closure.var85_create_attribute_qname, closure.var86_create_attribute_qname, closure.var87_create_attribute_qname, closure.var88_create_attribute_qname, closure.var89_create_attribute_qname, closure.var90_create_attribute_qname, closure.var91_create_attribute_qname, closure.var92_create_attribute_qname, closure.var93_create_attribute_qname, closure.var94_create_attribute_qname, closure.var95_create_attribute_qname, closure.var96_create_attribute_qname, closure.var97_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new seq1263_seq_(closure.var4_create_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname, closure.var19_create_attribute_qname, closure.var20_create_attribute_qname, closure.var21_create_attribute_qname, closure.var22_create_attribute_qname, closure.var23_create_attribute_qname, closure.var24_create_attribute_qname, closure.var25_create_attribute_qname, closure.var26_create_attribute_qname, closure.var27_create_attribute_qname, closure.var28_create_attribute_qname, closure.var29_create_attribute_qname, closure.var30_create_attribute_qname, closure.var31_create_attribute_qname, closure.var32_create_attribute_qname, closure.var33_create_attribute_qname, closure.var34_create_attribute_qname, closure.var35_create_attribute_qname, closure.var36_create_attribute_qname, closure.var37_create_attribute_qname, closure.var38_create_attribute_qname, closure.var39_create_attribute_qname, closure.var40_create_attribute_qname, closure.var41_create_attribute_qname, closure.var42_create_attribute_qname, closure.var43_create_attribute_qname, closure.var44_create_attribute_qname, closure.var45_create_attribute_qname, closure.var46_create_attribute_qname, closure.var47_create_attribute_qname, closure.var48_create_attribute_qname, closure.var49_create_attribute_qname, closure.var50_create_attribute_qname, closure.var51_create_attribute_qname, closure.var52_create_attribute_qname, closure.var53_create_attribute_qname, closure.var54_create_attribute_qname, closure.var55_create_attribute_qname, closure.var56_create_attribute_qname, closure.var57_create_attribute_qname, closure.var58_create_attribute_qname, closure.var59_create_attribute_qname, closure.var60_create_attribute_qname, closure.var61_create_attribute_qname, closure.var62_create_attribute_qname, closure.var63_create_attribute_qname, closure.var64_create_attribute_qname, closure.var65_create_attribute_qname, closure.var66_create_attribute_qname, closure.var67_create_attribute_qname, closure.var68_create_attribute_qname, closure.var69_create_attribute_qname, closure.var70_create_attribute_qname, closure.var71_create_attribute_qname, closure.var72_create_attribute_qname, closure.var73_create_attribute_qname, closure.var74_create_attribute_qname, closure.var75_create_attribute_qname, closure.var76_create_attribute_qname, closure.var77_create_attribute_qname, closure.var78_create_attribute_qname, closure.var79_create_attribute_qname, closure.var80_create_attribute_qname, closure.var81_create_attribute_qname, closure.var82_create_attribute_qname, closure.var83_create_attribute_qname, closure.var84_create_attribute_qname, closure.var85_create_attribute_qname, closure.var86_create_attribute_qname, closure.var87_create_attribute_qname, closure.var88_create_attribute_qname, closure.var89_create_attribute_qname, closure.var90_create_attribute_qname, closure.var91_create_attribute_qname, closure.var92_create_attribute_qname, closure.var93_create_attribute_qname, closure.var94_create_attribute_qname, closure.var95_create_attribute_qname, closure.var96_create_attribute_qname, closure.var97_create_attribute_qname));
 								pos++;
 								return true;
 							// This is the last item. State 0 makes the following MoveNext call
@@ -491,7 +491,7 @@ namespace XmlToDataSet
 								// var6 and var7. Keep this order in step with the seq1356_join
 								// constructor, since a swapped slot would put an attribute under
 								// the wrong column without any compile error.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new seq1356_join(closure.var98_filter_elements_qname, closure.var4_create_qname, closure.var6_create_attribute_qname, closure.var99_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname, closure.var19_create_attribute_qname, closure.var20_create_attribute_qname, closure.var21_create_attribute_qname, closure.var22_create_attribute_qname, closure.var23_create_attribute_qname, closure.var24_create_attribute_qname, closure.var25_create_attribute_qname, closure.var26_create_attribute_qname, closure.var27_create_attribute_qname, closure.var28_create_attribute_qname, closure.var29_create_attribute_qname, closure.var30_create_attribute_qname, closure.var31_create_attribute_qname, closure.var32_create_attribute_qname, closure.var33_create_attribute_qname, closure.var34_create_attribute_qname, closure.var35_create_attribute_qname, closure.var36_create_attribute_qname, closure.var37_create_attribute_qname, closure.var38_create_attribute_qname, closure.var39_create_attribute_qname, closure.var40_create_attribute_qname, closure.var41_create_attribute_qname, closure.var42_create_attribute_qname, closure.var43_create_attribute_qname, closure.var44_create_attribute_qname, closure.var45_create_attribute_qname, closure.var46_create_attribute_qname, closure.var47_create_attribute_qname, closure.var48_create_attribute_qname, closure.var49_create_attribute_qname, closure.var50_create_attribute_qname, closure.var51_create_attribute_qname, closure.var52_create_attribute_qname, closure.var53_create_attribute_qname, closure.var54_create_attribute_qname, closure.var55_create_attribute_qname, closure.var56_create_attribute_qname, closure.var57_create_attribute_qname, closure.var58_create_attribute_qname, closure.var59_create_attribute_qname, closure.var60_create_attribute_qname, closure.var61_create_attribute_qname, closure.var62_create_attribute_qname, closure.var63_create_attribute_qname, closure.var64_create_attribute_qname, closure.var65_create_attribute_qname, closure.var66_create_attribute_qname, closure.var67_create_attribute_qname, closure.var68_create_attribute_qname, closure.var69_create_attribute_qname, closure.var70_create_attribute_qname, closure.var71_create_attribute_qname, closure.var72_create_attribute_qname, closure.var73_create_attribute_qname, closure.var74_create_attribute_qname, closure.var75_create_attribute_qname, closure.var76_create_attribute_qname, closure.var77_create_attribute_qname, closure.var78_create_attribute_qname, closure.var79_create_attribute_qname, closure.var80_create_attribute_qname, closure.var81_create_attribute_qname, closure.var82_create_attribute_qname, closure.var83_create_attribute_qname, closure.var84_create_attribute_qname, closure.var85_create_attribute_qname, closure.var86_create_attribute_qname, closure.var87_create_attribute_qname, closure.var88_create_attribute_qname, closure.var89_create_attribute_qname, closure.var90_create_attribute_qname, closure.var91_create_attribute_qname, closure.var92_create_attribute_qname, closure.var93_create_attribute_qname, closure.var94_create_attribute_qname, closure.var95_create_attribute_qname, closure.var96_create_attribute_qname, closure.var97_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new seq1356_join(closure.var98_filter_elements_qname, closure.var4_create_qname, closure.var6_create_attribute_qname, closure.var99_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname, closure.var19_create_attribute_qname, closure.var20_create_attribute_qname, closure.var21_create_attribute_qname, closure.var22_create_attribute_qname, closure.var23_create_attribute_qname, closure.var24_create_attribute_qname, closure.var25_create_attribute_qname, closure.var26_create_attribute_qname, closure.var27_create_attribute_qname, closure.var28_create_attribute_qname, closure.var29_create_attribute_qname, closure.var30_create_attribute_qname, closure.var31_create_attribute_qname, closure.var32_create_attribute_qname, closure.var33_create_attribute_qname, closure.var34_create_attribute_qname, closure.var35_create_attribute_qname, closure.var36_create_attribute_qname, closure.var37_create_attribute_qname, closure.var38_create_attribute_qname, closure.var39_create_attribute_qname, closure.var40_create_attribute_qname, closure.var41_create_attribute_qname, closure.var42_create_attribute_qname, closure.var43_create_attribute_qname, closure.var44_create_attribute_qname, closure.var45_create_attribute_qname, closure.var46_create_attribute_qname, closure.var47_create_attribute_qname, closure.var48_create_attribute_qname, closure.var49_create_attribute_qname, closure.var50_create_attribute_qname, closure.var51_create_attribute_qname, closure.var52_create_attribute_qname, closure.var53_create_attribute_qname, closure.var54_create_attribute_qname, closure.var55_create_attribute_qname, closure.var56_create_attribute_qname, closure.var57_create_attribute_qname, closure.var58_create_attribute_qname, closure.var59_create_attribute_qname, closure.var60_create_attribute_qname, closure.var61_create_attribute_qname, closure.var62_create_attribute_qname, closure.var63_create_attribute_qname, closure.var64_create_attribute_qname, closure.var65_create_attribute_qname, closure.var66_create_attribute_qname, closure.var67_create_attribute_qname, closure.var68_create_attribute_qname, closure.var69_create_attribute_qname, closure.var70_create_attribute_qname, closure.var71_create_attribute_qname, closure.var72_create_attribute_qname, closure.var73_create_attribute_qname, closure.var74_create_attribute_qname, closure.var75_create_attribute_qname, closure.var76_create_attribute_qname, closure.var77_create_attribute_qname, closure.var78_create_attribute_qname, closure.var79_create_attribute_qname, closure.var80_create_attribute_qname, closure.var81_create_attribute_qname, closure.var82_create_attribute_qname, closure.var83_create_attribute_qname, closure.var84_create_attribute_qname, closure.var85_create_attribute_qname, closure.var86_create_attribute_qname, closure.var87_create_attribute_qname, closure.var88_create_attribute_qname, closure.var89_create_attribute_qname, closure.var90_create_attribute_qname, closure.var91_create_attribute_qname, closure.var92_create_attribute_qname, closure.var93_create_attribute_qname, closure.var94_create_attribute_qname, closure.var95_create_attribute_qname, closure.var96_create_attribute_qname, closure.var97_create_attribute_qname));
 								pos++;
 								return true;
 						}

@@ -1,14 +1,14 @@
 using System.Collections;
 using System.IO;
-using Dalnezo.Functions;
+using Altova.Functions;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_4 : Altova.TraceProvider
 	{
 		private partial class seq132_seq_ : System.Collections.IEnumerable
 		{
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				/// <summary>
 				/// Yields three items in order: the two attribute nodes, then the column name text.
@@ -54,10 +54,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq133_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq133_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq133_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -68,7 +68,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_4.seq133_seq_.Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -141,10 +141,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq134_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq134_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq134_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -155,7 +155,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_4.seq134_seq_.Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -220,10 +220,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq135_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq135_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq135_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -234,7 +234,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_4.seq135_seq_.Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -299,10 +299,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq136_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq136_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq136_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -313,7 +313,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_4.seq136_seq_.Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -381,21 +381,21 @@ namespace XmlToDataSet
 		private class seq137_join : System.Collections.IEnumerable
 		{
 			private System.Collections.IEnumerable var1_filter_elements_qname;
-			private Dalnezo.Types.QName var3_create_qname;
-			private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var16_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var18_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var20_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var22_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var24_create_attribute_qname;
+			private Altova.Types.QName var3_create_qname;
+			private Altova.Mapforce.IMFNode var4_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var12_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var14_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var16_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var18_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var20_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var22_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var24_create_attribute_qname;
 
-			public seq137_join(System.Collections.IEnumerable var1_filter_elements_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, Dalnezo.Mapforce.IMFNode var16_create_attribute_qname, Dalnezo.Mapforce.IMFNode var18_create_attribute_qname, Dalnezo.Mapforce.IMFNode var20_create_attribute_qname, Dalnezo.Mapforce.IMFNode var22_create_attribute_qname, Dalnezo.Mapforce.IMFNode var24_create_attribute_qname)
+			public seq137_join(System.Collections.IEnumerable var1_filter_elements_qname, Altova.Types.QName var3_create_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var12_create_attribute_qname, Altova.Mapforce.IMFNode var14_create_attribute_qname, Altova.Mapforce.IMFNode var16_create_attribute_qname, Altova.Mapforce.IMFNode var18_create_attribute_qname, Altova.Mapforce.IMFNode var20_create_attribute_qname, Altova.Mapforce.IMFNode var22_create_attribute_qname, Altova.Mapforce.IMFNode var24_create_attribute_qname)
 			{
 				this.var1_filter_elements_qname = var1_filter_elements_qname;
 				this.var3_create_qname = var3_create_qname;
@@ -418,7 +418,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_4.seq137_join.Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -467,7 +467,7 @@ namespace XmlToDataSet
 								// If the ITR source is empty, this pass jumps straight to the next
 								// column check. Every pass repeats the same Exists test, so an
 								// empty source gives an empty sequence and no exceptions.
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) // Map/FileFiling/ITR/ITR4
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) // Map/FileFiling/ITR/ITR4
 								{
 									state = 6;
 									break;
@@ -475,7 +475,7 @@ namespace XmlToDataSet
 								// Only the first node of the ITR source is searched for ITR4
 								// children. If several ITR nodes are present, any after the first
 								// are ignored by every pass.
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							case 3:
 								if (!var2_filter_elements_qname.MoveNext()) // Map/FileFiling/ITR/ITR4
@@ -487,7 +487,7 @@ namespace XmlToDataSet
 								// value taken from this ITR4 node. The element name
 								// var3_create_qname is shared by every column, so only the
 								// attributes tell the columns apart.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq138_seq_(closure.var4_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq138_seq_(closure.var4_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current));
 								pos++;
 								return true;
 							// Disposing the enumerator and nulling it here means Dispose can be
@@ -495,12 +495,12 @@ namespace XmlToDataSet
 							// same pattern.
 							case 4:
 								state = 6;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 								var2_filter_elements_qname = null;
 								break;
 							case 6:
 								state = 8;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) // Map/FileFiling/ITR/ITR4
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) // Map/FileFiling/ITR/ITR4
 								{
 									state = 11;
 									break;
@@ -521,17 +521,17 @@ namespace XmlToDataSet
 								// attribute, as most columns do. The 18 and 24 passes and the 10
 								// pass use var12_create_attribute_qname instead, so two different
 								// second attributes are in use.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq140_seq_(closure.var7_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var6_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq140_seq_(closure.var7_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var6_filter.Current));
 								pos++;
 								return true;
 							case 9:
 								state = 11;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var6_filter);
 								var6_filter = null;
 								break;
 							case 11:
 								state = 13;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) // Map/FileFiling/ITR/ITR4
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) // Map/FileFiling/ITR/ITR4
 								{
 									state = 16;
 									break;
@@ -544,17 +544,17 @@ namespace XmlToDataSet
 									state = 14;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq142_seq_(closure.var9_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var8_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq142_seq_(closure.var9_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var8_filter.Current));
 								pos++;
 								return true;
 							case 14:
 								state = 16;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var8_filter);
 								var8_filter = null;
 								break;
 							case 16:
 								state = 18;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) // Map/FileFiling/ITR/ITR4
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) // Map/FileFiling/ITR/ITR4
 								{
 									state = 21;
 									break;
@@ -569,22 +569,22 @@ namespace XmlToDataSet
 								}
 								// This is the only pass that pairs var11 with var12. The other
 								// var12 users are the 17 and 23 passes.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq144_seq_(closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var10_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq144_seq_(closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, (Altova.Mapforce.IMFNode)var10_filter.Current));
 								pos++;
 								return true;
 							case 19:
 								state = 21;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var10_filter);
 								var10_filter = null;
 								break;
 							case 21:
 								state = 23;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) // Map/FileFiling/ITR/ITR4
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) // Map/FileFiling/ITR/ITR4
 								{
 									state = 26;
 									break;
 								}
-								var13_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var13_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							case 23:
 								if (!var13_filter_elements_qname.MoveNext()) // Map/FileFiling/ITR/ITR4
@@ -592,17 +592,17 @@ namespace XmlToDataSet
 									state = 24;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq145_seq_(closure.var14_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var13_filter_elements_qname.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq145_seq_(closure.var14_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var13_filter_elements_qname.Current));
 								pos++;
 								return true;
 							case 24:
 								state = 26;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var13_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var13_filter_elements_qname);
 								var13_filter_elements_qname = null;
 								break;
 							case 26:
 								state = 28;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) // Map/FileFiling/ITR/ITR4
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) // Map/FileFiling/ITR/ITR4
 								{
 									state = 31;
 									break;
@@ -615,17 +615,17 @@ namespace XmlToDataSet
 									state = 29;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq147_seq_(closure.var16_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var15_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq147_seq_(closure.var16_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var15_filter.Current));
 								pos++;
 								return true;
 							case 29:
 								state = 31;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var15_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var15_filter);
 								var15_filter = null;
 								break;
 							case 31:
 								state = 33;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) // Map/FileFiling/ITR/ITR4
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) // Map/FileFiling/ITR/ITR4
 								{
 									state = 36;
 									break;
@@ -638,22 +638,22 @@ namespace XmlToDataSet
 									state = 34;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq149_seq_(closure.var18_create_attribute_qname, closure.var12_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var17_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq149_seq_(closure.var18_create_attribute_qname, closure.var12_create_attribute_qname, (Altova.Mapforce.IMFNode)var17_filter.Current));
 								pos++;
 								return true;
 							case 34:
 								state = 36;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var17_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var17_filter);
 								var17_filter = null;
 								break;
 							case 36:
 								state = 38;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) // Map/FileFiling/ITR/ITR4
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) // Map/FileFiling/ITR/ITR4
 								{
 									state = 41;
 									break;
 								}
-								var19_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var19_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							case 38:
 								if (!var19_filter_elements_qname.MoveNext()) // Map/FileFiling/ITR/ITR4
@@ -661,22 +661,22 @@ namespace XmlToDataSet
 									state = 39;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq150_seq_(closure.var20_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var19_filter_elements_qname.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq150_seq_(closure.var20_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var19_filter_elements_qname.Current));
 								pos++;
 								return true;
 							case 39:
 								state = 41;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var19_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var19_filter_elements_qname);
 								var19_filter_elements_qname = null;
 								break;
 							case 41:
 								state = 43;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) // Map/FileFiling/ITR/ITR4
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) // Map/FileFiling/ITR/ITR4
 								{
 									state = 46;
 									break;
 								}
-								var21_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var21_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							case 43:
 								if (!var21_filter_elements_qname.MoveNext()) // Map/FileFiling/ITR/ITR4
@@ -684,12 +684,12 @@ namespace XmlToDataSet
 									state = 44;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq151_seq_(closure.var22_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var21_filter_elements_qname.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq151_seq_(closure.var22_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var21_filter_elements_qname.Current));
 								pos++;
 								return true;
 							case 44:
 								state = 46;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var21_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var21_filter_elements_qname);
 								var21_filter_elements_qname = null;
 								break;
 							case 46:
@@ -697,12 +697,12 @@ namespace XmlToDataSet
 								// ends here instead of skipping ahead, because no later state
 								// exists.
 								state = 48;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) // Map/FileFiling/ITR/ITR4
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) // Map/FileFiling/ITR/ITR4
 								{
 									state = 0;
 									return false;
 								}
-								var23_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var23_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							case 48:
 								if (!var23_filter_elements_qname.MoveNext()) // Map/FileFiling/ITR/ITR4
@@ -710,14 +710,14 @@ namespace XmlToDataSet
 									state = 49;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq152_seq_(closure.var24_create_attribute_qname, closure.var12_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var23_filter_elements_qname.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq152_seq_(closure.var24_create_attribute_qname, closure.var12_create_attribute_qname, (Altova.Mapforce.IMFNode)var23_filter_elements_qname.Current));
 								pos++;
 								return true;
 							case 49:
 								// Setting state to 0 ends the while loop for good. Any further
 								// MoveNext call returns false without yielding again.
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var23_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var23_filter_elements_qname);
 								var23_filter_elements_qname = null;
 								return false;
 						}
@@ -727,25 +727,25 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var6_filter);
 					var6_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var8_filter);
 					var8_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var10_filter);
 					var10_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var13_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var13_filter_elements_qname);
 					var13_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var15_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var15_filter);
 					var15_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var17_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var17_filter);
 					var17_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var19_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var19_filter_elements_qname);
 					var19_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var21_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var21_filter_elements_qname);
 					var21_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var23_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var23_filter_elements_qname);
 					var23_filter_elements_qname = null;
 				}
 			}
@@ -757,11 +757,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq138_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq138_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq138_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -773,7 +773,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_4.seq138_seq_.Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -825,7 +825,7 @@ namespace XmlToDataSet
 								// convert to unsigned long, and text that is not numeric fails at
 								// ParseDecimal. Both of these fail during enumeration instead of
 								// yielding a value.
-								current = Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ReturnFileSec", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("FilingStatus", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PartA_GEN1", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))); // /ITR4
+								current = Altova.CoreTypes.DecimalToString(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ReturnFileSec", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("FilingStatus", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PartA_GEN1", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))); // /ITR4
 								pos++;
 								return true;
 						}
@@ -857,7 +857,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_4.seq139_filter.Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -896,7 +896,7 @@ namespace XmlToDataSet
 								state = 2;
 								// Only the first node of the source is searched for ITR4 children,
 								// which matches what the join passes do.
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator(); // Map/FileFiling/ITR/ITR4
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator(); // Map/FileFiling/ITR/ITR4
 								break;
 							case 2:
 								// The inner while skips the ITR4 nodes that do not match without
@@ -908,7 +908,7 @@ namespace XmlToDataSet
 									// FilingStatus, then AckNoOriginalReturn exist in that order.
 									// Only the first PartA_GEN1 and the first FilingStatus are
 									// examined.
-									if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AckNoOriginalReturn", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("FilingStatus", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PartA_GEN1", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))))))) // /ITR4
+									if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AckNoOriginalReturn", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("FilingStatus", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PartA_GEN1", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))))))) // /ITR4
 									{
 										current = var2_filter_elements_qname.Current;
 										pos++;
@@ -921,7 +921,7 @@ namespace XmlToDataSet
 								// Reaching this point means the ITR4 nodes are exhausted. The
 								// enumerator is released here instead of waiting for Dispose.
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 								var2_filter_elements_qname = null;
 								return false;
 						}
@@ -931,7 +931,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -939,15 +939,15 @@ namespace XmlToDataSet
 
 		private partial class seq140_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
 			/// <summary>
 			/// var3_current is the ITR4 node that seq139_filter passed through, so this content is
 			/// built only for returns that carry AckNoOriginalReturn.
 			/// </summary>
-			public seq140_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq140_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -959,7 +959,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_4.seq140_seq_.Enumerator(this);
 			}
 
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;

@@ -1,9 +1,9 @@
 namespace XmlToDataSet {
 
-    public partial class MappingMapToExcel_file_4 : global::Dalnezo.TraceProvider {
+    public partial class MappingMapToExcel_file_4 : global::Altova.TraceProvider {
 
         private partial class seq1265_seq_ : global::System.Collections.IEnumerable {
-            private partial class Enumerator : global::System.Collections.IEnumerator, global::System.IDisposable, global::Dalnezo.Mapforce.IMFEnumerator {
+            private partial class Enumerator : global::System.Collections.IEnumerator, global::System.IDisposable, global::Altova.Mapforce.IMFEnumerator {
                 /// <summary>
                 /// Yields exactly three items in a fixed order: the first attribute node, the
                 /// second attribute node, then the code string "HPLS8". Each call advances one
@@ -59,13 +59,13 @@ namespace XmlToDataSet {
             /// Assigned only in the constructor and never changed afterwards in this class. That is
             /// why repeated enumerations give identical results.
             /// </summary>
-            private global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private global::Altova.Mapforce.IMFNode var2_create_attribute_qname;
             /// <summary>
             /// Arguments are stored without checks. A null node is kept as is and later turns up as
             /// a null Current in its turn.
             /// </summary>
-            public seq1266_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            public seq1266_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
@@ -80,7 +80,7 @@ namespace XmlToDataSet {
             /// Hand-written state machine rather than a C# iterator. It also implements
             /// IMFEnumerator, so callers can read Position alongside Current.
             /// </summary>
-            private class Enumerator : global::System.Collections.IEnumerator, global::System.IDisposable, global::Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : global::System.Collections.IEnumerator, global::System.IDisposable, global::Altova.Mapforce.IMFEnumerator {
                 /// <summary>
                 /// Null until the first successful MoveNext. After the sequence ends it still holds
                 /// "BP8", because case 0 never clears it.
@@ -172,16 +172,16 @@ namespace XmlToDataSet {
         /// Same three-step shape as seq1266_seq_, ending with the code "BS8" after the two nodes.
         /// </summary>
         private class seq1267_seq_ : global::System.Collections.IEnumerable {
-            private global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-            public seq1267_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            private global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private global::Altova.Mapforce.IMFNode var2_create_attribute_qname;
+            public seq1267_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
             public global::System.Collections.IEnumerator GetEnumerator() {
                 return new Enumerator(this);
             }
-            private class Enumerator : global::System.Collections.IEnumerator, global::System.IDisposable, global::Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : global::System.Collections.IEnumerator, global::System.IDisposable, global::Altova.Mapforce.IMFEnumerator {
                 private object current;
                 private int state = 1;
                 private int pos = 0;
@@ -238,16 +238,16 @@ namespace XmlToDataSet {
         /// independent pass over the same two stored nodes.
         /// </summary>
         private class seq1268_seq_ : global::System.Collections.IEnumerable {
-            private global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-            public seq1268_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            private global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private global::Altova.Mapforce.IMFNode var2_create_attribute_qname;
+            public seq1268_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
             public global::System.Collections.IEnumerator GetEnumerator() {
                 return new Enumerator(this);
             }
-            private class Enumerator : global::System.Collections.IEnumerator, global::System.IDisposable, global::Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : global::System.Collections.IEnumerator, global::System.IDisposable, global::Altova.Mapforce.IMFEnumerator {
                 private object current;
                 private int state = 1;
                 private int pos = 0;
@@ -300,16 +300,16 @@ namespace XmlToDataSet {
         /// so every pass yields the same three items.
         /// </summary>
         private class seq1269_seq_ : global::System.Collections.IEnumerable {
-            private global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-            public seq1269_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            private global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private global::Altova.Mapforce.IMFNode var2_create_attribute_qname;
+            public seq1269_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
             public global::System.Collections.IEnumerator GetEnumerator() {
                 return new Enumerator(this);
             }
-            private class Enumerator : global::System.Collections.IEnumerator, global::System.IDisposable, global::Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : global::System.Collections.IEnumerator, global::System.IDisposable, global::Altova.Mapforce.IMFEnumerator {
                 private object current;
                 private int state = 1;
                 private int pos = 0;
@@ -362,16 +362,16 @@ namespace XmlToDataSet {
         /// the first two.
         /// </summary>
         private class seq1270_seq_ : global::System.Collections.IEnumerable {
-            private global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-            public seq1270_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            private global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private global::Altova.Mapforce.IMFNode var2_create_attribute_qname;
+            public seq1270_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
             public global::System.Collections.IEnumerator GetEnumerator() {
                 return new Enumerator(this);
             }
-            private class Enumerator : global::System.Collections.IEnumerator, global::System.IDisposable, global::Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : global::System.Collections.IEnumerator, global::System.IDisposable, global::Altova.Mapforce.IMFEnumerator {
                 private object current;
                 private int state = 1;
                 private int pos = 0;
@@ -424,16 +424,16 @@ namespace XmlToDataSet {
         /// stays there.
         /// </summary>
         private class seq1271_seq_ : global::System.Collections.IEnumerable {
-            private global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-            public seq1271_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            private global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private global::Altova.Mapforce.IMFNode var2_create_attribute_qname;
+            public seq1271_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
             public global::System.Collections.IEnumerator GetEnumerator() {
                 return new Enumerator(this);
             }
-            private class Enumerator : global::System.Collections.IEnumerator, global::System.IDisposable, global::Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : global::System.Collections.IEnumerator, global::System.IDisposable, global::Altova.Mapforce.IMFEnumerator {
                 private object current;
                 private int state = 1;
                 private int pos = 0;
@@ -486,16 +486,16 @@ namespace XmlToDataSet {
         /// skipped, which keeps the count at three.
         /// </summary>
         private class seq1272_seq_ : global::System.Collections.IEnumerable {
-            private global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-            public seq1272_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            private global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private global::Altova.Mapforce.IMFNode var2_create_attribute_qname;
+            public seq1272_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
             public global::System.Collections.IEnumerator GetEnumerator() {
                 return new Enumerator(this);
             }
-            private class Enumerator : global::System.Collections.IEnumerator, global::System.IDisposable, global::Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : global::System.Collections.IEnumerator, global::System.IDisposable, global::Altova.Mapforce.IMFEnumerator {
                 private object current;
                 private int state = 1;
                 private int pos = 0;
@@ -547,16 +547,16 @@ namespace XmlToDataSet {
         /// Two nodes then "HPLS7". This matches seq1265_seq_ except for the literal.
         /// </summary>
         private class seq1273_seq_ : global::System.Collections.IEnumerable {
-            private global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-            public seq1273_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            private global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private global::Altova.Mapforce.IMFNode var2_create_attribute_qname;
+            public seq1273_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
             public global::System.Collections.IEnumerator GetEnumerator() {
                 return new Enumerator(this);
             }
-            private class Enumerator : global::System.Collections.IEnumerator, global::System.IDisposable, global::Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : global::System.Collections.IEnumerator, global::System.IDisposable, global::Altova.Mapforce.IMFEnumerator {
                 private object current;
                 private int state = 1;
                 private int pos = 0;
@@ -608,16 +608,16 @@ namespace XmlToDataSet {
         /// Trailing code "BP7", after the two nodes in constructor order.
         /// </summary>
         private class seq1274_seq_ : global::System.Collections.IEnumerable {
-            private global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-            public seq1274_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            private global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private global::Altova.Mapforce.IMFNode var2_create_attribute_qname;
+            public seq1274_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
             public global::System.Collections.IEnumerator GetEnumerator() {
                 return new Enumerator(this);
             }
-            private class Enumerator : global::System.Collections.IEnumerator, global::System.IDisposable, global::Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : global::System.Collections.IEnumerator, global::System.IDisposable, global::Altova.Mapforce.IMFEnumerator {
                 private object current;
                 private int state = 1;
                 private int pos = 0;
@@ -669,16 +669,16 @@ namespace XmlToDataSet {
         /// Trailing code "BS7". After the third item, Current keeps holding this string.
         /// </summary>
         private class seq1275_seq_ : global::System.Collections.IEnumerable {
-            private global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-            public seq1275_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            private global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private global::Altova.Mapforce.IMFNode var2_create_attribute_qname;
+            public seq1275_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
             public global::System.Collections.IEnumerator GetEnumerator() {
                 return new Enumerator(this);
             }
-            private class Enumerator : global::System.Collections.IEnumerator, global::System.IDisposable, global::Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : global::System.Collections.IEnumerator, global::System.IDisposable, global::Altova.Mapforce.IMFEnumerator {
                 private object current;
                 private int state = 1;
                 private int pos = 0;
@@ -730,16 +730,16 @@ namespace XmlToDataSet {
         /// Two nodes then "SF7". Once the sequence is finished, MoveNext keeps returning false.
         /// </summary>
         private class seq1276_seq_ : global::System.Collections.IEnumerable {
-            private global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-            public seq1276_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            private global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private global::Altova.Mapforce.IMFNode var2_create_attribute_qname;
+            public seq1276_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
             public global::System.Collections.IEnumerator GetEnumerator() {
                 return new Enumerator(this);
             }
-            private class Enumerator : global::System.Collections.IEnumerator, global::System.IDisposable, global::Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : global::System.Collections.IEnumerator, global::System.IDisposable, global::Altova.Mapforce.IMFEnumerator {
                 private object current;
                 private int state = 1;
                 private int pos = 0;
@@ -791,16 +791,16 @@ namespace XmlToDataSet {
         /// Trailing code "ST7". The shape is otherwise identical to seq1266_seq_.
         /// </summary>
         private class seq1277_seq_ : global::System.Collections.IEnumerable {
-            private global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-            public seq1277_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            private global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private global::Altova.Mapforce.IMFNode var2_create_attribute_qname;
+            public seq1277_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
             public global::System.Collections.IEnumerator GetEnumerator() {
                 return new Enumerator(this);
             }
-            private class Enumerator : global::System.Collections.IEnumerator, global::System.IDisposable, global::Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : global::System.Collections.IEnumerator, global::System.IDisposable, global::Altova.Mapforce.IMFEnumerator {
                 private object current;
                 private int state = 1;
                 private int pos = 0;
@@ -852,16 +852,16 @@ namespace XmlToDataSet {
         /// Two nodes then "LT7". Each enumerator tracks its own state and position.
         /// </summary>
         private class seq1278_seq_ : global::System.Collections.IEnumerable {
-            private global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-            public seq1278_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            private global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private global::Altova.Mapforce.IMFNode var2_create_attribute_qname;
+            public seq1278_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
             public global::System.Collections.IEnumerator GetEnumerator() {
                 return new Enumerator(this);
             }
-            private class Enumerator : global::System.Collections.IEnumerator, global::System.IDisposable, global::Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : global::System.Collections.IEnumerator, global::System.IDisposable, global::Altova.Mapforce.IMFEnumerator {
                 private object current;
                 private int state = 1;
                 private int pos = 0;
@@ -913,16 +913,16 @@ namespace XmlToDataSet {
         /// Trailing code "RACE7", always yielded third.
         /// </summary>
         private class seq1279_seq_ : global::System.Collections.IEnumerable {
-            private global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-            public seq1279_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            private global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private global::Altova.Mapforce.IMFNode var2_create_attribute_qname;
+            public seq1279_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
             public global::System.Collections.IEnumerator GetEnumerator() {
                 return new Enumerator(this);
             }
-            private class Enumerator : global::System.Collections.IEnumerator, global::System.IDisposable, global::Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : global::System.Collections.IEnumerator, global::System.IDisposable, global::Altova.Mapforce.IMFEnumerator {
                 private object current;
                 private int state = 1;
                 private int pos = 0;
@@ -974,16 +974,16 @@ namespace XmlToDataSet {
         /// Two nodes then "DT6". Reset leaves this enumerator in its finished state.
         /// </summary>
         private class seq1280_seq_ : global::System.Collections.IEnumerable {
-            private global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-            public seq1280_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            private global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private global::Altova.Mapforce.IMFNode var2_create_attribute_qname;
+            public seq1280_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
             public global::System.Collections.IEnumerator GetEnumerator() {
                 return new Enumerator(this);
             }
-            private class Enumerator : global::System.Collections.IEnumerator, global::System.IDisposable, global::Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : global::System.Collections.IEnumerator, global::System.IDisposable, global::Altova.Mapforce.IMFEnumerator {
                 private object current;
                 private int state = 1;
                 private int pos = 0;
@@ -1035,16 +1035,16 @@ namespace XmlToDataSet {
         /// Trailing code "HPLS6", yielded after the second node.
         /// </summary>
         private class seq1281_seq_ : global::System.Collections.IEnumerable {
-            private global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-            public seq1281_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            private global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private global::Altova.Mapforce.IMFNode var2_create_attribute_qname;
+            public seq1281_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
             public global::System.Collections.IEnumerator GetEnumerator() {
                 return new Enumerator(this);
             }
-            private class Enumerator : global::System.Collections.IEnumerator, global::System.IDisposable, global::Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : global::System.Collections.IEnumerator, global::System.IDisposable, global::Altova.Mapforce.IMFEnumerator {
                 private object current;
                 private int state = 1;
                 private int pos = 0;
@@ -1096,16 +1096,16 @@ namespace XmlToDataSet {
         /// Two nodes then "BP6". Position reads 1, 2, 3 across the three items.
         /// </summary>
         private class seq1282_seq_ : global::System.Collections.IEnumerable {
-            private global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-            public seq1282_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            private global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private global::Altova.Mapforce.IMFNode var2_create_attribute_qname;
+            public seq1282_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
             public global::System.Collections.IEnumerator GetEnumerator() {
                 return new Enumerator(this);
             }
-            private class Enumerator : global::System.Collections.IEnumerator, global::System.IDisposable, global::Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : global::System.Collections.IEnumerator, global::System.IDisposable, global::Altova.Mapforce.IMFEnumerator {
                 private object current;
                 private int state = 1;
                 private int pos = 0;
@@ -1157,16 +1157,16 @@ namespace XmlToDataSet {
         /// Trailing code "BS6". Dispose releases nothing, so ending a loop early is harmless.
         /// </summary>
         private class seq1283_seq_ : global::System.Collections.IEnumerable {
-            private global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-            public seq1283_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            private global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private global::Altova.Mapforce.IMFNode var2_create_attribute_qname;
+            public seq1283_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
             public global::System.Collections.IEnumerator GetEnumerator() {
                 return new Enumerator(this);
             }
-            private class Enumerator : global::System.Collections.IEnumerator, global::System.IDisposable, global::Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : global::System.Collections.IEnumerator, global::System.IDisposable, global::Altova.Mapforce.IMFEnumerator {
                 private object current;
                 private int state = 1;
                 private int pos = 0;
@@ -1218,12 +1218,12 @@ namespace XmlToDataSet {
             /// <summary>
             /// Both nodes are assigned only in the constructor below.
             /// </summary>
-            private global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private global::Altova.Mapforce.IMFNode var2_create_attribute_qname;
             /// <summary>
             /// Stores the two attribute nodes as passed, without checks.
             /// </summary>
-            public seq1284_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            public seq1284_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }

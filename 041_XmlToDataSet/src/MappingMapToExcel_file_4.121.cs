@@ -5,10 +5,10 @@ namespace XmlToDataSet
 	using System.Data.SqlClient;
 	using System.Xml.Xsl;
 	using System.Xml.XPath;
-	using Dalnezo.Mapforce;
+	using Altova.Mapforce;
 	
 	// Generated mapping
-	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_4 : Altova.TraceProvider
 	{
 		private partial class seq1284_seq_ : System.Collections.IEnumerable
 		{
@@ -139,7 +139,7 @@ namespace XmlToDataSet
 			/// Stores the references as given and does not validate them, so a null argument
 			/// reaches MoveNext unchanged and is yielded as a null item.
 			/// </summary>
-			public seq1285_seq_(Dalnezo.Mapforce.IMFNode  var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode  var2_create_attribute_qname)
+			public seq1285_seq_(Altova.Mapforce.IMFNode  var1_create_attribute_qname, Altova.Mapforce.IMFNode  var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -230,8 +230,8 @@ namespace XmlToDataSet
 			/// Assigned only in the constructor, so every enumeration of one instance yields the
 			/// same two nodes.
 			/// </summary>
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 		}
 
 		/// <summary>
@@ -242,7 +242,7 @@ namespace XmlToDataSet
 			/// <summary>
 			/// Keeps both nodes by reference for later enumerations and does no null check.
 			/// </summary>
-			public seq1286_seq_(Dalnezo.Mapforce.IMFNode  var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode  var2_create_attribute_qname)
+			public seq1286_seq_(Altova.Mapforce.IMFNode  var1_create_attribute_qname, Altova.Mapforce.IMFNode  var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -329,8 +329,8 @@ namespace XmlToDataSet
 				private int state = 1;
 			}
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 		}
 
 		/// <summary>
@@ -343,7 +343,7 @@ namespace XmlToDataSet
 			/// Arguments are kept in order: the first becomes item one and the second becomes item
 			/// two.
 			/// </summary>
-			public seq1287_seq_(Dalnezo.Mapforce.IMFNode  var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode  var2_create_attribute_qname)
+			public seq1287_seq_(Altova.Mapforce.IMFNode  var1_create_attribute_qname, Altova.Mapforce.IMFNode  var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -428,8 +428,8 @@ namespace XmlToDataSet
 				private int state = 1;
 			}
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 		}
 
 		/// <summary>
@@ -440,7 +440,7 @@ namespace XmlToDataSet
 			/// <summary>
 			/// Stores both nodes by reference without checking them.
 			/// </summary>
-			public seq1288_seq_(Dalnezo.Mapforce.IMFNode  var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode  var2_create_attribute_qname)
+			public seq1288_seq_(Altova.Mapforce.IMFNode  var1_create_attribute_qname, Altova.Mapforce.IMFNode  var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -525,8 +525,8 @@ namespace XmlToDataSet
 				private int state = 1;
 			}
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 		}
 
 		/// <summary>
@@ -537,7 +537,7 @@ namespace XmlToDataSet
 			/// <summary>
 			/// Stores both nodes by reference without checking them.
 			/// </summary>
-			public seq1289_seq_(Dalnezo.Mapforce.IMFNode  var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode  var2_create_attribute_qname)
+			public seq1289_seq_(Altova.Mapforce.IMFNode  var1_create_attribute_qname, Altova.Mapforce.IMFNode  var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -622,8 +622,8 @@ namespace XmlToDataSet
 				private int state = 1;
 			}
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 		}
 
 		/// <summary>
@@ -634,7 +634,7 @@ namespace XmlToDataSet
 			/// <summary>
 			/// Stores both nodes by reference without checking them.
 			/// </summary>
-			public seq1290_seq_(Dalnezo.Mapforce.IMFNode  var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode  var2_create_attribute_qname)
+			public seq1290_seq_(Altova.Mapforce.IMFNode  var1_create_attribute_qname, Altova.Mapforce.IMFNode  var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -719,8 +719,8 @@ namespace XmlToDataSet
 				private int state = 1;
 			}
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 		}
 
 		/// <summary>
@@ -731,7 +731,7 @@ namespace XmlToDataSet
 			/// <summary>
 			/// Stores both nodes by reference without checking them.
 			/// </summary>
-			public seq1291_seq_(Dalnezo.Mapforce.IMFNode  var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode  var2_create_attribute_qname)
+			public seq1291_seq_(Altova.Mapforce.IMFNode  var1_create_attribute_qname, Altova.Mapforce.IMFNode  var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -816,8 +816,8 @@ namespace XmlToDataSet
 				private int state = 1;
 			}
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 		}
 
 		/// <summary>
@@ -828,7 +828,7 @@ namespace XmlToDataSet
 			/// <summary>
 			/// Stores both nodes by reference without checking them.
 			/// </summary>
-			public seq1292_seq_(Dalnezo.Mapforce.IMFNode  var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode  var2_create_attribute_qname)
+			public seq1292_seq_(Altova.Mapforce.IMFNode  var1_create_attribute_qname, Altova.Mapforce.IMFNode  var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -913,8 +913,8 @@ namespace XmlToDataSet
 				private int state = 1;
 			}
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 		}
 
 		/// <summary>
@@ -925,7 +925,7 @@ namespace XmlToDataSet
 			/// <summary>
 			/// Stores both nodes by reference without checking them.
 			/// </summary>
-			public seq1293_seq_(Dalnezo.Mapforce.IMFNode  var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode  var2_create_attribute_qname)
+			public seq1293_seq_(Altova.Mapforce.IMFNode  var1_create_attribute_qname, Altova.Mapforce.IMFNode  var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1010,8 +1010,8 @@ namespace XmlToDataSet
 				private int state = 1;
 			}
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 		}
 
 		/// <summary>
@@ -1022,7 +1022,7 @@ namespace XmlToDataSet
 			/// <summary>
 			/// Stores both nodes by reference without checking them.
 			/// </summary>
-			public seq1294_seq_(Dalnezo.Mapforce.IMFNode  var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode  var2_create_attribute_qname)
+			public seq1294_seq_(Altova.Mapforce.IMFNode  var1_create_attribute_qname, Altova.Mapforce.IMFNode  var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1107,8 +1107,8 @@ namespace XmlToDataSet
 				private int state = 1;
 			}
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 		}
 
 		/// <summary>
@@ -1119,7 +1119,7 @@ namespace XmlToDataSet
 			/// <summary>
 			/// Stores both nodes by reference without checking them.
 			/// </summary>
-			public seq1295_seq_(Dalnezo.Mapforce.IMFNode  var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode  var2_create_attribute_qname)
+			public seq1295_seq_(Altova.Mapforce.IMFNode  var1_create_attribute_qname, Altova.Mapforce.IMFNode  var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1204,8 +1204,8 @@ namespace XmlToDataSet
 				private int state = 1;
 			}
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 		}
 
 		/// <summary>
@@ -1216,7 +1216,7 @@ namespace XmlToDataSet
 			/// <summary>
 			/// Stores both nodes by reference without checking them.
 			/// </summary>
-			public seq1296_seq_(Dalnezo.Mapforce.IMFNode  var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode  var2_create_attribute_qname)
+			public seq1296_seq_(Altova.Mapforce.IMFNode  var1_create_attribute_qname, Altova.Mapforce.IMFNode  var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1301,8 +1301,8 @@ namespace XmlToDataSet
 				private int state = 1;
 			}
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 		}
 
 		/// <summary>
@@ -1313,7 +1313,7 @@ namespace XmlToDataSet
 			/// <summary>
 			/// Stores both nodes by reference without checking them.
 			/// </summary>
-			public seq1297_seq_(Dalnezo.Mapforce.IMFNode  var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode  var2_create_attribute_qname)
+			public seq1297_seq_(Altova.Mapforce.IMFNode  var1_create_attribute_qname, Altova.Mapforce.IMFNode  var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1398,8 +1398,8 @@ namespace XmlToDataSet
 				private int state = 1;
 			}
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 		}
 
 		/// <summary>
@@ -1410,7 +1410,7 @@ namespace XmlToDataSet
 			/// <summary>
 			/// Stores both nodes by reference without checking them.
 			/// </summary>
-			public seq1298_seq_(Dalnezo.Mapforce.IMFNode  var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode  var2_create_attribute_qname)
+			public seq1298_seq_(Altova.Mapforce.IMFNode  var1_create_attribute_qname, Altova.Mapforce.IMFNode  var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1495,8 +1495,8 @@ namespace XmlToDataSet
 				private int state = 1;
 			}
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 		}
 
 		/// <summary>
@@ -1507,7 +1507,7 @@ namespace XmlToDataSet
 			/// <summary>
 			/// Stores both nodes by reference without checking them.
 			/// </summary>
-			public seq1299_seq_(Dalnezo.Mapforce.IMFNode  var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode  var2_create_attribute_qname)
+			public seq1299_seq_(Altova.Mapforce.IMFNode  var1_create_attribute_qname, Altova.Mapforce.IMFNode  var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1592,8 +1592,8 @@ namespace XmlToDataSet
 				private int state = 1;
 			}
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 		}
 
 		/// <summary>
@@ -1604,7 +1604,7 @@ namespace XmlToDataSet
 			/// <summary>
 			/// Stores both nodes by reference without checking them.
 			/// </summary>
-			public seq1300_seq_(Dalnezo.Mapforce.IMFNode  var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode  var2_create_attribute_qname)
+			public seq1300_seq_(Altova.Mapforce.IMFNode  var1_create_attribute_qname, Altova.Mapforce.IMFNode  var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1689,8 +1689,8 @@ namespace XmlToDataSet
 				private int state = 1;
 			}
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 		}
 
 		/// <summary>
@@ -1701,7 +1701,7 @@ namespace XmlToDataSet
 			/// <summary>
 			/// Stores both nodes by reference without checking them.
 			/// </summary>
-			public seq1301_seq_(Dalnezo.Mapforce.IMFNode  var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode  var2_create_attribute_qname)
+			public seq1301_seq_(Altova.Mapforce.IMFNode  var1_create_attribute_qname, Altova.Mapforce.IMFNode  var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1786,8 +1786,8 @@ namespace XmlToDataSet
 				private int state = 1;
 			}
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 		}
 
 		private partial class seq1302_seq_ : System.Collections.IEnumerable
@@ -1796,7 +1796,7 @@ namespace XmlToDataSet
 			/// Stores both nodes by reference without checking them. The enumerator created below
 			/// reads them through its closure field.
 			/// </summary>
-			public seq1302_seq_(Dalnezo.Mapforce.IMFNode  var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode  var2_create_attribute_qname)
+			public seq1302_seq_(Altova.Mapforce.IMFNode  var1_create_attribute_qname, Altova.Mapforce.IMFNode  var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1860,8 +1860,8 @@ namespace XmlToDataSet
 				private int state = 1;
 			}
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 		}
 
 	}

@@ -3,16 +3,16 @@ namespace XmlToDataSet {
     using System.Collections;
     using System.Data.SqlClient;
     using System.Data.OleDb;
-    using Dalnezo.Mapforce;
+    using Altova.Mapforce;
     
     
     /// <summary>
     /// Class for performing the transformation MapToExcel_file_4.xml using Implementing MapForce Mapping technology.
     /// </summary>
-    public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider {
+    public partial class MappingMapToExcel_file_4 : Altova.TraceProvider {
         private partial class seq1302_seq_ : System.Collections.IEnumerable {
             
-            private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private partial class Enumerator : Altova.Mapforce.IMFEnumerator {
                 
                 /// <summary>
                 /// Same three-step order as the sibling sequences: first node, second node, then
@@ -68,19 +68,19 @@ namespace XmlToDataSet {
             /// <summary>
             /// Yielded first, from state 1.
             /// </summary>
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
             
             /// <summary>
             /// Yielded second, from state 2, just before the code string.
             /// </summary>
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
             
             /// <summary>
             /// Neither argument is checked. A null node is stored as it is and later comes out as a
             /// null Current, while MoveNext still returns true for that step, so the pass still has
             /// three items.
             /// </summary>
-            public seq1303_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            public seq1303_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
@@ -93,7 +93,7 @@ namespace XmlToDataSet {
                 return new seq1303_seq_.Enumerator(this);
             }
             
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 
                 private object current;
                 
@@ -203,14 +203,14 @@ namespace XmlToDataSet {
         /// </summary>
         private class seq1304_seq_ : System.Collections.IEnumerable {
             
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
             
             /// <summary>
             /// A null node is kept and yielded as a null item; the item count stays three.
             /// </summary>
-            public seq1304_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            public seq1304_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
@@ -219,7 +219,7 @@ namespace XmlToDataSet {
                 return new seq1304_seq_.Enumerator(this);
             }
             
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 
                 private object current;
                 
@@ -300,11 +300,11 @@ namespace XmlToDataSet {
         /// </summary>
         private class seq1305_seq_ : System.Collections.IEnumerable {
             
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
             
-            public seq1305_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            public seq1305_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
@@ -313,7 +313,7 @@ namespace XmlToDataSet {
                 return new seq1305_seq_.Enumerator(this);
             }
             
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 
                 private object current;
                 
@@ -394,11 +394,11 @@ namespace XmlToDataSet {
         /// </summary>
         private class seq1306_seq_ : System.Collections.IEnumerable {
             
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
             
-            public seq1306_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            public seq1306_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
@@ -407,7 +407,7 @@ namespace XmlToDataSet {
                 return new seq1306_seq_.Enumerator(this);
             }
             
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 
                 private object current;
                 
@@ -487,11 +487,11 @@ namespace XmlToDataSet {
         /// </summary>
         private class seq1307_seq_ : System.Collections.IEnumerable {
             
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
             
-            public seq1307_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            public seq1307_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
@@ -500,7 +500,7 @@ namespace XmlToDataSet {
                 return new seq1307_seq_.Enumerator(this);
             }
             
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 
                 private object current;
                 
@@ -580,11 +580,11 @@ namespace XmlToDataSet {
         /// </summary>
         private class seq1308_seq_ : System.Collections.IEnumerable {
             
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
             
-            public seq1308_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            public seq1308_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
@@ -593,7 +593,7 @@ namespace XmlToDataSet {
                 return new seq1308_seq_.Enumerator(this);
             }
             
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 
                 private object current;
                 
@@ -674,11 +674,11 @@ namespace XmlToDataSet {
         /// </summary>
         private class seq1309_seq_ : System.Collections.IEnumerable {
             
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
             
-            public seq1309_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            public seq1309_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
@@ -687,7 +687,7 @@ namespace XmlToDataSet {
                 return new seq1309_seq_.Enumerator(this);
             }
             
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 
                 private object current;
                 
@@ -767,11 +767,11 @@ namespace XmlToDataSet {
         /// </summary>
         private class seq1310_seq_ : System.Collections.IEnumerable {
             
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
             
-            public seq1310_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            public seq1310_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
@@ -780,7 +780,7 @@ namespace XmlToDataSet {
                 return new seq1310_seq_.Enumerator(this);
             }
             
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 
                 private object current;
                 
@@ -860,11 +860,11 @@ namespace XmlToDataSet {
         /// </summary>
         private class seq1311_seq_ : System.Collections.IEnumerable {
             
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
             
-            public seq1311_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            public seq1311_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
@@ -873,7 +873,7 @@ namespace XmlToDataSet {
                 return new seq1311_seq_.Enumerator(this);
             }
             
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 
                 private object current;
                 
@@ -954,11 +954,11 @@ namespace XmlToDataSet {
         /// </summary>
         private class seq1312_seq_ : System.Collections.IEnumerable {
             
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
             
-            public seq1312_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            public seq1312_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
@@ -967,7 +967,7 @@ namespace XmlToDataSet {
                 return new seq1312_seq_.Enumerator(this);
             }
             
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 
                 private object current;
                 
@@ -1047,11 +1047,11 @@ namespace XmlToDataSet {
         /// </summary>
         private class seq1313_seq_ : System.Collections.IEnumerable {
             
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
             
-            public seq1313_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            public seq1313_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
@@ -1060,7 +1060,7 @@ namespace XmlToDataSet {
                 return new seq1313_seq_.Enumerator(this);
             }
             
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 
                 private object current;
                 
@@ -1140,11 +1140,11 @@ namespace XmlToDataSet {
         /// </summary>
         private class seq1314_seq_ : System.Collections.IEnumerable {
             
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
             
-            public seq1314_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            public seq1314_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
@@ -1153,7 +1153,7 @@ namespace XmlToDataSet {
                 return new seq1314_seq_.Enumerator(this);
             }
             
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 
                 private object current;
                 
@@ -1233,11 +1233,11 @@ namespace XmlToDataSet {
         /// </summary>
         private class seq1315_seq_ : System.Collections.IEnumerable {
             
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
             
-            public seq1315_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            public seq1315_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
@@ -1246,7 +1246,7 @@ namespace XmlToDataSet {
                 return new seq1315_seq_.Enumerator(this);
             }
             
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 
                 private object current;
                 
@@ -1327,11 +1327,11 @@ namespace XmlToDataSet {
         /// </summary>
         private class seq1316_seq_ : System.Collections.IEnumerable {
             
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
             
-            public seq1316_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            public seq1316_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
@@ -1340,7 +1340,7 @@ namespace XmlToDataSet {
                 return new seq1316_seq_.Enumerator(this);
             }
             
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 
                 private object current;
                 
@@ -1420,11 +1420,11 @@ namespace XmlToDataSet {
         /// </summary>
         private class seq1317_seq_ : System.Collections.IEnumerable {
             
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
             
-            public seq1317_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            public seq1317_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
@@ -1433,7 +1433,7 @@ namespace XmlToDataSet {
                 return new seq1317_seq_.Enumerator(this);
             }
             
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 
                 private object current;
                 
@@ -1513,11 +1513,11 @@ namespace XmlToDataSet {
         /// </summary>
         private class seq1318_seq_ : System.Collections.IEnumerable {
             
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
             
-            public seq1318_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            public seq1318_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
@@ -1526,7 +1526,7 @@ namespace XmlToDataSet {
                 return new seq1318_seq_.Enumerator(this);
             }
             
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 
                 private object current;
                 
@@ -1607,11 +1607,11 @@ namespace XmlToDataSet {
         /// </summary>
         private class seq1319_seq_ : System.Collections.IEnumerable {
             
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
             
-            public seq1319_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            public seq1319_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
@@ -1620,7 +1620,7 @@ namespace XmlToDataSet {
                 return new seq1319_seq_.Enumerator(this);
             }
             
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 
                 private object current;
                 
@@ -1701,11 +1701,11 @@ namespace XmlToDataSet {
         /// </summary>
         private class seq1320_seq_ : System.Collections.IEnumerable {
             
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
             
-            public seq1320_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            public seq1320_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
@@ -1714,7 +1714,7 @@ namespace XmlToDataSet {
                 return new seq1320_seq_.Enumerator(this);
             }
             
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 
                 private object current;
                 
@@ -1791,15 +1791,15 @@ namespace XmlToDataSet {
         
         private partial class seq1321_seq_ : System.Collections.IEnumerable {
             
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
             
             /// <summary>
             /// Stores both nodes as given, with no null check; the first is meant to come before
             /// the second.
             /// </summary>
-            public seq1321_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            public seq1321_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }

@@ -1,9 +1,9 @@
 	using System.Collections;
-	using Dalnezo.Mapforce;
+	using Altova.Mapforce;
 	
 	namespace XmlToDataSet
 	{
-		public partial class MappingMapToExcel_file_4  : Dalnezo.TraceProvider
+		public partial class MappingMapToExcel_file_4  : Altova.TraceProvider
 		{
 			private partial class seq1321_seq_ : IEnumerable
 			{

@@ -4,10 +4,10 @@ using System.Xml.Xsl;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using System.Collections.Generic;
-using Dalnezo.Mapforce;
-using Dalnezo.Types;
+using Altova.Mapforce;
+using Altova.Types;
 namespace XmlToDataSet {
-	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider {
+	public partial class MappingMapToExcel_file_4 : Altova.TraceProvider {
 		private partial class seq1356_join : IEnumerable {
 			/// <summary>
 			/// This sequence is only kept here, and it is enumerated again each time a new
@@ -18,7 +18,7 @@ namespace XmlToDataSet {
 			/// <summary>
 			/// This is the single element name shared by every record the join produces.
 			/// </summary>
-			private Dalnezo.Types.QName var3_create_qname;
+			private Altova.Types.QName var3_create_qname;
 			/// <summary>
 			/// The attribute nodes are numbered var4, var5, then odd numbers from var7 to var187,
 			/// 93 fields in all. The gaps in the numbering belong to the filter cursors in the

@@ -1,14 +1,14 @@
 using System.Xml.Schema;
 using System.Collections;
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_4 : Altova.TraceProvider
 	{
 		private partial class seq1356_join : System.Collections.IEnumerable
 			{
-				private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+				private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 					{
 						/// <summary>
 						/// Advances to the next output element and returns true, or returns false
@@ -32,7 +32,7 @@ namespace XmlToDataSet
 				case 1: state = 3;
 					// When the filtered source is absent, no enumerator is created for this group.
 					// That is why the skip jumps to 6 and not to 4: there is nothing to dispose.
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 						state = 6;
 						break; }
 					// The enumerator is stored in a field because MoveNext returns between items,
@@ -48,7 +48,7 @@ namespace XmlToDataSet
 					// All output elements share the element name in var3 and the attribute in
 					// var5. Only the first attribute differs between groups, so var4 here is what
 					// marks these rows as belonging to the first mapping.
-					current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1359_seq_(closure.var4_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var2_filter.Current));
+					current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1359_seq_(closure.var4_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var2_filter.Current));
 					// pos counts the elements yielded across all groups, not within one group.
 					// After 2 items from group 1 and 3 from group 2, it is 5.
 					pos = pos + 1;
@@ -56,13 +56,13 @@ namespace XmlToDataSet
 				// The exhausted filter is disposed and its field cleared before the next group
 				// starts. That way no enumerator stays open once its group has ended.
 				case 4: state = 6;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 					break;
 				// Each group checks the same var1 input again. Its result does not change between
 				// groups, so either every group is skipped or every group runs its own filter.
 				case 6: state = 8;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 						state = 11;
 						break; }
 					// Each group has its own filter class, so the matching rule can differ per
@@ -75,20 +75,20 @@ namespace XmlToDataSet
 						break; }
 					// Same shape as group 1. The first attribute changes to var7, and the content
 					// is the current node of this group's filter.
-					current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1363_seq_(closure.var7_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var6_filter.Current));
+					current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1363_seq_(closure.var7_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var6_filter.Current));
 					pos = pos + 1;
 					return true;
 				// Moves on to the third mapping at 11. Disposal happens here only, because state 9
 				// can be reached only after the filter was created in state 6.
 				case 9: state = 11;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var6_filter);
 					var6_filter = null;
 					break;
 				// From here the same five-state pattern repeats for each mapping. The attribute
 				// variable goes up by 2 per group (var9, var11, and so on), and var5 stays the
 				// same throughout.
 				case 11: state = 13;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 						state = 16;
 						break; }
 					var8_filter = new seq1364_filter(closure.var1_filter_elements_qname).GetEnumerator();
@@ -100,15 +100,15 @@ namespace XmlToDataSet
 					// The cast to IMFNode means each filter is expected to yield nodes. A filter
 					// that yielded anything else would fail here when its first item is turned
 					// into an element.
-					current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1367_seq_(closure.var9_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var8_filter.Current));
+					current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1367_seq_(closure.var9_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var8_filter.Current));
 					pos = pos + 1;
 					return true;
 				case 14: state = 16;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var8_filter);
 					var8_filter = null;
 					break;
 				case 16: state = 18;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 						state = 21;
 						break; }
 					var10_filter = new seq1368_filter(closure.var1_filter_elements_qname).GetEnumerator();
@@ -117,15 +117,15 @@ namespace XmlToDataSet
 					if(!var10_filter.MoveNext()) {
 						state = 19;
 						break; }
-					current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1371_seq_(closure.var11_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var10_filter.Current));
+					current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1371_seq_(closure.var11_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var10_filter.Current));
 					pos = pos + 1;
 					return true;
 				case 19: state = 21;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var10_filter);
 					var10_filter = null;
 					break;
 				case 21: state = 23;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 						state = 26;
 						break; }
 					var12_filter = new seq1372_filter(closure.var1_filter_elements_qname).GetEnumerator();
@@ -134,15 +134,15 @@ namespace XmlToDataSet
 					if(!var12_filter.MoveNext()) {
 						state = 24;
 						break; }
-					current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1375_seq_(closure.var13_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var12_filter.Current));
+					current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1375_seq_(closure.var13_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var12_filter.Current));
 					pos = pos + 1;
 					return true;
 				case 24: state = 26;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var12_filter);
 					var12_filter = null;
 					break;
 				case 26: state = 28;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 						state = 31;
 						break; }
 					var14_filter = new seq1376_filter(closure.var1_filter_elements_qname).GetEnumerator();
@@ -151,15 +151,15 @@ namespace XmlToDataSet
 					if(!var14_filter.MoveNext()) {
 						state = 29;
 						break; }
-					current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1379_seq_(closure.var15_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var14_filter.Current));
+					current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1379_seq_(closure.var15_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var14_filter.Current));
 					pos = pos + 1;
 					return true;
 				case 29: state = 31;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var14_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var14_filter);
 					var14_filter = null;
 					break;
 				case 31: state = 33;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 						state = 36;
 						break; }
 					var16_filter = new seq1380_filter(closure.var1_filter_elements_qname).GetEnumerator();
@@ -168,17 +168,17 @@ namespace XmlToDataSet
 					if(!var16_filter.MoveNext()) {
 						state = 34;
 						break; }
-					current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1383_seq_(closure.var17_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var16_filter.Current));
+					current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1383_seq_(closure.var17_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var16_filter.Current));
 					pos = pos + 1;
 					return true;
 				case 34: state = 36;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var16_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var16_filter);
 					var16_filter = null;
 					break;
 				// Groups never overlap in time. At most one varN_filter field is non-null at any
 				// moment, and it belongs to the group whose state is active.
 				case 36: state = 38;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 						state = 41;
 						break; }
 					var18_filter = new seq1384_filter(closure.var1_filter_elements_qname).GetEnumerator();
@@ -187,15 +187,15 @@ namespace XmlToDataSet
 					if(!var18_filter.MoveNext()) {
 						state = 39;
 						break; }
-					current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1387_seq_(closure.var19_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var18_filter.Current));
+					current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1387_seq_(closure.var19_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var18_filter.Current));
 					pos = pos + 1;
 					return true;
 				case 39: state = 41;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var18_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var18_filter);
 					var18_filter = null;
 					break;
 				case 41: state = 43;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 						state = 46;
 						break; }
 					var20_filter = new seq1388_filter(closure.var1_filter_elements_qname).GetEnumerator();
@@ -204,15 +204,15 @@ namespace XmlToDataSet
 					if(!var20_filter.MoveNext()) {
 						state = 44;
 						break; }
-					current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1390_seq_(closure.var21_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var20_filter.Current));
+					current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1390_seq_(closure.var21_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var20_filter.Current));
 					pos = pos + 1;
 					return true;
 				case 44: state = 46;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var20_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var20_filter);
 					var20_filter = null;
 					break;
 				case 46: state = 48;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 						state = 51;
 						break; }
 					var22_filter = new seq1391_filter(closure.var1_filter_elements_qname).GetEnumerator();
@@ -221,15 +221,15 @@ namespace XmlToDataSet
 					if(!var22_filter.MoveNext()) {
 						state = 49;
 						break; }
-					current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1394_seq_(closure.var23_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var22_filter.Current));
+					current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1394_seq_(closure.var23_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var22_filter.Current));
 					pos = pos + 1;
 					return true;
 				case 49: state = 51;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var22_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var22_filter);
 					var22_filter = null;
 					break;
 				case 51: state = 53;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 						state = 56;
 						break; }
 					var24_filter = new seq1395_filter(closure.var1_filter_elements_qname).GetEnumerator();
@@ -238,15 +238,15 @@ namespace XmlToDataSet
 					if(!var24_filter.MoveNext()) {
 						state = 54;
 						break; }
-					current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1398_seq_(closure.var25_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var24_filter.Current));
+					current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1398_seq_(closure.var25_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var24_filter.Current));
 					pos = pos + 1;
 					return true;
 				case 54: state = 56;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var24_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var24_filter);
 					var24_filter = null;
 					break;
 				case 56: state = 58;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 						state = 61;
 						break; }
 					var26_filter = new seq1399_filter(closure.var1_filter_elements_qname).GetEnumerator();
@@ -255,15 +255,15 @@ namespace XmlToDataSet
 					if(!var26_filter.MoveNext()) {
 						state = 59;
 						break; }
-					current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1402_seq_(closure.var27_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var26_filter.Current));
+					current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1402_seq_(closure.var27_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var26_filter.Current));
 					pos = pos + 1;
 					return true;
 				case 59: state = 61;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var26_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var26_filter);
 					var26_filter = null;
 					break;
 				case 61: state = 63;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 						state = 66;
 						break; }
 					var28_filter = new seq1403_filter(closure.var1_filter_elements_qname).GetEnumerator();
@@ -272,15 +272,15 @@ namespace XmlToDataSet
 					if(!var28_filter.MoveNext()) {
 						state = 64;
 						break; }
-					current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1406_seq_(closure.var29_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var28_filter.Current));
+					current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1406_seq_(closure.var29_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var28_filter.Current));
 					pos = pos + 1;
 					return true;
 				case 64: state = 66;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var28_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var28_filter);
 					var28_filter = null;
 					break;
 				case 66: state = 68;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 						state = 71;
 						break; }
 					var30_filter = new seq1407_filter(closure.var1_filter_elements_qname).GetEnumerator();
@@ -289,15 +289,15 @@ namespace XmlToDataSet
 					if(!var30_filter.MoveNext()) {
 						state = 69;
 						break; }
-					current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1410_seq_(closure.var31_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var30_filter.Current));
+					current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1410_seq_(closure.var31_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var30_filter.Current));
 					pos = pos + 1;
 					return true;
 				case 69: state = 71;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var30_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var30_filter);
 					var30_filter = null;
 					break;
 				case 71: state = 73;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 						state = 76;
 						break; }
 					var32_filter = new seq1411_filter(closure.var1_filter_elements_qname).GetEnumerator();
@@ -306,15 +306,15 @@ namespace XmlToDataSet
 					if(!var32_filter.MoveNext()) {
 						state = 74;
 						break; }
-					current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1414_seq_(closure.var33_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var32_filter.Current));
+					current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1414_seq_(closure.var33_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var32_filter.Current));
 					pos = pos + 1;
 					return true;
 				case 74: state = 76;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var32_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var32_filter);
 					var32_filter = null;
 					break;
 				case 76: state = 78;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 						state = 81;
 						break; }
 					var34_filter = new seq1415_filter(closure.var1_filter_elements_qname).GetEnumerator();
@@ -323,15 +323,15 @@ namespace XmlToDataSet
 					if(!var34_filter.MoveNext()) {
 						state = 79;
 						break; }
-					current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1418_seq_(closure.var35_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var34_filter.Current));
+					current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1418_seq_(closure.var35_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var34_filter.Current));
 					pos = pos + 1;
 					return true;
 				case 79: state = 81;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var34_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var34_filter);
 					var34_filter = null;
 					break;
 				case 81: state = 83;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 						state = 86;
 						break; }
 					var36_filter = new seq1419_filter(closure.var1_filter_elements_qname).GetEnumerator();
@@ -340,15 +340,15 @@ namespace XmlToDataSet
 					if(!var36_filter.MoveNext()) {
 						state = 84;
 						break; }
-					current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1421_seq_(closure.var37_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var36_filter.Current));
+					current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1421_seq_(closure.var37_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var36_filter.Current));
 					pos = pos + 1;
 					return true;
 				case 84: state = 86;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var36_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var36_filter);
 					var36_filter = null;
 					break;
 				case 86: state = 88;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 						state = 91;
 						break; }
 					var38_filter = new seq1422_filter(closure.var1_filter_elements_qname).GetEnumerator();
@@ -357,15 +357,15 @@ namespace XmlToDataSet
 					if(!var38_filter.MoveNext()) {
 						state = 89;
 						break; }
-					current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1425_seq_(closure.var39_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var38_filter.Current));
+					current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1425_seq_(closure.var39_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var38_filter.Current));
 					pos = pos + 1;
 					return true;
 				case 89: state = 91;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var38_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var38_filter);
 					var38_filter = null;
 					break;
 				case 91: state = 93;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 						state = 96;
 						break; }
 					var40_filter = new seq1426_filter(closure.var1_filter_elements_qname).GetEnumerator();
@@ -374,15 +374,15 @@ namespace XmlToDataSet
 					if(!var40_filter.MoveNext()) {
 						state = 94;
 						break; }
-					current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1429_seq_(closure.var41_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var40_filter.Current));
+					current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1429_seq_(closure.var41_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var40_filter.Current));
 					pos = pos + 1;
 					return true;
 				case 94: state = 96;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var40_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var40_filter);
 					var40_filter = null;
 					break;
 				case 96: state = 98;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 						state = 101;
 						break; }
 					var42_filter = new seq1430_filter(closure.var1_filter_elements_qname).GetEnumerator();
@@ -391,15 +391,15 @@ namespace XmlToDataSet
 					if(!var42_filter.MoveNext()) {
 						state = 99;
 						break; }
-					current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1433_seq_(closure.var43_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var42_filter.Current));
+					current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1433_seq_(closure.var43_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var42_filter.Current));
 					pos = pos + 1;
 					return true;
 				case 99: state = 101;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var42_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var42_filter);
 					var42_filter = null;
 					break;
 				case 101: state = 103;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 						state = 106;
 						break; }
 					var44_filter = new seq1434_filter(closure.var1_filter_elements_qname).GetEnumerator();
@@ -408,15 +408,15 @@ namespace XmlToDataSet
 					if(!var44_filter.MoveNext()) {
 						state = 104;
 						break; }
-					current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1437_seq_(closure.var45_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var44_filter.Current));
+					current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1437_seq_(closure.var45_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var44_filter.Current));
 					pos = pos + 1;
 					return true;
 				case 104: state = 106;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var44_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var44_filter);
 					var44_filter = null;
 					break;
 				case 106: state = 108;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 						state = 111;
 						break; }
 					var46_filter = new seq1438_filter(closure.var1_filter_elements_qname).GetEnumerator();
@@ -425,15 +425,15 @@ namespace XmlToDataSet
 					if(!var46_filter.MoveNext()) {
 						state = 109;
 						break; }
-					current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1441_seq_(closure.var47_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var46_filter.Current));
+					current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1441_seq_(closure.var47_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var46_filter.Current));
 					pos = pos + 1;
 					return true;
 				case 109: state = 111;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var46_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var46_filter);
 					var46_filter = null;
 					break;
 				case 111: state = 113;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 						state = 116;
 						break; }
 					var48_filter = new seq1442_filter(closure.var1_filter_elements_qname).GetEnumerator();
@@ -442,15 +442,15 @@ namespace XmlToDataSet
 					if(!var48_filter.MoveNext()) {
 						state = 114;
 						break; }
-					current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1445_seq_(closure.var49_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var48_filter.Current));
+					current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1445_seq_(closure.var49_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var48_filter.Current));
 					pos = pos + 1;
 					return true;
 				case 114: state = 116;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var48_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var48_filter);
 					var48_filter = null;
 					break;
 				case 116: state = 118;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 						state = 121;
 						break; }
 					var50_filter = new seq1446_filter(closure.var1_filter_elements_qname).GetEnumerator();
@@ -459,15 +459,15 @@ namespace XmlToDataSet
 					if(!var50_filter.MoveNext()) {
 						state = 119;
 						break; }
-					current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1449_seq_(closure.var51_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var50_filter.Current));
+					current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1449_seq_(closure.var51_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var50_filter.Current));
 					pos = pos + 1;
 					return true;
 				case 119: state = 121;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var50_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var50_filter);
 					var50_filter = null;
 					break;
 				case 121: state = 123;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 						state = 126;
 						break; }
 					var52_filter = new seq1450_filter(closure.var1_filter_elements_qname).GetEnumerator();
@@ -476,15 +476,15 @@ namespace XmlToDataSet
 					if(!var52_filter.MoveNext()) {
 						state = 124;
 						break; }
-					current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1452_seq_(closure.var53_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var52_filter.Current));
+					current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1452_seq_(closure.var53_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var52_filter.Current));
 					pos = pos + 1;
 					return true;
 				case 124: state = 126;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var52_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var52_filter);
 					var52_filter = null;
 					break;
 				case 126: state = 128;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 						state = 131;
 						break; }
 					var54_filter = new seq1453_filter(closure.var1_filter_elements_qname).GetEnumerator();
@@ -497,15 +497,15 @@ namespace XmlToDataSet
 						// been emptied or skipped.
 						state = 129;
 						break; }
-					current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1456_seq_(closure.var55_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var54_filter.Current));
+					current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1456_seq_(closure.var55_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var54_filter.Current));
 					pos = pos + 1;
 					return true;
 				case 129: state = 131;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var54_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var54_filter);
 					var54_filter = null;
 					break;
 				case 131: state = 133;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 						state = 136;
 						break; }
 					var56_filter = new seq1457_filter(closure.var1_filter_elements_qname).GetEnumerator();
@@ -514,15 +514,15 @@ namespace XmlToDataSet
 					if(!var56_filter.MoveNext()) {
 						state = 134;
 						break; }
-					current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1460_seq_(closure.var57_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var56_filter.Current));
+					current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1460_seq_(closure.var57_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var56_filter.Current));
 					pos = pos + 1;
 					return true;
 				case 134: state = 136;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var56_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var56_filter);
 					var56_filter = null;
 					break;
 				case 136: state = 138;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 						state = 141;
 						break; }
 					var58_filter = new seq1461_filter(closure.var1_filter_elements_qname).GetEnumerator();
@@ -531,15 +531,15 @@ namespace XmlToDataSet
 					if(!var58_filter.MoveNext()) {
 						state = 139;
 						break; }
-					current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1464_seq_(closure.var59_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var58_filter.Current));
+					current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1464_seq_(closure.var59_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var58_filter.Current));
 					pos = pos + 1;
 					return true;
 				case 139: state = 141;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var58_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var58_filter);
 					var58_filter = null;
 					break;
 				case 141: state = 143;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 						state = 146;
 						break; }
 					var60_filter = new seq1465_filter(closure.var1_filter_elements_qname).GetEnumerator();
@@ -548,15 +548,15 @@ namespace XmlToDataSet
 					if(!var60_filter.MoveNext()) {
 						state = 144;
 						break; }
-					current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1468_seq_(closure.var61_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var60_filter.Current));
+					current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1468_seq_(closure.var61_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var60_filter.Current));
 					pos = pos + 1;
 					return true;
 				case 144: state = 146;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var60_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var60_filter);
 					var60_filter = null;
 					break;
 				case 146: state = 148;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 						state = 151;
 						break; }
 					var62_filter = new seq1469_filter(closure.var1_filter_elements_qname).GetEnumerator();
@@ -565,15 +565,15 @@ namespace XmlToDataSet
 					if(!var62_filter.MoveNext()) {
 						state = 149;
 						break; }
-					current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1472_seq_(closure.var63_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var62_filter.Current));
+					current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1472_seq_(closure.var63_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var62_filter.Current));
 					pos = pos + 1;
 					return true;
 				case 149: state = 151;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var62_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var62_filter);
 					var62_filter = null;
 					break;
 				case 151: state = 153;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 						state = 156;
 						break; }
 					var64_filter = new seq1473_filter(closure.var1_filter_elements_qname).GetEnumerator();
@@ -582,15 +582,15 @@ namespace XmlToDataSet
 					if(!var64_filter.MoveNext()) {
 						state = 154;
 						break; }
-					current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1476_seq_(closure.var65_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var64_filter.Current));
+					current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1476_seq_(closure.var65_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var64_filter.Current));
 					pos = pos + 1;
 					return true;
 				case 154: state = 156;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var64_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var64_filter);
 					var64_filter = null;
 					break;
 				case 156: state = 158;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 						state = 161;
 						break; }
 					var66_filter = new seq1477_filter(closure.var1_filter_elements_qname).GetEnumerator();
@@ -599,15 +599,15 @@ namespace XmlToDataSet
 					if(!var66_filter.MoveNext()) {
 						state = 159;
 						break; }
-					current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1480_seq_(closure.var67_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var66_filter.Current));
+					current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1480_seq_(closure.var67_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var66_filter.Current));
 					pos = pos + 1;
 					return true;
 				case 159: state = 161;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var66_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var66_filter);
 					var66_filter = null;
 					break;
 				case 161: state = 163;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 						state = 166;
 						break; }
 					var68_filter = new seq1481_filter(closure.var1_filter_elements_qname).GetEnumerator();
@@ -616,19 +616,19 @@ namespace XmlToDataSet
 					if(!var68_filter.MoveNext()) {
 						state = 164;
 						break; }
-					current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1483_seq_(closure.var69_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var68_filter.Current));
+					current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1483_seq_(closure.var69_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var68_filter.Current));
 					pos = pos + 1;
 					return true;
 				// This last group pairs var187 with the shared var5 attribute, following the same
 				// pattern as every group before it.
 				case 164: state = 166;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var68_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var68_filter);
 					var68_filter = null;
 					// Setting state 0 before returning false makes any later MoveNext call return
 					// false at once, without touching the disposed filter.
 					break;
 				case 166: state = 168;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 						state = 171;
 						break; }
 					var70_filter = new seq1484_filter(closure.var1_filter_elements_qname).GetEnumerator();
@@ -637,15 +637,15 @@ namespace XmlToDataSet
 					if(!var70_filter.MoveNext()) {
 						state = 169;
 						break; }
-					current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1487_seq_(closure.var71_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var70_filter.Current));
+					current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1487_seq_(closure.var71_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var70_filter.Current));
 					pos = pos + 1;
 					return true;
 				case 169: state = 171;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var70_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var70_filter);
 					var70_filter = null;
 					break;
 				case 171: state = 173;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 						state = 176;
 						break; }
 					var72_filter = new seq1488_filter(closure.var1_filter_elements_qname).GetEnumerator();
@@ -654,15 +654,15 @@ namespace XmlToDataSet
 					if(!var72_filter.MoveNext()) {
 						state = 174;
 						break; }
-					current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1491_seq_(closure.var73_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var72_filter.Current));
+					current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1491_seq_(closure.var73_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var72_filter.Current));
 					pos = pos + 1;
 					return true;
 				case 174: state = 176;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var72_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var72_filter);
 					var72_filter = null;
 					break;
 				case 176: state = 178;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 						state = 181;
 						break; }
 					var74_filter = new seq1492_filter(closure.var1_filter_elements_qname).GetEnumerator();
@@ -671,15 +671,15 @@ namespace XmlToDataSet
 					if(!var74_filter.MoveNext()) {
 						state = 179;
 						break; }
-					current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1495_seq_(closure.var75_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var74_filter.Current));
+					current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1495_seq_(closure.var75_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var74_filter.Current));
 					pos = pos + 1;
 					return true;
 				case 179: state = 181;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var74_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var74_filter);
 					var74_filter = null;
 					break;
 				case 181: state = 183;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 						state = 186;
 						break; }
 					var76_filter = new seq1496_filter(closure.var1_filter_elements_qname).GetEnumerator();
@@ -688,15 +688,15 @@ namespace XmlToDataSet
 					if(!var76_filter.MoveNext()) {
 						state = 184;
 						break; }
-					current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1499_seq_(closure.var77_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var76_filter.Current));
+					current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1499_seq_(closure.var77_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var76_filter.Current));
 					pos = pos + 1;
 					return true;
 				case 184: state = 186;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var76_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var76_filter);
 					var76_filter = null;
 					break;
 				case 186: state = 188;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 						state = 191;
 						break; }
 					var78_filter = new seq1500_filter(closure.var1_filter_elements_qname).GetEnumerator();
@@ -705,15 +705,15 @@ namespace XmlToDataSet
 					if(!var78_filter.MoveNext()) {
 						state = 189;
 						break; }
-					current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1503_seq_(closure.var79_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var78_filter.Current));
+					current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1503_seq_(closure.var79_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var78_filter.Current));
 					pos = pos + 1;
 					return true;
 				case 189: state = 191;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var78_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var78_filter);
 					var78_filter = null;
 					break;
 				case 191: state = 193;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 						state = 196;
 						break; }
 					var80_filter = new seq1504_filter(closure.var1_filter_elements_qname).GetEnumerator();
@@ -722,15 +722,15 @@ namespace XmlToDataSet
 					if(!var80_filter.MoveNext()) {
 						state = 194;
 						break; }
-					current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1507_seq_(closure.var81_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var80_filter.Current));
+					current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1507_seq_(closure.var81_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var80_filter.Current));
 					pos = pos + 1;
 					return true;
 				case 194: state = 196;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var80_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var80_filter);
 					var80_filter = null;
 					break;
 				case 196: state = 198;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 						state = 201;
 						break; }
 					var82_filter = new seq1508_filter(closure.var1_filter_elements_qname).GetEnumerator();
@@ -739,15 +739,15 @@ namespace XmlToDataSet
 					if(!var82_filter.MoveNext()) {
 						state = 199;
 						break; }
-					current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1511_seq_(closure.var83_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var82_filter.Current));
+					current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1511_seq_(closure.var83_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var82_filter.Current));
 					pos = pos + 1;
 					return true;
 				case 199: state = 201;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var82_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var82_filter);
 					var82_filter = null;
 					break;
 				case 201: state = 203;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 						state = 206;
 						break; }
 					var84_filter = new seq1512_filter(closure.var1_filter_elements_qname).GetEnumerator();
@@ -756,15 +756,15 @@ namespace XmlToDataSet
 					if(!var84_filter.MoveNext()) {
 						state = 204;
 						break; }
-					current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1514_seq_(closure.var85_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var84_filter.Current));
+					current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1514_seq_(closure.var85_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var84_filter.Current));
 					pos = pos + 1;
 					return true;
 				case 204: state = 206;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var84_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var84_filter);
 					var84_filter = null;
 					break;
 				case 206: state = 208;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 						state = 211;
 						break; }
 					var86_filter = new seq1515_filter(closure.var1_filter_elements_qname).GetEnumerator();
@@ -773,15 +773,15 @@ namespace XmlToDataSet
 					if(!var86_filter.MoveNext()) {
 						state = 209;
 						break; }
-					current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1518_seq_(closure.var87_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var86_filter.Current));
+					current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1518_seq_(closure.var87_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var86_filter.Current));
 					pos = pos + 1;
 					return true;
 				case 209: state = 211;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var86_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var86_filter);
 					var86_filter = null;
 					break;
 				case 211: state = 213;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 						state = 216;
 						break; }
 					var88_filter = new seq1519_filter(closure.var1_filter_elements_qname).GetEnumerator();
@@ -790,15 +790,15 @@ namespace XmlToDataSet
 					if(!var88_filter.MoveNext()) {
 						state = 214;
 						break; }
-					current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1522_seq_(closure.var89_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var88_filter.Current));
+					current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1522_seq_(closure.var89_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var88_filter.Current));
 					pos = pos + 1;
 					return true;
 				case 214: state = 216;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var88_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var88_filter);
 					var88_filter = null;
 					break;
 				case 216: state = 218;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 						state = 221;
 						break; }
 					var90_filter = new seq1523_filter(closure.var1_filter_elements_qname).GetEnumerator();
@@ -807,15 +807,15 @@ namespace XmlToDataSet
 					if(!var90_filter.MoveNext()) {
 						state = 219;
 						break; }
-					current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1526_seq_(closure.var91_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var90_filter.Current));
+					current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1526_seq_(closure.var91_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var90_filter.Current));
 					pos = pos + 1;
 					return true;
 				case 219: state = 221;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var90_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var90_filter);
 					var90_filter = null;
 					break;
 				case 221: state = 223;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 						state = 226;
 						break; }
 					var92_filter = new seq1527_filter(closure.var1_filter_elements_qname).GetEnumerator();
@@ -824,15 +824,15 @@ namespace XmlToDataSet
 					if(!var92_filter.MoveNext()) {
 						state = 224;
 						break; }
-					current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1530_seq_(closure.var93_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var92_filter.Current));
+					current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1530_seq_(closure.var93_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var92_filter.Current));
 					pos = pos + 1;
 					return true;
 				case 224: state = 226;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var92_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var92_filter);
 					var92_filter = null;
 					break;
 				case 226: state = 228;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 						state = 231;
 						break; }
 					var94_filter = new seq1531_filter(closure.var1_filter_elements_qname).GetEnumerator();
@@ -841,15 +841,15 @@ namespace XmlToDataSet
 					if(!var94_filter.MoveNext()) {
 						state = 229;
 						break; }
-					current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1534_seq_(closure.var95_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var94_filter.Current));
+					current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1534_seq_(closure.var95_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var94_filter.Current));
 					pos = pos + 1;
 					return true;
 				case 229: state = 231;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var94_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var94_filter);
 					var94_filter = null;
 					break;
 				case 231: state = 233;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 						state = 236;
 						break; }
 					var96_filter = new seq1535_filter(closure.var1_filter_elements_qname).GetEnumerator();
@@ -858,15 +858,15 @@ namespace XmlToDataSet
 					if(!var96_filter.MoveNext()) {
 						state = 234;
 						break; }
-					current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1538_seq_(closure.var97_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var96_filter.Current));
+					current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1538_seq_(closure.var97_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var96_filter.Current));
 					pos = pos + 1;
 					return true;
 				case 234: state = 236;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var96_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var96_filter);
 					var96_filter = null;
 					break;
 				case 236: state = 238;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 						state = 241;
 						break; }
 					var98_filter = new seq1539_filter(closure.var1_filter_elements_qname).GetEnumerator();
@@ -875,15 +875,15 @@ namespace XmlToDataSet
 					if(!var98_filter.MoveNext()) {
 						state = 239;
 						break; }
-					current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1542_seq_(closure.var99_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var98_filter.Current));
+					current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1542_seq_(closure.var99_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var98_filter.Current));
 					pos = pos + 1;
 					return true;
 				case 239: state = 241;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var98_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var98_filter);
 					var98_filter = null;
 					break;
 				case 241: state = 243;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 						state = 246;
 						break; }
 					var100_filter = new seq1543_filter(closure.var1_filter_elements_qname).GetEnumerator();
@@ -892,15 +892,15 @@ namespace XmlToDataSet
 					if(!var100_filter.MoveNext()) {
 						state = 244;
 						break; }
-					current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1545_seq_(closure.var101_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var100_filter.Current));
+					current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1545_seq_(closure.var101_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var100_filter.Current));
 					pos = pos + 1;
 					return true;
 				case 244: state = 246;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var100_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var100_filter);
 					var100_filter = null;
 					break;
 				case 246: state = 248;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 						state = 251;
 						break; }
 					var102_filter = new seq1546_filter(closure.var1_filter_elements_qname).GetEnumerator();
@@ -909,15 +909,15 @@ namespace XmlToDataSet
 					if(!var102_filter.MoveNext()) {
 						state = 249;
 						break; }
-					current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1549_seq_(closure.var103_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var102_filter.Current));
+					current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1549_seq_(closure.var103_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var102_filter.Current));
 					pos = pos + 1;
 					return true;
 				case 249: state = 251;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var102_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var102_filter);
 					var102_filter = null;
 					break;
 				case 251: state = 253;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 						state = 256;
 						break; }
 					var104_filter = new seq1550_filter(closure.var1_filter_elements_qname).GetEnumerator();
@@ -926,15 +926,15 @@ namespace XmlToDataSet
 					if(!var104_filter.MoveNext()) {
 						state = 254;
 						break; }
-					current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1553_seq_(closure.var105_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var104_filter.Current));
+					current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1553_seq_(closure.var105_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var104_filter.Current));
 					pos = pos + 1;
 					return true;
 				case 254: state = 256;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var104_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var104_filter);
 					var104_filter = null;
 					break;
 				case 256: state = 258;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 						state = 261;
 						break; }
 					var106_filter = new seq1554_filter(closure.var1_filter_elements_qname).GetEnumerator();
@@ -943,15 +943,15 @@ namespace XmlToDataSet
 					if(!var106_filter.MoveNext()) {
 						state = 259;
 						break; }
-					current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1557_seq_(closure.var107_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var106_filter.Current));
+					current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1557_seq_(closure.var107_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var106_filter.Current));
 					pos = pos + 1;
 					return true;
 				case 259: state = 261;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var106_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var106_filter);
 					var106_filter = null;
 					break;
 				case 261: state = 263;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 						state = 266;
 						break; }
 					var108_filter = new seq1558_filter(closure.var1_filter_elements_qname).GetEnumerator();
@@ -960,15 +960,15 @@ namespace XmlToDataSet
 					if(!var108_filter.MoveNext()) {
 						state = 264;
 						break; }
-					current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1561_seq_(closure.var109_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var108_filter.Current));
+					current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1561_seq_(closure.var109_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var108_filter.Current));
 					pos = pos + 1;
 					return true;
 				case 264: state = 266;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var108_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var108_filter);
 					var108_filter = null;
 					break;
 				case 266: state = 268;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 						state = 271;
 						break; }
 					var110_filter = new seq1562_filter(closure.var1_filter_elements_qname).GetEnumerator();
@@ -977,15 +977,15 @@ namespace XmlToDataSet
 					if(!var110_filter.MoveNext()) {
 						state = 269;
 						break; }
-					current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1565_seq_(closure.var111_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var110_filter.Current));
+					current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1565_seq_(closure.var111_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var110_filter.Current));
 					pos = pos + 1;
 					return true;
 				case 269: state = 271;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var110_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var110_filter);
 					var110_filter = null;
 					break;
 				case 271: state = 273;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 						state = 276;
 						break; }
 					var112_filter = new seq1566_filter(closure.var1_filter_elements_qname).GetEnumerator();
@@ -994,15 +994,15 @@ namespace XmlToDataSet
 					if(!var112_filter.MoveNext()) {
 						state = 274;
 						break; }
-					current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1569_seq_(closure.var113_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var112_filter.Current));
+					current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1569_seq_(closure.var113_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var112_filter.Current));
 					pos = pos + 1;
 					return true;
 				case 274: state = 276;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var112_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var112_filter);
 					var112_filter = null;
 					break;
 				case 276: state = 278;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 						state = 281;
 						break; }
 					var114_filter = new seq1570_filter(closure.var1_filter_elements_qname).GetEnumerator();
@@ -1011,15 +1011,15 @@ namespace XmlToDataSet
 					if(!var114_filter.MoveNext()) {
 						state = 279;
 						break; }
-					current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1573_seq_(closure.var115_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var114_filter.Current));
+					current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1573_seq_(closure.var115_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var114_filter.Current));
 					pos = pos + 1;
 					return true;
 				case 279: state = 281;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var114_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var114_filter);
 					var114_filter = null;
 					break;
 				case 281: state = 283;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 						state = 286;
 						break; }
 					var116_filter = new seq1574_filter(closure.var1_filter_elements_qname).GetEnumerator();
@@ -1028,15 +1028,15 @@ namespace XmlToDataSet
 					if(!var116_filter.MoveNext()) {
 						state = 284;
 						break; }
-					current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1576_seq_(closure.var117_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var116_filter.Current));
+					current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1576_seq_(closure.var117_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var116_filter.Current));
 					pos = pos + 1;
 					return true;
 				case 284: state = 286;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var116_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var116_filter);
 					var116_filter = null;
 					break;
 				case 286: state = 288;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 						state = 291;
 						break; }
 					var118_filter = new seq1577_filter(closure.var1_filter_elements_qname).GetEnumerator();
@@ -1045,15 +1045,15 @@ namespace XmlToDataSet
 					if(!var118_filter.MoveNext()) {
 						state = 289;
 						break; }
-					current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1580_seq_(closure.var119_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var118_filter.Current));
+					current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1580_seq_(closure.var119_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var118_filter.Current));
 					pos = pos + 1;
 					return true;
 				case 289: state = 291;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var118_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var118_filter);
 					var118_filter = null;
 					break;
 				case 291: state = 293;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 						state = 296;
 						break; }
 					var120_filter = new seq1581_filter(closure.var1_filter_elements_qname).GetEnumerator();
@@ -1062,15 +1062,15 @@ namespace XmlToDataSet
 					if(!var120_filter.MoveNext()) {
 						state = 294;
 						break; }
-					current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1584_seq_(closure.var121_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var120_filter.Current));
+					current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1584_seq_(closure.var121_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var120_filter.Current));
 					pos = pos + 1;
 					return true;
 				case 294: state = 296;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var120_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var120_filter);
 					var120_filter = null;
 					break;
 				case 296: state = 298;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 						state = 301;
 						break; }
 					var122_filter = new seq1585_filter(closure.var1_filter_elements_qname).GetEnumerator();
@@ -1079,15 +1079,15 @@ namespace XmlToDataSet
 					if(!var122_filter.MoveNext()) {
 						state = 299;
 						break; }
-					current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1588_seq_(closure.var123_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var122_filter.Current));
+					current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1588_seq_(closure.var123_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var122_filter.Current));
 					pos = pos + 1;
 					return true;
 				case 299: state = 301;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var122_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var122_filter);
 					var122_filter = null;
 					break;
 				case 301: state = 303;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 						state = 306;
 						break; }
 					var124_filter = new seq1589_filter(closure.var1_filter_elements_qname).GetEnumerator();
@@ -1096,15 +1096,15 @@ namespace XmlToDataSet
 					if(!var124_filter.MoveNext()) {
 						state = 304;
 						break; }
-					current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1592_seq_(closure.var125_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var124_filter.Current));
+					current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1592_seq_(closure.var125_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var124_filter.Current));
 					pos = pos + 1;
 					return true;
 				case 304: state = 306;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var124_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var124_filter);
 					var124_filter = null;
 					break;
 				case 306: state = 308;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 						state = 311;
 						break; }
 					var126_filter = new seq1593_filter(closure.var1_filter_elements_qname).GetEnumerator();
@@ -1113,15 +1113,15 @@ namespace XmlToDataSet
 					if(!var126_filter.MoveNext()) {
 						state = 309;
 						break; }
-					current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1596_seq_(closure.var127_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var126_filter.Current));
+					current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1596_seq_(closure.var127_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var126_filter.Current));
 					pos = pos + 1;
 					return true;
 				case 309: state = 311;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var126_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var126_filter);
 					var126_filter = null;
 					break;
 				case 311: state = 313;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 						state = 316;
 						break; }
 					var128_filter = new seq1597_filter(closure.var1_filter_elements_qname).GetEnumerator();
@@ -1130,15 +1130,15 @@ namespace XmlToDataSet
 					if(!var128_filter.MoveNext()) {
 						state = 314;
 						break; }
-					current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1600_seq_(closure.var129_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var128_filter.Current));
+					current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1600_seq_(closure.var129_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var128_filter.Current));
 					pos = pos + 1;
 					return true;
 				case 314: state = 316;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var128_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var128_filter);
 					var128_filter = null;
 					break;
 				case 316: state = 318;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 						state = 321;
 						break; }
 					var130_filter = new seq1601_filter(closure.var1_filter_elements_qname).GetEnumerator();
@@ -1147,15 +1147,15 @@ namespace XmlToDataSet
 					if(!var130_filter.MoveNext()) {
 						state = 319;
 						break; }
-					current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1604_seq_(closure.var131_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var130_filter.Current));
+					current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1604_seq_(closure.var131_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var130_filter.Current));
 					pos = pos + 1;
 					return true;
 				case 319: state = 321;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var130_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var130_filter);
 					var130_filter = null;
 					break;
 				case 321: state = 323;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 						state = 326;
 						break; }
 					var132_filter = new seq1605_filter(closure.var1_filter_elements_qname).GetEnumerator();
@@ -1164,15 +1164,15 @@ namespace XmlToDataSet
 					if(!var132_filter.MoveNext()) {
 						state = 324;
 						break; }
-					current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1608_seq_(closure.var133_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var132_filter.Current));
+					current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1608_seq_(closure.var133_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var132_filter.Current));
 					pos = pos + 1;
 					return true;
 				case 324: state = 326;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var132_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var132_filter);
 					var132_filter = null;
 					break;
 				case 326: state = 328;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 						state = 331;
 						break; }
 					var134_filter = new seq1609_filter(closure.var1_filter_elements_qname).GetEnumerator();
@@ -1181,15 +1181,15 @@ namespace XmlToDataSet
 					if(!var134_filter.MoveNext()) {
 						state = 329;
 						break; }
-					current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1612_seq_(closure.var135_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var134_filter.Current));
+					current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1612_seq_(closure.var135_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var134_filter.Current));
 					pos = pos + 1;
 					return true;
 				case 329: state = 331;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var134_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var134_filter);
 					var134_filter = null;
 					break;
 				case 331: state = 333;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 						state = 336;
 						break; }
 					var136_filter = new seq1613_filter(closure.var1_filter_elements_qname).GetEnumerator();
@@ -1198,15 +1198,15 @@ namespace XmlToDataSet
 					if(!var136_filter.MoveNext()) {
 						state = 334;
 						break; }
-					current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1616_seq_(closure.var137_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var136_filter.Current));
+					current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1616_seq_(closure.var137_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var136_filter.Current));
 					pos = pos + 1;
 					return true;
 				case 334: state = 336;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var136_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var136_filter);
 					var136_filter = null;
 					break;
 				case 336: state = 338;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 						state = 341;
 						break; }
 					var138_filter = new seq1617_filter(closure.var1_filter_elements_qname).GetEnumerator();
@@ -1215,15 +1215,15 @@ namespace XmlToDataSet
 					if(!var138_filter.MoveNext()) {
 						state = 339;
 						break; }
-					current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1619_seq_(closure.var139_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var138_filter.Current));
+					current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1619_seq_(closure.var139_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var138_filter.Current));
 					pos = pos + 1;
 					return true;
 				case 339: state = 341;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var138_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var138_filter);
 					var138_filter = null;
 					break;
 				case 341: state = 343;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 						state = 346;
 						break; }
 					var140_filter = new seq1620_filter(closure.var1_filter_elements_qname).GetEnumerator();
@@ -1232,15 +1232,15 @@ namespace XmlToDataSet
 					if(!var140_filter.MoveNext()) {
 						state = 344;
 						break; }
-					current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1623_seq_(closure.var141_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var140_filter.Current));
+					current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1623_seq_(closure.var141_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var140_filter.Current));
 					pos = pos + 1;
 					return true;
 				case 344: state = 346;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var140_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var140_filter);
 					var140_filter = null;
 					break;
 				case 346: state = 348;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 						state = 351;
 						break; }
 					var142_filter = new seq1624_filter(closure.var1_filter_elements_qname).GetEnumerator();
@@ -1249,15 +1249,15 @@ namespace XmlToDataSet
 					if(!var142_filter.MoveNext()) {
 						state = 349;
 						break; }
-					current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1627_seq_(closure.var143_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var142_filter.Current));
+					current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1627_seq_(closure.var143_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var142_filter.Current));
 					pos = pos + 1;
 					return true;
 				case 349: state = 351;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var142_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var142_filter);
 					var142_filter = null;
 					break;
 				case 351: state = 353;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 						state = 356;
 						break; }
 					var144_filter = new seq1628_filter(closure.var1_filter_elements_qname).GetEnumerator();
@@ -1266,15 +1266,15 @@ namespace XmlToDataSet
 					if(!var144_filter.MoveNext()) {
 						state = 354;
 						break; }
-					current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1631_seq_(closure.var145_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var144_filter.Current));
+					current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1631_seq_(closure.var145_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var144_filter.Current));
 					pos = pos + 1;
 					return true;
 				case 354: state = 356;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var144_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var144_filter);
 					var144_filter = null;
 					break;
 				case 356: state = 358;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 						state = 361;
 						break; }
 					var146_filter = new seq1632_filter(closure.var1_filter_elements_qname).GetEnumerator();
@@ -1283,15 +1283,15 @@ namespace XmlToDataSet
 					if(!var146_filter.MoveNext()) {
 						state = 359;
 						break; }
-					current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1634_seq_(closure.var147_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var146_filter.Current));
+					current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1634_seq_(closure.var147_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var146_filter.Current));
 					pos = pos + 1;
 					return true;
 				case 359: state = 361;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var146_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var146_filter);
 					var146_filter = null;
 					break;
 				case 361: state = 363;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 						state = 366;
 						break; }
 					var148_filter = new seq1635_filter(closure.var1_filter_elements_qname).GetEnumerator();
@@ -1300,15 +1300,15 @@ namespace XmlToDataSet
 					if(!var148_filter.MoveNext()) {
 						state = 364;
 						break; }
-					current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1638_seq_(closure.var149_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var148_filter.Current));
+					current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1638_seq_(closure.var149_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var148_filter.Current));
 					pos = pos + 1;
 					return true;
 				case 364: state = 366;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var148_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var148_filter);
 					var148_filter = null;
 					break;
 				case 366: state = 368;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 						state = 371;
 						break; }
 					var150_filter = new seq1639_filter(closure.var1_filter_elements_qname).GetEnumerator();
@@ -1317,15 +1317,15 @@ namespace XmlToDataSet
 					if(!var150_filter.MoveNext()) {
 						state = 369;
 						break; }
-					current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1642_seq_(closure.var151_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var150_filter.Current));
+					current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1642_seq_(closure.var151_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var150_filter.Current));
 					pos = pos + 1;
 					return true;
 				case 369: state = 371;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var150_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var150_filter);
 					var150_filter = null;
 					break;
 				case 371: state = 373;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 						state = 376;
 						break; }
 					var152_filter = new seq1643_filter(closure.var1_filter_elements_qname).GetEnumerator();
@@ -1334,15 +1334,15 @@ namespace XmlToDataSet
 					if(!var152_filter.MoveNext()) {
 						state = 374;
 						break; }
-					current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1646_seq_(closure.var153_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var152_filter.Current));
+					current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1646_seq_(closure.var153_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var152_filter.Current));
 					pos = pos + 1;
 					return true;
 				case 374: state = 376;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var152_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var152_filter);
 					var152_filter = null;
 					break;
 				case 376: state = 378;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 						state = 381;
 						break; }
 					var154_filter = new seq1647_filter(closure.var1_filter_elements_qname).GetEnumerator();
@@ -1351,15 +1351,15 @@ namespace XmlToDataSet
 					if(!var154_filter.MoveNext()) {
 						state = 379;
 						break; }
-					current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1649_seq_(closure.var155_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var154_filter.Current));
+					current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1649_seq_(closure.var155_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var154_filter.Current));
 					pos = pos + 1;
 					return true;
 				case 379: state = 381;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var154_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var154_filter);
 					var154_filter = null;
 					break;
 				case 381: state = 383;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 						state = 386;
 						break; }
 					var156_filter = new seq1650_filter(closure.var1_filter_elements_qname).GetEnumerator();
@@ -1368,15 +1368,15 @@ namespace XmlToDataSet
 					if(!var156_filter.MoveNext()) {
 						state = 384;
 						break; }
-					current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1653_seq_(closure.var157_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var156_filter.Current));
+					current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1653_seq_(closure.var157_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var156_filter.Current));
 					pos = pos + 1;
 					return true;
 				case 384: state = 386;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var156_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var156_filter);
 					var156_filter = null;
 					break;
 				case 386: state = 388;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 						state = 391;
 						break; }
 					var158_filter = new seq1654_filter(closure.var1_filter_elements_qname).GetEnumerator();
@@ -1385,15 +1385,15 @@ namespace XmlToDataSet
 					if(!var158_filter.MoveNext()) {
 						state = 389;
 						break; }
-					current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1657_seq_(closure.var159_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var158_filter.Current));
+					current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1657_seq_(closure.var159_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var158_filter.Current));
 					pos = pos + 1;
 					return true;
 				case 389: state = 391;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var158_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var158_filter);
 					var158_filter = null;
 					break;
 				case 391: state = 393;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 						state = 396;
 						break; }
 					var160_filter = new seq1658_filter(closure.var1_filter_elements_qname).GetEnumerator();
@@ -1402,15 +1402,15 @@ namespace XmlToDataSet
 					if(!var160_filter.MoveNext()) {
 						state = 394;
 						break; }
-					current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1661_seq_(closure.var161_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var160_filter.Current));
+					current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1661_seq_(closure.var161_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var160_filter.Current));
 					pos = pos + 1;
 					return true;
 				case 394: state = 396;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var160_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var160_filter);
 					var160_filter = null;
 					break;
 				case 396: state = 398;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 						state = 401;
 						break; }
 					var162_filter = new seq1662_filter(closure.var1_filter_elements_qname).GetEnumerator();
@@ -1419,15 +1419,15 @@ namespace XmlToDataSet
 					if(!var162_filter.MoveNext()) {
 						state = 399;
 						break; }
-					current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1664_seq_(closure.var163_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var162_filter.Current));
+					current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1664_seq_(closure.var163_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var162_filter.Current));
 					pos = pos + 1;
 					return true;
 				case 399: state = 401;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var162_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var162_filter);
 					var162_filter = null;
 					break;
 				case 401: state = 403;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 						state = 406;
 						break; }
 					var164_filter = new seq1665_filter(closure.var1_filter_elements_qname).GetEnumerator();
@@ -1436,15 +1436,15 @@ namespace XmlToDataSet
 					if(!var164_filter.MoveNext()) {
 						state = 404;
 						break; }
-					current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1668_seq_(closure.var165_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var164_filter.Current));
+					current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1668_seq_(closure.var165_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var164_filter.Current));
 					pos = pos + 1;
 					return true;
 				case 404: state = 406;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var164_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var164_filter);
 					var164_filter = null;
 					break;
 				case 406: state = 408;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 						state = 411;
 						break; }
 					var166_filter = new seq1669_filter(closure.var1_filter_elements_qname).GetEnumerator();
@@ -1453,15 +1453,15 @@ namespace XmlToDataSet
 					if(!var166_filter.MoveNext()) {
 						state = 409;
 						break; }
-					current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1672_seq_(closure.var167_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var166_filter.Current));
+					current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1672_seq_(closure.var167_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var166_filter.Current));
 					pos = pos + 1;
 					return true;
 				case 409: state = 411;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var166_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var166_filter);
 					var166_filter = null;
 					break;
 				case 411: state = 413;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 						state = 416;
 						break; }
 					var168_filter = new seq1673_filter(closure.var1_filter_elements_qname).GetEnumerator();
@@ -1470,15 +1470,15 @@ namespace XmlToDataSet
 					if(!var168_filter.MoveNext()) {
 						state = 414;
 						break; }
-					current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1676_seq_(closure.var169_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var168_filter.Current));
+					current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1676_seq_(closure.var169_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var168_filter.Current));
 					pos = pos + 1;
 					return true;
 				case 414: state = 416;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var168_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var168_filter);
 					var168_filter = null;
 					break;
 				case 416: state = 418;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 						state = 421;
 						break; }
 					var170_filter = new seq1677_filter(closure.var1_filter_elements_qname).GetEnumerator();
@@ -1487,15 +1487,15 @@ namespace XmlToDataSet
 					if(!var170_filter.MoveNext()) {
 						state = 419;
 						break; }
-					current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1679_seq_(closure.var171_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var170_filter.Current));
+					current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1679_seq_(closure.var171_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var170_filter.Current));
 					pos = pos + 1;
 					return true;
 				case 419: state = 421;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var170_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var170_filter);
 					var170_filter = null;
 					break;
 				case 421: state = 423;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 						state = 426;
 						break; }
 					var172_filter = new seq1680_filter(closure.var1_filter_elements_qname).GetEnumerator();
@@ -1504,15 +1504,15 @@ namespace XmlToDataSet
 					if(!var172_filter.MoveNext()) {
 						state = 424;
 						break; }
-					current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1683_seq_(closure.var173_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var172_filter.Current));
+					current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1683_seq_(closure.var173_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var172_filter.Current));
 					pos = pos + 1;
 					return true;
 				case 424: state = 426;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var172_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var172_filter);
 					var172_filter = null;
 					break;
 				case 426: state = 428;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 						state = 431;
 						break; }
 					var174_filter = new seq1684_filter(closure.var1_filter_elements_qname).GetEnumerator();
@@ -1521,15 +1521,15 @@ namespace XmlToDataSet
 					if(!var174_filter.MoveNext()) {
 						state = 429;
 						break; }
-					current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1687_seq_(closure.var175_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var174_filter.Current));
+					current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1687_seq_(closure.var175_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var174_filter.Current));
 					pos = pos + 1;
 					return true;
 				case 429: state = 431;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var174_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var174_filter);
 					var174_filter = null;
 					break;
 				case 431: state = 433;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 						state = 436;
 						break; }
 					var176_filter = new seq1688_filter(closure.var1_filter_elements_qname).GetEnumerator();
@@ -1538,15 +1538,15 @@ namespace XmlToDataSet
 					if(!var176_filter.MoveNext()) {
 						state = 434;
 						break; }
-					current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1691_seq_(closure.var177_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var176_filter.Current));
+					current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1691_seq_(closure.var177_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var176_filter.Current));
 					pos = pos + 1;
 					return true;
 				case 434: state = 436;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var176_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var176_filter);
 					var176_filter = null;
 					break;
 				case 436: state = 438;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 						state = 441;
 						break; }
 					var178_filter = new seq1692_filter(closure.var1_filter_elements_qname).GetEnumerator();
@@ -1555,15 +1555,15 @@ namespace XmlToDataSet
 					if(!var178_filter.MoveNext()) {
 						state = 439;
 						break; }
-					current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1694_seq_(closure.var179_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var178_filter.Current));
+					current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1694_seq_(closure.var179_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var178_filter.Current));
 					pos = pos + 1;
 					return true;
 				case 439: state = 441;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var178_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var178_filter);
 					var178_filter = null;
 					break;
 				case 441: state = 443;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 						state = 446;
 						break; }
 					var180_filter = new seq1695_filter(closure.var1_filter_elements_qname).GetEnumerator();
@@ -1572,15 +1572,15 @@ namespace XmlToDataSet
 					if(!var180_filter.MoveNext()) {
 						state = 444;
 						break; }
-					current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1698_seq_(closure.var181_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var180_filter.Current));
+					current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1698_seq_(closure.var181_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var180_filter.Current));
 					pos = pos + 1;
 					return true;
 				case 444: state = 446;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var180_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var180_filter);
 					var180_filter = null;
 					break;
 				case 446: state = 448;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 						state = 451;
 						break; }
 					var182_filter = new seq1699_filter(closure.var1_filter_elements_qname).GetEnumerator();
@@ -1589,15 +1589,15 @@ namespace XmlToDataSet
 					if(!var182_filter.MoveNext()) {
 						state = 449;
 						break; }
-					current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1702_seq_(closure.var183_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var182_filter.Current));
+					current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1702_seq_(closure.var183_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var182_filter.Current));
 					pos = pos + 1;
 					return true;
 				case 449: state = 451;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var182_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var182_filter);
 					var182_filter = null;
 					break;
 				case 451: state = 453;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 						state = 456;
 						break; }
 					var184_filter = new seq1703_filter(closure.var1_filter_elements_qname).GetEnumerator();
@@ -1606,15 +1606,15 @@ namespace XmlToDataSet
 					if(!var184_filter.MoveNext()) {
 						state = 454;
 						break; }
-					current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1706_seq_(closure.var185_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var184_filter.Current));
+					current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1706_seq_(closure.var185_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var184_filter.Current));
 					pos = pos + 1;
 					return true;
 				case 454: state = 456;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var184_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var184_filter);
 					var184_filter = null;
 					break;
 				case 456: state = 458;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 						state = 0;
 						return false; }
 					var186_filter = new seq1707_filter(closure.var1_filter_elements_qname).GetEnumerator();
@@ -1623,11 +1623,11 @@ namespace XmlToDataSet
 					if(!var186_filter.MoveNext()) {
 						state = 459;
 						break; }
-					current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1709_seq_(closure.var187_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var186_filter.Current));
+					current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1709_seq_(closure.var187_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var186_filter.Current));
 					pos = pos + 1;
 					return true;
 				case 459: state = 0;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var186_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var186_filter);
 					var186_filter = null;
 					return false;
 				}

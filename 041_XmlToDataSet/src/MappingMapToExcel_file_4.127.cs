@@ -2,13 +2,13 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Xml;
 
-using Dalnezo;
-using Dalnezo.Mapforce;
-using static Dalnezo.Functions.Core;
+using Altova;
+using Altova.Mapforce;
+using static Altova.Functions.Core;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_4 : Altova.TraceProvider
 	{
 		private partial class seq1356_join : System.Collections.IEnumerable
 		{
@@ -520,7 +520,7 @@ namespace XmlToDataSet
 								// written as text. Any further DateOfFiling elements are ignored.
 								// An unparseable date is not handled here, so ParseDate's
 								// behaviour decides the outcome.
-								current = CoreTypes.DoubleToString(Dalnezo.Functions.Xlsx.DateToXLSX(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)First(FilterElements(CreateQName("DateOfFiling", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)First(FilterElements(CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)First(FilterElements(CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)First(FilterElements(CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))));
+								current = CoreTypes.DoubleToString(Altova.Functions.Xlsx.DateToXLSX(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)First(FilterElements(CreateQName("DateOfFiling", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)First(FilterElements(CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)First(FilterElements(CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)First(FilterElements(CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))));
 								pos++;
 								return true;
 						}

@@ -2,13 +2,13 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Xml.XPath;
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 
 
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_4 : Altova.TraceProvider
 	{
 		// seq1386_filter: filter(var1_filter_elements_qname: Sequence of *[any]): Returns those items from $var1_filter_elements_qname where 
 		// the expression { (some $child in Q{http://incometaxindiaefiling.gov.in/ITR4}ITR4 satisfies exists($child/Q{http://incometaxindiaefiling.gov.in/master}ScheduleCFL)) } is true. 
@@ -34,8 +34,8 @@ namespace XmlToDataSet
 									// Only the first item of the input is read, so any later input
 									// items are never examined. The ITR4 children of that one node
 									// are the candidates.
-									var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"),
-										(IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname))
+									var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"),
+										(IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname))
 										.GetEnumerator();
 									// Falls straight into the scan so the first call already
 									// returns a match, not an empty step.
@@ -54,7 +54,7 @@ namespace XmlToDataSet
 										// A candidate is kept only if it has at least one
 										// master:ScheduleCFL child. A candidate without one is
 										// skipped and the scan goes on.
-										if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"),
+										if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"),
 											(IMFNode) var2_filter_elements_qname.Current))) break;
 										state = 2;
 									}
@@ -67,7 +67,7 @@ namespace XmlToDataSet
 									state = 0;
 									// The source is released as soon as it runs out, and the field
 									// is cleared so Dispose does not release it a second time.
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+									Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 									var2_filter_elements_qname = null;
 									return false;
 						}
@@ -80,7 +80,7 @@ namespace XmlToDataSet
 				/// </summary>
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -169,10 +169,10 @@ namespace XmlToDataSet
 								// OthSrcLossRaceHorseCF. The text is parsed as a decimal and cut
 								// to a whole number before it becomes a string. For example,
 								// "1500.75" becomes 1500, written as "1500".
-								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("OthSrcLossRaceHorseCF", "http://incometaxindiaefiling.gov.in/master"),
-									(IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"),
-									(IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/master"),
-									(IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"),
+								current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("OthSrcLossRaceHorseCF", "http://incometaxindiaefiling.gov.in/master"),
+									(IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"),
+									(IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/master"),
+									(IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"),
 									closure.var3_current)))))))))))))));
 								pos++;
 								return true;
@@ -262,8 +262,8 @@ namespace XmlToDataSet
 										}
 										// Only the first ScheduleCFL is checked. A later
 										// ScheduleCFL holding the entry does not qualify the node.
-										if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev7thYearFromAY", "http://incometaxindiaefiling.gov.in/master"),
-											(IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"),
+										if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev7thYearFromAY", "http://incometaxindiaefiling.gov.in/master"),
+											(IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"),
 											(IMFNode) var2_filter.Current))))) break;
 										state = 2;
 									}
@@ -273,7 +273,7 @@ namespace XmlToDataSet
 							case 3: // EOF
 									state = 0;
 									// Releases the inner filter chain once it is used up.
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+									Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 									var2_filter = null;
 									return false;
 						}
@@ -283,7 +283,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -345,8 +345,8 @@ namespace XmlToDataSet
 									state = 2;
 									// Same rule as seq1386_filter: only the first input item is
 									// read, and only ITR4 children with a ScheduleCFL pass.
-									var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"),
-										(IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname))
+									var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"),
+										(IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname))
 										.GetEnumerator();
 									goto case 2; 
 							case 2:
@@ -358,7 +358,7 @@ namespace XmlToDataSet
 											state = 3;
 											goto case 3; // EOF
 										}
-										if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"),
+										if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"),
 											(IMFNode) var2_filter_elements_qname.Current))) break;
 										state = 2;
 									}
@@ -367,7 +367,7 @@ namespace XmlToDataSet
 									return true;
 							case 3: // EOF
 									state = 0;
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+									Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 									var2_filter_elements_qname = null;
 									return false;
 						}
@@ -377,7 +377,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -451,7 +451,7 @@ namespace XmlToDataSet
 								state = 4;
 								// The f attribute is made fresh on each walk and is placed after
 								// the two given attributes, before the value.
-								current = Dalnezo.Functions.Core.CreateAttribute(Dalnezo.Functions.Core.CreateQName("f", ""), Dalnezo.Functions.Core.Box("d"));
+								current = Altova.Functions.Core.CreateAttribute(Altova.Functions.Core.CreateQName("f", ""), Altova.Functions.Core.Box("d"));
 								pos++;
 								return true;
 							case 4:
@@ -459,10 +459,10 @@ namespace XmlToDataSet
 								// DateOfFiling is parsed as a date and turned into a spreadsheet
 								// serial day number, then written as text. Only the first match is
 								// used at each level, under LossCFFromPrev7thYearFromAY.
-								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.Functions.Xlsx.DateToXLSX(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DateOfFiling", "http://incometaxindiaefiling.gov.in/master"),
-									(IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"),
-									(IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev7thYearFromAY", "http://incometaxindiaefiling.gov.in/master"),
-									(IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"),
+								current = Altova.CoreTypes.DoubleToString(Altova.Functions.Xlsx.DateToXLSX(Altova.CoreTypes.ParseDate(Altova.CoreTypes.NodeToString((IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DateOfFiling", "http://incometaxindiaefiling.gov.in/master"),
+									(IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"),
+									(IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev7thYearFromAY", "http://incometaxindiaefiling.gov.in/master"),
+									(IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"),
 									closure.var3_current))))))))))));
 								pos++;
 								return true;
@@ -546,10 +546,10 @@ namespace XmlToDataSet
 										// Each step takes only the first match. A missing level
 										// empties the path and drops the node, so HPLossCF under a
 										// second CarryFwdLossDetail is not seen.
-										if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("HPLossCF", "http://incometaxindiaefiling.gov.in/master"),
-											(IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"),
-											(IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev7thYearFromAY", "http://incometaxindiaefiling.gov.in/master"),
-											(IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"),
+										if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("HPLossCF", "http://incometaxindiaefiling.gov.in/master"),
+											(IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"),
+											(IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev7thYearFromAY", "http://incometaxindiaefiling.gov.in/master"),
+											(IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"),
 											(IMFNode) var2_filter.Current))))))))) break;
 										state = 2;
 									}
@@ -558,7 +558,7 @@ namespace XmlToDataSet
 									return true;
 							case 3: // EOF
 									state = 0;
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+									Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 									var2_filter = null;
 									return false;
 						}
@@ -568,7 +568,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -641,8 +641,8 @@ namespace XmlToDataSet
 											state = 3;
 											goto case 3; // EOF
 										}
-										if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev7thYearFromAY", "http://incometaxindiaefiling.gov.in/master"),
-											(IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"),
+										if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev7thYearFromAY", "http://incometaxindiaefiling.gov.in/master"),
+											(IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"),
 											(IMFNode) var2_filter.Current))))) break;
 										state = 2;
 									}
@@ -651,7 +651,7 @@ namespace XmlToDataSet
 									return true;
 							case 3: // EOF
 									state = 0;
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+									Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 									var2_filter = null;
 									return false;
 						}
@@ -661,7 +661,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -721,8 +721,8 @@ namespace XmlToDataSet
 						{
 							case 1: 
 									state = 2;
-									var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"),
-										(IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname))
+									var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"),
+										(IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname))
 										.GetEnumerator();
 									goto case 2; 
 							case 2:
@@ -734,7 +734,7 @@ namespace XmlToDataSet
 											state = 3;
 											goto case 3; // EOF
 										}
-										if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"),
+										if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"),
 											(IMFNode) var2_filter_elements_qname.Current))) break;
 										state = 2;
 									}
@@ -743,7 +743,7 @@ namespace XmlToDataSet
 									return true;
 							case 3: // EOF
 									state = 0;
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+									Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 									var2_filter_elements_qname = null;
 									return false;
 						}
@@ -753,7 +753,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -827,10 +827,10 @@ namespace XmlToDataSet
 								state = 0;
 								// The decimal is cut to a whole number, moved through an unsigned
 								// long and back, and written from a double.
-								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("HPLossCF", "http://incometaxindiaefiling.gov.in/master"),
-									(IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"),
-									(IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev7thYearFromAY", "http://incometaxindiaefiling.gov.in/master"),
-									(IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"),
+								current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("HPLossCF", "http://incometaxindiaefiling.gov.in/master"),
+									(IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"),
+									(IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev7thYearFromAY", "http://incometaxindiaefiling.gov.in/master"),
+									(IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"),
 									closure.var3_current)))))))))))))));
 								pos++;
 								return true;
@@ -913,10 +913,10 @@ namespace XmlToDataSet
 										}
 										// The same first-match rule as seq1391_filter applies,
 										// with BusLossOthThanSpecLossCF as the leaf element.
-										if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BusLossOthThanSpecLossCF", "http://incometaxindiaefiling.gov.in/master"),
-											(IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"),
-											(IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev7thYearFromAY", "http://incometaxindiaefiling.gov.in/master"),
-											(IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"),
+										if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BusLossOthThanSpecLossCF", "http://incometaxindiaefiling.gov.in/master"),
+											(IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"),
+											(IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev7thYearFromAY", "http://incometaxindiaefiling.gov.in/master"),
+											(IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"),
 											(IMFNode) var2_filter.Current))))))))) break;
 										state = 2;
 									}
@@ -925,7 +925,7 @@ namespace XmlToDataSet
 									return true;
 							case 3: // EOF
 									state = 0;
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+									Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 									var2_filter = null;
 									return false;
 						}
@@ -935,7 +935,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -1009,8 +1009,8 @@ namespace XmlToDataSet
 											state = 3;
 											goto case 3; // EOF
 										}
-										if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev7thYearFromAY", "http://incometaxindiaefiling.gov.in/master"),
-											(IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"),
+										if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev7thYearFromAY", "http://incometaxindiaefiling.gov.in/master"),
+											(IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"),
 											(IMFNode) var2_filter.Current))))) break;
 										state = 2;
 									}
@@ -1019,7 +1019,7 @@ namespace XmlToDataSet
 									return true;
 							case 3: // EOF
 									state = 0;
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+									Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 									var2_filter = null;
 									return false;
 						}
@@ -1029,7 +1029,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			}

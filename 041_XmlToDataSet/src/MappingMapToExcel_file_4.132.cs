@@ -1,13 +1,13 @@
 namespace XmlToDataSet{
 	using System.Collections;
-	using Dalnezo;
+	using Altova;
 	
 public partial class MappingMapToExcel_file_4: TraceProvider
 {
 
 	partial class seq1408_filter: System.Collections.IEnumerable
 	{
-		partial class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+		partial class Enumerator: Altova.Mapforce.IMFEnumerator
 		{
 			/// <summary>
 			/// Walks the ITR4 elements passed on by seq1409_filter and keeps those whose first
@@ -38,7 +38,7 @@ public partial class MappingMapToExcel_file_4: TraceProvider
 							// Checks only that the first ScheduleCFL has a
 							// LossCFFromPrev7thYearFromAY child. The elements nested below that
 							// entry are not tested here.
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev7thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) var2_filter.Current)))))
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev7thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) var2_filter.Current)))))
 								break;
 							state = 2;
 						}
@@ -50,7 +50,7 @@ public partial class MappingMapToExcel_file_4: TraceProvider
 					case 3:
 					{
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 						return false;
 					}
@@ -60,7 +60,7 @@ public partial class MappingMapToExcel_file_4: TraceProvider
 
 			public void Dispose()
 			{
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 				var2_filter = null;
 			}
 		}
@@ -84,7 +84,7 @@ public partial class MappingMapToExcel_file_4: TraceProvider
 
 		System.Collections.IEnumerable var1_filter_elements_qname;
 
-		class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+		class Enumerator: Altova.Mapforce.IMFEnumerator
 		{
 			object current;
 			int pos;
@@ -134,7 +134,7 @@ public partial class MappingMapToExcel_file_4: TraceProvider
 						// Only the first node of the input is searched, and nodes after it are
 						// ignored. If the input is empty, First yields nothing and no ITR4 element
 						// is found.
-						var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+						var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 						goto case 2;
 					}
 					case 2:
@@ -149,7 +149,7 @@ public partial class MappingMapToExcel_file_4: TraceProvider
 								state = 3;
 								goto case 3;
 							}
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current)))
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current)))
 								break;
 							// Keeps state at 2 so the next MoveNext call continues from the
 							// element after the one just returned.
@@ -165,7 +165,7 @@ public partial class MappingMapToExcel_file_4: TraceProvider
 						// State is set to 0 before disposal, so a second call after the end does
 						// not dispose again. It falls through the while test and returns false.
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 						var2_filter_elements_qname = null;
 						return false;
 					}
@@ -179,7 +179,7 @@ public partial class MappingMapToExcel_file_4: TraceProvider
 			/// </summary>
 			public void Dispose()
 			{
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 				var2_filter_elements_qname = null;
 			}
 		}
@@ -191,7 +191,7 @@ public partial class MappingMapToExcel_file_4: TraceProvider
 	/// </summary>
 	class seq1410_seq_: System.Collections.IEnumerable
 	{
-		public seq1410_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+		public seq1410_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -203,11 +203,11 @@ public partial class MappingMapToExcel_file_4: TraceProvider
 			return new MappingMapToExcel_file_4.seq1410_seq_.Enumerator(this);
 		}
 
-		Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		Dalnezo.Mapforce.IMFNode var3_current;
+		Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		Altova.Mapforce.IMFNode var3_current;
 
-		class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+		class Enumerator: Altova.Mapforce.IMFEnumerator
 		{
 			object current;
 			int pos;
@@ -266,7 +266,7 @@ public partial class MappingMapToExcel_file_4: TraceProvider
 						// decimal, made whole, passed through ulong and double, and written out as
 						// a string. For example, "45000" comes out as the text of 45000 with no
 						// fraction. Passing through ulong means the value must be zero or more.
-						current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("STCGLossCF", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev7thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
+						current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("STCGLossCF", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev7thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
 						pos ++;
 						return true;
 					}
@@ -303,7 +303,7 @@ public partial class MappingMapToExcel_file_4: TraceProvider
 
 		System.Collections.IEnumerable var1_filter_elements_qname;
 
-		class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+		class Enumerator: Altova.Mapforce.IMFEnumerator
 		{
 			object current;
 			int pos;
@@ -358,7 +358,7 @@ public partial class MappingMapToExcel_file_4: TraceProvider
 							// Each step takes only the first matching child. A second ScheduleCFL
 							// or CarryFwdLossDetail is never looked at, even if it holds
 							// LTCGLossCF.
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LTCGLossCF", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev7thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) var2_filter.Current)))))))))
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LTCGLossCF", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev7thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) var2_filter.Current)))))))))
 								break;
 							state = 2;
 						}
@@ -370,7 +370,7 @@ public partial class MappingMapToExcel_file_4: TraceProvider
 					case 3:
 					{
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 						return false;
 					}
@@ -380,7 +380,7 @@ public partial class MappingMapToExcel_file_4: TraceProvider
 
 			public void Dispose()
 			{
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 				var2_filter = null;
 			}
 		}
@@ -403,7 +403,7 @@ public partial class MappingMapToExcel_file_4: TraceProvider
 
 		System.Collections.IEnumerable var1_filter_elements_qname;
 
-		class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+		class Enumerator: Altova.Mapforce.IMFEnumerator
 		{
 			object current;
 			int pos;
@@ -455,7 +455,7 @@ public partial class MappingMapToExcel_file_4: TraceProvider
 								state = 3;
 								goto case 3;
 							}
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev7thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) var2_filter.Current)))))
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev7thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) var2_filter.Current)))))
 								break;
 							state = 2;
 						}
@@ -467,7 +467,7 @@ public partial class MappingMapToExcel_file_4: TraceProvider
 					case 3:
 					{
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 						return false;
 					}
@@ -477,7 +477,7 @@ public partial class MappingMapToExcel_file_4: TraceProvider
 
 			public void Dispose()
 			{
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 				var2_filter = null;
 			}
 		}
@@ -500,7 +500,7 @@ public partial class MappingMapToExcel_file_4: TraceProvider
 
 		System.Collections.IEnumerable var1_filter_elements_qname;
 
-		class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+		class Enumerator: Altova.Mapforce.IMFEnumerator
 		{
 			object current;
 			int pos;
@@ -539,7 +539,7 @@ public partial class MappingMapToExcel_file_4: TraceProvider
 					case 1:
 					{
 						state = 2;
-						var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+						var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 						goto case 2;
 					}
 					case 2:
@@ -552,7 +552,7 @@ public partial class MappingMapToExcel_file_4: TraceProvider
 								state = 3;
 								goto case 3;
 							}
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current)))
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current)))
 								break;
 							state = 2;
 						}
@@ -564,7 +564,7 @@ public partial class MappingMapToExcel_file_4: TraceProvider
 					case 3:
 					{
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 						var2_filter_elements_qname = null;
 						return false;
 					}
@@ -574,7 +574,7 @@ public partial class MappingMapToExcel_file_4: TraceProvider
 
 			public void Dispose()
 			{
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 				var2_filter_elements_qname = null;
 			}
 		}
@@ -585,7 +585,7 @@ public partial class MappingMapToExcel_file_4: TraceProvider
 	/// </summary>
 	class seq1414_seq_: System.Collections.IEnumerable
 	{
-		public seq1414_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+		public seq1414_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -597,11 +597,11 @@ public partial class MappingMapToExcel_file_4: TraceProvider
 			return new MappingMapToExcel_file_4.seq1414_seq_.Enumerator(this);
 		}
 
-		Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		Dalnezo.Mapforce.IMFNode var3_current;
+		Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		Altova.Mapforce.IMFNode var3_current;
 
-		class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+		class Enumerator: Altova.Mapforce.IMFEnumerator
 		{
 			object current;
 			int pos;
@@ -656,7 +656,7 @@ public partial class MappingMapToExcel_file_4: TraceProvider
 						// Same path and conversions as the STCG value, ending at LTCGLossCF. For
 						// example, a node text of "120000.00" gives the whole value 120000 as
 						// text.
-						current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LTCGLossCF", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev7thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
+						current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LTCGLossCF", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev7thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
 						pos ++;
 						return true;
 					}
@@ -688,7 +688,7 @@ public partial class MappingMapToExcel_file_4: TraceProvider
 
 		System.Collections.IEnumerable var1_filter_elements_qname;
 
-		class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+		class Enumerator: Altova.Mapforce.IMFEnumerator
 		{
 			object current;
 			int pos;
@@ -742,7 +742,7 @@ public partial class MappingMapToExcel_file_4: TraceProvider
 							}
 							// The same first-child path as the LTCG check, so the value read by
 							// seq1418_seq_ exists for every element passed on.
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("OthSrcLossRaceHorseCF", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev7thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) var2_filter.Current)))))))))
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("OthSrcLossRaceHorseCF", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev7thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) var2_filter.Current)))))))))
 								break;
 							state = 2;
 						}
@@ -754,7 +754,7 @@ public partial class MappingMapToExcel_file_4: TraceProvider
 					case 3:
 					{
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 						return false;
 					}
@@ -764,7 +764,7 @@ public partial class MappingMapToExcel_file_4: TraceProvider
 
 			public void Dispose()
 			{
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 				var2_filter = null;
 			}
 		}
@@ -787,7 +787,7 @@ public partial class MappingMapToExcel_file_4: TraceProvider
 
 		System.Collections.IEnumerable var1_filter_elements_qname;
 
-		class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+		class Enumerator: Altova.Mapforce.IMFEnumerator
 		{
 			object current;
 			int pos;
@@ -839,7 +839,7 @@ public partial class MappingMapToExcel_file_4: TraceProvider
 								state = 3;
 								goto case 3;
 							}
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev7thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) var2_filter.Current)))))
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev7thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) var2_filter.Current)))))
 								break;
 							state = 2;
 						}
@@ -851,7 +851,7 @@ public partial class MappingMapToExcel_file_4: TraceProvider
 					case 3:
 					{
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 						return false;
 					}
@@ -861,7 +861,7 @@ public partial class MappingMapToExcel_file_4: TraceProvider
 
 			public void Dispose()
 			{
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 				var2_filter = null;
 			}
 		}
@@ -884,7 +884,7 @@ public partial class MappingMapToExcel_file_4: TraceProvider
 
 		System.Collections.IEnumerable var1_filter_elements_qname;
 
-		class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+		class Enumerator: Altova.Mapforce.IMFEnumerator
 		{
 			object current;
 			int pos;
@@ -923,7 +923,7 @@ public partial class MappingMapToExcel_file_4: TraceProvider
 					case 1:
 					{
 						state = 2;
-						var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+						var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 						goto case 2;
 					}
 					case 2:
@@ -936,7 +936,7 @@ public partial class MappingMapToExcel_file_4: TraceProvider
 								state = 3;
 								goto case 3;
 							}
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current)))
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current)))
 								break;
 							state = 2;
 						}
@@ -948,7 +948,7 @@ public partial class MappingMapToExcel_file_4: TraceProvider
 					case 3:
 					{
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 						var2_filter_elements_qname = null;
 						return false;
 					}
@@ -958,7 +958,7 @@ public partial class MappingMapToExcel_file_4: TraceProvider
 
 			public void Dispose()
 			{
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 				var2_filter_elements_qname = null;
 			}
 		}
@@ -969,7 +969,7 @@ public partial class MappingMapToExcel_file_4: TraceProvider
 	/// </summary>
 	class seq1418_seq_: System.Collections.IEnumerable
 	{
-		public seq1418_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+		public seq1418_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -981,11 +981,11 @@ public partial class MappingMapToExcel_file_4: TraceProvider
 			return new MappingMapToExcel_file_4.seq1418_seq_.Enumerator(this);
 		}
 
-		Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		Dalnezo.Mapforce.IMFNode var3_current;
+		Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		Altova.Mapforce.IMFNode var3_current;
 
-		class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+		class Enumerator: Altova.Mapforce.IMFEnumerator
 		{
 			object current;
 			int pos;
@@ -1040,7 +1040,7 @@ public partial class MappingMapToExcel_file_4: TraceProvider
 						// Reads the first OthSrcLossRaceHorseCF under the same seventh-year path.
 						// The value goes through decimal, a whole number, ulong and double before
 						// it becomes text.
-						current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("OthSrcLossRaceHorseCF", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev7thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
+						current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("OthSrcLossRaceHorseCF", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev7thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
 						pos ++;
 						return true;
 					}
@@ -1068,7 +1068,7 @@ public partial class MappingMapToExcel_file_4: TraceProvider
 
 		System.Collections.IEnumerable var1_filter_elements_qname;
 
-		partial class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+		partial class Enumerator: Altova.Mapforce.IMFEnumerator
 		{
 			object current;
 			int pos;

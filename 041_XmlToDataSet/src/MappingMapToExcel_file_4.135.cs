@@ -1,15 +1,15 @@
 using System.Xml.Xsl;
 using System.Xml.Schema;
 using System.Collections;
-using Dalnezo;
-using Dalnezo.Mapforce;
-using Dalnezo.Functions;
+using Altova;
+using Altova.Mapforce;
+using Altova.Functions;
 
 
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_4 : Altova.TraceProvider
 	{
 		private partial class seq1452_seq_ : System.Collections.IEnumerable
 		{

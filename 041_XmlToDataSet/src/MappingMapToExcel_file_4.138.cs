@@ -1,10 +1,10 @@
 using System.Collections;
 using System.Collections.Generic;
-using Dalnezo.Mapforce;
-using A = Dalnezo;
+using Altova.Mapforce;
+using A = Altova;
 namespace XmlToDataSet
 {
-public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
+public partial class MappingMapToExcel_file_4 : Altova.TraceProvider
 {
 	private partial class seq1496_filter : System.Collections.IEnumerable
 	{
@@ -50,7 +50,7 @@ L0:
 						// ScheduleCFL/LossCFFromPrev4thYearFromAY/CarryFwdLossDetail/LossFrmSpecifiedBusCF
 						// exists. Each step takes the First match only, so a repeated element
 						// beyond the first is ignored at every level.
-						if ( Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossFrmSpecifiedBusCF", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev4thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter.Current)))))))) )
+						if ( Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossFrmSpecifiedBusCF", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev4thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter.Current)))))))) )
 							break;
 						state = 2;
 					}
@@ -63,7 +63,7 @@ L0:
 // and nulling it makes a later Dispose call harmless.
 L1:
 					state = 0;
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter );
+					Altova.Mapforce.MFEnumerator.Dispose( var2_filter );
 					var2_filter = null;
 					return false;
 				}
@@ -75,7 +75,7 @@ L1:
 			/// </summary>
 			public void Dispose()
 			{
-				Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter );
+				Altova.Mapforce.MFEnumerator.Dispose( var2_filter );
 				var2_filter = null;
 			}
 		}
@@ -153,7 +153,7 @@ L0:
 						}
 						// Second filter level: keeps ITR4 roots whose first ScheduleCFL has a
 						// LossCFFromPrev4thYearFromAY child.
-						if ( Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev4thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter.Current)))) )
+						if ( Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev4thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter.Current)))) )
 							break;
 						state = 2;
 					}
@@ -162,7 +162,7 @@ L0:
 					return true;
 L1:
 					state = 0;
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter );
+					Altova.Mapforce.MFEnumerator.Dispose( var2_filter );
 					var2_filter = null;
 					return false;
 				}
@@ -170,7 +170,7 @@ L1:
 			}
 			public void Dispose()
 			{
-				Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter );
+				Altova.Mapforce.MFEnumerator.Dispose( var2_filter );
 				var2_filter = null;
 			}
 			private object current;
@@ -239,7 +239,7 @@ L1:
 					// elements. Any further documents in the input are never visited. The ITR4
 					// root uses its own namespace, while every schedule element below it uses the
 					// master namespace.
-					var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+					var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 L0:
 					while ( true )
 					{
@@ -251,7 +251,7 @@ L0:
 						}
 						// Skips returns with no ScheduleCFL, so an outer filter that calls First
 						// on that element never receives an empty sequence here.
-						if ( Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter_elements_qname.Current)) )
+						if ( Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter_elements_qname.Current)) )
 							break;
 						state = 2;
 					}
@@ -260,7 +260,7 @@ L0:
 					return true;
 L1:
 					state = 0;
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
 					var2_filter_elements_qname = null;
 					return false;
 				}
@@ -268,7 +268,7 @@ L1:
 			}
 			public void Dispose()
 			{
-				Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
+				Altova.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
 				var2_filter_elements_qname = null;
 			}
 			private object current;
@@ -354,7 +354,7 @@ L1:
 						// format as a string. For example, "12345.67" becomes 12345 and is emitted
 						// as "12345". The ulong step admits only non-negative whole values, so a
 						// negative amount does not pass through as a signed number.
-						current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossFrmSpecifiedBusCF", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev4thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
+						current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossFrmSpecifiedBusCF", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev4thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
 						pos++;
 						return true;
 					}
@@ -438,7 +438,7 @@ L0:
 						// The STCGLossCF counterpart of the business-loss filter. The path and the
 						// first-match-per-level rule are the same, and only the leaf element
 						// differs.
-						if ( Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("STCGLossCF", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev4thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter.Current)))))))) )
+						if ( Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("STCGLossCF", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev4thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter.Current)))))))) )
 							break;
 						state = 2;
 					}
@@ -447,7 +447,7 @@ L0:
 					return true;
 L1:
 					state = 0;
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter );
+					Altova.Mapforce.MFEnumerator.Dispose( var2_filter );
 					var2_filter = null;
 					return false;
 				}
@@ -455,7 +455,7 @@ L1:
 			}
 			public void Dispose()
 			{
-				Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter );
+				Altova.Mapforce.MFEnumerator.Dispose( var2_filter );
 				var2_filter = null;
 			}
 			private object current;
@@ -527,7 +527,7 @@ L0:
 							state = 3;
 							goto L1;
 						}
-						if ( Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev4thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter.Current)))) )
+						if ( Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev4thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter.Current)))) )
 							break;
 						state = 2;
 					}
@@ -536,7 +536,7 @@ L0:
 					return true;
 L1:
 					state = 0;
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter );
+					Altova.Mapforce.MFEnumerator.Dispose( var2_filter );
 					var2_filter = null;
 					return false;
 				}
@@ -544,7 +544,7 @@ L1:
 			}
 			public void Dispose()
 			{
-				Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter );
+				Altova.Mapforce.MFEnumerator.Dispose( var2_filter );
 				var2_filter = null;
 			}
 			private object current;
@@ -606,7 +606,7 @@ L1:
 						continue;
 					}
 					state = 2;
-					var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+					var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 L0:
 					while ( true )
 					{
@@ -616,7 +616,7 @@ L0:
 							state = 3;
 							goto L1;
 						}
-						if ( Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter_elements_qname.Current)) )
+						if ( Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter_elements_qname.Current)) )
 							break;
 						state = 2;
 					}
@@ -625,7 +625,7 @@ L0:
 					return true;
 L1:
 					state = 0;
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
 					var2_filter_elements_qname = null;
 					return false;
 				}
@@ -633,7 +633,7 @@ L1:
 			}
 			public void Dispose()
 			{
-				Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
+				Altova.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
 				var2_filter_elements_qname = null;
 			}
 			private object current;
@@ -708,7 +708,7 @@ L1:
 						// Same conversion chain as the business-loss value, applied here to the
 						// short-term capital loss. For example, "500.9" truncates to 500 and is
 						// emitted as "500".
-						current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("STCGLossCF", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev4thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
+						current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("STCGLossCF", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev4thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
 						pos++;
 						return true;
 					}
@@ -789,7 +789,7 @@ L0:
 						// The LTCGLossCF counterpart. Returns that lack the long-term capital loss
 						// element produce no row, even when the other two loss elements are
 						// present.
-						if ( Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LTCGLossCF", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev4thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter.Current)))))))) )
+						if ( Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LTCGLossCF", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev4thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter.Current)))))))) )
 							break;
 						state = 2;
 					}
@@ -798,7 +798,7 @@ L0:
 					return true;
 L1:
 					state = 0;
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter );
+					Altova.Mapforce.MFEnumerator.Dispose( var2_filter );
 					var2_filter = null;
 					return false;
 				}
@@ -806,7 +806,7 @@ L1:
 			}
 			public void Dispose()
 			{
-				Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter );
+				Altova.Mapforce.MFEnumerator.Dispose( var2_filter );
 				var2_filter = null;
 			}
 			private object current;
@@ -878,7 +878,7 @@ L0:
 							state = 3;
 							goto L1;
 						}
-						if ( Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev4thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter.Current)))) )
+						if ( Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev4thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter.Current)))) )
 							break;
 						state = 2;
 					}
@@ -887,7 +887,7 @@ L0:
 					return true;
 L1:
 					state = 0;
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter );
+					Altova.Mapforce.MFEnumerator.Dispose( var2_filter );
 					var2_filter = null;
 					return false;
 				}
@@ -895,7 +895,7 @@ L1:
 			}
 			public void Dispose()
 			{
-				Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter );
+				Altova.Mapforce.MFEnumerator.Dispose( var2_filter );
 				var2_filter = null;
 			}
 			private object current;
@@ -957,7 +957,7 @@ L1:
 						continue;
 					}
 					state = 2;
-					var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+					var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 L0:
 					while ( true )
 					{
@@ -967,7 +967,7 @@ L0:
 							state = 3;
 							goto L1;
 						}
-						if ( Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter_elements_qname.Current)) )
+						if ( Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter_elements_qname.Current)) )
 							break;
 						state = 2;
 					}
@@ -976,7 +976,7 @@ L0:
 					return true;
 L1:
 					state = 0;
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
 					var2_filter_elements_qname = null;
 					return false;
 				}
@@ -984,7 +984,7 @@ L1:
 			}
 			public void Dispose()
 			{
-				Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
+				Altova.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
 				var2_filter_elements_qname = null;
 			}
 			private object current;

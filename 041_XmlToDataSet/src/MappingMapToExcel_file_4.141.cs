@@ -1,11 +1,11 @@
 namespace XmlToDataSet
 {
-  public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
+  public partial class MappingMapToExcel_file_4 : Altova.TraceProvider
   {
     private partial class seq1529_filter : System.Collections.IEnumerable
     {
       #region private class Enumerator
-      private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+      private partial class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
       {
         /// <summary>
         /// This is a resumable filter. State 1 opens the source, state 2 resumes the scan after the
@@ -31,7 +31,7 @@ namespace XmlToDataSet
             state = 2;
             // Only the ITR4 children of the first input node are scanned; any later input nodes
             // are ignored. If the input is empty, First has no node to supply.
-            var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+            var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
             label1:
             while (true)
             {
@@ -45,7 +45,7 @@ namespace XmlToDataSet
               }
               // The ITR4 element passes only when it has at least one ScheduleCFL child. Returns
               // without the carried-forward schedule yield nothing.
-              if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) break;
+              if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) break;
               state = 2;
             };
             current = var2_filter_elements_qname.Current;
@@ -56,7 +56,7 @@ namespace XmlToDataSet
             state = 0;
             // The source enumerator is released as soon as iteration ends, rather than waiting for
             // Dispose. Setting it to null makes a later Dispose call harmless.
-            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+            Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
             var2_filter_elements_qname = null;
             return false;
           }
@@ -68,7 +68,7 @@ namespace XmlToDataSet
         /// by the finishing path makes the second call a no-op.
         /// </summary>
         public void Dispose() {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
           var2_filter_elements_qname = null;
         }
       };
@@ -83,7 +83,7 @@ namespace XmlToDataSet
     private class seq1530_seq_ : System.Collections.IEnumerable
     {
       #region private class Enumerator
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+      private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
       {
         public Enumerator(seq1530_seq_ closure) { this.closure = closure; }
         /// <summary>
@@ -122,7 +122,7 @@ namespace XmlToDataSet
                 // the first match, so later repeats of any element on the path are ignored. The
                 // decimal is truncated to a whole number before output, so 1500.75 is emitted as
                 // "1500".
-                current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossFrmSpecifiedBusCF", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev3rdYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
+                current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossFrmSpecifiedBusCF", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev3rdYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
                 pos++;
                 return true;
             }
@@ -146,16 +146,16 @@ namespace XmlToDataSet
       /// The two attribute nodes come out unchanged. var3_current has to be the ITR4 element that
       /// the amount path is evaluated from.
       /// </summary>
-      public seq1530_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+      public seq1530_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
         this.var3_current = var3_current;
       }
       public System.Collections.IEnumerator GetEnumerator() { return new Enumerator(this); }
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var3_current;
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var3_current;
     };
     #endregion
     #region private class seq1531_filter
@@ -167,7 +167,7 @@ namespace XmlToDataSet
     private class seq1531_filter : System.Collections.IEnumerable
     {
       #region private class Enumerator
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+      private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
       {
         public Enumerator(seq1531_filter closure) { this.closure = closure; }
         public void Reset() { state = 0; pos = 0; }
@@ -205,7 +205,7 @@ namespace XmlToDataSet
               // A row is kept only when STCGLossCF is present under the first
               // ScheduleCFL/LossCFFromPrev3rdYearFromAY/CarryFwdLossDetail. The value builder for
               // this field reads that element, so this check runs before that read.
-              if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("STCGLossCF", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev3rdYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))))) break;
+              if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("STCGLossCF", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev3rdYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current))))))))) break;
               state = 2;
             };
             current = var2_filter.Current;
@@ -216,7 +216,7 @@ namespace XmlToDataSet
             state = 0;
             // Disposing the inner enumerator cascades down the wrapped filters, and each one
             // releases its own source.
-            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+            Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
             var2_filter = null;
             return false;
           }
@@ -224,7 +224,7 @@ namespace XmlToDataSet
         }
 
         public void Dispose() {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
           var2_filter = null;
         }
         private int pos;
@@ -251,7 +251,7 @@ namespace XmlToDataSet
     private class seq1532_filter : System.Collections.IEnumerable
     {
       #region private class Enumerator
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+      private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
       {
         public Enumerator(seq1532_filter closure) { this.closure = closure; }
         public void Reset() { state = 0; pos = 0; }
@@ -287,7 +287,7 @@ namespace XmlToDataSet
               // This stage narrows the input to returns whose first ScheduleCFL holds a
               // LossCFFromPrev3rdYearFromAY. The outer filters then test deeper elements on that
               // path.
-              if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev3rdYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))) break;
+              if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev3rdYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current))))) break;
               state = 2;
             };
             current = var2_filter.Current;
@@ -296,7 +296,7 @@ namespace XmlToDataSet
 
             label2:
             state = 0;
-            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+            Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
             var2_filter = null;
             return false;
           }
@@ -304,7 +304,7 @@ namespace XmlToDataSet
         }
 
         public void Dispose() {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
           var2_filter = null;
         }
         private int pos;
@@ -331,7 +331,7 @@ namespace XmlToDataSet
     private class seq1533_filter : System.Collections.IEnumerable
     {
       #region private class Enumerator
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+      private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
       {
         public Enumerator(seq1533_filter closure) { this.closure = closure; }
         public void Reset() { state = 0; pos = 0; }
@@ -356,7 +356,7 @@ namespace XmlToDataSet
             state = 2;
             // Uses the ITR4 children of the first input node as the root set, the same way
             // seq1529_filter and seq1537_filter do.
-            var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+            var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
             label1:
             while (true)
             {
@@ -368,7 +368,7 @@ namespace XmlToDataSet
               }
               // The ScheduleCFL presence test keeps the later First(ScheduleCFL) calls in the
               // outer stages pointed at a real element.
-              if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) break;
+              if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) break;
               state = 2;
             };
             current = var2_filter_elements_qname.Current;
@@ -377,7 +377,7 @@ namespace XmlToDataSet
 
             label2:
             state = 0;
-            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+            Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
             var2_filter_elements_qname = null;
             return false;
           }
@@ -385,7 +385,7 @@ namespace XmlToDataSet
         }
 
         public void Dispose() {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
           var2_filter_elements_qname = null;
         }
         private int pos;
@@ -412,7 +412,7 @@ namespace XmlToDataSet
     private class seq1534_seq_ : System.Collections.IEnumerable
     {
       #region private class Enumerator
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+      private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
       {
         public Enumerator(seq1534_seq_ closure) { this.closure = closure; }
         public void Reset() { state = 0; pos = 0; }
@@ -442,7 +442,7 @@ namespace XmlToDataSet
                 // value passes through an unsigned long, so it has to be zero or more and fit that
                 // range for the conversion to go through. For example, 2500.9 is truncated and
                 // comes out as "2500".
-                current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("STCGLossCF", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev3rdYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
+                current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("STCGLossCF", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev3rdYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
                 pos++;
                 return true;
             }
@@ -458,16 +458,16 @@ namespace XmlToDataSet
       };
       #endregion
 
-      public seq1534_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+      public seq1534_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
         this.var3_current = var3_current;
       }
       public System.Collections.IEnumerator GetEnumerator() { return new Enumerator(this); }
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var3_current;
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var3_current;
     };
     #endregion
     #region private class seq1535_filter
@@ -478,7 +478,7 @@ namespace XmlToDataSet
     private class seq1535_filter : System.Collections.IEnumerable
     {
       #region private class Enumerator
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+      private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
       {
         public Enumerator(seq1535_filter closure) { this.closure = closure; }
         public void Reset() { state = 0; pos = 0; }
@@ -513,7 +513,7 @@ namespace XmlToDataSet
               }
               // Keeps only the rows where LTCGLossCF exists on the same first-match path. This
               // matches the path that seq1538_seq_ reads from later.
-              if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LTCGLossCF", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev3rdYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))))) break;
+              if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LTCGLossCF", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev3rdYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current))))))))) break;
               state = 2;
             };
             current = var2_filter.Current;
@@ -522,7 +522,7 @@ namespace XmlToDataSet
 
             label2:
             state = 0;
-            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+            Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
             var2_filter = null;
             return false;
           }
@@ -530,7 +530,7 @@ namespace XmlToDataSet
         }
 
         public void Dispose() {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
           var2_filter = null;
         }
         private int pos;
@@ -557,7 +557,7 @@ namespace XmlToDataSet
     private class seq1536_filter : System.Collections.IEnumerable
     {
       #region private class Enumerator
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+      private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
       {
         public Enumerator(seq1536_filter closure) { this.closure = closure; }
         public void Reset() { state = 0; pos = 0; }
@@ -592,7 +592,7 @@ namespace XmlToDataSet
               }
               // This is the same LossCFFromPrev3rdYearFromAY test as in seq1532_filter, here
               // feeding the LTCGLossCF chain.
-              if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev3rdYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))) break;
+              if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev3rdYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current))))) break;
               state = 2;
             };
             current = var2_filter.Current;
@@ -601,7 +601,7 @@ namespace XmlToDataSet
 
             label2:
             state = 0;
-            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+            Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
             var2_filter = null;
             return false;
           }
@@ -609,7 +609,7 @@ namespace XmlToDataSet
         }
 
         public void Dispose() {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
           var2_filter = null;
         }
         private int pos;
@@ -636,7 +636,7 @@ namespace XmlToDataSet
     private class seq1537_filter : System.Collections.IEnumerable
     {
       #region private class Enumerator
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+      private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
       {
         public Enumerator(seq1537_filter closure) { this.closure = closure; }
         public void Reset() { state = 0; pos = 0; }
@@ -661,7 +661,7 @@ namespace XmlToDataSet
             state = 2;
             // Starts at the ITR4 children of the first input node. This is the innermost stage of
             // the LTCGLossCF chain.
-            var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+            var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
             label1:
             while (true)
             {
@@ -671,7 +671,7 @@ namespace XmlToDataSet
                 state = 3;
                 goto label2;
               }
-              if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) break;
+              if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) break;
               state = 2;
             };
             current = var2_filter_elements_qname.Current;
@@ -680,7 +680,7 @@ namespace XmlToDataSet
 
             label2:
             state = 0;
-            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+            Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
             var2_filter_elements_qname = null;
             return false;
           }
@@ -688,7 +688,7 @@ namespace XmlToDataSet
         }
 
         public void Dispose() {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
           var2_filter_elements_qname = null;
         }
         private int pos;
@@ -715,7 +715,7 @@ namespace XmlToDataSet
     private class seq1538_seq_ : System.Collections.IEnumerable
     {
       #region private class Enumerator
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+      private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
       {
         public Enumerator(seq1538_seq_ closure) { this.closure = closure; }
         public void Reset() { state = 0; pos = 0; }
@@ -744,7 +744,7 @@ namespace XmlToDataSet
                 // Reads the first LTCGLossCF on the same element path. Only the integral part
                 // survives, so 7200.4 becomes "7200". The trip back through decimal and double is
                 // what turns the value into the string written to the output cell.
-                current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LTCGLossCF", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev3rdYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
+                current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LTCGLossCF", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev3rdYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
                 pos++;
                 return true;
             }
@@ -760,16 +760,16 @@ namespace XmlToDataSet
       };
       #endregion
 
-      public seq1538_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+      public seq1538_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
         this.var3_current = var3_current;
       }
       public System.Collections.IEnumerator GetEnumerator() { return new Enumerator(this); }
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var3_current;
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var3_current;
     };
     #endregion
     #region private class seq1539_filter
@@ -779,7 +779,7 @@ namespace XmlToDataSet
     private class seq1539_filter : System.Collections.IEnumerable
     {
       #region private class Enumerator
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+      private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
       {
         public Enumerator(seq1539_filter closure) { this.closure = closure; }
         public void Reset() { state = 0; pos = 0; }
@@ -816,7 +816,7 @@ namespace XmlToDataSet
               }
               // Keeps only the rows where OthSrcLossRaceHorseCF exists under the first
               // CarryFwdLossDetail of the first LossCFFromPrev3rdYearFromAY.
-              if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("OthSrcLossRaceHorseCF", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev3rdYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))))) break;
+              if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("OthSrcLossRaceHorseCF", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev3rdYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current))))))))) break;
               state = 2;
             };
             current = var2_filter.Current;
@@ -825,7 +825,7 @@ namespace XmlToDataSet
 
             label2:
             state = 0;
-            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+            Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
             var2_filter = null;
             return false;
           }
@@ -833,7 +833,7 @@ namespace XmlToDataSet
         }
 
         public void Dispose() {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
           var2_filter = null;
         }
         private int pos;
@@ -856,7 +856,7 @@ namespace XmlToDataSet
     private partial class seq1540_filter : System.Collections.IEnumerable
     {
       #region private class Enumerator
-      private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+      private partial class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
       {
         /// <summary>
         /// The enumerator keeps its own position and state, so several enumerations of one

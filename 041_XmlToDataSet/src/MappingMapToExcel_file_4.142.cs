@@ -1,18 +1,18 @@
-using Dalnezo;
-using Dalnezo.Mapforce;
-using Dalnezo.Functions;
+using Altova;
+using Altova.Mapforce;
+using Altova.Functions;
 using System;
 using System.Xml.Schema;
 using System.Collections;
 using System.Collections.Generic;
 using System.Xml.XPath;
-using Aux=Dalnezo.CoreTypes;
-using Mff=Dalnezo.Functions.Core;
-using _xlf=Dalnezo.Functions.Xlsx;
+using Aux=Altova.CoreTypes;
+using Mff=Altova.Functions.Core;
+using _xlf=Altova.Functions.Xlsx;
 
 namespace XmlToDataSet
 {
-		public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
+		public partial class MappingMapToExcel_file_4 : Altova.TraceProvider
 	{
 		// ---------------
 		// helper classes
@@ -21,7 +21,7 @@ namespace XmlToDataSet
 		private partial class seq1540_filter :
 			System.Collections.IEnumerable
 		{
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
 			{
 				public bool MoveNext() {
 					// State machine: 1 builds the inner enumerator, 2 pulls and tests items until
@@ -42,7 +42,7 @@ namespace XmlToDataSet
 							// one LossCFFromPrev3rdYearFromAY element; if ScheduleCFL is absent,
 							// First yields nothing and Exists is false, so the return is skipped
 							// rather than failing.
-							if( Mff.Exists( Mff.FilterElements( Mff.CreateQName( "LossCFFromPrev3rdYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Mff.First( Mff.FilterElements( Mff.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))) )
+							if( Mff.Exists( Mff.FilterElements( Mff.CreateQName( "LossCFFromPrev3rdYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Mff.First( Mff.FilterElements( Mff.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current)))) )
 							{
 								current = var2_filter.Current;
 								pos++;
@@ -54,7 +54,7 @@ namespace XmlToDataSet
 							// Disposing here as well as in Dispose keeps the inner enumerator from
 							// being held once iteration ends; Dispose must tolerate a null field
 							// after this.
-							Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter);
+							Altova.Mapforce.MFEnumerator.Dispose( var2_filter);
 							var2_filter = null;
 							return false;
 						}
@@ -63,7 +63,7 @@ namespace XmlToDataSet
 				}
 
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose( var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -80,7 +80,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_4.seq1541_filter.Enumerator( this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
 			{
 				public Enumerator( MappingMapToExcel_file_4.seq1541_filter closure1) {
 					closure_ = closure1;
@@ -118,7 +118,7 @@ namespace XmlToDataSet
 							// Only the first item of the input sequence is used as the document
 							// root; any further input nodes are ignored. Each ITR4 child in the
 							// ITR4 namespace is then tested in turn.
-							var2_filter_elements_qname_ = Mff.FilterElements( Mff.CreateQName( "ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode)Mff.First( closure_.var1_filter_elements_qname)).GetEnumerator();
+							var2_filter_elements_qname_ = Mff.FilterElements( Mff.CreateQName( "ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode)Mff.First( closure_.var1_filter_elements_qname)).GetEnumerator();
 							break;
 						case 2:
 							if ( !var2_filter_elements_qname_.MoveNext() ) {
@@ -128,7 +128,7 @@ namespace XmlToDataSet
 							// Yields an ITR4 element only when it has a ScheduleCFL child; the
 							// outer filters assume this and index into ScheduleCFL without
 							// checking again.
-							if( Mff.Exists( Mff.FilterElements( Mff.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname_.Current)) )
+							if( Mff.Exists( Mff.FilterElements( Mff.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname_.Current)) )
 							{
 								current_ = var2_filter_elements_qname_.Current;
 								pos_++;
@@ -137,7 +137,7 @@ namespace XmlToDataSet
 							break;
 						case 3:
 							state_ = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname_);
+							Altova.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname_);
 							var2_filter_elements_qname_ = null;
 							return false;
 						}
@@ -154,7 +154,7 @@ namespace XmlToDataSet
 				private System.Collections.IEnumerator var2_filter_elements_qname_;
 
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname_);
+					Altova.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname_);
 					var2_filter_elements_qname_ = null;
 				}
 			}
@@ -169,7 +169,7 @@ namespace XmlToDataSet
 		private class seq1542_seq_ :
 			System.Collections.IEnumerable
 		{
-			public seq1542_seq_( Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+			public seq1542_seq_( Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 				this.var3_current = var3_current;
@@ -179,7 +179,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_4.seq1542_seq_.Enumerator( this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
 			{
 				public Enumerator( MappingMapToExcel_file_4.seq1542_seq_ closure1) {
 					closure_ = closure1;
@@ -228,7 +228,7 @@ namespace XmlToDataSet
 							// any fraction is dropped before the cell value is written. The
 							// unsigned step rejects or fails on a negative amount rather than
 							// passing it through; a value such as "1500.75" becomes "1500".
-							current_ = Aux.DoubleToString( Aux.DecimalToDouble( Aux.ULongToDecimal( Aux.DecimalToULong( Aux.DecimalToInteger( Aux.ParseDecimal( Aux.NodeToString( (Dalnezo.Mapforce.IMFNode)Mff.First( Mff.FilterElements( Mff.CreateQName( "OthSrcLossRaceHorseCF", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Mff.First( Mff.FilterElements( Mff.CreateQName( "CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Mff.First( Mff.FilterElements( Mff.CreateQName( "LossCFFromPrev3rdYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Mff.First( Mff.FilterElements( Mff.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure_.var3_current)))))))))))))));
+							current_ = Aux.DoubleToString( Aux.DecimalToDouble( Aux.ULongToDecimal( Aux.DecimalToULong( Aux.DecimalToInteger( Aux.ParseDecimal( Aux.NodeToString( (Altova.Mapforce.IMFNode)Mff.First( Mff.FilterElements( Mff.CreateQName( "OthSrcLossRaceHorseCF", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Mff.First( Mff.FilterElements( Mff.CreateQName( "CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Mff.First( Mff.FilterElements( Mff.CreateQName( "LossCFFromPrev3rdYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Mff.First( Mff.FilterElements( Mff.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure_.var3_current)))))))))))))));
 							pos_++;
 							return true;
 					}
@@ -247,9 +247,9 @@ namespace XmlToDataSet
 				}
 			}
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 		}
 
 		/// <summary>
@@ -267,7 +267,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_4.seq1543_filter.Enumerator( this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
 			{
 				public Enumerator( MappingMapToExcel_file_4.seq1543_filter closure1) {
 					closure_ = closure1;
@@ -305,7 +305,7 @@ namespace XmlToDataSet
 								state_ = 3;
 								break;
 							}
-							if( Mff.Exists( Mff.FilterElements( Mff.CreateQName( "LossCFFromPrev2ndYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Mff.First( Mff.FilterElements( Mff.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_.Current)))) )
+							if( Mff.Exists( Mff.FilterElements( Mff.CreateQName( "LossCFFromPrev2ndYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Mff.First( Mff.FilterElements( Mff.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_.Current)))) )
 							{
 								current_ = var2_filter_.Current;
 								pos_++;
@@ -314,7 +314,7 @@ namespace XmlToDataSet
 							break;
 						case 3:
 							state_ = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter_);
+							Altova.Mapforce.MFEnumerator.Dispose( var2_filter_);
 							var2_filter_ = null;
 							return false;
 						}
@@ -327,7 +327,7 @@ namespace XmlToDataSet
 				private System.Collections.IEnumerator var2_filter_;
 
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter_);
+					Altova.Mapforce.MFEnumerator.Dispose( var2_filter_);
 					var2_filter_ = null;
 				}
 			}
@@ -346,7 +346,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_4.seq1544_filter.Enumerator( this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
 			{
 				public Enumerator( MappingMapToExcel_file_4.seq1544_filter closure1) {
 					closure_ = closure1;
@@ -377,14 +377,14 @@ namespace XmlToDataSet
 						switch (state_) {
 						case 1:
 							state_ = 2;
-							var2_filter_elements_qname_ = Mff.FilterElements( Mff.CreateQName( "ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode)Mff.First( closure_.var1_filter_elements_qname)).GetEnumerator();
+							var2_filter_elements_qname_ = Mff.FilterElements( Mff.CreateQName( "ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode)Mff.First( closure_.var1_filter_elements_qname)).GetEnumerator();
 							break;
 						case 2:
 							if ( !var2_filter_elements_qname_.MoveNext() ) {
 								state_ = 3;
 								break;
 							}
-							if( Mff.Exists( Mff.FilterElements( Mff.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname_.Current)) )
+							if( Mff.Exists( Mff.FilterElements( Mff.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname_.Current)) )
 							{
 								current_ = var2_filter_elements_qname_.Current;
 								pos_++;
@@ -393,7 +393,7 @@ namespace XmlToDataSet
 							break;
 						case 3:
 							state_ = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname_);
+							Altova.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname_);
 							var2_filter_elements_qname_ = null;
 							return false;
 						}
@@ -406,7 +406,7 @@ namespace XmlToDataSet
 				private System.Collections.IEnumerator var2_filter_elements_qname_;
 				
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname_);
+					Altova.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname_);
 					var2_filter_elements_qname_ = null;
 				}
 			}
@@ -421,7 +421,7 @@ namespace XmlToDataSet
 		private class seq1545_seq_ :
 			System.Collections.IEnumerable
 		{
-			public seq1545_seq_( Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+			public seq1545_seq_( Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 				this.var3_current = var3_current;
@@ -431,7 +431,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_4.seq1545_seq_.Enumerator( this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
 			{
 				public Enumerator( MappingMapToExcel_file_4.seq1545_seq_ closure1) {
 					closure_ = closure1;
@@ -487,7 +487,7 @@ namespace XmlToDataSet
 							// number by DateToXLSX, then written as a number; the "d" attribute
 							// yielded just before marks the cell as a date so the number is shown
 							// as a date, not a plain count.
-							current_ = Aux.DoubleToString( _xlf.DateToXLSX( Aux.ParseDate( Aux.NodeToString( (Dalnezo.Mapforce.IMFNode)Mff.First( Mff.FilterElements( Mff.CreateQName( "DateOfFiling", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Mff.First( Mff.FilterElements( Mff.CreateQName( "CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Mff.First( Mff.FilterElements( Mff.CreateQName( "LossCFFromPrev2ndYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Mff.First( Mff.FilterElements( Mff.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure_.var3_current))))))))))));
+							current_ = Aux.DoubleToString( _xlf.DateToXLSX( Aux.ParseDate( Aux.NodeToString( (Altova.Mapforce.IMFNode)Mff.First( Mff.FilterElements( Mff.CreateQName( "DateOfFiling", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Mff.First( Mff.FilterElements( Mff.CreateQName( "CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Mff.First( Mff.FilterElements( Mff.CreateQName( "LossCFFromPrev2ndYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Mff.First( Mff.FilterElements( Mff.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure_.var3_current))))))))))));
 							pos_++;
 							return true;
 					}
@@ -503,9 +503,9 @@ namespace XmlToDataSet
 				}
 			}
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 		}
 
 		/// <summary>
@@ -523,7 +523,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_4.seq1546_filter.Enumerator( this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
 			{
 				public Enumerator( MappingMapToExcel_file_4.seq1546_filter closure1) {
 					closure_ = closure1;
@@ -565,7 +565,7 @@ namespace XmlToDataSet
 							// LossCFFromPrev2ndYearFromAY and first CarryFwdLossDetail chain ends
 							// in an HPLossCF element, so the value step in seq1549_seq_ finds a
 							// node to convert.
-							if( Mff.Exists( Mff.FilterElements( Mff.CreateQName( "HPLossCF", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Mff.First( Mff.FilterElements( Mff.CreateQName( "CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Mff.First( Mff.FilterElements( Mff.CreateQName( "LossCFFromPrev2ndYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Mff.First( Mff.FilterElements( Mff.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_.Current)))))))) )
+							if( Mff.Exists( Mff.FilterElements( Mff.CreateQName( "HPLossCF", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Mff.First( Mff.FilterElements( Mff.CreateQName( "CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Mff.First( Mff.FilterElements( Mff.CreateQName( "LossCFFromPrev2ndYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Mff.First( Mff.FilterElements( Mff.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_.Current)))))))) )
 							{
 								current_ = var2_filter_.Current;
 								pos_++;
@@ -574,7 +574,7 @@ namespace XmlToDataSet
 							break;
 						case 3:
 							state_ = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter_);
+							Altova.Mapforce.MFEnumerator.Dispose( var2_filter_);
 							var2_filter_ = null;
 							return false;
 						}
@@ -587,7 +587,7 @@ namespace XmlToDataSet
 				private System.Collections.IEnumerator var2_filter_;
 				
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter_);
+					Altova.Mapforce.MFEnumerator.Dispose( var2_filter_);
 					var2_filter_ = null;
 				}
 			}
@@ -610,7 +610,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_4.seq1547_filter.Enumerator( this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
 			{
 				public Enumerator( MappingMapToExcel_file_4.seq1547_filter closure1) {
 					closure_ = closure1;
@@ -648,7 +648,7 @@ namespace XmlToDataSet
 								state_ = 3;
 								break;
 							}
-							if( Mff.Exists( Mff.FilterElements( Mff.CreateQName( "LossCFFromPrev2ndYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Mff.First( Mff.FilterElements( Mff.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_.Current)))) )
+							if( Mff.Exists( Mff.FilterElements( Mff.CreateQName( "LossCFFromPrev2ndYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Mff.First( Mff.FilterElements( Mff.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_.Current)))) )
 							{
 								current_ = var2_filter_.Current;
 								pos_++;
@@ -657,7 +657,7 @@ namespace XmlToDataSet
 							break;
 						case 3:
 							state_ = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter_);
+							Altova.Mapforce.MFEnumerator.Dispose( var2_filter_);
 							var2_filter_ = null;
 							return false;
 						}
@@ -670,7 +670,7 @@ namespace XmlToDataSet
 				private System.Collections.IEnumerator var2_filter_;
 				
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter_);
+					Altova.Mapforce.MFEnumerator.Dispose( var2_filter_);
 					var2_filter_ = null;
 				}
 			}
@@ -689,7 +689,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_4.seq1548_filter.Enumerator( this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
 			{
 				public Enumerator( MappingMapToExcel_file_4.seq1548_filter closure1) {
 					closure_ = closure1;
@@ -720,14 +720,14 @@ namespace XmlToDataSet
 						switch (state_) {
 						case 1:
 							state_ = 2;
-							var2_filter_elements_qname_ = Mff.FilterElements( Mff.CreateQName( "ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode)Mff.First( closure_.var1_filter_elements_qname)).GetEnumerator();
+							var2_filter_elements_qname_ = Mff.FilterElements( Mff.CreateQName( "ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode)Mff.First( closure_.var1_filter_elements_qname)).GetEnumerator();
 							break;
 						case 2:
 							if ( !var2_filter_elements_qname_.MoveNext() ) {
 								state_ = 3;
 								break;
 							}
-							if( Mff.Exists( Mff.FilterElements( Mff.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname_.Current)) )
+							if( Mff.Exists( Mff.FilterElements( Mff.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname_.Current)) )
 							{
 								current_ = var2_filter_elements_qname_.Current;
 								pos_++;
@@ -736,7 +736,7 @@ namespace XmlToDataSet
 							break;
 						case 3:
 							state_ = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname_);
+							Altova.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname_);
 							var2_filter_elements_qname_ = null;
 							return false;
 						}
@@ -749,7 +749,7 @@ namespace XmlToDataSet
 				private System.Collections.IEnumerator var2_filter_elements_qname_;
 				
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname_);
+					Altova.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname_);
 					var2_filter_elements_qname_ = null;
 				}
 			}
@@ -764,7 +764,7 @@ namespace XmlToDataSet
 		private class seq1549_seq_ :
 			System.Collections.IEnumerable
 		{
-			public seq1549_seq_( Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+			public seq1549_seq_( Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 				this.var3_current = var3_current;
@@ -774,7 +774,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_4.seq1549_seq_.Enumerator( this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
 			{
 				public Enumerator( MappingMapToExcel_file_4.seq1549_seq_ closure1) {
 					closure_ = closure1;
@@ -814,7 +814,7 @@ namespace XmlToDataSet
 							return true;
 						case 3:
 							state_ = 0;
-							current_ = Aux.DoubleToString( Aux.DecimalToDouble( Aux.ULongToDecimal( Aux.DecimalToULong( Aux.DecimalToInteger( Aux.ParseDecimal( Aux.NodeToString( (Dalnezo.Mapforce.IMFNode)Mff.First( Mff.FilterElements( Mff.CreateQName( "HPLossCF", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Mff.First( Mff.FilterElements( Mff.CreateQName( "CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Mff.First( Mff.FilterElements( Mff.CreateQName( "LossCFFromPrev2ndYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Mff.First( Mff.FilterElements( Mff.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure_.var3_current)))))))))))))));
+							current_ = Aux.DoubleToString( Aux.DecimalToDouble( Aux.ULongToDecimal( Aux.DecimalToULong( Aux.DecimalToInteger( Aux.ParseDecimal( Aux.NodeToString( (Altova.Mapforce.IMFNode)Mff.First( Mff.FilterElements( Mff.CreateQName( "HPLossCF", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Mff.First( Mff.FilterElements( Mff.CreateQName( "CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Mff.First( Mff.FilterElements( Mff.CreateQName( "LossCFFromPrev2ndYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Mff.First( Mff.FilterElements( Mff.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure_.var3_current)))))))))))))));
 							pos_++;
 							return true;
 					}
@@ -830,9 +830,9 @@ namespace XmlToDataSet
 				}
 			}
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 		}
 
 		/// <summary>
@@ -850,7 +850,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_4.seq1550_filter.Enumerator( this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
 			{
 				public Enumerator( MappingMapToExcel_file_4.seq1550_filter closure1) {
 					closure_ = closure1;
@@ -892,7 +892,7 @@ namespace XmlToDataSet
 							// BusLossOthThanSpecLossCF; only the first element at each level is
 							// examined, so a later sibling with the field does not qualify the
 							// return.
-							if( Mff.Exists( Mff.FilterElements( Mff.CreateQName( "BusLossOthThanSpecLossCF", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Mff.First( Mff.FilterElements( Mff.CreateQName( "CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Mff.First( Mff.FilterElements( Mff.CreateQName( "LossCFFromPrev2ndYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Mff.First( Mff.FilterElements( Mff.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_.Current)))))))) )
+							if( Mff.Exists( Mff.FilterElements( Mff.CreateQName( "BusLossOthThanSpecLossCF", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Mff.First( Mff.FilterElements( Mff.CreateQName( "CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Mff.First( Mff.FilterElements( Mff.CreateQName( "LossCFFromPrev2ndYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Mff.First( Mff.FilterElements( Mff.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_.Current)))))))) )
 							{
 								current_ = var2_filter_.Current;
 								pos_++;
@@ -901,7 +901,7 @@ namespace XmlToDataSet
 							break;
 						case 3:
 							state_ = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter_);
+							Altova.Mapforce.MFEnumerator.Dispose( var2_filter_);
 							var2_filter_ = null;
 							return false;
 						}
@@ -914,7 +914,7 @@ namespace XmlToDataSet
 				private System.Collections.IEnumerator var2_filter_;
 				
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter_);
+					Altova.Mapforce.MFEnumerator.Dispose( var2_filter_);
 					var2_filter_ = null;
 				}
 			}
@@ -933,7 +933,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_4.seq1551_filter.Enumerator( this);
 			}
 			
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
 			{
 				/// <summary>
 				/// The closure holds the input sequence; each enumerator keeps its own state, so

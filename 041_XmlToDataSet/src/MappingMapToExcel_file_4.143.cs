@@ -1,15 +1,15 @@
 using System;
 
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 #region XQuery/XSLT extension functions used in this source file
 
-using fx = Dalnezo.Functions.Core;
+using fx = Altova.Functions.Core;
 
 #endregion
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_4 : Altova.TraceProvider
 	{
 		private partial class seq1551_filter : System.Collections.IEnumerable
 		{
@@ -250,7 +250,7 @@ namespace XmlToDataSet
 								// fractional part, so a value such as "12345.60" is written as a
 								// whole number rather than with decimals. Changing any link in
 								// this chain changes the text written to the output cell.
-								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(amount)))))));
+								current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(amount)))))));
 								pos++;
 								return true;
 						}
@@ -610,7 +610,7 @@ namespace XmlToDataSet
 								IMFNode amount = (IMFNode)fx.First(fx.FilterElements(fx.CreateQName("LossFrmSpecBusCF", "http://incometaxindiaefiling.gov.in/master"), lossDetail));
 								// Same whole-number conversion as the business-loss value, here
 								// applied to the speculative-business loss amount.
-								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(amount)))))));
+								current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(amount)))))));
 								pos++;
 								return true;
 						}
@@ -961,7 +961,7 @@ namespace XmlToDataSet
 								IMFNode amount = (IMFNode)fx.First(fx.FilterElements(fx.CreateQName("LossFrmSpecifiedBusCF", "http://incometaxindiaefiling.gov.in/master"), lossDetail));
 								// Same whole-number conversion, applied to the specified-business
 								// loss amount.
-								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(amount)))))));
+								current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(amount)))))));
 								pos++;
 								return true;
 						}

@@ -1,14 +1,14 @@
 namespace XmlToDataSet {
     using System.Collections;
     using System.Collections.Generic;
-    using Dalnezo.Mapforce;
-    using Dalnezo.Functions;
+    using Altova.Mapforce;
+    using Altova.Functions;
     
-    public partial class MappingMapToExcel_file_4: Dalnezo.TraceProvider
+    public partial class MappingMapToExcel_file_4: Altova.TraceProvider
     {
         private partial class seq1584_seq_ : System.Collections.IEnumerable
         {
-            private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private partial class Enumerator : Altova.Mapforce.IMFEnumerator
                 {
                     public bool MoveNext()
                     {
@@ -37,7 +37,7 @@ namespace XmlToDataSet {
                             // each step of ScheduleCFL, LossCFFromPrevYrToAY, CarryFwdLossDetail
                             // and BusLossOthThanSpecLossCF is read, so any later siblings are
                             // ignored.
-                            current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("BusLossOthThanSpecLossCF","http://incometaxindiaefiling.gov.in/master"),(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("CarryFwdLossDetail","http://incometaxindiaefiling.gov.in/master"),(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("LossCFFromPrevYrToAY","http://incometaxindiaefiling.gov.in/master"),(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCFL","http://incometaxindiaefiling.gov.in/master"),closure.var3_current)))))))))))))));
+                            current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("BusLossOthThanSpecLossCF","http://incometaxindiaefiling.gov.in/master"),(Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("CarryFwdLossDetail","http://incometaxindiaefiling.gov.in/master"),(Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("LossCFFromPrevYrToAY","http://incometaxindiaefiling.gov.in/master"),(Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCFL","http://incometaxindiaefiling.gov.in/master"),closure.var3_current)))))))))))))));
                             pos++;
                             return true;
                             }
@@ -69,7 +69,7 @@ namespace XmlToDataSet {
                 return new Enumerator(this);
             }
             
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
                 {
                     private object current;
                     /// <summary>
@@ -129,7 +129,7 @@ namespace XmlToDataSet {
             // Passes an element on only if its first chain of ScheduleCFL, LossCFFromPrevYrToAY
             // and CarryFwdLossDetail holds a LossFrmSpecBusCF. Elements without one are dropped,
             // so they give no row.
-            if (Core.Exists(Core.FilterElements(Core.CreateQName("LossFrmSpecBusCF","http://incometaxindiaefiling.gov.in/master"),(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("CarryFwdLossDetail","http://incometaxindiaefiling.gov.in/master"),(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("LossCFFromPrevYrToAY","http://incometaxindiaefiling.gov.in/master"),(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCFL","http://incometaxindiaefiling.gov.in/master"),(Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))))
+            if (Core.Exists(Core.FilterElements(Core.CreateQName("LossFrmSpecBusCF","http://incometaxindiaefiling.gov.in/master"),(Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("CarryFwdLossDetail","http://incometaxindiaefiling.gov.in/master"),(Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("LossCFFromPrevYrToAY","http://incometaxindiaefiling.gov.in/master"),(Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCFL","http://incometaxindiaefiling.gov.in/master"),(Altova.Mapforce.IMFNode)var2_filter.Current)))))))))
                                 {
             current = var2_filter.Current;
             pos++;
@@ -168,7 +168,7 @@ namespace XmlToDataSet {
                 return new Enumerator(this);
             }
             
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
                 {
                     private object current;
                     private int pos = 0;
@@ -215,7 +215,7 @@ namespace XmlToDataSet {
                             {
             // Tests only the first ScheduleCFL of each element. A LossCFFromPrevYrToAY under a
             // later ScheduleCFL does not let the element through.
-            if (Core.Exists(Core.FilterElements(Core.CreateQName("LossCFFromPrevYrToAY","http://incometaxindiaefiling.gov.in/master"),(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCFL","http://incometaxindiaefiling.gov.in/master"),(Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))
+            if (Core.Exists(Core.FilterElements(Core.CreateQName("LossCFFromPrevYrToAY","http://incometaxindiaefiling.gov.in/master"),(Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCFL","http://incometaxindiaefiling.gov.in/master"),(Altova.Mapforce.IMFNode)var2_filter.Current)))))
                                 {
             current = var2_filter.Current;
             pos++;
@@ -251,7 +251,7 @@ namespace XmlToDataSet {
                 return new Enumerator(this);
             }
             
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
                 {
                     private object current;
                     private int pos = 0;
@@ -286,7 +286,7 @@ namespace XmlToDataSet {
                                     // Only the first node of the input sequence is searched for
                                     // ITR4 children. Any later nodes in that sequence are never
                                     // looked at.
-                                    var2_filter_elements_qname = Core.FilterElements(Core.CreateQName("ITR4","http://incometaxindiaefiling.gov.in/ITR4"),(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                    var2_filter_elements_qname = Core.FilterElements(Core.CreateQName("ITR4","http://incometaxindiaefiling.gov.in/ITR4"),(Altova.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                                     break;
                                 case 2:
                                     break;
@@ -301,7 +301,7 @@ namespace XmlToDataSet {
                             {
             // Keeps only those ITR4 elements that have a ScheduleCFL child. The outer filters then
             // narrow them further, so every stage sees this check already passed.
-            if (Core.Exists(Core.FilterElements(Core.CreateQName("ScheduleCFL","http://incometaxindiaefiling.gov.in/master"),(Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+            if (Core.Exists(Core.FilterElements(Core.CreateQName("ScheduleCFL","http://incometaxindiaefiling.gov.in/master"),(Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
                                 {
             current = var2_filter_elements_qname.Current;
             pos++;
@@ -329,10 +329,10 @@ namespace XmlToDataSet {
         /// </summary>
         private class seq1588_seq_ : System.Collections.IEnumerable
         {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var3_current;
-            public seq1588_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var3_current;
+            public seq1588_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -344,7 +344,7 @@ namespace XmlToDataSet {
                 return new Enumerator(this);
             }
             
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
                 {
                     private object current;
                     private int pos = 0;
@@ -393,7 +393,7 @@ namespace XmlToDataSet {
                             // LossFrmSpecBusCF. For example, "500.9" is cut to 500 and yields
                             // "500", not "501". Only the first element at each step of the path is
                             // followed.
-                            current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("LossFrmSpecBusCF","http://incometaxindiaefiling.gov.in/master"),(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("CarryFwdLossDetail","http://incometaxindiaefiling.gov.in/master"),(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("LossCFFromPrevYrToAY","http://incometaxindiaefiling.gov.in/master"),(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCFL","http://incometaxindiaefiling.gov.in/master"),closure.var3_current)))))))))))))));
+                            current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("LossFrmSpecBusCF","http://incometaxindiaefiling.gov.in/master"),(Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("CarryFwdLossDetail","http://incometaxindiaefiling.gov.in/master"),(Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("LossCFFromPrevYrToAY","http://incometaxindiaefiling.gov.in/master"),(Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCFL","http://incometaxindiaefiling.gov.in/master"),closure.var3_current)))))))))))))));
                             pos++;
                             return true;
                             }
@@ -425,7 +425,7 @@ namespace XmlToDataSet {
                 return new Enumerator(this);
             }
             
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
                 {
                     private object current;
                     private int pos = 0;
@@ -470,7 +470,7 @@ namespace XmlToDataSet {
                             {
             // Passes an element on only if its first chain down to CarryFwdLossDetail holds a
             // LossFrmSpecifiedBusCF. Elements without it give no row.
-            if (Core.Exists(Core.FilterElements(Core.CreateQName("LossFrmSpecifiedBusCF","http://incometaxindiaefiling.gov.in/master"),(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("CarryFwdLossDetail","http://incometaxindiaefiling.gov.in/master"),(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("LossCFFromPrevYrToAY","http://incometaxindiaefiling.gov.in/master"),(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCFL","http://incometaxindiaefiling.gov.in/master"),(Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))))
+            if (Core.Exists(Core.FilterElements(Core.CreateQName("LossFrmSpecifiedBusCF","http://incometaxindiaefiling.gov.in/master"),(Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("CarryFwdLossDetail","http://incometaxindiaefiling.gov.in/master"),(Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("LossCFFromPrevYrToAY","http://incometaxindiaefiling.gov.in/master"),(Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCFL","http://incometaxindiaefiling.gov.in/master"),(Altova.Mapforce.IMFNode)var2_filter.Current)))))))))
                                 {
             current = var2_filter.Current;
             pos++;
@@ -505,7 +505,7 @@ namespace XmlToDataSet {
                 return new Enumerator(this);
             }
             
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
                 {
                     private object current;
                     private int pos = 0;
@@ -550,7 +550,7 @@ namespace XmlToDataSet {
                             {
             // Tests only the first ScheduleCFL of each element. A LossCFFromPrevYrToAY under a
             // later ScheduleCFL does not count.
-            if (Core.Exists(Core.FilterElements(Core.CreateQName("LossCFFromPrevYrToAY","http://incometaxindiaefiling.gov.in/master"),(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCFL","http://incometaxindiaefiling.gov.in/master"),(Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))
+            if (Core.Exists(Core.FilterElements(Core.CreateQName("LossCFFromPrevYrToAY","http://incometaxindiaefiling.gov.in/master"),(Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCFL","http://incometaxindiaefiling.gov.in/master"),(Altova.Mapforce.IMFNode)var2_filter.Current)))))
                                 {
             current = var2_filter.Current;
             pos++;
@@ -584,7 +584,7 @@ namespace XmlToDataSet {
                 return new Enumerator(this);
             }
             
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
                 {
                     private object current;
                     private int pos = 0;
@@ -616,7 +616,7 @@ namespace XmlToDataSet {
                                     state = 2;
                                     // Only the first node of the input sequence is searched for
                                     // ITR4 children. Any later input nodes are skipped.
-                                    var2_filter_elements_qname = Core.FilterElements(Core.CreateQName("ITR4","http://incometaxindiaefiling.gov.in/ITR4"),(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                    var2_filter_elements_qname = Core.FilterElements(Core.CreateQName("ITR4","http://incometaxindiaefiling.gov.in/ITR4"),(Altova.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                                     break;
                                 case 2:
                                     break;
@@ -631,7 +631,7 @@ namespace XmlToDataSet {
                             {
             // Keeps only those ITR4 elements that have a ScheduleCFL child. The two outer filters
             // rely on this when they look deeper.
-            if (Core.Exists(Core.FilterElements(Core.CreateQName("ScheduleCFL","http://incometaxindiaefiling.gov.in/master"),(Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+            if (Core.Exists(Core.FilterElements(Core.CreateQName("ScheduleCFL","http://incometaxindiaefiling.gov.in/master"),(Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
                                 {
             current = var2_filter_elements_qname.Current;
             pos++;
@@ -656,10 +656,10 @@ namespace XmlToDataSet {
         /// </summary>
         private class seq1592_seq_ : System.Collections.IEnumerable
         {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var3_current;
-            public seq1592_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var3_current;
+            public seq1592_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -671,7 +671,7 @@ namespace XmlToDataSet {
                 return new Enumerator(this);
             }
             
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
                 {
                     private object current;
                     private int pos = 0;
@@ -717,7 +717,7 @@ namespace XmlToDataSet {
                             // Same whole-number chain, applied to LossFrmSpecifiedBusCF. The
                             // fraction is cut, not rounded, so "99.99" yields "99". Only the first
                             // match at each step of the path is used.
-                            current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("LossFrmSpecifiedBusCF","http://incometaxindiaefiling.gov.in/master"),(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("CarryFwdLossDetail","http://incometaxindiaefiling.gov.in/master"),(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("LossCFFromPrevYrToAY","http://incometaxindiaefiling.gov.in/master"),(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCFL","http://incometaxindiaefiling.gov.in/master"),closure.var3_current)))))))))))))));
+                            current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("LossFrmSpecifiedBusCF","http://incometaxindiaefiling.gov.in/master"),(Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("CarryFwdLossDetail","http://incometaxindiaefiling.gov.in/master"),(Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("LossCFFromPrevYrToAY","http://incometaxindiaefiling.gov.in/master"),(Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCFL","http://incometaxindiaefiling.gov.in/master"),closure.var3_current)))))))))))))));
                             pos++;
                             return true;
                             }
@@ -749,7 +749,7 @@ namespace XmlToDataSet {
                 return new Enumerator(this);
             }
             
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
                 {
                     private object current;
                     private int pos = 0;
@@ -794,7 +794,7 @@ namespace XmlToDataSet {
                             {
             // Passes an element on only if its first chain down to CarryFwdLossDetail holds an
             // STCGLossCF. Elements without it give no row.
-            if (Core.Exists(Core.FilterElements(Core.CreateQName("STCGLossCF","http://incometaxindiaefiling.gov.in/master"),(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("CarryFwdLossDetail","http://incometaxindiaefiling.gov.in/master"),(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("LossCFFromPrevYrToAY","http://incometaxindiaefiling.gov.in/master"),(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCFL","http://incometaxindiaefiling.gov.in/master"),(Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))))
+            if (Core.Exists(Core.FilterElements(Core.CreateQName("STCGLossCF","http://incometaxindiaefiling.gov.in/master"),(Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("CarryFwdLossDetail","http://incometaxindiaefiling.gov.in/master"),(Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("LossCFFromPrevYrToAY","http://incometaxindiaefiling.gov.in/master"),(Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCFL","http://incometaxindiaefiling.gov.in/master"),(Altova.Mapforce.IMFNode)var2_filter.Current)))))))))
                                 {
             current = var2_filter.Current;
             pos++;
@@ -829,7 +829,7 @@ namespace XmlToDataSet {
                 return new Enumerator(this);
             }
             
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
                 {
                     private object current;
                     private int pos = 0;
@@ -874,7 +874,7 @@ namespace XmlToDataSet {
                             {
             // Tests only the first ScheduleCFL of each element. A LossCFFromPrevYrToAY under a
             // later ScheduleCFL does not count.
-            if (Core.Exists(Core.FilterElements(Core.CreateQName("LossCFFromPrevYrToAY","http://incometaxindiaefiling.gov.in/master"),(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCFL","http://incometaxindiaefiling.gov.in/master"),(Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))
+            if (Core.Exists(Core.FilterElements(Core.CreateQName("LossCFFromPrevYrToAY","http://incometaxindiaefiling.gov.in/master"),(Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCFL","http://incometaxindiaefiling.gov.in/master"),(Altova.Mapforce.IMFNode)var2_filter.Current)))))
                                 {
             current = var2_filter.Current;
             pos++;
@@ -905,7 +905,7 @@ namespace XmlToDataSet {
                 return new Enumerator(this);
             }
             
-            private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private partial class Enumerator : Altova.Mapforce.IMFEnumerator
                 {
                     private object current;
                     private int pos = 0;

@@ -1,8 +1,8 @@
-using Dalnezo;
+using Altova;
 
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 using System.Collections;
-using Functions = Dalnezo.Functions;
+using Functions = Altova.Functions;
 
 namespace XmlToDataSet
 {

@@ -1,8 +1,8 @@
 using System.Collections;
 
-using Dalnezo;
-using Dalnezo.Functions;
-using Dalnezo.Mapforce;
+using Altova;
+using Altova.Functions;
+using Altova.Mapforce;
 
 namespace XmlToDataSet
 {
@@ -50,7 +50,7 @@ namespace XmlToDataSet
 						this.state = 0;
 						// Dispose is also safe to call again later, because the inner reference is
 						// set to null here and Dispose repeats the same null-out.
-						Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter);
 						this.var2_filter = null;
 					}
 					return false;
@@ -58,7 +58,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter);
 					this.var2_filter = null;
 				}
 			}
@@ -141,7 +141,7 @@ namespace XmlToDataSet
 					if (this.state == 3)
 					{
 						this.state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter);
 						this.var2_filter = null;
 					}
 					return false;
@@ -149,7 +149,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter);
 					this.var2_filter = null;
 				}
 			}
@@ -227,7 +227,7 @@ namespace XmlToDataSet
 					if (this.state == 3)
 					{
 						this.state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
 						this.var2_filter_elements_qname = null;
 					}
 					return false;
@@ -235,7 +235,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
 					this.var2_filter_elements_qname = null;
 				}
 			}
@@ -402,7 +402,7 @@ namespace XmlToDataSet
 					if (this.state == 3)
 					{
 						this.state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter);
 						this.var2_filter = null;
 					}
 					return false;
@@ -410,7 +410,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter);
 					this.var2_filter = null;
 				}
 			}
@@ -484,7 +484,7 @@ namespace XmlToDataSet
 					if (this.state == 3)
 					{
 						this.state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter);
 						this.var2_filter = null;
 					}
 					return false;
@@ -492,7 +492,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter);
 					this.var2_filter = null;
 				}
 			}
@@ -564,7 +564,7 @@ namespace XmlToDataSet
 					if (this.state == 3)
 					{
 						this.state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
 						this.var2_filter_elements_qname = null;
 					}
 					return false;
@@ -572,7 +572,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
 					this.var2_filter_elements_qname = null;
 				}
 			}
@@ -725,7 +725,7 @@ namespace XmlToDataSet
 					if (this.state == 3)
 					{
 						this.state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter);
 						this.var2_filter = null;
 					}
 					return false;
@@ -733,7 +733,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter);
 					this.var2_filter = null;
 				}
 			}
@@ -807,7 +807,7 @@ namespace XmlToDataSet
 					if (this.state == 3)
 					{
 						this.state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter);
 						this.var2_filter = null;
 					}
 					return false;
@@ -815,7 +815,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter);
 					this.var2_filter = null;
 				}
 			}
@@ -887,7 +887,7 @@ namespace XmlToDataSet
 					if (this.state == 3)
 					{
 						this.state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
 						this.var2_filter_elements_qname = null;
 					}
 					return false;
@@ -895,7 +895,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
 					this.var2_filter_elements_qname = null;
 				}
 			}

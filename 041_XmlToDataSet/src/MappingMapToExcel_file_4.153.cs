@@ -1,11 +1,11 @@
 using System.Collections;
-using Dalnezo;
-using Dalnezo.Functions;
-using Dalnezo.Mapforce;
+using Altova;
+using Altova.Functions;
+using Altova.Mapforce;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_4: Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_4: Altova.TraceProvider
 	{
 		private partial class seq1661_seq_: IEnumerable
 		{

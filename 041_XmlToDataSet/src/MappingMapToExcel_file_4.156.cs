@@ -5,11 +5,11 @@ using System.Collections;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_4 : Altova.TraceProvider
 	{
 		private partial class seq1694_seq_ : System.Collections.IEnumerable
 		{
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				/// <summary>
 				/// Yields exactly three items in a fixed order: the two header attribute nodes
@@ -43,7 +43,7 @@ namespace XmlToDataSet
 								// text. For input "15000" the cell text is "15000". Only the first
 								// element at each level is read, so any later siblings are
 								// ignored.
-								current = (Dalnezo.CoreTypes.DoubleToString (Dalnezo.CoreTypes.DecimalToDouble (Dalnezo.CoreTypes.ULongToDecimal (Dalnezo.CoreTypes.DecimalToULong (Dalnezo.CoreTypes.DecimalToInteger (Dalnezo.CoreTypes.ParseDecimal (Dalnezo.CoreTypes.NodeToString ((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First (Dalnezo.Functions.Core.FilterElements (Dalnezo.Functions.Core.CreateQName ("LTCGLossCF", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First (Dalnezo.Functions.Core.FilterElements (Dalnezo.Functions.Core.CreateQName ("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First (Dalnezo.Functions.Core.FilterElements (Dalnezo.Functions.Core.CreateQName ("TotalLossCFSummary", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First (Dalnezo.Functions.Core.FilterElements (Dalnezo.Functions.Core.CreateQName ("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))))))));
+								current = (Altova.CoreTypes.DoubleToString (Altova.CoreTypes.DecimalToDouble (Altova.CoreTypes.ULongToDecimal (Altova.CoreTypes.DecimalToULong (Altova.CoreTypes.DecimalToInteger (Altova.CoreTypes.ParseDecimal (Altova.CoreTypes.NodeToString ((Altova.Mapforce.IMFNode) Altova.Functions.Core.First (Altova.Functions.Core.FilterElements (Altova.Functions.Core.CreateQName ("LTCGLossCF", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First (Altova.Functions.Core.FilterElements (Altova.Functions.Core.CreateQName ("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First (Altova.Functions.Core.FilterElements (Altova.Functions.Core.CreateQName ("TotalLossCFSummary", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First (Altova.Functions.Core.FilterElements (Altova.Functions.Core.CreateQName ("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))))))));
 								++pos;
 								return true;
 						}
@@ -72,7 +72,7 @@ namespace XmlToDataSet
 				return new Enumerator (this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public bool MoveNext ()
 				{
@@ -108,7 +108,7 @@ namespace XmlToDataSet
 							// Elements that fail the existence test are skipped without being
 							// returned. Only the first element at each level is tested, matching
 							// what seq1698_seq_ later reads.
-							if (Dalnezo.Functions.Core.Exists (Dalnezo.Functions.Core.FilterElements (Dalnezo.Functions.Core.CreateQName ("OthSrcLossRaceHorseCF", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First (Dalnezo.Functions.Core.FilterElements (Dalnezo.Functions.Core.CreateQName ("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First (Dalnezo.Functions.Core.FilterElements (Dalnezo.Functions.Core.CreateQName ("TotalOfBFLossesEarlierYrs", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First (Dalnezo.Functions.Core.FilterElements (Dalnezo.Functions.Core.CreateQName ("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) var2_filter.Current)))))))))
+							if (Altova.Functions.Core.Exists (Altova.Functions.Core.FilterElements (Altova.Functions.Core.CreateQName ("OthSrcLossRaceHorseCF", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First (Altova.Functions.Core.FilterElements (Altova.Functions.Core.CreateQName ("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First (Altova.Functions.Core.FilterElements (Altova.Functions.Core.CreateQName ("TotalOfBFLossesEarlierYrs", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First (Altova.Functions.Core.FilterElements (Altova.Functions.Core.CreateQName ("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) var2_filter.Current)))))))))
 								break;
 							state = 2;
 						}
@@ -119,7 +119,7 @@ namespace XmlToDataSet
 						state = 0;
 						// The inner enumerator is released as soon as it is exhausted, and the
 						// field is cleared so that Dispose has nothing left to release.
-						Dalnezo.Mapforce.MFEnumerator.Dispose ((System.Collections.IEnumerator) var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose ((System.Collections.IEnumerator) var2_filter);
 						var2_filter = null;
 						return false;
 					}
@@ -131,7 +131,7 @@ namespace XmlToDataSet
 				{
 					// Covers callers who stop before the end. After the sequence has finished, the
 					// field is already null.
-					Dalnezo.Mapforce.MFEnumerator.Dispose ((System.Collections.IEnumerator) var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose ((System.Collections.IEnumerator) var2_filter);
 					var2_filter = null;
 				}
 
@@ -174,7 +174,7 @@ namespace XmlToDataSet
 				return new Enumerator (this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public bool MoveNext ()
 				{
@@ -201,7 +201,7 @@ namespace XmlToDataSet
 							}
 							// Tests only the first ScheduleCFL, so an ITR4 element with several
 							// ScheduleCFL elements is judged by the first one alone.
-							if (Dalnezo.Functions.Core.Exists (Dalnezo.Functions.Core.FilterElements (Dalnezo.Functions.Core.CreateQName ("TotalOfBFLossesEarlierYrs", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First (Dalnezo.Functions.Core.FilterElements (Dalnezo.Functions.Core.CreateQName ("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) var2_filter.Current)))))
+							if (Altova.Functions.Core.Exists (Altova.Functions.Core.FilterElements (Altova.Functions.Core.CreateQName ("TotalOfBFLossesEarlierYrs", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First (Altova.Functions.Core.FilterElements (Altova.Functions.Core.CreateQName ("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) var2_filter.Current)))))
 								break;
 							state = 2;
 						}
@@ -210,7 +210,7 @@ namespace XmlToDataSet
 						return true;
 						case_3:
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose ((System.Collections.IEnumerator) var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose ((System.Collections.IEnumerator) var2_filter);
 						var2_filter = null;
 						return false;
 					}
@@ -220,7 +220,7 @@ namespace XmlToDataSet
 				public object Current { get { return current; } }
 				public void Dispose ()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose ((System.Collections.IEnumerator) var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose ((System.Collections.IEnumerator) var2_filter);
 					var2_filter = null;
 				}
 
@@ -261,7 +261,7 @@ namespace XmlToDataSet
 				return new Enumerator (this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public bool MoveNext ()
 				{
@@ -279,7 +279,7 @@ namespace XmlToDataSet
 						state = 2;
 						// Only the first node of the input is searched, so any further input nodes
 						// are never visited.
-						var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements (Dalnezo.Functions.Core.CreateQName ("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First (closure.var1_filter_elements_qname)).GetEnumerator ();
+						var2_filter_elements_qname = Altova.Functions.Core.FilterElements (Altova.Functions.Core.CreateQName ("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First (closure.var1_filter_elements_qname)).GetEnumerator ();
 						case_2:
 						while (true) {
 							state = 2;
@@ -291,7 +291,7 @@ namespace XmlToDataSet
 							// The ScheduleCFL element is in the master namespace, while ITR4 is in
 							// the ITR4 namespace. A name that matches but has the wrong namespace
 							// does not pass.
-							if (Dalnezo.Functions.Core.Exists (Dalnezo.Functions.Core.FilterElements (Dalnezo.Functions.Core.CreateQName ("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current)))
+							if (Altova.Functions.Core.Exists (Altova.Functions.Core.FilterElements (Altova.Functions.Core.CreateQName ("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current)))
 								break;
 							state = 2;
 						}
@@ -300,7 +300,7 @@ namespace XmlToDataSet
 						return true;
 						case_3:
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose ((System.Collections.IEnumerator) var2_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose ((System.Collections.IEnumerator) var2_filter_elements_qname);
 						var2_filter_elements_qname = null;
 						return false;
 					}
@@ -310,7 +310,7 @@ namespace XmlToDataSet
 				public object Current { get { return current; } }
 				public void Dispose ()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose ((System.Collections.IEnumerator) var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose ((System.Collections.IEnumerator) var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 
@@ -345,7 +345,7 @@ namespace XmlToDataSet
 			/// The two attribute nodes are returned as given, and var3_current is the node that the
 			/// loss value is read from.
 			/// </summary>
-			public seq1698_seq_ (Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq1698_seq_ (Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -357,7 +357,7 @@ namespace XmlToDataSet
 				return new Enumerator (this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public bool MoveNext ()
 				{
@@ -379,7 +379,7 @@ namespace XmlToDataSet
 								// whole-number text, for example "2500" for an input of "2500".
 								// The nodes read here are the ones whose existence seq1695_filter
 								// has already checked.
-								current = (Dalnezo.CoreTypes.DoubleToString (Dalnezo.CoreTypes.DecimalToDouble (Dalnezo.CoreTypes.ULongToDecimal (Dalnezo.CoreTypes.DecimalToULong (Dalnezo.CoreTypes.DecimalToInteger (Dalnezo.CoreTypes.ParseDecimal (Dalnezo.CoreTypes.NodeToString ((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First (Dalnezo.Functions.Core.FilterElements (Dalnezo.Functions.Core.CreateQName ("OthSrcLossRaceHorseCF", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First (Dalnezo.Functions.Core.FilterElements (Dalnezo.Functions.Core.CreateQName ("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First (Dalnezo.Functions.Core.FilterElements (Dalnezo.Functions.Core.CreateQName ("TotalOfBFLossesEarlierYrs", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First (Dalnezo.Functions.Core.FilterElements (Dalnezo.Functions.Core.CreateQName ("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))))))));
+								current = (Altova.CoreTypes.DoubleToString (Altova.CoreTypes.DecimalToDouble (Altova.CoreTypes.ULongToDecimal (Altova.CoreTypes.DecimalToULong (Altova.CoreTypes.DecimalToInteger (Altova.CoreTypes.ParseDecimal (Altova.CoreTypes.NodeToString ((Altova.Mapforce.IMFNode) Altova.Functions.Core.First (Altova.Functions.Core.FilterElements (Altova.Functions.Core.CreateQName ("OthSrcLossRaceHorseCF", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First (Altova.Functions.Core.FilterElements (Altova.Functions.Core.CreateQName ("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First (Altova.Functions.Core.FilterElements (Altova.Functions.Core.CreateQName ("TotalOfBFLossesEarlierYrs", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First (Altova.Functions.Core.FilterElements (Altova.Functions.Core.CreateQName ("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))))))));
 								++pos;
 								return true;
 						}
@@ -410,9 +410,9 @@ namespace XmlToDataSet
 				private MappingMapToExcel_file_4.seq1698_seq_ closure;
 				private int state = 1;
 			}
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 		}
 		/// <summary>
 		/// Keeps the ITR4 elements from seq1700_filter whose first AdjTotBFLossInBFLA /
@@ -430,7 +430,7 @@ namespace XmlToDataSet
 				return new Enumerator (this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public bool MoveNext ()
 				{
@@ -458,7 +458,7 @@ namespace XmlToDataSet
 							// Tests the same path that seq1702_seq_ reads, always taking the first
 							// element at each level. If the two paths drift apart, the read may
 							// find nothing.
-							if (Dalnezo.Functions.Core.Exists (Dalnezo.Functions.Core.FilterElements (Dalnezo.Functions.Core.CreateQName ("OthSrcLossRaceHorseCF", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First (Dalnezo.Functions.Core.FilterElements (Dalnezo.Functions.Core.CreateQName ("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First (Dalnezo.Functions.Core.FilterElements (Dalnezo.Functions.Core.CreateQName ("AdjTotBFLossInBFLA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First (Dalnezo.Functions.Core.FilterElements (Dalnezo.Functions.Core.CreateQName ("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) var2_filter.Current)))))))))
+							if (Altova.Functions.Core.Exists (Altova.Functions.Core.FilterElements (Altova.Functions.Core.CreateQName ("OthSrcLossRaceHorseCF", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First (Altova.Functions.Core.FilterElements (Altova.Functions.Core.CreateQName ("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First (Altova.Functions.Core.FilterElements (Altova.Functions.Core.CreateQName ("AdjTotBFLossInBFLA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First (Altova.Functions.Core.FilterElements (Altova.Functions.Core.CreateQName ("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) var2_filter.Current)))))))))
 								break;
 							state = 2;
 						}
@@ -467,7 +467,7 @@ namespace XmlToDataSet
 						return true;
 						case_3:
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose ((System.Collections.IEnumerator) var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose ((System.Collections.IEnumerator) var2_filter);
 						var2_filter = null;
 						return false;
 					}
@@ -477,7 +477,7 @@ namespace XmlToDataSet
 				public object Current { get { return current; } }
 				public void Dispose ()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose ((System.Collections.IEnumerator) var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose ((System.Collections.IEnumerator) var2_filter);
 					var2_filter = null;
 				}
 
@@ -516,7 +516,7 @@ namespace XmlToDataSet
 				return new Enumerator (this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public bool MoveNext ()
 				{
@@ -541,7 +541,7 @@ namespace XmlToDataSet
 								state = 3;
 								goto case_3;
 							}
-							if (Dalnezo.Functions.Core.Exists (Dalnezo.Functions.Core.FilterElements (Dalnezo.Functions.Core.CreateQName ("AdjTotBFLossInBFLA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First (Dalnezo.Functions.Core.FilterElements (Dalnezo.Functions.Core.CreateQName ("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) var2_filter.Current)))))
+							if (Altova.Functions.Core.Exists (Altova.Functions.Core.FilterElements (Altova.Functions.Core.CreateQName ("AdjTotBFLossInBFLA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First (Altova.Functions.Core.FilterElements (Altova.Functions.Core.CreateQName ("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) var2_filter.Current)))))
 								break;
 							state = 2;
 						}
@@ -550,7 +550,7 @@ namespace XmlToDataSet
 						return true;
 						case_3:
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose ((System.Collections.IEnumerator) var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose ((System.Collections.IEnumerator) var2_filter);
 						var2_filter = null;
 						return false;
 					}
@@ -560,7 +560,7 @@ namespace XmlToDataSet
 				public object Current { get { return current; } }
 				public void Dispose ()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose ((System.Collections.IEnumerator) var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose ((System.Collections.IEnumerator) var2_filter);
 					var2_filter = null;
 				}
 
@@ -600,7 +600,7 @@ namespace XmlToDataSet
 				return new Enumerator (this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public bool MoveNext ()
 				{
@@ -616,7 +616,7 @@ namespace XmlToDataSet
 								continue;
 						}
 						state = 2;
-						var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements (Dalnezo.Functions.Core.CreateQName ("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First (closure.var1_filter_elements_qname)).GetEnumerator ();
+						var2_filter_elements_qname = Altova.Functions.Core.FilterElements (Altova.Functions.Core.CreateQName ("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First (closure.var1_filter_elements_qname)).GetEnumerator ();
 						case_2:
 						while (true) {
 							state = 2;
@@ -625,7 +625,7 @@ namespace XmlToDataSet
 								state = 3;
 								goto case_3;
 							}
-							if (Dalnezo.Functions.Core.Exists (Dalnezo.Functions.Core.FilterElements (Dalnezo.Functions.Core.CreateQName ("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current)))
+							if (Altova.Functions.Core.Exists (Altova.Functions.Core.FilterElements (Altova.Functions.Core.CreateQName ("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current)))
 								break;
 							state = 2;
 						}
@@ -634,7 +634,7 @@ namespace XmlToDataSet
 						return true;
 						case_3:
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose ((System.Collections.IEnumerator) var2_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose ((System.Collections.IEnumerator) var2_filter_elements_qname);
 						var2_filter_elements_qname = null;
 						return false;
 					}
@@ -644,7 +644,7 @@ namespace XmlToDataSet
 				public object Current { get { return current; } }
 				public void Dispose ()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose ((System.Collections.IEnumerator) var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose ((System.Collections.IEnumerator) var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 
@@ -678,7 +678,7 @@ namespace XmlToDataSet
 			/// The two attribute nodes are returned as given, and var3_current is the node that the
 			/// loss value is read from.
 			/// </summary>
-			public seq1702_seq_ (Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq1702_seq_ (Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -690,7 +690,7 @@ namespace XmlToDataSet
 				return new Enumerator (this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public bool MoveNext ()
 				{
@@ -710,7 +710,7 @@ namespace XmlToDataSet
 								state = 0;
 								// Parses, makes whole and re-formats the value the same way as the
 								// other cells. For example, "700" gives "700".
-								current = (Dalnezo.CoreTypes.DoubleToString (Dalnezo.CoreTypes.DecimalToDouble (Dalnezo.CoreTypes.ULongToDecimal (Dalnezo.CoreTypes.DecimalToULong (Dalnezo.CoreTypes.DecimalToInteger (Dalnezo.CoreTypes.ParseDecimal (Dalnezo.CoreTypes.NodeToString ((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First (Dalnezo.Functions.Core.FilterElements (Dalnezo.Functions.Core.CreateQName ("OthSrcLossRaceHorseCF", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First (Dalnezo.Functions.Core.FilterElements (Dalnezo.Functions.Core.CreateQName ("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First (Dalnezo.Functions.Core.FilterElements (Dalnezo.Functions.Core.CreateQName ("AdjTotBFLossInBFLA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First (Dalnezo.Functions.Core.FilterElements (Dalnezo.Functions.Core.CreateQName ("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))))))));
+								current = (Altova.CoreTypes.DoubleToString (Altova.CoreTypes.DecimalToDouble (Altova.CoreTypes.ULongToDecimal (Altova.CoreTypes.DecimalToULong (Altova.CoreTypes.DecimalToInteger (Altova.CoreTypes.ParseDecimal (Altova.CoreTypes.NodeToString ((Altova.Mapforce.IMFNode) Altova.Functions.Core.First (Altova.Functions.Core.FilterElements (Altova.Functions.Core.CreateQName ("OthSrcLossRaceHorseCF", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First (Altova.Functions.Core.FilterElements (Altova.Functions.Core.CreateQName ("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First (Altova.Functions.Core.FilterElements (Altova.Functions.Core.CreateQName ("AdjTotBFLossInBFLA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First (Altova.Functions.Core.FilterElements (Altova.Functions.Core.CreateQName ("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))))))));
 								++pos;
 								return true;
 						}
@@ -738,9 +738,9 @@ namespace XmlToDataSet
 				private MappingMapToExcel_file_4.seq1702_seq_ closure;
 				private int state = 1;
 			}
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 		}
 		/// <summary>
 		/// Keeps the ITR4 elements from seq1704_filter whose first CurrentAYloss /
@@ -758,7 +758,7 @@ namespace XmlToDataSet
 				return new Enumerator (this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public bool MoveNext ()
 				{
@@ -785,7 +785,7 @@ namespace XmlToDataSet
 							}
 							// Only the first CurrentAYloss and the first LossSummaryDetail are
 							// tested.
-							if (Dalnezo.Functions.Core.Exists (Dalnezo.Functions.Core.FilterElements (Dalnezo.Functions.Core.CreateQName ("OthSrcLossRaceHorseCF", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First (Dalnezo.Functions.Core.FilterElements (Dalnezo.Functions.Core.CreateQName ("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First (Dalnezo.Functions.Core.FilterElements (Dalnezo.Functions.Core.CreateQName ("CurrentAYloss", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First (Dalnezo.Functions.Core.FilterElements (Dalnezo.Functions.Core.CreateQName ("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) var2_filter.Current)))))))))
+							if (Altova.Functions.Core.Exists (Altova.Functions.Core.FilterElements (Altova.Functions.Core.CreateQName ("OthSrcLossRaceHorseCF", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First (Altova.Functions.Core.FilterElements (Altova.Functions.Core.CreateQName ("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First (Altova.Functions.Core.FilterElements (Altova.Functions.Core.CreateQName ("CurrentAYloss", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First (Altova.Functions.Core.FilterElements (Altova.Functions.Core.CreateQName ("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) var2_filter.Current)))))))))
 								break;
 							state = 2;
 						}
@@ -794,7 +794,7 @@ namespace XmlToDataSet
 						return true;
 						case_3:
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose ((System.Collections.IEnumerator) var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose ((System.Collections.IEnumerator) var2_filter);
 						var2_filter = null;
 						return false;
 					}
@@ -804,7 +804,7 @@ namespace XmlToDataSet
 				public object Current { get { return current; } }
 				public void Dispose ()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose ((System.Collections.IEnumerator) var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose ((System.Collections.IEnumerator) var2_filter);
 					var2_filter = null;
 				}
 
@@ -844,7 +844,7 @@ namespace XmlToDataSet
 				return new Enumerator (this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public bool MoveNext ()
 				{
@@ -869,7 +869,7 @@ namespace XmlToDataSet
 								state = 3;
 								goto case_3;
 							}
-							if (Dalnezo.Functions.Core.Exists (Dalnezo.Functions.Core.FilterElements (Dalnezo.Functions.Core.CreateQName ("CurrentAYloss", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First (Dalnezo.Functions.Core.FilterElements (Dalnezo.Functions.Core.CreateQName ("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) var2_filter.Current)))))
+							if (Altova.Functions.Core.Exists (Altova.Functions.Core.FilterElements (Altova.Functions.Core.CreateQName ("CurrentAYloss", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First (Altova.Functions.Core.FilterElements (Altova.Functions.Core.CreateQName ("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) var2_filter.Current)))))
 								break;
 							state = 2;
 						}
@@ -878,7 +878,7 @@ namespace XmlToDataSet
 						return true;
 						case_3:
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose ((System.Collections.IEnumerator) var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose ((System.Collections.IEnumerator) var2_filter);
 						var2_filter = null;
 						return false;
 					}
@@ -888,7 +888,7 @@ namespace XmlToDataSet
 				public object Current { get { return current; } }
 				public void Dispose ()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose ((System.Collections.IEnumerator) var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose ((System.Collections.IEnumerator) var2_filter);
 					var2_filter = null;
 				}
 
@@ -924,7 +924,7 @@ namespace XmlToDataSet
 				return new Enumerator (this);
 			}
 
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator (MappingMapToExcel_file_4.seq1705_filter closure)
 				{

@@ -8,14 +8,14 @@ namespace XmlToDataSet
 	using System.Web;
 	using WebServices = System.Web.Services;
 	using WinForms = System.Windows.Forms;
-	using Dalnezo;
-	using Dalnezo.Mapforce;
-	using Core = Dalnezo.Functions.Core;
+	using Altova;
+	using Altova.Mapforce;
+	using Core = Altova.Functions.Core;
 	
 	/// <summary>
 	/// Mapping root object class of mapping 'file_4' 
 	/// </summary>
-	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_4 : Altova.TraceProvider
 	{
 	
 		/// <summary>
@@ -26,7 +26,7 @@ namespace XmlToDataSet
 			/// <summary>
 			/// The enumerator class for <see cref="seq1705_filter"/>
 			/// </summary>
-			private partial class Enumerator : System.Collections.IEnumerator, Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : System.Collections.IEnumerator, Altova.Mapforce.IMFEnumerator
 			{
 				/// <summary>
 				/// Call <see cref="System.Collections.IEnumerator.MoveNext"/> on inner enumerator
@@ -58,7 +58,7 @@ namespace XmlToDataSet
 						// Only the first node of the input sequence is searched, and only its ITR4
 						// children in the ITR4 namespace are scanned. If the input is empty, First
 						// yields no node and nothing comes out.
-						var2_filter_elements_qname = global::Dalnezo.Functions.Core.FilterElements((global::Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4")), ((IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
+						var2_filter_elements_qname = global::Altova.Functions.Core.FilterElements((global::Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4")), ((IMFNode)global::Altova.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
 						cont_state_0: 
 						while (true)
 						{
@@ -73,7 +73,7 @@ namespace XmlToDataSet
 							// Keeps an ITR4 element only if it has at least one ScheduleCFL child
 							// in the master namespace. Returns without that schedule are skipped
 							// rather than producing empty rows.
-							if (global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements((global::Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master")), (IMFNode)(var2_filter_elements_qname.Current))))
+							if (global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements((global::Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master")), (IMFNode)(var2_filter_elements_qname.Current))))
 							{
 								break;
 							}
@@ -91,7 +91,7 @@ namespace XmlToDataSet
 						// call does nothing extra and is harmless to repeat.
 						cont_state_1: 
 						state = 0; // finished
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 						
 						return false;
 					}
@@ -106,7 +106,7 @@ namespace XmlToDataSet
 				{
 					// May run before, during or after enumeration. MFEnumerator.Dispose is handed
 					// a null field once the scan has finished.
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 	
 				}
 			}
@@ -145,7 +145,7 @@ namespace XmlToDataSet
 			/// <summary>
 			/// The enumerator class for <see cref="seq1706_seq_"/>
 			/// </summary>
-			private class Enumerator : System.Collections.IEnumerator, Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : System.Collections.IEnumerator, Altova.Mapforce.IMFEnumerator
 			{
 				/// <summary>
 				/// The current position
@@ -223,7 +223,7 @@ namespace XmlToDataSet
 								// printed. For example, "1500" becomes "1500". Values outside the
 								// ULong range, and missing nodes, depend on how the Altova
 								// conversions handle them.
-								current = global::Dalnezo.CoreTypes.DoubleToString(global::Dalnezo.CoreTypes.DecimalToDouble(global::Dalnezo.CoreTypes.ULongToDecimal(global::Dalnezo.CoreTypes.DecimalToULong(global::Dalnezo.CoreTypes.DecimalToInteger(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("OthSrcLossRaceHorseCF", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("CurrentAYloss", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
+								current = global::Altova.CoreTypes.DoubleToString(global::Altova.CoreTypes.DecimalToDouble(global::Altova.CoreTypes.ULongToDecimal(global::Altova.CoreTypes.DecimalToULong(global::Altova.CoreTypes.DecimalToInteger(global::Altova.CoreTypes.ParseDecimal(global::Altova.CoreTypes.NodeToString((IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("OthSrcLossRaceHorseCF", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("CurrentAYloss", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
 								pos++;
 								return true;
 						}
@@ -272,7 +272,7 @@ namespace XmlToDataSet
 			/// <summary>
 			/// The enumerator class for <see cref="seq1707_filter"/>
 			/// </summary>
-			private class Enumerator : System.Collections.IEnumerator, Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : System.Collections.IEnumerator, Altova.Mapforce.IMFEnumerator
 			{
 				/// <summary>
 				/// The current position
@@ -360,7 +360,7 @@ namespace XmlToDataSet
 							// LossSummaryDetail and OthSrcLossRaceHorseCF all exist along the
 							// first-match path. This matches the path seq1709_seq_ reads, so the
 							// amount lookup there finds a node.
-							if (global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("OthSrcLossRaceHorseCF", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("TotalLossCFSummary", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter.Current)))))))))
+							if (global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("OthSrcLossRaceHorseCF", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("TotalLossCFSummary", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter.Current)))))))))
 							{
 								break;
 							}
@@ -376,7 +376,7 @@ namespace XmlToDataSet
 						state = 0; // finished
 						// Disposing here releases the seq1708_filter enumerator as soon as the
 						// scan ends, instead of waiting for the outer Dispose.
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 						
 						return false;
 					}
@@ -390,7 +390,7 @@ namespace XmlToDataSet
 				/// </summary>
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 	
 				}
 	
@@ -426,7 +426,7 @@ namespace XmlToDataSet
 			/// <summary>
 			/// The enumerator class for <see cref="seq1708_filter"/>
 			/// </summary>
-			private class Enumerator : System.Collections.IEnumerator, Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : System.Collections.IEnumerator, Altova.Mapforce.IMFEnumerator
 			{
 				/// <summary>
 				/// The current position
@@ -496,7 +496,7 @@ namespace XmlToDataSet
 								continue;
 						}
 						state = 2;
-						var2_filter_elements_qname = global::Dalnezo.Functions.Core.FilterElements((global::Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4")), ((IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
+						var2_filter_elements_qname = global::Altova.Functions.Core.FilterElements((global::Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4")), ((IMFNode)global::Altova.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
 						cont_state_0: 
 						while (true)
 						{
@@ -508,7 +508,7 @@ namespace XmlToDataSet
 								goto cont_state_1;
 							}
 	
-							if (global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements((global::Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master")), (IMFNode)(var2_filter_elements_qname.Current))))
+							if (global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements((global::Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master")), (IMFNode)(var2_filter_elements_qname.Current))))
 							{
 								break;
 							}
@@ -522,7 +522,7 @@ namespace XmlToDataSet
 	
 						cont_state_1: 
 						state = 0; // finished
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 						
 						return false;
 					}
@@ -536,7 +536,7 @@ namespace XmlToDataSet
 				/// </summary>
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 	
 				}
 	
@@ -580,7 +580,7 @@ namespace XmlToDataSet
 			/// <summary>
 			/// The enumerator class for <see cref="seq1709_seq_"/>
 			/// </summary>
-			private class Enumerator : System.Collections.IEnumerator, Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : System.Collections.IEnumerator, Altova.Mapforce.IMFEnumerator
 			{
 				/// <summary>
 				/// The current position
@@ -650,7 +650,7 @@ namespace XmlToDataSet
 								// Same conversion chain as the current-year amount: decimal,
 								// integer, ULong, Decimal, double, string. For example, "2500"
 								// becomes "2500".
-								current = global::Dalnezo.CoreTypes.DoubleToString(global::Dalnezo.CoreTypes.DecimalToDouble(global::Dalnezo.CoreTypes.ULongToDecimal(global::Dalnezo.CoreTypes.DecimalToULong(global::Dalnezo.CoreTypes.DecimalToInteger(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("OthSrcLossRaceHorseCF", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("TotalLossCFSummary", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
+								current = global::Altova.CoreTypes.DoubleToString(global::Altova.CoreTypes.DecimalToDouble(global::Altova.CoreTypes.ULongToDecimal(global::Altova.CoreTypes.DecimalToULong(global::Altova.CoreTypes.DecimalToInteger(global::Altova.CoreTypes.ParseDecimal(global::Altova.CoreTypes.NodeToString((IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("OthSrcLossRaceHorseCF", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("TotalLossCFSummary", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
 								pos++;
 								return true;
 						}
@@ -680,16 +680,16 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1710_seq_ : IEnumerable
 		{
-			private global::Dalnezo.Types.QName var1_create_qname;
+			private global::Altova.Types.QName var1_create_qname;
 		
 
 			private IMFNode var2_create_element_qname;
 		
 
-			private global::Dalnezo.Types.QName var3_create_qname;
+			private global::Altova.Types.QName var3_create_qname;
 		
 
-			private global::Dalnezo.Types.QName var4_create_qname;
+			private global::Altova.Types.QName var4_create_qname;
 		
 
 			private IMFNode var5_create_attribute_qname;
@@ -709,7 +709,7 @@ namespace XmlToDataSet
 
 			private IMFNode var10_create_attribute_qname;
 		
-			public seq1710_seq_(global::Dalnezo.Types.QName var1_create_qname, IMFNode var2_create_element_qname, global::Dalnezo.Types.QName var3_create_qname, global::Dalnezo.Types.QName var4_create_qname, IMFNode var5_create_attribute_qname, IMFNode var6_create_attribute_qname, IMFNode var7_create_attribute_qname, IMFNode var8_create_attribute_qname, IEnumerable var9_filter_elements_qname, IMFNode var10_create_attribute_qname)
+			public seq1710_seq_(global::Altova.Types.QName var1_create_qname, IMFNode var2_create_element_qname, global::Altova.Types.QName var3_create_qname, global::Altova.Types.QName var4_create_qname, IMFNode var5_create_attribute_qname, IMFNode var6_create_attribute_qname, IMFNode var7_create_attribute_qname, IMFNode var8_create_attribute_qname, IEnumerable var9_filter_elements_qname, IMFNode var10_create_attribute_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_element_qname = var2_create_element_qname;
@@ -735,7 +735,7 @@ namespace XmlToDataSet
 			/// <summary>
 			/// The enumerator class for <see cref="seq1710_seq_"/>
 			/// </summary>
-			private class Enumerator : System.Collections.IEnumerator, Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : System.Collections.IEnumerator, Altova.Mapforce.IMFEnumerator
 			{
 				/// <summary>
 				/// The current position
@@ -792,7 +792,7 @@ namespace XmlToDataSet
 								state = 2;
 								// The literal "TRP" is the attribute value written under
 								// var1_create_qname.
-								current = global::Dalnezo.Functions.Core.CreateAttribute(closure.var1_create_qname, (global::Dalnezo.Functions.Core.Box("TRP")));
+								current = global::Altova.Functions.Core.CreateAttribute(closure.var1_create_qname, (global::Altova.Functions.Core.Box("TRP")));
 								pos++;
 								return true;
 	
@@ -806,7 +806,7 @@ namespace XmlToDataSet
 								state = 4;
 								// The header row element holds the three column cells built by
 								// seq1711_seq_.
-								current = global::Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1711_seq_(closure.var4_create_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname));
+								current = global::Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1711_seq_(closure.var4_create_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname));
 								pos++;
 								return true;
 	
@@ -816,7 +816,7 @@ namespace XmlToDataSet
 								// holds the data rows from seq1715_join. The attribute arguments
 								// are passed in a different order than for the header, so keep
 								// each position as it is.
-								current = global::Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1715_join(closure.var9_filter_elements_qname, closure.var4_create_qname, closure.var6_create_attribute_qname, closure.var5_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var10_create_attribute_qname));
+								current = global::Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1715_join(closure.var9_filter_elements_qname, closure.var4_create_qname, closure.var6_create_attribute_qname, closure.var5_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var10_create_attribute_qname));
 								pos++;
 								return true;
 						}
@@ -846,7 +846,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1711_seq_ : IEnumerable
 		{
-			private global::Dalnezo.Types.QName var1_create_qname;
+			private global::Altova.Types.QName var1_create_qname;
 		
 
 			private IMFNode var2_create_attribute_qname;
@@ -860,7 +860,7 @@ namespace XmlToDataSet
 
 			private IMFNode var5_create_attribute_qname;
 		
-			public seq1711_seq_(global::Dalnezo.Types.QName var1_create_qname, IMFNode var2_create_attribute_qname, IMFNode var3_create_attribute_qname, IMFNode var4_create_attribute_qname, IMFNode var5_create_attribute_qname)
+			public seq1711_seq_(global::Altova.Types.QName var1_create_qname, IMFNode var2_create_attribute_qname, IMFNode var3_create_attribute_qname, IMFNode var4_create_attribute_qname, IMFNode var5_create_attribute_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -881,7 +881,7 @@ namespace XmlToDataSet
 			/// <summary>
 			/// The enumerator class for <see cref="seq1711_seq_"/>
 			/// </summary>
-			private class Enumerator : System.Collections.IEnumerator, Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : System.Collections.IEnumerator, Altova.Mapforce.IMFEnumerator
 			{
 				/// <summary>
 				/// The current position
@@ -936,19 +936,19 @@ namespace XmlToDataSet
 						{
 							case 1:
 								state = 2;
-								current = global::Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1712_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
+								current = global::Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1712_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
 								pos++;
 								return true;
 	
 							case 2:
 								state = 3;
-								current = global::Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1713_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
+								current = global::Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1713_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
 								pos++;
 								return true;
 	
 							case 3:
 								state = 0;
-								current = global::Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1714_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
+								current = global::Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1714_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
 								pos++;
 								return true;
 						}
@@ -1001,7 +1001,7 @@ namespace XmlToDataSet
 			/// <summary>
 			/// The enumerator class for <see cref="seq1712_seq_"/>
 			/// </summary>
-			private class Enumerator : System.Collections.IEnumerator, Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : System.Collections.IEnumerator, Altova.Mapforce.IMFEnumerator
 			{
 				/// <summary>
 				/// The current position
@@ -1123,7 +1123,7 @@ namespace XmlToDataSet
 			/// <summary>
 			/// The enumerator class for <see cref="seq1713_seq_"/>
 			/// </summary>
-			private class Enumerator : System.Collections.IEnumerator, Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : System.Collections.IEnumerator, Altova.Mapforce.IMFEnumerator
 			{
 				/// <summary>
 				/// The current position
@@ -1243,7 +1243,7 @@ namespace XmlToDataSet
 			/// <summary>
 			/// The enumerator class for <see cref="seq1714_seq_"/>
 			/// </summary>
-			private class Enumerator : System.Collections.IEnumerator, Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : System.Collections.IEnumerator, Altova.Mapforce.IMFEnumerator
 			{
 				/// <summary>
 				/// The current position
@@ -1343,7 +1343,7 @@ namespace XmlToDataSet
 			private IEnumerable var1_filter_elements_qname;
 		
 
-			private global::Dalnezo.Types.QName var3_create_qname;
+			private global::Altova.Types.QName var3_create_qname;
 		
 
 			private IMFNode var4_create_attribute_qname;
@@ -1360,7 +1360,7 @@ namespace XmlToDataSet
 
 			private IMFNode var10_create_attribute_qname;
 		
-			public seq1715_join(IEnumerable var1_filter_elements_qname, global::Dalnezo.Types.QName var3_create_qname, IMFNode var4_create_attribute_qname, IMFNode var5_create_attribute_qname, IMFNode var7_create_attribute_qname, IMFNode var9_create_attribute_qname, IMFNode var10_create_attribute_qname)
+			public seq1715_join(IEnumerable var1_filter_elements_qname, global::Altova.Types.QName var3_create_qname, IMFNode var4_create_attribute_qname, IMFNode var5_create_attribute_qname, IMFNode var7_create_attribute_qname, IMFNode var9_create_attribute_qname, IMFNode var10_create_attribute_qname)
 			{
 				this.var1_filter_elements_qname = var1_filter_elements_qname;
 				this.var3_create_qname = var3_create_qname;
@@ -1383,7 +1383,7 @@ namespace XmlToDataSet
 			/// <summary>
 			/// The enumerator class for <see cref="seq1715_join"/>
 			/// </summary>
-			private class Enumerator : System.Collections.IEnumerator, Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : System.Collections.IEnumerator, Altova.Mapforce.IMFEnumerator
 			{
 				/// <summary>
 				/// The current position
@@ -1479,7 +1479,7 @@ namespace XmlToDataSet
 						state = 3;
 						// An empty input skips straight to the second group's check. Because that
 						// check tests the same sequence, an empty input yields no rows at all.
-						if (!global::Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+						if (!global::Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 						{
 							state = 6;
 							goto cont_state_2;
@@ -1495,7 +1495,7 @@ namespace XmlToDataSet
 						{
 							// Row cells take var4 and var5 as attributes plus the matched node.
 							// The matching seq1717_seq_ decides the cell values.
-							current = global::Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1717_seq_(closure.var4_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode)(var2_filter.Current)));
+							current = global::Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1717_seq_(closure.var4_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode)(var2_filter.Current)));
 							pos++;
 							return true;
 						}
@@ -1503,10 +1503,10 @@ namespace XmlToDataSet
 						state = 6;
 						// The first group's enumerator is released before the second begins, so at
 						// most one group enumerator is live at a time.
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 						cont_state_2: 
 						state = 8;
-						if (!global::Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+						if (!global::Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 						{
 							state = 11;
 							goto cont_state_5;
@@ -1522,18 +1522,18 @@ namespace XmlToDataSet
 						{
 							// The second group swaps var7 in for var4 and keeps var5, so its rows
 							// differ only by the first attribute.
-							current = global::Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1719_seq_(closure.var7_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode)(var6_filter.Current)));
+							current = global::Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1719_seq_(closure.var7_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode)(var6_filter.Current)));
 							pos++;
 							return true;
 						}
 						cont_state_4: 
 						state = 11;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter); var6_filter = null;
+						Altova.Mapforce.MFEnumerator.Dispose(var6_filter); var6_filter = null;
 						cont_state_5: 
 						state = 13;
 						// If the input is empty, the sequence ends here without creating the third
 						// enumerator.
-						if (!global::Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+						if (!global::Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 						{
 							state = 0; // finished
 							return false;
@@ -1549,13 +1549,13 @@ namespace XmlToDataSet
 						{
 							// The third group uses its own pair of attributes, var9 and var10,
 							// instead of var5.
-							current = global::Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1721_seq_(closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, (IMFNode)(var8_filter.Current)));
+							current = global::Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1721_seq_(closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, (IMFNode)(var8_filter.Current)));
 							pos++;
 							return true;
 						}
 						cont_state_7: 
 						state = 0; // finished
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter); var8_filter = null;
+						Altova.Mapforce.MFEnumerator.Dispose(var8_filter); var8_filter = null;
 						return false;
 					}
 	
@@ -1570,9 +1570,9 @@ namespace XmlToDataSet
 				{
 					// Covers an enumeration abandoned midway. Fields that were already released
 					// are null by this point.
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter); var6_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter); var8_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var6_filter); var6_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var8_filter); var8_filter = null;
 	
 				}
 	

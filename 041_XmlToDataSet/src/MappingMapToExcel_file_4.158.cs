@@ -1,11 +1,11 @@
 using System;
 using System.Collections;
-using Dalnezo.Mapforce;
-using Dalnezo.Functions;
+using Altova.Mapforce;
+using Altova.Functions;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_4 : Altova.TraceProvider
 	{
 		private partial class seq1716_filter : System.Collections.IEnumerable
 		{
@@ -143,7 +143,7 @@ namespace XmlToDataSet
 						// Only the first TaxReturnPreparer and its first IdentificationNoOfTRP are
 						// read. The filter upstream guarantees that a TaxReturnPreparer exists,
 						// but not that this child does.
-						current = Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(Core.CreateQName("IdentificationNoOfTRP","http://incometaxindiaefiling.gov.in/master"), (IMFNode)Core.First(Core.FilterElements(Core.CreateQName("TaxReturnPreparer","http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))));
+						current = Altova.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(Core.CreateQName("IdentificationNoOfTRP","http://incometaxindiaefiling.gov.in/master"), (IMFNode)Core.First(Core.FilterElements(Core.CreateQName("TaxReturnPreparer","http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))));
 						pos++;
 						return true;
 					}
@@ -272,7 +272,7 @@ namespace XmlToDataSet
 						return true;
 					case 3:
 						state = 0;
-						current = Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(Core.CreateQName("NameOfTRP","http://incometaxindiaefiling.gov.in/master"), (IMFNode)Core.First(Core.FilterElements(Core.CreateQName("TaxReturnPreparer","http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))));
+						current = Altova.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(Core.CreateQName("NameOfTRP","http://incometaxindiaefiling.gov.in/master"), (IMFNode)Core.First(Core.FilterElements(Core.CreateQName("TaxReturnPreparer","http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))));
 						pos++;
 						return true;
 					}
@@ -402,7 +402,7 @@ namespace XmlToDataSet
 						// fraction is dropped in the output. For example, "1500.75" yields "1500".
 						// A negative value must pass the DecimalToULong step, and a value above
 						// double's exact range may lose low digits.
-						current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ReImbFrmGov","http://incometaxindiaefiling.gov.in/master"), (IMFNode)Core.First(Core.FilterElements(Core.CreateQName("TaxReturnPreparer","http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
+						current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ReImbFrmGov","http://incometaxindiaefiling.gov.in/master"), (IMFNode)Core.First(Core.FilterElements(Core.CreateQName("TaxReturnPreparer","http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
 						pos++;
 						return true;
 					}
@@ -421,10 +421,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1722_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Types.QName var1_create_qname;
+			private Altova.Types.QName var1_create_qname;
 			private IMFNode var2_create_element_qname;
-			private Dalnezo.Types.QName var3_create_qname;
-			private Dalnezo.Types.QName var4_create_qname;
+			private Altova.Types.QName var3_create_qname;
+			private Altova.Types.QName var4_create_qname;
 			private IMFNode var5_create_attribute_qname;
 			private IMFNode var6_create_attribute_qname;
 			private IMFNode var7_create_attribute_qname;
@@ -435,7 +435,7 @@ namespace XmlToDataSet
 			private IMFNode var12_create_attribute_qname;
 			private System.Collections.IEnumerable var13_filter_elements_qname;
 			private IMFNode var14_create_attribute_qname;
-			public seq1722_seq_(Dalnezo.Types.QName var1_create_qname, IMFNode var2_create_element_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Types.QName var4_create_qname, IMFNode var5_create_attribute_qname, IMFNode var6_create_attribute_qname, IMFNode var7_create_attribute_qname, IMFNode var8_create_attribute_qname, IMFNode var9_create_attribute_qname, IMFNode var10_create_attribute_qname, IMFNode var11_create_attribute_qname, IMFNode var12_create_attribute_qname, System.Collections.IEnumerable var13_filter_elements_qname, IMFNode var14_create_attribute_qname)
+			public seq1722_seq_(Altova.Types.QName var1_create_qname, IMFNode var2_create_element_qname, Altova.Types.QName var3_create_qname, Altova.Types.QName var4_create_qname, IMFNode var5_create_attribute_qname, IMFNode var6_create_attribute_qname, IMFNode var7_create_attribute_qname, IMFNode var8_create_attribute_qname, IMFNode var9_create_attribute_qname, IMFNode var10_create_attribute_qname, IMFNode var11_create_attribute_qname, IMFNode var12_create_attribute_qname, System.Collections.IEnumerable var13_filter_elements_qname, IMFNode var14_create_attribute_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_element_qname = var2_create_element_qname;
@@ -517,7 +517,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1723_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Types.QName var1_create_qname;
+			private Altova.Types.QName var1_create_qname;
 			private IMFNode var2_create_attribute_qname;
 			private IMFNode var3_create_attribute_qname;
 			private IMFNode var4_create_attribute_qname;
@@ -526,7 +526,7 @@ namespace XmlToDataSet
 			private IMFNode var7_create_attribute_qname;
 			private IMFNode var8_create_attribute_qname;
 			private IMFNode var9_create_attribute_qname;
-			public seq1723_seq_(Dalnezo.Types.QName var1_create_qname, IMFNode var2_create_attribute_qname, IMFNode var3_create_attribute_qname, IMFNode var4_create_attribute_qname, IMFNode var5_create_attribute_qname, IMFNode var6_create_attribute_qname, IMFNode var7_create_attribute_qname, IMFNode var8_create_attribute_qname, IMFNode var9_create_attribute_qname)
+			public seq1723_seq_(Altova.Types.QName var1_create_qname, IMFNode var2_create_attribute_qname, IMFNode var3_create_attribute_qname, IMFNode var4_create_attribute_qname, IMFNode var5_create_attribute_qname, IMFNode var6_create_attribute_qname, IMFNode var7_create_attribute_qname, IMFNode var8_create_attribute_qname, IMFNode var9_create_attribute_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;

@@ -4,10 +4,10 @@ namespace XmlToDataSet {
    using System.Collections.Generic;
    using System.Linq;
    using System.Web;
-   using Dalnezo;
-   using Dalnezo.Mapforce;
-   using Dalnezo.Functions;
-   using CoreTypes = Dalnezo.CoreTypes;
+   using Altova;
+   using Altova.Mapforce;
+   using Altova.Functions;
+   using CoreTypes = Altova.CoreTypes;
 
    
     public partial class MappingMapToExcel_file_4 : TraceProvider
@@ -290,7 +290,7 @@ namespace XmlToDataSet {
         private class seq1731_join : System.Collections.IEnumerable
         {
             private System.Collections.IEnumerable var1_filter_elements_qname;
-            private Dalnezo.Types.QName var3_create_qname;
+            private Altova.Types.QName var3_create_qname;
             private IMFNode var4_create_attribute_qname;
             private IMFNode var5_create_attribute_qname;
             private IMFNode var7_create_attribute_qname;
@@ -299,7 +299,7 @@ namespace XmlToDataSet {
             private IMFNode var13_create_attribute_qname;
             private IMFNode var15_create_attribute_qname;
             private IMFNode var17_create_attribute_qname;
-            public seq1731_join( System.Collections.IEnumerable var1_filter_elements_qname, Dalnezo.Types.QName var3_create_qname, IMFNode var4_create_attribute_qname, IMFNode var5_create_attribute_qname, IMFNode var7_create_attribute_qname, IMFNode var9_create_attribute_qname, IMFNode var11_create_attribute_qname, IMFNode var13_create_attribute_qname, IMFNode var15_create_attribute_qname, IMFNode var17_create_attribute_qname)
+            public seq1731_join( System.Collections.IEnumerable var1_filter_elements_qname, Altova.Types.QName var3_create_qname, IMFNode var4_create_attribute_qname, IMFNode var5_create_attribute_qname, IMFNode var7_create_attribute_qname, IMFNode var9_create_attribute_qname, IMFNode var11_create_attribute_qname, IMFNode var13_create_attribute_qname, IMFNode var15_create_attribute_qname, IMFNode var17_create_attribute_qname)
             {
                 this.var1_filter_elements_qname = var1_filter_elements_qname; 
                 this.var3_create_qname = var3_create_qname; 

@@ -6,16 +6,16 @@ namespace XmlToDataSet
 	using global::System.Data;
 	using global::System.Collections;
 	using global::System.Xml.Xsl;
-	using global::Dalnezo.Mapforce;
+	using global::Altova.Mapforce;
 	
 	using global::System.Xml.Serialization;
 	
 	
-	public partial class MappingMapToExcel_file_4 : global::Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_4 : global::Altova.TraceProvider
 	{	
 		partial class seq164_seq_ : global::System.Collections.IEnumerable
 		{
-			partial class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			partial class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			{
 				/// <summary>
 				/// Yields the two attribute nodes and then the field name LSCuYrCFwd, following the
@@ -48,14 +48,14 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq165_seq_ : global::System.Collections.IEnumerable
 		{
-			global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			global::Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
 			/// <summary>
 			/// Both nodes are only stored here and are yielded as given. A null argument would come
 			/// out as a null item in the sequence.
 			/// </summary>
-			public seq165_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq165_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -70,7 +70,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			{
 				int pos;
 				seq165_seq_ closure;
@@ -151,10 +151,10 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq166_seq_ : global::System.Collections.IEnumerable
 		{
-			global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			global::Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq166_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq166_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -165,7 +165,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			{
 				int pos;
 				seq166_seq_ closure;
@@ -219,10 +219,10 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq167_seq_ : global::System.Collections.IEnumerable
 		{
-			global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			global::Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq167_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq167_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -233,7 +233,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			{
 				int pos;
 				seq167_seq_ closure;
@@ -287,10 +287,10 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq168_seq_ : global::System.Collections.IEnumerable
 		{
-			global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			global::Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq168_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq168_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -301,7 +301,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			{
 				int pos;
 				seq168_seq_ closure;
@@ -354,10 +354,10 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq169_seq_ : global::System.Collections.IEnumerable
 		{
-			global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			global::Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq169_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq169_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -368,7 +368,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			{
 				int pos;
 				seq169_seq_ closure;
@@ -421,10 +421,10 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq170_seq_ : global::System.Collections.IEnumerable
 		{
-			global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			global::Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq170_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq170_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -435,7 +435,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			{
 				int pos;
 				seq170_seq_ closure;
@@ -488,10 +488,10 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq171_seq_ : global::System.Collections.IEnumerable
 		{
-			global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			global::Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq171_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq171_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -502,7 +502,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			{
 				int pos;
 				seq171_seq_ closure;
@@ -555,10 +555,10 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq172_seq_ : global::System.Collections.IEnumerable
 		{
-			global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			global::Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq172_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq172_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -569,7 +569,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			{
 				int pos;
 				seq172_seq_ closure;
@@ -622,10 +622,10 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq173_seq_ : global::System.Collections.IEnumerable
 		{
-			global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			global::Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq173_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq173_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -636,7 +636,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			{
 				int pos;
 				seq173_seq_ closure;
@@ -689,10 +689,10 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq174_seq_ : global::System.Collections.IEnumerable
 		{
-			global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			global::Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq174_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq174_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -703,7 +703,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			{
 				int pos;
 				seq174_seq_ closure;
@@ -756,10 +756,10 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq175_seq_ : global::System.Collections.IEnumerable
 		{
-			global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			global::Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq175_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq175_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -770,7 +770,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			{
 				int pos;
 				seq175_seq_ closure;
@@ -823,10 +823,10 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq176_seq_ : global::System.Collections.IEnumerable
 		{
-			global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			global::Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq176_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq176_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -837,7 +837,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			{
 				int pos;
 				seq176_seq_ closure;
@@ -890,10 +890,10 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq177_seq_ : global::System.Collections.IEnumerable
 		{
-			global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			global::Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq177_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq177_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -904,7 +904,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			{
 				int pos;
 				seq177_seq_ closure;
@@ -957,10 +957,10 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq178_seq_ : global::System.Collections.IEnumerable
 		{
-			global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			global::Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq178_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq178_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -971,7 +971,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			{
 				int pos;
 				seq178_seq_ closure;
@@ -1024,10 +1024,10 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq179_seq_ : global::System.Collections.IEnumerable
 		{
-			global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			global::Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq179_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq179_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1038,7 +1038,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			{
 				int pos;
 				seq179_seq_ closure;
@@ -1091,10 +1091,10 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq180_seq_ : global::System.Collections.IEnumerable
 		{
-			global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			global::Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq180_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq180_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1105,7 +1105,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			{
 				int pos;
 				seq180_seq_ closure;
@@ -1158,10 +1158,10 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq181_seq_ : global::System.Collections.IEnumerable
 		{
-			global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			global::Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq181_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq181_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1172,7 +1172,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			{
 				int pos;
 				seq181_seq_ closure;
@@ -1225,10 +1225,10 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq182_seq_ : global::System.Collections.IEnumerable
 		{
-			global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			global::Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq182_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq182_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1239,7 +1239,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			{
 				int pos;
 				seq182_seq_ closure;
@@ -1290,14 +1290,14 @@ namespace XmlToDataSet
 
 		partial class seq183_seq_ : global::System.Collections.IEnumerable
 		{
-			global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			global::Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
 			/// <summary>
 			/// Stores the two attribute nodes that this sequence yields, as its first two items, in
 			/// argument order.
 			/// </summary>
-			public seq183_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq183_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;

@@ -3,9 +3,9 @@ namespace XmlToDataSet {
   using System.Collections.Generic;
   using System.Xml.Schema;
   using System.Xml.XPath;
-  using Dalnezo.Types;
-  using Dalnezo.Mapforce;
-  using Dalnezo;
+  using Altova.Types;
+  using Altova.Mapforce;
+  using Altova;
 
   public partial class MappingMapToExcel_file_4 : TraceProvider {
     private partial class seq1762_seq_ : IEnumerable {
@@ -36,7 +36,7 @@ namespace XmlToDataSet {
     						// output therefore never carries a fractional part: a text of "30"
     						// comes out as "30". Only the first SplRateInc child of var3_current
     						// is read.
-    						current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("SplRateInc", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))));
+    						current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("SplRateInc", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))));
     						pos++;
     						return true;
     				}
@@ -95,7 +95,7 @@ namespace XmlToDataSet {
     						// The conversion chain matches the SplRateInc cell, so the result is
     						// whole-number text. Only the first SplRateIncTax child of
     						// var3_current is read.
-    						current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("SplRateIncTax", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))));
+    						current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("SplRateIncTax", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))));
     						pos++;
     						return true;
     				}
@@ -147,7 +147,7 @@ namespace XmlToDataSet {
     			// the sequence does no XML work.
     			if (state == 1) {
     				state = 2;
-    				var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+    				var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
     			}
     			while (state == 2) {
     				if (!var2_filter_elements_qname.MoveNext()) {
@@ -156,7 +156,7 @@ namespace XmlToDataSet {
     				}
     				// The filter is applied per candidate: an ITR4 element with no ScheduleSPI
     				// child is passed over and the loop moves on to the next one.
-    				if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleSPI", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter_elements_qname.Current)) == true) {
+    				if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleSPI", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter_elements_qname.Current)) == true) {
     					current = (IMFNode)var2_filter_elements_qname.Current;
     					pos++;
     					return true;
@@ -218,7 +218,7 @@ namespace XmlToDataSet {
     					state = 2;
     					// The attribute named by var1_create_qname always gets the literal value
     					// "Minor".
-    					current = Dalnezo.Functions.Core.CreateAttribute(closure.var1_create_qname, Dalnezo.Functions.Core.Box("Minor"));
+    					current = Altova.Functions.Core.CreateAttribute(closure.var1_create_qname, Altova.Functions.Core.Box("Minor"));
     					pos++;
     					return true;
     				case 2:
@@ -230,7 +230,7 @@ namespace XmlToDataSet {
     					state = 4;
     					// The header row is emitted before any data row. Its cells are built by
     					// seq1766_seq_ from var4 to var10.
-    					current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1766_seq_(closure.var4_create_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname));
+    					current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1766_seq_(closure.var4_create_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname));
     					pos++;
     					return true;
     			}
@@ -238,7 +238,7 @@ namespace XmlToDataSet {
     				state = 5;
     				// Only the first ScheduleSPI under var11_current is searched. SpecifiedPerson
     				// elements under any later ScheduleSPI are not turned into rows.
-    				var12_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("SpecifiedPerson", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleSPI", "http://incometaxindiaefiling.gov.in/master"), closure.var11_current))).GetEnumerator();
+    				var12_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("SpecifiedPerson", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleSPI", "http://incometaxindiaefiling.gov.in/master"), closure.var11_current))).GetEnumerator();
     			}
     			if (state == 5) {
     				if (var12_filter_elements_qname.MoveNext()) {
@@ -246,7 +246,7 @@ namespace XmlToDataSet {
     					// in swapped order here compared with the header row. In seq1772_join,
     					// var5 is the second item of every cell and var6 is the first item of the
     					// name cell.
-    					current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1772_join(closure.var4_create_qname, closure.var6_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode)var12_filter_elements_qname.Current, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var13_create_attribute_qname));
+    					current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1772_join(closure.var4_create_qname, closure.var6_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode)var12_filter_elements_qname.Current, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var13_create_attribute_qname));
     					pos++;
     					return true;
     				}
@@ -326,27 +326,27 @@ namespace XmlToDataSet {
     				switch (state) {
     					case 1:
     						state = 2;
-    						current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1767_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
+    						current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1767_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
     						pos++;
     						return true;
     					case 2:
     						state = 3;
-    						current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1768_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
+    						current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1768_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
     						pos++;
     						return true;
     					case 3:
     						state = 4;
-    						current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1769_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
+    						current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1769_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
     						pos++;
     						return true;
     					case 4:
     						state = 5;
-    						current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1770_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
+    						current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1770_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
     						pos++;
     						return true;
     					case 5:
     						state = 0;
-    						current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1771_seq_(closure.var2_create_attribute_qname, closure.var7_create_attribute_qname));
+    						current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1771_seq_(closure.var2_create_attribute_qname, closure.var7_create_attribute_qname));
     						pos++;
     						return true;
     				}
@@ -679,7 +679,7 @@ namespace XmlToDataSet {
     				switch (state) {
     					case 1:
     						state = 2;
-    						current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1773_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+    						current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1773_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
     						pos++;
     						return true;
     					case 2:
@@ -688,27 +688,27 @@ namespace XmlToDataSet {
     						// row then has four cells instead of five, so later cells shift one
     						// place to the left compared with the header.
     						state = 5;
-    						if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PANofSpecPerson", "http://incometaxindiaefiling.gov.in/master"), closure.var4_current)) == true) {
-    							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1774_seq_(closure.var5_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+    						if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PANofSpecPerson", "http://incometaxindiaefiling.gov.in/master"), closure.var4_current)) == true) {
+    							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1774_seq_(closure.var5_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
     							pos++;
     							return true;
     						}
     						break;
     					case 5:
     						state = 6;
-    						current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1775_seq_(closure.var6_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+    						current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1775_seq_(closure.var6_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
     						pos++;
     						return true;
     					case 6:
     						state = 7;
-    						current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1776_seq_(closure.var7_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+    						current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1776_seq_(closure.var7_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
     						pos++;
     						return true;
     					case 7:
     						state = 0;
     						// The amount cell uses var8 and var9 as its attribute pair, unlike the
     						// other cells, which share var3 as their second item.
-    						current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1777_seq_(closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var4_current));
+    						current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1777_seq_(closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var4_current));
     						pos++;
     						return true;
     				}
@@ -782,7 +782,7 @@ namespace XmlToDataSet {
     						state = 0;
     						// Only the first SpecifiedPersonName is used. Any further occurrences
     						// are ignored.
-    						current = Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("SpecifiedPersonName", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
+    						current = Altova.CoreTypes.NodeToString((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("SpecifiedPersonName", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
     						pos++;
     						return true;
     				}

@@ -2,10 +2,10 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Web;
-using Dalnezo;
-using Dalnezo.Functions;
-using Dalnezo.Mapforce;
-using Dalnezo.Types;
+using Altova;
+using Altova.Functions;
+using Altova.Mapforce;
+using Altova.Types;
 
 namespace XmlToDataSet
 {

@@ -1,16 +1,16 @@
 using System;
 using System.Xml;
 using System.Collections;
-using Dalnezo.Mapforce;
-using Dalnezo;
+using Altova.Mapforce;
+using Altova;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_4: Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_4: Altova.TraceProvider
 	{
 		private partial class seq1807_seq_: System.Collections.IEnumerable
 			{
-				partial class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+				partial class Enumerator: Altova.Mapforce.IMFEnumerator
 				{
 					/// <summary>
 					/// Yields the fixed header part of the output. First come three prebuilt
@@ -37,15 +37,15 @@ namespace XmlToDataSet
 							case 4: state = 5;
 								// A new element is created on every enumeration, so enumerating
 								// twice builds two separate header cells rather than reusing one.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var4_create_qname, new seq1808_seq_(closure.var5_create_attribute_qname, closure.var6_create_attribute_qname)) ;
+								current = Altova.Functions.Core.CreateElement(closure.var4_create_qname, new seq1808_seq_(closure.var5_create_attribute_qname, closure.var6_create_attribute_qname)) ;
 								pos++;
 								return true;
 							case 5: state = 6;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var4_create_qname, new seq1809_seq_(closure.var5_create_attribute_qname, closure.var7_create_attribute_qname)) ;
+								current = Altova.Functions.Core.CreateElement(closure.var4_create_qname, new seq1809_seq_(closure.var5_create_attribute_qname, closure.var7_create_attribute_qname)) ;
 								pos++;
 								return true;
 							case 6: state = 0;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var4_create_qname, new seq1810_seq_(closure.var5_create_attribute_qname, closure.var8_create_attribute_qname)) ;
+								current = Altova.Functions.Core.CreateElement(closure.var4_create_qname, new seq1810_seq_(closure.var5_create_attribute_qname, closure.var8_create_attribute_qname)) ;
 								pos++;
 								return true;
 							default:
@@ -66,7 +66,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1808_seq_: System.Collections.IEnumerable
 			{
-				class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+				class Enumerator: Altova.Mapforce.IMFEnumerator
 				{
 					public void Reset()
 					{
@@ -134,13 +134,13 @@ namespace XmlToDataSet
 					return new Enumerator(this);
 				}
 				
-				private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 				/// <summary>
 				/// Only references are stored here. The nodes are read from these fields each time
 				/// an enumerator yields them.
 				/// </summary>
-				public seq1808_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+				public seq1808_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 				{
 					this.var1_create_attribute_qname = var1_create_attribute_qname;
 					this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -152,7 +152,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1809_seq_: System.Collections.IEnumerable
 			{
-				class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+				class Enumerator: Altova.Mapforce.IMFEnumerator
 				{
 					public void Reset()
 					{
@@ -212,9 +212,9 @@ namespace XmlToDataSet
 					return new Enumerator(this);
 				}
 				
-				private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-				public seq1809_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+				private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+				public seq1809_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 				{
 					this.var1_create_attribute_qname = var1_create_attribute_qname;
 					this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -226,7 +226,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1810_seq_: System.Collections.IEnumerable
 			{
-				class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+				class Enumerator: Altova.Mapforce.IMFEnumerator
 				{
 					public void Reset()
 					{
@@ -286,9 +286,9 @@ namespace XmlToDataSet
 					return new Enumerator(this);
 				}
 				
-				private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-				public seq1810_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+				private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+				public seq1810_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 				{
 					this.var1_create_attribute_qname = var1_create_attribute_qname;
 					this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -302,7 +302,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1811_filter: System.Collections.IEnumerable
 			{
-				class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+				class Enumerator: Altova.Mapforce.IMFEnumerator
 				{
 					public void Reset()
 					{
@@ -330,7 +330,7 @@ namespace XmlToDataSet
 								// The inner enumerator over ITR4 children is created once, on the
 								// first MoveNext. It is then kept in a field so that later calls
 								// resume the scan instead of restarting it.
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								goto case 2;
 							}
 							case 2: 
@@ -350,7 +350,7 @@ namespace XmlToDataSet
 									// A return counts as matching only if at least one ScheduleFA
 									// child in the master namespace exists. The schedule's content
 									// is not checked here.
-									if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleFA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+									if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleFA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
 										break;
 									// State stays 2 on every pass, so a later MoveNext re-enters
 									// this loop and continues with the next ITR4 element.
@@ -368,7 +368,7 @@ namespace XmlToDataSet
 								// Dispose repeats this release for callers that stop early; the
 								// null check-free call relies on MFEnumerator.Dispose accepting
 								// the nulled field.
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 								var2_filter_elements_qname = null;
 								return false;
 							} 
@@ -383,7 +383,7 @@ namespace XmlToDataSet
 					/// </summary>
 					public void Dispose()
 					{
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 						var2_filter_elements_qname = null;
 					}
 
@@ -425,7 +425,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1812_join: System.Collections.IEnumerable
 			{
-				class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+				class Enumerator: Altova.Mapforce.IMFEnumerator
 				{
 					public void Reset()
 					{
@@ -448,11 +448,11 @@ namespace XmlToDataSet
 						while (true) switch (state)
 						{
 							case 1: state = 2;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1813_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current)) ;
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1813_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current)) ;
 								pos++;
 								return true;
 							case 2: state = 3;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1814_seq_(closure.var5_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current)) ;
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1814_seq_(closure.var5_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current)) ;
 								pos++;
 								return true;
 							// The nature cell is emitted only when a NatureOfEntity child exists.
@@ -464,26 +464,26 @@ namespace XmlToDataSet
 								// with the entity-name cell.
 								state = 6;
 								
-								if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("NatureOfEntity", "http://incometaxindiaefiling.gov.in/master"), closure.var4_current)))
+								if (!Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("NatureOfEntity", "http://incometaxindiaefiling.gov.in/master"), closure.var4_current)))
 								{
 									state = 6;
 									goto case 6;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1815_seq_(closure.var6_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current)) ;
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1815_seq_(closure.var6_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current)) ;
 								pos++;
 								return true;
 							case 6: state = 7;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1816_seq_(closure.var7_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current)) ;
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1816_seq_(closure.var7_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current)) ;
 								pos++;
 								return true;
 							case 7: state = 8;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1817_seq_(closure.var8_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current)) ;
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1817_seq_(closure.var8_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current)) ;
 								pos++;
 								return true;
 							// This is the last cell. State 0 ends the row, so the next MoveNext
 							// returns false.
 							case 8: state = 0;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1818_seq_(closure.var9_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current)) ;
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1818_seq_(closure.var9_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current)) ;
 								pos++;
 								return true;
 							default:
@@ -512,20 +512,20 @@ namespace XmlToDataSet
 					return new Enumerator(this);
 				}
 				
-				private Dalnezo.Types.QName var1_create_qname;
-				private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var4_current;
-				private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
+				private Altova.Types.QName var1_create_qname;
+				private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var3_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var4_current;
+				private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var9_create_attribute_qname;
 				/// <summary>
 				/// Holds the names and attribute nodes needed for every cell of one row, plus the
 				/// source entry var4_current that all cell values are read from.
 				/// </summary>
-				public seq1812_join(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, Dalnezo.Mapforce.IMFNode var4_current, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname)
+				public seq1812_join(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, Altova.Mapforce.IMFNode var4_current, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname)
 				{
 					this.var1_create_qname = var1_create_qname;
 					this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -545,7 +545,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1813_seq_: System.Collections.IEnumerable
 			{
-				class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+				class Enumerator: Altova.Mapforce.IMFEnumerator
 				{
 					public void Reset()
 					{
@@ -578,7 +578,7 @@ namespace XmlToDataSet
 							case 3: state = 0;
 								// Only the first CountryName child is used. Any further ones in
 								// the same entry are ignored.
-								current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CountryName", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
+								current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CountryName", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
 								pos++;
 								return true;
 							default:
@@ -607,10 +607,10 @@ namespace XmlToDataSet
 					return new Enumerator(this);
 				}
 				
-				private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var3_current;
-				public seq1813_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+				private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var3_current;
+				public seq1813_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 				{
 					this.var1_create_attribute_qname = var1_create_attribute_qname;
 					this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -620,7 +620,7 @@ namespace XmlToDataSet
 		
 		private class seq1814_seq_: System.Collections.IEnumerable
 			{
-				class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+				class Enumerator: Altova.Mapforce.IMFEnumerator
 				{
 					public void Reset()
 					{
@@ -652,7 +652,7 @@ namespace XmlToDataSet
 								return true;
 							case 3: state = 0;
 								// Only the first CountryCode child is used.
-								current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CountryCode", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
+								current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CountryCode", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
 								pos++;
 								return true;
 							default:
@@ -681,10 +681,10 @@ namespace XmlToDataSet
 					return new Enumerator(this);
 				}
 				
-				private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var3_current;
-				public seq1814_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+				private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var3_current;
+				public seq1814_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 				{
 					this.var1_create_attribute_qname = var1_create_attribute_qname;
 					this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -694,7 +694,7 @@ namespace XmlToDataSet
 		
 		private class seq1815_seq_: System.Collections.IEnumerable
 			{
-				class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+				class Enumerator: Altova.Mapforce.IMFEnumerator
 				{
 					public void Reset()
 					{
@@ -728,7 +728,7 @@ namespace XmlToDataSet
 								// Reached only when NatureOfEntity exists, because the row builder
 								// checks this before creating this sequence. Only the first such
 								// child is read.
-								current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("NatureOfEntity", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
+								current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("NatureOfEntity", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
 								pos++;
 								return true;
 							default:
@@ -757,10 +757,10 @@ namespace XmlToDataSet
 					return new Enumerator(this);
 				}
 				
-				private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var3_current;
-				public seq1815_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+				private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var3_current;
+				public seq1815_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 				{
 					this.var1_create_attribute_qname = var1_create_attribute_qname;
 					this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -770,7 +770,7 @@ namespace XmlToDataSet
 		
 		private class seq1816_seq_: System.Collections.IEnumerable
 			{
-				class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+				class Enumerator: Altova.Mapforce.IMFEnumerator
 				{
 					public void Reset()
 					{
@@ -802,7 +802,7 @@ namespace XmlToDataSet
 								return true;
 							case 3: state = 0;
 								// Only the first NameOfEntity child is read, as text.
-								current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("NameOfEntity", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
+								current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("NameOfEntity", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
 								pos++;
 								return true;
 							default:
@@ -831,10 +831,10 @@ namespace XmlToDataSet
 					return new Enumerator(this);
 				}
 				
-				private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var3_current;
-				public seq1816_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+				private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var3_current;
+				public seq1816_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 				{
 					this.var1_create_attribute_qname = var1_create_attribute_qname;
 					this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -844,7 +844,7 @@ namespace XmlToDataSet
 		
 		private class seq1817_seq_: System.Collections.IEnumerable
 			{
-				class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+				class Enumerator: Altova.Mapforce.IMFEnumerator
 				{
 					public void Reset()
 					{
@@ -876,7 +876,7 @@ namespace XmlToDataSet
 								return true;
 							case 3: state = 0;
 								// Only the first AddressOfEntity child is read, as text.
-								current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AddressOfEntity", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
+								current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AddressOfEntity", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
 								pos++;
 								return true;
 							default:
@@ -905,10 +905,10 @@ namespace XmlToDataSet
 					return new Enumerator(this);
 				}
 				
-				private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var3_current;
-				public seq1817_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+				private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var3_current;
+				public seq1817_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 				{
 					this.var1_create_attribute_qname = var1_create_attribute_qname;
 					this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -922,7 +922,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1818_seq_: System.Collections.IEnumerable
 			{
-				class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+				class Enumerator: Altova.Mapforce.IMFEnumerator
 				{
 					public void Reset()
 					{
@@ -957,7 +957,7 @@ namespace XmlToDataSet
 								// passed through an unsigned long, and then written back as a
 								// decimal string, so fractions are dropped. For example, "1234.75"
 								// becomes "1234".
-								current = Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TotalInvestment", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))));
+								current = Altova.CoreTypes.DecimalToString(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TotalInvestment", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))));
 								pos++;
 								return true;
 							default:
@@ -986,10 +986,10 @@ namespace XmlToDataSet
 					return new Enumerator(this);
 				}
 				
-				private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var3_current;
-				public seq1818_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+				private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var3_current;
+				public seq1818_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 				{
 					this.var1_create_attribute_qname = var1_create_attribute_qname;
 					this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -999,7 +999,7 @@ namespace XmlToDataSet
 		
 		private partial class seq1819_join: System.Collections.IEnumerable
 			{
-				partial class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+				partial class Enumerator: Altova.Mapforce.IMFEnumerator
 				{
 					public void Reset()
 					{
@@ -1040,25 +1040,25 @@ namespace XmlToDataSet
 					return new Enumerator(this);
 				}
 				
-				private Dalnezo.Types.QName var1_create_qname;
-				private Dalnezo.Mapforce.IMFNode var2_create_element_qname;
-				private Dalnezo.Types.QName var3_create_qname;
-				private Dalnezo.Mapforce.IMFNode var4_create_element_qname;
-				private Dalnezo.Mapforce.IMFNode var5_create_element_qname;
-				private Dalnezo.Types.QName var6_create_qname;
-				private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var9_create_element_qname;
+				private Altova.Types.QName var1_create_qname;
+				private Altova.Mapforce.IMFNode var2_create_element_qname;
+				private Altova.Types.QName var3_create_qname;
+				private Altova.Mapforce.IMFNode var4_create_element_qname;
+				private Altova.Mapforce.IMFNode var5_create_element_qname;
+				private Altova.Types.QName var6_create_qname;
+				private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var9_create_element_qname;
 				private System.Collections.IEnumerable var10_filter_elements_qname;
-				private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var13_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var14_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var15_create_attribute_qname;
 				/// <summary>
 				/// Carries the header parts and the filtered input (var10) that every generated row
 				/// is joined against. var13 to var15 are the attribute nodes used for the data
 				/// cells.
 				/// </summary>
-				public seq1819_join(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_element_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Mapforce.IMFNode var4_create_element_qname, Dalnezo.Mapforce.IMFNode var5_create_element_qname, Dalnezo.Types.QName var6_create_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_element_qname, System.Collections.IEnumerable var10_filter_elements_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname)
+				public seq1819_join(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_element_qname, Altova.Types.QName var3_create_qname, Altova.Mapforce.IMFNode var4_create_element_qname, Altova.Mapforce.IMFNode var5_create_element_qname, Altova.Types.QName var6_create_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_element_qname, System.Collections.IEnumerable var10_filter_elements_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var14_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname)
 				{
 					this.var1_create_qname = var1_create_qname;
 					this.var2_create_element_qname = var2_create_element_qname;

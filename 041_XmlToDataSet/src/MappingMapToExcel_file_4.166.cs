@@ -1,16 +1,16 @@
 using System.Collections;
-using Dalnezo;
-using Dalnezo.Functions;
-using Dalnezo.Types;
-using Dalnezo.Mapforce;
+using Altova;
+using Altova.Functions;
+using Altova.Types;
+using Altova.Mapforce;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_4 : Altova.TraceProvider
 	{
 		private partial class seq1819_join : System.Collections.IEnumerable
 		{
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				/// <summary>
 				/// Streams the immovable-property part of the schedule in a fixed order. First a
@@ -80,7 +80,7 @@ namespace XmlToDataSet
 						state = 0;
 						// The outer enumerator is released only once no ITR4 node is left. The
 						// inner one has already been released at L3 by then.
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var11_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var11_filter);
 						var11_filter = null;
 						return false;
 					L2: 
@@ -96,7 +96,7 @@ namespace XmlToDataSet
 						}
 					L3: 
 						state = 6;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var12_filter_elements_qname);
 						var12_filter_elements_qname = null;
 						goto L0;
 					}
@@ -109,9 +109,9 @@ namespace XmlToDataSet
 				/// </summary>
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var12_filter_elements_qname);
 					var12_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var11_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var11_filter);
 					var11_filter = null;
 				}
 			}
@@ -144,7 +144,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_4.seq1820_seq_.Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -240,7 +240,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_4.seq1821_seq_.Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -323,7 +323,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_4.seq1822_filter.Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -400,7 +400,7 @@ namespace XmlToDataSet
 						state = 0;
 						// The enumerator is released as soon as it runs out, so Dispose finds null
 						// afterwards and does nothing more.
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 						var2_filter_elements_qname = null;
 						return false;
 					}
@@ -409,7 +409,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -444,7 +444,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_4.seq1823_join.Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -548,7 +548,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_4.seq1824_seq_.Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -634,7 +634,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_4.seq1825_seq_.Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -720,7 +720,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_4.seq1826_seq_.Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -805,7 +805,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_4.seq1827_seq_.Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -920,7 +920,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_4.seq1828_join.Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -1010,7 +1010,7 @@ namespace XmlToDataSet
 						}
 					L1: 
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var9_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var9_filter);
 						var9_filter = null;
 						return false;
 					L2: 
@@ -1026,7 +1026,7 @@ namespace XmlToDataSet
 						}
 					L3: 
 						state = 6;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var10_filter_elements_qname);
 						var10_filter_elements_qname = null;
 						goto L0;
 					}
@@ -1039,9 +1039,9 @@ namespace XmlToDataSet
 				/// </summary>
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var10_filter_elements_qname);
 					var10_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var9_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var9_filter);
 					var9_filter = null;
 				}
 			}
@@ -1066,7 +1066,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_4.seq1829_seq_.Enumerator(this);
 			}
 
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;

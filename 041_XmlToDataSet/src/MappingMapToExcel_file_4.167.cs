@@ -9,13 +9,13 @@ namespace XmlToDataSet {
     using System.Web.Services.Protocols;
     using System.Xml.Serialization;
     using System.Collections.Generic;
-    using Dalnezo;
-    using Dalnezo.Types;
-    using Dalnezo.Mapforce;
-    using Dalnezo.Functions;
+    using Altova;
+    using Altova.Types;
+    using Altova.Mapforce;
+    using Altova.Functions;
     
     
-    public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider {
+    public partial class MappingMapToExcel_file_4 : Altova.TraceProvider {
         private partial class seq1829_seq_ : System.Collections.IEnumerable {
             
             private partial class Enumerator : IMFEnumerator {
@@ -121,7 +121,7 @@ namespace XmlToDataSet {
                                 this.state = 2;
                                 // The ITR4 lookup runs lazily on the first MoveNext, not in the
                                 // constructor, so the source is read only when enumeration begins.
-                                this.var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
+                                this.var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
                                 goto case 2;
                             case 2:
                                 this.state = 2;
@@ -131,7 +131,7 @@ namespace XmlToDataSet {
                                 }
                                 // An ITR4 element without a ScheduleFA child is skipped silently
                                 // rather than producing an empty row.
-                                if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleFA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)this.var2_filter_elements_qname.Current))) {
+                                if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleFA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)this.var2_filter_elements_qname.Current))) {
                                     this.current = this.var2_filter_elements_qname.Current;
                                     this.pos++;
                                     return true;
@@ -145,7 +145,7 @@ namespace XmlToDataSet {
                                 this.state = 0;
                                 // The inner enumerator is released as soon as it is exhausted, so
                                 // Dispose after a full pass has nothing left to free.
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
                                 this.var2_filter_elements_qname = null;
                                 break;
                         }
@@ -158,7 +158,7 @@ namespace XmlToDataSet {
                 /// is still released.
                 /// </summary>
                 public void Dispose() {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
                     this.var2_filter_elements_qname = null;
                 }
             }
@@ -171,23 +171,23 @@ namespace XmlToDataSet {
         /// </summary>
         private class seq1831_seq_ : System.Collections.IEnumerable {
             
-            private Dalnezo.Types.QName var1_create_qname;
+            private Altova.Types.QName var1_create_qname;
             
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var3_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var4_current;
+            private Altova.Mapforce.IMFNode var4_current;
             
-            private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var5_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var6_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var7_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var8_create_attribute_qname;
             
-            public seq1831_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, Dalnezo.Mapforce.IMFNode var4_current, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname) {
+            public seq1831_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, Altova.Mapforce.IMFNode var4_current, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname) {
                 this.var1_create_qname = var1_create_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
                 this.var3_create_attribute_qname = var3_create_attribute_qname;
@@ -239,17 +239,17 @@ namespace XmlToDataSet {
                                 this.state = 2;
                                 // The first three elements share the second attribute (var3). Only
                                 // the fourth, the investment one, uses var8 instead.
-                                this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq1832_seq_(this.closure.var2_create_attribute_qname, this.closure.var3_create_attribute_qname, this.closure.var4_current));
+                                this.current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq1832_seq_(this.closure.var2_create_attribute_qname, this.closure.var3_create_attribute_qname, this.closure.var4_current));
                                 this.pos++;
                                 return true;
                             case 2:
                                 this.state = 3;
-                                this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq1833_seq_(this.closure.var5_create_attribute_qname, this.closure.var3_create_attribute_qname, this.closure.var4_current));
+                                this.current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq1833_seq_(this.closure.var5_create_attribute_qname, this.closure.var3_create_attribute_qname, this.closure.var4_current));
                                 this.pos++;
                                 return true;
                             case 3:
                                 this.state = 4;
-                                this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq1834_seq_(this.closure.var6_create_attribute_qname, this.closure.var3_create_attribute_qname, this.closure.var4_current));
+                                this.current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq1834_seq_(this.closure.var6_create_attribute_qname, this.closure.var3_create_attribute_qname, this.closure.var4_current));
                                 this.pos++;
                                 return true;
                             case 4:
@@ -257,7 +257,7 @@ namespace XmlToDataSet {
                                 // The investment element differs in its second attribute, so any
                                 // change to attribute pairing must keep var7 and var8 together
                                 // here.
-                                this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq1835_seq_(this.closure.var7_create_attribute_qname, this.closure.var8_create_attribute_qname, this.closure.var4_current));
+                                this.current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq1835_seq_(this.closure.var7_create_attribute_qname, this.closure.var8_create_attribute_qname, this.closure.var4_current));
                                 this.pos++;
                                 return true;
                         }
@@ -276,13 +276,13 @@ namespace XmlToDataSet {
         /// </summary>
         private class seq1832_seq_ : System.Collections.IEnumerable {
             
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var3_current;
+            private Altova.Mapforce.IMFNode var3_current;
             
-            public seq1832_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+            public seq1832_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
                 this.var3_current = var3_current;
@@ -339,7 +339,7 @@ namespace XmlToDataSet {
                                 this.state = 0;
                                 // Only the first CountryName child is used. Any further duplicates
                                 // in the source are ignored.
-                                this.current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CountryName", "http://incometaxindiaefiling.gov.in/master"), this.closure.var3_current)));
+                                this.current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CountryName", "http://incometaxindiaefiling.gov.in/master"), this.closure.var3_current)));
                                 this.pos++;
                                 return true;
                         }
@@ -358,13 +358,13 @@ namespace XmlToDataSet {
         /// </summary>
         private class seq1833_seq_ : System.Collections.IEnumerable {
             
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var3_current;
+            private Altova.Mapforce.IMFNode var3_current;
             
-            public seq1833_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+            public seq1833_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
                 this.var3_current = var3_current;
@@ -419,7 +419,7 @@ namespace XmlToDataSet {
                                 return true;
                             case 3:
                                 this.state = 0;
-                                this.current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CountryCode", "http://incometaxindiaefiling.gov.in/master"), this.closure.var3_current)));
+                                this.current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CountryCode", "http://incometaxindiaefiling.gov.in/master"), this.closure.var3_current)));
                                 this.pos++;
                                 return true;
                         }
@@ -438,13 +438,13 @@ namespace XmlToDataSet {
         /// </summary>
         private class seq1834_seq_ : System.Collections.IEnumerable {
             
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var3_current;
+            private Altova.Mapforce.IMFNode var3_current;
             
-            public seq1834_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+            public seq1834_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
                 this.var3_current = var3_current;
@@ -499,7 +499,7 @@ namespace XmlToDataSet {
                                 return true;
                             case 3:
                                 this.state = 0;
-                                this.current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("NatureOfAsset", "http://incometaxindiaefiling.gov.in/master"), this.closure.var3_current)));
+                                this.current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("NatureOfAsset", "http://incometaxindiaefiling.gov.in/master"), this.closure.var3_current)));
                                 this.pos++;
                                 return true;
                         }
@@ -518,13 +518,13 @@ namespace XmlToDataSet {
         /// </summary>
         private class seq1835_seq_ : System.Collections.IEnumerable {
             
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var3_current;
+            private Altova.Mapforce.IMFNode var3_current;
             
-            public seq1835_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+            public seq1835_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
                 this.var3_current = var3_current;
@@ -583,7 +583,7 @@ namespace XmlToDataSet {
                                 // before being turned into a string through double. For example,
                                 // "1234.56" becomes 1234, which becomes "1234". Fractions are
                                 // always dropped here, and they are truncated, not rounded.
-                                this.current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TotalInvestment", "http://incometaxindiaefiling.gov.in/master"), this.closure.var3_current)))))))));
+                                this.current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TotalInvestment", "http://incometaxindiaefiling.gov.in/master"), this.closure.var3_current)))))))));
                                 this.pos++;
                                 return true;
                         }
@@ -603,27 +603,27 @@ namespace XmlToDataSet {
         /// </summary>
         private class seq1836_join : System.Collections.IEnumerable {
             
-            private Dalnezo.Types.QName var1_create_qname;
+            private Altova.Types.QName var1_create_qname;
             
-            private Dalnezo.Mapforce.IMFNode var2_create_element_qname;
+            private Altova.Mapforce.IMFNode var2_create_element_qname;
             
-            private Dalnezo.Types.QName var3_create_qname;
+            private Altova.Types.QName var3_create_qname;
             
-            private Dalnezo.Types.QName var4_create_qname;
+            private Altova.Types.QName var4_create_qname;
             
-            private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var5_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var6_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var7_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var8_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var9_create_attribute_qname;
             
             private System.Collections.IEnumerable var10_filter_elements_qname;
             
-            public seq1836_join(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_element_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Types.QName var4_create_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, System.Collections.IEnumerable var10_filter_elements_qname) {
+            public seq1836_join(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_element_qname, Altova.Types.QName var3_create_qname, Altova.Types.QName var4_create_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, System.Collections.IEnumerable var10_filter_elements_qname) {
                 this.var1_create_qname = var1_create_qname;
                 this.var2_create_element_qname = var2_create_element_qname;
                 this.var3_create_qname = var3_create_qname;
@@ -684,7 +684,7 @@ namespace XmlToDataSet {
                         switch (this.state) {
                             case 1:
                                 this.state = 2;
-                                this.current = Dalnezo.Functions.Core.CreateAttribute(this.closure.var1_create_qname, Dalnezo.Functions.Core.Box("ForeignInstitution"));
+                                this.current = Altova.Functions.Core.CreateAttribute(this.closure.var1_create_qname, Altova.Functions.Core.Box("ForeignInstitution"));
                                 this.pos++;
                                 return true;
                             case 2:
@@ -694,7 +694,7 @@ namespace XmlToDataSet {
                                 return true;
                             case 3:
                                 this.state = 4;
-                                this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new seq1837_seq_(this.closure.var4_create_qname, this.closure.var5_create_attribute_qname, this.closure.var6_create_attribute_qname, this.closure.var7_create_attribute_qname, this.closure.var8_create_attribute_qname, this.closure.var9_create_attribute_qname));
+                                this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new seq1837_seq_(this.closure.var4_create_qname, this.closure.var5_create_attribute_qname, this.closure.var6_create_attribute_qname, this.closure.var7_create_attribute_qname, this.closure.var8_create_attribute_qname, this.closure.var9_create_attribute_qname));
                                 this.pos++;
                                 return true;
                             case 4:
@@ -702,7 +702,7 @@ namespace XmlToDataSet {
                                 // When var10 has no items, enumeration ends right after the header
                                 // row. The output then holds the attribute, the element and the
                                 // column headings, but no data rows.
-                                if (!Dalnezo.Functions.Core.Exists(this.closure.var10_filter_elements_qname)) {
+                                if (!Altova.Functions.Core.Exists(this.closure.var10_filter_elements_qname)) {
                                     this.state = 0;
                                     return false;
                                 }
@@ -718,11 +718,11 @@ namespace XmlToDataSet {
                                 }
                                 // Only the first ScheduleFA under each matching return is searched
                                 // for account entries.
-                                this.var12_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DetailsOfAccntsHvngSigningAuth", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleFA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)this.var11_filter.Current))).GetEnumerator();
+                                this.var12_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DetailsOfAccntsHvngSigningAuth", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleFA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)this.var11_filter.Current))).GetEnumerator();
                                 goto case 8;
                             case 7:
                                 this.state = 0;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(this.var11_filter);
+                                Altova.Mapforce.MFEnumerator.Dispose(this.var11_filter);
                                 this.var11_filter = null;
                                 return false;
                             case 8:
@@ -734,7 +734,7 @@ namespace XmlToDataSet {
                                 // One data row is built per account entry. The attributes are
                                 // passed in a different order from the header row, so check that
                                 // order against seq1843_seq_ before rearranging.
-                                this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new seq1843_seq_(this.closure.var4_create_qname, this.closure.var6_create_attribute_qname, this.closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)this.var12_filter_elements_qname.Current, this.closure.var7_create_attribute_qname, this.closure.var8_create_attribute_qname, this.closure.var9_create_attribute_qname));
+                                this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new seq1843_seq_(this.closure.var4_create_qname, this.closure.var6_create_attribute_qname, this.closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)this.var12_filter_elements_qname.Current, this.closure.var7_create_attribute_qname, this.closure.var8_create_attribute_qname, this.closure.var9_create_attribute_qname));
                                 this.pos++;
                                 return true;
                             case 9:
@@ -742,7 +742,7 @@ namespace XmlToDataSet {
                                 // all of this return's accounts are done. The break re-enters the
                                 // while loop instead of returning.
                                 this.state = 6;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(this.var12_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(this.var12_filter_elements_qname);
                                 this.var12_filter_elements_qname = null;
                                 break;
                         }
@@ -755,9 +755,9 @@ namespace XmlToDataSet {
                 /// opened. Both may already be null after a completed pass.
                 /// </summary>
                 public void Dispose() {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(this.var12_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose(this.var12_filter_elements_qname);
                     this.var12_filter_elements_qname = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(this.var11_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(this.var11_filter);
                     this.var11_filter = null;
                 }
             }
@@ -769,19 +769,19 @@ namespace XmlToDataSet {
         /// </summary>
         private class seq1837_seq_ : System.Collections.IEnumerable {
             
-            private Dalnezo.Types.QName var1_create_qname;
+            private Altova.Types.QName var1_create_qname;
             
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var3_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var4_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var5_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var6_create_attribute_qname;
             
-            public seq1837_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname) {
+            public seq1837_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname) {
                 this.var1_create_qname = var1_create_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
                 this.var3_create_attribute_qname = var3_create_attribute_qname;
@@ -832,22 +832,22 @@ namespace XmlToDataSet {
                                 // The column order, Name, Address, NameInAccount and then the
                                 // fourth column, must match the order of the fields in the data
                                 // rows, or the headings will sit over the wrong values.
-                                this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq1838_seq_(this.closure.var2_create_attribute_qname, this.closure.var3_create_attribute_qname));
+                                this.current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq1838_seq_(this.closure.var2_create_attribute_qname, this.closure.var3_create_attribute_qname));
                                 this.pos++;
                                 return true;
                             case 2:
                                 this.state = 3;
-                                this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq1839_seq_(this.closure.var2_create_attribute_qname, this.closure.var4_create_attribute_qname));
+                                this.current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq1839_seq_(this.closure.var2_create_attribute_qname, this.closure.var4_create_attribute_qname));
                                 this.pos++;
                                 return true;
                             case 3:
                                 this.state = 4;
-                                this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq1840_seq_(this.closure.var2_create_attribute_qname, this.closure.var5_create_attribute_qname));
+                                this.current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq1840_seq_(this.closure.var2_create_attribute_qname, this.closure.var5_create_attribute_qname));
                                 this.pos++;
                                 return true;
                             case 4:
                                 this.state = 0;
-                                this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq1841_seq_(this.closure.var2_create_attribute_qname, this.closure.var6_create_attribute_qname));
+                                this.current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq1841_seq_(this.closure.var2_create_attribute_qname, this.closure.var6_create_attribute_qname));
                                 this.pos++;
                                 return true;
                         }
@@ -865,11 +865,11 @@ namespace XmlToDataSet {
         /// </summary>
         private class seq1838_seq_ : System.Collections.IEnumerable {
             
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
             
-            public seq1838_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            public seq1838_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
@@ -941,11 +941,11 @@ namespace XmlToDataSet {
         /// </summary>
         private class seq1839_seq_ : System.Collections.IEnumerable {
             
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
             
-            public seq1839_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            public seq1839_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
@@ -1017,11 +1017,11 @@ namespace XmlToDataSet {
         /// </summary>
         private class seq1840_seq_ : System.Collections.IEnumerable {
             
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
             
-            public seq1840_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            public seq1840_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
@@ -1090,11 +1090,11 @@ namespace XmlToDataSet {
         
         private partial class seq1841_seq_ : System.Collections.IEnumerable {
             
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
             
-            public seq1841_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            public seq1841_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }

@@ -1,5 +1,5 @@
-using Dalnezo;
-using Dalnezo.Types;
+using Altova;
+using Altova.Types;
 
 using System;
 using System.Collections;
@@ -9,12 +9,12 @@ using System.Linq;
 using System.Xml.Schema;
 
 
-using Dalnezo.Mapforce;
-using Dalnezo.Functions;
+using Altova.Mapforce;
+using Altova.Functions;
 
 namespace XmlToDataSet 
 {
-	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_4 : Altova.TraceProvider
 	{
 		private partial class seq1841_seq_ : IEnumerable
 		{

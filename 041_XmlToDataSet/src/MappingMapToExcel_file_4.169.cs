@@ -1,12 +1,12 @@
 using System.Collections;
 using System.Xml.Schema;
-using Dalnezo;
-using Dalnezo.Mapforce;
-using Functions = Dalnezo.Functions;
+using Altova;
+using Altova.Mapforce;
+using Functions = Altova.Functions;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_4 : Altova.TraceProvider
 	{
 		/// <summary>
 		/// Yields the contents of the auditor membership number cell: two attribute nodes supplied
@@ -453,15 +453,15 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1870_join : IEnumerable
 		{
-			private Dalnezo.Types.QName var1_create_qname;
+			private Altova.Types.QName var1_create_qname;
 			private IMFNode var2_create_element_qname;
-			private Dalnezo.Types.QName var3_create_qname;
-			private Dalnezo.Types.QName var4_create_qname;
+			private Altova.Types.QName var3_create_qname;
+			private Altova.Types.QName var4_create_qname;
 			private IMFNode var5_create_attribute_qname;
 			private IMFNode var6_create_attribute_qname;
 			private IMFNode var7_create_attribute_qname;
 			private IMFNode var8_current;
-			public seq1870_join(Dalnezo.Types.QName var1_create_qname, IMFNode var2_create_element_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Types.QName var4_create_qname, IMFNode var5_create_attribute_qname, IMFNode var6_create_attribute_qname, IMFNode var7_create_attribute_qname, IMFNode var8_current)
+			public seq1870_join(Altova.Types.QName var1_create_qname, IMFNode var2_create_element_qname, Altova.Types.QName var3_create_qname, Altova.Types.QName var4_create_qname, IMFNode var5_create_attribute_qname, IMFNode var6_create_attribute_qname, IMFNode var7_create_attribute_qname, IMFNode var8_current)
 			{
 				 this.var1_create_qname = var1_create_qname; this.var2_create_element_qname = var2_create_element_qname; this.var3_create_qname = var3_create_qname; this.var4_create_qname = var4_create_qname; this.var5_create_attribute_qname = var5_create_attribute_qname; this.var6_create_attribute_qname = var6_create_attribute_qname; this.var7_create_attribute_qname = var7_create_attribute_qname; this.var8_current = var8_current;
 			}
@@ -547,11 +547,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1871_seq_ : IEnumerable
 		{
-			private Dalnezo.Types.QName var1_create_qname;
+			private Altova.Types.QName var1_create_qname;
 			private IMFNode var2_create_attribute_qname;
 			private IMFNode var3_create_attribute_qname;
 			private IMFNode var4_create_attribute_qname;
-			public seq1871_seq_(Dalnezo.Types.QName var1_create_qname, IMFNode var2_create_attribute_qname, IMFNode var3_create_attribute_qname, IMFNode var4_create_attribute_qname)
+			public seq1871_seq_(Altova.Types.QName var1_create_qname, IMFNode var2_create_attribute_qname, IMFNode var3_create_attribute_qname, IMFNode var4_create_attribute_qname)
 			{
 				 this.var1_create_qname = var1_create_qname; this.var2_create_attribute_qname = var2_create_attribute_qname; this.var3_create_attribute_qname = var3_create_attribute_qname; this.var4_create_attribute_qname = var4_create_attribute_qname;
 			}
@@ -702,12 +702,12 @@ namespace XmlToDataSet
 		}
 		private partial class seq1874_join : IEnumerable
 		{
-			private Dalnezo.Types.QName var1_create_qname;
+			private Altova.Types.QName var1_create_qname;
 			private IMFNode var2_create_attribute_qname;
 			private IMFNode var3_create_attribute_qname;
 			private IMFNode var4_current;
 			private IMFNode var6_create_attribute_qname;
-			public seq1874_join(Dalnezo.Types.QName var1_create_qname, IMFNode var2_create_attribute_qname, IMFNode var3_create_attribute_qname, IMFNode var4_current, IMFNode var6_create_attribute_qname)
+			public seq1874_join(Altova.Types.QName var1_create_qname, IMFNode var2_create_attribute_qname, IMFNode var3_create_attribute_qname, IMFNode var4_current, IMFNode var6_create_attribute_qname)
 			{
 				 this.var1_create_qname = var1_create_qname; this.var2_create_attribute_qname = var2_create_attribute_qname; this.var3_create_attribute_qname = var3_create_attribute_qname; this.var4_current = var4_current; this.var6_create_attribute_qname = var6_create_attribute_qname;
 			}

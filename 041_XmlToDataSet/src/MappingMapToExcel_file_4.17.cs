@@ -1,9 +1,9 @@
 namespace XmlToDataSet {
     using System.Collections;
     
-    public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider {
+    public partial class MappingMapToExcel_file_4 : Altova.TraceProvider {
         private partial class seq201_seq_: IEnumerable {
-            private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private partial class Enumerator : Altova.Mapforce.IMFEnumerator {
                 public bool MoveNext() {
                     // Each call advances one state and returns straight away, so the loop body
                     // never runs twice; once state is 0 the loop is skipped and MoveNext returns
@@ -55,14 +55,14 @@ namespace XmlToDataSet {
         /// all three.
         /// </summary>
         private class seq202_seq_: IEnumerable {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
             
             /// <summary>
             /// The two nodes are held as given and returned as they stand; null arguments are
             /// yielded as null items rather than skipped.
             /// </summary>
-            public seq202_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            public seq202_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
@@ -73,7 +73,7 @@ namespace XmlToDataSet {
                 return new Enumerator(this);
             }
 
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 private object current;
                 /// <summary>
                 /// Counts items yielded so far: 1, 2 and 3 after the three successful MoveNext
@@ -158,66 +158,66 @@ namespace XmlToDataSet {
             /// <summary>
             /// A single qualified name shared by every row this join produces.
             /// </summary>
-            private Dalnezo.Types.QName var3_create_qname;
+            private Altova.Types.QName var3_create_qname;
             /// <summary>
             /// The attribute nodes are built once by the caller and handed in, so every row reuses
             /// the same node objects instead of creating new ones.
             /// </summary>
-            private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var21_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var23_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var25_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var27_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var29_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var31_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var33_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var35_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var37_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var39_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var41_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var43_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var45_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var47_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var49_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var51_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var53_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var55_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var57_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var59_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var61_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var63_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var65_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var67_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var69_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var71_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var73_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var75_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var77_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var79_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var81_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var83_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var85_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var87_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var89_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var91_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var93_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var95_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var97_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var99_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var4_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var13_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var15_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var17_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var19_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var21_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var23_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var25_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var27_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var29_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var31_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var33_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var35_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var37_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var39_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var41_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var43_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var45_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var47_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var49_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var51_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var53_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var55_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var57_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var59_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var61_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var63_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var65_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var67_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var69_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var71_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var73_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var75_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var77_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var79_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var81_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var83_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var85_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var87_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var89_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var91_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var93_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var95_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var97_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var99_create_attribute_qname;
 
             /// <summary>
             /// Argument order must match field order exactly; all parameters share one type, so a
             /// swapped pair compiles without error and puts attributes in the wrong columns.
             /// </summary>
-            public seq203_join (IEnumerable var1_filter_elements_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, Dalnezo.Mapforce.IMFNode var17_create_attribute_qname, Dalnezo.Mapforce.IMFNode var19_create_attribute_qname, Dalnezo.Mapforce.IMFNode var21_create_attribute_qname, Dalnezo.Mapforce.IMFNode var23_create_attribute_qname, Dalnezo.Mapforce.IMFNode var25_create_attribute_qname, Dalnezo.Mapforce.IMFNode var27_create_attribute_qname, Dalnezo.Mapforce.IMFNode var29_create_attribute_qname, Dalnezo.Mapforce.IMFNode var31_create_attribute_qname, Dalnezo.Mapforce.IMFNode var33_create_attribute_qname, Dalnezo.Mapforce.IMFNode var35_create_attribute_qname, Dalnezo.Mapforce.IMFNode var37_create_attribute_qname, Dalnezo.Mapforce.IMFNode var39_create_attribute_qname, Dalnezo.Mapforce.IMFNode var41_create_attribute_qname, Dalnezo.Mapforce.IMFNode var43_create_attribute_qname, Dalnezo.Mapforce.IMFNode var45_create_attribute_qname, Dalnezo.Mapforce.IMFNode var47_create_attribute_qname, Dalnezo.Mapforce.IMFNode var49_create_attribute_qname, Dalnezo.Mapforce.IMFNode var51_create_attribute_qname, Dalnezo.Mapforce.IMFNode var53_create_attribute_qname, Dalnezo.Mapforce.IMFNode var55_create_attribute_qname, Dalnezo.Mapforce.IMFNode var57_create_attribute_qname, Dalnezo.Mapforce.IMFNode var59_create_attribute_qname, Dalnezo.Mapforce.IMFNode var61_create_attribute_qname, Dalnezo.Mapforce.IMFNode var63_create_attribute_qname, Dalnezo.Mapforce.IMFNode var65_create_attribute_qname, Dalnezo.Mapforce.IMFNode var67_create_attribute_qname, Dalnezo.Mapforce.IMFNode var69_create_attribute_qname, Dalnezo.Mapforce.IMFNode var71_create_attribute_qname, Dalnezo.Mapforce.IMFNode var73_create_attribute_qname, Dalnezo.Mapforce.IMFNode var75_create_attribute_qname, Dalnezo.Mapforce.IMFNode var77_create_attribute_qname, Dalnezo.Mapforce.IMFNode var79_create_attribute_qname, Dalnezo.Mapforce.IMFNode var81_create_attribute_qname, Dalnezo.Mapforce.IMFNode var83_create_attribute_qname, Dalnezo.Mapforce.IMFNode var85_create_attribute_qname, Dalnezo.Mapforce.IMFNode var87_create_attribute_qname, Dalnezo.Mapforce.IMFNode var89_create_attribute_qname, Dalnezo.Mapforce.IMFNode var91_create_attribute_qname, Dalnezo.Mapforce.IMFNode var93_create_attribute_qname, Dalnezo.Mapforce.IMFNode var95_create_attribute_qname, Dalnezo.Mapforce.IMFNode var97_create_attribute_qname, Dalnezo.Mapforce.IMFNode var99_create_attribute_qname) {
+            public seq203_join (IEnumerable var1_filter_elements_qname, Altova.Types.QName var3_create_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname, Altova.Mapforce.IMFNode var17_create_attribute_qname, Altova.Mapforce.IMFNode var19_create_attribute_qname, Altova.Mapforce.IMFNode var21_create_attribute_qname, Altova.Mapforce.IMFNode var23_create_attribute_qname, Altova.Mapforce.IMFNode var25_create_attribute_qname, Altova.Mapforce.IMFNode var27_create_attribute_qname, Altova.Mapforce.IMFNode var29_create_attribute_qname, Altova.Mapforce.IMFNode var31_create_attribute_qname, Altova.Mapforce.IMFNode var33_create_attribute_qname, Altova.Mapforce.IMFNode var35_create_attribute_qname, Altova.Mapforce.IMFNode var37_create_attribute_qname, Altova.Mapforce.IMFNode var39_create_attribute_qname, Altova.Mapforce.IMFNode var41_create_attribute_qname, Altova.Mapforce.IMFNode var43_create_attribute_qname, Altova.Mapforce.IMFNode var45_create_attribute_qname, Altova.Mapforce.IMFNode var47_create_attribute_qname, Altova.Mapforce.IMFNode var49_create_attribute_qname, Altova.Mapforce.IMFNode var51_create_attribute_qname, Altova.Mapforce.IMFNode var53_create_attribute_qname, Altova.Mapforce.IMFNode var55_create_attribute_qname, Altova.Mapforce.IMFNode var57_create_attribute_qname, Altova.Mapforce.IMFNode var59_create_attribute_qname, Altova.Mapforce.IMFNode var61_create_attribute_qname, Altova.Mapforce.IMFNode var63_create_attribute_qname, Altova.Mapforce.IMFNode var65_create_attribute_qname, Altova.Mapforce.IMFNode var67_create_attribute_qname, Altova.Mapforce.IMFNode var69_create_attribute_qname, Altova.Mapforce.IMFNode var71_create_attribute_qname, Altova.Mapforce.IMFNode var73_create_attribute_qname, Altova.Mapforce.IMFNode var75_create_attribute_qname, Altova.Mapforce.IMFNode var77_create_attribute_qname, Altova.Mapforce.IMFNode var79_create_attribute_qname, Altova.Mapforce.IMFNode var81_create_attribute_qname, Altova.Mapforce.IMFNode var83_create_attribute_qname, Altova.Mapforce.IMFNode var85_create_attribute_qname, Altova.Mapforce.IMFNode var87_create_attribute_qname, Altova.Mapforce.IMFNode var89_create_attribute_qname, Altova.Mapforce.IMFNode var91_create_attribute_qname, Altova.Mapforce.IMFNode var93_create_attribute_qname, Altova.Mapforce.IMFNode var95_create_attribute_qname, Altova.Mapforce.IMFNode var97_create_attribute_qname, Altova.Mapforce.IMFNode var99_create_attribute_qname) {
                 this.var1_filter_elements_qname = var1_filter_elements_qname;
                 this.var3_create_qname = var3_create_qname;
                 this.var4_create_attribute_qname = var4_create_attribute_qname;
@@ -275,7 +275,7 @@ namespace XmlToDataSet {
                 return new Enumerator(this);
             }
 
-            private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private partial class Enumerator : Altova.Mapforce.IMFEnumerator {
                 private object current;
                 private int pos = 0;
                 private seq203_join closure;

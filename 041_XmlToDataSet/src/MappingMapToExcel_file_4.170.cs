@@ -1,13 +1,13 @@
 namespace XmlToDataSet
 {
-	using Dalnezo.Mapforce;
+	using Altova.Mapforce;
 
-	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_4 : Altova.TraceProvider
 	{
 		#region Helper sequences
 		private partial class seq1874_join : System.Collections.IEnumerable
 		{
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public int Position { get { return this.pos; } }
 				public object Current { get { return this.current; } }
@@ -24,7 +24,7 @@ namespace XmlToDataSet
 							this.state = 2;
 							// The first element is always produced, even when no Trade follows.
 							// Every node therefore yields at least one element.
-							this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_4.seq1875_seq_(this.closure.var2_create_attribute_qname, this.closure.var3_create_attribute_qname, this.closure.var4_current));
+							this.current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_4.seq1875_seq_(this.closure.var2_create_attribute_qname, this.closure.var3_create_attribute_qname, this.closure.var4_current));
 							this.pos++;
 							return true;
 						case 2:
@@ -34,7 +34,7 @@ namespace XmlToDataSet
 							this.state = 4;
 							// A Trade-less node yields only the code element from state 1 and ends
 							// here. Nothing was enumerated yet, so there is nothing to dispose.
-							if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Trade", "http://incometaxindiaefiling.gov.in/master"), this.closure.var4_current)))
+							if (!Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Trade", "http://incometaxindiaefiling.gov.in/master"), this.closure.var4_current)))
 							{
 								this.state = 0;
 								return false;
@@ -42,7 +42,7 @@ namespace XmlToDataSet
 
 							// Only the first Trade child is read. TradeName elements under any
 							// later Trade siblings are never emitted.
-							this.var5_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TradeName", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Trade", "http://incometaxindiaefiling.gov.in/master"), this.closure.var4_current))).GetEnumerator();
+							this.var5_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TradeName", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Trade", "http://incometaxindiaefiling.gov.in/master"), this.closure.var4_current))).GetEnumerator();
 							continue;
 						}
 						case 4:
@@ -55,7 +55,7 @@ namespace XmlToDataSet
 							// Each TradeName becomes one element with the same element name as the
 							// code element. The first attribute node differs (var6 instead of
 							// var2) and the second is shared (var3).
-							this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_4.seq1876_seq_(this.closure.var6_create_attribute_qname, this.closure.var3_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) this.var5_filter_elements_qname.Current));
+							this.current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_4.seq1876_seq_(this.closure.var6_create_attribute_qname, this.closure.var3_create_attribute_qname, (Altova.Mapforce.IMFNode) this.var5_filter_elements_qname.Current));
 							this.pos++;
 							return true;
 						case 5:
@@ -63,7 +63,7 @@ namespace XmlToDataSet
 							// The enumerator is released as soon as the TradeName sequence ends.
 							// Clearing the field lets a later Dispose call pass without releasing
 							// it twice.
-							Dalnezo.Mapforce.MFEnumerator.Dispose(this.var5_filter_elements_qname); this.var5_filter_elements_qname = null;
+							Altova.Mapforce.MFEnumerator.Dispose(this.var5_filter_elements_qname); this.var5_filter_elements_qname = null;
 							return false;
 						// Unknown states loop back. Only states 1, 2, 4 and 5 are ever assigned,
 						// so this branch is never reached.
@@ -79,7 +79,7 @@ namespace XmlToDataSet
 				{
 					// This runs both when enumeration stops early and after a normal end. Until
 					// state 2 has run, the field is still null.
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var5_filter_elements_qname); this.var5_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(this.var5_filter_elements_qname); this.var5_filter_elements_qname = null;
 				}
 			}
 
@@ -92,10 +92,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1875_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq1875_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq1875_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -105,7 +105,7 @@ namespace XmlToDataSet
 			{
 				return new MappingMapToExcel_file_4.seq1875_seq_.Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos = 0;
@@ -154,7 +154,7 @@ namespace XmlToDataSet
 							this.state = 0;
 							// With no Code child, First has nothing to return. What NodeToString
 							// then produces is up to the runtime.
-							this.current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Code", "http://incometaxindiaefiling.gov.in/master"), this.closure.var3_current)));
+							this.current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Code", "http://incometaxindiaefiling.gov.in/master"), this.closure.var3_current)));
 							this.pos++;
 							return true;
 						}
@@ -179,10 +179,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1876_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq1876_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq1876_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -192,7 +192,7 @@ namespace XmlToDataSet
 			{
 				return new MappingMapToExcel_file_4.seq1876_seq_.Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos = 0;
@@ -237,7 +237,7 @@ namespace XmlToDataSet
 						{
 							this.state = 0;
 							// The text is the string value of the TradeName element itself.
-							this.current = Dalnezo.CoreTypes.NodeToString(this.closure.var3_current);
+							this.current = Altova.CoreTypes.NodeToString(this.closure.var3_current);
 							this.pos++;
 							return true;
 						}
@@ -263,86 +263,86 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1877_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Types.QName var1_create_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_element_qname;
-			private Dalnezo.Types.QName var3_create_qname;
-			private Dalnezo.Types.QName var4_create_qname;
-			private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var16_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var18_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var20_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var21_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var22_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var23_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var24_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var25_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var26_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var27_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var28_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var29_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var30_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var31_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var32_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var33_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var34_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var35_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var36_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var37_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var38_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var39_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var40_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var41_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var42_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var43_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var44_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var45_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var46_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var47_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var48_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var49_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var50_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var51_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var52_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var53_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var54_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var55_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var56_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var57_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var58_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var59_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var60_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var61_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var62_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var63_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var64_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var65_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var66_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var67_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var68_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var69_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var70_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var71_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var72_create_attribute_qname;
+			private Altova.Types.QName var1_create_qname;
+			private Altova.Mapforce.IMFNode var2_create_element_qname;
+			private Altova.Types.QName var3_create_qname;
+			private Altova.Types.QName var4_create_qname;
+			private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var10_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var12_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var13_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var14_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var15_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var16_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var17_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var18_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var19_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var20_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var21_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var22_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var23_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var24_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var25_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var26_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var27_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var28_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var29_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var30_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var31_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var32_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var33_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var34_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var35_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var36_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var37_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var38_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var39_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var40_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var41_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var42_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var43_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var44_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var45_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var46_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var47_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var48_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var49_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var50_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var51_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var52_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var53_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var54_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var55_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var56_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var57_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var58_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var59_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var60_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var61_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var62_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var63_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var64_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var65_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var66_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var67_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var68_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var69_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var70_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var71_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var72_create_attribute_qname;
 			/// <summary>
 			/// var73 is kept as an unenumerated sequence and only handed to the join in state 4. It
 			/// is therefore read lazily, possibly more than once, and must stay valid until the
 			/// output is consumed.
 			/// </summary>
 			private System.Collections.IEnumerable var73_filter_elements_qname;
-			private Dalnezo.Mapforce.IMFNode var74_create_attribute_qname;
-			public seq1877_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_element_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Types.QName var4_create_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, Dalnezo.Mapforce.IMFNode var16_create_attribute_qname, Dalnezo.Mapforce.IMFNode var17_create_attribute_qname, Dalnezo.Mapforce.IMFNode var18_create_attribute_qname, Dalnezo.Mapforce.IMFNode var19_create_attribute_qname, Dalnezo.Mapforce.IMFNode var20_create_attribute_qname, Dalnezo.Mapforce.IMFNode var21_create_attribute_qname, Dalnezo.Mapforce.IMFNode var22_create_attribute_qname, Dalnezo.Mapforce.IMFNode var23_create_attribute_qname, Dalnezo.Mapforce.IMFNode var24_create_attribute_qname, Dalnezo.Mapforce.IMFNode var25_create_attribute_qname, Dalnezo.Mapforce.IMFNode var26_create_attribute_qname, Dalnezo.Mapforce.IMFNode var27_create_attribute_qname, Dalnezo.Mapforce.IMFNode var28_create_attribute_qname, Dalnezo.Mapforce.IMFNode var29_create_attribute_qname, Dalnezo.Mapforce.IMFNode var30_create_attribute_qname, Dalnezo.Mapforce.IMFNode var31_create_attribute_qname, Dalnezo.Mapforce.IMFNode var32_create_attribute_qname, Dalnezo.Mapforce.IMFNode var33_create_attribute_qname, Dalnezo.Mapforce.IMFNode var34_create_attribute_qname, Dalnezo.Mapforce.IMFNode var35_create_attribute_qname, Dalnezo.Mapforce.IMFNode var36_create_attribute_qname, Dalnezo.Mapforce.IMFNode var37_create_attribute_qname, Dalnezo.Mapforce.IMFNode var38_create_attribute_qname, Dalnezo.Mapforce.IMFNode var39_create_attribute_qname, Dalnezo.Mapforce.IMFNode var40_create_attribute_qname, Dalnezo.Mapforce.IMFNode var41_create_attribute_qname, Dalnezo.Mapforce.IMFNode var42_create_attribute_qname, Dalnezo.Mapforce.IMFNode var43_create_attribute_qname, Dalnezo.Mapforce.IMFNode var44_create_attribute_qname, Dalnezo.Mapforce.IMFNode var45_create_attribute_qname, Dalnezo.Mapforce.IMFNode var46_create_attribute_qname, Dalnezo.Mapforce.IMFNode var47_create_attribute_qname, Dalnezo.Mapforce.IMFNode var48_create_attribute_qname, Dalnezo.Mapforce.IMFNode var49_create_attribute_qname, Dalnezo.Mapforce.IMFNode var50_create_attribute_qname, Dalnezo.Mapforce.IMFNode var51_create_attribute_qname, Dalnezo.Mapforce.IMFNode var52_create_attribute_qname, Dalnezo.Mapforce.IMFNode var53_create_attribute_qname, Dalnezo.Mapforce.IMFNode var54_create_attribute_qname, Dalnezo.Mapforce.IMFNode var55_create_attribute_qname, Dalnezo.Mapforce.IMFNode var56_create_attribute_qname, Dalnezo.Mapforce.IMFNode var57_create_attribute_qname, Dalnezo.Mapforce.IMFNode var58_create_attribute_qname, Dalnezo.Mapforce.IMFNode var59_create_attribute_qname, Dalnezo.Mapforce.IMFNode var60_create_attribute_qname, Dalnezo.Mapforce.IMFNode var61_create_attribute_qname, Dalnezo.Mapforce.IMFNode var62_create_attribute_qname, Dalnezo.Mapforce.IMFNode var63_create_attribute_qname, Dalnezo.Mapforce.IMFNode var64_create_attribute_qname, Dalnezo.Mapforce.IMFNode var65_create_attribute_qname, Dalnezo.Mapforce.IMFNode var66_create_attribute_qname, Dalnezo.Mapforce.IMFNode var67_create_attribute_qname, Dalnezo.Mapforce.IMFNode var68_create_attribute_qname, Dalnezo.Mapforce.IMFNode var69_create_attribute_qname, Dalnezo.Mapforce.IMFNode var70_create_attribute_qname, Dalnezo.Mapforce.IMFNode var71_create_attribute_qname, Dalnezo.Mapforce.IMFNode var72_create_attribute_qname, System.Collections.IEnumerable var73_filter_elements_qname, Dalnezo.Mapforce.IMFNode var74_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var74_create_attribute_qname;
+			public seq1877_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_element_qname, Altova.Types.QName var3_create_qname, Altova.Types.QName var4_create_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var12_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var14_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname, Altova.Mapforce.IMFNode var16_create_attribute_qname, Altova.Mapforce.IMFNode var17_create_attribute_qname, Altova.Mapforce.IMFNode var18_create_attribute_qname, Altova.Mapforce.IMFNode var19_create_attribute_qname, Altova.Mapforce.IMFNode var20_create_attribute_qname, Altova.Mapforce.IMFNode var21_create_attribute_qname, Altova.Mapforce.IMFNode var22_create_attribute_qname, Altova.Mapforce.IMFNode var23_create_attribute_qname, Altova.Mapforce.IMFNode var24_create_attribute_qname, Altova.Mapforce.IMFNode var25_create_attribute_qname, Altova.Mapforce.IMFNode var26_create_attribute_qname, Altova.Mapforce.IMFNode var27_create_attribute_qname, Altova.Mapforce.IMFNode var28_create_attribute_qname, Altova.Mapforce.IMFNode var29_create_attribute_qname, Altova.Mapforce.IMFNode var30_create_attribute_qname, Altova.Mapforce.IMFNode var31_create_attribute_qname, Altova.Mapforce.IMFNode var32_create_attribute_qname, Altova.Mapforce.IMFNode var33_create_attribute_qname, Altova.Mapforce.IMFNode var34_create_attribute_qname, Altova.Mapforce.IMFNode var35_create_attribute_qname, Altova.Mapforce.IMFNode var36_create_attribute_qname, Altova.Mapforce.IMFNode var37_create_attribute_qname, Altova.Mapforce.IMFNode var38_create_attribute_qname, Altova.Mapforce.IMFNode var39_create_attribute_qname, Altova.Mapforce.IMFNode var40_create_attribute_qname, Altova.Mapforce.IMFNode var41_create_attribute_qname, Altova.Mapforce.IMFNode var42_create_attribute_qname, Altova.Mapforce.IMFNode var43_create_attribute_qname, Altova.Mapforce.IMFNode var44_create_attribute_qname, Altova.Mapforce.IMFNode var45_create_attribute_qname, Altova.Mapforce.IMFNode var46_create_attribute_qname, Altova.Mapforce.IMFNode var47_create_attribute_qname, Altova.Mapforce.IMFNode var48_create_attribute_qname, Altova.Mapforce.IMFNode var49_create_attribute_qname, Altova.Mapforce.IMFNode var50_create_attribute_qname, Altova.Mapforce.IMFNode var51_create_attribute_qname, Altova.Mapforce.IMFNode var52_create_attribute_qname, Altova.Mapforce.IMFNode var53_create_attribute_qname, Altova.Mapforce.IMFNode var54_create_attribute_qname, Altova.Mapforce.IMFNode var55_create_attribute_qname, Altova.Mapforce.IMFNode var56_create_attribute_qname, Altova.Mapforce.IMFNode var57_create_attribute_qname, Altova.Mapforce.IMFNode var58_create_attribute_qname, Altova.Mapforce.IMFNode var59_create_attribute_qname, Altova.Mapforce.IMFNode var60_create_attribute_qname, Altova.Mapforce.IMFNode var61_create_attribute_qname, Altova.Mapforce.IMFNode var62_create_attribute_qname, Altova.Mapforce.IMFNode var63_create_attribute_qname, Altova.Mapforce.IMFNode var64_create_attribute_qname, Altova.Mapforce.IMFNode var65_create_attribute_qname, Altova.Mapforce.IMFNode var66_create_attribute_qname, Altova.Mapforce.IMFNode var67_create_attribute_qname, Altova.Mapforce.IMFNode var68_create_attribute_qname, Altova.Mapforce.IMFNode var69_create_attribute_qname, Altova.Mapforce.IMFNode var70_create_attribute_qname, Altova.Mapforce.IMFNode var71_create_attribute_qname, Altova.Mapforce.IMFNode var72_create_attribute_qname, System.Collections.IEnumerable var73_filter_elements_qname, Altova.Mapforce.IMFNode var74_create_attribute_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_element_qname = var2_create_element_qname;
@@ -423,7 +423,7 @@ namespace XmlToDataSet
 			{
 				return new MappingMapToExcel_file_4.seq1877_seq_.Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos = 0;
@@ -459,7 +459,7 @@ namespace XmlToDataSet
 							this.state = 2;
 							// The literal "BalanceSheet" is written as the value of the var1
 							// attribute. Changing it changes the label the consumer will see.
-							this.current = Dalnezo.Functions.Core.CreateAttribute(this.closure.var1_create_qname, Dalnezo.Functions.Core.Box("BalanceSheet"));
+							this.current = Altova.Functions.Core.CreateAttribute(this.closure.var1_create_qname, Altova.Functions.Core.Box("BalanceSheet"));
 							this.pos++;
 							return true;
 						case 2:
@@ -474,7 +474,7 @@ namespace XmlToDataSet
 							// This first row receives var4 and var5 through var72 directly as
 							// attribute nodes, with var5 as the first of them. It is emitted once,
 							// whatever the input holds.
-							this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_4.seq1878_seq_(this.closure.var4_create_qname, this.closure.var5_create_attribute_qname, this.closure.var6_create_attribute_qname, this.closure.var7_create_attribute_qname, this.closure.var8_create_attribute_qname, this.closure.var9_create_attribute_qname, this.closure.var10_create_attribute_qname, this.closure.var11_create_attribute_qname, this.closure.var12_create_attribute_qname, this.closure.var13_create_attribute_qname, this.closure.var14_create_attribute_qname, this.closure.var15_create_attribute_qname, this.closure.var16_create_attribute_qname, this.closure.var17_create_attribute_qname, this.closure.var18_create_attribute_qname, this.closure.var19_create_attribute_qname, this.closure.var20_create_attribute_qname, this.closure.var21_create_attribute_qname, this.closure.var22_create_attribute_qname, this.closure.var23_create_attribute_qname, this.closure.var24_create_attribute_qname, this.closure.var25_create_attribute_qname, this.closure.var26_create_attribute_qname, this.closure.var27_create_attribute_qname, this.closure.var28_create_attribute_qname, this.closure.var29_create_attribute_qname, this.closure.var30_create_attribute_qname, this.closure.var31_create_attribute_qname, this.closure.var32_create_attribute_qname, this.closure.var33_create_attribute_qname, this.closure.var34_create_attribute_qname, this.closure.var35_create_attribute_qname, this.closure.var36_create_attribute_qname, this.closure.var37_create_attribute_qname, this.closure.var38_create_attribute_qname, this.closure.var39_create_attribute_qname, this.closure.var40_create_attribute_qname, this.closure.var41_create_attribute_qname, this.closure.var42_create_attribute_qname, this.closure.var43_create_attribute_qname, this.closure.var44_create_attribute_qname, this.closure.var45_create_attribute_qname, this.closure.var46_create_attribute_qname, this.closure.var47_create_attribute_qname, this.closure.var48_create_attribute_qname, this.closure.var49_create_attribute_qname, this.closure.var50_create_attribute_qname, this.closure.var51_create_attribute_qname, this.closure.var52_create_attribute_qname, this.closure.var53_create_attribute_qname, this.closure.var54_create_attribute_qname, this.closure.var55_create_attribute_qname, this.closure.var56_create_attribute_qname, this.closure.var57_create_attribute_qname, this.closure.var58_create_attribute_qname, this.closure.var59_create_attribute_qname, this.closure.var60_create_attribute_qname, this.closure.var61_create_attribute_qname, this.closure.var62_create_attribute_qname, this.closure.var63_create_attribute_qname, this.closure.var64_create_attribute_qname, this.closure.var65_create_attribute_qname, this.closure.var66_create_attribute_qname, this.closure.var67_create_attribute_qname, this.closure.var68_create_attribute_qname, this.closure.var69_create_attribute_qname, this.closure.var70_create_attribute_qname, this.closure.var71_create_attribute_qname, this.closure.var72_create_attribute_qname));
+							this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_4.seq1878_seq_(this.closure.var4_create_qname, this.closure.var5_create_attribute_qname, this.closure.var6_create_attribute_qname, this.closure.var7_create_attribute_qname, this.closure.var8_create_attribute_qname, this.closure.var9_create_attribute_qname, this.closure.var10_create_attribute_qname, this.closure.var11_create_attribute_qname, this.closure.var12_create_attribute_qname, this.closure.var13_create_attribute_qname, this.closure.var14_create_attribute_qname, this.closure.var15_create_attribute_qname, this.closure.var16_create_attribute_qname, this.closure.var17_create_attribute_qname, this.closure.var18_create_attribute_qname, this.closure.var19_create_attribute_qname, this.closure.var20_create_attribute_qname, this.closure.var21_create_attribute_qname, this.closure.var22_create_attribute_qname, this.closure.var23_create_attribute_qname, this.closure.var24_create_attribute_qname, this.closure.var25_create_attribute_qname, this.closure.var26_create_attribute_qname, this.closure.var27_create_attribute_qname, this.closure.var28_create_attribute_qname, this.closure.var29_create_attribute_qname, this.closure.var30_create_attribute_qname, this.closure.var31_create_attribute_qname, this.closure.var32_create_attribute_qname, this.closure.var33_create_attribute_qname, this.closure.var34_create_attribute_qname, this.closure.var35_create_attribute_qname, this.closure.var36_create_attribute_qname, this.closure.var37_create_attribute_qname, this.closure.var38_create_attribute_qname, this.closure.var39_create_attribute_qname, this.closure.var40_create_attribute_qname, this.closure.var41_create_attribute_qname, this.closure.var42_create_attribute_qname, this.closure.var43_create_attribute_qname, this.closure.var44_create_attribute_qname, this.closure.var45_create_attribute_qname, this.closure.var46_create_attribute_qname, this.closure.var47_create_attribute_qname, this.closure.var48_create_attribute_qname, this.closure.var49_create_attribute_qname, this.closure.var50_create_attribute_qname, this.closure.var51_create_attribute_qname, this.closure.var52_create_attribute_qname, this.closure.var53_create_attribute_qname, this.closure.var54_create_attribute_qname, this.closure.var55_create_attribute_qname, this.closure.var56_create_attribute_qname, this.closure.var57_create_attribute_qname, this.closure.var58_create_attribute_qname, this.closure.var59_create_attribute_qname, this.closure.var60_create_attribute_qname, this.closure.var61_create_attribute_qname, this.closure.var62_create_attribute_qname, this.closure.var63_create_attribute_qname, this.closure.var64_create_attribute_qname, this.closure.var65_create_attribute_qname, this.closure.var66_create_attribute_qname, this.closure.var67_create_attribute_qname, this.closure.var68_create_attribute_qname, this.closure.var69_create_attribute_qname, this.closure.var70_create_attribute_qname, this.closure.var71_create_attribute_qname, this.closure.var72_create_attribute_qname));
 							this.pos++;
 							return true;
 						case 4:
@@ -485,7 +485,7 @@ namespace XmlToDataSet
 							// from the row above: var5 is left out and var74 goes in its place
 							// after var6. The two rows therefore differ in that one attribute.
 							// Both elements use var3 as their name.
-							this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_4.seq1946_join(this.closure.var73_filter_elements_qname, this.closure.var4_create_qname, this.closure.var6_create_attribute_qname, this.closure.var74_create_attribute_qname, this.closure.var7_create_attribute_qname, this.closure.var8_create_attribute_qname, this.closure.var9_create_attribute_qname, this.closure.var10_create_attribute_qname, this.closure.var11_create_attribute_qname, this.closure.var12_create_attribute_qname, this.closure.var13_create_attribute_qname, this.closure.var14_create_attribute_qname, this.closure.var15_create_attribute_qname, this.closure.var16_create_attribute_qname, this.closure.var17_create_attribute_qname, this.closure.var18_create_attribute_qname, this.closure.var19_create_attribute_qname, this.closure.var20_create_attribute_qname, this.closure.var21_create_attribute_qname, this.closure.var22_create_attribute_qname, this.closure.var23_create_attribute_qname, this.closure.var24_create_attribute_qname, this.closure.var25_create_attribute_qname, this.closure.var26_create_attribute_qname, this.closure.var27_create_attribute_qname, this.closure.var28_create_attribute_qname, this.closure.var29_create_attribute_qname, this.closure.var30_create_attribute_qname, this.closure.var31_create_attribute_qname, this.closure.var32_create_attribute_qname, this.closure.var33_create_attribute_qname, this.closure.var34_create_attribute_qname, this.closure.var35_create_attribute_qname, this.closure.var36_create_attribute_qname, this.closure.var37_create_attribute_qname, this.closure.var38_create_attribute_qname, this.closure.var39_create_attribute_qname, this.closure.var40_create_attribute_qname, this.closure.var41_create_attribute_qname, this.closure.var42_create_attribute_qname, this.closure.var43_create_attribute_qname, this.closure.var44_create_attribute_qname, this.closure.var45_create_attribute_qname, this.closure.var46_create_attribute_qname, this.closure.var47_create_attribute_qname, this.closure.var48_create_attribute_qname, this.closure.var49_create_attribute_qname, this.closure.var50_create_attribute_qname, this.closure.var51_create_attribute_qname, this.closure.var52_create_attribute_qname, this.closure.var53_create_attribute_qname, this.closure.var54_create_attribute_qname, this.closure.var55_create_attribute_qname, this.closure.var56_create_attribute_qname, this.closure.var57_create_attribute_qname, this.closure.var58_create_attribute_qname, this.closure.var59_create_attribute_qname, this.closure.var60_create_attribute_qname, this.closure.var61_create_attribute_qname, this.closure.var62_create_attribute_qname, this.closure.var63_create_attribute_qname, this.closure.var64_create_attribute_qname, this.closure.var65_create_attribute_qname, this.closure.var66_create_attribute_qname, this.closure.var67_create_attribute_qname, this.closure.var68_create_attribute_qname, this.closure.var69_create_attribute_qname, this.closure.var70_create_attribute_qname, this.closure.var71_create_attribute_qname, this.closure.var72_create_attribute_qname));
+							this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_4.seq1946_join(this.closure.var73_filter_elements_qname, this.closure.var4_create_qname, this.closure.var6_create_attribute_qname, this.closure.var74_create_attribute_qname, this.closure.var7_create_attribute_qname, this.closure.var8_create_attribute_qname, this.closure.var9_create_attribute_qname, this.closure.var10_create_attribute_qname, this.closure.var11_create_attribute_qname, this.closure.var12_create_attribute_qname, this.closure.var13_create_attribute_qname, this.closure.var14_create_attribute_qname, this.closure.var15_create_attribute_qname, this.closure.var16_create_attribute_qname, this.closure.var17_create_attribute_qname, this.closure.var18_create_attribute_qname, this.closure.var19_create_attribute_qname, this.closure.var20_create_attribute_qname, this.closure.var21_create_attribute_qname, this.closure.var22_create_attribute_qname, this.closure.var23_create_attribute_qname, this.closure.var24_create_attribute_qname, this.closure.var25_create_attribute_qname, this.closure.var26_create_attribute_qname, this.closure.var27_create_attribute_qname, this.closure.var28_create_attribute_qname, this.closure.var29_create_attribute_qname, this.closure.var30_create_attribute_qname, this.closure.var31_create_attribute_qname, this.closure.var32_create_attribute_qname, this.closure.var33_create_attribute_qname, this.closure.var34_create_attribute_qname, this.closure.var35_create_attribute_qname, this.closure.var36_create_attribute_qname, this.closure.var37_create_attribute_qname, this.closure.var38_create_attribute_qname, this.closure.var39_create_attribute_qname, this.closure.var40_create_attribute_qname, this.closure.var41_create_attribute_qname, this.closure.var42_create_attribute_qname, this.closure.var43_create_attribute_qname, this.closure.var44_create_attribute_qname, this.closure.var45_create_attribute_qname, this.closure.var46_create_attribute_qname, this.closure.var47_create_attribute_qname, this.closure.var48_create_attribute_qname, this.closure.var49_create_attribute_qname, this.closure.var50_create_attribute_qname, this.closure.var51_create_attribute_qname, this.closure.var52_create_attribute_qname, this.closure.var53_create_attribute_qname, this.closure.var54_create_attribute_qname, this.closure.var55_create_attribute_qname, this.closure.var56_create_attribute_qname, this.closure.var57_create_attribute_qname, this.closure.var58_create_attribute_qname, this.closure.var59_create_attribute_qname, this.closure.var60_create_attribute_qname, this.closure.var61_create_attribute_qname, this.closure.var62_create_attribute_qname, this.closure.var63_create_attribute_qname, this.closure.var64_create_attribute_qname, this.closure.var65_create_attribute_qname, this.closure.var66_create_attribute_qname, this.closure.var67_create_attribute_qname, this.closure.var68_create_attribute_qname, this.closure.var69_create_attribute_qname, this.closure.var70_create_attribute_qname, this.closure.var71_create_attribute_qname, this.closure.var72_create_attribute_qname));
 							this.pos++;
 							return true;
 						default:

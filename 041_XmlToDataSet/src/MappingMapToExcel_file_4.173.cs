@@ -3,11 +3,11 @@ using System.Collections.Generic;
 using System.Web;
 using System.Xml.Schema;
 
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 
 namespace XmlToDataSet
 {
-    public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
+    public partial class MappingMapToExcel_file_4 : Altova.TraceProvider
     {
         //##################################################
         // Begin internal class definitions: SEQ1885.seq

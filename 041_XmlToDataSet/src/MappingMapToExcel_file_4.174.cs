@@ -4,10 +4,10 @@ namespace XmlToDataSet {
 	using System.Collections.Generic;
 	using System.Xml.Schema;
 	using System.Xml.Serialization;
-	using Dalnezo.Mapforce;
+	using Altova.Mapforce;
 	
 
-	public partial class MappingMapToExcel_file_4: Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_4: Altova.TraceProvider
 	{
 		private partial class seq1903_seq_ : IEnumerable {
 			private partial class Enumerator: IMFEnumerator, IEnumerator, IDisposable {

@@ -5,16 +5,16 @@ using System.Data.SqlTypes;
 using System.Data.OleDb;
 using System.Collections;
 
-using Dalnezo;
-using Dalnezo.Mapforce;
+using Altova;
+using Altova.Mapforce;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_4 : Altova.TraceProvider
 	{
 		private partial class seq1940_seq_ : System.Collections.IEnumerable
 		{
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				#region IEnumerator Members
 				
@@ -92,14 +92,14 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1941_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
 			/// <summary>
 			/// Both nodes are stored by reference and read only when the enumerator reaches cases 1
 			/// and 2. A node passed here as null is yielded as a null item rather than skipped.
 			/// </summary>
-			public seq1941_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq1941_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -113,7 +113,7 @@ namespace XmlToDataSet
 			{
 				return new MappingMapToExcel_file_4.seq1941_seq_.Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				#region IEnumerator Members
 				
@@ -196,10 +196,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1942_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-			public seq1942_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq1942_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -209,7 +209,7 @@ namespace XmlToDataSet
 			{
 				return new MappingMapToExcel_file_4.seq1942_seq_.Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				#region IEnumerator Members
 				
@@ -281,10 +281,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1943_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-			public seq1943_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq1943_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -294,7 +294,7 @@ namespace XmlToDataSet
 			{
 				return new MappingMapToExcel_file_4.seq1943_seq_.Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				#region IEnumerator Members
 				
@@ -366,10 +366,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1944_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-			public seq1944_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq1944_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -379,7 +379,7 @@ namespace XmlToDataSet
 			{
 				return new MappingMapToExcel_file_4.seq1944_seq_.Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				#region IEnumerator Members
 				
@@ -451,10 +451,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1945_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-			public seq1945_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq1945_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -464,7 +464,7 @@ namespace XmlToDataSet
 			{
 				return new MappingMapToExcel_file_4.seq1945_seq_.Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				#region IEnumerator Members
 				
@@ -543,86 +543,86 @@ namespace XmlToDataSet
 			/// This is a single qualified name shared by the whole join. Unlike the attribute
 			/// fields, it is a QName value and not a node.
 			/// </summary>
-			Dalnezo.Types.QName var3_create_qname;
+			Altova.Types.QName var3_create_qname;
 			/// <summary>
 			/// The attribute fields use odd-numbered names from var5 onward, plus var4. The even
 			/// numbers belong to the enumerator's filter cursors, so the two sets of numbers
 			/// interleave and must not be renumbered independently.
 			/// </summary>
-			Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var21_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var23_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var25_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var27_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var29_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var31_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var33_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var35_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var37_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var39_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var41_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var43_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var45_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var47_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var49_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var51_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var53_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var55_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var57_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var59_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var61_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var63_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var65_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var67_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var69_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var71_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var73_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var75_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var77_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var79_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var81_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var83_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var85_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var87_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var89_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var91_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var93_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var95_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var97_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var99_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var101_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var103_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var105_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var107_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var109_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var111_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var113_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var115_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var117_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var119_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var121_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var123_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var125_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var127_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var129_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var131_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var133_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var135_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var137_create_attribute_qname;
+			Altova.Mapforce.IMFNode var4_create_attribute_qname;
+			Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			Altova.Mapforce.IMFNode var9_create_attribute_qname;
+			Altova.Mapforce.IMFNode var11_create_attribute_qname;
+			Altova.Mapforce.IMFNode var13_create_attribute_qname;
+			Altova.Mapforce.IMFNode var15_create_attribute_qname;
+			Altova.Mapforce.IMFNode var17_create_attribute_qname;
+			Altova.Mapforce.IMFNode var19_create_attribute_qname;
+			Altova.Mapforce.IMFNode var21_create_attribute_qname;
+			Altova.Mapforce.IMFNode var23_create_attribute_qname;
+			Altova.Mapforce.IMFNode var25_create_attribute_qname;
+			Altova.Mapforce.IMFNode var27_create_attribute_qname;
+			Altova.Mapforce.IMFNode var29_create_attribute_qname;
+			Altova.Mapforce.IMFNode var31_create_attribute_qname;
+			Altova.Mapforce.IMFNode var33_create_attribute_qname;
+			Altova.Mapforce.IMFNode var35_create_attribute_qname;
+			Altova.Mapforce.IMFNode var37_create_attribute_qname;
+			Altova.Mapforce.IMFNode var39_create_attribute_qname;
+			Altova.Mapforce.IMFNode var41_create_attribute_qname;
+			Altova.Mapforce.IMFNode var43_create_attribute_qname;
+			Altova.Mapforce.IMFNode var45_create_attribute_qname;
+			Altova.Mapforce.IMFNode var47_create_attribute_qname;
+			Altova.Mapforce.IMFNode var49_create_attribute_qname;
+			Altova.Mapforce.IMFNode var51_create_attribute_qname;
+			Altova.Mapforce.IMFNode var53_create_attribute_qname;
+			Altova.Mapforce.IMFNode var55_create_attribute_qname;
+			Altova.Mapforce.IMFNode var57_create_attribute_qname;
+			Altova.Mapforce.IMFNode var59_create_attribute_qname;
+			Altova.Mapforce.IMFNode var61_create_attribute_qname;
+			Altova.Mapforce.IMFNode var63_create_attribute_qname;
+			Altova.Mapforce.IMFNode var65_create_attribute_qname;
+			Altova.Mapforce.IMFNode var67_create_attribute_qname;
+			Altova.Mapforce.IMFNode var69_create_attribute_qname;
+			Altova.Mapforce.IMFNode var71_create_attribute_qname;
+			Altova.Mapforce.IMFNode var73_create_attribute_qname;
+			Altova.Mapforce.IMFNode var75_create_attribute_qname;
+			Altova.Mapforce.IMFNode var77_create_attribute_qname;
+			Altova.Mapforce.IMFNode var79_create_attribute_qname;
+			Altova.Mapforce.IMFNode var81_create_attribute_qname;
+			Altova.Mapforce.IMFNode var83_create_attribute_qname;
+			Altova.Mapforce.IMFNode var85_create_attribute_qname;
+			Altova.Mapforce.IMFNode var87_create_attribute_qname;
+			Altova.Mapforce.IMFNode var89_create_attribute_qname;
+			Altova.Mapforce.IMFNode var91_create_attribute_qname;
+			Altova.Mapforce.IMFNode var93_create_attribute_qname;
+			Altova.Mapforce.IMFNode var95_create_attribute_qname;
+			Altova.Mapforce.IMFNode var97_create_attribute_qname;
+			Altova.Mapforce.IMFNode var99_create_attribute_qname;
+			Altova.Mapforce.IMFNode var101_create_attribute_qname;
+			Altova.Mapforce.IMFNode var103_create_attribute_qname;
+			Altova.Mapforce.IMFNode var105_create_attribute_qname;
+			Altova.Mapforce.IMFNode var107_create_attribute_qname;
+			Altova.Mapforce.IMFNode var109_create_attribute_qname;
+			Altova.Mapforce.IMFNode var111_create_attribute_qname;
+			Altova.Mapforce.IMFNode var113_create_attribute_qname;
+			Altova.Mapforce.IMFNode var115_create_attribute_qname;
+			Altova.Mapforce.IMFNode var117_create_attribute_qname;
+			Altova.Mapforce.IMFNode var119_create_attribute_qname;
+			Altova.Mapforce.IMFNode var121_create_attribute_qname;
+			Altova.Mapforce.IMFNode var123_create_attribute_qname;
+			Altova.Mapforce.IMFNode var125_create_attribute_qname;
+			Altova.Mapforce.IMFNode var127_create_attribute_qname;
+			Altova.Mapforce.IMFNode var129_create_attribute_qname;
+			Altova.Mapforce.IMFNode var131_create_attribute_qname;
+			Altova.Mapforce.IMFNode var133_create_attribute_qname;
+			Altova.Mapforce.IMFNode var135_create_attribute_qname;
+			Altova.Mapforce.IMFNode var137_create_attribute_qname;
 			
 			/// <summary>
 			/// The constructor only stores its arguments and does no work. Enumeration, and any
 			/// reading of the input, starts only when GetEnumerator is walked.
 			/// </summary>
-			public seq1946_join(System.Collections.IEnumerable var1_filter_elements_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, Dalnezo.Mapforce.IMFNode var17_create_attribute_qname, Dalnezo.Mapforce.IMFNode var19_create_attribute_qname, Dalnezo.Mapforce.IMFNode var21_create_attribute_qname, Dalnezo.Mapforce.IMFNode var23_create_attribute_qname, Dalnezo.Mapforce.IMFNode var25_create_attribute_qname, Dalnezo.Mapforce.IMFNode var27_create_attribute_qname, Dalnezo.Mapforce.IMFNode var29_create_attribute_qname, Dalnezo.Mapforce.IMFNode var31_create_attribute_qname, Dalnezo.Mapforce.IMFNode var33_create_attribute_qname, Dalnezo.Mapforce.IMFNode var35_create_attribute_qname, Dalnezo.Mapforce.IMFNode var37_create_attribute_qname, Dalnezo.Mapforce.IMFNode var39_create_attribute_qname, Dalnezo.Mapforce.IMFNode var41_create_attribute_qname, Dalnezo.Mapforce.IMFNode var43_create_attribute_qname, Dalnezo.Mapforce.IMFNode var45_create_attribute_qname, Dalnezo.Mapforce.IMFNode var47_create_attribute_qname, Dalnezo.Mapforce.IMFNode var49_create_attribute_qname, Dalnezo.Mapforce.IMFNode var51_create_attribute_qname, Dalnezo.Mapforce.IMFNode var53_create_attribute_qname, Dalnezo.Mapforce.IMFNode var55_create_attribute_qname, Dalnezo.Mapforce.IMFNode var57_create_attribute_qname, Dalnezo.Mapforce.IMFNode var59_create_attribute_qname, Dalnezo.Mapforce.IMFNode var61_create_attribute_qname, Dalnezo.Mapforce.IMFNode var63_create_attribute_qname, Dalnezo.Mapforce.IMFNode var65_create_attribute_qname, Dalnezo.Mapforce.IMFNode var67_create_attribute_qname, Dalnezo.Mapforce.IMFNode var69_create_attribute_qname, Dalnezo.Mapforce.IMFNode var71_create_attribute_qname, Dalnezo.Mapforce.IMFNode var73_create_attribute_qname, Dalnezo.Mapforce.IMFNode var75_create_attribute_qname, Dalnezo.Mapforce.IMFNode var77_create_attribute_qname, Dalnezo.Mapforce.IMFNode var79_create_attribute_qname, Dalnezo.Mapforce.IMFNode var81_create_attribute_qname, Dalnezo.Mapforce.IMFNode var83_create_attribute_qname, Dalnezo.Mapforce.IMFNode var85_create_attribute_qname, Dalnezo.Mapforce.IMFNode var87_create_attribute_qname, Dalnezo.Mapforce.IMFNode var89_create_attribute_qname, Dalnezo.Mapforce.IMFNode var91_create_attribute_qname, Dalnezo.Mapforce.IMFNode var93_create_attribute_qname, Dalnezo.Mapforce.IMFNode var95_create_attribute_qname, Dalnezo.Mapforce.IMFNode var97_create_attribute_qname, Dalnezo.Mapforce.IMFNode var99_create_attribute_qname, Dalnezo.Mapforce.IMFNode var101_create_attribute_qname, Dalnezo.Mapforce.IMFNode var103_create_attribute_qname, Dalnezo.Mapforce.IMFNode var105_create_attribute_qname, Dalnezo.Mapforce.IMFNode var107_create_attribute_qname, Dalnezo.Mapforce.IMFNode var109_create_attribute_qname, Dalnezo.Mapforce.IMFNode var111_create_attribute_qname, Dalnezo.Mapforce.IMFNode var113_create_attribute_qname, Dalnezo.Mapforce.IMFNode var115_create_attribute_qname, Dalnezo.Mapforce.IMFNode var117_create_attribute_qname, Dalnezo.Mapforce.IMFNode var119_create_attribute_qname, Dalnezo.Mapforce.IMFNode var121_create_attribute_qname, Dalnezo.Mapforce.IMFNode var123_create_attribute_qname, Dalnezo.Mapforce.IMFNode var125_create_attribute_qname, Dalnezo.Mapforce.IMFNode var127_create_attribute_qname, Dalnezo.Mapforce.IMFNode var129_create_attribute_qname, Dalnezo.Mapforce.IMFNode var131_create_attribute_qname, Dalnezo.Mapforce.IMFNode var133_create_attribute_qname, Dalnezo.Mapforce.IMFNode var135_create_attribute_qname, Dalnezo.Mapforce.IMFNode var137_create_attribute_qname)
+			public seq1946_join(System.Collections.IEnumerable var1_filter_elements_qname, Altova.Types.QName var3_create_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname, Altova.Mapforce.IMFNode var17_create_attribute_qname, Altova.Mapforce.IMFNode var19_create_attribute_qname, Altova.Mapforce.IMFNode var21_create_attribute_qname, Altova.Mapforce.IMFNode var23_create_attribute_qname, Altova.Mapforce.IMFNode var25_create_attribute_qname, Altova.Mapforce.IMFNode var27_create_attribute_qname, Altova.Mapforce.IMFNode var29_create_attribute_qname, Altova.Mapforce.IMFNode var31_create_attribute_qname, Altova.Mapforce.IMFNode var33_create_attribute_qname, Altova.Mapforce.IMFNode var35_create_attribute_qname, Altova.Mapforce.IMFNode var37_create_attribute_qname, Altova.Mapforce.IMFNode var39_create_attribute_qname, Altova.Mapforce.IMFNode var41_create_attribute_qname, Altova.Mapforce.IMFNode var43_create_attribute_qname, Altova.Mapforce.IMFNode var45_create_attribute_qname, Altova.Mapforce.IMFNode var47_create_attribute_qname, Altova.Mapforce.IMFNode var49_create_attribute_qname, Altova.Mapforce.IMFNode var51_create_attribute_qname, Altova.Mapforce.IMFNode var53_create_attribute_qname, Altova.Mapforce.IMFNode var55_create_attribute_qname, Altova.Mapforce.IMFNode var57_create_attribute_qname, Altova.Mapforce.IMFNode var59_create_attribute_qname, Altova.Mapforce.IMFNode var61_create_attribute_qname, Altova.Mapforce.IMFNode var63_create_attribute_qname, Altova.Mapforce.IMFNode var65_create_attribute_qname, Altova.Mapforce.IMFNode var67_create_attribute_qname, Altova.Mapforce.IMFNode var69_create_attribute_qname, Altova.Mapforce.IMFNode var71_create_attribute_qname, Altova.Mapforce.IMFNode var73_create_attribute_qname, Altova.Mapforce.IMFNode var75_create_attribute_qname, Altova.Mapforce.IMFNode var77_create_attribute_qname, Altova.Mapforce.IMFNode var79_create_attribute_qname, Altova.Mapforce.IMFNode var81_create_attribute_qname, Altova.Mapforce.IMFNode var83_create_attribute_qname, Altova.Mapforce.IMFNode var85_create_attribute_qname, Altova.Mapforce.IMFNode var87_create_attribute_qname, Altova.Mapforce.IMFNode var89_create_attribute_qname, Altova.Mapforce.IMFNode var91_create_attribute_qname, Altova.Mapforce.IMFNode var93_create_attribute_qname, Altova.Mapforce.IMFNode var95_create_attribute_qname, Altova.Mapforce.IMFNode var97_create_attribute_qname, Altova.Mapforce.IMFNode var99_create_attribute_qname, Altova.Mapforce.IMFNode var101_create_attribute_qname, Altova.Mapforce.IMFNode var103_create_attribute_qname, Altova.Mapforce.IMFNode var105_create_attribute_qname, Altova.Mapforce.IMFNode var107_create_attribute_qname, Altova.Mapforce.IMFNode var109_create_attribute_qname, Altova.Mapforce.IMFNode var111_create_attribute_qname, Altova.Mapforce.IMFNode var113_create_attribute_qname, Altova.Mapforce.IMFNode var115_create_attribute_qname, Altova.Mapforce.IMFNode var117_create_attribute_qname, Altova.Mapforce.IMFNode var119_create_attribute_qname, Altova.Mapforce.IMFNode var121_create_attribute_qname, Altova.Mapforce.IMFNode var123_create_attribute_qname, Altova.Mapforce.IMFNode var125_create_attribute_qname, Altova.Mapforce.IMFNode var127_create_attribute_qname, Altova.Mapforce.IMFNode var129_create_attribute_qname, Altova.Mapforce.IMFNode var131_create_attribute_qname, Altova.Mapforce.IMFNode var133_create_attribute_qname, Altova.Mapforce.IMFNode var135_create_attribute_qname, Altova.Mapforce.IMFNode var137_create_attribute_qname)
 			{
 				this.var1_filter_elements_qname = var1_filter_elements_qname;
 				this.var3_create_qname = var3_create_qname;
@@ -705,7 +705,7 @@ namespace XmlToDataSet
 			{
 				return new MappingMapToExcel_file_4.seq1946_join.Enumerator(this);
 			}
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				#region IEnumerator Members
 				

@@ -1,12 +1,12 @@
 using System;
 using System.Collections;
-using Dalnezo.Mapforce;
-using CoreFunctions = Dalnezo.Functions.Core;
-using CoreTypes = Dalnezo.CoreTypes;
+using Altova.Mapforce;
+using CoreFunctions = Altova.Functions.Core;
+using CoreTypes = Altova.CoreTypes;
 
 namespace XmlToDataSet
 {
-    public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
+    public partial class MappingMapToExcel_file_4 : Altova.TraceProvider
     {
         private const string MasterNamespace = "http://incometaxindiaefiling.gov.in/master";
 

@@ -3,11 +3,11 @@ using System.Data.SqlTypes;
 using System.Xml;
 using System.Xml.Xsl;
 using System.Xml.XPath; // required for the XsltLibrary or ExsltFunctionNamespace functions
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_4 : Altova.TraceProvider
 	{
 		partial class seq2010_filter : System.Collections.IEnumerable
 		{
@@ -63,7 +63,7 @@ namespace XmlToDataSet
 						state = 2;
 						// Only the first item of the outer sequence is searched, so ITR4 elements
 						// under any later input node are never visited.
-						var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), ((IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
+						var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), ((IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
 						goto case 2;
 						case 2:
 						while (true)
@@ -74,7 +74,7 @@ namespace XmlToDataSet
 							if ((var2_filter_elements_qname.MoveNext() == false)) { state = 3; goto case 3; }
 							// Only the first PARTA_BS is tested; a NoBooksOfAccBS under a second
 							// PARTA_BS does not make the return qualify.
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("NoBooksOfAccBS", "http://incometaxindiaefiling.gov.in/master"), ((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PARTA_BS", "http://incometaxindiaefiling.gov.in/master"), ((IMFNode)var2_filter_elements_qname.Current))))))) break;
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("NoBooksOfAccBS", "http://incometaxindiaefiling.gov.in/master"), ((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PARTA_BS", "http://incometaxindiaefiling.gov.in/master"), ((IMFNode)var2_filter_elements_qname.Current))))))) break;
 							state = 2;
 						}
 						// State stays 2, so the next call continues the same child scan after this
@@ -114,16 +114,16 @@ namespace XmlToDataSet
 		class seq2011_seq_ : System.Collections.IEnumerable
 		{
 
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			Dalnezo.Mapforce.IMFNode var3_current;
+			Altova.Mapforce.IMFNode var3_current;
 
 			/// <summary>
 			/// var3_current is one ITR4 element that already passed the NoBooksOfAccBS filter.
 			/// </summary>
-			public seq2011_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq2011_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
@@ -193,7 +193,7 @@ namespace XmlToDataSet
 						// The text is parsed as a decimal, cut to a whole number, passed through
 						// ulong and back, then written through double, so "1234.75" becomes "1234"
 						// and the fraction is lost, not rounded.
-						current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TotSundryDbtAmt", "http://incometaxindiaefiling.gov.in/master"), ((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("NoBooksOfAccBS", "http://incometaxindiaefiling.gov.in/master"), ((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PARTA_BS", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))))))));
+						current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TotSundryDbtAmt", "http://incometaxindiaefiling.gov.in/master"), ((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("NoBooksOfAccBS", "http://incometaxindiaefiling.gov.in/master"), ((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PARTA_BS", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))))))));
 						pos = pos + 1;
 						return true;
 					}
@@ -274,7 +274,7 @@ namespace XmlToDataSet
 					case 1:
 						state = 2;
 						// Only ITR4 children of the first input node are searched.
-						var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), ((IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
+						var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), ((IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
 						goto case 2;
 						case 2:
 						while (true)
@@ -283,7 +283,7 @@ namespace XmlToDataSet
 							if ((var2_filter_elements_qname.MoveNext() == false)) { state = 3; goto case 3; }
 							// The return qualifies only if its first PARTA_BS holds
 							// NoBooksOfAccBS.
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("NoBooksOfAccBS", "http://incometaxindiaefiling.gov.in/master"), ((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PARTA_BS", "http://incometaxindiaefiling.gov.in/master"), ((IMFNode)var2_filter_elements_qname.Current))))))) break;
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("NoBooksOfAccBS", "http://incometaxindiaefiling.gov.in/master"), ((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PARTA_BS", "http://incometaxindiaefiling.gov.in/master"), ((IMFNode)var2_filter_elements_qname.Current))))))) break;
 							state = 2;
 						}
 						current = var2_filter_elements_qname.Current;
@@ -315,13 +315,13 @@ namespace XmlToDataSet
 		class seq2013_seq_ : System.Collections.IEnumerable
 		{
 
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			Dalnezo.Mapforce.IMFNode var3_current;
+			Altova.Mapforce.IMFNode var3_current;
 
-			public seq2013_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq2013_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
@@ -386,7 +386,7 @@ namespace XmlToDataSet
 						state = 0;
 						// Reads the first TotSundryCrdAmt with the same truncating conversion, so
 						// "560.9" yields "560".
-						current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TotSundryCrdAmt", "http://incometaxindiaefiling.gov.in/master"), ((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("NoBooksOfAccBS", "http://incometaxindiaefiling.gov.in/master"), ((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PARTA_BS", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))))))));
+						current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TotSundryCrdAmt", "http://incometaxindiaefiling.gov.in/master"), ((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("NoBooksOfAccBS", "http://incometaxindiaefiling.gov.in/master"), ((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PARTA_BS", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))))))));
 						pos = pos + 1;
 						return true;
 					}
@@ -461,7 +461,7 @@ namespace XmlToDataSet
 					switch(state) {
 					case 1:
 						state = 2;
-						var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), ((IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
+						var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), ((IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
 						goto case 2;
 						case 2:
 						while (true)
@@ -469,7 +469,7 @@ namespace XmlToDataSet
 							state = 2;
 							if ((var2_filter_elements_qname.MoveNext() == false)) { state = 3; goto case 3; }
 							// The return is skipped when its first PARTA_BS has no NoBooksOfAccBS.
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("NoBooksOfAccBS", "http://incometaxindiaefiling.gov.in/master"), ((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PARTA_BS", "http://incometaxindiaefiling.gov.in/master"), ((IMFNode)var2_filter_elements_qname.Current))))))) break;
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("NoBooksOfAccBS", "http://incometaxindiaefiling.gov.in/master"), ((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PARTA_BS", "http://incometaxindiaefiling.gov.in/master"), ((IMFNode)var2_filter_elements_qname.Current))))))) break;
 							state = 2;
 						}
 						current = var2_filter_elements_qname.Current;
@@ -499,13 +499,13 @@ namespace XmlToDataSet
 		class seq2015_seq_ : System.Collections.IEnumerable
 		{
 
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			Dalnezo.Mapforce.IMFNode var3_current;
+			Altova.Mapforce.IMFNode var3_current;
 
-			public seq2015_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq2015_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
@@ -570,7 +570,7 @@ namespace XmlToDataSet
 						state = 0;
 						// Reads the first TotStkInTradAmt with the same truncation, so "99.99"
 						// yields "99".
-						current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TotStkInTradAmt", "http://incometaxindiaefiling.gov.in/master"), ((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("NoBooksOfAccBS", "http://incometaxindiaefiling.gov.in/master"), ((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PARTA_BS", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))))))));
+						current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TotStkInTradAmt", "http://incometaxindiaefiling.gov.in/master"), ((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("NoBooksOfAccBS", "http://incometaxindiaefiling.gov.in/master"), ((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PARTA_BS", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))))))));
 						pos = pos + 1;
 						return true;
 					}
@@ -645,7 +645,7 @@ namespace XmlToDataSet
 					switch(state) {
 					case 1:
 						state = 2;
-						var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), ((IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
+						var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), ((IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
 						goto case 2;
 						case 2:
 						while (true)
@@ -653,7 +653,7 @@ namespace XmlToDataSet
 							state = 2;
 							if ((var2_filter_elements_qname.MoveNext() == false)) { state = 3; goto case 3; }
 							// The return is skipped when its first PARTA_BS has no NoBooksOfAccBS.
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("NoBooksOfAccBS", "http://incometaxindiaefiling.gov.in/master"), ((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PARTA_BS", "http://incometaxindiaefiling.gov.in/master"), ((IMFNode)var2_filter_elements_qname.Current))))))) break;
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("NoBooksOfAccBS", "http://incometaxindiaefiling.gov.in/master"), ((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PARTA_BS", "http://incometaxindiaefiling.gov.in/master"), ((IMFNode)var2_filter_elements_qname.Current))))))) break;
 							state = 2;
 						}
 						current = var2_filter_elements_qname.Current;
@@ -683,13 +683,13 @@ namespace XmlToDataSet
 		class seq2017_seq_ : System.Collections.IEnumerable
 		{
 
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			Dalnezo.Mapforce.IMFNode var3_current;
+			Altova.Mapforce.IMFNode var3_current;
 
-			public seq2017_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq2017_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
@@ -754,7 +754,7 @@ namespace XmlToDataSet
 						state = 0;
 						// Reads the first CashBalAmt with the same truncation, so "7000.5" yields
 						// "7000".
-						current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CashBalAmt", "http://incometaxindiaefiling.gov.in/master"), ((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("NoBooksOfAccBS", "http://incometaxindiaefiling.gov.in/master"), ((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PARTA_BS", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))))))));
+						current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CashBalAmt", "http://incometaxindiaefiling.gov.in/master"), ((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("NoBooksOfAccBS", "http://incometaxindiaefiling.gov.in/master"), ((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PARTA_BS", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))))))));
 						pos = pos + 1;
 						return true;
 					}
@@ -777,212 +777,212 @@ namespace XmlToDataSet
 			/// Holds the qualified names, prepared element and attribute nodes, and the filtered
 			/// source sequence that the row sequences above are built from.
 			/// </summary>
-			Dalnezo.Types.QName var1_create_qname;
+			Altova.Types.QName var1_create_qname;
 
-			Dalnezo.Mapforce.IMFNode var2_create_element_qname;
+			Altova.Mapforce.IMFNode var2_create_element_qname;
 
-			Dalnezo.Types.QName var3_create_qname;
+			Altova.Types.QName var3_create_qname;
 
-			Dalnezo.Types.QName var4_create_qname;
+			Altova.Types.QName var4_create_qname;
 
-			Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
+			Altova.Mapforce.IMFNode var5_create_attribute_qname;
 
-			Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
+			Altova.Mapforce.IMFNode var6_create_attribute_qname;
 
-			Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
+			Altova.Mapforce.IMFNode var7_create_attribute_qname;
 
-			Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
+			Altova.Mapforce.IMFNode var8_create_attribute_qname;
 
-			Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
+			Altova.Mapforce.IMFNode var9_create_attribute_qname;
 
-			Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
+			Altova.Mapforce.IMFNode var10_create_attribute_qname;
 
-			Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
+			Altova.Mapforce.IMFNode var11_create_attribute_qname;
 
-			Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
+			Altova.Mapforce.IMFNode var12_create_attribute_qname;
 
-			Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
+			Altova.Mapforce.IMFNode var13_create_attribute_qname;
 
-			Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
+			Altova.Mapforce.IMFNode var14_create_attribute_qname;
 
-			Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
+			Altova.Mapforce.IMFNode var15_create_attribute_qname;
 
-			Dalnezo.Mapforce.IMFNode var16_create_attribute_qname;
+			Altova.Mapforce.IMFNode var16_create_attribute_qname;
 
-			Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
+			Altova.Mapforce.IMFNode var17_create_attribute_qname;
 
-			Dalnezo.Mapforce.IMFNode var18_create_attribute_qname;
+			Altova.Mapforce.IMFNode var18_create_attribute_qname;
 
-			Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
+			Altova.Mapforce.IMFNode var19_create_attribute_qname;
 
-			Dalnezo.Mapforce.IMFNode var20_create_attribute_qname;
+			Altova.Mapforce.IMFNode var20_create_attribute_qname;
 
-			Dalnezo.Mapforce.IMFNode var21_create_attribute_qname;
+			Altova.Mapforce.IMFNode var21_create_attribute_qname;
 
-			Dalnezo.Mapforce.IMFNode var22_create_attribute_qname;
+			Altova.Mapforce.IMFNode var22_create_attribute_qname;
 
-			Dalnezo.Mapforce.IMFNode var23_create_attribute_qname;
+			Altova.Mapforce.IMFNode var23_create_attribute_qname;
 
-			Dalnezo.Mapforce.IMFNode var24_create_attribute_qname;
+			Altova.Mapforce.IMFNode var24_create_attribute_qname;
 
-			Dalnezo.Mapforce.IMFNode var25_create_attribute_qname;
+			Altova.Mapforce.IMFNode var25_create_attribute_qname;
 
-			Dalnezo.Mapforce.IMFNode var26_create_attribute_qname;
+			Altova.Mapforce.IMFNode var26_create_attribute_qname;
 
-			Dalnezo.Mapforce.IMFNode var27_create_attribute_qname;
+			Altova.Mapforce.IMFNode var27_create_attribute_qname;
 
-			Dalnezo.Mapforce.IMFNode var28_create_attribute_qname;
+			Altova.Mapforce.IMFNode var28_create_attribute_qname;
 
-			Dalnezo.Mapforce.IMFNode var29_create_attribute_qname;
+			Altova.Mapforce.IMFNode var29_create_attribute_qname;
 
-			Dalnezo.Mapforce.IMFNode var30_create_attribute_qname;
+			Altova.Mapforce.IMFNode var30_create_attribute_qname;
 
-			Dalnezo.Mapforce.IMFNode var31_create_attribute_qname;
+			Altova.Mapforce.IMFNode var31_create_attribute_qname;
 
-			Dalnezo.Mapforce.IMFNode var32_create_attribute_qname;
+			Altova.Mapforce.IMFNode var32_create_attribute_qname;
 
-			Dalnezo.Mapforce.IMFNode var33_create_attribute_qname;
+			Altova.Mapforce.IMFNode var33_create_attribute_qname;
 
-			Dalnezo.Mapforce.IMFNode var34_create_attribute_qname;
+			Altova.Mapforce.IMFNode var34_create_attribute_qname;
 
-			Dalnezo.Mapforce.IMFNode var35_create_attribute_qname;
+			Altova.Mapforce.IMFNode var35_create_attribute_qname;
 
-			Dalnezo.Mapforce.IMFNode var36_create_attribute_qname;
+			Altova.Mapforce.IMFNode var36_create_attribute_qname;
 
-			Dalnezo.Mapforce.IMFNode var37_create_attribute_qname;
+			Altova.Mapforce.IMFNode var37_create_attribute_qname;
 
-			Dalnezo.Mapforce.IMFNode var38_create_attribute_qname;
+			Altova.Mapforce.IMFNode var38_create_attribute_qname;
 
-			Dalnezo.Mapforce.IMFNode var39_create_attribute_qname;
+			Altova.Mapforce.IMFNode var39_create_attribute_qname;
 
-			Dalnezo.Mapforce.IMFNode var40_create_attribute_qname;
+			Altova.Mapforce.IMFNode var40_create_attribute_qname;
 
-			Dalnezo.Mapforce.IMFNode var41_create_attribute_qname;
+			Altova.Mapforce.IMFNode var41_create_attribute_qname;
 
-			Dalnezo.Mapforce.IMFNode var42_create_attribute_qname;
+			Altova.Mapforce.IMFNode var42_create_attribute_qname;
 
-			Dalnezo.Mapforce.IMFNode var43_create_attribute_qname;
+			Altova.Mapforce.IMFNode var43_create_attribute_qname;
 
-			Dalnezo.Mapforce.IMFNode var44_create_attribute_qname;
+			Altova.Mapforce.IMFNode var44_create_attribute_qname;
 
-			Dalnezo.Mapforce.IMFNode var45_create_attribute_qname;
+			Altova.Mapforce.IMFNode var45_create_attribute_qname;
 
-			Dalnezo.Mapforce.IMFNode var46_create_attribute_qname;
+			Altova.Mapforce.IMFNode var46_create_attribute_qname;
 
-			Dalnezo.Mapforce.IMFNode var47_create_attribute_qname;
+			Altova.Mapforce.IMFNode var47_create_attribute_qname;
 
-			Dalnezo.Mapforce.IMFNode var48_create_attribute_qname;
+			Altova.Mapforce.IMFNode var48_create_attribute_qname;
 
-			Dalnezo.Mapforce.IMFNode var49_create_attribute_qname;
+			Altova.Mapforce.IMFNode var49_create_attribute_qname;
 
-			Dalnezo.Mapforce.IMFNode var50_create_attribute_qname;
+			Altova.Mapforce.IMFNode var50_create_attribute_qname;
 
-			Dalnezo.Mapforce.IMFNode var51_create_attribute_qname;
+			Altova.Mapforce.IMFNode var51_create_attribute_qname;
 
-			Dalnezo.Mapforce.IMFNode var52_create_attribute_qname;
+			Altova.Mapforce.IMFNode var52_create_attribute_qname;
 
-			Dalnezo.Mapforce.IMFNode var53_create_attribute_qname;
+			Altova.Mapforce.IMFNode var53_create_attribute_qname;
 
-			Dalnezo.Mapforce.IMFNode var54_create_attribute_qname;
+			Altova.Mapforce.IMFNode var54_create_attribute_qname;
 
-			Dalnezo.Mapforce.IMFNode var55_create_attribute_qname;
+			Altova.Mapforce.IMFNode var55_create_attribute_qname;
 
-			Dalnezo.Mapforce.IMFNode var56_create_attribute_qname;
+			Altova.Mapforce.IMFNode var56_create_attribute_qname;
 
-			Dalnezo.Mapforce.IMFNode var57_create_attribute_qname;
+			Altova.Mapforce.IMFNode var57_create_attribute_qname;
 
-			Dalnezo.Mapforce.IMFNode var58_create_attribute_qname;
+			Altova.Mapforce.IMFNode var58_create_attribute_qname;
 
-			Dalnezo.Mapforce.IMFNode var59_create_attribute_qname;
+			Altova.Mapforce.IMFNode var59_create_attribute_qname;
 
-			Dalnezo.Mapforce.IMFNode var60_create_attribute_qname;
+			Altova.Mapforce.IMFNode var60_create_attribute_qname;
 
-			Dalnezo.Mapforce.IMFNode var61_create_attribute_qname;
+			Altova.Mapforce.IMFNode var61_create_attribute_qname;
 
-			Dalnezo.Mapforce.IMFNode var62_create_attribute_qname;
+			Altova.Mapforce.IMFNode var62_create_attribute_qname;
 
-			Dalnezo.Mapforce.IMFNode var63_create_attribute_qname;
+			Altova.Mapforce.IMFNode var63_create_attribute_qname;
 
-			Dalnezo.Mapforce.IMFNode var64_create_attribute_qname;
+			Altova.Mapforce.IMFNode var64_create_attribute_qname;
 
-			Dalnezo.Mapforce.IMFNode var65_create_attribute_qname;
+			Altova.Mapforce.IMFNode var65_create_attribute_qname;
 
-			Dalnezo.Mapforce.IMFNode var66_create_attribute_qname;
+			Altova.Mapforce.IMFNode var66_create_attribute_qname;
 
-			Dalnezo.Mapforce.IMFNode var67_create_attribute_qname;
+			Altova.Mapforce.IMFNode var67_create_attribute_qname;
 
-			Dalnezo.Mapforce.IMFNode var68_create_attribute_qname;
+			Altova.Mapforce.IMFNode var68_create_attribute_qname;
 
-			Dalnezo.Mapforce.IMFNode var69_create_attribute_qname;
+			Altova.Mapforce.IMFNode var69_create_attribute_qname;
 
-			Dalnezo.Mapforce.IMFNode var70_create_attribute_qname;
+			Altova.Mapforce.IMFNode var70_create_attribute_qname;
 
-			Dalnezo.Mapforce.IMFNode var71_create_attribute_qname;
+			Altova.Mapforce.IMFNode var71_create_attribute_qname;
 
-			Dalnezo.Mapforce.IMFNode var72_create_attribute_qname;
+			Altova.Mapforce.IMFNode var72_create_attribute_qname;
 
-			Dalnezo.Mapforce.IMFNode var73_create_attribute_qname;
+			Altova.Mapforce.IMFNode var73_create_attribute_qname;
 
-			Dalnezo.Mapforce.IMFNode var74_create_attribute_qname;
+			Altova.Mapforce.IMFNode var74_create_attribute_qname;
 
-			Dalnezo.Mapforce.IMFNode var75_create_attribute_qname;
+			Altova.Mapforce.IMFNode var75_create_attribute_qname;
 
-			Dalnezo.Mapforce.IMFNode var76_create_attribute_qname;
+			Altova.Mapforce.IMFNode var76_create_attribute_qname;
 
-			Dalnezo.Mapforce.IMFNode var77_create_attribute_qname;
+			Altova.Mapforce.IMFNode var77_create_attribute_qname;
 
-			Dalnezo.Mapforce.IMFNode var78_create_attribute_qname;
+			Altova.Mapforce.IMFNode var78_create_attribute_qname;
 
-			Dalnezo.Mapforce.IMFNode var79_create_attribute_qname;
+			Altova.Mapforce.IMFNode var79_create_attribute_qname;
 
-			Dalnezo.Mapforce.IMFNode var80_create_attribute_qname;
+			Altova.Mapforce.IMFNode var80_create_attribute_qname;
 
-			Dalnezo.Mapforce.IMFNode var81_create_attribute_qname;
+			Altova.Mapforce.IMFNode var81_create_attribute_qname;
 
-			Dalnezo.Mapforce.IMFNode var82_create_attribute_qname;
+			Altova.Mapforce.IMFNode var82_create_attribute_qname;
 
-			Dalnezo.Mapforce.IMFNode var83_create_attribute_qname;
+			Altova.Mapforce.IMFNode var83_create_attribute_qname;
 
-			Dalnezo.Mapforce.IMFNode var84_create_attribute_qname;
+			Altova.Mapforce.IMFNode var84_create_attribute_qname;
 
-			Dalnezo.Mapforce.IMFNode var85_create_attribute_qname;
+			Altova.Mapforce.IMFNode var85_create_attribute_qname;
 
-			Dalnezo.Mapforce.IMFNode var86_create_attribute_qname;
+			Altova.Mapforce.IMFNode var86_create_attribute_qname;
 
-			Dalnezo.Mapforce.IMFNode var87_create_attribute_qname;
+			Altova.Mapforce.IMFNode var87_create_attribute_qname;
 
-			Dalnezo.Mapforce.IMFNode var88_create_attribute_qname;
+			Altova.Mapforce.IMFNode var88_create_attribute_qname;
 
-			Dalnezo.Mapforce.IMFNode var89_create_attribute_qname;
+			Altova.Mapforce.IMFNode var89_create_attribute_qname;
 
-			Dalnezo.Mapforce.IMFNode var90_create_attribute_qname;
+			Altova.Mapforce.IMFNode var90_create_attribute_qname;
 
-			Dalnezo.Mapforce.IMFNode var91_create_attribute_qname;
+			Altova.Mapforce.IMFNode var91_create_attribute_qname;
 
-			Dalnezo.Mapforce.IMFNode var92_create_attribute_qname;
+			Altova.Mapforce.IMFNode var92_create_attribute_qname;
 
-			Dalnezo.Mapforce.IMFNode var93_create_attribute_qname;
+			Altova.Mapforce.IMFNode var93_create_attribute_qname;
 
-			Dalnezo.Mapforce.IMFNode var94_create_attribute_qname;
+			Altova.Mapforce.IMFNode var94_create_attribute_qname;
 
-			Dalnezo.Mapforce.IMFNode var95_create_attribute_qname;
+			Altova.Mapforce.IMFNode var95_create_attribute_qname;
 
-			Dalnezo.Mapforce.IMFNode var96_create_attribute_qname;
+			Altova.Mapforce.IMFNode var96_create_attribute_qname;
 
-			Dalnezo.Mapforce.IMFNode var97_create_attribute_qname;
+			Altova.Mapforce.IMFNode var97_create_attribute_qname;
 
-			Dalnezo.Mapforce.IMFNode var98_create_attribute_qname;
+			Altova.Mapforce.IMFNode var98_create_attribute_qname;
 
-			Dalnezo.Mapforce.IMFNode var99_create_attribute_qname;
+			Altova.Mapforce.IMFNode var99_create_attribute_qname;
 
-			Dalnezo.Mapforce.IMFNode var100_create_attribute_qname;
+			Altova.Mapforce.IMFNode var100_create_attribute_qname;
 
 			/// <summary>
 			/// Source sequence whose first item the ITR4 filters search.
 			/// </summary>
 			System.Collections.IEnumerable var101_filter_elements_qname;
 
-			Dalnezo.Mapforce.IMFNode var102_create_attribute_qname;
+			Altova.Mapforce.IMFNode var102_create_attribute_qname;
 
 		}
 	}

@@ -5,11 +5,11 @@ namespace XmlToDataSet {
 	using System.Linq;
 	using System.Xml.Schema;
 	using System.Xml.XPath;
-	using Dalnezo.Functions;
+	using Altova.Functions;
 	
-	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider {
+	public partial class MappingMapToExcel_file_4 : Altova.TraceProvider {
 		private partial class seq203_join : System.Collections.IEnumerable {
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 				/// <summary>
 				/// Drives a resumable state machine that yields one element per call. Each section
 				/// of the return has three states. The entry state checks whether the source exists
@@ -53,7 +53,7 @@ namespace XmlToDataSet {
 								// attribute name from var5. Only the first attribute name and the
 								// source node differ from section to section, and that difference
 								// is what tells the output sections apart.
-								current = Core.CreateElement(closure.var3_create_qname, new seq205_seq_(closure.var4_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var2_filter.Current));
+								current = Core.CreateElement(closure.var3_create_qname, new seq205_seq_(closure.var4_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var2_filter.Current));
 								// pos counts the elements yielded so far across all sections
 								// combined. It is not reset per section, so it reflects the
 								// overall position in the joined sequence.
@@ -69,7 +69,7 @@ namespace XmlToDataSet {
 								// Disposal is explicit because the filter may hold resources tied
 								// to the source document. The field is then cleared so it no
 								// longer refers to a finished enumerator.
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 								var2_filter = null;
 								break;
 							case 6:
@@ -85,12 +85,12 @@ namespace XmlToDataSet {
 									state = 9;
 									break;
 								}
-								current = Core.CreateElement(closure.var3_create_qname, new seq207_seq_(closure.var7_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var6_filter.Current));
+								current = Core.CreateElement(closure.var3_create_qname, new seq207_seq_(closure.var7_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var6_filter.Current));
 								pos++;
 								return true;
 							case 9:
 								state = 11;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var6_filter);
 								var6_filter = null;
 								break;
 							case 11:
@@ -106,12 +106,12 @@ namespace XmlToDataSet {
 									state = 14;
 									break;
 								}
-								current = Core.CreateElement(closure.var3_create_qname, new seq209_seq_(closure.var9_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var8_filter.Current));
+								current = Core.CreateElement(closure.var3_create_qname, new seq209_seq_(closure.var9_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var8_filter.Current));
 								pos++;
 								return true;
 							case 14:
 								state = 16;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var8_filter);
 								var8_filter = null;
 								break;
 							case 16:
@@ -127,12 +127,12 @@ namespace XmlToDataSet {
 									state = 19;
 									break;
 								}
-								current = Core.CreateElement(closure.var3_create_qname, new seq211_seq_(closure.var11_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var10_filter.Current));
+								current = Core.CreateElement(closure.var3_create_qname, new seq211_seq_(closure.var11_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var10_filter.Current));
 								pos++;
 								return true;
 							case 19:
 								state = 21;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var10_filter);
 								var10_filter = null;
 								break;
 							case 21:
@@ -146,7 +146,7 @@ namespace XmlToDataSet {
 								// source only. Any later nodes in the source are ignored here. If
 								// there is no ITR4 child, the loop below ends at once and yields
 								// nothing for this section.
-								var12_filter_elements_qname = Core.FilterElements(Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var12_filter_elements_qname = Core.FilterElements(Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							case 23:
 								if (!var12_filter_elements_qname.MoveNext()) {
@@ -156,12 +156,12 @@ namespace XmlToDataSet {
 								// Each ITR4 child found produces its own element. If several
 								// exist, this section yields more than one element, all with the
 								// same labels.
-								current = Core.CreateElement(closure.var3_create_qname, new seq212_seq_(closure.var13_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var12_filter_elements_qname.Current));
+								current = Core.CreateElement(closure.var3_create_qname, new seq212_seq_(closure.var13_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var12_filter_elements_qname.Current));
 								pos++;
 								return true;
 							case 24:
 								state = 26;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var12_filter_elements_qname);
 								var12_filter_elements_qname = null;
 								break;
 							case 26:
@@ -177,12 +177,12 @@ namespace XmlToDataSet {
 									state = 29;
 									break;
 								}
-								current = Core.CreateElement(closure.var3_create_qname, new seq214_seq_(closure.var15_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var14_filter.Current));
+								current = Core.CreateElement(closure.var3_create_qname, new seq214_seq_(closure.var15_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var14_filter.Current));
 								pos++;
 								return true;
 							case 29:
 								state = 31;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var14_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var14_filter);
 								var14_filter = null;
 								break;
 							case 31:
@@ -194,19 +194,19 @@ namespace XmlToDataSet {
 								// This section also reads ITR4 children of the first source node,
 								// like the earlier ITR4 section, but it labels them with a
 								// different attribute name.
-								var16_filter_elements_qname = Core.FilterElements(Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var16_filter_elements_qname = Core.FilterElements(Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							case 33:
 								if (!var16_filter_elements_qname.MoveNext()) {
 									state = 34;
 									break;
 								}
-								current = Core.CreateElement(closure.var3_create_qname, new seq215_seq_(closure.var17_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var16_filter_elements_qname.Current));
+								current = Core.CreateElement(closure.var3_create_qname, new seq215_seq_(closure.var17_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var16_filter_elements_qname.Current));
 								pos++;
 								return true;
 							case 34:
 								state = 36;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var16_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var16_filter_elements_qname);
 								var16_filter_elements_qname = null;
 								break;
 							case 36:
@@ -222,12 +222,12 @@ namespace XmlToDataSet {
 									state = 39;
 									break;
 								}
-								current = Core.CreateElement(closure.var3_create_qname, new seq217_seq_(closure.var19_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var18_filter.Current));
+								current = Core.CreateElement(closure.var3_create_qname, new seq217_seq_(closure.var19_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var18_filter.Current));
 								pos++;
 								return true;
 							case 39:
 								state = 41;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var18_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var18_filter);
 								var18_filter = null;
 								break;
 							case 41:
@@ -236,19 +236,19 @@ namespace XmlToDataSet {
 									state = 46;
 									break;
 								}
-								var20_filter_elements_qname = Core.FilterElements(Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var20_filter_elements_qname = Core.FilterElements(Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							case 43:
 								if (!var20_filter_elements_qname.MoveNext()) {
 									state = 44;
 									break;
 								}
-								current = Core.CreateElement(closure.var3_create_qname, new seq218_seq_(closure.var21_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var20_filter_elements_qname.Current));
+								current = Core.CreateElement(closure.var3_create_qname, new seq218_seq_(closure.var21_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var20_filter_elements_qname.Current));
 								pos++;
 								return true;
 							case 44:
 								state = 46;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var20_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var20_filter_elements_qname);
 								var20_filter_elements_qname = null;
 								break;
 							case 46:
@@ -264,12 +264,12 @@ namespace XmlToDataSet {
 									state = 49;
 									break;
 								}
-								current = Core.CreateElement(closure.var3_create_qname, new seq220_seq_(closure.var23_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var22_filter.Current));
+								current = Core.CreateElement(closure.var3_create_qname, new seq220_seq_(closure.var23_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var22_filter.Current));
 								pos++;
 								return true;
 							case 49:
 								state = 51;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var22_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var22_filter);
 								var22_filter = null;
 								break;
 							case 51:
@@ -285,12 +285,12 @@ namespace XmlToDataSet {
 									state = 54;
 									break;
 								}
-								current = Core.CreateElement(closure.var3_create_qname, new seq222_seq_(closure.var25_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var24_filter.Current));
+								current = Core.CreateElement(closure.var3_create_qname, new seq222_seq_(closure.var25_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var24_filter.Current));
 								pos++;
 								return true;
 							case 54:
 								state = 56;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var24_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var24_filter);
 								var24_filter = null;
 								break;
 							case 56:
@@ -306,12 +306,12 @@ namespace XmlToDataSet {
 									state = 59;
 									break;
 								}
-								current = Core.CreateElement(closure.var3_create_qname, new seq224_seq_(closure.var27_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var26_filter.Current));
+								current = Core.CreateElement(closure.var3_create_qname, new seq224_seq_(closure.var27_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var26_filter.Current));
 								pos++;
 								return true;
 							case 59:
 								state = 61;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var26_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var26_filter);
 								var26_filter = null;
 								break;
 							case 61:
@@ -327,12 +327,12 @@ namespace XmlToDataSet {
 									state = 64;
 									break;
 								}
-								current = Core.CreateElement(closure.var3_create_qname, new seq226_seq_(closure.var29_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var28_filter.Current));
+								current = Core.CreateElement(closure.var3_create_qname, new seq226_seq_(closure.var29_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var28_filter.Current));
 								pos++;
 								return true;
 							case 64:
 								state = 66;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var28_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var28_filter);
 								var28_filter = null;
 								break;
 							case 66:
@@ -348,12 +348,12 @@ namespace XmlToDataSet {
 									state = 69;
 									break;
 								}
-								current = Core.CreateElement(closure.var3_create_qname, new seq228_seq_(closure.var31_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var30_filter.Current));
+								current = Core.CreateElement(closure.var3_create_qname, new seq228_seq_(closure.var31_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var30_filter.Current));
 								pos++;
 								return true;
 							case 69:
 								state = 71;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var30_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var30_filter);
 								var30_filter = null;
 								break;
 							case 71:
@@ -369,12 +369,12 @@ namespace XmlToDataSet {
 									state = 74;
 									break;
 								}
-								current = Core.CreateElement(closure.var3_create_qname, new seq230_seq_(closure.var33_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var32_filter.Current));
+								current = Core.CreateElement(closure.var3_create_qname, new seq230_seq_(closure.var33_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var32_filter.Current));
 								pos++;
 								return true;
 							case 74:
 								state = 76;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var32_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var32_filter);
 								var32_filter = null;
 								break;
 							case 76:
@@ -390,12 +390,12 @@ namespace XmlToDataSet {
 									state = 79;
 									break;
 								}
-								current = Core.CreateElement(closure.var3_create_qname, new seq232_seq_(closure.var35_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var34_filter.Current));
+								current = Core.CreateElement(closure.var3_create_qname, new seq232_seq_(closure.var35_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var34_filter.Current));
 								pos++;
 								return true;
 							case 79:
 								state = 81;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var34_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var34_filter);
 								var34_filter = null;
 								break;
 							case 81:
@@ -411,12 +411,12 @@ namespace XmlToDataSet {
 									state = 84;
 									break;
 								}
-								current = Core.CreateElement(closure.var3_create_qname, new seq234_seq_(closure.var37_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var36_filter.Current));
+								current = Core.CreateElement(closure.var3_create_qname, new seq234_seq_(closure.var37_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var36_filter.Current));
 								pos++;
 								return true;
 							case 84:
 								state = 86;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var36_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var36_filter);
 								var36_filter = null;
 								break;
 							case 86:
@@ -432,12 +432,12 @@ namespace XmlToDataSet {
 									state = 89;
 									break;
 								}
-								current = Core.CreateElement(closure.var3_create_qname, new seq236_seq_(closure.var39_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var38_filter.Current));
+								current = Core.CreateElement(closure.var3_create_qname, new seq236_seq_(closure.var39_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var38_filter.Current));
 								pos++;
 								return true;
 							case 89:
 								state = 91;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var38_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var38_filter);
 								var38_filter = null;
 								break;
 							case 91:
@@ -453,12 +453,12 @@ namespace XmlToDataSet {
 									state = 94;
 									break;
 								}
-								current = Core.CreateElement(closure.var3_create_qname, new seq238_seq_(closure.var41_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var40_filter.Current));
+								current = Core.CreateElement(closure.var3_create_qname, new seq238_seq_(closure.var41_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var40_filter.Current));
 								pos++;
 								return true;
 							case 94:
 								state = 96;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var40_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var40_filter);
 								var40_filter = null;
 								break;
 							case 96:
@@ -474,12 +474,12 @@ namespace XmlToDataSet {
 									state = 99;
 									break;
 								}
-								current = Core.CreateElement(closure.var3_create_qname, new seq240_seq_(closure.var43_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var42_filter.Current));
+								current = Core.CreateElement(closure.var3_create_qname, new seq240_seq_(closure.var43_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var42_filter.Current));
 								pos++;
 								return true;
 							case 99:
 								state = 101;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var42_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var42_filter);
 								var42_filter = null;
 								break;
 							case 101:
@@ -495,12 +495,12 @@ namespace XmlToDataSet {
 									state = 104;
 									break;
 								}
-								current = Core.CreateElement(closure.var3_create_qname, new seq242_seq_(closure.var45_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var44_filter.Current));
+								current = Core.CreateElement(closure.var3_create_qname, new seq242_seq_(closure.var45_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var44_filter.Current));
 								pos++;
 								return true;
 							case 104:
 								state = 106;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var44_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var44_filter);
 								var44_filter = null;
 								break;
 							case 106:
@@ -516,12 +516,12 @@ namespace XmlToDataSet {
 									state = 109;
 									break;
 								}
-								current = Core.CreateElement(closure.var3_create_qname, new seq244_seq_(closure.var47_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var46_filter.Current));
+								current = Core.CreateElement(closure.var3_create_qname, new seq244_seq_(closure.var47_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var46_filter.Current));
 								pos++;
 								return true;
 							case 109:
 								state = 111;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var46_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var46_filter);
 								var46_filter = null;
 								break;
 							case 111:
@@ -537,12 +537,12 @@ namespace XmlToDataSet {
 									state = 114;
 									break;
 								}
-								current = Core.CreateElement(closure.var3_create_qname, new seq246_seq_(closure.var49_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var48_filter.Current));
+								current = Core.CreateElement(closure.var3_create_qname, new seq246_seq_(closure.var49_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var48_filter.Current));
 								pos++;
 								return true;
 							case 114:
 								state = 116;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var48_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var48_filter);
 								var48_filter = null;
 								break;
 							case 116:
@@ -554,19 +554,19 @@ namespace XmlToDataSet {
 								// The same ITR4 lookup is repeated here instead of being shared.
 								// Each section opens and disposes its own enumerator, so no
 								// section depends on how far another one read.
-								var50_filter_elements_qname = Core.FilterElements(Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var50_filter_elements_qname = Core.FilterElements(Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							case 118:
 								if (!var50_filter_elements_qname.MoveNext()) {
 									state = 119;
 									break;
 								}
-								current = Core.CreateElement(closure.var3_create_qname, new seq247_seq_(closure.var51_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var50_filter_elements_qname.Current));
+								current = Core.CreateElement(closure.var3_create_qname, new seq247_seq_(closure.var51_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var50_filter_elements_qname.Current));
 								pos++;
 								return true;
 							case 119:
 								state = 121;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var50_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var50_filter_elements_qname);
 								var50_filter_elements_qname = null;
 								break;
 							case 121:
@@ -575,19 +575,19 @@ namespace XmlToDataSet {
 									state = 126;
 									break;
 								}
-								var52_filter_elements_qname = Core.FilterElements(Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var52_filter_elements_qname = Core.FilterElements(Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							case 123:
 								if (!var52_filter_elements_qname.MoveNext()) {
 									state = 124;
 									break;
 								}
-								current = Core.CreateElement(closure.var3_create_qname, new seq248_seq_(closure.var53_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var52_filter_elements_qname.Current));
+								current = Core.CreateElement(closure.var3_create_qname, new seq248_seq_(closure.var53_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var52_filter_elements_qname.Current));
 								pos++;
 								return true;
 							case 124:
 								state = 126;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var52_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var52_filter_elements_qname);
 								var52_filter_elements_qname = null;
 								break;
 							case 126:
@@ -603,12 +603,12 @@ namespace XmlToDataSet {
 									state = 129;
 									break;
 								}
-								current = Core.CreateElement(closure.var3_create_qname, new seq250_seq_(closure.var55_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var54_filter.Current));
+								current = Core.CreateElement(closure.var3_create_qname, new seq250_seq_(closure.var55_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var54_filter.Current));
 								pos++;
 								return true;
 							case 129:
 								state = 131;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var54_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var54_filter);
 								var54_filter = null;
 								break;
 							case 131:
@@ -624,12 +624,12 @@ namespace XmlToDataSet {
 									state = 134;
 									break;
 								}
-								current = Core.CreateElement(closure.var3_create_qname, new seq252_seq_(closure.var57_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var56_filter.Current));
+								current = Core.CreateElement(closure.var3_create_qname, new seq252_seq_(closure.var57_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var56_filter.Current));
 								pos++;
 								return true;
 							case 134:
 								state = 136;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var56_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var56_filter);
 								var56_filter = null;
 								break;
 							case 136:
@@ -638,19 +638,19 @@ namespace XmlToDataSet {
 									state = 141;
 									break;
 								}
-								var58_filter_elements_qname = Core.FilterElements(Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var58_filter_elements_qname = Core.FilterElements(Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							case 138:
 								if (!var58_filter_elements_qname.MoveNext()) {
 									state = 139;
 									break;
 								}
-								current = Core.CreateElement(closure.var3_create_qname, new seq253_seq_(closure.var59_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var58_filter_elements_qname.Current));
+								current = Core.CreateElement(closure.var3_create_qname, new seq253_seq_(closure.var59_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var58_filter_elements_qname.Current));
 								pos++;
 								return true;
 							case 139:
 								state = 141;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var58_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var58_filter_elements_qname);
 								var58_filter_elements_qname = null;
 								break;
 							case 141:
@@ -659,19 +659,19 @@ namespace XmlToDataSet {
 									state = 146;
 									break;
 								}
-								var60_filter_elements_qname = Core.FilterElements(Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var60_filter_elements_qname = Core.FilterElements(Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							case 143:
 								if (!var60_filter_elements_qname.MoveNext()) {
 									state = 144;
 									break;
 								}
-								current = Core.CreateElement(closure.var3_create_qname, new seq254_seq_(closure.var61_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var60_filter_elements_qname.Current));
+								current = Core.CreateElement(closure.var3_create_qname, new seq254_seq_(closure.var61_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var60_filter_elements_qname.Current));
 								pos++;
 								return true;
 							case 144:
 								state = 146;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var60_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var60_filter_elements_qname);
 								var60_filter_elements_qname = null;
 								break;
 							case 146:
@@ -680,19 +680,19 @@ namespace XmlToDataSet {
 									state = 151;
 									break;
 								}
-								var62_filter_elements_qname = Core.FilterElements(Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var62_filter_elements_qname = Core.FilterElements(Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							case 148:
 								if (!var62_filter_elements_qname.MoveNext()) {
 									state = 149;
 									break;
 								}
-								current = Core.CreateElement(closure.var3_create_qname, new seq255_seq_(closure.var63_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var62_filter_elements_qname.Current));
+								current = Core.CreateElement(closure.var3_create_qname, new seq255_seq_(closure.var63_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var62_filter_elements_qname.Current));
 								pos++;
 								return true;
 							case 149:
 								state = 151;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var62_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var62_filter_elements_qname);
 								var62_filter_elements_qname = null;
 								break;
 							case 151:
@@ -712,12 +712,12 @@ namespace XmlToDataSet {
 								// on, so the pairing between a filter and its seq type cannot be
 								// worked out by simple counting. Check each pair directly when
 								// changing a section.
-								current = Core.CreateElement(closure.var3_create_qname, new seq258_seq_(closure.var65_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var64_filter.Current));
+								current = Core.CreateElement(closure.var3_create_qname, new seq258_seq_(closure.var65_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var64_filter.Current));
 								pos++;
 								return true;
 							case 154:
 								state = 156;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var64_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var64_filter);
 								var64_filter = null;
 								break;
 							case 156:
@@ -733,12 +733,12 @@ namespace XmlToDataSet {
 									state = 159;
 									break;
 								}
-								current = Core.CreateElement(closure.var3_create_qname, new seq261_seq_(closure.var67_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var66_filter.Current));
+								current = Core.CreateElement(closure.var3_create_qname, new seq261_seq_(closure.var67_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var66_filter.Current));
 								pos++;
 								return true;
 							case 159:
 								state = 161;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var66_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var66_filter);
 								var66_filter = null;
 								break;
 							case 161:
@@ -754,12 +754,12 @@ namespace XmlToDataSet {
 									state = 164;
 									break;
 								}
-								current = Core.CreateElement(closure.var3_create_qname, new seq264_seq_(closure.var69_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var68_filter.Current));
+								current = Core.CreateElement(closure.var3_create_qname, new seq264_seq_(closure.var69_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var68_filter.Current));
 								pos++;
 								return true;
 							case 164:
 								state = 166;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var68_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var68_filter);
 								var68_filter = null;
 								break;
 							case 166:
@@ -768,19 +768,19 @@ namespace XmlToDataSet {
 									state = 171;
 									break;
 								}
-								var70_filter_elements_qname = Core.FilterElements(Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var70_filter_elements_qname = Core.FilterElements(Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							case 168:
 								if (!var70_filter_elements_qname.MoveNext()) {
 									state = 169;
 									break;
 								}
-								current = Core.CreateElement(closure.var3_create_qname, new seq265_seq_(closure.var71_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var70_filter_elements_qname.Current));
+								current = Core.CreateElement(closure.var3_create_qname, new seq265_seq_(closure.var71_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var70_filter_elements_qname.Current));
 								pos++;
 								return true;
 							case 169:
 								state = 171;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var70_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var70_filter_elements_qname);
 								var70_filter_elements_qname = null;
 								break;
 							case 171:
@@ -789,19 +789,19 @@ namespace XmlToDataSet {
 									state = 176;
 									break;
 								}
-								var72_filter_elements_qname = Core.FilterElements(Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var72_filter_elements_qname = Core.FilterElements(Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							case 173:
 								if (!var72_filter_elements_qname.MoveNext()) {
 									state = 174;
 									break;
 								}
-								current = Core.CreateElement(closure.var3_create_qname, new seq266_seq_(closure.var73_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var72_filter_elements_qname.Current));
+								current = Core.CreateElement(closure.var3_create_qname, new seq266_seq_(closure.var73_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var72_filter_elements_qname.Current));
 								pos++;
 								return true;
 							case 174:
 								state = 176;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var72_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var72_filter_elements_qname);
 								var72_filter_elements_qname = null;
 								break;
 							case 176:
@@ -810,19 +810,19 @@ namespace XmlToDataSet {
 									state = 181;
 									break;
 								}
-								var74_filter_elements_qname = Core.FilterElements(Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var74_filter_elements_qname = Core.FilterElements(Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							case 178:
 								if (!var74_filter_elements_qname.MoveNext()) {
 									state = 179;
 									break;
 								}
-								current = Core.CreateElement(closure.var3_create_qname, new seq267_seq_(closure.var75_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var74_filter_elements_qname.Current));
+								current = Core.CreateElement(closure.var3_create_qname, new seq267_seq_(closure.var75_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var74_filter_elements_qname.Current));
 								pos++;
 								return true;
 							case 179:
 								state = 181;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var74_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var74_filter_elements_qname);
 								var74_filter_elements_qname = null;
 								break;
 							case 181:
@@ -831,19 +831,19 @@ namespace XmlToDataSet {
 									state = 186;
 									break;
 								}
-								var76_filter_elements_qname = Core.FilterElements(Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var76_filter_elements_qname = Core.FilterElements(Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							case 183:
 								if (!var76_filter_elements_qname.MoveNext()) {
 									state = 184;
 									break;
 								}
-								current = Core.CreateElement(closure.var3_create_qname, new seq268_seq_(closure.var77_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var76_filter_elements_qname.Current));
+								current = Core.CreateElement(closure.var3_create_qname, new seq268_seq_(closure.var77_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var76_filter_elements_qname.Current));
 								pos++;
 								return true;
 							case 184:
 								state = 186;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var76_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var76_filter_elements_qname);
 								var76_filter_elements_qname = null;
 								break;
 							case 186:
@@ -852,19 +852,19 @@ namespace XmlToDataSet {
 									state = 191;
 									break;
 								}
-								var78_filter_elements_qname = Core.FilterElements(Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var78_filter_elements_qname = Core.FilterElements(Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							case 188:
 								if (!var78_filter_elements_qname.MoveNext()) {
 									state = 189;
 									break;
 								}
-								current = Core.CreateElement(closure.var3_create_qname, new seq269_seq_(closure.var79_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var78_filter_elements_qname.Current));
+								current = Core.CreateElement(closure.var3_create_qname, new seq269_seq_(closure.var79_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var78_filter_elements_qname.Current));
 								pos++;
 								return true;
 							case 189:
 								state = 191;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var78_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var78_filter_elements_qname);
 								var78_filter_elements_qname = null;
 								break;
 							case 191:
@@ -880,12 +880,12 @@ namespace XmlToDataSet {
 									state = 194;
 									break;
 								}
-								current = Core.CreateElement(closure.var3_create_qname, new seq271_seq_(closure.var81_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var80_filter.Current));
+								current = Core.CreateElement(closure.var3_create_qname, new seq271_seq_(closure.var81_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var80_filter.Current));
 								pos++;
 								return true;
 							case 194:
 								state = 196;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var80_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var80_filter);
 								var80_filter = null;
 								break;
 							case 196:
@@ -901,12 +901,12 @@ namespace XmlToDataSet {
 									state = 199;
 									break;
 								}
-								current = Core.CreateElement(closure.var3_create_qname, new seq273_seq_(closure.var83_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var82_filter.Current));
+								current = Core.CreateElement(closure.var3_create_qname, new seq273_seq_(closure.var83_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var82_filter.Current));
 								pos++;
 								return true;
 							case 199:
 								state = 201;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var82_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var82_filter);
 								var82_filter = null;
 								break;
 							case 201:
@@ -922,12 +922,12 @@ namespace XmlToDataSet {
 									state = 204;
 									break;
 								}
-								current = Core.CreateElement(closure.var3_create_qname, new seq275_seq_(closure.var85_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var84_filter.Current));
+								current = Core.CreateElement(closure.var3_create_qname, new seq275_seq_(closure.var85_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var84_filter.Current));
 								pos++;
 								return true;
 							case 204:
 								state = 206;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var84_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var84_filter);
 								var84_filter = null;
 								break;
 							case 206:
@@ -943,12 +943,12 @@ namespace XmlToDataSet {
 									state = 209;
 									break;
 								}
-								current = Core.CreateElement(closure.var3_create_qname, new seq277_seq_(closure.var87_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var86_filter.Current));
+								current = Core.CreateElement(closure.var3_create_qname, new seq277_seq_(closure.var87_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var86_filter.Current));
 								pos++;
 								return true;
 							case 209:
 								state = 211;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var86_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var86_filter);
 								var86_filter = null;
 								break;
 							case 211:
@@ -964,12 +964,12 @@ namespace XmlToDataSet {
 									state = 214;
 									break;
 								}
-								current = Core.CreateElement(closure.var3_create_qname, new seq279_seq_(closure.var89_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var88_filter.Current));
+								current = Core.CreateElement(closure.var3_create_qname, new seq279_seq_(closure.var89_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var88_filter.Current));
 								pos++;
 								return true;
 							case 214:
 								state = 216;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var88_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var88_filter);
 								var88_filter = null;
 								break;
 							case 216:
@@ -978,19 +978,19 @@ namespace XmlToDataSet {
 									state = 221;
 									break;
 								}
-								var90_filter_elements_qname = Core.FilterElements(Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var90_filter_elements_qname = Core.FilterElements(Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							case 218:
 								if (!var90_filter_elements_qname.MoveNext()) {
 									state = 219;
 									break;
 								}
-								current = Core.CreateElement(closure.var3_create_qname, new seq280_seq_(closure.var91_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var90_filter_elements_qname.Current));
+								current = Core.CreateElement(closure.var3_create_qname, new seq280_seq_(closure.var91_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var90_filter_elements_qname.Current));
 								pos++;
 								return true;
 							case 219:
 								state = 221;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var90_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var90_filter_elements_qname);
 								var90_filter_elements_qname = null;
 								break;
 							case 221:
@@ -1006,12 +1006,12 @@ namespace XmlToDataSet {
 									state = 224;
 									break;
 								}
-								current = Core.CreateElement(closure.var3_create_qname, new seq283_seq_(closure.var93_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var92_filter.Current));
+								current = Core.CreateElement(closure.var3_create_qname, new seq283_seq_(closure.var93_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var92_filter.Current));
 								pos++;
 								return true;
 							case 224:
 								state = 226;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var92_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var92_filter);
 								var92_filter = null;
 								break;
 							case 226:
@@ -1027,12 +1027,12 @@ namespace XmlToDataSet {
 									state = 229;
 									break;
 								}
-								current = Core.CreateElement(closure.var3_create_qname, new seq286_seq_(closure.var95_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var94_filter.Current));
+								current = Core.CreateElement(closure.var3_create_qname, new seq286_seq_(closure.var95_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var94_filter.Current));
 								pos++;
 								return true;
 							case 229:
 								state = 231;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var94_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var94_filter);
 								var94_filter = null;
 								break;
 							case 231:
@@ -1048,12 +1048,12 @@ namespace XmlToDataSet {
 									state = 234;
 									break;
 								}
-								current = Core.CreateElement(closure.var3_create_qname, new seq288_seq_(closure.var97_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var96_filter.Current));
+								current = Core.CreateElement(closure.var3_create_qname, new seq288_seq_(closure.var97_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var96_filter.Current));
 								pos++;
 								return true;
 							case 234:
 								state = 236;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var96_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var96_filter);
 								var96_filter = null;
 								break;
 							case 236:
@@ -1072,14 +1072,14 @@ namespace XmlToDataSet {
 									state = 239;
 									break;
 								}
-								current = Core.CreateElement(closure.var3_create_qname, new seq290_seq_(closure.var99_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var98_filter.Current));
+								current = Core.CreateElement(closure.var3_create_qname, new seq290_seq_(closure.var99_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var98_filter.Current));
 								pos++;
 								return true;
 							case 239:
 								// The state is set to 0 before disposing, so the sequence counts
 								// as finished even if disposal throws.
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var98_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var98_filter);
 								var98_filter = null;
 								// This is the normal end of the sequence after the last section
 								// has been read through and released.

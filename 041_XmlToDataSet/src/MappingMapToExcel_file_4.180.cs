@@ -4,7 +4,7 @@ namespace XmlToDataSet {
     /// <summary>
     /// TraceProvider for MappingMapToExcel_file_4
     /// </summary>
-    public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider {
+    public partial class MappingMapToExcel_file_4 : Altova.TraceProvider {
         
         private partial class seq2018_seq_ : System.Collections.IEnumerable {
             /// <summary>
@@ -12,7 +12,7 @@ namespace XmlToDataSet {
             /// walked. var101_filter_elements_qname is held as an IEnumerable and is read only when
             /// the fourth item is built.
             /// </summary>
-            public seq2018_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_element_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Types.QName var4_create_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, Dalnezo.Mapforce.IMFNode var16_create_attribute_qname, Dalnezo.Mapforce.IMFNode var17_create_attribute_qname, Dalnezo.Mapforce.IMFNode var18_create_attribute_qname, Dalnezo.Mapforce.IMFNode var19_create_attribute_qname, Dalnezo.Mapforce.IMFNode var20_create_attribute_qname, Dalnezo.Mapforce.IMFNode var21_create_attribute_qname, Dalnezo.Mapforce.IMFNode var22_create_attribute_qname, Dalnezo.Mapforce.IMFNode var23_create_attribute_qname, Dalnezo.Mapforce.IMFNode var24_create_attribute_qname, Dalnezo.Mapforce.IMFNode var25_create_attribute_qname, Dalnezo.Mapforce.IMFNode var26_create_attribute_qname, Dalnezo.Mapforce.IMFNode var27_create_attribute_qname, Dalnezo.Mapforce.IMFNode var28_create_attribute_qname, Dalnezo.Mapforce.IMFNode var29_create_attribute_qname, Dalnezo.Mapforce.IMFNode var30_create_attribute_qname, Dalnezo.Mapforce.IMFNode var31_create_attribute_qname, Dalnezo.Mapforce.IMFNode var32_create_attribute_qname, Dalnezo.Mapforce.IMFNode var33_create_attribute_qname, Dalnezo.Mapforce.IMFNode var34_create_attribute_qname, Dalnezo.Mapforce.IMFNode var35_create_attribute_qname, Dalnezo.Mapforce.IMFNode var36_create_attribute_qname, Dalnezo.Mapforce.IMFNode var37_create_attribute_qname, Dalnezo.Mapforce.IMFNode var38_create_attribute_qname, Dalnezo.Mapforce.IMFNode var39_create_attribute_qname, Dalnezo.Mapforce.IMFNode var40_create_attribute_qname, Dalnezo.Mapforce.IMFNode var41_create_attribute_qname, Dalnezo.Mapforce.IMFNode var42_create_attribute_qname, Dalnezo.Mapforce.IMFNode var43_create_attribute_qname, Dalnezo.Mapforce.IMFNode var44_create_attribute_qname, Dalnezo.Mapforce.IMFNode var45_create_attribute_qname, Dalnezo.Mapforce.IMFNode var46_create_attribute_qname, Dalnezo.Mapforce.IMFNode var47_create_attribute_qname, Dalnezo.Mapforce.IMFNode var48_create_attribute_qname, Dalnezo.Mapforce.IMFNode var49_create_attribute_qname, Dalnezo.Mapforce.IMFNode var50_create_attribute_qname, Dalnezo.Mapforce.IMFNode var51_create_attribute_qname, Dalnezo.Mapforce.IMFNode var52_create_attribute_qname, Dalnezo.Mapforce.IMFNode var53_create_attribute_qname, Dalnezo.Mapforce.IMFNode var54_create_attribute_qname, Dalnezo.Mapforce.IMFNode var55_create_attribute_qname, Dalnezo.Mapforce.IMFNode var56_create_attribute_qname, Dalnezo.Mapforce.IMFNode var57_create_attribute_qname, Dalnezo.Mapforce.IMFNode var58_create_attribute_qname, Dalnezo.Mapforce.IMFNode var59_create_attribute_qname, Dalnezo.Mapforce.IMFNode var60_create_attribute_qname, Dalnezo.Mapforce.IMFNode var61_create_attribute_qname, Dalnezo.Mapforce.IMFNode var62_create_attribute_qname, Dalnezo.Mapforce.IMFNode var63_create_attribute_qname, Dalnezo.Mapforce.IMFNode var64_create_attribute_qname, Dalnezo.Mapforce.IMFNode var65_create_attribute_qname, Dalnezo.Mapforce.IMFNode var66_create_attribute_qname, Dalnezo.Mapforce.IMFNode var67_create_attribute_qname, Dalnezo.Mapforce.IMFNode var68_create_attribute_qname, Dalnezo.Mapforce.IMFNode var69_create_attribute_qname, Dalnezo.Mapforce.IMFNode var70_create_attribute_qname, Dalnezo.Mapforce.IMFNode var71_create_attribute_qname, Dalnezo.Mapforce.IMFNode var72_create_attribute_qname, Dalnezo.Mapforce.IMFNode var73_create_attribute_qname, Dalnezo.Mapforce.IMFNode var74_create_attribute_qname, Dalnezo.Mapforce.IMFNode var75_create_attribute_qname, Dalnezo.Mapforce.IMFNode var76_create_attribute_qname, Dalnezo.Mapforce.IMFNode var77_create_attribute_qname, Dalnezo.Mapforce.IMFNode var78_create_attribute_qname, Dalnezo.Mapforce.IMFNode var79_create_attribute_qname, Dalnezo.Mapforce.IMFNode var80_create_attribute_qname, Dalnezo.Mapforce.IMFNode var81_create_attribute_qname, Dalnezo.Mapforce.IMFNode var82_create_attribute_qname, Dalnezo.Mapforce.IMFNode var83_create_attribute_qname, Dalnezo.Mapforce.IMFNode var84_create_attribute_qname, Dalnezo.Mapforce.IMFNode var85_create_attribute_qname, Dalnezo.Mapforce.IMFNode var86_create_attribute_qname, Dalnezo.Mapforce.IMFNode var87_create_attribute_qname, Dalnezo.Mapforce.IMFNode var88_create_attribute_qname, Dalnezo.Mapforce.IMFNode var89_create_attribute_qname, Dalnezo.Mapforce.IMFNode var90_create_attribute_qname, Dalnezo.Mapforce.IMFNode var91_create_attribute_qname, Dalnezo.Mapforce.IMFNode var92_create_attribute_qname, Dalnezo.Mapforce.IMFNode var93_create_attribute_qname, Dalnezo.Mapforce.IMFNode var94_create_attribute_qname, Dalnezo.Mapforce.IMFNode var95_create_attribute_qname, Dalnezo.Mapforce.IMFNode var96_create_attribute_qname, Dalnezo.Mapforce.IMFNode var97_create_attribute_qname, Dalnezo.Mapforce.IMFNode var98_create_attribute_qname, Dalnezo.Mapforce.IMFNode var99_create_attribute_qname, Dalnezo.Mapforce.IMFNode var100_create_attribute_qname, System.Collections.IEnumerable var101_filter_elements_qname, Dalnezo.Mapforce.IMFNode var102_create_attribute_qname) {
+            public seq2018_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_element_qname, Altova.Types.QName var3_create_qname, Altova.Types.QName var4_create_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var12_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var14_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname, Altova.Mapforce.IMFNode var16_create_attribute_qname, Altova.Mapforce.IMFNode var17_create_attribute_qname, Altova.Mapforce.IMFNode var18_create_attribute_qname, Altova.Mapforce.IMFNode var19_create_attribute_qname, Altova.Mapforce.IMFNode var20_create_attribute_qname, Altova.Mapforce.IMFNode var21_create_attribute_qname, Altova.Mapforce.IMFNode var22_create_attribute_qname, Altova.Mapforce.IMFNode var23_create_attribute_qname, Altova.Mapforce.IMFNode var24_create_attribute_qname, Altova.Mapforce.IMFNode var25_create_attribute_qname, Altova.Mapforce.IMFNode var26_create_attribute_qname, Altova.Mapforce.IMFNode var27_create_attribute_qname, Altova.Mapforce.IMFNode var28_create_attribute_qname, Altova.Mapforce.IMFNode var29_create_attribute_qname, Altova.Mapforce.IMFNode var30_create_attribute_qname, Altova.Mapforce.IMFNode var31_create_attribute_qname, Altova.Mapforce.IMFNode var32_create_attribute_qname, Altova.Mapforce.IMFNode var33_create_attribute_qname, Altova.Mapforce.IMFNode var34_create_attribute_qname, Altova.Mapforce.IMFNode var35_create_attribute_qname, Altova.Mapforce.IMFNode var36_create_attribute_qname, Altova.Mapforce.IMFNode var37_create_attribute_qname, Altova.Mapforce.IMFNode var38_create_attribute_qname, Altova.Mapforce.IMFNode var39_create_attribute_qname, Altova.Mapforce.IMFNode var40_create_attribute_qname, Altova.Mapforce.IMFNode var41_create_attribute_qname, Altova.Mapforce.IMFNode var42_create_attribute_qname, Altova.Mapforce.IMFNode var43_create_attribute_qname, Altova.Mapforce.IMFNode var44_create_attribute_qname, Altova.Mapforce.IMFNode var45_create_attribute_qname, Altova.Mapforce.IMFNode var46_create_attribute_qname, Altova.Mapforce.IMFNode var47_create_attribute_qname, Altova.Mapforce.IMFNode var48_create_attribute_qname, Altova.Mapforce.IMFNode var49_create_attribute_qname, Altova.Mapforce.IMFNode var50_create_attribute_qname, Altova.Mapforce.IMFNode var51_create_attribute_qname, Altova.Mapforce.IMFNode var52_create_attribute_qname, Altova.Mapforce.IMFNode var53_create_attribute_qname, Altova.Mapforce.IMFNode var54_create_attribute_qname, Altova.Mapforce.IMFNode var55_create_attribute_qname, Altova.Mapforce.IMFNode var56_create_attribute_qname, Altova.Mapforce.IMFNode var57_create_attribute_qname, Altova.Mapforce.IMFNode var58_create_attribute_qname, Altova.Mapforce.IMFNode var59_create_attribute_qname, Altova.Mapforce.IMFNode var60_create_attribute_qname, Altova.Mapforce.IMFNode var61_create_attribute_qname, Altova.Mapforce.IMFNode var62_create_attribute_qname, Altova.Mapforce.IMFNode var63_create_attribute_qname, Altova.Mapforce.IMFNode var64_create_attribute_qname, Altova.Mapforce.IMFNode var65_create_attribute_qname, Altova.Mapforce.IMFNode var66_create_attribute_qname, Altova.Mapforce.IMFNode var67_create_attribute_qname, Altova.Mapforce.IMFNode var68_create_attribute_qname, Altova.Mapforce.IMFNode var69_create_attribute_qname, Altova.Mapforce.IMFNode var70_create_attribute_qname, Altova.Mapforce.IMFNode var71_create_attribute_qname, Altova.Mapforce.IMFNode var72_create_attribute_qname, Altova.Mapforce.IMFNode var73_create_attribute_qname, Altova.Mapforce.IMFNode var74_create_attribute_qname, Altova.Mapforce.IMFNode var75_create_attribute_qname, Altova.Mapforce.IMFNode var76_create_attribute_qname, Altova.Mapforce.IMFNode var77_create_attribute_qname, Altova.Mapforce.IMFNode var78_create_attribute_qname, Altova.Mapforce.IMFNode var79_create_attribute_qname, Altova.Mapforce.IMFNode var80_create_attribute_qname, Altova.Mapforce.IMFNode var81_create_attribute_qname, Altova.Mapforce.IMFNode var82_create_attribute_qname, Altova.Mapforce.IMFNode var83_create_attribute_qname, Altova.Mapforce.IMFNode var84_create_attribute_qname, Altova.Mapforce.IMFNode var85_create_attribute_qname, Altova.Mapforce.IMFNode var86_create_attribute_qname, Altova.Mapforce.IMFNode var87_create_attribute_qname, Altova.Mapforce.IMFNode var88_create_attribute_qname, Altova.Mapforce.IMFNode var89_create_attribute_qname, Altova.Mapforce.IMFNode var90_create_attribute_qname, Altova.Mapforce.IMFNode var91_create_attribute_qname, Altova.Mapforce.IMFNode var92_create_attribute_qname, Altova.Mapforce.IMFNode var93_create_attribute_qname, Altova.Mapforce.IMFNode var94_create_attribute_qname, Altova.Mapforce.IMFNode var95_create_attribute_qname, Altova.Mapforce.IMFNode var96_create_attribute_qname, Altova.Mapforce.IMFNode var97_create_attribute_qname, Altova.Mapforce.IMFNode var98_create_attribute_qname, Altova.Mapforce.IMFNode var99_create_attribute_qname, Altova.Mapforce.IMFNode var100_create_attribute_qname, System.Collections.IEnumerable var101_filter_elements_qname, Altova.Mapforce.IMFNode var102_create_attribute_qname) {
                 this.var1_create_qname = var1_create_qname;
                 this.var2_create_element_qname = var2_create_element_qname;
                 this.var3_create_qname = var3_create_qname;
@@ -129,7 +129,7 @@ namespace XmlToDataSet {
             /// This is a hand-written state machine in place of an iterator method. Each step sets
             /// the next state, sets current, adds one to pos and returns true.
             /// </summary>
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
                 
                 /// <summary>
                 /// A new enumerator starts at state 1, which is the first output step. State 0
@@ -194,7 +194,7 @@ namespace XmlToDataSet {
                                 // before any element, so the parent sees it as an attribute of its
                                 // own rather than content. Moving it after an element step would
                                 // change where it lands in the output.
-                                current = Dalnezo.Functions.Core.CreateAttribute(closure.var1_create_qname, Dalnezo.Functions.Core.Box("PandL"));
+                                current = Altova.Functions.Core.CreateAttribute(closure.var1_create_qname, Altova.Functions.Core.Box("PandL"));
                                 pos++;
                                 return true;
                             case 2:
@@ -216,7 +216,7 @@ namespace XmlToDataSet {
                                 // up to seq2019_seq_.var97, which is var100. Shifting, adding or
                                 // dropping an argument here moves every later attribute to a
                                 // different field.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2019_seq_(closure.var4_create_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname, closure.var19_create_attribute_qname, closure.var20_create_attribute_qname, closure.var21_create_attribute_qname, closure.var22_create_attribute_qname, closure.var23_create_attribute_qname, closure.var24_create_attribute_qname, closure.var25_create_attribute_qname, closure.var26_create_attribute_qname, closure.var27_create_attribute_qname, closure.var28_create_attribute_qname, closure.var29_create_attribute_qname, closure.var30_create_attribute_qname, closure.var31_create_attribute_qname, closure.var32_create_attribute_qname, closure.var33_create_attribute_qname, closure.var34_create_attribute_qname, closure.var35_create_attribute_qname, closure.var36_create_attribute_qname, closure.var37_create_attribute_qname, closure.var38_create_attribute_qname, closure.var39_create_attribute_qname, closure.var40_create_attribute_qname, closure.var41_create_attribute_qname, closure.var42_create_attribute_qname, closure.var43_create_attribute_qname, closure.var44_create_attribute_qname, closure.var45_create_attribute_qname, closure.var46_create_attribute_qname, closure.var47_create_attribute_qname, closure.var48_create_attribute_qname, closure.var49_create_attribute_qname, closure.var50_create_attribute_qname, closure.var51_create_attribute_qname, closure.var52_create_attribute_qname, closure.var53_create_attribute_qname, closure.var54_create_attribute_qname, closure.var55_create_attribute_qname, closure.var56_create_attribute_qname, closure.var57_create_attribute_qname, closure.var58_create_attribute_qname, closure.var59_create_attribute_qname, closure.var60_create_attribute_qname, closure.var61_create_attribute_qname, closure.var62_create_attribute_qname, closure.var63_create_attribute_qname, closure.var64_create_attribute_qname, closure.var65_create_attribute_qname, closure.var66_create_attribute_qname, closure.var67_create_attribute_qname, closure.var68_create_attribute_qname, closure.var69_create_attribute_qname, closure.var70_create_attribute_qname, closure.var71_create_attribute_qname, closure.var72_create_attribute_qname, closure.var73_create_attribute_qname, closure.var74_create_attribute_qname, closure.var75_create_attribute_qname, closure.var76_create_attribute_qname, closure.var77_create_attribute_qname, closure.var78_create_attribute_qname, closure.var79_create_attribute_qname, closure.var80_create_attribute_qname, closure.var81_create_attribute_qname, closure.var82_create_attribute_qname, closure.var83_create_attribute_qname, closure.var84_create_attribute_qname, closure.var85_create_attribute_qname, closure.var86_create_attribute_qname, closure.var87_create_attribute_qname, closure.var88_create_attribute_qname, closure.var89_create_attribute_qname, closure.var90_create_attribute_qname, closure.var91_create_attribute_qname, closure.var92_create_attribute_qname, closure.var93_create_attribute_qname, closure.var94_create_attribute_qname, closure.var95_create_attribute_qname, closure.var96_create_attribute_qname, closure.var97_create_attribute_qname, closure.var98_create_attribute_qname, closure.var99_create_attribute_qname, closure.var100_create_attribute_qname));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2019_seq_(closure.var4_create_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname, closure.var19_create_attribute_qname, closure.var20_create_attribute_qname, closure.var21_create_attribute_qname, closure.var22_create_attribute_qname, closure.var23_create_attribute_qname, closure.var24_create_attribute_qname, closure.var25_create_attribute_qname, closure.var26_create_attribute_qname, closure.var27_create_attribute_qname, closure.var28_create_attribute_qname, closure.var29_create_attribute_qname, closure.var30_create_attribute_qname, closure.var31_create_attribute_qname, closure.var32_create_attribute_qname, closure.var33_create_attribute_qname, closure.var34_create_attribute_qname, closure.var35_create_attribute_qname, closure.var36_create_attribute_qname, closure.var37_create_attribute_qname, closure.var38_create_attribute_qname, closure.var39_create_attribute_qname, closure.var40_create_attribute_qname, closure.var41_create_attribute_qname, closure.var42_create_attribute_qname, closure.var43_create_attribute_qname, closure.var44_create_attribute_qname, closure.var45_create_attribute_qname, closure.var46_create_attribute_qname, closure.var47_create_attribute_qname, closure.var48_create_attribute_qname, closure.var49_create_attribute_qname, closure.var50_create_attribute_qname, closure.var51_create_attribute_qname, closure.var52_create_attribute_qname, closure.var53_create_attribute_qname, closure.var54_create_attribute_qname, closure.var55_create_attribute_qname, closure.var56_create_attribute_qname, closure.var57_create_attribute_qname, closure.var58_create_attribute_qname, closure.var59_create_attribute_qname, closure.var60_create_attribute_qname, closure.var61_create_attribute_qname, closure.var62_create_attribute_qname, closure.var63_create_attribute_qname, closure.var64_create_attribute_qname, closure.var65_create_attribute_qname, closure.var66_create_attribute_qname, closure.var67_create_attribute_qname, closure.var68_create_attribute_qname, closure.var69_create_attribute_qname, closure.var70_create_attribute_qname, closure.var71_create_attribute_qname, closure.var72_create_attribute_qname, closure.var73_create_attribute_qname, closure.var74_create_attribute_qname, closure.var75_create_attribute_qname, closure.var76_create_attribute_qname, closure.var77_create_attribute_qname, closure.var78_create_attribute_qname, closure.var79_create_attribute_qname, closure.var80_create_attribute_qname, closure.var81_create_attribute_qname, closure.var82_create_attribute_qname, closure.var83_create_attribute_qname, closure.var84_create_attribute_qname, closure.var85_create_attribute_qname, closure.var86_create_attribute_qname, closure.var87_create_attribute_qname, closure.var88_create_attribute_qname, closure.var89_create_attribute_qname, closure.var90_create_attribute_qname, closure.var91_create_attribute_qname, closure.var92_create_attribute_qname, closure.var93_create_attribute_qname, closure.var94_create_attribute_qname, closure.var95_create_attribute_qname, closure.var96_create_attribute_qname, closure.var97_create_attribute_qname, closure.var98_create_attribute_qname, closure.var99_create_attribute_qname, closure.var100_create_attribute_qname));
                                 pos++;
                                 return true;
                             case 4:
@@ -235,7 +235,7 @@ namespace XmlToDataSet {
                                 // follows var73 directly. Any change to the attribute order must
                                 // keep seq2115_join's own constructor order in step, or attributes
                                 // land on the wrong cells.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2115_join(closure.var101_filter_elements_qname, closure.var4_create_qname, closure.var6_create_attribute_qname, closure.var102_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname, closure.var19_create_attribute_qname, closure.var20_create_attribute_qname, closure.var21_create_attribute_qname, closure.var22_create_attribute_qname, closure.var23_create_attribute_qname, closure.var24_create_attribute_qname, closure.var25_create_attribute_qname, closure.var26_create_attribute_qname, closure.var27_create_attribute_qname, closure.var28_create_attribute_qname, closure.var29_create_attribute_qname, closure.var30_create_attribute_qname, closure.var31_create_attribute_qname, closure.var32_create_attribute_qname, closure.var33_create_attribute_qname, closure.var34_create_attribute_qname, closure.var35_create_attribute_qname, closure.var36_create_attribute_qname, closure.var37_create_attribute_qname, closure.var38_create_attribute_qname, closure.var39_create_attribute_qname, closure.var40_create_attribute_qname, closure.var41_create_attribute_qname, closure.var42_create_attribute_qname, closure.var43_create_attribute_qname, closure.var44_create_attribute_qname, closure.var45_create_attribute_qname, closure.var46_create_attribute_qname, closure.var47_create_attribute_qname, closure.var48_create_attribute_qname, closure.var49_create_attribute_qname, closure.var50_create_attribute_qname, closure.var51_create_attribute_qname, closure.var52_create_attribute_qname, closure.var53_create_attribute_qname, closure.var54_create_attribute_qname, closure.var55_create_attribute_qname, closure.var56_create_attribute_qname, closure.var57_create_attribute_qname, closure.var58_create_attribute_qname, closure.var59_create_attribute_qname, closure.var60_create_attribute_qname, closure.var61_create_attribute_qname, closure.var62_create_attribute_qname, closure.var63_create_attribute_qname, closure.var64_create_attribute_qname, closure.var65_create_attribute_qname, closure.var66_create_attribute_qname, closure.var67_create_attribute_qname, closure.var68_create_attribute_qname, closure.var69_create_attribute_qname, closure.var70_create_attribute_qname, closure.var71_create_attribute_qname, closure.var72_create_attribute_qname, closure.var73_create_attribute_qname, closure.var75_create_attribute_qname, closure.var76_create_attribute_qname, closure.var77_create_attribute_qname, closure.var78_create_attribute_qname, closure.var79_create_attribute_qname, closure.var80_create_attribute_qname, closure.var81_create_attribute_qname, closure.var82_create_attribute_qname, closure.var83_create_attribute_qname, closure.var84_create_attribute_qname, closure.var85_create_attribute_qname, closure.var86_create_attribute_qname, closure.var87_create_attribute_qname, closure.var88_create_attribute_qname, closure.var89_create_attribute_qname, closure.var90_create_attribute_qname, closure.var91_create_attribute_qname, closure.var92_create_attribute_qname, closure.var93_create_attribute_qname, closure.var94_create_attribute_qname, closure.var95_create_attribute_qname, closure.var96_create_attribute_qname, closure.var97_create_attribute_qname, closure.var98_create_attribute_qname, closure.var99_create_attribute_qname, closure.var100_create_attribute_qname));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2115_join(closure.var101_filter_elements_qname, closure.var4_create_qname, closure.var6_create_attribute_qname, closure.var102_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname, closure.var19_create_attribute_qname, closure.var20_create_attribute_qname, closure.var21_create_attribute_qname, closure.var22_create_attribute_qname, closure.var23_create_attribute_qname, closure.var24_create_attribute_qname, closure.var25_create_attribute_qname, closure.var26_create_attribute_qname, closure.var27_create_attribute_qname, closure.var28_create_attribute_qname, closure.var29_create_attribute_qname, closure.var30_create_attribute_qname, closure.var31_create_attribute_qname, closure.var32_create_attribute_qname, closure.var33_create_attribute_qname, closure.var34_create_attribute_qname, closure.var35_create_attribute_qname, closure.var36_create_attribute_qname, closure.var37_create_attribute_qname, closure.var38_create_attribute_qname, closure.var39_create_attribute_qname, closure.var40_create_attribute_qname, closure.var41_create_attribute_qname, closure.var42_create_attribute_qname, closure.var43_create_attribute_qname, closure.var44_create_attribute_qname, closure.var45_create_attribute_qname, closure.var46_create_attribute_qname, closure.var47_create_attribute_qname, closure.var48_create_attribute_qname, closure.var49_create_attribute_qname, closure.var50_create_attribute_qname, closure.var51_create_attribute_qname, closure.var52_create_attribute_qname, closure.var53_create_attribute_qname, closure.var54_create_attribute_qname, closure.var55_create_attribute_qname, closure.var56_create_attribute_qname, closure.var57_create_attribute_qname, closure.var58_create_attribute_qname, closure.var59_create_attribute_qname, closure.var60_create_attribute_qname, closure.var61_create_attribute_qname, closure.var62_create_attribute_qname, closure.var63_create_attribute_qname, closure.var64_create_attribute_qname, closure.var65_create_attribute_qname, closure.var66_create_attribute_qname, closure.var67_create_attribute_qname, closure.var68_create_attribute_qname, closure.var69_create_attribute_qname, closure.var70_create_attribute_qname, closure.var71_create_attribute_qname, closure.var72_create_attribute_qname, closure.var73_create_attribute_qname, closure.var75_create_attribute_qname, closure.var76_create_attribute_qname, closure.var77_create_attribute_qname, closure.var78_create_attribute_qname, closure.var79_create_attribute_qname, closure.var80_create_attribute_qname, closure.var81_create_attribute_qname, closure.var82_create_attribute_qname, closure.var83_create_attribute_qname, closure.var84_create_attribute_qname, closure.var85_create_attribute_qname, closure.var86_create_attribute_qname, closure.var87_create_attribute_qname, closure.var88_create_attribute_qname, closure.var89_create_attribute_qname, closure.var90_create_attribute_qname, closure.var91_create_attribute_qname, closure.var92_create_attribute_qname, closure.var93_create_attribute_qname, closure.var94_create_attribute_qname, closure.var95_create_attribute_qname, closure.var96_create_attribute_qname, closure.var97_create_attribute_qname, closure.var98_create_attribute_qname, closure.var99_create_attribute_qname, closure.var100_create_attribute_qname));
                                 pos++;
                                 return true;
                         }
@@ -259,199 +259,199 @@ namespace XmlToDataSet {
             /// var2 to var97 are the attribute nodes taken in sequence from the caller's var4 to
             /// var100.
             /// </summary>
-            private Dalnezo.Types.QName var1_create_qname;
+            private Altova.Types.QName var1_create_qname;
             
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var3_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var4_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var5_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var6_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var7_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var8_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var9_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var10_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var11_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var12_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var13_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var14_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var15_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var16_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var16_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var17_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var18_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var18_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var19_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var20_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var20_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var21_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var21_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var22_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var22_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var23_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var23_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var24_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var24_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var25_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var25_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var26_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var26_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var27_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var27_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var28_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var28_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var29_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var29_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var30_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var30_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var31_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var31_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var32_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var32_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var33_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var33_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var34_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var34_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var35_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var35_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var36_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var36_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var37_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var37_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var38_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var38_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var39_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var39_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var40_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var40_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var41_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var41_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var42_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var42_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var43_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var43_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var44_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var44_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var45_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var45_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var46_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var46_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var47_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var47_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var48_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var48_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var49_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var49_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var50_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var50_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var51_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var51_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var52_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var52_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var53_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var53_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var54_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var54_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var55_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var55_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var56_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var56_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var57_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var57_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var58_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var58_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var59_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var59_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var60_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var60_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var61_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var61_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var62_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var62_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var63_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var63_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var64_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var64_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var65_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var65_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var66_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var66_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var67_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var67_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var68_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var68_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var69_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var69_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var70_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var70_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var71_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var71_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var72_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var72_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var73_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var73_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var74_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var74_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var75_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var75_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var76_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var76_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var77_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var77_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var78_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var78_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var79_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var79_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var80_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var80_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var81_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var81_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var82_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var82_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var83_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var83_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var84_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var84_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var85_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var85_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var86_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var86_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var87_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var87_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var88_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var88_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var89_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var89_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var90_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var90_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var91_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var91_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var92_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var92_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var93_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var93_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var94_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var94_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var95_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var95_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var96_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var96_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var97_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var97_create_attribute_qname;
         }
     }
 }

@@ -1,11 +1,11 @@
 using System.Collections;
 using System.Collections.Generic;
 using System.Xml.Schema;
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_4 : Altova.TraceProvider
 	{
 		private partial class seq2021_seq_ : System.Collections.IEnumerable
 		{
@@ -34,7 +34,7 @@ namespace XmlToDataSet
 			/// then the literal "UnionExciseDuty". Current is typed object because the items mix
 			/// IMFNode and string, so consumers must not assume a single element type.
 			/// </summary>
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				/// <summary>
@@ -120,8 +120,8 @@ namespace XmlToDataSet
 			/// Set only by the constructor and never reassigned, so every enumerator made from one
 			/// instance yields the same pair of nodes.
 			/// </summary>
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			public seq2022_seq_(IMFNode var1_create_attribute_qname, IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
@@ -133,7 +133,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 		
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos = 0;
@@ -192,8 +192,8 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2023_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			public seq2023_seq_(IMFNode var1_create_attribute_qname, IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
@@ -205,7 +205,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 		
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos = 0;
@@ -264,8 +264,8 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2024_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			public seq2024_seq_(IMFNode var1_create_attribute_qname, IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
@@ -277,7 +277,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 		
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos = 0;
@@ -336,8 +336,8 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2025_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			public seq2025_seq_(IMFNode var1_create_attribute_qname, IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
@@ -349,7 +349,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 		
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos = 0;
@@ -408,8 +408,8 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2026_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			public seq2026_seq_(IMFNode var1_create_attribute_qname, IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
@@ -421,7 +421,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 		
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos = 0;
@@ -480,8 +480,8 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2027_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			public seq2027_seq_(IMFNode var1_create_attribute_qname, IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
@@ -493,7 +493,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 		
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos = 0;
@@ -551,8 +551,8 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2028_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			public seq2028_seq_(IMFNode var1_create_attribute_qname, IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
@@ -564,7 +564,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 		
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos = 0;
@@ -622,8 +622,8 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2029_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			public seq2029_seq_(IMFNode var1_create_attribute_qname, IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
@@ -635,7 +635,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 		
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos = 0;
@@ -693,8 +693,8 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2030_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			public seq2030_seq_(IMFNode var1_create_attribute_qname, IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
@@ -706,7 +706,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 		
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos = 0;
@@ -765,8 +765,8 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2031_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			public seq2031_seq_(IMFNode var1_create_attribute_qname, IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
@@ -778,7 +778,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 		
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos = 0;
@@ -836,8 +836,8 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2032_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			public seq2032_seq_(IMFNode var1_create_attribute_qname, IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
@@ -849,7 +849,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 		
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos = 0;
@@ -908,8 +908,8 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2033_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			public seq2033_seq_(IMFNode var1_create_attribute_qname, IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
@@ -921,7 +921,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 		
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos = 0;
@@ -980,8 +980,8 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2034_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			public seq2034_seq_(IMFNode var1_create_attribute_qname, IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
@@ -993,7 +993,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 		
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos = 0;
@@ -1051,8 +1051,8 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2035_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			public seq2035_seq_(IMFNode var1_create_attribute_qname, IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
@@ -1064,7 +1064,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 		
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos = 0;
@@ -1123,8 +1123,8 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2036_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			public seq2036_seq_(IMFNode var1_create_attribute_qname, IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
@@ -1136,7 +1136,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 		
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos = 0;
@@ -1195,8 +1195,8 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2037_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			public seq2037_seq_(IMFNode var1_create_attribute_qname, IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
@@ -1208,7 +1208,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 		
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos = 0;
@@ -1266,8 +1266,8 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2038_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			public seq2038_seq_(IMFNode var1_create_attribute_qname, IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
@@ -1279,7 +1279,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 		
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos = 0;
@@ -1334,8 +1334,8 @@ namespace XmlToDataSet
 		}
 		private partial class seq2039_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			/// <summary>
 			/// Takes the same two nodes as the other sequences. The enumerator reads them later
 			/// through its closure reference.
@@ -1351,7 +1351,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 		
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos = 0;

@@ -2,8 +2,8 @@ namespace XmlToDataSet
 {
 	using System.Collections;
 	using System.Collections.Generic;
-	using Dalnezo;
-	using Dalnezo.Mapforce;
+	using Altova;
+	using Altova.Mapforce;
 	using System.Data.OleDb;
 
 	/**

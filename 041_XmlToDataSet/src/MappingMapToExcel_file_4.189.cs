@@ -2,9 +2,9 @@ using System;
 using System.Collections;
 using System.Xml.Schema;
 
-using Dalnezo;
-using Dalnezo.Functions;
-using Dalnezo.Mapforce;
+using Altova;
+using Altova.Functions;
+using Altova.Mapforce;
 
 namespace XmlToDataSet
 {

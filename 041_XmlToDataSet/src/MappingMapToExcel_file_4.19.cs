@@ -8,15 +8,15 @@ namespace XmlToDataSet {
     using TextReader = System.IO.TextReader;
 
 
-    using global::Dalnezo.Mapforce;
+    using global::Altova.Mapforce;
 
-    public partial class MappingMapToExcel_file_4 :global:: Dalnezo.TraceProvider
+    public partial class MappingMapToExcel_file_4 :global:: Altova.TraceProvider
     {
         #region Main Algorithm
 
         private partial class seq203_join : System.Collections.IEnumerable
         {
-            private partial class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+            private partial class Enumerator : global::Altova.Mapforce.IMFEnumerator
             {
                 /// <summary>
                 /// Releases every nested enumerator this join holds and nulls each field, so the
@@ -24,54 +24,54 @@ namespace XmlToDataSet {
                 /// </summary>
                 public void Dispose()
                 {
-                    global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
-                    global::Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter); var6_filter = null;
-                    global::Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter); var8_filter = null;
-                    global::Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter); var10_filter = null;
-                    global::Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter_elements_qname); var12_filter_elements_qname = null;
-                    global::Dalnezo.Mapforce.MFEnumerator.Dispose(var14_filter); var14_filter = null;
-                    global::Dalnezo.Mapforce.MFEnumerator.Dispose(var16_filter_elements_qname); var16_filter_elements_qname = null;
-                    global::Dalnezo.Mapforce.MFEnumerator.Dispose(var18_filter); var18_filter = null;
-                    global::Dalnezo.Mapforce.MFEnumerator.Dispose(var20_filter_elements_qname); var20_filter_elements_qname = null;
-                    global::Dalnezo.Mapforce.MFEnumerator.Dispose(var22_filter); var22_filter = null;
-                    global::Dalnezo.Mapforce.MFEnumerator.Dispose(var24_filter); var24_filter = null;
-                    global::Dalnezo.Mapforce.MFEnumerator.Dispose(var26_filter); var26_filter = null;
-                    global::Dalnezo.Mapforce.MFEnumerator.Dispose(var28_filter); var28_filter = null;
-                    global::Dalnezo.Mapforce.MFEnumerator.Dispose(var30_filter); var30_filter = null;
-                    global::Dalnezo.Mapforce.MFEnumerator.Dispose(var32_filter); var32_filter = null;
-                    global::Dalnezo.Mapforce.MFEnumerator.Dispose(var34_filter); var34_filter = null;
-                    global::Dalnezo.Mapforce.MFEnumerator.Dispose(var36_filter); var36_filter = null;
-                    global::Dalnezo.Mapforce.MFEnumerator.Dispose(var38_filter); var38_filter = null;
-                    global::Dalnezo.Mapforce.MFEnumerator.Dispose(var40_filter); var40_filter = null;
-                    global::Dalnezo.Mapforce.MFEnumerator.Dispose(var42_filter); var42_filter = null;
-                    global::Dalnezo.Mapforce.MFEnumerator.Dispose(var44_filter); var44_filter = null;
-                    global::Dalnezo.Mapforce.MFEnumerator.Dispose(var46_filter); var46_filter = null;
-                    global::Dalnezo.Mapforce.MFEnumerator.Dispose(var48_filter); var48_filter = null;
-                    global::Dalnezo.Mapforce.MFEnumerator.Dispose(var50_filter_elements_qname); var50_filter_elements_qname = null;
-                    global::Dalnezo.Mapforce.MFEnumerator.Dispose(var52_filter_elements_qname); var52_filter_elements_qname = null;
-                    global::Dalnezo.Mapforce.MFEnumerator.Dispose(var54_filter); var54_filter = null;
-                    global::Dalnezo.Mapforce.MFEnumerator.Dispose(var56_filter); var56_filter = null;
-                    global::Dalnezo.Mapforce.MFEnumerator.Dispose(var58_filter_elements_qname); var58_filter_elements_qname = null;
-                    global::Dalnezo.Mapforce.MFEnumerator.Dispose(var60_filter_elements_qname); var60_filter_elements_qname = null;
-                    global::Dalnezo.Mapforce.MFEnumerator.Dispose(var62_filter_elements_qname); var62_filter_elements_qname = null;
-                    global::Dalnezo.Mapforce.MFEnumerator.Dispose(var64_filter); var64_filter = null;
-                    global::Dalnezo.Mapforce.MFEnumerator.Dispose(var66_filter); var66_filter = null;
-                    global::Dalnezo.Mapforce.MFEnumerator.Dispose(var68_filter); var68_filter = null;
-                    global::Dalnezo.Mapforce.MFEnumerator.Dispose(var70_filter_elements_qname); var70_filter_elements_qname = null;
-                    global::Dalnezo.Mapforce.MFEnumerator.Dispose(var72_filter_elements_qname); var72_filter_elements_qname = null;
-                    global::Dalnezo.Mapforce.MFEnumerator.Dispose(var74_filter_elements_qname); var74_filter_elements_qname = null;
-                    global::Dalnezo.Mapforce.MFEnumerator.Dispose(var76_filter_elements_qname); var76_filter_elements_qname = null;
-                    global::Dalnezo.Mapforce.MFEnumerator.Dispose(var78_filter_elements_qname); var78_filter_elements_qname = null;
-                    global::Dalnezo.Mapforce.MFEnumerator.Dispose(var80_filter); var80_filter = null;
-                    global::Dalnezo.Mapforce.MFEnumerator.Dispose(var82_filter); var82_filter = null;
-                    global::Dalnezo.Mapforce.MFEnumerator.Dispose(var84_filter); var84_filter = null;
-                    global::Dalnezo.Mapforce.MFEnumerator.Dispose(var86_filter); var86_filter = null;
-                    global::Dalnezo.Mapforce.MFEnumerator.Dispose(var88_filter); var88_filter = null;
-                    global::Dalnezo.Mapforce.MFEnumerator.Dispose(var90_filter_elements_qname); var90_filter_elements_qname = null;
-                    global::Dalnezo.Mapforce.MFEnumerator.Dispose(var92_filter); var92_filter = null;
-                    global::Dalnezo.Mapforce.MFEnumerator.Dispose(var94_filter); var94_filter = null;
-                    global::Dalnezo.Mapforce.MFEnumerator.Dispose(var96_filter); var96_filter = null;
-                    global::Dalnezo.Mapforce.MFEnumerator.Dispose(var98_filter); var98_filter = null;
+                    global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+                    global::Altova.Mapforce.MFEnumerator.Dispose(var6_filter); var6_filter = null;
+                    global::Altova.Mapforce.MFEnumerator.Dispose(var8_filter); var8_filter = null;
+                    global::Altova.Mapforce.MFEnumerator.Dispose(var10_filter); var10_filter = null;
+                    global::Altova.Mapforce.MFEnumerator.Dispose(var12_filter_elements_qname); var12_filter_elements_qname = null;
+                    global::Altova.Mapforce.MFEnumerator.Dispose(var14_filter); var14_filter = null;
+                    global::Altova.Mapforce.MFEnumerator.Dispose(var16_filter_elements_qname); var16_filter_elements_qname = null;
+                    global::Altova.Mapforce.MFEnumerator.Dispose(var18_filter); var18_filter = null;
+                    global::Altova.Mapforce.MFEnumerator.Dispose(var20_filter_elements_qname); var20_filter_elements_qname = null;
+                    global::Altova.Mapforce.MFEnumerator.Dispose(var22_filter); var22_filter = null;
+                    global::Altova.Mapforce.MFEnumerator.Dispose(var24_filter); var24_filter = null;
+                    global::Altova.Mapforce.MFEnumerator.Dispose(var26_filter); var26_filter = null;
+                    global::Altova.Mapforce.MFEnumerator.Dispose(var28_filter); var28_filter = null;
+                    global::Altova.Mapforce.MFEnumerator.Dispose(var30_filter); var30_filter = null;
+                    global::Altova.Mapforce.MFEnumerator.Dispose(var32_filter); var32_filter = null;
+                    global::Altova.Mapforce.MFEnumerator.Dispose(var34_filter); var34_filter = null;
+                    global::Altova.Mapforce.MFEnumerator.Dispose(var36_filter); var36_filter = null;
+                    global::Altova.Mapforce.MFEnumerator.Dispose(var38_filter); var38_filter = null;
+                    global::Altova.Mapforce.MFEnumerator.Dispose(var40_filter); var40_filter = null;
+                    global::Altova.Mapforce.MFEnumerator.Dispose(var42_filter); var42_filter = null;
+                    global::Altova.Mapforce.MFEnumerator.Dispose(var44_filter); var44_filter = null;
+                    global::Altova.Mapforce.MFEnumerator.Dispose(var46_filter); var46_filter = null;
+                    global::Altova.Mapforce.MFEnumerator.Dispose(var48_filter); var48_filter = null;
+                    global::Altova.Mapforce.MFEnumerator.Dispose(var50_filter_elements_qname); var50_filter_elements_qname = null;
+                    global::Altova.Mapforce.MFEnumerator.Dispose(var52_filter_elements_qname); var52_filter_elements_qname = null;
+                    global::Altova.Mapforce.MFEnumerator.Dispose(var54_filter); var54_filter = null;
+                    global::Altova.Mapforce.MFEnumerator.Dispose(var56_filter); var56_filter = null;
+                    global::Altova.Mapforce.MFEnumerator.Dispose(var58_filter_elements_qname); var58_filter_elements_qname = null;
+                    global::Altova.Mapforce.MFEnumerator.Dispose(var60_filter_elements_qname); var60_filter_elements_qname = null;
+                    global::Altova.Mapforce.MFEnumerator.Dispose(var62_filter_elements_qname); var62_filter_elements_qname = null;
+                    global::Altova.Mapforce.MFEnumerator.Dispose(var64_filter); var64_filter = null;
+                    global::Altova.Mapforce.MFEnumerator.Dispose(var66_filter); var66_filter = null;
+                    global::Altova.Mapforce.MFEnumerator.Dispose(var68_filter); var68_filter = null;
+                    global::Altova.Mapforce.MFEnumerator.Dispose(var70_filter_elements_qname); var70_filter_elements_qname = null;
+                    global::Altova.Mapforce.MFEnumerator.Dispose(var72_filter_elements_qname); var72_filter_elements_qname = null;
+                    global::Altova.Mapforce.MFEnumerator.Dispose(var74_filter_elements_qname); var74_filter_elements_qname = null;
+                    global::Altova.Mapforce.MFEnumerator.Dispose(var76_filter_elements_qname); var76_filter_elements_qname = null;
+                    global::Altova.Mapforce.MFEnumerator.Dispose(var78_filter_elements_qname); var78_filter_elements_qname = null;
+                    global::Altova.Mapforce.MFEnumerator.Dispose(var80_filter); var80_filter = null;
+                    global::Altova.Mapforce.MFEnumerator.Dispose(var82_filter); var82_filter = null;
+                    global::Altova.Mapforce.MFEnumerator.Dispose(var84_filter); var84_filter = null;
+                    global::Altova.Mapforce.MFEnumerator.Dispose(var86_filter); var86_filter = null;
+                    global::Altova.Mapforce.MFEnumerator.Dispose(var88_filter); var88_filter = null;
+                    global::Altova.Mapforce.MFEnumerator.Dispose(var90_filter_elements_qname); var90_filter_elements_qname = null;
+                    global::Altova.Mapforce.MFEnumerator.Dispose(var92_filter); var92_filter = null;
+                    global::Altova.Mapforce.MFEnumerator.Dispose(var94_filter); var94_filter = null;
+                    global::Altova.Mapforce.MFEnumerator.Dispose(var96_filter); var96_filter = null;
+                    global::Altova.Mapforce.MFEnumerator.Dispose(var98_filter); var98_filter = null;
                 }
             }
         }
@@ -100,7 +100,7 @@ namespace XmlToDataSet {
                 return new Enumerator(this);
             }
 
-            private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : global::Altova.Mapforce.IMFEnumerator
             {
                 /// <summary>
                 /// Holds the owning sequence, so each call to GetEnumerator starts an independent
@@ -153,9 +153,9 @@ namespace XmlToDataSet {
                                 state = 2;
                                 // The enumerator is created lazily on the first MoveNext, not in
                                 // the constructor, so building the sequence never touches the XML.
-                                var2_filter_elements_qname = global::Dalnezo.Functions.Core.FilterElements(
-                                                        global::Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"),
-                                                         (IMFNode) global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)
+                                var2_filter_elements_qname = global::Altova.Functions.Core.FilterElements(
+                                                        global::Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"),
+                                                         (IMFNode) global::Altova.Functions.Core.First(closure.var1_filter_elements_qname)
                                                      ).GetEnumerator();
                                 break;
 
@@ -168,10 +168,10 @@ namespace XmlToDataSet {
                                 }
                                 // Only the first PartB-TI child is checked. A Salaries element
                                 // under a second PartB-TI does not qualify the return.
-                                if (global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(
-                                                        global::Dalnezo.Functions.Core.CreateQName("Salaries", "http://incometaxindiaefiling.gov.in/master"),
-                                                         (IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(
-                                                                                 global::Dalnezo.Functions.Core.CreateQName("PartB-TI", "http://incometaxindiaefiling.gov.in/master"),
+                                if (global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(
+                                                        global::Altova.Functions.Core.CreateQName("Salaries", "http://incometaxindiaefiling.gov.in/master"),
+                                                         (IMFNode) global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(
+                                                                                 global::Altova.Functions.Core.CreateQName("PartB-TI", "http://incometaxindiaefiling.gov.in/master"),
                                                                                  (IMFNode) var2_filter_elements_qname.Current
                                                                              ))
                                                      )))
@@ -189,7 +189,7 @@ namespace XmlToDataSet {
                                 state = 0;
                                 // The field is nulled after disposal, so the Dispose method below
                                 // does not act on an enumerator that has already been released.
-                                global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+                                global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
                                 return false;
                         }
                     }
@@ -202,7 +202,7 @@ namespace XmlToDataSet {
                 {
                     // Covers callers that stop before the end. It releases the inner enumerator
                     // that state 3 would otherwise have disposed.
-                    global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+                    global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
                 }
             }
         }
@@ -213,18 +213,18 @@ namespace XmlToDataSet {
         /// </summary>
         private class seq205_seq_ : System.Collections.IEnumerable
         {
-            Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            Altova.Mapforce.IMFNode var2_create_attribute_qname;
             /// <summary>
             /// Expected to be an ITR4 element yielded by seq204_filter, so a PartB-TI with a
             /// Salaries child is present.
             /// </summary>
-            Dalnezo.Mapforce.IMFNode var3_current;
+            Altova.Mapforce.IMFNode var3_current;
 
             public seq205_seq_(
-                Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,
-                Dalnezo.Mapforce.IMFNode var2_create_attribute_qname,
-                Dalnezo.Mapforce.IMFNode var3_current
+                Altova.Mapforce.IMFNode var1_create_attribute_qname,
+                Altova.Mapforce.IMFNode var2_create_attribute_qname,
+                Altova.Mapforce.IMFNode var3_current
             )
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
@@ -237,7 +237,7 @@ namespace XmlToDataSet {
                 return new Enumerator(this);
             }
 
-            private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : global::Altova.Mapforce.IMFEnumerator
             {
                 public Enumerator(seq205_seq_ closure)
                 {
@@ -289,10 +289,10 @@ namespace XmlToDataSet {
                                 // gives 50000 and is written as "50000". The ulong step allows no
                                 // negative values, and the double step cannot hold every integer
                                 // above 2^53 exactly.
-                                current = global::Dalnezo.CoreTypes.DoubleToString(global::Dalnezo.CoreTypes.DecimalToDouble(global::Dalnezo.CoreTypes.ULongToDecimal(global::Dalnezo.CoreTypes.DecimalToULong(global::Dalnezo.CoreTypes.DecimalToInteger(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(
-                                                global::Dalnezo.Functions.Core.CreateQName("Salaries", "http://incometaxindiaefiling.gov.in/master"),
-                                                 (IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(
-                                                                         global::Dalnezo.Functions.Core.CreateQName("PartB-TI", "http://incometaxindiaefiling.gov.in/master"),
+                                current = global::Altova.CoreTypes.DoubleToString(global::Altova.CoreTypes.DecimalToDouble(global::Altova.CoreTypes.ULongToDecimal(global::Altova.CoreTypes.DecimalToULong(global::Altova.CoreTypes.DecimalToInteger(global::Altova.CoreTypes.ParseDecimal(global::Altova.CoreTypes.NodeToString((IMFNode) global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(
+                                                global::Altova.Functions.Core.CreateQName("Salaries", "http://incometaxindiaefiling.gov.in/master"),
+                                                 (IMFNode) global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(
+                                                                         global::Altova.Functions.Core.CreateQName("PartB-TI", "http://incometaxindiaefiling.gov.in/master"),
                                                                          closure.var3_current
                                                                      ))
                                              )))))))));
@@ -335,7 +335,7 @@ namespace XmlToDataSet {
                 return new Enumerator(this);
             }
 
-            private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : global::Altova.Mapforce.IMFEnumerator
             {
                 public Enumerator(seq206_filter closure)
                 {
@@ -375,9 +375,9 @@ namespace XmlToDataSet {
                                 state = 2;
                                 // Built on the first MoveNext, so no XML is read until enumeration
                                 // begins.
-                                var2_filter_elements_qname = global::Dalnezo.Functions.Core.FilterElements(
-                                                        global::Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"),
-                                                         (IMFNode) global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)
+                                var2_filter_elements_qname = global::Altova.Functions.Core.FilterElements(
+                                                        global::Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"),
+                                                         (IMFNode) global::Altova.Functions.Core.First(closure.var1_filter_elements_qname)
                                                      ).GetEnumerator();
                                 break;
 
@@ -388,10 +388,10 @@ namespace XmlToDataSet {
                                 }
                                 // The test looks only at the first PartB-TI. Returns without it,
                                 // or without IncomeFromHP under it, are skipped.
-                                if (global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(
-                                                        global::Dalnezo.Functions.Core.CreateQName("IncomeFromHP", "http://incometaxindiaefiling.gov.in/master"),
-                                                         (IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(
-                                                                                 global::Dalnezo.Functions.Core.CreateQName("PartB-TI", "http://incometaxindiaefiling.gov.in/master"),
+                                if (global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(
+                                                        global::Altova.Functions.Core.CreateQName("IncomeFromHP", "http://incometaxindiaefiling.gov.in/master"),
+                                                         (IMFNode) global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(
+                                                                                 global::Altova.Functions.Core.CreateQName("PartB-TI", "http://incometaxindiaefiling.gov.in/master"),
                                                                                  (IMFNode) var2_filter_elements_qname.Current
                                                                              ))
                                                      )))
@@ -408,7 +408,7 @@ namespace XmlToDataSet {
                                 // End of sequence
                                 state = 0;
                                 // The inner enumerator is released as soon as the sequence ends.
-                                global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+                                global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
                                 return false;
                         }
                     }
@@ -420,7 +420,7 @@ namespace XmlToDataSet {
                 /// </summary>
                 public void Dispose()
                 {
-                    global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+                    global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
                 }
             }
         }
@@ -430,17 +430,17 @@ namespace XmlToDataSet {
         /// </summary>
         private class seq207_seq_ : System.Collections.IEnumerable
         {
-            Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            Altova.Mapforce.IMFNode var2_create_attribute_qname;
             /// <summary>
             /// Expected to be an ITR4 element that passed seq206_filter.
             /// </summary>
-            Dalnezo.Mapforce.IMFNode var3_current;
+            Altova.Mapforce.IMFNode var3_current;
 
             public seq207_seq_(
-                Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,
-                Dalnezo.Mapforce.IMFNode var2_create_attribute_qname,
-                Dalnezo.Mapforce.IMFNode var3_current
+                Altova.Mapforce.IMFNode var1_create_attribute_qname,
+                Altova.Mapforce.IMFNode var2_create_attribute_qname,
+                Altova.Mapforce.IMFNode var3_current
             )
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
@@ -453,7 +453,7 @@ namespace XmlToDataSet {
                 return new Enumerator(this);
             }
 
-            private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : global::Altova.Mapforce.IMFEnumerator
             {
                 public Enumerator(seq207_seq_ closure)
                 {
@@ -504,10 +504,10 @@ namespace XmlToDataSet {
                                 // "120000" is written as "120000". A fractional part does not
                                 // survive the integer step, and a negative figure cannot be held
                                 // by the ulong step.
-                                current = global::Dalnezo.CoreTypes.DoubleToString(global::Dalnezo.CoreTypes.DecimalToDouble(global::Dalnezo.CoreTypes.ULongToDecimal(global::Dalnezo.CoreTypes.DecimalToULong(global::Dalnezo.CoreTypes.DecimalToInteger(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(
-                                                global::Dalnezo.Functions.Core.CreateQName("IncomeFromHP", "http://incometaxindiaefiling.gov.in/master"),
-                                                 (IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(
-                                                                         global::Dalnezo.Functions.Core.CreateQName("PartB-TI", "http://incometaxindiaefiling.gov.in/master"),
+                                current = global::Altova.CoreTypes.DoubleToString(global::Altova.CoreTypes.DecimalToDouble(global::Altova.CoreTypes.ULongToDecimal(global::Altova.CoreTypes.DecimalToULong(global::Altova.CoreTypes.DecimalToInteger(global::Altova.CoreTypes.ParseDecimal(global::Altova.CoreTypes.NodeToString((IMFNode) global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(
+                                                global::Altova.Functions.Core.CreateQName("IncomeFromHP", "http://incometaxindiaefiling.gov.in/master"),
+                                                 (IMFNode) global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(
+                                                                         global::Altova.Functions.Core.CreateQName("PartB-TI", "http://incometaxindiaefiling.gov.in/master"),
                                                                          closure.var3_current
                                                                      ))
                                              )))))))));
@@ -546,7 +546,7 @@ namespace XmlToDataSet {
                 return new Enumerator(this);
             }
 
-            private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : global::Altova.Mapforce.IMFEnumerator
             {
                 public Enumerator(seq208_filter closure)
                 {
@@ -585,9 +585,9 @@ namespace XmlToDataSet {
                                 // filter (PartB-TI): exists PartB-TI[CurrentYearLoss]
                                 state = 2;
                                 // Only ITR4 children of the first input node are candidates.
-                                var2_filter_elements_qname = global::Dalnezo.Functions.Core.FilterElements(
-                                                        global::Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"),
-                                                         (IMFNode) global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)
+                                var2_filter_elements_qname = global::Altova.Functions.Core.FilterElements(
+                                                        global::Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"),
+                                                         (IMFNode) global::Altova.Functions.Core.First(closure.var1_filter_elements_qname)
                                                      ).GetEnumerator();
                                 break;
 
@@ -597,10 +597,10 @@ namespace XmlToDataSet {
                                     break;
                                 }
                                 // CurrentYearLoss must sit directly under the first PartB-TI.
-                                if (global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(
-                                                        global::Dalnezo.Functions.Core.CreateQName("CurrentYearLoss", "http://incometaxindiaefiling.gov.in/master"),
-                                                         (IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(
-                                                                                 global::Dalnezo.Functions.Core.CreateQName("PartB-TI", "http://incometaxindiaefiling.gov.in/master"),
+                                if (global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(
+                                                        global::Altova.Functions.Core.CreateQName("CurrentYearLoss", "http://incometaxindiaefiling.gov.in/master"),
+                                                         (IMFNode) global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(
+                                                                                 global::Altova.Functions.Core.CreateQName("PartB-TI", "http://incometaxindiaefiling.gov.in/master"),
                                                                                  (IMFNode) var2_filter_elements_qname.Current
                                                                              ))
                                                      )))
@@ -618,7 +618,7 @@ namespace XmlToDataSet {
                                 state = 0;
                                 // Releases the inner enumerator at the natural end of the
                                 // sequence.
-                                global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+                                global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
                                 return false;
                         }
                     }
@@ -630,7 +630,7 @@ namespace XmlToDataSet {
                 /// </summary>
                 public void Dispose()
                 {
-                    global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+                    global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
                 }
             }
         }
@@ -640,17 +640,17 @@ namespace XmlToDataSet {
         /// </summary>
         private class seq209_seq_ : System.Collections.IEnumerable
         {
-            Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            Altova.Mapforce.IMFNode var2_create_attribute_qname;
             /// <summary>
             /// Expected to be an ITR4 element that passed seq208_filter.
             /// </summary>
-            Dalnezo.Mapforce.IMFNode var3_current;
+            Altova.Mapforce.IMFNode var3_current;
 
             public seq209_seq_(
-                Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,
-                Dalnezo.Mapforce.IMFNode var2_create_attribute_qname,
-                Dalnezo.Mapforce.IMFNode var3_current
+                Altova.Mapforce.IMFNode var1_create_attribute_qname,
+                Altova.Mapforce.IMFNode var2_create_attribute_qname,
+                Altova.Mapforce.IMFNode var3_current
             )
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
@@ -663,7 +663,7 @@ namespace XmlToDataSet {
                 return new Enumerator(this);
             }
 
-            private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : global::Altova.Mapforce.IMFEnumerator
             {
                 public Enumerator(seq209_seq_ closure)
                 {
@@ -710,10 +710,10 @@ namespace XmlToDataSet {
                                 // For example, "7500" is written as "7500". A figure stored as
                                 // negative cannot be held by the ulong step, so losses must be
                                 // recorded as non-negative amounts to convert.
-                                current = global::Dalnezo.CoreTypes.DoubleToString(global::Dalnezo.CoreTypes.DecimalToDouble(global::Dalnezo.CoreTypes.ULongToDecimal(global::Dalnezo.CoreTypes.DecimalToULong(global::Dalnezo.CoreTypes.DecimalToInteger(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(
-                                                global::Dalnezo.Functions.Core.CreateQName("CurrentYearLoss", "http://incometaxindiaefiling.gov.in/master"),
-                                                 (IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(
-                                                                         global::Dalnezo.Functions.Core.CreateQName("PartB-TI", "http://incometaxindiaefiling.gov.in/master"),
+                                current = global::Altova.CoreTypes.DoubleToString(global::Altova.CoreTypes.DecimalToDouble(global::Altova.CoreTypes.ULongToDecimal(global::Altova.CoreTypes.DecimalToULong(global::Altova.CoreTypes.DecimalToInteger(global::Altova.CoreTypes.ParseDecimal(global::Altova.CoreTypes.NodeToString((IMFNode) global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(
+                                                global::Altova.Functions.Core.CreateQName("CurrentYearLoss", "http://incometaxindiaefiling.gov.in/master"),
+                                                 (IMFNode) global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(
+                                                                         global::Altova.Functions.Core.CreateQName("PartB-TI", "http://incometaxindiaefiling.gov.in/master"),
                                                                          closure.var3_current
                                                                      ))
                                              )))))))));
@@ -751,7 +751,7 @@ namespace XmlToDataSet {
                 return new Enumerator(this);
             }
 
-            private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : global::Altova.Mapforce.IMFEnumerator
             {
                 public Enumerator(seq210_filter closure)
                 {
@@ -790,9 +790,9 @@ namespace XmlToDataSet {
                                 // filter (PartB-TI): exists PartB-TI[BroughtFwdLossesSetoff]
                                 state = 2;
                                 // Candidates are the ITR4 children of the first input node only.
-                                var2_filter_elements_qname = global::Dalnezo.Functions.Core.FilterElements(
-                                                        global::Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"),
-                                                         (IMFNode) global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)
+                                var2_filter_elements_qname = global::Altova.Functions.Core.FilterElements(
+                                                        global::Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"),
+                                                         (IMFNode) global::Altova.Functions.Core.First(closure.var1_filter_elements_qname)
                                                      ).GetEnumerator();
                                 break;
 
@@ -802,10 +802,10 @@ namespace XmlToDataSet {
                                     break;
                                 }
                                 // Only the first PartB-TI is examined for BroughtFwdLossesSetoff.
-                                if (global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(
-                                                        global::Dalnezo.Functions.Core.CreateQName("BroughtFwdLossesSetoff", "http://incometaxindiaefiling.gov.in/master"),
-                                                         (IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(
-                                                                                 global::Dalnezo.Functions.Core.CreateQName("PartB-TI", "http://incometaxindiaefiling.gov.in/master"),
+                                if (global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(
+                                                        global::Altova.Functions.Core.CreateQName("BroughtFwdLossesSetoff", "http://incometaxindiaefiling.gov.in/master"),
+                                                         (IMFNode) global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(
+                                                                                 global::Altova.Functions.Core.CreateQName("PartB-TI", "http://incometaxindiaefiling.gov.in/master"),
                                                                                  (IMFNode) var2_filter_elements_qname.Current
                                                                              ))
                                                      )))
@@ -821,7 +821,7 @@ namespace XmlToDataSet {
                                 // End of sequence
                                 state = 0;
                                 // Releases the inner enumerator once the candidates are exhausted.
-                                global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+                                global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
                                 return false;
                         }
                     }
@@ -833,7 +833,7 @@ namespace XmlToDataSet {
                 /// </summary>
                 public void Dispose()
                 {
-                    global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+                    global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
                 }
             }
         }
@@ -843,17 +843,17 @@ namespace XmlToDataSet {
         /// </summary>
         private class seq211_seq_ : System.Collections.IEnumerable
         {
-            Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            Altova.Mapforce.IMFNode var2_create_attribute_qname;
             /// <summary>
             /// Expected to be an ITR4 element that passed seq210_filter.
             /// </summary>
-            Dalnezo.Mapforce.IMFNode var3_current;
+            Altova.Mapforce.IMFNode var3_current;
 
             public seq211_seq_(
-                Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,
-                Dalnezo.Mapforce.IMFNode var2_create_attribute_qname,
-                Dalnezo.Mapforce.IMFNode var3_current
+                Altova.Mapforce.IMFNode var1_create_attribute_qname,
+                Altova.Mapforce.IMFNode var2_create_attribute_qname,
+                Altova.Mapforce.IMFNode var3_current
             )
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
@@ -866,7 +866,7 @@ namespace XmlToDataSet {
                 return new Enumerator(this);
             }
 
-            private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : global::Altova.Mapforce.IMFEnumerator
             {
                 public Enumerator(seq211_seq_ closure)
                 {
@@ -911,10 +911,10 @@ namespace XmlToDataSet {
                                 state = 0;
                                 // Uses the same conversion as the other rows. For example, "30000"
                                 // is written as "30000". Only the first matching element is used.
-                                current = global::Dalnezo.CoreTypes.DoubleToString(global::Dalnezo.CoreTypes.DecimalToDouble(global::Dalnezo.CoreTypes.ULongToDecimal(global::Dalnezo.CoreTypes.DecimalToULong(global::Dalnezo.CoreTypes.DecimalToInteger(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(
-                                                global::Dalnezo.Functions.Core.CreateQName("BroughtFwdLossesSetoff", "http://incometaxindiaefiling.gov.in/master"),
-                                                 (IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(
-                                                                         global::Dalnezo.Functions.Core.CreateQName("PartB-TI", "http://incometaxindiaefiling.gov.in/master"),
+                                current = global::Altova.CoreTypes.DoubleToString(global::Altova.CoreTypes.DecimalToDouble(global::Altova.CoreTypes.ULongToDecimal(global::Altova.CoreTypes.DecimalToULong(global::Altova.CoreTypes.DecimalToInteger(global::Altova.CoreTypes.ParseDecimal(global::Altova.CoreTypes.NodeToString((IMFNode) global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(
+                                                global::Altova.Functions.Core.CreateQName("BroughtFwdLossesSetoff", "http://incometaxindiaefiling.gov.in/master"),
+                                                 (IMFNode) global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(
+                                                                         global::Altova.Functions.Core.CreateQName("PartB-TI", "http://incometaxindiaefiling.gov.in/master"),
                                                                          closure.var3_current
                                                                      ))
                                              )))))))));
@@ -940,17 +940,17 @@ namespace XmlToDataSet {
         /// </summary>
         private class seq212_seq_ : System.Collections.IEnumerable
         {
-            Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            Altova.Mapforce.IMFNode var2_create_attribute_qname;
             /// <summary>
             /// The ITR4 element whose first PartB-TI supplies GrossTotalIncome.
             /// </summary>
-            Dalnezo.Mapforce.IMFNode var3_current;
+            Altova.Mapforce.IMFNode var3_current;
 
             public seq212_seq_(
-                Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,
-                Dalnezo.Mapforce.IMFNode var2_create_attribute_qname,
-                Dalnezo.Mapforce.IMFNode var3_current
+                Altova.Mapforce.IMFNode var1_create_attribute_qname,
+                Altova.Mapforce.IMFNode var2_create_attribute_qname,
+                Altova.Mapforce.IMFNode var3_current
             )
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
@@ -963,7 +963,7 @@ namespace XmlToDataSet {
                 return new Enumerator(this);
             }
 
-            private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : global::Altova.Mapforce.IMFEnumerator
             {
                 public Enumerator(seq212_seq_ closure)
                 {
@@ -1012,10 +1012,10 @@ namespace XmlToDataSet {
                                 // Converted to whole-number text through the same decimal,
                                 // integer, ulong and double chain. For example, "250000" is
                                 // written as "250000".
-                                current = global::Dalnezo.CoreTypes.DoubleToString(global::Dalnezo.CoreTypes.DecimalToDouble(global::Dalnezo.CoreTypes.ULongToDecimal(global::Dalnezo.CoreTypes.DecimalToULong(global::Dalnezo.CoreTypes.DecimalToInteger(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(
-                                                global::Dalnezo.Functions.Core.CreateQName("GrossTotalIncome", "http://incometaxindiaefiling.gov.in/master"),
-                                                 (IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(
-                                                                         global::Dalnezo.Functions.Core.CreateQName("PartB-TI", "http://incometaxindiaefiling.gov.in/master"),
+                                current = global::Altova.CoreTypes.DoubleToString(global::Altova.CoreTypes.DecimalToDouble(global::Altova.CoreTypes.ULongToDecimal(global::Altova.CoreTypes.DecimalToULong(global::Altova.CoreTypes.DecimalToInteger(global::Altova.CoreTypes.ParseDecimal(global::Altova.CoreTypes.NodeToString((IMFNode) global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(
+                                                global::Altova.Functions.Core.CreateQName("GrossTotalIncome", "http://incometaxindiaefiling.gov.in/master"),
+                                                 (IMFNode) global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(
+                                                                         global::Altova.Functions.Core.CreateQName("PartB-TI", "http://incometaxindiaefiling.gov.in/master"),
                                                                          closure.var3_current
                                                                      ))
                                              )))))))));
@@ -1054,7 +1054,7 @@ namespace XmlToDataSet {
                 return new Enumerator(this);
             }
 
-            private partial class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+            private partial class Enumerator : global::Altova.Mapforce.IMFEnumerator
             {
                 /// <summary>
                 /// Each enumerator keeps the owning sequence, so separate passes do not share

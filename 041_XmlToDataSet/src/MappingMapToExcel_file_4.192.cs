@@ -1,9 +1,9 @@
 using System.Xml.XPath;
 using System.Collections;
-using Dalnezo;
-using Dalnezo.Functions;
+using Altova;
+using Altova.Functions;
 using XmlToDataSet;
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 using System.Xml.Serialization;
 
 namespace XmlToDataSet

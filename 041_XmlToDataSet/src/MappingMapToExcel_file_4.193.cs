@@ -1,7 +1,7 @@
 using System.Collections;
-using Dalnezo;
-using Dalnezo.Mapforce;
-using Dalnezo.Functions;
+using Altova;
+using Altova.Mapforce;
+using Altova.Functions;
 
 namespace XmlToDataSet
 {
@@ -9,7 +9,7 @@ namespace XmlToDataSet
 	{
 		private partial class seq2225_filter : IEnumerable
 		{
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public void Reset()
 				{
@@ -42,7 +42,7 @@ namespace XmlToDataSet
 					    state = 2;
 					    // Only the first node of the input sequence is searched for ITR4 children.
 					    // Any later nodes in that sequence are ignored.
-					    var2_filter_elements_qname = Core.FilterElements(Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+					    var2_filter_elements_qname = Core.FilterElements(Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 					    break;
 					    
 					    case 2:
@@ -56,7 +56,7 @@ namespace XmlToDataSet
 					      // element. Core.First takes the first match at each level, so only the
 					      // first branch of a repeated parent is looked at. Returns without this
 					      // figure are skipped silently.
-					      if (Core.Exists(Core.FilterElements(Core.CreateQName("Cess", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ExciseCustomsVAT", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("RatesTaxesPays", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("DebitsToPL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PARTA_PL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))))))))
+					      if (Core.Exists(Core.FilterElements(Core.CreateQName("Cess", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ExciseCustomsVAT", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("RatesTaxesPays", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("DebitsToPL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PARTA_PL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))))))))
 					      {
 					        current = var2_filter_elements_qname.Current;
 					        pos++;
@@ -70,7 +70,7 @@ namespace XmlToDataSet
 					    
 					    case 3:
 					    state = 0;
-					    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					    Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					    var2_filter_elements_qname = null;
 					    return false;
 					  }
@@ -84,7 +84,7 @@ namespace XmlToDataSet
 					// The enumerator is released here too, so a caller that stops before the end
 					// still frees it. The field is cleared afterwards so cleanup in state 3 and
 					// here does not act on it twice.
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -96,13 +96,13 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2226_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 			
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var3_current;
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current = null;
 				private int pos = 0;
@@ -143,13 +143,13 @@ namespace XmlToDataSet
 					    // cell.
 					    case 1:
 					    state = 2;
-					    current = (Dalnezo.Mapforce.IMFNode)closure.var1_create_attribute_qname;
+					    current = (Altova.Mapforce.IMFNode)closure.var1_create_attribute_qname;
 					    pos++;
 					    return true;
 					    
 					    case 2:
 					    state = 3;
-					    current = (Dalnezo.Mapforce.IMFNode)closure.var2_create_attribute_qname;
+					    current = (Altova.Mapforce.IMFNode)closure.var2_create_attribute_qname;
 					    pos++;
 					    return true;
 					    
@@ -164,7 +164,7 @@ namespace XmlToDataSet
 					    // 1234 and is written as "1234". A negative or non-numeric amount cannot
 					    // pass the unsigned step or the parse, so such input raises an error here
 					    // rather than yielding a value.
-					    current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("Cess", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ExciseCustomsVAT", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("RatesTaxesPays", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("DebitsToPL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PARTA_PL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)closure.var3_current)))))))))))))))));
+					    current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("Cess", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ExciseCustomsVAT", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("RatesTaxesPays", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("DebitsToPL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PARTA_PL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)closure.var3_current)))))))))))))))));
 					    pos++;
 					    return true;
 					  }
@@ -182,7 +182,7 @@ namespace XmlToDataSet
 				}
 			}
 			
-			public seq2226_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq2226_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname; 
 				this.var2_create_attribute_qname = var2_create_attribute_qname; 
@@ -203,7 +203,7 @@ namespace XmlToDataSet
 		{
 			private System.Collections.IEnumerable var1_filter_elements_qname;
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current = null;
 				private int pos = 0;
@@ -243,7 +243,7 @@ namespace XmlToDataSet
 					  {
 					    case 1:
 					    state = 2;
-					    var2_filter_elements_qname = Core.FilterElements(Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+					    var2_filter_elements_qname = Core.FilterElements(Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 					    break;
 					    
 					    case 2:
@@ -252,7 +252,7 @@ namespace XmlToDataSet
 					      // Returns are tested for OthDutyTaxCess, and this condition must match
 					      // the element that seq2228_seq_ reads later. If the two fall out of
 					      // step, rows would be emitted for returns that lack the value.
-					      if (Core.Exists(Core.FilterElements(Core.CreateQName("OthDutyTaxCess", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ExciseCustomsVAT", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("RatesTaxesPays", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("DebitsToPL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PARTA_PL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))))))))
+					      if (Core.Exists(Core.FilterElements(Core.CreateQName("OthDutyTaxCess", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ExciseCustomsVAT", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("RatesTaxesPays", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("DebitsToPL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PARTA_PL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))))))))
 					      {
 					        current = var2_filter_elements_qname.Current;
 					        pos++;
@@ -264,7 +264,7 @@ namespace XmlToDataSet
 					    
 					    case 3:
 					    state = 0;
-					    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					    Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					    var2_filter_elements_qname = null;
 					    return false;
 					  }
@@ -275,7 +275,7 @@ namespace XmlToDataSet
 				
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -297,13 +297,13 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2228_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 			
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var3_current;
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current = null;
 				private int pos = 0;
@@ -341,13 +341,13 @@ namespace XmlToDataSet
 					  {
 					    case 1:
 					    state = 2;
-					    current = (Dalnezo.Mapforce.IMFNode)closure.var1_create_attribute_qname;
+					    current = (Altova.Mapforce.IMFNode)closure.var1_create_attribute_qname;
 					    pos++;
 					    return true;
 					    
 					    case 2:
 					    state = 3;
-					    current = (Dalnezo.Mapforce.IMFNode)closure.var2_create_attribute_qname;
+					    current = (Altova.Mapforce.IMFNode)closure.var2_create_attribute_qname;
 					    pos++;
 					    return true;
 					    
@@ -355,7 +355,7 @@ namespace XmlToDataSet
 					    state = 0;
 					    // The conversion is the same as for Cess, so 50.9 is written as "50", and
 					    // a negative value fails at the unsigned step.
-					    current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("OthDutyTaxCess", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ExciseCustomsVAT", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("RatesTaxesPays", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("DebitsToPL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PARTA_PL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)closure.var3_current)))))))))))))))));
+					    current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("OthDutyTaxCess", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ExciseCustomsVAT", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("RatesTaxesPays", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("DebitsToPL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PARTA_PL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)closure.var3_current)))))))))))))))));
 					    pos++;
 					    return true;
 					  }
@@ -369,7 +369,7 @@ namespace XmlToDataSet
 				}
 			}
 			
-			public seq2228_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq2228_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname; 
 				this.var2_create_attribute_qname = var2_create_attribute_qname; 
@@ -388,13 +388,13 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2229_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 			
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var3_current;
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current = null;
 				private int pos = 0;
@@ -432,13 +432,13 @@ namespace XmlToDataSet
 					  {
 					    case 1:
 					    state = 2;
-					    current = (Dalnezo.Mapforce.IMFNode)closure.var1_create_attribute_qname;
+					    current = (Altova.Mapforce.IMFNode)closure.var1_create_attribute_qname;
 					    pos++;
 					    return true;
 					    
 					    case 2:
 					    state = 3;
-					    current = (Dalnezo.Mapforce.IMFNode)closure.var2_create_attribute_qname;
+					    current = (Altova.Mapforce.IMFNode)closure.var2_create_attribute_qname;
 					    pos++;
 					    return true;
 					    
@@ -446,7 +446,7 @@ namespace XmlToDataSet
 					    state = 0;
 					    // No filter for TotExciseCustomsVAT appears in this part, so whether the
 					    // element is present depends on the sequence that supplies var3_current.
-					    current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("TotExciseCustomsVAT", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ExciseCustomsVAT", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("RatesTaxesPays", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("DebitsToPL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PARTA_PL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)closure.var3_current)))))))))))))))));
+					    current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("TotExciseCustomsVAT", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ExciseCustomsVAT", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("RatesTaxesPays", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("DebitsToPL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PARTA_PL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)closure.var3_current)))))))))))))))));
 					    pos++;
 					    return true;
 					  }
@@ -460,7 +460,7 @@ namespace XmlToDataSet
 				}
 			}
 			
-			public seq2229_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq2229_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname; 
 				this.var2_create_attribute_qname = var2_create_attribute_qname; 
@@ -474,168 +474,168 @@ namespace XmlToDataSet
 		}
 		private partial class seq2230_seq_ : IEnumerable
 		{
-			private Dalnezo.Types.QName var1_create_qname;
+			private Altova.Types.QName var1_create_qname;
 			
-			private Dalnezo.Mapforce.IMFNode var2_create_element_qname;
+			private Altova.Mapforce.IMFNode var2_create_element_qname;
 			
-			private Dalnezo.Types.QName var3_create_qname;
+			private Altova.Types.QName var3_create_qname;
 			
-			private Dalnezo.Types.QName var4_create_qname;
+			private Altova.Types.QName var4_create_qname;
 			
-			private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var5_create_attribute_qname;
 			
-			private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var6_create_attribute_qname;
 			
-			private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var7_create_attribute_qname;
 			
-			private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var8_create_attribute_qname;
 			
-			private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var9_create_attribute_qname;
 			
-			private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var10_create_attribute_qname;
 			
-			private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var11_create_attribute_qname;
 			
-			private Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var12_create_attribute_qname;
 			
-			private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var13_create_attribute_qname;
 			
-			private Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var14_create_attribute_qname;
 			
-			private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var15_create_attribute_qname;
 			
-			private Dalnezo.Mapforce.IMFNode var16_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var16_create_attribute_qname;
 			
-			private Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var17_create_attribute_qname;
 			
-			private Dalnezo.Mapforce.IMFNode var18_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var18_create_attribute_qname;
 			
-			private Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var19_create_attribute_qname;
 			
-			private Dalnezo.Mapforce.IMFNode var20_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var20_create_attribute_qname;
 			
-			private Dalnezo.Mapforce.IMFNode var21_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var21_create_attribute_qname;
 			
-			private Dalnezo.Mapforce.IMFNode var22_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var22_create_attribute_qname;
 			
-			private Dalnezo.Mapforce.IMFNode var23_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var23_create_attribute_qname;
 			
-			private Dalnezo.Mapforce.IMFNode var24_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var24_create_attribute_qname;
 			
-			private Dalnezo.Mapforce.IMFNode var25_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var25_create_attribute_qname;
 			
-			private Dalnezo.Mapforce.IMFNode var26_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var26_create_attribute_qname;
 			
-			private Dalnezo.Mapforce.IMFNode var27_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var27_create_attribute_qname;
 			
-			private Dalnezo.Mapforce.IMFNode var28_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var28_create_attribute_qname;
 			
-			private Dalnezo.Mapforce.IMFNode var29_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var29_create_attribute_qname;
 			
-			private Dalnezo.Mapforce.IMFNode var30_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var30_create_attribute_qname;
 			
-			private Dalnezo.Mapforce.IMFNode var31_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var31_create_attribute_qname;
 			
-			private Dalnezo.Mapforce.IMFNode var32_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var32_create_attribute_qname;
 			
-			private Dalnezo.Mapforce.IMFNode var33_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var33_create_attribute_qname;
 			
-			private Dalnezo.Mapforce.IMFNode var34_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var34_create_attribute_qname;
 			
-			private Dalnezo.Mapforce.IMFNode var35_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var35_create_attribute_qname;
 			
-			private Dalnezo.Mapforce.IMFNode var36_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var36_create_attribute_qname;
 			
-			private Dalnezo.Mapforce.IMFNode var37_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var37_create_attribute_qname;
 			
-			private Dalnezo.Mapforce.IMFNode var38_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var38_create_attribute_qname;
 			
-			private Dalnezo.Mapforce.IMFNode var39_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var39_create_attribute_qname;
 			
-			private Dalnezo.Mapforce.IMFNode var40_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var40_create_attribute_qname;
 			
-			private Dalnezo.Mapforce.IMFNode var41_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var41_create_attribute_qname;
 			
-			private Dalnezo.Mapforce.IMFNode var42_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var42_create_attribute_qname;
 			
-			private Dalnezo.Mapforce.IMFNode var43_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var43_create_attribute_qname;
 			
-			private Dalnezo.Mapforce.IMFNode var44_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var44_create_attribute_qname;
 			
-			private Dalnezo.Mapforce.IMFNode var45_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var45_create_attribute_qname;
 			
-			private Dalnezo.Mapforce.IMFNode var46_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var46_create_attribute_qname;
 			
-			private Dalnezo.Mapforce.IMFNode var47_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var47_create_attribute_qname;
 			
-			private Dalnezo.Mapforce.IMFNode var48_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var48_create_attribute_qname;
 			
-			private Dalnezo.Mapforce.IMFNode var49_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var49_create_attribute_qname;
 			
-			private Dalnezo.Mapforce.IMFNode var50_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var50_create_attribute_qname;
 			
-			private Dalnezo.Mapforce.IMFNode var51_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var51_create_attribute_qname;
 			
-			private Dalnezo.Mapforce.IMFNode var52_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var52_create_attribute_qname;
 			
-			private Dalnezo.Mapforce.IMFNode var53_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var53_create_attribute_qname;
 			
-			private Dalnezo.Mapforce.IMFNode var54_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var54_create_attribute_qname;
 			
-			private Dalnezo.Mapforce.IMFNode var55_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var55_create_attribute_qname;
 			
-			private Dalnezo.Mapforce.IMFNode var56_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var56_create_attribute_qname;
 			
-			private Dalnezo.Mapforce.IMFNode var57_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var57_create_attribute_qname;
 			
-			private Dalnezo.Mapforce.IMFNode var58_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var58_create_attribute_qname;
 			
-			private Dalnezo.Mapforce.IMFNode var59_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var59_create_attribute_qname;
 			
-			private Dalnezo.Mapforce.IMFNode var60_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var60_create_attribute_qname;
 			
-			private Dalnezo.Mapforce.IMFNode var61_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var61_create_attribute_qname;
 			
-			private Dalnezo.Mapforce.IMFNode var62_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var62_create_attribute_qname;
 			
-			private Dalnezo.Mapforce.IMFNode var63_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var63_create_attribute_qname;
 			
-			private Dalnezo.Mapforce.IMFNode var64_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var64_create_attribute_qname;
 			
-			private Dalnezo.Mapforce.IMFNode var65_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var65_create_attribute_qname;
 			
-			private Dalnezo.Mapforce.IMFNode var66_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var66_create_attribute_qname;
 			
-			private Dalnezo.Mapforce.IMFNode var67_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var67_create_attribute_qname;
 			
-			private Dalnezo.Mapforce.IMFNode var68_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var68_create_attribute_qname;
 			
-			private Dalnezo.Mapforce.IMFNode var69_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var69_create_attribute_qname;
 			
-			private Dalnezo.Mapforce.IMFNode var70_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var70_create_attribute_qname;
 			
-			private Dalnezo.Mapforce.IMFNode var71_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var71_create_attribute_qname;
 			
-			private Dalnezo.Mapforce.IMFNode var72_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var72_create_attribute_qname;
 			
-			private Dalnezo.Mapforce.IMFNode var73_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var73_create_attribute_qname;
 			
-			private Dalnezo.Mapforce.IMFNode var74_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var74_create_attribute_qname;
 			
-			private Dalnezo.Mapforce.IMFNode var75_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var75_create_attribute_qname;
 			
-			private Dalnezo.Mapforce.IMFNode var76_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var76_create_attribute_qname;
 			
-			private Dalnezo.Mapforce.IMFNode var77_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var77_create_attribute_qname;
 			
-			private Dalnezo.Mapforce.IMFNode var78_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var78_create_attribute_qname;
 			
 			/// <summary>
 			/// This is the only sequence-valued field; the rest are single names or nodes.
 			/// </summary>
 			private System.Collections.IEnumerable var79_filter_elements_qname;
 			
-			private Dalnezo.Mapforce.IMFNode var80_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var80_create_attribute_qname;
 		}
 	}
 }

@@ -2,11 +2,11 @@ using System.Collections;
 using System.Web;
 
 
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_4 : Altova.TraceProvider
 	{
 	private partial class seq2237_seq_ : IEnumerable
 	{

@@ -2,15 +2,15 @@ namespace XmlToDataSet
 {
   using System.Collections;
   using System.Collections.Generic;
-  using Dalnezo;
-  using Dalnezo.Types;
-  using Functions = Dalnezo.Functions;
+  using Altova;
+  using Altova.Types;
+  using Functions = Altova.Functions;
   
-  public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
+  public partial class MappingMapToExcel_file_4 : Altova.TraceProvider
   {
     private partial class main : IEnumerable
     {
-      private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private partial class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         public bool MoveNext() 
         {
@@ -226,10 +226,10 @@ namespace XmlToDataSet
     private class seq1_seq_ : IEnumerable
     {
 
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-      public seq1_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+      public seq1_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -249,7 +249,7 @@ namespace XmlToDataSet
       /// A hand-written state machine: states 1, 2 and 3 each yield one item, and state 0 means
       /// finished.
       /// </summary>
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         object current;
         int pos;
@@ -327,13 +327,13 @@ namespace XmlToDataSet
     private class seq2_seq_ : IEnumerable
     {
 
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
       /// <summary>
       /// Stores the two attribute nodes by reference. They are yielded later in the order given.
       /// </summary>
-      public seq2_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+      public seq2_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -345,7 +345,7 @@ namespace XmlToDataSet
       }
       
 
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         object current;
         int pos;
@@ -413,10 +413,10 @@ namespace XmlToDataSet
     private class seq3_seq_ : IEnumerable
     {
 
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-      public seq3_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+      public seq3_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -428,7 +428,7 @@ namespace XmlToDataSet
       }
       
 
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         object current;
         int pos;
@@ -498,10 +498,10 @@ namespace XmlToDataSet
       /// Same two-attribute storage as the other seqN classes. Its enumerator and column text are
       /// defined in the other part of this partial class.
       /// </summary>
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-      public seq4_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+      public seq4_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;

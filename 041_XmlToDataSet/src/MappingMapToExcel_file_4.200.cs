@@ -6,9 +6,9 @@ using System.Web.Services;
 using System.Web.Services.Protocols;
 using System.Xml.Serialization;
 
-using Dalnezo;
+using Altova;
 
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 
 
 namespace XmlToDataSet
@@ -1132,7 +1132,7 @@ namespace XmlToDataSet
 			/// not give its place in this list.
 			/// </summary>
 			private IEnumerable var1_filter_elements_qname;
-			private Dalnezo.Types.QName var3_create_qname;
+			private Altova.Types.QName var3_create_qname;
 			private IMFNode var4_create_attribute_qname;
 			private IMFNode var5_create_attribute_qname;
 			private IMFNode var7_create_attribute_qname;

@@ -1,11 +1,11 @@
 using System.Collections;
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 using System.Xml.Schema;
-using Types = Dalnezo.Types;
+using Types = Altova.Types;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_4 : Altova.TraceProvider
 	{
 		private partial class seq2305_join : IEnumerable
 		{

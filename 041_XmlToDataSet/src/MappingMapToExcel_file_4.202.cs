@@ -1,7 +1,7 @@
 namespace XmlToDataSet {
-    public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider {
+    public partial class MappingMapToExcel_file_4 : Altova.TraceProvider {
         private partial class seq2305_join : System.Collections.IEnumerable {
-            private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+            private partial class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
                 /// <summary>
                 /// Resumable enumerator that runs 73 stages strictly in order. Stage k builds a
                 /// filter enumerator over closure.var1_filter_elements_qname and hands out one
@@ -481,7 +481,7 @@ namespace XmlToDataSet {
                         // dispose. Every stage tests the same closure field, so with an empty
                         // sequence the first call passes through all 73 tests and returns false
                         // with state 0.
-                        if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+                        if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
                             state = 6;
                             goto _7_1;
                         }
@@ -508,7 +508,7 @@ namespace XmlToDataSet {
                         // var5_create_attribute_qname; in stage 3 and stages 7 to 73 it is
                         // var10_create_attribute_qname. The cast requires Current to be an
                         // IMFNode; any other object throws InvalidCastException.
-                        current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2307_seq_(closure.var4_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var2_filter.Current));
+                        current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2307_seq_(closure.var4_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode) var2_filter.Current));
                         // pos counts elements handed out across all stages, not per stage. If
                         // stage 1 yields 3 nodes and stage 2 yields 2, pos has grown by 5 when
                         // stage 3 starts.
@@ -522,7 +522,7 @@ namespace XmlToDataSet {
                         // Advanced to 6 before Dispose runs. If disposal throws, a later call
                         // moves on to stage 2 instead of disposing the same enumerator again.
                         state = 6;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                         // Cleared so the field refers to an enumerator only while its stage is
                         // running.
                         var2_filter = null;
@@ -532,7 +532,7 @@ namespace XmlToDataSet {
                         // seq2308_filter, with elements from seq2309_seq_ using
                         // var7_create_attribute_qname and var5_create_attribute_qname.
                         state = 8;
-                        if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+                        if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
                             state = 11;
                             goto _12_1;
                         }
@@ -543,19 +543,19 @@ namespace XmlToDataSet {
                             state = 9;
                             goto _10_1;
                         }
-                        current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2309_seq_(closure.var7_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var6_filter.Current));
+                        current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2309_seq_(closure.var7_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode) var6_filter.Current));
                         pos++;
                         return /* yield return */ true;
                         _10_1: ;
                         state = 11;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var6_filter);
                         var6_filter = null;
                         _12_1: ;
                         // Stage 3 runs under states 13, 14 and 16. It uses var8_filter from
                         // seq2310_filter and seq2311_seq_ with var9_create_attribute_qname. It is
                         // the first stage whose second name is var10_create_attribute_qname.
                         state = 13;
-                        if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+                        if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
                             state = 16;
                             goto _17_1;
                         }
@@ -566,19 +566,19 @@ namespace XmlToDataSet {
                             state = 14;
                             goto _15_1;
                         }
-                        current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2311_seq_(closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var8_filter.Current));
+                        current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2311_seq_(closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, (Altova.Mapforce.IMFNode) var8_filter.Current));
                         pos++;
                         return /* yield return */ true;
                         _15_1: ;
                         state = 16;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var8_filter);
                         var8_filter = null;
                         _17_1: ;
                         // Stage 4 runs under states 18, 19 and 21. It uses var11_filter from
                         // seq2312_filter and seq2314_seq_ with var12_create_attribute_qname; its
                         // second name goes back to var5_create_attribute_qname.
                         state = 18;
-                        if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+                        if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
                             state = 21;
                             goto _22_1;
                         }
@@ -589,19 +589,19 @@ namespace XmlToDataSet {
                             state = 19;
                             goto _20_1;
                         }
-                        current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2314_seq_(closure.var12_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var11_filter.Current));
+                        current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2314_seq_(closure.var12_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode) var11_filter.Current));
                         pos++;
                         return /* yield return */ true;
                         _20_1: ;
                         state = 21;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var11_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var11_filter);
                         var11_filter = null;
                         _22_1: ;
                         // Stage 5 runs under states 23, 24 and 26. It uses var13_filter from
                         // seq2315_filter and seq2317_seq_ with var14_create_attribute_qname and
                         // var5_create_attribute_qname.
                         state = 23;
-                        if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+                        if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
                             state = 26;
                             goto _27_1;
                         }
@@ -612,19 +612,19 @@ namespace XmlToDataSet {
                             state = 24;
                             goto _25_1;
                         }
-                        current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2317_seq_(closure.var14_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var13_filter.Current));
+                        current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2317_seq_(closure.var14_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode) var13_filter.Current));
                         pos++;
                         return /* yield return */ true;
                         _25_1: ;
                         state = 26;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var13_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var13_filter);
                         var13_filter = null;
                         _27_1: ;
                         // Stage 6 runs under states 28, 29 and 31. It uses var15_filter from
                         // seq2318_filter and seq2320_seq_ with var16_create_attribute_qname. It is
                         // the last stage that uses var5_create_attribute_qname.
                         state = 28;
-                        if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+                        if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
                             state = 31;
                             goto _32_1;
                         }
@@ -635,12 +635,12 @@ namespace XmlToDataSet {
                             state = 29;
                             goto _30_1;
                         }
-                        current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2320_seq_(closure.var16_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var15_filter.Current));
+                        current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2320_seq_(closure.var16_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode) var15_filter.Current));
                         pos++;
                         return /* yield return */ true;
                         _30_1: ;
                         state = 31;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var15_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var15_filter);
                         var15_filter = null;
                         _32_1: ;
                         // Stage 7 runs under states 33, 34 and 36. It uses var17_filter from
@@ -648,7 +648,7 @@ namespace XmlToDataSet {
                         // here through stage 73, the second name is always
                         // var10_create_attribute_qname.
                         state = 33;
-                        if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+                        if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
                             state = 36;
                             goto _37_1;
                         }
@@ -659,18 +659,18 @@ namespace XmlToDataSet {
                             state = 34;
                             goto _35_1;
                         }
-                        current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2323_seq_(closure.var18_create_attribute_qname, closure.var10_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var17_filter.Current));
+                        current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2323_seq_(closure.var18_create_attribute_qname, closure.var10_create_attribute_qname, (Altova.Mapforce.IMFNode) var17_filter.Current));
                         pos++;
                         return /* yield return */ true;
                         _35_1: ;
                         state = 36;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var17_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var17_filter);
                         var17_filter = null;
                         _37_1: ;
                         // Stage 8 runs under states 38, 39 and 41. It uses var19_filter from
                         // seq2324_filter and seq2325_seq_ with var20_create_attribute_qname.
                         state = 38;
-                        if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+                        if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
                             state = 41;
                             goto _42_1;
                         }
@@ -681,18 +681,18 @@ namespace XmlToDataSet {
                             state = 39;
                             goto _40_1;
                         }
-                        current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2325_seq_(closure.var20_create_attribute_qname, closure.var10_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var19_filter.Current));
+                        current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2325_seq_(closure.var20_create_attribute_qname, closure.var10_create_attribute_qname, (Altova.Mapforce.IMFNode) var19_filter.Current));
                         pos++;
                         return /* yield return */ true;
                         _40_1: ;
                         state = 41;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var19_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var19_filter);
                         var19_filter = null;
                         _42_1: ;
                         // Stage 9 runs under states 43, 44 and 46. It uses var21_filter from
                         // seq2326_filter and seq2327_seq_ with var22_create_attribute_qname.
                         state = 43;
-                        if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+                        if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
                             state = 46;
                             goto _47_1;
                         }
@@ -703,18 +703,18 @@ namespace XmlToDataSet {
                             state = 44;
                             goto _45_1;
                         }
-                        current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2327_seq_(closure.var22_create_attribute_qname, closure.var10_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var21_filter.Current));
+                        current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2327_seq_(closure.var22_create_attribute_qname, closure.var10_create_attribute_qname, (Altova.Mapforce.IMFNode) var21_filter.Current));
                         pos++;
                         return /* yield return */ true;
                         _45_1: ;
                         state = 46;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var21_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var21_filter);
                         var21_filter = null;
                         _47_1: ;
                         // Stage 10 runs under states 48, 49 and 51. It uses var23_filter from
                         // seq2328_filter and seq2329_seq_ with var24_create_attribute_qname.
                         state = 48;
-                        if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+                        if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
                             state = 51;
                             goto _52_1;
                         }
@@ -725,18 +725,18 @@ namespace XmlToDataSet {
                             state = 49;
                             goto _50_1;
                         }
-                        current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2329_seq_(closure.var24_create_attribute_qname, closure.var10_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var23_filter.Current));
+                        current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2329_seq_(closure.var24_create_attribute_qname, closure.var10_create_attribute_qname, (Altova.Mapforce.IMFNode) var23_filter.Current));
                         pos++;
                         return /* yield return */ true;
                         _50_1: ;
                         state = 51;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var23_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var23_filter);
                         var23_filter = null;
                         _52_1: ;
                         // Stage 11 runs under states 53, 54 and 56. It uses var25_filter from
                         // seq2330_filter and seq2331_seq_ with var26_create_attribute_qname.
                         state = 53;
-                        if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+                        if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
                             state = 56;
                             goto _57_1;
                         }
@@ -747,18 +747,18 @@ namespace XmlToDataSet {
                             state = 54;
                             goto _55_1;
                         }
-                        current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2331_seq_(closure.var26_create_attribute_qname, closure.var10_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var25_filter.Current));
+                        current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2331_seq_(closure.var26_create_attribute_qname, closure.var10_create_attribute_qname, (Altova.Mapforce.IMFNode) var25_filter.Current));
                         pos++;
                         return /* yield return */ true;
                         _55_1: ;
                         state = 56;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var25_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var25_filter);
                         var25_filter = null;
                         _57_1: ;
                         // Stage 12 runs under states 58, 59 and 61. It uses var27_filter from
                         // seq2332_filter and seq2333_seq_ with var28_create_attribute_qname.
                         state = 58;
-                        if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+                        if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
                             state = 61;
                             goto _62_1;
                         }
@@ -769,18 +769,18 @@ namespace XmlToDataSet {
                             state = 59;
                             goto _60_1;
                         }
-                        current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2333_seq_(closure.var28_create_attribute_qname, closure.var10_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var27_filter.Current));
+                        current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2333_seq_(closure.var28_create_attribute_qname, closure.var10_create_attribute_qname, (Altova.Mapforce.IMFNode) var27_filter.Current));
                         pos++;
                         return /* yield return */ true;
                         _60_1: ;
                         state = 61;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var27_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var27_filter);
                         var27_filter = null;
                         _62_1: ;
                         // Stage 13 runs under states 63, 64 and 66. It uses var29_filter from
                         // seq2334_filter and seq2335_seq_ with var30_create_attribute_qname.
                         state = 63;
-                        if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+                        if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
                             state = 66;
                             goto _67_1;
                         }
@@ -791,18 +791,18 @@ namespace XmlToDataSet {
                             state = 64;
                             goto _65_1;
                         }
-                        current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2335_seq_(closure.var30_create_attribute_qname, closure.var10_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var29_filter.Current));
+                        current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2335_seq_(closure.var30_create_attribute_qname, closure.var10_create_attribute_qname, (Altova.Mapforce.IMFNode) var29_filter.Current));
                         pos++;
                         return /* yield return */ true;
                         _65_1: ;
                         state = 66;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var29_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var29_filter);
                         var29_filter = null;
                         _67_1: ;
                         // Stage 14 runs under states 68, 69 and 71. It uses var31_filter from
                         // seq2336_filter and seq2337_seq_ with var32_create_attribute_qname.
                         state = 68;
-                        if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+                        if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
                             state = 71;
                             goto _72_1;
                         }
@@ -813,18 +813,18 @@ namespace XmlToDataSet {
                             state = 69;
                             goto _70_1;
                         }
-                        current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2337_seq_(closure.var32_create_attribute_qname, closure.var10_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var31_filter.Current));
+                        current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2337_seq_(closure.var32_create_attribute_qname, closure.var10_create_attribute_qname, (Altova.Mapforce.IMFNode) var31_filter.Current));
                         pos++;
                         return /* yield return */ true;
                         _70_1: ;
                         state = 71;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var31_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var31_filter);
                         var31_filter = null;
                         _72_1: ;
                         // Stage 15 runs under states 73, 74 and 76. It uses var33_filter from
                         // seq2338_filter and seq2339_seq_ with var34_create_attribute_qname.
                         state = 73;
-                        if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+                        if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
                             state = 76;
                             goto _77_1;
                         }
@@ -835,18 +835,18 @@ namespace XmlToDataSet {
                             state = 74;
                             goto _75_1;
                         }
-                        current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2339_seq_(closure.var34_create_attribute_qname, closure.var10_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var33_filter.Current));
+                        current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2339_seq_(closure.var34_create_attribute_qname, closure.var10_create_attribute_qname, (Altova.Mapforce.IMFNode) var33_filter.Current));
                         pos++;
                         return /* yield return */ true;
                         _75_1: ;
                         state = 76;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var33_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var33_filter);
                         var33_filter = null;
                         _77_1: ;
                         // Stage 16 runs under states 78, 79 and 81. It uses var35_filter from
                         // seq2340_filter and seq2341_seq_ with var36_create_attribute_qname.
                         state = 78;
-                        if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+                        if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
                             state = 81;
                             goto _82_1;
                         }
@@ -857,18 +857,18 @@ namespace XmlToDataSet {
                             state = 79;
                             goto _80_1;
                         }
-                        current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2341_seq_(closure.var36_create_attribute_qname, closure.var10_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var35_filter.Current));
+                        current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2341_seq_(closure.var36_create_attribute_qname, closure.var10_create_attribute_qname, (Altova.Mapforce.IMFNode) var35_filter.Current));
                         pos++;
                         return /* yield return */ true;
                         _80_1: ;
                         state = 81;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var35_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var35_filter);
                         var35_filter = null;
                         _82_1: ;
                         // Stage 17 runs under states 83, 84 and 86. It uses var37_filter from
                         // seq2342_filter and seq2343_seq_ with var38_create_attribute_qname.
                         state = 83;
-                        if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+                        if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
                             state = 86;
                             goto _87_1;
                         }
@@ -879,18 +879,18 @@ namespace XmlToDataSet {
                             state = 84;
                             goto _85_1;
                         }
-                        current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2343_seq_(closure.var38_create_attribute_qname, closure.var10_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var37_filter.Current));
+                        current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2343_seq_(closure.var38_create_attribute_qname, closure.var10_create_attribute_qname, (Altova.Mapforce.IMFNode) var37_filter.Current));
                         pos++;
                         return /* yield return */ true;
                         _85_1: ;
                         state = 86;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var37_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var37_filter);
                         var37_filter = null;
                         _87_1: ;
                         // Stage 18 runs under states 88, 89 and 91. It uses var39_filter from
                         // seq2344_filter and seq2345_seq_ with var40_create_attribute_qname.
                         state = 88;
-                        if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+                        if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
                             state = 91;
                             goto _92_1;
                         }
@@ -901,18 +901,18 @@ namespace XmlToDataSet {
                             state = 89;
                             goto _90_1;
                         }
-                        current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2345_seq_(closure.var40_create_attribute_qname, closure.var10_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var39_filter.Current));
+                        current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2345_seq_(closure.var40_create_attribute_qname, closure.var10_create_attribute_qname, (Altova.Mapforce.IMFNode) var39_filter.Current));
                         pos++;
                         return /* yield return */ true;
                         _90_1: ;
                         state = 91;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var39_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var39_filter);
                         var39_filter = null;
                         _92_1: ;
                         // Stage 19 runs under states 93, 94 and 96. It uses var41_filter from
                         // seq2346_filter and seq2347_seq_ with var42_create_attribute_qname.
                         state = 93;
-                        if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+                        if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
                             state = 96;
                             goto _97_1;
                         }
@@ -923,18 +923,18 @@ namespace XmlToDataSet {
                             state = 94;
                             goto _95_1;
                         }
-                        current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2347_seq_(closure.var42_create_attribute_qname, closure.var10_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var41_filter.Current));
+                        current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2347_seq_(closure.var42_create_attribute_qname, closure.var10_create_attribute_qname, (Altova.Mapforce.IMFNode) var41_filter.Current));
                         pos++;
                         return /* yield return */ true;
                         _95_1: ;
                         state = 96;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var41_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var41_filter);
                         var41_filter = null;
                         _97_1: ;
                         // Stage 20 runs under states 98, 99 and 101. It uses var43_filter from
                         // seq2348_filter and seq2349_seq_ with var44_create_attribute_qname.
                         state = 98;
-                        if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+                        if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
                             state = 101;
                             goto _102_1;
                         }
@@ -945,18 +945,18 @@ namespace XmlToDataSet {
                             state = 99;
                             goto _100_1;
                         }
-                        current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2349_seq_(closure.var44_create_attribute_qname, closure.var10_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var43_filter.Current));
+                        current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2349_seq_(closure.var44_create_attribute_qname, closure.var10_create_attribute_qname, (Altova.Mapforce.IMFNode) var43_filter.Current));
                         pos++;
                         return /* yield return */ true;
                         _100_1: ;
                         state = 101;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var43_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var43_filter);
                         var43_filter = null;
                         _102_1: ;
                         // Stage 21 runs under states 103, 104 and 106. It uses var45_filter from
                         // seq2350_filter and seq2351_seq_ with var46_create_attribute_qname.
                         state = 103;
-                        if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+                        if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
                             state = 106;
                             goto _107_1;
                         }
@@ -967,18 +967,18 @@ namespace XmlToDataSet {
                             state = 104;
                             goto _105_1;
                         }
-                        current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2351_seq_(closure.var46_create_attribute_qname, closure.var10_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var45_filter.Current));
+                        current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2351_seq_(closure.var46_create_attribute_qname, closure.var10_create_attribute_qname, (Altova.Mapforce.IMFNode) var45_filter.Current));
                         pos++;
                         return /* yield return */ true;
                         _105_1: ;
                         state = 106;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var45_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var45_filter);
                         var45_filter = null;
                         _107_1: ;
                         // Stage 22 runs under states 108, 109 and 111. It uses var47_filter from
                         // seq2352_filter and seq2353_seq_ with var48_create_attribute_qname.
                         state = 108;
-                        if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+                        if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
                             state = 111;
                             goto _112_1;
                         }
@@ -989,18 +989,18 @@ namespace XmlToDataSet {
                             state = 109;
                             goto _110_1;
                         }
-                        current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2353_seq_(closure.var48_create_attribute_qname, closure.var10_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var47_filter.Current));
+                        current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2353_seq_(closure.var48_create_attribute_qname, closure.var10_create_attribute_qname, (Altova.Mapforce.IMFNode) var47_filter.Current));
                         pos++;
                         return /* yield return */ true;
                         _110_1: ;
                         state = 111;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var47_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var47_filter);
                         var47_filter = null;
                         _112_1: ;
                         // Stage 23 runs under states 113, 114 and 116. It uses var49_filter from
                         // seq2354_filter and seq2355_seq_ with var50_create_attribute_qname.
                         state = 113;
-                        if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+                        if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
                             state = 116;
                             goto _117_1;
                         }
@@ -1011,18 +1011,18 @@ namespace XmlToDataSet {
                             state = 114;
                             goto _115_1;
                         }
-                        current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2355_seq_(closure.var50_create_attribute_qname, closure.var10_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var49_filter.Current));
+                        current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2355_seq_(closure.var50_create_attribute_qname, closure.var10_create_attribute_qname, (Altova.Mapforce.IMFNode) var49_filter.Current));
                         pos++;
                         return /* yield return */ true;
                         _115_1: ;
                         state = 116;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var49_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var49_filter);
                         var49_filter = null;
                         _117_1: ;
                         // Stage 24 runs under states 118, 119 and 121. It uses var51_filter from
                         // seq2356_filter and seq2357_seq_ with var52_create_attribute_qname.
                         state = 118;
-                        if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+                        if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
                             state = 121;
                             goto _122_1;
                         }
@@ -1033,18 +1033,18 @@ namespace XmlToDataSet {
                             state = 119;
                             goto _120_1;
                         }
-                        current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2357_seq_(closure.var52_create_attribute_qname, closure.var10_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var51_filter.Current));
+                        current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2357_seq_(closure.var52_create_attribute_qname, closure.var10_create_attribute_qname, (Altova.Mapforce.IMFNode) var51_filter.Current));
                         pos++;
                         return /* yield return */ true;
                         _120_1: ;
                         state = 121;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var51_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var51_filter);
                         var51_filter = null;
                         _122_1: ;
                         // Stage 25 runs under states 123, 124 and 126. It uses var53_filter from
                         // seq2358_filter and seq2359_seq_ with var54_create_attribute_qname.
                         state = 123;
-                        if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+                        if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
                             state = 126;
                             goto _127_1;
                         }
@@ -1055,18 +1055,18 @@ namespace XmlToDataSet {
                             state = 124;
                             goto _125_1;
                         }
-                        current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2359_seq_(closure.var54_create_attribute_qname, closure.var10_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var53_filter.Current));
+                        current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2359_seq_(closure.var54_create_attribute_qname, closure.var10_create_attribute_qname, (Altova.Mapforce.IMFNode) var53_filter.Current));
                         pos++;
                         return /* yield return */ true;
                         _125_1: ;
                         state = 126;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var53_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var53_filter);
                         var53_filter = null;
                         _127_1: ;
                         // Stage 26 runs under states 128, 129 and 131. It uses var55_filter from
                         // seq2360_filter and seq2361_seq_ with var56_create_attribute_qname.
                         state = 128;
-                        if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+                        if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
                             state = 131;
                             goto _132_1;
                         }
@@ -1077,18 +1077,18 @@ namespace XmlToDataSet {
                             state = 129;
                             goto _130_1;
                         }
-                        current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2361_seq_(closure.var56_create_attribute_qname, closure.var10_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var55_filter.Current));
+                        current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2361_seq_(closure.var56_create_attribute_qname, closure.var10_create_attribute_qname, (Altova.Mapforce.IMFNode) var55_filter.Current));
                         pos++;
                         return /* yield return */ true;
                         _130_1: ;
                         state = 131;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var55_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var55_filter);
                         var55_filter = null;
                         _132_1: ;
                         // Stage 27 runs under states 133, 134 and 136. It uses var57_filter from
                         // seq2362_filter and seq2363_seq_ with var58_create_attribute_qname.
                         state = 133;
-                        if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+                        if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
                             state = 136;
                             goto _137_1;
                         }
@@ -1099,18 +1099,18 @@ namespace XmlToDataSet {
                             state = 134;
                             goto _135_1;
                         }
-                        current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2363_seq_(closure.var58_create_attribute_qname, closure.var10_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var57_filter.Current));
+                        current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2363_seq_(closure.var58_create_attribute_qname, closure.var10_create_attribute_qname, (Altova.Mapforce.IMFNode) var57_filter.Current));
                         pos++;
                         return /* yield return */ true;
                         _135_1: ;
                         state = 136;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var57_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var57_filter);
                         var57_filter = null;
                         _137_1: ;
                         // Stage 28 runs under states 138, 139 and 141. It uses var59_filter from
                         // seq2364_filter and seq2365_seq_ with var60_create_attribute_qname.
                         state = 138;
-                        if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+                        if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
                             state = 141;
                             goto _142_1;
                         }
@@ -1121,18 +1121,18 @@ namespace XmlToDataSet {
                             state = 139;
                             goto _140_1;
                         }
-                        current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2365_seq_(closure.var60_create_attribute_qname, closure.var10_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var59_filter.Current));
+                        current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2365_seq_(closure.var60_create_attribute_qname, closure.var10_create_attribute_qname, (Altova.Mapforce.IMFNode) var59_filter.Current));
                         pos++;
                         return /* yield return */ true;
                         _140_1: ;
                         state = 141;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var59_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var59_filter);
                         var59_filter = null;
                         _142_1: ;
                         // Stage 29 runs under states 143, 144 and 146. It uses var61_filter from
                         // seq2366_filter and seq2367_seq_ with var62_create_attribute_qname.
                         state = 143;
-                        if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+                        if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
                             state = 146;
                             goto _147_1;
                         }
@@ -1143,18 +1143,18 @@ namespace XmlToDataSet {
                             state = 144;
                             goto _145_1;
                         }
-                        current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2367_seq_(closure.var62_create_attribute_qname, closure.var10_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var61_filter.Current));
+                        current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2367_seq_(closure.var62_create_attribute_qname, closure.var10_create_attribute_qname, (Altova.Mapforce.IMFNode) var61_filter.Current));
                         pos++;
                         return /* yield return */ true;
                         _145_1: ;
                         state = 146;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var61_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var61_filter);
                         var61_filter = null;
                         _147_1: ;
                         // Stage 30 runs under states 148, 149 and 151. It uses var63_filter from
                         // seq2368_filter and seq2369_seq_ with var64_create_attribute_qname.
                         state = 148;
-                        if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+                        if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
                             state = 151;
                             goto _152_1;
                         }
@@ -1165,18 +1165,18 @@ namespace XmlToDataSet {
                             state = 149;
                             goto _150_1;
                         }
-                        current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2369_seq_(closure.var64_create_attribute_qname, closure.var10_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var63_filter.Current));
+                        current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2369_seq_(closure.var64_create_attribute_qname, closure.var10_create_attribute_qname, (Altova.Mapforce.IMFNode) var63_filter.Current));
                         pos++;
                         return /* yield return */ true;
                         _150_1: ;
                         state = 151;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var63_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var63_filter);
                         var63_filter = null;
                         _152_1: ;
                         // Stage 31 runs under states 153, 154 and 156. It uses var65_filter from
                         // seq2370_filter and seq2371_seq_ with var66_create_attribute_qname.
                         state = 153;
-                        if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+                        if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
                             state = 156;
                             goto _157_1;
                         }
@@ -1187,18 +1187,18 @@ namespace XmlToDataSet {
                             state = 154;
                             goto _155_1;
                         }
-                        current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2371_seq_(closure.var66_create_attribute_qname, closure.var10_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var65_filter.Current));
+                        current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2371_seq_(closure.var66_create_attribute_qname, closure.var10_create_attribute_qname, (Altova.Mapforce.IMFNode) var65_filter.Current));
                         pos++;
                         return /* yield return */ true;
                         _155_1: ;
                         state = 156;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var65_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var65_filter);
                         var65_filter = null;
                         _157_1: ;
                         // Stage 32 runs under states 158, 159 and 161. It uses var67_filter from
                         // seq2372_filter and seq2373_seq_ with var68_create_attribute_qname.
                         state = 158;
-                        if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+                        if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
                             state = 161;
                             goto _162_1;
                         }
@@ -1209,18 +1209,18 @@ namespace XmlToDataSet {
                             state = 159;
                             goto _160_1;
                         }
-                        current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2373_seq_(closure.var68_create_attribute_qname, closure.var10_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var67_filter.Current));
+                        current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2373_seq_(closure.var68_create_attribute_qname, closure.var10_create_attribute_qname, (Altova.Mapforce.IMFNode) var67_filter.Current));
                         pos++;
                         return /* yield return */ true;
                         _160_1: ;
                         state = 161;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var67_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var67_filter);
                         var67_filter = null;
                         _162_1: ;
                         // Stage 33 runs under states 163, 164 and 166. It uses var69_filter from
                         // seq2374_filter and seq2375_seq_ with var70_create_attribute_qname.
                         state = 163;
-                        if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+                        if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
                             state = 166;
                             goto _167_1;
                         }
@@ -1231,18 +1231,18 @@ namespace XmlToDataSet {
                             state = 164;
                             goto _165_1;
                         }
-                        current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2375_seq_(closure.var70_create_attribute_qname, closure.var10_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var69_filter.Current));
+                        current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2375_seq_(closure.var70_create_attribute_qname, closure.var10_create_attribute_qname, (Altova.Mapforce.IMFNode) var69_filter.Current));
                         pos++;
                         return /* yield return */ true;
                         _165_1: ;
                         state = 166;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var69_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var69_filter);
                         var69_filter = null;
                         _167_1: ;
                         // Stage 34 runs under states 168, 169 and 171. It uses var71_filter from
                         // seq2376_filter and seq2377_seq_ with var72_create_attribute_qname.
                         state = 168;
-                        if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+                        if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
                             state = 171;
                             goto _172_1;
                         }
@@ -1253,18 +1253,18 @@ namespace XmlToDataSet {
                             state = 169;
                             goto _170_1;
                         }
-                        current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2377_seq_(closure.var72_create_attribute_qname, closure.var10_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var71_filter.Current));
+                        current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2377_seq_(closure.var72_create_attribute_qname, closure.var10_create_attribute_qname, (Altova.Mapforce.IMFNode) var71_filter.Current));
                         pos++;
                         return /* yield return */ true;
                         _170_1: ;
                         state = 171;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var71_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var71_filter);
                         var71_filter = null;
                         _172_1: ;
                         // Stage 35 runs under states 173, 174 and 176. It uses var73_filter from
                         // seq2378_filter and seq2379_seq_ with var74_create_attribute_qname.
                         state = 173;
-                        if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+                        if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
                             state = 176;
                             goto _177_1;
                         }
@@ -1275,18 +1275,18 @@ namespace XmlToDataSet {
                             state = 174;
                             goto _175_1;
                         }
-                        current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2379_seq_(closure.var74_create_attribute_qname, closure.var10_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var73_filter.Current));
+                        current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2379_seq_(closure.var74_create_attribute_qname, closure.var10_create_attribute_qname, (Altova.Mapforce.IMFNode) var73_filter.Current));
                         pos++;
                         return /* yield return */ true;
                         _175_1: ;
                         state = 176;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var73_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var73_filter);
                         var73_filter = null;
                         _177_1: ;
                         // Stage 36 runs under states 178, 179 and 181. It uses var75_filter from
                         // seq2380_filter and seq2381_seq_ with var76_create_attribute_qname.
                         state = 178;
-                        if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+                        if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
                             state = 181;
                             goto _182_1;
                         }
@@ -1297,18 +1297,18 @@ namespace XmlToDataSet {
                             state = 179;
                             goto _180_1;
                         }
-                        current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2381_seq_(closure.var76_create_attribute_qname, closure.var10_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var75_filter.Current));
+                        current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2381_seq_(closure.var76_create_attribute_qname, closure.var10_create_attribute_qname, (Altova.Mapforce.IMFNode) var75_filter.Current));
                         pos++;
                         return /* yield return */ true;
                         _180_1: ;
                         state = 181;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var75_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var75_filter);
                         var75_filter = null;
                         _182_1: ;
                         // Stage 37 runs under states 183, 184 and 186. It uses var77_filter from
                         // seq2382_filter and seq2383_seq_ with var78_create_attribute_qname.
                         state = 183;
-                        if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+                        if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
                             state = 186;
                             goto _187_1;
                         }
@@ -1319,18 +1319,18 @@ namespace XmlToDataSet {
                             state = 184;
                             goto _185_1;
                         }
-                        current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2383_seq_(closure.var78_create_attribute_qname, closure.var10_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var77_filter.Current));
+                        current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2383_seq_(closure.var78_create_attribute_qname, closure.var10_create_attribute_qname, (Altova.Mapforce.IMFNode) var77_filter.Current));
                         pos++;
                         return /* yield return */ true;
                         _185_1: ;
                         state = 186;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var77_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var77_filter);
                         var77_filter = null;
                         _187_1: ;
                         // Stage 38 runs under states 188, 189 and 191. It uses var79_filter from
                         // seq2384_filter and seq2385_seq_ with var80_create_attribute_qname.
                         state = 188;
-                        if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+                        if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
                             state = 191;
                             goto _192_1;
                         }
@@ -1341,18 +1341,18 @@ namespace XmlToDataSet {
                             state = 189;
                             goto _190_1;
                         }
-                        current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2385_seq_(closure.var80_create_attribute_qname, closure.var10_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var79_filter.Current));
+                        current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2385_seq_(closure.var80_create_attribute_qname, closure.var10_create_attribute_qname, (Altova.Mapforce.IMFNode) var79_filter.Current));
                         pos++;
                         return /* yield return */ true;
                         _190_1: ;
                         state = 191;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var79_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var79_filter);
                         var79_filter = null;
                         _192_1: ;
                         // Stage 39 runs under states 193, 194 and 196. It uses var81_filter from
                         // seq2386_filter and seq2387_seq_ with var82_create_attribute_qname.
                         state = 193;
-                        if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+                        if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
                             state = 196;
                             goto _197_1;
                         }
@@ -1363,18 +1363,18 @@ namespace XmlToDataSet {
                             state = 194;
                             goto _195_1;
                         }
-                        current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2387_seq_(closure.var82_create_attribute_qname, closure.var10_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var81_filter.Current));
+                        current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2387_seq_(closure.var82_create_attribute_qname, closure.var10_create_attribute_qname, (Altova.Mapforce.IMFNode) var81_filter.Current));
                         pos++;
                         return /* yield return */ true;
                         _195_1: ;
                         state = 196;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var81_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var81_filter);
                         var81_filter = null;
                         _197_1: ;
                         // Stage 40 runs under states 198, 199 and 201. It uses var83_filter from
                         // seq2388_filter and seq2389_seq_ with var84_create_attribute_qname.
                         state = 198;
-                        if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+                        if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
                             state = 201;
                             goto _202_1;
                         }
@@ -1385,18 +1385,18 @@ namespace XmlToDataSet {
                             state = 199;
                             goto _200_1;
                         }
-                        current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2389_seq_(closure.var84_create_attribute_qname, closure.var10_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var83_filter.Current));
+                        current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2389_seq_(closure.var84_create_attribute_qname, closure.var10_create_attribute_qname, (Altova.Mapforce.IMFNode) var83_filter.Current));
                         pos++;
                         return /* yield return */ true;
                         _200_1: ;
                         state = 201;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var83_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var83_filter);
                         var83_filter = null;
                         _202_1: ;
                         // Stage 41 runs under states 203, 204 and 206. It uses var85_filter from
                         // seq2390_filter and seq2391_seq_ with var86_create_attribute_qname.
                         state = 203;
-                        if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+                        if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
                             state = 206;
                             goto _207_1;
                         }
@@ -1407,18 +1407,18 @@ namespace XmlToDataSet {
                             state = 204;
                             goto _205_1;
                         }
-                        current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2391_seq_(closure.var86_create_attribute_qname, closure.var10_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var85_filter.Current));
+                        current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2391_seq_(closure.var86_create_attribute_qname, closure.var10_create_attribute_qname, (Altova.Mapforce.IMFNode) var85_filter.Current));
                         pos++;
                         return /* yield return */ true;
                         _205_1: ;
                         state = 206;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var85_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var85_filter);
                         var85_filter = null;
                         _207_1: ;
                         // Stage 42 runs under states 208, 209 and 211. It uses var87_filter from
                         // seq2392_filter and seq2393_seq_ with var88_create_attribute_qname.
                         state = 208;
-                        if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+                        if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
                             state = 211;
                             goto _212_1;
                         }
@@ -1429,18 +1429,18 @@ namespace XmlToDataSet {
                             state = 209;
                             goto _210_1;
                         }
-                        current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2393_seq_(closure.var88_create_attribute_qname, closure.var10_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var87_filter.Current));
+                        current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2393_seq_(closure.var88_create_attribute_qname, closure.var10_create_attribute_qname, (Altova.Mapforce.IMFNode) var87_filter.Current));
                         pos++;
                         return /* yield return */ true;
                         _210_1: ;
                         state = 211;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var87_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var87_filter);
                         var87_filter = null;
                         _212_1: ;
                         // Stage 43 runs under states 213, 214 and 216. It uses var89_filter from
                         // seq2394_filter and seq2395_seq_ with var90_create_attribute_qname.
                         state = 213;
-                        if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+                        if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
                             state = 216;
                             goto _217_1;
                         }
@@ -1451,18 +1451,18 @@ namespace XmlToDataSet {
                             state = 214;
                             goto _215_1;
                         }
-                        current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2395_seq_(closure.var90_create_attribute_qname, closure.var10_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var89_filter.Current));
+                        current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2395_seq_(closure.var90_create_attribute_qname, closure.var10_create_attribute_qname, (Altova.Mapforce.IMFNode) var89_filter.Current));
                         pos++;
                         return /* yield return */ true;
                         _215_1: ;
                         state = 216;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var89_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var89_filter);
                         var89_filter = null;
                         _217_1: ;
                         // Stage 44 runs under states 218, 219 and 221. It uses var91_filter from
                         // seq2396_filter and seq2397_seq_ with var92_create_attribute_qname.
                         state = 218;
-                        if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+                        if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
                             state = 221;
                             goto _222_1;
                         }
@@ -1473,18 +1473,18 @@ namespace XmlToDataSet {
                             state = 219;
                             goto _220_1;
                         }
-                        current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2397_seq_(closure.var92_create_attribute_qname, closure.var10_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var91_filter.Current));
+                        current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2397_seq_(closure.var92_create_attribute_qname, closure.var10_create_attribute_qname, (Altova.Mapforce.IMFNode) var91_filter.Current));
                         pos++;
                         return /* yield return */ true;
                         _220_1: ;
                         state = 221;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var91_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var91_filter);
                         var91_filter = null;
                         _222_1: ;
                         // Stage 45 runs under states 223, 224 and 226. It uses var93_filter from
                         // seq2398_filter and seq2399_seq_ with var94_create_attribute_qname.
                         state = 223;
-                        if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+                        if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
                             state = 226;
                             goto _227_1;
                         }
@@ -1495,18 +1495,18 @@ namespace XmlToDataSet {
                             state = 224;
                             goto _225_1;
                         }
-                        current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2399_seq_(closure.var94_create_attribute_qname, closure.var10_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var93_filter.Current));
+                        current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2399_seq_(closure.var94_create_attribute_qname, closure.var10_create_attribute_qname, (Altova.Mapforce.IMFNode) var93_filter.Current));
                         pos++;
                         return /* yield return */ true;
                         _225_1: ;
                         state = 226;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var93_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var93_filter);
                         var93_filter = null;
                         _227_1: ;
                         // Stage 46 runs under states 228, 229 and 231. It uses var95_filter from
                         // seq2400_filter and seq2401_seq_ with var96_create_attribute_qname.
                         state = 228;
-                        if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+                        if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
                             state = 231;
                             goto _232_1;
                         }
@@ -1517,18 +1517,18 @@ namespace XmlToDataSet {
                             state = 229;
                             goto _230_1;
                         }
-                        current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2401_seq_(closure.var96_create_attribute_qname, closure.var10_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var95_filter.Current));
+                        current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2401_seq_(closure.var96_create_attribute_qname, closure.var10_create_attribute_qname, (Altova.Mapforce.IMFNode) var95_filter.Current));
                         pos++;
                         return /* yield return */ true;
                         _230_1: ;
                         state = 231;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var95_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var95_filter);
                         var95_filter = null;
                         _232_1: ;
                         // Stage 47 runs under states 233, 234 and 236. It uses var97_filter from
                         // seq2402_filter and seq2403_seq_ with var98_create_attribute_qname.
                         state = 233;
-                        if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+                        if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
                             state = 236;
                             goto _237_1;
                         }
@@ -1539,18 +1539,18 @@ namespace XmlToDataSet {
                             state = 234;
                             goto _235_1;
                         }
-                        current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2403_seq_(closure.var98_create_attribute_qname, closure.var10_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var97_filter.Current));
+                        current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2403_seq_(closure.var98_create_attribute_qname, closure.var10_create_attribute_qname, (Altova.Mapforce.IMFNode) var97_filter.Current));
                         pos++;
                         return /* yield return */ true;
                         _235_1: ;
                         state = 236;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var97_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var97_filter);
                         var97_filter = null;
                         _237_1: ;
                         // Stage 48 runs under states 238, 239 and 241. It uses var99_filter from
                         // seq2404_filter and seq2405_seq_ with var100_create_attribute_qname.
                         state = 238;
-                        if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+                        if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
                             state = 241;
                             goto _242_1;
                         }
@@ -1561,18 +1561,18 @@ namespace XmlToDataSet {
                             state = 239;
                             goto _240_1;
                         }
-                        current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2405_seq_(closure.var100_create_attribute_qname, closure.var10_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var99_filter.Current));
+                        current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2405_seq_(closure.var100_create_attribute_qname, closure.var10_create_attribute_qname, (Altova.Mapforce.IMFNode) var99_filter.Current));
                         pos++;
                         return /* yield return */ true;
                         _240_1: ;
                         state = 241;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var99_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var99_filter);
                         var99_filter = null;
                         _242_1: ;
                         // Stage 49 runs under states 243, 244 and 246. It uses var101_filter from
                         // seq2406_filter and seq2407_seq_ with var102_create_attribute_qname.
                         state = 243;
-                        if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+                        if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
                             state = 246;
                             goto _247_1;
                         }
@@ -1583,18 +1583,18 @@ namespace XmlToDataSet {
                             state = 244;
                             goto _245_1;
                         }
-                        current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2407_seq_(closure.var102_create_attribute_qname, closure.var10_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var101_filter.Current));
+                        current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2407_seq_(closure.var102_create_attribute_qname, closure.var10_create_attribute_qname, (Altova.Mapforce.IMFNode) var101_filter.Current));
                         pos++;
                         return /* yield return */ true;
                         _245_1: ;
                         state = 246;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var101_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var101_filter);
                         var101_filter = null;
                         _247_1: ;
                         // Stage 50 runs under states 248, 249 and 251. It uses var103_filter from
                         // seq2408_filter and seq2409_seq_ with var104_create_attribute_qname.
                         state = 248;
-                        if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+                        if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
                             state = 251;
                             goto _252_1;
                         }
@@ -1605,18 +1605,18 @@ namespace XmlToDataSet {
                             state = 249;
                             goto _250_1;
                         }
-                        current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2409_seq_(closure.var104_create_attribute_qname, closure.var10_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var103_filter.Current));
+                        current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2409_seq_(closure.var104_create_attribute_qname, closure.var10_create_attribute_qname, (Altova.Mapforce.IMFNode) var103_filter.Current));
                         pos++;
                         return /* yield return */ true;
                         _250_1: ;
                         state = 251;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var103_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var103_filter);
                         var103_filter = null;
                         _252_1: ;
                         // Stage 51 runs under states 253, 254 and 256. It uses var105_filter from
                         // seq2410_filter and seq2411_seq_ with var106_create_attribute_qname.
                         state = 253;
-                        if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+                        if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
                             state = 256;
                             goto _257_1;
                         }
@@ -1627,18 +1627,18 @@ namespace XmlToDataSet {
                             state = 254;
                             goto _255_1;
                         }
-                        current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2411_seq_(closure.var106_create_attribute_qname, closure.var10_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var105_filter.Current));
+                        current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2411_seq_(closure.var106_create_attribute_qname, closure.var10_create_attribute_qname, (Altova.Mapforce.IMFNode) var105_filter.Current));
                         pos++;
                         return /* yield return */ true;
                         _255_1: ;
                         state = 256;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var105_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var105_filter);
                         var105_filter = null;
                         _257_1: ;
                         // Stage 52 runs under states 258, 259 and 261. It uses var107_filter from
                         // seq2412_filter and seq2413_seq_ with var108_create_attribute_qname.
                         state = 258;
-                        if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+                        if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
                             state = 261;
                             goto _262_1;
                         }
@@ -1649,18 +1649,18 @@ namespace XmlToDataSet {
                             state = 259;
                             goto _260_1;
                         }
-                        current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2413_seq_(closure.var108_create_attribute_qname, closure.var10_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var107_filter.Current));
+                        current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2413_seq_(closure.var108_create_attribute_qname, closure.var10_create_attribute_qname, (Altova.Mapforce.IMFNode) var107_filter.Current));
                         pos++;
                         return /* yield return */ true;
                         _260_1: ;
                         state = 261;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var107_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var107_filter);
                         var107_filter = null;
                         _262_1: ;
                         // Stage 53 runs under states 263, 264 and 266. It uses var109_filter from
                         // seq2414_filter and seq2415_seq_ with var110_create_attribute_qname.
                         state = 263;
-                        if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+                        if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
                             state = 266;
                             goto _267_1;
                         }
@@ -1671,18 +1671,18 @@ namespace XmlToDataSet {
                             state = 264;
                             goto _265_1;
                         }
-                        current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2415_seq_(closure.var110_create_attribute_qname, closure.var10_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var109_filter.Current));
+                        current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2415_seq_(closure.var110_create_attribute_qname, closure.var10_create_attribute_qname, (Altova.Mapforce.IMFNode) var109_filter.Current));
                         pos++;
                         return /* yield return */ true;
                         _265_1: ;
                         state = 266;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var109_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var109_filter);
                         var109_filter = null;
                         _267_1: ;
                         // Stage 54 runs under states 268, 269 and 271. It uses var111_filter from
                         // seq2416_filter and seq2417_seq_ with var112_create_attribute_qname.
                         state = 268;
-                        if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+                        if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
                             state = 271;
                             goto _272_1;
                         }
@@ -1693,18 +1693,18 @@ namespace XmlToDataSet {
                             state = 269;
                             goto _270_1;
                         }
-                        current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2417_seq_(closure.var112_create_attribute_qname, closure.var10_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var111_filter.Current));
+                        current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2417_seq_(closure.var112_create_attribute_qname, closure.var10_create_attribute_qname, (Altova.Mapforce.IMFNode) var111_filter.Current));
                         pos++;
                         return /* yield return */ true;
                         _270_1: ;
                         state = 271;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var111_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var111_filter);
                         var111_filter = null;
                         _272_1: ;
                         // Stage 55 runs under states 273, 274 and 276. It uses var113_filter from
                         // seq2418_filter and seq2419_seq_ with var114_create_attribute_qname.
                         state = 273;
-                        if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+                        if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
                             state = 276;
                             goto _277_1;
                         }
@@ -1715,18 +1715,18 @@ namespace XmlToDataSet {
                             state = 274;
                             goto _275_1;
                         }
-                        current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2419_seq_(closure.var114_create_attribute_qname, closure.var10_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var113_filter.Current));
+                        current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2419_seq_(closure.var114_create_attribute_qname, closure.var10_create_attribute_qname, (Altova.Mapforce.IMFNode) var113_filter.Current));
                         pos++;
                         return /* yield return */ true;
                         _275_1: ;
                         state = 276;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var113_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var113_filter);
                         var113_filter = null;
                         _277_1: ;
                         // Stage 56 runs under states 278, 279 and 281. It uses var115_filter from
                         // seq2420_filter and seq2421_seq_ with var116_create_attribute_qname.
                         state = 278;
-                        if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+                        if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
                             state = 281;
                             goto _282_1;
                         }
@@ -1737,18 +1737,18 @@ namespace XmlToDataSet {
                             state = 279;
                             goto _280_1;
                         }
-                        current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2421_seq_(closure.var116_create_attribute_qname, closure.var10_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var115_filter.Current));
+                        current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2421_seq_(closure.var116_create_attribute_qname, closure.var10_create_attribute_qname, (Altova.Mapforce.IMFNode) var115_filter.Current));
                         pos++;
                         return /* yield return */ true;
                         _280_1: ;
                         state = 281;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var115_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var115_filter);
                         var115_filter = null;
                         _282_1: ;
                         // Stage 57 runs under states 283, 284 and 286. It uses var117_filter from
                         // seq2422_filter and seq2423_seq_ with var118_create_attribute_qname.
                         state = 283;
-                        if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+                        if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
                             state = 286;
                             goto _287_1;
                         }
@@ -1759,18 +1759,18 @@ namespace XmlToDataSet {
                             state = 284;
                             goto _285_1;
                         }
-                        current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2423_seq_(closure.var118_create_attribute_qname, closure.var10_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var117_filter.Current));
+                        current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2423_seq_(closure.var118_create_attribute_qname, closure.var10_create_attribute_qname, (Altova.Mapforce.IMFNode) var117_filter.Current));
                         pos++;
                         return /* yield return */ true;
                         _285_1: ;
                         state = 286;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var117_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var117_filter);
                         var117_filter = null;
                         _287_1: ;
                         // Stage 58 runs under states 288, 289 and 291. It uses var119_filter from
                         // seq2424_filter and seq2425_seq_ with var120_create_attribute_qname.
                         state = 288;
-                        if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+                        if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
                             state = 291;
                             goto _292_1;
                         }
@@ -1781,18 +1781,18 @@ namespace XmlToDataSet {
                             state = 289;
                             goto _290_1;
                         }
-                        current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2425_seq_(closure.var120_create_attribute_qname, closure.var10_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var119_filter.Current));
+                        current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2425_seq_(closure.var120_create_attribute_qname, closure.var10_create_attribute_qname, (Altova.Mapforce.IMFNode) var119_filter.Current));
                         pos++;
                         return /* yield return */ true;
                         _290_1: ;
                         state = 291;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var119_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var119_filter);
                         var119_filter = null;
                         _292_1: ;
                         // Stage 59 runs under states 293, 294 and 296. It uses var121_filter from
                         // seq2426_filter and seq2427_seq_ with var122_create_attribute_qname.
                         state = 293;
-                        if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+                        if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
                             state = 296;
                             goto _297_1;
                         }
@@ -1803,18 +1803,18 @@ namespace XmlToDataSet {
                             state = 294;
                             goto _295_1;
                         }
-                        current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2427_seq_(closure.var122_create_attribute_qname, closure.var10_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var121_filter.Current));
+                        current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2427_seq_(closure.var122_create_attribute_qname, closure.var10_create_attribute_qname, (Altova.Mapforce.IMFNode) var121_filter.Current));
                         pos++;
                         return /* yield return */ true;
                         _295_1: ;
                         state = 296;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var121_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var121_filter);
                         var121_filter = null;
                         _297_1: ;
                         // Stage 60 runs under states 298, 299 and 301. It uses var123_filter from
                         // seq2428_filter and seq2429_seq_ with var124_create_attribute_qname.
                         state = 298;
-                        if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+                        if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
                             state = 301;
                             goto _302_1;
                         }
@@ -1825,18 +1825,18 @@ namespace XmlToDataSet {
                             state = 299;
                             goto _300_1;
                         }
-                        current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2429_seq_(closure.var124_create_attribute_qname, closure.var10_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var123_filter.Current));
+                        current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2429_seq_(closure.var124_create_attribute_qname, closure.var10_create_attribute_qname, (Altova.Mapforce.IMFNode) var123_filter.Current));
                         pos++;
                         return /* yield return */ true;
                         _300_1: ;
                         state = 301;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var123_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var123_filter);
                         var123_filter = null;
                         _302_1: ;
                         // Stage 61 runs under states 303, 304 and 306. It uses var125_filter from
                         // seq2430_filter and seq2431_seq_ with var126_create_attribute_qname.
                         state = 303;
-                        if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+                        if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
                             state = 306;
                             goto _307_1;
                         }
@@ -1847,18 +1847,18 @@ namespace XmlToDataSet {
                             state = 304;
                             goto _305_1;
                         }
-                        current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2431_seq_(closure.var126_create_attribute_qname, closure.var10_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var125_filter.Current));
+                        current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2431_seq_(closure.var126_create_attribute_qname, closure.var10_create_attribute_qname, (Altova.Mapforce.IMFNode) var125_filter.Current));
                         pos++;
                         return /* yield return */ true;
                         _305_1: ;
                         state = 306;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var125_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var125_filter);
                         var125_filter = null;
                         _307_1: ;
                         // Stage 62 runs under states 308, 309 and 311. It uses var127_filter from
                         // seq2432_filter and seq2433_seq_ with var128_create_attribute_qname.
                         state = 308;
-                        if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+                        if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
                             state = 311;
                             goto _312_1;
                         }
@@ -1869,18 +1869,18 @@ namespace XmlToDataSet {
                             state = 309;
                             goto _310_1;
                         }
-                        current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2433_seq_(closure.var128_create_attribute_qname, closure.var10_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var127_filter.Current));
+                        current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2433_seq_(closure.var128_create_attribute_qname, closure.var10_create_attribute_qname, (Altova.Mapforce.IMFNode) var127_filter.Current));
                         pos++;
                         return /* yield return */ true;
                         _310_1: ;
                         state = 311;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var127_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var127_filter);
                         var127_filter = null;
                         _312_1: ;
                         // Stage 63 runs under states 313, 314 and 316. It uses var129_filter from
                         // seq2434_filter and seq2435_seq_ with var130_create_attribute_qname.
                         state = 313;
-                        if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+                        if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
                             state = 316;
                             goto _317_1;
                         }
@@ -1891,18 +1891,18 @@ namespace XmlToDataSet {
                             state = 314;
                             goto _315_1;
                         }
-                        current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2435_seq_(closure.var130_create_attribute_qname, closure.var10_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var129_filter.Current));
+                        current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2435_seq_(closure.var130_create_attribute_qname, closure.var10_create_attribute_qname, (Altova.Mapforce.IMFNode) var129_filter.Current));
                         pos++;
                         return /* yield return */ true;
                         _315_1: ;
                         state = 316;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var129_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var129_filter);
                         var129_filter = null;
                         _317_1: ;
                         // Stage 64 runs under states 318, 319 and 321. It uses var131_filter from
                         // seq2436_filter and seq2437_seq_ with var132_create_attribute_qname.
                         state = 318;
-                        if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+                        if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
                             state = 321;
                             goto _322_1;
                         }
@@ -1913,18 +1913,18 @@ namespace XmlToDataSet {
                             state = 319;
                             goto _320_1;
                         }
-                        current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2437_seq_(closure.var132_create_attribute_qname, closure.var10_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var131_filter.Current));
+                        current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2437_seq_(closure.var132_create_attribute_qname, closure.var10_create_attribute_qname, (Altova.Mapforce.IMFNode) var131_filter.Current));
                         pos++;
                         return /* yield return */ true;
                         _320_1: ;
                         state = 321;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var131_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var131_filter);
                         var131_filter = null;
                         _322_1: ;
                         // Stage 65 runs under states 323, 324 and 326. It uses var133_filter from
                         // seq2438_filter and seq2439_seq_ with var134_create_attribute_qname.
                         state = 323;
-                        if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+                        if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
                             state = 326;
                             goto _327_1;
                         }
@@ -1935,18 +1935,18 @@ namespace XmlToDataSet {
                             state = 324;
                             goto _325_1;
                         }
-                        current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2439_seq_(closure.var134_create_attribute_qname, closure.var10_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var133_filter.Current));
+                        current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2439_seq_(closure.var134_create_attribute_qname, closure.var10_create_attribute_qname, (Altova.Mapforce.IMFNode) var133_filter.Current));
                         pos++;
                         return /* yield return */ true;
                         _325_1: ;
                         state = 326;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var133_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var133_filter);
                         var133_filter = null;
                         _327_1: ;
                         // Stage 66 runs under states 328, 329 and 331. It uses var135_filter from
                         // seq2440_filter and seq2442_seq_ with var136_create_attribute_qname.
                         state = 328;
-                        if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+                        if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
                             state = 331;
                             goto _332_1;
                         }
@@ -1957,18 +1957,18 @@ namespace XmlToDataSet {
                             state = 329;
                             goto _330_1;
                         }
-                        current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2442_seq_(closure.var136_create_attribute_qname, closure.var10_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var135_filter.Current));
+                        current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2442_seq_(closure.var136_create_attribute_qname, closure.var10_create_attribute_qname, (Altova.Mapforce.IMFNode) var135_filter.Current));
                         pos++;
                         return /* yield return */ true;
                         _330_1: ;
                         state = 331;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var135_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var135_filter);
                         var135_filter = null;
                         _332_1: ;
                         // Stage 67 runs under states 333, 334 and 336. It uses var137_filter from
                         // seq2443_filter and seq2445_seq_ with var138_create_attribute_qname.
                         state = 333;
-                        if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+                        if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
                             state = 336;
                             goto _337_1;
                         }
@@ -1979,18 +1979,18 @@ namespace XmlToDataSet {
                             state = 334;
                             goto _335_1;
                         }
-                        current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2445_seq_(closure.var138_create_attribute_qname, closure.var10_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var137_filter.Current));
+                        current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2445_seq_(closure.var138_create_attribute_qname, closure.var10_create_attribute_qname, (Altova.Mapforce.IMFNode) var137_filter.Current));
                         pos++;
                         return /* yield return */ true;
                         _335_1: ;
                         state = 336;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var137_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var137_filter);
                         var137_filter = null;
                         _337_1: ;
                         // Stage 68 runs under states 338, 339 and 341. It uses var139_filter from
                         // seq2446_filter and seq2448_seq_ with var140_create_attribute_qname.
                         state = 338;
-                        if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+                        if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
                             state = 341;
                             goto _342_1;
                         }
@@ -2001,18 +2001,18 @@ namespace XmlToDataSet {
                             state = 339;
                             goto _340_1;
                         }
-                        current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2448_seq_(closure.var140_create_attribute_qname, closure.var10_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var139_filter.Current));
+                        current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2448_seq_(closure.var140_create_attribute_qname, closure.var10_create_attribute_qname, (Altova.Mapforce.IMFNode) var139_filter.Current));
                         pos++;
                         return /* yield return */ true;
                         _340_1: ;
                         state = 341;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var139_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var139_filter);
                         var139_filter = null;
                         _342_1: ;
                         // Stage 69 runs under states 343, 344 and 346. It uses var141_filter from
                         // seq2449_filter and seq2451_seq_ with var142_create_attribute_qname.
                         state = 343;
-                        if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+                        if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
                             state = 346;
                             goto _347_1;
                         }
@@ -2023,18 +2023,18 @@ namespace XmlToDataSet {
                             state = 344;
                             goto _345_1;
                         }
-                        current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2451_seq_(closure.var142_create_attribute_qname, closure.var10_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var141_filter.Current));
+                        current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2451_seq_(closure.var142_create_attribute_qname, closure.var10_create_attribute_qname, (Altova.Mapforce.IMFNode) var141_filter.Current));
                         pos++;
                         return /* yield return */ true;
                         _345_1: ;
                         state = 346;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var141_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var141_filter);
                         var141_filter = null;
                         _347_1: ;
                         // Stage 70 runs under states 348, 349 and 351. It uses var143_filter from
                         // seq2452_filter and seq2453_seq_ with var144_create_attribute_qname.
                         state = 348;
-                        if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+                        if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
                             state = 351;
                             goto _352_1;
                         }
@@ -2045,18 +2045,18 @@ namespace XmlToDataSet {
                             state = 349;
                             goto _350_1;
                         }
-                        current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2453_seq_(closure.var144_create_attribute_qname, closure.var10_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var143_filter.Current));
+                        current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2453_seq_(closure.var144_create_attribute_qname, closure.var10_create_attribute_qname, (Altova.Mapforce.IMFNode) var143_filter.Current));
                         pos++;
                         return /* yield return */ true;
                         _350_1: ;
                         state = 351;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var143_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var143_filter);
                         var143_filter = null;
                         _352_1: ;
                         // Stage 71 runs under states 353, 354 and 356. It uses var145_filter from
                         // seq2454_filter and seq2455_seq_ with var146_create_attribute_qname.
                         state = 353;
-                        if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+                        if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
                             state = 356;
                             goto _357_1;
                         }
@@ -2067,19 +2067,19 @@ namespace XmlToDataSet {
                             state = 354;
                             goto _355_1;
                         }
-                        current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2455_seq_(closure.var146_create_attribute_qname, closure.var10_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var145_filter.Current));
+                        current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2455_seq_(closure.var146_create_attribute_qname, closure.var10_create_attribute_qname, (Altova.Mapforce.IMFNode) var145_filter.Current));
                         pos++;
                         return /* yield return */ true;
                         _355_1: ;
                         state = 356;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var145_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var145_filter);
                         var145_filter = null;
                         _357_1: ;
                         // Stage 72 runs under states 358, 359 and 361; 361 is the entry to the
                         // final stage. It uses var147_filter from seq2456_filter and seq2457_seq_
                         // with var148_create_attribute_qname.
                         state = 358;
-                        if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+                        if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
                             state = 361;
                             goto _362_1;
                         }
@@ -2090,12 +2090,12 @@ namespace XmlToDataSet {
                             state = 359;
                             goto _360_1;
                         }
-                        current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2457_seq_(closure.var148_create_attribute_qname, closure.var10_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var147_filter.Current));
+                        current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2457_seq_(closure.var148_create_attribute_qname, closure.var10_create_attribute_qname, (Altova.Mapforce.IMFNode) var147_filter.Current));
                         pos++;
                         return /* yield return */ true;
                         _360_1: ;
                         state = 361;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var147_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var147_filter);
                         var147_filter = null;
                         _362_1: ;
                         // Stage 73 runs under states 363 and 364, and leaves with 0 on both its
@@ -2104,7 +2104,7 @@ namespace XmlToDataSet {
                         state = 363;
                         // Stage 73 is the last. An absent sequence here ends the enumeration with
                         // state 0 instead of jumping to a further stage.
-                        if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+                        if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
                             state = 0;
                             return false;
                         }
@@ -2115,14 +2115,14 @@ namespace XmlToDataSet {
                             state = 364;
                             goto _365_1;
                         }
-                        current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2459_seq_(closure.var150_create_attribute_qname, closure.var10_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var149_filter.Current));
+                        current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2459_seq_(closure.var150_create_attribute_qname, closure.var10_create_attribute_qname, (Altova.Mapforce.IMFNode) var149_filter.Current));
                         pos++;
                         return /* yield return */ true;
                         _365_1: ;
                         // Set to 0 before disposing, so even if disposal throws, the enumerator
                         // stays finished and further calls return false.
                         state = 0;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var149_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var149_filter);
                         var149_filter = null;
                         // End of all 73 stages; state 0 is final.
                         return false;

@@ -6,163 +6,163 @@ namespace XmlToDataSet {
 	using System.Web.Services;
 	using System.Collections;
 
-public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider {
+public partial class MappingMapToExcel_file_4 : Altova.TraceProvider {
 #region Joins
 	private partial class seq2305_join: System.Collections.IEnumerable
 	{
 
-		private partial class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+		private partial class Enumerator: Altova.Mapforce.IMFEnumerator
 		{
 			public void Dispose()
 			{
 				// Each nested filter enumerator is released and its field cleared so the join
 				// holds no reference to it afterwards. The order follows the field numbering; no
 				// filter here is read by another during disposal.
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 				var2_filter = null;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var6_filter);
 				var6_filter = null;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var8_filter);
 				var8_filter = null;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var11_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var11_filter);
 				var11_filter = null;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var13_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var13_filter);
 				var13_filter = null;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var15_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var15_filter);
 				var15_filter = null;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var17_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var17_filter);
 				var17_filter = null;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var19_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var19_filter);
 				var19_filter = null;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var21_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var21_filter);
 				var21_filter = null;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var23_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var23_filter);
 				var23_filter = null;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var25_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var25_filter);
 				var25_filter = null;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var27_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var27_filter);
 				var27_filter = null;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var29_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var29_filter);
 				var29_filter = null;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var31_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var31_filter);
 				var31_filter = null;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var33_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var33_filter);
 				var33_filter = null;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var35_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var35_filter);
 				var35_filter = null;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var37_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var37_filter);
 				var37_filter = null;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var39_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var39_filter);
 				var39_filter = null;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var41_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var41_filter);
 				var41_filter = null;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var43_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var43_filter);
 				var43_filter = null;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var45_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var45_filter);
 				var45_filter = null;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var47_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var47_filter);
 				var47_filter = null;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var49_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var49_filter);
 				var49_filter = null;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var51_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var51_filter);
 				var51_filter = null;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var53_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var53_filter);
 				var53_filter = null;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var55_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var55_filter);
 				var55_filter = null;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var57_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var57_filter);
 				var57_filter = null;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var59_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var59_filter);
 				var59_filter = null;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var61_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var61_filter);
 				var61_filter = null;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var63_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var63_filter);
 				var63_filter = null;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var65_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var65_filter);
 				var65_filter = null;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var67_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var67_filter);
 				var67_filter = null;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var69_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var69_filter);
 				var69_filter = null;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var71_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var71_filter);
 				var71_filter = null;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var73_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var73_filter);
 				var73_filter = null;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var75_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var75_filter);
 				var75_filter = null;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var77_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var77_filter);
 				var77_filter = null;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var79_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var79_filter);
 				var79_filter = null;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var81_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var81_filter);
 				var81_filter = null;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var83_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var83_filter);
 				var83_filter = null;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var85_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var85_filter);
 				var85_filter = null;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var87_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var87_filter);
 				var87_filter = null;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var89_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var89_filter);
 				var89_filter = null;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var91_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var91_filter);
 				var91_filter = null;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var93_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var93_filter);
 				var93_filter = null;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var95_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var95_filter);
 				var95_filter = null;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var97_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var97_filter);
 				var97_filter = null;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var99_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var99_filter);
 				var99_filter = null;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var101_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var101_filter);
 				var101_filter = null;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var103_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var103_filter);
 				var103_filter = null;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var105_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var105_filter);
 				var105_filter = null;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var107_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var107_filter);
 				var107_filter = null;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var109_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var109_filter);
 				var109_filter = null;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var111_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var111_filter);
 				var111_filter = null;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var113_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var113_filter);
 				var113_filter = null;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var115_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var115_filter);
 				var115_filter = null;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var117_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var117_filter);
 				var117_filter = null;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var119_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var119_filter);
 				var119_filter = null;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var121_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var121_filter);
 				var121_filter = null;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var123_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var123_filter);
 				var123_filter = null;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var125_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var125_filter);
 				var125_filter = null;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var127_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var127_filter);
 				var127_filter = null;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var129_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var129_filter);
 				var129_filter = null;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var131_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var131_filter);
 				var131_filter = null;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var133_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var133_filter);
 				var133_filter = null;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var135_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var135_filter);
 				var135_filter = null;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var137_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var137_filter);
 				var137_filter = null;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var139_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var139_filter);
 				var139_filter = null;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var141_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var141_filter);
 				var141_filter = null;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var143_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var143_filter);
 				var143_filter = null;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var145_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var145_filter);
 				var145_filter = null;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var147_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var147_filter);
 				var147_filter = null;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var149_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var149_filter);
 				var149_filter = null;
 			}
 		}
@@ -191,7 +191,7 @@ public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider {
 			return new Enumerator(this);
 		}
 
-		private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator: Altova.Mapforce.IMFEnumerator
 		{
 			private object current;
 
@@ -242,7 +242,7 @@ public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider {
 					state = 2;
 					// The child enumerator is created on the first call only. Later calls reach L0
 					// directly and keep advancing the same enumerator.
-					var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", @"http://incometaxindiaefiling.gov.in/ITR4"), Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+					var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", @"http://incometaxindiaefiling.gov.in/ITR4"), Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 L0:
 					while (true)
 					{
@@ -259,7 +259,7 @@ L0:
 						}
 						// This is the join condition: an ITR4 element passes only if a PARTA_OI
 						// child exists.
-						if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PARTA_OI", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+						if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PARTA_OI", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
 						break;
 						state = 2;
 					}
@@ -271,7 +271,7 @@ L1:
 					state = 0;
 					// The enumerator is released as soon as it is exhausted, so a later Dispose
 					// finds the field already null.
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 					return false;
 				}
@@ -279,7 +279,7 @@ L1:
 			}
 			public void Dispose()
 			{
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 				var2_filter_elements_qname = null;
 			}
 		}
@@ -292,15 +292,15 @@ L1:
 	/// </summary>
 	private class seq2307_seq_: System.Collections.IEnumerable
 	{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 		/// <summary>
 		/// This is the ITR4 element chosen by the matching filter; it is expected to carry a
 		/// PARTA_OI child.
 		/// </summary>
-		private Dalnezo.Mapforce.IMFNode var3_current;
+		private Altova.Mapforce.IMFNode var3_current;
 
-		public seq2307_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+		public seq2307_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -312,7 +312,7 @@ L1:
 			return new Enumerator(this);
 		}
 
-		private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator: Altova.Mapforce.IMFEnumerator
 		{
 			private object current;
 
@@ -362,7 +362,7 @@ L1:
 							state = 0;
 							// Only the first PARTA_OI and the first MethodOfAcct within it are
 							// read; any repeated elements are ignored.
-							current = Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("MethodOfAcct", @"http://incometaxindiaefiling.gov.in/master"), Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PARTA_OI", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))));
+							current = Altova.CoreTypes.NodeToString(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("MethodOfAcct", @"http://incometaxindiaefiling.gov.in/master"), Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PARTA_OI", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))));
 							pos++;
 							return true;
 					}
@@ -398,7 +398,7 @@ L1:
 			return new Enumerator(this);
 		}
 
-		private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator: Altova.Mapforce.IMFEnumerator
 		{
 			private object current;
 
@@ -440,7 +440,7 @@ L1:
 							goto L1;
 					}
 					state = 2;
-					var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", @"http://incometaxindiaefiling.gov.in/ITR4"), Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+					var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", @"http://incometaxindiaefiling.gov.in/ITR4"), Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 L0:
 					while (true)
 					{
@@ -451,7 +451,7 @@ L0:
 							state = 3;
 							goto L1;
 						}
-						if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PARTA_OI", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+						if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PARTA_OI", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
 						break;
 						state = 2;
 					}
@@ -460,7 +460,7 @@ L0:
 					return true;
 L1:
 					state = 0;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 					return false;
 				}
@@ -468,7 +468,7 @@ L1:
 			}
 			public void Dispose()
 			{
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 				var2_filter_elements_qname = null;
 			}
 		}
@@ -480,11 +480,11 @@ L1:
 	/// </summary>
 	private class seq2309_seq_: System.Collections.IEnumerable
 	{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var3_current;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var3_current;
 
-		public seq2309_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+		public seq2309_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -496,7 +496,7 @@ L1:
 			return new Enumerator(this);
 		}
 
-		private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator: Altova.Mapforce.IMFEnumerator
 		{
 			private object current;
 
@@ -541,7 +541,7 @@ L1:
 						case 3:
 							state = 0;
 							// The flag is passed on as the node's text, with no conversion.
-							current = Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ChangeInAcctMethFlg", @"http://incometaxindiaefiling.gov.in/master"), Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PARTA_OI", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))));
+							current = Altova.CoreTypes.NodeToString(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ChangeInAcctMethFlg", @"http://incometaxindiaefiling.gov.in/master"), Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PARTA_OI", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))));
 							pos++;
 							return true;
 					}
@@ -572,7 +572,7 @@ L1:
 			return new Enumerator(this);
 		}
 
-		private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator: Altova.Mapforce.IMFEnumerator
 		{
 			private object current;
 
@@ -614,7 +614,7 @@ L1:
 							goto L1;
 					}
 					state = 2;
-					var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", @"http://incometaxindiaefiling.gov.in/ITR4"), Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+					var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", @"http://incometaxindiaefiling.gov.in/ITR4"), Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 L0:
 					while (true)
 					{
@@ -625,7 +625,7 @@ L0:
 							state = 3;
 							goto L1;
 						}
-						if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PARTA_OI", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+						if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PARTA_OI", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
 						break;
 						state = 2;
 					}
@@ -634,7 +634,7 @@ L0:
 					return true;
 L1:
 					state = 0;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 					return false;
 				}
@@ -642,7 +642,7 @@ L1:
 			}
 			public void Dispose()
 			{
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 				var2_filter_elements_qname = null;
 			}
 		}
@@ -653,11 +653,11 @@ L1:
 	/// </summary>
 	private class seq2311_seq_: System.Collections.IEnumerable
 	{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var3_current;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var3_current;
 
-		public seq2311_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+		public seq2311_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -669,7 +669,7 @@ L1:
 			return new Enumerator(this);
 		}
 
-		private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator: Altova.Mapforce.IMFEnumerator
 		{
 			private object current;
 
@@ -719,7 +719,7 @@ L1:
 							// than the raw text. For example, "1500" comes out as "1500". Text
 							// that cannot be parsed as a decimal fails in ParseDecimal before any
 							// row value is produced.
-							current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.LongToDecimal(Dalnezo.CoreTypes.DecimalToLong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ProfDeviatDueAcctMeth", @"http://incometaxindiaefiling.gov.in/master"), Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PARTA_OI", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
+							current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.LongToDecimal(Altova.CoreTypes.DecimalToLong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ProfDeviatDueAcctMeth", @"http://incometaxindiaefiling.gov.in/master"), Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PARTA_OI", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
 							pos++;
 							return true;
 					}
@@ -752,7 +752,7 @@ L1:
 			return new Enumerator(this);
 		}
 
-		private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator: Altova.Mapforce.IMFEnumerator
 		{
 			private object current;
 
@@ -810,7 +810,7 @@ L0:
 						// Only the first PARTA_OI is checked, which is the same one the row
 						// builder reads later. This keeps the filter and the extraction in
 						// agreement.
-						if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("MethodOfValClgStk", @"http://incometaxindiaefiling.gov.in/master"), Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PARTA_OI", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))
+						if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("MethodOfValClgStk", @"http://incometaxindiaefiling.gov.in/master"), Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PARTA_OI", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))
 						break;
 						state = 2;
 					}
@@ -819,7 +819,7 @@ L0:
 					return true;
 L1:
 					state = 0;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 					return false;
 				}
@@ -827,7 +827,7 @@ L1:
 			}
 			public void Dispose()
 			{
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 				var2_filter = null;
 			}
 		}
@@ -850,7 +850,7 @@ L1:
 			return new Enumerator(this);
 		}
 
-		private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator: Altova.Mapforce.IMFEnumerator
 		{
 			private object current;
 
@@ -892,7 +892,7 @@ L1:
 							goto L1;
 					}
 					state = 2;
-					var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", @"http://incometaxindiaefiling.gov.in/ITR4"), Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+					var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", @"http://incometaxindiaefiling.gov.in/ITR4"), Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 L0:
 					while (true)
 					{
@@ -903,7 +903,7 @@ L0:
 							state = 3;
 							goto L1;
 						}
-						if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PARTA_OI", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+						if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PARTA_OI", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
 						break;
 						state = 2;
 					}
@@ -912,7 +912,7 @@ L0:
 					return true;
 L1:
 					state = 0;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 					return false;
 				}
@@ -920,7 +920,7 @@ L1:
 			}
 			public void Dispose()
 			{
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 				var2_filter_elements_qname = null;
 			}
 		}
@@ -932,11 +932,11 @@ L1:
 	/// </summary>
 	private class seq2314_seq_: System.Collections.IEnumerable
 	{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var3_current;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var3_current;
 
-		public seq2314_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+		public seq2314_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -948,7 +948,7 @@ L1:
 			return new Enumerator(this);
 		}
 
-		private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator: Altova.Mapforce.IMFEnumerator
 		{
 			private object current;
 
@@ -994,7 +994,7 @@ L1:
 							state = 0;
 							// seq2312_filter guarantees that MethodOfValClgStk exists along this
 							// path, but ValRawMaterial itself is not checked before it is read.
-							current = Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ValRawMaterial", @"http://incometaxindiaefiling.gov.in/master"), Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("MethodOfValClgStk", @"http://incometaxindiaefiling.gov.in/master"), Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PARTA_OI", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))));
+							current = Altova.CoreTypes.NodeToString(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ValRawMaterial", @"http://incometaxindiaefiling.gov.in/master"), Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("MethodOfValClgStk", @"http://incometaxindiaefiling.gov.in/master"), Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PARTA_OI", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))));
 							pos++;
 							return true;
 					}
@@ -1025,7 +1025,7 @@ L1:
 			return new Enumerator(this);
 		}
 
-		private partial class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+		private partial class Enumerator: Altova.Mapforce.IMFEnumerator
 		{
 			private object current;
 

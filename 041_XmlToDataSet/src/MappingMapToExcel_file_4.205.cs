@@ -2,14 +2,14 @@ namespace XmlToDataSet
 {
 	using System.Collections;
 
-    using Dalnezo;
-    using Dalnezo.Functions;
-    using Dalnezo.Mapforce;
+    using Altova;
+    using Altova.Functions;
+    using Altova.Mapforce;
 
-	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_4 : Altova.TraceProvider
 	{
 		private partial class seq2327_seq_ : IEnumerable {
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator {
 				public bool MoveNext() {
 					// The state runs 1 -> 2 -> 3 -> 0, so this sequence always yields exactly
 					// three items: the first attribute node, the second attribute node, then the
@@ -67,7 +67,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				public Enumerator(seq2328_filter closure) {
 					this.closure = closure;
 				}
@@ -167,7 +167,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				public Enumerator(seq2329_seq_ closure) {
 					this.closure = closure;
 				}
@@ -231,7 +231,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				public Enumerator(seq2330_filter closure) {
 					this.closure = closure;
 				}
@@ -306,7 +306,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				public Enumerator(seq2331_seq_ closure) {
 					this.closure = closure;
 				}
@@ -364,7 +364,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				public Enumerator(seq2332_filter closure) {
 					this.closure = closure;
 				}
@@ -439,7 +439,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				public Enumerator(seq2333_seq_ closure) {
 					this.closure = closure;
 				}
@@ -497,7 +497,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				public Enumerator(seq2334_filter closure) {
 					this.closure = closure;
 				}
@@ -573,7 +573,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				public Enumerator(seq2335_seq_ closure) {
 					this.closure = closure;
 				}
@@ -635,7 +635,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				public Enumerator(seq2336_filter closure) {
 					this.closure = closure;
 				}
@@ -711,7 +711,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				public Enumerator(seq2337_seq_ closure) {
 					this.closure = closure;
 				}
@@ -776,7 +776,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				public Enumerator(seq2338_filter closure) {
 					this.closure = closure;
 				}

@@ -1,9 +1,9 @@
 using System.Collections;
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_4 : Altova.TraceProvider
 	{
 	#region "Mapping(map26)"
 		#region "Mapping(f169)#1"
@@ -14,7 +14,7 @@ namespace XmlToDataSet
 			/// only when MoveNext reaches the step that uses them, so the amount lookup runs
 			/// lazily.
 			/// </summary>
-			public seq2339_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq2339_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -29,7 +29,7 @@ namespace XmlToDataSet
 			/// attribute node, the second attribute node, and then the amount as text. A consumer
 			/// that reads items by position depends on this order.
 			/// </summary>
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -85,22 +85,22 @@ namespace XmlToDataSet
 							// node, then its first AmtDisallUs36 child, then its first
 							// EmpHealthInsurPrem child. Any later siblings with the same names are
 							// ignored.
-							current = Dalnezo.CoreTypes.DoubleToString(
-								Dalnezo.CoreTypes.DecimalToDouble(
-									Dalnezo.CoreTypes.ULongToDecimal(
-										Dalnezo.CoreTypes.DecimalToULong(
-											Dalnezo.CoreTypes.DecimalToInteger(
-												Dalnezo.CoreTypes.ParseDecimal(
-													Dalnezo.CoreTypes.NodeToString(
-														(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-															Dalnezo.Functions.Core.FilterElements(
-																Dalnezo.Functions.Core.CreateQName(@"EmpHealthInsurPrem", @"http://incometaxindiaefiling.gov.in/master"),
-																(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-																	Dalnezo.Functions.Core.FilterElements(
-																		Dalnezo.Functions.Core.CreateQName(@"AmtDisallUs36", @"http://incometaxindiaefiling.gov.in/master"),
-																		(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-																			Dalnezo.Functions.Core.FilterElements(
-																				Dalnezo.Functions.Core.CreateQName(
+							current = Altova.CoreTypes.DoubleToString(
+								Altova.CoreTypes.DecimalToDouble(
+									Altova.CoreTypes.ULongToDecimal(
+										Altova.CoreTypes.DecimalToULong(
+											Altova.CoreTypes.DecimalToInteger(
+												Altova.CoreTypes.ParseDecimal(
+													Altova.CoreTypes.NodeToString(
+														(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+															Altova.Functions.Core.FilterElements(
+																Altova.Functions.Core.CreateQName(@"EmpHealthInsurPrem", @"http://incometaxindiaefiling.gov.in/master"),
+																(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+																	Altova.Functions.Core.FilterElements(
+																		Altova.Functions.Core.CreateQName(@"AmtDisallUs36", @"http://incometaxindiaefiling.gov.in/master"),
+																		(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+																			Altova.Functions.Core.FilterElements(
+																				Altova.Functions.Core.CreateQName(
 																					@"PARTA_OI",
 																					@"http://incometaxindiaefiling.gov.in/master"
 																				),
@@ -151,7 +151,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -187,9 +187,9 @@ namespace XmlToDataSet
 							// ITR4 children in the ITR4 namespace are checked. PARTA_OI, by
 							// contrast, is looked up in the master namespace, so the two names
 							// must stay in their separate namespaces.
-							var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(
-									Dalnezo.Functions.Core.CreateQName(@"ITR4", @"http://incometaxindiaefiling.gov.in/ITR4"),
-								(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
+							var2_filter_elements_qname = Altova.Functions.Core.FilterElements(
+									Altova.Functions.Core.CreateQName(@"ITR4", @"http://incometaxindiaefiling.gov.in/ITR4"),
+								(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
 									closure.var1_filter_elements_qname
 								)
 							).GetEnumerator();
@@ -209,10 +209,10 @@ namespace XmlToDataSet
 								// An ITR4 element is yielded only if it has at least one PARTA_OI
 								// child. This matches the path that the matching seq_ class reads
 								// from, so every node it receives has the PARTA_OI step present.
-								if (Dalnezo.Functions.Core.Exists(
-									Dalnezo.Functions.Core.FilterElements(
-											Dalnezo.Functions.Core.CreateQName(@"PARTA_OI", @"http://incometaxindiaefiling.gov.in/master"),
-										(Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current
+								if (Altova.Functions.Core.Exists(
+									Altova.Functions.Core.FilterElements(
+											Altova.Functions.Core.CreateQName(@"PARTA_OI", @"http://incometaxindiaefiling.gov.in/master"),
+										(Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current
 									)
 								))
 								{
@@ -228,7 +228,7 @@ namespace XmlToDataSet
 							// The inner enumerator is released as soon as it runs out, so it does
 							// not wait for Dispose. It is then set to null so that a later Dispose
 							// call does not release it twice.
-							Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
+							Altova.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
 							var2_filter_elements_qname = null;
 							return false;
 						}
@@ -240,7 +240,7 @@ namespace XmlToDataSet
 				{
 					// This covers callers that stop before the end of the sequence. If the
 					// sequence was already finished, the field is null at this point.
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -251,10 +251,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2341_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq2341_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq2341_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -264,7 +264,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -307,22 +307,22 @@ namespace XmlToDataSet
 							state = 0;
 							// This uses the same first-match path and the same conversion chain as
 							// the health insurance amount, so any fraction is dropped here too.
-							current = Dalnezo.CoreTypes.DoubleToString(
-								Dalnezo.CoreTypes.DecimalToDouble(
-									Dalnezo.CoreTypes.ULongToDecimal(
-										Dalnezo.CoreTypes.DecimalToULong(
-											Dalnezo.CoreTypes.DecimalToInteger(
-												Dalnezo.CoreTypes.ParseDecimal(
-													Dalnezo.CoreTypes.NodeToString(
-														(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-															Dalnezo.Functions.Core.FilterElements(
-																Dalnezo.Functions.Core.CreateQName(@"EmpBonusCommSum", @"http://incometaxindiaefiling.gov.in/master"),
-																(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-																	Dalnezo.Functions.Core.FilterElements(
-																		Dalnezo.Functions.Core.CreateQName(@"AmtDisallUs36", @"http://incometaxindiaefiling.gov.in/master"),
-																		(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-																			Dalnezo.Functions.Core.FilterElements(
-																				Dalnezo.Functions.Core.CreateQName(
+							current = Altova.CoreTypes.DoubleToString(
+								Altova.CoreTypes.DecimalToDouble(
+									Altova.CoreTypes.ULongToDecimal(
+										Altova.CoreTypes.DecimalToULong(
+											Altova.CoreTypes.DecimalToInteger(
+												Altova.CoreTypes.ParseDecimal(
+													Altova.CoreTypes.NodeToString(
+														(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+															Altova.Functions.Core.FilterElements(
+																Altova.Functions.Core.CreateQName(@"EmpBonusCommSum", @"http://incometaxindiaefiling.gov.in/master"),
+																(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+																	Altova.Functions.Core.FilterElements(
+																		Altova.Functions.Core.CreateQName(@"AmtDisallUs36", @"http://incometaxindiaefiling.gov.in/master"),
+																		(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+																			Altova.Functions.Core.FilterElements(
+																				Altova.Functions.Core.CreateQName(
 																					@"PARTA_OI",
 																					@"http://incometaxindiaefiling.gov.in/master"
 																				),
@@ -367,7 +367,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -401,9 +401,9 @@ namespace XmlToDataSet
 							state = 2;
 							// Only the first input item is searched. Its ITR4 children are then
 							// tested one at a time, as the caller asks for them.
-							var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(
-									Dalnezo.Functions.Core.CreateQName(@"ITR4", @"http://incometaxindiaefiling.gov.in/ITR4"),
-								(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
+							var2_filter_elements_qname = Altova.Functions.Core.FilterElements(
+									Altova.Functions.Core.CreateQName(@"ITR4", @"http://incometaxindiaefiling.gov.in/ITR4"),
+								(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
 									closure.var1_filter_elements_qname
 								)
 							).GetEnumerator();
@@ -417,10 +417,10 @@ namespace XmlToDataSet
 									state = 3;
 									goto case 3;
 								}
-								if (Dalnezo.Functions.Core.Exists(
-									Dalnezo.Functions.Core.FilterElements(
-											Dalnezo.Functions.Core.CreateQName(@"PARTA_OI", @"http://incometaxindiaefiling.gov.in/master"),
-										(Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current
+								if (Altova.Functions.Core.Exists(
+									Altova.Functions.Core.FilterElements(
+											Altova.Functions.Core.CreateQName(@"PARTA_OI", @"http://incometaxindiaefiling.gov.in/master"),
+										(Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current
 									)
 								))
 								{
@@ -433,7 +433,7 @@ namespace XmlToDataSet
 							return true;
 						case 3:
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
+							Altova.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
 							var2_filter_elements_qname = null;
 							return false;
 						}
@@ -443,7 +443,7 @@ namespace XmlToDataSet
 				
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -454,10 +454,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2343_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq2343_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq2343_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -467,7 +467,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -510,22 +510,22 @@ namespace XmlToDataSet
 							state = 0;
 							// This amount follows the same path and the same whole-number
 							// conversion as the other section 36 fields.
-							current = Dalnezo.CoreTypes.DoubleToString(
-								Dalnezo.CoreTypes.DecimalToDouble(
-									Dalnezo.CoreTypes.ULongToDecimal(
-										Dalnezo.CoreTypes.DecimalToULong(
-											Dalnezo.CoreTypes.DecimalToInteger(
-												Dalnezo.CoreTypes.ParseDecimal(
-													Dalnezo.CoreTypes.NodeToString(
-														(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-															Dalnezo.Functions.Core.FilterElements(
-																Dalnezo.Functions.Core.CreateQName(@"IntOnBorrCap", @"http://incometaxindiaefiling.gov.in/master"),
-																(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-																	Dalnezo.Functions.Core.FilterElements(
-																		Dalnezo.Functions.Core.CreateQName(@"AmtDisallUs36", @"http://incometaxindiaefiling.gov.in/master"),
-																		(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-																			Dalnezo.Functions.Core.FilterElements(
-																				Dalnezo.Functions.Core.CreateQName(
+							current = Altova.CoreTypes.DoubleToString(
+								Altova.CoreTypes.DecimalToDouble(
+									Altova.CoreTypes.ULongToDecimal(
+										Altova.CoreTypes.DecimalToULong(
+											Altova.CoreTypes.DecimalToInteger(
+												Altova.CoreTypes.ParseDecimal(
+													Altova.CoreTypes.NodeToString(
+														(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+															Altova.Functions.Core.FilterElements(
+																Altova.Functions.Core.CreateQName(@"IntOnBorrCap", @"http://incometaxindiaefiling.gov.in/master"),
+																(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+																	Altova.Functions.Core.FilterElements(
+																		Altova.Functions.Core.CreateQName(@"AmtDisallUs36", @"http://incometaxindiaefiling.gov.in/master"),
+																		(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+																			Altova.Functions.Core.FilterElements(
+																				Altova.Functions.Core.CreateQName(
 																					@"PARTA_OI",
 																					@"http://incometaxindiaefiling.gov.in/master"
 																				),
@@ -570,7 +570,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -602,9 +602,9 @@ namespace XmlToDataSet
 						{
 						case 1:
 							state = 2;
-							var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(
-									Dalnezo.Functions.Core.CreateQName(@"ITR4", @"http://incometaxindiaefiling.gov.in/ITR4"),
-								(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
+							var2_filter_elements_qname = Altova.Functions.Core.FilterElements(
+									Altova.Functions.Core.CreateQName(@"ITR4", @"http://incometaxindiaefiling.gov.in/ITR4"),
+								(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
 									closure.var1_filter_elements_qname
 								)
 							).GetEnumerator();
@@ -618,10 +618,10 @@ namespace XmlToDataSet
 									state = 3;
 									goto case 3;
 								}
-								if (Dalnezo.Functions.Core.Exists(
-									Dalnezo.Functions.Core.FilterElements(
-											Dalnezo.Functions.Core.CreateQName(@"PARTA_OI", @"http://incometaxindiaefiling.gov.in/master"),
-										(Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current
+								if (Altova.Functions.Core.Exists(
+									Altova.Functions.Core.FilterElements(
+											Altova.Functions.Core.CreateQName(@"PARTA_OI", @"http://incometaxindiaefiling.gov.in/master"),
+										(Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current
 									)
 								))
 								{
@@ -634,7 +634,7 @@ namespace XmlToDataSet
 							return true;
 						case 3:
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
+							Altova.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
 							var2_filter_elements_qname = null;
 							return false;
 						}
@@ -644,7 +644,7 @@ namespace XmlToDataSet
 				
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -655,10 +655,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2345_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq2345_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq2345_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -668,7 +668,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -711,22 +711,22 @@ namespace XmlToDataSet
 							state = 0;
 							// This amount follows the same path and the same whole-number
 							// conversion as the other section 36 fields.
-							current = Dalnezo.CoreTypes.DoubleToString(
-								Dalnezo.CoreTypes.DecimalToDouble(
-									Dalnezo.CoreTypes.ULongToDecimal(
-										Dalnezo.CoreTypes.DecimalToULong(
-											Dalnezo.CoreTypes.DecimalToInteger(
-												Dalnezo.CoreTypes.ParseDecimal(
-													Dalnezo.CoreTypes.NodeToString(
-														(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-															Dalnezo.Functions.Core.FilterElements(
-																Dalnezo.Functions.Core.CreateQName(@"ZeroCoupBondDisc", @"http://incometaxindiaefiling.gov.in/master"),
-																(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-																	Dalnezo.Functions.Core.FilterElements(
-																		Dalnezo.Functions.Core.CreateQName(@"AmtDisallUs36", @"http://incometaxindiaefiling.gov.in/master"),
-																		(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-																			Dalnezo.Functions.Core.FilterElements(
-																				Dalnezo.Functions.Core.CreateQName(
+							current = Altova.CoreTypes.DoubleToString(
+								Altova.CoreTypes.DecimalToDouble(
+									Altova.CoreTypes.ULongToDecimal(
+										Altova.CoreTypes.DecimalToULong(
+											Altova.CoreTypes.DecimalToInteger(
+												Altova.CoreTypes.ParseDecimal(
+													Altova.CoreTypes.NodeToString(
+														(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+															Altova.Functions.Core.FilterElements(
+																Altova.Functions.Core.CreateQName(@"ZeroCoupBondDisc", @"http://incometaxindiaefiling.gov.in/master"),
+																(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+																	Altova.Functions.Core.FilterElements(
+																		Altova.Functions.Core.CreateQName(@"AmtDisallUs36", @"http://incometaxindiaefiling.gov.in/master"),
+																		(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+																			Altova.Functions.Core.FilterElements(
+																				Altova.Functions.Core.CreateQName(
 																					@"PARTA_OI",
 																					@"http://incometaxindiaefiling.gov.in/master"
 																				),
@@ -771,7 +771,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -803,9 +803,9 @@ namespace XmlToDataSet
 						{
 						case 1:
 							state = 2;
-							var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(
-									Dalnezo.Functions.Core.CreateQName(@"ITR4", @"http://incometaxindiaefiling.gov.in/ITR4"),
-								(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
+							var2_filter_elements_qname = Altova.Functions.Core.FilterElements(
+									Altova.Functions.Core.CreateQName(@"ITR4", @"http://incometaxindiaefiling.gov.in/ITR4"),
+								(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
 									closure.var1_filter_elements_qname
 								)
 							).GetEnumerator();
@@ -819,10 +819,10 @@ namespace XmlToDataSet
 									state = 3;
 									goto case 3;
 								}
-								if (Dalnezo.Functions.Core.Exists(
-									Dalnezo.Functions.Core.FilterElements(
-											Dalnezo.Functions.Core.CreateQName(@"PARTA_OI", @"http://incometaxindiaefiling.gov.in/master"),
-										(Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current
+								if (Altova.Functions.Core.Exists(
+									Altova.Functions.Core.FilterElements(
+											Altova.Functions.Core.CreateQName(@"PARTA_OI", @"http://incometaxindiaefiling.gov.in/master"),
+										(Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current
 									)
 								))
 								{
@@ -835,7 +835,7 @@ namespace XmlToDataSet
 							return true;
 						case 3:
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
+							Altova.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
 							var2_filter_elements_qname = null;
 							return false;
 						}
@@ -845,7 +845,7 @@ namespace XmlToDataSet
 				
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -856,10 +856,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2347_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq2347_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq2347_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -869,7 +869,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -912,22 +912,22 @@ namespace XmlToDataSet
 							state = 0;
 							// This amount follows the same path and the same whole-number
 							// conversion as the other section 36 fields.
-							current = Dalnezo.CoreTypes.DoubleToString(
-								Dalnezo.CoreTypes.DecimalToDouble(
-									Dalnezo.CoreTypes.ULongToDecimal(
-										Dalnezo.CoreTypes.DecimalToULong(
-											Dalnezo.CoreTypes.DecimalToInteger(
-												Dalnezo.CoreTypes.ParseDecimal(
-													Dalnezo.CoreTypes.NodeToString(
-														(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-															Dalnezo.Functions.Core.FilterElements(
-																Dalnezo.Functions.Core.CreateQName(@"RecogPFContribAmt", @"http://incometaxindiaefiling.gov.in/master"),
-																(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-																	Dalnezo.Functions.Core.FilterElements(
-																		Dalnezo.Functions.Core.CreateQName(@"AmtDisallUs36", @"http://incometaxindiaefiling.gov.in/master"),
-																		(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-																			Dalnezo.Functions.Core.FilterElements(
-																				Dalnezo.Functions.Core.CreateQName(
+							current = Altova.CoreTypes.DoubleToString(
+								Altova.CoreTypes.DecimalToDouble(
+									Altova.CoreTypes.ULongToDecimal(
+										Altova.CoreTypes.DecimalToULong(
+											Altova.CoreTypes.DecimalToInteger(
+												Altova.CoreTypes.ParseDecimal(
+													Altova.CoreTypes.NodeToString(
+														(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+															Altova.Functions.Core.FilterElements(
+																Altova.Functions.Core.CreateQName(@"RecogPFContribAmt", @"http://incometaxindiaefiling.gov.in/master"),
+																(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+																	Altova.Functions.Core.FilterElements(
+																		Altova.Functions.Core.CreateQName(@"AmtDisallUs36", @"http://incometaxindiaefiling.gov.in/master"),
+																		(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+																			Altova.Functions.Core.FilterElements(
+																				Altova.Functions.Core.CreateQName(
 																					@"PARTA_OI",
 																					@"http://incometaxindiaefiling.gov.in/master"
 																				),
@@ -972,7 +972,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -1004,9 +1004,9 @@ namespace XmlToDataSet
 						{
 						case 1:
 							state = 2;
-							var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(
-									Dalnezo.Functions.Core.CreateQName(@"ITR4", @"http://incometaxindiaefiling.gov.in/ITR4"),
-								(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
+							var2_filter_elements_qname = Altova.Functions.Core.FilterElements(
+									Altova.Functions.Core.CreateQName(@"ITR4", @"http://incometaxindiaefiling.gov.in/ITR4"),
+								(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
 									closure.var1_filter_elements_qname
 								)
 							).GetEnumerator();
@@ -1020,10 +1020,10 @@ namespace XmlToDataSet
 									state = 3;
 									goto case 3;
 								}
-								if (Dalnezo.Functions.Core.Exists(
-									Dalnezo.Functions.Core.FilterElements(
-											Dalnezo.Functions.Core.CreateQName(@"PARTA_OI", @"http://incometaxindiaefiling.gov.in/master"),
-										(Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current
+								if (Altova.Functions.Core.Exists(
+									Altova.Functions.Core.FilterElements(
+											Altova.Functions.Core.CreateQName(@"PARTA_OI", @"http://incometaxindiaefiling.gov.in/master"),
+										(Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current
 									)
 								))
 								{
@@ -1036,7 +1036,7 @@ namespace XmlToDataSet
 							return true;
 						case 3:
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
+							Altova.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
 							var2_filter_elements_qname = null;
 							return false;
 						}
@@ -1046,7 +1046,7 @@ namespace XmlToDataSet
 				
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -1057,10 +1057,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2349_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq2349_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq2349_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1070,7 +1070,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -1113,22 +1113,22 @@ namespace XmlToDataSet
 							state = 0;
 							// This amount follows the same path and the same whole-number
 							// conversion as the other section 36 fields.
-							current = Dalnezo.CoreTypes.DoubleToString(
-								Dalnezo.CoreTypes.DecimalToDouble(
-									Dalnezo.CoreTypes.ULongToDecimal(
-										Dalnezo.CoreTypes.DecimalToULong(
-											Dalnezo.CoreTypes.DecimalToInteger(
-												Dalnezo.CoreTypes.ParseDecimal(
-													Dalnezo.CoreTypes.NodeToString(
-														(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-															Dalnezo.Functions.Core.FilterElements(
-																Dalnezo.Functions.Core.CreateQName(@"AppSuperAnnFundAmt", @"http://incometaxindiaefiling.gov.in/master"),
-																(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-																	Dalnezo.Functions.Core.FilterElements(
-																		Dalnezo.Functions.Core.CreateQName(@"AmtDisallUs36", @"http://incometaxindiaefiling.gov.in/master"),
-																		(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-																			Dalnezo.Functions.Core.FilterElements(
-																				Dalnezo.Functions.Core.CreateQName(
+							current = Altova.CoreTypes.DoubleToString(
+								Altova.CoreTypes.DecimalToDouble(
+									Altova.CoreTypes.ULongToDecimal(
+										Altova.CoreTypes.DecimalToULong(
+											Altova.CoreTypes.DecimalToInteger(
+												Altova.CoreTypes.ParseDecimal(
+													Altova.CoreTypes.NodeToString(
+														(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+															Altova.Functions.Core.FilterElements(
+																Altova.Functions.Core.CreateQName(@"AppSuperAnnFundAmt", @"http://incometaxindiaefiling.gov.in/master"),
+																(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+																	Altova.Functions.Core.FilterElements(
+																		Altova.Functions.Core.CreateQName(@"AmtDisallUs36", @"http://incometaxindiaefiling.gov.in/master"),
+																		(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+																			Altova.Functions.Core.FilterElements(
+																				Altova.Functions.Core.CreateQName(
 																					@"PARTA_OI",
 																					@"http://incometaxindiaefiling.gov.in/master"
 																				),
@@ -1169,7 +1169,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;

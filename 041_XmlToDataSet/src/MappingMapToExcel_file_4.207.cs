@@ -5,10 +5,10 @@ using IntArray = System.Collections.Generic.List<int>;
 
 using StringList = System.Collections.Generic.List<string>;
 
-using Dalnezo;
-using Dalnezo.Mapforce;
+using Altova;
+using Altova.Mapforce;
 
-using Dalnezo.Functions;
+using Altova.Functions;
 
 namespace XmlToDataSet
 {

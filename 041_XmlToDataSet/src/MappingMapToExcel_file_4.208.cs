@@ -1,8 +1,8 @@
 using System.Collections;
-using Dalnezo;
-using Dalnezo.Mapforce;
-using Dalnezo.Functions;
-using Functions = Dalnezo.Functions;
+using Altova;
+using Altova.Mapforce;
+using Altova.Functions;
+using Functions = Altova.Functions;
 
 namespace XmlToDataSet
 {

@@ -5,13 +5,13 @@ using System.Xml.Schema;
 using System.Xml.XPath;
 using System.Collections.Generic;
 
-using Dalnezo;
-using Dalnezo.Mapforce;
-using Dalnezo.Functions;
+using Altova;
+using Altova.Mapforce;
+using Altova.Functions;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_4 : Altova.TraceProvider
 	{
 		// seq224 - start
 		partial class seq224_seq_ : IEnumerable

@@ -1,5 +1,5 @@
 namespace XmlToDataSet {
-	public partial class MappingMapToExcel_file_4 : global::Dalnezo.TraceProvider {
+	public partial class MappingMapToExcel_file_4 : global::Altova.TraceProvider {
 		/// <summary>
 		/// Yields each ITR4 element under the first input node that carries a PARTA_OI section.
 		/// Returns without that section are skipped, not yielded as empty rows.
@@ -16,7 +16,7 @@ namespace XmlToDataSet {
 				return new seq2408_filter.Enumerator(this);
 			}
 			
-			class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator {
+			class Enumerator : global::Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int state = 1;
 				private int pos = 0;
@@ -53,7 +53,7 @@ namespace XmlToDataSet {
 						// The search is built on the first move and not in the constructor, so
 						// nothing is read until a row is requested. Only the first node of the
 						// input is searched; any later input nodes are ignored.
-						var2_filter_elements_qname = global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+						var2_filter_elements_qname = global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 						L0:
 						while(true) {
 							state = 2;
@@ -64,7 +64,7 @@ namespace XmlToDataSet {
 								// A return is kept only if it has at least one PARTA_OI child. The
 								// seq_ classes look up their figures under PARTA_OI, so this check
 								// makes sure every return passed on has that section.
-								tmp1 = global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("PARTA_OI", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current));
+								tmp1 = global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("PARTA_OI", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current));
 								if (tmp1) {
 									// Breaking here leaves state at 2, so the next call to
 									// MoveNext jumps back to L0. It then resumes the same child
@@ -79,7 +79,7 @@ namespace XmlToDataSet {
 						// State 3 is reached only when the ITR4 children run out. The enumerator
 						// is released and set to null before state 0 ends the outer loop, so
 						// MoveNext returns false from then on.
-						L1: state = 0; global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null; continue;
+						L1: state = 0; global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null; continue;
 					} // end of state-machine
 					return false;
 				}
@@ -88,7 +88,7 @@ namespace XmlToDataSet {
 					// Dispose repeats the release done in L1. The field is cleared both times, so
 					// disposing after a full run or after an early stop releases the enumerator
 					// only once.
-					global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+					global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 				}
 			}
 		}
@@ -98,15 +98,15 @@ namespace XmlToDataSet {
 		/// caller, then the OthDisallow amount under PARTA_OI and AmtDisallUs40A.
 		/// </summary>
 		private class seq2409_seq_ : global::System.Collections.IEnumerable {
-			private global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			/// <summary>
 			/// var3_current is the ITR4 element chosen by the matching filter class. All element
 			/// lookups in MoveNext start from it.
 			/// </summary>
-			private global::Dalnezo.Mapforce.IMFNode var3_current;
+			private global::Altova.Mapforce.IMFNode var3_current;
 			
-			public seq2409_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var3_current) {
+			public seq2409_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Mapforce.IMFNode var2_create_attribute_qname, global::Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 				this.var3_current = var3_current;
@@ -117,7 +117,7 @@ namespace XmlToDataSet {
 				return new seq2409_seq_.Enumerator(this);
 			}
 			
-			class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator {
+			class Enumerator : global::Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int state = 1;
 				private int pos = 0;
@@ -155,7 +155,7 @@ namespace XmlToDataSet {
 							// value before it becomes text, so fractions are dropped and only
 							// non-negative whole amounts come through. For example, "1500.00"
 							// comes out as "1500".
-							case 3: {state = 0; current = global::Dalnezo.CoreTypes.DoubleToString(global::Dalnezo.CoreTypes.DecimalToDouble(global::Dalnezo.CoreTypes.ULongToDecimal(global::Dalnezo.CoreTypes.DecimalToULong(global::Dalnezo.CoreTypes.DecimalToInteger(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("OthDisallow", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("AmtDisallUs40A", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("PARTA_OI", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))))); pos++; return true; }
+							case 3: {state = 0; current = global::Altova.CoreTypes.DoubleToString(global::Altova.CoreTypes.DecimalToDouble(global::Altova.CoreTypes.ULongToDecimal(global::Altova.CoreTypes.DecimalToULong(global::Altova.CoreTypes.DecimalToInteger(global::Altova.CoreTypes.ParseDecimal(global::Altova.CoreTypes.NodeToString((global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("OthDisallow", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("AmtDisallUs40A", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("PARTA_OI", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))))); pos++; return true; }
 							
 						}	
 					} // end of state-machine
@@ -188,7 +188,7 @@ namespace XmlToDataSet {
 				return new seq2410_filter.Enumerator(this);
 			}
 			
-			class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator {
+			class Enumerator : global::Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int state = 1;
 				private int pos = 0;
@@ -224,7 +224,7 @@ namespace XmlToDataSet {
 						state = 2;
 						// The search is built lazily on the first move, and only the first input
 						// node is searched.
-						var2_filter_elements_qname = global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+						var2_filter_elements_qname = global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 						L0:
 						while(true) {
 							state = 2;
@@ -234,7 +234,7 @@ namespace XmlToDataSet {
 								bool tmp1;
 								// Returns lacking PARTA_OI are passed over. The loop keeps state 2
 								// and asks for the next ITR4 child.
-								tmp1 = global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("PARTA_OI", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current));
+								tmp1 = global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("PARTA_OI", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current));
 								if (tmp1) {
 									break;
 								} else { state = 2; continue; }
@@ -245,13 +245,13 @@ namespace XmlToDataSet {
 						
 						// This runs once the children are exhausted. It frees the enumerator and
 						// ends the sequence.
-						L1: state = 0; global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null; continue;
+						L1: state = 0; global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null; continue;
 					} // end of state-machine
 					return false;
 				}
 				
 				public void Dispose() {
-					global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+					global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 				}
 			}
 		}
@@ -261,11 +261,11 @@ namespace XmlToDataSet {
 		/// amount found through PARTA_OI and AmtDisallUs40A.
 		/// </summary>
 		private class seq2411_seq_ : global::System.Collections.IEnumerable {
-			private global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var3_current;
+			private global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var3_current;
 			
-			public seq2411_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var3_current) {
+			public seq2411_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Mapforce.IMFNode var2_create_attribute_qname, global::Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 				this.var3_current = var3_current;
@@ -276,7 +276,7 @@ namespace XmlToDataSet {
 				return new seq2411_seq_.Enumerator(this);
 			}
 			
-			class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator {
+			class Enumerator : global::Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int state = 1;
 				private int pos = 0;
@@ -310,7 +310,7 @@ namespace XmlToDataSet {
 							// The amount is cut to a whole number by the same decimal, integer and
 							// unsigned chain as the other cells. For example, "250.00" becomes
 							// "250".
-							case 3: {state = 0; current = global::Dalnezo.CoreTypes.DoubleToString(global::Dalnezo.CoreTypes.DecimalToDouble(global::Dalnezo.CoreTypes.ULongToDecimal(global::Dalnezo.CoreTypes.DecimalToULong(global::Dalnezo.CoreTypes.DecimalToInteger(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("TotAmtDisallUs40A", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("AmtDisallUs40A", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("PARTA_OI", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))))); pos++; return true; }
+							case 3: {state = 0; current = global::Altova.CoreTypes.DoubleToString(global::Altova.CoreTypes.DecimalToDouble(global::Altova.CoreTypes.ULongToDecimal(global::Altova.CoreTypes.DecimalToULong(global::Altova.CoreTypes.DecimalToInteger(global::Altova.CoreTypes.ParseDecimal(global::Altova.CoreTypes.NodeToString((global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("TotAmtDisallUs40A", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("AmtDisallUs40A", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("PARTA_OI", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))))); pos++; return true; }
 							
 						}	
 					} // end of state-machine
@@ -339,7 +339,7 @@ namespace XmlToDataSet {
 				return new seq2412_filter.Enumerator(this);
 			}
 			
-			class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator {
+			class Enumerator : global::Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int state = 1;
 				private int pos = 0;
@@ -375,7 +375,7 @@ namespace XmlToDataSet {
 						state = 2;
 						// Only the first input node is searched. The lookup waits until MoveNext
 						// is first called.
-						var2_filter_elements_qname = global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+						var2_filter_elements_qname = global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 						L0:
 						while(true) {
 							state = 2;
@@ -384,7 +384,7 @@ namespace XmlToDataSet {
 							if (!tmp) {
 								bool tmp1;
 								// A return without PARTA_OI is skipped, not yielded.
-								tmp1 = global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("PARTA_OI", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current));
+								tmp1 = global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("PARTA_OI", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current));
 								if (tmp1) {
 									break;
 								} else { state = 2; continue; }
@@ -395,13 +395,13 @@ namespace XmlToDataSet {
 						
 						// After the last ITR4 child, the enumerator is released and the state
 						// machine stops.
-						L1: state = 0; global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null; continue;
+						L1: state = 0; global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null; continue;
 					} // end of state-machine
 					return false;
 				}
 				
 				public void Dispose() {
-					global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+					global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 				}
 			}
 		}
@@ -412,11 +412,11 @@ namespace XmlToDataSet {
 		/// AmtUs43B under PARTA_OI.
 		/// </summary>
 		private class seq2413_seq_ : global::System.Collections.IEnumerable {
-			private global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var3_current;
+			private global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var3_current;
 			
-			public seq2413_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var3_current) {
+			public seq2413_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Mapforce.IMFNode var2_create_attribute_qname, global::Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 				this.var3_current = var3_current;
@@ -427,7 +427,7 @@ namespace XmlToDataSet {
 				return new seq2413_seq_.Enumerator(this);
 			}
 			
-			class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator {
+			class Enumerator : global::Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int state = 1;
 				private int pos = 0;
@@ -460,7 +460,7 @@ namespace XmlToDataSet {
 							// The path has four steps and takes the first match at each step. The
 							// text goes through the same whole-number, unsigned chain, so "980.40"
 							// becomes "980".
-							case 3: {state = 0; current = global::Dalnezo.CoreTypes.DoubleToString(global::Dalnezo.CoreTypes.DecimalToDouble(global::Dalnezo.CoreTypes.ULongToDecimal(global::Dalnezo.CoreTypes.DecimalToULong(global::Dalnezo.CoreTypes.DecimalToInteger(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("TaxDutyCesAmt", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("AmtUs43B", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("AmtDisallUs43BPyNowAll", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("PARTA_OI", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))))))); pos++; return true; }
+							case 3: {state = 0; current = global::Altova.CoreTypes.DoubleToString(global::Altova.CoreTypes.DecimalToDouble(global::Altova.CoreTypes.ULongToDecimal(global::Altova.CoreTypes.DecimalToULong(global::Altova.CoreTypes.DecimalToInteger(global::Altova.CoreTypes.ParseDecimal(global::Altova.CoreTypes.NodeToString((global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("TaxDutyCesAmt", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("AmtUs43B", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("AmtDisallUs43BPyNowAll", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("PARTA_OI", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))))))); pos++; return true; }
 							
 						}	
 					} // end of state-machine
@@ -488,7 +488,7 @@ namespace XmlToDataSet {
 				return new seq2414_filter.Enumerator(this);
 			}
 			
-			class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator {
+			class Enumerator : global::Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int state = 1;
 				private int pos = 0;
@@ -524,7 +524,7 @@ namespace XmlToDataSet {
 						state = 2;
 						// The ITR4 children of the first input node are enumerated on the first
 						// move only.
-						var2_filter_elements_qname = global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+						var2_filter_elements_qname = global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 						L0:
 						while(true) {
 							state = 2;
@@ -533,7 +533,7 @@ namespace XmlToDataSet {
 							if (!tmp) {
 								bool tmp1;
 								// Only returns with a PARTA_OI child are yielded.
-								tmp1 = global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("PARTA_OI", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current));
+								tmp1 = global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("PARTA_OI", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current));
 								if (tmp1) {
 									break;
 								} else { state = 2; continue; }
@@ -543,13 +543,13 @@ namespace XmlToDataSet {
 						pos++; return true;
 						
 						// End of the children: release the enumerator and stop.
-						L1: state = 0; global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null; continue;
+						L1: state = 0; global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null; continue;
 					} // end of state-machine
 					return false;
 				}
 				
 				public void Dispose() {
-					global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+					global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 				}
 			}
 		}
@@ -559,11 +559,11 @@ namespace XmlToDataSet {
 		/// AmtDisallUs43BPyNowAll and AmtUs43B.
 		/// </summary>
 		private class seq2415_seq_ : global::System.Collections.IEnumerable {
-			private global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var3_current;
+			private global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var3_current;
 			
-			public seq2415_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var3_current) {
+			public seq2415_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Mapforce.IMFNode var2_create_attribute_qname, global::Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 				this.var3_current = var3_current;
@@ -574,7 +574,7 @@ namespace XmlToDataSet {
 				return new seq2415_seq_.Enumerator(this);
 			}
 			
-			class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator {
+			class Enumerator : global::Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int state = 1;
 				private int pos = 0;
@@ -607,7 +607,7 @@ namespace XmlToDataSet {
 							case 2: {state = 3; current = closure.var2_create_attribute_qname; pos++; return true; }
 							// The figure is parsed and cut to an unsigned whole number before it
 							// becomes text. For example, "12000.00" gives "12000".
-							case 3: {state = 0; current = global::Dalnezo.CoreTypes.DoubleToString(global::Dalnezo.CoreTypes.DecimalToDouble(global::Dalnezo.CoreTypes.ULongToDecimal(global::Dalnezo.CoreTypes.DecimalToULong(global::Dalnezo.CoreTypes.DecimalToInteger(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ContToEmpPFSFGF", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("AmtUs43B", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("AmtDisallUs43BPyNowAll", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("PARTA_OI", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))))))); pos++; return true; }
+							case 3: {state = 0; current = global::Altova.CoreTypes.DoubleToString(global::Altova.CoreTypes.DecimalToDouble(global::Altova.CoreTypes.ULongToDecimal(global::Altova.CoreTypes.DecimalToULong(global::Altova.CoreTypes.DecimalToInteger(global::Altova.CoreTypes.ParseDecimal(global::Altova.CoreTypes.NodeToString((global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ContToEmpPFSFGF", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("AmtUs43B", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("AmtDisallUs43BPyNowAll", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("PARTA_OI", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))))))); pos++; return true; }
 							
 						}	
 					} // end of state-machine
@@ -635,7 +635,7 @@ namespace XmlToDataSet {
 				return new seq2416_filter.Enumerator(this);
 			}
 			
-			class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator {
+			class Enumerator : global::Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int state = 1;
 				private int pos = 0;
@@ -670,7 +670,7 @@ namespace XmlToDataSet {
 						}	
 						state = 2;
 						// The search is built lazily and covers only the first input node.
-						var2_filter_elements_qname = global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+						var2_filter_elements_qname = global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 						L0:
 						while(true) {
 							state = 2;
@@ -679,7 +679,7 @@ namespace XmlToDataSet {
 							if (!tmp) {
 								bool tmp1;
 								// Returns without PARTA_OI are skipped.
-								tmp1 = global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("PARTA_OI", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current));
+								tmp1 = global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("PARTA_OI", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current));
 								if (tmp1) {
 									break;
 								} else { state = 2; continue; }
@@ -689,13 +689,13 @@ namespace XmlToDataSet {
 						pos++; return true;
 						
 						// After the last child, the enumerator is freed and the sequence ends.
-						L1: state = 0; global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null; continue;
+						L1: state = 0; global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null; continue;
 					} // end of state-machine
 					return false;
 				}
 				
 				public void Dispose() {
-					global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+					global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 				}
 			}
 		}
@@ -705,11 +705,11 @@ namespace XmlToDataSet {
 		/// AmtDisallUs43BPyNowAll and AmtUs43B.
 		/// </summary>
 		private class seq2417_seq_ : global::System.Collections.IEnumerable {
-			private global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var3_current;
+			private global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var3_current;
 			
-			public seq2417_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var3_current) {
+			public seq2417_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Mapforce.IMFNode var2_create_attribute_qname, global::Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 				this.var3_current = var3_current;
@@ -720,7 +720,7 @@ namespace XmlToDataSet {
 				return new seq2417_seq_.Enumerator(this);
 			}
 			
-			class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator {
+			class Enumerator : global::Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int state = 1;
 				private int pos = 0;
@@ -752,7 +752,7 @@ namespace XmlToDataSet {
 							case 2: {state = 3; current = closure.var2_create_attribute_qname; pos++; return true; }
 							// Same whole-number, unsigned conversion as the other cells. For
 							// example, "3000.50" drops its fraction and gives "3000".
-							case 3: {state = 0; current = global::Dalnezo.CoreTypes.DoubleToString(global::Dalnezo.CoreTypes.DecimalToDouble(global::Dalnezo.CoreTypes.ULongToDecimal(global::Dalnezo.CoreTypes.DecimalToULong(global::Dalnezo.CoreTypes.DecimalToInteger(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("EmpBonusComm", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("AmtUs43B", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("AmtDisallUs43BPyNowAll", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("PARTA_OI", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))))))); pos++; return true; }
+							case 3: {state = 0; current = global::Altova.CoreTypes.DoubleToString(global::Altova.CoreTypes.DecimalToDouble(global::Altova.CoreTypes.ULongToDecimal(global::Altova.CoreTypes.DecimalToULong(global::Altova.CoreTypes.DecimalToInteger(global::Altova.CoreTypes.ParseDecimal(global::Altova.CoreTypes.NodeToString((global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("EmpBonusComm", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("AmtUs43B", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("AmtDisallUs43BPyNowAll", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("PARTA_OI", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))))))); pos++; return true; }
 							
 						}	
 					} // end of state-machine
@@ -781,7 +781,7 @@ namespace XmlToDataSet {
 				return new seq2418_filter.Enumerator(this);
 			}
 			
-			class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator {
+			class Enumerator : global::Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int state = 1;
 				private int pos = 0;
@@ -816,7 +816,7 @@ namespace XmlToDataSet {
 						}	
 						state = 2;
 						// The ITR4 children of the first input node are read on the first move.
-						var2_filter_elements_qname = global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+						var2_filter_elements_qname = global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 						L0:
 						while(true) {
 							state = 2;
@@ -825,7 +825,7 @@ namespace XmlToDataSet {
 							if (!tmp) {
 								bool tmp1;
 								// Only returns with a PARTA_OI child are passed on.
-								tmp1 = global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("PARTA_OI", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current));
+								tmp1 = global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("PARTA_OI", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current));
 								if (tmp1) {
 									break;
 								} else { state = 2; continue; }
@@ -836,26 +836,26 @@ namespace XmlToDataSet {
 						
 						// Once the children run out, the enumerator is released and the state
 						// machine ends.
-						L1: state = 0; global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null; continue;
+						L1: state = 0; global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null; continue;
 					} // end of state-machine
 					return false;
 				}
 				
 				public void Dispose() {
-					global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+					global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 				}
 			}
 		}
 		
 		private partial class seq2419_seq_ : global::System.Collections.IEnumerable {
-			private global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			/// <summary>
 			/// var3_current holds the ITR4 element passed on by seq2418_filter.
 			/// </summary>
-			private global::Dalnezo.Mapforce.IMFNode var3_current;
+			private global::Altova.Mapforce.IMFNode var3_current;
 			
-			public seq2419_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var3_current) {
+			public seq2419_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Mapforce.IMFNode var2_create_attribute_qname, global::Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 				this.var3_current = var3_current;
@@ -866,7 +866,7 @@ namespace XmlToDataSet {
 				return new seq2419_seq_.Enumerator(this);
 			}
 			
-			private partial class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator {
+			private partial class Enumerator : global::Altova.Mapforce.IMFEnumerator {
 				private object current;
 				/// <summary>
 				/// State starts at 1 so that the first MoveNext yields the first attribute node.

@@ -1,11 +1,11 @@
 using System;
-using Dalnezo;
+using Altova;
 using System.Collections.Generic;
 using System.Collections; 
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_4 : Altova.TraceProvider
 	{
 	
 		private partial class seq2475_join : System.Collections.IEnumerable
@@ -16,7 +16,7 @@ namespace XmlToDataSet
 			/// The constructor only stores its arguments. All the elements are built lazily, one
 			/// per MoveNext call. var4_current is the item node that every row value is read from.
 			/// </summary>
-			public seq2475_join(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, Dalnezo.Mapforce.IMFNode var4_current, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname)
+			public seq2475_join(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, Altova.Mapforce.IMFNode var4_current, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var12_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var14_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname)
 			{
 					this.var1_create_qname = var1_create_qname;
 					this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -57,7 +57,7 @@ namespace XmlToDataSet
 			/// at 1 and ends at 0. pos counts the rows emitted so far, which is at most 11 when
 			/// every optional field is present.
 			/// </summary>
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				#region Constructor
 
@@ -102,7 +102,7 @@ namespace XmlToDataSet
 								// attribute nodes followed by a value that the matching seq class
 								// reads from var4_current. The first two rows pair their leading
 								// attribute with var3, and every later row pairs it with var7.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2476_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2476_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
 							pos++;
 							return true;
 							
@@ -110,7 +110,7 @@ namespace XmlToDataSet
 								state = 3;
 								// This is the unit row. It shares var3 as its second attribute
 								// with the name row above.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2477_seq_(closure.var5_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2477_seq_(closure.var5_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
 							pos++;
 							return true;
 							
@@ -118,13 +118,13 @@ namespace XmlToDataSet
 								state = 4;
 								// From the opening stock row on, var7 is used as the second
 								// attribute of each row.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2478_seq_(closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var4_current));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2478_seq_(closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var4_current));
 							pos++;
 							return true;
 							
 							case 4:
 								state = 5;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2479_seq_(closure.var8_create_attribute_qname, closure.var7_create_attribute_qname, closure.var4_current));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2479_seq_(closure.var8_create_attribute_qname, closure.var7_create_attribute_qname, closure.var4_current));
 							pos++;
 							return true;
 							
@@ -138,12 +138,12 @@ namespace XmlToDataSet
 								// child, state is already 8, and continue goes straight on to the
 								// previous-year output check in the same MoveNext call, so no
 								// empty row is emitted for it.
-								if( !Dalnezo.Functions.Core.Exists (Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PrevYrConsum","http://incometaxindiaefiling.gov.in/master"), closure.var4_current)) )
+								if( !Altova.Functions.Core.Exists (Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PrevYrConsum","http://incometaxindiaefiling.gov.in/master"), closure.var4_current)) )
 								{
 									state = 8;
 									continue;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2480_seq_(closure.var9_create_attribute_qname, closure.var7_create_attribute_qname, closure.var4_current));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2480_seq_(closure.var9_create_attribute_qname, closure.var7_create_attribute_qname, closure.var4_current));
 							pos++;
 							return true;
 							
@@ -151,24 +151,24 @@ namespace XmlToDataSet
 								// Previous-year output is optional in the same way. When it is
 								// missing, the loop moves on to sales without returning.
 								state = 11;
-								if( !Dalnezo.Functions.Core.Exists (Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PrevyrManfact","http://incometaxindiaefiling.gov.in/master"), closure.var4_current)) )
+								if( !Altova.Functions.Core.Exists (Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PrevyrManfact","http://incometaxindiaefiling.gov.in/master"), closure.var4_current)) )
 								{
 									state = 11;
 									continue;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2481_seq_(closure.var10_create_attribute_qname, closure.var7_create_attribute_qname, closure.var4_current));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2481_seq_(closure.var10_create_attribute_qname, closure.var7_create_attribute_qname, closure.var4_current));
 							pos++;
 							return true;
 							
 							case 11:
 								state = 12;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2482_seq_(closure.var11_create_attribute_qname, closure.var7_create_attribute_qname, closure.var4_current));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2482_seq_(closure.var11_create_attribute_qname, closure.var7_create_attribute_qname, closure.var4_current));
 							pos++;
 							return true;
 							
 							case 12:
 								state = 13;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2483_seq_(closure.var12_create_attribute_qname, closure.var7_create_attribute_qname, closure.var4_current));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2483_seq_(closure.var12_create_attribute_qname, closure.var7_create_attribute_qname, closure.var4_current));
 							pos++;
 							return true;
 							
@@ -177,12 +177,12 @@ namespace XmlToDataSet
 								// yldFinisProd child exists. Otherwise state 16 is tested in the
 								// same call.
 								state = 16;
-								if( !Dalnezo.Functions.Core.Exists (Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("yldFinisProd","http://incometaxindiaefiling.gov.in/master"), closure.var4_current)) )
+								if( !Altova.Functions.Core.Exists (Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("yldFinisProd","http://incometaxindiaefiling.gov.in/master"), closure.var4_current)) )
 								{
 									state = 16;
 									continue;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2484_seq_(closure.var13_create_attribute_qname, closure.var7_create_attribute_qname, closure.var4_current));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2484_seq_(closure.var13_create_attribute_qname, closure.var7_create_attribute_qname, closure.var4_current));
 							pos++;
 							return true;
 							
@@ -190,12 +190,12 @@ namespace XmlToDataSet
 								// The yield percentage row is emitted only when a PercentYld child
 								// exists. The last row, built in state 19, is emitted either way.
 								state = 19;
-								if( !Dalnezo.Functions.Core.Exists (Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PercentYld","http://incometaxindiaefiling.gov.in/master"), closure.var4_current)) )
+								if( !Altova.Functions.Core.Exists (Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PercentYld","http://incometaxindiaefiling.gov.in/master"), closure.var4_current)) )
 								{
 									state = 19;
 									continue;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2485_seq_(closure.var14_create_attribute_qname, closure.var7_create_attribute_qname, closure.var4_current));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2485_seq_(closure.var14_create_attribute_qname, closure.var7_create_attribute_qname, closure.var4_current));
 							pos++;
 							return true;
 							
@@ -203,7 +203,7 @@ namespace XmlToDataSet
 								// The state is set to 0 before returning, so the next MoveNext
 								// call finds no case and returns false.
 								state = 0;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2486_seq_(closure.var15_create_attribute_qname, closure.var7_create_attribute_qname, closure.var4_current));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2486_seq_(closure.var15_create_attribute_qname, closure.var7_create_attribute_qname, closure.var4_current));
 							pos++;
 							return true;
 							
@@ -244,7 +244,7 @@ namespace XmlToDataSet
 			{
 				#region Constructor
 
-				public seq2476_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+				public seq2476_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 				{
 						this.var1_create_attribute_qname = var1_create_attribute_qname;
 						this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -269,7 +269,7 @@ namespace XmlToDataSet
 				/// attribute, state 2 yields the second, and state 3 yields the value and sets the
 				/// state to 0, so the fourth MoveNext call returns false.
 				/// </summary>
-				class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+				class Enumerator : Altova.Mapforce.IMFEnumerator
 				{
 					#region Constructor
 
@@ -323,7 +323,7 @@ namespace XmlToDataSet
 									state = 0;
 									// Only the first matching child is used. Any further ItemName
 									// children are ignored.
-									current = Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ItemName","http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
+									current = Altova.CoreTypes.NodeToString ( (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ItemName","http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
 								pos++;
 								return true;
 								
@@ -352,9 +352,9 @@ namespace XmlToDataSet
 
 				#region Content
 
-				Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-				Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-				Dalnezo.Mapforce.IMFNode var3_current;
+				Altova.Mapforce.IMFNode var1_create_attribute_qname;
+				Altova.Mapforce.IMFNode var2_create_attribute_qname;
+				Altova.Mapforce.IMFNode var3_current;
 
 				#endregion
 			}
@@ -366,7 +366,7 @@ namespace XmlToDataSet
 			{
 				#region Constructor
 
-				public seq2477_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+				public seq2477_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 				{
 						this.var1_create_attribute_qname = var1_create_attribute_qname;
 						this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -386,7 +386,7 @@ namespace XmlToDataSet
 
 				#region Enumerator
 
-				class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+				class Enumerator : Altova.Mapforce.IMFEnumerator
 				{
 					#region Constructor
 
@@ -436,7 +436,7 @@ namespace XmlToDataSet
 								
 								case 3:
 									state = 0;
-									current = Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("UnitOfMeasure","http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
+									current = Altova.CoreTypes.NodeToString ( (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("UnitOfMeasure","http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
 								pos++;
 								return true;
 								
@@ -465,9 +465,9 @@ namespace XmlToDataSet
 
 				#region Content
 
-				Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-				Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-				Dalnezo.Mapforce.IMFNode var3_current;
+				Altova.Mapforce.IMFNode var1_create_attribute_qname;
+				Altova.Mapforce.IMFNode var2_create_attribute_qname;
+				Altova.Mapforce.IMFNode var3_current;
 
 				#endregion
 			}
@@ -479,7 +479,7 @@ namespace XmlToDataSet
 			{
 				#region Constructor
 
-				public seq2478_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+				public seq2478_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 				{
 						this.var1_create_attribute_qname = var1_create_attribute_qname;
 						this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -499,7 +499,7 @@ namespace XmlToDataSet
 
 				#region Enumerator
 
-				class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+				class Enumerator : Altova.Mapforce.IMFEnumerator
 				{
 					#region Constructor
 
@@ -549,7 +549,7 @@ namespace XmlToDataSet
 								
 								case 3:
 									state = 0;
-									current = Dalnezo.CoreTypes.DoubleToString ( Dalnezo.CoreTypes.DecimalToDouble ( Dalnezo.CoreTypes.ULongToDecimal ( Dalnezo.CoreTypes.DecimalToULong ( Dalnezo.CoreTypes.DecimalToInteger ( Dalnezo.CoreTypes.ParseDecimal ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("OpeningStock","http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))));
+									current = Altova.CoreTypes.DoubleToString ( Altova.CoreTypes.DecimalToDouble ( Altova.CoreTypes.ULongToDecimal ( Altova.CoreTypes.DecimalToULong ( Altova.CoreTypes.DecimalToInteger ( Altova.CoreTypes.ParseDecimal ( Altova.CoreTypes.NodeToString ( (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("OpeningStock","http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))));
 								// The quantity is parsed as a decimal, cut to a whole number,
 								// passed through an unsigned long and back, and written as a
 								// double, so any fraction is dropped: "12.75" becomes 12 and is
@@ -582,9 +582,9 @@ namespace XmlToDataSet
 
 				#region Content
 
-				Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-				Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-				Dalnezo.Mapforce.IMFNode var3_current;
+				Altova.Mapforce.IMFNode var1_create_attribute_qname;
+				Altova.Mapforce.IMFNode var2_create_attribute_qname;
+				Altova.Mapforce.IMFNode var3_current;
 
 				#endregion
 			}
@@ -596,7 +596,7 @@ namespace XmlToDataSet
 			{
 				#region Constructor
 
-				public seq2479_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+				public seq2479_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 				{
 						this.var1_create_attribute_qname = var1_create_attribute_qname;
 						this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -616,7 +616,7 @@ namespace XmlToDataSet
 
 				#region Enumerator
 
-				class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+				class Enumerator : Altova.Mapforce.IMFEnumerator
 				{
 					#region Constructor
 
@@ -666,7 +666,7 @@ namespace XmlToDataSet
 								
 								case 3:
 									state = 0;
-									current = Dalnezo.CoreTypes.DoubleToString ( Dalnezo.CoreTypes.DecimalToDouble ( Dalnezo.CoreTypes.ULongToDecimal ( Dalnezo.CoreTypes.DecimalToULong ( Dalnezo.CoreTypes.DecimalToInteger ( Dalnezo.CoreTypes.ParseDecimal ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PurchaseQty","http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))));
+									current = Altova.CoreTypes.DoubleToString ( Altova.CoreTypes.DecimalToDouble ( Altova.CoreTypes.ULongToDecimal ( Altova.CoreTypes.DecimalToULong ( Altova.CoreTypes.DecimalToInteger ( Altova.CoreTypes.ParseDecimal ( Altova.CoreTypes.NodeToString ( (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PurchaseQty","http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))));
 								pos++;
 								return true;
 								
@@ -695,9 +695,9 @@ namespace XmlToDataSet
 
 				#region Content
 
-				Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-				Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-				Dalnezo.Mapforce.IMFNode var3_current;
+				Altova.Mapforce.IMFNode var1_create_attribute_qname;
+				Altova.Mapforce.IMFNode var2_create_attribute_qname;
+				Altova.Mapforce.IMFNode var3_current;
 
 				#endregion
 			}
@@ -709,7 +709,7 @@ namespace XmlToDataSet
 			{
 				#region Constructor
 
-				public seq2480_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+				public seq2480_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 				{
 						this.var1_create_attribute_qname = var1_create_attribute_qname;
 						this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -729,7 +729,7 @@ namespace XmlToDataSet
 
 				#region Enumerator
 
-				class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+				class Enumerator : Altova.Mapforce.IMFEnumerator
 				{
 					#region Constructor
 
@@ -779,7 +779,7 @@ namespace XmlToDataSet
 								
 								case 3:
 									state = 0;
-									current = Dalnezo.CoreTypes.DoubleToString ( Dalnezo.CoreTypes.DecimalToDouble ( Dalnezo.CoreTypes.ULongToDecimal ( Dalnezo.CoreTypes.DecimalToULong ( Dalnezo.CoreTypes.DecimalToInteger ( Dalnezo.CoreTypes.ParseDecimal ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PrevYrConsum","http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))));
+									current = Altova.CoreTypes.DoubleToString ( Altova.CoreTypes.DecimalToDouble ( Altova.CoreTypes.ULongToDecimal ( Altova.CoreTypes.DecimalToULong ( Altova.CoreTypes.DecimalToInteger ( Altova.CoreTypes.ParseDecimal ( Altova.CoreTypes.NodeToString ( (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PrevYrConsum","http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))));
 								pos++;
 								return true;
 								
@@ -808,9 +808,9 @@ namespace XmlToDataSet
 
 				#region Content
 
-				Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-				Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-				Dalnezo.Mapforce.IMFNode var3_current;
+				Altova.Mapforce.IMFNode var1_create_attribute_qname;
+				Altova.Mapforce.IMFNode var2_create_attribute_qname;
+				Altova.Mapforce.IMFNode var3_current;
 
 				#endregion
 			}
@@ -822,7 +822,7 @@ namespace XmlToDataSet
 			{
 				#region Constructor
 
-				public seq2481_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+				public seq2481_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 				{
 						this.var1_create_attribute_qname = var1_create_attribute_qname;
 						this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -842,7 +842,7 @@ namespace XmlToDataSet
 
 				#region Enumerator
 
-				class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+				class Enumerator : Altova.Mapforce.IMFEnumerator
 				{
 					#region Constructor
 
@@ -892,7 +892,7 @@ namespace XmlToDataSet
 								
 								case 3:
 									state = 0;
-									current = Dalnezo.CoreTypes.DoubleToString ( Dalnezo.CoreTypes.DecimalToDouble ( Dalnezo.CoreTypes.ULongToDecimal ( Dalnezo.CoreTypes.DecimalToULong ( Dalnezo.CoreTypes.DecimalToInteger ( Dalnezo.CoreTypes.ParseDecimal ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PrevyrManfact","http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))));
+									current = Altova.CoreTypes.DoubleToString ( Altova.CoreTypes.DecimalToDouble ( Altova.CoreTypes.ULongToDecimal ( Altova.CoreTypes.DecimalToULong ( Altova.CoreTypes.DecimalToInteger ( Altova.CoreTypes.ParseDecimal ( Altova.CoreTypes.NodeToString ( (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PrevyrManfact","http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))));
 								pos++;
 								return true;
 								
@@ -921,9 +921,9 @@ namespace XmlToDataSet
 
 				#region Content
 
-				Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-				Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-				Dalnezo.Mapforce.IMFNode var3_current;
+				Altova.Mapforce.IMFNode var1_create_attribute_qname;
+				Altova.Mapforce.IMFNode var2_create_attribute_qname;
+				Altova.Mapforce.IMFNode var3_current;
 
 				#endregion
 			}
@@ -934,7 +934,7 @@ namespace XmlToDataSet
 			{
 				#region Constructor
 
-				public seq2482_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+				public seq2482_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 				{
 						this.var1_create_attribute_qname = var1_create_attribute_qname;
 						this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -954,7 +954,7 @@ namespace XmlToDataSet
 
 				#region Enumerator
 
-				class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+				class Enumerator : Altova.Mapforce.IMFEnumerator
 				{
 					#region Constructor
 
@@ -1004,7 +1004,7 @@ namespace XmlToDataSet
 								
 								case 3:
 									state = 0;
-									current = Dalnezo.CoreTypes.DoubleToString ( Dalnezo.CoreTypes.DecimalToDouble ( Dalnezo.CoreTypes.ULongToDecimal ( Dalnezo.CoreTypes.DecimalToULong ( Dalnezo.CoreTypes.DecimalToInteger ( Dalnezo.CoreTypes.ParseDecimal ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("SaleQty","http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))));
+									current = Altova.CoreTypes.DoubleToString ( Altova.CoreTypes.DecimalToDouble ( Altova.CoreTypes.ULongToDecimal ( Altova.CoreTypes.DecimalToULong ( Altova.CoreTypes.DecimalToInteger ( Altova.CoreTypes.ParseDecimal ( Altova.CoreTypes.NodeToString ( (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("SaleQty","http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))));
 								pos++;
 								return true;
 								
@@ -1033,9 +1033,9 @@ namespace XmlToDataSet
 
 				#region Content
 
-				Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-				Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-				Dalnezo.Mapforce.IMFNode var3_current;
+				Altova.Mapforce.IMFNode var1_create_attribute_qname;
+				Altova.Mapforce.IMFNode var2_create_attribute_qname;
+				Altova.Mapforce.IMFNode var3_current;
 
 				#endregion
 			}
@@ -1046,7 +1046,7 @@ namespace XmlToDataSet
 			{
 				#region Constructor
 
-				public seq2483_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+				public seq2483_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 				{
 						this.var1_create_attribute_qname = var1_create_attribute_qname;
 						this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1066,7 +1066,7 @@ namespace XmlToDataSet
 
 				#region Enumerator
 
-				class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+				class Enumerator : Altova.Mapforce.IMFEnumerator
 				{
 					#region Constructor
 
@@ -1116,7 +1116,7 @@ namespace XmlToDataSet
 								
 								case 3:
 									state = 0;
-									current = Dalnezo.CoreTypes.DoubleToString ( Dalnezo.CoreTypes.DecimalToDouble ( Dalnezo.CoreTypes.ULongToDecimal ( Dalnezo.CoreTypes.DecimalToULong ( Dalnezo.CoreTypes.DecimalToInteger ( Dalnezo.CoreTypes.ParseDecimal ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ClgStock","http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))));
+									current = Altova.CoreTypes.DoubleToString ( Altova.CoreTypes.DecimalToDouble ( Altova.CoreTypes.ULongToDecimal ( Altova.CoreTypes.DecimalToULong ( Altova.CoreTypes.DecimalToInteger ( Altova.CoreTypes.ParseDecimal ( Altova.CoreTypes.NodeToString ( (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ClgStock","http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))));
 								pos++;
 								return true;
 								
@@ -1145,9 +1145,9 @@ namespace XmlToDataSet
 
 				#region Content
 
-				Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-				Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-				Dalnezo.Mapforce.IMFNode var3_current;
+				Altova.Mapforce.IMFNode var1_create_attribute_qname;
+				Altova.Mapforce.IMFNode var2_create_attribute_qname;
+				Altova.Mapforce.IMFNode var3_current;
 
 				#endregion
 			}
@@ -1159,7 +1159,7 @@ namespace XmlToDataSet
 			{
 				#region Constructor
 
-				public seq2484_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+				public seq2484_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 				{
 						this.var1_create_attribute_qname = var1_create_attribute_qname;
 						this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1179,7 +1179,7 @@ namespace XmlToDataSet
 
 				#region Enumerator
 
-				class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+				class Enumerator : Altova.Mapforce.IMFEnumerator
 				{
 					#region Constructor
 
@@ -1229,7 +1229,7 @@ namespace XmlToDataSet
 								
 								case 3:
 									state = 0;
-									current = Dalnezo.CoreTypes.DoubleToString ( Dalnezo.CoreTypes.DecimalToDouble ( Dalnezo.CoreTypes.ULongToDecimal ( Dalnezo.CoreTypes.DecimalToULong ( Dalnezo.CoreTypes.DecimalToInteger ( Dalnezo.CoreTypes.ParseDecimal ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("yldFinisProd","http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))));
+									current = Altova.CoreTypes.DoubleToString ( Altova.CoreTypes.DecimalToDouble ( Altova.CoreTypes.ULongToDecimal ( Altova.CoreTypes.DecimalToULong ( Altova.CoreTypes.DecimalToInteger ( Altova.CoreTypes.ParseDecimal ( Altova.CoreTypes.NodeToString ( (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("yldFinisProd","http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))));
 								pos++;
 								return true;
 								
@@ -1258,9 +1258,9 @@ namespace XmlToDataSet
 
 				#region Content
 
-				Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-				Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-				Dalnezo.Mapforce.IMFNode var3_current;
+				Altova.Mapforce.IMFNode var1_create_attribute_qname;
+				Altova.Mapforce.IMFNode var2_create_attribute_qname;
+				Altova.Mapforce.IMFNode var3_current;
 
 				#endregion
 			}
@@ -1272,7 +1272,7 @@ namespace XmlToDataSet
 			{
 				#region Constructor
 
-				public seq2485_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+				public seq2485_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 				{
 						this.var1_create_attribute_qname = var1_create_attribute_qname;
 						this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1292,7 +1292,7 @@ namespace XmlToDataSet
 
 				#region Enumerator
 
-				class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+				class Enumerator : Altova.Mapforce.IMFEnumerator
 				{
 					#region Constructor
 
@@ -1345,7 +1345,7 @@ namespace XmlToDataSet
 									// Yield percentage skips the whole-number and unsigned-long
 									// steps used by the other quantities, so its fraction is kept:
 									// "87.5" stays 87.5 and is written as "87.5".
-									current = Dalnezo.CoreTypes.DoubleToString ( Dalnezo.CoreTypes.DecimalToDouble ( Dalnezo.CoreTypes.ParseDecimal ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PercentYld","http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))));
+									current = Altova.CoreTypes.DoubleToString ( Altova.CoreTypes.DecimalToDouble ( Altova.CoreTypes.ParseDecimal ( Altova.CoreTypes.NodeToString ( (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PercentYld","http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))));
 								pos++;
 								return true;
 								
@@ -1374,9 +1374,9 @@ namespace XmlToDataSet
 
 				#region Content
 
-				Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-				Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-				Dalnezo.Mapforce.IMFNode var3_current;
+				Altova.Mapforce.IMFNode var1_create_attribute_qname;
+				Altova.Mapforce.IMFNode var2_create_attribute_qname;
+				Altova.Mapforce.IMFNode var3_current;
 
 				#endregion
 			}
@@ -1384,7 +1384,7 @@ namespace XmlToDataSet
 			{
 				#region Constructor
 
-				public seq2486_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+				public seq2486_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 				{
 						this.var1_create_attribute_qname = var1_create_attribute_qname;
 						this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1404,9 +1404,9 @@ namespace XmlToDataSet
 
 				#region Content
 
-				Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-				Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-				Dalnezo.Mapforce.IMFNode var3_current;
+				Altova.Mapforce.IMFNode var1_create_attribute_qname;
+				Altova.Mapforce.IMFNode var2_create_attribute_qname;
+				Altova.Mapforce.IMFNode var3_current;
 
 				#endregion
 			}	}}

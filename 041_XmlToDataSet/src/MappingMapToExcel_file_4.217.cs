@@ -1,12 +1,12 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using Dalnezo.Types;
-using Dalnezo.Mapforce;
+using Altova.Types;
+using Altova.Mapforce;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_4 : Altova.TraceProvider
 	{
 		private partial class seq2486_seq_ : IEnumerable
 		{
@@ -73,7 +73,7 @@ namespace XmlToDataSet
 								// First return nothing, and the parse step then decides what the
 								// cell gets; a value outside the long range cannot survive the
 								// DecimalToLong step.
-								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.LongToDecimal(Dalnezo.CoreTypes.DecimalToLong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AnyShortExces","http://incometaxindiaefiling.gov.in/master"),closure.var3_current)))))))));
+								current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.LongToDecimal(Altova.CoreTypes.DecimalToLong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AnyShortExces","http://incometaxindiaefiling.gov.in/master"),closure.var3_current)))))))));
 								pos++;
 								return true;
 						}
@@ -156,7 +156,7 @@ namespace XmlToDataSet
 								// A return is kept only if its first PARTA_QD has a
 								// ManfactrConcern child. Returns whose PARTA_QD lacks this section
 								// are skipped here, so the downstream join never sees them.
-								if (Dalnezo.Functions.Core.Exists((Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ManfactrConcern","http://incometaxindiaefiling.gov.in/master"),(IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PARTA_QD","http://incometaxindiaefiling.gov.in/master"),(IMFNode)var2_filter.Current))))))
+								if (Altova.Functions.Core.Exists((Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ManfactrConcern","http://incometaxindiaefiling.gov.in/master"),(IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PARTA_QD","http://incometaxindiaefiling.gov.in/master"),(IMFNode)var2_filter.Current))))))
 								{
 									current = var2_filter.Current;
 									pos++;
@@ -168,7 +168,7 @@ namespace XmlToDataSet
 								// The inner enumerator is disposed as soon as it runs dry, and set
 								// to null so the Dispose method can later run on it again without
 								// harm.
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 								var2_filter = null;
 								return false;
 						}
@@ -180,7 +180,7 @@ namespace XmlToDataSet
 				{
 					// Dispose may be called after the sequence has already run out; the field was
 					// set to null then, so it is disposed at most once through this path.
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -243,7 +243,7 @@ namespace XmlToDataSet
 								// Only the first node of the input sequence is searched for ITR4
 								// children; any later nodes in var1_filter_elements_qname are
 								// ignored.
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4","http://incometaxindiaefiling.gov.in/ITR4"),(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4","http://incometaxindiaefiling.gov.in/ITR4"),(IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							case 2:
 								if (!(var2_filter_elements_qname.MoveNext()))
@@ -254,7 +254,7 @@ namespace XmlToDataSet
 								// An ITR4 element passes only if it has at least one PARTA_QD
 								// child; the ManfactrConcern check is layered on top by
 								// seq2487_filter.
-								if (Dalnezo.Functions.Core.Exists((Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PARTA_QD","http://incometaxindiaefiling.gov.in/master"),(IMFNode)var2_filter_elements_qname.Current))))
+								if (Altova.Functions.Core.Exists((Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PARTA_QD","http://incometaxindiaefiling.gov.in/master"),(IMFNode)var2_filter_elements_qname.Current))))
 								{
 									current = var2_filter_elements_qname.Current;
 									pos++;
@@ -263,7 +263,7 @@ namespace XmlToDataSet
 								break;
 							case 3:
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 								var2_filter_elements_qname = null;
 								return false;
 						}
@@ -273,7 +273,7 @@ namespace XmlToDataSet
 				
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -372,7 +372,7 @@ namespace XmlToDataSet
 								// "QDRaw", followed by the prebuilt var2 element, and only then
 								// the header and data rows; attributes must precede child content,
 								// so this order has to stay first.
-								current = Dalnezo.Functions.Core.CreateAttribute(closure.var1_create_qname,Dalnezo.Functions.Core.Box("QDRaw"));
+								current = Altova.Functions.Core.CreateAttribute(closure.var1_create_qname,Altova.Functions.Core.Box("QDRaw"));
 								pos++;
 								return true;
 							case 2:
@@ -385,7 +385,7 @@ namespace XmlToDataSet
 								// The header row is emitted once, before any data row, and always,
 								// even when there are no QuantitDet elements; a sheet with no raw
 								// materials still gets its column captions.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname,new seq2490_seq_(closure.var4_create_qname,closure.var5_create_attribute_qname,closure.var6_create_attribute_qname,closure.var7_create_attribute_qname,closure.var8_create_attribute_qname,closure.var9_create_attribute_qname,closure.var10_create_attribute_qname,closure.var11_create_attribute_qname,closure.var12_create_attribute_qname,closure.var13_create_attribute_qname,closure.var14_create_attribute_qname,closure.var15_create_attribute_qname,closure.var16_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname,new seq2490_seq_(closure.var4_create_qname,closure.var5_create_attribute_qname,closure.var6_create_attribute_qname,closure.var7_create_attribute_qname,closure.var8_create_attribute_qname,closure.var9_create_attribute_qname,closure.var10_create_attribute_qname,closure.var11_create_attribute_qname,closure.var12_create_attribute_qname,closure.var13_create_attribute_qname,closure.var14_create_attribute_qname,closure.var15_create_attribute_qname,closure.var16_create_attribute_qname));
 								pos++;
 								return true;
 							case 4:
@@ -394,7 +394,7 @@ namespace XmlToDataSet
 								// path are followed. Repeated elements past the first are ignored,
 								// and if any step is absent the enumeration is empty and only the
 								// header rows are produced.
-								var18_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("QuantitDet","http://incometaxindiaefiling.gov.in/master"),(IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("RawMaterial","http://incometaxindiaefiling.gov.in/master"),(IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ManfactrConcern","http://incometaxindiaefiling.gov.in/master"),(IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PARTA_QD","http://incometaxindiaefiling.gov.in/master"),closure.var17_current))))))).GetEnumerator();
+								var18_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("QuantitDet","http://incometaxindiaefiling.gov.in/master"),(IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("RawMaterial","http://incometaxindiaefiling.gov.in/master"),(IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ManfactrConcern","http://incometaxindiaefiling.gov.in/master"),(IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PARTA_QD","http://incometaxindiaefiling.gov.in/master"),closure.var17_current))))))).GetEnumerator();
 								break;
 							case 5:
 								if (!(var18_filter_elements_qname.MoveNext()))
@@ -407,12 +407,12 @@ namespace XmlToDataSet
 								// the same order as for the header row: var6 comes before var5,
 								// and var19 is inserted after var8, so reordering them shifts the
 								// row's columns.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname,new seq2502_join(closure.var4_create_qname,closure.var6_create_attribute_qname,closure.var5_create_attribute_qname,(IMFNode)var18_filter_elements_qname.Current,closure.var7_create_attribute_qname,closure.var8_create_attribute_qname,closure.var19_create_attribute_qname,closure.var9_create_attribute_qname,closure.var10_create_attribute_qname,closure.var11_create_attribute_qname,closure.var12_create_attribute_qname,closure.var13_create_attribute_qname,closure.var14_create_attribute_qname,closure.var15_create_attribute_qname,closure.var16_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname,new seq2502_join(closure.var4_create_qname,closure.var6_create_attribute_qname,closure.var5_create_attribute_qname,(IMFNode)var18_filter_elements_qname.Current,closure.var7_create_attribute_qname,closure.var8_create_attribute_qname,closure.var19_create_attribute_qname,closure.var9_create_attribute_qname,closure.var10_create_attribute_qname,closure.var11_create_attribute_qname,closure.var12_create_attribute_qname,closure.var13_create_attribute_qname,closure.var14_create_attribute_qname,closure.var15_create_attribute_qname,closure.var16_create_attribute_qname));
 								pos++;
 								return true;
 							case 6:
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var18_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var18_filter_elements_qname);
 								var18_filter_elements_qname = null;
 								return false;
 						}
@@ -422,7 +422,7 @@ namespace XmlToDataSet
 				
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var18_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var18_filter_elements_qname);
 					var18_filter_elements_qname = null;
 				}
 			}
@@ -510,57 +510,57 @@ namespace XmlToDataSet
 							// so the next call returns false.
 							case 1:
 								state = 2;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,new seq2491_seq_(closure.var2_create_attribute_qname,closure.var3_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,new seq2491_seq_(closure.var2_create_attribute_qname,closure.var3_create_attribute_qname));
 								pos++;
 								return true;
 							case 2:
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,new seq2492_seq_(closure.var2_create_attribute_qname,closure.var4_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,new seq2492_seq_(closure.var2_create_attribute_qname,closure.var4_create_attribute_qname));
 								pos++;
 								return true;
 							case 3:
 								state = 4;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,new seq2493_seq_(closure.var2_create_attribute_qname,closure.var5_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,new seq2493_seq_(closure.var2_create_attribute_qname,closure.var5_create_attribute_qname));
 								pos++;
 								return true;
 							case 4:
 								state = 5;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,new seq2494_seq_(closure.var2_create_attribute_qname,closure.var6_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,new seq2494_seq_(closure.var2_create_attribute_qname,closure.var6_create_attribute_qname));
 								pos++;
 								return true;
 							case 5:
 								state = 6;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,new seq2495_seq_(closure.var2_create_attribute_qname,closure.var7_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,new seq2495_seq_(closure.var2_create_attribute_qname,closure.var7_create_attribute_qname));
 								pos++;
 								return true;
 							case 6:
 								state = 7;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,new seq2496_seq_(closure.var2_create_attribute_qname,closure.var8_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,new seq2496_seq_(closure.var2_create_attribute_qname,closure.var8_create_attribute_qname));
 								pos++;
 								return true;
 							case 7:
 								state = 8;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,new seq2497_seq_(closure.var2_create_attribute_qname,closure.var9_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,new seq2497_seq_(closure.var2_create_attribute_qname,closure.var9_create_attribute_qname));
 								pos++;
 								return true;
 							case 8:
 								state = 9;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,new seq2498_seq_(closure.var2_create_attribute_qname,closure.var10_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,new seq2498_seq_(closure.var2_create_attribute_qname,closure.var10_create_attribute_qname));
 								pos++;
 								return true;
 							case 9:
 								state = 10;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,new seq2499_seq_(closure.var2_create_attribute_qname,closure.var11_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,new seq2499_seq_(closure.var2_create_attribute_qname,closure.var11_create_attribute_qname));
 								pos++;
 								return true;
 							case 10:
 								state = 11;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,new seq2500_seq_(closure.var2_create_attribute_qname,closure.var12_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,new seq2500_seq_(closure.var2_create_attribute_qname,closure.var12_create_attribute_qname));
 								pos++;
 								return true;
 							case 11:
 								state = 0;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,new seq2501_seq_(closure.var2_create_attribute_qname,closure.var13_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,new seq2501_seq_(closure.var2_create_attribute_qname,closure.var13_create_attribute_qname));
 								pos++;
 								return true;
 						}

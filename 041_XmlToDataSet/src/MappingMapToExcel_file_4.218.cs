@@ -1,8 +1,8 @@
 using System;
 using System.Web.UI;
 using System.Web.UI.WebControls;
-using Dalnezo.Types;
-using Dalnezo.Mapforce;
+using Altova.Types;
+using Altova.Mapforce;
 using System.Collections;
 using System.Data.Common;
 using System.Web;
@@ -12,7 +12,7 @@ namespace XmlToDataSet
 	/// <summary>
 	/// Summary description for MappingMapToExcel_file_4.
 	/// </summary>
-	public partial class MappingMapToExcel_file_4: Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_4: Altova.TraceProvider
 	{
 		private partial class seq2497_seq_: IEnumerable
 		{
@@ -517,22 +517,22 @@ namespace XmlToDataSet
 								// their order in this sequence. The order set by the state numbers
 								// is the column order of the row, so reordering cases reorders the
 								// spreadsheet columns.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2503_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2503_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
 								pos ++;
 								return true;
 							case 2:
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2504_seq_(closure.var5_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2504_seq_(closure.var5_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
 								pos ++;
 								return true;
 							case 3:
 								state = 4;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2505_seq_(closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var4_current));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2505_seq_(closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var4_current));
 								pos ++;
 								return true;
 							case 4:
 								state = 5;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2506_seq_(closure.var8_create_attribute_qname, closure.var7_create_attribute_qname, closure.var4_current));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2506_seq_(closure.var8_create_attribute_qname, closure.var7_create_attribute_qname, closure.var4_current));
 								pos ++;
 								return true;
 							case 5:
@@ -540,12 +540,12 @@ namespace XmlToDataSet
 								// when the item has a PrevYrConsum child. When the child is
 								// absent, break leaves the switch but not the while loop, so state
 								// 8 runs in the same MoveNext call and no empty cell is yielded.
-								if ( Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PrevYrConsum", "http://incometaxindiaefiling.gov.in/master"), closure.var4_current)) )
+								if ( Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PrevYrConsum", "http://incometaxindiaefiling.gov.in/master"), closure.var4_current)) )
 								{
 									// Both branches go on to state 8, so skipping a cell never
 									// skips the checks that follow it.
 									state = 8;
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2507_seq_(closure.var9_create_attribute_qname, closure.var7_create_attribute_qname, closure.var4_current));
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2507_seq_(closure.var9_create_attribute_qname, closure.var7_create_attribute_qname, closure.var4_current));
 									pos ++;
 									return true;
 								}
@@ -557,10 +557,10 @@ namespace XmlToDataSet
 							// depends only on a PrevyrManfact child. It does not depend on whether
 							// the previous optional cell was written.
 							case 8:
-								if ( Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PrevyrManfact", "http://incometaxindiaefiling.gov.in/master"), closure.var4_current)) )
+								if ( Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PrevyrManfact", "http://incometaxindiaefiling.gov.in/master"), closure.var4_current)) )
 								{
 									state = 11;
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2508_seq_(closure.var10_create_attribute_qname, closure.var7_create_attribute_qname, closure.var4_current));
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2508_seq_(closure.var10_create_attribute_qname, closure.var7_create_attribute_qname, closure.var4_current));
 									pos ++;
 									return true;
 								}
@@ -573,22 +573,22 @@ namespace XmlToDataSet
 							// missing.
 							case 11:
 								state = 12;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2509_seq_(closure.var11_create_attribute_qname, closure.var7_create_attribute_qname, closure.var4_current));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2509_seq_(closure.var11_create_attribute_qname, closure.var7_create_attribute_qname, closure.var4_current));
 								pos ++;
 								return true;
 							case 12:
 								state = 13;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2510_seq_(closure.var12_create_attribute_qname, closure.var7_create_attribute_qname, closure.var4_current));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2510_seq_(closure.var12_create_attribute_qname, closure.var7_create_attribute_qname, closure.var4_current));
 								pos ++;
 								return true;
 							// The yield cell is written only when a yldFinisProd child exists. The
 							// name test is case-sensitive, so a child spelled any other way counts
 							// as absent and the cell is left out.
 							case 13:
-								if ( Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("yldFinisProd", "http://incometaxindiaefiling.gov.in/master"), closure.var4_current)) )
+								if ( Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("yldFinisProd", "http://incometaxindiaefiling.gov.in/master"), closure.var4_current)) )
 								{
 									state = 16;
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2511_seq_(closure.var13_create_attribute_qname, closure.var7_create_attribute_qname, closure.var4_current));
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2511_seq_(closure.var13_create_attribute_qname, closure.var7_create_attribute_qname, closure.var4_current));
 									pos ++;
 									return true;
 								}
@@ -599,10 +599,10 @@ namespace XmlToDataSet
 							// The percent yield cell is optional. Its presence is tested on its
 							// own, apart from the yield cell before it.
 							case 16:
-								if ( Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PercentYld", "http://incometaxindiaefiling.gov.in/master"), closure.var4_current)) )
+								if ( Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PercentYld", "http://incometaxindiaefiling.gov.in/master"), closure.var4_current)) )
 								{
 									state = 19;
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2512_seq_(closure.var14_create_attribute_qname, closure.var7_create_attribute_qname, closure.var4_current));
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2512_seq_(closure.var14_create_attribute_qname, closure.var7_create_attribute_qname, closure.var4_current));
 									pos ++;
 									return true;
 								}
@@ -614,7 +614,7 @@ namespace XmlToDataSet
 							// the row, so the next MoveNext returns false.
 							case 19:
 								state = 0;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2513_seq_(closure.var15_create_attribute_qname, closure.var7_create_attribute_qname, closure.var4_current));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2513_seq_(closure.var15_create_attribute_qname, closure.var7_create_attribute_qname, closure.var4_current));
 								pos ++;
 								return true;
 						}
@@ -706,7 +706,7 @@ namespace XmlToDataSet
 								// If the item has several ItemName children, only the first one is
 								// used. Its text is copied as it stands, with no numeric
 								// conversion.
-								current = Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ItemName", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
+								current = Altova.CoreTypes.NodeToString((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ItemName", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
 								pos ++;
 								return true;
 						}
@@ -789,7 +789,7 @@ namespace XmlToDataSet
 								state = 0;
 								// The unit of measure is copied as plain text from the first
 								// UnitOfMeasure child.
-								current = Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("UnitOfMeasure", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
+								current = Altova.CoreTypes.NodeToString((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("UnitOfMeasure", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
 								pos ++;
 								return true;
 						}
@@ -875,7 +875,7 @@ namespace XmlToDataSet
 								// whole numbers therefore reach the cell, and any fractional part
 								// of the source value is lost. For example, "1250" is written as
 								// "1250".
-								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("OpeningStock", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))));
+								current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("OpeningStock", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))));
 								pos ++;
 								return true;
 						}
@@ -958,7 +958,7 @@ namespace XmlToDataSet
 								state = 0;
 								// Purchase quantity goes through the same conversion chain as
 								// opening stock, so it also yields a whole number written as text.
-								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PurchaseQty", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))));
+								current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PurchaseQty", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))));
 								pos ++;
 								return true;
 						}
@@ -1042,7 +1042,7 @@ namespace XmlToDataSet
 								// This cell is built only after the join has confirmed that a
 								// PrevYrConsum child exists. First therefore has at least one
 								// element to take here.
-								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PrevYrConsum", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))));
+								current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PrevYrConsum", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))));
 								pos ++;
 								return true;
 						}
@@ -1126,7 +1126,7 @@ namespace XmlToDataSet
 								// This cell is built only after the join has confirmed that a
 								// PrevyrManfact child exists. It uses the same whole-number
 								// conversion as the other quantities.
-								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PrevyrManfact", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))));
+								current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PrevyrManfact", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))));
 								pos ++;
 								return true;
 						}

@@ -1,11 +1,11 @@
 namespace XmlToDataSet {
 	
-	using var18_filter_elements_input = global::Dalnezo.Mapforce.IMFNode;
-	using var25_to_node_input = global::Dalnezo.Mapforce.IMFNode;
+	using var18_filter_elements_input = global::Altova.Mapforce.IMFNode;
+	using var25_to_node_input = global::Altova.Mapforce.IMFNode;
 	
-	public partial class MappingMapToExcel_file_4: Dalnezo.TraceProvider {
+	public partial class MappingMapToExcel_file_4: Altova.TraceProvider {
 		private partial class seq2509_seq_: System.Collections.IEnumerable {
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private class Enumerator: Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 				private object current;
 				private int pos;
 				private MappingMapToExcel_file_4.seq2509_seq_ closure;
@@ -43,7 +43,7 @@ namespace XmlToDataSet {
 								// SaleQty goes through the same truncation and unsigned-long round
 								// trip as the other whole-quantity columns, so "12.9" is written
 								// as "12".
-								current = global::Dalnezo.CoreTypes.DoubleToString(global::Dalnezo.CoreTypes.DecimalToDouble(global::Dalnezo.CoreTypes.ULongToDecimal(global::Dalnezo.CoreTypes.DecimalToULong(global::Dalnezo.CoreTypes.DecimalToInteger(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName(((string)"SaleQty"), ((string)"http://incometaxindiaefiling.gov.in/master")), closure.var3_current)))))))));
+								current = global::Altova.CoreTypes.DoubleToString(global::Altova.CoreTypes.DecimalToDouble(global::Altova.CoreTypes.ULongToDecimal(global::Altova.CoreTypes.DecimalToULong(global::Altova.CoreTypes.DecimalToInteger(global::Altova.CoreTypes.ParseDecimal(global::Altova.CoreTypes.NodeToString((global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName(((string)"SaleQty"), ((string)"http://incometaxindiaefiling.gov.in/master")), closure.var3_current)))))))));
 								pos++;
 								return true;
 							}
@@ -84,10 +84,10 @@ namespace XmlToDataSet {
 		/// ClgStock value read from var3_current as text.
 		/// </summary>
 		private class seq2510_seq_: System.Collections.IEnumerable {
-			private global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var3_current;
-			public seq2510_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var3_current) {
+			private global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var3_current;
+			public seq2510_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Mapforce.IMFNode var2_create_attribute_qname, global::Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 				this.var3_current = var3_current;
@@ -96,7 +96,7 @@ namespace XmlToDataSet {
 			public System.Collections.IEnumerator GetEnumerator() {
 				return new MappingMapToExcel_file_4.seq2510_seq_.Enumerator(this);
 			}
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private class Enumerator: Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 				private object current;
 				private int pos;
 				private MappingMapToExcel_file_4.seq2510_seq_ closure;
@@ -143,7 +143,7 @@ namespace XmlToDataSet {
 								// sent through an unsigned long, so any fraction is dropped before
 								// it is turned back into a double string. A negative closing stock
 								// cannot pass the unsigned step.
-								current = global::Dalnezo.CoreTypes.DoubleToString(global::Dalnezo.CoreTypes.DecimalToDouble(global::Dalnezo.CoreTypes.ULongToDecimal(global::Dalnezo.CoreTypes.DecimalToULong(global::Dalnezo.CoreTypes.DecimalToInteger(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName(((string)"ClgStock"), ((string)"http://incometaxindiaefiling.gov.in/master")), closure.var3_current)))))))));
+								current = global::Altova.CoreTypes.DoubleToString(global::Altova.CoreTypes.DecimalToDouble(global::Altova.CoreTypes.ULongToDecimal(global::Altova.CoreTypes.DecimalToULong(global::Altova.CoreTypes.DecimalToInteger(global::Altova.CoreTypes.ParseDecimal(global::Altova.CoreTypes.NodeToString((global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName(((string)"ClgStock"), ((string)"http://incometaxindiaefiling.gov.in/master")), closure.var3_current)))))))));
 								pos++;
 								return true;
 							}
@@ -183,10 +183,10 @@ namespace XmlToDataSet {
 		/// Same three-item shape as the sequence above, with yldFinisProd as the value column.
 		/// </summary>
 		private class seq2511_seq_: System.Collections.IEnumerable {
-			private global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var3_current;
-			public seq2511_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var3_current) {
+			private global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var3_current;
+			public seq2511_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Mapforce.IMFNode var2_create_attribute_qname, global::Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 				this.var3_current = var3_current;
@@ -195,7 +195,7 @@ namespace XmlToDataSet {
 			public System.Collections.IEnumerator GetEnumerator() {
 				return new MappingMapToExcel_file_4.seq2511_seq_.Enumerator(this);
 			}
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private class Enumerator: Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 				private object current;
 				private int pos;
 				private MappingMapToExcel_file_4.seq2511_seq_ closure;
@@ -232,7 +232,7 @@ namespace XmlToDataSet {
 								state = 0;
 								// Yield is also truncated to a whole, non-negative number before
 								// it is written out.
-								current = global::Dalnezo.CoreTypes.DoubleToString(global::Dalnezo.CoreTypes.DecimalToDouble(global::Dalnezo.CoreTypes.ULongToDecimal(global::Dalnezo.CoreTypes.DecimalToULong(global::Dalnezo.CoreTypes.DecimalToInteger(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName(((string)"yldFinisProd"), ((string)"http://incometaxindiaefiling.gov.in/master")), closure.var3_current)))))))));
+								current = global::Altova.CoreTypes.DoubleToString(global::Altova.CoreTypes.DecimalToDouble(global::Altova.CoreTypes.ULongToDecimal(global::Altova.CoreTypes.DecimalToULong(global::Altova.CoreTypes.DecimalToInteger(global::Altova.CoreTypes.ParseDecimal(global::Altova.CoreTypes.NodeToString((global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName(((string)"yldFinisProd"), ((string)"http://incometaxindiaefiling.gov.in/master")), closure.var3_current)))))))));
 								pos++;
 								return true;
 							}
@@ -272,10 +272,10 @@ namespace XmlToDataSet {
 		/// Same three-item shape, with PercentYld as the value column.
 		/// </summary>
 		private class seq2512_seq_: System.Collections.IEnumerable {
-			private global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var3_current;
-			public seq2512_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var3_current) {
+			private global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var3_current;
+			public seq2512_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Mapforce.IMFNode var2_create_attribute_qname, global::Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 				this.var3_current = var3_current;
@@ -284,7 +284,7 @@ namespace XmlToDataSet {
 			public System.Collections.IEnumerator GetEnumerator() {
 				return new MappingMapToExcel_file_4.seq2512_seq_.Enumerator(this);
 			}
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private class Enumerator: Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 				private object current;
 				private int pos;
 				private MappingMapToExcel_file_4.seq2512_seq_ closure;
@@ -322,7 +322,7 @@ namespace XmlToDataSet {
 								// Unlike the other value columns, PercentYld is not truncated to
 								// an integer. It goes straight from decimal to double, so a
 								// percentage such as 97.5 keeps its fraction.
-								current = global::Dalnezo.CoreTypes.DoubleToString(global::Dalnezo.CoreTypes.DecimalToDouble(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName(((string)"PercentYld"), ((string)"http://incometaxindiaefiling.gov.in/master")), closure.var3_current))))));
+								current = global::Altova.CoreTypes.DoubleToString(global::Altova.CoreTypes.DecimalToDouble(global::Altova.CoreTypes.ParseDecimal(global::Altova.CoreTypes.NodeToString((global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName(((string)"PercentYld"), ((string)"http://incometaxindiaefiling.gov.in/master")), closure.var3_current))))));
 								pos++;
 								return true;
 							}
@@ -362,10 +362,10 @@ namespace XmlToDataSet {
 		/// Same three-item shape, with AnyShortExces as the value column.
 		/// </summary>
 		private class seq2513_seq_: System.Collections.IEnumerable {
-			private global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var3_current;
-			public seq2513_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var3_current) {
+			private global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var3_current;
+			public seq2513_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Mapforce.IMFNode var2_create_attribute_qname, global::Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 				this.var3_current = var3_current;
@@ -374,7 +374,7 @@ namespace XmlToDataSet {
 			public System.Collections.IEnumerator GetEnumerator() {
 				return new MappingMapToExcel_file_4.seq2513_seq_.Enumerator(this);
 			}
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private class Enumerator: Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 				private object current;
 				private int pos;
 				private MappingMapToExcel_file_4.seq2513_seq_ closure;
@@ -412,7 +412,7 @@ namespace XmlToDataSet {
 								// This column goes through a signed long rather than an unsigned
 								// one, so a negative shortage or excess keeps its sign. The
 								// fraction is still dropped, so -3.7 is written as "-3".
-								current = global::Dalnezo.CoreTypes.DoubleToString(global::Dalnezo.CoreTypes.DecimalToDouble(global::Dalnezo.CoreTypes.LongToDecimal(global::Dalnezo.CoreTypes.DecimalToLong(global::Dalnezo.CoreTypes.DecimalToInteger(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName(((string)"AnyShortExces"), ((string)"http://incometaxindiaefiling.gov.in/master")), closure.var3_current)))))))));
+								current = global::Altova.CoreTypes.DoubleToString(global::Altova.CoreTypes.DecimalToDouble(global::Altova.CoreTypes.LongToDecimal(global::Altova.CoreTypes.DecimalToLong(global::Altova.CoreTypes.DecimalToInteger(global::Altova.CoreTypes.ParseDecimal(global::Altova.CoreTypes.NodeToString((global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName(((string)"AnyShortExces"), ((string)"http://incometaxindiaefiling.gov.in/master")), closure.var3_current)))))))));
 								pos++;
 								return true;
 							}
@@ -461,7 +461,7 @@ namespace XmlToDataSet {
 			public System.Collections.IEnumerator GetEnumerator() {
 				return new MappingMapToExcel_file_4.seq2514_filter.Enumerator(this);
 			}
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private class Enumerator: Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 				private object current;
 				private int pos;
 				private MappingMapToExcel_file_4.seq2514_filter closure;
@@ -501,7 +501,7 @@ namespace XmlToDataSet {
 								// The inner enumerator is disposed and cleared once it is
 								// exhausted. Dispose below covers early abandonment, so both paths
 								// release it.
-								global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+								global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 								var2_filter = null;
 								return false;
 							}
@@ -511,7 +511,7 @@ namespace XmlToDataSet {
 								while (var2_filter.MoveNext()) {
 									// Only the first PARTA_QD is checked. A ManfactrConcern under
 									// a later PARTA_QD sibling does not count.
-									if (global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName(((string)"ManfactrConcern"), ((string)"http://incometaxindiaefiling.gov.in/master")), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName(((string)"PARTA_QD"), ((string)"http://incometaxindiaefiling.gov.in/master")), (global::Dalnezo.Mapforce.IMFNode)var2_filter.Current))))) {
+									if (global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName(((string)"ManfactrConcern"), ((string)"http://incometaxindiaefiling.gov.in/master")), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName(((string)"PARTA_QD"), ((string)"http://incometaxindiaefiling.gov.in/master")), (global::Altova.Mapforce.IMFNode)var2_filter.Current))))) {
 										current = var2_filter.Current;
 										pos++;
 										return true;
@@ -541,7 +541,7 @@ namespace XmlToDataSet {
 				}
 				
 				public void Dispose() {
-					global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 					return;
 				}
@@ -561,7 +561,7 @@ namespace XmlToDataSet {
 			public System.Collections.IEnumerator GetEnumerator() {
 				return new MappingMapToExcel_file_4.seq2515_filter.Enumerator(this);
 			}
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private class Enumerator: Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 				private object current;
 				private int pos;
 				private MappingMapToExcel_file_4.seq2515_filter closure;
@@ -598,7 +598,7 @@ namespace XmlToDataSet {
 							case 3:
 							{
 								state = 0;
-								global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+								global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 								var2_filter_elements_qname = null;
 								return false;
 							}
@@ -609,7 +609,7 @@ namespace XmlToDataSet {
 									// Exists only tests presence. An empty PARTA_QD element still
 									// passes and is handled by the ManfactrConcern check in
 									// seq2514_filter.
-									if (global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName(((string)"PARTA_QD"), ((string)"http://incometaxindiaefiling.gov.in/master")), (global::Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
+									if (global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName(((string)"PARTA_QD"), ((string)"http://incometaxindiaefiling.gov.in/master")), (global::Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
 										current = var2_filter_elements_qname.Current;
 										pos++;
 										return true;
@@ -625,7 +625,7 @@ namespace XmlToDataSet {
 								// Only the first node of var1_filter_elements_qname is used as the
 								// root. If that sequence is empty, First has nothing to give and
 								// the search starts from no node.
-								var2_filter_elements_qname = global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName(((string)"ITR4"), ((string)"http://incometaxindiaefiling.gov.in/ITR4")), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName(((string)"ITR4"), ((string)"http://incometaxindiaefiling.gov.in/ITR4")), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							}
 							
@@ -639,7 +639,7 @@ namespace XmlToDataSet {
 				}
 				
 				public void Dispose() {
-					global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 					return;
 				}
@@ -651,25 +651,25 @@ namespace XmlToDataSet {
 		/// header row, and then one row per QuantitDet entry.
 		/// </summary>
 		private class seq2516_join: System.Collections.IEnumerable {
-			private global::Dalnezo.Types.QName var1_create_qname;
+			private global::Altova.Types.QName var1_create_qname;
 			private var25_to_node_input var2_create_element_qname;
-			private global::Dalnezo.Types.QName var3_create_qname;
-			private global::Dalnezo.Types.QName var4_create_qname;
-			private global::Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var16_create_attribute_qname;
+			private global::Altova.Types.QName var3_create_qname;
+			private global::Altova.Types.QName var4_create_qname;
+			private global::Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var8_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var9_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var10_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var11_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var12_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var13_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var14_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var15_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var16_create_attribute_qname;
 			private var18_filter_elements_input var17_current;
-			private global::Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
-			public seq2516_join(global::Dalnezo.Types.QName var1_create_qname, var25_to_node_input var2_create_element_qname, global::Dalnezo.Types.QName var3_create_qname, global::Dalnezo.Types.QName var4_create_qname, global::Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var12_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var16_create_attribute_qname, var18_filter_elements_input var17_current, global::Dalnezo.Mapforce.IMFNode var19_create_attribute_qname) {
+			private global::Altova.Mapforce.IMFNode var19_create_attribute_qname;
+			public seq2516_join(global::Altova.Types.QName var1_create_qname, var25_to_node_input var2_create_element_qname, global::Altova.Types.QName var3_create_qname, global::Altova.Types.QName var4_create_qname, global::Altova.Mapforce.IMFNode var5_create_attribute_qname, global::Altova.Mapforce.IMFNode var6_create_attribute_qname, global::Altova.Mapforce.IMFNode var7_create_attribute_qname, global::Altova.Mapforce.IMFNode var8_create_attribute_qname, global::Altova.Mapforce.IMFNode var9_create_attribute_qname, global::Altova.Mapforce.IMFNode var10_create_attribute_qname, global::Altova.Mapforce.IMFNode var11_create_attribute_qname, global::Altova.Mapforce.IMFNode var12_create_attribute_qname, global::Altova.Mapforce.IMFNode var13_create_attribute_qname, global::Altova.Mapforce.IMFNode var14_create_attribute_qname, global::Altova.Mapforce.IMFNode var15_create_attribute_qname, global::Altova.Mapforce.IMFNode var16_create_attribute_qname, var18_filter_elements_input var17_current, global::Altova.Mapforce.IMFNode var19_create_attribute_qname) {
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_element_qname = var2_create_element_qname;
 				this.var3_create_qname = var3_create_qname;
@@ -693,7 +693,7 @@ namespace XmlToDataSet {
 			public System.Collections.IEnumerator GetEnumerator() {
 				return new MappingMapToExcel_file_4.seq2516_join.Enumerator(this);
 			}
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private class Enumerator: Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 				private object current;
 				private int pos;
 				private MappingMapToExcel_file_4.seq2516_join closure;
@@ -730,7 +730,7 @@ namespace XmlToDataSet {
 							case 6:
 							{
 								state = 0;
-								global::Dalnezo.Mapforce.MFEnumerator.Dispose(var18_filter_elements_qname);
+								global::Altova.Mapforce.MFEnumerator.Dispose(var18_filter_elements_qname);
 								var18_filter_elements_qname = null;
 								return false;
 							}
@@ -748,7 +748,7 @@ namespace XmlToDataSet {
 								// swapped order compared with the header row built in state 3. The
 								// order of these arguments decides which attribute pairs with
 								// which column, so keep the two calls aligned when editing.
-								current = global::Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2529_join(closure.var4_create_qname, closure.var6_create_attribute_qname, closure.var5_create_attribute_qname, (global::Dalnezo.Mapforce.IMFNode)var18_filter_elements_qname.Current, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var19_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname));
+								current = global::Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2529_join(closure.var4_create_qname, closure.var6_create_attribute_qname, closure.var5_create_attribute_qname, (global::Altova.Mapforce.IMFNode)var18_filter_elements_qname.Current, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var19_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname));
 								pos++;
 								return true;
 							}
@@ -760,7 +760,7 @@ namespace XmlToDataSet {
 								// QuantitDet, and only the first match is taken at each level
 								// above QuantitDet. All QuantitDet entries under that single
 								// FinishrByProd become rows.
-								var18_filter_elements_qname = global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName(((string)"QuantitDet"), ((string)"http://incometaxindiaefiling.gov.in/master")), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName(((string)"FinishrByProd"), ((string)"http://incometaxindiaefiling.gov.in/master")), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName(((string)"ManfactrConcern"), ((string)"http://incometaxindiaefiling.gov.in/master")), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName(((string)"PARTA_QD"), ((string)"http://incometaxindiaefiling.gov.in/master")), closure.var17_current))))))).GetEnumerator();
+								var18_filter_elements_qname = global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName(((string)"QuantitDet"), ((string)"http://incometaxindiaefiling.gov.in/master")), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName(((string)"FinishrByProd"), ((string)"http://incometaxindiaefiling.gov.in/master")), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName(((string)"ManfactrConcern"), ((string)"http://incometaxindiaefiling.gov.in/master")), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName(((string)"PARTA_QD"), ((string)"http://incometaxindiaefiling.gov.in/master")), closure.var17_current))))))).GetEnumerator();
 								break;
 							}
 							
@@ -770,7 +770,7 @@ namespace XmlToDataSet {
 								// The header row is emitted once, before any QuantitDet is read. A
 								// return with no QuantitDet entries still gets this header and no
 								// data rows.
-								current = global::Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2517_seq_(closure.var4_create_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname));
+								current = global::Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq2517_seq_(closure.var4_create_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname));
 								pos++;
 								return true;
 							}
@@ -788,7 +788,7 @@ namespace XmlToDataSet {
 								state = 2;
 								// The fixed "QDFinish" tag on the section lets downstream code
 								// tell this block apart from other quantitative-details blocks.
-								current = global::Dalnezo.Functions.Core.CreateAttribute(closure.var1_create_qname, global::Dalnezo.Functions.Core.Box(((string)"QDFinish")));
+								current = global::Altova.Functions.Core.CreateAttribute(closure.var1_create_qname, global::Altova.Functions.Core.Box(((string)"QDFinish")));
 								pos++;
 								return true;
 							}
@@ -803,7 +803,7 @@ namespace XmlToDataSet {
 				}
 				
 				public void Dispose() {
-					global::Dalnezo.Mapforce.MFEnumerator.Dispose(var18_filter_elements_qname);
+					global::Altova.Mapforce.MFEnumerator.Dispose(var18_filter_elements_qname);
 					var18_filter_elements_qname = null;
 					return;
 				}
@@ -815,20 +815,20 @@ namespace XmlToDataSet {
 		/// one is paired with var2 as its shared first attribute.
 		/// </summary>
 		private class seq2517_seq_: System.Collections.IEnumerable {
-			private global::Dalnezo.Types.QName var1_create_qname;
-			private global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-			public seq2517_seq_(global::Dalnezo.Types.QName var1_create_qname, global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var12_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var13_create_attribute_qname) {
+			private global::Altova.Types.QName var1_create_qname;
+			private global::Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var3_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var4_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var8_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var9_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var10_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var11_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var12_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var13_create_attribute_qname;
+			public seq2517_seq_(global::Altova.Types.QName var1_create_qname, global::Altova.Mapforce.IMFNode var2_create_attribute_qname, global::Altova.Mapforce.IMFNode var3_create_attribute_qname, global::Altova.Mapforce.IMFNode var4_create_attribute_qname, global::Altova.Mapforce.IMFNode var5_create_attribute_qname, global::Altova.Mapforce.IMFNode var6_create_attribute_qname, global::Altova.Mapforce.IMFNode var7_create_attribute_qname, global::Altova.Mapforce.IMFNode var8_create_attribute_qname, global::Altova.Mapforce.IMFNode var9_create_attribute_qname, global::Altova.Mapforce.IMFNode var10_create_attribute_qname, global::Altova.Mapforce.IMFNode var11_create_attribute_qname, global::Altova.Mapforce.IMFNode var12_create_attribute_qname, global::Altova.Mapforce.IMFNode var13_create_attribute_qname) {
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 				this.var3_create_attribute_qname = var3_create_attribute_qname;
@@ -847,7 +847,7 @@ namespace XmlToDataSet {
 			public System.Collections.IEnumerator GetEnumerator() {
 				return new MappingMapToExcel_file_4.seq2517_seq_.Enumerator(this);
 			}
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private class Enumerator: Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 				private object current;
 				private int pos;
 				private MappingMapToExcel_file_4.seq2517_seq_ closure;
@@ -885,7 +885,7 @@ namespace XmlToDataSet {
 								// The last column element takes var13. The column order follows
 								// the state numbers 1 to 11, so a new column means adding a state
 								// and moving the final state = 0 to it.
-								current = global::Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_4.seq2528_seq_(closure.var2_create_attribute_qname, closure.var13_create_attribute_qname));
+								current = global::Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_4.seq2528_seq_(closure.var2_create_attribute_qname, closure.var13_create_attribute_qname));
 								pos++;
 								return true;
 							}
@@ -893,7 +893,7 @@ namespace XmlToDataSet {
 							case 10:
 							{
 								state = 11;
-								current = global::Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_4.seq2527_seq_(closure.var2_create_attribute_qname, closure.var12_create_attribute_qname));
+								current = global::Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_4.seq2527_seq_(closure.var2_create_attribute_qname, closure.var12_create_attribute_qname));
 								pos++;
 								return true;
 							}
@@ -901,7 +901,7 @@ namespace XmlToDataSet {
 							case 9:
 							{
 								state = 10;
-								current = global::Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_4.seq2526_seq_(closure.var2_create_attribute_qname, closure.var11_create_attribute_qname));
+								current = global::Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_4.seq2526_seq_(closure.var2_create_attribute_qname, closure.var11_create_attribute_qname));
 								pos++;
 								return true;
 							}
@@ -909,7 +909,7 @@ namespace XmlToDataSet {
 							case 8:
 							{
 								state = 9;
-								current = global::Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_4.seq2525_seq_(closure.var2_create_attribute_qname, closure.var10_create_attribute_qname));
+								current = global::Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_4.seq2525_seq_(closure.var2_create_attribute_qname, closure.var10_create_attribute_qname));
 								pos++;
 								return true;
 							}
@@ -917,7 +917,7 @@ namespace XmlToDataSet {
 							case 7:
 							{
 								state = 8;
-								current = global::Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_4.seq2524_seq_(closure.var2_create_attribute_qname, closure.var9_create_attribute_qname));
+								current = global::Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_4.seq2524_seq_(closure.var2_create_attribute_qname, closure.var9_create_attribute_qname));
 								pos++;
 								return true;
 							}
@@ -925,7 +925,7 @@ namespace XmlToDataSet {
 							case 6:
 							{
 								state = 7;
-								current = global::Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_4.seq2523_seq_(closure.var2_create_attribute_qname, closure.var8_create_attribute_qname));
+								current = global::Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_4.seq2523_seq_(closure.var2_create_attribute_qname, closure.var8_create_attribute_qname));
 								pos++;
 								return true;
 							}
@@ -933,7 +933,7 @@ namespace XmlToDataSet {
 							case 5:
 							{
 								state = 6;
-								current = global::Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_4.seq2522_seq_(closure.var2_create_attribute_qname, closure.var7_create_attribute_qname));
+								current = global::Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_4.seq2522_seq_(closure.var2_create_attribute_qname, closure.var7_create_attribute_qname));
 								pos++;
 								return true;
 							}
@@ -941,7 +941,7 @@ namespace XmlToDataSet {
 							case 4:
 							{
 								state = 5;
-								current = global::Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_4.seq2521_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
+								current = global::Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_4.seq2521_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
 								pos++;
 								return true;
 							}
@@ -949,7 +949,7 @@ namespace XmlToDataSet {
 							case 3:
 							{
 								state = 4;
-								current = global::Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_4.seq2520_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
+								current = global::Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_4.seq2520_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
 								pos++;
 								return true;
 							}
@@ -957,7 +957,7 @@ namespace XmlToDataSet {
 							case 2:
 							{
 								state = 3;
-								current = global::Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_4.seq2519_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
+								current = global::Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_4.seq2519_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
 								pos++;
 								return true;
 							}
@@ -967,7 +967,7 @@ namespace XmlToDataSet {
 								state = 2;
 								// Each column goes through its own seq25xx_seq_ class. Those
 								// classes get var2 plus one column-specific attribute node.
-								current = global::Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_4.seq2518_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
+								current = global::Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_4.seq2518_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
 								pos++;
 								return true;
 							}
@@ -991,9 +991,9 @@ namespace XmlToDataSet {
 			/// <summary>
 			/// var1 and var2 are the two attribute nodes that this column element carries.
 			/// </summary>
-			private global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq2518_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			private global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq2518_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
@@ -1001,7 +1001,7 @@ namespace XmlToDataSet {
 			public System.Collections.IEnumerator GetEnumerator() {
 				return new MappingMapToExcel_file_4.seq2518_seq_.Enumerator(this);
 			}
-			private partial class Enumerator: Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private partial class Enumerator: Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 				private object current;
 				private int pos;
 				private MappingMapToExcel_file_4.seq2518_seq_ closure;

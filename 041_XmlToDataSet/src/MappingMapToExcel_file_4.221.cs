@@ -4,10 +4,10 @@ namespace XmlToDataSet
 	using System.Collections;
 	using System.Collections.Generic;
 	using System.Xml.Schema;
-	using Dalnezo;
-	using Dalnezo.Functions;
-	using Dalnezo.Types;
-	using Dalnezo.Mapforce;
+	using Altova;
+	using Altova.Functions;
+	using Altova.Types;
+	using Altova.Mapforce;
 	
 	/// <summary>
 	/// MapForce-generated mapping code.

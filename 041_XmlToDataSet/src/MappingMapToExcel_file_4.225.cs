@@ -1,5 +1,5 @@
 namespace XmlToDataSet {
-    using Dalnezo.Mapforce;
+    using Altova.Mapforce;
     using System.Collections;
     using System.Collections.Generic;
     using System.Xml;
@@ -8,10 +8,10 @@ namespace XmlToDataSet {
     /// <summary>
     /// C# mapping code for MapToExcel_file_4.mff
     /// </summary>
-    public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider {
+    public partial class MappingMapToExcel_file_4 : Altova.TraceProvider {
         
         private partial class seq2585_seq_ : global::System.Collections.IEnumerable {
-            private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private partial class Enumerator : Altova.Mapforce.IMFEnumerator {
                 
                 /// <summary>
                 /// Same three-step order as the other sequences in this class: the two attribute
@@ -56,20 +56,20 @@ namespace XmlToDataSet {
             /// <summary>
             /// The first item yielded; set once by the constructor.
             /// </summary>
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
             
             /// <summary>
             /// The second item, yielded directly after var1_create_attribute_qname and before the
             /// label.
             /// </summary>
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
             
             /// <summary>
             /// The arguments are stored without any check. A null node is still yielded as an item
             /// in its slot, so the sequence always has three items. A consumer can tell the slots
             /// apart only by position.
             /// </summary>
-            public seq2586_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            public seq2586_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
@@ -87,7 +87,7 @@ namespace XmlToDataSet {
             /// An explicit state machine. Progress between MoveNext calls is kept in its fields, so
             /// each call returns at most one item.
             /// </summary>
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 private object current;
                 private int pos = 0;
                 /// <summary>
@@ -185,15 +185,15 @@ namespace XmlToDataSet {
         /// and the same enumeration rules as seq2586_seq_; only the label differs.
         /// </summary>
         private class seq2587_seq_ : global::System.Collections.IEnumerable {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
             
             /// <summary>
             /// Both nodes are stored as given, null included. They come out first and second, ahead
             /// of "Section44BB".
             /// </summary>
-            public seq2587_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            public seq2587_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
@@ -202,7 +202,7 @@ namespace XmlToDataSet {
                 return new Enumerator(this);
             }
             
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 private object current;
                 private int pos = 0;
                 private MappingMapToExcel_file_4.seq2587_seq_ closure;
@@ -262,11 +262,11 @@ namespace XmlToDataSet {
         /// node, node, label order, three per walk.
         /// </summary>
         private class seq2588_seq_ : global::System.Collections.IEnumerable {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
             
-            public seq2588_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            public seq2588_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
@@ -275,7 +275,7 @@ namespace XmlToDataSet {
                 return new Enumerator(this);
             }
             
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 private object current;
                 private int pos = 0;
                 private MappingMapToExcel_file_4.seq2588_seq_ closure;
@@ -339,11 +339,11 @@ namespace XmlToDataSet {
         /// at the first node.
         /// </summary>
         private class seq2589_seq_ : global::System.Collections.IEnumerable {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
             
-            public seq2589_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            public seq2589_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
@@ -352,7 +352,7 @@ namespace XmlToDataSet {
                 return new Enumerator(this);
             }
             
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 private object current;
                 private int pos = 0;
                 private MappingMapToExcel_file_4.seq2589_seq_ closure;
@@ -412,11 +412,11 @@ namespace XmlToDataSet {
         /// MoveNext calls return false and Current stays on the label.
         /// </summary>
         private class seq2590_seq_ : global::System.Collections.IEnumerable {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
             
-            public seq2590_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            public seq2590_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
@@ -425,7 +425,7 @@ namespace XmlToDataSet {
                 return new Enumerator(this);
             }
             
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 private object current;
                 private int pos = 0;
                 private MappingMapToExcel_file_4.seq2590_seq_ closure;
@@ -485,11 +485,11 @@ namespace XmlToDataSet {
         /// arguments swaps the first two items of every record built from this sequence.
         /// </summary>
         private class seq2591_seq_ : global::System.Collections.IEnumerable {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
             
-            public seq2591_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            public seq2591_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
@@ -498,7 +498,7 @@ namespace XmlToDataSet {
                 return new Enumerator(this);
             }
             
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 private object current;
                 private int pos = 0;
                 private MappingMapToExcel_file_4.seq2591_seq_ closure;
@@ -558,11 +558,11 @@ namespace XmlToDataSet {
         /// sequence apart from its neighbours.
         /// </summary>
         private class seq2592_seq_ : global::System.Collections.IEnumerable {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
             
-            public seq2592_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            public seq2592_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
@@ -571,7 +571,7 @@ namespace XmlToDataSet {
                 return new Enumerator(this);
             }
             
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 private object current;
                 private int pos = 0;
                 private MappingMapToExcel_file_4.seq2592_seq_ closure;
@@ -630,11 +630,11 @@ namespace XmlToDataSet {
         /// Two attribute nodes followed by the fixed label "FirstSchTAct".
         /// </summary>
         private class seq2593_seq_ : global::System.Collections.IEnumerable {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
             
-            public seq2593_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            public seq2593_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
@@ -643,7 +643,7 @@ namespace XmlToDataSet {
                 return new Enumerator(this);
             }
             
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 private object current;
                 private int pos = 0;
                 private MappingMapToExcel_file_4.seq2593_seq_ closure;
@@ -703,11 +703,11 @@ namespace XmlToDataSet {
         /// come in the same order as in the other sequences.
         /// </summary>
         private class seq2594_seq_ : global::System.Collections.IEnumerable {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
             
-            public seq2594_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            public seq2594_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
@@ -716,7 +716,7 @@ namespace XmlToDataSet {
                 return new Enumerator(this);
             }
             
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 private object current;
                 private int pos = 0;
                 private MappingMapToExcel_file_4.seq2594_seq_ closure;
@@ -775,11 +775,11 @@ namespace XmlToDataSet {
         /// Two attribute nodes followed by the fixed label "ProfitLossBfrDeductUs10s".
         /// </summary>
         private class seq2595_seq_ : global::System.Collections.IEnumerable {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
             
-            public seq2595_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            public seq2595_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
@@ -788,7 +788,7 @@ namespace XmlToDataSet {
                 return new Enumerator(this);
             }
             
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 private object current;
                 private int pos = 0;
                 private MappingMapToExcel_file_4.seq2595_seq_ closure;
@@ -847,11 +847,11 @@ namespace XmlToDataSet {
         /// Two attribute nodes followed by the fixed label "Section10A".
         /// </summary>
         private class seq2596_seq_ : global::System.Collections.IEnumerable {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
             
-            public seq2596_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            public seq2596_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
@@ -860,7 +860,7 @@ namespace XmlToDataSet {
                 return new Enumerator(this);
             }
             
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 private object current;
                 private int pos = 0;
                 private MappingMapToExcel_file_4.seq2596_seq_ closure;
@@ -919,11 +919,11 @@ namespace XmlToDataSet {
         /// Two attribute nodes followed by the fixed label "Section10AA".
         /// </summary>
         private class seq2597_seq_ : global::System.Collections.IEnumerable {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
             
-            public seq2597_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            public seq2597_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
@@ -932,7 +932,7 @@ namespace XmlToDataSet {
                 return new Enumerator(this);
             }
             
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 private object current;
                 private int pos = 0;
                 private MappingMapToExcel_file_4.seq2597_seq_ closure;
@@ -991,11 +991,11 @@ namespace XmlToDataSet {
         /// Two attribute nodes followed by the fixed label "Section10B".
         /// </summary>
         private class seq2598_seq_ : global::System.Collections.IEnumerable {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
             
-            public seq2598_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            public seq2598_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
@@ -1004,7 +1004,7 @@ namespace XmlToDataSet {
                 return new Enumerator(this);
             }
             
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 private object current;
                 private int pos = 0;
                 private MappingMapToExcel_file_4.seq2598_seq_ closure;
@@ -1063,11 +1063,11 @@ namespace XmlToDataSet {
         /// Two attribute nodes followed by the fixed label "Section10BA".
         /// </summary>
         private class seq2599_seq_ : global::System.Collections.IEnumerable {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
             
-            public seq2599_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            public seq2599_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
@@ -1076,7 +1076,7 @@ namespace XmlToDataSet {
                 return new Enumerator(this);
             }
             
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 private object current;
                 private int pos = 0;
                 private MappingMapToExcel_file_4.seq2599_seq_ closure;
@@ -1135,11 +1135,11 @@ namespace XmlToDataSet {
         /// Two attribute nodes followed by the fixed label "TotDeductionUs10s".
         /// </summary>
         private class seq2600_seq_ : global::System.Collections.IEnumerable {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
             
-            public seq2600_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            public seq2600_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
@@ -1148,7 +1148,7 @@ namespace XmlToDataSet {
                 return new Enumerator(this);
             }
             
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 private object current;
                 private int pos = 0;
                 private MappingMapToExcel_file_4.seq2600_seq_ closure;
@@ -1207,11 +1207,11 @@ namespace XmlToDataSet {
         /// Two attribute nodes followed by the fixed label "NetPLAftAdjBusOthThanSpec".
         /// </summary>
         private class seq2601_seq_ : global::System.Collections.IEnumerable {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
             
-            public seq2601_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            public seq2601_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
@@ -1220,7 +1220,7 @@ namespace XmlToDataSet {
                 return new Enumerator(this);
             }
             
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 private object current;
                 private int pos = 0;
                 private MappingMapToExcel_file_4.seq2601_seq_ closure;
@@ -1280,11 +1280,11 @@ namespace XmlToDataSet {
         /// is a plain string and is yielded exactly as written.
         /// </summary>
         private class seq2602_seq_ : global::System.Collections.IEnumerable {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
             
-            public seq2602_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            public seq2602_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
@@ -1293,7 +1293,7 @@ namespace XmlToDataSet {
                 return new Enumerator(this);
             }
             
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 private object current;
                 private int pos = 0;
                 private MappingMapToExcel_file_4.seq2602_seq_ closure;
@@ -1353,11 +1353,11 @@ namespace XmlToDataSet {
         /// three-item rule as every sequence above.
         /// </summary>
         private class seq2603_seq_ : global::System.Collections.IEnumerable {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
             
-            public seq2603_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            public seq2603_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
@@ -1366,7 +1366,7 @@ namespace XmlToDataSet {
                 return new Enumerator(this);
             }
             
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 private object current;
                 private int pos = 0;
                 private MappingMapToExcel_file_4.seq2603_seq_ closure;
@@ -1426,9 +1426,9 @@ namespace XmlToDataSet {
         }
         
         private partial class seq2604_seq_ : global::System.Collections.IEnumerable {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
         }
     }
 }

@@ -1,16 +1,16 @@
 using System.Collections;
 using System.Data.OleDb;
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 using System.Collections.Generic;
 
 namespace XmlToDataSet
 {
-    public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
+    public partial class MappingMapToExcel_file_4 : Altova.TraceProvider
 	{
 
 		private partial class seq2611_join : System.Collections.IEnumerable
 		{
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				/// <summary>
 				/// Resumable state machine that yields one created element per call, in 68 passes
@@ -45,7 +45,7 @@ namespace XmlToDataSet
 							// Existence is tested again in every pass rather than once. When the
 							// sequence is empty, each of the 68 passes is skipped in turn, and the
 							// last one returns false.
-							if(!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
+							if(!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
 							{
 								state = 6;
 								break;
@@ -53,7 +53,7 @@ namespace XmlToDataSet
 							// Only the first item of the closure sequence is used, and any further
 							// items are ignored. A fresh enumerator is built here, so the same
 							// matches are walked again in every pass, once per attribute variant.
-							var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							break;
 						case 3: 
 							// Stays in this state so the next call resumes here and advances the
@@ -69,7 +69,7 @@ namespace XmlToDataSet
 							// var5_create_attribute_qname is shared by every pass, and only the
 							// first attribute name differs between passes. The current match is
 							// handed over as the source node.
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2612_seq_(closure.var4_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2612_seq_(closure.var4_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current));
 							// pos keeps counting across all passes, and nothing here resets it
 							// between passes.
 							pos++;
@@ -80,7 +80,7 @@ namespace XmlToDataSet
 							// State moves on before Dispose runs. If Dispose throws, a later call
 							// continues with the next pass instead of closing this one again.
 							state = 6;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 							// Clears the field so it holds no finished enumerator while later
 							// passes run.
 							var2_filter_elements_qname = null;
@@ -90,12 +90,12 @@ namespace XmlToDataSet
 						// 11.
 						case 6: 
 							state = 8;
-							if(!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
+							if(!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
 							{
 								state = 11;
 								break;
 							}
-							var6_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var6_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							break;
 						case 8: 
 							state = 8;
@@ -103,12 +103,12 @@ namespace XmlToDataSet
 							{
 								state = 9; break;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2613_seq_(closure.var7_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var6_filter_elements_qname.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2613_seq_(closure.var7_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var6_filter_elements_qname.Current));
 							pos++;
 							return true;
 						case 9: 
 							state = 11;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var6_filter_elements_qname);
 							var6_filter_elements_qname = null;
 							break;
 						// Pass 3 of 68, states 11, 13 and 14: elements carry
@@ -116,12 +116,12 @@ namespace XmlToDataSet
 						// 16.
 						case 11: 
 							state = 13;
-							if(!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
+							if(!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
 							{
 								state = 16;
 								break;
 							}
-							var8_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var8_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							break;
 						case 13: 
 							state = 13;
@@ -129,12 +129,12 @@ namespace XmlToDataSet
 							{
 								state = 14; break;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2614_seq_(closure.var9_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var8_filter_elements_qname.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2614_seq_(closure.var9_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var8_filter_elements_qname.Current));
 							pos++;
 							return true;
 						case 14: 
 							state = 16;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var8_filter_elements_qname);
 							var8_filter_elements_qname = null;
 							break;
 						// Pass 4 of 68, states 16, 18 and 19: elements carry
@@ -142,12 +142,12 @@ namespace XmlToDataSet
 						// 21.
 						case 16: 
 							state = 18;
-							if(!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
+							if(!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
 							{
 								state = 21;
 								break;
 							}
-							var10_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var10_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							break;
 						case 18: 
 							state = 18;
@@ -155,12 +155,12 @@ namespace XmlToDataSet
 							{
 								state = 19; break;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2615_seq_(closure.var11_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var10_filter_elements_qname.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2615_seq_(closure.var11_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var10_filter_elements_qname.Current));
 							pos++;
 							return true;
 						case 19: 
 							state = 21;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var10_filter_elements_qname);
 							var10_filter_elements_qname = null;
 							break;
 						// Pass 5 of 68, states 21, 23 and 24: elements carry
@@ -168,12 +168,12 @@ namespace XmlToDataSet
 						// 26.
 						case 21: 
 							state = 23;
-							if(!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
+							if(!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
 							{
 								state = 26;
 								break;
 							}
-							var12_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var12_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							break;
 						case 23: 
 							state = 23;
@@ -181,12 +181,12 @@ namespace XmlToDataSet
 							{
 								state = 24; break;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2616_seq_(closure.var13_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var12_filter_elements_qname.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2616_seq_(closure.var13_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var12_filter_elements_qname.Current));
 							pos++;
 							return true;
 						case 24: 
 							state = 26;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var12_filter_elements_qname);
 							var12_filter_elements_qname = null;
 							break;
 						// Pass 6 of 68, states 26, 28 and 29: elements carry
@@ -194,12 +194,12 @@ namespace XmlToDataSet
 						// 31.
 						case 26: 
 							state = 28;
-							if(!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
+							if(!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
 							{
 								state = 31;
 								break;
 							}
-							var14_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var14_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							break;
 						case 28: 
 							state = 28;
@@ -207,12 +207,12 @@ namespace XmlToDataSet
 							{
 								state = 29; break;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2617_seq_(closure.var15_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var14_filter_elements_qname.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2617_seq_(closure.var15_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var14_filter_elements_qname.Current));
 							pos++;
 							return true;
 						case 29: 
 							state = 31;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var14_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var14_filter_elements_qname);
 							var14_filter_elements_qname = null;
 							break;
 						// Pass 7 of 68, states 31, 33 and 34: elements carry
@@ -220,12 +220,12 @@ namespace XmlToDataSet
 						// 36.
 						case 31: 
 							state = 33;
-							if(!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
+							if(!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
 							{
 								state = 36;
 								break;
 							}
-							var16_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var16_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							break;
 						case 33: 
 							state = 33;
@@ -233,12 +233,12 @@ namespace XmlToDataSet
 							{
 								state = 34; break;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2618_seq_(closure.var17_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var16_filter_elements_qname.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2618_seq_(closure.var17_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var16_filter_elements_qname.Current));
 							pos++;
 							return true;
 						case 34: 
 							state = 36;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var16_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var16_filter_elements_qname);
 							var16_filter_elements_qname = null;
 							break;
 						// Pass 8 of 68, states 36, 38 and 39: elements carry
@@ -246,12 +246,12 @@ namespace XmlToDataSet
 						// 41.
 						case 36: 
 							state = 38;
-							if(!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
+							if(!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
 							{
 								state = 41;
 								break;
 							}
-							var18_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var18_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							break;
 						case 38: 
 							state = 38;
@@ -259,12 +259,12 @@ namespace XmlToDataSet
 							{
 								state = 39; break;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2619_seq_(closure.var19_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var18_filter_elements_qname.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2619_seq_(closure.var19_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var18_filter_elements_qname.Current));
 							pos++;
 							return true;
 						case 39: 
 							state = 41;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var18_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var18_filter_elements_qname);
 							var18_filter_elements_qname = null;
 							break;
 						// Pass 9 of 68, states 41, 43 and 44: elements carry
@@ -272,12 +272,12 @@ namespace XmlToDataSet
 						// 46.
 						case 41: 
 							state = 43;
-							if(!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
+							if(!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
 							{
 								state = 46;
 								break;
 							}
-							var20_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var20_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							break;
 						case 43: 
 							state = 43;
@@ -285,12 +285,12 @@ namespace XmlToDataSet
 							{
 								state = 44; break;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2620_seq_(closure.var21_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var20_filter_elements_qname.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2620_seq_(closure.var21_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var20_filter_elements_qname.Current));
 							pos++;
 							return true;
 						case 44: 
 							state = 46;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var20_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var20_filter_elements_qname);
 							var20_filter_elements_qname = null;
 							break;
 						// Pass 10 of 68, states 46, 48 and 49: elements carry
@@ -298,12 +298,12 @@ namespace XmlToDataSet
 						// 51.
 						case 46: 
 							state = 48;
-							if(!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
+							if(!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
 							{
 								state = 51;
 								break;
 							}
-							var22_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var22_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							break;
 						case 48: 
 							state = 48;
@@ -311,12 +311,12 @@ namespace XmlToDataSet
 							{
 								state = 49; break;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2621_seq_(closure.var23_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var22_filter_elements_qname.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2621_seq_(closure.var23_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var22_filter_elements_qname.Current));
 							pos++;
 							return true;
 						case 49: 
 							state = 51;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var22_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var22_filter_elements_qname);
 							var22_filter_elements_qname = null;
 							break;
 						// Pass 11 of 68, states 51, 53 and 54: elements carry
@@ -324,12 +324,12 @@ namespace XmlToDataSet
 						// 56.
 						case 51: 
 							state = 53;
-							if(!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
+							if(!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
 							{
 								state = 56;
 								break;
 							}
-							var24_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var24_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							break;
 						case 53: 
 							state = 53;
@@ -337,12 +337,12 @@ namespace XmlToDataSet
 							{
 								state = 54; break;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2622_seq_(closure.var25_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var24_filter_elements_qname.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2622_seq_(closure.var25_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var24_filter_elements_qname.Current));
 							pos++;
 							return true;
 						case 54: 
 							state = 56;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var24_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var24_filter_elements_qname);
 							var24_filter_elements_qname = null;
 							break;
 						// Pass 12 of 68, states 56, 58 and 59: elements carry
@@ -350,12 +350,12 @@ namespace XmlToDataSet
 						// 61.
 						case 56: 
 							state = 58;
-							if(!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
+							if(!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
 							{
 								state = 61;
 								break;
 							}
-							var26_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var26_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							break;
 						case 58: 
 							state = 58;
@@ -363,12 +363,12 @@ namespace XmlToDataSet
 							{
 								state = 59; break;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2623_seq_(closure.var27_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var26_filter_elements_qname.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2623_seq_(closure.var27_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var26_filter_elements_qname.Current));
 							pos++;
 							return true;
 						case 59: 
 							state = 61;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var26_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var26_filter_elements_qname);
 							var26_filter_elements_qname = null;
 							break;
 						// Pass 13 of 68, states 61, 63 and 64: elements carry
@@ -376,12 +376,12 @@ namespace XmlToDataSet
 						// 66.
 						case 61: 
 							state = 63;
-							if(!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
+							if(!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
 							{
 								state = 66;
 								break;
 							}
-							var28_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var28_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							break;
 						case 63: 
 							state = 63;
@@ -389,12 +389,12 @@ namespace XmlToDataSet
 							{
 								state = 64; break;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2624_seq_(closure.var29_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var28_filter_elements_qname.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2624_seq_(closure.var29_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var28_filter_elements_qname.Current));
 							pos++;
 							return true;
 						case 64: 
 							state = 66;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var28_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var28_filter_elements_qname);
 							var28_filter_elements_qname = null;
 							break;
 						// Pass 14 of 68, states 66, 68 and 69: elements carry
@@ -402,12 +402,12 @@ namespace XmlToDataSet
 						// 71.
 						case 66: 
 							state = 68;
-							if(!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
+							if(!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
 							{
 								state = 71;
 								break;
 							}
-							var30_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var30_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							break;
 						case 68: 
 							state = 68;
@@ -415,12 +415,12 @@ namespace XmlToDataSet
 							{
 								state = 69; break;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2625_seq_(closure.var31_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var30_filter_elements_qname.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2625_seq_(closure.var31_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var30_filter_elements_qname.Current));
 							pos++;
 							return true;
 						case 69: 
 							state = 71;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var30_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var30_filter_elements_qname);
 							var30_filter_elements_qname = null;
 							break;
 						// Pass 15 of 68, states 71, 73 and 74: elements carry
@@ -428,12 +428,12 @@ namespace XmlToDataSet
 						// 76.
 						case 71: 
 							state = 73;
-							if(!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
+							if(!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
 							{
 								state = 76;
 								break;
 							}
-							var32_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var32_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							break;
 						case 73: 
 							state = 73;
@@ -441,12 +441,12 @@ namespace XmlToDataSet
 							{
 								state = 74; break;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2626_seq_(closure.var33_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var32_filter_elements_qname.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2626_seq_(closure.var33_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var32_filter_elements_qname.Current));
 							pos++;
 							return true;
 						case 74: 
 							state = 76;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var32_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var32_filter_elements_qname);
 							var32_filter_elements_qname = null;
 							break;
 						// Pass 16 of 68, states 76, 78 and 79: elements carry
@@ -454,12 +454,12 @@ namespace XmlToDataSet
 						// 81.
 						case 76: 
 							state = 78;
-							if(!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
+							if(!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
 							{
 								state = 81;
 								break;
 							}
-							var34_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var34_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							break;
 						case 78: 
 							state = 78;
@@ -467,12 +467,12 @@ namespace XmlToDataSet
 							{
 								state = 79; break;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2627_seq_(closure.var35_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var34_filter_elements_qname.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2627_seq_(closure.var35_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var34_filter_elements_qname.Current));
 							pos++;
 							return true;
 						case 79: 
 							state = 81;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var34_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var34_filter_elements_qname);
 							var34_filter_elements_qname = null;
 							break;
 						// Pass 17 of 68, states 81, 83 and 84: elements carry
@@ -480,12 +480,12 @@ namespace XmlToDataSet
 						// 86.
 						case 81: 
 							state = 83;
-							if(!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
+							if(!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
 							{
 								state = 86;
 								break;
 							}
-							var36_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var36_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							break;
 						case 83: 
 							state = 83;
@@ -493,12 +493,12 @@ namespace XmlToDataSet
 							{
 								state = 84; break;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2628_seq_(closure.var37_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var36_filter_elements_qname.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2628_seq_(closure.var37_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var36_filter_elements_qname.Current));
 							pos++;
 							return true;
 						case 84: 
 							state = 86;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var36_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var36_filter_elements_qname);
 							var36_filter_elements_qname = null;
 							break;
 						// Pass 18 of 68, states 86, 88 and 89: elements carry
@@ -506,12 +506,12 @@ namespace XmlToDataSet
 						// 91.
 						case 86: 
 							state = 88;
-							if(!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
+							if(!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
 							{
 								state = 91;
 								break;
 							}
-							var38_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var38_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							break;
 						case 88: 
 							state = 88;
@@ -519,12 +519,12 @@ namespace XmlToDataSet
 							{
 								state = 89; break;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2629_seq_(closure.var39_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var38_filter_elements_qname.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2629_seq_(closure.var39_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var38_filter_elements_qname.Current));
 							pos++;
 							return true;
 						case 89: 
 							state = 91;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var38_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var38_filter_elements_qname);
 							var38_filter_elements_qname = null;
 							break;
 						// Pass 19 of 68, states 91, 93 and 94: elements carry
@@ -532,12 +532,12 @@ namespace XmlToDataSet
 						// 96.
 						case 91: 
 							state = 93;
-							if(!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
+							if(!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
 							{
 								state = 96;
 								break;
 							}
-							var40_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var40_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							break;
 						case 93: 
 							state = 93;
@@ -545,12 +545,12 @@ namespace XmlToDataSet
 							{
 								state = 94; break;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2630_seq_(closure.var41_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var40_filter_elements_qname.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2630_seq_(closure.var41_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var40_filter_elements_qname.Current));
 							pos++;
 							return true;
 						case 94: 
 							state = 96;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var40_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var40_filter_elements_qname);
 							var40_filter_elements_qname = null;
 							break;
 						// Pass 20 of 68, states 96, 98 and 99: elements carry
@@ -558,12 +558,12 @@ namespace XmlToDataSet
 						// 101.
 						case 96: 
 							state = 98;
-							if(!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
+							if(!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
 							{
 								state = 101;
 								break;
 							}
-							var42_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var42_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							break;
 						case 98: 
 							state = 98;
@@ -571,12 +571,12 @@ namespace XmlToDataSet
 							{
 								state = 99; break;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2631_seq_(closure.var43_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var42_filter_elements_qname.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2631_seq_(closure.var43_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var42_filter_elements_qname.Current));
 							pos++;
 							return true;
 						case 99: 
 							state = 101;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var42_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var42_filter_elements_qname);
 							var42_filter_elements_qname = null;
 							break;
 						// Pass 21 of 68, states 101, 103 and 104: elements carry
@@ -584,12 +584,12 @@ namespace XmlToDataSet
 						// 106.
 						case 101: 
 							state = 103;
-							if(!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
+							if(!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
 							{
 								state = 106;
 								break;
 							}
-							var44_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var44_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							break;
 						case 103: 
 							state = 103;
@@ -597,12 +597,12 @@ namespace XmlToDataSet
 							{
 								state = 104; break;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2632_seq_(closure.var45_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var44_filter_elements_qname.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2632_seq_(closure.var45_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var44_filter_elements_qname.Current));
 							pos++;
 							return true;
 						case 104: 
 							state = 106;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var44_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var44_filter_elements_qname);
 							var44_filter_elements_qname = null;
 							break;
 						// Pass 22 of 68, states 106, 108 and 109: elements carry
@@ -610,12 +610,12 @@ namespace XmlToDataSet
 						// 111.
 						case 106: 
 							state = 108;
-							if(!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
+							if(!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
 							{
 								state = 111;
 								break;
 							}
-							var46_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var46_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							break;
 						case 108: 
 							state = 108;
@@ -623,12 +623,12 @@ namespace XmlToDataSet
 							{
 								state = 109; break;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2633_seq_(closure.var47_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var46_filter_elements_qname.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2633_seq_(closure.var47_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var46_filter_elements_qname.Current));
 							pos++;
 							return true;
 						case 109: 
 							state = 111;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var46_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var46_filter_elements_qname);
 							var46_filter_elements_qname = null;
 							break;
 						// Pass 23 of 68, states 111, 113 and 114: elements carry
@@ -636,12 +636,12 @@ namespace XmlToDataSet
 						// 116.
 						case 111: 
 							state = 113;
-							if(!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
+							if(!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
 							{
 								state = 116;
 								break;
 							}
-							var48_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var48_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							break;
 						case 113: 
 							state = 113;
@@ -649,12 +649,12 @@ namespace XmlToDataSet
 							{
 								state = 114; break;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2634_seq_(closure.var49_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var48_filter_elements_qname.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2634_seq_(closure.var49_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var48_filter_elements_qname.Current));
 							pos++;
 							return true;
 						case 114: 
 							state = 116;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var48_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var48_filter_elements_qname);
 							var48_filter_elements_qname = null;
 							break;
 						// Pass 24 of 68, states 116, 118 and 119: elements carry
@@ -662,12 +662,12 @@ namespace XmlToDataSet
 						// 121.
 						case 116: 
 							state = 118;
-							if(!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
+							if(!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
 							{
 								state = 121;
 								break;
 							}
-							var50_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var50_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							break;
 						case 118: 
 							state = 118;
@@ -675,12 +675,12 @@ namespace XmlToDataSet
 							{
 								state = 119; break;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2635_seq_(closure.var51_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var50_filter_elements_qname.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2635_seq_(closure.var51_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var50_filter_elements_qname.Current));
 							pos++;
 							return true;
 						case 119: 
 							state = 121;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var50_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var50_filter_elements_qname);
 							var50_filter_elements_qname = null;
 							break;
 						// Pass 25 of 68, states 121, 123 and 124: elements carry
@@ -688,12 +688,12 @@ namespace XmlToDataSet
 						// 126.
 						case 121: 
 							state = 123;
-							if(!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
+							if(!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
 							{
 								state = 126;
 								break;
 							}
-							var52_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var52_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							break;
 						case 123: 
 							state = 123;
@@ -701,12 +701,12 @@ namespace XmlToDataSet
 							{
 								state = 124; break;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2636_seq_(closure.var53_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var52_filter_elements_qname.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2636_seq_(closure.var53_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var52_filter_elements_qname.Current));
 							pos++;
 							return true;
 						case 124: 
 							state = 126;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var52_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var52_filter_elements_qname);
 							var52_filter_elements_qname = null;
 							break;
 						// Pass 26 of 68, states 126, 128 and 129: elements carry
@@ -714,12 +714,12 @@ namespace XmlToDataSet
 						// 131.
 						case 126: 
 							state = 128;
-							if(!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
+							if(!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
 							{
 								state = 131;
 								break;
 							}
-							var54_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var54_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							break;
 						case 128: 
 							state = 128;
@@ -727,12 +727,12 @@ namespace XmlToDataSet
 							{
 								state = 129; break;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2637_seq_(closure.var55_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var54_filter_elements_qname.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2637_seq_(closure.var55_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var54_filter_elements_qname.Current));
 							pos++;
 							return true;
 						case 129: 
 							state = 131;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var54_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var54_filter_elements_qname);
 							var54_filter_elements_qname = null;
 							break;
 						// Pass 27 of 68, states 131, 133 and 134: elements carry
@@ -740,12 +740,12 @@ namespace XmlToDataSet
 						// 136.
 						case 131: 
 							state = 133;
-							if(!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
+							if(!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
 							{
 								state = 136;
 								break;
 							}
-							var56_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var56_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							break;
 						case 133: 
 							state = 133;
@@ -753,12 +753,12 @@ namespace XmlToDataSet
 							{
 								state = 134; break;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2638_seq_(closure.var57_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var56_filter_elements_qname.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2638_seq_(closure.var57_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var56_filter_elements_qname.Current));
 							pos++;
 							return true;
 						case 134: 
 							state = 136;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var56_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var56_filter_elements_qname);
 							var56_filter_elements_qname = null;
 							break;
 						// Pass 28 of 68, states 136, 138 and 139: elements carry
@@ -766,12 +766,12 @@ namespace XmlToDataSet
 						// 141.
 						case 136: 
 							state = 138;
-							if(!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
+							if(!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
 							{
 								state = 141;
 								break;
 							}
-							var58_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var58_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							break;
 						case 138: 
 							state = 138;
@@ -779,12 +779,12 @@ namespace XmlToDataSet
 							{
 								state = 139; break;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2639_seq_(closure.var59_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var58_filter_elements_qname.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2639_seq_(closure.var59_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var58_filter_elements_qname.Current));
 							pos++;
 							return true;
 						case 139: 
 							state = 141;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var58_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var58_filter_elements_qname);
 							var58_filter_elements_qname = null;
 							break;
 						// Pass 29 of 68, states 141, 143 and 144: elements carry
@@ -792,12 +792,12 @@ namespace XmlToDataSet
 						// 146.
 						case 141: 
 							state = 143;
-							if(!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
+							if(!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
 							{
 								state = 146;
 								break;
 							}
-							var60_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var60_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							break;
 						case 143: 
 							state = 143;
@@ -805,12 +805,12 @@ namespace XmlToDataSet
 							{
 								state = 144; break;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2640_seq_(closure.var61_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var60_filter_elements_qname.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2640_seq_(closure.var61_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var60_filter_elements_qname.Current));
 							pos++;
 							return true;
 						case 144: 
 							state = 146;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var60_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var60_filter_elements_qname);
 							var60_filter_elements_qname = null;
 							break;
 						// Pass 30 of 68, states 146, 148 and 149: elements carry
@@ -818,12 +818,12 @@ namespace XmlToDataSet
 						// 151.
 						case 146: 
 							state = 148;
-							if(!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
+							if(!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
 							{
 								state = 151;
 								break;
 							}
-							var62_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var62_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							break;
 						case 148: 
 							state = 148;
@@ -831,12 +831,12 @@ namespace XmlToDataSet
 							{
 								state = 149; break;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2641_seq_(closure.var63_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var62_filter_elements_qname.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2641_seq_(closure.var63_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var62_filter_elements_qname.Current));
 							pos++;
 							return true;
 						case 149: 
 							state = 151;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var62_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var62_filter_elements_qname);
 							var62_filter_elements_qname = null;
 							break;
 						// Pass 31 of 68, states 151, 153 and 154: elements carry
@@ -844,12 +844,12 @@ namespace XmlToDataSet
 						// 156.
 						case 151: 
 							state = 153;
-							if(!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
+							if(!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
 							{
 								state = 156;
 								break;
 							}
-							var64_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var64_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							break;
 						case 153: 
 							state = 153;
@@ -857,12 +857,12 @@ namespace XmlToDataSet
 							{
 								state = 154; break;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2642_seq_(closure.var65_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var64_filter_elements_qname.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2642_seq_(closure.var65_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var64_filter_elements_qname.Current));
 							pos++;
 							return true;
 						case 154: 
 							state = 156;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var64_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var64_filter_elements_qname);
 							var64_filter_elements_qname = null;
 							break;
 						// Pass 32 of 68, states 156, 158 and 159: elements carry
@@ -870,12 +870,12 @@ namespace XmlToDataSet
 						// 161.
 						case 156: 
 							state = 158;
-							if(!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
+							if(!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
 							{
 								state = 161;
 								break;
 							}
-							var66_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var66_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							break;
 						case 158: 
 							state = 158;
@@ -883,12 +883,12 @@ namespace XmlToDataSet
 							{
 								state = 159; break;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2643_seq_(closure.var67_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var66_filter_elements_qname.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2643_seq_(closure.var67_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var66_filter_elements_qname.Current));
 							pos++;
 							return true;
 						case 159: 
 							state = 161;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var66_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var66_filter_elements_qname);
 							var66_filter_elements_qname = null;
 							break;
 						// Pass 33 of 68, states 161, 163 and 164: elements carry
@@ -896,12 +896,12 @@ namespace XmlToDataSet
 						// 166.
 						case 161: 
 							state = 163;
-							if(!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
+							if(!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
 							{
 								state = 166;
 								break;
 							}
-							var68_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var68_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							break;
 						case 163: 
 							state = 163;
@@ -909,12 +909,12 @@ namespace XmlToDataSet
 							{
 								state = 164; break;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2644_seq_(closure.var69_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var68_filter_elements_qname.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2644_seq_(closure.var69_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var68_filter_elements_qname.Current));
 							pos++;
 							return true;
 						case 164: 
 							state = 166;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var68_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var68_filter_elements_qname);
 							var68_filter_elements_qname = null;
 							break;
 						// Pass 34 of 68, states 166, 168 and 169: elements carry
@@ -922,12 +922,12 @@ namespace XmlToDataSet
 						// 171.
 						case 166: 
 							state = 168;
-							if(!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
+							if(!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
 							{
 								state = 171;
 								break;
 							}
-							var70_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var70_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							break;
 						case 168: 
 							state = 168;
@@ -935,12 +935,12 @@ namespace XmlToDataSet
 							{
 								state = 169; break;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2645_seq_(closure.var71_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var70_filter_elements_qname.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2645_seq_(closure.var71_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var70_filter_elements_qname.Current));
 							pos++;
 							return true;
 						case 169: 
 							state = 171;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var70_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var70_filter_elements_qname);
 							var70_filter_elements_qname = null;
 							break;
 						// Pass 35 of 68, states 171, 173 and 174: elements carry
@@ -948,12 +948,12 @@ namespace XmlToDataSet
 						// 176.
 						case 171: 
 							state = 173;
-							if(!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
+							if(!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
 							{
 								state = 176;
 								break;
 							}
-							var72_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var72_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							break;
 						case 173: 
 							state = 173;
@@ -961,12 +961,12 @@ namespace XmlToDataSet
 							{
 								state = 174; break;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2646_seq_(closure.var73_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var72_filter_elements_qname.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2646_seq_(closure.var73_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var72_filter_elements_qname.Current));
 							pos++;
 							return true;
 						case 174: 
 							state = 176;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var72_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var72_filter_elements_qname);
 							var72_filter_elements_qname = null;
 							break;
 						// Pass 36 of 68, states 176, 178 and 179: elements carry
@@ -974,12 +974,12 @@ namespace XmlToDataSet
 						// 181.
 						case 176: 
 							state = 178;
-							if(!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
+							if(!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
 							{
 								state = 181;
 								break;
 							}
-							var74_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var74_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							break;
 						case 178: 
 							state = 178;
@@ -987,12 +987,12 @@ namespace XmlToDataSet
 							{
 								state = 179; break;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2647_seq_(closure.var75_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var74_filter_elements_qname.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2647_seq_(closure.var75_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var74_filter_elements_qname.Current));
 							pos++;
 							return true;
 						case 179: 
 							state = 181;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var74_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var74_filter_elements_qname);
 							var74_filter_elements_qname = null;
 							break;
 						// Pass 37 of 68, states 181, 183 and 184: elements carry
@@ -1000,12 +1000,12 @@ namespace XmlToDataSet
 						// 186.
 						case 181: 
 							state = 183;
-							if(!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
+							if(!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
 							{
 								state = 186;
 								break;
 							}
-							var76_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var76_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							break;
 						case 183: 
 							state = 183;
@@ -1013,12 +1013,12 @@ namespace XmlToDataSet
 							{
 								state = 184; break;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2648_seq_(closure.var77_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var76_filter_elements_qname.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2648_seq_(closure.var77_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var76_filter_elements_qname.Current));
 							pos++;
 							return true;
 						case 184: 
 							state = 186;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var76_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var76_filter_elements_qname);
 							var76_filter_elements_qname = null;
 							break;
 						// Pass 38 of 68, states 186, 188 and 189: elements carry
@@ -1026,12 +1026,12 @@ namespace XmlToDataSet
 						// 191.
 						case 186: 
 							state = 188;
-							if(!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
+							if(!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
 							{
 								state = 191;
 								break;
 							}
-							var78_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var78_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							break;
 						case 188: 
 							state = 188;
@@ -1039,12 +1039,12 @@ namespace XmlToDataSet
 							{
 								state = 189; break;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2649_seq_(closure.var79_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var78_filter_elements_qname.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2649_seq_(closure.var79_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var78_filter_elements_qname.Current));
 							pos++;
 							return true;
 						case 189: 
 							state = 191;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var78_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var78_filter_elements_qname);
 							var78_filter_elements_qname = null;
 							break;
 						// Pass 39 of 68, states 191, 193 and 194: elements carry
@@ -1052,12 +1052,12 @@ namespace XmlToDataSet
 						// 196.
 						case 191: 
 							state = 193;
-							if(!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
+							if(!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
 							{
 								state = 196;
 								break;
 							}
-							var80_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var80_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							break;
 						case 193: 
 							state = 193;
@@ -1065,12 +1065,12 @@ namespace XmlToDataSet
 							{
 								state = 194; break;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2650_seq_(closure.var81_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var80_filter_elements_qname.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2650_seq_(closure.var81_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var80_filter_elements_qname.Current));
 							pos++;
 							return true;
 						case 194: 
 							state = 196;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var80_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var80_filter_elements_qname);
 							var80_filter_elements_qname = null;
 							break;
 						// Pass 40 of 68, states 196, 198 and 199: elements carry
@@ -1078,12 +1078,12 @@ namespace XmlToDataSet
 						// 201.
 						case 196: 
 							state = 198;
-							if(!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
+							if(!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
 							{
 								state = 201;
 								break;
 							}
-							var82_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var82_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							break;
 						case 198: 
 							state = 198;
@@ -1091,12 +1091,12 @@ namespace XmlToDataSet
 							{
 								state = 199; break;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2651_seq_(closure.var83_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var82_filter_elements_qname.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2651_seq_(closure.var83_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var82_filter_elements_qname.Current));
 							pos++;
 							return true;
 						case 199: 
 							state = 201;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var82_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var82_filter_elements_qname);
 							var82_filter_elements_qname = null;
 							break;
 						// Pass 41 of 68, states 201, 203 and 204: elements carry
@@ -1104,12 +1104,12 @@ namespace XmlToDataSet
 						// 206.
 						case 201: 
 							state = 203;
-							if(!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
+							if(!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
 							{
 								state = 206;
 								break;
 							}
-							var84_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var84_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							break;
 						case 203: 
 							state = 203;
@@ -1117,12 +1117,12 @@ namespace XmlToDataSet
 							{
 								state = 204; break;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2652_seq_(closure.var85_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var84_filter_elements_qname.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2652_seq_(closure.var85_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var84_filter_elements_qname.Current));
 							pos++;
 							return true;
 						case 204: 
 							state = 206;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var84_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var84_filter_elements_qname);
 							var84_filter_elements_qname = null;
 							break;
 						// Pass 42 of 68, states 206, 208 and 209: elements carry
@@ -1130,12 +1130,12 @@ namespace XmlToDataSet
 						// 211.
 						case 206: 
 							state = 208;
-							if(!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
+							if(!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
 							{
 								state = 211;
 								break;
 							}
-							var86_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var86_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							break;
 						case 208: 
 							state = 208;
@@ -1143,12 +1143,12 @@ namespace XmlToDataSet
 							{
 								state = 209; break;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2653_seq_(closure.var87_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var86_filter_elements_qname.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2653_seq_(closure.var87_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var86_filter_elements_qname.Current));
 							pos++;
 							return true;
 						case 209: 
 							state = 211;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var86_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var86_filter_elements_qname);
 							var86_filter_elements_qname = null;
 							break;
 						// Pass 43 of 68, states 211, 213 and 214: elements carry
@@ -1156,12 +1156,12 @@ namespace XmlToDataSet
 						// 216.
 						case 211: 
 							state = 213;
-							if(!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
+							if(!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
 							{
 								state = 216;
 								break;
 							}
-							var88_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var88_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							break;
 						case 213: 
 							state = 213;
@@ -1169,12 +1169,12 @@ namespace XmlToDataSet
 							{
 								state = 214; break;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2654_seq_(closure.var89_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var88_filter_elements_qname.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2654_seq_(closure.var89_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var88_filter_elements_qname.Current));
 							pos++;
 							return true;
 						case 214: 
 							state = 216;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var88_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var88_filter_elements_qname);
 							var88_filter_elements_qname = null;
 							break;
 						// Pass 44 of 68, states 216, 218 and 219: elements carry
@@ -1182,12 +1182,12 @@ namespace XmlToDataSet
 						// 221.
 						case 216: 
 							state = 218;
-							if(!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
+							if(!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
 							{
 								state = 221;
 								break;
 							}
-							var90_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var90_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							break;
 						case 218: 
 							state = 218;
@@ -1195,12 +1195,12 @@ namespace XmlToDataSet
 							{
 								state = 219; break;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2655_seq_(closure.var91_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var90_filter_elements_qname.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2655_seq_(closure.var91_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var90_filter_elements_qname.Current));
 							pos++;
 							return true;
 						case 219: 
 							state = 221;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var90_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var90_filter_elements_qname);
 							var90_filter_elements_qname = null;
 							break;
 						// Pass 45 of 68, states 221, 223 and 224: elements carry
@@ -1208,12 +1208,12 @@ namespace XmlToDataSet
 						// 226.
 						case 221: 
 							state = 223;
-							if(!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
+							if(!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
 							{
 								state = 226;
 								break;
 							}
-							var92_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var92_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							break;
 						case 223: 
 							state = 223;
@@ -1221,12 +1221,12 @@ namespace XmlToDataSet
 							{
 								state = 224; break;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2656_seq_(closure.var93_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var92_filter_elements_qname.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2656_seq_(closure.var93_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var92_filter_elements_qname.Current));
 							pos++;
 							return true;
 						case 224: 
 							state = 226;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var92_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var92_filter_elements_qname);
 							var92_filter_elements_qname = null;
 							break;
 						// Pass 46 of 68, states 226, 228 and 229: elements carry
@@ -1234,12 +1234,12 @@ namespace XmlToDataSet
 						// 231.
 						case 226: 
 							state = 228;
-							if(!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
+							if(!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
 							{
 								state = 231;
 								break;
 							}
-							var94_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var94_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							break;
 						case 228: 
 							state = 228;
@@ -1247,12 +1247,12 @@ namespace XmlToDataSet
 							{
 								state = 229; break;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2657_seq_(closure.var95_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var94_filter_elements_qname.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2657_seq_(closure.var95_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var94_filter_elements_qname.Current));
 							pos++;
 							return true;
 						case 229: 
 							state = 231;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var94_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var94_filter_elements_qname);
 							var94_filter_elements_qname = null;
 							break;
 						// Pass 47 of 68, states 231, 233 and 234: elements carry
@@ -1260,12 +1260,12 @@ namespace XmlToDataSet
 						// 236.
 						case 231: 
 							state = 233;
-							if(!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
+							if(!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
 							{
 								state = 236;
 								break;
 							}
-							var96_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var96_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							break;
 						case 233: 
 							state = 233;
@@ -1273,12 +1273,12 @@ namespace XmlToDataSet
 							{
 								state = 234; break;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2658_seq_(closure.var97_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var96_filter_elements_qname.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2658_seq_(closure.var97_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var96_filter_elements_qname.Current));
 							pos++;
 							return true;
 						case 234: 
 							state = 236;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var96_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var96_filter_elements_qname);
 							var96_filter_elements_qname = null;
 							break;
 						// Pass 48 of 68, states 236, 238 and 239: elements carry
@@ -1286,12 +1286,12 @@ namespace XmlToDataSet
 						// 241.
 						case 236: 
 							state = 238;
-							if(!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
+							if(!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
 							{
 								state = 241;
 								break;
 							}
-							var98_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var98_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							break;
 						case 238: 
 							state = 238;
@@ -1299,12 +1299,12 @@ namespace XmlToDataSet
 							{
 								state = 239; break;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2659_seq_(closure.var99_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var98_filter_elements_qname.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2659_seq_(closure.var99_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var98_filter_elements_qname.Current));
 							pos++;
 							return true;
 						case 239: 
 							state = 241;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var98_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var98_filter_elements_qname);
 							var98_filter_elements_qname = null;
 							break;
 						// Pass 49 of 68, states 241, 243 and 244: elements carry
@@ -1312,12 +1312,12 @@ namespace XmlToDataSet
 						// 246.
 						case 241: 
 							state = 243;
-							if(!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
+							if(!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
 							{
 								state = 246;
 								break;
 							}
-							var100_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var100_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							break;
 						case 243: 
 							state = 243;
@@ -1325,12 +1325,12 @@ namespace XmlToDataSet
 							{
 								state = 244; break;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2660_seq_(closure.var101_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var100_filter_elements_qname.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2660_seq_(closure.var101_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var100_filter_elements_qname.Current));
 							pos++;
 							return true;
 						case 244: 
 							state = 246;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var100_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var100_filter_elements_qname);
 							var100_filter_elements_qname = null;
 							break;
 						// Pass 50 of 68, states 246, 248 and 249: elements carry
@@ -1338,12 +1338,12 @@ namespace XmlToDataSet
 						// 251.
 						case 246: 
 							state = 248;
-							if(!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
+							if(!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
 							{
 								state = 251;
 								break;
 							}
-							var102_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var102_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							break;
 						case 248: 
 							state = 248;
@@ -1351,12 +1351,12 @@ namespace XmlToDataSet
 							{
 								state = 249; break;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2661_seq_(closure.var103_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var102_filter_elements_qname.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2661_seq_(closure.var103_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var102_filter_elements_qname.Current));
 							pos++;
 							return true;
 						case 249: 
 							state = 251;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var102_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var102_filter_elements_qname);
 							var102_filter_elements_qname = null;
 							break;
 						// Pass 51 of 68, states 251, 253 and 254: elements carry
@@ -1364,12 +1364,12 @@ namespace XmlToDataSet
 						// 256.
 						case 251: 
 							state = 253;
-							if(!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
+							if(!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
 							{
 								state = 256;
 								break;
 							}
-							var104_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var104_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							break;
 						case 253: 
 							state = 253;
@@ -1377,12 +1377,12 @@ namespace XmlToDataSet
 							{
 								state = 254; break;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2662_seq_(closure.var105_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var104_filter_elements_qname.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2662_seq_(closure.var105_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var104_filter_elements_qname.Current));
 							pos++;
 							return true;
 						case 254: 
 							state = 256;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var104_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var104_filter_elements_qname);
 							var104_filter_elements_qname = null;
 							break;
 						// Pass 52 of 68, states 256, 258 and 259: elements carry
@@ -1390,12 +1390,12 @@ namespace XmlToDataSet
 						// 261.
 						case 256: 
 							state = 258;
-							if(!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
+							if(!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
 							{
 								state = 261;
 								break;
 							}
-							var106_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var106_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							break;
 						case 258: 
 							state = 258;
@@ -1403,12 +1403,12 @@ namespace XmlToDataSet
 							{
 								state = 259; break;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2663_seq_(closure.var107_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var106_filter_elements_qname.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2663_seq_(closure.var107_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var106_filter_elements_qname.Current));
 							pos++;
 							return true;
 						case 259: 
 							state = 261;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var106_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var106_filter_elements_qname);
 							var106_filter_elements_qname = null;
 							break;
 						// Pass 53 of 68, states 261, 263 and 264: elements carry
@@ -1416,12 +1416,12 @@ namespace XmlToDataSet
 						// 266.
 						case 261: 
 							state = 263;
-							if(!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
+							if(!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
 							{
 								state = 266;
 								break;
 							}
-							var108_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var108_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							break;
 						case 263: 
 							state = 263;
@@ -1429,12 +1429,12 @@ namespace XmlToDataSet
 							{
 								state = 264; break;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2664_seq_(closure.var109_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var108_filter_elements_qname.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2664_seq_(closure.var109_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var108_filter_elements_qname.Current));
 							pos++;
 							return true;
 						case 264: 
 							state = 266;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var108_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var108_filter_elements_qname);
 							var108_filter_elements_qname = null;
 							break;
 						// Pass 54 of 68, states 266, 268 and 269: elements carry
@@ -1442,12 +1442,12 @@ namespace XmlToDataSet
 						// 271.
 						case 266: 
 							state = 268;
-							if(!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
+							if(!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
 							{
 								state = 271;
 								break;
 							}
-							var110_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var110_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							break;
 						case 268: 
 							state = 268;
@@ -1455,12 +1455,12 @@ namespace XmlToDataSet
 							{
 								state = 269; break;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2665_seq_(closure.var111_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var110_filter_elements_qname.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2665_seq_(closure.var111_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var110_filter_elements_qname.Current));
 							pos++;
 							return true;
 						case 269: 
 							state = 271;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var110_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var110_filter_elements_qname);
 							var110_filter_elements_qname = null;
 							break;
 						// Pass 55 of 68, states 271, 273 and 274: elements carry
@@ -1468,12 +1468,12 @@ namespace XmlToDataSet
 						// 276.
 						case 271: 
 							state = 273;
-							if(!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
+							if(!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
 							{
 								state = 276;
 								break;
 							}
-							var112_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var112_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							break;
 						case 273: 
 							state = 273;
@@ -1481,12 +1481,12 @@ namespace XmlToDataSet
 							{
 								state = 274; break;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2666_seq_(closure.var113_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var112_filter_elements_qname.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2666_seq_(closure.var113_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var112_filter_elements_qname.Current));
 							pos++;
 							return true;
 						case 274: 
 							state = 276;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var112_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var112_filter_elements_qname);
 							var112_filter_elements_qname = null;
 							break;
 						// Pass 56 of 68, states 276, 278 and 279: elements carry
@@ -1494,12 +1494,12 @@ namespace XmlToDataSet
 						// 281.
 						case 276: 
 							state = 278;
-							if(!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
+							if(!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
 							{
 								state = 281;
 								break;
 							}
-							var114_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var114_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							break;
 						case 278: 
 							state = 278;
@@ -1507,12 +1507,12 @@ namespace XmlToDataSet
 							{
 								state = 279; break;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2667_seq_(closure.var115_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var114_filter_elements_qname.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2667_seq_(closure.var115_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var114_filter_elements_qname.Current));
 							pos++;
 							return true;
 						case 279: 
 							state = 281;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var114_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var114_filter_elements_qname);
 							var114_filter_elements_qname = null;
 							break;
 						// Pass 57 of 68, states 281, 283 and 284: elements carry
@@ -1520,12 +1520,12 @@ namespace XmlToDataSet
 						// 286.
 						case 281: 
 							state = 283;
-							if(!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
+							if(!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
 							{
 								state = 286;
 								break;
 							}
-							var116_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var116_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							break;
 						case 283: 
 							state = 283;
@@ -1533,12 +1533,12 @@ namespace XmlToDataSet
 							{
 								state = 284; break;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2668_seq_(closure.var117_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var116_filter_elements_qname.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2668_seq_(closure.var117_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var116_filter_elements_qname.Current));
 							pos++;
 							return true;
 						case 284: 
 							state = 286;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var116_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var116_filter_elements_qname);
 							var116_filter_elements_qname = null;
 							break;
 						// Pass 58 of 68, states 286, 288 and 289: elements carry
@@ -1546,12 +1546,12 @@ namespace XmlToDataSet
 						// 291.
 						case 286: 
 							state = 288;
-							if(!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
+							if(!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
 							{
 								state = 291;
 								break;
 							}
-							var118_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var118_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							break;
 						case 288: 
 							state = 288;
@@ -1559,12 +1559,12 @@ namespace XmlToDataSet
 							{
 								state = 289; break;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2669_seq_(closure.var119_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var118_filter_elements_qname.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2669_seq_(closure.var119_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var118_filter_elements_qname.Current));
 							pos++;
 							return true;
 						case 289: 
 							state = 291;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var118_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var118_filter_elements_qname);
 							var118_filter_elements_qname = null;
 							break;
 						// Pass 59 of 68, states 291, 293 and 294: elements carry
@@ -1572,12 +1572,12 @@ namespace XmlToDataSet
 						// 296.
 						case 291: 
 							state = 293;
-							if(!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
+							if(!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
 							{
 								state = 296;
 								break;
 							}
-							var120_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var120_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							break;
 						case 293: 
 							state = 293;
@@ -1585,12 +1585,12 @@ namespace XmlToDataSet
 							{
 								state = 294; break;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2670_seq_(closure.var121_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var120_filter_elements_qname.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2670_seq_(closure.var121_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var120_filter_elements_qname.Current));
 							pos++;
 							return true;
 						case 294: 
 							state = 296;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var120_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var120_filter_elements_qname);
 							var120_filter_elements_qname = null;
 							break;
 						// Pass 60 of 68, states 296, 298 and 299: elements carry
@@ -1598,12 +1598,12 @@ namespace XmlToDataSet
 						// 301.
 						case 296: 
 							state = 298;
-							if(!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
+							if(!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
 							{
 								state = 301;
 								break;
 							}
-							var122_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var122_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							break;
 						case 298: 
 							state = 298;
@@ -1611,12 +1611,12 @@ namespace XmlToDataSet
 							{
 								state = 299; break;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2671_seq_(closure.var123_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var122_filter_elements_qname.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2671_seq_(closure.var123_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var122_filter_elements_qname.Current));
 							pos++;
 							return true;
 						case 299: 
 							state = 301;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var122_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var122_filter_elements_qname);
 							var122_filter_elements_qname = null;
 							break;
 						// Pass 61 of 68, states 301, 303 and 304: elements carry
@@ -1624,12 +1624,12 @@ namespace XmlToDataSet
 						// 306.
 						case 301: 
 							state = 303;
-							if(!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
+							if(!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
 							{
 								state = 306;
 								break;
 							}
-							var124_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var124_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							break;
 						case 303: 
 							state = 303;
@@ -1637,12 +1637,12 @@ namespace XmlToDataSet
 							{
 								state = 304; break;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2672_seq_(closure.var125_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var124_filter_elements_qname.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2672_seq_(closure.var125_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var124_filter_elements_qname.Current));
 							pos++;
 							return true;
 						case 304: 
 							state = 306;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var124_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var124_filter_elements_qname);
 							var124_filter_elements_qname = null;
 							break;
 						// Pass 62 of 68, states 306, 308 and 309: elements carry
@@ -1650,12 +1650,12 @@ namespace XmlToDataSet
 						// 311.
 						case 306: 
 							state = 308;
-							if(!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
+							if(!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
 							{
 								state = 311;
 								break;
 							}
-							var126_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var126_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							break;
 						case 308: 
 							state = 308;
@@ -1663,12 +1663,12 @@ namespace XmlToDataSet
 							{
 								state = 309; break;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2673_seq_(closure.var127_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var126_filter_elements_qname.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2673_seq_(closure.var127_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var126_filter_elements_qname.Current));
 							pos++;
 							return true;
 						case 309: 
 							state = 311;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var126_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var126_filter_elements_qname);
 							var126_filter_elements_qname = null;
 							break;
 						// Pass 63 of 68, states 311, 313 and 314: elements carry
@@ -1676,12 +1676,12 @@ namespace XmlToDataSet
 						// 316.
 						case 311: 
 							state = 313;
-							if(!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
+							if(!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
 							{
 								state = 316;
 								break;
 							}
-							var128_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var128_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							break;
 						case 313: 
 							state = 313;
@@ -1689,12 +1689,12 @@ namespace XmlToDataSet
 							{
 								state = 314; break;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2674_seq_(closure.var129_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var128_filter_elements_qname.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2674_seq_(closure.var129_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var128_filter_elements_qname.Current));
 							pos++;
 							return true;
 						case 314: 
 							state = 316;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var128_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var128_filter_elements_qname);
 							var128_filter_elements_qname = null;
 							break;
 						// Pass 64 of 68, states 316, 318 and 319: elements carry
@@ -1702,12 +1702,12 @@ namespace XmlToDataSet
 						// 321.
 						case 316: 
 							state = 318;
-							if(!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
+							if(!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
 							{
 								state = 321;
 								break;
 							}
-							var130_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var130_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							break;
 						case 318: 
 							state = 318;
@@ -1715,12 +1715,12 @@ namespace XmlToDataSet
 							{
 								state = 319; break;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2675_seq_(closure.var131_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var130_filter_elements_qname.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2675_seq_(closure.var131_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var130_filter_elements_qname.Current));
 							pos++;
 							return true;
 						case 319: 
 							state = 321;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var130_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var130_filter_elements_qname);
 							var130_filter_elements_qname = null;
 							break;
 						// Pass 65 of 68, states 321, 323 and 324: elements carry
@@ -1728,12 +1728,12 @@ namespace XmlToDataSet
 						// 326.
 						case 321: 
 							state = 323;
-							if(!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
+							if(!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
 							{
 								state = 326;
 								break;
 							}
-							var132_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var132_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							break;
 						case 323: 
 							state = 323;
@@ -1741,12 +1741,12 @@ namespace XmlToDataSet
 							{
 								state = 324; break;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2676_seq_(closure.var133_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var132_filter_elements_qname.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2676_seq_(closure.var133_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var132_filter_elements_qname.Current));
 							pos++;
 							return true;
 						case 324: 
 							state = 326;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var132_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var132_filter_elements_qname);
 							var132_filter_elements_qname = null;
 							break;
 						// Pass 66 of 68, states 326, 328 and 329: elements carry
@@ -1754,12 +1754,12 @@ namespace XmlToDataSet
 						// 331.
 						case 326: 
 							state = 328;
-							if(!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
+							if(!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
 							{
 								state = 331;
 								break;
 							}
-							var134_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var134_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							break;
 						case 328: 
 							state = 328;
@@ -1767,12 +1767,12 @@ namespace XmlToDataSet
 							{
 								state = 329; break;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2677_seq_(closure.var135_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var134_filter_elements_qname.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2677_seq_(closure.var135_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var134_filter_elements_qname.Current));
 							pos++;
 							return true;
 						case 329: 
 							state = 331;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var134_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var134_filter_elements_qname);
 							var134_filter_elements_qname = null;
 							break;
 						// Pass 67 of 68, states 331, 333 and 334: elements carry
@@ -1780,12 +1780,12 @@ namespace XmlToDataSet
 						// 336.
 						case 331: 
 							state = 333;
-							if(!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
+							if(!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
 							{
 								state = 336;
 								break;
 							}
-							var136_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var136_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							break;
 						case 333: 
 							state = 333;
@@ -1793,12 +1793,12 @@ namespace XmlToDataSet
 							{
 								state = 334; break;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2678_seq_(closure.var137_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var136_filter_elements_qname.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2678_seq_(closure.var137_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var136_filter_elements_qname.Current));
 							pos++;
 							return true;
 						case 334: 
 							state = 336;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var136_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var136_filter_elements_qname);
 							var136_filter_elements_qname = null;
 							break;
 						// Last pass, 68 of 68, states 336, 338 and 339: elements carry
@@ -1807,14 +1807,14 @@ namespace XmlToDataSet
 						// later pass exists to skip to.
 						case 336: 
 							state = 338;
-							if(!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
+							if(!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
 							{
 								// Setting state 0 before returning makes every later call fall
 								// past the loop and return false.
 								state = 0;
 								return false;
 							}
-							var138_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var138_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							break;
 						case 338: 
 							state = 338;
@@ -1824,14 +1824,14 @@ namespace XmlToDataSet
 								// is disposed before the final false.
 								state = 339; break;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2679_seq_(closure.var139_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var138_filter_elements_qname.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2679_seq_(closure.var139_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var138_filter_elements_qname.Current));
 							pos++;
 							return true;
 						case 339:
 							// State is marked finished before Dispose, so even if Dispose throws,
 							// later calls report the end instead of retrying the cleanup.
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var138_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var138_filter_elements_qname);
 							var138_filter_elements_qname = null;
 							// This false ends the sequence after the last pass. Unlike the other
 							// close states, it does not hand on to another pass.

@@ -1,10 +1,10 @@
 namespace XmlToDataSet
 {
-  public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
+  public partial class MappingMapToExcel_file_4 : Altova.TraceProvider
   {
     private partial class seq2611_join : System.Collections.IEnumerable
     {
-      private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private partial class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         /// <summary>
         /// Each filter enumerator is disposed and its field is then cleared, so a disposed join
@@ -12,141 +12,141 @@ namespace XmlToDataSet
         /// </summary>
         public void Dispose()
         {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
           var2_filter_elements_qname = null;
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var6_filter_elements_qname);
           var6_filter_elements_qname = null;
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var8_filter_elements_qname);
           var8_filter_elements_qname = null;
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var10_filter_elements_qname);
           var10_filter_elements_qname = null;
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var12_filter_elements_qname);
           var12_filter_elements_qname = null;
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var14_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var14_filter_elements_qname);
           var14_filter_elements_qname = null;
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var16_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var16_filter_elements_qname);
           var16_filter_elements_qname = null;
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var18_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var18_filter_elements_qname);
           var18_filter_elements_qname = null;
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var20_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var20_filter_elements_qname);
           var20_filter_elements_qname = null;
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var22_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var22_filter_elements_qname);
           var22_filter_elements_qname = null;
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var24_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var24_filter_elements_qname);
           var24_filter_elements_qname = null;
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var26_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var26_filter_elements_qname);
           var26_filter_elements_qname = null;
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var28_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var28_filter_elements_qname);
           var28_filter_elements_qname = null;
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var30_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var30_filter_elements_qname);
           var30_filter_elements_qname = null;
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var32_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var32_filter_elements_qname);
           var32_filter_elements_qname = null;
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var34_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var34_filter_elements_qname);
           var34_filter_elements_qname = null;
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var36_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var36_filter_elements_qname);
           var36_filter_elements_qname = null;
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var38_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var38_filter_elements_qname);
           var38_filter_elements_qname = null;
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var40_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var40_filter_elements_qname);
           var40_filter_elements_qname = null;
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var42_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var42_filter_elements_qname);
           var42_filter_elements_qname = null;
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var44_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var44_filter_elements_qname);
           var44_filter_elements_qname = null;
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var46_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var46_filter_elements_qname);
           var46_filter_elements_qname = null;
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var48_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var48_filter_elements_qname);
           var48_filter_elements_qname = null;
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var50_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var50_filter_elements_qname);
           var50_filter_elements_qname = null;
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var52_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var52_filter_elements_qname);
           var52_filter_elements_qname = null;
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var54_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var54_filter_elements_qname);
           var54_filter_elements_qname = null;
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var56_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var56_filter_elements_qname);
           var56_filter_elements_qname = null;
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var58_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var58_filter_elements_qname);
           var58_filter_elements_qname = null;
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var60_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var60_filter_elements_qname);
           var60_filter_elements_qname = null;
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var62_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var62_filter_elements_qname);
           var62_filter_elements_qname = null;
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var64_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var64_filter_elements_qname);
           var64_filter_elements_qname = null;
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var66_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var66_filter_elements_qname);
           var66_filter_elements_qname = null;
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var68_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var68_filter_elements_qname);
           var68_filter_elements_qname = null;
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var70_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var70_filter_elements_qname);
           var70_filter_elements_qname = null;
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var72_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var72_filter_elements_qname);
           var72_filter_elements_qname = null;
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var74_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var74_filter_elements_qname);
           var74_filter_elements_qname = null;
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var76_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var76_filter_elements_qname);
           var76_filter_elements_qname = null;
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var78_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var78_filter_elements_qname);
           var78_filter_elements_qname = null;
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var80_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var80_filter_elements_qname);
           var80_filter_elements_qname = null;
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var82_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var82_filter_elements_qname);
           var82_filter_elements_qname = null;
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var84_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var84_filter_elements_qname);
           var84_filter_elements_qname = null;
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var86_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var86_filter_elements_qname);
           var86_filter_elements_qname = null;
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var88_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var88_filter_elements_qname);
           var88_filter_elements_qname = null;
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var90_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var90_filter_elements_qname);
           var90_filter_elements_qname = null;
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var92_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var92_filter_elements_qname);
           var92_filter_elements_qname = null;
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var94_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var94_filter_elements_qname);
           var94_filter_elements_qname = null;
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var96_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var96_filter_elements_qname);
           var96_filter_elements_qname = null;
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var98_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var98_filter_elements_qname);
           var98_filter_elements_qname = null;
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var100_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var100_filter_elements_qname);
           var100_filter_elements_qname = null;
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var102_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var102_filter_elements_qname);
           var102_filter_elements_qname = null;
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var104_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var104_filter_elements_qname);
           var104_filter_elements_qname = null;
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var106_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var106_filter_elements_qname);
           var106_filter_elements_qname = null;
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var108_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var108_filter_elements_qname);
           var108_filter_elements_qname = null;
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var110_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var110_filter_elements_qname);
           var110_filter_elements_qname = null;
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var112_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var112_filter_elements_qname);
           var112_filter_elements_qname = null;
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var114_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var114_filter_elements_qname);
           var114_filter_elements_qname = null;
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var116_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var116_filter_elements_qname);
           var116_filter_elements_qname = null;
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var118_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var118_filter_elements_qname);
           var118_filter_elements_qname = null;
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var120_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var120_filter_elements_qname);
           var120_filter_elements_qname = null;
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var122_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var122_filter_elements_qname);
           var122_filter_elements_qname = null;
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var124_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var124_filter_elements_qname);
           var124_filter_elements_qname = null;
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var126_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var126_filter_elements_qname);
           var126_filter_elements_qname = null;
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var128_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var128_filter_elements_qname);
           var128_filter_elements_qname = null;
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var130_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var130_filter_elements_qname);
           var130_filter_elements_qname = null;
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var132_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var132_filter_elements_qname);
           var132_filter_elements_qname = null;
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var134_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var134_filter_elements_qname);
           var134_filter_elements_qname = null;
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var136_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var136_filter_elements_qname);
           var136_filter_elements_qname = null;
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var138_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var138_filter_elements_qname);
           var138_filter_elements_qname = null;
         }
       }
@@ -158,15 +158,15 @@ namespace XmlToDataSet
     /// </summary>
     private class seq2612_seq_ : System.Collections.IEnumerable
     {
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var3_current;
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var3_current;
 
       /// <summary>
       /// The nodes are stored as given and are read only when the sequence is enumerated, so
       /// var3_current has to stay valid until then.
       /// </summary>
-      public seq2612_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+      public seq2612_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -182,7 +182,7 @@ namespace XmlToDataSet
         return new Enumerator(this);
       }
 
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         private object current;
         /// <summary>
@@ -253,7 +253,7 @@ namespace XmlToDataSet
                 // decimal and double before being turned into a string, so "250000" comes out as
                 // "250000". Values outside the range of a long, or text that is not a decimal,
                 // cannot pass the long step cleanly.
-                current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.LongToDecimal(Dalnezo.CoreTypes.DecimalToLong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ProfBfrTaxPL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BusinessIncOthThanSpec", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4ScheduleBP", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
+                current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.LongToDecimal(Altova.CoreTypes.DecimalToLong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ProfBfrTaxPL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BusinessIncOthThanSpec", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4ScheduleBP", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
                 ++pos;
                 state = 0;
                 return true;
@@ -281,11 +281,11 @@ namespace XmlToDataSet
     /// </summary>
     private class seq2613_seq_ : System.Collections.IEnumerable
     {
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var3_current;
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var3_current;
 
-      public seq2613_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+      public seq2613_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -297,7 +297,7 @@ namespace XmlToDataSet
         return new Enumerator(this);
       }
 
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         private object current;
         private int pos;
@@ -347,7 +347,7 @@ namespace XmlToDataSet
                 // NetPLFromSpecBus under ITR4ScheduleBP and then BusinessIncOthThanSpec. Only the
                 // first element matched at each level is used, so any later duplicates are
                 // ignored. The result is a whole-number string, so "1200" stays "1200".
-                current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.LongToDecimal(Dalnezo.CoreTypes.DecimalToLong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("NetPLFromSpecBus", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BusinessIncOthThanSpec", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4ScheduleBP", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
+                current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.LongToDecimal(Altova.CoreTypes.DecimalToLong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("NetPLFromSpecBus", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BusinessIncOthThanSpec", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4ScheduleBP", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
                 ++pos;
                 state = 0;
                 return true;
@@ -368,11 +368,11 @@ namespace XmlToDataSet
     /// </summary>
     private class seq2614_seq_ : System.Collections.IEnumerable
     {
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var3_current;
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var3_current;
 
-      public seq2614_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+      public seq2614_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -384,7 +384,7 @@ namespace XmlToDataSet
         return new Enumerator(this);
       }
 
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         private object current;
         private int pos;
@@ -433,7 +433,7 @@ namespace XmlToDataSet
                 // This reads NetPLFromSpecifiedBus, not NetPLFromSpecBus. The two element names
                 // differ, so each one fills only its own column. The path and the whole-number
                 // conversion are the same as in the sequences beside it.
-                current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.LongToDecimal(Dalnezo.CoreTypes.DecimalToLong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("NetPLFromSpecifiedBus", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BusinessIncOthThanSpec", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4ScheduleBP", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
+                current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.LongToDecimal(Altova.CoreTypes.DecimalToLong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("NetPLFromSpecifiedBus", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BusinessIncOthThanSpec", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4ScheduleBP", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
                 ++pos;
                 state = 0;
                 return true;
@@ -454,11 +454,11 @@ namespace XmlToDataSet
     /// </summary>
     private class seq2615_seq_ : System.Collections.IEnumerable
     {
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var3_current;
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var3_current;
 
-      public seq2615_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+      public seq2615_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -470,7 +470,7 @@ namespace XmlToDataSet
         return new Enumerator(this);
       }
 
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         private object current;
         private int pos;
@@ -519,7 +519,7 @@ namespace XmlToDataSet
                 // This reads IncRecCredPLOthHeads under ITR4ScheduleBP and then
                 // BusinessIncOthThanSpec. The text becomes a whole number and then a string,
                 // passing through decimal, long and double in that order.
-                current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.LongToDecimal(Dalnezo.CoreTypes.DecimalToLong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncRecCredPLOthHeads", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BusinessIncOthThanSpec", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4ScheduleBP", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
+                current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.LongToDecimal(Altova.CoreTypes.DecimalToLong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncRecCredPLOthHeads", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BusinessIncOthThanSpec", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4ScheduleBP", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
                 ++pos;
                 state = 0;
                 return true;
@@ -540,11 +540,11 @@ namespace XmlToDataSet
     /// </summary>
     private class seq2616_seq_ : System.Collections.IEnumerable
     {
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var3_current;
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var3_current;
 
-      public seq2616_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+      public seq2616_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -556,7 +556,7 @@ namespace XmlToDataSet
         return new Enumerator(this);
       }
 
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         private object current;
         private int pos;
@@ -605,7 +605,7 @@ namespace XmlToDataSet
                 // This reads PLUs44sChapXIIG along the same three-level path. The name is used
                 // exactly as written in the schema namespace, so any change to its spelling means
                 // nothing will match.
-                current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.LongToDecimal(Dalnezo.CoreTypes.DecimalToLong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PLUs44sChapXIIG", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BusinessIncOthThanSpec", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4ScheduleBP", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
+                current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.LongToDecimal(Altova.CoreTypes.DecimalToLong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PLUs44sChapXIIG", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BusinessIncOthThanSpec", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4ScheduleBP", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
                 ++pos;
                 state = 0;
                 return true;
@@ -626,11 +626,11 @@ namespace XmlToDataSet
     /// </summary>
     private class seq2617_seq_ : System.Collections.IEnumerable
     {
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var3_current;
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var3_current;
 
-      public seq2617_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+      public seq2617_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -642,7 +642,7 @@ namespace XmlToDataSet
         return new Enumerator(this);
       }
 
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         private object current;
         private int pos;
@@ -691,7 +691,7 @@ namespace XmlToDataSet
                 // This path is one level deeper than the others, with IncCredPL between
                 // BusinessIncOthThanSpec and FirmShareInc. Each step keeps only its first match,
                 // so only the first IncCredPL block is ever read.
-                current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.LongToDecimal(Dalnezo.CoreTypes.DecimalToLong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("FirmShareInc", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncCredPL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BusinessIncOthThanSpec", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4ScheduleBP", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
+                current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.LongToDecimal(Altova.CoreTypes.DecimalToLong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("FirmShareInc", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncCredPL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BusinessIncOthThanSpec", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4ScheduleBP", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
                 ++pos;
                 state = 0;
                 return true;
@@ -712,11 +712,11 @@ namespace XmlToDataSet
     /// </summary>
     private class seq2618_seq_ : System.Collections.IEnumerable
     {
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var3_current;
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var3_current;
 
-      public seq2618_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+      public seq2618_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -728,7 +728,7 @@ namespace XmlToDataSet
         return new Enumerator(this);
       }
 
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         private object current;
         private int pos;
@@ -777,7 +777,7 @@ namespace XmlToDataSet
                 // This reads AOPBOISharInc through the same four-level path as FirmShareInc, under
                 // the first IncCredPL found. The conversion is the same, ending in a whole-number
                 // string.
-                current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.LongToDecimal(Dalnezo.CoreTypes.DecimalToLong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AOPBOISharInc", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncCredPL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BusinessIncOthThanSpec", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4ScheduleBP", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
+                current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.LongToDecimal(Altova.CoreTypes.DecimalToLong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AOPBOISharInc", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncCredPL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BusinessIncOthThanSpec", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4ScheduleBP", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
                 ++pos;
                 state = 0;
                 return true;
@@ -795,15 +795,15 @@ namespace XmlToDataSet
     
     private partial class seq2619_seq_ : System.Collections.IEnumerable
     {
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var3_current;
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var3_current;
 
       /// <summary>
       /// The stored nodes play the same roles as in the sibling sequences: two attributes and the
       /// context node.
       /// </summary>
-      public seq2619_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+      public seq2619_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -815,7 +815,7 @@ namespace XmlToDataSet
         return new Enumerator(this);
       }
 
-      private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private partial class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         private object current;
         private int pos;

@@ -1,14 +1,14 @@
 namespace XmlToDataSet
 {
 	using System.Collections;
-	using Dalnezo.Mapforce;
-	using Dalnezo.Functions;
+	using Altova.Mapforce;
+	using Altova.Functions;
 	using System.Web;
-	public partial class MappingMapToExcel_file_4 : global::Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_4 : global::Altova.TraceProvider
 	{
 		private partial class seq2671_seq_ : IEnumerable
 		{
-			private partial class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			{
 				/// <summary>
 				/// Yields exactly three items and then reports the end: the two attribute nodes
@@ -42,7 +42,7 @@ namespace XmlToDataSet
 							// string, so a plain value such as "12345" comes out as "12345". Each
 							// step takes only the first matching element, so any later duplicates
 							// are ignored.
-							current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.LongToDecimal(Dalnezo.CoreTypes.DecimalToLong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("NetPLBusOthThanSpec7A7B7C", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("BusinessIncOthThanSpec", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ITR4ScheduleBP", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
+							current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.LongToDecimal(Altova.CoreTypes.DecimalToLong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((global::Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("NetPLBusOthThanSpec7A7B7C", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("BusinessIncOthThanSpec", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ITR4ScheduleBP", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
 							pos++;
 							return true;
 						}
@@ -64,15 +64,15 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2672_seq_ : IEnumerable
 		{
-			global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			global::Dalnezo.Mapforce.IMFNode var3_current;
+			global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			global::Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			global::Altova.Mapforce.IMFNode var3_current;
 
 			/// <summary>
 			/// var3_current is the node that the ITR4ScheduleBP lookup starts from. The attribute
 			/// nodes are passed through unchanged, in the order given.
 			/// </summary>
-			public seq2672_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var3_current)
+			public seq2672_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Mapforce.IMFNode var2_create_attribute_qname, global::Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -88,7 +88,7 @@ namespace XmlToDataSet
 			/// Single-pass state machine over the closure's fields. A new enumerator from
 			/// GetEnumerator starts again at state 1.
 			/// </summary>
-			private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -145,7 +145,7 @@ namespace XmlToDataSet
 							// Same conversion chain as the other signed fields, reading
 							// NetPLFrmSpecBus under ITR4ScheduleBP/SpecBusinessInc. The signed
 							// long step keeps negative profit or loss values representable.
-							current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.LongToDecimal(Dalnezo.CoreTypes.DecimalToLong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("NetPLFrmSpecBus", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("SpecBusinessInc", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ITR4ScheduleBP", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
+							current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.LongToDecimal(Altova.CoreTypes.DecimalToLong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((global::Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("NetPLFrmSpecBus", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("SpecBusinessInc", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ITR4ScheduleBP", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
 							pos++;
 							return true;
 						}
@@ -160,11 +160,11 @@ namespace XmlToDataSet
 
 		private class seq2673_seq_ : IEnumerable
 		{
-			global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			global::Dalnezo.Mapforce.IMFNode var3_current;
+			global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			global::Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			global::Altova.Mapforce.IMFNode var3_current;
 
-			public seq2673_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var3_current)
+			public seq2673_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Mapforce.IMFNode var2_create_attribute_qname, global::Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -176,7 +176,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -224,7 +224,7 @@ namespace XmlToDataSet
 							// ULongToDecimal), unlike the profit and loss fields, which use a
 							// signed long. If this chain is edited, keep that signed or unsigned
 							// choice per field rather than copying a neighbour's chain.
-							current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("AdditionUs28to44DA", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("SpecBusinessInc", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ITR4ScheduleBP", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
+							current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((global::Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("AdditionUs28to44DA", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("SpecBusinessInc", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ITR4ScheduleBP", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
 							pos++;
 							return true;
 						}
@@ -239,11 +239,11 @@ namespace XmlToDataSet
 
 		private class seq2674_seq_ : IEnumerable
 		{
-			global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			global::Dalnezo.Mapforce.IMFNode var3_current;
+			global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			global::Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			global::Altova.Mapforce.IMFNode var3_current;
 
-			public seq2674_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var3_current)
+			public seq2674_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Mapforce.IMFNode var2_create_attribute_qname, global::Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -255,7 +255,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -302,7 +302,7 @@ namespace XmlToDataSet
 							// DeductUs28to44DA uses the unsigned long path, the same as
 							// AdditionUs28to44DA. The path starts at the current node and goes
 							// through ITR4ScheduleBP, then SpecBusinessInc.
-							current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("DeductUs28to44DA", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("SpecBusinessInc", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ITR4ScheduleBP", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
+							current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((global::Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("DeductUs28to44DA", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("SpecBusinessInc", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ITR4ScheduleBP", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
 							pos++;
 							return true;
 						}
@@ -317,11 +317,11 @@ namespace XmlToDataSet
 
 		private class seq2675_seq_ : IEnumerable
 		{
-			global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			global::Dalnezo.Mapforce.IMFNode var3_current;
+			global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			global::Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			global::Altova.Mapforce.IMFNode var3_current;
 
-			public seq2675_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var3_current)
+			public seq2675_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Mapforce.IMFNode var2_create_attribute_qname, global::Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -333,7 +333,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -377,7 +377,7 @@ namespace XmlToDataSet
 							return true;
 						case 3:
 							state = 0;
-							current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.LongToDecimal(Dalnezo.CoreTypes.DecimalToLong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("AdjustedPLFrmSpecuBus", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("SpecBusinessInc", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ITR4ScheduleBP", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
+							current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.LongToDecimal(Altova.CoreTypes.DecimalToLong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((global::Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("AdjustedPLFrmSpecuBus", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("SpecBusinessInc", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ITR4ScheduleBP", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
 							pos++;
 							return true;
 						}
@@ -392,11 +392,11 @@ namespace XmlToDataSet
 
 		private class seq2676_seq_ : IEnumerable
 		{
-			global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			global::Dalnezo.Mapforce.IMFNode var3_current;
+			global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			global::Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			global::Altova.Mapforce.IMFNode var3_current;
 
-			public seq2676_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var3_current)
+			public seq2676_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Mapforce.IMFNode var2_create_attribute_qname, global::Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -408,7 +408,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -452,7 +452,7 @@ namespace XmlToDataSet
 							return true;
 						case 3:
 							state = 0;
-							current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.LongToDecimal(Dalnezo.CoreTypes.DecimalToLong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("NetPLFrmSpecifiedBus", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("SpecifiedBusinessInc", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ITR4ScheduleBP", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
+							current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.LongToDecimal(Altova.CoreTypes.DecimalToLong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((global::Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("NetPLFrmSpecifiedBus", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("SpecifiedBusinessInc", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ITR4ScheduleBP", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
 							pos++;
 							return true;
 						}
@@ -467,11 +467,11 @@ namespace XmlToDataSet
 
 		private class seq2677_seq_ : IEnumerable
 		{
-			global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			global::Dalnezo.Mapforce.IMFNode var3_current;
+			global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			global::Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			global::Altova.Mapforce.IMFNode var3_current;
 
-			public seq2677_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var3_current)
+			public seq2677_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Mapforce.IMFNode var2_create_attribute_qname, global::Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -483,7 +483,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -530,7 +530,7 @@ namespace XmlToDataSet
 							// DeductionUs35AD under SpecifiedBusinessInc is the only field of that
 							// group converted through an unsigned long. The other two fields in
 							// that group use a signed long.
-							current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("DeductionUs35AD", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("SpecifiedBusinessInc", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ITR4ScheduleBP", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
+							current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((global::Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("DeductionUs35AD", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("SpecifiedBusinessInc", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ITR4ScheduleBP", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
 							pos++;
 							return true;
 						}
@@ -545,11 +545,11 @@ namespace XmlToDataSet
 
 		private class seq2678_seq_ : IEnumerable
 		{
-			global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			global::Dalnezo.Mapforce.IMFNode var3_current;
+			global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			global::Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			global::Altova.Mapforce.IMFNode var3_current;
 
-			public seq2678_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var3_current)
+			public seq2678_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Mapforce.IMFNode var2_create_attribute_qname, global::Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -561,7 +561,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -605,7 +605,7 @@ namespace XmlToDataSet
 							return true;
 						case 3:
 							state = 0;
-							current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.LongToDecimal(Dalnezo.CoreTypes.DecimalToLong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PLFrmSpecifiedBus", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("SpecifiedBusinessInc", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ITR4ScheduleBP", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
+							current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.LongToDecimal(Altova.CoreTypes.DecimalToLong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((global::Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PLFrmSpecifiedBus", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("SpecifiedBusinessInc", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ITR4ScheduleBP", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
 							pos++;
 							return true;
 						}
@@ -620,11 +620,11 @@ namespace XmlToDataSet
 
 		private class seq2679_seq_ : IEnumerable
 		{
-			global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			global::Dalnezo.Mapforce.IMFNode var3_current;
+			global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			global::Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			global::Altova.Mapforce.IMFNode var3_current;
 
-			public seq2679_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var3_current)
+			public seq2679_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Mapforce.IMFNode var2_create_attribute_qname, global::Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -636,7 +636,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -683,7 +683,7 @@ namespace XmlToDataSet
 							// This path is one level shallower than the others.
 							// IncChrgUnHdProftGain is read directly under ITR4ScheduleBP, with no
 							// intermediate income group element.
-							current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.LongToDecimal(Dalnezo.CoreTypes.DecimalToLong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("IncChrgUnHdProftGain", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ITR4ScheduleBP", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
+							current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.LongToDecimal(Altova.CoreTypes.DecimalToLong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((global::Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("IncChrgUnHdProftGain", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ITR4ScheduleBP", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
 							pos++;
 							return true;
 						}
@@ -703,36 +703,36 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2680_seq_ : IEnumerable
 		{
-			private global::Dalnezo.Types.QName var1_create_qname;
-			private global::Dalnezo.Mapforce.IMFNode var2_create_element_qname;
-			private global::Dalnezo.Mapforce.IMFNode var3_create_element_qname;
-			private global::Dalnezo.Types.QName var4_create_qname;
-			private global::Dalnezo.Types.QName var5_create_qname;
-			private global::Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
+			private global::Altova.Types.QName var1_create_qname;
+			private global::Altova.Mapforce.IMFNode var2_create_element_qname;
+			private global::Altova.Mapforce.IMFNode var3_create_element_qname;
+			private global::Altova.Types.QName var4_create_qname;
+			private global::Altova.Types.QName var5_create_qname;
+			private global::Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var7_create_attribute_qname;
 			private IEnumerable var8_filter_elements_qname;
-			private global::Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var16_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var18_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var20_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var21_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var22_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var23_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var9_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var10_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var11_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var12_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var13_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var14_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var15_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var16_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var17_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var18_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var19_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var20_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var21_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var22_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var23_create_attribute_qname;
 
 			/// <summary>
 			/// Argument order must match the fields one to one. Most of them are IMFNode values of
 			/// the same type, so a swapped pair would still compile but would move values into the
 			/// wrong slots of the join.
 			/// </summary>
-			public seq2680_seq_(global::Dalnezo.Types.QName var1_create_qname, global::Dalnezo.Mapforce.IMFNode var2_create_element_qname, global::Dalnezo.Mapforce.IMFNode var3_create_element_qname, global::Dalnezo.Types.QName var4_create_qname, global::Dalnezo.Types.QName var5_create_qname, global::Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, IEnumerable var8_filter_elements_qname, global::Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var12_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var16_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var17_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var18_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var19_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var20_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var21_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var22_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var23_create_attribute_qname)
+			public seq2680_seq_(global::Altova.Types.QName var1_create_qname, global::Altova.Mapforce.IMFNode var2_create_element_qname, global::Altova.Mapforce.IMFNode var3_create_element_qname, global::Altova.Types.QName var4_create_qname, global::Altova.Types.QName var5_create_qname, global::Altova.Mapforce.IMFNode var6_create_attribute_qname, global::Altova.Mapforce.IMFNode var7_create_attribute_qname, IEnumerable var8_filter_elements_qname, global::Altova.Mapforce.IMFNode var9_create_attribute_qname, global::Altova.Mapforce.IMFNode var10_create_attribute_qname, global::Altova.Mapforce.IMFNode var11_create_attribute_qname, global::Altova.Mapforce.IMFNode var12_create_attribute_qname, global::Altova.Mapforce.IMFNode var13_create_attribute_qname, global::Altova.Mapforce.IMFNode var14_create_attribute_qname, global::Altova.Mapforce.IMFNode var15_create_attribute_qname, global::Altova.Mapforce.IMFNode var16_create_attribute_qname, global::Altova.Mapforce.IMFNode var17_create_attribute_qname, global::Altova.Mapforce.IMFNode var18_create_attribute_qname, global::Altova.Mapforce.IMFNode var19_create_attribute_qname, global::Altova.Mapforce.IMFNode var20_create_attribute_qname, global::Altova.Mapforce.IMFNode var21_create_attribute_qname, global::Altova.Mapforce.IMFNode var22_create_attribute_qname, global::Altova.Mapforce.IMFNode var23_create_attribute_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_element_qname = var2_create_element_qname;
@@ -764,7 +764,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;

@@ -2,8 +2,8 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Data.SqlTypes;
-using Dalnezo;
-using Dalnezo.Mapforce;
+using Altova;
+using Altova.Mapforce;
 using System.Xml.Schema;
 
 namespace XmlToDataSet
@@ -22,7 +22,7 @@ namespace XmlToDataSet
 			/// Every create-attribute node is passed in already built and is only referenced here.
 			/// The same var3 node is handed to every row, including the header.
 			/// </summary>
-			public seq2681_join(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, System.Collections.IEnumerable var4_filter_elements_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, Dalnezo.Mapforce.IMFNode var16_create_attribute_qname, Dalnezo.Mapforce.IMFNode var18_create_attribute_qname, Dalnezo.Mapforce.IMFNode var20_create_attribute_qname, Dalnezo.Mapforce.IMFNode var22_create_attribute_qname, Dalnezo.Mapforce.IMFNode var24_create_attribute_qname, Dalnezo.Mapforce.IMFNode var26_create_attribute_qname, Dalnezo.Mapforce.IMFNode var28_create_attribute_qname, Dalnezo.Mapforce.IMFNode var30_create_attribute_qname, Dalnezo.Mapforce.IMFNode var32_create_attribute_qname, Dalnezo.Mapforce.IMFNode var34_create_attribute_qname)
+			public seq2681_join(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, System.Collections.IEnumerable var4_filter_elements_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var12_create_attribute_qname, Altova.Mapforce.IMFNode var14_create_attribute_qname, Altova.Mapforce.IMFNode var16_create_attribute_qname, Altova.Mapforce.IMFNode var18_create_attribute_qname, Altova.Mapforce.IMFNode var20_create_attribute_qname, Altova.Mapforce.IMFNode var22_create_attribute_qname, Altova.Mapforce.IMFNode var24_create_attribute_qname, Altova.Mapforce.IMFNode var26_create_attribute_qname, Altova.Mapforce.IMFNode var28_create_attribute_qname, Altova.Mapforce.IMFNode var30_create_attribute_qname, Altova.Mapforce.IMFNode var32_create_attribute_qname, Altova.Mapforce.IMFNode var34_create_attribute_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -92,7 +92,7 @@ namespace XmlToDataSet
 							// The header row is yielded first and without any check of the source,
 							// so the sequence always holds at least this one element, even when
 							// the return has no matching data.
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_4.seq2682_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_4.seq2682_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
 							pos++;
 							return true;
 						case 2:
@@ -102,7 +102,7 @@ namespace XmlToDataSet
 							// filter. It must be a sequence that can be walked many times and
 							// gives the same nodes each time. A one-shot enumerable would leave
 							// later groups empty.
-							if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+							if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 							{
 								// With no source data, the state jumps straight to the next
 								// group's check state. The break re-enters the while loop, so that
@@ -125,7 +125,7 @@ namespace XmlToDataSet
 								// (var3_create_attribute_qname). Only the first attribute and the
 								// matched source node differ per group, so every row lines up
 								// under the same header.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_4.seq2685_seq_(closure.var6_create_attribute_qname, closure.var3_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var5_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_4.seq2685_seq_(closure.var6_create_attribute_qname, closure.var3_create_attribute_qname, (Altova.Mapforce.IMFNode)var5_filter.Current));
 								pos++;
 								return true;
 							}
@@ -135,12 +135,12 @@ namespace XmlToDataSet
 							// The filter is disposed and set to null as soon as it is exhausted.
 							// When Dispose runs later, it finds null in the fields of groups that
 							// have already finished.
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var5_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var5_filter);
 							var5_filter = null;
 							goto case 7;
 						case 7:
 							state = 9;
-							if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+							if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 							{
 								state = 12;
 								break;
@@ -151,19 +151,19 @@ namespace XmlToDataSet
 							state = 9;
 							if (var7_filter.MoveNext())
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_4.seq2688_seq_(closure.var8_create_attribute_qname, closure.var3_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var7_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_4.seq2688_seq_(closure.var8_create_attribute_qname, closure.var3_create_attribute_qname, (Altova.Mapforce.IMFNode)var7_filter.Current));
 								pos++;
 								return true;
 							}
 							goto case 10;
 						case 10:
 							state = 12;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var7_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var7_filter);
 							var7_filter = null;
 							goto case 12;
 						case 12:
 							state = 14;
-							if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+							if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 							{
 								state = 17;
 								break;
@@ -174,19 +174,19 @@ namespace XmlToDataSet
 							state = 14;
 							if (var9_filter.MoveNext())
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_4.seq2691_seq_(closure.var10_create_attribute_qname, closure.var3_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var9_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_4.seq2691_seq_(closure.var10_create_attribute_qname, closure.var3_create_attribute_qname, (Altova.Mapforce.IMFNode)var9_filter.Current));
 								pos++;
 								return true;
 							}
 							goto case 15;
 						case 15:
 							state = 17;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var9_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var9_filter);
 							var9_filter = null;
 							goto case 17;
 						case 17:
 							state = 19;
-							if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+							if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 							{
 								state = 22;
 								break;
@@ -197,19 +197,19 @@ namespace XmlToDataSet
 							state = 19;
 							if (var11_filter.MoveNext())
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_4.seq2694_seq_(closure.var12_create_attribute_qname, closure.var3_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var11_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_4.seq2694_seq_(closure.var12_create_attribute_qname, closure.var3_create_attribute_qname, (Altova.Mapforce.IMFNode)var11_filter.Current));
 								pos++;
 								return true;
 							}
 							goto case 20;
 						case 20:
 							state = 22;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var11_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var11_filter);
 							var11_filter = null;
 							goto case 22;
 						case 22:
 							state = 24;
-							if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+							if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 							{
 								state = 27;
 								break;
@@ -220,19 +220,19 @@ namespace XmlToDataSet
 							state = 24;
 							if (var13_filter.MoveNext())
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_4.seq2697_seq_(closure.var14_create_attribute_qname, closure.var3_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var13_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_4.seq2697_seq_(closure.var14_create_attribute_qname, closure.var3_create_attribute_qname, (Altova.Mapforce.IMFNode)var13_filter.Current));
 								pos++;
 								return true;
 							}
 							goto case 25;
 						case 25:
 							state = 27;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var13_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var13_filter);
 							var13_filter = null;
 							goto case 27;
 						case 27:
 							state = 29;
-							if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+							if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 							{
 								state = 32;
 								break;
@@ -243,19 +243,19 @@ namespace XmlToDataSet
 							state = 29;
 							if (var15_filter.MoveNext())
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_4.seq2700_seq_(closure.var16_create_attribute_qname, closure.var3_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var15_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_4.seq2700_seq_(closure.var16_create_attribute_qname, closure.var3_create_attribute_qname, (Altova.Mapforce.IMFNode)var15_filter.Current));
 								pos++;
 								return true;
 							}
 							goto case 30;
 						case 30:
 							state = 32;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var15_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var15_filter);
 							var15_filter = null;
 							goto case 32;
 						case 32:
 							state = 34;
-							if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+							if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 							{
 								state = 37;
 								break;
@@ -266,19 +266,19 @@ namespace XmlToDataSet
 							state = 34;
 							if (var17_filter.MoveNext())
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_4.seq2703_seq_(closure.var18_create_attribute_qname, closure.var3_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var17_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_4.seq2703_seq_(closure.var18_create_attribute_qname, closure.var3_create_attribute_qname, (Altova.Mapforce.IMFNode)var17_filter.Current));
 								pos++;
 								return true;
 							}
 							goto case 35;
 						case 35:
 							state = 37;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var17_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var17_filter);
 							var17_filter = null;
 							goto case 37;
 						case 37:
 							state = 39;
-							if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+							if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 							{
 								state = 42;
 								break;
@@ -289,19 +289,19 @@ namespace XmlToDataSet
 							state = 39;
 							if (var19_filter.MoveNext())
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_4.seq2706_seq_(closure.var20_create_attribute_qname, closure.var3_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var19_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_4.seq2706_seq_(closure.var20_create_attribute_qname, closure.var3_create_attribute_qname, (Altova.Mapforce.IMFNode)var19_filter.Current));
 								pos++;
 								return true;
 							}
 							goto case 40;
 						case 40:
 							state = 42;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var19_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var19_filter);
 							var19_filter = null;
 							goto case 42;
 						case 42:
 							state = 44;
-							if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+							if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 							{
 								state = 47;
 								break;
@@ -312,19 +312,19 @@ namespace XmlToDataSet
 							state = 44;
 							if (var21_filter.MoveNext())
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_4.seq2709_seq_(closure.var22_create_attribute_qname, closure.var3_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var21_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_4.seq2709_seq_(closure.var22_create_attribute_qname, closure.var3_create_attribute_qname, (Altova.Mapforce.IMFNode)var21_filter.Current));
 								pos++;
 								return true;
 							}
 							goto case 45;
 						case 45:
 							state = 47;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var21_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var21_filter);
 							var21_filter = null;
 							goto case 47;
 						case 47:
 							state = 49;
-							if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+							if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 							{
 								state = 52;
 								break;
@@ -335,19 +335,19 @@ namespace XmlToDataSet
 							state = 49;
 							if (var23_filter.MoveNext())
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_4.seq2712_seq_(closure.var24_create_attribute_qname, closure.var3_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var23_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_4.seq2712_seq_(closure.var24_create_attribute_qname, closure.var3_create_attribute_qname, (Altova.Mapforce.IMFNode)var23_filter.Current));
 								pos++;
 								return true;
 							}
 							goto case 50;
 						case 50:
 							state = 52;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var23_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var23_filter);
 							var23_filter = null;
 							goto case 52;
 						case 52:
 							state = 54;
-							if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+							if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 							{
 								state = 57;
 								break;
@@ -358,19 +358,19 @@ namespace XmlToDataSet
 							state = 54;
 							if (var25_filter.MoveNext())
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_4.seq2715_seq_(closure.var26_create_attribute_qname, closure.var3_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var25_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_4.seq2715_seq_(closure.var26_create_attribute_qname, closure.var3_create_attribute_qname, (Altova.Mapforce.IMFNode)var25_filter.Current));
 								pos++;
 								return true;
 							}
 							goto case 55;
 						case 55:
 							state = 57;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var25_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var25_filter);
 							var25_filter = null;
 							goto case 57;
 						case 57:
 							state = 59;
-							if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+							if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 							{
 								state = 62;
 								break;
@@ -381,19 +381,19 @@ namespace XmlToDataSet
 							state = 59;
 							if (var27_filter.MoveNext())
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_4.seq2718_seq_(closure.var28_create_attribute_qname, closure.var3_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var27_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_4.seq2718_seq_(closure.var28_create_attribute_qname, closure.var3_create_attribute_qname, (Altova.Mapforce.IMFNode)var27_filter.Current));
 								pos++;
 								return true;
 							}
 							goto case 60;
 						case 60:
 							state = 62;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var27_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var27_filter);
 							var27_filter = null;
 							goto case 62;
 						case 62:
 							state = 64;
-							if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+							if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 							{
 								state = 67;
 								break;
@@ -404,19 +404,19 @@ namespace XmlToDataSet
 							state = 64;
 							if (var29_filter.MoveNext())
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_4.seq2721_seq_(closure.var30_create_attribute_qname, closure.var3_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var29_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_4.seq2721_seq_(closure.var30_create_attribute_qname, closure.var3_create_attribute_qname, (Altova.Mapforce.IMFNode)var29_filter.Current));
 								pos++;
 								return true;
 							}
 							goto case 65;
 						case 65:
 							state = 67;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var29_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var29_filter);
 							var29_filter = null;
 							goto case 67;
 						case 67:
 							state = 69;
-							if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+							if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 							{
 								state = 72;
 								break;
@@ -427,21 +427,21 @@ namespace XmlToDataSet
 							state = 69;
 							if (var31_filter.MoveNext())
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_4.seq2724_seq_(closure.var32_create_attribute_qname, closure.var3_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var31_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_4.seq2724_seq_(closure.var32_create_attribute_qname, closure.var3_create_attribute_qname, (Altova.Mapforce.IMFNode)var31_filter.Current));
 								pos++;
 								return true;
 							}
 							goto case 70;
 						case 70:
 							state = 72;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var31_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var31_filter);
 							var31_filter = null;
 							goto case 72;
 						case 72:
 							state = 74;
 							// This is the last group, so with no source data the sequence ends
 							// here instead of moving to a further check state.
-							if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+							if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 							{
 								state = 0;
 								return false;
@@ -452,7 +452,7 @@ namespace XmlToDataSet
 							state = 74;
 							if (var33_filter.MoveNext())
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_4.seq2727_seq_(closure.var34_create_attribute_qname, closure.var3_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var33_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_4.seq2727_seq_(closure.var34_create_attribute_qname, closure.var3_create_attribute_qname, (Altova.Mapforce.IMFNode)var33_filter.Current));
 								pos++;
 								return true;
 							}
@@ -461,7 +461,7 @@ namespace XmlToDataSet
 							// The state is set to 0 before returning false, so any further
 							// MoveNext call ends immediately in the outer while test.
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var33_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var33_filter);
 							var33_filter = null;
 							return false;
 						}
@@ -469,35 +469,35 @@ namespace XmlToDataSet
 				}
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var5_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var5_filter);
 					var5_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var7_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var7_filter);
 					var7_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var9_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var9_filter);
 					var9_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var11_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var11_filter);
 					var11_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var13_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var13_filter);
 					var13_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var15_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var15_filter);
 					var15_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var17_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var17_filter);
 					var17_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var19_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var19_filter);
 					var19_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var21_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var21_filter);
 					var21_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var23_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var23_filter);
 					var23_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var25_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var25_filter);
 					var25_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var27_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var27_filter);
 					var27_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var29_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var29_filter);
 					var29_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var31_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var31_filter);
 					var31_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var33_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var33_filter);
 					var33_filter = null;
 				}
 				object current;
@@ -531,28 +531,28 @@ namespace XmlToDataSet
 			/// These fields are set once in the constructor and only read afterwards. Every
 			/// enumerator taken from one instance shares them.
 			/// </summary>
-			Dalnezo.Types.QName var1_create_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
+			Altova.Types.QName var1_create_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var3_create_attribute_qname;
 			/// <summary>
 			/// This is the only source sequence. Every group's check and filter enumerate it again.
 			/// </summary>
 			System.Collections.IEnumerable var4_filter_elements_qname;
-			Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var16_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var18_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var20_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var22_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var24_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var26_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var28_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var30_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var32_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var34_create_attribute_qname;
+			Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			Altova.Mapforce.IMFNode var8_create_attribute_qname;
+			Altova.Mapforce.IMFNode var10_create_attribute_qname;
+			Altova.Mapforce.IMFNode var12_create_attribute_qname;
+			Altova.Mapforce.IMFNode var14_create_attribute_qname;
+			Altova.Mapforce.IMFNode var16_create_attribute_qname;
+			Altova.Mapforce.IMFNode var18_create_attribute_qname;
+			Altova.Mapforce.IMFNode var20_create_attribute_qname;
+			Altova.Mapforce.IMFNode var22_create_attribute_qname;
+			Altova.Mapforce.IMFNode var24_create_attribute_qname;
+			Altova.Mapforce.IMFNode var26_create_attribute_qname;
+			Altova.Mapforce.IMFNode var28_create_attribute_qname;
+			Altova.Mapforce.IMFNode var30_create_attribute_qname;
+			Altova.Mapforce.IMFNode var32_create_attribute_qname;
+			Altova.Mapforce.IMFNode var34_create_attribute_qname;
 		}
 		/// <summary>
 		/// This is the header row's content, yielded in a fixed order: the first attribute node,
@@ -560,7 +560,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2682_seq_ : IEnumerable
 		{
-			public seq2682_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq2682_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -616,7 +616,7 @@ namespace XmlToDataSet
 							// The decimal 15 passes through double and is then formatted as a
 							// string. The header's text value is therefore the double's string
 							// form rather than a decimal literal.
-							current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(new Decimal(15)));
+							current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(new Decimal(15)));
 							pos++;
 							return true;
 						}
@@ -630,8 +630,8 @@ namespace XmlToDataSet
 				int state = 1;
 				MappingMapToExcel_file_4.seq2682_seq_ closure;
 			}
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
 		}
 		/// <summary>
 		/// This filter keeps only the nodes from seq2684_filter that lead to a Rate15 element. Each
@@ -696,7 +696,7 @@ namespace XmlToDataSet
 								// are examined. A Rate15 element under a second PlantMachinery or
 								// ScheduleDPM does not qualify the node. Rejected nodes are
 								// skipped inside the inner loop without returning.
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate15", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate15", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))))
 									break;
 							}
 							// The yielded value is the whole node that passed the test, not the
@@ -708,7 +708,7 @@ namespace XmlToDataSet
 							state = 0;
 							// The inner enumerator is released as soon as it runs out, before
 							// false is returned.
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 							var2_filter = null;
 							return false;
 						}
@@ -716,7 +716,7 @@ namespace XmlToDataSet
 				}
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 				object current;
@@ -776,7 +776,7 @@ namespace XmlToDataSet
 							// The namespace here differs from the master namespace used for
 							// ScheduleDPM and the schedule elements. Both URIs must stay exactly
 							// as written for the element names to match.
-							var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							goto case 2;
 						case 2:
 							while (true)
@@ -789,7 +789,7 @@ namespace XmlToDataSet
 								}
 								// A node with no ScheduleDPM child is skipped. Only nodes that can
 								// reach the schedule are passed on to seq2683_filter.
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
 									break;
 							}
 							// The ITR4 node itself is yielded, so the outer filter walks down from
@@ -799,7 +799,7 @@ namespace XmlToDataSet
 							return true;
 						case 3:
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 							var2_filter_elements_qname = null;
 							return false;
 						}
@@ -807,7 +807,7 @@ namespace XmlToDataSet
 				}
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 				object current;
@@ -820,7 +820,7 @@ namespace XmlToDataSet
 		}
 		private partial class seq2685_seq_ : IEnumerable
 		{
-			public seq2685_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq2685_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -866,9 +866,9 @@ namespace XmlToDataSet
 				int state = 1;
 				MappingMapToExcel_file_4.seq2685_seq_ closure;
 			}
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var3_current;
 		}
 	}
 }

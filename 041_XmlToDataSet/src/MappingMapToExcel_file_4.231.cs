@@ -1,16 +1,16 @@
 namespace XmlToDataSet
 {
-  using Dalnezo;
+  using Altova;
   using System.Collections;
   using System.Collections.Generic;
-  using Dalnezo.Mapforce;
+  using Altova.Mapforce;
   
-  public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
+  public partial class MappingMapToExcel_file_4 : Altova.TraceProvider
   {
   	
   	private partial class seq2685_seq_ : System.Collections.IEnumerable
   	{
-  		sealed private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+  		sealed private partial class Enumerator : Altova.Mapforce.IMFEnumerator
   		{
   			/// <summary>
   			/// Yields exactly three items per pass. The two attribute nodes held by the closure
@@ -44,7 +44,7 @@ namespace XmlToDataSet
   							// decimal, made whole and passed through an unsigned 64-bit step. The
   							// figure must therefore be zero or positive and fit in a ulong. For
   							// example, text 1500.00 leaves as the whole number 1500 in text form.
-  							current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("WDVFirstDay", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DepreciationDetail", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate15", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PlantMachinery", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDPM", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))));
+  							current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("WDVFirstDay", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DepreciationDetail", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate15", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PlantMachinery", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDPM", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))));
   							pos++;
   							return true;
   					}
@@ -88,7 +88,7 @@ namespace XmlToDataSet
   		/// State 1 means not started, 2 means scanning the inner sequence, 3 means finishing, and 0
   		/// means done.
   		/// </summary>
-  		sealed private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+  		sealed private class Enumerator : Altova.Mapforce.IMFEnumerator
   		{
   			object current;
   			int pos = 0;
@@ -157,7 +157,7 @@ namespace XmlToDataSet
   								// First is taken at each level, so when a node has several
   								// ScheduleDPM or PlantMachinery elements, only the first of each
   								// is tested.
-  								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate15", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PlantMachinery", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDPM", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))
+  								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate15", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PlantMachinery", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDPM", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))))
   								{
   									break;
   								}
@@ -171,7 +171,7 @@ namespace XmlToDataSet
   							state = 0;
   							// The inner enumerator is released as soon as it runs out, and the
   							// field is cleared so it is not held after the sequence ends.
-  							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+  							Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
   							var2_filter = null;
   							return false;
   					}
@@ -184,7 +184,7 @@ namespace XmlToDataSet
   			/// </summary>
   			public void Dispose()
   			{
-  				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+  				Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
   				var2_filter = null;
   			}
   		}
@@ -208,7 +208,7 @@ namespace XmlToDataSet
   			return new XmlToDataSet.MappingMapToExcel_file_4.seq2687_filter.Enumerator(this);
   		}
   		
-  		sealed private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+  		sealed private class Enumerator : Altova.Mapforce.IMFEnumerator
   		{
   			object current;
   			int pos = 0;
@@ -254,7 +254,7 @@ namespace XmlToDataSet
   							// Only the first node of the input is searched; later nodes are
   							// ignored. ITR4 is matched in its own namespace, while the schedule
   							// elements beneath it use the master namespace.
-  							var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", @"http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+  							var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", @"http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
   							goto case 2;
   						case 2:
   							while (true)
@@ -266,7 +266,7 @@ namespace XmlToDataSet
   								}
   								// This tests presence only; the content of ScheduleDPM is not
   								// examined here.
-  								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDPM", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+  								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDPM", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
   								{
   									break;
   								}
@@ -277,7 +277,7 @@ namespace XmlToDataSet
   							return true;
   						case 3:
   							state = 0;
-  							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+  							Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
   							var2_filter_elements_qname = null;
   							return false;
   					}
@@ -289,7 +289,7 @@ namespace XmlToDataSet
   			{
   				// Releases the inner enumerator if the caller stops before the sequence has run
   				// out.
-  				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+  				Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
   				var2_filter_elements_qname = null;
   			}
   		}
@@ -302,11 +302,11 @@ namespace XmlToDataSet
   	/// </summary>
   	private class seq2688_seq_ : System.Collections.IEnumerable
   	{
-  		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-  		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-  		private Dalnezo.Mapforce.IMFNode var3_current;
+  		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+  		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+  		private Altova.Mapforce.IMFNode var3_current;
   		
-  		public seq2688_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+  		public seq2688_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
   		{
   			this.var1_create_attribute_qname = var1_create_attribute_qname;
   			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -318,7 +318,7 @@ namespace XmlToDataSet
   			return new XmlToDataSet.MappingMapToExcel_file_4.seq2688_seq_.Enumerator(this);
   		}
   		
-  		sealed private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+  		sealed private class Enumerator : Altova.Mapforce.IMFEnumerator
   		{
   			object current;
   			int pos = 0;
@@ -379,7 +379,7 @@ namespace XmlToDataSet
   							// PlantMachinery, Rate15 and DepreciationDetail. The conversion is the
   							// same as for the opening value, so the figure must be non-negative
   							// and fit in a ulong. For example, 250000.00 becomes 250000.
-  							current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AdditionsGrThan180Days", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DepreciationDetail", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate15", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PlantMachinery", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDPM", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))));
+  							current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AdditionsGrThan180Days", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DepreciationDetail", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate15", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PlantMachinery", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDPM", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))));
   							pos++;
   							return true;
   					}
@@ -415,7 +415,7 @@ namespace XmlToDataSet
   			return new XmlToDataSet.MappingMapToExcel_file_4.seq2689_filter.Enumerator(this);
   		}
   		
-  		sealed private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+  		sealed private class Enumerator : Altova.Mapforce.IMFEnumerator
   		{
   			object current;
   			int pos = 0;
@@ -472,7 +472,7 @@ namespace XmlToDataSet
   								}
   								// Only the first ScheduleDPM and the first PlantMachinery are
   								// looked at.
-  								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate15", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PlantMachinery", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDPM", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))
+  								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate15", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PlantMachinery", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDPM", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))))
   								{
   									break;
   								}
@@ -485,7 +485,7 @@ namespace XmlToDataSet
   							state = 0;
   							// Released once the inner sequence ends, and the field is cleared so
   							// the reference is dropped.
-  							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+  							Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
   							var2_filter = null;
   							return false;
   					}
@@ -499,7 +499,7 @@ namespace XmlToDataSet
   			/// </summary>
   			public void Dispose()
   			{
-  				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+  				Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
   				var2_filter = null;
   			}
   		}
@@ -523,7 +523,7 @@ namespace XmlToDataSet
   			return new XmlToDataSet.MappingMapToExcel_file_4.seq2690_filter.Enumerator(this);
   		}
   		
-  		sealed private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+  		sealed private class Enumerator : Altova.Mapforce.IMFEnumerator
   		{
   			object current;
   			int pos = 0;
@@ -567,7 +567,7 @@ namespace XmlToDataSet
   						case 1:
   							state = 2;
   							// Any input nodes after the first are not searched.
-  							var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", @"http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+  							var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", @"http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
   							goto case 2;
   						case 2:
   							while (true)
@@ -579,7 +579,7 @@ namespace XmlToDataSet
   								}
   								// A node without ScheduleDPM is skipped and the loop moves on to
   								// the next ITR4 child.
-  								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDPM", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+  								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDPM", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
   								{
   									break;
   								}
@@ -590,7 +590,7 @@ namespace XmlToDataSet
   							return true;
   						case 3:
   							state = 0;
-  							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+  							Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
   							var2_filter_elements_qname = null;
   							return false;
   					}
@@ -600,7 +600,7 @@ namespace XmlToDataSet
   			
   			public void Dispose()
   			{
-  				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+  				Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
   				var2_filter_elements_qname = null;
   			}
   		}
@@ -613,11 +613,11 @@ namespace XmlToDataSet
   	/// </summary>
   	private class seq2691_seq_ : System.Collections.IEnumerable
   	{
-  		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-  		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-  		private Dalnezo.Mapforce.IMFNode var3_current;
+  		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+  		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+  		private Altova.Mapforce.IMFNode var3_current;
   		
-  		public seq2691_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+  		public seq2691_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
   		{
   			this.var1_create_attribute_qname = var1_create_attribute_qname;
   			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -629,7 +629,7 @@ namespace XmlToDataSet
   			return new XmlToDataSet.MappingMapToExcel_file_4.seq2691_seq_.Enumerator(this);
   		}
   		
-  		sealed private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+  		sealed private class Enumerator : Altova.Mapforce.IMFEnumerator
   		{
   			object current;
   			int pos = 0;
@@ -687,7 +687,7 @@ namespace XmlToDataSet
   							// of ScheduleDPM, PlantMachinery, Rate15 and DepreciationDetail. The
   							// same whole-number conversion applies: for example, 1200.00 becomes
   							// 1200, and the value must be zero or more to pass the unsigned step.
-  							current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("RealizationTotalPeriod", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DepreciationDetail", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate15", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PlantMachinery", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDPM", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))));
+  							current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("RealizationTotalPeriod", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DepreciationDetail", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate15", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PlantMachinery", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDPM", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))));
   							pos++;
   							return true;
   					}
@@ -723,7 +723,7 @@ namespace XmlToDataSet
   			return new XmlToDataSet.MappingMapToExcel_file_4.seq2692_filter.Enumerator(this);
   		}
   		
-  		sealed private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+  		sealed private class Enumerator : Altova.Mapforce.IMFEnumerator
   		{
   			object current;
   			int pos = 0;
@@ -779,7 +779,7 @@ namespace XmlToDataSet
   								}
   								// Only the first ScheduleDPM and the first PlantMachinery of each
   								// node are considered.
-  								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate15", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PlantMachinery", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDPM", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))
+  								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate15", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PlantMachinery", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDPM", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))))
   								{
   									break;
   								}
@@ -792,7 +792,7 @@ namespace XmlToDataSet
   							state = 0;
   							// The inner enumerator is freed when it is exhausted, and the field is
   							// cleared afterwards.
-  							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+  							Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
   							var2_filter = null;
   							return false;
   					}
@@ -802,7 +802,7 @@ namespace XmlToDataSet
   			
   			public void Dispose()
   			{
-  				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+  				Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
   				var2_filter = null;
   			}
   		}
@@ -826,7 +826,7 @@ namespace XmlToDataSet
   			return new XmlToDataSet.MappingMapToExcel_file_4.seq2693_filter.Enumerator(this);
   		}
   		
-  		sealed private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+  		sealed private class Enumerator : Altova.Mapforce.IMFEnumerator
   		{
   			object current;
   			int pos = 0;
@@ -870,7 +870,7 @@ namespace XmlToDataSet
   						case 1:
   							state = 2;
   							// Only the first node of the input is used as the search root.
-  							var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", @"http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+  							var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", @"http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
   							goto case 2;
   						case 2:
   							while (true)
@@ -880,7 +880,7 @@ namespace XmlToDataSet
   								{
   									goto case 3;
   								}
-  								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDPM", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+  								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDPM", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
   								{
   									break;
   								}
@@ -891,7 +891,7 @@ namespace XmlToDataSet
   							return true;
   						case 3:
   							state = 0;
-  							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+  							Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
   							var2_filter_elements_qname = null;
   							return false;
   					}
@@ -901,7 +901,7 @@ namespace XmlToDataSet
   			
   			public void Dispose()
   			{
-  				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+  				Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
   				var2_filter_elements_qname = null;
   			}
   		}
@@ -914,11 +914,11 @@ namespace XmlToDataSet
   	/// </summary>
   	private class seq2694_seq_ : System.Collections.IEnumerable
   	{
-  		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-  		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-  		private Dalnezo.Mapforce.IMFNode var3_current;
+  		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+  		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+  		private Altova.Mapforce.IMFNode var3_current;
   		
-  		public seq2694_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+  		public seq2694_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
   		{
   			this.var1_create_attribute_qname = var1_create_attribute_qname;
   			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -930,7 +930,7 @@ namespace XmlToDataSet
   			return new XmlToDataSet.MappingMapToExcel_file_4.seq2694_seq_.Enumerator(this);
   		}
   		
-  		sealed private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+  		sealed private class Enumerator : Altova.Mapforce.IMFEnumerator
   		{
   			object current;
   			int pos = 0;
@@ -986,7 +986,7 @@ namespace XmlToDataSet
   							// Reads FullRateDeprAmt through the first element at each level. It
   							// must be non-negative and fit in a ulong for the unsigned step; for
   							// example, 37500.00 becomes 37500.
-  							current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("FullRateDeprAmt", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DepreciationDetail", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate15", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PlantMachinery", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDPM", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))));
+  							current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("FullRateDeprAmt", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DepreciationDetail", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate15", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PlantMachinery", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDPM", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))));
   							pos++;
   							return true;
   					}
@@ -1019,7 +1019,7 @@ namespace XmlToDataSet
   			return new XmlToDataSet.MappingMapToExcel_file_4.seq2695_filter.Enumerator(this);
   		}
   		
-  		sealed private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+  		sealed private class Enumerator : Altova.Mapforce.IMFEnumerator
   		{
   			object current;
   			int pos = 0;
@@ -1076,7 +1076,7 @@ namespace XmlToDataSet
   								}
   								// A node whose first PlantMachinery lacks Rate15 is skipped, even
   								// if a later PlantMachinery has one.
-  								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate15", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PlantMachinery", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDPM", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))
+  								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate15", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PlantMachinery", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDPM", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))))
   								{
   									break;
   								}
@@ -1089,7 +1089,7 @@ namespace XmlToDataSet
   							state = 0;
   							// Released as soon as the inner sequence ends, and the field is
   							// cleared.
-  							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+  							Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
   							var2_filter = null;
   							return false;
   					}
@@ -1099,7 +1099,7 @@ namespace XmlToDataSet
   			
   			public void Dispose()
   			{
-  				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+  				Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
   				var2_filter = null;
   			}
   		}
@@ -1125,7 +1125,7 @@ namespace XmlToDataSet
   			return new XmlToDataSet.MappingMapToExcel_file_4.seq2696_filter.Enumerator(this);
   		}
   		
-  		sealed private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+  		sealed private partial class Enumerator : Altova.Mapforce.IMFEnumerator
   		{
   			object current;
   			int pos = 0;

@@ -1,14 +1,14 @@
 using System;
 using System.Collections;
 using System.Xml.Xsl;
-using Dalnezo.Mapforce;
-using Dalnezo.Functions;
-using core = Dalnezo.Functions.Core;
-using xs = Dalnezo.CoreTypes;
+using Altova.Mapforce;
+using Altova.Functions;
+using core = Altova.Functions.Core;
+using xs = Altova.CoreTypes;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_4 : Altova.TraceProvider
 	{
 		private partial class seq2718_seq_ : IEnumerable
 		{
@@ -42,7 +42,7 @@ namespace XmlToDataSet
 							// PlantMachinery, Rate15, DepreciationDetail, TotalDepreciation path
 							// under var3_current. The value is rounded to a whole number and
 							// passed through unsigned long, so it must not be negative.
-							current = xs.DoubleToString(xs.DecimalToDouble(xs.ULongToDecimal(xs.DecimalToULong(xs.DecimalToInteger(xs.ParseDecimal(xs.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements(core.CreateQName(@"TotalDepreciation", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements(core.CreateQName(@"DepreciationDetail", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements(core.CreateQName(@"Rate15", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements(core.CreateQName(@"PlantMachinery", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements(core.CreateQName(@"ScheduleDPM", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))));
+							current = xs.DoubleToString(xs.DecimalToDouble(xs.ULongToDecimal(xs.DecimalToULong(xs.DecimalToInteger(xs.ParseDecimal(xs.NodeToString((Altova.Mapforce.IMFNode)core.First(core.FilterElements(core.CreateQName(@"TotalDepreciation", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)core.First(core.FilterElements(core.CreateQName(@"DepreciationDetail", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)core.First(core.FilterElements(core.CreateQName(@"Rate15", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)core.First(core.FilterElements(core.CreateQName(@"PlantMachinery", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)core.First(core.FilterElements(core.CreateQName(@"ScheduleDPM", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))));
 							pos += 1;
 							return true;
 						}
@@ -136,7 +136,7 @@ namespace XmlToDataSet
 								// parent elements. The first two levels are taken with First, so
 								// only the first ScheduleDPM and the first PlantMachinery are
 								// examined.
-								if (core.Exists(core.FilterElements(core.CreateQName(@"Rate15", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements(core.CreateQName(@"PlantMachinery", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements(core.CreateQName(@"ScheduleDPM", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))) {
+								if (core.Exists(core.FilterElements(core.CreateQName(@"Rate15", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)core.First(core.FilterElements(core.CreateQName(@"PlantMachinery", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)core.First(core.FilterElements(core.CreateQName(@"ScheduleDPM", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current))))))) {
 								break;
 								}
 								else state = 2;
@@ -224,7 +224,7 @@ namespace XmlToDataSet
 							// ITR4 elements are looked for only under the first item of the input
 							// sequence. Any further input items are ignored, and an empty input
 							// yields nothing.
-							var2_filter_elements_qname = (core.FilterElements(core.CreateQName(@"ITR4", @"http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_qname))).GetEnumerator();
+							var2_filter_elements_qname = (core.FilterElements(core.CreateQName(@"ITR4", @"http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode)core.First(closure.var1_filter_elements_qname))).GetEnumerator();
 						goto case 2; /* explicit fall-through ('if' condition) */
 						}
 						case 2:
@@ -239,7 +239,7 @@ namespace XmlToDataSet
 								// Passes on only those ITR4 elements that have at least one
 								// ScheduleDPM child. ITR4 elements without one are skipped, not
 								// yielded as empty rows.
-								if (core.Exists(core.FilterElements(core.CreateQName(@"ScheduleDPM", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
+								if (core.Exists(core.FilterElements(core.CreateQName(@"ScheduleDPM", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
 								break;
 								}
 								else state = 2;
@@ -275,11 +275,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2721_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			
-			public seq2721_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq2721_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -344,7 +344,7 @@ namespace XmlToDataSet
 							// conversion chain needs a non-negative value. A value such as 1234.6
 							// is first cut to a whole number and then written out as that whole
 							// number's text.
-							current = xs.DoubleToString(xs.DecimalToDouble(xs.ULongToDecimal(xs.DecimalToULong(xs.DecimalToInteger(xs.ParseDecimal(xs.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements(core.CreateQName(@"ExpdrOnTrforSaleAsset", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements(core.CreateQName(@"DepreciationDetail", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements(core.CreateQName(@"Rate15", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements(core.CreateQName(@"PlantMachinery", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements(core.CreateQName(@"ScheduleDPM", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))));
+							current = xs.DoubleToString(xs.DecimalToDouble(xs.ULongToDecimal(xs.DecimalToULong(xs.DecimalToInteger(xs.ParseDecimal(xs.NodeToString((Altova.Mapforce.IMFNode)core.First(core.FilterElements(core.CreateQName(@"ExpdrOnTrforSaleAsset", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)core.First(core.FilterElements(core.CreateQName(@"DepreciationDetail", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)core.First(core.FilterElements(core.CreateQName(@"Rate15", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)core.First(core.FilterElements(core.CreateQName(@"PlantMachinery", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)core.First(core.FilterElements(core.CreateQName(@"ScheduleDPM", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))));
 							pos += 1;
 							return true;
 						}
@@ -424,7 +424,7 @@ namespace XmlToDataSet
 									state = 3;
 									goto case 3; /* explicit fall-through ('if' condition) */
 								}
-								if (core.Exists(core.FilterElements(core.CreateQName(@"Rate15", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements(core.CreateQName(@"PlantMachinery", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements(core.CreateQName(@"ScheduleDPM", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))) {
+								if (core.Exists(core.FilterElements(core.CreateQName(@"Rate15", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)core.First(core.FilterElements(core.CreateQName(@"PlantMachinery", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)core.First(core.FilterElements(core.CreateQName(@"ScheduleDPM", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current))))))) {
 								break;
 								}
 								else state = 2;
@@ -506,7 +506,7 @@ namespace XmlToDataSet
 						case 1:
 						{
 							state = 2;
-							var2_filter_elements_qname = (core.FilterElements(core.CreateQName(@"ITR4", @"http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_qname))).GetEnumerator();
+							var2_filter_elements_qname = (core.FilterElements(core.CreateQName(@"ITR4", @"http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode)core.First(closure.var1_filter_elements_qname))).GetEnumerator();
 						goto case 2; /* explicit fall-through ('if' condition) */
 						}
 						case 2:
@@ -518,7 +518,7 @@ namespace XmlToDataSet
 									state = 3;
 									goto case 3; /* explicit fall-through ('if' condition) */
 								}
-								if (core.Exists(core.FilterElements(core.CreateQName(@"ScheduleDPM", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
+								if (core.Exists(core.FilterElements(core.CreateQName(@"ScheduleDPM", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
 								break;
 								}
 								else state = 2;
@@ -554,11 +554,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2724_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			
-			public seq2724_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq2724_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -621,7 +621,7 @@ namespace XmlToDataSet
 							// signed long instead of unsigned long. That lets a negative capital
 							// gain pass through, so a value like -500.4 becomes the text of its
 							// whole number. Keep the signed path if this figure can be below zero.
-							current = xs.DoubleToString(xs.DecimalToDouble(xs.LongToDecimal(xs.DecimalToLong(xs.DecimalToInteger(xs.ParseDecimal(xs.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements(core.CreateQName(@"CapGainUs50", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements(core.CreateQName(@"DepreciationDetail", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements(core.CreateQName(@"Rate15", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements(core.CreateQName(@"PlantMachinery", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements(core.CreateQName(@"ScheduleDPM", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))));
+							current = xs.DoubleToString(xs.DecimalToDouble(xs.LongToDecimal(xs.DecimalToLong(xs.DecimalToInteger(xs.ParseDecimal(xs.NodeToString((Altova.Mapforce.IMFNode)core.First(core.FilterElements(core.CreateQName(@"CapGainUs50", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)core.First(core.FilterElements(core.CreateQName(@"DepreciationDetail", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)core.First(core.FilterElements(core.CreateQName(@"Rate15", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)core.First(core.FilterElements(core.CreateQName(@"PlantMachinery", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)core.First(core.FilterElements(core.CreateQName(@"ScheduleDPM", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))));
 							pos += 1;
 							return true;
 						}
@@ -701,7 +701,7 @@ namespace XmlToDataSet
 									state = 3;
 									goto case 3; /* explicit fall-through ('if' condition) */
 								}
-								if (core.Exists(core.FilterElements(core.CreateQName(@"Rate15", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements(core.CreateQName(@"PlantMachinery", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements(core.CreateQName(@"ScheduleDPM", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))) {
+								if (core.Exists(core.FilterElements(core.CreateQName(@"Rate15", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)core.First(core.FilterElements(core.CreateQName(@"PlantMachinery", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)core.First(core.FilterElements(core.CreateQName(@"ScheduleDPM", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current))))))) {
 								break;
 								}
 								else state = 2;
@@ -783,7 +783,7 @@ namespace XmlToDataSet
 						case 1:
 						{
 							state = 2;
-							var2_filter_elements_qname = (core.FilterElements(core.CreateQName(@"ITR4", @"http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_qname))).GetEnumerator();
+							var2_filter_elements_qname = (core.FilterElements(core.CreateQName(@"ITR4", @"http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode)core.First(closure.var1_filter_elements_qname))).GetEnumerator();
 						goto case 2; /* explicit fall-through ('if' condition) */
 						}
 						case 2:
@@ -795,7 +795,7 @@ namespace XmlToDataSet
 									state = 3;
 									goto case 3; /* explicit fall-through ('if' condition) */
 								}
-								if (core.Exists(core.FilterElements(core.CreateQName(@"ScheduleDPM", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
+								if (core.Exists(core.FilterElements(core.CreateQName(@"ScheduleDPM", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
 								break;
 								}
 								else state = 2;
@@ -830,11 +830,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2727_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			
-			public seq2727_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq2727_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -897,7 +897,7 @@ namespace XmlToDataSet
 							// like total depreciation and transfer expenses. It is read from the
 							// same ScheduleDPM, PlantMachinery, Rate15, DepreciationDetail chain,
 							// always taking the first matching element at each level.
-							current = xs.DoubleToString(xs.DecimalToDouble(xs.ULongToDecimal(xs.DecimalToULong(xs.DecimalToInteger(xs.ParseDecimal(xs.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements(core.CreateQName(@"WDVLastDay", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements(core.CreateQName(@"DepreciationDetail", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements(core.CreateQName(@"Rate15", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements(core.CreateQName(@"PlantMachinery", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements(core.CreateQName(@"ScheduleDPM", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))));
+							current = xs.DoubleToString(xs.DecimalToDouble(xs.ULongToDecimal(xs.DecimalToULong(xs.DecimalToInteger(xs.ParseDecimal(xs.NodeToString((Altova.Mapforce.IMFNode)core.First(core.FilterElements(core.CreateQName(@"WDVLastDay", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)core.First(core.FilterElements(core.CreateQName(@"DepreciationDetail", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)core.First(core.FilterElements(core.CreateQName(@"Rate15", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)core.First(core.FilterElements(core.CreateQName(@"PlantMachinery", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)core.First(core.FilterElements(core.CreateQName(@"ScheduleDPM", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))));
 							pos += 1;
 							return true;
 						}
@@ -915,29 +915,29 @@ namespace XmlToDataSet
 		
 		private partial class seq2728_seq_ : IEnumerable
 		{
-			private Dalnezo.Types.QName var1_create_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_element_qname;
-			private Dalnezo.Mapforce.IMFNode var3_create_element_qname;
-			private Dalnezo.Types.QName var4_create_qname;
-			private Dalnezo.Types.QName var5_create_qname;
-			private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
+			private Altova.Types.QName var1_create_qname;
+			private Altova.Mapforce.IMFNode var2_create_element_qname;
+			private Altova.Mapforce.IMFNode var3_create_element_qname;
+			private Altova.Types.QName var4_create_qname;
+			private Altova.Types.QName var5_create_qname;
+			private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var7_create_attribute_qname;
 			private IEnumerable var8_filter_elements_qname;
-			private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var16_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var18_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var20_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var21_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var22_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var23_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var10_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var12_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var13_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var14_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var15_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var16_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var17_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var18_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var19_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var20_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var21_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var22_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var23_create_attribute_qname;
 		}
 	}
 }

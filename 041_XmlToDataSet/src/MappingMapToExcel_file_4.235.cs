@@ -6,7 +6,7 @@ namespace XmlToDataSet {
     /// Encapsulating class name "MappingMapToExcel_file_4".
     /// </summary>
     public partial class MappingMapToExcel_file_4:
-	    Dalnezo.TraceProvider {
+	    Altova.TraceProvider {
 	    
         partial class seq2728_seq_ : IEnumerable {
             
@@ -14,7 +14,7 @@ namespace XmlToDataSet {
             /// Holds the inputs needed to build one record. Nothing is evaluated here; all work
             /// happens when the sequence is enumerated.
             /// </summary>
-            public seq2728_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_element_qname, Dalnezo.Mapforce.IMFNode var3_create_element_qname, Dalnezo.Types.QName var4_create_qname, Dalnezo.Types.QName var5_create_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, System.Collections.IEnumerable var8_filter_elements_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, Dalnezo.Mapforce.IMFNode var16_create_attribute_qname, Dalnezo.Mapforce.IMFNode var17_create_attribute_qname, Dalnezo.Mapforce.IMFNode var18_create_attribute_qname, Dalnezo.Mapforce.IMFNode var19_create_attribute_qname, Dalnezo.Mapforce.IMFNode var20_create_attribute_qname, Dalnezo.Mapforce.IMFNode var21_create_attribute_qname, Dalnezo.Mapforce.IMFNode var22_create_attribute_qname, Dalnezo.Mapforce.IMFNode var23_create_attribute_qname) {
+            public seq2728_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_element_qname, Altova.Mapforce.IMFNode var3_create_element_qname, Altova.Types.QName var4_create_qname, Altova.Types.QName var5_create_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, System.Collections.IEnumerable var8_filter_elements_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var12_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var14_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname, Altova.Mapforce.IMFNode var16_create_attribute_qname, Altova.Mapforce.IMFNode var17_create_attribute_qname, Altova.Mapforce.IMFNode var18_create_attribute_qname, Altova.Mapforce.IMFNode var19_create_attribute_qname, Altova.Mapforce.IMFNode var20_create_attribute_qname, Altova.Mapforce.IMFNode var21_create_attribute_qname, Altova.Mapforce.IMFNode var22_create_attribute_qname, Altova.Mapforce.IMFNode var23_create_attribute_qname) {
                 this.var1_create_qname = var1_create_qname;
                 this.var2_create_element_qname = var2_create_element_qname;
                 this.var3_create_element_qname = var3_create_element_qname;
@@ -46,7 +46,7 @@ namespace XmlToDataSet {
                 return new Enumerator(this);
             }
             
-            class Enumerator: Dalnezo.Mapforce.IMFEnumerator {
+            class Enumerator: Altova.Mapforce.IMFEnumerator {
                 
                 private object current;
                 /// <summary>
@@ -90,7 +90,7 @@ namespace XmlToDataSet {
                                 state = 2;
                                 // "DPM30" is emitted as a fixed literal and does not depend on the
                                 // input.
-                                current = Dalnezo.Functions.Core.CreateAttribute(closure.var1_create_qname, Dalnezo.Functions.Core.Box(@"DPM30"));
+                                current = Altova.Functions.Core.CreateAttribute(closure.var1_create_qname, Altova.Functions.Core.Box(@"DPM30"));
                                 pos++;
                                 return true;
                             case 2:
@@ -110,7 +110,7 @@ namespace XmlToDataSet {
                                 // The row-group element is created lazily from seq2729_join. Its
                                 // rows are produced only when the element's content is enumerated,
                                 // not when this state runs.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var4_create_qname, new seq2729_join(closure.var5_create_qname,
+                                current = Altova.Functions.Core.CreateElement(closure.var4_create_qname, new seq2729_join(closure.var5_create_qname,
                             closure.var6_create_attribute_qname,
                             closure.var7_create_attribute_qname,
                             closure.var8_filter_elements_qname,
@@ -153,50 +153,50 @@ namespace XmlToDataSet {
         /// </summary>
         class seq2729_join : IEnumerable {
             
-            private Dalnezo.Types.QName var1_create_qname;
+            private Altova.Types.QName var1_create_qname;
             
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var3_create_attribute_qname;
             
             private System.Collections.IEnumerable var4_filter_elements_qname;
             
-            private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var6_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var8_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var10_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var12_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var14_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var16_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var16_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var18_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var18_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var20_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var20_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var22_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var22_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var24_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var24_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var26_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var26_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var28_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var28_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var30_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var30_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var32_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var32_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var34_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var34_create_attribute_qname;
             
             /// <summary>
             /// The parameter numbering skips odd numbers after 4 because those numbers name the
             /// filter enumerators kept in the Enumerator. Each even-numbered attribute pairs with
             /// the next filter group, in the same order as the states.
             /// </summary>
-            public seq2729_join(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, System.Collections.IEnumerable var4_filter_elements_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, Dalnezo.Mapforce.IMFNode var16_create_attribute_qname, Dalnezo.Mapforce.IMFNode var18_create_attribute_qname, Dalnezo.Mapforce.IMFNode var20_create_attribute_qname, Dalnezo.Mapforce.IMFNode var22_create_attribute_qname, Dalnezo.Mapforce.IMFNode var24_create_attribute_qname, Dalnezo.Mapforce.IMFNode var26_create_attribute_qname, Dalnezo.Mapforce.IMFNode var28_create_attribute_qname, Dalnezo.Mapforce.IMFNode var30_create_attribute_qname, Dalnezo.Mapforce.IMFNode var32_create_attribute_qname, Dalnezo.Mapforce.IMFNode var34_create_attribute_qname) {
+            public seq2729_join(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, System.Collections.IEnumerable var4_filter_elements_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var12_create_attribute_qname, Altova.Mapforce.IMFNode var14_create_attribute_qname, Altova.Mapforce.IMFNode var16_create_attribute_qname, Altova.Mapforce.IMFNode var18_create_attribute_qname, Altova.Mapforce.IMFNode var20_create_attribute_qname, Altova.Mapforce.IMFNode var22_create_attribute_qname, Altova.Mapforce.IMFNode var24_create_attribute_qname, Altova.Mapforce.IMFNode var26_create_attribute_qname, Altova.Mapforce.IMFNode var28_create_attribute_qname, Altova.Mapforce.IMFNode var30_create_attribute_qname, Altova.Mapforce.IMFNode var32_create_attribute_qname, Altova.Mapforce.IMFNode var34_create_attribute_qname) {
                 this.var1_create_qname = var1_create_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
                 this.var3_create_attribute_qname = var3_create_attribute_qname;
@@ -222,7 +222,7 @@ namespace XmlToDataSet {
                 return new Enumerator(this);
             }
             
-            class Enumerator: Dalnezo.Mapforce.IMFEnumerator {
+            class Enumerator: Altova.Mapforce.IMFEnumerator {
                 
                 private object current;
                 private int state = 1;
@@ -277,7 +277,7 @@ namespace XmlToDataSet {
                             // by seq2730_seq_.
                             case 1:
                                 state = 2;
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2730_seq_(closure.var2_create_attribute_qname,
+                                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2730_seq_(closure.var2_create_attribute_qname,
                             closure.var3_create_attribute_qname));
                                 pos++;
                                 return true;
@@ -287,7 +287,7 @@ namespace XmlToDataSet {
                                 // column groups. If it is empty, the group's states are skipped
                                 // entirely, so no filter enumerator is created and nothing has to
                                 // be disposed for that group.
-                                if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname)) {
+                                if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname)) {
                                     state = 7;
                                     break;
                                 }
@@ -310,9 +310,9 @@ namespace XmlToDataSet {
                                 // with the header row. Only the first attribute and the current
                                 // filtered element differ per group, which keeps rows from
                                 // different filters structurally alike.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2733_seq_(closure.var6_create_attribute_qname,
+                                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2733_seq_(closure.var6_create_attribute_qname,
                             closure.var3_create_attribute_qname,
-                            (Dalnezo.Mapforce.IMFNode) var5_filter.Current));
+                            (Altova.Mapforce.IMFNode) var5_filter.Current));
                                 pos++;
                                 return true;
                             // The filter is disposed and nulled as soon as it is exhausted. This
@@ -320,12 +320,12 @@ namespace XmlToDataSet {
                             // twice, and means at most one filter is live at any time.
                             case 5:
                                 state = 7;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var5_filter);
+                                Altova.Mapforce.MFEnumerator.Dispose(var5_filter);
                                 var5_filter = null;
                                 break;
                             case 7:
                                 state = 9;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname)) {
+                                if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname)) {
                                     state = 12;
                                     break;
                                 }
@@ -337,19 +337,19 @@ namespace XmlToDataSet {
                                     state = 10;
                                     break;
                                 }
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2736_seq_(closure.var8_create_attribute_qname,
+                                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2736_seq_(closure.var8_create_attribute_qname,
                             closure.var3_create_attribute_qname,
-                            (Dalnezo.Mapforce.IMFNode) var7_filter.Current));
+                            (Altova.Mapforce.IMFNode) var7_filter.Current));
                                 pos++;
                                 return true;
                             case 10:
                                 state = 12;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var7_filter);
+                                Altova.Mapforce.MFEnumerator.Dispose(var7_filter);
                                 var7_filter = null;
                                 break;
                             case 12:
                                 state = 14;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname)) {
+                                if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname)) {
                                     state = 17;
                                     break;
                                 }
@@ -361,19 +361,19 @@ namespace XmlToDataSet {
                                     state = 15;
                                     break;
                                 }
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2739_seq_(closure.var10_create_attribute_qname,
+                                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2739_seq_(closure.var10_create_attribute_qname,
                             closure.var3_create_attribute_qname,
-                            (Dalnezo.Mapforce.IMFNode) var9_filter.Current));
+                            (Altova.Mapforce.IMFNode) var9_filter.Current));
                                 pos++;
                                 return true;
                             case 15:
                                 state = 17;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var9_filter);
+                                Altova.Mapforce.MFEnumerator.Dispose(var9_filter);
                                 var9_filter = null;
                                 break;
                             case 17:
                                 state = 19;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname)) {
+                                if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname)) {
                                     state = 22;
                                     break;
                                 }
@@ -385,19 +385,19 @@ namespace XmlToDataSet {
                                     state = 20;
                                     break;
                                 }
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2742_seq_(closure.var12_create_attribute_qname,
+                                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2742_seq_(closure.var12_create_attribute_qname,
                             closure.var3_create_attribute_qname,
-                            (Dalnezo.Mapforce.IMFNode) var11_filter.Current));
+                            (Altova.Mapforce.IMFNode) var11_filter.Current));
                                 pos++;
                                 return true;
                             case 20:
                                 state = 22;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var11_filter);
+                                Altova.Mapforce.MFEnumerator.Dispose(var11_filter);
                                 var11_filter = null;
                                 break;
                             case 22:
                                 state = 24;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname)) {
+                                if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname)) {
                                     state = 27;
                                     break;
                                 }
@@ -409,19 +409,19 @@ namespace XmlToDataSet {
                                     state = 25;
                                     break;
                                 }
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2745_seq_(closure.var14_create_attribute_qname,
+                                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2745_seq_(closure.var14_create_attribute_qname,
                             closure.var3_create_attribute_qname,
-                            (Dalnezo.Mapforce.IMFNode) var13_filter.Current));
+                            (Altova.Mapforce.IMFNode) var13_filter.Current));
                                 pos++;
                                 return true;
                             case 25:
                                 state = 27;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var13_filter);
+                                Altova.Mapforce.MFEnumerator.Dispose(var13_filter);
                                 var13_filter = null;
                                 break;
                             case 27:
                                 state = 29;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname)) {
+                                if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname)) {
                                     state = 32;
                                     break;
                                 }
@@ -433,19 +433,19 @@ namespace XmlToDataSet {
                                     state = 30;
                                     break;
                                 }
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2748_seq_(closure.var16_create_attribute_qname,
+                                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2748_seq_(closure.var16_create_attribute_qname,
                             closure.var3_create_attribute_qname,
-                            (Dalnezo.Mapforce.IMFNode) var15_filter.Current));
+                            (Altova.Mapforce.IMFNode) var15_filter.Current));
                                 pos++;
                                 return true;
                             case 30:
                                 state = 32;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var15_filter);
+                                Altova.Mapforce.MFEnumerator.Dispose(var15_filter);
                                 var15_filter = null;
                                 break;
                             case 32:
                                 state = 34;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname)) {
+                                if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname)) {
                                     state = 37;
                                     break;
                                 }
@@ -457,19 +457,19 @@ namespace XmlToDataSet {
                                     state = 35;
                                     break;
                                 }
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2751_seq_(closure.var18_create_attribute_qname,
+                                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2751_seq_(closure.var18_create_attribute_qname,
                             closure.var3_create_attribute_qname,
-                            (Dalnezo.Mapforce.IMFNode) var17_filter.Current));
+                            (Altova.Mapforce.IMFNode) var17_filter.Current));
                                 pos++;
                                 return true;
                             case 35:
                                 state = 37;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var17_filter);
+                                Altova.Mapforce.MFEnumerator.Dispose(var17_filter);
                                 var17_filter = null;
                                 break;
                             case 37:
                                 state = 39;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname)) {
+                                if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname)) {
                                     state = 42;
                                     break;
                                 }
@@ -481,19 +481,19 @@ namespace XmlToDataSet {
                                     state = 40;
                                     break;
                                 }
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2754_seq_(closure.var20_create_attribute_qname,
+                                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2754_seq_(closure.var20_create_attribute_qname,
                             closure.var3_create_attribute_qname,
-                            (Dalnezo.Mapforce.IMFNode) var19_filter.Current));
+                            (Altova.Mapforce.IMFNode) var19_filter.Current));
                                 pos++;
                                 return true;
                             case 40:
                                 state = 42;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var19_filter);
+                                Altova.Mapforce.MFEnumerator.Dispose(var19_filter);
                                 var19_filter = null;
                                 break;
                             case 42:
                                 state = 44;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname)) {
+                                if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname)) {
                                     state = 47;
                                     break;
                                 }
@@ -505,19 +505,19 @@ namespace XmlToDataSet {
                                     state = 45;
                                     break;
                                 }
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2757_seq_(closure.var22_create_attribute_qname,
+                                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2757_seq_(closure.var22_create_attribute_qname,
                             closure.var3_create_attribute_qname,
-                            (Dalnezo.Mapforce.IMFNode) var21_filter.Current));
+                            (Altova.Mapforce.IMFNode) var21_filter.Current));
                                 pos++;
                                 return true;
                             case 45:
                                 state = 47;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var21_filter);
+                                Altova.Mapforce.MFEnumerator.Dispose(var21_filter);
                                 var21_filter = null;
                                 break;
                             case 47:
                                 state = 49;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname)) {
+                                if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname)) {
                                     state = 52;
                                     break;
                                 }
@@ -529,19 +529,19 @@ namespace XmlToDataSet {
                                     state = 50;
                                     break;
                                 }
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2760_seq_(closure.var24_create_attribute_qname,
+                                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2760_seq_(closure.var24_create_attribute_qname,
                             closure.var3_create_attribute_qname,
-                            (Dalnezo.Mapforce.IMFNode) var23_filter.Current));
+                            (Altova.Mapforce.IMFNode) var23_filter.Current));
                                 pos++;
                                 return true;
                             case 50:
                                 state = 52;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var23_filter);
+                                Altova.Mapforce.MFEnumerator.Dispose(var23_filter);
                                 var23_filter = null;
                                 break;
                             case 52:
                                 state = 54;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname)) {
+                                if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname)) {
                                     state = 57;
                                     break;
                                 }
@@ -553,19 +553,19 @@ namespace XmlToDataSet {
                                     state = 55;
                                     break;
                                 }
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2763_seq_(closure.var26_create_attribute_qname,
+                                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2763_seq_(closure.var26_create_attribute_qname,
                             closure.var3_create_attribute_qname,
-                            (Dalnezo.Mapforce.IMFNode) var25_filter.Current));
+                            (Altova.Mapforce.IMFNode) var25_filter.Current));
                                 pos++;
                                 return true;
                             case 55:
                                 state = 57;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var25_filter);
+                                Altova.Mapforce.MFEnumerator.Dispose(var25_filter);
                                 var25_filter = null;
                                 break;
                             case 57:
                                 state = 59;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname)) {
+                                if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname)) {
                                     state = 62;
                                     break;
                                 }
@@ -577,19 +577,19 @@ namespace XmlToDataSet {
                                     state = 60;
                                     break;
                                 }
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2766_seq_(closure.var28_create_attribute_qname,
+                                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2766_seq_(closure.var28_create_attribute_qname,
                             closure.var3_create_attribute_qname,
-                            (Dalnezo.Mapforce.IMFNode) var27_filter.Current));
+                            (Altova.Mapforce.IMFNode) var27_filter.Current));
                                 pos++;
                                 return true;
                             case 60:
                                 state = 62;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var27_filter);
+                                Altova.Mapforce.MFEnumerator.Dispose(var27_filter);
                                 var27_filter = null;
                                 break;
                             case 62:
                                 state = 64;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname)) {
+                                if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname)) {
                                     state = 67;
                                     break;
                                 }
@@ -601,19 +601,19 @@ namespace XmlToDataSet {
                                     state = 65;
                                     break;
                                 }
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2769_seq_(closure.var30_create_attribute_qname,
+                                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2769_seq_(closure.var30_create_attribute_qname,
                             closure.var3_create_attribute_qname,
-                            (Dalnezo.Mapforce.IMFNode) var29_filter.Current));
+                            (Altova.Mapforce.IMFNode) var29_filter.Current));
                                 pos++;
                                 return true;
                             case 65:
                                 state = 67;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var29_filter);
+                                Altova.Mapforce.MFEnumerator.Dispose(var29_filter);
                                 var29_filter = null;
                                 break;
                             case 67:
                                 state = 69;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname)) {
+                                if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname)) {
                                     state = 72;
                                     break;
                                 }
@@ -625,14 +625,14 @@ namespace XmlToDataSet {
                                     state = 70;
                                     break;
                                 }
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2772_seq_(closure.var32_create_attribute_qname,
+                                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2772_seq_(closure.var32_create_attribute_qname,
                             closure.var3_create_attribute_qname,
-                            (Dalnezo.Mapforce.IMFNode) var31_filter.Current));
+                            (Altova.Mapforce.IMFNode) var31_filter.Current));
                                 pos++;
                                 return true;
                             case 70:
                                 state = 72;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var31_filter);
+                                Altova.Mapforce.MFEnumerator.Dispose(var31_filter);
                                 var31_filter = null;
                                 break;
                             // The last group differs from the others. When the source is empty, it
@@ -640,7 +640,7 @@ namespace XmlToDataSet {
                             // through, because no further group follows.
                             case 72:
                                 state = 74;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname)) {
+                                if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname)) {
                                     state = 0;
                                     return false;
                                 }
@@ -653,9 +653,9 @@ namespace XmlToDataSet {
                                     state = 75;
                                     break;
                                 }
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2775_seq_(closure.var34_create_attribute_qname,
+                                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2775_seq_(closure.var34_create_attribute_qname,
                             closure.var3_create_attribute_qname,
-                            (Dalnezo.Mapforce.IMFNode) var33_filter.Current));
+                            (Altova.Mapforce.IMFNode) var33_filter.Current));
                                 pos++;
                                 return true;
                             // This is the final exit. The last filter is released here, state is
@@ -663,7 +663,7 @@ namespace XmlToDataSet {
                             // return false.
                             case 75:
                                 state = 0;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var33_filter);
+                                Altova.Mapforce.MFEnumerator.Dispose(var33_filter);
                                 var33_filter = null;
                                 return false;
                         }
@@ -677,35 +677,35 @@ namespace XmlToDataSet {
                 /// earlier nulling keeps already-finished filters from being handed over again.
                 /// </summary>
                 public void Dispose() {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var5_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var5_filter);
                     var5_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var7_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var7_filter);
                     var7_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var9_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var9_filter);
                     var9_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var11_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var11_filter);
                     var11_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var13_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var13_filter);
                     var13_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var15_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var15_filter);
                     var15_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var17_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var17_filter);
                     var17_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var19_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var19_filter);
                     var19_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var21_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var21_filter);
                     var21_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var23_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var23_filter);
                     var23_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var25_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var25_filter);
                     var25_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var27_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var27_filter);
                     var27_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var29_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var29_filter);
                     var29_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var31_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var31_filter);
                     var31_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var33_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var33_filter);
                     var33_filter = null;
                 }
             
@@ -718,11 +718,11 @@ namespace XmlToDataSet {
         /// </summary>
         class seq2730_seq_ : IEnumerable {
             
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
             
-            public seq2730_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            public seq2730_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
@@ -731,7 +731,7 @@ namespace XmlToDataSet {
                 return new Enumerator(this);
             }
             
-            class Enumerator: Dalnezo.Mapforce.IMFEnumerator {
+            class Enumerator: Altova.Mapforce.IMFEnumerator {
                 
                 private object current;
                 private int state = 1;
@@ -777,7 +777,7 @@ namespace XmlToDataSet {
                                 // The number is converted to string on every enumeration instead
                                 // of being stored. The constant has no name and is used only in
                                 // this header content.
-                                current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(30M));
+                                current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(30M));
                                 pos++;
                                 return true;
                         }
@@ -812,7 +812,7 @@ namespace XmlToDataSet {
                 return new Enumerator(this);
             }
             
-            partial class Enumerator: Dalnezo.Mapforce.IMFEnumerator {
+            partial class Enumerator: Altova.Mapforce.IMFEnumerator {
                 
                 private object current;
                 private int state = 1;

@@ -2,9 +2,9 @@ namespace XmlToDataSet
 {
 	#region usings
 
-	using Dalnezo;
-	using Dalnezo.Functions;
-	using Dalnezo.Mapforce;
+	using Altova;
+	using Altova.Functions;
+	using Altova.Mapforce;
 
 	#endregion
 

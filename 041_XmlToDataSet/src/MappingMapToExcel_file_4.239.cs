@@ -1,13 +1,13 @@
 namespace XmlToDataSet
 {
-public partial class MappingMapToExcel_file_4 : global::Dalnezo.TraceProvider
+public partial class MappingMapToExcel_file_4 : global::Altova.TraceProvider
 {
 	#region Functions
 
 	private partial class seq2764_filter : System.Collections.IEnumerable
 	{
 		#region IEnumerator interface
-		private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			/// <summary>
 			/// Position counts the records yielded so far and stays 0 until the first match.
@@ -58,7 +58,7 @@ public partial class MappingMapToExcel_file_4 : global::Dalnezo.TraceProvider
 						// record whose Rate30 sits under a later sibling is dropped. The seq_
 						// classes read the figures along the same first-of-each-level path, so
 						// this test and those reads must change together.
-						if(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate30","http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PlantMachinery","http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDPM","http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))
+						if(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate30","http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PlantMachinery","http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDPM","http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))))
 						{
 							break;
 						}
@@ -73,7 +73,7 @@ public partial class MappingMapToExcel_file_4 : global::Dalnezo.TraceProvider
 					state = 0;
 					// Once the scan is exhausted, the inner enumerator is released. State 0 makes
 					// every later call return false without touching it again.
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter = null;
 					return false;
 				}
 				return false;
@@ -83,7 +83,7 @@ public partial class MappingMapToExcel_file_4 : global::Dalnezo.TraceProvider
 				// Dispose can run before, during or after the scan. Nulling the field means the
 				// same inner enumerator is never handed to Dispose twice, whether by this method
 				// or by the case_3 path.
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter = null;
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter = null;
 			}
 		}
 		#endregion
@@ -103,7 +103,7 @@ public partial class MappingMapToExcel_file_4 : global::Dalnezo.TraceProvider
 		#endregion
 
 		#region IEnumerator interface
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			public Enumerator(MappingMapToExcel_file_4.seq2765_filter closure)
 			{
@@ -153,7 +153,7 @@ public partial class MappingMapToExcel_file_4 : global::Dalnezo.TraceProvider
 					// Only the first item of the input sequence is searched. ITR4 is matched in
 					// its own namespace, while every schedule element below it uses the master
 					// namespace.
-					var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4","http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+					var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4","http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 					case_2:
 					while(true)
 					{
@@ -165,7 +165,7 @@ public partial class MappingMapToExcel_file_4 : global::Dalnezo.TraceProvider
 						// Records without ScheduleDPM are skipped here, so the outer filter never
 						// sees them and only needs to test the deeper PlantMachinery and Rate30
 						// path.
-						if(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDPM","http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+						if(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDPM","http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
 						{
 							break;
 						}
@@ -178,14 +178,14 @@ public partial class MappingMapToExcel_file_4 : global::Dalnezo.TraceProvider
 					return true;
 					case_3:
 					state = 0;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname = null;
 					return false;
 				}
 				return false;
 			}
 			public void Dispose()
 			{
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname = null;
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname = null;
 			}
 		}
 		#endregion
@@ -215,7 +215,7 @@ public partial class MappingMapToExcel_file_4 : global::Dalnezo.TraceProvider
 		#endregion
 
 		#region IEnumerator interface
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			public Enumerator(MappingMapToExcel_file_4.seq2766_seq_ closure)
 			{
@@ -276,7 +276,7 @@ public partial class MappingMapToExcel_file_4 : global::Dalnezo.TraceProvider
 						// example, an element holding 45000 comes out as the string form of 45000.
 						// The unsigned step means only non-negative totals are expected on this
 						// path.
-						current = Dalnezo.CoreTypes.DoubleToString((double)Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal((ulong)Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TotalDepreciation","http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DepreciationDetail","http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate30","http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PlantMachinery","http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDPM","http://incometaxindiaefiling.gov.in/master"),closure.var3_current)))))))))))))))));
+						current = Altova.CoreTypes.DoubleToString((double)Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal((ulong)Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TotalDepreciation","http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DepreciationDetail","http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate30","http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PlantMachinery","http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDPM","http://incometaxindiaefiling.gov.in/master"),closure.var3_current)))))))))))))))));
 						pos++;
 						return true;
 						case 0: default: return false;
@@ -300,10 +300,10 @@ public partial class MappingMapToExcel_file_4 : global::Dalnezo.TraceProvider
 		/// read from var3_current only when the third item is requested, so the XML must still be
 		/// readable at that point.
 		/// </summary>
-		Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		Dalnezo.Mapforce.IMFNode var3_current;
-		public seq2766_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+		Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		Altova.Mapforce.IMFNode var3_current;
+		public seq2766_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 		{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -324,7 +324,7 @@ public partial class MappingMapToExcel_file_4 : global::Dalnezo.TraceProvider
 		#endregion
 
 		#region IEnumerator interface
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			public Enumerator(MappingMapToExcel_file_4.seq2767_filter closure)
 			{
@@ -379,7 +379,7 @@ public partial class MappingMapToExcel_file_4 : global::Dalnezo.TraceProvider
 							state = 3;
 							goto case_3;
 						}
-						if(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate30","http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PlantMachinery","http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDPM","http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))
+						if(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate30","http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PlantMachinery","http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDPM","http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))))
 						{
 							break;
 						}
@@ -390,14 +390,14 @@ public partial class MappingMapToExcel_file_4 : global::Dalnezo.TraceProvider
 					return true;
 					case_3:
 					state = 0;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter = null;
 					return false;
 				}
 				return false;
 			}
 			public void Dispose()
 			{
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter = null;
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter = null;
 			}
 		}
 		#endregion
@@ -422,7 +422,7 @@ public partial class MappingMapToExcel_file_4 : global::Dalnezo.TraceProvider
 		#endregion
 
 		#region IEnumerator interface
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			public Enumerator(MappingMapToExcel_file_4.seq2768_filter closure)
 			{
@@ -465,7 +465,7 @@ public partial class MappingMapToExcel_file_4 : global::Dalnezo.TraceProvider
 						default: continue;
 					}
 					state = 2;
-					var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4","http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+					var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4","http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 					case_2:
 					while(true)
 					{
@@ -474,7 +474,7 @@ public partial class MappingMapToExcel_file_4 : global::Dalnezo.TraceProvider
 							state = 3;
 							goto case_3;
 						}
-						if(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDPM","http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+						if(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDPM","http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
 						{
 							break;
 						}
@@ -485,14 +485,14 @@ public partial class MappingMapToExcel_file_4 : global::Dalnezo.TraceProvider
 					return true;
 					case_3:
 					state = 0;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname = null;
 					return false;
 				}
 				return false;
 			}
 			public void Dispose()
 			{
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname = null;
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname = null;
 			}
 		}
 		#endregion
@@ -518,7 +518,7 @@ public partial class MappingMapToExcel_file_4 : global::Dalnezo.TraceProvider
 		#endregion
 
 		#region IEnumerator interface
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			public Enumerator(MappingMapToExcel_file_4.seq2769_seq_ closure)
 			{
@@ -569,7 +569,7 @@ public partial class MappingMapToExcel_file_4 : global::Dalnezo.TraceProvider
 						// This uses the same unsigned conversion as TotalDepreciation. Only the
 						// first element at each level of ScheduleDPM, PlantMachinery, Rate30 and
 						// DepreciationDetail is read.
-						current = Dalnezo.CoreTypes.DoubleToString((double)Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal((ulong)Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ExpdrOnTrforSaleAsset","http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DepreciationDetail","http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate30","http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PlantMachinery","http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDPM","http://incometaxindiaefiling.gov.in/master"),closure.var3_current)))))))))))))))));
+						current = Altova.CoreTypes.DoubleToString((double)Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal((ulong)Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ExpdrOnTrforSaleAsset","http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DepreciationDetail","http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate30","http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PlantMachinery","http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDPM","http://incometaxindiaefiling.gov.in/master"),closure.var3_current)))))))))))))))));
 						pos++;
 						return true;
 						case 0: default: return false;
@@ -584,10 +584,10 @@ public partial class MappingMapToExcel_file_4 : global::Dalnezo.TraceProvider
 		}
 		#endregion
 
-		Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		Dalnezo.Mapforce.IMFNode var3_current;
-		public seq2769_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+		Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		Altova.Mapforce.IMFNode var3_current;
+		public seq2769_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 		{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -608,7 +608,7 @@ public partial class MappingMapToExcel_file_4 : global::Dalnezo.TraceProvider
 		#endregion
 
 		#region IEnumerator interface
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			public Enumerator(MappingMapToExcel_file_4.seq2770_filter closure)
 			{
@@ -660,7 +660,7 @@ public partial class MappingMapToExcel_file_4 : global::Dalnezo.TraceProvider
 							state = 3;
 							goto case_3;
 						}
-						if(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate30","http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PlantMachinery","http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDPM","http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))
+						if(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate30","http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PlantMachinery","http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDPM","http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))))
 						{
 							break;
 						}
@@ -671,14 +671,14 @@ public partial class MappingMapToExcel_file_4 : global::Dalnezo.TraceProvider
 					return true;
 					case_3:
 					state = 0;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter = null;
 					return false;
 				}
 				return false;
 			}
 			public void Dispose()
 			{
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter = null;
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter = null;
 			}
 		}
 		#endregion
@@ -703,7 +703,7 @@ public partial class MappingMapToExcel_file_4 : global::Dalnezo.TraceProvider
 		#endregion
 
 		#region IEnumerator interface
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			public Enumerator(MappingMapToExcel_file_4.seq2771_filter closure)
 			{
@@ -746,7 +746,7 @@ public partial class MappingMapToExcel_file_4 : global::Dalnezo.TraceProvider
 						default: continue;
 					}
 					state = 2;
-					var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4","http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+					var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4","http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 					case_2:
 					while(true)
 					{
@@ -755,7 +755,7 @@ public partial class MappingMapToExcel_file_4 : global::Dalnezo.TraceProvider
 							state = 3;
 							goto case_3;
 						}
-						if(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDPM","http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+						if(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDPM","http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
 						{
 							break;
 						}
@@ -766,14 +766,14 @@ public partial class MappingMapToExcel_file_4 : global::Dalnezo.TraceProvider
 					return true;
 					case_3:
 					state = 0;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname = null;
 					return false;
 				}
 				return false;
 			}
 			public void Dispose()
 			{
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname = null;
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname = null;
 			}
 		}
 		#endregion
@@ -799,7 +799,7 @@ public partial class MappingMapToExcel_file_4 : global::Dalnezo.TraceProvider
 		#endregion
 
 		#region IEnumerator interface
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			public Enumerator(MappingMapToExcel_file_4.seq2772_seq_ closure)
 			{
@@ -850,7 +850,7 @@ public partial class MappingMapToExcel_file_4 : global::Dalnezo.TraceProvider
 						// Unlike TotalDepreciation and ExpdrOnTrforSaleAsset, this figure goes
 						// through long rather than ulong. A negative capital gain therefore keeps
 						// its sign on the way to the spreadsheet.
-						current = Dalnezo.CoreTypes.DoubleToString((double)Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.LongToDecimal((long)Dalnezo.CoreTypes.DecimalToLong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CapGainUs50","http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DepreciationDetail","http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate30","http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PlantMachinery","http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDPM","http://incometaxindiaefiling.gov.in/master"),closure.var3_current)))))))))))))))));
+						current = Altova.CoreTypes.DoubleToString((double)Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.LongToDecimal((long)Altova.CoreTypes.DecimalToLong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CapGainUs50","http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DepreciationDetail","http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate30","http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PlantMachinery","http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDPM","http://incometaxindiaefiling.gov.in/master"),closure.var3_current)))))))))))))))));
 						pos++;
 						return true;
 						case 0: default: return false;
@@ -865,10 +865,10 @@ public partial class MappingMapToExcel_file_4 : global::Dalnezo.TraceProvider
 		}
 		#endregion
 
-		Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		Dalnezo.Mapforce.IMFNode var3_current;
-		public seq2772_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+		Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		Altova.Mapforce.IMFNode var3_current;
+		public seq2772_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 		{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -889,7 +889,7 @@ public partial class MappingMapToExcel_file_4 : global::Dalnezo.TraceProvider
 		#endregion
 
 		#region IEnumerator interface
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			public Enumerator(MappingMapToExcel_file_4.seq2773_filter closure)
 			{
@@ -941,7 +941,7 @@ public partial class MappingMapToExcel_file_4 : global::Dalnezo.TraceProvider
 							state = 3;
 							goto case_3;
 						}
-						if(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate30","http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PlantMachinery","http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDPM","http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))
+						if(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate30","http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PlantMachinery","http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDPM","http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))))
 						{
 							break;
 						}
@@ -952,14 +952,14 @@ public partial class MappingMapToExcel_file_4 : global::Dalnezo.TraceProvider
 					return true;
 					case_3:
 					state = 0;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter = null;
 					return false;
 				}
 				return false;
 			}
 			public void Dispose()
 			{
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter = null;
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter = null;
 			}
 		}
 		#endregion
@@ -984,7 +984,7 @@ public partial class MappingMapToExcel_file_4 : global::Dalnezo.TraceProvider
 		#endregion
 
 		#region IEnumerator interface
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			public Enumerator(MappingMapToExcel_file_4.seq2774_filter closure)
 			{
@@ -1027,7 +1027,7 @@ public partial class MappingMapToExcel_file_4 : global::Dalnezo.TraceProvider
 						default: continue;
 					}
 					state = 2;
-					var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4","http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+					var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4","http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 					case_2:
 					while(true)
 					{
@@ -1036,7 +1036,7 @@ public partial class MappingMapToExcel_file_4 : global::Dalnezo.TraceProvider
 							state = 3;
 							goto case_3;
 						}
-						if(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDPM","http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+						if(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDPM","http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
 						{
 							break;
 						}
@@ -1047,14 +1047,14 @@ public partial class MappingMapToExcel_file_4 : global::Dalnezo.TraceProvider
 					return true;
 					case_3:
 					state = 0;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname = null;
 					return false;
 				}
 				return false;
 			}
 			public void Dispose()
 			{
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname = null;
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname = null;
 			}
 		}
 		#endregion
@@ -1076,7 +1076,7 @@ public partial class MappingMapToExcel_file_4 : global::Dalnezo.TraceProvider
 		#endregion
 
 		#region IEnumerator interface
-		private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			public Enumerator(MappingMapToExcel_file_4.seq2775_seq_ closure)
 			{
@@ -1113,10 +1113,10 @@ public partial class MappingMapToExcel_file_4 : global::Dalnezo.TraceProvider
 		/// These are captured as in the other seq_ classes: two attribute nodes and the return
 		/// record that the value is read from.
 		/// </summary>
-		Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		Dalnezo.Mapforce.IMFNode var3_current;
-		public seq2775_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+		Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		Altova.Mapforce.IMFNode var3_current;
+		public seq2775_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 		{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;

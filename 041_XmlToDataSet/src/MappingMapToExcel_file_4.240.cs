@@ -1,15 +1,15 @@
 using System.Collections;
 using System.Collections.Generic;
 using System.Security.Cryptography;
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_4: Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_4: Altova.TraceProvider
 	{
 		partial class seq2775_seq_ : System.Collections.IEnumerable
 		{
-			partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public bool MoveNext()
 				{
@@ -43,7 +43,7 @@ namespace XmlToDataSet
 							// decimal text. For example, "1500.00" is meant to come out as "1500".
 							// How a fractional, negative or missing value fares depends on those
 							// runtime conversions.
-							current = /*my-namespace:function:Altova.CoreTypes.DoubleToString(double) -> string`*/Dalnezo.CoreTypes.DoubleToString(/*my-namespace:function:Altova.CoreTypes.DecimalToDouble(decimal) -> double`*/Dalnezo.CoreTypes.DecimalToDouble(/*my-namespace:function:Altova.CoreTypes.ULongToDecimal(ulong) -> decimal`*/Dalnezo.CoreTypes.ULongToDecimal(/*my-namespace:function:Altova.CoreTypes.DecimalToULong(decimal) -> ulong`*/Dalnezo.CoreTypes.DecimalToULong(/*my-namespace:function:Altova.CoreTypes.DecimalToInteger(decimal) -> Altova.Types.Integer`*/Dalnezo.CoreTypes.DecimalToInteger(/*my-namespace:function:Altova.CoreTypes.ParseDecimal(string) -> decimal`*/Dalnezo.CoreTypes.ParseDecimal(/*my-namespace:function:Altova.CoreTypes.NodeToString(Altova.Types.AnyAtomicType) -> string`*/Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core./*my-namespace:function:Altova.Functions.Core.First(Altova.Mapforce.IMFEnumerable) -> Altova.Mapforce.IMFNode`*/First(/*my-namespace:function:Altova.Functions.Core.FilterElements(Altova.Mapforce.IMFEnumerable,Altova.Types.QName) -> Altova.Mapforce.IMFEnumerable`*/Dalnezo.Functions.Core.FilterElements(/*return new QName("http://incometaxindiaefiling.gov.in/master","WDVLastDay",null)*/Dalnezo.Functions.Core.CreateQName("WDVLastDay", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core./*my-namespace:function:Altova.Functions.Core.First(Altova.Mapforce.IMFEnumerable) -> Altova.Mapforce.IMFNode`*/First(/*my-namespace:function:Altova.Functions.Core.FilterElements(Altova.Mapforce.IMFEnumerable,Altova.Types.QName) -> Altova.Mapforce.IMFEnumerable`*/Dalnezo.Functions.Core.FilterElements(/*return new QName("http://incometaxindiaefiling.gov.in/master","DepreciationDetail",null)*/Dalnezo.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core./*my-namespace:function:Altova.Functions.Core.First(Altova.Mapforce.IMFEnumerable) -> Altova.Mapforce.IMFNode`*/First(/*my-namespace:function:Altova.Functions.Core.FilterElements(Altova.Mapforce.IMFEnumerable,Altova.Types.QName) -> Altova.Mapforce.IMFEnumerable`*/Dalnezo.Functions.Core.FilterElements(/*return new QName("http://incometaxindiaefiling.gov.in/master","Rate30",null)*/Dalnezo.Functions.Core.CreateQName("Rate30", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core./*my-namespace:function:Altova.Functions.Core.First(Altova.Mapforce.IMFEnumerable) -> Altova.Mapforce.IMFNode`*/First(/*my-namespace:function:Altova.Functions.Core.FilterElements(Altova.Mapforce.IMFEnumerable,Altova.Types.QName) -> Altova.Mapforce.IMFEnumerable`*/Dalnezo.Functions.Core.FilterElements(/*return new QName("http://incometaxindiaefiling.gov.in/master","PlantMachinery",null)*/Dalnezo.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core./*my-namespace:function:Altova.Functions.Core.First(Altova.Mapforce.IMFEnumerable) -> Altova.Mapforce.IMFNode`*/First(/*my-namespace:function:Altova.Functions.Core.FilterElements(Altova.Mapforce.IMFEnumerable,Altova.Types.QName) -> Altova.Mapforce.IMFEnumerable`*/Dalnezo.Functions.Core.FilterElements(/*return new QName("http://incometaxindiaefiling.gov.in/master","ScheduleDPM",null)*/Dalnezo.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current/*$current$*/)))))))))))))))));
+							current = /*my-namespace:function:Altova.CoreTypes.DoubleToString(double) -> string`*/Altova.CoreTypes.DoubleToString(/*my-namespace:function:Altova.CoreTypes.DecimalToDouble(decimal) -> double`*/Altova.CoreTypes.DecimalToDouble(/*my-namespace:function:Altova.CoreTypes.ULongToDecimal(ulong) -> decimal`*/Altova.CoreTypes.ULongToDecimal(/*my-namespace:function:Altova.CoreTypes.DecimalToULong(decimal) -> ulong`*/Altova.CoreTypes.DecimalToULong(/*my-namespace:function:Altova.CoreTypes.DecimalToInteger(decimal) -> Altova.Types.Integer`*/Altova.CoreTypes.DecimalToInteger(/*my-namespace:function:Altova.CoreTypes.ParseDecimal(string) -> decimal`*/Altova.CoreTypes.ParseDecimal(/*my-namespace:function:Altova.CoreTypes.NodeToString(Altova.Types.AnyAtomicType) -> string`*/Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core./*my-namespace:function:Altova.Functions.Core.First(Altova.Mapforce.IMFEnumerable) -> Altova.Mapforce.IMFNode`*/First(/*my-namespace:function:Altova.Functions.Core.FilterElements(Altova.Mapforce.IMFEnumerable,Altova.Types.QName) -> Altova.Mapforce.IMFEnumerable`*/Altova.Functions.Core.FilterElements(/*return new QName("http://incometaxindiaefiling.gov.in/master","WDVLastDay",null)*/Altova.Functions.Core.CreateQName("WDVLastDay", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core./*my-namespace:function:Altova.Functions.Core.First(Altova.Mapforce.IMFEnumerable) -> Altova.Mapforce.IMFNode`*/First(/*my-namespace:function:Altova.Functions.Core.FilterElements(Altova.Mapforce.IMFEnumerable,Altova.Types.QName) -> Altova.Mapforce.IMFEnumerable`*/Altova.Functions.Core.FilterElements(/*return new QName("http://incometaxindiaefiling.gov.in/master","DepreciationDetail",null)*/Altova.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core./*my-namespace:function:Altova.Functions.Core.First(Altova.Mapforce.IMFEnumerable) -> Altova.Mapforce.IMFNode`*/First(/*my-namespace:function:Altova.Functions.Core.FilterElements(Altova.Mapforce.IMFEnumerable,Altova.Types.QName) -> Altova.Mapforce.IMFEnumerable`*/Altova.Functions.Core.FilterElements(/*return new QName("http://incometaxindiaefiling.gov.in/master","Rate30",null)*/Altova.Functions.Core.CreateQName("Rate30", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core./*my-namespace:function:Altova.Functions.Core.First(Altova.Mapforce.IMFEnumerable) -> Altova.Mapforce.IMFNode`*/First(/*my-namespace:function:Altova.Functions.Core.FilterElements(Altova.Mapforce.IMFEnumerable,Altova.Types.QName) -> Altova.Mapforce.IMFEnumerable`*/Altova.Functions.Core.FilterElements(/*return new QName("http://incometaxindiaefiling.gov.in/master","PlantMachinery",null)*/Altova.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core./*my-namespace:function:Altova.Functions.Core.First(Altova.Mapforce.IMFEnumerable) -> Altova.Mapforce.IMFNode`*/First(/*my-namespace:function:Altova.Functions.Core.FilterElements(Altova.Mapforce.IMFEnumerable,Altova.Types.QName) -> Altova.Mapforce.IMFEnumerable`*/Altova.Functions.Core.FilterElements(/*return new QName("http://incometaxindiaefiling.gov.in/master","ScheduleDPM",null)*/Altova.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current/*$current$*/)))))))))))))))));
 							pos++;
 							return true;
 					}
@@ -62,35 +62,35 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq2776_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Types.QName var1_create_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_element_qname;
-			Dalnezo.Mapforce.IMFNode var3_create_element_qname;
-			Dalnezo.Types.QName var4_create_qname;
-			Dalnezo.Types.QName var5_create_qname;
-			Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
+			Altova.Types.QName var1_create_qname;
+			Altova.Mapforce.IMFNode var2_create_element_qname;
+			Altova.Mapforce.IMFNode var3_create_element_qname;
+			Altova.Types.QName var4_create_qname;
+			Altova.Types.QName var5_create_qname;
+			Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			Altova.Mapforce.IMFNode var7_create_attribute_qname;
 			System.Collections.IEnumerable var8_filter_elements_qname;
-			Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var16_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var18_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var20_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var21_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var22_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var23_create_attribute_qname;
+			Altova.Mapforce.IMFNode var9_create_attribute_qname;
+			Altova.Mapforce.IMFNode var10_create_attribute_qname;
+			Altova.Mapforce.IMFNode var11_create_attribute_qname;
+			Altova.Mapforce.IMFNode var12_create_attribute_qname;
+			Altova.Mapforce.IMFNode var13_create_attribute_qname;
+			Altova.Mapforce.IMFNode var14_create_attribute_qname;
+			Altova.Mapforce.IMFNode var15_create_attribute_qname;
+			Altova.Mapforce.IMFNode var16_create_attribute_qname;
+			Altova.Mapforce.IMFNode var17_create_attribute_qname;
+			Altova.Mapforce.IMFNode var18_create_attribute_qname;
+			Altova.Mapforce.IMFNode var19_create_attribute_qname;
+			Altova.Mapforce.IMFNode var20_create_attribute_qname;
+			Altova.Mapforce.IMFNode var21_create_attribute_qname;
+			Altova.Mapforce.IMFNode var22_create_attribute_qname;
+			Altova.Mapforce.IMFNode var23_create_attribute_qname;
 			/// <summary>
 			/// The arguments must line up with the fields by position. Several share the same
 			/// types, so a swapped argument compiles without error and only shows up as a wrong
 			/// cell.
 			/// </summary>
-			public seq2776_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_element_qname, Dalnezo.Mapforce.IMFNode var3_create_element_qname, Dalnezo.Types.QName var4_create_qname, Dalnezo.Types.QName var5_create_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, System.Collections.IEnumerable var8_filter_elements_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, Dalnezo.Mapforce.IMFNode var16_create_attribute_qname, Dalnezo.Mapforce.IMFNode var17_create_attribute_qname, Dalnezo.Mapforce.IMFNode var18_create_attribute_qname, Dalnezo.Mapforce.IMFNode var19_create_attribute_qname, Dalnezo.Mapforce.IMFNode var20_create_attribute_qname, Dalnezo.Mapforce.IMFNode var21_create_attribute_qname, Dalnezo.Mapforce.IMFNode var22_create_attribute_qname, Dalnezo.Mapforce.IMFNode var23_create_attribute_qname)
+			public seq2776_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_element_qname, Altova.Mapforce.IMFNode var3_create_element_qname, Altova.Types.QName var4_create_qname, Altova.Types.QName var5_create_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, System.Collections.IEnumerable var8_filter_elements_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var12_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var14_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname, Altova.Mapforce.IMFNode var16_create_attribute_qname, Altova.Mapforce.IMFNode var17_create_attribute_qname, Altova.Mapforce.IMFNode var18_create_attribute_qname, Altova.Mapforce.IMFNode var19_create_attribute_qname, Altova.Mapforce.IMFNode var20_create_attribute_qname, Altova.Mapforce.IMFNode var21_create_attribute_qname, Altova.Mapforce.IMFNode var22_create_attribute_qname, Altova.Mapforce.IMFNode var23_create_attribute_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_element_qname = var2_create_element_qname;
@@ -120,7 +120,7 @@ namespace XmlToDataSet
 			{
 				return new MappingMapToExcel_file_4.seq2776_seq_.Enumerator(this);
 			}
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -147,7 +147,7 @@ namespace XmlToDataSet
 						// child elements are added.
 						case 1 : 
 							state=2;
-							current = Dalnezo.Functions.Core./*my-namespace:function:Altova.Functions.Core.CreateAttribute(Altova.Types.QName,Altova.Mapforce.IMFNode) -> Altova.Mapforce.IMFAttribute`*/CreateAttribute(closure./*my-namespace:var:var1_create_qname*//*QName*/var1_create_qname, Dalnezo.Functions.Core.Box("DPM40"));
+							current = Altova.Functions.Core./*my-namespace:function:Altova.Functions.Core.CreateAttribute(Altova.Types.QName,Altova.Mapforce.IMFNode) -> Altova.Mapforce.IMFAttribute`*/CreateAttribute(closure./*my-namespace:var:var1_create_qname*//*QName*/var1_create_qname, Altova.Functions.Core.Box("DPM40"));
 							pos++;
 							return true;
 						case 2 : 
@@ -164,7 +164,7 @@ namespace XmlToDataSet
 						// only when this item is reached.
 						case 4 : 
 							state=0;
-							current = Dalnezo.Functions.Core./*my-namespace:function:Altova.Functions.Core.CreateElement(Altova.Types.QName,System.Collections.Generic.IEnumerable<Altova.Mapforce.IMFNode>) -> Altova.Mapforce.IMFElement`*/CreateElement(closure.var4_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_4.seq2777_join(closure.var5_create_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_filter_elements_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname, closure.var19_create_attribute_qname, closure.var20_create_attribute_qname, closure.var21_create_attribute_qname, closure.var22_create_attribute_qname, closure.var23_create_attribute_qname));
+							current = Altova.Functions.Core./*my-namespace:function:Altova.Functions.Core.CreateElement(Altova.Types.QName,System.Collections.Generic.IEnumerable<Altova.Mapforce.IMFNode>) -> Altova.Mapforce.IMFElement`*/CreateElement(closure.var4_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_4.seq2777_join(closure.var5_create_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_filter_elements_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname, closure.var19_create_attribute_qname, closure.var20_create_attribute_qname, closure.var21_create_attribute_qname, closure.var22_create_attribute_qname, closure.var23_create_attribute_qname));
 							pos++;
 							return true;
 					}
@@ -184,34 +184,34 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq2777_join : System.Collections.IEnumerable
 		{
-			Dalnezo.Types.QName var1_create_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
+			Altova.Types.QName var1_create_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var3_create_attribute_qname;
 			/// <summary>
 			/// This set is enumerated again for every group, up to sixteen times counting the
 			/// Exists checks. It must therefore yield the same elements each time it is walked.
 			/// </summary>
 			System.Collections.IEnumerable var4_filter_elements_qname;
-			Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var16_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var18_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var20_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var22_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var24_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var26_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var28_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var30_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var32_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var34_create_attribute_qname;
+			Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			Altova.Mapforce.IMFNode var8_create_attribute_qname;
+			Altova.Mapforce.IMFNode var10_create_attribute_qname;
+			Altova.Mapforce.IMFNode var12_create_attribute_qname;
+			Altova.Mapforce.IMFNode var14_create_attribute_qname;
+			Altova.Mapforce.IMFNode var16_create_attribute_qname;
+			Altova.Mapforce.IMFNode var18_create_attribute_qname;
+			Altova.Mapforce.IMFNode var20_create_attribute_qname;
+			Altova.Mapforce.IMFNode var22_create_attribute_qname;
+			Altova.Mapforce.IMFNode var24_create_attribute_qname;
+			Altova.Mapforce.IMFNode var26_create_attribute_qname;
+			Altova.Mapforce.IMFNode var28_create_attribute_qname;
+			Altova.Mapforce.IMFNode var30_create_attribute_qname;
+			Altova.Mapforce.IMFNode var32_create_attribute_qname;
+			Altova.Mapforce.IMFNode var34_create_attribute_qname;
 			/// <summary>
 			/// The even-numbered attribute parameters must keep their order. The Nth parameter
 			/// after var4 belongs to the Nth filter group below.
 			/// </summary>
-			public seq2777_join(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, System.Collections.IEnumerable var4_filter_elements_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, Dalnezo.Mapforce.IMFNode var16_create_attribute_qname, Dalnezo.Mapforce.IMFNode var18_create_attribute_qname, Dalnezo.Mapforce.IMFNode var20_create_attribute_qname, Dalnezo.Mapforce.IMFNode var22_create_attribute_qname, Dalnezo.Mapforce.IMFNode var24_create_attribute_qname, Dalnezo.Mapforce.IMFNode var26_create_attribute_qname, Dalnezo.Mapforce.IMFNode var28_create_attribute_qname, Dalnezo.Mapforce.IMFNode var30_create_attribute_qname, Dalnezo.Mapforce.IMFNode var32_create_attribute_qname, Dalnezo.Mapforce.IMFNode var34_create_attribute_qname)
+			public seq2777_join(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, System.Collections.IEnumerable var4_filter_elements_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var12_create_attribute_qname, Altova.Mapforce.IMFNode var14_create_attribute_qname, Altova.Mapforce.IMFNode var16_create_attribute_qname, Altova.Mapforce.IMFNode var18_create_attribute_qname, Altova.Mapforce.IMFNode var20_create_attribute_qname, Altova.Mapforce.IMFNode var22_create_attribute_qname, Altova.Mapforce.IMFNode var24_create_attribute_qname, Altova.Mapforce.IMFNode var26_create_attribute_qname, Altova.Mapforce.IMFNode var28_create_attribute_qname, Altova.Mapforce.IMFNode var30_create_attribute_qname, Altova.Mapforce.IMFNode var32_create_attribute_qname, Altova.Mapforce.IMFNode var34_create_attribute_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -237,7 +237,7 @@ namespace XmlToDataSet
 			{
 				return new MappingMapToExcel_file_4.seq2777_join.Enumerator(this);
 			}
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -283,7 +283,7 @@ namespace XmlToDataSet
 						// has no source element, only the two shared attributes.
 						case 1 : 
 							state=2;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_4.seq2778_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_4.seq2778_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
 							pos++;
 							return true;
 
@@ -291,7 +291,7 @@ namespace XmlToDataSet
 							// The next group is set first, so when the source set is empty this
 							// group is skipped without ever creating a filter.
 							state=7;
-							if(Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+							if(Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 							{
 								var5_filter = new MappingMapToExcel_file_4.seq2779_filter(closure.var4_filter_elements_qname).GetEnumerator();
 								state=4;
@@ -309,19 +309,19 @@ namespace XmlToDataSet
 							// One output element per matching source element. The matched node
 							// goes to the row builder together with this group's own attribute and
 							// the shared one.
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_4.seq2781_seq_(closure.var6_create_attribute_qname, closure.var3_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var5_filter.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_4.seq2781_seq_(closure.var6_create_attribute_qname, closure.var3_create_attribute_qname, (Altova.Mapforce.IMFNode)var5_filter.Current));
 							pos++;
 							return true;
 						case 5 : 
 							state=7;
 							// The filter is cleared after disposal so the Dispose method below
 							// does not release it a second time.
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var5_filter);var5_filter = null;
+							Altova.Mapforce.MFEnumerator.Dispose(var5_filter);var5_filter = null;
 							break;
 
 						case 7 : 
 							state=12;
-							if(Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+							if(Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 							{
 								var7_filter = new MappingMapToExcel_file_4.seq2782_filter(closure.var4_filter_elements_qname).GetEnumerator();
 								state=9;
@@ -333,17 +333,17 @@ namespace XmlToDataSet
 								state=10;
 								break;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_4.seq2784_seq_(closure.var8_create_attribute_qname, closure.var3_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var7_filter.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_4.seq2784_seq_(closure.var8_create_attribute_qname, closure.var3_create_attribute_qname, (Altova.Mapforce.IMFNode)var7_filter.Current));
 							pos++;
 							return true;
 						case 10 : 
 							state=12;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var7_filter);var7_filter = null;
+							Altova.Mapforce.MFEnumerator.Dispose(var7_filter);var7_filter = null;
 							break;
 
 						case 12 : 
 							state=17;
-							if(Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+							if(Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 							{
 								var9_filter = new MappingMapToExcel_file_4.seq2785_filter(closure.var4_filter_elements_qname).GetEnumerator();
 								state=14;
@@ -355,17 +355,17 @@ namespace XmlToDataSet
 								state=15;
 								break;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_4.seq2787_seq_(closure.var10_create_attribute_qname, closure.var3_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var9_filter.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_4.seq2787_seq_(closure.var10_create_attribute_qname, closure.var3_create_attribute_qname, (Altova.Mapforce.IMFNode)var9_filter.Current));
 							pos++;
 							return true;
 						case 15 : 
 							state=17;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var9_filter);var9_filter = null;
+							Altova.Mapforce.MFEnumerator.Dispose(var9_filter);var9_filter = null;
 							break;
 
 						case 17 : 
 							state=22;
-							if(Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+							if(Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 							{
 								var11_filter = new MappingMapToExcel_file_4.seq2788_filter(closure.var4_filter_elements_qname).GetEnumerator();
 								state=19;
@@ -377,17 +377,17 @@ namespace XmlToDataSet
 								state=20;
 								break;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_4.seq2790_seq_(closure.var12_create_attribute_qname, closure.var3_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var11_filter.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_4.seq2790_seq_(closure.var12_create_attribute_qname, closure.var3_create_attribute_qname, (Altova.Mapforce.IMFNode)var11_filter.Current));
 							pos++;
 							return true;
 						case 20 : 
 							state=22;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var11_filter);var11_filter = null;
+							Altova.Mapforce.MFEnumerator.Dispose(var11_filter);var11_filter = null;
 							break;
 
 						case 22 : 
 							state=27;
-							if(Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+							if(Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 							{
 								var13_filter = new MappingMapToExcel_file_4.seq2791_filter(closure.var4_filter_elements_qname).GetEnumerator();
 								state=24;
@@ -399,17 +399,17 @@ namespace XmlToDataSet
 								state=25;
 								break;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_4.seq2793_seq_(closure.var14_create_attribute_qname, closure.var3_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var13_filter.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_4.seq2793_seq_(closure.var14_create_attribute_qname, closure.var3_create_attribute_qname, (Altova.Mapforce.IMFNode)var13_filter.Current));
 							pos++;
 							return true;
 						case 25 : 
 							state=27;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var13_filter);var13_filter = null;
+							Altova.Mapforce.MFEnumerator.Dispose(var13_filter);var13_filter = null;
 							break;
 
 						case 27 : 
 							state=32;
-							if(Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+							if(Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 							{
 								var15_filter = new MappingMapToExcel_file_4.seq2794_filter(closure.var4_filter_elements_qname).GetEnumerator();
 								state=29;
@@ -421,17 +421,17 @@ namespace XmlToDataSet
 								state=30;
 								break;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_4.seq2796_seq_(closure.var16_create_attribute_qname, closure.var3_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var15_filter.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_4.seq2796_seq_(closure.var16_create_attribute_qname, closure.var3_create_attribute_qname, (Altova.Mapforce.IMFNode)var15_filter.Current));
 							pos++;
 							return true;
 						case 30 : 
 							state=32;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var15_filter);var15_filter = null;
+							Altova.Mapforce.MFEnumerator.Dispose(var15_filter);var15_filter = null;
 							break;
 
 						case 32 : 
 							state=37;
-							if(Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+							if(Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 							{
 								var17_filter = new MappingMapToExcel_file_4.seq2797_filter(closure.var4_filter_elements_qname).GetEnumerator();
 								state=34;
@@ -443,17 +443,17 @@ namespace XmlToDataSet
 								state=35;
 								break;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_4.seq2799_seq_(closure.var18_create_attribute_qname, closure.var3_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var17_filter.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_4.seq2799_seq_(closure.var18_create_attribute_qname, closure.var3_create_attribute_qname, (Altova.Mapforce.IMFNode)var17_filter.Current));
 							pos++;
 							return true;
 						case 35 : 
 							state=37;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var17_filter);var17_filter = null;
+							Altova.Mapforce.MFEnumerator.Dispose(var17_filter);var17_filter = null;
 							break;
 
 						case 37 : 
 							state=42;
-							if(Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+							if(Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 							{
 								var19_filter = new MappingMapToExcel_file_4.seq2800_filter(closure.var4_filter_elements_qname).GetEnumerator();
 								state=39;
@@ -465,17 +465,17 @@ namespace XmlToDataSet
 								state=40;
 								break;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_4.seq2802_seq_(closure.var20_create_attribute_qname, closure.var3_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var19_filter.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_4.seq2802_seq_(closure.var20_create_attribute_qname, closure.var3_create_attribute_qname, (Altova.Mapforce.IMFNode)var19_filter.Current));
 							pos++;
 							return true;
 						case 40 : 
 							state=42;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var19_filter);var19_filter = null;
+							Altova.Mapforce.MFEnumerator.Dispose(var19_filter);var19_filter = null;
 							break;
 
 						case 42 : 
 							state=47;
-							if(Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+							if(Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 							{
 								var21_filter = new MappingMapToExcel_file_4.seq2803_filter(closure.var4_filter_elements_qname).GetEnumerator();
 								state=44;
@@ -487,17 +487,17 @@ namespace XmlToDataSet
 								state=45;
 								break;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_4.seq2805_seq_(closure.var22_create_attribute_qname, closure.var3_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var21_filter.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_4.seq2805_seq_(closure.var22_create_attribute_qname, closure.var3_create_attribute_qname, (Altova.Mapforce.IMFNode)var21_filter.Current));
 							pos++;
 							return true;
 						case 45 : 
 							state=47;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var21_filter);var21_filter = null;
+							Altova.Mapforce.MFEnumerator.Dispose(var21_filter);var21_filter = null;
 							break;
 
 						case 47 : 
 							state=52;
-							if(Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+							if(Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 							{
 								var23_filter = new MappingMapToExcel_file_4.seq2806_filter(closure.var4_filter_elements_qname).GetEnumerator();
 								state=49;
@@ -509,17 +509,17 @@ namespace XmlToDataSet
 								state=50;
 								break;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_4.seq2808_seq_(closure.var24_create_attribute_qname, closure.var3_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var23_filter.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_4.seq2808_seq_(closure.var24_create_attribute_qname, closure.var3_create_attribute_qname, (Altova.Mapforce.IMFNode)var23_filter.Current));
 							pos++;
 							return true;
 						case 50 : 
 							state=52;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var23_filter);var23_filter = null;
+							Altova.Mapforce.MFEnumerator.Dispose(var23_filter);var23_filter = null;
 							break;
 
 						case 52 : 
 							state=57;
-							if(Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+							if(Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 							{
 								var25_filter = new MappingMapToExcel_file_4.seq2809_filter(closure.var4_filter_elements_qname).GetEnumerator();
 								state=54;
@@ -531,17 +531,17 @@ namespace XmlToDataSet
 								state=55;
 								break;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_4.seq2811_seq_(closure.var26_create_attribute_qname, closure.var3_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var25_filter.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_4.seq2811_seq_(closure.var26_create_attribute_qname, closure.var3_create_attribute_qname, (Altova.Mapforce.IMFNode)var25_filter.Current));
 							pos++;
 							return true;
 						case 55 : 
 							state=57;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var25_filter);var25_filter = null;
+							Altova.Mapforce.MFEnumerator.Dispose(var25_filter);var25_filter = null;
 							break;
 
 						case 57 : 
 							state=62;
-							if(Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+							if(Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 							{
 								var27_filter = new MappingMapToExcel_file_4.seq2812_filter(closure.var4_filter_elements_qname).GetEnumerator();
 								state=59;
@@ -553,17 +553,17 @@ namespace XmlToDataSet
 								state=60;
 								break;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_4.seq2814_seq_(closure.var28_create_attribute_qname, closure.var3_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var27_filter.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_4.seq2814_seq_(closure.var28_create_attribute_qname, closure.var3_create_attribute_qname, (Altova.Mapforce.IMFNode)var27_filter.Current));
 							pos++;
 							return true;
 						case 60 : 
 							state=62;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var27_filter);var27_filter = null;
+							Altova.Mapforce.MFEnumerator.Dispose(var27_filter);var27_filter = null;
 							break;
 
 						case 62 : 
 							state=67;
-							if(Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+							if(Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 							{
 								var29_filter = new MappingMapToExcel_file_4.seq2815_filter(closure.var4_filter_elements_qname).GetEnumerator();
 								state=64;
@@ -575,17 +575,17 @@ namespace XmlToDataSet
 								state=65;
 								break;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_4.seq2817_seq_(closure.var30_create_attribute_qname, closure.var3_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var29_filter.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_4.seq2817_seq_(closure.var30_create_attribute_qname, closure.var3_create_attribute_qname, (Altova.Mapforce.IMFNode)var29_filter.Current));
 							pos++;
 							return true;
 						case 65 : 
 							state=67;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var29_filter);var29_filter = null;
+							Altova.Mapforce.MFEnumerator.Dispose(var29_filter);var29_filter = null;
 							break;
 
 						case 67 : 
 							state=72;
-							if(Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+							if(Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 							{
 								var31_filter = new MappingMapToExcel_file_4.seq2818_filter(closure.var4_filter_elements_qname).GetEnumerator();
 								state=69;
@@ -597,19 +597,19 @@ namespace XmlToDataSet
 								state=70;
 								break;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_4.seq2820_seq_(closure.var32_create_attribute_qname, closure.var3_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var31_filter.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_4.seq2820_seq_(closure.var32_create_attribute_qname, closure.var3_create_attribute_qname, (Altova.Mapforce.IMFNode)var31_filter.Current));
 							pos++;
 							return true;
 						case 70 : 
 							state=72;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var31_filter);var31_filter = null;
+							Altova.Mapforce.MFEnumerator.Dispose(var31_filter);var31_filter = null;
 							break;
 
 						// The last group sets state 0 rather than a next group. With an empty
 						// source set the sequence ends here.
 						case 72 : 
 							state=0;
-							if(Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+							if(Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 							{
 								var33_filter = new MappingMapToExcel_file_4.seq2821_filter(closure.var4_filter_elements_qname).GetEnumerator();
 								state=74;
@@ -621,14 +621,14 @@ namespace XmlToDataSet
 								state=75;
 								break;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_4.seq2823_seq_(closure.var34_create_attribute_qname, closure.var3_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var33_filter.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_4.seq2823_seq_(closure.var34_create_attribute_qname, closure.var3_create_attribute_qname, (Altova.Mapforce.IMFNode)var33_filter.Current));
 							pos++;
 							return true;
 						// After the last filter is released, state 0 ends the sequence on this
 						// same call.
 						case 75 : 
 							state=0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var33_filter);var33_filter = null;
+							Altova.Mapforce.MFEnumerator.Dispose(var33_filter);var33_filter = null;
 							break;
 					}
 					return false;
@@ -639,21 +639,21 @@ namespace XmlToDataSet
 				/// </summary>
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var5_filter);var5_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var7_filter);var7_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var9_filter);var9_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var11_filter);var11_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var13_filter);var13_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var15_filter);var15_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var17_filter);var17_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var19_filter);var19_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var21_filter);var21_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var23_filter);var23_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var25_filter);var25_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var27_filter);var27_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var29_filter);var29_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var31_filter);var31_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var33_filter);var33_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var5_filter);var5_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var7_filter);var7_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var9_filter);var9_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var11_filter);var11_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var13_filter);var13_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var15_filter);var15_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var17_filter);var17_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var19_filter);var19_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var21_filter);var21_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var23_filter);var23_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var25_filter);var25_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var27_filter);var27_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var29_filter);var29_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var31_filter);var31_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var33_filter);var33_filter = null;
 				}
 			}
 		}

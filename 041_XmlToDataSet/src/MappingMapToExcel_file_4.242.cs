@@ -1,11 +1,11 @@
 using System.Collections;
-using Dalnezo;
-using Dalnezo.Mapforce;
-using Core = Dalnezo.Functions.Core;
+using Altova;
+using Altova.Mapforce;
+using Core = Altova.Functions.Core;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_4 : Altova.TraceProvider
 	{
 		#region "multi-function/user-function calls"
         partial class seq2789_filter : IEnumerable

@@ -5,7 +5,7 @@ using System.Linq;
 
 namespace XmlToDataSet 
 {
-  public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
+  public partial class MappingMapToExcel_file_4 : Altova.TraceProvider
   {
 
 
@@ -14,7 +14,7 @@ namespace XmlToDataSet
     // iteration sequence over nodes
     private partial class seq2800_filter : IEnumerable
     {
-      private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+      private partial class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
       {
     /// <summary>
     /// Position counts the items yielded so far, so it is 1 for the first item and 0 before the
@@ -51,13 +51,13 @@ namespace XmlToDataSet
                 // A candidate is kept only if Rate40 exists under the first PlantMachinery of its
                 // first ScheduleDPM. Later ScheduleDPM or PlantMachinery siblings are never
                 // examined. A missing level makes the check fail, and the candidate is skipped.
-                if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(
-                  Dalnezo.Functions.Core.CreateQName("Rate40", "http://incometaxindiaefiling.gov.in/master"), 
-                  (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(
-                  Dalnezo.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/master"), 
-                  (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(
-                  Dalnezo.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/master"), 
-                  (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))) { goto case 2 /* mf-filter */; }
+                if (!Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(
+                  Altova.Functions.Core.CreateQName("Rate40", "http://incometaxindiaefiling.gov.in/master"), 
+                  (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(
+                  Altova.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/master"), 
+                  (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(
+                  Altova.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/master"), 
+                  (Altova.Mapforce.IMFNode)var2_filter.Current))))))) { goto case 2 /* mf-filter */; }
 
                 state = 2 /* mf-filter */;
                 // The yielded item is the ITR4 element itself, not the Rate40 node. Value lookups
@@ -73,7 +73,7 @@ namespace XmlToDataSet
                 state = 0 /* terminal state */;
                 // After disposing, the field is nulled so a later Dispose call does not dispose
                 // the same enumerator twice.
-                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                 var2_filter = null;
                 return false;
               }
@@ -89,7 +89,7 @@ namespace XmlToDataSet
           /// </summary>
           public void Dispose()
           {
-            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+            Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
             var2_filter = null;
           }
       }
@@ -111,7 +111,7 @@ namespace XmlToDataSet
       }
 
       public IEnumerator GetEnumerator() { return new Enumerator(this); }
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+      private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
       {
         object current;
         Int32 pos;
@@ -151,9 +151,9 @@ namespace XmlToDataSet
                 state = 2 /* mf-filter */;
                 // The ITR4 element is matched in its own namespace, while every element below it
                 // is matched in the master namespace. Changing either URI silently yields no rows.
-                var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(
-                  Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), 
-                  (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                var2_filter_elements_qname = Altova.Functions.Core.FilterElements(
+                  Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), 
+                  (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                 goto case 2 /* mf-filter */;
               }
               case 2 /* mf-filter */:
@@ -163,9 +163,9 @@ namespace XmlToDataSet
                 if (!var2_filter_elements_qname.MoveNext()) { state = 3 /* mf-skip */; goto case 3 /* mf-skip */; }
                 // An ITR4 element without any ScheduleDPM child is skipped, and the loop jumps
                 // back to fetch the next one.
-                if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(
-                  Dalnezo.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/master"), 
-                  (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) { goto case 2 /* mf-filter */; }
+                if (!Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(
+                  Altova.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/master"), 
+                  (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) { goto case 2 /* mf-filter */; }
 
                 state = 2 /* mf-filter */;
                 // The ITR4 element is yielded unchanged, so the outer filter can test deeper
@@ -177,7 +177,7 @@ namespace XmlToDataSet
               case 3 /* mf-skip */: 
               {
                 state = 0 /* terminal state */;
-                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                 var2_filter_elements_qname = null;
                 return false;
               }
@@ -187,7 +187,7 @@ namespace XmlToDataSet
 
           public void Dispose()
           {
-            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+            Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
             var2_filter_elements_qname = null;
           }
         }
@@ -202,14 +202,14 @@ namespace XmlToDataSet
     /// </summary>
     private class seq2802_seq_ : IEnumerable
     {
-      Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+      Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      Altova.Mapforce.IMFNode var2_create_attribute_qname;
       /// <summary>
       /// This is the ITR4 element that passed both filters. The value in the third item is read
       /// relative to it.
       /// </summary>
-      Dalnezo.Mapforce.IMFNode var3_current;
-      public seq2802_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+      Altova.Mapforce.IMFNode var3_current;
+      public seq2802_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -217,7 +217,7 @@ namespace XmlToDataSet
       }
       public IEnumerator GetEnumerator() { return new Enumerator(this); }
 
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+      private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
       {
         object current;
         Int32 pos;
@@ -271,17 +271,17 @@ namespace XmlToDataSet
                 // decimal, passed through integer, unsigned-long and decimal conversions, then
                 // turned into a double and formatted back to a string. The earlier filters only
                 // ensure that Rate40 exists, not DepreciationDetail or the amount element.
-                current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(
-                  Dalnezo.Functions.Core.CreateQName("DepreciationAtFullRate", "http://incometaxindiaefiling.gov.in/master"), 
-                  (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(
-                  Dalnezo.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/master"), 
-                  (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(
-                  Dalnezo.Functions.Core.CreateQName("Rate40", "http://incometaxindiaefiling.gov.in/master"), 
-                  (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(
-                  Dalnezo.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/master"), 
-                  (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(
-                  Dalnezo.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/master"), 
-                  (Dalnezo.Mapforce.IMFNode)closure.var3_current)))))))))))))))));
+                current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(
+                  Altova.Functions.Core.CreateQName("DepreciationAtFullRate", "http://incometaxindiaefiling.gov.in/master"), 
+                  (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(
+                  Altova.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/master"), 
+                  (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(
+                  Altova.Functions.Core.CreateQName("Rate40", "http://incometaxindiaefiling.gov.in/master"), 
+                  (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(
+                  Altova.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/master"), 
+                  (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(
+                  Altova.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/master"), 
+                  (Altova.Mapforce.IMFNode)closure.var3_current)))))))))))))))));
                 // pos ends at 3 after the value item. Position therefore reports 1, 2, 3 for the
                 // three row cells.
                 pos++;
@@ -316,7 +316,7 @@ namespace XmlToDataSet
       }
 
       public IEnumerator GetEnumerator() { return new Enumerator(this); }
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+      private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
       {
         object current;
         Int32 pos;
@@ -358,13 +358,13 @@ namespace XmlToDataSet
                 // This is the same Rate40 presence test on the first PlantMachinery of the first
                 // ScheduleDPM. It must stay identical to the other filters, or the three amount
                 // outputs would cover different returns.
-                if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(
-                  Dalnezo.Functions.Core.CreateQName("Rate40", "http://incometaxindiaefiling.gov.in/master"), 
-                  (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(
-                  Dalnezo.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/master"), 
-                  (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(
-                  Dalnezo.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/master"), 
-                  (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))) { goto case 2 /* mf-filter */; }
+                if (!Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(
+                  Altova.Functions.Core.CreateQName("Rate40", "http://incometaxindiaefiling.gov.in/master"), 
+                  (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(
+                  Altova.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/master"), 
+                  (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(
+                  Altova.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/master"), 
+                  (Altova.Mapforce.IMFNode)var2_filter.Current))))))) { goto case 2 /* mf-filter */; }
 
                 state = 2 /* mf-filter */;
                 current = var2_filter.Current;
@@ -374,7 +374,7 @@ namespace XmlToDataSet
               case 3 /* mf-skip */: 
               {
                 state = 0 /* terminal state */;
-                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                 var2_filter = null;
                 return false;
               }
@@ -384,7 +384,7 @@ namespace XmlToDataSet
 
           public void Dispose()
           {
-            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+            Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
             var2_filter = null;
           }
       }
@@ -403,7 +403,7 @@ namespace XmlToDataSet
       }
 
       public IEnumerator GetEnumerator() { return new Enumerator(this); }
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+      private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
       {
         object current;
         Int32 pos;
@@ -435,18 +435,18 @@ namespace XmlToDataSet
                 state = 2 /* mf-filter */;
                 // This is the same namespace split as the other ITR4 lookup: ITR4 sits in its own
                 // namespace, and the schedule elements sit in the master one.
-                var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(
-                  Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), 
-                  (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                var2_filter_elements_qname = Altova.Functions.Core.FilterElements(
+                  Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), 
+                  (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                 goto case 2 /* mf-filter */;
               }
               case 2 /* mf-filter */:
               {
                 state = 2 /* mf-filter */;
                 if (!var2_filter_elements_qname.MoveNext()) { state = 3 /* mf-skip */; goto case 3 /* mf-skip */; }
-                if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(
-                  Dalnezo.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/master"), 
-                  (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) { goto case 2 /* mf-filter */; }
+                if (!Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(
+                  Altova.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/master"), 
+                  (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) { goto case 2 /* mf-filter */; }
 
                 state = 2 /* mf-filter */;
                 current = var2_filter_elements_qname.Current;
@@ -456,7 +456,7 @@ namespace XmlToDataSet
               case 3 /* mf-skip */: 
               {
                 state = 0 /* terminal state */;
-                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                 var2_filter_elements_qname = null;
                 return false;
               }
@@ -466,7 +466,7 @@ namespace XmlToDataSet
 
           public void Dispose()
           {
-            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+            Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
             var2_filter_elements_qname = null;
           }
         }
@@ -480,10 +480,10 @@ namespace XmlToDataSet
     /// </summary>
     private class seq2805_seq_ : IEnumerable
     {
-      Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-      Dalnezo.Mapforce.IMFNode var3_current;
-      public seq2805_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+      Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      Altova.Mapforce.IMFNode var2_create_attribute_qname;
+      Altova.Mapforce.IMFNode var3_current;
+      public seq2805_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -491,7 +491,7 @@ namespace XmlToDataSet
       }
       public IEnumerator GetEnumerator() { return new Enumerator(this); }
 
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+      private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
       {
         object current;
         Int32 pos;
@@ -536,17 +536,17 @@ namespace XmlToDataSet
                 state = 0 /* terminal state */;
                 // This uses the same first-match path and conversion chain as the full-rate value,
                 // but ends at DepreciationAtHalfRate under the same DepreciationDetail.
-                current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(
-                  Dalnezo.Functions.Core.CreateQName("DepreciationAtHalfRate", "http://incometaxindiaefiling.gov.in/master"), 
-                  (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(
-                  Dalnezo.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/master"), 
-                  (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(
-                  Dalnezo.Functions.Core.CreateQName("Rate40", "http://incometaxindiaefiling.gov.in/master"), 
-                  (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(
-                  Dalnezo.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/master"), 
-                  (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(
-                  Dalnezo.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/master"), 
-                  (Dalnezo.Mapforce.IMFNode)closure.var3_current)))))))))))))))));
+                current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(
+                  Altova.Functions.Core.CreateQName("DepreciationAtHalfRate", "http://incometaxindiaefiling.gov.in/master"), 
+                  (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(
+                  Altova.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/master"), 
+                  (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(
+                  Altova.Functions.Core.CreateQName("Rate40", "http://incometaxindiaefiling.gov.in/master"), 
+                  (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(
+                  Altova.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/master"), 
+                  (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(
+                  Altova.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/master"), 
+                  (Altova.Mapforce.IMFNode)closure.var3_current)))))))))))))))));
                 pos++;
                 return true;
               }
@@ -578,7 +578,7 @@ namespace XmlToDataSet
       }
 
       public IEnumerator GetEnumerator() { return new Enumerator(this); }
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+      private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
       {
         object current;
         Int32 pos;
@@ -617,13 +617,13 @@ namespace XmlToDataSet
                 if (!var2_filter.MoveNext()) { state = 3 /* mf-skip */; goto case 3 /* mf-skip */; }
                 // Only the presence of Rate40 is tested. An empty Rate40 still passes, and the
                 // amount lookup then runs on whatever children it has.
-                if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(
-                  Dalnezo.Functions.Core.CreateQName("Rate40", "http://incometaxindiaefiling.gov.in/master"), 
-                  (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(
-                  Dalnezo.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/master"), 
-                  (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(
-                  Dalnezo.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/master"), 
-                  (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))) { goto case 2 /* mf-filter */; }
+                if (!Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(
+                  Altova.Functions.Core.CreateQName("Rate40", "http://incometaxindiaefiling.gov.in/master"), 
+                  (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(
+                  Altova.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/master"), 
+                  (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(
+                  Altova.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/master"), 
+                  (Altova.Mapforce.IMFNode)var2_filter.Current))))))) { goto case 2 /* mf-filter */; }
 
                 state = 2 /* mf-filter */;
                 current = var2_filter.Current;
@@ -633,7 +633,7 @@ namespace XmlToDataSet
               case 3 /* mf-skip */: 
               {
                 state = 0 /* terminal state */;
-                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                 var2_filter = null;
                 return false;
               }
@@ -643,7 +643,7 @@ namespace XmlToDataSet
 
           public void Dispose()
           {
-            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+            Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
             var2_filter = null;
           }
       }
@@ -662,7 +662,7 @@ namespace XmlToDataSet
       }
 
       public IEnumerator GetEnumerator() { return new Enumerator(this); }
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+      private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
       {
         object current;
         Int32 pos;
@@ -692,18 +692,18 @@ namespace XmlToDataSet
               case 1 /* start state */:
               {
                 state = 2 /* mf-filter */;
-                var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(
-                  Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), 
-                  (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                var2_filter_elements_qname = Altova.Functions.Core.FilterElements(
+                  Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), 
+                  (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                 goto case 2 /* mf-filter */;
               }
               case 2 /* mf-filter */:
               {
                 state = 2 /* mf-filter */;
                 if (!var2_filter_elements_qname.MoveNext()) { state = 3 /* mf-skip */; goto case 3 /* mf-skip */; }
-                if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(
-                  Dalnezo.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/master"), 
-                  (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) { goto case 2 /* mf-filter */; }
+                if (!Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(
+                  Altova.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/master"), 
+                  (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) { goto case 2 /* mf-filter */; }
 
                 state = 2 /* mf-filter */;
                 current = var2_filter_elements_qname.Current;
@@ -713,7 +713,7 @@ namespace XmlToDataSet
               case 3 /* mf-skip */: 
               {
                 state = 0 /* terminal state */;
-                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                 var2_filter_elements_qname = null;
                 return false;
               }
@@ -723,7 +723,7 @@ namespace XmlToDataSet
 
           public void Dispose()
           {
-            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+            Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
             var2_filter_elements_qname = null;
           }
         }
@@ -737,10 +737,10 @@ namespace XmlToDataSet
     /// </summary>
     private class seq2808_seq_ : IEnumerable
     {
-      Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-      Dalnezo.Mapforce.IMFNode var3_current;
-      public seq2808_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+      Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      Altova.Mapforce.IMFNode var2_create_attribute_qname;
+      Altova.Mapforce.IMFNode var3_current;
+      public seq2808_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -748,7 +748,7 @@ namespace XmlToDataSet
       }
       public IEnumerator GetEnumerator() { return new Enumerator(this); }
 
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+      private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
       {
         object current;
         Int32 pos;
@@ -793,17 +793,17 @@ namespace XmlToDataSet
                 state = 0 /* terminal state */;
                 // This uses the same conversion chain as the other amounts, so all three cells
                 // come out in one numeric text form.
-                current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(
-                  Dalnezo.Functions.Core.CreateQName("AddlnDeprOnGT180DayAdditions", "http://incometaxindiaefiling.gov.in/master"), 
-                  (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(
-                  Dalnezo.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/master"), 
-                  (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(
-                  Dalnezo.Functions.Core.CreateQName("Rate40", "http://incometaxindiaefiling.gov.in/master"), 
-                  (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(
-                  Dalnezo.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/master"), 
-                  (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(
-                  Dalnezo.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/master"), 
-                  (Dalnezo.Mapforce.IMFNode)closure.var3_current)))))))))))))))));
+                current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(
+                  Altova.Functions.Core.CreateQName("AddlnDeprOnGT180DayAdditions", "http://incometaxindiaefiling.gov.in/master"), 
+                  (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(
+                  Altova.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/master"), 
+                  (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(
+                  Altova.Functions.Core.CreateQName("Rate40", "http://incometaxindiaefiling.gov.in/master"), 
+                  (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(
+                  Altova.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/master"), 
+                  (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(
+                  Altova.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/master"), 
+                  (Altova.Mapforce.IMFNode)closure.var3_current)))))))))))))))));
                 pos++;
                 return true;
               }
@@ -832,7 +832,7 @@ namespace XmlToDataSet
       }
 
       public IEnumerator GetEnumerator() { return new Enumerator(this); }
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+      private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
       {
         object current;
         Int32 pos;
@@ -871,13 +871,13 @@ namespace XmlToDataSet
               {
                 state = 2 /* mf-filter */;
                 if (!var2_filter.MoveNext()) { state = 3 /* mf-skip */; goto case 3 /* mf-skip */; }
-                if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(
-                  Dalnezo.Functions.Core.CreateQName("Rate40", "http://incometaxindiaefiling.gov.in/master"), 
-                  (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(
-                  Dalnezo.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/master"), 
-                  (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(
-                  Dalnezo.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/master"), 
-                  (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))) { goto case 2 /* mf-filter */; }
+                if (!Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(
+                  Altova.Functions.Core.CreateQName("Rate40", "http://incometaxindiaefiling.gov.in/master"), 
+                  (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(
+                  Altova.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/master"), 
+                  (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(
+                  Altova.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/master"), 
+                  (Altova.Mapforce.IMFNode)var2_filter.Current))))))) { goto case 2 /* mf-filter */; }
 
                 state = 2 /* mf-filter */;
                 current = var2_filter.Current;
@@ -887,7 +887,7 @@ namespace XmlToDataSet
               case 3 /* mf-skip */: 
               {
                 state = 0 /* terminal state */;
-                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                 var2_filter = null;
                 return false;
               }
@@ -897,7 +897,7 @@ namespace XmlToDataSet
 
           public void Dispose()
           {
-            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+            Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
             var2_filter = null;
           }
       }
@@ -915,7 +915,7 @@ namespace XmlToDataSet
       }
 
       public IEnumerator GetEnumerator() { return new Enumerator(this); }
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+      private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
       {
         object current;
         Int32 pos;
@@ -945,18 +945,18 @@ namespace XmlToDataSet
               case 1 /* start state */:
               {
                 state = 2 /* mf-filter */;
-                var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(
-                  Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), 
-                  (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                var2_filter_elements_qname = Altova.Functions.Core.FilterElements(
+                  Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), 
+                  (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                 goto case 2 /* mf-filter */;
               }
               case 2 /* mf-filter */:
               {
                 state = 2 /* mf-filter */;
                 if (!var2_filter_elements_qname.MoveNext()) { state = 3 /* mf-skip */; goto case 3 /* mf-skip */; }
-                if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(
-                  Dalnezo.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/master"), 
-                  (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) { goto case 2 /* mf-filter */; }
+                if (!Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(
+                  Altova.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/master"), 
+                  (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) { goto case 2 /* mf-filter */; }
 
                 state = 2 /* mf-filter */;
                 current = var2_filter_elements_qname.Current;
@@ -966,7 +966,7 @@ namespace XmlToDataSet
               case 3 /* mf-skip */: 
               {
                 state = 0 /* terminal state */;
-                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                 var2_filter_elements_qname = null;
                 return false;
               }
@@ -976,7 +976,7 @@ namespace XmlToDataSet
 
           public void Dispose()
           {
-            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+            Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
             var2_filter_elements_qname = null;
           }
         }
@@ -986,10 +986,10 @@ namespace XmlToDataSet
 
     private partial class seq2811_seq_ : IEnumerable
     {
-      Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-      Dalnezo.Mapforce.IMFNode var3_current;
-      public seq2811_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+      Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      Altova.Mapforce.IMFNode var2_create_attribute_qname;
+      Altova.Mapforce.IMFNode var3_current;
+      public seq2811_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -997,7 +997,7 @@ namespace XmlToDataSet
       }
       public IEnumerator GetEnumerator() { return new Enumerator(this); }
 
-      private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+      private partial class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
       {
         object current;
         Int32 pos;

@@ -3,11 +3,11 @@ namespace XmlToDataSet
 	using global::System;
 	using global::System.Collections;
 	
-	public partial class MappingMapToExcel_file_4 : global::Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_4 : global::Altova.TraceProvider
 	{
 		private partial class seq2822_filter : IEnumerable
 		{
-			private partial class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator, IDisposable
+			private partial class Enumerator : global::Altova.Mapforce.IMFEnumerator, IDisposable
 			{
 				public bool MoveNext()
 				{
@@ -21,7 +21,7 @@ namespace XmlToDataSet
 						state = 2;
 						// Only the first node of the outer filter result is searched for ITR4
 						// children. Any further nodes in that result are ignored.
-						var2_filter_elements_qname = global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+						var2_filter_elements_qname = global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 						break;
 						case 2:
 						state = 2;
@@ -36,7 +36,7 @@ namespace XmlToDataSet
 						// An ITR4 element is yielded only if it has at least one ScheduleDPM
 						// child. Returns without that schedule are skipped and never counted in
 						// pos.
-						if (global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+						if (global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
 						{
 							current = var2_filter_elements_qname.Current;
 							pos++;
@@ -47,7 +47,7 @@ namespace XmlToDataSet
 						// returns false without touching the released enumerator.
 						case 3:
 						state = 0;
-						global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+						global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 						var2_filter_elements_qname = null;
 						return false;
 						// Unknown states fall through to the loop test, which ends the loop only
@@ -63,7 +63,7 @@ namespace XmlToDataSet
 					// Disposing before the sequence finishes releases the inner ITR4 enumerator.
 					// Setting the field to null keeps a second Dispose, or the clean-up state,
 					// from releasing it twice.
-					global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -79,11 +79,11 @@ namespace XmlToDataSet
 			/// The first two fields are attribute nodes emitted as given, and the third is the ITR4
 			/// element the value is read from.
 			/// </summary>
-			private global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var3_current;
+			private global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var3_current;
 			
-			public seq2823_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var3_current)
+			public seq2823_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Mapforce.IMFNode var2_create_attribute_qname, global::Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -95,7 +95,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_4.seq2823_seq_.Enumerator(this);
 			}
 			
-			private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator, IDisposable
+			private class Enumerator : global::Altova.Mapforce.IMFEnumerator, IDisposable
 			{
 				/// <summary>
 				/// The closure is shared by reference, so enumerators from the same sequence read
@@ -157,7 +157,7 @@ namespace XmlToDataSet
 						// number, sent through an unsigned long and back, and written out as a
 						// double string, so any fraction is dropped: "1234.75" becomes 1234 and is
 						// emitted as "1234".
-						current = global::Dalnezo.CoreTypes.DoubleToString(global::Dalnezo.CoreTypes.DecimalToDouble(global::Dalnezo.CoreTypes.ULongToDecimal(global::Dalnezo.CoreTypes.DecimalToULong(global::Dalnezo.CoreTypes.DecimalToInteger(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("WDVLastDay", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("Rate40", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))));
+						current = global::Altova.CoreTypes.DoubleToString(global::Altova.CoreTypes.DecimalToDouble(global::Altova.CoreTypes.ULongToDecimal(global::Altova.CoreTypes.DecimalToULong(global::Altova.CoreTypes.DecimalToInteger(global::Altova.CoreTypes.ParseDecimal(global::Altova.CoreTypes.NodeToString((global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("WDVLastDay", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("Rate40", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))));
 						pos++;
 						return true;
 					}
@@ -181,35 +181,35 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2824_seq_ : IEnumerable
 		{
-			private global::Dalnezo.Types.QName var1_create_qname;
-			private global::Dalnezo.Mapforce.IMFNode var2_create_element_qname;
-			private global::Dalnezo.Mapforce.IMFNode var3_create_element_qname;
-			private global::Dalnezo.Types.QName var4_create_qname;
-			private global::Dalnezo.Types.QName var5_create_qname;
-			private global::Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
+			private global::Altova.Types.QName var1_create_qname;
+			private global::Altova.Mapforce.IMFNode var2_create_element_qname;
+			private global::Altova.Mapforce.IMFNode var3_create_element_qname;
+			private global::Altova.Types.QName var4_create_qname;
+			private global::Altova.Types.QName var5_create_qname;
+			private global::Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var7_create_attribute_qname;
 			private IEnumerable var8_filter_elements_qname;
-			private global::Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var16_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var18_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var20_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var21_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var22_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var23_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var9_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var10_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var11_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var12_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var13_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var14_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var15_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var16_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var17_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var18_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var19_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var20_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var21_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var22_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var23_create_attribute_qname;
 			
 			/// <summary>
 			/// The row keeps every value it is given, and they are used only when the fourth item
 			/// is built, so the filter sequence is enumerated lazily at that point.
 			/// </summary>
-			public seq2824_seq_(global::Dalnezo.Types.QName var1_create_qname, global::Dalnezo.Mapforce.IMFNode var2_create_element_qname, global::Dalnezo.Mapforce.IMFNode var3_create_element_qname, global::Dalnezo.Types.QName var4_create_qname, global::Dalnezo.Types.QName var5_create_qname, global::Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, IEnumerable var8_filter_elements_qname, global::Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var12_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var16_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var17_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var18_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var19_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var20_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var21_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var22_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var23_create_attribute_qname)
+			public seq2824_seq_(global::Altova.Types.QName var1_create_qname, global::Altova.Mapforce.IMFNode var2_create_element_qname, global::Altova.Mapforce.IMFNode var3_create_element_qname, global::Altova.Types.QName var4_create_qname, global::Altova.Types.QName var5_create_qname, global::Altova.Mapforce.IMFNode var6_create_attribute_qname, global::Altova.Mapforce.IMFNode var7_create_attribute_qname, IEnumerable var8_filter_elements_qname, global::Altova.Mapforce.IMFNode var9_create_attribute_qname, global::Altova.Mapforce.IMFNode var10_create_attribute_qname, global::Altova.Mapforce.IMFNode var11_create_attribute_qname, global::Altova.Mapforce.IMFNode var12_create_attribute_qname, global::Altova.Mapforce.IMFNode var13_create_attribute_qname, global::Altova.Mapforce.IMFNode var14_create_attribute_qname, global::Altova.Mapforce.IMFNode var15_create_attribute_qname, global::Altova.Mapforce.IMFNode var16_create_attribute_qname, global::Altova.Mapforce.IMFNode var17_create_attribute_qname, global::Altova.Mapforce.IMFNode var18_create_attribute_qname, global::Altova.Mapforce.IMFNode var19_create_attribute_qname, global::Altova.Mapforce.IMFNode var20_create_attribute_qname, global::Altova.Mapforce.IMFNode var21_create_attribute_qname, global::Altova.Mapforce.IMFNode var22_create_attribute_qname, global::Altova.Mapforce.IMFNode var23_create_attribute_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_element_qname = var2_create_element_qname;
@@ -241,7 +241,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_4.seq2824_seq_.Enumerator(this);
 			}
 			
-			private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator, IDisposable
+			private class Enumerator : global::Altova.Mapforce.IMFEnumerator, IDisposable
 			{
 				private MappingMapToExcel_file_4.seq2824_seq_ closure;
 				private int state = 1;
@@ -274,7 +274,7 @@ namespace XmlToDataSet
 						// The attribute value is the fixed text "DPM50" under the qualified name
 						// passed in, and it is the first item so that it attaches to the enclosing
 						// element.
-						current = global::Dalnezo.Functions.Core.CreateAttribute(closure.var1_create_qname, global::Dalnezo.Functions.Core.Box("DPM50"));
+						current = global::Altova.Functions.Core.CreateAttribute(closure.var1_create_qname, global::Altova.Functions.Core.Box("DPM50"));
 						pos++;
 						return true;
 						case 2:
@@ -292,7 +292,7 @@ namespace XmlToDataSet
 						// consumed.
 						case 4:
 						state = 0;
-						current = global::Dalnezo.Functions.Core.CreateElement(closure.var4_create_qname, new MappingMapToExcel_file_4.seq2825_join(closure.var5_create_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_filter_elements_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname, closure.var19_create_attribute_qname, closure.var20_create_attribute_qname, closure.var21_create_attribute_qname, closure.var22_create_attribute_qname, closure.var23_create_attribute_qname));
+						current = global::Altova.Functions.Core.CreateElement(closure.var4_create_qname, new MappingMapToExcel_file_4.seq2825_join(closure.var5_create_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_filter_elements_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname, closure.var19_create_attribute_qname, closure.var20_create_attribute_qname, closure.var21_create_attribute_qname, closure.var22_create_attribute_qname, closure.var23_create_attribute_qname));
 						pos++;
 						return true;
 					}
@@ -311,31 +311,31 @@ namespace XmlToDataSet
 		
 		private partial class seq2825_join : IEnumerable
 		{
-			private global::Dalnezo.Types.QName var1_create_qname;
-			private global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
+			private global::Altova.Types.QName var1_create_qname;
+			private global::Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var3_create_attribute_qname;
 			private IEnumerable var4_filter_elements_qname;
-			private global::Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var16_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var18_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var20_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var22_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var24_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var26_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var28_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var30_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var32_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var34_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var8_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var10_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var12_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var14_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var16_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var18_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var20_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var22_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var24_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var26_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var28_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var30_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var32_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var34_create_attribute_qname;
 			
 			/// <summary>
 			/// Stores the name, the attributes and the filter source for the join. The odd-numbered
 			/// positions between are held as per-enumerator filter state, not here.
 			/// </summary>
-			public seq2825_join(global::Dalnezo.Types.QName var1_create_qname, global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, IEnumerable var4_filter_elements_qname, global::Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var12_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var16_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var18_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var20_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var22_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var24_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var26_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var28_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var30_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var32_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var34_create_attribute_qname)
+			public seq2825_join(global::Altova.Types.QName var1_create_qname, global::Altova.Mapforce.IMFNode var2_create_attribute_qname, global::Altova.Mapforce.IMFNode var3_create_attribute_qname, IEnumerable var4_filter_elements_qname, global::Altova.Mapforce.IMFNode var6_create_attribute_qname, global::Altova.Mapforce.IMFNode var8_create_attribute_qname, global::Altova.Mapforce.IMFNode var10_create_attribute_qname, global::Altova.Mapforce.IMFNode var12_create_attribute_qname, global::Altova.Mapforce.IMFNode var14_create_attribute_qname, global::Altova.Mapforce.IMFNode var16_create_attribute_qname, global::Altova.Mapforce.IMFNode var18_create_attribute_qname, global::Altova.Mapforce.IMFNode var20_create_attribute_qname, global::Altova.Mapforce.IMFNode var22_create_attribute_qname, global::Altova.Mapforce.IMFNode var24_create_attribute_qname, global::Altova.Mapforce.IMFNode var26_create_attribute_qname, global::Altova.Mapforce.IMFNode var28_create_attribute_qname, global::Altova.Mapforce.IMFNode var30_create_attribute_qname, global::Altova.Mapforce.IMFNode var32_create_attribute_qname, global::Altova.Mapforce.IMFNode var34_create_attribute_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -363,7 +363,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_4.seq2825_join.Enumerator(this);
 			}
 			
-			private partial class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator, IDisposable
+			private partial class Enumerator : global::Altova.Mapforce.IMFEnumerator, IDisposable
 			{
 				private MappingMapToExcel_file_4.seq2825_join closure;
 				/// <summary>

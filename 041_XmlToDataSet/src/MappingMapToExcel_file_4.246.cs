@@ -4,19 +4,19 @@ using System.Data.OleDb;
 using System.Xml.Schema;
 using System.IO.Compression;
 
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 
-using Dalnezo;
+using Altova;
 
 
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_4 : Altova.TraceProvider
 	{
 		private partial class seq2825_join : System.Collections.IEnumerable
 		{
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				/// <summary>
 				/// Produces one element per call: first a fixed header row, then, for each of
@@ -37,7 +37,7 @@ namespace XmlToDataSet
 				        // The header row is always produced first and needs no source data. Its
 				        // last cell is the literal rate 50 from seq2826_seq_, so the header
 				        // appears even when no return holds the block.
-				        current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2826_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
+				        current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2826_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
 				         pos++;
 				        return true;
 				      case 2:
@@ -45,7 +45,7 @@ namespace XmlToDataSet
 				        // When the source is empty, the stage skips straight to the next stage's
 				        // set-up (state 7). It never creates a filter enumerator, so no Dispose is
 				        // needed for this stage.
-				        if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+				        if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 				        {
 				          state = 7;
 				          break;
@@ -66,7 +66,7 @@ namespace XmlToDataSet
 				        // Each row takes var6 as its first attribute, var3 as its second, and the
 				        // matching return node as its data. The row sequence then appends the
 				        // rounded opening written-down value.
-				        current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2829_seq_(closure.var6_create_attribute_qname, closure.var3_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var5_filter.Current));
+				        current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2829_seq_(closure.var6_create_attribute_qname, closure.var3_create_attribute_qname, (Altova.Mapforce.IMFNode)var5_filter.Current));
 				        pos++;
 				        return true;
 				      case 5:
@@ -74,12 +74,12 @@ namespace XmlToDataSet
 				        // Disposing and nulling the field matters because Dispose below disposes
 				        // every filter field again. Leaving a stale reference here would dispose
 				        // it a second time.
-				        Dalnezo.Mapforce.MFEnumerator.Dispose(var5_filter);
+				        Altova.Mapforce.MFEnumerator.Dispose(var5_filter);
 				        var5_filter = null;
 				        break;
 				      case 7:
 				        state = 9;
-				        if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+				        if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 				        {
 				          state = 12;
 				          break;
@@ -92,17 +92,17 @@ namespace XmlToDataSet
 				          state = 10;
 				          break;
 				        }
-				        current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2832_seq_(closure.var8_create_attribute_qname, closure.var3_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var7_filter.Current));
+				        current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2832_seq_(closure.var8_create_attribute_qname, closure.var3_create_attribute_qname, (Altova.Mapforce.IMFNode)var7_filter.Current));
 				        pos++;
 				        return true;
 				      case 10:
 				        state = 12;
-				        Dalnezo.Mapforce.MFEnumerator.Dispose(var7_filter);
+				        Altova.Mapforce.MFEnumerator.Dispose(var7_filter);
 				        var7_filter = null;
 				        break;
 				      case 12:
 				        state = 14;
-				        if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+				        if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 				        {
 				          state = 17;
 				          break;
@@ -115,17 +115,17 @@ namespace XmlToDataSet
 				          state = 15;
 				          break;
 				        }
-				        current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2835_seq_(closure.var10_create_attribute_qname, closure.var3_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var9_filter.Current));
+				        current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2835_seq_(closure.var10_create_attribute_qname, closure.var3_create_attribute_qname, (Altova.Mapforce.IMFNode)var9_filter.Current));
 				        pos++;
 				        return true;
 				      case 15:
 				        state = 17;
-				        Dalnezo.Mapforce.MFEnumerator.Dispose(var9_filter);
+				        Altova.Mapforce.MFEnumerator.Dispose(var9_filter);
 				        var9_filter = null;
 				        break;
 				      case 17:
 				        state = 19;
-				        if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+				        if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 				        {
 				          state = 22;
 				          break;
@@ -138,17 +138,17 @@ namespace XmlToDataSet
 				          state = 20;
 				          break;
 				        }
-				        current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2838_seq_(closure.var12_create_attribute_qname, closure.var3_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var11_filter.Current));
+				        current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2838_seq_(closure.var12_create_attribute_qname, closure.var3_create_attribute_qname, (Altova.Mapforce.IMFNode)var11_filter.Current));
 				        pos++;
 				        return true;
 				      case 20:
 				        state = 22;
-				        Dalnezo.Mapforce.MFEnumerator.Dispose(var11_filter);
+				        Altova.Mapforce.MFEnumerator.Dispose(var11_filter);
 				        var11_filter = null;
 				        break;
 				      case 22:
 				        state = 24;
-				        if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+				        if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 				        {
 				          state = 27;
 				          break;
@@ -161,17 +161,17 @@ namespace XmlToDataSet
 				          state = 25;
 				          break;
 				        }
-				        current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2841_seq_(closure.var14_create_attribute_qname, closure.var3_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var13_filter.Current));
+				        current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2841_seq_(closure.var14_create_attribute_qname, closure.var3_create_attribute_qname, (Altova.Mapforce.IMFNode)var13_filter.Current));
 				        pos++;
 				        return true;
 				      case 25:
 				        state = 27;
-				        Dalnezo.Mapforce.MFEnumerator.Dispose(var13_filter);
+				        Altova.Mapforce.MFEnumerator.Dispose(var13_filter);
 				        var13_filter = null;
 				        break;
 				      case 27:
 				        state = 29;
-				        if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+				        if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 				        {
 				          state = 32;
 				          break;
@@ -184,17 +184,17 @@ namespace XmlToDataSet
 				          state = 30;
 				          break;
 				        }
-				        current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2844_seq_(closure.var16_create_attribute_qname, closure.var3_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var15_filter.Current));
+				        current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2844_seq_(closure.var16_create_attribute_qname, closure.var3_create_attribute_qname, (Altova.Mapforce.IMFNode)var15_filter.Current));
 				        pos++;
 				        return true;
 				      case 30:
 				        state = 32;
-				        Dalnezo.Mapforce.MFEnumerator.Dispose(var15_filter);
+				        Altova.Mapforce.MFEnumerator.Dispose(var15_filter);
 				        var15_filter = null;
 				        break;
 				      case 32:
 				        state = 34;
-				        if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+				        if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 				        {
 				          state = 37;
 				          break;
@@ -207,17 +207,17 @@ namespace XmlToDataSet
 				          state = 35;
 				          break;
 				        }
-				        current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2847_seq_(closure.var18_create_attribute_qname, closure.var3_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var17_filter.Current));
+				        current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2847_seq_(closure.var18_create_attribute_qname, closure.var3_create_attribute_qname, (Altova.Mapforce.IMFNode)var17_filter.Current));
 				        pos++;
 				        return true;
 				      case 35:
 				        state = 37;
-				        Dalnezo.Mapforce.MFEnumerator.Dispose(var17_filter);
+				        Altova.Mapforce.MFEnumerator.Dispose(var17_filter);
 				        var17_filter = null;
 				        break;
 				      case 37:
 				        state = 39;
-				        if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+				        if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 				        {
 				          state = 42;
 				          break;
@@ -230,17 +230,17 @@ namespace XmlToDataSet
 				          state = 40;
 				          break;
 				        }
-				        current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2850_seq_(closure.var20_create_attribute_qname, closure.var3_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var19_filter.Current));
+				        current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2850_seq_(closure.var20_create_attribute_qname, closure.var3_create_attribute_qname, (Altova.Mapforce.IMFNode)var19_filter.Current));
 				        pos++;
 				        return true;
 				      case 40:
 				        state = 42;
-				        Dalnezo.Mapforce.MFEnumerator.Dispose(var19_filter);
+				        Altova.Mapforce.MFEnumerator.Dispose(var19_filter);
 				        var19_filter = null;
 				        break;
 				      case 42:
 				        state = 44;
-				        if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+				        if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 				        {
 				          state = 47;
 				          break;
@@ -253,17 +253,17 @@ namespace XmlToDataSet
 				          state = 45;
 				          break;
 				        }
-				        current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2853_seq_(closure.var22_create_attribute_qname, closure.var3_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var21_filter.Current));
+				        current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2853_seq_(closure.var22_create_attribute_qname, closure.var3_create_attribute_qname, (Altova.Mapforce.IMFNode)var21_filter.Current));
 				        pos++;
 				        return true;
 				      case 45:
 				        state = 47;
-				        Dalnezo.Mapforce.MFEnumerator.Dispose(var21_filter);
+				        Altova.Mapforce.MFEnumerator.Dispose(var21_filter);
 				        var21_filter = null;
 				        break;
 				      case 47:
 				        state = 49;
-				        if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+				        if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 				        {
 				          state = 52;
 				          break;
@@ -276,17 +276,17 @@ namespace XmlToDataSet
 				          state = 50;
 				          break;
 				        }
-				        current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2856_seq_(closure.var24_create_attribute_qname, closure.var3_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var23_filter.Current));
+				        current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2856_seq_(closure.var24_create_attribute_qname, closure.var3_create_attribute_qname, (Altova.Mapforce.IMFNode)var23_filter.Current));
 				        pos++;
 				        return true;
 				      case 50:
 				        state = 52;
-				        Dalnezo.Mapforce.MFEnumerator.Dispose(var23_filter);
+				        Altova.Mapforce.MFEnumerator.Dispose(var23_filter);
 				        var23_filter = null;
 				        break;
 				      case 52:
 				        state = 54;
-				        if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+				        if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 				        {
 				          state = 57;
 				          break;
@@ -299,17 +299,17 @@ namespace XmlToDataSet
 				          state = 55;
 				          break;
 				        }
-				        current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2859_seq_(closure.var26_create_attribute_qname, closure.var3_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var25_filter.Current));
+				        current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2859_seq_(closure.var26_create_attribute_qname, closure.var3_create_attribute_qname, (Altova.Mapforce.IMFNode)var25_filter.Current));
 				        pos++;
 				        return true;
 				      case 55:
 				        state = 57;
-				        Dalnezo.Mapforce.MFEnumerator.Dispose(var25_filter);
+				        Altova.Mapforce.MFEnumerator.Dispose(var25_filter);
 				        var25_filter = null;
 				        break;
 				      case 57:
 				        state = 59;
-				        if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+				        if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 				        {
 				          state = 62;
 				          break;
@@ -322,17 +322,17 @@ namespace XmlToDataSet
 				          state = 60;
 				          break;
 				        }
-				        current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2862_seq_(closure.var28_create_attribute_qname, closure.var3_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var27_filter.Current));
+				        current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2862_seq_(closure.var28_create_attribute_qname, closure.var3_create_attribute_qname, (Altova.Mapforce.IMFNode)var27_filter.Current));
 				        pos++;
 				        return true;
 				      case 60:
 				        state = 62;
-				        Dalnezo.Mapforce.MFEnumerator.Dispose(var27_filter);
+				        Altova.Mapforce.MFEnumerator.Dispose(var27_filter);
 				        var27_filter = null;
 				        break;
 				      case 62:
 				        state = 64;
-				        if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+				        if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 				        {
 				          state = 67;
 				          break;
@@ -345,17 +345,17 @@ namespace XmlToDataSet
 				          state = 65;
 				          break;
 				        }
-				        current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2865_seq_(closure.var30_create_attribute_qname, closure.var3_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var29_filter.Current));
+				        current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2865_seq_(closure.var30_create_attribute_qname, closure.var3_create_attribute_qname, (Altova.Mapforce.IMFNode)var29_filter.Current));
 				        pos++;
 				        return true;
 				      case 65:
 				        state = 67;
-				        Dalnezo.Mapforce.MFEnumerator.Dispose(var29_filter);
+				        Altova.Mapforce.MFEnumerator.Dispose(var29_filter);
 				        var29_filter = null;
 				        break;
 				      case 67:
 				        state = 69;
-				        if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+				        if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 				        {
 				          state = 72;
 				          break;
@@ -368,17 +368,17 @@ namespace XmlToDataSet
 				          state = 70;
 				          break;
 				        }
-				        current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2868_seq_(closure.var32_create_attribute_qname, closure.var3_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var31_filter.Current));
+				        current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2868_seq_(closure.var32_create_attribute_qname, closure.var3_create_attribute_qname, (Altova.Mapforce.IMFNode)var31_filter.Current));
 				        pos++;
 				        return true;
 				      case 70:
 				        state = 72;
-				        Dalnezo.Mapforce.MFEnumerator.Dispose(var31_filter);
+				        Altova.Mapforce.MFEnumerator.Dispose(var31_filter);
 				        var31_filter = null;
 				        break;
 				      case 72:
 				        state = 74;
-				        if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+				        if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 				        {
 				          state = 0;
 				          return false;
@@ -391,14 +391,14 @@ namespace XmlToDataSet
 				          state = 75;
 				          break;
 				        }
-				        current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2871_seq_(closure.var34_create_attribute_qname, closure.var3_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var33_filter.Current));
+				        current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2871_seq_(closure.var34_create_attribute_qname, closure.var3_create_attribute_qname, (Altova.Mapforce.IMFNode)var33_filter.Current));
 				        pos++;
 				        return true;
 				      case 75:
 				        // Final cleanup: state 0 is set before disposing, so a repeat call cannot
 				        // re-enter this case.
 				        state = 0;
-				        Dalnezo.Mapforce.MFEnumerator.Dispose(var33_filter);
+				        Altova.Mapforce.MFEnumerator.Dispose(var33_filter);
 				        var33_filter = null;
 				        return false;
 				    }
@@ -413,35 +413,35 @@ namespace XmlToDataSet
 				/// </summary>
 				public void Dispose()
 				{
-				  Dalnezo.Mapforce.MFEnumerator.Dispose(var5_filter);
+				  Altova.Mapforce.MFEnumerator.Dispose(var5_filter);
 				  var5_filter = null;
-				  Dalnezo.Mapforce.MFEnumerator.Dispose(var7_filter);
+				  Altova.Mapforce.MFEnumerator.Dispose(var7_filter);
 				  var7_filter = null;
-				  Dalnezo.Mapforce.MFEnumerator.Dispose(var9_filter);
+				  Altova.Mapforce.MFEnumerator.Dispose(var9_filter);
 				  var9_filter = null;
-				  Dalnezo.Mapforce.MFEnumerator.Dispose(var11_filter);
+				  Altova.Mapforce.MFEnumerator.Dispose(var11_filter);
 				  var11_filter = null;
-				  Dalnezo.Mapforce.MFEnumerator.Dispose(var13_filter);
+				  Altova.Mapforce.MFEnumerator.Dispose(var13_filter);
 				  var13_filter = null;
-				  Dalnezo.Mapforce.MFEnumerator.Dispose(var15_filter);
+				  Altova.Mapforce.MFEnumerator.Dispose(var15_filter);
 				  var15_filter = null;
-				  Dalnezo.Mapforce.MFEnumerator.Dispose(var17_filter);
+				  Altova.Mapforce.MFEnumerator.Dispose(var17_filter);
 				  var17_filter = null;
-				  Dalnezo.Mapforce.MFEnumerator.Dispose(var19_filter);
+				  Altova.Mapforce.MFEnumerator.Dispose(var19_filter);
 				  var19_filter = null;
-				  Dalnezo.Mapforce.MFEnumerator.Dispose(var21_filter);
+				  Altova.Mapforce.MFEnumerator.Dispose(var21_filter);
 				  var21_filter = null;
-				  Dalnezo.Mapforce.MFEnumerator.Dispose(var23_filter);
+				  Altova.Mapforce.MFEnumerator.Dispose(var23_filter);
 				  var23_filter = null;
-				  Dalnezo.Mapforce.MFEnumerator.Dispose(var25_filter);
+				  Altova.Mapforce.MFEnumerator.Dispose(var25_filter);
 				  var25_filter = null;
-				  Dalnezo.Mapforce.MFEnumerator.Dispose(var27_filter);
+				  Altova.Mapforce.MFEnumerator.Dispose(var27_filter);
 				  var27_filter = null;
-				  Dalnezo.Mapforce.MFEnumerator.Dispose(var29_filter);
+				  Altova.Mapforce.MFEnumerator.Dispose(var29_filter);
 				  var29_filter = null;
-				  Dalnezo.Mapforce.MFEnumerator.Dispose(var31_filter);
+				  Altova.Mapforce.MFEnumerator.Dispose(var31_filter);
 				  var31_filter = null;
-				  Dalnezo.Mapforce.MFEnumerator.Dispose(var33_filter);
+				  Altova.Mapforce.MFEnumerator.Dispose(var33_filter);
 				  var33_filter = null;
 				}
 			}
@@ -452,9 +452,9 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2826_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq2826_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq2826_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -463,7 +463,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				int pos;
@@ -510,7 +510,7 @@ namespace XmlToDataSet
 				        state = 0;
 				        // 50M passes through double to string, so the cell holds the double's
 				        // string form rather than decimal text.
-				        current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(50M));
+				        current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(50M));
 				         pos++;
 				        return true;
 				    }
@@ -539,7 +539,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				int pos;
@@ -583,7 +583,7 @@ namespace XmlToDataSet
 				        {
 				          // Only the first ScheduleDPM and the first PlantMachinery are checked. A
 				          // Rate50 found under a later sibling does not qualify the return.
-				          if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate50", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))
+				          if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate50", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))))
 				          {
 				            current = var2_filter.Current;
 				            pos++;
@@ -594,7 +594,7 @@ namespace XmlToDataSet
 				        break;
 				      case 3:
 				        state = 0;
-				        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+				        Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 				        var2_filter = null;
 				        return false;
 				    }
@@ -603,7 +603,7 @@ namespace XmlToDataSet
 				}
 				public void Dispose()
 				{
-				  Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+				  Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 				  var2_filter = null;
 				}
 			}
@@ -624,7 +624,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				int pos;
@@ -659,12 +659,12 @@ namespace XmlToDataSet
 				        // First() narrows the input to a single document node before selecting
 				        // ITR4 children. The namespace here is the ITR4 one, while all schedule
 				        // elements use the master namespace.
-				        var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+				        var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 				        break;
 				      case 2:
 				        while (var2_filter_elements_qname.MoveNext())
 				        {
-				          if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+				          if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
 				          {
 				            current = var2_filter_elements_qname.Current;
 				            pos++;
@@ -675,7 +675,7 @@ namespace XmlToDataSet
 				        break;
 				      case 3:
 				        state = 0;
-				        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+				        Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 				        var2_filter_elements_qname = null;
 				        return false;
 				    }
@@ -684,7 +684,7 @@ namespace XmlToDataSet
 				}
 				public void Dispose()
 				{
-				  Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+				  Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 				  var2_filter_elements_qname = null;
 				}
 			}
@@ -696,10 +696,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2829_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq2829_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq2829_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -709,7 +709,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				int pos;
@@ -759,7 +759,7 @@ namespace XmlToDataSet
 				        // non-numeric text, so the outcome then depends on those conversion
 				        // functions. The filter only guarantees that Rate50 exists, not that
 				        // DepreciationDetail or WDVFirstDay does.
-				        current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("WDVFirstDay", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate50", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))));
+				        current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("WDVFirstDay", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate50", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))));
 				         pos++;
 				        return true;
 				    }
@@ -787,7 +787,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				int pos;
@@ -826,7 +826,7 @@ namespace XmlToDataSet
 				        {
 				          // The Rate50 test matches the one in seq2827_filter, so this stage keeps
 				          // the same set of returns. Only the row's first attribute differs.
-				          if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate50", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))
+				          if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate50", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))))
 				          {
 				            current = var2_filter.Current;
 				            pos++;
@@ -837,7 +837,7 @@ namespace XmlToDataSet
 				        break;
 				      case 3:
 				        state = 0;
-				        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+				        Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 				        var2_filter = null;
 				        return false;
 				    }
@@ -846,7 +846,7 @@ namespace XmlToDataSet
 				}
 				public void Dispose()
 				{
-				  Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+				  Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 				  var2_filter = null;
 				}
 			}
@@ -863,7 +863,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				int pos;

@@ -4,11 +4,11 @@ using System.Web;
 using System.Collections.Generic;
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_4 : Altova.TraceProvider
 	{
 		private partial class seq277_seq_ : System.Collections.IEnumerable
 		{
-			partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public bool MoveNext()
 				{
@@ -39,25 +39,25 @@ namespace XmlToDataSet
 						// number. For example, a SelfAssessmentTax text of "15000" comes out as
 						// "15000". The unsigned long step only covers values from zero upward, so
 						// a negative amount falls outside its range.
-						current = Dalnezo.CoreTypes.DoubleToString(
-										Dalnezo.CoreTypes.DecimalToDouble(
-											Dalnezo.CoreTypes.ULongToDecimal(
-												Dalnezo.CoreTypes.DecimalToULong(
-													Dalnezo.CoreTypes.DecimalToInteger(
-														Dalnezo.CoreTypes.ParseDecimal(
-															Dalnezo.CoreTypes.NodeToString(
-																(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-																	Dalnezo.Functions.Core.FilterElements(
-																		Dalnezo.Functions.Core.CreateQName("SelfAssessmentTax", "http://incometaxindiaefiling.gov.in/master" ),
-																		(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-																			Dalnezo.Functions.Core.FilterElements(
-																				Dalnezo.Functions.Core.CreateQName("TaxesPaid", "http://incometaxindiaefiling.gov.in/master" ),
-																				(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-																					Dalnezo.Functions.Core.FilterElements(
-																						Dalnezo.Functions.Core.CreateQName("TaxPaid", "http://incometaxindiaefiling.gov.in/master" ),
-																						(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-																							Dalnezo.Functions.Core.FilterElements(
-																								Dalnezo.Functions.Core.CreateQName("PartB_TTI", "http://incometaxindiaefiling.gov.in/master" ),
+						current = Altova.CoreTypes.DoubleToString(
+										Altova.CoreTypes.DecimalToDouble(
+											Altova.CoreTypes.ULongToDecimal(
+												Altova.CoreTypes.DecimalToULong(
+													Altova.CoreTypes.DecimalToInteger(
+														Altova.CoreTypes.ParseDecimal(
+															Altova.CoreTypes.NodeToString(
+																(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+																	Altova.Functions.Core.FilterElements(
+																		Altova.Functions.Core.CreateQName("SelfAssessmentTax", "http://incometaxindiaefiling.gov.in/master" ),
+																		(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+																			Altova.Functions.Core.FilterElements(
+																				Altova.Functions.Core.CreateQName("TaxesPaid", "http://incometaxindiaefiling.gov.in/master" ),
+																				(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+																					Altova.Functions.Core.FilterElements(
+																						Altova.Functions.Core.CreateQName("TaxPaid", "http://incometaxindiaefiling.gov.in/master" ),
+																						(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+																							Altova.Functions.Core.FilterElements(
+																								Altova.Functions.Core.CreateQName("PartB_TTI", "http://incometaxindiaefiling.gov.in/master" ),
 																								this.closure.var3_current
 																							)
 																						)
@@ -100,7 +100,7 @@ namespace XmlToDataSet
 	
 			private System.Collections.IEnumerable var1_filter_elements_qname;
 				public System.Collections.IEnumerator GetEnumerator() { return new Enumerator(this); }
-				class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+				class Enumerator : Altova.Mapforce.IMFEnumerator
 				{
 				private MappingMapToExcel_file_4.seq278_filter closure;
 				private System.Collections.IEnumerator var2_filter_elements_qname;
@@ -132,9 +132,9 @@ namespace XmlToDataSet
 							// Only the first item of the input sequence is used as the root. ITR4
 							// children in the ITR4 namespace are searched under it, so any later
 							// input documents are never examined.
-							var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(
-									Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ),
-									(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( closure.var1_filter_elements_qname )
+							var2_filter_elements_qname = Altova.Functions.Core.FilterElements(
+									Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ),
+									(Altova.Mapforce.IMFNode)Altova.Functions.Core.First( closure.var1_filter_elements_qname )
 								).GetEnumerator();
 							// State 1 falls straight into the scan so that the first call can
 							// already yield a match.
@@ -158,16 +158,16 @@ namespace XmlToDataSet
 									// present. If this element name changed without the matching
 									// change in seq279_seq_, that reader would meet returns that
 									// lack the node.
-									if (Dalnezo.Functions.Core.Exists(
-											Dalnezo.Functions.Core.FilterElements(
-												Dalnezo.Functions.Core.CreateQName("BalTaxPayable", "http://incometaxindiaefiling.gov.in/master" ),
-												(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-													Dalnezo.Functions.Core.FilterElements(
-														Dalnezo.Functions.Core.CreateQName("TaxPaid", "http://incometaxindiaefiling.gov.in/master" ),
-														(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-															Dalnezo.Functions.Core.FilterElements(
-																Dalnezo.Functions.Core.CreateQName("PartB_TTI", "http://incometaxindiaefiling.gov.in/master" ),
-																(Dalnezo.Mapforce.IMFNode)var2_return
+									if (Altova.Functions.Core.Exists(
+											Altova.Functions.Core.FilterElements(
+												Altova.Functions.Core.CreateQName("BalTaxPayable", "http://incometaxindiaefiling.gov.in/master" ),
+												(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+													Altova.Functions.Core.FilterElements(
+														Altova.Functions.Core.CreateQName("TaxPaid", "http://incometaxindiaefiling.gov.in/master" ),
+														(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+															Altova.Functions.Core.FilterElements(
+																Altova.Functions.Core.CreateQName("PartB_TTI", "http://incometaxindiaefiling.gov.in/master" ),
+																(Altova.Mapforce.IMFNode)var2_return
 															)
 														)
 													)
@@ -192,7 +192,7 @@ namespace XmlToDataSet
 									// The inner enumerator is released as soon as it runs out, and
 									// the field is cleared so that a later Dispose does not
 									// release it twice.
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+									Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 									var2_filter_elements_qname = null;
 															state = 0;
 								break;
@@ -209,7 +209,7 @@ namespace XmlToDataSet
 				/// </summary>
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -223,17 +223,17 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq279_seq_ : System.Collections.IEnumerable
 		{
-			public seq279_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)	{
+			public seq279_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)	{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 				this.var3_current = var3_current;
 			}
 	
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 				public System.Collections.IEnumerator GetEnumerator() { return new Enumerator(this); }
-				class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+				class Enumerator : Altova.Mapforce.IMFEnumerator
 				{
 				private MappingMapToExcel_file_4.seq279_seq_ closure;
 				private int state = 1;
@@ -272,22 +272,22 @@ namespace XmlToDataSet
 						// negative balance falls outside the unsigned range. Only the first
 						// BalTaxPayable under the first TaxPaid under the first PartB_TTI is read,
 						// so any later duplicates are ignored.
-						current = Dalnezo.CoreTypes.DoubleToString(
-										Dalnezo.CoreTypes.DecimalToDouble(
-											Dalnezo.CoreTypes.ULongToDecimal(
-												Dalnezo.CoreTypes.DecimalToULong(
-													Dalnezo.CoreTypes.DecimalToInteger(
-														Dalnezo.CoreTypes.ParseDecimal(
-															Dalnezo.CoreTypes.NodeToString(
-																(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-																	Dalnezo.Functions.Core.FilterElements(
-																		Dalnezo.Functions.Core.CreateQName("BalTaxPayable", "http://incometaxindiaefiling.gov.in/master" ),
-																		(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-																			Dalnezo.Functions.Core.FilterElements(
-																				Dalnezo.Functions.Core.CreateQName("TaxPaid", "http://incometaxindiaefiling.gov.in/master" ),
-																				(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-																					Dalnezo.Functions.Core.FilterElements(
-																						Dalnezo.Functions.Core.CreateQName("PartB_TTI", "http://incometaxindiaefiling.gov.in/master" ),
+						current = Altova.CoreTypes.DoubleToString(
+										Altova.CoreTypes.DecimalToDouble(
+											Altova.CoreTypes.ULongToDecimal(
+												Altova.CoreTypes.DecimalToULong(
+													Altova.CoreTypes.DecimalToInteger(
+														Altova.CoreTypes.ParseDecimal(
+															Altova.CoreTypes.NodeToString(
+																(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+																	Altova.Functions.Core.FilterElements(
+																		Altova.Functions.Core.CreateQName("BalTaxPayable", "http://incometaxindiaefiling.gov.in/master" ),
+																		(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+																			Altova.Functions.Core.FilterElements(
+																				Altova.Functions.Core.CreateQName("TaxPaid", "http://incometaxindiaefiling.gov.in/master" ),
+																				(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+																					Altova.Functions.Core.FilterElements(
+																						Altova.Functions.Core.CreateQName("PartB_TTI", "http://incometaxindiaefiling.gov.in/master" ),
 																						this.closure.var3_current
 																					)
 																				)
@@ -325,17 +325,17 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq280_seq_ : System.Collections.IEnumerable
 		{
-			public seq280_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)	{
+			public seq280_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)	{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 				this.var3_current = var3_current;
 			}
 	
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 				public System.Collections.IEnumerator GetEnumerator() { return new Enumerator(this); }
-				class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+				class Enumerator : Altova.Mapforce.IMFEnumerator
 				{
 				private MappingMapToExcel_file_4.seq280_seq_ closure;
 				private int state = 1;
@@ -374,22 +374,22 @@ namespace XmlToDataSet
 						// path here must stay in step with whichever filter feeds this record. The
 						// unsigned chain and the first-match rule are the same as for the tax
 						// amounts.
-						current = Dalnezo.CoreTypes.DoubleToString(
-										Dalnezo.CoreTypes.DecimalToDouble(
-											Dalnezo.CoreTypes.ULongToDecimal(
-												Dalnezo.CoreTypes.DecimalToULong(
-													Dalnezo.CoreTypes.DecimalToInteger(
-														Dalnezo.CoreTypes.ParseDecimal(
-															Dalnezo.CoreTypes.NodeToString(
-																(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-																	Dalnezo.Functions.Core.FilterElements(
-																		Dalnezo.Functions.Core.CreateQName("RefundDue", "http://incometaxindiaefiling.gov.in/master" ),
-																		(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-																			Dalnezo.Functions.Core.FilterElements(
-																				Dalnezo.Functions.Core.CreateQName("Refund", "http://incometaxindiaefiling.gov.in/master" ),
-																				(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-																					Dalnezo.Functions.Core.FilterElements(
-																						Dalnezo.Functions.Core.CreateQName("PartB_TTI", "http://incometaxindiaefiling.gov.in/master" ),
+						current = Altova.CoreTypes.DoubleToString(
+										Altova.CoreTypes.DecimalToDouble(
+											Altova.CoreTypes.ULongToDecimal(
+												Altova.CoreTypes.DecimalToULong(
+													Altova.CoreTypes.DecimalToInteger(
+														Altova.CoreTypes.ParseDecimal(
+															Altova.CoreTypes.NodeToString(
+																(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+																	Altova.Functions.Core.FilterElements(
+																		Altova.Functions.Core.CreateQName("RefundDue", "http://incometaxindiaefiling.gov.in/master" ),
+																		(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+																			Altova.Functions.Core.FilterElements(
+																				Altova.Functions.Core.CreateQName("Refund", "http://incometaxindiaefiling.gov.in/master" ),
+																				(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+																					Altova.Functions.Core.FilterElements(
+																						Altova.Functions.Core.CreateQName("PartB_TTI", "http://incometaxindiaefiling.gov.in/master" ),
 																						this.closure.var3_current
 																					)
 																				)
@@ -429,7 +429,7 @@ namespace XmlToDataSet
 	
 			private System.Collections.IEnumerable var1_filter_elements_qname;
 				public System.Collections.IEnumerator GetEnumerator() { return new Enumerator(this); }
-				class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+				class Enumerator : Altova.Mapforce.IMFEnumerator
 				{
 				private MappingMapToExcel_file_4.seq281_filter closure;
 				private System.Collections.IEnumerator var2_filter;
@@ -476,13 +476,13 @@ namespace XmlToDataSet
 									// First of it here therefore always finds a node. The test
 									// then also requires RentOfEarlierYrSec25AandAA under that
 									// first ScheduleHP, which is the element seq283_seq_ reads.
-									if (Dalnezo.Functions.Core.Exists(
-											Dalnezo.Functions.Core.FilterElements(
-												Dalnezo.Functions.Core.CreateQName("RentOfEarlierYrSec25AandAA", "http://incometaxindiaefiling.gov.in/master" ),
-												(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-													Dalnezo.Functions.Core.FilterElements(
-														Dalnezo.Functions.Core.CreateQName("ScheduleHP", "http://incometaxindiaefiling.gov.in/master" ),
-														(Dalnezo.Mapforce.IMFNode)var2_return
+									if (Altova.Functions.Core.Exists(
+											Altova.Functions.Core.FilterElements(
+												Altova.Functions.Core.CreateQName("RentOfEarlierYrSec25AandAA", "http://incometaxindiaefiling.gov.in/master" ),
+												(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+													Altova.Functions.Core.FilterElements(
+														Altova.Functions.Core.CreateQName("ScheduleHP", "http://incometaxindiaefiling.gov.in/master" ),
+														(Altova.Mapforce.IMFNode)var2_return
 													)
 												)
 											)
@@ -500,7 +500,7 @@ namespace XmlToDataSet
 									state = 0;
 									// The first-stage enumerator is released and cleared, so the
 									// Dispose below does not release it again.
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+									Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 									var2_filter = null;
 															state = 0;
 								break;
@@ -516,7 +516,7 @@ namespace XmlToDataSet
 				/// </summary>
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -535,7 +535,7 @@ namespace XmlToDataSet
 	
 			private System.Collections.IEnumerable var1_filter_elements_qname;
 				public System.Collections.IEnumerator GetEnumerator() { return new Enumerator(this); }
-				class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+				class Enumerator : Altova.Mapforce.IMFEnumerator
 				{
 				private MappingMapToExcel_file_4.seq282_filter closure;
 				private System.Collections.IEnumerator var2_filter_elements_qname;
@@ -561,9 +561,9 @@ namespace XmlToDataSet
 									state = 2;
 							// This is the same root rule as in seq278_filter: only the first input
 							// item is searched for ITR4 children.
-							var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(
-									Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ),
-									(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( closure.var1_filter_elements_qname )
+							var2_filter_elements_qname = Altova.Functions.Core.FilterElements(
+									Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ),
+									(Altova.Mapforce.IMFNode)Altova.Functions.Core.First( closure.var1_filter_elements_qname )
 								).GetEnumerator();
 							goto case 2;
 							case 2:
@@ -577,10 +577,10 @@ namespace XmlToDataSet
 
 								{
 									var var2_return = var2_filter_elements_qname.Current;
-									if (Dalnezo.Functions.Core.Exists(
-											Dalnezo.Functions.Core.FilterElements(
-												Dalnezo.Functions.Core.CreateQName("ScheduleHP", "http://incometaxindiaefiling.gov.in/master" ),
-												(Dalnezo.Mapforce.IMFNode)var2_return
+									if (Altova.Functions.Core.Exists(
+											Altova.Functions.Core.FilterElements(
+												Altova.Functions.Core.CreateQName("ScheduleHP", "http://incometaxindiaefiling.gov.in/master" ),
+												(Altova.Mapforce.IMFNode)var2_return
 											)
 									))
 									{
@@ -594,7 +594,7 @@ namespace XmlToDataSet
 							}
 							case 3:
 									state = 0;
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+									Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 									var2_filter_elements_qname = null;
 															state = 0;
 								break;
@@ -607,7 +607,7 @@ namespace XmlToDataSet
 	
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -620,17 +620,17 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq283_seq_ : System.Collections.IEnumerable
 		{
-			public seq283_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)	{
+			public seq283_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)	{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 				this.var3_current = var3_current;
 			}
 	
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 				public System.Collections.IEnumerator GetEnumerator() { return new Enumerator(this); }
-				class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+				class Enumerator : Altova.Mapforce.IMFEnumerator
 				{
 				private MappingMapToExcel_file_4.seq283_seq_ closure;
 				private int state = 1;
@@ -664,19 +664,19 @@ namespace XmlToDataSet
 				
 						case 3:
 								state = 0;
-						current = Dalnezo.CoreTypes.DoubleToString(
-										Dalnezo.CoreTypes.DecimalToDouble(
-											Dalnezo.CoreTypes.ULongToDecimal(
-												Dalnezo.CoreTypes.DecimalToULong(
-													Dalnezo.CoreTypes.DecimalToInteger(
-														Dalnezo.CoreTypes.ParseDecimal(
-															Dalnezo.CoreTypes.NodeToString(
-																(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-																	Dalnezo.Functions.Core.FilterElements(
-																		Dalnezo.Functions.Core.CreateQName("RentOfEarlierYrSec25AandAA", "http://incometaxindiaefiling.gov.in/master" ),
-																		(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-																			Dalnezo.Functions.Core.FilterElements(
-																				Dalnezo.Functions.Core.CreateQName("ScheduleHP", "http://incometaxindiaefiling.gov.in/master" ),
+						current = Altova.CoreTypes.DoubleToString(
+										Altova.CoreTypes.DecimalToDouble(
+											Altova.CoreTypes.ULongToDecimal(
+												Altova.CoreTypes.DecimalToULong(
+													Altova.CoreTypes.DecimalToInteger(
+														Altova.CoreTypes.ParseDecimal(
+															Altova.CoreTypes.NodeToString(
+																(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+																	Altova.Functions.Core.FilterElements(
+																		Altova.Functions.Core.CreateQName("RentOfEarlierYrSec25AandAA", "http://incometaxindiaefiling.gov.in/master" ),
+																		(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+																			Altova.Functions.Core.FilterElements(
+																				Altova.Functions.Core.CreateQName("ScheduleHP", "http://incometaxindiaefiling.gov.in/master" ),
 																				this.closure.var3_current
 																			)
 																		)
@@ -714,7 +714,7 @@ namespace XmlToDataSet
 	
 			private System.Collections.IEnumerable var1_filter_elements_qname;
 				public System.Collections.IEnumerator GetEnumerator() { return new Enumerator(this); }
-				class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+				class Enumerator : Altova.Mapforce.IMFEnumerator
 				{
 				private MappingMapToExcel_file_4.seq284_filter closure;
 				private System.Collections.IEnumerator var2_filter;
@@ -759,13 +759,13 @@ namespace XmlToDataSet
 									// reads. Keeping the two checks as separate chained filters
 									// means a return with only one of the two rent elements still
 									// reaches the reader that needs it.
-									if (Dalnezo.Functions.Core.Exists(
-											Dalnezo.Functions.Core.FilterElements(
-												Dalnezo.Functions.Core.CreateQName("RentArearsSec25BAfter30pcDeduct", "http://incometaxindiaefiling.gov.in/master" ),
-												(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-													Dalnezo.Functions.Core.FilterElements(
-														Dalnezo.Functions.Core.CreateQName("ScheduleHP", "http://incometaxindiaefiling.gov.in/master" ),
-														(Dalnezo.Mapforce.IMFNode)var2_return
+									if (Altova.Functions.Core.Exists(
+											Altova.Functions.Core.FilterElements(
+												Altova.Functions.Core.CreateQName("RentArearsSec25BAfter30pcDeduct", "http://incometaxindiaefiling.gov.in/master" ),
+												(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+													Altova.Functions.Core.FilterElements(
+														Altova.Functions.Core.CreateQName("ScheduleHP", "http://incometaxindiaefiling.gov.in/master" ),
+														(Altova.Mapforce.IMFNode)var2_return
 													)
 												)
 											)
@@ -783,7 +783,7 @@ namespace XmlToDataSet
 									state = 0;
 									// The first-stage enumerator is released and cleared, so
 									// Dispose does not release it again.
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+									Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 									var2_filter = null;
 															state = 0;
 								break;
@@ -799,7 +799,7 @@ namespace XmlToDataSet
 				/// </summary>
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -818,7 +818,7 @@ namespace XmlToDataSet
 	
 			private System.Collections.IEnumerable var1_filter_elements_qname;
 				public System.Collections.IEnumerator GetEnumerator() { return new Enumerator(this); }
-				class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+				class Enumerator : Altova.Mapforce.IMFEnumerator
 				{
 				private MappingMapToExcel_file_4.seq285_filter closure;
 				private System.Collections.IEnumerator var2_filter_elements_qname;
@@ -844,9 +844,9 @@ namespace XmlToDataSet
 									state = 2;
 							// This is the same root rule: only the first input item is searched
 							// for ITR4 children.
-							var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(
-									Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ),
-									(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( closure.var1_filter_elements_qname )
+							var2_filter_elements_qname = Altova.Functions.Core.FilterElements(
+									Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ),
+									(Altova.Mapforce.IMFNode)Altova.Functions.Core.First( closure.var1_filter_elements_qname )
 								).GetEnumerator();
 							goto case 2;
 							case 2:
@@ -860,10 +860,10 @@ namespace XmlToDataSet
 
 								{
 									var var2_return = var2_filter_elements_qname.Current;
-									if (Dalnezo.Functions.Core.Exists(
-											Dalnezo.Functions.Core.FilterElements(
-												Dalnezo.Functions.Core.CreateQName("ScheduleHP", "http://incometaxindiaefiling.gov.in/master" ),
-												(Dalnezo.Mapforce.IMFNode)var2_return
+									if (Altova.Functions.Core.Exists(
+											Altova.Functions.Core.FilterElements(
+												Altova.Functions.Core.CreateQName("ScheduleHP", "http://incometaxindiaefiling.gov.in/master" ),
+												(Altova.Mapforce.IMFNode)var2_return
 											)
 									))
 									{
@@ -877,7 +877,7 @@ namespace XmlToDataSet
 							}
 							case 3:
 									state = 0;
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+									Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 									var2_filter_elements_qname = null;
 															state = 0;
 								break;
@@ -890,7 +890,7 @@ namespace XmlToDataSet
 	
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -903,17 +903,17 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq286_seq_ : System.Collections.IEnumerable
 		{
-			public seq286_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)	{
+			public seq286_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)	{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 				this.var3_current = var3_current;
 			}
 	
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 				public System.Collections.IEnumerator GetEnumerator() { return new Enumerator(this); }
-				class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+				class Enumerator : Altova.Mapforce.IMFEnumerator
 				{
 				private MappingMapToExcel_file_4.seq286_seq_ closure;
 				private int state = 1;
@@ -947,19 +947,19 @@ namespace XmlToDataSet
 				
 						case 3:
 								state = 0;
-						current = Dalnezo.CoreTypes.DoubleToString(
-										Dalnezo.CoreTypes.DecimalToDouble(
-											Dalnezo.CoreTypes.ULongToDecimal(
-												Dalnezo.CoreTypes.DecimalToULong(
-													Dalnezo.CoreTypes.DecimalToInteger(
-														Dalnezo.CoreTypes.ParseDecimal(
-															Dalnezo.CoreTypes.NodeToString(
-																(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-																	Dalnezo.Functions.Core.FilterElements(
-																		Dalnezo.Functions.Core.CreateQName("RentArearsSec25BAfter30pcDeduct", "http://incometaxindiaefiling.gov.in/master" ),
-																		(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-																			Dalnezo.Functions.Core.FilterElements(
-																				Dalnezo.Functions.Core.CreateQName("ScheduleHP", "http://incometaxindiaefiling.gov.in/master" ),
+						current = Altova.CoreTypes.DoubleToString(
+										Altova.CoreTypes.DecimalToDouble(
+											Altova.CoreTypes.ULongToDecimal(
+												Altova.CoreTypes.DecimalToULong(
+													Altova.CoreTypes.DecimalToInteger(
+														Altova.CoreTypes.ParseDecimal(
+															Altova.CoreTypes.NodeToString(
+																(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+																	Altova.Functions.Core.FilterElements(
+																		Altova.Functions.Core.CreateQName("RentArearsSec25BAfter30pcDeduct", "http://incometaxindiaefiling.gov.in/master" ),
+																		(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+																			Altova.Functions.Core.FilterElements(
+																				Altova.Functions.Core.CreateQName("ScheduleHP", "http://incometaxindiaefiling.gov.in/master" ),
 																				this.closure.var3_current
 																			)
 																		)
@@ -998,7 +998,7 @@ namespace XmlToDataSet
 	
 			private System.Collections.IEnumerable var1_filter_elements_qname;
 				public System.Collections.IEnumerator GetEnumerator() { return new Enumerator(this); }
-				class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+				class Enumerator : Altova.Mapforce.IMFEnumerator
 				{
 				private MappingMapToExcel_file_4.seq287_filter closure;
 				private System.Collections.IEnumerator var2_filter_elements_qname;
@@ -1024,9 +1024,9 @@ namespace XmlToDataSet
 									state = 2;
 							// This is the same root rule: only the first input item is searched
 							// for ITR4 children.
-							var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(
-									Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ),
-									(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( closure.var1_filter_elements_qname )
+							var2_filter_elements_qname = Altova.Functions.Core.FilterElements(
+									Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ),
+									(Altova.Mapforce.IMFNode)Altova.Functions.Core.First( closure.var1_filter_elements_qname )
 								).GetEnumerator();
 							goto case 2;
 							case 2:
@@ -1043,10 +1043,10 @@ namespace XmlToDataSet
 									// Only ScheduleHP itself is required here.
 									// TotalIncomeChargeableUnHP is not checked, so the reader in
 									// seq288_seq_ can meet a ScheduleHP that lacks it.
-									if (Dalnezo.Functions.Core.Exists(
-											Dalnezo.Functions.Core.FilterElements(
-												Dalnezo.Functions.Core.CreateQName("ScheduleHP", "http://incometaxindiaefiling.gov.in/master" ),
-												(Dalnezo.Mapforce.IMFNode)var2_return
+									if (Altova.Functions.Core.Exists(
+											Altova.Functions.Core.FilterElements(
+												Altova.Functions.Core.CreateQName("ScheduleHP", "http://incometaxindiaefiling.gov.in/master" ),
+												(Altova.Mapforce.IMFNode)var2_return
 											)
 									))
 									{
@@ -1060,7 +1060,7 @@ namespace XmlToDataSet
 							}
 							case 3:
 									state = 0;
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+									Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 									var2_filter_elements_qname = null;
 															state = 0;
 								break;
@@ -1073,7 +1073,7 @@ namespace XmlToDataSet
 	
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -1086,17 +1086,17 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq288_seq_ : System.Collections.IEnumerable
 		{
-			public seq288_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)	{
+			public seq288_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)	{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 				this.var3_current = var3_current;
 			}
 	
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 				public System.Collections.IEnumerator GetEnumerator() { return new Enumerator(this); }
-				class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+				class Enumerator : Altova.Mapforce.IMFEnumerator
 				{
 				private MappingMapToExcel_file_4.seq288_seq_ closure;
 				private int state = 1;
@@ -1135,19 +1135,19 @@ namespace XmlToDataSet
 						// negative house property figure, such as a loss of "-50000", fits in a
 						// long and comes out as "-50000". Switching this chain to the unsigned
 						// path would put such a value outside the target range.
-						current = Dalnezo.CoreTypes.DoubleToString(
-										Dalnezo.CoreTypes.DecimalToDouble(
-											Dalnezo.CoreTypes.LongToDecimal(
-												Dalnezo.CoreTypes.DecimalToLong(
-													Dalnezo.CoreTypes.DecimalToInteger(
-														Dalnezo.CoreTypes.ParseDecimal(
-															Dalnezo.CoreTypes.NodeToString(
-																(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-																	Dalnezo.Functions.Core.FilterElements(
-																		Dalnezo.Functions.Core.CreateQName("TotalIncomeChargeableUnHP", "http://incometaxindiaefiling.gov.in/master" ),
-																		(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-																			Dalnezo.Functions.Core.FilterElements(
-																				Dalnezo.Functions.Core.CreateQName("ScheduleHP", "http://incometaxindiaefiling.gov.in/master" ),
+						current = Altova.CoreTypes.DoubleToString(
+										Altova.CoreTypes.DecimalToDouble(
+											Altova.CoreTypes.LongToDecimal(
+												Altova.CoreTypes.DecimalToLong(
+													Altova.CoreTypes.DecimalToInteger(
+														Altova.CoreTypes.ParseDecimal(
+															Altova.CoreTypes.NodeToString(
+																(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+																	Altova.Functions.Core.FilterElements(
+																		Altova.Functions.Core.CreateQName("TotalIncomeChargeableUnHP", "http://incometaxindiaefiling.gov.in/master" ),
+																		(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+																			Altova.Functions.Core.FilterElements(
+																				Altova.Functions.Core.CreateQName("ScheduleHP", "http://incometaxindiaefiling.gov.in/master" ),
 																				this.closure.var3_current
 																			)
 																		)

@@ -1,7 +1,7 @@
 using System.Collections;
-using Dalnezo.Mapforce;
-using Dalnezo;
-using Functions = Dalnezo.Functions;
+using Altova.Mapforce;
+using Altova;
+using Functions = Altova.Functions;
 
 namespace XmlToDataSet
 {

@@ -1,10 +1,10 @@
 using System;
 using xsl = System.Xml.Xsl;
 using xp = System.Xml.XPath;
-using Dalnezo;
+using Altova;
 using System.Collections.Generic;
 using System.Linq;
-using Dalnezo.Functions;
+using Altova.Functions;
 
 namespace XmlToDataSet
 {
@@ -12,7 +12,7 @@ namespace XmlToDataSet
 	{
 		private partial class seq2911_filter : System.Collections.IEnumerable
 		{
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				/// <summary>
 				/// The enumerator starts in state 1 so that setup runs lazily on the first MoveNext
@@ -71,13 +71,13 @@ namespace XmlToDataSet
 									// PlantMachinery under it are checked, so a Rate60 under any
 									// later ScheduleDPM or PlantMachinery does not let the filing
 									// through.
-									if(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(
-										Dalnezo.Functions.Core.CreateQName(@"Rate60", @"http://incometaxindiaefiling.gov.in/master"),
-										((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(
-										Dalnezo.Functions.Core.CreateQName(@"PlantMachinery", @"http://incometaxindiaefiling.gov.in/master"),
-										((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(
-										Dalnezo.Functions.Core.CreateQName(@"ScheduleDPM", @"http://incometaxindiaefiling.gov.in/master"),
-										((Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))))))
+									if(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(
+										Altova.Functions.Core.CreateQName(@"Rate60", @"http://incometaxindiaefiling.gov.in/master"),
+										((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(
+										Altova.Functions.Core.CreateQName(@"PlantMachinery", @"http://incometaxindiaefiling.gov.in/master"),
+										((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(
+										Altova.Functions.Core.CreateQName(@"ScheduleDPM", @"http://incometaxindiaefiling.gov.in/master"),
+										((Altova.Mapforce.IMFNode)var2_filter.Current))))))))))
 									{
 										current = var2_filter.Current;
 										// pos counts the items yielded so far, so Position is 1
@@ -95,7 +95,7 @@ namespace XmlToDataSet
 								state = 0;
 								// The field is nulled after release so a later Dispose call does
 								// not release the same enumerator again.
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter = null;
 							}	break;
 						}
 					}
@@ -105,7 +105,7 @@ namespace XmlToDataSet
 				{
 					// Dispose releases the source even when iteration stopped early. This is the
 					// only release on that path, because state 3 is never reached.
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter = null;
 				}
 			}
 		}
@@ -120,7 +120,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private int state = 1;
 
@@ -156,9 +156,9 @@ namespace XmlToDataSet
 								state = 2;
 								// Only the first node of the input sequence is searched for ITR4
 								// children. Any further input nodes are ignored.
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName(@"ITR4", @"http://incometaxindiaefiling.gov.in/ITR4"),
-								((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName(@"ITR4", @"http://incometaxindiaefiling.gov.in/ITR4"),
+								((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
 							}	break;
 							case 2:
 							{
@@ -167,9 +167,9 @@ namespace XmlToDataSet
 									// An ITR4 without a ScheduleDPM child is skipped. The outer
 									// filter then looks one level deeper for PlantMachinery and
 									// Rate60.
-									if(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(
-										Dalnezo.Functions.Core.CreateQName(@"ScheduleDPM", @"http://incometaxindiaefiling.gov.in/master"),
-										((Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))))
+									if(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(
+										Altova.Functions.Core.CreateQName(@"ScheduleDPM", @"http://incometaxindiaefiling.gov.in/master"),
+										((Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))))
 									{
 										current = var2_filter_elements_qname.Current;
 										pos++;
@@ -181,7 +181,7 @@ namespace XmlToDataSet
 							case 3:
 							{
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname = null;
 							}	break;
 						}
 					}
@@ -191,16 +191,16 @@ namespace XmlToDataSet
 				{
 					// The source is released here too, so an enumerator dropped before its source
 					// runs out still frees it.
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname = null;
 				}
 			}
 		}
 		private class seq2913_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq2913_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq2913_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -210,7 +210,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private int state = 1;
 
@@ -269,16 +269,16 @@ namespace XmlToDataSet
 								// rounded. For example, "1234.75" becomes 1234 and is written as
 								// "1234". This reader goes through ulong, so a negative amount
 								// cannot be held.
-								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName(@"ExpdrOnTrforSaleAsset", @"http://incometaxindiaefiling.gov.in/master"),
-								((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName(@"DepreciationDetail", @"http://incometaxindiaefiling.gov.in/master"),
-								((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName(@"Rate60", @"http://incometaxindiaefiling.gov.in/master"),
-								((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName(@"PlantMachinery", @"http://incometaxindiaefiling.gov.in/master"),
-								((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName(@"ScheduleDPM", @"http://incometaxindiaefiling.gov.in/master"),
+								current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName(@"ExpdrOnTrforSaleAsset", @"http://incometaxindiaefiling.gov.in/master"),
+								((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName(@"DepreciationDetail", @"http://incometaxindiaefiling.gov.in/master"),
+								((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName(@"Rate60", @"http://incometaxindiaefiling.gov.in/master"),
+								((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName(@"PlantMachinery", @"http://incometaxindiaefiling.gov.in/master"),
+								((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName(@"ScheduleDPM", @"http://incometaxindiaefiling.gov.in/master"),
 								closure.var3_current)))))))))))))))))))));
 								pos++;
 								return true;
@@ -307,7 +307,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private int state = 1;
 
@@ -353,13 +353,13 @@ namespace XmlToDataSet
 								{
 									// As in the other copies, only the first ScheduleDPM and the
 									// first PlantMachinery are examined.
-									if(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(
-										Dalnezo.Functions.Core.CreateQName(@"Rate60", @"http://incometaxindiaefiling.gov.in/master"),
-										((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(
-										Dalnezo.Functions.Core.CreateQName(@"PlantMachinery", @"http://incometaxindiaefiling.gov.in/master"),
-										((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(
-										Dalnezo.Functions.Core.CreateQName(@"ScheduleDPM", @"http://incometaxindiaefiling.gov.in/master"),
-										((Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))))))
+									if(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(
+										Altova.Functions.Core.CreateQName(@"Rate60", @"http://incometaxindiaefiling.gov.in/master"),
+										((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(
+										Altova.Functions.Core.CreateQName(@"PlantMachinery", @"http://incometaxindiaefiling.gov.in/master"),
+										((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(
+										Altova.Functions.Core.CreateQName(@"ScheduleDPM", @"http://incometaxindiaefiling.gov.in/master"),
+										((Altova.Mapforce.IMFNode)var2_filter.Current))))))))))
 									{
 										current = var2_filter.Current;
 										pos++;
@@ -371,7 +371,7 @@ namespace XmlToDataSet
 							case 3:
 							{
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter = null;
 							}	break;
 						}
 					}
@@ -379,7 +379,7 @@ namespace XmlToDataSet
 				}
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter = null;
 				}
 			}
 		}
@@ -394,7 +394,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private int state = 1;
 
@@ -431,17 +431,17 @@ namespace XmlToDataSet
 								// Only the first input node is searched. ITR4 elements are matched
 								// by name in the ITR4 namespace, while the schedule elements below
 								// them use the master namespace.
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName(@"ITR4", @"http://incometaxindiaefiling.gov.in/ITR4"),
-								((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName(@"ITR4", @"http://incometaxindiaefiling.gov.in/ITR4"),
+								((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
 							}	break;
 							case 2:
 							{
 								while (var2_filter_elements_qname.MoveNext())
 								{
-									if(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(
-										Dalnezo.Functions.Core.CreateQName(@"ScheduleDPM", @"http://incometaxindiaefiling.gov.in/master"),
-										((Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))))
+									if(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(
+										Altova.Functions.Core.CreateQName(@"ScheduleDPM", @"http://incometaxindiaefiling.gov.in/master"),
+										((Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))))
 									{
 										current = var2_filter_elements_qname.Current;
 										pos++;
@@ -453,7 +453,7 @@ namespace XmlToDataSet
 							case 3:
 							{
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname = null;
 							}	break;
 						}
 					}
@@ -461,16 +461,16 @@ namespace XmlToDataSet
 				}
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname = null;
 				}
 			}
 		}
 		private class seq2916_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq2916_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq2916_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -480,7 +480,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private int state = 1;
 
@@ -532,16 +532,16 @@ namespace XmlToDataSet
 								// This reader goes through long rather than ulong, so a negative
 								// CapGainUs50 keeps its sign. For example, "-500.9" becomes -500
 								// and is written as "-500".
-								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.LongToDecimal(Dalnezo.CoreTypes.DecimalToLong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName(@"CapGainUs50", @"http://incometaxindiaefiling.gov.in/master"),
-								((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName(@"DepreciationDetail", @"http://incometaxindiaefiling.gov.in/master"),
-								((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName(@"Rate60", @"http://incometaxindiaefiling.gov.in/master"),
-								((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName(@"PlantMachinery", @"http://incometaxindiaefiling.gov.in/master"),
-								((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName(@"ScheduleDPM", @"http://incometaxindiaefiling.gov.in/master"),
+								current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.LongToDecimal(Altova.CoreTypes.DecimalToLong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName(@"CapGainUs50", @"http://incometaxindiaefiling.gov.in/master"),
+								((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName(@"DepreciationDetail", @"http://incometaxindiaefiling.gov.in/master"),
+								((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName(@"Rate60", @"http://incometaxindiaefiling.gov.in/master"),
+								((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName(@"PlantMachinery", @"http://incometaxindiaefiling.gov.in/master"),
+								((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName(@"ScheduleDPM", @"http://incometaxindiaefiling.gov.in/master"),
 								closure.var3_current)))))))))))))))))))));
 								pos++;
 								return true;
@@ -566,7 +566,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private int state = 1;
 
@@ -608,13 +608,13 @@ namespace XmlToDataSet
 							{
 								while (var2_filter.MoveNext())
 								{
-									if(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(
-										Dalnezo.Functions.Core.CreateQName(@"Rate60", @"http://incometaxindiaefiling.gov.in/master"),
-										((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(
-										Dalnezo.Functions.Core.CreateQName(@"PlantMachinery", @"http://incometaxindiaefiling.gov.in/master"),
-										((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(
-										Dalnezo.Functions.Core.CreateQName(@"ScheduleDPM", @"http://incometaxindiaefiling.gov.in/master"),
-										((Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))))))
+									if(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(
+										Altova.Functions.Core.CreateQName(@"Rate60", @"http://incometaxindiaefiling.gov.in/master"),
+										((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(
+										Altova.Functions.Core.CreateQName(@"PlantMachinery", @"http://incometaxindiaefiling.gov.in/master"),
+										((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(
+										Altova.Functions.Core.CreateQName(@"ScheduleDPM", @"http://incometaxindiaefiling.gov.in/master"),
+										((Altova.Mapforce.IMFNode)var2_filter.Current))))))))))
 									{
 										current = var2_filter.Current;
 										pos++;
@@ -626,7 +626,7 @@ namespace XmlToDataSet
 							case 3:
 							{
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter = null;
 							}	break;
 						}
 					}
@@ -634,7 +634,7 @@ namespace XmlToDataSet
 				}
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter = null;
 				}
 			}
 		}
@@ -649,7 +649,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private int state = 1;
 
@@ -686,17 +686,17 @@ namespace XmlToDataSet
 								// The ITR4 name is in its own namespace, and ScheduleDPM and the
 								// elements below it are in the master namespace. A change to
 								// either URI stops every match.
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName(@"ITR4", @"http://incometaxindiaefiling.gov.in/ITR4"),
-								((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName(@"ITR4", @"http://incometaxindiaefiling.gov.in/ITR4"),
+								((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
 							}	break;
 							case 2:
 							{
 								while (var2_filter_elements_qname.MoveNext())
 								{
-									if(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(
-										Dalnezo.Functions.Core.CreateQName(@"ScheduleDPM", @"http://incometaxindiaefiling.gov.in/master"),
-										((Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))))
+									if(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(
+										Altova.Functions.Core.CreateQName(@"ScheduleDPM", @"http://incometaxindiaefiling.gov.in/master"),
+										((Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))))
 									{
 										current = var2_filter_elements_qname.Current;
 										pos++;
@@ -708,7 +708,7 @@ namespace XmlToDataSet
 							case 3:
 							{
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname = null;
 							}	break;
 						}
 					}
@@ -716,16 +716,16 @@ namespace XmlToDataSet
 				}
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname = null;
 				}
 			}
 		}
 		private class seq2919_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq2919_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq2919_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -735,7 +735,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private int state = 1;
 
@@ -787,16 +787,16 @@ namespace XmlToDataSet
 								// WDVLastDay follows the same path and truncation as the other
 								// readers, through ulong. For example, "98000.40" is written as
 								// "98000".
-								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName(@"WDVLastDay", @"http://incometaxindiaefiling.gov.in/master"),
-								((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName(@"DepreciationDetail", @"http://incometaxindiaefiling.gov.in/master"),
-								((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName(@"Rate60", @"http://incometaxindiaefiling.gov.in/master"),
-								((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName(@"PlantMachinery", @"http://incometaxindiaefiling.gov.in/master"),
-								((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName(@"ScheduleDPM", @"http://incometaxindiaefiling.gov.in/master"),
+								current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName(@"WDVLastDay", @"http://incometaxindiaefiling.gov.in/master"),
+								((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName(@"DepreciationDetail", @"http://incometaxindiaefiling.gov.in/master"),
+								((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName(@"Rate60", @"http://incometaxindiaefiling.gov.in/master"),
+								((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName(@"PlantMachinery", @"http://incometaxindiaefiling.gov.in/master"),
+								((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName(@"ScheduleDPM", @"http://incometaxindiaefiling.gov.in/master"),
 								closure.var3_current)))))))))))))))))))));
 								pos++;
 								return true;
@@ -812,30 +812,30 @@ namespace XmlToDataSet
 		}
 		private partial class seq2920_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Types.QName var1_create_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_element_qname;
-			private Dalnezo.Mapforce.IMFNode var3_create_element_qname;
-			private Dalnezo.Types.QName var4_create_qname;
-			private Dalnezo.Types.QName var5_create_qname;
-			private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
+			private Altova.Types.QName var1_create_qname;
+			private Altova.Mapforce.IMFNode var2_create_element_qname;
+			private Altova.Mapforce.IMFNode var3_create_element_qname;
+			private Altova.Types.QName var4_create_qname;
+			private Altova.Types.QName var5_create_qname;
+			private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var7_create_attribute_qname;
 			private System.Collections.IEnumerable var8_filter_elements_qname;
-			private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var16_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var18_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var20_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var21_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var22_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var23_create_attribute_qname;
-			public seq2920_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_element_qname, Dalnezo.Mapforce.IMFNode var3_create_element_qname, Dalnezo.Types.QName var4_create_qname, Dalnezo.Types.QName var5_create_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, System.Collections.IEnumerable var8_filter_elements_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, Dalnezo.Mapforce.IMFNode var16_create_attribute_qname, Dalnezo.Mapforce.IMFNode var17_create_attribute_qname, Dalnezo.Mapforce.IMFNode var18_create_attribute_qname, Dalnezo.Mapforce.IMFNode var19_create_attribute_qname, Dalnezo.Mapforce.IMFNode var20_create_attribute_qname, Dalnezo.Mapforce.IMFNode var21_create_attribute_qname, Dalnezo.Mapforce.IMFNode var22_create_attribute_qname, Dalnezo.Mapforce.IMFNode var23_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var10_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var12_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var13_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var14_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var15_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var16_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var17_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var18_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var19_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var20_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var21_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var22_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var23_create_attribute_qname;
+			public seq2920_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_element_qname, Altova.Mapforce.IMFNode var3_create_element_qname, Altova.Types.QName var4_create_qname, Altova.Types.QName var5_create_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, System.Collections.IEnumerable var8_filter_elements_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var12_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var14_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname, Altova.Mapforce.IMFNode var16_create_attribute_qname, Altova.Mapforce.IMFNode var17_create_attribute_qname, Altova.Mapforce.IMFNode var18_create_attribute_qname, Altova.Mapforce.IMFNode var19_create_attribute_qname, Altova.Mapforce.IMFNode var20_create_attribute_qname, Altova.Mapforce.IMFNode var21_create_attribute_qname, Altova.Mapforce.IMFNode var22_create_attribute_qname, Altova.Mapforce.IMFNode var23_create_attribute_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_element_qname = var2_create_element_qname;
@@ -865,7 +865,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				/// <summary>
 				/// The enumerator starts in state 1 so the first MoveNext call does the setup step.

@@ -1,6 +1,6 @@
-using Dalnezo;
-using Dalnezo.Types;
-using Dalnezo.Mapforce;
+using Altova;
+using Altova.Types;
+using Altova.Mapforce;
 using System.Collections;
 using System.Collections.Generic;
 
@@ -30,7 +30,7 @@ namespace XmlToDataSet
 								state = 2;
 								// "DPM80" is the identifying code attached to this group of output
 								// rows. It is a literal here and is not read from the input.
-								current = Dalnezo.Functions.Core.CreateAttribute(closure.var1_create_qname, Dalnezo.Functions.Core.Box("DPM80"));
+								current = Altova.Functions.Core.CreateAttribute(closure.var1_create_qname, Altova.Functions.Core.Box("DPM80"));
 								pos++;
 								return true;
 							case 2:
@@ -48,7 +48,7 @@ namespace XmlToDataSet
 								// This is the last step, so state is set to 0 first. The next call
 								// then falls out of the loop and returns false without building
 								// the element again.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var4_create_qname, new seq2921_join(closure.var5_create_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_filter_elements_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname, closure.var19_create_attribute_qname, closure.var20_create_attribute_qname, closure.var21_create_attribute_qname, closure.var22_create_attribute_qname, closure.var23_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var4_create_qname, new seq2921_join(closure.var5_create_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_filter_elements_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname, closure.var19_create_attribute_qname, closure.var20_create_attribute_qname, closure.var21_create_attribute_qname, closure.var22_create_attribute_qname, closure.var23_create_attribute_qname));
 								pos++;
 								return true;
 						}
@@ -190,7 +190,7 @@ namespace XmlToDataSet
 							// Callers can rely on at least one item.
 							case 1:
 								state = 2;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2922_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2922_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
 								pos++;
 								return true;
 							case 2:
@@ -198,7 +198,7 @@ namespace XmlToDataSet
 								// no nodes, this pass is skipped through goto and the next pass's
 								// check runs in the same call.
 								state = 4;
-								if (Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+								if (Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 								{
 									var5_filter = new seq2923_filter(closure.var4_filter_elements_qname).GetEnumerator();
 									goto case 4;
@@ -212,7 +212,7 @@ namespace XmlToDataSet
 								{
 									// Each row gets this pass's own attribute, the shared var3
 									// node and the matched input node, in that order.
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2925_seq_(closure.var6_create_attribute_qname, closure.var3_create_attribute_qname, (IMFNode) var5_filter.Current));
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2925_seq_(closure.var6_create_attribute_qname, closure.var3_create_attribute_qname, (IMFNode) var5_filter.Current));
 									pos++;
 									return true;
 								}
@@ -229,7 +229,7 @@ namespace XmlToDataSet
 								// the filter class and the first attribute change from pass to
 								// pass.
 								state = 9;
-								if (Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+								if (Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 								{
 									var7_filter = new seq2926_filter(closure.var4_filter_elements_qname).GetEnumerator();
 									goto case 9;
@@ -239,7 +239,7 @@ namespace XmlToDataSet
 								state = 9;
 								if (var7_filter.MoveNext())
 								{
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2928_seq_(closure.var8_create_attribute_qname, closure.var3_create_attribute_qname, (IMFNode) var7_filter.Current));
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2928_seq_(closure.var8_create_attribute_qname, closure.var3_create_attribute_qname, (IMFNode) var7_filter.Current));
 									pos++;
 									return true;
 								}
@@ -251,7 +251,7 @@ namespace XmlToDataSet
 								goto case 12;
 							case 12:
 								state = 14;
-								if (Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+								if (Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 								{
 									var9_filter = new seq2929_filter(closure.var4_filter_elements_qname).GetEnumerator();
 									goto case 14;
@@ -261,7 +261,7 @@ namespace XmlToDataSet
 								state = 14;
 								if (var9_filter.MoveNext())
 								{
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2931_seq_(closure.var10_create_attribute_qname, closure.var3_create_attribute_qname, (IMFNode) var9_filter.Current));
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2931_seq_(closure.var10_create_attribute_qname, closure.var3_create_attribute_qname, (IMFNode) var9_filter.Current));
 									pos++;
 									return true;
 								}
@@ -273,7 +273,7 @@ namespace XmlToDataSet
 								goto case 17;
 							case 17:
 								state = 19;
-								if (Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+								if (Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 								{
 									var11_filter = new seq2932_filter(closure.var4_filter_elements_qname).GetEnumerator();
 									goto case 19;
@@ -283,7 +283,7 @@ namespace XmlToDataSet
 								state = 19;
 								if (var11_filter.MoveNext())
 								{
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2934_seq_(closure.var12_create_attribute_qname, closure.var3_create_attribute_qname, (IMFNode) var11_filter.Current));
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2934_seq_(closure.var12_create_attribute_qname, closure.var3_create_attribute_qname, (IMFNode) var11_filter.Current));
 									pos++;
 									return true;
 								}
@@ -295,7 +295,7 @@ namespace XmlToDataSet
 								goto case 22;
 							case 22:
 								state = 24;
-								if (Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+								if (Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 								{
 									var13_filter = new seq2935_filter(closure.var4_filter_elements_qname).GetEnumerator();
 									goto case 24;
@@ -305,7 +305,7 @@ namespace XmlToDataSet
 								state = 24;
 								if (var13_filter.MoveNext())
 								{
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2937_seq_(closure.var14_create_attribute_qname, closure.var3_create_attribute_qname, (IMFNode) var13_filter.Current));
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2937_seq_(closure.var14_create_attribute_qname, closure.var3_create_attribute_qname, (IMFNode) var13_filter.Current));
 									pos++;
 									return true;
 								}
@@ -317,7 +317,7 @@ namespace XmlToDataSet
 								goto case 27;
 							case 27:
 								state = 29;
-								if (Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+								if (Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 								{
 									var15_filter = new seq2938_filter(closure.var4_filter_elements_qname).GetEnumerator();
 									goto case 29;
@@ -327,7 +327,7 @@ namespace XmlToDataSet
 								state = 29;
 								if (var15_filter.MoveNext())
 								{
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2940_seq_(closure.var16_create_attribute_qname, closure.var3_create_attribute_qname, (IMFNode) var15_filter.Current));
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2940_seq_(closure.var16_create_attribute_qname, closure.var3_create_attribute_qname, (IMFNode) var15_filter.Current));
 									pos++;
 									return true;
 								}
@@ -339,7 +339,7 @@ namespace XmlToDataSet
 								goto case 32;
 							case 32:
 								state = 34;
-								if (Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+								if (Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 								{
 									var17_filter = new seq2941_filter(closure.var4_filter_elements_qname).GetEnumerator();
 									goto case 34;
@@ -349,7 +349,7 @@ namespace XmlToDataSet
 								state = 34;
 								if (var17_filter.MoveNext())
 								{
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2943_seq_(closure.var18_create_attribute_qname, closure.var3_create_attribute_qname, (IMFNode) var17_filter.Current));
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2943_seq_(closure.var18_create_attribute_qname, closure.var3_create_attribute_qname, (IMFNode) var17_filter.Current));
 									pos++;
 									return true;
 								}
@@ -361,7 +361,7 @@ namespace XmlToDataSet
 								goto case 37;
 							case 37:
 								state = 39;
-								if (Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+								if (Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 								{
 									var19_filter = new seq2944_filter(closure.var4_filter_elements_qname).GetEnumerator();
 									goto case 39;
@@ -371,7 +371,7 @@ namespace XmlToDataSet
 								state = 39;
 								if (var19_filter.MoveNext())
 								{
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2946_seq_(closure.var20_create_attribute_qname, closure.var3_create_attribute_qname, (IMFNode) var19_filter.Current));
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2946_seq_(closure.var20_create_attribute_qname, closure.var3_create_attribute_qname, (IMFNode) var19_filter.Current));
 									pos++;
 									return true;
 								}
@@ -383,7 +383,7 @@ namespace XmlToDataSet
 								goto case 42;
 							case 42:
 								state = 44;
-								if (Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+								if (Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 								{
 									var21_filter = new seq2947_filter(closure.var4_filter_elements_qname).GetEnumerator();
 									goto case 44;
@@ -393,7 +393,7 @@ namespace XmlToDataSet
 								state = 44;
 								if (var21_filter.MoveNext())
 								{
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2949_seq_(closure.var22_create_attribute_qname, closure.var3_create_attribute_qname, (IMFNode) var21_filter.Current));
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2949_seq_(closure.var22_create_attribute_qname, closure.var3_create_attribute_qname, (IMFNode) var21_filter.Current));
 									pos++;
 									return true;
 								}
@@ -405,7 +405,7 @@ namespace XmlToDataSet
 								goto case 47;
 							case 47:
 								state = 49;
-								if (Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+								if (Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 								{
 									var23_filter = new seq2950_filter(closure.var4_filter_elements_qname).GetEnumerator();
 									goto case 49;
@@ -415,7 +415,7 @@ namespace XmlToDataSet
 								state = 49;
 								if (var23_filter.MoveNext())
 								{
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2952_seq_(closure.var24_create_attribute_qname, closure.var3_create_attribute_qname, (IMFNode) var23_filter.Current));
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2952_seq_(closure.var24_create_attribute_qname, closure.var3_create_attribute_qname, (IMFNode) var23_filter.Current));
 									pos++;
 									return true;
 								}
@@ -427,7 +427,7 @@ namespace XmlToDataSet
 								goto case 52;
 							case 52:
 								state = 54;
-								if (Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+								if (Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 								{
 									var25_filter = new seq2953_filter(closure.var4_filter_elements_qname).GetEnumerator();
 									goto case 54;
@@ -437,7 +437,7 @@ namespace XmlToDataSet
 								state = 54;
 								if (var25_filter.MoveNext())
 								{
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2955_seq_(closure.var26_create_attribute_qname, closure.var3_create_attribute_qname, (IMFNode) var25_filter.Current));
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2955_seq_(closure.var26_create_attribute_qname, closure.var3_create_attribute_qname, (IMFNode) var25_filter.Current));
 									pos++;
 									return true;
 								}
@@ -449,7 +449,7 @@ namespace XmlToDataSet
 								goto case 57;
 							case 57:
 								state = 59;
-								if (Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+								if (Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 								{
 									var27_filter = new seq2956_filter(closure.var4_filter_elements_qname).GetEnumerator();
 									goto case 59;
@@ -459,7 +459,7 @@ namespace XmlToDataSet
 								state = 59;
 								if (var27_filter.MoveNext())
 								{
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2958_seq_(closure.var28_create_attribute_qname, closure.var3_create_attribute_qname, (IMFNode) var27_filter.Current));
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2958_seq_(closure.var28_create_attribute_qname, closure.var3_create_attribute_qname, (IMFNode) var27_filter.Current));
 									pos++;
 									return true;
 								}
@@ -471,7 +471,7 @@ namespace XmlToDataSet
 								goto case 62;
 							case 62:
 								state = 64;
-								if (Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+								if (Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 								{
 									var29_filter = new seq2959_filter(closure.var4_filter_elements_qname).GetEnumerator();
 									goto case 64;
@@ -481,7 +481,7 @@ namespace XmlToDataSet
 								state = 64;
 								if (var29_filter.MoveNext())
 								{
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2961_seq_(closure.var30_create_attribute_qname, closure.var3_create_attribute_qname, (IMFNode) var29_filter.Current));
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2961_seq_(closure.var30_create_attribute_qname, closure.var3_create_attribute_qname, (IMFNode) var29_filter.Current));
 									pos++;
 									return true;
 								}
@@ -493,7 +493,7 @@ namespace XmlToDataSet
 								goto case 67;
 							case 67:
 								state = 69;
-								if (Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+								if (Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 								{
 									var31_filter = new seq2962_filter(closure.var4_filter_elements_qname).GetEnumerator();
 									goto case 69;
@@ -503,7 +503,7 @@ namespace XmlToDataSet
 								state = 69;
 								if (var31_filter.MoveNext())
 								{
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2964_seq_(closure.var32_create_attribute_qname, closure.var3_create_attribute_qname, (IMFNode) var31_filter.Current));
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2964_seq_(closure.var32_create_attribute_qname, closure.var3_create_attribute_qname, (IMFNode) var31_filter.Current));
 									pos++;
 									return true;
 								}
@@ -517,7 +517,7 @@ namespace XmlToDataSet
 								// In the last pass, an empty input leads straight to state 0. No
 								// close step is needed because no filter was opened.
 								state = 74;
-								if (Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+								if (Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 								{
 									var33_filter = new seq2965_filter(closure.var4_filter_elements_qname).GetEnumerator();
 									goto case 74;
@@ -528,7 +528,7 @@ namespace XmlToDataSet
 								state = 74;
 								if (var33_filter.MoveNext())
 								{
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2967_seq_(closure.var34_create_attribute_qname, closure.var3_create_attribute_qname, (IMFNode) var33_filter.Current));
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2967_seq_(closure.var34_create_attribute_qname, closure.var3_create_attribute_qname, (IMFNode) var33_filter.Current));
 									pos++;
 									return true;
 								}
@@ -664,7 +664,7 @@ namespace XmlToDataSet
 								// The decimal 80 is turned into a double (80.0) and then into text
 								// through the runtime's double formatting. This yields the rate
 								// value of the row.
-								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(80m));
+								current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(80m));
 								pos++;
 								return true;
 						}
@@ -755,7 +755,7 @@ namespace XmlToDataSet
 									// PlantMachinery under it are checked. A Rate80 element under
 									// a later sibling does not count. If no PlantMachinery exists,
 									// First receives an empty sequence and the node is skipped.
-									if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate80", "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/master"), (IMFNode) var2_filter.Current)))))))
+									if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate80", "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/master"), (IMFNode) var2_filter.Current)))))))
 									{
 										// The inner while loop keeps its place in var2_filter
 										// between calls. The next MoveNext goes on with the node
@@ -850,7 +850,7 @@ namespace XmlToDataSet
 								state = 2;
 								// Only the first node of the input sequence is searched. Any later
 								// nodes in the sequence are ignored.
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								goto case 2;
 							case 2:
 								state = 2;
@@ -858,7 +858,7 @@ namespace XmlToDataSet
 								{
 									// This is an existence test only. The ScheduleDPM element is
 									// not inspected here; seq2923_filter inspects it later.
-									if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/master"), (IMFNode) var2_filter_elements_qname.Current)))
+									if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/master"), (IMFNode) var2_filter_elements_qname.Current)))
 									{
 										current = var2_filter_elements_qname.Current; pos++; return true; 
 									}

@@ -1,11 +1,11 @@
 using System.Collections;
 using System.Collections.Generic;
 using System.Web;
-using Dalnezo;
-using Dalnezo.Functions;
-using Dalnezo.Mapforce;
+using Altova;
+using Altova.Functions;
+using Altova.Mapforce;
 namespace XmlToDataSet {
-	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider {
+	public partial class MappingMapToExcel_file_4 : Altova.TraceProvider {
 		partial class seq2925_seq_ : IEnumerable { // seq
 			/// <summary>
 			/// Yields exactly three items, in this order: the first attribute node, the second

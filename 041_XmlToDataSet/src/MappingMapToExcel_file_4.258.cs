@@ -1,11 +1,11 @@
 using System.Xml.XPath;
 using System.Collections;
 using System.Collections.Generic;
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 
 namespace XmlToDataSet
 {
-    public partial class MappingMapToExcel_file_4: Dalnezo.TraceProvider
+    public partial class MappingMapToExcel_file_4: Altova.TraceProvider
     {
         private partial class seq2968_seq_: System.Collections.IEnumerable
         {
@@ -14,7 +14,7 @@ namespace XmlToDataSet
             /// The same nodes are handed on to every output built from this sequence, so nothing is
             /// copied per row.
             /// </summary>
-            public seq2968_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_element_qname, Dalnezo.Mapforce.IMFNode var3_create_element_qname, Dalnezo.Types.QName var4_create_qname, Dalnezo.Types.QName var5_create_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, System.Collections.IEnumerable var8_filter_elements_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, Dalnezo.Mapforce.IMFNode var16_create_attribute_qname, Dalnezo.Mapforce.IMFNode var17_create_attribute_qname, Dalnezo.Mapforce.IMFNode var18_create_attribute_qname, Dalnezo.Mapforce.IMFNode var19_create_attribute_qname, Dalnezo.Mapforce.IMFNode var20_create_attribute_qname, Dalnezo.Mapforce.IMFNode var21_create_attribute_qname, Dalnezo.Mapforce.IMFNode var22_create_attribute_qname, Dalnezo.Mapforce.IMFNode var23_create_attribute_qname)
+            public seq2968_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_element_qname, Altova.Mapforce.IMFNode var3_create_element_qname, Altova.Types.QName var4_create_qname, Altova.Types.QName var5_create_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, System.Collections.IEnumerable var8_filter_elements_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var12_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var14_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname, Altova.Mapforce.IMFNode var16_create_attribute_qname, Altova.Mapforce.IMFNode var17_create_attribute_qname, Altova.Mapforce.IMFNode var18_create_attribute_qname, Altova.Mapforce.IMFNode var19_create_attribute_qname, Altova.Mapforce.IMFNode var20_create_attribute_qname, Altova.Mapforce.IMFNode var21_create_attribute_qname, Altova.Mapforce.IMFNode var22_create_attribute_qname, Altova.Mapforce.IMFNode var23_create_attribute_qname)
             {
                 this.var1_create_qname = var1_create_qname;
                 this.var2_create_element_qname = var2_create_element_qname;
@@ -53,7 +53,7 @@ namespace XmlToDataSet
             /// elements, then the element holding all rows. The output relies on this order, so
             /// keep it when adding items.
             /// </summary>
-            private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator: Altova.Mapforce.IMFEnumerator
             {
                 private object current;
                 private int pos;
@@ -97,7 +97,7 @@ namespace XmlToDataSet
                             state = 2;
                             // The attribute value is the fixed text "DPM100", boxed because
                             // CreateAttribute takes a general value rather than a string.
-                            current = Dalnezo.Functions.Core.CreateAttribute(closure.var1_create_qname,Dalnezo.Functions.Core.Box("DPM100"));
+                            current = Altova.Functions.Core.CreateAttribute(closure.var1_create_qname,Altova.Functions.Core.Box("DPM100"));
                             pos++;
                             return true;
                             case 2:
@@ -115,7 +115,7 @@ namespace XmlToDataSet
                             // This is the last item. The whole row content is built lazily through
                             // seq2969_join, so no input record is filtered until this element's
                             // content is enumerated.
-                            current = Dalnezo.Functions.Core.CreateElement(closure.var4_create_qname,new seq2969_join(closure.var5_create_qname,closure.var6_create_attribute_qname,closure.var7_create_attribute_qname,closure.var8_filter_elements_qname,closure.var9_create_attribute_qname,closure.var10_create_attribute_qname,closure.var11_create_attribute_qname,closure.var12_create_attribute_qname,closure.var13_create_attribute_qname,closure.var14_create_attribute_qname,closure.var15_create_attribute_qname,closure.var16_create_attribute_qname,closure.var17_create_attribute_qname,closure.var18_create_attribute_qname,closure.var19_create_attribute_qname,closure.var20_create_attribute_qname,closure.var21_create_attribute_qname,closure.var22_create_attribute_qname,closure.var23_create_attribute_qname));
+                            current = Altova.Functions.Core.CreateElement(closure.var4_create_qname,new seq2969_join(closure.var5_create_qname,closure.var6_create_attribute_qname,closure.var7_create_attribute_qname,closure.var8_filter_elements_qname,closure.var9_create_attribute_qname,closure.var10_create_attribute_qname,closure.var11_create_attribute_qname,closure.var12_create_attribute_qname,closure.var13_create_attribute_qname,closure.var14_create_attribute_qname,closure.var15_create_attribute_qname,closure.var16_create_attribute_qname,closure.var17_create_attribute_qname,closure.var18_create_attribute_qname,closure.var19_create_attribute_qname,closure.var20_create_attribute_qname,closure.var21_create_attribute_qname,closure.var22_create_attribute_qname,closure.var23_create_attribute_qname));
                             pos++;
                             return true;
                         }
@@ -134,9 +134,9 @@ namespace XmlToDataSet
         /// </summary>
         private class seq2969_join: System.Collections.IEnumerable
         {
-            private Dalnezo.Types.QName var1_create_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
+            private Altova.Types.QName var1_create_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var3_create_attribute_qname;
             /// <summary>
             /// Every group enumerates this sequence again, once per group, so it has to be
             /// re-enumerable. A source that can be read only once would leave all later groups
@@ -147,22 +147,22 @@ namespace XmlToDataSet
             /// The fields from var6 to var34 are the fixed attributes for groups one to fifteen, in
             /// order. The shared attribute var3 is added to every row, the header included.
             /// </summary>
-            private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var16_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var18_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var20_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var22_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var24_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var26_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var28_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var30_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var32_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var34_create_attribute_qname;
-            public seq2969_join(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, System.Collections.IEnumerable var4_filter_elements_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, Dalnezo.Mapforce.IMFNode var16_create_attribute_qname, Dalnezo.Mapforce.IMFNode var18_create_attribute_qname, Dalnezo.Mapforce.IMFNode var20_create_attribute_qname, Dalnezo.Mapforce.IMFNode var22_create_attribute_qname, Dalnezo.Mapforce.IMFNode var24_create_attribute_qname, Dalnezo.Mapforce.IMFNode var26_create_attribute_qname, Dalnezo.Mapforce.IMFNode var28_create_attribute_qname, Dalnezo.Mapforce.IMFNode var30_create_attribute_qname, Dalnezo.Mapforce.IMFNode var32_create_attribute_qname, Dalnezo.Mapforce.IMFNode var34_create_attribute_qname)
+            private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var10_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var12_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var14_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var16_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var18_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var20_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var22_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var24_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var26_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var28_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var30_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var32_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var34_create_attribute_qname;
+            public seq2969_join(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, System.Collections.IEnumerable var4_filter_elements_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var12_create_attribute_qname, Altova.Mapforce.IMFNode var14_create_attribute_qname, Altova.Mapforce.IMFNode var16_create_attribute_qname, Altova.Mapforce.IMFNode var18_create_attribute_qname, Altova.Mapforce.IMFNode var20_create_attribute_qname, Altova.Mapforce.IMFNode var22_create_attribute_qname, Altova.Mapforce.IMFNode var24_create_attribute_qname, Altova.Mapforce.IMFNode var26_create_attribute_qname, Altova.Mapforce.IMFNode var28_create_attribute_qname, Altova.Mapforce.IMFNode var30_create_attribute_qname, Altova.Mapforce.IMFNode var32_create_attribute_qname, Altova.Mapforce.IMFNode var34_create_attribute_qname)
             {
                 this.var1_create_qname = var1_create_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -190,7 +190,7 @@ namespace XmlToDataSet
                 return new seq2969_join.Enumerator(this);
             }
             
-            private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator: Altova.Mapforce.IMFEnumerator
             {
                 private object current;
                 private int pos;
@@ -250,7 +250,7 @@ namespace XmlToDataSet
                             state = 2;
                             // The header row contains the attribute var2, the shared attribute
                             // var3, and the number 100 as text. See seq2970_seq_.
-                            current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,new seq2970_seq_(closure.var2_create_attribute_qname,closure.var3_create_attribute_qname));
+                            current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,new seq2970_seq_(closure.var2_create_attribute_qname,closure.var3_create_attribute_qname));
                             pos++;
                             return true;
                             case 2:
@@ -262,7 +262,7 @@ namespace XmlToDataSet
                             // If the source is empty, the whole group is skipped and no filter
                             // enumerator is created. In that case the cleanup state is skipped as
                             // well, so nothing needs disposing.
-                            if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+                            if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
                             {
                                 state = 7;
                                 break;
@@ -288,7 +288,7 @@ namespace XmlToDataSet
                                 // attribute, the shared attribute, and the matched node itself.
                                 // The cast assumes the filter yields IMFNode items, and anything
                                 // else throws InvalidCastException.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,new seq2973_seq_(closure.var6_create_attribute_qname,closure.var3_create_attribute_qname,(Dalnezo.Mapforce.IMFNode)var5_filter.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,new seq2973_seq_(closure.var6_create_attribute_qname,closure.var3_create_attribute_qname,(Altova.Mapforce.IMFNode)var5_filter.Current));
                                 pos++;
                                 return true;
                             }
@@ -300,7 +300,7 @@ namespace XmlToDataSet
                             // The enumerator is released as soon as the group is exhausted.
                             // Nulling the field means the final Dispose does not release it a
                             // second time.
-                            Dalnezo.Mapforce.MFEnumerator.Dispose(var5_filter);
+                            Altova.Mapforce.MFEnumerator.Dispose(var5_filter);
                             var5_filter = null;
                             break;
                             
@@ -310,7 +310,7 @@ namespace XmlToDataSet
                             // This is the same check as for the first group. Each group asks again
                             // whether the source has any items, because a group is skipped
                             // independently of whether earlier groups produced rows.
-                            if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+                            if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
                             {
                                 state = 12;
                                 break;
@@ -331,7 +331,7 @@ namespace XmlToDataSet
                             }
                             else
                             {
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,new seq2976_seq_(closure.var8_create_attribute_qname,closure.var3_create_attribute_qname,(Dalnezo.Mapforce.IMFNode)var7_filter.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,new seq2976_seq_(closure.var8_create_attribute_qname,closure.var3_create_attribute_qname,(Altova.Mapforce.IMFNode)var7_filter.Current));
                                 pos++;
                                 return true;
                             }
@@ -340,14 +340,14 @@ namespace XmlToDataSet
                             case 10:
                             
                             state = 12;
-                            Dalnezo.Mapforce.MFEnumerator.Dispose(var7_filter);
+                            Altova.Mapforce.MFEnumerator.Dispose(var7_filter);
                             var7_filter = null;
                             break;
                             
                             case 12:
                             
                             state = 14;
-                            if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+                            if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
                             {
                                 state = 17;
                                 break;
@@ -365,7 +365,7 @@ namespace XmlToDataSet
                             }
                             else
                             {
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,new seq2979_seq_(closure.var10_create_attribute_qname,closure.var3_create_attribute_qname,(Dalnezo.Mapforce.IMFNode)var9_filter.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,new seq2979_seq_(closure.var10_create_attribute_qname,closure.var3_create_attribute_qname,(Altova.Mapforce.IMFNode)var9_filter.Current));
                                 pos++;
                                 return true;
                             }
@@ -374,14 +374,14 @@ namespace XmlToDataSet
                             case 15:
                             
                             state = 17;
-                            Dalnezo.Mapforce.MFEnumerator.Dispose(var9_filter);
+                            Altova.Mapforce.MFEnumerator.Dispose(var9_filter);
                             var9_filter = null;
                             break;
                             
                             case 17:
                             
                             state = 19;
-                            if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+                            if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
                             {
                                 state = 22;
                                 break;
@@ -399,7 +399,7 @@ namespace XmlToDataSet
                             }
                             else
                             {
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,new seq2982_seq_(closure.var12_create_attribute_qname,closure.var3_create_attribute_qname,(Dalnezo.Mapforce.IMFNode)var11_filter.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,new seq2982_seq_(closure.var12_create_attribute_qname,closure.var3_create_attribute_qname,(Altova.Mapforce.IMFNode)var11_filter.Current));
                                 pos++;
                                 return true;
                             }
@@ -408,14 +408,14 @@ namespace XmlToDataSet
                             case 20:
                             
                             state = 22;
-                            Dalnezo.Mapforce.MFEnumerator.Dispose(var11_filter);
+                            Altova.Mapforce.MFEnumerator.Dispose(var11_filter);
                             var11_filter = null;
                             break;
                             
                             case 22:
                             
                             state = 24;
-                            if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+                            if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
                             {
                                 state = 27;
                                 break;
@@ -433,7 +433,7 @@ namespace XmlToDataSet
                             }
                             else
                             {
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,new seq2985_seq_(closure.var14_create_attribute_qname,closure.var3_create_attribute_qname,(Dalnezo.Mapforce.IMFNode)var13_filter.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,new seq2985_seq_(closure.var14_create_attribute_qname,closure.var3_create_attribute_qname,(Altova.Mapforce.IMFNode)var13_filter.Current));
                                 pos++;
                                 return true;
                             }
@@ -442,14 +442,14 @@ namespace XmlToDataSet
                             case 25:
                             
                             state = 27;
-                            Dalnezo.Mapforce.MFEnumerator.Dispose(var13_filter);
+                            Altova.Mapforce.MFEnumerator.Dispose(var13_filter);
                             var13_filter = null;
                             break;
                             
                             case 27:
                             
                             state = 29;
-                            if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+                            if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
                             {
                                 state = 32;
                                 break;
@@ -467,7 +467,7 @@ namespace XmlToDataSet
                             }
                             else
                             {
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,new seq2988_seq_(closure.var16_create_attribute_qname,closure.var3_create_attribute_qname,(Dalnezo.Mapforce.IMFNode)var15_filter.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,new seq2988_seq_(closure.var16_create_attribute_qname,closure.var3_create_attribute_qname,(Altova.Mapforce.IMFNode)var15_filter.Current));
                                 pos++;
                                 return true;
                             }
@@ -476,14 +476,14 @@ namespace XmlToDataSet
                             case 30:
                             
                             state = 32;
-                            Dalnezo.Mapforce.MFEnumerator.Dispose(var15_filter);
+                            Altova.Mapforce.MFEnumerator.Dispose(var15_filter);
                             var15_filter = null;
                             break;
                             
                             case 32:
                             
                             state = 34;
-                            if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+                            if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
                             {
                                 state = 37;
                                 break;
@@ -501,7 +501,7 @@ namespace XmlToDataSet
                             }
                             else
                             {
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,new seq2991_seq_(closure.var18_create_attribute_qname,closure.var3_create_attribute_qname,(Dalnezo.Mapforce.IMFNode)var17_filter.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,new seq2991_seq_(closure.var18_create_attribute_qname,closure.var3_create_attribute_qname,(Altova.Mapforce.IMFNode)var17_filter.Current));
                                 pos++;
                                 return true;
                             }
@@ -510,14 +510,14 @@ namespace XmlToDataSet
                             case 35:
                             
                             state = 37;
-                            Dalnezo.Mapforce.MFEnumerator.Dispose(var17_filter);
+                            Altova.Mapforce.MFEnumerator.Dispose(var17_filter);
                             var17_filter = null;
                             break;
                             
                             case 37:
                             
                             state = 39;
-                            if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+                            if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
                             {
                                 state = 42;
                                 break;
@@ -535,7 +535,7 @@ namespace XmlToDataSet
                             }
                             else
                             {
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,new seq2994_seq_(closure.var20_create_attribute_qname,closure.var3_create_attribute_qname,(Dalnezo.Mapforce.IMFNode)var19_filter.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,new seq2994_seq_(closure.var20_create_attribute_qname,closure.var3_create_attribute_qname,(Altova.Mapforce.IMFNode)var19_filter.Current));
                                 pos++;
                                 return true;
                             }
@@ -544,14 +544,14 @@ namespace XmlToDataSet
                             case 40:
                             
                             state = 42;
-                            Dalnezo.Mapforce.MFEnumerator.Dispose(var19_filter);
+                            Altova.Mapforce.MFEnumerator.Dispose(var19_filter);
                             var19_filter = null;
                             break;
                             
                             case 42:
                             
                             state = 44;
-                            if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+                            if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
                             {
                                 state = 47;
                                 break;
@@ -569,7 +569,7 @@ namespace XmlToDataSet
                             }
                             else
                             {
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,new seq2997_seq_(closure.var22_create_attribute_qname,closure.var3_create_attribute_qname,(Dalnezo.Mapforce.IMFNode)var21_filter.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,new seq2997_seq_(closure.var22_create_attribute_qname,closure.var3_create_attribute_qname,(Altova.Mapforce.IMFNode)var21_filter.Current));
                                 pos++;
                                 return true;
                             }
@@ -578,14 +578,14 @@ namespace XmlToDataSet
                             case 45:
                             
                             state = 47;
-                            Dalnezo.Mapforce.MFEnumerator.Dispose(var21_filter);
+                            Altova.Mapforce.MFEnumerator.Dispose(var21_filter);
                             var21_filter = null;
                             break;
                             
                             case 47:
                             
                             state = 49;
-                            if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+                            if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
                             {
                                 state = 52;
                                 break;
@@ -603,7 +603,7 @@ namespace XmlToDataSet
                             }
                             else
                             {
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,new seq3000_seq_(closure.var24_create_attribute_qname,closure.var3_create_attribute_qname,(Dalnezo.Mapforce.IMFNode)var23_filter.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,new seq3000_seq_(closure.var24_create_attribute_qname,closure.var3_create_attribute_qname,(Altova.Mapforce.IMFNode)var23_filter.Current));
                                 pos++;
                                 return true;
                             }
@@ -612,14 +612,14 @@ namespace XmlToDataSet
                             case 50:
                             
                             state = 52;
-                            Dalnezo.Mapforce.MFEnumerator.Dispose(var23_filter);
+                            Altova.Mapforce.MFEnumerator.Dispose(var23_filter);
                             var23_filter = null;
                             break;
                             
                             case 52:
                             
                             state = 54;
-                            if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+                            if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
                             {
                                 state = 57;
                                 break;
@@ -637,7 +637,7 @@ namespace XmlToDataSet
                             }
                             else
                             {
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,new seq3003_seq_(closure.var26_create_attribute_qname,closure.var3_create_attribute_qname,(Dalnezo.Mapforce.IMFNode)var25_filter.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,new seq3003_seq_(closure.var26_create_attribute_qname,closure.var3_create_attribute_qname,(Altova.Mapforce.IMFNode)var25_filter.Current));
                                 pos++;
                                 return true;
                             }
@@ -646,14 +646,14 @@ namespace XmlToDataSet
                             case 55:
                             
                             state = 57;
-                            Dalnezo.Mapforce.MFEnumerator.Dispose(var25_filter);
+                            Altova.Mapforce.MFEnumerator.Dispose(var25_filter);
                             var25_filter = null;
                             break;
                             
                             case 57:
                             
                             state = 59;
-                            if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+                            if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
                             {
                                 state = 62;
                                 break;
@@ -671,7 +671,7 @@ namespace XmlToDataSet
                             }
                             else
                             {
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,new seq3006_seq_(closure.var28_create_attribute_qname,closure.var3_create_attribute_qname,(Dalnezo.Mapforce.IMFNode)var27_filter.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,new seq3006_seq_(closure.var28_create_attribute_qname,closure.var3_create_attribute_qname,(Altova.Mapforce.IMFNode)var27_filter.Current));
                                 pos++;
                                 return true;
                             }
@@ -680,14 +680,14 @@ namespace XmlToDataSet
                             case 60:
                             
                             state = 62;
-                            Dalnezo.Mapforce.MFEnumerator.Dispose(var27_filter);
+                            Altova.Mapforce.MFEnumerator.Dispose(var27_filter);
                             var27_filter = null;
                             break;
                             
                             case 62:
                             
                             state = 64;
-                            if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+                            if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
                             {
                                 state = 67;
                                 break;
@@ -705,7 +705,7 @@ namespace XmlToDataSet
                             }
                             else
                             {
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,new seq3009_seq_(closure.var30_create_attribute_qname,closure.var3_create_attribute_qname,(Dalnezo.Mapforce.IMFNode)var29_filter.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,new seq3009_seq_(closure.var30_create_attribute_qname,closure.var3_create_attribute_qname,(Altova.Mapforce.IMFNode)var29_filter.Current));
                                 pos++;
                                 return true;
                             }
@@ -714,14 +714,14 @@ namespace XmlToDataSet
                             case 65:
                             
                             state = 67;
-                            Dalnezo.Mapforce.MFEnumerator.Dispose(var29_filter);
+                            Altova.Mapforce.MFEnumerator.Dispose(var29_filter);
                             var29_filter = null;
                             break;
                             
                             case 67:
                             
                             state = 69;
-                            if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+                            if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
                             {
                                 state = 72;
                                 break;
@@ -739,7 +739,7 @@ namespace XmlToDataSet
                             }
                             else
                             {
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,new seq3012_seq_(closure.var32_create_attribute_qname,closure.var3_create_attribute_qname,(Dalnezo.Mapforce.IMFNode)var31_filter.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,new seq3012_seq_(closure.var32_create_attribute_qname,closure.var3_create_attribute_qname,(Altova.Mapforce.IMFNode)var31_filter.Current));
                                 pos++;
                                 return true;
                             }
@@ -748,7 +748,7 @@ namespace XmlToDataSet
                             case 70:
                             
                             state = 72;
-                            Dalnezo.Mapforce.MFEnumerator.Dispose(var31_filter);
+                            Altova.Mapforce.MFEnumerator.Dispose(var31_filter);
                             var31_filter = null;
                             break;
                             
@@ -757,7 +757,7 @@ namespace XmlToDataSet
                             state = 74;
                             // In the last group there is no next group to skip to, so an empty
                             // source ends the sequence right here.
-                            if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+                            if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
                             {
                                 state = 0;
                                 return false;
@@ -777,7 +777,7 @@ namespace XmlToDataSet
                             }
                             else
                             {
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,new seq3015_seq_(closure.var34_create_attribute_qname,closure.var3_create_attribute_qname,(Dalnezo.Mapforce.IMFNode)var33_filter.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,new seq3015_seq_(closure.var34_create_attribute_qname,closure.var3_create_attribute_qname,(Altova.Mapforce.IMFNode)var33_filter.Current));
                                 pos++;
                                 return true;
                             }
@@ -789,7 +789,7 @@ namespace XmlToDataSet
                             // enumerator before reporting the end. Further MoveNext calls return
                             // false without re-entering any group.
                             state = 0;
-                            Dalnezo.Mapforce.MFEnumerator.Dispose(var33_filter);
+                            Altova.Mapforce.MFEnumerator.Dispose(var33_filter);
                             var33_filter = null;
                             return false;
                         }
@@ -804,35 +804,35 @@ namespace XmlToDataSet
                 /// </summary>
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var5_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var5_filter);
                     var5_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var7_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var7_filter);
                     var7_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var9_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var9_filter);
                     var9_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var11_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var11_filter);
                     var11_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var13_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var13_filter);
                     var13_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var15_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var15_filter);
                     var15_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var17_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var17_filter);
                     var17_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var19_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var19_filter);
                     var19_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var21_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var21_filter);
                     var21_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var23_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var23_filter);
                     var23_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var25_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var25_filter);
                     var25_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var27_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var27_filter);
                     var27_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var29_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var29_filter);
                     var29_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var31_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var31_filter);
                     var31_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var33_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var33_filter);
                     var33_filter = null;
                 }
             }
@@ -844,9 +844,9 @@ namespace XmlToDataSet
         /// </summary>
         private class seq2970_seq_: System.Collections.IEnumerable
         {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-            public seq2970_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+            public seq2970_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -857,7 +857,7 @@ namespace XmlToDataSet
                 return new seq2970_seq_.Enumerator(this);
             }
             
-            private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator: Altova.Mapforce.IMFEnumerator
             {
                 private object current;
                 private int pos;
@@ -900,7 +900,7 @@ namespace XmlToDataSet
                             // The decimal 100 is converted to a double first, and that double is
                             // then written as text. So the cell receives the runtime's double text
                             // form of 100 rather than a decimal literal.
-                            current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(100m));
+                            current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(100m));
                             pos++;
                             return true;
                         }
@@ -933,7 +933,7 @@ namespace XmlToDataSet
                 return new seq2971_filter.Enumerator(this);
             }
             
-            private partial class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+            private partial class Enumerator: Altova.Mapforce.IMFEnumerator
             {
                 private object current;
                 private int pos;

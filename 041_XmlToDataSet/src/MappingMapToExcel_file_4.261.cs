@@ -1,8 +1,8 @@
 using System.Collections;
-using Dalnezo;
-using Dalnezo.Functions;
+using Altova;
+using Altova.Functions;
 using XmlToDataSet;
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 
 namespace XmlToDataSet
 {

@@ -6,11 +6,11 @@ namespace XmlToDataSet {
    using System.CodeDom.Compiler;
    using System.Xml.Serialization;
       
-   public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider {
+   public partial class MappingMapToExcel_file_4 : Altova.TraceProvider {
    
       private partial class seq3004_filter : System.Collections.IEnumerable {
       
-         private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+         private partial class Enumerator : Altova.Mapforce.IMFEnumerator {
 
             public int Position { get { return pos; } }
             public object Current { get { return current; } }
@@ -42,7 +42,7 @@ namespace XmlToDataSet {
                         goto seq3004_filter_exit;
                      } else {
                         // check node filter condition and continue loop if false
-                        if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate100", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))
+                        if (!Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate100", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))))
                            goto loop_filter_var2_filter;
                         // yield
                         current = var2_filter.Current;
@@ -60,7 +60,7 @@ namespace XmlToDataSet {
                      // The inner enumerator is disposed once the scan ends and then set to null. A
                      // later call to Dispose then passes null rather than the same enumerator
                      // again.
-                     Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                     Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                      // end generate final
                      var2_filter = null;
                      // end filter
@@ -72,7 +72,7 @@ namespace XmlToDataSet {
             }
             public void Dispose() {
                // exit resources
-               Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+               Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                var2_filter = null;
                
             }
@@ -96,7 +96,7 @@ namespace XmlToDataSet {
          }
          
          
-         private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+         private class Enumerator : Altova.Mapforce.IMFEnumerator {
          
             private object current;
             private int pos = 0;
@@ -138,7 +138,7 @@ namespace XmlToDataSet {
                   case 1:
                      // filter
                      // init
-                     var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                     var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                   // The label follows the init step so that resuming through state 2 keeps the
                   // position reached in the ITR4 children.
                   loop_filter_var2_filter_elements_qname:
@@ -150,7 +150,7 @@ namespace XmlToDataSet {
                         goto seq3005_filter_exit;
                      } else {
                         // check node filter condition and continue loop if false
-                        if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+                        if (!Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
                            goto loop_filter_var2_filter_elements_qname;
                         // yield
                         current = var2_filter_elements_qname.Current;
@@ -165,7 +165,7 @@ namespace XmlToDataSet {
                      state = 0;
                      // Releases the ITR4 enumerator as soon as the scan ends, so callers that stop
                      // at the final false from MoveNext still free it.
-                     Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                     Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                      // end generate final
                      var2_filter_elements_qname = null;
                      // end filter
@@ -181,7 +181,7 @@ namespace XmlToDataSet {
             /// </summary>
             public void Dispose() {
                // exit resources
-               Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+               Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                var2_filter_elements_qname = null;
                
             }
@@ -194,11 +194,11 @@ namespace XmlToDataSet {
       /// is, because the attributes come before the content.
       /// </summary>
       private class seq3006_seq_ : System.Collections.IEnumerable {
-         private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-         private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-         private Dalnezo.Mapforce.IMFNode var3_current;
+         private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+         private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+         private Altova.Mapforce.IMFNode var3_current;
          
-         public seq3006_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+         public seq3006_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current) {
             this.var1_create_attribute_qname = var1_create_attribute_qname;
             this.var2_create_attribute_qname = var2_create_attribute_qname;
             this.var3_current = var3_current;
@@ -209,7 +209,7 @@ namespace XmlToDataSet {
          }
          
          
-         private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+         private class Enumerator : Altova.Mapforce.IMFEnumerator {
          
             private object current;
             private int pos = 0;
@@ -263,7 +263,7 @@ namespace XmlToDataSet {
                      // once
                      state = 0;
                      // create-element with content
-                     current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TotalDepreciation", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate100", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))));
+                     current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TotalDepreciation", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate100", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))));
                      pos++;
                      return true;
                   }
@@ -297,7 +297,7 @@ namespace XmlToDataSet {
          }
          
          
-         private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+         private class Enumerator : Altova.Mapforce.IMFEnumerator {
          
             private object current;
             private int pos = 0;
@@ -341,7 +341,7 @@ namespace XmlToDataSet {
                         goto seq3007_filter_exit;
                      } else {
                         // check node filter condition and continue loop if false
-                        if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate100", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))
+                        if (!Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate100", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))))
                            goto loop_filter_var2_filter;
                         // yield
                         current = var2_filter.Current;
@@ -354,7 +354,7 @@ namespace XmlToDataSet {
                      seq3007_filter_exit:
                      // exit state machine
                      state = 0;
-                     Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                     Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                      // end generate final
                      var2_filter = null;
                      // end filter
@@ -366,7 +366,7 @@ namespace XmlToDataSet {
             }
             public void Dispose() {
                // exit resources
-               Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+               Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                var2_filter = null;
                
             }
@@ -389,7 +389,7 @@ namespace XmlToDataSet {
          }
          
          
-         private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+         private class Enumerator : Altova.Mapforce.IMFEnumerator {
          
             private object current;
             private int pos = 0;
@@ -425,7 +425,7 @@ namespace XmlToDataSet {
                   case 1:
                      // filter
                      // init
-                     var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                     var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                   loop_filter_var2_filter_elements_qname:
                      state = 2;
                      if (!var2_filter_elements_qname.MoveNext()) {
@@ -433,7 +433,7 @@ namespace XmlToDataSet {
                         goto seq3008_filter_exit;
                      } else {
                         // check node filter condition and continue loop if false
-                        if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+                        if (!Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
                            goto loop_filter_var2_filter_elements_qname;
                         // yield
                         current = var2_filter_elements_qname.Current;
@@ -446,7 +446,7 @@ namespace XmlToDataSet {
                      seq3008_filter_exit:
                      // exit state machine
                      state = 0;
-                     Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                     Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                      // end generate final
                      var2_filter_elements_qname = null;
                      // end filter
@@ -458,7 +458,7 @@ namespace XmlToDataSet {
             }
             public void Dispose() {
                // exit resources
-               Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+               Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                var2_filter_elements_qname = null;
                
             }
@@ -470,11 +470,11 @@ namespace XmlToDataSet {
       /// value.
       /// </summary>
       private class seq3009_seq_ : System.Collections.IEnumerable {
-         private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-         private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-         private Dalnezo.Mapforce.IMFNode var3_current;
+         private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+         private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+         private Altova.Mapforce.IMFNode var3_current;
          
-         public seq3009_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+         public seq3009_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current) {
             this.var1_create_attribute_qname = var1_create_attribute_qname;
             this.var2_create_attribute_qname = var2_create_attribute_qname;
             this.var3_current = var3_current;
@@ -485,7 +485,7 @@ namespace XmlToDataSet {
          }
          
          
-         private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+         private class Enumerator : Altova.Mapforce.IMFEnumerator {
          
             private object current;
             private int pos = 0;
@@ -530,7 +530,7 @@ namespace XmlToDataSet {
                      // once
                      state = 0;
                      // create-element with content
-                     current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ExpdrOnTrforSaleAsset", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate100", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))));
+                     current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ExpdrOnTrforSaleAsset", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate100", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))));
                      pos++;
                      return true;
                   }
@@ -558,7 +558,7 @@ namespace XmlToDataSet {
          }
          
          
-         private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+         private class Enumerator : Altova.Mapforce.IMFEnumerator {
          
             private object current;
             private int pos = 0;
@@ -598,7 +598,7 @@ namespace XmlToDataSet {
                         goto seq3010_filter_exit;
                      } else {
                         // check node filter condition and continue loop if false
-                        if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate100", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))
+                        if (!Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate100", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))))
                            goto loop_filter_var2_filter;
                         // yield
                         current = var2_filter.Current;
@@ -611,7 +611,7 @@ namespace XmlToDataSet {
                      seq3010_filter_exit:
                      // exit state machine
                      state = 0;
-                     Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                     Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                      // end generate final
                      var2_filter = null;
                      // end filter
@@ -623,7 +623,7 @@ namespace XmlToDataSet {
             }
             public void Dispose() {
                // exit resources
-               Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+               Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                var2_filter = null;
                
             }
@@ -645,7 +645,7 @@ namespace XmlToDataSet {
          }
          
          
-         private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+         private class Enumerator : Altova.Mapforce.IMFEnumerator {
          
             private object current;
             private int pos = 0;
@@ -677,7 +677,7 @@ namespace XmlToDataSet {
                   case 1:
                      // filter
                      // init
-                     var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                     var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                   loop_filter_var2_filter_elements_qname:
                      state = 2;
                      if (!var2_filter_elements_qname.MoveNext()) {
@@ -685,7 +685,7 @@ namespace XmlToDataSet {
                         goto seq3011_filter_exit;
                      } else {
                         // check node filter condition and continue loop if false
-                        if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+                        if (!Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
                            goto loop_filter_var2_filter_elements_qname;
                         // yield
                         current = var2_filter_elements_qname.Current;
@@ -698,7 +698,7 @@ namespace XmlToDataSet {
                      seq3011_filter_exit:
                      // exit state machine
                      state = 0;
-                     Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                     Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                      // end generate final
                      var2_filter_elements_qname = null;
                      // end filter
@@ -710,7 +710,7 @@ namespace XmlToDataSet {
             }
             public void Dispose() {
                // exit resources
-               Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+               Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                var2_filter_elements_qname = null;
                
             }
@@ -722,11 +722,11 @@ namespace XmlToDataSet {
       /// other two values.
       /// </summary>
       private class seq3012_seq_ : System.Collections.IEnumerable {
-         private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-         private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-         private Dalnezo.Mapforce.IMFNode var3_current;
+         private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+         private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+         private Altova.Mapforce.IMFNode var3_current;
          
-         public seq3012_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+         public seq3012_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current) {
             this.var1_create_attribute_qname = var1_create_attribute_qname;
             this.var2_create_attribute_qname = var2_create_attribute_qname;
             this.var3_current = var3_current;
@@ -737,7 +737,7 @@ namespace XmlToDataSet {
          }
          
          
-         private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+         private class Enumerator : Altova.Mapforce.IMFEnumerator {
          
             private object current;
             private int pos = 0;
@@ -782,7 +782,7 @@ namespace XmlToDataSet {
                      // once
                      state = 0;
                      // create-element with content
-                     current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.LongToDecimal(Dalnezo.CoreTypes.DecimalToLong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CapGainUs50", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate100", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))));
+                     current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.LongToDecimal(Altova.CoreTypes.DecimalToLong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CapGainUs50", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate100", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))));
                      pos++;
                      return true;
                   }
@@ -811,7 +811,7 @@ namespace XmlToDataSet {
          }
          
          
-         private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+         private class Enumerator : Altova.Mapforce.IMFEnumerator {
          
             private object current;
             private int pos = 0;
@@ -851,7 +851,7 @@ namespace XmlToDataSet {
                         goto seq3013_filter_exit;
                      } else {
                         // check node filter condition and continue loop if false
-                        if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate100", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))
+                        if (!Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate100", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))))
                            goto loop_filter_var2_filter;
                         // yield
                         current = var2_filter.Current;
@@ -864,7 +864,7 @@ namespace XmlToDataSet {
                      seq3013_filter_exit:
                      // exit state machine
                      state = 0;
-                     Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                     Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                      // end generate final
                      var2_filter = null;
                      // end filter
@@ -876,7 +876,7 @@ namespace XmlToDataSet {
             }
             public void Dispose() {
                // exit resources
-               Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+               Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                var2_filter = null;
                
             }
@@ -899,7 +899,7 @@ namespace XmlToDataSet {
          }
          
          
-         private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+         private class Enumerator : Altova.Mapforce.IMFEnumerator {
          
             private object current;
             private int pos = 0;
@@ -931,7 +931,7 @@ namespace XmlToDataSet {
                   case 1:
                      // filter
                      // init
-                     var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                     var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                   loop_filter_var2_filter_elements_qname:
                      state = 2;
                      if (!var2_filter_elements_qname.MoveNext()) {
@@ -939,7 +939,7 @@ namespace XmlToDataSet {
                         goto seq3014_filter_exit;
                      } else {
                         // check node filter condition and continue loop if false
-                        if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+                        if (!Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
                            goto loop_filter_var2_filter_elements_qname;
                         // yield
                         current = var2_filter_elements_qname.Current;
@@ -952,7 +952,7 @@ namespace XmlToDataSet {
                      seq3014_filter_exit:
                      // exit state machine
                      state = 0;
-                     Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                     Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                      // end generate final
                      var2_filter_elements_qname = null;
                      // end filter
@@ -964,7 +964,7 @@ namespace XmlToDataSet {
             }
             public void Dispose() {
                // exit resources
-               Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+               Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                var2_filter_elements_qname = null;
                
             }
@@ -972,11 +972,11 @@ namespace XmlToDataSet {
       }
       
       private partial class seq3015_seq_ : System.Collections.IEnumerable {
-         private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-         private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-         private Dalnezo.Mapforce.IMFNode var3_current;
+         private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+         private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+         private Altova.Mapforce.IMFNode var3_current;
          
-         public seq3015_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+         public seq3015_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current) {
             this.var1_create_attribute_qname = var1_create_attribute_qname;
             this.var2_create_attribute_qname = var2_create_attribute_qname;
             this.var3_current = var3_current;
@@ -987,7 +987,7 @@ namespace XmlToDataSet {
          }
          
          
-         private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+         private partial class Enumerator : Altova.Mapforce.IMFEnumerator {
          
             private object current;
             private int pos = 0;

@@ -2,11 +2,11 @@ using System.Collections;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_4 : Altova.TraceProvider
 	{
 		private partial class seq3015_seq_ : System.Collections.IEnumerable
 		{
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				/// <summary>
 				/// This yields three items: two prebuilt attributes, then the computed value
@@ -35,41 +35,41 @@ namespace XmlToDataSet
 							// Rate100, then DepreciationDetail, then WDVLastDay, taking the first
 							// match at each level. This is the third and last item of the
 							// sequence.
-							current = Dalnezo.CoreTypes.DoubleToString(
-															Dalnezo.CoreTypes.DecimalToDouble(
-																		Dalnezo.CoreTypes.ULongToDecimal(
-																					Dalnezo.CoreTypes.DecimalToULong(
-																								Dalnezo.CoreTypes.DecimalToInteger(
-																											Dalnezo.CoreTypes.ParseDecimal(
-																														Dalnezo.CoreTypes.NodeToString(
-																																	(Dalnezo.Mapforce.IMFNode)
-																																				Dalnezo.Functions.Core.First(
-																																							Dalnezo.Functions.Core.FilterElements(
-																																										Dalnezo.Functions.Core.CreateQName(
+							current = Altova.CoreTypes.DoubleToString(
+															Altova.CoreTypes.DecimalToDouble(
+																		Altova.CoreTypes.ULongToDecimal(
+																					Altova.CoreTypes.DecimalToULong(
+																								Altova.CoreTypes.DecimalToInteger(
+																											Altova.CoreTypes.ParseDecimal(
+																														Altova.CoreTypes.NodeToString(
+																																	(Altova.Mapforce.IMFNode)
+																																				Altova.Functions.Core.First(
+																																							Altova.Functions.Core.FilterElements(
+																																										Altova.Functions.Core.CreateQName(
 																																													"WDVLastDay",
 																																													"http://incometaxindiaefiling.gov.in/master"),
-																																										(Dalnezo.Mapforce.IMFNode)
-																																													Dalnezo.Functions.Core.First(
-																																																Dalnezo.Functions.Core.FilterElements(
-																																																			Dalnezo.Functions.Core.CreateQName(
+																																										(Altova.Mapforce.IMFNode)
+																																													Altova.Functions.Core.First(
+																																																Altova.Functions.Core.FilterElements(
+																																																			Altova.Functions.Core.CreateQName(
 																																																						"DepreciationDetail",
 																																																						"http://incometaxindiaefiling.gov.in/master"),
-																																																			(Dalnezo.Mapforce.IMFNode)
-																																																						Dalnezo.Functions.Core.First(
-																																																									Dalnezo.Functions.Core.FilterElements(
-																																																												Dalnezo.Functions.Core.CreateQName(
+																																																			(Altova.Mapforce.IMFNode)
+																																																						Altova.Functions.Core.First(
+																																																									Altova.Functions.Core.FilterElements(
+																																																												Altova.Functions.Core.CreateQName(
 																																																															"Rate100",
 																																																															"http://incometaxindiaefiling.gov.in/master"),
-																																																												(Dalnezo.Mapforce.IMFNode)
-																																																															Dalnezo.Functions.Core.First(
-																																																																		Dalnezo.Functions.Core.FilterElements(
-																																																																					Dalnezo.Functions.Core.CreateQName(
+																																																												(Altova.Mapforce.IMFNode)
+																																																															Altova.Functions.Core.First(
+																																																																		Altova.Functions.Core.FilterElements(
+																																																																					Altova.Functions.Core.CreateQName(
 																																																																								"PlantMachinery",
 																																																																								"http://incometaxindiaefiling.gov.in/master"),
-																																																																					(Dalnezo.Mapforce.IMFNode)
-																																																																								Dalnezo.Functions.Core.First(
-																																																																											Dalnezo.Functions.Core.FilterElements(
-																																																																														Dalnezo.Functions.Core.CreateQName(
+																																																																					(Altova.Mapforce.IMFNode)
+																																																																								Altova.Functions.Core.First(
+																																																																											Altova.Functions.Core.FilterElements(
+																																																																														Altova.Functions.Core.CreateQName(
 																																																																																	"ScheduleDPM",
 																																																																																	"http://incometaxindiaefiling.gov.in/master"),
 																																																																														closure.var3_current)))))))))))))))));
@@ -87,57 +87,57 @@ namespace XmlToDataSet
 
 		private class seq3016_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Types.QName var1_create_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_element_qname;
-			Dalnezo.Mapforce.IMFNode var3_create_element_qname;
-			Dalnezo.Types.QName var4_create_qname;
-			Dalnezo.Types.QName var5_create_qname;
-			Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
+			Altova.Types.QName var1_create_qname;
+			Altova.Mapforce.IMFNode var2_create_element_qname;
+			Altova.Mapforce.IMFNode var3_create_element_qname;
+			Altova.Types.QName var4_create_qname;
+			Altova.Types.QName var5_create_qname;
+			Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			Altova.Mapforce.IMFNode var7_create_attribute_qname;
 			System.Collections.IEnumerable var8_filter_elements_qname;
-			Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var16_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var18_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var20_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var21_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var22_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var23_create_attribute_qname;
+			Altova.Mapforce.IMFNode var9_create_attribute_qname;
+			Altova.Mapforce.IMFNode var10_create_attribute_qname;
+			Altova.Mapforce.IMFNode var11_create_attribute_qname;
+			Altova.Mapforce.IMFNode var12_create_attribute_qname;
+			Altova.Mapforce.IMFNode var13_create_attribute_qname;
+			Altova.Mapforce.IMFNode var14_create_attribute_qname;
+			Altova.Mapforce.IMFNode var15_create_attribute_qname;
+			Altova.Mapforce.IMFNode var16_create_attribute_qname;
+			Altova.Mapforce.IMFNode var17_create_attribute_qname;
+			Altova.Mapforce.IMFNode var18_create_attribute_qname;
+			Altova.Mapforce.IMFNode var19_create_attribute_qname;
+			Altova.Mapforce.IMFNode var20_create_attribute_qname;
+			Altova.Mapforce.IMFNode var21_create_attribute_qname;
+			Altova.Mapforce.IMFNode var22_create_attribute_qname;
+			Altova.Mapforce.IMFNode var23_create_attribute_qname;
 			/// <summary>
 			/// These fields only carry values through to seq3017_join. None of them are read here
 			/// except var1 to var4.
 			/// </summary>
 			public seq3016_seq_(
-						Dalnezo.Types.QName var1_create_qname,
-						Dalnezo.Mapforce.IMFNode var2_create_element_qname,
-						Dalnezo.Mapforce.IMFNode var3_create_element_qname,
-						Dalnezo.Types.QName var4_create_qname,
-						Dalnezo.Types.QName var5_create_qname,
-						Dalnezo.Mapforce.IMFNode var6_create_attribute_qname,
-						Dalnezo.Mapforce.IMFNode var7_create_attribute_qname,
+						Altova.Types.QName var1_create_qname,
+						Altova.Mapforce.IMFNode var2_create_element_qname,
+						Altova.Mapforce.IMFNode var3_create_element_qname,
+						Altova.Types.QName var4_create_qname,
+						Altova.Types.QName var5_create_qname,
+						Altova.Mapforce.IMFNode var6_create_attribute_qname,
+						Altova.Mapforce.IMFNode var7_create_attribute_qname,
 						System.Collections.IEnumerable var8_filter_elements_qname,
-						Dalnezo.Mapforce.IMFNode var9_create_attribute_qname,
-						Dalnezo.Mapforce.IMFNode var10_create_attribute_qname,
-						Dalnezo.Mapforce.IMFNode var11_create_attribute_qname,
-						Dalnezo.Mapforce.IMFNode var12_create_attribute_qname,
-						Dalnezo.Mapforce.IMFNode var13_create_attribute_qname,
-						Dalnezo.Mapforce.IMFNode var14_create_attribute_qname,
-						Dalnezo.Mapforce.IMFNode var15_create_attribute_qname,
-						Dalnezo.Mapforce.IMFNode var16_create_attribute_qname,
-						Dalnezo.Mapforce.IMFNode var17_create_attribute_qname,
-						Dalnezo.Mapforce.IMFNode var18_create_attribute_qname,
-						Dalnezo.Mapforce.IMFNode var19_create_attribute_qname,
-						Dalnezo.Mapforce.IMFNode var20_create_attribute_qname,
-						Dalnezo.Mapforce.IMFNode var21_create_attribute_qname,
-						Dalnezo.Mapforce.IMFNode var22_create_attribute_qname,
-						Dalnezo.Mapforce.IMFNode var23_create_attribute_qname
+						Altova.Mapforce.IMFNode var9_create_attribute_qname,
+						Altova.Mapforce.IMFNode var10_create_attribute_qname,
+						Altova.Mapforce.IMFNode var11_create_attribute_qname,
+						Altova.Mapforce.IMFNode var12_create_attribute_qname,
+						Altova.Mapforce.IMFNode var13_create_attribute_qname,
+						Altova.Mapforce.IMFNode var14_create_attribute_qname,
+						Altova.Mapforce.IMFNode var15_create_attribute_qname,
+						Altova.Mapforce.IMFNode var16_create_attribute_qname,
+						Altova.Mapforce.IMFNode var17_create_attribute_qname,
+						Altova.Mapforce.IMFNode var18_create_attribute_qname,
+						Altova.Mapforce.IMFNode var19_create_attribute_qname,
+						Altova.Mapforce.IMFNode var20_create_attribute_qname,
+						Altova.Mapforce.IMFNode var21_create_attribute_qname,
+						Altova.Mapforce.IMFNode var22_create_attribute_qname,
+						Altova.Mapforce.IMFNode var23_create_attribute_qname
 			)
 			{
 				this.var1_create_qname = var1_create_qname;
@@ -172,7 +172,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				MappingMapToExcel_file_4.seq3016_seq_ closure;
 				/// <summary>
@@ -228,9 +228,9 @@ namespace XmlToDataSet
 						state = 2;
 						// The attribute value is the fixed literal "DOABuild5". It does not depend
 						// on the input document.
-						current = Dalnezo.Functions.Core.CreateAttribute(
+						current = Altova.Functions.Core.CreateAttribute(
 										closure.var1_create_qname,
-										Dalnezo.Functions.Core.Box("DOABuild5"));
+										Altova.Functions.Core.Box("DOABuild5"));
 						++pos;
 						return true;
 						case 2:
@@ -248,7 +248,7 @@ namespace XmlToDataSet
 							// The wrapping element is built last. Its child sequence is created
 							// here, so the filters in seq3017_join run only when this item is
 							// reached.
-							current = Dalnezo.Functions.Core.CreateElement(
+							current = Altova.Functions.Core.CreateElement(
 										closure.var4_create_qname,
 										new MappingMapToExcel_file_4.seq3017_join(
 														closure.var5_create_qname,
@@ -290,49 +290,49 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq3017_join : System.Collections.IEnumerable
 		{
-			Dalnezo.Types.QName var1_create_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
+			Altova.Types.QName var1_create_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var3_create_attribute_qname;
 			System.Collections.IEnumerable var4_filter_elements_qname;
-			Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var16_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var18_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var20_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var22_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var24_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var26_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var28_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var30_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var32_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var34_create_attribute_qname;
+			Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			Altova.Mapforce.IMFNode var8_create_attribute_qname;
+			Altova.Mapforce.IMFNode var10_create_attribute_qname;
+			Altova.Mapforce.IMFNode var12_create_attribute_qname;
+			Altova.Mapforce.IMFNode var14_create_attribute_qname;
+			Altova.Mapforce.IMFNode var16_create_attribute_qname;
+			Altova.Mapforce.IMFNode var18_create_attribute_qname;
+			Altova.Mapforce.IMFNode var20_create_attribute_qname;
+			Altova.Mapforce.IMFNode var22_create_attribute_qname;
+			Altova.Mapforce.IMFNode var24_create_attribute_qname;
+			Altova.Mapforce.IMFNode var26_create_attribute_qname;
+			Altova.Mapforce.IMFNode var28_create_attribute_qname;
+			Altova.Mapforce.IMFNode var30_create_attribute_qname;
+			Altova.Mapforce.IMFNode var32_create_attribute_qname;
+			Altova.Mapforce.IMFNode var34_create_attribute_qname;
 			/// <summary>
 			/// var3 is shared by every row element. var2 goes only into the first element. Each
 			/// remaining attribute belongs to one filter block.
 			/// </summary>
 			public seq3017_join(
-						Dalnezo.Types.QName var1_create_qname,
-						Dalnezo.Mapforce.IMFNode var2_create_attribute_qname,
-						Dalnezo.Mapforce.IMFNode var3_create_attribute_qname,
+						Altova.Types.QName var1_create_qname,
+						Altova.Mapforce.IMFNode var2_create_attribute_qname,
+						Altova.Mapforce.IMFNode var3_create_attribute_qname,
 						System.Collections.IEnumerable var4_filter_elements_qname,
-						Dalnezo.Mapforce.IMFNode var6_create_attribute_qname,
-						Dalnezo.Mapforce.IMFNode var8_create_attribute_qname,
-						Dalnezo.Mapforce.IMFNode var10_create_attribute_qname,
-						Dalnezo.Mapforce.IMFNode var12_create_attribute_qname,
-						Dalnezo.Mapforce.IMFNode var14_create_attribute_qname,
-						Dalnezo.Mapforce.IMFNode var16_create_attribute_qname,
-						Dalnezo.Mapforce.IMFNode var18_create_attribute_qname,
-						Dalnezo.Mapforce.IMFNode var20_create_attribute_qname,
-						Dalnezo.Mapforce.IMFNode var22_create_attribute_qname,
-						Dalnezo.Mapforce.IMFNode var24_create_attribute_qname,
-						Dalnezo.Mapforce.IMFNode var26_create_attribute_qname,
-						Dalnezo.Mapforce.IMFNode var28_create_attribute_qname,
-						Dalnezo.Mapforce.IMFNode var30_create_attribute_qname,
-						Dalnezo.Mapforce.IMFNode var32_create_attribute_qname,
-						Dalnezo.Mapforce.IMFNode var34_create_attribute_qname
+						Altova.Mapforce.IMFNode var6_create_attribute_qname,
+						Altova.Mapforce.IMFNode var8_create_attribute_qname,
+						Altova.Mapforce.IMFNode var10_create_attribute_qname,
+						Altova.Mapforce.IMFNode var12_create_attribute_qname,
+						Altova.Mapforce.IMFNode var14_create_attribute_qname,
+						Altova.Mapforce.IMFNode var16_create_attribute_qname,
+						Altova.Mapforce.IMFNode var18_create_attribute_qname,
+						Altova.Mapforce.IMFNode var20_create_attribute_qname,
+						Altova.Mapforce.IMFNode var22_create_attribute_qname,
+						Altova.Mapforce.IMFNode var24_create_attribute_qname,
+						Altova.Mapforce.IMFNode var26_create_attribute_qname,
+						Altova.Mapforce.IMFNode var28_create_attribute_qname,
+						Altova.Mapforce.IMFNode var30_create_attribute_qname,
+						Altova.Mapforce.IMFNode var32_create_attribute_qname,
+						Altova.Mapforce.IMFNode var34_create_attribute_qname
 			)
 			{
 				this.var1_create_qname = var1_create_qname;
@@ -363,7 +363,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				/// <summary>
 				/// This holds the outer sequence's values, which every block reads. The filter
@@ -431,7 +431,7 @@ namespace XmlToDataSet
 					// var2 and var3, not a filtered node.
 					case 1:
 						state = 2;
-						current = Dalnezo.Functions.Core.CreateElement(
+						current = Altova.Functions.Core.CreateElement(
 										closure.var1_create_qname,
 										new MappingMapToExcel_file_4.seq3018_seq_(
 														closure.var2_create_attribute_qname,
@@ -444,7 +444,7 @@ namespace XmlToDataSet
 							// Exists is checked before the filter enumerator is built. When var4
 							// is empty, the block is skipped and no enumerator is created or
 							// disposed.
-							if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+							if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 							{
 								state = 7;
 								goto case 7;
@@ -469,12 +469,12 @@ namespace XmlToDataSet
 								// shared var3 attribute and the matched node. Only the first
 								// attribute differs between blocks.
 								current =
-								Dalnezo.Functions.Core.CreateElement(
+								Altova.Functions.Core.CreateElement(
 											closure.var1_create_qname,
 											new MappingMapToExcel_file_4.seq3022_seq_(
 														closure.var6_create_attribute_qname,
 														closure.var3_create_attribute_qname,
-														(Dalnezo.Mapforce.IMFNode)var5_filter.Current)
+														(Altova.Mapforce.IMFNode)var5_filter.Current)
 											);
 											++pos;
 										return true;
@@ -485,7 +485,7 @@ namespace XmlToDataSet
 									// ends. The final Dispose also disposes every filter field,
 									// and the nulling keeps it from disposing this one a second
 									// time.
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var5_filter);
+									Altova.Mapforce.MFEnumerator.Dispose(var5_filter);
 									var5_filter = null;
 									goto case 7;
 								case 7:
@@ -493,7 +493,7 @@ namespace XmlToDataSet
 									// This block repeats the pattern of the previous one with the
 									// next filter class and var8. The same shape continues through
 									// state 74.
-									if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+									if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 									{
 								state = 12;
 								goto case 12;
@@ -511,24 +511,24 @@ namespace XmlToDataSet
 							else
 							{
 								current =
-								Dalnezo.Functions.Core.CreateElement(
+								Altova.Functions.Core.CreateElement(
 											closure.var1_create_qname,
 											new MappingMapToExcel_file_4.seq3026_seq_(
 														closure.var8_create_attribute_qname,
 														closure.var3_create_attribute_qname,
-														(Dalnezo.Mapforce.IMFNode)var7_filter.Current)
+														(Altova.Mapforce.IMFNode)var7_filter.Current)
 											);
 											++pos;
 										return true;
 									}
 								case 10:
 									state = 12;
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var7_filter);
+									Altova.Mapforce.MFEnumerator.Dispose(var7_filter);
 									var7_filter = null;
 									goto case 12;
 								case 12:
 									state = 14;
-									if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+									if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 									{
 								state = 17;
 								goto case 17;
@@ -546,24 +546,24 @@ namespace XmlToDataSet
 							else
 							{
 								current =
-								Dalnezo.Functions.Core.CreateElement(
+								Altova.Functions.Core.CreateElement(
 											closure.var1_create_qname,
 											new MappingMapToExcel_file_4.seq3030_seq_(
 														closure.var10_create_attribute_qname,
 														closure.var3_create_attribute_qname,
-														(Dalnezo.Mapforce.IMFNode)var9_filter.Current)
+														(Altova.Mapforce.IMFNode)var9_filter.Current)
 											);
 											++pos;
 										return true;
 									}
 								case 15:
 									state = 17;
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var9_filter);
+									Altova.Mapforce.MFEnumerator.Dispose(var9_filter);
 									var9_filter = null;
 									goto case 17;
 								case 17:
 									state = 19;
-									if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+									if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 									{
 								state = 22;
 								goto case 22;
@@ -581,24 +581,24 @@ namespace XmlToDataSet
 							else
 							{
 								current =
-								Dalnezo.Functions.Core.CreateElement(
+								Altova.Functions.Core.CreateElement(
 											closure.var1_create_qname,
 											new MappingMapToExcel_file_4.seq3034_seq_(
 														closure.var12_create_attribute_qname,
 														closure.var3_create_attribute_qname,
-														(Dalnezo.Mapforce.IMFNode)var11_filter.Current)
+														(Altova.Mapforce.IMFNode)var11_filter.Current)
 											);
 											++pos;
 										return true;
 									}
 								case 20:
 									state = 22;
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var11_filter);
+									Altova.Mapforce.MFEnumerator.Dispose(var11_filter);
 									var11_filter = null;
 									goto case 22;
 								case 22:
 									state = 24;
-									if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+									if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 									{
 								state = 27;
 								goto case 27;
@@ -616,24 +616,24 @@ namespace XmlToDataSet
 							else
 							{
 								current =
-								Dalnezo.Functions.Core.CreateElement(
+								Altova.Functions.Core.CreateElement(
 											closure.var1_create_qname,
 											new MappingMapToExcel_file_4.seq3038_seq_(
 														closure.var14_create_attribute_qname,
 														closure.var3_create_attribute_qname,
-														(Dalnezo.Mapforce.IMFNode)var13_filter.Current)
+														(Altova.Mapforce.IMFNode)var13_filter.Current)
 											);
 											++pos;
 										return true;
 									}
 								case 25:
 									state = 27;
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var13_filter);
+									Altova.Mapforce.MFEnumerator.Dispose(var13_filter);
 									var13_filter = null;
 									goto case 27;
 								case 27:
 									state = 29;
-									if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+									if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 									{
 								state = 32;
 								goto case 32;
@@ -651,24 +651,24 @@ namespace XmlToDataSet
 							else
 							{
 								current =
-								Dalnezo.Functions.Core.CreateElement(
+								Altova.Functions.Core.CreateElement(
 											closure.var1_create_qname,
 											new MappingMapToExcel_file_4.seq3042_seq_(
 														closure.var16_create_attribute_qname,
 														closure.var3_create_attribute_qname,
-														(Dalnezo.Mapforce.IMFNode)var15_filter.Current)
+														(Altova.Mapforce.IMFNode)var15_filter.Current)
 											);
 											++pos;
 										return true;
 									}
 								case 30:
 									state = 32;
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var15_filter);
+									Altova.Mapforce.MFEnumerator.Dispose(var15_filter);
 									var15_filter = null;
 									goto case 32;
 								case 32:
 									state = 34;
-									if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+									if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 									{
 								state = 37;
 								goto case 37;
@@ -686,24 +686,24 @@ namespace XmlToDataSet
 							else
 							{
 								current =
-								Dalnezo.Functions.Core.CreateElement(
+								Altova.Functions.Core.CreateElement(
 											closure.var1_create_qname,
 											new MappingMapToExcel_file_4.seq3046_seq_(
 														closure.var18_create_attribute_qname,
 														closure.var3_create_attribute_qname,
-														(Dalnezo.Mapforce.IMFNode)var17_filter.Current)
+														(Altova.Mapforce.IMFNode)var17_filter.Current)
 											);
 											++pos;
 										return true;
 									}
 								case 35:
 									state = 37;
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var17_filter);
+									Altova.Mapforce.MFEnumerator.Dispose(var17_filter);
 									var17_filter = null;
 									goto case 37;
 								case 37:
 									state = 39;
-									if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+									if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 									{
 								state = 42;
 								goto case 42;
@@ -721,24 +721,24 @@ namespace XmlToDataSet
 							else
 							{
 								current =
-								Dalnezo.Functions.Core.CreateElement(
+								Altova.Functions.Core.CreateElement(
 											closure.var1_create_qname,
 											new MappingMapToExcel_file_4.seq3050_seq_(
 														closure.var20_create_attribute_qname,
 														closure.var3_create_attribute_qname,
-														(Dalnezo.Mapforce.IMFNode)var19_filter.Current)
+														(Altova.Mapforce.IMFNode)var19_filter.Current)
 											);
 											++pos;
 										return true;
 									}
 								case 40:
 									state = 42;
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var19_filter);
+									Altova.Mapforce.MFEnumerator.Dispose(var19_filter);
 									var19_filter = null;
 									goto case 42;
 								case 42:
 									state = 44;
-									if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+									if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 									{
 								state = 47;
 								goto case 47;
@@ -756,24 +756,24 @@ namespace XmlToDataSet
 							else
 							{
 								current =
-								Dalnezo.Functions.Core.CreateElement(
+								Altova.Functions.Core.CreateElement(
 											closure.var1_create_qname,
 											new MappingMapToExcel_file_4.seq3054_seq_(
 														closure.var22_create_attribute_qname,
 														closure.var3_create_attribute_qname,
-														(Dalnezo.Mapforce.IMFNode)var21_filter.Current)
+														(Altova.Mapforce.IMFNode)var21_filter.Current)
 											);
 											++pos;
 										return true;
 									}
 								case 45:
 									state = 47;
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var21_filter);
+									Altova.Mapforce.MFEnumerator.Dispose(var21_filter);
 									var21_filter = null;
 									goto case 47;
 								case 47:
 									state = 49;
-									if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+									if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 									{
 								state = 52;
 								goto case 52;
@@ -791,24 +791,24 @@ namespace XmlToDataSet
 							else
 							{
 								current =
-								Dalnezo.Functions.Core.CreateElement(
+								Altova.Functions.Core.CreateElement(
 											closure.var1_create_qname,
 											new MappingMapToExcel_file_4.seq3058_seq_(
 														closure.var24_create_attribute_qname,
 														closure.var3_create_attribute_qname,
-														(Dalnezo.Mapforce.IMFNode)var23_filter.Current)
+														(Altova.Mapforce.IMFNode)var23_filter.Current)
 											);
 											++pos;
 										return true;
 									}
 								case 50:
 									state = 52;
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var23_filter);
+									Altova.Mapforce.MFEnumerator.Dispose(var23_filter);
 									var23_filter = null;
 									goto case 52;
 								case 52:
 									state = 54;
-									if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+									if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 									{
 								state = 57;
 								goto case 57;
@@ -826,24 +826,24 @@ namespace XmlToDataSet
 							else
 							{
 								current =
-								Dalnezo.Functions.Core.CreateElement(
+								Altova.Functions.Core.CreateElement(
 											closure.var1_create_qname,
 											new MappingMapToExcel_file_4.seq3062_seq_(
 														closure.var26_create_attribute_qname,
 														closure.var3_create_attribute_qname,
-														(Dalnezo.Mapforce.IMFNode)var25_filter.Current)
+														(Altova.Mapforce.IMFNode)var25_filter.Current)
 											);
 											++pos;
 										return true;
 									}
 								case 55:
 									state = 57;
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var25_filter);
+									Altova.Mapforce.MFEnumerator.Dispose(var25_filter);
 									var25_filter = null;
 									goto case 57;
 								case 57:
 									state = 59;
-									if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+									if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 									{
 								state = 62;
 								goto case 62;
@@ -861,24 +861,24 @@ namespace XmlToDataSet
 							else
 							{
 								current =
-								Dalnezo.Functions.Core.CreateElement(
+								Altova.Functions.Core.CreateElement(
 											closure.var1_create_qname,
 											new MappingMapToExcel_file_4.seq3066_seq_(
 														closure.var28_create_attribute_qname,
 														closure.var3_create_attribute_qname,
-														(Dalnezo.Mapforce.IMFNode)var27_filter.Current)
+														(Altova.Mapforce.IMFNode)var27_filter.Current)
 											);
 											++pos;
 										return true;
 									}
 								case 60:
 									state = 62;
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var27_filter);
+									Altova.Mapforce.MFEnumerator.Dispose(var27_filter);
 									var27_filter = null;
 									goto case 62;
 								case 62:
 									state = 64;
-									if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+									if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 									{
 								state = 67;
 								goto case 67;
@@ -896,24 +896,24 @@ namespace XmlToDataSet
 							else
 							{
 								current =
-								Dalnezo.Functions.Core.CreateElement(
+								Altova.Functions.Core.CreateElement(
 											closure.var1_create_qname,
 											new MappingMapToExcel_file_4.seq3070_seq_(
 														closure.var30_create_attribute_qname,
 														closure.var3_create_attribute_qname,
-														(Dalnezo.Mapforce.IMFNode)var29_filter.Current)
+														(Altova.Mapforce.IMFNode)var29_filter.Current)
 											);
 											++pos;
 										return true;
 									}
 								case 65:
 									state = 67;
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var29_filter);
+									Altova.Mapforce.MFEnumerator.Dispose(var29_filter);
 									var29_filter = null;
 									goto case 67;
 								case 67:
 									state = 69;
-									if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+									if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 									{
 								state = 72;
 								goto case 72;
@@ -931,19 +931,19 @@ namespace XmlToDataSet
 							else
 							{
 								current =
-								Dalnezo.Functions.Core.CreateElement(
+								Altova.Functions.Core.CreateElement(
 											closure.var1_create_qname,
 											new MappingMapToExcel_file_4.seq3074_seq_(
 														closure.var32_create_attribute_qname,
 														closure.var3_create_attribute_qname,
-														(Dalnezo.Mapforce.IMFNode)var31_filter.Current)
+														(Altova.Mapforce.IMFNode)var31_filter.Current)
 											);
 											++pos;
 										return true;
 									}
 								case 70:
 									state = 72;
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var31_filter);
+									Altova.Mapforce.MFEnumerator.Dispose(var31_filter);
 									var31_filter = null;
 									goto case 72;
 								case 72:
@@ -951,7 +951,7 @@ namespace XmlToDataSet
 									// The last block has no following block to jump to. An empty
 									// var4 ends the sequence here with state 0 instead of going to
 									// a further case.
-									if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+									if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 									{
 								state = 0;
 								return false;
@@ -969,12 +969,12 @@ namespace XmlToDataSet
 							else
 							{
 								current =
-								Dalnezo.Functions.Core.CreateElement(
+								Altova.Functions.Core.CreateElement(
 											closure.var1_create_qname,
 											new MappingMapToExcel_file_4.seq3078_seq_(
 														closure.var34_create_attribute_qname,
 														closure.var3_create_attribute_qname,
-														(Dalnezo.Mapforce.IMFNode)var33_filter.Current)
+														(Altova.Mapforce.IMFNode)var33_filter.Current)
 											);
 											++pos;
 										return true;
@@ -984,7 +984,7 @@ namespace XmlToDataSet
 									// makes every later MoveNext return false without touching the
 									// disposed enumerator.
 									state = 0;
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var33_filter);
+									Altova.Mapforce.MFEnumerator.Dispose(var33_filter);
 									var33_filter = null;
 									return false;
 						}
@@ -995,35 +995,35 @@ namespace XmlToDataSet
 					// All fifteen filter enumerators are disposed here. This covers a consumer
 					// that stops early, while a block's enumerator is still open. Fields already
 					// nulled are passed as null.
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var5_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var5_filter);
 					var5_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var7_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var7_filter);
 					var7_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var9_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var9_filter);
 					var9_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var11_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var11_filter);
 					var11_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var13_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var13_filter);
 					var13_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var15_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var15_filter);
 					var15_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var17_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var17_filter);
 					var17_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var19_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var19_filter);
 					var19_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var21_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var21_filter);
 					var21_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var23_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var23_filter);
 					var23_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var25_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var25_filter);
 					var25_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var27_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var27_filter);
 					var27_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var29_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var29_filter);
 					var29_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var31_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var31_filter);
 					var31_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var33_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var33_filter);
 					var33_filter = null;
 				}
 			}

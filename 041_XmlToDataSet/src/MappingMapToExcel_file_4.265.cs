@@ -3,10 +3,10 @@ using System.Collections;
 using System.Linq;
 using System.Xml.Schema;
 using System.Xml.XPath;
-using Dalnezo;
-using Dalnezo.Mapforce;
+using Altova;
+using Altova.Mapforce;
 
-using FunctionsCore = Dalnezo.Functions.Core;
+using FunctionsCore = Altova.Functions.Core;
 
 namespace XmlToDataSet
 {
@@ -20,11 +20,11 @@ namespace XmlToDataSet
   private class seq3030_seq_ : System.Collections.IEnumerable
   {
 
-   private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-   private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-   private Dalnezo.Mapforce.IMFNode var3_current;
+   private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+   private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+   private Altova.Mapforce.IMFNode var3_current;
 
-   public seq3030_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+   public seq3030_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
    {
     this.var1_create_attribute_qname = var1_create_attribute_qname;
     this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -36,7 +36,7 @@ namespace XmlToDataSet
     return new Enumerator(this);
    }
 
-   private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+   private class Enumerator : Altova.Mapforce.IMFEnumerator
    {
 
     private object current;
@@ -83,7 +83,7 @@ namespace XmlToDataSet
        // The figure passes through decimal, whole number, unsigned long, decimal and double before
        // becoming text, so the cell receives a whole number with no fractional digits; a source
        // value of 1500.00 leaves as 1500.
-       case 3: state = 0; current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("RealizationTotalPeriod", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate5", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))))))))); pos++; return true;
+       case 3: state = 0; current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("RealizationTotalPeriod", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate5", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))))))))); pos++; return true;
       }
      }
      return false;
@@ -117,7 +117,7 @@ namespace XmlToDataSet
     return new Enumerator(this);
    }
 
-   private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+   private class Enumerator : Altova.Mapforce.IMFEnumerator
    {
 
     private object current;
@@ -159,12 +159,12 @@ namespace XmlToDataSet
         {
          // Rate5 is looked up only under the first Building of the first ScheduleDOA, so a Rate5
          // under a second Building does not let a record through.
-         state = 2; if (!var2_filter.MoveNext()) { state = 3; break; } if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate5", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))) { current = var2_filter.Current; pos++; return true; }
+         state = 2; if (!var2_filter.MoveNext()) { state = 3; break; } if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate5", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current))))))) { current = var2_filter.Current; pos++; return true; }
         }
         break;
        // Disposing the inner enumerator once it runs out releases it even when the caller never
        // calls Dispose.
-       case 3: state = 0; Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null; return false;
+       case 3: state = 0; Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null; return false;
       }
      }
      return false;
@@ -173,7 +173,7 @@ namespace XmlToDataSet
     public void Dispose()
     {
      // Dispose and the end state both clear the reference, so a second disposal passes null on.
-     Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+     Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
     }
     #endregion
    }
@@ -198,7 +198,7 @@ namespace XmlToDataSet
     return new Enumerator(this);
    }
 
-   private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+   private class Enumerator : Altova.Mapforce.IMFEnumerator
    {
 
     private object current;
@@ -236,10 +236,10 @@ namespace XmlToDataSet
        case 2:
         while (true)
         {
-         state = 2; if (!var2_filter.MoveNext()) { state = 3; break; } if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))) { current = var2_filter.Current; pos++; return true; }
+         state = 2; if (!var2_filter.MoveNext()) { state = 3; break; } if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current))))) { current = var2_filter.Current; pos++; return true; }
         }
         break;
-       case 3: state = 0; Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null; return false;
+       case 3: state = 0; Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null; return false;
       }
      }
      return false;
@@ -247,7 +247,7 @@ namespace XmlToDataSet
 
     public void Dispose()
     {
-     Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+     Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
     }
     #endregion
    }
@@ -273,7 +273,7 @@ namespace XmlToDataSet
     return new Enumerator(this);
    }
 
-   private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+   private class Enumerator : Altova.Mapforce.IMFEnumerator
    {
 
     private object current;
@@ -309,14 +309,14 @@ namespace XmlToDataSet
       {
        // Only the first node of the input sequence is searched, and any further input nodes are
        // ignored.
-       case 1: state = 2; var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator(); break;
+       case 1: state = 2; var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator(); break;
        case 2:
         while (true)
         {
-         state = 2; if (!var2_filter_elements_qname.MoveNext()) { state = 3; break; } if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) { current = var2_filter_elements_qname.Current; pos++; return true; }
+         state = 2; if (!var2_filter_elements_qname.MoveNext()) { state = 3; break; } if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) { current = var2_filter_elements_qname.Current; pos++; return true; }
         }
         break;
-       case 3: state = 0; Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null; return false;
+       case 3: state = 0; Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null; return false;
       }
      }
      return false;
@@ -324,7 +324,7 @@ namespace XmlToDataSet
 
     public void Dispose()
     {
-     Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+     Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
     }
     #endregion
    }
@@ -338,11 +338,11 @@ namespace XmlToDataSet
   private class seq3034_seq_ : System.Collections.IEnumerable
   {
 
-   private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-   private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-   private Dalnezo.Mapforce.IMFNode var3_current;
+   private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+   private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+   private Altova.Mapforce.IMFNode var3_current;
 
-   public seq3034_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+   public seq3034_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
    {
     this.var1_create_attribute_qname = var1_create_attribute_qname;
     this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -354,7 +354,7 @@ namespace XmlToDataSet
     return new Enumerator(this);
    }
 
-   private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+   private class Enumerator : Altova.Mapforce.IMFEnumerator
    {
 
     private object current;
@@ -391,7 +391,7 @@ namespace XmlToDataSet
        case 2: state = 3; current = closure.var2_create_attribute_qname; pos++; return true;
        // The conversion chain matches the realisation-total row, so FullRateDeprAmt is output as
        // whole-number text in the same form.
-       case 3: state = 0; current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("FullRateDeprAmt", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate5", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))))))))); pos++; return true;
+       case 3: state = 0; current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("FullRateDeprAmt", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate5", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))))))))); pos++; return true;
       }
      }
      return false;
@@ -423,7 +423,7 @@ namespace XmlToDataSet
     return new Enumerator(this);
    }
 
-   private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+   private class Enumerator : Altova.Mapforce.IMFEnumerator
    {
 
     private object current;
@@ -461,10 +461,10 @@ namespace XmlToDataSet
        case 2:
         while (true)
         {
-         state = 2; if (!var2_filter.MoveNext()) { state = 3; break; } if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate5", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))) { current = var2_filter.Current; pos++; return true; }
+         state = 2; if (!var2_filter.MoveNext()) { state = 3; break; } if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate5", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current))))))) { current = var2_filter.Current; pos++; return true; }
         }
         break;
-       case 3: state = 0; Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null; return false;
+       case 3: state = 0; Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null; return false;
       }
      }
      return false;
@@ -472,7 +472,7 @@ namespace XmlToDataSet
 
     public void Dispose()
     {
-     Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+     Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
     }
     #endregion
    }
@@ -497,7 +497,7 @@ namespace XmlToDataSet
     return new Enumerator(this);
    }
 
-   private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+   private class Enumerator : Altova.Mapforce.IMFEnumerator
    {
 
     private object current;
@@ -535,10 +535,10 @@ namespace XmlToDataSet
        case 2:
         while (true)
         {
-         state = 2; if (!var2_filter.MoveNext()) { state = 3; break; } if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))) { current = var2_filter.Current; pos++; return true; }
+         state = 2; if (!var2_filter.MoveNext()) { state = 3; break; } if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current))))) { current = var2_filter.Current; pos++; return true; }
         }
         break;
-       case 3: state = 0; Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null; return false;
+       case 3: state = 0; Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null; return false;
       }
      }
      return false;
@@ -546,7 +546,7 @@ namespace XmlToDataSet
 
     public void Dispose()
     {
-     Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+     Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
     }
     #endregion
    }
@@ -571,7 +571,7 @@ namespace XmlToDataSet
     return new Enumerator(this);
    }
 
-   private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+   private class Enumerator : Altova.Mapforce.IMFEnumerator
    {
 
     private object current;
@@ -605,14 +605,14 @@ namespace XmlToDataSet
      {
       switch (state)
       {
-       case 1: state = 2; var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator(); break;
+       case 1: state = 2; var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator(); break;
        case 2:
         while (true)
         {
-         state = 2; if (!var2_filter_elements_qname.MoveNext()) { state = 3; break; } if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) { current = var2_filter_elements_qname.Current; pos++; return true; }
+         state = 2; if (!var2_filter_elements_qname.MoveNext()) { state = 3; break; } if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) { current = var2_filter_elements_qname.Current; pos++; return true; }
         }
         break;
-       case 3: state = 0; Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null; return false;
+       case 3: state = 0; Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null; return false;
       }
      }
      return false;
@@ -620,7 +620,7 @@ namespace XmlToDataSet
 
     public void Dispose()
     {
-     Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+     Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
     }
     #endregion
    }
@@ -634,11 +634,11 @@ namespace XmlToDataSet
   private class seq3038_seq_ : System.Collections.IEnumerable
   {
 
-   private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-   private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-   private Dalnezo.Mapforce.IMFNode var3_current;
+   private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+   private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+   private Altova.Mapforce.IMFNode var3_current;
 
-   public seq3038_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+   public seq3038_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
    {
     this.var1_create_attribute_qname = var1_create_attribute_qname;
     this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -650,7 +650,7 @@ namespace XmlToDataSet
     return new Enumerator(this);
    }
 
-   private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+   private class Enumerator : Altova.Mapforce.IMFEnumerator
    {
 
     private object current;
@@ -687,7 +687,7 @@ namespace XmlToDataSet
        case 2: state = 3; current = closure.var2_create_attribute_qname; pos++; return true;
        // AdditionsLessThan180Days goes through the same whole-number conversion and first-match
        // path as the other two figures.
-       case 3: state = 0; current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AdditionsLessThan180Days", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate5", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))))))))); pos++; return true;
+       case 3: state = 0; current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AdditionsLessThan180Days", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate5", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))))))))); pos++; return true;
       }
      }
      return false;
@@ -719,7 +719,7 @@ namespace XmlToDataSet
     return new Enumerator(this);
    }
 
-   private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+   private class Enumerator : Altova.Mapforce.IMFEnumerator
    {
 
     private object current;
@@ -757,10 +757,10 @@ namespace XmlToDataSet
        case 2:
         while (true)
         {
-         state = 2; if (!var2_filter.MoveNext()) { state = 3; break; } if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate5", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))) { current = var2_filter.Current; pos++; return true; }
+         state = 2; if (!var2_filter.MoveNext()) { state = 3; break; } if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate5", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current))))))) { current = var2_filter.Current; pos++; return true; }
         }
         break;
-       case 3: state = 0; Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null; return false;
+       case 3: state = 0; Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null; return false;
       }
      }
      return false;
@@ -768,7 +768,7 @@ namespace XmlToDataSet
 
     public void Dispose()
     {
-     Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+     Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
     }
     #endregion
    }
@@ -793,7 +793,7 @@ namespace XmlToDataSet
     return new Enumerator(this);
    }
 
-   private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+   private class Enumerator : Altova.Mapforce.IMFEnumerator
    {
 
     private object current;
@@ -831,10 +831,10 @@ namespace XmlToDataSet
        case 2:
         while (true)
         {
-         state = 2; if (!var2_filter.MoveNext()) { state = 3; break; } if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))) { current = var2_filter.Current; pos++; return true; }
+         state = 2; if (!var2_filter.MoveNext()) { state = 3; break; } if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current))))) { current = var2_filter.Current; pos++; return true; }
         }
         break;
-       case 3: state = 0; Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null; return false;
+       case 3: state = 0; Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null; return false;
       }
      }
      return false;
@@ -842,7 +842,7 @@ namespace XmlToDataSet
 
     public void Dispose()
     {
-     Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+     Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
     }
     #endregion
    }
@@ -864,7 +864,7 @@ namespace XmlToDataSet
     return new Enumerator(this);
    }
 
-   private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+   private partial class Enumerator : Altova.Mapforce.IMFEnumerator
    {
 
     private object current;

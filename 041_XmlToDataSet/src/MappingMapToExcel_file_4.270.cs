@@ -2,13 +2,13 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Globalization; // NumberFormatInfo, CultureInfo, DateTimeFormatInfo, RegionInfo, StringInfo, TextInfo
 using System.Text; // UTF8Encoding, Encoding
-using Dalnezo;
+using Altova;
 using System.Reflection; // Assembly, AssemblyName
 using System.Resources;
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_4 : Altova.TraceProvider
 	{
 
 			
@@ -38,7 +38,7 @@ namespace XmlToDataSet
 								// The first element is always emitted, even when the source holds
 								// no blocks, and its third value is the fixed text built in
 								// seq3081_seq_ rather than data from the file.
-								current = (object) Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3081_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
+								current = (object) Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3081_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
 								pos++;
 								return true;
 							case 2:
@@ -46,7 +46,7 @@ namespace XmlToDataSet
 								// When the filtered source is empty, this group is skipped
 								// entirely and the next group's check runs; every later group
 								// repeats the same test against the same source.
-								if (!(Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname)))
+								if (!(Altova.Functions.Core.Exists(closure.var4_filter_elements_qname)))
 								{
 									state = 7;
 									break;
@@ -62,7 +62,7 @@ namespace XmlToDataSet
 								// Each match yields one element whose attributes are this group's
 								// own attribute name, the shared var3 name, and a value read from
 								// the matched node.
-								current = (object) Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3085_seq_(closure.var6_create_attribute_qname, closure.var3_create_attribute_qname, (IMFNode) var5_filter.Current));
+								current = (object) Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3085_seq_(closure.var6_create_attribute_qname, closure.var3_create_attribute_qname, (IMFNode) var5_filter.Current));
 								pos++;
 								return true;
 							case 5:
@@ -74,7 +74,7 @@ namespace XmlToDataSet
 								break;
 							case 7:
 								state = 9;
-								if (!(Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname)))
+								if (!(Altova.Functions.Core.Exists(closure.var4_filter_elements_qname)))
 								{
 									state = 12;
 									break;
@@ -87,7 +87,7 @@ namespace XmlToDataSet
 									state = 10;
 									break;
 								}
-								current = (object) Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3089_seq_(closure.var8_create_attribute_qname, closure.var3_create_attribute_qname, (IMFNode) var7_filter.Current));
+								current = (object) Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3089_seq_(closure.var8_create_attribute_qname, closure.var3_create_attribute_qname, (IMFNode) var7_filter.Current));
 								pos++;
 								return true;
 							case 10:
@@ -97,7 +97,7 @@ namespace XmlToDataSet
 								break;
 							case 12:
 								state = 14;
-								if (!(Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname)))
+								if (!(Altova.Functions.Core.Exists(closure.var4_filter_elements_qname)))
 								{
 									state = 17;
 									break;
@@ -110,7 +110,7 @@ namespace XmlToDataSet
 									state = 15;
 									break;
 								}
-								current = (object) Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3093_seq_(closure.var10_create_attribute_qname, closure.var3_create_attribute_qname, (IMFNode) var9_filter.Current));
+								current = (object) Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3093_seq_(closure.var10_create_attribute_qname, closure.var3_create_attribute_qname, (IMFNode) var9_filter.Current));
 								pos++;
 								return true;
 							case 15:
@@ -120,7 +120,7 @@ namespace XmlToDataSet
 								break;
 							case 17:
 								state = 19;
-								if (!(Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname)))
+								if (!(Altova.Functions.Core.Exists(closure.var4_filter_elements_qname)))
 								{
 									state = 22;
 									break;
@@ -133,7 +133,7 @@ namespace XmlToDataSet
 									state = 20;
 									break;
 								}
-								current = (object) Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3097_seq_(closure.var12_create_attribute_qname, closure.var3_create_attribute_qname, (IMFNode) var11_filter.Current));
+								current = (object) Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3097_seq_(closure.var12_create_attribute_qname, closure.var3_create_attribute_qname, (IMFNode) var11_filter.Current));
 								pos++;
 								return true;
 							case 20:
@@ -143,7 +143,7 @@ namespace XmlToDataSet
 								break;
 							case 22:
 								state = 24;
-								if (!(Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname)))
+								if (!(Altova.Functions.Core.Exists(closure.var4_filter_elements_qname)))
 								{
 									state = 27;
 									break;
@@ -156,7 +156,7 @@ namespace XmlToDataSet
 									state = 25;
 									break;
 								}
-								current = (object) Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3101_seq_(closure.var14_create_attribute_qname, closure.var3_create_attribute_qname, (IMFNode) var13_filter.Current));
+								current = (object) Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3101_seq_(closure.var14_create_attribute_qname, closure.var3_create_attribute_qname, (IMFNode) var13_filter.Current));
 								pos++;
 								return true;
 							case 25:
@@ -166,7 +166,7 @@ namespace XmlToDataSet
 								break;
 							case 27:
 								state = 29;
-								if (!(Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname)))
+								if (!(Altova.Functions.Core.Exists(closure.var4_filter_elements_qname)))
 								{
 									state = 32;
 									break;
@@ -179,7 +179,7 @@ namespace XmlToDataSet
 									state = 30;
 									break;
 								}
-								current = (object) Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3105_seq_(closure.var16_create_attribute_qname, closure.var3_create_attribute_qname, (IMFNode) var15_filter.Current));
+								current = (object) Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3105_seq_(closure.var16_create_attribute_qname, closure.var3_create_attribute_qname, (IMFNode) var15_filter.Current));
 								pos++;
 								return true;
 							case 30:
@@ -189,7 +189,7 @@ namespace XmlToDataSet
 								break;
 							case 32:
 								state = 34;
-								if (!(Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname)))
+								if (!(Altova.Functions.Core.Exists(closure.var4_filter_elements_qname)))
 								{
 									state = 37;
 									break;
@@ -202,7 +202,7 @@ namespace XmlToDataSet
 									state = 35;
 									break;
 								}
-								current = (object) Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3109_seq_(closure.var18_create_attribute_qname, closure.var3_create_attribute_qname, (IMFNode) var17_filter.Current));
+								current = (object) Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3109_seq_(closure.var18_create_attribute_qname, closure.var3_create_attribute_qname, (IMFNode) var17_filter.Current));
 								pos++;
 								return true;
 							case 35:
@@ -212,7 +212,7 @@ namespace XmlToDataSet
 								break;
 							case 37:
 								state = 39;
-								if (!(Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname)))
+								if (!(Altova.Functions.Core.Exists(closure.var4_filter_elements_qname)))
 								{
 									state = 42;
 									break;
@@ -225,7 +225,7 @@ namespace XmlToDataSet
 									state = 40;
 									break;
 								}
-								current = (object) Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3113_seq_(closure.var20_create_attribute_qname, closure.var3_create_attribute_qname, (IMFNode) var19_filter.Current));
+								current = (object) Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3113_seq_(closure.var20_create_attribute_qname, closure.var3_create_attribute_qname, (IMFNode) var19_filter.Current));
 								pos++;
 								return true;
 							case 40:
@@ -235,7 +235,7 @@ namespace XmlToDataSet
 								break;
 							case 42:
 								state = 44;
-								if (!(Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname)))
+								if (!(Altova.Functions.Core.Exists(closure.var4_filter_elements_qname)))
 								{
 									state = 47;
 									break;
@@ -248,7 +248,7 @@ namespace XmlToDataSet
 									state = 45;
 									break;
 								}
-								current = (object) Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3117_seq_(closure.var22_create_attribute_qname, closure.var3_create_attribute_qname, (IMFNode) var21_filter.Current));
+								current = (object) Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3117_seq_(closure.var22_create_attribute_qname, closure.var3_create_attribute_qname, (IMFNode) var21_filter.Current));
 								pos++;
 								return true;
 							case 45:
@@ -258,7 +258,7 @@ namespace XmlToDataSet
 								break;
 							case 47:
 								state = 49;
-								if (!(Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname)))
+								if (!(Altova.Functions.Core.Exists(closure.var4_filter_elements_qname)))
 								{
 									state = 52;
 									break;
@@ -271,7 +271,7 @@ namespace XmlToDataSet
 									state = 50;
 									break;
 								}
-								current = (object) Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3121_seq_(closure.var24_create_attribute_qname, closure.var3_create_attribute_qname, (IMFNode) var23_filter.Current));
+								current = (object) Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3121_seq_(closure.var24_create_attribute_qname, closure.var3_create_attribute_qname, (IMFNode) var23_filter.Current));
 								pos++;
 								return true;
 							case 50:
@@ -281,7 +281,7 @@ namespace XmlToDataSet
 								break;
 							case 52:
 								state = 54;
-								if (!(Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname)))
+								if (!(Altova.Functions.Core.Exists(closure.var4_filter_elements_qname)))
 								{
 									state = 57;
 									break;
@@ -294,7 +294,7 @@ namespace XmlToDataSet
 									state = 55;
 									break;
 								}
-								current = (object) Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3125_seq_(closure.var26_create_attribute_qname, closure.var3_create_attribute_qname, (IMFNode) var25_filter.Current));
+								current = (object) Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3125_seq_(closure.var26_create_attribute_qname, closure.var3_create_attribute_qname, (IMFNode) var25_filter.Current));
 								pos++;
 								return true;
 							case 55:
@@ -304,7 +304,7 @@ namespace XmlToDataSet
 								break;
 							case 57:
 								state = 59;
-								if (!(Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname)))
+								if (!(Altova.Functions.Core.Exists(closure.var4_filter_elements_qname)))
 								{
 									state = 62;
 									break;
@@ -317,7 +317,7 @@ namespace XmlToDataSet
 									state = 60;
 									break;
 								}
-								current = (object) Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3129_seq_(closure.var28_create_attribute_qname, closure.var3_create_attribute_qname, (IMFNode) var27_filter.Current));
+								current = (object) Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3129_seq_(closure.var28_create_attribute_qname, closure.var3_create_attribute_qname, (IMFNode) var27_filter.Current));
 								pos++;
 								return true;
 							case 60:
@@ -327,7 +327,7 @@ namespace XmlToDataSet
 								break;
 							case 62:
 								state = 64;
-								if (!(Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname)))
+								if (!(Altova.Functions.Core.Exists(closure.var4_filter_elements_qname)))
 								{
 									state = 67;
 									break;
@@ -340,7 +340,7 @@ namespace XmlToDataSet
 									state = 65;
 									break;
 								}
-								current = (object) Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3133_seq_(closure.var30_create_attribute_qname, closure.var3_create_attribute_qname, (IMFNode) var29_filter.Current));
+								current = (object) Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3133_seq_(closure.var30_create_attribute_qname, closure.var3_create_attribute_qname, (IMFNode) var29_filter.Current));
 								pos++;
 								return true;
 							case 65:
@@ -350,7 +350,7 @@ namespace XmlToDataSet
 								break;
 							case 67:
 								state = 69;
-								if (!(Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname)))
+								if (!(Altova.Functions.Core.Exists(closure.var4_filter_elements_qname)))
 								{
 									state = 72;
 									break;
@@ -363,7 +363,7 @@ namespace XmlToDataSet
 									state = 70;
 									break;
 								}
-								current = (object) Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3137_seq_(closure.var32_create_attribute_qname, closure.var3_create_attribute_qname, (IMFNode) var31_filter.Current));
+								current = (object) Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3137_seq_(closure.var32_create_attribute_qname, closure.var3_create_attribute_qname, (IMFNode) var31_filter.Current));
 								pos++;
 								return true;
 							case 70:
@@ -373,7 +373,7 @@ namespace XmlToDataSet
 								break;
 							case 72:
 								state = 74;
-								if (!(Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname)))
+								if (!(Altova.Functions.Core.Exists(closure.var4_filter_elements_qname)))
 								{
 									state = 0;
 									return false;
@@ -386,7 +386,7 @@ namespace XmlToDataSet
 									state = 75;
 									break;
 								}
-								current = (object) Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3141_seq_(closure.var34_create_attribute_qname, closure.var3_create_attribute_qname, (IMFNode) var33_filter.Current));
+								current = (object) Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3141_seq_(closure.var34_create_attribute_qname, closure.var3_create_attribute_qname, (IMFNode) var33_filter.Current));
 								pos++;
 								return true;
 							case 75:
@@ -509,7 +509,7 @@ namespace XmlToDataSet
 							// The constant is converted decimal to double to string so that it is
 							// formatted the same way as the computed values produced in the other
 							// groups.
-							current = (object) Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(new decimal(10)));
+							current = (object) Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(new decimal(10)));
 							pos++;
 							return true;
 						default:
@@ -604,7 +604,7 @@ namespace XmlToDataSet
 								// A block is kept only if its first ScheduleDOA's first Building
 								// has a Rate10 child; blocks with Building but no Rate10 are
 								// skipped here, so no row is produced for them.
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate10", "http://incometaxindiaefiling.gov.in/master") , (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/master") , (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master") , (IMFNode) var2_filter.Current)))))))
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate10", "http://incometaxindiaefiling.gov.in/master") , (IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/master") , (IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master") , (IMFNode) var2_filter.Current)))))))
 								{
 									current = (object) var2_filter.Current;
 									pos++;
@@ -709,7 +709,7 @@ namespace XmlToDataSet
 									state = 3;
 									break;
 								}
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/master") , (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master") , (IMFNode) var2_filter.Current)))))
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/master") , (IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master") , (IMFNode) var2_filter.Current)))))
 								{
 									current = (object) var2_filter.Current;
 									pos++;
@@ -806,7 +806,7 @@ namespace XmlToDataSet
 								state = 2;
 								// First returns the first item of the source, so a source holding
 								// several roots contributes only its first one.
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4") , (IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4") , (IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							case 2:
 								if (!var2_filter_elements_qname.MoveNext())
@@ -814,7 +814,7 @@ namespace XmlToDataSet
 									state = 3;
 									break;
 								}
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master") , (IMFNode) var2_filter_elements_qname.Current)))
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master") , (IMFNode) var2_filter_elements_qname.Current)))
 								{
 									current = (object) var2_filter_elements_qname.Current;
 									pos++;
@@ -926,7 +926,7 @@ namespace XmlToDataSet
 							// negative amount. Only the first ScheduleDOA, Building, Rate10,
 							// DepreciationDetail and WDVFirstDay are read at each level, so any
 							// later siblings are ignored.
-							current = (object) Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("WDVFirstDay", "http://incometaxindiaefiling.gov.in/master") , (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/master") , (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate10", "http://incometaxindiaefiling.gov.in/master") , (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/master") , (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master") , closure.var3_current)))))))))))))))));
+							current = (object) Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("WDVFirstDay", "http://incometaxindiaefiling.gov.in/master") , (IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/master") , (IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate10", "http://incometaxindiaefiling.gov.in/master") , (IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/master") , (IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master") , closure.var3_current)))))))))))))))));
 							pos++;
 							return true;
 						default:

@@ -2,14 +2,14 @@ using System.Collections.Generic;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_4 : Altova.TraceProvider
 	{
 
 
 		private partial class seq3086_filter : System.Collections.IEnumerable
 		{
 
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 
 				/// <summary>
@@ -38,7 +38,7 @@ namespace XmlToDataSet
 								// Releases the inner enumerator as soon as the sequence is
 								// exhausted and sets it to null. That way a later Dispose call
 								// does not release it a second time.
-								if (var2_filter != null) Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+								if (var2_filter != null) Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 								return false;
 							default:
 								continue;
@@ -51,9 +51,9 @@ namespace XmlToDataSet
 							// Rate10 under a second Building or a second ScheduleDOA does not
 							// count. That is the same first-match path the value columns read
 							// later.
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate10", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode) (var2_filter.Current)))))))))
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate10", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode) (var2_filter.Current)))))))))
 							{
-								this.current = ((Dalnezo.Mapforce.IMFNode) (var2_filter.Current));
+								this.current = ((Altova.Mapforce.IMFNode) (var2_filter.Current));
 								pos++;
 								return true;
 							}
@@ -71,7 +71,7 @@ namespace XmlToDataSet
 					// Safe to call whether or not enumeration has started or finished, because the
 					// inner enumerator is null before the first MoveNext call and again after
 					// cleanup.
-					if (var2_filter != null) Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+					if (var2_filter != null) Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 
 				}
 
@@ -92,7 +92,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this); }
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos = 0;
@@ -125,7 +125,7 @@ namespace XmlToDataSet
 								break;
 							case 3:
 								state = 0;
-								if (var2_filter != null) Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+								if (var2_filter != null) Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 								return false;
 							default:
 								continue;
@@ -136,9 +136,9 @@ namespace XmlToDataSet
 							// Narrows the ITR4 nodes to those whose first ScheduleDOA has a
 							// Building child. The next stage out then checks for Rate10 below that
 							// same first Building, so each stage adds one level of the path.
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode) (var2_filter.Current)))))))
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode) (var2_filter.Current)))))))
 							{
-								this.current = ((Dalnezo.Mapforce.IMFNode) (var2_filter.Current));
+								this.current = ((Altova.Mapforce.IMFNode) (var2_filter.Current));
 								pos++;
 								return true;
 							}
@@ -150,7 +150,7 @@ namespace XmlToDataSet
 
 				public void Dispose() 
 				{
-					if (var2_filter != null) Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+					if (var2_filter != null) Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 
 				}
 
@@ -172,7 +172,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this); }
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos = 0;
@@ -220,13 +220,13 @@ namespace XmlToDataSet
 								// namespace, while the schedule elements below it use the master
 								// namespace. Mixing the two up would make every filter come back
 								// empty.
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							case 2:
 								break;
 							case 3:
 								state = 0;
-								if (var2_filter_elements_qname != null) Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+								if (var2_filter_elements_qname != null) Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 								return false;
 							default:
 								continue;
@@ -236,9 +236,9 @@ namespace XmlToDataSet
 						{
 							// Keeps an ITR4 element only if it has a ScheduleDOA child. Returns
 							// that lack one are skipped here and never reach the outer filters.
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode) (var2_filter_elements_qname.Current)))))
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode) (var2_filter_elements_qname.Current)))))
 							{
-								this.current = ((Dalnezo.Mapforce.IMFNode) (var2_filter_elements_qname.Current));
+								this.current = ((Altova.Mapforce.IMFNode) (var2_filter_elements_qname.Current));
 								pos++;
 								return true;
 							}
@@ -250,7 +250,7 @@ namespace XmlToDataSet
 
 				public void Dispose() 
 				{
-					if (var2_filter_elements_qname != null) Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+					if (var2_filter_elements_qname != null) Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 
 				}
 
@@ -264,11 +264,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq3089_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var3_current;
 
-			public seq3089_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq3089_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -279,7 +279,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this); }
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos = 0;
@@ -324,7 +324,7 @@ namespace XmlToDataSet
 								// string. A value of 1234.75 comes out as 1234. A negative amount
 								// cannot survive the unsigned step, so the field depends on the
 								// source holding non-negative amounts.
-								this.current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AdditionsGrThan180Days", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate10", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))));
+								this.current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AdditionsGrThan180Days", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate10", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))));
 								pos++;
 								return true;
 						}
@@ -359,7 +359,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this); }
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos = 0;
@@ -408,7 +408,7 @@ namespace XmlToDataSet
 								break;
 							case 3:
 								state = 0;
-								if (var2_filter != null) Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+								if (var2_filter != null) Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 								return false;
 							default:
 								continue;
@@ -416,9 +416,9 @@ namespace XmlToDataSet
 
 						while (var2_filter.MoveNext())
 						{
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate10", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode) (var2_filter.Current)))))))))
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate10", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode) (var2_filter.Current)))))))))
 							{
-								this.current = ((Dalnezo.Mapforce.IMFNode) (var2_filter.Current));
+								this.current = ((Altova.Mapforce.IMFNode) (var2_filter.Current));
 								pos++;
 								return true;
 							}
@@ -430,7 +430,7 @@ namespace XmlToDataSet
 
 				public void Dispose() 
 				{
-					if (var2_filter != null) Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+					if (var2_filter != null) Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 
 				}
 
@@ -451,7 +451,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this); }
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos = 0;
@@ -480,7 +480,7 @@ namespace XmlToDataSet
 								break;
 							case 3:
 								state = 0;
-								if (var2_filter != null) Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+								if (var2_filter != null) Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 								return false;
 							default:
 								continue;
@@ -488,9 +488,9 @@ namespace XmlToDataSet
 
 						while (var2_filter.MoveNext())
 						{
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode) (var2_filter.Current)))))))
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode) (var2_filter.Current)))))))
 							{
-								this.current = ((Dalnezo.Mapforce.IMFNode) (var2_filter.Current));
+								this.current = ((Altova.Mapforce.IMFNode) (var2_filter.Current));
 								pos++;
 								return true;
 							}
@@ -502,7 +502,7 @@ namespace XmlToDataSet
 
 				public void Dispose() 
 				{
-					if (var2_filter != null) Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+					if (var2_filter != null) Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 
 				}
 
@@ -524,7 +524,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this); }
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos = 0;
@@ -567,13 +567,13 @@ namespace XmlToDataSet
 						{
 							case 1:
 								state = 2;
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							case 2:
 								break;
 							case 3:
 								state = 0;
-								if (var2_filter_elements_qname != null) Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+								if (var2_filter_elements_qname != null) Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 								return false;
 							default:
 								continue;
@@ -581,9 +581,9 @@ namespace XmlToDataSet
 
 						while (var2_filter_elements_qname.MoveNext())
 						{
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode) (var2_filter_elements_qname.Current)))))
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode) (var2_filter_elements_qname.Current)))))
 							{
-								this.current = ((Dalnezo.Mapforce.IMFNode) (var2_filter_elements_qname.Current));
+								this.current = ((Altova.Mapforce.IMFNode) (var2_filter_elements_qname.Current));
 								pos++;
 								return true;
 							}
@@ -595,7 +595,7 @@ namespace XmlToDataSet
 
 				public void Dispose() 
 				{
-					if (var2_filter_elements_qname != null) Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+					if (var2_filter_elements_qname != null) Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 
 				}
 
@@ -609,11 +609,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq3093_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var3_current;
 
-			public seq3093_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq3093_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -624,7 +624,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this); }
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos = 0;
@@ -662,7 +662,7 @@ namespace XmlToDataSet
 								// are dropped before the unsigned step, so 5000.9 is written as
 								// 5000, and negative input cannot be represented on the way
 								// through.
-								this.current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("RealizationTotalPeriod", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate10", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))));
+								this.current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("RealizationTotalPeriod", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate10", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))));
 								pos++;
 								return true;
 						}
@@ -696,7 +696,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this); }
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos = 0;
@@ -745,7 +745,7 @@ namespace XmlToDataSet
 								break;
 							case 3:
 								state = 0;
-								if (var2_filter != null) Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+								if (var2_filter != null) Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 								return false;
 							default:
 								continue;
@@ -753,9 +753,9 @@ namespace XmlToDataSet
 
 						while (var2_filter.MoveNext())
 						{
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate10", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode) (var2_filter.Current)))))))))
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate10", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode) (var2_filter.Current)))))))))
 							{
-								this.current = ((Dalnezo.Mapforce.IMFNode) (var2_filter.Current));
+								this.current = ((Altova.Mapforce.IMFNode) (var2_filter.Current));
 								pos++;
 								return true;
 							}
@@ -767,7 +767,7 @@ namespace XmlToDataSet
 
 				public void Dispose() 
 				{
-					if (var2_filter != null) Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+					if (var2_filter != null) Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 
 				}
 
@@ -788,7 +788,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this); }
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos = 0;
@@ -817,7 +817,7 @@ namespace XmlToDataSet
 								break;
 							case 3:
 								state = 0;
-								if (var2_filter != null) Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+								if (var2_filter != null) Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 								return false;
 							default:
 								continue;
@@ -825,9 +825,9 @@ namespace XmlToDataSet
 
 						while (var2_filter.MoveNext())
 						{
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode) (var2_filter.Current)))))))
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode) (var2_filter.Current)))))))
 							{
-								this.current = ((Dalnezo.Mapforce.IMFNode) (var2_filter.Current));
+								this.current = ((Altova.Mapforce.IMFNode) (var2_filter.Current));
 								pos++;
 								return true;
 							}
@@ -839,7 +839,7 @@ namespace XmlToDataSet
 
 				public void Dispose() 
 				{
-					if (var2_filter != null) Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+					if (var2_filter != null) Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 
 				}
 
@@ -861,7 +861,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this); }
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos = 0;
@@ -904,13 +904,13 @@ namespace XmlToDataSet
 						{
 							case 1:
 								state = 2;
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							case 2:
 								break;
 							case 3:
 								state = 0;
-								if (var2_filter_elements_qname != null) Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+								if (var2_filter_elements_qname != null) Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 								return false;
 							default:
 								continue;
@@ -918,9 +918,9 @@ namespace XmlToDataSet
 
 						while (var2_filter_elements_qname.MoveNext())
 						{
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode) (var2_filter_elements_qname.Current)))))
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode) (var2_filter_elements_qname.Current)))))
 							{
-								this.current = ((Dalnezo.Mapforce.IMFNode) (var2_filter_elements_qname.Current));
+								this.current = ((Altova.Mapforce.IMFNode) (var2_filter_elements_qname.Current));
 								pos++;
 								return true;
 							}
@@ -932,7 +932,7 @@ namespace XmlToDataSet
 
 				public void Dispose() 
 				{
-					if (var2_filter_elements_qname != null) Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+					if (var2_filter_elements_qname != null) Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 
 				}
 
@@ -942,11 +942,11 @@ namespace XmlToDataSet
 
 		private partial class seq3097_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var3_current;
 
-			public seq3097_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq3097_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -957,7 +957,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this); }
 
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos = 0;

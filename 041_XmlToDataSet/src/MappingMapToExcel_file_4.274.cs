@@ -1,9 +1,9 @@
 namespace XmlToDataSet {
-	using Dalnezo.Mapforce;
+	using Altova.Mapforce;
 
-		public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider {
+		public partial class MappingMapToExcel_file_4 : Altova.TraceProvider {
 			private partial class seq3119_filter : System.Collections.IEnumerable {
-				private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator { 
+				private partial class Enumerator : Altova.Mapforce.IMFEnumerator { 
 					public bool MoveNext() {
 						// State 1 means not started, 2 means mid-scan of the inner sequence, 3
 						// means exhausted, and 0 means finished. Any other value loops back
@@ -34,7 +34,7 @@ case_2:								for ( ; ; ) {
 								// Keeps an item only when its first ScheduleDOA has a Building
 								// child. Items lacking either element are skipped instead of
 								// yielding a cell.
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))) break;
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current))))) break;
 								state = 2;
 								continue;
 							}
@@ -48,7 +48,7 @@ case_2:								for ( ; ; ) {
 // Disposing and nulling the inner enumerator here lets Dispose run safely again later, since it
 // then receives null.
 case_3:								state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 							var2_filter = null;
 							return false;
 							
@@ -56,7 +56,7 @@ case_3:								state = 0;
 						return false;
 						}
 					public void Dispose() {
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 					}
 				}
@@ -72,7 +72,7 @@ case_3:								state = 0;
 				public System.Collections.IEnumerator GetEnumerator() {
 					return new Enumerator(this);
 				}
-				private class Enumerator : Dalnezo.Mapforce.IMFEnumerator { 
+				private class Enumerator : Altova.Mapforce.IMFEnumerator { 
 					private object current;
 					private int pos = 0;
 					private MappingMapToExcel_file_4.seq3120_filter closure;
@@ -109,7 +109,7 @@ case_3:								state = 0;
 							state = 2;
 							// Only the first node of the supplied sequence is examined. Any
 							// further nodes in var1_filter_elements_qname are never read.
-							var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 case_2:								for ( ; ; ) {
 								state = 2;
 								if (!var2_filter_elements_qname.MoveNext()) {
@@ -118,7 +118,7 @@ case_2:								for ( ; ; ) {
 								}
 								// An ITR4 element with no ScheduleDOA child is dropped here, so
 								// the outer filters only ever see returns that carry the schedule.
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) break;
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) break;
 								state = 2;
 								continue;
 							}
@@ -128,7 +128,7 @@ case_2:								for ( ; ; ) {
 							return true;
 							
 case_3:								state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 							var2_filter_elements_qname = null;
 							return false;
 							
@@ -136,7 +136,7 @@ case_3:								state = 0;
 						return false;
 						}
 					public void Dispose() {
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 						var2_filter_elements_qname = null;
 					}
 				}
@@ -146,10 +146,10 @@ case_3:								state = 0;
 			/// The consumer relies on attributes preceding content, so this order must hold.
 			/// </summary>
 			private class seq3121_seq_ : System.Collections.IEnumerable {
-				private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var3_current;
-				public seq3121_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current){ 
+				private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var3_current;
+				public seq3121_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current){ 
 					this.var1_create_attribute_qname = var1_create_attribute_qname;
 					this.var2_create_attribute_qname = var2_create_attribute_qname;
 					this.var3_current = var3_current;
@@ -157,7 +157,7 @@ case_3:								state = 0;
 				public System.Collections.IEnumerator GetEnumerator() {
 					return new Enumerator(this);
 				}
-				private class Enumerator : Dalnezo.Mapforce.IMFEnumerator { 
+				private class Enumerator : Altova.Mapforce.IMFEnumerator { 
 					private object current;
 					private int pos = 0;
 					private MappingMapToExcel_file_4.seq3121_seq_ closure;
@@ -197,7 +197,7 @@ case_3:								state = 0;
 									// The unsigned step means a negative figure cannot pass
 									// through this chain as a signed value, so only non-negative
 									// amounts are expected here.
-									current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AddlnDeprOnGT180DayAdditions", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate10", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))));
+									current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AddlnDeprOnGT180DayAdditions", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate10", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))));
 									++pos;
 									return true;
 								}
@@ -222,7 +222,7 @@ case_3:								state = 0;
 				public System.Collections.IEnumerator GetEnumerator() {
 					return new Enumerator(this);
 				}
-				private class Enumerator : Dalnezo.Mapforce.IMFEnumerator { 
+				private class Enumerator : Altova.Mapforce.IMFEnumerator { 
 					private object current;
 					private int pos = 0;
 					private MappingMapToExcel_file_4.seq3122_filter closure;
@@ -262,7 +262,7 @@ case_2:								for ( ; ; ) {
 								// The check stops at Rate10, so a Rate10 element without
 								// DepreciationDetail or the target child still passes. The value
 								// lookup in the seq_ class then gets an empty sequence from First.
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate10", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))) break;
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate10", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current))))))) break;
 								state = 2;
 								continue;
 							}
@@ -272,7 +272,7 @@ case_2:								for ( ; ; ) {
 							return true;
 							
 case_3:								state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 							var2_filter = null;
 							return false;
 							
@@ -280,7 +280,7 @@ case_3:								state = 0;
 						return false;
 						}
 					public void Dispose() {
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 					}
 				}
@@ -295,7 +295,7 @@ case_3:								state = 0;
 				public System.Collections.IEnumerator GetEnumerator() {
 					return new Enumerator(this);
 				}
-				private class Enumerator : Dalnezo.Mapforce.IMFEnumerator { 
+				private class Enumerator : Altova.Mapforce.IMFEnumerator { 
 					private object current;
 					private int pos = 0;
 					private MappingMapToExcel_file_4.seq3123_filter closure;
@@ -332,7 +332,7 @@ case_2:								for ( ; ; ) {
 									state = 3;
 									goto case_3;
 								}
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))) break;
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current))))) break;
 								state = 2;
 								continue;
 							}
@@ -342,7 +342,7 @@ case_2:								for ( ; ; ) {
 							return true;
 							
 case_3:								state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 							var2_filter = null;
 							return false;
 							
@@ -350,7 +350,7 @@ case_3:								state = 0;
 						return false;
 						}
 					public void Dispose() {
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 					}
 				}
@@ -365,7 +365,7 @@ case_3:								state = 0;
 				public System.Collections.IEnumerator GetEnumerator() {
 					return new Enumerator(this);
 				}
-				private class Enumerator : Dalnezo.Mapforce.IMFEnumerator { 
+				private class Enumerator : Altova.Mapforce.IMFEnumerator { 
 					private object current;
 					private int pos = 0;
 					private MappingMapToExcel_file_4.seq3124_filter closure;
@@ -395,14 +395,14 @@ case_3:								state = 0;
 									continue;
 							}
 							state = 2;
-							var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 case_2:								for ( ; ; ) {
 								state = 2;
 								if (!var2_filter_elements_qname.MoveNext()) {
 									state = 3;
 									goto case_3;
 								}
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) break;
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) break;
 								state = 2;
 								continue;
 							}
@@ -412,7 +412,7 @@ case_2:								for ( ; ; ) {
 							return true;
 							
 case_3:								state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 							var2_filter_elements_qname = null;
 							return false;
 							
@@ -420,7 +420,7 @@ case_3:								state = 0;
 						return false;
 						}
 					public void Dispose() {
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 						var2_filter_elements_qname = null;
 					}
 				}
@@ -430,10 +430,10 @@ case_3:								state = 0;
 			/// branch: two attributes, then the integer text.
 			/// </summary>
 			private class seq3125_seq_ : System.Collections.IEnumerable {
-				private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var3_current;
-				public seq3125_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current){ 
+				private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var3_current;
+				public seq3125_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current){ 
 					this.var1_create_attribute_qname = var1_create_attribute_qname;
 					this.var2_create_attribute_qname = var2_create_attribute_qname;
 					this.var3_current = var3_current;
@@ -441,7 +441,7 @@ case_3:								state = 0;
 				public System.Collections.IEnumerator GetEnumerator() {
 					return new Enumerator(this);
 				}
-				private class Enumerator : Dalnezo.Mapforce.IMFEnumerator { 
+				private class Enumerator : Altova.Mapforce.IMFEnumerator { 
 					private object current;
 					private int pos = 0;
 					private MappingMapToExcel_file_4.seq3125_seq_ closure;
@@ -476,7 +476,7 @@ case_3:								state = 0;
 									// decimal text is truncated toward zero, passed through an
 									// unsigned long, and turned back into a string, so fractional
 									// amounts are dropped rather than rounded.
-									current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AddlnDeprOnLessThan180DayAdditions", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate10", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))));
+									current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AddlnDeprOnLessThan180DayAdditions", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate10", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))));
 									++pos;
 									return true;
 								}
@@ -497,7 +497,7 @@ case_3:								state = 0;
 				public System.Collections.IEnumerator GetEnumerator() {
 					return new Enumerator(this);
 				}
-				private class Enumerator : Dalnezo.Mapforce.IMFEnumerator { 
+				private class Enumerator : Altova.Mapforce.IMFEnumerator { 
 					private object current;
 					private int pos = 0;
 					private MappingMapToExcel_file_4.seq3126_filter closure;
@@ -534,7 +534,7 @@ case_2:								for ( ; ; ) {
 									state = 3;
 									goto case_3;
 								}
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate10", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))) break;
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate10", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current))))))) break;
 								state = 2;
 								continue;
 							}
@@ -544,7 +544,7 @@ case_2:								for ( ; ; ) {
 							return true;
 							
 case_3:								state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 							var2_filter = null;
 							return false;
 							
@@ -552,7 +552,7 @@ case_3:								state = 0;
 						return false;
 						}
 					public void Dispose() {
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 					}
 				}
@@ -563,7 +563,7 @@ case_3:								state = 0;
 				public System.Collections.IEnumerator GetEnumerator() {
 					return new Enumerator(this);
 				}
-				private class Enumerator : Dalnezo.Mapforce.IMFEnumerator { 
+				private class Enumerator : Altova.Mapforce.IMFEnumerator { 
 					private object current;
 					private int pos = 0;
 					private MappingMapToExcel_file_4.seq3127_filter closure;
@@ -600,7 +600,7 @@ case_2:								for ( ; ; ) {
 									state = 3;
 									goto case_3;
 								}
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))) break;
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current))))) break;
 								state = 2;
 								continue;
 							}
@@ -610,7 +610,7 @@ case_2:								for ( ; ; ) {
 							return true;
 							
 case_3:								state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 							var2_filter = null;
 							return false;
 							
@@ -618,7 +618,7 @@ case_3:								state = 0;
 						return false;
 						}
 					public void Dispose() {
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 					}
 				}
@@ -629,7 +629,7 @@ case_3:								state = 0;
 				public System.Collections.IEnumerator GetEnumerator() {
 					return new Enumerator(this);
 				}
-				private class Enumerator : Dalnezo.Mapforce.IMFEnumerator { 
+				private class Enumerator : Altova.Mapforce.IMFEnumerator { 
 					private object current;
 					private int pos = 0;
 					private MappingMapToExcel_file_4.seq3128_filter closure;
@@ -659,14 +659,14 @@ case_3:								state = 0;
 									continue;
 							}
 							state = 2;
-							var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 case_2:								for ( ; ; ) {
 								state = 2;
 								if (!var2_filter_elements_qname.MoveNext()) {
 									state = 3;
 									goto case_3;
 								}
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) break;
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) break;
 								state = 2;
 								continue;
 							}
@@ -676,7 +676,7 @@ case_2:								for ( ; ; ) {
 							return true;
 							
 case_3:								state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 							var2_filter_elements_qname = null;
 							return false;
 							
@@ -684,7 +684,7 @@ case_3:								state = 0;
 						return false;
 						}
 					public void Dispose() {
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 						var2_filter_elements_qname = null;
 					}
 				}
@@ -693,10 +693,10 @@ case_3:								state = 0;
 			/// Three-item cell sequence for the total depreciation of the 10% building block.
 			/// </summary>
 			private class seq3129_seq_ : System.Collections.IEnumerable {
-				private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var3_current;
-				public seq3129_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current){ 
+				private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var3_current;
+				public seq3129_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current){ 
 					this.var1_create_attribute_qname = var1_create_attribute_qname;
 					this.var2_create_attribute_qname = var2_create_attribute_qname;
 					this.var3_current = var3_current;
@@ -704,7 +704,7 @@ case_3:								state = 0;
 				public System.Collections.IEnumerator GetEnumerator() {
 					return new Enumerator(this);
 				}
-				private class Enumerator : Dalnezo.Mapforce.IMFEnumerator { 
+				private class Enumerator : Altova.Mapforce.IMFEnumerator { 
 					private object current;
 					private int pos = 0;
 					private MappingMapToExcel_file_4.seq3129_seq_ closure;
@@ -737,7 +737,7 @@ case_3:								state = 0;
 									state = 0;
 									// TotalDepreciation goes through the same truncating, unsigned
 									// conversion, so this cell never carries a fractional part.
-									current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TotalDepreciation", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate10", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))));
+									current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TotalDepreciation", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate10", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))));
 									++pos;
 									return true;
 								}
@@ -754,7 +754,7 @@ case_3:								state = 0;
 				public System.Collections.IEnumerator GetEnumerator() {
 					return new Enumerator(this);
 				}
-				private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator { 
+				private partial class Enumerator : Altova.Mapforce.IMFEnumerator { 
 					private object current;
 					private int pos = 0;
 					private MappingMapToExcel_file_4.seq3130_filter closure;

@@ -2,11 +2,11 @@ using System.Collections;
 
 namespace XmlToDataSet
 {
-    public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
+    public partial class MappingMapToExcel_file_4 : Altova.TraceProvider
     {
         private partial class seq3141_seq_ : IEnumerable
         {
-            private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private partial class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 /// <summary>
                 /// MoveNext implementation of mapseq node
@@ -40,7 +40,7 @@ namespace XmlToDataSet
                             // duplicate blocks at any level are ignored. All five names must sit
                             // in the same master namespace, or the filter finds nothing at that
                             // step.
-                            current = /*-------------- map value --------------*/Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("WDVLastDay", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate10", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))));
+                            current = /*-------------- map value --------------*/Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("WDVLastDay", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate10", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))));
                             ++pos;
                             return true;
                     }
@@ -63,36 +63,36 @@ namespace XmlToDataSet
         /// </summary>
         private class seq3142_seq_ : IEnumerable
         {
-            private Dalnezo.Types.QName /*var1_create_qname*/var1_create_qname;
-            private Dalnezo.Mapforce.IMFNode /*var2_create_element_qname*/var2_create_element_qname;
-            private Dalnezo.Mapforce.IMFNode /*var3_create_element_qname*/var3_create_element_qname;
-            private Dalnezo.Types.QName /*var4_create_qname*/var4_create_qname;
-            private Dalnezo.Types.QName /*var5_create_qname*/var5_create_qname;
-            private Dalnezo.Mapforce.IMFNode /*var6_create_attribute_qname*/var6_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode /*var7_create_attribute_qname*/var7_create_attribute_qname;
+            private Altova.Types.QName /*var1_create_qname*/var1_create_qname;
+            private Altova.Mapforce.IMFNode /*var2_create_element_qname*/var2_create_element_qname;
+            private Altova.Mapforce.IMFNode /*var3_create_element_qname*/var3_create_element_qname;
+            private Altova.Types.QName /*var4_create_qname*/var4_create_qname;
+            private Altova.Types.QName /*var5_create_qname*/var5_create_qname;
+            private Altova.Mapforce.IMFNode /*var6_create_attribute_qname*/var6_create_attribute_qname;
+            private Altova.Mapforce.IMFNode /*var7_create_attribute_qname*/var7_create_attribute_qname;
             private IEnumerable /*var8_filter_elements_qname*/var8_filter_elements_qname;
-            private Dalnezo.Mapforce.IMFNode /*var9_create_attribute_qname*/var9_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode /*var10_create_attribute_qname*/var10_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode /*var11_create_attribute_qname*/var11_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode /*var12_create_attribute_qname*/var12_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode /*var13_create_attribute_qname*/var13_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode /*var14_create_attribute_qname*/var14_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode /*var15_create_attribute_qname*/var15_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode /*var16_create_attribute_qname*/var16_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode /*var17_create_attribute_qname*/var17_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode /*var18_create_attribute_qname*/var18_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode /*var19_create_attribute_qname*/var19_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode /*var20_create_attribute_qname*/var20_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode /*var21_create_attribute_qname*/var21_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode /*var22_create_attribute_qname*/var22_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode /*var23_create_attribute_qname*/var23_create_attribute_qname;
+            private Altova.Mapforce.IMFNode /*var9_create_attribute_qname*/var9_create_attribute_qname;
+            private Altova.Mapforce.IMFNode /*var10_create_attribute_qname*/var10_create_attribute_qname;
+            private Altova.Mapforce.IMFNode /*var11_create_attribute_qname*/var11_create_attribute_qname;
+            private Altova.Mapforce.IMFNode /*var12_create_attribute_qname*/var12_create_attribute_qname;
+            private Altova.Mapforce.IMFNode /*var13_create_attribute_qname*/var13_create_attribute_qname;
+            private Altova.Mapforce.IMFNode /*var14_create_attribute_qname*/var14_create_attribute_qname;
+            private Altova.Mapforce.IMFNode /*var15_create_attribute_qname*/var15_create_attribute_qname;
+            private Altova.Mapforce.IMFNode /*var16_create_attribute_qname*/var16_create_attribute_qname;
+            private Altova.Mapforce.IMFNode /*var17_create_attribute_qname*/var17_create_attribute_qname;
+            private Altova.Mapforce.IMFNode /*var18_create_attribute_qname*/var18_create_attribute_qname;
+            private Altova.Mapforce.IMFNode /*var19_create_attribute_qname*/var19_create_attribute_qname;
+            private Altova.Mapforce.IMFNode /*var20_create_attribute_qname*/var20_create_attribute_qname;
+            private Altova.Mapforce.IMFNode /*var21_create_attribute_qname*/var21_create_attribute_qname;
+            private Altova.Mapforce.IMFNode /*var22_create_attribute_qname*/var22_create_attribute_qname;
+            private Altova.Mapforce.IMFNode /*var23_create_attribute_qname*/var23_create_attribute_qname;
 
             /// <summary>
             /// The parameters are stored one to one. Of them, var5 through var23 are only passed on
             /// to seq3143_join when the fourth item is produced, and their order has to match that
             /// constructor's parameter list.
             /// </summary>
-            public seq3142_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_element_qname, Dalnezo.Mapforce.IMFNode var3_create_element_qname, Dalnezo.Types.QName var4_create_qname, Dalnezo.Types.QName var5_create_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, IEnumerable var8_filter_elements_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, Dalnezo.Mapforce.IMFNode var16_create_attribute_qname, Dalnezo.Mapforce.IMFNode var17_create_attribute_qname, Dalnezo.Mapforce.IMFNode var18_create_attribute_qname, Dalnezo.Mapforce.IMFNode var19_create_attribute_qname, Dalnezo.Mapforce.IMFNode var20_create_attribute_qname, Dalnezo.Mapforce.IMFNode var21_create_attribute_qname, Dalnezo.Mapforce.IMFNode var22_create_attribute_qname, Dalnezo.Mapforce.IMFNode var23_create_attribute_qname)
+            public seq3142_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_element_qname, Altova.Mapforce.IMFNode var3_create_element_qname, Altova.Types.QName var4_create_qname, Altova.Types.QName var5_create_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, IEnumerable var8_filter_elements_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var12_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var14_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname, Altova.Mapforce.IMFNode var16_create_attribute_qname, Altova.Mapforce.IMFNode var17_create_attribute_qname, Altova.Mapforce.IMFNode var18_create_attribute_qname, Altova.Mapforce.IMFNode var19_create_attribute_qname, Altova.Mapforce.IMFNode var20_create_attribute_qname, Altova.Mapforce.IMFNode var21_create_attribute_qname, Altova.Mapforce.IMFNode var22_create_attribute_qname, Altova.Mapforce.IMFNode var23_create_attribute_qname)
             {
                 this.var1_create_qname = var1_create_qname;
                 this.var2_create_element_qname = var2_create_element_qname;
@@ -132,7 +132,7 @@ namespace XmlToDataSet
             /// Walks the four children of the record. The first and fourth are created fresh when
             /// reached, and the second and third are returned as stored.
             /// </summary>
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 private MappingMapToExcel_file_4.seq3142_seq_ /*closure*/closure;
                 private object current;
@@ -190,7 +190,7 @@ namespace XmlToDataSet
                             // The category label is fixed text attached under the name held in
                             // var1. Every record built by this sequence therefore carries the same
                             // label, whatever the source data holds.
-                            current = /*var1_create_attribute_qname*/Dalnezo.Functions.Core.CreateAttribute(/*closure.var1_create_qname*/closure.var1_create_qname, /*var3_value*/Dalnezo.Functions.Core.Box("DOABuild100"));
+                            current = /*var1_create_attribute_qname*/Altova.Functions.Core.CreateAttribute(/*closure.var1_create_qname*/closure.var1_create_qname, /*var3_value*/Altova.Functions.Core.Box("DOABuild100"));
                             ++pos;
                             return true;
                         case 2:
@@ -212,7 +212,7 @@ namespace XmlToDataSet
                             // the element's content, not at this point. The arguments are taken in
                             // pairs and singles from the stored fields, and shifting one position
                             // would attach the wrong attribute to a year's row.
-                            current = /*var4_create_element_qname*/Dalnezo.Functions.Core.CreateElement(/*closure.var4_create_qname*/closure.var4_create_qname, /*var13_company_OrgFY_PreviousYear_Items_DepreciationReport_PlantMachinary_office_Furniture_Debtors_CashinHand_BankBalances_LoanAdvance_Deposit_DOAFY18_DOAFY19_OthersAnyOtherType*/(IEnumerable)new MappingMapToExcel_file_4.seq3143_join(/*closure.var5_create_qname*/closure.var5_create_qname, /*closure.var6_create_attribute_qname*/closure.var6_create_attribute_qname, /*closure.var7_create_attribute_qname*/closure.var7_create_attribute_qname, /*closure.var8_filter_elements_qname*/closure.var8_filter_elements_qname, /*closure.var9_create_attribute_qname*/closure.var9_create_attribute_qname, /*closure.var10_create_attribute_qname*/closure.var10_create_attribute_qname, /*closure.var11_create_attribute_qname*/closure.var11_create_attribute_qname, /*closure.var12_create_attribute_qname*/closure.var12_create_attribute_qname, /*closure.var13_create_attribute_qname*/closure.var13_create_attribute_qname, /*closure.var14_create_attribute_qname*/closure.var14_create_attribute_qname, /*closure.var15_create_attribute_qname*/closure.var15_create_attribute_qname, /*closure.var16_create_attribute_qname*/closure.var16_create_attribute_qname, /*closure.var17_create_attribute_qname*/closure.var17_create_attribute_qname, /*closure.var18_create_attribute_qname*/closure.var18_create_attribute_qname, /*closure.var19_create_attribute_qname*/closure.var19_create_attribute_qname, /*closure.var20_create_attribute_qname*/closure.var20_create_attribute_qname, /*closure.var21_create_attribute_qname*/closure.var21_create_attribute_qname, /*closure.var22_create_attribute_qname*/closure.var22_create_attribute_qname, /*closure.var23_create_attribute_qname*/closure.var23_create_attribute_qname));
+                            current = /*var4_create_element_qname*/Altova.Functions.Core.CreateElement(/*closure.var4_create_qname*/closure.var4_create_qname, /*var13_company_OrgFY_PreviousYear_Items_DepreciationReport_PlantMachinary_office_Furniture_Debtors_CashinHand_BankBalances_LoanAdvance_Deposit_DOAFY18_DOAFY19_OthersAnyOtherType*/(IEnumerable)new MappingMapToExcel_file_4.seq3143_join(/*closure.var5_create_qname*/closure.var5_create_qname, /*closure.var6_create_attribute_qname*/closure.var6_create_attribute_qname, /*closure.var7_create_attribute_qname*/closure.var7_create_attribute_qname, /*closure.var8_filter_elements_qname*/closure.var8_filter_elements_qname, /*closure.var9_create_attribute_qname*/closure.var9_create_attribute_qname, /*closure.var10_create_attribute_qname*/closure.var10_create_attribute_qname, /*closure.var11_create_attribute_qname*/closure.var11_create_attribute_qname, /*closure.var12_create_attribute_qname*/closure.var12_create_attribute_qname, /*closure.var13_create_attribute_qname*/closure.var13_create_attribute_qname, /*closure.var14_create_attribute_qname*/closure.var14_create_attribute_qname, /*closure.var15_create_attribute_qname*/closure.var15_create_attribute_qname, /*closure.var16_create_attribute_qname*/closure.var16_create_attribute_qname, /*closure.var17_create_attribute_qname*/closure.var17_create_attribute_qname, /*closure.var18_create_attribute_qname*/closure.var18_create_attribute_qname, /*closure.var19_create_attribute_qname*/closure.var19_create_attribute_qname, /*closure.var20_create_attribute_qname*/closure.var20_create_attribute_qname, /*closure.var21_create_attribute_qname*/closure.var21_create_attribute_qname, /*closure.var22_create_attribute_qname*/closure.var22_create_attribute_qname, /*closure.var23_create_attribute_qname*/closure.var23_create_attribute_qname));
                             ++pos;
                             return true;
                     }
@@ -235,30 +235,30 @@ namespace XmlToDataSet
         /// </summary>
         private class seq3143_join : IEnumerable
         {
-            private Dalnezo.Types.QName /*var1_create_qname*/var1_create_qname;
-            private Dalnezo.Mapforce.IMFNode /*var2_create_attribute_qname*/var2_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode /*var3_create_attribute_qname*/var3_create_attribute_qname;
+            private Altova.Types.QName /*var1_create_qname*/var1_create_qname;
+            private Altova.Mapforce.IMFNode /*var2_create_attribute_qname*/var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode /*var3_create_attribute_qname*/var3_create_attribute_qname;
             /// <summary>
             /// This source is enumerated once for each Exists check and again for each filter, so
             /// up to thirty times per walk. It has to give the same items on every pass, or the
             /// groups will disagree.
             /// </summary>
             private IEnumerable /*var4_filter_elements_qname*/var4_filter_elements_qname;
-            private Dalnezo.Mapforce.IMFNode /*var6_create_attribute_qname*/var6_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode /*var8_create_attribute_qname*/var8_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode /*var10_create_attribute_qname*/var10_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode /*var12_create_attribute_qname*/var12_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode /*var14_create_attribute_qname*/var14_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode /*var16_create_attribute_qname*/var16_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode /*var18_create_attribute_qname*/var18_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode /*var20_create_attribute_qname*/var20_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode /*var22_create_attribute_qname*/var22_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode /*var24_create_attribute_qname*/var24_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode /*var26_create_attribute_qname*/var26_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode /*var28_create_attribute_qname*/var28_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode /*var30_create_attribute_qname*/var30_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode /*var32_create_attribute_qname*/var32_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode /*var34_create_attribute_qname*/var34_create_attribute_qname;
+            private Altova.Mapforce.IMFNode /*var6_create_attribute_qname*/var6_create_attribute_qname;
+            private Altova.Mapforce.IMFNode /*var8_create_attribute_qname*/var8_create_attribute_qname;
+            private Altova.Mapforce.IMFNode /*var10_create_attribute_qname*/var10_create_attribute_qname;
+            private Altova.Mapforce.IMFNode /*var12_create_attribute_qname*/var12_create_attribute_qname;
+            private Altova.Mapforce.IMFNode /*var14_create_attribute_qname*/var14_create_attribute_qname;
+            private Altova.Mapforce.IMFNode /*var16_create_attribute_qname*/var16_create_attribute_qname;
+            private Altova.Mapforce.IMFNode /*var18_create_attribute_qname*/var18_create_attribute_qname;
+            private Altova.Mapforce.IMFNode /*var20_create_attribute_qname*/var20_create_attribute_qname;
+            private Altova.Mapforce.IMFNode /*var22_create_attribute_qname*/var22_create_attribute_qname;
+            private Altova.Mapforce.IMFNode /*var24_create_attribute_qname*/var24_create_attribute_qname;
+            private Altova.Mapforce.IMFNode /*var26_create_attribute_qname*/var26_create_attribute_qname;
+            private Altova.Mapforce.IMFNode /*var28_create_attribute_qname*/var28_create_attribute_qname;
+            private Altova.Mapforce.IMFNode /*var30_create_attribute_qname*/var30_create_attribute_qname;
+            private Altova.Mapforce.IMFNode /*var32_create_attribute_qname*/var32_create_attribute_qname;
+            private Altova.Mapforce.IMFNode /*var34_create_attribute_qname*/var34_create_attribute_qname;
 
             /// <summary>
             /// The odd numbers missing from the parameter names match the enumerator fields
@@ -266,7 +266,7 @@ namespace XmlToDataSet
             /// whose filter is the next odd number, so var6 goes with var5_filter and var34 goes
             /// with var33_filter.
             /// </summary>
-            public seq3143_join(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, IEnumerable var4_filter_elements_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, Dalnezo.Mapforce.IMFNode var16_create_attribute_qname, Dalnezo.Mapforce.IMFNode var18_create_attribute_qname, Dalnezo.Mapforce.IMFNode var20_create_attribute_qname, Dalnezo.Mapforce.IMFNode var22_create_attribute_qname, Dalnezo.Mapforce.IMFNode var24_create_attribute_qname, Dalnezo.Mapforce.IMFNode var26_create_attribute_qname, Dalnezo.Mapforce.IMFNode var28_create_attribute_qname, Dalnezo.Mapforce.IMFNode var30_create_attribute_qname, Dalnezo.Mapforce.IMFNode var32_create_attribute_qname, Dalnezo.Mapforce.IMFNode var34_create_attribute_qname)
+            public seq3143_join(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, IEnumerable var4_filter_elements_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var12_create_attribute_qname, Altova.Mapforce.IMFNode var14_create_attribute_qname, Altova.Mapforce.IMFNode var16_create_attribute_qname, Altova.Mapforce.IMFNode var18_create_attribute_qname, Altova.Mapforce.IMFNode var20_create_attribute_qname, Altova.Mapforce.IMFNode var22_create_attribute_qname, Altova.Mapforce.IMFNode var24_create_attribute_qname, Altova.Mapforce.IMFNode var26_create_attribute_qname, Altova.Mapforce.IMFNode var28_create_attribute_qname, Altova.Mapforce.IMFNode var30_create_attribute_qname, Altova.Mapforce.IMFNode var32_create_attribute_qname, Altova.Mapforce.IMFNode var34_create_attribute_qname)
             {
                 this.var1_create_qname = var1_create_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -294,7 +294,7 @@ namespace XmlToDataSet
                 return new MappingMapToExcel_file_4.seq3143_join.Enumerator(this);
             }
 
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 private MappingMapToExcel_file_4.seq3143_join /*closure*/closure;
                 /// <summary>
@@ -362,7 +362,7 @@ namespace XmlToDataSet
                             state = 2;
                             // The leading element only carries the two shared attributes and has
                             // no source node. It is yielded even when var4 is empty.
-                            current = /*var1_create_element_qname*/Dalnezo.Functions.Core.CreateElement(/*closure.var1_create_qname*/closure.var1_create_qname, /*var6_company_OrgFY_PreviousYear_Items_DepreciationReport_PlantMachinary*/(IEnumerable)new MappingMapToExcel_file_4.seq3144_seq_(/*closure.var2_create_attribute_qname*/closure.var2_create_attribute_qname, /*closure.var3_create_attribute_qname*/closure.var3_create_attribute_qname));
+                            current = /*var1_create_element_qname*/Altova.Functions.Core.CreateElement(/*closure.var1_create_qname*/closure.var1_create_qname, /*var6_company_OrgFY_PreviousYear_Items_DepreciationReport_PlantMachinary*/(IEnumerable)new MappingMapToExcel_file_4.seq3144_seq_(/*closure.var2_create_attribute_qname*/closure.var2_create_attribute_qname, /*closure.var3_create_attribute_qname*/closure.var3_create_attribute_qname));
                             ++pos;
                             return true;
                         case 2:
@@ -371,7 +371,7 @@ namespace XmlToDataSet
                             // When the source is empty, this group's filter is never created and
                             // the walk jumps straight to the next group. The cleanup state is
                             // skipped too, since there is nothing to dispose.
-                            if (!Dalnezo.Functions.Core.Exists(/*closure.var4_filter_elements_qname*/closure.var4_filter_elements_qname)) {
+                            if (!Altova.Functions.Core.Exists(/*closure.var4_filter_elements_qname*/closure.var4_filter_elements_qname)) {
                             state = 7;
                             break;
                             }
@@ -389,7 +389,7 @@ namespace XmlToDataSet
                             }
                             // Each kept node gets its own element. The node is passed on as-is to
                             // seq3148_seq_, which reads the values for that row from it.
-                            current = /*var22_create_element_qname*/Dalnezo.Functions.Core.CreateElement(/*closure.var1_create_qname*/closure.var1_create_qname, /*var29_company_OrgFY_CurrentYear_Items_DepreciationReport_PlantMachinary_office_Furniture_Debtors_CashinHand_BankBalances_LoanAdvance_Deposit_DOAFY19_OthersAnyOtherType*/(IEnumerable)new MappingMapToExcel_file_4.seq3148_seq_(/*closure.var6_create_attribute_qname*/closure.var6_create_attribute_qname, /*closure.var3_create_attribute_qname*/closure.var3_create_attribute_qname, /*var30_current_var1*/(Dalnezo.Mapforce.IMFNode)var5_filter.Current));
+                            current = /*var22_create_element_qname*/Altova.Functions.Core.CreateElement(/*closure.var1_create_qname*/closure.var1_create_qname, /*var29_company_OrgFY_CurrentYear_Items_DepreciationReport_PlantMachinary_office_Furniture_Debtors_CashinHand_BankBalances_LoanAdvance_Deposit_DOAFY19_OthersAnyOtherType*/(IEnumerable)new MappingMapToExcel_file_4.seq3148_seq_(/*closure.var6_create_attribute_qname*/closure.var6_create_attribute_qname, /*closure.var3_create_attribute_qname*/closure.var3_create_attribute_qname, /*var30_current_var1*/(Altova.Mapforce.IMFNode)var5_filter.Current));
                             ++pos;
                             return true;
                         case 5:
@@ -397,7 +397,7 @@ namespace XmlToDataSet
                             // The filter is disposed and cleared before the next group starts.
                             // That way the outer Dispose never disposes this enumerator a second
                             // time.
-                            Dalnezo.Mapforce.MFEnumerator.Dispose(var5_filter);
+                            Altova.Mapforce.MFEnumerator.Dispose(var5_filter);
                             var5_filter = null;
                             break;
                         case 7:
@@ -405,7 +405,7 @@ namespace XmlToDataSet
                             state = 9;
                             // This repeats the emptiness test for the second group. Each group
                             // tests var4 again instead of reusing the earlier result.
-                            if (!Dalnezo.Functions.Core.Exists(/*closure.var4_filter_elements_qname*/closure.var4_filter_elements_qname)) {
+                            if (!Altova.Functions.Core.Exists(/*closure.var4_filter_elements_qname*/closure.var4_filter_elements_qname)) {
                             state = 12;
                             break;
                             }
@@ -419,18 +419,18 @@ namespace XmlToDataSet
                             // The second group follows the same pattern and differs only in its
                             // filter class, seq3149, and its attribute, var8. Each later group
                             // changes only that pair and its row sequence class.
-                            current = /*var42_create_element_qname*/Dalnezo.Functions.Core.CreateElement(/*closure.var1_create_qname*/closure.var1_create_qname, /*var49_company_OrgFY_PreviousYear_Items_DepreciationReport_PlantMachinary_office_Furniture_Debtors*/(IEnumerable)new MappingMapToExcel_file_4.seq3152_seq_(/*closure.var8_create_attribute_qname*/closure.var8_create_attribute_qname, /*closure.var3_create_attribute_qname*/closure.var3_create_attribute_qname, /*var50_current_var1*/(Dalnezo.Mapforce.IMFNode)var7_filter.Current));
+                            current = /*var42_create_element_qname*/Altova.Functions.Core.CreateElement(/*closure.var1_create_qname*/closure.var1_create_qname, /*var49_company_OrgFY_PreviousYear_Items_DepreciationReport_PlantMachinary_office_Furniture_Debtors*/(IEnumerable)new MappingMapToExcel_file_4.seq3152_seq_(/*closure.var8_create_attribute_qname*/closure.var8_create_attribute_qname, /*closure.var3_create_attribute_qname*/closure.var3_create_attribute_qname, /*var50_current_var1*/(Altova.Mapforce.IMFNode)var7_filter.Current));
                             ++pos;
                             return true;
                         case 10:
                             state = 12;
-                            Dalnezo.Mapforce.MFEnumerator.Dispose(var7_filter);
+                            Altova.Mapforce.MFEnumerator.Dispose(var7_filter);
                             var7_filter = null;
                             break;
                         case 12:
                             /*loop3*/
                             state = 14;
-                            if (!Dalnezo.Functions.Core.Exists(/*closure.var4_filter_elements_qname*/closure.var4_filter_elements_qname)) {
+                            if (!Altova.Functions.Core.Exists(/*closure.var4_filter_elements_qname*/closure.var4_filter_elements_qname)) {
                             state = 17;
                             break;
                             }
@@ -441,18 +441,18 @@ namespace XmlToDataSet
                             state = 15;
                             break;
                             }
-                            current = /*var66_create_element_qname*/Dalnezo.Functions.Core.CreateElement(/*closure.var1_create_qname*/closure.var1_create_qname, /*var73_company_OrgFY_CurrentYear_Items_DepreciationReport_PlantMachinary_office_Furniture_Debtors*/(IEnumerable)new MappingMapToExcel_file_4.seq3156_seq_(/*closure.var10_create_attribute_qname*/closure.var10_create_attribute_qname, /*closure.var3_create_attribute_qname*/closure.var3_create_attribute_qname, /*var74_current_var1*/(Dalnezo.Mapforce.IMFNode)var9_filter.Current));
+                            current = /*var66_create_element_qname*/Altova.Functions.Core.CreateElement(/*closure.var1_create_qname*/closure.var1_create_qname, /*var73_company_OrgFY_CurrentYear_Items_DepreciationReport_PlantMachinary_office_Furniture_Debtors*/(IEnumerable)new MappingMapToExcel_file_4.seq3156_seq_(/*closure.var10_create_attribute_qname*/closure.var10_create_attribute_qname, /*closure.var3_create_attribute_qname*/closure.var3_create_attribute_qname, /*var74_current_var1*/(Altova.Mapforce.IMFNode)var9_filter.Current));
                             ++pos;
                             return true;
                         case 15:
                             state = 17;
-                            Dalnezo.Mapforce.MFEnumerator.Dispose(var9_filter);
+                            Altova.Mapforce.MFEnumerator.Dispose(var9_filter);
                             var9_filter = null;
                             break;
                         case 17:
                             /*loop4*/
                             state = 19;
-                            if (!Dalnezo.Functions.Core.Exists(/*closure.var4_filter_elements_qname*/closure.var4_filter_elements_qname)) {
+                            if (!Altova.Functions.Core.Exists(/*closure.var4_filter_elements_qname*/closure.var4_filter_elements_qname)) {
                             state = 22;
                             break;
                             }
@@ -463,18 +463,18 @@ namespace XmlToDataSet
                             state = 20;
                             break;
                             }
-                            current = /*var86_create_element_qname*/Dalnezo.Functions.Core.CreateElement(/*closure.var1_create_qname*/closure.var1_create_qname, /*var93_company_OrgFY_PreviousYear_Items_DepreciationReport_PlantMachinary_office_Furniture_Debtors_CashinHand_BankBalances*/(IEnumerable)new MappingMapToExcel_file_4.seq3160_seq_(/*closure.var12_create_attribute_qname*/closure.var12_create_attribute_qname, /*closure.var3_create_attribute_qname*/closure.var3_create_attribute_qname, /*var94_current_var1*/(Dalnezo.Mapforce.IMFNode)var11_filter.Current));
+                            current = /*var86_create_element_qname*/Altova.Functions.Core.CreateElement(/*closure.var1_create_qname*/closure.var1_create_qname, /*var93_company_OrgFY_PreviousYear_Items_DepreciationReport_PlantMachinary_office_Furniture_Debtors_CashinHand_BankBalances*/(IEnumerable)new MappingMapToExcel_file_4.seq3160_seq_(/*closure.var12_create_attribute_qname*/closure.var12_create_attribute_qname, /*closure.var3_create_attribute_qname*/closure.var3_create_attribute_qname, /*var94_current_var1*/(Altova.Mapforce.IMFNode)var11_filter.Current));
                             ++pos;
                             return true;
                         case 20:
                             state = 22;
-                            Dalnezo.Mapforce.MFEnumerator.Dispose(var11_filter);
+                            Altova.Mapforce.MFEnumerator.Dispose(var11_filter);
                             var11_filter = null;
                             break;
                         case 22:
                             /*loop5*/
                             state = 24;
-                            if (!Dalnezo.Functions.Core.Exists(/*closure.var4_filter_elements_qname*/closure.var4_filter_elements_qname)) {
+                            if (!Altova.Functions.Core.Exists(/*closure.var4_filter_elements_qname*/closure.var4_filter_elements_qname)) {
                             state = 27;
                             break;
                             }
@@ -485,18 +485,18 @@ namespace XmlToDataSet
                             state = 25;
                             break;
                             }
-                            current = /*var110_create_element_qname*/Dalnezo.Functions.Core.CreateElement(/*closure.var1_create_qname*/closure.var1_create_qname, /*var117_company_OrgFY_CurrentYear_Items_DepreciationReport_PlantMachinary_office_Furniture_Debtors_CashinHand_BankBalances*/(IEnumerable)new MappingMapToExcel_file_4.seq3164_seq_(/*closure.var14_create_attribute_qname*/closure.var14_create_attribute_qname, /*closure.var3_create_attribute_qname*/closure.var3_create_attribute_qname, /*var118_current_var1*/(Dalnezo.Mapforce.IMFNode)var13_filter.Current));
+                            current = /*var110_create_element_qname*/Altova.Functions.Core.CreateElement(/*closure.var1_create_qname*/closure.var1_create_qname, /*var117_company_OrgFY_CurrentYear_Items_DepreciationReport_PlantMachinary_office_Furniture_Debtors_CashinHand_BankBalances*/(IEnumerable)new MappingMapToExcel_file_4.seq3164_seq_(/*closure.var14_create_attribute_qname*/closure.var14_create_attribute_qname, /*closure.var3_create_attribute_qname*/closure.var3_create_attribute_qname, /*var118_current_var1*/(Altova.Mapforce.IMFNode)var13_filter.Current));
                             ++pos;
                             return true;
                         case 25:
                             state = 27;
-                            Dalnezo.Mapforce.MFEnumerator.Dispose(var13_filter);
+                            Altova.Mapforce.MFEnumerator.Dispose(var13_filter);
                             var13_filter = null;
                             break;
                         case 27:
                             /*loop6*/
                             state = 29;
-                            if (!Dalnezo.Functions.Core.Exists(/*closure.var4_filter_elements_qname*/closure.var4_filter_elements_qname)) {
+                            if (!Altova.Functions.Core.Exists(/*closure.var4_filter_elements_qname*/closure.var4_filter_elements_qname)) {
                             state = 32;
                             break;
                             }
@@ -507,18 +507,18 @@ namespace XmlToDataSet
                             state = 30;
                             break;
                             }
-                            current = /*var130_create_element_qname*/Dalnezo.Functions.Core.CreateElement(/*closure.var1_create_qname*/closure.var1_create_qname, /*var137_company_OrgFY_PreviousYear_Items_DepreciationReport_PlantMachinary_office_Furniture_Debtors_CashinHand_BankBalances_LoanAdvance*/(IEnumerable)new MappingMapToExcel_file_4.seq3168_seq_(/*closure.var16_create_attribute_qname*/closure.var16_create_attribute_qname, /*closure.var3_create_attribute_qname*/closure.var3_create_attribute_qname, /*var138_current_var1*/(Dalnezo.Mapforce.IMFNode)var15_filter.Current));
+                            current = /*var130_create_element_qname*/Altova.Functions.Core.CreateElement(/*closure.var1_create_qname*/closure.var1_create_qname, /*var137_company_OrgFY_PreviousYear_Items_DepreciationReport_PlantMachinary_office_Furniture_Debtors_CashinHand_BankBalances_LoanAdvance*/(IEnumerable)new MappingMapToExcel_file_4.seq3168_seq_(/*closure.var16_create_attribute_qname*/closure.var16_create_attribute_qname, /*closure.var3_create_attribute_qname*/closure.var3_create_attribute_qname, /*var138_current_var1*/(Altova.Mapforce.IMFNode)var15_filter.Current));
                             ++pos;
                             return true;
                         case 30:
                             state = 32;
-                            Dalnezo.Mapforce.MFEnumerator.Dispose(var15_filter);
+                            Altova.Mapforce.MFEnumerator.Dispose(var15_filter);
                             var15_filter = null;
                             break;
                         case 32:
                             /*loop7*/
                             state = 34;
-                            if (!Dalnezo.Functions.Core.Exists(/*closure.var4_filter_elements_qname*/closure.var4_filter_elements_qname)) {
+                            if (!Altova.Functions.Core.Exists(/*closure.var4_filter_elements_qname*/closure.var4_filter_elements_qname)) {
                             state = 37;
                             break;
                             }
@@ -529,18 +529,18 @@ namespace XmlToDataSet
                             state = 35;
                             break;
                             }
-                            current = /*var154_create_element_qname*/Dalnezo.Functions.Core.CreateElement(/*closure.var1_create_qname*/closure.var1_create_qname, /*var161_company_OrgFY_CurrentYear_Items_DepreciationReport_PlantMachinary_office_Furniture_Debtors_CashinHand_BankBalances_LoanAdvance*/(IEnumerable)new MappingMapToExcel_file_4.seq3172_seq_(/*closure.var18_create_attribute_qname*/closure.var18_create_attribute_qname, /*closure.var3_create_attribute_qname*/closure.var3_create_attribute_qname, /*var162_current_var1*/(Dalnezo.Mapforce.IMFNode)var17_filter.Current));
+                            current = /*var154_create_element_qname*/Altova.Functions.Core.CreateElement(/*closure.var1_create_qname*/closure.var1_create_qname, /*var161_company_OrgFY_CurrentYear_Items_DepreciationReport_PlantMachinary_office_Furniture_Debtors_CashinHand_BankBalances_LoanAdvance*/(IEnumerable)new MappingMapToExcel_file_4.seq3172_seq_(/*closure.var18_create_attribute_qname*/closure.var18_create_attribute_qname, /*closure.var3_create_attribute_qname*/closure.var3_create_attribute_qname, /*var162_current_var1*/(Altova.Mapforce.IMFNode)var17_filter.Current));
                             ++pos;
                             return true;
                         case 35:
                             state = 37;
-                            Dalnezo.Mapforce.MFEnumerator.Dispose(var17_filter);
+                            Altova.Mapforce.MFEnumerator.Dispose(var17_filter);
                             var17_filter = null;
                             break;
                         case 37:
                             /*loop8*/
                             state = 39;
-                            if (!Dalnezo.Functions.Core.Exists(/*closure.var4_filter_elements_qname*/closure.var4_filter_elements_qname)) {
+                            if (!Altova.Functions.Core.Exists(/*closure.var4_filter_elements_qname*/closure.var4_filter_elements_qname)) {
                             state = 42;
                             break;
                             }
@@ -551,18 +551,18 @@ namespace XmlToDataSet
                             state = 40;
                             break;
                             }
-                            current = /*var179_create_element_qname*/Dalnezo.Functions.Core.CreateElement(/*closure.var1_create_qname*/closure.var1_create_qname, /*var186_company_OrgFY_PreviousYear_Items_DepreciationReport_PlantMachinary_office_Furniture_Debtors_CashinHand_BankBalances_LoanAdvance_Deposit*/(IEnumerable)new MappingMapToExcel_file_4.seq3176_seq_(/*closure.var20_create_attribute_qname*/closure.var20_create_attribute_qname, /*closure.var3_create_attribute_qname*/closure.var3_create_attribute_qname, /*var187_current_var1*/(Dalnezo.Mapforce.IMFNode)var19_filter.Current));
+                            current = /*var179_create_element_qname*/Altova.Functions.Core.CreateElement(/*closure.var1_create_qname*/closure.var1_create_qname, /*var186_company_OrgFY_PreviousYear_Items_DepreciationReport_PlantMachinary_office_Furniture_Debtors_CashinHand_BankBalances_LoanAdvance_Deposit*/(IEnumerable)new MappingMapToExcel_file_4.seq3176_seq_(/*closure.var20_create_attribute_qname*/closure.var20_create_attribute_qname, /*closure.var3_create_attribute_qname*/closure.var3_create_attribute_qname, /*var187_current_var1*/(Altova.Mapforce.IMFNode)var19_filter.Current));
                             ++pos;
                             return true;
                         case 40:
                             state = 42;
-                            Dalnezo.Mapforce.MFEnumerator.Dispose(var19_filter);
+                            Altova.Mapforce.MFEnumerator.Dispose(var19_filter);
                             var19_filter = null;
                             break;
                         case 42:
                             /*loop9*/
                             state = 44;
-                            if (!Dalnezo.Functions.Core.Exists(/*closure.var4_filter_elements_qname*/closure.var4_filter_elements_qname)) {
+                            if (!Altova.Functions.Core.Exists(/*closure.var4_filter_elements_qname*/closure.var4_filter_elements_qname)) {
                             state = 47;
                             break;
                             }
@@ -573,18 +573,18 @@ namespace XmlToDataSet
                             state = 45;
                             break;
                             }
-                            current = /*var209_create_element_qname*/Dalnezo.Functions.Core.CreateElement(/*closure.var1_create_qname*/closure.var1_create_qname, /*var216_company_OrgFY_CurrentYear_Items_DepreciationReport_PlantMachinary_office_Furniture_Debtors_CashinHand_BankBalances_LoanAdvance_Deposit*/(IEnumerable)new MappingMapToExcel_file_4.seq3180_seq_(/*closure.var22_create_attribute_qname*/closure.var22_create_attribute_qname, /*closure.var3_create_attribute_qname*/closure.var3_create_attribute_qname, /*var217_current_var1*/(Dalnezo.Mapforce.IMFNode)var21_filter.Current));
+                            current = /*var209_create_element_qname*/Altova.Functions.Core.CreateElement(/*closure.var1_create_qname*/closure.var1_create_qname, /*var216_company_OrgFY_CurrentYear_Items_DepreciationReport_PlantMachinary_office_Furniture_Debtors_CashinHand_BankBalances_LoanAdvance_Deposit*/(IEnumerable)new MappingMapToExcel_file_4.seq3180_seq_(/*closure.var22_create_attribute_qname*/closure.var22_create_attribute_qname, /*closure.var3_create_attribute_qname*/closure.var3_create_attribute_qname, /*var217_current_var1*/(Altova.Mapforce.IMFNode)var21_filter.Current));
                             ++pos;
                             return true;
                         case 45:
                             state = 47;
-                            Dalnezo.Mapforce.MFEnumerator.Dispose(var21_filter);
+                            Altova.Mapforce.MFEnumerator.Dispose(var21_filter);
                             var21_filter = null;
                             break;
                         case 47:
                             /*loop10*/
                             state = 49;
-                            if (!Dalnezo.Functions.Core.Exists(/*closure.var4_filter_elements_qname*/closure.var4_filter_elements_qname)) {
+                            if (!Altova.Functions.Core.Exists(/*closure.var4_filter_elements_qname*/closure.var4_filter_elements_qname)) {
                             state = 52;
                             break;
                             }
@@ -595,18 +595,18 @@ namespace XmlToDataSet
                             state = 50;
                             break;
                             }
-                            current = /*var235_create_element_qname*/Dalnezo.Functions.Core.CreateElement(/*closure.var1_create_qname*/closure.var1_create_qname, /*var243_company_OrgFY_PreviousYear_Items_DepreciationReport_PlantMachinary_office_Furniture_Debtors_CashinHand_BankBalances_LoanAdvance_Deposit_DOAFY18*/(IEnumerable)new MappingMapToExcel_file_4.seq3184_seq_(/*closure.var24_create_attribute_qname*/closure.var24_create_attribute_qname, /*closure.var3_create_attribute_qname*/closure.var3_create_attribute_qname, /*var244_current_var1*/(Dalnezo.Mapforce.IMFNode)var23_filter.Current));
+                            current = /*var235_create_element_qname*/Altova.Functions.Core.CreateElement(/*closure.var1_create_qname*/closure.var1_create_qname, /*var243_company_OrgFY_PreviousYear_Items_DepreciationReport_PlantMachinary_office_Furniture_Debtors_CashinHand_BankBalances_LoanAdvance_Deposit_DOAFY18*/(IEnumerable)new MappingMapToExcel_file_4.seq3184_seq_(/*closure.var24_create_attribute_qname*/closure.var24_create_attribute_qname, /*closure.var3_create_attribute_qname*/closure.var3_create_attribute_qname, /*var244_current_var1*/(Altova.Mapforce.IMFNode)var23_filter.Current));
                             ++pos;
                             return true;
                         case 50:
                             state = 52;
-                            Dalnezo.Mapforce.MFEnumerator.Dispose(var23_filter);
+                            Altova.Mapforce.MFEnumerator.Dispose(var23_filter);
                             var23_filter = null;
                             break;
                         case 52:
                             /*loop11*/
                             state = 54;
-                            if (!Dalnezo.Functions.Core.Exists(/*closure.var4_filter_elements_qname*/closure.var4_filter_elements_qname)) {
+                            if (!Altova.Functions.Core.Exists(/*closure.var4_filter_elements_qname*/closure.var4_filter_elements_qname)) {
                             state = 57;
                             break;
                             }
@@ -617,18 +617,18 @@ namespace XmlToDataSet
                             state = 55;
                             break;
                             }
-                            current = /*var263_create_element_qname*/Dalnezo.Functions.Core.CreateElement(/*closure.var1_create_qname*/closure.var1_create_qname, /*var271_company_OrgFY_CurrentYear_Items_DepreciationReport_PlantMachinary_office_Furniture_Debtors_CashinHand_BankBalances_LoanAdvance_Deposit*/(IEnumerable)new MappingMapToExcel_file_4.seq3188_seq_(/*closure.var26_create_attribute_qname*/closure.var26_create_attribute_qname, /*closure.var3_create_attribute_qname*/closure.var3_create_attribute_qname, /*var272_current_var1*/(Dalnezo.Mapforce.IMFNode)var25_filter.Current));
+                            current = /*var263_create_element_qname*/Altova.Functions.Core.CreateElement(/*closure.var1_create_qname*/closure.var1_create_qname, /*var271_company_OrgFY_CurrentYear_Items_DepreciationReport_PlantMachinary_office_Furniture_Debtors_CashinHand_BankBalances_LoanAdvance_Deposit*/(IEnumerable)new MappingMapToExcel_file_4.seq3188_seq_(/*closure.var26_create_attribute_qname*/closure.var26_create_attribute_qname, /*closure.var3_create_attribute_qname*/closure.var3_create_attribute_qname, /*var272_current_var1*/(Altova.Mapforce.IMFNode)var25_filter.Current));
                             ++pos;
                             return true;
                         case 55:
                             state = 57;
-                            Dalnezo.Mapforce.MFEnumerator.Dispose(var25_filter);
+                            Altova.Mapforce.MFEnumerator.Dispose(var25_filter);
                             var25_filter = null;
                             break;
                         case 57:
                             /*loop12*/
                             state = 59;
-                            if (!Dalnezo.Functions.Core.Exists(/*closure.var4_filter_elements_qname*/closure.var4_filter_elements_qname)) {
+                            if (!Altova.Functions.Core.Exists(/*closure.var4_filter_elements_qname*/closure.var4_filter_elements_qname)) {
                             state = 62;
                             break;
                             }
@@ -639,18 +639,18 @@ namespace XmlToDataSet
                             state = 60;
                             break;
                             }
-                            current = /*var293_create_element_qname*/Dalnezo.Functions.Core.CreateElement(/*closure.var1_create_qname*/closure.var1_create_qname, /*var300_company_OrgFY_CurrentYear_Items_DepreciationReport_PlantMachinary_office_Furniture_Debtors_CashinHand_BankBalances_LoanAdvance_Deposit_DOAFY19*/(IEnumerable)new MappingMapToExcel_file_4.seq3192_seq_(/*closure.var28_create_attribute_qname*/closure.var28_create_attribute_qname, /*closure.var3_create_attribute_qname*/closure.var3_create_attribute_qname, /*var301_current_var1*/(Dalnezo.Mapforce.IMFNode)var27_filter.Current));
+                            current = /*var293_create_element_qname*/Altova.Functions.Core.CreateElement(/*closure.var1_create_qname*/closure.var1_create_qname, /*var300_company_OrgFY_CurrentYear_Items_DepreciationReport_PlantMachinary_office_Furniture_Debtors_CashinHand_BankBalances_LoanAdvance_Deposit_DOAFY19*/(IEnumerable)new MappingMapToExcel_file_4.seq3192_seq_(/*closure.var28_create_attribute_qname*/closure.var28_create_attribute_qname, /*closure.var3_create_attribute_qname*/closure.var3_create_attribute_qname, /*var301_current_var1*/(Altova.Mapforce.IMFNode)var27_filter.Current));
                             ++pos;
                             return true;
                         case 60:
                             state = 62;
-                            Dalnezo.Mapforce.MFEnumerator.Dispose(var27_filter);
+                            Altova.Mapforce.MFEnumerator.Dispose(var27_filter);
                             var27_filter = null;
                             break;
                         case 62:
                             /*loop13*/
                             state = 64;
-                            if (!Dalnezo.Functions.Core.Exists(/*closure.var4_filter_elements_qname*/closure.var4_filter_elements_qname)) {
+                            if (!Altova.Functions.Core.Exists(/*closure.var4_filter_elements_qname*/closure.var4_filter_elements_qname)) {
                             state = 67;
                             break;
                             }
@@ -661,18 +661,18 @@ namespace XmlToDataSet
                             state = 65;
                             break;
                             }
-                            current = /*var318_create_element_qname*/Dalnezo.Functions.Core.CreateElement(/*closure.var1_create_qname*/closure.var1_create_qname, /*var326_company_OrgFY_CurrentYear_Items_DepreciationReport_PlantMachinary_office_Furniture_Debtors_CashinHand_BankBalances_LoanAdvance_Deposit_DOAFY18*/(IEnumerable)new MappingMapToExcel_file_4.seq3196_seq_(/*closure.var30_create_attribute_qname*/closure.var30_create_attribute_qname, /*closure.var3_create_attribute_qname*/closure.var3_create_attribute_qname, /*var327_current_var1*/(Dalnezo.Mapforce.IMFNode)var29_filter.Current));
+                            current = /*var318_create_element_qname*/Altova.Functions.Core.CreateElement(/*closure.var1_create_qname*/closure.var1_create_qname, /*var326_company_OrgFY_CurrentYear_Items_DepreciationReport_PlantMachinary_office_Furniture_Debtors_CashinHand_BankBalances_LoanAdvance_Deposit_DOAFY18*/(IEnumerable)new MappingMapToExcel_file_4.seq3196_seq_(/*closure.var30_create_attribute_qname*/closure.var30_create_attribute_qname, /*closure.var3_create_attribute_qname*/closure.var3_create_attribute_qname, /*var327_current_var1*/(Altova.Mapforce.IMFNode)var29_filter.Current));
                             ++pos;
                             return true;
                         case 65:
                             state = 67;
-                            Dalnezo.Mapforce.MFEnumerator.Dispose(var29_filter);
+                            Altova.Mapforce.MFEnumerator.Dispose(var29_filter);
                             var29_filter = null;
                             break;
                         case 67:
                             /*loop14*/
                             state = 69;
-                            if (!Dalnezo.Functions.Core.Exists(/*closure.var4_filter_elements_qname*/closure.var4_filter_elements_qname)) {
+                            if (!Altova.Functions.Core.Exists(/*closure.var4_filter_elements_qname*/closure.var4_filter_elements_qname)) {
                             state = 72;
                             break;
                             }
@@ -683,12 +683,12 @@ namespace XmlToDataSet
                             state = 70;
                             break;
                             }
-                            current = /*var339_create_element_qname*/Dalnezo.Functions.Core.CreateElement(/*closure.var1_create_qname*/closure.var1_create_qname, /*var346_company_OrgFY_PreviousYear_Items_DepreciationReport_PlantMachinary_office_Furniture_Debtors_CashinHand_BankBalances_LoanAdvance_Deposit_DOAFY19*/(IEnumerable)new MappingMapToExcel_file_4.seq3200_seq_(/*closure.var32_create_attribute_qname*/closure.var32_create_attribute_qname, /*closure.var3_create_attribute_qname*/closure.var3_create_attribute_qname, /*var347_current_var1*/(Dalnezo.Mapforce.IMFNode)var31_filter.Current));
+                            current = /*var339_create_element_qname*/Altova.Functions.Core.CreateElement(/*closure.var1_create_qname*/closure.var1_create_qname, /*var346_company_OrgFY_PreviousYear_Items_DepreciationReport_PlantMachinary_office_Furniture_Debtors_CashinHand_BankBalances_LoanAdvance_Deposit_DOAFY19*/(IEnumerable)new MappingMapToExcel_file_4.seq3200_seq_(/*closure.var32_create_attribute_qname*/closure.var32_create_attribute_qname, /*closure.var3_create_attribute_qname*/closure.var3_create_attribute_qname, /*var347_current_var1*/(Altova.Mapforce.IMFNode)var31_filter.Current));
                             ++pos;
                             return true;
                         case 70:
                             state = 72;
-                            Dalnezo.Mapforce.MFEnumerator.Dispose(var31_filter);
+                            Altova.Mapforce.MFEnumerator.Dispose(var31_filter);
                             var31_filter = null;
                             break;
                         case 72:
@@ -696,7 +696,7 @@ namespace XmlToDataSet
                             state = 74;
                             // In the last group an empty source ends the whole walk at once,
                             // because no group follows it.
-                            if (!Dalnezo.Functions.Core.Exists(/*closure.var4_filter_elements_qname*/closure.var4_filter_elements_qname)) {
+                            if (!Altova.Functions.Core.Exists(/*closure.var4_filter_elements_qname*/closure.var4_filter_elements_qname)) {
                             state = 0;
                             return false;
                             }
@@ -709,14 +709,14 @@ namespace XmlToDataSet
                             state = 75;
                             break;
                             }
-                            current = /*var363_create_element_qname*/Dalnezo.Functions.Core.CreateElement(/*closure.var1_create_qname*/closure.var1_create_qname, /*var370_company_OrgFY_CurrentYear_Items_DepreciationReport_PlantMachinary_office_Furniture_Debtors_CashinHand_BankBalances_LoanAdvance_Deposit_DOAFY19*/(IEnumerable)new MappingMapToExcel_file_4.seq3204_seq_(/*closure.var34_create_attribute_qname*/closure.var34_create_attribute_qname, /*closure.var3_create_attribute_qname*/closure.var3_create_attribute_qname, /*var371_current_var1*/(Dalnezo.Mapforce.IMFNode)var33_filter.Current));
+                            current = /*var363_create_element_qname*/Altova.Functions.Core.CreateElement(/*closure.var1_create_qname*/closure.var1_create_qname, /*var370_company_OrgFY_CurrentYear_Items_DepreciationReport_PlantMachinary_office_Furniture_Debtors_CashinHand_BankBalances_LoanAdvance_Deposit_DOAFY19*/(IEnumerable)new MappingMapToExcel_file_4.seq3204_seq_(/*closure.var34_create_attribute_qname*/closure.var34_create_attribute_qname, /*closure.var3_create_attribute_qname*/closure.var3_create_attribute_qname, /*var371_current_var1*/(Altova.Mapforce.IMFNode)var33_filter.Current));
                             ++pos;
                             return true;
                         case 75:
                             // The end state is set before disposing, so a later call returns false
                             // without touching the cleared filter.
                             state = 0;
-                            Dalnezo.Mapforce.MFEnumerator.Dispose(var33_filter);
+                            Altova.Mapforce.MFEnumerator.Dispose(var33_filter);
                             var33_filter = null;
                             return false;
                     }
@@ -731,35 +731,35 @@ namespace XmlToDataSet
                 /// </summary>
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var5_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var5_filter);
                     var5_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var7_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var7_filter);
                     var7_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var9_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var9_filter);
                     var9_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var11_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var11_filter);
                     var11_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var13_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var13_filter);
                     var13_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var15_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var15_filter);
                     var15_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var17_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var17_filter);
                     var17_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var19_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var19_filter);
                     var19_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var21_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var21_filter);
                     var21_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var23_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var23_filter);
                     var23_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var25_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var25_filter);
                     var25_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var27_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var27_filter);
                     var27_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var29_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var29_filter);
                     var29_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var31_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var31_filter);
                     var31_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var33_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var33_filter);
                     var33_filter = null;
                 }
             }

@@ -1,12 +1,12 @@
 namespace XmlToDataSet {
   // This class contains all user-defined functions of the mapping.
-  public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider {
+  public partial class MappingMapToExcel_file_4 : Altova.TraceProvider {
     // This function creates a sequence of elements from the input values.
     private class seq3144_seq_ : System.Collections.IEnumerable {
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-      public seq3144_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+      public seq3144_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
       }
@@ -19,7 +19,7 @@ namespace XmlToDataSet {
       /// Each call to GetEnumerator builds a new enumerator over the same captured nodes, so
       /// several enumerations can run side by side.
       /// </summary>
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+      private class Enumerator : Altova.Mapforce.IMFEnumerator {
         // Stores the item stored at the current position.
         private object current;
         // Stores the current position in the enumeration.
@@ -74,7 +74,7 @@ namespace XmlToDataSet {
               case 3:
                 state = 0;
                 // valuemap
-                current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(100));
+                current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(100));
                 pos = pos + 1;
                 return true;
               default:
@@ -105,7 +105,7 @@ namespace XmlToDataSet {
       /// <summary>
       /// The enumerator is lazy: nothing is filtered until the first MoveNext.
       /// </summary>
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+      private class Enumerator : Altova.Mapforce.IMFEnumerator {
         // Stores the item stored at the current position.
         private object current;
         private seq3145_filter closure;
@@ -159,12 +159,12 @@ namespace XmlToDataSet {
                   state = 0;
                   // The inner enumerator is released as soon as it is exhausted and the field is
                   // cleared, so a later Dispose does not dispose it a second time.
-                  Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                  Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                   var2_filter = null;
                   return false;
                 }
                 // filter (node-set exists (parent::element () [local-name() = 'Rate100' and namespace-uri() = 'http://incometaxindiaefiling.gov.in/master']/parent::element () [local-name() = 'Building' and namespace-uri() = 'http://incometaxindiaefiling.gov.in/master']/parent::element () [local-name() = 'ScheduleDOA' and namespace-uri() = 'http://incometaxindiaefiling.gov.in/master'])
-                if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate100", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))) {
+                if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate100", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current))))))) {
                   current = var2_filter.Current;
                   pos = pos + 1;
                   return true;
@@ -181,7 +181,7 @@ namespace XmlToDataSet {
         public void Dispose() {
           // This also covers the case where the consumer stops before the end, while the inner
           // enumerator is still open.
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
           var2_filter = null;
         }
       }
@@ -199,7 +199,7 @@ namespace XmlToDataSet {
         return new Enumerator(this);
       }
 
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+      private class Enumerator : Altova.Mapforce.IMFEnumerator {
         // Stores the item stored at the current position.
         private object current;
         private seq3146_filter closure;
@@ -241,12 +241,12 @@ namespace XmlToDataSet {
                 if (!var2_filter.MoveNext()) {
                   // Done enumerating the outer sequence.
                   state = 0;
-                  Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                  Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                   var2_filter = null;
                   return false;
                 }
                 // filter (node-set exists (parent::element () [local-name() = 'Building' and namespace-uri() = 'http://incometaxindiaefiling.gov.in/master']/parent::element () [local-name() = 'ScheduleDOA' and namespace-uri() = 'http://incometaxindiaefiling.gov.in/master'])
-                if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))) {
+                if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current))))) {
                   current = var2_filter.Current;
                   pos = pos + 1;
                   return true;
@@ -259,7 +259,7 @@ namespace XmlToDataSet {
         }
 
         public void Dispose() {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
           var2_filter = null;
         }
       }
@@ -277,7 +277,7 @@ namespace XmlToDataSet {
         return new Enumerator(this);
       }
 
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+      private class Enumerator : Altova.Mapforce.IMFEnumerator {
         // Stores the item stored at the current position.
         private object current;
         private seq3147_filter closure;
@@ -316,19 +316,19 @@ namespace XmlToDataSet {
               case 1:
                 state = 2;
                 // Open outer enumerator
-                var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                 // Evaluate predicate expression
                 goto case 2;
               case 2:
                 if (!var2_filter_elements_qname.MoveNext()) {
                   // Done enumerating the outer sequence.
                   state = 0;
-                  Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                  Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                   var2_filter_elements_qname = null;
                   return false;
                 }
                 // filter (node-set exists (parent::element () [local-name() = 'ScheduleDOA' and namespace-uri() = 'http://incometaxindiaefiling.gov.in/master'])
-                if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
+                if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
                   current = var2_filter_elements_qname.Current;
                   pos = pos + 1;
                   return true;
@@ -341,7 +341,7 @@ namespace XmlToDataSet {
         }
 
         public void Dispose() {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
           var2_filter_elements_qname = null;
         }
       }
@@ -349,15 +349,15 @@ namespace XmlToDataSet {
 
     // This function creates a sequence of elements from the input values.
     private class seq3148_seq_ : System.Collections.IEnumerable {
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
       /// <summary>
       /// This is the ITR4 node that passed the Rate100 filter. The value path is resolved from this
       /// node through its children.
       /// </summary>
-      private Dalnezo.Mapforce.IMFNode var3_current;
+      private Altova.Mapforce.IMFNode var3_current;
 
-      public seq3148_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+      public seq3148_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current) {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
         this.var3_current = var3_current;
@@ -367,7 +367,7 @@ namespace XmlToDataSet {
         return new Enumerator(this);
       }
 
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+      private class Enumerator : Altova.Mapforce.IMFEnumerator {
         // Stores the item stored at the current position.
         private object current;
         // Stores the current position in the enumeration.
@@ -412,7 +412,7 @@ namespace XmlToDataSet {
               case 3:
                 state = 0;
                 // valuemap
-                current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("WDVFirstDay", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate100", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))));
+                current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("WDVFirstDay", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate100", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))));
                 pos = pos + 1;
                 return true;
               default:
@@ -438,7 +438,7 @@ namespace XmlToDataSet {
         return new Enumerator(this);
       }
 
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+      private class Enumerator : Altova.Mapforce.IMFEnumerator {
         // Stores the item stored at the current position.
         private object current;
         private seq3149_filter closure;
@@ -480,12 +480,12 @@ namespace XmlToDataSet {
                 if (!var2_filter.MoveNext()) {
                   // Done enumerating the outer sequence.
                   state = 0;
-                  Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                  Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                   var2_filter = null;
                   return false;
                 }
                 // filter (node-set exists (parent::element () [local-name() = 'Rate100' and namespace-uri() = 'http://incometaxindiaefiling.gov.in/master']/parent::element () [local-name() = 'Building' and namespace-uri() = 'http://incometaxindiaefiling.gov.in/master']/parent::element () [local-name() = 'ScheduleDOA' and namespace-uri() = 'http://incometaxindiaefiling.gov.in/master'])
-                if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate100", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))) {
+                if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate100", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current))))))) {
                   current = var2_filter.Current;
                   pos = pos + 1;
                   return true;
@@ -498,7 +498,7 @@ namespace XmlToDataSet {
         }
 
         public void Dispose() {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
           var2_filter = null;
         }
       }
@@ -516,7 +516,7 @@ namespace XmlToDataSet {
         return new Enumerator(this);
       }
 
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+      private class Enumerator : Altova.Mapforce.IMFEnumerator {
         // Stores the item stored at the current position.
         private object current;
         private seq3150_filter closure;
@@ -558,12 +558,12 @@ namespace XmlToDataSet {
                 if (!var2_filter.MoveNext()) {
                   // Done enumerating the outer sequence.
                   state = 0;
-                  Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                  Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                   var2_filter = null;
                   return false;
                 }
                 // filter (node-set exists (parent::element () [local-name() = 'Building' and namespace-uri() = 'http://incometaxindiaefiling.gov.in/master']/parent::element () [local-name() = 'ScheduleDOA' and namespace-uri() = 'http://incometaxindiaefiling.gov.in/master'])
-                if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))) {
+                if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current))))) {
                   current = var2_filter.Current;
                   pos = pos + 1;
                   return true;
@@ -576,7 +576,7 @@ namespace XmlToDataSet {
         }
 
         public void Dispose() {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
           var2_filter = null;
         }
       }
@@ -594,7 +594,7 @@ namespace XmlToDataSet {
         return new Enumerator(this);
       }
 
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+      private class Enumerator : Altova.Mapforce.IMFEnumerator {
         // Stores the item stored at the current position.
         private object current;
         private seq3151_filter closure;
@@ -629,19 +629,19 @@ namespace XmlToDataSet {
               case 1:
                 state = 2;
                 // Open outer enumerator
-                var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                 // Evaluate predicate expression
                 goto case 2;
               case 2:
                 if (!var2_filter_elements_qname.MoveNext()) {
                   // Done enumerating the outer sequence.
                   state = 0;
-                  Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                  Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                   var2_filter_elements_qname = null;
                   return false;
                 }
                 // filter (node-set exists (parent::element () [local-name() = 'ScheduleDOA' and namespace-uri() = 'http://incometaxindiaefiling.gov.in/master'])
-                if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
+                if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
                   // This is the ITR4 element that passes on to seq3150_filter for the Building
                   // test.
                   current = var2_filter_elements_qname.Current;
@@ -656,7 +656,7 @@ namespace XmlToDataSet {
         }
 
         public void Dispose() {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
           var2_filter_elements_qname = null;
         }
       }
@@ -664,11 +664,11 @@ namespace XmlToDataSet {
 
     // This function creates a sequence of elements from the input values.
     private class seq3152_seq_ : System.Collections.IEnumerable {
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var3_current;
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var3_current;
 
-      public seq3152_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+      public seq3152_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current) {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
         this.var3_current = var3_current;
@@ -678,7 +678,7 @@ namespace XmlToDataSet {
         return new Enumerator(this);
       }
 
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+      private class Enumerator : Altova.Mapforce.IMFEnumerator {
         // Stores the item stored at the current position.
         private object current;
         // Stores the current position in the enumeration.
@@ -723,7 +723,7 @@ namespace XmlToDataSet {
               case 3:
                 state = 0;
                 // valuemap
-                current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AdditionsGrThan180Days", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate100", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))));
+                current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AdditionsGrThan180Days", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate100", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))));
                 pos = pos + 1;
                 return true;
               default:
@@ -749,7 +749,7 @@ namespace XmlToDataSet {
         return new Enumerator(this);
       }
 
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+      private class Enumerator : Altova.Mapforce.IMFEnumerator {
         // Stores the item stored at the current position.
         private object current;
         private seq3153_filter closure;
@@ -791,12 +791,12 @@ namespace XmlToDataSet {
                 if (!var2_filter.MoveNext()) {
                   // Done enumerating the outer sequence.
                   state = 0;
-                  Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                  Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                   var2_filter = null;
                   return false;
                 }
                 // filter (node-set exists (parent::element () [local-name() = 'Rate100' and namespace-uri() = 'http://incometaxindiaefiling.gov.in/master']/parent::element () [local-name() = 'Building' and namespace-uri() = 'http://incometaxindiaefiling.gov.in/master']/parent::element () [local-name() = 'ScheduleDOA' and namespace-uri() = 'http://incometaxindiaefiling.gov.in/master'])
-                if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate100", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))) {
+                if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate100", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current))))))) {
                   current = var2_filter.Current;
                   pos = pos + 1;
                   return true;
@@ -809,7 +809,7 @@ namespace XmlToDataSet {
         }
 
         public void Dispose() {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
           var2_filter = null;
         }
       }
@@ -827,7 +827,7 @@ namespace XmlToDataSet {
         return new Enumerator(this);
       }
 
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+      private class Enumerator : Altova.Mapforce.IMFEnumerator {
         // Stores the item stored at the current position.
         private object current;
         private seq3154_filter closure;
@@ -869,12 +869,12 @@ namespace XmlToDataSet {
                 if (!var2_filter.MoveNext()) {
                   // Done enumerating the outer sequence.
                   state = 0;
-                  Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                  Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                   var2_filter = null;
                   return false;
                 }
                 // filter (node-set exists (parent::element () [local-name() = 'Building' and namespace-uri() = 'http://incometaxindiaefiling.gov.in/master']/parent::element () [local-name() = 'ScheduleDOA' and namespace-uri() = 'http://incometaxindiaefiling.gov.in/master'])
-                if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))) {
+                if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current))))) {
                   current = var2_filter.Current;
                   pos = pos + 1;
                   return true;
@@ -887,7 +887,7 @@ namespace XmlToDataSet {
         }
 
         public void Dispose() {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
           var2_filter = null;
         }
       }
@@ -905,7 +905,7 @@ namespace XmlToDataSet {
         return new Enumerator(this);
       }
 
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+      private class Enumerator : Altova.Mapforce.IMFEnumerator {
         // Stores the item stored at the current position.
         private object current;
         private seq3155_filter closure;
@@ -940,19 +940,19 @@ namespace XmlToDataSet {
               case 1:
                 state = 2;
                 // Open outer enumerator
-                var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                 // Evaluate predicate expression
                 goto case 2;
               case 2:
                 if (!var2_filter_elements_qname.MoveNext()) {
                   // Done enumerating the outer sequence.
                   state = 0;
-                  Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                  Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                   var2_filter_elements_qname = null;
                   return false;
                 }
                 // filter (node-set exists (parent::element () [local-name() = 'ScheduleDOA' and namespace-uri() = 'http://incometaxindiaefiling.gov.in/master'])
-                if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
+                if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
                   // This is the ITR4 element that passes on to seq3154_filter for the Building
                   // test.
                   current = var2_filter_elements_qname.Current;
@@ -967,7 +967,7 @@ namespace XmlToDataSet {
         }
 
         public void Dispose() {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
           var2_filter_elements_qname = null;
         }
       }

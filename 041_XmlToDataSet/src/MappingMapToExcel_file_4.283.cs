@@ -2,17 +2,17 @@ namespace XmlToDataSet
 {
 	using System.Collections;
 
-	using Dalnezo.Mapforce;
-	using Dalnezo;
+	using Altova.Mapforce;
+	using Altova;
 
-	public partial class MappingMapToExcel_file_4: Dalnezo.TraceProvider	{
+	public partial class MappingMapToExcel_file_4: Altova.TraceProvider	{
 		
 		
 		
 		private partial class seq3206_join : System.Collections.IEnumerable
 		{
 			
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				
 				/// <summary>
@@ -34,7 +34,7 @@ namespace XmlToDataSet
 									// enter sequence-entry
 									{
 										// enter dataset
-										state = 2; current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3207_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
+										state = 2; current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3207_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
 										// Position counts yielded items across all passes, not per
 										// pass.
 										pos++;
@@ -53,7 +53,7 @@ namespace XmlToDataSet
 									// When the input sequence is empty, the pass is skipped
 									// without creating a filter enumerator, so its field stays
 									// null until Dispose.
-									if(! Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+									if(! Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 									{
 										state = 7;
 										goto case 7;
@@ -77,7 +77,7 @@ namespace XmlToDataSet
 									// enter sequence-entry
 									{
 										// enter dataset
-										state = 4; current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3211_seq_(closure.var6_create_attribute_qname, closure.var3_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var5_filter.Current));
+										state = 4; current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3211_seq_(closure.var6_create_attribute_qname, closure.var3_create_attribute_qname, (Altova.Mapforce.IMFNode) var5_filter.Current));
 										pos++;
 										return true;
 									}
@@ -92,7 +92,7 @@ namespace XmlToDataSet
 									// The finished pass's filter is released before the next pass
 									// starts, so at most one filter enumerator is live at a time
 									// during normal iteration.
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var5_filter);
+									Altova.Mapforce.MFEnumerator.Dispose(var5_filter);
 									var5_filter = null;
 								}
 								goto case 7;
@@ -103,7 +103,7 @@ namespace XmlToDataSet
 									// variable-entry
 									// filter-entry
 									state = 9;
-									if(! Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+									if(! Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 									{
 										state = 12;
 										goto case 12;
@@ -124,7 +124,7 @@ namespace XmlToDataSet
 									// enter sequence-entry
 									{
 										// enter dataset
-										state = 9; current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3215_seq_(closure.var8_create_attribute_qname, closure.var3_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var7_filter.Current));
+										state = 9; current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3215_seq_(closure.var8_create_attribute_qname, closure.var3_create_attribute_qname, (Altova.Mapforce.IMFNode) var7_filter.Current));
 										pos++;
 										return true;
 									}
@@ -136,7 +136,7 @@ namespace XmlToDataSet
 									// variable-entry
 									// leave match-entry
 									state = 12;
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var7_filter);
+									Altova.Mapforce.MFEnumerator.Dispose(var7_filter);
 									var7_filter = null;
 								}
 								goto case 12;
@@ -147,7 +147,7 @@ namespace XmlToDataSet
 									// variable-entry
 									// filter-entry
 									state = 14;
-									if(! Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+									if(! Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 									{
 										state = 17;
 										goto case 17;
@@ -168,7 +168,7 @@ namespace XmlToDataSet
 									// enter sequence-entry
 									{
 										// enter dataset
-										state = 14; current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3219_seq_(closure.var10_create_attribute_qname, closure.var3_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var9_filter.Current));
+										state = 14; current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3219_seq_(closure.var10_create_attribute_qname, closure.var3_create_attribute_qname, (Altova.Mapforce.IMFNode) var9_filter.Current));
 										pos++;
 										return true;
 									}
@@ -180,7 +180,7 @@ namespace XmlToDataSet
 									// variable-entry
 									// leave match-entry
 									state = 17;
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var9_filter);
+									Altova.Mapforce.MFEnumerator.Dispose(var9_filter);
 									var9_filter = null;
 								}
 								goto case 17;
@@ -191,7 +191,7 @@ namespace XmlToDataSet
 									// variable-entry
 									// filter-entry
 									state = 19;
-									if(! Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+									if(! Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 									{
 										state = 22;
 										goto case 22;
@@ -212,7 +212,7 @@ namespace XmlToDataSet
 									// enter sequence-entry
 									{
 										// enter dataset
-										state = 19; current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3223_seq_(closure.var12_create_attribute_qname, closure.var3_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var11_filter.Current));
+										state = 19; current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3223_seq_(closure.var12_create_attribute_qname, closure.var3_create_attribute_qname, (Altova.Mapforce.IMFNode) var11_filter.Current));
 										pos++;
 										return true;
 									}
@@ -224,7 +224,7 @@ namespace XmlToDataSet
 									// variable-entry
 									// leave match-entry
 									state = 22;
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var11_filter);
+									Altova.Mapforce.MFEnumerator.Dispose(var11_filter);
 									var11_filter = null;
 								}
 								goto case 22;
@@ -235,7 +235,7 @@ namespace XmlToDataSet
 									// variable-entry
 									// filter-entry
 									state = 24;
-									if(! Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+									if(! Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 									{
 										state = 27;
 										goto case 27;
@@ -256,7 +256,7 @@ namespace XmlToDataSet
 									// enter sequence-entry
 									{
 										// enter dataset
-										state = 24; current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3227_seq_(closure.var14_create_attribute_qname, closure.var3_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var13_filter.Current));
+										state = 24; current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3227_seq_(closure.var14_create_attribute_qname, closure.var3_create_attribute_qname, (Altova.Mapforce.IMFNode) var13_filter.Current));
 										pos++;
 										return true;
 									}
@@ -268,7 +268,7 @@ namespace XmlToDataSet
 									// variable-entry
 									// leave match-entry
 									state = 27;
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var13_filter);
+									Altova.Mapforce.MFEnumerator.Dispose(var13_filter);
 									var13_filter = null;
 								}
 								goto case 27;
@@ -279,7 +279,7 @@ namespace XmlToDataSet
 									// variable-entry
 									// filter-entry
 									state = 29;
-									if(! Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+									if(! Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 									{
 										state = 32;
 										goto case 32;
@@ -300,7 +300,7 @@ namespace XmlToDataSet
 									// enter sequence-entry
 									{
 										// enter dataset
-										state = 29; current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3231_seq_(closure.var16_create_attribute_qname, closure.var3_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var15_filter.Current));
+										state = 29; current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3231_seq_(closure.var16_create_attribute_qname, closure.var3_create_attribute_qname, (Altova.Mapforce.IMFNode) var15_filter.Current));
 										pos++;
 										return true;
 									}
@@ -312,7 +312,7 @@ namespace XmlToDataSet
 									// variable-entry
 									// leave match-entry
 									state = 32;
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var15_filter);
+									Altova.Mapforce.MFEnumerator.Dispose(var15_filter);
 									var15_filter = null;
 								}
 								goto case 32;
@@ -323,7 +323,7 @@ namespace XmlToDataSet
 									// variable-entry
 									// filter-entry
 									state = 34;
-									if(! Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+									if(! Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 									{
 										state = 37;
 										goto case 37;
@@ -344,7 +344,7 @@ namespace XmlToDataSet
 									// enter sequence-entry
 									{
 										// enter dataset
-										state = 34; current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3235_seq_(closure.var18_create_attribute_qname, closure.var3_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var17_filter.Current));
+										state = 34; current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3235_seq_(closure.var18_create_attribute_qname, closure.var3_create_attribute_qname, (Altova.Mapforce.IMFNode) var17_filter.Current));
 										pos++;
 										return true;
 									}
@@ -356,7 +356,7 @@ namespace XmlToDataSet
 									// variable-entry
 									// leave match-entry
 									state = 37;
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var17_filter);
+									Altova.Mapforce.MFEnumerator.Dispose(var17_filter);
 									var17_filter = null;
 								}
 								goto case 37;
@@ -367,7 +367,7 @@ namespace XmlToDataSet
 									// variable-entry
 									// filter-entry
 									state = 39;
-									if(! Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+									if(! Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 									{
 										state = 42;
 										goto case 42;
@@ -388,7 +388,7 @@ namespace XmlToDataSet
 									// enter sequence-entry
 									{
 										// enter dataset
-										state = 39; current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3239_seq_(closure.var20_create_attribute_qname, closure.var3_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var19_filter.Current));
+										state = 39; current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3239_seq_(closure.var20_create_attribute_qname, closure.var3_create_attribute_qname, (Altova.Mapforce.IMFNode) var19_filter.Current));
 										pos++;
 										return true;
 									}
@@ -400,7 +400,7 @@ namespace XmlToDataSet
 									// variable-entry
 									// leave match-entry
 									state = 42;
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var19_filter);
+									Altova.Mapforce.MFEnumerator.Dispose(var19_filter);
 									var19_filter = null;
 								}
 								goto case 42;
@@ -411,7 +411,7 @@ namespace XmlToDataSet
 									// variable-entry
 									// filter-entry
 									state = 44;
-									if(! Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+									if(! Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 									{
 										state = 47;
 										goto case 47;
@@ -432,7 +432,7 @@ namespace XmlToDataSet
 									// enter sequence-entry
 									{
 										// enter dataset
-										state = 44; current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3243_seq_(closure.var22_create_attribute_qname, closure.var3_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var21_filter.Current));
+										state = 44; current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3243_seq_(closure.var22_create_attribute_qname, closure.var3_create_attribute_qname, (Altova.Mapforce.IMFNode) var21_filter.Current));
 										pos++;
 										return true;
 									}
@@ -444,7 +444,7 @@ namespace XmlToDataSet
 									// variable-entry
 									// leave match-entry
 									state = 47;
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var21_filter);
+									Altova.Mapforce.MFEnumerator.Dispose(var21_filter);
 									var21_filter = null;
 								}
 								goto case 47;
@@ -455,7 +455,7 @@ namespace XmlToDataSet
 									// variable-entry
 									// filter-entry
 									state = 49;
-									if(! Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+									if(! Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 									{
 										state = 52;
 										goto case 52;
@@ -476,7 +476,7 @@ namespace XmlToDataSet
 									// enter sequence-entry
 									{
 										// enter dataset
-										state = 49; current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3247_seq_(closure.var24_create_attribute_qname, closure.var3_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var23_filter.Current));
+										state = 49; current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3247_seq_(closure.var24_create_attribute_qname, closure.var3_create_attribute_qname, (Altova.Mapforce.IMFNode) var23_filter.Current));
 										pos++;
 										return true;
 									}
@@ -488,7 +488,7 @@ namespace XmlToDataSet
 									// variable-entry
 									// leave match-entry
 									state = 52;
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var23_filter);
+									Altova.Mapforce.MFEnumerator.Dispose(var23_filter);
 									var23_filter = null;
 								}
 								goto case 52;
@@ -499,7 +499,7 @@ namespace XmlToDataSet
 									// variable-entry
 									// filter-entry
 									state = 54;
-									if(! Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+									if(! Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 									{
 										state = 57;
 										goto case 57;
@@ -520,7 +520,7 @@ namespace XmlToDataSet
 									// enter sequence-entry
 									{
 										// enter dataset
-										state = 54; current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3251_seq_(closure.var26_create_attribute_qname, closure.var3_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var25_filter.Current));
+										state = 54; current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3251_seq_(closure.var26_create_attribute_qname, closure.var3_create_attribute_qname, (Altova.Mapforce.IMFNode) var25_filter.Current));
 										pos++;
 										return true;
 									}
@@ -532,7 +532,7 @@ namespace XmlToDataSet
 									// variable-entry
 									// leave match-entry
 									state = 57;
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var25_filter);
+									Altova.Mapforce.MFEnumerator.Dispose(var25_filter);
 									var25_filter = null;
 								}
 								goto case 57;
@@ -543,7 +543,7 @@ namespace XmlToDataSet
 									// variable-entry
 									// filter-entry
 									state = 59;
-									if(! Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+									if(! Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 									{
 										state = 62;
 										goto case 62;
@@ -564,7 +564,7 @@ namespace XmlToDataSet
 									// enter sequence-entry
 									{
 										// enter dataset
-										state = 59; current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3255_seq_(closure.var28_create_attribute_qname, closure.var3_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var27_filter.Current));
+										state = 59; current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3255_seq_(closure.var28_create_attribute_qname, closure.var3_create_attribute_qname, (Altova.Mapforce.IMFNode) var27_filter.Current));
 										pos++;
 										return true;
 									}
@@ -576,7 +576,7 @@ namespace XmlToDataSet
 									// variable-entry
 									// leave match-entry
 									state = 62;
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var27_filter);
+									Altova.Mapforce.MFEnumerator.Dispose(var27_filter);
 									var27_filter = null;
 								}
 								goto case 62;
@@ -587,7 +587,7 @@ namespace XmlToDataSet
 									// variable-entry
 									// filter-entry
 									state = 64;
-									if(! Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+									if(! Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 									{
 										state = 67;
 										goto case 67;
@@ -608,7 +608,7 @@ namespace XmlToDataSet
 									// enter sequence-entry
 									{
 										// enter dataset
-										state = 64; current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3259_seq_(closure.var30_create_attribute_qname, closure.var3_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var29_filter.Current));
+										state = 64; current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3259_seq_(closure.var30_create_attribute_qname, closure.var3_create_attribute_qname, (Altova.Mapforce.IMFNode) var29_filter.Current));
 										pos++;
 										return true;
 									}
@@ -620,7 +620,7 @@ namespace XmlToDataSet
 									// variable-entry
 									// leave match-entry
 									state = 67;
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var29_filter);
+									Altova.Mapforce.MFEnumerator.Dispose(var29_filter);
 									var29_filter = null;
 								}
 								goto case 67;
@@ -631,7 +631,7 @@ namespace XmlToDataSet
 									// variable-entry
 									// filter-entry
 									state = 69;
-									if(! Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+									if(! Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 									{
 										state = 72;
 										goto case 72;
@@ -652,7 +652,7 @@ namespace XmlToDataSet
 									// enter sequence-entry
 									{
 										// enter dataset
-										state = 69; current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3263_seq_(closure.var32_create_attribute_qname, closure.var3_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var31_filter.Current));
+										state = 69; current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3263_seq_(closure.var32_create_attribute_qname, closure.var3_create_attribute_qname, (Altova.Mapforce.IMFNode) var31_filter.Current));
 										pos++;
 										return true;
 									}
@@ -664,7 +664,7 @@ namespace XmlToDataSet
 									// variable-entry
 									// leave match-entry
 									state = 72;
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var31_filter);
+									Altova.Mapforce.MFEnumerator.Dispose(var31_filter);
 									var31_filter = null;
 								}
 								goto case 72;
@@ -677,7 +677,7 @@ namespace XmlToDataSet
 									state = 74;
 									// In the last pass an empty input ends enumeration at once
 									// instead of jumping to another pass.
-									if(! Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+									if(! Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 									{
 										state = 0;
 										return false;
@@ -698,7 +698,7 @@ namespace XmlToDataSet
 									// enter sequence-entry
 									{
 										// enter dataset
-										state = 74; current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3267_seq_(closure.var34_create_attribute_qname, closure.var3_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var33_filter.Current));
+										state = 74; current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3267_seq_(closure.var34_create_attribute_qname, closure.var3_create_attribute_qname, (Altova.Mapforce.IMFNode) var33_filter.Current));
 										pos++;
 										return true;
 									}
@@ -710,7 +710,7 @@ namespace XmlToDataSet
 									// variable-entry
 									// leave match-entry
 									state = 0;
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var33_filter);
+									Altova.Mapforce.MFEnumerator.Dispose(var33_filter);
 									var33_filter = null;
 								}
 								return false;
@@ -727,35 +727,35 @@ namespace XmlToDataSet
 				/// </summary>
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var5_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var5_filter);
 					var5_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var7_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var7_filter);
 					var7_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var9_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var9_filter);
 					var9_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var11_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var11_filter);
 					var11_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var13_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var13_filter);
 					var13_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var15_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var15_filter);
 					var15_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var17_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var17_filter);
 					var17_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var19_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var19_filter);
 					var19_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var21_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var21_filter);
 					var21_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var23_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var23_filter);
 					var23_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var25_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var25_filter);
 					var25_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var27_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var27_filter);
 					var27_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var29_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var29_filter);
 					var29_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var31_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var31_filter);
 					var31_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var33_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var33_filter);
 					var33_filter = null;
 				}
 			}
@@ -768,10 +768,10 @@ namespace XmlToDataSet
 		private class seq3207_seq_ : System.Collections.IEnumerable
 		{
 			
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-			public seq3207_seq_ (Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq3207_seq_ (Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -781,7 +781,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				
 
@@ -865,7 +865,7 @@ namespace XmlToDataSet
 									// enter sequence-entry
 									{
 										// enter constant
-										state = 0; current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(10));
+										state = 0; current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(10));
 										pos++;
 										return true;
 									}
@@ -902,7 +902,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				
 
@@ -973,7 +973,7 @@ namespace XmlToDataSet
 									// FurnitureFittings, then Rate10 exists under it, again using
 									// only the first match at each level. This guarantees that the
 									// row built from it can reach the Rate10 block.
-									if(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate10", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("FurnitureFittings", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) var2_filter.Current)))))))
+									if(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate10", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("FurnitureFittings", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) var2_filter.Current)))))))
 									{
 										break;
 									}
@@ -993,7 +993,7 @@ namespace XmlToDataSet
 									// The inner enumerator is released as soon as it is exhausted.
 									// Dispose repeats the same call for an enumeration abandoned
 									// early.
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+									Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 									var2_filter = null;
 								}
 								return false;
@@ -1005,7 +1005,7 @@ namespace XmlToDataSet
 				
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -1028,7 +1028,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				
 
@@ -1096,7 +1096,7 @@ namespace XmlToDataSet
 									// ScheduleDOA. The stricter Rate10 test is applied by the
 									// enclosing filter, so the filters narrow the input step by
 									// step.
-									if(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("FurnitureFittings", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) var2_filter.Current)))))
+									if(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("FurnitureFittings", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) var2_filter.Current)))))
 									{
 										break;
 									}
@@ -1111,7 +1111,7 @@ namespace XmlToDataSet
 									// variable-entry
 									// leave filter-entry
 									state = 0;
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+									Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 									var2_filter = null;
 								}
 								return false;
@@ -1123,7 +1123,7 @@ namespace XmlToDataSet
 				
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -1146,7 +1146,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				
 
@@ -1198,7 +1198,7 @@ namespace XmlToDataSet
 									state = 2;
 									// Only the first item of the input sequence is searched for
 									// ITR4 children. Any further input items are ignored.
-									var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+									var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								}
 								goto case 2;
 							}
@@ -1214,7 +1214,7 @@ namespace XmlToDataSet
 									}
 									// ITR4 elements without a ScheduleDOA child are skipped here,
 									// so later filters never see a node with no schedule.
-									if(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current)))
+									if(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current)))
 									{
 										break;
 									}
@@ -1229,7 +1229,7 @@ namespace XmlToDataSet
 									// variable-entry
 									// leave filter-entry
 									state = 0;
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+									Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 									var2_filter_elements_qname = null;
 								}
 								return false;
@@ -1241,7 +1241,7 @@ namespace XmlToDataSet
 				
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -1254,15 +1254,15 @@ namespace XmlToDataSet
 		private class seq3211_seq_ : System.Collections.IEnumerable
 		{
 			
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			/// <summary>
 			/// The node selected by the filter pass. Every value in this row is read relative to
 			/// it.
 			/// </summary>
-			Dalnezo.Mapforce.IMFNode var3_current;
+			Altova.Mapforce.IMFNode var3_current;
 			
-			public seq3211_seq_ (Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq3211_seq_ (Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1273,7 +1273,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				
 
@@ -1356,7 +1356,7 @@ namespace XmlToDataSet
 									// enter sequence-entry
 									{
 										// enter convert
-										state = 0; current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("WDVFirstDay", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate10", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("FurnitureFittings", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))));
+										state = 0; current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("WDVFirstDay", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate10", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("FurnitureFittings", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))));
 										pos++;
 										return true;
 									}
@@ -1389,7 +1389,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				
 

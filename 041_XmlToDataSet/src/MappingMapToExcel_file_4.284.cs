@@ -3,16 +3,16 @@ using System.Collections;
 using System.Linq;
 
 using global::System.Xml;
-using global::Dalnezo;
-using global::Dalnezo.Mapforce;
-using global::Dalnezo.Functions;
+using global::Altova;
+using global::Altova.Mapforce;
+using global::Altova.Functions;
 using DC = System.Collections.Generic;
 
 
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider //inherit from _mapping for convenient access to conversion functions
+	public partial class MappingMapToExcel_file_4 : Altova.TraceProvider //inherit from _mapping for convenient access to conversion functions
 	{
 		private partial class seq3212_filter : IEnumerable
 		{

@@ -1,8 +1,8 @@
 using System.Collections;
 using System.Xml.XPath;
 using System.Xml.Xsl;
-using Dalnezo.Functions;
-using Dalnezo.Mapforce;
+using Altova.Functions;
+using Altova.Mapforce;
 
 
 namespace XmlToDataSet
@@ -10,13 +10,13 @@ namespace XmlToDataSet
 	/// <summary>
 	/// Mapping class
 	/// </summary>
-	public partial class MappingMapToExcel_file_4: Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_4: Altova.TraceProvider
 	{
 	
 	
 		private partial class seq3267_seq_ : System.Collections.IEnumerable
 		{
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				/// <summary>
 				/// Enumerates exactly three items for one record. No case can fail or skip, so the
@@ -51,7 +51,7 @@ namespace XmlToDataSet
 								// negative written-down value cannot survive the ULong step, and
 								// any fraction is dropped before formatting: 12345.67 is emitted
 								// as "12345".
-								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("WDVLastDay","http://incometaxindiaefiling.gov.in/master"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DepreciationDetail","http://incometaxindiaefiling.gov.in/master"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate10","http://incometaxindiaefiling.gov.in/master"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("FurnitureFittings","http://incometaxindiaefiling.gov.in/master"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA","http://incometaxindiaefiling.gov.in/master"),closure.var3_current)))))))))))))))));
+								current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("WDVLastDay","http://incometaxindiaefiling.gov.in/master"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DepreciationDetail","http://incometaxindiaefiling.gov.in/master"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate10","http://incometaxindiaefiling.gov.in/master"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("FurnitureFittings","http://incometaxindiaefiling.gov.in/master"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA","http://incometaxindiaefiling.gov.in/master"),closure.var3_current)))))))))))))))));
 								pos += 1;
 								return true;
 						}
@@ -70,7 +70,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq3268_seq_ : System.Collections.IEnumerable
 		{
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 		     	int pos;
@@ -87,7 +87,7 @@ namespace XmlToDataSet
 							case 1: state=2;
 								// The attribute value is the literal "DOAasset25". Every record
 								// this sequence produces carries the same value.
-								current = Dalnezo.Functions.Core.CreateAttribute(closure.var1_create_qname,Dalnezo.Functions.Core.Box("DOAasset25"));
+								current = Altova.Functions.Core.CreateAttribute(closure.var1_create_qname,Altova.Functions.Core.Box("DOAasset25"));
 								pos += 1;
 								return true;
 							case 2: state=3;
@@ -101,7 +101,7 @@ namespace XmlToDataSet
 							case 4: state=0;
 								// The join is constructed here, so its filters are only evaluated
 								// when this fourth child's content is enumerated.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var4_create_qname,(new MappingMapToExcel_file_4.seq3269_join(closure.var5_create_qname,closure.var6_create_attribute_qname,closure.var7_create_attribute_qname,closure.var8_filter_elements_qname,closure.var9_create_attribute_qname,closure.var10_create_attribute_qname,closure.var11_create_attribute_qname,closure.var12_create_attribute_qname,closure.var13_create_attribute_qname,closure.var14_create_attribute_qname,closure.var15_create_attribute_qname,closure.var16_create_attribute_qname,closure.var17_create_attribute_qname,closure.var18_create_attribute_qname,closure.var19_create_attribute_qname,closure.var20_create_attribute_qname,closure.var21_create_attribute_qname,closure.var22_create_attribute_qname,closure.var23_create_attribute_qname)));
+								current = Altova.Functions.Core.CreateElement(closure.var4_create_qname,(new MappingMapToExcel_file_4.seq3269_join(closure.var5_create_qname,closure.var6_create_attribute_qname,closure.var7_create_attribute_qname,closure.var8_filter_elements_qname,closure.var9_create_attribute_qname,closure.var10_create_attribute_qname,closure.var11_create_attribute_qname,closure.var12_create_attribute_qname,closure.var13_create_attribute_qname,closure.var14_create_attribute_qname,closure.var15_create_attribute_qname,closure.var16_create_attribute_qname,closure.var17_create_attribute_qname,closure.var18_create_attribute_qname,closure.var19_create_attribute_qname,closure.var20_create_attribute_qname,closure.var21_create_attribute_qname,closure.var22_create_attribute_qname,closure.var23_create_attribute_qname)));
 								pos += 1;
 								return true;
 						}
@@ -145,34 +145,34 @@ namespace XmlToDataSet
 				}
 			}
 
-			private Dalnezo.Types.QName var1_create_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_element_qname;
-			private Dalnezo.Mapforce.IMFNode var3_create_element_qname;
-			private Dalnezo.Types.QName var4_create_qname;
-			private Dalnezo.Types.QName var5_create_qname;
-			private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
+			private Altova.Types.QName var1_create_qname;
+			private Altova.Mapforce.IMFNode var2_create_element_qname;
+			private Altova.Mapforce.IMFNode var3_create_element_qname;
+			private Altova.Types.QName var4_create_qname;
+			private Altova.Types.QName var5_create_qname;
+			private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var7_create_attribute_qname;
 			private System.Collections.IEnumerable var8_filter_elements_qname;
-			private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var16_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var18_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var20_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var21_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var22_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var23_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var10_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var12_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var13_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var14_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var15_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var16_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var17_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var18_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var19_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var20_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var21_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var22_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var23_create_attribute_qname;
 			/// <summary>
 			/// Stores the constructor values unchanged for later enumeration. Nothing is evaluated
 			/// until GetEnumerator is called.
 			/// </summary>
-			public seq3268_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_element_qname, Dalnezo.Mapforce.IMFNode var3_create_element_qname, Dalnezo.Types.QName var4_create_qname, Dalnezo.Types.QName var5_create_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, System.Collections.IEnumerable var8_filter_elements_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, Dalnezo.Mapforce.IMFNode var16_create_attribute_qname, Dalnezo.Mapforce.IMFNode var17_create_attribute_qname, Dalnezo.Mapforce.IMFNode var18_create_attribute_qname, Dalnezo.Mapforce.IMFNode var19_create_attribute_qname, Dalnezo.Mapforce.IMFNode var20_create_attribute_qname, Dalnezo.Mapforce.IMFNode var21_create_attribute_qname, Dalnezo.Mapforce.IMFNode var22_create_attribute_qname, Dalnezo.Mapforce.IMFNode var23_create_attribute_qname)
+			public seq3268_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_element_qname, Altova.Mapforce.IMFNode var3_create_element_qname, Altova.Types.QName var4_create_qname, Altova.Types.QName var5_create_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, System.Collections.IEnumerable var8_filter_elements_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var12_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var14_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname, Altova.Mapforce.IMFNode var16_create_attribute_qname, Altova.Mapforce.IMFNode var17_create_attribute_qname, Altova.Mapforce.IMFNode var18_create_attribute_qname, Altova.Mapforce.IMFNode var19_create_attribute_qname, Altova.Mapforce.IMFNode var20_create_attribute_qname, Altova.Mapforce.IMFNode var21_create_attribute_qname, Altova.Mapforce.IMFNode var22_create_attribute_qname, Altova.Mapforce.IMFNode var23_create_attribute_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_element_qname = var2_create_element_qname;
@@ -215,7 +215,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq3269_join : System.Collections.IEnumerable
 		{
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 		     	int pos;
@@ -243,7 +243,7 @@ namespace XmlToDataSet
 							// The first element is always emitted, even when the source is empty.
 							// Its attributes come from var2 and var3.
 							case 1: state=2;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,(new MappingMapToExcel_file_4.seq3270_seq_(closure.var2_create_attribute_qname,closure.var3_create_attribute_qname)));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,(new MappingMapToExcel_file_4.seq3270_seq_(closure.var2_create_attribute_qname,closure.var3_create_attribute_qname)));
 								pos += 1;
 								return true;
 							case 2: state=4;
@@ -251,7 +251,7 @@ namespace XmlToDataSet
 								// nodes, the group jumps straight to the next group's entry state.
 								// Otherwise it opens the group's filter, and that filter
 								// enumerator is kept until the loop state sees it exhausted.
-								if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 								{
 									state=7;
 									break;
@@ -271,18 +271,18 @@ namespace XmlToDataSet
 								}
 								// Each yield returns with state still 4, so the next MoveNext call
 								// resumes the same filter loop.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,(new MappingMapToExcel_file_4.seq3274_seq_(closure.var6_create_attribute_qname,closure.var3_create_attribute_qname,(Dalnezo.Mapforce.IMFNode)var5_filter.Current)));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,(new MappingMapToExcel_file_4.seq3274_seq_(closure.var6_create_attribute_qname,closure.var3_create_attribute_qname,(Altova.Mapforce.IMFNode)var5_filter.Current)));
 								pos += 1;
 								return true;
 							// The exhausted filter is disposed and nulled before the next group
 							// starts, so at most one filter enumerator is live at a time.
 							case 5: state=7;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var5_filter); var5_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var5_filter); var5_filter = null;
 								break;
 							case 7: state=9;
 								// Exists is checked again for every group, so a source that is
 								// empty yields only the fixed first element.
-								if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 								{
 									state=12;
 									break;
@@ -295,14 +295,14 @@ namespace XmlToDataSet
 									state=10;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,(new MappingMapToExcel_file_4.seq3278_seq_(closure.var8_create_attribute_qname,closure.var3_create_attribute_qname,(Dalnezo.Mapforce.IMFNode)var7_filter.Current)));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,(new MappingMapToExcel_file_4.seq3278_seq_(closure.var8_create_attribute_qname,closure.var3_create_attribute_qname,(Altova.Mapforce.IMFNode)var7_filter.Current)));
 								pos += 1;
 								return true;
 							case 10: state=12;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var7_filter); var7_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var7_filter); var7_filter = null;
 								break;
 							case 12: state=14;
-								if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 								{
 									state=17;
 									break;
@@ -315,14 +315,14 @@ namespace XmlToDataSet
 									state=15;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,(new MappingMapToExcel_file_4.seq3282_seq_(closure.var10_create_attribute_qname,closure.var3_create_attribute_qname,(Dalnezo.Mapforce.IMFNode)var9_filter.Current)));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,(new MappingMapToExcel_file_4.seq3282_seq_(closure.var10_create_attribute_qname,closure.var3_create_attribute_qname,(Altova.Mapforce.IMFNode)var9_filter.Current)));
 								pos += 1;
 								return true;
 							case 15: state=17;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var9_filter); var9_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var9_filter); var9_filter = null;
 								break;
 							case 17: state=19;
-								if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 								{
 									state=22;
 									break;
@@ -335,14 +335,14 @@ namespace XmlToDataSet
 									state=20;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,(new MappingMapToExcel_file_4.seq3286_seq_(closure.var12_create_attribute_qname,closure.var3_create_attribute_qname,(Dalnezo.Mapforce.IMFNode)var11_filter.Current)));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,(new MappingMapToExcel_file_4.seq3286_seq_(closure.var12_create_attribute_qname,closure.var3_create_attribute_qname,(Altova.Mapforce.IMFNode)var11_filter.Current)));
 								pos += 1;
 								return true;
 							case 20: state=22;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var11_filter); var11_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var11_filter); var11_filter = null;
 								break;
 							case 22: state=24;
-								if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 								{
 									state=27;
 									break;
@@ -355,14 +355,14 @@ namespace XmlToDataSet
 									state=25;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,(new MappingMapToExcel_file_4.seq3290_seq_(closure.var14_create_attribute_qname,closure.var3_create_attribute_qname,(Dalnezo.Mapforce.IMFNode)var13_filter.Current)));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,(new MappingMapToExcel_file_4.seq3290_seq_(closure.var14_create_attribute_qname,closure.var3_create_attribute_qname,(Altova.Mapforce.IMFNode)var13_filter.Current)));
 								pos += 1;
 								return true;
 							case 25: state=27;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var13_filter); var13_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var13_filter); var13_filter = null;
 								break;
 							case 27: state=29;
-								if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 								{
 									state=32;
 									break;
@@ -375,14 +375,14 @@ namespace XmlToDataSet
 									state=30;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,(new MappingMapToExcel_file_4.seq3294_seq_(closure.var16_create_attribute_qname,closure.var3_create_attribute_qname,(Dalnezo.Mapforce.IMFNode)var15_filter.Current)));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,(new MappingMapToExcel_file_4.seq3294_seq_(closure.var16_create_attribute_qname,closure.var3_create_attribute_qname,(Altova.Mapforce.IMFNode)var15_filter.Current)));
 								pos += 1;
 								return true;
 							case 30: state=32;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var15_filter); var15_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var15_filter); var15_filter = null;
 								break;
 							case 32: state=34;
-								if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 								{
 									state=37;
 									break;
@@ -395,14 +395,14 @@ namespace XmlToDataSet
 									state=35;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,(new MappingMapToExcel_file_4.seq3298_seq_(closure.var18_create_attribute_qname,closure.var3_create_attribute_qname,(Dalnezo.Mapforce.IMFNode)var17_filter.Current)));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,(new MappingMapToExcel_file_4.seq3298_seq_(closure.var18_create_attribute_qname,closure.var3_create_attribute_qname,(Altova.Mapforce.IMFNode)var17_filter.Current)));
 								pos += 1;
 								return true;
 							case 35: state=37;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var17_filter); var17_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var17_filter); var17_filter = null;
 								break;
 							case 37: state=39;
-								if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 								{
 									state=42;
 									break;
@@ -415,14 +415,14 @@ namespace XmlToDataSet
 									state=40;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,(new MappingMapToExcel_file_4.seq3302_seq_(closure.var20_create_attribute_qname,closure.var3_create_attribute_qname,(Dalnezo.Mapforce.IMFNode)var19_filter.Current)));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,(new MappingMapToExcel_file_4.seq3302_seq_(closure.var20_create_attribute_qname,closure.var3_create_attribute_qname,(Altova.Mapforce.IMFNode)var19_filter.Current)));
 								pos += 1;
 								return true;
 							case 40: state=42;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var19_filter); var19_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var19_filter); var19_filter = null;
 								break;
 							case 42: state=44;
-								if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 								{
 									state=47;
 									break;
@@ -435,14 +435,14 @@ namespace XmlToDataSet
 									state=45;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,(new MappingMapToExcel_file_4.seq3306_seq_(closure.var22_create_attribute_qname,closure.var3_create_attribute_qname,(Dalnezo.Mapforce.IMFNode)var21_filter.Current)));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,(new MappingMapToExcel_file_4.seq3306_seq_(closure.var22_create_attribute_qname,closure.var3_create_attribute_qname,(Altova.Mapforce.IMFNode)var21_filter.Current)));
 								pos += 1;
 								return true;
 							case 45: state=47;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var21_filter); var21_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var21_filter); var21_filter = null;
 								break;
 							case 47: state=49;
-								if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 								{
 									state=52;
 									break;
@@ -459,14 +459,14 @@ namespace XmlToDataSet
 								// var34. Those fields are set only through seq3269_join's own
 								// constructor, not through seq3268_seq_'s call, which stops at
 								// var23.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,(new MappingMapToExcel_file_4.seq3310_seq_(closure.var24_create_attribute_qname,closure.var3_create_attribute_qname,(Dalnezo.Mapforce.IMFNode)var23_filter.Current)));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,(new MappingMapToExcel_file_4.seq3310_seq_(closure.var24_create_attribute_qname,closure.var3_create_attribute_qname,(Altova.Mapforce.IMFNode)var23_filter.Current)));
 								pos += 1;
 								return true;
 							case 50: state=52;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var23_filter); var23_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var23_filter); var23_filter = null;
 								break;
 							case 52: state=54;
-								if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 								{
 									state=57;
 									break;
@@ -479,14 +479,14 @@ namespace XmlToDataSet
 									state=55;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,(new MappingMapToExcel_file_4.seq3314_seq_(closure.var26_create_attribute_qname,closure.var3_create_attribute_qname,(Dalnezo.Mapforce.IMFNode)var25_filter.Current)));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,(new MappingMapToExcel_file_4.seq3314_seq_(closure.var26_create_attribute_qname,closure.var3_create_attribute_qname,(Altova.Mapforce.IMFNode)var25_filter.Current)));
 								pos += 1;
 								return true;
 							case 55: state=57;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var25_filter); var25_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var25_filter); var25_filter = null;
 								break;
 							case 57: state=59;
-								if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 								{
 									state=62;
 									break;
@@ -499,14 +499,14 @@ namespace XmlToDataSet
 									state=60;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,(new MappingMapToExcel_file_4.seq3318_seq_(closure.var28_create_attribute_qname,closure.var3_create_attribute_qname,(Dalnezo.Mapforce.IMFNode)var27_filter.Current)));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,(new MappingMapToExcel_file_4.seq3318_seq_(closure.var28_create_attribute_qname,closure.var3_create_attribute_qname,(Altova.Mapforce.IMFNode)var27_filter.Current)));
 								pos += 1;
 								return true;
 							case 60: state=62;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var27_filter); var27_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var27_filter); var27_filter = null;
 								break;
 							case 62: state=64;
-								if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 								{
 									state=67;
 									break;
@@ -519,14 +519,14 @@ namespace XmlToDataSet
 									state=65;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,(new MappingMapToExcel_file_4.seq3322_seq_(closure.var30_create_attribute_qname,closure.var3_create_attribute_qname,(Dalnezo.Mapforce.IMFNode)var29_filter.Current)));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,(new MappingMapToExcel_file_4.seq3322_seq_(closure.var30_create_attribute_qname,closure.var3_create_attribute_qname,(Altova.Mapforce.IMFNode)var29_filter.Current)));
 								pos += 1;
 								return true;
 							case 65: state=67;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var29_filter); var29_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var29_filter); var29_filter = null;
 								break;
 							case 67: state=69;
-								if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 								{
 									state=72;
 									break;
@@ -539,17 +539,17 @@ namespace XmlToDataSet
 									state=70;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,(new MappingMapToExcel_file_4.seq3326_seq_(closure.var32_create_attribute_qname,closure.var3_create_attribute_qname,(Dalnezo.Mapforce.IMFNode)var31_filter.Current)));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,(new MappingMapToExcel_file_4.seq3326_seq_(closure.var32_create_attribute_qname,closure.var3_create_attribute_qname,(Altova.Mapforce.IMFNode)var31_filter.Current)));
 								pos += 1;
 								return true;
 							case 70: state=72;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var31_filter); var31_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var31_filter); var31_filter = null;
 								break;
 							// This is the final group. When the source is empty, the method
 							// returns false here directly, because no later group exists to jump
 							// to.
 							case 72: state=74;
-								if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 								{
 									state=0;
 									return false;
@@ -562,13 +562,13 @@ namespace XmlToDataSet
 									state=75;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,(new MappingMapToExcel_file_4.seq3330_seq_(closure.var34_create_attribute_qname,closure.var3_create_attribute_qname,(Dalnezo.Mapforce.IMFNode)var33_filter.Current)));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,(new MappingMapToExcel_file_4.seq3330_seq_(closure.var34_create_attribute_qname,closure.var3_create_attribute_qname,(Altova.Mapforce.IMFNode)var33_filter.Current)));
 								pos += 1;
 								return true;
 							// Sets state to 0 after disposing the last filter, which ends the
 							// enumeration for good.
 							case 75: state=0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var33_filter); var33_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var33_filter); var33_filter = null;
 								return false;
 						}
 					}
@@ -582,21 +582,21 @@ namespace XmlToDataSet
 				/// </summary>
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var5_filter); var5_filter = null;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var7_filter); var7_filter = null;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var9_filter); var9_filter = null;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var11_filter); var11_filter = null;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var13_filter); var13_filter = null;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var15_filter); var15_filter = null;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var17_filter); var17_filter = null;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var19_filter); var19_filter = null;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var21_filter); var21_filter = null;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var23_filter); var23_filter = null;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var25_filter); var25_filter = null;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var27_filter); var27_filter = null;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var29_filter); var29_filter = null;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var31_filter); var31_filter = null;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var33_filter); var33_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var5_filter); var5_filter = null;
+				Altova.Mapforce.MFEnumerator.Dispose(var7_filter); var7_filter = null;
+				Altova.Mapforce.MFEnumerator.Dispose(var9_filter); var9_filter = null;
+				Altova.Mapforce.MFEnumerator.Dispose(var11_filter); var11_filter = null;
+				Altova.Mapforce.MFEnumerator.Dispose(var13_filter); var13_filter = null;
+				Altova.Mapforce.MFEnumerator.Dispose(var15_filter); var15_filter = null;
+				Altova.Mapforce.MFEnumerator.Dispose(var17_filter); var17_filter = null;
+				Altova.Mapforce.MFEnumerator.Dispose(var19_filter); var19_filter = null;
+				Altova.Mapforce.MFEnumerator.Dispose(var21_filter); var21_filter = null;
+				Altova.Mapforce.MFEnumerator.Dispose(var23_filter); var23_filter = null;
+				Altova.Mapforce.MFEnumerator.Dispose(var25_filter); var25_filter = null;
+				Altova.Mapforce.MFEnumerator.Dispose(var27_filter); var27_filter = null;
+				Altova.Mapforce.MFEnumerator.Dispose(var29_filter); var29_filter = null;
+				Altova.Mapforce.MFEnumerator.Dispose(var31_filter); var31_filter = null;
+				Altova.Mapforce.MFEnumerator.Dispose(var33_filter); var33_filter = null;
 				}
 		  
 				int state = 1;
@@ -623,30 +623,30 @@ namespace XmlToDataSet
 				}
 			}
 
-			private Dalnezo.Types.QName var1_create_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
+			private Altova.Types.QName var1_create_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_create_attribute_qname;
 			private System.Collections.IEnumerable var4_filter_elements_qname;
-			private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var16_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var18_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var20_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var22_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var24_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var26_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var28_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var30_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var32_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var34_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var10_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var12_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var14_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var16_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var18_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var20_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var22_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var24_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var26_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var28_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var30_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var32_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var34_create_attribute_qname;
 			/// <summary>
 			/// The odd-numbered parameters from var5 onward are not taken. The ones in that range
 			/// double as enumerator field names for the filters inside the Enumerator.
 			/// </summary>
-			public seq3269_join(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, System.Collections.IEnumerable var4_filter_elements_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, Dalnezo.Mapforce.IMFNode var16_create_attribute_qname, Dalnezo.Mapforce.IMFNode var18_create_attribute_qname, Dalnezo.Mapforce.IMFNode var20_create_attribute_qname, Dalnezo.Mapforce.IMFNode var22_create_attribute_qname, Dalnezo.Mapforce.IMFNode var24_create_attribute_qname, Dalnezo.Mapforce.IMFNode var26_create_attribute_qname, Dalnezo.Mapforce.IMFNode var28_create_attribute_qname, Dalnezo.Mapforce.IMFNode var30_create_attribute_qname, Dalnezo.Mapforce.IMFNode var32_create_attribute_qname, Dalnezo.Mapforce.IMFNode var34_create_attribute_qname)
+			public seq3269_join(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, System.Collections.IEnumerable var4_filter_elements_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var12_create_attribute_qname, Altova.Mapforce.IMFNode var14_create_attribute_qname, Altova.Mapforce.IMFNode var16_create_attribute_qname, Altova.Mapforce.IMFNode var18_create_attribute_qname, Altova.Mapforce.IMFNode var20_create_attribute_qname, Altova.Mapforce.IMFNode var22_create_attribute_qname, Altova.Mapforce.IMFNode var24_create_attribute_qname, Altova.Mapforce.IMFNode var26_create_attribute_qname, Altova.Mapforce.IMFNode var28_create_attribute_qname, Altova.Mapforce.IMFNode var30_create_attribute_qname, Altova.Mapforce.IMFNode var32_create_attribute_qname, Altova.Mapforce.IMFNode var34_create_attribute_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;

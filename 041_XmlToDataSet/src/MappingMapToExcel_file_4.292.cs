@@ -1,8 +1,8 @@
 using System;
 using System.Collections;
-using Dalnezo;
-using Dalnezo.Mapforce;
-using Dalnezo.Functions;
+using Altova;
+using Altova.Mapforce;
+using Altova.Functions;
 
 namespace XmlToDataSet
 {
@@ -43,7 +43,7 @@ namespace XmlToDataSet
 							if (!var2_filter_elements_qname.MoveNext()) { state = 3; goto L1; }
 							// An ITR4 element without a ScheduleDOA child is skipped, so every
 							// later stage can assume that ScheduleDOA is present.
-							if (Dalnezo.Functions.Core.Exists(Core.FilterElements(Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter_elements_qname.Current))) 
+							if (Altova.Functions.Core.Exists(Core.FilterElements(Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter_elements_qname.Current))) 
 							{
 								break;
 							}
@@ -223,7 +223,7 @@ namespace XmlToDataSet
 							// The check looks only under the first ScheduleDOA and the first
 							// IntangibleAssets. This matches the first-element path that the seq_
 							// classes later read from.
-							if (Dalnezo.Functions.Core.Exists(Core.FilterElements(Core.CreateQName("Rate25", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Core.First(Core.FilterElements(Core.CreateQName("IntangibleAssets", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter.Current))))))) 
+							if (Altova.Functions.Core.Exists(Core.FilterElements(Core.CreateQName("Rate25", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Core.First(Core.FilterElements(Core.CreateQName("IntangibleAssets", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter.Current))))))) 
 							{
 								break;
 							}
@@ -321,7 +321,7 @@ namespace XmlToDataSet
 							// The parent check was already done by the inner stage, so only the
 							// IntangibleAssets step is new here. The ScheduleDOA lookup just
 							// repeats the path.
-							if (Dalnezo.Functions.Core.Exists(Core.FilterElements(Core.CreateQName("IntangibleAssets", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter.Current))))) 
+							if (Altova.Functions.Core.Exists(Core.FilterElements(Core.CreateQName("IntangibleAssets", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter.Current))))) 
 							{
 								break;
 							}
@@ -412,7 +412,7 @@ namespace XmlToDataSet
 							if (!var2_filter_elements_qname.MoveNext()) { state = 3; goto L1; }
 							// Exists is true for any ScheduleDOA child, even an empty one. Content
 							// is checked only when the value is read later.
-							if (Dalnezo.Functions.Core.Exists(Core.FilterElements(Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter_elements_qname.Current))) 
+							if (Altova.Functions.Core.Exists(Core.FilterElements(Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter_elements_qname.Current))) 
 							{
 								break;
 							}
@@ -577,7 +577,7 @@ namespace XmlToDataSet
 						{
 							state = 2;
 							if (!var2_filter.MoveNext()) { state = 3; goto L1; }
-							if (Dalnezo.Functions.Core.Exists(Core.FilterElements(Core.CreateQName("Rate25", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Core.First(Core.FilterElements(Core.CreateQName("IntangibleAssets", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter.Current))))))) 
+							if (Altova.Functions.Core.Exists(Core.FilterElements(Core.CreateQName("Rate25", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Core.First(Core.FilterElements(Core.CreateQName("IntangibleAssets", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter.Current))))))) 
 							{
 								break;
 							}
@@ -666,7 +666,7 @@ namespace XmlToDataSet
 						{
 							state = 2;
 							if (!var2_filter.MoveNext()) { state = 3; goto L1; }
-							if (Dalnezo.Functions.Core.Exists(Core.FilterElements(Core.CreateQName("IntangibleAssets", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter.Current))))) 
+							if (Altova.Functions.Core.Exists(Core.FilterElements(Core.CreateQName("IntangibleAssets", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter.Current))))) 
 							{
 								break;
 							}
@@ -754,7 +754,7 @@ namespace XmlToDataSet
 						{
 							state = 2;
 							if (!var2_filter_elements_qname.MoveNext()) { state = 3; goto L1; }
-							if (Dalnezo.Functions.Core.Exists(Core.FilterElements(Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter_elements_qname.Current))) 
+							if (Altova.Functions.Core.Exists(Core.FilterElements(Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter_elements_qname.Current))) 
 							{
 								break;
 							}
@@ -919,7 +919,7 @@ namespace XmlToDataSet
 						{
 							state = 2;
 							if (!var2_filter.MoveNext()) { state = 3; goto L1; }
-							if (Dalnezo.Functions.Core.Exists(Core.FilterElements(Core.CreateQName("Rate25", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Core.First(Core.FilterElements(Core.CreateQName("IntangibleAssets", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter.Current))))))) 
+							if (Altova.Functions.Core.Exists(Core.FilterElements(Core.CreateQName("Rate25", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Core.First(Core.FilterElements(Core.CreateQName("IntangibleAssets", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter.Current))))))) 
 							{
 								break;
 							}

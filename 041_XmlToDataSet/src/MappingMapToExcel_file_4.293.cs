@@ -4,16 +4,16 @@ using System.Data.SqlClient;
 using System.Data.OleDb;
 using System.Web;
 
-using Dalnezo;	// Altova Mapping Library
+using Altova;	// Altova Mapping Library
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_4: Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_4: Altova.TraceProvider
 	{
 
 		private partial class seq3304_filter : System.Collections.IEnumerable
 		{
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public bool MoveNext()
 				{
@@ -51,7 +51,7 @@ namespace XmlToDataSet
 					// A node is yielded only if its first ScheduleDOA has an IntangibleAssets
 					// child. Without this check, the path that reads values further down would run
 					// on a node that has no such child.
-					if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"IntangibleAssets", @"http://incometaxindiaefiling.gov.in/master") , (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ScheduleDOA", @"http://incometaxindiaefiling.gov.in/master") , (Dalnezo.Mapforce.IMFNode)var2_filter.Current )) )))
+					if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"IntangibleAssets", @"http://incometaxindiaefiling.gov.in/master") , (Altova.Mapforce.IMFNode)Altova.Functions.Core.First( Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ScheduleDOA", @"http://incometaxindiaefiling.gov.in/master") , (Altova.Mapforce.IMFNode)var2_filter.Current )) )))
 						break;
 				state = 2; 
 				}
@@ -64,7 +64,7 @@ namespace XmlToDataSet
 				// finished run do not both release it.
 				afterLoop:
 				state = 0;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 				var2_filter = null;
 				return false;
 				}
@@ -75,7 +75,7 @@ namespace XmlToDataSet
 				{
 				// Disposing after the sequence has ended is fine, because var2_filter has already
 				// been set to null.
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 				var2_filter = null;
 				}
 			}
@@ -92,7 +92,7 @@ namespace XmlToDataSet
 
 			public System.Collections.IEnumerator GetEnumerator () { return new Enumerator(this); }
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos = 0;
@@ -140,7 +140,7 @@ namespace XmlToDataSet
 				// Only the first item of the input sequence is used as the document root. ITR4 is
 				// matched in its own namespace, while the schedule elements below it are matched
 				// in the master namespace.
-				var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ITR4", @"http://incometaxindiaefiling.gov.in/ITR4") , (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+				var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ITR4", @"http://incometaxindiaefiling.gov.in/ITR4") , (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 				afterInnerLoop:
 				while (true)
 				{
@@ -152,7 +152,7 @@ namespace XmlToDataSet
 					}
 					// Only ITR4 elements that have at least one ScheduleDOA child are passed on.
 					// Returns with no ScheduleDOA produce no rows at all, rather than empty cells.
-					if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ScheduleDOA", @"http://incometaxindiaefiling.gov.in/master") , (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current )))
+					if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ScheduleDOA", @"http://incometaxindiaefiling.gov.in/master") , (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current )))
 						break;
 				state = 2; 
 				}
@@ -162,7 +162,7 @@ namespace XmlToDataSet
 
 				afterLoop:
 				state = 0;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 				var2_filter_elements_qname = null;
 				return false;
 				}
@@ -171,7 +171,7 @@ namespace XmlToDataSet
 
 				public void Dispose ( )
 				{
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 				var2_filter_elements_qname = null;
 				}
 			}
@@ -188,7 +188,7 @@ namespace XmlToDataSet
 			/// The first two nodes are returned as they are, ahead of the value read from
 			/// var3_current. The order of the three items matters to whoever uses this sequence.
 			/// </summary>
-			public seq3306_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq3306_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -199,9 +199,9 @@ namespace XmlToDataSet
 
 			#region Variable Declarations
 
-			 private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			 private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			 private Dalnezo.Mapforce.IMFNode var3_current;
+			 private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			 private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			 private Altova.Mapforce.IMFNode var3_current;
 
 
 			#endregion
@@ -210,7 +210,7 @@ namespace XmlToDataSet
 
 			#region IEnumerable and IEnumerator members
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos = 0;
@@ -275,7 +275,7 @@ namespace XmlToDataSet
 				// fraction is dropped, so "1234.60" comes out as "1234", not "1235". A negative
 				// value will not fit an unsigned long, and text that is not a number fails in
 				// ParseDecimal.
-				current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"DepreciationAtHalfRate", @"http://incometaxindiaefiling.gov.in/master") , (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"DepreciationDetail", @"http://incometaxindiaefiling.gov.in/master") , (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"Rate25", @"http://incometaxindiaefiling.gov.in/master") , (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"IntangibleAssets", @"http://incometaxindiaefiling.gov.in/master") , (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ScheduleDOA", @"http://incometaxindiaefiling.gov.in/master") , closure.var3_current )))))))))))))))));
+				current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"DepreciationAtHalfRate", @"http://incometaxindiaefiling.gov.in/master") , (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"DepreciationDetail", @"http://incometaxindiaefiling.gov.in/master") , (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"Rate25", @"http://incometaxindiaefiling.gov.in/master") , (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"IntangibleAssets", @"http://incometaxindiaefiling.gov.in/master") , (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ScheduleDOA", @"http://incometaxindiaefiling.gov.in/master") , closure.var3_current )))))))))))))))));
 				this.pos++;
 				return true;
 				// Control only reaches here from the default case. It leaves the loop, and
@@ -306,7 +306,7 @@ namespace XmlToDataSet
 
 			public System.Collections.IEnumerator GetEnumerator () { return new Enumerator(this); }
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos = 0;
@@ -364,7 +364,7 @@ namespace XmlToDataSet
 					// This stops one level deeper than seq3308_filter by also requiring Rate25
 					// under the first IntangibleAssets. Because the filters are stacked, every
 					// node yielded here has ScheduleDOA, IntangibleAssets and Rate25.
-					if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"Rate25", @"http://incometaxindiaefiling.gov.in/master") , (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"IntangibleAssets", @"http://incometaxindiaefiling.gov.in/master") , (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ScheduleDOA", @"http://incometaxindiaefiling.gov.in/master") , (Dalnezo.Mapforce.IMFNode)var2_filter.Current )) ) ))))
+					if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"Rate25", @"http://incometaxindiaefiling.gov.in/master") , (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"IntangibleAssets", @"http://incometaxindiaefiling.gov.in/master") , (Altova.Mapforce.IMFNode)Altova.Functions.Core.First( Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ScheduleDOA", @"http://incometaxindiaefiling.gov.in/master") , (Altova.Mapforce.IMFNode)var2_filter.Current )) ) ))))
 						break;
 				state = 2; 
 				}
@@ -374,7 +374,7 @@ namespace XmlToDataSet
 
 				afterLoop:
 				state = 0;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 				var2_filter = null;
 				return false;
 				}
@@ -383,7 +383,7 @@ namespace XmlToDataSet
 
 				public void Dispose ( )
 				{
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 				var2_filter = null;
 				}
 			}
@@ -400,7 +400,7 @@ namespace XmlToDataSet
 
 			public System.Collections.IEnumerator GetEnumerator () { return new Enumerator(this); }
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos = 0;
@@ -455,7 +455,7 @@ namespace XmlToDataSet
 					}
 					// This requires IntangibleAssets under the first ScheduleDOA. It is the middle
 					// layer of the chain that seq3307_filter wraps.
-					if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"IntangibleAssets", @"http://incometaxindiaefiling.gov.in/master") , (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ScheduleDOA", @"http://incometaxindiaefiling.gov.in/master") , (Dalnezo.Mapforce.IMFNode)var2_filter.Current )) )))
+					if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"IntangibleAssets", @"http://incometaxindiaefiling.gov.in/master") , (Altova.Mapforce.IMFNode)Altova.Functions.Core.First( Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ScheduleDOA", @"http://incometaxindiaefiling.gov.in/master") , (Altova.Mapforce.IMFNode)var2_filter.Current )) )))
 						break;
 				state = 2; 
 				}
@@ -465,7 +465,7 @@ namespace XmlToDataSet
 
 				afterLoop:
 				state = 0;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 				var2_filter = null;
 				return false;
 				}
@@ -474,7 +474,7 @@ namespace XmlToDataSet
 
 				public void Dispose ( )
 				{
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 				var2_filter = null;
 				}
 			}
@@ -491,7 +491,7 @@ namespace XmlToDataSet
 
 			public System.Collections.IEnumerator GetEnumerator () { return new Enumerator(this); }
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos = 0;
@@ -536,7 +536,7 @@ namespace XmlToDataSet
 				state = 2;
 				// This has the same ITR4 and ScheduleDOA root filter as seq3305_filter, feeding
 				// the chain for the more-than-180-days value.
-				var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ITR4", @"http://incometaxindiaefiling.gov.in/ITR4") , (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+				var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ITR4", @"http://incometaxindiaefiling.gov.in/ITR4") , (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 				afterInnerLoop:
 				while (true)
 				{
@@ -546,7 +546,7 @@ namespace XmlToDataSet
 						state = 3;
 						goto afterLoop;
 					}
-					if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ScheduleDOA", @"http://incometaxindiaefiling.gov.in/master") , (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current )))
+					if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ScheduleDOA", @"http://incometaxindiaefiling.gov.in/master") , (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current )))
 						break;
 				state = 2; 
 				}
@@ -556,7 +556,7 @@ namespace XmlToDataSet
 
 				afterLoop:
 				state = 0;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 				var2_filter_elements_qname = null;
 				return false;
 				}
@@ -565,7 +565,7 @@ namespace XmlToDataSet
 
 				public void Dispose ( )
 				{
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 				var2_filter_elements_qname = null;
 				}
 			}
@@ -578,7 +578,7 @@ namespace XmlToDataSet
 
 			#region Constructor
 
-			public seq3310_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq3310_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -589,9 +589,9 @@ namespace XmlToDataSet
 
 			#region Variable Declarations
 
-			 private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			 private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			 private Dalnezo.Mapforce.IMFNode var3_current;
+			 private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			 private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			 private Altova.Mapforce.IMFNode var3_current;
 
 
 			#endregion
@@ -600,7 +600,7 @@ namespace XmlToDataSet
 
 			#region IEnumerable and IEnumerator members
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos = 0;
@@ -660,7 +660,7 @@ namespace XmlToDataSet
 				// AddlnDeprOnGT180DayAdditions. Fractions are dropped, for example "5000.99"
 				// becomes "5000". Only the first ScheduleDOA, IntangibleAssets, Rate25 and
 				// DepreciationDetail on the path is read; any repeats are ignored.
-				current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"AddlnDeprOnGT180DayAdditions", @"http://incometaxindiaefiling.gov.in/master") , (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"DepreciationDetail", @"http://incometaxindiaefiling.gov.in/master") , (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"Rate25", @"http://incometaxindiaefiling.gov.in/master") , (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"IntangibleAssets", @"http://incometaxindiaefiling.gov.in/master") , (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ScheduleDOA", @"http://incometaxindiaefiling.gov.in/master") , closure.var3_current )))))))))))))))));
+				current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"AddlnDeprOnGT180DayAdditions", @"http://incometaxindiaefiling.gov.in/master") , (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"DepreciationDetail", @"http://incometaxindiaefiling.gov.in/master") , (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"Rate25", @"http://incometaxindiaefiling.gov.in/master") , (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"IntangibleAssets", @"http://incometaxindiaefiling.gov.in/master") , (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ScheduleDOA", @"http://incometaxindiaefiling.gov.in/master") , closure.var3_current )))))))))))))))));
 				this.pos++;
 				return true;
 				Exit1: ;
@@ -686,7 +686,7 @@ namespace XmlToDataSet
 
 			public System.Collections.IEnumerator GetEnumerator () { return new Enumerator(this); }
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos = 0;
@@ -741,7 +741,7 @@ namespace XmlToDataSet
 					}
 					// This has the same Rate25 check as seq3307_filter, in the chain that leads to
 					// the AddlnDeprOnLessThan180DayAdditions column.
-					if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"Rate25", @"http://incometaxindiaefiling.gov.in/master") , (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"IntangibleAssets", @"http://incometaxindiaefiling.gov.in/master") , (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ScheduleDOA", @"http://incometaxindiaefiling.gov.in/master") , (Dalnezo.Mapforce.IMFNode)var2_filter.Current )) ) ))))
+					if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"Rate25", @"http://incometaxindiaefiling.gov.in/master") , (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"IntangibleAssets", @"http://incometaxindiaefiling.gov.in/master") , (Altova.Mapforce.IMFNode)Altova.Functions.Core.First( Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ScheduleDOA", @"http://incometaxindiaefiling.gov.in/master") , (Altova.Mapforce.IMFNode)var2_filter.Current )) ) ))))
 						break;
 				state = 2; 
 				}
@@ -751,7 +751,7 @@ namespace XmlToDataSet
 
 				afterLoop:
 				state = 0;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 				var2_filter = null;
 				return false;
 				}
@@ -760,7 +760,7 @@ namespace XmlToDataSet
 
 				public void Dispose ( )
 				{
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 				var2_filter = null;
 				}
 			}
@@ -777,7 +777,7 @@ namespace XmlToDataSet
 
 			public System.Collections.IEnumerator GetEnumerator () { return new Enumerator(this); }
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos = 0;
@@ -832,7 +832,7 @@ namespace XmlToDataSet
 					}
 					// This has the same IntangibleAssets check as seq3308_filter, feeding
 					// seq3311_filter for the value read for additions of fewer than 180 days.
-					if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"IntangibleAssets", @"http://incometaxindiaefiling.gov.in/master") , (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ScheduleDOA", @"http://incometaxindiaefiling.gov.in/master") , (Dalnezo.Mapforce.IMFNode)var2_filter.Current )) )))
+					if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"IntangibleAssets", @"http://incometaxindiaefiling.gov.in/master") , (Altova.Mapforce.IMFNode)Altova.Functions.Core.First( Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ScheduleDOA", @"http://incometaxindiaefiling.gov.in/master") , (Altova.Mapforce.IMFNode)var2_filter.Current )) )))
 						break;
 				state = 2; 
 				}
@@ -842,7 +842,7 @@ namespace XmlToDataSet
 
 				afterLoop:
 				state = 0;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 				var2_filter = null;
 				return false;
 				}
@@ -851,7 +851,7 @@ namespace XmlToDataSet
 
 				public void Dispose ( )
 				{
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 				var2_filter = null;
 				}
 			}
@@ -868,7 +868,7 @@ namespace XmlToDataSet
 
 			public System.Collections.IEnumerator GetEnumerator () { return new Enumerator(this); }
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos = 0;
@@ -913,7 +913,7 @@ namespace XmlToDataSet
 				state = 2;
 				// This has the same ITR4 and ScheduleDOA root filter, feeding the chain for the
 				// fewer-than-180-days value.
-				var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ITR4", @"http://incometaxindiaefiling.gov.in/ITR4") , (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+				var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ITR4", @"http://incometaxindiaefiling.gov.in/ITR4") , (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 				afterInnerLoop:
 				while (true)
 				{
@@ -923,7 +923,7 @@ namespace XmlToDataSet
 						state = 3;
 						goto afterLoop;
 					}
-					if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ScheduleDOA", @"http://incometaxindiaefiling.gov.in/master") , (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current )))
+					if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ScheduleDOA", @"http://incometaxindiaefiling.gov.in/master") , (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current )))
 						break;
 				state = 2; 
 				}
@@ -933,7 +933,7 @@ namespace XmlToDataSet
 
 				afterLoop:
 				state = 0;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 				var2_filter_elements_qname = null;
 				return false;
 				}
@@ -942,7 +942,7 @@ namespace XmlToDataSet
 
 				public void Dispose ( )
 				{
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 				var2_filter_elements_qname = null;
 				}
 			}
@@ -955,7 +955,7 @@ namespace XmlToDataSet
 
 			#region Constructor
 
-			public seq3314_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq3314_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -966,9 +966,9 @@ namespace XmlToDataSet
 
 			#region Variable Declarations
 
-			 private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			 private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			 private Dalnezo.Mapforce.IMFNode var3_current;
+			 private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			 private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			 private Altova.Mapforce.IMFNode var3_current;
 
 
 			#endregion
@@ -977,7 +977,7 @@ namespace XmlToDataSet
 
 			#region IEnumerable and IEnumerator members
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos = 0;
@@ -1037,7 +1037,7 @@ namespace XmlToDataSet
 				// AddlnDeprOnLessThan180DayAdditions. If an element on the path is missing, First
 				// gets an empty sequence, so the outer filters in seq3315_filter, seq3311_filter
 				// and seq3307_filter need to have checked that those elements exist first.
-				current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"AddlnDeprOnLessThan180DayAdditions", @"http://incometaxindiaefiling.gov.in/master") , (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"DepreciationDetail", @"http://incometaxindiaefiling.gov.in/master") , (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"Rate25", @"http://incometaxindiaefiling.gov.in/master") , (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"IntangibleAssets", @"http://incometaxindiaefiling.gov.in/master") , (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ScheduleDOA", @"http://incometaxindiaefiling.gov.in/master") , closure.var3_current )))))))))))))))));
+				current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"AddlnDeprOnLessThan180DayAdditions", @"http://incometaxindiaefiling.gov.in/master") , (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"DepreciationDetail", @"http://incometaxindiaefiling.gov.in/master") , (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"Rate25", @"http://incometaxindiaefiling.gov.in/master") , (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"IntangibleAssets", @"http://incometaxindiaefiling.gov.in/master") , (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ScheduleDOA", @"http://incometaxindiaefiling.gov.in/master") , closure.var3_current )))))))))))))))));
 				this.pos++;
 				return true;
 				Exit1: ;
@@ -1067,7 +1067,7 @@ namespace XmlToDataSet
 			/// </summary>
 			public System.Collections.IEnumerator GetEnumerator () { return new Enumerator(this); }
 
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos = 0;

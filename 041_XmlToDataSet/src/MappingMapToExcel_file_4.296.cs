@@ -1,5 +1,5 @@
-using Dalnezo;
-using Dalnezo.Mapforce;
+using Altova;
+using Altova.Mapforce;
 
 using System.IO.Compression;
 using System.Collections;
@@ -10,13 +10,13 @@ namespace XmlToDataSet
 	/// <summary>
 	/// MappingMapToExcel_file_4.
 	/// </summary>
-	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_4 : Altova.TraceProvider
 	{
 		#region Mapping seq3332_join
 		private partial class seq3332_join : System.Collections.IEnumerable
 		{
 			#region C# Implementation
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				#region IEnumerator Members
 				/// <summary>
@@ -42,7 +42,7 @@ namespace XmlToDataSet
 								// resumes at the first source-driven step instead of emitting the
 								// first row again.
 								state = 2;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3333_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3333_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
 								// `pos` counts how many items have been yielded. It is exposed
 								// through `Position` and is not used to drive the state machine.
 								++pos;
@@ -60,7 +60,7 @@ namespace XmlToDataSet
 								state = 4;
 								
 								// Test for existence
-								if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 								{			
 									state = 7; // continue with the next seq step
 									goto case 7;
@@ -93,7 +93,7 @@ namespace XmlToDataSet
 								// this step's type attribute, the shared `var3` attribute, and a
 								// value read from the current node. The node is passed to the row
 								// so that its value is read from that node alone.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3337_seq_(closure.var6_create_attribute_qname, closure.var3_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var5_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3337_seq_(closure.var6_create_attribute_qname, closure.var3_create_attribute_qname, (Altova.Mapforce.IMFNode) var5_filter.Current));
 								++pos;
 								return true;
 							}
@@ -111,7 +111,7 @@ namespace XmlToDataSet
 								// the field is cleared to null. Dispose() later calls
 								// `MFEnumerator.Dispose` on every field, so a cleared field is not
 								// released a second time.
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var5_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var5_filter);
 								var5_filter = null;
 								
 								goto case 7;
@@ -128,7 +128,7 @@ namespace XmlToDataSet
 								state = 9;
 								
 								// Test for existence
-								if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 								{			
 									state = 12; // continue with the next seq step
 									goto case 12;
@@ -150,7 +150,7 @@ namespace XmlToDataSet
 								}
 								
 								state = 9;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3341_seq_(closure.var8_create_attribute_qname, closure.var3_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var7_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3341_seq_(closure.var8_create_attribute_qname, closure.var3_create_attribute_qname, (Altova.Mapforce.IMFNode) var7_filter.Current));
 								++pos;
 								return true;
 							}
@@ -161,7 +161,7 @@ namespace XmlToDataSet
 							{
 								state = 12;
 								
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var7_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var7_filter);
 								var7_filter = null;
 								
 								goto case 12;
@@ -174,7 +174,7 @@ namespace XmlToDataSet
 								state = 14;
 								
 								// Test for existence
-								if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 								{			
 									state = 17; // continue with the next seq step
 									goto case 17;
@@ -196,7 +196,7 @@ namespace XmlToDataSet
 								}
 								
 								state = 14;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3345_seq_(closure.var10_create_attribute_qname, closure.var3_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var9_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3345_seq_(closure.var10_create_attribute_qname, closure.var3_create_attribute_qname, (Altova.Mapforce.IMFNode) var9_filter.Current));
 								++pos;
 								return true;
 							}
@@ -207,7 +207,7 @@ namespace XmlToDataSet
 							{
 								state = 17;
 								
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var9_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var9_filter);
 								var9_filter = null;
 								
 								goto case 17;
@@ -220,7 +220,7 @@ namespace XmlToDataSet
 								state = 19;
 								
 								// Test for existence
-								if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 								{			
 									state = 22; // continue with the next seq step
 									goto case 22;
@@ -242,7 +242,7 @@ namespace XmlToDataSet
 								}
 								
 								state = 19;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3349_seq_(closure.var12_create_attribute_qname, closure.var3_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var11_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3349_seq_(closure.var12_create_attribute_qname, closure.var3_create_attribute_qname, (Altova.Mapforce.IMFNode) var11_filter.Current));
 								++pos;
 								return true;
 							}
@@ -253,7 +253,7 @@ namespace XmlToDataSet
 							{
 								state = 22;
 								
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var11_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var11_filter);
 								var11_filter = null;
 								
 								goto case 22;
@@ -266,7 +266,7 @@ namespace XmlToDataSet
 								state = 24;
 								
 								// Test for existence
-								if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 								{			
 									state = 27; // continue with the next seq step
 									goto case 27;
@@ -288,7 +288,7 @@ namespace XmlToDataSet
 								}
 								
 								state = 24;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3353_seq_(closure.var14_create_attribute_qname, closure.var3_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var13_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3353_seq_(closure.var14_create_attribute_qname, closure.var3_create_attribute_qname, (Altova.Mapforce.IMFNode) var13_filter.Current));
 								++pos;
 								return true;
 							}
@@ -299,7 +299,7 @@ namespace XmlToDataSet
 							{
 								state = 27;
 								
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var13_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var13_filter);
 								var13_filter = null;
 								
 								goto case 27;
@@ -312,7 +312,7 @@ namespace XmlToDataSet
 								state = 29;
 								
 								// Test for existence
-								if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 								{			
 									state = 32; // continue with the next seq step
 									goto case 32;
@@ -334,7 +334,7 @@ namespace XmlToDataSet
 								}
 								
 								state = 29;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3357_seq_(closure.var16_create_attribute_qname, closure.var3_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var15_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3357_seq_(closure.var16_create_attribute_qname, closure.var3_create_attribute_qname, (Altova.Mapforce.IMFNode) var15_filter.Current));
 								++pos;
 								return true;
 							}
@@ -345,7 +345,7 @@ namespace XmlToDataSet
 							{
 								state = 32;
 								
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var15_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var15_filter);
 								var15_filter = null;
 								
 								goto case 32;
@@ -358,7 +358,7 @@ namespace XmlToDataSet
 								state = 34;
 								
 								// Test for existence
-								if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 								{			
 									state = 37; // continue with the next seq step
 									goto case 37;
@@ -380,7 +380,7 @@ namespace XmlToDataSet
 								}
 								
 								state = 34;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3361_seq_(closure.var18_create_attribute_qname, closure.var3_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var17_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3361_seq_(closure.var18_create_attribute_qname, closure.var3_create_attribute_qname, (Altova.Mapforce.IMFNode) var17_filter.Current));
 								++pos;
 								return true;
 							}
@@ -391,7 +391,7 @@ namespace XmlToDataSet
 							{
 								state = 37;
 								
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var17_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var17_filter);
 								var17_filter = null;
 								
 								goto case 37;
@@ -404,7 +404,7 @@ namespace XmlToDataSet
 								state = 39;
 								
 								// Test for existence
-								if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 								{			
 									state = 42; // continue with the next seq step
 									goto case 42;
@@ -426,7 +426,7 @@ namespace XmlToDataSet
 								}
 								
 								state = 39;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3365_seq_(closure.var20_create_attribute_qname, closure.var3_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var19_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3365_seq_(closure.var20_create_attribute_qname, closure.var3_create_attribute_qname, (Altova.Mapforce.IMFNode) var19_filter.Current));
 								++pos;
 								return true;
 							}
@@ -437,7 +437,7 @@ namespace XmlToDataSet
 							{
 								state = 42;
 								
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var19_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var19_filter);
 								var19_filter = null;
 								
 								goto case 42;
@@ -450,7 +450,7 @@ namespace XmlToDataSet
 								state = 44;
 								
 								// Test for existence
-								if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 								{			
 									state = 47; // continue with the next seq step
 									goto case 47;
@@ -472,7 +472,7 @@ namespace XmlToDataSet
 								}
 								
 								state = 44;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3369_seq_(closure.var22_create_attribute_qname, closure.var3_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var21_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3369_seq_(closure.var22_create_attribute_qname, closure.var3_create_attribute_qname, (Altova.Mapforce.IMFNode) var21_filter.Current));
 								++pos;
 								return true;
 							}
@@ -483,7 +483,7 @@ namespace XmlToDataSet
 							{
 								state = 47;
 								
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var21_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var21_filter);
 								var21_filter = null;
 								
 								goto case 47;
@@ -496,7 +496,7 @@ namespace XmlToDataSet
 								state = 49;
 								
 								// Test for existence
-								if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 								{			
 									state = 52; // continue with the next seq step
 									goto case 52;
@@ -518,7 +518,7 @@ namespace XmlToDataSet
 								}
 								
 								state = 49;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3373_seq_(closure.var24_create_attribute_qname, closure.var3_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var23_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3373_seq_(closure.var24_create_attribute_qname, closure.var3_create_attribute_qname, (Altova.Mapforce.IMFNode) var23_filter.Current));
 								++pos;
 								return true;
 							}
@@ -529,7 +529,7 @@ namespace XmlToDataSet
 							{
 								state = 52;
 								
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var23_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var23_filter);
 								var23_filter = null;
 								
 								goto case 52;
@@ -542,7 +542,7 @@ namespace XmlToDataSet
 								state = 54;
 								
 								// Test for existence
-								if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 								{			
 									state = 57; // continue with the next seq step
 									goto case 57;
@@ -564,7 +564,7 @@ namespace XmlToDataSet
 								}
 								
 								state = 54;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3377_seq_(closure.var26_create_attribute_qname, closure.var3_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var25_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3377_seq_(closure.var26_create_attribute_qname, closure.var3_create_attribute_qname, (Altova.Mapforce.IMFNode) var25_filter.Current));
 								++pos;
 								return true;
 							}
@@ -575,7 +575,7 @@ namespace XmlToDataSet
 							{
 								state = 57;
 								
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var25_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var25_filter);
 								var25_filter = null;
 								
 								goto case 57;
@@ -588,7 +588,7 @@ namespace XmlToDataSet
 								state = 59;
 								
 								// Test for existence
-								if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 								{			
 									state = 62; // continue with the next seq step
 									goto case 62;
@@ -610,7 +610,7 @@ namespace XmlToDataSet
 								}
 								
 								state = 59;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3381_seq_(closure.var28_create_attribute_qname, closure.var3_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var27_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3381_seq_(closure.var28_create_attribute_qname, closure.var3_create_attribute_qname, (Altova.Mapforce.IMFNode) var27_filter.Current));
 								++pos;
 								return true;
 							}
@@ -621,7 +621,7 @@ namespace XmlToDataSet
 							{
 								state = 62;
 								
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var27_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var27_filter);
 								var27_filter = null;
 								
 								goto case 62;
@@ -634,7 +634,7 @@ namespace XmlToDataSet
 								state = 64;
 								
 								// Test for existence
-								if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 								{			
 									state = 67; // continue with the next seq step
 									goto case 67;
@@ -656,7 +656,7 @@ namespace XmlToDataSet
 								}
 								
 								state = 64;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3385_seq_(closure.var30_create_attribute_qname, closure.var3_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var29_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3385_seq_(closure.var30_create_attribute_qname, closure.var3_create_attribute_qname, (Altova.Mapforce.IMFNode) var29_filter.Current));
 								++pos;
 								return true;
 							}
@@ -667,7 +667,7 @@ namespace XmlToDataSet
 							{
 								state = 67;
 								
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var29_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var29_filter);
 								var29_filter = null;
 								
 								goto case 67;
@@ -680,7 +680,7 @@ namespace XmlToDataSet
 								state = 69;
 								
 								// Test for existence
-								if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 								{			
 									state = 72; // continue with the next seq step
 									goto case 72;
@@ -702,7 +702,7 @@ namespace XmlToDataSet
 								}
 								
 								state = 69;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3389_seq_(closure.var32_create_attribute_qname, closure.var3_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var31_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3389_seq_(closure.var32_create_attribute_qname, closure.var3_create_attribute_qname, (Altova.Mapforce.IMFNode) var31_filter.Current));
 								++pos;
 								return true;
 							}
@@ -713,7 +713,7 @@ namespace XmlToDataSet
 							{
 								state = 72;
 								
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var31_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var31_filter);
 								var31_filter = null;
 								
 								goto case 72;
@@ -728,7 +728,7 @@ namespace XmlToDataSet
 								state = 74;
 								
 								// Test for existence
-								if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 								{			
 									// Setting the state to 0 before returning false makes every
 									// later MoveNext call return false as well.
@@ -752,7 +752,7 @@ namespace XmlToDataSet
 								}
 								
 								state = 74;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3393_seq_(closure.var34_create_attribute_qname, closure.var3_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var33_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3393_seq_(closure.var34_create_attribute_qname, closure.var3_create_attribute_qname, (Altova.Mapforce.IMFNode) var33_filter.Current));
 								++pos;
 								return true;
 							}
@@ -766,7 +766,7 @@ namespace XmlToDataSet
 								// left for further calls.
 								state = 0;
 								
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var33_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var33_filter);
 								var33_filter = null;
 								
 								return false;
@@ -787,35 +787,35 @@ namespace XmlToDataSet
 				/// </summary>
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var5_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var5_filter);
 					var5_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var7_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var7_filter);
 					var7_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var9_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var9_filter);
 					var9_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var11_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var11_filter);
 					var11_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var13_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var13_filter);
 					var13_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var15_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var15_filter);
 					var15_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var17_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var17_filter);
 					var17_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var19_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var19_filter);
 					var19_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var21_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var21_filter);
 					var21_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var23_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var23_filter);
 					var23_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var25_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var25_filter);
 					var25_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var27_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var27_filter);
 					var27_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var29_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var29_filter);
 					var29_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var31_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var31_filter);
 					var31_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var33_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var33_filter);
 					var33_filter = null;
 				}
 			}
@@ -831,7 +831,7 @@ namespace XmlToDataSet
 		private class seq3333_seq_ : System.Collections.IEnumerable
 		{
 			#region C# Implementation
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -892,7 +892,7 @@ namespace XmlToDataSet
 								// read from the document. For example, 20 becomes "20".
 								state = 0;
 								// Constant
-								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble((decimal) 20));
+								current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble((decimal) 20));
 								++pos;
 								
 								return true;
@@ -914,13 +914,13 @@ namespace XmlToDataSet
 		
 			#endregion
 		
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 			
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
 		
 		
-			public seq3333_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq3333_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				
@@ -946,7 +946,7 @@ namespace XmlToDataSet
 		private class seq3334_filter : System.Collections.IEnumerable
 		{
 			#region C# Implementation
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -994,7 +994,7 @@ namespace XmlToDataSet
 								}
 								
 								// check for existence
-								if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate20", "http://incometaxindiaefiling.gov.in/master") , (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Ships", "http://incometaxindiaefiling.gov.in/master") , (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master") , (Dalnezo.Mapforce.IMFNode) var2_filter.Current)))))))
+								if (!Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate20", "http://incometaxindiaefiling.gov.in/master") , (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Ships", "http://incometaxindiaefiling.gov.in/master") , (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master") , (Altova.Mapforce.IMFNode) var2_filter.Current)))))))
 								{
 									// condition not fulfilled
 									state = 2; // => next item
@@ -1018,7 +1018,7 @@ namespace XmlToDataSet
 							{
 								state = 0;
 								// cleanup enumerator
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 								var2_filter = null;
 								
 								return false;
@@ -1034,7 +1034,7 @@ namespace XmlToDataSet
 				public void Dispose()
 				{
 		
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 
 				}
@@ -1069,7 +1069,7 @@ namespace XmlToDataSet
 		private class seq3335_filter : System.Collections.IEnumerable
 		{
 			#region C# Implementation
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -1115,7 +1115,7 @@ namespace XmlToDataSet
 								}
 								
 								// check for existence
-								if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Ships", "http://incometaxindiaefiling.gov.in/master") , (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master") , (Dalnezo.Mapforce.IMFNode) var2_filter.Current)))))
+								if (!Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Ships", "http://incometaxindiaefiling.gov.in/master") , (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master") , (Altova.Mapforce.IMFNode) var2_filter.Current)))))
 								{
 									// condition not fulfilled
 									state = 2; // => next item
@@ -1134,7 +1134,7 @@ namespace XmlToDataSet
 							{
 								state = 0;
 								// cleanup enumerator
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 								var2_filter = null;
 								
 								return false;
@@ -1150,7 +1150,7 @@ namespace XmlToDataSet
 				public void Dispose()
 				{
 		
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 
 				}
@@ -1186,7 +1186,7 @@ namespace XmlToDataSet
 		private class seq3336_filter : System.Collections.IEnumerable
 		{
 			#region C# Implementation
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -1220,7 +1220,7 @@ namespace XmlToDataSet
 								// `First` takes only the first source node, so when the input
 								// sequence holds several documents, only the first one contributes
 								// rows.
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4") , (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4") , (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								goto case 2;
 							}
 
@@ -1235,7 +1235,7 @@ namespace XmlToDataSet
 								}
 								
 								// check for existence
-								if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master") , (Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current)))
+								if (!Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master") , (Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current)))
 								{
 									// condition not fulfilled
 									state = 2; // => next item
@@ -1254,7 +1254,7 @@ namespace XmlToDataSet
 							{
 								state = 0;
 								// cleanup enumerator
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 								var2_filter_elements_qname = null;
 								
 								return false;
@@ -1270,7 +1270,7 @@ namespace XmlToDataSet
 				public void Dispose()
 				{
 		
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 
 				}
@@ -1305,7 +1305,7 @@ namespace XmlToDataSet
 		private class seq3337_seq_ : System.Collections.IEnumerable
 		{
 			#region C# Implementation
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -1360,7 +1360,7 @@ namespace XmlToDataSet
 								// fraction is dropped, not rounded: "12345.67" becomes "12345". A
 								// negative value lies outside the unsigned range. The path follows
 								// only the first element of each name at every level.
-								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("WDVFirstDay", "http://incometaxindiaefiling.gov.in/master") , (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/master") , (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate20", "http://incometaxindiaefiling.gov.in/master") , (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Ships", "http://incometaxindiaefiling.gov.in/master") , (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master") , closure.var3_current)))))))))))))))));
+								current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("WDVFirstDay", "http://incometaxindiaefiling.gov.in/master") , (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/master") , (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate20", "http://incometaxindiaefiling.gov.in/master") , (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Ships", "http://incometaxindiaefiling.gov.in/master") , (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master") , closure.var3_current)))))))))))))))));
 								++pos;
 								
 								return true;
@@ -1382,15 +1382,15 @@ namespace XmlToDataSet
 		
 			#endregion
 		
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 			
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
 			/// <summary>
 			/// This is the return node chosen by the filter. It is read only when the third item is
 			/// produced, so it must stay valid until this sequence has been consumed.
 			/// </summary>
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var3_current;
 		
 		
 			/// <summary>
@@ -1398,7 +1398,7 @@ namespace XmlToDataSet
 			/// here and not re-read from the enumerator, so the value stays tied to the node that
 			/// passed the filter.
 			/// </summary>
-			public seq3337_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname,Dalnezo.Mapforce.IMFNode var3_current)
+			public seq3337_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname,Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				
@@ -1420,7 +1420,7 @@ namespace XmlToDataSet
 		private partial class seq3338_filter : System.Collections.IEnumerable
 		{
 			#region C# Implementation
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				/// <summary>
 				/// This enumerator follows the same filter pattern as the ones above: `state`

@@ -4,11 +4,11 @@ using System.Collections;
 
 namespace XmlToDataSet
 {
-    public partial class MappingMapToExcel_file_4: Dalnezo.TraceProvider
+    public partial class MappingMapToExcel_file_4: Altova.TraceProvider
     {
         private partial class seq3360_filter: IEnumerable
         {	
-        	partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+        	partial class Enumerator : Altova.Mapforce.IMFEnumerator
         	{
     			public bool MoveNext()
     			{
@@ -25,7 +25,7 @@ namespace XmlToDataSet
 				            // Only the first node of the input sequence is searched for ITR4
 				            // children, so any later input roots are ignored. A return is emitted
 				            // only if it has a ScheduleDOA child.
-				            var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+				            var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 				        // Re-entry point for state 2. On each call the scan resumes from the saved
 				        // inner enumerator rather than starting over, so every matching return is
 				        // yielded exactly once.
@@ -44,7 +44,7 @@ namespace XmlToDataSet
 				                // Returns without ScheduleDOA are skipped here, so the downstream
 				                // value chains never look up ScheduleDOA on a return that lacks
 				                // it.
-				                if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current)))
+				                if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current)))
 				                {
 				                	break;
 				                }
@@ -60,7 +60,7 @@ namespace XmlToDataSet
 	    					// The inner enumerator is released as soon as input runs out and the
 	    					// field is set to null. A later Dispose call therefore passes null and
 	    					// does not release the same enumerator twice.
-	    					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+	    					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 	    					var2_filter_elements_qname = null;
         					return false;
 
@@ -84,7 +84,7 @@ namespace XmlToDataSet
     			/// </summary>
     			public void Dispose()
     			{
-    				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+    				Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
     				var2_filter_elements_qname = null;
     			}
     		}
@@ -97,7 +97,7 @@ namespace XmlToDataSet
         /// </summary>
         private class seq3361_seq_: IEnumerable
         {
-            Dalnezo.Mapforce.IMFNode var1_create_attribute_qname; Dalnezo.Mapforce.IMFNode var2_create_attribute_qname; Dalnezo.Mapforce.IMFNode var3_current; public seq3361_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current) {this.var1_create_attribute_qname = var1_create_attribute_qname; this.var2_create_attribute_qname = var2_create_attribute_qname; this.var3_current = var3_current;}
+            Altova.Mapforce.IMFNode var1_create_attribute_qname; Altova.Mapforce.IMFNode var2_create_attribute_qname; Altova.Mapforce.IMFNode var3_current; public seq3361_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current) {this.var1_create_attribute_qname = var1_create_attribute_qname; this.var2_create_attribute_qname = var2_create_attribute_qname; this.var3_current = var3_current;}
 
         /// <summary>
         /// Returns an enumerator that can iterate through the given node set.
@@ -108,7 +108,7 @@ namespace XmlToDataSet
             return new Enumerator(this);
         }
 
-        class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+        class Enumerator : Altova.Mapforce.IMFEnumerator
         {
             object current;
             int pos = 0;
@@ -180,7 +180,7 @@ namespace XmlToDataSet
                             // fractional amount such as 1234.75 becomes "1234", while a negative
                             // amount has no unsigned form and cannot pass the DecimalToULong step.
                             // An absent or empty element leaves nothing for ParseDecimal to read.
-                            current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("HalfRateDeprAmt", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate20", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Ships", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))));
+                            current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("HalfRateDeprAmt", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate20", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Ships", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))));
                             pos++;
                             return true;
                     }
@@ -217,7 +217,7 @@ namespace XmlToDataSet
                 return new Enumerator(this);
             }
 
-        	class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+        	class Enumerator : Altova.Mapforce.IMFEnumerator
         	{
                 object current;
                 int pos = 0;
@@ -290,7 +290,7 @@ namespace XmlToDataSet
 				                // first Ships child that has at least one Rate20 child. Because
 				                // First picks just the first element at each level, a Rate20 under
 				                // a second Ships element is never seen.
-				                if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate20", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Ships", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) var2_filter.Current)))))))
+				                if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate20", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Ships", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) var2_filter.Current)))))))
 				                {
 				                	break;
 				                }
@@ -304,7 +304,7 @@ namespace XmlToDataSet
 						label3:
 						    state = 0;
 	    					// The nested filter chain is released here as soon as it is exhausted.
-	    					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+	    					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 	    					var2_filter = null;
         					return false;
 
@@ -322,7 +322,7 @@ namespace XmlToDataSet
     			/// </summary>
     			public void Dispose()
     			{
-    				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+    				Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
     				var2_filter = null;
     			}
     		}
@@ -345,7 +345,7 @@ namespace XmlToDataSet
                 return new Enumerator(this);
             }
 
-        	class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+        	class Enumerator : Altova.Mapforce.IMFEnumerator
         	{
                 object current;
                 int pos = 0;
@@ -415,7 +415,7 @@ namespace XmlToDataSet
 				                // only needs to require a Ships element under the first
 				                // ScheduleDOA. The outer filter then narrows the result further to
 				                // returns that have Rate20.
-				                if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Ships", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) var2_filter.Current)))))
+				                if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Ships", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) var2_filter.Current)))))
 				                {
 				                	break;
 				                }
@@ -428,7 +428,7 @@ namespace XmlToDataSet
 							return true;
 						label3:
 						    state = 0;
-	    					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+	    					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 	    					var2_filter = null;
         					return false;
 
@@ -446,7 +446,7 @@ namespace XmlToDataSet
     			/// </summary>
     			public void Dispose()
     			{
-    				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+    				Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
     				var2_filter = null;
     			}
     		}
@@ -469,7 +469,7 @@ namespace XmlToDataSet
                 return new Enumerator(this);
             }
 
-        	class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+        	class Enumerator : Altova.Mapforce.IMFEnumerator
         	{
                 object current;
                 int pos = 0;
@@ -526,7 +526,7 @@ namespace XmlToDataSet
 				            state = 2;
 				            // As in the other root stages, only the first input node is used as
 				            // the document root.
-				            var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+				            var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 				        label2:
 						    while (true)
 						    {
@@ -537,7 +537,7 @@ namespace XmlToDataSet
                 					goto label3;
 				                }
 
-				                if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current)))
+				                if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current)))
 				                {
 				                	break;
 				                }
@@ -550,7 +550,7 @@ namespace XmlToDataSet
 							return true;
 						label3:
 						    state = 0;
-	    					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+	    					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 	    					var2_filter_elements_qname = null;
         					return false;
 
@@ -568,7 +568,7 @@ namespace XmlToDataSet
     			/// </summary>
     			public void Dispose()
     			{
-    				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+    				Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
     				var2_filter_elements_qname = null;
     			}
     		}
@@ -580,7 +580,7 @@ namespace XmlToDataSet
         /// </summary>
         private class seq3365_seq_: IEnumerable
         {
-            Dalnezo.Mapforce.IMFNode var1_create_attribute_qname; Dalnezo.Mapforce.IMFNode var2_create_attribute_qname; Dalnezo.Mapforce.IMFNode var3_current; public seq3365_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current) {this.var1_create_attribute_qname = var1_create_attribute_qname; this.var2_create_attribute_qname = var2_create_attribute_qname; this.var3_current = var3_current;}
+            Altova.Mapforce.IMFNode var1_create_attribute_qname; Altova.Mapforce.IMFNode var2_create_attribute_qname; Altova.Mapforce.IMFNode var3_current; public seq3365_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current) {this.var1_create_attribute_qname = var1_create_attribute_qname; this.var2_create_attribute_qname = var2_create_attribute_qname; this.var3_current = var3_current;}
 
         /// <summary>
         /// Returns an enumerator that can iterate through the given node set.
@@ -591,7 +591,7 @@ namespace XmlToDataSet
             return new Enumerator(this);
         }
 
-        class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+        class Enumerator : Altova.Mapforce.IMFEnumerator
         {
             object current;
             int pos = 0;
@@ -657,7 +657,7 @@ namespace XmlToDataSet
                             // DepreciationAtFullRate under the same
                             // Ships/Rate20/DepreciationDetail path. Because of the integer
                             // truncation, a value of 5000.9 is emitted as "5000".
-                            current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DepreciationAtFullRate", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate20", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Ships", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))));
+                            current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DepreciationAtFullRate", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate20", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Ships", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))));
                             pos++;
                             return true;
                     }
@@ -692,7 +692,7 @@ namespace XmlToDataSet
                 return new Enumerator(this);
             }
 
-        	class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+        	class Enumerator : Altova.Mapforce.IMFEnumerator
         	{
                 object current;
                 int pos = 0;
@@ -760,7 +760,7 @@ namespace XmlToDataSet
                 					goto label3;
 				                }
 
-				                if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate20", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Ships", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) var2_filter.Current)))))))
+				                if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate20", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Ships", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) var2_filter.Current)))))))
 				                {
 				                	break;
 				                }
@@ -773,7 +773,7 @@ namespace XmlToDataSet
 							return true;
 						label3:
 						    state = 0;
-	    					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+	    					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 	    					var2_filter = null;
         					return false;
 
@@ -791,7 +791,7 @@ namespace XmlToDataSet
     			/// </summary>
     			public void Dispose()
     			{
-    				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+    				Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
     				var2_filter = null;
     			}
     		}
@@ -813,7 +813,7 @@ namespace XmlToDataSet
                 return new Enumerator(this);
             }
 
-        	class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+        	class Enumerator : Altova.Mapforce.IMFEnumerator
         	{
                 object current;
                 int pos = 0;
@@ -879,7 +879,7 @@ namespace XmlToDataSet
                 					goto label3;
 				                }
 
-				                if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Ships", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) var2_filter.Current)))))
+				                if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Ships", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) var2_filter.Current)))))
 				                {
 				                	break;
 				                }
@@ -892,7 +892,7 @@ namespace XmlToDataSet
 							return true;
 						label3:
 						    state = 0;
-	    					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+	    					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 	    					var2_filter = null;
         					return false;
 
@@ -910,7 +910,7 @@ namespace XmlToDataSet
     			/// </summary>
     			public void Dispose()
     			{
-    				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+    				Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
     				var2_filter = null;
     			}
     		}
@@ -932,7 +932,7 @@ namespace XmlToDataSet
                 return new Enumerator(this);
             }
 
-        	class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+        	class Enumerator : Altova.Mapforce.IMFEnumerator
         	{
                 object current;
                 int pos = 0;
@@ -987,7 +987,7 @@ namespace XmlToDataSet
     				    	goto label2;
         				case 3:
 				            state = 2;
-				            var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+				            var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 				        label2:
 						    while (true)
 						    {
@@ -998,7 +998,7 @@ namespace XmlToDataSet
                 					goto label3;
 				                }
 
-				                if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current)))
+				                if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current)))
 				                {
 				                	break;
 				                }
@@ -1011,7 +1011,7 @@ namespace XmlToDataSet
 							return true;
 						label3:
 						    state = 0;
-	    					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+	    					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 	    					var2_filter_elements_qname = null;
         					return false;
 
@@ -1029,7 +1029,7 @@ namespace XmlToDataSet
     			/// </summary>
     			public void Dispose()
     			{
-    				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+    				Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
     				var2_filter_elements_qname = null;
     			}
     		}
@@ -1041,7 +1041,7 @@ namespace XmlToDataSet
         /// </summary>
         private class seq3369_seq_: IEnumerable
         {
-            Dalnezo.Mapforce.IMFNode var1_create_attribute_qname; Dalnezo.Mapforce.IMFNode var2_create_attribute_qname; Dalnezo.Mapforce.IMFNode var3_current; public seq3369_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current) {this.var1_create_attribute_qname = var1_create_attribute_qname; this.var2_create_attribute_qname = var2_create_attribute_qname; this.var3_current = var3_current;}
+            Altova.Mapforce.IMFNode var1_create_attribute_qname; Altova.Mapforce.IMFNode var2_create_attribute_qname; Altova.Mapforce.IMFNode var3_current; public seq3369_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current) {this.var1_create_attribute_qname = var1_create_attribute_qname; this.var2_create_attribute_qname = var2_create_attribute_qname; this.var3_current = var3_current;}
 
         /// <summary>
         /// Returns an enumerator that can iterate through the given node set.
@@ -1052,7 +1052,7 @@ namespace XmlToDataSet
             return new Enumerator(this);
         }
 
-        class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+        class Enumerator : Altova.Mapforce.IMFEnumerator
         {
             object current;
             int pos = 0;
@@ -1116,7 +1116,7 @@ namespace XmlToDataSet
                             // Same conversion chain again, here for DepreciationAtHalfRate. Only
                             // the first DepreciationDetail element is read, so any further detail
                             // entries under Rate20 never produce a value.
-                            current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DepreciationAtHalfRate", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate20", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Ships", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))));
+                            current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DepreciationAtHalfRate", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate20", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Ships", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))));
                             pos++;
                             return true;
                     }
@@ -1152,7 +1152,7 @@ namespace XmlToDataSet
                 return new Enumerator(this);
             }
 
-        	class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+        	class Enumerator : Altova.Mapforce.IMFEnumerator
         	{
                 object current;
                 int pos = 0;
@@ -1220,7 +1220,7 @@ namespace XmlToDataSet
                 					goto label3;
 				                }
 
-				                if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate20", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Ships", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) var2_filter.Current)))))))
+				                if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate20", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Ships", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) var2_filter.Current)))))))
 				                {
 				                	break;
 				                }
@@ -1233,7 +1233,7 @@ namespace XmlToDataSet
 							return true;
 						label3:
 						    state = 0;
-	    					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+	    					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 	    					var2_filter = null;
         					return false;
 
@@ -1251,7 +1251,7 @@ namespace XmlToDataSet
     			/// </summary>
     			public void Dispose()
     			{
-    				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+    				Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
     				var2_filter = null;
     			}
     		}
@@ -1274,7 +1274,7 @@ namespace XmlToDataSet
                 return new Enumerator(this);
             }
 
-        	partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+        	partial class Enumerator : Altova.Mapforce.IMFEnumerator
         	{
                 object current;
                 int pos = 0;

@@ -1,11 +1,11 @@
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 using System.Collections;
 using System.Xml.Schema;
 using System.Xml.XPath;
 
 namespace XmlToDataSet
 {
-  public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
+  public partial class MappingMapToExcel_file_4 : Altova.TraceProvider
   {
     private partial class seq4_seq_ : IEnumerable
     {

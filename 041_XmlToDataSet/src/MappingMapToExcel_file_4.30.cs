@@ -2,12 +2,12 @@ using System.Xml;
 using System.Xml.Schema;
 using System.Collections;
 using System.Collections.Generic;
-using Dalnezo.Mapforce;
-using Dalnezo.Functions;
-using Dalnezo;
+using Altova.Mapforce;
+using Altova.Functions;
+using Altova;
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_4 : Altova.TraceProvider
 	{
 		private partial class seq323_join : System.Collections.IEnumerable
 		{

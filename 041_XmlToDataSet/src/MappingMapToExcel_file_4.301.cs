@@ -1,11 +1,11 @@
 namespace XmlToDataSet {
 	using System.Collections;
 	using System.Xml.Schema;
-	using Dalnezo;
+	using Altova;
 	using System.Data.SqlTypes;
-	using Dalnezo.Mapforce;
+	using Altova.Mapforce;
 	using System.Web;
-	using Functions = Dalnezo.Functions;
+	using Functions = Altova.Functions;
 	
 	
 	public partial class MappingMapToExcel_file_4 : TraceProvider {

@@ -3,11 +3,11 @@ namespace XmlToDataSet
 	using System.Collections;
 	using System.Xml.Schema;
 	
-	using Dalnezo;
-	using Dalnezo.Mapforce;
-	using Dalnezo.Functions;
+	using Altova;
+	using Altova.Mapforce;
+	using Altova.Functions;
 	
-	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_4 : Altova.TraceProvider
 	{
 		private partial class seq3415_filter : IEnumerable
 		{

@@ -1,10 +1,10 @@
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_4 : Altova.TraceProvider
 	{
 		private partial class seq3426_seq_ : System.Collections.IEnumerable
 		{
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				/// <summary>
 				/// Yields exactly three items in fixed order: the first attribute node, the second
@@ -35,7 +35,7 @@ namespace XmlToDataSet
 								// double before it becomes text, so the cell always holds a whole
 								// number written without a decimal part. For example, a
 								// DeprBlockTot5Percent of "250000" is written as "250000".
-								current = Dalnezo.CoreTypes.DoubleToString( Dalnezo.CoreTypes.DecimalToDouble( Dalnezo.CoreTypes.ULongToDecimal( Dalnezo.CoreTypes.DecimalToULong( Dalnezo.CoreTypes.DecimalToInteger( Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "DeprBlockTot5Percent", "http://incometaxindiaefiling.gov.in/master" ), Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "BuildingSummary", "http://incometaxindiaefiling.gov.in/master" ), Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "SummaryFromDeprSch", "http://incometaxindiaefiling.gov.in/master" ), Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ScheduleDEP", "http://incometaxindiaefiling.gov.in/master" ), closure.var3_current ) ) ) ) ) ) ) ) ) ) ) ) ) ) );
+								current = Altova.CoreTypes.DoubleToString( Altova.CoreTypes.DecimalToDouble( Altova.CoreTypes.ULongToDecimal( Altova.CoreTypes.DecimalToULong( Altova.CoreTypes.DecimalToInteger( Altova.CoreTypes.ParseDecimal( Altova.CoreTypes.NodeToString( Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "DeprBlockTot5Percent", "http://incometaxindiaefiling.gov.in/master" ), Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "BuildingSummary", "http://incometaxindiaefiling.gov.in/master" ), Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "SummaryFromDeprSch", "http://incometaxindiaefiling.gov.in/master" ), Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ScheduleDEP", "http://incometaxindiaefiling.gov.in/master" ), closure.var3_current ) ) ) ) ) ) ) ) ) ) ) ) ) ) );
 								pos++;
 								return true;
 						}
@@ -69,7 +69,7 @@ namespace XmlToDataSet
 				return new Enumerator( this );
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -132,7 +132,7 @@ namespace XmlToDataSet
 								// ScheduleDEP/SummaryFromDeprSch/BuildingSummary exists under it.
 								// This keeps the value lookups in the sequence classes from
 								// running against a return that lacks the building summary.
-								if ( Dalnezo.Functions.Core.Exists( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "BuildingSummary", "http://incometaxindiaefiling.gov.in/master" ), Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "SummaryFromDeprSch", "http://incometaxindiaefiling.gov.in/master" ), Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ScheduleDEP", "http://incometaxindiaefiling.gov.in/master" ), ( Dalnezo.Mapforce.IMFNode )( var2_filter.Current ) ) ) ) ) ) ) )
+								if ( Altova.Functions.Core.Exists( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "BuildingSummary", "http://incometaxindiaefiling.gov.in/master" ), Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "SummaryFromDeprSch", "http://incometaxindiaefiling.gov.in/master" ), Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ScheduleDEP", "http://incometaxindiaefiling.gov.in/master" ), ( Altova.Mapforce.IMFNode )( var2_filter.Current ) ) ) ) ) ) ) )
 								{
 									current = var2_filter.Current;
 									pos++;
@@ -145,7 +145,7 @@ namespace XmlToDataSet
 									// The inner enumerator is disposed and cleared here and again
 									// in Dispose. Clearing it lets the second call pass null after
 									// a normal finish.
-									Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter );
+									Altova.Mapforce.MFEnumerator.Dispose( var2_filter );
 									var2_filter = null;
 								}
 								return false;
@@ -157,7 +157,7 @@ namespace XmlToDataSet
 				public void Dispose()
 				{
 					{
-						Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter );
+						Altova.Mapforce.MFEnumerator.Dispose( var2_filter );
 						var2_filter = null;
 					}
 				}
@@ -181,7 +181,7 @@ namespace XmlToDataSet
 				return new Enumerator( this );
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -226,7 +226,7 @@ namespace XmlToDataSet
 								state = 2;
 								// First() means any document nodes after the first one in the
 								// input are ignored.
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), Dalnezo.Functions.Core.First( closure.var1_filter_elements_qname ) ).GetEnumerator();
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), Altova.Functions.Core.First( closure.var1_filter_elements_qname ) ).GetEnumerator();
 								break;
 							case 2:
 								if ( !var2_filter_elements_qname.MoveNext() )
@@ -236,7 +236,7 @@ namespace XmlToDataSet
 								}
 								// This check only requires ScheduleDEP. The deeper summary
 								// elements are checked by the outer filter.
-								if ( Dalnezo.Functions.Core.Exists( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ScheduleDEP", "http://incometaxindiaefiling.gov.in/master" ), ( Dalnezo.Mapforce.IMFNode )( var2_filter_elements_qname.Current ) ) ) )
+								if ( Altova.Functions.Core.Exists( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ScheduleDEP", "http://incometaxindiaefiling.gov.in/master" ), ( Altova.Mapforce.IMFNode )( var2_filter_elements_qname.Current ) ) ) )
 								{
 									current = var2_filter_elements_qname.Current;
 									pos++;
@@ -248,7 +248,7 @@ namespace XmlToDataSet
 								{
 									// State 3 releases the child enumerator once, and Dispose
 									// repeats the release for callers that stop early.
-									Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
+									Altova.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
 									var2_filter_elements_qname = null;
 								}
 								return false;
@@ -260,7 +260,7 @@ namespace XmlToDataSet
 				public void Dispose()
 				{
 					{
-						Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
+						Altova.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
 						var2_filter_elements_qname = null;
 					}
 				}
@@ -272,11 +272,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq3429_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq3429_seq_( Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current )
+			public seq3429_seq_( Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current )
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -288,7 +288,7 @@ namespace XmlToDataSet
 				return new Enumerator( this );
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -346,7 +346,7 @@ namespace XmlToDataSet
 								state = 0;
 								// The 10 percent block total gets the same whole-number conversion
 								// as the 5 percent one. For example, "48000" stays "48000".
-								current = Dalnezo.CoreTypes.DoubleToString( Dalnezo.CoreTypes.DecimalToDouble( Dalnezo.CoreTypes.ULongToDecimal( Dalnezo.CoreTypes.DecimalToULong( Dalnezo.CoreTypes.DecimalToInteger( Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "DeprBlockTot10Percent", "http://incometaxindiaefiling.gov.in/master" ), Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "BuildingSummary", "http://incometaxindiaefiling.gov.in/master" ), Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "SummaryFromDeprSch", "http://incometaxindiaefiling.gov.in/master" ), Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ScheduleDEP", "http://incometaxindiaefiling.gov.in/master" ), closure.var3_current ) ) ) ) ) ) ) ) ) ) ) ) ) ) );
+								current = Altova.CoreTypes.DoubleToString( Altova.CoreTypes.DecimalToDouble( Altova.CoreTypes.ULongToDecimal( Altova.CoreTypes.DecimalToULong( Altova.CoreTypes.DecimalToInteger( Altova.CoreTypes.ParseDecimal( Altova.CoreTypes.NodeToString( Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "DeprBlockTot10Percent", "http://incometaxindiaefiling.gov.in/master" ), Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "BuildingSummary", "http://incometaxindiaefiling.gov.in/master" ), Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "SummaryFromDeprSch", "http://incometaxindiaefiling.gov.in/master" ), Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ScheduleDEP", "http://incometaxindiaefiling.gov.in/master" ), closure.var3_current ) ) ) ) ) ) ) ) ) ) ) ) ) ) );
 								pos++;
 								return true;
 						}
@@ -377,7 +377,7 @@ namespace XmlToDataSet
 				return new Enumerator( this );
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -430,7 +430,7 @@ namespace XmlToDataSet
 								}
 								// The path checked here must match the path read in seq3429_seq_;
 								// otherwise First() would be applied to a missing element.
-								if ( Dalnezo.Functions.Core.Exists( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "BuildingSummary", "http://incometaxindiaefiling.gov.in/master" ), Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "SummaryFromDeprSch", "http://incometaxindiaefiling.gov.in/master" ), Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ScheduleDEP", "http://incometaxindiaefiling.gov.in/master" ), ( Dalnezo.Mapforce.IMFNode )( var2_filter.Current ) ) ) ) ) ) ) )
+								if ( Altova.Functions.Core.Exists( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "BuildingSummary", "http://incometaxindiaefiling.gov.in/master" ), Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "SummaryFromDeprSch", "http://incometaxindiaefiling.gov.in/master" ), Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ScheduleDEP", "http://incometaxindiaefiling.gov.in/master" ), ( Altova.Mapforce.IMFNode )( var2_filter.Current ) ) ) ) ) ) ) )
 								{
 									current = var2_filter.Current;
 									pos++;
@@ -440,7 +440,7 @@ namespace XmlToDataSet
 							case 3:
 								state = 0;
 								{
-									Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter );
+									Altova.Mapforce.MFEnumerator.Dispose( var2_filter );
 									var2_filter = null;
 								}
 								return false;
@@ -452,7 +452,7 @@ namespace XmlToDataSet
 				public void Dispose()
 				{
 					{
-						Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter );
+						Altova.Mapforce.MFEnumerator.Dispose( var2_filter );
 						var2_filter = null;
 					}
 				}
@@ -475,7 +475,7 @@ namespace XmlToDataSet
 				return new Enumerator( this );
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -519,7 +519,7 @@ namespace XmlToDataSet
 							case 1:
 								state = 2;
 								// Only the first input node is searched for ITR4 children.
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), Dalnezo.Functions.Core.First( closure.var1_filter_elements_qname ) ).GetEnumerator();
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), Altova.Functions.Core.First( closure.var1_filter_elements_qname ) ).GetEnumerator();
 								break;
 							case 2:
 								if ( !var2_filter_elements_qname.MoveNext() )
@@ -527,7 +527,7 @@ namespace XmlToDataSet
 									state = 3;
 									break;
 								}
-								if ( Dalnezo.Functions.Core.Exists( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ScheduleDEP", "http://incometaxindiaefiling.gov.in/master" ), ( Dalnezo.Mapforce.IMFNode )( var2_filter_elements_qname.Current ) ) ) )
+								if ( Altova.Functions.Core.Exists( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ScheduleDEP", "http://incometaxindiaefiling.gov.in/master" ), ( Altova.Mapforce.IMFNode )( var2_filter_elements_qname.Current ) ) ) )
 								{
 									current = var2_filter_elements_qname.Current;
 									pos++;
@@ -537,7 +537,7 @@ namespace XmlToDataSet
 							case 3:
 								state = 0;
 								{
-									Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
+									Altova.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
 									var2_filter_elements_qname = null;
 								}
 								return false;
@@ -549,7 +549,7 @@ namespace XmlToDataSet
 				public void Dispose()
 				{
 					{
-						Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
+						Altova.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
 						var2_filter_elements_qname = null;
 					}
 				}
@@ -560,11 +560,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq3432_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq3432_seq_( Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current )
+			public seq3432_seq_( Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current )
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -576,7 +576,7 @@ namespace XmlToDataSet
 				return new Enumerator( this );
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -630,7 +630,7 @@ namespace XmlToDataSet
 								state = 0;
 								// The 100 percent block total is converted to text as a whole
 								// number by the same chain as the other totals.
-								current = Dalnezo.CoreTypes.DoubleToString( Dalnezo.CoreTypes.DecimalToDouble( Dalnezo.CoreTypes.ULongToDecimal( Dalnezo.CoreTypes.DecimalToULong( Dalnezo.CoreTypes.DecimalToInteger( Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "DeprBlockTot100Percent", "http://incometaxindiaefiling.gov.in/master" ), Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "BuildingSummary", "http://incometaxindiaefiling.gov.in/master" ), Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "SummaryFromDeprSch", "http://incometaxindiaefiling.gov.in/master" ), Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ScheduleDEP", "http://incometaxindiaefiling.gov.in/master" ), closure.var3_current ) ) ) ) ) ) ) ) ) ) ) ) ) ) );
+								current = Altova.CoreTypes.DoubleToString( Altova.CoreTypes.DecimalToDouble( Altova.CoreTypes.ULongToDecimal( Altova.CoreTypes.DecimalToULong( Altova.CoreTypes.DecimalToInteger( Altova.CoreTypes.ParseDecimal( Altova.CoreTypes.NodeToString( Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "DeprBlockTot100Percent", "http://incometaxindiaefiling.gov.in/master" ), Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "BuildingSummary", "http://incometaxindiaefiling.gov.in/master" ), Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "SummaryFromDeprSch", "http://incometaxindiaefiling.gov.in/master" ), Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ScheduleDEP", "http://incometaxindiaefiling.gov.in/master" ), closure.var3_current ) ) ) ) ) ) ) ) ) ) ) ) ) ) );
 								pos++;
 								return true;
 						}
@@ -660,7 +660,7 @@ namespace XmlToDataSet
 				return new Enumerator( this );
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -713,7 +713,7 @@ namespace XmlToDataSet
 								}
 								// The BuildingSummary must exist before seq3432_seq_ reads
 								// DeprBlockTot100Percent from it.
-								if ( Dalnezo.Functions.Core.Exists( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "BuildingSummary", "http://incometaxindiaefiling.gov.in/master" ), Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "SummaryFromDeprSch", "http://incometaxindiaefiling.gov.in/master" ), Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ScheduleDEP", "http://incometaxindiaefiling.gov.in/master" ), ( Dalnezo.Mapforce.IMFNode )( var2_filter.Current ) ) ) ) ) ) ) )
+								if ( Altova.Functions.Core.Exists( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "BuildingSummary", "http://incometaxindiaefiling.gov.in/master" ), Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "SummaryFromDeprSch", "http://incometaxindiaefiling.gov.in/master" ), Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ScheduleDEP", "http://incometaxindiaefiling.gov.in/master" ), ( Altova.Mapforce.IMFNode )( var2_filter.Current ) ) ) ) ) ) ) )
 								{
 									current = var2_filter.Current;
 									pos++;
@@ -723,7 +723,7 @@ namespace XmlToDataSet
 							case 3:
 								state = 0;
 								{
-									Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter );
+									Altova.Mapforce.MFEnumerator.Dispose( var2_filter );
 									var2_filter = null;
 								}
 								return false;
@@ -735,7 +735,7 @@ namespace XmlToDataSet
 				public void Dispose()
 				{
 					{
-						Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter );
+						Altova.Mapforce.MFEnumerator.Dispose( var2_filter );
 						var2_filter = null;
 					}
 				}
@@ -758,7 +758,7 @@ namespace XmlToDataSet
 				return new Enumerator( this );
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -801,7 +801,7 @@ namespace XmlToDataSet
 						{
 							case 1:
 								state = 2;
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), Dalnezo.Functions.Core.First( closure.var1_filter_elements_qname ) ).GetEnumerator();
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ITR4", "http://incometaxindiaefiling.gov.in/ITR4" ), Altova.Functions.Core.First( closure.var1_filter_elements_qname ) ).GetEnumerator();
 								break;
 							case 2:
 								if ( !var2_filter_elements_qname.MoveNext() )
@@ -809,7 +809,7 @@ namespace XmlToDataSet
 									state = 3;
 									break;
 								}
-								if ( Dalnezo.Functions.Core.Exists( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ScheduleDEP", "http://incometaxindiaefiling.gov.in/master" ), ( Dalnezo.Mapforce.IMFNode )( var2_filter_elements_qname.Current ) ) ) )
+								if ( Altova.Functions.Core.Exists( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ScheduleDEP", "http://incometaxindiaefiling.gov.in/master" ), ( Altova.Mapforce.IMFNode )( var2_filter_elements_qname.Current ) ) ) )
 								{
 									current = var2_filter_elements_qname.Current;
 									pos++;
@@ -819,7 +819,7 @@ namespace XmlToDataSet
 							case 3:
 								state = 0;
 								{
-									Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
+									Altova.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
 									var2_filter_elements_qname = null;
 								}
 								return false;
@@ -831,7 +831,7 @@ namespace XmlToDataSet
 				public void Dispose()
 				{
 					{
-						Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
+						Altova.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
 						var2_filter_elements_qname = null;
 					}
 				}
@@ -842,11 +842,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq3435_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq3435_seq_( Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current )
+			public seq3435_seq_( Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current )
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -858,7 +858,7 @@ namespace XmlToDataSet
 				return new Enumerator( this );
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -912,7 +912,7 @@ namespace XmlToDataSet
 								state = 0;
 								// The element name is TotBuildng exactly as written here. Changing
 								// the spelling would make the lookup find nothing.
-								current = Dalnezo.CoreTypes.DoubleToString( Dalnezo.CoreTypes.DecimalToDouble( Dalnezo.CoreTypes.ULongToDecimal( Dalnezo.CoreTypes.DecimalToULong( Dalnezo.CoreTypes.DecimalToInteger( Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "TotBuildng", "http://incometaxindiaefiling.gov.in/master" ), Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "BuildingSummary", "http://incometaxindiaefiling.gov.in/master" ), Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "SummaryFromDeprSch", "http://incometaxindiaefiling.gov.in/master" ), Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ScheduleDEP", "http://incometaxindiaefiling.gov.in/master" ), closure.var3_current ) ) ) ) ) ) ) ) ) ) ) ) ) ) );
+								current = Altova.CoreTypes.DoubleToString( Altova.CoreTypes.DecimalToDouble( Altova.CoreTypes.ULongToDecimal( Altova.CoreTypes.DecimalToULong( Altova.CoreTypes.DecimalToInteger( Altova.CoreTypes.ParseDecimal( Altova.CoreTypes.NodeToString( Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "TotBuildng", "http://incometaxindiaefiling.gov.in/master" ), Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "BuildingSummary", "http://incometaxindiaefiling.gov.in/master" ), Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "SummaryFromDeprSch", "http://incometaxindiaefiling.gov.in/master" ), Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ScheduleDEP", "http://incometaxindiaefiling.gov.in/master" ), closure.var3_current ) ) ) ) ) ) ) ) ) ) ) ) ) ) );
 								pos++;
 								return true;
 						}
@@ -943,7 +943,7 @@ namespace XmlToDataSet
 				return new Enumerator( this );
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -998,7 +998,7 @@ namespace XmlToDataSet
 								}
 								// A return that has a building summary but no furniture summary is
 								// dropped here.
-								if ( Dalnezo.Functions.Core.Exists( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "FurnitureSummary", "http://incometaxindiaefiling.gov.in/master" ), Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "SummaryFromDeprSch", "http://incometaxindiaefiling.gov.in/master" ), Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ScheduleDEP", "http://incometaxindiaefiling.gov.in/master" ), ( Dalnezo.Mapforce.IMFNode )( var2_filter.Current ) ) ) ) ) ) ) )
+								if ( Altova.Functions.Core.Exists( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "FurnitureSummary", "http://incometaxindiaefiling.gov.in/master" ), Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "SummaryFromDeprSch", "http://incometaxindiaefiling.gov.in/master" ), Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ScheduleDEP", "http://incometaxindiaefiling.gov.in/master" ), ( Altova.Mapforce.IMFNode )( var2_filter.Current ) ) ) ) ) ) ) )
 								{
 									current = var2_filter.Current;
 									pos++;
@@ -1008,7 +1008,7 @@ namespace XmlToDataSet
 							case 3:
 								state = 0;
 								{
-									Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter );
+									Altova.Mapforce.MFEnumerator.Dispose( var2_filter );
 									var2_filter = null;
 								}
 								return false;
@@ -1020,7 +1020,7 @@ namespace XmlToDataSet
 				public void Dispose()
 				{
 					{
-						Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter );
+						Altova.Mapforce.MFEnumerator.Dispose( var2_filter );
 						var2_filter = null;
 					}
 				}
@@ -1040,7 +1040,7 @@ namespace XmlToDataSet
 				return new Enumerator( this );
 			}
 
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;

@@ -1,6 +1,6 @@
 namespace XmlToDataSet {
 
-  public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
+  public partial class MappingMapToExcel_file_4 : Altova.TraceProvider
   {
     #region variables
     #endregion variables
@@ -19,7 +19,7 @@ namespace XmlToDataSet {
     private partial class seq3437_filter : System.Collections.IEnumerable
     {
       #region GetEnumerator
-      private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private partial class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         public bool MoveNext()
         {
@@ -30,7 +30,7 @@ namespace XmlToDataSet {
                 state = 2;
                 // Only the first node of the input sequence is searched. ITR4 children of any
                 // later nodes are never visited.
-                var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", @"http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", @"http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                 goto case 2;
               case 2:
                 while (true) {
@@ -43,9 +43,9 @@ namespace XmlToDataSet {
                   }
                   // A return with no ScheduleDEP child is skipped, so it yields no row. The loop
                   // keeps pulling until one qualifies or the source ends.
-                  if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDEP", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) break;
+                  if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDEP", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) break;
                 }
-                current = (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current;
+                current = (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current;
                 // Counts the items yielded so far, so Position is one-based once the first item
                 // has been returned.
                 pos++;
@@ -56,7 +56,7 @@ namespace XmlToDataSet {
                 state = 0;
                 // Once the source is exhausted, the inner enumerator is released and nulled.
                 // Dispose can then run again later without touching it twice.
-                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+                Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
                 /* no var declarations needed */
                 goto default;
               default:
@@ -69,7 +69,7 @@ namespace XmlToDataSet {
         {
           // Covers a consumer that stops before the end. A null field is passed through harmlessly
           // after the normal end path has already cleared it.
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
         }
       }//Enumerator
       #endregion GetEnumerator
@@ -80,14 +80,14 @@ namespace XmlToDataSet {
     /// </summary>
     private class seq3438_seq_ : System.Collections.IEnumerable
     {
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var3_current;
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var3_current;
       /// <summary>
       /// The two attribute nodes are stored as given and returned unchanged. var3_current is the
       /// ITR4 element that the amount is read from.
       /// </summary>
-      public seq3438_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+      public seq3438_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -98,7 +98,7 @@ namespace XmlToDataSet {
       {
         return new Enumerator(this);
       }
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         private object current = default(object);
         private int pos = 0;
@@ -126,7 +126,7 @@ namespace XmlToDataSet {
             switch (state) {
               case 1:
                 state = 2;
-                current = (Dalnezo.Mapforce.IMFNode)closure.var1_create_attribute_qname;
+                current = (Altova.Mapforce.IMFNode)closure.var1_create_attribute_qname;
                 pos++;
                 #region return point #7
                 return true;
@@ -135,7 +135,7 @@ namespace XmlToDataSet {
               // the output the consumer builds.
               case 2:
                 state = 3;
-                current = (Dalnezo.Mapforce.IMFNode)closure.var2_create_attribute_qname;
+                current = (Altova.Mapforce.IMFNode)closure.var2_create_attribute_qname;
                 pos++;
                 #region return point #8
                 return true;
@@ -151,7 +151,7 @@ namespace XmlToDataSet {
                 // integer and a double before being formatted. For example, "1234.56" comes out as
                 // "1234". The unsigned step means the chain expects a non-negative amount, and the
                 // double step means a whole number above 2^53 may not keep every digit.
-                current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("FurnitureSummary", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("SummaryFromDeprSch", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDEP", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
+                current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("FurnitureSummary", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("SummaryFromDeprSch", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDEP", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
                 pos++;
                 #region return point #9
                 return true;
@@ -187,7 +187,7 @@ namespace XmlToDataSet {
       {
         return new Enumerator(this);
       }
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         private object current = default(object);
         private int pos = 0;
@@ -234,9 +234,9 @@ namespace XmlToDataSet {
                   // its first SummaryFromDeprSch. The inner filter has already guaranteed that
                   // ScheduleDEP exists, so this test adds the summary requirement. Returns that
                   // fail it are skipped silently and produce no row.
-                  if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IntangibleAssetSummary", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("SummaryFromDeprSch", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDEP", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))) break;
+                  if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IntangibleAssetSummary", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("SummaryFromDeprSch", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDEP", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current))))))) break;
                 }
-                current = (Dalnezo.Mapforce.IMFNode)var2_filter.Current;
+                current = (Altova.Mapforce.IMFNode)var2_filter.Current;
                 pos++;
                 #region return point #10
                 return true;
@@ -245,7 +245,7 @@ namespace XmlToDataSet {
                 state = 0;
                 // The inner enumerator is released at the end. Nulling it makes the later Dispose
                 // call a no-op for this field.
-                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+                Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
                 /* no var declarations needed */
                 goto default;
               default:
@@ -257,7 +257,7 @@ namespace XmlToDataSet {
         public void Dispose()
         {
           // Releases the inner filter if enumeration was abandoned early.
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
         }
       }//Enumerator
       #endregion GetEnumerator
@@ -277,7 +277,7 @@ namespace XmlToDataSet {
       {
         return new Enumerator(this);
       }
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         private object current = default(object);
         private int pos = 0;
@@ -307,7 +307,7 @@ namespace XmlToDataSet {
                 state = 2;
                 // Only the first node of the input is searched for ITR4 children. An empty input
                 // makes First yield nothing, so this sequence is expected to produce no items.
-                var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", @"http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", @"http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                 goto case 2;
               case 2:
                 while (true) {
@@ -318,16 +318,16 @@ namespace XmlToDataSet {
                   }
                   // Skips ITR4 elements with no ScheduleDEP child. Only returns that carry a
                   // depreciation schedule reach the outer filter or the consumer.
-                  if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDEP", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) break;
+                  if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDEP", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) break;
                 }
-                current = (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current;
+                current = (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current;
                 pos++;
                 #region return point #11
                 return true;
                 #endregion return point #11
               case 3:
                 state = 0;
-                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+                Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
                 /* no var declarations needed */
                 goto default;
               default:
@@ -338,7 +338,7 @@ namespace XmlToDataSet {
         }
         public void Dispose()
         {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
         }
       }//Enumerator
       #endregion GetEnumerator
@@ -349,10 +349,10 @@ namespace XmlToDataSet {
     /// </summary>
     private class seq3441_seq_ : System.Collections.IEnumerable
     {
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var3_current;
-      public seq3441_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var3_current;
+      public seq3441_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -363,7 +363,7 @@ namespace XmlToDataSet {
       {
         return new Enumerator(this);
       }
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         private object current = default(object);
         private int pos = 0;
@@ -389,14 +389,14 @@ namespace XmlToDataSet {
             switch (state) {
               case 1:
                 state = 2;
-                current = (Dalnezo.Mapforce.IMFNode)closure.var1_create_attribute_qname;
+                current = (Altova.Mapforce.IMFNode)closure.var1_create_attribute_qname;
                 pos++;
                 #region return point #12
                 return true;
                 #endregion return point #12
               case 2:
                 state = 3;
-                current = (Dalnezo.Mapforce.IMFNode)closure.var2_create_attribute_qname;
+                current = (Altova.Mapforce.IMFNode)closure.var2_create_attribute_qname;
                 pos++;
                 #region return point #13
                 return true;
@@ -406,7 +406,7 @@ namespace XmlToDataSet {
                 // Same conversion as for furniture, but applied to IntangibleAssetSummary. For
                 // example, "98765.9" comes out as "98765". The value must be non-negative to pass
                 // the unsigned step, and only the first match at each level is read.
-                current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IntangibleAssetSummary", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("SummaryFromDeprSch", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDEP", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
+                current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IntangibleAssetSummary", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("SummaryFromDeprSch", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDEP", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
                 pos++;
                 #region return point #14
                 return true;
@@ -438,7 +438,7 @@ namespace XmlToDataSet {
       {
         return new Enumerator(this);
       }
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         private object current = default(object);
         private int pos = 0;
@@ -482,16 +482,16 @@ namespace XmlToDataSet {
                   // Keeps only returns whose first ScheduleDEP has a ShipsSummary under its first
                   // SummaryFromDeprSch. Returns without one produce no ships row. This is stacked
                   // on the ScheduleDEP filter from seq3443_filter.
-                  if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ShipsSummary", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("SummaryFromDeprSch", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDEP", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))) break;
+                  if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ShipsSummary", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("SummaryFromDeprSch", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDEP", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current))))))) break;
                 }
-                current = (Dalnezo.Mapforce.IMFNode)var2_filter.Current;
+                current = (Altova.Mapforce.IMFNode)var2_filter.Current;
                 pos++;
                 #region return point #15
                 return true;
                 #endregion return point #15
               case 3:
                 state = 0;
-                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+                Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
                 /* no var declarations needed */
                 goto default;
               default:
@@ -502,7 +502,7 @@ namespace XmlToDataSet {
         }
         public void Dispose()
         {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
         }
       }//Enumerator
       #endregion GetEnumerator
@@ -522,7 +522,7 @@ namespace XmlToDataSet {
       {
         return new Enumerator(this);
       }
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         private object current = default(object);
         private int pos = 0;
@@ -550,7 +550,7 @@ namespace XmlToDataSet {
               case 1:
                 /* no var declarations needed */
                 state = 2;
-                var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", @"http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", @"http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                 goto case 2;
               case 2:
                 while (true) {
@@ -561,16 +561,16 @@ namespace XmlToDataSet {
                   }
                   // Skips ITR4 elements that lack ScheduleDEP. The ships filter relies on this, so
                   // it can take the first ScheduleDEP without first checking that one exists.
-                  if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDEP", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) break;
+                  if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDEP", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) break;
                 }
-                current = (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current;
+                current = (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current;
                 pos++;
                 #region return point #16
                 return true;
                 #endregion return point #16
               case 3:
                 state = 0;
-                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+                Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
                 /* no var declarations needed */
                 goto default;
               default:
@@ -581,7 +581,7 @@ namespace XmlToDataSet {
         }
         public void Dispose()
         {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
         }
       }//Enumerator
       #endregion GetEnumerator
@@ -592,10 +592,10 @@ namespace XmlToDataSet {
     /// </summary>
     private class seq3444_seq_ : System.Collections.IEnumerable
     {
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var3_current;
-      public seq3444_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var3_current;
+      public seq3444_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -606,7 +606,7 @@ namespace XmlToDataSet {
       {
         return new Enumerator(this);
       }
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         private object current = default(object);
         private int pos = 0;
@@ -632,14 +632,14 @@ namespace XmlToDataSet {
             switch (state) {
               case 1:
                 state = 2;
-                current = (Dalnezo.Mapforce.IMFNode)closure.var1_create_attribute_qname;
+                current = (Altova.Mapforce.IMFNode)closure.var1_create_attribute_qname;
                 pos++;
                 #region return point #17
                 return true;
                 #endregion return point #17
               case 2:
                 state = 3;
-                current = (Dalnezo.Mapforce.IMFNode)closure.var2_create_attribute_qname;
+                current = (Altova.Mapforce.IMFNode)closure.var2_create_attribute_qname;
                 pos++;
                 #region return point #18
                 return true;
@@ -649,7 +649,7 @@ namespace XmlToDataSet {
                 // Same conversion applied to ShipsSummary. For example, "500.99" comes out as
                 // "500". Any fraction is dropped and not rounded, and only the first ScheduleDEP,
                 // SummaryFromDeprSch and ShipsSummary are consulted.
-                current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ShipsSummary", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("SummaryFromDeprSch", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDEP", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
+                current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ShipsSummary", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("SummaryFromDeprSch", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDEP", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
                 pos++;
                 #region return point #19
                 return true;
@@ -682,7 +682,7 @@ namespace XmlToDataSet {
       {
         return new Enumerator(this);
       }
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         private object current = default(object);
         private int pos = 0;
@@ -710,7 +710,7 @@ namespace XmlToDataSet {
               case 1:
                 /* no var declarations needed */
                 state = 2;
-                var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", @"http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", @"http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                 goto case 2;
               case 2:
                 while (true) {
@@ -721,16 +721,16 @@ namespace XmlToDataSet {
                   }
                   // The total-depreciation path has only this ScheduleDEP test. No check for
                   // SummaryFromDeprSch or TotalDepreciation happens before the value is read.
-                  if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDEP", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) break;
+                  if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDEP", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) break;
                 }
-                current = (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current;
+                current = (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current;
                 pos++;
                 #region return point #20
                 return true;
                 #endregion return point #20
               case 3:
                 state = 0;
-                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+                Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
                 /* no var declarations needed */
                 goto default;
               default:
@@ -741,7 +741,7 @@ namespace XmlToDataSet {
         }
         public void Dispose()
         {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
         }
       }//Enumerator
       #endregion GetEnumerator
@@ -752,10 +752,10 @@ namespace XmlToDataSet {
     /// </summary>
     private class seq3446_seq_ : System.Collections.IEnumerable
     {
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var3_current;
-      public seq3446_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var3_current;
+      public seq3446_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -766,7 +766,7 @@ namespace XmlToDataSet {
       {
         return new Enumerator(this);
       }
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         private object current = default(object);
         private int pos = 0;
@@ -792,14 +792,14 @@ namespace XmlToDataSet {
             switch (state) {
               case 1:
                 state = 2;
-                current = (Dalnezo.Mapforce.IMFNode)closure.var1_create_attribute_qname;
+                current = (Altova.Mapforce.IMFNode)closure.var1_create_attribute_qname;
                 pos++;
                 #region return point #21
                 return true;
                 #endregion return point #21
               case 2:
                 state = 3;
-                current = (Dalnezo.Mapforce.IMFNode)closure.var2_create_attribute_qname;
+                current = (Altova.Mapforce.IMFNode)closure.var2_create_attribute_qname;
                 pos++;
                 #region return point #22
                 return true;
@@ -809,7 +809,7 @@ namespace XmlToDataSet {
                 // Same conversion applied to TotalDepreciation. For example, "250000.75" comes out
                 // as "250000". The element path and the order of the conversions match the three
                 // other summary sequences, so all four columns format their amounts the same way.
-                current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TotalDepreciation", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("SummaryFromDeprSch", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDEP", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
+                current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TotalDepreciation", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("SummaryFromDeprSch", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDEP", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
                 pos++;
                 #region return point #23
                 return true;
@@ -829,42 +829,42 @@ namespace XmlToDataSet {
     private partial class seq3447_seq_ : System.Collections.IEnumerable
     {
       #region variables used in Generator
-        private Dalnezo.Types.QName var1_create_qname;
-        private Dalnezo.Mapforce.IMFNode var2_create_element_qname;
-        private Dalnezo.Types.QName var3_create_qname;
-        private Dalnezo.Mapforce.IMFNode var4_create_element_qname;
-        private Dalnezo.Mapforce.IMFNode var5_create_element_qname;
-        private Dalnezo.Mapforce.IMFNode var6_create_element_qname;
-        private Dalnezo.Mapforce.IMFNode var7_create_element_qname;
-        private Dalnezo.Mapforce.IMFNode var8_create_element_qname;
-        private Dalnezo.Mapforce.IMFNode var9_create_element_qname;
-        private Dalnezo.Mapforce.IMFNode var10_create_element_qname;
-        private Dalnezo.Mapforce.IMFNode var11_create_element_qname;
-        private Dalnezo.Types.QName var12_create_qname;
-        private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-        private Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-        private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-        private Dalnezo.Mapforce.IMFNode var16_create_attribute_qname;
-        private Dalnezo.Mapforce.IMFNode var17_create_element_qname;
-        private Dalnezo.Mapforce.IMFNode var18_create_element_qname;
-        private Dalnezo.Mapforce.IMFNode var19_create_element_qname;
-        private Dalnezo.Mapforce.IMFNode var20_create_element_qname;
-        private Dalnezo.Mapforce.IMFNode var21_create_element_qname;
+        private Altova.Types.QName var1_create_qname;
+        private Altova.Mapforce.IMFNode var2_create_element_qname;
+        private Altova.Types.QName var3_create_qname;
+        private Altova.Mapforce.IMFNode var4_create_element_qname;
+        private Altova.Mapforce.IMFNode var5_create_element_qname;
+        private Altova.Mapforce.IMFNode var6_create_element_qname;
+        private Altova.Mapforce.IMFNode var7_create_element_qname;
+        private Altova.Mapforce.IMFNode var8_create_element_qname;
+        private Altova.Mapforce.IMFNode var9_create_element_qname;
+        private Altova.Mapforce.IMFNode var10_create_element_qname;
+        private Altova.Mapforce.IMFNode var11_create_element_qname;
+        private Altova.Types.QName var12_create_qname;
+        private Altova.Mapforce.IMFNode var13_create_attribute_qname;
+        private Altova.Mapforce.IMFNode var14_create_attribute_qname;
+        private Altova.Mapforce.IMFNode var15_create_attribute_qname;
+        private Altova.Mapforce.IMFNode var16_create_attribute_qname;
+        private Altova.Mapforce.IMFNode var17_create_element_qname;
+        private Altova.Mapforce.IMFNode var18_create_element_qname;
+        private Altova.Mapforce.IMFNode var19_create_element_qname;
+        private Altova.Mapforce.IMFNode var20_create_element_qname;
+        private Altova.Mapforce.IMFNode var21_create_element_qname;
         private System.Collections.IEnumerable var22_filter_elements_qname;
-        private Dalnezo.Mapforce.IMFNode var23_create_attribute_qname;
-        private Dalnezo.Mapforce.IMFNode var24_create_attribute_qname;
-        private Dalnezo.Mapforce.IMFNode var25_create_attribute_qname;
-        private Dalnezo.Mapforce.IMFNode var26_create_attribute_qname;
-        private Dalnezo.Mapforce.IMFNode var27_create_attribute_qname;
-        private Dalnezo.Mapforce.IMFNode var28_create_attribute_qname;
-        private Dalnezo.Mapforce.IMFNode var29_create_attribute_qname;
-        private Dalnezo.Mapforce.IMFNode var30_create_attribute_qname;
-        private Dalnezo.Mapforce.IMFNode var31_create_attribute_qname;
-        private Dalnezo.Mapforce.IMFNode var32_create_attribute_qname;
-        private Dalnezo.Mapforce.IMFNode var33_create_attribute_qname;
-        private Dalnezo.Mapforce.IMFNode var34_create_attribute_qname;
-        private Dalnezo.Mapforce.IMFNode var35_create_attribute_qname;
-        private Dalnezo.Mapforce.IMFNode var36_create_attribute_qname;
+        private Altova.Mapforce.IMFNode var23_create_attribute_qname;
+        private Altova.Mapforce.IMFNode var24_create_attribute_qname;
+        private Altova.Mapforce.IMFNode var25_create_attribute_qname;
+        private Altova.Mapforce.IMFNode var26_create_attribute_qname;
+        private Altova.Mapforce.IMFNode var27_create_attribute_qname;
+        private Altova.Mapforce.IMFNode var28_create_attribute_qname;
+        private Altova.Mapforce.IMFNode var29_create_attribute_qname;
+        private Altova.Mapforce.IMFNode var30_create_attribute_qname;
+        private Altova.Mapforce.IMFNode var31_create_attribute_qname;
+        private Altova.Mapforce.IMFNode var32_create_attribute_qname;
+        private Altova.Mapforce.IMFNode var33_create_attribute_qname;
+        private Altova.Mapforce.IMFNode var34_create_attribute_qname;
+        private Altova.Mapforce.IMFNode var35_create_attribute_qname;
+        private Altova.Mapforce.IMFNode var36_create_attribute_qname;
       #endregion variables used in Generator
     }//seq3447_seq_
     #endregion sequences

@@ -1,13 +1,13 @@
 namespace XmlToDataSet {
 	
 	
-	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider {
+	public partial class MappingMapToExcel_file_4 : Altova.TraceProvider {
 		
 		#region seq3452_join
 		
 		private partial class seq3452_join : System.Collections.IEnumerable {
 			
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator {
 
 				#region MoveNext
 
@@ -93,7 +93,7 @@ namespace XmlToDataSet {
 						// When the source sequence is empty, this block yields nothing. Each later
 						// block repeats the same test, so an empty source produces no rows at all
 						// and the method returns false on the first call.
-						if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+						if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 							state = 6;
 							goto LB2;
 						}
@@ -113,12 +113,12 @@ namespace XmlToDataSet {
 							// The new element's children come from the content sequence: the first
 							// attribute, the shared second attribute, then a value read from the
 							// matched node.
-							current = Dalnezo.Functions.Core.CreateElement(
+							current = Altova.Functions.Core.CreateElement(
 								closure.var3_create_qname,
 								new MappingMapToExcel_file_4.seq3455_seq_(
 									closure.var4_create_attribute_qname, 
 									closure.var5_create_attribute_qname, 
-									(Dalnezo.Mapforce.IMFNode) var2_filter.Current));
+									(Altova.Mapforce.IMFNode) var2_filter.Current));
 
 							// Position counts every element yielded across all blocks. It does not
 							// restart when a new block begins.
@@ -132,12 +132,12 @@ namespace XmlToDataSet {
 					LB1: 
 						state = 6;
 
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 
 					LB2: 
 						state = 8;
-						if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+						if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 							state = 11;
 							goto LB5;
 						}
@@ -151,12 +151,12 @@ namespace XmlToDataSet {
 							state = 9;
 
 						} else {
-							current = Dalnezo.Functions.Core.CreateElement(
+							current = Altova.Functions.Core.CreateElement(
 								closure.var3_create_qname,
 								new MappingMapToExcel_file_4.seq3458_seq_(
 									closure.var7_create_attribute_qname, 
 									closure.var5_create_attribute_qname, 
-									(Dalnezo.Mapforce.IMFNode) var6_filter.Current));
+									(Altova.Mapforce.IMFNode) var6_filter.Current));
 
 							++pos;
 							return true;
@@ -165,12 +165,12 @@ namespace XmlToDataSet {
 					LB4: 
 						state = 11;
 
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var6_filter);
 						var6_filter = null;
 
 					LB5: 
 						state = 13;
-						if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+						if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 							state = 16;
 							goto LB8;
 						}
@@ -184,12 +184,12 @@ namespace XmlToDataSet {
 							state = 14;
 
 						} else {
-							current = Dalnezo.Functions.Core.CreateElement(
+							current = Altova.Functions.Core.CreateElement(
 								closure.var3_create_qname,
 								new MappingMapToExcel_file_4.seq3461_seq_(
 									closure.var9_create_attribute_qname, 
 									closure.var5_create_attribute_qname, 
-									(Dalnezo.Mapforce.IMFNode) var8_filter.Current));
+									(Altova.Mapforce.IMFNode) var8_filter.Current));
 
 							++pos;
 							return true;
@@ -198,12 +198,12 @@ namespace XmlToDataSet {
 					LB7: 
 						state = 16;
 
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var8_filter);
 						var8_filter = null;
 
 					LB8: 
 						state = 18;
-						if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+						if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 							state = 21;
 							goto LB11;
 						}
@@ -217,12 +217,12 @@ namespace XmlToDataSet {
 							state = 19;
 
 						} else {
-							current = Dalnezo.Functions.Core.CreateElement(
+							current = Altova.Functions.Core.CreateElement(
 								closure.var3_create_qname,
 								new MappingMapToExcel_file_4.seq3464_seq_(
 									closure.var11_create_attribute_qname, 
 									closure.var5_create_attribute_qname, 
-									(Dalnezo.Mapforce.IMFNode) var10_filter.Current));
+									(Altova.Mapforce.IMFNode) var10_filter.Current));
 
 							++pos;
 							return true;
@@ -231,12 +231,12 @@ namespace XmlToDataSet {
 					LB10: 
 						state = 21;
 
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var10_filter);
 						var10_filter = null;
 
 					LB11: 
 						state = 23;
-						if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+						if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 							state = 26;
 							goto LB14;
 						}
@@ -250,12 +250,12 @@ namespace XmlToDataSet {
 							state = 24;
 
 						} else {
-							current = Dalnezo.Functions.Core.CreateElement(
+							current = Altova.Functions.Core.CreateElement(
 								closure.var3_create_qname,
 								new MappingMapToExcel_file_4.seq3467_seq_(
 									closure.var13_create_attribute_qname, 
 									closure.var5_create_attribute_qname, 
-									(Dalnezo.Mapforce.IMFNode) var12_filter.Current));
+									(Altova.Mapforce.IMFNode) var12_filter.Current));
 
 							++pos;
 							return true;
@@ -264,12 +264,12 @@ namespace XmlToDataSet {
 					LB13: 
 						state = 26;
 
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var12_filter);
 						var12_filter = null;
 
 					LB14: 
 						state = 28;
-						if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+						if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 							state = 31;
 							goto LB17;
 						}
@@ -283,12 +283,12 @@ namespace XmlToDataSet {
 							state = 29;
 
 						} else {
-							current = Dalnezo.Functions.Core.CreateElement(
+							current = Altova.Functions.Core.CreateElement(
 								closure.var3_create_qname,
 								new MappingMapToExcel_file_4.seq3470_seq_(
 									closure.var15_create_attribute_qname, 
 									closure.var5_create_attribute_qname, 
-									(Dalnezo.Mapforce.IMFNode) var14_filter.Current));
+									(Altova.Mapforce.IMFNode) var14_filter.Current));
 
 							++pos;
 							return true;
@@ -297,12 +297,12 @@ namespace XmlToDataSet {
 					LB16: 
 						state = 31;
 
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var14_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var14_filter);
 						var14_filter = null;
 
 					LB17: 
 						state = 33;
-						if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+						if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 							state = 36;
 							goto LB20;
 						}
@@ -316,12 +316,12 @@ namespace XmlToDataSet {
 							state = 34;
 
 						} else {
-							current = Dalnezo.Functions.Core.CreateElement(
+							current = Altova.Functions.Core.CreateElement(
 								closure.var3_create_qname,
 								new MappingMapToExcel_file_4.seq3473_seq_(
 									closure.var17_create_attribute_qname, 
 									closure.var5_create_attribute_qname, 
-									(Dalnezo.Mapforce.IMFNode) var16_filter.Current));
+									(Altova.Mapforce.IMFNode) var16_filter.Current));
 
 							++pos;
 							return true;
@@ -330,12 +330,12 @@ namespace XmlToDataSet {
 					LB19: 
 						state = 36;
 
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var16_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var16_filter);
 						var16_filter = null;
 
 					LB20: 
 						state = 38;
-						if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+						if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 							state = 41;
 							goto LB23;
 						}
@@ -349,12 +349,12 @@ namespace XmlToDataSet {
 							state = 39;
 
 						} else {
-							current = Dalnezo.Functions.Core.CreateElement(
+							current = Altova.Functions.Core.CreateElement(
 								closure.var3_create_qname,
 								new MappingMapToExcel_file_4.seq3476_seq_(
 									closure.var19_create_attribute_qname, 
 									closure.var5_create_attribute_qname, 
-									(Dalnezo.Mapforce.IMFNode) var18_filter.Current));
+									(Altova.Mapforce.IMFNode) var18_filter.Current));
 
 							++pos;
 							return true;
@@ -363,12 +363,12 @@ namespace XmlToDataSet {
 					LB22: 
 						state = 41;
 
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var18_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var18_filter);
 						var18_filter = null;
 
 					LB23: 
 						state = 43;
-						if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+						if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 							state = 46;
 							goto LB26;
 						}
@@ -382,12 +382,12 @@ namespace XmlToDataSet {
 							state = 44;
 
 						} else {
-							current = Dalnezo.Functions.Core.CreateElement(
+							current = Altova.Functions.Core.CreateElement(
 								closure.var3_create_qname,
 								new MappingMapToExcel_file_4.seq3479_seq_(
 									closure.var21_create_attribute_qname, 
 									closure.var5_create_attribute_qname, 
-									(Dalnezo.Mapforce.IMFNode) var20_filter.Current));
+									(Altova.Mapforce.IMFNode) var20_filter.Current));
 
 							++pos;
 							return true;
@@ -396,12 +396,12 @@ namespace XmlToDataSet {
 					LB25: 
 						state = 46;
 
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var20_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var20_filter);
 						var20_filter = null;
 
 					LB26: 
 						state = 48;
-						if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+						if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 							state = 51;
 							goto LB29;
 						}
@@ -415,12 +415,12 @@ namespace XmlToDataSet {
 							state = 49;
 
 						} else {
-							current = Dalnezo.Functions.Core.CreateElement(
+							current = Altova.Functions.Core.CreateElement(
 								closure.var3_create_qname,
 								new MappingMapToExcel_file_4.seq3482_seq_(
 									closure.var23_create_attribute_qname, 
 									closure.var5_create_attribute_qname, 
-									(Dalnezo.Mapforce.IMFNode) var22_filter.Current));
+									(Altova.Mapforce.IMFNode) var22_filter.Current));
 
 							++pos;
 							return true;
@@ -429,12 +429,12 @@ namespace XmlToDataSet {
 					LB28: 
 						state = 51;
 
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var22_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var22_filter);
 						var22_filter = null;
 
 					LB29: 
 						state = 53;
-						if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+						if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 							state = 56;
 							goto LB32;
 						}
@@ -448,12 +448,12 @@ namespace XmlToDataSet {
 							state = 54;
 
 						} else {
-							current = Dalnezo.Functions.Core.CreateElement(
+							current = Altova.Functions.Core.CreateElement(
 								closure.var3_create_qname,
 								new MappingMapToExcel_file_4.seq3485_seq_(
 									closure.var25_create_attribute_qname, 
 									closure.var5_create_attribute_qname, 
-									(Dalnezo.Mapforce.IMFNode) var24_filter.Current));
+									(Altova.Mapforce.IMFNode) var24_filter.Current));
 
 							++pos;
 							return true;
@@ -462,12 +462,12 @@ namespace XmlToDataSet {
 					LB31: 
 						state = 56;
 
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var24_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var24_filter);
 						var24_filter = null;
 
 					LB32: 
 						state = 58;
-						if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+						if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 							state = 61;
 							goto LB35;
 						}
@@ -481,12 +481,12 @@ namespace XmlToDataSet {
 							state = 59;
 
 						} else {
-							current = Dalnezo.Functions.Core.CreateElement(
+							current = Altova.Functions.Core.CreateElement(
 								closure.var3_create_qname,
 								new MappingMapToExcel_file_4.seq3488_seq_(
 									closure.var27_create_attribute_qname, 
 									closure.var5_create_attribute_qname, 
-									(Dalnezo.Mapforce.IMFNode) var26_filter.Current));
+									(Altova.Mapforce.IMFNode) var26_filter.Current));
 
 							++pos;
 							return true;
@@ -495,12 +495,12 @@ namespace XmlToDataSet {
 					LB34: 
 						state = 61;
 
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var26_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var26_filter);
 						var26_filter = null;
 
 					LB35: 
 						state = 63;
-						if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+						if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 							state = 66;
 							goto LB38;
 						}
@@ -514,12 +514,12 @@ namespace XmlToDataSet {
 							state = 64;
 
 						} else {
-							current = Dalnezo.Functions.Core.CreateElement(
+							current = Altova.Functions.Core.CreateElement(
 								closure.var3_create_qname,
 								new MappingMapToExcel_file_4.seq3491_seq_(
 									closure.var29_create_attribute_qname, 
 									closure.var5_create_attribute_qname, 
-									(Dalnezo.Mapforce.IMFNode) var28_filter.Current));
+									(Altova.Mapforce.IMFNode) var28_filter.Current));
 
 							++pos;
 							return true;
@@ -528,12 +528,12 @@ namespace XmlToDataSet {
 					LB37: 
 						state = 66;
 
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var28_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var28_filter);
 						var28_filter = null;
 
 					LB38: 
 						state = 68;
-						if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+						if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 							state = 71;
 							goto LB41;
 						}
@@ -547,12 +547,12 @@ namespace XmlToDataSet {
 							state = 69;
 
 						} else {
-							current = Dalnezo.Functions.Core.CreateElement(
+							current = Altova.Functions.Core.CreateElement(
 								closure.var3_create_qname,
 								new MappingMapToExcel_file_4.seq3494_seq_(
 									closure.var31_create_attribute_qname, 
 									closure.var5_create_attribute_qname, 
-									(Dalnezo.Mapforce.IMFNode) var30_filter.Current));
+									(Altova.Mapforce.IMFNode) var30_filter.Current));
 
 							++pos;
 							return true;
@@ -561,12 +561,12 @@ namespace XmlToDataSet {
 					LB40: 
 						state = 71;
 
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var30_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var30_filter);
 						var30_filter = null;
 
 					LB41: 
 						state = 73;
-						if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+						if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 							state = 76;
 							goto LB44;
 						}
@@ -580,12 +580,12 @@ namespace XmlToDataSet {
 							state = 74;
 
 						} else {
-							current = Dalnezo.Functions.Core.CreateElement(
+							current = Altova.Functions.Core.CreateElement(
 								closure.var3_create_qname,
 								new MappingMapToExcel_file_4.seq3497_seq_(
 									closure.var33_create_attribute_qname, 
 									closure.var5_create_attribute_qname, 
-									(Dalnezo.Mapforce.IMFNode) var32_filter.Current));
+									(Altova.Mapforce.IMFNode) var32_filter.Current));
 
 							++pos;
 							return true;
@@ -594,14 +594,14 @@ namespace XmlToDataSet {
 					LB43: 
 						state = 76;
 
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var32_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var32_filter);
 						var32_filter = null;
 
 					// This is the last block. With an empty source it goes straight to the exit
 					// and leaves the state at 0.
 					LB44: 
 						state = 78;
-						if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+						if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 							state = 0;
 							goto EXIT_FUNCTION;
 						}
@@ -615,12 +615,12 @@ namespace XmlToDataSet {
 							state = 79;
 
 						} else {
-							current = Dalnezo.Functions.Core.CreateElement(
+							current = Altova.Functions.Core.CreateElement(
 								closure.var3_create_qname,
 								new MappingMapToExcel_file_4.seq3499_seq_(
 									closure.var35_create_attribute_qname, 
 									closure.var5_create_attribute_qname, 
-									(Dalnezo.Mapforce.IMFNode) var34_filter.Current));
+									(Altova.Mapforce.IMFNode) var34_filter.Current));
 
 							++pos;
 							return true;
@@ -631,7 +631,7 @@ namespace XmlToDataSet {
 					LB46: 
 						state = 0;
 
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var34_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var34_filter);
 						var34_filter = null;
 					}
 					
@@ -645,37 +645,37 @@ namespace XmlToDataSet {
 				/// enumerator that is already finished has already been set to null.
 				/// </summary>
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var6_filter);
 					var6_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var8_filter);
 					var8_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var10_filter);
 					var10_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var12_filter);
 					var12_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var14_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var14_filter);
 					var14_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var16_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var16_filter);
 					var16_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var18_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var18_filter);
 					var18_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var20_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var20_filter);
 					var20_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var22_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var22_filter);
 					var22_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var24_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var24_filter);
 					var24_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var26_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var26_filter);
 					var26_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var28_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var28_filter);
 					var28_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var30_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var30_filter);
 					var30_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var32_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var32_filter);
 					var32_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var34_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var34_filter);
 					var34_filter = null;
 				}
 			}
@@ -701,7 +701,7 @@ namespace XmlToDataSet {
 				return new MappingMapToExcel_file_4.seq3453_filter.Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos;
 				private MappingMapToExcel_file_4.seq3453_filter closure;
@@ -767,16 +767,16 @@ namespace XmlToDataSet {
 							// Only the first ScheduleDCG and the first SummaryFromDeprSchCG are
 							// examined at each level. A PlantMachinerySummaryCG under a second
 							// occurrence of either is not seen.
-							if (Dalnezo.Functions.Core.Exists(
-								Dalnezo.Functions.Core.FilterElements(
-									Dalnezo.Functions.Core.CreateQName("PlantMachinerySummaryCG", "http://incometaxindiaefiling.gov.in/master"),
-									(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(
-										Dalnezo.Functions.Core.FilterElements(
-											Dalnezo.Functions.Core.CreateQName("SummaryFromDeprSchCG", "http://incometaxindiaefiling.gov.in/master"),
-											(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(
-												Dalnezo.Functions.Core.FilterElements(
-													Dalnezo.Functions.Core.CreateQName("ScheduleDCG", "http://incometaxindiaefiling.gov.in/master"),
-													(Dalnezo.Mapforce.IMFNode) var2_filter.Current))))))
+							if (Altova.Functions.Core.Exists(
+								Altova.Functions.Core.FilterElements(
+									Altova.Functions.Core.CreateQName("PlantMachinerySummaryCG", "http://incometaxindiaefiling.gov.in/master"),
+									(Altova.Mapforce.IMFNode) Altova.Functions.Core.First(
+										Altova.Functions.Core.FilterElements(
+											Altova.Functions.Core.CreateQName("SummaryFromDeprSchCG", "http://incometaxindiaefiling.gov.in/master"),
+											(Altova.Mapforce.IMFNode) Altova.Functions.Core.First(
+												Altova.Functions.Core.FilterElements(
+													Altova.Functions.Core.CreateQName("ScheduleDCG", "http://incometaxindiaefiling.gov.in/master"),
+													(Altova.Mapforce.IMFNode) var2_filter.Current))))))
 							)
 							{
 								break;
@@ -797,7 +797,7 @@ namespace XmlToDataSet {
 					LB1: 
 						state = 0;
 
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 					}
 					
@@ -806,7 +806,7 @@ namespace XmlToDataSet {
 				#endregion
 
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -832,7 +832,7 @@ namespace XmlToDataSet {
 				return new MappingMapToExcel_file_4.seq3454_filter.Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos;
 				private MappingMapToExcel_file_4.seq3454_filter closure;
@@ -879,8 +879,8 @@ namespace XmlToDataSet {
 						// First takes only the leading node of the source. If that node has no
 						// ITR4 children, the loop below ends on its first pass.
 						var2_filter_elements_qname = 
-							Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), 
-							(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), 
+							(Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 
 					LB0:
 						while (true)
@@ -895,8 +895,8 @@ namespace XmlToDataSet {
 
 							// This checks only that ScheduleDCG exists. The deeper path is checked
 							// by the caller's filter.
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDCG", "http://incometaxindiaefiling.gov.in/master"), 
-								(Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current)))
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDCG", "http://incometaxindiaefiling.gov.in/master"), 
+								(Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current)))
 							{
 								break;
 							}
@@ -911,7 +911,7 @@ namespace XmlToDataSet {
 					LB1: 
 						state = 0;
 
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 						var2_filter_elements_qname = null;
 					}
 					
@@ -920,7 +920,7 @@ namespace XmlToDataSet {
 				#endregion
 
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -936,11 +936,11 @@ namespace XmlToDataSet {
 		/// the matched return.
 		/// </summary>
 		private class seq3455_seq_ : System.Collections.IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			
-			public seq3455_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+			public seq3455_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 				this.var3_current = var3_current;
@@ -950,7 +950,7 @@ namespace XmlToDataSet {
 				return new MappingMapToExcel_file_4.seq3455_seq_.Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos;
 				private MappingMapToExcel_file_4.seq3455_seq_ closure;
@@ -1011,16 +1011,16 @@ namespace XmlToDataSet {
 							// four levels. The caller's filter guarantees that
 							// PlantMachinerySummaryCG exists, but it does not guarantee that
 							// DeprBlockTot15Percent exists.
-							current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.LongToDecimal(Dalnezo.CoreTypes.DecimalToLong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(
-								(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(
-									Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeprBlockTot15Percent", "http://incometaxindiaefiling.gov.in/master"), 
-									(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(
-										Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PlantMachinerySummaryCG", "http://incometaxindiaefiling.gov.in/master"), 
-										(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(
-											Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("SummaryFromDeprSchCG", "http://incometaxindiaefiling.gov.in/master"), 
-											(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(
-												Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDCG", "http://incometaxindiaefiling.gov.in/master"),
-											(Dalnezo.Mapforce.IMFNode) closure.var3_current)))))))))))))));
+							current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.LongToDecimal(Altova.CoreTypes.DecimalToLong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(
+								(Altova.Mapforce.IMFNode) Altova.Functions.Core.First(
+									Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeprBlockTot15Percent", "http://incometaxindiaefiling.gov.in/master"), 
+									(Altova.Mapforce.IMFNode) Altova.Functions.Core.First(
+										Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PlantMachinerySummaryCG", "http://incometaxindiaefiling.gov.in/master"), 
+										(Altova.Mapforce.IMFNode) Altova.Functions.Core.First(
+											Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("SummaryFromDeprSchCG", "http://incometaxindiaefiling.gov.in/master"), 
+											(Altova.Mapforce.IMFNode) Altova.Functions.Core.First(
+												Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDCG", "http://incometaxindiaefiling.gov.in/master"),
+											(Altova.Mapforce.IMFNode) closure.var3_current)))))))))))))));
 							++pos;
 							return true;
 					}
@@ -1056,7 +1056,7 @@ namespace XmlToDataSet {
 				return new MappingMapToExcel_file_4.seq3456_filter.Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos;
 				private MappingMapToExcel_file_4.seq3456_filter closure;
@@ -1118,16 +1118,16 @@ namespace XmlToDataSet {
 							// The first ScheduleDCG and the first SummaryFromDeprSchCG are the
 							// only ones checked. A node passes only if PlantMachinerySummaryCG
 							// exists beneath them.
-							if (Dalnezo.Functions.Core.Exists(
-								Dalnezo.Functions.Core.FilterElements(
-									Dalnezo.Functions.Core.CreateQName("PlantMachinerySummaryCG", "http://incometaxindiaefiling.gov.in/master"),
-									(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(
-										Dalnezo.Functions.Core.FilterElements(
-											Dalnezo.Functions.Core.CreateQName("SummaryFromDeprSchCG", "http://incometaxindiaefiling.gov.in/master"),
-											(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(
-												Dalnezo.Functions.Core.FilterElements(
-													Dalnezo.Functions.Core.CreateQName("ScheduleDCG", "http://incometaxindiaefiling.gov.in/master"),
-													(Dalnezo.Mapforce.IMFNode) var2_filter.Current))))))
+							if (Altova.Functions.Core.Exists(
+								Altova.Functions.Core.FilterElements(
+									Altova.Functions.Core.CreateQName("PlantMachinerySummaryCG", "http://incometaxindiaefiling.gov.in/master"),
+									(Altova.Mapforce.IMFNode) Altova.Functions.Core.First(
+										Altova.Functions.Core.FilterElements(
+											Altova.Functions.Core.CreateQName("SummaryFromDeprSchCG", "http://incometaxindiaefiling.gov.in/master"),
+											(Altova.Mapforce.IMFNode) Altova.Functions.Core.First(
+												Altova.Functions.Core.FilterElements(
+													Altova.Functions.Core.CreateQName("ScheduleDCG", "http://incometaxindiaefiling.gov.in/master"),
+													(Altova.Mapforce.IMFNode) var2_filter.Current))))))
 							)
 							{
 								break;
@@ -1145,7 +1145,7 @@ namespace XmlToDataSet {
 					LB1: 
 						state = 0;
 
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 					}
 					
@@ -1154,7 +1154,7 @@ namespace XmlToDataSet {
 				#endregion
 
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -1179,7 +1179,7 @@ namespace XmlToDataSet {
 				return new MappingMapToExcel_file_4.seq3457_filter.Enumerator(this);
 			}
 			
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos;
 				private MappingMapToExcel_file_4.seq3457_filter closure;

@@ -1,75 +1,75 @@
 namespace XmlToDataSet {
-    public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider {
+    public partial class MappingMapToExcel_file_4 : Altova.TraceProvider {
         /// <summary>
         /// A sequence expression filtered and joined two sequences
         /// </summary>
         private partial class seq323_join : System.Collections.IEnumerable {
-            private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private partial class Enumerator : Altova.Mapforce.IMFEnumerator {
                 /// <summary>
                 /// Releases every nested filter this join may have opened and clears each field.
                 /// Each field is cleared after its Dispose, so calling Dispose a second time passes
                 /// only cleared fields.
                 /// </summary>
                 public void Dispose() {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                     var2_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var6_filter);
                     var6_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var8_filter);
                     var8_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var10_filter);
                     var10_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var12_filter);
                     var12_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var14_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var14_filter);
                     var14_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var16_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var16_filter);
                     var16_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var18_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var18_filter);
                     var18_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var20_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var20_filter);
                     var20_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var22_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var22_filter);
                     var22_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var24_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var24_filter);
                     var24_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var26_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var26_filter);
                     var26_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var28_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var28_filter);
                     var28_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var30_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var30_filter);
                     var30_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var32_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var32_filter);
                     var32_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var34_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var34_filter);
                     var34_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var36_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var36_filter);
                     var36_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var38_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var38_filter);
                     var38_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var40_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var40_filter);
                     var40_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var42_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var42_filter);
                     var42_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var44_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var44_filter);
                     var44_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var46_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var46_filter);
                     var46_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var48_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var48_filter);
                     var48_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var50_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var50_filter);
                     var50_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var52_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var52_filter);
                     var52_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var54_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var54_filter);
                     var54_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var56_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var56_filter);
                     var56_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var58_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var58_filter);
                     var58_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var60_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var60_filter);
                     var60_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var62_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var62_filter);
                     var62_filter = null;
                 }
             }
@@ -89,7 +89,7 @@ namespace XmlToDataSet {
             public System.Collections.IEnumerator GetEnumerator() {
                 return new Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 private object current;
                 private int pos;
                 private seq324_filter closure;
@@ -139,7 +139,7 @@ namespace XmlToDataSet {
                             // ScheduleVIA or DeductUndChapVIA siblings are never looked at. The
                             // checks in seq325 and seq326 have already guaranteed both parent
                             // elements, so First is not applied to an empty sequence here.
-                            if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Section80C", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))) {
+                            if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Section80C", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current))))))) {
                                 current = var2_filter.Current;
                                 pos++;
                                 return true;
@@ -150,7 +150,7 @@ namespace XmlToDataSet {
                             // The inner enumerator is released as soon as it runs out, not only in
                             // Dispose. Clearing the field stops a later Dispose from touching it
                             // again.
-                            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                            Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                             var2_filter = null;
                             return false;
                         }
@@ -158,7 +158,7 @@ namespace XmlToDataSet {
                     return false;
                 }
                 public void Dispose() {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                     var2_filter = null;
                 }
             }
@@ -174,7 +174,7 @@ namespace XmlToDataSet {
             public System.Collections.IEnumerator GetEnumerator() {
                 return new Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 private object current;
                 private int pos;
                 private seq325_filter closure;
@@ -207,7 +207,7 @@ namespace XmlToDataSet {
                             }
                             // A return whose first ScheduleVIA has no DeductUndChapVIA is dropped,
                             // so the next filter can take First of DeductUndChapVIA safely.
-                            if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))) {
+                            if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current))))) {
                                 current = var2_filter.Current;
                                 pos++;
                                 return true;
@@ -215,7 +215,7 @@ namespace XmlToDataSet {
                             break;
                         case 3:
                             state = 0;
-                            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                            Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                             var2_filter = null;
                             return false;
                         }
@@ -223,7 +223,7 @@ namespace XmlToDataSet {
                     return false;
                 }
                 public void Dispose() {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                     var2_filter = null;
                 }
             }
@@ -239,7 +239,7 @@ namespace XmlToDataSet {
             public System.Collections.IEnumerator GetEnumerator() {
                 return new Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 private object current;
                 private int pos;
                 private seq326_filter closure;
@@ -269,7 +269,7 @@ namespace XmlToDataSet {
                             // the ITR4 namespace while every child element below it sits in the
                             // master namespace. Changing either URI makes the filters match
                             // nothing, and the output is empty rather than an error.
-                            var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                            var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                             break;
                         case 2:
                             if (!var2_filter_elements_qname.MoveNext()) {
@@ -279,7 +279,7 @@ namespace XmlToDataSet {
                             // A return without ScheduleVIA is dropped here. This is why the inner
                             // filters may take First of the ScheduleVIA sequence without meeting
                             // an empty one.
-                            if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
+                            if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
                                 current = var2_filter_elements_qname.Current;
                                 pos++;
                                 return true;
@@ -287,7 +287,7 @@ namespace XmlToDataSet {
                             break;
                         case 3:
                             state = 0;
-                            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                            Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                             var2_filter_elements_qname = null;
                             return false;
                         }
@@ -295,7 +295,7 @@ namespace XmlToDataSet {
                     return false;
                 }
                 public void Dispose() {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                     var2_filter_elements_qname = null;
                 }
             }
@@ -308,13 +308,13 @@ namespace XmlToDataSet {
             /// Attribute nodes prepared by the caller, passed through as the first two items
             /// without change.
             /// </summary>
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
             /// <summary>
             /// The ITR4 node of one return, read only when the third item is produced.
             /// </summary>
-            private Dalnezo.Mapforce.IMFNode var3_current;
-            public seq327_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+            private Altova.Mapforce.IMFNode var3_current;
+            public seq327_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
                 this.var3_current = var3_current;
@@ -322,7 +322,7 @@ namespace XmlToDataSet {
             public System.Collections.IEnumerator GetEnumerator() {
                 return new Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 private object current;
                 private int pos;
                 private seq327_seq_ closure;
@@ -371,7 +371,7 @@ namespace XmlToDataSet {
                             // return, even if the XML carries several. Build var3_current from the
                             // seq324 chain, so the Section80C element is known to exist before
                             // this runs.
-                            current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Section80C", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
+                            current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Section80C", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
                             pos++;
                             return true;
                         }
@@ -396,7 +396,7 @@ namespace XmlToDataSet {
             public System.Collections.IEnumerator GetEnumerator() {
                 return new Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 private object current;
                 private int pos;
                 private seq328_filter closure;
@@ -432,7 +432,7 @@ namespace XmlToDataSet {
                             // Same test as in seq324, for Section80CCC. Only the first ScheduleVIA
                             // and its first DeductUndChapVIA are checked, so the rows kept here
                             // line up with the node that seq331_seq_ reads the value from.
-                            if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Section80CCC", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))) {
+                            if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Section80CCC", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current))))))) {
                                 current = var2_filter.Current;
                                 pos++;
                                 return true;
@@ -440,7 +440,7 @@ namespace XmlToDataSet {
                             break;
                         case 3:
                             state = 0;
-                            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                            Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                             var2_filter = null;
                             return false;
                         }
@@ -448,7 +448,7 @@ namespace XmlToDataSet {
                     return false;
                 }
                 public void Dispose() {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                     var2_filter = null;
                 }
             }
@@ -464,7 +464,7 @@ namespace XmlToDataSet {
             public System.Collections.IEnumerator GetEnumerator() {
                 return new Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 private object current;
                 private int pos;
                 private seq329_filter closure;
@@ -497,7 +497,7 @@ namespace XmlToDataSet {
                             }
                             // Drops returns whose first ScheduleVIA lacks DeductUndChapVIA, so the
                             // Section80CCC test can take First safely.
-                            if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))) {
+                            if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current))))) {
                                 current = var2_filter.Current;
                                 pos++;
                                 return true;
@@ -505,7 +505,7 @@ namespace XmlToDataSet {
                             break;
                         case 3:
                             state = 0;
-                            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                            Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                             var2_filter = null;
                             return false;
                         }
@@ -513,7 +513,7 @@ namespace XmlToDataSet {
                     return false;
                 }
                 public void Dispose() {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                     var2_filter = null;
                 }
             }
@@ -529,7 +529,7 @@ namespace XmlToDataSet {
             public System.Collections.IEnumerator GetEnumerator() {
                 return new Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 private object current;
                 private int pos;
                 private seq330_filter closure;
@@ -556,7 +556,7 @@ namespace XmlToDataSet {
                             // Only the first input item is searched. The root name is in the ITR4
                             // namespace and its children in the master namespace, the same as in
                             // seq326.
-                            var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                            var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                             break;
                         case 2:
                             if (!var2_filter_elements_qname.MoveNext()) {
@@ -564,7 +564,7 @@ namespace XmlToDataSet {
                                 break;
                             }
                             // Drops returns without ScheduleVIA.
-                            if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
+                            if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
                                 current = var2_filter_elements_qname.Current;
                                 pos++;
                                 return true;
@@ -572,7 +572,7 @@ namespace XmlToDataSet {
                             break;
                         case 3:
                             state = 0;
-                            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                            Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                             var2_filter_elements_qname = null;
                             return false;
                         }
@@ -580,7 +580,7 @@ namespace XmlToDataSet {
                     return false;
                 }
                 public void Dispose() {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                     var2_filter_elements_qname = null;
                 }
             }
@@ -589,10 +589,10 @@ namespace XmlToDataSet {
         /// A sequence expression created sequence from items or sequences of items
         /// </summary>
         private class seq331_seq_ : System.Collections.IEnumerable {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var3_current;
-            public seq331_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var3_current;
+            public seq331_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
                 this.var3_current = var3_current;
@@ -600,7 +600,7 @@ namespace XmlToDataSet {
             public System.Collections.IEnumerator GetEnumerator() {
                 return new Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 private object current;
                 private int pos;
                 private seq331_seq_ closure;
@@ -644,7 +644,7 @@ namespace XmlToDataSet {
                             // Build var3_current from the seq328 chain, so this element is known
                             // to exist, and keep the step order unchanged so both columns format
                             // alike.
-                            current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Section80CCC", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
+                            current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Section80CCC", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
                             pos++;
                             return true;
                         }
@@ -666,7 +666,7 @@ namespace XmlToDataSet {
             public System.Collections.IEnumerator GetEnumerator() {
                 return new Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 private object current;
                 private int pos;
                 private seq332_filter closure;
@@ -703,7 +703,7 @@ namespace XmlToDataSet {
                             // ScheduleVIA holds a Section80CCDEmployeeOrSE element. The
                             // ScheduleVIA and DeductUndChapVIA levels were already checked by
                             // seq333 and seq334.
-                            if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Section80CCDEmployeeOrSE", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))) {
+                            if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Section80CCDEmployeeOrSE", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current))))))) {
                                 current = var2_filter.Current;
                                 pos++;
                                 return true;
@@ -711,7 +711,7 @@ namespace XmlToDataSet {
                             break;
                         case 3:
                             state = 0;
-                            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                            Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                             var2_filter = null;
                             return false;
                         }
@@ -719,7 +719,7 @@ namespace XmlToDataSet {
                     return false;
                 }
                 public void Dispose() {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                     var2_filter = null;
                 }
             }
@@ -735,7 +735,7 @@ namespace XmlToDataSet {
             public System.Collections.IEnumerator GetEnumerator() {
                 return new Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 private object current;
                 private int pos;
                 private seq333_filter closure;
@@ -768,7 +768,7 @@ namespace XmlToDataSet {
                             }
                             // Drops returns whose first ScheduleVIA lacks DeductUndChapVIA, so the
                             // next stage can take First safely.
-                            if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))) {
+                            if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current))))) {
                                 current = var2_filter.Current;
                                 pos++;
                                 return true;
@@ -776,7 +776,7 @@ namespace XmlToDataSet {
                             break;
                         case 3:
                             state = 0;
-                            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                            Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                             var2_filter = null;
                             return false;
                         }
@@ -784,7 +784,7 @@ namespace XmlToDataSet {
                     return false;
                 }
                 public void Dispose() {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                     var2_filter = null;
                 }
             }
@@ -803,7 +803,7 @@ namespace XmlToDataSet {
             public System.Collections.IEnumerator GetEnumerator() {
                 return new Enumerator(this);
             }
-            private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private partial class Enumerator : Altova.Mapforce.IMFEnumerator {
                 private object current;
                 private int pos;
                 private seq334_filter closure;

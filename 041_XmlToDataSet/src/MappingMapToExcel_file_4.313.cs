@@ -7,14 +7,14 @@ namespace XmlToDataSet {
   using global::System.Runtime.InteropServices;
   using global::System.Reflection;
   using global::System.Threading;
-  using global::Dalnezo;
+  using global::Altova;
   using d = global::System.Diagnostics.Debug;
-  using global::Dalnezo.Mapforce;
+  using global::Altova.Mapforce;
   
   
-  public partial class MappingMapToExcel_file_4 : global::Dalnezo.TraceProvider {
+  public partial class MappingMapToExcel_file_4 : global::Altova.TraceProvider {
     private partial class seq3510_filter : global::System.Collections.IEnumerable {
-      private partial class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator {
+      private partial class Enumerator : global::Altova.Mapforce.IMFEnumerator {
         public Enumerator(seq3510_filter closure) {
           this.closure = closure;
         }
@@ -58,7 +58,7 @@ namespace XmlToDataSet {
             state = 2;
             // Only the first item of the input is used as the document to search, so any further
             // input nodes are ignored.
-            var2_filter_elements_qname = global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+            var2_filter_elements_qname = global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
             L0:
             while (true) {
               state = 2;
@@ -68,7 +68,7 @@ namespace XmlToDataSet {
               }
               // ITR4 roots without a ScheduleESR child are skipped, so a return with no research
               // deduction schedule produces no rows at all instead of rows of zeros.
-              if (global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleESR", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
+              if (global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleESR", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
                 break;
               }
               state = 2;
@@ -78,7 +78,7 @@ namespace XmlToDataSet {
             return true;
             L1:
             state = 0;
-            global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+            global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
             var2_filter_elements_qname = null;
             return false;
           }
@@ -86,7 +86,7 @@ namespace XmlToDataSet {
         }
         
         public void Dispose() {
-          global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+          global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
           var2_filter_elements_qname = null;
         }
       }
@@ -97,13 +97,13 @@ namespace XmlToDataSet {
     /// until enumeration.
     /// </summary>
     private class seq3511_seq_ : global::System.Collections.IEnumerable {
-      private global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+      private global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
       
-      private global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+      private global::Altova.Mapforce.IMFNode var2_create_attribute_qname;
       
-      private global::Dalnezo.Mapforce.IMFNode var3_current;
+      private global::Altova.Mapforce.IMFNode var3_current;
       
-      public seq3511_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var3_current) {
+      public seq3511_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Mapforce.IMFNode var2_create_attribute_qname, global::Altova.Mapforce.IMFNode var3_current) {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
         this.var3_current = var3_current;
@@ -113,7 +113,7 @@ namespace XmlToDataSet {
         return new Enumerator(this);
       }
       
-      private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator {
+      private class Enumerator : global::Altova.Mapforce.IMFEnumerator {
         private object current;
         
         private int pos;
@@ -168,7 +168,7 @@ namespace XmlToDataSet {
                 // (e.g. "1234.75" becomes "1234"); a negative value cannot survive the unsigned
                 // step, and a missing or non-numeric AmtDebPL node makes the parse fail, not yield
                 // zero.
-                current = global::Dalnezo.CoreTypes.DoubleToString(global::Dalnezo.CoreTypes.DecimalToDouble(global::Dalnezo.CoreTypes.ULongToDecimal(global::Dalnezo.CoreTypes.DecimalToULong(global::Dalnezo.CoreTypes.DecimalToInteger(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("AmtDebPL", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("DeductUs35", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("Section35_1_ii", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("DeductionUs35", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleESR", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))));
+                current = global::Altova.CoreTypes.DoubleToString(global::Altova.CoreTypes.DecimalToDouble(global::Altova.CoreTypes.ULongToDecimal(global::Altova.CoreTypes.DecimalToULong(global::Altova.CoreTypes.DecimalToInteger(global::Altova.CoreTypes.ParseDecimal(global::Altova.CoreTypes.NodeToString((global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("AmtDebPL", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("DeductUs35", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("Section35_1_ii", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("DeductionUs35", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleESR", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))));
                 pos++;
                 return true;
             }
@@ -196,7 +196,7 @@ namespace XmlToDataSet {
         return new Enumerator(this);
       }
       
-      private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator {
+      private class Enumerator : global::Altova.Mapforce.IMFEnumerator {
         private object current;
         
         private int pos;
@@ -243,7 +243,7 @@ namespace XmlToDataSet {
             state = 2;
             // Same filter as the others: first input node only, and only ITR4 roots that contain
             // ScheduleESR are passed on.
-            var2_filter_elements_qname = global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+            var2_filter_elements_qname = global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
             L0:
             while (true) {
               state = 2;
@@ -251,7 +251,7 @@ namespace XmlToDataSet {
                   state = 3;
                   goto L1;
               }
-              if (global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleESR", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
+              if (global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleESR", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
                 break;
               }
               state = 2;
@@ -261,7 +261,7 @@ namespace XmlToDataSet {
             return true;
             L1:
             state = 0;
-            global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+            global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
             var2_filter_elements_qname = null;
             return false;
           }
@@ -269,20 +269,20 @@ namespace XmlToDataSet {
         }
         
         public void Dispose() {
-          global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+          global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
           var2_filter_elements_qname = null;
         }
       }
     }
     
     private class seq3513_seq_ : global::System.Collections.IEnumerable {
-      private global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+      private global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
       
-      private global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+      private global::Altova.Mapforce.IMFNode var2_create_attribute_qname;
       
-      private global::Dalnezo.Mapforce.IMFNode var3_current;
+      private global::Altova.Mapforce.IMFNode var3_current;
       
-      public seq3513_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var3_current) {
+      public seq3513_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Mapforce.IMFNode var2_create_attribute_qname, global::Altova.Mapforce.IMFNode var3_current) {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
         this.var3_current = var3_current;
@@ -292,7 +292,7 @@ namespace XmlToDataSet {
         return new Enumerator(this);
       }
       
-      private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator {
+      private class Enumerator : global::Altova.Mapforce.IMFEnumerator {
         private object current;
         
         private int pos;
@@ -343,7 +343,7 @@ namespace XmlToDataSet {
                 // Same conversion chain as the debited amount: the allowable amount loses any
                 // fraction (e.g. "500.9" becomes "500"), must not be negative, and must be present
                 // and numeric for the parse to succeed.
-                current = global::Dalnezo.CoreTypes.DoubleToString(global::Dalnezo.CoreTypes.DecimalToDouble(global::Dalnezo.CoreTypes.ULongToDecimal(global::Dalnezo.CoreTypes.DecimalToULong(global::Dalnezo.CoreTypes.DecimalToInteger(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("AmtUs35Allowable", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("DeductUs35", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("Section35_1_ii", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("DeductionUs35", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleESR", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))));
+                current = global::Altova.CoreTypes.DoubleToString(global::Altova.CoreTypes.DecimalToDouble(global::Altova.CoreTypes.ULongToDecimal(global::Altova.CoreTypes.DecimalToULong(global::Altova.CoreTypes.DecimalToInteger(global::Altova.CoreTypes.ParseDecimal(global::Altova.CoreTypes.NodeToString((global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("AmtUs35Allowable", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("DeductUs35", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("Section35_1_ii", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("DeductionUs35", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleESR", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))));
                 pos++;
                 return true;
             }
@@ -367,7 +367,7 @@ namespace XmlToDataSet {
         return new Enumerator(this);
       }
       
-      private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator {
+      private class Enumerator : global::Altova.Mapforce.IMFEnumerator {
         private object current;
         
         private int pos;
@@ -414,7 +414,7 @@ namespace XmlToDataSet {
             state = 2;
             // Same filter again, kept separate so each consumer gets its own enumerator and
             // position.
-            var2_filter_elements_qname = global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+            var2_filter_elements_qname = global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
             L0:
             while (true) {
               state = 2;
@@ -422,7 +422,7 @@ namespace XmlToDataSet {
                   state = 3;
                   goto L1;
               }
-              if (global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleESR", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
+              if (global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleESR", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
                 break;
               }
               state = 2;
@@ -432,7 +432,7 @@ namespace XmlToDataSet {
             return true;
             L1:
             state = 0;
-            global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+            global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
             var2_filter_elements_qname = null;
             return false;
           }
@@ -440,20 +440,20 @@ namespace XmlToDataSet {
         }
         
         public void Dispose() {
-          global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+          global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
           var2_filter_elements_qname = null;
         }
       }
     }
     
     private class seq3515_seq_ : global::System.Collections.IEnumerable {
-      private global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+      private global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
       
-      private global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+      private global::Altova.Mapforce.IMFNode var2_create_attribute_qname;
       
-      private global::Dalnezo.Mapforce.IMFNode var3_current;
+      private global::Altova.Mapforce.IMFNode var3_current;
       
-      public seq3515_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var3_current) {
+      public seq3515_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Mapforce.IMFNode var2_create_attribute_qname, global::Altova.Mapforce.IMFNode var3_current) {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
         this.var3_current = var3_current;
@@ -463,7 +463,7 @@ namespace XmlToDataSet {
         return new Enumerator(this);
       }
       
-      private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator {
+      private class Enumerator : global::Altova.Mapforce.IMFEnumerator {
         private object current;
         
         private int pos;
@@ -514,7 +514,7 @@ namespace XmlToDataSet {
                 // Same conversion chain for the excess amount; this one is the most likely of the
                 // three to be blank or negative in a return, and either case breaks the parse or
                 // the unsigned step instead of giving a zero row.
-                current = global::Dalnezo.CoreTypes.DoubleToString(global::Dalnezo.CoreTypes.DecimalToDouble(global::Dalnezo.CoreTypes.ULongToDecimal(global::Dalnezo.CoreTypes.DecimalToULong(global::Dalnezo.CoreTypes.DecimalToInteger(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ExcessAmtOverDebPL", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("DeductUs35", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("Section35_1_ii", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("DeductionUs35", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleESR", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))));
+                current = global::Altova.CoreTypes.DoubleToString(global::Altova.CoreTypes.DecimalToDouble(global::Altova.CoreTypes.ULongToDecimal(global::Altova.CoreTypes.DecimalToULong(global::Altova.CoreTypes.DecimalToInteger(global::Altova.CoreTypes.ParseDecimal(global::Altova.CoreTypes.NodeToString((global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ExcessAmtOverDebPL", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("DeductUs35", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("Section35_1_ii", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("DeductionUs35", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleESR", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))));
                 pos++;
                 return true;
             }
@@ -528,27 +528,27 @@ namespace XmlToDataSet {
     }
     
     private class seq3516_seq_ : global::System.Collections.IEnumerable {
-      private global::Dalnezo.Types.QName var1_create_qname;
+      private global::Altova.Types.QName var1_create_qname;
       
-      private global::Dalnezo.Mapforce.IMFNode var2_create_element_qname;
+      private global::Altova.Mapforce.IMFNode var2_create_element_qname;
       
-      private global::Dalnezo.Mapforce.IMFNode var3_create_element_qname;
+      private global::Altova.Mapforce.IMFNode var3_create_element_qname;
       
-      private global::Dalnezo.Types.QName var4_create_qname;
+      private global::Altova.Types.QName var4_create_qname;
       
       private global::System.Collections.IEnumerable var5_filter_elements_qname;
       
-      private global::Dalnezo.Types.QName var6_create_qname;
+      private global::Altova.Types.QName var6_create_qname;
       
-      private global::Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
+      private global::Altova.Mapforce.IMFNode var7_create_attribute_qname;
       
-      private global::Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
+      private global::Altova.Mapforce.IMFNode var8_create_attribute_qname;
       
-      private global::Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
+      private global::Altova.Mapforce.IMFNode var9_create_attribute_qname;
       
-      private global::Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
+      private global::Altova.Mapforce.IMFNode var10_create_attribute_qname;
       
-      public seq3516_seq_(global::Dalnezo.Types.QName var1_create_qname, global::Dalnezo.Mapforce.IMFNode var2_create_element_qname, global::Dalnezo.Mapforce.IMFNode var3_create_element_qname, global::Dalnezo.Types.QName var4_create_qname, global::System.Collections.IEnumerable var5_filter_elements_qname, global::Dalnezo.Types.QName var6_create_qname, global::Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var10_create_attribute_qname) {
+      public seq3516_seq_(global::Altova.Types.QName var1_create_qname, global::Altova.Mapforce.IMFNode var2_create_element_qname, global::Altova.Mapforce.IMFNode var3_create_element_qname, global::Altova.Types.QName var4_create_qname, global::System.Collections.IEnumerable var5_filter_elements_qname, global::Altova.Types.QName var6_create_qname, global::Altova.Mapforce.IMFNode var7_create_attribute_qname, global::Altova.Mapforce.IMFNode var8_create_attribute_qname, global::Altova.Mapforce.IMFNode var9_create_attribute_qname, global::Altova.Mapforce.IMFNode var10_create_attribute_qname) {
         this.var1_create_qname = var1_create_qname;
         this.var2_create_element_qname = var2_create_element_qname;
         this.var3_create_element_qname = var3_create_element_qname;
@@ -565,7 +565,7 @@ namespace XmlToDataSet {
         return new Enumerator(this);
       }
       
-      private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator {
+      private class Enumerator : global::Altova.Mapforce.IMFEnumerator {
         private object current;
         
         private int pos;
@@ -602,7 +602,7 @@ namespace XmlToDataSet {
                 state = 2;
                 // The section attribute is fixed text and always comes first, ahead of the two
                 // prebuilt elements and the amount rows.
-                current = global::Dalnezo.Functions.Core.CreateAttribute(closure.var1_create_qname, global::Dalnezo.Functions.Core.Box("Section35_1_iii"));
+                current = global::Altova.Functions.Core.CreateAttribute(closure.var1_create_qname, global::Altova.Functions.Core.Box("Section35_1_iii"));
                 pos++;
                 return true;
               case 2:
@@ -619,7 +619,7 @@ namespace XmlToDataSet {
                 state = 0;
                 // The final child element is built from a join that emits the three amount rows in
                 // a fixed order: debited, allowable, then excess.
-                current = global::Dalnezo.Functions.Core.CreateElement(closure.var4_create_qname, new seq3517_join(closure.var5_filter_elements_qname, closure.var6_create_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname));
+                current = global::Altova.Functions.Core.CreateElement(closure.var4_create_qname, new seq3517_join(closure.var5_filter_elements_qname, closure.var6_create_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname));
                 pos++;
                 return true;
             }
@@ -633,7 +633,7 @@ namespace XmlToDataSet {
     }
     
     private class seq3517_join : global::System.Collections.IEnumerable {
-      private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator {
+      private class Enumerator : global::Altova.Mapforce.IMFEnumerator {
         private object current;
         
         private int pos;
@@ -701,7 +701,7 @@ namespace XmlToDataSet {
             // If the input is empty, this pass is skipped straight to the next one rather than
             // ending the sequence, so each of the three passes checks for input on its own.
             state = 3;
-            if (!global::Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+            if (!global::Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
                 state = 6;
                 goto L2;
             }
@@ -714,7 +714,7 @@ namespace XmlToDataSet {
               // The first pass pairs the var4 attribute with the shared var5 attribute; the later
               // passes swap var4 for var7 and then var9 while keeping var5, so var5 is the value
               // common to all three rows and the other attribute is what tells them apart.
-              current = global::Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq3519_seq_(closure.var4_create_attribute_qname, closure.var5_create_attribute_qname, (global::Dalnezo.Mapforce.IMFNode)var2_filter.Current));
+              current = global::Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq3519_seq_(closure.var4_create_attribute_qname, closure.var5_create_attribute_qname, (global::Altova.Mapforce.IMFNode)var2_filter.Current));
               pos++;
               return true;
             }
@@ -722,11 +722,11 @@ namespace XmlToDataSet {
             state = 6;
             // The finished filter enumerator is disposed and nulled before the next pass starts,
             // so Dispose at the end never releases it twice.
-            global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+            global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
             var2_filter = null;
             L2:
             state = 8;
-            if (!global::Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+            if (!global::Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
                 state = 11;
                 goto L5;
             }
@@ -736,19 +736,19 @@ namespace XmlToDataSet {
             if (!var6_filter.MoveNext()) {
                 state = 9;
             } else {
-              current = global::Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq3521_seq_(closure.var7_create_attribute_qname, closure.var5_create_attribute_qname, (global::Dalnezo.Mapforce.IMFNode)var6_filter.Current));
+              current = global::Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq3521_seq_(closure.var7_create_attribute_qname, closure.var5_create_attribute_qname, (global::Altova.Mapforce.IMFNode)var6_filter.Current));
               pos++;
               return true;
             }
             L4:
             state = 11;
-            global::Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter);
+            global::Altova.Mapforce.MFEnumerator.Dispose(var6_filter);
             var6_filter = null;
             L5:
             state = 13;
             // An empty input on the last pass ends the whole sequence here, because no later pass
             // remains to fall through to.
-            if (!global::Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+            if (!global::Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
                 state = 0;
                 return false;
             }
@@ -758,13 +758,13 @@ namespace XmlToDataSet {
             if (!var8_filter.MoveNext()) {
                 state = 14;
             } else {
-              current = global::Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq3523_seq_(closure.var9_create_attribute_qname, closure.var5_create_attribute_qname, (global::Dalnezo.Mapforce.IMFNode)var8_filter.Current));
+              current = global::Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq3523_seq_(closure.var9_create_attribute_qname, closure.var5_create_attribute_qname, (global::Altova.Mapforce.IMFNode)var8_filter.Current));
               pos++;
               return true;
             }
             L7:
             state = 0;
-            global::Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter);
+            global::Altova.Mapforce.MFEnumerator.Dispose(var8_filter);
             var8_filter = null;
             return false;
           }
@@ -776,28 +776,28 @@ namespace XmlToDataSet {
         /// ones already finished were nulled, so disposing them again does nothing.
         /// </summary>
         public void Dispose() {
-          global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+          global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
           var2_filter = null;
-          global::Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter);
+          global::Altova.Mapforce.MFEnumerator.Dispose(var6_filter);
           var6_filter = null;
-          global::Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter);
+          global::Altova.Mapforce.MFEnumerator.Dispose(var8_filter);
           var8_filter = null;
         }
       }
       
       private global::System.Collections.IEnumerable var1_filter_elements_qname;
       
-      private global::Dalnezo.Types.QName var3_create_qname;
+      private global::Altova.Types.QName var3_create_qname;
       
-      private global::Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
+      private global::Altova.Mapforce.IMFNode var4_create_attribute_qname;
       
-      private global::Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
+      private global::Altova.Mapforce.IMFNode var5_create_attribute_qname;
       
-      private global::Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
+      private global::Altova.Mapforce.IMFNode var7_create_attribute_qname;
       
-      private global::Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
+      private global::Altova.Mapforce.IMFNode var9_create_attribute_qname;
       
-      public seq3517_join(global::System.Collections.IEnumerable var1_filter_elements_qname, global::Dalnezo.Types.QName var3_create_qname, global::Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var9_create_attribute_qname) {
+      public seq3517_join(global::System.Collections.IEnumerable var1_filter_elements_qname, global::Altova.Types.QName var3_create_qname, global::Altova.Mapforce.IMFNode var4_create_attribute_qname, global::Altova.Mapforce.IMFNode var5_create_attribute_qname, global::Altova.Mapforce.IMFNode var7_create_attribute_qname, global::Altova.Mapforce.IMFNode var9_create_attribute_qname) {
         this.var1_filter_elements_qname = var1_filter_elements_qname;
         this.var3_create_qname = var3_create_qname;
         this.var4_create_attribute_qname = var4_create_attribute_qname;
@@ -812,7 +812,7 @@ namespace XmlToDataSet {
     }
     
     private class seq3518_filter : global::System.Collections.IEnumerable {
-      private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator {
+      private class Enumerator : global::Altova.Mapforce.IMFEnumerator {
         private object current;
         
         private int pos;
@@ -859,7 +859,7 @@ namespace XmlToDataSet {
             state = 2;
             // Same filter used by the join's first pass; a fresh enumerator per pass means the
             // three passes do not share position.
-            var2_filter_elements_qname = global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+            var2_filter_elements_qname = global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
             L0:
             while (true) {
               state = 2;
@@ -867,7 +867,7 @@ namespace XmlToDataSet {
                   state = 3;
                   goto L1;
               }
-              if (global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleESR", "http://incometaxindiaefiling.gov.in/master"), (global::Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
+              if (global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleESR", "http://incometaxindiaefiling.gov.in/master"), (global::Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
                 break;
               }
               state = 2;
@@ -877,7 +877,7 @@ namespace XmlToDataSet {
             return true;
             L1:
             state = 0;
-            global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+            global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
             var2_filter_elements_qname = null;
             return false;
           }
@@ -885,7 +885,7 @@ namespace XmlToDataSet {
         }
         
         public void Dispose() {
-          global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+          global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
           var2_filter_elements_qname = null;
         }
       }
@@ -902,7 +902,7 @@ namespace XmlToDataSet {
     }
     
     private partial class seq3519_seq_ : global::System.Collections.IEnumerable {
-      private partial class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator {
+      private partial class Enumerator : global::Altova.Mapforce.IMFEnumerator {
         private object current;
         
         private int pos;
@@ -933,13 +933,13 @@ namespace XmlToDataSet {
         }
       }
       
-      private global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+      private global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
       
-      private global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+      private global::Altova.Mapforce.IMFNode var2_create_attribute_qname;
       
-      private global::Dalnezo.Mapforce.IMFNode var3_current;
+      private global::Altova.Mapforce.IMFNode var3_current;
       
-      public seq3519_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var3_current) {
+      public seq3519_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Mapforce.IMFNode var2_create_attribute_qname, global::Altova.Mapforce.IMFNode var3_current) {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
         this.var3_current = var3_current;

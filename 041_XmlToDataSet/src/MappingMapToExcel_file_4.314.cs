@@ -1,12 +1,12 @@
 namespace XmlToDataSet {
 	
 	
-	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider {
+	public partial class MappingMapToExcel_file_4 : Altova.TraceProvider {
 		
 		
 		private partial class seq3519_seq_ : System.Collections.IEnumerable {
 			
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 				
 				public bool MoveNext() {
 					// The states run in a fixed order: 1 yields the first attribute, 2 the second,
@@ -36,7 +36,7 @@ namespace XmlToDataSet {
 							// back, then written as a double. For example "1250.75" becomes 1250
 							// and is emitted as "1250". A negative amount cannot pass the unsigned
 							// step, so amounts are expected to be zero or more.
-							this.current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AmtDebPL", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductUs35", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Section35_1_iii", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductionUs35", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleESR", "http://incometaxindiaefiling.gov.in/master"), this.closure.var3_current)))))))))))))))))))))))))));
+							this.current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AmtDebPL", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductUs35", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Section35_1_iii", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductionUs35", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleESR", "http://incometaxindiaefiling.gov.in/master"), this.closure.var3_current)))))))))))))))))))))))))));
 							this.pos = (this.pos + 1);
 							return true;
 						}
@@ -67,7 +67,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 				
 				private object current;
 				
@@ -112,7 +112,7 @@ namespace XmlToDataSet {
 							// Only the first node of the input is searched, and any later nodes
 							// are ignored. The ITR4 element is looked up in its own namespace,
 							// while the schedule elements below it use the master namespace.
-							this.var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), ((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_qname)))).GetEnumerator();
+							this.var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), ((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(this.closure.var1_filter_elements_qname)))).GetEnumerator();
 						}
 						if((this.state == 2)) {
 							// Scans forward past ITR4 elements that lack ScheduleESR. State stays
@@ -124,7 +124,7 @@ namespace XmlToDataSet {
 									this.state = 3;
 									break;
 								}
-								if(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleESR", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)(this.var2_filter_elements_qname.Current))))) {
+								if(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleESR", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)(this.var2_filter_elements_qname.Current))))) {
 									break;
 								}
 								this.state = 2;
@@ -142,7 +142,7 @@ namespace XmlToDataSet {
 							this.state = 0;
 							// The child enumerator is released as soon as it is used up, and the
 							// field is cleared so a later Dispose call does nothing.
-							Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
 							this.var2_filter_elements_qname = null;
 							return false;
 						}
@@ -156,7 +156,7 @@ namespace XmlToDataSet {
 				/// both before state 1 and after state 3.
 				/// </summary>
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
 					this.var2_filter_elements_qname = null;
 				}
 			}
@@ -168,13 +168,13 @@ namespace XmlToDataSet {
 		/// </summary>
 		private class seq3521_seq_ : System.Collections.IEnumerable {
 			
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 			
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var3_current;
 			
-			public seq3521_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+			public seq3521_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 				this.var3_current = var3_current;
@@ -184,7 +184,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 				
 				private object current;
 				
@@ -234,7 +234,7 @@ namespace XmlToDataSet {
 							// Goes through the same decimal to integer, unsigned, double and
 							// string chain as the other amounts. For example "300.9" becomes
 							// "300". A negative value cannot pass the unsigned step.
-							this.current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AmtUs35Allowable", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductUs35", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Section35_1_iii", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductionUs35", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleESR", "http://incometaxindiaefiling.gov.in/master"), this.closure.var3_current)))))))))))))))))))))))))));
+							this.current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AmtUs35Allowable", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductUs35", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Section35_1_iii", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductionUs35", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleESR", "http://incometaxindiaefiling.gov.in/master"), this.closure.var3_current)))))))))))))))))))))))))));
 							this.pos = (this.pos + 1);
 							return true;
 						}
@@ -263,7 +263,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 				
 				private object current;
 				
@@ -300,7 +300,7 @@ namespace XmlToDataSet {
 					while((this.state != 0)) {
 						if((this.state == 1)) {
 							this.state = 2;
-							this.var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), ((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_qname)))).GetEnumerator();
+							this.var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), ((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(this.closure.var1_filter_elements_qname)))).GetEnumerator();
 						}
 						if((this.state == 2)) {
 							while(true) {
@@ -309,7 +309,7 @@ namespace XmlToDataSet {
 									this.state = 3;
 									break;
 								}
-								if(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleESR", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)(this.var2_filter_elements_qname.Current))))) {
+								if(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleESR", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)(this.var2_filter_elements_qname.Current))))) {
 									break;
 								}
 								this.state = 2;
@@ -322,7 +322,7 @@ namespace XmlToDataSet {
 						}
 						if((this.state == 3)) {
 							this.state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
 							this.var2_filter_elements_qname = null;
 							return false;
 						}
@@ -331,7 +331,7 @@ namespace XmlToDataSet {
 				}
 				
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
 					this.var2_filter_elements_qname = null;
 				}
 			}
@@ -343,13 +343,13 @@ namespace XmlToDataSet {
 		/// </summary>
 		private class seq3523_seq_ : System.Collections.IEnumerable {
 			
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 			
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var3_current;
 			
-			public seq3523_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+			public seq3523_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 				this.var3_current = var3_current;
@@ -359,7 +359,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 				
 				private object current;
 				
@@ -406,7 +406,7 @@ namespace XmlToDataSet {
 						}
 						if((this.state == 3)) {
 							this.state = 0;
-							this.current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ExcessAmtOverDebPL", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductUs35", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Section35_1_iii", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductionUs35", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleESR", "http://incometaxindiaefiling.gov.in/master"), this.closure.var3_current)))))))))))))))))))))))))));
+							this.current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ExcessAmtOverDebPL", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductUs35", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Section35_1_iii", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductionUs35", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleESR", "http://incometaxindiaefiling.gov.in/master"), this.closure.var3_current)))))))))))))))))))))))))));
 							this.pos = (this.pos + 1);
 							return true;
 						}
@@ -425,27 +425,27 @@ namespace XmlToDataSet {
 		/// </summary>
 		private class seq3524_seq_ : System.Collections.IEnumerable {
 			
-			private Dalnezo.Types.QName var1_create_qname;
+			private Altova.Types.QName var1_create_qname;
 			
-			private Dalnezo.Mapforce.IMFNode var2_create_element_qname;
+			private Altova.Mapforce.IMFNode var2_create_element_qname;
 			
-			private Dalnezo.Mapforce.IMFNode var3_create_element_qname;
+			private Altova.Mapforce.IMFNode var3_create_element_qname;
 			
-			private Dalnezo.Types.QName var4_create_qname;
+			private Altova.Types.QName var4_create_qname;
 			
 			private System.Collections.IEnumerable var5_filter_elements_qname;
 			
-			private Dalnezo.Types.QName var6_create_qname;
+			private Altova.Types.QName var6_create_qname;
 
-			private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var7_create_attribute_qname;
 			
-			private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var8_create_attribute_qname;
 			
-			private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var9_create_attribute_qname;
 			
-			private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var10_create_attribute_qname;
 			
-			public seq3524_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_element_qname, Dalnezo.Mapforce.IMFNode var3_create_element_qname, Dalnezo.Types.QName var4_create_qname, System.Collections.IEnumerable var5_filter_elements_qname, Dalnezo.Types.QName var6_create_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname) {
+			public seq3524_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_element_qname, Altova.Mapforce.IMFNode var3_create_element_qname, Altova.Types.QName var4_create_qname, System.Collections.IEnumerable var5_filter_elements_qname, Altova.Types.QName var6_create_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname) {
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_element_qname = var2_create_element_qname;
 				this.var3_create_element_qname = var3_create_element_qname;
@@ -462,7 +462,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 				
 				private object current;
 				
@@ -500,7 +500,7 @@ namespace XmlToDataSet {
 							// The attribute value names the section this row reports. Note that
 							// the amounts read for the cells come partly from Section35_1_iii, as
 							// the path strings show.
-							this.current = Dalnezo.Functions.Core.CreateAttribute(this.closure.var1_create_qname, Dalnezo.Functions.Core.Box("Section35_1_iv"));
+							this.current = Altova.Functions.Core.CreateAttribute(this.closure.var1_create_qname, Altova.Functions.Core.Box("Section35_1_iv"));
 							this.pos = (this.pos + 1);
 							return true;
 						}
@@ -520,7 +520,7 @@ namespace XmlToDataSet {
 							this.state = 0;
 							// The join is built with the captured arguments, so its source input
 							// is enumerated lazily only when the element's content is read.
-							this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var4_create_qname, ((System.Collections.IEnumerable)(new seq3525_join(this.closure.var5_filter_elements_qname, this.closure.var6_create_qname, this.closure.var7_create_attribute_qname, this.closure.var8_create_attribute_qname, this.closure.var9_create_attribute_qname, this.closure.var10_create_attribute_qname))));
+							this.current = Altova.Functions.Core.CreateElement(this.closure.var4_create_qname, ((System.Collections.IEnumerable)(new seq3525_join(this.closure.var5_filter_elements_qname, this.closure.var6_create_qname, this.closure.var7_create_attribute_qname, this.closure.var8_create_attribute_qname, this.closure.var9_create_attribute_qname, this.closure.var10_create_attribute_qname))));
 							this.pos = (this.pos + 1);
 							return true;
 						}
@@ -541,17 +541,17 @@ namespace XmlToDataSet {
 			
 			private System.Collections.IEnumerable var1_filter_elements_qname;
 			
-			private Dalnezo.Types.QName var3_create_qname;
+			private Altova.Types.QName var3_create_qname;
 			
-			private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var4_create_attribute_qname;
 			
-			private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var5_create_attribute_qname;
 			
-			private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var7_create_attribute_qname;
 			
-			private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var9_create_attribute_qname;
 			
-			public seq3525_join(System.Collections.IEnumerable var1_filter_elements_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname) {
+			public seq3525_join(System.Collections.IEnumerable var1_filter_elements_qname, Altova.Types.QName var3_create_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname) {
 				this.var1_filter_elements_qname = var1_filter_elements_qname;
 				this.var3_create_qname = var3_create_qname;
 				this.var4_create_attribute_qname = var4_create_attribute_qname;
@@ -564,7 +564,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 				
 				private object current;
 				
@@ -608,7 +608,7 @@ namespace XmlToDataSet {
 							// When the input is empty, each pass is skipped and no filter
 							// enumerator is created. That is why the states jump straight ahead
 							// rather than entering a MoveNext loop on null.
-							if((Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname) == false)) {
+							if((Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname) == false)) {
 								this.state = 6;
 							}
 							else {
@@ -624,7 +624,7 @@ namespace XmlToDataSet {
 								// var5 is passed as the second attribute in all three passes,
 								// while the first attribute changes per pass (var4, var7, var9).
 								// Keep this pairing if the arguments are reordered.
-								this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, ((System.Collections.IEnumerable)(new seq3527_seq_(this.closure.var4_create_attribute_qname, this.closure.var5_create_attribute_qname, ((Dalnezo.Mapforce.IMFNode)(this.var2_filter.Current))))));
+								this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, ((System.Collections.IEnumerable)(new seq3527_seq_(this.closure.var4_create_attribute_qname, this.closure.var5_create_attribute_qname, ((Altova.Mapforce.IMFNode)(this.var2_filter.Current))))));
 								this.pos = (this.pos + 1);
 								return true;
 							}
@@ -633,12 +633,12 @@ namespace XmlToDataSet {
 							this.state = 6;
 							// Each pass's enumerator is disposed before the next one opens, so at
 							// most one of them is live at a time.
-							Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter);
 							this.var2_filter = null;
 						}
 						if((this.state == 6)) {
 							this.state = 8;
-							if((Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname) == false)) {
+							if((Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname) == false)) {
 								this.state = 11;
 							}
 							else {
@@ -651,21 +651,21 @@ namespace XmlToDataSet {
 								this.state = 9;
 							}
 							else {
-								this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, ((System.Collections.IEnumerable)(new seq3529_seq_(this.closure.var7_create_attribute_qname, this.closure.var5_create_attribute_qname, ((Dalnezo.Mapforce.IMFNode)(this.var6_filter.Current))))));
+								this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, ((System.Collections.IEnumerable)(new seq3529_seq_(this.closure.var7_create_attribute_qname, this.closure.var5_create_attribute_qname, ((Altova.Mapforce.IMFNode)(this.var6_filter.Current))))));
 								this.pos = (this.pos + 1);
 								return true;
 							}
 						}
 						if((this.state == 9)) {
 							this.state = 11;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(this.var6_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(this.var6_filter);
 							this.var6_filter = null;
 						}
 						if((this.state == 11)) {
 							this.state = 13;
 							// An empty input at the last pass ends the whole sequence here, since
 							// no later state exists.
-							if((Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname) == false)) {
+							if((Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname) == false)) {
 								this.state = 0;
 								return false;
 							}
@@ -679,14 +679,14 @@ namespace XmlToDataSet {
 								this.state = 14;
 							}
 							else {
-								this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, ((System.Collections.IEnumerable)(new seq3531_seq_(this.closure.var9_create_attribute_qname, this.closure.var5_create_attribute_qname, ((Dalnezo.Mapforce.IMFNode)(this.var8_filter.Current))))));
+								this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, ((System.Collections.IEnumerable)(new seq3531_seq_(this.closure.var9_create_attribute_qname, this.closure.var5_create_attribute_qname, ((Altova.Mapforce.IMFNode)(this.var8_filter.Current))))));
 								this.pos = (this.pos + 1);
 								return true;
 							}
 						}
 						if((this.state == 14)) {
 							this.state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(this.var8_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(this.var8_filter);
 							this.var8_filter = null;
 							return false;
 						}
@@ -699,11 +699,11 @@ namespace XmlToDataSet {
 				/// open. The ones that are already null are skipped without harm.
 				/// </summary>
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter);
 					this.var2_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var6_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var6_filter);
 					this.var6_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var8_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var8_filter);
 					this.var8_filter = null;
 				}
 			}
@@ -725,7 +725,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 				
 				private object current;
 				
@@ -762,7 +762,7 @@ namespace XmlToDataSet {
 					while((this.state != 0)) {
 						if((this.state == 1)) {
 							this.state = 2;
-							this.var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), ((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_qname)))).GetEnumerator();
+							this.var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), ((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(this.closure.var1_filter_elements_qname)))).GetEnumerator();
 						}
 						if((this.state == 2)) {
 							while(true) {
@@ -771,7 +771,7 @@ namespace XmlToDataSet {
 									this.state = 3;
 									break;
 								}
-								if(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleESR", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)(this.var2_filter_elements_qname.Current))))) {
+								if(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleESR", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)(this.var2_filter_elements_qname.Current))))) {
 									break;
 								}
 								this.state = 2;
@@ -784,7 +784,7 @@ namespace XmlToDataSet {
 						}
 						if((this.state == 3)) {
 							this.state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
 							this.var2_filter_elements_qname = null;
 							return false;
 						}
@@ -793,7 +793,7 @@ namespace XmlToDataSet {
 				}
 				
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
 					this.var2_filter_elements_qname = null;
 				}
 			}
@@ -804,13 +804,13 @@ namespace XmlToDataSet {
 		/// </summary>
 		private class seq3527_seq_ : System.Collections.IEnumerable {
 			
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 			
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var3_current;
 			
-			public seq3527_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+			public seq3527_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 				this.var3_current = var3_current;
@@ -820,7 +820,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 				
 				private object current;
 				
@@ -870,7 +870,7 @@ namespace XmlToDataSet {
 							// The path here goes through Section35_1_iv, unlike the other amount
 							// readers, which use Section35_1_iii. Apart from that it truncates the
 							// same way, so "99.5" becomes "99".
-							this.current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AmtDebPL", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductUs35", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Section35_1_iv", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductionUs35", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleESR", "http://incometaxindiaefiling.gov.in/master"), this.closure.var3_current)))))))))))))))))))))))))));
+							this.current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AmtDebPL", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductUs35", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Section35_1_iv", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductionUs35", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleESR", "http://incometaxindiaefiling.gov.in/master"), this.closure.var3_current)))))))))))))))))))))))))));
 							this.pos = (this.pos + 1);
 							return true;
 						}
@@ -899,7 +899,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 				
 				private object current;
 				
@@ -936,7 +936,7 @@ namespace XmlToDataSet {
 					while((this.state != 0)) {
 						if((this.state == 1)) {
 							this.state = 2;
-							this.var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), ((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_qname)))).GetEnumerator();
+							this.var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), ((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(this.closure.var1_filter_elements_qname)))).GetEnumerator();
 						}
 						if((this.state == 2)) {
 							while(true) {
@@ -945,7 +945,7 @@ namespace XmlToDataSet {
 									this.state = 3;
 									break;
 								}
-								if(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleESR", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)(this.var2_filter_elements_qname.Current))))) {
+								if(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleESR", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)(this.var2_filter_elements_qname.Current))))) {
 									break;
 								}
 								this.state = 2;
@@ -958,7 +958,7 @@ namespace XmlToDataSet {
 						}
 						if((this.state == 3)) {
 							this.state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
 							this.var2_filter_elements_qname = null;
 							return false;
 						}
@@ -967,7 +967,7 @@ namespace XmlToDataSet {
 				}
 				
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
 					this.var2_filter_elements_qname = null;
 				}
 			}

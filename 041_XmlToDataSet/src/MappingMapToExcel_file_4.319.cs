@@ -4,12 +4,12 @@ namespace XmlToDataSet
     using System.Collections.Generic;
     
     
-    public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
+    public partial class MappingMapToExcel_file_4 : Altova.TraceProvider
     {
         
         private partial class seq3569_filter : System.Collections.IEnumerable
         {
-            private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private partial class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 /// <summary>
                 /// State 1 starts the ITR4 scan, state 2 yields matching returns, state 3 disposes
@@ -58,14 +58,14 @@ namespace XmlToDataSet
                         state = 2;
                         // Looks at only the first node of the input sequence and enumerates its
                         // ITR4 children. Any later nodes in the input are ignored.
-                        var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ITR4",@"http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                        var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ITR4",@"http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                         break;
                       case 2:
                         while (var2_filter_elements_qname.MoveNext()) 
                         {
                           // Keeps an ITR4 return only when it has at least one Schedule10A child.
                           // Later steps call First on Schedule10A and depend on this check.
-                          if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"Schedule10A",@"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+                          if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"Schedule10A",@"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
                           {
                             current = var2_filter_elements_qname.Current;
                             pos++;
@@ -80,7 +80,7 @@ namespace XmlToDataSet
                         state = 0;
                         // Releases the child enumerator as soon as the sequence ends; setting it
                         // to null makes a later Dispose call harmless.
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                        Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                         var2_filter_elements_qname = null;
                         return false;
                     }
@@ -95,7 +95,7 @@ namespace XmlToDataSet
                 /// </summary>
                 public void Dispose()
                 {
-                  Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                  Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                   var2_filter_elements_qname = null;
                 }
             }
@@ -109,23 +109,23 @@ namespace XmlToDataSet
         private class seq3570_seq_ : System.Collections.IEnumerable
         {
             
-            private Dalnezo.Types.QName var1_create_qname;
+            private Altova.Types.QName var1_create_qname;
             
-            private Dalnezo.Mapforce.IMFNode var2_create_element_qname;
+            private Altova.Mapforce.IMFNode var2_create_element_qname;
             
-            private Dalnezo.Types.QName var3_create_qname;
+            private Altova.Types.QName var3_create_qname;
             
-            private Dalnezo.Types.QName var4_create_qname;
+            private Altova.Types.QName var4_create_qname;
             
-            private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var5_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var6_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var7_current;
+            private Altova.Mapforce.IMFNode var7_current;
             
-            private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var8_create_attribute_qname;
             
-            public seq3570_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_element_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Types.QName var4_create_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_current, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname)
+            public seq3570_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_element_qname, Altova.Types.QName var3_create_qname, Altova.Types.QName var4_create_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_current, Altova.Mapforce.IMFNode var8_create_attribute_qname)
             {
                 this.var1_create_qname = var1_create_qname;
                 this.var2_create_element_qname = var2_create_element_qname;
@@ -142,7 +142,7 @@ namespace XmlToDataSet
                 return new Enumerator(this);
             }
 
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 private object current;
                 private int pos = 0;
@@ -185,7 +185,7 @@ namespace XmlToDataSet
                         state = 2;
                         // The table's name attribute. It tells this section apart from the EHTP
                         // one, which uses "DeductEHTP10A".
-                        current = Dalnezo.Functions.Core.CreateAttribute(closure.var1_create_qname, Dalnezo.Functions.Core.Box(@"DeductSTP10A"));
+                        current = Altova.Functions.Core.CreateAttribute(closure.var1_create_qname, Altova.Functions.Core.Box(@"DeductSTP10A"));
                         pos++;
                         return true;
                       case 2:
@@ -197,14 +197,14 @@ namespace XmlToDataSet
                         state = 4;
                         // The header row, made from the two shared attribute nodes followed by the
                         // column title "DedFromUndertaking".
-                        current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(closure.var4_create_qname, new seq3571_seq_(closure.var5_create_attribute_qname, closure.var6_create_attribute_qname))));
+                        current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, Altova.Functions.Core.Box(Altova.Functions.Core.CreateElement(closure.var4_create_qname, new seq3571_seq_(closure.var5_create_attribute_qname, closure.var6_create_attribute_qname))));
                         pos++;
                         return true;
                       case 4:
                         state = 0;
                         // The body element. Its rows are produced lazily by seq3572_map when the
                         // output is written.
-                        current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new seq3572_map(closure.var7_current, closure.var4_create_qname, closure.var6_create_attribute_qname, closure.var8_create_attribute_qname));
+                        current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new seq3572_map(closure.var7_current, closure.var4_create_qname, closure.var6_create_attribute_qname, closure.var8_create_attribute_qname));
                         pos++;
                         return true;
                     }
@@ -226,11 +226,11 @@ namespace XmlToDataSet
         private class seq3571_seq_ : System.Collections.IEnumerable
         {
             
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
             
-            public seq3571_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+            public seq3571_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -241,7 +241,7 @@ namespace XmlToDataSet
                 return new Enumerator(this);
             }
 
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 private object current;
                 private int pos = 0;
@@ -314,15 +314,15 @@ namespace XmlToDataSet
         private class seq3572_map : System.Collections.IEnumerable
         {
             
-            private Dalnezo.Mapforce.IMFNode var1_current;
+            private Altova.Mapforce.IMFNode var1_current;
             
-            private Dalnezo.Types.QName var3_create_qname;
+            private Altova.Types.QName var3_create_qname;
             
-            private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var4_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var5_create_attribute_qname;
             
-            public seq3572_map(Dalnezo.Mapforce.IMFNode var1_current, Dalnezo.Types.QName var3_create_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname)
+            public seq3572_map(Altova.Mapforce.IMFNode var1_current, Altova.Types.QName var3_create_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname)
             {
                 this.var1_current = var1_current;
                 this.var3_create_qname = var3_create_qname;
@@ -335,7 +335,7 @@ namespace XmlToDataSet
                 return new Enumerator(this);
             }
 
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 private object current;
                 private int pos = 0;
@@ -383,7 +383,7 @@ namespace XmlToDataSet
                         // are read. Every DedFromUndertaking beneath that Undertaking gives one
                         // row. If any level is absent, the enumeration is empty and no data rows
                         // are produced.
-                        var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"DedFromUndertaking",@"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"Undertaking",@"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"DedUs10Detail",@"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"DeductSTP",@"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"Schedule10A",@"http://incometaxindiaefiling.gov.in/master"), closure.var1_current))))))))).GetEnumerator();
+                        var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"DedFromUndertaking",@"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"Undertaking",@"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"DedUs10Detail",@"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"DeductSTP",@"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"Schedule10A",@"http://incometaxindiaefiling.gov.in/master"), closure.var1_current))))))))).GetEnumerator();
                         break;
                       case 2:
                         // When there are no more source elements, moves to state 3 so the inner
@@ -395,12 +395,12 @@ namespace XmlToDataSet
                         }
                         // Each row gets the same two attribute nodes as the header, followed by
                         // the rounded amount from this DedFromUndertaking.
-                        current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new seq3573_seq_(closure.var4_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current));
+                        current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new seq3573_seq_(closure.var4_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current));
                         pos++;
                         return true;
                       case 3:
                         state = 0;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                        Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                         var2_filter_elements_qname = null;
                         return false;
                     }
@@ -411,7 +411,7 @@ namespace XmlToDataSet
                 
                 public void Dispose()
                 {
-                  Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                  Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                   var2_filter_elements_qname = null;
                 }
             }
@@ -423,13 +423,13 @@ namespace XmlToDataSet
         private class seq3573_seq_ : System.Collections.IEnumerable
         {
             
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var3_current;
+            private Altova.Mapforce.IMFNode var3_current;
             
-            public seq3573_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+            public seq3573_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -441,7 +441,7 @@ namespace XmlToDataSet
                 return new Enumerator(this);
             }
 
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 private object current;
                 private int pos = 0;
@@ -499,7 +499,7 @@ namespace XmlToDataSet
                         // a negative amount, cannot come through the unsigned long step as the
                         // same number, so the source value is expected to be a non-negative
                         // numeric string.
-                        current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(closure.var3_current)))))));
+                        current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(closure.var3_current)))))));
                         pos++;
                         return true;
                     }
@@ -532,7 +532,7 @@ namespace XmlToDataSet
                 return new Enumerator(this);
             }
 
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 private object current;
                 private int pos = 0;
@@ -584,7 +584,7 @@ namespace XmlToDataSet
                           // Keeps a return only if the first Schedule10A has a DeductEHTP child.
                           // The inner filter already guaranteed that Schedule10A exists, so First
                           // is never given an empty sequence here.
-                          if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"DeductEHTP",@"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"Schedule10A",@"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))
+                          if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"DeductEHTP",@"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"Schedule10A",@"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))
                           {
                             current = var2_filter.Current;
                             pos++;
@@ -598,7 +598,7 @@ namespace XmlToDataSet
                         state = 0;
                         // Disposes the seq3575_filter enumerator, which in turn releases its own
                         // ITR4 enumerator.
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                         var2_filter = null;
                         return false;
                     }
@@ -609,7 +609,7 @@ namespace XmlToDataSet
                 
                 public void Dispose()
                 {
-                  Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                  Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                   var2_filter = null;
                 }
             }
@@ -633,7 +633,7 @@ namespace XmlToDataSet
                 return new Enumerator(this);
             }
 
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 private object current;
                 private int pos = 0;
@@ -678,14 +678,14 @@ namespace XmlToDataSet
                         // Same selection as seq3569_filter: take ITR4 children of the first input
                         // node that have a Schedule10A. This feeds the DeductEHTP check in
                         // seq3574_filter.
-                        var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ITR4",@"http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                        var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ITR4",@"http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                         break;
                       case 2:
                         while (var2_filter_elements_qname.MoveNext()) 
                         {
                           // Returns without Schedule10A are skipped here, so the outer filter's
                           // First on Schedule10A always finds an element.
-                          if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"Schedule10A",@"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+                          if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"Schedule10A",@"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
                           {
                             current = var2_filter_elements_qname.Current;
                             pos++;
@@ -696,7 +696,7 @@ namespace XmlToDataSet
                         break;
                       case 3:
                         state = 0;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                        Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                         var2_filter_elements_qname = null;
                         return false;
                     }
@@ -707,7 +707,7 @@ namespace XmlToDataSet
                 
                 public void Dispose()
                 {
-                  Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                  Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                   var2_filter_elements_qname = null;
                 }
             }
@@ -720,23 +720,23 @@ namespace XmlToDataSet
         private class seq3576_seq_ : System.Collections.IEnumerable
         {
             
-            private Dalnezo.Types.QName var1_create_qname;
+            private Altova.Types.QName var1_create_qname;
             
-            private Dalnezo.Mapforce.IMFNode var2_create_element_qname;
+            private Altova.Mapforce.IMFNode var2_create_element_qname;
             
-            private Dalnezo.Types.QName var3_create_qname;
+            private Altova.Types.QName var3_create_qname;
             
-            private Dalnezo.Types.QName var4_create_qname;
+            private Altova.Types.QName var4_create_qname;
             
-            private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var5_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var6_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var7_current;
+            private Altova.Mapforce.IMFNode var7_current;
             
-            private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var8_create_attribute_qname;
             
-            public seq3576_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_element_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Types.QName var4_create_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_current, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname)
+            public seq3576_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_element_qname, Altova.Types.QName var3_create_qname, Altova.Types.QName var4_create_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_current, Altova.Mapforce.IMFNode var8_create_attribute_qname)
             {
                 this.var1_create_qname = var1_create_qname;
                 this.var2_create_element_qname = var2_create_element_qname;
@@ -753,7 +753,7 @@ namespace XmlToDataSet
                 return new Enumerator(this);
             }
 
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 private object current;
                 private int pos = 0;
@@ -794,7 +794,7 @@ namespace XmlToDataSet
                     {
                       case 1:
                         state = 2;
-                        current = Dalnezo.Functions.Core.CreateAttribute(closure.var1_create_qname, Dalnezo.Functions.Core.Box(@"DeductEHTP10A"));
+                        current = Altova.Functions.Core.CreateAttribute(closure.var1_create_qname, Altova.Functions.Core.Box(@"DeductEHTP10A"));
                         pos++;
                         return true;
                       case 2:
@@ -807,14 +807,14 @@ namespace XmlToDataSet
                         // Header row for the EHTP table. It is built from the same shared
                         // attribute nodes and column title as the STP header, so the two tables
                         // have the same columns.
-                        current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(closure.var4_create_qname, new seq3577_seq_(closure.var5_create_attribute_qname, closure.var6_create_attribute_qname))));
+                        current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, Altova.Functions.Core.Box(Altova.Functions.Core.CreateElement(closure.var4_create_qname, new seq3577_seq_(closure.var5_create_attribute_qname, closure.var6_create_attribute_qname))));
                         pos++;
                         return true;
                       case 4:
                         state = 0;
                         // Lazily built EHTP body, one element per DedFromUndertaking under
                         // DeductEHTP.
-                        current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new seq3578_map(closure.var7_current, closure.var4_create_qname, closure.var6_create_attribute_qname, closure.var8_create_attribute_qname));
+                        current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new seq3578_map(closure.var7_current, closure.var4_create_qname, closure.var6_create_attribute_qname, closure.var8_create_attribute_qname));
                         pos++;
                         return true;
                     }
@@ -835,11 +835,11 @@ namespace XmlToDataSet
         private class seq3577_seq_ : System.Collections.IEnumerable
         {
             
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
             
-            public seq3577_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+            public seq3577_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -850,7 +850,7 @@ namespace XmlToDataSet
                 return new Enumerator(this);
             }
 
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 private object current;
                 private int pos = 0;
@@ -922,15 +922,15 @@ namespace XmlToDataSet
         private class seq3578_map : System.Collections.IEnumerable
         {
             
-            private Dalnezo.Mapforce.IMFNode var1_current;
+            private Altova.Mapforce.IMFNode var1_current;
             
-            private Dalnezo.Types.QName var3_create_qname;
+            private Altova.Types.QName var3_create_qname;
             
-            private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var4_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var5_create_attribute_qname;
             
-            public seq3578_map(Dalnezo.Mapforce.IMFNode var1_current, Dalnezo.Types.QName var3_create_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname)
+            public seq3578_map(Altova.Mapforce.IMFNode var1_current, Altova.Types.QName var3_create_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname)
             {
                 this.var1_current = var1_current;
                 this.var3_create_qname = var3_create_qname;
@@ -943,7 +943,7 @@ namespace XmlToDataSet
                 return new Enumerator(this);
             }
 
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 private object current;
                 private int pos = 0;
@@ -988,7 +988,7 @@ namespace XmlToDataSet
                         // Same path as the DeductSTP mapping, but through DeductEHTP. Only the
                         // first element at each intermediate level is followed, and each
                         // DedFromUndertaking under the first Undertaking becomes one row.
-                        var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"DedFromUndertaking",@"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"Undertaking",@"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"DedUs10Detail",@"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"DeductEHTP",@"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"Schedule10A",@"http://incometaxindiaefiling.gov.in/master"), closure.var1_current))))))))).GetEnumerator();
+                        var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"DedFromUndertaking",@"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"Undertaking",@"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"DedUs10Detail",@"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"DeductEHTP",@"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"Schedule10A",@"http://incometaxindiaefiling.gov.in/master"), closure.var1_current))))))))).GetEnumerator();
                         break;
                       case 2:
                         if (!var2_filter_elements_qname.MoveNext())
@@ -998,12 +998,12 @@ namespace XmlToDataSet
                         }
                         // Passes the current DedFromUndertaking node so the row's amount comes
                         // from that element's own text.
-                        current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new seq3579_seq_(closure.var4_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current));
+                        current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new seq3579_seq_(closure.var4_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current));
                         pos++;
                         return true;
                       case 3:
                         state = 0;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                        Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                         var2_filter_elements_qname = null;
                         return false;
                     }
@@ -1014,7 +1014,7 @@ namespace XmlToDataSet
                 
                 public void Dispose()
                 {
-                  Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                  Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                   var2_filter_elements_qname = null;
                 }
             }
@@ -1026,13 +1026,13 @@ namespace XmlToDataSet
         private class seq3579_seq_ : System.Collections.IEnumerable
         {
             
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
             
-            private Dalnezo.Mapforce.IMFNode var3_current;
+            private Altova.Mapforce.IMFNode var3_current;
             
-            public seq3579_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+            public seq3579_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1044,7 +1044,7 @@ namespace XmlToDataSet
                 return new Enumerator(this);
             }
 
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 private object current;
                 private int pos = 0;
@@ -1100,7 +1100,7 @@ namespace XmlToDataSet
                         // write it as a double string. For example, "980.4" becomes 980. The
                         // unsigned long step means a negative or non-numeric amount cannot pass
                         // through unchanged.
-                        current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(closure.var3_current)))))));
+                        current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(closure.var3_current)))))));
                         pos++;
                         return true;
                     }
@@ -1133,7 +1133,7 @@ namespace XmlToDataSet
                 return new Enumerator(this);
             }
 
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 private object current;
                 private int pos = 0;
@@ -1185,7 +1185,7 @@ namespace XmlToDataSet
                           // Same check as the EHTP filter, but for DeductFTZ. Returns come from
                           // seq3581_filter in the same order and are passed on unchanged when they
                           // match.
-                          if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"DeductFTZ",@"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"Schedule10A",@"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))
+                          if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"DeductFTZ",@"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"Schedule10A",@"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))
                           {
                             current = var2_filter.Current;
                             pos++;
@@ -1196,7 +1196,7 @@ namespace XmlToDataSet
                         break;
                       case 3:
                         state = 0;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                         var2_filter = null;
                         return false;
                     }
@@ -1211,7 +1211,7 @@ namespace XmlToDataSet
                 /// </summary>
                 public void Dispose()
                 {
-                  Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                  Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                   var2_filter = null;
                 }
             }

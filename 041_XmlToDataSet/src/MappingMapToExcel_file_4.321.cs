@@ -1,6 +1,6 @@
 using System;
-using Dalnezo;
-using Dalnezo.Mapforce;
+using Altova;
+using Altova.Mapforce;
 
 namespace XmlToDataSet
 {
@@ -47,7 +47,7 @@ namespace XmlToDataSet
 							// This keeps a node only if its first Schedule10A has a DeductSEZ
 							// child. Later Schedule10A siblings are never examined, so a DeductSEZ
 							// found only under a second one does not qualify.
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductSEZ", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule10A", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)(var2_filter.Current)))))))
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductSEZ", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule10A", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)(var2_filter.Current)))))))
 							{
 								break;
 							}
@@ -66,7 +66,7 @@ namespace XmlToDataSet
 						// Release the inner enumerator as soon as the scan ends rather than
 						// waiting for Dispose, and null it so that a later Dispose has nothing
 						// left to release twice.
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 						return false;
 					} // for
@@ -79,7 +79,7 @@ namespace XmlToDataSet
 				/// </summary>
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -150,7 +150,7 @@ namespace XmlToDataSet
 						// First(...) restricts the search to the first input item. ITR4 lives in
 						// its own namespace, while the schedules below it use the master
 						// namespace, so both URIs must stay as written.
-						var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (IMFNode)(Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
+						var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (IMFNode)(Altova.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
 						label0:
 						while (true) // at least one item
 						{
@@ -163,7 +163,7 @@ namespace XmlToDataSet
 
 							// Only the existence of Schedule10A is tested here. Whether it holds
 							// any deduction is decided later by seq3592 and seq3596.
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule10A", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)(var2_filter_elements_qname.Current))))
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule10A", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)(var2_filter_elements_qname.Current))))
 							{
 								break;
 							}
@@ -174,7 +174,7 @@ namespace XmlToDataSet
 						return true;
 						label1:
 						state = 0; // beforeStart
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 						var2_filter_elements_qname = null;
 						return false;
 					} // for
@@ -185,7 +185,7 @@ namespace XmlToDataSet
 				{
 					// Release the inner enumerator if enumeration stops early, and null it so that
 					// a repeat call is harmless.
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 
@@ -258,7 +258,7 @@ namespace XmlToDataSet
 								// The literal "DeductSEZ10A" labels this block. seq3599 emits
 								// "10AA" in the same slot, and this label is the only thing that
 								// tells the two blocks apart.
-								current = Dalnezo.Functions.Core.CreateAttribute(closure.var1_create_qname, Dalnezo.Functions.Core.Box("DeductSEZ10A"));
+								current = Altova.Functions.Core.CreateAttribute(closure.var1_create_qname, Altova.Functions.Core.Box("DeductSEZ10A"));
 								pos++;
 								return true;
 							case 2:
@@ -273,7 +273,7 @@ namespace XmlToDataSet
 								state = 4; // running
 								// The header row wraps a single inner element built from seq3595,
 								// so the header is one row with three cells.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(closure.var4_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_4.seq3595_seq_(closure.var5_create_attribute_qname, closure.var6_create_attribute_qname))));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, Altova.Functions.Core.Box(Altova.Functions.Core.CreateElement(closure.var4_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_4.seq3595_seq_(closure.var5_create_attribute_qname, closure.var6_create_attribute_qname))));
 								pos++;
 								return true;
 							case 4:
@@ -281,7 +281,7 @@ namespace XmlToDataSet
 								// The data rows are produced lazily by seq3596_map, one element
 								// per DedFromUndertaking. If none exist, this container is still
 								// emitted, but it is empty.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_4.seq3596_map(closure.var7_current, closure.var4_create_qname, closure.var6_create_attribute_qname, closure.var8_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_4.seq3596_map(closure.var7_current, closure.var4_create_qname, closure.var6_create_attribute_qname, closure.var8_create_attribute_qname));
 								pos++;
 								return true;
 						} // switch
@@ -298,7 +298,7 @@ namespace XmlToDataSet
 				private MappingMapToExcel_file_4.seq3594_seq_ closure;
 			}
 
-			public seq3594_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_element_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Types.QName var4_create_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_current, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname)
+			public seq3594_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_element_qname, Altova.Types.QName var3_create_qname, Altova.Types.QName var4_create_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_current, Altova.Mapforce.IMFNode var8_create_attribute_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_element_qname = var2_create_element_qname;
@@ -315,14 +315,14 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			Dalnezo.Types.QName var1_create_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_element_qname;
-			Dalnezo.Types.QName var3_create_qname;
-			Dalnezo.Types.QName var4_create_qname;
-			Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var7_current;
-			Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
+			Altova.Types.QName var1_create_qname;
+			Altova.Mapforce.IMFNode var2_create_element_qname;
+			Altova.Types.QName var3_create_qname;
+			Altova.Types.QName var4_create_qname;
+			Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			Altova.Mapforce.IMFNode var7_current;
+			Altova.Mapforce.IMFNode var8_create_attribute_qname;
 		}
 
 		// inner seq: seq
@@ -401,7 +401,7 @@ namespace XmlToDataSet
 				private MappingMapToExcel_file_4.seq3595_seq_ closure;
 			}
 
-			public seq3595_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq3595_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -412,8 +412,8 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
 		}
 
 		// inner seq: for_each_group
@@ -473,7 +473,7 @@ namespace XmlToDataSet
 						// DeductSEZ, DedUs10Detail and Undertaking. Data under a second
 						// Undertaking or a second schedule element produces no rows. If any level
 						// is absent, no rows come out.
-						var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DedFromUndertaking", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Undertaking", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DedUs10Detail", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductSEZ", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule10A", "http://incometaxindiaefiling.gov.in/master"), closure.var1_current))))))))))))).GetEnumerator();
+						var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DedFromUndertaking", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Undertaking", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DedUs10Detail", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductSEZ", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule10A", "http://incometaxindiaefiling.gov.in/master"), closure.var1_current))))))))))))).GetEnumerator();
 						label0:
 						state = 2; // running
 						// There is no loop here because every DedFromUndertaking becomes a row,
@@ -489,13 +489,13 @@ namespace XmlToDataSet
 							// Each row reuses the same two leading attribute nodes as the header
 							// and adds the amount, so columns line up with the header from
 							// seq3595.
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_4.seq3597_seq_(closure.var4_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode)(var2_filter_elements_qname.Current)));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_4.seq3597_seq_(closure.var4_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode)(var2_filter_elements_qname.Current)));
 							pos++;
 							return true;
 						}
 						label1:
 						state = 0; // beforeStart
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 						var2_filter_elements_qname = null;
 						return false;
 					} // for
@@ -504,7 +504,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 
@@ -514,7 +514,7 @@ namespace XmlToDataSet
 				System.Collections.IEnumerator var2_filter_elements_qname;
 			}
 
-			public seq3596_map(Dalnezo.Mapforce.IMFNode var1_current, Dalnezo.Types.QName var3_create_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname)
+			public seq3596_map(Altova.Mapforce.IMFNode var1_current, Altova.Types.QName var3_create_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname)
 			{
 				this.var1_current = var1_current;
 				this.var3_create_qname = var3_create_qname;
@@ -527,10 +527,10 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			Dalnezo.Mapforce.IMFNode var1_current;
-			Dalnezo.Types.QName var3_create_qname;
-			Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_current;
+			Altova.Types.QName var3_create_qname;
+			Altova.Mapforce.IMFNode var4_create_attribute_qname;
+			Altova.Mapforce.IMFNode var5_create_attribute_qname;
 		}
 
 		// inner seq: seq
@@ -596,7 +596,7 @@ namespace XmlToDataSet
 								// fractional part is removed before output. Values that do not
 								// parse as a decimal, or that do not fit the unsigned step, are
 								// not handled here.
-								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(closure.var3_current)))))));
+								current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(closure.var3_current)))))));
 								pos++;
 								return true;
 						} // switch
@@ -613,7 +613,7 @@ namespace XmlToDataSet
 				private MappingMapToExcel_file_4.seq3597_seq_ closure;
 			}
 
-			public seq3597_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq3597_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -625,9 +625,9 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var3_current;
 		}
 
 		// inner seq: enumerate
@@ -686,7 +686,7 @@ namespace XmlToDataSet
 						state = 2; // running
 						// First(...) limits the search to the first input item, just as in
 						// seq3593.
-						var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (IMFNode)(Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
+						var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (IMFNode)(Altova.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
 						label0:
 						while (true) // at least one item
 						{
@@ -699,7 +699,7 @@ namespace XmlToDataSet
 
 							// Only existence is tested. Deduction rows are still read from the
 							// first Schedule10AA only, in seq3601.
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule10AA", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)(var2_filter_elements_qname.Current))))
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule10AA", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)(var2_filter_elements_qname.Current))))
 							{
 								break;
 							}
@@ -710,7 +710,7 @@ namespace XmlToDataSet
 						return true;
 						label1:
 						state = 0; // beforeStart
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 						var2_filter_elements_qname = null;
 						return false;
 					} // for
@@ -719,7 +719,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 
@@ -790,7 +790,7 @@ namespace XmlToDataSet
 								state = 2; // running
 								// The "10AA" label is the only difference from the DeductSEZ10A
 								// block in seq3594. Keep the two labels distinct.
-								current = Dalnezo.Functions.Core.CreateAttribute(closure.var1_create_qname, Dalnezo.Functions.Core.Box("10AA"));
+								current = Altova.Functions.Core.CreateAttribute(closure.var1_create_qname, Altova.Functions.Core.Box("10AA"));
 								pos++;
 								return true;
 							case 2:
@@ -802,14 +802,14 @@ namespace XmlToDataSet
 								state = 4; // running
 								// The header row is built from seq3600, which holds the same three
 								// cells as seq3595.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(closure.var4_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_4.seq3600_seq_(closure.var5_create_attribute_qname, closure.var6_create_attribute_qname))));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, Altova.Functions.Core.Box(Altova.Functions.Core.CreateElement(closure.var4_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_4.seq3600_seq_(closure.var5_create_attribute_qname, closure.var6_create_attribute_qname))));
 								pos++;
 								return true;
 							case 4:
 								state = 0; // beforeStart
 								// The rows come from seq3601_map, which reads the path under
 								// Schedule10AA rather than Schedule10A.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_4.seq3601_map(closure.var7_current, closure.var4_create_qname, closure.var6_create_attribute_qname, closure.var8_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_4.seq3601_map(closure.var7_current, closure.var4_create_qname, closure.var6_create_attribute_qname, closure.var8_create_attribute_qname));
 								pos++;
 								return true;
 						} // switch
@@ -826,7 +826,7 @@ namespace XmlToDataSet
 				private MappingMapToExcel_file_4.seq3599_seq_ closure;
 			}
 
-			public seq3599_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_element_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Types.QName var4_create_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_current, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname)
+			public seq3599_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_element_qname, Altova.Types.QName var3_create_qname, Altova.Types.QName var4_create_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_current, Altova.Mapforce.IMFNode var8_create_attribute_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_element_qname = var2_create_element_qname;
@@ -843,14 +843,14 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			Dalnezo.Types.QName var1_create_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_element_qname;
-			Dalnezo.Types.QName var3_create_qname;
-			Dalnezo.Types.QName var4_create_qname;
-			Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var7_current;
-			Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
+			Altova.Types.QName var1_create_qname;
+			Altova.Mapforce.IMFNode var2_create_element_qname;
+			Altova.Types.QName var3_create_qname;
+			Altova.Types.QName var4_create_qname;
+			Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			Altova.Mapforce.IMFNode var7_current;
+			Altova.Mapforce.IMFNode var8_create_attribute_qname;
 		}
 
 		// inner seq: seq
@@ -923,7 +923,7 @@ namespace XmlToDataSet
 				private MappingMapToExcel_file_4.seq3600_seq_ closure;
 			}
 
-			public seq3600_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq3600_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -934,8 +934,8 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
 		}
 
 		// inner seq: for_each_group
@@ -994,7 +994,7 @@ namespace XmlToDataSet
 						// Only the first element is followed at each level of Schedule10AA,
 						// DeductSEZ, DedUs10Detail and Undertaking. If any level is missing, no
 						// rows are produced.
-						var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DedFromUndertaking", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Undertaking", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DedUs10Detail", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductSEZ", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule10AA", "http://incometaxindiaefiling.gov.in/master"), closure.var1_current))))))))))))).GetEnumerator();
+						var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DedFromUndertaking", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Undertaking", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DedUs10Detail", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductSEZ", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule10AA", "http://incometaxindiaefiling.gov.in/master"), closure.var1_current))))))))))))).GetEnumerator();
 						label0:
 						state = 2; // running
 						if(!(/*filter:if*/var2_filter_elements_qname.MoveNext()))
@@ -1006,13 +1006,13 @@ namespace XmlToDataSet
 						{
 							// The row layout must stay identical to seq3596 so that both schedule
 							// blocks share one column structure.
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_4.seq3602_seq_(closure.var4_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode)(var2_filter_elements_qname.Current)));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_4.seq3602_seq_(closure.var4_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode)(var2_filter_elements_qname.Current)));
 							pos++;
 							return true;
 						}
 						label1:
 						state = 0; // beforeStart
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 						var2_filter_elements_qname = null;
 						return false;
 					} // for
@@ -1021,7 +1021,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 
@@ -1031,7 +1031,7 @@ namespace XmlToDataSet
 				System.Collections.IEnumerator var2_filter_elements_qname;
 			}
 
-			public seq3601_map(Dalnezo.Mapforce.IMFNode var1_current, Dalnezo.Types.QName var3_create_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname)
+			public seq3601_map(Altova.Mapforce.IMFNode var1_current, Altova.Types.QName var3_create_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname)
 			{
 				this.var1_current = var1_current;
 				this.var3_create_qname = var3_create_qname;
@@ -1044,10 +1044,10 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			Dalnezo.Mapforce.IMFNode var1_current;
-			Dalnezo.Types.QName var3_create_qname;
-			Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_current;
+			Altova.Types.QName var3_create_qname;
+			Altova.Mapforce.IMFNode var4_create_attribute_qname;
+			Altova.Mapforce.IMFNode var5_create_attribute_qname;
 		}
 
 		// inner seq: seq
@@ -1105,7 +1105,7 @@ namespace XmlToDataSet
 								state = 0; // beforeStart
 								// The same whole-number conversion as seq3597: "75000" becomes
 								// "75000", and any fractional part is removed before output.
-								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(closure.var3_current)))))));
+								current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(closure.var3_current)))))));
 								pos++;
 								return true;
 						} // switch
@@ -1122,7 +1122,7 @@ namespace XmlToDataSet
 				private MappingMapToExcel_file_4.seq3602_seq_ closure;
 			}
 
-			public seq3602_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq3602_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1134,9 +1134,9 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var3_current;
 		}
 
 		// inner seq: enumerate
@@ -1195,7 +1195,7 @@ namespace XmlToDataSet
 						state = 2; // running
 						// Only the first input item is searched, as in the Schedule10A and
 						// Schedule10AA filters.
-						var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (IMFNode)(Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
+						var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (IMFNode)(Altova.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
 						label0:
 						while (true) // at least one item
 						{
@@ -1208,7 +1208,7 @@ namespace XmlToDataSet
 
 							// Only the presence of Schedule10B is checked. Its contents are not
 							// validated here.
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule10B", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)(var2_filter_elements_qname.Current))))
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule10B", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)(var2_filter_elements_qname.Current))))
 							{
 								break;
 							}
@@ -1219,7 +1219,7 @@ namespace XmlToDataSet
 						return true;
 						label1:
 						state = 0; // beforeStart
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 						var2_filter_elements_qname = null;
 						return false;
 					} // for
@@ -1228,7 +1228,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 

@@ -3,10 +3,10 @@ namespace XmlToDataSet
 	using System;
 	using System.Collections;
 	using Microsoft.Win32;
-	using Dalnezo.Mapforce;
+	using Altova.Mapforce;
 	
 	public partial class MappingMapToExcel_file_4 :
-		Dalnezo.TraceProvider
+		Altova.TraceProvider
 	{	//class seq3604_seq_.
 		
 		/// <summary>
@@ -17,7 +17,7 @@ namespace XmlToDataSet
 		private class seq3604_seq_ : System.Collections.IEnumerable
 		{
 			//Constructor.
-			public seq3604_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_element_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Types.QName var4_create_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_current, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname)
+			public seq3604_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_element_qname, Altova.Types.QName var3_create_qname, Altova.Types.QName var4_create_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_current, Altova.Mapforce.IMFNode var8_create_attribute_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_element_qname = var2_create_element_qname;
@@ -35,7 +35,7 @@ namespace XmlToDataSet
 			}
 			
 			//Class Enumerator encapsulates the iteration state machine.
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				//Constructor.
 				public Enumerator(seq3604_seq_ closure)
@@ -87,7 +87,7 @@ namespace XmlToDataSet
 								state = 2;
 								// The section code "10B" is emitted first. It tells the 10B block
 								// apart from the 10BA and 80IA blocks built the same way.
-								current = Dalnezo.Functions.Core.CreateAttribute(closure.var1_create_qname, Dalnezo.Functions.Core.Box("10B"));
+								current = Altova.Functions.Core.CreateAttribute(closure.var1_create_qname, Altova.Functions.Core.Box("10B"));
 								pos++;
 								return true;
 							}
@@ -103,7 +103,7 @@ namespace XmlToDataSet
 								state = 4;
 								// Header row: a single cell whose content is the two attributes
 								// followed by the literal label, as built by seq3605_seq_.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(closure.var4_create_qname, new seq3605_seq_(closure.var5_create_attribute_qname, closure.var6_create_attribute_qname))));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, Altova.Functions.Core.Box(Altova.Functions.Core.CreateElement(closure.var4_create_qname, new seq3605_seq_(closure.var5_create_attribute_qname, closure.var6_create_attribute_qname))));
 								pos++;
 								return true;
 							}
@@ -113,7 +113,7 @@ namespace XmlToDataSet
 								// Data rows: one cell per DedFromUndertaking element, built from
 								// the same cell name and the shared attribute passed as the first
 								// one here.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq3606_map(closure.var7_current, closure.var4_create_qname, closure.var6_create_attribute_qname, closure.var8_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq3606_map(closure.var7_current, closure.var4_create_qname, closure.var6_create_attribute_qname, closure.var8_create_attribute_qname));
 								pos++;
 								return true;
 							}
@@ -138,14 +138,14 @@ namespace XmlToDataSet
   			
 			//Declarations.
 			
-			private Dalnezo.Types.QName var1_create_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_element_qname;
-			private Dalnezo.Types.QName var3_create_qname;
-			private Dalnezo.Types.QName var4_create_qname;
-			private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var7_current;
-			private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
+			private Altova.Types.QName var1_create_qname;
+			private Altova.Mapforce.IMFNode var2_create_element_qname;
+			private Altova.Types.QName var3_create_qname;
+			private Altova.Types.QName var4_create_qname;
+			private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var7_current;
+			private Altova.Mapforce.IMFNode var8_create_attribute_qname;
 
 		}
 
@@ -155,7 +155,7 @@ namespace XmlToDataSet
 		private class seq3605_seq_ : System.Collections.IEnumerable
 		{
 			//Constructor.
-			public seq3605_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq3605_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -167,7 +167,7 @@ namespace XmlToDataSet
 			}
 			
 			//Class Enumerator encapsulates the iteration state machine.
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				//Constructor.
 				public Enumerator(seq3605_seq_ closure)
@@ -245,8 +245,8 @@ namespace XmlToDataSet
   			
 			//Declarations.
 			
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
 		}
 
@@ -256,7 +256,7 @@ namespace XmlToDataSet
 		private class seq3606_map : System.Collections.IEnumerable
 		{
 			//Constructor.
-			public seq3606_map(Dalnezo.Mapforce.IMFNode var1_current, Dalnezo.Types.QName var3_create_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname)
+			public seq3606_map(Altova.Mapforce.IMFNode var1_current, Altova.Types.QName var3_create_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname)
 			{
 				this.var1_current = var1_current;
 				this.var3_create_qname = var3_create_qname;
@@ -270,7 +270,7 @@ namespace XmlToDataSet
 			}
 			
 			//Class Enumerator encapsulates the iteration state machine.
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				//Constructor.
 				public Enumerator(seq3606_map closure)
@@ -317,7 +317,7 @@ namespace XmlToDataSet
 								// several such blocks contributes only the DedFromUndertaking
 								// elements under the first one, and all of those elements are then
 								// listed.
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DedFromUndertaking", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Undertaking", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DedUs10Detail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductEOU", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule10B", "http://incometaxindiaefiling.gov.in/master"), closure.var1_current))))))))).GetEnumerator();
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DedFromUndertaking", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Undertaking", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DedUs10Detail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductEOU", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule10B", "http://incometaxindiaefiling.gov.in/master"), closure.var1_current))))))))).GetEnumerator();
 								// Falls straight through to the yield step, so the first call both
 								// opens the source and returns the first row.
 								goto case 2;
@@ -334,7 +334,7 @@ namespace XmlToDataSet
 								}
 								// Each row is built lazily by seq3607_seq_ from the current amount
 								// node, and the node is not read until that row is enumerated.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq3607_seq_(closure.var4_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq3607_seq_(closure.var4_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current));
 								pos++;
 								return true;							
 							}
@@ -344,7 +344,7 @@ namespace XmlToDataSet
 								// The inner enumerator is released as soon as it is exhausted, and
 								// it is set to null so that a later Dispose call does not release
 								// it again.
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 								var2_filter_elements_qname = null;
 								return false;
 							}
@@ -357,7 +357,7 @@ namespace XmlToDataSet
 				{
 					// Dispose may come before the sequence is exhausted. This releases the inner
 					// enumerator in that case, and nulling it keeps a second call harmless.
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 				
@@ -371,10 +371,10 @@ namespace XmlToDataSet
   			
 			//Declarations.
 			
-			private Dalnezo.Mapforce.IMFNode var1_current;
-			private Dalnezo.Types.QName var3_create_qname;
-			private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_current;
+			private Altova.Types.QName var3_create_qname;
+			private Altova.Mapforce.IMFNode var4_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var5_create_attribute_qname;
 
 		}
 
@@ -384,7 +384,7 @@ namespace XmlToDataSet
 		private class seq3607_seq_ : System.Collections.IEnumerable
 		{
 			//Constructor.
-			public seq3607_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq3607_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -397,7 +397,7 @@ namespace XmlToDataSet
 			}
 			
 			//Class Enumerator encapsulates the iteration state machine.
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				//Constructor.
 				public Enumerator(seq3607_seq_ closure)
@@ -460,7 +460,7 @@ namespace XmlToDataSet
 								// an element holding 12000 yields the text "12000". Every step in
 								// this chain is applied in this order, and changing any one of
 								// them can change how the number is written.
-								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(closure.var3_current)))))));
+								current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(closure.var3_current)))))));
 								pos++;
 								return true;
 							}
@@ -482,9 +482,9 @@ namespace XmlToDataSet
   			
 			//Declarations.
 			
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
 		}
 
@@ -505,7 +505,7 @@ namespace XmlToDataSet
 			}
 			
 			//Class Enumerator encapsulates the iteration state machine.
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				//Constructor.
 				public Enumerator(seq3608_filter closure)
@@ -548,7 +548,7 @@ namespace XmlToDataSet
 								// Only the first item of the input sequence is searched for ITR4
 								// children. Any later items in that sequence are not examined
 								// here.
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								goto case 2;
 							}
 							case 2:
@@ -567,7 +567,7 @@ namespace XmlToDataSet
 									// An ITR4 element is passed on only when it has at least one
 									// Schedule10BA child, so returns without that schedule never
 									// reach the 10BA rows.
-									if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule10BA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+									if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule10BA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
 									{
 										state = 2;
 										break;
@@ -584,7 +584,7 @@ namespace XmlToDataSet
 								state = 0;
 								// The filtered ITR4 enumerator is released once it is exhausted
 								// and nulled, so Dispose does not release it again.
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 								var2_filter_elements_qname = null;
 								return false;
 							}
@@ -597,7 +597,7 @@ namespace XmlToDataSet
 				{
 					// Releases the ITR4 enumerator when the caller stops before the end. A null
 					// field makes this call do nothing further.
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 				
@@ -620,7 +620,7 @@ namespace XmlToDataSet
 		private class seq3609_seq_ : System.Collections.IEnumerable
 		{
 			//Constructor.
-			public seq3609_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_element_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Types.QName var4_create_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_current, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname)
+			public seq3609_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_element_qname, Altova.Types.QName var3_create_qname, Altova.Types.QName var4_create_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_current, Altova.Mapforce.IMFNode var8_create_attribute_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_element_qname = var2_create_element_qname;
@@ -638,7 +638,7 @@ namespace XmlToDataSet
 			}
 			
 			//Class Enumerator encapsulates the iteration state machine.
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				//Constructor.
 				public Enumerator(seq3609_seq_ closure)
@@ -680,7 +680,7 @@ namespace XmlToDataSet
 								state = 2;
 								// Section code "10BA" distinguishes this block from the otherwise
 								// identically shaped 10B block.
-								current = Dalnezo.Functions.Core.CreateAttribute(closure.var1_create_qname, Dalnezo.Functions.Core.Box("10BA"));
+								current = Altova.Functions.Core.CreateAttribute(closure.var1_create_qname, Altova.Functions.Core.Box("10BA"));
 								pos++;
 								return true;
 							}
@@ -696,7 +696,7 @@ namespace XmlToDataSet
 								state = 4;
 								// Header row for 10BA: the two attributes followed by the label,
 								// as built by seq3610_seq_.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(closure.var4_create_qname, new seq3610_seq_(closure.var5_create_attribute_qname, closure.var6_create_attribute_qname))));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, Altova.Functions.Core.Box(Altova.Functions.Core.CreateElement(closure.var4_create_qname, new seq3610_seq_(closure.var5_create_attribute_qname, closure.var6_create_attribute_qname))));
 								pos++;
 								return true;
 							}
@@ -705,7 +705,7 @@ namespace XmlToDataSet
 								state = 0;
 								// Data rows for 10BA, one per DedFromUndertaking element under
 								// Schedule10BA.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq3611_map(closure.var7_current, closure.var4_create_qname, closure.var6_create_attribute_qname, closure.var8_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq3611_map(closure.var7_current, closure.var4_create_qname, closure.var6_create_attribute_qname, closure.var8_create_attribute_qname));
 								pos++;
 								return true;
 							}
@@ -727,14 +727,14 @@ namespace XmlToDataSet
   			
 			//Declarations.
 			
-			private Dalnezo.Types.QName var1_create_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_element_qname;
-			private Dalnezo.Types.QName var3_create_qname;
-			private Dalnezo.Types.QName var4_create_qname;
-			private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var7_current;
-			private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
+			private Altova.Types.QName var1_create_qname;
+			private Altova.Mapforce.IMFNode var2_create_element_qname;
+			private Altova.Types.QName var3_create_qname;
+			private Altova.Types.QName var4_create_qname;
+			private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var7_current;
+			private Altova.Mapforce.IMFNode var8_create_attribute_qname;
 
 		}
 
@@ -744,7 +744,7 @@ namespace XmlToDataSet
 		private class seq3610_seq_ : System.Collections.IEnumerable
 		{
 			//Constructor.
-			public seq3610_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq3610_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -756,7 +756,7 @@ namespace XmlToDataSet
 			}
 			
 			//Class Enumerator encapsulates the iteration state machine.
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				//Constructor.
 				public Enumerator(seq3610_seq_ closure)
@@ -834,8 +834,8 @@ namespace XmlToDataSet
   			
 			//Declarations.
 			
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
 		}
 
@@ -845,7 +845,7 @@ namespace XmlToDataSet
 		private class seq3611_map : System.Collections.IEnumerable
 		{
 			//Constructor.
-			public seq3611_map(Dalnezo.Mapforce.IMFNode var1_current, Dalnezo.Types.QName var3_create_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname)
+			public seq3611_map(Altova.Mapforce.IMFNode var1_current, Altova.Types.QName var3_create_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname)
 			{
 				this.var1_current = var1_current;
 				this.var3_create_qname = var3_create_qname;
@@ -859,7 +859,7 @@ namespace XmlToDataSet
 			}
 			
 			//Class Enumerator encapsulates the iteration state machine.
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				//Constructor.
 				public Enumerator(seq3611_map closure)
@@ -902,7 +902,7 @@ namespace XmlToDataSet
 								// The same first-match path as the 10B map, but starting from
 								// Schedule10BA and DeductHandWoodArt. Only DedFromUndertaking
 								// elements under the first block at each level are enumerated.
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DedFromUndertaking", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Undertaking", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DedUs10Detail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductHandWoodArt", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule10BA", "http://incometaxindiaefiling.gov.in/master"), closure.var1_current))))))))).GetEnumerator();
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DedFromUndertaking", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Undertaking", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DedUs10Detail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductHandWoodArt", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule10BA", "http://incometaxindiaefiling.gov.in/master"), closure.var1_current))))))))).GetEnumerator();
 								goto case 2;
 							}
 							case 2:
@@ -916,7 +916,7 @@ namespace XmlToDataSet
 									state = 3;
 									goto case 3;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq3612_seq_(closure.var4_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq3612_seq_(closure.var4_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current));
 								pos++;
 								return true;							
 							}
@@ -926,7 +926,7 @@ namespace XmlToDataSet
 								// Same release as in the 10B map: the inner enumerator is freed
 								// once it is exhausted and nulled, so Dispose does not free it
 								// twice.
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 								var2_filter_elements_qname = null;
 								return false;
 							}
@@ -939,7 +939,7 @@ namespace XmlToDataSet
 				{
 					// Covers early disposal of the 10BA inner enumerator. The nulling makes
 					// repeated calls harmless.
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 				
@@ -953,10 +953,10 @@ namespace XmlToDataSet
   			
 			//Declarations.
 			
-			private Dalnezo.Mapforce.IMFNode var1_current;
-			private Dalnezo.Types.QName var3_create_qname;
-			private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_current;
+			private Altova.Types.QName var3_create_qname;
+			private Altova.Mapforce.IMFNode var4_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var5_create_attribute_qname;
 
 		}
 
@@ -966,7 +966,7 @@ namespace XmlToDataSet
 		private class seq3612_seq_ : System.Collections.IEnumerable
 		{
 			//Constructor.
-			public seq3612_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq3612_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -979,7 +979,7 @@ namespace XmlToDataSet
 			}
 			
 			//Class Enumerator encapsulates the iteration state machine.
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				//Constructor.
 				public Enumerator(seq3612_seq_ closure)
@@ -1040,7 +1040,7 @@ namespace XmlToDataSet
 								// unsigned long, decimal and double into a string. The 10B and
 								// 10BA amounts therefore come out in the same format only while
 								// both chains stay identical.
-								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(closure.var3_current)))))));
+								current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(closure.var3_current)))))));
 								pos++;
 								return true;
 							}
@@ -1062,9 +1062,9 @@ namespace XmlToDataSet
   			
 			//Declarations.
 			
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
 		}
 
@@ -1074,7 +1074,7 @@ namespace XmlToDataSet
 		private class seq3613_seq_ : System.Collections.IEnumerable
 		{
 			//Constructor.
-			public seq3613_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_element_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Types.QName var4_create_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, System.Collections.IEnumerable var12_filter_elements_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname)
+			public seq3613_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_element_qname, Altova.Types.QName var3_create_qname, Altova.Types.QName var4_create_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, System.Collections.IEnumerable var12_filter_elements_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_element_qname = var2_create_element_qname;
@@ -1097,7 +1097,7 @@ namespace XmlToDataSet
 			}
 			
 			//Class Enumerator encapsulates the iteration state machine.
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				//Constructor.
 				public Enumerator(seq3613_seq_ closure)
@@ -1138,7 +1138,7 @@ namespace XmlToDataSet
 							{
 								state = 2;
 								// Section code "80IA" heads the profit-linked deduction block.
-								current = Dalnezo.Functions.Core.CreateAttribute(closure.var1_create_qname, Dalnezo.Functions.Core.Box("80IA"));
+								current = Altova.Functions.Core.CreateAttribute(closure.var1_create_qname, Altova.Functions.Core.Box("80IA"));
 								pos++;
 								return true;
 							}
@@ -1154,7 +1154,7 @@ namespace XmlToDataSet
 								state = 4;
 								// The 80IA header is built from seven attributes passed in by the
 								// caller, not from a literal label.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq3614_seq_(closure.var4_create_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq3614_seq_(closure.var4_create_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname));
 								pos++;
 								return true;
 							}
@@ -1164,7 +1164,7 @@ namespace XmlToDataSet
 								// The 80IA data rows come from a join over the supplied filtered
 								// elements. They reuse several of the header's attributes, so the
 								// rows line up with the header cells.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq3621_join(closure.var12_filter_elements_qname, closure.var4_create_qname, closure.var6_create_attribute_qname, closure.var13_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq3621_join(closure.var12_filter_elements_qname, closure.var4_create_qname, closure.var6_create_attribute_qname, closure.var13_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname));
 								pos++;
 								return true;
 							}
@@ -1186,19 +1186,19 @@ namespace XmlToDataSet
   			
 			//Declarations.
 			
-			private Dalnezo.Types.QName var1_create_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_element_qname;
-			private Dalnezo.Types.QName var3_create_qname;
-			private Dalnezo.Types.QName var4_create_qname;
-			private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
+			private Altova.Types.QName var1_create_qname;
+			private Altova.Mapforce.IMFNode var2_create_element_qname;
+			private Altova.Types.QName var3_create_qname;
+			private Altova.Types.QName var4_create_qname;
+			private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var10_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var11_create_attribute_qname;
 			private System.Collections.IEnumerable var12_filter_elements_qname;
-			private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var13_create_attribute_qname;
 
 		}
 
@@ -1208,7 +1208,7 @@ namespace XmlToDataSet
 		private partial class seq3614_seq_ : System.Collections.IEnumerable
 		{
 			//Constructor.
-			public seq3614_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname)
+			public seq3614_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1226,7 +1226,7 @@ namespace XmlToDataSet
 			}
 			
 			//Class Enumerator encapsulates the iteration state machine.
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				//Constructor.
 				public Enumerator(seq3614_seq_ closure)
@@ -1259,14 +1259,14 @@ namespace XmlToDataSet
   			
 			//Declarations.
 			
-			private Dalnezo.Types.QName var1_create_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
+			private Altova.Types.QName var1_create_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var4_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var8_create_attribute_qname;
 
 		}
 	}

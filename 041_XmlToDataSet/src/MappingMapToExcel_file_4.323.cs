@@ -2,11 +2,11 @@ using System.Xml.Schema;
 using System.Collections;
 using System.Collections.Generic;
 using System.Xml.XPath;
-using Dalnezo;
+using Altova;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_4 : Altova.TraceProvider
 	{
 		#region Mapping code
 		#region User-defined functions
@@ -15,7 +15,7 @@ namespace XmlToDataSet
 		#region seq3614_seq_
 		private partial class seq3614_seq_ : System.Collections.IEnumerable
 		{
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public object Current { get { return current; } }
 				/// <summary>
@@ -39,35 +39,35 @@ namespace XmlToDataSet
 								// own second attribute (var3 to var8). The label text comes from
 								// the matching seq36xx sequence. This order must line up with the
 								// order of the value passes in seq3621_join.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3615_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3615_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
 								pos++;
 								return true;
 							}
 							case 2:
 							{
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3616_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3616_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
 								pos++;
 								return true;
 							}
 							case 3:
 							{
 								state = 4;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3617_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3617_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
 								pos++;
 								return true;
 							}
 							case 4:
 							{
 								state = 5;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3618_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3618_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
 								pos++;
 								return true;
 							}
 							case 5:
 							{
 								state = 6;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3619_seq_(closure.var2_create_attribute_qname, closure.var7_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3619_seq_(closure.var2_create_attribute_qname, closure.var7_create_attribute_qname));
 								pos++;
 								return true;
 							}
@@ -76,7 +76,7 @@ namespace XmlToDataSet
 								// The last header cell sets the state to 0 before returning. The
 								// next MoveNext call then skips the loop and reports the end.
 								state = 0;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3620_seq_(closure.var2_create_attribute_qname, closure.var8_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3620_seq_(closure.var2_create_attribute_qname, closure.var8_create_attribute_qname));
 								pos++;
 								return true;
 							}
@@ -98,10 +98,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq3615_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
 		
-			public seq3615_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq3615_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -112,7 +112,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 		
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -181,10 +181,10 @@ namespace XmlToDataSet
 		#region seq3616_seq_
 		private class seq3616_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
 		
-			public seq3616_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq3616_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -195,7 +195,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 		
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -257,10 +257,10 @@ namespace XmlToDataSet
 		#region seq3617_seq_
 		private class seq3617_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
 		
-			public seq3617_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq3617_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -271,7 +271,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 		
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -333,10 +333,10 @@ namespace XmlToDataSet
 		#region seq3618_seq_
 		private class seq3618_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
 		
-			public seq3618_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq3618_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -347,7 +347,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 		
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -409,10 +409,10 @@ namespace XmlToDataSet
 		#region seq3619_seq_
 		private class seq3619_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
 		
-			public seq3619_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq3619_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -423,7 +423,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 		
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -485,10 +485,10 @@ namespace XmlToDataSet
 		#region seq3620_seq_
 		private class seq3620_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
 		
-			public seq3620_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq3620_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -499,7 +499,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 		
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -573,20 +573,20 @@ namespace XmlToDataSet
 			/// be an IEnumerable that can be enumerated more than once.
 			/// </summary>
 			System.Collections.IEnumerable var1_filter_elements_qname;
-			Dalnezo.Types.QName var3_create_qname;
-			Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
+			Altova.Types.QName var3_create_qname;
+			Altova.Mapforce.IMFNode var4_create_attribute_qname;
 			/// <summary>
 			/// var5 is the second attribute on every value row in every pass. The first attribute
 			/// (var4, var7, var9, var11, var13, var15) differs per pass.
 			/// </summary>
-			Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
+			Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			Altova.Mapforce.IMFNode var9_create_attribute_qname;
+			Altova.Mapforce.IMFNode var11_create_attribute_qname;
+			Altova.Mapforce.IMFNode var13_create_attribute_qname;
+			Altova.Mapforce.IMFNode var15_create_attribute_qname;
 		
-			public seq3621_join(System.Collections.IEnumerable var1_filter_elements_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname)
+			public seq3621_join(System.Collections.IEnumerable var1_filter_elements_qname, Altova.Types.QName var3_create_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname)
 			{
 				this.var1_filter_elements_qname = var1_filter_elements_qname;
 				this.var3_create_qname = var3_create_qname;
@@ -604,7 +604,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 		
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -655,7 +655,7 @@ namespace XmlToDataSet
 								state = 3;
 								// If the source is empty, this pass is skipped and no filter is
 								// created. The same check runs again before every later pass.
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 6;
 									goto case 6;
@@ -675,7 +675,7 @@ namespace XmlToDataSet
 									// The row content pairs the pass's own first attribute with
 									// the shared var5 and the current ITR4 node. seq3623_seq_
 									// reads the amount from that node.
-									current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq3623_seq_(closure.var4_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var2_filter.Current));
+									current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq3623_seq_(closure.var4_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var2_filter.Current));
 									pos++;
 									return true;
 								}
@@ -686,14 +686,14 @@ namespace XmlToDataSet
 								state = 6;
 								// The filter is released as soon as its pass is exhausted, before
 								// the next pass opens its own filter.
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 								var2_filter = null;
 								goto case 6;
 							}
 							case 6:
 							{
 								state = 8;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 11;
 									goto case 11;
@@ -710,7 +710,7 @@ namespace XmlToDataSet
 								}
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq3625_seq_(closure.var7_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var6_filter.Current));
+									current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq3625_seq_(closure.var7_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var6_filter.Current));
 									pos++;
 									return true;
 								}
@@ -719,14 +719,14 @@ namespace XmlToDataSet
 							case 9:
 							{
 								state = 11;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var6_filter);
 								var6_filter = null;
 								goto case 11;
 							}
 							case 11:
 							{
 								state = 13;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 16;
 									goto case 16;
@@ -743,7 +743,7 @@ namespace XmlToDataSet
 								}
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq3627_seq_(closure.var9_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var8_filter.Current));
+									current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq3627_seq_(closure.var9_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var8_filter.Current));
 									pos++;
 									return true;
 								}
@@ -752,14 +752,14 @@ namespace XmlToDataSet
 							case 14:
 							{
 								state = 16;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var8_filter);
 								var8_filter = null;
 								goto case 16;
 							}
 							case 16:
 							{
 								state = 18;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 21;
 									goto case 21;
@@ -776,7 +776,7 @@ namespace XmlToDataSet
 								}
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq3629_seq_(closure.var11_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var10_filter.Current));
+									current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq3629_seq_(closure.var11_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var10_filter.Current));
 									pos++;
 									return true;
 								}
@@ -785,14 +785,14 @@ namespace XmlToDataSet
 							case 19:
 							{
 								state = 21;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var10_filter);
 								var10_filter = null;
 								goto case 21;
 							}
 							case 21:
 							{
 								state = 23;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 26;
 									goto case 26;
@@ -809,7 +809,7 @@ namespace XmlToDataSet
 								}
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq3631_seq_(closure.var13_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var12_filter.Current));
+									current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq3631_seq_(closure.var13_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var12_filter.Current));
 									pos++;
 									return true;
 								}
@@ -818,7 +818,7 @@ namespace XmlToDataSet
 							case 24:
 							{
 								state = 26;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var12_filter);
 								var12_filter = null;
 								goto case 26;
 							}
@@ -827,7 +827,7 @@ namespace XmlToDataSet
 								// The last pass ends the whole sequence directly when the source
 								// is empty, instead of jumping to a following pass.
 								state = 28;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 0;
 									return false;
@@ -844,7 +844,7 @@ namespace XmlToDataSet
 								}
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq3633_seq_(closure.var15_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var14_filter.Current));
+									current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq3633_seq_(closure.var15_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var14_filter.Current));
 									pos++;
 									return true;
 								}
@@ -855,7 +855,7 @@ namespace XmlToDataSet
 								// The final state. Once the last filter is disposed, later
 								// MoveNext calls return false without doing any more work.
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var14_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var14_filter);
 								var14_filter = null;
 								return false;
 							}
@@ -870,17 +870,17 @@ namespace XmlToDataSet
 				/// </summary>
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var6_filter);
 					var6_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var8_filter);
 					var8_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var10_filter);
 					var10_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var12_filter);
 					var12_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var14_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var14_filter);
 					var14_filter = null;
 				}
 			}
@@ -907,7 +907,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 		
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -940,7 +940,7 @@ namespace XmlToDataSet
 								state = 2;
 								// Only the first node of the source is used. Any further source
 								// nodes are ignored by every pass.
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								goto case 2;
 							}
 							case 2:
@@ -958,7 +958,7 @@ namespace XmlToDataSet
 										state = 3;
 										goto case 3;
 									}
-									if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule80_IA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+									if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule80_IA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
 									{
 										break;
 									}
@@ -972,7 +972,7 @@ namespace XmlToDataSet
 								state = 0;
 								// The child enumerator is released here, when the scan runs out.
 								// Dispose covers the case where enumeration stops early.
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 								var2_filter_elements_qname = null;
 								return false;
 							}
@@ -983,7 +983,7 @@ namespace XmlToDataSet
 			
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -996,11 +996,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq3623_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var3_current;
 		
-			public seq3623_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq3623_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1012,7 +1012,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 		
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -1064,7 +1064,7 @@ namespace XmlToDataSet
 								// written as the string form of the double 25000. The unsigned
 								// step means the value must fit an unsigned 64-bit range at that
 								// point.
-								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductProfUs80_IA_4_i", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule80_IA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
+								current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductProfUs80_IA_4_i", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule80_IA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
 								pos++;
 								return true;
 							}
@@ -1099,7 +1099,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 		
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -1133,7 +1133,7 @@ namespace XmlToDataSet
 								// The same first-node rule applies as in the first pass. Changing
 								// the selection here without changing it in the other passes would
 								// misalign the columns.
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								goto case 2;
 							}
 							case 2:
@@ -1148,7 +1148,7 @@ namespace XmlToDataSet
 									}
 									// Returns without a Schedule80_IA are skipped here too, in the
 									// same way as in the first pass.
-									if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule80_IA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+									if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule80_IA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
 									{
 										break;
 									}
@@ -1160,7 +1160,7 @@ namespace XmlToDataSet
 							case 3:
 							{
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 								var2_filter_elements_qname = null;
 								return false;
 							}
@@ -1171,7 +1171,7 @@ namespace XmlToDataSet
 			
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -1184,11 +1184,11 @@ namespace XmlToDataSet
 			/// Content of one value row for the second field. It holds the same three inputs as
 			/// seq3623_seq_: two attributes and the current ITR4 node.
 			/// </summary>
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var3_current;
 		
-			public seq3625_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq3625_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1200,7 +1200,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 		
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;

@@ -1,12 +1,12 @@
 using System.Collections;
-using Dalnezo;
-using Dalnezo.Mapforce;
-using Dalnezo.Types;
-using Functions = Dalnezo.Functions;
+using Altova;
+using Altova.Mapforce;
+using Altova.Types;
+using Functions = Altova.Functions;
 
 namespace XmlToDataSet
 {
-    public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
+    public partial class MappingMapToExcel_file_4 : Altova.TraceProvider
     {
     	private partial class seq3625_seq_ : IEnumerable
     	{

@@ -3,12 +3,12 @@ using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Xml.XPath;
 using System.Runtime.CompilerServices;
-using Dalnezo;
+using Altova;
 
 
 namespace XmlToDataSet
 {
-   public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
+   public partial class MappingMapToExcel_file_4 : Altova.TraceProvider
    {
       /// <summary>
       /// Lazy sequence of output elements built in fourteen consecutive passes over the same input.
@@ -22,7 +22,7 @@ namespace XmlToDataSet
          /// The input sequence and the attribute nodes are stored, not evaluated. var5 is passed
          /// into every pass, while each of the other attribute nodes feeds exactly one pass.
          /// </summary>
-         public seq3650_join(System.Collections.IEnumerable var1_filter_elements_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, Dalnezo.Mapforce.IMFNode var17_create_attribute_qname, Dalnezo.Mapforce.IMFNode var19_create_attribute_qname, Dalnezo.Mapforce.IMFNode var21_create_attribute_qname, Dalnezo.Mapforce.IMFNode var23_create_attribute_qname, Dalnezo.Mapforce.IMFNode var25_create_attribute_qname, Dalnezo.Mapforce.IMFNode var27_create_attribute_qname, Dalnezo.Mapforce.IMFNode var29_create_attribute_qname, Dalnezo.Mapforce.IMFNode var31_create_attribute_qname)
+         public seq3650_join(System.Collections.IEnumerable var1_filter_elements_qname, Altova.Types.QName var3_create_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname, Altova.Mapforce.IMFNode var17_create_attribute_qname, Altova.Mapforce.IMFNode var19_create_attribute_qname, Altova.Mapforce.IMFNode var21_create_attribute_qname, Altova.Mapforce.IMFNode var23_create_attribute_qname, Altova.Mapforce.IMFNode var25_create_attribute_qname, Altova.Mapforce.IMFNode var27_create_attribute_qname, Altova.Mapforce.IMFNode var29_create_attribute_qname, Altova.Mapforce.IMFNode var31_create_attribute_qname)
          {
              this.var1_filter_elements_qname = var1_filter_elements_qname;
              this.var3_create_qname = var3_create_qname;
@@ -51,7 +51,7 @@ namespace XmlToDataSet
          /// per filtered match, and the next state disposes that pass's enumerator and moves to the
          /// next opening state. State 0 means finished.
          /// </summary>
-         class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+         class Enumerator : Altova.Mapforce.IMFEnumerator
          {
             public Enumerator(seq3650_join closure)
             {
@@ -78,7 +78,7 @@ namespace XmlToDataSet
                       state = 3;
                       // When the input is empty this whole pass is skipped and the pass after it
                       // starts, so an empty input yields no elements from any pass.
-                      if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                      if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                       {
                          state = 6;
                          break;
@@ -97,21 +97,21 @@ namespace XmlToDataSet
                       // Builds one element named var3 with the children from seq3652_seq_: var4,
                       // var5 and the deduction amount read from the matched element. state stays
                       // 3, so the next call continues this pass.
-                      current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq3652_seq_(closure.var4_create_attribute_qname,closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var2_filter.Current));
+                      current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq3652_seq_(closure.var4_create_attribute_qname,closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var2_filter.Current));
                       ++pos;
                       return true;
                       case 4: 
                       state = 6;
                       // Disposal happens before moving on, and the field is cleared so Dispose
                       // later does not release it twice.
-                      Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                      Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                       var2_filter = null;
                       break;
                       // Second pass: the same steps as the first, using seq3653_filter and
                       // seq3654_seq_ and the attribute node var7.
                       case 6: 
                       state = 8;
-                      if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                      if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                       {
                          state = 11;
                          break;
@@ -127,12 +127,12 @@ namespace XmlToDataSet
                       }
                       // The attribute node differs from the first pass (var7 instead of var4), but
                       // var5 stays the same, so every element shares var5.
-                      current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq3654_seq_(closure.var7_create_attribute_qname,closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var6_filter.Current));
+                      current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq3654_seq_(closure.var7_create_attribute_qname,closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var6_filter.Current));
                       ++pos;
                       return true;
                       case 9: 
                       state = 11;
-                      Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter);
+                      Altova.Mapforce.MFEnumerator.Dispose(var6_filter);
                       var6_filter = null;
                       break;
                       // The remaining passes follow the same pattern. Each one uses the next
@@ -140,7 +140,7 @@ namespace XmlToDataSet
                       // to var31).
                       case 11: 
                       state = 13;
-                      if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                      if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                       {
                          state = 16;
                          break;
@@ -154,17 +154,17 @@ namespace XmlToDataSet
                          state = 14;
                          break;
                       }
-                      current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq3656_seq_(closure.var9_create_attribute_qname,closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var8_filter.Current));
+                      current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq3656_seq_(closure.var9_create_attribute_qname,closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var8_filter.Current));
                       ++pos;
                       return true;
                       case 14: 
                       state = 16;
-                      Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter);
+                      Altova.Mapforce.MFEnumerator.Dispose(var8_filter);
                       var8_filter = null;
                       break;
                       case 16: 
                       state = 18;
-                      if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                      if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                       {
                          state = 21;
                          break;
@@ -178,17 +178,17 @@ namespace XmlToDataSet
                          state = 19;
                          break;
                       }
-                      current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq3658_seq_(closure.var11_create_attribute_qname,closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var10_filter.Current));
+                      current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq3658_seq_(closure.var11_create_attribute_qname,closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var10_filter.Current));
                       ++pos;
                       return true;
                       case 19: 
                       state = 21;
-                      Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter);
+                      Altova.Mapforce.MFEnumerator.Dispose(var10_filter);
                       var10_filter = null;
                       break;
                       case 21: 
                       state = 23;
-                      if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                      if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                       {
                          state = 26;
                          break;
@@ -202,17 +202,17 @@ namespace XmlToDataSet
                          state = 24;
                          break;
                       }
-                      current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq3660_seq_(closure.var13_create_attribute_qname,closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var12_filter.Current));
+                      current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq3660_seq_(closure.var13_create_attribute_qname,closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var12_filter.Current));
                       ++pos;
                       return true;
                       case 24: 
                       state = 26;
-                      Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter);
+                      Altova.Mapforce.MFEnumerator.Dispose(var12_filter);
                       var12_filter = null;
                       break;
                       case 26: 
                       state = 28;
-                      if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                      if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                       {
                          state = 31;
                          break;
@@ -226,17 +226,17 @@ namespace XmlToDataSet
                          state = 29;
                          break;
                       }
-                      current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq3662_seq_(closure.var15_create_attribute_qname,closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var14_filter.Current));
+                      current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq3662_seq_(closure.var15_create_attribute_qname,closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var14_filter.Current));
                       ++pos;
                       return true;
                       case 29: 
                       state = 31;
-                      Dalnezo.Mapforce.MFEnumerator.Dispose(var14_filter);
+                      Altova.Mapforce.MFEnumerator.Dispose(var14_filter);
                       var14_filter = null;
                       break;
                       case 31: 
                       state = 33;
-                      if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                      if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                       {
                          state = 36;
                          break;
@@ -250,17 +250,17 @@ namespace XmlToDataSet
                          state = 34;
                          break;
                       }
-                      current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq3664_seq_(closure.var17_create_attribute_qname,closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var16_filter.Current));
+                      current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq3664_seq_(closure.var17_create_attribute_qname,closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var16_filter.Current));
                       ++pos;
                       return true;
                       case 34: 
                       state = 36;
-                      Dalnezo.Mapforce.MFEnumerator.Dispose(var16_filter);
+                      Altova.Mapforce.MFEnumerator.Dispose(var16_filter);
                       var16_filter = null;
                       break;
                       case 36: 
                       state = 38;
-                      if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                      if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                       {
                          state = 41;
                          break;
@@ -274,17 +274,17 @@ namespace XmlToDataSet
                          state = 39;
                          break;
                       }
-                      current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq3666_seq_(closure.var19_create_attribute_qname,closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var18_filter.Current));
+                      current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq3666_seq_(closure.var19_create_attribute_qname,closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var18_filter.Current));
                       ++pos;
                       return true;
                       case 39: 
                       state = 41;
-                      Dalnezo.Mapforce.MFEnumerator.Dispose(var18_filter);
+                      Altova.Mapforce.MFEnumerator.Dispose(var18_filter);
                       var18_filter = null;
                       break;
                       case 41: 
                       state = 43;
-                      if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                      if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                       {
                          state = 46;
                          break;
@@ -298,17 +298,17 @@ namespace XmlToDataSet
                          state = 44;
                          break;
                       }
-                      current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq3668_seq_(closure.var21_create_attribute_qname,closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var20_filter.Current));
+                      current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq3668_seq_(closure.var21_create_attribute_qname,closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var20_filter.Current));
                       ++pos;
                       return true;
                       case 44: 
                       state = 46;
-                      Dalnezo.Mapforce.MFEnumerator.Dispose(var20_filter);
+                      Altova.Mapforce.MFEnumerator.Dispose(var20_filter);
                       var20_filter = null;
                       break;
                       case 46: 
                       state = 48;
-                      if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                      if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                       {
                          state = 51;
                          break;
@@ -322,17 +322,17 @@ namespace XmlToDataSet
                          state = 49;
                          break;
                       }
-                      current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq3670_seq_(closure.var23_create_attribute_qname,closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var22_filter.Current));
+                      current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq3670_seq_(closure.var23_create_attribute_qname,closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var22_filter.Current));
                       ++pos;
                       return true;
                       case 49: 
                       state = 51;
-                      Dalnezo.Mapforce.MFEnumerator.Dispose(var22_filter);
+                      Altova.Mapforce.MFEnumerator.Dispose(var22_filter);
                       var22_filter = null;
                       break;
                       case 51: 
                       state = 53;
-                      if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                      if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                       {
                          state = 56;
                          break;
@@ -346,17 +346,17 @@ namespace XmlToDataSet
                          state = 54;
                          break;
                       }
-                      current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq3672_seq_(closure.var25_create_attribute_qname,closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var24_filter.Current));
+                      current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq3672_seq_(closure.var25_create_attribute_qname,closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var24_filter.Current));
                       ++pos;
                       return true;
                       case 54: 
                       state = 56;
-                      Dalnezo.Mapforce.MFEnumerator.Dispose(var24_filter);
+                      Altova.Mapforce.MFEnumerator.Dispose(var24_filter);
                       var24_filter = null;
                       break;
                       case 56: 
                       state = 58;
-                      if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                      if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                       {
                          state = 61;
                          break;
@@ -370,17 +370,17 @@ namespace XmlToDataSet
                          state = 59;
                          break;
                       }
-                      current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq3674_seq_(closure.var27_create_attribute_qname,closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var26_filter.Current));
+                      current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq3674_seq_(closure.var27_create_attribute_qname,closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var26_filter.Current));
                       ++pos;
                       return true;
                       case 59: 
                       state = 61;
-                      Dalnezo.Mapforce.MFEnumerator.Dispose(var26_filter);
+                      Altova.Mapforce.MFEnumerator.Dispose(var26_filter);
                       var26_filter = null;
                       break;
                       case 61: 
                       state = 63;
-                      if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                      if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                       {
                          state = 66;
                          break;
@@ -394,19 +394,19 @@ namespace XmlToDataSet
                          state = 64;
                          break;
                       }
-                      current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq3676_seq_(closure.var29_create_attribute_qname,closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var28_filter.Current));
+                      current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq3676_seq_(closure.var29_create_attribute_qname,closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var28_filter.Current));
                       ++pos;
                       return true;
                       case 64: 
                       state = 66;
-                      Dalnezo.Mapforce.MFEnumerator.Dispose(var28_filter);
+                      Altova.Mapforce.MFEnumerator.Dispose(var28_filter);
                       var28_filter = null;
                       break;
                       case 66: 
                       state = 68;
                       // Last pass: with an empty input the sequence ends here directly, because no
                       // later pass remains to fall through to.
-                      if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                      if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                       {
                          state = 0;
                          return false;
@@ -420,14 +420,14 @@ namespace XmlToDataSet
                          state = 69;
                          break;
                       }
-                      current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq3678_seq_(closure.var31_create_attribute_qname,closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var30_filter.Current));
+                      current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq3678_seq_(closure.var31_create_attribute_qname,closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var30_filter.Current));
                       ++pos;
                       return true;
                       case 69: 
                       // State 0 ends the outer loop, so this and every later MoveNext returns
                       // false.
                       state = 0;
-                      Dalnezo.Mapforce.MFEnumerator.Dispose(var30_filter);
+                      Altova.Mapforce.MFEnumerator.Dispose(var30_filter);
                       var30_filter = null;
                       break;
                   }
@@ -466,53 +466,53 @@ namespace XmlToDataSet
             /// </summary>
             public void Dispose()
             {
-                  Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                  Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                   var2_filter= null;
-                  Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter);
+                  Altova.Mapforce.MFEnumerator.Dispose(var6_filter);
                   var6_filter= null;
-                  Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter);
+                  Altova.Mapforce.MFEnumerator.Dispose(var8_filter);
                   var8_filter= null;
-                  Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter);
+                  Altova.Mapforce.MFEnumerator.Dispose(var10_filter);
                   var10_filter= null;
-                  Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter);
+                  Altova.Mapforce.MFEnumerator.Dispose(var12_filter);
                   var12_filter= null;
-                  Dalnezo.Mapforce.MFEnumerator.Dispose(var14_filter);
+                  Altova.Mapforce.MFEnumerator.Dispose(var14_filter);
                   var14_filter= null;
-                  Dalnezo.Mapforce.MFEnumerator.Dispose(var16_filter);
+                  Altova.Mapforce.MFEnumerator.Dispose(var16_filter);
                   var16_filter= null;
-                  Dalnezo.Mapforce.MFEnumerator.Dispose(var18_filter);
+                  Altova.Mapforce.MFEnumerator.Dispose(var18_filter);
                   var18_filter= null;
-                  Dalnezo.Mapforce.MFEnumerator.Dispose(var20_filter);
+                  Altova.Mapforce.MFEnumerator.Dispose(var20_filter);
                   var20_filter= null;
-                  Dalnezo.Mapforce.MFEnumerator.Dispose(var22_filter);
+                  Altova.Mapforce.MFEnumerator.Dispose(var22_filter);
                   var22_filter= null;
-                  Dalnezo.Mapforce.MFEnumerator.Dispose(var24_filter);
+                  Altova.Mapforce.MFEnumerator.Dispose(var24_filter);
                   var24_filter= null;
-                  Dalnezo.Mapforce.MFEnumerator.Dispose(var26_filter);
+                  Altova.Mapforce.MFEnumerator.Dispose(var26_filter);
                   var26_filter= null;
-                  Dalnezo.Mapforce.MFEnumerator.Dispose(var28_filter);
+                  Altova.Mapforce.MFEnumerator.Dispose(var28_filter);
                   var28_filter= null;
-                  Dalnezo.Mapforce.MFEnumerator.Dispose(var30_filter);
+                  Altova.Mapforce.MFEnumerator.Dispose(var30_filter);
                   var30_filter= null;
             }
          }
       private   System.Collections.IEnumerable  var1_filter_elements_qname;
-      private   Dalnezo.Types.QName var3_create_qname;
-      private   Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-      private   Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-      private   Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-      private   Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-      private   Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-      private   Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-      private   Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-      private   Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
-      private   Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
-      private   Dalnezo.Mapforce.IMFNode var21_create_attribute_qname;
-      private   Dalnezo.Mapforce.IMFNode var23_create_attribute_qname;
-      private   Dalnezo.Mapforce.IMFNode var25_create_attribute_qname;
-      private   Dalnezo.Mapforce.IMFNode var27_create_attribute_qname;
-      private   Dalnezo.Mapforce.IMFNode var29_create_attribute_qname;
-      private   Dalnezo.Mapforce.IMFNode var31_create_attribute_qname;
+      private   Altova.Types.QName var3_create_qname;
+      private   Altova.Mapforce.IMFNode var4_create_attribute_qname;
+      private   Altova.Mapforce.IMFNode var5_create_attribute_qname;
+      private   Altova.Mapforce.IMFNode var7_create_attribute_qname;
+      private   Altova.Mapforce.IMFNode var9_create_attribute_qname;
+      private   Altova.Mapforce.IMFNode var11_create_attribute_qname;
+      private   Altova.Mapforce.IMFNode var13_create_attribute_qname;
+      private   Altova.Mapforce.IMFNode var15_create_attribute_qname;
+      private   Altova.Mapforce.IMFNode var17_create_attribute_qname;
+      private   Altova.Mapforce.IMFNode var19_create_attribute_qname;
+      private   Altova.Mapforce.IMFNode var21_create_attribute_qname;
+      private   Altova.Mapforce.IMFNode var23_create_attribute_qname;
+      private   Altova.Mapforce.IMFNode var25_create_attribute_qname;
+      private   Altova.Mapforce.IMFNode var27_create_attribute_qname;
+      private   Altova.Mapforce.IMFNode var29_create_attribute_qname;
+      private   Altova.Mapforce.IMFNode var31_create_attribute_qname;
       }
       /// <summary>
       /// Lazy filter: takes the first item of the input as the root node and yields its ITR4 child
@@ -529,7 +529,7 @@ namespace XmlToDataSet
          {
              return new Enumerator(this);
          }
-         class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+         class Enumerator : Altova.Mapforce.IMFEnumerator
          {
             public Enumerator(seq3651_filter closure)
             {
@@ -551,7 +551,7 @@ namespace XmlToDataSet
                       case 1: 
                       state = 2;
                       // BeginForEach
-                      var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( "ITR4" , "http://incometaxindiaefiling.gov.in/ITR4" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                      var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( "ITR4" , "http://incometaxindiaefiling.gov.in/ITR4" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                       goto case 2;
                       case 2: 
                       // AssignBegin
@@ -564,7 +564,7 @@ namespace XmlToDataSet
                       // An ITR4 element without Schedule80_IB is skipped: control jumps back to
                       // advance to the next candidate, which keeps one output per qualifying
                       // return and nothing for the others.
-                      while (!(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( "Schedule80_IB" , "http://incometaxindiaefiling.gov.in/master" ), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))))
+                      while (!(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( "Schedule80_IB" , "http://incometaxindiaefiling.gov.in/master" ), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))))
                       {
                          state = 2;
                          goto case 2;
@@ -577,7 +577,7 @@ namespace XmlToDataSet
                       // the field is cleared so Dispose does not release it twice.
                       case 3: 
                       state = 0;
-                      Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                      Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                       var2_filter_elements_qname= null;
                       break;
                   }
@@ -593,7 +593,7 @@ namespace XmlToDataSet
             private int                state = 1;
             public void Dispose()
             {
-                  Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                  Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                   var2_filter_elements_qname= null;
             }
          }
@@ -610,7 +610,7 @@ namespace XmlToDataSet
          /// var3_current is an ITR4 element already known to contain Schedule80_IB, so the lookup
          /// in state 3 finds the schedule.
          /// </summary>
-         public seq3652_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+         public seq3652_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
          {
              this.var1_create_attribute_qname = var1_create_attribute_qname;
              this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -620,7 +620,7 @@ namespace XmlToDataSet
          {
              return new Enumerator(this);
          }
-         class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+         class Enumerator : Altova.Mapforce.IMFEnumerator
          {
             public Enumerator(seq3652_seq_ closure)
             {
@@ -655,7 +655,7 @@ namespace XmlToDataSet
                       // decimal and drops the fraction, then passes it through ulong, decimal and
                       // double before writing it out as text. For example, "1234.75" becomes 1234
                       // and is written as "1234". The parse depends on the text being a number.
-                      current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( "DeductSSIUs80_IB_3" , "http://incometaxindiaefiling.gov.in/master" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( "Schedule80_IB" , "http://incometaxindiaefiling.gov.in/master" ), closure.var3_current)))))))))));
+                      current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( "DeductSSIUs80_IB_3" , "http://incometaxindiaefiling.gov.in/master" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( "Schedule80_IB" , "http://incometaxindiaefiling.gov.in/master" ), closure.var3_current)))))))))));
                       ++pos;
                       return true;
                   }
@@ -675,9 +675,9 @@ namespace XmlToDataSet
             {
             }
          }
-      private   Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private   Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-      private   Dalnezo.Mapforce.IMFNode var3_current;
+      private   Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private   Altova.Mapforce.IMFNode var2_create_attribute_qname;
+      private   Altova.Mapforce.IMFNode var3_current;
       }
       /// <summary>
       /// Same filter as seq3651_filter; it serves the second pass of the join.
@@ -692,7 +692,7 @@ namespace XmlToDataSet
          {
              return new Enumerator(this);
          }
-         class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+         class Enumerator : Altova.Mapforce.IMFEnumerator
          {
             public Enumerator(seq3653_filter closure)
             {
@@ -714,7 +714,7 @@ namespace XmlToDataSet
                       case 1: 
                       state = 2;
                       // BeginForEach
-                      var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( "ITR4" , "http://incometaxindiaefiling.gov.in/ITR4" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                      var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( "ITR4" , "http://incometaxindiaefiling.gov.in/ITR4" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                       goto case 2;
                       case 2: 
                       // AssignBegin
@@ -724,7 +724,7 @@ namespace XmlToDataSet
                          state = 3;
                          break;
                       }
-                      while (!(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( "Schedule80_IB" , "http://incometaxindiaefiling.gov.in/master" ), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))))
+                      while (!(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( "Schedule80_IB" , "http://incometaxindiaefiling.gov.in/master" ), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))))
                       {
                          state = 2;
                          goto case 2;
@@ -735,7 +735,7 @@ namespace XmlToDataSet
                       return true;
                       case 3: 
                       state = 0;
-                      Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                      Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                       var2_filter_elements_qname= null;
                       break;
                   }
@@ -751,7 +751,7 @@ namespace XmlToDataSet
             private int                state = 1;
             public void Dispose()
             {
-                  Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                  Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                   var2_filter_elements_qname= null;
             }
          }
@@ -762,7 +762,7 @@ namespace XmlToDataSet
       /// </summary>
       private class seq3654_seq_ : System.Collections.IEnumerable    
       {
-         public seq3654_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+         public seq3654_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
          {
              this.var1_create_attribute_qname = var1_create_attribute_qname;
              this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -772,7 +772,7 @@ namespace XmlToDataSet
          {
              return new Enumerator(this);
          }
-         class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+         class Enumerator : Altova.Mapforce.IMFEnumerator
          {
             public Enumerator(seq3654_seq_ closure)
             {
@@ -805,7 +805,7 @@ namespace XmlToDataSet
                       state = 0;
                       // Same conversion as in seq3652_seq_, applied to DeductJKLocUs80_IB_4. A
                       // positive value such as "500.9" is written as "500".
-                      current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( "DeductJKLocUs80_IB_4" , "http://incometaxindiaefiling.gov.in/master" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( "Schedule80_IB" , "http://incometaxindiaefiling.gov.in/master" ), closure.var3_current)))))))))));
+                      current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( "DeductJKLocUs80_IB_4" , "http://incometaxindiaefiling.gov.in/master" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( "Schedule80_IB" , "http://incometaxindiaefiling.gov.in/master" ), closure.var3_current)))))))))));
                       ++pos;
                       return true;
                   }
@@ -822,9 +822,9 @@ namespace XmlToDataSet
             {
             }
          }
-      private   Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private   Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-      private   Dalnezo.Mapforce.IMFNode var3_current;
+      private   Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private   Altova.Mapforce.IMFNode var2_create_attribute_qname;
+      private   Altova.Mapforce.IMFNode var3_current;
       }
       private partial class seq3655_filter : System.Collections.IEnumerable    
       {

@@ -1,14 +1,14 @@
 namespace XmlToDataSet
 {
-    using Dalnezo;
-    using Dalnezo.Functions;
-    using Dalnezo.Mapforce;
+    using Altova;
+    using Altova.Functions;
+    using Altova.Mapforce;
     using System.Collections.Generic;
     using System.Collections;
     using System.Linq;
 
     /// <summary>A class managing a Mapforce mapping</summary>
-    public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
+    public partial class MappingMapToExcel_file_4 : Altova.TraceProvider
     {
         partial class seq3655_filter : IEnumerable  // AL.MapForce.Runtime.CS.xslt.statements.Filter
         {
@@ -35,7 +35,7 @@ namespace XmlToDataSet
                 /// </summary>
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                     var2_filter_elements_qname = null;
                 }
 
@@ -54,7 +54,7 @@ namespace XmlToDataSet
                                 // ITR4 children in the ITR4 namespace become the candidates. This
                                 // is built on the first MoveNext rather than in the constructor,
                                 // so no element is read until enumeration starts.
-                                var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                                 continue;
                             case 2:
                                 // State stays 2 while a match is returned. The next MoveNext
@@ -67,7 +67,7 @@ namespace XmlToDataSet
                                     // Schedule80_IB child. That child is matched in the master
                                     // namespace, not the ITR4 one, so a Schedule80_IB in the ITR4
                                     // namespace does not count.
-                                    if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule80_IB", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter_elements_qname.Current)))
+                                    if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule80_IB", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter_elements_qname.Current)))
                                     {
                                         current = var2_filter_elements_qname.Current;
                                         // pos counts the matches yielded so far, so Position is 1
@@ -83,7 +83,7 @@ namespace XmlToDataSet
                                 continue;
                             case 3:
                                 state = 0;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                                 var2_filter_elements_qname = null;
                                 return false;
                         }
@@ -175,7 +175,7 @@ namespace XmlToDataSet
         // from that into text. Because the text comes from a double, whole amounts above
         // 9,007,199,254,740,992 (2^53) can come out with changed last digits. Example: "25000"
         // stays 25000 through every step.
-        current = (object)Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductBackStatesUs80_IB_4", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule80_IB", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
+        current = (object)Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductBackStatesUs80_IB_4", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule80_IB", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
                                 pos++;
                                 return true;
                         }
@@ -249,7 +249,7 @@ namespace XmlToDataSet
 
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                     var2_filter_elements_qname = null;
                 }
 
@@ -261,12 +261,12 @@ namespace XmlToDataSet
                         {
                             case 1:
                                 state = 2;
-                                var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                                 continue;
                             case 2:
                                 while (var2_filter_elements_qname.MoveNext())
                                 {
-                                    if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule80_IB", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter_elements_qname.Current)))
+                                    if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule80_IB", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter_elements_qname.Current)))
                                     {
                                         current = var2_filter_elements_qname.Current;
                                         pos++;
@@ -277,7 +277,7 @@ namespace XmlToDataSet
                                 continue;
                             case 3:
                                 state = 0;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                                 var2_filter_elements_qname = null;
                                 return false;
                         }
@@ -367,7 +367,7 @@ namespace XmlToDataSet
                                 state = 0;
         // Same conversion chain and limits as the DeductBackStatesUs80_IB_4 amount, here read from
         // the first DeductBackDisttUs80_IB_5 under the first Schedule80_IB of var3_current.
-        current = (object)Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductBackDisttUs80_IB_5", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule80_IB", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
+        current = (object)Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductBackDisttUs80_IB_5", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule80_IB", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
                                 pos++;
                                 return true;
                         }
@@ -433,7 +433,7 @@ namespace XmlToDataSet
 
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                     var2_filter_elements_qname = null;
                 }
 
@@ -445,12 +445,12 @@ namespace XmlToDataSet
                         {
                             case 1:
                                 state = 2;
-                                var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                                 continue;
                             case 2:
                                 while (var2_filter_elements_qname.MoveNext())
                                 {
-                                    if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule80_IB", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter_elements_qname.Current)))
+                                    if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule80_IB", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter_elements_qname.Current)))
                                     {
                                         current = var2_filter_elements_qname.Current;
                                         pos++;
@@ -461,7 +461,7 @@ namespace XmlToDataSet
                                 continue;
                             case 3:
                                 state = 0;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                                 var2_filter_elements_qname = null;
                                 return false;
                         }
@@ -547,7 +547,7 @@ namespace XmlToDataSet
                                 state = 0;
         // Same conversion chain and limits as the other amounts, here read from the first
         // DeductMultiplexUs80_IB_7A under the first Schedule80_IB of var3_current.
-        current = (object)Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductMultiplexUs80_IB_7A", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule80_IB", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
+        current = (object)Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductMultiplexUs80_IB_7A", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule80_IB", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
                                 pos++;
                                 return true;
                         }
@@ -613,7 +613,7 @@ namespace XmlToDataSet
 
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                     var2_filter_elements_qname = null;
                 }
 
@@ -625,12 +625,12 @@ namespace XmlToDataSet
                         {
                             case 1:
                                 state = 2;
-                                var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                                 continue;
                             case 2:
                                 while (var2_filter_elements_qname.MoveNext())
                                 {
-                                    if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule80_IB", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter_elements_qname.Current)))
+                                    if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule80_IB", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter_elements_qname.Current)))
                                     {
                                         current = var2_filter_elements_qname.Current;
                                         pos++;
@@ -641,7 +641,7 @@ namespace XmlToDataSet
                                 continue;
                             case 3:
                                 state = 0;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                                 var2_filter_elements_qname = null;
                                 return false;
                         }
@@ -727,7 +727,7 @@ namespace XmlToDataSet
                                 state = 0;
         // Same conversion chain and limits as the other amounts, here read from the first
         // DeductConvCentUs80_IB_7B under the first Schedule80_IB of var3_current.
-        current = (object)Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductConvCentUs80_IB_7B", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule80_IB", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
+        current = (object)Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductConvCentUs80_IB_7B", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule80_IB", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
                                 pos++;
                                 return true;
                         }
@@ -793,7 +793,7 @@ namespace XmlToDataSet
 
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                     var2_filter_elements_qname = null;
                 }
 
@@ -805,12 +805,12 @@ namespace XmlToDataSet
                         {
                             case 1:
                                 state = 2;
-                                var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                                 continue;
                             case 2:
                                 while (var2_filter_elements_qname.MoveNext())
                                 {
-                                    if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule80_IB", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter_elements_qname.Current)))
+                                    if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule80_IB", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter_elements_qname.Current)))
                                     {
                                         current = var2_filter_elements_qname.Current;
                                         pos++;
@@ -821,7 +821,7 @@ namespace XmlToDataSet
                                 continue;
                             case 3:
                                 state = 0;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                                 var2_filter_elements_qname = null;
                                 return false;
                         }
@@ -907,7 +907,7 @@ namespace XmlToDataSet
                                 state = 0;
         // Same conversion chain and limits as the other amounts, here read from the first
         // DeductScientificResUs80_IB_8A under the first Schedule80_IB of var3_current.
-        current = (object)Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductScientificResUs80_IB_8A", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule80_IB", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
+        current = (object)Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductScientificResUs80_IB_8A", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule80_IB", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
                                 pos++;
                                 return true;
                         }
@@ -973,7 +973,7 @@ namespace XmlToDataSet
 
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                     var2_filter_elements_qname = null;
                 }
 
@@ -985,12 +985,12 @@ namespace XmlToDataSet
                         {
                             case 1:
                                 state = 2;
-                                var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                                 continue;
                             case 2:
                                 while (var2_filter_elements_qname.MoveNext())
                                 {
-                                    if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule80_IB", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter_elements_qname.Current)))
+                                    if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule80_IB", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter_elements_qname.Current)))
                                     {
                                         current = var2_filter_elements_qname.Current;
                                         pos++;
@@ -1001,7 +1001,7 @@ namespace XmlToDataSet
                                 continue;
                             case 3:
                                 state = 0;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                                 var2_filter_elements_qname = null;
                                 return false;
                         }
@@ -1087,7 +1087,7 @@ namespace XmlToDataSet
                                 state = 0;
         // Same conversion chain and limits as the other amounts, here read from the first
         // DeductMinOilUs80_IB_9 under the first Schedule80_IB of var3_current.
-        current = (object)Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductMinOilUs80_IB_9", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule80_IB", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
+        current = (object)Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductMinOilUs80_IB_9", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule80_IB", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
                                 pos++;
                                 return true;
                         }

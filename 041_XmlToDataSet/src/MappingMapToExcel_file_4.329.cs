@@ -4,14 +4,14 @@ using IO = System.IO;
 using System.Data.OleDb;
 using System.CodeDom.Compiler;
 using Microsoft.CSharp;
-using Dalnezo;
-using Dalnezo.Functions;
-using Dalnezo.Mapforce;
-using Dalnezo.Types;
+using Altova;
+using Altova.Functions;
+using Altova.Mapforce;
+using Altova.Types;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_4 : Altova.TraceProvider
 	{		
 		private partial class seq3691_seq_ : IEnumerable
 		{

@@ -2,11 +2,11 @@ namespace XmlToDataSet
 {
 	using System;
 	using System.Collections;
-	using Dalnezo;
-	using Dalnezo.Mapforce;
-	using Functions = Dalnezo.Functions;
+	using Altova;
+	using Altova.Mapforce;
+	using Functions = Altova.Functions;
 
-	public partial class MappingMapToExcel_file_4: Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_4: Altova.TraceProvider
 	{
 
 		private partial class seq346_filter : System.Collections.IEnumerable

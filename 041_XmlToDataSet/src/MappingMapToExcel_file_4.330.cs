@@ -2,7 +2,7 @@ using System.Collections;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_4 : Altova.TraceProvider
 	{
 		private partial class seq3698_filter : System.Collections.IEnumerable
 		{
@@ -10,7 +10,7 @@ namespace XmlToDataSet
 			/// This enumerates the ITR4 returns that carry a Schedule80_IC schedule. It is lazy, so
 			/// the work happens only as MoveNext is called.
 			/// </summary>
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(MappingMapToExcel_file_4.seq3698_filter closure)
 				{
@@ -43,7 +43,7 @@ namespace XmlToDataSet
 							// Only the first node of the input sequence is searched for ITR4
 							// children in the ITR4 namespace. Any further input nodes are never
 							// looked at.
-							m_enum_Locals_3_Enumerator_4 = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ITR4", @"http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(m_closure.var1_filter_elements_qname)).GetEnumerator();
+							m_enum_Locals_3_Enumerator_4 = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ITR4", @"http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(m_closure.var1_filter_elements_qname)).GetEnumerator();
 						}
 						if (m_nState == 2)
 						{
@@ -53,7 +53,7 @@ namespace XmlToDataSet
 								// child. This is what keeps the later value sequences from reading
 								// a schedule that is absent. Returns without the schedule are
 								// skipped silently rather than producing an empty row.
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"Schedule80_IC", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)m_enum_Locals_3_Enumerator_4.Current)))
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"Schedule80_IC", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)m_enum_Locals_3_Enumerator_4.Current)))
 								{
 									m_current = m_enum_Locals_3_Enumerator_4.Current;
 									// Position is one-based. It counts the returns yielded so far,
@@ -71,7 +71,7 @@ namespace XmlToDataSet
 							// State 0 is set before disposing, so any later MoveNext call returns
 							// false at once without touching the released enumerator.
 							m_nState = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(m_enum_Locals_3_Enumerator_4);
+							Altova.Mapforce.MFEnumerator.Dispose(m_enum_Locals_3_Enumerator_4);
 							m_enum_Locals_3_Enumerator_4 = null;
 							return false;
 						}
@@ -86,7 +86,7 @@ namespace XmlToDataSet
 					// Dispose may run after state 3 has already released and nulled the inner
 					// enumerator, so it can receive null. It can also run mid-scan, when the
 					// enumerator is still open.
-					Dalnezo.Mapforce.MFEnumerator.Dispose(m_enum_Locals_3_Enumerator_4);
+					Altova.Mapforce.MFEnumerator.Dispose(m_enum_Locals_3_Enumerator_4);
 					m_enum_Locals_3_Enumerator_4 = null;
 				}
 				
@@ -106,7 +106,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq3699_seq_ : System.Collections.IEnumerable
 		{
-			public seq3699_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq3699_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -118,7 +118,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_4.seq3699_seq_.Enumerator(this);
 			}
 		
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(MappingMapToExcel_file_4.seq3699_seq_ closure)
 				{
@@ -170,7 +170,7 @@ namespace XmlToDataSet
 								// string. For example, element text "250000" comes out as
 								// "250000". Each step in the chain is a separate conversion, so
 								// reordering or dropping one changes what text is produced.
-								m_current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"DeductInUttaranchal", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"Schedule80_IC", @"http://incometaxindiaefiling.gov.in/master"), m_closure.var3_current)))))))))));
+								m_current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"DeductInUttaranchal", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"Schedule80_IC", @"http://incometaxindiaefiling.gov.in/master"), m_closure.var3_current)))))))))));
 								m_nPosition++;
 								return true;
 								
@@ -193,9 +193,9 @@ namespace XmlToDataSet
 				private MappingMapToExcel_file_4.seq3699_seq_ m_closure;
 			}
 			
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 		}
 
 	
@@ -215,7 +215,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_4.seq3700_filter.Enumerator(this);
 			}
 		
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(MappingMapToExcel_file_4.seq3700_filter closure)
 				{
@@ -240,7 +240,7 @@ namespace XmlToDataSet
 						{
 							m_nState = 2;
 							// Only the first input node is searched for ITR4 children.
-							m_enum_Locals_4_Enumerator_5 = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ITR4", @"http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(m_closure.var1_filter_elements_qname)).GetEnumerator();
+							m_enum_Locals_4_Enumerator_5 = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ITR4", @"http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(m_closure.var1_filter_elements_qname)).GetEnumerator();
 						}
 						if (m_nState == 2)
 						{
@@ -249,7 +249,7 @@ namespace XmlToDataSet
 								// Returns lacking Schedule80_IC are skipped, so the Assam lookup
 								// below always has a schedule to start from. DeductInNorthEast
 								// itself is not checked here.
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"Schedule80_IC", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)m_enum_Locals_4_Enumerator_5.Current)))
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"Schedule80_IC", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)m_enum_Locals_4_Enumerator_5.Current)))
 								{
 									m_current = m_enum_Locals_4_Enumerator_5.Current;
 									m_nPosition++;
@@ -261,7 +261,7 @@ namespace XmlToDataSet
 						if (m_nState == 3)
 						{
 							m_nState = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(m_enum_Locals_4_Enumerator_5);
+							Altova.Mapforce.MFEnumerator.Dispose(m_enum_Locals_4_Enumerator_5);
 							m_enum_Locals_4_Enumerator_5 = null;
 							return false;
 						}
@@ -271,7 +271,7 @@ namespace XmlToDataSet
 				
 				public void Dispose() 
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(m_enum_Locals_4_Enumerator_5);
+					Altova.Mapforce.MFEnumerator.Dispose(m_enum_Locals_4_Enumerator_5);
 					m_enum_Locals_4_Enumerator_5 = null;
 				}
 				
@@ -292,7 +292,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq3701_seq_ : System.Collections.IEnumerable
 		{
-			public seq3701_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq3701_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -304,7 +304,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_4.seq3701_seq_.Enumerator(this);
 			}
 		
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(MappingMapToExcel_file_4.seq3701_seq_ closure)
 				{
@@ -343,7 +343,7 @@ namespace XmlToDataSet
 								// Same conversion chain as the Uttaranchal amount, but the path is
 								// one level deeper: Schedule80_IC, then DeductInNorthEast, then
 								// Assam. Only the first match at each level is used.
-								m_current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"Assam", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"DeductInNorthEast", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"Schedule80_IC", @"http://incometaxindiaefiling.gov.in/master"), m_closure.var3_current)))))))))))));
+								m_current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"Assam", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"DeductInNorthEast", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"Schedule80_IC", @"http://incometaxindiaefiling.gov.in/master"), m_closure.var3_current)))))))))))));
 								m_nPosition++;
 								return true;
 								
@@ -362,9 +362,9 @@ namespace XmlToDataSet
 				private MappingMapToExcel_file_4.seq3701_seq_ m_closure;
 			}
 			
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 		}
 
 	
@@ -384,7 +384,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_4.seq3702_filter.Enumerator(this);
 			}
 		
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(MappingMapToExcel_file_4.seq3702_filter closure)
 				{
@@ -408,14 +408,14 @@ namespace XmlToDataSet
 						if (m_nState == 1)
 						{
 							m_nState = 2;
-							m_enum_Locals_5_Enumerator_6 = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ITR4", @"http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(m_closure.var1_filter_elements_qname)).GetEnumerator();
+							m_enum_Locals_5_Enumerator_6 = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ITR4", @"http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(m_closure.var1_filter_elements_qname)).GetEnumerator();
 						}
 						if (m_nState == 2)
 						{
 							while (m_enum_Locals_5_Enumerator_6.MoveNext())
 							{
 								// Only returns that have Schedule80_IC pass through.
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"Schedule80_IC", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)m_enum_Locals_5_Enumerator_6.Current)))
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"Schedule80_IC", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)m_enum_Locals_5_Enumerator_6.Current)))
 								{
 									m_current = m_enum_Locals_5_Enumerator_6.Current;
 									m_nPosition++;
@@ -427,7 +427,7 @@ namespace XmlToDataSet
 						if (m_nState == 3)
 						{
 							m_nState = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(m_enum_Locals_5_Enumerator_6);
+							Altova.Mapforce.MFEnumerator.Dispose(m_enum_Locals_5_Enumerator_6);
 							m_enum_Locals_5_Enumerator_6 = null;
 							return false;
 						}
@@ -437,7 +437,7 @@ namespace XmlToDataSet
 				
 				public void Dispose() 
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(m_enum_Locals_5_Enumerator_6);
+					Altova.Mapforce.MFEnumerator.Dispose(m_enum_Locals_5_Enumerator_6);
 					m_enum_Locals_5_Enumerator_6 = null;
 				}
 				
@@ -457,7 +457,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq3703_seq_ : System.Collections.IEnumerable
 		{
-			public seq3703_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq3703_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -469,7 +469,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_4.seq3703_seq_.Enumerator(this);
 			}
 		
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(MappingMapToExcel_file_4.seq3703_seq_ closure)
 				{
@@ -509,7 +509,7 @@ namespace XmlToDataSet
 								// taking the first match at each level. The value goes through the
 								// same decimal-to-integer-to-text chain as the other regions, so
 								// every column gets the same number format.
-								m_current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ArunachalPradesh", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"DeductInNorthEast", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"Schedule80_IC", @"http://incometaxindiaefiling.gov.in/master"), m_closure.var3_current)))))))))))));
+								m_current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ArunachalPradesh", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"DeductInNorthEast", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"Schedule80_IC", @"http://incometaxindiaefiling.gov.in/master"), m_closure.var3_current)))))))))))));
 								m_nPosition++;
 								return true;
 								
@@ -528,9 +528,9 @@ namespace XmlToDataSet
 				private MappingMapToExcel_file_4.seq3703_seq_ m_closure;
 			}
 			
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 		}
 
 	
@@ -550,7 +550,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_4.seq3704_filter.Enumerator(this);
 			}
 		
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(MappingMapToExcel_file_4.seq3704_filter closure)
 				{
@@ -574,14 +574,14 @@ namespace XmlToDataSet
 						if (m_nState == 1)
 						{
 							m_nState = 2;
-							m_enum_Locals_6_Enumerator_7 = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ITR4", @"http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(m_closure.var1_filter_elements_qname)).GetEnumerator();
+							m_enum_Locals_6_Enumerator_7 = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ITR4", @"http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(m_closure.var1_filter_elements_qname)).GetEnumerator();
 						}
 						if (m_nState == 2)
 						{
 							while (m_enum_Locals_6_Enumerator_7.MoveNext())
 							{
 								// Only returns that have Schedule80_IC pass through.
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"Schedule80_IC", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)m_enum_Locals_6_Enumerator_7.Current)))
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"Schedule80_IC", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)m_enum_Locals_6_Enumerator_7.Current)))
 								{
 									m_current = m_enum_Locals_6_Enumerator_7.Current;
 									m_nPosition++;
@@ -593,7 +593,7 @@ namespace XmlToDataSet
 						if (m_nState == 3)
 						{
 							m_nState = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(m_enum_Locals_6_Enumerator_7);
+							Altova.Mapforce.MFEnumerator.Dispose(m_enum_Locals_6_Enumerator_7);
 							m_enum_Locals_6_Enumerator_7 = null;
 							return false;
 						}
@@ -603,7 +603,7 @@ namespace XmlToDataSet
 				
 				public void Dispose() 
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(m_enum_Locals_6_Enumerator_7);
+					Altova.Mapforce.MFEnumerator.Dispose(m_enum_Locals_6_Enumerator_7);
 					m_enum_Locals_6_Enumerator_7 = null;
 				}
 				
@@ -623,7 +623,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq3705_seq_ : System.Collections.IEnumerable
 		{
-			public seq3705_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq3705_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -635,7 +635,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_4.seq3705_seq_.Enumerator(this);
 			}
 		
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(MappingMapToExcel_file_4.seq3705_seq_ closure)
 				{
@@ -674,7 +674,7 @@ namespace XmlToDataSet
 								// Path is Schedule80_IC, DeductInNorthEast, Manipur, taking the
 								// first match at each level, with the same whole-number-to-text
 								// conversion.
-								m_current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"Manipur", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"DeductInNorthEast", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"Schedule80_IC", @"http://incometaxindiaefiling.gov.in/master"), m_closure.var3_current)))))))))))));
+								m_current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"Manipur", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"DeductInNorthEast", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"Schedule80_IC", @"http://incometaxindiaefiling.gov.in/master"), m_closure.var3_current)))))))))))));
 								m_nPosition++;
 								return true;
 								
@@ -693,9 +693,9 @@ namespace XmlToDataSet
 				private MappingMapToExcel_file_4.seq3705_seq_ m_closure;
 			}
 			
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 		}
 
 	
@@ -715,7 +715,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_4.seq3706_filter.Enumerator(this);
 			}
 		
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(MappingMapToExcel_file_4.seq3706_filter closure)
 				{
@@ -739,14 +739,14 @@ namespace XmlToDataSet
 						if (m_nState == 1)
 						{
 							m_nState = 2;
-							m_enum_Locals_7_Enumerator_8 = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ITR4", @"http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(m_closure.var1_filter_elements_qname)).GetEnumerator();
+							m_enum_Locals_7_Enumerator_8 = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ITR4", @"http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(m_closure.var1_filter_elements_qname)).GetEnumerator();
 						}
 						if (m_nState == 2)
 						{
 							while (m_enum_Locals_7_Enumerator_8.MoveNext())
 							{
 								// Only returns that have Schedule80_IC pass through.
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"Schedule80_IC", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)m_enum_Locals_7_Enumerator_8.Current)))
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"Schedule80_IC", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)m_enum_Locals_7_Enumerator_8.Current)))
 								{
 									m_current = m_enum_Locals_7_Enumerator_8.Current;
 									m_nPosition++;
@@ -758,7 +758,7 @@ namespace XmlToDataSet
 						if (m_nState == 3)
 						{
 							m_nState = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(m_enum_Locals_7_Enumerator_8);
+							Altova.Mapforce.MFEnumerator.Dispose(m_enum_Locals_7_Enumerator_8);
 							m_enum_Locals_7_Enumerator_8 = null;
 							return false;
 						}
@@ -768,7 +768,7 @@ namespace XmlToDataSet
 				
 				public void Dispose() 
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(m_enum_Locals_7_Enumerator_8);
+					Altova.Mapforce.MFEnumerator.Dispose(m_enum_Locals_7_Enumerator_8);
 					m_enum_Locals_7_Enumerator_8 = null;
 				}
 				
@@ -788,7 +788,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq3707_seq_ : System.Collections.IEnumerable
 		{
-			public seq3707_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq3707_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -800,7 +800,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_4.seq3707_seq_.Enumerator(this);
 			}
 		
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(MappingMapToExcel_file_4.seq3707_seq_ closure)
 				{
@@ -839,7 +839,7 @@ namespace XmlToDataSet
 								// Path is Schedule80_IC, DeductInNorthEast, Mizoram, taking the
 								// first match at each level, with the same whole-number-to-text
 								// conversion.
-								m_current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"Mizoram", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"DeductInNorthEast", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"Schedule80_IC", @"http://incometaxindiaefiling.gov.in/master"), m_closure.var3_current)))))))))))));
+								m_current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"Mizoram", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"DeductInNorthEast", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"Schedule80_IC", @"http://incometaxindiaefiling.gov.in/master"), m_closure.var3_current)))))))))))));
 								m_nPosition++;
 								return true;
 								
@@ -858,9 +858,9 @@ namespace XmlToDataSet
 				private MappingMapToExcel_file_4.seq3707_seq_ m_closure;
 			}
 			
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 		}
 
 	
@@ -880,7 +880,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_4.seq3708_filter.Enumerator(this);
 			}
 		
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(MappingMapToExcel_file_4.seq3708_filter closure)
 				{
@@ -904,14 +904,14 @@ namespace XmlToDataSet
 						if (m_nState == 1)
 						{
 							m_nState = 2;
-							m_enum_Locals_8_Enumerator_9 = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ITR4", @"http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(m_closure.var1_filter_elements_qname)).GetEnumerator();
+							m_enum_Locals_8_Enumerator_9 = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ITR4", @"http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(m_closure.var1_filter_elements_qname)).GetEnumerator();
 						}
 						if (m_nState == 2)
 						{
 							while (m_enum_Locals_8_Enumerator_9.MoveNext())
 							{
 								// Only returns that have Schedule80_IC pass through.
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"Schedule80_IC", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)m_enum_Locals_8_Enumerator_9.Current)))
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"Schedule80_IC", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)m_enum_Locals_8_Enumerator_9.Current)))
 								{
 									m_current = m_enum_Locals_8_Enumerator_9.Current;
 									m_nPosition++;
@@ -923,7 +923,7 @@ namespace XmlToDataSet
 						if (m_nState == 3)
 						{
 							m_nState = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(m_enum_Locals_8_Enumerator_9);
+							Altova.Mapforce.MFEnumerator.Dispose(m_enum_Locals_8_Enumerator_9);
 							m_enum_Locals_8_Enumerator_9 = null;
 							return false;
 						}
@@ -933,7 +933,7 @@ namespace XmlToDataSet
 				
 				public void Dispose() 
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(m_enum_Locals_8_Enumerator_9);
+					Altova.Mapforce.MFEnumerator.Dispose(m_enum_Locals_8_Enumerator_9);
 					m_enum_Locals_8_Enumerator_9 = null;
 				}
 				
@@ -954,7 +954,7 @@ namespace XmlToDataSet
 			/// Holds the two attribute nodes and the current return for the enumerator to read. The
 			/// state machine that produces the items lives in the rest of this partial class.
 			/// </summary>
-			public seq3709_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq3709_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -966,7 +966,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_4.seq3709_seq_.Enumerator(this);
 			}
 		
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(MappingMapToExcel_file_4.seq3709_seq_ closure)
 				{
@@ -996,9 +996,9 @@ namespace XmlToDataSet
 				private MappingMapToExcel_file_4.seq3709_seq_ closure;
 			}
 			
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 		}
 
 	

@@ -3,16 +3,16 @@ namespace XmlToDataSet
 	using System.Collections;
 	using System.Collections.Generic;
 	using System.Xml.XPath;
-	using Dalnezo;
-	using Dalnezo.Functions;
-	using Dalnezo.Types;
-	using Dalnezo.Mapforce;
+	using Altova;
+	using Altova.Functions;
+	using Altova.Types;
+	using Altova.Mapforce;
 
-	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_4 : Altova.TraceProvider
 	{
 		private partial class seq3719_seq_ : IEnumerable  // sequence
 		{
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator  // sequence
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator  // sequence
 			{
 				public bool MoveNext()
 				{
@@ -79,7 +79,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator  // sequence
+			private class Enumerator : Altova.Mapforce.IMFEnumerator  // sequence
 			{
 				object current;
 				int pos = 0;
@@ -144,7 +144,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator  // sequence
+			private class Enumerator : Altova.Mapforce.IMFEnumerator  // sequence
 			{
 				object current;
 				int pos = 0;
@@ -202,7 +202,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator  // sequence
+			private class Enumerator : Altova.Mapforce.IMFEnumerator  // sequence
 			{
 				object current;
 				int pos = 0;
@@ -260,7 +260,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator  // sequence
+			private class Enumerator : Altova.Mapforce.IMFEnumerator  // sequence
 			{
 				object current;
 				int pos = 0;
@@ -318,7 +318,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator  // sequence
+			private class Enumerator : Altova.Mapforce.IMFEnumerator  // sequence
 			{
 				object current;
 				int pos = 0;
@@ -376,7 +376,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator  // sequence
+			private class Enumerator : Altova.Mapforce.IMFEnumerator  // sequence
 			{
 				object current;
 				int pos = 0;
@@ -453,7 +453,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator  // join
+			private class Enumerator : Altova.Mapforce.IMFEnumerator  // join
 			{
 				object current;
 				int pos = 0;
@@ -513,7 +513,7 @@ namespace XmlToDataSet
 							// Frees the finished filter before the next column starts. Dispose
 							// below repeats this for every filter, so an enumeration abandoned
 							// midway still releases whichever one was open.
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 							goto case 6;
 						case 6:
 							state = 8;
@@ -534,7 +534,7 @@ namespace XmlToDataSet
 							goto case 9;
 						case 9:
 							state = 11;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter); var6_filter = null;
+							Altova.Mapforce.MFEnumerator.Dispose(var6_filter); var6_filter = null;
 							goto case 11;
 						case 11:
 							state = 13;
@@ -555,7 +555,7 @@ namespace XmlToDataSet
 							goto case 14;
 						case 14:
 							state = 16;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter); var8_filter = null;
+							Altova.Mapforce.MFEnumerator.Dispose(var8_filter); var8_filter = null;
 							goto case 16;
 						case 16:
 							state = 18;
@@ -576,7 +576,7 @@ namespace XmlToDataSet
 							goto case 19;
 						case 19:
 							state = 21;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter); var10_filter = null;
+							Altova.Mapforce.MFEnumerator.Dispose(var10_filter); var10_filter = null;
 							goto case 21;
 						case 21:
 							state = 23;
@@ -597,7 +597,7 @@ namespace XmlToDataSet
 							goto case 24;
 						case 24:
 							state = 26;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter); var12_filter = null;
+							Altova.Mapforce.MFEnumerator.Dispose(var12_filter); var12_filter = null;
 							goto case 26;
 						case 26:
 							state = 28;
@@ -620,7 +620,7 @@ namespace XmlToDataSet
 							state = 0;
 							// Reaching here means all six column blocks are exhausted. The state
 							// is set to 0 so that further MoveNext calls return false at once.
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var14_filter); var14_filter = null;
+							Altova.Mapforce.MFEnumerator.Dispose(var14_filter); var14_filter = null;
 							return false;
 						}
 					}
@@ -632,12 +632,12 @@ namespace XmlToDataSet
 				/// </summary>
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter); var6_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter); var8_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter); var10_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter); var12_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var14_filter); var14_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var6_filter); var6_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var8_filter); var8_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var10_filter); var10_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var12_filter); var12_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var14_filter); var14_filter = null;
 				}
 			}
 		}
@@ -652,7 +652,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator  // filter
+			private class Enumerator : Altova.Mapforce.IMFEnumerator  // filter
 			{
 				object current;
 				int pos = 0;
@@ -705,7 +705,7 @@ namespace XmlToDataSet
 							// The inner enumerator is released and nulled here once exhausted. A
 							// later Dispose call therefore passes null for it, and that null is
 							// also what Dispose sees when enumeration was never started.
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 							return false;
 						}
 					}
@@ -713,7 +713,7 @@ namespace XmlToDataSet
 				}
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 				}
 			}
 		}
@@ -736,7 +736,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator  // sequence
+			private class Enumerator : Altova.Mapforce.IMFEnumerator  // sequence
 			{
 				object current;
 				int pos = 0;
@@ -798,7 +798,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator  // filter
+			private class Enumerator : Altova.Mapforce.IMFEnumerator  // filter
 			{
 				object current;
 				int pos = 0;
@@ -844,7 +844,7 @@ namespace XmlToDataSet
 							return true;
 						case 3:
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 							return false;
 						}
 					}
@@ -852,7 +852,7 @@ namespace XmlToDataSet
 				}
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 				}
 			}
 		}
@@ -871,7 +871,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator  // sequence
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator  // sequence
 			{
 				object current;
 				int pos = 0;

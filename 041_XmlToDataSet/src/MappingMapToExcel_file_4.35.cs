@@ -8,17 +8,17 @@ using System.Xml.Xsl;
 using System.Xml.Serialization;
 using System.Xml.XPath;
 using System.IO.Compression;
-using Dalnezo.Mapforce;
-using Dalnezo.Functions;
+using Altova.Mapforce;
+using Altova.Functions;
 
 namespace XmlToDataSet
 {
-public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
+public partial class MappingMapToExcel_file_4 : Altova.TraceProvider
 {
 	#region Type declarations
 	private partial class seq370_filter : System.Collections.IEnumerable{
 		public System.Collections.IEnumerator GetEnumerator(){return new Enumerator(this);}
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable{
+		private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable{
 			private object current = null;
 			private int state = 1;
 			private int pos = 0;
@@ -35,7 +35,7 @@ public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
 							state = 2;
 							// Root stage, built like seq374. It reads ITR4 children of the first
 							// input node and keeps those with ScheduleVIA.
-							var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Core.CreateQName( "ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), ((Dalnezo.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
+							var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Core.CreateQName( "ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), ((Altova.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
 							break;
 						case 2:
 							// When the source runs out, the state moves to 3, which disposes the
@@ -44,7 +44,7 @@ public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
 							if(!var2_filter_elements_qname.MoveNext()){state = 3; break;}
 							// Records without ScheduleVIA are skipped rather than ending the loop,
 							// so the sequence can be empty when no record matches.
-							if( Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( "ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)) ) {
+							if( Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( "ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)) ) {
 								this.current = var2_filter_elements_qname.Current;
 								pos++;
 								return true;
@@ -54,7 +54,7 @@ public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
 							state = 0;
 							// Releases the source enumerator as soon as it is used up, not only
 							// when Dispose is called.
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 							var2_filter_elements_qname = null;
 							return false;
 					}
@@ -66,7 +66,7 @@ public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
 			/// the same way again.
 			/// </summary>
 			public void Dispose(){
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 				var2_filter_elements_qname = null;
 			}
 		}
@@ -76,16 +76,16 @@ public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
 	/// the converted amount. Consumers rely on this position order.
 	/// </summary>
 	private class seq371_seq_ : System.Collections.IEnumerable{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var3_current;
-		public seq371_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname,Dalnezo.Mapforce.IMFNode var3_current){
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var3_current;
+		public seq371_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname,Altova.Mapforce.IMFNode var3_current){
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
 			this.var3_current = var3_current;
 		}
 		public System.Collections.IEnumerator GetEnumerator(){return new Enumerator(this);}
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable{
+		private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable{
 			private object current = null;
 			private int state = 1;
 			private int pos = 0;
@@ -123,7 +123,7 @@ public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
 							// at each step, so only the first match of each element counts.
 							// Callers should only pass records that a matching filter chain has
 							// already accepted.
-							this.current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( "Section80GGA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( "DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( "ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))))));
+							this.current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( "Section80GGA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( "DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( "ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))))));
 							pos++;
 							return true;
 					}
@@ -146,7 +146,7 @@ public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
 			this.var1_filter_elements_qname = var1_filter_elements_qname;
 		}
 		public System.Collections.IEnumerator GetEnumerator(){return new Enumerator(this);}
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable{
+		private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable{
 			private object current = null;
 			private int state = 1;
 			private int pos = 0;
@@ -171,7 +171,7 @@ public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
 							// Last stage of the 80GGC chain. seq373 has already kept only records
 							// that have DeductUndChapVIA, so the nested Core.First calls here each
 							// get a node. This stage only tests for Section80GGC under it.
-							if( Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( "Section80GGC", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( "DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( "ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))) ) {
+							if( Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( "Section80GGC", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( "DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( "ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))) ) {
 								this.current = var2_filter.Current;
 								pos++;
 								return true;
@@ -179,7 +179,7 @@ public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
 							break;
 						case 3:
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 							var2_filter = null;
 							return false;
 					}
@@ -187,7 +187,7 @@ public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
 				return false;
 			}
 			public void Dispose(){
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 				var2_filter = null;
 			}
 		}
@@ -198,7 +198,7 @@ public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
 			this.var1_filter_elements_qname = var1_filter_elements_qname;
 		}
 		public System.Collections.IEnumerator GetEnumerator(){return new Enumerator(this);}
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable{
+		private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable{
 			private object current = null;
 			private int state = 1;
 			private int pos = 0;
@@ -221,7 +221,7 @@ public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
 							// Middle stage. seq374 guarantees that ScheduleVIA exists, so this
 							// step only has to check for DeductUndChapVIA. Reordering the stages
 							// would let Core.First see empty input in a later test.
-							if( Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( "DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( "ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))) ) {
+							if( Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( "DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( "ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current)))) ) {
 								this.current = var2_filter.Current;
 								pos++;
 								return true;
@@ -229,7 +229,7 @@ public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
 							break;
 						case 3:
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 							var2_filter = null;
 							return false;
 					}
@@ -237,7 +237,7 @@ public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
 				return false;
 			}
 			public void Dispose(){
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 				var2_filter = null;
 			}
 		}
@@ -248,7 +248,7 @@ public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
 			this.var1_filter_elements_qname = var1_filter_elements_qname;
 		}
 		public System.Collections.IEnumerator GetEnumerator(){return new Enumerator(this);}
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable{
+		private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable{
 			private object current = null;
 			private int state = 1;
 			private int pos = 0;
@@ -265,14 +265,14 @@ public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
 							state = 2;
 							// Only the first node of the input sequence is searched for ITR4
 							// children. Any later input nodes are ignored.
-							var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Core.CreateQName( "ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), ((Dalnezo.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
+							var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Core.CreateQName( "ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), ((Altova.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
 							break;
 						case 2:
 							if(!var2_filter_elements_qname.MoveNext()){state = 3; break;}
 							// First stage. It drops ITR4 records that have no ScheduleVIA, so the
 							// later stages can step into ScheduleVIA without checking for it
 							// first.
-							if( Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( "ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)) ) {
+							if( Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( "ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)) ) {
 								this.current = var2_filter_elements_qname.Current;
 								pos++;
 								return true;
@@ -280,7 +280,7 @@ public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
 							break;
 						case 3:
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 							var2_filter_elements_qname = null;
 							return false;
 					}
@@ -288,7 +288,7 @@ public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
 				return false;
 			}
 			public void Dispose(){
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 				var2_filter_elements_qname = null;
 			}
 		}
@@ -297,16 +297,16 @@ public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
 	/// Three-item sequence like seq371_seq_, with Section80GGC as the amount.
 	/// </summary>
 	private class seq375_seq_ : System.Collections.IEnumerable{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var3_current;
-		public seq375_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname,Dalnezo.Mapforce.IMFNode var3_current){
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var3_current;
+		public seq375_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname,Altova.Mapforce.IMFNode var3_current){
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
 			this.var3_current = var3_current;
 		}
 		public System.Collections.IEnumerator GetEnumerator(){return new Enumerator(this);}
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable{
+		private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable{
 			private object current = null;
 			private int state = 1;
 			private int pos = 0;
@@ -335,7 +335,7 @@ public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
 							// enumerator gets its records from the seq372/seq373/seq374 chain,
 							// which has already checked that ScheduleVIA, DeductUndChapVIA and
 							// Section80GGC exist.
-							this.current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( "Section80GGC", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( "DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( "ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))))));
+							this.current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( "Section80GGC", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( "DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( "ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))))));
 							pos++;
 							return true;
 					}
@@ -357,7 +357,7 @@ public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
 			this.var1_filter_elements_qname = var1_filter_elements_qname;
 		}
 		public System.Collections.IEnumerator GetEnumerator(){return new Enumerator(this);}
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable{
+		private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable{
 			private object current = null;
 			private int state = 1;
 			private int pos = 0;
@@ -379,7 +379,7 @@ public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
 							if(!var2_filter.MoveNext()){state = 3; break;}
 							// Last stage of the 80U chain. Its input from seq377 already has
 							// DeductUndChapVIA.
-							if( Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( "Section80U", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( "DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( "ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))) ) {
+							if( Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( "Section80U", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( "DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( "ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))) ) {
 								this.current = var2_filter.Current;
 								pos++;
 								return true;
@@ -387,7 +387,7 @@ public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
 							break;
 						case 3:
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 							var2_filter = null;
 							return false;
 					}
@@ -395,7 +395,7 @@ public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
 				return false;
 			}
 			public void Dispose(){
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 				var2_filter = null;
 			}
 		}
@@ -406,7 +406,7 @@ public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
 			this.var1_filter_elements_qname = var1_filter_elements_qname;
 		}
 		public System.Collections.IEnumerator GetEnumerator(){return new Enumerator(this);}
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable{
+		private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable{
 			private object current = null;
 			private int state = 1;
 			private int pos = 0;
@@ -428,7 +428,7 @@ public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
 							if(!var2_filter.MoveNext()){state = 3; break;}
 							// Middle stage of the 80U chain. It keeps records whose first
 							// ScheduleVIA holds a DeductUndChapVIA.
-							if( Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( "DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( "ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))) ) {
+							if( Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( "DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( "ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current)))) ) {
 								this.current = var2_filter.Current;
 								pos++;
 								return true;
@@ -436,7 +436,7 @@ public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
 							break;
 						case 3:
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 							var2_filter = null;
 							return false;
 					}
@@ -444,7 +444,7 @@ public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
 				return false;
 			}
 			public void Dispose(){
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 				var2_filter = null;
 			}
 		}
@@ -455,7 +455,7 @@ public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
 			this.var1_filter_elements_qname = var1_filter_elements_qname;
 		}
 		public System.Collections.IEnumerator GetEnumerator(){return new Enumerator(this);}
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable{
+		private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable{
 			private object current = null;
 			private int state = 1;
 			private int pos = 0;
@@ -471,12 +471,12 @@ public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
 						case 1:
 							state = 2;
 							// Only the first input node is searched for ITR4 children.
-							var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Core.CreateQName( "ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), ((Dalnezo.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
+							var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Core.CreateQName( "ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), ((Altova.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
 							break;
 						case 2:
 							if(!var2_filter_elements_qname.MoveNext()){state = 3; break;}
 							// Keeps only ITR4 records that contain ScheduleVIA.
-							if( Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( "ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)) ) {
+							if( Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( "ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)) ) {
 								this.current = var2_filter_elements_qname.Current;
 								pos++;
 								return true;
@@ -484,7 +484,7 @@ public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
 							break;
 						case 3:
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 							var2_filter_elements_qname = null;
 							return false;
 					}
@@ -492,7 +492,7 @@ public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
 				return false;
 			}
 			public void Dispose(){
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 				var2_filter_elements_qname = null;
 			}
 		}
@@ -501,16 +501,16 @@ public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
 	/// Three-item sequence like seq371_seq_, with Section80U as the amount.
 	/// </summary>
 	private class seq379_seq_ : System.Collections.IEnumerable{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var3_current;
-		public seq379_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname,Dalnezo.Mapforce.IMFNode var3_current){
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var3_current;
+		public seq379_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname,Altova.Mapforce.IMFNode var3_current){
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
 			this.var3_current = var3_current;
 		}
 		public System.Collections.IEnumerator GetEnumerator(){return new Enumerator(this);}
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable{
+		private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable{
 			private object current = null;
 			private int state = 1;
 			private int pos = 0;
@@ -538,7 +538,7 @@ public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
 							// Same conversion for Section80U. The records come from the
 							// seq376/seq377/seq378 chain, which checks the same path down to
 							// Section80U.
-							this.current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( "Section80U", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( "DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( "ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))))));
+							this.current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( "Section80U", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( "DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( "ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))))));
 							pos++;
 							return true;
 					}
@@ -559,7 +559,7 @@ public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
 			this.var1_filter_elements_qname = var1_filter_elements_qname;
 		}
 		public System.Collections.IEnumerator GetEnumerator(){return new Enumerator(this);}
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable{
+		private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable{
 			private object current = null;
 			private int state = 1;
 			private int pos = 0;
@@ -581,7 +581,7 @@ public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
 							if(!var2_filter.MoveNext()){state = 3; break;}
 							// Last stage of the 80RRB chain. Its input from seq381 already has
 							// DeductUndChapVIA. No converting sequence for 80RRB appears here.
-							if( Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( "Section80RRB", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( "DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( "ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))) ) {
+							if( Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( "Section80RRB", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( "DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( "ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))) ) {
 								this.current = var2_filter.Current;
 								pos++;
 								return true;
@@ -589,7 +589,7 @@ public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
 							break;
 						case 3:
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 							var2_filter = null;
 							return false;
 					}
@@ -597,7 +597,7 @@ public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
 				return false;
 			}
 			public void Dispose(){
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 				var2_filter = null;
 			}
 		}
@@ -608,7 +608,7 @@ public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
 			this.var1_filter_elements_qname = var1_filter_elements_qname;
 		}
 		public System.Collections.IEnumerator GetEnumerator(){return new Enumerator(this);}
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable{
+		private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable{
 			private object current = null;
 			private int state = 1;
 			private int pos = 0;
@@ -630,7 +630,7 @@ public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
 							if(!var2_filter.MoveNext()){state = 3; break;}
 							// Middle stage of the 80RRB chain. It filters the output of seq382 for
 							// DeductUndChapVIA.
-							if( Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( "DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( "ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))) ) {
+							if( Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( "DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( "ScheduleVIA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current)))) ) {
 								this.current = var2_filter.Current;
 								pos++;
 								return true;
@@ -638,7 +638,7 @@ public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
 							break;
 						case 3:
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 							var2_filter = null;
 							return false;
 					}
@@ -646,7 +646,7 @@ public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
 				return false;
 			}
 			public void Dispose(){
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 				var2_filter = null;
 			}
 		}

@@ -4,11 +4,11 @@ namespace XmlToDataSet {
     using System.Xml.Schema;
     using System.Xml.Xsl;
     using System.Xml.XPath;
-    using Dalnezo;
-    using IN = Dalnezo.Functions.Core;
-    using Dalnezo.Mapforce;
+    using Altova;
+    using IN = Altova.Functions.Core;
+    using Altova.Mapforce;
 
-    public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider {
+    public partial class MappingMapToExcel_file_4 : Altova.TraceProvider {
         // seq382 [filter]
         private partial class seq382_filter : System.Collections.IEnumerable {
             /// <summary>

@@ -1,14 +1,14 @@
 namespace XmlToDataSet {
-	using Dalnezo;
-	using Dalnezo.Functions;
+	using Altova;
+	using Altova.Functions;
 	using System.Collections;
-	using Dalnezo.Mapforce;
+	using Altova.Mapforce;
 	
 	
 	/// <summary>
 	/// MapForce C# Mapping Code
 	/// </summary>
-	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider {
+	public partial class MappingMapToExcel_file_4 : Altova.TraceProvider {
 		/// <summary>
 		/// filter
 		/// </summary>
@@ -118,7 +118,7 @@ namespace XmlToDataSet {
                             state = 0;
 					
 					// until state==0
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 						// Cleared after release so the finished sequence no longer holds the
 						// enumerator.
 						var2_filter_elements_qname = null;
@@ -134,7 +134,7 @@ namespace XmlToDataSet {
 				{
 					// Releases the inner enumerator if enumeration stops before the end. After a
 					// full run it is already null.
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -346,7 +346,7 @@ namespace XmlToDataSet {
                             state = 0;
 					
 					// until state==0
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 						
 					
@@ -357,7 +357,7 @@ namespace XmlToDataSet {
 				
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -457,7 +457,7 @@ namespace XmlToDataSet {
                             state = 0;
 					
 					// until state==0
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 						
 					
@@ -468,7 +468,7 @@ namespace XmlToDataSet {
 				
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -565,7 +565,7 @@ namespace XmlToDataSet {
                             state = 0;
 					
 					// until state==0
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 						var2_filter_elements_qname = null;
 						
 					
@@ -576,7 +576,7 @@ namespace XmlToDataSet {
 				
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -773,7 +773,7 @@ namespace XmlToDataSet {
                             state = 0;
 					
 					// until state==0
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 						
 					
@@ -784,7 +784,7 @@ namespace XmlToDataSet {
 				
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -880,7 +880,7 @@ namespace XmlToDataSet {
                             state = 0;
 					
 					// until state==0
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 						
 					
@@ -891,7 +891,7 @@ namespace XmlToDataSet {
 				
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -988,7 +988,7 @@ namespace XmlToDataSet {
                             state = 0;
 					
 					// until state==0
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 						var2_filter_elements_qname = null;
 						
 					
@@ -999,7 +999,7 @@ namespace XmlToDataSet {
 				
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -1194,7 +1194,7 @@ namespace XmlToDataSet {
                             state = 0;
 					
 					// until state==0
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 						
 					
@@ -1205,7 +1205,7 @@ namespace XmlToDataSet {
 				
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -1305,7 +1305,7 @@ namespace XmlToDataSet {
                             state = 0;
 					
 					// until state==0
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 						
 					

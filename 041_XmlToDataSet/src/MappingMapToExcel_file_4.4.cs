@@ -1,10 +1,10 @@
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 using System.Collections;
-using Dalnezo.Types;
+using Altova.Types;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_4 : Altova.TraceProvider
 	{
 		private partial class seq36_seq_ : IEnumerable
 		{
@@ -553,21 +553,21 @@ namespace XmlToDataSet
 								// the fixed field name differ. The three states run in a fixed
 								// order, so the elements always appear in the output as AmtDebPL,
 								// AmtUs35Allowable, ExcessAmtOverDebPL.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq43_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq43_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
 								pos++;
 								return true;
 							}				
 														
 							case 2:
 							{	state = 3;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq44_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq44_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
 								pos++;
 								return true;
 							}				
 														
 							case 3:
 							{	state = 0;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq45_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq45_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
 								pos++;
 								return true;
 							}

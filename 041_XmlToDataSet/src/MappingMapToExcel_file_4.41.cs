@@ -1,7 +1,7 @@
 using System.Xml.Schema;
 using System.Collections;
 
-using Dalnezo;
+using Altova;
 
 namespace XmlToDataSet
 {
@@ -15,23 +15,23 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq450_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Types.QName var1_create_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var7_create_element_qname;
-			private Dalnezo.Mapforce.IMFNode var8_create_element_qname;
-			private Dalnezo.Mapforce.IMFNode var9_create_element_qname;
-			private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
+			private Altova.Types.QName var1_create_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var4_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var7_create_element_qname;
+			private Altova.Mapforce.IMFNode var8_create_element_qname;
+			private Altova.Mapforce.IMFNode var9_create_element_qname;
+			private Altova.Mapforce.IMFNode var10_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var11_create_attribute_qname;
 
 			/// <summary>
 			/// The argument order matters. var2 is shared by every header cell, while var3 to var6,
 			/// var10 and var11 each go to exactly one cell. var7 to var9 are yielded as given.
 			/// </summary>
-			public seq450_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_element_qname, Dalnezo.Mapforce.IMFNode var8_create_element_qname, Dalnezo.Mapforce.IMFNode var9_create_element_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname)
+			public seq450_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_element_qname, Altova.Mapforce.IMFNode var8_create_element_qname, Altova.Mapforce.IMFNode var9_create_element_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -53,7 +53,7 @@ namespace XmlToDataSet
 				return new XmlToDataSet.MappingMapToExcel_file_4.seq450_seq_.Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -107,7 +107,7 @@ namespace XmlToDataSet
 							// columns against the data rows built in seq457_seq_.
 							case 1:
 								state = 2;
-								current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_4.seq451_seq_(this.closure.var2_create_attribute_qname, this.closure.var3_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_4.seq451_seq_(this.closure.var2_create_attribute_qname, this.closure.var3_create_attribute_qname));
 								// pos counts the items yielded so far. After the first successful
 								// MoveNext it is 1, and after a full header row it is 9.
 								this.pos++;
@@ -115,19 +115,19 @@ namespace XmlToDataSet
 
 							case 2:
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_4.seq452_seq_(this.closure.var2_create_attribute_qname, this.closure.var4_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_4.seq452_seq_(this.closure.var2_create_attribute_qname, this.closure.var4_create_attribute_qname));
 								this.pos++;
 								return true;
 
 							case 3:
 								state = 4;
-								current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_4.seq453_seq_(this.closure.var2_create_attribute_qname, this.closure.var5_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_4.seq453_seq_(this.closure.var2_create_attribute_qname, this.closure.var5_create_attribute_qname));
 								this.pos++;
 								return true;
 
 							case 4:
 								state = 5;
-								current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_4.seq454_seq_(this.closure.var2_create_attribute_qname, this.closure.var6_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_4.seq454_seq_(this.closure.var2_create_attribute_qname, this.closure.var6_create_attribute_qname));
 								this.pos++;
 								return true;
 
@@ -154,13 +154,13 @@ namespace XmlToDataSet
 
 							case 8:
 								state = 9;
-								current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_4.seq455_seq_(this.closure.var2_create_attribute_qname, this.closure.var10_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_4.seq455_seq_(this.closure.var2_create_attribute_qname, this.closure.var10_create_attribute_qname));
 								this.pos++;
 								return true;
 
 							case 9:
 								state = 0;
-								current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_4.seq456_seq_(this.closure.var2_create_attribute_qname, this.closure.var11_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_4.seq456_seq_(this.closure.var2_create_attribute_qname, this.closure.var11_create_attribute_qname));
 								this.pos++;
 								return true;
 	
@@ -182,10 +182,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq451_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq451_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq451_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -196,7 +196,7 @@ namespace XmlToDataSet
 				return new XmlToDataSet.MappingMapToExcel_file_4.seq451_seq_.Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -273,10 +273,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq452_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq452_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq452_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -287,7 +287,7 @@ namespace XmlToDataSet
 				return new XmlToDataSet.MappingMapToExcel_file_4.seq452_seq_.Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -361,10 +361,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq453_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq453_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq453_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -375,7 +375,7 @@ namespace XmlToDataSet
 				return new XmlToDataSet.MappingMapToExcel_file_4.seq453_seq_.Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -449,10 +449,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq454_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq454_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq454_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -463,7 +463,7 @@ namespace XmlToDataSet
 				return new XmlToDataSet.MappingMapToExcel_file_4.seq454_seq_.Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -538,10 +538,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq455_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq455_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq455_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -552,7 +552,7 @@ namespace XmlToDataSet
 				return new XmlToDataSet.MappingMapToExcel_file_4.seq455_seq_.Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -626,10 +626,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq456_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq456_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq456_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -640,7 +640,7 @@ namespace XmlToDataSet
 				return new XmlToDataSet.MappingMapToExcel_file_4.seq456_seq_.Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -715,18 +715,18 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq457_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Types.QName var1_create_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var4_current;
-			private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
+			private Altova.Types.QName var1_create_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var4_current;
+			private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var10_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var12_create_attribute_qname;
 
 			/// <summary>
 			/// var3 is the second attribute of the first six cells, and var11 is the second
@@ -734,7 +734,7 @@ namespace XmlToDataSet
 			/// cell. Passing them in the wrong order moves attributes between columns without any
 			/// error.
 			/// </summary>
-			public seq457_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, Dalnezo.Mapforce.IMFNode var4_current, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname)
+			public seq457_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, Altova.Mapforce.IMFNode var4_current, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var12_create_attribute_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -755,7 +755,7 @@ namespace XmlToDataSet
 				return new XmlToDataSet.MappingMapToExcel_file_4.seq457_seq_.Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -802,25 +802,25 @@ namespace XmlToDataSet
 								// Each cell receives the donee node itself, not a value read ahead
 								// of time. So the lookup runs only when that cell's content is
 								// enumerated.
-								current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_4.seq458_seq_(this.closure.var2_create_attribute_qname, this.closure.var3_create_attribute_qname, this.closure.var4_current));
+								current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_4.seq458_seq_(this.closure.var2_create_attribute_qname, this.closure.var3_create_attribute_qname, this.closure.var4_current));
 								this.pos++;
 								return true;
 
 							case 2:
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_4.seq459_seq_(this.closure.var5_create_attribute_qname, this.closure.var3_create_attribute_qname, this.closure.var4_current));
+								current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_4.seq459_seq_(this.closure.var5_create_attribute_qname, this.closure.var3_create_attribute_qname, this.closure.var4_current));
 								this.pos++;
 								return true;
 
 							case 3:
 								state = 4;
-								current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_4.seq460_seq_(this.closure.var6_create_attribute_qname, this.closure.var3_create_attribute_qname, this.closure.var4_current));
+								current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_4.seq460_seq_(this.closure.var6_create_attribute_qname, this.closure.var3_create_attribute_qname, this.closure.var4_current));
 								this.pos++;
 								return true;
 
 							case 4:
 								state = 5;
-								current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_4.seq461_seq_(this.closure.var7_create_attribute_qname, this.closure.var3_create_attribute_qname, this.closure.var4_current));
+								current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_4.seq461_seq_(this.closure.var7_create_attribute_qname, this.closure.var3_create_attribute_qname, this.closure.var4_current));
 								this.pos++;
 								return true;
 
@@ -830,25 +830,25 @@ namespace XmlToDataSet
 							// attribute from var3 to var11.
 							case 5:
 								state = 6;
-								current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_4.seq462_seq_(this.closure.var8_create_attribute_qname, this.closure.var3_create_attribute_qname, this.closure.var4_current));
+								current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_4.seq462_seq_(this.closure.var8_create_attribute_qname, this.closure.var3_create_attribute_qname, this.closure.var4_current));
 								this.pos++;
 								return true;
 
 							case 6:
 								state = 7;
-								current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_4.seq463_seq_(this.closure.var9_create_attribute_qname, this.closure.var3_create_attribute_qname, this.closure.var4_current));
+								current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_4.seq463_seq_(this.closure.var9_create_attribute_qname, this.closure.var3_create_attribute_qname, this.closure.var4_current));
 								this.pos++;
 								return true;
 
 							case 7:
 								state = 8;
-								current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_4.seq464_seq_(this.closure.var10_create_attribute_qname, this.closure.var11_create_attribute_qname, this.closure.var4_current));
+								current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_4.seq464_seq_(this.closure.var10_create_attribute_qname, this.closure.var11_create_attribute_qname, this.closure.var4_current));
 								this.pos++;
 								return true;
 
 							case 8:
 								state = 0;
-								current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_4.seq465_seq_(this.closure.var12_create_attribute_qname, this.closure.var11_create_attribute_qname, this.closure.var4_current));
+								current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_4.seq465_seq_(this.closure.var12_create_attribute_qname, this.closure.var11_create_attribute_qname, this.closure.var4_current));
 								this.pos++;
 								return true;
 	
@@ -869,11 +869,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq458_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq458_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq458_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -885,7 +885,7 @@ namespace XmlToDataSet
 				return new XmlToDataSet.MappingMapToExcel_file_4.seq458_seq_.Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -943,7 +943,7 @@ namespace XmlToDataSet
 								// repeats, later occurrences are ignored. The lookup matches by
 								// name within the given namespace, so an element with that local
 								// name in another namespace is not found.
-								current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DoneeWithPanName", "http://incometaxindiaefiling.gov.in/master"), this.closure.var3_current)));
+								current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DoneeWithPanName", "http://incometaxindiaefiling.gov.in/master"), this.closure.var3_current)));
 								this.pos++;
 								return true;
 	
@@ -964,11 +964,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq459_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq459_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq459_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -980,7 +980,7 @@ namespace XmlToDataSet
 				return new XmlToDataSet.MappingMapToExcel_file_4.seq459_seq_.Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -1034,7 +1034,7 @@ namespace XmlToDataSet
 
 							case 3:
 								state = 0;
-								current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DoneePAN", "http://incometaxindiaefiling.gov.in/master"), this.closure.var3_current)));
+								current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DoneePAN", "http://incometaxindiaefiling.gov.in/master"), this.closure.var3_current)));
 								this.pos++;
 								return true;
 	
@@ -1055,11 +1055,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq460_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq460_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq460_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1071,7 +1071,7 @@ namespace XmlToDataSet
 				return new XmlToDataSet.MappingMapToExcel_file_4.seq460_seq_.Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -1129,7 +1129,7 @@ namespace XmlToDataSet
 								// then the first AddrDetail inside it. An AddrDetail placed
 								// directly under the donee, or under a second AddressDetail, is
 								// never read.
-								current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AddrDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/master"), this.closure.var3_current)))));
+								current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AddrDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/master"), this.closure.var3_current)))));
 								this.pos++;
 								return true;
 	
@@ -1150,11 +1150,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq461_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq461_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq461_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1166,7 +1166,7 @@ namespace XmlToDataSet
 				return new XmlToDataSet.MappingMapToExcel_file_4.seq461_seq_.Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -1223,7 +1223,7 @@ namespace XmlToDataSet
 								// This uses the same first AddressDetail as the address column. If
 								// there are several AddressDetail elements, address and city
 								// always come from the same one.
-								current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CityOrTownOrDistrict", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/master"), this.closure.var3_current)))));
+								current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CityOrTownOrDistrict", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/master"), this.closure.var3_current)))));
 								this.pos++;
 								return true;
 	
@@ -1244,11 +1244,11 @@ namespace XmlToDataSet
 			/// Content of the fifth data cell: two attributes and a value read from the donee node.
 			/// Its MoveNext is defined outside this file.
 			/// </summary>
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq462_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq462_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1260,7 +1260,7 @@ namespace XmlToDataSet
 				return new XmlToDataSet.MappingMapToExcel_file_4.seq462_seq_.Enumerator(this);
 			}
 
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;

@@ -6,7 +6,7 @@ using XmlToDataSet;
 namespace XmlToDataSet
 {
 	/// Altova mapping name: MappingMapToExcel_file_4
-	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_4 : Altova.TraceProvider
 
 	{
 		/// Mapping of "/" to "/Data/Donor".
@@ -16,7 +16,7 @@ namespace XmlToDataSet
 			/// Holds the qname and ten nodes captured for the enumerator. Nothing is evaluated
 			/// until enumeration, and each item is built only when MoveNext reaches its state.
 			/// </summary>
-			public seq507_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_element_qname, Dalnezo.Mapforce.IMFNode var8_create_element_qname, Dalnezo.Mapforce.IMFNode var9_create_element_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname)
+			public seq507_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_element_qname, Altova.Mapforce.IMFNode var8_create_element_qname, Altova.Mapforce.IMFNode var9_create_element_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -39,7 +39,7 @@ namespace XmlToDataSet
 
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				/// <summary>
@@ -85,7 +85,7 @@ namespace XmlToDataSet
 								// its own node and ends with a fixed label. Nothing here looks
 								// into the input. The order of the nine states is the order in
 								// which the caller receives the items.
-								current = Dalnezo . Functions . Core . CreateElement( this.closure.var1_create_qname, (System.Collections.IEnumerable)new seq508_seq_(this.closure.var2_create_attribute_qname, this.closure.var3_create_attribute_qname)) ;
+								current = Altova . Functions . Core . CreateElement( this.closure.var1_create_qname, (System.Collections.IEnumerable)new seq508_seq_(this.closure.var2_create_attribute_qname, this.closure.var3_create_attribute_qname)) ;
 								// pos counts the items yielded so far. After the first successful
 								// MoveNext, Position is 1. It still holds the last count after the
 								// end is reached.
@@ -94,19 +94,19 @@ namespace XmlToDataSet
 
 							case 2:
 								state = 3;
-								current = Dalnezo . Functions . Core . CreateElement( this.closure.var1_create_qname, (System.Collections.IEnumerable)new seq509_seq_(this.closure.var2_create_attribute_qname, this.closure.var4_create_attribute_qname)) ;
+								current = Altova . Functions . Core . CreateElement( this.closure.var1_create_qname, (System.Collections.IEnumerable)new seq509_seq_(this.closure.var2_create_attribute_qname, this.closure.var4_create_attribute_qname)) ;
 								pos++;
 								return true; 
 
 							case 3:
 								state = 4;
-								current = Dalnezo . Functions . Core . CreateElement( this.closure.var1_create_qname, (System.Collections.IEnumerable)new seq510_seq_(this.closure.var2_create_attribute_qname, this.closure.var5_create_attribute_qname)) ;
+								current = Altova . Functions . Core . CreateElement( this.closure.var1_create_qname, (System.Collections.IEnumerable)new seq510_seq_(this.closure.var2_create_attribute_qname, this.closure.var5_create_attribute_qname)) ;
 								pos++;
 								return true; 
 
 							case 4:
 								state = 5;
-								current = Dalnezo . Functions . Core . CreateElement( this.closure.var1_create_qname, (System.Collections.IEnumerable)new seq511_seq_(this.closure.var2_create_attribute_qname, this.closure.var6_create_attribute_qname)) ;
+								current = Altova . Functions . Core . CreateElement( this.closure.var1_create_qname, (System.Collections.IEnumerable)new seq511_seq_(this.closure.var2_create_attribute_qname, this.closure.var6_create_attribute_qname)) ;
 								pos++;
 								return true; 
 
@@ -133,13 +133,13 @@ namespace XmlToDataSet
 
 							case 8:
 								state = 9;
-								current = Dalnezo . Functions . Core . CreateElement( this.closure.var1_create_qname, (System.Collections.IEnumerable)new seq512_seq_(this.closure.var2_create_attribute_qname, this.closure.var10_create_attribute_qname)) ;
+								current = Altova . Functions . Core . CreateElement( this.closure.var1_create_qname, (System.Collections.IEnumerable)new seq512_seq_(this.closure.var2_create_attribute_qname, this.closure.var10_create_attribute_qname)) ;
 								pos++;
 								return true; 
 
 							case 9:
 								state = 0;
-								current = Dalnezo . Functions . Core . CreateElement( this.closure.var1_create_qname, (System.Collections.IEnumerable)new seq513_seq_(this.closure.var2_create_attribute_qname, this.closure.var11_create_attribute_qname)) ;
+								current = Altova . Functions . Core . CreateElement( this.closure.var1_create_qname, (System.Collections.IEnumerable)new seq513_seq_(this.closure.var2_create_attribute_qname, this.closure.var11_create_attribute_qname)) ;
 								pos++;
 								return true;
 
@@ -163,10 +163,10 @@ namespace XmlToDataSet
 			/// Nodes received from the outer sequence. This class only yields them again and never
 			/// changes them.
 			/// </summary>
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-			public seq508_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq508_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -178,7 +178,7 @@ namespace XmlToDataSet
 
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int state = 1;
@@ -249,10 +249,10 @@ namespace XmlToDataSet
 		/// Mapping of "/master:Doner_Info_OwnAcct" to "/Data/Donor/@DonName".
 		private class seq509_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-			public seq509_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq509_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -264,7 +264,7 @@ namespace XmlToDataSet
 
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int state = 1;
@@ -328,10 +328,10 @@ namespace XmlToDataSet
 		/// Mapping of "/master:Doner_Info_OwnAcct" to "/Data/Donor/@DonPAN".
 		private class seq510_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-			public seq510_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq510_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -343,7 +343,7 @@ namespace XmlToDataSet
 
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int state = 1;
@@ -407,10 +407,10 @@ namespace XmlToDataSet
 		/// Mapping of "/master:Doner_Info_OwnAcct" to "/Data/Donor/@Address".
 		private class seq511_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-			public seq511_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq511_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -422,7 +422,7 @@ namespace XmlToDataSet
 
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int state = 1;
@@ -486,10 +486,10 @@ namespace XmlToDataSet
 		/// Mapping of "/master:Doner_Info_OwnAcct" to "/Data/Donor/@DonationAmt".
 		private class seq512_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-			public seq512_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq512_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -501,7 +501,7 @@ namespace XmlToDataSet
 
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int state = 1;
@@ -565,10 +565,10 @@ namespace XmlToDataSet
 		/// Mapping of "/master:Doner_Info_OwnAcct" to "/Data/Donor/@EligibleDonationAmt".
 		private class seq513_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-			public seq513_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq513_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -580,7 +580,7 @@ namespace XmlToDataSet
 
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int state = 1;
@@ -648,24 +648,24 @@ namespace XmlToDataSet
 			/// var1 names every element this sequence creates. The remaining nodes are shared parts
 			/// supplied by the caller.
 			/// </summary>
-			private Dalnezo.Types.QName var1_create_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var4_current;
-			private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
+			private Altova.Types.QName var1_create_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var4_current;
+			private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var10_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var12_create_attribute_qname;
 			
 			/// <summary>
 			/// var4_current is the single input node. Every element built here reads from it. The
 			/// other nodes are prebuilt parts, passed through unchanged into the built elements.
 			/// </summary>
-			public seq514_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, Dalnezo.Mapforce.IMFNode var4_current, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname)
+			public seq514_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, Altova.Mapforce.IMFNode var4_current, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var12_create_attribute_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -687,7 +687,7 @@ namespace XmlToDataSet
 
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int state = 1;
@@ -721,37 +721,37 @@ namespace XmlToDataSet
 								// per-column node with var3. The one input node, var4_current, is
 								// handed to every child sequence, so all eight values come from
 								// the same source element.
-								current = Dalnezo . Functions . Core . CreateElement( this.closure.var1_create_qname, (System.Collections.IEnumerable)new seq515_seq_(this.closure.var2_create_attribute_qname, this.closure.var3_create_attribute_qname, this.closure.var4_current)) ;
+								current = Altova . Functions . Core . CreateElement( this.closure.var1_create_qname, (System.Collections.IEnumerable)new seq515_seq_(this.closure.var2_create_attribute_qname, this.closure.var3_create_attribute_qname, this.closure.var4_current)) ;
 								pos++;
 								return true; 
 
 							case 2:
 								state = 3;
-								current = Dalnezo . Functions . Core . CreateElement( this.closure.var1_create_qname, (System.Collections.IEnumerable)new seq516_seq_(this.closure.var5_create_attribute_qname, this.closure.var3_create_attribute_qname, this.closure.var4_current)) ;
+								current = Altova . Functions . Core . CreateElement( this.closure.var1_create_qname, (System.Collections.IEnumerable)new seq516_seq_(this.closure.var5_create_attribute_qname, this.closure.var3_create_attribute_qname, this.closure.var4_current)) ;
 								pos++;
 								return true; 
 
 							case 3:
 								state = 4;
-								current = Dalnezo . Functions . Core . CreateElement( this.closure.var1_create_qname, (System.Collections.IEnumerable)new seq517_seq_(this.closure.var6_create_attribute_qname, this.closure.var3_create_attribute_qname, this.closure.var4_current)) ;
+								current = Altova . Functions . Core . CreateElement( this.closure.var1_create_qname, (System.Collections.IEnumerable)new seq517_seq_(this.closure.var6_create_attribute_qname, this.closure.var3_create_attribute_qname, this.closure.var4_current)) ;
 								pos++;
 								return true; 
 
 							case 4:
 								state = 5;
-								current = Dalnezo . Functions . Core . CreateElement( this.closure.var1_create_qname, (System.Collections.IEnumerable)new seq518_seq_(this.closure.var7_create_attribute_qname, this.closure.var3_create_attribute_qname, this.closure.var4_current)) ;
+								current = Altova . Functions . Core . CreateElement( this.closure.var1_create_qname, (System.Collections.IEnumerable)new seq518_seq_(this.closure.var7_create_attribute_qname, this.closure.var3_create_attribute_qname, this.closure.var4_current)) ;
 								pos++;
 								return true; 
 
 							case 5:
 								state = 6;
-								current = Dalnezo . Functions . Core . CreateElement( this.closure.var1_create_qname, (System.Collections.IEnumerable)new seq519_seq_(this.closure.var8_create_attribute_qname, this.closure.var3_create_attribute_qname, this.closure.var4_current)) ;
+								current = Altova . Functions . Core . CreateElement( this.closure.var1_create_qname, (System.Collections.IEnumerable)new seq519_seq_(this.closure.var8_create_attribute_qname, this.closure.var3_create_attribute_qname, this.closure.var4_current)) ;
 								pos++;
 								return true; 
 
 							case 6:
 								state = 7;
-								current = Dalnezo . Functions . Core . CreateElement( this.closure.var1_create_qname, (System.Collections.IEnumerable)new seq520_seq_(this.closure.var9_create_attribute_qname, this.closure.var3_create_attribute_qname, this.closure.var4_current)) ;
+								current = Altova . Functions . Core . CreateElement( this.closure.var1_create_qname, (System.Collections.IEnumerable)new seq520_seq_(this.closure.var9_create_attribute_qname, this.closure.var3_create_attribute_qname, this.closure.var4_current)) ;
 								pos++;
 								return true; 
 
@@ -760,7 +760,7 @@ namespace XmlToDataSet
 								// States 7 and 8 pair their nodes with var11 instead of var3.
 								// Swapping these two shared nodes changes the output of these two
 								// elements only.
-								current = Dalnezo . Functions . Core . CreateElement( this.closure.var1_create_qname, (System.Collections.IEnumerable)new seq521_seq_(this.closure.var10_create_attribute_qname, this.closure.var11_create_attribute_qname, this.closure.var4_current)) ;
+								current = Altova . Functions . Core . CreateElement( this.closure.var1_create_qname, (System.Collections.IEnumerable)new seq521_seq_(this.closure.var10_create_attribute_qname, this.closure.var11_create_attribute_qname, this.closure.var4_current)) ;
 								pos++;
 								return true; 
 
@@ -768,7 +768,7 @@ namespace XmlToDataSet
 								state = 0;
 								// State 8 is the last state and sets state to 0. Exactly eight
 								// items are yielded.
-								current = Dalnezo . Functions . Core . CreateElement( this.closure.var1_create_qname, (System.Collections.IEnumerable)new seq522_seq_(this.closure.var12_create_attribute_qname, this.closure.var11_create_attribute_qname, this.closure.var4_current)) ;
+								current = Altova . Functions . Core . CreateElement( this.closure.var1_create_qname, (System.Collections.IEnumerable)new seq522_seq_(this.closure.var12_create_attribute_qname, this.closure.var11_create_attribute_qname, this.closure.var4_current)) ;
 								pos++;
 								return true;
 
@@ -788,15 +788,15 @@ namespace XmlToDataSet
 		/// Mapping of "/master:Doner_Info_OwnAcct/master:DoneeWithPanInfo" to "/Data/Donor/Fin_Year/@Fin_Year".
 		private class seq515_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			/// <summary>
 			/// The input element the value is read from. It is passed down unchanged from the
 			/// enclosing sequence.
 			/// </summary>
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var3_current;
 			
-			public seq515_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq515_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -809,7 +809,7 @@ namespace XmlToDataSet
 
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int state = 1;
@@ -859,7 +859,7 @@ namespace XmlToDataSet
 								// that name are ignored. The element name read here differs from
 								// the attribute named in the class comment, so the code, not that
 								// comment, fixes which value lands in this slot.
-								current = Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Dalnezo . Functions . Core . First( Dalnezo . Functions . Core . FilterElements( Dalnezo . Functions . Core . CreateQName("DoneeWithPanName", "http://incometaxindiaefiling.gov.in/master"), this.closure.var3_current))) ;
+								current = Altova.CoreTypes.NodeToString( (Altova.Mapforce.IMFNode)Altova . Functions . Core . First( Altova . Functions . Core . FilterElements( Altova . Functions . Core . CreateQName("DoneeWithPanName", "http://incometaxindiaefiling.gov.in/master"), this.closure.var3_current))) ;
 								pos++;
 								return true;
 
@@ -879,11 +879,11 @@ namespace XmlToDataSet
 		/// Mapping of "/master:Doner_Info_OwnAcct/master:DoneeWithPanInfo" to "/Data/Donor/Fin_Year/@DonesPAN".
 		private class seq516_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			
-			public seq516_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq516_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -896,7 +896,7 @@ namespace XmlToDataSet
 
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int state = 1;
@@ -943,7 +943,7 @@ namespace XmlToDataSet
 								// Reads only the first DoneePAN child of the current node,
 								// converted to text. Repeated DoneePAN children after the first
 								// are ignored.
-								current = Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Dalnezo . Functions . Core . First( Dalnezo . Functions . Core . FilterElements( Dalnezo . Functions . Core . CreateQName("DoneePAN", "http://incometaxindiaefiling.gov.in/master"), this.closure.var3_current))) ;
+								current = Altova.CoreTypes.NodeToString( (Altova.Mapforce.IMFNode)Altova . Functions . Core . First( Altova . Functions . Core . FilterElements( Altova . Functions . Core . CreateQName("DoneePAN", "http://incometaxindiaefiling.gov.in/master"), this.closure.var3_current))) ;
 								pos++;
 								return true;
 
@@ -963,14 +963,14 @@ namespace XmlToDataSet
 		/// Mapping of "/master:Doner_Info_OwnAcct/master:DoneeWithPanInfo and master:DoneeWithPanInfo/master:AddressDetail" to "/Data/Donor/Fin_Year/Donation/@Address".
 		private class seq517_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			/// <summary>
 			/// The input element whose AddressDetail child supplies the address.
 			/// </summary>
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var3_current;
 			
-			public seq517_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq517_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -983,7 +983,7 @@ namespace XmlToDataSet
 
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int state = 1;
@@ -1030,7 +1030,7 @@ namespace XmlToDataSet
 								// Two steps of First: the first AddressDetail child, then the
 								// first AddrDetail inside it. Only the address of the first
 								// AddressDetail is read, even if there are more.
-								current = Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Dalnezo . Functions . Core . First( Dalnezo . Functions . Core . FilterElements( Dalnezo . Functions . Core . CreateQName("AddrDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo . Functions . Core . First( Dalnezo . Functions . Core . FilterElements( Dalnezo . Functions . Core . CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/master"), this.closure.var3_current))))) ;
+								current = Altova.CoreTypes.NodeToString( (Altova.Mapforce.IMFNode)Altova . Functions . Core . First( Altova . Functions . Core . FilterElements( Altova . Functions . Core . CreateQName("AddrDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova . Functions . Core . First( Altova . Functions . Core . FilterElements( Altova . Functions . Core . CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/master"), this.closure.var3_current))))) ;
 								pos++;
 								return true;
 
@@ -1050,14 +1050,14 @@ namespace XmlToDataSet
 		/// Mapping of "/master:Doner_Info_OwnAcct/master:DoneeWithPanInfo and master:DoneeWithPanInfo/master:AddressDetail" to "/Data/Donor/Fin_Year/Donation/@City".
 		private class seq518_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			/// <summary>
 			/// The input element whose AddressDetail child supplies the city.
 			/// </summary>
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var3_current;
 			
-			public seq518_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq518_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1070,7 +1070,7 @@ namespace XmlToDataSet
 
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int state = 1;
@@ -1116,7 +1116,7 @@ namespace XmlToDataSet
 								// Takes the first CityOrTownOrDistrict under the first
 								// AddressDetail of the current node. Later AddressDetail elements
 								// are never consulted.
-								current = Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Dalnezo . Functions . Core . First( Dalnezo . Functions . Core . FilterElements( Dalnezo . Functions . Core . CreateQName("CityOrTownOrDistrict", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo . Functions . Core . First( Dalnezo . Functions . Core . FilterElements( Dalnezo . Functions . Core . CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/master"), this.closure.var3_current))))) ;
+								current = Altova.CoreTypes.NodeToString( (Altova.Mapforce.IMFNode)Altova . Functions . Core . First( Altova . Functions . Core . FilterElements( Altova . Functions . Core . CreateQName("CityOrTownOrDistrict", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova . Functions . Core . First( Altova . Functions . Core . FilterElements( Altova . Functions . Core . CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/master"), this.closure.var3_current))))) ;
 								pos++;
 								return true;
 
@@ -1136,14 +1136,14 @@ namespace XmlToDataSet
 		/// Mapping of "/master:Doner_Info_OwnAcct/master:DoneeWithPanInfo and master:DoneeWithPanInfo/master:AddressDetail" to "/Data/Donor/Fin_Year/Donation/@State".
 		private class seq519_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			/// <summary>
 			/// The input element whose AddressDetail child supplies the state code.
 			/// </summary>
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var3_current;
 			
-			public seq519_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq519_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1156,7 +1156,7 @@ namespace XmlToDataSet
 
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int state = 1;
@@ -1202,7 +1202,7 @@ namespace XmlToDataSet
 								// Takes the first StateCode under the first AddressDetail of the
 								// current node, converted to text. The code is kept exactly as
 								// found, not mapped to a name.
-								current = Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Dalnezo . Functions . Core . First( Dalnezo . Functions . Core . FilterElements( Dalnezo . Functions . Core . CreateQName("StateCode", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo . Functions . Core . First( Dalnezo . Functions . Core . FilterElements( Dalnezo . Functions . Core . CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/master"), this.closure.var3_current))))) ;
+								current = Altova.CoreTypes.NodeToString( (Altova.Mapforce.IMFNode)Altova . Functions . Core . First( Altova . Functions . Core . FilterElements( Altova . Functions . Core . CreateQName("StateCode", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova . Functions . Core . First( Altova . Functions . Core . FilterElements( Altova . Functions . Core . CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/master"), this.closure.var3_current))))) ;
 								pos++;
 								return true;
 

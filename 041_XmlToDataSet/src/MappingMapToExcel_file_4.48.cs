@@ -4,10 +4,10 @@ namespace XmlToDataSet
   using System.Collections;
   using System.Web;
   using System.Xml.Schema;
-  using Dalnezo.Types;
-  using Dalnezo.Mapforce;
+  using Altova.Types;
+  using Altova.Mapforce;
 
-  public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
+  public partial class MappingMapToExcel_file_4 : Altova.TraceProvider
   {
     private partial class seq532_seq_ : IEnumerable
     {
@@ -82,10 +82,10 @@ namespace XmlToDataSet
               state = 0;
               // The deductor name sits one level down, under EmployerOrDeductorOrCollectDetl. Only
               // the first match at each level is used.
-              IMFNode detail = (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("EmployerOrDeductorOrCollectDetl", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current));
+              IMFNode detail = (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("EmployerOrDeductorOrCollectDetl", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current));
               // Nodes are turned into plain text here, so this cell carries the element's string
               // value, not the element itself.
-              current = Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("EmployerOrDeductorOrCollecterName", "http://incometaxindiaefiling.gov.in/master"), detail)));
+              current = Altova.CoreTypes.NodeToString((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("EmployerOrDeductorOrCollecterName", "http://incometaxindiaefiling.gov.in/master"), detail)));
               pos++;
               return true;
           }
@@ -164,14 +164,14 @@ namespace XmlToDataSet
               return true;
             case 3:
               state = 0;
-              string text = Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncChrgSal", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
+              string text = Altova.CoreTypes.NodeToString((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncChrgSal", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
               // The amount text goes decimal, then integer, then unsigned long, then back to
               // decimal and double before it becomes a string. The cell therefore always holds a
               // whole number, and an input such as 50000 comes out as the text 50000. An unsigned
               // long has no place for values below zero, so a negative amount cannot pass through
               // this chain unchanged. Keep the chain intact unless the column is meant to carry
               // fractions or signs.
-              current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(text))))));
+              current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(text))))));
               pos++;
               return true;
           }
@@ -250,11 +250,11 @@ namespace XmlToDataSet
               return true;
             case 3:
               state = 0;
-              string text = Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TotalTDSSal", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
+              string text = Altova.CoreTypes.NodeToString((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TotalTDSSal", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
               // Same conversion chain as the salary-income cell. The TDS total is forced to a
               // whole non-negative number before it is written as text, so both amount columns are
               // formatted the same way.
-              current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(text))))));
+              current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(text))))));
               pos++;
               return true;
           }
@@ -320,7 +320,7 @@ namespace XmlToDataSet
           {
             // Only the first node of the input sequence is searched for ITR4 children. Any further
             // input nodes are ignored.
-            var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+            var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
             state = 2;
           }
           if (state == 2)
@@ -329,7 +329,7 @@ namespace XmlToDataSet
             // filter yields nothing and no TDS2 block is produced downstream.
             while (var2_filter_elements_qname.MoveNext())
             {
-              if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleTDS2", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter_elements_qname.Current)))
+              if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleTDS2", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter_elements_qname.Current)))
               {
                 // The ITR4 element itself is yielded, not the schedule, so callers still need to
                 // look up ScheduleTDS2 again.
@@ -444,7 +444,7 @@ namespace XmlToDataSet
               state = 2;
               // The literal TDS2 labels this block. It must stay distinct from the labels given to
               // the other schedules.
-              current = Dalnezo.Functions.Core.CreateAttribute(closure.var1_create_qname, Dalnezo.Functions.Core.Box("TDS2"));
+              current = Altova.Functions.Core.CreateAttribute(closure.var1_create_qname, Altova.Functions.Core.Box("TDS2"));
               pos++;
               return true;
             case 2:
@@ -456,7 +456,7 @@ namespace XmlToDataSet
               state = 4;
               // The header row is built from the same var4 row-cell name and attribute nodes as
               // the data rows, so headers and data columns line up one to one.
-              current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq537_seq_(closure.var4_create_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname));
+              current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq537_seq_(closure.var4_create_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname));
               pos++;
               return true;
           }
@@ -466,10 +466,10 @@ namespace XmlToDataSet
           {
             // Only the first ScheduleTDS2 under the current node is read. Any later ScheduleTDS2
             // siblings add no rows.
-            IMFNode schedule = (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleTDS2", "http://incometaxindiaefiling.gov.in/master"), closure.var12_current));
+            IMFNode schedule = (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleTDS2", "http://incometaxindiaefiling.gov.in/master"), closure.var12_current));
             // The child enumerator is held across MoveNext calls so that each call emits one data
             // row. It must be released in state 6 or in Dispose, whichever comes first.
-            var13_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TDSonOthThanSal", "http://incometaxindiaefiling.gov.in/master"), schedule).GetEnumerator();
+            var13_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TDSonOthThanSal", "http://incometaxindiaefiling.gov.in/master"), schedule).GetEnumerator();
             state = 5;
           }
           if (state == 5)
@@ -479,7 +479,7 @@ namespace XmlToDataSet
               // The per-row call passes var6 before var5, which is the reverse of the header call
               // above. The seq544_join constructor's parameter order decides which attribute lands
               // where, so check both lists together before reordering either one.
-              current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq544_join(closure.var4_create_qname, closure.var6_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode)var13_filter_elements_qname.Current, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var14_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname));
+              current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq544_join(closure.var4_create_qname, closure.var6_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode)var13_filter_elements_qname.Current, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var14_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname));
               pos++;
               return true;
             }
@@ -577,34 +577,34 @@ namespace XmlToDataSet
               state = 2;
               // Every header cell shares var2 as its first attribute and gets its own second
               // attribute. Only the trailing text differs between the cells.
-              current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq538_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
+              current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq538_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
               pos++;
               return true;
             case 2:
               state = 3;
-              current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq539_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
+              current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq539_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
               pos++;
               return true;
             case 3:
               state = 4;
-              current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq540_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
+              current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq540_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
               pos++;
               return true;
             case 4:
               state = 5;
-              current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq541_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
+              current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq541_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
               pos++;
               return true;
             case 5:
               state = 6;
-              current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq542_seq_(closure.var2_create_attribute_qname, closure.var7_create_attribute_qname));
+              current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq542_seq_(closure.var2_create_attribute_qname, closure.var7_create_attribute_qname));
               pos++;
               return true;
             case 6:
               // The last case returns straight to state 0 rather than a further state, so the row
               // ends after six cells.
               state = 0;
-              current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq543_seq_(closure.var2_create_attribute_qname, closure.var8_create_attribute_qname));
+              current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq543_seq_(closure.var2_create_attribute_qname, closure.var8_create_attribute_qname));
               pos++;
               return true;
           }

@@ -1,12 +1,12 @@
 using System.Collections;
-using Dalnezo.Types;
-using Dalnezo.Mapforce;
-using Dalnezo;
+using Altova.Types;
+using Altova.Mapforce;
+using Altova;
 
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_4: Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_4: Altova.TraceProvider
 	{
 		
 		
@@ -20,7 +20,7 @@ namespace XmlToDataSet
 		
 			private partial class seq555_seq_ : System.Collections.IEnumerable
 			{
-				public seq555_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+				public seq555_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 				{
 					this.var1_create_attribute_qname = var1_create_attribute_qname;
 					this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -32,7 +32,7 @@ namespace XmlToDataSet
 					return new Enumerator(this);
 				}
 				
-				private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+				private class Enumerator : Altova.Mapforce.IMFEnumerator
 				{
 					private int state = 1;
 					private object current;
@@ -110,10 +110,10 @@ namespace XmlToDataSet
 		
 			private class seq556_seq_ : System.Collections.IEnumerable
 			{
-				private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 				
-				public seq556_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+				public seq556_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 				{
 					this.var1_create_attribute_qname = var1_create_attribute_qname;
 					this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -125,7 +125,7 @@ namespace XmlToDataSet
 					return new Enumerator(this);
 				}
 				
-				private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+				private class Enumerator : Altova.Mapforce.IMFEnumerator
 				{
 					private int state = 1;
 					private object current;
@@ -198,10 +198,10 @@ namespace XmlToDataSet
 		
 			private class seq557_seq_ : System.Collections.IEnumerable
 			{
-				private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 				
-				public seq557_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+				public seq557_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 				{
 					this.var1_create_attribute_qname = var1_create_attribute_qname;
 					this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -213,7 +213,7 @@ namespace XmlToDataSet
 					return new Enumerator(this);
 				}
 				
-				private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+				private class Enumerator : Altova.Mapforce.IMFEnumerator
 				{
 					private int state = 1;
 					private object current;
@@ -291,16 +291,16 @@ namespace XmlToDataSet
 			/// </summary>
 			private class seq558_seq_ : System.Collections.IEnumerable
 			{
-				private Dalnezo.Types.QName var1_create_qname;
-				private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var4_current;
-				private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
+				private Altova.Types.QName var1_create_qname;
+				private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var3_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var4_current;
+				private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var8_create_attribute_qname;
 				
-				public seq558_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, Dalnezo.Mapforce.IMFNode var4_current, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname)
+				public seq558_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, Altova.Mapforce.IMFNode var4_current, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname)
 				{
 					this.var1_create_qname = var1_create_qname;
 					this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -318,7 +318,7 @@ namespace XmlToDataSet
 					return new Enumerator(this);
 				}
 				
-				private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+				private class Enumerator : Altova.Mapforce.IMFEnumerator
 				{
 					private int state = 1;
 					private object current;
@@ -366,22 +366,22 @@ namespace XmlToDataSet
 							{
 								case 1:
 									state = 2;
-														current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq559_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+														current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq559_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
 										pos++;
 										return true;
 								case 2:
 									state = 3;
-														current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq560_seq_(closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var4_current));
+														current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq560_seq_(closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var4_current));
 										pos++;
 										return true;
 								case 3:
 									state = 4;
-														current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq561_seq_(closure.var7_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+														current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq561_seq_(closure.var7_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
 										pos++;
 										return true;
 								case 4:
 									state = 0;
-														current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq562_seq_(closure.var8_create_attribute_qname, closure.var6_create_attribute_qname, closure.var4_current));
+														current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq562_seq_(closure.var8_create_attribute_qname, closure.var6_create_attribute_qname, closure.var4_current));
 										pos++;
 										return true;
 							}
@@ -399,11 +399,11 @@ namespace XmlToDataSet
 		
 			private class seq559_seq_ : System.Collections.IEnumerable
 			{
-				private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var3_current;
+				private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var3_current;
 				
-				public seq559_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+				public seq559_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 				{
 					this.var1_create_attribute_qname = var1_create_attribute_qname;
 					this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -416,7 +416,7 @@ namespace XmlToDataSet
 					return new Enumerator(this);
 				}
 				
-				private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+				private class Enumerator : Altova.Mapforce.IMFEnumerator
 				{
 					private int state = 1;
 					private object current;
@@ -475,7 +475,7 @@ namespace XmlToDataSet
 								// kept as text, so leading zeros in the bank code survive.
 								case 3:
 									state = 0;
-														current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BSRCode", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)closure.var3_current)))));
+														current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First((Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BSRCode", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)closure.var3_current)))));
 										pos++;
 										return true;
 							}
@@ -493,11 +493,11 @@ namespace XmlToDataSet
 		
 			private class seq560_seq_ : System.Collections.IEnumerable
 			{
-				private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var3_current;
+				private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var3_current;
 				
-				public seq560_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+				public seq560_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 				{
 					this.var1_create_attribute_qname = var1_create_attribute_qname;
 					this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -510,7 +510,7 @@ namespace XmlToDataSet
 					return new Enumerator(this);
 				}
 				
-				private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+				private class Enumerator : Altova.Mapforce.IMFEnumerator
 				{
 					private int state = 1;
 					private object current;
@@ -565,7 +565,7 @@ namespace XmlToDataSet
 								// number in the sheet.
 								case 3:
 									state = 4;
-									current = Dalnezo.Functions.Core.CreateAttribute(Dalnezo.Functions.Core.CreateQName("f", ""), Dalnezo.Functions.Core.Box("dt"));
+									current = Altova.Functions.Core.CreateAttribute(Altova.Functions.Core.CreateQName("f", ""), Altova.Functions.Core.Box("dt"));
 									pos++;
 									return true;
 								// The deposit date is parsed as an XML date and turned into an
@@ -574,7 +574,7 @@ namespace XmlToDataSet
 								// attribute emitted just before it.
 								case 4:
 									state = 0;
-														current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.Functions.Xlsx.DatetimeToXLSX((Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DateDep", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)closure.var3_current)))))))));
+														current = Altova.CoreTypes.DoubleToString(Altova.Functions.Xlsx.DatetimeToXLSX((Altova.CoreTypes.ParseDate(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First((Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DateDep", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)closure.var3_current)))))))));
 										pos++;
 										return true;
 							}
@@ -592,11 +592,11 @@ namespace XmlToDataSet
 		
 			private class seq561_seq_ : System.Collections.IEnumerable
 			{
-				private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var3_current;
+				private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var3_current;
 				
-				public seq561_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+				public seq561_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 				{
 					this.var1_create_attribute_qname = var1_create_attribute_qname;
 					this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -609,7 +609,7 @@ namespace XmlToDataSet
 					return new Enumerator(this);
 				}
 				
-				private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+				private class Enumerator : Altova.Mapforce.IMFEnumerator
 				{
 					private int state = 1;
 					private object current;
@@ -665,7 +665,7 @@ namespace XmlToDataSet
 								// unsigned conversion.
 								case 3:
 									state = 0;
-														current = Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("SrlNoOfChaln", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)closure.var3_current))))))))));
+														current = Altova.CoreTypes.DecimalToString(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First((Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("SrlNoOfChaln", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)closure.var3_current))))))))));
 										pos++;
 										return true;
 							}
@@ -683,11 +683,11 @@ namespace XmlToDataSet
 		
 			private class seq562_seq_ : System.Collections.IEnumerable
 			{
-				private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var3_current;
+				private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var3_current;
 				
-				public seq562_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+				public seq562_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 				{
 					this.var1_create_attribute_qname = var1_create_attribute_qname;
 					this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -700,7 +700,7 @@ namespace XmlToDataSet
 					return new Enumerator(this);
 				}
 				
-				private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+				private class Enumerator : Altova.Mapforce.IMFEnumerator
 				{
 					private int state = 1;
 					private object current;
@@ -756,7 +756,7 @@ namespace XmlToDataSet
 								// Negative amounts do not fit the unsigned step either.
 								case 3:
 									state = 0;
-														current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Amt", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)closure.var3_current)))))))))));
+														current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First((Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Amt", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)closure.var3_current)))))))))));
 										pos++;
 										return true;
 							}
@@ -791,7 +791,7 @@ namespace XmlToDataSet
 					return new Enumerator(this);
 				}
 				
-				private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+				private class Enumerator : Altova.Mapforce.IMFEnumerator
 				{
 					private int state = 1;
 					private object current;
@@ -842,7 +842,7 @@ namespace XmlToDataSet
 								// root nodes are ignored.
 								case 1:
 									state = 2;
-														var2_filter_elements_qname = (Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)))).GetEnumerator();
+														var2_filter_elements_qname = (Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(closure.var1_filter_elements_qname)))).GetEnumerator();
 									break;
 
 								case 2:
@@ -853,7 +853,7 @@ namespace XmlToDataSet
 													state = 3; 
 													break;
 												}
-												if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleS", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+												if (!Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleS", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
 												{
 													state = 2;
 													break;
@@ -866,7 +866,7 @@ namespace XmlToDataSet
 								// so it is not held until Dispose is called.
 								case 3:
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 								var2_filter_elements_qname = null;
 								return false;
 							}
@@ -877,7 +877,7 @@ namespace XmlToDataSet
 					
 					public void Dispose()
 					{
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 								var2_filter_elements_qname = null;
 					}
 				}
@@ -889,29 +889,29 @@ namespace XmlToDataSet
 			/// </summary>
 			private class seq564_join : System.Collections.IEnumerable
 			{
-				private Dalnezo.Types.QName var1_create_qname;
-				private Dalnezo.Mapforce.IMFNode var2_create_element_qname;
-				private Dalnezo.Types.QName var3_create_qname;
-				private Dalnezo.Mapforce.IMFNode var4_create_element_qname;
-				private Dalnezo.Types.QName var5_create_qname;
-				private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var10_create_element_qname;
-				private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var16_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var18_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var19_current;
-				private Dalnezo.Mapforce.IMFNode var21_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var22_create_attribute_qname;
+				private Altova.Types.QName var1_create_qname;
+				private Altova.Mapforce.IMFNode var2_create_element_qname;
+				private Altova.Types.QName var3_create_qname;
+				private Altova.Mapforce.IMFNode var4_create_element_qname;
+				private Altova.Types.QName var5_create_qname;
+				private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var10_create_element_qname;
+				private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var12_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var13_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var14_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var15_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var16_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var17_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var18_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var19_current;
+				private Altova.Mapforce.IMFNode var21_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var22_create_attribute_qname;
 				
-				public seq564_join(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_element_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Mapforce.IMFNode var4_create_element_qname, Dalnezo.Types.QName var5_create_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_element_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, Dalnezo.Mapforce.IMFNode var16_create_attribute_qname, Dalnezo.Mapforce.IMFNode var17_create_attribute_qname, Dalnezo.Mapforce.IMFNode var18_create_attribute_qname, Dalnezo.Mapforce.IMFNode var19_current, Dalnezo.Mapforce.IMFNode var21_create_attribute_qname, Dalnezo.Mapforce.IMFNode var22_create_attribute_qname)
+				public seq564_join(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_element_qname, Altova.Types.QName var3_create_qname, Altova.Mapforce.IMFNode var4_create_element_qname, Altova.Types.QName var5_create_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_element_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var12_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var14_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname, Altova.Mapforce.IMFNode var16_create_attribute_qname, Altova.Mapforce.IMFNode var17_create_attribute_qname, Altova.Mapforce.IMFNode var18_create_attribute_qname, Altova.Mapforce.IMFNode var19_current, Altova.Mapforce.IMFNode var21_create_attribute_qname, Altova.Mapforce.IMFNode var22_create_attribute_qname)
 				{
 					this.var1_create_qname = var1_create_qname;
 					this.var2_create_element_qname = var2_create_element_qname;
@@ -942,7 +942,7 @@ namespace XmlToDataSet
 					return new Enumerator(this);
 				}
 				
-				private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+				private class Enumerator : Altova.Mapforce.IMFEnumerator
 				{
 					private int state = 1;
 					private object current;
@@ -992,7 +992,7 @@ namespace XmlToDataSet
 							{
 								case 1:
 									state = 2;
-									current = Dalnezo.Functions.Core.CreateAttribute(closure.var1_create_qname, Dalnezo.Functions.Core.Box("Salary"));
+									current = Altova.Functions.Core.CreateAttribute(closure.var1_create_qname, Altova.Functions.Core.Box("Salary"));
 									pos++;
 									return true;
 								case 2:
@@ -1002,7 +1002,7 @@ namespace XmlToDataSet
 									return true;
 								case 3:
 									state = 4;
-									current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq565_seq_(closure.var4_create_element_qname, closure.var5_create_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_element_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname));
+									current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq565_seq_(closure.var4_create_element_qname, closure.var5_create_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_element_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname));
 									pos++;
 									return true;
 								// Only the first ScheduleS of the return is used. Each Salaries
@@ -1010,7 +1010,7 @@ namespace XmlToDataSet
 								// Salaries produces just the header.
 								case 4:
 														state = 5;
-														var20_filter_elements_qname = (Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Salaries", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleS", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)closure.var19_current)))))).GetEnumerator();
+														var20_filter_elements_qname = (Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Salaries", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)(Altova.Functions.Core.First((Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleS", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)closure.var19_current)))))).GetEnumerator();
 									break;
 
 								case 5:
@@ -1027,7 +1027,7 @@ namespace XmlToDataSet
 												// before var6, with var21 and var22 added), so the
 												// two argument lists must be edited together to keep
 												// header and data columns matched.
-												current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq577_join(closure.var5_create_qname, closure.var7_create_attribute_qname, closure.var6_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var20_filter_elements_qname.Current, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var21_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var22_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname));
+												current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq577_join(closure.var5_create_qname, closure.var7_create_attribute_qname, closure.var6_create_attribute_qname, (Altova.Mapforce.IMFNode)var20_filter_elements_qname.Current, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var21_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var22_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname));
 												pos++;
 												return true;
 								
@@ -1035,7 +1035,7 @@ namespace XmlToDataSet
 								// row has been produced.
 								case 6:
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var20_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var20_filter_elements_qname);
 								var20_filter_elements_qname = null;
 								return false;
 							}
@@ -1050,7 +1050,7 @@ namespace XmlToDataSet
 					/// </summary>
 					public void Dispose()
 					{
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var20_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var20_filter_elements_qname);
 								var20_filter_elements_qname = null;
 					}
 				}
@@ -1058,23 +1058,23 @@ namespace XmlToDataSet
 		
 			private partial class seq565_seq_ : System.Collections.IEnumerable
 			{
-				private Dalnezo.Mapforce.IMFNode var1_create_element_qname;
-				private Dalnezo.Types.QName var2_create_qname;
-				private Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var7_create_element_qname;
-				private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var1_create_element_qname;
+				private Altova.Types.QName var2_create_qname;
+				private Altova.Mapforce.IMFNode var3_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var4_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var7_create_element_qname;
+				private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var10_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var12_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var13_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var14_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var15_create_attribute_qname;
 				
-				public seq565_seq_(Dalnezo.Mapforce.IMFNode var1_create_element_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_element_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname)
+				public seq565_seq_(Altova.Mapforce.IMFNode var1_create_element_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_element_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var12_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var14_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname)
 				{
 					this.var1_create_element_qname = var1_create_element_qname;
 					this.var2_create_qname = var2_create_qname;

@@ -2,11 +2,11 @@ using System;
 using System.Data.SqlClient;
 using System.Collections;
 using System.Collections.Generic;
-using Dalnezo;
-using Dalnezo.Types;
-using Dalnezo.Mapforce;
-using Dalnezo.Functions;
-using Functions = Dalnezo.Functions;
+using Altova;
+using Altova.Types;
+using Altova.Mapforce;
+using Altova.Functions;
+using Functions = Altova.Functions;
 
 namespace XmlToDataSet
 {

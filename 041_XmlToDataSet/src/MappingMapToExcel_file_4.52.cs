@@ -1,10 +1,10 @@
 using System.Collections;
-using Dalnezo.Mapforce;
-using Dalnezo.Functions;
+using Altova.Mapforce;
+using Altova.Functions;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_4 : Altova.TraceProvider
 	{
 
 	/// <summary>
@@ -77,7 +77,7 @@ namespace XmlToDataSet
 					case SEQ_ITEM1:
 						state = EXHAUSTED;
 						// Only the first matching child is used; duplicates are ignored.
-						current = Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(Core.CreateQName("NameOfEmployer",@"http://incometaxindiaefiling.gov.in/master"),closure.var3_current)));
+						current = Altova.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(Core.CreateQName("NameOfEmployer",@"http://incometaxindiaefiling.gov.in/master"),closure.var3_current)));
 						pos++;
 						return true;
 					}
@@ -161,7 +161,7 @@ namespace XmlToDataSet
 						return true;
 					case SEQ_ITEM1:
 						state = EXHAUSTED;
-						current = Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PANofEmployer",@"http://incometaxindiaefiling.gov.in/master"),closure.var3_current)));
+						current = Altova.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PANofEmployer",@"http://incometaxindiaefiling.gov.in/master"),closure.var3_current)));
 						pos++;
 						return true;
 					}
@@ -246,7 +246,7 @@ namespace XmlToDataSet
 						state = EXHAUSTED;
 						// The lookup is nested: the first AddressDetail is taken, then its first
 						// AddrDetail.
-						current = Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(Core.CreateQName("AddrDetail",@"http://incometaxindiaefiling.gov.in/master"),(IMFNode)Core.First(Core.FilterElements(Core.CreateQName("AddressDetail",@"http://incometaxindiaefiling.gov.in/master"),closure.var3_current)))));
+						current = Altova.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(Core.CreateQName("AddrDetail",@"http://incometaxindiaefiling.gov.in/master"),(IMFNode)Core.First(Core.FilterElements(Core.CreateQName("AddressDetail",@"http://incometaxindiaefiling.gov.in/master"),closure.var3_current)))));
 						pos++;
 						return true;
 					}
@@ -329,7 +329,7 @@ namespace XmlToDataSet
 						return true;
 					case SEQ_ITEM1:
 						state = EXHAUSTED;
-						current = Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(Core.CreateQName("CityOrTownOrDistrict",@"http://incometaxindiaefiling.gov.in/master"),(IMFNode)Core.First(Core.FilterElements(Core.CreateQName("AddressDetail",@"http://incometaxindiaefiling.gov.in/master"),closure.var3_current)))));
+						current = Altova.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(Core.CreateQName("CityOrTownOrDistrict",@"http://incometaxindiaefiling.gov.in/master"),(IMFNode)Core.First(Core.FilterElements(Core.CreateQName("AddressDetail",@"http://incometaxindiaefiling.gov.in/master"),closure.var3_current)))));
 						pos++;
 						return true;
 					}
@@ -412,7 +412,7 @@ namespace XmlToDataSet
 						return true;
 					case SEQ_ITEM1:
 						state = EXHAUSTED;
-						current = Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(Core.CreateQName("StateCode",@"http://incometaxindiaefiling.gov.in/master"),(IMFNode)Core.First(Core.FilterElements(Core.CreateQName("AddressDetail",@"http://incometaxindiaefiling.gov.in/master"),closure.var3_current)))));
+						current = Altova.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(Core.CreateQName("StateCode",@"http://incometaxindiaefiling.gov.in/master"),(IMFNode)Core.First(Core.FilterElements(Core.CreateQName("AddressDetail",@"http://incometaxindiaefiling.gov.in/master"),closure.var3_current)))));
 						pos++;
 						return true;
 					}
@@ -499,7 +499,7 @@ namespace XmlToDataSet
 						// ulong and back to decimal before becoming text, so "560001.9" yields
 						// "560001". A negative or non-numeric value cannot pass the ulong step,
 						// and an absent PinCode element reaches ParseDecimal as a missing node.
-						current = Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PinCode",@"http://incometaxindiaefiling.gov.in/master"),(IMFNode)Core.First(Core.FilterElements(Core.CreateQName("AddressDetail",@"http://incometaxindiaefiling.gov.in/master"),closure.var3_current))))))))));
+						current = Altova.CoreTypes.DecimalToString(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PinCode",@"http://incometaxindiaefiling.gov.in/master"),(IMFNode)Core.First(Core.FilterElements(Core.CreateQName("AddressDetail",@"http://incometaxindiaefiling.gov.in/master"),closure.var3_current))))))))));
 						pos++;
 						return true;
 					}
@@ -586,7 +586,7 @@ namespace XmlToDataSet
 						// ulong and then written via double. For example "125000.75" becomes
 						// 125000 and is emitted in double's text form. Values beyond double's
 						// exact integer range would lose digits at that last step.
-						current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(Core.CreateQName("Salary",@"http://incometaxindiaefiling.gov.in/master"),(IMFNode)Core.First(Core.FilterElements(Core.CreateQName("Salarys",@"http://incometaxindiaefiling.gov.in/master"),closure.var3_current)))))))))));
+						current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(Core.CreateQName("Salary",@"http://incometaxindiaefiling.gov.in/master"),(IMFNode)Core.First(Core.FilterElements(Core.CreateQName("Salarys",@"http://incometaxindiaefiling.gov.in/master"),closure.var3_current)))))))))));
 						pos++;
 						return true;
 					}
@@ -671,7 +671,7 @@ namespace XmlToDataSet
 						// This uses the same chain as the salary figure. Any fractional part of
 						// the exempt allowance is dropped, and the value must be non-negative to
 						// survive the ulong conversion.
-						current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(Core.CreateQName("AllowancesExemptUSection10",@"http://incometaxindiaefiling.gov.in/master"),(IMFNode)Core.First(Core.FilterElements(Core.CreateQName("Salarys",@"http://incometaxindiaefiling.gov.in/master"),closure.var3_current)))))))))));
+						current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(Core.CreateQName("AllowancesExemptUSection10",@"http://incometaxindiaefiling.gov.in/master"),(IMFNode)Core.First(Core.FilterElements(Core.CreateQName("Salarys",@"http://incometaxindiaefiling.gov.in/master"),closure.var3_current)))))))))));
 						pos++;
 						return true;
 					}
@@ -756,7 +756,7 @@ namespace XmlToDataSet
 						// This uses the same truncating chain. The first Salarys element under the
 						// current node is used, and only its first AllowancesNotExempt child is
 						// read.
-						current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(Core.CreateQName("AllowancesNotExempt",@"http://incometaxindiaefiling.gov.in/master"),(IMFNode)Core.First(Core.FilterElements(Core.CreateQName("Salarys",@"http://incometaxindiaefiling.gov.in/master"),closure.var3_current)))))))))));
+						current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(Core.CreateQName("AllowancesNotExempt",@"http://incometaxindiaefiling.gov.in/master"),(IMFNode)Core.First(Core.FilterElements(Core.CreateQName("Salarys",@"http://incometaxindiaefiling.gov.in/master"),closure.var3_current)))))))))));
 						pos++;
 						return true;
 					}
@@ -840,7 +840,7 @@ namespace XmlToDataSet
 						state = EXHAUSTED;
 						// Perquisites are converted the same way: parse, truncate to integer,
 						// ulong, double, then text.
-						current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ValueOfPerquisites",@"http://incometaxindiaefiling.gov.in/master"),(IMFNode)Core.First(Core.FilterElements(Core.CreateQName("Salarys",@"http://incometaxindiaefiling.gov.in/master"),closure.var3_current)))))))))));
+						current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ValueOfPerquisites",@"http://incometaxindiaefiling.gov.in/master"),(IMFNode)Core.First(Core.FilterElements(Core.CreateQName("Salarys",@"http://incometaxindiaefiling.gov.in/master"),closure.var3_current)))))))))));
 						pos++;
 						return true;
 					}
@@ -924,7 +924,7 @@ namespace XmlToDataSet
 						state = EXHAUSTED;
 						// Profits in lieu of salary go through the same chain, so a figure like
 						// "0.5" becomes 0.
-						current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ProfitsinLieuOfSalary",@"http://incometaxindiaefiling.gov.in/master"),(IMFNode)Core.First(Core.FilterElements(Core.CreateQName("Salarys",@"http://incometaxindiaefiling.gov.in/master"),closure.var3_current)))))))))));
+						current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ProfitsinLieuOfSalary",@"http://incometaxindiaefiling.gov.in/master"),(IMFNode)Core.First(Core.FilterElements(Core.CreateQName("Salarys",@"http://incometaxindiaefiling.gov.in/master"),closure.var3_current)))))))))));
 						pos++;
 						return true;
 					}
@@ -1009,7 +1009,7 @@ namespace XmlToDataSet
 						// Income from salary goes through the same chain. Only the first Salarys
 						// and first IncomeFromSalary elements are considered; any later ones are
 						// ignored.
-						current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(Core.CreateQName("IncomeFromSalary",@"http://incometaxindiaefiling.gov.in/master"),(IMFNode)Core.First(Core.FilterElements(Core.CreateQName("Salarys",@"http://incometaxindiaefiling.gov.in/master"),closure.var3_current)))))))))));
+						current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(Core.CreateQName("IncomeFromSalary",@"http://incometaxindiaefiling.gov.in/master"),(IMFNode)Core.First(Core.FilterElements(Core.CreateQName("Salarys",@"http://incometaxindiaefiling.gov.in/master"),closure.var3_current)))))))))));
 						pos++;
 						return true;
 					}

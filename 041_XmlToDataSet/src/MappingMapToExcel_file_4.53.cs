@@ -1,9 +1,9 @@
 using System.Collections;
 using System.Web;
-using Dalnezo;
-using Dalnezo.Functions;
-using Dalnezo.Mapforce;
-using Dalnezo.Types;
+using Altova;
+using Altova.Functions;
+using Altova.Mapforce;
+using Altova.Types;
 
 namespace XmlToDataSet
 {
@@ -185,7 +185,7 @@ namespace XmlToDataSet
 								state = 0;
 								// The filter enumerator is released here on normal completion;
 								// Dispose below covers a caller that stops early.
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var30_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var30_filter_elements_qname);
 								// The field is cleared so that a later Dispose call does not
 								// release the same enumerator a second time.
 								var30_filter_elements_qname = null;
@@ -199,7 +199,7 @@ namespace XmlToDataSet
 				{
 					// Dispose may run before state 4 has created the filter enumerator, or after
 					// state 6 has already cleared it.
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var30_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var30_filter_elements_qname);
 					var30_filter_elements_qname = null;
 				}
 			}

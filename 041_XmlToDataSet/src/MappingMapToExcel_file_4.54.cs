@@ -2,10 +2,10 @@ namespace XmlToDataSet
 {
 	using System;
 	using System.Collections;
-	using Dalnezo.Types;
-	using Dalnezo.Mapforce;
+	using Altova.Types;
+	using Altova.Mapforce;
 
-	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_4 : Altova.TraceProvider
 	{
 		/// <summary>
 		/// Yields exactly three items in a fixed order: the first attribute node, the second

@@ -1,13 +1,13 @@
-using Dalnezo.Types;
+using Altova.Types;
 using System.Collections;
 using System.Xml.Serialization;
 using System.IO.Compression;
-using Dalnezo.Mapforce;
-using Dalnezo.Functions;
+using Altova.Mapforce;
+using Altova.Functions;
 
 namespace XmlToDataSet
 {
-    public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
+    public partial class MappingMapToExcel_file_4 : Altova.TraceProvider
     {
         private partial class seq623_seq_ : IEnumerable
         {
@@ -32,7 +32,7 @@ namespace XmlToDataSet
                             // "15000.00" is written out as "15000". The unsigned step means only
                             // non-negative whole amounts come through unchanged. Only the first
                             // Rentdetails child and its first AnnualLetableValue are read.
-                            case 3: state = 0; current = (Dalnezo.CoreTypes.DoubleToString((Dalnezo.CoreTypes.DecimalToDouble((Dalnezo.CoreTypes.ULongToDecimal((Dalnezo.CoreTypes.DecimalToULong((Dalnezo.CoreTypes.DecimalToInteger((Dalnezo.CoreTypes.ParseDecimal((Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(Core.CreateQName("AnnualLetableValue", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Core.First(Core.FilterElements(Core.CreateQName("Rentdetails", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))))); pos++; return true;
+                            case 3: state = 0; current = (Altova.CoreTypes.DoubleToString((Altova.CoreTypes.DecimalToDouble((Altova.CoreTypes.ULongToDecimal((Altova.CoreTypes.DecimalToULong((Altova.CoreTypes.DecimalToInteger((Altova.CoreTypes.ParseDecimal((Altova.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(Core.CreateQName("AnnualLetableValue", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Core.First(Core.FilterElements(Core.CreateQName("Rentdetails", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))))); pos++; return true;
                         }
                     // This is reached once state is 0, after the third item or after Reset, and
                     // from then on always returns false.
@@ -118,7 +118,7 @@ namespace XmlToDataSet
                             // This uses the same conversion chain as AnnualLetableValue, unsigned
                             // included, so RentNotRealized must be a non-negative amount to come
                             // out unchanged. For example, "2500" is written out as "2500".
-                            case 3: state = 0; current = (Dalnezo.CoreTypes.DoubleToString((Dalnezo.CoreTypes.DecimalToDouble((Dalnezo.CoreTypes.ULongToDecimal((Dalnezo.CoreTypes.DecimalToULong((Dalnezo.CoreTypes.DecimalToInteger((Dalnezo.CoreTypes.ParseDecimal((Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(Core.CreateQName("RentNotRealized", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Core.First(Core.FilterElements(Core.CreateQName("Rentdetails", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))))); pos++; return true;
+                            case 3: state = 0; current = (Altova.CoreTypes.DoubleToString((Altova.CoreTypes.DecimalToDouble((Altova.CoreTypes.ULongToDecimal((Altova.CoreTypes.DecimalToULong((Altova.CoreTypes.DecimalToInteger((Altova.CoreTypes.ParseDecimal((Altova.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(Core.CreateQName("RentNotRealized", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Core.First(Core.FilterElements(Core.CreateQName("Rentdetails", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))))); pos++; return true;
                         }
                     return false;
                 }
@@ -180,7 +180,7 @@ namespace XmlToDataSet
                             case 2: state = 3; current = closure.var2_create_attribute_qname; pos++; return true;
                             // LocalTaxes goes through the unsigned conversion too, so a fractional
                             // amount comes out as a whole number with no decimal part.
-                            case 3: state = 0; current = (Dalnezo.CoreTypes.DoubleToString((Dalnezo.CoreTypes.DecimalToDouble((Dalnezo.CoreTypes.ULongToDecimal((Dalnezo.CoreTypes.DecimalToULong((Dalnezo.CoreTypes.DecimalToInteger((Dalnezo.CoreTypes.ParseDecimal((Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(Core.CreateQName("LocalTaxes", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Core.First(Core.FilterElements(Core.CreateQName("Rentdetails", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))))); pos++; return true;
+                            case 3: state = 0; current = (Altova.CoreTypes.DoubleToString((Altova.CoreTypes.DecimalToDouble((Altova.CoreTypes.ULongToDecimal((Altova.CoreTypes.DecimalToULong((Altova.CoreTypes.DecimalToInteger((Altova.CoreTypes.ParseDecimal((Altova.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(Core.CreateQName("LocalTaxes", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Core.First(Core.FilterElements(Core.CreateQName("Rentdetails", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))))); pos++; return true;
                         }
                     return false;
                 }
@@ -243,7 +243,7 @@ namespace XmlToDataSet
                             // TotalUnrealizedAndTax is read as its own element and not added up
                             // from LocalTaxes and RentNotRealized here. The output is whatever the
                             // return states.
-                            case 3: state = 0; current = (Dalnezo.CoreTypes.DoubleToString((Dalnezo.CoreTypes.DecimalToDouble((Dalnezo.CoreTypes.ULongToDecimal((Dalnezo.CoreTypes.DecimalToULong((Dalnezo.CoreTypes.DecimalToInteger((Dalnezo.CoreTypes.ParseDecimal((Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(Core.CreateQName("TotalUnrealizedAndTax", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Core.First(Core.FilterElements(Core.CreateQName("Rentdetails", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))))); pos++; return true;
+                            case 3: state = 0; current = (Altova.CoreTypes.DoubleToString((Altova.CoreTypes.DecimalToDouble((Altova.CoreTypes.ULongToDecimal((Altova.CoreTypes.DecimalToULong((Altova.CoreTypes.DecimalToInteger((Altova.CoreTypes.ParseDecimal((Altova.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(Core.CreateQName("TotalUnrealizedAndTax", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Core.First(Core.FilterElements(Core.CreateQName("Rentdetails", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))))); pos++; return true;
                         }
                     return false;
                 }
@@ -306,7 +306,7 @@ namespace XmlToDataSet
                             // Unlike the fields before it, this chain uses signed long, so a
                             // negative BalanceALV such as "-3000" comes out as "-3000". Keep it
                             // signed if negative balances must reach the spreadsheet.
-                            case 3: state = 0; current = (Dalnezo.CoreTypes.DoubleToString((Dalnezo.CoreTypes.DecimalToDouble((Dalnezo.CoreTypes.LongToDecimal((Dalnezo.CoreTypes.DecimalToLong((Dalnezo.CoreTypes.DecimalToInteger((Dalnezo.CoreTypes.ParseDecimal((Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(Core.CreateQName("BalanceALV", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Core.First(Core.FilterElements(Core.CreateQName("Rentdetails", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))))); pos++; return true;
+                            case 3: state = 0; current = (Altova.CoreTypes.DoubleToString((Altova.CoreTypes.DecimalToDouble((Altova.CoreTypes.LongToDecimal((Altova.CoreTypes.DecimalToLong((Altova.CoreTypes.DecimalToInteger((Altova.CoreTypes.ParseDecimal((Altova.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(Core.CreateQName("BalanceALV", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Core.First(Core.FilterElements(Core.CreateQName("Rentdetails", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))))); pos++; return true;
                         }
                     return false;
                 }
@@ -369,7 +369,7 @@ namespace XmlToDataSet
                             // This value is read from the return and not worked out from
                             // BalanceALV. It goes through the unsigned conversion, so it must be
                             // non-negative.
-                            case 3: state = 0; current = (Dalnezo.CoreTypes.DoubleToString((Dalnezo.CoreTypes.DecimalToDouble((Dalnezo.CoreTypes.ULongToDecimal((Dalnezo.CoreTypes.DecimalToULong((Dalnezo.CoreTypes.DecimalToInteger((Dalnezo.CoreTypes.ParseDecimal((Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ThirtyPercentOfBalance", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Core.First(Core.FilterElements(Core.CreateQName("Rentdetails", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))))); pos++; return true;
+                            case 3: state = 0; current = (Altova.CoreTypes.DoubleToString((Altova.CoreTypes.DecimalToDouble((Altova.CoreTypes.ULongToDecimal((Altova.CoreTypes.DecimalToULong((Altova.CoreTypes.DecimalToInteger((Altova.CoreTypes.ParseDecimal((Altova.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ThirtyPercentOfBalance", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Core.First(Core.FilterElements(Core.CreateQName("Rentdetails", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))))); pos++; return true;
                         }
                     return false;
                 }
@@ -431,7 +431,7 @@ namespace XmlToDataSet
                             case 2: state = 3; current = closure.var2_create_attribute_qname; pos++; return true;
                             // IntOnBorwCap goes through the unsigned conversion. For example,
                             // "120000" is written out as "120000".
-                            case 3: state = 0; current = (Dalnezo.CoreTypes.DoubleToString((Dalnezo.CoreTypes.DecimalToDouble((Dalnezo.CoreTypes.ULongToDecimal((Dalnezo.CoreTypes.DecimalToULong((Dalnezo.CoreTypes.DecimalToInteger((Dalnezo.CoreTypes.ParseDecimal((Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(Core.CreateQName("IntOnBorwCap", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Core.First(Core.FilterElements(Core.CreateQName("Rentdetails", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))))); pos++; return true;
+                            case 3: state = 0; current = (Altova.CoreTypes.DoubleToString((Altova.CoreTypes.DecimalToDouble((Altova.CoreTypes.ULongToDecimal((Altova.CoreTypes.DecimalToULong((Altova.CoreTypes.DecimalToInteger((Altova.CoreTypes.ParseDecimal((Altova.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(Core.CreateQName("IntOnBorwCap", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Core.First(Core.FilterElements(Core.CreateQName("Rentdetails", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))))); pos++; return true;
                         }
                     return false;
                 }
@@ -493,7 +493,7 @@ namespace XmlToDataSet
                             case 2: state = 3; current = closure.var2_create_attribute_qname; pos++; return true;
                             // TotalDeduct is read as given and not summed from the deduction
                             // fields here. It goes through the unsigned conversion.
-                            case 3: state = 0; current = (Dalnezo.CoreTypes.DoubleToString((Dalnezo.CoreTypes.DecimalToDouble((Dalnezo.CoreTypes.ULongToDecimal((Dalnezo.CoreTypes.DecimalToULong((Dalnezo.CoreTypes.DecimalToInteger((Dalnezo.CoreTypes.ParseDecimal((Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(Core.CreateQName("TotalDeduct", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Core.First(Core.FilterElements(Core.CreateQName("Rentdetails", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))))); pos++; return true;
+                            case 3: state = 0; current = (Altova.CoreTypes.DoubleToString((Altova.CoreTypes.DecimalToDouble((Altova.CoreTypes.ULongToDecimal((Altova.CoreTypes.DecimalToULong((Altova.CoreTypes.DecimalToInteger((Altova.CoreTypes.ParseDecimal((Altova.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(Core.CreateQName("TotalDeduct", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Core.First(Core.FilterElements(Core.CreateQName("Rentdetails", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))))); pos++; return true;
                         }
                     return false;
                 }
@@ -555,7 +555,7 @@ namespace XmlToDataSet
                             case 2: state = 3; current = closure.var2_create_attribute_qname; pos++; return true;
                             // This chain is signed like BalanceALV, so a loss such as "-200000"
                             // stays negative in the output.
-                            case 3: state = 0; current = (Dalnezo.CoreTypes.DoubleToString((Dalnezo.CoreTypes.DecimalToDouble((Dalnezo.CoreTypes.LongToDecimal((Dalnezo.CoreTypes.DecimalToLong((Dalnezo.CoreTypes.DecimalToInteger((Dalnezo.CoreTypes.ParseDecimal((Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(Core.CreateQName("IncomeOfHP", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Core.First(Core.FilterElements(Core.CreateQName("Rentdetails", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))))); pos++; return true;
+                            case 3: state = 0; current = (Altova.CoreTypes.DoubleToString((Altova.CoreTypes.DecimalToDouble((Altova.CoreTypes.LongToDecimal((Altova.CoreTypes.DecimalToLong((Altova.CoreTypes.DecimalToInteger((Altova.CoreTypes.ParseDecimal((Altova.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(Core.CreateQName("IncomeOfHP", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Core.First(Core.FilterElements(Core.CreateQName("Rentdetails", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))))))); pos++; return true;
                         }
                     return false;
                 }
@@ -618,7 +618,7 @@ namespace XmlToDataSet
                             // The text is passed on as a string with no number conversion, so
                             // whatever flag text the return holds reaches the spreadsheet
                             // unchanged.
-                            case 3: state = 0; current = ((Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ifLetOut", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))); pos++; return true;
+                            case 3: state = 0; current = ((Altova.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ifLetOut", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))); pos++; return true;
                         }
                     return false;
                 }
@@ -680,7 +680,7 @@ namespace XmlToDataSet
                             case 2: state = 3; current = closure.var2_create_attribute_qname; pos++; return true;
                             // The tenant name is passed through as text. Only the first
                             // NameofTenant element is used if there are several.
-                            case 3: state = 0; current = ((Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(Core.CreateQName("NameofTenant", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))); pos++; return true;
+                            case 3: state = 0; current = ((Altova.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(Core.CreateQName("NameofTenant", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))); pos++; return true;
                         }
                     return false;
                 }
@@ -742,7 +742,7 @@ namespace XmlToDataSet
                             case 2: state = 3; current = closure.var2_create_attribute_qname; pos++; return true;
                             // The tax ID is copied as text with no format check or parsing, and
                             // only the first PANofTenant element is used.
-                            case 3: state = 0; current = ((Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PANofTenant", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))); pos++; return true;
+                            case 3: state = 0; current = ((Altova.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PANofTenant", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))); pos++; return true;
 
                         }
                     return false;

@@ -2,11 +2,11 @@ namespace XmlToDataSet
 {
     using System;
     using System.Collections;
-    using Dalnezo.Mapforce;
-    using Dalnezo.Types;
-    using Functions = Dalnezo.Functions;
+    using Altova.Mapforce;
+    using Altova.Types;
+    using Functions = Altova.Functions;
 
-    public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
+    public partial class MappingMapToExcel_file_4 : Altova.TraceProvider
     {
         // child-axis for element
         partial class seq647_filter : IEnumerable
@@ -976,7 +976,7 @@ namespace XmlToDataSet
                                 state = 0;
                                 // The cell text is the string value of the first FirmName child of
                                 // this partner firm. Any later FirmName siblings are ignored.
-                                current = Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("FirmName", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
+                                current = Altova.CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("FirmName", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
                                 pos++;
                                 return true;
                         }
@@ -1066,7 +1066,7 @@ namespace XmlToDataSet
                                 state = 0;
                                 // Like FirmName, only the first FirmPAN child of the partner firm
                                 // feeds this cell.
-                                current = Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("FirmPAN", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
+                                current = Altova.CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("FirmPAN", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
                                 pos++;
                                 return true;
                         }
@@ -1158,7 +1158,7 @@ namespace XmlToDataSet
                                 // the cell holds the library's canonical number text rather than
                                 // the raw XML text. Only ProfitSharePercent gets this round trip;
                                 // the other shown columns copy text unchanged.
-                                current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.ParseDouble(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("ProfitSharePercent", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))));
+                                current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.ParseDouble(Altova.CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("ProfitSharePercent", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))));
                                 pos++;
                                 return true;
                         }

@@ -1,13 +1,13 @@
 using System.Xml;
 using System.Collections;
 using System.Collections.Generic;
-using Dalnezo.Mapforce;
-using Dalnezo;
-using Functions = Dalnezo.Functions;
+using Altova.Mapforce;
+using Altova;
+using Functions = Altova.Functions;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_4 : Altova.TraceProvider
 	{
 		private partial class seq659_seq_ : IEnumerable
 		{
@@ -46,7 +46,7 @@ namespace XmlToDataSet
 						// becomes -20, as long as DecimalToInteger truncates. A value beyond the
 						// long range cannot survive the long step, and the double step can lose
 						// digits on very large amounts.
-						current=Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.LongToDecimal(Dalnezo.CoreTypes.DecimalToLong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ProfitShareAmt", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))));
+						current=Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.LongToDecimal(Altova.CoreTypes.DecimalToLong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ProfitShareAmt", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))));
 						pos++;
 						return true;
 					}
@@ -65,11 +65,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq660_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq660_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq660_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -132,7 +132,7 @@ namespace XmlToDataSet
 						// Parsing happens here, inside MoveNext, so a missing or non-numeric
 						// element shows up only when this third cell is requested, not when the
 						// sequence is built.
-						current=Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.LongToDecimal(Dalnezo.CoreTypes.DecimalToLong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("FirmCapBalOn31Mar", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))));
+						current=Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.LongToDecimal(Altova.CoreTypes.DecimalToLong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("FirmCapBalOn31Mar", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))));
 						pos++;
 						return true;
 					}
@@ -161,48 +161,48 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq661_seq_ : IEnumerable
 		{
-			private Dalnezo.Types.QName var1_create_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_element_qname;
-			private Dalnezo.Types.QName var3_create_qname;
-			private Dalnezo.Types.QName var4_create_qname;
-			private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var11_create_element_qname;
-			private Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var16_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var18_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var20_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var21_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var22_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var23_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var24_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var25_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var26_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var27_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var28_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var29_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var30_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var31_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var32_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var33_create_attribute_qname;
+			private Altova.Types.QName var1_create_qname;
+			private Altova.Mapforce.IMFNode var2_create_element_qname;
+			private Altova.Types.QName var3_create_qname;
+			private Altova.Types.QName var4_create_qname;
+			private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var10_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var11_create_element_qname;
+			private Altova.Mapforce.IMFNode var12_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var13_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var14_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var15_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var16_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var17_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var18_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var19_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var20_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var21_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var22_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var23_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var24_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var25_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var26_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var27_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var28_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var29_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var30_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var31_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var32_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var33_create_attribute_qname;
 			private System.Collections.IEnumerable var34_filter_elements_qname;
-			private Dalnezo.Mapforce.IMFNode var35_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var36_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var35_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var36_create_attribute_qname;
 
 			/// <summary>
 			/// The parameter order has to match the generated call site exactly, because many
 			/// arguments share a type and a swap would still compile.
 			/// </summary>
-			public seq661_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_element_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Types.QName var4_create_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_element_qname, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, Dalnezo.Mapforce.IMFNode var16_create_attribute_qname, Dalnezo.Mapforce.IMFNode var17_create_attribute_qname, Dalnezo.Mapforce.IMFNode var18_create_attribute_qname, Dalnezo.Mapforce.IMFNode var19_create_attribute_qname, Dalnezo.Mapforce.IMFNode var20_create_attribute_qname, Dalnezo.Mapforce.IMFNode var21_create_attribute_qname, Dalnezo.Mapforce.IMFNode var22_create_attribute_qname, Dalnezo.Mapforce.IMFNode var23_create_attribute_qname, Dalnezo.Mapforce.IMFNode var24_create_attribute_qname, Dalnezo.Mapforce.IMFNode var25_create_attribute_qname, Dalnezo.Mapforce.IMFNode var26_create_attribute_qname, Dalnezo.Mapforce.IMFNode var27_create_attribute_qname, Dalnezo.Mapforce.IMFNode var28_create_attribute_qname, Dalnezo.Mapforce.IMFNode var29_create_attribute_qname, Dalnezo.Mapforce.IMFNode var30_create_attribute_qname, Dalnezo.Mapforce.IMFNode var31_create_attribute_qname, Dalnezo.Mapforce.IMFNode var32_create_attribute_qname, Dalnezo.Mapforce.IMFNode var33_create_attribute_qname, System.Collections.IEnumerable var34_filter_elements_qname, Dalnezo.Mapforce.IMFNode var35_create_attribute_qname, Dalnezo.Mapforce.IMFNode var36_create_attribute_qname)
+			public seq661_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_element_qname, Altova.Types.QName var3_create_qname, Altova.Types.QName var4_create_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_element_qname, Altova.Mapforce.IMFNode var12_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var14_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname, Altova.Mapforce.IMFNode var16_create_attribute_qname, Altova.Mapforce.IMFNode var17_create_attribute_qname, Altova.Mapforce.IMFNode var18_create_attribute_qname, Altova.Mapforce.IMFNode var19_create_attribute_qname, Altova.Mapforce.IMFNode var20_create_attribute_qname, Altova.Mapforce.IMFNode var21_create_attribute_qname, Altova.Mapforce.IMFNode var22_create_attribute_qname, Altova.Mapforce.IMFNode var23_create_attribute_qname, Altova.Mapforce.IMFNode var24_create_attribute_qname, Altova.Mapforce.IMFNode var25_create_attribute_qname, Altova.Mapforce.IMFNode var26_create_attribute_qname, Altova.Mapforce.IMFNode var27_create_attribute_qname, Altova.Mapforce.IMFNode var28_create_attribute_qname, Altova.Mapforce.IMFNode var29_create_attribute_qname, Altova.Mapforce.IMFNode var30_create_attribute_qname, Altova.Mapforce.IMFNode var31_create_attribute_qname, Altova.Mapforce.IMFNode var32_create_attribute_qname, Altova.Mapforce.IMFNode var33_create_attribute_qname, System.Collections.IEnumerable var34_filter_elements_qname, Altova.Mapforce.IMFNode var35_create_attribute_qname, Altova.Mapforce.IMFNode var36_create_attribute_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_element_qname = var2_create_element_qname;
@@ -270,7 +270,7 @@ namespace XmlToDataSet
 						// The first item is an attribute with the literal value "SG" under
 						// var1_create_qname. It is produced ahead of any element content, which
 						// keeps the attribute before the children.
-						current=Dalnezo.Functions.Core.CreateAttribute(closure.var1_create_qname, Functions.Core.Box("SG"));
+						current=Altova.Functions.Core.CreateAttribute(closure.var1_create_qname, Functions.Core.Box("SG"));
 						pos++;
 						return true;
 					}
@@ -287,7 +287,7 @@ namespace XmlToDataSet
 						// The third item is a row element built from a fixed, ordered list of
 						// cells (seq662_seq_). Its arguments are passed by position, so reordering
 						// them moves values into different cells.
-						current=Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq662_seq_(closure.var4_create_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_element_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname, closure.var19_create_attribute_qname, closure.var20_create_attribute_qname, closure.var21_create_attribute_qname, closure.var22_create_attribute_qname, closure.var23_create_attribute_qname, closure.var24_create_attribute_qname, closure.var25_create_attribute_qname, closure.var26_create_attribute_qname, closure.var27_create_attribute_qname, closure.var28_create_attribute_qname, closure.var29_create_attribute_qname, closure.var30_create_attribute_qname, closure.var31_create_attribute_qname, closure.var32_create_attribute_qname, closure.var33_create_attribute_qname));
+						current=Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq662_seq_(closure.var4_create_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_element_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname, closure.var19_create_attribute_qname, closure.var20_create_attribute_qname, closure.var21_create_attribute_qname, closure.var22_create_attribute_qname, closure.var23_create_attribute_qname, closure.var24_create_attribute_qname, closure.var25_create_attribute_qname, closure.var26_create_attribute_qname, closure.var27_create_attribute_qname, closure.var28_create_attribute_qname, closure.var29_create_attribute_qname, closure.var30_create_attribute_qname, closure.var31_create_attribute_qname, closure.var32_create_attribute_qname, closure.var33_create_attribute_qname));
 						pos++;
 						return true;
 					}
@@ -300,7 +300,7 @@ namespace XmlToDataSet
 						// Its arguments are close to the seq662_seq_ list but not identical: var5
 						// and var11 are left out and var35 and var36 take their places, so the two
 						// lists must be kept in step position by position.
-						current=Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq690_join(closure.var34_filter_elements_qname, closure.var4_create_qname, closure.var6_create_attribute_qname, closure.var35_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var36_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname, closure.var19_create_attribute_qname, closure.var20_create_attribute_qname, closure.var21_create_attribute_qname, closure.var22_create_attribute_qname, closure.var23_create_attribute_qname, closure.var24_create_attribute_qname, closure.var25_create_attribute_qname, closure.var26_create_attribute_qname, closure.var27_create_attribute_qname, closure.var28_create_attribute_qname, closure.var29_create_attribute_qname, closure.var30_create_attribute_qname, closure.var31_create_attribute_qname, closure.var32_create_attribute_qname, closure.var33_create_attribute_qname));
+						current=Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq690_join(closure.var34_filter_elements_qname, closure.var4_create_qname, closure.var6_create_attribute_qname, closure.var35_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var36_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname, closure.var19_create_attribute_qname, closure.var20_create_attribute_qname, closure.var21_create_attribute_qname, closure.var22_create_attribute_qname, closure.var23_create_attribute_qname, closure.var24_create_attribute_qname, closure.var25_create_attribute_qname, closure.var26_create_attribute_qname, closure.var27_create_attribute_qname, closure.var28_create_attribute_qname, closure.var29_create_attribute_qname, closure.var30_create_attribute_qname, closure.var31_create_attribute_qname, closure.var32_create_attribute_qname, closure.var33_create_attribute_qname));
 						pos++;
 						return true;
 					}
@@ -325,38 +325,38 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq662_seq_ : IEnumerable
 		{
-			private Dalnezo.Types.QName var1_create_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var8_create_element_qname;
-			private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var16_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var18_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var20_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var21_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var22_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var23_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var24_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var25_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var26_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var27_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var28_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var29_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var30_create_attribute_qname;
+			private Altova.Types.QName var1_create_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var4_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var8_create_element_qname;
+			private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var10_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var12_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var13_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var14_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var15_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var16_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var17_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var18_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var19_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var20_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var21_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var22_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var23_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var24_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var25_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var26_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var27_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var28_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var29_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var30_create_attribute_qname;
 
-			public seq662_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_element_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, Dalnezo.Mapforce.IMFNode var16_create_attribute_qname, Dalnezo.Mapforce.IMFNode var17_create_attribute_qname, Dalnezo.Mapforce.IMFNode var18_create_attribute_qname, Dalnezo.Mapforce.IMFNode var19_create_attribute_qname, Dalnezo.Mapforce.IMFNode var20_create_attribute_qname, Dalnezo.Mapforce.IMFNode var21_create_attribute_qname, Dalnezo.Mapforce.IMFNode var22_create_attribute_qname, Dalnezo.Mapforce.IMFNode var23_create_attribute_qname, Dalnezo.Mapforce.IMFNode var24_create_attribute_qname, Dalnezo.Mapforce.IMFNode var25_create_attribute_qname, Dalnezo.Mapforce.IMFNode var26_create_attribute_qname, Dalnezo.Mapforce.IMFNode var27_create_attribute_qname, Dalnezo.Mapforce.IMFNode var28_create_attribute_qname, Dalnezo.Mapforce.IMFNode var29_create_attribute_qname, Dalnezo.Mapforce.IMFNode var30_create_attribute_qname)
+			public seq662_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_element_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var12_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var14_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname, Altova.Mapforce.IMFNode var16_create_attribute_qname, Altova.Mapforce.IMFNode var17_create_attribute_qname, Altova.Mapforce.IMFNode var18_create_attribute_qname, Altova.Mapforce.IMFNode var19_create_attribute_qname, Altova.Mapforce.IMFNode var20_create_attribute_qname, Altova.Mapforce.IMFNode var21_create_attribute_qname, Altova.Mapforce.IMFNode var22_create_attribute_qname, Altova.Mapforce.IMFNode var23_create_attribute_qname, Altova.Mapforce.IMFNode var24_create_attribute_qname, Altova.Mapforce.IMFNode var25_create_attribute_qname, Altova.Mapforce.IMFNode var26_create_attribute_qname, Altova.Mapforce.IMFNode var27_create_attribute_qname, Altova.Mapforce.IMFNode var28_create_attribute_qname, Altova.Mapforce.IMFNode var29_create_attribute_qname, Altova.Mapforce.IMFNode var30_create_attribute_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -420,35 +420,35 @@ namespace XmlToDataSet
 					if (state == 1)
 					{
 						state = 2;
-						current=Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq663_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
+						current=Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq663_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
 						pos++;
 						return true;
 					}
 					else if (state == 2)
 					{
 						state = 3;
-						current=Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq664_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
+						current=Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq664_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
 						pos++;
 						return true;
 					}
 					else if (state == 3)
 					{
 						state = 4;
-						current=Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq665_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
+						current=Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq665_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
 						pos++;
 						return true;
 					}
 					else if (state == 4)
 					{
 						state = 5;
-						current=Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq666_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
+						current=Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq666_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
 						pos++;
 						return true;
 					}
 					else if (state == 5)
 					{
 						state = 6;
-						current=Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq667_seq_(closure.var2_create_attribute_qname, closure.var7_create_attribute_qname));
+						current=Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq667_seq_(closure.var2_create_attribute_qname, closure.var7_create_attribute_qname));
 						pos++;
 						return true;
 					}
@@ -465,147 +465,147 @@ namespace XmlToDataSet
 					else if (state == 7)
 					{
 						state = 8;
-						current=Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq668_seq_(closure.var2_create_attribute_qname, closure.var9_create_attribute_qname));
+						current=Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq668_seq_(closure.var2_create_attribute_qname, closure.var9_create_attribute_qname));
 						pos++;
 						return true;
 					}
 					else if (state == 8)
 					{
 						state = 9;
-						current=Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq669_seq_(closure.var2_create_attribute_qname, closure.var10_create_attribute_qname));
+						current=Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq669_seq_(closure.var2_create_attribute_qname, closure.var10_create_attribute_qname));
 						pos++;
 						return true;
 					}
 					else if (state == 9)
 					{
 						state = 10;
-						current=Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq670_seq_(closure.var2_create_attribute_qname, closure.var11_create_attribute_qname));
+						current=Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq670_seq_(closure.var2_create_attribute_qname, closure.var11_create_attribute_qname));
 						pos++;
 						return true;
 					}
 					else if (state == 10)
 					{
 						state = 11;
-						current=Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq671_seq_(closure.var2_create_attribute_qname, closure.var12_create_attribute_qname));
+						current=Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq671_seq_(closure.var2_create_attribute_qname, closure.var12_create_attribute_qname));
 						pos++;
 						return true;
 					}
 					else if (state == 11)
 					{
 						state = 12;
-						current=Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq672_seq_(closure.var2_create_attribute_qname, closure.var13_create_attribute_qname));
+						current=Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq672_seq_(closure.var2_create_attribute_qname, closure.var13_create_attribute_qname));
 						pos++;
 						return true;
 					}
 					else if (state == 12)
 					{
 						state = 13;
-						current=Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq673_seq_(closure.var2_create_attribute_qname, closure.var14_create_attribute_qname));
+						current=Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq673_seq_(closure.var2_create_attribute_qname, closure.var14_create_attribute_qname));
 						pos++;
 						return true;
 					}
 					else if (state == 13)
 					{
 						state = 14;
-						current=Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq674_seq_(closure.var2_create_attribute_qname, closure.var15_create_attribute_qname));
+						current=Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq674_seq_(closure.var2_create_attribute_qname, closure.var15_create_attribute_qname));
 						pos++;
 						return true;
 					}
 					else if (state == 14)
 					{
 						state = 15;
-						current=Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq675_seq_(closure.var2_create_attribute_qname, closure.var16_create_attribute_qname));
+						current=Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq675_seq_(closure.var2_create_attribute_qname, closure.var16_create_attribute_qname));
 						pos++;
 						return true;
 					}
 					else if (state == 15)
 					{
 						state = 16;
-						current=Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq676_seq_(closure.var2_create_attribute_qname, closure.var17_create_attribute_qname));
+						current=Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq676_seq_(closure.var2_create_attribute_qname, closure.var17_create_attribute_qname));
 						pos++;
 						return true;
 					}
 					else if (state == 16)
 					{
 						state = 17;
-						current=Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq677_seq_(closure.var2_create_attribute_qname, closure.var18_create_attribute_qname));
+						current=Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq677_seq_(closure.var2_create_attribute_qname, closure.var18_create_attribute_qname));
 						pos++;
 						return true;
 					}
 					else if (state == 17)
 					{
 						state = 18;
-						current=Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq678_seq_(closure.var2_create_attribute_qname, closure.var19_create_attribute_qname));
+						current=Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq678_seq_(closure.var2_create_attribute_qname, closure.var19_create_attribute_qname));
 						pos++;
 						return true;
 					}
 					else if (state == 18)
 					{
 						state = 19;
-						current=Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq679_seq_(closure.var2_create_attribute_qname, closure.var20_create_attribute_qname));
+						current=Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq679_seq_(closure.var2_create_attribute_qname, closure.var20_create_attribute_qname));
 						pos++;
 						return true;
 					}
 					else if (state == 19)
 					{
 						state = 20;
-						current=Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq680_seq_(closure.var2_create_attribute_qname, closure.var21_create_attribute_qname));
+						current=Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq680_seq_(closure.var2_create_attribute_qname, closure.var21_create_attribute_qname));
 						pos++;
 						return true;
 					}
 					else if (state == 20)
 					{
 						state = 21;
-						current=Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq681_seq_(closure.var2_create_attribute_qname, closure.var22_create_attribute_qname));
+						current=Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq681_seq_(closure.var2_create_attribute_qname, closure.var22_create_attribute_qname));
 						pos++;
 						return true;
 					}
 					else if (state == 21)
 					{
 						state = 22;
-						current=Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq682_seq_(closure.var2_create_attribute_qname, closure.var23_create_attribute_qname));
+						current=Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq682_seq_(closure.var2_create_attribute_qname, closure.var23_create_attribute_qname));
 						pos++;
 						return true;
 					}
 					else if (state == 22)
 					{
 						state = 23;
-						current=Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq683_seq_(closure.var2_create_attribute_qname, closure.var24_create_attribute_qname));
+						current=Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq683_seq_(closure.var2_create_attribute_qname, closure.var24_create_attribute_qname));
 						pos++;
 						return true;
 					}
 					else if (state == 23)
 					{
 						state = 24;
-						current=Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq684_seq_(closure.var2_create_attribute_qname, closure.var25_create_attribute_qname));
+						current=Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq684_seq_(closure.var2_create_attribute_qname, closure.var25_create_attribute_qname));
 						pos++;
 						return true;
 					}
 					else if (state == 24)
 					{
 						state = 25;
-						current=Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq685_seq_(closure.var2_create_attribute_qname, closure.var26_create_attribute_qname));
+						current=Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq685_seq_(closure.var2_create_attribute_qname, closure.var26_create_attribute_qname));
 						pos++;
 						return true;
 					}
 					else if (state == 25)
 					{
 						state = 26;
-						current=Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq686_seq_(closure.var2_create_attribute_qname, closure.var27_create_attribute_qname));
+						current=Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq686_seq_(closure.var2_create_attribute_qname, closure.var27_create_attribute_qname));
 						pos++;
 						return true;
 					}
 					else if (state == 26)
 					{
 						state = 27;
-						current=Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq687_seq_(closure.var2_create_attribute_qname, closure.var28_create_attribute_qname));
+						current=Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq687_seq_(closure.var2_create_attribute_qname, closure.var28_create_attribute_qname));
 						pos++;
 						return true;
 					}
 					else if (state == 27)
 					{
 						state = 28;
-						current=Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq688_seq_(closure.var2_create_attribute_qname, closure.var29_create_attribute_qname));
+						current=Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq688_seq_(closure.var2_create_attribute_qname, closure.var29_create_attribute_qname));
 						pos++;
 						return true;
 					}
@@ -614,7 +614,7 @@ namespace XmlToDataSet
 						// This is the last item, so the state goes to 0 and the next call returns
 						// false.
 						state = 0;
-						current=Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq689_seq_(closure.var2_create_attribute_qname, closure.var30_create_attribute_qname));
+						current=Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq689_seq_(closure.var2_create_attribute_qname, closure.var30_create_attribute_qname));
 						pos++;
 						return true;
 					}
@@ -637,10 +637,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq663_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq663_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq663_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;

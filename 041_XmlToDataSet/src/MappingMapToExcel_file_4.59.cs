@@ -1,9 +1,9 @@
 using System.Collections;
 using System.Collections.Generic;
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_4 : Altova.TraceProvider
 {
 
 	
@@ -14,15 +14,15 @@ namespace XmlToDataSet
 		/// Items one and two of the sequence are these two nodes, in field order. Swapping the
 		/// fields swaps the order the consumer receives them.
 		/// </summary>
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 		
 		/// <summary>
 		/// Stores the references as given, with no checks. A null argument is not rejected and
 		/// comes back as a null item in its slot. The same node objects are handed out on every
 		/// enumeration.
 		/// </summary>
-		public seq664_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		public seq664_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -32,7 +32,7 @@ namespace XmlToDataSet
 		/// Three-item state machine. State 1 yields the first node, 2 the second, 3 the fixed
 		/// label, and 0 marks the end.
 		/// </summary>
-		class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			/// <summary>
 			/// Holds an IMFNode for items one and two and a string for item three, so consumers
@@ -134,16 +134,16 @@ namespace XmlToDataSet
 		/// Same shape as seq664_seq_: both nodes first, in field order, then the "CGSlumpSale"
 		/// label as item three.
 		/// </summary>
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 		
-		public seq665_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		public seq665_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
 		}
 		
-		class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			object current;
 			int pos;
@@ -221,16 +221,16 @@ namespace XmlToDataSet
 		/// Both nodes come first, in field order. The "DednUs54s" label follows as the third and
 		/// last item.
 		/// </summary>
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 		
-		public seq666_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		public seq666_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
 		}
 		
-		class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			object current;
 			int pos;
@@ -309,16 +309,16 @@ namespace XmlToDataSet
 		/// Yields the two nodes and then "NetCGSlumpSale". Nodes are shared by reference across
 		/// enumerations.
 		/// </summary>
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 		
-		public seq667_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		public seq667_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
 		}
 		
-		class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			object current;
 			int pos;
@@ -398,16 +398,16 @@ namespace XmlToDataSet
 		/// Two nodes, then "FullConsiderationOtherAsset" as item three. Null nodes pass through
 		/// unchanged.
 		/// </summary>
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 		
-		public seq668_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		public seq668_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
 		}
 		
-		class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			object current;
 			int pos;
@@ -484,16 +484,16 @@ namespace XmlToDataSet
 		/// <summary>
 		/// Yields the nodes in field order, then "AquisitCost", spelled as the consumer expects it.
 		/// </summary>
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 		
-		public seq669_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		public seq669_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
 		}
 		
-		class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			object current;
 			int pos;
@@ -571,16 +571,16 @@ namespace XmlToDataSet
 		/// Two nodes, then "ImproveCost". The item count is fixed at three whatever the node values
 		/// are.
 		/// </summary>
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 		
-		public seq670_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		public seq670_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
 		}
 		
-		class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			object current;
 			int pos;
@@ -658,16 +658,16 @@ namespace XmlToDataSet
 		/// <summary>
 		/// Nodes first, then "ExpOnTrans" as the last item.
 		/// </summary>
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 		
-		public seq671_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		public seq671_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
 		}
 		
-		class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			object current;
 			int pos;
@@ -744,16 +744,16 @@ namespace XmlToDataSet
 		/// Nodes first, then "TotalDedn". Reordering the cases would change the item order the
 		/// consumer relies on.
 		/// </summary>
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 		
-		public seq672_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		public seq672_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
 		}
 		
-		class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			object current;
 			int pos;
@@ -830,16 +830,16 @@ namespace XmlToDataSet
 		/// Yields the two nodes and then "BalanceCG", which is a separate label from the "BalCG"
 		/// used by seq676_seq_.
 		/// </summary>
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 		
-		public seq673_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		public seq673_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
 		}
 		
-		class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			object current;
 			int pos;
@@ -915,16 +915,16 @@ namespace XmlToDataSet
 		/// <summary>
 		/// Two nodes, then "LossSec94of7Or94of8" as item three.
 		/// </summary>
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 		
-		public seq674_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		public seq674_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
 		}
 		
-		class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			object current;
 			int pos;
@@ -1002,16 +1002,16 @@ namespace XmlToDataSet
 		/// Nodes in field order, then "ExemptionOrDednUs54s". This is a distinct label from the
 		/// "DednUs54s" in seq666_seq_.
 		/// </summary>
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 		
-		public seq675_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		public seq675_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
 		}
 		
-		class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			object current;
 			int pos;
@@ -1087,16 +1087,16 @@ namespace XmlToDataSet
 		/// <summary>
 		/// Two nodes, then "BalCG". Compare "BalanceCG" in seq673_seq_ before merging the two.
 		/// </summary>
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 		
-		public seq676_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		public seq676_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
 		}
 		
-		class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			object current;
 			int pos;
@@ -1171,16 +1171,16 @@ namespace XmlToDataSet
 		/// <summary>
 		/// Nodes first, then "DeemedSTCGDeprAsset" as the third item.
 		/// </summary>
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 		
-		public seq677_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		public seq677_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
 		}
 		
-		class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			object current;
 			int pos;
@@ -1256,16 +1256,16 @@ namespace XmlToDataSet
 		/// <summary>
 		/// Two nodes, then "AmtDeemedCGSec54". Null nodes are yielded as null items.
 		/// </summary>
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 		
-		public seq678_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		public seq678_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
 		}
 		
-		class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			object current;
 			int pos;
@@ -1341,16 +1341,16 @@ namespace XmlToDataSet
 		/// <summary>
 		/// Nodes in field order, then "TotalSTCG".
 		/// </summary>
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 		
-		public seq679_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		public seq679_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
 		}
 		
-		class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			object current;
 			int pos;
@@ -1426,16 +1426,16 @@ namespace XmlToDataSet
 		/// Two nodes, then "STCGSec111A". This label differs from the one in seq681_seq_ only by
 		/// the "Not".
 		/// </summary>
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 		
-		public seq680_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		public seq680_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
 		}
 		
-		class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			object current;
 			int pos;
@@ -1511,16 +1511,16 @@ namespace XmlToDataSet
 		/// <summary>
 		/// Two nodes, then "STCGNotSec111A". Keep it distinct from "STCGSec111A" in seq680_seq_.
 		/// </summary>
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 		
-		public seq681_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		public seq681_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
 		}
 		
-		class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			object current;
 			int pos;
@@ -1597,16 +1597,16 @@ namespace XmlToDataSet
 		/// Constructor arguments are stored as is and handed to the enumerator by reference, as in
 		/// the other sequences.
 		/// </summary>
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 		
-		public seq682_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		public seq682_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
 		}
 		
-		partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		partial class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			object current;
 			int pos;

@@ -1,6 +1,6 @@
 using System.Collections;
-using Dalnezo;
-using Dalnezo.Mapforce;
+using Altova;
+using Altova.Mapforce;
 
 namespace XmlToDataSet
 {
@@ -10,7 +10,7 @@ namespace XmlToDataSet
 	/// created.<br/><br/>
 	/// 
 	/// A C# developer can edit this file to customize the mapping.</remarks>
-	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_4 : Altova.TraceProvider
 	{
 		private partial class seq690_join : IEnumerable
 		{
@@ -55,7 +55,7 @@ namespace XmlToDataSet
 							// disposed, because nothing was opened. Every later block runs the
 							// same check on the same closure value. An empty source therefore
 							// walks through all the checks and produces no elements at all.
-							if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+							if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 								state = 6;
 								goto case 6;
 							}
@@ -78,7 +78,7 @@ namespace XmlToDataSet
 							// attribute name var5, and the current filtered node. The cast assumes
 							// that each filter yields IMFNode items, and any other type throws an
 							// InvalidCastException here.
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq694_seq_(closure.var4_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode)var2_filter.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq694_seq_(closure.var4_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode)var2_filter.Current));
 							// The counter pos counts every element yielded across all blocks and
 							// is never reset between blocks. If the first filter passes 3 items
 							// and the second passes 2, pos reaches 5 after the fifth call, not 2.
@@ -106,7 +106,7 @@ namespace XmlToDataSet
 							// The states step by 5 from one block to the next: entry, resume, and
 							// cleanup.
 							state = 8;
-							if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+							if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 								state = 11;
 								goto case 11;
 							}
@@ -118,7 +118,7 @@ namespace XmlToDataSet
 							
 							// The first attribute name is var7 here, where the first block used
 							// var4. The second name stays var5 in every block.
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq698_seq_(closure.var7_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode)var6_filter.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq698_seq_(closure.var7_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode)var6_filter.Current));
 							++pos;
 							return true;
 						case 9:
@@ -129,7 +129,7 @@ namespace XmlToDataSet
 							goto case 11;
 						case 11: // active yield point
 							state = 13;
-							if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+							if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 								state = 16;
 								goto case 16;
 							}
@@ -139,7 +139,7 @@ namespace XmlToDataSet
 							if (!var8_filter.MoveNext())
 								goto case 14;
 							
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq702_seq_(closure.var9_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode)var8_filter.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq702_seq_(closure.var9_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode)var8_filter.Current));
 							++pos;
 							return true;
 						case 14:
@@ -150,7 +150,7 @@ namespace XmlToDataSet
 							goto case 16;
 						case 16: // active yield point
 							state = 18;
-							if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+							if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 								state = 21;
 								goto case 21;
 							}
@@ -160,7 +160,7 @@ namespace XmlToDataSet
 							if (!var10_filter.MoveNext())
 								goto case 19;
 							
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq706_seq_(closure.var11_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode)var10_filter.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq706_seq_(closure.var11_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode)var10_filter.Current));
 							++pos;
 							return true;
 						case 19:
@@ -171,7 +171,7 @@ namespace XmlToDataSet
 							goto case 21;
 						case 21: // active yield point
 							state = 23;
-							if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+							if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 								state = 26;
 								goto case 26;
 							}
@@ -181,7 +181,7 @@ namespace XmlToDataSet
 							if (!var12_filter.MoveNext())
 								goto case 24;
 							
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq710_seq_(closure.var13_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode)var12_filter.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq710_seq_(closure.var13_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode)var12_filter.Current));
 							++pos;
 							return true;
 						case 24:
@@ -192,7 +192,7 @@ namespace XmlToDataSet
 							goto case 26;
 						case 26: // active yield point
 							state = 28;
-							if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+							if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 								state = 31;
 								goto case 31;
 							}
@@ -202,7 +202,7 @@ namespace XmlToDataSet
 							if (!var14_filter.MoveNext())
 								goto case 29;
 							
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq713_seq_(closure.var15_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode)var14_filter.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq713_seq_(closure.var15_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode)var14_filter.Current));
 							++pos;
 							return true;
 						case 29:
@@ -213,7 +213,7 @@ namespace XmlToDataSet
 							goto case 31;
 						case 31: // active yield point
 							state = 33;
-							if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+							if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 								state = 36;
 								goto case 36;
 							}
@@ -223,7 +223,7 @@ namespace XmlToDataSet
 							if (!var16_filter.MoveNext())
 								goto case 34;
 							
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq716_seq_(closure.var17_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode)var16_filter.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq716_seq_(closure.var17_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode)var16_filter.Current));
 							++pos;
 							return true;
 						case 34:
@@ -234,7 +234,7 @@ namespace XmlToDataSet
 							goto case 36;
 						case 36: // active yield point
 							state = 38;
-							if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+							if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 								state = 41;
 								goto case 41;
 							}
@@ -244,7 +244,7 @@ namespace XmlToDataSet
 							if (!var18_filter.MoveNext())
 								goto case 39;
 							
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq719_seq_(closure.var19_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode)var18_filter.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq719_seq_(closure.var19_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode)var18_filter.Current));
 							++pos;
 							return true;
 						case 39:
@@ -255,7 +255,7 @@ namespace XmlToDataSet
 							goto case 41;
 						case 41: // active yield point
 							state = 43;
-							if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+							if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 								state = 46;
 								goto case 46;
 							}
@@ -265,7 +265,7 @@ namespace XmlToDataSet
 							if (!var20_filter.MoveNext())
 								goto case 44;
 							
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq722_seq_(closure.var21_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode)var20_filter.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq722_seq_(closure.var21_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode)var20_filter.Current));
 							++pos;
 							return true;
 						case 44:
@@ -276,7 +276,7 @@ namespace XmlToDataSet
 							goto case 46;
 						case 46: // active yield point
 							state = 48;
-							if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+							if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 								state = 51;
 								goto case 51;
 							}
@@ -286,7 +286,7 @@ namespace XmlToDataSet
 							if (!var22_filter.MoveNext())
 								goto case 49;
 							
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq725_seq_(closure.var23_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode)var22_filter.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq725_seq_(closure.var23_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode)var22_filter.Current));
 							++pos;
 							return true;
 						case 49:
@@ -297,7 +297,7 @@ namespace XmlToDataSet
 							goto case 51;
 						case 51: // active yield point
 							state = 53;
-							if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+							if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 								state = 56;
 								goto case 56;
 							}
@@ -307,7 +307,7 @@ namespace XmlToDataSet
 							if (!var24_filter.MoveNext())
 								goto case 54;
 							
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq728_seq_(closure.var25_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode)var24_filter.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq728_seq_(closure.var25_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode)var24_filter.Current));
 							++pos;
 							return true;
 						case 54:
@@ -318,7 +318,7 @@ namespace XmlToDataSet
 							goto case 56;
 						case 56: // active yield point
 							state = 58;
-							if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+							if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 								state = 61;
 								goto case 61;
 							}
@@ -328,7 +328,7 @@ namespace XmlToDataSet
 							if (!var26_filter.MoveNext())
 								goto case 59;
 							
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq731_seq_(closure.var27_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode)var26_filter.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq731_seq_(closure.var27_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode)var26_filter.Current));
 							++pos;
 							return true;
 						case 59:
@@ -339,7 +339,7 @@ namespace XmlToDataSet
 							goto case 61;
 						case 61: // active yield point
 							state = 63;
-							if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+							if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 								state = 66;
 								goto case 66;
 							}
@@ -349,7 +349,7 @@ namespace XmlToDataSet
 							if (!var28_filter.MoveNext())
 								goto case 64;
 							
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq735_seq_(closure.var29_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode)var28_filter.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq735_seq_(closure.var29_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode)var28_filter.Current));
 							++pos;
 							return true;
 						case 64:
@@ -360,7 +360,7 @@ namespace XmlToDataSet
 							goto case 66;
 						case 66: // active yield point
 							state = 68;
-							if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+							if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 								state = 71;
 								goto case 71;
 							}
@@ -370,7 +370,7 @@ namespace XmlToDataSet
 							if (!var30_filter.MoveNext())
 								goto case 69;
 							
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq738_seq_(closure.var31_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode)var30_filter.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq738_seq_(closure.var31_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode)var30_filter.Current));
 							++pos;
 							return true;
 						case 69:
@@ -381,7 +381,7 @@ namespace XmlToDataSet
 							goto case 71;
 						case 71: // active yield point
 							state = 73;
-							if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+							if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 								state = 76;
 								goto case 76;
 							}
@@ -391,7 +391,7 @@ namespace XmlToDataSet
 							if (!var32_filter.MoveNext())
 								goto case 74;
 							
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq741_seq_(closure.var33_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode)var32_filter.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq741_seq_(closure.var33_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode)var32_filter.Current));
 							++pos;
 							return true;
 						case 74:
@@ -402,7 +402,7 @@ namespace XmlToDataSet
 							goto case 76;
 						case 76: // active yield point
 							state = 78;
-							if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+							if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 								state = 81;
 								goto case 81;
 							}
@@ -412,7 +412,7 @@ namespace XmlToDataSet
 							if (!var34_filter.MoveNext())
 								goto case 79;
 							
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq745_seq_(closure.var35_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode)var34_filter.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq745_seq_(closure.var35_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode)var34_filter.Current));
 							++pos;
 							return true;
 						case 79:
@@ -423,7 +423,7 @@ namespace XmlToDataSet
 							goto case 81;
 						case 81: // active yield point
 							state = 83;
-							if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+							if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 								state = 86;
 								goto case 86;
 							}
@@ -433,7 +433,7 @@ namespace XmlToDataSet
 							if (!var36_filter.MoveNext())
 								goto case 84;
 							
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq748_seq_(closure.var37_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode)var36_filter.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq748_seq_(closure.var37_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode)var36_filter.Current));
 							++pos;
 							return true;
 						case 84:
@@ -444,7 +444,7 @@ namespace XmlToDataSet
 							goto case 86;
 						case 86: // active yield point
 							state = 88;
-							if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+							if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 								state = 91;
 								goto case 91;
 							}
@@ -454,7 +454,7 @@ namespace XmlToDataSet
 							if (!var38_filter.MoveNext())
 								goto case 89;
 							
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq751_seq_(closure.var39_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode)var38_filter.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq751_seq_(closure.var39_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode)var38_filter.Current));
 							++pos;
 							return true;
 						case 89:
@@ -465,7 +465,7 @@ namespace XmlToDataSet
 							goto case 91;
 						case 91: // active yield point
 							state = 93;
-							if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+							if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 								state = 96;
 								goto case 96;
 							}
@@ -475,7 +475,7 @@ namespace XmlToDataSet
 							if (!var40_filter.MoveNext())
 								goto case 94;
 							
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq754_seq_(closure.var41_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode)var40_filter.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq754_seq_(closure.var41_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode)var40_filter.Current));
 							++pos;
 							return true;
 						case 94:
@@ -486,7 +486,7 @@ namespace XmlToDataSet
 							goto case 96;
 						case 96: // active yield point
 							state = 98;
-							if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+							if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 								state = 101;
 								goto case 101;
 							}
@@ -496,7 +496,7 @@ namespace XmlToDataSet
 							if (!var42_filter.MoveNext())
 								goto case 99;
 							
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq757_seq_(closure.var43_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode)var42_filter.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq757_seq_(closure.var43_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode)var42_filter.Current));
 							++pos;
 							return true;
 						case 99:
@@ -507,7 +507,7 @@ namespace XmlToDataSet
 							goto case 101;
 						case 101: // active yield point
 							state = 103;
-							if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+							if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 								state = 106;
 								goto case 106;
 							}
@@ -517,7 +517,7 @@ namespace XmlToDataSet
 							if (!var44_filter.MoveNext())
 								goto case 104;
 							
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq761_seq_(closure.var45_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode)var44_filter.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq761_seq_(closure.var45_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode)var44_filter.Current));
 							++pos;
 							return true;
 						case 104:
@@ -528,7 +528,7 @@ namespace XmlToDataSet
 							goto case 106;
 						case 106: // active yield point
 							state = 108;
-							if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+							if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 								state = 111;
 								goto case 111;
 							}
@@ -538,7 +538,7 @@ namespace XmlToDataSet
 							if (!var46_filter.MoveNext())
 								goto case 109;
 							
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq765_seq_(closure.var47_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode)var46_filter.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq765_seq_(closure.var47_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode)var46_filter.Current));
 							++pos;
 							return true;
 						case 109:
@@ -549,7 +549,7 @@ namespace XmlToDataSet
 							goto case 111;
 						case 111: // active yield point
 							state = 113;
-							if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+							if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 								state = 116;
 								goto case 116;
 							}
@@ -559,7 +559,7 @@ namespace XmlToDataSet
 							if (!var48_filter.MoveNext())
 								goto case 114;
 							
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq769_seq_(closure.var49_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode)var48_filter.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq769_seq_(closure.var49_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode)var48_filter.Current));
 							++pos;
 							return true;
 						case 114:
@@ -570,7 +570,7 @@ namespace XmlToDataSet
 							goto case 116;
 						case 116: // active yield point
 							state = 118;
-							if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+							if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 								state = 121;
 								goto case 121;
 							}
@@ -580,7 +580,7 @@ namespace XmlToDataSet
 							if (!var50_filter.MoveNext())
 								goto case 119;
 							
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq773_seq_(closure.var51_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode)var50_filter.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq773_seq_(closure.var51_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode)var50_filter.Current));
 							++pos;
 							return true;
 						case 119:
@@ -591,7 +591,7 @@ namespace XmlToDataSet
 							goto case 121;
 						case 121: // active yield point
 							state = 123;
-							if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+							if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 								state = 126;
 								goto case 126;
 							}
@@ -601,7 +601,7 @@ namespace XmlToDataSet
 							if (!var52_filter.MoveNext())
 								goto case 124;
 							
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq777_seq_(closure.var53_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode)var52_filter.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq777_seq_(closure.var53_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode)var52_filter.Current));
 							++pos;
 							return true;
 						case 124:
@@ -612,7 +612,7 @@ namespace XmlToDataSet
 							goto case 126;
 						case 126: // active yield point
 							state = 128;
-							if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+							if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 								state = 131;
 								goto case 131;
 							}
@@ -622,7 +622,7 @@ namespace XmlToDataSet
 							if (!var54_filter.MoveNext())
 								goto case 129;
 							
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq781_seq_(closure.var55_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode)var54_filter.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq781_seq_(closure.var55_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode)var54_filter.Current));
 							++pos;
 							return true;
 						case 129:
@@ -633,7 +633,7 @@ namespace XmlToDataSet
 							goto case 131;
 						case 131: // active yield point
 							state = 133;
-							if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+							if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 								state = 136;
 								goto case 136;
 							}
@@ -643,7 +643,7 @@ namespace XmlToDataSet
 							if (!var56_filter.MoveNext())
 								goto case 134;
 							
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq785_seq_(closure.var57_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode)var56_filter.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq785_seq_(closure.var57_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode)var56_filter.Current));
 							++pos;
 							return true;
 						case 134:
@@ -656,7 +656,7 @@ namespace XmlToDataSet
 							// This is the last block. It ends the whole sequence directly instead
 							// of jumping on to another block.
 							state = 138;
-							if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+							if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 								// With an empty source, the sequence ends here. State 0 makes
 								// every later call return false.
 								state = 0;
@@ -672,7 +672,7 @@ namespace XmlToDataSet
 							
 							// The last block passes var59 as its first attribute name together
 							// with the shared var5.
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq789_seq_(closure.var59_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode)var58_filter.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq789_seq_(closure.var59_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode)var58_filter.Current));
 							++pos;
 							return true;
 						case 139:

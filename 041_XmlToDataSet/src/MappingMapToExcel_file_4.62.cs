@@ -1,9 +1,9 @@
 namespace XmlToDataSet {
     using System;
     using System.Collections;
-    using Dalnezo.Mapforce;
+    using Altova.Mapforce;
 
-    public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
+    public partial class MappingMapToExcel_file_4 : Altova.TraceProvider
     {
         /// <summary>
         /// Yields the ITR4 return nodes that carry a CapGainSlumpSale element under ScheduleCGFor4
@@ -32,7 +32,7 @@ namespace XmlToDataSet {
             /// State 1 builds the inner enumerator, state 2 pulls and tests items, state 3 releases
             /// the inner enumerator, and state 0 means finished.
             /// </summary>
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+            private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
             {
                 private System.Object current;
                 /// <summary>
@@ -111,7 +111,7 @@ namespace XmlToDataSet {
                                 // ShortTermCapGainFor4. A return whose first ShortTermCapGainFor4
                                 // lacks CapGainSlumpSale is dropped, even if a later
                                 // ShortTermCapGainFor4 has one.
-                                if (!(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CapGainSlumpSale", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ShortTermCapGainFor4", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCGFor4", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) var2_filter.Current))))))))
+                                if (!(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CapGainSlumpSale", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ShortTermCapGainFor4", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCGFor4", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) var2_filter.Current))))))))
                                 {
                                     state = 2;
                                     // Leaves only the switch. The while loop runs state 2 again
@@ -128,7 +128,7 @@ namespace XmlToDataSet {
                                 // State 0 is set before disposing, so any later MoveNext returns
                                 // false without touching the released enumerator.
                                 state = 0;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);                        
+                                Altova.Mapforce.MFEnumerator.Dispose(var2_filter);                        
                                 var2_filter = null;
                                 return false;
                         }
@@ -142,7 +142,7 @@ namespace XmlToDataSet {
                 /// </summary>
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);                        
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);                        
                     var2_filter = null;
                 }
             }
@@ -166,7 +166,7 @@ namespace XmlToDataSet {
                 return new Enumerator(this);
             }
 
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+            private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
             {
                 private System.Object current;
                 private System.Int32 pos = 0;
@@ -220,7 +220,7 @@ namespace XmlToDataSet {
                                 // Only the first ScheduleCGFor4 is inspected. A later
                                 // ScheduleCGFor4 that has ShortTermCapGainFor4 does not keep the
                                 // node.
-                                if (!(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ShortTermCapGainFor4", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCGFor4", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) var2_filter.Current))))))
+                                if (!(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ShortTermCapGainFor4", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCGFor4", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) var2_filter.Current))))))
                                 {
                                     state = 2;
                                     break;
@@ -233,7 +233,7 @@ namespace XmlToDataSet {
                                 return true;
                             case 3:
                                 state = 0;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);                        
+                                Altova.Mapforce.MFEnumerator.Dispose(var2_filter);                        
                                 var2_filter = null;
                                 return false;
                         }
@@ -243,7 +243,7 @@ namespace XmlToDataSet {
 
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);                        
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);                        
                     var2_filter = null;
                 }
             }
@@ -268,7 +268,7 @@ namespace XmlToDataSet {
                 return new Enumerator(this);
             }
 
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+            private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
             {
                 private System.Object current;
                 private System.Int32 pos = 0;
@@ -315,7 +315,7 @@ namespace XmlToDataSet {
                                 // an input of two nodes, ITR4 children of the second node are
                                 // never reached. ITR4 is matched in its own namespace, while every
                                 // element beneath it is matched in the master namespace.
-                                var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                                 goto case 2;
                             case 2:
                                 state = 2;
@@ -327,7 +327,7 @@ namespace XmlToDataSet {
 
                                 // This is an existence test only; nothing inside ScheduleCGFor4 is
                                 // checked at this stage.
-                                if (!(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCGFor4", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current))))
+                                if (!(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCGFor4", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current))))
                                 {
                                     state = 2;
                                     break;
@@ -340,7 +340,7 @@ namespace XmlToDataSet {
                                 return true;
                             case 3:
                                 state = 0;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);                        
+                                Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);                        
                                 var2_filter_elements_qname = null;
                                 return false;
                         }
@@ -350,7 +350,7 @@ namespace XmlToDataSet {
 
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);                        
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);                        
                     var2_filter_elements_qname = null;
                 }
             }
@@ -362,17 +362,17 @@ namespace XmlToDataSet {
         /// </summary>
         private class seq694_seq_ : System.Collections.IEnumerable
         {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
             /// <summary>
             /// The return node the amount is read from. The path below it is walked again from
             /// ScheduleCGFor4 down to FullConsideration.
             /// </summary>
-            private Dalnezo.Mapforce.IMFNode var3_current;
+            private Altova.Mapforce.IMFNode var3_current;
 
-            public seq694_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+            public seq694_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -384,7 +384,7 @@ namespace XmlToDataSet {
                 return new Enumerator(this);
             }
 
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+            private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
             {
                 private System.Object current;
                 private System.Int32 pos = 0;
@@ -444,7 +444,7 @@ namespace XmlToDataSet {
                                 // amounts fit the unsigned step. Above 2^53 (about 9.0e15), a
                                 // double can no longer hold every whole number exactly. Every
                                 // level of the path again takes only the first matching element.
-                                this.current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("FullConsideration", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CapGainSlumpSale", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ShortTermCapGainFor4", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCGFor4", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) closure.var3_current)))))))))))))));
+                                this.current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("FullConsideration", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CapGainSlumpSale", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ShortTermCapGainFor4", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCGFor4", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) closure.var3_current)))))))))))))));
                                 pos++;
                                 return true;
                         }
@@ -480,7 +480,7 @@ namespace XmlToDataSet {
                 return new Enumerator(this);
             }
 
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+            private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
             {
                 private System.Object current;
                 private System.Int32 pos = 0;
@@ -532,7 +532,7 @@ namespace XmlToDataSet {
                                 // The check covers only first elements at each level, as in
                                 // seq691_filter. FullConsideration and NetWorthOfUTDivn themselves
                                 // are not tested.
-                                if (!(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CapGainSlumpSale", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ShortTermCapGainFor4", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCGFor4", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) var2_filter.Current))))))))
+                                if (!(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CapGainSlumpSale", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ShortTermCapGainFor4", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCGFor4", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) var2_filter.Current))))))))
                                 {
                                     state = 2;
                                     break;
@@ -543,7 +543,7 @@ namespace XmlToDataSet {
                                 return true;
                             case 3:
                                 state = 0;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);                        
+                                Altova.Mapforce.MFEnumerator.Dispose(var2_filter);                        
                                 var2_filter = null;
                                 return false;
                         }
@@ -553,7 +553,7 @@ namespace XmlToDataSet {
 
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);                        
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);                        
                     var2_filter = null;
                 }
             }
@@ -577,7 +577,7 @@ namespace XmlToDataSet {
                 return new Enumerator(this);
             }
 
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+            private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
             {
                 private System.Object current;
                 private System.Int32 pos = 0;
@@ -627,7 +627,7 @@ namespace XmlToDataSet {
                                 }
 
                                 // Only the first ScheduleCGFor4 decides whether the node is kept.
-                                if (!(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ShortTermCapGainFor4", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCGFor4", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) var2_filter.Current))))))
+                                if (!(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ShortTermCapGainFor4", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCGFor4", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) var2_filter.Current))))))
                                 {
                                     state = 2;
                                     break;
@@ -638,7 +638,7 @@ namespace XmlToDataSet {
                                 return true;
                             case 3:
                                 state = 0;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);                        
+                                Altova.Mapforce.MFEnumerator.Dispose(var2_filter);                        
                                 var2_filter = null;
                                 return false;
                         }
@@ -648,7 +648,7 @@ namespace XmlToDataSet {
 
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);                        
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);                        
                     var2_filter = null;
                 }
             }
@@ -672,7 +672,7 @@ namespace XmlToDataSet {
                 return new Enumerator(this);
             }
 
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+            private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
             {
                 private System.Object current;
                 private System.Int32 pos = 0;
@@ -713,7 +713,7 @@ namespace XmlToDataSet {
                                 state = 2;
                                 // Only the first incoming item is searched for ITR4 children, in
                                 // the ITR4 namespace.
-                                var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                                 goto case 2;
                             case 2:
                                 state = 2;
@@ -723,7 +723,7 @@ namespace XmlToDataSet {
                                     goto case 3;
                                 }
 
-                                if (!(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCGFor4", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current))))
+                                if (!(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCGFor4", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current))))
                                 {
                                     state = 2;
                                     break;
@@ -734,7 +734,7 @@ namespace XmlToDataSet {
                                 return true;
                             case 3:
                                 state = 0;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);                        
+                                Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);                        
                                 var2_filter_elements_qname = null;
                                 return false;
                         }
@@ -744,7 +744,7 @@ namespace XmlToDataSet {
 
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);                        
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);                        
                     var2_filter_elements_qname = null;
                 }
             }
@@ -756,13 +756,13 @@ namespace XmlToDataSet {
         /// </summary>
         private class seq698_seq_ : System.Collections.IEnumerable
         {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-            private Dalnezo.Mapforce.IMFNode var3_current;
+            private Altova.Mapforce.IMFNode var3_current;
 
-            public seq698_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+            public seq698_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -774,7 +774,7 @@ namespace XmlToDataSet {
                 return new Enumerator(this);
             }
 
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+            private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
             {
                 private System.Object current;
                 private System.Int32 pos = 0;
@@ -828,7 +828,7 @@ namespace XmlToDataSet {
                                 // loses its fraction and comes out as a whole value. The cell can
                                 // only carry non-negative whole amounts, and those are exact only
                                 // up to 2^53.
-                                this.current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("NetWorthOfUTDivn", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CapGainSlumpSale", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ShortTermCapGainFor4", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCGFor4", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) closure.var3_current)))))))))))))));
+                                this.current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("NetWorthOfUTDivn", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CapGainSlumpSale", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ShortTermCapGainFor4", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCGFor4", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) closure.var3_current)))))))))))))));
                                 pos++;
                                 return true;
                         }
@@ -860,7 +860,7 @@ namespace XmlToDataSet {
                 return new Enumerator(this);
             }
 
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+            private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
             {
                 private System.Object current;
                 private System.Int32 pos = 0;
@@ -911,7 +911,7 @@ namespace XmlToDataSet {
 
                                 // A return is kept only when its first ShortTermCapGainFor4 under
                                 // its first ScheduleCGFor4 has CapGainSlumpSale.
-                                if (!(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CapGainSlumpSale", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ShortTermCapGainFor4", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCGFor4", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) var2_filter.Current))))))))
+                                if (!(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CapGainSlumpSale", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ShortTermCapGainFor4", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCGFor4", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) var2_filter.Current))))))))
                                 {
                                     state = 2;
                                     break;
@@ -922,7 +922,7 @@ namespace XmlToDataSet {
                                 return true;
                             case 3:
                                 state = 0;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);                        
+                                Altova.Mapforce.MFEnumerator.Dispose(var2_filter);                        
                                 var2_filter = null;
                                 return false;
                         }
@@ -932,7 +932,7 @@ namespace XmlToDataSet {
 
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);                        
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);                        
                     var2_filter = null;
                 }
             }
@@ -955,7 +955,7 @@ namespace XmlToDataSet {
                 return new Enumerator(this);
             }
 
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+            private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
             {
                 private System.Object current;
                 private System.Int32 pos = 0;
@@ -1004,7 +1004,7 @@ namespace XmlToDataSet {
                                     goto case 3;
                                 }
 
-                                if (!(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ShortTermCapGainFor4", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCGFor4", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) var2_filter.Current))))))
+                                if (!(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ShortTermCapGainFor4", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCGFor4", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) var2_filter.Current))))))
                                 {
                                     state = 2;
                                     break;
@@ -1015,7 +1015,7 @@ namespace XmlToDataSet {
                                 return true;
                             case 3:
                                 state = 0;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);                        
+                                Altova.Mapforce.MFEnumerator.Dispose(var2_filter);                        
                                 var2_filter = null;
                                 return false;
                         }
@@ -1025,7 +1025,7 @@ namespace XmlToDataSet {
 
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);                        
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);                        
                     var2_filter = null;
                 }
             }
@@ -1049,7 +1049,7 @@ namespace XmlToDataSet {
                 return new Enumerator(this);
             }
 
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+            private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
             {
                 private System.Object current;
                 private System.Int32 pos = 0;
@@ -1089,7 +1089,7 @@ namespace XmlToDataSet {
                             case 1:
                                 state = 2;
                                 // Only the first incoming item is searched, as in seq693_filter.
-                                var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                                 goto case 2;
                             case 2:
                                 state = 2;
@@ -1099,7 +1099,7 @@ namespace XmlToDataSet {
                                     goto case 3;
                                 }
 
-                                if (!(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCGFor4", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current))))
+                                if (!(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCGFor4", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current))))
                                 {
                                     state = 2;
                                     break;
@@ -1110,7 +1110,7 @@ namespace XmlToDataSet {
                                 return true;
                             case 3:
                                 state = 0;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);                        
+                                Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);                        
                                 var2_filter_elements_qname = null;
                                 return false;
                         }
@@ -1120,7 +1120,7 @@ namespace XmlToDataSet {
 
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);                        
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);                        
                     var2_filter_elements_qname = null;
                 }
             }
@@ -1132,13 +1132,13 @@ namespace XmlToDataSet {
             /// Holds the same three inputs as seq694_seq_ and seq698_seq_: two attribute nodes and
             /// the return node the cell value is read from.
             /// </summary>
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-            private Dalnezo.Mapforce.IMFNode var3_current;
+            private Altova.Mapforce.IMFNode var3_current;
 
-            public seq702_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+            public seq702_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1150,7 +1150,7 @@ namespace XmlToDataSet {
                 return new Enumerator(this);
             }
 
-            private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+            private partial class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
             {
                 private System.Object current;
                 private System.Int32 pos = 0;

@@ -2,13 +2,13 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Xml.Xsl;
-using Dalnezo.Mapforce;
-using Functions = Dalnezo.Functions.Core;
-using CoreTypes = Dalnezo.CoreTypes;
+using Altova.Mapforce;
+using Functions = Altova.Functions.Core;
+using CoreTypes = Altova.CoreTypes;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_4 : Altova.TraceProvider
 	{
 		private partial class seq736_filter : IEnumerable
 		{

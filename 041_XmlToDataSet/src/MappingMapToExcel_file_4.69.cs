@@ -3,17 +3,17 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.Web;
-using Dalnezo.Mapforce;
-using Dalnezo.Functions;
-using Dalnezo;
+using Altova.Mapforce;
+using Altova.Functions;
+using Altova;
 
 namespace XmlToDataSet
 {
-    public partial class MappingMapToExcel_file_4: Dalnezo.TraceProvider
+    public partial class MappingMapToExcel_file_4: Altova.TraceProvider
     {
         private partial class seq771_filter: System.Collections.IEnumerable
         {
-            private partial class Enumerator: Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
+            private partial class Enumerator: Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
             {
                 public object Current { get { return current; } 	}
         		
@@ -35,7 +35,7 @@ namespace XmlToDataSet
                             // Only the first ScheduleCGFor4 child is tested. An ITR4 element
                             // passes only if that first schedule holds at least one AccruOrRecOfCG
                             // element. A later schedule that has one does not count.
-                            if(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AccruOrRecOfCG", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCGFor4", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter.Current))))) {
+                            if(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AccruOrRecOfCG", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCGFor4", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter.Current))))) {
                                 // Position counts only the elements let through, starting at 1 for
                                 // the first match.
                                 current = var2_filter.Current; pos++;
@@ -50,7 +50,7 @@ namespace XmlToDataSet
                         state = 0;
                         // The inner enumerator is released here because a caller that reads to the
                         // end may never call Dispose.
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                         var2_filter = null;
                     }
                     return false;
@@ -62,7 +62,7 @@ namespace XmlToDataSet
                 /// a released enumerator.
                 /// </summary>
                 public void Dispose() {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                     var2_filter = null;
                 }
             }
@@ -86,7 +86,7 @@ namespace XmlToDataSet
                 return new Enumerator(this);
             }
             
-            private class Enumerator: Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
+            private class Enumerator: Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
             {
                 public Enumerator(seq772_filter closure) {
                     this.closure = closure;
@@ -120,13 +120,13 @@ namespace XmlToDataSet
                         state = 2;
                         // Only the first node of the input is searched. An empty input gives First
                         // nothing to return, so no ITR4 element can match.
-                        var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                        var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                     }
                     if (state == 2) {
                         while (var2_filter_elements_qname.MoveNext()) {
                             // An ITR4 element with no ScheduleCGFor4 child is skipped silently
                             // rather than producing an empty row.
-                            if(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCGFor4", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter_elements_qname.Current))) {
+                            if(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCGFor4", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter_elements_qname.Current))) {
                                 current = var2_filter_elements_qname.Current; pos++;
                                 return true;
                             }
@@ -138,14 +138,14 @@ namespace XmlToDataSet
                     }
                     if (state == 3) {
                         state = 0;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                        Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                         var2_filter_elements_qname = null;
                     }
                     return false;
                 }
 
                 public void Dispose() {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                     var2_filter_elements_qname = null;
                 }
             }
@@ -159,11 +159,11 @@ namespace XmlToDataSet
         /// </summary>
         private class seq773_seq_: System.Collections.IEnumerable
         {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var3_current;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var3_current;
         
-            public seq773_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current) {      
+            public seq773_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current) {      
         	    this.var1_create_attribute_qname = var1_create_attribute_qname;
         	    this.var2_create_attribute_qname = var2_create_attribute_qname;
         	    this.var3_current = var3_current;
@@ -173,7 +173,7 @@ namespace XmlToDataSet
                 return new Enumerator(this);
             }
             
-            private class Enumerator: Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
+            private class Enumerator: Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
             {
                 public Enumerator(seq773_seq_ closure) {
                     this.closure = closure;
@@ -219,7 +219,7 @@ namespace XmlToDataSet
                                 // in an unsigned 64-bit value. For example, text "1500" comes out
                                 // as the double 1500 in DoubleToString form. The fractional part
                                 // of "1500.75" does not survive the integer step.
-                                current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Up16Of3To31Of3", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DateRange", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Short-Term-Under-111A", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AccruOrRecOfCG", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCGFor4", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))))))))); pos++;
+                                current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Up16Of3To31Of3", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DateRange", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Short-Term-Under-111A", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AccruOrRecOfCG", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCGFor4", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))))))))); pos++;
                             return true;
                     	}
                         return false;
@@ -249,7 +249,7 @@ namespace XmlToDataSet
                 return new Enumerator(this);
             }
             
-            private class Enumerator: Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
+            private class Enumerator: Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
             {
                 public Enumerator(seq774_filter closure) {
                     this.closure = closure;
@@ -282,7 +282,7 @@ namespace XmlToDataSet
                             // The test follows the first ScheduleCGFor4 and then the first
                             // AccruOrRecOfCG. Short-Term data under a second AccruOrRecOfCG does
                             // not qualify the element.
-                            if(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Short-Term", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AccruOrRecOfCG", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCGFor4", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter.Current))))))) {
+                            if(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Short-Term", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AccruOrRecOfCG", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCGFor4", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter.Current))))))) {
                                 current = var2_filter.Current; pos++;
                                 return true;
                             }
@@ -291,14 +291,14 @@ namespace XmlToDataSet
                     }
                     if (state == 3) {
                         state = 0;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                         var2_filter = null;
                     }
                     return false;
                 }
 
                 public void Dispose() {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                     var2_filter = null;
                 }
             }
@@ -320,7 +320,7 @@ namespace XmlToDataSet
                 return new Enumerator(this);
             }
             
-            private class Enumerator: Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
+            private class Enumerator: Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
             {
                 public Enumerator(seq775_filter closure) {
                     this.closure = closure;
@@ -348,7 +348,7 @@ namespace XmlToDataSet
                     }
                     if (state == 2) {
                         while (var2_filter.MoveNext()) {
-                            if(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AccruOrRecOfCG", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCGFor4", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter.Current))))) {
+                            if(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AccruOrRecOfCG", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCGFor4", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter.Current))))) {
                                 current = var2_filter.Current; pos++;
                                 return true;
                             }
@@ -357,14 +357,14 @@ namespace XmlToDataSet
                     }
                     if (state == 3) {
                         state = 0;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                         var2_filter = null;
                     }
                     return false;
                 }
 
                 public void Dispose() {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                     var2_filter = null;
                 }
             }
@@ -386,7 +386,7 @@ namespace XmlToDataSet
                 return new Enumerator(this);
             }
             
-            private class Enumerator: Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
+            private class Enumerator: Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
             {
                 public Enumerator(seq776_filter closure) {
                     this.closure = closure;
@@ -412,11 +412,11 @@ namespace XmlToDataSet
                         state = 2;
                         // An empty input sequence means no ITR4 element is found, and the first
                         // MoveNext goes straight through to cleanup and returns false.
-                        var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                        var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                     }
                     if (state == 2) {
                         while (var2_filter_elements_qname.MoveNext()) {
-                            if(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCGFor4", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter_elements_qname.Current))) {
+                            if(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCGFor4", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter_elements_qname.Current))) {
                                 current = var2_filter_elements_qname.Current; pos++;
                                 return true;
                             }
@@ -425,14 +425,14 @@ namespace XmlToDataSet
                     }
                     if (state == 3) {
                         state = 0;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                        Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                         var2_filter_elements_qname = null;
                     }
                     return false;
                 }
 
                 public void Dispose() {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                     var2_filter_elements_qname = null;
                 }
             }
@@ -444,11 +444,11 @@ namespace XmlToDataSet
         /// </summary>
         private class seq777_seq_: System.Collections.IEnumerable
         {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var3_current;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var3_current;
         
-            public seq777_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current) {      
+            public seq777_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current) {      
         	    this.var1_create_attribute_qname = var1_create_attribute_qname;
         	    this.var2_create_attribute_qname = var2_create_attribute_qname;
         	    this.var3_current = var3_current;
@@ -458,7 +458,7 @@ namespace XmlToDataSet
                 return new Enumerator(this);
             }
             
-            private class Enumerator: Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
+            private class Enumerator: Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
             {
                 public Enumerator(seq777_seq_ closure) {
                     this.closure = closure;
@@ -497,7 +497,7 @@ namespace XmlToDataSet
                                 // column, so the amount must be a non-negative whole number that
                                 // fits in an unsigned 64-bit value. For example, "200" yields 200
                                 // as a string.
-                                current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Upto15Of9", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DateRange", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Short-Term", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AccruOrRecOfCG", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCGFor4", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))))))))); pos++;
+                                current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Upto15Of9", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DateRange", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Short-Term", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AccruOrRecOfCG", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCGFor4", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))))))))); pos++;
                             return true;
                     	}
                         return false;
@@ -524,7 +524,7 @@ namespace XmlToDataSet
                 return new Enumerator(this);
             }
             
-            private class Enumerator: Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
+            private class Enumerator: Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
             {
                 public Enumerator(seq778_filter closure) {
                     this.closure = closure;
@@ -554,7 +554,7 @@ namespace XmlToDataSet
                     }
                     if (state == 2) {
                         while (var2_filter.MoveNext()) {
-                            if(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Short-Term", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AccruOrRecOfCG", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCGFor4", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter.Current))))))) {
+                            if(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Short-Term", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AccruOrRecOfCG", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCGFor4", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter.Current))))))) {
                                 current = var2_filter.Current; pos++;
                                 return true;
                             }
@@ -563,14 +563,14 @@ namespace XmlToDataSet
                     }
                     if (state == 3) {
                         state = 0;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                         var2_filter = null;
                     }
                     return false;
                 }
 
                 public void Dispose() {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                     var2_filter = null;
                 }
             }
@@ -592,7 +592,7 @@ namespace XmlToDataSet
                 return new Enumerator(this);
             }
             
-            private class Enumerator: Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
+            private class Enumerator: Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
             {
                 public Enumerator(seq779_filter closure) {
                     this.closure = closure;
@@ -620,7 +620,7 @@ namespace XmlToDataSet
                     }
                     if (state == 2) {
                         while (var2_filter.MoveNext()) {
-                            if(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AccruOrRecOfCG", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCGFor4", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter.Current))))) {
+                            if(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AccruOrRecOfCG", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCGFor4", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter.Current))))) {
                                 current = var2_filter.Current; pos++;
                                 return true;
                             }
@@ -629,14 +629,14 @@ namespace XmlToDataSet
                     }
                     if (state == 3) {
                         state = 0;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                         var2_filter = null;
                     }
                     return false;
                 }
 
                 public void Dispose() {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                     var2_filter = null;
                 }
             }
@@ -658,7 +658,7 @@ namespace XmlToDataSet
                 return new Enumerator(this);
             }
             
-            private class Enumerator: Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
+            private class Enumerator: Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
             {
                 public Enumerator(seq780_filter closure) {
                     this.closure = closure;
@@ -682,11 +682,11 @@ namespace XmlToDataSet
                 public bool MoveNext() {
                     if (state == 1) {
                         state = 2;
-                        var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                        var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                     }
                     if (state == 2) {
                         while (var2_filter_elements_qname.MoveNext()) {
-                            if(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCGFor4", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter_elements_qname.Current))) {
+                            if(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCGFor4", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter_elements_qname.Current))) {
                                 current = var2_filter_elements_qname.Current; pos++;
                                 return true;
                             }
@@ -695,14 +695,14 @@ namespace XmlToDataSet
                     }
                     if (state == 3) {
                         state = 0;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                        Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                         var2_filter_elements_qname = null;
                     }
                     return false;
                 }
 
                 public void Dispose() {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                     var2_filter_elements_qname = null;
                 }
             }
@@ -714,11 +714,11 @@ namespace XmlToDataSet
         /// </summary>
         private class seq781_seq_: System.Collections.IEnumerable
         {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var3_current;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var3_current;
         
-            public seq781_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current) {      
+            public seq781_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current) {      
         	    this.var1_create_attribute_qname = var1_create_attribute_qname;
         	    this.var2_create_attribute_qname = var2_create_attribute_qname;
         	    this.var3_current = var3_current;
@@ -728,7 +728,7 @@ namespace XmlToDataSet
                 return new Enumerator(this);
             }
             
-            private class Enumerator: Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
+            private class Enumerator: Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
             {
                 public Enumerator(seq781_seq_ closure) {
                     this.closure = closure;
@@ -767,7 +767,7 @@ namespace XmlToDataSet
                                 // passes through an unsigned 64-bit value and a double. A value
                                 // such as "75000" comes out as the string form of the double
                                 // 75000.
-                                current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Up16Of9To15Of12", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DateRange", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Short-Term", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AccruOrRecOfCG", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCGFor4", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))))))))); pos++;
+                                current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Up16Of9To15Of12", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DateRange", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Short-Term", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AccruOrRecOfCG", "http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCGFor4", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))))))))); pos++;
                             return true;
                     	}
                         return false;
@@ -790,7 +790,7 @@ namespace XmlToDataSet
                 return new Enumerator(this);
             }
             
-            private partial class Enumerator: Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
+            private partial class Enumerator: Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
             {
                 public Enumerator(seq782_filter closure) {
                     this.closure = closure;

@@ -3,8 +3,8 @@ using System.Collections;
 using System.Xml.XPath;
 using System.Xml.Xsl;
 using System.Xml.Schema;
-using Dalnezo;
-using Dalnezo.Mapforce;
+using Altova;
+using Altova.Mapforce;
 
 #pragma warning disable 1591
 
@@ -1306,7 +1306,7 @@ namespace XmlToDataSet
 			/// <summary>
 			/// A single qualified name shared by every result this join produces.
 			/// </summary>
-			Dalnezo.Types.QName var3_create_qname;
+			Altova.Types.QName var3_create_qname;
 			/// <summary>
 			/// The attribute nodes below are stored once and shared by every item of the join. The
 			/// numbering has gaps, and each field must stay matched to the constructor parameter of
@@ -1340,7 +1340,7 @@ namespace XmlToDataSet
 			/// created or checked here, so null arguments are stored as they are.
 			/// </summary>
 			public seq69_join (IEnumerable var1_filter_elements_qname,
-					Dalnezo.Types.QName var3_create_qname,
+					Altova.Types.QName var3_create_qname,
 					IMFNode var4_create_attribute_qname,
 					IMFNode var5_create_attribute_qname,
 					IMFNode var7_create_attribute_qname,

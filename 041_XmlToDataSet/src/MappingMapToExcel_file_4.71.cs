@@ -2,11 +2,11 @@ using System.Xml.XPath;
 
 namespace XmlToDataSet
 {
-  public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
+  public partial class MappingMapToExcel_file_4 : Altova.TraceProvider
   {
     private partial class seq799_seq_ : System.Collections.IEnumerable
     {
-      private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private partial class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         /// <summary>
         /// Yields the first attribute node, the second attribute node, and then the field name
@@ -60,7 +60,7 @@ namespace XmlToDataSet
       /// The nodes are stored as given, with no null check. A null argument is yielded as a null
       /// item rather than skipped, so the sequence always has exactly three items.
       /// </summary>
-      public seq800_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+      public seq800_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
       }
@@ -77,7 +77,7 @@ namespace XmlToDataSet
       /// State machine: states 1, 2 and 3 each yield one item and move on, and state 0 means
       /// finished.
       /// </summary>
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         public Enumerator(MappingMapToExcel_file_4.seq800_seq_ closure) {
           this.closure = closure;
@@ -168,9 +168,9 @@ namespace XmlToDataSet
       /// <summary>
       /// Shared by every enumerator made from this instance and read through closure at each step.
       /// </summary>
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
       
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
     }
     
     /// <summary>
@@ -179,7 +179,7 @@ namespace XmlToDataSet
     /// </summary>
     private class seq801_seq_ : System.Collections.IEnumerable
     {
-      public seq801_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+      public seq801_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
       }
@@ -188,7 +188,7 @@ namespace XmlToDataSet
         return new MappingMapToExcel_file_4.seq801_seq_.Enumerator(this);
       }
       
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         public Enumerator(MappingMapToExcel_file_4.seq801_seq_ closure) {
           this.closure = closure;
@@ -253,9 +253,9 @@ namespace XmlToDataSet
         private int state = 1;
       }
       
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
       
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
     }
     
     /// <summary>
@@ -263,7 +263,7 @@ namespace XmlToDataSet
     /// </summary>
     private class seq802_seq_ : System.Collections.IEnumerable
     {
-      public seq802_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+      public seq802_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
       }
@@ -272,7 +272,7 @@ namespace XmlToDataSet
         return new MappingMapToExcel_file_4.seq802_seq_.Enumerator(this);
       }
       
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         public Enumerator(MappingMapToExcel_file_4.seq802_seq_ closure) {
           this.closure = closure;
@@ -337,9 +337,9 @@ namespace XmlToDataSet
         private int state = 1;
       }
       
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
       
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
     }
     
     /// <summary>
@@ -347,7 +347,7 @@ namespace XmlToDataSet
     /// </summary>
     private class seq803_seq_ : System.Collections.IEnumerable
     {
-      public seq803_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+      public seq803_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
       }
@@ -356,7 +356,7 @@ namespace XmlToDataSet
         return new MappingMapToExcel_file_4.seq803_seq_.Enumerator(this);
       }
       
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         public Enumerator(MappingMapToExcel_file_4.seq803_seq_ closure) {
           this.closure = closure;
@@ -421,9 +421,9 @@ namespace XmlToDataSet
         private int state = 1;
       }
       
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
       
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
     }
     
     /// <summary>
@@ -431,7 +431,7 @@ namespace XmlToDataSet
     /// </summary>
     private class seq804_seq_ : System.Collections.IEnumerable
     {
-      public seq804_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+      public seq804_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
       }
@@ -440,7 +440,7 @@ namespace XmlToDataSet
         return new MappingMapToExcel_file_4.seq804_seq_.Enumerator(this);
       }
       
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         public Enumerator(MappingMapToExcel_file_4.seq804_seq_ closure) {
           this.closure = closure;
@@ -506,9 +506,9 @@ namespace XmlToDataSet
         private int state = 1;
       }
       
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
       
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
     }
     
     /// <summary>
@@ -516,7 +516,7 @@ namespace XmlToDataSet
     /// </summary>
     private class seq805_seq_ : System.Collections.IEnumerable
     {
-      public seq805_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+      public seq805_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
       }
@@ -525,7 +525,7 @@ namespace XmlToDataSet
         return new MappingMapToExcel_file_4.seq805_seq_.Enumerator(this);
       }
       
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         public Enumerator(MappingMapToExcel_file_4.seq805_seq_ closure) {
           this.closure = closure;
@@ -590,9 +590,9 @@ namespace XmlToDataSet
         private int state = 1;
       }
       
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
       
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
     }
     
     /// <summary>
@@ -600,7 +600,7 @@ namespace XmlToDataSet
     /// </summary>
     private class seq806_seq_ : System.Collections.IEnumerable
     {
-      public seq806_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+      public seq806_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
       }
@@ -609,7 +609,7 @@ namespace XmlToDataSet
         return new MappingMapToExcel_file_4.seq806_seq_.Enumerator(this);
       }
       
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         public Enumerator(MappingMapToExcel_file_4.seq806_seq_ closure) {
           this.closure = closure;
@@ -674,9 +674,9 @@ namespace XmlToDataSet
         private int state = 1;
       }
       
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
       
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
     }
     
     /// <summary>
@@ -684,7 +684,7 @@ namespace XmlToDataSet
     /// </summary>
     private class seq807_seq_ : System.Collections.IEnumerable
     {
-      public seq807_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+      public seq807_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
       }
@@ -693,7 +693,7 @@ namespace XmlToDataSet
         return new MappingMapToExcel_file_4.seq807_seq_.Enumerator(this);
       }
       
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         public Enumerator(MappingMapToExcel_file_4.seq807_seq_ closure) {
           this.closure = closure;
@@ -758,9 +758,9 @@ namespace XmlToDataSet
         private int state = 1;
       }
       
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
       
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
     }
     
     /// <summary>
@@ -768,7 +768,7 @@ namespace XmlToDataSet
     /// </summary>
     private class seq808_seq_ : System.Collections.IEnumerable
     {
-      public seq808_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+      public seq808_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
       }
@@ -777,7 +777,7 @@ namespace XmlToDataSet
         return new MappingMapToExcel_file_4.seq808_seq_.Enumerator(this);
       }
       
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         public Enumerator(MappingMapToExcel_file_4.seq808_seq_ closure) {
           this.closure = closure;
@@ -842,9 +842,9 @@ namespace XmlToDataSet
         private int state = 1;
       }
       
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
       
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
     }
     
     /// <summary>
@@ -852,7 +852,7 @@ namespace XmlToDataSet
     /// </summary>
     private class seq809_seq_ : System.Collections.IEnumerable
     {
-      public seq809_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+      public seq809_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
       }
@@ -861,7 +861,7 @@ namespace XmlToDataSet
         return new MappingMapToExcel_file_4.seq809_seq_.Enumerator(this);
       }
       
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         public Enumerator(MappingMapToExcel_file_4.seq809_seq_ closure) {
           this.closure = closure;
@@ -926,9 +926,9 @@ namespace XmlToDataSet
         private int state = 1;
       }
       
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
       
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
     }
     
     /// <summary>
@@ -936,7 +936,7 @@ namespace XmlToDataSet
     /// </summary>
     private class seq810_seq_ : System.Collections.IEnumerable
     {
-      public seq810_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+      public seq810_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
       }
@@ -945,7 +945,7 @@ namespace XmlToDataSet
         return new MappingMapToExcel_file_4.seq810_seq_.Enumerator(this);
       }
       
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         public Enumerator(MappingMapToExcel_file_4.seq810_seq_ closure) {
           this.closure = closure;
@@ -1011,9 +1011,9 @@ namespace XmlToDataSet
         private int state = 1;
       }
       
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
       
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
     }
     
     /// <summary>
@@ -1021,7 +1021,7 @@ namespace XmlToDataSet
     /// </summary>
     private class seq811_seq_ : System.Collections.IEnumerable
     {
-      public seq811_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+      public seq811_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
       }
@@ -1030,7 +1030,7 @@ namespace XmlToDataSet
         return new MappingMapToExcel_file_4.seq811_seq_.Enumerator(this);
       }
       
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         public Enumerator(MappingMapToExcel_file_4.seq811_seq_ closure) {
           this.closure = closure;
@@ -1095,9 +1095,9 @@ namespace XmlToDataSet
         private int state = 1;
       }
       
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
       
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
     }
     
     /// <summary>
@@ -1105,7 +1105,7 @@ namespace XmlToDataSet
     /// </summary>
     private class seq812_seq_ : System.Collections.IEnumerable
     {
-      public seq812_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+      public seq812_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
       }
@@ -1114,7 +1114,7 @@ namespace XmlToDataSet
         return new MappingMapToExcel_file_4.seq812_seq_.Enumerator(this);
       }
       
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         public Enumerator(MappingMapToExcel_file_4.seq812_seq_ closure) {
           this.closure = closure;
@@ -1179,9 +1179,9 @@ namespace XmlToDataSet
         private int state = 1;
       }
       
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
       
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
     }
     
     /// <summary>
@@ -1189,7 +1189,7 @@ namespace XmlToDataSet
     /// </summary>
     private class seq813_seq_ : System.Collections.IEnumerable
     {
-      public seq813_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+      public seq813_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
       }
@@ -1198,7 +1198,7 @@ namespace XmlToDataSet
         return new MappingMapToExcel_file_4.seq813_seq_.Enumerator(this);
       }
       
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         public Enumerator(MappingMapToExcel_file_4.seq813_seq_ closure) {
           this.closure = closure;
@@ -1263,9 +1263,9 @@ namespace XmlToDataSet
         private int state = 1;
       }
       
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
       
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
     }
     
     /// <summary>
@@ -1274,7 +1274,7 @@ namespace XmlToDataSet
     /// </summary>
     private class seq814_seq_ : System.Collections.IEnumerable
     {
-      public seq814_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+      public seq814_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
       }
@@ -1283,7 +1283,7 @@ namespace XmlToDataSet
         return new MappingMapToExcel_file_4.seq814_seq_.Enumerator(this);
       }
       
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         public Enumerator(MappingMapToExcel_file_4.seq814_seq_ closure) {
           this.closure = closure;
@@ -1348,9 +1348,9 @@ namespace XmlToDataSet
         private int state = 1;
       }
       
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
       
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
     }
     
     /// <summary>
@@ -1358,7 +1358,7 @@ namespace XmlToDataSet
     /// </summary>
     private class seq815_seq_ : System.Collections.IEnumerable
     {
-      public seq815_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+      public seq815_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
       }
@@ -1367,7 +1367,7 @@ namespace XmlToDataSet
         return new MappingMapToExcel_file_4.seq815_seq_.Enumerator(this);
       }
       
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         public Enumerator(MappingMapToExcel_file_4.seq815_seq_ closure) {
           this.closure = closure;
@@ -1432,9 +1432,9 @@ namespace XmlToDataSet
         private int state = 1;
       }
       
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
       
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
     }
     
     /// <summary>
@@ -1442,7 +1442,7 @@ namespace XmlToDataSet
     /// </summary>
     private class seq816_seq_ : System.Collections.IEnumerable
     {
-      public seq816_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+      public seq816_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
       }
@@ -1451,7 +1451,7 @@ namespace XmlToDataSet
         return new MappingMapToExcel_file_4.seq816_seq_.Enumerator(this);
       }
       
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         public Enumerator(MappingMapToExcel_file_4.seq816_seq_ closure) {
           this.closure = closure;
@@ -1517,9 +1517,9 @@ namespace XmlToDataSet
         private int state = 1;
       }
       
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
       
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
     }
     
     /// <summary>
@@ -1527,7 +1527,7 @@ namespace XmlToDataSet
     /// </summary>
     private class seq817_seq_ : System.Collections.IEnumerable
     {
-      public seq817_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+      public seq817_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
       }
@@ -1536,7 +1536,7 @@ namespace XmlToDataSet
         return new MappingMapToExcel_file_4.seq817_seq_.Enumerator(this);
       }
       
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         public Enumerator(MappingMapToExcel_file_4.seq817_seq_ closure) {
           this.closure = closure;
@@ -1601,9 +1601,9 @@ namespace XmlToDataSet
         private int state = 1;
       }
       
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
       
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
     }
     
     private partial class seq818_seq_ : System.Collections.IEnumerable
@@ -1612,9 +1612,9 @@ namespace XmlToDataSet
       /// The same pair of attribute nodes that every other sequence here holds, kept as IMFNode
       /// references.
       /// </summary>
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
       
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
     }
   }
 }

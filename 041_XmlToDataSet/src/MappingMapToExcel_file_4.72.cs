@@ -3,9 +3,9 @@ namespace XmlToDataSet {
 	using System.Net.Sockets;
 	using System.Data.Odbc;
 	using System.Data.OleDb;
-	using Dalnezo;
-	using Dalnezo.Mapforce;
-	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
+	using Altova;
+	using Altova.Mapforce;
+	public partial class MappingMapToExcel_file_4 : Altova.TraceProvider
 	{
 		private partial class seq818_seq_ : System.Collections.IEnumerable {
 			
@@ -14,8 +14,8 @@ namespace XmlToDataSet {
 			/// arguments are accepted here and would be yielded as null items.
 			/// </summary>
 			public seq818_seq_(
-				Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var2_create_attribute_qname
+				Altova.Mapforce.IMFNode var1_create_attribute_qname,
+				Altova.Mapforce.IMFNode var2_create_attribute_qname
 			) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -28,7 +28,7 @@ namespace XmlToDataSet {
 			public System.Collections.IEnumerator GetEnumerator() {
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				/// <summary>
 				/// Current stays null until the first successful MoveNext, so reading it before
 				/// that returns null rather than throwing.
@@ -105,31 +105,31 @@ namespace XmlToDataSet {
 		}
 		private partial class seq819_join : System.Collections.IEnumerable {
 			System.Collections.IEnumerable var1_filter_elements_qname;
-			Dalnezo.Types.QName var3_create_qname;
-			Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var21_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var23_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var25_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var27_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var29_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var31_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var33_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var35_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var37_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var39_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var41_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var43_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var45_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var47_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var49_create_attribute_qname;
+			Altova.Types.QName var3_create_qname;
+			Altova.Mapforce.IMFNode var4_create_attribute_qname;
+			Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			Altova.Mapforce.IMFNode var9_create_attribute_qname;
+			Altova.Mapforce.IMFNode var11_create_attribute_qname;
+			Altova.Mapforce.IMFNode var13_create_attribute_qname;
+			Altova.Mapforce.IMFNode var15_create_attribute_qname;
+			Altova.Mapforce.IMFNode var17_create_attribute_qname;
+			Altova.Mapforce.IMFNode var19_create_attribute_qname;
+			Altova.Mapforce.IMFNode var21_create_attribute_qname;
+			Altova.Mapforce.IMFNode var23_create_attribute_qname;
+			Altova.Mapforce.IMFNode var25_create_attribute_qname;
+			Altova.Mapforce.IMFNode var27_create_attribute_qname;
+			Altova.Mapforce.IMFNode var29_create_attribute_qname;
+			Altova.Mapforce.IMFNode var31_create_attribute_qname;
+			Altova.Mapforce.IMFNode var33_create_attribute_qname;
+			Altova.Mapforce.IMFNode var35_create_attribute_qname;
+			Altova.Mapforce.IMFNode var37_create_attribute_qname;
+			Altova.Mapforce.IMFNode var39_create_attribute_qname;
+			Altova.Mapforce.IMFNode var41_create_attribute_qname;
+			Altova.Mapforce.IMFNode var43_create_attribute_qname;
+			Altova.Mapforce.IMFNode var45_create_attribute_qname;
+			Altova.Mapforce.IMFNode var47_create_attribute_qname;
+			Altova.Mapforce.IMFNode var49_create_attribute_qname;
 			
 			/// <summary>
 			/// Only the first field is a sequence; the rest are single values. The attribute node
@@ -138,31 +138,31 @@ namespace XmlToDataSet {
 			/// </summary>
 			public seq819_join(
 				System.Collections.IEnumerable var1_filter_elements_qname,
-				Dalnezo.Types.QName var3_create_qname,
-				Dalnezo.Mapforce.IMFNode var4_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var5_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var7_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var9_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var11_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var13_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var15_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var17_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var19_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var21_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var23_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var25_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var27_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var29_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var31_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var33_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var35_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var37_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var39_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var41_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var43_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var45_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var47_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var49_create_attribute_qname
+				Altova.Types.QName var3_create_qname,
+				Altova.Mapforce.IMFNode var4_create_attribute_qname,
+				Altova.Mapforce.IMFNode var5_create_attribute_qname,
+				Altova.Mapforce.IMFNode var7_create_attribute_qname,
+				Altova.Mapforce.IMFNode var9_create_attribute_qname,
+				Altova.Mapforce.IMFNode var11_create_attribute_qname,
+				Altova.Mapforce.IMFNode var13_create_attribute_qname,
+				Altova.Mapforce.IMFNode var15_create_attribute_qname,
+				Altova.Mapforce.IMFNode var17_create_attribute_qname,
+				Altova.Mapforce.IMFNode var19_create_attribute_qname,
+				Altova.Mapforce.IMFNode var21_create_attribute_qname,
+				Altova.Mapforce.IMFNode var23_create_attribute_qname,
+				Altova.Mapforce.IMFNode var25_create_attribute_qname,
+				Altova.Mapforce.IMFNode var27_create_attribute_qname,
+				Altova.Mapforce.IMFNode var29_create_attribute_qname,
+				Altova.Mapforce.IMFNode var31_create_attribute_qname,
+				Altova.Mapforce.IMFNode var33_create_attribute_qname,
+				Altova.Mapforce.IMFNode var35_create_attribute_qname,
+				Altova.Mapforce.IMFNode var37_create_attribute_qname,
+				Altova.Mapforce.IMFNode var39_create_attribute_qname,
+				Altova.Mapforce.IMFNode var41_create_attribute_qname,
+				Altova.Mapforce.IMFNode var43_create_attribute_qname,
+				Altova.Mapforce.IMFNode var45_create_attribute_qname,
+				Altova.Mapforce.IMFNode var47_create_attribute_qname,
+				Altova.Mapforce.IMFNode var49_create_attribute_qname
 			) {
 				this.var1_filter_elements_qname = var1_filter_elements_qname;
 				this.var3_create_qname = var3_create_qname;
@@ -195,7 +195,7 @@ namespace XmlToDataSet {
 			public System.Collections.IEnumerator GetEnumerator() {
 				return new Enumerator(this);
 			}
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator {
 				object current = null;
 				int pos = 0;
 				MappingMapToExcel_file_4.seq819_join closure;

@@ -3,12 +3,12 @@ namespace XmlToDataSet
 	///<summary>
 	/// MapForce mapping class.
 	///</summary>
-	public partial class MappingMapToExcel_file_4 :  Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_4 :  Altova.TraceProvider
 	{
 	#pragma warning disable CS0219
 	private partial class seq819_join : System.Collections.IEnumerable
 	{
-		private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			/// <summary>
 			/// Runs through 24 sections in a fixed order, one after another, and yields one created
@@ -170,7 +170,7 @@ namespace XmlToDataSet
 						// the same input is checked each time, an empty input skips all 24
 						// sections and the final check returns false.
 						state = 3;
-					if (!(Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)))
+					if (!(Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)))
 					{
 						state = 6;
 						goto _target6;
@@ -189,7 +189,7 @@ namespace XmlToDataSet
 						// Each row gets two attributes: one that differs per section and var5,
 						// which every section shares. The matched node is passed as the third
 						// argument, so the row's content comes from that node.
-						current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new	seq822_seq_(closure.var4_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var2_filter.Current));
+						current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new	seq822_seq_(closure.var4_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var2_filter.Current));
 						// pos counts rows yielded across all sections, not within one section. For
 						// example, 2 rows from the first section and 3 from the second leave pos
 						// at 5.
@@ -201,14 +201,14 @@ namespace XmlToDataSet
 					// filter again.
 					_target4:
 					state = 6;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					// The field is cleared after disposal so that Dispose() at the end of
 					// enumeration skips it. Without this, the filter would be disposed a second
 					// time.
 					var2_filter = null;
 					_target6:
 					state = 8;
-					if (!(Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)))
+					if (!(Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)))
 					{
 						state = 11;
 						goto _target11;
@@ -222,17 +222,17 @@ namespace XmlToDataSet
 					}
 					else
 					{
-						current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new	seq825_seq_(closure.var7_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var6_filter.Current));
+						current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new	seq825_seq_(closure.var7_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var6_filter.Current));
 						pos++;
 						return true ;
 					}
 					_target9:
 					state = 11;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var6_filter);
 					var6_filter = null;
 					_target11:
 					state = 13;
-					if (!(Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)))
+					if (!(Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)))
 					{
 						state = 16;
 						goto _target16;
@@ -246,17 +246,17 @@ namespace XmlToDataSet
 					}
 					else
 					{
-						current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new	seq828_seq_(closure.var9_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var8_filter.Current));
+						current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new	seq828_seq_(closure.var9_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var8_filter.Current));
 						pos++;
 						return true ;
 					}
 					_target14:
 					state = 16;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var8_filter);
 					var8_filter = null;
 					_target16:
 					state = 18;
-					if (!(Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)))
+					if (!(Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)))
 					{
 						state = 21;
 						goto _target21;
@@ -270,17 +270,17 @@ namespace XmlToDataSet
 					}
 					else
 					{
-						current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new	seq831_seq_(closure.var11_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var10_filter.Current));
+						current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new	seq831_seq_(closure.var11_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var10_filter.Current));
 						pos++;
 						return true ;
 					}
 					_target19:
 					state = 21;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var10_filter);
 					var10_filter = null;
 					_target21:
 					state = 23;
-					if (!(Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)))
+					if (!(Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)))
 					{
 						state = 26;
 						goto _target26;
@@ -294,17 +294,17 @@ namespace XmlToDataSet
 					}
 					else
 					{
-						current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new	seq834_seq_(closure.var13_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var12_filter.Current));
+						current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new	seq834_seq_(closure.var13_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var12_filter.Current));
 						pos++;
 						return true ;
 					}
 					_target24:
 					state = 26;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var12_filter);
 					var12_filter = null;
 					_target26:
 					state = 28;
-					if (!(Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)))
+					if (!(Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)))
 					{
 						state = 31;
 						goto _target31;
@@ -318,17 +318,17 @@ namespace XmlToDataSet
 					}
 					else
 					{
-						current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new	seq837_seq_(closure.var15_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var14_filter.Current));
+						current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new	seq837_seq_(closure.var15_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var14_filter.Current));
 						pos++;
 						return true ;
 					}
 					_target29:
 					state = 31;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var14_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var14_filter);
 					var14_filter = null;
 					_target31:
 					state = 33;
-					if (!(Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)))
+					if (!(Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)))
 					{
 						state = 36;
 						goto _target36;
@@ -342,17 +342,17 @@ namespace XmlToDataSet
 					}
 					else
 					{
-						current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new	seq840_seq_(closure.var17_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var16_filter.Current));
+						current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new	seq840_seq_(closure.var17_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var16_filter.Current));
 						pos++;
 						return true ;
 					}
 					_target34:
 					state = 36;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var16_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var16_filter);
 					var16_filter = null;
 					_target36:
 					state = 38;
-					if (!(Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)))
+					if (!(Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)))
 					{
 						state = 41;
 						goto _target41;
@@ -366,17 +366,17 @@ namespace XmlToDataSet
 					}
 					else
 					{
-						current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new	seq843_seq_(closure.var19_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var18_filter.Current));
+						current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new	seq843_seq_(closure.var19_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var18_filter.Current));
 						pos++;
 						return true ;
 					}
 					_target39:
 					state = 41;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var18_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var18_filter);
 					var18_filter = null;
 					_target41:
 					state = 43;
-					if (!(Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)))
+					if (!(Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)))
 					{
 						state = 46;
 						goto _target46;
@@ -390,17 +390,17 @@ namespace XmlToDataSet
 					}
 					else
 					{
-						current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new	seq846_seq_(closure.var21_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var20_filter.Current));
+						current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new	seq846_seq_(closure.var21_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var20_filter.Current));
 						pos++;
 						return true ;
 					}
 					_target44:
 					state = 46;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var20_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var20_filter);
 					var20_filter = null;
 					_target46:
 					state = 48;
-					if (!(Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)))
+					if (!(Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)))
 					{
 						state = 51;
 						goto _target51;
@@ -414,17 +414,17 @@ namespace XmlToDataSet
 					}
 					else
 					{
-						current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new	seq849_seq_(closure.var23_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var22_filter.Current));
+						current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new	seq849_seq_(closure.var23_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var22_filter.Current));
 						pos++;
 						return true ;
 					}
 					_target49:
 					state = 51;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var22_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var22_filter);
 					var22_filter = null;
 					_target51:
 					state = 53;
-					if (!(Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)))
+					if (!(Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)))
 					{
 						state = 56;
 						goto _target56;
@@ -438,17 +438,17 @@ namespace XmlToDataSet
 					}
 					else
 					{
-						current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new	seq852_seq_(closure.var25_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var24_filter.Current));
+						current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new	seq852_seq_(closure.var25_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var24_filter.Current));
 						pos++;
 						return true ;
 					}
 					_target54:
 					state = 56;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var24_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var24_filter);
 					var24_filter = null;
 					_target56:
 					state = 58;
-					if (!(Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)))
+					if (!(Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)))
 					{
 						state = 61;
 						goto _target61;
@@ -462,17 +462,17 @@ namespace XmlToDataSet
 					}
 					else
 					{
-						current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new	seq855_seq_(closure.var27_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var26_filter.Current));
+						current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new	seq855_seq_(closure.var27_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var26_filter.Current));
 						pos++;
 						return true ;
 					}
 					_target59:
 					state = 61;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var26_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var26_filter);
 					var26_filter = null;
 					_target61:
 					state = 63;
-					if (!(Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)))
+					if (!(Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)))
 					{
 						state = 66;
 						goto _target66;
@@ -486,17 +486,17 @@ namespace XmlToDataSet
 					}
 					else
 					{
-						current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new	seq858_seq_(closure.var29_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var28_filter.Current));
+						current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new	seq858_seq_(closure.var29_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var28_filter.Current));
 						pos++;
 						return true ;
 					}
 					_target64:
 					state = 66;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var28_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var28_filter);
 					var28_filter = null;
 					_target66:
 					state = 68;
-					if (!(Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)))
+					if (!(Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)))
 					{
 						state = 71;
 						goto _target71;
@@ -510,17 +510,17 @@ namespace XmlToDataSet
 					}
 					else
 					{
-						current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new	seq861_seq_(closure.var31_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var30_filter.Current));
+						current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new	seq861_seq_(closure.var31_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var30_filter.Current));
 						pos++;
 						return true ;
 					}
 					_target69:
 					state = 71;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var30_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var30_filter);
 					var30_filter = null;
 					_target71:
 					state = 73;
-					if (!(Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)))
+					if (!(Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)))
 					{
 						state = 76;
 						goto _target76;
@@ -534,17 +534,17 @@ namespace XmlToDataSet
 					}
 					else
 					{
-						current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new	seq864_seq_(closure.var33_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var32_filter.Current));
+						current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new	seq864_seq_(closure.var33_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var32_filter.Current));
 						pos++;
 						return true ;
 					}
 					_target74:
 					state = 76;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var32_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var32_filter);
 					var32_filter = null;
 					_target76:
 					state = 78;
-					if (!(Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)))
+					if (!(Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)))
 					{
 						state = 81;
 						goto _target81;
@@ -558,17 +558,17 @@ namespace XmlToDataSet
 					}
 					else
 					{
-						current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new	seq868_seq_(closure.var35_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var34_filter.Current));
+						current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new	seq868_seq_(closure.var35_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var34_filter.Current));
 						pos++;
 						return true ;
 					}
 					_target79:
 					state = 81;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var34_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var34_filter);
 					var34_filter = null;
 					_target81:
 					state = 83;
-					if (!(Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)))
+					if (!(Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)))
 					{
 						state = 86;
 						goto _target86;
@@ -582,17 +582,17 @@ namespace XmlToDataSet
 					}
 					else
 					{
-						current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new	seq872_seq_(closure.var37_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var36_filter.Current));
+						current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new	seq872_seq_(closure.var37_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var36_filter.Current));
 						pos++;
 						return true ;
 					}
 					_target84:
 					state = 86;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var36_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var36_filter);
 					var36_filter = null;
 					_target86:
 					state = 88;
-					if (!(Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)))
+					if (!(Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)))
 					{
 						state = 91;
 						goto _target91;
@@ -606,17 +606,17 @@ namespace XmlToDataSet
 					}
 					else
 					{
-						current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new	seq876_seq_(closure.var39_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var38_filter.Current));
+						current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new	seq876_seq_(closure.var39_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var38_filter.Current));
 						pos++;
 						return true ;
 					}
 					_target89:
 					state = 91;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var38_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var38_filter);
 					var38_filter = null;
 					_target91:
 					state = 93;
-					if (!(Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)))
+					if (!(Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)))
 					{
 						state = 96;
 						goto _target96;
@@ -630,17 +630,17 @@ namespace XmlToDataSet
 					}
 					else
 					{
-						current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new	seq880_seq_(closure.var41_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var40_filter.Current));
+						current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new	seq880_seq_(closure.var41_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var40_filter.Current));
 						pos++;
 						return true ;
 					}
 					_target94:
 					state = 96;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var40_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var40_filter);
 					var40_filter = null;
 					_target96:
 					state = 98;
-					if (!(Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)))
+					if (!(Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)))
 					{
 						state = 101;
 						goto _target101;
@@ -654,17 +654,17 @@ namespace XmlToDataSet
 					}
 					else
 					{
-						current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new	seq884_seq_(closure.var43_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var42_filter.Current));
+						current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new	seq884_seq_(closure.var43_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var42_filter.Current));
 						pos++;
 						return true ;
 					}
 					_target99:
 					state = 101;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var42_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var42_filter);
 					var42_filter = null;
 					_target101:
 					state = 103;
-					if (!(Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)))
+					if (!(Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)))
 					{
 						state = 106;
 						goto _target106;
@@ -678,17 +678,17 @@ namespace XmlToDataSet
 					}
 					else
 					{
-						current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new	seq888_seq_(closure.var45_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var44_filter.Current));
+						current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new	seq888_seq_(closure.var45_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var44_filter.Current));
 						pos++;
 						return true ;
 					}
 					_target104:
 					state = 106;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var44_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var44_filter);
 					var44_filter = null;
 					_target106:
 					state = 108;
-					if (!(Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)))
+					if (!(Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)))
 					{
 						state = 111;
 						goto _target111;
@@ -702,20 +702,20 @@ namespace XmlToDataSet
 					}
 					else
 					{
-						current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new	seq892_seq_(closure.var47_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var46_filter.Current));
+						current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new	seq892_seq_(closure.var47_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var46_filter.Current));
 						pos++;
 						return true ;
 					}
 					_target109:
 					state = 111;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var46_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var46_filter);
 					var46_filter = null;
 					// The last section differs from the rest: an empty input or an exhausted
 					// filter here sets state 0 and returns false. Every later MoveNext then
 					// returns false at once.
 					_target111:
 					state = 113;
-					if (!(Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)))
+					if (!(Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)))
 					{
 						state = 0;
 						return false ;
@@ -729,13 +729,13 @@ namespace XmlToDataSet
 					}
 					else
 					{
-						current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new	seq896_seq_(closure.var49_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var48_filter.Current));
+						current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new	seq896_seq_(closure.var49_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var48_filter.Current));
 						pos++;
 						return true ;
 					}
 					_target114:
 					state = 0;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var48_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var48_filter);
 					var48_filter = null;
 					return false ;
 				}
@@ -747,51 +747,51 @@ namespace XmlToDataSet
 			/// </summary>
 			public void Dispose()
 			{
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 				var2_filter = null;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var6_filter);
 				var6_filter = null;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var8_filter);
 				var8_filter = null;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var10_filter);
 				var10_filter = null;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var12_filter);
 				var12_filter = null;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var14_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var14_filter);
 				var14_filter = null;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var16_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var16_filter);
 				var16_filter = null;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var18_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var18_filter);
 				var18_filter = null;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var20_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var20_filter);
 				var20_filter = null;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var22_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var22_filter);
 				var22_filter = null;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var24_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var24_filter);
 				var24_filter = null;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var26_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var26_filter);
 				var26_filter = null;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var28_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var28_filter);
 				var28_filter = null;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var30_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var30_filter);
 				var30_filter = null;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var32_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var32_filter);
 				var32_filter = null;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var34_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var34_filter);
 				var34_filter = null;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var36_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var36_filter);
 				var36_filter = null;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var38_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var38_filter);
 				var38_filter = null;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var40_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var40_filter);
 				var40_filter = null;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var42_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var42_filter);
 				var42_filter = null;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var44_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var44_filter);
 				var44_filter = null;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var46_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var46_filter);
 				var46_filter = null;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var48_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var48_filter);
 				var48_filter = null;
 			}
 		}
@@ -812,7 +812,7 @@ namespace XmlToDataSet
 		{
 			return new Enumerator(this);
 		}
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			private object current;
 			private int pos;
@@ -866,7 +866,7 @@ namespace XmlToDataSet
 						// If an element has no ScheduleCGFor4 child, First gets an empty sequence.
 						// In that case the element is expected to fail the Exists test and be
 						// skipped.
-						if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LongTermCapGain4" , "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCGFor4" , "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))
+						if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LongTermCapGain4" , "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCGFor4" , "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))
 							break ;
 						state = 2;
 					}
@@ -877,7 +877,7 @@ namespace XmlToDataSet
 					// released right away rather than waiting for Dispose.
 					_target3:
 					state = 0;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 					return false ;
 				}
@@ -885,7 +885,7 @@ namespace XmlToDataSet
 			}
 			public void Dispose()
 			{
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 				var2_filter = null;
 			}
 		}
@@ -905,7 +905,7 @@ namespace XmlToDataSet
 		{
 			return new Enumerator(this);
 		}
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			private object current;
 			private int pos;
@@ -940,7 +940,7 @@ namespace XmlToDataSet
 						state = 2;
 						// This is computed only on the first call. If the input is empty, First is
 						// given nothing to work on, so the sequence is expected to yield no items.
-						var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4" , "http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+						var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4" , "http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 				_target2:
 					while(true)
 					{
@@ -952,7 +952,7 @@ namespace XmlToDataSet
 						}
 						// Elements without a ScheduleCGFor4 child are skipped here, which keeps
 						// the outer filter from testing them.
-						if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCGFor4" , "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+						if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCGFor4" , "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
 							break ;
 						state = 2;
 					}
@@ -963,7 +963,7 @@ namespace XmlToDataSet
 					return true ;
 					_target3:
 					state = 0;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 					return false ;
 				}
@@ -971,7 +971,7 @@ namespace XmlToDataSet
 			}
 			public void Dispose()
 			{
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 				var2_filter_elements_qname = null;
 			}
 		}
@@ -982,9 +982,9 @@ namespace XmlToDataSet
 		/// These are the two attribute names passed in by the section loop, followed by the node
 		/// whose content fills the row.
 		/// </summary>
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var3_current;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var3_current;
 	}
   #pragma warning restore CS0219
   }

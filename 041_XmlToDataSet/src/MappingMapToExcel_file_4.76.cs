@@ -4,7 +4,7 @@ using System.Xml.Schema;
 
 namespace XmlToDataSet
 {
-  public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
+  public partial class MappingMapToExcel_file_4 : Altova.TraceProvider
   {
       /// <summary>
       /// This type yields the ITR4 elements under the first input node that carry a capital gains
@@ -23,7 +23,7 @@ namespace XmlToDataSet
           return new Enumerator(this);
         }
 
-        private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+        private class Enumerator : Altova.Mapforce.IMFEnumerator
         {
           private object current;
           private int pos = 0;
@@ -66,9 +66,9 @@ namespace XmlToDataSet
             if (state == 1)
             {
               state = 2;
-              var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(
-                Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"),
-                (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)
+              var2_filter_elements_qname = Altova.Functions.Core.FilterElements(
+                Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"),
+                (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)
                 ).GetEnumerator();
             }
             if (state == 2)
@@ -78,10 +78,10 @@ namespace XmlToDataSet
                 // An ITR4 element is yielded only when it has at least one ScheduleCGFor4 child.
                 // Forms without that schedule are skipped silently and produce no row.
                 if (
-                  Dalnezo.Functions.Core.Exists(
-                    Dalnezo.Functions.Core.FilterElements(
-                      Dalnezo.Functions.Core.CreateQName("ScheduleCGFor4", "http://incometaxindiaefiling.gov.in/master"),
-                      (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current
+                  Altova.Functions.Core.Exists(
+                    Altova.Functions.Core.FilterElements(
+                      Altova.Functions.Core.CreateQName("ScheduleCGFor4", "http://incometaxindiaefiling.gov.in/master"),
+                      (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current
                     )
                   )
                 )
@@ -99,7 +99,7 @@ namespace XmlToDataSet
             if (state == 3)
             {
               state = 0;
-              Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+              Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
             }
             return false;
           }
@@ -111,7 +111,7 @@ namespace XmlToDataSet
           /// </summary>
           public void Dispose()
           {
-            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+            Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
           }
         }
       }
@@ -122,10 +122,10 @@ namespace XmlToDataSet
       /// </summary>
       private class seq846_seq_ : IEnumerable
       {
-        private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-        private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-        private Dalnezo.Mapforce.IMFNode var3_current;
-        public seq846_seq_( Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current )
+        private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+        private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+        private Altova.Mapforce.IMFNode var3_current;
+        public seq846_seq_( Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current )
         {
             this.var1_create_attribute_qname = var1_create_attribute_qname;
             this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -137,7 +137,7 @@ namespace XmlToDataSet
           return new Enumerator(this);
         }
 
-        private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+        private class Enumerator : Altova.Mapforce.IMFEnumerator
         {
           private object current;
           private int pos = 0;
@@ -188,28 +188,28 @@ namespace XmlToDataSet
             // OtherAssetProviso112, then DeductSec48, then ImproveCostNoIndex. Only the first
             // match at each level is followed. If an element is absent, First yields nothing, so
             // the failure comes from the conversion and not from a null check here.
-            current = Dalnezo.CoreTypes.DoubleToString(
-            Dalnezo.CoreTypes.DecimalToDouble(
-            Dalnezo.CoreTypes.ULongToDecimal(
-            Dalnezo.CoreTypes.DecimalToULong(
-            Dalnezo.CoreTypes.DecimalToInteger(
-            Dalnezo.CoreTypes.ParseDecimal(
-            Dalnezo.CoreTypes.NodeToString(
-            (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-            Dalnezo.Functions.Core.FilterElements(
-            Dalnezo.Functions.Core.CreateQName("ImproveCostNoIndex", "http://incometaxindiaefiling.gov.in/master"),
-            (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-            Dalnezo.Functions.Core.FilterElements(
-            Dalnezo.Functions.Core.CreateQName("DeductSec48", "http://incometaxindiaefiling.gov.in/master"),
-            (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-            Dalnezo.Functions.Core.FilterElements(
-            Dalnezo.Functions.Core.CreateQName("OtherAssetProviso112", "http://incometaxindiaefiling.gov.in/master"),
-            (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-            Dalnezo.Functions.Core.FilterElements(
-            Dalnezo.Functions.Core.CreateQName("LongTermCapGain4", "http://incometaxindiaefiling.gov.in/master"),
-            (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-            Dalnezo.Functions.Core.FilterElements(
-            Dalnezo.Functions.Core.CreateQName("ScheduleCGFor4", "http://incometaxindiaefiling.gov.in/master"),
+            current = Altova.CoreTypes.DoubleToString(
+            Altova.CoreTypes.DecimalToDouble(
+            Altova.CoreTypes.ULongToDecimal(
+            Altova.CoreTypes.DecimalToULong(
+            Altova.CoreTypes.DecimalToInteger(
+            Altova.CoreTypes.ParseDecimal(
+            Altova.CoreTypes.NodeToString(
+            (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+            Altova.Functions.Core.FilterElements(
+            Altova.Functions.Core.CreateQName("ImproveCostNoIndex", "http://incometaxindiaefiling.gov.in/master"),
+            (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+            Altova.Functions.Core.FilterElements(
+            Altova.Functions.Core.CreateQName("DeductSec48", "http://incometaxindiaefiling.gov.in/master"),
+            (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+            Altova.Functions.Core.FilterElements(
+            Altova.Functions.Core.CreateQName("OtherAssetProviso112", "http://incometaxindiaefiling.gov.in/master"),
+            (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+            Altova.Functions.Core.FilterElements(
+            Altova.Functions.Core.CreateQName("LongTermCapGain4", "http://incometaxindiaefiling.gov.in/master"),
+            (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+            Altova.Functions.Core.FilterElements(
+            Altova.Functions.Core.CreateQName("ScheduleCGFor4", "http://incometaxindiaefiling.gov.in/master"),
             closure.var3_current)))))))))))))))));
             pos++;
             return true;
@@ -240,7 +240,7 @@ namespace XmlToDataSet
           return new Enumerator(this);
         }
 
-        private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+        private class Enumerator : Altova.Mapforce.IMFEnumerator
         {
           private object current;
           private int pos = 0;
@@ -287,13 +287,13 @@ namespace XmlToDataSet
                 // Only the first ScheduleCGFor4 is examined. A LongTermCapGain4 under a second
                 // schedule element would not let the form through.
                 if (
-                  Dalnezo.Functions.Core.Exists(
-                    Dalnezo.Functions.Core.FilterElements(
-                      Dalnezo.Functions.Core.CreateQName("LongTermCapGain4", "http://incometaxindiaefiling.gov.in/master"),
-                      (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-              Dalnezo.Functions.Core.FilterElements(
-              Dalnezo.Functions.Core.CreateQName("ScheduleCGFor4", "http://incometaxindiaefiling.gov.in/master"),
-              (Dalnezo.Mapforce.IMFNode)var2_filter.Current)
+                  Altova.Functions.Core.Exists(
+                    Altova.Functions.Core.FilterElements(
+                      Altova.Functions.Core.CreateQName("LongTermCapGain4", "http://incometaxindiaefiling.gov.in/master"),
+                      (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+              Altova.Functions.Core.FilterElements(
+              Altova.Functions.Core.CreateQName("ScheduleCGFor4", "http://incometaxindiaefiling.gov.in/master"),
+              (Altova.Mapforce.IMFNode)var2_filter.Current)
               ))))
                 {
                   current = var2_filter.Current;
@@ -306,14 +306,14 @@ namespace XmlToDataSet
             if (state == 3)
             {
               state = 0;
-              Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+              Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
             }
             return false;
           }
           
           public void Dispose()
           {
-            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+            Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
           }
         }
       }
@@ -331,7 +331,7 @@ namespace XmlToDataSet
           return new Enumerator(this);
         }
 
-        private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+        private class Enumerator : Altova.Mapforce.IMFEnumerator
         {
           private object current;
           private int pos = 0;
@@ -366,9 +366,9 @@ namespace XmlToDataSet
             if (state == 1)
             {
               state = 2;
-              var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(
-                Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"),
-                (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)
+              var2_filter_elements_qname = Altova.Functions.Core.FilterElements(
+                Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"),
+                (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)
                 ).GetEnumerator();
             }
             if (state == 2)
@@ -376,10 +376,10 @@ namespace XmlToDataSet
               while (var2_filter_elements_qname.MoveNext())
               {
                 if (
-                  Dalnezo.Functions.Core.Exists(
-                    Dalnezo.Functions.Core.FilterElements(
-                      Dalnezo.Functions.Core.CreateQName("ScheduleCGFor4", "http://incometaxindiaefiling.gov.in/master"),
-                      (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current
+                  Altova.Functions.Core.Exists(
+                    Altova.Functions.Core.FilterElements(
+                      Altova.Functions.Core.CreateQName("ScheduleCGFor4", "http://incometaxindiaefiling.gov.in/master"),
+                      (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current
                     )
                   )
                 )
@@ -394,14 +394,14 @@ namespace XmlToDataSet
             if (state == 3)
             {
               state = 0;
-              Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+              Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
             }
             return false;
           }
           
           public void Dispose()
           {
-            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+            Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
           }
         }
       }
@@ -412,10 +412,10 @@ namespace XmlToDataSet
       /// </summary>
       private class seq849_seq_ : IEnumerable
       {
-        private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-        private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-        private Dalnezo.Mapforce.IMFNode var3_current;
-        public seq849_seq_( Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current )
+        private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+        private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+        private Altova.Mapforce.IMFNode var3_current;
+        public seq849_seq_( Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current )
         {
             this.var1_create_attribute_qname = var1_create_attribute_qname;
             this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -427,7 +427,7 @@ namespace XmlToDataSet
           return new Enumerator(this);
         }
 
-        private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+        private class Enumerator : Altova.Mapforce.IMFEnumerator
         {
           private object current;
           private int pos = 0;
@@ -473,28 +473,28 @@ namespace XmlToDataSet
             // but the last step reads ExpOnTrans. For input "250.9" the result is "250". Both the
             // ITR4 namespace and the master namespace must match the source file exactly, or the
             // element is not found.
-            current = Dalnezo.CoreTypes.DoubleToString(
-            Dalnezo.CoreTypes.DecimalToDouble(
-            Dalnezo.CoreTypes.ULongToDecimal(
-            Dalnezo.CoreTypes.DecimalToULong(
-            Dalnezo.CoreTypes.DecimalToInteger(
-            Dalnezo.CoreTypes.ParseDecimal(
-            Dalnezo.CoreTypes.NodeToString(
-            (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-            Dalnezo.Functions.Core.FilterElements(
-            Dalnezo.Functions.Core.CreateQName("ExpOnTrans", "http://incometaxindiaefiling.gov.in/master"),
-            (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-            Dalnezo.Functions.Core.FilterElements(
-            Dalnezo.Functions.Core.CreateQName("DeductSec48", "http://incometaxindiaefiling.gov.in/master"),
-            (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-            Dalnezo.Functions.Core.FilterElements(
-            Dalnezo.Functions.Core.CreateQName("OtherAssetProviso112", "http://incometaxindiaefiling.gov.in/master"),
-            (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-            Dalnezo.Functions.Core.FilterElements(
-            Dalnezo.Functions.Core.CreateQName("LongTermCapGain4", "http://incometaxindiaefiling.gov.in/master"),
-            (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-            Dalnezo.Functions.Core.FilterElements(
-            Dalnezo.Functions.Core.CreateQName("ScheduleCGFor4", "http://incometaxindiaefiling.gov.in/master"),
+            current = Altova.CoreTypes.DoubleToString(
+            Altova.CoreTypes.DecimalToDouble(
+            Altova.CoreTypes.ULongToDecimal(
+            Altova.CoreTypes.DecimalToULong(
+            Altova.CoreTypes.DecimalToInteger(
+            Altova.CoreTypes.ParseDecimal(
+            Altova.CoreTypes.NodeToString(
+            (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+            Altova.Functions.Core.FilterElements(
+            Altova.Functions.Core.CreateQName("ExpOnTrans", "http://incometaxindiaefiling.gov.in/master"),
+            (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+            Altova.Functions.Core.FilterElements(
+            Altova.Functions.Core.CreateQName("DeductSec48", "http://incometaxindiaefiling.gov.in/master"),
+            (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+            Altova.Functions.Core.FilterElements(
+            Altova.Functions.Core.CreateQName("OtherAssetProviso112", "http://incometaxindiaefiling.gov.in/master"),
+            (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+            Altova.Functions.Core.FilterElements(
+            Altova.Functions.Core.CreateQName("LongTermCapGain4", "http://incometaxindiaefiling.gov.in/master"),
+            (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+            Altova.Functions.Core.FilterElements(
+            Altova.Functions.Core.CreateQName("ScheduleCGFor4", "http://incometaxindiaefiling.gov.in/master"),
             closure.var3_current)))))))))))))))));
             pos++;
             return true;
@@ -521,7 +521,7 @@ namespace XmlToDataSet
           return new Enumerator(this);
         }
 
-        private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+        private class Enumerator : Altova.Mapforce.IMFEnumerator
         {
           private object current;
           private int pos = 0;
@@ -566,13 +566,13 @@ namespace XmlToDataSet
               while (var2_filter.MoveNext())
               {
                 if (
-                  Dalnezo.Functions.Core.Exists(
-                    Dalnezo.Functions.Core.FilterElements(
-                      Dalnezo.Functions.Core.CreateQName("LongTermCapGain4", "http://incometaxindiaefiling.gov.in/master"),
-                      (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-              Dalnezo.Functions.Core.FilterElements(
-              Dalnezo.Functions.Core.CreateQName("ScheduleCGFor4", "http://incometaxindiaefiling.gov.in/master"),
-              (Dalnezo.Mapforce.IMFNode)var2_filter.Current)
+                  Altova.Functions.Core.Exists(
+                    Altova.Functions.Core.FilterElements(
+                      Altova.Functions.Core.CreateQName("LongTermCapGain4", "http://incometaxindiaefiling.gov.in/master"),
+                      (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+              Altova.Functions.Core.FilterElements(
+              Altova.Functions.Core.CreateQName("ScheduleCGFor4", "http://incometaxindiaefiling.gov.in/master"),
+              (Altova.Mapforce.IMFNode)var2_filter.Current)
               ))))
                 {
                   current = var2_filter.Current;
@@ -585,14 +585,14 @@ namespace XmlToDataSet
             if (state == 3)
             {
               state = 0;
-              Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+              Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
             }
             return false;
           }
           
           public void Dispose()
           {
-            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+            Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
           }
         }
       }
@@ -610,7 +610,7 @@ namespace XmlToDataSet
           return new Enumerator(this);
         }
 
-        private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+        private class Enumerator : Altova.Mapforce.IMFEnumerator
         {
           private object current;
           private int pos = 0;
@@ -645,9 +645,9 @@ namespace XmlToDataSet
             if (state == 1)
             {
               state = 2;
-              var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(
-                Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"),
-                (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)
+              var2_filter_elements_qname = Altova.Functions.Core.FilterElements(
+                Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"),
+                (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)
                 ).GetEnumerator();
             }
             if (state == 2)
@@ -655,10 +655,10 @@ namespace XmlToDataSet
               while (var2_filter_elements_qname.MoveNext())
               {
                 if (
-                  Dalnezo.Functions.Core.Exists(
-                    Dalnezo.Functions.Core.FilterElements(
-                      Dalnezo.Functions.Core.CreateQName("ScheduleCGFor4", "http://incometaxindiaefiling.gov.in/master"),
-                      (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current
+                  Altova.Functions.Core.Exists(
+                    Altova.Functions.Core.FilterElements(
+                      Altova.Functions.Core.CreateQName("ScheduleCGFor4", "http://incometaxindiaefiling.gov.in/master"),
+                      (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current
                     )
                   )
                 )
@@ -673,14 +673,14 @@ namespace XmlToDataSet
             if (state == 3)
             {
               state = 0;
-              Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+              Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
             }
             return false;
           }
           
           public void Dispose()
           {
-            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+            Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
           }
         }
       }
@@ -691,10 +691,10 @@ namespace XmlToDataSet
       /// </summary>
       private class seq852_seq_ : IEnumerable
       {
-        private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-        private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-        private Dalnezo.Mapforce.IMFNode var3_current;
-        public seq852_seq_( Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current )
+        private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+        private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+        private Altova.Mapforce.IMFNode var3_current;
+        public seq852_seq_( Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current )
         {
             this.var1_create_attribute_qname = var1_create_attribute_qname;
             this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -706,7 +706,7 @@ namespace XmlToDataSet
           return new Enumerator(this);
         }
 
-        private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+        private class Enumerator : Altova.Mapforce.IMFEnumerator
         {
           private object current;
           private int pos = 0;
@@ -751,25 +751,25 @@ namespace XmlToDataSet
             // This path has one level fewer than the two sibling amounts. ExemptionOrDednUs54s
             // sits directly under OtherAssetProviso112, with no DeductSec48 step, so adding that
             // step would find nothing.
-            current = Dalnezo.CoreTypes.DoubleToString(
-            Dalnezo.CoreTypes.DecimalToDouble(
-            Dalnezo.CoreTypes.ULongToDecimal(
-            Dalnezo.CoreTypes.DecimalToULong(
-            Dalnezo.CoreTypes.DecimalToInteger(
-            Dalnezo.CoreTypes.ParseDecimal(
-            Dalnezo.CoreTypes.NodeToString(
-            (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-            Dalnezo.Functions.Core.FilterElements(
-            Dalnezo.Functions.Core.CreateQName("ExemptionOrDednUs54s", "http://incometaxindiaefiling.gov.in/master"),
-            (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-            Dalnezo.Functions.Core.FilterElements(
-            Dalnezo.Functions.Core.CreateQName("OtherAssetProviso112", "http://incometaxindiaefiling.gov.in/master"),
-            (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-            Dalnezo.Functions.Core.FilterElements(
-            Dalnezo.Functions.Core.CreateQName("LongTermCapGain4", "http://incometaxindiaefiling.gov.in/master"),
-            (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-            Dalnezo.Functions.Core.FilterElements(
-            Dalnezo.Functions.Core.CreateQName("ScheduleCGFor4", "http://incometaxindiaefiling.gov.in/master"),
+            current = Altova.CoreTypes.DoubleToString(
+            Altova.CoreTypes.DecimalToDouble(
+            Altova.CoreTypes.ULongToDecimal(
+            Altova.CoreTypes.DecimalToULong(
+            Altova.CoreTypes.DecimalToInteger(
+            Altova.CoreTypes.ParseDecimal(
+            Altova.CoreTypes.NodeToString(
+            (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+            Altova.Functions.Core.FilterElements(
+            Altova.Functions.Core.CreateQName("ExemptionOrDednUs54s", "http://incometaxindiaefiling.gov.in/master"),
+            (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+            Altova.Functions.Core.FilterElements(
+            Altova.Functions.Core.CreateQName("OtherAssetProviso112", "http://incometaxindiaefiling.gov.in/master"),
+            (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+            Altova.Functions.Core.FilterElements(
+            Altova.Functions.Core.CreateQName("LongTermCapGain4", "http://incometaxindiaefiling.gov.in/master"),
+            (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+            Altova.Functions.Core.FilterElements(
+            Altova.Functions.Core.CreateQName("ScheduleCGFor4", "http://incometaxindiaefiling.gov.in/master"),
             closure.var3_current)))))))))))))));
             pos++;
             return true;
@@ -796,7 +796,7 @@ namespace XmlToDataSet
           return new Enumerator(this);
         }
 
-        private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+        private class Enumerator : Altova.Mapforce.IMFEnumerator
         {
           private object current;
           private int pos = 0;
@@ -841,13 +841,13 @@ namespace XmlToDataSet
               while (var2_filter.MoveNext())
               {
                 if (
-                  Dalnezo.Functions.Core.Exists(
-                    Dalnezo.Functions.Core.FilterElements(
-                      Dalnezo.Functions.Core.CreateQName("LongTermCapGain4", "http://incometaxindiaefiling.gov.in/master"),
-                      (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-              Dalnezo.Functions.Core.FilterElements(
-              Dalnezo.Functions.Core.CreateQName("ScheduleCGFor4", "http://incometaxindiaefiling.gov.in/master"),
-              (Dalnezo.Mapforce.IMFNode)var2_filter.Current)
+                  Altova.Functions.Core.Exists(
+                    Altova.Functions.Core.FilterElements(
+                      Altova.Functions.Core.CreateQName("LongTermCapGain4", "http://incometaxindiaefiling.gov.in/master"),
+                      (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+              Altova.Functions.Core.FilterElements(
+              Altova.Functions.Core.CreateQName("ScheduleCGFor4", "http://incometaxindiaefiling.gov.in/master"),
+              (Altova.Mapforce.IMFNode)var2_filter.Current)
               ))))
                 {
                   current = var2_filter.Current;
@@ -860,14 +860,14 @@ namespace XmlToDataSet
             if (state == 3)
             {
               state = 0;
-              Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+              Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
             }
             return false;
           }
           
           public void Dispose()
           {
-            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+            Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
           }
         }
       }
@@ -885,7 +885,7 @@ namespace XmlToDataSet
           return new Enumerator(this);
         }
 
-        private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+        private class Enumerator : Altova.Mapforce.IMFEnumerator
         {
           private object current;
           private int pos = 0;
@@ -920,9 +920,9 @@ namespace XmlToDataSet
             if (state == 1)
             {
               state = 2;
-              var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(
-                Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"),
-                (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)
+              var2_filter_elements_qname = Altova.Functions.Core.FilterElements(
+                Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"),
+                (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)
                 ).GetEnumerator();
             }
             if (state == 2)
@@ -930,10 +930,10 @@ namespace XmlToDataSet
               while (var2_filter_elements_qname.MoveNext())
               {
                 if (
-                  Dalnezo.Functions.Core.Exists(
-                    Dalnezo.Functions.Core.FilterElements(
-                      Dalnezo.Functions.Core.CreateQName("ScheduleCGFor4", "http://incometaxindiaefiling.gov.in/master"),
-                      (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current
+                  Altova.Functions.Core.Exists(
+                    Altova.Functions.Core.FilterElements(
+                      Altova.Functions.Core.CreateQName("ScheduleCGFor4", "http://incometaxindiaefiling.gov.in/master"),
+                      (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current
                     )
                   )
                 )
@@ -948,14 +948,14 @@ namespace XmlToDataSet
             if (state == 3)
             {
               state = 0;
-              Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+              Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
             }
             return false;
           }
           
           public void Dispose()
           {
-            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+            Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
           }
         }
       }
@@ -966,10 +966,10 @@ namespace XmlToDataSet
       /// </summary>
       private class seq855_seq_ : IEnumerable
       {
-        private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-        private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-        private Dalnezo.Mapforce.IMFNode var3_current;
-        public seq855_seq_( Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current )
+        private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+        private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+        private Altova.Mapforce.IMFNode var3_current;
+        public seq855_seq_( Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current )
         {
             this.var1_create_attribute_qname = var1_create_attribute_qname;
             this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -981,7 +981,7 @@ namespace XmlToDataSet
           return new Enumerator(this);
         }
 
-        private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+        private class Enumerator : Altova.Mapforce.IMFEnumerator
         {
           private object current;
           private int pos = 0;
@@ -1025,22 +1025,22 @@ namespace XmlToDataSet
             case 3: state = 0;
             // AmtDeemedCGSec54 is read directly under LongTermCapGain4, so this is the shortest of
             // the four paths. It uses the same conversion chain, so input "99.99" gives "99".
-            current = Dalnezo.CoreTypes.DoubleToString(
-            Dalnezo.CoreTypes.DecimalToDouble(
-            Dalnezo.CoreTypes.ULongToDecimal(
-            Dalnezo.CoreTypes.DecimalToULong(
-            Dalnezo.CoreTypes.DecimalToInteger(
-            Dalnezo.CoreTypes.ParseDecimal(
-            Dalnezo.CoreTypes.NodeToString(
-            (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-            Dalnezo.Functions.Core.FilterElements(
-            Dalnezo.Functions.Core.CreateQName("AmtDeemedCGSec54", "http://incometaxindiaefiling.gov.in/master"),
-            (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-            Dalnezo.Functions.Core.FilterElements(
-            Dalnezo.Functions.Core.CreateQName("LongTermCapGain4", "http://incometaxindiaefiling.gov.in/master"),
-            (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-            Dalnezo.Functions.Core.FilterElements(
-            Dalnezo.Functions.Core.CreateQName("ScheduleCGFor4", "http://incometaxindiaefiling.gov.in/master"),
+            current = Altova.CoreTypes.DoubleToString(
+            Altova.CoreTypes.DecimalToDouble(
+            Altova.CoreTypes.ULongToDecimal(
+            Altova.CoreTypes.DecimalToULong(
+            Altova.CoreTypes.DecimalToInteger(
+            Altova.CoreTypes.ParseDecimal(
+            Altova.CoreTypes.NodeToString(
+            (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+            Altova.Functions.Core.FilterElements(
+            Altova.Functions.Core.CreateQName("AmtDeemedCGSec54", "http://incometaxindiaefiling.gov.in/master"),
+            (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+            Altova.Functions.Core.FilterElements(
+            Altova.Functions.Core.CreateQName("LongTermCapGain4", "http://incometaxindiaefiling.gov.in/master"),
+            (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+            Altova.Functions.Core.FilterElements(
+            Altova.Functions.Core.CreateQName("ScheduleCGFor4", "http://incometaxindiaefiling.gov.in/master"),
             closure.var3_current)))))))))))));
             pos++;
             return true;
@@ -1067,7 +1067,7 @@ namespace XmlToDataSet
           return new Enumerator(this);
         }
 
-        private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+        private partial class Enumerator : Altova.Mapforce.IMFEnumerator
         {
           private object current;
           private int pos = 0;

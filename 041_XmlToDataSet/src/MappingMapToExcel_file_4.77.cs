@@ -1,13 +1,13 @@
 namespace XmlToDataSet {
 	using System;
-	using Dalnezo.Mapforce;
-	using Dalnezo.Functions;
+	using Altova.Mapforce;
+	using Altova.Functions;
 	using System.Collections;
 
-	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider {
+	public partial class MappingMapToExcel_file_4 : Altova.TraceProvider {
 		private partial class seq856_filter : System.Collections.IEnumerable {
 
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 
 				/// <summary>
 				/// Yields, in document order, the returns that pass both filters. State 1 opens the
@@ -37,7 +37,7 @@ namespace XmlToDataSet {
 									// A return passes only if that first schedule has at least one
 									// LongTermCapGain4 child. A later schedule that holds the
 									// child does not make the return pass.
-									if (Core.Exists (Core.FilterElements (Core.CreateQName ("LongTermCapGain4", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First (Core.FilterElements (Core.CreateQName ("ScheduleCGFor4", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))) {
+									if (Core.Exists (Core.FilterElements (Core.CreateQName ("LongTermCapGain4", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First (Core.FilterElements (Core.CreateQName ("ScheduleCGFor4", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current))))) {
 										break;								}
 									state = 2;
 								} // end while
@@ -52,7 +52,7 @@ namespace XmlToDataSet {
 		                        
 								// Releasing the inner enumerator here, and nulling it, means a
 								// later Dispose call finds nothing left to release.
-								Dalnezo.Mapforce.MFEnumerator.Dispose (var2_filter);
+								Altova.Mapforce.MFEnumerator.Dispose (var2_filter);
 								var2_filter = null;
 		                        
 								goto default; // exit while loop
@@ -69,7 +69,7 @@ namespace XmlToDataSet {
 				/// partly consumed inner enumerator.
 				/// </summary>
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose (var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose (var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -91,7 +91,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 
 				private object current; 
 
@@ -129,7 +129,7 @@ namespace XmlToDataSet {
 								// matched in its own namespace, while the schedule elements use
 								// the master namespace, so the two qualified names must not be
 								// swapped.
-								var2_filter_elements_qname = Core.FilterElements(Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = Core.FilterElements(Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								goto case 2;
 							case 2:
 								while (true) {
@@ -139,7 +139,7 @@ namespace XmlToDataSet {
 									}
 									// A return needs only the presence of ScheduleCGFor4 to pass
 									// here. Its content is not checked at this stage.
-									if (Core.Exists (Core.FilterElements (Core.CreateQName ("ScheduleCGFor4", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
+									if (Core.Exists (Core.FilterElements (Core.CreateQName ("ScheduleCGFor4", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
 										break;								}
 									state = 2;
 								} // end while
@@ -150,7 +150,7 @@ namespace XmlToDataSet {
 							case 3:
 								state = 0;
 		                        
-								Dalnezo.Mapforce.MFEnumerator.Dispose (var2_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose (var2_filter_elements_qname);
 								var2_filter_elements_qname = null;
 		                        
 								goto default; // exit while loop
@@ -163,7 +163,7 @@ namespace XmlToDataSet {
 				}
 
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose (var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose (var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -176,17 +176,17 @@ namespace XmlToDataSet {
 		/// </summary>
 		private class seq858_seq_ : System.Collections.IEnumerable {
 
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
 			/// <summary>
 			/// This is expected to be a return that has passed seq856_filter, so the schedule path
 			/// read in case 3 is there.
 			/// </summary>
-			Dalnezo.Mapforce.IMFNode var3_current;
+			Altova.Mapforce.IMFNode var3_current;
 
-			public seq858_seq_ (Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+			public seq858_seq_ (Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -198,7 +198,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 
 				private object current; 
 
@@ -254,7 +254,7 @@ namespace XmlToDataSet {
 								// it without a decimal point. For example, "1234.75" becomes 1234
 								// and is yielded as "1234". Removing DecimalToInteger would let a
 								// value like "1234.5" through to the sheet.
-								current = Dalnezo.CoreTypes.DoubleToString (Dalnezo.CoreTypes.DecimalToDouble (Dalnezo.CoreTypes.LongToDecimal (Dalnezo.CoreTypes.DecimalToLong (Dalnezo.CoreTypes.DecimalToInteger (Dalnezo.CoreTypes.ParseDecimal (Dalnezo.CoreTypes.NodeToString ((Dalnezo.Mapforce.IMFNode)Core.First (Core.FilterElements (Core.CreateQName ("TotalLTCG", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First (Core.FilterElements (Core.CreateQName ("LongTermCapGain4", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First (Core.FilterElements (Core.CreateQName ("ScheduleCGFor4", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
+								current = Altova.CoreTypes.DoubleToString (Altova.CoreTypes.DecimalToDouble (Altova.CoreTypes.LongToDecimal (Altova.CoreTypes.DecimalToLong (Altova.CoreTypes.DecimalToInteger (Altova.CoreTypes.ParseDecimal (Altova.CoreTypes.NodeToString ((Altova.Mapforce.IMFNode)Core.First (Core.FilterElements (Core.CreateQName ("TotalLTCG", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First (Core.FilterElements (Core.CreateQName ("LongTermCapGain4", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First (Core.FilterElements (Core.CreateQName ("ScheduleCGFor4", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
 		                        
 								pos++;
 								return true;
@@ -290,7 +290,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 
 				private object current; 
 
@@ -333,7 +333,7 @@ namespace XmlToDataSet {
 									}
 									// Only the first ScheduleCGFor4 is examined. The presence of
 									// LongTermCapGain4 is enough; its content is not checked.
-									if (Core.Exists (Core.FilterElements (Core.CreateQName ("LongTermCapGain4", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First (Core.FilterElements (Core.CreateQName ("ScheduleCGFor4", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))) {
+									if (Core.Exists (Core.FilterElements (Core.CreateQName ("LongTermCapGain4", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First (Core.FilterElements (Core.CreateQName ("ScheduleCGFor4", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current))))) {
 										break;								}
 									state = 2;
 								} // end while
@@ -344,7 +344,7 @@ namespace XmlToDataSet {
 							case 3:
 								state = 0;
 		                        
-								Dalnezo.Mapforce.MFEnumerator.Dispose (var2_filter);
+								Altova.Mapforce.MFEnumerator.Dispose (var2_filter);
 								var2_filter = null;
 		                        
 								goto default; // exit while loop
@@ -357,7 +357,7 @@ namespace XmlToDataSet {
 				}
 
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose (var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose (var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -378,7 +378,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 
 				private object current; 
 
@@ -411,7 +411,7 @@ namespace XmlToDataSet {
 								state = 2;
 
 								// Only the first input item is searched.
-								var2_filter_elements_qname = Core.FilterElements(Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = Core.FilterElements(Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								goto case 2;
 							case 2:
 								while (true) {
@@ -419,7 +419,7 @@ namespace XmlToDataSet {
 									if (!var2_filter_elements_qname.MoveNext()) {
 										goto case 3;
 									}
-									if (Core.Exists (Core.FilterElements (Core.CreateQName ("ScheduleCGFor4", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
+									if (Core.Exists (Core.FilterElements (Core.CreateQName ("ScheduleCGFor4", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
 										break;								}
 									state = 2;
 								} // end while
@@ -430,7 +430,7 @@ namespace XmlToDataSet {
 							case 3:
 								state = 0;
 		                        
-								Dalnezo.Mapforce.MFEnumerator.Dispose (var2_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose (var2_filter_elements_qname);
 								var2_filter_elements_qname = null;
 		                        
 								goto default; // exit while loop
@@ -443,7 +443,7 @@ namespace XmlToDataSet {
 				}
 
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose (var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose (var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -454,13 +454,13 @@ namespace XmlToDataSet {
 		/// </summary>
 		private class seq861_seq_ : System.Collections.IEnumerable {
 
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			Dalnezo.Mapforce.IMFNode var3_current;
+			Altova.Mapforce.IMFNode var3_current;
 
-			public seq861_seq_ (Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+			public seq861_seq_ (Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -472,7 +472,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 
 				private object current; 
 
@@ -519,7 +519,7 @@ namespace XmlToDataSet {
 		                        
 								// The value goes through the same truncating chain as TotalLTCG.
 								// For example, "500.99" is yielded as "500".
-								current = Dalnezo.CoreTypes.DoubleToString (Dalnezo.CoreTypes.DecimalToDouble (Dalnezo.CoreTypes.LongToDecimal (Dalnezo.CoreTypes.DecimalToLong (Dalnezo.CoreTypes.DecimalToInteger (Dalnezo.CoreTypes.ParseDecimal (Dalnezo.CoreTypes.NodeToString ((Dalnezo.Mapforce.IMFNode)Core.First (Core.FilterElements (Core.CreateQName ("TotalLTCGUS112Ex", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First (Core.FilterElements (Core.CreateQName ("LongTermCapGain4", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First (Core.FilterElements (Core.CreateQName ("ScheduleCGFor4", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
+								current = Altova.CoreTypes.DoubleToString (Altova.CoreTypes.DecimalToDouble (Altova.CoreTypes.LongToDecimal (Altova.CoreTypes.DecimalToLong (Altova.CoreTypes.DecimalToInteger (Altova.CoreTypes.ParseDecimal (Altova.CoreTypes.NodeToString ((Altova.Mapforce.IMFNode)Core.First (Core.FilterElements (Core.CreateQName ("TotalLTCGUS112Ex", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First (Core.FilterElements (Core.CreateQName ("LongTermCapGain4", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First (Core.FilterElements (Core.CreateQName ("ScheduleCGFor4", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
 		                        
 								pos++;
 								return true;
@@ -551,7 +551,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 
 				private object current; 
 
@@ -592,7 +592,7 @@ namespace XmlToDataSet {
 									if (!var2_filter.MoveNext()) {
 										goto case 3;
 									}
-									if (Core.Exists (Core.FilterElements (Core.CreateQName ("LongTermCapGain4", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First (Core.FilterElements (Core.CreateQName ("ScheduleCGFor4", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))) {
+									if (Core.Exists (Core.FilterElements (Core.CreateQName ("LongTermCapGain4", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First (Core.FilterElements (Core.CreateQName ("ScheduleCGFor4", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current))))) {
 										break;								}
 									state = 2;
 								} // end while
@@ -603,7 +603,7 @@ namespace XmlToDataSet {
 							case 3:
 								state = 0;
 		                        
-								Dalnezo.Mapforce.MFEnumerator.Dispose (var2_filter);
+								Altova.Mapforce.MFEnumerator.Dispose (var2_filter);
 								var2_filter = null;
 		                        
 								goto default; // exit while loop
@@ -616,7 +616,7 @@ namespace XmlToDataSet {
 				}
 
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose (var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose (var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -637,7 +637,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 
 				private object current; 
 
@@ -669,7 +669,7 @@ namespace XmlToDataSet {
 							case 1:
 								state = 2;
 
-								var2_filter_elements_qname = Core.FilterElements(Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = Core.FilterElements(Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								goto case 2;
 							case 2:
 								while (true) {
@@ -677,7 +677,7 @@ namespace XmlToDataSet {
 									if (!var2_filter_elements_qname.MoveNext()) {
 										goto case 3;
 									}
-									if (Core.Exists (Core.FilterElements (Core.CreateQName ("ScheduleCGFor4", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
+									if (Core.Exists (Core.FilterElements (Core.CreateQName ("ScheduleCGFor4", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
 										break;								}
 									state = 2;
 								} // end while
@@ -688,7 +688,7 @@ namespace XmlToDataSet {
 							case 3:
 								state = 0;
 		                        
-								Dalnezo.Mapforce.MFEnumerator.Dispose (var2_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose (var2_filter_elements_qname);
 								var2_filter_elements_qname = null;
 		                        
 								goto default; // exit while loop
@@ -701,7 +701,7 @@ namespace XmlToDataSet {
 				}
 
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose (var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose (var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -713,13 +713,13 @@ namespace XmlToDataSet {
 		/// </summary>
 		private class seq864_seq_ : System.Collections.IEnumerable {
 
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			Dalnezo.Mapforce.IMFNode var3_current;
+			Altova.Mapforce.IMFNode var3_current;
 
-			public seq864_seq_ (Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+			public seq864_seq_ (Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -731,7 +731,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 
 				private object current; 
 
@@ -778,7 +778,7 @@ namespace XmlToDataSet {
 		                        
 								// The fraction is dropped before formatting. For example, "75.4"
 								// is yielded as "75".
-								current = Dalnezo.CoreTypes.DoubleToString (Dalnezo.CoreTypes.DecimalToDouble (Dalnezo.CoreTypes.LongToDecimal (Dalnezo.CoreTypes.DecimalToLong (Dalnezo.CoreTypes.DecimalToInteger (Dalnezo.CoreTypes.ParseDecimal (Dalnezo.CoreTypes.NodeToString ((Dalnezo.Mapforce.IMFNode)Core.First (Core.FilterElements (Core.CreateQName ("TotalLTCGUS112NotEx", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First (Core.FilterElements (Core.CreateQName ("LongTermCapGain4", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First (Core.FilterElements (Core.CreateQName ("ScheduleCGFor4", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
+								current = Altova.CoreTypes.DoubleToString (Altova.CoreTypes.DecimalToDouble (Altova.CoreTypes.LongToDecimal (Altova.CoreTypes.DecimalToLong (Altova.CoreTypes.DecimalToInteger (Altova.CoreTypes.ParseDecimal (Altova.CoreTypes.NodeToString ((Altova.Mapforce.IMFNode)Core.First (Core.FilterElements (Core.CreateQName ("TotalLTCGUS112NotEx", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First (Core.FilterElements (Core.CreateQName ("LongTermCapGain4", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First (Core.FilterElements (Core.CreateQName ("ScheduleCGFor4", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
 		                        
 								pos++;
 								return true;
@@ -812,7 +812,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 
 				private object current; 
 
@@ -853,7 +853,7 @@ namespace XmlToDataSet {
 									}
 									// The hyphens in the name are part of the element's local name
 									// and must match it exactly.
-									if (Core.Exists (Core.FilterElements (Core.CreateQName ("Long-Term-112_1_Applicable", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First (Core.FilterElements (Core.CreateQName ("AccruOrRecOfCG", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First (Core.FilterElements (Core.CreateQName ("ScheduleCGFor4", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))) {
+									if (Core.Exists (Core.FilterElements (Core.CreateQName ("Long-Term-112_1_Applicable", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First (Core.FilterElements (Core.CreateQName ("AccruOrRecOfCG", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First (Core.FilterElements (Core.CreateQName ("ScheduleCGFor4", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current))))))) {
 										break;								}
 									state = 2;
 								} // end while
@@ -864,7 +864,7 @@ namespace XmlToDataSet {
 							case 3:
 								state = 0;
 		                        
-								Dalnezo.Mapforce.MFEnumerator.Dispose (var2_filter);
+								Altova.Mapforce.MFEnumerator.Dispose (var2_filter);
 								var2_filter = null;
 		                        
 								goto default; // exit while loop
@@ -877,7 +877,7 @@ namespace XmlToDataSet {
 				}
 
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose (var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose (var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -899,7 +899,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 
 				private object current; 
 
@@ -940,7 +940,7 @@ namespace XmlToDataSet {
 									}
 									// Only the first schedule is examined. A return whose first
 									// schedule has no AccruOrRecOfCG is dropped.
-									if (Core.Exists (Core.FilterElements (Core.CreateQName ("AccruOrRecOfCG", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First (Core.FilterElements (Core.CreateQName ("ScheduleCGFor4", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))) {
+									if (Core.Exists (Core.FilterElements (Core.CreateQName ("AccruOrRecOfCG", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First (Core.FilterElements (Core.CreateQName ("ScheduleCGFor4", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current))))) {
 										break;								}
 									state = 2;
 								} // end while
@@ -951,7 +951,7 @@ namespace XmlToDataSet {
 							case 3:
 								state = 0;
 		                        
-								Dalnezo.Mapforce.MFEnumerator.Dispose (var2_filter);
+								Altova.Mapforce.MFEnumerator.Dispose (var2_filter);
 								var2_filter = null;
 		                        
 								goto default; // exit while loop
@@ -964,7 +964,7 @@ namespace XmlToDataSet {
 				}
 
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose (var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose (var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -986,7 +986,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 
 				private object current; 
 
@@ -1019,7 +1019,7 @@ namespace XmlToDataSet {
 								state = 2;
 
 								// Only the first input item is searched.
-								var2_filter_elements_qname = Core.FilterElements(Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = Core.FilterElements(Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								goto case 2;
 							case 2:
 								while (true) {
@@ -1027,7 +1027,7 @@ namespace XmlToDataSet {
 									if (!var2_filter_elements_qname.MoveNext()) {
 										goto case 3;
 									}
-									if (Core.Exists (Core.FilterElements (Core.CreateQName ("ScheduleCGFor4", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
+									if (Core.Exists (Core.FilterElements (Core.CreateQName ("ScheduleCGFor4", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
 										break;								}
 									state = 2;
 								} // end while
@@ -1038,7 +1038,7 @@ namespace XmlToDataSet {
 							case 3:
 								state = 0;
 		                        
-								Dalnezo.Mapforce.MFEnumerator.Dispose (var2_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose (var2_filter_elements_qname);
 								var2_filter_elements_qname = null;
 		                        
 								goto default; // exit while loop
@@ -1051,7 +1051,7 @@ namespace XmlToDataSet {
 				}
 
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose (var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose (var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -1063,13 +1063,13 @@ namespace XmlToDataSet {
 			/// Holds the same three inputs as the other three-item sequences. The values are
 			/// yielded in the order attribute, attribute, figure.
 			/// </summary>
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			Dalnezo.Mapforce.IMFNode var3_current;
+			Altova.Mapforce.IMFNode var3_current;
 
-			public seq868_seq_ (Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+			public seq868_seq_ (Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1081,7 +1081,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 
 				private object current; 
 

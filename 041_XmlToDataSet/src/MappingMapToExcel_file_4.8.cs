@@ -1,12 +1,12 @@
 using System;
 using System.Collections;
 using System.CodeDom.Compiler;
-using Dalnezo;
-using Dalnezo.Mapforce;
+using Altova;
+using Altova.Mapforce;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_4 : Altova.TraceProvider
 	{
 		#region Top-level elements
 
@@ -17,7 +17,7 @@ namespace XmlToDataSet
 			/// element per match, and the position of a block in the state chain decides where its
 			/// row sits in the output.
 			/// </summary>
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -88,7 +88,7 @@ namespace XmlToDataSet
 							// whole join yields nothing.
 							case 1:
 								state = 3; // enter if
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 6;
 									break; // break if
@@ -97,7 +97,7 @@ namespace XmlToDataSet
 								// Only the first node of the source sequence is searched for ITR4
 								// children. Later nodes in that sequence never contribute to this
 								// row.
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 
 								break;
 							case 3:
@@ -112,7 +112,7 @@ namespace XmlToDataSet
 								// Every row element gets the same element name (var3). The content
 								// is two attribute nodes followed by a value, built lazily by the
 								// seq class passed in.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq70_seq_(closure.var4_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq70_seq_(closure.var4_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current));
 								pos++;
 								return true;
 							case 4:
@@ -120,18 +120,18 @@ namespace XmlToDataSet
 								// starts. Dispose can then run on every field without touching an
 								// enumerator that this state already released.
 								state = 6;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 								var2_filter_elements_qname = null;
 								break;
 								case 6:
 								state = 8; // enter if
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 11;
 									break; // break if
 								}
 
-								var6_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var6_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 
 								break;
 							case 8:
@@ -143,17 +143,17 @@ namespace XmlToDataSet
 								}
 								// This row pairs var7 with var8 rather than with var5, the shared
 								// second attribute that most other rows use.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq71_seq_(closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var6_filter_elements_qname.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq71_seq_(closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, (Altova.Mapforce.IMFNode) var6_filter_elements_qname.Current));
 								pos++;
 								return true;
 							case 9:
 								state = 11;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var6_filter_elements_qname);
 								var6_filter_elements_qname = null;
 								break;
 								case 11:
 								state = 13; // enter if
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 16;
 									break; // break if
@@ -172,17 +172,17 @@ namespace XmlToDataSet
 									state = 14;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq73_seq_(closure.var10_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var9_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq73_seq_(closure.var10_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode) var9_filter.Current));
 								pos++;
 								return true;
 							case 14:
 								state = 16;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var9_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var9_filter);
 								var9_filter = null;
 								break;
 								case 16:
 								state = 18; // enter if
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 21;
 									break; // break if
@@ -198,23 +198,23 @@ namespace XmlToDataSet
 									state = 19;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq75_seq_(closure.var12_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var11_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq75_seq_(closure.var12_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode) var11_filter.Current));
 								pos++;
 								return true;
 							case 19:
 								state = 21;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var11_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var11_filter);
 								var11_filter = null;
 								break;
 								case 21:
 								state = 23; // enter if
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 26;
 									break; // break if
 								}
 
-								var13_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var13_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 
 								break;
 							case 23:
@@ -224,23 +224,23 @@ namespace XmlToDataSet
 									state = 24;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq76_seq_(closure.var14_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var13_filter_elements_qname.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq76_seq_(closure.var14_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode) var13_filter_elements_qname.Current));
 								pos++;
 								return true;
 							case 24:
 								state = 26;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var13_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var13_filter_elements_qname);
 								var13_filter_elements_qname = null;
 								break;
 								case 26:
 								state = 28; // enter if
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 31;
 									break; // break if
 								}
 
-								var15_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var15_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 
 								break;
 							case 28:
@@ -252,23 +252,23 @@ namespace XmlToDataSet
 								}
 								// This is the second row that uses var8 as its second attribute,
 								// alongside the var7 row above.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq77_seq_(closure.var16_create_attribute_qname, closure.var8_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var15_filter_elements_qname.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq77_seq_(closure.var16_create_attribute_qname, closure.var8_create_attribute_qname, (Altova.Mapforce.IMFNode) var15_filter_elements_qname.Current));
 								pos++;
 								return true;
 							case 29:
 								state = 31;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var15_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var15_filter_elements_qname);
 								var15_filter_elements_qname = null;
 								break;
 								case 31:
 								state = 33; // enter if
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 36;
 									break; // break if
 								}
 
-								var17_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var17_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 
 								break;
 							case 33:
@@ -278,23 +278,23 @@ namespace XmlToDataSet
 									state = 34;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq78_seq_(closure.var18_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var17_filter_elements_qname.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq78_seq_(closure.var18_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode) var17_filter_elements_qname.Current));
 								pos++;
 								return true;
 							case 34:
 								state = 36;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var17_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var17_filter_elements_qname);
 								var17_filter_elements_qname = null;
 								break;
 								case 36:
 								state = 38; // enter if
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 41;
 									break; // break if
 								}
 
-								var19_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var19_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 
 								break;
 							case 38:
@@ -304,23 +304,23 @@ namespace XmlToDataSet
 									state = 39;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq79_seq_(closure.var20_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var19_filter_elements_qname.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq79_seq_(closure.var20_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode) var19_filter_elements_qname.Current));
 								pos++;
 								return true;
 							case 39:
 								state = 41;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var19_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var19_filter_elements_qname);
 								var19_filter_elements_qname = null;
 								break;
 								case 41:
 								state = 43; // enter if
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 46;
 									break; // break if
 								}
 
-								var21_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var21_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 
 								break;
 							case 43:
@@ -330,23 +330,23 @@ namespace XmlToDataSet
 									state = 44;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq80_seq_(closure.var22_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var21_filter_elements_qname.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq80_seq_(closure.var22_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode) var21_filter_elements_qname.Current));
 								pos++;
 								return true;
 							case 44:
 								state = 46;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var21_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var21_filter_elements_qname);
 								var21_filter_elements_qname = null;
 								break;
 								case 46:
 								state = 48; // enter if
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 51;
 									break; // break if
 								}
 
-								var23_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var23_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 
 								break;
 							case 48:
@@ -356,17 +356,17 @@ namespace XmlToDataSet
 									state = 49;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq81_seq_(closure.var24_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var23_filter_elements_qname.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq81_seq_(closure.var24_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode) var23_filter_elements_qname.Current));
 								pos++;
 								return true;
 							case 49:
 								state = 51;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var23_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var23_filter_elements_qname);
 								var23_filter_elements_qname = null;
 								break;
 								case 51:
 								state = 53; // enter if
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 56;
 									break; // break if
@@ -382,17 +382,17 @@ namespace XmlToDataSet
 									state = 54;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq83_seq_(closure.var26_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var25_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq83_seq_(closure.var26_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode) var25_filter.Current));
 								pos++;
 								return true;
 							case 54:
 								state = 56;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var25_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var25_filter);
 								var25_filter = null;
 								break;
 								case 56:
 								state = 58; // enter if
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 61;
 									break; // break if
@@ -408,17 +408,17 @@ namespace XmlToDataSet
 									state = 59;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq85_seq_(closure.var28_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var27_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq85_seq_(closure.var28_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode) var27_filter.Current));
 								pos++;
 								return true;
 							case 59:
 								state = 61;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var27_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var27_filter);
 								var27_filter = null;
 								break;
 								case 61:
 								state = 63; // enter if
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 66;
 									break; // break if
@@ -434,17 +434,17 @@ namespace XmlToDataSet
 									state = 64;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq87_seq_(closure.var30_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var29_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq87_seq_(closure.var30_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode) var29_filter.Current));
 								pos++;
 								return true;
 							case 64:
 								state = 66;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var29_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var29_filter);
 								var29_filter = null;
 								break;
 								case 66:
 								state = 68; // enter if
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 71;
 									break; // break if
@@ -460,17 +460,17 @@ namespace XmlToDataSet
 									state = 69;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq89_seq_(closure.var32_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var31_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq89_seq_(closure.var32_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode) var31_filter.Current));
 								pos++;
 								return true;
 							case 69:
 								state = 71;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var31_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var31_filter);
 								var31_filter = null;
 								break;
 								case 71:
 								state = 73; // enter if
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 76;
 									break; // break if
@@ -488,23 +488,23 @@ namespace XmlToDataSet
 								}
 								// The filter from seq90 feeds the content class seq92_seq_. The
 								// filter and content numbering do not step together here.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq92_seq_(closure.var34_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var33_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq92_seq_(closure.var34_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode) var33_filter.Current));
 								pos++;
 								return true;
 							case 74:
 								state = 76;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var33_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var33_filter);
 								var33_filter = null;
 								break;
 								case 76:
 								state = 78; // enter if
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 81;
 									break; // break if
 								}
 
-								var35_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var35_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 
 								break;
 							case 78:
@@ -514,23 +514,23 @@ namespace XmlToDataSet
 									state = 79;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq93_seq_(closure.var36_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var35_filter_elements_qname.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq93_seq_(closure.var36_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode) var35_filter_elements_qname.Current));
 								pos++;
 								return true;
 							case 79:
 								state = 81;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var35_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var35_filter_elements_qname);
 								var35_filter_elements_qname = null;
 								break;
 								case 81:
 								state = 83; // enter if
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 86;
 									break; // break if
 								}
 
-								var37_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var37_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 
 								break;
 							case 83:
@@ -540,23 +540,23 @@ namespace XmlToDataSet
 									state = 84;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq94_seq_(closure.var38_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var37_filter_elements_qname.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq94_seq_(closure.var38_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode) var37_filter_elements_qname.Current));
 								pos++;
 								return true;
 							case 84:
 								state = 86;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var37_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var37_filter_elements_qname);
 								var37_filter_elements_qname = null;
 								break;
 								case 86:
 								state = 88; // enter if
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 91;
 									break; // break if
 								}
 
-								var39_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var39_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 
 								break;
 							case 88:
@@ -566,23 +566,23 @@ namespace XmlToDataSet
 									state = 89;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq95_seq_(closure.var40_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var39_filter_elements_qname.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq95_seq_(closure.var40_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode) var39_filter_elements_qname.Current));
 								pos++;
 								return true;
 							case 89:
 								state = 91;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var39_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var39_filter_elements_qname);
 								var39_filter_elements_qname = null;
 								break;
 								case 91:
 								state = 93; // enter if
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 96;
 									break; // break if
 								}
 
-								var41_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var41_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 
 								break;
 							case 93:
@@ -592,25 +592,25 @@ namespace XmlToDataSet
 									state = 94;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq96_seq_(closure.var42_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var41_filter_elements_qname.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq96_seq_(closure.var42_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode) var41_filter_elements_qname.Current));
 								pos++;
 								return true;
 							case 94:
 								state = 96;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var41_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var41_filter_elements_qname);
 								var41_filter_elements_qname = null;
 								break;
 								case 96:
 								state = 98; // enter if
 								// The last block ends enumeration itself when the source is empty,
 								// because no later state exists to fall through to.
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 0; // done
 									return false; // break if
 								}
 
-								var43_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var43_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 
 								break;
 							case 98:
@@ -620,7 +620,7 @@ namespace XmlToDataSet
 									state = 99;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq97_seq_(closure.var44_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var43_filter_elements_qname.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4.seq97_seq_(closure.var44_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode) var43_filter_elements_qname.Current));
 								pos++;
 								return true;
 							case 99:
@@ -628,7 +628,7 @@ namespace XmlToDataSet
 								// all later calls. Any further MoveNext then returns false without
 								// doing work.
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var43_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var43_filter_elements_qname);
 								var43_filter_elements_qname = null;
 								return false;
 						}
@@ -643,45 +643,45 @@ namespace XmlToDataSet
 				/// </summary>
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var6_filter_elements_qname);
 					var6_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var9_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var9_filter);
 					var9_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var11_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var11_filter);
 					var11_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var13_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var13_filter_elements_qname);
 					var13_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var15_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var15_filter_elements_qname);
 					var15_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var17_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var17_filter_elements_qname);
 					var17_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var19_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var19_filter_elements_qname);
 					var19_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var21_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var21_filter_elements_qname);
 					var21_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var23_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var23_filter_elements_qname);
 					var23_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var25_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var25_filter);
 					var25_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var27_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var27_filter);
 					var27_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var29_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var29_filter);
 					var29_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var31_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var31_filter);
 					var31_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var33_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var33_filter);
 					var33_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var35_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var35_filter_elements_qname);
 					var35_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var37_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var37_filter_elements_qname);
 					var37_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var39_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var39_filter_elements_qname);
 					var39_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var41_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var41_filter_elements_qname);
 					var41_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var43_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var43_filter_elements_qname);
 					var43_filter_elements_qname = null;
 				}
 			}
@@ -693,15 +693,15 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq70_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
 			/// <summary>
 			/// Stores the nodes only. Nothing is read from the source until enumeration reaches the
 			/// value state.
 			/// </summary>
-			public seq70_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq70_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -711,7 +711,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -765,7 +765,7 @@ namespace XmlToDataSet
 								// The value is always the third and last item, so each enumeration
 								// of this class yields exactly three items.
 								state = 0;
-								current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("FormName", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Form_ITR4", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))));
+								current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("FormName", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Form_ITR4", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))));
 								pos++;
 								return true;
 						}
@@ -789,11 +789,11 @@ namespace XmlToDataSet
 			/// Same shape as seq70_seq_: two attribute nodes and the ITR4 node whose value is
 			/// extracted.
 			/// </summary>
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq71_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq71_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -803,7 +803,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;

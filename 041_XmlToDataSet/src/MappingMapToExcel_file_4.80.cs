@@ -1,12 +1,12 @@
 namespace XmlToDataSet
 {
 	
-			public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider {
+			public partial class MappingMapToExcel_file_4 : Altova.TraceProvider {
 				
 			private partial class seq890_filter : global::System.Collections.IEnumerable
 			{
 				                                
-				private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+				private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 				{
 				    #region IEnumerator members
 				    
@@ -38,7 +38,7 @@ namespace XmlToDataSet
 				if
 				(
 				
-				!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AccruOrRecOfCG", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCGFor4", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))
+				!Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AccruOrRecOfCG", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCGFor4", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))
 				
 				)
 				{
@@ -54,7 +54,7 @@ namespace XmlToDataSet
 				state = 0;
 				// Releases the inner enumerator as soon as it runs out, and sets it to null so
 				// that a later Dispose call is harmless.
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 				return false;
 				            }
 				        }
@@ -66,7 +66,7 @@ namespace XmlToDataSet
 				    {
 				        // Can be called in any state. If the sequence is stopped early this frees
 				        // the inner enumerator, and after a normal end the field is already null.
-				        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null; 
+				        Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null; 
 				    }                
 				
 				    #endregion
@@ -90,7 +90,7 @@ namespace XmlToDataSet
 					this.var1_filter_elements_qname = var1_filter_elements_qname;
 				}
 				                
-				private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+				private class Enumerator : Altova.Mapforce.IMFEnumerator
 				{
 				    #region IEnumerator members
 				    private global::System.Object current = null;
@@ -134,7 +134,7 @@ namespace XmlToDataSet
 				                    // Only the first item of the input sequence is searched for
 				                    // ITR4 children. Any further input documents in the sequence
 				                    // are not visited.
-				                    var2_filter_elements_qname = (Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)))).GetEnumerator();
+				                    var2_filter_elements_qname = (Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), ((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)))).GetEnumerator();
 				                    break;
 				case 2:
 				state = 2;
@@ -148,7 +148,7 @@ namespace XmlToDataSet
 				if
 				(
 				
-				!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCGFor4", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))
+				!Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCGFor4", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))
 				
 				)
 				{
@@ -160,7 +160,7 @@ namespace XmlToDataSet
 				return true;
 				case 3:
 				state = 0;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 				return false;
 				            }
 				        }
@@ -170,7 +170,7 @@ namespace XmlToDataSet
 				    
 				    public void Dispose()
 				    {
-				        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null; 
+				        Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null; 
 				    }                
 				
 				    #endregion
@@ -198,18 +198,18 @@ namespace XmlToDataSet
 			private class seq892_seq_ : global::System.Collections.IEnumerable
 			{
 				                                
-				Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-				Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-				Dalnezo.Mapforce.IMFNode var3_current;
+				Altova.Mapforce.IMFNode var1_create_attribute_qname;
+				Altova.Mapforce.IMFNode var2_create_attribute_qname;
+				Altova.Mapforce.IMFNode var3_current;
 				
-				public seq892_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+				public seq892_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 				{
 					this.var1_create_attribute_qname = var1_create_attribute_qname;
 					this.var2_create_attribute_qname = var2_create_attribute_qname;
 					this.var3_current = var3_current;
 				}
 				                
-				private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+				private class Enumerator : Altova.Mapforce.IMFEnumerator
 				{
 				    #region IEnumerator members
 				    private global::System.Object current = null;
@@ -273,7 +273,7 @@ namespace XmlToDataSet
 				// text of 1234.75 becomes 1234 and is written as the double form of 1234. A
 				// negative amount cannot pass through the unsigned long step, so a loss in this
 				// field is not carried through as a negative number.
-				current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Up16Of12To15Of3", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DateRange", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Long-Term", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AccruOrRecOfCG", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCGFor4", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))))))))))))));
+				current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Up16Of12To15Of3", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DateRange", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Long-Term", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AccruOrRecOfCG", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCGFor4", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))))))))))))));
 				
 				
 				pos++;
@@ -318,7 +318,7 @@ namespace XmlToDataSet
 					this.var1_filter_elements_qname = var1_filter_elements_qname;
 				}
 				                
-				private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+				private class Enumerator : Altova.Mapforce.IMFEnumerator
 				{
 				    #region IEnumerator members
 				    private global::System.Object current = null;
@@ -375,7 +375,7 @@ namespace XmlToDataSet
 				if
 				(
 				
-				!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Long-Term", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AccruOrRecOfCG", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCGFor4", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))))
+				!Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Long-Term", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AccruOrRecOfCG", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCGFor4", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current))))))))
 				
 				)
 				{
@@ -387,7 +387,7 @@ namespace XmlToDataSet
 				return true;
 				case 3:
 				state = 0;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 				return false;
 				            }
 				        }
@@ -397,7 +397,7 @@ namespace XmlToDataSet
 				    
 				    public void Dispose()
 				    {
-				        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null; 
+				        Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null; 
 				    }                
 				
 				    #endregion
@@ -426,7 +426,7 @@ namespace XmlToDataSet
 					this.var1_filter_elements_qname = var1_filter_elements_qname;
 				}
 				                
-				private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+				private class Enumerator : Altova.Mapforce.IMFEnumerator
 				{
 				    #region IEnumerator members
 				    private global::System.Object current = null;
@@ -481,7 +481,7 @@ namespace XmlToDataSet
 				if
 				(
 				
-				!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AccruOrRecOfCG", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCGFor4", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))
+				!Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AccruOrRecOfCG", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCGFor4", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))
 				
 				)
 				{
@@ -493,7 +493,7 @@ namespace XmlToDataSet
 				return true;
 				case 3:
 				state = 0;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 				return false;
 				            }
 				        }
@@ -503,7 +503,7 @@ namespace XmlToDataSet
 				    
 				    public void Dispose()
 				    {
-				        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null; 
+				        Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null; 
 				    }                
 				
 				    #endregion
@@ -532,7 +532,7 @@ namespace XmlToDataSet
 					this.var1_filter_elements_qname = var1_filter_elements_qname;
 				}
 				                
-				private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+				private class Enumerator : Altova.Mapforce.IMFEnumerator
 				{
 				    #region IEnumerator members
 				    private global::System.Object current = null;
@@ -572,7 +572,7 @@ namespace XmlToDataSet
 				                    state = 2;
 				                    // Same as in seq891: ITR4 elements are taken from the first
 				                    // input item only, and the rest of the sequence is skipped.
-				                    var2_filter_elements_qname = (Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)))).GetEnumerator();
+				                    var2_filter_elements_qname = (Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), ((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)))).GetEnumerator();
 				                    break;
 				case 2:
 				state = 2;
@@ -584,7 +584,7 @@ namespace XmlToDataSet
 				if
 				(
 				
-				!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCGFor4", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))
+				!Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCGFor4", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))
 				
 				)
 				{
@@ -596,7 +596,7 @@ namespace XmlToDataSet
 				return true;
 				case 3:
 				state = 0;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 				return false;
 				            }
 				        }
@@ -606,7 +606,7 @@ namespace XmlToDataSet
 				    
 				    public void Dispose()
 				    {
-				        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null; 
+				        Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null; 
 				    }                
 				
 				    #endregion
@@ -631,18 +631,18 @@ namespace XmlToDataSet
 			private class seq896_seq_ : global::System.Collections.IEnumerable
 			{
 				                                
-				Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-				Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-				Dalnezo.Mapforce.IMFNode var3_current;
+				Altova.Mapforce.IMFNode var1_create_attribute_qname;
+				Altova.Mapforce.IMFNode var2_create_attribute_qname;
+				Altova.Mapforce.IMFNode var3_current;
 				
-				public seq896_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+				public seq896_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 				{
 					this.var1_create_attribute_qname = var1_create_attribute_qname;
 					this.var2_create_attribute_qname = var2_create_attribute_qname;
 					this.var3_current = var3_current;
 				}
 				                
-				private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+				private class Enumerator : Altova.Mapforce.IMFEnumerator
 				{
 				    #region IEnumerator members
 				    private global::System.Object current = null;
@@ -697,7 +697,7 @@ namespace XmlToDataSet
 				// unsigned step, but reading the Up16Of3To31Of3 element instead. Each step along
 				// the path takes only the first matching child, so repeated ScheduleCGFor4,
 				// AccruOrRecOfCG, Long-Term or DateRange elements after the first are ignored.
-				current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Up16Of3To31Of3", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DateRange", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Long-Term", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AccruOrRecOfCG", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCGFor4", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))))))))))))));
+				current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Up16Of3To31Of3", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DateRange", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Long-Term", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AccruOrRecOfCG", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCGFor4", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))))))))))))));
 				
 				
 				pos++;
@@ -737,25 +737,25 @@ namespace XmlToDataSet
 			private class seq897_seq_ : global::System.Collections.IEnumerable
 			{
 				                                
-				Dalnezo.Types.QName var1_create_qname;
-				Dalnezo.Mapforce.IMFNode var2_create_element_qname;
-				Dalnezo.Types.QName var3_create_qname;
-				Dalnezo.Types.QName var4_create_qname;
-				Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-				Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-				Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-				Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-				Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-				Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-				Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-				Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-				Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-				Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-				Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
+				Altova.Types.QName var1_create_qname;
+				Altova.Mapforce.IMFNode var2_create_element_qname;
+				Altova.Types.QName var3_create_qname;
+				Altova.Types.QName var4_create_qname;
+				Altova.Mapforce.IMFNode var5_create_attribute_qname;
+				Altova.Mapforce.IMFNode var6_create_attribute_qname;
+				Altova.Mapforce.IMFNode var7_create_attribute_qname;
+				Altova.Mapforce.IMFNode var8_create_attribute_qname;
+				Altova.Mapforce.IMFNode var9_create_attribute_qname;
+				Altova.Mapforce.IMFNode var10_create_attribute_qname;
+				Altova.Mapforce.IMFNode var11_create_attribute_qname;
+				Altova.Mapforce.IMFNode var12_create_attribute_qname;
+				Altova.Mapforce.IMFNode var13_create_attribute_qname;
+				Altova.Mapforce.IMFNode var14_create_attribute_qname;
+				Altova.Mapforce.IMFNode var15_create_attribute_qname;
 				global::System.Collections.IEnumerable var16_filter_elements_qname;
-				Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
+				Altova.Mapforce.IMFNode var17_create_attribute_qname;
 				
-				public seq897_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_element_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Types.QName var4_create_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, System.Collections.IEnumerable var16_filter_elements_qname, Dalnezo.Mapforce.IMFNode var17_create_attribute_qname)
+				public seq897_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_element_qname, Altova.Types.QName var3_create_qname, Altova.Types.QName var4_create_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var12_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var14_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname, System.Collections.IEnumerable var16_filter_elements_qname, Altova.Mapforce.IMFNode var17_create_attribute_qname)
 				{
 					this.var1_create_qname = var1_create_qname;
 					this.var2_create_element_qname = var2_create_element_qname;
@@ -776,7 +776,7 @@ namespace XmlToDataSet
 					this.var17_create_attribute_qname = var17_create_attribute_qname;
 				}
 				                
-				private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+				private class Enumerator : Altova.Mapforce.IMFEnumerator
 				{
 				    #region IEnumerator members
 				    private global::System.Object current = null;
@@ -813,7 +813,7 @@ namespace XmlToDataSet
 				            {
 				                case 1:
 				                    state = 2;
-				                    current = Dalnezo.Functions.Core.CreateAttribute(closure.var1_create_qname, Dalnezo.Functions.Core.Box("OS"));
+				                    current = Altova.Functions.Core.CreateAttribute(closure.var1_create_qname, Altova.Functions.Core.Box("OS"));
 				
 				
 				                    pos++;
@@ -829,7 +829,7 @@ namespace XmlToDataSet
 				state = 4;
 				// The ten-cell block is produced by seq898. The var4 through var15 values are
 				// passed along in positional order, so reordering the arguments moves the cells.
-				current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, (new seq898_seq_(closure.var4_create_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname)));
+				current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, (new seq898_seq_(closure.var4_create_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname)));
 
 
 				pos++;
@@ -838,7 +838,7 @@ namespace XmlToDataSet
 				state = 0;
 				// The second block reuses var3_create_qname and var4_create_qname but takes var17
 				// in place of var5. The join output depends on the data in var16.
-				current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, (new seq909_join(closure.var16_filter_elements_qname, closure.var4_create_qname, closure.var6_create_attribute_qname, closure.var17_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname)));
+				current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, (new seq909_join(closure.var16_filter_elements_qname, closure.var4_create_qname, closure.var6_create_attribute_qname, closure.var17_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname)));
 
 
 				pos++;
@@ -877,20 +877,20 @@ namespace XmlToDataSet
 			private class seq898_seq_ : global::System.Collections.IEnumerable
 			{
 				                                
-				Dalnezo.Types.QName var1_create_qname;
-				Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-				Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
-				Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-				Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-				Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-				Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-				Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-				Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-				Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-				Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-				Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
+				Altova.Types.QName var1_create_qname;
+				Altova.Mapforce.IMFNode var2_create_attribute_qname;
+				Altova.Mapforce.IMFNode var3_create_attribute_qname;
+				Altova.Mapforce.IMFNode var4_create_attribute_qname;
+				Altova.Mapforce.IMFNode var5_create_attribute_qname;
+				Altova.Mapforce.IMFNode var6_create_attribute_qname;
+				Altova.Mapforce.IMFNode var7_create_attribute_qname;
+				Altova.Mapforce.IMFNode var8_create_attribute_qname;
+				Altova.Mapforce.IMFNode var9_create_attribute_qname;
+				Altova.Mapforce.IMFNode var10_create_attribute_qname;
+				Altova.Mapforce.IMFNode var11_create_attribute_qname;
+				Altova.Mapforce.IMFNode var12_create_attribute_qname;
 				
-				public seq898_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname)
+				public seq898_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var12_create_attribute_qname)
 				{
 					this.var1_create_qname = var1_create_qname;
 					this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -906,7 +906,7 @@ namespace XmlToDataSet
 					this.var12_create_attribute_qname = var12_create_attribute_qname;
 				}
 				                
-				private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+				private class Enumerator : Altova.Mapforce.IMFEnumerator
 				{
 				    #region IEnumerator members
 				    private global::System.Object current = null;
@@ -945,63 +945,63 @@ namespace XmlToDataSet
 				                    state = 2;
 				                    // Every cell carries var2 as its first item, so one shared
 				                    // node appears in all ten cells.
-				                    current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (new seq899_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname)));
+				                    current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (new seq899_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname)));
 				
 				
 				                    pos++;
 				                    return true;
 				case 2:
 				state = 3;
-				current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (new seq900_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname)));
+				current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (new seq900_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname)));
 
 
 				pos++;
 				return true;
 				case 3:
 				state = 4;
-				current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (new seq901_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname)));
+				current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (new seq901_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname)));
 
 
 				pos++;
 				return true;
 				case 4:
 				state = 5;
-				current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (new seq902_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname)));
+				current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (new seq902_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname)));
 
 
 				pos++;
 				return true;
 				case 5:
 				state = 6;
-				current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (new seq903_seq_(closure.var2_create_attribute_qname, closure.var7_create_attribute_qname)));
+				current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (new seq903_seq_(closure.var2_create_attribute_qname, closure.var7_create_attribute_qname)));
 
 
 				pos++;
 				return true;
 				case 6:
 				state = 7;
-				current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (new seq904_seq_(closure.var2_create_attribute_qname, closure.var8_create_attribute_qname)));
+				current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (new seq904_seq_(closure.var2_create_attribute_qname, closure.var8_create_attribute_qname)));
 
 
 				pos++;
 				return true;
 				case 7:
 				state = 8;
-				current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (new seq905_seq_(closure.var2_create_attribute_qname, closure.var9_create_attribute_qname)));
+				current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (new seq905_seq_(closure.var2_create_attribute_qname, closure.var9_create_attribute_qname)));
 
 
 				pos++;
 				return true;
 				case 8:
 				state = 9;
-				current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (new seq906_seq_(closure.var2_create_attribute_qname, closure.var10_create_attribute_qname)));
+				current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (new seq906_seq_(closure.var2_create_attribute_qname, closure.var10_create_attribute_qname)));
 
 
 				pos++;
 				return true;
 				case 9:
 				state = 10;
-				current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (new seq907_seq_(closure.var2_create_attribute_qname, closure.var11_create_attribute_qname)));
+				current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (new seq907_seq_(closure.var2_create_attribute_qname, closure.var11_create_attribute_qname)));
 
 
 				pos++;
@@ -1010,7 +1010,7 @@ namespace XmlToDataSet
 				// State 10 is the last one: it sets the state to 0 before yielding, so the next
 				// MoveNext call returns false.
 				state = 0;
-				current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (new seq908_seq_(closure.var2_create_attribute_qname, closure.var12_create_attribute_qname)));
+				current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (new seq908_seq_(closure.var2_create_attribute_qname, closure.var12_create_attribute_qname)));
 
 
 				pos++;
@@ -1045,16 +1045,16 @@ namespace XmlToDataSet
 			private partial class seq899_seq_ : global::System.Collections.IEnumerable
 			{
 				                                
-				Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-				Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+				Altova.Mapforce.IMFNode var1_create_attribute_qname;
+				Altova.Mapforce.IMFNode var2_create_attribute_qname;
 				
-				public seq899_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+				public seq899_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 				{
 					this.var1_create_attribute_qname = var1_create_attribute_qname;
 					this.var2_create_attribute_qname = var2_create_attribute_qname;
 				}
 				                
-				private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+				private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 				{
 				    private global::System.Object current = null;
 				    private int pos = 0;

@@ -1,15 +1,15 @@
 using System;
 using System.Collections;
-using Dalnezo.Mapforce;
-using Dalnezo;
+using Altova.Mapforce;
+using Altova;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_4 : Altova.TraceProvider
 	{
 		private partial class seq899_seq_ : System.Collections.IEnumerable
 		{
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				
 				/// <summary>
@@ -93,13 +93,13 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq900_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			/// <summary>
 			/// The two nodes are only stored here and are read by the enumerator each time it is
 			/// created.
 			/// </summary>
-			public seq900_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq900_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -116,7 +116,7 @@ namespace XmlToDataSet
 			/// Each GetEnumerator call makes a new enumerator starting at state 1, so the same item
 			/// sequence can be walked more than once.
 			/// </summary>
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				
 				object current;
@@ -195,9 +195,9 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq901_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq901_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq901_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -210,7 +210,7 @@ namespace XmlToDataSet
 				return new XmlToDataSet.MappingMapToExcel_file_4.seq901_seq_.Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				
 				object current;
@@ -284,9 +284,9 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq902_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq902_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq902_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -299,7 +299,7 @@ namespace XmlToDataSet
 				return new XmlToDataSet.MappingMapToExcel_file_4.seq902_seq_.Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				
 				object current;
@@ -373,9 +373,9 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq903_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq903_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq903_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -388,7 +388,7 @@ namespace XmlToDataSet
 				return new XmlToDataSet.MappingMapToExcel_file_4.seq903_seq_.Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				
 				object current;
@@ -462,9 +462,9 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq904_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq904_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq904_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -477,7 +477,7 @@ namespace XmlToDataSet
 				return new XmlToDataSet.MappingMapToExcel_file_4.seq904_seq_.Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				
 				object current;
@@ -551,9 +551,9 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq905_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq905_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq905_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -566,7 +566,7 @@ namespace XmlToDataSet
 				return new XmlToDataSet.MappingMapToExcel_file_4.seq905_seq_.Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				
 				object current;
@@ -640,9 +640,9 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq906_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq906_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq906_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -655,7 +655,7 @@ namespace XmlToDataSet
 				return new XmlToDataSet.MappingMapToExcel_file_4.seq906_seq_.Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				
 				object current;
@@ -729,9 +729,9 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq907_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq907_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq907_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -744,7 +744,7 @@ namespace XmlToDataSet
 				return new XmlToDataSet.MappingMapToExcel_file_4.seq907_seq_.Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				
 				object current;
@@ -818,9 +818,9 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq908_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq908_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq908_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -833,7 +833,7 @@ namespace XmlToDataSet
 				return new XmlToDataSet.MappingMapToExcel_file_4.seq908_seq_.Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				
 				object current;
@@ -917,23 +917,23 @@ namespace XmlToDataSet
 			/// <summary>
 			/// The name given to every row element, whatever the heading.
 			/// </summary>
-			private Dalnezo.Types.QName var3_create_qname;
-			private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var21_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var23_create_attribute_qname;
+			private Altova.Types.QName var3_create_qname;
+			private Altova.Mapforce.IMFNode var4_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var13_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var15_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var17_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var19_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var21_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var23_create_attribute_qname;
 			/// <summary>
 			/// The odd-numbered attribute nodes give each heading's own first column. var5 is
 			/// passed to every heading as the second column, so changing it changes all ten.
 			/// </summary>
-			public seq909_join(System.Collections.IEnumerable var1_filter_elements_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, Dalnezo.Mapforce.IMFNode var17_create_attribute_qname, Dalnezo.Mapforce.IMFNode var19_create_attribute_qname, Dalnezo.Mapforce.IMFNode var21_create_attribute_qname, Dalnezo.Mapforce.IMFNode var23_create_attribute_qname)
+			public seq909_join(System.Collections.IEnumerable var1_filter_elements_qname, Altova.Types.QName var3_create_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname, Altova.Mapforce.IMFNode var17_create_attribute_qname, Altova.Mapforce.IMFNode var19_create_attribute_qname, Altova.Mapforce.IMFNode var21_create_attribute_qname, Altova.Mapforce.IMFNode var23_create_attribute_qname)
 			{
 				this.var1_filter_elements_qname = var1_filter_elements_qname;
 				this.var3_create_qname = var3_create_qname;
@@ -957,7 +957,7 @@ namespace XmlToDataSet
 				return new XmlToDataSet.MappingMapToExcel_file_4.seq909_join.Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				
 				object current;
@@ -1022,7 +1022,7 @@ namespace XmlToDataSet
 						// straight to the next heading's opening state. Every later heading
 						// repeats the same check, so an empty input leads to state 0 and false
 						// without any filter being created.
-						if (!Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+						if (!Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 						{
 							state = 6;
 							break;
@@ -1050,9 +1050,9 @@ GetEnumerator();
 						// Each row gets the shared row name, this heading's own column attribute,
 						// the common second attribute, and the matched source node. The node is
 						// cast to IMFNode, so the filter is expected to yield only nodes.
-						current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new
+						current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new
 
-XmlToDataSet.MappingMapToExcel_file_4.seq912_seq_(this.closure.var4_create_attribute_qname, this.closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)this.var2_filter.Current));
+XmlToDataSet.MappingMapToExcel_file_4.seq912_seq_(this.closure.var4_create_attribute_qname, this.closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)this.var2_filter.Current));
 						pos++;
 						return true;
 
@@ -1060,7 +1060,7 @@ XmlToDataSet.MappingMapToExcel_file_4.seq912_seq_(this.closure.var4_create_attri
 						state = 6;
 						// The filter is disposed as soon as it runs out, so only one heading's
 						// filter is open at any time during normal iteration.
-						Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter);
 						// Nulling the field after disposal lets the Dispose method below run again
 						// over every field without handling this filter a second time.
 						this.var2_filter = null;
@@ -1070,7 +1070,7 @@ XmlToDataSet.MappingMapToExcel_file_4.seq912_seq_(this.closure.var4_create_attri
 						// This repeats the existence test on the same shared source for each
 						// heading. The source is expected to be re-enumerable, because every
 						// heading opens a fresh filter over it.
-						if (!Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+						if (!Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 						{
 							state = 11;
 							break;
@@ -1088,20 +1088,20 @@ GetEnumerator();
 							state = 9;
 							break;
 						}						
-						current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new
+						current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new
 
-XmlToDataSet.MappingMapToExcel_file_4.seq915_seq_(this.closure.var7_create_attribute_qname, this.closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)this.var6_filter.Current));
+XmlToDataSet.MappingMapToExcel_file_4.seq915_seq_(this.closure.var7_create_attribute_qname, this.closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)this.var6_filter.Current));
 						pos++;
 						return true;
 
 					case 9:
 						state = 11;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(this.var6_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(this.var6_filter);
 						this.var6_filter = null;
 						goto case 11;
 					case 11:
 						state = 13;
-						if (!Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+						if (!Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 						{
 							state = 16;
 							break;
@@ -1119,20 +1119,20 @@ GetEnumerator();
 							state = 14;
 							break;
 						}						
-						current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new
+						current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new
 
-XmlToDataSet.MappingMapToExcel_file_4.seq918_seq_(this.closure.var9_create_attribute_qname, this.closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)this.var8_filter.Current));
+XmlToDataSet.MappingMapToExcel_file_4.seq918_seq_(this.closure.var9_create_attribute_qname, this.closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)this.var8_filter.Current));
 						pos++;
 						return true;
 
 					case 14:
 						state = 16;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(this.var8_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(this.var8_filter);
 						this.var8_filter = null;
 						goto case 16;
 					case 16:
 						state = 18;
-						if (!Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+						if (!Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 						{
 							state = 21;
 							break;
@@ -1150,20 +1150,20 @@ GetEnumerator();
 							state = 19;
 							break;
 						}						
-						current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new
+						current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new
 
-XmlToDataSet.MappingMapToExcel_file_4.seq921_seq_(this.closure.var11_create_attribute_qname, this.closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)this.var10_filter.Current));
+XmlToDataSet.MappingMapToExcel_file_4.seq921_seq_(this.closure.var11_create_attribute_qname, this.closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)this.var10_filter.Current));
 						pos++;
 						return true;
 
 					case 19:
 						state = 21;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(this.var10_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(this.var10_filter);
 						this.var10_filter = null;
 						goto case 21;
 					case 21:
 						state = 23;
-						if (!Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+						if (!Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 						{
 							state = 26;
 							break;
@@ -1181,20 +1181,20 @@ GetEnumerator();
 							state = 24;
 							break;
 						}						
-						current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new
+						current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new
 
-XmlToDataSet.MappingMapToExcel_file_4.seq924_seq_(this.closure.var13_create_attribute_qname, this.closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)this.var12_filter.Current));
+XmlToDataSet.MappingMapToExcel_file_4.seq924_seq_(this.closure.var13_create_attribute_qname, this.closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)this.var12_filter.Current));
 						pos++;
 						return true;
 
 					case 24:
 						state = 26;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(this.var12_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(this.var12_filter);
 						this.var12_filter = null;
 						goto case 26;
 					case 26:
 						state = 28;
-						if (!Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+						if (!Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 						{
 							state = 31;
 							break;
@@ -1212,20 +1212,20 @@ GetEnumerator();
 							state = 29;
 							break;
 						}						
-						current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new
+						current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new
 
-XmlToDataSet.MappingMapToExcel_file_4.seq927_seq_(this.closure.var15_create_attribute_qname, this.closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)this.var14_filter.Current));
+XmlToDataSet.MappingMapToExcel_file_4.seq927_seq_(this.closure.var15_create_attribute_qname, this.closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)this.var14_filter.Current));
 						pos++;
 						return true;
 
 					case 29:
 						state = 31;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(this.var14_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(this.var14_filter);
 						this.var14_filter = null;
 						goto case 31;
 					case 31:
 						state = 33;
-						if (!Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+						if (!Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 						{
 							state = 36;
 							break;
@@ -1243,20 +1243,20 @@ GetEnumerator();
 							state = 34;
 							break;
 						}						
-						current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new
+						current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new
 
-XmlToDataSet.MappingMapToExcel_file_4.seq930_seq_(this.closure.var17_create_attribute_qname, this.closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)this.var16_filter.Current));
+XmlToDataSet.MappingMapToExcel_file_4.seq930_seq_(this.closure.var17_create_attribute_qname, this.closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)this.var16_filter.Current));
 						pos++;
 						return true;
 
 					case 34:
 						state = 36;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(this.var16_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(this.var16_filter);
 						this.var16_filter = null;
 						goto case 36;
 					case 36:
 						state = 38;
-						if (!Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+						if (!Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 						{
 							state = 41;
 							break;
@@ -1274,20 +1274,20 @@ GetEnumerator();
 							state = 39;
 							break;
 						}						
-						current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new
+						current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new
 
-XmlToDataSet.MappingMapToExcel_file_4.seq933_seq_(this.closure.var19_create_attribute_qname, this.closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)this.var18_filter.Current));
+XmlToDataSet.MappingMapToExcel_file_4.seq933_seq_(this.closure.var19_create_attribute_qname, this.closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)this.var18_filter.Current));
 						pos++;
 						return true;
 
 					case 39:
 						state = 41;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(this.var18_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(this.var18_filter);
 						this.var18_filter = null;
 						goto case 41;
 					case 41:
 						state = 43;
-						if (!Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+						if (!Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 						{
 							state = 46;
 							break;
@@ -1305,20 +1305,20 @@ GetEnumerator();
 							state = 44;
 							break;
 						}						
-						current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new
+						current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new
 
-XmlToDataSet.MappingMapToExcel_file_4.seq936_seq_(this.closure.var21_create_attribute_qname, this.closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)this.var20_filter.Current));
+XmlToDataSet.MappingMapToExcel_file_4.seq936_seq_(this.closure.var21_create_attribute_qname, this.closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)this.var20_filter.Current));
 						pos++;
 						return true;
 
 					case 44:
 						state = 46;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(this.var20_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(this.var20_filter);
 						this.var20_filter = null;
 						goto case 46;
 					case 46:
 						state = 48;
-						if (!Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+						if (!Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 						{
 							// Last heading: with no source elements the sequence ends here, not at
 							// another heading.
@@ -1338,9 +1338,9 @@ GetEnumerator();
 							state = 49;
 							break;
 						}						
-						current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new
+						current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new
 
-XmlToDataSet.MappingMapToExcel_file_4.seq939_seq_(this.closure.var23_create_attribute_qname, this.closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)this.var22_filter.Current));
+XmlToDataSet.MappingMapToExcel_file_4.seq939_seq_(this.closure.var23_create_attribute_qname, this.closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)this.var22_filter.Current));
 						pos++;
 						return true;
 
@@ -1348,7 +1348,7 @@ XmlToDataSet.MappingMapToExcel_file_4.seq939_seq_(this.closure.var23_create_attr
 						// After the last heading's filter is finished the state becomes 0, so the
 						// while loop exits and any later MoveNext returns false at once.
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(this.var22_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(this.var22_filter);
 						this.var22_filter = null;
 						break;
 					}
@@ -1367,25 +1367,25 @@ XmlToDataSet.MappingMapToExcel_file_4.seq939_seq_(this.closure.var23_create_attr
 				/// </summary>
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter);
 					this.var2_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var6_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var6_filter);
 					this.var6_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var8_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var8_filter);
 					this.var8_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var10_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var10_filter);
 					this.var10_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var12_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var12_filter);
 					this.var12_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var14_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var14_filter);
 					this.var14_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var16_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var16_filter);
 					this.var16_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var18_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var18_filter);
 					this.var18_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var20_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var20_filter);
 					this.var20_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var22_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var22_filter);
 					this.var22_filter = null;
 				}
 				#endregion

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 namespace XmlToDataSet {
-  public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider {
+  public partial class MappingMapToExcel_file_4 : Altova.TraceProvider {
     /// <summary>
     /// Yields each return from seq935_filter whose first ScheduleOS child has at least one
     /// IncFromOwnHorse child. Only the first ScheduleOS is tested, so a later ScheduleOS holding
@@ -23,7 +23,7 @@ namespace XmlToDataSet {
       /// tests and yields items, state 3 releases the inner enumerator, and state 0 ends the
       /// sequence.
       /// </summary>
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+      private class Enumerator : Altova.Mapforce.IMFEnumerator {
         private object current;
         private int pos;
         private seq934_filter closure;
@@ -62,7 +62,7 @@ namespace XmlToDataSet {
                 }
                 // The IncFromOwnHorse test runs on the return that the inner filter already
                 // passed. Items reaching here are ITR4 elements that have a ScheduleOS child.
-                if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncFromOwnHorse","http://incometaxindiaefiling.gov.in/master"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleOS","http://incometaxindiaefiling.gov.in/master"),(Dalnezo.Mapforce.IMFNode)var2_filter.Current))))) {
+                if (!Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncFromOwnHorse","http://incometaxindiaefiling.gov.in/master"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleOS","http://incometaxindiaefiling.gov.in/master"),(Altova.Mapforce.IMFNode)var2_filter.Current))))) {
                   state = 2;
                   break;
                 }
@@ -75,7 +75,7 @@ namespace XmlToDataSet {
                 state = 0;
                 // The inner enumerator is released as soon as it runs dry. It is nulled so that a
                 // later Dispose call does not release it twice.
-                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); 
+                Altova.Mapforce.MFEnumerator.Dispose(var2_filter); 
                 var2_filter = null;
                 return false;
             }
@@ -87,7 +87,7 @@ namespace XmlToDataSet {
         /// has been released.
         /// </summary>
         public void Dispose() {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); 
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter); 
           var2_filter = null;
         }
       }
@@ -104,7 +104,7 @@ namespace XmlToDataSet {
       public System.Collections.IEnumerator GetEnumerator() { 
         return new seq935_filter.Enumerator(this);
       }
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+      private class Enumerator : Altova.Mapforce.IMFEnumerator {
         private object current;
         private int pos;
         private seq935_filter closure;
@@ -121,7 +121,7 @@ namespace XmlToDataSet {
                 state = 2;
                 // Only the first input node is searched, and only its direct ITR4 children,
                 // namespace included. An ITR4 element in another namespace does not match.
-                var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4","http://incometaxindiaefiling.gov.in/ITR4"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4","http://incometaxindiaefiling.gov.in/ITR4"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                 break;
               case 2: 
                 state = 2;
@@ -131,7 +131,7 @@ namespace XmlToDataSet {
                 }
                 // Returns without a ScheduleOS child are skipped, so the outer filters can take
                 // the first ScheduleOS and know it exists.
-                if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleOS","http://incometaxindiaefiling.gov.in/master"),(Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
+                if (!Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleOS","http://incometaxindiaefiling.gov.in/master"),(Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
                   state = 2;
                   break;
                 }
@@ -140,7 +140,7 @@ namespace XmlToDataSet {
                 return true;
               case 3: 
                 state = 0;
-                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); 
+                Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); 
                 var2_filter_elements_qname = null;
                 return false;
             }
@@ -148,7 +148,7 @@ namespace XmlToDataSet {
           return false;
         }
         public void Dispose() {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); 
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); 
           var2_filter_elements_qname = null;
         }
       }
@@ -158,14 +158,14 @@ namespace XmlToDataSet {
     /// as text. Callers consume them positionally, so reordering the cases shifts every column.
     /// </summary>
     private class seq936_seq_ : System.Collections.IEnumerable {
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
       /// <summary>
       /// Expected to be an ITR4 return that passed seq934_filter. Only then does the
       /// ScheduleOS/IncFromOwnHorse path in case 3 lead to an element.
       /// </summary>
-      private Dalnezo.Mapforce.IMFNode var3_current;
-      public seq936_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+      private Altova.Mapforce.IMFNode var3_current;
+      public seq936_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current) {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
         this.var3_current = var3_current;
@@ -173,7 +173,7 @@ namespace XmlToDataSet {
       public System.Collections.IEnumerator GetEnumerator() { 
         return new seq936_seq_.Enumerator(this);
       }
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+      private class Enumerator : Altova.Mapforce.IMFEnumerator {
         private object current;
         private int pos;
         private seq936_seq_ closure;
@@ -202,7 +202,7 @@ namespace XmlToDataSet {
                 // such as "1250.00" comes out as "1250". Only the first DeductSec57 under the
                 // first IncFromOwnHorse of the first ScheduleOS is read. The unsigned step cannot
                 // hold a negative amount or one above 18446744073709551615.
-                current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductSec57","http://incometaxindiaefiling.gov.in/master"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncFromOwnHorse","http://incometaxindiaefiling.gov.in/master"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleOS","http://incometaxindiaefiling.gov.in/master"),closure.var3_current)))))))))))));
+                current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductSec57","http://incometaxindiaefiling.gov.in/master"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncFromOwnHorse","http://incometaxindiaefiling.gov.in/master"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleOS","http://incometaxindiaefiling.gov.in/master"),closure.var3_current)))))))))))));
                 pos++;
                 return true;
             }
@@ -227,7 +227,7 @@ namespace XmlToDataSet {
       public System.Collections.IEnumerator GetEnumerator() { 
         return new seq937_filter.Enumerator(this);
       }
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+      private class Enumerator : Altova.Mapforce.IMFEnumerator {
         private object current;
         private int pos;
         private seq937_filter closure;
@@ -252,7 +252,7 @@ namespace XmlToDataSet {
                 }
                 // Only the first ScheduleOS is tested, matching the path that seq939_seq_ later
                 // reads. The value read always comes from the element checked here.
-                if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncChargeable","http://incometaxindiaefiling.gov.in/master"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleOS","http://incometaxindiaefiling.gov.in/master"),(Dalnezo.Mapforce.IMFNode)var2_filter.Current))))) {
+                if (!Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncChargeable","http://incometaxindiaefiling.gov.in/master"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleOS","http://incometaxindiaefiling.gov.in/master"),(Altova.Mapforce.IMFNode)var2_filter.Current))))) {
                   state = 2;
                   break;
                 }
@@ -261,7 +261,7 @@ namespace XmlToDataSet {
                 return true;
               case 3: 
                 state = 0;
-                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); 
+                Altova.Mapforce.MFEnumerator.Dispose(var2_filter); 
                 var2_filter = null;
                 return false;
             }
@@ -269,7 +269,7 @@ namespace XmlToDataSet {
           return false;
         }
         public void Dispose() {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); 
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter); 
           var2_filter = null;
         }
       }
@@ -286,7 +286,7 @@ namespace XmlToDataSet {
       public System.Collections.IEnumerator GetEnumerator() { 
         return new seq938_filter.Enumerator(this);
       }
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+      private class Enumerator : Altova.Mapforce.IMFEnumerator {
         private object current;
         private int pos;
         private seq938_filter closure;
@@ -302,7 +302,7 @@ namespace XmlToDataSet {
               case 1: 
                 state = 2;
                 // Only the first node of the input sequence is searched.
-                var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4","http://incometaxindiaefiling.gov.in/ITR4"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4","http://incometaxindiaefiling.gov.in/ITR4"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                 break;
               case 2: 
                 state = 2;
@@ -310,7 +310,7 @@ namespace XmlToDataSet {
                   state = 3;
                   break;
                 }
-                if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleOS","http://incometaxindiaefiling.gov.in/master"),(Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
+                if (!Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleOS","http://incometaxindiaefiling.gov.in/master"),(Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
                   state = 2;
                   break;
                 }
@@ -319,7 +319,7 @@ namespace XmlToDataSet {
                 return true;
               case 3: 
                 state = 0;
-                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); 
+                Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); 
                 var2_filter_elements_qname = null;
                 return false;
             }
@@ -327,7 +327,7 @@ namespace XmlToDataSet {
           return false;
         }
         public void Dispose() {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); 
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); 
           var2_filter_elements_qname = null;
         }
       }
@@ -337,10 +337,10 @@ namespace XmlToDataSet {
     /// order of the three items is the column order.
     /// </summary>
     private class seq939_seq_ : System.Collections.IEnumerable {
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var3_current;
-      public seq939_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var3_current;
+      public seq939_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current) {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
         this.var3_current = var3_current;
@@ -348,7 +348,7 @@ namespace XmlToDataSet {
       public System.Collections.IEnumerator GetEnumerator() { 
         return new seq939_seq_.Enumerator(this);
       }
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+      private class Enumerator : Altova.Mapforce.IMFEnumerator {
         private object current;
         private int pos;
         private seq939_seq_ closure;
@@ -376,7 +376,7 @@ namespace XmlToDataSet {
                 // under ScheduleOS with no IncFromOwnHorse level. "48000.75" becomes "48000" once
                 // the integer step drops the fraction. Negative values cannot pass through the
                 // unsigned 64-bit step.
-                current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncChargeable","http://incometaxindiaefiling.gov.in/master"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleOS","http://incometaxindiaefiling.gov.in/master"),closure.var3_current)))))))))));
+                current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncChargeable","http://incometaxindiaefiling.gov.in/master"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleOS","http://incometaxindiaefiling.gov.in/master"),closure.var3_current)))))))))));
                 pos++;
                 return true;
             }
@@ -392,58 +392,58 @@ namespace XmlToDataSet {
     /// different sources.
     /// </summary>
     private class seq940_seq_ : System.Collections.IEnumerable {
-      private Dalnezo.Types.QName var1_create_qname;
-      private Dalnezo.Mapforce.IMFNode var2_create_element_qname;
-      private Dalnezo.Types.QName var3_create_qname;
-      private Dalnezo.Types.QName var4_create_qname;
-      private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var16_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var18_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var20_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var21_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var22_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var23_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var24_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var25_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var26_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var27_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var28_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var29_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var30_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var31_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var32_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var33_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var34_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var35_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var36_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var37_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var38_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var39_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var40_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var41_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var42_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var43_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var44_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var45_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var46_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var47_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var48_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var49_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var50_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var51_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var52_create_attribute_qname;
+      private Altova.Types.QName var1_create_qname;
+      private Altova.Mapforce.IMFNode var2_create_element_qname;
+      private Altova.Types.QName var3_create_qname;
+      private Altova.Types.QName var4_create_qname;
+      private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var10_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var12_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var13_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var14_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var15_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var16_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var17_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var18_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var19_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var20_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var21_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var22_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var23_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var24_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var25_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var26_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var27_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var28_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var29_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var30_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var31_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var32_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var33_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var34_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var35_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var36_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var37_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var38_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var39_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var40_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var41_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var42_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var43_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var44_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var45_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var46_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var47_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var48_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var49_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var50_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var51_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var52_create_attribute_qname;
       /// <summary>
       /// Only the second var3_create_qname element uses this sequence. It is handed to seq989_join
       /// as the rows to join over.
@@ -453,8 +453,8 @@ namespace XmlToDataSet {
       /// Takes the place of var5_create_attribute_qname in the second element. Each of the two is
       /// used by only one of the two elements.
       /// </summary>
-      private Dalnezo.Mapforce.IMFNode var54_create_attribute_qname;
-      public seq940_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_element_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Types.QName var4_create_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, Dalnezo.Mapforce.IMFNode var16_create_attribute_qname, Dalnezo.Mapforce.IMFNode var17_create_attribute_qname, Dalnezo.Mapforce.IMFNode var18_create_attribute_qname, Dalnezo.Mapforce.IMFNode var19_create_attribute_qname, Dalnezo.Mapforce.IMFNode var20_create_attribute_qname, Dalnezo.Mapforce.IMFNode var21_create_attribute_qname, Dalnezo.Mapforce.IMFNode var22_create_attribute_qname, Dalnezo.Mapforce.IMFNode var23_create_attribute_qname, Dalnezo.Mapforce.IMFNode var24_create_attribute_qname, Dalnezo.Mapforce.IMFNode var25_create_attribute_qname, Dalnezo.Mapforce.IMFNode var26_create_attribute_qname, Dalnezo.Mapforce.IMFNode var27_create_attribute_qname, Dalnezo.Mapforce.IMFNode var28_create_attribute_qname, Dalnezo.Mapforce.IMFNode var29_create_attribute_qname, Dalnezo.Mapforce.IMFNode var30_create_attribute_qname, Dalnezo.Mapforce.IMFNode var31_create_attribute_qname, Dalnezo.Mapforce.IMFNode var32_create_attribute_qname, Dalnezo.Mapforce.IMFNode var33_create_attribute_qname, Dalnezo.Mapforce.IMFNode var34_create_attribute_qname, Dalnezo.Mapforce.IMFNode var35_create_attribute_qname, Dalnezo.Mapforce.IMFNode var36_create_attribute_qname, Dalnezo.Mapforce.IMFNode var37_create_attribute_qname, Dalnezo.Mapforce.IMFNode var38_create_attribute_qname, Dalnezo.Mapforce.IMFNode var39_create_attribute_qname, Dalnezo.Mapforce.IMFNode var40_create_attribute_qname, Dalnezo.Mapforce.IMFNode var41_create_attribute_qname, Dalnezo.Mapforce.IMFNode var42_create_attribute_qname, Dalnezo.Mapforce.IMFNode var43_create_attribute_qname, Dalnezo.Mapforce.IMFNode var44_create_attribute_qname, Dalnezo.Mapforce.IMFNode var45_create_attribute_qname, Dalnezo.Mapforce.IMFNode var46_create_attribute_qname, Dalnezo.Mapforce.IMFNode var47_create_attribute_qname, Dalnezo.Mapforce.IMFNode var48_create_attribute_qname, Dalnezo.Mapforce.IMFNode var49_create_attribute_qname, Dalnezo.Mapforce.IMFNode var50_create_attribute_qname, Dalnezo.Mapforce.IMFNode var51_create_attribute_qname, Dalnezo.Mapforce.IMFNode var52_create_attribute_qname, System.Collections.IEnumerable var53_filter_elements_qname, Dalnezo.Mapforce.IMFNode var54_create_attribute_qname) {
+      private Altova.Mapforce.IMFNode var54_create_attribute_qname;
+      public seq940_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_element_qname, Altova.Types.QName var3_create_qname, Altova.Types.QName var4_create_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var12_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var14_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname, Altova.Mapforce.IMFNode var16_create_attribute_qname, Altova.Mapforce.IMFNode var17_create_attribute_qname, Altova.Mapforce.IMFNode var18_create_attribute_qname, Altova.Mapforce.IMFNode var19_create_attribute_qname, Altova.Mapforce.IMFNode var20_create_attribute_qname, Altova.Mapforce.IMFNode var21_create_attribute_qname, Altova.Mapforce.IMFNode var22_create_attribute_qname, Altova.Mapforce.IMFNode var23_create_attribute_qname, Altova.Mapforce.IMFNode var24_create_attribute_qname, Altova.Mapforce.IMFNode var25_create_attribute_qname, Altova.Mapforce.IMFNode var26_create_attribute_qname, Altova.Mapforce.IMFNode var27_create_attribute_qname, Altova.Mapforce.IMFNode var28_create_attribute_qname, Altova.Mapforce.IMFNode var29_create_attribute_qname, Altova.Mapforce.IMFNode var30_create_attribute_qname, Altova.Mapforce.IMFNode var31_create_attribute_qname, Altova.Mapforce.IMFNode var32_create_attribute_qname, Altova.Mapforce.IMFNode var33_create_attribute_qname, Altova.Mapforce.IMFNode var34_create_attribute_qname, Altova.Mapforce.IMFNode var35_create_attribute_qname, Altova.Mapforce.IMFNode var36_create_attribute_qname, Altova.Mapforce.IMFNode var37_create_attribute_qname, Altova.Mapforce.IMFNode var38_create_attribute_qname, Altova.Mapforce.IMFNode var39_create_attribute_qname, Altova.Mapforce.IMFNode var40_create_attribute_qname, Altova.Mapforce.IMFNode var41_create_attribute_qname, Altova.Mapforce.IMFNode var42_create_attribute_qname, Altova.Mapforce.IMFNode var43_create_attribute_qname, Altova.Mapforce.IMFNode var44_create_attribute_qname, Altova.Mapforce.IMFNode var45_create_attribute_qname, Altova.Mapforce.IMFNode var46_create_attribute_qname, Altova.Mapforce.IMFNode var47_create_attribute_qname, Altova.Mapforce.IMFNode var48_create_attribute_qname, Altova.Mapforce.IMFNode var49_create_attribute_qname, Altova.Mapforce.IMFNode var50_create_attribute_qname, Altova.Mapforce.IMFNode var51_create_attribute_qname, Altova.Mapforce.IMFNode var52_create_attribute_qname, System.Collections.IEnumerable var53_filter_elements_qname, Altova.Mapforce.IMFNode var54_create_attribute_qname) {
         this.var1_create_qname = var1_create_qname;
         this.var2_create_element_qname = var2_create_element_qname;
         this.var3_create_qname = var3_create_qname;
@@ -513,7 +513,7 @@ namespace XmlToDataSet {
       public System.Collections.IEnumerator GetEnumerator() { 
         return new seq940_seq_.Enumerator(this);
       }
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+      private class Enumerator : Altova.Mapforce.IMFEnumerator {
         private object current;
         private int pos;
         private seq940_seq_ closure;
@@ -529,7 +529,7 @@ namespace XmlToDataSet {
                 state = 2;
                 // The attribute value is the fixed text "CYLA", emitted first so that it comes
                 // before any child elements.
-                current = Dalnezo.Functions.Core.CreateAttribute(closure.var1_create_qname,Dalnezo.Functions.Core.Box("CYLA"));
+                current = Altova.Functions.Core.CreateAttribute(closure.var1_create_qname,Altova.Functions.Core.Box("CYLA"));
                 pos++;
                 return true;
               case 2: 
@@ -542,7 +542,7 @@ namespace XmlToDataSet {
                 state = 4;
                 // First repeated element: seq941_seq_ gets var4_create_qname and attributes var5
                 // through var52, in that order.
-                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname,new seq941_seq_(closure.var4_create_qname,closure.var5_create_attribute_qname,closure.var6_create_attribute_qname,closure.var7_create_attribute_qname,closure.var8_create_attribute_qname,closure.var9_create_attribute_qname,closure.var10_create_attribute_qname,closure.var11_create_attribute_qname,closure.var12_create_attribute_qname,closure.var13_create_attribute_qname,closure.var14_create_attribute_qname,closure.var15_create_attribute_qname,closure.var16_create_attribute_qname,closure.var17_create_attribute_qname,closure.var18_create_attribute_qname,closure.var19_create_attribute_qname,closure.var20_create_attribute_qname,closure.var21_create_attribute_qname,closure.var22_create_attribute_qname,closure.var23_create_attribute_qname,closure.var24_create_attribute_qname,closure.var25_create_attribute_qname,closure.var26_create_attribute_qname,closure.var27_create_attribute_qname,closure.var28_create_attribute_qname,closure.var29_create_attribute_qname,closure.var30_create_attribute_qname,closure.var31_create_attribute_qname,closure.var32_create_attribute_qname,closure.var33_create_attribute_qname,closure.var34_create_attribute_qname,closure.var35_create_attribute_qname,closure.var36_create_attribute_qname,closure.var37_create_attribute_qname,closure.var38_create_attribute_qname,closure.var39_create_attribute_qname,closure.var40_create_attribute_qname,closure.var41_create_attribute_qname,closure.var42_create_attribute_qname,closure.var43_create_attribute_qname,closure.var44_create_attribute_qname,closure.var45_create_attribute_qname,closure.var46_create_attribute_qname,closure.var47_create_attribute_qname,closure.var48_create_attribute_qname,closure.var49_create_attribute_qname,closure.var50_create_attribute_qname,closure.var51_create_attribute_qname,closure.var52_create_attribute_qname));
+                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname,new seq941_seq_(closure.var4_create_qname,closure.var5_create_attribute_qname,closure.var6_create_attribute_qname,closure.var7_create_attribute_qname,closure.var8_create_attribute_qname,closure.var9_create_attribute_qname,closure.var10_create_attribute_qname,closure.var11_create_attribute_qname,closure.var12_create_attribute_qname,closure.var13_create_attribute_qname,closure.var14_create_attribute_qname,closure.var15_create_attribute_qname,closure.var16_create_attribute_qname,closure.var17_create_attribute_qname,closure.var18_create_attribute_qname,closure.var19_create_attribute_qname,closure.var20_create_attribute_qname,closure.var21_create_attribute_qname,closure.var22_create_attribute_qname,closure.var23_create_attribute_qname,closure.var24_create_attribute_qname,closure.var25_create_attribute_qname,closure.var26_create_attribute_qname,closure.var27_create_attribute_qname,closure.var28_create_attribute_qname,closure.var29_create_attribute_qname,closure.var30_create_attribute_qname,closure.var31_create_attribute_qname,closure.var32_create_attribute_qname,closure.var33_create_attribute_qname,closure.var34_create_attribute_qname,closure.var35_create_attribute_qname,closure.var36_create_attribute_qname,closure.var37_create_attribute_qname,closure.var38_create_attribute_qname,closure.var39_create_attribute_qname,closure.var40_create_attribute_qname,closure.var41_create_attribute_qname,closure.var42_create_attribute_qname,closure.var43_create_attribute_qname,closure.var44_create_attribute_qname,closure.var45_create_attribute_qname,closure.var46_create_attribute_qname,closure.var47_create_attribute_qname,closure.var48_create_attribute_qname,closure.var49_create_attribute_qname,closure.var50_create_attribute_qname,closure.var51_create_attribute_qname,closure.var52_create_attribute_qname));
                 pos++;
                 return true;
               case 4: 
@@ -551,7 +551,7 @@ namespace XmlToDataSet {
                 // var4_create_qname, var6, var54, and var7 through var52. The argument order
                 // differs from the first element, so the two calls cannot be swapped or merged
                 // without matching each callee's parameter list.
-                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname,new seq989_join(closure.var53_filter_elements_qname,closure.var4_create_qname,closure.var6_create_attribute_qname,closure.var54_create_attribute_qname,closure.var7_create_attribute_qname,closure.var8_create_attribute_qname,closure.var9_create_attribute_qname,closure.var10_create_attribute_qname,closure.var11_create_attribute_qname,closure.var12_create_attribute_qname,closure.var13_create_attribute_qname,closure.var14_create_attribute_qname,closure.var15_create_attribute_qname,closure.var16_create_attribute_qname,closure.var17_create_attribute_qname,closure.var18_create_attribute_qname,closure.var19_create_attribute_qname,closure.var20_create_attribute_qname,closure.var21_create_attribute_qname,closure.var22_create_attribute_qname,closure.var23_create_attribute_qname,closure.var24_create_attribute_qname,closure.var25_create_attribute_qname,closure.var26_create_attribute_qname,closure.var27_create_attribute_qname,closure.var28_create_attribute_qname,closure.var29_create_attribute_qname,closure.var30_create_attribute_qname,closure.var31_create_attribute_qname,closure.var32_create_attribute_qname,closure.var33_create_attribute_qname,closure.var34_create_attribute_qname,closure.var35_create_attribute_qname,closure.var36_create_attribute_qname,closure.var37_create_attribute_qname,closure.var38_create_attribute_qname,closure.var39_create_attribute_qname,closure.var40_create_attribute_qname,closure.var41_create_attribute_qname,closure.var42_create_attribute_qname,closure.var43_create_attribute_qname,closure.var44_create_attribute_qname,closure.var45_create_attribute_qname,closure.var46_create_attribute_qname,closure.var47_create_attribute_qname,closure.var48_create_attribute_qname,closure.var49_create_attribute_qname,closure.var50_create_attribute_qname,closure.var51_create_attribute_qname,closure.var52_create_attribute_qname));
+                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname,new seq989_join(closure.var53_filter_elements_qname,closure.var4_create_qname,closure.var6_create_attribute_qname,closure.var54_create_attribute_qname,closure.var7_create_attribute_qname,closure.var8_create_attribute_qname,closure.var9_create_attribute_qname,closure.var10_create_attribute_qname,closure.var11_create_attribute_qname,closure.var12_create_attribute_qname,closure.var13_create_attribute_qname,closure.var14_create_attribute_qname,closure.var15_create_attribute_qname,closure.var16_create_attribute_qname,closure.var17_create_attribute_qname,closure.var18_create_attribute_qname,closure.var19_create_attribute_qname,closure.var20_create_attribute_qname,closure.var21_create_attribute_qname,closure.var22_create_attribute_qname,closure.var23_create_attribute_qname,closure.var24_create_attribute_qname,closure.var25_create_attribute_qname,closure.var26_create_attribute_qname,closure.var27_create_attribute_qname,closure.var28_create_attribute_qname,closure.var29_create_attribute_qname,closure.var30_create_attribute_qname,closure.var31_create_attribute_qname,closure.var32_create_attribute_qname,closure.var33_create_attribute_qname,closure.var34_create_attribute_qname,closure.var35_create_attribute_qname,closure.var36_create_attribute_qname,closure.var37_create_attribute_qname,closure.var38_create_attribute_qname,closure.var39_create_attribute_qname,closure.var40_create_attribute_qname,closure.var41_create_attribute_qname,closure.var42_create_attribute_qname,closure.var43_create_attribute_qname,closure.var44_create_attribute_qname,closure.var45_create_attribute_qname,closure.var46_create_attribute_qname,closure.var47_create_attribute_qname,closure.var48_create_attribute_qname,closure.var49_create_attribute_qname,closure.var50_create_attribute_qname,closure.var51_create_attribute_qname,closure.var52_create_attribute_qname));
                 pos++;
                 return true;
             }

@@ -3,11 +3,11 @@ using System.Collections.Generic;
 using System.Xml.Schema;
 using System.Data.SqlClient;
 using System.Data.OleDb;
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_4 : Altova.TraceProvider
 	{
 		/// <summary>
 		/// Yields exactly three items in fixed order: the first attribute node, the second
@@ -20,8 +20,8 @@ namespace XmlToDataSet
 			/// Both nodes are held by reference from construction onward. Each enumeration reads
 			/// these fields when it reaches that step, not when the enumerator is created.
 			/// </summary>
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq946_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq946_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 			  this.var1_create_attribute_qname = var1_create_attribute_qname;this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
@@ -196,8 +196,8 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq947_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq947_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq947_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 			  this.var1_create_attribute_qname = var1_create_attribute_qname;this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
@@ -293,8 +293,8 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq948_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq948_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq948_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 			  this.var1_create_attribute_qname = var1_create_attribute_qname;this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
@@ -386,8 +386,8 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq949_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq949_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq949_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 			  this.var1_create_attribute_qname = var1_create_attribute_qname;this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
@@ -475,8 +475,8 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq950_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq950_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq950_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 			  this.var1_create_attribute_qname = var1_create_attribute_qname;this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
@@ -565,8 +565,8 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq951_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq951_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq951_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 			  this.var1_create_attribute_qname = var1_create_attribute_qname;this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
@@ -655,8 +655,8 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq952_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq952_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq952_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 			  this.var1_create_attribute_qname = var1_create_attribute_qname;this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
@@ -745,8 +745,8 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq953_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq953_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq953_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 			  this.var1_create_attribute_qname = var1_create_attribute_qname;this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
@@ -835,8 +835,8 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq954_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq954_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq954_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 			  this.var1_create_attribute_qname = var1_create_attribute_qname;this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
@@ -926,8 +926,8 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq955_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq955_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq955_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 			  this.var1_create_attribute_qname = var1_create_attribute_qname;this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
@@ -1016,8 +1016,8 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq956_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq956_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq956_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 			  this.var1_create_attribute_qname = var1_create_attribute_qname;this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
@@ -1106,8 +1106,8 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq957_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq957_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq957_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 			  this.var1_create_attribute_qname = var1_create_attribute_qname;this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
@@ -1196,8 +1196,8 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq958_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq958_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq958_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 			  this.var1_create_attribute_qname = var1_create_attribute_qname;this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
@@ -1286,8 +1286,8 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq959_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq959_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq959_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 			  this.var1_create_attribute_qname = var1_create_attribute_qname;this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
@@ -1376,8 +1376,8 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq960_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq960_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq960_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 			  this.var1_create_attribute_qname = var1_create_attribute_qname;this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
@@ -1466,8 +1466,8 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq961_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq961_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq961_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 			  this.var1_create_attribute_qname = var1_create_attribute_qname;this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
@@ -1556,8 +1556,8 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq962_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq962_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq962_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 			  this.var1_create_attribute_qname = var1_create_attribute_qname;this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
@@ -1647,8 +1647,8 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq963_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq963_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq963_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 			  this.var1_create_attribute_qname = var1_create_attribute_qname;this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
@@ -1737,8 +1737,8 @@ namespace XmlToDataSet
 			/// <summary>
 			/// Captures the two nodes that this sequence's enumerator reads when it yields them.
 			/// </summary>
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq964_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq964_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 			  this.var1_create_attribute_qname = var1_create_attribute_qname;this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}

@@ -1,13 +1,13 @@
 using System.Web;
 using System.Collections;
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 
 
 namespace XmlToDataSet
 {
-    public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
+    public partial class MappingMapToExcel_file_4 : Altova.TraceProvider
     {
 
         private partial class seq964_seq_ : System.Collections.IEnumerable {
@@ -24,7 +24,7 @@ namespace XmlToDataSet
             /// label "STBpLoss". Each node is read from the owning sequence at the step that yields
             /// it, not when the enumerator is created.
             /// </summary>
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 private object current;
                 private int pos;
                 /// <summary>
@@ -116,13 +116,13 @@ namespace XmlToDataSet
         /// "STOsLoss". Only the label differs.
         /// </summary>
         private class seq965_seq_ : System.Collections.IEnumerable {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
             /// <summary>
             /// Stores the nodes as given, with no null check. A null node is yielded as a null item
             /// in its slot, so the label still comes third.
             /// </summary>
-            public seq965_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            public seq965_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
@@ -132,7 +132,7 @@ namespace XmlToDataSet
             public System.Collections.IEnumerator GetEnumerator() {
                 return new Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 private object current;
                 private int pos;
                 private MappingMapToExcel_file_4.seq965_seq_ closure;
@@ -196,20 +196,20 @@ namespace XmlToDataSet
         /// Two attribute nodes followed by the label "STIncAfter".
         /// </summary>
         private class seq966_seq_ : System.Collections.IEnumerable {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
             /// <summary>
             /// The node order here fixes the output order. The first argument is always yielded
             /// first and the second always second.
             /// </summary>
-            public seq966_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            public seq966_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
             public System.Collections.IEnumerator GetEnumerator() {
                 return new Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 private object current;
                 private int pos;
                 private MappingMapToExcel_file_4.seq966_seq_ closure;
@@ -268,19 +268,19 @@ namespace XmlToDataSet
         /// Two attribute nodes followed by the label "LTInc".
         /// </summary>
         private class seq967_seq_ : System.Collections.IEnumerable {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
             /// <summary>
             /// No validation. Whatever is passed, null included, is yielded unchanged.
             /// </summary>
-            public seq967_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            public seq967_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
             public System.Collections.IEnumerator GetEnumerator() {
                 return new Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 private object current;
                 private int pos;
                 private MappingMapToExcel_file_4.seq967_seq_ closure;
@@ -339,20 +339,20 @@ namespace XmlToDataSet
         /// Two attribute nodes followed by the label "LTHpLoss".
         /// </summary>
         private class seq968_seq_ : System.Collections.IEnumerable {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
             /// <summary>
             /// Nodes are fixed at construction. The private fields are written nowhere else, so
             /// every walk yields the same two nodes.
             /// </summary>
-            public seq968_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            public seq968_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
             public System.Collections.IEnumerator GetEnumerator() {
                 return new Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 private object current;
                 private int pos;
                 private MappingMapToExcel_file_4.seq968_seq_ closure;
@@ -411,19 +411,19 @@ namespace XmlToDataSet
         /// Two attribute nodes followed by the label "LTBpLoss".
         /// </summary>
         private class seq969_seq_ : System.Collections.IEnumerable {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
             /// <summary>
             /// The first argument becomes item 1 and the second becomes item 2 of every walk.
             /// </summary>
-            public seq969_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            public seq969_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
             public System.Collections.IEnumerator GetEnumerator() {
                 return new Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 private object current;
                 private int pos;
                 private MappingMapToExcel_file_4.seq969_seq_ closure;
@@ -482,19 +482,19 @@ namespace XmlToDataSet
         /// Two attribute nodes followed by the label "LTOsLoss".
         /// </summary>
         private class seq970_seq_ : System.Collections.IEnumerable {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
             /// <summary>
             /// Stored without copying or checks. A null node appears as a null item.
             /// </summary>
-            public seq970_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            public seq970_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
             public System.Collections.IEnumerator GetEnumerator() {
                 return new Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 private object current;
                 private int pos;
                 private MappingMapToExcel_file_4.seq970_seq_ closure;
@@ -553,19 +553,19 @@ namespace XmlToDataSet
         /// Two attribute nodes followed by the label "LTIncAfter".
         /// </summary>
         private class seq971_seq_ : System.Collections.IEnumerable {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
             /// <summary>
             /// The argument order decides the item order.
             /// </summary>
-            public seq971_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            public seq971_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
             public System.Collections.IEnumerator GetEnumerator() {
                 return new Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 private object current;
                 private int pos;
                 private MappingMapToExcel_file_4.seq971_seq_ closure;
@@ -625,19 +625,19 @@ namespace XmlToDataSet
         /// Two attribute nodes followed by the label "OSInc".
         /// </summary>
         private class seq972_seq_ : System.Collections.IEnumerable {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
             /// <summary>
             /// Nodes are kept as given and yielded in argument order.
             /// </summary>
-            public seq972_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            public seq972_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
             public System.Collections.IEnumerator GetEnumerator() {
                 return new Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 private object current;
                 private int pos;
                 private MappingMapToExcel_file_4.seq972_seq_ closure;
@@ -696,19 +696,19 @@ namespace XmlToDataSet
         /// Two attribute nodes followed by the label "OSHpLoss".
         /// </summary>
         private class seq973_seq_ : System.Collections.IEnumerable {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
             /// <summary>
             /// No null check. A null node still takes its slot, so the label stays third.
             /// </summary>
-            public seq973_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            public seq973_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
             public System.Collections.IEnumerator GetEnumerator() {
                 return new Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 private object current;
                 private int pos;
                 private MappingMapToExcel_file_4.seq973_seq_ closure;
@@ -767,19 +767,19 @@ namespace XmlToDataSet
         /// Two attribute nodes followed by the label "OSBpLoss".
         /// </summary>
         private class seq974_seq_ : System.Collections.IEnumerable {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
             /// <summary>
             /// The first argument is yielded first and the second is yielded second.
             /// </summary>
-            public seq974_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            public seq974_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
             public System.Collections.IEnumerator GetEnumerator() {
                 return new Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 private object current;
                 private int pos;
                 private MappingMapToExcel_file_4.seq974_seq_ closure;
@@ -839,19 +839,19 @@ namespace XmlToDataSet
         /// emitted exactly as written here.
         /// </summary>
         private class seq975_seq_ : System.Collections.IEnumerable {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
             /// <summary>
             /// Nodes are stored unchanged and read on each walk.
             /// </summary>
-            public seq975_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            public seq975_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
             public System.Collections.IEnumerator GetEnumerator() {
                 return new Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 private object current;
                 private int pos;
                 private MappingMapToExcel_file_4.seq975_seq_ closure;
@@ -910,19 +910,19 @@ namespace XmlToDataSet
         /// Two attribute nodes followed by the label "OsRaceInc".
         /// </summary>
         private class seq976_seq_ : System.Collections.IEnumerable {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
             /// <summary>
             /// Argument order fixes the first two items of every walk.
             /// </summary>
-            public seq976_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            public seq976_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
             public System.Collections.IEnumerator GetEnumerator() {
                 return new Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 private object current;
                 private int pos;
                 private MappingMapToExcel_file_4.seq976_seq_ closure;
@@ -981,19 +981,19 @@ namespace XmlToDataSet
         /// Two attribute nodes followed by the label "OsRaceHpLoss".
         /// </summary>
         private class seq977_seq_ : System.Collections.IEnumerable {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
             /// <summary>
             /// Stored with no null check. A null node is yielded as a null item.
             /// </summary>
-            public seq977_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            public seq977_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
             public System.Collections.IEnumerator GetEnumerator() {
                 return new Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 private object current;
                 private int pos;
                 private MappingMapToExcel_file_4.seq977_seq_ closure;
@@ -1052,19 +1052,19 @@ namespace XmlToDataSet
         /// Two attribute nodes followed by the label "OsRaceBpLoss".
         /// </summary>
         private class seq978_seq_ : System.Collections.IEnumerable {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
             /// <summary>
             /// The first argument is yielded first and the second is yielded second.
             /// </summary>
-            public seq978_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            public seq978_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
             public System.Collections.IEnumerator GetEnumerator() {
                 return new Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 private object current;
                 private int pos;
                 private MappingMapToExcel_file_4.seq978_seq_ closure;
@@ -1123,19 +1123,19 @@ namespace XmlToDataSet
         /// Two attribute nodes followed by the label "OsRaceIncAfter".
         /// </summary>
         private class seq979_seq_ : System.Collections.IEnumerable {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
             /// <summary>
             /// Nodes are kept as given. The private fields are set only here.
             /// </summary>
-            public seq979_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            public seq979_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
             public System.Collections.IEnumerator GetEnumerator() {
                 return new Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 private object current;
                 private int pos;
                 private MappingMapToExcel_file_4.seq979_seq_ closure;
@@ -1194,19 +1194,19 @@ namespace XmlToDataSet
         /// Two attribute nodes followed by the label "HpLossCurr".
         /// </summary>
         private class seq980_seq_ : System.Collections.IEnumerable {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
             /// <summary>
             /// Argument order decides the item order. A null is passed through unchanged.
             /// </summary>
-            public seq980_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            public seq980_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
             public System.Collections.IEnumerator GetEnumerator() {
                 return new Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 private object current;
                 private int pos;
                 private MappingMapToExcel_file_4.seq980_seq_ closure;
@@ -1265,19 +1265,19 @@ namespace XmlToDataSet
         /// Two attribute nodes followed by the label "BpLossCurr".
         /// </summary>
         private class seq981_seq_ : System.Collections.IEnumerable {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
             /// <summary>
             /// Stored as given and yielded in argument order.
             /// </summary>
-            public seq981_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            public seq981_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
             public System.Collections.IEnumerator GetEnumerator() {
                 return new Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 private object current;
                 private int pos;
                 private MappingMapToExcel_file_4.seq981_seq_ closure;
@@ -1336,19 +1336,19 @@ namespace XmlToDataSet
         /// Two attribute nodes followed by the label "OsLossCurr".
         /// </summary>
         private class seq982_seq_ : System.Collections.IEnumerable {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
             /// <summary>
             /// No null check. A null node still occupies its slot ahead of the label.
             /// </summary>
-            public seq982_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            public seq982_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
             public System.Collections.IEnumerator GetEnumerator() {
                 return new Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 private object current;
                 private int pos;
                 private MappingMapToExcel_file_4.seq982_seq_ closure;

@@ -1,9 +1,9 @@
 using System;
 using System.Collections;
 
-using Dalnezo;
-using Dalnezo.Types;
-using Dalnezo.Mapforce;
+using Altova;
+using Altova.Types;
+using Altova.Mapforce;
 
 namespace XmlToDataSet
 {

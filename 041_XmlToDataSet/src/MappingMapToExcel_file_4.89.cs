@@ -1,6 +1,6 @@
-using Dalnezo;
-using Dalnezo.Mapforce;
-using Dalnezo.Functions;
+using Altova;
+using Altova.Mapforce;
+using Altova.Functions;
 namespace XmlToDataSet
 {
 	public partial class MappingMapToExcel_file_4 : TraceProvider

@@ -1,12 +1,12 @@
 using System.Collections;
 using System.Xml.Schema;
-using Dalnezo.Mapforce;
-using CoreTypes = Dalnezo.CoreTypes;
-using Functions = Dalnezo.Functions;
+using Altova.Mapforce;
+using CoreTypes = Altova.CoreTypes;
+using Functions = Altova.Functions;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_4 : Altova.TraceProvider
 	{
 		partial class seq989_join : IEnumerable
 		{

@@ -1,14 +1,14 @@
 using System.Collections;
 using System.Runtime.CompilerServices;
 using System.Xml.Schema;
-using Dalnezo.Types;
-using Dalnezo.Functions;
-using Dalnezo.Mapforce;
-using Dalnezo;
+using Altova.Types;
+using Altova.Functions;
+using Altova.Mapforce;
+using Altova;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_4 : Altova.TraceProvider
 	{
 		private partial class seq1750_filter : IEnumerable
 		{

@@ -1,18 +1,18 @@
 using System.Collections;
 using System.Xml.Schema;
 using System.Xml.XPath;
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 using XmlToDataSet;
 #pragma warning disable 1591
 
 namespace XmlToDataSet
 {
 	#region XSLT Template Support
-	public partial class MappingMapToExcel_file_4: Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_4: Altova.TraceProvider
 	{
 		private partial class seq2873_join : IEnumerable
 		{
-			public seq2873_join(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, IEnumerable var4_filter_elements_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, Dalnezo.Mapforce.IMFNode var16_create_attribute_qname, Dalnezo.Mapforce.IMFNode var18_create_attribute_qname, Dalnezo.Mapforce.IMFNode var20_create_attribute_qname, Dalnezo.Mapforce.IMFNode var22_create_attribute_qname, Dalnezo.Mapforce.IMFNode var24_create_attribute_qname, Dalnezo.Mapforce.IMFNode var26_create_attribute_qname, Dalnezo.Mapforce.IMFNode var28_create_attribute_qname, Dalnezo.Mapforce.IMFNode var30_create_attribute_qname, Dalnezo.Mapforce.IMFNode var32_create_attribute_qname, Dalnezo.Mapforce.IMFNode var34_create_attribute_qname)
+			public seq2873_join(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, IEnumerable var4_filter_elements_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var12_create_attribute_qname, Altova.Mapforce.IMFNode var14_create_attribute_qname, Altova.Mapforce.IMFNode var16_create_attribute_qname, Altova.Mapforce.IMFNode var18_create_attribute_qname, Altova.Mapforce.IMFNode var20_create_attribute_qname, Altova.Mapforce.IMFNode var22_create_attribute_qname, Altova.Mapforce.IMFNode var24_create_attribute_qname, Altova.Mapforce.IMFNode var26_create_attribute_qname, Altova.Mapforce.IMFNode var28_create_attribute_qname, Altova.Mapforce.IMFNode var30_create_attribute_qname, Altova.Mapforce.IMFNode var32_create_attribute_qname, Altova.Mapforce.IMFNode var34_create_attribute_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -96,14 +96,14 @@ namespace XmlToDataSet
 							case 1:
 							{
 								state = 2;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2874_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2874_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
 								pos++;
 								return true;
 							}
 							case 2:
 							{
 								state = 4;
-								if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 								{
 									state = 7;
 									break;
@@ -119,7 +119,7 @@ namespace XmlToDataSet
 									state = 5;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2877_seq_(closure.var6_create_attribute_qname, closure.var3_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) (var5_filter.Current)));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2877_seq_(closure.var6_create_attribute_qname, closure.var3_create_attribute_qname, (Altova.Mapforce.IMFNode) (var5_filter.Current)));
 								pos++;
 								return true;
 							}
@@ -133,7 +133,7 @@ namespace XmlToDataSet
 							case 7:
 							{
 								state = 9;
-								if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 								{
 									state = 12;
 									break;
@@ -149,7 +149,7 @@ namespace XmlToDataSet
 									state = 10;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2880_seq_(closure.var8_create_attribute_qname, closure.var3_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) (var7_filter.Current)));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2880_seq_(closure.var8_create_attribute_qname, closure.var3_create_attribute_qname, (Altova.Mapforce.IMFNode) (var7_filter.Current)));
 								pos++;
 								return true;
 							}
@@ -163,7 +163,7 @@ namespace XmlToDataSet
 							case 12:
 							{
 								state = 14;
-								if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 								{
 									state = 17;
 									break;
@@ -179,7 +179,7 @@ namespace XmlToDataSet
 									state = 15;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2883_seq_(closure.var10_create_attribute_qname, closure.var3_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) (var9_filter.Current)));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2883_seq_(closure.var10_create_attribute_qname, closure.var3_create_attribute_qname, (Altova.Mapforce.IMFNode) (var9_filter.Current)));
 								pos++;
 								return true;
 							}
@@ -193,7 +193,7 @@ namespace XmlToDataSet
 							case 17:
 							{
 								state = 19;
-								if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 								{
 									state = 22;
 									break;
@@ -209,7 +209,7 @@ namespace XmlToDataSet
 									state = 20;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2886_seq_(closure.var12_create_attribute_qname, closure.var3_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) (var11_filter.Current)));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2886_seq_(closure.var12_create_attribute_qname, closure.var3_create_attribute_qname, (Altova.Mapforce.IMFNode) (var11_filter.Current)));
 								pos++;
 								return true;
 							}
@@ -223,7 +223,7 @@ namespace XmlToDataSet
 							case 22:
 							{
 								state = 24;
-								if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 								{
 									state = 27;
 									break;
@@ -239,7 +239,7 @@ namespace XmlToDataSet
 									state = 25;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2889_seq_(closure.var14_create_attribute_qname, closure.var3_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) (var13_filter.Current)));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2889_seq_(closure.var14_create_attribute_qname, closure.var3_create_attribute_qname, (Altova.Mapforce.IMFNode) (var13_filter.Current)));
 								pos++;
 								return true;
 							}
@@ -253,7 +253,7 @@ namespace XmlToDataSet
 							case 27:
 							{
 								state = 29;
-								if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 								{
 									state = 32;
 									break;
@@ -269,7 +269,7 @@ namespace XmlToDataSet
 									state = 30;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2892_seq_(closure.var16_create_attribute_qname, closure.var3_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) (var15_filter.Current)));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2892_seq_(closure.var16_create_attribute_qname, closure.var3_create_attribute_qname, (Altova.Mapforce.IMFNode) (var15_filter.Current)));
 								pos++;
 								return true;
 							}
@@ -283,7 +283,7 @@ namespace XmlToDataSet
 							case 32:
 							{
 								state = 34;
-								if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 								{
 									state = 37;
 									break;
@@ -299,7 +299,7 @@ namespace XmlToDataSet
 									state = 35;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2895_seq_(closure.var18_create_attribute_qname, closure.var3_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) (var17_filter.Current)));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2895_seq_(closure.var18_create_attribute_qname, closure.var3_create_attribute_qname, (Altova.Mapforce.IMFNode) (var17_filter.Current)));
 								pos++;
 								return true;
 							}
@@ -313,7 +313,7 @@ namespace XmlToDataSet
 							case 37:
 							{
 								state = 39;
-								if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 								{
 									state = 42;
 									break;
@@ -329,7 +329,7 @@ namespace XmlToDataSet
 									state = 40;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2898_seq_(closure.var20_create_attribute_qname, closure.var3_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) (var19_filter.Current)));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2898_seq_(closure.var20_create_attribute_qname, closure.var3_create_attribute_qname, (Altova.Mapforce.IMFNode) (var19_filter.Current)));
 								pos++;
 								return true;
 							}
@@ -343,7 +343,7 @@ namespace XmlToDataSet
 							case 42:
 							{
 								state = 44;
-								if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 								{
 									state = 47;
 									break;
@@ -359,7 +359,7 @@ namespace XmlToDataSet
 									state = 45;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2901_seq_(closure.var22_create_attribute_qname, closure.var3_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) (var21_filter.Current)));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2901_seq_(closure.var22_create_attribute_qname, closure.var3_create_attribute_qname, (Altova.Mapforce.IMFNode) (var21_filter.Current)));
 								pos++;
 								return true;
 							}
@@ -373,7 +373,7 @@ namespace XmlToDataSet
 							case 47:
 							{
 								state = 49;
-								if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 								{
 									state = 52;
 									break;
@@ -389,7 +389,7 @@ namespace XmlToDataSet
 									state = 50;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2904_seq_(closure.var24_create_attribute_qname, closure.var3_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) (var23_filter.Current)));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2904_seq_(closure.var24_create_attribute_qname, closure.var3_create_attribute_qname, (Altova.Mapforce.IMFNode) (var23_filter.Current)));
 								pos++;
 								return true;
 							}
@@ -403,7 +403,7 @@ namespace XmlToDataSet
 							case 52:
 							{
 								state = 54;
-								if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 								{
 									state = 57;
 									break;
@@ -419,7 +419,7 @@ namespace XmlToDataSet
 									state = 55;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2907_seq_(closure.var26_create_attribute_qname, closure.var3_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) (var25_filter.Current)));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2907_seq_(closure.var26_create_attribute_qname, closure.var3_create_attribute_qname, (Altova.Mapforce.IMFNode) (var25_filter.Current)));
 								pos++;
 								return true;
 							}
@@ -433,7 +433,7 @@ namespace XmlToDataSet
 							case 57:
 							{
 								state = 59;
-								if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 								{
 									state = 62;
 									break;
@@ -449,7 +449,7 @@ namespace XmlToDataSet
 									state = 60;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2910_seq_(closure.var28_create_attribute_qname, closure.var3_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) (var27_filter.Current)));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2910_seq_(closure.var28_create_attribute_qname, closure.var3_create_attribute_qname, (Altova.Mapforce.IMFNode) (var27_filter.Current)));
 								pos++;
 								return true;
 							}
@@ -463,7 +463,7 @@ namespace XmlToDataSet
 							case 62:
 							{
 								state = 64;
-								if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 								{
 									state = 67;
 									break;
@@ -479,7 +479,7 @@ namespace XmlToDataSet
 									state = 65;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2913_seq_(closure.var30_create_attribute_qname, closure.var3_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) (var29_filter.Current)));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2913_seq_(closure.var30_create_attribute_qname, closure.var3_create_attribute_qname, (Altova.Mapforce.IMFNode) (var29_filter.Current)));
 								pos++;
 								return true;
 							}
@@ -493,7 +493,7 @@ namespace XmlToDataSet
 							case 67:
 							{
 								state = 69;
-								if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 								{
 									state = 72;
 									break;
@@ -509,7 +509,7 @@ namespace XmlToDataSet
 									state = 70;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2916_seq_(closure.var32_create_attribute_qname, closure.var3_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) (var31_filter.Current)));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2916_seq_(closure.var32_create_attribute_qname, closure.var3_create_attribute_qname, (Altova.Mapforce.IMFNode) (var31_filter.Current)));
 								pos++;
 								return true;
 							}
@@ -523,7 +523,7 @@ namespace XmlToDataSet
 							case 72:
 							{
 								state = 74;
-								if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var4_filter_elements_qname))
 								{
 									state = 0;
 									return false;
@@ -539,7 +539,7 @@ namespace XmlToDataSet
 									state = 75;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2919_seq_(closure.var34_create_attribute_qname, closure.var3_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) (var33_filter.Current)));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2919_seq_(closure.var34_create_attribute_qname, closure.var3_create_attribute_qname, (Altova.Mapforce.IMFNode) (var33_filter.Current)));
 								pos++;
 								return true;
 							}
@@ -593,9 +593,9 @@ namespace XmlToDataSet
 		}
 		private class seq2874_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq2874_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq2874_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -661,7 +661,7 @@ namespace XmlToDataSet
 							case 3:
 							{
 								state = 0;
-								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(new decimal(60)));
+								current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(new decimal(60)));
 								pos++;
 								return true;
 							}
@@ -738,7 +738,7 @@ namespace XmlToDataSet
 									state = 3;
 									break;
 								}
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate60", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) (Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) (Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) (var2_filter.Current))))))))))
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate60", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) (Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) (Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) (var2_filter.Current))))))))))
 								{
 									current = var2_filter.Current;
 									pos++;
@@ -821,7 +821,7 @@ namespace XmlToDataSet
 							case 1:
 							{
 								state = 2;
-								var2_filter_elements_qname = (Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode) (Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)))).GetEnumerator();
+								var2_filter_elements_qname = (Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode) (Altova.Functions.Core.First(closure.var1_filter_elements_qname)))).GetEnumerator();
 								break;
 							}
 							case 2:
@@ -832,7 +832,7 @@ namespace XmlToDataSet
 									state = 3;
 									break;
 								}
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) (var2_filter_elements_qname.Current))))
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) (var2_filter_elements_qname.Current))))
 								{
 									current = var2_filter_elements_qname.Current;
 									pos++;
@@ -862,10 +862,10 @@ namespace XmlToDataSet
 		}
 		private class seq2877_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq2877_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq2877_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -932,7 +932,7 @@ namespace XmlToDataSet
 							case 3:
 							{
 								state = 0;
-								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) (Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("WDVFirstDay", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) (Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) (Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate60", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) (Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) (Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))))))))))))));
+								current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) (Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("WDVFirstDay", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) (Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) (Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate60", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) (Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) (Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))))))))))))));
 								pos++;
 								return true;
 							}

@@ -1,10 +1,10 @@
 using System.Collections;
 using System.Collections.Generic;
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_4 : Altova.TraceProvider
 	{
 		private partial class seq615_join : IEnumerable
 		{
@@ -16,7 +16,7 @@ namespace XmlToDataSet
 			/// second item are the first cell and the nine rent cells; all other cells use
 			/// var6_create_attribute_qname.
 			/// </summary>
-			public seq615_join(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, Dalnezo.Mapforce.IMFNode var4_current, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, Dalnezo.Mapforce.IMFNode var16_create_attribute_qname, Dalnezo.Mapforce.IMFNode var17_create_attribute_qname, Dalnezo.Mapforce.IMFNode var18_create_attribute_qname, Dalnezo.Mapforce.IMFNode var19_create_attribute_qname, Dalnezo.Mapforce.IMFNode var20_create_attribute_qname, Dalnezo.Mapforce.IMFNode var21_create_attribute_qname, Dalnezo.Mapforce.IMFNode var22_create_attribute_qname, Dalnezo.Mapforce.IMFNode var23_create_attribute_qname)
+			public seq615_join(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, Altova.Mapforce.IMFNode var4_current, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var12_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var14_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname, Altova.Mapforce.IMFNode var16_create_attribute_qname, Altova.Mapforce.IMFNode var17_create_attribute_qname, Altova.Mapforce.IMFNode var18_create_attribute_qname, Altova.Mapforce.IMFNode var19_create_attribute_qname, Altova.Mapforce.IMFNode var20_create_attribute_qname, Altova.Mapforce.IMFNode var21_create_attribute_qname, Altova.Mapforce.IMFNode var22_create_attribute_qname, Altova.Mapforce.IMFNode var23_create_attribute_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -89,37 +89,37 @@ namespace XmlToDataSet
 					// Cells one to seven are always produced, whatever the entry contains.
 					case 1:
 					state = 2;
-					current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq616_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+					current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq616_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
 					pos++;
 					return true;
 					case 2:
 					state = 3;
-					current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq617_seq_(closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var4_current));
+					current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq617_seq_(closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var4_current));
 					pos++;
 					return true;
 					case 3:
 					state = 4;
-					current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq618_seq_(closure.var7_create_attribute_qname, closure.var6_create_attribute_qname, closure.var4_current));
+					current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq618_seq_(closure.var7_create_attribute_qname, closure.var6_create_attribute_qname, closure.var4_current));
 					pos++;
 					return true;
 					case 4:
 					state = 5;
-					current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq619_seq_(closure.var8_create_attribute_qname, closure.var6_create_attribute_qname, closure.var4_current));
+					current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq619_seq_(closure.var8_create_attribute_qname, closure.var6_create_attribute_qname, closure.var4_current));
 					pos++;
 					return true;
 					case 5:
 					state = 6;
-					current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq620_seq_(closure.var9_create_attribute_qname, closure.var6_create_attribute_qname, closure.var4_current));
+					current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq620_seq_(closure.var9_create_attribute_qname, closure.var6_create_attribute_qname, closure.var4_current));
 					pos++;
 					return true;
 					case 6:
 					state = 7;
-					current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq621_seq_(closure.var10_create_attribute_qname, closure.var6_create_attribute_qname, closure.var4_current));
+					current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq621_seq_(closure.var10_create_attribute_qname, closure.var6_create_attribute_qname, closure.var4_current));
 					pos++;
 					return true;
 					case 7:
 					state = 8;
-					current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq622_seq_(closure.var11_create_attribute_qname, closure.var6_create_attribute_qname, closure.var4_current));
+					current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq622_seq_(closure.var11_create_attribute_qname, closure.var6_create_attribute_qname, closure.var4_current));
 					pos++;
 					return true;
 					// Each rent cell is guarded by its own Rentdetails test. Every test looks at
@@ -131,7 +131,7 @@ namespace XmlToDataSet
 					state = 9;
 					// If Rentdetails exists, fall into state 9 and yield its cell. Otherwise jump
 					// to 11, past the yield and its follow-up state.
-					if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rentdetails", "http://incometaxindiaefiling.gov.in/master"), closure.var4_current)))
+					if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rentdetails", "http://incometaxindiaefiling.gov.in/master"), closure.var4_current)))
 					{
 					continue;
 					}
@@ -139,7 +139,7 @@ namespace XmlToDataSet
 					continue;
 					case 9:
 					state = 10;
-					current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq623_seq_(closure.var12_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+					current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq623_seq_(closure.var12_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
 					pos++;
 					return true;
 					// This state only forwards to the next test. It is where the yielding state
@@ -149,7 +149,7 @@ namespace XmlToDataSet
 					continue;
 					case 11:
 					state = 12;
-					if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rentdetails", "http://incometaxindiaefiling.gov.in/master"), closure.var4_current)))
+					if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rentdetails", "http://incometaxindiaefiling.gov.in/master"), closure.var4_current)))
 					{
 					continue;
 					}
@@ -157,7 +157,7 @@ namespace XmlToDataSet
 					continue;
 					case 12:
 					state = 13;
-					current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq624_seq_(closure.var13_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+					current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq624_seq_(closure.var13_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
 					pos++;
 					return true;
 					case 13:
@@ -165,7 +165,7 @@ namespace XmlToDataSet
 					continue;
 					case 14:
 					state = 15;
-					if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rentdetails", "http://incometaxindiaefiling.gov.in/master"), closure.var4_current)))
+					if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rentdetails", "http://incometaxindiaefiling.gov.in/master"), closure.var4_current)))
 					{
 					continue;
 					}
@@ -173,7 +173,7 @@ namespace XmlToDataSet
 					continue;
 					case 15:
 					state = 16;
-					current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq625_seq_(closure.var14_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+					current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq625_seq_(closure.var14_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
 					pos++;
 					return true;
 					case 16:
@@ -181,7 +181,7 @@ namespace XmlToDataSet
 					continue;
 					case 17:
 					state = 18;
-					if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rentdetails", "http://incometaxindiaefiling.gov.in/master"), closure.var4_current)))
+					if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rentdetails", "http://incometaxindiaefiling.gov.in/master"), closure.var4_current)))
 					{
 					continue;
 					}
@@ -189,7 +189,7 @@ namespace XmlToDataSet
 					continue;
 					case 18:
 					state = 19;
-					current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq626_seq_(closure.var15_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+					current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq626_seq_(closure.var15_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
 					pos++;
 					return true;
 					case 19:
@@ -197,7 +197,7 @@ namespace XmlToDataSet
 					continue;
 					case 20:
 					state = 21;
-					if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rentdetails", "http://incometaxindiaefiling.gov.in/master"), closure.var4_current)))
+					if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rentdetails", "http://incometaxindiaefiling.gov.in/master"), closure.var4_current)))
 					{
 					continue;
 					}
@@ -205,7 +205,7 @@ namespace XmlToDataSet
 					continue;
 					case 21:
 					state = 22;
-					current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq627_seq_(closure.var16_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+					current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq627_seq_(closure.var16_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
 					pos++;
 					return true;
 					case 22:
@@ -213,7 +213,7 @@ namespace XmlToDataSet
 					continue;
 					case 23:
 					state = 24;
-					if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rentdetails", "http://incometaxindiaefiling.gov.in/master"), closure.var4_current)))
+					if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rentdetails", "http://incometaxindiaefiling.gov.in/master"), closure.var4_current)))
 					{
 					continue;
 					}
@@ -221,7 +221,7 @@ namespace XmlToDataSet
 					continue;
 					case 24:
 					state = 25;
-					current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq628_seq_(closure.var17_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+					current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq628_seq_(closure.var17_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
 					pos++;
 					return true;
 					case 25:
@@ -229,7 +229,7 @@ namespace XmlToDataSet
 					continue;
 					case 26:
 					state = 27;
-					if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rentdetails", "http://incometaxindiaefiling.gov.in/master"), closure.var4_current)))
+					if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rentdetails", "http://incometaxindiaefiling.gov.in/master"), closure.var4_current)))
 					{
 					continue;
 					}
@@ -237,7 +237,7 @@ namespace XmlToDataSet
 					continue;
 					case 27:
 					state = 28;
-					current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq629_seq_(closure.var18_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+					current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq629_seq_(closure.var18_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
 					pos++;
 					return true;
 					case 28:
@@ -245,7 +245,7 @@ namespace XmlToDataSet
 					continue;
 					case 29:
 					state = 30;
-					if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rentdetails", "http://incometaxindiaefiling.gov.in/master"), closure.var4_current)))
+					if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rentdetails", "http://incometaxindiaefiling.gov.in/master"), closure.var4_current)))
 					{
 					continue;
 					}
@@ -253,7 +253,7 @@ namespace XmlToDataSet
 					continue;
 					case 30:
 					state = 31;
-					current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq630_seq_(closure.var19_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+					current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq630_seq_(closure.var19_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
 					pos++;
 					return true;
 					case 31:
@@ -261,7 +261,7 @@ namespace XmlToDataSet
 					continue;
 					case 32:
 					state = 33;
-					if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rentdetails", "http://incometaxindiaefiling.gov.in/master"), closure.var4_current)))
+					if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rentdetails", "http://incometaxindiaefiling.gov.in/master"), closure.var4_current)))
 					{
 					continue;
 					}
@@ -269,7 +269,7 @@ namespace XmlToDataSet
 					continue;
 					case 33:
 					state = 34;
-					current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq631_seq_(closure.var20_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+					current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq631_seq_(closure.var20_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
 					pos++;
 					return true;
 					case 34:
@@ -280,14 +280,14 @@ namespace XmlToDataSet
 					// cells.
 					case 35:
 					state = 36;
-					current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq632_seq_(closure.var21_create_attribute_qname, closure.var6_create_attribute_qname, closure.var4_current));
+					current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq632_seq_(closure.var21_create_attribute_qname, closure.var6_create_attribute_qname, closure.var4_current));
 					pos++;
 					return true;
 					// The tenant-name cell is produced only when a NameofTenant element exists
 					// under the entry. Its absence does not affect the PAN cell that follows.
 					case 36:
 					state = 37;
-					if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("NameofTenant", "http://incometaxindiaefiling.gov.in/master"), closure.var4_current)))
+					if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("NameofTenant", "http://incometaxindiaefiling.gov.in/master"), closure.var4_current)))
 					{
 					continue;
 					}
@@ -295,7 +295,7 @@ namespace XmlToDataSet
 					continue;
 					case 37:
 					state = 38;
-					current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq633_seq_(closure.var22_create_attribute_qname, closure.var6_create_attribute_qname, closure.var4_current));
+					current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq633_seq_(closure.var22_create_attribute_qname, closure.var6_create_attribute_qname, closure.var4_current));
 					pos++;
 					return true;
 					case 38:
@@ -306,12 +306,12 @@ namespace XmlToDataSet
 					// the next MoveNext ends the sequence. When PANofTenant is absent, the
 					// sequence ends at once.
 					state = 0;
-					if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PANofTenant", "http://incometaxindiaefiling.gov.in/master"), closure.var4_current)))
+					if (!Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PANofTenant", "http://incometaxindiaefiling.gov.in/master"), closure.var4_current)))
 					{
 					state = 0;
 					return false;
 					}
-					current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq634_seq_(closure.var23_create_attribute_qname, closure.var6_create_attribute_qname, closure.var4_current));
+					current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq634_seq_(closure.var23_create_attribute_qname, closure.var6_create_attribute_qname, closure.var4_current));
 					pos++;
 					return true;
 					}
@@ -329,10 +329,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq616_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq616_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq616_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -387,7 +387,7 @@ namespace XmlToDataSet
 					// written out as a double. The value must therefore fit the Int32 range.
 					// Worked example: text "3" gives 3 at every step and is written from the
 					// double 3.
-					current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.LongToDecimal(Dalnezo.CoreTypes.IntToLong(Dalnezo.CoreTypes.LongToInt(Dalnezo.CoreTypes.DecimalToLong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("HPSNo", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
+					current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.LongToDecimal(Altova.CoreTypes.IntToLong(Altova.CoreTypes.LongToInt(Altova.CoreTypes.DecimalToLong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("HPSNo", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
 					pos++;
 					return true;
 					}
@@ -403,10 +403,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq617_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq617_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq617_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -458,7 +458,7 @@ namespace XmlToDataSet
 					state = 0;
 					// Only the first AddressDetail child is read, and only its first AddrDetail.
 					// The text is copied as is, without parsing.
-					current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AddrDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))));
+					current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AddrDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))));
 					pos++;
 					return true;
 					}
@@ -473,10 +473,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq618_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq618_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq618_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -526,7 +526,7 @@ namespace XmlToDataSet
 					return true;
 					case 3:
 					state = 0;
-					current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CityOrTownOrDistrict", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))));
+					current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CityOrTownOrDistrict", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))));
 					pos++;
 					return true;
 					}
@@ -541,10 +541,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq619_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq619_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq619_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -594,7 +594,7 @@ namespace XmlToDataSet
 					return true;
 					case 3:
 					state = 0;
-					current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("StateCode", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))));
+					current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("StateCode", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))));
 					pos++;
 					return true;
 					}
@@ -609,10 +609,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq620_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq620_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq620_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -666,7 +666,7 @@ namespace XmlToDataSet
 					// ulong and back, and written as a decimal string. Leading zeros in the source
 					// text do not survive parsing: "0110" becomes "110". A negative value cannot
 					// pass through ulong.
-					current = Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PinCode", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))));
+					current = Altova.CoreTypes.DecimalToString(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PinCode", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))));
 					pos++;
 					return true;
 					}
@@ -680,10 +680,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq621_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq621_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq621_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -735,7 +735,7 @@ namespace XmlToDataSet
 					state = 0;
 					// The flag is copied verbatim from the first PropCoOwnedFlg child, with no
 					// mapping of its values.
-					current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PropCoOwnedFlg", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
+					current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PropCoOwnedFlg", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
 					pos++;
 					return true;
 					}
@@ -749,10 +749,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq622_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq622_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq622_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -805,7 +805,7 @@ namespace XmlToDataSet
 					// The share is parsed as a double and written back from the double, unlike
 					// HPSNo. A fractional share such as "50.5" keeps its fraction rather than
 					// being cut to an integer.
-					current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.ParseDouble(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AsseseeShareProperty", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))));
+					current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.ParseDouble(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AsseseeShareProperty", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))));
 					pos++;
 					return true;
 					}
@@ -821,10 +821,10 @@ namespace XmlToDataSet
 			/// seq615_join, and the entry node the value is read from. This sequence builds the
 			/// first of the rent cells.
 			/// </summary>
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq623_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq623_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;

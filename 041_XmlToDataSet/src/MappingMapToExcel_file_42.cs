@@ -1,16 +1,16 @@
 namespace XmlToDataSet {
 using System.Collections;
 using System.Collections.Generic;
-using Dalnezo;
-using Dalnezo.Mapforce;
-using Functions = Dalnezo.Functions;
+using Altova;
+using Altova.Mapforce;
+using Functions = Altova.Functions;
 
 
 
 
 
 
-public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
+public partial class MappingMapToExcel_file_4 : Altova.TraceProvider
 {
 	private partial class seq2396_filter : IEnumerable
 	{
@@ -125,7 +125,7 @@ public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
 						// "1250.75" the integer step gives 1250, so the cell reads 1250. A
 						// negative or out-of-range amount cannot be held by the unsigned step, so
 						// its outcome depends on that conversion and is not a negative cell.
-						current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("TotAmtDisallUs40", "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("AmtDisallUs40", "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("PARTA_OI", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
+						current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("TotAmtDisallUs40", "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("AmtDisallUs40", "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("PARTA_OI", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
 						pos++;
 						return true;
 					}
@@ -246,7 +246,7 @@ public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
 						// This uses the same decimal to integer to unsigned to double to string
 						// chain as the total. For example "300.9" becomes 300. A missing element
 						// or unparsable text makes this step fail rather than yield a zero cell.
-						current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("AmtDisallUs40PyNowAll", "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("AmtDisallUs40", "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("PARTA_OI", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
+						current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("AmtDisallUs40PyNowAll", "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("AmtDisallUs40", "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("PARTA_OI", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
 						pos++;
 						return true;
 					}
@@ -359,7 +359,7 @@ public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
 					case 3:
 						state = 0;
 						// Fractions are dropped, not rounded: "99.99" becomes 99.
-						current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("AmtPaidUs40A2b", "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("AmtDisallUs40A", "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("PARTA_OI", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
+						current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("AmtPaidUs40A2b", "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("AmtDisallUs40A", "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("PARTA_OI", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
 						pos++;
 						return true;
 					}
@@ -471,7 +471,7 @@ public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
 						state = 0;
 						// Only the first AmtGT20kCash in the first AmtDisallUs40A is read. The
 						// whole-number result is written out as text.
-						current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("AmtGT20kCash", "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("AmtDisallUs40A", "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("PARTA_OI", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
+						current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("AmtGT20kCash", "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("AmtDisallUs40A", "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("PARTA_OI", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
 						pos++;
 						return true;
 					}
@@ -583,7 +583,7 @@ public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
 						state = 0;
 						// The same conversion as the other amounts applies here: a decimal is cut
 						// to a whole number, so "4500.5" becomes 4500.
-						current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("ProvPmtGrat", "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("AmtDisallUs40A", "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("PARTA_OI", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
+						current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("ProvPmtGrat", "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("AmtDisallUs40A", "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("PARTA_OI", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
 						pos++;
 						return true;
 					}
@@ -695,7 +695,7 @@ public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
 					case 3:
 						state = 0;
 						// Same whole-number conversion: "0" stays 0, and "12.3" becomes 12.
-						current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("ContToSetupTrust", "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("AmtDisallUs40A", "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("PARTA_OI", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
+						current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("ContToSetupTrust", "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("AmtDisallUs40A", "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("PARTA_OI", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
 						pos++;
 						return true;
 					}

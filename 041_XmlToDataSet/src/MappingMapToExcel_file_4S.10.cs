@@ -2,12 +2,12 @@ namespace XmlToDataSet {
 	using System;
 	using System.Collections;
 
-	using Dalnezo;
-	using Dalnezo.Mapforce;
-	using Dalnezo.Functions;
+	using Altova;
+	using Altova.Mapforce;
+	using Altova.Functions;
 	using System.Web;
 
-	public partial class MappingMapToExcel_file_4S: Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_4S: Altova.TraceProvider
 	{
 		private partial class seq93_seq_: IEnumerable
 		{
@@ -86,10 +86,10 @@ namespace XmlToDataSet {
 							// Core.First takes only the first Refund child and then its first
 							// BankAccountNumber, so repeated elements beyond the first are ignored
 							// and the field text is returned as a string.
-							current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(
+							current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Core.First(
 									Core.FilterElements(
 										Core.CreateQName("BankAccountNumber", "http://incometaxindiaefiling.gov.in/master"), 
-										(Dalnezo.Mapforce.IMFNode) Core.First(
+										(Altova.Mapforce.IMFNode) Core.First(
 											Core.FilterElements(
 												Core.CreateQName("Refund", "http://incometaxindiaefiling.gov.in/master"), 
 												closure.var3_current)))));
@@ -164,10 +164,10 @@ namespace XmlToDataSet {
 							// If Refund or EcsRequired is absent, Core.First yields no node and
 							// the failure occurs here, at enumeration time, not when the sequence
 							// was built.
-							current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(
+							current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Core.First(
 									Core.FilterElements(
 										Core.CreateQName("EcsRequired", "http://incometaxindiaefiling.gov.in/master"), 
-										(Dalnezo.Mapforce.IMFNode) Core.First(
+										(Altova.Mapforce.IMFNode) Core.First(
 											Core.FilterElements(
 												Core.CreateQName("Refund", "http://incometaxindiaefiling.gov.in/master"), 
 												closure.var3_current)))));
@@ -186,15 +186,15 @@ namespace XmlToDataSet {
 			/// The two attribute nodes are held by reference and handed out unchanged as the first
 			/// two items; var3_current is the return node the third value is read from.
 			/// </summary>
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			
 			/// <summary>
 			/// Captures its arguments once; every enumerator from this instance reads the same
 			/// three nodes.
 			/// </summary>
-			public seq94_seq_ (Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq94_seq_ (Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -262,10 +262,10 @@ namespace XmlToDataSet {
 							return true;
 						case 3:
 							state = 0;
-							current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(
+							current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Core.First(
 									Core.FilterElements(
 										Core.CreateQName("Place", "http://incometaxindiaefiling.gov.in/master"), 
-										(Dalnezo.Mapforce.IMFNode) Core.First(
+										(Altova.Mapforce.IMFNode) Core.First(
 											Core.FilterElements(
 												Core.CreateQName("Verification", "http://incometaxindiaefiling.gov.in/master"), 
 												closure.var3_current)))));
@@ -280,11 +280,11 @@ namespace XmlToDataSet {
 				{
 				}
 			}
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			
-			public seq95_seq_ (Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq95_seq_ (Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -355,10 +355,10 @@ namespace XmlToDataSet {
 							// The date is parsed and re-serialised rather than copied as text, so
 							// the output is in the library's canonical date form; text that does
 							// not parse as a date fails here instead of passing through.
-							current = Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(
+							current = Altova.CoreTypes.DateToString(Altova.CoreTypes.ParseDate(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Core.First(
 									Core.FilterElements(
 										Core.CreateQName("Date", "http://incometaxindiaefiling.gov.in/master"), 
-										(Dalnezo.Mapforce.IMFNode) Core.First(
+										(Altova.Mapforce.IMFNode) Core.First(
 											Core.FilterElements(
 												Core.CreateQName("Verification", "http://incometaxindiaefiling.gov.in/master"), 
 												closure.var3_current)))))));
@@ -373,11 +373,11 @@ namespace XmlToDataSet {
 				{
 				}
 			}
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			
-			public seq96_seq_ (Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq96_seq_ (Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -447,13 +447,13 @@ namespace XmlToDataSet {
 							state = 0;
 							// Three nested Core.First calls: an absent Verification, Declaration
 							// or AssesseeVerName each stops the lookup at that level.
-							current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(
+							current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Core.First(
 									Core.FilterElements(
 										Core.CreateQName("AssesseeVerName", "http://incometaxindiaefiling.gov.in/master"), 
-										(Dalnezo.Mapforce.IMFNode) Core.First(
+										(Altova.Mapforce.IMFNode) Core.First(
 											Core.FilterElements(
 												Core.CreateQName("Declaration", "http://incometaxindiaefiling.gov.in/master"), 
-												(Dalnezo.Mapforce.IMFNode) Core.First(
+												(Altova.Mapforce.IMFNode) Core.First(
 													Core.FilterElements(
 														Core.CreateQName("Verification", "http://incometaxindiaefiling.gov.in/master"), 
 														closure.var3_current)))))));
@@ -468,11 +468,11 @@ namespace XmlToDataSet {
 				{
 				}
 			}
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			
-			public seq97_seq_ (Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq97_seq_ (Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -540,13 +540,13 @@ namespace XmlToDataSet {
 							return true;
 						case 3:
 							state = 0;
-							current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(
+							current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Core.First(
 									Core.FilterElements(
 										Core.CreateQName("FatherName", "http://incometaxindiaefiling.gov.in/master"), 
-										(Dalnezo.Mapforce.IMFNode) Core.First(
+										(Altova.Mapforce.IMFNode) Core.First(
 											Core.FilterElements(
 												Core.CreateQName("Declaration", "http://incometaxindiaefiling.gov.in/master"), 
-												(Dalnezo.Mapforce.IMFNode) Core.First(
+												(Altova.Mapforce.IMFNode) Core.First(
 													Core.FilterElements(
 														Core.CreateQName("Verification", "http://incometaxindiaefiling.gov.in/master"), 
 														closure.var3_current)))))));
@@ -561,11 +561,11 @@ namespace XmlToDataSet {
 				{
 				}
 			}
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			
-			public seq98_seq_ (Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq98_seq_ (Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -633,13 +633,13 @@ namespace XmlToDataSet {
 							return true;
 						case 3:
 							state = 0;
-							current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(
+							current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Core.First(
 									Core.FilterElements(
 										Core.CreateQName("AssesseeVerPAN", "http://incometaxindiaefiling.gov.in/master"), 
-										(Dalnezo.Mapforce.IMFNode) Core.First(
+										(Altova.Mapforce.IMFNode) Core.First(
 											Core.FilterElements(
 												Core.CreateQName("Declaration", "http://incometaxindiaefiling.gov.in/master"), 
-												(Dalnezo.Mapforce.IMFNode) Core.First(
+												(Altova.Mapforce.IMFNode) Core.First(
 													Core.FilterElements(
 														Core.CreateQName("Verification", "http://incometaxindiaefiling.gov.in/master"), 
 														closure.var3_current)))))));
@@ -654,11 +654,11 @@ namespace XmlToDataSet {
 				{
 				}
 			}
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			
-			public seq99_seq_ (Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq99_seq_ (Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -726,7 +726,7 @@ namespace XmlToDataSet {
 							state = 2;
 							var2_filter_elements_qname = Core.FilterElements(
 										Core.CreateQName("ITR4S", "http://incometaxindiaefiling.gov.in/ITR4S"), 
-										(Dalnezo.Mapforce.IMFNode) Core.First(
+										(Altova.Mapforce.IMFNode) Core.First(
 											closure.var1_filter_elements_qname)).GetEnumerator();
 							// Falls into the scan state on the same call, so the first MoveNext
 							// already returns the first match.
@@ -742,10 +742,10 @@ namespace XmlToDataSet {
 								// non-matching nodes is skipped within a single call.
 								if (!Core.Exists(Core.FilterElements(
 												Core.CreateQName("NoticeNo", "http://incometaxindiaefiling.gov.in/master"), 
-												(Dalnezo.Mapforce.IMFNode) Core.First(
+												(Altova.Mapforce.IMFNode) Core.First(
 													Core.FilterElements(
 														Core.CreateQName("FilingStatus", "http://incometaxindiaefiling.gov.in/master"), 
-														(Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current)))))
+														(Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current)))))
 									goto case 2;
 								state = 2;
 								current = var2_filter_elements_qname.Current;
@@ -851,10 +851,10 @@ namespace XmlToDataSet {
 							return true;
 						case 3:
 							state = 0;
-							current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(
+							current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Core.First(
 									Core.FilterElements(
 										Core.CreateQName("NoticeNo", "http://incometaxindiaefiling.gov.in/master"), 
-										(Dalnezo.Mapforce.IMFNode) Core.First(
+										(Altova.Mapforce.IMFNode) Core.First(
 											Core.FilterElements(
 												Core.CreateQName("FilingStatus", "http://incometaxindiaefiling.gov.in/master"), 
 												closure.var3_current)))));
@@ -869,11 +869,11 @@ namespace XmlToDataSet {
 				{
 				}
 			}
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			
-			public seq101_seq_ (Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq101_seq_ (Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -934,7 +934,7 @@ namespace XmlToDataSet {
 							state = 2;
 							var2_filter_elements_qname = Core.FilterElements(
 										Core.CreateQName("ITR4S", "http://incometaxindiaefiling.gov.in/ITR4S"), 
-										(Dalnezo.Mapforce.IMFNode) Core.First(
+										(Altova.Mapforce.IMFNode) Core.First(
 											closure.var1_filter_elements_qname)).GetEnumerator();
 							goto case 2;
 						case 2:
@@ -945,10 +945,10 @@ namespace XmlToDataSet {
 								// valid date still passes and fails later, when it is parsed.
 								if (!Core.Exists(Core.FilterElements(
 												Core.CreateQName("NoticeDate", "http://incometaxindiaefiling.gov.in/master"), 
-												(Dalnezo.Mapforce.IMFNode) Core.First(
+												(Altova.Mapforce.IMFNode) Core.First(
 													Core.FilterElements(
 														Core.CreateQName("FilingStatus", "http://incometaxindiaefiling.gov.in/master"), 
-														(Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current)))))
+														(Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current)))))
 									goto case 2;
 								state = 2;
 								current = var2_filter_elements_qname.Current;
@@ -1043,10 +1043,10 @@ namespace XmlToDataSet {
 							state = 0;
 							// Runs only after the NoticeDate filter, so the element exists, but
 							// its text must still parse as a date or the throw happens here.
-							current = Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(
+							current = Altova.CoreTypes.DateToString(Altova.CoreTypes.ParseDate(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Core.First(
 									Core.FilterElements(
 										Core.CreateQName("NoticeDate", "http://incometaxindiaefiling.gov.in/master"), 
-										(Dalnezo.Mapforce.IMFNode) Core.First(
+										(Altova.Mapforce.IMFNode) Core.First(
 											Core.FilterElements(
 												Core.CreateQName("FilingStatus", "http://incometaxindiaefiling.gov.in/master"), 
 												closure.var3_current)))))));
@@ -1061,11 +1061,11 @@ namespace XmlToDataSet {
 				{
 				}
 			}
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			
-			public seq103_seq_ (Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq103_seq_ (Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1133,10 +1133,10 @@ namespace XmlToDataSet {
 							return true;
 						case 3:
 							state = 0;
-							current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(
+							current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Core.First(
 									Core.FilterElements(
 										Core.CreateQName("ReturnType", "http://incometaxindiaefiling.gov.in/master"), 
-										(Dalnezo.Mapforce.IMFNode) Core.First(
+										(Altova.Mapforce.IMFNode) Core.First(
 											Core.FilterElements(
 												Core.CreateQName("FilingStatus", "http://incometaxindiaefiling.gov.in/master"), 
 												closure.var3_current)))));
@@ -1151,11 +1151,11 @@ namespace XmlToDataSet {
 				{
 				}
 			}
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			
-			public seq104_seq_ (Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq104_seq_ (Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1216,7 +1216,7 @@ namespace XmlToDataSet {
 							state = 2;
 							var2_filter_elements_qname = Core.FilterElements(
 										Core.CreateQName("ITR4S", "http://incometaxindiaefiling.gov.in/ITR4S"), 
-										(Dalnezo.Mapforce.IMFNode) Core.First(
+										(Altova.Mapforce.IMFNode) Core.First(
 											closure.var1_filter_elements_qname)).GetEnumerator();
 							goto case 2;
 						case 2:
@@ -1227,10 +1227,10 @@ namespace XmlToDataSet {
 								// instead of returning, so MoveNext returns true only for a match.
 								if (!Core.Exists(Core.FilterElements(
 												Core.CreateQName("ReceiptNo", "http://incometaxindiaefiling.gov.in/master"), 
-												(Dalnezo.Mapforce.IMFNode) Core.First(
+												(Altova.Mapforce.IMFNode) Core.First(
 													Core.FilterElements(
 														Core.CreateQName("FilingStatus", "http://incometaxindiaefiling.gov.in/master"), 
-														(Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current)))))
+														(Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current)))))
 									goto case 2;
 								state = 2;
 								current = var2_filter_elements_qname.Current;

@@ -2,13 +2,13 @@ using System.Xml.Schema;
 using System.Collections;
 using System.Collections.Generic;
 using System.Web;
-using Dalnezo;
-using Dalnezo.Mapforce;
-using Dalnezo.Functions;
+using Altova;
+using Altova.Mapforce;
+using Altova.Functions;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_4S : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_4S : Altova.TraceProvider
 	{
 		private partial class seq129_join : IEnumerable
 		{
@@ -39,7 +39,7 @@ namespace XmlToDataSet
 									// column block. Each block therefore walks the same nodes
 									// again, and emits one element per ITR4S child in document
 									// order.
-									var2_filter_elements_qname = (System.Collections.IEnumerator) (Core.FilterElements(Core.CreateQName("ITR4S", "http://incometaxindiaefiling.gov.in/ITR4S"), (Dalnezo.Mapforce.IMFNode) Core.First((System.Collections.IEnumerable) closure.var1_filter_elements_qname))).GetEnumerator();
+									var2_filter_elements_qname = (System.Collections.IEnumerator) (Core.FilterElements(Core.CreateQName("ITR4S", "http://incometaxindiaefiling.gov.in/ITR4S"), (Altova.Mapforce.IMFNode) Core.First((System.Collections.IEnumerable) closure.var1_filter_elements_qname))).GetEnumerator();
 								}
 								// Falls through into the iteration state so that the first element
 								// is produced in this same call.
@@ -56,7 +56,7 @@ namespace XmlToDataSet
 									// holds the shared attribute node, the shared qname and the
 									// current ITR4S node. Its own three-step enumerator supplies
 									// the element's content.
-									current = Core.CreateElement(closure.var3_create_qname, new seq130_seq_(closure.var4_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current));
+									current = Core.CreateElement(closure.var3_create_qname, new seq130_seq_(closure.var4_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current));
 									++pos;
 									return true;
 								}
@@ -83,7 +83,7 @@ namespace XmlToDataSet
 										state = 11;
 										continue;
 									}
-									var6_filter_elements_qname = (System.Collections.IEnumerator) (Core.FilterElements(Core.CreateQName("ITR4S", "http://incometaxindiaefiling.gov.in/ITR4S"), (Dalnezo.Mapforce.IMFNode) Core.First((System.Collections.IEnumerable) closure.var1_filter_elements_qname))).GetEnumerator();
+									var6_filter_elements_qname = (System.Collections.IEnumerator) (Core.FilterElements(Core.CreateQName("ITR4S", "http://incometaxindiaefiling.gov.in/ITR4S"), (Altova.Mapforce.IMFNode) Core.First((System.Collections.IEnumerable) closure.var1_filter_elements_qname))).GetEnumerator();
 								}
 								goto case 8;
 							case 8:
@@ -97,7 +97,7 @@ namespace XmlToDataSet
 									// Same as the first block, but with seq131_seq_ and its own
 									// attribute node var7. All blocks share var3 as the element
 									// name and var5 as the attribute name.
-									current = Core.CreateElement(closure.var3_create_qname, new seq131_seq_(closure.var7_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var6_filter_elements_qname.Current));
+									current = Core.CreateElement(closure.var3_create_qname, new seq131_seq_(closure.var7_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var6_filter_elements_qname.Current));
 									++pos;
 									return true;
 								}
@@ -116,7 +116,7 @@ namespace XmlToDataSet
 										state = 16;
 										continue;
 									}
-									var8_filter_elements_qname = (System.Collections.IEnumerator) (Core.FilterElements(Core.CreateQName("ITR4S", "http://incometaxindiaefiling.gov.in/ITR4S"), (Dalnezo.Mapforce.IMFNode) Core.First((System.Collections.IEnumerable) closure.var1_filter_elements_qname))).GetEnumerator();
+									var8_filter_elements_qname = (System.Collections.IEnumerator) (Core.FilterElements(Core.CreateQName("ITR4S", "http://incometaxindiaefiling.gov.in/ITR4S"), (Altova.Mapforce.IMFNode) Core.First((System.Collections.IEnumerable) closure.var1_filter_elements_qname))).GetEnumerator();
 								}
 								goto case 13;
 							case 13:
@@ -127,7 +127,7 @@ namespace XmlToDataSet
 										state = 14;
 										goto case 14;
 									}
-									current = Core.CreateElement(closure.var3_create_qname, new seq132_seq_(closure.var9_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var8_filter_elements_qname.Current));
+									current = Core.CreateElement(closure.var3_create_qname, new seq132_seq_(closure.var9_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var8_filter_elements_qname.Current));
 									++pos;
 									return true;
 								}
@@ -146,7 +146,7 @@ namespace XmlToDataSet
 										state = 21;
 										continue;
 									}
-									var10_filter_elements_qname = (System.Collections.IEnumerator) (Core.FilterElements(Core.CreateQName("ITR4S", "http://incometaxindiaefiling.gov.in/ITR4S"), (Dalnezo.Mapforce.IMFNode) Core.First((System.Collections.IEnumerable) closure.var1_filter_elements_qname))).GetEnumerator();
+									var10_filter_elements_qname = (System.Collections.IEnumerator) (Core.FilterElements(Core.CreateQName("ITR4S", "http://incometaxindiaefiling.gov.in/ITR4S"), (Altova.Mapforce.IMFNode) Core.First((System.Collections.IEnumerable) closure.var1_filter_elements_qname))).GetEnumerator();
 								}
 								goto case 18;
 							case 18:
@@ -157,7 +157,7 @@ namespace XmlToDataSet
 										state = 19;
 										goto case 19;
 									}
-									current = Core.CreateElement(closure.var3_create_qname, new seq133_seq_(closure.var11_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var10_filter_elements_qname.Current));
+									current = Core.CreateElement(closure.var3_create_qname, new seq133_seq_(closure.var11_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var10_filter_elements_qname.Current));
 									++pos;
 									return true;
 								}
@@ -176,7 +176,7 @@ namespace XmlToDataSet
 										state = 26;
 										continue;
 									}
-									var12_filter_elements_qname = (System.Collections.IEnumerator) (Core.FilterElements(Core.CreateQName("ITR4S", "http://incometaxindiaefiling.gov.in/ITR4S"), (Dalnezo.Mapforce.IMFNode) Core.First((System.Collections.IEnumerable) closure.var1_filter_elements_qname))).GetEnumerator();
+									var12_filter_elements_qname = (System.Collections.IEnumerator) (Core.FilterElements(Core.CreateQName("ITR4S", "http://incometaxindiaefiling.gov.in/ITR4S"), (Altova.Mapforce.IMFNode) Core.First((System.Collections.IEnumerable) closure.var1_filter_elements_qname))).GetEnumerator();
 								}
 								goto case 23;
 							case 23:
@@ -187,7 +187,7 @@ namespace XmlToDataSet
 										state = 24;
 										goto case 24;
 									}
-									current = Core.CreateElement(closure.var3_create_qname, new seq134_seq_(closure.var13_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var12_filter_elements_qname.Current));
+									current = Core.CreateElement(closure.var3_create_qname, new seq134_seq_(closure.var13_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var12_filter_elements_qname.Current));
 									++pos;
 									return true;
 								}
@@ -206,7 +206,7 @@ namespace XmlToDataSet
 										state = 31;
 										continue;
 									}
-									var14_filter_elements_qname = (System.Collections.IEnumerator) (Core.FilterElements(Core.CreateQName("ITR4S", "http://incometaxindiaefiling.gov.in/ITR4S"), (Dalnezo.Mapforce.IMFNode) Core.First((System.Collections.IEnumerable) closure.var1_filter_elements_qname))).GetEnumerator();
+									var14_filter_elements_qname = (System.Collections.IEnumerator) (Core.FilterElements(Core.CreateQName("ITR4S", "http://incometaxindiaefiling.gov.in/ITR4S"), (Altova.Mapforce.IMFNode) Core.First((System.Collections.IEnumerable) closure.var1_filter_elements_qname))).GetEnumerator();
 								}
 								goto case 28;
 							case 28:
@@ -217,7 +217,7 @@ namespace XmlToDataSet
 										state = 29;
 										goto case 29;
 									}
-									current = Core.CreateElement(closure.var3_create_qname, new seq135_seq_(closure.var15_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var14_filter_elements_qname.Current));
+									current = Core.CreateElement(closure.var3_create_qname, new seq135_seq_(closure.var15_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var14_filter_elements_qname.Current));
 									++pos;
 									return true;
 								}
@@ -236,7 +236,7 @@ namespace XmlToDataSet
 										state = 36;
 										continue;
 									}
-									var16_filter_elements_qname = (System.Collections.IEnumerator) (Core.FilterElements(Core.CreateQName("ITR4S", "http://incometaxindiaefiling.gov.in/ITR4S"), (Dalnezo.Mapforce.IMFNode) Core.First((System.Collections.IEnumerable) closure.var1_filter_elements_qname))).GetEnumerator();
+									var16_filter_elements_qname = (System.Collections.IEnumerator) (Core.FilterElements(Core.CreateQName("ITR4S", "http://incometaxindiaefiling.gov.in/ITR4S"), (Altova.Mapforce.IMFNode) Core.First((System.Collections.IEnumerable) closure.var1_filter_elements_qname))).GetEnumerator();
 								}
 								goto case 33;
 							case 33:
@@ -247,7 +247,7 @@ namespace XmlToDataSet
 										state = 34;
 										goto case 34;
 									}
-									current = Core.CreateElement(closure.var3_create_qname, new seq136_seq_(closure.var17_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var16_filter_elements_qname.Current));
+									current = Core.CreateElement(closure.var3_create_qname, new seq136_seq_(closure.var17_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var16_filter_elements_qname.Current));
 									++pos;
 									return true;
 								}
@@ -266,7 +266,7 @@ namespace XmlToDataSet
 										state = 41;
 										continue;
 									}
-									var18_filter_elements_qname = (System.Collections.IEnumerator) (Core.FilterElements(Core.CreateQName("ITR4S", "http://incometaxindiaefiling.gov.in/ITR4S"), (Dalnezo.Mapforce.IMFNode) Core.First((System.Collections.IEnumerable) closure.var1_filter_elements_qname))).GetEnumerator();
+									var18_filter_elements_qname = (System.Collections.IEnumerator) (Core.FilterElements(Core.CreateQName("ITR4S", "http://incometaxindiaefiling.gov.in/ITR4S"), (Altova.Mapforce.IMFNode) Core.First((System.Collections.IEnumerable) closure.var1_filter_elements_qname))).GetEnumerator();
 								}
 								goto case 38;
 							case 38:
@@ -277,7 +277,7 @@ namespace XmlToDataSet
 										state = 39;
 										goto case 39;
 									}
-									current = Core.CreateElement(closure.var3_create_qname, new seq137_seq_(closure.var19_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var18_filter_elements_qname.Current));
+									current = Core.CreateElement(closure.var3_create_qname, new seq137_seq_(closure.var19_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var18_filter_elements_qname.Current));
 									++pos;
 									return true;
 								}
@@ -296,7 +296,7 @@ namespace XmlToDataSet
 										state = 46;
 										continue;
 									}
-									var20_filter_elements_qname = (System.Collections.IEnumerator) (Core.FilterElements(Core.CreateQName("ITR4S", "http://incometaxindiaefiling.gov.in/ITR4S"), (Dalnezo.Mapforce.IMFNode) Core.First((System.Collections.IEnumerable) closure.var1_filter_elements_qname))).GetEnumerator();
+									var20_filter_elements_qname = (System.Collections.IEnumerator) (Core.FilterElements(Core.CreateQName("ITR4S", "http://incometaxindiaefiling.gov.in/ITR4S"), (Altova.Mapforce.IMFNode) Core.First((System.Collections.IEnumerable) closure.var1_filter_elements_qname))).GetEnumerator();
 								}
 								goto case 43;
 							case 43:
@@ -307,7 +307,7 @@ namespace XmlToDataSet
 										state = 44;
 										goto case 44;
 									}
-									current = Core.CreateElement(closure.var3_create_qname, new seq138_seq_(closure.var21_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var20_filter_elements_qname.Current));
+									current = Core.CreateElement(closure.var3_create_qname, new seq138_seq_(closure.var21_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var20_filter_elements_qname.Current));
 									++pos;
 									return true;
 								}
@@ -328,7 +328,7 @@ namespace XmlToDataSet
 										state = 0;
 										return false;
 									}
-									var22_filter_elements_qname = (System.Collections.IEnumerator) (Core.FilterElements(Core.CreateQName("ITR4S", "http://incometaxindiaefiling.gov.in/ITR4S"), (Dalnezo.Mapforce.IMFNode) Core.First((System.Collections.IEnumerable) closure.var1_filter_elements_qname))).GetEnumerator();
+									var22_filter_elements_qname = (System.Collections.IEnumerator) (Core.FilterElements(Core.CreateQName("ITR4S", "http://incometaxindiaefiling.gov.in/ITR4S"), (Altova.Mapforce.IMFNode) Core.First((System.Collections.IEnumerable) closure.var1_filter_elements_qname))).GetEnumerator();
 								}
 								goto case 48;
 							case 48:
@@ -339,7 +339,7 @@ namespace XmlToDataSet
 										state = 49;
 										goto case 49;
 									}
-									current = Core.CreateElement(closure.var3_create_qname, new seq139_seq_(closure.var23_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var22_filter_elements_qname.Current));
+									current = Core.CreateElement(closure.var3_create_qname, new seq139_seq_(closure.var23_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var22_filter_elements_qname.Current));
 									++pos;
 									return true;
 								}
@@ -399,11 +399,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq130_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 		
-			public seq130_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq130_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -415,7 +415,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 		
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -480,7 +480,7 @@ namespace XmlToDataSet
 								// "1500.00" is written as "1500". The path ScheduleBPForITR4S,
 								// then PersumptiveInc44AD, then GrsTrnOverOrReceipt takes the
 								// first match at each level, so any later duplicates are ignored.
-								current = CoreTypes.DoubleToString((double) CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("GrsTrnOverOrReceipt", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PersumptiveInc44AD", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleBPForITR4S", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
+								current = CoreTypes.DoubleToString((double) CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("GrsTrnOverOrReceipt", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PersumptiveInc44AD", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleBPForITR4S", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
 								++pos;
 								return true;
 							}
@@ -507,11 +507,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq131_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 		
-			public seq131_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq131_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -523,7 +523,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 		
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -572,7 +572,7 @@ namespace XmlToDataSet
 								// PersumptiveInc44AD. It is converted the same way as the
 								// turnover: decimal, then whole number, then unsigned 64-bit, then
 								// double, then string.
-								current = CoreTypes.DoubleToString((double) CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("TotPersumptiveInc44AD", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PersumptiveInc44AD", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleBPForITR4S", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
+								current = CoreTypes.DoubleToString((double) CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("TotPersumptiveInc44AD", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PersumptiveInc44AD", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleBPForITR4S", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
 								++pos;
 								return true;
 							}
@@ -594,11 +594,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq132_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 		
-			public seq132_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq132_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -610,7 +610,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 		
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -658,7 +658,7 @@ namespace XmlToDataSet
 								// The path is ScheduleBPForITR4S, then PersumptiveInc44AE, then
 								// PersumptiveIncHeavyVehicle. Only the first match at each level
 								// is used.
-								current = CoreTypes.DoubleToString((double) CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PersumptiveIncHeavyVehicle", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PersumptiveInc44AE", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleBPForITR4S", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
+								current = CoreTypes.DoubleToString((double) CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PersumptiveIncHeavyVehicle", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PersumptiveInc44AE", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleBPForITR4S", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
 								++pos;
 								return true;
 							}
@@ -680,11 +680,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq133_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 		
-			public seq133_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq133_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -696,7 +696,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 		
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -743,7 +743,7 @@ namespace XmlToDataSet
 								state = 0; // TreeNoData
 								// This column differs from the heavy vehicle column only in the
 								// last element name, PersumptiveIncOtherVehicle.
-								current = CoreTypes.DoubleToString((double) CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PersumptiveIncOtherVehicle", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PersumptiveInc44AE", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleBPForITR4S", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
+								current = CoreTypes.DoubleToString((double) CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PersumptiveIncOtherVehicle", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PersumptiveInc44AE", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleBPForITR4S", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
 								++pos;
 								return true;
 							}
@@ -765,11 +765,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq134_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 		
-			public seq134_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq134_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -781,7 +781,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 		
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -828,7 +828,7 @@ namespace XmlToDataSet
 								state = 0; // TreeNoData
 								// The total is read from TotPersumInc44AE. This name is shorter
 								// than the 44AD total's name, so the two are not interchangeable.
-								current = CoreTypes.DoubleToString((double) CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("TotPersumInc44AE", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PersumptiveInc44AE", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleBPForITR4S", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
+								current = CoreTypes.DoubleToString((double) CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("TotPersumInc44AE", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PersumptiveInc44AE", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleBPForITR4S", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))))));
 								++pos;
 								return true;
 							}
@@ -851,11 +851,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq135_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 		
-			public seq135_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq135_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -867,7 +867,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 		
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -917,7 +917,7 @@ namespace XmlToDataSet
 								// one. Keep that difference in mind before making this chain match
 								// the others. This path also has one level fewer:
 								// IncChargeableUnderBus sits directly under ScheduleBPForITR4S.
-								current = CoreTypes.DoubleToString((double) CoreTypes.DecimalToDouble(CoreTypes.LongToDecimal(CoreTypes.DecimalToLong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("IncChargeableUnderBus", "http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleBPForITR4S", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))));
+								current = CoreTypes.DoubleToString((double) CoreTypes.DecimalToDouble(CoreTypes.LongToDecimal(CoreTypes.DecimalToLong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("IncChargeableUnderBus", "http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleBPForITR4S", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))));
 								++pos;
 								return true;
 							}
@@ -936,9 +936,9 @@ namespace XmlToDataSet
 		
 		private partial class seq136_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 		}
 	}
 }

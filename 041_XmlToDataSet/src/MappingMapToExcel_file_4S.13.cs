@@ -6,12 +6,12 @@ using System.Collections.Generic;
 
 
 
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 
-using MF_CT = Dalnezo.CoreTypes;
-using MF_UT1 = Dalnezo.Functions.Core;
+using MF_CT = Altova.CoreTypes;
+using MF_UT1 = Altova.Functions.Core;
 
-public partial class MappingMapToExcel_file_4S : Dalnezo.TraceProvider {
+public partial class MappingMapToExcel_file_4S : Altova.TraceProvider {
 
   partial class seq136_seq_ : System.Collections.IEnumerable {
     /// <summary>
@@ -19,7 +19,7 @@ public partial class MappingMapToExcel_file_4S : Dalnezo.TraceProvider {
     /// The second names the attribute that receives the value "n". The third is the node that the
     /// amount lookup starts from.
     /// </summary>
-    public seq136_seq_ (Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)      {
+    public seq136_seq_ (Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)      {
       this.var1_create_attribute_qname = var1_create_attribute_qname;
       this.var2_create_qname = var2_create_qname;
       this.var3_current = var3_current;
@@ -29,7 +29,7 @@ public partial class MappingMapToExcel_file_4S : Dalnezo.TraceProvider {
       return new Enumerator(this);
     }
 
-    class Enumerator : Dalnezo.Mapforce.IMFEnumerator,System.Collections.IEnumerator, System.IDisposable
+    class Enumerator : Altova.Mapforce.IMFEnumerator,System.Collections.IEnumerator, System.IDisposable
     {
       object current = default(object);
       /// <summary>
@@ -98,7 +98,7 @@ public partial class MappingMapToExcel_file_4S : Dalnezo.TraceProvider {
             // then NoBooksOfAccBS, then TotSundryDbtAmt in the master namespace. The text is
             // parsed as a decimal and cut to a whole number before being written back as a double
             // string, so any fractional part is dropped. For example, "1234.75" becomes "1234".
-            current = MF_CT.DoubleToString(MF_CT.DecimalToDouble(MF_CT.ULongToDecimal(MF_CT.DecimalToULong(MF_CT.DecimalToInteger(MF_CT.ParseDecimal(MF_CT.NodeToString(((Dalnezo.Mapforce.IMFNode)MF_UT1.First(MF_UT1.FilterElements(MF_UT1.CreateQName("TotSundryDbtAmt","http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)MF_UT1.First(MF_UT1.FilterElements(MF_UT1.CreateQName("NoBooksOfAccBS","http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)MF_UT1.First(MF_UT1.FilterElements(MF_UT1.CreateQName("ScheduleBPForITR4S","http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))))))));
+            current = MF_CT.DoubleToString(MF_CT.DecimalToDouble(MF_CT.ULongToDecimal(MF_CT.DecimalToULong(MF_CT.DecimalToInteger(MF_CT.ParseDecimal(MF_CT.NodeToString(((Altova.Mapforce.IMFNode)MF_UT1.First(MF_UT1.FilterElements(MF_UT1.CreateQName("TotSundryDbtAmt","http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)MF_UT1.First(MF_UT1.FilterElements(MF_UT1.CreateQName("NoBooksOfAccBS","http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)MF_UT1.First(MF_UT1.FilterElements(MF_UT1.CreateQName("ScheduleBPForITR4S","http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))))))));
             pos++;
             return true;
           }
@@ -118,10 +118,10 @@ public partial class MappingMapToExcel_file_4S : Dalnezo.TraceProvider {
   /// TotSundryCrdAmt.
   /// </summary>
   class seq137_seq_ : System.Collections.IEnumerable {
-    private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-    private Dalnezo.Types.QName var2_create_qname;
-    private Dalnezo.Mapforce.IMFNode var3_current;
-    public seq137_seq_ (Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)      {
+    private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+    private Altova.Types.QName var2_create_qname;
+    private Altova.Mapforce.IMFNode var3_current;
+    public seq137_seq_ (Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)      {
       this.var1_create_attribute_qname = var1_create_attribute_qname;
       this.var2_create_qname = var2_create_qname;
       this.var3_current = var3_current;
@@ -131,7 +131,7 @@ public partial class MappingMapToExcel_file_4S : Dalnezo.TraceProvider {
       return new Enumerator(this);
     }
 
-    class Enumerator : Dalnezo.Mapforce.IMFEnumerator,System.Collections.IEnumerator, System.IDisposable
+    class Enumerator : Altova.Mapforce.IMFEnumerator,System.Collections.IEnumerator, System.IDisposable
     {
       object current = default(object);
       int state = 1;
@@ -189,7 +189,7 @@ public partial class MappingMapToExcel_file_4S : Dalnezo.TraceProvider {
             this.state = 0;
             // Same lookup and whole-number conversion as for sundry debtors, with the last step
             // reading TotSundryCrdAmt. For example, "500.9" becomes "500".
-            current = MF_CT.DoubleToString(MF_CT.DecimalToDouble(MF_CT.ULongToDecimal(MF_CT.DecimalToULong(MF_CT.DecimalToInteger(MF_CT.ParseDecimal(MF_CT.NodeToString(((Dalnezo.Mapforce.IMFNode)MF_UT1.First(MF_UT1.FilterElements(MF_UT1.CreateQName("TotSundryCrdAmt","http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)MF_UT1.First(MF_UT1.FilterElements(MF_UT1.CreateQName("NoBooksOfAccBS","http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)MF_UT1.First(MF_UT1.FilterElements(MF_UT1.CreateQName("ScheduleBPForITR4S","http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))))))));
+            current = MF_CT.DoubleToString(MF_CT.DecimalToDouble(MF_CT.ULongToDecimal(MF_CT.DecimalToULong(MF_CT.DecimalToInteger(MF_CT.ParseDecimal(MF_CT.NodeToString(((Altova.Mapforce.IMFNode)MF_UT1.First(MF_UT1.FilterElements(MF_UT1.CreateQName("TotSundryCrdAmt","http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)MF_UT1.First(MF_UT1.FilterElements(MF_UT1.CreateQName("NoBooksOfAccBS","http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)MF_UT1.First(MF_UT1.FilterElements(MF_UT1.CreateQName("ScheduleBPForITR4S","http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))))))));
             pos++;
             return true;
           }
@@ -209,10 +209,10 @@ public partial class MappingMapToExcel_file_4S : Dalnezo.TraceProvider {
   /// for stock in trade.
   /// </summary>
   class seq138_seq_ : System.Collections.IEnumerable {
-    private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-    private Dalnezo.Types.QName var2_create_qname;
-    private Dalnezo.Mapforce.IMFNode var3_current;
-    public seq138_seq_ (Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)      {
+    private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+    private Altova.Types.QName var2_create_qname;
+    private Altova.Mapforce.IMFNode var3_current;
+    public seq138_seq_ (Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)      {
       this.var1_create_attribute_qname = var1_create_attribute_qname;
       this.var2_create_qname = var2_create_qname;
       this.var3_current = var3_current;
@@ -222,7 +222,7 @@ public partial class MappingMapToExcel_file_4S : Dalnezo.TraceProvider {
       return new Enumerator(this);
     }
 
-    class Enumerator : Dalnezo.Mapforce.IMFEnumerator,System.Collections.IEnumerator, System.IDisposable
+    class Enumerator : Altova.Mapforce.IMFEnumerator,System.Collections.IEnumerator, System.IDisposable
     {
       object current = default(object);
       int state = 1;
@@ -277,7 +277,7 @@ public partial class MappingMapToExcel_file_4S : Dalnezo.TraceProvider {
             // Same lookup and conversion as the other amount cells, with the last step reading
             // TotStkInTradAmt. Only the first ScheduleBPForITR4S and the first NoBooksOfAccBS
             // under the current node are looked at.
-            current = MF_CT.DoubleToString(MF_CT.DecimalToDouble(MF_CT.ULongToDecimal(MF_CT.DecimalToULong(MF_CT.DecimalToInteger(MF_CT.ParseDecimal(MF_CT.NodeToString(((Dalnezo.Mapforce.IMFNode)MF_UT1.First(MF_UT1.FilterElements(MF_UT1.CreateQName("TotStkInTradAmt","http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)MF_UT1.First(MF_UT1.FilterElements(MF_UT1.CreateQName("NoBooksOfAccBS","http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)MF_UT1.First(MF_UT1.FilterElements(MF_UT1.CreateQName("ScheduleBPForITR4S","http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))))))));
+            current = MF_CT.DoubleToString(MF_CT.DecimalToDouble(MF_CT.ULongToDecimal(MF_CT.DecimalToULong(MF_CT.DecimalToInteger(MF_CT.ParseDecimal(MF_CT.NodeToString(((Altova.Mapforce.IMFNode)MF_UT1.First(MF_UT1.FilterElements(MF_UT1.CreateQName("TotStkInTradAmt","http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)MF_UT1.First(MF_UT1.FilterElements(MF_UT1.CreateQName("NoBooksOfAccBS","http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)MF_UT1.First(MF_UT1.FilterElements(MF_UT1.CreateQName("ScheduleBPForITR4S","http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))))))));
             pos++;
             return true;
           }
@@ -297,10 +297,10 @@ public partial class MappingMapToExcel_file_4S : Dalnezo.TraceProvider {
   /// cash balance.
   /// </summary>
   class seq139_seq_ : System.Collections.IEnumerable {
-    private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-    private Dalnezo.Types.QName var2_create_qname;
-    private Dalnezo.Mapforce.IMFNode var3_current;
-    public seq139_seq_ (Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)      {
+    private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+    private Altova.Types.QName var2_create_qname;
+    private Altova.Mapforce.IMFNode var3_current;
+    public seq139_seq_ (Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)      {
       this.var1_create_attribute_qname = var1_create_attribute_qname;
       this.var2_create_qname = var2_create_qname;
       this.var3_current = var3_current;
@@ -310,7 +310,7 @@ public partial class MappingMapToExcel_file_4S : Dalnezo.TraceProvider {
       return new Enumerator(this);
     }
 
-    class Enumerator : Dalnezo.Mapforce.IMFEnumerator,System.Collections.IEnumerator, System.IDisposable
+    class Enumerator : Altova.Mapforce.IMFEnumerator,System.Collections.IEnumerator, System.IDisposable
     {
       object current = default(object);
       int state = 1;
@@ -364,7 +364,7 @@ public partial class MappingMapToExcel_file_4S : Dalnezo.TraceProvider {
             this.state = 0;
             // Same lookup and conversion as the other amount cells, with the last step reading
             // CashBalAmt. For example, "75.0" becomes "75".
-            current = MF_CT.DoubleToString(MF_CT.DecimalToDouble(MF_CT.ULongToDecimal(MF_CT.DecimalToULong(MF_CT.DecimalToInteger(MF_CT.ParseDecimal(MF_CT.NodeToString(((Dalnezo.Mapforce.IMFNode)MF_UT1.First(MF_UT1.FilterElements(MF_UT1.CreateQName("CashBalAmt","http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)MF_UT1.First(MF_UT1.FilterElements(MF_UT1.CreateQName("NoBooksOfAccBS","http://incometaxindiaefiling.gov.in/master"), ((Dalnezo.Mapforce.IMFNode)MF_UT1.First(MF_UT1.FilterElements(MF_UT1.CreateQName("ScheduleBPForITR4S","http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))))))));
+            current = MF_CT.DoubleToString(MF_CT.DecimalToDouble(MF_CT.ULongToDecimal(MF_CT.DecimalToULong(MF_CT.DecimalToInteger(MF_CT.ParseDecimal(MF_CT.NodeToString(((Altova.Mapforce.IMFNode)MF_UT1.First(MF_UT1.FilterElements(MF_UT1.CreateQName("CashBalAmt","http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)MF_UT1.First(MF_UT1.FilterElements(MF_UT1.CreateQName("NoBooksOfAccBS","http://incometaxindiaefiling.gov.in/master"), ((Altova.Mapforce.IMFNode)MF_UT1.First(MF_UT1.FilterElements(MF_UT1.CreateQName("ScheduleBPForITR4S","http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))))))));
             pos++;
             return true;
           }
@@ -385,34 +385,34 @@ public partial class MappingMapToExcel_file_4S : Dalnezo.TraceProvider {
   /// attribute, one ready-made element, and two elements that share the name var3_create_qname.
   /// </summary>
   class seq140_seq_ : System.Collections.IEnumerable {
-    private Dalnezo.Types.QName var1_create_qname;
-    private Dalnezo.Mapforce.IMFNode var2_create_element_qname;
-    private Dalnezo.Types.QName var3_create_qname;
-    private Dalnezo.Types.QName var4_create_qname;
-    private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-    private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-    private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-    private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-    private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-    private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-    private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-    private Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-    private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-    private Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-    private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-    private Dalnezo.Mapforce.IMFNode var16_create_attribute_qname;
-    private Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
-    private Dalnezo.Mapforce.IMFNode var18_create_attribute_qname;
-    private Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
-    private Dalnezo.Mapforce.IMFNode var20_create_attribute_qname;
-    private Dalnezo.Mapforce.IMFNode var21_create_attribute_qname;
-    private Dalnezo.Mapforce.IMFNode var22_create_attribute_qname;
-    private Dalnezo.Mapforce.IMFNode var23_create_attribute_qname;
-    private Dalnezo.Mapforce.IMFNode var24_create_attribute_qname;
-    private Dalnezo.Mapforce.IMFNode var25_create_attribute_qname;
+    private Altova.Types.QName var1_create_qname;
+    private Altova.Mapforce.IMFNode var2_create_element_qname;
+    private Altova.Types.QName var3_create_qname;
+    private Altova.Types.QName var4_create_qname;
+    private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+    private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+    private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+    private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+    private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+    private Altova.Mapforce.IMFNode var10_create_attribute_qname;
+    private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+    private Altova.Mapforce.IMFNode var12_create_attribute_qname;
+    private Altova.Mapforce.IMFNode var13_create_attribute_qname;
+    private Altova.Mapforce.IMFNode var14_create_attribute_qname;
+    private Altova.Mapforce.IMFNode var15_create_attribute_qname;
+    private Altova.Mapforce.IMFNode var16_create_attribute_qname;
+    private Altova.Mapforce.IMFNode var17_create_attribute_qname;
+    private Altova.Mapforce.IMFNode var18_create_attribute_qname;
+    private Altova.Mapforce.IMFNode var19_create_attribute_qname;
+    private Altova.Mapforce.IMFNode var20_create_attribute_qname;
+    private Altova.Mapforce.IMFNode var21_create_attribute_qname;
+    private Altova.Mapforce.IMFNode var22_create_attribute_qname;
+    private Altova.Mapforce.IMFNode var23_create_attribute_qname;
+    private Altova.Mapforce.IMFNode var24_create_attribute_qname;
+    private Altova.Mapforce.IMFNode var25_create_attribute_qname;
     private System.Collections.IEnumerable var26_filter_elements_qname;
-    private Dalnezo.Types.QName var27_create_qname;
-    public seq140_seq_ (Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_element_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Types.QName var4_create_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, Dalnezo.Mapforce.IMFNode var16_create_attribute_qname, Dalnezo.Mapforce.IMFNode var17_create_attribute_qname, Dalnezo.Mapforce.IMFNode var18_create_attribute_qname, Dalnezo.Mapforce.IMFNode var19_create_attribute_qname, Dalnezo.Mapforce.IMFNode var20_create_attribute_qname, Dalnezo.Mapforce.IMFNode var21_create_attribute_qname, Dalnezo.Mapforce.IMFNode var22_create_attribute_qname, Dalnezo.Mapforce.IMFNode var23_create_attribute_qname, Dalnezo.Mapforce.IMFNode var24_create_attribute_qname, Dalnezo.Mapforce.IMFNode var25_create_attribute_qname, System.Collections.IEnumerable var26_filter_elements_qname, Dalnezo.Types.QName var27_create_qname)      {
+    private Altova.Types.QName var27_create_qname;
+    public seq140_seq_ (Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_element_qname, Altova.Types.QName var3_create_qname, Altova.Types.QName var4_create_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var12_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var14_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname, Altova.Mapforce.IMFNode var16_create_attribute_qname, Altova.Mapforce.IMFNode var17_create_attribute_qname, Altova.Mapforce.IMFNode var18_create_attribute_qname, Altova.Mapforce.IMFNode var19_create_attribute_qname, Altova.Mapforce.IMFNode var20_create_attribute_qname, Altova.Mapforce.IMFNode var21_create_attribute_qname, Altova.Mapforce.IMFNode var22_create_attribute_qname, Altova.Mapforce.IMFNode var23_create_attribute_qname, Altova.Mapforce.IMFNode var24_create_attribute_qname, Altova.Mapforce.IMFNode var25_create_attribute_qname, System.Collections.IEnumerable var26_filter_elements_qname, Altova.Types.QName var27_create_qname)      {
       this.var1_create_qname = var1_create_qname;
       this.var2_create_element_qname = var2_create_element_qname;
       this.var3_create_qname = var3_create_qname;
@@ -446,7 +446,7 @@ public partial class MappingMapToExcel_file_4S : Dalnezo.TraceProvider {
       return new Enumerator(this);
     }
 
-    class Enumerator : Dalnezo.Mapforce.IMFEnumerator,System.Collections.IEnumerator, System.IDisposable
+    class Enumerator : Altova.Mapforce.IMFEnumerator,System.Collections.IEnumerator, System.IDisposable
     {
       object current = default(object);
       int state = 1;
@@ -540,29 +540,29 @@ public partial class MappingMapToExcel_file_4S : Dalnezo.TraceProvider {
   /// built from the shared attribute var2 plus one of var3 to var22.
   /// </summary>
   class seq141_seq_ : System.Collections.IEnumerable {
-    private Dalnezo.Types.QName var1_create_qname;
-    private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-    private Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
-    private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-    private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-    private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-    private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-    private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-    private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-    private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-    private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-    private Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-    private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-    private Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-    private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-    private Dalnezo.Mapforce.IMFNode var16_create_attribute_qname;
-    private Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
-    private Dalnezo.Mapforce.IMFNode var18_create_attribute_qname;
-    private Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
-    private Dalnezo.Mapforce.IMFNode var20_create_attribute_qname;
-    private Dalnezo.Mapforce.IMFNode var21_create_attribute_qname;
-    private Dalnezo.Mapforce.IMFNode var22_create_attribute_qname;
-    public seq141_seq_ (Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, Dalnezo.Mapforce.IMFNode var16_create_attribute_qname, Dalnezo.Mapforce.IMFNode var17_create_attribute_qname, Dalnezo.Mapforce.IMFNode var18_create_attribute_qname, Dalnezo.Mapforce.IMFNode var19_create_attribute_qname, Dalnezo.Mapforce.IMFNode var20_create_attribute_qname, Dalnezo.Mapforce.IMFNode var21_create_attribute_qname, Dalnezo.Mapforce.IMFNode var22_create_attribute_qname)      {
+    private Altova.Types.QName var1_create_qname;
+    private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+    private Altova.Mapforce.IMFNode var3_create_attribute_qname;
+    private Altova.Mapforce.IMFNode var4_create_attribute_qname;
+    private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+    private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+    private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+    private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+    private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+    private Altova.Mapforce.IMFNode var10_create_attribute_qname;
+    private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+    private Altova.Mapforce.IMFNode var12_create_attribute_qname;
+    private Altova.Mapforce.IMFNode var13_create_attribute_qname;
+    private Altova.Mapforce.IMFNode var14_create_attribute_qname;
+    private Altova.Mapforce.IMFNode var15_create_attribute_qname;
+    private Altova.Mapforce.IMFNode var16_create_attribute_qname;
+    private Altova.Mapforce.IMFNode var17_create_attribute_qname;
+    private Altova.Mapforce.IMFNode var18_create_attribute_qname;
+    private Altova.Mapforce.IMFNode var19_create_attribute_qname;
+    private Altova.Mapforce.IMFNode var20_create_attribute_qname;
+    private Altova.Mapforce.IMFNode var21_create_attribute_qname;
+    private Altova.Mapforce.IMFNode var22_create_attribute_qname;
+    public seq141_seq_ (Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var12_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var14_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname, Altova.Mapforce.IMFNode var16_create_attribute_qname, Altova.Mapforce.IMFNode var17_create_attribute_qname, Altova.Mapforce.IMFNode var18_create_attribute_qname, Altova.Mapforce.IMFNode var19_create_attribute_qname, Altova.Mapforce.IMFNode var20_create_attribute_qname, Altova.Mapforce.IMFNode var21_create_attribute_qname, Altova.Mapforce.IMFNode var22_create_attribute_qname)      {
       this.var1_create_qname = var1_create_qname;
       this.var2_create_attribute_qname = var2_create_attribute_qname;
       this.var3_create_attribute_qname = var3_create_attribute_qname;
@@ -591,7 +591,7 @@ public partial class MappingMapToExcel_file_4S : Dalnezo.TraceProvider {
       return new Enumerator(this);
     }
 
-    class Enumerator : Dalnezo.Mapforce.IMFEnumerator,System.Collections.IEnumerator, System.IDisposable
+    class Enumerator : Altova.Mapforce.IMFEnumerator,System.Collections.IEnumerator, System.IDisposable
     {
       object current = default(object);
       int state = 1;
@@ -824,8 +824,8 @@ public partial class MappingMapToExcel_file_4S : Dalnezo.TraceProvider {
     /// Holds the two attribute nodes this sequence takes: the shared one first, then the one for
     /// its own column.
     /// </summary>
-    private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-    private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+    private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+    private Altova.Mapforce.IMFNode var2_create_attribute_qname;
   }
 }
 }

@@ -1,14 +1,14 @@
 using System;
 using System.Collections;
-using Dalnezo;
+using Altova;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_4S : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_4S : Altova.TraceProvider
 	{
 		private partial class seq160_seq_ : System.Collections.IEnumerable
 		{
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				public bool MoveNext()
 				{
@@ -58,10 +58,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq161_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq161_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq161_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -73,7 +73,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_4S.seq161_seq_.Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private object current;
 				private int pos;
@@ -165,34 +165,34 @@ namespace XmlToDataSet
 			/// than once.
 			/// </summary>
 			private System.Collections.IEnumerable var1_filter_elements_qname;
-			private Dalnezo.Types.QName var3_create_qname;
-			private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-			private Dalnezo.Types.QName var5_create_qname;
-			private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var21_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var23_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var25_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var27_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var29_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var31_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var33_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var35_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var37_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var39_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var41_create_attribute_qname;
+			private Altova.Types.QName var3_create_qname;
+			private Altova.Mapforce.IMFNode var4_create_attribute_qname;
+			private Altova.Types.QName var5_create_qname;
+			private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var13_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var15_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var17_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var19_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var21_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var23_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var25_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var27_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var29_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var31_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var33_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var35_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var37_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var39_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var41_create_attribute_qname;
 
 			/// <summary>
 			/// One row-builder attribute node is passed in for each section, var4 through var41
 			/// stepping by 2. Each one is paired with a single stage in MoveNext, so adding a
 			/// section means adding a constructor parameter, a field and a stage pair.
 			/// </summary>
-			public seq162_join(System.Collections.IEnumerable var1_filter_elements_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Types.QName var5_create_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, Dalnezo.Mapforce.IMFNode var17_create_attribute_qname, Dalnezo.Mapforce.IMFNode var19_create_attribute_qname, Dalnezo.Mapforce.IMFNode var21_create_attribute_qname, Dalnezo.Mapforce.IMFNode var23_create_attribute_qname, Dalnezo.Mapforce.IMFNode var25_create_attribute_qname, Dalnezo.Mapforce.IMFNode var27_create_attribute_qname, Dalnezo.Mapforce.IMFNode var29_create_attribute_qname, Dalnezo.Mapforce.IMFNode var31_create_attribute_qname, Dalnezo.Mapforce.IMFNode var33_create_attribute_qname, Dalnezo.Mapforce.IMFNode var35_create_attribute_qname, Dalnezo.Mapforce.IMFNode var37_create_attribute_qname, Dalnezo.Mapforce.IMFNode var39_create_attribute_qname, Dalnezo.Mapforce.IMFNode var41_create_attribute_qname)
+			public seq162_join(System.Collections.IEnumerable var1_filter_elements_qname, Altova.Types.QName var3_create_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Types.QName var5_create_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname, Altova.Mapforce.IMFNode var17_create_attribute_qname, Altova.Mapforce.IMFNode var19_create_attribute_qname, Altova.Mapforce.IMFNode var21_create_attribute_qname, Altova.Mapforce.IMFNode var23_create_attribute_qname, Altova.Mapforce.IMFNode var25_create_attribute_qname, Altova.Mapforce.IMFNode var27_create_attribute_qname, Altova.Mapforce.IMFNode var29_create_attribute_qname, Altova.Mapforce.IMFNode var31_create_attribute_qname, Altova.Mapforce.IMFNode var33_create_attribute_qname, Altova.Mapforce.IMFNode var35_create_attribute_qname, Altova.Mapforce.IMFNode var37_create_attribute_qname, Altova.Mapforce.IMFNode var39_create_attribute_qname, Altova.Mapforce.IMFNode var41_create_attribute_qname)
 			{
 				this.var1_filter_elements_qname = var1_filter_elements_qname;
 				this.var3_create_qname = var3_create_qname;
@@ -224,7 +224,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_4S.seq162_join.Enumerator(this);
 			}
 
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private object current;
 				private int pos;
@@ -306,7 +306,7 @@ namespace XmlToDataSet
 							// and the machine hops from one opening stage to the next without
 							// creating an enumerator, so an empty input yields no rows and nothing
 							// needs disposing.
-							if (Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+							if (Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 							{
 								// The seqNNN_filter classes narrow the input to the nodes for one
 								// section; the row builder then wraps each surviving node.
@@ -325,7 +325,7 @@ namespace XmlToDataSet
 								// the column attribute handed in, here
 								// var4_create_attribute_qname, together with the seqNNN_seq_ class
 								// that builds the children.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq164_seq_(closure.var4_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var2_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq164_seq_(closure.var4_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var2_filter.Current));
 								pos++;
 								return true;
 							}
@@ -339,7 +339,7 @@ namespace XmlToDataSet
 							// leaves none open behind it.
 							case 4:
 							state = 6;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 							var2_filter = null;
 							break;
 				
@@ -347,13 +347,13 @@ namespace XmlToDataSet
 							// var1_filter_elements_qname add nothing to this section; the
 							// filter-class stages, by contrast, receive the whole sequence.
 							case 6:
-							if (Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+							if (Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 							{
 								// FilterElements picks child elements named ITR4S in the e-filing
 								// namespace. Both the local name and the namespace URI have to
 								// match the source document exactly, or the section yields no
 								// rows.
-								var6_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4S", @"http://incometaxindiaefiling.gov.in/ITR4S"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var6_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4S", @"http://incometaxindiaefiling.gov.in/ITR4S"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								state = 8;
 							}
 							else
@@ -363,7 +363,7 @@ namespace XmlToDataSet
 							case 8:
 							if (var6_filter_elements_qname.MoveNext())
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq165_seq_(closure.var7_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var6_filter_elements_qname.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq165_seq_(closure.var7_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var6_filter_elements_qname.Current));
 								pos++;
 								return true;
 							}
@@ -373,14 +373,14 @@ namespace XmlToDataSet
 				
 							case 9:
 							state = 11;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var6_filter_elements_qname);
 							var6_filter_elements_qname = null;
 							break;
 				
 							case 11:
-							if (Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+							if (Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 							{
-								var8_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4S", @"http://incometaxindiaefiling.gov.in/ITR4S"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var8_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4S", @"http://incometaxindiaefiling.gov.in/ITR4S"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								state = 13;
 							}
 							else
@@ -390,7 +390,7 @@ namespace XmlToDataSet
 							case 13:
 							if (var8_filter_elements_qname.MoveNext())
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq166_seq_(closure.var9_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var8_filter_elements_qname.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq166_seq_(closure.var9_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var8_filter_elements_qname.Current));
 								pos++;
 								return true;
 							}
@@ -400,14 +400,14 @@ namespace XmlToDataSet
 				
 							case 14:
 							state = 16;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var8_filter_elements_qname);
 							var8_filter_elements_qname = null;
 							break;
 				
 							case 16:
-							if (Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+							if (Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 							{
-								var10_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4S", @"http://incometaxindiaefiling.gov.in/ITR4S"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var10_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4S", @"http://incometaxindiaefiling.gov.in/ITR4S"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								state = 18;
 							}
 							else
@@ -417,7 +417,7 @@ namespace XmlToDataSet
 							case 18:
 							if (var10_filter_elements_qname.MoveNext())
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq167_seq_(closure.var11_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var10_filter_elements_qname.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq167_seq_(closure.var11_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var10_filter_elements_qname.Current));
 								pos++;
 								return true;
 							}
@@ -427,14 +427,14 @@ namespace XmlToDataSet
 				
 							case 19:
 							state = 21;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var10_filter_elements_qname);
 							var10_filter_elements_qname = null;
 							break;
 				
 							case 21:
-							if (Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+							if (Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 							{
-								var12_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4S", @"http://incometaxindiaefiling.gov.in/ITR4S"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var12_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4S", @"http://incometaxindiaefiling.gov.in/ITR4S"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								state = 23;
 							}
 							else
@@ -444,7 +444,7 @@ namespace XmlToDataSet
 							case 23:
 							if (var12_filter_elements_qname.MoveNext())
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq168_seq_(closure.var13_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var12_filter_elements_qname.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq168_seq_(closure.var13_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var12_filter_elements_qname.Current));
 								pos++;
 								return true;
 							}
@@ -454,7 +454,7 @@ namespace XmlToDataSet
 				
 							case 24:
 							state = 26;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var12_filter_elements_qname);
 							var12_filter_elements_qname = null;
 							break;
 				
@@ -463,7 +463,7 @@ namespace XmlToDataSet
 							// the FilterElements stages look only at the ITR4S children of the
 							// first node.
 							case 26:
-							if (Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+							if (Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 							{
 								var14_filter = new MappingMapToExcel_file_4S.seq169_filter(closure.var1_filter_elements_qname).GetEnumerator();
 								state = 28;
@@ -475,7 +475,7 @@ namespace XmlToDataSet
 							case 28:
 							if (var14_filter.MoveNext())
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq171_seq_(closure.var15_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var14_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq171_seq_(closure.var15_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var14_filter.Current));
 								pos++;
 								return true;
 							}
@@ -485,14 +485,14 @@ namespace XmlToDataSet
 				
 							case 29:
 							state = 31;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var14_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var14_filter);
 							var14_filter = null;
 							break;
 				
 							case 31:
-							if (Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+							if (Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 							{
-								var16_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4S", @"http://incometaxindiaefiling.gov.in/ITR4S"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var16_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4S", @"http://incometaxindiaefiling.gov.in/ITR4S"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								state = 33;
 							}
 							else
@@ -502,7 +502,7 @@ namespace XmlToDataSet
 							case 33:
 							if (var16_filter_elements_qname.MoveNext())
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq172_seq_(closure.var17_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var16_filter_elements_qname.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq172_seq_(closure.var17_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var16_filter_elements_qname.Current));
 								pos++;
 								return true;
 							}
@@ -512,14 +512,14 @@ namespace XmlToDataSet
 				
 							case 34:
 							state = 36;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var16_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var16_filter_elements_qname);
 							var16_filter_elements_qname = null;
 							break;
 				
 							case 36:
-							if (Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+							if (Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 							{
-								var18_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4S", @"http://incometaxindiaefiling.gov.in/ITR4S"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var18_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4S", @"http://incometaxindiaefiling.gov.in/ITR4S"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								state = 38;
 							}
 							else
@@ -529,7 +529,7 @@ namespace XmlToDataSet
 							case 38:
 							if (var18_filter_elements_qname.MoveNext())
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq173_seq_(closure.var19_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var18_filter_elements_qname.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq173_seq_(closure.var19_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var18_filter_elements_qname.Current));
 								pos++;
 								return true;
 							}
@@ -539,14 +539,14 @@ namespace XmlToDataSet
 				
 							case 39:
 							state = 41;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var18_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var18_filter_elements_qname);
 							var18_filter_elements_qname = null;
 							break;
 				
 							case 41:
-							if (Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+							if (Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 							{
-								var20_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4S", @"http://incometaxindiaefiling.gov.in/ITR4S"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var20_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4S", @"http://incometaxindiaefiling.gov.in/ITR4S"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								state = 43;
 							}
 							else
@@ -556,7 +556,7 @@ namespace XmlToDataSet
 							case 43:
 							if (var20_filter_elements_qname.MoveNext())
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq174_seq_(closure.var21_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var20_filter_elements_qname.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq174_seq_(closure.var21_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var20_filter_elements_qname.Current));
 								pos++;
 								return true;
 							}
@@ -566,14 +566,14 @@ namespace XmlToDataSet
 				
 							case 44:
 							state = 46;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var20_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var20_filter_elements_qname);
 							var20_filter_elements_qname = null;
 							break;
 				
 							case 46:
-							if (Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+							if (Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 							{
-								var22_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4S", @"http://incometaxindiaefiling.gov.in/ITR4S"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var22_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4S", @"http://incometaxindiaefiling.gov.in/ITR4S"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								state = 48;
 							}
 							else
@@ -583,7 +583,7 @@ namespace XmlToDataSet
 							case 48:
 							if (var22_filter_elements_qname.MoveNext())
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq175_seq_(closure.var23_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var22_filter_elements_qname.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq175_seq_(closure.var23_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var22_filter_elements_qname.Current));
 								pos++;
 								return true;
 							}
@@ -593,12 +593,12 @@ namespace XmlToDataSet
 				
 							case 49:
 							state = 51;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var22_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var22_filter_elements_qname);
 							var22_filter_elements_qname = null;
 							break;
 				
 							case 51:
-							if (Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+							if (Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 							{
 								var24_filter = new MappingMapToExcel_file_4S.seq176_filter(closure.var1_filter_elements_qname).GetEnumerator();
 								state = 53;
@@ -610,7 +610,7 @@ namespace XmlToDataSet
 							case 53:
 							if (var24_filter.MoveNext())
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq177_seq_(closure.var25_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var24_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq177_seq_(closure.var25_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var24_filter.Current));
 								pos++;
 								return true;
 							}
@@ -620,12 +620,12 @@ namespace XmlToDataSet
 				
 							case 54:
 							state = 56;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var24_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var24_filter);
 							var24_filter = null;
 							break;
 				
 							case 56:
-							if (Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+							if (Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 							{
 								var26_filter = new MappingMapToExcel_file_4S.seq178_filter(closure.var1_filter_elements_qname).GetEnumerator();
 								state = 58;
@@ -637,7 +637,7 @@ namespace XmlToDataSet
 							case 58:
 							if (var26_filter.MoveNext())
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq179_seq_(closure.var27_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var26_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq179_seq_(closure.var27_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var26_filter.Current));
 								pos++;
 								return true;
 							}
@@ -647,14 +647,14 @@ namespace XmlToDataSet
 				
 							case 59:
 							state = 61;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var26_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var26_filter);
 							var26_filter = null;
 							break;
 				
 							case 61:
-							if (Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+							if (Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 							{
-								var28_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4S", @"http://incometaxindiaefiling.gov.in/ITR4S"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var28_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4S", @"http://incometaxindiaefiling.gov.in/ITR4S"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								state = 63;
 							}
 							else
@@ -664,7 +664,7 @@ namespace XmlToDataSet
 							case 63:
 							if (var28_filter_elements_qname.MoveNext())
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq180_seq_(closure.var29_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var28_filter_elements_qname.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq180_seq_(closure.var29_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var28_filter_elements_qname.Current));
 								pos++;
 								return true;
 							}
@@ -674,12 +674,12 @@ namespace XmlToDataSet
 				
 							case 64:
 							state = 66;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var28_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var28_filter_elements_qname);
 							var28_filter_elements_qname = null;
 							break;
 				
 							case 66:
-							if (Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+							if (Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 							{
 								var30_filter = new MappingMapToExcel_file_4S.seq181_filter(closure.var1_filter_elements_qname).GetEnumerator();
 								state = 68;
@@ -691,7 +691,7 @@ namespace XmlToDataSet
 							case 68:
 							if (var30_filter.MoveNext())
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq182_seq_(closure.var31_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var30_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq182_seq_(closure.var31_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var30_filter.Current));
 								pos++;
 								return true;
 							}
@@ -701,12 +701,12 @@ namespace XmlToDataSet
 				
 							case 69:
 							state = 71;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var30_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var30_filter);
 							var30_filter = null;
 							break;
 				
 							case 71:
-							if (Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+							if (Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 							{
 								var32_filter = new MappingMapToExcel_file_4S.seq183_filter(closure.var1_filter_elements_qname).GetEnumerator();
 								state = 73;
@@ -718,7 +718,7 @@ namespace XmlToDataSet
 							case 73:
 							if (var32_filter.MoveNext())
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq184_seq_(closure.var33_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var32_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq184_seq_(closure.var33_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var32_filter.Current));
 								pos++;
 								return true;
 							}
@@ -728,12 +728,12 @@ namespace XmlToDataSet
 				
 							case 74:
 							state = 76;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var32_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var32_filter);
 							var32_filter = null;
 							break;
 				
 							case 76:
-							if (Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+							if (Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 							{
 								var34_filter = new MappingMapToExcel_file_4S.seq185_filter(closure.var1_filter_elements_qname).GetEnumerator();
 								state = 78;
@@ -745,7 +745,7 @@ namespace XmlToDataSet
 							case 78:
 							if (var34_filter.MoveNext())
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq186_seq_(closure.var35_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var34_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq186_seq_(closure.var35_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var34_filter.Current));
 								pos++;
 								return true;
 							}
@@ -755,12 +755,12 @@ namespace XmlToDataSet
 				
 							case 79:
 							state = 81;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var34_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var34_filter);
 							var34_filter = null;
 							break;
 				
 							case 81:
-							if (Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+							if (Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 							{
 								var36_filter = new MappingMapToExcel_file_4S.seq187_filter(closure.var1_filter_elements_qname).GetEnumerator();
 								state = 83;
@@ -772,7 +772,7 @@ namespace XmlToDataSet
 							case 83:
 							if (var36_filter.MoveNext())
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq188_seq_(closure.var37_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var36_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq188_seq_(closure.var37_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var36_filter.Current));
 								pos++;
 								return true;
 							}
@@ -782,14 +782,14 @@ namespace XmlToDataSet
 				
 							case 84:
 							state = 86;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var36_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var36_filter);
 							var36_filter = null;
 							break;
 				
 							case 86:
-							if (Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+							if (Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 							{
-								var38_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4S", @"http://incometaxindiaefiling.gov.in/ITR4S"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var38_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4S", @"http://incometaxindiaefiling.gov.in/ITR4S"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								state = 88;
 							}
 							else
@@ -799,7 +799,7 @@ namespace XmlToDataSet
 							case 88:
 							if (var38_filter_elements_qname.MoveNext())
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq189_seq_(closure.var39_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var38_filter_elements_qname.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq189_seq_(closure.var39_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var38_filter_elements_qname.Current));
 								pos++;
 								return true;
 							}
@@ -809,7 +809,7 @@ namespace XmlToDataSet
 				
 							case 89:
 							state = 91;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var38_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var38_filter_elements_qname);
 							var38_filter_elements_qname = null;
 							break;
 				
@@ -817,7 +817,7 @@ namespace XmlToDataSet
 							// set state to 0 instead of moving on to another stage, and that
 							// terminates the join.
 							case 91:
-							if (Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+							if (Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 							{
 								var40_filter = new MappingMapToExcel_file_4S.seq190_filter(closure.var1_filter_elements_qname).GetEnumerator();
 								state = 93;
@@ -829,7 +829,7 @@ namespace XmlToDataSet
 							case 93:
 							if (var40_filter.MoveNext())
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq191_seq_(closure.var41_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var40_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq191_seq_(closure.var41_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var40_filter.Current));
 								pos++;
 								return true;
 							}
@@ -842,7 +842,7 @@ namespace XmlToDataSet
 							// yields nothing more and a fresh pass needs a new GetEnumerator call.
 							case 94:
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var40_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var40_filter);
 							var40_filter = null;
 							break;
 				

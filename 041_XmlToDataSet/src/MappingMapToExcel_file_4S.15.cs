@@ -5,9 +5,9 @@ using System.Linq;
 using System.Xml.XPath;
 using System.Xml.Serialization;
 using System.Web;
-using Dalnezo;
-using Dalnezo.Functions;
-using Functions = Dalnezo.Functions;
+using Altova;
+using Altova.Functions;
+using Functions = Altova.Functions;
 
 namespace XmlToDataSet
 {
@@ -15,32 +15,32 @@ namespace XmlToDataSet
 	{
 		private partial class seq162_join : System.Collections.IEnumerable
 		{
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, global::System.Collections.IEnumerator, global::System.IDisposable
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator, global::System.Collections.IEnumerator, global::System.IDisposable
 			{
 				public void Dispose()
 				{
 					// Releases every enumerator the join may still hold. Each field is set to null
 					// after disposal, so a second Dispose call or a Dispose after partial
 					// iteration passes null to MFEnumerator.Dispose.
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter_elements_qname); var6_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter_elements_qname); var8_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter_elements_qname); var10_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter_elements_qname); var12_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var14_filter); var14_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var16_filter_elements_qname); var16_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var18_filter_elements_qname); var18_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var20_filter_elements_qname); var20_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var22_filter_elements_qname); var22_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var24_filter); var24_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var26_filter); var26_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var28_filter_elements_qname); var28_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var30_filter); var30_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var32_filter); var32_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var34_filter); var34_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var36_filter); var36_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var38_filter_elements_qname); var38_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var40_filter); var40_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var6_filter_elements_qname); var6_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var8_filter_elements_qname); var8_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var10_filter_elements_qname); var10_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var12_filter_elements_qname); var12_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var14_filter); var14_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var16_filter_elements_qname); var16_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var18_filter_elements_qname); var18_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var20_filter_elements_qname); var20_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var22_filter_elements_qname); var22_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var24_filter); var24_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var26_filter); var26_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var28_filter_elements_qname); var28_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var30_filter); var30_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var32_filter); var32_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var34_filter); var34_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var36_filter); var36_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var38_filter_elements_qname); var38_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var40_filter); var40_filter = null;
 				}
 			}
 		}
@@ -63,7 +63,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, global::System.Collections.IEnumerator, global::System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, global::System.Collections.IEnumerator, global::System.IDisposable
 			{
 				private object current;
 				/// <summary>
@@ -99,7 +99,7 @@ namespace XmlToDataSet
 								state = 2;
 								// The ITR4S children are taken only from the first node of the
 								// incoming sequence. Any later nodes in that sequence are ignored.
-								var2_filter_elements_qname = Functions.Core.FilterElements(Functions.Core.CreateQName("ITR4S", "http://incometaxindiaefiling.gov.in/ITR4S"), (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = Functions.Core.FilterElements(Functions.Core.CreateQName("ITR4S", "http://incometaxindiaefiling.gov.in/ITR4S"), (Altova.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								goto case 2;
 
 							case 2:
@@ -112,7 +112,7 @@ namespace XmlToDataSet
 								// A return is yielded only when its first ITR4S_IncomeDeductions
 								// element has an IncomeFromSal child. This keeps the salary cell
 								// from being built for a missing element.
-								if (Functions.Core.Exists(Functions.Core.FilterElements(Functions.Core.CreateQName("IncomeFromSal", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("ITR4S_IncomeDeductions", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))
+								if (Functions.Core.Exists(Functions.Core.FilterElements(Functions.Core.CreateQName("IncomeFromSal", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("ITR4S_IncomeDeductions", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))
 								{ }
 								else
 								{
@@ -125,7 +125,7 @@ namespace XmlToDataSet
 								// The inner enumerator is disposed here when it runs out. Dispose
 								// can still be called afterwards because the field is null by
 								// then.
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 								return false;
 						}
 					}
@@ -134,7 +134,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 				}
 			}
 		}
@@ -146,11 +146,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq164_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq164_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq164_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -162,7 +162,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, global::System.Collections.IEnumerator, global::System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, global::System.Collections.IEnumerator, global::System.IDisposable
 			{
 				private object current;
 				private int state = 1;
@@ -204,7 +204,7 @@ namespace XmlToDataSet
 								// double string. A negative salary value does not fit the unsigned
 								// range, and text that is not a number makes ParseDecimal fail. A
 								// value such as 250000.75 comes out as "250000".
-								current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("IncomeFromSal", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("ITR4S_IncomeDeductions", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))) ); pos++; return true;
+								current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("IncomeFromSal", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("ITR4S_IncomeDeductions", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))) ); pos++; return true;
 						}
 					}
 					return false;
@@ -225,11 +225,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq165_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq165_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq165_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -241,7 +241,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, global::System.Collections.IEnumerator, global::System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, global::System.Collections.IEnumerator, global::System.IDisposable
 			{
 				private object current;
 				private int state = 1;
@@ -278,7 +278,7 @@ namespace XmlToDataSet
 								// so a negative value such as -12000.4 survives as "-12000". The
 								// salary, business and Chapter VI-A cells instead use the unsigned
 								// path.
-								current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.LongToDecimal(CoreTypes.DecimalToLong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("TotalIncomeOfHP", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("ITR4S_IncomeDeductions", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))) ); pos++; return true;
+								current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.LongToDecimal(CoreTypes.DecimalToLong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("TotalIncomeOfHP", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("ITR4S_IncomeDeductions", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))) ); pos++; return true;
 						}
 					}
 					return false;
@@ -295,11 +295,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq166_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq166_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq166_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -311,7 +311,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, global::System.Collections.IEnumerator, global::System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, global::System.Collections.IEnumerator, global::System.IDisposable
 			{
 				private object current;
 				private int state = 1;
@@ -347,7 +347,7 @@ namespace XmlToDataSet
 								// Business income uses the unsigned 64-bit path, so this cell
 								// holds only non-negative whole numbers. A fractional part is
 								// dropped, so 98765.99 becomes "98765".
-								current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("IncomeFromBusinessProf", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("ITR4S_IncomeDeductions", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))) ); pos++; return true;
+								current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("IncomeFromBusinessProf", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("ITR4S_IncomeDeductions", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))) ); pos++; return true;
 						}
 					}
 					return false;
@@ -364,11 +364,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq167_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq167_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq167_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -380,7 +380,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, global::System.Collections.IEnumerator, global::System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, global::System.Collections.IEnumerator, global::System.IDisposable
 			{
 				private object current;
 				private int state = 1;
@@ -416,7 +416,7 @@ namespace XmlToDataSet
 								// Other-source income uses the signed 64-bit path, so negative
 								// amounts are kept. The fraction is truncated by DecimalToInteger
 								// before the double conversion.
-								current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.LongToDecimal(CoreTypes.DecimalToLong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("IncomeOthSrc", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("ITR4S_IncomeDeductions", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))) ); pos++; return true;
+								current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.LongToDecimal(CoreTypes.DecimalToLong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("IncomeOthSrc", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("ITR4S_IncomeDeductions", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))) ); pos++; return true;
 						}
 					}
 					return false;
@@ -433,11 +433,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq168_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq168_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq168_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -449,7 +449,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, global::System.Collections.IEnumerator, global::System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, global::System.Collections.IEnumerator, global::System.IDisposable
 			{
 				private object current;
 				private int state = 1;
@@ -484,7 +484,7 @@ namespace XmlToDataSet
 								state = 0;
 								// Gross total income uses the signed path, so a value like
 								// 510000.5 becomes "510000".
-								current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.LongToDecimal(CoreTypes.DecimalToLong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("GrossTotIncome", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("ITR4S_IncomeDeductions", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))) ); pos++; return true;
+								current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.LongToDecimal(CoreTypes.DecimalToLong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("GrossTotIncome", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("ITR4S_IncomeDeductions", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))) ); pos++; return true;
 						}
 					}
 					return false;
@@ -514,7 +514,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, global::System.Collections.IEnumerator, global::System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, global::System.Collections.IEnumerator, global::System.IDisposable
 			{
 				private object current;
 				private int state = 1;
@@ -560,7 +560,7 @@ namespace XmlToDataSet
 								// returns that also have TotalChapVIADeductions under
 								// DeductUndChapVIA. Both checks must pass before the deduction
 								// cell reads that path.
-								if (Functions.Core.Exists(Functions.Core.FilterElements(Functions.Core.CreateQName("TotalChapVIADeductions", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("ITR4S_IncomeDeductions", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))
+								if (Functions.Core.Exists(Functions.Core.FilterElements(Functions.Core.CreateQName("TotalChapVIADeductions", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("ITR4S_IncomeDeductions", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))))
 								{ }
 								else
 								{
@@ -570,7 +570,7 @@ namespace XmlToDataSet
 								current = var2_filter.Current; pos++; return true;
 							case 3:
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 								return false;
 						}
 					}
@@ -579,7 +579,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 				}
 			}
 		}
@@ -602,7 +602,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, global::System.Collections.IEnumerator, global::System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, global::System.Collections.IEnumerator, global::System.IDisposable
 			{
 				private object current;
 				private int state = 1;
@@ -631,7 +631,7 @@ namespace XmlToDataSet
 						{
 							case 1:
 								state = 2;
-								var2_filter_elements_qname = Functions.Core.FilterElements(Functions.Core.CreateQName("ITR4S", "http://incometaxindiaefiling.gov.in/ITR4S"), (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = Functions.Core.FilterElements(Functions.Core.CreateQName("ITR4S", "http://incometaxindiaefiling.gov.in/ITR4S"), (Altova.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								goto case 2;
 
 							case 2:
@@ -643,7 +643,7 @@ namespace XmlToDataSet
 								}
 								// This keeps only returns that have a DeductUndChapVIA element.
 								// seq169_filter then checks one level deeper for the total.
-								if (Functions.Core.Exists(Functions.Core.FilterElements(Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("ITR4S_IncomeDeductions", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))
+								if (Functions.Core.Exists(Functions.Core.FilterElements(Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("ITR4S_IncomeDeductions", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))
 								{ }
 								else
 								{
@@ -653,7 +653,7 @@ namespace XmlToDataSet
 								current = var2_filter_elements_qname.Current; pos++; return true;
 							case 3:
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 								return false;
 						}
 					}
@@ -662,7 +662,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 				}
 			}
 		}
@@ -672,11 +672,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq171_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq171_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq171_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -688,7 +688,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, global::System.Collections.IEnumerator, global::System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, global::System.Collections.IEnumerator, global::System.IDisposable
 			{
 				private object current;
 				private int state = 1;
@@ -725,7 +725,7 @@ namespace XmlToDataSet
 								// ITR4S_IncomeDeductions and then DeductUndChapVIA. Only the first
 								// match at each level is used. The unsigned conversion limits it
 								// to non-negative whole amounts.
-								current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("TotalChapVIADeductions", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("ITR4S_IncomeDeductions", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))) ); pos++; return true;
+								current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("TotalChapVIADeductions", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("ITR4S_IncomeDeductions", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))) ); pos++; return true;
 						}
 					}
 					return false;
@@ -742,11 +742,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq172_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq172_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq172_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -758,7 +758,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, global::System.Collections.IEnumerator, global::System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, global::System.Collections.IEnumerator, global::System.IDisposable
 			{
 				private object current;
 				private int state = 1;
@@ -793,7 +793,7 @@ namespace XmlToDataSet
 								state = 0;
 								// Total income uses the signed 64-bit path, so the result is a
 								// whole number with any fraction dropped.
-								current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.LongToDecimal(CoreTypes.DecimalToLong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("TotalIncome", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("ITR4S_IncomeDeductions", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))) ); pos++; return true;
+								current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.LongToDecimal(CoreTypes.DecimalToLong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("TotalIncome", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("ITR4S_IncomeDeductions", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))) ); pos++; return true;
 						}
 					}
 					return false;
@@ -811,11 +811,11 @@ namespace XmlToDataSet
 			/// These fields are captured at construction and shared by every enumerator this
 			/// sequence creates.
 			/// </summary>
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq173_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq173_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -827,7 +827,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, global::System.Collections.IEnumerator, global::System.IDisposable
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator, global::System.Collections.IEnumerator, global::System.IDisposable
 			{
 				private object current;
 				private int state = 1;

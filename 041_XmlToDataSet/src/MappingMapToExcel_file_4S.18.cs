@@ -1,12 +1,12 @@
 namespace XmlToDataSet
 {
 	// Mapping root class
-	public partial class MappingMapToExcel_file_4S : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_4S : Altova.TraceProvider
 	{
 		#region anonymous sequence functions impl.
 		private partial class seq231_seq_ : System.Collections.IEnumerable // Sequence -> [create-attribute-qname,create-attribute-qname,"IncChrgSal"]
 		{
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator // Sequence -> [create-attribute-qname,create-attribute-qname,"IncChrgSal"]
+			private class Enumerator : Altova.Mapforce.IMFEnumerator // Sequence -> [create-attribute-qname,create-attribute-qname,"IncChrgSal"]
 			{
 				public Enumerator(seq231_seq_ closure)
 				{
@@ -87,7 +87,7 @@ namespace XmlToDataSet
 
 		private class seq232_seq_ : System.Collections.IEnumerable // Sequence -> [create-attribute-qname,create-attribute-qname,"TotalTDSSal"]
 		{
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator // Sequence -> [create-attribute-qname,create-attribute-qname,"TotalTDSSal"]
+			private class Enumerator : Altova.Mapforce.IMFEnumerator // Sequence -> [create-attribute-qname,create-attribute-qname,"TotalTDSSal"]
 			{
 				public Enumerator(seq232_seq_ closure)
 				{
@@ -158,13 +158,13 @@ namespace XmlToDataSet
 			/// Holds the two attribute nodes so each enumeration replays the same three items in
 			/// the same order.
 			/// </summary>
-			public seq232_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq232_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
 			public System.Collections.IEnumerator GetEnumerator()
 			{
@@ -175,7 +175,7 @@ namespace XmlToDataSet
 
 		private class seq233_seq_ : System.Collections.IEnumerable // Sequence(ITR4S_Dtl) -> [TAN,DedName,IncChrgSal,TotalTDSSal]
 		{
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator // Sequence(ITR4S_Dtl) -> [TAN,DedName,IncChrgSal,TotalTDSSal]
+			private class Enumerator : Altova.Mapforce.IMFEnumerator // Sequence(ITR4S_Dtl) -> [TAN,DedName,IncChrgSal,TotalTDSSal]
 			{
 				public Enumerator(seq233_seq_ closure)
 				{
@@ -214,7 +214,7 @@ namespace XmlToDataSet
 								// The four cells come out in the fixed order TAN, DedName,
 								// IncChrgSal, TotalTDSSal, matching the column labels; reordering
 								// these cases shifts data under the wrong heading.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_4S.seq234_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_4S.seq234_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
 								pos++;
 								return true;
 							// var3 is shared by all four cells while the first attribute differs
@@ -222,17 +222,17 @@ namespace XmlToDataSet
 							// one.
 							case 2:
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_4S.seq235_seq_(closure.var5_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_4S.seq235_seq_(closure.var5_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
 								pos++;
 								return true;
 							case 3:
 								state = 4;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_4S.seq236_seq_(closure.var6_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_4S.seq236_seq_(closure.var6_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
 								pos++;
 								return true;
 							case 4:
 								state = 0;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_4S.seq237_seq_(closure.var7_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_4S.seq237_seq_(closure.var7_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
 								pos++;
 								return true;
 						}
@@ -255,7 +255,7 @@ namespace XmlToDataSet
 			/// Keeps the source record in var4 and the per-column attributes so each cell can be
 			/// built lazily when the enumerator reaches it.
 			/// </summary>
-			public seq233_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, Dalnezo.Mapforce.IMFNode var4_current, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname)
+			public seq233_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, Altova.Mapforce.IMFNode var4_current, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -265,13 +265,13 @@ namespace XmlToDataSet
 				this.var6_create_attribute_qname = var6_create_attribute_qname;
 				this.var7_create_attribute_qname = var7_create_attribute_qname;
 			}
-			private Dalnezo.Types.QName var1_create_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var4_current;
-			private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
+			private Altova.Types.QName var1_create_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var4_current;
+			private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var7_create_attribute_qname;
 
 			public System.Collections.IEnumerator GetEnumerator()
 			{
@@ -282,7 +282,7 @@ namespace XmlToDataSet
 
 		private class seq234_seq_ : System.Collections.IEnumerable // Sequence(create-single-element[create-element-qname->Maindata type > DedDtls type > TAN]) -> [create-attribute-qname,create-attribute-qname,"TAN"]
 		{
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator // Sequence(create-single-element[create-element-qname->Maindata type > DedDtls type > TAN]) -> [create-attribute-qname,create-attribute-qname,"TAN"]
+			private class Enumerator : Altova.Mapforce.IMFEnumerator // Sequence(create-single-element[create-element-qname->Maindata type > DedDtls type > TAN]) -> [create-attribute-qname,create-attribute-qname,"TAN"]
 			{
 				public Enumerator(seq234_seq_ closure)
 				{
@@ -332,7 +332,7 @@ namespace XmlToDataSet
 								// read; further ones in the same record are ignored, and a missing
 								// node reaches NodeToString as whatever First yields for an empty
 								// sequence.
-								current = (System.String)((System.String)Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName((System.String)"TAN",(System.String)"http://incometaxindiaefiling.gov.in/master"),(Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName((System.String)"EmployerOrDeductorOrCollectDetl",(System.String)"http://incometaxindiaefiling.gov.in/master"),closure.var3_current)))))))));
+								current = (System.String)((System.String)Altova.CoreTypes.NodeToString(((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName((System.String)"TAN",(System.String)"http://incometaxindiaefiling.gov.in/master"),(Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName((System.String)"EmployerOrDeductorOrCollectDetl",(System.String)"http://incometaxindiaefiling.gov.in/master"),closure.var3_current)))))))));
 								pos++;
 								return true;
 						}
@@ -351,15 +351,15 @@ namespace XmlToDataSet
 				int state = 1; // 1 == start
 			}
 
-			public seq234_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq234_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 				this.var3_current = var3_current;
 			}
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
 			public System.Collections.IEnumerator GetEnumerator()
 			{
@@ -370,7 +370,7 @@ namespace XmlToDataSet
 
 		private class seq235_seq_ : System.Collections.IEnumerable // Sequence(create-single-element[create-element-qname->Maindata type > DedDtls type > DedName]) -> [create-attribute-qname,create-attribute-qname,"DedName"]
 		{
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator // Sequence(create-single-element[create-element-qname->Maindata type > DedDtls type > DedName]) -> [create-attribute-qname,create-attribute-qname,"DedName"]
+			private class Enumerator : Altova.Mapforce.IMFEnumerator // Sequence(create-single-element[create-element-qname->Maindata type > DedDtls type > DedName]) -> [create-attribute-qname,create-attribute-qname,"DedName"]
 			{
 				public Enumerator(seq235_seq_ closure)
 				{
@@ -418,7 +418,7 @@ namespace XmlToDataSet
 								state = 0;
 								// The name comes from the same first deductor-details child as the
 								// TAN, so both cells of a row describe one deductor.
-								current = (System.String)((System.String)Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName((System.String)"EmployerOrDeductorOrCollecterName",(System.String)"http://incometaxindiaefiling.gov.in/master"),(Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName((System.String)"EmployerOrDeductorOrCollectDetl",(System.String)"http://incometaxindiaefiling.gov.in/master"),closure.var3_current)))))))));
+								current = (System.String)((System.String)Altova.CoreTypes.NodeToString(((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName((System.String)"EmployerOrDeductorOrCollecterName",(System.String)"http://incometaxindiaefiling.gov.in/master"),(Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName((System.String)"EmployerOrDeductorOrCollectDetl",(System.String)"http://incometaxindiaefiling.gov.in/master"),closure.var3_current)))))))));
 								pos++;
 								return true;
 						}
@@ -437,15 +437,15 @@ namespace XmlToDataSet
 				int state = 1; // 1 == start
 			}
 
-			public seq235_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq235_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 				this.var3_current = var3_current;
 			}
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
 			public System.Collections.IEnumerator GetEnumerator()
 			{
@@ -456,7 +456,7 @@ namespace XmlToDataSet
 
 		private class seq236_seq_ : System.Collections.IEnumerable // Sequence(create-single-element[create-element-qname->Maindata type > DedDtls type > IncChrgSal]) -> [create-attribute-qname,create-attribute-qname,DecimalToString/ULongToDecimal/DecimalToULong/DecimalToInteger/ParseDecimal(IncChrgSal)]
 		{
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator // Sequence(create-single-element[create-element-qname->Maindata type > DedDtls type > IncChrgSal]) -> [create-attribute-qname,create-attribute-qname,DecimalToString/ULongToDecimal/DecimalToULong/DecimalToInteger/ParseDecimal(IncChrgSal)]
+			private class Enumerator : Altova.Mapforce.IMFEnumerator // Sequence(create-single-element[create-element-qname->Maindata type > DedDtls type > IncChrgSal]) -> [create-attribute-qname,create-attribute-qname,DecimalToString/ULongToDecimal/DecimalToULong/DecimalToInteger/ParseDecimal(IncChrgSal)]
 			{
 				public Enumerator(seq236_seq_ closure)
 				{
@@ -506,7 +506,7 @@ namespace XmlToDataSet
 								// output, so 12345.67 becomes "12345"; the ULong step means a
 								// negative or blank amount has no unsigned form and is not passed
 								// through as written.
-								current = (System.String)Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal((System.String)(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName((System.String)"IncChrgSal",(System.String)"http://incometaxindiaefiling.gov.in/master"),closure.var3_current)))))))))));
+								current = (System.String)Altova.CoreTypes.DecimalToString(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal((System.String)(Altova.CoreTypes.NodeToString(((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName((System.String)"IncChrgSal",(System.String)"http://incometaxindiaefiling.gov.in/master"),closure.var3_current)))))))))));
 								pos++;
 								return true;
 						}
@@ -525,15 +525,15 @@ namespace XmlToDataSet
 				int state = 1; // 1 == start
 			}
 
-			public seq236_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq236_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 				this.var3_current = var3_current;
 			}
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
 			public System.Collections.IEnumerator GetEnumerator()
 			{
@@ -544,7 +544,7 @@ namespace XmlToDataSet
 
 		private class seq237_seq_ : System.Collections.IEnumerable // Sequence(create-single-element[create-element-qname->Maindata type > DedDtls type > TotalTDSSal]) -> [create-attribute-qname,create-attribute-qname,DecimalToString/ULongToDecimal/DecimalToULong/DecimalToInteger/ParseDecimal(TotalTDSSal)]
 		{
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator // Sequence(create-single-element[create-element-qname->Maindata type > DedDtls type > TotalTDSSal]) -> [create-attribute-qname,create-attribute-qname,DecimalToString/ULongToDecimal/DecimalToULong/DecimalToInteger/ParseDecimal(TotalTDSSal)]
+			private class Enumerator : Altova.Mapforce.IMFEnumerator // Sequence(create-single-element[create-element-qname->Maindata type > DedDtls type > TotalTDSSal]) -> [create-attribute-qname,create-attribute-qname,DecimalToString/ULongToDecimal/DecimalToULong/DecimalToInteger/ParseDecimal(TotalTDSSal)]
 			{
 				public Enumerator(seq237_seq_ closure)
 				{
@@ -592,7 +592,7 @@ namespace XmlToDataSet
 								state = 0;
 								// Same integer cut as the income column: 8000.90 is written as
 								// "8000", with no rounding up.
-								current = (System.String)Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal((System.String)(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName((System.String)"TotalTDSSal",(System.String)"http://incometaxindiaefiling.gov.in/master"),closure.var3_current)))))))))));
+								current = (System.String)Altova.CoreTypes.DecimalToString(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal((System.String)(Altova.CoreTypes.NodeToString(((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName((System.String)"TotalTDSSal",(System.String)"http://incometaxindiaefiling.gov.in/master"),closure.var3_current)))))))))));
 								pos++;
 								return true;
 						}
@@ -611,15 +611,15 @@ namespace XmlToDataSet
 				int state = 1; // 1 == start
 			}
 
-			public seq237_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq237_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 				this.var3_current = var3_current;
 			}
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
 			public System.Collections.IEnumerator GetEnumerator()
 			{
@@ -630,7 +630,7 @@ namespace XmlToDataSet
 
 		private class seq238_filter : System.Collections.IEnumerable // filter -> []
 		{
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator // filter -> []
+			private class Enumerator : Altova.Mapforce.IMFEnumerator // filter -> []
 			{
 				public Enumerator(seq238_filter closure)
 				{
@@ -668,7 +668,7 @@ namespace XmlToDataSet
 	                        state = 2;
 	                        // Only the first node of the input is searched for ITR4S children;
 	                        // other input nodes are never looked at.
-	                        var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName((System.String)"ITR4S",(System.String)"http://incometaxindiaefiling.gov.in/ITR4S"),(Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
+	                        var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName((System.String)"ITR4S",(System.String)"http://incometaxindiaefiling.gov.in/ITR4S"),(Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
 	                        break;
 	                    case 2:
 	                        // Loops over candidates without leaving MoveNext, so one call skips
@@ -684,7 +684,7 @@ namespace XmlToDataSet
 	                            }
 	                            // An ITR4S element is passed on only if it has a TDSonOthThanSals
 	                            // child, so returns without that section yield no rows here.
-	                            if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName((System.String)"TDSonOthThanSals",(System.String)"http://incometaxindiaefiling.gov.in/master"),(Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+	                            if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName((System.String)"TDSonOthThanSals",(System.String)"http://incometaxindiaefiling.gov.in/master"),(Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
 	                            {
 	                                current = var2_filter_elements_qname.Current;
 	                                pos++;
@@ -698,7 +698,7 @@ namespace XmlToDataSet
 	                        state = 0;
 	                        // The inner enumerator is released as soon as it runs out, so a caller
 	                        // that stops early relies on Dispose to do the same.
-	                        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+	                        Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 	                        var2_filter_elements_qname = null;
 	                        return false;
 	                    }
@@ -710,7 +710,7 @@ namespace XmlToDataSet
 				{
 		            // Also covers the case where enumeration ends before state 3, and is harmless
 		            // after it because the field is already null.
-		            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+		            Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 		            var2_filter_elements_qname = null;
 	            }
 
@@ -739,7 +739,7 @@ namespace XmlToDataSet
 
 		private class seq239_join : System.Collections.IEnumerable // join -> [create-attribute-qname,create-element-qname,filter/ITR4S->Join/filter/TDSonOthThanSal]
 		{
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator // join -> [create-attribute-qname,create-element-qname,filter/ITR4S->Join/filter/TDSonOthThanSal]
+			private class Enumerator : Altova.Mapforce.IMFEnumerator // join -> [create-attribute-qname,create-element-qname,filter/ITR4S->Join/filter/TDSonOthThanSal]
 			{
 				public Enumerator(seq239_join closure)
 				{
@@ -777,7 +777,7 @@ namespace XmlToDataSet
 	                        state = 2;
 	                        // The first item is the sheet-name attribute; the header row and data
 	                        // rows that follow belong under it.
-	                        current = Dalnezo.Functions.Core.CreateAttribute(closure.var1_create_qname, Dalnezo.Functions.Core.Box((System.String)"TDS2"));
+	                        current = Altova.Functions.Core.CreateAttribute(closure.var1_create_qname, Altova.Functions.Core.Box((System.String)"TDS2"));
 	                        pos++;
 
 	                        return true;
@@ -791,7 +791,7 @@ namespace XmlToDataSet
 	                        state = 4;
 	                        // The header row comes before any data row, so column labels sit on
 	                        // the first line even when there are no deductions.
-	                        current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq240_seq_(closure.var4_create_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname));
+	                        current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq240_seq_(closure.var4_create_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname));
 	                        pos++;
 
 	                        return true;
@@ -799,7 +799,7 @@ namespace XmlToDataSet
 	                        state = 5;
 	                        // Each TDSonOthThanSal under the first TDSonOthThanSals becomes one
 	                        // data row; if there are none, only the header row is produced.
-	                        var13_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName((System.String)"TDSonOthThanSal",(System.String)"http://incometaxindiaefiling.gov.in/master"),(Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName((System.String)"TDSonOthThanSals",(System.String)"http://incometaxindiaefiling.gov.in/master"),closure.var12_current)))).GetEnumerator();
+	                        var13_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName((System.String)"TDSonOthThanSal",(System.String)"http://incometaxindiaefiling.gov.in/master"),(Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName((System.String)"TDSonOthThanSals",(System.String)"http://incometaxindiaefiling.gov.in/master"),closure.var12_current)))).GetEnumerator();
 	                        break;
 	                    case 5:
 	                        state = 5;
@@ -811,7 +811,7 @@ namespace XmlToDataSet
 	                        // The attribute arguments for var5 and var6 are passed in swapped
 	                        // order compared with the header row, so seq247_join receives them in
 	                        // its own parameter order.
-	                        current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq247_join(closure.var4_create_qname, closure.var6_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var13_filter_elements_qname.Current, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname));
+	                        current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq247_join(closure.var4_create_qname, closure.var6_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var13_filter_elements_qname.Current, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname));
 	                        pos++;
 
 	                        return true;
@@ -819,7 +819,7 @@ namespace XmlToDataSet
 	                        state = 0;
 	                        // Releases the row enumerator once all data rows are out; Dispose
 	                        // repeats this for callers that stop early.
-	                        Dalnezo.Mapforce.MFEnumerator.Dispose(var13_filter_elements_qname);
+	                        Altova.Mapforce.MFEnumerator.Dispose(var13_filter_elements_qname);
 	                        var13_filter_elements_qname = null;
 	                        return false;
 	                    }
@@ -830,7 +830,7 @@ namespace XmlToDataSet
 				public void Dispose()	
 				{
 		            // Safe to call more than once because the field is set to null after release.
-		            Dalnezo.Mapforce.MFEnumerator.Dispose(var13_filter_elements_qname);
+		            Altova.Mapforce.MFEnumerator.Dispose(var13_filter_elements_qname);
 		            var13_filter_elements_qname = null;
 	            }
 
@@ -845,7 +845,7 @@ namespace XmlToDataSet
             /// <summary>
             /// Only stores its arguments; no XML is read until the first MoveNext.
             /// </summary>
-            public seq239_join(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_element_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Types.QName var4_create_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var12_current)
+            public seq239_join(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_element_qname, Altova.Types.QName var3_create_qname, Altova.Types.QName var4_create_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var12_current)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_element_qname = var2_create_element_qname;
@@ -860,18 +860,18 @@ namespace XmlToDataSet
 				this.var11_create_attribute_qname = var11_create_attribute_qname;
 				this.var12_current = var12_current;
 			}
-			private Dalnezo.Types.QName var1_create_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_element_qname;
-			private Dalnezo.Types.QName var3_create_qname;
-			private Dalnezo.Types.QName var4_create_qname;
-			private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var12_current;
+			private Altova.Types.QName var1_create_qname;
+			private Altova.Mapforce.IMFNode var2_create_element_qname;
+			private Altova.Types.QName var3_create_qname;
+			private Altova.Types.QName var4_create_qname;
+			private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var10_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var12_current;
 
 			public System.Collections.IEnumerator GetEnumerator()
 			{
@@ -881,7 +881,7 @@ namespace XmlToDataSet
 
 		private class seq240_seq_ : System.Collections.IEnumerable // Sequence(create-element-qname->TDS2 type) -> [six create-single-element column headers]
 		{
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator // Sequence(create-element-qname->TDS2 type) -> [six create-single-element column headers]
+			private class Enumerator : Altova.Mapforce.IMFEnumerator // Sequence(create-element-qname->TDS2 type) -> [six create-single-element column headers]
 			{
 				public Enumerator(seq240_seq_ closure)
 				{
@@ -922,32 +922,32 @@ namespace XmlToDataSet
 								// var2 is the common attribute on every header cell and the second
 								// argument supplies the column marker, paired with a fixed label
 								// text.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_4S.seq241_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_4S.seq241_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
 								pos++;
 								return true;
 							case 2:
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_4S.seq242_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_4S.seq242_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
 								pos++;
 								return true;
 							case 3:
 								state = 4;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_4S.seq243_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_4S.seq243_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
 								pos++;
 								return true;
 							case 4:
 								state = 5;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_4S.seq244_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_4S.seq244_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
 								pos++;
 								return true;
 							case 5:
 								state = 6;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_4S.seq245_seq_(closure.var2_create_attribute_qname, closure.var7_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_4S.seq245_seq_(closure.var2_create_attribute_qname, closure.var7_create_attribute_qname));
 								pos++;
 								return true;
 							case 6:
 								state = 0;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_4S.seq246_seq_(closure.var2_create_attribute_qname, closure.var8_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_4S.seq246_seq_(closure.var2_create_attribute_qname, closure.var8_create_attribute_qname));
 								pos++;
 								return true;
 						}
@@ -970,7 +970,7 @@ namespace XmlToDataSet
 			/// var2 is the attribute common to all header cells; var3 to var8 are one per column,
 			/// in display order.
 			/// </summary>
-			public seq240_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname)
+			public seq240_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -981,14 +981,14 @@ namespace XmlToDataSet
 				this.var7_create_attribute_qname = var7_create_attribute_qname;
 				this.var8_create_attribute_qname = var8_create_attribute_qname;
 			}
-			private Dalnezo.Types.QName var1_create_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
+			private Altova.Types.QName var1_create_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var4_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var8_create_attribute_qname;
 
 			public System.Collections.IEnumerator GetEnumerator()
 			{
@@ -999,7 +999,7 @@ namespace XmlToDataSet
 
 		private class seq241_seq_ : System.Collections.IEnumerable // Sequence(create-single-element) -> [create-attribute-qname,create-attribute-qname,"TAN"]
 		{
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator // Sequence(create-single-element) -> [create-attribute-qname,create-attribute-qname,"TAN"]
+			private class Enumerator : Altova.Mapforce.IMFEnumerator // Sequence(create-single-element) -> [create-attribute-qname,create-attribute-qname,"TAN"]
 			{
 				public Enumerator(seq241_seq_ closure)
 				{
@@ -1066,13 +1066,13 @@ namespace XmlToDataSet
 				int state = 1; // 1 == start
 			}
 
-			public seq241_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq241_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
 			public System.Collections.IEnumerator GetEnumerator()
 			{
@@ -1083,7 +1083,7 @@ namespace XmlToDataSet
 
 		private class seq242_seq_ : System.Collections.IEnumerable // Sequence(create-single-element) -> [create-attribute-qname,create-attribute-qname,"DedName"]
 		{
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator // Sequence(create-single-element) -> [create-attribute-qname,create-attribute-qname,"DedName"]
+			private class Enumerator : Altova.Mapforce.IMFEnumerator // Sequence(create-single-element) -> [create-attribute-qname,create-attribute-qname,"DedName"]
 			{
 				public Enumerator(seq242_seq_ closure)
 				{
@@ -1149,13 +1149,13 @@ namespace XmlToDataSet
 				int state = 1; // 1 == start
 			}
 
-			public seq242_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq242_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
 			public System.Collections.IEnumerator GetEnumerator()
 			{

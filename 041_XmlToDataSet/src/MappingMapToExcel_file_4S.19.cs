@@ -10,7 +10,7 @@ namespace XmlToDataSet
 	///<summary>
 	/// Main mapping class for MapToExcel_file_4S
 	///</summary>
-	public partial class MappingMapToExcel_file_4S : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_4S : Altova.TraceProvider
 	{
 	/// <summary>
 	/// Yields three items in fixed order: the two attribute nodes given to the constructor, then
@@ -19,10 +19,10 @@ namespace XmlToDataSet
 	/// </summary>
 	class seq243_seq_ : IEnumerable		/* seq243_seq_ */
 	{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 		///<summary>Constructor</summary>
-		public seq243_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		public seq243_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -32,7 +32,7 @@ namespace XmlToDataSet
 			return new Enumerator(this);
 		}
 
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			private object current;
 			private int pos;
@@ -150,10 +150,10 @@ namespace XmlToDataSet
 	/// </summary>
 	class seq244_seq_ : IEnumerable		/* seq244_seq_ */
 	{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 		///<summary>Constructor</summary>
-		public seq244_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		public seq244_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -163,7 +163,7 @@ namespace XmlToDataSet
 			return new Enumerator(this);
 		}
 
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			private object current;
 			private int pos;
@@ -274,10 +274,10 @@ namespace XmlToDataSet
 	/// </summary>
 	class seq245_seq_ : IEnumerable		/* seq245_seq_ */
 	{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 		///<summary>Constructor</summary>
-		public seq245_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		public seq245_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -287,7 +287,7 @@ namespace XmlToDataSet
 			return new Enumerator(this);
 		}
 
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			private object current;
 			private int pos;
@@ -397,10 +397,10 @@ namespace XmlToDataSet
 	/// </summary>
 	class seq246_seq_ : IEnumerable		/* seq246_seq_ */
 	{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 		///<summary>Constructor</summary>
-		public seq246_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		public seq246_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -410,7 +410,7 @@ namespace XmlToDataSet
 			return new Enumerator(this);
 		}
 
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			private object current;
 			private int pos;
@@ -524,17 +524,17 @@ namespace XmlToDataSet
 	/// </summary>
 	class seq247_join : IEnumerable		/* seq247_join */
 	{
-		private Dalnezo.Types.QName var1_create_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var4_current;
-		private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
+		private Altova.Types.QName var1_create_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var3_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var4_current;
+		private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var9_create_attribute_qname;
 		///<summary>Constructor</summary>
-		public seq247_join(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, Dalnezo.Mapforce.IMFNode var4_current, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname)
+		public seq247_join(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, Altova.Mapforce.IMFNode var4_current, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname)
 		{
 			this.var1_create_qname = var1_create_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -551,7 +551,7 @@ namespace XmlToDataSet
 			return new Enumerator(this);
 		}
 
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			private object current;
 			private int pos;
@@ -620,14 +620,14 @@ namespace XmlToDataSet
 						case 1:		/// Create an element node
 						{
 							state = 2;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq248_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq248_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
 							pos++;
 							return true;
 						}
 						case 2:		/// Create an element node
 						{
 							state = 3;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq249_seq_(closure.var5_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq249_seq_(closure.var5_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
 							pos++;
 							return true;
 						}
@@ -637,7 +637,7 @@ namespace XmlToDataSet
 						case 3:		/// Check if query returns nodes
 						{
 							state = 4;
-							if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"UniqueTDSCerNo", @"http://incometaxindiaefiling.gov.in/master"), closure.var4_current))) 
+							if (!Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"UniqueTDSCerNo", @"http://incometaxindiaefiling.gov.in/master"), closure.var4_current))) 
 							{
 								state = 6;
 								// The goto keeps MoveNext running within the same call, so no item
@@ -650,7 +650,7 @@ namespace XmlToDataSet
 						case 4:		/// Create an element node
 						{
 							state = 5;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq250_seq_(closure.var6_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq250_seq_(closure.var6_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
 							pos++;
 							return true;
 						}
@@ -666,7 +666,7 @@ namespace XmlToDataSet
 						case 6:		/// Check if query returns nodes
 						{
 							state = 7;
-							if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"DeductedYr", @"http://incometaxindiaefiling.gov.in/master"), closure.var4_current))) 
+							if (!Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"DeductedYr", @"http://incometaxindiaefiling.gov.in/master"), closure.var4_current))) 
 							{
 								state = 9;
 								goto case 9;
@@ -677,7 +677,7 @@ namespace XmlToDataSet
 						case 7:		/// Create an element node
 						{
 							state = 8;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq251_seq_(closure.var7_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq251_seq_(closure.var7_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
 							pos++;
 							return true;
 						}
@@ -693,7 +693,7 @@ namespace XmlToDataSet
 						case 9:		/// Create an element node
 						{
 							state = 10;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq252_seq_(closure.var8_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq252_seq_(closure.var8_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
 							pos++;
 							return true;
 						}
@@ -702,7 +702,7 @@ namespace XmlToDataSet
 							// State is set to 0 here, so the claimed-amount cell is the last item
 							// of the row.
 							state = 0;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq253_seq_(closure.var9_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq253_seq_(closure.var9_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
 							pos++;
 							return true;
 						}
@@ -732,11 +732,11 @@ namespace XmlToDataSet
 	/// </summary>
 	class seq248_seq_ : IEnumerable		/* seq248_seq_ */
 	{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var3_current;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var3_current;
 		///<summary>Constructor</summary>
-		public seq248_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+		public seq248_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -747,7 +747,7 @@ namespace XmlToDataSet
 			return new Enumerator(this);
 		}
 
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			private object current;
 			private int pos;
@@ -831,7 +831,7 @@ namespace XmlToDataSet
 							// only the first TAN inside it. Any further occurrences are ignored.
 							// Both names are looked up in the master namespace, so elements in any
 							// other namespace are not matched.
-							current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"TAN", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"EmployerOrDeductorOrCollectDetl", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))));
+							current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"TAN", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"EmployerOrDeductorOrCollectDetl", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))));
 							pos++;
 							return true;
 						}
@@ -861,11 +861,11 @@ namespace XmlToDataSet
 	/// </summary>
 	class seq249_seq_ : IEnumerable		/* seq249_seq_ */
 	{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var3_current;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var3_current;
 		///<summary>Constructor</summary>
-		public seq249_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+		public seq249_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -876,7 +876,7 @@ namespace XmlToDataSet
 			return new Enumerator(this);
 		}
 
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			private object current;
 			private int pos;
@@ -958,7 +958,7 @@ namespace XmlToDataSet
 							state = 0;
 							// Reads the name from the same first EmployerOrDeductorOrCollectDetl
 							// child as the TAN cell, so both cells describe the same deductor.
-							current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"EmployerOrDeductorOrCollecterName", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"EmployerOrDeductorOrCollectDetl", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))));
+							current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"EmployerOrDeductorOrCollecterName", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"EmployerOrDeductorOrCollectDetl", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))));
 							pos++;
 							return true;
 						}
@@ -989,11 +989,11 @@ namespace XmlToDataSet
 	/// </summary>
 	class seq250_seq_ : IEnumerable		/* seq250_seq_ */
 	{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var3_current;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var3_current;
 		///<summary>Constructor</summary>
-		public seq250_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+		public seq250_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1004,7 +1004,7 @@ namespace XmlToDataSet
 			return new Enumerator(this);
 		}
 
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			private object current;
 			private int pos;
@@ -1087,7 +1087,7 @@ namespace XmlToDataSet
 							// The certificate number is copied as text without numeric conversion,
 							// so leading zeros and letters are kept. Only the first UniqueTDSCerNo
 							// is used.
-							current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"UniqueTDSCerNo", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
+							current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"UniqueTDSCerNo", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)));
 							pos++;
 							return true;
 						}
@@ -1118,11 +1118,11 @@ namespace XmlToDataSet
 	/// </summary>
 	class seq251_seq_ : IEnumerable		/* seq251_seq_ */
 	{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var3_current;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var3_current;
 		///<summary>Constructor</summary>
-		public seq251_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+		public seq251_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1133,7 +1133,7 @@ namespace XmlToDataSet
 			return new Enumerator(this);
 		}
 
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			private object current;
 			private int pos;
@@ -1217,7 +1217,7 @@ namespace XmlToDataSet
 							// through an unsigned 64-bit value and written back as a decimal
 							// string. The result is a plain whole number: "2015.0" comes out as
 							// "2015". Text that is not a number fails in ParseDecimal.
-							current = Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"DeductedYr", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))));
+							current = Altova.CoreTypes.DecimalToString(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"DeductedYr", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))));
 							pos++;
 							return true;
 						}
@@ -1247,11 +1247,11 @@ namespace XmlToDataSet
 	/// </summary>
 	class seq252_seq_ : IEnumerable		/* seq252_seq_ */
 	{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var3_current;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var3_current;
 		///<summary>Constructor</summary>
-		public seq252_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+		public seq252_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1262,7 +1262,7 @@ namespace XmlToDataSet
 			return new Enumerator(this);
 		}
 
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			private object current;
 			private int pos;
@@ -1346,7 +1346,7 @@ namespace XmlToDataSet
 							// written as a whole number with no decimal places; "15000.00" becomes
 							// "15000". The value must fit an unsigned 64-bit integer on the way
 							// through, so it has to be zero or positive.
-							current = Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"TotTDSOnAmtPaid", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))));
+							current = Altova.CoreTypes.DecimalToString(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"TotTDSOnAmtPaid", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))));
 							pos++;
 							return true;
 						}
@@ -1377,11 +1377,11 @@ namespace XmlToDataSet
 	/// </summary>
 	class seq253_seq_ : IEnumerable		/* seq253_seq_ */
 	{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var3_current;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var3_current;
 		///<summary>Constructor</summary>
-		public seq253_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+		public seq253_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1392,7 +1392,7 @@ namespace XmlToDataSet
 			return new Enumerator(this);
 		}
 
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			private object current;
 			private int pos;
@@ -1474,7 +1474,7 @@ namespace XmlToDataSet
 							state = 0;
 							// Uses the same whole-number conversion as the amount cell, including
 							// the requirement that the value be non-negative.
-							current = Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ClaimOutOfTotTDSOnAmtPaid", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))));
+							current = Altova.CoreTypes.DecimalToString(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ClaimOutOfTotTDSOnAmtPaid", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))));
 							pos++;
 							return true;
 						}
@@ -1518,7 +1518,7 @@ namespace XmlToDataSet
 			return new Enumerator(this);
 		}
 
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			private object current;
 			private int pos;
@@ -1587,7 +1587,7 @@ namespace XmlToDataSet
 							state = 2;
 							// Only the first node of var1_filter_elements_qname is searched. Later
 							// nodes in that sequence are never examined.
-							var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ITR4S", @"http://incometaxindiaefiling.gov.in/ITR4S"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ITR4S", @"http://incometaxindiaefiling.gov.in/ITR4S"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							goto case 2;
 						}
 						case 2:		/// While a node is available, keep iterating over the loop (filter)
@@ -1598,7 +1598,7 @@ namespace XmlToDataSet
 							state = 0;
 							while (var2_filter_elements_qname.MoveNext())
 							{
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ScheduleTCS", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current)))
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ScheduleTCS", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current)))
 								{
 									state = 2;
 									current = var2_filter_elements_qname.Current;
@@ -1613,7 +1613,7 @@ namespace XmlToDataSet
 						case 3:		/// Close the loop
 						{
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 							// The field is cleared after disposal, so a later Dispose call
 							// receives null rather than the released enumerator.
 							var2_filter_elements_qname = null;
@@ -1635,7 +1635,7 @@ namespace XmlToDataSet
 			{
 				// Releases the inner enumerator when the caller stops iterating before the end.
 				// This is needed because state 3 runs only after a full pass.
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 				var2_filter_elements_qname = null;
 			}
 
@@ -1649,19 +1649,19 @@ namespace XmlToDataSet
 		/// <summary>
 		/// These are the inputs of the row-building join, stored for use by its enumerator.
 		/// </summary>
-		private Dalnezo.Types.QName var1_create_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_element_qname;
-		private Dalnezo.Types.QName var3_create_qname;
-		private Dalnezo.Types.QName var4_create_qname;
-		private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var10_current;
-		private Dalnezo.Types.QName var12_create_qname;
+		private Altova.Types.QName var1_create_qname;
+		private Altova.Mapforce.IMFNode var2_create_element_qname;
+		private Altova.Types.QName var3_create_qname;
+		private Altova.Types.QName var4_create_qname;
+		private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var10_current;
+		private Altova.Types.QName var12_create_qname;
 		///<summary>Constructor</summary>
-		public seq255_join(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_element_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Types.QName var4_create_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_current, Dalnezo.Types.QName var12_create_qname)
+		public seq255_join(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_element_qname, Altova.Types.QName var3_create_qname, Altova.Types.QName var4_create_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_current, Altova.Types.QName var12_create_qname)
 		{
 			this.var1_create_qname = var1_create_qname;
 			this.var2_create_element_qname = var2_create_element_qname;
@@ -1680,7 +1680,7 @@ namespace XmlToDataSet
 			return new Enumerator(this);
 		}
 
-		private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			private object current;
 			private int pos;

@@ -2,10 +2,10 @@ namespace XmlToDataSet {
 using System;
 using System.Web;
 using System.Collections.Generic;
-using Dalnezo;
-using Dalnezo.Mapforce;
-using Dalnezo.Types;
-using Functions = Dalnezo.Functions;
+using Altova;
+using Altova.Mapforce;
+using Altova.Types;
+using Functions = Altova.Functions;
 
 
 /************************************************************************
@@ -13,11 +13,11 @@ using Functions = Dalnezo.Functions;
  *  
  *  WARNING: Any changes to this code are lost when the code is regenerated!
  */
-public partial class MappingMapToExcel_file_4S : Dalnezo.TraceProvider
+public partial class MappingMapToExcel_file_4S : Altova.TraceProvider
 {
 
 	private partial class seq2_seq_ : System.Collections.IEnumerable {
-		private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+		private partial class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 			public bool MoveNext() {
 				// Every case below returns, so the loop body runs at most once per call. It only
 				// exists so that state 0 falls through to return false. Once state reaches 0 it
@@ -195,7 +195,7 @@ public partial class MappingMapToExcel_file_4S : Dalnezo.TraceProvider
 		/// a C# iterator. The state field selects the next item, and current keeps the last one
 		/// until MoveNext is called again.
 		/// </summary>
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+		private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 			private object current;
 			/// <summary>
 			/// Position reports pos, which is 0 before the first MoveNext and is increased once for
@@ -528,7 +528,7 @@ public partial class MappingMapToExcel_file_4S : Dalnezo.TraceProvider
 			return new Enumerator(this);
 		}
 
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+		private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 			private object current;
 			private int pos;
 			private seq4_seq_ closure;
@@ -607,7 +607,7 @@ public partial class MappingMapToExcel_file_4S : Dalnezo.TraceProvider
 			return new Enumerator(this);
 		}
 
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+		private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 			private object current;
 			private int pos;
 			private seq5_seq_ closure;

@@ -4,11 +4,11 @@ namespace XmlToDataSet
 	using System.Collections;
 	using System.Xml.Xsl;
 	using System.Collections.Generic;
-	using Dalnezo;
-	using Dalnezo.Functions;
-	using Dalnezo.Types;
-	using Dalnezo.Mapforce;
-public partial class MappingMapToExcel_file_4S : Dalnezo.TraceProvider
+	using Altova;
+	using Altova.Functions;
+	using Altova.Types;
+	using Altova.Mapforce;
+public partial class MappingMapToExcel_file_4S : Altova.TraceProvider
 {
 
 

@@ -1,13 +1,13 @@
 using System.Collections;
 using System.Collections.Generic;
 
-using Dalnezo;
-using Dalnezo.Mapforce;
-using Dalnezo.Functions;
+using Altova;
+using Altova.Mapforce;
+using Altova.Functions;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_4S : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_4S : Altova.TraceProvider
 	{
 
 		#region seq267_seq
@@ -75,13 +75,13 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq268_seq_ : IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode @var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode @var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode @var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode @var2_create_attribute_qname;
 			/// <summary>
 			/// Sets up a new instance of the seq268_seq_ component.
 			/// </summary>
-			public seq268_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname
-			, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq268_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname
+			, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.@var1_create_attribute_qname = var1_create_attribute_qname;
 				this.@var2_create_attribute_qname = var2_create_attribute_qname;
@@ -163,13 +163,13 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq269_seq_ : IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode @var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode @var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode @var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode @var2_create_attribute_qname;
 			/// <summary>
 			/// Sets up a new instance of the seq269_seq_ component.
 			/// </summary>
-			public seq269_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname
-			, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq269_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname
+			, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.@var1_create_attribute_qname = var1_create_attribute_qname;
 				this.@var2_create_attribute_qname = var2_create_attribute_qname;
@@ -244,13 +244,13 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq270_seq_ : IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode @var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode @var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode @var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode @var2_create_attribute_qname;
 			/// <summary>
 			/// Sets up a new instance of the seq270_seq_ component.
 			/// </summary>
-			public seq270_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname
-			, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq270_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname
+			, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.@var1_create_attribute_qname = var1_create_attribute_qname;
 				this.@var2_create_attribute_qname = var2_create_attribute_qname;
@@ -329,18 +329,18 @@ namespace XmlToDataSet
 			/// Passed unchanged to all three filters, so every pass scans the same input.
 			/// </summary>
 			System.Collections.IEnumerable @var1_filter_elements_qname;
-			Dalnezo.Types.QName @var3_create_qname;
-			Dalnezo.Mapforce.IMFNode @var4_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode @var5_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode @var7_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode @var9_create_attribute_qname;
+			Altova.Types.QName @var3_create_qname;
+			Altova.Mapforce.IMFNode @var4_create_attribute_qname;
+			Altova.Mapforce.IMFNode @var5_create_attribute_qname;
+			Altova.Mapforce.IMFNode @var7_create_attribute_qname;
+			Altova.Mapforce.IMFNode @var9_create_attribute_qname;
 			/// <summary>
 			/// Sets up a new instance of the seq271_join component.
 			/// </summary>
 			public seq271_join(System.Collections.IEnumerable var1_filter_elements_qname
-			, Dalnezo.Types.QName var3_create_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname
-			, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname
-			, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname)
+			, Altova.Types.QName var3_create_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname
+			, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname
+			, Altova.Mapforce.IMFNode var9_create_attribute_qname)
 			{
 				this.@var1_filter_elements_qname = var1_filter_elements_qname;
 				this.@var3_create_qname = var3_create_qname;
@@ -449,7 +449,7 @@ namespace XmlToDataSet
 								// passes), and carries the matched ITR4S element so the row value
 								// can be read from it.
 								this.current = Core.@CreateElement(closure.@var3_create_qname, new seq273_seq_(closure.@var4_create_attribute_qname
-								, closure.@var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var2_filter.Current));
+								, closure.@var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var2_filter.Current));
 								++pos;
 								return true;
 							}
@@ -458,7 +458,7 @@ namespace XmlToDataSet
 							// The pass's enumerator is released before the next pass starts, so
 							// only one filter enumerator is open at a time during normal
 							// iteration.
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 							label_6:
 							state = 8;
 							// The same emptiness check is repeated for each pass because each pass
@@ -478,13 +478,13 @@ namespace XmlToDataSet
 							else
 							{
 								this.current = Core.@CreateElement(closure.@var3_create_qname, new seq275_seq_(closure.@var7_create_attribute_qname
-								, closure.@var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var6_filter.Current));
+								, closure.@var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var6_filter.Current));
 								++pos;
 								return true;
 							}
 							label_9:
 							state = 11;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter); var6_filter = null;
+							Altova.Mapforce.MFEnumerator.Dispose(var6_filter); var6_filter = null;
 							label_11:
 							state = 13;
 							// When the input is empty at this point there is no amount pass to
@@ -504,7 +504,7 @@ namespace XmlToDataSet
 							else
 							{
 								this.current = Core.@CreateElement(closure.@var3_create_qname, new seq277_seq_(closure.@var9_create_attribute_qname
-								, closure.@var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var8_filter.Current));
+								, closure.@var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var8_filter.Current));
 								++pos;
 								return true;
 							}
@@ -512,7 +512,7 @@ namespace XmlToDataSet
 							state = 0;
 							// Reached only after the amount pass is exhausted, so the join ends
 							// for good here; state 0 makes every later MoveNext return false.
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter); var8_filter = null;
+							Altova.Mapforce.MFEnumerator.Dispose(var8_filter); var8_filter = null;
 							return false;
 						}
 						return false;
@@ -523,9 +523,9 @@ namespace XmlToDataSet
 				/// </summary>
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter); var6_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter); var8_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var6_filter); var6_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var8_filter); var8_filter = null;
 				}
 			}
 		}
@@ -600,7 +600,7 @@ namespace XmlToDataSet
 							// Only the first item of the input is searched. Any further input
 							// nodes are ignored, and the ITR4S elements directly under that first
 							// node are the candidates.
-							var2_filter_elements_qname = Core.@FilterElements(Core.@CreateQName(@"ITR4S", @"http://incometaxindiaefiling.gov.in/ITR4S"), (Dalnezo.Mapforce.IMFNode)Core.@First(closure.@var1_filter_elements_qname)).GetEnumerator();
+							var2_filter_elements_qname = Core.@FilterElements(Core.@CreateQName(@"ITR4S", @"http://incometaxindiaefiling.gov.in/ITR4S"), (Altova.Mapforce.IMFNode)Core.@First(closure.@var1_filter_elements_qname)).GetEnumerator();
 							label_2:
 							while (true)
 							{
@@ -611,7 +611,7 @@ namespace XmlToDataSet
 								// An ITR4S element is yielded only if it has at least one
 								// TaxReturnPreparer child, so returns without a preparer section
 								// produce no rows at all.
-								if (Core.@Exists(Core.@FilterElements(Core.@CreateQName(@"TaxReturnPreparer", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) break;
+								if (Core.@Exists(Core.@FilterElements(Core.@CreateQName(@"TaxReturnPreparer", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) break;
 								state = 2;
 							}
 							// The filter yields the ITR4S element itself, not the preparer
@@ -621,14 +621,14 @@ namespace XmlToDataSet
 							return true;
 							label_3:
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 							return false;
 						}
 						return false;
 					}
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 				}
 			}
 		}
@@ -643,14 +643,14 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq273_seq_ : IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode @var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode @var2_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode @var3_current;
+			Altova.Mapforce.IMFNode @var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode @var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode @var3_current;
 			/// <summary>
 			/// Sets up a new instance of the seq273_seq_ component.
 			/// </summary>
-			public seq273_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname
-			, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq273_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname
+			, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.@var1_create_attribute_qname = var1_create_attribute_qname;
 				this.@var2_create_attribute_qname = var2_create_attribute_qname;
@@ -707,7 +707,7 @@ namespace XmlToDataSet
 									// If there are several TaxReturnPreparer or
 									// IdentificationNoOfTRP children, only the first of each is
 									// read.
-									this.current = Dalnezo.CoreTypes.@NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.@First(Dalnezo.Functions.Core.@FilterElements(Dalnezo.Functions.Core.@CreateQName(@"IdentificationNoOfTRP", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.@First(Dalnezo.Functions.Core.@FilterElements(Dalnezo.Functions.Core.@CreateQName(@"TaxReturnPreparer", @"http://incometaxindiaefiling.gov.in/master"), closure.@var3_current)))));
+									this.current = Altova.CoreTypes.@NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.@First(Altova.Functions.Core.@FilterElements(Altova.Functions.Core.@CreateQName(@"IdentificationNoOfTRP", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.@First(Altova.Functions.Core.@FilterElements(Altova.Functions.Core.@CreateQName(@"TaxReturnPreparer", @"http://incometaxindiaefiling.gov.in/master"), closure.@var3_current)))));
 									++pos;
 										return true;
 							}
@@ -789,13 +789,13 @@ namespace XmlToDataSet
 							state = 2;
 							// The filter matches seq272_filter exactly, so every pass sees the
 							// same elements and each return gets one row per field.
-							var2_filter_elements_qname = Core.@FilterElements(Core.@CreateQName(@"ITR4S", @"http://incometaxindiaefiling.gov.in/ITR4S"), (Dalnezo.Mapforce.IMFNode)Core.@First(closure.@var1_filter_elements_qname)).GetEnumerator();
+							var2_filter_elements_qname = Core.@FilterElements(Core.@CreateQName(@"ITR4S", @"http://incometaxindiaefiling.gov.in/ITR4S"), (Altova.Mapforce.IMFNode)Core.@First(closure.@var1_filter_elements_qname)).GetEnumerator();
 							label_2:
 							while (true)
 							{
 								state = 2;
 								if (!var2_filter_elements_qname.MoveNext()) {state = 3; goto label_3;}
-								if (Core.@Exists(Core.@FilterElements(Core.@CreateQName(@"TaxReturnPreparer", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) break;
+								if (Core.@Exists(Core.@FilterElements(Core.@CreateQName(@"TaxReturnPreparer", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) break;
 								state = 2;
 							}
 							this.current = var2_filter_elements_qname.Current;
@@ -803,14 +803,14 @@ namespace XmlToDataSet
 							return true;
 							label_3:
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 							return false;
 						}
 						return false;
 					}
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 				}
 			}
 		}
@@ -825,14 +825,14 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq275_seq_ : IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode @var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode @var2_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode @var3_current;
+			Altova.Mapforce.IMFNode @var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode @var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode @var3_current;
 			/// <summary>
 			/// Sets up a new instance of the seq275_seq_ component.
 			/// </summary>
-			public seq275_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname
-			, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq275_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname
+			, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.@var1_create_attribute_qname = var1_create_attribute_qname;
 				this.@var2_create_attribute_qname = var2_create_attribute_qname;
@@ -887,7 +887,7 @@ namespace XmlToDataSet
 									this.state = 0;
 									// As with the preparer number, only the first
 									// TaxReturnPreparer and the first NameOfTRP under it are used.
-									this.current = Dalnezo.CoreTypes.@NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.@First(Dalnezo.Functions.Core.@FilterElements(Dalnezo.Functions.Core.@CreateQName(@"NameOfTRP", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.@First(Dalnezo.Functions.Core.@FilterElements(Dalnezo.Functions.Core.@CreateQName(@"TaxReturnPreparer", @"http://incometaxindiaefiling.gov.in/master"), closure.@var3_current)))));
+									this.current = Altova.CoreTypes.@NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.@First(Altova.Functions.Core.@FilterElements(Altova.Functions.Core.@CreateQName(@"NameOfTRP", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.@First(Altova.Functions.Core.@FilterElements(Altova.Functions.Core.@CreateQName(@"TaxReturnPreparer", @"http://incometaxindiaefiling.gov.in/master"), closure.@var3_current)))));
 									++pos;
 										return true;
 							}
@@ -969,13 +969,13 @@ namespace XmlToDataSet
 							state = 2;
 							// The filter matches seq272_filter exactly, so the amount pass covers
 							// the same returns as the number and name passes.
-							var2_filter_elements_qname = Core.@FilterElements(Core.@CreateQName(@"ITR4S", @"http://incometaxindiaefiling.gov.in/ITR4S"), (Dalnezo.Mapforce.IMFNode)Core.@First(closure.@var1_filter_elements_qname)).GetEnumerator();
+							var2_filter_elements_qname = Core.@FilterElements(Core.@CreateQName(@"ITR4S", @"http://incometaxindiaefiling.gov.in/ITR4S"), (Altova.Mapforce.IMFNode)Core.@First(closure.@var1_filter_elements_qname)).GetEnumerator();
 							label_2:
 							while (true)
 							{
 								state = 2;
 								if (!var2_filter_elements_qname.MoveNext()) {state = 3; goto label_3;}
-								if (Core.@Exists(Core.@FilterElements(Core.@CreateQName(@"TaxReturnPreparer", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) break;
+								if (Core.@Exists(Core.@FilterElements(Core.@CreateQName(@"TaxReturnPreparer", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) break;
 								state = 2;
 							}
 							this.current = var2_filter_elements_qname.Current;
@@ -983,14 +983,14 @@ namespace XmlToDataSet
 							return true;
 							label_3:
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 							return false;
 						}
 						return false;
 					}
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 				}
 			}
 		}
@@ -1005,14 +1005,14 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq277_seq_ : IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode @var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode @var2_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode @var3_current;
+			Altova.Mapforce.IMFNode @var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode @var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode @var3_current;
 			/// <summary>
 			/// Sets up a new instance of the seq277_seq_ component.
 			/// </summary>
-			public seq277_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname
-			, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq277_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname
+			, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.@var1_create_attribute_qname = var1_create_attribute_qname;
 				this.@var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1070,7 +1070,7 @@ namespace XmlToDataSet
 									// written back as text. The result is therefore a whole,
 									// non-negative figure, and any fractional part in the source
 									// does not reach the spreadsheet.
-									this.current = Dalnezo.CoreTypes.@DecimalToString(Dalnezo.CoreTypes.@ULongToDecimal(Dalnezo.CoreTypes.@DecimalToULong(Dalnezo.CoreTypes.@DecimalToInteger(Dalnezo.CoreTypes.@ParseDecimal(Dalnezo.CoreTypes.@NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.@First(Dalnezo.Functions.Core.@FilterElements(Dalnezo.Functions.Core.@CreateQName(@"ReImbFrmGov", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.@First(Dalnezo.Functions.Core.@FilterElements(Dalnezo.Functions.Core.@CreateQName(@"TaxReturnPreparer", @"http://incometaxindiaefiling.gov.in/master"), closure.@var3_current))))))))));
+									this.current = Altova.CoreTypes.@DecimalToString(Altova.CoreTypes.@ULongToDecimal(Altova.CoreTypes.@DecimalToULong(Altova.CoreTypes.@DecimalToInteger(Altova.CoreTypes.@ParseDecimal(Altova.CoreTypes.@NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.@First(Altova.Functions.Core.@FilterElements(Altova.Functions.Core.@CreateQName(@"ReImbFrmGov", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.@First(Altova.Functions.Core.@FilterElements(Altova.Functions.Core.@CreateQName(@"TaxReturnPreparer", @"http://incometaxindiaefiling.gov.in/master"), closure.@var3_current))))))))));
 									++pos;
 										return true;
 							}
@@ -1091,47 +1091,47 @@ namespace XmlToDataSet
 		/// </summary>
 		private partial class seq278_seq_ : IEnumerable
 		{
-			Dalnezo.Types.QName @var1_create_qname;
-			Dalnezo.Mapforce.IMFNode @var2_create_element_qname;
-			Dalnezo.Types.QName @var3_create_qname;
-			Dalnezo.Types.QName @var4_create_qname;
-			Dalnezo.Mapforce.IMFNode @var5_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode @var6_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode @var7_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode @var8_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode @var9_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode @var10_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode @var11_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode @var12_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode @var13_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode @var14_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode @var15_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode @var16_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode @var17_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode @var18_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode @var19_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode @var20_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode @var21_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode @var22_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode @var23_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode @var24_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode @var25_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode @var26_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode @var27_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode @var28_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode @var29_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode @var30_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode @var31_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode @var32_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode @var33_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode @var34_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode @var35_create_attribute_qname;
+			Altova.Types.QName @var1_create_qname;
+			Altova.Mapforce.IMFNode @var2_create_element_qname;
+			Altova.Types.QName @var3_create_qname;
+			Altova.Types.QName @var4_create_qname;
+			Altova.Mapforce.IMFNode @var5_create_attribute_qname;
+			Altova.Mapforce.IMFNode @var6_create_attribute_qname;
+			Altova.Mapforce.IMFNode @var7_create_attribute_qname;
+			Altova.Mapforce.IMFNode @var8_create_attribute_qname;
+			Altova.Mapforce.IMFNode @var9_create_attribute_qname;
+			Altova.Mapforce.IMFNode @var10_create_attribute_qname;
+			Altova.Mapforce.IMFNode @var11_create_attribute_qname;
+			Altova.Mapforce.IMFNode @var12_create_attribute_qname;
+			Altova.Mapforce.IMFNode @var13_create_attribute_qname;
+			Altova.Mapforce.IMFNode @var14_create_attribute_qname;
+			Altova.Mapforce.IMFNode @var15_create_attribute_qname;
+			Altova.Mapforce.IMFNode @var16_create_attribute_qname;
+			Altova.Mapforce.IMFNode @var17_create_attribute_qname;
+			Altova.Mapforce.IMFNode @var18_create_attribute_qname;
+			Altova.Mapforce.IMFNode @var19_create_attribute_qname;
+			Altova.Mapforce.IMFNode @var20_create_attribute_qname;
+			Altova.Mapforce.IMFNode @var21_create_attribute_qname;
+			Altova.Mapforce.IMFNode @var22_create_attribute_qname;
+			Altova.Mapforce.IMFNode @var23_create_attribute_qname;
+			Altova.Mapforce.IMFNode @var24_create_attribute_qname;
+			Altova.Mapforce.IMFNode @var25_create_attribute_qname;
+			Altova.Mapforce.IMFNode @var26_create_attribute_qname;
+			Altova.Mapforce.IMFNode @var27_create_attribute_qname;
+			Altova.Mapforce.IMFNode @var28_create_attribute_qname;
+			Altova.Mapforce.IMFNode @var29_create_attribute_qname;
+			Altova.Mapforce.IMFNode @var30_create_attribute_qname;
+			Altova.Mapforce.IMFNode @var31_create_attribute_qname;
+			Altova.Mapforce.IMFNode @var32_create_attribute_qname;
+			Altova.Mapforce.IMFNode @var33_create_attribute_qname;
+			Altova.Mapforce.IMFNode @var34_create_attribute_qname;
+			Altova.Mapforce.IMFNode @var35_create_attribute_qname;
 			/// <summary>
 			/// This holds the input searched by the join; like the join, only its first item is
 			/// used.
 			/// </summary>
 			System.Collections.IEnumerable @var36_filter_elements_qname;
-			Dalnezo.Types.QName @var37_create_qname;
+			Altova.Types.QName @var37_create_qname;
 		}
 	}
 }

@@ -1,9 +1,9 @@
-using Dalnezo;
+using Altova;
 using System.Collections;
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using Dalnezo.Types;
-using Dalnezo.Mapforce;
+using Altova.Types;
+using Altova.Mapforce;
 namespace XmlToDataSet
 {
 	/// <summary>
@@ -72,7 +72,7 @@ namespace XmlToDataSet
 			/// element, the header-row element and the data-row element. The order is the order of
 			/// the parent's children, so swapping cases changes the output document.
 			/// </summary>
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				
 				private object current;
 				/// <summary>
@@ -125,7 +125,7 @@ namespace XmlToDataSet
 				// The attribute value is the fixed text "Ded", boxed because CreateAttribute takes
 				// an object value. It is yielded first so that it comes before every child
 				// element.
-				current = Dalnezo.Functions.Core.CreateAttribute(closure.var1_create_qname, Dalnezo.Functions.Core.Box(@"Ded"));
+				current = Altova.Functions.Core.CreateAttribute(closure.var1_create_qname, Altova.Functions.Core.Box(@"Ded"));
 				pos++;
 				return true;
 			
@@ -142,7 +142,7 @@ namespace XmlToDataSet
 				// Header row. It gets the element name var3, and seq279 fills it with 30 cells
 				// named var4. var5 is the attribute shared by every header cell. var6 through
 				// var35 give each cell its own attribute, in column order.
-				current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq279_seq_(closure.var4_create_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname, closure.var19_create_attribute_qname, closure.var20_create_attribute_qname, closure.var21_create_attribute_qname, closure.var22_create_attribute_qname, closure.var23_create_attribute_qname, closure.var24_create_attribute_qname, closure.var25_create_attribute_qname, closure.var26_create_attribute_qname, closure.var27_create_attribute_qname, closure.var28_create_attribute_qname, closure.var29_create_attribute_qname, closure.var30_create_attribute_qname, closure.var31_create_attribute_qname, closure.var32_create_attribute_qname, closure.var33_create_attribute_qname, closure.var34_create_attribute_qname, closure.var35_create_attribute_qname));
+				current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq279_seq_(closure.var4_create_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname, closure.var19_create_attribute_qname, closure.var20_create_attribute_qname, closure.var21_create_attribute_qname, closure.var22_create_attribute_qname, closure.var23_create_attribute_qname, closure.var24_create_attribute_qname, closure.var25_create_attribute_qname, closure.var26_create_attribute_qname, closure.var27_create_attribute_qname, closure.var28_create_attribute_qname, closure.var29_create_attribute_qname, closure.var30_create_attribute_qname, closure.var31_create_attribute_qname, closure.var32_create_attribute_qname, closure.var33_create_attribute_qname, closure.var34_create_attribute_qname, closure.var35_create_attribute_qname));
 				pos++;
 				return true;
 			
@@ -153,7 +153,7 @@ namespace XmlToDataSet
 				// attribute and var37 comes before var7..var35. var5 is not passed. Reordering
 				// these arguments shifts columns silently, because all of them share the IMFNode
 				// type.
-				current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq310_join(closure.var36_filter_elements_qname, closure.var4_create_qname, closure.var6_create_attribute_qname, closure.var37_create_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname, closure.var19_create_attribute_qname, closure.var20_create_attribute_qname, closure.var21_create_attribute_qname, closure.var22_create_attribute_qname, closure.var23_create_attribute_qname, closure.var24_create_attribute_qname, closure.var25_create_attribute_qname, closure.var26_create_attribute_qname, closure.var27_create_attribute_qname, closure.var28_create_attribute_qname, closure.var29_create_attribute_qname, closure.var30_create_attribute_qname, closure.var31_create_attribute_qname, closure.var32_create_attribute_qname, closure.var33_create_attribute_qname, closure.var34_create_attribute_qname, closure.var35_create_attribute_qname));
+				current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq310_join(closure.var36_filter_elements_qname, closure.var4_create_qname, closure.var6_create_attribute_qname, closure.var37_create_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname, closure.var19_create_attribute_qname, closure.var20_create_attribute_qname, closure.var21_create_attribute_qname, closure.var22_create_attribute_qname, closure.var23_create_attribute_qname, closure.var24_create_attribute_qname, closure.var25_create_attribute_qname, closure.var26_create_attribute_qname, closure.var27_create_attribute_qname, closure.var28_create_attribute_qname, closure.var29_create_attribute_qname, closure.var30_create_attribute_qname, closure.var31_create_attribute_qname, closure.var32_create_attribute_qname, closure.var33_create_attribute_qname, closure.var34_create_attribute_qname, closure.var35_create_attribute_qname));
 				pos++;
 				return true;
 		}
@@ -249,7 +249,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				
 				private object current;
 				/// <summary>
@@ -289,175 +289,175 @@ namespace XmlToDataSet
 				// Each case pairs the shared attribute var2 with exactly one per-column attribute
 				// and its own seqNNN class. That class supplies the fixed style code for that
 				// column, so adding a column takes both a new case and a new class.
-				current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq280_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
+				current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq280_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
 				pos++;
 				return true;
 			
 			case 2:
 				state = 3;
-				current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq281_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
+				current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq281_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
 				pos++;
 				return true;
 			
 			case 3:
 				state = 4;
-				current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq282_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
+				current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq282_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
 				pos++;
 				return true;
 			
 			case 4:
 				state = 5;
-				current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq283_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
+				current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq283_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
 				pos++;
 				return true;
 			
 			case 5:
 				state = 6;
-				current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq284_seq_(closure.var2_create_attribute_qname, closure.var7_create_attribute_qname));
+				current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq284_seq_(closure.var2_create_attribute_qname, closure.var7_create_attribute_qname));
 				pos++;
 				return true;
 			
 			case 6:
 				state = 7;
-				current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq285_seq_(closure.var2_create_attribute_qname, closure.var8_create_attribute_qname));
+				current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq285_seq_(closure.var2_create_attribute_qname, closure.var8_create_attribute_qname));
 				pos++;
 				return true;
 			
 			case 7:
 				state = 8;
-				current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq286_seq_(closure.var2_create_attribute_qname, closure.var9_create_attribute_qname));
+				current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq286_seq_(closure.var2_create_attribute_qname, closure.var9_create_attribute_qname));
 				pos++;
 				return true;
 			
 			case 8:
 				state = 9;
-				current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq287_seq_(closure.var2_create_attribute_qname, closure.var10_create_attribute_qname));
+				current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq287_seq_(closure.var2_create_attribute_qname, closure.var10_create_attribute_qname));
 				pos++;
 				return true;
 			
 			case 9:
 				state = 10;
-				current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq288_seq_(closure.var2_create_attribute_qname, closure.var11_create_attribute_qname));
+				current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq288_seq_(closure.var2_create_attribute_qname, closure.var11_create_attribute_qname));
 				pos++;
 				return true;
 			
 			case 10:
 				state = 11;
-				current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq289_seq_(closure.var2_create_attribute_qname, closure.var12_create_attribute_qname));
+				current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq289_seq_(closure.var2_create_attribute_qname, closure.var12_create_attribute_qname));
 				pos++;
 				return true;
 			
 			case 11:
 				state = 12;
-				current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq290_seq_(closure.var2_create_attribute_qname, closure.var13_create_attribute_qname));
+				current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq290_seq_(closure.var2_create_attribute_qname, closure.var13_create_attribute_qname));
 				pos++;
 				return true;
 			
 			case 12:
 				state = 13;
-				current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq291_seq_(closure.var2_create_attribute_qname, closure.var14_create_attribute_qname));
+				current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq291_seq_(closure.var2_create_attribute_qname, closure.var14_create_attribute_qname));
 				pos++;
 				return true;
 			
 			case 13:
 				state = 14;
-				current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq292_seq_(closure.var2_create_attribute_qname, closure.var15_create_attribute_qname));
+				current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq292_seq_(closure.var2_create_attribute_qname, closure.var15_create_attribute_qname));
 				pos++;
 				return true;
 			
 			case 14:
 				state = 15;
-				current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq293_seq_(closure.var2_create_attribute_qname, closure.var16_create_attribute_qname));
+				current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq293_seq_(closure.var2_create_attribute_qname, closure.var16_create_attribute_qname));
 				pos++;
 				return true;
 			
 			case 15:
 				state = 16;
-				current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq294_seq_(closure.var2_create_attribute_qname, closure.var17_create_attribute_qname));
+				current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq294_seq_(closure.var2_create_attribute_qname, closure.var17_create_attribute_qname));
 				pos++;
 				return true;
 			
 			case 16:
 				state = 17;
-				current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq295_seq_(closure.var2_create_attribute_qname, closure.var18_create_attribute_qname));
+				current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq295_seq_(closure.var2_create_attribute_qname, closure.var18_create_attribute_qname));
 				pos++;
 				return true;
 			
 			case 17:
 				state = 18;
-				current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq296_seq_(closure.var2_create_attribute_qname, closure.var19_create_attribute_qname));
+				current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq296_seq_(closure.var2_create_attribute_qname, closure.var19_create_attribute_qname));
 				pos++;
 				return true;
 			
 			case 18:
 				state = 19;
-				current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq297_seq_(closure.var2_create_attribute_qname, closure.var20_create_attribute_qname));
+				current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq297_seq_(closure.var2_create_attribute_qname, closure.var20_create_attribute_qname));
 				pos++;
 				return true;
 			
 			case 19:
 				state = 20;
-				current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq298_seq_(closure.var2_create_attribute_qname, closure.var21_create_attribute_qname));
+				current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq298_seq_(closure.var2_create_attribute_qname, closure.var21_create_attribute_qname));
 				pos++;
 				return true;
 			
 			case 20:
 				state = 21;
-				current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq299_seq_(closure.var2_create_attribute_qname, closure.var22_create_attribute_qname));
+				current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq299_seq_(closure.var2_create_attribute_qname, closure.var22_create_attribute_qname));
 				pos++;
 				return true;
 			
 			case 21:
 				state = 22;
-				current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq300_seq_(closure.var2_create_attribute_qname, closure.var23_create_attribute_qname));
+				current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq300_seq_(closure.var2_create_attribute_qname, closure.var23_create_attribute_qname));
 				pos++;
 				return true;
 			
 			case 22:
 				state = 23;
-				current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq301_seq_(closure.var2_create_attribute_qname, closure.var24_create_attribute_qname));
+				current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq301_seq_(closure.var2_create_attribute_qname, closure.var24_create_attribute_qname));
 				pos++;
 				return true;
 			
 			case 23:
 				state = 24;
-				current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq302_seq_(closure.var2_create_attribute_qname, closure.var25_create_attribute_qname));
+				current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq302_seq_(closure.var2_create_attribute_qname, closure.var25_create_attribute_qname));
 				pos++;
 				return true;
 			
 			case 24:
 				state = 25;
-				current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq303_seq_(closure.var2_create_attribute_qname, closure.var26_create_attribute_qname));
+				current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq303_seq_(closure.var2_create_attribute_qname, closure.var26_create_attribute_qname));
 				pos++;
 				return true;
 			
 			case 25:
 				state = 26;
-				current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq304_seq_(closure.var2_create_attribute_qname, closure.var27_create_attribute_qname));
+				current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq304_seq_(closure.var2_create_attribute_qname, closure.var27_create_attribute_qname));
 				pos++;
 				return true;
 			
 			case 26:
 				state = 27;
-				current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq305_seq_(closure.var2_create_attribute_qname, closure.var28_create_attribute_qname));
+				current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq305_seq_(closure.var2_create_attribute_qname, closure.var28_create_attribute_qname));
 				pos++;
 				return true;
 			
 			case 27:
 				state = 28;
-				current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq306_seq_(closure.var2_create_attribute_qname, closure.var29_create_attribute_qname));
+				current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq306_seq_(closure.var2_create_attribute_qname, closure.var29_create_attribute_qname));
 				pos++;
 				return true;
 			
 			case 28:
 				state = 29;
-				current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq307_seq_(closure.var2_create_attribute_qname, closure.var30_create_attribute_qname));
+				current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq307_seq_(closure.var2_create_attribute_qname, closure.var30_create_attribute_qname));
 				pos++;
 				return true;
 			
 			case 29:
 				state = 30;
-				current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq308_seq_(closure.var2_create_attribute_qname, closure.var31_create_attribute_qname));
+				current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq308_seq_(closure.var2_create_attribute_qname, closure.var31_create_attribute_qname));
 				pos++;
 				return true;
 			
@@ -465,7 +465,7 @@ namespace XmlToDataSet
 				state = 0;
 				// Last header cell. Setting state to 0 here rather than 31 is what ends the
 				// sequence after 30 elements.
-				current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq309_seq_(closure.var2_create_attribute_qname, closure.var32_create_attribute_qname));
+				current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq309_seq_(closure.var2_create_attribute_qname, closure.var32_create_attribute_qname));
 				pos++;
 				return true;
 		}
@@ -497,7 +497,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				
 				private object current;
 				private int state = 1;
@@ -578,7 +578,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				
 				private object current;
 				private int state = 1;
@@ -655,7 +655,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				
 				private object current;
 				private int state = 1;
@@ -733,7 +733,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator {
 				
 				private object current;
 				/// <summary>

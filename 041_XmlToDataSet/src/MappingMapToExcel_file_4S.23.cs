@@ -1,7 +1,7 @@
 namespace XmlToDataSet {
     using System;
     using System.Xml.Schema;
-    using Dalnezo;
+    using Altova;
     using System.Collections;
     using System.Xml.Xsl;
     using System.Xml.Serialization;
@@ -13,11 +13,11 @@ namespace XmlToDataSet {
     /// <summary>
     /// Class containing functions for parsing MapForce XmlToDataSet mapping
     /// </summary>
-    public partial class MappingMapToExcel_file_4S : Dalnezo.TraceProvider {
+    public partial class MappingMapToExcel_file_4S : Altova.TraceProvider {
         // class seq283_seq_
         private partial class seq283_seq_ : System.Collections.IEnumerable {
         
-            private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private partial class Enumerator : Altova.Mapforce.IMFEnumerator {
                 /// <summary>
                 /// Same three-step order as the other sequences: the two attribute nodes from the
                 /// closure first, then this class's own cell reference, and false on every call
@@ -61,14 +61,14 @@ namespace XmlToDataSet {
             /// Holds the two attribute nodes that every enumeration yields before the fixed cell
             /// reference. They are set only by the constructor.
             /// </summary>
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
         
             /// <summary>
             /// Both nodes are stored as given, null included. A null argument is not rejected here;
             /// it comes back out as a null item in the sequence.
             /// </summary>
-            public seq284_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            public seq284_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
@@ -79,7 +79,7 @@ namespace XmlToDataSet {
                 return (System.Collections.IEnumerator)new seq284_seq_.Enumerator(this);
             }
         
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
             
                 /// <summary>
                 /// Keeps the owning sequence rather than copies of its nodes, and reads the nodes
@@ -173,10 +173,10 @@ namespace XmlToDataSet {
             /// Same shape as seq284_seq_: two attribute nodes set once in the constructor, followed
             /// by this class's own fixed cell reference.
             /// </summary>
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
         
-            public seq285_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            public seq285_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
@@ -185,7 +185,7 @@ namespace XmlToDataSet {
                 return (System.Collections.IEnumerator)new seq285_seq_.Enumerator(this);
             }
         
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
             
                 public Enumerator(MappingMapToExcel_file_4S.seq285_seq_ closure) {
                     this.closure = closure;
@@ -245,10 +245,10 @@ namespace XmlToDataSet {
             /// Two attribute nodes, stored once by the constructor, yielded ahead of this class's
             /// fixed cell reference.
             /// </summary>
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
         
-            public seq286_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            public seq286_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
@@ -257,7 +257,7 @@ namespace XmlToDataSet {
                 return (System.Collections.IEnumerator)new seq286_seq_.Enumerator(this);
             }
         
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
             
                 public Enumerator(MappingMapToExcel_file_4S.seq286_seq_ closure) {
                     this.closure = closure;
@@ -316,10 +316,10 @@ namespace XmlToDataSet {
             /// Same two-node pair plus a fixed cell reference pattern. Only the literal in MoveNext
             /// differs from the sibling classes.
             /// </summary>
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
         
-            public seq287_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            public seq287_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
@@ -328,7 +328,7 @@ namespace XmlToDataSet {
                 return (System.Collections.IEnumerator)new seq287_seq_.Enumerator(this);
             }
         
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
             
                 public Enumerator(MappingMapToExcel_file_4S.seq287_seq_ closure) {
                     this.closure = closure;
@@ -386,10 +386,10 @@ namespace XmlToDataSet {
             /// Stores the two attribute nodes that precede this class's cell reference on every
             /// enumeration.
             /// </summary>
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
         
-            public seq288_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            public seq288_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
@@ -398,7 +398,7 @@ namespace XmlToDataSet {
                 return (System.Collections.IEnumerator)new seq288_seq_.Enumerator(this);
             }
         
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
             
                 public Enumerator(MappingMapToExcel_file_4S.seq288_seq_ closure) {
                     this.closure = closure;
@@ -457,10 +457,10 @@ namespace XmlToDataSet {
             /// Attribute-node pair fixed at construction, yielded before the cell reference given
             /// in MoveNext.
             /// </summary>
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
         
-            public seq289_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            public seq289_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
@@ -469,7 +469,7 @@ namespace XmlToDataSet {
                 return (System.Collections.IEnumerator)new seq289_seq_.Enumerator(this);
             }
         
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
             
                 public Enumerator(MappingMapToExcel_file_4S.seq289_seq_ closure) {
                     this.closure = closure;
@@ -527,10 +527,10 @@ namespace XmlToDataSet {
             /// Holds the two nodes that lead every pass over this sequence; a null passed in is
             /// yielded as null.
             /// </summary>
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
         
-            public seq290_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            public seq290_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
@@ -539,7 +539,7 @@ namespace XmlToDataSet {
                 return (System.Collections.IEnumerator)new seq290_seq_.Enumerator(this);
             }
         
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
             
                 public Enumerator(MappingMapToExcel_file_4S.seq290_seq_ closure) {
                     this.closure = closure;
@@ -596,10 +596,10 @@ namespace XmlToDataSet {
             /// Same layout as the sibling sequences: two nodes from the constructor, then a fixed
             /// cell reference.
             /// </summary>
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
         
-            public seq291_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            public seq291_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
@@ -608,7 +608,7 @@ namespace XmlToDataSet {
                 return (System.Collections.IEnumerator)new seq291_seq_.Enumerator(this);
             }
         
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
             
                 public Enumerator(MappingMapToExcel_file_4S.seq291_seq_ closure) {
                     this.closure = closure;
@@ -667,10 +667,10 @@ namespace XmlToDataSet {
             /// The two attribute nodes given to the constructor are yielded first on every
             /// enumeration.
             /// </summary>
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
         
-            public seq292_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            public seq292_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
@@ -679,7 +679,7 @@ namespace XmlToDataSet {
                 return (System.Collections.IEnumerator)new seq292_seq_.Enumerator(this);
             }
         
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
             
                 public Enumerator(MappingMapToExcel_file_4S.seq292_seq_ closure) {
                     this.closure = closure;
@@ -735,10 +735,10 @@ namespace XmlToDataSet {
             /// <summary>
             /// Node pair set once, ahead of the cell reference used by this sequence.
             /// </summary>
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
         
-            public seq293_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            public seq293_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
@@ -747,7 +747,7 @@ namespace XmlToDataSet {
                 return (System.Collections.IEnumerator)new seq293_seq_.Enumerator(this);
             }
         
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
             
                 public Enumerator(MappingMapToExcel_file_4S.seq293_seq_ closure) {
                     this.closure = closure;
@@ -805,10 +805,10 @@ namespace XmlToDataSet {
             /// Two stored attribute nodes followed by a fixed cell reference, the same as the other
             /// sequences.
             /// </summary>
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
         
-            public seq294_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            public seq294_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
@@ -817,7 +817,7 @@ namespace XmlToDataSet {
                 return (System.Collections.IEnumerator)new seq294_seq_.Enumerator(this);
             }
         
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
             
                 public Enumerator(MappingMapToExcel_file_4S.seq294_seq_ closure) {
                     this.closure = closure;
@@ -874,10 +874,10 @@ namespace XmlToDataSet {
             /// The two attribute nodes yielded before this class's cell reference, assigned only by
             /// the constructor.
             /// </summary>
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
         
-            public seq295_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            public seq295_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
@@ -886,7 +886,7 @@ namespace XmlToDataSet {
                 return (System.Collections.IEnumerator)new seq295_seq_.Enumerator(this);
             }
         
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
             
                 public Enumerator(MappingMapToExcel_file_4S.seq295_seq_ closure) {
                     this.closure = closure;
@@ -943,10 +943,10 @@ namespace XmlToDataSet {
             /// Same shape as the sibling sequences; the cell reference in MoveNext is what sets it
             /// apart.
             /// </summary>
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
         
-            public seq296_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            public seq296_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
@@ -955,7 +955,7 @@ namespace XmlToDataSet {
                 return (System.Collections.IEnumerator)new seq296_seq_.Enumerator(this);
             }
         
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
             
                 public Enumerator(MappingMapToExcel_file_4S.seq296_seq_ closure) {
                     this.closure = closure;
@@ -1012,10 +1012,10 @@ namespace XmlToDataSet {
             /// <summary>
             /// Stores the node pair that leads each enumeration of this sequence.
             /// </summary>
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
         
-            public seq297_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            public seq297_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
@@ -1024,7 +1024,7 @@ namespace XmlToDataSet {
                 return (System.Collections.IEnumerator)new seq297_seq_.Enumerator(this);
             }
         
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
             
                 public Enumerator(MappingMapToExcel_file_4S.seq297_seq_ closure) {
                     this.closure = closure;
@@ -1080,10 +1080,10 @@ namespace XmlToDataSet {
             /// <summary>
             /// Two attribute nodes from the constructor, yielded before the fixed cell reference.
             /// </summary>
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
         
-            public seq298_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            public seq298_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
@@ -1092,7 +1092,7 @@ namespace XmlToDataSet {
                 return (System.Collections.IEnumerator)new seq298_seq_.Enumerator(this);
             }
         
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
             
                 public Enumerator(MappingMapToExcel_file_4S.seq298_seq_ closure) {
                     this.closure = closure;
@@ -1149,10 +1149,10 @@ namespace XmlToDataSet {
             /// <summary>
             /// Node pair set once, the same as in the neighbouring sequences.
             /// </summary>
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
         
-            public seq299_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            public seq299_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
@@ -1161,7 +1161,7 @@ namespace XmlToDataSet {
                 return (System.Collections.IEnumerator)new seq299_seq_.Enumerator(this);
             }
         
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
             
                 public Enumerator(MappingMapToExcel_file_4S.seq299_seq_ closure) {
                     this.closure = closure;
@@ -1217,10 +1217,10 @@ namespace XmlToDataSet {
             /// <summary>
             /// The two attribute nodes that precede this class's fixed cell reference.
             /// </summary>
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
         
-            public seq300_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            public seq300_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
@@ -1229,7 +1229,7 @@ namespace XmlToDataSet {
                 return (System.Collections.IEnumerator)new seq300_seq_.Enumerator(this);
             }
         
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
             
                 public Enumerator(MappingMapToExcel_file_4S.seq300_seq_ closure) {
                     this.closure = closure;
@@ -1285,10 +1285,10 @@ namespace XmlToDataSet {
             /// <summary>
             /// Two nodes stored by the constructor, yielded ahead of the cell reference.
             /// </summary>
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
         
-            public seq301_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            public seq301_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
@@ -1297,7 +1297,7 @@ namespace XmlToDataSet {
                 return (System.Collections.IEnumerator)new seq301_seq_.Enumerator(this);
             }
         
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
             
                 public Enumerator(MappingMapToExcel_file_4S.seq301_seq_ closure) {
                     this.closure = closure;
@@ -1355,10 +1355,10 @@ namespace XmlToDataSet {
             /// Holds the two attribute nodes given to the constructor; null values are stored as
             /// they are.
             /// </summary>
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
         
-            public seq302_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            public seq302_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }

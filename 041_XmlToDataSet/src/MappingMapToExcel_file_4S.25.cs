@@ -1,15 +1,15 @@
-using Dalnezo;
-using Dalnezo.Mapforce;
+using Altova;
+using Altova.Mapforce;
 using System.Collections;
 
 
 namespace XmlToDataSet
 {	
-	public	partial class	MappingMapToExcel_file_4S : Dalnezo.TraceProvider
+	public	partial class	MappingMapToExcel_file_4S : Altova.TraceProvider
 	{
 		partial class	seq310_join : System.Collections.IEnumerable
 		{
-			partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				#region IMFEnumerator members
 				/// <summary>
@@ -35,7 +35,7 @@ namespace XmlToDataSet
 								// Every group tests the same input. If it is empty, this group is
 								// skipped without creating a filter, so there is nothing for its
 								// cleanup state to dispose.
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									this.state = 6;
 									continue;
@@ -60,7 +60,7 @@ namespace XmlToDataSet
 								// var9 and so on) and the shared var5_create_qname. The matched
 								// node is cast to IMFNode, so the cast throws if the filter yields
 								// any other kind of item.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq313_seq_(closure.var4_create_attribute_qname, closure.var5_create_qname, (IMFNode)var2_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq313_seq_(closure.var4_create_attribute_qname, closure.var5_create_qname, (IMFNode)var2_filter.Current));
 								// pos counts elements returned by the whole sequence. It is not
 								// reset between groups, so it keeps rising across all thirty.
 								pos++;
@@ -84,7 +84,7 @@ namespace XmlToDataSet
 							// var7_create_attribute_qname.
 							case 6:
 								this.state = 8;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									this.state = 11;
 									continue;
@@ -103,7 +103,7 @@ namespace XmlToDataSet
 								}
 								// Apart from the state numbers and the variables, each group
 								// differs only in its seqNNN_seq_ class and its attribute name.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq316_seq_(closure.var7_create_attribute_qname, closure.var5_create_qname, (IMFNode)var6_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq316_seq_(closure.var7_create_attribute_qname, closure.var5_create_qname, (IMFNode)var6_filter.Current));
 								pos++;
 								return true;
 							
@@ -115,7 +115,7 @@ namespace XmlToDataSet
 							
 							case 11:
 								this.state = 13;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									this.state = 16;
 									continue;
@@ -129,7 +129,7 @@ namespace XmlToDataSet
 									this.state = 14;
 									continue;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq319_seq_(closure.var9_create_attribute_qname, closure.var5_create_qname, (IMFNode)var8_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq319_seq_(closure.var9_create_attribute_qname, closure.var5_create_qname, (IMFNode)var8_filter.Current));
 								pos++;
 								return true;
 							
@@ -141,7 +141,7 @@ namespace XmlToDataSet
 							
 							case 16:
 								this.state = 18;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									this.state = 21;
 									continue;
@@ -155,7 +155,7 @@ namespace XmlToDataSet
 									this.state = 19;
 									continue;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq322_seq_(closure.var11_create_attribute_qname, closure.var5_create_qname, (IMFNode)var10_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq322_seq_(closure.var11_create_attribute_qname, closure.var5_create_qname, (IMFNode)var10_filter.Current));
 								pos++;
 								return true;
 							
@@ -167,7 +167,7 @@ namespace XmlToDataSet
 							
 							case 21:
 								this.state = 23;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									this.state = 26;
 									continue;
@@ -183,7 +183,7 @@ namespace XmlToDataSet
 								}
 								// Last group (k=29). No group follows it, so the empty and
 								// exhausted paths end the sequence instead of moving on.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq325_seq_(closure.var13_create_attribute_qname, closure.var5_create_qname, (IMFNode)var12_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq325_seq_(closure.var13_create_attribute_qname, closure.var5_create_qname, (IMFNode)var12_filter.Current));
 								pos++;
 								return true;
 							
@@ -195,7 +195,7 @@ namespace XmlToDataSet
 							
 							case 26:
 								this.state = 28;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									this.state = 31;
 									continue;
@@ -209,7 +209,7 @@ namespace XmlToDataSet
 									this.state = 29;
 									continue;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq328_seq_(closure.var15_create_attribute_qname, closure.var5_create_qname, (IMFNode)var14_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq328_seq_(closure.var15_create_attribute_qname, closure.var5_create_qname, (IMFNode)var14_filter.Current));
 								pos++;
 								return true;
 							
@@ -221,7 +221,7 @@ namespace XmlToDataSet
 							
 							case 31:
 								this.state = 33;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									this.state = 36;
 									continue;
@@ -235,7 +235,7 @@ namespace XmlToDataSet
 									this.state = 34;
 									continue;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq331_seq_(closure.var17_create_attribute_qname, closure.var5_create_qname, (IMFNode)var16_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq331_seq_(closure.var17_create_attribute_qname, closure.var5_create_qname, (IMFNode)var16_filter.Current));
 								pos++;
 								return true;
 							
@@ -247,7 +247,7 @@ namespace XmlToDataSet
 							
 							case 36:
 								this.state = 38;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									this.state = 41;
 									continue;
@@ -261,7 +261,7 @@ namespace XmlToDataSet
 									this.state = 39;
 									continue;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq334_seq_(closure.var19_create_attribute_qname, closure.var5_create_qname, (IMFNode)var18_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq334_seq_(closure.var19_create_attribute_qname, closure.var5_create_qname, (IMFNode)var18_filter.Current));
 								pos++;
 								return true;
 							
@@ -273,7 +273,7 @@ namespace XmlToDataSet
 							
 							case 41:
 								this.state = 43;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									this.state = 46;
 									continue;
@@ -287,7 +287,7 @@ namespace XmlToDataSet
 									this.state = 44;
 									continue;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq337_seq_(closure.var21_create_attribute_qname, closure.var5_create_qname, (IMFNode)var20_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq337_seq_(closure.var21_create_attribute_qname, closure.var5_create_qname, (IMFNode)var20_filter.Current));
 								pos++;
 								return true;
 							
@@ -299,7 +299,7 @@ namespace XmlToDataSet
 							
 							case 46:
 								this.state = 48;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									this.state = 51;
 									continue;
@@ -313,7 +313,7 @@ namespace XmlToDataSet
 									this.state = 49;
 									continue;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq340_seq_(closure.var23_create_attribute_qname, closure.var5_create_qname, (IMFNode)var22_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq340_seq_(closure.var23_create_attribute_qname, closure.var5_create_qname, (IMFNode)var22_filter.Current));
 								pos++;
 								return true;
 							
@@ -325,7 +325,7 @@ namespace XmlToDataSet
 							
 							case 51:
 								this.state = 53;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									this.state = 56;
 									continue;
@@ -339,7 +339,7 @@ namespace XmlToDataSet
 									this.state = 54;
 									continue;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq343_seq_(closure.var25_create_attribute_qname, closure.var5_create_qname, (IMFNode)var24_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq343_seq_(closure.var25_create_attribute_qname, closure.var5_create_qname, (IMFNode)var24_filter.Current));
 								pos++;
 								return true;
 							
@@ -351,7 +351,7 @@ namespace XmlToDataSet
 							
 							case 56:
 								this.state = 58;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									this.state = 61;
 									continue;
@@ -365,7 +365,7 @@ namespace XmlToDataSet
 									this.state = 59;
 									continue;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq346_seq_(closure.var27_create_attribute_qname, closure.var5_create_qname, (IMFNode)var26_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq346_seq_(closure.var27_create_attribute_qname, closure.var5_create_qname, (IMFNode)var26_filter.Current));
 								pos++;
 								return true;
 							
@@ -377,7 +377,7 @@ namespace XmlToDataSet
 							
 							case 61:
 								this.state = 63;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									this.state = 66;
 									continue;
@@ -391,7 +391,7 @@ namespace XmlToDataSet
 									this.state = 64;
 									continue;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq349_seq_(closure.var29_create_attribute_qname, closure.var5_create_qname, (IMFNode)var28_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq349_seq_(closure.var29_create_attribute_qname, closure.var5_create_qname, (IMFNode)var28_filter.Current));
 								pos++;
 								return true;
 							
@@ -403,7 +403,7 @@ namespace XmlToDataSet
 							
 							case 66:
 								this.state = 68;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									this.state = 71;
 									continue;
@@ -417,7 +417,7 @@ namespace XmlToDataSet
 									this.state = 69;
 									continue;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq352_seq_(closure.var31_create_attribute_qname, closure.var5_create_qname, (IMFNode)var30_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq352_seq_(closure.var31_create_attribute_qname, closure.var5_create_qname, (IMFNode)var30_filter.Current));
 								pos++;
 								return true;
 							
@@ -429,7 +429,7 @@ namespace XmlToDataSet
 							
 							case 71:
 								this.state = 73;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									this.state = 76;
 									continue;
@@ -443,7 +443,7 @@ namespace XmlToDataSet
 									this.state = 74;
 									continue;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq355_seq_(closure.var33_create_attribute_qname, closure.var5_create_qname, (IMFNode)var32_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq355_seq_(closure.var33_create_attribute_qname, closure.var5_create_qname, (IMFNode)var32_filter.Current));
 								pos++;
 								return true;
 							
@@ -455,7 +455,7 @@ namespace XmlToDataSet
 							
 							case 76:
 								this.state = 78;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									this.state = 81;
 									continue;
@@ -469,7 +469,7 @@ namespace XmlToDataSet
 									this.state = 79;
 									continue;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq358_seq_(closure.var35_create_attribute_qname, closure.var5_create_qname, (IMFNode)var34_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq358_seq_(closure.var35_create_attribute_qname, closure.var5_create_qname, (IMFNode)var34_filter.Current));
 								pos++;
 								return true;
 							
@@ -481,7 +481,7 @@ namespace XmlToDataSet
 							
 							case 81:
 								this.state = 83;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									this.state = 86;
 									continue;
@@ -495,7 +495,7 @@ namespace XmlToDataSet
 									this.state = 84;
 									continue;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq361_seq_(closure.var37_create_attribute_qname, closure.var5_create_qname, (IMFNode)var36_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq361_seq_(closure.var37_create_attribute_qname, closure.var5_create_qname, (IMFNode)var36_filter.Current));
 								pos++;
 								return true;
 							
@@ -507,7 +507,7 @@ namespace XmlToDataSet
 							
 							case 86:
 								this.state = 88;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									this.state = 91;
 									continue;
@@ -521,7 +521,7 @@ namespace XmlToDataSet
 									this.state = 89;
 									continue;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq364_seq_(closure.var39_create_attribute_qname, closure.var5_create_qname, (IMFNode)var38_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq364_seq_(closure.var39_create_attribute_qname, closure.var5_create_qname, (IMFNode)var38_filter.Current));
 								pos++;
 								return true;
 							
@@ -533,7 +533,7 @@ namespace XmlToDataSet
 							
 							case 91:
 								this.state = 93;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									this.state = 96;
 									continue;
@@ -547,7 +547,7 @@ namespace XmlToDataSet
 									this.state = 94;
 									continue;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq367_seq_(closure.var41_create_attribute_qname, closure.var5_create_qname, (IMFNode)var40_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq367_seq_(closure.var41_create_attribute_qname, closure.var5_create_qname, (IMFNode)var40_filter.Current));
 								pos++;
 								return true;
 							
@@ -559,7 +559,7 @@ namespace XmlToDataSet
 							
 							case 96:
 								this.state = 98;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									this.state = 101;
 									continue;
@@ -573,7 +573,7 @@ namespace XmlToDataSet
 									this.state = 99;
 									continue;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq370_seq_(closure.var43_create_attribute_qname, closure.var5_create_qname, (IMFNode)var42_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq370_seq_(closure.var43_create_attribute_qname, closure.var5_create_qname, (IMFNode)var42_filter.Current));
 								pos++;
 								return true;
 							
@@ -585,7 +585,7 @@ namespace XmlToDataSet
 							
 							case 101:
 								this.state = 103;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									this.state = 106;
 									continue;
@@ -599,7 +599,7 @@ namespace XmlToDataSet
 									this.state = 104;
 									continue;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq373_seq_(closure.var45_create_attribute_qname, closure.var5_create_qname, (IMFNode)var44_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq373_seq_(closure.var45_create_attribute_qname, closure.var5_create_qname, (IMFNode)var44_filter.Current));
 								pos++;
 								return true;
 							
@@ -611,7 +611,7 @@ namespace XmlToDataSet
 							
 							case 106:
 								this.state = 108;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									this.state = 111;
 									continue;
@@ -625,7 +625,7 @@ namespace XmlToDataSet
 									this.state = 109;
 									continue;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq376_seq_(closure.var47_create_attribute_qname, closure.var5_create_qname, (IMFNode)var46_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq376_seq_(closure.var47_create_attribute_qname, closure.var5_create_qname, (IMFNode)var46_filter.Current));
 								pos++;
 								return true;
 							
@@ -637,7 +637,7 @@ namespace XmlToDataSet
 							
 							case 111:
 								this.state = 113;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									this.state = 116;
 									continue;
@@ -651,7 +651,7 @@ namespace XmlToDataSet
 									this.state = 114;
 									continue;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq379_seq_(closure.var49_create_attribute_qname, closure.var5_create_qname, (IMFNode)var48_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq379_seq_(closure.var49_create_attribute_qname, closure.var5_create_qname, (IMFNode)var48_filter.Current));
 								pos++;
 								return true;
 							
@@ -663,7 +663,7 @@ namespace XmlToDataSet
 							
 							case 116:
 								this.state = 118;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									this.state = 121;
 									continue;
@@ -677,7 +677,7 @@ namespace XmlToDataSet
 									this.state = 119;
 									continue;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq382_seq_(closure.var51_create_attribute_qname, closure.var5_create_qname, (IMFNode)var50_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq382_seq_(closure.var51_create_attribute_qname, closure.var5_create_qname, (IMFNode)var50_filter.Current));
 								pos++;
 								return true;
 							
@@ -689,7 +689,7 @@ namespace XmlToDataSet
 							
 							case 121:
 								this.state = 123;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									this.state = 126;
 									continue;
@@ -703,7 +703,7 @@ namespace XmlToDataSet
 									this.state = 124;
 									continue;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq385_seq_(closure.var53_create_attribute_qname, closure.var5_create_qname, (IMFNode)var52_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq385_seq_(closure.var53_create_attribute_qname, closure.var5_create_qname, (IMFNode)var52_filter.Current));
 								pos++;
 								return true;
 							
@@ -715,7 +715,7 @@ namespace XmlToDataSet
 							
 							case 126:
 								this.state = 128;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									this.state = 131;
 									continue;
@@ -729,7 +729,7 @@ namespace XmlToDataSet
 									this.state = 129;
 									continue;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq388_seq_(closure.var55_create_attribute_qname, closure.var5_create_qname, (IMFNode)var54_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq388_seq_(closure.var55_create_attribute_qname, closure.var5_create_qname, (IMFNode)var54_filter.Current));
 								pos++;
 								return true;
 							
@@ -741,7 +741,7 @@ namespace XmlToDataSet
 							
 							case 131:
 								this.state = 133;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									this.state = 136;
 									continue;
@@ -755,7 +755,7 @@ namespace XmlToDataSet
 									this.state = 134;
 									continue;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq391_seq_(closure.var57_create_attribute_qname, closure.var5_create_qname, (IMFNode)var56_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq391_seq_(closure.var57_create_attribute_qname, closure.var5_create_qname, (IMFNode)var56_filter.Current));
 								pos++;
 								return true;
 							
@@ -767,7 +767,7 @@ namespace XmlToDataSet
 							
 							case 136:
 								this.state = 138;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									this.state = 141;
 									continue;
@@ -781,7 +781,7 @@ namespace XmlToDataSet
 									this.state = 139;
 									continue;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq394_seq_(closure.var59_create_attribute_qname, closure.var5_create_qname, (IMFNode)var58_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq394_seq_(closure.var59_create_attribute_qname, closure.var5_create_qname, (IMFNode)var58_filter.Current));
 								pos++;
 								return true;
 							
@@ -793,7 +793,7 @@ namespace XmlToDataSet
 							
 							case 141:
 								this.state = 143;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									this.state = 146;
 									continue;
@@ -807,7 +807,7 @@ namespace XmlToDataSet
 									this.state = 144;
 									continue;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq397_seq_(closure.var61_create_attribute_qname, closure.var5_create_qname, (IMFNode)var60_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq397_seq_(closure.var61_create_attribute_qname, closure.var5_create_qname, (IMFNode)var60_filter.Current));
 								pos++;
 								return true;
 							
@@ -819,7 +819,7 @@ namespace XmlToDataSet
 							
 							case 146:
 								this.state = 148;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									// With no later group to skip to, an empty input here ends the
 									// sequence at once. State 0 makes any further calls return
@@ -840,7 +840,7 @@ namespace XmlToDataSet
 								}
 								// Same element construction as the other groups, using seq400_seq_
 								// and var63_create_attribute_qname.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq400_seq_(closure.var63_create_attribute_qname, closure.var5_create_qname, (IMFNode)var62_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq400_seq_(closure.var63_create_attribute_qname, closure.var5_create_qname, (IMFNode)var62_filter.Current));
 								pos++;
 								return true;
 							

@@ -1,51 +1,51 @@
 using System.Collections;
 using System.Collections.Generic;
 using System.Xml.Xsl;
-using Dalnezo.Types;
-using Dalnezo.Functions;
+using Altova.Types;
+using Altova.Functions;
 namespace XmlToDataSet
 {
- 	public partial class MappingMapToExcel_file_4S : Dalnezo.TraceProvider 
+ 	public partial class MappingMapToExcel_file_4S : Altova.TraceProvider 
 	{
 		private partial class seq310_join: IEnumerable 
 		{
-			partial class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			partial class Enumerator: Altova.Mapforce.IMFEnumerator
 			{
 				public void Dispose()
 				{
 					// Every filter enumerator this join may hold is released and set to null, so
 					// an early Dispose in the middle of iteration frees whichever of them are
 					// still open.
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter); var6_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter); var8_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter); var10_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter); var12_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var14_filter); var14_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var16_filter); var16_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var18_filter); var18_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var20_filter); var20_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var22_filter); var22_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var24_filter); var24_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var26_filter); var26_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var28_filter); var28_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var30_filter); var30_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var32_filter); var32_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var34_filter); var34_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var36_filter); var36_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var38_filter); var38_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var40_filter); var40_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var42_filter); var42_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var44_filter); var44_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var46_filter); var46_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var48_filter); var48_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var50_filter); var50_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var52_filter); var52_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var54_filter); var54_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var56_filter); var56_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var58_filter); var58_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var60_filter); var60_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var62_filter); var62_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var6_filter); var6_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var8_filter); var8_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var10_filter); var10_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var12_filter); var12_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var14_filter); var14_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var16_filter); var16_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var18_filter); var18_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var20_filter); var20_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var22_filter); var22_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var24_filter); var24_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var26_filter); var26_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var28_filter); var28_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var30_filter); var30_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var32_filter); var32_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var34_filter); var34_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var36_filter); var36_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var38_filter); var38_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var40_filter); var40_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var42_filter); var42_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var44_filter); var44_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var46_filter); var46_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var48_filter); var48_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var50_filter); var50_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var52_filter); var52_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var54_filter); var54_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var56_filter); var56_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var58_filter); var58_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var60_filter); var60_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var62_filter); var62_filter = null;
 				}
 			}
 		}
@@ -68,7 +68,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator: Altova.Mapforce.IMFEnumerator
 			{	
 				object current;
 				int pos;
@@ -119,7 +119,7 @@ namespace XmlToDataSet
 							// a first DeductUndChapVIA that contains at least one Section80C.
 							// Returns without it produce no row at all for this deduction, rather
 							// than an empty or zero cell.
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"Section80C", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"DeductUndChapVIA", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ITR4S_IncomeDeductions", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"Section80C", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"DeductUndChapVIA", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ITR4S_IncomeDeductions", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))))
 							{
 								// Position counts only the items that were yielded, not the nodes
 								// that were skipped.
@@ -134,13 +134,13 @@ namespace XmlToDataSet
 						// The field is set to null after disposal, so that a later Dispose call
 						// does not keep a reference to an enumerator that has already been
 						// released.
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 					}
 					return false;
 				}
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 				}
 			}		
 		}
@@ -163,7 +163,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator: Altova.Mapforce.IMFEnumerator
 			{	
 				object current;
 				int pos;
@@ -193,7 +193,7 @@ namespace XmlToDataSet
 						state = 2;
 						// Only the first node of the input sequence is searched for ITR4S
 						// children; any further input nodes are never looked at.
-						var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ITR4S", @"http://incometaxindiaefiling.gov.in/ITR4S"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+						var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ITR4S", @"http://incometaxindiaefiling.gov.in/ITR4S"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 					}
 					if (state == 2)
 					{
@@ -207,7 +207,7 @@ namespace XmlToDataSet
 							// This keeps only the ITR4S elements whose first
 							// ITR4S_IncomeDeductions has a DeductUndChapVIA. The outer filter
 							// relies on that check and then tests only for the specific section.
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"DeductUndChapVIA", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ITR4S_IncomeDeductions", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"DeductUndChapVIA", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ITR4S_IncomeDeductions", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))
 							{
 								current = var2_filter_elements_qname.Current;pos++;return true;
 							}
@@ -217,13 +217,13 @@ namespace XmlToDataSet
 					if (state == 3)
 					{
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 					}
 					return false;
 				}
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 				}
 			}		
 		}
@@ -234,11 +234,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq313_seq_: IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
 			QName var2_create_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
+			Altova.Mapforce.IMFNode var3_current;
 
-			public seq313_seq_ (Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq313_seq_ (Altova.Mapforce.IMFNode var1_create_attribute_qname, QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -250,7 +250,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator: Altova.Mapforce.IMFEnumerator
 			{	
 				object current;
 				int pos;
@@ -286,7 +286,7 @@ namespace XmlToDataSet
 						// The second item is an attribute built from the given name with the fixed
 						// value "n"; it has to come between the first attribute and the amount,
 						// because consumers read the items in this order.
-						state = 3;current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box(@"n"));pos++;return true;
+						state = 3;current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box(@"n"));pos++;return true;
 						
 						case 3:
 						// The amount is read from the first Section80C under the first
@@ -296,7 +296,7 @@ namespace XmlToDataSet
 						// unsigned long and back to decimal and double before it becomes a string.
 						// For example, "1500.75" becomes 1500 and then "1500", which is why the
 						// cell holds a whole number.
-						state = 0;current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"Section80C", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"DeductUndChapVIA", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ITR4S_IncomeDeductions", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));pos++;return true;
+						state = 0;current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"Section80C", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"DeductUndChapVIA", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ITR4S_IncomeDeductions", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));pos++;return true;
 						
 					} return false;
 				}
@@ -328,7 +328,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator: Altova.Mapforce.IMFEnumerator
 			{	
 				object current;
 				int pos;
@@ -369,7 +369,7 @@ namespace XmlToDataSet
 							}
 							// Returns without a Section80CCC under the first DeductUndChapVIA are
 							// skipped entirely.
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"Section80CCC", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"DeductUndChapVIA", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ITR4S_IncomeDeductions", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"Section80CCC", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"DeductUndChapVIA", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ITR4S_IncomeDeductions", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))))
 							{
 								current = var2_filter.Current;pos++;return true;
 							}
@@ -379,13 +379,13 @@ namespace XmlToDataSet
 					if (state == 3)
 					{
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 					}
 					return false;
 				}
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 				}
 			}		
 		}
@@ -408,7 +408,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator: Altova.Mapforce.IMFEnumerator
 			{	
 				object current;
 				int pos;
@@ -436,7 +436,7 @@ namespace XmlToDataSet
 					if (state == 1)
 					{
 						state = 2;
-						var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ITR4S", @"http://incometaxindiaefiling.gov.in/ITR4S"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+						var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ITR4S", @"http://incometaxindiaefiling.gov.in/ITR4S"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 					}
 					if (state == 2)
 					{
@@ -447,7 +447,7 @@ namespace XmlToDataSet
 							{
 								state = 3; break;
 							}
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"DeductUndChapVIA", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ITR4S_IncomeDeductions", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"DeductUndChapVIA", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ITR4S_IncomeDeductions", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))
 							{
 								current = var2_filter_elements_qname.Current;pos++;return true;
 							}
@@ -457,13 +457,13 @@ namespace XmlToDataSet
 					if (state == 3)
 					{
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 					}
 					return false;
 				}
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 				}
 			}		
 		}
@@ -473,11 +473,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq316_seq_: IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
 			QName var2_create_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
+			Altova.Mapforce.IMFNode var3_current;
 
-			public seq316_seq_ (Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq316_seq_ (Altova.Mapforce.IMFNode var1_create_attribute_qname, QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -489,7 +489,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator: Altova.Mapforce.IMFEnumerator
 			{	
 				object current;
 				int pos;
@@ -519,11 +519,11 @@ namespace XmlToDataSet
 						state = 2;current = closure.var1_create_attribute_qname;pos++;return true;
 						
 						case 2:
-						state = 3;current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box(@"n"));pos++;return true;
+						state = 3;current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box(@"n"));pos++;return true;
 						
 						case 3:
 						// "2000.9" yields "2000"; the fraction is dropped rather than rounded.
-						state = 0;current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"Section80CCC", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"DeductUndChapVIA", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ITR4S_IncomeDeductions", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));pos++;return true;
+						state = 0;current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"Section80CCC", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"DeductUndChapVIA", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ITR4S_IncomeDeductions", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));pos++;return true;
 						
 					} return false;
 				}
@@ -551,7 +551,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator: Altova.Mapforce.IMFEnumerator
 			{	
 				object current;
 				int pos;
@@ -590,7 +590,7 @@ namespace XmlToDataSet
 							{
 								state = 3; break;
 							}
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"Section80CCDEmployeeOrSE", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"DeductUndChapVIA", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ITR4S_IncomeDeductions", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"Section80CCDEmployeeOrSE", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"DeductUndChapVIA", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ITR4S_IncomeDeductions", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))))
 							{
 								current = var2_filter.Current;pos++;return true;
 							}
@@ -600,13 +600,13 @@ namespace XmlToDataSet
 					if (state == 3)
 					{
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 					}
 					return false;
 				}
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 				}
 			}		
 		}
@@ -629,7 +629,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator: Altova.Mapforce.IMFEnumerator
 			{	
 				object current;
 				int pos;
@@ -657,7 +657,7 @@ namespace XmlToDataSet
 					if (state == 1)
 					{
 						state = 2;
-						var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ITR4S", @"http://incometaxindiaefiling.gov.in/ITR4S"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+						var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ITR4S", @"http://incometaxindiaefiling.gov.in/ITR4S"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 					}
 					if (state == 2)
 					{
@@ -668,7 +668,7 @@ namespace XmlToDataSet
 							{
 								state = 3; break;
 							}
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"DeductUndChapVIA", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ITR4S_IncomeDeductions", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"DeductUndChapVIA", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ITR4S_IncomeDeductions", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))
 							{
 								current = var2_filter_elements_qname.Current;pos++;return true;
 							}
@@ -678,13 +678,13 @@ namespace XmlToDataSet
 					if (state == 3)
 					{
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 					}
 					return false;
 				}
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 				}
 			}		
 		}
@@ -695,11 +695,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq319_seq_: IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
 			QName var2_create_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
+			Altova.Mapforce.IMFNode var3_current;
 
-			public seq319_seq_ (Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq319_seq_ (Altova.Mapforce.IMFNode var1_create_attribute_qname, QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -711,7 +711,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator: Altova.Mapforce.IMFEnumerator
 			{	
 				object current;
 				int pos;
@@ -741,10 +741,10 @@ namespace XmlToDataSet
 						state = 2;current = closure.var1_create_attribute_qname;pos++;return true;
 						
 						case 2:
-						state = 3;current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box(@"n"));pos++;return true;
+						state = 3;current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box(@"n"));pos++;return true;
 						
 						case 3:
-						state = 0;current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"Section80CCDEmployeeOrSE", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"DeductUndChapVIA", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ITR4S_IncomeDeductions", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));pos++;return true;
+						state = 0;current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"Section80CCDEmployeeOrSE", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"DeductUndChapVIA", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ITR4S_IncomeDeductions", @"http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));pos++;return true;
 						
 					} return false;
 				}
@@ -772,7 +772,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator: Altova.Mapforce.IMFEnumerator
 			{	
 				object current;
 				int pos;
@@ -813,7 +813,7 @@ namespace XmlToDataSet
 							}
 							// Only returns that have a Section80CCDEmployer under the first
 							// DeductUndChapVIA get an employer contribution row.
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"Section80CCDEmployer", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"DeductUndChapVIA", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ITR4S_IncomeDeductions", @"http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"Section80CCDEmployer", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"DeductUndChapVIA", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ITR4S_IncomeDeductions", @"http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))))
 							{
 								current = var2_filter.Current;pos++;return true;
 							}
@@ -823,13 +823,13 @@ namespace XmlToDataSet
 					if (state == 3)
 					{
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 					}
 					return false;
 				}
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 				}
 			}		
 		}

@@ -1,10 +1,10 @@
 using System;
-using Dalnezo;
-using Dalnezo.Mapforce;
-using Dalnezo.Functions;
+using Altova;
+using Altova.Mapforce;
+using Altova.Functions;
 
 namespace XmlToDataSet {
-  public partial class MappingMapToExcel_file_4S : Dalnezo.TraceProvider {
+  public partial class MappingMapToExcel_file_4S : Altova.TraceProvider {
     private partial class seq321_filter : System.Collections.IEnumerable {
       public System.Collections.IEnumerator GetEnumerator() {
         return new Enumerator(this);
@@ -101,14 +101,14 @@ namespace XmlToDataSet {
       /// The first argument is yielded unchanged, the second names the attribute created with value
       /// "n", and the third is the return element the amount is read from.
       /// </summary>
-      public seq322_seq_(IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, IMFNode var3_current) {
+      public seq322_seq_(IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, IMFNode var3_current) {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_qname = var2_create_qname;
         this.var3_current = var3_current;
       }
 
       private IMFNode var1_create_attribute_qname;
-      private Dalnezo.Types.QName var2_create_qname;
+      private Altova.Types.QName var2_create_qname;
       private IMFNode var3_current;
 
       public System.Collections.IEnumerator GetEnumerator() {
@@ -347,14 +347,14 @@ namespace XmlToDataSet {
     }
 
     private class seq325_seq_ : System.Collections.IEnumerable {
-      public seq325_seq_(IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, IMFNode var3_current) {
+      public seq325_seq_(IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, IMFNode var3_current) {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_qname = var2_create_qname;
         this.var3_current = var3_current;
       }
 
       private IMFNode var1_create_attribute_qname;
-      private Dalnezo.Types.QName var2_create_qname;
+      private Altova.Types.QName var2_create_qname;
       private IMFNode var3_current;
 
       public System.Collections.IEnumerator GetEnumerator() {
@@ -582,14 +582,14 @@ namespace XmlToDataSet {
     }
 
     private class seq328_seq_ : System.Collections.IEnumerable {
-      public seq328_seq_(IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, IMFNode var3_current) {
+      public seq328_seq_(IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, IMFNode var3_current) {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_qname = var2_create_qname;
         this.var3_current = var3_current;
       }
 
       private IMFNode var1_create_attribute_qname;
-      private Dalnezo.Types.QName var2_create_qname;
+      private Altova.Types.QName var2_create_qname;
       private IMFNode var3_current;
 
       public System.Collections.IEnumerator GetEnumerator() {
@@ -815,14 +815,14 @@ namespace XmlToDataSet {
     }
 
     private class seq331_seq_ : System.Collections.IEnumerable {
-      public seq331_seq_(IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, IMFNode var3_current) {
+      public seq331_seq_(IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, IMFNode var3_current) {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_qname = var2_create_qname;
         this.var3_current = var3_current;
       }
 
       private IMFNode var1_create_attribute_qname;
-      private Dalnezo.Types.QName var2_create_qname;
+      private Altova.Types.QName var2_create_qname;
       private IMFNode var3_current;
 
       public System.Collections.IEnumerator GetEnumerator() {

@@ -1,10 +1,10 @@
 using System.Collections;
-using Dalnezo.Mapforce;
-using Dalnezo.Types;
+using Altova.Mapforce;
+using Altova.Types;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_4S : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_4S : Altova.TraceProvider
 	{
 		
 		#region Mapping Expression Pool Enumerables
@@ -54,7 +54,7 @@ namespace XmlToDataSet
 						while (var2_filter.MoveNext())
 							{
 							// check the filter expression
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Section80DDB" , "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductUndChapVIA" , "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4S_IncomeDeductions" , "http://incometaxindiaefiling.gov.in/master"), (IMFNode) var2_filter.Current)))))))
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Section80DDB" , "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductUndChapVIA" , "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4S_IncomeDeductions" , "http://incometaxindiaefiling.gov.in/master"), (IMFNode) var2_filter.Current)))))))
 								{
 								// if found, set Current
 								current = var2_filter.Current;
@@ -77,7 +77,7 @@ namespace XmlToDataSet
 						state = 0;	// move to idle state
 						
 						// dispose nested enumerator
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						// Cleared so Dispose after normal completion does not work on an
 						// enumerator that was already released.
 						var2_filter = null;
@@ -92,7 +92,7 @@ namespace XmlToDataSet
 				public void Dispose()
 					{
 					// dispose nested enumerator
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 					}
 				}
@@ -189,7 +189,7 @@ namespace XmlToDataSet
 						// Only the first item of the input is searched, so any further input
 						// documents are ignored. Root children named ITR4S in the ITR4S namespace
 						// are the candidate returns.
-						var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4S" , "http://incometaxindiaefiling.gov.in/ITR4S"), (IMFNode) Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();	// for-each expression
+						var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4S" , "http://incometaxindiaefiling.gov.in/ITR4S"), (IMFNode) Altova.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();	// for-each expression
 						}
 
 					// loop over the input nodes
@@ -201,7 +201,7 @@ namespace XmlToDataSet
 						while (var2_filter_elements_qname.MoveNext())
 							{
 							// check the filter expression
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductUndChapVIA" , "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4S_IncomeDeductions" , "http://incometaxindiaefiling.gov.in/master"), (IMFNode) var2_filter_elements_qname.Current)))))
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductUndChapVIA" , "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4S_IncomeDeductions" , "http://incometaxindiaefiling.gov.in/master"), (IMFNode) var2_filter_elements_qname.Current)))))
 								{
 								// if found, set Current
 								current = var2_filter_elements_qname.Current;
@@ -222,7 +222,7 @@ namespace XmlToDataSet
 						state = 0;	// move to idle state
 						
 						// dispose nested enumerator
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 						var2_filter_elements_qname = null;
 						}
 					return false;	// end of enumerator
@@ -234,7 +234,7 @@ namespace XmlToDataSet
 				public void Dispose()
 					{
 					// dispose nested enumerator
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 					}
 				}
@@ -351,7 +351,7 @@ namespace XmlToDataSet
 							state = 3;
 							// Second item: an attribute whose value is "n". Per the overview it
 							// marks the cell as numeric.
-							current = Dalnezo.Functions.Core.CreateAttribute(this.closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));	// feed item
+							current = Altova.Functions.Core.CreateAttribute(this.closure.var2_create_qname, Altova.Functions.Core.Box("n"));	// feed item
 							this.pos++;
 							return true;
 
@@ -365,7 +365,7 @@ namespace XmlToDataSet
 							// double before turning it into text. Example: "12345.75" becomes the
 							// whole number 12345 before formatting. The result is computed only
 							// when this item is requested.
-							current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Section80DDB" , "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductUndChapVIA" , "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4S_IncomeDeductions" , "http://incometaxindiaefiling.gov.in/master"), this.closure.var3_current)))))))))))));	// feed item
+							current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Section80DDB" , "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductUndChapVIA" , "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4S_IncomeDeductions" , "http://incometaxindiaefiling.gov.in/master"), this.closure.var3_current)))))))))))));	// feed item
 							this.pos++;
 							return true;
 
@@ -471,7 +471,7 @@ namespace XmlToDataSet
 						while (var2_filter.MoveNext())
 							{
 							// check the filter expression
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Section80E" , "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductUndChapVIA" , "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4S_IncomeDeductions" , "http://incometaxindiaefiling.gov.in/master"), (IMFNode) var2_filter.Current)))))))
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Section80E" , "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductUndChapVIA" , "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4S_IncomeDeductions" , "http://incometaxindiaefiling.gov.in/master"), (IMFNode) var2_filter.Current)))))))
 								{
 								// if found, set Current
 								current = var2_filter.Current;
@@ -490,7 +490,7 @@ namespace XmlToDataSet
 						state = 0;	// move to idle state
 						
 						// dispose nested enumerator
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 						}
 					return false;	// end of enumerator
@@ -502,7 +502,7 @@ namespace XmlToDataSet
 				public void Dispose()
 					{
 					// dispose nested enumerator
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 					}
 				}
@@ -581,7 +581,7 @@ namespace XmlToDataSet
 						{
 						state = 2;
 						// Only the first input document is searched for ITR4S returns.
-						var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4S" , "http://incometaxindiaefiling.gov.in/ITR4S"), (IMFNode) Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();	// for-each expression
+						var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4S" , "http://incometaxindiaefiling.gov.in/ITR4S"), (IMFNode) Altova.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();	// for-each expression
 						}
 
 					// loop over the input nodes
@@ -590,7 +590,7 @@ namespace XmlToDataSet
 						while (var2_filter_elements_qname.MoveNext())
 							{
 							// check the filter expression
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductUndChapVIA" , "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4S_IncomeDeductions" , "http://incometaxindiaefiling.gov.in/master"), (IMFNode) var2_filter_elements_qname.Current)))))
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductUndChapVIA" , "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4S_IncomeDeductions" , "http://incometaxindiaefiling.gov.in/master"), (IMFNode) var2_filter_elements_qname.Current)))))
 								{
 								// if found, set Current
 								current = var2_filter_elements_qname.Current;
@@ -609,7 +609,7 @@ namespace XmlToDataSet
 						state = 0;	// move to idle state
 						
 						// dispose nested enumerator
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 						var2_filter_elements_qname = null;
 						}
 					return false;	// end of enumerator
@@ -618,7 +618,7 @@ namespace XmlToDataSet
 				public void Dispose()
 					{
 					// dispose nested enumerator
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 					}
 				}
@@ -717,7 +717,7 @@ namespace XmlToDataSet
 			
 							state = 3;
 							// Then the "n" attribute that marks the cell as numeric.
-							current = Dalnezo.Functions.Core.CreateAttribute(this.closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));	// feed item
+							current = Altova.Functions.Core.CreateAttribute(this.closure.var2_create_qname, Altova.Functions.Core.Box("n"));	// feed item
 							this.pos++;
 							return true;
 
@@ -727,7 +727,7 @@ namespace XmlToDataSet
 							// Section80E amount: parsed as decimal, cut to its integer part, and
 							// routed through unsigned long and double before becoming text.
 							// "800.9" yields 800.
-							current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Section80E" , "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductUndChapVIA" , "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4S_IncomeDeductions" , "http://incometaxindiaefiling.gov.in/master"), this.closure.var3_current)))))))))))));	// feed item
+							current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Section80E" , "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductUndChapVIA" , "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4S_IncomeDeductions" , "http://incometaxindiaefiling.gov.in/master"), this.closure.var3_current)))))))))))));	// feed item
 							this.pos++;
 							return true;
 
@@ -826,7 +826,7 @@ namespace XmlToDataSet
 						while (var2_filter.MoveNext())
 							{
 							// check the filter expression
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Section80G" , "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductUndChapVIA" , "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4S_IncomeDeductions" , "http://incometaxindiaefiling.gov.in/master"), (IMFNode) var2_filter.Current)))))))
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Section80G" , "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductUndChapVIA" , "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4S_IncomeDeductions" , "http://incometaxindiaefiling.gov.in/master"), (IMFNode) var2_filter.Current)))))))
 								{
 								// if found, set Current
 								current = var2_filter.Current;
@@ -845,7 +845,7 @@ namespace XmlToDataSet
 						state = 0;	// move to idle state
 						
 						// dispose nested enumerator
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 						}
 					return false;	// end of enumerator
@@ -854,7 +854,7 @@ namespace XmlToDataSet
 				public void Dispose()
 					{
 					// dispose nested enumerator
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 					}
 				}
@@ -933,7 +933,7 @@ namespace XmlToDataSet
 						{
 						state = 2;
 						// Only the first input document is searched.
-						var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4S" , "http://incometaxindiaefiling.gov.in/ITR4S"), (IMFNode) Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();	// for-each expression
+						var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4S" , "http://incometaxindiaefiling.gov.in/ITR4S"), (IMFNode) Altova.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();	// for-each expression
 						}
 
 					// loop over the input nodes
@@ -942,7 +942,7 @@ namespace XmlToDataSet
 						while (var2_filter_elements_qname.MoveNext())
 							{
 							// check the filter expression
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductUndChapVIA" , "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4S_IncomeDeductions" , "http://incometaxindiaefiling.gov.in/master"), (IMFNode) var2_filter_elements_qname.Current)))))
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductUndChapVIA" , "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4S_IncomeDeductions" , "http://incometaxindiaefiling.gov.in/master"), (IMFNode) var2_filter_elements_qname.Current)))))
 								{
 								// if found, set Current
 								current = var2_filter_elements_qname.Current;
@@ -959,7 +959,7 @@ namespace XmlToDataSet
 						state = 0;	// move to idle state
 						
 						// dispose nested enumerator
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 						var2_filter_elements_qname = null;
 						}
 					return false;	// end of enumerator
@@ -968,7 +968,7 @@ namespace XmlToDataSet
 				public void Dispose()
 					{
 					// dispose nested enumerator
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 					}
 				}
@@ -1064,7 +1064,7 @@ namespace XmlToDataSet
 			
 							state = 3;
 							// The "n" attribute marks the cell as numeric.
-							current = Dalnezo.Functions.Core.CreateAttribute(this.closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));	// feed item
+							current = Altova.Functions.Core.CreateAttribute(this.closure.var2_create_qname, Altova.Functions.Core.Box("n"));	// feed item
 							this.pos++;
 							return true;
 
@@ -1073,7 +1073,7 @@ namespace XmlToDataSet
 							state = 0;
 							// Section80G amount, with only its integer part kept: "2500.50"
 							// becomes 2500 before it is turned into text.
-							current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Section80G" , "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductUndChapVIA" , "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4S_IncomeDeductions" , "http://incometaxindiaefiling.gov.in/master"), this.closure.var3_current)))))))))))));	// feed item
+							current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Section80G" , "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductUndChapVIA" , "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4S_IncomeDeductions" , "http://incometaxindiaefiling.gov.in/master"), this.closure.var3_current)))))))))))));	// feed item
 							this.pos++;
 							return true;
 
@@ -1172,7 +1172,7 @@ namespace XmlToDataSet
 						while (var2_filter.MoveNext())
 							{
 							// check the filter expression
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Section80GG" , "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductUndChapVIA" , "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4S_IncomeDeductions" , "http://incometaxindiaefiling.gov.in/master"), (IMFNode) var2_filter.Current)))))))
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Section80GG" , "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductUndChapVIA" , "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4S_IncomeDeductions" , "http://incometaxindiaefiling.gov.in/master"), (IMFNode) var2_filter.Current)))))))
 								{
 								// if found, set Current
 								current = var2_filter.Current;
@@ -1191,7 +1191,7 @@ namespace XmlToDataSet
 						state = 0;	// move to idle state
 						
 						// dispose nested enumerator
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 						}
 					return false;	// end of enumerator
@@ -1200,7 +1200,7 @@ namespace XmlToDataSet
 				public void Dispose()
 					{
 					// dispose nested enumerator
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 					}
 				}
@@ -1279,7 +1279,7 @@ namespace XmlToDataSet
 						{
 						state = 2;
 						// Only the first input document is searched for ITR4S returns.
-						var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4S" , "http://incometaxindiaefiling.gov.in/ITR4S"), (IMFNode) Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();	// for-each expression
+						var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4S" , "http://incometaxindiaefiling.gov.in/ITR4S"), (IMFNode) Altova.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();	// for-each expression
 						}
 
 					// loop over the input nodes
@@ -1288,7 +1288,7 @@ namespace XmlToDataSet
 						while (var2_filter_elements_qname.MoveNext())
 							{
 							// check the filter expression
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductUndChapVIA" , "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4S_IncomeDeductions" , "http://incometaxindiaefiling.gov.in/master"), (IMFNode) var2_filter_elements_qname.Current)))))
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductUndChapVIA" , "http://incometaxindiaefiling.gov.in/master"), (IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4S_IncomeDeductions" , "http://incometaxindiaefiling.gov.in/master"), (IMFNode) var2_filter_elements_qname.Current)))))
 								{
 								// if found, set Current
 								current = var2_filter_elements_qname.Current;
@@ -1305,7 +1305,7 @@ namespace XmlToDataSet
 						state = 0;	// move to idle state
 						
 						// dispose nested enumerator
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 						var2_filter_elements_qname = null;
 						}
 					return false;	// end of enumerator
@@ -1314,7 +1314,7 @@ namespace XmlToDataSet
 				public void Dispose()
 					{
 					// dispose nested enumerator
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 					}
 				}

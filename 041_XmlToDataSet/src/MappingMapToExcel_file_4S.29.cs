@@ -2,14 +2,14 @@ namespace XmlToDataSet
 {
 	using System;
 	using System.Collections;
-	using Dalnezo;
-	using Dalnezo.Mapforce;
-	using CoreFunctions=Dalnezo.Functions.Core;
+	using Altova;
+	using Altova.Mapforce;
+	using CoreFunctions=Altova.Functions.Core;
 
 	/// <summary>
 	/// Mapping: MapToExcel_file_4S
 	/// </summary>
-	public partial class MappingMapToExcel_file_4S : Dalnezo.TraceProvider 
+	public partial class MappingMapToExcel_file_4S : Altova.TraceProvider 
 	{
 		partial class seq343_seq_ : IEnumerable
 		{
@@ -147,7 +147,7 @@ namespace XmlToDataSet
 							// State 0 makes every later MoveNext call return false without
 							// touching the released enumerator.
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter );
+							Altova.Mapforce.MFEnumerator.Dispose( var2_filter );
 							// The field is cleared after release so that a later Dispose call does
 							// not act on a finished enumerator.
 							var2_filter = null;
@@ -158,7 +158,7 @@ namespace XmlToDataSet
 				}
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter );
+					Altova.Mapforce.MFEnumerator.Dispose( var2_filter );
 					var2_filter = null;
 				}
 
@@ -240,7 +240,7 @@ namespace XmlToDataSet
 
 						case 3:
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
+							Altova.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
 							var2_filter_elements_qname = null;
 							return false;
 						}
@@ -249,7 +249,7 @@ namespace XmlToDataSet
 				}
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
 					var2_filter_elements_qname = null;
 				}
 
@@ -258,10 +258,10 @@ namespace XmlToDataSet
 		}
 		class seq346_seq_ : IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Types.QName var2_create_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
-			public seq346_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Types.QName var2_create_qname;
+			Altova.Mapforce.IMFNode var3_current;
+			public seq346_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -402,7 +402,7 @@ namespace XmlToDataSet
 
 						case 3:
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter );
+							Altova.Mapforce.MFEnumerator.Dispose( var2_filter );
 							var2_filter = null;
 							return false;
 						}
@@ -411,7 +411,7 @@ namespace XmlToDataSet
 				}
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter );
+					Altova.Mapforce.MFEnumerator.Dispose( var2_filter );
 					var2_filter = null;
 				}
 
@@ -487,7 +487,7 @@ namespace XmlToDataSet
 
 						case 3:
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
+							Altova.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
 							var2_filter_elements_qname = null;
 							return false;
 						}
@@ -496,7 +496,7 @@ namespace XmlToDataSet
 				}
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
 					var2_filter_elements_qname = null;
 				}
 
@@ -505,10 +505,10 @@ namespace XmlToDataSet
 		}
 		class seq349_seq_ : IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Types.QName var2_create_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
-			public seq349_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Types.QName var2_create_qname;
+			Altova.Mapforce.IMFNode var3_current;
+			public seq349_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -648,7 +648,7 @@ namespace XmlToDataSet
 
 						case 3:
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter );
+							Altova.Mapforce.MFEnumerator.Dispose( var2_filter );
 							var2_filter = null;
 							return false;
 						}
@@ -657,7 +657,7 @@ namespace XmlToDataSet
 				}
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter );
+					Altova.Mapforce.MFEnumerator.Dispose( var2_filter );
 					var2_filter = null;
 				}
 
@@ -732,7 +732,7 @@ namespace XmlToDataSet
 
 						case 3:
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
+							Altova.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
 							var2_filter_elements_qname = null;
 							return false;
 						}
@@ -741,7 +741,7 @@ namespace XmlToDataSet
 				}
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
 					var2_filter_elements_qname = null;
 				}
 
@@ -750,10 +750,10 @@ namespace XmlToDataSet
 		}
 		class seq352_seq_ : IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Types.QName var2_create_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
-			public seq352_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Types.QName var2_create_qname;
+			Altova.Mapforce.IMFNode var3_current;
+			public seq352_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -894,7 +894,7 @@ namespace XmlToDataSet
 
 						case 3:
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter );
+							Altova.Mapforce.MFEnumerator.Dispose( var2_filter );
 							var2_filter = null;
 							return false;
 						}
@@ -903,7 +903,7 @@ namespace XmlToDataSet
 				}
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter );
+					Altova.Mapforce.MFEnumerator.Dispose( var2_filter );
 					var2_filter = null;
 				}
 

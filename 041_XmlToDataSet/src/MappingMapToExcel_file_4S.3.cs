@@ -1,10 +1,10 @@
 using System.Collections;
 using System.Xml.Schema;
 using System.Web;
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 
 namespace XmlToDataSet
-{ public partial class MappingMapToExcel_file_4S : Dalnezo.TraceProvider
+{ public partial class MappingMapToExcel_file_4S : Altova.TraceProvider
     {
         private partial class seq6_seq_ : IEnumerable
   {public System.Collections.IEnumerator GetEnumerator()
@@ -160,8 +160,8 @@ namespace XmlToDataSet
 /// while MoveNext still returns true. The fields are set only here, so every enumeration sees the
 /// same two nodes.
 /// </summary>
-public seq7_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
-  { this.var1_create_attribute_qname = var1_create_attribute_qname; this.var2_create_attribute_qname = var2_create_attribute_qname; }  private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname; private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+public seq7_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
+  { this.var1_create_attribute_qname = var1_create_attribute_qname; this.var2_create_attribute_qname = var2_create_attribute_qname; }  private Altova.Mapforce.IMFNode var1_create_attribute_qname; private Altova.Mapforce.IMFNode var2_create_attribute_qname;
   }
         /// <summary>
         /// Three-item sequence for the LName column, in the order: both attribute nodes, then the
@@ -217,8 +217,8 @@ public seq7_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.M
 /// <summary>
 /// Nodes are kept by reference and are never replaced after construction.
 /// </summary>
-public seq8_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
-  { this.var1_create_attribute_qname = var1_create_attribute_qname; this.var2_create_attribute_qname = var2_create_attribute_qname; }  private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname; private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+public seq8_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
+  { this.var1_create_attribute_qname = var1_create_attribute_qname; this.var2_create_attribute_qname = var2_create_attribute_qname; }  private Altova.Mapforce.IMFNode var1_create_attribute_qname; private Altova.Mapforce.IMFNode var2_create_attribute_qname;
   }
         /// <summary>
         /// Three-item sequence for the Dob column, built the same way: two attribute nodes, then
@@ -274,8 +274,8 @@ public seq8_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.M
 /// <summary>
 /// A null node is passed through unchanged, since nothing here validates the arguments.
 /// </summary>
-public seq9_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
-  { this.var1_create_attribute_qname = var1_create_attribute_qname; this.var2_create_attribute_qname = var2_create_attribute_qname; }  private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname; private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+public seq9_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
+  { this.var1_create_attribute_qname = var1_create_attribute_qname; this.var2_create_attribute_qname = var2_create_attribute_qname; }  private Altova.Mapforce.IMFNode var1_create_attribute_qname; private Altova.Mapforce.IMFNode var2_create_attribute_qname;
   }
         /// <summary>
         /// Three-item sequence for the PAN column: both attribute nodes first, the name third.
@@ -329,8 +329,8 @@ public seq9_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.M
 /// <summary>
 /// Stores the two nodes for every later enumeration of this sequence.
 /// </summary>
-public seq10_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
-  { this.var1_create_attribute_qname = var1_create_attribute_qname; this.var2_create_attribute_qname = var2_create_attribute_qname; }  private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname; private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+public seq10_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
+  { this.var1_create_attribute_qname = var1_create_attribute_qname; this.var2_create_attribute_qname = var2_create_attribute_qname; }  private Altova.Mapforce.IMFNode var1_create_attribute_qname; private Altova.Mapforce.IMFNode var2_create_attribute_qname;
   }
         /// <summary>
         /// Three-item sequence for the EmpStatus column, with the usual order of two nodes and then
@@ -385,8 +385,8 @@ public seq10_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.
 /// <summary>
 /// Node fields are written only in this constructor.
 /// </summary>
-public seq11_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
-  { this.var1_create_attribute_qname = var1_create_attribute_qname; this.var2_create_attribute_qname = var2_create_attribute_qname; }  private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname; private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+public seq11_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
+  { this.var1_create_attribute_qname = var1_create_attribute_qname; this.var2_create_attribute_qname = var2_create_attribute_qname; }  private Altova.Mapforce.IMFNode var1_create_attribute_qname; private Altova.Mapforce.IMFNode var2_create_attribute_qname;
   }
         /// <summary>
         /// Three-item sequence for the Gender column: attribute node one, attribute node two, then
@@ -441,8 +441,8 @@ public seq11_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.
 /// <summary>
 /// Both nodes are stored as given, including null.
 /// </summary>
-public seq12_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
-  { this.var1_create_attribute_qname = var1_create_attribute_qname; this.var2_create_attribute_qname = var2_create_attribute_qname; }  private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname; private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+public seq12_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
+  { this.var1_create_attribute_qname = var1_create_attribute_qname; this.var2_create_attribute_qname = var2_create_attribute_qname; }  private Altova.Mapforce.IMFNode var1_create_attribute_qname; private Altova.Mapforce.IMFNode var2_create_attribute_qname;
   }
         /// <summary>
         /// Three-item sequence for the Status column. Its layout matches the other seq classes.
@@ -497,8 +497,8 @@ public seq12_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.
 /// <summary>
 /// Holds the two nodes that every enumerator of this sequence yields first.
 /// </summary>
-public seq13_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
-  { this.var1_create_attribute_qname = var1_create_attribute_qname; this.var2_create_attribute_qname = var2_create_attribute_qname; }  private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname; private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+public seq13_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
+  { this.var1_create_attribute_qname = var1_create_attribute_qname; this.var2_create_attribute_qname = var2_create_attribute_qname; }  private Altova.Mapforce.IMFNode var1_create_attribute_qname; private Altova.Mapforce.IMFNode var2_create_attribute_qname;
   }
         /// <summary>
         /// Three-item sequence for the FlatNo column: two attribute nodes, then the name.
@@ -553,8 +553,8 @@ public seq13_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.
 /// <summary>
 /// Nodes are stored by reference for later enumerations.
 /// </summary>
-public seq14_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
-  { this.var1_create_attribute_qname = var1_create_attribute_qname; this.var2_create_attribute_qname = var2_create_attribute_qname; }  private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname; private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+public seq14_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
+  { this.var1_create_attribute_qname = var1_create_attribute_qname; this.var2_create_attribute_qname = var2_create_attribute_qname; }  private Altova.Mapforce.IMFNode var1_create_attribute_qname; private Altova.Mapforce.IMFNode var2_create_attribute_qname;
   }
         /// <summary>
         /// Three-item sequence for the ResName column, with both nodes ahead of the name.
@@ -608,8 +608,8 @@ public seq14_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.
 /// <summary>
 /// No argument checks. A null node comes back as a null Current.
 /// </summary>
-public seq15_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
-  { this.var1_create_attribute_qname = var1_create_attribute_qname; this.var2_create_attribute_qname = var2_create_attribute_qname; }  private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname; private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+public seq15_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
+  { this.var1_create_attribute_qname = var1_create_attribute_qname; this.var2_create_attribute_qname = var2_create_attribute_qname; }  private Altova.Mapforce.IMFNode var1_create_attribute_qname; private Altova.Mapforce.IMFNode var2_create_attribute_qname;
   }
         /// <summary>
         /// Three-item sequence for the Road column: attribute nodes first, then the name.
@@ -663,8 +663,8 @@ public seq15_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.
 /// <summary>
 /// The two nodes are fixed for the lifetime of this sequence.
 /// </summary>
-public seq16_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
-  { this.var1_create_attribute_qname = var1_create_attribute_qname; this.var2_create_attribute_qname = var2_create_attribute_qname; }  private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname; private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+public seq16_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
+  { this.var1_create_attribute_qname = var1_create_attribute_qname; this.var2_create_attribute_qname = var2_create_attribute_qname; }  private Altova.Mapforce.IMFNode var1_create_attribute_qname; private Altova.Mapforce.IMFNode var2_create_attribute_qname;
   }
         /// <summary>
         /// Three-item sequence for the Area column, in the same two-nodes-then-name order.
@@ -718,8 +718,8 @@ public seq16_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.
 /// <summary>
 /// Stores the nodes that each enumerator yields at Positions 1 and 2.
 /// </summary>
-public seq17_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
-  { this.var1_create_attribute_qname = var1_create_attribute_qname; this.var2_create_attribute_qname = var2_create_attribute_qname; }  private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname; private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+public seq17_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
+  { this.var1_create_attribute_qname = var1_create_attribute_qname; this.var2_create_attribute_qname = var2_create_attribute_qname; }  private Altova.Mapforce.IMFNode var1_create_attribute_qname; private Altova.Mapforce.IMFNode var2_create_attribute_qname;
   }
         /// <summary>
         /// Three-item sequence for the City column: both attribute nodes, then the name.
@@ -773,8 +773,8 @@ public seq17_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.
 /// <summary>
 /// Both nodes are kept as given. Nothing here checks them.
 /// </summary>
-public seq18_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
-  { this.var1_create_attribute_qname = var1_create_attribute_qname; this.var2_create_attribute_qname = var2_create_attribute_qname; }  private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname; private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+public seq18_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
+  { this.var1_create_attribute_qname = var1_create_attribute_qname; this.var2_create_attribute_qname = var2_create_attribute_qname; }  private Altova.Mapforce.IMFNode var1_create_attribute_qname; private Altova.Mapforce.IMFNode var2_create_attribute_qname;
   }
         /// <summary>
         /// Three-item sequence for the State column. Here State is a column name, unrelated to the
@@ -830,8 +830,8 @@ public seq18_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.
 /// <summary>
 /// The node fields are set once, here.
 /// </summary>
-public seq19_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
-  { this.var1_create_attribute_qname = var1_create_attribute_qname; this.var2_create_attribute_qname = var2_create_attribute_qname; }  private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname; private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+public seq19_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
+  { this.var1_create_attribute_qname = var1_create_attribute_qname; this.var2_create_attribute_qname = var2_create_attribute_qname; }  private Altova.Mapforce.IMFNode var1_create_attribute_qname; private Altova.Mapforce.IMFNode var2_create_attribute_qname;
   }
         /// <summary>
         /// Three-item sequence for the Pin column: two attribute nodes followed by the name.
@@ -885,8 +885,8 @@ public seq19_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.
 /// <summary>
 /// Nodes are stored by reference and shared by all enumerators.
 /// </summary>
-public seq20_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
-  { this.var1_create_attribute_qname = var1_create_attribute_qname; this.var2_create_attribute_qname = var2_create_attribute_qname; }  private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname; private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+public seq20_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
+  { this.var1_create_attribute_qname = var1_create_attribute_qname; this.var2_create_attribute_qname = var2_create_attribute_qname; }  private Altova.Mapforce.IMFNode var1_create_attribute_qname; private Altova.Mapforce.IMFNode var2_create_attribute_qname;
   }
         /// <summary>
         /// Three-item sequence for the Mobile column, with the nodes first and the name third.
@@ -940,8 +940,8 @@ public seq20_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.
 /// <summary>
 /// A null node is stored and yielded unchanged.
 /// </summary>
-public seq21_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
-  { this.var1_create_attribute_qname = var1_create_attribute_qname; this.var2_create_attribute_qname = var2_create_attribute_qname; }  private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname; private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+public seq21_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
+  { this.var1_create_attribute_qname = var1_create_attribute_qname; this.var2_create_attribute_qname = var2_create_attribute_qname; }  private Altova.Mapforce.IMFNode var1_create_attribute_qname; private Altova.Mapforce.IMFNode var2_create_attribute_qname;
   }
         /// <summary>
         /// Three-item sequence for the Email column: attribute node one, attribute node two, then
@@ -996,8 +996,8 @@ public seq21_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.
 /// <summary>
 /// Holds the two nodes for every enumeration.
 /// </summary>
-public seq22_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
-  { this.var1_create_attribute_qname = var1_create_attribute_qname; this.var2_create_attribute_qname = var2_create_attribute_qname; }  private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname; private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+public seq22_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
+  { this.var1_create_attribute_qname = var1_create_attribute_qname; this.var2_create_attribute_qname = var2_create_attribute_qname; }  private Altova.Mapforce.IMFNode var1_create_attribute_qname; private Altova.Mapforce.IMFNode var2_create_attribute_qname;
   }
         /// <summary>
         /// Three-item sequence for the Std column, in the same order as the others.
@@ -1051,8 +1051,8 @@ public seq22_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.
 /// <summary>
 /// Both nodes are stored without checks.
 /// </summary>
-public seq23_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
-  { this.var1_create_attribute_qname = var1_create_attribute_qname; this.var2_create_attribute_qname = var2_create_attribute_qname; }  private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname; private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+public seq23_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
+  { this.var1_create_attribute_qname = var1_create_attribute_qname; this.var2_create_attribute_qname = var2_create_attribute_qname; }  private Altova.Mapforce.IMFNode var1_create_attribute_qname; private Altova.Mapforce.IMFNode var2_create_attribute_qname;
   }
         /// <summary>
         /// Three-item sequence for the Phone column: two attribute nodes, then the name.
@@ -1106,8 +1106,8 @@ public seq23_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.
 /// <summary>
 /// The node fields are written only here and are read by each enumerator.
 /// </summary>
-public seq24_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
-  { this.var1_create_attribute_qname = var1_create_attribute_qname; this.var2_create_attribute_qname = var2_create_attribute_qname; }  private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname; private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+public seq24_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
+  { this.var1_create_attribute_qname = var1_create_attribute_qname; this.var2_create_attribute_qname = var2_create_attribute_qname; }  private Altova.Mapforce.IMFNode var1_create_attribute_qname; private Altova.Mapforce.IMFNode var2_create_attribute_qname;
   }
     }
 }

@@ -1,17 +1,17 @@
 using System;
 using System.Collections;
 using XmlToDataSet;
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_4S : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_4S : Altova.TraceProvider
 	{
 		
 		private partial class seq365_filter : System.Collections.IEnumerable
 		{
 			
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				#region IEnumerator Members
 				
@@ -51,16 +51,16 @@ namespace XmlToDataSet
 									// Section80IB element. Every step takes only the first match,
 									// so a second deductions block or a second Chapter VI-A block
 									// is never checked.
-									if (Dalnezo.Functions.Core.Exists(
-											Dalnezo.Functions.Core.FilterElements(
-												Dalnezo.Functions.Core.CreateQName("Section80IB","http://incometaxindiaefiling.gov.in/master"), 
-												(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(
-													Dalnezo.Functions.Core.FilterElements(
-														Dalnezo.Functions.Core.CreateQName("DeductUndChapVIA","http://incometaxindiaefiling.gov.in/master"), 
-														(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(
-															Dalnezo.Functions.Core.FilterElements(
-																Dalnezo.Functions.Core.CreateQName("ITR4S_IncomeDeductions","http://incometaxindiaefiling.gov.in/master"), 
-																(Dalnezo.Mapforce.IMFNode) var2_filter.Current
+									if (Altova.Functions.Core.Exists(
+											Altova.Functions.Core.FilterElements(
+												Altova.Functions.Core.CreateQName("Section80IB","http://incometaxindiaefiling.gov.in/master"), 
+												(Altova.Mapforce.IMFNode) Altova.Functions.Core.First(
+													Altova.Functions.Core.FilterElements(
+														Altova.Functions.Core.CreateQName("DeductUndChapVIA","http://incometaxindiaefiling.gov.in/master"), 
+														(Altova.Mapforce.IMFNode) Altova.Functions.Core.First(
+															Altova.Functions.Core.FilterElements(
+																Altova.Functions.Core.CreateQName("ITR4S_IncomeDeductions","http://incometaxindiaefiling.gov.in/master"), 
+																(Altova.Mapforce.IMFNode) var2_filter.Current
 																)
 															)
 														)
@@ -139,7 +139,7 @@ namespace XmlToDataSet
 				return new seq366_filter.Enumerator(this); 
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(seq366_filter closure)
 				{
@@ -182,9 +182,9 @@ namespace XmlToDataSet
 								state = 2;
 								// Only the first item of the input sequence is searched. Any
 								// further documents in that sequence are ignored.
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(
-									Dalnezo.Functions.Core.CreateQName("ITR4S","http://incometaxindiaefiling.gov.in/ITR4S"), 
-									(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements(
+									Altova.Functions.Core.CreateQName("ITR4S","http://incometaxindiaefiling.gov.in/ITR4S"), 
+									(Altova.Mapforce.IMFNode) Altova.Functions.Core.First(
 										closure.var1_filter_elements_qname
 											)
 										).GetEnumerator();
@@ -208,13 +208,13 @@ namespace XmlToDataSet
 									// Tests only for the existence of the Chapter VI-A block. The
 									// matching section element is checked by the outer filter, not
 									// here.
-									if (Dalnezo.Functions.Core.Exists(
-											Dalnezo.Functions.Core.FilterElements(
-												Dalnezo.Functions.Core.CreateQName("DeductUndChapVIA","http://incometaxindiaefiling.gov.in/master"), 
-												(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(
-													Dalnezo.Functions.Core.FilterElements(
-														Dalnezo.Functions.Core.CreateQName("ITR4S_IncomeDeductions","http://incometaxindiaefiling.gov.in/master"), 
-														(Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current
+									if (Altova.Functions.Core.Exists(
+											Altova.Functions.Core.FilterElements(
+												Altova.Functions.Core.CreateQName("DeductUndChapVIA","http://incometaxindiaefiling.gov.in/master"), 
+												(Altova.Mapforce.IMFNode) Altova.Functions.Core.First(
+													Altova.Functions.Core.FilterElements(
+														Altova.Functions.Core.CreateQName("ITR4S_IncomeDeductions","http://incometaxindiaefiling.gov.in/master"), 
+														(Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current
 														)
 													)
 												)
@@ -277,10 +277,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq367_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq367_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq367_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -293,7 +293,7 @@ namespace XmlToDataSet
 				return new seq367_seq_.Enumerator(this); 
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(seq367_seq_ closure)
 				{
@@ -345,7 +345,7 @@ namespace XmlToDataSet
 								// Adds an attribute whose value is "n" to the cell. It marks the
 								// value that follows as a number, so a reader can treat the text
 								// cell as numeric.
-								current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+								current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 								pos++;
 								return true;
 							}
@@ -359,22 +359,22 @@ namespace XmlToDataSet
 								// example "12345.67" is parsed, cut to 12345 and written out as
 								// "12345". A negative amount fails to fit the unsigned step. The
 								// text must parse as a decimal or the conversion throws.
-								current = Dalnezo.CoreTypes.DoubleToString(
-									Dalnezo.CoreTypes.DecimalToDouble(
-										Dalnezo.CoreTypes.ULongToDecimal(
-											Dalnezo.CoreTypes.DecimalToULong(
-												Dalnezo.CoreTypes.DecimalToInteger(
-													Dalnezo.CoreTypes.ParseDecimal(
-														Dalnezo.CoreTypes.NodeToString(
-															(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(
-																Dalnezo.Functions.Core.FilterElements(
-																	Dalnezo.Functions.Core.CreateQName("Section80IB","http://incometaxindiaefiling.gov.in/master"), 
-																	(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(
-																		Dalnezo.Functions.Core.FilterElements(
-																			Dalnezo.Functions.Core.CreateQName("DeductUndChapVIA","http://incometaxindiaefiling.gov.in/master"), 
-																			(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(
-																				Dalnezo.Functions.Core.FilterElements(
-																					Dalnezo.Functions.Core.CreateQName("ITR4S_IncomeDeductions","http://incometaxindiaefiling.gov.in/master"), 
+								current = Altova.CoreTypes.DoubleToString(
+									Altova.CoreTypes.DecimalToDouble(
+										Altova.CoreTypes.ULongToDecimal(
+											Altova.CoreTypes.DecimalToULong(
+												Altova.CoreTypes.DecimalToInteger(
+													Altova.CoreTypes.ParseDecimal(
+														Altova.CoreTypes.NodeToString(
+															(Altova.Mapforce.IMFNode) Altova.Functions.Core.First(
+																Altova.Functions.Core.FilterElements(
+																	Altova.Functions.Core.CreateQName("Section80IB","http://incometaxindiaefiling.gov.in/master"), 
+																	(Altova.Mapforce.IMFNode) Altova.Functions.Core.First(
+																		Altova.Functions.Core.FilterElements(
+																			Altova.Functions.Core.CreateQName("DeductUndChapVIA","http://incometaxindiaefiling.gov.in/master"), 
+																			(Altova.Mapforce.IMFNode) Altova.Functions.Core.First(
+																				Altova.Functions.Core.FilterElements(
+																					Altova.Functions.Core.CreateQName("ITR4S_IncomeDeductions","http://incometaxindiaefiling.gov.in/master"), 
 																					closure.var3_current
 																					)
 																				)
@@ -436,7 +436,7 @@ namespace XmlToDataSet
 				return new seq368_filter.Enumerator(this); 
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(seq368_filter closure)
 				{
@@ -493,16 +493,16 @@ namespace XmlToDataSet
 										
 									// Keeps only returns whose first Chapter VI-A block has a
 									// Section80IC element.
-									if (Dalnezo.Functions.Core.Exists(
-											Dalnezo.Functions.Core.FilterElements(
-												Dalnezo.Functions.Core.CreateQName("Section80IC","http://incometaxindiaefiling.gov.in/master"), 
-												(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(
-													Dalnezo.Functions.Core.FilterElements(
-														Dalnezo.Functions.Core.CreateQName("DeductUndChapVIA","http://incometaxindiaefiling.gov.in/master"), 
-														(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(
-															Dalnezo.Functions.Core.FilterElements(
-																Dalnezo.Functions.Core.CreateQName("ITR4S_IncomeDeductions","http://incometaxindiaefiling.gov.in/master"), 
-																(Dalnezo.Mapforce.IMFNode) var2_filter.Current
+									if (Altova.Functions.Core.Exists(
+											Altova.Functions.Core.FilterElements(
+												Altova.Functions.Core.CreateQName("Section80IC","http://incometaxindiaefiling.gov.in/master"), 
+												(Altova.Mapforce.IMFNode) Altova.Functions.Core.First(
+													Altova.Functions.Core.FilterElements(
+														Altova.Functions.Core.CreateQName("DeductUndChapVIA","http://incometaxindiaefiling.gov.in/master"), 
+														(Altova.Mapforce.IMFNode) Altova.Functions.Core.First(
+															Altova.Functions.Core.FilterElements(
+																Altova.Functions.Core.CreateQName("ITR4S_IncomeDeductions","http://incometaxindiaefiling.gov.in/master"), 
+																(Altova.Mapforce.IMFNode) var2_filter.Current
 																)
 															)
 														)
@@ -573,7 +573,7 @@ namespace XmlToDataSet
 				return new seq369_filter.Enumerator(this); 
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(seq369_filter closure)
 				{
@@ -610,9 +610,9 @@ namespace XmlToDataSet
 							case 1:
 							{
 								state = 2;
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(
-									Dalnezo.Functions.Core.CreateQName("ITR4S","http://incometaxindiaefiling.gov.in/ITR4S"), 
-									(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements(
+									Altova.Functions.Core.CreateQName("ITR4S","http://incometaxindiaefiling.gov.in/ITR4S"), 
+									(Altova.Mapforce.IMFNode) Altova.Functions.Core.First(
 										closure.var1_filter_elements_qname
 											)
 										).GetEnumerator();
@@ -633,13 +633,13 @@ namespace XmlToDataSet
 										goto case 3;
 									}
 										
-									if (Dalnezo.Functions.Core.Exists(
-											Dalnezo.Functions.Core.FilterElements(
-												Dalnezo.Functions.Core.CreateQName("DeductUndChapVIA","http://incometaxindiaefiling.gov.in/master"), 
-												(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(
-													Dalnezo.Functions.Core.FilterElements(
-														Dalnezo.Functions.Core.CreateQName("ITR4S_IncomeDeductions","http://incometaxindiaefiling.gov.in/master"), 
-														(Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current
+									if (Altova.Functions.Core.Exists(
+											Altova.Functions.Core.FilterElements(
+												Altova.Functions.Core.CreateQName("DeductUndChapVIA","http://incometaxindiaefiling.gov.in/master"), 
+												(Altova.Mapforce.IMFNode) Altova.Functions.Core.First(
+													Altova.Functions.Core.FilterElements(
+														Altova.Functions.Core.CreateQName("ITR4S_IncomeDeductions","http://incometaxindiaefiling.gov.in/master"), 
+														(Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current
 														)
 													)
 												)
@@ -697,10 +697,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq370_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq370_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq370_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -713,7 +713,7 @@ namespace XmlToDataSet
 				return new seq370_seq_.Enumerator(this); 
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(seq370_seq_ closure)
 				{
@@ -758,7 +758,7 @@ namespace XmlToDataSet
 							case 2:
 							{
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+								current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 								pos++;
 								return true;
 							}
@@ -769,22 +769,22 @@ namespace XmlToDataSet
 
 								// Same conversion as the other amount cells. For example "500.9"
 								// becomes "500", because the fraction is cut off, not rounded.
-								current = Dalnezo.CoreTypes.DoubleToString(
-									Dalnezo.CoreTypes.DecimalToDouble(
-										Dalnezo.CoreTypes.ULongToDecimal(
-											Dalnezo.CoreTypes.DecimalToULong(
-												Dalnezo.CoreTypes.DecimalToInteger(
-													Dalnezo.CoreTypes.ParseDecimal(
-														Dalnezo.CoreTypes.NodeToString(
-															(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(
-																Dalnezo.Functions.Core.FilterElements(
-																	Dalnezo.Functions.Core.CreateQName("Section80IC","http://incometaxindiaefiling.gov.in/master"), 
-																	(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(
-																		Dalnezo.Functions.Core.FilterElements(
-																			Dalnezo.Functions.Core.CreateQName("DeductUndChapVIA","http://incometaxindiaefiling.gov.in/master"), 
-																			(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(
-																				Dalnezo.Functions.Core.FilterElements(
-																					Dalnezo.Functions.Core.CreateQName("ITR4S_IncomeDeductions","http://incometaxindiaefiling.gov.in/master"), 
+								current = Altova.CoreTypes.DoubleToString(
+									Altova.CoreTypes.DecimalToDouble(
+										Altova.CoreTypes.ULongToDecimal(
+											Altova.CoreTypes.DecimalToULong(
+												Altova.CoreTypes.DecimalToInteger(
+													Altova.CoreTypes.ParseDecimal(
+														Altova.CoreTypes.NodeToString(
+															(Altova.Mapforce.IMFNode) Altova.Functions.Core.First(
+																Altova.Functions.Core.FilterElements(
+																	Altova.Functions.Core.CreateQName("Section80IC","http://incometaxindiaefiling.gov.in/master"), 
+																	(Altova.Mapforce.IMFNode) Altova.Functions.Core.First(
+																		Altova.Functions.Core.FilterElements(
+																			Altova.Functions.Core.CreateQName("DeductUndChapVIA","http://incometaxindiaefiling.gov.in/master"), 
+																			(Altova.Mapforce.IMFNode) Altova.Functions.Core.First(
+																				Altova.Functions.Core.FilterElements(
+																					Altova.Functions.Core.CreateQName("ITR4S_IncomeDeductions","http://incometaxindiaefiling.gov.in/master"), 
 																					closure.var3_current
 																					)
 																				)
@@ -843,7 +843,7 @@ namespace XmlToDataSet
 				return new seq371_filter.Enumerator(this); 
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(seq371_filter closure)
 				{
@@ -900,16 +900,16 @@ namespace XmlToDataSet
 										
 									// Keeps only returns whose first Chapter VI-A block has a
 									// Section80ID element.
-									if (Dalnezo.Functions.Core.Exists(
-											Dalnezo.Functions.Core.FilterElements(
-												Dalnezo.Functions.Core.CreateQName("Section80ID","http://incometaxindiaefiling.gov.in/master"), 
-												(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(
-													Dalnezo.Functions.Core.FilterElements(
-														Dalnezo.Functions.Core.CreateQName("DeductUndChapVIA","http://incometaxindiaefiling.gov.in/master"), 
-														(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(
-															Dalnezo.Functions.Core.FilterElements(
-																Dalnezo.Functions.Core.CreateQName("ITR4S_IncomeDeductions","http://incometaxindiaefiling.gov.in/master"), 
-																(Dalnezo.Mapforce.IMFNode) var2_filter.Current
+									if (Altova.Functions.Core.Exists(
+											Altova.Functions.Core.FilterElements(
+												Altova.Functions.Core.CreateQName("Section80ID","http://incometaxindiaefiling.gov.in/master"), 
+												(Altova.Mapforce.IMFNode) Altova.Functions.Core.First(
+													Altova.Functions.Core.FilterElements(
+														Altova.Functions.Core.CreateQName("DeductUndChapVIA","http://incometaxindiaefiling.gov.in/master"), 
+														(Altova.Mapforce.IMFNode) Altova.Functions.Core.First(
+															Altova.Functions.Core.FilterElements(
+																Altova.Functions.Core.CreateQName("ITR4S_IncomeDeductions","http://incometaxindiaefiling.gov.in/master"), 
+																(Altova.Mapforce.IMFNode) var2_filter.Current
 																)
 															)
 														)
@@ -980,7 +980,7 @@ namespace XmlToDataSet
 				return new seq372_filter.Enumerator(this); 
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(seq372_filter closure)
 				{
@@ -1017,9 +1017,9 @@ namespace XmlToDataSet
 							case 1:
 							{
 								state = 2;
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(
-									Dalnezo.Functions.Core.CreateQName("ITR4S","http://incometaxindiaefiling.gov.in/ITR4S"), 
-									(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements(
+									Altova.Functions.Core.CreateQName("ITR4S","http://incometaxindiaefiling.gov.in/ITR4S"), 
+									(Altova.Mapforce.IMFNode) Altova.Functions.Core.First(
 										closure.var1_filter_elements_qname
 											)
 										).GetEnumerator();
@@ -1040,13 +1040,13 @@ namespace XmlToDataSet
 										goto case 3;
 									}
 										
-									if (Dalnezo.Functions.Core.Exists(
-											Dalnezo.Functions.Core.FilterElements(
-												Dalnezo.Functions.Core.CreateQName("DeductUndChapVIA","http://incometaxindiaefiling.gov.in/master"), 
-												(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(
-													Dalnezo.Functions.Core.FilterElements(
-														Dalnezo.Functions.Core.CreateQName("ITR4S_IncomeDeductions","http://incometaxindiaefiling.gov.in/master"), 
-														(Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current
+									if (Altova.Functions.Core.Exists(
+											Altova.Functions.Core.FilterElements(
+												Altova.Functions.Core.CreateQName("DeductUndChapVIA","http://incometaxindiaefiling.gov.in/master"), 
+												(Altova.Mapforce.IMFNode) Altova.Functions.Core.First(
+													Altova.Functions.Core.FilterElements(
+														Altova.Functions.Core.CreateQName("ITR4S_IncomeDeductions","http://incometaxindiaefiling.gov.in/master"), 
+														(Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current
 														)
 													)
 												)
@@ -1103,10 +1103,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq373_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq373_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq373_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -1119,7 +1119,7 @@ namespace XmlToDataSet
 				return new seq373_seq_.Enumerator(this); 
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(seq373_seq_ closure)
 				{
@@ -1164,7 +1164,7 @@ namespace XmlToDataSet
 							case 2:
 							{
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+								current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 								pos++;
 								return true;
 							}
@@ -1173,22 +1173,22 @@ namespace XmlToDataSet
 							{
 								state = 0;
 
-								current = Dalnezo.CoreTypes.DoubleToString(
-									Dalnezo.CoreTypes.DecimalToDouble(
-										Dalnezo.CoreTypes.ULongToDecimal(
-											Dalnezo.CoreTypes.DecimalToULong(
-												Dalnezo.CoreTypes.DecimalToInteger(
-													Dalnezo.CoreTypes.ParseDecimal(
-														Dalnezo.CoreTypes.NodeToString(
-															(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(
-																Dalnezo.Functions.Core.FilterElements(
-																	Dalnezo.Functions.Core.CreateQName("Section80ID","http://incometaxindiaefiling.gov.in/master"), 
-																	(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(
-																		Dalnezo.Functions.Core.FilterElements(
-																			Dalnezo.Functions.Core.CreateQName("DeductUndChapVIA","http://incometaxindiaefiling.gov.in/master"), 
-																			(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(
-																				Dalnezo.Functions.Core.FilterElements(
-																					Dalnezo.Functions.Core.CreateQName("ITR4S_IncomeDeductions","http://incometaxindiaefiling.gov.in/master"), 
+								current = Altova.CoreTypes.DoubleToString(
+									Altova.CoreTypes.DecimalToDouble(
+										Altova.CoreTypes.ULongToDecimal(
+											Altova.CoreTypes.DecimalToULong(
+												Altova.CoreTypes.DecimalToInteger(
+													Altova.CoreTypes.ParseDecimal(
+														Altova.CoreTypes.NodeToString(
+															(Altova.Mapforce.IMFNode) Altova.Functions.Core.First(
+																Altova.Functions.Core.FilterElements(
+																	Altova.Functions.Core.CreateQName("Section80ID","http://incometaxindiaefiling.gov.in/master"), 
+																	(Altova.Mapforce.IMFNode) Altova.Functions.Core.First(
+																		Altova.Functions.Core.FilterElements(
+																			Altova.Functions.Core.CreateQName("DeductUndChapVIA","http://incometaxindiaefiling.gov.in/master"), 
+																			(Altova.Mapforce.IMFNode) Altova.Functions.Core.First(
+																				Altova.Functions.Core.FilterElements(
+																					Altova.Functions.Core.CreateQName("ITR4S_IncomeDeductions","http://incometaxindiaefiling.gov.in/master"), 
 																					closure.var3_current
 																					)
 																				)
@@ -1247,7 +1247,7 @@ namespace XmlToDataSet
 				return new seq374_filter.Enumerator(this); 
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(seq374_filter closure)
 				{
@@ -1304,16 +1304,16 @@ namespace XmlToDataSet
 										
 									// Keeps only returns whose first Chapter VI-A block has a
 									// Section80JJA element.
-									if (Dalnezo.Functions.Core.Exists(
-											Dalnezo.Functions.Core.FilterElements(
-												Dalnezo.Functions.Core.CreateQName("Section80JJA","http://incometaxindiaefiling.gov.in/master"), 
-												(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(
-													Dalnezo.Functions.Core.FilterElements(
-														Dalnezo.Functions.Core.CreateQName("DeductUndChapVIA","http://incometaxindiaefiling.gov.in/master"), 
-														(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(
-															Dalnezo.Functions.Core.FilterElements(
-																Dalnezo.Functions.Core.CreateQName("ITR4S_IncomeDeductions","http://incometaxindiaefiling.gov.in/master"), 
-																(Dalnezo.Mapforce.IMFNode) var2_filter.Current
+									if (Altova.Functions.Core.Exists(
+											Altova.Functions.Core.FilterElements(
+												Altova.Functions.Core.CreateQName("Section80JJA","http://incometaxindiaefiling.gov.in/master"), 
+												(Altova.Mapforce.IMFNode) Altova.Functions.Core.First(
+													Altova.Functions.Core.FilterElements(
+														Altova.Functions.Core.CreateQName("DeductUndChapVIA","http://incometaxindiaefiling.gov.in/master"), 
+														(Altova.Mapforce.IMFNode) Altova.Functions.Core.First(
+															Altova.Functions.Core.FilterElements(
+																Altova.Functions.Core.CreateQName("ITR4S_IncomeDeductions","http://incometaxindiaefiling.gov.in/master"), 
+																(Altova.Mapforce.IMFNode) var2_filter.Current
 																)
 															)
 														)
@@ -1384,7 +1384,7 @@ namespace XmlToDataSet
 				return new seq375_filter.Enumerator(this); 
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(seq375_filter closure)
 				{
@@ -1421,9 +1421,9 @@ namespace XmlToDataSet
 							case 1:
 							{
 								state = 2;
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(
-									Dalnezo.Functions.Core.CreateQName("ITR4S","http://incometaxindiaefiling.gov.in/ITR4S"), 
-									(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements(
+									Altova.Functions.Core.CreateQName("ITR4S","http://incometaxindiaefiling.gov.in/ITR4S"), 
+									(Altova.Mapforce.IMFNode) Altova.Functions.Core.First(
 										closure.var1_filter_elements_qname
 											)
 										).GetEnumerator();
@@ -1444,13 +1444,13 @@ namespace XmlToDataSet
 										goto case 3;
 									}
 										
-									if (Dalnezo.Functions.Core.Exists(
-											Dalnezo.Functions.Core.FilterElements(
-												Dalnezo.Functions.Core.CreateQName("DeductUndChapVIA","http://incometaxindiaefiling.gov.in/master"), 
-												(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(
-													Dalnezo.Functions.Core.FilterElements(
-														Dalnezo.Functions.Core.CreateQName("ITR4S_IncomeDeductions","http://incometaxindiaefiling.gov.in/master"), 
-														(Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current
+									if (Altova.Functions.Core.Exists(
+											Altova.Functions.Core.FilterElements(
+												Altova.Functions.Core.CreateQName("DeductUndChapVIA","http://incometaxindiaefiling.gov.in/master"), 
+												(Altova.Mapforce.IMFNode) Altova.Functions.Core.First(
+													Altova.Functions.Core.FilterElements(
+														Altova.Functions.Core.CreateQName("ITR4S_IncomeDeductions","http://incometaxindiaefiling.gov.in/master"), 
+														(Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current
 														)
 													)
 												)
@@ -1504,10 +1504,10 @@ namespace XmlToDataSet
 
 		private partial class seq376_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq376_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq376_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -1520,7 +1520,7 @@ namespace XmlToDataSet
 				return new seq376_seq_.Enumerator(this); 
 			}
 			
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(seq376_seq_ closure)
 				{

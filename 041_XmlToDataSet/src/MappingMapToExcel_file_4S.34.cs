@@ -1,11 +1,11 @@
 using System.Collections;
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 using System.Web;
 
 
 namespace XmlToDataSet
 {
-    public partial class MappingMapToExcel_file_4S : Dalnezo.TraceProvider
+    public partial class MappingMapToExcel_file_4S : Altova.TraceProvider
     {
 		private partial class seq400_seq_ : System.Collections.IEnumerable
 		{
@@ -41,7 +41,7 @@ namespace XmlToDataSet
 						    return true;
 		                case 2:
 							_state = 3;
-						    current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+						    current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 						    pos = pos + 1;
 						    return true;
 		                case 3:
@@ -54,23 +54,23 @@ namespace XmlToDataSet
 						    // fraction is dropped before it becomes a double and then a string.
 						    // For example, "1234.75" becomes 1234 and is emitted as "1234". Keep
 						    // the DecimalToInteger step ahead of DecimalToULong.
-						    current = Dalnezo.CoreTypes.DoubleToString(
-						        Dalnezo.CoreTypes.DecimalToDouble(
-						            Dalnezo.CoreTypes.ULongToDecimal(
-						                Dalnezo.CoreTypes.DecimalToULong(
-						                    Dalnezo.CoreTypes.DecimalToInteger(
-						                        Dalnezo.CoreTypes.ParseDecimal(
-						                            Dalnezo.CoreTypes.NodeToString(
-						                                (Dalnezo.Mapforce.IMFNode)
-						                                (Dalnezo.Functions.Core.First(
-						                                    Dalnezo.Functions.Core.FilterElements(
-						                                        Dalnezo.Functions.Core.CreateQName("TotEligibleDon50PercentApprReqd", "http://incometaxindiaefiling.gov.in/master"),
-						                                            (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-						                                                Dalnezo.Functions.Core.FilterElements(
-						                                                    Dalnezo.Functions.Core.CreateQName("Don50PercentApprReqd", "http://incometaxindiaefiling.gov.in/master"),
-						                                                        (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-						                                                            Dalnezo.Functions.Core.FilterElements(
-						                                                                Dalnezo.Functions.Core.CreateQName("Schedule80G", "http://incometaxindiaefiling.gov.in/master"),
+						    current = Altova.CoreTypes.DoubleToString(
+						        Altova.CoreTypes.DecimalToDouble(
+						            Altova.CoreTypes.ULongToDecimal(
+						                Altova.CoreTypes.DecimalToULong(
+						                    Altova.CoreTypes.DecimalToInteger(
+						                        Altova.CoreTypes.ParseDecimal(
+						                            Altova.CoreTypes.NodeToString(
+						                                (Altova.Mapforce.IMFNode)
+						                                (Altova.Functions.Core.First(
+						                                    Altova.Functions.Core.FilterElements(
+						                                        Altova.Functions.Core.CreateQName("TotEligibleDon50PercentApprReqd", "http://incometaxindiaefiling.gov.in/master"),
+						                                            (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+						                                                Altova.Functions.Core.FilterElements(
+						                                                    Altova.Functions.Core.CreateQName("Don50PercentApprReqd", "http://incometaxindiaefiling.gov.in/master"),
+						                                                        (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+						                                                            Altova.Functions.Core.FilterElements(
+						                                                                Altova.Functions.Core.CreateQName("Schedule80G", "http://incometaxindiaefiling.gov.in/master"),
 						                                                                closure.var3_current))))))))))))));
 						    pos = pos + 1;
 						    return true;
@@ -148,13 +148,13 @@ namespace XmlToDataSet
 						    }
 		                    // Only the first Schedule80G of each return is tested. A second
 		                    // Schedule80G in the same return is ignored.
-		                    if (Dalnezo.Functions.Core.Exists(
-					                Dalnezo.Functions.Core.FilterElements(
-					                    Dalnezo.Functions.Core.CreateQName("Don50PercentNoApprReqd", "http://incometaxindiaefiling.gov.in/master"),
-					                        (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-					                            Dalnezo.Functions.Core.FilterElements(
-					                                Dalnezo.Functions.Core.CreateQName("Schedule80G", "http://incometaxindiaefiling.gov.in/master"),
-					                                    (Dalnezo.Mapforce.IMFNode)_var2_filter.Current)))))
+		                    if (Altova.Functions.Core.Exists(
+					                Altova.Functions.Core.FilterElements(
+					                    Altova.Functions.Core.CreateQName("Don50PercentNoApprReqd", "http://incometaxindiaefiling.gov.in/master"),
+					                        (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+					                            Altova.Functions.Core.FilterElements(
+					                                Altova.Functions.Core.CreateQName("Schedule80G", "http://incometaxindiaefiling.gov.in/master"),
+					                                    (Altova.Mapforce.IMFNode)_var2_filter.Current)))))
 		                    {
 								_current = _var2_filter.Current;
 								_pos = _pos + 1;
@@ -168,7 +168,7 @@ namespace XmlToDataSet
 					if (_state == 3)
 					{
 						_state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(_var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(_var2_filter);
 						_var2_filter = null;
 						return false;
 					}
@@ -181,7 +181,7 @@ namespace XmlToDataSet
 				/// </summary>
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(_var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(_var2_filter);
 					_var2_filter = null;
 				}
 				private object _current;
@@ -232,8 +232,8 @@ namespace XmlToDataSet
 						_state = 2;
 						// First takes only one node, so an input with several documents
 						// contributes only its first.
-						_var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4S", "http://incometaxindiaefiling.gov.in/ITR4S"), 
-							(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(_closure.var1_filter_elements_qname)).GetEnumerator();
+						_var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4S", "http://incometaxindiaefiling.gov.in/ITR4S"), 
+							(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(_closure.var1_filter_elements_qname)).GetEnumerator();
 					}
 					if (_state == 2)
 					{
@@ -247,9 +247,9 @@ namespace XmlToDataSet
 						    }
 		                    // Only existence is checked here. Whether Schedule80G holds a 50%
 		                    // donation section is decided by seq401_filter.
-		                    if (Dalnezo.Functions.Core.Exists(
-					                Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule80G", "http://incometaxindiaefiling.gov.in/master"),
-					                    (Dalnezo.Mapforce.IMFNode)_var2_filter_elements_qname.Current)))
+		                    if (Altova.Functions.Core.Exists(
+					                Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule80G", "http://incometaxindiaefiling.gov.in/master"),
+					                    (Altova.Mapforce.IMFNode)_var2_filter_elements_qname.Current)))
 		                    {
 								_current = _var2_filter_elements_qname.Current;
 								_pos = _pos + 1;
@@ -263,7 +263,7 @@ namespace XmlToDataSet
 					if (_state == 3)
 					{
 						_state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(_var2_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(_var2_filter_elements_qname);
 						_var2_filter_elements_qname = null;
 						return false;
 					}
@@ -272,7 +272,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(_var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(_var2_filter_elements_qname);
 					_var2_filter_elements_qname = null;
 				}
 				private object _current;
@@ -291,22 +291,22 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq403_join : System.Collections.IEnumerable
 		{
-			private Dalnezo.Types.QName var1_create_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_element_qname;
-			private Dalnezo.Types.QName var3_create_qname;
-			private Dalnezo.Types.QName var4_create_qname;
-			private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var15_current;
-			public seq403_join(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_element_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Types.QName var4_create_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_current)
+			private Altova.Types.QName var1_create_qname;
+			private Altova.Mapforce.IMFNode var2_create_element_qname;
+			private Altova.Types.QName var3_create_qname;
+			private Altova.Types.QName var4_create_qname;
+			private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var10_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var12_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var13_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var14_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var15_current;
+			public seq403_join(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_element_qname, Altova.Types.QName var3_create_qname, Altova.Types.QName var4_create_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var12_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var14_create_attribute_qname, Altova.Mapforce.IMFNode var15_current)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_element_qname = var2_create_element_qname;
@@ -354,7 +354,7 @@ namespace XmlToDataSet
 							_state = 2;
 						    // The literal "80G50" tags this output as the 50% donation section.
 						    // Downstream code that matches on it needs the exact text.
-						    _current = Dalnezo.Functions.Core.CreateAttribute(_closure.var1_create_qname, Dalnezo.Functions.Core.Box("80G50"));
+						    _current = Altova.Functions.Core.CreateAttribute(_closure.var1_create_qname, Altova.Functions.Core.Box("80G50"));
 						    _pos = _pos + 1;
 						    return true;
 		                case 2:
@@ -367,7 +367,7 @@ namespace XmlToDataSet
 						    // The header row is always emitted, even when the return lists no
 						    // donees. A return with no DoneeWithPan therefore still yields its
 						    // label row.
-						    _current = Dalnezo.Functions.Core.CreateElement(_closure.var3_create_qname, new seq404_seq_(
+						    _current = Altova.Functions.Core.CreateElement(_closure.var3_create_qname, new seq404_seq_(
 						        _closure.var4_create_qname,
 						        _closure.var5_create_attribute_qname,
 						        _closure.var6_create_attribute_qname,
@@ -391,14 +391,14 @@ namespace XmlToDataSet
 						_state = 5;
 						// Donees are read from Don50PercentNoApprReqd under the first Schedule80G.
 						// Only the first match at each level is followed.
-						_var16_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(
-						    Dalnezo.Functions.Core.CreateQName("DoneeWithPan", "http://incometaxindiaefiling.gov.in/master"),
-					            (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-					                Dalnezo.Functions.Core.FilterElements(
-					                    Dalnezo.Functions.Core.CreateQName("Don50PercentNoApprReqd", "http://incometaxindiaefiling.gov.in/master"),
-					                        (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-					                            Dalnezo.Functions.Core.FilterElements(
-					                                Dalnezo.Functions.Core.CreateQName("Schedule80G", "http://incometaxindiaefiling.gov.in/master"), _closure.var15_current))))
+						_var16_filter_elements_qname = Altova.Functions.Core.FilterElements(
+						    Altova.Functions.Core.CreateQName("DoneeWithPan", "http://incometaxindiaefiling.gov.in/master"),
+					            (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+					                Altova.Functions.Core.FilterElements(
+					                    Altova.Functions.Core.CreateQName("Don50PercentNoApprReqd", "http://incometaxindiaefiling.gov.in/master"),
+					                        (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+					                            Altova.Functions.Core.FilterElements(
+					                                Altova.Functions.Core.CreateQName("Schedule80G", "http://incometaxindiaefiling.gov.in/master"), _closure.var15_current))))
 						).GetEnumerator();
 					}
 					if (_state == 5)
@@ -408,11 +408,11 @@ namespace XmlToDataSet
 						    // Attributes go to seq414_seq_ in a different order than to
 						    // seq404_seq_: var7 comes before var5, and the donee node sits between
 						    // them. Keep this order in step with the seq414_seq_ constructor.
-						    _current = Dalnezo.Functions.Core.CreateElement(_closure.var3_create_qname, new seq414_seq_(
+						    _current = Altova.Functions.Core.CreateElement(_closure.var3_create_qname, new seq414_seq_(
 						        _closure.var4_create_qname,
 						        _closure.var7_create_attribute_qname,
 						        _closure.var5_create_attribute_qname,
-						        (Dalnezo.Mapforce.IMFNode)_var16_filter_elements_qname.Current,
+						        (Altova.Mapforce.IMFNode)_var16_filter_elements_qname.Current,
 						        _closure.var8_create_attribute_qname,
 						        _closure.var9_create_attribute_qname,
 						        _closure.var10_create_attribute_qname,
@@ -430,7 +430,7 @@ namespace XmlToDataSet
 					if (_state == 6)
 					{
 						_state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(_var16_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(_var16_filter_elements_qname);
 						_var16_filter_elements_qname = null;
 						return false;
 					}
@@ -441,7 +441,7 @@ namespace XmlToDataSet
 				{
 					// This is safe to call before state 4, when the donee enumerator is still
 					// null, provided MFEnumerator.Dispose accepts null.
-					Dalnezo.Mapforce.MFEnumerator.Dispose(_var16_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(_var16_filter_elements_qname);
 					_var16_filter_elements_qname = null;
 				}
 				private object _current;
@@ -459,18 +459,18 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq404_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Types.QName var1_create_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-			public seq404_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname)
+			private Altova.Types.QName var1_create_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var4_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var10_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+			public seq404_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -514,56 +514,56 @@ namespace XmlToDataSet
 							_state = 2;
 						    // Each cell gets its own sequence object, so the cells hold no shared
 						    // enumerator state.
-						    _current = Dalnezo.Functions.Core.CreateElement(_closure.var1_create_qname, new seq405_seq_(
+						    _current = Altova.Functions.Core.CreateElement(_closure.var1_create_qname, new seq405_seq_(
 						        _closure.var2_create_attribute_qname,
 						        _closure.var3_create_attribute_qname));
 						    _pos = _pos + 1;
 						    return true;
 		                case 2:
 							_state = 3;
-						    _current = Dalnezo.Functions.Core.CreateElement(_closure.var1_create_qname, new seq406_seq_(
+						    _current = Altova.Functions.Core.CreateElement(_closure.var1_create_qname, new seq406_seq_(
 						        _closure.var2_create_attribute_qname,
 						        _closure.var4_create_attribute_qname));
 						    _pos = _pos + 1;
 						    return true;
 		                case 3:
 							_state = 4;
-						    _current = Dalnezo.Functions.Core.CreateElement(_closure.var1_create_qname, new seq407_seq_(
+						    _current = Altova.Functions.Core.CreateElement(_closure.var1_create_qname, new seq407_seq_(
 						        _closure.var2_create_attribute_qname,
 						        _closure.var5_create_attribute_qname));
 						    _pos = _pos + 1;
 						    return true;
 		                case 4:
 							_state = 5;
-						    _current = Dalnezo.Functions.Core.CreateElement(_closure.var1_create_qname, new seq408_seq_(
+						    _current = Altova.Functions.Core.CreateElement(_closure.var1_create_qname, new seq408_seq_(
 						        _closure.var2_create_attribute_qname,
 						        _closure.var6_create_attribute_qname));
 						    _pos = _pos + 1;
 						    return true;
 		                case 5:
 							_state = 6;
-						    _current = Dalnezo.Functions.Core.CreateElement(_closure.var1_create_qname, new seq409_seq_(
+						    _current = Altova.Functions.Core.CreateElement(_closure.var1_create_qname, new seq409_seq_(
 						        _closure.var2_create_attribute_qname,
 						        _closure.var7_create_attribute_qname));
 						    _pos = _pos + 1;
 						    return true;
 		                case 6:
 							_state = 7;
-						    _current = Dalnezo.Functions.Core.CreateElement(_closure.var1_create_qname, new seq410_seq_(
+						    _current = Altova.Functions.Core.CreateElement(_closure.var1_create_qname, new seq410_seq_(
 						        _closure.var2_create_attribute_qname,
 						        _closure.var8_create_attribute_qname));
 						    _pos = _pos + 1;
 						    return true;
 		                case 7:
 							_state = 8;
-						    _current = Dalnezo.Functions.Core.CreateElement(_closure.var1_create_qname, new seq411_seq_(
+						    _current = Altova.Functions.Core.CreateElement(_closure.var1_create_qname, new seq411_seq_(
 						        _closure.var2_create_attribute_qname,
 						        _closure.var9_create_attribute_qname));
 						    _pos = _pos + 1;
 						    return true;
 		                case 8:
 							_state = 9;
-						    _current = Dalnezo.Functions.Core.CreateElement(_closure.var1_create_qname, new seq412_seq_(
+						    _current = Altova.Functions.Core.CreateElement(_closure.var1_create_qname, new seq412_seq_(
 						        _closure.var2_create_attribute_qname,
 						        _closure.var10_create_attribute_qname));
 						    _pos = _pos + 1;
@@ -572,7 +572,7 @@ namespace XmlToDataSet
 							// The ninth cell ends the row. Adding a column means adding a case
 							// here and moving this transition to 0 onto the new last case.
 							_state = 0;
-						    _current = Dalnezo.Functions.Core.CreateElement(_closure.var1_create_qname, new seq413_seq_(
+						    _current = Altova.Functions.Core.CreateElement(_closure.var1_create_qname, new seq413_seq_(
 						        _closure.var2_create_attribute_qname,
 						        _closure.var11_create_attribute_qname));
 						    _pos = _pos + 1;
@@ -599,9 +599,9 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq405_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq405_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq405_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -672,9 +672,9 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq406_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq406_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq406_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -741,9 +741,9 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq407_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq407_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq407_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -810,9 +810,9 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq408_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq408_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq408_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -879,9 +879,9 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq409_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq409_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq409_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -948,9 +948,9 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq410_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq410_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq410_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1017,9 +1017,9 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq411_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq411_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq411_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;

@@ -1,12 +1,12 @@
-using Dalnezo;
-using Dalnezo.Mapforce;
-using Dalnezo.Functions;
+using Altova;
+using Altova.Mapforce;
+using Altova.Functions;
 using System;
 using System.Collections;
 using System.Collections.Generic;
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_4S : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_4S : Altova.TraceProvider
 	{
 		/// <summary>
 		/// Yields three items in order: two attribute nodes, then the literal "DonationAmt", which
@@ -15,10 +15,10 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq412_seq_ : System.Collections.IEnumerable
 		{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 		
-		 	public seq412_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		 	public seq412_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		 	{
 		 		this.var1_create_attribute_qname = var1_create_attribute_qname;
 		 		this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -29,7 +29,7 @@ namespace XmlToDataSet
 		 		return new Enumerator(this);
 		 	}
 		 
-		 	class Enumerator : Dalnezo.Mapforce.IMFEnumerator, IEnumerator, IDisposable
+		 	class Enumerator : Altova.Mapforce.IMFEnumerator, IEnumerator, IDisposable
 		 	{
 		 		object current;
 		 		int pos;
@@ -109,10 +109,10 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq413_seq_ : System.Collections.IEnumerable
 		{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 		
-		 	public seq413_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		 	public seq413_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		 	{
 		 		this.var1_create_attribute_qname = var1_create_attribute_qname;
 		 		this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -123,7 +123,7 @@ namespace XmlToDataSet
 		 		return new Enumerator(this);
 		 	}
 		 
-		 	class Enumerator : Dalnezo.Mapforce.IMFEnumerator, IEnumerator, IDisposable
+		 	class Enumerator : Altova.Mapforce.IMFEnumerator, IEnumerator, IDisposable
 		 	{
 		 		object current;
 		 		int pos;
@@ -193,19 +193,19 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq414_seq_ : System.Collections.IEnumerable
 		{
-		private Dalnezo.Types.QName var1_create_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var4_current;
-		private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
+		private Altova.Types.QName var1_create_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var3_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var4_current;
+		private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var10_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var11_create_attribute_qname;
 		
-		 	public seq414_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, Dalnezo.Mapforce.IMFNode var4_current, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname)
+		 	public seq414_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, Altova.Mapforce.IMFNode var4_current, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname)
 		 	{
 		 		this.var1_create_qname = var1_create_qname;
 		 		this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -225,7 +225,7 @@ namespace XmlToDataSet
 		 		return new Enumerator(this);
 		 	}
 		 
-		 	class Enumerator : Dalnezo.Mapforce.IMFEnumerator, IEnumerator, IDisposable
+		 	class Enumerator : Altova.Mapforce.IMFEnumerator, IEnumerator, IDisposable
 		 	{
 		 		object current;
 		 		int pos;
@@ -327,11 +327,11 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq415_seq_ : System.Collections.IEnumerable
 		{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var3_current;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var3_current;
 		
-		 	public seq415_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+		 	public seq415_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 		 	{
 		 		this.var1_create_attribute_qname = var1_create_attribute_qname;
 		 		this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -343,7 +343,7 @@ namespace XmlToDataSet
 		 		return new Enumerator(this);
 		 	}
 		 
-		 	class Enumerator : Dalnezo.Mapforce.IMFEnumerator, IEnumerator, IDisposable
+		 	class Enumerator : Altova.Mapforce.IMFEnumerator, IEnumerator, IDisposable
 		 	{
 		 		object current;
 		 		int pos;
@@ -393,7 +393,7 @@ namespace XmlToDataSet
 		 						// Core.First takes only the first DoneeWithPanName child, so any
 		 						// later duplicates are ignored. What comes back when the element
 		 						// is absent depends on Core.First and NodeToString.
-		 						current = CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First( Core.FilterElements( Core.CreateQName("DoneeWithPanName", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))); 
+		 						current = CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Core.First( Core.FilterElements( Core.CreateQName("DoneeWithPanName", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))); 
 		 						pos++; 
 		 						return true;
 		 
@@ -410,11 +410,11 @@ namespace XmlToDataSet
 		}
 		class seq416_seq_ : System.Collections.IEnumerable
 		{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var3_current;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var3_current;
 		
-		 	public seq416_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+		 	public seq416_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 		 	{
 		 		this.var1_create_attribute_qname = var1_create_attribute_qname;
 		 		this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -426,7 +426,7 @@ namespace XmlToDataSet
 		 		return new Enumerator(this);
 		 	}
 		 
-		 	class Enumerator : Dalnezo.Mapforce.IMFEnumerator, IEnumerator, IDisposable
+		 	class Enumerator : Altova.Mapforce.IMFEnumerator, IEnumerator, IDisposable
 		 	{
 		 		object current;
 		 		int pos;
@@ -475,7 +475,7 @@ namespace XmlToDataSet
 		 						state = 0; 
 		 						// Reads only the first DoneePAN child of the entry, passed on as
 		 						// text without reformatting.
-		 						current = CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First( Core.FilterElements( Core.CreateQName("DoneePAN", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))); 
+		 						current = CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Core.First( Core.FilterElements( Core.CreateQName("DoneePAN", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))); 
 		 						pos++; 
 		 						return true;
 		 
@@ -492,11 +492,11 @@ namespace XmlToDataSet
 		}
 		class seq417_seq_ : System.Collections.IEnumerable
 		{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var3_current;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var3_current;
 		
-		 	public seq417_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+		 	public seq417_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 		 	{
 		 		this.var1_create_attribute_qname = var1_create_attribute_qname;
 		 		this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -508,7 +508,7 @@ namespace XmlToDataSet
 		 		return new Enumerator(this);
 		 	}
 		 
-		 	class Enumerator : Dalnezo.Mapforce.IMFEnumerator, IEnumerator, IDisposable
+		 	class Enumerator : Altova.Mapforce.IMFEnumerator, IEnumerator, IDisposable
 		 	{
 		 		object current;
 		 		int pos;
@@ -558,7 +558,7 @@ namespace XmlToDataSet
 		 						// The path has two levels: the first AddressDetail, then its first
 		 						// AddrDetail. Other AddressDetail blocks on the same entry are
 		 						// never read.
-		 						current = CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First( Core.FilterElements( Core.CreateQName("AddrDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First( Core.FilterElements( Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))); 
+		 						current = CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Core.First( Core.FilterElements( Core.CreateQName("AddrDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First( Core.FilterElements( Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))); 
 		 						pos++; 
 		 						return true;
 		 
@@ -575,11 +575,11 @@ namespace XmlToDataSet
 		}
 		class seq418_seq_ : System.Collections.IEnumerable
 		{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var3_current;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var3_current;
 		
-		 	public seq418_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+		 	public seq418_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 		 	{
 		 		this.var1_create_attribute_qname = var1_create_attribute_qname;
 		 		this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -591,7 +591,7 @@ namespace XmlToDataSet
 		 		return new Enumerator(this);
 		 	}
 		 
-		 	class Enumerator : Dalnezo.Mapforce.IMFEnumerator, IEnumerator, IDisposable
+		 	class Enumerator : Altova.Mapforce.IMFEnumerator, IEnumerator, IDisposable
 		 	{
 		 		object current;
 		 		int pos;
@@ -640,7 +640,7 @@ namespace XmlToDataSet
 		 						state = 0; 
 		 						// City comes from the same first AddressDetail that the address
 		 						// column uses, so every address column describes one block.
-		 						current = CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First( Core.FilterElements( Core.CreateQName("CityOrTownOrDistrict", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First( Core.FilterElements( Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))); 
+		 						current = CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Core.First( Core.FilterElements( Core.CreateQName("CityOrTownOrDistrict", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First( Core.FilterElements( Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))); 
 		 						pos++; 
 		 						return true;
 		 
@@ -657,11 +657,11 @@ namespace XmlToDataSet
 		}
 		class seq419_seq_ : System.Collections.IEnumerable
 		{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var3_current;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var3_current;
 		
-		 	public seq419_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+		 	public seq419_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 		 	{
 		 		this.var1_create_attribute_qname = var1_create_attribute_qname;
 		 		this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -673,7 +673,7 @@ namespace XmlToDataSet
 		 		return new Enumerator(this);
 		 	}
 		 
-		 	class Enumerator : Dalnezo.Mapforce.IMFEnumerator, IEnumerator, IDisposable
+		 	class Enumerator : Altova.Mapforce.IMFEnumerator, IEnumerator, IDisposable
 		 	{
 		 		object current;
 		 		int pos;
@@ -722,7 +722,7 @@ namespace XmlToDataSet
 		 						state = 0; 
 		 						// StateCode is copied as raw text. It is not turned into a state
 		 						// name here.
-		 						current = CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First( Core.FilterElements( Core.CreateQName("StateCode", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First( Core.FilterElements( Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))); 
+		 						current = CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Core.First( Core.FilterElements( Core.CreateQName("StateCode", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First( Core.FilterElements( Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))); 
 		 						pos++; 
 		 						return true;
 		 
@@ -739,11 +739,11 @@ namespace XmlToDataSet
 		}
 		class seq420_seq_ : System.Collections.IEnumerable
 		{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var3_current;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var3_current;
 		
-		 	public seq420_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+		 	public seq420_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 		 	{
 		 		this.var1_create_attribute_qname = var1_create_attribute_qname;
 		 		this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -755,7 +755,7 @@ namespace XmlToDataSet
 		 		return new Enumerator(this);
 		 	}
 		 
-		 	class Enumerator : Dalnezo.Mapforce.IMFEnumerator, IEnumerator, IDisposable
+		 	class Enumerator : Altova.Mapforce.IMFEnumerator, IEnumerator, IDisposable
 		 	{
 		 		object current;
 		 		int pos;
@@ -808,7 +808,7 @@ namespace XmlToDataSet
 		 						// ParseDecimal. A negative value cannot pass the ulong step. Keep
 		 						// this chain the same as the amount columns if the output must
 		 						// match.
-		 						current = CoreTypes.DecimalToString( CoreTypes.ULongToDecimal( CoreTypes.DecimalToULong( CoreTypes.DecimalToInteger( CoreTypes.ParseDecimal( CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First( Core.FilterElements( Core.CreateQName("PinCode", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First( Core.FilterElements( Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))); 
+		 						current = CoreTypes.DecimalToString( CoreTypes.ULongToDecimal( CoreTypes.DecimalToULong( CoreTypes.DecimalToInteger( CoreTypes.ParseDecimal( CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Core.First( Core.FilterElements( Core.CreateQName("PinCode", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First( Core.FilterElements( Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))); 
 		 						pos++; 
 		 						return true;
 		 
@@ -825,11 +825,11 @@ namespace XmlToDataSet
 		}
 		class seq421_seq_ : System.Collections.IEnumerable
 		{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var3_current;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var3_current;
 		
-		 	public seq421_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+		 	public seq421_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 		 	{
 		 		this.var1_create_attribute_qname = var1_create_attribute_qname;
 		 		this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -841,7 +841,7 @@ namespace XmlToDataSet
 		 		return new Enumerator(this);
 		 	}
 		 
-		 	class Enumerator : Dalnezo.Mapforce.IMFEnumerator, IEnumerator, IDisposable
+		 	class Enumerator : Altova.Mapforce.IMFEnumerator, IEnumerator, IDisposable
 		 	{
 		 		object current;
 		 		int pos;
@@ -891,7 +891,7 @@ namespace XmlToDataSet
 		 						// The donated amount is truncated to a whole number through the
 		 						// same chain. "1500.75" becomes "1500". A value with a sign or no
 		 						// digits fails in the conversion instead of reaching the sheet.
-		 						current = CoreTypes.DecimalToString( CoreTypes.ULongToDecimal( CoreTypes.DecimalToULong( CoreTypes.DecimalToInteger( CoreTypes.ParseDecimal( CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First( Core.FilterElements( Core.CreateQName("DonationAmt", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))); 
+		 						current = CoreTypes.DecimalToString( CoreTypes.ULongToDecimal( CoreTypes.DecimalToULong( CoreTypes.DecimalToInteger( CoreTypes.ParseDecimal( CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Core.First( Core.FilterElements( Core.CreateQName("DonationAmt", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))); 
 		 						pos++; 
 		 						return true;
 		 
@@ -908,11 +908,11 @@ namespace XmlToDataSet
 		}
 		class seq422_seq_ : System.Collections.IEnumerable
 		{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var3_current;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var3_current;
 		
-		 	public seq422_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+		 	public seq422_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 		 	{
 		 		this.var1_create_attribute_qname = var1_create_attribute_qname;
 		 		this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -924,7 +924,7 @@ namespace XmlToDataSet
 		 		return new Enumerator(this);
 		 	}
 		 
-		 	class Enumerator : Dalnezo.Mapforce.IMFEnumerator, IEnumerator, IDisposable
+		 	class Enumerator : Altova.Mapforce.IMFEnumerator, IEnumerator, IDisposable
 		 	{
 		 		object current;
 		 		int pos;
@@ -973,7 +973,7 @@ namespace XmlToDataSet
 		 						state = 0; 
 		 						// The eligible amount is converted the same way as the donated
 		 						// amount, so the two columns stay comparable in whole units.
-		 						current = CoreTypes.DecimalToString( CoreTypes.ULongToDecimal( CoreTypes.DecimalToULong( CoreTypes.DecimalToInteger( CoreTypes.ParseDecimal( CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First( Core.FilterElements( Core.CreateQName("EligibleDonationAmt", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))); 
+		 						current = CoreTypes.DecimalToString( CoreTypes.ULongToDecimal( CoreTypes.DecimalToULong( CoreTypes.DecimalToInteger( CoreTypes.ParseDecimal( CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Core.First( Core.FilterElements( Core.CreateQName("EligibleDonationAmt", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))); 
 		 						pos++; 
 		 						return true;
 		 
@@ -1007,7 +1007,7 @@ namespace XmlToDataSet
 		 		return new Enumerator(this);
 		 	}
 		 
-		 	class Enumerator : Dalnezo.Mapforce.IMFEnumerator, IEnumerator, IDisposable
+		 	class Enumerator : Altova.Mapforce.IMFEnumerator, IEnumerator, IDisposable
 		 	{
 		 		object current;
 		 		int pos;
@@ -1064,7 +1064,7 @@ namespace XmlToDataSet
 		 							}
 		 							// Core.Exists only tests presence. An empty
 		 							// Don100PercentApprReqd element still counts as a match.
-		 							if (Core.Exists( Core.FilterElements( Core.CreateQName("Don100PercentApprReqd", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Core.First( Core.FilterElements( Core.CreateQName("Schedule80G", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))) 
+		 							if (Core.Exists( Core.FilterElements( Core.CreateQName("Don100PercentApprReqd", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Core.First( Core.FilterElements( Core.CreateQName("Schedule80G", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current))))) 
 		 								break;
 		 							state = 2;
 		 						}
@@ -1075,7 +1075,7 @@ namespace XmlToDataSet
 		 						state = 0; 
 		 						// Disposes as soon as the input is exhausted. Dispose below runs
 		 						// again safely because var2_filter is set to null.
-		 						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); 
+		 						Altova.Mapforce.MFEnumerator.Dispose(var2_filter); 
 		 						var2_filter = null; 
 		 						return false;
 		 
@@ -1091,7 +1091,7 @@ namespace XmlToDataSet
 		 		/// </summary>
 		 		public void Dispose()
 		 		{
-		 			Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+		 			Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 		 			var2_filter = null;
 		 		}
 		 	}
@@ -1114,7 +1114,7 @@ namespace XmlToDataSet
 		 		return new Enumerator(this);
 		 	}
 		 
-		 	partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, IEnumerator, IDisposable
+		 	partial class Enumerator : Altova.Mapforce.IMFEnumerator, IEnumerator, IDisposable
 		 	{
 		 		object current;
 		 		int pos;

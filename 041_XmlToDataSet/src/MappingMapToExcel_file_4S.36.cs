@@ -1,9 +1,9 @@
 namespace XmlToDataSet {
     using System.Collections;
     using System.Data.SqlTypes;
-    using Dalnezo;
-    using Dalnezo.Mapforce;
-    using Dalnezo.Functions;
+    using Altova;
+    using Altova.Mapforce;
+    using Altova.Functions;
     
     public partial class MappingMapToExcel_file_4S : TraceProvider {
         private partial class seq424_filter : System.Collections.IEnumerable {
@@ -78,10 +78,10 @@ namespace XmlToDataSet {
         /// the names and attribute nodes shared by every row.
         /// </summary>
         private class seq425_join : System.Collections.IEnumerable {
-            private Dalnezo.Types.QName var1_create_qname;
+            private Altova.Types.QName var1_create_qname;
             private IMFNode var2_create_element_qname;
-            private Dalnezo.Types.QName var3_create_qname;
-            private Dalnezo.Types.QName var4_create_qname;
+            private Altova.Types.QName var3_create_qname;
+            private Altova.Types.QName var4_create_qname;
             private IMFNode var5_create_attribute_qname;
             private IMFNode var6_create_attribute_qname;
             private IMFNode var7_create_attribute_qname;
@@ -97,7 +97,7 @@ namespace XmlToDataSet {
             /// Only stores the references. Nothing is built until enumeration starts, so every
             /// enumerator re-reads var15_current when it is used.
             /// </summary>
-            public seq425_join(Dalnezo.Types.QName var1_create_qname, IMFNode var2_create_element_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Types.QName var4_create_qname, IMFNode var5_create_attribute_qname, IMFNode var6_create_attribute_qname, IMFNode var7_create_attribute_qname, IMFNode var8_create_attribute_qname, IMFNode var9_create_attribute_qname, IMFNode var10_create_attribute_qname, IMFNode var11_create_attribute_qname, IMFNode var12_create_attribute_qname, IMFNode var13_create_attribute_qname, IMFNode var14_create_attribute_qname, IMFNode var15_current) {
+            public seq425_join(Altova.Types.QName var1_create_qname, IMFNode var2_create_element_qname, Altova.Types.QName var3_create_qname, Altova.Types.QName var4_create_qname, IMFNode var5_create_attribute_qname, IMFNode var6_create_attribute_qname, IMFNode var7_create_attribute_qname, IMFNode var8_create_attribute_qname, IMFNode var9_create_attribute_qname, IMFNode var10_create_attribute_qname, IMFNode var11_create_attribute_qname, IMFNode var12_create_attribute_qname, IMFNode var13_create_attribute_qname, IMFNode var14_create_attribute_qname, IMFNode var15_current) {
                 this.var1_create_qname = var1_create_qname;
                 this.var2_create_element_qname = var2_create_element_qname;
                 this.var3_create_qname = var3_create_qname;
@@ -240,7 +240,7 @@ namespace XmlToDataSet {
         /// changes the column layout.
         /// </summary>
         private class seq426_seq_ : System.Collections.IEnumerable {
-            private Dalnezo.Types.QName var1_create_qname;
+            private Altova.Types.QName var1_create_qname;
             private IMFNode var2_create_attribute_qname;
             private IMFNode var3_create_attribute_qname;
             private IMFNode var4_create_attribute_qname;
@@ -255,7 +255,7 @@ namespace XmlToDataSet {
             /// var2_create_attribute_qname is shared by every cell. var3 through var11 each go to
             /// exactly one cell, in column order.
             /// </summary>
-            public seq426_seq_(Dalnezo.Types.QName var1_create_qname, IMFNode var2_create_attribute_qname, IMFNode var3_create_attribute_qname, IMFNode var4_create_attribute_qname, IMFNode var5_create_attribute_qname, IMFNode var6_create_attribute_qname, IMFNode var7_create_attribute_qname, IMFNode var8_create_attribute_qname, IMFNode var9_create_attribute_qname, IMFNode var10_create_attribute_qname, IMFNode var11_create_attribute_qname) {
+            public seq426_seq_(Altova.Types.QName var1_create_qname, IMFNode var2_create_attribute_qname, IMFNode var3_create_attribute_qname, IMFNode var4_create_attribute_qname, IMFNode var5_create_attribute_qname, IMFNode var6_create_attribute_qname, IMFNode var7_create_attribute_qname, IMFNode var8_create_attribute_qname, IMFNode var9_create_attribute_qname, IMFNode var10_create_attribute_qname, IMFNode var11_create_attribute_qname) {
                 this.var1_create_qname = var1_create_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
                 this.var3_create_attribute_qname = var3_create_attribute_qname;
@@ -981,7 +981,7 @@ namespace XmlToDataSet {
         }
 
         private partial class seq436_seq_ : System.Collections.IEnumerable {
-            private Dalnezo.Types.QName var1_create_qname;
+            private Altova.Types.QName var1_create_qname;
             private IMFNode var2_create_attribute_qname;
             private IMFNode var3_create_attribute_qname;
             /// <summary>
@@ -1001,7 +1001,7 @@ namespace XmlToDataSet {
             /// arguments are the shared attribute nodes, passed in the reverse of the order used
             /// for the header row.
             /// </summary>
-            public seq436_seq_(Dalnezo.Types.QName var1_create_qname, IMFNode var2_create_attribute_qname, IMFNode var3_create_attribute_qname, IMFNode var4_current, IMFNode var5_create_attribute_qname, IMFNode var6_create_attribute_qname, IMFNode var7_create_attribute_qname, IMFNode var8_create_attribute_qname, IMFNode var9_create_attribute_qname, IMFNode var10_create_attribute_qname, IMFNode var11_create_attribute_qname) {
+            public seq436_seq_(Altova.Types.QName var1_create_qname, IMFNode var2_create_attribute_qname, IMFNode var3_create_attribute_qname, IMFNode var4_current, IMFNode var5_create_attribute_qname, IMFNode var6_create_attribute_qname, IMFNode var7_create_attribute_qname, IMFNode var8_create_attribute_qname, IMFNode var9_create_attribute_qname, IMFNode var10_create_attribute_qname, IMFNode var11_create_attribute_qname) {
                 this.var1_create_qname = var1_create_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
                 this.var3_create_attribute_qname = var3_create_attribute_qname;

@@ -4,14 +4,14 @@ namespace XmlToDataSet
 
     using System.Collections;
 
-    using Dalnezo.Mapforce;
+    using Altova.Mapforce;
 
     #endregion
 
     /// <summary>
     /// Summary description for class implementing the mapping.
     /// </summary>
-    public partial class MappingMapToExcel_file_4S : Dalnezo.TraceProvider
+    public partial class MappingMapToExcel_file_4S : Altova.TraceProvider
     {
         /// <summary>
         /// Fixed three-item sequence: the two IMFNode values given to the constructor, followed by

@@ -5,11 +5,11 @@ using System.Web;
 namespace XmlToDataSet
 {
 	/// <summary>The main class implementing the data mapping.</summary>
-	public partial class MappingMapToExcel_file_4S : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_4S : Altova.TraceProvider
 	{
 		private partial class seq47_join : System.Collections.IEnumerable
 		{
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				/// <summary>
 				/// Advances to the next output element. Each section of the return takes three
@@ -39,7 +39,7 @@ namespace XmlToDataSet
 								// Every opening state repeats the same check, so an empty source
 								// passes through all sections without opening any enumerator and
 								// ends with false.
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 6;
 									break;
@@ -48,7 +48,7 @@ namespace XmlToDataSet
 								// child elements in this namespace. Any further nodes in the
 								// source are ignored by this section and by every other section
 								// built the same way.
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4S", "http://incometaxindiaefiling.gov.in/ITR4S"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4S", "http://incometaxindiaefiling.gov.in/ITR4S"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							case 3:
 								if (!var2_filter_elements_qname.MoveNext())
@@ -60,7 +60,7 @@ namespace XmlToDataSet
 								// name. The section's own seq class supplies the content, built
 								// from the attribute name values held by the closure and the node
 								// itself.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq48_seq_(closure.var4_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq48_seq_(closure.var4_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current));
 								// pos counts elements handed out across all sections and is raised
 								// before returning, so after the first element it is 1, and after
 								// three elements from one section and two from the next it is 5.
@@ -73,7 +73,7 @@ namespace XmlToDataSet
 								// Disposing here, right after the section runs out, releases the
 								// inner enumerator before the next section opens its own, so at
 								// most one section enumerator is open at a time.
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 								// The field is cleared so that the finished enumerator is no
 								// longer held by this object.
 								var2_filter_elements_qname = null;
@@ -83,7 +83,7 @@ namespace XmlToDataSet
 							// empty source gives the same skip at every section.
 							case 6:
 								state = 8;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 11;
 									break;
@@ -92,7 +92,7 @@ namespace XmlToDataSet
 								// first source node. This section passes var8_create_qname where
 								// most sections pass var5_create_attribute_qname, so its content
 								// is built from a different second value.
-								var6_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4S", "http://incometaxindiaefiling.gov.in/ITR4S"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var6_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4S", "http://incometaxindiaefiling.gov.in/ITR4S"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							case 8:
 								if (!var6_filter_elements_qname.MoveNext())
@@ -102,12 +102,12 @@ namespace XmlToDataSet
 								}
 								// One element per ITR4S child found; the content comes from
 								// seq49_seq_ with var7 and var8 from the closure.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq49_seq_(closure.var7_create_attribute_qname, closure.var8_create_qname, (Dalnezo.Mapforce.IMFNode)var6_filter_elements_qname.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq49_seq_(closure.var7_create_attribute_qname, closure.var8_create_qname, (Altova.Mapforce.IMFNode)var6_filter_elements_qname.Current));
 								pos++;
 								return true;
 							case 9:
 								state = 11;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var6_filter_elements_qname);
 								var6_filter_elements_qname = null;
 								break;
 							// A new enumerator is built for each section even when the search is
@@ -115,7 +115,7 @@ namespace XmlToDataSet
 							// source again from the start.
 							case 11:
 								state = 13;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 16;
 									break;
@@ -133,17 +133,17 @@ namespace XmlToDataSet
 								}
 								// The filter result is passed straight to seq51_seq_, one output
 								// element per filtered node.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq51_seq_(closure.var10_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var9_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq51_seq_(closure.var10_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var9_filter.Current));
 								pos++;
 								return true;
 							case 14:
 								state = 16;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var9_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var9_filter);
 								var9_filter = null;
 								break;
 							case 16:
 								state = 18;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 21;
 									break;
@@ -159,22 +159,22 @@ namespace XmlToDataSet
 									state = 19;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq53_seq_(closure.var12_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var11_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq53_seq_(closure.var12_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var11_filter.Current));
 								pos++;
 								return true;
 							case 19:
 								state = 21;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var11_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var11_filter);
 								var11_filter = null;
 								break;
 							case 21:
 								state = 23;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 26;
 									break;
 								}
-								var13_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4S", "http://incometaxindiaefiling.gov.in/ITR4S"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var13_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4S", "http://incometaxindiaefiling.gov.in/ITR4S"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							case 23:
 								if (!var13_filter_elements_qname.MoveNext())
@@ -182,22 +182,22 @@ namespace XmlToDataSet
 									state = 24;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq54_seq_(closure.var14_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var13_filter_elements_qname.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq54_seq_(closure.var14_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var13_filter_elements_qname.Current));
 								pos++;
 								return true;
 							case 24:
 								state = 26;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var13_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var13_filter_elements_qname);
 								var13_filter_elements_qname = null;
 								break;
 							case 26:
 								state = 28;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 31;
 									break;
 								}
-								var15_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4S", "http://incometaxindiaefiling.gov.in/ITR4S"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var15_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4S", "http://incometaxindiaefiling.gov.in/ITR4S"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							case 28:
 								if (!var15_filter_elements_qname.MoveNext())
@@ -207,22 +207,22 @@ namespace XmlToDataSet
 								}
 								// Like the second section, this one passes var8_create_qname as
 								// the second value instead of var5_create_attribute_qname.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq55_seq_(closure.var16_create_attribute_qname, closure.var8_create_qname, (Dalnezo.Mapforce.IMFNode)var15_filter_elements_qname.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq55_seq_(closure.var16_create_attribute_qname, closure.var8_create_qname, (Altova.Mapforce.IMFNode)var15_filter_elements_qname.Current));
 								pos++;
 								return true;
 							case 29:
 								state = 31;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var15_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var15_filter_elements_qname);
 								var15_filter_elements_qname = null;
 								break;
 							case 31:
 								state = 33;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 36;
 									break;
 								}
-								var17_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4S", "http://incometaxindiaefiling.gov.in/ITR4S"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var17_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4S", "http://incometaxindiaefiling.gov.in/ITR4S"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							case 33:
 								if (!var17_filter_elements_qname.MoveNext())
@@ -230,22 +230,22 @@ namespace XmlToDataSet
 									state = 34;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq56_seq_(closure.var18_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var17_filter_elements_qname.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq56_seq_(closure.var18_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var17_filter_elements_qname.Current));
 								pos++;
 								return true;
 							case 34:
 								state = 36;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var17_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var17_filter_elements_qname);
 								var17_filter_elements_qname = null;
 								break;
 							case 36:
 								state = 38;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 41;
 									break;
 								}
-								var19_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4S", "http://incometaxindiaefiling.gov.in/ITR4S"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var19_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4S", "http://incometaxindiaefiling.gov.in/ITR4S"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							case 38:
 								if (!var19_filter_elements_qname.MoveNext())
@@ -253,22 +253,22 @@ namespace XmlToDataSet
 									state = 39;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq57_seq_(closure.var20_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var19_filter_elements_qname.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq57_seq_(closure.var20_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var19_filter_elements_qname.Current));
 								pos++;
 								return true;
 							case 39:
 								state = 41;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var19_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var19_filter_elements_qname);
 								var19_filter_elements_qname = null;
 								break;
 							case 41:
 								state = 43;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 46;
 									break;
 								}
-								var21_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4S", "http://incometaxindiaefiling.gov.in/ITR4S"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var21_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4S", "http://incometaxindiaefiling.gov.in/ITR4S"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							case 43:
 								if (!var21_filter_elements_qname.MoveNext())
@@ -276,22 +276,22 @@ namespace XmlToDataSet
 									state = 44;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq58_seq_(closure.var22_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var21_filter_elements_qname.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq58_seq_(closure.var22_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var21_filter_elements_qname.Current));
 								pos++;
 								return true;
 							case 44:
 								state = 46;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var21_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var21_filter_elements_qname);
 								var21_filter_elements_qname = null;
 								break;
 							case 46:
 								state = 48;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 51;
 									break;
 								}
-								var23_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4S", "http://incometaxindiaefiling.gov.in/ITR4S"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var23_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4S", "http://incometaxindiaefiling.gov.in/ITR4S"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							case 48:
 								if (!var23_filter_elements_qname.MoveNext())
@@ -299,22 +299,22 @@ namespace XmlToDataSet
 									state = 49;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq59_seq_(closure.var24_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var23_filter_elements_qname.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq59_seq_(closure.var24_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var23_filter_elements_qname.Current));
 								pos++;
 								return true;
 							case 49:
 								state = 51;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var23_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var23_filter_elements_qname);
 								var23_filter_elements_qname = null;
 								break;
 							case 51:
 								state = 53;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 56;
 									break;
 								}
-								var25_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4S", "http://incometaxindiaefiling.gov.in/ITR4S"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var25_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4S", "http://incometaxindiaefiling.gov.in/ITR4S"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							case 53:
 								if (!var25_filter_elements_qname.MoveNext())
@@ -322,17 +322,17 @@ namespace XmlToDataSet
 									state = 54;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq60_seq_(closure.var26_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var25_filter_elements_qname.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq60_seq_(closure.var26_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var25_filter_elements_qname.Current));
 								pos++;
 								return true;
 							case 54:
 								state = 56;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var25_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var25_filter_elements_qname);
 								var25_filter_elements_qname = null;
 								break;
 							case 56:
 								state = 58;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 61;
 									break;
@@ -349,17 +349,17 @@ namespace XmlToDataSet
 									state = 59;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq62_seq_(closure.var28_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var27_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq62_seq_(closure.var28_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var27_filter.Current));
 								pos++;
 								return true;
 							case 59:
 								state = 61;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var27_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var27_filter);
 								var27_filter = null;
 								break;
 							case 61:
 								state = 63;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 66;
 									break;
@@ -372,22 +372,22 @@ namespace XmlToDataSet
 									state = 64;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq64_seq_(closure.var30_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var29_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq64_seq_(closure.var30_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var29_filter.Current));
 								pos++;
 								return true;
 							case 64:
 								state = 66;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var29_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var29_filter);
 								var29_filter = null;
 								break;
 							case 66:
 								state = 68;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 71;
 									break;
 								}
-								var31_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4S", "http://incometaxindiaefiling.gov.in/ITR4S"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var31_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4S", "http://incometaxindiaefiling.gov.in/ITR4S"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							case 68:
 								if (!var31_filter_elements_qname.MoveNext())
@@ -395,22 +395,22 @@ namespace XmlToDataSet
 									state = 69;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq65_seq_(closure.var32_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var31_filter_elements_qname.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq65_seq_(closure.var32_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var31_filter_elements_qname.Current));
 								pos++;
 								return true;
 							case 69:
 								state = 71;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var31_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var31_filter_elements_qname);
 								var31_filter_elements_qname = null;
 								break;
 							case 71:
 								state = 73;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 76;
 									break;
 								}
-								var33_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4S", "http://incometaxindiaefiling.gov.in/ITR4S"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var33_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4S", "http://incometaxindiaefiling.gov.in/ITR4S"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							case 73:
 								if (!var33_filter_elements_qname.MoveNext())
@@ -418,22 +418,22 @@ namespace XmlToDataSet
 									state = 74;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq66_seq_(closure.var34_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var33_filter_elements_qname.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq66_seq_(closure.var34_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var33_filter_elements_qname.Current));
 								pos++;
 								return true;
 							case 74:
 								state = 76;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var33_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var33_filter_elements_qname);
 								var33_filter_elements_qname = null;
 								break;
 							case 76:
 								state = 78;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 81;
 									break;
 								}
-								var35_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4S", "http://incometaxindiaefiling.gov.in/ITR4S"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var35_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4S", "http://incometaxindiaefiling.gov.in/ITR4S"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							case 78:
 								if (!var35_filter_elements_qname.MoveNext())
@@ -441,22 +441,22 @@ namespace XmlToDataSet
 									state = 79;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq67_seq_(closure.var36_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var35_filter_elements_qname.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq67_seq_(closure.var36_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var35_filter_elements_qname.Current));
 								pos++;
 								return true;
 							case 79:
 								state = 81;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var35_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var35_filter_elements_qname);
 								var35_filter_elements_qname = null;
 								break;
 							case 81:
 								state = 83;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 86;
 									break;
 								}
-								var37_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4S", "http://incometaxindiaefiling.gov.in/ITR4S"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var37_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4S", "http://incometaxindiaefiling.gov.in/ITR4S"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							case 83:
 								if (!var37_filter_elements_qname.MoveNext())
@@ -464,17 +464,17 @@ namespace XmlToDataSet
 									state = 84;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq68_seq_(closure.var38_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var37_filter_elements_qname.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq68_seq_(closure.var38_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var37_filter_elements_qname.Current));
 								pos++;
 								return true;
 							case 84:
 								state = 86;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var37_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var37_filter_elements_qname);
 								var37_filter_elements_qname = null;
 								break;
 							case 86:
 								state = 88;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 91;
 									break;
@@ -487,22 +487,22 @@ namespace XmlToDataSet
 									state = 89;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq70_seq_(closure.var40_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var39_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq70_seq_(closure.var40_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var39_filter.Current));
 								pos++;
 								return true;
 							case 89:
 								state = 91;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var39_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var39_filter);
 								var39_filter = null;
 								break;
 							case 91:
 								state = 93;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 96;
 									break;
 								}
-								var41_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4S", "http://incometaxindiaefiling.gov.in/ITR4S"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var41_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4S", "http://incometaxindiaefiling.gov.in/ITR4S"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							case 93:
 								if (!var41_filter_elements_qname.MoveNext())
@@ -510,17 +510,17 @@ namespace XmlToDataSet
 									state = 94;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq71_seq_(closure.var42_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var41_filter_elements_qname.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq71_seq_(closure.var42_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var41_filter_elements_qname.Current));
 								pos++;
 								return true;
 							case 94:
 								state = 96;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var41_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var41_filter_elements_qname);
 								var41_filter_elements_qname = null;
 								break;
 							case 96:
 								state = 98;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 101;
 									break;
@@ -533,17 +533,17 @@ namespace XmlToDataSet
 									state = 99;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq73_seq_(closure.var44_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var43_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq73_seq_(closure.var44_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var43_filter.Current));
 								pos++;
 								return true;
 							case 99:
 								state = 101;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var43_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var43_filter);
 								var43_filter = null;
 								break;
 							case 101:
 								state = 103;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 106;
 									break;
@@ -556,17 +556,17 @@ namespace XmlToDataSet
 									state = 104;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq75_seq_(closure.var46_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var45_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq75_seq_(closure.var46_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var45_filter.Current));
 								pos++;
 								return true;
 							case 104:
 								state = 106;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var45_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var45_filter);
 								var45_filter = null;
 								break;
 							case 106:
 								state = 108;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 111;
 									break;
@@ -579,22 +579,22 @@ namespace XmlToDataSet
 									state = 109;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq77_seq_(closure.var48_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var47_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq77_seq_(closure.var48_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var47_filter.Current));
 								pos++;
 								return true;
 							case 109:
 								state = 111;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var47_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var47_filter);
 								var47_filter = null;
 								break;
 							case 111:
 								state = 113;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 116;
 									break;
 								}
-								var49_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4S", "http://incometaxindiaefiling.gov.in/ITR4S"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var49_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4S", "http://incometaxindiaefiling.gov.in/ITR4S"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							case 113:
 								if (!var49_filter_elements_qname.MoveNext())
@@ -602,17 +602,17 @@ namespace XmlToDataSet
 									state = 114;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq78_seq_(closure.var50_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var49_filter_elements_qname.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq78_seq_(closure.var50_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var49_filter_elements_qname.Current));
 								pos++;
 								return true;
 							case 114:
 								state = 116;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var49_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var49_filter_elements_qname);
 								var49_filter_elements_qname = null;
 								break;
 							case 116:
 								state = 118;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 121;
 									break;
@@ -625,17 +625,17 @@ namespace XmlToDataSet
 									state = 119;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq80_seq_(closure.var52_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var51_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq80_seq_(closure.var52_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var51_filter.Current));
 								pos++;
 								return true;
 							case 119:
 								state = 121;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var51_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var51_filter);
 								var51_filter = null;
 								break;
 							case 121:
 								state = 123;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 126;
 									break;
@@ -650,22 +650,22 @@ namespace XmlToDataSet
 								}
 								// This filter section also passes var8_create_qname instead of
 								// var5_create_attribute_qname.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq82_seq_(closure.var54_create_attribute_qname, closure.var8_create_qname, (Dalnezo.Mapforce.IMFNode)var53_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq82_seq_(closure.var54_create_attribute_qname, closure.var8_create_qname, (Altova.Mapforce.IMFNode)var53_filter.Current));
 								pos++;
 								return true;
 							case 124:
 								state = 126;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var53_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var53_filter);
 								var53_filter = null;
 								break;
 							case 126:
 								state = 128;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 131;
 									break;
 								}
-								var55_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4S", "http://incometaxindiaefiling.gov.in/ITR4S"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var55_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4S", "http://incometaxindiaefiling.gov.in/ITR4S"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							case 128:
 								if (!var55_filter_elements_qname.MoveNext())
@@ -673,17 +673,17 @@ namespace XmlToDataSet
 									state = 129;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq83_seq_(closure.var56_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var55_filter_elements_qname.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq83_seq_(closure.var56_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var55_filter_elements_qname.Current));
 								pos++;
 								return true;
 							case 129:
 								state = 131;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var55_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var55_filter_elements_qname);
 								var55_filter_elements_qname = null;
 								break;
 							case 131:
 								state = 133;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 136;
 									break;
@@ -696,17 +696,17 @@ namespace XmlToDataSet
 									state = 134;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq85_seq_(closure.var58_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var57_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq85_seq_(closure.var58_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var57_filter.Current));
 								pos++;
 								return true;
 							case 134:
 								state = 136;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var57_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var57_filter);
 								var57_filter = null;
 								break;
 							case 136:
 								state = 138;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 141;
 									break;
@@ -719,17 +719,17 @@ namespace XmlToDataSet
 									state = 139;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq87_seq_(closure.var60_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var59_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq87_seq_(closure.var60_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var59_filter.Current));
 								pos++;
 								return true;
 							case 139:
 								state = 141;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var59_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var59_filter);
 								var59_filter = null;
 								break;
 							case 141:
 								state = 143;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 146;
 									break;
@@ -742,22 +742,22 @@ namespace XmlToDataSet
 									state = 144;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq90_seq_(closure.var62_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var61_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq90_seq_(closure.var62_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var61_filter.Current));
 								pos++;
 								return true;
 							case 144:
 								state = 146;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var61_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var61_filter);
 								var61_filter = null;
 								break;
 							case 146:
 								state = 148;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 151;
 									break;
 								}
-								var63_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4S", "http://incometaxindiaefiling.gov.in/ITR4S"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var63_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4S", "http://incometaxindiaefiling.gov.in/ITR4S"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							case 148:
 								if (!var63_filter_elements_qname.MoveNext())
@@ -765,22 +765,22 @@ namespace XmlToDataSet
 									state = 149;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq91_seq_(closure.var64_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var63_filter_elements_qname.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq91_seq_(closure.var64_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var63_filter_elements_qname.Current));
 								pos++;
 								return true;
 							case 149:
 								state = 151;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var63_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var63_filter_elements_qname);
 								var63_filter_elements_qname = null;
 								break;
 							case 151:
 								state = 153;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 156;
 									break;
 								}
-								var65_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4S", "http://incometaxindiaefiling.gov.in/ITR4S"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var65_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4S", "http://incometaxindiaefiling.gov.in/ITR4S"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							case 153:
 								if (!var65_filter_elements_qname.MoveNext())
@@ -788,22 +788,22 @@ namespace XmlToDataSet
 									state = 154;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq92_seq_(closure.var66_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var65_filter_elements_qname.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq92_seq_(closure.var66_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var65_filter_elements_qname.Current));
 								pos++;
 								return true;
 							case 154:
 								state = 156;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var65_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var65_filter_elements_qname);
 								var65_filter_elements_qname = null;
 								break;
 							case 156:
 								state = 158;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 161;
 									break;
 								}
-								var67_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4S", "http://incometaxindiaefiling.gov.in/ITR4S"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var67_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4S", "http://incometaxindiaefiling.gov.in/ITR4S"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							case 158:
 								if (!var67_filter_elements_qname.MoveNext())
@@ -811,22 +811,22 @@ namespace XmlToDataSet
 									state = 159;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq93_seq_(closure.var68_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var67_filter_elements_qname.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq93_seq_(closure.var68_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var67_filter_elements_qname.Current));
 								pos++;
 								return true;
 							case 159:
 								state = 161;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var67_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var67_filter_elements_qname);
 								var67_filter_elements_qname = null;
 								break;
 							case 161:
 								state = 163;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 166;
 									break;
 								}
-								var69_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4S", "http://incometaxindiaefiling.gov.in/ITR4S"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var69_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4S", "http://incometaxindiaefiling.gov.in/ITR4S"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							case 163:
 								if (!var69_filter_elements_qname.MoveNext())
@@ -834,22 +834,22 @@ namespace XmlToDataSet
 									state = 164;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq94_seq_(closure.var70_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var69_filter_elements_qname.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq94_seq_(closure.var70_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var69_filter_elements_qname.Current));
 								pos++;
 								return true;
 							case 164:
 								state = 166;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var69_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var69_filter_elements_qname);
 								var69_filter_elements_qname = null;
 								break;
 							case 166:
 								state = 168;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 171;
 									break;
 								}
-								var71_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4S", "http://incometaxindiaefiling.gov.in/ITR4S"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var71_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4S", "http://incometaxindiaefiling.gov.in/ITR4S"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							case 168:
 								if (!var71_filter_elements_qname.MoveNext())
@@ -857,22 +857,22 @@ namespace XmlToDataSet
 									state = 169;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq95_seq_(closure.var72_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var71_filter_elements_qname.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq95_seq_(closure.var72_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var71_filter_elements_qname.Current));
 								pos++;
 								return true;
 							case 169:
 								state = 171;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var71_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var71_filter_elements_qname);
 								var71_filter_elements_qname = null;
 								break;
 							case 171:
 								state = 173;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 176;
 									break;
 								}
-								var73_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4S", "http://incometaxindiaefiling.gov.in/ITR4S"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var73_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4S", "http://incometaxindiaefiling.gov.in/ITR4S"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							case 173:
 								if (!var73_filter_elements_qname.MoveNext())
@@ -880,22 +880,22 @@ namespace XmlToDataSet
 									state = 174;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq96_seq_(closure.var74_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var73_filter_elements_qname.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq96_seq_(closure.var74_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var73_filter_elements_qname.Current));
 								pos++;
 								return true;
 							case 174:
 								state = 176;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var73_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var73_filter_elements_qname);
 								var73_filter_elements_qname = null;
 								break;
 							case 176:
 								state = 178;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 181;
 									break;
 								}
-								var75_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4S", "http://incometaxindiaefiling.gov.in/ITR4S"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var75_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4S", "http://incometaxindiaefiling.gov.in/ITR4S"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							case 178:
 								if (!var75_filter_elements_qname.MoveNext())
@@ -903,22 +903,22 @@ namespace XmlToDataSet
 									state = 179;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq97_seq_(closure.var76_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var75_filter_elements_qname.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq97_seq_(closure.var76_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var75_filter_elements_qname.Current));
 								pos++;
 								return true;
 							case 179:
 								state = 181;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var75_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var75_filter_elements_qname);
 								var75_filter_elements_qname = null;
 								break;
 							case 181:
 								state = 183;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 186;
 									break;
 								}
-								var77_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4S", "http://incometaxindiaefiling.gov.in/ITR4S"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var77_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4S", "http://incometaxindiaefiling.gov.in/ITR4S"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							case 183:
 								if (!var77_filter_elements_qname.MoveNext())
@@ -926,22 +926,22 @@ namespace XmlToDataSet
 									state = 184;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq98_seq_(closure.var78_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var77_filter_elements_qname.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq98_seq_(closure.var78_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var77_filter_elements_qname.Current));
 								pos++;
 								return true;
 							case 184:
 								state = 186;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var77_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var77_filter_elements_qname);
 								var77_filter_elements_qname = null;
 								break;
 							case 186:
 								state = 188;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 191;
 									break;
 								}
-								var79_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4S", "http://incometaxindiaefiling.gov.in/ITR4S"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var79_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4S", "http://incometaxindiaefiling.gov.in/ITR4S"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							case 188:
 								if (!var79_filter_elements_qname.MoveNext())
@@ -949,17 +949,17 @@ namespace XmlToDataSet
 									state = 189;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq99_seq_(closure.var80_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var79_filter_elements_qname.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq99_seq_(closure.var80_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var79_filter_elements_qname.Current));
 								pos++;
 								return true;
 							case 189:
 								state = 191;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var79_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var79_filter_elements_qname);
 								var79_filter_elements_qname = null;
 								break;
 							case 191:
 								state = 193;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 196;
 									break;
@@ -972,17 +972,17 @@ namespace XmlToDataSet
 									state = 194;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq101_seq_(closure.var82_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var81_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq101_seq_(closure.var82_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var81_filter.Current));
 								pos++;
 								return true;
 							case 194:
 								state = 196;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var81_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var81_filter);
 								var81_filter = null;
 								break;
 							case 196:
 								state = 198;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 201;
 									break;
@@ -995,22 +995,22 @@ namespace XmlToDataSet
 									state = 199;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq103_seq_(closure.var84_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var83_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq103_seq_(closure.var84_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var83_filter.Current));
 								pos++;
 								return true;
 							case 199:
 								state = 201;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var83_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var83_filter);
 								var83_filter = null;
 								break;
 							case 201:
 								state = 203;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 206;
 									break;
 								}
-								var85_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4S", "http://incometaxindiaefiling.gov.in/ITR4S"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var85_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4S", "http://incometaxindiaefiling.gov.in/ITR4S"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							case 203:
 								if (!var85_filter_elements_qname.MoveNext())
@@ -1018,17 +1018,17 @@ namespace XmlToDataSet
 									state = 204;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq104_seq_(closure.var86_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var85_filter_elements_qname.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq104_seq_(closure.var86_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var85_filter_elements_qname.Current));
 								pos++;
 								return true;
 							case 204:
 								state = 206;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var85_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var85_filter_elements_qname);
 								var85_filter_elements_qname = null;
 								break;
 							case 206:
 								state = 208;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 211;
 									break;
@@ -1041,12 +1041,12 @@ namespace XmlToDataSet
 									state = 209;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq106_seq_(closure.var88_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var87_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq106_seq_(closure.var88_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var87_filter.Current));
 								pos++;
 								return true;
 							case 209:
 								state = 211;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var87_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var87_filter);
 								var87_filter = null;
 								break;
 							case 211:
@@ -1054,7 +1054,7 @@ namespace XmlToDataSet
 								// empty it ends the whole sequence here by setting state to 0 and
 								// returning false, since no later section exists to skip to.
 								state = 213;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 0;
 									return false;
@@ -1072,7 +1072,7 @@ namespace XmlToDataSet
 								// Elements of the last section are yielded like all others, and
 								// pos keeps counting from the total reached by the earlier
 								// sections.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq108_seq_(closure.var90_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var89_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_4S.seq108_seq_(closure.var90_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var89_filter.Current));
 								pos++;
 								return true;
 							// Final closing state: the last enumerator is disposed and the
@@ -1082,7 +1082,7 @@ namespace XmlToDataSet
 								// State is set to 0 before disposing, so the sequence counts as
 								// finished even if the disposal throws.
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var89_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var89_filter);
 								var89_filter = null;
 								return false;
 						}

@@ -1,8 +1,8 @@
 using System.Collections;
 using System.Collections.Generic;
-using Dalnezo;
-using Dalnezo.Mapforce;
-using Dalnezo.Functions;
+using Altova;
+using Altova.Mapforce;
+using Altova.Functions;
 
 namespace XmlToDataSet
 {
@@ -37,7 +37,7 @@ namespace XmlToDataSet
 						state = 2;
 						// Only the first node of the outer sequence is searched for ITR4S
 						// children; any further nodes in that sequence are ignored.
-						var2_filter_elements_qname = ((IEnumerable)Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4S","http://incometaxindiaefiling.gov.in/ITR4S"), (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
+						var2_filter_elements_qname = ((IEnumerable)Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4S","http://incometaxindiaefiling.gov.in/ITR4S"), (IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
 						L0:
 						while(true)
 						{
@@ -52,7 +52,7 @@ namespace XmlToDataSet
 							// An ITR4S element passes only if the first FilingStatus under it has
 							// at least one OrigRetFiledDate child. Elements without a FilingStatus
 							// give an empty test and are skipped, not reported as errors.
-							if(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("OrigRetFiledDate","http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("FilingStatus","http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter_elements_qname.Current)))))
+							if(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("OrigRetFiledDate","http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("FilingStatus","http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter_elements_qname.Current)))))
 							{
 								break;
 							}
@@ -94,10 +94,10 @@ namespace XmlToDataSet
 		private class seq82_seq_:IEnumerable
 		{
 			private IMFNode  var1_create_attribute_qname;
-			private Dalnezo.Types.QName  var2_create_qname;
+			private Altova.Types.QName  var2_create_qname;
 			private IMFNode  var3_current;
 			
-			public seq82_seq_(IMFNode  var1_create_attribute_qname, Dalnezo.Types.QName  var2_create_qname, IMFNode  var3_current)
+			public seq82_seq_(IMFNode  var1_create_attribute_qname, Altova.Types.QName  var2_create_qname, IMFNode  var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -158,13 +158,13 @@ namespace XmlToDataSet
 							// The "n" value and f="dt" below are attached together with the number
 							// in the last step, so the cell carries both markers alongside its
 							// serial value.
-							current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+							current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 							pos++;
 							return true;
 							
 						case 3:
 							state = 4;
-							current = Dalnezo.Functions.Core.CreateAttribute(Dalnezo.Functions.Core.CreateQName("f", ""), Dalnezo.Functions.Core.Box("dt"));
+							current = Altova.Functions.Core.CreateAttribute(Altova.Functions.Core.CreateQName("f", ""), Altova.Functions.Core.Box("dt"));
 							pos++;
 							return true;
 							
@@ -175,7 +175,7 @@ namespace XmlToDataSet
 							// ParseDate fails here during enumeration and not when the sequence is
 							// built. Only the first FilingStatus and its first OrigRetFiledDate
 							// are read.
-							current = CoreTypes.DoubleToString(Dalnezo.Functions.Xlsx.DatetimeToXLSX(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("OrigRetFiledDate","http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("FilingStatus","http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))));
+							current = CoreTypes.DoubleToString(Altova.Functions.Xlsx.DatetimeToXLSX(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("OrigRetFiledDate","http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("FilingStatus","http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))));
 							pos++;
 							return true;
 							
@@ -265,7 +265,7 @@ namespace XmlToDataSet
 							// If FilingStatus or ResidentialStatus is missing, First returns
 							// nothing and NodeToString is given no node. Callers are expected to
 							// pass only elements already filtered to contain the field.
-							current = CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ResidentialStatus","http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("FilingStatus","http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))));
+							current = CoreTypes.NodeToString((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ResidentialStatus","http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("FilingStatus","http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))));
 							pos++;
 							return true;
 							
@@ -345,7 +345,7 @@ namespace XmlToDataSet
 							
 						}
 						state = 2;
-						var2_filter_elements_qname = ((IEnumerable)Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4S","http://incometaxindiaefiling.gov.in/ITR4S"), (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
+						var2_filter_elements_qname = ((IEnumerable)Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4S","http://incometaxindiaefiling.gov.in/ITR4S"), (IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
 						L0:
 						while(true)
 						{
@@ -357,7 +357,7 @@ namespace XmlToDataSet
 							}
 							// Only the presence of AssesseeRep is tested, not of RepName, so a
 							// passing element may still lack the name that is read later.
-							if(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AssesseeRep","http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("FilingStatus","http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter_elements_qname.Current)))))
+							if(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AssesseeRep","http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("FilingStatus","http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter_elements_qname.Current)))))
 							{
 								break;
 							}
@@ -454,7 +454,7 @@ namespace XmlToDataSet
 							
 						case 3:
 							state = 0;
-							current = CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("RepName","http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AssesseeRep","http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("FilingStatus","http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))));
+							current = CoreTypes.NodeToString((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("RepName","http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AssesseeRep","http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("FilingStatus","http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))));
 							pos++;
 							return true;
 							
@@ -534,7 +534,7 @@ namespace XmlToDataSet
 							
 						}
 						state = 2;
-						var2_filter_elements_qname = ((IEnumerable)Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4S","http://incometaxindiaefiling.gov.in/ITR4S"), (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
+						var2_filter_elements_qname = ((IEnumerable)Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4S","http://incometaxindiaefiling.gov.in/ITR4S"), (IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
 						L0:
 						while(true)
 						{
@@ -544,7 +544,7 @@ namespace XmlToDataSet
 								state = 3;
 								goto L1;
 							}
-							if(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AssesseeRep","http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("FilingStatus","http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter_elements_qname.Current)))))
+							if(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AssesseeRep","http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("FilingStatus","http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter_elements_qname.Current)))))
 							{
 								break;
 							}
@@ -641,7 +641,7 @@ namespace XmlToDataSet
 							
 						case 3:
 							state = 0;
-							current = CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("RepAddress","http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AssesseeRep","http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("FilingStatus","http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))));
+							current = CoreTypes.NodeToString((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("RepAddress","http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AssesseeRep","http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("FilingStatus","http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))));
 							pos++;
 							return true;
 							
@@ -736,7 +736,7 @@ namespace XmlToDataSet
 							}
 							// Rechecks the FilingStatus/AssesseeRep path already confirmed by the
 							// inner stage, then tests for RepPAN underneath.
-							if(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("RepPAN","http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AssesseeRep","http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("FilingStatus","http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter.Current)))))))
+							if(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("RepPAN","http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AssesseeRep","http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("FilingStatus","http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter.Current)))))))
 							{
 								break;
 							}
@@ -829,7 +829,7 @@ namespace XmlToDataSet
 							
 						}
 						state = 2;
-						var2_filter_elements_qname = ((IEnumerable)Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4S","http://incometaxindiaefiling.gov.in/ITR4S"), (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
+						var2_filter_elements_qname = ((IEnumerable)Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR4S","http://incometaxindiaefiling.gov.in/ITR4S"), (IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
 						L0:
 						while(true)
 						{
@@ -839,7 +839,7 @@ namespace XmlToDataSet
 								state = 3;
 								goto L1;
 							}
-							if(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AssesseeRep","http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("FilingStatus","http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter_elements_qname.Current)))))
+							if(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AssesseeRep","http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("FilingStatus","http://incometaxindiaefiling.gov.in/master"), (IMFNode)var2_filter_elements_qname.Current)))))
 							{
 								break;
 							}
@@ -936,7 +936,7 @@ namespace XmlToDataSet
 							
 						case 3:
 							state = 0;
-							current = CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("RepPAN","http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AssesseeRep","http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("FilingStatus","http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))));
+							current = CoreTypes.NodeToString((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("RepPAN","http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AssesseeRep","http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("FilingStatus","http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))));
 							pos++;
 							return true;
 							
@@ -1023,7 +1023,7 @@ namespace XmlToDataSet
 							
 						case 3:
 							state = 0;
-							current = CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("MICRCode","http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DepositToBankAccount","http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Refund","http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))));
+							current = CoreTypes.NodeToString((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("MICRCode","http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DepositToBankAccount","http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Refund","http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))));
 							pos++;
 							return true;
 							
@@ -1109,7 +1109,7 @@ namespace XmlToDataSet
 							
 						case 3:
 							state = 0;
-							current = CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BankAccountType","http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DepositToBankAccount","http://incometaxindiaefiling.gov.in/master"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Refund","http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))));
+							current = CoreTypes.NodeToString((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BankAccountType","http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DepositToBankAccount","http://incometaxindiaefiling.gov.in/master"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Refund","http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))));
 							pos++;
 							return true;
 							

@@ -4,12 +4,12 @@ using System.IO;
 using System.Xml;
 using System.Xml.Schema;
 using System.Data;
-using Dalnezo.Xml;
-using Dalnezo.Mapforce;
+using Altova.Xml;
+using Altova.Mapforce;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_4S : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_4S : Altova.TraceProvider
 	{
 		/// <summary>
 		/// Holds the parsed input document from the most recent Run call. It is replaced on every
@@ -110,9 +110,9 @@ namespace XmlToDataSet
 
 		private class main : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_instance_ITRMain12;
+			private Altova.Mapforce.IMFNode var1_instance_ITRMain12;
 			
-			public main(Dalnezo.Mapforce.IMFNode var1_instance_ITRMain12)
+			public main(Altova.Mapforce.IMFNode var1_instance_ITRMain12)
 			{
 				this.var1_instance_ITRMain12 = var1_instance_ITRMain12;
 			}
@@ -122,7 +122,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(main closure)
 				{
@@ -163,59 +163,59 @@ namespace XmlToDataSet
 				private int pos;
 				private main closure;
 
-				private Dalnezo.Types.QName var2_create_qname;
-				private Dalnezo.Types.QName var3_create_qname;
-				private Dalnezo.Types.QName var4_create_qname;
-				private Dalnezo.Types.QName var5_create_qname;
+				private Altova.Types.QName var2_create_qname;
+				private Altova.Types.QName var3_create_qname;
+				private Altova.Types.QName var4_create_qname;
+				private Altova.Types.QName var5_create_qname;
 				private IEnumerable var6_box;
-				private Dalnezo.Types.QName var7_create_qname;
-				private Dalnezo.Types.QName var8_create_qname;
-				private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var16_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var18_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var20_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var21_create_attribute_qname;
+				private Altova.Types.QName var7_create_qname;
+				private Altova.Types.QName var8_create_qname;
+				private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var10_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var12_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var13_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var14_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var15_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var16_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var17_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var18_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var19_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var20_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var21_create_attribute_qname;
 				private System.Collections.IEnumerable var22_filter_elements_qname;
-				private Dalnezo.Mapforce.IMFNode var23_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var24_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var25_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var26_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var27_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var28_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var29_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var30_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var31_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var32_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var33_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var34_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var35_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var36_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var37_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var38_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var39_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var40_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var41_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var42_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var43_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var44_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var45_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var46_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var47_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var48_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var49_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var50_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var51_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var52_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var53_create_attribute_qname;
-				private Dalnezo.Mapforce.IMFNode var54_create_element_qname;
+				private Altova.Mapforce.IMFNode var23_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var24_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var25_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var26_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var27_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var28_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var29_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var30_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var31_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var32_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var33_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var34_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var35_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var36_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var37_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var38_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var39_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var40_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var41_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var42_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var43_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var44_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var45_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var46_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var47_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var48_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var49_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var50_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var51_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var52_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var53_create_attribute_qname;
+				private Altova.Mapforce.IMFNode var54_create_element_qname;
 
 				/// <summary>
 				/// Starts at 2 so that the first MoveNext call runs the build step. Once that step
@@ -233,79 +233,79 @@ namespace XmlToDataSet
 						// State is set to 0 before the build step runs. So even if a call in this
 						// step throws, MoveNext never builds the workbook a second time.
 						state = 0;
-						var2_create_qname = Dalnezo.Functions.Core.CreateQName( @"Name", @"" );
-						var3_create_qname = Dalnezo.Functions.Core.CreateQName( @"n", @"" );
-						var4_create_qname = Dalnezo.Functions.Core.CreateQName( @"Worksheet", @"" );
-						var5_create_qname = Dalnezo.Functions.Core.CreateQName( @"Row", @"" );
+						var2_create_qname = Altova.Functions.Core.CreateQName( @"Name", @"" );
+						var3_create_qname = Altova.Functions.Core.CreateQName( @"n", @"" );
+						var4_create_qname = Altova.Functions.Core.CreateQName( @"Worksheet", @"" );
+						var5_create_qname = Altova.Functions.Core.CreateQName( @"Row", @"" );
 						// A SequenceCache holds the boxed "1". The same sequence is shared by the
 						// n attribute of var33 and the s attribute of RowMarker, so both get the
 						// value 1.
-						var6_box = new Dalnezo.Functions.Core.SequenceCache( Dalnezo.Functions.Core.Box( @"1"));
-						var7_create_qname = Dalnezo.Functions.Core.CreateQName( @"Cell", @"" );
-						var8_create_qname = Dalnezo.Functions.Core.CreateQName( @"t", @"" );
+						var6_box = new Altova.Functions.Core.SequenceCache( Altova.Functions.Core.Box( @"1"));
+						var7_create_qname = Altova.Functions.Core.CreateQName( @"Cell", @"" );
+						var8_create_qname = Altova.Functions.Core.CreateQName( @"t", @"" );
 						// Each attribute from here on is an "n" attribute with a fixed number. The
 						// numbers 2 to 43 are created out of order, then passed to seq1_join in
 						// ascending order. For example, var26 (2), var30 (3) and var21 (4) come
 						// right after var33 (1) in the argument list.
-						var9_create_attribute_qname = Dalnezo.Functions.Core.CreateAttribute( var3_create_qname, (Dalnezo.Functions.Core.Box( @"9")) );
-						var10_create_attribute_qname = Dalnezo.Functions.Core.CreateAttribute( var3_create_qname, (Dalnezo.Functions.Core.Box( @"25")) );
-						var11_create_attribute_qname = Dalnezo.Functions.Core.CreateAttribute( var3_create_qname, (Dalnezo.Functions.Core.Box( @"31")) );
-						var12_create_attribute_qname = Dalnezo.Functions.Core.CreateAttribute( var3_create_qname, (Dalnezo.Functions.Core.Box( @"7")) );
-						var13_create_attribute_qname = Dalnezo.Functions.Core.CreateAttribute( var3_create_qname, (Dalnezo.Functions.Core.Box( @"23")) );
-						var14_create_attribute_qname = Dalnezo.Functions.Core.CreateAttribute( var3_create_qname, (Dalnezo.Functions.Core.Box( @"15")) );
-						var15_create_attribute_qname = Dalnezo.Functions.Core.CreateAttribute( var3_create_qname, (Dalnezo.Functions.Core.Box( @"29")) );
-						var16_create_attribute_qname = Dalnezo.Functions.Core.CreateAttribute( var3_create_qname, (Dalnezo.Functions.Core.Box( @"5")) );
-						var17_create_attribute_qname = Dalnezo.Functions.Core.CreateAttribute( var3_create_qname, (Dalnezo.Functions.Core.Box( @"21")) );
-						var18_create_attribute_qname = Dalnezo.Functions.Core.CreateAttribute( var3_create_qname, (Dalnezo.Functions.Core.Box( @"8")) );
-						var19_create_attribute_qname = Dalnezo.Functions.Core.CreateAttribute( var3_create_qname, (Dalnezo.Functions.Core.Box( @"24")) );
-						var20_create_attribute_qname = Dalnezo.Functions.Core.CreateAttribute( var3_create_qname, (Dalnezo.Functions.Core.Box( @"28")) );
-						var21_create_attribute_qname = Dalnezo.Functions.Core.CreateAttribute( var3_create_qname, (Dalnezo.Functions.Core.Box( @"4")) );
+						var9_create_attribute_qname = Altova.Functions.Core.CreateAttribute( var3_create_qname, (Altova.Functions.Core.Box( @"9")) );
+						var10_create_attribute_qname = Altova.Functions.Core.CreateAttribute( var3_create_qname, (Altova.Functions.Core.Box( @"25")) );
+						var11_create_attribute_qname = Altova.Functions.Core.CreateAttribute( var3_create_qname, (Altova.Functions.Core.Box( @"31")) );
+						var12_create_attribute_qname = Altova.Functions.Core.CreateAttribute( var3_create_qname, (Altova.Functions.Core.Box( @"7")) );
+						var13_create_attribute_qname = Altova.Functions.Core.CreateAttribute( var3_create_qname, (Altova.Functions.Core.Box( @"23")) );
+						var14_create_attribute_qname = Altova.Functions.Core.CreateAttribute( var3_create_qname, (Altova.Functions.Core.Box( @"15")) );
+						var15_create_attribute_qname = Altova.Functions.Core.CreateAttribute( var3_create_qname, (Altova.Functions.Core.Box( @"29")) );
+						var16_create_attribute_qname = Altova.Functions.Core.CreateAttribute( var3_create_qname, (Altova.Functions.Core.Box( @"5")) );
+						var17_create_attribute_qname = Altova.Functions.Core.CreateAttribute( var3_create_qname, (Altova.Functions.Core.Box( @"21")) );
+						var18_create_attribute_qname = Altova.Functions.Core.CreateAttribute( var3_create_qname, (Altova.Functions.Core.Box( @"8")) );
+						var19_create_attribute_qname = Altova.Functions.Core.CreateAttribute( var3_create_qname, (Altova.Functions.Core.Box( @"24")) );
+						var20_create_attribute_qname = Altova.Functions.Core.CreateAttribute( var3_create_qname, (Altova.Functions.Core.Box( @"28")) );
+						var21_create_attribute_qname = Altova.Functions.Core.CreateAttribute( var3_create_qname, (Altova.Functions.Core.Box( @"4")) );
 						// Selects the ITR elements in the main namespace from the input, as the
 						// direct children of the adapter node. If no element has that name and
 						// namespace, the sequence is empty and nothing is taken from the input.
-						var22_filter_elements_qname = new Dalnezo.Functions.Core.SequenceCache( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( @"ITR", @"http://incometaxindiaefiling.gov.in/main" ), closure.var1_instance_ITRMain12 ));
-						var23_create_attribute_qname = Dalnezo.Functions.Core.CreateAttribute( var3_create_qname, (Dalnezo.Functions.Core.Box( @"20")) );
-						var24_create_attribute_qname = Dalnezo.Functions.Core.CreateAttribute( var3_create_qname, (Dalnezo.Functions.Core.Box( @"10")) );
-						var25_create_attribute_qname = Dalnezo.Functions.Core.CreateAttribute( var3_create_qname, (Dalnezo.Functions.Core.Box( @"26")) );
-						var26_create_attribute_qname = Dalnezo.Functions.Core.CreateAttribute( var3_create_qname, (Dalnezo.Functions.Core.Box( @"2")) );
-						var27_create_attribute_qname = Dalnezo.Functions.Core.CreateAttribute( var3_create_qname, (Dalnezo.Functions.Core.Box( @"42")) );
-						var28_create_attribute_qname = Dalnezo.Functions.Core.CreateAttribute( var3_create_qname, (Dalnezo.Functions.Core.Box( @"41")) );
-						var29_create_attribute_qname = Dalnezo.Functions.Core.CreateAttribute( var3_create_qname, (Dalnezo.Functions.Core.Box( @"27")) );
-						var30_create_attribute_qname = Dalnezo.Functions.Core.CreateAttribute( var3_create_qname, (Dalnezo.Functions.Core.Box( @"3")) );
-						var31_create_attribute_qname = Dalnezo.Functions.Core.CreateAttribute( var3_create_qname, (Dalnezo.Functions.Core.Box( @"43")) );
+						var22_filter_elements_qname = new Altova.Functions.Core.SequenceCache( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( @"ITR", @"http://incometaxindiaefiling.gov.in/main" ), closure.var1_instance_ITRMain12 ));
+						var23_create_attribute_qname = Altova.Functions.Core.CreateAttribute( var3_create_qname, (Altova.Functions.Core.Box( @"20")) );
+						var24_create_attribute_qname = Altova.Functions.Core.CreateAttribute( var3_create_qname, (Altova.Functions.Core.Box( @"10")) );
+						var25_create_attribute_qname = Altova.Functions.Core.CreateAttribute( var3_create_qname, (Altova.Functions.Core.Box( @"26")) );
+						var26_create_attribute_qname = Altova.Functions.Core.CreateAttribute( var3_create_qname, (Altova.Functions.Core.Box( @"2")) );
+						var27_create_attribute_qname = Altova.Functions.Core.CreateAttribute( var3_create_qname, (Altova.Functions.Core.Box( @"42")) );
+						var28_create_attribute_qname = Altova.Functions.Core.CreateAttribute( var3_create_qname, (Altova.Functions.Core.Box( @"41")) );
+						var29_create_attribute_qname = Altova.Functions.Core.CreateAttribute( var3_create_qname, (Altova.Functions.Core.Box( @"27")) );
+						var30_create_attribute_qname = Altova.Functions.Core.CreateAttribute( var3_create_qname, (Altova.Functions.Core.Box( @"3")) );
+						var31_create_attribute_qname = Altova.Functions.Core.CreateAttribute( var3_create_qname, (Altova.Functions.Core.Box( @"43")) );
 						// Attribute t="s" is built once here and passed on with the other prebuilt
 						// attributes.
-						var32_create_attribute_qname = Dalnezo.Functions.Core.CreateAttribute( var8_create_qname, (Dalnezo.Functions.Core.Box( @"s")) );
-						var33_create_attribute_qname = Dalnezo.Functions.Core.CreateAttribute( var3_create_qname, var6_box );
-						var34_create_attribute_qname = Dalnezo.Functions.Core.CreateAttribute( var3_create_qname, (Dalnezo.Functions.Core.Box( @"30")) );
-						var35_create_attribute_qname = Dalnezo.Functions.Core.CreateAttribute( var3_create_qname, (Dalnezo.Functions.Core.Box( @"6")) );
-						var36_create_attribute_qname = Dalnezo.Functions.Core.CreateAttribute( var3_create_qname, (Dalnezo.Functions.Core.Box( @"22")) );
-						var37_create_attribute_qname = Dalnezo.Functions.Core.CreateAttribute( var3_create_qname, (Dalnezo.Functions.Core.Box( @"11")) );
-						var38_create_attribute_qname = Dalnezo.Functions.Core.CreateAttribute( var3_create_qname, (Dalnezo.Functions.Core.Box( @"32")) );
-						var39_create_attribute_qname = Dalnezo.Functions.Core.CreateAttribute( var3_create_qname, (Dalnezo.Functions.Core.Box( @"12")) );
-						var40_create_attribute_qname = Dalnezo.Functions.Core.CreateAttribute( var3_create_qname, (Dalnezo.Functions.Core.Box( @"33")) );
-						var41_create_attribute_qname = Dalnezo.Functions.Core.CreateAttribute( var3_create_qname, (Dalnezo.Functions.Core.Box( @"13")) );
-						var42_create_attribute_qname = Dalnezo.Functions.Core.CreateAttribute( var3_create_qname, (Dalnezo.Functions.Core.Box( @"34")) );
-						var43_create_attribute_qname = Dalnezo.Functions.Core.CreateAttribute( var3_create_qname, (Dalnezo.Functions.Core.Box( @"14")) );
-						var44_create_attribute_qname = Dalnezo.Functions.Core.CreateAttribute( var3_create_qname, (Dalnezo.Functions.Core.Box( @"35")) );
-						var45_create_attribute_qname = Dalnezo.Functions.Core.CreateAttribute( var3_create_qname, (Dalnezo.Functions.Core.Box( @"36")) );
-						var46_create_attribute_qname = Dalnezo.Functions.Core.CreateAttribute( var3_create_qname, (Dalnezo.Functions.Core.Box( @"16")) );
-						var47_create_attribute_qname = Dalnezo.Functions.Core.CreateAttribute( var3_create_qname, (Dalnezo.Functions.Core.Box( @"37")) );
-						var48_create_attribute_qname = Dalnezo.Functions.Core.CreateAttribute( var3_create_qname, (Dalnezo.Functions.Core.Box( @"17")) );
-						var49_create_attribute_qname = Dalnezo.Functions.Core.CreateAttribute( var3_create_qname, (Dalnezo.Functions.Core.Box( @"38")) );
-						var50_create_attribute_qname = Dalnezo.Functions.Core.CreateAttribute( var3_create_qname, (Dalnezo.Functions.Core.Box( @"18")) );
-						var51_create_attribute_qname = Dalnezo.Functions.Core.CreateAttribute( var3_create_qname, (Dalnezo.Functions.Core.Box( @"39")) );
-						var52_create_attribute_qname = Dalnezo.Functions.Core.CreateAttribute( var3_create_qname, (Dalnezo.Functions.Core.Box( @"19")) );
-						var53_create_attribute_qname = Dalnezo.Functions.Core.CreateAttribute( var3_create_qname, (Dalnezo.Functions.Core.Box( @"40")) );
+						var32_create_attribute_qname = Altova.Functions.Core.CreateAttribute( var8_create_qname, (Altova.Functions.Core.Box( @"s")) );
+						var33_create_attribute_qname = Altova.Functions.Core.CreateAttribute( var3_create_qname, var6_box );
+						var34_create_attribute_qname = Altova.Functions.Core.CreateAttribute( var3_create_qname, (Altova.Functions.Core.Box( @"30")) );
+						var35_create_attribute_qname = Altova.Functions.Core.CreateAttribute( var3_create_qname, (Altova.Functions.Core.Box( @"6")) );
+						var36_create_attribute_qname = Altova.Functions.Core.CreateAttribute( var3_create_qname, (Altova.Functions.Core.Box( @"22")) );
+						var37_create_attribute_qname = Altova.Functions.Core.CreateAttribute( var3_create_qname, (Altova.Functions.Core.Box( @"11")) );
+						var38_create_attribute_qname = Altova.Functions.Core.CreateAttribute( var3_create_qname, (Altova.Functions.Core.Box( @"32")) );
+						var39_create_attribute_qname = Altova.Functions.Core.CreateAttribute( var3_create_qname, (Altova.Functions.Core.Box( @"12")) );
+						var40_create_attribute_qname = Altova.Functions.Core.CreateAttribute( var3_create_qname, (Altova.Functions.Core.Box( @"33")) );
+						var41_create_attribute_qname = Altova.Functions.Core.CreateAttribute( var3_create_qname, (Altova.Functions.Core.Box( @"13")) );
+						var42_create_attribute_qname = Altova.Functions.Core.CreateAttribute( var3_create_qname, (Altova.Functions.Core.Box( @"34")) );
+						var43_create_attribute_qname = Altova.Functions.Core.CreateAttribute( var3_create_qname, (Altova.Functions.Core.Box( @"14")) );
+						var44_create_attribute_qname = Altova.Functions.Core.CreateAttribute( var3_create_qname, (Altova.Functions.Core.Box( @"35")) );
+						var45_create_attribute_qname = Altova.Functions.Core.CreateAttribute( var3_create_qname, (Altova.Functions.Core.Box( @"36")) );
+						var46_create_attribute_qname = Altova.Functions.Core.CreateAttribute( var3_create_qname, (Altova.Functions.Core.Box( @"16")) );
+						var47_create_attribute_qname = Altova.Functions.Core.CreateAttribute( var3_create_qname, (Altova.Functions.Core.Box( @"37")) );
+						var48_create_attribute_qname = Altova.Functions.Core.CreateAttribute( var3_create_qname, (Altova.Functions.Core.Box( @"17")) );
+						var49_create_attribute_qname = Altova.Functions.Core.CreateAttribute( var3_create_qname, (Altova.Functions.Core.Box( @"38")) );
+						var50_create_attribute_qname = Altova.Functions.Core.CreateAttribute( var3_create_qname, (Altova.Functions.Core.Box( @"18")) );
+						var51_create_attribute_qname = Altova.Functions.Core.CreateAttribute( var3_create_qname, (Altova.Functions.Core.Box( @"39")) );
+						var52_create_attribute_qname = Altova.Functions.Core.CreateAttribute( var3_create_qname, (Altova.Functions.Core.Box( @"19")) );
+						var53_create_attribute_qname = Altova.Functions.Core.CreateAttribute( var3_create_qname, (Altova.Functions.Core.Box( @"40")) );
 						// RowMarker carries an s attribute whose value is taken from the same
 						// cached sequence as var6_box.
-						var54_create_element_qname = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( @"RowMarker", @"" ), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateAttribute( Dalnezo.Functions.Core.CreateQName( @"s", @"" ), var6_box ))) ;
+						var54_create_element_qname = Altova.Functions.Core.CreateElement( Altova.Functions.Core.CreateQName( @"RowMarker", @"" ), Altova.Functions.Core.Box(Altova.Functions.Core.CreateAttribute( Altova.Functions.Core.CreateQName( @"s", @"" ), var6_box ))) ;
 						// The order of the arguments must match seq1_join's constructor parameters
 						// exactly. Every parameter is an IMFNode or a QName, so if two are swapped
 						// the code still compiles but they land in the wrong slots. For example,
 						// var4 (Worksheet) becomes var1_create_qname, and var8 (t) becomes
 						// var51_create_qname.
-						current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( @"Workbook", @"" ), new MappingMapToExcel_file_4S.seq1_join( var4_create_qname, var2_create_qname, var54_create_element_qname, var5_create_qname, var7_create_qname, var32_create_attribute_qname, var33_create_attribute_qname, var26_create_attribute_qname, var30_create_attribute_qname, var21_create_attribute_qname, var16_create_attribute_qname, var35_create_attribute_qname, var12_create_attribute_qname, var18_create_attribute_qname, var9_create_attribute_qname, var24_create_attribute_qname, var37_create_attribute_qname, var39_create_attribute_qname, var41_create_attribute_qname, var43_create_attribute_qname, var14_create_attribute_qname, var46_create_attribute_qname, var48_create_attribute_qname, var50_create_attribute_qname, var52_create_attribute_qname, var23_create_attribute_qname, var17_create_attribute_qname, var36_create_attribute_qname, var13_create_attribute_qname, var19_create_attribute_qname, var10_create_attribute_qname, var25_create_attribute_qname, var29_create_attribute_qname, var20_create_attribute_qname, var15_create_attribute_qname, var34_create_attribute_qname, var11_create_attribute_qname, var38_create_attribute_qname, var40_create_attribute_qname, var42_create_attribute_qname, var44_create_attribute_qname, var45_create_attribute_qname, var47_create_attribute_qname, var49_create_attribute_qname, var51_create_attribute_qname, var53_create_attribute_qname, var28_create_attribute_qname, var27_create_attribute_qname, var31_create_attribute_qname, var22_filter_elements_qname, var8_create_qname ));
+						current = Altova.Functions.Core.CreateElement( Altova.Functions.Core.CreateQName( @"Workbook", @"" ), new MappingMapToExcel_file_4S.seq1_join( var4_create_qname, var2_create_qname, var54_create_element_qname, var5_create_qname, var7_create_qname, var32_create_attribute_qname, var33_create_attribute_qname, var26_create_attribute_qname, var30_create_attribute_qname, var21_create_attribute_qname, var16_create_attribute_qname, var35_create_attribute_qname, var12_create_attribute_qname, var18_create_attribute_qname, var9_create_attribute_qname, var24_create_attribute_qname, var37_create_attribute_qname, var39_create_attribute_qname, var41_create_attribute_qname, var43_create_attribute_qname, var14_create_attribute_qname, var46_create_attribute_qname, var48_create_attribute_qname, var50_create_attribute_qname, var52_create_attribute_qname, var23_create_attribute_qname, var17_create_attribute_qname, var36_create_attribute_qname, var13_create_attribute_qname, var19_create_attribute_qname, var10_create_attribute_qname, var25_create_attribute_qname, var29_create_attribute_qname, var20_create_attribute_qname, var15_create_attribute_qname, var34_create_attribute_qname, var11_create_attribute_qname, var38_create_attribute_qname, var40_create_attribute_qname, var42_create_attribute_qname, var44_create_attribute_qname, var45_create_attribute_qname, var47_create_attribute_qname, var49_create_attribute_qname, var51_create_attribute_qname, var53_create_attribute_qname, var28_create_attribute_qname, var27_create_attribute_qname, var31_create_attribute_qname, var22_filter_elements_qname, var8_create_qname ));
 						// pos counts the items yielded so far. After the single Workbook element
 						// it is 1.
 						pos += 1;
@@ -325,63 +325,63 @@ namespace XmlToDataSet
 
 		private partial class seq1_join : System.Collections.IEnumerable
 		{
-			private Dalnezo.Types.QName var1_create_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_create_element_qname;
-			private Dalnezo.Types.QName var4_create_qname;
-			private Dalnezo.Types.QName var5_create_qname;
-			private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var16_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var18_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var20_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var21_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var22_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var23_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var24_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var25_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var26_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var27_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var28_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var29_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var30_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var31_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var32_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var33_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var34_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var35_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var36_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var37_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var38_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var39_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var40_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var41_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var42_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var43_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var44_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var45_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var46_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var47_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var48_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var49_create_attribute_qname;
+			private Altova.Types.QName var1_create_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_create_element_qname;
+			private Altova.Types.QName var4_create_qname;
+			private Altova.Types.QName var5_create_qname;
+			private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var10_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var12_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var13_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var14_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var15_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var16_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var17_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var18_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var19_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var20_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var21_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var22_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var23_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var24_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var25_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var26_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var27_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var28_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var29_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var30_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var31_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var32_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var33_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var34_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var35_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var36_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var37_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var38_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var39_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var40_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var41_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var42_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var43_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var44_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var45_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var46_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var47_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var48_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var49_create_attribute_qname;
 			/// <summary>
 			/// This is the ITR sequence that was cached in the caller. Because it is cached,
 			/// enumerating it more than once does not filter the input again.
 			/// </summary>
 			private System.Collections.IEnumerable var50_filter_elements_qname;
-			private Dalnezo.Types.QName var51_create_qname;
+			private Altova.Types.QName var51_create_qname;
 			
-			public seq1_join(Dalnezo.Types.QName var1_create_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_create_element_qname, Dalnezo.Types.QName var4_create_qname, Dalnezo.Types.QName var5_create_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, Dalnezo.Mapforce.IMFNode var16_create_attribute_qname, Dalnezo.Mapforce.IMFNode var17_create_attribute_qname, Dalnezo.Mapforce.IMFNode var18_create_attribute_qname, Dalnezo.Mapforce.IMFNode var19_create_attribute_qname, Dalnezo.Mapforce.IMFNode var20_create_attribute_qname, Dalnezo.Mapforce.IMFNode var21_create_attribute_qname, Dalnezo.Mapforce.IMFNode var22_create_attribute_qname, Dalnezo.Mapforce.IMFNode var23_create_attribute_qname, Dalnezo.Mapforce.IMFNode var24_create_attribute_qname, Dalnezo.Mapforce.IMFNode var25_create_attribute_qname, Dalnezo.Mapforce.IMFNode var26_create_attribute_qname, Dalnezo.Mapforce.IMFNode var27_create_attribute_qname, Dalnezo.Mapforce.IMFNode var28_create_attribute_qname, Dalnezo.Mapforce.IMFNode var29_create_attribute_qname, Dalnezo.Mapforce.IMFNode var30_create_attribute_qname, Dalnezo.Mapforce.IMFNode var31_create_attribute_qname, Dalnezo.Mapforce.IMFNode var32_create_attribute_qname, Dalnezo.Mapforce.IMFNode var33_create_attribute_qname, Dalnezo.Mapforce.IMFNode var34_create_attribute_qname, Dalnezo.Mapforce.IMFNode var35_create_attribute_qname, Dalnezo.Mapforce.IMFNode var36_create_attribute_qname, Dalnezo.Mapforce.IMFNode var37_create_attribute_qname, Dalnezo.Mapforce.IMFNode var38_create_attribute_qname, Dalnezo.Mapforce.IMFNode var39_create_attribute_qname, Dalnezo.Mapforce.IMFNode var40_create_attribute_qname, Dalnezo.Mapforce.IMFNode var41_create_attribute_qname, Dalnezo.Mapforce.IMFNode var42_create_attribute_qname, Dalnezo.Mapforce.IMFNode var43_create_attribute_qname, Dalnezo.Mapforce.IMFNode var44_create_attribute_qname, Dalnezo.Mapforce.IMFNode var45_create_attribute_qname, Dalnezo.Mapforce.IMFNode var46_create_attribute_qname, Dalnezo.Mapforce.IMFNode var47_create_attribute_qname, Dalnezo.Mapforce.IMFNode var48_create_attribute_qname, Dalnezo.Mapforce.IMFNode var49_create_attribute_qname, System.Collections.IEnumerable var50_filter_elements_qname, Dalnezo.Types.QName var51_create_qname)
+			public seq1_join(Altova.Types.QName var1_create_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_create_element_qname, Altova.Types.QName var4_create_qname, Altova.Types.QName var5_create_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var12_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var14_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname, Altova.Mapforce.IMFNode var16_create_attribute_qname, Altova.Mapforce.IMFNode var17_create_attribute_qname, Altova.Mapforce.IMFNode var18_create_attribute_qname, Altova.Mapforce.IMFNode var19_create_attribute_qname, Altova.Mapforce.IMFNode var20_create_attribute_qname, Altova.Mapforce.IMFNode var21_create_attribute_qname, Altova.Mapforce.IMFNode var22_create_attribute_qname, Altova.Mapforce.IMFNode var23_create_attribute_qname, Altova.Mapforce.IMFNode var24_create_attribute_qname, Altova.Mapforce.IMFNode var25_create_attribute_qname, Altova.Mapforce.IMFNode var26_create_attribute_qname, Altova.Mapforce.IMFNode var27_create_attribute_qname, Altova.Mapforce.IMFNode var28_create_attribute_qname, Altova.Mapforce.IMFNode var29_create_attribute_qname, Altova.Mapforce.IMFNode var30_create_attribute_qname, Altova.Mapforce.IMFNode var31_create_attribute_qname, Altova.Mapforce.IMFNode var32_create_attribute_qname, Altova.Mapforce.IMFNode var33_create_attribute_qname, Altova.Mapforce.IMFNode var34_create_attribute_qname, Altova.Mapforce.IMFNode var35_create_attribute_qname, Altova.Mapforce.IMFNode var36_create_attribute_qname, Altova.Mapforce.IMFNode var37_create_attribute_qname, Altova.Mapforce.IMFNode var38_create_attribute_qname, Altova.Mapforce.IMFNode var39_create_attribute_qname, Altova.Mapforce.IMFNode var40_create_attribute_qname, Altova.Mapforce.IMFNode var41_create_attribute_qname, Altova.Mapforce.IMFNode var42_create_attribute_qname, Altova.Mapforce.IMFNode var43_create_attribute_qname, Altova.Mapforce.IMFNode var44_create_attribute_qname, Altova.Mapforce.IMFNode var45_create_attribute_qname, Altova.Mapforce.IMFNode var46_create_attribute_qname, Altova.Mapforce.IMFNode var47_create_attribute_qname, Altova.Mapforce.IMFNode var48_create_attribute_qname, Altova.Mapforce.IMFNode var49_create_attribute_qname, System.Collections.IEnumerable var50_filter_elements_qname, Altova.Types.QName var51_create_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -441,7 +441,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(seq1_join closure)
 				{

@@ -1,21 +1,21 @@
 using System.Collections;
 using System.Xml;
-using Dalnezo;
-using Dalnezo.Mapforce;
+using Altova;
+using Altova.Mapforce;
 using System.Linq;
-using Dalnezo.Functions;
+using Altova.Functions;
 
-using ns1_ = Dalnezo.Functions.Core;
+using ns1_ = Altova.Functions.Core;
 using ns0_ = XmlToDataSet;
 using ns5_ = System.Linq;
 
 namespace XmlToDataSet
 {
-		public partial class MappingMapToExcel_file_4S: Dalnezo.TraceProvider
+		public partial class MappingMapToExcel_file_4S: Altova.TraceProvider
 	{
 		private partial class seq173_seq_ : System.Collections.IEnumerable
 		{
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				/// <summary>
 				/// Yields exactly three items in a fixed order: the attribute-name node, an
@@ -42,7 +42,7 @@ namespace XmlToDataSet
 							case 2: 
 							{
 								state = 3;
-								current = ns1_.CreateAttribute(((Dalnezo.Types.QName)closure.var2_create_qname), ns1_.Box("n"));
+								current = ns1_.CreateAttribute(((Altova.Types.QName)closure.var2_create_qname), ns1_.Box("n"));
 								pos++;
 								return true;
 							}
@@ -57,7 +57,7 @@ namespace XmlToDataSet
 								// Finally it goes through a double before being written as a
 								// string, so an input of "12500" comes out as "12500". Figures
 								// above 2^53 can lose their low digits in the double step.
-								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)ns1_.First(ns1_.FilterElements(ns1_.CreateQName("TotalTaxPayable", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)ns1_.First(ns1_.FilterElements(ns1_.CreateQName("ITR4S_TaxComputation", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
+								current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)ns1_.First(ns1_.FilterElements(ns1_.CreateQName("TotalTaxPayable", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)ns1_.First(ns1_.FilterElements(ns1_.CreateQName("ITR4S_TaxComputation", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
 								pos++;
 								return true;
 							}
@@ -77,7 +77,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq174_seq_ : System.Collections.IEnumerable
 		{
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -126,7 +126,7 @@ namespace XmlToDataSet
 							case 2: 
 							{
 								state = 3;
-								current = ns1_.CreateAttribute(((Dalnezo.Types.QName)closure.var2_create_qname), ns1_.Box("n"));
+								current = ns1_.CreateAttribute(((Altova.Types.QName)closure.var2_create_qname), ns1_.Box("n"));
 								pos++;
 								return true;
 							}
@@ -136,7 +136,7 @@ namespace XmlToDataSet
 								// Uses the same conversion chain as the other figures: parse,
 								// whole number, unsigned 64-bit, double, string. A negative cess
 								// value cannot pass the unsigned step unchanged.
-								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)ns1_.First(ns1_.FilterElements(ns1_.CreateQName("EducationCess", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)ns1_.First(ns1_.FilterElements(ns1_.CreateQName("ITR4S_TaxComputation", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
+								current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)ns1_.First(ns1_.FilterElements(ns1_.CreateQName("EducationCess", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)ns1_.First(ns1_.FilterElements(ns1_.CreateQName("ITR4S_TaxComputation", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
 								pos++;
 								return true;
 							}
@@ -150,14 +150,14 @@ namespace XmlToDataSet
 				}
 			}
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			/// <summary>
 			/// Holds the inputs by reference. The value is computed only when the third item is
 			/// requested, not when this object is built.
 			/// </summary>
-			public seq174_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq174_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -174,7 +174,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq175_seq_ : System.Collections.IEnumerable
 		{
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -219,7 +219,7 @@ namespace XmlToDataSet
 							case 2: 
 							{
 								state = 3;
-								current = ns1_.CreateAttribute(((Dalnezo.Types.QName)closure.var2_create_qname), ns1_.Box("n"));
+								current = ns1_.CreateAttribute(((Altova.Types.QName)closure.var2_create_qname), ns1_.Box("n"));
 								pos++;
 								return true;
 							}
@@ -228,7 +228,7 @@ namespace XmlToDataSet
 								state = 0;
 								// Same conversion chain as above, so values with a fractional part
 								// are written without decimals.
-								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)ns1_.First(ns1_.FilterElements(ns1_.CreateQName("GrossTaxLiability", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)ns1_.First(ns1_.FilterElements(ns1_.CreateQName("ITR4S_TaxComputation", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
+								current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)ns1_.First(ns1_.FilterElements(ns1_.CreateQName("GrossTaxLiability", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)ns1_.First(ns1_.FilterElements(ns1_.CreateQName("ITR4S_TaxComputation", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
 								pos++;
 								return true;
 							}
@@ -242,10 +242,10 @@ namespace XmlToDataSet
 				}
 			}
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq175_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq175_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -264,7 +264,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq176_filter : System.Collections.IEnumerable
 		{
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -306,7 +306,7 @@ namespace XmlToDataSet
 								state = 2;
 								// Only the first node of the input sequence is searched. Any
 								// further input nodes are never looked at.
-								var2_filter_elements_qname = ns1_.FilterElements(ns1_.CreateQName("ITR4S", "http://incometaxindiaefiling.gov.in/ITR4S"), (Dalnezo.Mapforce.IMFNode)ns1_.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = ns1_.FilterElements(ns1_.CreateQName("ITR4S", "http://incometaxindiaefiling.gov.in/ITR4S"), (Altova.Mapforce.IMFNode)ns1_.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							}
 							case 2:
@@ -321,7 +321,7 @@ namespace XmlToDataSet
 								// Presence is the only test. An empty Section89 element still
 								// passes here, and the later parse step then receives its empty
 								// text.
-								if (ns1_.Exists(ns1_.FilterElements(ns1_.CreateQName("Section89", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)ns1_.First(ns1_.FilterElements(ns1_.CreateQName("ITR4S_TaxComputation", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))
+								if (ns1_.Exists(ns1_.FilterElements(ns1_.CreateQName("Section89", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)ns1_.First(ns1_.FilterElements(ns1_.CreateQName("ITR4S_TaxComputation", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))
 								{
 									current = var2_filter_elements_qname.Current;
 									pos++;
@@ -335,7 +335,7 @@ namespace XmlToDataSet
 								// Releasing the child enumerator here, and again in Dispose,
 								// covers both a complete run and a caller that stops early. The
 								// field is cleared so a second release finds nothing to release.
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 								var2_filter_elements_qname = null;
 								return false;
 							}
@@ -350,7 +350,7 @@ namespace XmlToDataSet
 				/// </summary>
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -371,7 +371,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq177_seq_ : System.Collections.IEnumerable
 		{
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -416,7 +416,7 @@ namespace XmlToDataSet
 							case 2: 
 							{
 								state = 3;
-								current = ns1_.CreateAttribute(((Dalnezo.Types.QName)closure.var2_create_qname), ns1_.Box("n"));
+								current = ns1_.CreateAttribute(((Altova.Types.QName)closure.var2_create_qname), ns1_.Box("n"));
 								pos++;
 								return true;
 							}
@@ -425,7 +425,7 @@ namespace XmlToDataSet
 								state = 0;
 								// Reads the first Section89 under the first ITR4S_TaxComputation,
 								// converted the same way as the other figures.
-								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)ns1_.First(ns1_.FilterElements(ns1_.CreateQName("Section89", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)ns1_.First(ns1_.FilterElements(ns1_.CreateQName("ITR4S_TaxComputation", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
+								current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)ns1_.First(ns1_.FilterElements(ns1_.CreateQName("Section89", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)ns1_.First(ns1_.FilterElements(ns1_.CreateQName("ITR4S_TaxComputation", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
 								pos++;
 								return true;
 							}
@@ -439,10 +439,10 @@ namespace XmlToDataSet
 				}
 			}
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq177_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq177_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -459,7 +459,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq178_filter : System.Collections.IEnumerable
 		{
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -499,7 +499,7 @@ namespace XmlToDataSet
 							case 1:
 							{
 								state = 2;
-								var2_filter_elements_qname = ns1_.FilterElements(ns1_.CreateQName("ITR4S", "http://incometaxindiaefiling.gov.in/ITR4S"), (Dalnezo.Mapforce.IMFNode)ns1_.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = ns1_.FilterElements(ns1_.CreateQName("ITR4S", "http://incometaxindiaefiling.gov.in/ITR4S"), (Altova.Mapforce.IMFNode)ns1_.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							}
 							case 2:
@@ -512,7 +512,7 @@ namespace XmlToDataSet
 								// Only the first ITR4S_TaxComputation is examined. A
 								// Section90and91 element in a later duplicate block does not
 								// qualify the node.
-								if (ns1_.Exists(ns1_.FilterElements(ns1_.CreateQName("Section90and91", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)ns1_.First(ns1_.FilterElements(ns1_.CreateQName("ITR4S_TaxComputation", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))
+								if (ns1_.Exists(ns1_.FilterElements(ns1_.CreateQName("Section90and91", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)ns1_.First(ns1_.FilterElements(ns1_.CreateQName("ITR4S_TaxComputation", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))
 								{
 									current = var2_filter_elements_qname.Current;
 									pos++;
@@ -523,7 +523,7 @@ namespace XmlToDataSet
 							case 3:
 							{
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 								var2_filter_elements_qname = null;
 								return false;
 							}
@@ -534,7 +534,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -554,7 +554,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq179_seq_ : System.Collections.IEnumerable
 		{
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -599,7 +599,7 @@ namespace XmlToDataSet
 							case 2: 
 							{
 								state = 3;
-								current = ns1_.CreateAttribute(((Dalnezo.Types.QName)closure.var2_create_qname), ns1_.Box("n"));
+								current = ns1_.CreateAttribute(((Altova.Types.QName)closure.var2_create_qname), ns1_.Box("n"));
 								pos++;
 								return true;
 							}
@@ -608,7 +608,7 @@ namespace XmlToDataSet
 								state = 0;
 								// Uses the same parse-to-string chain, so the output is a
 								// whole-number string.
-								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)ns1_.First(ns1_.FilterElements(ns1_.CreateQName("Section90and91", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)ns1_.First(ns1_.FilterElements(ns1_.CreateQName("ITR4S_TaxComputation", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
+								current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)ns1_.First(ns1_.FilterElements(ns1_.CreateQName("Section90and91", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)ns1_.First(ns1_.FilterElements(ns1_.CreateQName("ITR4S_TaxComputation", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
 								pos++;
 								return true;
 							}
@@ -622,10 +622,10 @@ namespace XmlToDataSet
 				}
 			}
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq179_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq179_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -642,7 +642,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq180_seq_ : System.Collections.IEnumerable
 		{
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -687,7 +687,7 @@ namespace XmlToDataSet
 							case 2: 
 							{
 								state = 3;
-								current = ns1_.CreateAttribute(((Dalnezo.Types.QName)closure.var2_create_qname), ns1_.Box("n"));
+								current = ns1_.CreateAttribute(((Altova.Types.QName)closure.var2_create_qname), ns1_.Box("n"));
 								pos++;
 								return true;
 							}
@@ -696,7 +696,7 @@ namespace XmlToDataSet
 								state = 0;
 								// The conversion is identical to the tax figures. An interest
 								// value of "340" is written as "340".
-								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)ns1_.First(ns1_.FilterElements(ns1_.CreateQName("TotalIntrstPay", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)ns1_.First(ns1_.FilterElements(ns1_.CreateQName("ITR4S_TaxComputation", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
+								current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)ns1_.First(ns1_.FilterElements(ns1_.CreateQName("TotalIntrstPay", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)ns1_.First(ns1_.FilterElements(ns1_.CreateQName("ITR4S_TaxComputation", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))));
 								pos++;
 								return true;
 							}
@@ -710,10 +710,10 @@ namespace XmlToDataSet
 				}
 			}
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq180_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq180_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -730,7 +730,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq181_filter : System.Collections.IEnumerable
 		{
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -770,7 +770,7 @@ namespace XmlToDataSet
 							case 1:
 							{
 								state = 2;
-								var2_filter_elements_qname = ns1_.FilterElements(ns1_.CreateQName("ITR4S", "http://incometaxindiaefiling.gov.in/ITR4S"), (Dalnezo.Mapforce.IMFNode)ns1_.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = ns1_.FilterElements(ns1_.CreateQName("ITR4S", "http://incometaxindiaefiling.gov.in/ITR4S"), (Altova.Mapforce.IMFNode)ns1_.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							}
 							case 2:
@@ -782,7 +782,7 @@ namespace XmlToDataSet
 								}
 								// Each level takes only its first match. An AdvanceTax under a
 								// second TaxesPaid or TaxPaid element is not seen.
-								if (ns1_.Exists(ns1_.FilterElements(ns1_.CreateQName("AdvanceTax", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)ns1_.First(ns1_.FilterElements(ns1_.CreateQName("TaxesPaid", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)ns1_.First(ns1_.FilterElements(ns1_.CreateQName("TaxPaid", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))))
+								if (ns1_.Exists(ns1_.FilterElements(ns1_.CreateQName("AdvanceTax", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)ns1_.First(ns1_.FilterElements(ns1_.CreateQName("TaxesPaid", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)ns1_.First(ns1_.FilterElements(ns1_.CreateQName("TaxPaid", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))))
 								{
 									current = var2_filter_elements_qname.Current;
 									pos++;
@@ -793,7 +793,7 @@ namespace XmlToDataSet
 							case 3:
 							{
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 								var2_filter_elements_qname = null;
 								return false;
 							}
@@ -804,7 +804,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -825,7 +825,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq182_seq_ : System.Collections.IEnumerable
 		{
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -870,7 +870,7 @@ namespace XmlToDataSet
 							case 2: 
 							{
 								state = 3;
-								current = ns1_.CreateAttribute(((Dalnezo.Types.QName)closure.var2_create_qname), ns1_.Box("n"));
+								current = ns1_.CreateAttribute(((Altova.Types.QName)closure.var2_create_qname), ns1_.Box("n"));
 								pos++;
 								return true;
 							}
@@ -880,7 +880,7 @@ namespace XmlToDataSet
 								// The path here must stay in step with the filter's path.
 								// Otherwise the filter could pass a node whose value is read from
 								// a different place.
-								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)ns1_.First(ns1_.FilterElements(ns1_.CreateQName("AdvanceTax", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)ns1_.First(ns1_.FilterElements(ns1_.CreateQName("TaxesPaid", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)ns1_.First(ns1_.FilterElements(ns1_.CreateQName("TaxPaid", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
+								current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)ns1_.First(ns1_.FilterElements(ns1_.CreateQName("AdvanceTax", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)ns1_.First(ns1_.FilterElements(ns1_.CreateQName("TaxesPaid", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)ns1_.First(ns1_.FilterElements(ns1_.CreateQName("TaxPaid", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
 								pos++;
 								return true;
 							}
@@ -894,10 +894,10 @@ namespace XmlToDataSet
 				}
 			}
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq182_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq182_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -914,7 +914,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq183_filter : System.Collections.IEnumerable
 		{
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -954,7 +954,7 @@ namespace XmlToDataSet
 							case 1:
 							{
 								state = 2;
-								var2_filter_elements_qname = ns1_.FilterElements(ns1_.CreateQName("ITR4S", "http://incometaxindiaefiling.gov.in/ITR4S"), (Dalnezo.Mapforce.IMFNode)ns1_.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = ns1_.FilterElements(ns1_.CreateQName("ITR4S", "http://incometaxindiaefiling.gov.in/ITR4S"), (Altova.Mapforce.IMFNode)ns1_.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							}
 							case 2:
@@ -966,7 +966,7 @@ namespace XmlToDataSet
 								}
 								// Presence alone qualifies the node. The TDS text is not checked
 								// here, so parse failures surface later in the value sequence.
-								if (ns1_.Exists(ns1_.FilterElements(ns1_.CreateQName("TDS", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)ns1_.First(ns1_.FilterElements(ns1_.CreateQName("TaxesPaid", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)ns1_.First(ns1_.FilterElements(ns1_.CreateQName("TaxPaid", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))))
+								if (ns1_.Exists(ns1_.FilterElements(ns1_.CreateQName("TDS", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)ns1_.First(ns1_.FilterElements(ns1_.CreateQName("TaxesPaid", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)ns1_.First(ns1_.FilterElements(ns1_.CreateQName("TaxPaid", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))))
 								{
 									current = var2_filter_elements_qname.Current;
 									pos++;
@@ -977,7 +977,7 @@ namespace XmlToDataSet
 							case 3:
 							{
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 								var2_filter_elements_qname = null;
 								return false;
 							}
@@ -988,7 +988,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -1005,7 +1005,7 @@ namespace XmlToDataSet
 		}
 		private partial class seq184_seq_ : System.Collections.IEnumerable
 		{
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -1040,13 +1040,13 @@ namespace XmlToDataSet
 				private int state = 1;
 			}
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			/// <summary>
 			/// All three inputs are stored as given and read lazily when the enumerator advances.
 			/// </summary>
-			public seq184_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq184_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;

@@ -2,9 +2,9 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 
-using Dalnezo;
-using Dalnezo.Mapforce;
-using Dalnezo.Functions;
+using Altova;
+using Altova.Mapforce;
+using Altova.Functions;
 
 namespace XmlToDataSet
 {
@@ -237,7 +237,7 @@ namespace XmlToDataSet
 		private class seq1799_seq_ : System.Collections.IEnumerable
 		{
 			
-			private Dalnezo.Types.QName var1_create_qname;			
+			private Altova.Types.QName var1_create_qname;			
 			private IMFNode var2_create_attribute_qname;			
 			private IMFNode var3_create_attribute_qname;			
 			private IMFNode var4_current;			
@@ -247,7 +247,7 @@ namespace XmlToDataSet
 			private IMFNode var8_create_attribute_qname;			
 			private IMFNode var9_create_attribute_qname;			
 			
-			public seq1799_seq_( Dalnezo.Types.QName var1_create_qname, IMFNode var2_create_attribute_qname, IMFNode var3_create_attribute_qname, IMFNode var4_current, IMFNode var5_create_attribute_qname, IMFNode var6_create_attribute_qname, IMFNode var7_create_attribute_qname, IMFNode var8_create_attribute_qname, IMFNode var9_create_attribute_qname ) 
+			public seq1799_seq_( Altova.Types.QName var1_create_qname, IMFNode var2_create_attribute_qname, IMFNode var3_create_attribute_qname, IMFNode var4_current, IMFNode var5_create_attribute_qname, IMFNode var6_create_attribute_qname, IMFNode var7_create_attribute_qname, IMFNode var8_create_attribute_qname, IMFNode var9_create_attribute_qname ) 
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -885,13 +885,13 @@ namespace XmlToDataSet
 		private class seq1806_join : System.Collections.IEnumerable
 		{
 			
-			private Dalnezo.Types.QName var1_create_qname;			
+			private Altova.Types.QName var1_create_qname;			
 			private IMFNode var2_create_element_qname;			
-			private Dalnezo.Types.QName var3_create_qname;			
+			private Altova.Types.QName var3_create_qname;			
 			private IMFNode var4_create_element_qname;			
 			private IMFNode var5_create_element_qname;			
 			private IMFNode var6_create_element_qname;			
-			private Dalnezo.Types.QName var7_create_qname;			
+			private Altova.Types.QName var7_create_qname;			
 			private IMFNode var8_create_attribute_qname;			
 			private IMFNode var9_create_attribute_qname;			
 			private IMFNode var10_create_attribute_qname;			
@@ -901,7 +901,7 @@ namespace XmlToDataSet
 			private IMFNode var16_create_attribute_qname;			
 			private IMFNode var17_create_attribute_qname;			
 			
-			public seq1806_join( Dalnezo.Types.QName var1_create_qname, IMFNode var2_create_element_qname, Dalnezo.Types.QName var3_create_qname, IMFNode var4_create_element_qname, IMFNode var5_create_element_qname, IMFNode var6_create_element_qname, Dalnezo.Types.QName var7_create_qname, IMFNode var8_create_attribute_qname, IMFNode var9_create_attribute_qname, IMFNode var10_create_attribute_qname, IMFNode var11_create_attribute_qname, System.Collections.IEnumerable var12_filter_elements_qname, IMFNode var15_create_attribute_qname, IMFNode var16_create_attribute_qname, IMFNode var17_create_attribute_qname ) 
+			public seq1806_join( Altova.Types.QName var1_create_qname, IMFNode var2_create_element_qname, Altova.Types.QName var3_create_qname, IMFNode var4_create_element_qname, IMFNode var5_create_element_qname, IMFNode var6_create_element_qname, Altova.Types.QName var7_create_qname, IMFNode var8_create_attribute_qname, IMFNode var9_create_attribute_qname, IMFNode var10_create_attribute_qname, IMFNode var11_create_attribute_qname, System.Collections.IEnumerable var12_filter_elements_qname, IMFNode var15_create_attribute_qname, IMFNode var16_create_attribute_qname, IMFNode var17_create_attribute_qname ) 
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_element_qname = var2_create_element_qname;
@@ -1087,13 +1087,13 @@ namespace XmlToDataSet
 			private IMFNode var1_create_element_qname;			
 			private IMFNode var2_create_element_qname;			
 			private IMFNode var3_create_element_qname;			
-			private Dalnezo.Types.QName var4_create_qname;			
+			private Altova.Types.QName var4_create_qname;			
 			private IMFNode var5_create_attribute_qname;			
 			private IMFNode var6_create_attribute_qname;			
 			private IMFNode var7_create_attribute_qname;			
 			private IMFNode var8_create_attribute_qname;			
 			
-			public seq1807_seq_( IMFNode var1_create_element_qname, IMFNode var2_create_element_qname, IMFNode var3_create_element_qname, Dalnezo.Types.QName var4_create_qname, IMFNode var5_create_attribute_qname, IMFNode var6_create_attribute_qname, IMFNode var7_create_attribute_qname, IMFNode var8_create_attribute_qname ) 
+			public seq1807_seq_( IMFNode var1_create_element_qname, IMFNode var2_create_element_qname, IMFNode var3_create_element_qname, Altova.Types.QName var4_create_qname, IMFNode var5_create_attribute_qname, IMFNode var6_create_attribute_qname, IMFNode var7_create_attribute_qname, IMFNode var8_create_attribute_qname ) 
 			{
 				this.var1_create_element_qname = var1_create_element_qname;
 				this.var2_create_element_qname = var2_create_element_qname;

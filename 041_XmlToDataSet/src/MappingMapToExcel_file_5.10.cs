@@ -3,9 +3,9 @@ using System.Collections;
 using XmlToDataSet;
 
 namespace XmlToDataSet {
-	public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider  {
+	public partial class MappingMapToExcel_file_5 : Altova.TraceProvider  {
 		private partial class seq75_filter : IEnumerable {
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator {
 				/// <summary>
 				/// Reset sets state to 0 and not to 1, so after a Reset this enumerator yields
 				/// nothing. It does not restart the sequence; a new enumerator from GetEnumerator
@@ -21,7 +21,7 @@ namespace XmlToDataSet {
 				public object Current { get { return current; } }
 			
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			
@@ -49,7 +49,7 @@ namespace XmlToDataSet {
 								// AssesseeRep. Any of these parents may be missing. The First call
 								// then yields nothing and the Exists test fails, so the item is
 								// skipped rather than raising an error.
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName((System.String)"RepPAN" /* Constant */, (System.String)"http://incometaxindiaefiling.gov.in/Corpmaster" /* Constant */), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName((System.String)"AssesseeRep" /* Constant */, (System.String)"http://incometaxindiaefiling.gov.in/Corpmaster" /* Constant */), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName((System.String)"FilingStatus" /* Constant */, (System.String)"http://incometaxindiaefiling.gov.in/Corpmaster" /* Constant */), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName((System.String)"PartA_GEN1" /* Constant */, (System.String)"http://incometaxindiaefiling.gov.in/Corpmaster" /* Constant */), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))))) {
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName((System.String)"RepPAN" /* Constant */, (System.String)"http://incometaxindiaefiling.gov.in/Corpmaster" /* Constant */), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName((System.String)"AssesseeRep" /* Constant */, (System.String)"http://incometaxindiaefiling.gov.in/Corpmaster" /* Constant */), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName((System.String)"FilingStatus" /* Constant */, (System.String)"http://incometaxindiaefiling.gov.in/Corpmaster" /* Constant */), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName((System.String)"PartA_GEN1" /* Constant */, (System.String)"http://incometaxindiaefiling.gov.in/Corpmaster" /* Constant */), (Altova.Mapforce.IMFNode)var2_filter.Current))))))))) {
 									current = var2_filter.Current;
 									pos++;
 									return true;
@@ -62,7 +62,7 @@ namespace XmlToDataSet {
 								// The inner enumerator is disposed and nulled here as well as in
 								// Dispose, so calling Dispose after a normal finish disposes
 								// nothing a second time.
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 								var2_filter = null;
 								return false;
 							default:
@@ -80,7 +80,7 @@ namespace XmlToDataSet {
 		/// to those that also carry RepPAN.
 		/// </summary>
 		private class seq76_filter : IEnumerable {
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos = 0;
 			
@@ -94,7 +94,7 @@ namespace XmlToDataSet {
 				public object Current { get { return current; } }
 			
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			
@@ -114,7 +114,7 @@ namespace XmlToDataSet {
 								// Only the first node of the source is searched. If the source
 								// yields more nodes, the rest are ignored, and an empty source
 								// gives an empty result.
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName((System.String)"ITR5" /* Constant */, (System.String)"http://incometaxindiaefiling.gov.in/ITR5" /* Constant */), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName((System.String)"ITR5" /* Constant */, (System.String)"http://incometaxindiaefiling.gov.in/ITR5" /* Constant */), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							case 2:
 								state = 2;
@@ -126,7 +126,7 @@ namespace XmlToDataSet {
 								// This tests for AssesseeRep alone, one level above the RepPAN
 								// test in seq75_filter. Items lacking any parent on the path are
 								// skipped.
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName((System.String)"AssesseeRep" /* Constant */, (System.String)"http://incometaxindiaefiling.gov.in/Corpmaster" /* Constant */), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName((System.String)"FilingStatus" /* Constant */, (System.String)"http://incometaxindiaefiling.gov.in/Corpmaster" /* Constant */), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName((System.String)"PartA_GEN1" /* Constant */, (System.String)"http://incometaxindiaefiling.gov.in/Corpmaster" /* Constant */), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))))))) {
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName((System.String)"AssesseeRep" /* Constant */, (System.String)"http://incometaxindiaefiling.gov.in/Corpmaster" /* Constant */), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName((System.String)"FilingStatus" /* Constant */, (System.String)"http://incometaxindiaefiling.gov.in/Corpmaster" /* Constant */), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName((System.String)"PartA_GEN1" /* Constant */, (System.String)"http://incometaxindiaefiling.gov.in/Corpmaster" /* Constant */), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))))))) {
 									current = var2_filter_elements_qname.Current;
 									pos++;
 									return true;
@@ -134,7 +134,7 @@ namespace XmlToDataSet {
 								break;
 							case 3:
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 								var2_filter_elements_qname = null;
 								return false;
 							default:
@@ -162,7 +162,7 @@ namespace XmlToDataSet {
 		/// items by position, 1 to 3.
 		/// </summary>
 		private class seq77_seq_ : IEnumerable {
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos = 0;
 			
@@ -208,7 +208,7 @@ namespace XmlToDataSet {
 								// Each step takes only the first matching child, so repeated
 								// PartA_GEN1, FilingStatus, AssesseeRep or RepPAN elements
 								// contribute only their first occurrence.
-								current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName((System.String)"RepPAN" /* Constant */, (System.String)"http://incometaxindiaefiling.gov.in/Corpmaster" /* Constant */), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName((System.String)"AssesseeRep" /* Constant */, (System.String)"http://incometaxindiaefiling.gov.in/Corpmaster" /* Constant */), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName((System.String)"FilingStatus" /* Constant */, (System.String)"http://incometaxindiaefiling.gov.in/Corpmaster" /* Constant */), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName((System.String)"PartA_GEN1" /* Constant */, (System.String)"http://incometaxindiaefiling.gov.in/Corpmaster" /* Constant */), closure.var3_current)))))))));
+								current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName((System.String)"RepPAN" /* Constant */, (System.String)"http://incometaxindiaefiling.gov.in/Corpmaster" /* Constant */), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName((System.String)"AssesseeRep" /* Constant */, (System.String)"http://incometaxindiaefiling.gov.in/Corpmaster" /* Constant */), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName((System.String)"FilingStatus" /* Constant */, (System.String)"http://incometaxindiaefiling.gov.in/Corpmaster" /* Constant */), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName((System.String)"PartA_GEN1" /* Constant */, (System.String)"http://incometaxindiaefiling.gov.in/Corpmaster" /* Constant */), closure.var3_current)))))))));
 								pos++;
 								return true;
 							default:
@@ -223,10 +223,10 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 		
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq77_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq77_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 				this.var3_current = var3_current;
@@ -238,7 +238,7 @@ namespace XmlToDataSet {
 		/// Verification/Declaration/AssesseeVerName under var3_current.
 		/// </summary>
 		private class seq78_seq_ : IEnumerable {
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos = 0;
 			
@@ -276,7 +276,7 @@ namespace XmlToDataSet {
 								return true;
 							case 3:
 								state = 0;
-								current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName((System.String)"AssesseeVerName" /* Constant */, (System.String)"http://incometaxindiaefiling.gov.in/Corpmaster" /* Constant */), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName((System.String)"Declaration" /* Constant */, (System.String)"http://incometaxindiaefiling.gov.in/Corpmaster" /* Constant */), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName((System.String)"Verification" /* Constant */, (System.String)"http://incometaxindiaefiling.gov.in/Corpmaster" /* Constant */), closure.var3_current)))))));
+								current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName((System.String)"AssesseeVerName" /* Constant */, (System.String)"http://incometaxindiaefiling.gov.in/Corpmaster" /* Constant */), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName((System.String)"Declaration" /* Constant */, (System.String)"http://incometaxindiaefiling.gov.in/Corpmaster" /* Constant */), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName((System.String)"Verification" /* Constant */, (System.String)"http://incometaxindiaefiling.gov.in/Corpmaster" /* Constant */), closure.var3_current)))))));
 								pos++;
 								return true;
 							default:
@@ -291,10 +291,10 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 		
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq78_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq78_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 				this.var3_current = var3_current;
@@ -306,7 +306,7 @@ namespace XmlToDataSet {
 		/// Verification/Declaration/FatherName under var3_current.
 		/// </summary>
 		private class seq79_seq_ : IEnumerable {
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos = 0;
 			
@@ -344,7 +344,7 @@ namespace XmlToDataSet {
 								return true;
 							case 3:
 								state = 0;
-								current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName((System.String)"FatherName" /* Constant */, (System.String)"http://incometaxindiaefiling.gov.in/Corpmaster" /* Constant */), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName((System.String)"Declaration" /* Constant */, (System.String)"http://incometaxindiaefiling.gov.in/Corpmaster" /* Constant */), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName((System.String)"Verification" /* Constant */, (System.String)"http://incometaxindiaefiling.gov.in/Corpmaster" /* Constant */), closure.var3_current)))))));
+								current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName((System.String)"FatherName" /* Constant */, (System.String)"http://incometaxindiaefiling.gov.in/Corpmaster" /* Constant */), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName((System.String)"Declaration" /* Constant */, (System.String)"http://incometaxindiaefiling.gov.in/Corpmaster" /* Constant */), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName((System.String)"Verification" /* Constant */, (System.String)"http://incometaxindiaefiling.gov.in/Corpmaster" /* Constant */), closure.var3_current)))))));
 								pos++;
 								return true;
 							default:
@@ -359,10 +359,10 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 		
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq79_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq79_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 				this.var3_current = var3_current;
@@ -375,7 +375,7 @@ namespace XmlToDataSet {
 		/// reads from.
 		/// </summary>
 		private class seq80_filter : IEnumerable {
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos = 0;
 			
@@ -389,7 +389,7 @@ namespace XmlToDataSet {
 				public object Current { get { return current; } }
 			
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			
@@ -407,7 +407,7 @@ namespace XmlToDataSet {
 							case 1:
 								state = 2;
 								// Only the first source node is searched, as in seq76_filter.
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName((System.String)"ITR5" /* Constant */, (System.String)"http://incometaxindiaefiling.gov.in/ITR5" /* Constant */), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName((System.String)"ITR5" /* Constant */, (System.String)"http://incometaxindiaefiling.gov.in/ITR5" /* Constant */), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							case 2:
 								state = 2;
@@ -416,7 +416,7 @@ namespace XmlToDataSet {
 									break;
 								}
 								
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName((System.String)"AssesseeVerPAN" /* Constant */, (System.String)"http://incometaxindiaefiling.gov.in/Corpmaster" /* Constant */), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName((System.String)"Declaration" /* Constant */, (System.String)"http://incometaxindiaefiling.gov.in/Corpmaster" /* Constant */), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName((System.String)"Verification" /* Constant */, (System.String)"http://incometaxindiaefiling.gov.in/Corpmaster" /* Constant */), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))))))) {
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName((System.String)"AssesseeVerPAN" /* Constant */, (System.String)"http://incometaxindiaefiling.gov.in/Corpmaster" /* Constant */), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName((System.String)"Declaration" /* Constant */, (System.String)"http://incometaxindiaefiling.gov.in/Corpmaster" /* Constant */), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName((System.String)"Verification" /* Constant */, (System.String)"http://incometaxindiaefiling.gov.in/Corpmaster" /* Constant */), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))))))) {
 									current = var2_filter_elements_qname.Current;
 									pos++;
 									return true;
@@ -424,7 +424,7 @@ namespace XmlToDataSet {
 								break;
 							case 3:
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 								var2_filter_elements_qname = null;
 								return false;
 							default:
@@ -451,7 +451,7 @@ namespace XmlToDataSet {
 		/// the same path that seq80_filter tests for.
 		/// </summary>
 		private class seq81_seq_ : IEnumerable {
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos = 0;
 			
@@ -489,7 +489,7 @@ namespace XmlToDataSet {
 								return true;
 							case 3:
 								state = 0;
-								current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName((System.String)"AssesseeVerPAN" /* Constant */, (System.String)"http://incometaxindiaefiling.gov.in/Corpmaster" /* Constant */), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName((System.String)"Declaration" /* Constant */, (System.String)"http://incometaxindiaefiling.gov.in/Corpmaster" /* Constant */), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName((System.String)"Verification" /* Constant */, (System.String)"http://incometaxindiaefiling.gov.in/Corpmaster" /* Constant */), closure.var3_current)))))));
+								current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName((System.String)"AssesseeVerPAN" /* Constant */, (System.String)"http://incometaxindiaefiling.gov.in/Corpmaster" /* Constant */), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName((System.String)"Declaration" /* Constant */, (System.String)"http://incometaxindiaefiling.gov.in/Corpmaster" /* Constant */), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName((System.String)"Verification" /* Constant */, (System.String)"http://incometaxindiaefiling.gov.in/Corpmaster" /* Constant */), closure.var3_current)))))));
 								pos++;
 								return true;
 							default:
@@ -504,10 +504,10 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 		
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq81_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq81_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 				this.var3_current = var3_current;
@@ -519,7 +519,7 @@ namespace XmlToDataSet {
 		/// Verification/Declaration/Capacity under var3_current.
 		/// </summary>
 		private class seq82_seq_ : IEnumerable {
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos = 0;
 			
@@ -557,7 +557,7 @@ namespace XmlToDataSet {
 								return true;
 							case 3:
 								state = 0;
-								current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName((System.String)"Capacity" /* Constant */, (System.String)"http://incometaxindiaefiling.gov.in/Corpmaster" /* Constant */), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName((System.String)"Declaration" /* Constant */, (System.String)"http://incometaxindiaefiling.gov.in/Corpmaster" /* Constant */), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName((System.String)"Verification" /* Constant */, (System.String)"http://incometaxindiaefiling.gov.in/Corpmaster" /* Constant */), closure.var3_current)))))));
+								current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName((System.String)"Capacity" /* Constant */, (System.String)"http://incometaxindiaefiling.gov.in/Corpmaster" /* Constant */), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName((System.String)"Declaration" /* Constant */, (System.String)"http://incometaxindiaefiling.gov.in/Corpmaster" /* Constant */), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName((System.String)"Verification" /* Constant */, (System.String)"http://incometaxindiaefiling.gov.in/Corpmaster" /* Constant */), closure.var3_current)))))));
 								pos++;
 								return true;
 							default:
@@ -572,10 +572,10 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 		
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq82_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq82_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 				this.var3_current = var3_current;
@@ -587,7 +587,7 @@ namespace XmlToDataSet {
 		/// ScheduleBA child. The test checks existence only, so an empty ScheduleBA still passes.
 		/// </summary>
 		private class seq83_filter : IEnumerable {
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos = 0;
 			
@@ -601,7 +601,7 @@ namespace XmlToDataSet {
 				public object Current { get { return current; } }
 			
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			
@@ -618,7 +618,7 @@ namespace XmlToDataSet {
 						switch (state) {
 							case 1:
 								state = 2;
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName((System.String)"ITR5" /* Constant */, (System.String)"http://incometaxindiaefiling.gov.in/ITR5" /* Constant */), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName((System.String)"ITR5" /* Constant */, (System.String)"http://incometaxindiaefiling.gov.in/ITR5" /* Constant */), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							case 2:
 								state = 2;
@@ -629,7 +629,7 @@ namespace XmlToDataSet {
 								
 								// The ScheduleBA test looks one level deep, unlike the three-level
 								// paths in the other filters.
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName((System.String)"ScheduleBA" /* Constant */, (System.String)"http://incometaxindiaefiling.gov.in/Corpmaster" /* Constant */), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName((System.String)"ScheduleBA" /* Constant */, (System.String)"http://incometaxindiaefiling.gov.in/Corpmaster" /* Constant */), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
 									current = var2_filter_elements_qname.Current;
 									pos++;
 									return true;
@@ -637,7 +637,7 @@ namespace XmlToDataSet {
 								break;
 							case 3:
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 								var2_filter_elements_qname = null;
 								return false;
 							default:
@@ -664,7 +664,7 @@ namespace XmlToDataSet {
 		/// first ScheduleBA under var3_current.
 		/// </summary>
 		private class seq84_seq_ : IEnumerable {
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos = 0;
 			
@@ -702,7 +702,7 @@ namespace XmlToDataSet {
 								return true;
 							case 3:
 								state = 0;
-								current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName((System.String)"AssetOutsideIndiaFlg" /* Constant */, (System.String)"http://incometaxindiaefiling.gov.in/Corpmaster" /* Constant */), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName((System.String)"ScheduleBA" /* Constant */, (System.String)"http://incometaxindiaefiling.gov.in/Corpmaster" /* Constant */), closure.var3_current)))));
+								current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName((System.String)"AssetOutsideIndiaFlg" /* Constant */, (System.String)"http://incometaxindiaefiling.gov.in/Corpmaster" /* Constant */), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName((System.String)"ScheduleBA" /* Constant */, (System.String)"http://incometaxindiaefiling.gov.in/Corpmaster" /* Constant */), closure.var3_current)))));
 								pos++;
 								return true;
 							default:
@@ -717,10 +717,10 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 		
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq84_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq84_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 				this.var3_current = var3_current;
@@ -732,7 +732,7 @@ namespace XmlToDataSet {
 		/// PartA_GEN1/FilingStatus/ResidentialStatus under var3_current.
 		/// </summary>
 		private class seq85_seq_ : IEnumerable {
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos = 0;
 			
@@ -770,7 +770,7 @@ namespace XmlToDataSet {
 								return true;
 							case 3:
 								state = 0;
-								current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName((System.String)"ResidentialStatus" /* Constant */, (System.String)"http://incometaxindiaefiling.gov.in/Corpmaster" /* Constant */), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName((System.String)"FilingStatus" /* Constant */, (System.String)"http://incometaxindiaefiling.gov.in/Corpmaster" /* Constant */), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName((System.String)"PartA_GEN1" /* Constant */, (System.String)"http://incometaxindiaefiling.gov.in/Corpmaster" /* Constant */), closure.var3_current)))))));
+								current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName((System.String)"ResidentialStatus" /* Constant */, (System.String)"http://incometaxindiaefiling.gov.in/Corpmaster" /* Constant */), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName((System.String)"FilingStatus" /* Constant */, (System.String)"http://incometaxindiaefiling.gov.in/Corpmaster" /* Constant */), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName((System.String)"PartA_GEN1" /* Constant */, (System.String)"http://incometaxindiaefiling.gov.in/Corpmaster" /* Constant */), closure.var3_current)))))));
 								pos++;
 								return true;
 							default:
@@ -785,10 +785,10 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 		
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq85_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq85_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 				this.var3_current = var3_current;
@@ -796,7 +796,7 @@ namespace XmlToDataSet {
 		}
 		
 		private partial class seq86_filter : IEnumerable {
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos = 0;
 			

@@ -2,14 +2,14 @@ namespace XmlToDataSet
 {
 	using System.Collections;
 	using System.Security.Permissions;
-	using Dalnezo;
+	using Altova;
 
-	using Dalnezo.Mapforce;
+	using Altova.Mapforce;
 	public partial class MappingMapToExcel_file_5 : TraceProvider
 	{
 	private partial class seq1100_filter : IEnumerable
 	{
-	private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+	private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 	{
 		/// <summary>
 		/// State 1 builds the inner enumerator on the first call. State 2 pulls from it until an
@@ -33,7 +33,7 @@ namespace XmlToDataSet
 					// ScheduleBFLA/STCG/IncBFLA/BFlossPrevYrUndSameHeadSetoff path exists, each
 					// step taken from the first match. The cell-building sequence then follows the
 					// same path, so this check keeps it from reading a missing node.
-					if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BFlossPrevYrUndSameHeadSetoff", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("STCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))))
+					if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BFlossPrevYrUndSameHeadSetoff", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("STCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))))))
 					{
 						current = var2_filter.Current;
 						// pos counts the items returned so far, so Position is 1 after the first
@@ -51,14 +51,14 @@ namespace XmlToDataSet
 				state = 0;
 				// After this, var2_filter is null. Dispose can still be called safely because it
 				// passes the null to MFEnumerator.Dispose again, as the shown code does elsewhere.
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 				var2_filter = null;
 			}
 			return false;
 		}
 		public void Dispose()
 		{
-			Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+			Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 			var2_filter = null;
 		}
 	}
@@ -74,7 +74,7 @@ namespace XmlToDataSet
 	{
 		return new Enumerator(this);
 	}
-	private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+	private class Enumerator : Altova.Mapforce.IMFEnumerator
 	{
 		private object current;
 		private int pos;
@@ -123,7 +123,7 @@ namespace XmlToDataSet
 				{
 					// Middle level of the filter chain: of the ITR5 entries that have a
 					// ScheduleBFLA, it keeps those whose first ScheduleBFLA has an STCG child.
-					if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("STCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))
+					if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("STCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))
 					{
 						current = var2_filter.Current;
 						pos++;
@@ -135,14 +135,14 @@ namespace XmlToDataSet
 			if (state == 3)
 			{
 				state = 0;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 				var2_filter = null;
 			}
 			return false;
 		}
 		public void Dispose()
 		{
-			Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+			Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 			var2_filter = null;
 		}
 	}
@@ -158,7 +158,7 @@ namespace XmlToDataSet
 	{
 		return new Enumerator(this);
 	}
-	private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+	private class Enumerator : Altova.Mapforce.IMFEnumerator
 	{
 		private object current;
 		private int pos;
@@ -201,7 +201,7 @@ namespace XmlToDataSet
 				// ITR5 namespace, and any further input items are ignored. The schedule elements
 				// below are in the Corpmaster namespace, so the two namespaces must not be
 				// swapped.
-				var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+				var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 			}
 			if (state == 2)
 			{
@@ -210,7 +210,7 @@ namespace XmlToDataSet
 					// This is the innermost of a three-level filter chain. It keeps ITR5 entries
 					// that have a ScheduleBFLA. The next level requires STCG, and the outermost
 					// requires the specific set-off element.
-					if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+					if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
 					{
 						current = var2_filter_elements_qname.Current;
 						pos++;
@@ -222,14 +222,14 @@ namespace XmlToDataSet
 			if (state == 3)
 			{
 				state = 0;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 				var2_filter_elements_qname = null;
 			}
 			return false;
 		}
 		public void Dispose()
 		{
-			Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+			Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 			var2_filter_elements_qname = null;
 		}
 	}
@@ -241,10 +241,10 @@ namespace XmlToDataSet
 	/// </summary>
 	private class seq1103_seq_ : IEnumerable
 	{
-	private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-	private Dalnezo.Types.QName var2_create_qname;
-	private Dalnezo.Mapforce.IMFNode var3_current;
-	public seq1103_seq_ (Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+	private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+	private Altova.Types.QName var2_create_qname;
+	private Altova.Mapforce.IMFNode var3_current;
+	public seq1103_seq_ (Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 	{
 		this.var1_create_attribute_qname = var1_create_attribute_qname;
 		this.var2_create_qname = var2_create_qname;
@@ -254,7 +254,7 @@ namespace XmlToDataSet
 	{
 		return new Enumerator(this);
 	}
-	private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+	private class Enumerator : Altova.Mapforce.IMFEnumerator
 	{
 		private object current;
 		private int pos;
@@ -300,7 +300,7 @@ namespace XmlToDataSet
 					state = 3;
 					// A fresh attribute node is built on every pass, so enumerating the sequence
 					// twice produces two distinct attribute nodes.
-					current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+					current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 					pos++;
 					return true;
 				case 3:
@@ -310,7 +310,7 @@ namespace XmlToDataSet
 					// example, the element text "1234" becomes 1234 and is emitted as "1234". Any
 					// element text that ParseDecimal cannot read makes this step fail rather than
 					// yield a value.
-					current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BFlossPrevYrUndSameHeadSetoff", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("STCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))));
+					current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BFlossPrevYrUndSameHeadSetoff", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("STCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))));
 					pos++;
 					return true;
 			}
@@ -336,7 +336,7 @@ namespace XmlToDataSet
 	{
 		return new Enumerator(this);
 	}
-	private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+	private class Enumerator : Altova.Mapforce.IMFEnumerator
 	{
 		private object current;
 		private int pos;
@@ -380,7 +380,7 @@ namespace XmlToDataSet
 					// Same existence check as seq1100_filter, but for BFUnabsorbedDeprSetoff. The
 					// path must match the one read in seq1107_seq_, or entries could pass here and
 					// still have no value there.
-					if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BFUnabsorbedDeprSetoff", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("STCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))))
+					if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BFUnabsorbedDeprSetoff", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("STCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))))))
 					{
 						current = var2_filter.Current;
 						pos++;
@@ -392,14 +392,14 @@ namespace XmlToDataSet
 			if (state == 3)
 			{
 				state = 0;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 				var2_filter = null;
 			}
 			return false;
 		}
 		public void Dispose()
 		{
-			Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+			Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 			var2_filter = null;
 		}
 	}
@@ -415,7 +415,7 @@ namespace XmlToDataSet
 	{
 		return new Enumerator(this);
 	}
-	private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+	private class Enumerator : Altova.Mapforce.IMFEnumerator
 	{
 		private object current;
 		private int pos;
@@ -458,7 +458,7 @@ namespace XmlToDataSet
 				{
 					// Middle level of the chain for BFUnabsorbedDeprSetoff: it requires STCG under
 					// the first ScheduleBFLA.
-					if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("STCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))
+					if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("STCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))
 					{
 						current = var2_filter.Current;
 						pos++;
@@ -470,14 +470,14 @@ namespace XmlToDataSet
 			if (state == 3)
 			{
 				state = 0;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 				var2_filter = null;
 			}
 			return false;
 		}
 		public void Dispose()
 		{
-			Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+			Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 			var2_filter = null;
 		}
 	}
@@ -493,7 +493,7 @@ namespace XmlToDataSet
 	{
 		return new Enumerator(this);
 	}
-	private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+	private class Enumerator : Altova.Mapforce.IMFEnumerator
 	{
 		private object current;
 		private int pos;
@@ -529,13 +529,13 @@ namespace XmlToDataSet
 			{
 				state = 2;
 				// As in seq1102_filter, only ITR5 children of the first input item are considered.
-				var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+				var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 			}
 			if (state == 2)
 			{
 				while (var2_filter_elements_qname.MoveNext())
 				{
-					if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+					if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
 					{
 						current = var2_filter_elements_qname.Current;
 						pos++;
@@ -547,14 +547,14 @@ namespace XmlToDataSet
 			if (state == 3)
 			{
 				state = 0;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 				var2_filter_elements_qname = null;
 			}
 			return false;
 		}
 		public void Dispose()
 		{
-			Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+			Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 			var2_filter_elements_qname = null;
 		}
 	}
@@ -564,10 +564,10 @@ namespace XmlToDataSet
 	/// </summary>
 	private class seq1107_seq_ : IEnumerable
 	{
-	private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-	private Dalnezo.Types.QName var2_create_qname;
-	private Dalnezo.Mapforce.IMFNode var3_current;
-	public seq1107_seq_ (Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+	private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+	private Altova.Types.QName var2_create_qname;
+	private Altova.Mapforce.IMFNode var3_current;
+	public seq1107_seq_ (Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 	{
 		this.var1_create_attribute_qname = var1_create_attribute_qname;
 		this.var2_create_qname = var2_create_qname;
@@ -577,7 +577,7 @@ namespace XmlToDataSet
 	{
 		return new Enumerator(this);
 	}
-	private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+	private class Enumerator : Altova.Mapforce.IMFEnumerator
 	{
 		private object current;
 		private int pos;
@@ -623,7 +623,7 @@ namespace XmlToDataSet
 					return true;
 				case 2:
 					state = 3;
-					current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+					current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 					pos++;
 					return true;
 				case 3:
@@ -631,7 +631,7 @@ namespace XmlToDataSet
 					// Same conversion chain as the BFlossPrevYrUndSameHeadSetoff value, but it
 					// reads BFUnabsorbedDeprSetoff. It relies on seq1104_filter having confirmed
 					// that this first-only path exists for var3_current.
-					current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BFUnabsorbedDeprSetoff", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("STCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))));
+					current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BFUnabsorbedDeprSetoff", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("STCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))));
 					pos++;
 					return true;
 			}
@@ -654,7 +654,7 @@ namespace XmlToDataSet
 	{
 		return new Enumerator(this);
 	}
-	private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+	private class Enumerator : Altova.Mapforce.IMFEnumerator
 	{
 		private object current;
 		private int pos;
@@ -697,7 +697,7 @@ namespace XmlToDataSet
 				{
 					// Same existence check, but for BFAllUs35Cl4Setoff under
 					// ScheduleBFLA/STCG/IncBFLA.
-					if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BFAllUs35Cl4Setoff", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("STCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))))
+					if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BFAllUs35Cl4Setoff", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("STCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))))))
 					{
 						current = var2_filter.Current;
 						pos++;
@@ -709,14 +709,14 @@ namespace XmlToDataSet
 			if (state == 3)
 			{
 				state = 0;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 				var2_filter = null;
 			}
 			return false;
 		}
 		public void Dispose()
 		{
-			Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+			Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 			var2_filter = null;
 		}
 	}
@@ -732,7 +732,7 @@ namespace XmlToDataSet
 	{
 		return new Enumerator(this);
 	}
-	private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+	private class Enumerator : Altova.Mapforce.IMFEnumerator
 	{
 		private object current;
 		private int pos;
@@ -775,7 +775,7 @@ namespace XmlToDataSet
 				{
 					// Middle level of the chain for BFAllUs35Cl4Setoff: it requires STCG under the
 					// first ScheduleBFLA.
-					if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("STCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))
+					if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("STCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))
 					{
 						current = var2_filter.Current;
 						pos++;
@@ -787,14 +787,14 @@ namespace XmlToDataSet
 			if (state == 3)
 			{
 				state = 0;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 				var2_filter = null;
 			}
 			return false;
 		}
 		public void Dispose()
 		{
-			Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+			Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 			var2_filter = null;
 		}
 	}
@@ -810,7 +810,7 @@ namespace XmlToDataSet
 	{
 		return new Enumerator(this);
 	}
-	private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+	private class Enumerator : Altova.Mapforce.IMFEnumerator
 	{
 		private object current;
 		private int pos;
@@ -846,13 +846,13 @@ namespace XmlToDataSet
 			{
 				state = 2;
 				// As in seq1102_filter, only ITR5 children of the first input item are considered.
-				var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+				var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 			}
 			if (state == 2)
 			{
 				while (var2_filter_elements_qname.MoveNext())
 				{
-					if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+					if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
 					{
 						current = var2_filter_elements_qname.Current;
 						pos++;
@@ -864,24 +864,24 @@ namespace XmlToDataSet
 			if (state == 3)
 			{
 				state = 0;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 				var2_filter_elements_qname = null;
 			}
 			return false;
 		}
 		public void Dispose()
 		{
-			Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+			Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 			var2_filter_elements_qname = null;
 		}
 	}
 	}
 	private partial class seq1111_seq_ : IEnumerable
 	{
-	private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-	private Dalnezo.Types.QName var2_create_qname;
-	private Dalnezo.Mapforce.IMFNode var3_current;
-	public seq1111_seq_ (Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+	private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+	private Altova.Types.QName var2_create_qname;
+	private Altova.Mapforce.IMFNode var3_current;
+	public seq1111_seq_ (Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 	{
 		this.var1_create_attribute_qname = var1_create_attribute_qname;
 		this.var2_create_qname = var2_create_qname;
@@ -891,7 +891,7 @@ namespace XmlToDataSet
 	{
 		return new Enumerator(this);
 	}
-	private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+	private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 	{
 		private object current;
 		private int pos;

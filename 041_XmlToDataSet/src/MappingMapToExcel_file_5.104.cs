@@ -1,14 +1,14 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 
-using Dalnezo;
+using Altova;
 namespace XmlToDataSet {
-public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
+public partial class MappingMapToExcel_file_5 : Altova.TraceProvider
 {
   private partial class seq1122_filter : System.Collections.IEnumerable {
-    private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+    private partial class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
       /// <summary>
       /// State machine: 1 opens the inner filter, 2 yields each matching item, and 3 disposes the
       /// inner filter and ends. State 0 makes every later call return false.
@@ -26,7 +26,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
                 // exists. Each step takes only the first matching child, so a second ScheduleBFLA
                 // or LTCG is never examined. This test lets the value cell in seq1125_seq_ find
                 // its leaf.
-                if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BFUnabsorbedDeprSetoff", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LTCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)var2_filter.Current))))))))))))) {
+                if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BFUnabsorbedDeprSetoff", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LTCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)var2_filter.Current))))))))))))) {
                   current = var2_filter.Current;
                   pos++;
                   return true;
@@ -39,7 +39,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
               // The inner enumerator is released as soon as the sequence ends, so no later Dispose
               // call is needed to free it. Dispose also sets the field to null, so calling it
               // again passes null.
-              Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter = null;
+              Altova.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter = null;
               return false;
           }
         }
@@ -48,7 +48,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
       public void Dispose() {
         // Called if enumeration stops early. It disposes whichever inner enumerator is open; once
         // state 3 has run, that is null.
-        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter = null;
+        Altova.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter = null;
       }
     }
   }
@@ -64,7 +64,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
     public System.Collections.IEnumerator GetEnumerator() {
       return new seq1123_filter.Enumerator(this);
     }
-    private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+    private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
       private object current;
       private int pos;
       private MappingMapToExcel_file_5.seq1123_filter closure;
@@ -89,7 +89,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
               while (var2_filter.MoveNext()) {
                 // Middle layer: keeps records from seq1124_filter whose first ScheduleBFLA has an
                 // LTCG child. The outer filter then tests the deeper leaf.
-                if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LTCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)var2_filter.Current))))))) {
+                if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LTCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)var2_filter.Current))))))) {
                   current = var2_filter.Current;
                   pos++;
                   return true;
@@ -99,14 +99,14 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
               break;
             case 3:
               state = 0;
-              Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter = null;
+              Altova.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter = null;
               return false;
           }
         }
         return false;
       }
       public void Dispose() {
-        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter = null;
+        Altova.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter = null;
       }
     }
   }
@@ -122,7 +122,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
     public System.Collections.IEnumerator GetEnumerator() {
       return new seq1124_filter.Enumerator(this);
     }
-    private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+    private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
       private object current;
       /// <summary>
       /// pos counts the items yielded so far, starting at 1 for the first match. Position reads
@@ -144,13 +144,13 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
               // Only the first item of the input sequence is searched; any later roots are
               // ignored. ITR5 children are matched in the ITR5 namespace, while all the schedule
               // elements use the Corpmaster namespace.
-              var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), ((IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
+              var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), ((IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
               break;
             case 2:
               while (var2_filter_elements_qname.MoveNext()) {
                 // Innermost layer: keeps ITR5 elements that have at least one ScheduleBFLA child.
                 // Those without one produce no row.
-                if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)var2_filter_elements_qname.Current)))) {
+                if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)var2_filter_elements_qname.Current)))) {
                   current = var2_filter_elements_qname.Current;
                   pos++;
                   return true;
@@ -160,14 +160,14 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
               break;
             case 3:
               state = 0;
-              Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname = null;
+              Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname = null;
               return false;
           }
         }
         return false;
       }
       public void Dispose() {
-        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname = null;
+        Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname = null;
       }
     }
   }
@@ -177,10 +177,10 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
   /// set-off as a whole number.
   /// </summary>
   private class seq1125_seq_ : System.Collections.IEnumerable {
-    private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-    private Dalnezo.Types.QName var2_create_qname;
-    private Dalnezo.Mapforce.IMFNode var3_current;
-    public seq1125_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+    private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+    private Altova.Types.QName var2_create_qname;
+    private Altova.Mapforce.IMFNode var3_current;
+    public seq1125_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
       this.var1_create_attribute_qname = var1_create_attribute_qname;
       this.var2_create_qname = var2_create_qname;
       this.var3_current = var3_current;
@@ -188,7 +188,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
     public System.Collections.IEnumerator GetEnumerator() {
       return new seq1125_seq_.Enumerator(this);
     }
-    private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+    private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
       private object current;
       private int pos;
       private MappingMapToExcel_file_5.seq1125_seq_ closure;
@@ -216,7 +216,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
               // Second item: an attribute set to "n" under the caller's QName. It always comes
               // before the value string, so the three items must stay in this order: given
               // attribute, "n" attribute, then text.
-              current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+              current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
               pos++;
               return true;
             case 3:
@@ -226,7 +226,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
               // written as "12345". A negative amount passes through DecimalToULong, so its result
               // depends on how that runtime call handles values below zero; no sign handling
               // happens here.
-              current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BFUnabsorbedDeprSetoff", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LTCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))))));
+              current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BFUnabsorbedDeprSetoff", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LTCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))))));
               pos++;
               return true;
           }
@@ -249,7 +249,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
     public System.Collections.IEnumerator GetEnumerator() {
       return new seq1126_filter.Enumerator(this);
     }
-    private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+    private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
       private object current;
       private int pos;
       private MappingMapToExcel_file_5.seq1126_filter closure;
@@ -271,7 +271,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
                 // Same path test as the depreciation filter, with BFAllUs35Cl4Setoff as the leaf.
                 // Records without it are skipped, so the output rows can differ in count from the
                 // depreciation column.
-                if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BFAllUs35Cl4Setoff", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LTCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)var2_filter.Current))))))))))))) {
+                if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BFAllUs35Cl4Setoff", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LTCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)var2_filter.Current))))))))))))) {
                   current = var2_filter.Current;
                   pos++;
                   return true;
@@ -281,14 +281,14 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
               break;
             case 3:
               state = 0;
-              Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter = null;
+              Altova.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter = null;
               return false;
           }
         }
         return false;
       }
       public void Dispose() {
-        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter = null;
+        Altova.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter = null;
       }
     }
   }
@@ -301,7 +301,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
     public System.Collections.IEnumerator GetEnumerator() {
       return new seq1127_filter.Enumerator(this);
     }
-    private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+    private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
       private object current;
       private int pos;
       private MappingMapToExcel_file_5.seq1127_filter closure;
@@ -321,7 +321,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
             case 2:
               while (var2_filter.MoveNext()) {
                 // Same LTCG check as seq1123_filter, feeding the BFAllUs35Cl4Setoff filter.
-                if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LTCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)var2_filter.Current))))))) {
+                if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LTCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)var2_filter.Current))))))) {
                   current = var2_filter.Current;
                   pos++;
                   return true;
@@ -331,14 +331,14 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
               break;
             case 3:
               state = 0;
-              Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter = null;
+              Altova.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter = null;
               return false;
           }
         }
         return false;
       }
       public void Dispose() {
-        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter = null;
+        Altova.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter = null;
       }
     }
   }
@@ -351,7 +351,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
     public System.Collections.IEnumerator GetEnumerator() {
       return new seq1128_filter.Enumerator(this);
     }
-    private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+    private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
       private object current;
       private int pos;
       private MappingMapToExcel_file_5.seq1128_filter closure;
@@ -367,11 +367,11 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
             case 1:
               state = 2;
               // Same root-and-ITR5 selection as seq1124_filter, for the BFAllUs35Cl4Setoff chain.
-              var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), ((IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
+              var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), ((IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
               break;
             case 2:
               while (var2_filter_elements_qname.MoveNext()) {
-                if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)var2_filter_elements_qname.Current)))) {
+                if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)var2_filter_elements_qname.Current)))) {
                   current = var2_filter_elements_qname.Current;
                   pos++;
                   return true;
@@ -381,14 +381,14 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
               break;
             case 3:
               state = 0;
-              Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname = null;
+              Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname = null;
               return false;
           }
         }
         return false;
       }
       public void Dispose() {
-        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname = null;
+        Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname = null;
       }
     }
   }
@@ -397,10 +397,10 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
   /// Builds a cell in the same shape for the section 35 allowance set-off.
   /// </summary>
   private class seq1129_seq_ : System.Collections.IEnumerable {
-    private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-    private Dalnezo.Types.QName var2_create_qname;
-    private Dalnezo.Mapforce.IMFNode var3_current;
-    public seq1129_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+    private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+    private Altova.Types.QName var2_create_qname;
+    private Altova.Mapforce.IMFNode var3_current;
+    public seq1129_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
       this.var1_create_attribute_qname = var1_create_attribute_qname;
       this.var2_create_qname = var2_create_qname;
       this.var3_current = var3_current;
@@ -408,7 +408,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
     public System.Collections.IEnumerator GetEnumerator() {
       return new seq1129_seq_.Enumerator(this);
     }
-    private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+    private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
       private object current;
       private int pos;
       private MappingMapToExcel_file_5.seq1129_seq_ closure;
@@ -430,7 +430,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
             case 2:
               state = 3;
               // Second item, the "n" attribute, same as in the other cell builders.
-              current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+              current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
               pos++;
               return true;
             case 3:
@@ -438,7 +438,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
               // Same whole-number conversion as the depreciation cell, but applied to
               // BFAllUs35Cl4Setoff. Example: "800.9" truncates to 800, not 801, because
               // DecimalToInteger drops the fraction instead of rounding.
-              current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BFAllUs35Cl4Setoff", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LTCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))))));
+              current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BFAllUs35Cl4Setoff", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LTCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))))));
               pos++;
               return true;
           }
@@ -458,7 +458,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
     public System.Collections.IEnumerator GetEnumerator() {
       return new seq1130_filter.Enumerator(this);
     }
-    private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+    private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
       private object current;
       private int pos;
       private MappingMapToExcel_file_5.seq1130_filter closure;
@@ -479,7 +479,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
               while (var2_filter.MoveNext()) {
                 // Same LTCG check, feeding the rows for income after set-off. No deeper leaf is
                 // checked here.
-                if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LTCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)var2_filter.Current))))))) {
+                if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LTCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)var2_filter.Current))))))) {
                   current = var2_filter.Current;
                   pos++;
                   return true;
@@ -489,14 +489,14 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
               break;
             case 3:
               state = 0;
-              Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter = null;
+              Altova.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter = null;
               return false;
           }
         }
         return false;
       }
       public void Dispose() {
-        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter = null;
+        Altova.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter = null;
       }
     }
   }
@@ -509,7 +509,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
     public System.Collections.IEnumerator GetEnumerator() {
       return new seq1131_filter.Enumerator(this);
     }
-    private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+    private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
       private object current;
       private int pos;
       private MappingMapToExcel_file_5.seq1131_filter closure;
@@ -525,11 +525,11 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
             case 1:
               state = 2;
               // Same root-and-ITR5 selection, for the income-after-set-off chain.
-              var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), ((IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
+              var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), ((IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
               break;
             case 2:
               while (var2_filter_elements_qname.MoveNext()) {
-                if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)var2_filter_elements_qname.Current)))) {
+                if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)var2_filter_elements_qname.Current)))) {
                   current = var2_filter_elements_qname.Current;
                   pos++;
                   return true;
@@ -539,14 +539,14 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
               break;
             case 3:
               state = 0;
-              Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname = null;
+              Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname = null;
               return false;
           }
         }
         return false;
       }
       public void Dispose() {
-        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname = null;
+        Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname = null;
       }
     }
   }
@@ -555,10 +555,10 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
   /// Builds a cell in the same shape for the income left after set-off.
   /// </summary>
   private class seq1132_seq_ : System.Collections.IEnumerable {
-    private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-    private Dalnezo.Types.QName var2_create_qname;
-    private Dalnezo.Mapforce.IMFNode var3_current;
-    public seq1132_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+    private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+    private Altova.Types.QName var2_create_qname;
+    private Altova.Mapforce.IMFNode var3_current;
+    public seq1132_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
       this.var1_create_attribute_qname = var1_create_attribute_qname;
       this.var2_create_qname = var2_create_qname;
       this.var3_current = var3_current;
@@ -566,7 +566,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
     public System.Collections.IEnumerator GetEnumerator() {
       return new seq1132_seq_.Enumerator(this);
     }
-    private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+    private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
       private object current;
       private int pos;
       private MappingMapToExcel_file_5.seq1132_seq_ closure;
@@ -587,7 +587,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
             case 2:
               state = 3;
               // "n" attribute second, before the converted amount.
-              current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+              current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
               pos++;
               return true;
             case 3:
@@ -596,7 +596,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
               // element is missing, First gets an empty sequence, and the result depends on what
               // NodeToString and ParseDecimal do with that. The matching filter chain above checks
               // only LTCG under ScheduleBFLA, not this leaf.
-              current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncOfCurYrAfterSetOffBFLosses", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LTCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))))));
+              current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncOfCurYrAfterSetOffBFLosses", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LTCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))))));
               pos++;
               return true;
           }
@@ -616,7 +616,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
     public System.Collections.IEnumerator GetEnumerator() {
       return new seq1133_filter.Enumerator(this);
     }
-    private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+    private partial class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
       private object current;
       private int pos;
       private MappingMapToExcel_file_5.seq1133_filter closure;

@@ -1,9 +1,9 @@
 using System.Collections;
-using Dalnezo.Mapforce;
-using Dalnezo.Types;
-using Dalnezo;
-using Dalnezo.Functions;
-using Functions = Dalnezo.Functions.Core;
+using Altova.Mapforce;
+using Altova.Types;
+using Altova;
+using Altova.Functions;
+using Functions = Altova.Functions.Core;
 
 namespace XmlToDataSet
 {

@@ -9,11 +9,11 @@ using System.Xml.Xsl;
 
 
 
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 
 
 
-public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
+public partial class MappingMapToExcel_file_5 : Altova.TraceProvider
 {
 	#region Function sequence definition(s)	
     // Sequences
@@ -22,7 +22,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 
 		#region Inner class definition
 		
-		partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		partial class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			public bool MoveNext ()
 			{
@@ -40,7 +40,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 						// BFAllUs35Cl4Setoff are let through. This mirrors the path that
 						// seq1147_seq_ reads. A row is only built when the value it needs is
 						// there.
-						if ( Dalnezo.Functions.Core.Exists( Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BFAllUs35Cl4Setoff", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("OthSrcExclRaceHorse", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))) ) ) {
+						if ( Altova.Functions.Core.Exists( Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BFAllUs35Cl4Setoff", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("OthSrcExclRaceHorse", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter.Current))))))) ) ) {
 							current = var2_filter.Current;
 							pos++;
 							return true;
@@ -52,7 +52,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 				}
 				if ( state == 3 ) {
 					state = 0;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 				return false;
@@ -64,7 +64,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 			/// </summary>
 			public void Dispose ()
 			{
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 				var2_filter = null;
 			}
 		}
@@ -89,7 +89,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 
 		#region Inner class definition
 		
-		class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			public Enumerator(seq1145_filter closure) {
 				this.closure = closure;
@@ -115,7 +115,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 						// Keeps only returns whose first ScheduleBFLA has an OthSrcExclRaceHorse
 						// child. Because First is used, any later ScheduleBFLA elements are never
 						// looked at.
-						if ( Dalnezo.Functions.Core.Exists( Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("OthSrcExclRaceHorse", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))) ) ) {
+						if ( Altova.Functions.Core.Exists( Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("OthSrcExclRaceHorse", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter.Current))) ) ) {
 							current = var2_filter.Current;
 							pos++;
 							return true;
@@ -125,7 +125,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 				}
 				if ( state == 3 ) {
 					state = 0;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 				return false;
@@ -133,7 +133,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 
 			public void Dispose ()
 			{
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 				var2_filter = null;
 			}
 			object current;
@@ -159,7 +159,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 
 		#region Inner class definition
 		
-		class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			public Enumerator(seq1146_filter closure) {
 				this.closure = closure;
@@ -178,14 +178,14 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 					// The source is the first node of the input sequence, and its ITR5 children
 					// (in the ITR5 namespace) are listed. All the schedule elements below are in
 					// the Corpmaster namespace instead. An input with no nodes gives no rows.
-					var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+					var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 				}
 				if ( state == 2 ) {
 					while ( var2_filter_elements_qname.MoveNext() ) {
 						// Only ITR5 elements that hold a ScheduleBFLA go on. The filters stacked
 						// on top of this one may therefore go into ScheduleBFLA without checking
 						// it again.
-						if ( Dalnezo.Functions.Core.Exists( Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current) ) ) {
+						if ( Altova.Functions.Core.Exists( Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current) ) ) {
 							current = var2_filter_elements_qname.Current;
 							pos++;
 							return true;
@@ -195,7 +195,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 				}
 				if ( state == 3 ) {
 					state = 0;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 				return false;
@@ -203,7 +203,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 
 			public void Dispose ()
 			{
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 				var2_filter_elements_qname = null;
 			}
 			object current;
@@ -219,21 +219,21 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
     class seq1147_seq_ : System.Collections.IEnumerable
     {
 
-		public seq1147_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+		public seq1147_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_qname = var2_create_qname;
 			this.var3_current = var3_current;
 		}
-		Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		Dalnezo.Types.QName var2_create_qname;
-		Dalnezo.Mapforce.IMFNode var3_current;
+		Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		Altova.Types.QName var2_create_qname;
+		Altova.Mapforce.IMFNode var3_current;
 		public System.Collections.IEnumerator GetEnumerator() {
 			return new Enumerator(this);
 		}
 
 		#region Inner class definition
 		
-		class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			public Enumerator(seq1147_seq_ closure) {
 				this.closure = closure;
@@ -263,7 +263,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 						// The second item is an attribute with the value "n". Together with the
 						// item before it, this gives the cell its numeric type. Changing "n"
 						// changes how the number cell is typed.
-						current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+						current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 						pos++;
 						return true;
 					case 3 :
@@ -276,7 +276,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 						// that is not a number fails in ParseDecimal. Each step goes through First
 						// on the previous element, so only the first ScheduleBFLA,
 						// OthSrcExclRaceHorse and IncBFLA are read.
-						current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BFAllUs35Cl4Setoff", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("OthSrcExclRaceHorse", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))));
+						current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BFAllUs35Cl4Setoff", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("OthSrcExclRaceHorse", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))));
 						pos++;
 						return true;
 					}
@@ -313,7 +313,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 
 		#region Inner class definition
 		
-		class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			public Enumerator(seq1148_filter closure) {
 				this.closure = closure;
@@ -336,7 +336,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 						// Same OthSrcExclRaceHorse check as in seq1145_filter, over a separate
 						// ITR5 scan from seq1149_filter. This is the filter that feeds the
 						// IncOfCurYrAfterSetOffBFLosses row.
-						if ( Dalnezo.Functions.Core.Exists( Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("OthSrcExclRaceHorse", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))) ) ) {
+						if ( Altova.Functions.Core.Exists( Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("OthSrcExclRaceHorse", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter.Current))) ) ) {
 							current = var2_filter.Current;
 							pos++;
 							return true;
@@ -346,7 +346,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 				}
 				if ( state == 3 ) {
 					state = 0;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 				return false;
@@ -354,7 +354,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 
 			public void Dispose ()
 			{
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 				var2_filter = null;
 			}
 			object current;
@@ -380,7 +380,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 
 		#region Inner class definition
 		
-		class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			public Enumerator(seq1149_filter closure) {
 				this.closure = closure;
@@ -396,11 +396,11 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 			{
 				if ( state == 1 ) {
 					state = 2;
-					var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+					var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 				}
 				if ( state == 2 ) {
 					while ( var2_filter_elements_qname.MoveNext() ) {
-						if ( Dalnezo.Functions.Core.Exists( Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current) ) ) {
+						if ( Altova.Functions.Core.Exists( Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current) ) ) {
 							current = var2_filter_elements_qname.Current;
 							pos++;
 							return true;
@@ -410,7 +410,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 				}
 				if ( state == 3 ) {
 					state = 0;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 				return false;
@@ -418,7 +418,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 
 			public void Dispose ()
 			{
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 				var2_filter_elements_qname = null;
 			}
 			object current;
@@ -434,21 +434,21 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
     class seq1150_seq_ : System.Collections.IEnumerable
     {
 
-		public seq1150_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+		public seq1150_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_qname = var2_create_qname;
 			this.var3_current = var3_current;
 		}
-		Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		Dalnezo.Types.QName var2_create_qname;
-		Dalnezo.Mapforce.IMFNode var3_current;
+		Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		Altova.Types.QName var2_create_qname;
+		Altova.Mapforce.IMFNode var3_current;
 		public System.Collections.IEnumerator GetEnumerator() {
 			return new Enumerator(this);
 		}
 
 		#region Inner class definition
 		
-		class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			public Enumerator(seq1150_seq_ closure) {
 				this.closure = closure;
@@ -470,7 +470,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 						return true;
 					case 2 :
 						state = 3;
-						current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+						current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 						pos++;
 						return true;
 					case 3 :
@@ -480,7 +480,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 						// value like "98000.4" is written as "98000". The whole chain is evaluated
 						// only when this third item is asked for. An element missing at that point
 						// shows up here and not when the sequence is built.
-						current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncOfCurYrAfterSetOffBFLosses", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("OthSrcExclRaceHorse", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))));
+						current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncOfCurYrAfterSetOffBFLosses", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("OthSrcExclRaceHorse", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))));
 						pos++;
 						return true;
 					}
@@ -513,7 +513,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 
 		#region Inner class definition
 		
-		class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			public Enumerator(seq1151_filter closure) {
 				this.closure = closure;
@@ -536,7 +536,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 						// Keeps returns whose first ScheduleBFLA has a ProfitFrmRaceHorse child.
 						// This is the guard for reading IncOfCurYrUndHeadFromCYLA in seq1153_seq_.
 						// That read also needs IncBFLA, which this filter does not check.
-						if ( Dalnezo.Functions.Core.Exists( Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ProfitFrmRaceHorse", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))) ) ) {
+						if ( Altova.Functions.Core.Exists( Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ProfitFrmRaceHorse", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter.Current))) ) ) {
 							current = var2_filter.Current;
 							pos++;
 							return true;
@@ -546,7 +546,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 				}
 				if ( state == 3 ) {
 					state = 0;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 				return false;
@@ -554,7 +554,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 
 			public void Dispose ()
 			{
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 				var2_filter = null;
 			}
 			object current;
@@ -580,7 +580,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 
 		#region Inner class definition
 		
-		class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			public Enumerator(seq1152_filter closure) {
 				this.closure = closure;
@@ -596,11 +596,11 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 			{
 				if ( state == 1 ) {
 					state = 2;
-					var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+					var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 				}
 				if ( state == 2 ) {
 					while ( var2_filter_elements_qname.MoveNext() ) {
-						if ( Dalnezo.Functions.Core.Exists( Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current) ) ) {
+						if ( Altova.Functions.Core.Exists( Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current) ) ) {
 							current = var2_filter_elements_qname.Current;
 							pos++;
 							return true;
@@ -610,7 +610,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 				}
 				if ( state == 3 ) {
 					state = 0;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 				return false;
@@ -618,7 +618,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 
 			public void Dispose ()
 			{
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 				var2_filter_elements_qname = null;
 			}
 			object current;
@@ -634,21 +634,21 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
     class seq1153_seq_ : System.Collections.IEnumerable
     {
 
-		public seq1153_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+		public seq1153_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_qname = var2_create_qname;
 			this.var3_current = var3_current;
 		}
-		Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		Dalnezo.Types.QName var2_create_qname;
-		Dalnezo.Mapforce.IMFNode var3_current;
+		Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		Altova.Types.QName var2_create_qname;
+		Altova.Mapforce.IMFNode var3_current;
 		public System.Collections.IEnumerator GetEnumerator() {
 			return new Enumerator(this);
 		}
 
 		#region Inner class definition
 		
-		class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			public Enumerator(seq1153_seq_ closure) {
 				this.closure = closure;
@@ -670,7 +670,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 						return true;
 					case 2 :
 						state = 3;
-						current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+						current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 						pos++;
 						return true;
 					case 3 :
@@ -678,7 +678,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 						// Same conversion, here for IncOfCurYrUndHeadFromCYLA under
 						// ProfitFrmRaceHorse. That head is a sibling of OthSrcExclRaceHorse, so
 						// both can be read from one ScheduleBFLA.
-						current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncOfCurYrUndHeadFromCYLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ProfitFrmRaceHorse", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))));
+						current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncOfCurYrUndHeadFromCYLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ProfitFrmRaceHorse", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))));
 						pos++;
 						return true;
 					}
@@ -711,7 +711,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 
 		#region Inner class definition
 		
-		class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			public Enumerator(seq1154_filter closure) {
 				this.closure = closure;
@@ -736,7 +736,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 						// Checks the whole
 						// ProfitFrmRaceHorse/IncBFLA/BFlossPrevYrUndSameHeadSetoff path, not just
 						// the head. A return passes only if that set-off element is present.
-						if ( Dalnezo.Functions.Core.Exists( Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BFlossPrevYrUndSameHeadSetoff", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ProfitFrmRaceHorse", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))) ) ) {
+						if ( Altova.Functions.Core.Exists( Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BFlossPrevYrUndSameHeadSetoff", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ProfitFrmRaceHorse", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter.Current))))))) ) ) {
 							current = var2_filter.Current;
 							pos++;
 							return true;
@@ -746,7 +746,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 				}
 				if ( state == 3 ) {
 					state = 0;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 				return false;
@@ -754,7 +754,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 
 			public void Dispose ()
 			{
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 				var2_filter = null;
 			}
 			object current;
@@ -780,7 +780,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 
 		#region Inner class definition
 		
-		partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		partial class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			public Enumerator(seq1155_filter closure) {
 				this.closure = closure;

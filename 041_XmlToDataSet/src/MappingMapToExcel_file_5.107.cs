@@ -2,10 +2,10 @@ using System;
 
 namespace XmlToDataSet
 {
-public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {
+public partial class MappingMapToExcel_file_5 : Altova.TraceProvider {
 	
 	private partial class seq1155_filter : System.Collections.IEnumerable {
-		private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+		private partial class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 			
 			/// <summary>
 			/// Runs as a resumable state machine. State 1 builds the inner sequence, state 2 pulls
@@ -29,13 +29,13 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {
 						// ProfitFrmRaceHorse child. The inner sequence has already checked that
 						// ScheduleBFLA exists, so this test narrows the set rather than repeating
 						// it.
-						if (Dalnezo.Functions.Core.Exists(
-							Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("ProfitFrmRaceHorse", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-								(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-									Dalnezo.Functions.Core.FilterElements(
-										Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-										(Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))
+						if (Altova.Functions.Core.Exists(
+							Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("ProfitFrmRaceHorse", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+								(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+									Altova.Functions.Core.FilterElements(
+										Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+										(Altova.Mapforce.IMFNode)var2_filter.Current)))))
 						{
 							current = var2_filter.Current; pos++;
 							return true;
@@ -45,7 +45,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {
 						state = 0;
 						// The inner enumerator is released once it runs out, and the field is
 						// cleared so that a later Dispose does not release it a second time.
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 						return false;
 					default:
@@ -55,14 +55,14 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {
 			}
 
 			public void Dispose() {
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 				var2_filter = null;
 			}
 		}
 	}
 
 	private class seq1156_filter : System.Collections.IEnumerable {
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+		private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 			object current;
 			int pos;
 			seq1156_filter closure;
@@ -98,19 +98,19 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {
 						// The element names and namespaces must match the return's XML exactly.
 						// ITR5 sits in its own namespace, while the schedule elements use the
 						// Corpmaster namespace.
-						var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(
-							Dalnezo.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"),
-							(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+						var2_filter_elements_qname = Altova.Functions.Core.FilterElements(
+							Altova.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"),
+							(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 						break;
 					case 2:
 						if (!var2_filter_elements_qname.MoveNext()) {
 							state = 3;
 							break;
 						}
-						if (Dalnezo.Functions.Core.Exists(
-							Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-								(Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+						if (Altova.Functions.Core.Exists(
+							Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+								(Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
 						{
 							current = var2_filter_elements_qname.Current; pos++;
 							return true;
@@ -118,7 +118,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {
 						break;
 					case 3:
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 						var2_filter_elements_qname = null;
 						return false;
 					default:
@@ -128,7 +128,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {
 			}
 
 			public void Dispose() {
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 				var2_filter_elements_qname = null;
 			}
 		}
@@ -144,7 +144,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {
 	/// Consumers read these items by position, so the order must stay as it is.
 	/// </summary>
 	private class seq1157_seq_ : System.Collections.IEnumerable {
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+		private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 			object current;
 			int pos;
 			seq1157_seq_ closure;
@@ -173,7 +173,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {
 						return true;
 					case 2:
 						state = 3;
-						current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n")); pos++;
+						current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n")); pos++;
 						return true;
 					case 3:
 						state = 0;
@@ -186,7 +186,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {
 						// change the value or fail on input it cannot hold, so keep the order of
 						// conversions when editing. Every First in the chain takes only the first
 						// match, so a later duplicate element at any level is ignored.
-						current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BFlossPrevYrUndSameHeadSetoff", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ProfitFrmRaceHorse", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))))))))))))))); pos++;
+						current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BFlossPrevYrUndSameHeadSetoff", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ProfitFrmRaceHorse", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))))))))))))))); pos++;
 						return true;
 					default:
 						return false;
@@ -201,10 +201,10 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {
 			}
 		}
 
-		Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		Dalnezo.Types.QName var2_create_qname;
-		Dalnezo.Mapforce.IMFNode var3_current;
-		public seq1157_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+		Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		Altova.Types.QName var2_create_qname;
+		Altova.Mapforce.IMFNode var3_current;
+		public seq1157_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_qname = var2_create_qname;
 			this.var3_current = var3_current;
@@ -218,7 +218,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {
 	/// comes from an element that exists.
 	/// </summary>
 	private class seq1158_filter : System.Collections.IEnumerable {
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+		private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 			object current;
 			int pos;
 			seq1158_filter closure;
@@ -252,19 +252,19 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {
 						// The path is followed through the first match at each level. A return
 						// whose first ScheduleBFLA lacks the element is dropped, even if a later
 						// ScheduleBFLA has it.
-						if (Dalnezo.Functions.Core.Exists(
-							Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("BFUnabsorbedDeprSetoff", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-								(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-									Dalnezo.Functions.Core.FilterElements(
-										Dalnezo.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-										(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-											Dalnezo.Functions.Core.FilterElements(
-												Dalnezo.Functions.Core.CreateQName("ProfitFrmRaceHorse", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-												(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-													Dalnezo.Functions.Core.FilterElements(
-														Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-														(Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))))
+						if (Altova.Functions.Core.Exists(
+							Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("BFUnabsorbedDeprSetoff", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+								(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+									Altova.Functions.Core.FilterElements(
+										Altova.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+										(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+											Altova.Functions.Core.FilterElements(
+												Altova.Functions.Core.CreateQName("ProfitFrmRaceHorse", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+												(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+													Altova.Functions.Core.FilterElements(
+														Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+														(Altova.Mapforce.IMFNode)var2_filter.Current)))))))))
 						{
 							current = var2_filter.Current; pos++;
 							return true;
@@ -272,7 +272,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {
 						break;
 					case 3:
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 						return false;
 					default:
@@ -282,7 +282,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {
 			}
 
 			public void Dispose() {
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 				var2_filter = null;
 			}
 		}
@@ -297,7 +297,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {
 	/// the output walks the input separately.
 	/// </summary>
 	private class seq1159_filter : System.Collections.IEnumerable {
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+		private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 			object current;
 			int pos;
 			seq1159_filter closure;
@@ -328,13 +328,13 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {
 							state = 3;
 							break;
 						}
-						if (Dalnezo.Functions.Core.Exists(
-							Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("ProfitFrmRaceHorse", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-								(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-									Dalnezo.Functions.Core.FilterElements(
-										Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-										(Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))
+						if (Altova.Functions.Core.Exists(
+							Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("ProfitFrmRaceHorse", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+								(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+									Altova.Functions.Core.FilterElements(
+										Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+										(Altova.Mapforce.IMFNode)var2_filter.Current)))))
 						{
 							current = var2_filter.Current; pos++;
 							return true;
@@ -342,7 +342,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {
 						break;
 					case 3:
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 						return false;
 					default:
@@ -352,7 +352,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {
 			}
 
 			public void Dispose() {
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 				var2_filter = null;
 			}
 		}
@@ -367,7 +367,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {
 	/// its own enumerator state.
 	/// </summary>
 	private class seq1160_filter : System.Collections.IEnumerable {
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+		private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 			object current;
 			int pos;
 			seq1160_filter closure;
@@ -391,19 +391,19 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {
 					switch (state) {
 					case 1:
 						state = 2;
-						var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(
-							Dalnezo.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"),
-							(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+						var2_filter_elements_qname = Altova.Functions.Core.FilterElements(
+							Altova.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"),
+							(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 						break;
 					case 2:
 						if (!var2_filter_elements_qname.MoveNext()) {
 							state = 3;
 							break;
 						}
-						if (Dalnezo.Functions.Core.Exists(
-							Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-								(Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+						if (Altova.Functions.Core.Exists(
+							Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+								(Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
 						{
 							current = var2_filter_elements_qname.Current; pos++;
 							return true;
@@ -411,7 +411,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {
 						break;
 					case 3:
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 						var2_filter_elements_qname = null;
 						return false;
 					default:
@@ -421,7 +421,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {
 			}
 
 			public void Dispose() {
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 				var2_filter_elements_qname = null;
 			}
 		}
@@ -432,7 +432,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {
 	}
 	
 	private class seq1161_seq_ : System.Collections.IEnumerable {
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+		private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 			object current;
 			int pos;
 			seq1161_seq_ closure;
@@ -459,14 +459,14 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {
 						return true;
 					case 2:
 						state = 3;
-						current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n")); pos++;
+						current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n")); pos++;
 						return true;
 					case 3:
 						state = 0;
 						// Same conversion chain as the race-horse same-head value, but it reads
 						// BFUnabsorbedDeprSetoff. The result is a whole-number string, and only
 						// the first element at each level of the path is used.
-						current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BFUnabsorbedDeprSetoff", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ProfitFrmRaceHorse", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))))))))))))))); pos++;
+						current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BFUnabsorbedDeprSetoff", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ProfitFrmRaceHorse", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))))))))))))))); pos++;
 						return true;
 					default:
 						return false;
@@ -478,10 +478,10 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {
 			}
 		}
 
-		Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		Dalnezo.Types.QName var2_create_qname;
-		Dalnezo.Mapforce.IMFNode var3_current;
-		public seq1161_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+		Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		Altova.Types.QName var2_create_qname;
+		Altova.Mapforce.IMFNode var3_current;
+		public seq1161_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_qname = var2_create_qname;
 			this.var3_current = var3_current;
@@ -494,7 +494,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {
 	/// seq1165_seq_ reads an element that exists.
 	/// </summary>
 	private class seq1162_filter : System.Collections.IEnumerable {
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+		private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 			object current;
 			int pos;
 			seq1162_filter closure;
@@ -528,19 +528,19 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {
 							state = 3;
 							break;
 						}
-						if (Dalnezo.Functions.Core.Exists(
-							Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("BFAllUs35Cl4Setoff", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-								(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-									Dalnezo.Functions.Core.FilterElements(
-										Dalnezo.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-										(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-											Dalnezo.Functions.Core.FilterElements(
-												Dalnezo.Functions.Core.CreateQName("ProfitFrmRaceHorse", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-												(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-													Dalnezo.Functions.Core.FilterElements(
-														Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-														(Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))))
+						if (Altova.Functions.Core.Exists(
+							Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("BFAllUs35Cl4Setoff", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+								(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+									Altova.Functions.Core.FilterElements(
+										Altova.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+										(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+											Altova.Functions.Core.FilterElements(
+												Altova.Functions.Core.CreateQName("ProfitFrmRaceHorse", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+												(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+													Altova.Functions.Core.FilterElements(
+														Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+														(Altova.Mapforce.IMFNode)var2_filter.Current)))))))))
 						{
 							current = var2_filter.Current; pos++;
 							return true;
@@ -548,7 +548,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {
 						break;
 					case 3:
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 						return false;
 					default:
@@ -558,7 +558,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {
 			}
 
 			public void Dispose() {
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 				var2_filter = null;
 			}
 		}
@@ -569,7 +569,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {
 	}
 
 	private class seq1163_filter : System.Collections.IEnumerable {
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+		private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 			object current;
 			int pos;
 			seq1163_filter closure;
@@ -600,13 +600,13 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {
 							state = 3;
 							break;
 						}
-						if (Dalnezo.Functions.Core.Exists(
-							Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("ProfitFrmRaceHorse", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-								(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-									Dalnezo.Functions.Core.FilterElements(
-										Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-										(Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))
+						if (Altova.Functions.Core.Exists(
+							Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("ProfitFrmRaceHorse", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+								(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+									Altova.Functions.Core.FilterElements(
+										Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+										(Altova.Mapforce.IMFNode)var2_filter.Current)))))
 						{
 							current = var2_filter.Current; pos++;
 							return true;
@@ -614,7 +614,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {
 						break;
 					case 3:
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 						return false;
 					default:
@@ -624,7 +624,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {
 			}
 
 			public void Dispose() {
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 				var2_filter = null;
 			}
 		}
@@ -635,7 +635,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {
 	}
 	
 	private class seq1164_filter : System.Collections.IEnumerable {
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+		private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 			object current;
 			int pos;
 			seq1164_filter closure;
@@ -659,19 +659,19 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {
 					switch (state) {
 					case 1:
 						state = 2;
-						var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(
-							Dalnezo.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"),
-							(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+						var2_filter_elements_qname = Altova.Functions.Core.FilterElements(
+							Altova.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"),
+							(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 						break;
 					case 2:
 						if (!var2_filter_elements_qname.MoveNext()) {
 							state = 3;
 							break;
 						}
-						if (Dalnezo.Functions.Core.Exists(
-							Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-								(Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+						if (Altova.Functions.Core.Exists(
+							Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+								(Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
 						{
 							current = var2_filter_elements_qname.Current; pos++;
 							return true;
@@ -679,7 +679,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {
 						break;
 					case 3:
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 						var2_filter_elements_qname = null;
 						return false;
 					default:
@@ -689,7 +689,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {
 			}
 
 			public void Dispose() {
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 				var2_filter_elements_qname = null;
 			}
 		}
@@ -704,7 +704,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {
 	/// The layout is the same as seq1157_seq_, and the order matters to the consumer.
 	/// </summary>
 	private class seq1165_seq_ : System.Collections.IEnumerable {
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+		private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 			object current;
 			int pos;
 			seq1165_seq_ closure;
@@ -731,14 +731,14 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {
 						return true;
 					case 2:
 						state = 3;
-						current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n")); pos++;
+						current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n")); pos++;
 						return true;
 					case 3:
 						state = 0;
 						// Same conversion chain again, this time for BFAllUs35Cl4Setoff. Whatever
 						// the source text holds, the cell receives the value with no fractional
 						// part.
-						current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BFAllUs35Cl4Setoff", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ProfitFrmRaceHorse", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))))))))))))))); pos++;
+						current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BFAllUs35Cl4Setoff", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ProfitFrmRaceHorse", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))))))))))))))); pos++;
 						return true;
 					default:
 						return false;
@@ -750,10 +750,10 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {
 			}
 		}
 
-		Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		Dalnezo.Types.QName var2_create_qname;
-		Dalnezo.Mapforce.IMFNode var3_current;
-		public seq1165_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+		Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		Altova.Types.QName var2_create_qname;
+		Altova.Mapforce.IMFNode var3_current;
+		public seq1165_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_qname = var2_create_qname;
 			this.var3_current = var3_current;
@@ -762,7 +762,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {
 	}
 
 	private partial class seq1166_filter : System.Collections.IEnumerable {
-		private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+		private partial class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 			object current;
 			int pos;
 			seq1166_filter closure;

@@ -1,10 +1,10 @@
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_5 : Altova.TraceProvider
 	{
 		private partial class seq1166_filter : System.Collections.IEnumerable
 		{
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				public bool MoveNext()
 				{
@@ -34,7 +34,7 @@ namespace XmlToDataSet
 								// ProfitFrmRaceHorse child. Any later ScheduleBFLA siblings are
 								// never looked at. This check makes sure the chain of First calls
 								// in the race-horse cell has something to read.
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ProfitFrmRaceHorse", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ProfitFrmRaceHorse", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))
 								{
 									current = var2_filter.Current;
 									pos++;
@@ -47,7 +47,7 @@ namespace XmlToDataSet
 							state = 0;
 							// The field is set to null right after disposal, so a later Dispose
 							// call skips it.
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 							var2_filter = null;
 							return false;
 						}
@@ -60,7 +60,7 @@ namespace XmlToDataSet
 				/// </summary>
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -81,7 +81,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				object current;
 				int pos;
@@ -123,7 +123,7 @@ namespace XmlToDataSet
 							// Only the first item of the input sequence is searched for ITR5
 							// children. Later input nodes are ignored, and an empty input leaves
 							// nothing to enumerate.
-							var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							break;
 						case 2:
 							while(true)
@@ -137,7 +137,7 @@ namespace XmlToDataSet
 								// Drops ITR5 elements that have no ScheduleBFLA child. Without
 								// this, the cell builders would call First on an empty sequence
 								// for those records.
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
 								{
 									current = var2_filter_elements_qname.Current;
 									pos++;
@@ -150,7 +150,7 @@ namespace XmlToDataSet
 							state = 0;
 							// Source exhausted: the inner enumerator is released, and state 0
 							// makes any further MoveNext return false without touching it.
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 							var2_filter_elements_qname = null;
 							return false;
 						}
@@ -159,7 +159,7 @@ namespace XmlToDataSet
 				}
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -172,10 +172,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1168_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode  var1_create_attribute_qname;
-			Dalnezo.Types.QName  var2_create_qname;
-			Dalnezo.Mapforce.IMFNode  var3_current;
-			public seq1168_seq_(Dalnezo.Mapforce.IMFNode  var1_create_attribute_qname, Dalnezo.Types.QName  var2_create_qname, Dalnezo.Mapforce.IMFNode  var3_current)
+			Altova.Mapforce.IMFNode  var1_create_attribute_qname;
+			Altova.Types.QName  var2_create_qname;
+			Altova.Mapforce.IMFNode  var3_current;
+			public seq1168_seq_(Altova.Mapforce.IMFNode  var1_create_attribute_qname, Altova.Types.QName  var2_create_qname, Altova.Mapforce.IMFNode  var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -185,7 +185,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				object current;
 				int pos;
@@ -227,7 +227,7 @@ namespace XmlToDataSet
 							state = 3;
 							// The second item is a new attribute named by the stored QName, with
 							// the constant value "n".
-							current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+							current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 							pos++;
 							return true;
 						case 3:
@@ -237,7 +237,7 @@ namespace XmlToDataSet
 							// means a negative amount cannot pass through, so what happens to a
 							// loss figure here depends on the Altova conversion. Fractions are cut
 							// at the integer step, so "1234.75" comes out as "1234".
-							current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncOfCurYrAfterSetOffBFLosses", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ProfitFrmRaceHorse", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))));
+							current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncOfCurYrAfterSetOffBFLosses", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ProfitFrmRaceHorse", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))));
 							pos++;
 							return true;
 						}
@@ -267,7 +267,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				object current;
 				int pos;
@@ -302,7 +302,7 @@ namespace XmlToDataSet
 						case 1:
 							state = 2;
 							// As in the other ITR5 filter, only the first input node is searched.
-							var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							break;
 						case 2:
 							while(true)
@@ -315,7 +315,7 @@ namespace XmlToDataSet
 								}
 								// Same ScheduleBFLA check as in the other ITR5 filter. This filter
 								// stands on its own and feeds the current-year income cell.
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
 								{
 									current = var2_filter_elements_qname.Current;
 									pos++;
@@ -326,7 +326,7 @@ namespace XmlToDataSet
 							break;
 						case 3:
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 							var2_filter_elements_qname = null;
 							return false;
 						}
@@ -335,7 +335,7 @@ namespace XmlToDataSet
 				}
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -346,10 +346,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1170_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode  var1_create_attribute_qname;
-			Dalnezo.Types.QName  var2_create_qname;
-			Dalnezo.Mapforce.IMFNode  var3_current;
-			public seq1170_seq_(Dalnezo.Mapforce.IMFNode  var1_create_attribute_qname, Dalnezo.Types.QName  var2_create_qname, Dalnezo.Mapforce.IMFNode  var3_current)
+			Altova.Mapforce.IMFNode  var1_create_attribute_qname;
+			Altova.Types.QName  var2_create_qname;
+			Altova.Mapforce.IMFNode  var3_current;
+			public seq1170_seq_(Altova.Mapforce.IMFNode  var1_create_attribute_qname, Altova.Types.QName  var2_create_qname, Altova.Mapforce.IMFNode  var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -359,7 +359,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				object current;
 				int pos;
@@ -397,7 +397,7 @@ namespace XmlToDataSet
 							return true;
 						case 2:
 							state = 3;
-							current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+							current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 							pos++;
 							return true;
 						case 3:
@@ -406,7 +406,7 @@ namespace XmlToDataSet
 							// unsigned long, double, then string. A value of "50000.9" becomes
 							// "50000", and negative or non-numeric text is handled only by the
 							// Altova conversion calls.
-							current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncomeOfCurrYrAftCYLABFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))));
+							current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncomeOfCurrYrAftCYLABFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))));
 							pos++;
 							return true;
 						}
@@ -420,109 +420,109 @@ namespace XmlToDataSet
 		}
 		private partial class seq1171_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Types.QName  var1_create_qname;
-			Dalnezo.Mapforce.IMFNode  var2_create_element_qname;
-			Dalnezo.Types.QName  var3_create_qname;
-			Dalnezo.Types.QName  var4_create_qname;
-			Dalnezo.Mapforce.IMFNode  var5_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode  var6_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode  var7_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode  var8_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode  var9_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode  var10_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode  var11_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode  var12_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode  var13_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode  var14_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode  var15_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode  var16_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode  var17_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode  var18_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode  var19_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode  var20_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode  var21_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode  var22_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode  var23_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode  var24_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode  var25_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode  var26_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode  var27_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode  var28_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode  var29_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode  var30_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode  var31_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode  var32_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode  var33_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode  var34_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode  var35_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode  var36_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode  var37_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode  var38_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode  var39_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode  var40_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode  var41_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode  var42_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode  var43_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode  var44_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode  var45_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode  var46_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode  var47_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode  var48_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode  var49_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode  var50_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode  var51_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode  var52_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode  var53_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode  var54_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode  var55_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode  var56_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode  var57_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode  var58_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode  var59_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode  var60_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode  var61_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode  var62_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode  var63_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode  var64_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode  var65_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode  var66_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode  var67_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode  var68_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode  var69_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode  var70_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode  var71_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode  var72_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode  var73_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode  var74_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode  var75_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode  var76_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode  var77_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode  var78_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode  var79_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode  var80_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode  var81_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode  var82_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode  var83_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode  var84_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode  var85_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode  var86_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode  var87_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode  var88_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode  var89_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode  var90_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode  var91_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode  var92_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode  var93_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode  var94_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode  var95_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode  var96_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode  var97_create_attribute_qname;
+			Altova.Types.QName  var1_create_qname;
+			Altova.Mapforce.IMFNode  var2_create_element_qname;
+			Altova.Types.QName  var3_create_qname;
+			Altova.Types.QName  var4_create_qname;
+			Altova.Mapforce.IMFNode  var5_create_attribute_qname;
+			Altova.Mapforce.IMFNode  var6_create_attribute_qname;
+			Altova.Mapforce.IMFNode  var7_create_attribute_qname;
+			Altova.Mapforce.IMFNode  var8_create_attribute_qname;
+			Altova.Mapforce.IMFNode  var9_create_attribute_qname;
+			Altova.Mapforce.IMFNode  var10_create_attribute_qname;
+			Altova.Mapforce.IMFNode  var11_create_attribute_qname;
+			Altova.Mapforce.IMFNode  var12_create_attribute_qname;
+			Altova.Mapforce.IMFNode  var13_create_attribute_qname;
+			Altova.Mapforce.IMFNode  var14_create_attribute_qname;
+			Altova.Mapforce.IMFNode  var15_create_attribute_qname;
+			Altova.Mapforce.IMFNode  var16_create_attribute_qname;
+			Altova.Mapforce.IMFNode  var17_create_attribute_qname;
+			Altova.Mapforce.IMFNode  var18_create_attribute_qname;
+			Altova.Mapforce.IMFNode  var19_create_attribute_qname;
+			Altova.Mapforce.IMFNode  var20_create_attribute_qname;
+			Altova.Mapforce.IMFNode  var21_create_attribute_qname;
+			Altova.Mapforce.IMFNode  var22_create_attribute_qname;
+			Altova.Mapforce.IMFNode  var23_create_attribute_qname;
+			Altova.Mapforce.IMFNode  var24_create_attribute_qname;
+			Altova.Mapforce.IMFNode  var25_create_attribute_qname;
+			Altova.Mapforce.IMFNode  var26_create_attribute_qname;
+			Altova.Mapforce.IMFNode  var27_create_attribute_qname;
+			Altova.Mapforce.IMFNode  var28_create_attribute_qname;
+			Altova.Mapforce.IMFNode  var29_create_attribute_qname;
+			Altova.Mapforce.IMFNode  var30_create_attribute_qname;
+			Altova.Mapforce.IMFNode  var31_create_attribute_qname;
+			Altova.Mapforce.IMFNode  var32_create_attribute_qname;
+			Altova.Mapforce.IMFNode  var33_create_attribute_qname;
+			Altova.Mapforce.IMFNode  var34_create_attribute_qname;
+			Altova.Mapforce.IMFNode  var35_create_attribute_qname;
+			Altova.Mapforce.IMFNode  var36_create_attribute_qname;
+			Altova.Mapforce.IMFNode  var37_create_attribute_qname;
+			Altova.Mapforce.IMFNode  var38_create_attribute_qname;
+			Altova.Mapforce.IMFNode  var39_create_attribute_qname;
+			Altova.Mapforce.IMFNode  var40_create_attribute_qname;
+			Altova.Mapforce.IMFNode  var41_create_attribute_qname;
+			Altova.Mapforce.IMFNode  var42_create_attribute_qname;
+			Altova.Mapforce.IMFNode  var43_create_attribute_qname;
+			Altova.Mapforce.IMFNode  var44_create_attribute_qname;
+			Altova.Mapforce.IMFNode  var45_create_attribute_qname;
+			Altova.Mapforce.IMFNode  var46_create_attribute_qname;
+			Altova.Mapforce.IMFNode  var47_create_attribute_qname;
+			Altova.Mapforce.IMFNode  var48_create_attribute_qname;
+			Altova.Mapforce.IMFNode  var49_create_attribute_qname;
+			Altova.Mapforce.IMFNode  var50_create_attribute_qname;
+			Altova.Mapforce.IMFNode  var51_create_attribute_qname;
+			Altova.Mapforce.IMFNode  var52_create_attribute_qname;
+			Altova.Mapforce.IMFNode  var53_create_attribute_qname;
+			Altova.Mapforce.IMFNode  var54_create_attribute_qname;
+			Altova.Mapforce.IMFNode  var55_create_attribute_qname;
+			Altova.Mapforce.IMFNode  var56_create_attribute_qname;
+			Altova.Mapforce.IMFNode  var57_create_attribute_qname;
+			Altova.Mapforce.IMFNode  var58_create_attribute_qname;
+			Altova.Mapforce.IMFNode  var59_create_attribute_qname;
+			Altova.Mapforce.IMFNode  var60_create_attribute_qname;
+			Altova.Mapforce.IMFNode  var61_create_attribute_qname;
+			Altova.Mapforce.IMFNode  var62_create_attribute_qname;
+			Altova.Mapforce.IMFNode  var63_create_attribute_qname;
+			Altova.Mapforce.IMFNode  var64_create_attribute_qname;
+			Altova.Mapforce.IMFNode  var65_create_attribute_qname;
+			Altova.Mapforce.IMFNode  var66_create_attribute_qname;
+			Altova.Mapforce.IMFNode  var67_create_attribute_qname;
+			Altova.Mapforce.IMFNode  var68_create_attribute_qname;
+			Altova.Mapforce.IMFNode  var69_create_attribute_qname;
+			Altova.Mapforce.IMFNode  var70_create_attribute_qname;
+			Altova.Mapforce.IMFNode  var71_create_attribute_qname;
+			Altova.Mapforce.IMFNode  var72_create_attribute_qname;
+			Altova.Mapforce.IMFNode  var73_create_attribute_qname;
+			Altova.Mapforce.IMFNode  var74_create_attribute_qname;
+			Altova.Mapforce.IMFNode  var75_create_attribute_qname;
+			Altova.Mapforce.IMFNode  var76_create_attribute_qname;
+			Altova.Mapforce.IMFNode  var77_create_attribute_qname;
+			Altova.Mapforce.IMFNode  var78_create_attribute_qname;
+			Altova.Mapforce.IMFNode  var79_create_attribute_qname;
+			Altova.Mapforce.IMFNode  var80_create_attribute_qname;
+			Altova.Mapforce.IMFNode  var81_create_attribute_qname;
+			Altova.Mapforce.IMFNode  var82_create_attribute_qname;
+			Altova.Mapforce.IMFNode  var83_create_attribute_qname;
+			Altova.Mapforce.IMFNode  var84_create_attribute_qname;
+			Altova.Mapforce.IMFNode  var85_create_attribute_qname;
+			Altova.Mapforce.IMFNode  var86_create_attribute_qname;
+			Altova.Mapforce.IMFNode  var87_create_attribute_qname;
+			Altova.Mapforce.IMFNode  var88_create_attribute_qname;
+			Altova.Mapforce.IMFNode  var89_create_attribute_qname;
+			Altova.Mapforce.IMFNode  var90_create_attribute_qname;
+			Altova.Mapforce.IMFNode  var91_create_attribute_qname;
+			Altova.Mapforce.IMFNode  var92_create_attribute_qname;
+			Altova.Mapforce.IMFNode  var93_create_attribute_qname;
+			Altova.Mapforce.IMFNode  var94_create_attribute_qname;
+			Altova.Mapforce.IMFNode  var95_create_attribute_qname;
+			Altova.Mapforce.IMFNode  var96_create_attribute_qname;
+			Altova.Mapforce.IMFNode  var97_create_attribute_qname;
 			/// <summary>
 			/// Source sequence for the ITR5 filters. Every other field is a node or name built once
 			/// by the caller and handed into the cell sequences.
 			/// </summary>
 			System.Collections.IEnumerable var98_filter_elements_qname;
-			Dalnezo.Types.QName  var99_create_qname;
+			Altova.Types.QName  var99_create_qname;
 		}
 	}
 }

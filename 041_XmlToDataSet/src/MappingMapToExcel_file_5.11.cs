@@ -1,10 +1,10 @@
 namespace XmlToDataSet {
 	using System;
 	using System.Collections;
-	using MapForce = Dalnezo.Mapforce;
+	using MapForce = Altova.Mapforce;
 	
 	
-	public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {
+	public partial class MappingMapToExcel_file_5 : Altova.TraceProvider {
 		
 		private partial class seq86_filter : System.Collections.IEnumerable {
 			
@@ -21,7 +21,7 @@ namespace XmlToDataSet {
 							this.state = /*iter*/ 2;
 							// Only the first node of the outer sequence is searched; if it is
 							// empty, First gives nothing and no return is yielded.
-							this.var2_filter_elements_qname = (Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (MapForce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
+							this.var2_filter_elements_qname = (Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (MapForce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
 						}
 						if (this.state == /*iter*/ 2) {
 							while (true) {
@@ -34,7 +34,7 @@ namespace XmlToDataSet {
 								// The path is PartA_GEN1, then FilingStatus, then NRI_PE, and only
 								// the first match is taken at each step. Presence alone is tested
 								// here, so an empty NRI_PE element still passes the filter.
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("NRI_PE", "http://incometaxindiaefiling.gov.in/Corpmaster"), (MapForce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("FilingStatus", "http://incometaxindiaefiling.gov.in/Corpmaster"), (MapForce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PartA_GEN1", "http://incometaxindiaefiling.gov.in/Corpmaster"), (MapForce.IMFNode) this.var2_filter_elements_qname.Current))))))) {
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("NRI_PE", "http://incometaxindiaefiling.gov.in/Corpmaster"), (MapForce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("FilingStatus", "http://incometaxindiaefiling.gov.in/Corpmaster"), (MapForce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PartA_GEN1", "http://incometaxindiaefiling.gov.in/Corpmaster"), (MapForce.IMFNode) this.var2_filter_elements_qname.Current))))))) {
 									// The matching ITR5 element itself is yielded, not its NRI_PE
 									// child, so later steps read the value again from this node.
 									this.current = this.var2_filter_elements_qname.Current;
@@ -140,7 +140,7 @@ namespace XmlToDataSet {
 								// first match at each step. If a node is missing, NodeToString
 								// gets an empty first item, so a missing value must be handled
 								// there.
-								current = (Dalnezo.CoreTypes.NodeToString((MapForce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("NRI_PE", "http://incometaxindiaefiling.gov.in/Corpmaster"), (MapForce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("FilingStatus", "http://incometaxindiaefiling.gov.in/Corpmaster"), (MapForce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PartA_GEN1", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))))))));
+								current = (Altova.CoreTypes.NodeToString((MapForce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("NRI_PE", "http://incometaxindiaefiling.gov.in/Corpmaster"), (MapForce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("FilingStatus", "http://incometaxindiaefiling.gov.in/Corpmaster"), (MapForce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PartA_GEN1", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))))))));
 								pos++;
 								return true;
 						}
@@ -159,13 +159,13 @@ namespace XmlToDataSet {
 		/// </summary>
 		private class seq88_seq_ : System.Collections.IEnumerable {
 			
-			private Dalnezo.Types.QName var1_create_qname;
+			private Altova.Types.QName var1_create_qname;
 			
 			private MapForce.IMFNode var2_create_element_qname;
 			
-			private Dalnezo.Types.QName var3_create_qname;
+			private Altova.Types.QName var3_create_qname;
 			
-			private Dalnezo.Types.QName var4_create_qname;
+			private Altova.Types.QName var4_create_qname;
 			
 			private MapForce.IMFNode var5_create_attribute_qname;
 			
@@ -199,7 +199,7 @@ namespace XmlToDataSet {
 			/// var5 and var6 go to the two builders in swapped order: seq89 gets var5 first, while
 			/// seq102 gets var6 first. Keep this order in sync with what each builder expects.
 			/// </summary>
-			public seq88_seq_(Dalnezo.Types.QName var1_create_qname , MapForce.IMFNode var2_create_element_qname , Dalnezo.Types.QName var3_create_qname , Dalnezo.Types.QName var4_create_qname , MapForce.IMFNode var5_create_attribute_qname , MapForce.IMFNode var6_create_attribute_qname , MapForce.IMFNode var7_create_attribute_qname , MapForce.IMFNode var8_create_attribute_qname , MapForce.IMFNode var9_create_attribute_qname , MapForce.IMFNode var10_create_attribute_qname , MapForce.IMFNode var11_create_attribute_qname , MapForce.IMFNode var12_create_attribute_qname , MapForce.IMFNode var13_create_attribute_qname , MapForce.IMFNode var14_create_attribute_qname , MapForce.IMFNode var15_create_attribute_qname , MapForce.IMFNode var16_create_attribute_qname , MapForce.IMFNode var17_create_attribute_qname , System.Collections.IEnumerable var18_filter_elements_qname) {
+			public seq88_seq_(Altova.Types.QName var1_create_qname , MapForce.IMFNode var2_create_element_qname , Altova.Types.QName var3_create_qname , Altova.Types.QName var4_create_qname , MapForce.IMFNode var5_create_attribute_qname , MapForce.IMFNode var6_create_attribute_qname , MapForce.IMFNode var7_create_attribute_qname , MapForce.IMFNode var8_create_attribute_qname , MapForce.IMFNode var9_create_attribute_qname , MapForce.IMFNode var10_create_attribute_qname , MapForce.IMFNode var11_create_attribute_qname , MapForce.IMFNode var12_create_attribute_qname , MapForce.IMFNode var13_create_attribute_qname , MapForce.IMFNode var14_create_attribute_qname , MapForce.IMFNode var15_create_attribute_qname , MapForce.IMFNode var16_create_attribute_qname , MapForce.IMFNode var17_create_attribute_qname , System.Collections.IEnumerable var18_filter_elements_qname) {
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_element_qname = var2_create_element_qname;
 				this.var3_create_qname = var3_create_qname;
@@ -249,7 +249,7 @@ namespace XmlToDataSet {
 								state = 2;
 								// The literal "Address" is the value of this attribute and marks
 								// the block type for whatever reads the output.
-								current = (Dalnezo.Functions.Core.CreateAttribute(closure.var1_create_qname, Dalnezo.Functions.Core.Box("Address")));
+								current = (Altova.Functions.Core.CreateAttribute(closure.var1_create_qname, Altova.Functions.Core.Box("Address")));
 								pos++;
 								return true;
 							case /*pos1*/ 2:
@@ -261,14 +261,14 @@ namespace XmlToDataSet {
 								state = 4;
 								// The element is built now, but its content is a lazy sequence, so
 								// the fourteen nodes are only read when the result is walked.
-								current = (Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable) new seq89_seq_(closure.var4_create_qname , closure.var5_create_attribute_qname , closure.var6_create_attribute_qname , closure.var7_create_attribute_qname , closure.var8_create_attribute_qname , closure.var9_create_attribute_qname , closure.var10_create_attribute_qname , closure.var11_create_attribute_qname , closure.var12_create_attribute_qname , closure.var13_create_attribute_qname , closure.var14_create_attribute_qname , closure.var15_create_attribute_qname , closure.var16_create_attribute_qname , closure.var17_create_attribute_qname)));
+								current = (Altova.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable) new seq89_seq_(closure.var4_create_qname , closure.var5_create_attribute_qname , closure.var6_create_attribute_qname , closure.var7_create_attribute_qname , closure.var8_create_attribute_qname , closure.var9_create_attribute_qname , closure.var10_create_attribute_qname , closure.var11_create_attribute_qname , closure.var12_create_attribute_qname , closure.var13_create_attribute_qname , closure.var14_create_attribute_qname , closure.var15_create_attribute_qname , closure.var16_create_attribute_qname , closure.var17_create_attribute_qname)));
 								pos++;
 								return true;
 							case /*eval*/ 4:
 								state = 0;
 								// The value rows come from var18 joined by seq102_join. If var18
 								// gives nothing, this element has no joined content.
-								current = (Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable) new seq102_join(closure.var18_filter_elements_qname, closure.var4_create_qname, closure.var6_create_attribute_qname, closure.var5_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname)));
+								current = (Altova.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable) new seq102_join(closure.var18_filter_elements_qname, closure.var4_create_qname, closure.var6_create_attribute_qname, closure.var5_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname)));
 								pos++;
 								return true;
 						}
@@ -285,7 +285,7 @@ namespace XmlToDataSet {
 		/// </summary>
 		private class seq89_seq_ : System.Collections.IEnumerable {
 			
-			private Dalnezo.Types.QName var1_create_qname;
+			private Altova.Types.QName var1_create_qname;
 			
 			private MapForce.IMFNode var2_create_attribute_qname;
 			
@@ -313,7 +313,7 @@ namespace XmlToDataSet {
 			
 			private MapForce.IMFNode var14_create_attribute_qname;
 			
-			public seq89_seq_(Dalnezo.Types.QName var1_create_qname , MapForce.IMFNode var2_create_attribute_qname , MapForce.IMFNode var3_create_attribute_qname , MapForce.IMFNode var4_create_attribute_qname , MapForce.IMFNode var5_create_attribute_qname , MapForce.IMFNode var6_create_attribute_qname , MapForce.IMFNode var7_create_attribute_qname , MapForce.IMFNode var8_create_attribute_qname , MapForce.IMFNode var9_create_attribute_qname , MapForce.IMFNode var10_create_attribute_qname , MapForce.IMFNode var11_create_attribute_qname , MapForce.IMFNode var12_create_attribute_qname , MapForce.IMFNode var13_create_attribute_qname , MapForce.IMFNode var14_create_attribute_qname) {
+			public seq89_seq_(Altova.Types.QName var1_create_qname , MapForce.IMFNode var2_create_attribute_qname , MapForce.IMFNode var3_create_attribute_qname , MapForce.IMFNode var4_create_attribute_qname , MapForce.IMFNode var5_create_attribute_qname , MapForce.IMFNode var6_create_attribute_qname , MapForce.IMFNode var7_create_attribute_qname , MapForce.IMFNode var8_create_attribute_qname , MapForce.IMFNode var9_create_attribute_qname , MapForce.IMFNode var10_create_attribute_qname , MapForce.IMFNode var11_create_attribute_qname , MapForce.IMFNode var12_create_attribute_qname , MapForce.IMFNode var13_create_attribute_qname , MapForce.IMFNode var14_create_attribute_qname) {
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 				this.var3_create_attribute_qname = var3_create_attribute_qname;
@@ -360,64 +360,64 @@ namespace XmlToDataSet {
 								state = 2;
 								// var2 is passed to every cell, so all twelve labels share that
 								// attribute node, while var3 to var14 each go to one cell only.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable) new seq90_seq_(closure.var2_create_attribute_qname , closure.var3_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable) new seq90_seq_(closure.var2_create_attribute_qname , closure.var3_create_attribute_qname));
 								pos++;
 								return true;
 							case /*pos1*/ 2:
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable) new seq91_seq_(closure.var2_create_attribute_qname , closure.var4_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable) new seq91_seq_(closure.var2_create_attribute_qname , closure.var4_create_attribute_qname));
 								pos++;
 								return true;
 							case /*pos2*/ 3:
 								state = 4;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable) new seq92_seq_(closure.var2_create_attribute_qname , closure.var5_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable) new seq92_seq_(closure.var2_create_attribute_qname , closure.var5_create_attribute_qname));
 								pos++;
 								return true;
 							case /*pos3*/ 4:
 								state = 5;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable) new seq93_seq_(closure.var2_create_attribute_qname , closure.var6_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable) new seq93_seq_(closure.var2_create_attribute_qname , closure.var6_create_attribute_qname));
 								pos++;
 								return true;
 							case /*pos4*/ 5:
 								state = 6;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable) new seq94_seq_(closure.var2_create_attribute_qname , closure.var7_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable) new seq94_seq_(closure.var2_create_attribute_qname , closure.var7_create_attribute_qname));
 								pos++;
 								return true;
 							case /*pos5*/ 6:
 								state = 7;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable) new seq95_seq_(closure.var2_create_attribute_qname , closure.var8_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable) new seq95_seq_(closure.var2_create_attribute_qname , closure.var8_create_attribute_qname));
 								pos++;
 								return true;
 							case /*pos6*/ 7:
 								state = 8;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable) new seq96_seq_(closure.var2_create_attribute_qname , closure.var9_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable) new seq96_seq_(closure.var2_create_attribute_qname , closure.var9_create_attribute_qname));
 								pos++;
 								return true;
 							case /*pos7*/ 8:
 								state = 9;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable) new seq97_seq_(closure.var2_create_attribute_qname , closure.var10_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable) new seq97_seq_(closure.var2_create_attribute_qname , closure.var10_create_attribute_qname));
 								pos++;
 								return true;
 							case /*pos8*/ 9:
 								state = 10;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable) new seq98_seq_(closure.var2_create_attribute_qname , closure.var11_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable) new seq98_seq_(closure.var2_create_attribute_qname , closure.var11_create_attribute_qname));
 								pos++;
 								return true;
 							case /*pos9*/ 10:
 								state = 11;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable) new seq99_seq_(closure.var2_create_attribute_qname , closure.var12_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable) new seq99_seq_(closure.var2_create_attribute_qname , closure.var12_create_attribute_qname));
 								pos++;
 								return true;
 							case /*pos10*/ 11:
 								state = 12;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable) new seq100_seq_(closure.var2_create_attribute_qname , closure.var13_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable) new seq100_seq_(closure.var2_create_attribute_qname , closure.var13_create_attribute_qname));
 								pos++;
 								return true;
 							case /*eval*/ 12:
 								state = 0;
 								// The last case sets the state to 0, so the enumerator yields
 								// exactly twelve cells and then stops.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable) new seq101_seq_(closure.var2_create_attribute_qname , closure.var14_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable) new seq101_seq_(closure.var2_create_attribute_qname , closure.var14_create_attribute_qname));
 								pos++;
 								return true;
 						}

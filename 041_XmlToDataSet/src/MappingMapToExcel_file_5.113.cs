@@ -1,11 +1,11 @@
 using System.CodeDom;
 using System.Collections;
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_5 : Altova.TraceProvider
 	{
 		private partial class seq1193_seq_ : IEnumerable
 		{

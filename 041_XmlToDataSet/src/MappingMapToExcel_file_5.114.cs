@@ -1,13 +1,13 @@
 using System.Xml.Schema;
 using System.Collections;
 using System.Data.OleDb;
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 
 
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_5 : Altova.TraceProvider
 	{
 
 	private partial class seq1211_seq_ : System.Collections.IEnumerable
@@ -66,12 +66,12 @@ namespace XmlToDataSet
 		/// Assigned only by the constructor and never changed afterwards, so every enumerator of
 		/// one instance yields the same node.
 		/// </summary>
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
 		// constructor
-		public seq1212_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		public seq1212_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 	/*1*/	this.var1_create_attribute_qname = var1_create_attribute_qname;
 	/*2*/	this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -180,12 +180,12 @@ namespace XmlToDataSet
 	/// </summary>
 	private class seq1213_seq_ : System.Collections.IEnumerable
 	{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
 		// constructor
-		public seq1213_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		public seq1213_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 	/*1*/	this.var1_create_attribute_qname = var1_create_attribute_qname;
 	/*2*/	this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -270,12 +270,12 @@ namespace XmlToDataSet
 	/// </summary>
 	private class seq1214_seq_ : System.Collections.IEnumerable
 	{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
 		// constructor
-		public seq1214_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		public seq1214_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 	/*1*/	this.var1_create_attribute_qname = var1_create_attribute_qname;
 	/*2*/	this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -360,12 +360,12 @@ namespace XmlToDataSet
 	/// </summary>
 	private class seq1215_seq_ : System.Collections.IEnumerable
 	{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
 		// constructor
-		public seq1215_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		public seq1215_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 	/*1*/	this.var1_create_attribute_qname = var1_create_attribute_qname;
 	/*2*/	this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -450,12 +450,12 @@ namespace XmlToDataSet
 	/// </summary>
 	private class seq1216_seq_ : System.Collections.IEnumerable
 	{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
 		// constructor
-		public seq1216_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		public seq1216_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 	/*1*/	this.var1_create_attribute_qname = var1_create_attribute_qname;
 	/*2*/	this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -540,12 +540,12 @@ namespace XmlToDataSet
 	/// </summary>
 	private class seq1217_seq_ : System.Collections.IEnumerable
 	{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
 		// constructor
-		public seq1217_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		public seq1217_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 	/*1*/	this.var1_create_attribute_qname = var1_create_attribute_qname;
 	/*2*/	this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -630,12 +630,12 @@ namespace XmlToDataSet
 	/// </summary>
 	private class seq1218_seq_ : System.Collections.IEnumerable
 	{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
 		// constructor
-		public seq1218_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		public seq1218_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 	/*1*/	this.var1_create_attribute_qname = var1_create_attribute_qname;
 	/*2*/	this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -720,12 +720,12 @@ namespace XmlToDataSet
 	/// </summary>
 	private class seq1219_seq_ : System.Collections.IEnumerable
 	{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
 		// constructor
-		public seq1219_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		public seq1219_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 	/*1*/	this.var1_create_attribute_qname = var1_create_attribute_qname;
 	/*2*/	this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -810,12 +810,12 @@ namespace XmlToDataSet
 	/// </summary>
 	private class seq1220_seq_ : System.Collections.IEnumerable
 	{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
 		// constructor
-		public seq1220_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		public seq1220_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 	/*1*/	this.var1_create_attribute_qname = var1_create_attribute_qname;
 	/*2*/	this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -900,12 +900,12 @@ namespace XmlToDataSet
 	/// </summary>
 	private class seq1221_seq_ : System.Collections.IEnumerable
 	{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
 		// constructor
-		public seq1221_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		public seq1221_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 	/*1*/	this.var1_create_attribute_qname = var1_create_attribute_qname;
 	/*2*/	this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -990,12 +990,12 @@ namespace XmlToDataSet
 	/// </summary>
 	private class seq1222_seq_ : System.Collections.IEnumerable
 	{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
 		// constructor
-		public seq1222_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		public seq1222_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 	/*1*/	this.var1_create_attribute_qname = var1_create_attribute_qname;
 	/*2*/	this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1080,12 +1080,12 @@ namespace XmlToDataSet
 	/// </summary>
 	private class seq1223_seq_ : System.Collections.IEnumerable
 	{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
 		// constructor
-		public seq1223_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		public seq1223_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 	/*1*/	this.var1_create_attribute_qname = var1_create_attribute_qname;
 	/*2*/	this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1170,12 +1170,12 @@ namespace XmlToDataSet
 	/// </summary>
 	private class seq1224_seq_ : System.Collections.IEnumerable
 	{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
 		// constructor
-		public seq1224_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		public seq1224_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 	/*1*/	this.var1_create_attribute_qname = var1_create_attribute_qname;
 	/*2*/	this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1260,12 +1260,12 @@ namespace XmlToDataSet
 	/// </summary>
 	private class seq1225_seq_ : System.Collections.IEnumerable
 	{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
 		// constructor
-		public seq1225_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		public seq1225_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 	/*1*/	this.var1_create_attribute_qname = var1_create_attribute_qname;
 	/*2*/	this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1350,12 +1350,12 @@ namespace XmlToDataSet
 	/// </summary>
 	private class seq1226_seq_ : System.Collections.IEnumerable
 	{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
 		// constructor
-		public seq1226_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		public seq1226_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 	/*1*/	this.var1_create_attribute_qname = var1_create_attribute_qname;
 	/*2*/	this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1440,12 +1440,12 @@ namespace XmlToDataSet
 	/// </summary>
 	private class seq1227_seq_ : System.Collections.IEnumerable
 	{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
 		// constructor
-		public seq1227_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		public seq1227_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 	/*1*/	this.var1_create_attribute_qname = var1_create_attribute_qname;
 	/*2*/	this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1530,12 +1530,12 @@ namespace XmlToDataSet
 	/// </summary>
 	private class seq1228_seq_ : System.Collections.IEnumerable
 	{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
 		// constructor
-		public seq1228_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		public seq1228_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 	/*1*/	this.var1_create_attribute_qname = var1_create_attribute_qname;
 	/*2*/	this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1620,12 +1620,12 @@ namespace XmlToDataSet
 	/// </summary>
 	private class seq1229_seq_ : System.Collections.IEnumerable
 	{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
 		// constructor
-		public seq1229_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		public seq1229_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 	/*1*/	this.var1_create_attribute_qname = var1_create_attribute_qname;
 	/*2*/	this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1710,12 +1710,12 @@ namespace XmlToDataSet
 		/// <summary>
 		/// Stored as passed, with no null check, and assigned only by the constructor.
 		/// </summary>
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
 		// constructor
-		public seq1230_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		public seq1230_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 	/*1*/	this.var1_create_attribute_qname = var1_create_attribute_qname;
 	/*2*/	this.var2_create_attribute_qname = var2_create_attribute_qname;

@@ -3,11 +3,11 @@ using System.Collections;
 using System.Xml.Xsl;
 using System.Xml.XPath;
 using System.Xml.Schema;
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 
 namespace XmlToDataSet
 {
-  public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
+  public partial class MappingMapToExcel_file_5 : Altova.TraceProvider
   {
     // start seq1230-seq
     private partial class seq1230_seq_ : IEnumerable

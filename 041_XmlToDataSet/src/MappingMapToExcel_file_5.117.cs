@@ -6,9 +6,9 @@ namespace XmlToDataSet
 	using System.Xml.XPath;
 	using System.Collections;
 	using System.Collections.Generic;
-	using Dalnezo.Mapforce;
+	using Altova.Mapforce;
 	
-	public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_5 : Altova.TraceProvider
 	{
 		/// <summary>
 		/// class to represent the joined sequence
@@ -27,11 +27,11 @@ namespace XmlToDataSet
 			/// class checks them for null, so a null argument shows up later, when an enumerator
 			/// reads it.
 			/// </summary>
-			Dalnezo.Types.QName
+			Altova.Types.QName
 				var3_create_qname;
 			IMFNode
 				var4_create_attribute_qname;
-			Dalnezo.Types.QName
+			Altova.Types.QName
 				var5_create_qname;
 			IMFNode
 				var7_create_attribute_qname;
@@ -225,11 +225,11 @@ namespace XmlToDataSet
 			public seq1265_join(
 				System.Collections.IEnumerable
 				 var1_filter_elements_qname,
-				Dalnezo.Types.QName
+				Altova.Types.QName
 				 var3_create_qname,
 				IMFNode
 				 var4_create_attribute_qname,
-				Dalnezo.Types.QName
+				Altova.Types.QName
 				 var5_create_qname,
 				IMFNode
 				 var7_create_attribute_qname,
@@ -522,7 +522,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			partial class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				/// <summary>
 				/// This holds null until a value is first stored. Reading Current before that

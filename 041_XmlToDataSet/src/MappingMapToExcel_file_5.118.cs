@@ -1,12 +1,12 @@
-using Dalnezo.Functions;
+using Altova.Functions;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_5 : Altova.TraceProvider
 	{
 		private partial class seq1265_join : System.Collections.IEnumerable
 		{
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				/// <summary>
 				/// MoveNext is a resumable state machine over 92 groups, always taken in this
@@ -61,7 +61,7 @@ namespace XmlToDataSet
 								// node; only the attribute name differs between groups.
 								// IEnumerator.Current is typed object, hence the cast to IMFNode,
 								// and a non-node item would throw InvalidCastException here.
-								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1268_seq_(this.closure.var4_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var2_filter.Current));
+								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1268_seq_(this.closure.var4_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var2_filter.Current));
 								// pos counts rows across all groups together and is never reset
 								// between groups. If group 1 yields 3 nodes and group 2 yields 2,
 								// pos has risen by 5 by the end of group 2.
@@ -76,7 +76,7 @@ namespace XmlToDataSet
 								this.state = 6;
 								// Each filter is disposed before the next group opens its own, so
 								// at most one filter enumerator is open at any time.
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter);
 								// Clearing the field drops the reference to the exhausted
 								// enumerator.
 								this.var2_filter = null;
@@ -101,13 +101,13 @@ namespace XmlToDataSet
 									this.state = 9;
 									break;
 								}
-								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1272_seq_(this.closure.var7_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var6_filter.Current));
+								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1272_seq_(this.closure.var7_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var6_filter.Current));
 								this.pos++;
 								return true;
 
 							case 9:
 								this.state = 11;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var6_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var6_filter);
 								this.var6_filter = null;
 								break;
 
@@ -127,13 +127,13 @@ namespace XmlToDataSet
 									this.state = 14;
 									break;
 								}
-								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1276_seq_(this.closure.var9_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var8_filter.Current));
+								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1276_seq_(this.closure.var9_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var8_filter.Current));
 								this.pos++;
 								return true;
 
 							case 14:
 								this.state = 16;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var8_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var8_filter);
 								this.var8_filter = null;
 								break;
 
@@ -153,13 +153,13 @@ namespace XmlToDataSet
 									this.state = 19;
 									break;
 								}
-								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1280_seq_(this.closure.var11_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var10_filter.Current));
+								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1280_seq_(this.closure.var11_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var10_filter.Current));
 								this.pos++;
 								return true;
 
 							case 19:
 								this.state = 21;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var10_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var10_filter);
 								this.var10_filter = null;
 								break;
 
@@ -179,13 +179,13 @@ namespace XmlToDataSet
 									this.state = 24;
 									break;
 								}
-								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1284_seq_(this.closure.var13_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var12_filter.Current));
+								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1284_seq_(this.closure.var13_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var12_filter.Current));
 								this.pos++;
 								return true;
 
 							case 24:
 								this.state = 26;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var12_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var12_filter);
 								this.var12_filter = null;
 								break;
 
@@ -205,13 +205,13 @@ namespace XmlToDataSet
 									this.state = 29;
 									break;
 								}
-								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1288_seq_(this.closure.var15_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var14_filter.Current));
+								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1288_seq_(this.closure.var15_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var14_filter.Current));
 								this.pos++;
 								return true;
 
 							case 29:
 								this.state = 31;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var14_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var14_filter);
 								this.var14_filter = null;
 								break;
 
@@ -231,13 +231,13 @@ namespace XmlToDataSet
 									this.state = 34;
 									break;
 								}
-								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1292_seq_(this.closure.var17_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var16_filter.Current));
+								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1292_seq_(this.closure.var17_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var16_filter.Current));
 								this.pos++;
 								return true;
 
 							case 34:
 								this.state = 36;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var16_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var16_filter);
 								this.var16_filter = null;
 								break;
 
@@ -257,13 +257,13 @@ namespace XmlToDataSet
 									this.state = 39;
 									break;
 								}
-								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1296_seq_(this.closure.var19_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var18_filter.Current));
+								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1296_seq_(this.closure.var19_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var18_filter.Current));
 								this.pos++;
 								return true;
 
 							case 39:
 								this.state = 41;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var18_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var18_filter);
 								this.var18_filter = null;
 								break;
 
@@ -283,13 +283,13 @@ namespace XmlToDataSet
 									this.state = 44;
 									break;
 								}
-								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1299_seq_(this.closure.var21_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var20_filter.Current));
+								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1299_seq_(this.closure.var21_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var20_filter.Current));
 								this.pos++;
 								return true;
 
 							case 44:
 								this.state = 46;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var20_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var20_filter);
 								this.var20_filter = null;
 								break;
 
@@ -309,13 +309,13 @@ namespace XmlToDataSet
 									this.state = 49;
 									break;
 								}
-								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1303_seq_(this.closure.var23_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var22_filter.Current));
+								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1303_seq_(this.closure.var23_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var22_filter.Current));
 								this.pos++;
 								return true;
 
 							case 49:
 								this.state = 51;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var22_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var22_filter);
 								this.var22_filter = null;
 								break;
 
@@ -335,13 +335,13 @@ namespace XmlToDataSet
 									this.state = 54;
 									break;
 								}
-								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1307_seq_(this.closure.var25_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var24_filter.Current));
+								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1307_seq_(this.closure.var25_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var24_filter.Current));
 								this.pos++;
 								return true;
 
 							case 54:
 								this.state = 56;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var24_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var24_filter);
 								this.var24_filter = null;
 								break;
 
@@ -361,13 +361,13 @@ namespace XmlToDataSet
 									this.state = 59;
 									break;
 								}
-								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1311_seq_(this.closure.var27_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var26_filter.Current));
+								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1311_seq_(this.closure.var27_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var26_filter.Current));
 								this.pos++;
 								return true;
 
 							case 59:
 								this.state = 61;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var26_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var26_filter);
 								this.var26_filter = null;
 								break;
 
@@ -387,13 +387,13 @@ namespace XmlToDataSet
 									this.state = 64;
 									break;
 								}
-								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1315_seq_(this.closure.var29_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var28_filter.Current));
+								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1315_seq_(this.closure.var29_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var28_filter.Current));
 								this.pos++;
 								return true;
 
 							case 64:
 								this.state = 66;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var28_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var28_filter);
 								this.var28_filter = null;
 								break;
 
@@ -413,13 +413,13 @@ namespace XmlToDataSet
 									this.state = 69;
 									break;
 								}
-								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1319_seq_(this.closure.var31_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var30_filter.Current));
+								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1319_seq_(this.closure.var31_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var30_filter.Current));
 								this.pos++;
 								return true;
 
 							case 69:
 								this.state = 71;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var30_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var30_filter);
 								this.var30_filter = null;
 								break;
 
@@ -439,13 +439,13 @@ namespace XmlToDataSet
 									this.state = 74;
 									break;
 								}
-								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1323_seq_(this.closure.var33_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var32_filter.Current));
+								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1323_seq_(this.closure.var33_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var32_filter.Current));
 								this.pos++;
 								return true;
 
 							case 74:
 								this.state = 76;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var32_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var32_filter);
 								this.var32_filter = null;
 								break;
 
@@ -465,13 +465,13 @@ namespace XmlToDataSet
 									this.state = 79;
 									break;
 								}
-								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1327_seq_(this.closure.var35_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var34_filter.Current));
+								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1327_seq_(this.closure.var35_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var34_filter.Current));
 								this.pos++;
 								return true;
 
 							case 79:
 								this.state = 81;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var34_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var34_filter);
 								this.var34_filter = null;
 								break;
 
@@ -491,13 +491,13 @@ namespace XmlToDataSet
 									this.state = 84;
 									break;
 								}
-								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1330_seq_(this.closure.var37_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var36_filter.Current));
+								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1330_seq_(this.closure.var37_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var36_filter.Current));
 								this.pos++;
 								return true;
 
 							case 84:
 								this.state = 86;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var36_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var36_filter);
 								this.var36_filter = null;
 								break;
 
@@ -517,13 +517,13 @@ namespace XmlToDataSet
 									this.state = 89;
 									break;
 								}
-								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1334_seq_(this.closure.var39_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var38_filter.Current));
+								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1334_seq_(this.closure.var39_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var38_filter.Current));
 								this.pos++;
 								return true;
 
 							case 89:
 								this.state = 91;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var38_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var38_filter);
 								this.var38_filter = null;
 								break;
 
@@ -543,13 +543,13 @@ namespace XmlToDataSet
 									this.state = 94;
 									break;
 								}
-								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1338_seq_(this.closure.var41_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var40_filter.Current));
+								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1338_seq_(this.closure.var41_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var40_filter.Current));
 								this.pos++;
 								return true;
 
 							case 94:
 								this.state = 96;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var40_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var40_filter);
 								this.var40_filter = null;
 								break;
 
@@ -569,13 +569,13 @@ namespace XmlToDataSet
 									this.state = 99;
 									break;
 								}
-								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1342_seq_(this.closure.var43_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var42_filter.Current));
+								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1342_seq_(this.closure.var43_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var42_filter.Current));
 								this.pos++;
 								return true;
 
 							case 99:
 								this.state = 101;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var42_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var42_filter);
 								this.var42_filter = null;
 								break;
 
@@ -595,13 +595,13 @@ namespace XmlToDataSet
 									this.state = 104;
 									break;
 								}
-								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1346_seq_(this.closure.var45_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var44_filter.Current));
+								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1346_seq_(this.closure.var45_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var44_filter.Current));
 								this.pos++;
 								return true;
 
 							case 104:
 								this.state = 106;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var44_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var44_filter);
 								this.var44_filter = null;
 								break;
 
@@ -621,13 +621,13 @@ namespace XmlToDataSet
 									this.state = 109;
 									break;
 								}
-								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1350_seq_(this.closure.var47_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var46_filter.Current));
+								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1350_seq_(this.closure.var47_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var46_filter.Current));
 								this.pos++;
 								return true;
 
 							case 109:
 								this.state = 111;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var46_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var46_filter);
 								this.var46_filter = null;
 								break;
 
@@ -647,13 +647,13 @@ namespace XmlToDataSet
 									this.state = 114;
 									break;
 								}
-								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1354_seq_(this.closure.var49_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var48_filter.Current));
+								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1354_seq_(this.closure.var49_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var48_filter.Current));
 								this.pos++;
 								return true;
 
 							case 114:
 								this.state = 116;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var48_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var48_filter);
 								this.var48_filter = null;
 								break;
 
@@ -673,13 +673,13 @@ namespace XmlToDataSet
 									this.state = 119;
 									break;
 								}
-								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1358_seq_(this.closure.var51_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var50_filter.Current));
+								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1358_seq_(this.closure.var51_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var50_filter.Current));
 								this.pos++;
 								return true;
 
 							case 119:
 								this.state = 121;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var50_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var50_filter);
 								this.var50_filter = null;
 								break;
 
@@ -699,13 +699,13 @@ namespace XmlToDataSet
 									this.state = 124;
 									break;
 								}
-								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1361_seq_(this.closure.var53_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var52_filter.Current));
+								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1361_seq_(this.closure.var53_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var52_filter.Current));
 								this.pos++;
 								return true;
 
 							case 124:
 								this.state = 126;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var52_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var52_filter);
 								this.var52_filter = null;
 								break;
 
@@ -725,13 +725,13 @@ namespace XmlToDataSet
 									this.state = 129;
 									break;
 								}
-								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1365_seq_(this.closure.var55_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var54_filter.Current));
+								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1365_seq_(this.closure.var55_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var54_filter.Current));
 								this.pos++;
 								return true;
 
 							case 129:
 								this.state = 131;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var54_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var54_filter);
 								this.var54_filter = null;
 								break;
 
@@ -751,13 +751,13 @@ namespace XmlToDataSet
 									this.state = 134;
 									break;
 								}
-								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1369_seq_(this.closure.var57_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var56_filter.Current));
+								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1369_seq_(this.closure.var57_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var56_filter.Current));
 								this.pos++;
 								return true;
 
 							case 134:
 								this.state = 136;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var56_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var56_filter);
 								this.var56_filter = null;
 								break;
 
@@ -777,13 +777,13 @@ namespace XmlToDataSet
 									this.state = 139;
 									break;
 								}
-								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1373_seq_(this.closure.var59_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var58_filter.Current));
+								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1373_seq_(this.closure.var59_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var58_filter.Current));
 								this.pos++;
 								return true;
 
 							case 139:
 								this.state = 141;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var58_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var58_filter);
 								this.var58_filter = null;
 								break;
 
@@ -803,13 +803,13 @@ namespace XmlToDataSet
 									this.state = 144;
 									break;
 								}
-								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1377_seq_(this.closure.var61_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var60_filter.Current));
+								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1377_seq_(this.closure.var61_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var60_filter.Current));
 								this.pos++;
 								return true;
 
 							case 144:
 								this.state = 146;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var60_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var60_filter);
 								this.var60_filter = null;
 								break;
 
@@ -829,13 +829,13 @@ namespace XmlToDataSet
 									this.state = 149;
 									break;
 								}
-								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1381_seq_(this.closure.var63_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var62_filter.Current));
+								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1381_seq_(this.closure.var63_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var62_filter.Current));
 								this.pos++;
 								return true;
 
 							case 149:
 								this.state = 151;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var62_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var62_filter);
 								this.var62_filter = null;
 								break;
 
@@ -855,13 +855,13 @@ namespace XmlToDataSet
 									this.state = 154;
 									break;
 								}
-								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1385_seq_(this.closure.var65_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var64_filter.Current));
+								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1385_seq_(this.closure.var65_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var64_filter.Current));
 								this.pos++;
 								return true;
 
 							case 154:
 								this.state = 156;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var64_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var64_filter);
 								this.var64_filter = null;
 								break;
 
@@ -881,13 +881,13 @@ namespace XmlToDataSet
 									this.state = 159;
 									break;
 								}
-								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1389_seq_(this.closure.var67_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var66_filter.Current));
+								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1389_seq_(this.closure.var67_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var66_filter.Current));
 								this.pos++;
 								return true;
 
 							case 159:
 								this.state = 161;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var66_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var66_filter);
 								this.var66_filter = null;
 								break;
 
@@ -907,13 +907,13 @@ namespace XmlToDataSet
 									this.state = 164;
 									break;
 								}
-								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1392_seq_(this.closure.var69_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var68_filter.Current));
+								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1392_seq_(this.closure.var69_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var68_filter.Current));
 								this.pos++;
 								return true;
 
 							case 164:
 								this.state = 166;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var68_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var68_filter);
 								this.var68_filter = null;
 								break;
 
@@ -933,13 +933,13 @@ namespace XmlToDataSet
 									this.state = 169;
 									break;
 								}
-								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1396_seq_(this.closure.var71_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var70_filter.Current));
+								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1396_seq_(this.closure.var71_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var70_filter.Current));
 								this.pos++;
 								return true;
 
 							case 169:
 								this.state = 171;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var70_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var70_filter);
 								this.var70_filter = null;
 								break;
 
@@ -959,13 +959,13 @@ namespace XmlToDataSet
 									this.state = 174;
 									break;
 								}
-								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1400_seq_(this.closure.var73_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var72_filter.Current));
+								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1400_seq_(this.closure.var73_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var72_filter.Current));
 								this.pos++;
 								return true;
 
 							case 174:
 								this.state = 176;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var72_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var72_filter);
 								this.var72_filter = null;
 								break;
 
@@ -985,13 +985,13 @@ namespace XmlToDataSet
 									this.state = 179;
 									break;
 								}
-								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1404_seq_(this.closure.var75_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var74_filter.Current));
+								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1404_seq_(this.closure.var75_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var74_filter.Current));
 								this.pos++;
 								return true;
 
 							case 179:
 								this.state = 181;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var74_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var74_filter);
 								this.var74_filter = null;
 								break;
 
@@ -1011,13 +1011,13 @@ namespace XmlToDataSet
 									this.state = 184;
 									break;
 								}
-								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1408_seq_(this.closure.var77_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var76_filter.Current));
+								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1408_seq_(this.closure.var77_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var76_filter.Current));
 								this.pos++;
 								return true;
 
 							case 184:
 								this.state = 186;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var76_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var76_filter);
 								this.var76_filter = null;
 								break;
 
@@ -1037,13 +1037,13 @@ namespace XmlToDataSet
 									this.state = 189;
 									break;
 								}
-								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1412_seq_(this.closure.var79_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var78_filter.Current));
+								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1412_seq_(this.closure.var79_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var78_filter.Current));
 								this.pos++;
 								return true;
 
 							case 189:
 								this.state = 191;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var78_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var78_filter);
 								this.var78_filter = null;
 								break;
 
@@ -1063,13 +1063,13 @@ namespace XmlToDataSet
 									this.state = 194;
 									break;
 								}
-								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1416_seq_(this.closure.var81_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var80_filter.Current));
+								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1416_seq_(this.closure.var81_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var80_filter.Current));
 								this.pos++;
 								return true;
 
 							case 194:
 								this.state = 196;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var80_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var80_filter);
 								this.var80_filter = null;
 								break;
 
@@ -1089,13 +1089,13 @@ namespace XmlToDataSet
 									this.state = 199;
 									break;
 								}
-								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1420_seq_(this.closure.var83_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var82_filter.Current));
+								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1420_seq_(this.closure.var83_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var82_filter.Current));
 								this.pos++;
 								return true;
 
 							case 199:
 								this.state = 201;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var82_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var82_filter);
 								this.var82_filter = null;
 								break;
 
@@ -1115,13 +1115,13 @@ namespace XmlToDataSet
 									this.state = 204;
 									break;
 								}
-								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1423_seq_(this.closure.var85_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var84_filter.Current));
+								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1423_seq_(this.closure.var85_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var84_filter.Current));
 								this.pos++;
 								return true;
 
 							case 204:
 								this.state = 206;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var84_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var84_filter);
 								this.var84_filter = null;
 								break;
 
@@ -1141,13 +1141,13 @@ namespace XmlToDataSet
 									this.state = 209;
 									break;
 								}
-								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1427_seq_(this.closure.var87_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var86_filter.Current));
+								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1427_seq_(this.closure.var87_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var86_filter.Current));
 								this.pos++;
 								return true;
 
 							case 209:
 								this.state = 211;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var86_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var86_filter);
 								this.var86_filter = null;
 								break;
 
@@ -1167,13 +1167,13 @@ namespace XmlToDataSet
 									this.state = 214;
 									break;
 								}
-								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1431_seq_(this.closure.var89_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var88_filter.Current));
+								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1431_seq_(this.closure.var89_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var88_filter.Current));
 								this.pos++;
 								return true;
 
 							case 214:
 								this.state = 216;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var88_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var88_filter);
 								this.var88_filter = null;
 								break;
 
@@ -1193,13 +1193,13 @@ namespace XmlToDataSet
 									this.state = 219;
 									break;
 								}
-								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1435_seq_(this.closure.var91_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var90_filter.Current));
+								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1435_seq_(this.closure.var91_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var90_filter.Current));
 								this.pos++;
 								return true;
 
 							case 219:
 								this.state = 221;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var90_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var90_filter);
 								this.var90_filter = null;
 								break;
 
@@ -1219,13 +1219,13 @@ namespace XmlToDataSet
 									this.state = 224;
 									break;
 								}
-								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1439_seq_(this.closure.var93_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var92_filter.Current));
+								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1439_seq_(this.closure.var93_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var92_filter.Current));
 								this.pos++;
 								return true;
 
 							case 224:
 								this.state = 226;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var92_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var92_filter);
 								this.var92_filter = null;
 								break;
 
@@ -1245,13 +1245,13 @@ namespace XmlToDataSet
 									this.state = 229;
 									break;
 								}
-								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1443_seq_(this.closure.var95_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var94_filter.Current));
+								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1443_seq_(this.closure.var95_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var94_filter.Current));
 								this.pos++;
 								return true;
 
 							case 229:
 								this.state = 231;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var94_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var94_filter);
 								this.var94_filter = null;
 								break;
 
@@ -1271,13 +1271,13 @@ namespace XmlToDataSet
 									this.state = 234;
 									break;
 								}
-								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1447_seq_(this.closure.var97_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var96_filter.Current));
+								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1447_seq_(this.closure.var97_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var96_filter.Current));
 								this.pos++;
 								return true;
 
 							case 234:
 								this.state = 236;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var96_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var96_filter);
 								this.var96_filter = null;
 								break;
 
@@ -1297,13 +1297,13 @@ namespace XmlToDataSet
 									this.state = 239;
 									break;
 								}
-								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1451_seq_(this.closure.var99_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var98_filter.Current));
+								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1451_seq_(this.closure.var99_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var98_filter.Current));
 								this.pos++;
 								return true;
 
 							case 239:
 								this.state = 241;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var98_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var98_filter);
 								this.var98_filter = null;
 								break;
 
@@ -1323,13 +1323,13 @@ namespace XmlToDataSet
 									this.state = 244;
 									break;
 								}
-								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1454_seq_(this.closure.var101_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var100_filter.Current));
+								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1454_seq_(this.closure.var101_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var100_filter.Current));
 								this.pos++;
 								return true;
 
 							case 244:
 								this.state = 246;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var100_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var100_filter);
 								this.var100_filter = null;
 								break;
 
@@ -1349,13 +1349,13 @@ namespace XmlToDataSet
 									this.state = 249;
 									break;
 								}
-								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1458_seq_(this.closure.var103_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var102_filter.Current));
+								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1458_seq_(this.closure.var103_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var102_filter.Current));
 								this.pos++;
 								return true;
 
 							case 249:
 								this.state = 251;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var102_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var102_filter);
 								this.var102_filter = null;
 								break;
 
@@ -1375,13 +1375,13 @@ namespace XmlToDataSet
 									this.state = 254;
 									break;
 								}
-								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1462_seq_(this.closure.var105_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var104_filter.Current));
+								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1462_seq_(this.closure.var105_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var104_filter.Current));
 								this.pos++;
 								return true;
 
 							case 254:
 								this.state = 256;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var104_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var104_filter);
 								this.var104_filter = null;
 								break;
 
@@ -1401,13 +1401,13 @@ namespace XmlToDataSet
 									this.state = 259;
 									break;
 								}
-								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1466_seq_(this.closure.var107_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var106_filter.Current));
+								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1466_seq_(this.closure.var107_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var106_filter.Current));
 								this.pos++;
 								return true;
 
 							case 259:
 								this.state = 261;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var106_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var106_filter);
 								this.var106_filter = null;
 								break;
 
@@ -1427,13 +1427,13 @@ namespace XmlToDataSet
 									this.state = 264;
 									break;
 								}
-								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1470_seq_(this.closure.var109_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var108_filter.Current));
+								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1470_seq_(this.closure.var109_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var108_filter.Current));
 								this.pos++;
 								return true;
 
 							case 264:
 								this.state = 266;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var108_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var108_filter);
 								this.var108_filter = null;
 								break;
 
@@ -1453,13 +1453,13 @@ namespace XmlToDataSet
 									this.state = 269;
 									break;
 								}
-								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1474_seq_(this.closure.var111_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var110_filter.Current));
+								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1474_seq_(this.closure.var111_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var110_filter.Current));
 								this.pos++;
 								return true;
 
 							case 269:
 								this.state = 271;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var110_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var110_filter);
 								this.var110_filter = null;
 								break;
 
@@ -1479,13 +1479,13 @@ namespace XmlToDataSet
 									this.state = 274;
 									break;
 								}
-								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1478_seq_(this.closure.var113_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var112_filter.Current));
+								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1478_seq_(this.closure.var113_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var112_filter.Current));
 								this.pos++;
 								return true;
 
 							case 274:
 								this.state = 276;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var112_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var112_filter);
 								this.var112_filter = null;
 								break;
 
@@ -1505,13 +1505,13 @@ namespace XmlToDataSet
 									this.state = 279;
 									break;
 								}
-								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1482_seq_(this.closure.var115_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var114_filter.Current));
+								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1482_seq_(this.closure.var115_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var114_filter.Current));
 								this.pos++;
 								return true;
 
 							case 279:
 								this.state = 281;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var114_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var114_filter);
 								this.var114_filter = null;
 								break;
 
@@ -1531,13 +1531,13 @@ namespace XmlToDataSet
 									this.state = 284;
 									break;
 								}
-								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1485_seq_(this.closure.var117_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var116_filter.Current));
+								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1485_seq_(this.closure.var117_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var116_filter.Current));
 								this.pos++;
 								return true;
 
 							case 284:
 								this.state = 286;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var116_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var116_filter);
 								this.var116_filter = null;
 								break;
 
@@ -1557,13 +1557,13 @@ namespace XmlToDataSet
 									this.state = 289;
 									break;
 								}
-								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1489_seq_(this.closure.var119_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var118_filter.Current));
+								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1489_seq_(this.closure.var119_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var118_filter.Current));
 								this.pos++;
 								return true;
 
 							case 289:
 								this.state = 291;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var118_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var118_filter);
 								this.var118_filter = null;
 								break;
 
@@ -1583,13 +1583,13 @@ namespace XmlToDataSet
 									this.state = 294;
 									break;
 								}
-								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1493_seq_(this.closure.var121_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var120_filter.Current));
+								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1493_seq_(this.closure.var121_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var120_filter.Current));
 								this.pos++;
 								return true;
 
 							case 294:
 								this.state = 296;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var120_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var120_filter);
 								this.var120_filter = null;
 								break;
 
@@ -1609,13 +1609,13 @@ namespace XmlToDataSet
 									this.state = 299;
 									break;
 								}
-								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1497_seq_(this.closure.var123_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var122_filter.Current));
+								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1497_seq_(this.closure.var123_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var122_filter.Current));
 								this.pos++;
 								return true;
 
 							case 299:
 								this.state = 301;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var122_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var122_filter);
 								this.var122_filter = null;
 								break;
 
@@ -1635,13 +1635,13 @@ namespace XmlToDataSet
 									this.state = 304;
 									break;
 								}
-								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1501_seq_(this.closure.var125_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var124_filter.Current));
+								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1501_seq_(this.closure.var125_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var124_filter.Current));
 								this.pos++;
 								return true;
 
 							case 304:
 								this.state = 306;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var124_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var124_filter);
 								this.var124_filter = null;
 								break;
 
@@ -1661,13 +1661,13 @@ namespace XmlToDataSet
 									this.state = 309;
 									break;
 								}
-								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1505_seq_(this.closure.var127_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var126_filter.Current));
+								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1505_seq_(this.closure.var127_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var126_filter.Current));
 								this.pos++;
 								return true;
 
 							case 309:
 								this.state = 311;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var126_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var126_filter);
 								this.var126_filter = null;
 								break;
 
@@ -1687,13 +1687,13 @@ namespace XmlToDataSet
 									this.state = 314;
 									break;
 								}
-								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1509_seq_(this.closure.var129_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var128_filter.Current));
+								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1509_seq_(this.closure.var129_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var128_filter.Current));
 								this.pos++;
 								return true;
 
 							case 314:
 								this.state = 316;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var128_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var128_filter);
 								this.var128_filter = null;
 								break;
 
@@ -1713,13 +1713,13 @@ namespace XmlToDataSet
 									this.state = 319;
 									break;
 								}
-								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1513_seq_(this.closure.var131_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var130_filter.Current));
+								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1513_seq_(this.closure.var131_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var130_filter.Current));
 								this.pos++;
 								return true;
 
 							case 319:
 								this.state = 321;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var130_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var130_filter);
 								this.var130_filter = null;
 								break;
 
@@ -1739,13 +1739,13 @@ namespace XmlToDataSet
 									this.state = 324;
 									break;
 								}
-								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1517_seq_(this.closure.var133_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var132_filter.Current));
+								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1517_seq_(this.closure.var133_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var132_filter.Current));
 								this.pos++;
 								return true;
 
 							case 324:
 								this.state = 326;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var132_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var132_filter);
 								this.var132_filter = null;
 								break;
 
@@ -1765,13 +1765,13 @@ namespace XmlToDataSet
 									this.state = 329;
 									break;
 								}
-								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1521_seq_(this.closure.var135_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var134_filter.Current));
+								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1521_seq_(this.closure.var135_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var134_filter.Current));
 								this.pos++;
 								return true;
 
 							case 329:
 								this.state = 331;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var134_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var134_filter);
 								this.var134_filter = null;
 								break;
 
@@ -1791,13 +1791,13 @@ namespace XmlToDataSet
 									this.state = 334;
 									break;
 								}
-								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1525_seq_(this.closure.var137_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var136_filter.Current));
+								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1525_seq_(this.closure.var137_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var136_filter.Current));
 								this.pos++;
 								return true;
 
 							case 334:
 								this.state = 336;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var136_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var136_filter);
 								this.var136_filter = null;
 								break;
 
@@ -1817,13 +1817,13 @@ namespace XmlToDataSet
 									this.state = 339;
 									break;
 								}
-								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1529_seq_(this.closure.var139_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var138_filter.Current));
+								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1529_seq_(this.closure.var139_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var138_filter.Current));
 								this.pos++;
 								return true;
 
 							case 339:
 								this.state = 341;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var138_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var138_filter);
 								this.var138_filter = null;
 								break;
 
@@ -1843,13 +1843,13 @@ namespace XmlToDataSet
 									this.state = 344;
 									break;
 								}
-								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1533_seq_(this.closure.var141_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var140_filter.Current));
+								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1533_seq_(this.closure.var141_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var140_filter.Current));
 								this.pos++;
 								return true;
 
 							case 344:
 								this.state = 346;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var140_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var140_filter);
 								this.var140_filter = null;
 								break;
 
@@ -1869,13 +1869,13 @@ namespace XmlToDataSet
 									this.state = 349;
 									break;
 								}
-								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1537_seq_(this.closure.var143_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var142_filter.Current));
+								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1537_seq_(this.closure.var143_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var142_filter.Current));
 								this.pos++;
 								return true;
 
 							case 349:
 								this.state = 351;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var142_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var142_filter);
 								this.var142_filter = null;
 								break;
 
@@ -1895,13 +1895,13 @@ namespace XmlToDataSet
 									this.state = 354;
 									break;
 								}
-								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1541_seq_(this.closure.var145_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var144_filter.Current));
+								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1541_seq_(this.closure.var145_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var144_filter.Current));
 								this.pos++;
 								return true;
 
 							case 354:
 								this.state = 356;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var144_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var144_filter);
 								this.var144_filter = null;
 								break;
 
@@ -1921,13 +1921,13 @@ namespace XmlToDataSet
 									this.state = 359;
 									break;
 								}
-								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1545_seq_(this.closure.var147_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var146_filter.Current));
+								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1545_seq_(this.closure.var147_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var146_filter.Current));
 								this.pos++;
 								return true;
 
 							case 359:
 								this.state = 361;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var146_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var146_filter);
 								this.var146_filter = null;
 								break;
 
@@ -1947,13 +1947,13 @@ namespace XmlToDataSet
 									this.state = 364;
 									break;
 								}
-								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1549_seq_(this.closure.var149_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var148_filter.Current));
+								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1549_seq_(this.closure.var149_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var148_filter.Current));
 								this.pos++;
 								return true;
 
 							case 364:
 								this.state = 366;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var148_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var148_filter);
 								this.var148_filter = null;
 								break;
 
@@ -1973,13 +1973,13 @@ namespace XmlToDataSet
 									this.state = 369;
 									break;
 								}
-								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1553_seq_(this.closure.var151_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var150_filter.Current));
+								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1553_seq_(this.closure.var151_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var150_filter.Current));
 								this.pos++;
 								return true;
 
 							case 369:
 								this.state = 371;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var150_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var150_filter);
 								this.var150_filter = null;
 								break;
 
@@ -1999,13 +1999,13 @@ namespace XmlToDataSet
 									this.state = 374;
 									break;
 								}
-								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1557_seq_(this.closure.var153_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var152_filter.Current));
+								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1557_seq_(this.closure.var153_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var152_filter.Current));
 								this.pos++;
 								return true;
 
 							case 374:
 								this.state = 376;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var152_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var152_filter);
 								this.var152_filter = null;
 								break;
 
@@ -2025,13 +2025,13 @@ namespace XmlToDataSet
 									this.state = 379;
 									break;
 								}
-								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1561_seq_(this.closure.var155_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var154_filter.Current));
+								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1561_seq_(this.closure.var155_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var154_filter.Current));
 								this.pos++;
 								return true;
 
 							case 379:
 								this.state = 381;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var154_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var154_filter);
 								this.var154_filter = null;
 								break;
 
@@ -2051,13 +2051,13 @@ namespace XmlToDataSet
 									this.state = 384;
 									break;
 								}
-								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1565_seq_(this.closure.var157_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var156_filter.Current));
+								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1565_seq_(this.closure.var157_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var156_filter.Current));
 								this.pos++;
 								return true;
 
 							case 384:
 								this.state = 386;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var156_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var156_filter);
 								this.var156_filter = null;
 								break;
 
@@ -2077,13 +2077,13 @@ namespace XmlToDataSet
 									this.state = 389;
 									break;
 								}
-								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1569_seq_(this.closure.var159_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var158_filter.Current));
+								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1569_seq_(this.closure.var159_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var158_filter.Current));
 								this.pos++;
 								return true;
 
 							case 389:
 								this.state = 391;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var158_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var158_filter);
 								this.var158_filter = null;
 								break;
 
@@ -2103,13 +2103,13 @@ namespace XmlToDataSet
 									this.state = 394;
 									break;
 								}
-								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1573_seq_(this.closure.var161_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var160_filter.Current));
+								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1573_seq_(this.closure.var161_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var160_filter.Current));
 								this.pos++;
 								return true;
 
 							case 394:
 								this.state = 396;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var160_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var160_filter);
 								this.var160_filter = null;
 								break;
 
@@ -2129,13 +2129,13 @@ namespace XmlToDataSet
 									this.state = 399;
 									break;
 								}
-								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1577_seq_(this.closure.var163_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var162_filter.Current));
+								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1577_seq_(this.closure.var163_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var162_filter.Current));
 								this.pos++;
 								return true;
 
 							case 399:
 								this.state = 401;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var162_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var162_filter);
 								this.var162_filter = null;
 								break;
 
@@ -2155,13 +2155,13 @@ namespace XmlToDataSet
 									this.state = 404;
 									break;
 								}
-								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1581_seq_(this.closure.var165_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var164_filter.Current));
+								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1581_seq_(this.closure.var165_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var164_filter.Current));
 								this.pos++;
 								return true;
 
 							case 404:
 								this.state = 406;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var164_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var164_filter);
 								this.var164_filter = null;
 								break;
 
@@ -2181,13 +2181,13 @@ namespace XmlToDataSet
 									this.state = 409;
 									break;
 								}
-								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1585_seq_(this.closure.var167_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var166_filter.Current));
+								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1585_seq_(this.closure.var167_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var166_filter.Current));
 								this.pos++;
 								return true;
 
 							case 409:
 								this.state = 411;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var166_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var166_filter);
 								this.var166_filter = null;
 								break;
 
@@ -2207,13 +2207,13 @@ namespace XmlToDataSet
 									this.state = 414;
 									break;
 								}
-								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1589_seq_(this.closure.var169_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var168_filter.Current));
+								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1589_seq_(this.closure.var169_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var168_filter.Current));
 								this.pos++;
 								return true;
 
 							case 414:
 								this.state = 416;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var168_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var168_filter);
 								this.var168_filter = null;
 								break;
 
@@ -2233,13 +2233,13 @@ namespace XmlToDataSet
 									this.state = 419;
 									break;
 								}
-								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1593_seq_(this.closure.var171_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var170_filter.Current));
+								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1593_seq_(this.closure.var171_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var170_filter.Current));
 								this.pos++;
 								return true;
 
 							case 419:
 								this.state = 421;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var170_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var170_filter);
 								this.var170_filter = null;
 								break;
 
@@ -2259,13 +2259,13 @@ namespace XmlToDataSet
 									this.state = 424;
 									break;
 								}
-								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1597_seq_(this.closure.var173_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var172_filter.Current));
+								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1597_seq_(this.closure.var173_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var172_filter.Current));
 								this.pos++;
 								return true;
 
 							case 424:
 								this.state = 426;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var172_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var172_filter);
 								this.var172_filter = null;
 								break;
 
@@ -2285,13 +2285,13 @@ namespace XmlToDataSet
 									this.state = 429;
 									break;
 								}
-								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1601_seq_(this.closure.var175_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var174_filter.Current));
+								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1601_seq_(this.closure.var175_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var174_filter.Current));
 								this.pos++;
 								return true;
 
 							case 429:
 								this.state = 431;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var174_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var174_filter);
 								this.var174_filter = null;
 								break;
 
@@ -2311,13 +2311,13 @@ namespace XmlToDataSet
 									this.state = 434;
 									break;
 								}
-								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1605_seq_(this.closure.var177_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var176_filter.Current));
+								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1605_seq_(this.closure.var177_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var176_filter.Current));
 								this.pos++;
 								return true;
 
 							case 434:
 								this.state = 436;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var176_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var176_filter);
 								this.var176_filter = null;
 								break;
 
@@ -2337,13 +2337,13 @@ namespace XmlToDataSet
 									this.state = 439;
 									break;
 								}
-								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1609_seq_(this.closure.var179_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var178_filter.Current));
+								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1609_seq_(this.closure.var179_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var178_filter.Current));
 								this.pos++;
 								return true;
 
 							case 439:
 								this.state = 441;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var178_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var178_filter);
 								this.var178_filter = null;
 								break;
 
@@ -2363,13 +2363,13 @@ namespace XmlToDataSet
 									this.state = 444;
 									break;
 								}
-								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1613_seq_(this.closure.var181_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var180_filter.Current));
+								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1613_seq_(this.closure.var181_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var180_filter.Current));
 								this.pos++;
 								return true;
 
 							case 444:
 								this.state = 446;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var180_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var180_filter);
 								this.var180_filter = null;
 								break;
 
@@ -2389,13 +2389,13 @@ namespace XmlToDataSet
 									this.state = 449;
 									break;
 								}
-								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1617_seq_(this.closure.var183_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var182_filter.Current));
+								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1617_seq_(this.closure.var183_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var182_filter.Current));
 								this.pos++;
 								return true;
 
 							case 449:
 								this.state = 451;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var182_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var182_filter);
 								this.var182_filter = null;
 								break;
 
@@ -2415,13 +2415,13 @@ namespace XmlToDataSet
 									this.state = 454;
 									break;
 								}
-								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1621_seq_(this.closure.var185_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var184_filter.Current));
+								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1621_seq_(this.closure.var185_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var184_filter.Current));
 								this.pos++;
 								return true;
 
 							case 454:
 								this.state = 456;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var184_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var184_filter);
 								this.var184_filter = null;
 								break;
 
@@ -2450,7 +2450,7 @@ namespace XmlToDataSet
 									this.state = 459;
 									break;
 								}
-								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1625_seq_(this.closure.var187_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var186_filter.Current));
+								this.current = Core.CreateElement(this.closure.var3_create_qname, new seq1625_seq_(this.closure.var187_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var186_filter.Current));
 								this.pos++;
 								return true;
 
@@ -2460,7 +2460,7 @@ namespace XmlToDataSet
 								// Setting state 0 first means any further MoveNext call returns
 								// false from the loop guard.
 								this.state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var186_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var186_filter);
 								this.var186_filter = null;
 								return false;
 						}

@@ -4,16 +4,16 @@ namespace XmlToDataSet
 	using System.Collections.Generic;
 	using System.Linq;
 	using System.Runtime.CompilerServices;
-	using Dalnezo;
-	using Dalnezo.Mapforce;
-	using Altovasrc = global::Dalnezo;
+	using Altova;
+	using Altova.Mapforce;
+	using Altovasrc = global::Altova;
 	
 	
-	public partial class MappingMapToExcel_file_5 : global::Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_5 : global::Altova.TraceProvider
 	{
 				 private partial class seq1265_join : global::System.Collections.IEnumerable
 		 {
-			    private partial class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			    private partial class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			    {
 					   /// <summary>
 					   /// Releases every nested filter enumerator and nulls each field, so a second
@@ -229,7 +229,7 @@ namespace XmlToDataSet
 					return new Enumerator(this);
 			    }
 	
-			    private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			    private class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			    {
 						 private object current;
 						 private int pos;
@@ -272,14 +272,14 @@ namespace XmlToDataSet
 												// Only the first ScheduleCFL of the return is
 												// tested, so a return whose eighth-year block sits
 												// in a later ScheduleCFL is dropped.
-												global::Dalnezo.Mapforce.IMFNode schedule = (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode)var2_filter.Current));
+												global::Altova.Mapforce.IMFNode schedule = (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode)var2_filter.Current));
 												// Keeps only returns whose first schedule carries
 												// the eighth-year block with a detail and a filing
 												// date, which the date cell later reads without a
 												// further check.
-												if (global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), schedule))
-													&& global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), schedule))))
-													&& global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("DateOfFiling", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), schedule)))))))
+												if (global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), schedule))
+													&& global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), schedule))))
+													&& global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("DateOfFiling", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), schedule)))))))
 												{
 													current = var2_filter.Current;
 													pos++;
@@ -329,7 +329,7 @@ namespace XmlToDataSet
 					return new Enumerator(this);
 			    }
 	
-			    private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			    private class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			    {
 						 private object current;
 						 private int pos;
@@ -358,7 +358,7 @@ namespace XmlToDataSet
 											// Only the first node of the input is searched for
 											// ITR5 children; any later input nodes are never
 											// looked at.
-											var2_filter_elements_qname = global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+											var2_filter_elements_qname = global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 											break;
 										case 2:
 											while (var2_filter_elements_qname.MoveNext())
@@ -366,7 +366,7 @@ namespace XmlToDataSet
 												// Passes on only ITR5 elements that have at least
 												// one ScheduleCFL, so the next filter can always
 												// find a schedule to read.
-												if (global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+												if (global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
 												{
 													current = var2_filter_elements_qname.Current;
 													pos++;
@@ -398,10 +398,10 @@ namespace XmlToDataSet
 		 /// </summary>
 		 private class seq1268_seq_ : global::System.Collections.IEnumerable
 		 {
-				 private global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-				 private global::Dalnezo.Types.QName var2_create_qname;
-				 private global::Dalnezo.Mapforce.IMFNode var3_current;
-				 public seq1268_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Types.QName var2_create_qname, global::Dalnezo.Mapforce.IMFNode var3_current)
+				 private global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+				 private global::Altova.Types.QName var2_create_qname;
+				 private global::Altova.Mapforce.IMFNode var3_current;
+				 public seq1268_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Types.QName var2_create_qname, global::Altova.Mapforce.IMFNode var3_current)
 				 {
 					 this.var1_create_attribute_qname = var1_create_attribute_qname;
 					 this.var2_create_qname = var2_create_qname;
@@ -413,7 +413,7 @@ namespace XmlToDataSet
 					return new Enumerator(this);
 			    }
 	
-			    private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			    private class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			    {
 						 private object current;
 						 private int pos;
@@ -445,7 +445,7 @@ namespace XmlToDataSet
 										state = 3;
 										// Sets the cell type to numeric; the date is stored as a
 										// serial number, so it is numeric too.
-										current = global::Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, global::Dalnezo.Functions.Core.Box("n"));
+										current = global::Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, global::Altova.Functions.Core.Box("n"));
 										pos++;
 										return true;
 									case 3:
@@ -453,7 +453,7 @@ namespace XmlToDataSet
 										// Marks the cell as date-formatted; only the filing-date
 										// cell gets this attribute, while the loss-amount sequence
 										// emits no "f" attribute and stays a plain number.
-										current = global::Dalnezo.Functions.Core.CreateAttribute(global::Dalnezo.Functions.Core.CreateQName("f", ""), global::Dalnezo.Functions.Core.Box("d"));
+										current = global::Altova.Functions.Core.CreateAttribute(global::Altova.Functions.Core.CreateQName("f", ""), global::Altova.Functions.Core.Box("d"));
 										pos++;
 										return true;
 									case 4:
@@ -465,15 +465,15 @@ namespace XmlToDataSet
 										// Each step takes only the first matching child, so a
 										// second ScheduleCFL, year block, detail or DateOfFiling
 										// element is ignored.
-										global::Dalnezo.Mapforce.IMFNode schedule = (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleCFL", corpmaster), closure.var3_current));
-										global::Dalnezo.Mapforce.IMFNode lossYear = (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", corpmaster), schedule));
-										global::Dalnezo.Mapforce.IMFNode lossDetail = (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", corpmaster), lossYear));
-										global::Dalnezo.Mapforce.IMFNode filingDate = (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("DateOfFiling", corpmaster), lossDetail));
+										global::Altova.Mapforce.IMFNode schedule = (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleCFL", corpmaster), closure.var3_current));
+										global::Altova.Mapforce.IMFNode lossYear = (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", corpmaster), schedule));
+										global::Altova.Mapforce.IMFNode lossDetail = (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("CarryFwdLossDetail", corpmaster), lossYear));
+										global::Altova.Mapforce.IMFNode filingDate = (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("DateOfFiling", corpmaster), lossDetail));
 										// The filing date is parsed as an xs:date and turned into
 										// a spreadsheet serial day number, then written as text,
 										// so the cell holds a number that a date format can
 										// display rather than the raw date string.
-										current = global::Dalnezo.CoreTypes.DoubleToString(global::Dalnezo.Functions.Xlsx.DateToXLSX(global::Dalnezo.CoreTypes.ParseDate(global::Dalnezo.CoreTypes.NodeToString(filingDate))));
+										current = global::Altova.CoreTypes.DoubleToString(global::Altova.Functions.Xlsx.DateToXLSX(global::Altova.CoreTypes.ParseDate(global::Altova.CoreTypes.NodeToString(filingDate))));
 										pos++;
 										return true;
 								}
@@ -502,7 +502,7 @@ namespace XmlToDataSet
 					return new Enumerator(this);
 			    }
 	
-			    private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			    private class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			    {
 						 private object current;
 						 private int pos;
@@ -537,13 +537,13 @@ namespace XmlToDataSet
 												// Walks the same first-match path as the amount
 												// cell, so the check and the later read point at the
 												// same element.
-												global::Dalnezo.Mapforce.IMFNode schedule = (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleCFL", corpmaster), (global::Dalnezo.Mapforce.IMFNode)var2_filter.Current));
-												global::Dalnezo.Mapforce.IMFNode lossYear = (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", corpmaster), schedule));
-												global::Dalnezo.Mapforce.IMFNode lossDetail = (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", corpmaster), lossYear));
+												global::Altova.Mapforce.IMFNode schedule = (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleCFL", corpmaster), (global::Altova.Mapforce.IMFNode)var2_filter.Current));
+												global::Altova.Mapforce.IMFNode lossYear = (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", corpmaster), schedule));
+												global::Altova.Mapforce.IMFNode lossDetail = (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("CarryFwdLossDetail", corpmaster), lossYear));
 												// Drops returns without HPLossCF, because the amount
 												// cell parses that node as a decimal and a missing
 												// value would not convert.
-												if (global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("HPLossCF", corpmaster), lossDetail)))
+												if (global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("HPLossCF", corpmaster), lossDetail)))
 												{
 													current = var2_filter.Current;
 													pos++;
@@ -586,7 +586,7 @@ namespace XmlToDataSet
 					return new Enumerator(this);
 			    }
 	
-			    private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			    private class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			    {
 						 private object current;
 						 private int pos;
@@ -617,12 +617,12 @@ namespace XmlToDataSet
 										case 2:
 											while (var2_filter.MoveNext())
 											{
-												global::Dalnezo.Mapforce.IMFNode schedule = (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode)var2_filter.Current));
+												global::Altova.Mapforce.IMFNode schedule = (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode)var2_filter.Current));
 												// Same eighth-year test as in the date chain. This
 												// filter runs below the HPLossCF filter, so the walk
 												// there never starts from a return missing this
 												// block.
-												if (global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), schedule)))
+												if (global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), schedule)))
 												{
 													current = var2_filter.Current;
 													pos++;
@@ -664,7 +664,7 @@ namespace XmlToDataSet
 					return new Enumerator(this);
 			    }
 	
-			    private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			    private class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			    {
 						 private object current;
 						 private int pos;
@@ -693,12 +693,12 @@ namespace XmlToDataSet
 											// Only the first node of the input is searched, as in
 											// the date chain, so both cells start from the same
 											// document root.
-											var2_filter_elements_qname = global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+											var2_filter_elements_qname = global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 											break;
 										case 2:
 											while (var2_filter_elements_qname.MoveNext())
 											{
-												if (global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+												if (global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
 												{
 													current = var2_filter_elements_qname.Current;
 													pos++;
@@ -730,10 +730,10 @@ namespace XmlToDataSet
 		 /// </summary>
 		 private class seq1272_seq_ : global::System.Collections.IEnumerable
 		 {
-				 private global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-				 private global::Dalnezo.Types.QName var2_create_qname;
-				 private global::Dalnezo.Mapforce.IMFNode var3_current;
-				 public seq1272_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Types.QName var2_create_qname, global::Dalnezo.Mapforce.IMFNode var3_current)
+				 private global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+				 private global::Altova.Types.QName var2_create_qname;
+				 private global::Altova.Mapforce.IMFNode var3_current;
+				 public seq1272_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Types.QName var2_create_qname, global::Altova.Mapforce.IMFNode var3_current)
 				 {
 					 this.var1_create_attribute_qname = var1_create_attribute_qname;
 					 this.var2_create_qname = var2_create_qname;
@@ -745,7 +745,7 @@ namespace XmlToDataSet
 					return new Enumerator(this);
 			    }
 	
-			    private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			    private class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			    {
 						 private object current;
 						 private int pos;
@@ -773,7 +773,7 @@ namespace XmlToDataSet
 										return true;
 									case 2:
 										state = 3;
-										current = global::Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, global::Dalnezo.Functions.Core.Box("n"));
+										current = global::Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, global::Altova.Functions.Core.Box("n"));
 										pos++;
 										return true;
 									case 3:
@@ -782,20 +782,20 @@ namespace XmlToDataSet
 										// left ended.
 										state = 0;
 										string corpmaster = "http://incometaxindiaefiling.gov.in/Corpmaster";
-										global::Dalnezo.Mapforce.IMFNode schedule = (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleCFL", corpmaster), closure.var3_current));
-										global::Dalnezo.Mapforce.IMFNode lossYear = (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", corpmaster), schedule));
-										global::Dalnezo.Mapforce.IMFNode lossDetail = (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", corpmaster), lossYear));
-										global::Dalnezo.Mapforce.IMFNode houseLoss = (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("HPLossCF", corpmaster), lossDetail));
+										global::Altova.Mapforce.IMFNode schedule = (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleCFL", corpmaster), closure.var3_current));
+										global::Altova.Mapforce.IMFNode lossYear = (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", corpmaster), schedule));
+										global::Altova.Mapforce.IMFNode lossDetail = (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("CarryFwdLossDetail", corpmaster), lossYear));
+										global::Altova.Mapforce.IMFNode houseLoss = (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("HPLossCF", corpmaster), lossDetail));
 										// Parsed as a decimal first so that the following
 										// truncation works on the exact written value and not on a
 										// binary double.
-										decimal amount = global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString(houseLoss));
+										decimal amount = global::Altova.CoreTypes.ParseDecimal(global::Altova.CoreTypes.NodeToString(houseLoss));
 										// Truncates toward zero before widening, so a fractional
 										// loss such as 1234.75 becomes 1234 and the cell holds
 										// "1234". The value passes through an unsigned 64-bit
 										// step, so a negative amount cannot survive this
 										// conversion unchanged.
-										current = global::Dalnezo.CoreTypes.DoubleToString(global::Dalnezo.CoreTypes.DecimalToDouble(global::Dalnezo.CoreTypes.ULongToDecimal(global::Dalnezo.CoreTypes.DecimalToULong(global::Dalnezo.CoreTypes.DecimalToInteger(amount)))));
+										current = global::Altova.CoreTypes.DoubleToString(global::Altova.CoreTypes.DecimalToDouble(global::Altova.CoreTypes.ULongToDecimal(global::Altova.CoreTypes.DecimalToULong(global::Altova.CoreTypes.DecimalToInteger(amount)))));
 										pos++;
 										return true;
 								}
@@ -820,7 +820,7 @@ namespace XmlToDataSet
 					return new Enumerator(this);
 			    }
 	
-			    private partial class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			    private partial class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			    {
 						 private object current;
 						 private int pos;

@@ -3,11 +3,11 @@ using System.Collections;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_5 : Altova.TraceProvider
 	{
 		partial class seq97_seq_ : System.Collections.IEnumerable
 		{
-			partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			partial class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				#region IEnumerator Members
 				
@@ -57,14 +57,14 @@ namespace XmlToDataSet
 		
 		class seq98_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
 			/// <summary>
 			/// Holds the two attribute nodes that are yielded before the text value. Both are
 			/// stored as given, and nothing here checks them for null.
 			/// </summary>
-			public seq98_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq98_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -75,7 +75,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				/// <summary>
 				/// Holds the item most recently yielded and the count of items yielded so far.
@@ -161,10 +161,10 @@ namespace XmlToDataSet
 		
 		class seq99_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-			public seq99_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq99_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -175,7 +175,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				internal object current;
 				internal int pos;
@@ -250,10 +250,10 @@ namespace XmlToDataSet
 		
 		class seq100_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-			public seq100_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq100_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -264,7 +264,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				internal object current;
 				internal int pos;
@@ -339,10 +339,10 @@ namespace XmlToDataSet
 		
 		class seq101_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-			public seq101_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq101_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -353,7 +353,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				internal object current;
 				internal int pos;
@@ -429,26 +429,26 @@ namespace XmlToDataSet
 		class seq102_join : System.Collections.IEnumerable
 		{
 			System.Collections.IEnumerable var1_filter_elements_qname;
-			Dalnezo.Types.QName var3_create_qname;
-			Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var21_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var23_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var25_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var27_create_attribute_qname;
+			Altova.Types.QName var3_create_qname;
+			Altova.Mapforce.IMFNode var4_create_attribute_qname;
+			Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			Altova.Mapforce.IMFNode var9_create_attribute_qname;
+			Altova.Mapforce.IMFNode var11_create_attribute_qname;
+			Altova.Mapforce.IMFNode var13_create_attribute_qname;
+			Altova.Mapforce.IMFNode var15_create_attribute_qname;
+			Altova.Mapforce.IMFNode var17_create_attribute_qname;
+			Altova.Mapforce.IMFNode var19_create_attribute_qname;
+			Altova.Mapforce.IMFNode var21_create_attribute_qname;
+			Altova.Mapforce.IMFNode var23_create_attribute_qname;
+			Altova.Mapforce.IMFNode var25_create_attribute_qname;
+			Altova.Mapforce.IMFNode var27_create_attribute_qname;
 			
 			/// <summary>
 			/// Holds the input sequence, the shared element name and the attribute nodes for the
 			/// twelve groups. var5 is the attribute node used by every group.
 			/// </summary>
-			public seq102_join(System.Collections.IEnumerable var1_filter_elements_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, Dalnezo.Mapforce.IMFNode var17_create_attribute_qname, Dalnezo.Mapforce.IMFNode var19_create_attribute_qname, Dalnezo.Mapforce.IMFNode var21_create_attribute_qname, Dalnezo.Mapforce.IMFNode var23_create_attribute_qname, Dalnezo.Mapforce.IMFNode var25_create_attribute_qname, Dalnezo.Mapforce.IMFNode var27_create_attribute_qname)
+			public seq102_join(System.Collections.IEnumerable var1_filter_elements_qname, Altova.Types.QName var3_create_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname, Altova.Mapforce.IMFNode var17_create_attribute_qname, Altova.Mapforce.IMFNode var19_create_attribute_qname, Altova.Mapforce.IMFNode var21_create_attribute_qname, Altova.Mapforce.IMFNode var23_create_attribute_qname, Altova.Mapforce.IMFNode var25_create_attribute_qname, Altova.Mapforce.IMFNode var27_create_attribute_qname)
 			{
 				this.var1_filter_elements_qname = var1_filter_elements_qname;
 				this.var3_create_qname = var3_create_qname;
@@ -472,7 +472,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				internal object current;
 				internal int pos;
@@ -549,10 +549,10 @@ namespace XmlToDataSet
 								// next call resumes in the loop case instead of restarting the
 								// group.
 								state = 3;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) goto case 6;
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) goto case 6;
 								// Only the first input node is searched, so any further nodes in
 								// the input sequence never contribute output.
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								goto case 3;
 							case 3:
 								state = 3;
@@ -565,7 +565,7 @@ namespace XmlToDataSet
 									// Every element shares the same name and second attribute
 									// node, var5. Only the first attribute node and the value
 									// sequence differ between groups.
-									current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq103_seq_(closure.var4_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current));
+									current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq103_seq_(closure.var4_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current));
 									pos++;
 									return true;
 								}
@@ -575,12 +575,12 @@ namespace XmlToDataSet
 								// The finished group's enumerator is released and cleared before
 								// the next group starts, so Dispose never releases it a second
 								// time.
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 								var2_filter_elements_qname = null;
 								goto case 6;
 							case 6:
 								state = 8;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) goto case 11;
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) goto case 11;
 								// This group draws its nodes from the seq104_filter sequence over
 								// the whole input sequence, not from a search under the first
 								// node.
@@ -594,19 +594,19 @@ namespace XmlToDataSet
 								}
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq105_seq_(closure.var7_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var6_filter.Current));
+									current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq105_seq_(closure.var7_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var6_filter.Current));
 									pos++;
 									return true;
 								}
 								goto case 9;
 							case 9:
 								state = 11;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var6_filter);
 								var6_filter = null;
 								goto case 11;
 							case 11:
 								state = 13;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) goto case 16;
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) goto case 16;
 								var8_filter = new seq106_filter(closure.var1_filter_elements_qname).GetEnumerator();
 								goto case 13;
 							case 13:
@@ -617,20 +617,20 @@ namespace XmlToDataSet
 								}
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq107_seq_(closure.var9_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var8_filter.Current));
+									current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq107_seq_(closure.var9_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var8_filter.Current));
 									pos++;
 									return true;
 								}
 								goto case 14;
 							case 14:
 								state = 16;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var8_filter);
 								var8_filter = null;
 								goto case 16;
 							case 16:
 								state = 18;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) goto case 21;
-								var10_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) goto case 21;
+								var10_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								goto case 18;
 							case 18:
 								state = 18;
@@ -640,20 +640,20 @@ namespace XmlToDataSet
 								}
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq108_seq_(closure.var11_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var10_filter_elements_qname.Current));
+									current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq108_seq_(closure.var11_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var10_filter_elements_qname.Current));
 									pos++;
 									return true;
 								}
 								goto case 19;
 							case 19:
 								state = 21;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var10_filter_elements_qname);
 								var10_filter_elements_qname = null;
 								goto case 21;
 							case 21:
 								state = 23;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) goto case 26;
-								var12_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) goto case 26;
+								var12_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								goto case 23;
 							case 23:
 								state = 23;
@@ -663,20 +663,20 @@ namespace XmlToDataSet
 								}
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq109_seq_(closure.var13_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var12_filter_elements_qname.Current));
+									current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq109_seq_(closure.var13_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var12_filter_elements_qname.Current));
 									pos++;
 									return true;
 								}
 								goto case 24;
 							case 24:
 								state = 26;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var12_filter_elements_qname);
 								var12_filter_elements_qname = null;
 								goto case 26;
 							case 26:
 								state = 28;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) goto case 31;
-								var14_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) goto case 31;
+								var14_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								goto case 28;
 							case 28:
 								state = 28;
@@ -686,20 +686,20 @@ namespace XmlToDataSet
 								}
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq110_seq_(closure.var15_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var14_filter_elements_qname.Current));
+									current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq110_seq_(closure.var15_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var14_filter_elements_qname.Current));
 									pos++;
 									return true;
 								}
 								goto case 29;
 							case 29:
 								state = 31;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var14_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var14_filter_elements_qname);
 								var14_filter_elements_qname = null;
 								goto case 31;
 							case 31:
 								state = 33;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) goto case 36;
-								var16_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) goto case 36;
+								var16_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								goto case 33;
 							case 33:
 								state = 33;
@@ -709,19 +709,19 @@ namespace XmlToDataSet
 								}
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq111_seq_(closure.var17_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var16_filter_elements_qname.Current));
+									current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq111_seq_(closure.var17_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var16_filter_elements_qname.Current));
 									pos++;
 									return true;
 								}
 								goto case 34;
 							case 34:
 								state = 36;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var16_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var16_filter_elements_qname);
 								var16_filter_elements_qname = null;
 								goto case 36;
 							case 36:
 								state = 38;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) goto case 41;
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) goto case 41;
 								var18_filter = new seq112_filter(closure.var1_filter_elements_qname).GetEnumerator();
 								goto case 38;
 							case 38:
@@ -732,20 +732,20 @@ namespace XmlToDataSet
 								}
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq113_seq_(closure.var19_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var18_filter.Current));
+									current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq113_seq_(closure.var19_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var18_filter.Current));
 									pos++;
 									return true;
 								}
 								goto case 39;
 							case 39:
 								state = 41;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var18_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var18_filter);
 								var18_filter = null;
 								goto case 41;
 							case 41:
 								state = 43;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) goto case 46;
-								var20_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) goto case 46;
+								var20_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								goto case 43;
 							case 43:
 								state = 43;
@@ -755,19 +755,19 @@ namespace XmlToDataSet
 								}
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq114_seq_(closure.var21_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var20_filter_elements_qname.Current));
+									current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq114_seq_(closure.var21_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var20_filter_elements_qname.Current));
 									pos++;
 									return true;
 								}
 								goto case 44;
 							case 44:
 								state = 46;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var20_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var20_filter_elements_qname);
 								var20_filter_elements_qname = null;
 								goto case 46;
 							case 46:
 								state = 48;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) goto case 51;
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) goto case 51;
 								var22_filter = new seq115_filter(closure.var1_filter_elements_qname).GetEnumerator();
 								goto case 48;
 							case 48:
@@ -778,19 +778,19 @@ namespace XmlToDataSet
 								}
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq116_seq_(closure.var23_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var22_filter.Current));
+									current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq116_seq_(closure.var23_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var22_filter.Current));
 									pos++;
 									return true;
 								}
 								goto case 49;
 							case 49:
 								state = 51;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var22_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var22_filter);
 								var22_filter = null;
 								goto case 51;
 							case 51:
 								state = 53;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) goto case 56;
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) goto case 56;
 								var24_filter = new seq117_filter(closure.var1_filter_elements_qname).GetEnumerator();
 								goto case 53;
 							case 53:
@@ -801,21 +801,21 @@ namespace XmlToDataSet
 								}
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq118_seq_(closure.var25_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var24_filter.Current));
+									current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq118_seq_(closure.var25_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var24_filter.Current));
 									pos++;
 									return true;
 								}
 								goto case 54;
 							case 54:
 								state = 56;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var24_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var24_filter);
 								var24_filter = null;
 								goto case 56;
 							// The last group has no next group to fall through to, so an empty
 							// input ends the enumeration here with false.
 							case 56:
 								state = 58;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 0;
 									return false;
@@ -830,7 +830,7 @@ namespace XmlToDataSet
 								}
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq120_seq_(closure.var27_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var26_filter.Current));
+									current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq120_seq_(closure.var27_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var26_filter.Current));
 									pos++;
 									return true;
 								}
@@ -838,7 +838,7 @@ namespace XmlToDataSet
 							// State 0 makes any later call skip the loop and return false.
 							case 59:
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var26_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var26_filter);
 								var26_filter = null;
 								return false;
 						}
@@ -856,29 +856,29 @@ namespace XmlToDataSet
 				/// </summary>
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var6_filter);
 					var6_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var8_filter);
 					var8_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var10_filter_elements_qname);
 					var10_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var12_filter_elements_qname);
 					var12_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var14_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var14_filter_elements_qname);
 					var14_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var16_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var16_filter_elements_qname);
 					var16_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var18_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var18_filter);
 					var18_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var20_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var20_filter_elements_qname);
 					var20_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var22_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var22_filter);
 					var22_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var24_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var24_filter);
 					var24_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var26_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var26_filter);
 					var26_filter = null;
 				}
 				
@@ -888,11 +888,11 @@ namespace XmlToDataSet
 		
 		class seq103_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var3_current;
 			
-			public seq103_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq103_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -904,7 +904,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				internal object current;
 				internal int pos;
@@ -961,7 +961,7 @@ namespace XmlToDataSet
 								// ResidenceNo, taking only the first match at each level, all in
 								// the Corpmaster namespace. Repeated sections after the first are
 								// ignored.
-								current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ResidenceNo", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Address", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("OrgFirmInfo", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PartA_GEN1", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))));
+								current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ResidenceNo", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Address", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("OrgFirmInfo", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PartA_GEN1", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))));
 								pos++;
 								return true;
 								
@@ -1000,7 +1000,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			partial class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				internal object current;
 				internal int pos;

@@ -1,17 +1,17 @@
 using System.Collections;
-using Dalnezo;
-using Dalnezo.Functions;
-using Dalnezo.Types;
-using Dalnezo.Mapforce;
+using Altova;
+using Altova.Functions;
+using Altova.Types;
+using Altova.Mapforce;
 
 namespace XmlToDataSet
 {
-    public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
+    public partial class MappingMapToExcel_file_5 : Altova.TraceProvider
     {
         #region Embedded Types
         partial class seq1284_seq_ : IEnumerable
         {
-            partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            partial class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 /// <summary>
                 /// The method yields exactly three items in order: a prebuilt attribute, a new
@@ -75,7 +75,7 @@ namespace XmlToDataSet
             {
                 return new Enumerator(this);
             }
-            class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 internal Enumerator(seq1285_filter closure) : base() {
                     this.closure = closure;
@@ -137,7 +137,7 @@ namespace XmlToDataSet
                                 // The inner enumerator is released and the field is set to null
                                 // here. Because of that, a later Dispose call finds nothing left
                                 // to release twice.
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                                Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                                 var2_filter = null;
                                 return false;
                         }
@@ -148,7 +148,7 @@ namespace XmlToDataSet
                 {
                     // Dispose releases the inner enumerator even if enumeration stopped early.
                     // This matters because the filters are nested three deep.
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                     var2_filter = null;
                 }
             }
@@ -164,7 +164,7 @@ namespace XmlToDataSet
             {
                 return new Enumerator(this);
             }
-            class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 internal Enumerator(seq1286_filter closure) : base() {
                     this.closure = closure;
@@ -211,7 +211,7 @@ namespace XmlToDataSet
                                 return true;
                             case 3:
                                 state = 0;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                                Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                                 var2_filter = null;
                                 return false;
                         }
@@ -220,7 +220,7 @@ namespace XmlToDataSet
                 }
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                     var2_filter = null;
                 }
             }
@@ -236,7 +236,7 @@ namespace XmlToDataSet
             {
                 return new Enumerator(this);
             }
-            class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 internal Enumerator(seq1287_filter closure) : base() {
                     this.closure = closure;
@@ -286,7 +286,7 @@ namespace XmlToDataSet
                                 return true;
                             case 3:
                                 state = 0;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                                 var2_filter_elements_qname = null;
                                 return false;
                         }
@@ -295,7 +295,7 @@ namespace XmlToDataSet
                 }
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                     var2_filter_elements_qname = null;
                 }
             }
@@ -319,7 +319,7 @@ namespace XmlToDataSet
             {
                 return new Enumerator(this);
             }
-            class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 object current;
                 int pos = 0;
@@ -384,7 +384,7 @@ namespace XmlToDataSet
             {
                 return new Enumerator(this);
             }
-            class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 internal Enumerator(seq1289_filter closure) : base() {
                     this.closure = closure;
@@ -426,7 +426,7 @@ namespace XmlToDataSet
                                 return true;
                             case 3:
                                 state = 0;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                                Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                                 var2_filter = null;
                                 return false;
                         }
@@ -435,7 +435,7 @@ namespace XmlToDataSet
                 }
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                     var2_filter = null;
                 }
             }
@@ -451,7 +451,7 @@ namespace XmlToDataSet
             {
                 return new Enumerator(this);
             }
-            class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 internal Enumerator(seq1290_filter closure) : base() {
                     this.closure = closure;
@@ -494,7 +494,7 @@ namespace XmlToDataSet
                                 return true;
                             case 3:
                                 state = 0;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                                Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                                 var2_filter = null;
                                 return false;
                         }
@@ -503,7 +503,7 @@ namespace XmlToDataSet
                 }
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                     var2_filter = null;
                 }
             }
@@ -519,7 +519,7 @@ namespace XmlToDataSet
             {
                 return new Enumerator(this);
             }
-            class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 internal Enumerator(seq1291_filter closure) : base() {
                     this.closure = closure;
@@ -562,7 +562,7 @@ namespace XmlToDataSet
                                 return true;
                             case 3:
                                 state = 0;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                                 var2_filter_elements_qname = null;
                                 return false;
                         }
@@ -571,7 +571,7 @@ namespace XmlToDataSet
                 }
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                     var2_filter_elements_qname = null;
                 }
             }
@@ -594,7 +594,7 @@ namespace XmlToDataSet
             {
                 return new Enumerator(this);
             }
-            class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 object current;
                 int pos = 0;
@@ -656,7 +656,7 @@ namespace XmlToDataSet
             {
                 return new Enumerator(this);
             }
-            class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 internal Enumerator(seq1293_filter closure) : base() {
                     this.closure = closure;
@@ -700,7 +700,7 @@ namespace XmlToDataSet
                                 return true;
                             case 3:
                                 state = 0;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                                Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                                 var2_filter = null;
                                 return false;
                         }
@@ -709,7 +709,7 @@ namespace XmlToDataSet
                 }
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                     var2_filter = null;
                 }
             }
@@ -725,7 +725,7 @@ namespace XmlToDataSet
             {
                 return new Enumerator(this);
             }
-            class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 internal Enumerator(seq1294_filter closure) : base() {
                     this.closure = closure;
@@ -768,7 +768,7 @@ namespace XmlToDataSet
                                 return true;
                             case 3:
                                 state = 0;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                                Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                                 var2_filter = null;
                                 return false;
                         }
@@ -777,7 +777,7 @@ namespace XmlToDataSet
                 }
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                     var2_filter = null;
                 }
             }
@@ -793,7 +793,7 @@ namespace XmlToDataSet
             {
                 return new Enumerator(this);
             }
-            partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            partial class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 internal Enumerator(seq1295_filter closure) : base() {
                     this.closure = closure;

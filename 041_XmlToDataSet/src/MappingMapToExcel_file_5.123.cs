@@ -5,13 +5,13 @@ namespace XmlToDataSet {
 	
 	
 	public partial class MappingMapToExcel_file_5
-		: global::Dalnezo.TraceProvider {
+		: global::Altova.TraceProvider {
 		
 		private partial class seq1306_filter
 			: System.Collections.IEnumerable {
 			
 			private partial class Enumerator
-				: global::Dalnezo.Mapforce.IMFEnumerator {
+				: global::Altova.Mapforce.IMFEnumerator {
 				
 				/// <summary>
 				/// State 1 builds the inner enumerator. State 2 resumes the scan after the last
@@ -28,7 +28,7 @@ namespace XmlToDataSet {
 							goto L1;
 						}
 						state = 2;
-						var2_filter_elements_qname = global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+						var2_filter_elements_qname = global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (global::Altova.Mapforce.IMFNode) global::Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 						L0:
 						while (true) {
 							state = 2;
@@ -38,7 +38,7 @@ namespace XmlToDataSet {
 							}
 							// An entry is yielded only when it has ScheduleCFL. Entries without it
 							// are passed over in the same call.
-							if (global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current))) {
+							if (global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current))) {
 								break;
 							}
 							state = 2;
@@ -49,7 +49,7 @@ namespace XmlToDataSet {
 						return true;
 						L1:
 						state = 0;
-						global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+						global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 						var2_filter_elements_qname = null;
 						return false;
 					}
@@ -61,7 +61,7 @@ namespace XmlToDataSet {
 				/// the underlying node scan is closed.
 				/// </summary>
 				public void Dispose() {
-					global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -75,16 +75,16 @@ namespace XmlToDataSet {
 		private class seq1307_seq_
 			: System.Collections.IEnumerable {
 			
-			private global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
 			
-			private global::Dalnezo.Types.QName var2_create_qname;
+			private global::Altova.Types.QName var2_create_qname;
 			
-			private global::Dalnezo.Mapforce.IMFNode var3_current;
+			private global::Altova.Mapforce.IMFNode var3_current;
 			
-			public seq1307_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Types.QName var2_create_qname, global::Dalnezo.Mapforce.IMFNode var3_current) {
-				this.var1_create_attribute_qname = (global::Dalnezo.Mapforce.IMFNode) var1_create_attribute_qname;
+			public seq1307_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Types.QName var2_create_qname, global::Altova.Mapforce.IMFNode var3_current) {
+				this.var1_create_attribute_qname = (global::Altova.Mapforce.IMFNode) var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
-				this.var3_current = (global::Dalnezo.Mapforce.IMFNode) var3_current;
+				this.var3_current = (global::Altova.Mapforce.IMFNode) var3_current;
 			}
 			
 			public System.Collections.IEnumerator GetEnumerator() {
@@ -92,7 +92,7 @@ namespace XmlToDataSet {
 			}
 			
 			private class Enumerator
-				: global::Dalnezo.Mapforce.IMFEnumerator {
+				: global::Altova.Mapforce.IMFEnumerator {
 				
 				private object current;
 				
@@ -143,7 +143,7 @@ namespace XmlToDataSet {
 							state = 3;
 							// The "n" value is the marker that makes the cell numeric rather than
 							// text.
-							current = global::Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, global::Dalnezo.Functions.Core.Box("n"));
+							current = global::Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, global::Altova.Functions.Core.Box("n"));
 							pos++;
 							return true;
 						case 3:
@@ -153,7 +153,7 @@ namespace XmlToDataSet {
 							// dropped before the cell is written. For example, "1234.75" becomes
 							// 1234 and is emitted as "1234". The ulong step cannot hold a negative
 							// amount.
-							current = global::Dalnezo.CoreTypes.DoubleToString(global::Dalnezo.CoreTypes.DecimalToDouble(global::Dalnezo.CoreTypes.ULongToDecimal(global::Dalnezo.CoreTypes.DecimalToULong(global::Dalnezo.CoreTypes.DecimalToInteger(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("BusLossOthThanSpecLossCF", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("LossCFFromPrev7thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))));
+							current = global::Altova.CoreTypes.DoubleToString(global::Altova.CoreTypes.DecimalToDouble(global::Altova.CoreTypes.ULongToDecimal(global::Altova.CoreTypes.DecimalToULong(global::Altova.CoreTypes.DecimalToInteger(global::Altova.CoreTypes.ParseDecimal(global::Altova.CoreTypes.NodeToString((global::Altova.Mapforce.IMFNode) global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("BusLossOthThanSpecLossCF", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode) global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode) global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("LossCFFromPrev7thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode) global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))));
 							pos++;
 							return true;
 						}
@@ -189,7 +189,7 @@ namespace XmlToDataSet {
 			}
 			
 			private class Enumerator
-				: global::Dalnezo.Mapforce.IMFEnumerator {
+				: global::Altova.Mapforce.IMFEnumerator {
 				
 				private object current;
 				
@@ -246,7 +246,7 @@ namespace XmlToDataSet {
 							// Exists tests only the first node found at each level. An entry whose
 							// loss element sits under a later duplicate CarryFwdLossDetail is
 							// dropped.
-							if (global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("LossFrmSpecBusCF", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("LossCFFromPrev7thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode) var2_filter.Current))))))))) {
+							if (global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("LossFrmSpecBusCF", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode) global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode) global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("LossCFFromPrev7thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode) global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode) var2_filter.Current))))))))) {
 								break;
 							}
 							state = 2;
@@ -256,7 +256,7 @@ namespace XmlToDataSet {
 						return true;
 						L1:
 						state = 0;
-						global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 						return false;
 					}
@@ -268,7 +268,7 @@ namespace XmlToDataSet {
 				/// null at that point.
 				/// </summary>
 				public void Dispose() {
-					global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -292,7 +292,7 @@ namespace XmlToDataSet {
 			}
 			
 			private class Enumerator
-				: global::Dalnezo.Mapforce.IMFEnumerator {
+				: global::Altova.Mapforce.IMFEnumerator {
 				
 				private object current;
 				
@@ -344,7 +344,7 @@ namespace XmlToDataSet {
 								state = 3;
 								goto L1;
 							}
-							if (global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("LossCFFromPrev7thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode) var2_filter.Current))))) {
+							if (global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("LossCFFromPrev7thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode) global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode) var2_filter.Current))))) {
 								break;
 							}
 							state = 2;
@@ -354,7 +354,7 @@ namespace XmlToDataSet {
 						return true;
 						L1:
 						state = 0;
-						global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 						return false;
 					}
@@ -362,7 +362,7 @@ namespace XmlToDataSet {
 				}
 				
 				public void Dispose() {
-					global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -386,7 +386,7 @@ namespace XmlToDataSet {
 			}
 			
 			private class Enumerator
-				: global::Dalnezo.Mapforce.IMFEnumerator {
+				: global::Altova.Mapforce.IMFEnumerator {
 				
 				private object current;
 				
@@ -432,7 +432,7 @@ namespace XmlToDataSet {
 						state = 2;
 						// First() on the input means that an empty input leaves nothing to filter,
 						// and no entries are yielded.
-						var2_filter_elements_qname = global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+						var2_filter_elements_qname = global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (global::Altova.Mapforce.IMFNode) global::Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 						L0:
 						while (true) {
 							state = 2;
@@ -442,7 +442,7 @@ namespace XmlToDataSet {
 							}
 							// An ITR5 without ScheduleCFL is skipped, and the loop moves on to the
 							// next candidate rather than ending.
-							if (global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current))) {
+							if (global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current))) {
 								break;
 							}
 							state = 2;
@@ -452,7 +452,7 @@ namespace XmlToDataSet {
 						return true;
 						L1:
 						state = 0;
-						global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+						global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 						var2_filter_elements_qname = null;
 						return false;
 					}
@@ -460,7 +460,7 @@ namespace XmlToDataSet {
 				}
 				
 				public void Dispose() {
-					global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -473,16 +473,16 @@ namespace XmlToDataSet {
 		private class seq1311_seq_
 			: System.Collections.IEnumerable {
 			
-			private global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
 			
-			private global::Dalnezo.Types.QName var2_create_qname;
+			private global::Altova.Types.QName var2_create_qname;
 			
-			private global::Dalnezo.Mapforce.IMFNode var3_current;
+			private global::Altova.Mapforce.IMFNode var3_current;
 			
-			public seq1311_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Types.QName var2_create_qname, global::Dalnezo.Mapforce.IMFNode var3_current) {
-				this.var1_create_attribute_qname = (global::Dalnezo.Mapforce.IMFNode) var1_create_attribute_qname;
+			public seq1311_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Types.QName var2_create_qname, global::Altova.Mapforce.IMFNode var3_current) {
+				this.var1_create_attribute_qname = (global::Altova.Mapforce.IMFNode) var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
-				this.var3_current = (global::Dalnezo.Mapforce.IMFNode) var3_current;
+				this.var3_current = (global::Altova.Mapforce.IMFNode) var3_current;
 			}
 			
 			public System.Collections.IEnumerator GetEnumerator() {
@@ -490,7 +490,7 @@ namespace XmlToDataSet {
 			}
 			
 			private class Enumerator
-				: global::Dalnezo.Mapforce.IMFEnumerator {
+				: global::Altova.Mapforce.IMFEnumerator {
 				
 				private object current;
 				
@@ -531,14 +531,14 @@ namespace XmlToDataSet {
 							return true;
 						case 2:
 							state = 3;
-							current = global::Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, global::Dalnezo.Functions.Core.Box("n"));
+							current = global::Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, global::Altova.Functions.Core.Box("n"));
 							pos++;
 							return true;
 						case 3:
 							state = 0;
 							// The same truncating conversion applies here, so "500.9" yields
 							// "500".
-							current = global::Dalnezo.CoreTypes.DoubleToString(global::Dalnezo.CoreTypes.DecimalToDouble(global::Dalnezo.CoreTypes.ULongToDecimal(global::Dalnezo.CoreTypes.DecimalToULong(global::Dalnezo.CoreTypes.DecimalToInteger(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("LossFrmSpecBusCF", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("LossCFFromPrev7thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))));
+							current = global::Altova.CoreTypes.DoubleToString(global::Altova.CoreTypes.DecimalToDouble(global::Altova.CoreTypes.ULongToDecimal(global::Altova.CoreTypes.DecimalToULong(global::Altova.CoreTypes.DecimalToInteger(global::Altova.CoreTypes.ParseDecimal(global::Altova.CoreTypes.NodeToString((global::Altova.Mapforce.IMFNode) global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("LossFrmSpecBusCF", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode) global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode) global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("LossCFFromPrev7thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode) global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))));
 							pos++;
 							return true;
 						}
@@ -569,7 +569,7 @@ namespace XmlToDataSet {
 			}
 			
 			private class Enumerator
-				: global::Dalnezo.Mapforce.IMFEnumerator {
+				: global::Altova.Mapforce.IMFEnumerator {
 				
 				private object current;
 				
@@ -621,7 +621,7 @@ namespace XmlToDataSet {
 								state = 3;
 								goto L1;
 							}
-							if (global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("LossFrmSpecifiedBusCF", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("LossCFFromPrev7thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode) var2_filter.Current))))))))) {
+							if (global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("LossFrmSpecifiedBusCF", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode) global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode) global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("LossCFFromPrev7thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode) global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode) var2_filter.Current))))))))) {
 								break;
 							}
 							state = 2;
@@ -631,7 +631,7 @@ namespace XmlToDataSet {
 						return true;
 						L1:
 						state = 0;
-						global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 						return false;
 					}
@@ -639,7 +639,7 @@ namespace XmlToDataSet {
 				}
 				
 				public void Dispose() {
-					global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -663,7 +663,7 @@ namespace XmlToDataSet {
 			}
 			
 			private class Enumerator
-				: global::Dalnezo.Mapforce.IMFEnumerator {
+				: global::Altova.Mapforce.IMFEnumerator {
 				
 				private object current;
 				
@@ -715,7 +715,7 @@ namespace XmlToDataSet {
 								state = 3;
 								goto L1;
 							}
-							if (global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("LossCFFromPrev7thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode) var2_filter.Current))))) {
+							if (global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("LossCFFromPrev7thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode) global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode) var2_filter.Current))))) {
 								break;
 							}
 							state = 2;
@@ -725,7 +725,7 @@ namespace XmlToDataSet {
 						return true;
 						L1:
 						state = 0;
-						global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 						return false;
 					}
@@ -733,7 +733,7 @@ namespace XmlToDataSet {
 				}
 				
 				public void Dispose() {
-					global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -757,7 +757,7 @@ namespace XmlToDataSet {
 			}
 			
 			private class Enumerator
-				: global::Dalnezo.Mapforce.IMFEnumerator {
+				: global::Altova.Mapforce.IMFEnumerator {
 				
 				private object current;
 				
@@ -801,7 +801,7 @@ namespace XmlToDataSet {
 							goto L1;
 						}
 						state = 2;
-						var2_filter_elements_qname = global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+						var2_filter_elements_qname = global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (global::Altova.Mapforce.IMFNode) global::Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 						L0:
 						while (true) {
 							state = 2;
@@ -809,7 +809,7 @@ namespace XmlToDataSet {
 								state = 3;
 								goto L1;
 							}
-							if (global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current))) {
+							if (global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current))) {
 								break;
 							}
 							state = 2;
@@ -819,7 +819,7 @@ namespace XmlToDataSet {
 						return true;
 						L1:
 						state = 0;
-						global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+						global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 						var2_filter_elements_qname = null;
 						return false;
 					}
@@ -827,7 +827,7 @@ namespace XmlToDataSet {
 				}
 				
 				public void Dispose() {
-					global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -840,16 +840,16 @@ namespace XmlToDataSet {
 		private class seq1315_seq_
 			: System.Collections.IEnumerable {
 			
-			private global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
 			
-			private global::Dalnezo.Types.QName var2_create_qname;
+			private global::Altova.Types.QName var2_create_qname;
 			
-			private global::Dalnezo.Mapforce.IMFNode var3_current;
+			private global::Altova.Mapforce.IMFNode var3_current;
 			
-			public seq1315_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Types.QName var2_create_qname, global::Dalnezo.Mapforce.IMFNode var3_current) {
-				this.var1_create_attribute_qname = (global::Dalnezo.Mapforce.IMFNode) var1_create_attribute_qname;
+			public seq1315_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Types.QName var2_create_qname, global::Altova.Mapforce.IMFNode var3_current) {
+				this.var1_create_attribute_qname = (global::Altova.Mapforce.IMFNode) var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
-				this.var3_current = (global::Dalnezo.Mapforce.IMFNode) var3_current;
+				this.var3_current = (global::Altova.Mapforce.IMFNode) var3_current;
 			}
 			
 			public System.Collections.IEnumerator GetEnumerator() {
@@ -857,7 +857,7 @@ namespace XmlToDataSet {
 			}
 			
 			private class Enumerator
-				: global::Dalnezo.Mapforce.IMFEnumerator {
+				: global::Altova.Mapforce.IMFEnumerator {
 				
 				private object current;
 				
@@ -898,12 +898,12 @@ namespace XmlToDataSet {
 							return true;
 						case 2:
 							state = 3;
-							current = global::Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, global::Dalnezo.Functions.Core.Box("n"));
+							current = global::Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, global::Altova.Functions.Core.Box("n"));
 							pos++;
 							return true;
 						case 3:
 							state = 0;
-							current = global::Dalnezo.CoreTypes.DoubleToString(global::Dalnezo.CoreTypes.DecimalToDouble(global::Dalnezo.CoreTypes.ULongToDecimal(global::Dalnezo.CoreTypes.DecimalToULong(global::Dalnezo.CoreTypes.DecimalToInteger(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("LossFrmSpecifiedBusCF", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("LossCFFromPrev7thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))));
+							current = global::Altova.CoreTypes.DoubleToString(global::Altova.CoreTypes.DecimalToDouble(global::Altova.CoreTypes.ULongToDecimal(global::Altova.CoreTypes.DecimalToULong(global::Altova.CoreTypes.DecimalToInteger(global::Altova.CoreTypes.ParseDecimal(global::Altova.CoreTypes.NodeToString((global::Altova.Mapforce.IMFNode) global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("LossFrmSpecifiedBusCF", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode) global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode) global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("LossCFFromPrev7thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode) global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))));
 							pos++;
 							return true;
 						}
@@ -933,7 +933,7 @@ namespace XmlToDataSet {
 			}
 			
 			private class Enumerator
-				: global::Dalnezo.Mapforce.IMFEnumerator {
+				: global::Altova.Mapforce.IMFEnumerator {
 				
 				private object current;
 				
@@ -987,7 +987,7 @@ namespace XmlToDataSet {
 								state = 3;
 								goto L1;
 							}
-							if (global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("STCGLossCF", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("LossCFFromPrev7thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode) var2_filter.Current))))))))) {
+							if (global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("STCGLossCF", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode) global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode) global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("LossCFFromPrev7thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode) global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode) var2_filter.Current))))))))) {
 								break;
 							}
 							state = 2;
@@ -997,7 +997,7 @@ namespace XmlToDataSet {
 						return true;
 						L1:
 						state = 0;
-						global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 						return false;
 					}
@@ -1005,7 +1005,7 @@ namespace XmlToDataSet {
 				}
 				
 				public void Dispose() {
-					global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -1029,7 +1029,7 @@ namespace XmlToDataSet {
 			}
 			
 			private partial class Enumerator
-				: global::Dalnezo.Mapforce.IMFEnumerator {
+				: global::Altova.Mapforce.IMFEnumerator {
 				
 				private object current;
 				

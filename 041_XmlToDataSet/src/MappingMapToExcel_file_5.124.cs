@@ -5,11 +5,11 @@ using System.Data.SqlTypes;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_5 : Altova.TraceProvider
 	{
 		private partial class seq1317_filter : System.Collections.IEnumerable
 		{
-		  private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		  private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 		  {
 		    public bool MoveNext()
 		    {		
@@ -31,7 +31,7 @@ namespace XmlToDataSet
 		              // Keeps only ITR5 roots whose first ScheduleCFL has a
 		              // LossCFFromPrev7thYearFromAY child. Only the first ScheduleCFL is examined,
 		              // so a second one carrying the element does not qualify the root.
-		              if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev7thYearFromAY","http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL","http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))                
+		              if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev7thYearFromAY","http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL","http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)var2_filter.Current)))))                
 		              {
 		                current = var2_filter.Current;
 		                pos++;
@@ -47,7 +47,7 @@ namespace XmlToDataSet
 		            state = 0;
 		            // The inner enumerator is released and cleared here, so that a later Dispose
 		            // call does not act on it a second time.
-		            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+		            Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 		            var2_filter = null;
 		            return false;
 		        }
@@ -59,7 +59,7 @@ namespace XmlToDataSet
 		    {
 		      // Dispose can be called before the enumeration ends, and it then frees the inner
 		      // enumerator. The field may already be null if enumeration completed.
-		      Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+		      Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 		      var2_filter = null;
 		    }
 		  }		 
@@ -81,7 +81,7 @@ namespace XmlToDataSet
 		    return new Enumerator(this);
 		  }
 		  
-		  private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		  private class Enumerator : Altova.Mapforce.IMFEnumerator
 		  {
 		    public Enumerator(seq1318_filter closure)
 		    {
@@ -119,7 +119,7 @@ namespace XmlToDataSet
 		            state = 2;
 		            // Only the first item of the input sequence is used as the document. Any
 		            // further items are ignored, and an empty input leaves nothing to filter.
-		            var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR5","http://incometaxindiaefiling.gov.in/ITR5"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+		            var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR5","http://incometaxindiaefiling.gov.in/ITR5"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 		            break;
 		            	
 		          case 2:
@@ -127,7 +127,7 @@ namespace XmlToDataSet
 		            {		              
 		              // An ITR5 root without any ScheduleCFL is skipped rather than producing an
 		              // empty row.
-		              if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL","http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))                
+		              if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL","http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))                
 		              {
 		                current = var2_filter_elements_qname.Current;
 		                pos++;
@@ -139,7 +139,7 @@ namespace XmlToDataSet
 		            
 		          case 3:
 		            state = 0;
-		            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+		            Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 		            var2_filter_elements_qname = null;
 		            return false;
 		        }
@@ -154,7 +154,7 @@ namespace XmlToDataSet
 		    
 		    public void Dispose()
 		    {
-		      Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+		      Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 		      var2_filter_elements_qname = null;
 		    }
 		  }
@@ -168,7 +168,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1319_seq_ : System.Collections.IEnumerable
 		{
-		  public seq1319_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+		  public seq1319_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 		  {
 		    this.var1_create_attribute_qname = var1_create_attribute_qname;
 		    this.var2_create_qname = var2_create_qname;
@@ -180,7 +180,7 @@ namespace XmlToDataSet
 		    return new Enumerator(this);
 		  }
 		  
-		  private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		  private class Enumerator : Altova.Mapforce.IMFEnumerator
 		  {
 		    public Enumerator(seq1319_seq_ closure)
 		    {
@@ -225,7 +225,7 @@ namespace XmlToDataSet
 		            state = 3;	            
 		            // The attribute value "n" is fixed here, and the same value is created in
 		            // every value sequence of this file.
-		            current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname,Dalnezo.Functions.Core.Box("n"));
+		            current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname,Altova.Functions.Core.Box("n"));
 		            pos++;
 		            return true;
 		          
@@ -237,7 +237,7 @@ namespace XmlToDataSet
 		            // is "12345". The ulong step allows no negative amount, so a negative loss
 		            // figure cannot pass through it as a signed value. An empty or non-numeric
 		            // element makes ParseDecimal the point of failure.
-		            current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("STCGLossCF","http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail","http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev7thYearFromAY","http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL","http://incometaxindiaefiling.gov.in/Corpmaster"),closure.var3_current)))))))))))))));
+		            current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("STCGLossCF","http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CarryFwdLossDetail","http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev7thYearFromAY","http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL","http://incometaxindiaefiling.gov.in/Corpmaster"),closure.var3_current)))))))))))))));
 		            pos++;
 		            return true;
 		          
@@ -259,9 +259,9 @@ namespace XmlToDataSet
 		    }
 		  }
 		  
-		  Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		  Dalnezo.Types.QName var2_create_qname;
-		  Dalnezo.Mapforce.IMFNode var3_current;
+		  Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		  Altova.Types.QName var2_create_qname;
+		  Altova.Mapforce.IMFNode var3_current;
 		}
 		
 		/// <summary>
@@ -280,7 +280,7 @@ namespace XmlToDataSet
 		    return new Enumerator(this);
 		  }
 		  
-		  private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		  private class Enumerator : Altova.Mapforce.IMFEnumerator
 		  {
 		    public Enumerator(seq1320_filter closure)
 		    {
@@ -323,7 +323,7 @@ namespace XmlToDataSet
 		              // This guard ensures that the navigation in seq1323_seq_ finds an LTCGLossCF
 		              // element. Both paths take the first element at each level, so the guard and
 		              // the value read the same node.
-		              if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LTCGLossCF","http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail","http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev7thYearFromAY","http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL","http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))))                
+		              if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LTCGLossCF","http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CarryFwdLossDetail","http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev7thYearFromAY","http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL","http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)var2_filter.Current)))))))))                
 		              {
 		                current = var2_filter.Current;
 		                pos++;
@@ -335,7 +335,7 @@ namespace XmlToDataSet
 		            
 		          case 3:
 		            state = 0;
-		            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+		            Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 		            var2_filter = null;
 		            return false;
 		        }
@@ -350,7 +350,7 @@ namespace XmlToDataSet
 		    
 		    public void Dispose()
 		    {
-		      Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+		      Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 		      var2_filter = null;
 		    }
 		  }
@@ -370,7 +370,7 @@ namespace XmlToDataSet
 		    return new Enumerator(this);
 		  }
 		  
-		  private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		  private class Enumerator : Altova.Mapforce.IMFEnumerator
 		  {
 		    public Enumerator(seq1321_filter closure)
 		    {
@@ -412,7 +412,7 @@ namespace XmlToDataSet
 		            {		              
 		              // Middle stage of the long-term loss chain: it passes on only those roots
 		              // whose ScheduleCFL holds the prior seventh-year block.
-		              if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev7thYearFromAY","http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL","http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))                
+		              if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev7thYearFromAY","http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL","http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)var2_filter.Current)))))                
 		              {
 		                current = var2_filter.Current;
 		                pos++;
@@ -424,7 +424,7 @@ namespace XmlToDataSet
 		            
 		          case 3:
 		            state = 0;
-		            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+		            Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 		            var2_filter = null;
 		            return false;
 		        }
@@ -439,7 +439,7 @@ namespace XmlToDataSet
 		    
 		    public void Dispose()
 		    {
-		      Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+		      Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 		      var2_filter = null;
 		    }
 		  }
@@ -459,7 +459,7 @@ namespace XmlToDataSet
 		    return new Enumerator(this);
 		  }
 		  
-		  private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		  private class Enumerator : Altova.Mapforce.IMFEnumerator
 		  {
 		    public Enumerator(seq1322_filter closure)
 		    {
@@ -495,13 +495,13 @@ namespace XmlToDataSet
 		            state = 2;
 		            // Only the first item of the input is treated as the document, as in
 		            // seq1318_filter.
-		            var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR5","http://incometaxindiaefiling.gov.in/ITR5"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+		            var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR5","http://incometaxindiaefiling.gov.in/ITR5"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 		            break;
 		            	
 		          case 2:
 		            while (var2_filter_elements_qname.MoveNext())
 		            {		              
-		              if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL","http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))                
+		              if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL","http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))                
 		              {
 		                current = var2_filter_elements_qname.Current;
 		                pos++;
@@ -513,7 +513,7 @@ namespace XmlToDataSet
 		            
 		          case 3:
 		            state = 0;
-		            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+		            Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 		            var2_filter_elements_qname = null;
 		            return false;
 		        }
@@ -528,7 +528,7 @@ namespace XmlToDataSet
 		    
 		    public void Dispose()
 		    {
-		      Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+		      Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 		      var2_filter_elements_qname = null;
 		    }
 		  }
@@ -541,7 +541,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1323_seq_ : System.Collections.IEnumerable
 		{
-		  public seq1323_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+		  public seq1323_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 		  {
 		    this.var1_create_attribute_qname = var1_create_attribute_qname;
 		    this.var2_create_qname = var2_create_qname;
@@ -553,7 +553,7 @@ namespace XmlToDataSet
 		    return new Enumerator(this);
 		  }
 		  
-		  private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		  private class Enumerator : Altova.Mapforce.IMFEnumerator
 		  {
 		    public Enumerator(seq1323_seq_ closure)
 		    {
@@ -594,7 +594,7 @@ namespace XmlToDataSet
 		          
 		          case 2:
 		            state = 3;	            
-		            current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname,Dalnezo.Functions.Core.Box("n"));
+		            current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname,Altova.Functions.Core.Box("n"));
 		            pos++;
 		            return true;
 		          
@@ -603,7 +603,7 @@ namespace XmlToDataSet
 		            // Same conversion chain as the short-term cell, applied to LTCGLossCF. A value
 		            // such as "980.9" becomes 980 before it is turned back into a double and a
 		            // string, so fractional amounts never reach the output.
-		            current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LTCGLossCF","http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail","http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev7thYearFromAY","http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL","http://incometaxindiaefiling.gov.in/Corpmaster"),closure.var3_current)))))))))))))));
+		            current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LTCGLossCF","http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CarryFwdLossDetail","http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev7thYearFromAY","http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL","http://incometaxindiaefiling.gov.in/Corpmaster"),closure.var3_current)))))))))))))));
 		            pos++;
 		            return true;
 		          
@@ -622,9 +622,9 @@ namespace XmlToDataSet
 		    }
 		  }
 		  
-		  Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		  Dalnezo.Types.QName var2_create_qname;
-		  Dalnezo.Mapforce.IMFNode var3_current;
+		  Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		  Altova.Types.QName var2_create_qname;
+		  Altova.Mapforce.IMFNode var3_current;
 		}
 		
 		/// <summary>
@@ -642,7 +642,7 @@ namespace XmlToDataSet
 		    return new Enumerator(this);
 		  }
 		  
-		  private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		  private class Enumerator : Altova.Mapforce.IMFEnumerator
 		  {
 		    public Enumerator(seq1324_filter closure)
 		    {
@@ -684,7 +684,7 @@ namespace XmlToDataSet
 		            {		              
 		              // This guard ensures that the race-horse value read in seq1327_seq_ is
 		              // present, using the same first-element path.
-		              if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("OthSrcLossRaceHorseCF","http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail","http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev7thYearFromAY","http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL","http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))))                
+		              if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("OthSrcLossRaceHorseCF","http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CarryFwdLossDetail","http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev7thYearFromAY","http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL","http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)var2_filter.Current)))))))))                
 		              {
 		                current = var2_filter.Current;
 		                pos++;
@@ -696,7 +696,7 @@ namespace XmlToDataSet
 		            
 		          case 3:
 		            state = 0;
-		            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+		            Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 		            var2_filter = null;
 		            return false;
 		        }
@@ -711,7 +711,7 @@ namespace XmlToDataSet
 		    
 		    public void Dispose()
 		    {
-		      Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+		      Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 		      var2_filter = null;
 		    }
 		  }
@@ -731,7 +731,7 @@ namespace XmlToDataSet
 		    return new Enumerator(this);
 		  }
 		  
-		  private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		  private class Enumerator : Altova.Mapforce.IMFEnumerator
 		  {
 		    public Enumerator(seq1325_filter closure)
 		    {
@@ -773,7 +773,7 @@ namespace XmlToDataSet
 		            {		              
 		              // Middle stage of the race-horse chain, with the same test as
 		              // seq1321_filter.
-		              if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev7thYearFromAY","http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL","http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))                
+		              if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev7thYearFromAY","http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL","http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)var2_filter.Current)))))                
 		              {
 		                current = var2_filter.Current;
 		                pos++;
@@ -785,7 +785,7 @@ namespace XmlToDataSet
 		            
 		          case 3:
 		            state = 0;
-		            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+		            Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 		            var2_filter = null;
 		            return false;
 		        }
@@ -800,7 +800,7 @@ namespace XmlToDataSet
 		    
 		    public void Dispose()
 		    {
-		      Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+		      Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 		      var2_filter = null;
 		    }
 		  }
@@ -820,7 +820,7 @@ namespace XmlToDataSet
 		    return new Enumerator(this);
 		  }
 		  
-		  private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		  private class Enumerator : Altova.Mapforce.IMFEnumerator
 		  {
 		    public Enumerator(seq1326_filter closure)
 		    {
@@ -856,13 +856,13 @@ namespace XmlToDataSet
 		            state = 2;
 		            // Only the first item of the input is treated as the document, as in
 		            // seq1318_filter.
-		            var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR5","http://incometaxindiaefiling.gov.in/ITR5"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+		            var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR5","http://incometaxindiaefiling.gov.in/ITR5"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 		            break;
 		            	
 		          case 2:
 		            while (var2_filter_elements_qname.MoveNext())
 		            {		              
-		              if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL","http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))                
+		              if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL","http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))                
 		              {
 		                current = var2_filter_elements_qname.Current;
 		                pos++;
@@ -874,7 +874,7 @@ namespace XmlToDataSet
 		            
 		          case 3:
 		            state = 0;
-		            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+		            Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 		            var2_filter_elements_qname = null;
 		            return false;
 		        }
@@ -889,7 +889,7 @@ namespace XmlToDataSet
 		    
 		    public void Dispose()
 		    {
-		      Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+		      Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 		      var2_filter_elements_qname = null;
 		    }
 		  }
@@ -902,7 +902,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1327_seq_ : System.Collections.IEnumerable
 		{
-		  public seq1327_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+		  public seq1327_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 		  {
 		    this.var1_create_attribute_qname = var1_create_attribute_qname;
 		    this.var2_create_qname = var2_create_qname;
@@ -914,7 +914,7 @@ namespace XmlToDataSet
 		    return new Enumerator(this);
 		  }
 		  
-		  private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		  private class Enumerator : Altova.Mapforce.IMFEnumerator
 		  {
 		    public Enumerator(seq1327_seq_ closure)
 		    {
@@ -955,7 +955,7 @@ namespace XmlToDataSet
 		          
 		          case 2:
 		            state = 3;	            
-		            current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname,Dalnezo.Functions.Core.Box("n"));
+		            current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname,Altova.Functions.Core.Box("n"));
 		            pos++;
 		            return true;
 		          
@@ -964,7 +964,7 @@ namespace XmlToDataSet
 		            // Same conversion chain, applied to OthSrcLossRaceHorseCF. The element path is
 		            // identical to the short-term and long-term cells except for the last step, so
 		            // a schema change to the upper levels has to be mirrored in all three places.
-		            current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("OthSrcLossRaceHorseCF","http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail","http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev7thYearFromAY","http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL","http://incometaxindiaefiling.gov.in/Corpmaster"),closure.var3_current)))))))))))))));
+		            current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("OthSrcLossRaceHorseCF","http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CarryFwdLossDetail","http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev7thYearFromAY","http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL","http://incometaxindiaefiling.gov.in/Corpmaster"),closure.var3_current)))))))))))))));
 		            pos++;
 		            return true;
 		          
@@ -983,9 +983,9 @@ namespace XmlToDataSet
 		    }
 		  }
 		  
-		  Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		  Dalnezo.Types.QName var2_create_qname;
-		  Dalnezo.Mapforce.IMFNode var3_current;
+		  Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		  Altova.Types.QName var2_create_qname;
+		  Altova.Mapforce.IMFNode var3_current;
 		}
 		
 		private partial class seq1328_filter : System.Collections.IEnumerable
@@ -1000,7 +1000,7 @@ namespace XmlToDataSet
 		    return new Enumerator(this);
 		  }
 		  
-		  private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		  private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 		  {
 		    public Enumerator(seq1328_filter closure)
 		    {

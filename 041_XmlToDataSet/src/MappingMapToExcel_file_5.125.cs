@@ -4,14 +4,14 @@ using System.Data.SqlClient;
 using System.Xml.Schema;
 using System.Xml.XPath;
 using System.Xml.Xsl;
-using Dalnezo;
-using Dalnezo.Mapforce;
-using Dalnezo.Functions;
+using Altova;
+using Altova.Mapforce;
+using Altova.Functions;
 using FW = XmlToDataSet;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_5 : Altova.TraceProvider
 	{
 		#region Helper types
 	
@@ -21,7 +21,7 @@ namespace XmlToDataSet
 		{
 			#region Enumerator implementation
 				
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator
 			{
 				public bool MoveNext()
 				{
@@ -126,7 +126,7 @@ namespace XmlToDataSet
 	
 			#region Enumerator implementation
 				
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator
 			{
 				public Enumerator( seq1329_filter closure )
 				{
@@ -241,7 +241,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1330_seq_ : IEnumerable
 		{
-			public seq1330_seq_( IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, IMFNode var3_current )
+			public seq1330_seq_( IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, IMFNode var3_current )
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -255,7 +255,7 @@ namespace XmlToDataSet
 	
 			#region Enumerator implementation
 				
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator
 			{
 				public Enumerator( seq1330_seq_ closure )
 				{
@@ -382,7 +382,7 @@ namespace XmlToDataSet
 			}
 			#endregion
 			private IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
+			private Altova.Types.QName var2_create_qname;
 			private IMFNode var3_current;
 		}
 		#endregion
@@ -408,7 +408,7 @@ namespace XmlToDataSet
 	
 			#region Enumerator implementation
 				
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator
 			{
 				public Enumerator( seq1331_filter closure )
 				{
@@ -544,7 +544,7 @@ namespace XmlToDataSet
 	
 			#region Enumerator implementation
 				
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator
 			{
 				public Enumerator( seq1332_filter closure )
 				{
@@ -658,7 +658,7 @@ namespace XmlToDataSet
 	
 			#region Enumerator implementation
 				
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator
 			{
 				public Enumerator( seq1333_filter closure )
 				{
@@ -763,7 +763,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1334_seq_ : IEnumerable
 		{
-			public seq1334_seq_( IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, IMFNode var3_current )
+			public seq1334_seq_( IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, IMFNode var3_current )
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -777,7 +777,7 @@ namespace XmlToDataSet
 	
 			#region Enumerator implementation
 				
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator
 			{
 				public Enumerator( seq1334_seq_ closure )
 				{
@@ -895,7 +895,7 @@ namespace XmlToDataSet
 			}
 			#endregion
 			private IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
+			private Altova.Types.QName var2_create_qname;
 			private IMFNode var3_current;
 		}
 		#endregion
@@ -921,7 +921,7 @@ namespace XmlToDataSet
 	
 			#region Enumerator implementation
 				
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator
 			{
 				public Enumerator( seq1335_filter closure )
 				{
@@ -1055,7 +1055,7 @@ namespace XmlToDataSet
 	
 			#region Enumerator implementation
 				
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator
 			{
 				public Enumerator( seq1336_filter closure )
 				{
@@ -1169,7 +1169,7 @@ namespace XmlToDataSet
 	
 			#region Enumerator implementation
 				
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator
 			{
 				public Enumerator( seq1337_filter closure )
 				{
@@ -1271,7 +1271,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1338_seq_ : IEnumerable
 		{
-			public seq1338_seq_( IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, IMFNode var3_current )
+			public seq1338_seq_( IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, IMFNode var3_current )
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -1285,7 +1285,7 @@ namespace XmlToDataSet
 	
 			#region Enumerator implementation
 				
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator
 			{
 				public Enumerator( seq1338_seq_ closure )
 				{
@@ -1397,7 +1397,7 @@ namespace XmlToDataSet
 			}
 			#endregion
 			private IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
+			private Altova.Types.QName var2_create_qname;
 			private IMFNode var3_current;
 		}
 		#endregion
@@ -1420,7 +1420,7 @@ namespace XmlToDataSet
 	
 			#region Enumerator implementation
 				
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator
 			{
 				/// <summary>
 				/// Each enumerator starts in state 1 and keeps its own position, so enumerating the

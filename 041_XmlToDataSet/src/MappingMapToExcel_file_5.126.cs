@@ -2,9 +2,9 @@ using System.Collections;
 using System.Xml.Xsl;
 using System.Xml.Schema;
 using System.Web;
-using Dalnezo;
-using MapForceFunctions = Dalnezo.Functions.Core;
-using Dalnezo.Mapforce;
+using Altova;
+using MapForceFunctions = Altova.Functions.Core;
+using Altova.Mapforce;
 using XmlToDataSet;
 
 namespace XmlToDataSet
@@ -284,11 +284,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1342_seq_ : IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Types.QName var2_create_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Types.QName var2_create_qname;
+			Altova.Mapforce.IMFNode var3_current;
 
-			public seq1342_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq1342_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -335,7 +335,7 @@ namespace XmlToDataSet
 							// double and is written as text. For example, "1234.75" becomes 1234
 							// and is written as "1234". Whole numbers above 2^53 can lose their
 							// last digits in the double step.
-							case 3: State = 0; current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)MapForceFunctions.First(MapForceFunctions.FilterElements(MapForceFunctions.CreateQName((string)"LossFrmSpecBusCF", (string)"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)MapForceFunctions.First(MapForceFunctions.FilterElements(MapForceFunctions.CreateQName((string)"CarryFwdLossDetail", (string)"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)MapForceFunctions.First(MapForceFunctions.FilterElements(MapForceFunctions.CreateQName((string)"LossCFFromPrev6thYearFromAY", (string)"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)MapForceFunctions.First(MapForceFunctions.FilterElements(MapForceFunctions.CreateQName((string)"ScheduleCFL", (string)"http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))))))))))))))); ++pos; return true;
+							case 3: State = 0; current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((IMFNode)MapForceFunctions.First(MapForceFunctions.FilterElements(MapForceFunctions.CreateQName((string)"LossFrmSpecBusCF", (string)"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)MapForceFunctions.First(MapForceFunctions.FilterElements(MapForceFunctions.CreateQName((string)"CarryFwdLossDetail", (string)"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)MapForceFunctions.First(MapForceFunctions.FilterElements(MapForceFunctions.CreateQName((string)"LossCFFromPrev6thYearFromAY", (string)"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)MapForceFunctions.First(MapForceFunctions.FilterElements(MapForceFunctions.CreateQName((string)"ScheduleCFL", (string)"http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))))))))))))))); ++pos; return true;
 						}
 					}
 					return false;
@@ -626,11 +626,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1346_seq_ : IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Types.QName var2_create_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Types.QName var2_create_qname;
+			Altova.Mapforce.IMFNode var3_current;
 
-			public seq1346_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq1346_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -665,7 +665,7 @@ namespace XmlToDataSet
 							// LossFrmSpecifiedBusCF instead of LossFrmSpecBusCF. For example,
 							// "500.9" becomes "500". The element names differ by one word, so
 							// check which one the schema uses before merging the two paths.
-							case 3: State = 0; current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)MapForceFunctions.First(MapForceFunctions.FilterElements(MapForceFunctions.CreateQName((string)"LossFrmSpecifiedBusCF", (string)"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)MapForceFunctions.First(MapForceFunctions.FilterElements(MapForceFunctions.CreateQName((string)"CarryFwdLossDetail", (string)"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)MapForceFunctions.First(MapForceFunctions.FilterElements(MapForceFunctions.CreateQName((string)"LossCFFromPrev6thYearFromAY", (string)"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)MapForceFunctions.First(MapForceFunctions.FilterElements(MapForceFunctions.CreateQName((string)"ScheduleCFL", (string)"http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))))))))))))))); ++pos; return true;
+							case 3: State = 0; current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((IMFNode)MapForceFunctions.First(MapForceFunctions.FilterElements(MapForceFunctions.CreateQName((string)"LossFrmSpecifiedBusCF", (string)"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)MapForceFunctions.First(MapForceFunctions.FilterElements(MapForceFunctions.CreateQName((string)"CarryFwdLossDetail", (string)"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)MapForceFunctions.First(MapForceFunctions.FilterElements(MapForceFunctions.CreateQName((string)"LossCFFromPrev6thYearFromAY", (string)"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)MapForceFunctions.First(MapForceFunctions.FilterElements(MapForceFunctions.CreateQName((string)"ScheduleCFL", (string)"http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))))))))))))))); ++pos; return true;
 						}
 					}
 					return false;
@@ -952,11 +952,11 @@ namespace XmlToDataSet
 		#region _func_Main_main_sequence4_true_xmlseq_attr_3
 		private partial class seq1350_seq_ : IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Types.QName var2_create_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Types.QName var2_create_qname;
+			Altova.Mapforce.IMFNode var3_current;
 
-			public seq1350_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq1350_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;

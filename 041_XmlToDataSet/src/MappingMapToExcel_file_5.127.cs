@@ -1,12 +1,12 @@
 using System.Collections;
 using System.Collections.Generic;
-using Dalnezo.Types;
-using Dalnezo;
-using Dalnezo.Mapforce;
+using Altova.Types;
+using Altova;
+using Altova.Mapforce;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_5 : Altova.TraceProvider
 	{
 		partial class seq1350_seq_: IEnumerable
 		{
@@ -31,7 +31,7 @@ namespace XmlToDataSet
 								state = 3;
 								// The attribute value "n" goes with the numeric text yielded in
 								// the next step, so the two must stay adjacent and in this order.
-								current = global::Dalnezo.Functions.Core.CreateAttribute((global::Dalnezo.Types.QName)closure.var2_create_qname, global::Dalnezo.Functions.Core.Box("n"));
+								current = global::Altova.Functions.Core.CreateAttribute((global::Altova.Types.QName)closure.var2_create_qname, global::Altova.Functions.Core.Box("n"));
 								pos++;
 								return true;
 							case 3:
@@ -45,7 +45,7 @@ namespace XmlToDataSet
 								// Each First() takes only the first matching element at every
 								// level, so later duplicates of ScheduleCFL or CarryFwdLossDetail
 								// are ignored.
-								current = global::Dalnezo.CoreTypes.DoubleToString((double)(global::Dalnezo.CoreTypes.DecimalToDouble((decimal)(global::Dalnezo.CoreTypes.ULongToDecimal((ulong)(global::Dalnezo.CoreTypes.DecimalToULong((decimal)(global::Dalnezo.CoreTypes.DecimalToInteger((decimal)(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First((IEnumerable)global::Dalnezo.Functions.Core.FilterElements((IEnumerable)global::Dalnezo.Functions.Core.CreateQName((string)"STCGLossCF", (string)"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)global::Dalnezo.Functions.Core.First((IEnumerable)global::Dalnezo.Functions.Core.FilterElements((IEnumerable)global::Dalnezo.Functions.Core.CreateQName((string)"CarryFwdLossDetail", (string)"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)global::Dalnezo.Functions.Core.First((IEnumerable)global::Dalnezo.Functions.Core.FilterElements((IEnumerable)global::Dalnezo.Functions.Core.CreateQName((string)"LossCFFromPrev6thYearFromAY", (string)"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)global::Dalnezo.Functions.Core.First((IEnumerable)global::Dalnezo.Functions.Core.FilterElements((IEnumerable)global::Dalnezo.Functions.Core.CreateQName((string)"ScheduleCFL", (string)"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)closure.var3_current))))))))))))))))))));
+								current = global::Altova.CoreTypes.DoubleToString((double)(global::Altova.CoreTypes.DecimalToDouble((decimal)(global::Altova.CoreTypes.ULongToDecimal((ulong)(global::Altova.CoreTypes.DecimalToULong((decimal)(global::Altova.CoreTypes.DecimalToInteger((decimal)(global::Altova.CoreTypes.ParseDecimal(global::Altova.CoreTypes.NodeToString((IMFNode)global::Altova.Functions.Core.First((IEnumerable)global::Altova.Functions.Core.FilterElements((IEnumerable)global::Altova.Functions.Core.CreateQName((string)"STCGLossCF", (string)"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)global::Altova.Functions.Core.First((IEnumerable)global::Altova.Functions.Core.FilterElements((IEnumerable)global::Altova.Functions.Core.CreateQName((string)"CarryFwdLossDetail", (string)"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)global::Altova.Functions.Core.First((IEnumerable)global::Altova.Functions.Core.FilterElements((IEnumerable)global::Altova.Functions.Core.CreateQName((string)"LossCFFromPrev6thYearFromAY", (string)"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)global::Altova.Functions.Core.First((IEnumerable)global::Altova.Functions.Core.FilterElements((IEnumerable)global::Altova.Functions.Core.CreateQName((string)"ScheduleCFL", (string)"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)closure.var3_current))))))))))))))))))));
 								pos++;
 								return true;
 						}
@@ -136,7 +136,7 @@ namespace XmlToDataSet
 								// Exists only checks the first CarryFwdLossDetail under the first
 								// LossCFFromPrev6thYearFromAY. An LTCGLossCF placed under a later
 								// duplicate would not qualify the return.
-								if (!global::Dalnezo.Functions.Core.Exists((IEnumerable)global::Dalnezo.Functions.Core.FilterElements((IEnumerable)global::Dalnezo.Functions.Core.CreateQName((string)"LTCGLossCF", (string)"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)global::Dalnezo.Functions.Core.First((IEnumerable)global::Dalnezo.Functions.Core.FilterElements((IEnumerable)global::Dalnezo.Functions.Core.CreateQName((string)"CarryFwdLossDetail", (string)"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)global::Dalnezo.Functions.Core.First((IEnumerable)global::Dalnezo.Functions.Core.FilterElements((IEnumerable)global::Dalnezo.Functions.Core.CreateQName((string)"LossCFFromPrev6thYearFromAY", (string)"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)global::Dalnezo.Functions.Core.First((IEnumerable)global::Dalnezo.Functions.Core.FilterElements((IEnumerable)global::Dalnezo.Functions.Core.CreateQName((string)"ScheduleCFL", (string)"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)var2_filter.Current)))))))))
+								if (!global::Altova.Functions.Core.Exists((IEnumerable)global::Altova.Functions.Core.FilterElements((IEnumerable)global::Altova.Functions.Core.CreateQName((string)"LTCGLossCF", (string)"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)global::Altova.Functions.Core.First((IEnumerable)global::Altova.Functions.Core.FilterElements((IEnumerable)global::Altova.Functions.Core.CreateQName((string)"CarryFwdLossDetail", (string)"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)global::Altova.Functions.Core.First((IEnumerable)global::Altova.Functions.Core.FilterElements((IEnumerable)global::Altova.Functions.Core.CreateQName((string)"LossCFFromPrev6thYearFromAY", (string)"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)global::Altova.Functions.Core.First((IEnumerable)global::Altova.Functions.Core.FilterElements((IEnumerable)global::Altova.Functions.Core.CreateQName((string)"ScheduleCFL", (string)"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)var2_filter.Current)))))))))
 									break;
 								current = var2_filter.Current;
 								pos++;
@@ -227,7 +227,7 @@ namespace XmlToDataSet
 									state = 3;
 									goto case 3;
 								}
-								if (!global::Dalnezo.Functions.Core.Exists((IEnumerable)global::Dalnezo.Functions.Core.FilterElements((IEnumerable)global::Dalnezo.Functions.Core.CreateQName((string)"LossCFFromPrev6thYearFromAY", (string)"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)global::Dalnezo.Functions.Core.First((IEnumerable)global::Dalnezo.Functions.Core.FilterElements((IEnumerable)global::Dalnezo.Functions.Core.CreateQName((string)"ScheduleCFL", (string)"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)var2_filter.Current)))))
+								if (!global::Altova.Functions.Core.Exists((IEnumerable)global::Altova.Functions.Core.FilterElements((IEnumerable)global::Altova.Functions.Core.CreateQName((string)"LossCFFromPrev6thYearFromAY", (string)"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)global::Altova.Functions.Core.First((IEnumerable)global::Altova.Functions.Core.FilterElements((IEnumerable)global::Altova.Functions.Core.CreateQName((string)"ScheduleCFL", (string)"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)var2_filter.Current)))))
 									break;
 								current = var2_filter.Current;
 								pos++;
@@ -308,7 +308,7 @@ namespace XmlToDataSet
 								state = 2;
 								// Only the first input node is searched, so a sequence with
 								// several documents contributes returns from the first one alone.
-								var2_filter_elements_qname = global::Dalnezo.Functions.Core.FilterElements((IEnumerable)global::Dalnezo.Functions.Core.CreateQName((string)"ITR5", (string)"http://incometaxindiaefiling.gov.in/ITR5"), (IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = global::Altova.Functions.Core.FilterElements((IEnumerable)global::Altova.Functions.Core.CreateQName((string)"ITR5", (string)"http://incometaxindiaefiling.gov.in/ITR5"), (IMFNode)global::Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								goto case 2;
 							case 2:
 							{
@@ -318,7 +318,7 @@ namespace XmlToDataSet
 									state = 3;
 									goto case 3;
 								}
-								if (!global::Dalnezo.Functions.Core.Exists((IEnumerable)global::Dalnezo.Functions.Core.FilterElements((IEnumerable)global::Dalnezo.Functions.Core.CreateQName((string)"ScheduleCFL", (string)"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)var2_filter_elements_qname.Current)))
+								if (!global::Altova.Functions.Core.Exists((IEnumerable)global::Altova.Functions.Core.FilterElements((IEnumerable)global::Altova.Functions.Core.CreateQName((string)"ScheduleCFL", (string)"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)var2_filter_elements_qname.Current)))
 									break;
 								current = var2_filter_elements_qname.Current;
 								pos++;
@@ -405,7 +405,7 @@ namespace XmlToDataSet
 								return true;
 							case 2:
 								state = 3;
-								current = global::Dalnezo.Functions.Core.CreateAttribute((global::Dalnezo.Types.QName)closure.var2_create_qname, global::Dalnezo.Functions.Core.Box("n"));
+								current = global::Altova.Functions.Core.CreateAttribute((global::Altova.Types.QName)closure.var2_create_qname, global::Altova.Functions.Core.Box("n"));
 								pos++;
 								return true;
 							case 3:
@@ -413,7 +413,7 @@ namespace XmlToDataSet
 								// The conversion is the same as the short-term one: truncate to an
 								// integer, pass through ulong, and output as double text. A value
 								// such as "987.9" yields "987".
-								current = global::Dalnezo.CoreTypes.DoubleToString((double)(global::Dalnezo.CoreTypes.DecimalToDouble((decimal)(global::Dalnezo.CoreTypes.ULongToDecimal((ulong)(global::Dalnezo.CoreTypes.DecimalToULong((decimal)(global::Dalnezo.CoreTypes.DecimalToInteger((decimal)(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First((IEnumerable)global::Dalnezo.Functions.Core.FilterElements((IEnumerable)global::Dalnezo.Functions.Core.CreateQName((string)"LTCGLossCF", (string)"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)global::Dalnezo.Functions.Core.First((IEnumerable)global::Dalnezo.Functions.Core.FilterElements((IEnumerable)global::Dalnezo.Functions.Core.CreateQName((string)"CarryFwdLossDetail", (string)"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)global::Dalnezo.Functions.Core.First((IEnumerable)global::Dalnezo.Functions.Core.FilterElements((IEnumerable)global::Dalnezo.Functions.Core.CreateQName((string)"LossCFFromPrev6thYearFromAY", (string)"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)global::Dalnezo.Functions.Core.First((IEnumerable)global::Dalnezo.Functions.Core.FilterElements((IEnumerable)global::Dalnezo.Functions.Core.CreateQName((string)"ScheduleCFL", (string)"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)closure.var3_current))))))))))))))))))));
+								current = global::Altova.CoreTypes.DoubleToString((double)(global::Altova.CoreTypes.DecimalToDouble((decimal)(global::Altova.CoreTypes.ULongToDecimal((ulong)(global::Altova.CoreTypes.DecimalToULong((decimal)(global::Altova.CoreTypes.DecimalToInteger((decimal)(global::Altova.CoreTypes.ParseDecimal(global::Altova.CoreTypes.NodeToString((IMFNode)global::Altova.Functions.Core.First((IEnumerable)global::Altova.Functions.Core.FilterElements((IEnumerable)global::Altova.Functions.Core.CreateQName((string)"LTCGLossCF", (string)"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)global::Altova.Functions.Core.First((IEnumerable)global::Altova.Functions.Core.FilterElements((IEnumerable)global::Altova.Functions.Core.CreateQName((string)"CarryFwdLossDetail", (string)"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)global::Altova.Functions.Core.First((IEnumerable)global::Altova.Functions.Core.FilterElements((IEnumerable)global::Altova.Functions.Core.CreateQName((string)"LossCFFromPrev6thYearFromAY", (string)"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)global::Altova.Functions.Core.First((IEnumerable)global::Altova.Functions.Core.FilterElements((IEnumerable)global::Altova.Functions.Core.CreateQName((string)"ScheduleCFL", (string)"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)closure.var3_current))))))))))))))))))));
 								pos++;
 								return true;
 						}
@@ -491,7 +491,7 @@ namespace XmlToDataSet
 								}
 								// Only the first CarryFwdLossDetail of the first 6th-year entry is
 								// tested. This matches the path that seq1358_seq_ later reads.
-								if (!global::Dalnezo.Functions.Core.Exists((IEnumerable)global::Dalnezo.Functions.Core.FilterElements((IEnumerable)global::Dalnezo.Functions.Core.CreateQName((string)"OthSrcLossRaceHorseCF", (string)"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)global::Dalnezo.Functions.Core.First((IEnumerable)global::Dalnezo.Functions.Core.FilterElements((IEnumerable)global::Dalnezo.Functions.Core.CreateQName((string)"CarryFwdLossDetail", (string)"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)global::Dalnezo.Functions.Core.First((IEnumerable)global::Dalnezo.Functions.Core.FilterElements((IEnumerable)global::Dalnezo.Functions.Core.CreateQName((string)"LossCFFromPrev6thYearFromAY", (string)"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)global::Dalnezo.Functions.Core.First((IEnumerable)global::Dalnezo.Functions.Core.FilterElements((IEnumerable)global::Dalnezo.Functions.Core.CreateQName((string)"ScheduleCFL", (string)"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)var2_filter.Current)))))))))
+								if (!global::Altova.Functions.Core.Exists((IEnumerable)global::Altova.Functions.Core.FilterElements((IEnumerable)global::Altova.Functions.Core.CreateQName((string)"OthSrcLossRaceHorseCF", (string)"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)global::Altova.Functions.Core.First((IEnumerable)global::Altova.Functions.Core.FilterElements((IEnumerable)global::Altova.Functions.Core.CreateQName((string)"CarryFwdLossDetail", (string)"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)global::Altova.Functions.Core.First((IEnumerable)global::Altova.Functions.Core.FilterElements((IEnumerable)global::Altova.Functions.Core.CreateQName((string)"LossCFFromPrev6thYearFromAY", (string)"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)global::Altova.Functions.Core.First((IEnumerable)global::Altova.Functions.Core.FilterElements((IEnumerable)global::Altova.Functions.Core.CreateQName((string)"ScheduleCFL", (string)"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)var2_filter.Current)))))))))
 									break;
 								current = var2_filter.Current;
 								pos++;
@@ -575,7 +575,7 @@ namespace XmlToDataSet
 									state = 3;
 									goto case 3;
 								}
-								if (!global::Dalnezo.Functions.Core.Exists((IEnumerable)global::Dalnezo.Functions.Core.FilterElements((IEnumerable)global::Dalnezo.Functions.Core.CreateQName((string)"LossCFFromPrev6thYearFromAY", (string)"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)global::Dalnezo.Functions.Core.First((IEnumerable)global::Dalnezo.Functions.Core.FilterElements((IEnumerable)global::Dalnezo.Functions.Core.CreateQName((string)"ScheduleCFL", (string)"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)var2_filter.Current)))))
+								if (!global::Altova.Functions.Core.Exists((IEnumerable)global::Altova.Functions.Core.FilterElements((IEnumerable)global::Altova.Functions.Core.CreateQName((string)"LossCFFromPrev6thYearFromAY", (string)"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)global::Altova.Functions.Core.First((IEnumerable)global::Altova.Functions.Core.FilterElements((IEnumerable)global::Altova.Functions.Core.CreateQName((string)"ScheduleCFL", (string)"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)var2_filter.Current)))))
 									break;
 								current = var2_filter.Current;
 								pos++;
@@ -649,7 +649,7 @@ namespace XmlToDataSet
 						{
 							case 1:
 								state = 2;
-								var2_filter_elements_qname = global::Dalnezo.Functions.Core.FilterElements((IEnumerable)global::Dalnezo.Functions.Core.CreateQName((string)"ITR5", (string)"http://incometaxindiaefiling.gov.in/ITR5"), (IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = global::Altova.Functions.Core.FilterElements((IEnumerable)global::Altova.Functions.Core.CreateQName((string)"ITR5", (string)"http://incometaxindiaefiling.gov.in/ITR5"), (IMFNode)global::Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								goto case 2;
 							case 2:
 							{
@@ -659,7 +659,7 @@ namespace XmlToDataSet
 									state = 3;
 									goto case 3;
 								}
-								if (!global::Dalnezo.Functions.Core.Exists((IEnumerable)global::Dalnezo.Functions.Core.FilterElements((IEnumerable)global::Dalnezo.Functions.Core.CreateQName((string)"ScheduleCFL", (string)"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)var2_filter_elements_qname.Current)))
+								if (!global::Altova.Functions.Core.Exists((IEnumerable)global::Altova.Functions.Core.FilterElements((IEnumerable)global::Altova.Functions.Core.CreateQName((string)"ScheduleCFL", (string)"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)var2_filter_elements_qname.Current)))
 									break;
 								current = var2_filter_elements_qname.Current;
 								pos++;
@@ -745,14 +745,14 @@ namespace XmlToDataSet
 								return true;
 							case 2:
 								state = 3;
-								current = global::Dalnezo.Functions.Core.CreateAttribute((global::Dalnezo.Types.QName)closure.var2_create_qname, global::Dalnezo.Functions.Core.Box("n"));
+								current = global::Altova.Functions.Core.CreateAttribute((global::Altova.Types.QName)closure.var2_create_qname, global::Altova.Functions.Core.Box("n"));
 								pos++;
 								return true;
 							case 3:
 								state = 0;
 								// The fractional part is dropped and not rounded. For example,
 								// "250.99" becomes "250".
-								current = global::Dalnezo.CoreTypes.DoubleToString((double)(global::Dalnezo.CoreTypes.DecimalToDouble((decimal)(global::Dalnezo.CoreTypes.ULongToDecimal((ulong)(global::Dalnezo.CoreTypes.DecimalToULong((decimal)(global::Dalnezo.CoreTypes.DecimalToInteger((decimal)(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First((IEnumerable)global::Dalnezo.Functions.Core.FilterElements((IEnumerable)global::Dalnezo.Functions.Core.CreateQName((string)"OthSrcLossRaceHorseCF", (string)"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)global::Dalnezo.Functions.Core.First((IEnumerable)global::Dalnezo.Functions.Core.FilterElements((IEnumerable)global::Dalnezo.Functions.Core.CreateQName((string)"CarryFwdLossDetail", (string)"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)global::Dalnezo.Functions.Core.First((IEnumerable)global::Dalnezo.Functions.Core.FilterElements((IEnumerable)global::Dalnezo.Functions.Core.CreateQName((string)"LossCFFromPrev6thYearFromAY", (string)"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)global::Dalnezo.Functions.Core.First((IEnumerable)global::Dalnezo.Functions.Core.FilterElements((IEnumerable)global::Dalnezo.Functions.Core.CreateQName((string)"ScheduleCFL", (string)"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)closure.var3_current))))))))))))))))))));
+								current = global::Altova.CoreTypes.DoubleToString((double)(global::Altova.CoreTypes.DecimalToDouble((decimal)(global::Altova.CoreTypes.ULongToDecimal((ulong)(global::Altova.CoreTypes.DecimalToULong((decimal)(global::Altova.CoreTypes.DecimalToInteger((decimal)(global::Altova.CoreTypes.ParseDecimal(global::Altova.CoreTypes.NodeToString((IMFNode)global::Altova.Functions.Core.First((IEnumerable)global::Altova.Functions.Core.FilterElements((IEnumerable)global::Altova.Functions.Core.CreateQName((string)"OthSrcLossRaceHorseCF", (string)"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)global::Altova.Functions.Core.First((IEnumerable)global::Altova.Functions.Core.FilterElements((IEnumerable)global::Altova.Functions.Core.CreateQName((string)"CarryFwdLossDetail", (string)"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)global::Altova.Functions.Core.First((IEnumerable)global::Altova.Functions.Core.FilterElements((IEnumerable)global::Altova.Functions.Core.CreateQName((string)"LossCFFromPrev6thYearFromAY", (string)"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)global::Altova.Functions.Core.First((IEnumerable)global::Altova.Functions.Core.FilterElements((IEnumerable)global::Altova.Functions.Core.CreateQName((string)"ScheduleCFL", (string)"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)closure.var3_current))))))))))))))))))));
 								pos++;
 								return true;
 						}
@@ -832,7 +832,7 @@ namespace XmlToDataSet
 								// Only the presence of the 5th-year element is required. A
 								// consumer reading a particular loss field beneath it can still
 								// find no node.
-								if (!global::Dalnezo.Functions.Core.Exists((IEnumerable)global::Dalnezo.Functions.Core.FilterElements((IEnumerable)global::Dalnezo.Functions.Core.CreateQName((string)"LossCFFromPrev5thYearFromAY", (string)"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)global::Dalnezo.Functions.Core.First((IEnumerable)global::Dalnezo.Functions.Core.FilterElements((IEnumerable)global::Dalnezo.Functions.Core.CreateQName((string)"ScheduleCFL", (string)"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)var2_filter.Current)))))
+								if (!global::Altova.Functions.Core.Exists((IEnumerable)global::Altova.Functions.Core.FilterElements((IEnumerable)global::Altova.Functions.Core.CreateQName((string)"LossCFFromPrev5thYearFromAY", (string)"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)global::Altova.Functions.Core.First((IEnumerable)global::Altova.Functions.Core.FilterElements((IEnumerable)global::Altova.Functions.Core.CreateQName((string)"ScheduleCFL", (string)"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)var2_filter.Current)))))
 									break;
 								current = var2_filter.Current;
 								pos++;
@@ -910,7 +910,7 @@ namespace XmlToDataSet
 						{
 							case 1:
 								state = 2;
-								var2_filter_elements_qname = global::Dalnezo.Functions.Core.FilterElements((IEnumerable)global::Dalnezo.Functions.Core.CreateQName((string)"ITR5", (string)"http://incometaxindiaefiling.gov.in/ITR5"), (IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = global::Altova.Functions.Core.FilterElements((IEnumerable)global::Altova.Functions.Core.CreateQName((string)"ITR5", (string)"http://incometaxindiaefiling.gov.in/ITR5"), (IMFNode)global::Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								goto case 2;
 							case 2:
 							{
@@ -920,7 +920,7 @@ namespace XmlToDataSet
 									state = 3;
 									goto case 3;
 								}
-								if (!global::Dalnezo.Functions.Core.Exists((IEnumerable)global::Dalnezo.Functions.Core.FilterElements((IEnumerable)global::Dalnezo.Functions.Core.CreateQName((string)"ScheduleCFL", (string)"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)var2_filter_elements_qname.Current)))
+								if (!global::Altova.Functions.Core.Exists((IEnumerable)global::Altova.Functions.Core.FilterElements((IEnumerable)global::Altova.Functions.Core.CreateQName((string)"ScheduleCFL", (string)"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)var2_filter_elements_qname.Current)))
 									break;
 								current = var2_filter_elements_qname.Current;
 								pos++;

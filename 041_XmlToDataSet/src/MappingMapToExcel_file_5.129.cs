@@ -1,8 +1,8 @@
 namespace XmlToDataSet {
 	using System;
-	using Dalnezo;
-	using Dalnezo.Mapforce;
-	using Dalnezo.Functions;
+	using Altova;
+	using Altova.Mapforce;
+	using Altova.Functions;
 
 	public partial class MappingMapToExcel_file_5 : TraceProvider{
 		private partial class seq1372_filter : System.Collections.IEnumerable
@@ -46,7 +46,7 @@ namespace XmlToDataSet {
 							// touching the source.
 							state = 0;
 							// Release resources
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname=null;
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname=null;
 							return false;
 						}
 					}
@@ -59,7 +59,7 @@ namespace XmlToDataSet {
 				/// </summary>
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname=null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname=null;
 				}
 			}
 		}
@@ -72,11 +72,11 @@ namespace XmlToDataSet {
 		{
 			// This class is used for sequence mappings
 			
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq1373_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Types.QName var2_create_qname,Dalnezo.Mapforce.IMFNode var3_current)
+			public seq1373_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Types.QName var2_create_qname,Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -89,7 +89,7 @@ namespace XmlToDataSet {
 			}
 			
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -242,7 +242,7 @@ namespace XmlToDataSet {
 						{	// terminate
 							state = 0;
 							// Release resources
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter=null;
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter=null;
 							return false;
 						}
 					}
@@ -255,7 +255,7 @@ namespace XmlToDataSet {
 				/// </summary>
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter=null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter=null;
 				}
 			}
 		}
@@ -324,7 +324,7 @@ namespace XmlToDataSet {
 						{	// terminate
 							state = 0;
 							// Release resources
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter=null;
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter=null;
 							return false;
 						}
 					}
@@ -333,7 +333,7 @@ namespace XmlToDataSet {
 				
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter=null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter=null;
 				}
 			}
 		}
@@ -401,7 +401,7 @@ namespace XmlToDataSet {
 						{	// terminate
 							state = 0;
 							// Release resources
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname=null;
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname=null;
 							return false;
 						}
 					}
@@ -410,7 +410,7 @@ namespace XmlToDataSet {
 				
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname=null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname=null;
 				}
 			}
 		}
@@ -423,11 +423,11 @@ namespace XmlToDataSet {
 		{
 			// This class is used for sequence mappings
 			
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq1377_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Types.QName var2_create_qname,Dalnezo.Mapforce.IMFNode var3_current)
+			public seq1377_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Types.QName var2_create_qname,Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -440,7 +440,7 @@ namespace XmlToDataSet {
 			}
 			
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -569,7 +569,7 @@ namespace XmlToDataSet {
 						{	// terminate
 							state = 0;
 							// Release resources
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter=null;
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter=null;
 							return false;
 						}
 					}
@@ -578,7 +578,7 @@ namespace XmlToDataSet {
 				
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter=null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter=null;
 				}
 			}
 		}
@@ -645,7 +645,7 @@ namespace XmlToDataSet {
 						{	// terminate
 							state = 0;
 							// Release resources
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter=null;
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter=null;
 							return false;
 						}
 					}
@@ -654,7 +654,7 @@ namespace XmlToDataSet {
 				
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter=null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter=null;
 				}
 			}
 		}
@@ -721,7 +721,7 @@ namespace XmlToDataSet {
 						{	// terminate
 							state = 0;
 							// Release resources
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname=null;
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname=null;
 							return false;
 						}
 					}
@@ -730,7 +730,7 @@ namespace XmlToDataSet {
 				
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname=null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname=null;
 				}
 			}
 		}
@@ -743,11 +743,11 @@ namespace XmlToDataSet {
 		{
 			// This class is used for sequence mappings
 			
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq1381_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Types.QName var2_create_qname,Dalnezo.Mapforce.IMFNode var3_current)
+			public seq1381_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Types.QName var2_create_qname,Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -760,7 +760,7 @@ namespace XmlToDataSet {
 			}
 			
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -887,7 +887,7 @@ namespace XmlToDataSet {
 						{	// terminate
 							state = 0;
 							// Release resources
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter=null;
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter=null;
 							return false;
 						}
 					}
@@ -896,7 +896,7 @@ namespace XmlToDataSet {
 				
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter=null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter=null;
 				}
 			}
 		}

@@ -1,10 +1,10 @@
 namespace XmlToDataSet {
     using System.Xml.Schema;
     using System.Collections;
-    using Dalnezo;
-    using Dalnezo.Types;
-    using Dalnezo.Mapforce;
-    using Dalnezo.Functions;
+    using Altova;
+    using Altova.Types;
+    using Altova.Mapforce;
+    using Altova.Functions;
 
     public partial class MappingMapToExcel_file_5 : TraceProvider {
         private partial class seq1416_seq_ : IEnumerable {

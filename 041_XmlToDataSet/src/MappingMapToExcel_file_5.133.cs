@@ -1,7 +1,7 @@
 namespace XmlToDataSet {
-	public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {
+	public partial class MappingMapToExcel_file_5 : Altova.TraceProvider {
 		private partial class seq1427_seq_ : System.Collections.IEnumerable {
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 				
 				/// <summary>
 				/// Yields exactly three items in a fixed order: the attribute node passed in, a new
@@ -20,7 +20,7 @@ namespace XmlToDataSet {
 								return true;
 							case 2:
 								state = 3;
-								this.current = Dalnezo.Functions.Core.CreateAttribute(this.closure.var2_create_qname, ((object)(Dalnezo.Functions.Core.@Box("n"))));
+								this.current = Altova.Functions.Core.CreateAttribute(this.closure.var2_create_qname, ((object)(Altova.Functions.Core.@Box("n"))));
 								this.pos++;
 								return true;
 							case 3:
@@ -33,7 +33,7 @@ namespace XmlToDataSet {
 								// the cell holds a whole number. For example, "2500.00" comes out
 								// as "2500". The value passes through a double on the way out, and
 								// a double holds every whole number exactly only up to 2^53.
-								this.current = Dalnezo.CoreTypes.@DoubleToString(Dalnezo.CoreTypes.@DecimalToDouble(Dalnezo.CoreTypes.@ULongToDecimal(Dalnezo.CoreTypes.@DecimalToULong(Dalnezo.CoreTypes.@DecimalToInteger(Dalnezo.CoreTypes.@ParseDecimal(Dalnezo.CoreTypes.@NodeToString(((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.@First(Dalnezo.Functions.Core.@FilterElements(Dalnezo.Functions.Core.@CreateQName("HPLossCF", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.@First(Dalnezo.Functions.Core.@FilterElements(Dalnezo.Functions.Core.@CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.@First(Dalnezo.Functions.Core.@FilterElements(Dalnezo.Functions.Core.@CreateQName("LossCFFromPrev3rdYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.@First(Dalnezo.Functions.Core.@FilterElements(Dalnezo.Functions.Core.@CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), this.closure.var3_current)))))))))))))))))))))));
+								this.current = Altova.CoreTypes.@DoubleToString(Altova.CoreTypes.@DecimalToDouble(Altova.CoreTypes.@ULongToDecimal(Altova.CoreTypes.@DecimalToULong(Altova.CoreTypes.@DecimalToInteger(Altova.CoreTypes.@ParseDecimal(Altova.CoreTypes.@NodeToString(((Altova.Mapforce.IMFNode)(Altova.Functions.Core.@First(Altova.Functions.Core.@FilterElements(Altova.Functions.Core.@CreateQName("HPLossCF", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)(Altova.Functions.Core.@First(Altova.Functions.Core.@FilterElements(Altova.Functions.Core.@CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)(Altova.Functions.Core.@First(Altova.Functions.Core.@FilterElements(Altova.Functions.Core.@CreateQName("LossCFFromPrev3rdYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)(Altova.Functions.Core.@First(Altova.Functions.Core.@FilterElements(Altova.Functions.Core.@CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), this.closure.var3_current)))))))))))))))))))))));
 								this.pos++;
 								return true;
 						}
@@ -63,7 +63,7 @@ namespace XmlToDataSet {
 				return new MappingMapToExcel_file_5.seq1428_filter.Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 				private object current;
 				private int pos;
 				private MappingMapToExcel_file_5.seq1428_filter closure;
@@ -114,7 +114,7 @@ namespace XmlToDataSet {
 								// Each First in the path picks only the first element of that
 								// name, so a second ScheduleCFL or CarryFwdLossDetail in a return
 								// is never looked at.
-								if (System.Convert.ToBoolean(Dalnezo.Functions.Core.@Exists(Dalnezo.Functions.Core.@FilterElements(Dalnezo.Functions.Core.@CreateQName("BusLossOthThanSpecLossCF", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.@First(Dalnezo.Functions.Core.@FilterElements(Dalnezo.Functions.Core.@CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.@First(Dalnezo.Functions.Core.@FilterElements(Dalnezo.Functions.Core.@CreateQName("LossCFFromPrev3rdYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.@First(Dalnezo.Functions.Core.@FilterElements(Dalnezo.Functions.Core.@CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)(this.var2_filter.Current)))))))))))))))))) {
+								if (System.Convert.ToBoolean(Altova.Functions.Core.@Exists(Altova.Functions.Core.@FilterElements(Altova.Functions.Core.@CreateQName("BusLossOthThanSpecLossCF", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)(Altova.Functions.Core.@First(Altova.Functions.Core.@FilterElements(Altova.Functions.Core.@CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)(Altova.Functions.Core.@First(Altova.Functions.Core.@FilterElements(Altova.Functions.Core.@CreateQName("LossCFFromPrev3rdYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)(Altova.Functions.Core.@First(Altova.Functions.Core.@FilterElements(Altova.Functions.Core.@CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)(this.var2_filter.Current)))))))))))))))))) {
 									this.current = this.var2_filter.Current;
 									this.pos++;
 									return true;
@@ -129,7 +129,7 @@ namespace XmlToDataSet {
 							// The inner enumerator is released as soon as the scan ends, without
 							// waiting for Dispose. The field is set to null afterwards, so Dispose
 							// later hands null to the same call.
-							Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter);
 							this.var2_filter = null;
 							return false;
 						}
@@ -142,7 +142,7 @@ namespace XmlToDataSet {
 				/// null.
 				/// </summary>
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter);
 					this.var2_filter = null;
 				}
 			}
@@ -163,7 +163,7 @@ namespace XmlToDataSet {
 				return new MappingMapToExcel_file_5.seq1429_filter.Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 				private object current;
 				private int pos;
 				private MappingMapToExcel_file_5.seq1429_filter closure;
@@ -203,7 +203,7 @@ namespace XmlToDataSet {
 						}
 						if ((this.state == 2)) {
 							while (this.var2_filter.MoveNext()) {
-								if (System.Convert.ToBoolean(Dalnezo.Functions.Core.@Exists(Dalnezo.Functions.Core.@FilterElements(Dalnezo.Functions.Core.@CreateQName("LossCFFromPrev3rdYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.@First(Dalnezo.Functions.Core.@FilterElements(Dalnezo.Functions.Core.@CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)(this.var2_filter.Current)))))))))) {
+								if (System.Convert.ToBoolean(Altova.Functions.Core.@Exists(Altova.Functions.Core.@FilterElements(Altova.Functions.Core.@CreateQName("LossCFFromPrev3rdYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)(Altova.Functions.Core.@First(Altova.Functions.Core.@FilterElements(Altova.Functions.Core.@CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)(this.var2_filter.Current)))))))))) {
 									this.current = this.var2_filter.Current;
 									this.pos++;
 									return true;
@@ -213,7 +213,7 @@ namespace XmlToDataSet {
 						}
 						if ((this.state == 3)) {
 							this.state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter);
 							this.var2_filter = null;
 							return false;
 						}
@@ -222,7 +222,7 @@ namespace XmlToDataSet {
 				}
 				
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter);
 					this.var2_filter = null;
 				}
 			}
@@ -243,7 +243,7 @@ namespace XmlToDataSet {
 				return new MappingMapToExcel_file_5.seq1430_filter.Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 				private object current;
 				private int pos;
 				private MappingMapToExcel_file_5.seq1430_filter closure;
@@ -281,13 +281,13 @@ namespace XmlToDataSet {
 							// First is applied to the input, so only the first node is searched
 							// for ITR5 children, and those children must be in the ITR5 namespace,
 							// not Corpmaster.
-							var2_filter_elements_qname = Dalnezo.Functions.Core.@FilterElements(Dalnezo.Functions.Core.@CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), ((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.@First(this.closure.var1_filter_elements_qname)))).GetEnumerator();
+							var2_filter_elements_qname = Altova.Functions.Core.@FilterElements(Altova.Functions.Core.@CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), ((Altova.Mapforce.IMFNode)(Altova.Functions.Core.@First(this.closure.var1_filter_elements_qname)))).GetEnumerator();
 						}
 						if ((this.state == 2)) {
 							while (this.var2_filter_elements_qname.MoveNext()) {
 								// Only the existence of ScheduleCFL is tested here. Deeper
 								// elements are checked by the stages that wrap this one.
-								if (System.Convert.ToBoolean(Dalnezo.Functions.Core.@Exists(Dalnezo.Functions.Core.@FilterElements(Dalnezo.Functions.Core.@CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)(this.var2_filter_elements_qname.Current)))))) {
+								if (System.Convert.ToBoolean(Altova.Functions.Core.@Exists(Altova.Functions.Core.@FilterElements(Altova.Functions.Core.@CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)(this.var2_filter_elements_qname.Current)))))) {
 									this.current = this.var2_filter_elements_qname.Current;
 									this.pos++;
 									return true;
@@ -297,7 +297,7 @@ namespace XmlToDataSet {
 						}
 						if ((this.state == 3)) {
 							this.state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
 							this.var2_filter_elements_qname = null;
 							return false;
 						}
@@ -306,7 +306,7 @@ namespace XmlToDataSet {
 				}
 				
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
 					this.var2_filter_elements_qname = null;
 				}
 			}
@@ -320,11 +320,11 @@ namespace XmlToDataSet {
 			/// <summary>
 			/// Returned as-is as the first item of the sequence.
 			/// </summary>
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			
-			public seq1431_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+			public seq1431_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
@@ -334,7 +334,7 @@ namespace XmlToDataSet {
 				return new MappingMapToExcel_file_5.seq1431_seq_.Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 				private object current;
 				private int pos;
 				private MappingMapToExcel_file_5.seq1431_seq_ closure;
@@ -375,7 +375,7 @@ namespace XmlToDataSet {
 								return true;
 							case 2:
 								state = 3;
-								this.current = Dalnezo.Functions.Core.CreateAttribute(this.closure.var2_create_qname, ((object)(Dalnezo.Functions.Core.@Box("n"))));
+								this.current = Altova.Functions.Core.CreateAttribute(this.closure.var2_create_qname, ((object)(Altova.Functions.Core.@Box("n"))));
 								this.pos++;
 								return true;
 							case 3:
@@ -383,7 +383,7 @@ namespace XmlToDataSet {
 								// Same conversion chain as the house-property amount, but it reads
 								// BusLossOthThanSpecLossCF. For example, "180000" stays "180000".
 								// An amount with a fractional part loses it at the integer step.
-								this.current = Dalnezo.CoreTypes.@DoubleToString(Dalnezo.CoreTypes.@DecimalToDouble(Dalnezo.CoreTypes.@ULongToDecimal(Dalnezo.CoreTypes.@DecimalToULong(Dalnezo.CoreTypes.@DecimalToInteger(Dalnezo.CoreTypes.@ParseDecimal(Dalnezo.CoreTypes.@NodeToString(((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.@First(Dalnezo.Functions.Core.@FilterElements(Dalnezo.Functions.Core.@CreateQName("BusLossOthThanSpecLossCF", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.@First(Dalnezo.Functions.Core.@FilterElements(Dalnezo.Functions.Core.@CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.@First(Dalnezo.Functions.Core.@FilterElements(Dalnezo.Functions.Core.@CreateQName("LossCFFromPrev3rdYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.@First(Dalnezo.Functions.Core.@FilterElements(Dalnezo.Functions.Core.@CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), this.closure.var3_current)))))))))))))))))))))));
+								this.current = Altova.CoreTypes.@DoubleToString(Altova.CoreTypes.@DecimalToDouble(Altova.CoreTypes.@ULongToDecimal(Altova.CoreTypes.@DecimalToULong(Altova.CoreTypes.@DecimalToInteger(Altova.CoreTypes.@ParseDecimal(Altova.CoreTypes.@NodeToString(((Altova.Mapforce.IMFNode)(Altova.Functions.Core.@First(Altova.Functions.Core.@FilterElements(Altova.Functions.Core.@CreateQName("BusLossOthThanSpecLossCF", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)(Altova.Functions.Core.@First(Altova.Functions.Core.@FilterElements(Altova.Functions.Core.@CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)(Altova.Functions.Core.@First(Altova.Functions.Core.@FilterElements(Altova.Functions.Core.@CreateQName("LossCFFromPrev3rdYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)(Altova.Functions.Core.@First(Altova.Functions.Core.@FilterElements(Altova.Functions.Core.@CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), this.closure.var3_current)))))))))))))))))))))));
 								this.pos++;
 								return true;
 						}
@@ -411,7 +411,7 @@ namespace XmlToDataSet {
 				return new MappingMapToExcel_file_5.seq1432_filter.Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 				private object current;
 				private int pos;
 				private MappingMapToExcel_file_5.seq1432_filter closure;
@@ -447,7 +447,7 @@ namespace XmlToDataSet {
 						}
 						if ((this.state == 2)) {
 							while (this.var2_filter.MoveNext()) {
-								if (System.Convert.ToBoolean(Dalnezo.Functions.Core.@Exists(Dalnezo.Functions.Core.@FilterElements(Dalnezo.Functions.Core.@CreateQName("LossFrmSpecBusCF", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.@First(Dalnezo.Functions.Core.@FilterElements(Dalnezo.Functions.Core.@CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.@First(Dalnezo.Functions.Core.@FilterElements(Dalnezo.Functions.Core.@CreateQName("LossCFFromPrev3rdYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.@First(Dalnezo.Functions.Core.@FilterElements(Dalnezo.Functions.Core.@CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)(this.var2_filter.Current)))))))))))))))))) {
+								if (System.Convert.ToBoolean(Altova.Functions.Core.@Exists(Altova.Functions.Core.@FilterElements(Altova.Functions.Core.@CreateQName("LossFrmSpecBusCF", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)(Altova.Functions.Core.@First(Altova.Functions.Core.@FilterElements(Altova.Functions.Core.@CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)(Altova.Functions.Core.@First(Altova.Functions.Core.@FilterElements(Altova.Functions.Core.@CreateQName("LossCFFromPrev3rdYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)(Altova.Functions.Core.@First(Altova.Functions.Core.@FilterElements(Altova.Functions.Core.@CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)(this.var2_filter.Current)))))))))))))))))) {
 									this.current = this.var2_filter.Current;
 									this.pos++;
 									return true;
@@ -457,7 +457,7 @@ namespace XmlToDataSet {
 						}
 						if ((this.state == 3)) {
 							this.state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter);
 							this.var2_filter = null;
 							return false;
 						}
@@ -466,7 +466,7 @@ namespace XmlToDataSet {
 				}
 				
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter);
 					this.var2_filter = null;
 				}
 			}
@@ -487,7 +487,7 @@ namespace XmlToDataSet {
 				return new MappingMapToExcel_file_5.seq1433_filter.Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 				private object current;
 				private int pos;
 				private MappingMapToExcel_file_5.seq1433_filter closure;
@@ -523,7 +523,7 @@ namespace XmlToDataSet {
 						}
 						if ((this.state == 2)) {
 							while (this.var2_filter.MoveNext()) {
-								if (System.Convert.ToBoolean(Dalnezo.Functions.Core.@Exists(Dalnezo.Functions.Core.@FilterElements(Dalnezo.Functions.Core.@CreateQName("LossCFFromPrev3rdYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.@First(Dalnezo.Functions.Core.@FilterElements(Dalnezo.Functions.Core.@CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)(this.var2_filter.Current)))))))))) {
+								if (System.Convert.ToBoolean(Altova.Functions.Core.@Exists(Altova.Functions.Core.@FilterElements(Altova.Functions.Core.@CreateQName("LossCFFromPrev3rdYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)(Altova.Functions.Core.@First(Altova.Functions.Core.@FilterElements(Altova.Functions.Core.@CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)(this.var2_filter.Current)))))))))) {
 									this.current = this.var2_filter.Current;
 									this.pos++;
 									return true;
@@ -533,7 +533,7 @@ namespace XmlToDataSet {
 						}
 						if ((this.state == 3)) {
 							this.state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter);
 							this.var2_filter = null;
 							return false;
 						}
@@ -542,7 +542,7 @@ namespace XmlToDataSet {
 				}
 				
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter);
 					this.var2_filter = null;
 				}
 			}
@@ -563,7 +563,7 @@ namespace XmlToDataSet {
 				return new MappingMapToExcel_file_5.seq1434_filter.Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 				private object current;
 				private int pos;
 				private MappingMapToExcel_file_5.seq1434_filter closure;
@@ -595,11 +595,11 @@ namespace XmlToDataSet {
 					while ((this.state != 0)) {
 						if ((this.state == 1)) {
 							this.state = 2;
-							var2_filter_elements_qname = Dalnezo.Functions.Core.@FilterElements(Dalnezo.Functions.Core.@CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), ((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.@First(this.closure.var1_filter_elements_qname)))).GetEnumerator();
+							var2_filter_elements_qname = Altova.Functions.Core.@FilterElements(Altova.Functions.Core.@CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), ((Altova.Mapforce.IMFNode)(Altova.Functions.Core.@First(this.closure.var1_filter_elements_qname)))).GetEnumerator();
 						}
 						if ((this.state == 2)) {
 							while (this.var2_filter_elements_qname.MoveNext()) {
-								if (System.Convert.ToBoolean(Dalnezo.Functions.Core.@Exists(Dalnezo.Functions.Core.@FilterElements(Dalnezo.Functions.Core.@CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)(this.var2_filter_elements_qname.Current)))))) {
+								if (System.Convert.ToBoolean(Altova.Functions.Core.@Exists(Altova.Functions.Core.@FilterElements(Altova.Functions.Core.@CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)(this.var2_filter_elements_qname.Current)))))) {
 									this.current = this.var2_filter_elements_qname.Current;
 									this.pos++;
 									return true;
@@ -609,7 +609,7 @@ namespace XmlToDataSet {
 						}
 						if ((this.state == 3)) {
 							this.state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
 							this.var2_filter_elements_qname = null;
 							return false;
 						}
@@ -618,7 +618,7 @@ namespace XmlToDataSet {
 				}
 				
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
 					this.var2_filter_elements_qname = null;
 				}
 			}
@@ -628,11 +628,11 @@ namespace XmlToDataSet {
 		/// Holds the values used to build one output group for the speculative business loss.
 		/// </summary>
 		private class seq1435_seq_ : System.Collections.IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			
-			public seq1435_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+			public seq1435_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
@@ -642,7 +642,7 @@ namespace XmlToDataSet {
 				return new MappingMapToExcel_file_5.seq1435_seq_.Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 				private object current;
 				private int pos;
 				private MappingMapToExcel_file_5.seq1435_seq_ closure;
@@ -683,14 +683,14 @@ namespace XmlToDataSet {
 								return true;
 							case 2:
 								state = 3;
-								this.current = Dalnezo.Functions.Core.CreateAttribute(this.closure.var2_create_qname, ((object)(Dalnezo.Functions.Core.@Box("n"))));
+								this.current = Altova.Functions.Core.CreateAttribute(this.closure.var2_create_qname, ((object)(Altova.Functions.Core.@Box("n"))));
 								this.pos++;
 								return true;
 							case 3:
 								state = 0;
 								// Same path and conversion as the other two amounts, but the leaf
 								// read here is LossFrmSpecBusCF.
-								this.current = Dalnezo.CoreTypes.@DoubleToString(Dalnezo.CoreTypes.@DecimalToDouble(Dalnezo.CoreTypes.@ULongToDecimal(Dalnezo.CoreTypes.@DecimalToULong(Dalnezo.CoreTypes.@DecimalToInteger(Dalnezo.CoreTypes.@ParseDecimal(Dalnezo.CoreTypes.@NodeToString(((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.@First(Dalnezo.Functions.Core.@FilterElements(Dalnezo.Functions.Core.@CreateQName("LossFrmSpecBusCF", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.@First(Dalnezo.Functions.Core.@FilterElements(Dalnezo.Functions.Core.@CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.@First(Dalnezo.Functions.Core.@FilterElements(Dalnezo.Functions.Core.@CreateQName("LossCFFromPrev3rdYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.@First(Dalnezo.Functions.Core.@FilterElements(Dalnezo.Functions.Core.@CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), this.closure.var3_current)))))))))))))))))))))));
+								this.current = Altova.CoreTypes.@DoubleToString(Altova.CoreTypes.@DecimalToDouble(Altova.CoreTypes.@ULongToDecimal(Altova.CoreTypes.@DecimalToULong(Altova.CoreTypes.@DecimalToInteger(Altova.CoreTypes.@ParseDecimal(Altova.CoreTypes.@NodeToString(((Altova.Mapforce.IMFNode)(Altova.Functions.Core.@First(Altova.Functions.Core.@FilterElements(Altova.Functions.Core.@CreateQName("LossFrmSpecBusCF", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)(Altova.Functions.Core.@First(Altova.Functions.Core.@FilterElements(Altova.Functions.Core.@CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)(Altova.Functions.Core.@First(Altova.Functions.Core.@FilterElements(Altova.Functions.Core.@CreateQName("LossCFFromPrev3rdYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)(Altova.Functions.Core.@First(Altova.Functions.Core.@FilterElements(Altova.Functions.Core.@CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), this.closure.var3_current)))))))))))))))))))))));
 								this.pos++;
 								return true;
 						}
@@ -718,7 +718,7 @@ namespace XmlToDataSet {
 				return new MappingMapToExcel_file_5.seq1436_filter.Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 				private object current;
 				private int pos;
 				private MappingMapToExcel_file_5.seq1436_filter closure;
@@ -754,7 +754,7 @@ namespace XmlToDataSet {
 						}
 						if ((this.state == 2)) {
 							while (this.var2_filter.MoveNext()) {
-								if (System.Convert.ToBoolean(Dalnezo.Functions.Core.@Exists(Dalnezo.Functions.Core.@FilterElements(Dalnezo.Functions.Core.@CreateQName("LossFrmSpecifiedBusCF", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.@First(Dalnezo.Functions.Core.@FilterElements(Dalnezo.Functions.Core.@CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.@First(Dalnezo.Functions.Core.@FilterElements(Dalnezo.Functions.Core.@CreateQName("LossCFFromPrev3rdYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.@First(Dalnezo.Functions.Core.@FilterElements(Dalnezo.Functions.Core.@CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)(this.var2_filter.Current)))))))))))))))))) {
+								if (System.Convert.ToBoolean(Altova.Functions.Core.@Exists(Altova.Functions.Core.@FilterElements(Altova.Functions.Core.@CreateQName("LossFrmSpecifiedBusCF", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)(Altova.Functions.Core.@First(Altova.Functions.Core.@FilterElements(Altova.Functions.Core.@CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)(Altova.Functions.Core.@First(Altova.Functions.Core.@FilterElements(Altova.Functions.Core.@CreateQName("LossCFFromPrev3rdYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)(Altova.Functions.Core.@First(Altova.Functions.Core.@FilterElements(Altova.Functions.Core.@CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)(this.var2_filter.Current)))))))))))))))))) {
 									this.current = this.var2_filter.Current;
 									this.pos++;
 									return true;
@@ -764,7 +764,7 @@ namespace XmlToDataSet {
 						}
 						if ((this.state == 3)) {
 							this.state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter);
 							this.var2_filter = null;
 							return false;
 						}
@@ -773,7 +773,7 @@ namespace XmlToDataSet {
 				}
 				
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter);
 					this.var2_filter = null;
 				}
 			}
@@ -794,7 +794,7 @@ namespace XmlToDataSet {
 				return new MappingMapToExcel_file_5.seq1437_filter.Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 				private object current;
 				private int pos;
 				private MappingMapToExcel_file_5.seq1437_filter closure;
@@ -830,7 +830,7 @@ namespace XmlToDataSet {
 						}
 						if ((this.state == 2)) {
 							while (this.var2_filter.MoveNext()) {
-								if (System.Convert.ToBoolean(Dalnezo.Functions.Core.@Exists(Dalnezo.Functions.Core.@FilterElements(Dalnezo.Functions.Core.@CreateQName("LossCFFromPrev3rdYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.@First(Dalnezo.Functions.Core.@FilterElements(Dalnezo.Functions.Core.@CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)(this.var2_filter.Current)))))))))) {
+								if (System.Convert.ToBoolean(Altova.Functions.Core.@Exists(Altova.Functions.Core.@FilterElements(Altova.Functions.Core.@CreateQName("LossCFFromPrev3rdYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)(Altova.Functions.Core.@First(Altova.Functions.Core.@FilterElements(Altova.Functions.Core.@CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)(this.var2_filter.Current)))))))))) {
 									this.current = this.var2_filter.Current;
 									this.pos++;
 									return true;
@@ -840,7 +840,7 @@ namespace XmlToDataSet {
 						}
 						if ((this.state == 3)) {
 							this.state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter);
 							this.var2_filter = null;
 							return false;
 						}
@@ -849,7 +849,7 @@ namespace XmlToDataSet {
 				}
 				
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter);
 					this.var2_filter = null;
 				}
 			}
@@ -869,7 +869,7 @@ namespace XmlToDataSet {
 				return new MappingMapToExcel_file_5.seq1438_filter.Enumerator(this);
 			}
 			
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
 				private object current;
 				private int pos;
 				private MappingMapToExcel_file_5.seq1438_filter closure;

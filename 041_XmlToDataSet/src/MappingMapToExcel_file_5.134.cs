@@ -1,18 +1,18 @@
 namespace XmlToDataSet {
   using System.Xml.Schema;
   using System.Collections;
-  using Dalnezo.Mapforce;
+  using Altova.Mapforce;
 
   
   // Contains methods for mapping work
-  public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
+  public partial class MappingMapToExcel_file_5 : Altova.TraceProvider
   {
 
     private partial class seq1438_filter : System.Collections.IEnumerable
     {
 
       // expose IEnumerator methods to allow usage as .NET IEnumerable interface
-      private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private partial class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         // returns next element of sequence
 
@@ -34,7 +34,7 @@ namespace XmlToDataSet {
             
               // Only the first input node is searched for ITR5 children. Nodes after it in
               // closure.var1_filter_elements_qname are not read.
-              state = 2; var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+              state = 2; var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
               L0:
               while (true)
               {
@@ -47,7 +47,7 @@ namespace XmlToDataSet {
                   goto L1;
                 }
 
-                if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current))) {
+                if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current))) {
                   break;
                 }
                 
@@ -61,7 +61,7 @@ namespace XmlToDataSet {
               return true;
               L1:
               state = 0;
-              Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+              Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
               return false;
             
           }
@@ -76,7 +76,7 @@ namespace XmlToDataSet {
           // Dispose may run before MoveNext or after the end. In both cases
           // var2_filter_elements_qname may already be null when it is handed to
           // MFEnumerator.Dispose.
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
           var2_filter_elements_qname = null;
         }
       }
@@ -88,12 +88,12 @@ namespace XmlToDataSet {
     /// </summary>
     private class seq1439_seq_ : System.Collections.IEnumerable
     {
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Types.QName var2_create_qname;
-      private Dalnezo.Mapforce.IMFNode var3_current;
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Types.QName var2_create_qname;
+      private Altova.Mapforce.IMFNode var3_current;
 
 
-      public seq1439_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+      public seq1439_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_qname = var2_create_qname;
@@ -109,7 +109,7 @@ namespace XmlToDataSet {
       }
 
       // expose IEnumerator methods to allow usage as .NET IEnumerable interface
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         object current;
         /// <summary>
@@ -147,7 +147,7 @@ namespace XmlToDataSet {
               state = 2; current = closure.var1_create_attribute_qname; pos++; return true;
               // The attribute value is always the literal "n". It is the number-type marker placed
               // on the cell ahead of the value.
-              case 2: state = 3; current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, (Dalnezo.Mapforce.IMFNode[]) new Dalnezo.Mapforce.IMFNode[]{Dalnezo.Functions.Core.Box("n")}); pos++; return true;
+              case 2: state = 3; current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, (Altova.Mapforce.IMFNode[]) new Altova.Mapforce.IMFNode[]{Altova.Functions.Core.Box("n")}); pos++; return true;
               case 3:
 
               // The third item is the loss text turned into a number string. The chain is
@@ -155,7 +155,7 @@ namespace XmlToDataSet {
               // DoubleToString. A source text of "12345" comes out as "12345". The value passes
               // through an unsigned long, so any change to the element's allowed range has to be
               // checked against every step here.
-              state = 0; current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossFrmSpecifiedBusCF", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev3rdYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) closure.var3_current))))))))))))))); pos++; return true;
+              state = 0; current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossFrmSpecifiedBusCF", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev3rdYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) closure.var3_current))))))))))))))); pos++; return true;
             }
           }
           
@@ -211,7 +211,7 @@ namespace XmlToDataSet {
       }
 
       // expose IEnumerator methods to allow usage as .NET IEnumerable interface
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         object current;
         int pos = 0;	        
@@ -263,7 +263,7 @@ namespace XmlToDataSet {
                 // A node is kept only if the whole path ScheduleCFL, LossCFFromPrev3rdYearFromAY,
                 // CarryFwdLossDetail, STCGLossCF resolves. This check means that seq1443_seq_ is
                 // reached only for nodes where First along that path finds an element.
-                if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("STCGLossCF", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev3rdYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) var2_filter.Current))))))))) {
+                if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("STCGLossCF", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev3rdYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) var2_filter.Current))))))))) {
                   break;
                 }
                 
@@ -278,7 +278,7 @@ namespace XmlToDataSet {
               state = 0;
               // Setting state to 0 before disposing makes every later MoveNext return false at
               // once.
-              Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+              Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
               return false;
             
           }
@@ -298,7 +298,7 @@ namespace XmlToDataSet {
         {
           // var2_filter is null before the first MoveNext and after the end. Dispose passes it on
           // as it is.
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
           var2_filter = null;
         }
 
@@ -337,7 +337,7 @@ namespace XmlToDataSet {
       }
 
       // expose IEnumerator methods to allow usage as .NET IEnumerable interface
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         object current;
         int pos = 0;	        
@@ -383,7 +383,7 @@ namespace XmlToDataSet {
                 // This stage keeps only ITR5 nodes whose first ScheduleCFL has a
                 // LossCFFromPrev3rdYearFromAY child. The outer filter relies on that element
                 // existing before it descends further.
-                if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev3rdYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) var2_filter.Current))))) {
+                if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev3rdYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) var2_filter.Current))))) {
                   break;
                 }
                 
@@ -395,7 +395,7 @@ namespace XmlToDataSet {
               return true;
               L1:
               state = 0;
-              Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+              Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
               return false;
             
           }
@@ -413,7 +413,7 @@ namespace XmlToDataSet {
 
         public void Dispose()
         {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
           var2_filter = null;
         }
 
@@ -452,7 +452,7 @@ namespace XmlToDataSet {
       }
 
       // expose IEnumerator methods to allow usage as .NET IEnumerable interface
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         object current;
         int pos = 0;	        
@@ -487,7 +487,7 @@ namespace XmlToDataSet {
               // Only the first node of the input sequence is searched for ITR5 children. Any other
               // input nodes never contribute. If the input is empty, First has nothing to return,
               // so the result depends on how FilterElements handles that case.
-              state = 2; var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+              state = 2; var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
               L0:
               while (true)
               {
@@ -498,7 +498,7 @@ namespace XmlToDataSet {
                   goto L1;
                 }
 
-                if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current))) {
+                if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current))) {
                   break;
                 }
                 
@@ -510,7 +510,7 @@ namespace XmlToDataSet {
               return true;
               L1:
               state = 0;
-              Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+              Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
               return false;
             
           }
@@ -528,7 +528,7 @@ namespace XmlToDataSet {
 
         public void Dispose()
         {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
           var2_filter_elements_qname = null;
         }
 
@@ -550,12 +550,12 @@ namespace XmlToDataSet {
     /// </summary>
     private class seq1443_seq_ : System.Collections.IEnumerable
     {
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Types.QName var2_create_qname;
-      private Dalnezo.Mapforce.IMFNode var3_current;
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Types.QName var2_create_qname;
+      private Altova.Mapforce.IMFNode var3_current;
 
 
-      public seq1443_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+      public seq1443_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_qname = var2_create_qname;
@@ -571,7 +571,7 @@ namespace XmlToDataSet {
       }
 
       // expose IEnumerator methods to allow usage as .NET IEnumerable interface
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         object current;
         int pos = 0;	        
@@ -598,13 +598,13 @@ namespace XmlToDataSet {
               
               state = 2; current = closure.var1_create_attribute_qname; pos++; return true;
               // The marker attribute is always the literal "n".
-              case 2: state = 3; current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, (Dalnezo.Mapforce.IMFNode[]) new Dalnezo.Mapforce.IMFNode[]{Dalnezo.Functions.Core.Box("n")}); pos++; return true;
+              case 2: state = 3; current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, (Altova.Mapforce.IMFNode[]) new Altova.Mapforce.IMFNode[]{Altova.Functions.Core.Box("n")}); pos++; return true;
               case 3:
 
               // The conversion is the same as in seq1439_seq_, applied to STCGLossCF. It reads
               // only the first element at each level of ScheduleCFL, LossCFFromPrev3rdYearFromAY,
               // CarryFwdLossDetail and STCGLossCF. A text of "12345" comes out as "12345".
-              state = 0; current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("STCGLossCF", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev3rdYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) closure.var3_current))))))))))))))); pos++; return true;
+              state = 0; current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("STCGLossCF", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev3rdYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) closure.var3_current))))))))))))))); pos++; return true;
             }
           }
           
@@ -658,7 +658,7 @@ namespace XmlToDataSet {
       }
 
       // expose IEnumerator methods to allow usage as .NET IEnumerable interface
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         object current;
         int pos = 0;	        
@@ -703,7 +703,7 @@ namespace XmlToDataSet {
 
                 // This is the same path check as in seq1440_filter, but it ends in LTCGLossCF. The
                 // value built in seq1447_seq_ depends on the path resolving.
-                if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LTCGLossCF", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev3rdYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) var2_filter.Current))))))))) {
+                if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LTCGLossCF", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev3rdYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) var2_filter.Current))))))))) {
                   break;
                 }
                 
@@ -715,7 +715,7 @@ namespace XmlToDataSet {
               return true;
               L1:
               state = 0;
-              Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+              Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
               return false;
             
           }
@@ -733,7 +733,7 @@ namespace XmlToDataSet {
 
         public void Dispose()
         {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
           var2_filter = null;
         }
 
@@ -772,7 +772,7 @@ namespace XmlToDataSet {
       }
 
       // expose IEnumerator methods to allow usage as .NET IEnumerable interface
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         object current;
         int pos = 0;	        
@@ -817,7 +817,7 @@ namespace XmlToDataSet {
 
                 // This stage keeps only ITR5 nodes whose first ScheduleCFL has a
                 // LossCFFromPrev3rdYearFromAY child. It feeds seq1444_filter.
-                if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev3rdYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) var2_filter.Current))))) {
+                if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev3rdYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) var2_filter.Current))))) {
                   break;
                 }
                 
@@ -829,7 +829,7 @@ namespace XmlToDataSet {
               return true;
               L1:
               state = 0;
-              Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+              Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
               return false;
             
           }
@@ -847,7 +847,7 @@ namespace XmlToDataSet {
 
         public void Dispose()
         {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
           var2_filter = null;
         }
 
@@ -886,7 +886,7 @@ namespace XmlToDataSet {
       }
 
       // expose IEnumerator methods to allow usage as .NET IEnumerable interface
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         object current;
         int pos = 0;	        
@@ -919,7 +919,7 @@ namespace XmlToDataSet {
 
             
               // Only the first input node is searched for ITR5 children, as in seq1442_filter.
-              state = 2; var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+              state = 2; var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
               L0:
               while (true)
               {
@@ -930,7 +930,7 @@ namespace XmlToDataSet {
                   goto L1;
                 }
 
-                if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current))) {
+                if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current))) {
                   break;
                 }
                 
@@ -942,7 +942,7 @@ namespace XmlToDataSet {
               return true;
               L1:
               state = 0;
-              Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+              Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
               return false;
             
           }
@@ -960,7 +960,7 @@ namespace XmlToDataSet {
 
         public void Dispose()
         {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
           var2_filter_elements_qname = null;
         }
 
@@ -982,12 +982,12 @@ namespace XmlToDataSet {
     /// </summary>
     private class seq1447_seq_ : System.Collections.IEnumerable
     {
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Types.QName var2_create_qname;
-      private Dalnezo.Mapforce.IMFNode var3_current;
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Types.QName var2_create_qname;
+      private Altova.Mapforce.IMFNode var3_current;
 
 
-      public seq1447_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+      public seq1447_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_qname = var2_create_qname;
@@ -1003,7 +1003,7 @@ namespace XmlToDataSet {
       }
 
       // expose IEnumerator methods to allow usage as .NET IEnumerable interface
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         object current;
         int pos = 0;	        
@@ -1030,13 +1030,13 @@ namespace XmlToDataSet {
               
               state = 2; current = closure.var1_create_attribute_qname; pos++; return true;
               // The marker attribute is always the literal "n".
-              case 2: state = 3; current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, (Dalnezo.Mapforce.IMFNode[]) new Dalnezo.Mapforce.IMFNode[]{Dalnezo.Functions.Core.Box("n")}); pos++; return true;
+              case 2: state = 3; current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, (Altova.Mapforce.IMFNode[]) new Altova.Mapforce.IMFNode[]{Altova.Functions.Core.Box("n")}); pos++; return true;
               case 3:
 
               // The conversion is the same as in seq1439_seq_, applied to LTCGLossCF. It reads
               // only the first element at each level along the path. A text of "12345" comes out
               // as "12345".
-              state = 0; current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LTCGLossCF", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev3rdYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) closure.var3_current))))))))))))))); pos++; return true;
+              state = 0; current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LTCGLossCF", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev3rdYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) closure.var3_current))))))))))))))); pos++; return true;
             }
           }
           
@@ -1090,7 +1090,7 @@ namespace XmlToDataSet {
       }
 
       // expose IEnumerator methods to allow usage as .NET IEnumerable interface
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         object current;
         int pos = 0;	        
@@ -1137,7 +1137,7 @@ namespace XmlToDataSet {
 
                 // This is the same path check, ending in OthSrcLossRaceHorseCF. Nodes without that
                 // element are skipped rather than yielding an empty value.
-                if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("OthSrcLossRaceHorseCF", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev3rdYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) var2_filter.Current))))))))) {
+                if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("OthSrcLossRaceHorseCF", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev3rdYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) var2_filter.Current))))))))) {
                   break;
                 }
                 
@@ -1149,7 +1149,7 @@ namespace XmlToDataSet {
               return true;
               L1:
               state = 0;
-              Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+              Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
               return false;
             
           }
@@ -1167,7 +1167,7 @@ namespace XmlToDataSet {
 
         public void Dispose()
         {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
           var2_filter = null;
         }
 
@@ -1202,7 +1202,7 @@ namespace XmlToDataSet {
       }
 
       // expose IEnumerator methods to allow usage as .NET IEnumerable interface
-      private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private partial class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         object current;
         int pos = 0;	        

@@ -3,9 +3,9 @@ namespace XmlToDataSet
 	using System.Collections;
 	using System.Collections.Generic;
 	using System.Xml.Schema;
-	using Dalnezo;
-	using Dalnezo.Functions;
-	using Dalnezo.Mapforce;
+	using Altova;
+	using Altova.Functions;
+	using Altova.Mapforce;
 
 	#region Mapping MapToExcel_file_5 class
 	public partial class MappingMapToExcel_file_5 : TraceProvider
@@ -40,7 +40,7 @@ namespace XmlToDataSet
 						// NodeToString returns for no node, and a negative amount passes through
 						// the unsigned conversion, so changing that step changes what such values
 						// produce.
-						current = CoreTypes.DoubleToString( CoreTypes.DecimalToDouble( CoreTypes.ULongToDecimal( CoreTypes.DecimalToULong( CoreTypes.DecimalToInteger( CoreTypes.ParseDecimal( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( Core.FilterElements( Core.CreateQName( "OthSrcLossRaceHorseCF", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Dalnezo.Mapforce.IMFNode)Core.First( Core.FilterElements( Core.CreateQName( "CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Dalnezo.Mapforce.IMFNode)Core.First( Core.FilterElements( Core.CreateQName( "LossCFFromPrev2ndYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Dalnezo.Mapforce.IMFNode)Core.First( Core.FilterElements( Core.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster" ), closure.var3_current ) ) ) ) ) ) ) ) ) ) ) ) ) ) );
+						current = CoreTypes.DoubleToString( CoreTypes.DecimalToDouble( CoreTypes.ULongToDecimal( CoreTypes.DecimalToULong( CoreTypes.DecimalToInteger( CoreTypes.ParseDecimal( CoreTypes.NodeToString( (Altova.Mapforce.IMFNode)Core.First( Core.FilterElements( Core.CreateQName( "OthSrcLossRaceHorseCF", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Altova.Mapforce.IMFNode)Core.First( Core.FilterElements( Core.CreateQName( "CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Altova.Mapforce.IMFNode)Core.First( Core.FilterElements( Core.CreateQName( "LossCFFromPrev2ndYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Altova.Mapforce.IMFNode)Core.First( Core.FilterElements( Core.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster" ), closure.var3_current ) ) ) ) ) ) ) ) ) ) ) ) ) ) );
 						pos ++;
 						return true;
 	}
@@ -120,7 +120,7 @@ namespace XmlToDataSet
 							// A return is passed on only when its first ScheduleCFL holds a
 							// LossCFFromPrevYrToAY child; Core.First takes just the first match at
 							// each level, so later duplicates of ScheduleCFL are never looked at.
-							if (Core.Exists( Core.FilterElements( Core.CreateQName( "LossCFFromPrevYrToAY", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Dalnezo.Mapforce.IMFNode)Core.First( Core.FilterElements( Core.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Dalnezo.Mapforce.IMFNode)var2_filter.Current ) ) ) ) ) break;
+							if (Core.Exists( Core.FilterElements( Core.CreateQName( "LossCFFromPrevYrToAY", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Altova.Mapforce.IMFNode)Core.First( Core.FilterElements( Core.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Altova.Mapforce.IMFNode)var2_filter.Current ) ) ) ) ) break;
 						};
 						current = var2_filter.Current;
 						pos ++;
@@ -197,7 +197,7 @@ namespace XmlToDataSet
 						// further items are ignored. ITR5 children sit in the ITR5 namespace while
 						// the schedule elements below them use the Corpmaster namespace, so both
 						// URIs must stay as written.
-						var2_filter_elements_qname = Core.FilterElements( Core.CreateQName( "ITR5", "http://incometaxindiaefiling.gov.in/ITR5" ), (Dalnezo.Mapforce.IMFNode)Core.First( closure.var1_filter_elements_qname ) ).GetEnumerator();
+						var2_filter_elements_qname = Core.FilterElements( Core.CreateQName( "ITR5", "http://incometaxindiaefiling.gov.in/ITR5" ), (Altova.Mapforce.IMFNode)Core.First( closure.var1_filter_elements_qname ) ).GetEnumerator();
 						continue;
 	case 2:
 	while(true) {
@@ -206,7 +206,7 @@ namespace XmlToDataSet
 							// Drops ITR5 records that have no ScheduleCFL at all, so the outer
 							// filters can call Core.First on it without an empty result at the
 							// first level.
-							if (Core.Exists( Core.FilterElements( Core.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current ) ) ) break;
+							if (Core.Exists( Core.FilterElements( Core.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current ) ) ) break;
 						};
 						current = var2_filter_elements_qname.Current;
 						pos ++;
@@ -235,10 +235,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1485_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq1485_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq1485_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -302,7 +302,7 @@ namespace XmlToDataSet
 						// The date text is parsed and turned into a spreadsheet serial day number,
 						// then written as a double string. The preceding "f"="d" attribute marks
 						// the cell as a date so the number is shown as a date, not a plain count.
-						current = CoreTypes.DoubleToString( Xlsx.DateToXLSX( CoreTypes.ParseDate( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( Core.FilterElements( Core.CreateQName( "DateOfFiling", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Dalnezo.Mapforce.IMFNode)Core.First( Core.FilterElements( Core.CreateQName( "CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Dalnezo.Mapforce.IMFNode)Core.First( Core.FilterElements( Core.CreateQName( "LossCFFromPrevYrToAY", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Dalnezo.Mapforce.IMFNode)Core.First( Core.FilterElements( Core.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster" ), closure.var3_current ) ) ) ) ) ) ) ) ) ) ) );
+						current = CoreTypes.DoubleToString( Xlsx.DateToXLSX( CoreTypes.ParseDate( CoreTypes.NodeToString( (Altova.Mapforce.IMFNode)Core.First( Core.FilterElements( Core.CreateQName( "DateOfFiling", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Altova.Mapforce.IMFNode)Core.First( Core.FilterElements( Core.CreateQName( "CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Altova.Mapforce.IMFNode)Core.First( Core.FilterElements( Core.CreateQName( "LossCFFromPrevYrToAY", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Altova.Mapforce.IMFNode)Core.First( Core.FilterElements( Core.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster" ), closure.var3_current ) ) ) ) ) ) ) ) ) ) ) );
 						pos ++;
 						return true;
 	}
@@ -377,7 +377,7 @@ namespace XmlToDataSet
 							// CarryFwdLossDetail are followed; the record is kept when that path
 							// ends in at least one HPLossCF, so the value read by seq1489_seq_ has
 							// a source element.
-							if (Core.Exists( Core.FilterElements( Core.CreateQName( "HPLossCF", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Dalnezo.Mapforce.IMFNode)Core.First( Core.FilterElements( Core.CreateQName( "CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Dalnezo.Mapforce.IMFNode)Core.First( Core.FilterElements( Core.CreateQName( "LossCFFromPrevYrToAY", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Dalnezo.Mapforce.IMFNode)Core.First( Core.FilterElements( Core.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Dalnezo.Mapforce.IMFNode)var2_filter.Current ) ) ) ) ) ) ) ) ) break;
+							if (Core.Exists( Core.FilterElements( Core.CreateQName( "HPLossCF", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Altova.Mapforce.IMFNode)Core.First( Core.FilterElements( Core.CreateQName( "CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Altova.Mapforce.IMFNode)Core.First( Core.FilterElements( Core.CreateQName( "LossCFFromPrevYrToAY", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Altova.Mapforce.IMFNode)Core.First( Core.FilterElements( Core.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Altova.Mapforce.IMFNode)var2_filter.Current ) ) ) ) ) ) ) ) ) break;
 						};
 						current = var2_filter.Current;
 						pos ++;
@@ -453,7 +453,7 @@ namespace XmlToDataSet
 	while(true) {
 							state = 2;
 							if (var2_filter.MoveNext() == false ) { state = 3; goto case 3;}
-							if (Core.Exists( Core.FilterElements( Core.CreateQName( "LossCFFromPrevYrToAY", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Dalnezo.Mapforce.IMFNode)Core.First( Core.FilterElements( Core.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Dalnezo.Mapforce.IMFNode)var2_filter.Current ) ) ) ) ) break;
+							if (Core.Exists( Core.FilterElements( Core.CreateQName( "LossCFFromPrevYrToAY", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Altova.Mapforce.IMFNode)Core.First( Core.FilterElements( Core.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Altova.Mapforce.IMFNode)var2_filter.Current ) ) ) ) ) break;
 						};
 						current = var2_filter.Current;
 						pos ++;
@@ -523,13 +523,13 @@ namespace XmlToDataSet
 	switch(state) {
 	case 1:
 						state = 2;
-						var2_filter_elements_qname = Core.FilterElements( Core.CreateQName( "ITR5", "http://incometaxindiaefiling.gov.in/ITR5" ), (Dalnezo.Mapforce.IMFNode)Core.First( closure.var1_filter_elements_qname ) ).GetEnumerator();
+						var2_filter_elements_qname = Core.FilterElements( Core.CreateQName( "ITR5", "http://incometaxindiaefiling.gov.in/ITR5" ), (Altova.Mapforce.IMFNode)Core.First( closure.var1_filter_elements_qname ) ).GetEnumerator();
 						continue;
 	case 2:
 	while(true) {
 							state = 2;
 							if (var2_filter_elements_qname.MoveNext() == false ) { state = 3; goto case 3;}
-							if (Core.Exists( Core.FilterElements( Core.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current ) ) ) break;
+							if (Core.Exists( Core.FilterElements( Core.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current ) ) ) break;
 						};
 						current = var2_filter_elements_qname.Current;
 						pos ++;
@@ -558,10 +558,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1489_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq1489_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq1489_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -618,7 +618,7 @@ namespace XmlToDataSet
 						state = 0;
 						// Same integer-truncating conversion as the other amount cells: fractional
 						// parts are dropped, so 250.9 becomes "250".
-						current = CoreTypes.DoubleToString( CoreTypes.DecimalToDouble( CoreTypes.ULongToDecimal( CoreTypes.DecimalToULong( CoreTypes.DecimalToInteger( CoreTypes.ParseDecimal( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( Core.FilterElements( Core.CreateQName( "HPLossCF", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Dalnezo.Mapforce.IMFNode)Core.First( Core.FilterElements( Core.CreateQName( "CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Dalnezo.Mapforce.IMFNode)Core.First( Core.FilterElements( Core.CreateQName( "LossCFFromPrevYrToAY", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Dalnezo.Mapforce.IMFNode)Core.First( Core.FilterElements( Core.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster" ), closure.var3_current ) ) ) ) ) ) ) ) ) ) ) ) ) ) );
+						current = CoreTypes.DoubleToString( CoreTypes.DecimalToDouble( CoreTypes.ULongToDecimal( CoreTypes.DecimalToULong( CoreTypes.DecimalToInteger( CoreTypes.ParseDecimal( CoreTypes.NodeToString( (Altova.Mapforce.IMFNode)Core.First( Core.FilterElements( Core.CreateQName( "HPLossCF", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Altova.Mapforce.IMFNode)Core.First( Core.FilterElements( Core.CreateQName( "CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Altova.Mapforce.IMFNode)Core.First( Core.FilterElements( Core.CreateQName( "LossCFFromPrevYrToAY", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Altova.Mapforce.IMFNode)Core.First( Core.FilterElements( Core.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster" ), closure.var3_current ) ) ) ) ) ) ) ) ) ) ) ) ) ) );
 						pos ++;
 						return true;
 	}
@@ -691,7 +691,7 @@ namespace XmlToDataSet
 							if (var2_filter.MoveNext() == false ) { state = 3; goto case 3;}
 							// Same first-match path as the HPLossCF filter, but it keeps returns
 							// that report BusLossOthThanSpecLossCF.
-							if (Core.Exists( Core.FilterElements( Core.CreateQName( "BusLossOthThanSpecLossCF", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Dalnezo.Mapforce.IMFNode)Core.First( Core.FilterElements( Core.CreateQName( "CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Dalnezo.Mapforce.IMFNode)Core.First( Core.FilterElements( Core.CreateQName( "LossCFFromPrevYrToAY", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Dalnezo.Mapforce.IMFNode)Core.First( Core.FilterElements( Core.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Dalnezo.Mapforce.IMFNode)var2_filter.Current ) ) ) ) ) ) ) ) ) break;
+							if (Core.Exists( Core.FilterElements( Core.CreateQName( "BusLossOthThanSpecLossCF", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Altova.Mapforce.IMFNode)Core.First( Core.FilterElements( Core.CreateQName( "CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Altova.Mapforce.IMFNode)Core.First( Core.FilterElements( Core.CreateQName( "LossCFFromPrevYrToAY", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Altova.Mapforce.IMFNode)Core.First( Core.FilterElements( Core.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Altova.Mapforce.IMFNode)var2_filter.Current ) ) ) ) ) ) ) ) ) break;
 						};
 						current = var2_filter.Current;
 						pos ++;
@@ -767,7 +767,7 @@ namespace XmlToDataSet
 	while(true) {
 							state = 2;
 							if (var2_filter.MoveNext() == false ) { state = 3; goto case 3;}
-							if (Core.Exists( Core.FilterElements( Core.CreateQName( "LossCFFromPrevYrToAY", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Dalnezo.Mapforce.IMFNode)Core.First( Core.FilterElements( Core.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Dalnezo.Mapforce.IMFNode)var2_filter.Current ) ) ) ) ) break;
+							if (Core.Exists( Core.FilterElements( Core.CreateQName( "LossCFFromPrevYrToAY", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Altova.Mapforce.IMFNode)Core.First( Core.FilterElements( Core.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Altova.Mapforce.IMFNode)var2_filter.Current ) ) ) ) ) break;
 						};
 						current = var2_filter.Current;
 						pos ++;
@@ -837,13 +837,13 @@ namespace XmlToDataSet
 	switch(state) {
 	case 1:
 						state = 2;
-						var2_filter_elements_qname = Core.FilterElements( Core.CreateQName( "ITR5", "http://incometaxindiaefiling.gov.in/ITR5" ), (Dalnezo.Mapforce.IMFNode)Core.First( closure.var1_filter_elements_qname ) ).GetEnumerator();
+						var2_filter_elements_qname = Core.FilterElements( Core.CreateQName( "ITR5", "http://incometaxindiaefiling.gov.in/ITR5" ), (Altova.Mapforce.IMFNode)Core.First( closure.var1_filter_elements_qname ) ).GetEnumerator();
 						continue;
 	case 2:
 	while(true) {
 							state = 2;
 							if (var2_filter_elements_qname.MoveNext() == false ) { state = 3; goto case 3;}
-							if (Core.Exists( Core.FilterElements( Core.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current ) ) ) break;
+							if (Core.Exists( Core.FilterElements( Core.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current ) ) ) break;
 						};
 						current = var2_filter_elements_qname.Current;
 						pos ++;
@@ -868,10 +868,10 @@ namespace XmlToDataSet
 		}
 		private partial class seq1493_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq1493_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq1493_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;

@@ -1,12 +1,12 @@
 using System;
 using System.Collections;
-using Dalnezo.Mapforce;
-using Dalnezo.Functions;
+using Altova.Mapforce;
+using Altova.Functions;
 
 namespace XmlToDataSet {
-public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {
+public partial class MappingMapToExcel_file_5 : Altova.TraceProvider {
   private partial class seq1493_seq_ : System.Collections.IEnumerable {
-    private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+    private partial class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
     
       /// <summary>
       /// Emits the attribute node, then the "n" attribute, then the BusLossOthThanSpecLossCF figure
@@ -22,7 +22,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {
               return true;
             case 2 :
               state = 3;
-              current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+              current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
               pos++;
               return true;
             case 3 :
@@ -30,7 +30,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {
               // The figure goes through decimal, integer, unsigned long and double before becoming
               // text. For example "120000" gives "120000". Only non-negative whole values survive
               // unchanged.
-              current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BusLossOthThanSpecLossCF", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrevYrToAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))));
+              current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BusLossOthThanSpecLossCF", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrevYrToAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))));
               pos++;
               return true;
           }
@@ -60,7 +60,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {
     public System.Collections.IEnumerator GetEnumerator() {
       return new XmlToDataSet.MappingMapToExcel_file_5.seq1494_filter.Enumerator(this);
     }
-    private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+    private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
       private object current;
       private int pos;
       private XmlToDataSet.MappingMapToExcel_file_5.seq1494_filter closure;
@@ -101,7 +101,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {
             // Each step takes only the first matching child. A second ScheduleCFL or
             // CarryFwdLossDetail under the same parent is never looked at, so the leaf must sit
             // under the first of each.
-            if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossFrmSpecBusCF", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrevYrToAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))))) break;
+            if (!Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossFrmSpecBusCF", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrevYrToAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter.Current))))))))) break;
             // Returns the ITR5 element itself, not the leaf, so whoever reads it can walk the same
             // path again to fetch the value.
             current = var2_filter.Current;
@@ -111,7 +111,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {
             state = 0;
             // Disposes the inner enumerator as soon as it runs dry. Dispose() may still be called
             // later, and the null left here makes that second call harmless to this class.
-            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+            Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
             var2_filter = null;
             return false;
         }
@@ -119,7 +119,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {
       }
       
       public void Dispose() {
-        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+        Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
         var2_filter=null;
       }
     }
@@ -138,7 +138,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {
     public System.Collections.IEnumerator GetEnumerator() {
       return new XmlToDataSet.MappingMapToExcel_file_5.seq1495_filter.Enumerator(this);
     }
-    private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+    private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
       private object current;
       private int pos;
       private XmlToDataSet.MappingMapToExcel_file_5.seq1495_filter closure;
@@ -176,13 +176,13 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {
             }
             // The outer stages test deeper paths through First on each level. Filtering here first
             // means those levels exist when the outer stages test them.
-            if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrevYrToAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))) break;
+            if (!Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrevYrToAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter.Current))))) break;
             current = var2_filter.Current;
             pos++;
             return true;
           case 3:
             state = 0;
-            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+            Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
             var2_filter = null;
             return false;
         }
@@ -190,7 +190,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {
       }
       
       public void Dispose() {
-        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+        Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
         var2_filter=null;
       }
     }
@@ -209,7 +209,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {
     public System.Collections.IEnumerator GetEnumerator() {
       return new XmlToDataSet.MappingMapToExcel_file_5.seq1496_filter.Enumerator(this);
     }
-    private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+    private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
       private object current;
       private int pos;
       private XmlToDataSet.MappingMapToExcel_file_5.seq1496_filter closure;
@@ -241,7 +241,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {
             // The ITR5 element is matched in the ITR5 namespace. Every schedule element below it
             // is matched in the Corpmaster namespace, so both URIs must match the document
             // exactly.
-            var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+            var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
             break;
           case 2:
             if (!var2_filter_elements_qname.MoveNext()) {
@@ -250,13 +250,13 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {
             }
             // An ITR5 element without ScheduleCFL yields nothing. A return with no loss schedule
             // therefore produces no rows rather than zero-valued ones.
-            if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) break;
+            if (!Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) break;
             current = var2_filter_elements_qname.Current;
             pos++;
             return true;
           case 3:
             state = 0;
-            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+            Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
             var2_filter_elements_qname = null;
             return false;
         }
@@ -264,7 +264,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {
       }
       
       public void Dispose() {
-        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+        Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
         var2_filter_elements_qname=null;
       }
     }
@@ -276,10 +276,10 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {
   /// that read it by position depend on this order.
   /// </summary>
   private class seq1497_seq_ : System.Collections.IEnumerable {
-    private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-    private Dalnezo.Types.QName var2_create_qname;
-    private Dalnezo.Mapforce.IMFNode var3_current;
-    public seq1497_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current){
+    private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+    private Altova.Types.QName var2_create_qname;
+    private Altova.Mapforce.IMFNode var3_current;
+    public seq1497_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current){
       this.var1_create_attribute_qname = var1_create_attribute_qname;
       this.var2_create_qname = var2_create_qname;
       this.var3_current = var3_current;
@@ -288,7 +288,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {
     public System.Collections.IEnumerator GetEnumerator() {
       return new XmlToDataSet.MappingMapToExcel_file_5.seq1497_seq_.Enumerator(this);
     }
-    private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+    private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
       private object current;
       private int pos;
       private XmlToDataSet.MappingMapToExcel_file_5.seq1497_seq_ closure;
@@ -328,7 +328,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {
               state = 3;
               // The attribute value is the fixed string "n" for every cell this class produces,
               // whatever the figure is.
-              current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+              current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
               pos++;
               return true;
             case 3 :
@@ -338,7 +338,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {
               // 64-bit value and a double before turning it back into text. For example "250000"
               // comes out as "250000". Because of the unsigned step, only non-negative whole
               // figures fit.
-              current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossFrmSpecBusCF", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrevYrToAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))));
+              current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossFrmSpecBusCF", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrevYrToAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))));
               pos++;
               return true;
           }
@@ -367,7 +367,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {
     public System.Collections.IEnumerator GetEnumerator() {
       return new XmlToDataSet.MappingMapToExcel_file_5.seq1498_filter.Enumerator(this);
     }
-    private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+    private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
       private object current;
       private int pos;
       private XmlToDataSet.MappingMapToExcel_file_5.seq1498_filter closure;
@@ -405,13 +405,13 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {
             }
             // LossFrmSpecifiedBusCF and LossFrmSpecBusCF are different element names. Each has its
             // own filter and cell builder, and matching is by exact name.
-            if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossFrmSpecifiedBusCF", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrevYrToAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))))) break;
+            if (!Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossFrmSpecifiedBusCF", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrevYrToAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter.Current))))))))) break;
             current = var2_filter.Current;
             pos++;
             return true;
           case 3:
             state = 0;
-            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+            Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
             var2_filter = null;
             return false;
         }
@@ -419,7 +419,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {
       }
       
       public void Dispose() {
-        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+        Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
         var2_filter=null;
       }
     }
@@ -437,7 +437,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {
     public System.Collections.IEnumerator GetEnumerator() {
       return new XmlToDataSet.MappingMapToExcel_file_5.seq1499_filter.Enumerator(this);
     }
-    private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+    private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
       private object current;
       private int pos;
       private XmlToDataSet.MappingMapToExcel_file_5.seq1499_filter closure;
@@ -473,13 +473,13 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {
               state = 3;
               break;
             }
-            if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrevYrToAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))) break;
+            if (!Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrevYrToAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter.Current))))) break;
             current = var2_filter.Current;
             pos++;
             return true;
           case 3:
             state = 0;
-            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+            Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
             var2_filter = null;
             return false;
         }
@@ -487,7 +487,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {
       }
       
       public void Dispose() {
-        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+        Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
         var2_filter=null;
       }
     }
@@ -506,7 +506,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {
     public System.Collections.IEnumerator GetEnumerator() {
       return new XmlToDataSet.MappingMapToExcel_file_5.seq1500_filter.Enumerator(this);
     }
-    private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+    private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
       private object current;
       private int pos;
       private XmlToDataSet.MappingMapToExcel_file_5.seq1500_filter closure;
@@ -535,20 +535,20 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {
         while (state != 0) switch (state) {
           case 1:
             state = 2;
-            var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+            var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
             break;
           case 2:
             if (!var2_filter_elements_qname.MoveNext()) {
               state = 3;
               break;
             }
-            if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) break;
+            if (!Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) break;
             current = var2_filter_elements_qname.Current;
             pos++;
             return true;
           case 3:
             state = 0;
-            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+            Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
             var2_filter_elements_qname = null;
             return false;
         }
@@ -556,7 +556,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {
       }
       
       public void Dispose() {
-        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+        Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
         var2_filter_elements_qname=null;
       }
     }
@@ -567,10 +567,10 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {
   /// then the value text, in that order.
   /// </summary>
   private class seq1501_seq_ : System.Collections.IEnumerable {
-    private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-    private Dalnezo.Types.QName var2_create_qname;
-    private Dalnezo.Mapforce.IMFNode var3_current;
-    public seq1501_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current){
+    private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+    private Altova.Types.QName var2_create_qname;
+    private Altova.Mapforce.IMFNode var3_current;
+    public seq1501_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current){
       this.var1_create_attribute_qname = var1_create_attribute_qname;
       this.var2_create_qname = var2_create_qname;
       this.var3_current = var3_current;
@@ -579,7 +579,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {
     public System.Collections.IEnumerator GetEnumerator() {
       return new XmlToDataSet.MappingMapToExcel_file_5.seq1501_seq_.Enumerator(this);
     }
-    private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+    private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
       private object current;
       private int pos;
       private XmlToDataSet.MappingMapToExcel_file_5.seq1501_seq_ closure;
@@ -613,7 +613,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {
               return true;
             case 2 :
               state = 3;
-              current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+              current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
               pos++;
               return true;
             case 3 :
@@ -621,7 +621,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {
               // Same conversion as the other cells: decimal, then integer, then unsigned long,
               // then double, then text. "75000" stays "75000". The value must be non-negative and
               // whole to pass through unchanged.
-              current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossFrmSpecifiedBusCF", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrevYrToAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))));
+              current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossFrmSpecifiedBusCF", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrevYrToAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))));
               pos++;
               return true;
           }
@@ -646,7 +646,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {
     public System.Collections.IEnumerator GetEnumerator() {
       return new XmlToDataSet.MappingMapToExcel_file_5.seq1502_filter.Enumerator(this);
     }
-    private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+    private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
       private object current;
       private int pos;
       private XmlToDataSet.MappingMapToExcel_file_5.seq1502_filter closure;
@@ -685,13 +685,13 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {
             // STCGLossCF is looked for under the same first-element path as the business losses.
             // The same rule applies: only the first ScheduleCFL, LossCFFromPrevYrToAY and
             // CarryFwdLossDetail are searched.
-            if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("STCGLossCF", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrevYrToAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))))) break;
+            if (!Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("STCGLossCF", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrevYrToAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter.Current))))))))) break;
             current = var2_filter.Current;
             pos++;
             return true;
           case 3:
             state = 0;
-            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+            Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
             var2_filter = null;
             return false;
         }
@@ -699,7 +699,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {
       }
       
       public void Dispose() {
-        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+        Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
         var2_filter=null;
       }
     }
@@ -717,7 +717,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {
     public System.Collections.IEnumerator GetEnumerator() {
       return new XmlToDataSet.MappingMapToExcel_file_5.seq1503_filter.Enumerator(this);
     }
-    private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+    private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
       private object current;
       private int pos;
       private XmlToDataSet.MappingMapToExcel_file_5.seq1503_filter closure;
@@ -753,13 +753,13 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {
               state = 3;
               break;
             }
-            if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrevYrToAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))) break;
+            if (!Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrevYrToAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter.Current))))) break;
             current = var2_filter.Current;
             pos++;
             return true;
           case 3:
             state = 0;
-            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+            Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
             var2_filter = null;
             return false;
         }
@@ -767,7 +767,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {
       }
       
       public void Dispose() {
-        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+        Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
         var2_filter=null;
       }
     }
@@ -786,7 +786,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {
     public System.Collections.IEnumerator GetEnumerator() {
       return new XmlToDataSet.MappingMapToExcel_file_5.seq1504_filter.Enumerator(this);
     }
-    private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+    private partial class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
       private object current;
       private int pos;
       private XmlToDataSet.MappingMapToExcel_file_5.seq1504_filter closure;

@@ -1,10 +1,10 @@
 using System.Collections;
 using System.CodeDom.Compiler;
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 
 namespace XmlToDataSet
 {
-public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
+public partial class MappingMapToExcel_file_5 : Altova.TraceProvider
 {
 	private partial class seq122_seq_ : System.Collections.IEnumerable
 	{
@@ -46,63 +46,63 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 								// Every header cell shares the element name var1 and the attribute
 								// node var2. Only the second attribute node and the label text
 								// differ from cell to cell.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq123_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq123_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
 								++pos;
 							}
 							return true;
 						case 2:
 							state = 3;
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq124_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq124_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
 								++pos;
 							}
 							return true;
 						case 3:
 							state = 4;
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq125_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq125_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
 								++pos;
 							}
 							return true;
 						case 4:
 							state = 5;
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq126_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq126_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
 								++pos;
 							}
 							return true;
 						case 5:
 							state = 6;
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq127_seq_(closure.var2_create_attribute_qname, closure.var7_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq127_seq_(closure.var2_create_attribute_qname, closure.var7_create_attribute_qname));
 								++pos;
 							}
 							return true;
 						case 6:
 							state = 7;
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq128_seq_(closure.var2_create_attribute_qname, closure.var8_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq128_seq_(closure.var2_create_attribute_qname, closure.var8_create_attribute_qname));
 								++pos;
 							}
 							return true;
 						case 7:
 							state = 8;
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq129_seq_(closure.var2_create_attribute_qname, closure.var9_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq129_seq_(closure.var2_create_attribute_qname, closure.var9_create_attribute_qname));
 								++pos;
 							}
 							return true;
 						case 8:
 							state = 9;
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq130_seq_(closure.var2_create_attribute_qname, closure.var10_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq130_seq_(closure.var2_create_attribute_qname, closure.var10_create_attribute_qname));
 								++pos;
 							}
 							return true;
 						case 9:
 							state = 10;
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq131_seq_(closure.var2_create_attribute_qname, closure.var11_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq131_seq_(closure.var2_create_attribute_qname, closure.var11_create_attribute_qname));
 								++pos;
 							}
 							return true;
@@ -112,7 +112,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 							// move to the new last case.
 							state = 0;
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq132_seq_(closure.var2_create_attribute_qname, closure.var12_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq132_seq_(closure.var2_create_attribute_qname, closure.var12_create_attribute_qname));
 								++pos;
 							}
 							return true;
@@ -215,14 +215,14 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 		/// The attribute nodes are stored by reference and read again on each enumeration. Every
 		/// enumerator made from this instance therefore yields the same nodes.
 		/// </summary>
-		public seq123_seq_( Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		public seq123_seq_( Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
 		}
 
 
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname, var2_create_attribute_qname;
 	};
 
 	/// <summary>
@@ -300,14 +300,14 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 			seq124_seq_ closure;
 		};
 
-		public seq124_seq_( Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		public seq124_seq_( Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
 		}
 
 
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname, var2_create_attribute_qname;
 	};
 
 	/// <summary>
@@ -385,14 +385,14 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 			seq125_seq_ closure;
 		};
 
-		public seq125_seq_( Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		public seq125_seq_( Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
 		}
 
 
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname, var2_create_attribute_qname;
 	};
 
 	/// <summary>
@@ -470,14 +470,14 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 			seq126_seq_ closure;
 		};
 
-		public seq126_seq_( Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		public seq126_seq_( Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
 		}
 
 
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname, var2_create_attribute_qname;
 	};
 
 	/// <summary>
@@ -555,14 +555,14 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 			seq127_seq_ closure;
 		};
 
-		public seq127_seq_( Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		public seq127_seq_( Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
 		}
 
 
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname, var2_create_attribute_qname;
 	};
 
 	/// <summary>
@@ -641,14 +641,14 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 			seq128_seq_ closure;
 		};
 
-		public seq128_seq_( Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		public seq128_seq_( Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
 		}
 
 
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname, var2_create_attribute_qname;
 	};
 
 	/// <summary>
@@ -726,14 +726,14 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 			seq129_seq_ closure;
 		};
 
-		public seq129_seq_( Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		public seq129_seq_( Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
 		}
 
 
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname, var2_create_attribute_qname;
 	};
 
 	/// <summary>
@@ -811,14 +811,14 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 			seq130_seq_ closure;
 		};
 
-		public seq130_seq_( Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		public seq130_seq_( Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
 		}
 
 
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname, var2_create_attribute_qname;
 	};
 
 	/// <summary>
@@ -896,14 +896,14 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 			seq131_seq_ closure;
 		};
 
-		public seq131_seq_( Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		public seq131_seq_( Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
 		}
 
 
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname, var2_create_attribute_qname;
 	};
 
 	/// <summary>
@@ -982,14 +982,14 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 			seq132_seq_ closure;
 		};
 
-		public seq132_seq_( Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		public seq132_seq_( Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
 		}
 
 
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname, var2_create_attribute_qname;
 	};
 
 	/// <summary>
@@ -1038,35 +1038,35 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 							{
 								// The first attribute argument differs for each cell. var3 is
 								// passed to every cell except the one built from seq140_seq_.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq134_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq134_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
 								++pos;
 							}
 							return true;
 						case 2:
 							state = 3;
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq135_seq_(closure.var5_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq135_seq_(closure.var5_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
 								++pos;
 							}
 							return true;
 						case 3:
 							state = 4;
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq136_seq_(closure.var6_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq136_seq_(closure.var6_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
 								++pos;
 							}
 							return true;
 						case 4:
 							state = 5;
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq137_seq_(closure.var7_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq137_seq_(closure.var7_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
 								++pos;
 							}
 							return true;
 						case 5:
 							state = 6;
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq138_seq_(closure.var8_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq138_seq_(closure.var8_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
 								++pos;
 							}
 							return true;
@@ -1079,12 +1079,12 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 							// the loop in state 9, so the tax-number row is left out and the next
 							// row produced is the one from seq140_seq_. Later rows then sit one
 							// position earlier, and Position counts one less.
-							if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PAN", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var4_current)))
+							if (!Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PAN", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var4_current)))
 							{
 								continue;
 							}
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq139_seq_(closure.var9_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq139_seq_(closure.var9_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
 								++pos;
 							}
 							return true;
@@ -1094,21 +1094,21 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 								// This is the only row built with a second QName (var11) instead
 								// of the shared var3 attribute node. Its content class takes a
 								// different argument shape from the other rows.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq140_seq_(closure.var10_create_attribute_qname, closure.var11_create_qname, closure.var4_current));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq140_seq_(closure.var10_create_attribute_qname, closure.var11_create_qname, closure.var4_current));
 								++pos;
 							}
 							return true;
 						case 10:
 							state = 11;
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq141_seq_(closure.var12_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq141_seq_(closure.var12_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
 								++pos;
 							}
 							return true;
 						case 11:
 							state = 12;
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq142_seq_(closure.var13_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq142_seq_(closure.var13_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
 								++pos;
 							}
 							return true;
@@ -1117,7 +1117,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 							// row.
 							state = 0;
 							{
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq143_seq_(closure.var14_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq143_seq_(closure.var14_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
 								++pos;
 							}
 							return true;
@@ -1140,7 +1140,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 		/// Fourteen captured values are shared by all rows made from this instance. Changing the
 		/// order of the parameters changes which attribute goes on which cell.
 		/// </summary>
-		public seq133_join( Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, Dalnezo.Mapforce.IMFNode var4_current, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Types.QName var11_create_qname, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname)
+		public seq133_join( Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, Altova.Mapforce.IMFNode var4_current, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Types.QName var11_create_qname, Altova.Mapforce.IMFNode var12_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var14_create_attribute_qname)
 		{
 			this.var1_create_qname = var1_create_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1159,8 +1159,8 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 		}
 
 
-		private Dalnezo.Types.QName var1_create_qname, var11_create_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, var3_create_attribute_qname, var4_current, var5_create_attribute_qname, var6_create_attribute_qname, var7_create_attribute_qname, var8_create_attribute_qname, var9_create_attribute_qname, var10_create_attribute_qname, var12_create_attribute_qname, var13_create_attribute_qname, var14_create_attribute_qname;
+		private Altova.Types.QName var1_create_qname, var11_create_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname, var3_create_attribute_qname, var4_current, var5_create_attribute_qname, var6_create_attribute_qname, var7_create_attribute_qname, var8_create_attribute_qname, var9_create_attribute_qname, var10_create_attribute_qname, var12_create_attribute_qname, var13_create_attribute_qname, var14_create_attribute_qname;
 	};
 
 	/// <summary>
@@ -1223,7 +1223,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 								// is converted to text. If the partner has no such child, what
 								// comes back depends on how First and NodeToString handle an empty
 								// sequence. No check is made here.
-								current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PartnerOrMemberName", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)));
+								current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PartnerOrMemberName", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)));
 								++pos;
 							}
 							return true;
@@ -1242,7 +1242,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 			seq134_seq_ closure;
 		};
 
-		public seq134_seq_( Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+		public seq134_seq_( Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1250,7 +1250,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 		}
 
 
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, var2_create_attribute_qname, var3_current;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname, var2_create_attribute_qname, var3_current;
 	};
 
 	private partial class seq135_seq_ : System.Collections.IEnumerable
@@ -1289,7 +1289,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 			seq135_seq_ closure;
 		};
 
-		public seq135_seq_( Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+		public seq135_seq_( Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1297,7 +1297,7 @@ public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 		}
 
 
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, var2_create_attribute_qname, var3_current;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname, var2_create_attribute_qname, var3_current;
 	};
 }
 }

@@ -1,4 +1,4 @@
-using Dalnezo;
+using Altova;
 
 namespace XmlToDataSet
 {
@@ -7,7 +7,7 @@ namespace XmlToDataSet
     private partial class seq1537_seq_ : System.Collections.IEnumerable
     {
       private partial class Enumerator :
-        Dalnezo.Mapforce.IMFEnumerator
+        Altova.Mapforce.IMFEnumerator
       {
         /// <summary>
         /// Yields exactly three items in a fixed order: the attribute node held by the closure, a
@@ -31,7 +31,7 @@ namespace XmlToDataSet
                 state = 3;
                 // The value "n" is boxed, so the attribute receives a runtime value rather than a
                 // raw C# string.
-                current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+                current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
                 pos++;
                 return true;
               case 3:
@@ -39,11 +39,11 @@ namespace XmlToDataSet
                 // Path ScheduleCFL/AdjTotBFLossInBFLA/LossSummaryDetail/BusLossOthThanSpecLossCF,
                 // taking the first match at each level. The text becomes a decimal, then a whole
                 // number, and is written back as text. For example, "12345" comes out as "12345".
-                current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(
-                  (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BusLossOthThanSpecLossCF", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-                  (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-                  (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AdjTotBFLossInBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-                  (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))));
+                current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(
+                  (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BusLossOthThanSpecLossCF", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+                  (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+                  (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AdjTotBFLossInBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+                  (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))));
                 pos++;
                 return true;
             }
@@ -79,7 +79,7 @@ namespace XmlToDataSet
       }
 
       private class Enumerator :
-        Dalnezo.Mapforce.IMFEnumerator
+        Altova.Mapforce.IMFEnumerator
       {
         object current;
         int pos;
@@ -136,10 +136,10 @@ namespace XmlToDataSet
                 {
                   // Only the first element at each level is tested. A later sibling that holds the
                   // value does not count.
-                  if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BusLossOthThanSpecLossCF", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-                    (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-                    (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CurrentAYloss", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-                    (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))))
+                  if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BusLossOthThanSpecLossCF", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+                    (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+                    (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CurrentAYloss", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+                    (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))))))
                   {
                     current = var2_filter.Current;
                     pos++;
@@ -154,7 +154,7 @@ namespace XmlToDataSet
                 state = 0;
                 // The field is cleared after disposal so that Dispose can run afterwards without
                 // touching an enumerator already released.
-                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                 var2_filter = null;
                 return false;
             }
@@ -167,7 +167,7 @@ namespace XmlToDataSet
         /// </summary>
         public void Dispose()
         {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
           var2_filter = null;
         }
       }
@@ -190,7 +190,7 @@ namespace XmlToDataSet
       }
 
       private class Enumerator :
-        Dalnezo.Mapforce.IMFEnumerator
+        Altova.Mapforce.IMFEnumerator
       {
         object current;
         int pos;
@@ -239,8 +239,8 @@ namespace XmlToDataSet
                 {
                   // This checks only the child directly. Whether LossSummaryDetail exists is left
                   // to seq1538_filter.
-                  if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CurrentAYloss", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-                    (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))
+                  if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CurrentAYloss", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+                    (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))
                   {
                     current = var2_filter.Current;
                     pos++;
@@ -251,7 +251,7 @@ namespace XmlToDataSet
                 break;
               case 3:
                 state = 0;
-                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                 var2_filter = null;
                 return false;
             }
@@ -261,7 +261,7 @@ namespace XmlToDataSet
 
         public void Dispose()
         {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
           var2_filter = null;
         }
       }
@@ -284,7 +284,7 @@ namespace XmlToDataSet
       }
 
       private class Enumerator :
-        Dalnezo.Mapforce.IMFEnumerator
+        Altova.Mapforce.IMFEnumerator
       {
         object current;
         int pos;
@@ -327,14 +327,14 @@ namespace XmlToDataSet
                 state = 2;
                 // Only the first input node is searched. If the input sequence holds more than one
                 // node, the others are ignored.
-                var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                 break;
               case 2:
                 while (var2_filter_elements_qname.MoveNext())
                 {
                   // ScheduleCFL and everything beneath it use the Corpmaster namespace, not the
                   // ITR5 namespace of the root. Changing either URI makes every match fail.
-                  if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+                  if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
                   {
                     current = var2_filter_elements_qname.Current;
                     pos++;
@@ -345,7 +345,7 @@ namespace XmlToDataSet
                 break;
               case 3:
                 state = 0;
-                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                 var2_filter_elements_qname = null;
                 return false;
             }
@@ -355,7 +355,7 @@ namespace XmlToDataSet
 
         public void Dispose()
         {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
           var2_filter_elements_qname = null;
         }
       }
@@ -366,10 +366,10 @@ namespace XmlToDataSet
     /// </summary>
     private class seq1541_seq_ : System.Collections.IEnumerable
     {
-      Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      Dalnezo.Types.QName var2_create_qname;
-      Dalnezo.Mapforce.IMFNode var3_current;
-      public seq1541_seq_( Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+      Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      Altova.Types.QName var2_create_qname;
+      Altova.Mapforce.IMFNode var3_current;
+      public seq1541_seq_( Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_qname = var2_create_qname;
@@ -382,7 +382,7 @@ namespace XmlToDataSet
       }
 
       private class Enumerator :
-        Dalnezo.Mapforce.IMFEnumerator
+        Altova.Mapforce.IMFEnumerator
       {
         object current;
         int pos;
@@ -431,7 +431,7 @@ namespace XmlToDataSet
                 return true;
               case 2:
                 state = 3;
-                current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+                current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
                 pos++;
                 return true;
               case 3:
@@ -439,11 +439,11 @@ namespace XmlToDataSet
                 // Path ScheduleCFL/CurrentAYloss/LossSummaryDetail/BusLossOthThanSpecLossCF. The
                 // decimal text is reduced to a whole number before it is written back as text, so
                 // for example "500" comes out as "500".
-                current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(
-                  (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BusLossOthThanSpecLossCF", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-                  (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-                  (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CurrentAYloss", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-                  (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))));
+                current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(
+                  (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BusLossOthThanSpecLossCF", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+                  (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+                  (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CurrentAYloss", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+                  (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))));
                 pos++;
                 return true;
             }
@@ -474,7 +474,7 @@ namespace XmlToDataSet
       }
 
       private class Enumerator :
-        Dalnezo.Mapforce.IMFEnumerator
+        Altova.Mapforce.IMFEnumerator
       {
         object current;
         int pos;
@@ -524,10 +524,10 @@ namespace XmlToDataSet
                 {
                   // Each level uses only the first matching child, which is the same rule the
                   // value read follows.
-                  if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BusLossOthThanSpecLossCF", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-                    (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-                    (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TotalLossCFSummary", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-                    (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))))
+                  if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BusLossOthThanSpecLossCF", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+                    (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+                    (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TotalLossCFSummary", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+                    (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))))))
                   {
                     current = var2_filter.Current;
                     pos++;
@@ -538,7 +538,7 @@ namespace XmlToDataSet
                 break;
               case 3:
                 state = 0;
-                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                 var2_filter = null;
                 return false;
             }
@@ -548,7 +548,7 @@ namespace XmlToDataSet
 
         public void Dispose()
         {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
           var2_filter = null;
         }
       }
@@ -571,7 +571,7 @@ namespace XmlToDataSet
       }
 
       private class Enumerator :
-        Dalnezo.Mapforce.IMFEnumerator
+        Altova.Mapforce.IMFEnumerator
       {
         object current;
         int pos;
@@ -619,8 +619,8 @@ namespace XmlToDataSet
               case 2:
                 while (var2_filter.MoveNext())
                 {
-                  if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TotalLossCFSummary", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-                    (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))
+                  if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TotalLossCFSummary", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+                    (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))
                   {
                     current = var2_filter.Current;
                     pos++;
@@ -631,7 +631,7 @@ namespace XmlToDataSet
                 break;
               case 3:
                 state = 0;
-                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                 var2_filter = null;
                 return false;
             }
@@ -641,7 +641,7 @@ namespace XmlToDataSet
 
         public void Dispose()
         {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
           var2_filter = null;
         }
       }
@@ -664,7 +664,7 @@ namespace XmlToDataSet
       }
 
       private class Enumerator :
-        Dalnezo.Mapforce.IMFEnumerator
+        Altova.Mapforce.IMFEnumerator
       {
         object current;
         int pos;
@@ -707,12 +707,12 @@ namespace XmlToDataSet
                 state = 2;
                 // The search starts at the first input node only. If the input is empty, nothing
                 // here can match.
-                var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                 break;
               case 2:
                 while (var2_filter_elements_qname.MoveNext())
                 {
-                  if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+                  if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
                   {
                     current = var2_filter_elements_qname.Current;
                     pos++;
@@ -723,7 +723,7 @@ namespace XmlToDataSet
                 break;
               case 3:
                 state = 0;
-                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                 var2_filter_elements_qname = null;
                 return false;
             }
@@ -733,7 +733,7 @@ namespace XmlToDataSet
 
         public void Dispose()
         {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
           var2_filter_elements_qname = null;
         }
       }
@@ -744,10 +744,10 @@ namespace XmlToDataSet
     /// </summary>
     private class seq1545_seq_ : System.Collections.IEnumerable
     {
-      Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      Dalnezo.Types.QName var2_create_qname;
-      Dalnezo.Mapforce.IMFNode var3_current;
-      public seq1545_seq_( Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+      Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      Altova.Types.QName var2_create_qname;
+      Altova.Mapforce.IMFNode var3_current;
+      public seq1545_seq_( Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_qname = var2_create_qname;
@@ -760,7 +760,7 @@ namespace XmlToDataSet
       }
 
       private class Enumerator :
-        Dalnezo.Mapforce.IMFEnumerator
+        Altova.Mapforce.IMFEnumerator
       {
         object current;
         int pos;
@@ -809,7 +809,7 @@ namespace XmlToDataSet
                 return true;
               case 2:
                 state = 3;
-                current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+                current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
                 pos++;
                 return true;
               case 3:
@@ -817,11 +817,11 @@ namespace XmlToDataSet
                 // Path ScheduleCFL/TotalLossCFSummary/LossSummaryDetail/BusLossOthThanSpecLossCF.
                 // It passes through the same decimal-to-whole-number-to-text chain as the other
                 // amounts.
-                current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(
-                  (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BusLossOthThanSpecLossCF", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-                  (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-                  (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TotalLossCFSummary", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-                  (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))));
+                current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(
+                  (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BusLossOthThanSpecLossCF", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+                  (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+                  (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TotalLossCFSummary", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+                  (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))));
                 pos++;
                 return true;
             }
@@ -853,7 +853,7 @@ namespace XmlToDataSet
       }
 
       private class Enumerator :
-        Dalnezo.Mapforce.IMFEnumerator
+        Altova.Mapforce.IMFEnumerator
       {
         object current;
         int pos;
@@ -901,10 +901,10 @@ namespace XmlToDataSet
                 {
                   // The leaf tested is LossFrmSpecBusCF, not BusLossOthThanSpecLossCF. Any reader
                   // paired with this filter must use the same leaf.
-                  if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossFrmSpecBusCF", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-                    (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-                    (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TotalOfBFLossesEarlierYrs", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-                    (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))))
+                  if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossFrmSpecBusCF", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+                    (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+                    (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TotalOfBFLossesEarlierYrs", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+                    (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))))))
                   {
                     current = var2_filter.Current;
                     pos++;
@@ -915,7 +915,7 @@ namespace XmlToDataSet
                 break;
               case 3:
                 state = 0;
-                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                 var2_filter = null;
                 return false;
             }
@@ -925,7 +925,7 @@ namespace XmlToDataSet
 
         public void Dispose()
         {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
           var2_filter = null;
         }
       }
@@ -944,7 +944,7 @@ namespace XmlToDataSet
       }
 
       private class Enumerator :
-        Dalnezo.Mapforce.IMFEnumerator
+        Altova.Mapforce.IMFEnumerator
       {
         object current;
         int pos;
@@ -998,8 +998,8 @@ namespace XmlToDataSet
                 {
                   // Only the direct child is checked. The deeper levels are tested by
                   // seq1546_filter.
-                  if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TotalOfBFLossesEarlierYrs", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-                    (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))
+                  if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TotalOfBFLossesEarlierYrs", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+                    (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))
                   {
                     current = var2_filter.Current;
                     pos++;
@@ -1010,7 +1010,7 @@ namespace XmlToDataSet
                 break;
               case 3:
                 state = 0;
-                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                 var2_filter = null;
                 return false;
             }
@@ -1020,7 +1020,7 @@ namespace XmlToDataSet
 
         public void Dispose()
         {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
           var2_filter = null;
         }
       }
@@ -1043,7 +1043,7 @@ namespace XmlToDataSet
       }
 
       private partial class Enumerator :
-        Dalnezo.Mapforce.IMFEnumerator
+        Altova.Mapforce.IMFEnumerator
       {
         object current;
         int pos;

@@ -6,17 +6,17 @@ namespace XmlToDataSet
     using System.Data.OleDb;
     using System.Data.SqlClient;
     using System.Runtime.CompilerServices;
-    using Dalnezo.Mapforce;
+    using Altova.Mapforce;
     
     #pragma warning disable 219 // disable unused variable warnings
     #pragma warning disable 108 // disable hide inherited warnings
     #pragma warning disable 162 // disable unreachable code warnings
     
-    public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
+    public partial class MappingMapToExcel_file_5 : Altova.TraceProvider
     {
         private partial class seq1548_filter : System.Collections.IEnumerable
         {
-            private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private partial class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 /// <summary>
                 /// Yields, in document order, each ITR5 child of the first source node that has at
@@ -41,7 +41,7 @@ namespace XmlToDataSet
                         // ignored. ITR5 is matched in its own namespace, while the schedule
                         // elements are matched in the Corpmaster namespace. An element with the
                         // right local name in another namespace never matches.
-                        state=2;var2_filter_elements_qname=Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ITR5",@"http://incometaxindiaefiling.gov.in/ITR5"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                        state=2;var2_filter_elements_qname=Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ITR5",@"http://incometaxindiaefiling.gov.in/ITR5"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                         label_2:;
                         while(true)
                         {
@@ -54,7 +54,7 @@ namespace XmlToDataSet
                             }
                             // Only presence is tested. An empty ScheduleCFL element still lets its
                             // ITR5 through.
-                            if(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ScheduleCFL",@"http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+                            if(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ScheduleCFL",@"http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
                             {
                                 break;
                             }
@@ -69,7 +69,7 @@ namespace XmlToDataSet
                         // Releasing and clearing the inner enumerator here means a later Dispose
                         // call never hands the same enumerator over a second time.
                         label_3:
-                        state=0;Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname=null;return false;
+                        state=0;Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname=null;return false;
                     }
                     return false;
                 }
@@ -79,7 +79,7 @@ namespace XmlToDataSet
                 /// </summary>
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname=null;
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname=null;
                 }
             }
         }
@@ -94,17 +94,17 @@ namespace XmlToDataSet
             /// Only stores its arguments. Nothing is read from the XML until MoveNext is called,
             /// and each GetEnumerator call reads it again.
             /// </summary>
-            public seq1549_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {this.var1_create_attribute_qname=var1_create_attribute_qname;this.var2_create_qname=var2_create_qname;this.var3_current=var3_current;}
-            Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            Dalnezo.Types.QName var2_create_qname;
-            Dalnezo.Mapforce.IMFNode var3_current;
+            public seq1549_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {this.var1_create_attribute_qname=var1_create_attribute_qname;this.var2_create_qname=var2_create_qname;this.var3_current=var3_current;}
+            Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            Altova.Types.QName var2_create_qname;
+            Altova.Mapforce.IMFNode var3_current;
             
             public System.Collections.IEnumerator GetEnumerator()
             {
                 return new Enumerator(this);
             }
             
-            class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 public Enumerator(seq1549_seq_ parent_) {closure=parent_;}
                 seq1549_seq_ closure;object current;int pos;int state=1;
@@ -133,7 +133,7 @@ namespace XmlToDataSet
                                 state=3;
                                 // The second item is a new attribute named by the stored QName,
                                 // with the text "n".
-                                current=Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname,Dalnezo.Functions.Core.Box(@"n"));pos++;
+                                current=Altova.Functions.Core.CreateAttribute(closure.var2_create_qname,Altova.Functions.Core.Box(@"n"));pos++;
                                 return true;
                             }
                             case 3:
@@ -148,7 +148,7 @@ namespace XmlToDataSet
                                 // means only zero or positive whole amounts can be represented.
                                 // The double step means whole amounts above 9,007,199,254,740,992
                                 // may not come back exactly.
-                                current=Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"LossFrmSpecBusCF",@"http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"LossSummaryDetail",@"http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"TotalOfBFLossesEarlierYrs",@"http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ScheduleCFL",@"http://incometaxindiaefiling.gov.in/Corpmaster"),closure.var3_current)))))))))))))));pos++;
+                                current=Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"LossFrmSpecBusCF",@"http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"LossSummaryDetail",@"http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"TotalOfBFLossesEarlierYrs",@"http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ScheduleCFL",@"http://incometaxindiaefiling.gov.in/Corpmaster"),closure.var3_current)))))))))))))));pos++;
                                 return true;
                             }
                         }
@@ -181,7 +181,7 @@ namespace XmlToDataSet
                 return new Enumerator(this);
             }
             
-            class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 public Enumerator(seq1550_filter parent_) {closure=parent_;}
                 seq1550_filter closure;object current;int pos;int state=1;
@@ -216,7 +216,7 @@ namespace XmlToDataSet
                             // Only the first ScheduleCFL, the first AdjTotBFLossInBFLA and the
                             // first LossSummaryDetail are inspected. A LossFrmSpecBusCF under a
                             // later sibling does not let the record through.
-                            if(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"LossFrmSpecBusCF",@"http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"LossSummaryDetail",@"http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"AdjTotBFLossInBFLA",@"http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ScheduleCFL",@"http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))))
+                            if(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"LossFrmSpecBusCF",@"http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"LossSummaryDetail",@"http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"AdjTotBFLossInBFLA",@"http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ScheduleCFL",@"http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)var2_filter.Current)))))))))
                             {
                                 break;
                             }
@@ -230,14 +230,14 @@ namespace XmlToDataSet
                         return true;
                         
                         label_3:
-                        state=0;Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter=null;return false;
+                        state=0;Altova.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter=null;return false;
                     }
                     return false;
                 }
                 
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter=null;
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter=null;
                 }
             }
         }
@@ -255,7 +255,7 @@ namespace XmlToDataSet
                 return new Enumerator(this);
             }
             
-            class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 public Enumerator(seq1551_filter parent_) {closure=parent_;}
                 seq1551_filter closure;object current;int pos;int state=1;
@@ -289,7 +289,7 @@ namespace XmlToDataSet
                             }
                             // Only the first ScheduleCFL is tested. A record whose
                             // AdjTotBFLossInBFLA sits under a second ScheduleCFL is dropped.
-                            if(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"AdjTotBFLossInBFLA",@"http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ScheduleCFL",@"http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))
+                            if(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"AdjTotBFLossInBFLA",@"http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ScheduleCFL",@"http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)var2_filter.Current)))))
                             {
                                 break;
                             }
@@ -300,14 +300,14 @@ namespace XmlToDataSet
                         return true;
                         
                         label_3:
-                        state=0;Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter=null;return false;
+                        state=0;Altova.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter=null;return false;
                     }
                     return false;
                 }
                 
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter=null;
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter=null;
                 }
             }
         }
@@ -325,7 +325,7 @@ namespace XmlToDataSet
                 return new Enumerator(this);
             }
             
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 public Enumerator(seq1552_filter parent_) {closure=parent_;}
                 seq1552_filter closure;
@@ -353,7 +353,7 @@ namespace XmlToDataSet
                         label_1:;
                         // As in seq1548_filter, only the first source node is searched, and names
                         // must match in both local name and namespace.
-                        state=2;var2_filter_elements_qname=Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ITR5",@"http://incometaxindiaefiling.gov.in/ITR5"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                        state=2;var2_filter_elements_qname=Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ITR5",@"http://incometaxindiaefiling.gov.in/ITR5"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                         label_2:;
                         while(true)
                         {
@@ -363,7 +363,7 @@ namespace XmlToDataSet
                             }
                             // Only presence is tested here. The deeper elements are checked by the
                             // outer stages.
-                            if(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ScheduleCFL",@"http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+                            if(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ScheduleCFL",@"http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
                             {
                                 break;
                             }
@@ -374,14 +374,14 @@ namespace XmlToDataSet
                         return true;
                         
                         label_3:
-                        state=0;Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname=null;return false;
+                        state=0;Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname=null;return false;
                     }
                     return false;
                 }
                 
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname=null;
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname=null;
                 }
             }
         }
@@ -391,17 +391,17 @@ namespace XmlToDataSet
         /// </summary>
         private class seq1553_seq_ : System.Collections.IEnumerable
         {
-            public seq1553_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {this.var1_create_attribute_qname=var1_create_attribute_qname;this.var2_create_qname=var2_create_qname;this.var3_current=var3_current;}
-            Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            Dalnezo.Types.QName var2_create_qname;
-            Dalnezo.Mapforce.IMFNode var3_current;
+            public seq1553_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {this.var1_create_attribute_qname=var1_create_attribute_qname;this.var2_create_qname=var2_create_qname;this.var3_current=var3_current;}
+            Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            Altova.Types.QName var2_create_qname;
+            Altova.Mapforce.IMFNode var3_current;
             
             public System.Collections.IEnumerator GetEnumerator()
             {
                 return new Enumerator(this);
             }
             
-            class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 public Enumerator(seq1553_seq_ parent_) {closure=parent_;}
                 seq1553_seq_ closure;object current;int pos;int state=1;
@@ -423,7 +423,7 @@ namespace XmlToDataSet
                             case 2:
                             {
                                 state=3;
-                                current=Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname,Dalnezo.Functions.Core.Box(@"n"));pos++;
+                                current=Altova.Functions.Core.CreateAttribute(closure.var2_create_qname,Altova.Functions.Core.Box(@"n"));pos++;
                                 return true;
                             }
                             case 3:
@@ -433,7 +433,7 @@ namespace XmlToDataSet
                                 // ScheduleCFL/AdjTotBFLossInBFLA/LossSummaryDetail/LossFrmSpecBusCF,
                                 // first element at each level. The conversion chain and its limits
                                 // are the same as in seq1549_seq_. For example, "0" gives "0".
-                                current=Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"LossFrmSpecBusCF",@"http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"LossSummaryDetail",@"http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"AdjTotBFLossInBFLA",@"http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ScheduleCFL",@"http://incometaxindiaefiling.gov.in/Corpmaster"),closure.var3_current)))))))))))))));pos++;
+                                current=Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"LossFrmSpecBusCF",@"http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"LossSummaryDetail",@"http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"AdjTotBFLossInBFLA",@"http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ScheduleCFL",@"http://incometaxindiaefiling.gov.in/Corpmaster"),closure.var3_current)))))))))))))));pos++;
                                 return true;
                             }
                         }
@@ -460,7 +460,7 @@ namespace XmlToDataSet
                 return new Enumerator(this);
             }
             
-            class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 public Enumerator(seq1554_filter parent_) {closure=parent_;}
                 seq1554_filter closure;object current;int pos;int state=1;
@@ -494,7 +494,7 @@ namespace XmlToDataSet
                             // Only the first ScheduleCFL, the first CurrentAYloss and the first
                             // LossSummaryDetail are inspected before LossFrmSpecBusCF is tested
                             // for presence.
-                            if(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"LossFrmSpecBusCF",@"http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"LossSummaryDetail",@"http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"CurrentAYloss",@"http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ScheduleCFL",@"http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))))
+                            if(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"LossFrmSpecBusCF",@"http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"LossSummaryDetail",@"http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"CurrentAYloss",@"http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ScheduleCFL",@"http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)var2_filter.Current)))))))))
                             {
                                 break;
                             }
@@ -507,14 +507,14 @@ namespace XmlToDataSet
                         return true;
                         
                         label_3:
-                        state=0;Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter=null;return false;
+                        state=0;Altova.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter=null;return false;
                     }
                     return false;
                 }
                 
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter=null;
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter=null;
                 }
             }
         }
@@ -532,7 +532,7 @@ namespace XmlToDataSet
                 return new Enumerator(this);
             }
             
-            class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 public Enumerator(seq1555_filter parent_) {closure=parent_;}
                 seq1555_filter closure;object current;int pos;int state=1;
@@ -565,7 +565,7 @@ namespace XmlToDataSet
                                 state=3;goto label_3;
                             }
                             // Only the first ScheduleCFL of each record is examined.
-                            if(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"CurrentAYloss",@"http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ScheduleCFL",@"http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))
+                            if(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"CurrentAYloss",@"http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ScheduleCFL",@"http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)var2_filter.Current)))))
                             {
                                 break;
                             }
@@ -576,14 +576,14 @@ namespace XmlToDataSet
                         return true;
                         
                         label_3:
-                        state=0;Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter=null;return false;
+                        state=0;Altova.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter=null;return false;
                     }
                     return false;
                 }
                 
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter=null;
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter=null;
                 }
             }
         }
@@ -601,7 +601,7 @@ namespace XmlToDataSet
                 return new Enumerator(this);
             }
             
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 public Enumerator(seq1556_filter parent_) {closure=parent_;}
                 seq1556_filter closure;
@@ -629,7 +629,7 @@ namespace XmlToDataSet
                         label_1:;
                         // Only the first node of the source sequence is searched, and ITR5 must be
                         // in its own namespace.
-                        state=2;var2_filter_elements_qname=Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ITR5",@"http://incometaxindiaefiling.gov.in/ITR5"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                        state=2;var2_filter_elements_qname=Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ITR5",@"http://incometaxindiaefiling.gov.in/ITR5"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                         label_2:;
                         while(true)
                         {
@@ -639,7 +639,7 @@ namespace XmlToDataSet
                             }
                             // Presence of ScheduleCFL is enough. Its content is tested by the
                             // outer stages.
-                            if(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ScheduleCFL",@"http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+                            if(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ScheduleCFL",@"http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
                             {
                                 break;
                             }
@@ -650,14 +650,14 @@ namespace XmlToDataSet
                         return true;
                         
                         label_3:
-                        state=0;Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname=null;return false;
+                        state=0;Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname=null;return false;
                     }
                     return false;
                 }
                 
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname=null;
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname=null;
                 }
             }
         }
@@ -667,17 +667,17 @@ namespace XmlToDataSet
         /// </summary>
         private class seq1557_seq_ : System.Collections.IEnumerable
         {
-            public seq1557_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {this.var1_create_attribute_qname=var1_create_attribute_qname;this.var2_create_qname=var2_create_qname;this.var3_current=var3_current;}
-            Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            Dalnezo.Types.QName var2_create_qname;
-            Dalnezo.Mapforce.IMFNode var3_current;
+            public seq1557_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {this.var1_create_attribute_qname=var1_create_attribute_qname;this.var2_create_qname=var2_create_qname;this.var3_current=var3_current;}
+            Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            Altova.Types.QName var2_create_qname;
+            Altova.Mapforce.IMFNode var3_current;
             
             public System.Collections.IEnumerator GetEnumerator()
             {
                 return new Enumerator(this);
             }
             
-            class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 public Enumerator(seq1557_seq_ parent_) {closure=parent_;}
                 seq1557_seq_ closure;object current;int pos;int state=1;
@@ -699,7 +699,7 @@ namespace XmlToDataSet
                             case 2:
                             {
                                 state=3;
-                                current=Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname,Dalnezo.Functions.Core.Box(@"n"));pos++;
+                                current=Altova.Functions.Core.CreateAttribute(closure.var2_create_qname,Altova.Functions.Core.Box(@"n"));pos++;
                                 return true;
                             }
                             case 3:
@@ -710,7 +710,7 @@ namespace XmlToDataSet
                                 // first element at each level. The conversion chain is the same as
                                 // above. For example, "75000" comes out as "75000". Only zero or
                                 // positive whole amounts fit the unsigned step.
-                                current=Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"LossFrmSpecBusCF",@"http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"LossSummaryDetail",@"http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"CurrentAYloss",@"http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ScheduleCFL",@"http://incometaxindiaefiling.gov.in/Corpmaster"),closure.var3_current)))))))))))))));pos++;
+                                current=Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"LossFrmSpecBusCF",@"http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"LossSummaryDetail",@"http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"CurrentAYloss",@"http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ScheduleCFL",@"http://incometaxindiaefiling.gov.in/Corpmaster"),closure.var3_current)))))))))))))));pos++;
                                 return true;
                             }
                         }
@@ -738,7 +738,7 @@ namespace XmlToDataSet
                 return new Enumerator(this);
             }
             
-            class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 public Enumerator(seq1558_filter parent_) {closure=parent_;}
                 seq1558_filter closure;object current;int pos;int state=1;
@@ -772,7 +772,7 @@ namespace XmlToDataSet
                             }
                             // Later siblings at any of the three levels are ignored. Only the
                             // first element at each level is followed.
-                            if(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"LossFrmSpecBusCF",@"http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"LossSummaryDetail",@"http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"TotalLossCFSummary",@"http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ScheduleCFL",@"http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))))
+                            if(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"LossFrmSpecBusCF",@"http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"LossSummaryDetail",@"http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"TotalLossCFSummary",@"http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ScheduleCFL",@"http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)var2_filter.Current)))))))))
                             {
                                 break;
                             }
@@ -785,14 +785,14 @@ namespace XmlToDataSet
                         return true;
                         
                         label_3:
-                        state=0;Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter=null;return false;
+                        state=0;Altova.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter=null;return false;
                     }
                     return false;
                 }
                 
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter=null;
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter=null;
                 }
             }
         }
@@ -810,7 +810,7 @@ namespace XmlToDataSet
                 return new Enumerator(this);
             }
             
-            private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private partial class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 public Enumerator(seq1559_filter parent_) {closure=parent_;}
                 seq1559_filter closure;object current;int pos;int state=1;

@@ -1,12 +1,12 @@
 namespace XmlToDataSet
 {
-	using Dalnezo;
+	using Altova;
 	using System.Collections;
-	using Dalnezo.Functions;
-	using Dalnezo.Mapforce;
+	using Altova.Functions;
+	using Altova.Mapforce;
 	
 	
-	public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_5 : Altova.TraceProvider
 	{
 		private partial class seq1581_seq_ : IEnumerable
 		{
@@ -371,11 +371,11 @@ namespace XmlToDataSet
 		{
 			private IMFNode var1_create_attribute_qname;
 			
-			private Dalnezo.Types.QName var2_create_qname;
+			private Altova.Types.QName var2_create_qname;
 			
 			private IMFNode var3_current;
 			
-			public seq1585_seq_(IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, IMFNode var3_current)
+			public seq1585_seq_(IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -763,11 +763,11 @@ namespace XmlToDataSet
 		{
 			private IMFNode var1_create_attribute_qname;
 			
-			private Dalnezo.Types.QName var2_create_qname;
+			private Altova.Types.QName var2_create_qname;
 			
 			private IMFNode var3_current;
 			
-			public seq1589_seq_(IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, IMFNode var3_current)
+			public seq1589_seq_(IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;

@@ -10,7 +10,7 @@ using System.Xml.XPath;
 
 namespace XmlToDataSet
 {
-    public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
+    public partial class MappingMapToExcel_file_5 : Altova.TraceProvider
     {
 
 
@@ -20,7 +20,7 @@ namespace XmlToDataSet
         {
             
 
-            private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private partial class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 /// <summary>
                 /// Steps through the ITR5 nodes from seq1604_filter and yields only those whose
@@ -52,7 +52,7 @@ namespace XmlToDataSet
                                 // Exists over an empty selection is false, so a return without
                                 // ScheduleCFL or without CurrentAYloss is skipped rather than
                                 // yielding an empty row.
-                                if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CurrentAYloss", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) var2_filter.Current))))) {
+                                if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CurrentAYloss", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) var2_filter.Current))))) {
                                     current = var2_filter.Current;
                                     pos++;
                                     // State stays at 2 so the next call resumes with the following
@@ -78,7 +78,7 @@ namespace XmlToDataSet
                             // The inner enumerator is released as soon as it is exhausted, and
                             // nulled so that a later Dispose does not release it twice through
                             // this field.
-                            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                            Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                             var2_filter = null;
                             return false;
                     }
@@ -90,7 +90,7 @@ namespace XmlToDataSet
                 /// </summary>
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                     var2_filter = null;
                 }
             }
@@ -118,7 +118,7 @@ namespace XmlToDataSet
             }
 
             System.Collections.IEnumerable var1_filter_elements_qname;
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 object current;
                 int pos;
@@ -177,7 +177,7 @@ namespace XmlToDataSet
                             // ITR5 namespace, while its children below are matched in the
                             // Corpmaster namespace, and a mismatch in either URI makes the match
                             // silently empty.
-                            var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
+                            var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
                             goto _tagseq1608_filter;
 
                         case 2:
@@ -185,7 +185,7 @@ namespace XmlToDataSet
                             if (var2_filter_elements_qname.MoveNext()) {
                                 // Any number of ScheduleCFL children qualifies the node. Later
                                 // steps read only the first one.
-                                if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current))) {
+                                if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current))) {
                                     current = var2_filter_elements_qname.Current;
                                     pos++;
                                     state = 2;
@@ -202,7 +202,7 @@ namespace XmlToDataSet
 
                         default:
                             state = 0;
-                            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                            Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                             var2_filter_elements_qname = null;
                             return false;
                     }
@@ -210,7 +210,7 @@ namespace XmlToDataSet
 
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                     var2_filter_elements_qname = null;
                 }
             }
@@ -228,7 +228,7 @@ namespace XmlToDataSet
             /// Captures the node and name the three-item sequence is built from. The node in
             /// var3_current must be an ITR5 element for the path in state 3 to resolve.
             /// </summary>
-            public seq1605_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+            public seq1605_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 
@@ -240,13 +240,13 @@ namespace XmlToDataSet
             {
                 return new Enumerator(this);
             }
-            Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+            Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-            Dalnezo.Types.QName var2_create_qname;
+            Altova.Types.QName var2_create_qname;
 
-            Dalnezo.Mapforce.IMFNode var3_current;
+            Altova.Mapforce.IMFNode var3_current;
 
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 object current;
                 int pos;
@@ -297,7 +297,7 @@ namespace XmlToDataSet
 
                             case 2:
                                 state = 3;
-                                current = Dalnezo.Functions.Core.CreateAttribute(this.closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+                                current = Altova.Functions.Core.CreateAttribute(this.closure.var2_create_qname, Altova.Functions.Core.Box("n"));
                                 pos++;
                                 return true;
 
@@ -311,7 +311,7 @@ namespace XmlToDataSet
                                 // ulong and back to text, so only non-negative whole amounts can
                                 // be represented. For example, "1234.75" becomes 1234 and is
                                 // emitted as "1234".
-                                current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LTCGLossCF", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CurrentAYloss", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) this.closure.var3_current)))))))))))))));
+                                current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LTCGLossCF", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CurrentAYloss", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) this.closure.var3_current)))))))))))))));
                                 pos++;
                                 return true;
 
@@ -353,7 +353,7 @@ namespace XmlToDataSet
             }
 
             System.Collections.IEnumerable var1_filter_elements_qname;
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 object current;
                 int pos;
@@ -402,7 +402,7 @@ namespace XmlToDataSet
                             if (var2_filter.MoveNext()) {
                                 // Each level follows only the first matching element. A second
                                 // TotalLossCFSummary or LossSummaryDetail is never examined.
-                                if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LTCGLossCF", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TotalLossCFSummary", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) var2_filter.Current))))))))) {
+                                if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LTCGLossCF", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TotalLossCFSummary", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) var2_filter.Current))))))))) {
                                     current = var2_filter.Current;
                                     pos++;
                                     state = 2;
@@ -422,7 +422,7 @@ namespace XmlToDataSet
                             state = 0;
                             // Releasing here also disposes the nested chain down to the ITR5
                             // enumerator.
-                            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                            Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                             var2_filter = null;
                             return false;
                     }
@@ -430,7 +430,7 @@ namespace XmlToDataSet
 
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                     var2_filter = null;
                 }
             }
@@ -458,7 +458,7 @@ namespace XmlToDataSet
             }
 
             System.Collections.IEnumerable var1_filter_elements_qname;
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 object current;
                 int pos;
@@ -505,7 +505,7 @@ namespace XmlToDataSet
                             if (var2_filter.MoveNext()) {
                                 // Only the presence of TotalLossCFSummary is tested here. The
                                 // presence of the amount is checked one level up.
-                                if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TotalLossCFSummary", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) var2_filter.Current))))) {
+                                if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TotalLossCFSummary", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) var2_filter.Current))))) {
                                     current = var2_filter.Current;
                                     pos++;
                                     state = 2;
@@ -522,7 +522,7 @@ namespace XmlToDataSet
 
                         default:
                             state = 0;
-                            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                            Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                             var2_filter = null;
                             return false;
                     }
@@ -530,7 +530,7 @@ namespace XmlToDataSet
 
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                     var2_filter = null;
                 }
             }
@@ -558,7 +558,7 @@ namespace XmlToDataSet
             }
 
             System.Collections.IEnumerable var1_filter_elements_qname;
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 object current;
                 int pos;
@@ -598,13 +598,13 @@ namespace XmlToDataSet
                         case 1:
                             state = 2;
                             // Only the first input item is searched for ITR5 children.
-                            var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
+                            var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
                             goto _tagseq1609_filter;
 
                         case 2:
                         _tagseq1609_filter:
                             if (var2_filter_elements_qname.MoveNext()) {
-                                if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current))) {
+                                if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current))) {
                                     current = var2_filter_elements_qname.Current;
                                     pos++;
                                     state = 2;
@@ -621,7 +621,7 @@ namespace XmlToDataSet
 
                         default:
                             state = 0;
-                            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                            Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                             var2_filter_elements_qname = null;
                             return false;
                     }
@@ -629,7 +629,7 @@ namespace XmlToDataSet
 
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                     var2_filter_elements_qname = null;
                 }
             }
@@ -647,7 +647,7 @@ namespace XmlToDataSet
             /// Same three-item layout as seq1605_seq_, but the amount is taken from
             /// TotalLossCFSummary.
             /// </summary>
-            public seq1609_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+            public seq1609_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 
@@ -659,13 +659,13 @@ namespace XmlToDataSet
             {
                 return new Enumerator(this);
             }
-            Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+            Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-            Dalnezo.Types.QName var2_create_qname;
+            Altova.Types.QName var2_create_qname;
 
-            Dalnezo.Mapforce.IMFNode var3_current;
+            Altova.Mapforce.IMFNode var3_current;
 
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 object current;
                 int pos;
@@ -713,7 +713,7 @@ namespace XmlToDataSet
 
                             case 2:
                                 state = 3;
-                                current = Dalnezo.Functions.Core.CreateAttribute(this.closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+                                current = Altova.Functions.Core.CreateAttribute(this.closure.var2_create_qname, Altova.Functions.Core.Box("n"));
                                 pos++;
                                 return true;
 
@@ -723,7 +723,7 @@ namespace XmlToDataSet
                                 // ScheduleCFL/TotalLossCFSummary/LossSummaryDetail/LTCGLossCF,
                                 // first element at each level. The same parse, truncate and ulong
                                 // round trip applies, so "500.9" is emitted as "500".
-                                current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LTCGLossCF", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TotalLossCFSummary", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) this.closure.var3_current)))))))))))))));
+                                current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LTCGLossCF", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TotalLossCFSummary", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) this.closure.var3_current)))))))))))))));
                                 pos++;
                                 return true;
 
@@ -761,7 +761,7 @@ namespace XmlToDataSet
             }
 
             System.Collections.IEnumerable var1_filter_elements_qname;
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 object current;
                 int pos;
@@ -808,7 +808,7 @@ namespace XmlToDataSet
                             if (var2_filter.MoveNext()) {
                                 // Only the first TotalOfBFLossesEarlierYrs and its first
                                 // LossSummaryDetail are checked.
-                                if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("OthSrcLossRaceHorseCF", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TotalOfBFLossesEarlierYrs", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) var2_filter.Current))))))))) {
+                                if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("OthSrcLossRaceHorseCF", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TotalOfBFLossesEarlierYrs", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) var2_filter.Current))))))))) {
                                     current = var2_filter.Current;
                                     pos++;
                                     state = 2;
@@ -825,7 +825,7 @@ namespace XmlToDataSet
 
                         default:
                             state = 0;
-                            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                            Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                             var2_filter = null;
                             return false;
                     }
@@ -833,7 +833,7 @@ namespace XmlToDataSet
 
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                     var2_filter = null;
                 }
             }
@@ -860,7 +860,7 @@ namespace XmlToDataSet
             }
 
             System.Collections.IEnumerable var1_filter_elements_qname;
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 object current;
                 int pos;
@@ -905,7 +905,7 @@ namespace XmlToDataSet
                         case 2:
                         _tagseq1612_filter:
                             if (var2_filter.MoveNext()) {
-                                if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TotalOfBFLossesEarlierYrs", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) var2_filter.Current))))) {
+                                if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TotalOfBFLossesEarlierYrs", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) var2_filter.Current))))) {
                                     current = var2_filter.Current;
                                     pos++;
                                     state = 2;
@@ -922,7 +922,7 @@ namespace XmlToDataSet
 
                         default:
                             state = 0;
-                            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                            Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                             var2_filter = null;
                             return false;
                     }
@@ -930,7 +930,7 @@ namespace XmlToDataSet
 
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                     var2_filter = null;
                 }
             }
@@ -958,7 +958,7 @@ namespace XmlToDataSet
             }
 
             System.Collections.IEnumerable var1_filter_elements_qname;
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 object current;
                 int pos;
@@ -999,13 +999,13 @@ namespace XmlToDataSet
                             state = 2;
                             // The namespace URIs must match the input document exactly, or no node
                             // is selected.
-                            var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
+                            var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
                             goto _tagseq1613_filter;
 
                         case 2:
                         _tagseq1613_filter:
                             if (var2_filter_elements_qname.MoveNext()) {
-                                if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current))) {
+                                if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current))) {
                                     current = var2_filter_elements_qname.Current;
                                     pos++;
                                     state = 2;
@@ -1022,7 +1022,7 @@ namespace XmlToDataSet
 
                         default:
                             state = 0;
-                            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                            Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                             var2_filter_elements_qname = null;
                             return false;
                     }
@@ -1030,7 +1030,7 @@ namespace XmlToDataSet
 
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                     var2_filter_elements_qname = null;
                 }
             }
@@ -1048,7 +1048,7 @@ namespace XmlToDataSet
             /// Same three-item layout, but the amount is taken from the brought-forward race-horse
             /// loss.
             /// </summary>
-            public seq1613_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+            public seq1613_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 
@@ -1060,13 +1060,13 @@ namespace XmlToDataSet
             {
                 return new Enumerator(this);
             }
-            Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+            Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-            Dalnezo.Types.QName var2_create_qname;
+            Altova.Types.QName var2_create_qname;
 
-            Dalnezo.Mapforce.IMFNode var3_current;
+            Altova.Mapforce.IMFNode var3_current;
 
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 object current;
                 int pos;
@@ -1113,7 +1113,7 @@ namespace XmlToDataSet
 
                             case 2:
                                 state = 3;
-                                current = Dalnezo.Functions.Core.CreateAttribute(this.closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+                                current = Altova.Functions.Core.CreateAttribute(this.closure.var2_create_qname, Altova.Functions.Core.Box("n"));
                                 pos++;
                                 return true;
 
@@ -1123,7 +1123,7 @@ namespace XmlToDataSet
                                 // ScheduleCFL/TotalOfBFLossesEarlierYrs/LossSummaryDetail/OthSrcLossRaceHorseCF.
                                 // The value is truncated to a whole number and passed through
                                 // ulong, so "75.5" is emitted as "75".
-                                current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("OthSrcLossRaceHorseCF", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TotalOfBFLossesEarlierYrs", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) this.closure.var3_current)))))))))))))));
+                                current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("OthSrcLossRaceHorseCF", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TotalOfBFLossesEarlierYrs", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) this.closure.var3_current)))))))))))))));
                                 pos++;
                                 return true;
 
@@ -1160,7 +1160,7 @@ namespace XmlToDataSet
             }
 
             System.Collections.IEnumerable var1_filter_elements_qname;
-            private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private partial class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 object current;
                 int pos;

@@ -1,12 +1,12 @@
 using System.Collections;
 using System.Collections.Generic;
 using System.Web;
-using Dalnezo.Types;
-using Dalnezo.Mapforce;
+using Altova.Types;
+using Altova.Mapforce;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_5 : global::Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_5 : global::Altova.TraceProvider
 	{
 		private partial class seq1635_join : global::System.Collections.IEnumerable
 		{
@@ -33,7 +33,7 @@ namespace XmlToDataSet
 								// Each pass checks the source again; when nothing exists it jumps
 								// straight to the next pass without creating a filter, so an empty
 								// input yields no elements and leaves every filter null.
-								if ( !Dalnezo.Functions.Core.Exists( closure.var1_filter_elements_qname ) )
+								if ( !Altova.Functions.Core.Exists( closure.var1_filter_elements_qname ) )
 								{
 									state = 6;
 									goto case 6;
@@ -50,7 +50,7 @@ namespace XmlToDataSet
 								// Every element gets the same attribute and QName arguments except
 								// the first, which differs per pass and picks which column the
 								// cell lands in.
-								current = Dalnezo.Functions.Core.CreateElement( closure.var3_create_qname, new seq1638_seq_( closure.var4_create_attribute_qname, closure.var5_create_qname, (IMFNode)var2_filter.Current ) );
+								current = Altova.Functions.Core.CreateElement( closure.var3_create_qname, new seq1638_seq_( closure.var4_create_attribute_qname, closure.var5_create_qname, (IMFNode)var2_filter.Current ) );
 								++pos;
 								return true;
 							case 4:
@@ -60,7 +60,7 @@ namespace XmlToDataSet
 								goto case 6;
 							case 6:
 								state = 8;
-								if ( !Dalnezo.Functions.Core.Exists( closure.var1_filter_elements_qname ) )
+								if ( !Altova.Functions.Core.Exists( closure.var1_filter_elements_qname ) )
 								{
 									state = 11;
 									goto case 11;
@@ -74,7 +74,7 @@ namespace XmlToDataSet
 									state = 9;
 									goto case 9;
 								}
-								current = Dalnezo.Functions.Core.CreateElement( closure.var3_create_qname, new seq1641_seq_( closure.var7_create_attribute_qname, closure.var5_create_qname, (IMFNode)var6_filter.Current ) );
+								current = Altova.Functions.Core.CreateElement( closure.var3_create_qname, new seq1641_seq_( closure.var7_create_attribute_qname, closure.var5_create_qname, (IMFNode)var6_filter.Current ) );
 								++pos;
 								return true;
 							case 9:
@@ -84,7 +84,7 @@ namespace XmlToDataSet
 								goto case 11;
 							case 11:
 								state = 13;
-								if ( !Dalnezo.Functions.Core.Exists( closure.var1_filter_elements_qname ) )
+								if ( !Altova.Functions.Core.Exists( closure.var1_filter_elements_qname ) )
 								{
 									state = 16;
 									goto case 16;
@@ -98,7 +98,7 @@ namespace XmlToDataSet
 									state = 14;
 									goto case 14;
 								}
-								current = Dalnezo.Functions.Core.CreateElement( closure.var3_create_qname, new seq1644_seq_( closure.var9_create_attribute_qname, closure.var5_create_qname, (IMFNode)var8_filter.Current ) );
+								current = Altova.Functions.Core.CreateElement( closure.var3_create_qname, new seq1644_seq_( closure.var9_create_attribute_qname, closure.var5_create_qname, (IMFNode)var8_filter.Current ) );
 								++pos;
 								return true;
 							case 14:
@@ -108,7 +108,7 @@ namespace XmlToDataSet
 								goto case 16;
 							case 16:
 								state = 18;
-								if ( !Dalnezo.Functions.Core.Exists( closure.var1_filter_elements_qname ) )
+								if ( !Altova.Functions.Core.Exists( closure.var1_filter_elements_qname ) )
 								{
 									state = 21;
 									goto case 21;
@@ -122,7 +122,7 @@ namespace XmlToDataSet
 									state = 19;
 									goto case 19;
 								}
-								current = Dalnezo.Functions.Core.CreateElement( closure.var3_create_qname, new seq1647_seq_( closure.var11_create_attribute_qname, closure.var5_create_qname, (IMFNode)var10_filter.Current ) );
+								current = Altova.Functions.Core.CreateElement( closure.var3_create_qname, new seq1647_seq_( closure.var11_create_attribute_qname, closure.var5_create_qname, (IMFNode)var10_filter.Current ) );
 								++pos;
 								return true;
 							case 19:
@@ -132,7 +132,7 @@ namespace XmlToDataSet
 								goto case 21;
 							case 21:
 								state = 23;
-								if ( !Dalnezo.Functions.Core.Exists( closure.var1_filter_elements_qname ) )
+								if ( !Altova.Functions.Core.Exists( closure.var1_filter_elements_qname ) )
 								{
 									state = 26;
 									goto case 26;
@@ -146,7 +146,7 @@ namespace XmlToDataSet
 									state = 24;
 									goto case 24;
 								}
-								current = Dalnezo.Functions.Core.CreateElement( closure.var3_create_qname, new seq1650_seq_( closure.var13_create_attribute_qname, closure.var5_create_qname, (IMFNode)var12_filter.Current ) );
+								current = Altova.Functions.Core.CreateElement( closure.var3_create_qname, new seq1650_seq_( closure.var13_create_attribute_qname, closure.var5_create_qname, (IMFNode)var12_filter.Current ) );
 								++pos;
 								return true;
 							case 24:
@@ -156,7 +156,7 @@ namespace XmlToDataSet
 								goto case 26;
 							case 26:
 								state = 28;
-								if ( !Dalnezo.Functions.Core.Exists( closure.var1_filter_elements_qname ) )
+								if ( !Altova.Functions.Core.Exists( closure.var1_filter_elements_qname ) )
 								{
 									state = 31;
 									goto case 31;
@@ -170,7 +170,7 @@ namespace XmlToDataSet
 									state = 29;
 									goto case 29;
 								}
-								current = Dalnezo.Functions.Core.CreateElement( closure.var3_create_qname, new seq1653_seq_( closure.var15_create_attribute_qname, closure.var5_create_qname, (IMFNode)var14_filter.Current ) );
+								current = Altova.Functions.Core.CreateElement( closure.var3_create_qname, new seq1653_seq_( closure.var15_create_attribute_qname, closure.var5_create_qname, (IMFNode)var14_filter.Current ) );
 								++pos;
 								return true;
 							case 29:
@@ -182,7 +182,7 @@ namespace XmlToDataSet
 							// state 0 here means every pass has finished.
 							case 31:
 								state = 33;
-								if ( !Dalnezo.Functions.Core.Exists( closure.var1_filter_elements_qname ) )
+								if ( !Altova.Functions.Core.Exists( closure.var1_filter_elements_qname ) )
 								{
 									state = 0;
 									return false;
@@ -196,7 +196,7 @@ namespace XmlToDataSet
 									state = 34;
 									goto case 34;
 								}
-								current = Dalnezo.Functions.Core.CreateElement( closure.var3_create_qname, new seq1655_seq_( closure.var17_create_attribute_qname, closure.var5_create_qname, (IMFNode)var16_filter.Current ) );
+								current = Altova.Functions.Core.CreateElement( closure.var3_create_qname, new seq1655_seq_( closure.var17_create_attribute_qname, closure.var5_create_qname, (IMFNode)var16_filter.Current ) );
 								++pos;
 								return true;
 							// State is set to 0 before disposing, so a later MoveNext returns
@@ -306,7 +306,7 @@ namespace XmlToDataSet
 										goto case 3;
 									}
 								}
-								while ( !Dalnezo.Functions.Core.Exists( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "InterestInc", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ScheduleEI", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (IMFNode)var2_filter.Current ) ) ) ) );
+								while ( !Altova.Functions.Core.Exists( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "InterestInc", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (IMFNode)Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ScheduleEI", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (IMFNode)var2_filter.Current ) ) ) ) );
 								current = var2_filter.Current;
 								++pos;
 								return true;
@@ -387,7 +387,7 @@ namespace XmlToDataSet
 								state = 2;
 								// First takes only the first source node, so a source holding
 								// several documents contributes just the first one.
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ITR5", "http://incometaxindiaefiling.gov.in/ITR5" ), (IMFNode)Dalnezo.Functions.Core.First( closure.var1_filter_elements_qname ) ).GetEnumerator( );
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ITR5", "http://incometaxindiaefiling.gov.in/ITR5" ), (IMFNode)Altova.Functions.Core.First( closure.var1_filter_elements_qname ) ).GetEnumerator( );
 								goto case 2;
 							case 2:
 								do 
@@ -399,7 +399,7 @@ namespace XmlToDataSet
 										goto case 3;
 									}
 								}
-								while ( !Dalnezo.Functions.Core.Exists( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ScheduleEI", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (IMFNode)var2_filter_elements_qname.Current ) ) );
+								while ( !Altova.Functions.Core.Exists( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ScheduleEI", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (IMFNode)var2_filter_elements_qname.Current ) ) );
 								current = var2_filter_elements_qname.Current;
 								++pos;
 								return true;
@@ -429,10 +429,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1638_seq_ : global::System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq1638_seq_( Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current )
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq1638_seq_( Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current )
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -485,7 +485,7 @@ namespace XmlToDataSet
 								state = 3;
 								// The value "n" is written on every cell this sequence builds,
 								// with no dependence on the amount.
-								current = Dalnezo.Functions.Core.CreateAttribute( closure.var2_create_qname, Dalnezo.Functions.Core.Box( "n" ) );
+								current = Altova.Functions.Core.CreateAttribute( closure.var2_create_qname, Altova.Functions.Core.Box( "n" ) );
 								++pos;
 								return true;
 							case 3:
@@ -496,7 +496,7 @@ namespace XmlToDataSet
 								// A value of 1234.75 becomes 1234 and is written as "1234". A
 								// negative amount cannot be held in the unsigned step, so its
 								// result depends on how DecimalToULong handles values below zero.
-								current = Dalnezo.CoreTypes.DoubleToString( Dalnezo.CoreTypes.DecimalToDouble( Dalnezo.CoreTypes.ULongToDecimal( Dalnezo.CoreTypes.DecimalToULong( Dalnezo.CoreTypes.DecimalToInteger( Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( (IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "InterestInc", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ScheduleEI", "http://incometaxindiaefiling.gov.in/Corpmaster" ), closure.var3_current ) ) ) ) ) ) ) ) ) ) );
+								current = Altova.CoreTypes.DoubleToString( Altova.CoreTypes.DecimalToDouble( Altova.CoreTypes.ULongToDecimal( Altova.CoreTypes.DecimalToULong( Altova.CoreTypes.DecimalToInteger( Altova.CoreTypes.ParseDecimal( Altova.CoreTypes.NodeToString( (IMFNode)Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "InterestInc", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (IMFNode)Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ScheduleEI", "http://incometaxindiaefiling.gov.in/Corpmaster" ), closure.var3_current ) ) ) ) ) ) ) ) ) ) );
 								++pos;
 								return true;
 						}
@@ -580,7 +580,7 @@ namespace XmlToDataSet
 										goto case 3;
 									}
 								}
-								while ( !Dalnezo.Functions.Core.Exists( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "LTCGWhereSTTPaid", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ScheduleEI", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (IMFNode)var2_filter.Current ) ) ) ) );
+								while ( !Altova.Functions.Core.Exists( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "LTCGWhereSTTPaid", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (IMFNode)Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ScheduleEI", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (IMFNode)var2_filter.Current ) ) ) ) );
 								current = var2_filter.Current;
 								++pos;
 								return true;
@@ -656,7 +656,7 @@ namespace XmlToDataSet
 								break;
 							case 1:
 								state = 2;
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ITR5", "http://incometaxindiaefiling.gov.in/ITR5" ), (IMFNode)Dalnezo.Functions.Core.First( closure.var1_filter_elements_qname ) ).GetEnumerator( );
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ITR5", "http://incometaxindiaefiling.gov.in/ITR5" ), (IMFNode)Altova.Functions.Core.First( closure.var1_filter_elements_qname ) ).GetEnumerator( );
 								goto case 2;
 							case 2:
 								do 
@@ -668,7 +668,7 @@ namespace XmlToDataSet
 										goto case 3;
 									}
 								}
-								while ( !Dalnezo.Functions.Core.Exists( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ScheduleEI", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (IMFNode)var2_filter_elements_qname.Current ) ) );
+								while ( !Altova.Functions.Core.Exists( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ScheduleEI", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (IMFNode)var2_filter_elements_qname.Current ) ) );
 								current = var2_filter_elements_qname.Current;
 								++pos;
 								return true;
@@ -697,10 +697,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1641_seq_ : global::System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq1641_seq_( Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current )
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq1641_seq_( Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current )
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -751,7 +751,7 @@ namespace XmlToDataSet
 								return true;
 							case 2:
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateAttribute( closure.var2_create_qname, Dalnezo.Functions.Core.Box( "n" ) );
+								current = Altova.Functions.Core.CreateAttribute( closure.var2_create_qname, Altova.Functions.Core.Box( "n" ) );
 								++pos;
 								return true;
 							case 3:
@@ -759,7 +759,7 @@ namespace XmlToDataSet
 								// Same truncation chain as for interest: the first
 								// LTCGWhereSTTPaid under the first ScheduleEI becomes a whole
 								// number, and a fractional part is dropped rather than rounded.
-								current = Dalnezo.CoreTypes.DoubleToString( Dalnezo.CoreTypes.DecimalToDouble( Dalnezo.CoreTypes.ULongToDecimal( Dalnezo.CoreTypes.DecimalToULong( Dalnezo.CoreTypes.DecimalToInteger( Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( (IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "LTCGWhereSTTPaid", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ScheduleEI", "http://incometaxindiaefiling.gov.in/Corpmaster" ), closure.var3_current ) ) ) ) ) ) ) ) ) ) );
+								current = Altova.CoreTypes.DoubleToString( Altova.CoreTypes.DecimalToDouble( Altova.CoreTypes.ULongToDecimal( Altova.CoreTypes.DecimalToULong( Altova.CoreTypes.DecimalToInteger( Altova.CoreTypes.ParseDecimal( Altova.CoreTypes.NodeToString( (IMFNode)Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "LTCGWhereSTTPaid", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (IMFNode)Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ScheduleEI", "http://incometaxindiaefiling.gov.in/Corpmaster" ), closure.var3_current ) ) ) ) ) ) ) ) ) ) );
 								++pos;
 								return true;
 						}
@@ -838,7 +838,7 @@ namespace XmlToDataSet
 										goto case 3;
 									}
 								}
-								while ( !Dalnezo.Functions.Core.Exists( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ShareOfProfitFirmAOP", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ScheduleEI", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (IMFNode)var2_filter.Current ) ) ) ) );
+								while ( !Altova.Functions.Core.Exists( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ShareOfProfitFirmAOP", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (IMFNode)Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ScheduleEI", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (IMFNode)var2_filter.Current ) ) ) ) );
 								current = var2_filter.Current;
 								++pos;
 								return true;
@@ -913,7 +913,7 @@ namespace XmlToDataSet
 								break;
 							case 1:
 								state = 2;
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ITR5", "http://incometaxindiaefiling.gov.in/ITR5" ), (IMFNode)Dalnezo.Functions.Core.First( closure.var1_filter_elements_qname ) ).GetEnumerator( );
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ITR5", "http://incometaxindiaefiling.gov.in/ITR5" ), (IMFNode)Altova.Functions.Core.First( closure.var1_filter_elements_qname ) ).GetEnumerator( );
 								goto case 2;
 							case 2:
 								do 
@@ -925,7 +925,7 @@ namespace XmlToDataSet
 										goto case 3;
 									}
 								}
-								while ( !Dalnezo.Functions.Core.Exists( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ScheduleEI", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (IMFNode)var2_filter_elements_qname.Current ) ) );
+								while ( !Altova.Functions.Core.Exists( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ScheduleEI", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (IMFNode)var2_filter_elements_qname.Current ) ) );
 								current = var2_filter_elements_qname.Current;
 								++pos;
 								return true;
@@ -954,10 +954,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1644_seq_ : global::System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq1644_seq_( Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current )
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq1644_seq_( Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current )
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -1008,14 +1008,14 @@ namespace XmlToDataSet
 								return true;
 							case 2:
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateAttribute( closure.var2_create_qname, Dalnezo.Functions.Core.Box( "n" ) );
+								current = Altova.Functions.Core.CreateAttribute( closure.var2_create_qname, Altova.Functions.Core.Box( "n" ) );
 								++pos;
 								return true;
 							case 3:
 								state = 0;
 								// The first ShareOfProfitFirmAOP under the first ScheduleEI is
 								// read; 5000.9 would be written as "5000".
-								current = Dalnezo.CoreTypes.DoubleToString( Dalnezo.CoreTypes.DecimalToDouble( Dalnezo.CoreTypes.ULongToDecimal( Dalnezo.CoreTypes.DecimalToULong( Dalnezo.CoreTypes.DecimalToInteger( Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( (IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ShareOfProfitFirmAOP", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ScheduleEI", "http://incometaxindiaefiling.gov.in/Corpmaster" ), closure.var3_current ) ) ) ) ) ) ) ) ) ) );
+								current = Altova.CoreTypes.DoubleToString( Altova.CoreTypes.DecimalToDouble( Altova.CoreTypes.ULongToDecimal( Altova.CoreTypes.DecimalToULong( Altova.CoreTypes.DecimalToInteger( Altova.CoreTypes.ParseDecimal( Altova.CoreTypes.NodeToString( (IMFNode)Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ShareOfProfitFirmAOP", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (IMFNode)Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ScheduleEI", "http://incometaxindiaefiling.gov.in/Corpmaster" ), closure.var3_current ) ) ) ) ) ) ) ) ) ) );
 								++pos;
 								return true;
 						}

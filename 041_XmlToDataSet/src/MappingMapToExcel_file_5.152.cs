@@ -1,11 +1,11 @@
 namespace XmlToDataSet {using System.Globalization;
 using XmlToDataSet;
-using Dalnezo.Types;
-using Dalnezo;
-using Dalnezo.Mapforce;
+using Altova.Types;
+using Altova;
+using Altova.Mapforce;
 using System.Collections;
 using System.Xml;
-using MapForce = Dalnezo.Mapforce;
+using MapForce = Altova.Mapforce;
 
 		 public partial class MappingMapToExcel_file_5 : TraceProvider
 		{
@@ -86,7 +86,7 @@ using MapForce = Dalnezo.Mapforce;
 									}
 									// Only the first ScheduleEI of a return is tested. A return
 									// whose Others sits under a later ScheduleEI is skipped.
-									if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Others", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleEI", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)(var2_filter.Current)))))))
+									if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Others", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleEI", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)(var2_filter.Current)))))))
 									{
 										current = var2_filter.Current;
 										// pos counts only the returns that were yielded, not the
@@ -178,7 +178,7 @@ using MapForce = Dalnezo.Mapforce;
 									state = 2;
 									// Only the first item of the input sequence is searched. Any
 									// further input nodes are ignored.
-									var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (IMFNode)(Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
+									var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (IMFNode)(Altova.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
 									break;
 								case 2:
 									if (!var2_filter_elements_qname.MoveNext())
@@ -188,7 +188,7 @@ using MapForce = Dalnezo.Mapforce;
 									}
 									// Only the presence of ScheduleEI is checked here. The outer
 									// filter decides whether the wanted child is there.
-									if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleEI", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)(var2_filter_elements_qname.Current))))
+									if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleEI", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)(var2_filter_elements_qname.Current))))
 									{
 										current = var2_filter_elements_qname.Current;
 										pos++;
@@ -291,7 +291,7 @@ using MapForce = Dalnezo.Mapforce;
 									state = 3;
 									// The literal "n" is what marks the cell as numeric. If it
 									// changes, the cell is no longer written as a number.
-									current = (Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, (Dalnezo.Functions.Core.Box("n"))));
+									current = (Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, (Altova.Functions.Core.Box("n"))));
 									pos++;
 									return true;
 								case 3:
@@ -303,7 +303,7 @@ using MapForce = Dalnezo.Mapforce;
 									// and is written as "1234". The enclosing filter guarantees
 									// the element exists, so First never hits an empty path for
 									// returns that reach this point.
-									current = (Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Others", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleEI", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))))))))))))));
+									current = (Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Others", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleEI", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))))))))))))));
 									pos++;
 									return true;
 							}
@@ -396,7 +396,7 @@ using MapForce = Dalnezo.Mapforce;
 									}
 									// The test mirrors the read path in seq1650_seq_. If the two
 									// paths drift apart, First could meet an empty sequence there.
-									if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DividendInc", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleEI", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)(var2_filter.Current)))))))
+									if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DividendInc", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleEI", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)(var2_filter.Current)))))))
 									{
 										current = var2_filter.Current;
 										pos++;
@@ -482,7 +482,7 @@ using MapForce = Dalnezo.Mapforce;
 								case 1:
 									state = 2;
 									// Only the first node of the input sequence is searched.
-									var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (IMFNode)(Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
+									var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (IMFNode)(Altova.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
 									break;
 								case 2:
 									if (!var2_filter_elements_qname.MoveNext())
@@ -490,7 +490,7 @@ using MapForce = Dalnezo.Mapforce;
 										state = 3;
 										break;
 									}
-									if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleEI", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)(var2_filter_elements_qname.Current))))
+									if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleEI", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)(var2_filter_elements_qname.Current))))
 									{
 										current = var2_filter_elements_qname.Current;
 										pos++;
@@ -584,7 +584,7 @@ using MapForce = Dalnezo.Mapforce;
 								case 2:
 									state = 3;
 									// "n" marks the cell as numeric.
-									current = (Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, (Dalnezo.Functions.Core.Box("n"))));
+									current = (Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, (Altova.Functions.Core.Box("n"))));
 									pos++;
 									return true;
 								case 3:
@@ -592,7 +592,7 @@ using MapForce = Dalnezo.Mapforce;
 									// The fraction is dropped through DecimalToInteger. For
 									// example, "5000.50" is written as "5000". Only the first
 									// DividendInc under the first ScheduleEI is used.
-									current = (Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DividendInc", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleEI", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))))))))))))));
+									current = (Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DividendInc", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleEI", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))))))))))))));
 									pos++;
 									return true;
 							}
@@ -681,7 +681,7 @@ using MapForce = Dalnezo.Mapforce;
 									}
 									// The child name here must match the one read in seq1653_seq_,
 									// so that the read always finds an element.
-									if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("NetAgriIncOrOthrIncRule7", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleEI", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)(var2_filter.Current)))))))
+									if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("NetAgriIncOrOthrIncRule7", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleEI", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)(var2_filter.Current)))))))
 									{
 										current = var2_filter.Current;
 										pos++;
@@ -767,7 +767,7 @@ using MapForce = Dalnezo.Mapforce;
 								case 1:
 									state = 2;
 									// Only the first input node is searched.
-									var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (IMFNode)(Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
+									var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (IMFNode)(Altova.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
 									break;
 								case 2:
 									if (!var2_filter_elements_qname.MoveNext())
@@ -775,7 +775,7 @@ using MapForce = Dalnezo.Mapforce;
 										state = 3;
 										break;
 									}
-									if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleEI", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)(var2_filter_elements_qname.Current))))
+									if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleEI", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)(var2_filter_elements_qname.Current))))
 									{
 										current = var2_filter_elements_qname.Current;
 										pos++;
@@ -869,7 +869,7 @@ using MapForce = Dalnezo.Mapforce;
 								case 2:
 									state = 3;
 									// "n" marks the cell as numeric.
-									current = (Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, (Dalnezo.Functions.Core.Box("n"))));
+									current = (Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, (Altova.Functions.Core.Box("n"))));
 									pos++;
 									return true;
 								case 3:
@@ -877,7 +877,7 @@ using MapForce = Dalnezo.Mapforce;
 									// The fraction is truncated and not rounded. For example,
 									// "99.99" gives "99". The value comes from the first matching
 									// element under the first ScheduleEI.
-									current = (Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("NetAgriIncOrOthrIncRule7", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleEI", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))))))))))))));
+									current = (Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("NetAgriIncOrOthrIncRule7", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleEI", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))))))))))))));
 									pos++;
 									return true;
 							}
@@ -956,7 +956,7 @@ using MapForce = Dalnezo.Mapforce;
 								case 1:
 									state = 2;
 									// Only the first input node is searched.
-									var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (IMFNode)(Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
+									var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (IMFNode)(Altova.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
 									break;
 								case 2:
 									if (!var2_filter_elements_qname.MoveNext())
@@ -966,7 +966,7 @@ using MapForce = Dalnezo.Mapforce;
 									}
 									// Only ScheduleEI is tested here. Unlike the other branches,
 									// there is no second filter that checks for TotalExemptInc.
-									if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleEI", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)(var2_filter_elements_qname.Current))))
+									if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleEI", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)(var2_filter_elements_qname.Current))))
 									{
 										current = var2_filter_elements_qname.Current;
 										pos++;
@@ -1060,7 +1060,7 @@ using MapForce = Dalnezo.Mapforce;
 								case 2:
 									state = 3;
 									// "n" marks the cell as numeric.
-									current = (Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, (Dalnezo.Functions.Core.Box("n"))));
+									current = (Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, (Altova.Functions.Core.Box("n"))));
 									pos++;
 									return true;
 								case 3:
@@ -1069,7 +1069,7 @@ using MapForce = Dalnezo.Mapforce;
 									// fraction is dropped. For example, "12000.9" is written as
 									// "12000". The filter feeding this branch checks only that
 									// ScheduleEI exists, not that this child does.
-									current = (Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TotalExemptInc", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleEI", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))))))))))))));
+									current = (Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TotalExemptInc", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleEI", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))))))))))))));
 									pos++;
 									return true;
 							}
@@ -1147,7 +1147,7 @@ using MapForce = Dalnezo.Mapforce;
 								case 1:
 									state = 2;
 									// Only the first input node is searched.
-									var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (IMFNode)(Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
+									var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (IMFNode)(Altova.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
 									break;
 								case 2:
 									if (!var2_filter_elements_qname.MoveNext())
@@ -1157,7 +1157,7 @@ using MapForce = Dalnezo.Mapforce;
 									}
 									// The test is on ScheduleSI. The other filters in this group
 									// test ScheduleEI.
-									if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleSI", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)(var2_filter_elements_qname.Current))))
+									if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleSI", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)(var2_filter_elements_qname.Current))))
 									{
 										current = var2_filter_elements_qname.Current;
 										pos++;

@@ -5,12 +5,12 @@ using System.Data.Common;
 using System.Data.Odbc;
 using System.Data.OleDb;
 using System.Data.SqlClient;
-using Dalnezo.Mapforce;
-using Dalnezo.Types;
+using Altova.Mapforce;
+using Altova.Types;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_5 : Altova.TraceProvider
 	{
 		partial class seq1657_join : IEnumerable
 		{
@@ -68,7 +68,7 @@ namespace XmlToDataSet
 								state = 2;
 								// The "SPInc" attribute comes first, ahead of any element, so it
 								// attaches to the enclosing element rather than to a row.
-								current = Dalnezo.Functions.Core.CreateAttribute(closure.var1_create_qname, Dalnezo.Functions.Core.Box("SPInc"));
+								current = Altova.Functions.Core.CreateAttribute(closure.var1_create_qname, Altova.Functions.Core.Box("SPInc"));
 								pos++;
 								return true;
 							case 2:
@@ -80,7 +80,7 @@ namespace XmlToDataSet
 								state = 4;
 								// The header row is built from var5 through var9. var5 goes on
 								// every header cell and var6 to var9 go one to each column.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1658_seq_(closure.var4_create_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1658_seq_(closure.var4_create_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname));
 								pos++;
 								return true;
 							case 4:
@@ -88,7 +88,7 @@ namespace XmlToDataSet
 								// Only the first ScheduleSI is read, so entries under any later
 								// ScheduleSI are not output. This case breaks instead of returning
 								// so the loop goes straight on to state 5 in the same call.
-								var11_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("SplCodeRateTax", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleSI", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var10_current))).GetEnumerator();
+								var11_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("SplCodeRateTax", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleSI", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var10_current))).GetEnumerator();
 								break;
 							case 5:
 								// If there are no SplCodeRateTax entries, the block still ends
@@ -104,7 +104,7 @@ namespace XmlToDataSet
 								// Each data row gets the same cell element name as the header
 								// (var3) and the current SplCodeRateTax node as its source. var6
 								// and var5 are passed in the reverse order from the header.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1663_seq_(closure.var4_create_qname, closure.var6_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode)var11_filter_elements_qname.Current, closure.var7_create_attribute_qname, closure.var12_create_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1663_seq_(closure.var4_create_qname, closure.var6_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode)var11_filter_elements_qname.Current, closure.var7_create_attribute_qname, closure.var12_create_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname));
 								pos++;
 								return true;
 						}
@@ -172,22 +172,22 @@ namespace XmlToDataSet
 								state = 2;
 								// Every header cell takes var2 as its first attribute and a
 								// column-specific attribute as its second.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1659_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1659_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
 								pos++;
 								return true;
 							case 2:
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1660_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1660_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
 								pos++;
 								return true;
 							case 3:
 								state = 4;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1661_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1661_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
 								pos++;
 								return true;
 							case 4:
 								state = 0;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1662_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1662_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
 								pos++;
 								return true;
 						}
@@ -503,24 +503,24 @@ namespace XmlToDataSet
 								state = 2;
 								// The section-code cell takes both var2 and var3 attributes and
 								// carries no numeric-type attribute, so it stays text.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1664_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1664_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
 								pos++;
 								return true;
 							case 2:
 								state = 3;
 								// The rate, income and tax cells each take one column attribute
 								// (var5, var7 or var8) and the var6-named attribute.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1665_seq_(closure.var5_create_attribute_qname, closure.var6_create_qname, closure.var4_current));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1665_seq_(closure.var5_create_attribute_qname, closure.var6_create_qname, closure.var4_current));
 								pos++;
 								return true;
 							case 3:
 								state = 4;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1666_seq_(closure.var7_create_attribute_qname, closure.var6_create_qname, closure.var4_current));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1666_seq_(closure.var7_create_attribute_qname, closure.var6_create_qname, closure.var4_current));
 								pos++;
 								return true;
 							case 4:
 								state = 0;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1667_seq_(closure.var8_create_attribute_qname, closure.var6_create_qname, closure.var4_current));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1667_seq_(closure.var8_create_attribute_qname, closure.var6_create_qname, closure.var4_current));
 								pos++;
 								return true;
 						}
@@ -587,7 +587,7 @@ namespace XmlToDataSet
 								state = 0;
 								// Only the first SecCode child is used. Any further SecCode
 								// children are ignored.
-								current = Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("SecCode", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)));
+								current = Altova.CoreTypes.NodeToString((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("SecCode", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)));
 								pos++;
 								return true;
 						}
@@ -648,7 +648,7 @@ namespace XmlToDataSet
 								state = 3;
 								// The "n" value is placed before the content so it ends up as an
 								// attribute of the cell element.
-								current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+								current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 								pos++;
 								return true;
 							case 3:
@@ -656,7 +656,7 @@ namespace XmlToDataSet
 								// The rate is parsed as a double, so fractions are kept. For
 								// example, "30.5" is written as "30.5" and "30.00" is written as
 								// "30".
-								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.ParseDouble(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("SplRatePercent", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))));
+								current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.ParseDouble(Altova.CoreTypes.NodeToString((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("SplRatePercent", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))));
 								pos++;
 								return true;
 						}
@@ -715,7 +715,7 @@ namespace XmlToDataSet
 								return true;
 							case 2:
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+								current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 								pos++;
 								return true;
 							case 3:
@@ -724,7 +724,7 @@ namespace XmlToDataSet
 								// string. Any fractional part is dropped, so "125000.75" is
 								// written as "125000". Whole amounts pass through unchanged, so
 								// "125000" stays "125000".
-								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("SplRateInc", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))));
+								current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("SplRateInc", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))));
 								pos++;
 								return true;
 						}
@@ -784,14 +784,14 @@ namespace XmlToDataSet
 								return true;
 							case 2:
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+								current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 								pos++;
 								return true;
 							case 3:
 								state = 0;
 								// As with income, a fractional part is dropped: "37500.40" is
 								// written as "37500".
-								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("SplRateIncTax", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))));
+								current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("SplRateIncTax", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))));
 								pos++;
 								return true;
 						}
@@ -847,7 +847,7 @@ namespace XmlToDataSet
 								// Later nodes in var1 are never looked at. This case breaks rather
 								// than returning so the loop continues into state 2 in the same
 								// call.
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							case 2:
 								// Skips ITR5 elements that have no ScheduleTR1, so a single
@@ -863,7 +863,7 @@ namespace XmlToDataSet
 										var2_filter_elements_qname = null;
 										return false;
 									}
-									if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleTR1", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)var2_filter_elements_qname.Current)))
+									if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleTR1", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)var2_filter_elements_qname.Current)))
 										break;
 								}
 								current = var2_filter_elements_qname.Current;

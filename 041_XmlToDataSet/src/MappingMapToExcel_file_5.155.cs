@@ -5,11 +5,11 @@ using System.Web;
 
 namespace XmlToDataSet
 {
-    public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
+    public partial class MappingMapToExcel_file_5 : Altova.TraceProvider
     {
         private partial class seq1691_seq_ : System.Collections.IEnumerable
         {
-            private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator
+            private partial class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator
             {
                 /// <summary>
                 /// State 1 is the first step of the sequence; state 0 means finished, and MoveNext
@@ -76,7 +76,7 @@ namespace XmlToDataSet
                                 // Only the first CountryCode child in the Corpmaster namespace is
                                 // read. Any later CountryCode siblings are ignored, and the value
                                 // goes into the cell as text.
-                                current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CountryCode","http://incometaxindiaefiling.gov.in/Corpmaster"),closure.var3_current)));
+                                current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CountryCode","http://incometaxindiaefiling.gov.in/Corpmaster"),closure.var3_current)));
                                 pos++;
                                 return true;
                             default:
@@ -99,7 +99,7 @@ namespace XmlToDataSet
         /// </summary>
         private class seq1692_seq_ : System.Collections.IEnumerable
         {
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator
             {
                 private object current;
                 private int state = 1;
@@ -156,7 +156,7 @@ namespace XmlToDataSet
                                 state = 0;
                                 // Reads only the first Bankname child in the Corpmaster namespace
                                 // and takes its text.
-                                current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Bankname","http://incometaxindiaefiling.gov.in/Corpmaster"),closure.var3_current)));
+                                current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Bankname","http://incometaxindiaefiling.gov.in/Corpmaster"),closure.var3_current)));
                                 pos++;
                                 return true;
                             default:
@@ -172,14 +172,14 @@ namespace XmlToDataSet
                 }
             }
 
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
             /// <summary>
             /// This is the entry node whose children supply the cell value. The row builder sets it
             /// to one DetailsFinancialInterest element.
             /// </summary>
-            private Dalnezo.Mapforce.IMFNode var3_current;
-            public seq1692_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+            private Altova.Mapforce.IMFNode var3_current;
+            public seq1692_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -198,7 +198,7 @@ namespace XmlToDataSet
         /// </summary>
         private class seq1693_seq_ : System.Collections.IEnumerable
         {
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator
             {
                 private object current;
                 private int state = 1;
@@ -251,7 +251,7 @@ namespace XmlToDataSet
                                 state = 0;
                                 // Only the first AddressOfBank child is used. The text is passed
                                 // on as it is, with no trimming or parsing.
-                                current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AddressOfBank","http://incometaxindiaefiling.gov.in/Corpmaster"),closure.var3_current)));
+                                current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AddressOfBank","http://incometaxindiaefiling.gov.in/Corpmaster"),closure.var3_current)));
                                 pos++;
                                 return true;
                             default:
@@ -267,10 +267,10 @@ namespace XmlToDataSet
                 }
             }
 
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var3_current;
-            public seq1693_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var3_current;
+            public seq1693_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -289,7 +289,7 @@ namespace XmlToDataSet
         /// </summary>
         private class seq1694_seq_ : System.Collections.IEnumerable
         {
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator
             {
                 private object current;
                 private int state = 1;
@@ -342,7 +342,7 @@ namespace XmlToDataSet
                                 state = 0;
                                 // Only the first NameAsInAccount child is used. Its text becomes
                                 // the cell value unchanged.
-                                current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("NameAsInAccount","http://incometaxindiaefiling.gov.in/Corpmaster"),closure.var3_current)));
+                                current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("NameAsInAccount","http://incometaxindiaefiling.gov.in/Corpmaster"),closure.var3_current)));
                                 pos++;
                                 return true;
                             default:
@@ -358,10 +358,10 @@ namespace XmlToDataSet
                 }
             }
 
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var3_current;
-            public seq1694_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var3_current;
+            public seq1694_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -380,7 +380,7 @@ namespace XmlToDataSet
         /// </summary>
         private class seq1695_seq_ : System.Collections.IEnumerable
         {
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator
             {
                 private object current;
                 private int state = 1;
@@ -436,7 +436,7 @@ namespace XmlToDataSet
                                 // Any fraction is dropped, so "12345.67" becomes "12345". Text
                                 // that does not parse as a decimal never reaches the cell as it
                                 // stands.
-                                current = Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PeakBalanceDuringYear","http://incometaxindiaefiling.gov.in/Corpmaster"),closure.var3_current))))))));
+                                current = Altova.CoreTypes.DecimalToString(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PeakBalanceDuringYear","http://incometaxindiaefiling.gov.in/Corpmaster"),closure.var3_current))))))));
                                 pos++;
                                 return true;
                             default:
@@ -452,10 +452,10 @@ namespace XmlToDataSet
                 }
             }
 
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var3_current;
-            public seq1695_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var3_current;
+            public seq1695_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -475,7 +475,7 @@ namespace XmlToDataSet
         /// </summary>
         private class seq1696_join : System.Collections.IEnumerable
         {
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator
             {
                 private object current;
                 private int state = 1;
@@ -534,7 +534,7 @@ namespace XmlToDataSet
                                 state = 2;
                                 // The sheet name is the literal "ForeignFinInterest". It is set
                                 // through an attribute built from the first QName.
-                                current = Dalnezo.Functions.Core.CreateAttribute(closure.var1_create_qname, Dalnezo.Functions.Core.Box("ForeignFinInterest"));
+                                current = Altova.Functions.Core.CreateAttribute(closure.var1_create_qname, Altova.Functions.Core.Box("ForeignFinInterest"));
                                 pos++;
                                 return true;
                             case 2:
@@ -546,7 +546,7 @@ namespace XmlToDataSet
                                 state = 4;
                                 // The header row reuses the same row QName as the data rows. Its
                                 // content comes from seq1697_seq_, which emits the column titles.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname,new MappingMapToExcel_file_5.seq1697_seq_(closure.var4_create_element_qname,closure.var5_create_element_qname,closure.var6_create_element_qname,closure.var7_create_qname,closure.var8_create_attribute_qname,closure.var9_create_attribute_qname,closure.var10_create_attribute_qname,closure.var11_create_attribute_qname));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname,new MappingMapToExcel_file_5.seq1697_seq_(closure.var4_create_element_qname,closure.var5_create_element_qname,closure.var6_create_element_qname,closure.var7_create_qname,closure.var8_create_attribute_qname,closure.var9_create_attribute_qname,closure.var10_create_attribute_qname,closure.var11_create_attribute_qname));
                                 pos++;
                                 return true;
                             case 4:
@@ -555,7 +555,7 @@ namespace XmlToDataSet
                                 state = 6;
                                 // With an empty input the sheet still holds its name attribute,
                                 // the prebuilt element and the header row, but no data rows.
-                                if (!Dalnezo.Functions.Core.Exists(closure.var12_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var12_filter_elements_qname))
                                 {
                                     state = 0;
                                     return false;
@@ -579,14 +579,14 @@ namespace XmlToDataSet
                                     // Only the first ScheduleFA of a return is read.
                                     // DetailsFinancialInterest entries under any later ScheduleFA
                                     // sibling produce no rows.
-                                    var14_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DetailsFinancialInterest","http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleFA","http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)var13_filter.Current))).GetEnumerator();
+                                    var14_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DetailsFinancialInterest","http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleFA","http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)var13_filter.Current))).GetEnumerator();
                                 }
                                 break;
                             case 7:
                                 state = 0;
                                 // The outer cursor is disposed and set to null when it runs out.
                                 // This stops Dispose from disposing it a second time.
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var13_filter);
+                                Altova.Mapforce.MFEnumerator.Dispose(var13_filter);
                                 var13_filter = null;
                                 return false;
                             case 8:
@@ -601,7 +601,7 @@ namespace XmlToDataSet
                                     // Each data row is built from one DetailsFinancialInterest
                                     // node. The same attribute nodes are shared across all rows,
                                     // so cells in a column are styled alike.
-                                    current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname,new MappingMapToExcel_file_5.seq1702_join(closure.var7_create_qname,closure.var15_create_attribute_qname,closure.var8_create_attribute_qname,(Dalnezo.Mapforce.IMFNode)var14_filter_elements_qname.Current,closure.var16_create_attribute_qname,closure.var17_create_attribute_qname,closure.var9_create_attribute_qname,closure.var10_create_attribute_qname,closure.var11_create_attribute_qname));
+                                    current = Altova.Functions.Core.CreateElement(closure.var3_create_qname,new MappingMapToExcel_file_5.seq1702_join(closure.var7_create_qname,closure.var15_create_attribute_qname,closure.var8_create_attribute_qname,(Altova.Mapforce.IMFNode)var14_filter_elements_qname.Current,closure.var16_create_attribute_qname,closure.var17_create_attribute_qname,closure.var9_create_attribute_qname,closure.var10_create_attribute_qname,closure.var11_create_attribute_qname));
                                     pos++;
                                     return true;
                                 }
@@ -612,7 +612,7 @@ namespace XmlToDataSet
                                 state = 6;
                                 // The inner cursor must be released before the outer one advances,
                                 // because a new inner cursor is created in state 6.
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var14_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var14_filter_elements_qname);
                                 var14_filter_elements_qname = null;
                                 break;
                             default:
@@ -629,34 +629,34 @@ namespace XmlToDataSet
                 /// </summary>
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var14_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose(var14_filter_elements_qname);
                     var14_filter_elements_qname = null;
                     
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var13_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var13_filter);
                     var13_filter = null;
                 }
             }
 
-            private Dalnezo.Types.QName var1_create_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_element_qname;
-            private Dalnezo.Types.QName var3_create_qname;
-            private Dalnezo.Mapforce.IMFNode var4_create_element_qname;
-            private Dalnezo.Mapforce.IMFNode var5_create_element_qname;
-            private Dalnezo.Mapforce.IMFNode var6_create_element_qname;
-            private Dalnezo.Types.QName var7_create_qname;
-            private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
+            private Altova.Types.QName var1_create_qname;
+            private Altova.Mapforce.IMFNode var2_create_element_qname;
+            private Altova.Types.QName var3_create_qname;
+            private Altova.Mapforce.IMFNode var4_create_element_qname;
+            private Altova.Mapforce.IMFNode var5_create_element_qname;
+            private Altova.Mapforce.IMFNode var6_create_element_qname;
+            private Altova.Types.QName var7_create_qname;
+            private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var10_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var11_create_attribute_qname;
             /// <summary>
             /// This is the input sequence. Only its first node is examined, by seq1701_filter, for
             /// ITR5 children.
             /// </summary>
             private System.Collections.IEnumerable var12_filter_elements_qname;
-            private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var16_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
-            public seq1696_join(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_element_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Mapforce.IMFNode var4_create_element_qname, Dalnezo.Mapforce.IMFNode var5_create_element_qname, Dalnezo.Mapforce.IMFNode var6_create_element_qname, Dalnezo.Types.QName var7_create_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, System.Collections.IEnumerable var12_filter_elements_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, Dalnezo.Mapforce.IMFNode var16_create_attribute_qname, Dalnezo.Mapforce.IMFNode var17_create_attribute_qname)
+            private Altova.Mapforce.IMFNode var15_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var16_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var17_create_attribute_qname;
+            public seq1696_join(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_element_qname, Altova.Types.QName var3_create_qname, Altova.Mapforce.IMFNode var4_create_element_qname, Altova.Mapforce.IMFNode var5_create_element_qname, Altova.Mapforce.IMFNode var6_create_element_qname, Altova.Types.QName var7_create_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, System.Collections.IEnumerable var12_filter_elements_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname, Altova.Mapforce.IMFNode var16_create_attribute_qname, Altova.Mapforce.IMFNode var17_create_attribute_qname)
             {
                 this.var1_create_qname = var1_create_qname;
                 this.var2_create_element_qname = var2_create_element_qname;
@@ -687,7 +687,7 @@ namespace XmlToDataSet
         /// </summary>
         private class seq1697_seq_ : System.Collections.IEnumerable
         {
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator
             {
                 private object current;
                 private int state = 1;
@@ -745,19 +745,19 @@ namespace XmlToDataSet
                                 state = 5;
                                 // All three title cells share the first attribute node. Only the
                                 // second attribute differs from column to column.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var4_create_qname,new MappingMapToExcel_file_5.seq1698_seq_(closure.var5_create_attribute_qname,closure.var6_create_attribute_qname));
+                                current = Altova.Functions.Core.CreateElement(closure.var4_create_qname,new MappingMapToExcel_file_5.seq1698_seq_(closure.var5_create_attribute_qname,closure.var6_create_attribute_qname));
                                 pos++;
                                 return true;
                             case 5:
                                 state = 6;
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var4_create_qname,new MappingMapToExcel_file_5.seq1699_seq_(closure.var5_create_attribute_qname,closure.var7_create_attribute_qname));
+                                current = Altova.Functions.Core.CreateElement(closure.var4_create_qname,new MappingMapToExcel_file_5.seq1699_seq_(closure.var5_create_attribute_qname,closure.var7_create_attribute_qname));
                                 pos++;
                                 return true;
                             case 6:
                                 state = 0;
                                 // TotalInvest is the last title. Any added column title has to go
                                 // after this state and before the row is finished.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var4_create_qname,new MappingMapToExcel_file_5.seq1700_seq_(closure.var5_create_attribute_qname,closure.var8_create_attribute_qname));
+                                current = Altova.Functions.Core.CreateElement(closure.var4_create_qname,new MappingMapToExcel_file_5.seq1700_seq_(closure.var5_create_attribute_qname,closure.var8_create_attribute_qname));
                                 pos++;
                                 return true;
                             default:
@@ -773,15 +773,15 @@ namespace XmlToDataSet
                 }
             }
 
-            private Dalnezo.Mapforce.IMFNode var1_create_element_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_element_qname;
-            private Dalnezo.Mapforce.IMFNode var3_create_element_qname;
-            private Dalnezo.Types.QName var4_create_qname;
-            private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-            public seq1697_seq_(Dalnezo.Mapforce.IMFNode var1_create_element_qname, Dalnezo.Mapforce.IMFNode var2_create_element_qname, Dalnezo.Mapforce.IMFNode var3_create_element_qname, Dalnezo.Types.QName var4_create_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname)
+            private Altova.Mapforce.IMFNode var1_create_element_qname;
+            private Altova.Mapforce.IMFNode var2_create_element_qname;
+            private Altova.Mapforce.IMFNode var3_create_element_qname;
+            private Altova.Types.QName var4_create_qname;
+            private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+            public seq1697_seq_(Altova.Mapforce.IMFNode var1_create_element_qname, Altova.Mapforce.IMFNode var2_create_element_qname, Altova.Mapforce.IMFNode var3_create_element_qname, Altova.Types.QName var4_create_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname)
             {
                 this.var1_create_element_qname = var1_create_element_qname;
                 this.var2_create_element_qname = var2_create_element_qname;
@@ -804,7 +804,7 @@ namespace XmlToDataSet
         /// </summary>
         private class seq1698_seq_ : System.Collections.IEnumerable
         {
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator
             {
                 private object current;
                 private int state = 1;
@@ -872,9 +872,9 @@ namespace XmlToDataSet
                 }
             }
 
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-            public seq1698_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+            public seq1698_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -891,7 +891,7 @@ namespace XmlToDataSet
         /// </summary>
         private class seq1699_seq_ : System.Collections.IEnumerable
         {
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator
             {
                 private object current;
                 private int state = 1;
@@ -958,9 +958,9 @@ namespace XmlToDataSet
                 }
             }
 
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-            public seq1699_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+            public seq1699_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -977,7 +977,7 @@ namespace XmlToDataSet
         /// </summary>
         private class seq1700_seq_ : System.Collections.IEnumerable
         {
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator
             {
                 private object current;
                 private int state = 1;
@@ -1044,9 +1044,9 @@ namespace XmlToDataSet
                 }
             }
 
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-            public seq1700_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+            public seq1700_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1064,7 +1064,7 @@ namespace XmlToDataSet
         /// </summary>
         private class seq1701_filter : System.Collections.IEnumerable
         {
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator
             {
                 private object current;
                 private int state = 1;
@@ -1108,7 +1108,7 @@ namespace XmlToDataSet
                                 state = 2;
                                 // Only the first input node is searched. Any further nodes in the
                                 // input sequence are ignored.
-                                var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR5","http://incometaxindiaefiling.gov.in/ITR5"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR5","http://incometaxindiaefiling.gov.in/ITR5"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                                 break;
                             case 2:
                                 // The state stays at 2 until a matching element is found or the
@@ -1122,7 +1122,7 @@ namespace XmlToDataSet
 
                                 // The element namespace differs from the child namespace: ITR5 is
                                 // matched in the ITR5 namespace, and ScheduleFA in Corpmaster.
-                                if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleFA","http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+                                if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleFA","http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
                                 {
                                     current = var2_filter_elements_qname.Current;
                                     pos++;
@@ -1133,7 +1133,7 @@ namespace XmlToDataSet
                                 state = 0;
                                 // Disposing and setting the cursor to null on exhaustion keeps the
                                 // later Dispose call from acting on a finished cursor.
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                                 var2_filter_elements_qname = null;
                                 return false;
                             default:
@@ -1146,7 +1146,7 @@ namespace XmlToDataSet
 
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                     var2_filter_elements_qname = null;
                     
                 }
@@ -1166,7 +1166,7 @@ namespace XmlToDataSet
 
         private partial class seq1702_join : System.Collections.IEnumerable
         {
-            private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator
+            private partial class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator
             {
                 private object current;
                 private int state = 1;
@@ -1203,19 +1203,19 @@ namespace XmlToDataSet
             /// <summary>
             /// This is the row QName. Each cell of a data row is created from it.
             /// </summary>
-            private Dalnezo.Types.QName var1_create_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
+            private Altova.Types.QName var1_create_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var3_create_attribute_qname;
             /// <summary>
             /// This is the DetailsFinancialInterest entry that supplies every value in this row.
             /// </summary>
-            private Dalnezo.Mapforce.IMFNode var4_current;
-            private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-            public seq1702_join(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, Dalnezo.Mapforce.IMFNode var4_current, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname)
+            private Altova.Mapforce.IMFNode var4_current;
+            private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+            public seq1702_join(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, Altova.Mapforce.IMFNode var4_current, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname)
             {
                 this.var1_create_qname = var1_create_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;

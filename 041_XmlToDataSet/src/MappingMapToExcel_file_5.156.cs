@@ -1,14 +1,14 @@
 namespace XmlToDataSet
 {
     using System.Xml.Schema;
-    using Dalnezo.Functions;
-	using Dalnezo.Mapforce;
+    using Altova.Functions;
+	using Altova.Mapforce;
     
-    public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
+    public partial class MappingMapToExcel_file_5 : Altova.TraceProvider
     {
 		private partial class seq1702_join : System.Collections.IEnumerable
 		{
-			private partial class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator: Altova.Mapforce.IMFEnumerator
 			{
 				/// <summary>
 				/// Yields the entity's rows in a fixed order: country name, country code, nature of
@@ -56,11 +56,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1703_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq1703_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq1703_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
@@ -72,7 +72,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator: Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -117,7 +117,7 @@ namespace XmlToDataSet
 						{
 							case 1 : state = 2; current = closure.var1_create_attribute_qname; pos++; return true;
 							case 2 : state = 3; current = closure.var2_create_attribute_qname; pos++; return true;
-							case 3 : state = 0; current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements(Core.CreateQName("CountryName","http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))); pos++; return true;
+							case 3 : state = 0; current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Core.First(Core.FilterElements(Core.CreateQName("CountryName","http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))); pos++; return true;
 						}
 					}
 					return false;
@@ -133,11 +133,11 @@ namespace XmlToDataSet
 
 		private class seq1704_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq1704_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq1704_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
@@ -149,7 +149,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator: Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -189,7 +189,7 @@ namespace XmlToDataSet
 						{
 							case 1 : state = 2; current = closure.var1_create_attribute_qname; pos++; return true;
 							case 2 : state = 3; current = closure.var2_create_attribute_qname; pos++; return true;
-							case 3 : state = 0; current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements(Core.CreateQName("CountryCode","http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))); pos++; return true;
+							case 3 : state = 0; current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Core.First(Core.FilterElements(Core.CreateQName("CountryCode","http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))); pos++; return true;
 						}
 					}
 					return false;
@@ -205,11 +205,11 @@ namespace XmlToDataSet
 
 		private class seq1705_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq1705_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq1705_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
@@ -221,7 +221,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator: Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -262,7 +262,7 @@ namespace XmlToDataSet
 						{
 							case 1 : state = 2; current = closure.var1_create_attribute_qname; pos++; return true;
 							case 2 : state = 3; current = closure.var2_create_attribute_qname; pos++; return true;
-							case 3 : state = 0; current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements(Core.CreateQName("NatureOfEntity","http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))); pos++; return true;
+							case 3 : state = 0; current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Core.First(Core.FilterElements(Core.CreateQName("NatureOfEntity","http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))); pos++; return true;
 						}
 					}
 					return false;
@@ -278,11 +278,11 @@ namespace XmlToDataSet
 
 		private class seq1706_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq1706_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq1706_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
@@ -294,7 +294,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator: Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -334,7 +334,7 @@ namespace XmlToDataSet
 						{
 							case 1 : state = 2; current = closure.var1_create_attribute_qname; pos++; return true;
 							case 2 : state = 3; current = closure.var2_create_attribute_qname; pos++; return true;
-							case 3 : state = 0; current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements(Core.CreateQName("NameOfEntity","http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))); pos++; return true;
+							case 3 : state = 0; current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Core.First(Core.FilterElements(Core.CreateQName("NameOfEntity","http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))); pos++; return true;
 						}
 					}
 					return false;
@@ -350,11 +350,11 @@ namespace XmlToDataSet
 
 		private class seq1707_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq1707_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq1707_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
@@ -366,7 +366,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator: Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -407,7 +407,7 @@ namespace XmlToDataSet
 						{
 							case 1 : state = 2; current = closure.var1_create_attribute_qname; pos++; return true;
 							case 2 : state = 3; current = closure.var2_create_attribute_qname; pos++; return true;
-							case 3 : state = 0; current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements(Core.CreateQName("AddressOfEntity","http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))); pos++; return true;
+							case 3 : state = 0; current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Core.First(Core.FilterElements(Core.CreateQName("AddressOfEntity","http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))); pos++; return true;
 						}
 					}
 					return false;
@@ -423,11 +423,11 @@ namespace XmlToDataSet
 
 		private class seq1708_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq1708_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq1708_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
@@ -439,7 +439,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator: Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -483,7 +483,7 @@ namespace XmlToDataSet
 							// TotalInvestment text is parsed as a decimal, cut to an integer,
 							// passed through an unsigned long and written back as text, so any
 							// fraction is dropped. For example, "125000.90" becomes "125000".
-							case 3 : state = 0; current = Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements(Core.CreateQName("TotalInvestment","http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))); pos++; return true;
+							case 3 : state = 0; current = Altova.CoreTypes.DecimalToString(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Core.First(Core.FilterElements(Core.CreateQName("TotalInvestment","http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))); pos++; return true;
 						}
 					}
 					return false;
@@ -503,25 +503,25 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1709_join : System.Collections.IEnumerable
 		{
-			private Dalnezo.Types.QName var1_create_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_element_qname;
-			private Dalnezo.Types.QName var3_create_qname;
-			private Dalnezo.Mapforce.IMFNode var4_create_element_qname;
-			private Dalnezo.Mapforce.IMFNode var5_create_element_qname;
-			private Dalnezo.Types.QName var6_create_qname;
-			private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var9_create_element_qname;
+			private Altova.Types.QName var1_create_qname;
+			private Altova.Mapforce.IMFNode var2_create_element_qname;
+			private Altova.Types.QName var3_create_qname;
+			private Altova.Mapforce.IMFNode var4_create_element_qname;
+			private Altova.Mapforce.IMFNode var5_create_element_qname;
+			private Altova.Types.QName var6_create_qname;
+			private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var9_create_element_qname;
 			/// <summary>
 			/// Source sequence searched for ITR5 elements. Its first item is the node whose ITR5
 			/// children are examined.
 			/// </summary>
 			private System.Collections.IEnumerable var10_filter_elements_qname;
-			private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var13_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var14_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var15_create_attribute_qname;
 
-			public seq1709_join(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_element_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Mapforce.IMFNode var4_create_element_qname, Dalnezo.Mapforce.IMFNode var5_create_element_qname, Dalnezo.Types.QName var6_create_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_element_qname, System.Collections.IEnumerable var10_filter_elements_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname)
+			public seq1709_join(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_element_qname, Altova.Types.QName var3_create_qname, Altova.Mapforce.IMFNode var4_create_element_qname, Altova.Mapforce.IMFNode var5_create_element_qname, Altova.Types.QName var6_create_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_element_qname, System.Collections.IEnumerable var10_filter_elements_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var14_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname)
 			{
 
 				this.var1_create_qname = var1_create_qname;
@@ -543,7 +543,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator: Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -608,18 +608,18 @@ namespace XmlToDataSet
 							// ScheduleFA of each ITR5 is read, and its DetailsImmovableProperty
 							// children become the inner enumerator. When the outer loop runs out,
 							// state 7 releases it.
-							case 6 : state = 8; if (!var11_filter.MoveNext()) { state = 7; goto case 7; } var12_filter_elements_qname = Core.FilterElements(Core.CreateQName("DetailsImmovableProperty","http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements(Core.CreateQName("ScheduleFA","http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) var11_filter.Current))).GetEnumerator(); goto case 8;
-							case 7 : state = 0; Dalnezo.Mapforce.MFEnumerator.Dispose(var11_filter); var11_filter = null;
+							case 6 : state = 8; if (!var11_filter.MoveNext()) { state = 7; goto case 7; } var12_filter_elements_qname = Core.FilterElements(Core.CreateQName("DetailsImmovableProperty","http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Core.First(Core.FilterElements(Core.CreateQName("ScheduleFA","http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) var11_filter.Current))).GetEnumerator(); goto case 8;
+							case 7 : state = 0; Altova.Mapforce.MFEnumerator.Dispose(var11_filter); var11_filter = null;
 							return false;
 							// State stays at 8, so each call returns the next property row from
 							// the same inner enumerator. All rows share the element QName of the
 							// header row (var3) and differ only in the property node passed to
 							// seq1713_join.
-							case 8 : state = 8; if (!var12_filter_elements_qname.MoveNext()) { state = 9; goto case 9; } current = Core.CreateElement(closure.var3_create_qname, new seq1713_join(closure.var6_create_qname, closure.var13_create_attribute_qname, closure.var7_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var12_filter_elements_qname.Current, closure.var14_create_attribute_qname, closure.var8_create_attribute_qname, closure.var15_create_attribute_qname)); pos++; return true;
+							case 8 : state = 8; if (!var12_filter_elements_qname.MoveNext()) { state = 9; goto case 9; } current = Core.CreateElement(closure.var3_create_qname, new seq1713_join(closure.var6_create_qname, closure.var13_create_attribute_qname, closure.var7_create_attribute_qname, (Altova.Mapforce.IMFNode) var12_filter_elements_qname.Current, closure.var14_create_attribute_qname, closure.var8_create_attribute_qname, closure.var15_create_attribute_qname)); pos++; return true;
 							// The inner enumerator must be disposed and nulled before returning to
 							// state 6. Otherwise it would be replaced without being released when
 							// the next ITR5 is taken.
-							case 9 : state = 6; Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter_elements_qname); var12_filter_elements_qname = null; goto case 6;
+							case 9 : state = 6; Altova.Mapforce.MFEnumerator.Dispose(var12_filter_elements_qname); var12_filter_elements_qname = null; goto case 6;
 						}
 					}
 					return false;
@@ -634,11 +634,11 @@ namespace XmlToDataSet
 				public void Dispose()
 				{
 					{
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var12_filter_elements_qname);
 						var12_filter_elements_qname = null;
 					}
 					{
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var11_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var11_filter);
 						var11_filter = null;
 					}
 				}
@@ -652,14 +652,14 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1710_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_element_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_element_qname;
-			private Dalnezo.Types.QName var3_create_qname;
-			private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var6_create_element_qname;
+			private Altova.Mapforce.IMFNode var1_create_element_qname;
+			private Altova.Mapforce.IMFNode var2_create_element_qname;
+			private Altova.Types.QName var3_create_qname;
+			private Altova.Mapforce.IMFNode var4_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var6_create_element_qname;
 
-			public seq1710_seq_(Dalnezo.Mapforce.IMFNode var1_create_element_qname, Dalnezo.Mapforce.IMFNode var2_create_element_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_element_qname)
+			public seq1710_seq_(Altova.Mapforce.IMFNode var1_create_element_qname, Altova.Mapforce.IMFNode var2_create_element_qname, Altova.Types.QName var3_create_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_element_qname)
 			{
 
 				this.var1_create_element_qname = var1_create_element_qname;
@@ -674,7 +674,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator: Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -735,10 +735,10 @@ namespace XmlToDataSet
 
 		private class seq1711_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq1711_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq1711_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
@@ -749,7 +749,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator: Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -822,7 +822,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator: Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -864,15 +864,15 @@ namespace XmlToDataSet
 						{
 							// Only the first item of the input is searched; any further items in
 							// var1_filter_elements_qname are ignored.
-							case 1 : state = 2; var2_filter_elements_qname = Core.FilterElements(Core.CreateQName("ITR5","http://incometaxindiaefiling.gov.in/ITR5"), (Dalnezo.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_qname)).GetEnumerator(); goto case 2;
+							case 1 : state = 2; var2_filter_elements_qname = Core.FilterElements(Core.CreateQName("ITR5","http://incometaxindiaefiling.gov.in/ITR5"), (Altova.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_qname)).GetEnumerator(); goto case 2;
 							// The break leaves the switch with state still 2, so the while loop
 							// tries the next ITR5 without returning. A sequence where no ITR5 has
 							// ScheduleFA ends through state 3 with nothing yielded.
-							case 2 : state = 2; if (!var2_filter_elements_qname.MoveNext()) { state = 3; goto case 3; } if (!Core.Exists(Core.FilterElements(Core.CreateQName("ScheduleFA","http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current))) break;
+							case 2 : state = 2; if (!var2_filter_elements_qname.MoveNext()) { state = 3; goto case 3; } if (!Core.Exists(Core.FilterElements(Core.CreateQName("ScheduleFA","http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current))) break;
 							current = var2_filter_elements_qname.Current; pos++; return true;
 							// The child enumerator is released as soon as it is exhausted, and
 							// Dispose releases it if enumeration stops early.
-							case 3 : state = 0; Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+							case 3 : state = 0; Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 							return false;
 						}
 					}
@@ -883,7 +883,7 @@ namespace XmlToDataSet
 				public void Dispose()
 				{
 					{
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 						var2_filter_elements_qname = null;
 					}
 				}
@@ -893,19 +893,19 @@ namespace XmlToDataSet
 
 		private partial class seq1713_join : System.Collections.IEnumerable
 		{
-			private Dalnezo.Types.QName var1_create_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var4_current;
-			private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
+			private Altova.Types.QName var1_create_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var4_current;
+			private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var7_create_attribute_qname;
 
 			/// <summary>
 			/// var4_current is the DetailsImmovableProperty node of one row. The other arguments
 			/// are the attribute nodes and row QName shared by all rows.
 			/// </summary>
-			public seq1713_join(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, Dalnezo.Mapforce.IMFNode var4_current, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname)
+			public seq1713_join(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, Altova.Mapforce.IMFNode var4_current, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname)
 			{
 
 				this.var1_create_qname = var1_create_qname;
@@ -921,7 +921,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			private partial class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator: Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;

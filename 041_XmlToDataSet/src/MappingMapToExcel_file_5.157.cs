@@ -6,10 +6,10 @@ namespace XmlToDataSet
 	using global::System.Data;
 	using global::System.Xml;
 	using global::System.Web;
-	using global::Dalnezo;
-	using global::Dalnezo.Types;
-	using global::Dalnezo.Mapforce;
-	using Functions = global::Dalnezo.Functions;
+	using global::Altova;
+	using global::Altova.Types;
+	using global::Altova.Mapforce;
+	using Functions = global::Altova.Functions;
 
 	
 	public partial class MappingMapToExcel_file_5 : TraceProvider

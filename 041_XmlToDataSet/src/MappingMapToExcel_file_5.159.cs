@@ -7,15 +7,15 @@ namespace XmlToDataSet
   using System.Xml.Schema;
   using System.Web;
   using System.Xml.Serialization;
-  using Dalnezo;
-  using Dalnezo.Functions;
+  using Altova;
+  using Altova.Functions;
 
-  public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
+  public partial class MappingMapToExcel_file_5 : Altova.TraceProvider
   {
 
     private partial class seq1736_seq_ : System.Collections.IEnumerable
     {
-      private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private partial class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         public bool MoveNext()
         {
@@ -40,7 +40,7 @@ namespace XmlToDataSet
                 // Only the first NameMentionedInAccnt child of var3_current is read. Any later
                 // elements with the same name and namespace are ignored. The namespace must match
                 // exactly, or the filter finds nothing.
-                current = CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("NameMentionedInAccnt", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)));
+                current = CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("NameMentionedInAccnt", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)));
                 pos++;
                 return true;
 
@@ -61,16 +61,16 @@ namespace XmlToDataSet
     /// </summary>
     private class seq1737_seq_ : System.Collections.IEnumerable
     {
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var3_current;
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var3_current;
 
       /// <summary>
       /// The arguments are stored as given and read only when the sequence is enumerated. The
       /// element value is therefore taken from var3_current at enumeration time, not at
       /// construction.
       /// </summary>
-      public seq1737_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+      public seq1737_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -86,7 +86,7 @@ namespace XmlToDataSet
         return new Enumerator(this);
       }
 
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         private object current;
         private int pos = 0;
@@ -151,7 +151,7 @@ namespace XmlToDataSet
                 // dropped. For example, "1250.75" becomes "1250" and "300" stays "300". The detour
                 // through ulong admits only values that type can hold. Changing any link in this
                 // chain changes the text written to the export.
-                current = CoreTypes.DecimalToString(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PeakBalanceOrInvestment", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))))))));
+                current = CoreTypes.DecimalToString(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PeakBalanceOrInvestment", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))))))));
                 pos++;
                 return true;
 
@@ -174,28 +174,28 @@ namespace XmlToDataSet
     /// </summary>
     private class seq1738_seq_ : System.Collections.IEnumerable
     {
-      private Dalnezo.Types.QName var1_create_qname;
-      private Dalnezo.Mapforce.IMFNode var2_create_element_qname;
-      private Dalnezo.Types.QName var3_create_qname;
-      private Dalnezo.Types.QName var4_create_qname;
-      private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
+      private Altova.Types.QName var1_create_qname;
+      private Altova.Mapforce.IMFNode var2_create_element_qname;
+      private Altova.Types.QName var3_create_qname;
+      private Altova.Types.QName var4_create_qname;
+      private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var10_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var12_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var13_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var14_create_attribute_qname;
       private System.Collections.IEnumerable var15_filter_elements_qname;
-      private Dalnezo.Types.QName var16_create_qname;
+      private Altova.Types.QName var16_create_qname;
 
       /// <summary>
       /// The arguments are only stored here. Nothing is built until the sequence is enumerated, and
       /// each enumeration builds new elements from the same stored nodes.
       /// </summary>
-      public seq1738_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_element_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Types.QName var4_create_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, System.Collections.IEnumerable var15_filter_elements_qname, Dalnezo.Types.QName var16_create_qname)
+      public seq1738_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_element_qname, Altova.Types.QName var3_create_qname, Altova.Types.QName var4_create_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var12_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var14_create_attribute_qname, System.Collections.IEnumerable var15_filter_elements_qname, Altova.Types.QName var16_create_qname)
       {
         this.var1_create_qname = var1_create_qname;
         this.var2_create_element_qname = var2_create_element_qname;
@@ -220,7 +220,7 @@ namespace XmlToDataSet
         return new Enumerator(this);
       }
 
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         private object current;
         private int pos = 0;
@@ -307,23 +307,23 @@ namespace XmlToDataSet
     /// </summary>
     private class seq1739_seq_ : System.Collections.IEnumerable
     {
-      private Dalnezo.Types.QName var1_create_qname;
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
+      private Altova.Types.QName var1_create_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var3_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var4_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var10_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var11_create_attribute_qname;
 
       /// <summary>
       /// var2 is passed to all nine child sequences. The same attribute node object is therefore
       /// yielded inside every label element.
       /// </summary>
-      public seq1739_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname)
+      public seq1739_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname)
       {
         this.var1_create_qname = var1_create_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -343,7 +343,7 @@ namespace XmlToDataSet
         return new Enumerator(this);
       }
 
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         private object current;
         private int pos = 0;
@@ -454,10 +454,10 @@ namespace XmlToDataSet
     /// </summary>
     private class seq1740_seq_ : System.Collections.IEnumerable
     {
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-      public seq1740_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+      public seq1740_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -468,7 +468,7 @@ namespace XmlToDataSet
         return new Enumerator(this);
       }
 
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         private object current;
         private int pos = 0;
@@ -535,10 +535,10 @@ namespace XmlToDataSet
 
     private class seq1741_seq_ : System.Collections.IEnumerable
     {
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-      public seq1741_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+      public seq1741_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -549,7 +549,7 @@ namespace XmlToDataSet
         return new Enumerator(this);
       }
 
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         private object current;
         private int pos = 0;
@@ -615,10 +615,10 @@ namespace XmlToDataSet
 
     private class seq1742_seq_ : System.Collections.IEnumerable
     {
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-      public seq1742_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+      public seq1742_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -629,7 +629,7 @@ namespace XmlToDataSet
         return new Enumerator(this);
       }
 
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         private object current;
         private int pos = 0;
@@ -696,10 +696,10 @@ namespace XmlToDataSet
 
     private class seq1743_seq_ : System.Collections.IEnumerable
     {
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-      public seq1743_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+      public seq1743_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -710,7 +710,7 @@ namespace XmlToDataSet
         return new Enumerator(this);
       }
 
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         private object current;
         private int pos = 0;
@@ -776,10 +776,10 @@ namespace XmlToDataSet
 
     private class seq1744_seq_ : System.Collections.IEnumerable
     {
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-      public seq1744_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+      public seq1744_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -790,7 +790,7 @@ namespace XmlToDataSet
         return new Enumerator(this);
       }
 
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         private object current;
         private int pos = 0;
@@ -856,10 +856,10 @@ namespace XmlToDataSet
 
     private class seq1745_seq_ : System.Collections.IEnumerable
     {
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-      public seq1745_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+      public seq1745_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -870,7 +870,7 @@ namespace XmlToDataSet
         return new Enumerator(this);
       }
 
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         private object current;
         private int pos = 0;
@@ -937,10 +937,10 @@ namespace XmlToDataSet
 
     private class seq1746_seq_ : System.Collections.IEnumerable
     {
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-      public seq1746_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+      public seq1746_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -951,7 +951,7 @@ namespace XmlToDataSet
         return new Enumerator(this);
       }
 
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         private object current;
         private int pos = 0;
@@ -1018,10 +1018,10 @@ namespace XmlToDataSet
 
     private class seq1747_seq_ : System.Collections.IEnumerable
     {
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-      public seq1747_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+      public seq1747_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1032,7 +1032,7 @@ namespace XmlToDataSet
         return new Enumerator(this);
       }
 
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         private object current;
         private int pos = 0;
@@ -1098,10 +1098,10 @@ namespace XmlToDataSet
 
     private class seq1748_seq_ : System.Collections.IEnumerable
     {
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-      public seq1748_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+      public seq1748_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1112,7 +1112,7 @@ namespace XmlToDataSet
         return new Enumerator(this);
       }
 
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         private object current;
         private int pos = 0;
@@ -1186,21 +1186,21 @@ namespace XmlToDataSet
       /// argument names in seq1738_seq_.
       /// </summary>
       private System.Collections.IEnumerable var1_filter_elements_qname;
-      private Dalnezo.Types.QName var3_create_qname;
-      private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
+      private Altova.Types.QName var3_create_qname;
+      private Altova.Mapforce.IMFNode var4_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var13_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var15_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var17_create_attribute_qname;
       /// <summary>
       /// A separate element name, apart from var3, is used for the value row's own items.
       /// </summary>
-      private Dalnezo.Types.QName var18_create_qname;
-      private Dalnezo.Mapforce.IMFNode var20_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var22_create_attribute_qname;
+      private Altova.Types.QName var18_create_qname;
+      private Altova.Mapforce.IMFNode var20_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var22_create_attribute_qname;
     }
   }
 }

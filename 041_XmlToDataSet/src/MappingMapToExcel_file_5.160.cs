@@ -4,13 +4,13 @@ using System.Xml.XPath;
 using System.Xml.Schema;
 using System.Xml.Xsl;
 using System.Web;
-using Dalnezo.Mapforce;
-using CoreFunctions = Dalnezo.Functions.Core;
+using Altova.Mapforce;
+using CoreFunctions = Altova.Functions.Core;
 
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_5 : Altova.TraceProvider
 	{
       private partial class seq1749_join : System.Collections.IEnumerable
             {
@@ -18,7 +18,7 @@ namespace XmlToDataSet
                 /// Holds the inputs for the audit rows. The QName and attribute nodes are shared by
                 /// every row, so each yielded element receives the same attribute node objects.
                 /// </summary>
-                public seq1749_join(System.Collections.IEnumerable var1_filter_elements_qname ,Dalnezo.Types.QName var3_create_qname ,Dalnezo.Mapforce.IMFNode var4_create_attribute_qname ,Dalnezo.Mapforce.IMFNode var5_create_attribute_qname ,Dalnezo.Mapforce.IMFNode var7_create_attribute_qname ,Dalnezo.Mapforce.IMFNode var9_create_attribute_qname ,Dalnezo.Mapforce.IMFNode var11_create_attribute_qname ,Dalnezo.Mapforce.IMFNode var13_create_attribute_qname ,Dalnezo.Mapforce.IMFNode var15_create_attribute_qname ,Dalnezo.Mapforce.IMFNode var17_create_attribute_qname ,Dalnezo.Types.QName var18_create_qname ,Dalnezo.Mapforce.IMFNode var20_create_attribute_qname ,Dalnezo.Mapforce.IMFNode var22_create_attribute_qname)
+                public seq1749_join(System.Collections.IEnumerable var1_filter_elements_qname ,Altova.Types.QName var3_create_qname ,Altova.Mapforce.IMFNode var4_create_attribute_qname ,Altova.Mapforce.IMFNode var5_create_attribute_qname ,Altova.Mapforce.IMFNode var7_create_attribute_qname ,Altova.Mapforce.IMFNode var9_create_attribute_qname ,Altova.Mapforce.IMFNode var11_create_attribute_qname ,Altova.Mapforce.IMFNode var13_create_attribute_qname ,Altova.Mapforce.IMFNode var15_create_attribute_qname ,Altova.Mapforce.IMFNode var17_create_attribute_qname ,Altova.Types.QName var18_create_qname ,Altova.Mapforce.IMFNode var20_create_attribute_qname ,Altova.Mapforce.IMFNode var22_create_attribute_qname)
                 {
                     this.var1_filter_elements_qname = var1_filter_elements_qname;
                     this.var3_create_qname = var3_create_qname;
@@ -49,7 +49,7 @@ namespace XmlToDataSet
                 /// blocks run in a fixed order, and that order is the order of the rows in the
                 /// output.
                 /// </summary>
-                private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+                private class Enumerator : Altova.Mapforce.IMFEnumerator
                 {
                     /// <summary>
                     /// State 1 is the entry point. State 0 is terminal: once reached, every later
@@ -130,7 +130,7 @@ namespace XmlToDataSet
                                 // The source is released and nulled as soon as it is exhausted. If
                                 // Dispose runs later, it does not touch a finished enumerator a
                                 // second time.
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                                 var2_filter_elements_qname = null;
                                 goto case 6;
                             case 6:
@@ -152,7 +152,7 @@ namespace XmlToDataSet
                             }
                             case 9:
                                 state = 11;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var6_filter_elements_qname);
                                 var6_filter_elements_qname = null;
                                 goto case 11;
                             case 11:
@@ -176,7 +176,7 @@ namespace XmlToDataSet
                             }
                             case 14:
                                 state = 16;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter);
+                                Altova.Mapforce.MFEnumerator.Dispose(var8_filter);
                                 var8_filter = null;
                                 goto case 16;
                             case 16:
@@ -198,7 +198,7 @@ namespace XmlToDataSet
                             }
                             case 19:
                                 state = 21;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter);
+                                Altova.Mapforce.MFEnumerator.Dispose(var10_filter);
                                 var10_filter = null;
                                 goto case 21;
                             case 21:
@@ -216,7 +216,7 @@ namespace XmlToDataSet
                             }
                             case 24:
                                 state = 26;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter);
+                                Altova.Mapforce.MFEnumerator.Dispose(var12_filter);
                                 var12_filter = null;
                                 goto case 26;
                             case 26:
@@ -234,7 +234,7 @@ namespace XmlToDataSet
                             }
                             case 29:
                                 state = 31;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var14_filter);
+                                Altova.Mapforce.MFEnumerator.Dispose(var14_filter);
                                 var14_filter = null;
                                 goto case 31;
                             case 31:
@@ -255,7 +255,7 @@ namespace XmlToDataSet
                             }
                             case 34:
                                 state = 36;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var16_filter);
+                                Altova.Mapforce.MFEnumerator.Dispose(var16_filter);
                                 var16_filter = null;
                                 goto case 36;
                             case 36:
@@ -275,7 +275,7 @@ namespace XmlToDataSet
                             }
                             case 39:
                                 state = 41;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var19_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var19_filter_elements_qname);
                                 var19_filter_elements_qname = null;
                                 goto case 41;
                             case 41:
@@ -297,7 +297,7 @@ namespace XmlToDataSet
                                 // state is set to 0 before the dispose, so a second MoveNext after
                                 // the end returns false without touching the nulled source.
                                 state = 0;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var21_filter);
+                                Altova.Mapforce.MFEnumerator.Dispose(var21_filter);
                                 var21_filter = null;
                                 goto case 0;
                             case 0:
@@ -314,23 +314,23 @@ namespace XmlToDataSet
                     /// </summary>
                     public void Dispose()
                     {
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                        Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                         var2_filter_elements_qname = null;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter_elements_qname);
+                        Altova.Mapforce.MFEnumerator.Dispose(var6_filter_elements_qname);
                         var6_filter_elements_qname = null;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var8_filter);
                         var8_filter = null;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var10_filter);
                         var10_filter = null;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var12_filter);
                         var12_filter = null;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var14_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var14_filter);
                         var14_filter = null;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var16_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var16_filter);
                         var16_filter = null;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var19_filter_elements_qname);
+                        Altova.Mapforce.MFEnumerator.Dispose(var19_filter_elements_qname);
                         var19_filter_elements_qname = null;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var21_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var21_filter);
                         var21_filter = null;
                     }
                 }
@@ -344,13 +344,13 @@ namespace XmlToDataSet
               /// </summary>
               private class seq1750_seq_ : System.Collections.IEnumerable
             {
-                private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-                private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-                private Dalnezo.Mapforce.IMFNode var3_current;
+                private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+                private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+                private Altova.Mapforce.IMFNode var3_current;
                 /// <summary>
                 /// var3_current is one ITR5 element taken from the join's source.
                 /// </summary>
-                public seq1750_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname ,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname ,Dalnezo.Mapforce.IMFNode var3_current)
+                public seq1750_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname ,Altova.Mapforce.IMFNode var2_create_attribute_qname ,Altova.Mapforce.IMFNode var3_current)
                 {
                     this.var1_create_attribute_qname = var1_create_attribute_qname;
                     this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -361,7 +361,7 @@ namespace XmlToDataSet
                     return new Enumerator(this);
                 }
 
-                private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+                private class Enumerator : Altova.Mapforce.IMFEnumerator
                 {
                     private int state = 1;
                     private object current;
@@ -412,7 +412,7 @@ namespace XmlToDataSet
                                 // Only the first PartA_GEN2 and the first LiableSec44AAflg under
                                 // it are read. Any duplicate elements are ignored. The flag is
                                 // exported as its string value.
-                                current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("LiableSec44AAflg", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("PartA_GEN2", "http://incometaxindiaefiling.gov.in/Corpmaster"), this.closure.var3_current)))));
+                                current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("LiableSec44AAflg", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("PartA_GEN2", "http://incometaxindiaefiling.gov.in/Corpmaster"), this.closure.var3_current)))));
                                 pos++;
                                 return true;
                             case 0:
@@ -437,10 +437,10 @@ namespace XmlToDataSet
               /// </summary>
               private class seq1751_seq_ : System.Collections.IEnumerable
             {
-                private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-                private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-                private Dalnezo.Mapforce.IMFNode var3_current;
-                public seq1751_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname ,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname ,Dalnezo.Mapforce.IMFNode var3_current)
+                private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+                private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+                private Altova.Mapforce.IMFNode var3_current;
+                public seq1751_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname ,Altova.Mapforce.IMFNode var2_create_attribute_qname ,Altova.Mapforce.IMFNode var3_current)
                 {
                     this.var1_create_attribute_qname = var1_create_attribute_qname;
                     this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -451,7 +451,7 @@ namespace XmlToDataSet
                     return new Enumerator(this);
                 }
 
-                private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+                private class Enumerator : Altova.Mapforce.IMFEnumerator
                 {
                     private int state = 1;
                     private object current;
@@ -494,7 +494,7 @@ namespace XmlToDataSet
                                 state = 0;
                                 // Only the first PartA_GEN2 and the first LiableSec44ABflg under
                                 // it are read.
-                                current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("LiableSec44ABflg", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("PartA_GEN2", "http://incometaxindiaefiling.gov.in/Corpmaster"), this.closure.var3_current)))));
+                                current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("LiableSec44ABflg", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("PartA_GEN2", "http://incometaxindiaefiling.gov.in/Corpmaster"), this.closure.var3_current)))));
                                 pos++;
                                 return true;
                             case 0:
@@ -528,7 +528,7 @@ namespace XmlToDataSet
                     return new Enumerator(this);
                 }
 
-                private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+                private class Enumerator : Altova.Mapforce.IMFEnumerator
                 {
                     private int state = 1;
                     private object current;
@@ -585,7 +585,7 @@ namespace XmlToDataSet
                             // does not release it twice.
                             case 3:
                                 state = 0;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                                 var2_filter_elements_qname = null;
                                 goto case 0;
                             case 0:
@@ -600,7 +600,7 @@ namespace XmlToDataSet
                     /// </summary>
                     public void Dispose()
                     {
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                        Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                         var2_filter_elements_qname = null;
                     }
                 }
@@ -613,10 +613,10 @@ namespace XmlToDataSet
               /// </summary>
               private class seq1753_seq_ : System.Collections.IEnumerable
             {
-                private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-                private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-                private Dalnezo.Mapforce.IMFNode var3_current;
-                public seq1753_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname ,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname ,Dalnezo.Mapforce.IMFNode var3_current)
+                private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+                private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+                private Altova.Mapforce.IMFNode var3_current;
+                public seq1753_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname ,Altova.Mapforce.IMFNode var2_create_attribute_qname ,Altova.Mapforce.IMFNode var3_current)
                 {
                     this.var1_create_attribute_qname = var1_create_attribute_qname;
                     this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -627,7 +627,7 @@ namespace XmlToDataSet
                     return new Enumerator(this);
                 }
 
-                private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+                private class Enumerator : Altova.Mapforce.IMFEnumerator
                 {
                     private int state = 1;
                     private object current;
@@ -672,7 +672,7 @@ namespace XmlToDataSet
                                 // the first AuditorName, so only one auditor is exported per ITR5
                                 // element. The filter guarantees that AuditInfo exists.
                                 // AuditorName itself is not checked here.
-                                current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("AuditorName", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("AuditInfo", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("PartA_GEN2", "http://incometaxindiaefiling.gov.in/Corpmaster"), this.closure.var3_current)))))));
+                                current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("AuditorName", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("AuditInfo", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("PartA_GEN2", "http://incometaxindiaefiling.gov.in/Corpmaster"), this.closure.var3_current)))))));
                                 pos++;
                                 return true;
                             case 0:
@@ -705,7 +705,7 @@ namespace XmlToDataSet
                     return new Enumerator(this);
                 }
 
-                private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+                private class Enumerator : Altova.Mapforce.IMFEnumerator
                 {
                     private int state = 1;
                     private object current;
@@ -758,7 +758,7 @@ namespace XmlToDataSet
                                 return true;
                             case 3:
                                 state = 0;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                                 var2_filter_elements_qname = null;
                                 goto case 0;
                             case 0:
@@ -770,7 +770,7 @@ namespace XmlToDataSet
 
                     public void Dispose()
                     {
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                        Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                         var2_filter_elements_qname = null;
                     }
                 }
@@ -783,10 +783,10 @@ namespace XmlToDataSet
               /// </summary>
               private class seq1755_seq_ : System.Collections.IEnumerable
             {
-                private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-                private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-                private Dalnezo.Mapforce.IMFNode var3_current;
-                public seq1755_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname ,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname ,Dalnezo.Mapforce.IMFNode var3_current)
+                private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+                private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+                private Altova.Mapforce.IMFNode var3_current;
+                public seq1755_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname ,Altova.Mapforce.IMFNode var2_create_attribute_qname ,Altova.Mapforce.IMFNode var3_current)
                 {
                     this.var1_create_attribute_qname = var1_create_attribute_qname;
                     this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -797,7 +797,7 @@ namespace XmlToDataSet
                     return new Enumerator(this);
                 }
 
-                private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+                private class Enumerator : Altova.Mapforce.IMFEnumerator
                 {
                     private int state = 1;
                     private object current;
@@ -841,7 +841,7 @@ namespace XmlToDataSet
                                 // Only the first AuditInfo is read, so when several auditors are
                                 // listed only the first member number is exported. This matches
                                 // the auditor-name row, which also reads only the first AuditInfo.
-                                current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("AuditorMemNo", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("AuditInfo", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("PartA_GEN2", "http://incometaxindiaefiling.gov.in/Corpmaster"), this.closure.var3_current)))))));
+                                current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("AuditorMemNo", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("AuditInfo", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("PartA_GEN2", "http://incometaxindiaefiling.gov.in/Corpmaster"), this.closure.var3_current)))))));
                                 pos++;
                                 return true;
                             case 0:
@@ -874,7 +874,7 @@ namespace XmlToDataSet
                     return new Enumerator(this);
                 }
 
-                private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+                private partial class Enumerator : Altova.Mapforce.IMFEnumerator
                 {
                     private int state = 1;
                     private object current;

@@ -3,7 +3,7 @@ namespace XmlToDataSet {
 	/// <summary>
 	/// Class MappingMapToExcel_file_5.
 	/// </summary>
-	public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {
+	public partial class MappingMapToExcel_file_5 : Altova.TraceProvider {
 
 		#region Mapping-internal methods
 
@@ -11,7 +11,7 @@ namespace XmlToDataSet {
 
 		private partial class seq1756_filter : System.Collections.IEnumerable {
 		
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator {
 
 				public bool MoveNext() {
 
@@ -35,7 +35,7 @@ namespace XmlToDataSet {
 								// Only the first PartA_GEN2 and the first AuditInfo under it are
 								// examined. An AudFrmName in a later sibling does not let the
 								// return through.
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AudFrmName","http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AuditInfo","http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PartA_GEN2","http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))) {
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AudFrmName","http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AuditInfo","http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PartA_GEN2","http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)var2_filter.Current))))))) {
 									// Matches are yielded one at a time in document order, and pos
 									// counts only the items yielded, not the candidates examined.
 									current = var2_filter.Current;
@@ -48,7 +48,7 @@ namespace XmlToDataSet {
 								// The inner enumerator is released as soon as it runs out, so a
 								// fully read sequence holds nothing open. Setting it to null keeps
 								// a later Dispose from releasing it a second time.
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter = null;
 								return false;
 						}
 					}
@@ -58,7 +58,7 @@ namespace XmlToDataSet {
 				public void Dispose() {
 					// Dispose may be called before state 3 is reached, for example when the caller
 					// stops early, so it releases the inner enumerator here as well.
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter = null;
 				}
 			}
 		}
@@ -76,7 +76,7 @@ namespace XmlToDataSet {
 
 			public System.Collections.IEnumerator GetEnumerator() { return new Enumerator(this); }
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos;
 				private seq1757_filter closure;
@@ -100,7 +100,7 @@ namespace XmlToDataSet {
 								state = 2;
 								// Only the first node of the input sequence is searched. Any ITR5
 								// elements under later input nodes are never visited.
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR5","http://incometaxindiaefiling.gov.in/ITR5"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR5","http://incometaxindiaefiling.gov.in/ITR5"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							case 2:
 								if (!var2_filter_elements_qname.MoveNext()) {
@@ -109,7 +109,7 @@ namespace XmlToDataSet {
 								}
 								// This is an existence test only. An empty AuditInfo element still
 								// lets the return through.
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AuditInfo","http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PartA_GEN2","http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))))) {
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AuditInfo","http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PartA_GEN2","http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))))) {
 									current = var2_filter_elements_qname.Current;
 									++pos;
 									return true;
@@ -117,7 +117,7 @@ namespace XmlToDataSet {
 								break;
 							case 3:
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname = null;
 								return false;
 						}
 					}
@@ -125,7 +125,7 @@ namespace XmlToDataSet {
 				}
 
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname = null;
 				}
 			}
 		}
@@ -137,11 +137,11 @@ namespace XmlToDataSet {
 		/// </summary>
 		private class seq1758_seq_ : System.Collections.IEnumerable {
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq1758_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname,Dalnezo.Mapforce.IMFNode var3_current) {
+			public seq1758_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname,Altova.Mapforce.IMFNode var3_current) {
 
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -150,7 +150,7 @@ namespace XmlToDataSet {
 
 			public System.Collections.IEnumerator GetEnumerator() { return new Enumerator(this); }
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos;
 				private seq1758_seq_ closure;
@@ -179,7 +179,7 @@ namespace XmlToDataSet {
 							// The text comes from the first AudFrmName under the first AuditInfo
 							// under the first PartA_GEN2 of the current return. Any further
 							// occurrences are ignored.
-							current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AudFrmName","http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AuditInfo","http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PartA_GEN2","http://incometaxindiaefiling.gov.in/Corpmaster"),closure.var3_current)))))));
+							current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AudFrmName","http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AuditInfo","http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PartA_GEN2","http://incometaxindiaefiling.gov.in/Corpmaster"),closure.var3_current)))))));
 							++pos;
 							return true;
 					}
@@ -205,7 +205,7 @@ namespace XmlToDataSet {
 
 			public System.Collections.IEnumerator GetEnumerator() { return new Enumerator(this); }
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos;
 				private seq1759_filter closure;
@@ -222,14 +222,14 @@ namespace XmlToDataSet {
 						switch (state) {
 							case 1:
 								state = 2;
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR5","http://incometaxindiaefiling.gov.in/ITR5"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR5","http://incometaxindiaefiling.gov.in/ITR5"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							case 2:
 								if (!var2_filter_elements_qname.MoveNext()) {
 									state = 3;
 									break;
 								}
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AuditInfo","http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PartA_GEN2","http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))))) {
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AuditInfo","http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PartA_GEN2","http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))))) {
 									current = var2_filter_elements_qname.Current;
 									++pos;
 									return true;
@@ -237,7 +237,7 @@ namespace XmlToDataSet {
 								break;
 							case 3:
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname = null;
 								return false;
 						}
 					}
@@ -245,7 +245,7 @@ namespace XmlToDataSet {
 				}
 
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname = null;
 				}
 			}
 		}
@@ -256,11 +256,11 @@ namespace XmlToDataSet {
 		/// </summary>
 		private class seq1760_seq_ : System.Collections.IEnumerable {
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq1760_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname,Dalnezo.Mapforce.IMFNode var3_current) {
+			public seq1760_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname,Altova.Mapforce.IMFNode var3_current) {
 
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -269,7 +269,7 @@ namespace XmlToDataSet {
 
 			public System.Collections.IEnumerator GetEnumerator() { return new Enumerator(this); }
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos;
 				private seq1760_seq_ closure;
@@ -297,7 +297,7 @@ namespace XmlToDataSet {
 							state = 0;
 							// The value is copied as text with no reformatting, so leading zeros
 							// and letter case stay exactly as they are in the XML.
-							current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AudFrmPAN","http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AuditInfo","http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PartA_GEN2","http://incometaxindiaefiling.gov.in/Corpmaster"),closure.var3_current)))))));
+							current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AudFrmPAN","http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AuditInfo","http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PartA_GEN2","http://incometaxindiaefiling.gov.in/Corpmaster"),closure.var3_current)))))));
 							++pos;
 							return true;
 					}
@@ -321,7 +321,7 @@ namespace XmlToDataSet {
 
 			public System.Collections.IEnumerator GetEnumerator() { return new Enumerator(this); }
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos;
 				private seq1761_filter closure;
@@ -338,14 +338,14 @@ namespace XmlToDataSet {
 						switch (state) {
 							case 1:
 								state = 2;
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR5","http://incometaxindiaefiling.gov.in/ITR5"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR5","http://incometaxindiaefiling.gov.in/ITR5"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							case 2:
 								if (!var2_filter_elements_qname.MoveNext()) {
 									state = 3;
 									break;
 								}
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AuditInfo","http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PartA_GEN2","http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))))) {
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AuditInfo","http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PartA_GEN2","http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))))) {
 									current = var2_filter_elements_qname.Current;
 									++pos;
 									return true;
@@ -353,7 +353,7 @@ namespace XmlToDataSet {
 								break;
 							case 3:
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname = null;
 								return false;
 						}
 					}
@@ -361,7 +361,7 @@ namespace XmlToDataSet {
 				}
 
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname = null;
 				}
 			}
 		}
@@ -374,11 +374,11 @@ namespace XmlToDataSet {
 		/// </summary>
 		private class seq1762_seq_ : System.Collections.IEnumerable {
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq1762_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Types.QName var2_create_qname,Dalnezo.Mapforce.IMFNode var3_current) {
+			public seq1762_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Types.QName var2_create_qname,Altova.Mapforce.IMFNode var3_current) {
 
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -387,7 +387,7 @@ namespace XmlToDataSet {
 
 			public System.Collections.IEnumerator GetEnumerator() { return new Enumerator(this); }
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos;
 				private seq1762_seq_ closure;
@@ -410,14 +410,14 @@ namespace XmlToDataSet {
 							state = 3;
 							// The "n" value types the cell as a number. The date below is
 							// therefore written as a serial number, not as a date string.
-							current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname,Dalnezo.Functions.Core.Box("n"));
+							current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname,Altova.Functions.Core.Box("n"));
 							++pos;
 							return true;
 						case 3:
 							state = 4;
 							// The f="dt" attribute carries a date format for the number, so the
 							// serial is shown as a date.
-							current = Dalnezo.Functions.Core.CreateAttribute(Dalnezo.Functions.Core.CreateQName("f",""),Dalnezo.Functions.Core.Box("dt"));
+							current = Altova.Functions.Core.CreateAttribute(Altova.Functions.Core.CreateQName("f",""),Altova.Functions.Core.Box("dt"));
 							++pos;
 							return true;
 						case 4:
@@ -427,7 +427,7 @@ namespace XmlToDataSet {
 							// becomes 43008 in the usual 1900-based serial. A date with a time
 							// part would add a fraction of a day. Text that ParseDate cannot read
 							// stops the mapping here instead of producing an empty cell.
-							current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.Functions.Xlsx.DatetimeToXLSX(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AuditDate","http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AuditInfo","http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PartA_GEN2","http://incometaxindiaefiling.gov.in/Corpmaster"),closure.var3_current))))))))));
+							current = Altova.CoreTypes.DoubleToString(Altova.Functions.Xlsx.DatetimeToXLSX(Altova.CoreTypes.ParseDate(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AuditDate","http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AuditInfo","http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PartA_GEN2","http://incometaxindiaefiling.gov.in/Corpmaster"),closure.var3_current))))))))));
 							++pos;
 							return true;
 					}
@@ -446,11 +446,11 @@ namespace XmlToDataSet {
 		/// </summary>
 		private class seq1763_seq_ : System.Collections.IEnumerable {
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq1763_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname,Dalnezo.Mapforce.IMFNode var3_current) {
+			public seq1763_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname,Altova.Mapforce.IMFNode var3_current) {
 
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -459,7 +459,7 @@ namespace XmlToDataSet {
 
 			public System.Collections.IEnumerator GetEnumerator() { return new Enumerator(this); }
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos;
 				private seq1763_seq_ closure;
@@ -488,7 +488,7 @@ namespace XmlToDataSet {
 							// Unlike the other columns, PrevYrMemPartChange is read directly under
 							// PartA_GEN2, not under AuditInfo. Its value is still only written for
 							// returns that passed the AuditInfo filter.
-							current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PrevYrMemPartChange","http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PartA_GEN2","http://incometaxindiaefiling.gov.in/Corpmaster"),closure.var3_current)))));
+							current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PrevYrMemPartChange","http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PartA_GEN2","http://incometaxindiaefiling.gov.in/Corpmaster"),closure.var3_current)))));
 							++pos;
 							return true;
 					}
@@ -512,7 +512,7 @@ namespace XmlToDataSet {
 
 			public System.Collections.IEnumerator GetEnumerator() { return new Enumerator(this); }
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos;
 				private seq1764_filter closure;
@@ -529,14 +529,14 @@ namespace XmlToDataSet {
 						switch (state) {
 							case 1:
 								state = 2;
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR5","http://incometaxindiaefiling.gov.in/ITR5"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR5","http://incometaxindiaefiling.gov.in/ITR5"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							case 2:
 								if (!var2_filter_elements_qname.MoveNext()) {
 									state = 3;
 									break;
 								}
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AuditInfo","http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PartA_GEN2","http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))))) {
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AuditInfo","http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PartA_GEN2","http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))))) {
 									current = var2_filter_elements_qname.Current;
 									++pos;
 									return true;
@@ -544,7 +544,7 @@ namespace XmlToDataSet {
 								break;
 							case 3:
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname = null;
 								return false;
 						}
 					}
@@ -552,7 +552,7 @@ namespace XmlToDataSet {
 				}
 
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname = null;
 				}
 			}
 		}
@@ -563,11 +563,11 @@ namespace XmlToDataSet {
 		/// </summary>
 		private class seq1765_seq_ : System.Collections.IEnumerable {
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq1765_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname,Dalnezo.Mapforce.IMFNode var3_current) {
+			public seq1765_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname,Altova.Mapforce.IMFNode var3_current) {
 
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -576,7 +576,7 @@ namespace XmlToDataSet {
 
 			public System.Collections.IEnumerator GetEnumerator() { return new Enumerator(this); }
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos;
 				private seq1765_seq_ closure;
@@ -604,7 +604,7 @@ namespace XmlToDataSet {
 							state = 0;
 							// The flag is read from the first AuditInfo under the first
 							// PartA_GEN2. If more than one flag is present, only the first counts.
-							current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("RepSec92EFlag","http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AuditInfo","http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PartA_GEN2","http://incometaxindiaefiling.gov.in/Corpmaster"),closure.var3_current)))))));
+							current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("RepSec92EFlag","http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AuditInfo","http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PartA_GEN2","http://incometaxindiaefiling.gov.in/Corpmaster"),closure.var3_current)))))));
 							++pos;
 							return true;
 					}
@@ -625,16 +625,16 @@ namespace XmlToDataSet {
 		/// </summary>
 		private class seq1766_join : System.Collections.IEnumerable {
 
-			private Dalnezo.Types.QName var1_create_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_element_qname;
-			private Dalnezo.Types.QName var3_create_qname;
-			private Dalnezo.Types.QName var4_create_qname;
-			private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var8_current;
+			private Altova.Types.QName var1_create_qname;
+			private Altova.Mapforce.IMFNode var2_create_element_qname;
+			private Altova.Types.QName var3_create_qname;
+			private Altova.Types.QName var4_create_qname;
+			private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var8_current;
 
-			public seq1766_join(Dalnezo.Types.QName var1_create_qname,Dalnezo.Mapforce.IMFNode var2_create_element_qname,Dalnezo.Types.QName var3_create_qname,Dalnezo.Types.QName var4_create_qname,Dalnezo.Mapforce.IMFNode var5_create_attribute_qname,Dalnezo.Mapforce.IMFNode var6_create_attribute_qname,Dalnezo.Mapforce.IMFNode var7_create_attribute_qname,Dalnezo.Mapforce.IMFNode var8_current) {
+			public seq1766_join(Altova.Types.QName var1_create_qname,Altova.Mapforce.IMFNode var2_create_element_qname,Altova.Types.QName var3_create_qname,Altova.Types.QName var4_create_qname,Altova.Mapforce.IMFNode var5_create_attribute_qname,Altova.Mapforce.IMFNode var6_create_attribute_qname,Altova.Mapforce.IMFNode var7_create_attribute_qname,Altova.Mapforce.IMFNode var8_current) {
 
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_element_qname = var2_create_element_qname;
@@ -648,7 +648,7 @@ namespace XmlToDataSet {
 
 			public System.Collections.IEnumerator GetEnumerator() { return new Enumerator(this); }
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos;
 				private seq1766_join closure;
@@ -668,7 +668,7 @@ namespace XmlToDataSet {
 								state = 2;
 								// This attribute always comes first so it applies to the enclosing
 								// element before any child elements are added.
-								current = Dalnezo.Functions.Core.CreateAttribute(closure.var1_create_qname,Dalnezo.Functions.Core.Box("NatureOfBusiness"));
+								current = Altova.Functions.Core.CreateAttribute(closure.var1_create_qname,Altova.Functions.Core.Box("NatureOfBusiness"));
 								++pos;
 								return true;
 							case 2:
@@ -681,7 +681,7 @@ namespace XmlToDataSet {
 								// This element is built from the fixed names and attributes only,
 								// not from any Business data. It comes before the per-business
 								// elements.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname,new seq1767_seq_(closure.var4_create_qname,closure.var5_create_attribute_qname,closure.var6_create_attribute_qname,closure.var7_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname,new seq1767_seq_(closure.var4_create_qname,closure.var5_create_attribute_qname,closure.var6_create_attribute_qname,closure.var7_create_attribute_qname));
 								++pos;
 								return true;
 							case 4:
@@ -690,7 +690,7 @@ namespace XmlToDataSet {
 								// the first PartA_GEN2. The enumerator is created lazily at this
 								// state, so nothing is read before the fixed items have been
 								// yielded.
-								var9_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Business","http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("NatOfBus","http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PartA_GEN2","http://incometaxindiaefiling.gov.in/Corpmaster"),closure.var8_current))))).GetEnumerator();
+								var9_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Business","http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("NatOfBus","http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PartA_GEN2","http://incometaxindiaefiling.gov.in/Corpmaster"),closure.var8_current))))).GetEnumerator();
 								break;
 							case 5:
 								if (!var9_filter_elements_qname.MoveNext()) {
@@ -701,14 +701,14 @@ namespace XmlToDataSet {
 								// name as the fixed element above. In this call var6 is passed
 								// before var5, the reverse of the seq1767_seq_ call. The argument
 								// positions must match seq1770_join's parameters.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname,new seq1770_join(closure.var4_create_qname,closure.var6_create_attribute_qname,closure.var5_create_attribute_qname,(Dalnezo.Mapforce.IMFNode)var9_filter_elements_qname.Current,closure.var7_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname,new seq1770_join(closure.var4_create_qname,closure.var6_create_attribute_qname,closure.var5_create_attribute_qname,(Altova.Mapforce.IMFNode)var9_filter_elements_qname.Current,closure.var7_create_attribute_qname));
 								++pos;
 								return true;
 							case 6:
 								state = 0;
 								// Released once the Business entries run out. Dispose below covers
 								// the case where the caller stops early.
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var9_filter_elements_qname);var9_filter_elements_qname = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var9_filter_elements_qname);var9_filter_elements_qname = null;
 								return false;
 						}
 					}
@@ -716,7 +716,7 @@ namespace XmlToDataSet {
 				}
 
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var9_filter_elements_qname);var9_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var9_filter_elements_qname);var9_filter_elements_qname = null;
 		          
 				}
 			}
@@ -724,10 +724,10 @@ namespace XmlToDataSet {
 
 		private partial class seq1767_seq_ : System.Collections.IEnumerable {
 
-			private Dalnezo.Types.QName var1_create_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
+			private Altova.Types.QName var1_create_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var4_create_attribute_qname;
 		
 		}
 		#endregion

@@ -4,14 +4,14 @@ using System.Web;
 using System.Xml.XPath;
 using System.Xml.Xsl;
 using System.Xml.Serialization;
-using Dalnezo.Mapforce;
-using Dalnezo.Functions;
+using Altova.Mapforce;
+using Altova.Functions;
 using Console = System.Console;
-using Dalnezo;
+using Altova;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_5:Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_5:Altova.TraceProvider
 	{
 		#region Nested class seq1774_seq_
 		private partial class seq1774_seq_: IEnumerable

@@ -9,9 +9,9 @@ namespace XmlToDataSet {
 	using global::System.Xml.Schema;
 	using global::System.Data;
 	using global::System.Diagnostics;
-	using global::Dalnezo.Mapforce;
+	using global::Altova.Mapforce;
 	
-	public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {
+	public partial class MappingMapToExcel_file_5 : Altova.TraceProvider {
 		
 		partial class seq1836_seq_ : IEnumerable {
 			partial class Enumerator : IMFEnumerator
@@ -101,15 +101,15 @@ namespace XmlToDataSet {
 		/// "TotFundApply".
 		/// </summary>
 		class seq1837_seq_ : IEnumerable {
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
 			/// <summary>
 			/// The two nodes are stored as they are, with no null check. They are yielded in the
 			/// order of the parameters, first var1 and then var2, so swapping the arguments swaps
 			/// the first two items.
 			/// </summary>
-			public seq1837_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			public seq1837_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
@@ -219,10 +219,10 @@ namespace XmlToDataSet {
 		/// the sequence classes above.
 		/// </summary>
 		class seq1838_seq_ : IEnumerable {
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-			public seq1838_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			public seq1838_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
@@ -308,10 +308,10 @@ namespace XmlToDataSet {
 		/// then the name.
 		/// </summary>
 		class seq1839_seq_ : IEnumerable {
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-			public seq1839_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			public seq1839_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
@@ -395,10 +395,10 @@ namespace XmlToDataSet {
 		/// Yields two attribute nodes and then "TotStkInTradAmt".
 		/// </summary>
 		class seq1840_seq_ : IEnumerable {
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-			public seq1840_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			public seq1840_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
@@ -482,10 +482,10 @@ namespace XmlToDataSet {
 		/// after construction, so every pass returns the same references.
 		/// </summary>
 		class seq1841_seq_ : IEnumerable {
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-			public seq1841_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			public seq1841_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
@@ -577,81 +577,81 @@ namespace XmlToDataSet {
 			/// The qualified names and attribute nodes are all set once in the constructor. The
 			/// enumerator reads them through its closure reference.
 			/// </summary>
-			Dalnezo.Types.QName var3_create_qname;
-			Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-			Dalnezo.Types.QName var5_create_qname;
-			Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var21_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var23_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var25_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var27_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var29_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var31_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var33_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var35_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var37_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var39_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var41_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var43_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var45_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var47_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var49_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var51_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var53_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var55_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var57_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var59_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var61_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var63_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var65_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var67_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var69_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var71_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var73_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var75_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var77_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var79_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var81_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var83_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var85_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var87_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var89_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var91_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var93_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var95_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var97_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var99_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var101_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var103_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var105_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var107_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var109_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var111_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var113_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var115_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var117_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var119_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var121_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var123_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var125_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var127_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var129_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var131_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var133_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var135_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var137_create_attribute_qname;
+			Altova.Types.QName var3_create_qname;
+			Altova.Mapforce.IMFNode var4_create_attribute_qname;
+			Altova.Types.QName var5_create_qname;
+			Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			Altova.Mapforce.IMFNode var9_create_attribute_qname;
+			Altova.Mapforce.IMFNode var11_create_attribute_qname;
+			Altova.Mapforce.IMFNode var13_create_attribute_qname;
+			Altova.Mapforce.IMFNode var15_create_attribute_qname;
+			Altova.Mapforce.IMFNode var17_create_attribute_qname;
+			Altova.Mapforce.IMFNode var19_create_attribute_qname;
+			Altova.Mapforce.IMFNode var21_create_attribute_qname;
+			Altova.Mapforce.IMFNode var23_create_attribute_qname;
+			Altova.Mapforce.IMFNode var25_create_attribute_qname;
+			Altova.Mapforce.IMFNode var27_create_attribute_qname;
+			Altova.Mapforce.IMFNode var29_create_attribute_qname;
+			Altova.Mapforce.IMFNode var31_create_attribute_qname;
+			Altova.Mapforce.IMFNode var33_create_attribute_qname;
+			Altova.Mapforce.IMFNode var35_create_attribute_qname;
+			Altova.Mapforce.IMFNode var37_create_attribute_qname;
+			Altova.Mapforce.IMFNode var39_create_attribute_qname;
+			Altova.Mapforce.IMFNode var41_create_attribute_qname;
+			Altova.Mapforce.IMFNode var43_create_attribute_qname;
+			Altova.Mapforce.IMFNode var45_create_attribute_qname;
+			Altova.Mapforce.IMFNode var47_create_attribute_qname;
+			Altova.Mapforce.IMFNode var49_create_attribute_qname;
+			Altova.Mapforce.IMFNode var51_create_attribute_qname;
+			Altova.Mapforce.IMFNode var53_create_attribute_qname;
+			Altova.Mapforce.IMFNode var55_create_attribute_qname;
+			Altova.Mapforce.IMFNode var57_create_attribute_qname;
+			Altova.Mapforce.IMFNode var59_create_attribute_qname;
+			Altova.Mapforce.IMFNode var61_create_attribute_qname;
+			Altova.Mapforce.IMFNode var63_create_attribute_qname;
+			Altova.Mapforce.IMFNode var65_create_attribute_qname;
+			Altova.Mapforce.IMFNode var67_create_attribute_qname;
+			Altova.Mapforce.IMFNode var69_create_attribute_qname;
+			Altova.Mapforce.IMFNode var71_create_attribute_qname;
+			Altova.Mapforce.IMFNode var73_create_attribute_qname;
+			Altova.Mapforce.IMFNode var75_create_attribute_qname;
+			Altova.Mapforce.IMFNode var77_create_attribute_qname;
+			Altova.Mapforce.IMFNode var79_create_attribute_qname;
+			Altova.Mapforce.IMFNode var81_create_attribute_qname;
+			Altova.Mapforce.IMFNode var83_create_attribute_qname;
+			Altova.Mapforce.IMFNode var85_create_attribute_qname;
+			Altova.Mapforce.IMFNode var87_create_attribute_qname;
+			Altova.Mapforce.IMFNode var89_create_attribute_qname;
+			Altova.Mapforce.IMFNode var91_create_attribute_qname;
+			Altova.Mapforce.IMFNode var93_create_attribute_qname;
+			Altova.Mapforce.IMFNode var95_create_attribute_qname;
+			Altova.Mapforce.IMFNode var97_create_attribute_qname;
+			Altova.Mapforce.IMFNode var99_create_attribute_qname;
+			Altova.Mapforce.IMFNode var101_create_attribute_qname;
+			Altova.Mapforce.IMFNode var103_create_attribute_qname;
+			Altova.Mapforce.IMFNode var105_create_attribute_qname;
+			Altova.Mapforce.IMFNode var107_create_attribute_qname;
+			Altova.Mapforce.IMFNode var109_create_attribute_qname;
+			Altova.Mapforce.IMFNode var111_create_attribute_qname;
+			Altova.Mapforce.IMFNode var113_create_attribute_qname;
+			Altova.Mapforce.IMFNode var115_create_attribute_qname;
+			Altova.Mapforce.IMFNode var117_create_attribute_qname;
+			Altova.Mapforce.IMFNode var119_create_attribute_qname;
+			Altova.Mapforce.IMFNode var121_create_attribute_qname;
+			Altova.Mapforce.IMFNode var123_create_attribute_qname;
+			Altova.Mapforce.IMFNode var125_create_attribute_qname;
+			Altova.Mapforce.IMFNode var127_create_attribute_qname;
+			Altova.Mapforce.IMFNode var129_create_attribute_qname;
+			Altova.Mapforce.IMFNode var131_create_attribute_qname;
+			Altova.Mapforce.IMFNode var133_create_attribute_qname;
+			Altova.Mapforce.IMFNode var135_create_attribute_qname;
+			Altova.Mapforce.IMFNode var137_create_attribute_qname;
 			
 			/// <summary>
 			/// Stores every argument as it is, with no null checks or copies. The number and order
 			/// of the parameters must match the fields, because each one is assigned by name below.
 			/// </summary>
-			public seq1842_join(System.Collections.IEnumerable var1_filter_elements_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Types.QName var5_create_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, Dalnezo.Mapforce.IMFNode var17_create_attribute_qname, Dalnezo.Mapforce.IMFNode var19_create_attribute_qname, Dalnezo.Mapforce.IMFNode var21_create_attribute_qname, Dalnezo.Mapforce.IMFNode var23_create_attribute_qname, Dalnezo.Mapforce.IMFNode var25_create_attribute_qname, Dalnezo.Mapforce.IMFNode var27_create_attribute_qname, Dalnezo.Mapforce.IMFNode var29_create_attribute_qname, Dalnezo.Mapforce.IMFNode var31_create_attribute_qname, Dalnezo.Mapforce.IMFNode var33_create_attribute_qname, Dalnezo.Mapforce.IMFNode var35_create_attribute_qname, Dalnezo.Mapforce.IMFNode var37_create_attribute_qname, Dalnezo.Mapforce.IMFNode var39_create_attribute_qname, Dalnezo.Mapforce.IMFNode var41_create_attribute_qname, Dalnezo.Mapforce.IMFNode var43_create_attribute_qname, Dalnezo.Mapforce.IMFNode var45_create_attribute_qname, Dalnezo.Mapforce.IMFNode var47_create_attribute_qname, Dalnezo.Mapforce.IMFNode var49_create_attribute_qname, Dalnezo.Mapforce.IMFNode var51_create_attribute_qname, Dalnezo.Mapforce.IMFNode var53_create_attribute_qname, Dalnezo.Mapforce.IMFNode var55_create_attribute_qname, Dalnezo.Mapforce.IMFNode var57_create_attribute_qname, Dalnezo.Mapforce.IMFNode var59_create_attribute_qname, Dalnezo.Mapforce.IMFNode var61_create_attribute_qname, Dalnezo.Mapforce.IMFNode var63_create_attribute_qname, Dalnezo.Mapforce.IMFNode var65_create_attribute_qname, Dalnezo.Mapforce.IMFNode var67_create_attribute_qname, Dalnezo.Mapforce.IMFNode var69_create_attribute_qname, Dalnezo.Mapforce.IMFNode var71_create_attribute_qname, Dalnezo.Mapforce.IMFNode var73_create_attribute_qname, Dalnezo.Mapforce.IMFNode var75_create_attribute_qname, Dalnezo.Mapforce.IMFNode var77_create_attribute_qname, Dalnezo.Mapforce.IMFNode var79_create_attribute_qname, Dalnezo.Mapforce.IMFNode var81_create_attribute_qname, Dalnezo.Mapforce.IMFNode var83_create_attribute_qname, Dalnezo.Mapforce.IMFNode var85_create_attribute_qname, Dalnezo.Mapforce.IMFNode var87_create_attribute_qname, Dalnezo.Mapforce.IMFNode var89_create_attribute_qname, Dalnezo.Mapforce.IMFNode var91_create_attribute_qname, Dalnezo.Mapforce.IMFNode var93_create_attribute_qname, Dalnezo.Mapforce.IMFNode var95_create_attribute_qname, Dalnezo.Mapforce.IMFNode var97_create_attribute_qname, Dalnezo.Mapforce.IMFNode var99_create_attribute_qname, Dalnezo.Mapforce.IMFNode var101_create_attribute_qname, Dalnezo.Mapforce.IMFNode var103_create_attribute_qname, Dalnezo.Mapforce.IMFNode var105_create_attribute_qname, Dalnezo.Mapforce.IMFNode var107_create_attribute_qname, Dalnezo.Mapforce.IMFNode var109_create_attribute_qname, Dalnezo.Mapforce.IMFNode var111_create_attribute_qname, Dalnezo.Mapforce.IMFNode var113_create_attribute_qname, Dalnezo.Mapforce.IMFNode var115_create_attribute_qname, Dalnezo.Mapforce.IMFNode var117_create_attribute_qname, Dalnezo.Mapforce.IMFNode var119_create_attribute_qname, Dalnezo.Mapforce.IMFNode var121_create_attribute_qname, Dalnezo.Mapforce.IMFNode var123_create_attribute_qname, Dalnezo.Mapforce.IMFNode var125_create_attribute_qname, Dalnezo.Mapforce.IMFNode var127_create_attribute_qname, Dalnezo.Mapforce.IMFNode var129_create_attribute_qname, Dalnezo.Mapforce.IMFNode var131_create_attribute_qname, Dalnezo.Mapforce.IMFNode var133_create_attribute_qname, Dalnezo.Mapforce.IMFNode var135_create_attribute_qname, Dalnezo.Mapforce.IMFNode var137_create_attribute_qname) {
+			public seq1842_join(System.Collections.IEnumerable var1_filter_elements_qname, Altova.Types.QName var3_create_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Types.QName var5_create_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname, Altova.Mapforce.IMFNode var17_create_attribute_qname, Altova.Mapforce.IMFNode var19_create_attribute_qname, Altova.Mapforce.IMFNode var21_create_attribute_qname, Altova.Mapforce.IMFNode var23_create_attribute_qname, Altova.Mapforce.IMFNode var25_create_attribute_qname, Altova.Mapforce.IMFNode var27_create_attribute_qname, Altova.Mapforce.IMFNode var29_create_attribute_qname, Altova.Mapforce.IMFNode var31_create_attribute_qname, Altova.Mapforce.IMFNode var33_create_attribute_qname, Altova.Mapforce.IMFNode var35_create_attribute_qname, Altova.Mapforce.IMFNode var37_create_attribute_qname, Altova.Mapforce.IMFNode var39_create_attribute_qname, Altova.Mapforce.IMFNode var41_create_attribute_qname, Altova.Mapforce.IMFNode var43_create_attribute_qname, Altova.Mapforce.IMFNode var45_create_attribute_qname, Altova.Mapforce.IMFNode var47_create_attribute_qname, Altova.Mapforce.IMFNode var49_create_attribute_qname, Altova.Mapforce.IMFNode var51_create_attribute_qname, Altova.Mapforce.IMFNode var53_create_attribute_qname, Altova.Mapforce.IMFNode var55_create_attribute_qname, Altova.Mapforce.IMFNode var57_create_attribute_qname, Altova.Mapforce.IMFNode var59_create_attribute_qname, Altova.Mapforce.IMFNode var61_create_attribute_qname, Altova.Mapforce.IMFNode var63_create_attribute_qname, Altova.Mapforce.IMFNode var65_create_attribute_qname, Altova.Mapforce.IMFNode var67_create_attribute_qname, Altova.Mapforce.IMFNode var69_create_attribute_qname, Altova.Mapforce.IMFNode var71_create_attribute_qname, Altova.Mapforce.IMFNode var73_create_attribute_qname, Altova.Mapforce.IMFNode var75_create_attribute_qname, Altova.Mapforce.IMFNode var77_create_attribute_qname, Altova.Mapforce.IMFNode var79_create_attribute_qname, Altova.Mapforce.IMFNode var81_create_attribute_qname, Altova.Mapforce.IMFNode var83_create_attribute_qname, Altova.Mapforce.IMFNode var85_create_attribute_qname, Altova.Mapforce.IMFNode var87_create_attribute_qname, Altova.Mapforce.IMFNode var89_create_attribute_qname, Altova.Mapforce.IMFNode var91_create_attribute_qname, Altova.Mapforce.IMFNode var93_create_attribute_qname, Altova.Mapforce.IMFNode var95_create_attribute_qname, Altova.Mapforce.IMFNode var97_create_attribute_qname, Altova.Mapforce.IMFNode var99_create_attribute_qname, Altova.Mapforce.IMFNode var101_create_attribute_qname, Altova.Mapforce.IMFNode var103_create_attribute_qname, Altova.Mapforce.IMFNode var105_create_attribute_qname, Altova.Mapforce.IMFNode var107_create_attribute_qname, Altova.Mapforce.IMFNode var109_create_attribute_qname, Altova.Mapforce.IMFNode var111_create_attribute_qname, Altova.Mapforce.IMFNode var113_create_attribute_qname, Altova.Mapforce.IMFNode var115_create_attribute_qname, Altova.Mapforce.IMFNode var117_create_attribute_qname, Altova.Mapforce.IMFNode var119_create_attribute_qname, Altova.Mapforce.IMFNode var121_create_attribute_qname, Altova.Mapforce.IMFNode var123_create_attribute_qname, Altova.Mapforce.IMFNode var125_create_attribute_qname, Altova.Mapforce.IMFNode var127_create_attribute_qname, Altova.Mapforce.IMFNode var129_create_attribute_qname, Altova.Mapforce.IMFNode var131_create_attribute_qname, Altova.Mapforce.IMFNode var133_create_attribute_qname, Altova.Mapforce.IMFNode var135_create_attribute_qname, Altova.Mapforce.IMFNode var137_create_attribute_qname) {
 				this.var1_filter_elements_qname = var1_filter_elements_qname;
 				this.var3_create_qname = var3_create_qname;
 				this.var4_create_attribute_qname = var4_create_attribute_qname;

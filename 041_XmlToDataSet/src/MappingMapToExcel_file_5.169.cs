@@ -1,13 +1,13 @@
 using System.Collections;
 using System.Collections.Generic;
-using Dalnezo;
-using Dalnezo.Types;
+using Altova;
+using Altova.Types;
 using System.Data.SqlTypes;
-using Mapforce = Dalnezo.Mapforce;
-using Functions = Dalnezo.Functions;
+using Mapforce = Altova.Mapforce;
+using Functions = Altova.Functions;
 
 namespace XmlToDataSet {
-public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {
+public partial class MappingMapToExcel_file_5 : Altova.TraceProvider {
 	private partial class seq1842_join : IEnumerable {
 		
 		private partial class Enumerator : Mapforce.IMFEnumerator {

@@ -1,7 +1,7 @@
 using System.Collections;
 using System.Xml.Serialization;
-using Dalnezo;
-using Dalnezo.Mapforce;
+using Altova;
+using Altova.Mapforce;
 
 namespace XmlToDataSet
 {

@@ -1,5 +1,5 @@
-using Dalnezo;
-using Dalnezo.Mapforce;
+using Altova;
+using Altova.Mapforce;
 
 using System;
 using System.Collections;
@@ -10,12 +10,12 @@ using System.Runtime;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_5 : Altova.TraceProvider
     { 
         private partial class seq2103_seq_  : System.Collections.IEnumerable
 		{
 
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				public bool MoveNext()
 				{
@@ -29,32 +29,32 @@ pos++;
 							return true;
 						case 2:
 							state = 3;
-current =  Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname,  Dalnezo.Functions.Core.Box("n"));
+current =  Altova.Functions.Core.CreateAttribute(closure.var2_create_qname,  Altova.Functions.Core.Box("n"));
 pos++;
 							return true;
 						case 3:
 							state = 0;
 // BalBFPrevYr under the same TaxProvAppr path. It goes through the signed chain, so a negative
 // balance brought forward keeps its sign.
-current =  Dalnezo.CoreTypes.DoubleToString(
-								Dalnezo.CoreTypes.DecimalToDouble(
-								Dalnezo.CoreTypes.LongToDecimal(
-								Dalnezo.CoreTypes.DecimalToLong(
-								Dalnezo.CoreTypes.DecimalToInteger(
-								Dalnezo.CoreTypes.ParseDecimal(
-								Dalnezo.CoreTypes.NodeToString(
-								(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-								Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("BalBFPrevYr", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-								(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-								Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("TaxProvAppr", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-								(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-								Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("DebitsToPL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-								(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-								Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("PARTA_PL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+current =  Altova.CoreTypes.DoubleToString(
+								Altova.CoreTypes.DecimalToDouble(
+								Altova.CoreTypes.LongToDecimal(
+								Altova.CoreTypes.DecimalToLong(
+								Altova.CoreTypes.DecimalToInteger(
+								Altova.CoreTypes.ParseDecimal(
+								Altova.CoreTypes.NodeToString(
+								(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+								Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("BalBFPrevYr", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+								(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+								Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("TaxProvAppr", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+								(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+								Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("DebitsToPL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+								(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+								Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("PARTA_PL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
 								closure.var3_current
 								)))))))))))))));
 pos++;
@@ -75,7 +75,7 @@ pos++;
         /// </summary>
         private class seq2104_seq_  : System.Collections.IEnumerable
 		{
-			public seq2104_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq2104_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -86,7 +86,7 @@ pos++;
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private object current;
 				/// <summary>
@@ -127,32 +127,32 @@ pos++;
 							return true;
 						case 2:
 							state = 3;
-current =  Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname,  Dalnezo.Functions.Core.Box("n"));
+current =  Altova.Functions.Core.CreateAttribute(closure.var2_create_qname,  Altova.Functions.Core.Box("n"));
 pos++;
 							return true;
 						case 3:
 							state = 0;
 // Signed chain. A text of "75000" is written as "75000". NodeToString reads the node's text before
 // ParseDecimal turns it into a number.
-current =  Dalnezo.CoreTypes.DoubleToString(
-								Dalnezo.CoreTypes.DecimalToDouble(
-								Dalnezo.CoreTypes.LongToDecimal(
-								Dalnezo.CoreTypes.DecimalToLong(
-								Dalnezo.CoreTypes.DecimalToInteger(
-								Dalnezo.CoreTypes.ParseDecimal(
-								Dalnezo.CoreTypes.NodeToString(
-								(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-								Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("AmtAvlAppr", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-								(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-								Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("TaxProvAppr", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-								(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-								Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("DebitsToPL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-								(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-								Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("PARTA_PL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+current =  Altova.CoreTypes.DoubleToString(
+								Altova.CoreTypes.DecimalToDouble(
+								Altova.CoreTypes.LongToDecimal(
+								Altova.CoreTypes.DecimalToLong(
+								Altova.CoreTypes.DecimalToInteger(
+								Altova.CoreTypes.ParseDecimal(
+								Altova.CoreTypes.NodeToString(
+								(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+								Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("AmtAvlAppr", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+								(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+								Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("TaxProvAppr", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+								(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+								Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("DebitsToPL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+								(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+								Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("PARTA_PL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
 								closure.var3_current
 								)))))))))))))));
 pos++;
@@ -181,9 +181,9 @@ pos++;
 				{
 				}
 			}
-			private  Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private  Dalnezo.Types.QName var2_create_qname;
-			private  Dalnezo.Mapforce.IMFNode var3_current;
+			private  Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private  Altova.Types.QName var2_create_qname;
+			private  Altova.Mapforce.IMFNode var3_current;
 		}
         /// <summary>
         /// Enumerable of three items for one spreadsheet cell: the attribute node given by the
@@ -193,7 +193,7 @@ pos++;
         /// </summary>
         private class seq2105_seq_  : System.Collections.IEnumerable
 		{
-			public seq2105_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq2105_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -204,7 +204,7 @@ pos++;
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private object current;
 				private int pos;
@@ -242,7 +242,7 @@ pos++;
 							state = 3;
 // Second item. The literal "n" is the value stored in the attribute created under
 // var2_create_qname.
-current =  Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname,  Dalnezo.Functions.Core.Box("n"));
+current =  Altova.Functions.Core.CreateAttribute(closure.var2_create_qname,  Altova.Functions.Core.Box("n"));
 pos++;
 							return true;
 						// Last item. Setting state to 0 first means the next MoveNext leaves the
@@ -254,25 +254,25 @@ pos++;
 // then written through a double. A text of "250000" comes out as "250000". This chain uses ULong
 // where the PartnerAccBalTrf and BalBFPrevYr chains use Long, so the two kinds of cell do not
 // share one conversion.
-current =  Dalnezo.CoreTypes.DoubleToString(
-								Dalnezo.CoreTypes.DecimalToDouble(
-								Dalnezo.CoreTypes.ULongToDecimal(
-								Dalnezo.CoreTypes.DecimalToULong(
-								Dalnezo.CoreTypes.DecimalToInteger(
-								Dalnezo.CoreTypes.ParseDecimal(
-								Dalnezo.CoreTypes.NodeToString(
-								(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-								Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("TrfToReserves", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-								(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-								Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("TaxProvAppr", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-								(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-								Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("DebitsToPL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-								(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-								Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("PARTA_PL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+current =  Altova.CoreTypes.DoubleToString(
+								Altova.CoreTypes.DecimalToDouble(
+								Altova.CoreTypes.ULongToDecimal(
+								Altova.CoreTypes.DecimalToULong(
+								Altova.CoreTypes.DecimalToInteger(
+								Altova.CoreTypes.ParseDecimal(
+								Altova.CoreTypes.NodeToString(
+								(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+								Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("TrfToReserves", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+								(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+								Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("TaxProvAppr", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+								(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+								Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("DebitsToPL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+								(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+								Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("PARTA_PL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
 								closure.var3_current
 								)))))))))))))));
 pos++;
@@ -301,9 +301,9 @@ pos++;
 				{
 				}
 			}
-			private  Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private  Dalnezo.Types.QName var2_create_qname;
-			private  Dalnezo.Mapforce.IMFNode var3_current;
+			private  Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private  Altova.Types.QName var2_create_qname;
+			private  Altova.Mapforce.IMFNode var3_current;
 		}
         /// <summary>
         /// Cell sequence for PartnerAccBalTrf under PARTA_PL/DebitsToPL/TaxProvAppr. Its value goes
@@ -311,7 +311,7 @@ pos++;
         /// </summary>
         private class seq2106_seq_  : System.Collections.IEnumerable
 		{
-			public seq2106_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq2106_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -322,7 +322,7 @@ pos++;
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private object current;
 				private int pos;
@@ -352,30 +352,30 @@ pos++;
 							return true;
 						case 2:
 							state = 3;
-current =  Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname,  Dalnezo.Functions.Core.Box("n"));
+current =  Altova.Functions.Core.CreateAttribute(closure.var2_create_qname,  Altova.Functions.Core.Box("n"));
 pos++;
 							return true;
 						case 3:
 							state = 0;
-current =  Dalnezo.CoreTypes.DoubleToString(
-								Dalnezo.CoreTypes.DecimalToDouble(
-								Dalnezo.CoreTypes.LongToDecimal(
-								Dalnezo.CoreTypes.DecimalToLong(
-								Dalnezo.CoreTypes.DecimalToInteger(
-								Dalnezo.CoreTypes.ParseDecimal(
-								Dalnezo.CoreTypes.NodeToString(
-								(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-								Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("PartnerAccBalTrf", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-								(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-								Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("TaxProvAppr", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-								(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-								Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("DebitsToPL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-								(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-								Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("PARTA_PL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+current =  Altova.CoreTypes.DoubleToString(
+								Altova.CoreTypes.DecimalToDouble(
+								Altova.CoreTypes.LongToDecimal(
+								Altova.CoreTypes.DecimalToLong(
+								Altova.CoreTypes.DecimalToInteger(
+								Altova.CoreTypes.ParseDecimal(
+								Altova.CoreTypes.NodeToString(
+								(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+								Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("PartnerAccBalTrf", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+								(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+								Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("TaxProvAppr", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+								(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+								Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("DebitsToPL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+								(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+								Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("PARTA_PL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
 								closure.var3_current
 								)))))))))))))));
 pos++;
@@ -404,9 +404,9 @@ pos++;
 				{
 				}
 			}
-			private  Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private  Dalnezo.Types.QName var2_create_qname;
-			private  Dalnezo.Mapforce.IMFNode var3_current;
+			private  Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private  Altova.Types.QName var2_create_qname;
+			private  Altova.Mapforce.IMFNode var3_current;
 		}
         /// <summary>
         /// Enumerable over the ITR5 elements found under the first node of its input that also hold
@@ -425,7 +425,7 @@ pos++;
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private object current;
 				private int pos;
@@ -453,9 +453,9 @@ pos++;
 							state = 2;
 // Only the first node of the input is searched, and only its ITR5 children in the ITR5 namespace.
 // Any later nodes in the input are not looked at.
-var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"),
-								(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+var2_filter_elements_qname = Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"),
+								(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							break;
 						case 2:
 							// The inner enumerator keeps its place between calls. Returning from
@@ -467,13 +467,13 @@ var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(
 								// least one NoBooksOfAccPL child. The PARTA_PL, DebitsToPL and
 								// other section names are looked up in the Corpmaster namespace,
 								// not the ITR5 one.
-								if (Dalnezo.Functions.Core.Exists(
-								Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("NoBooksOfAccPL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-								(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-								Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("PARTA_PL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-								(Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current
+								if (Altova.Functions.Core.Exists(
+								Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("NoBooksOfAccPL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+								(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+								Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("PARTA_PL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+								(Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current
 								)))))
 								{
 current = var2_filter_elements_qname.Current;
@@ -491,7 +491,7 @@ pos++;
 							// The inner enumerator is released and set to null here. Dispose does
 							// the same release, which covers a caller that stops before the
 							// sequence ends.
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 							var2_filter_elements_qname = null;
 							return false;
 					}
@@ -521,7 +521,7 @@ pos++;
 				/// </summary>
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -533,7 +533,7 @@ pos++;
         /// </summary>
         private class seq2108_seq_  : System.Collections.IEnumerable
 		{
-			public seq2108_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq2108_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -544,7 +544,7 @@ pos++;
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private object current;
 				private int pos;
@@ -574,29 +574,29 @@ pos++;
 							return true;
 						case 2:
 							state = 3;
-current =  Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname,  Dalnezo.Functions.Core.Box("n"));
+current =  Altova.Functions.Core.CreateAttribute(closure.var2_create_qname,  Altova.Functions.Core.Box("n"));
 pos++;
 							return true;
 						case 3:
 							state = 0;
 // GrossReceipt goes through the unsigned 64-bit chain. A text of "1200000.00" comes out as
 // "1200000".
-current =  Dalnezo.CoreTypes.DoubleToString(
-								Dalnezo.CoreTypes.DecimalToDouble(
-								Dalnezo.CoreTypes.ULongToDecimal(
-								Dalnezo.CoreTypes.DecimalToULong(
-								Dalnezo.CoreTypes.DecimalToInteger(
-								Dalnezo.CoreTypes.ParseDecimal(
-								Dalnezo.CoreTypes.NodeToString(
-								(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-								Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("GrossReceipt", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-								(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-								Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("NoBooksOfAccPL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-								(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-								Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("PARTA_PL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+current =  Altova.CoreTypes.DoubleToString(
+								Altova.CoreTypes.DecimalToDouble(
+								Altova.CoreTypes.ULongToDecimal(
+								Altova.CoreTypes.DecimalToULong(
+								Altova.CoreTypes.DecimalToInteger(
+								Altova.CoreTypes.ParseDecimal(
+								Altova.CoreTypes.NodeToString(
+								(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+								Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("GrossReceipt", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+								(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+								Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("NoBooksOfAccPL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+								(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+								Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("PARTA_PL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
 								closure.var3_current
 								)))))))))))));
 pos++;
@@ -625,9 +625,9 @@ pos++;
 				{
 				}
 			}
-			private  Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private  Dalnezo.Types.QName var2_create_qname;
-			private  Dalnezo.Mapforce.IMFNode var3_current;
+			private  Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private  Altova.Types.QName var2_create_qname;
+			private  Altova.Mapforce.IMFNode var3_current;
 		}
         /// <summary>
         /// Same selection as seq2107_filter: ITR5 returns that hold a NoBooksOfAccPL section. It is
@@ -644,7 +644,7 @@ pos++;
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private object current;
 				private int pos;
@@ -670,20 +670,20 @@ pos++;
 					{
 						case 1:
 							state = 2;
-var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"),
-								(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+var2_filter_elements_qname = Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"),
+								(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							break;
 						case 2:
 							while (var2_filter_elements_qname.MoveNext())
 							{
-								if (Dalnezo.Functions.Core.Exists(
-								Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("NoBooksOfAccPL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-								(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-								Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("PARTA_PL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-								(Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current
+								if (Altova.Functions.Core.Exists(
+								Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("NoBooksOfAccPL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+								(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+								Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("PARTA_PL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+								(Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current
 								)))))
 								{
 current = var2_filter_elements_qname.Current;
@@ -695,7 +695,7 @@ pos++;
 							break;
 						case 3:
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 							var2_filter_elements_qname = null;
 							return false;
 					}
@@ -720,7 +720,7 @@ pos++;
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -732,7 +732,7 @@ pos++;
         /// </summary>
         private class seq2110_seq_  : System.Collections.IEnumerable
 		{
-			public seq2110_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq2110_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -743,7 +743,7 @@ pos++;
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private object current;
 				private int pos;
@@ -773,28 +773,28 @@ pos++;
 							return true;
 						case 2:
 							state = 3;
-current =  Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname,  Dalnezo.Functions.Core.Box("n"));
+current =  Altova.Functions.Core.CreateAttribute(closure.var2_create_qname,  Altova.Functions.Core.Box("n"));
 pos++;
 							return true;
 						case 3:
 							state = 0;
 // Signed chain: Long in place of ULong. A text of "-5000" keeps its sign and comes out as "-5000".
-current =  Dalnezo.CoreTypes.DoubleToString(
-								Dalnezo.CoreTypes.DecimalToDouble(
-								Dalnezo.CoreTypes.LongToDecimal(
-								Dalnezo.CoreTypes.DecimalToLong(
-								Dalnezo.CoreTypes.DecimalToInteger(
-								Dalnezo.CoreTypes.ParseDecimal(
-								Dalnezo.CoreTypes.NodeToString(
-								(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-								Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("GrossProfit", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-								(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-								Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("NoBooksOfAccPL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-								(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-								Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("PARTA_PL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+current =  Altova.CoreTypes.DoubleToString(
+								Altova.CoreTypes.DecimalToDouble(
+								Altova.CoreTypes.LongToDecimal(
+								Altova.CoreTypes.DecimalToLong(
+								Altova.CoreTypes.DecimalToInteger(
+								Altova.CoreTypes.ParseDecimal(
+								Altova.CoreTypes.NodeToString(
+								(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+								Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("GrossProfit", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+								(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+								Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("NoBooksOfAccPL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+								(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+								Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("PARTA_PL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
 								closure.var3_current
 								)))))))))))));
 pos++;
@@ -823,9 +823,9 @@ pos++;
 				{
 				}
 			}
-			private  Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private  Dalnezo.Types.QName var2_create_qname;
-			private  Dalnezo.Mapforce.IMFNode var3_current;
+			private  Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private  Altova.Types.QName var2_create_qname;
+			private  Altova.Mapforce.IMFNode var3_current;
 		}
         /// <summary>
         /// Same selection again, paired with the GrossProfit cell.
@@ -841,7 +841,7 @@ pos++;
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private object current;
 				private int pos;
@@ -867,20 +867,20 @@ pos++;
 					{
 						case 1:
 							state = 2;
-var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"),
-								(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+var2_filter_elements_qname = Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"),
+								(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							break;
 						case 2:
 							while (var2_filter_elements_qname.MoveNext())
 							{
-								if (Dalnezo.Functions.Core.Exists(
-								Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("NoBooksOfAccPL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-								(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-								Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("PARTA_PL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-								(Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current
+								if (Altova.Functions.Core.Exists(
+								Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("NoBooksOfAccPL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+								(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+								Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("PARTA_PL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+								(Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current
 								)))))
 								{
 current = var2_filter_elements_qname.Current;
@@ -892,7 +892,7 @@ pos++;
 							break;
 						case 3:
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 							var2_filter_elements_qname = null;
 							return false;
 					}
@@ -917,7 +917,7 @@ pos++;
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -929,7 +929,7 @@ pos++;
         /// </summary>
         private class seq2112_seq_  : System.Collections.IEnumerable
 		{
-			public seq2112_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq2112_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -940,7 +940,7 @@ pos++;
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private object current;
 				private int pos;
@@ -970,27 +970,27 @@ pos++;
 							return true;
 						case 2:
 							state = 3;
-current =  Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname,  Dalnezo.Functions.Core.Box("n"));
+current =  Altova.Functions.Core.CreateAttribute(closure.var2_create_qname,  Altova.Functions.Core.Box("n"));
 pos++;
 							return true;
 						case 3:
 							state = 0;
-current =  Dalnezo.CoreTypes.DoubleToString(
-								Dalnezo.CoreTypes.DecimalToDouble(
-								Dalnezo.CoreTypes.ULongToDecimal(
-								Dalnezo.CoreTypes.DecimalToULong(
-								Dalnezo.CoreTypes.DecimalToInteger(
-								Dalnezo.CoreTypes.ParseDecimal(
-								Dalnezo.CoreTypes.NodeToString(
-								(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-								Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("Expenses", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-								(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-								Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("NoBooksOfAccPL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-								(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-								Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("PARTA_PL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+current =  Altova.CoreTypes.DoubleToString(
+								Altova.CoreTypes.DecimalToDouble(
+								Altova.CoreTypes.ULongToDecimal(
+								Altova.CoreTypes.DecimalToULong(
+								Altova.CoreTypes.DecimalToInteger(
+								Altova.CoreTypes.ParseDecimal(
+								Altova.CoreTypes.NodeToString(
+								(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+								Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("Expenses", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+								(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+								Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("NoBooksOfAccPL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+								(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+								Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("PARTA_PL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
 								closure.var3_current
 								)))))))))))));
 pos++;
@@ -1019,9 +1019,9 @@ pos++;
 				{
 				}
 			}
-			private  Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private  Dalnezo.Types.QName var2_create_qname;
-			private  Dalnezo.Mapforce.IMFNode var3_current;
+			private  Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private  Altova.Types.QName var2_create_qname;
+			private  Altova.Mapforce.IMFNode var3_current;
 		}
         /// <summary>
         /// Same selection again, paired with the Expenses cell.
@@ -1037,7 +1037,7 @@ pos++;
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private object current;
 				private int pos;
@@ -1063,20 +1063,20 @@ pos++;
 					{
 						case 1:
 							state = 2;
-var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"),
-								(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+var2_filter_elements_qname = Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"),
+								(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							break;
 						case 2:
 							while (var2_filter_elements_qname.MoveNext())
 							{
-								if (Dalnezo.Functions.Core.Exists(
-								Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("NoBooksOfAccPL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-								(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-								Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("PARTA_PL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-								(Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current
+								if (Altova.Functions.Core.Exists(
+								Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("NoBooksOfAccPL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+								(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+								Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("PARTA_PL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+								(Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current
 								)))))
 								{
 current = var2_filter_elements_qname.Current;
@@ -1088,7 +1088,7 @@ pos++;
 							break;
 						case 3:
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 							var2_filter_elements_qname = null;
 							return false;
 					}
@@ -1113,7 +1113,7 @@ pos++;
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -1121,9 +1121,9 @@ pos++;
 		}
         private partial class seq2114_seq_  : System.Collections.IEnumerable
 		{
-			private  Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private  Dalnezo.Types.QName var2_create_qname;
-			private  Dalnezo.Mapforce.IMFNode var3_current;
+			private  Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private  Altova.Types.QName var2_create_qname;
+			private  Altova.Mapforce.IMFNode var3_current;
 		}
     }
 }

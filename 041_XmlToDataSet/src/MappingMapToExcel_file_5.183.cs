@@ -1,7 +1,7 @@
 namespace XmlToDataSet
 {
 
-    public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
+    public partial class MappingMapToExcel_file_5 : Altova.TraceProvider
     {
 
         private partial class seq2126_seq_ : System.Collections.IEnumerable
@@ -9,7 +9,7 @@ namespace XmlToDataSet
 
 
 
-            private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private partial class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 /// <summary>
                 /// Each call yields at most one item and advances the state: 1 yields the
@@ -34,7 +34,7 @@ namespace XmlToDataSet
                                 // QName and whose value is the boxed string "OtherInfo". Because
                                 // it is the first item, this attribute comes before any element
                                 // content.
-                                current = Dalnezo.Functions.Core.CreateAttribute(closure.var1_create_qname,Dalnezo.Functions.Core.Box("OtherInfo"));
+                                current = Altova.Functions.Core.CreateAttribute(closure.var1_create_qname,Altova.Functions.Core.Box("OtherInfo"));
                                 pos++;
                                 return true;
                             case 2:
@@ -55,7 +55,7 @@ namespace XmlToDataSet
                                 // var2 through var75. Inserting or dropping one shifts every later
                                 // column. The row object is only constructed when enumeration
                                 // reaches this state.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname,new seq2127_seq_(closure.var4_create_qname,closure.var5_create_attribute_qname,closure.var6_create_attribute_qname,closure.var7_create_attribute_qname,closure.var8_create_attribute_qname,closure.var9_create_attribute_qname,closure.var10_create_attribute_qname,closure.var11_create_attribute_qname,closure.var12_create_attribute_qname,closure.var13_create_attribute_qname,closure.var14_create_attribute_qname,closure.var15_create_attribute_qname,closure.var16_create_attribute_qname,closure.var17_create_attribute_qname,closure.var18_create_attribute_qname,closure.var19_create_attribute_qname,closure.var20_create_attribute_qname,closure.var21_create_attribute_qname,closure.var22_create_attribute_qname,closure.var23_create_attribute_qname,closure.var24_create_attribute_qname,closure.var25_create_attribute_qname,closure.var26_create_attribute_qname,closure.var27_create_attribute_qname,closure.var28_create_attribute_qname,closure.var29_create_attribute_qname,closure.var30_create_attribute_qname,closure.var31_create_attribute_qname,closure.var32_create_attribute_qname,closure.var33_create_attribute_qname,closure.var34_create_attribute_qname,closure.var35_create_attribute_qname,closure.var36_create_attribute_qname,closure.var37_create_attribute_qname,closure.var38_create_attribute_qname,closure.var39_create_attribute_qname,closure.var40_create_attribute_qname,closure.var41_create_attribute_qname,closure.var42_create_attribute_qname,closure.var43_create_attribute_qname,closure.var44_create_attribute_qname,closure.var45_create_attribute_qname,closure.var46_create_attribute_qname,closure.var47_create_attribute_qname,closure.var48_create_attribute_qname,closure.var49_create_attribute_qname,closure.var50_create_attribute_qname,closure.var51_create_attribute_qname,closure.var52_create_attribute_qname,closure.var53_create_attribute_qname,closure.var54_create_attribute_qname,closure.var55_create_attribute_qname,closure.var56_create_attribute_qname,closure.var57_create_attribute_qname,closure.var58_create_attribute_qname,closure.var59_create_attribute_qname,closure.var60_create_attribute_qname,closure.var61_create_attribute_qname,closure.var62_create_attribute_qname,closure.var63_create_attribute_qname,closure.var64_create_attribute_qname,closure.var65_create_attribute_qname,closure.var66_create_attribute_qname,closure.var67_create_attribute_qname,closure.var68_create_attribute_qname,closure.var69_create_attribute_qname,closure.var70_create_attribute_qname,closure.var71_create_attribute_qname,closure.var72_create_attribute_qname,closure.var73_create_attribute_qname,closure.var74_create_attribute_qname,closure.var75_create_attribute_qname,closure.var76_create_attribute_qname,closure.var77_create_attribute_qname,closure.var78_create_attribute_qname));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname,new seq2127_seq_(closure.var4_create_qname,closure.var5_create_attribute_qname,closure.var6_create_attribute_qname,closure.var7_create_attribute_qname,closure.var8_create_attribute_qname,closure.var9_create_attribute_qname,closure.var10_create_attribute_qname,closure.var11_create_attribute_qname,closure.var12_create_attribute_qname,closure.var13_create_attribute_qname,closure.var14_create_attribute_qname,closure.var15_create_attribute_qname,closure.var16_create_attribute_qname,closure.var17_create_attribute_qname,closure.var18_create_attribute_qname,closure.var19_create_attribute_qname,closure.var20_create_attribute_qname,closure.var21_create_attribute_qname,closure.var22_create_attribute_qname,closure.var23_create_attribute_qname,closure.var24_create_attribute_qname,closure.var25_create_attribute_qname,closure.var26_create_attribute_qname,closure.var27_create_attribute_qname,closure.var28_create_attribute_qname,closure.var29_create_attribute_qname,closure.var30_create_attribute_qname,closure.var31_create_attribute_qname,closure.var32_create_attribute_qname,closure.var33_create_attribute_qname,closure.var34_create_attribute_qname,closure.var35_create_attribute_qname,closure.var36_create_attribute_qname,closure.var37_create_attribute_qname,closure.var38_create_attribute_qname,closure.var39_create_attribute_qname,closure.var40_create_attribute_qname,closure.var41_create_attribute_qname,closure.var42_create_attribute_qname,closure.var43_create_attribute_qname,closure.var44_create_attribute_qname,closure.var45_create_attribute_qname,closure.var46_create_attribute_qname,closure.var47_create_attribute_qname,closure.var48_create_attribute_qname,closure.var49_create_attribute_qname,closure.var50_create_attribute_qname,closure.var51_create_attribute_qname,closure.var52_create_attribute_qname,closure.var53_create_attribute_qname,closure.var54_create_attribute_qname,closure.var55_create_attribute_qname,closure.var56_create_attribute_qname,closure.var57_create_attribute_qname,closure.var58_create_attribute_qname,closure.var59_create_attribute_qname,closure.var60_create_attribute_qname,closure.var61_create_attribute_qname,closure.var62_create_attribute_qname,closure.var63_create_attribute_qname,closure.var64_create_attribute_qname,closure.var65_create_attribute_qname,closure.var66_create_attribute_qname,closure.var67_create_attribute_qname,closure.var68_create_attribute_qname,closure.var69_create_attribute_qname,closure.var70_create_attribute_qname,closure.var71_create_attribute_qname,closure.var72_create_attribute_qname,closure.var73_create_attribute_qname,closure.var74_create_attribute_qname,closure.var75_create_attribute_qname,closure.var76_create_attribute_qname,closure.var77_create_attribute_qname,closure.var78_create_attribute_qname));
                                 pos++;
                                 return true;
                             case 4:
@@ -70,7 +70,7 @@ namespace XmlToDataSet
                                 // and var9. Arguments bind by position, so any reordering changes
                                 // which node the join receives in each slot. This row is
                                 // constructed only after the first row has been yielded.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname,new seq2201_join(closure.var79_filter_elements_qname,closure.var4_create_qname,closure.var6_create_attribute_qname,closure.var5_create_attribute_qname,closure.var7_create_attribute_qname,closure.var8_create_attribute_qname,closure.var80_create_qname,closure.var9_create_attribute_qname,closure.var10_create_attribute_qname,closure.var11_create_attribute_qname,closure.var12_create_attribute_qname,closure.var13_create_attribute_qname,closure.var14_create_attribute_qname,closure.var15_create_attribute_qname,closure.var16_create_attribute_qname,closure.var17_create_attribute_qname,closure.var18_create_attribute_qname,closure.var19_create_attribute_qname,closure.var20_create_attribute_qname,closure.var21_create_attribute_qname,closure.var22_create_attribute_qname,closure.var23_create_attribute_qname,closure.var24_create_attribute_qname,closure.var25_create_attribute_qname,closure.var26_create_attribute_qname,closure.var27_create_attribute_qname,closure.var28_create_attribute_qname,closure.var29_create_attribute_qname,closure.var30_create_attribute_qname,closure.var31_create_attribute_qname,closure.var32_create_attribute_qname,closure.var33_create_attribute_qname,closure.var34_create_attribute_qname,closure.var35_create_attribute_qname,closure.var36_create_attribute_qname,closure.var37_create_attribute_qname,closure.var38_create_attribute_qname,closure.var39_create_attribute_qname,closure.var40_create_attribute_qname,closure.var41_create_attribute_qname,closure.var42_create_attribute_qname,closure.var43_create_attribute_qname,closure.var44_create_attribute_qname,closure.var45_create_attribute_qname,closure.var46_create_attribute_qname,closure.var47_create_attribute_qname,closure.var48_create_attribute_qname,closure.var49_create_attribute_qname,closure.var50_create_attribute_qname,closure.var51_create_attribute_qname,closure.var52_create_attribute_qname,closure.var53_create_attribute_qname,closure.var54_create_attribute_qname,closure.var55_create_attribute_qname,closure.var56_create_attribute_qname,closure.var57_create_attribute_qname,closure.var58_create_attribute_qname,closure.var59_create_attribute_qname,closure.var60_create_attribute_qname,closure.var61_create_attribute_qname,closure.var62_create_attribute_qname,closure.var63_create_attribute_qname,closure.var64_create_attribute_qname,closure.var65_create_attribute_qname,closure.var66_create_attribute_qname,closure.var67_create_attribute_qname,closure.var68_create_attribute_qname,closure.var69_create_attribute_qname,closure.var70_create_attribute_qname,closure.var71_create_attribute_qname,closure.var72_create_attribute_qname,closure.var73_create_attribute_qname,closure.var74_create_attribute_qname,closure.var75_create_attribute_qname,closure.var76_create_attribute_qname,closure.var77_create_attribute_qname,closure.var78_create_attribute_qname));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname,new seq2201_join(closure.var79_filter_elements_qname,closure.var4_create_qname,closure.var6_create_attribute_qname,closure.var5_create_attribute_qname,closure.var7_create_attribute_qname,closure.var8_create_attribute_qname,closure.var80_create_qname,closure.var9_create_attribute_qname,closure.var10_create_attribute_qname,closure.var11_create_attribute_qname,closure.var12_create_attribute_qname,closure.var13_create_attribute_qname,closure.var14_create_attribute_qname,closure.var15_create_attribute_qname,closure.var16_create_attribute_qname,closure.var17_create_attribute_qname,closure.var18_create_attribute_qname,closure.var19_create_attribute_qname,closure.var20_create_attribute_qname,closure.var21_create_attribute_qname,closure.var22_create_attribute_qname,closure.var23_create_attribute_qname,closure.var24_create_attribute_qname,closure.var25_create_attribute_qname,closure.var26_create_attribute_qname,closure.var27_create_attribute_qname,closure.var28_create_attribute_qname,closure.var29_create_attribute_qname,closure.var30_create_attribute_qname,closure.var31_create_attribute_qname,closure.var32_create_attribute_qname,closure.var33_create_attribute_qname,closure.var34_create_attribute_qname,closure.var35_create_attribute_qname,closure.var36_create_attribute_qname,closure.var37_create_attribute_qname,closure.var38_create_attribute_qname,closure.var39_create_attribute_qname,closure.var40_create_attribute_qname,closure.var41_create_attribute_qname,closure.var42_create_attribute_qname,closure.var43_create_attribute_qname,closure.var44_create_attribute_qname,closure.var45_create_attribute_qname,closure.var46_create_attribute_qname,closure.var47_create_attribute_qname,closure.var48_create_attribute_qname,closure.var49_create_attribute_qname,closure.var50_create_attribute_qname,closure.var51_create_attribute_qname,closure.var52_create_attribute_qname,closure.var53_create_attribute_qname,closure.var54_create_attribute_qname,closure.var55_create_attribute_qname,closure.var56_create_attribute_qname,closure.var57_create_attribute_qname,closure.var58_create_attribute_qname,closure.var59_create_attribute_qname,closure.var60_create_attribute_qname,closure.var61_create_attribute_qname,closure.var62_create_attribute_qname,closure.var63_create_attribute_qname,closure.var64_create_attribute_qname,closure.var65_create_attribute_qname,closure.var66_create_attribute_qname,closure.var67_create_attribute_qname,closure.var68_create_attribute_qname,closure.var69_create_attribute_qname,closure.var70_create_attribute_qname,closure.var71_create_attribute_qname,closure.var72_create_attribute_qname,closure.var73_create_attribute_qname,closure.var74_create_attribute_qname,closure.var75_create_attribute_qname,closure.var76_create_attribute_qname,closure.var77_create_attribute_qname,closure.var78_create_attribute_qname));
                                 pos++;
                                 return true;
                         }
@@ -100,86 +100,86 @@ namespace XmlToDataSet
             /// This QName is passed as the first constructor argument. In the first row it is the
             /// value the caller supplied as var4.
             /// </summary>
-            private Dalnezo.Types.QName var1_create_qname;
+            private Altova.Types.QName var1_create_qname;
             /// <summary>
             /// Fields var2 to var75 hold the 74 attribute nodes in the exact order they were
             /// passed. The enumerator reaches them through its closure reference, so they must stay
             /// assigned for as long as any enumerator of this sequence is in use.
             /// </summary>
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var16_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var18_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var20_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var21_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var22_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var23_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var24_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var25_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var26_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var27_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var28_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var29_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var30_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var31_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var32_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var33_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var34_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var35_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var36_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var37_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var38_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var39_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var40_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var41_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var42_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var43_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var44_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var45_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var46_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var47_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var48_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var49_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var50_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var51_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var52_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var53_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var54_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var55_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var56_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var57_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var58_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var59_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var60_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var61_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var62_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var63_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var64_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var65_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var66_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var67_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var68_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var69_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var70_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var71_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var72_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var73_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var74_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var75_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var3_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var4_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var10_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var12_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var13_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var14_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var15_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var16_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var17_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var18_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var19_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var20_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var21_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var22_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var23_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var24_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var25_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var26_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var27_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var28_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var29_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var30_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var31_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var32_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var33_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var34_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var35_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var36_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var37_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var38_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var39_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var40_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var41_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var42_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var43_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var44_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var45_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var46_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var47_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var48_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var49_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var50_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var51_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var52_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var53_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var54_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var55_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var56_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var57_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var58_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var59_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var60_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var61_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var62_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var63_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var64_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var65_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var66_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var67_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var68_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var69_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var70_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var71_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var72_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var73_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var74_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var75_create_attribute_qname;
 
             /// <summary>
             /// This constructor only stores its arguments. It builds no nodes and does no
@@ -187,7 +187,7 @@ namespace XmlToDataSet
             /// uses it. Its parameter order is the contract with the caller that builds the first
             /// row.
             /// </summary>
-            public seq2127_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, Dalnezo.Mapforce.IMFNode var16_create_attribute_qname, Dalnezo.Mapforce.IMFNode var17_create_attribute_qname, Dalnezo.Mapforce.IMFNode var18_create_attribute_qname, Dalnezo.Mapforce.IMFNode var19_create_attribute_qname, Dalnezo.Mapforce.IMFNode var20_create_attribute_qname, Dalnezo.Mapforce.IMFNode var21_create_attribute_qname, Dalnezo.Mapforce.IMFNode var22_create_attribute_qname, Dalnezo.Mapforce.IMFNode var23_create_attribute_qname, Dalnezo.Mapforce.IMFNode var24_create_attribute_qname, Dalnezo.Mapforce.IMFNode var25_create_attribute_qname, Dalnezo.Mapforce.IMFNode var26_create_attribute_qname, Dalnezo.Mapforce.IMFNode var27_create_attribute_qname, Dalnezo.Mapforce.IMFNode var28_create_attribute_qname, Dalnezo.Mapforce.IMFNode var29_create_attribute_qname, Dalnezo.Mapforce.IMFNode var30_create_attribute_qname, Dalnezo.Mapforce.IMFNode var31_create_attribute_qname, Dalnezo.Mapforce.IMFNode var32_create_attribute_qname, Dalnezo.Mapforce.IMFNode var33_create_attribute_qname, Dalnezo.Mapforce.IMFNode var34_create_attribute_qname, Dalnezo.Mapforce.IMFNode var35_create_attribute_qname, Dalnezo.Mapforce.IMFNode var36_create_attribute_qname, Dalnezo.Mapforce.IMFNode var37_create_attribute_qname, Dalnezo.Mapforce.IMFNode var38_create_attribute_qname, Dalnezo.Mapforce.IMFNode var39_create_attribute_qname, Dalnezo.Mapforce.IMFNode var40_create_attribute_qname, Dalnezo.Mapforce.IMFNode var41_create_attribute_qname, Dalnezo.Mapforce.IMFNode var42_create_attribute_qname, Dalnezo.Mapforce.IMFNode var43_create_attribute_qname, Dalnezo.Mapforce.IMFNode var44_create_attribute_qname, Dalnezo.Mapforce.IMFNode var45_create_attribute_qname, Dalnezo.Mapforce.IMFNode var46_create_attribute_qname, Dalnezo.Mapforce.IMFNode var47_create_attribute_qname, Dalnezo.Mapforce.IMFNode var48_create_attribute_qname, Dalnezo.Mapforce.IMFNode var49_create_attribute_qname, Dalnezo.Mapforce.IMFNode var50_create_attribute_qname, Dalnezo.Mapforce.IMFNode var51_create_attribute_qname, Dalnezo.Mapforce.IMFNode var52_create_attribute_qname, Dalnezo.Mapforce.IMFNode var53_create_attribute_qname, Dalnezo.Mapforce.IMFNode var54_create_attribute_qname, Dalnezo.Mapforce.IMFNode var55_create_attribute_qname, Dalnezo.Mapforce.IMFNode var56_create_attribute_qname, Dalnezo.Mapforce.IMFNode var57_create_attribute_qname, Dalnezo.Mapforce.IMFNode var58_create_attribute_qname, Dalnezo.Mapforce.IMFNode var59_create_attribute_qname, Dalnezo.Mapforce.IMFNode var60_create_attribute_qname, Dalnezo.Mapforce.IMFNode var61_create_attribute_qname, Dalnezo.Mapforce.IMFNode var62_create_attribute_qname, Dalnezo.Mapforce.IMFNode var63_create_attribute_qname, Dalnezo.Mapforce.IMFNode var64_create_attribute_qname, Dalnezo.Mapforce.IMFNode var65_create_attribute_qname, Dalnezo.Mapforce.IMFNode var66_create_attribute_qname, Dalnezo.Mapforce.IMFNode var67_create_attribute_qname, Dalnezo.Mapforce.IMFNode var68_create_attribute_qname, Dalnezo.Mapforce.IMFNode var69_create_attribute_qname, Dalnezo.Mapforce.IMFNode var70_create_attribute_qname, Dalnezo.Mapforce.IMFNode var71_create_attribute_qname, Dalnezo.Mapforce.IMFNode var72_create_attribute_qname, Dalnezo.Mapforce.IMFNode var73_create_attribute_qname, Dalnezo.Mapforce.IMFNode var74_create_attribute_qname, Dalnezo.Mapforce.IMFNode var75_create_attribute_qname)
+            public seq2127_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var12_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var14_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname, Altova.Mapforce.IMFNode var16_create_attribute_qname, Altova.Mapforce.IMFNode var17_create_attribute_qname, Altova.Mapforce.IMFNode var18_create_attribute_qname, Altova.Mapforce.IMFNode var19_create_attribute_qname, Altova.Mapforce.IMFNode var20_create_attribute_qname, Altova.Mapforce.IMFNode var21_create_attribute_qname, Altova.Mapforce.IMFNode var22_create_attribute_qname, Altova.Mapforce.IMFNode var23_create_attribute_qname, Altova.Mapforce.IMFNode var24_create_attribute_qname, Altova.Mapforce.IMFNode var25_create_attribute_qname, Altova.Mapforce.IMFNode var26_create_attribute_qname, Altova.Mapforce.IMFNode var27_create_attribute_qname, Altova.Mapforce.IMFNode var28_create_attribute_qname, Altova.Mapforce.IMFNode var29_create_attribute_qname, Altova.Mapforce.IMFNode var30_create_attribute_qname, Altova.Mapforce.IMFNode var31_create_attribute_qname, Altova.Mapforce.IMFNode var32_create_attribute_qname, Altova.Mapforce.IMFNode var33_create_attribute_qname, Altova.Mapforce.IMFNode var34_create_attribute_qname, Altova.Mapforce.IMFNode var35_create_attribute_qname, Altova.Mapforce.IMFNode var36_create_attribute_qname, Altova.Mapforce.IMFNode var37_create_attribute_qname, Altova.Mapforce.IMFNode var38_create_attribute_qname, Altova.Mapforce.IMFNode var39_create_attribute_qname, Altova.Mapforce.IMFNode var40_create_attribute_qname, Altova.Mapforce.IMFNode var41_create_attribute_qname, Altova.Mapforce.IMFNode var42_create_attribute_qname, Altova.Mapforce.IMFNode var43_create_attribute_qname, Altova.Mapforce.IMFNode var44_create_attribute_qname, Altova.Mapforce.IMFNode var45_create_attribute_qname, Altova.Mapforce.IMFNode var46_create_attribute_qname, Altova.Mapforce.IMFNode var47_create_attribute_qname, Altova.Mapforce.IMFNode var48_create_attribute_qname, Altova.Mapforce.IMFNode var49_create_attribute_qname, Altova.Mapforce.IMFNode var50_create_attribute_qname, Altova.Mapforce.IMFNode var51_create_attribute_qname, Altova.Mapforce.IMFNode var52_create_attribute_qname, Altova.Mapforce.IMFNode var53_create_attribute_qname, Altova.Mapforce.IMFNode var54_create_attribute_qname, Altova.Mapforce.IMFNode var55_create_attribute_qname, Altova.Mapforce.IMFNode var56_create_attribute_qname, Altova.Mapforce.IMFNode var57_create_attribute_qname, Altova.Mapforce.IMFNode var58_create_attribute_qname, Altova.Mapforce.IMFNode var59_create_attribute_qname, Altova.Mapforce.IMFNode var60_create_attribute_qname, Altova.Mapforce.IMFNode var61_create_attribute_qname, Altova.Mapforce.IMFNode var62_create_attribute_qname, Altova.Mapforce.IMFNode var63_create_attribute_qname, Altova.Mapforce.IMFNode var64_create_attribute_qname, Altova.Mapforce.IMFNode var65_create_attribute_qname, Altova.Mapforce.IMFNode var66_create_attribute_qname, Altova.Mapforce.IMFNode var67_create_attribute_qname, Altova.Mapforce.IMFNode var68_create_attribute_qname, Altova.Mapforce.IMFNode var69_create_attribute_qname, Altova.Mapforce.IMFNode var70_create_attribute_qname, Altova.Mapforce.IMFNode var71_create_attribute_qname, Altova.Mapforce.IMFNode var72_create_attribute_qname, Altova.Mapforce.IMFNode var73_create_attribute_qname, Altova.Mapforce.IMFNode var74_create_attribute_qname, Altova.Mapforce.IMFNode var75_create_attribute_qname)
             {
                 // The this-qualification is needed because every parameter shadows the field of
                 // the same name. Without it, the assignment would write the parameter to itself.
@@ -277,7 +277,7 @@ namespace XmlToDataSet
                 return new Enumerator(this);
             }
 
-            private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private partial class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 /// <summary>
                 /// Until the first successful MoveNext this is null. After the sequence ends, it

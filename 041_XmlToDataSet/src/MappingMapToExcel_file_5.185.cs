@@ -1,7 +1,7 @@
 using System.Collections;
 using System.Collections.Generic;
 using System.Net.Mail;
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 
 
 
@@ -10,14 +10,14 @@ using Dalnezo.Mapforce;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_5 : Altova.TraceProvider
 	{
         partial class seq2133_seq_ : System.Collections.IEnumerable {
 			/// <summary>
 			/// Both nodes are stored as given, with no null check, and are handed out again on
 			/// every enumeration.
 			/// </summary>
-			public seq2133_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			public seq2133_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
@@ -28,7 +28,7 @@ namespace XmlToDataSet
 			public System.Collections.IEnumerator GetEnumerator() {
 			   return new Enumerator(this);
 			}
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			class Enumerator : Altova.Mapforce.IMFEnumerator {
 				/// <summary>
 				/// Keeps a reference to the owning sequence instead of copying the nodes, so each
 				/// step reads the sequence's fields directly.
@@ -117,15 +117,15 @@ namespace XmlToDataSet
 		/// field name "EffectOnPL".
 		/// </summary>
 		class seq2134_seq_ : System.Collections.IEnumerable {
-            Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq2134_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            Altova.Mapforce.IMFNode var1_create_attribute_qname;Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq2134_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
 			public System.Collections.IEnumerator GetEnumerator() {
 			   return new Enumerator(this);
 			}
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			class Enumerator : Altova.Mapforce.IMFEnumerator {
 				public Enumerator(seq2134_seq_ closure) {
 					this.closure = closure;
 				}
@@ -180,15 +180,15 @@ namespace XmlToDataSet
 		/// Amt5 columns that follow.
 		/// </summary>
 		class seq2135_seq_ : System.Collections.IEnumerable {
-            Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq2135_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            Altova.Mapforce.IMFNode var1_create_attribute_qname;Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq2135_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
 			public System.Collections.IEnumerator GetEnumerator() {
 			   return new Enumerator(this);
 			}
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			class Enumerator : Altova.Mapforce.IMFEnumerator {
 				public Enumerator(seq2135_seq_ closure) {
 					this.closure = closure;
 				}
@@ -242,15 +242,15 @@ namespace XmlToDataSet
 		/// Same three-step sequence, ending with the field name "Amt5b".
 		/// </summary>
 		class seq2136_seq_ : System.Collections.IEnumerable {
-            Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq2136_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            Altova.Mapforce.IMFNode var1_create_attribute_qname;Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq2136_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
 			public System.Collections.IEnumerator GetEnumerator() {
 			   return new Enumerator(this);
 			}
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			class Enumerator : Altova.Mapforce.IMFEnumerator {
 				public Enumerator(seq2136_seq_ closure) {
 					this.closure = closure;
 				}
@@ -304,15 +304,15 @@ namespace XmlToDataSet
 		/// Same three-step sequence, ending with the field name "Amt5c".
 		/// </summary>
 		class seq2137_seq_ : System.Collections.IEnumerable {
-            Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq2137_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            Altova.Mapforce.IMFNode var1_create_attribute_qname;Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq2137_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
 			public System.Collections.IEnumerator GetEnumerator() {
 			   return new Enumerator(this);
 			}
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			class Enumerator : Altova.Mapforce.IMFEnumerator {
 				public Enumerator(seq2137_seq_ closure) {
 					this.closure = closure;
 				}
@@ -366,15 +366,15 @@ namespace XmlToDataSet
 		/// Same three-step sequence, ending with the field name "Amt5d".
 		/// </summary>
 		class seq2138_seq_ : System.Collections.IEnumerable {
-            Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq2138_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            Altova.Mapforce.IMFNode var1_create_attribute_qname;Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq2138_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
 			public System.Collections.IEnumerator GetEnumerator() {
 			   return new Enumerator(this);
 			}
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			class Enumerator : Altova.Mapforce.IMFEnumerator {
 				public Enumerator(seq2138_seq_ closure) {
 					this.closure = closure;
 				}
@@ -428,15 +428,15 @@ namespace XmlToDataSet
 		/// Same three-step sequence, ending with the field name "Amt5e".
 		/// </summary>
 		class seq2139_seq_ : System.Collections.IEnumerable {
-            Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq2139_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            Altova.Mapforce.IMFNode var1_create_attribute_qname;Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq2139_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
 			public System.Collections.IEnumerator GetEnumerator() {
 			   return new Enumerator(this);
 			}
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			class Enumerator : Altova.Mapforce.IMFEnumerator {
 				public Enumerator(seq2139_seq_ closure) {
 					this.closure = closure;
 				}
@@ -490,15 +490,15 @@ namespace XmlToDataSet
 		/// Same three-step sequence, ending with the field name "Amt5f".
 		/// </summary>
 		class seq2140_seq_ : System.Collections.IEnumerable {
-            Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq2140_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            Altova.Mapforce.IMFNode var1_create_attribute_qname;Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq2140_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
 			public System.Collections.IEnumerator GetEnumerator() {
 			   return new Enumerator(this);
 			}
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			class Enumerator : Altova.Mapforce.IMFEnumerator {
 				public Enumerator(seq2140_seq_ closure) {
 					this.closure = closure;
 				}
@@ -553,15 +553,15 @@ namespace XmlToDataSet
 		/// Amt6 columns that follow.
 		/// </summary>
 		class seq2141_seq_ : System.Collections.IEnumerable {
-            Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq2141_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            Altova.Mapforce.IMFNode var1_create_attribute_qname;Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq2141_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
 			public System.Collections.IEnumerator GetEnumerator() {
 			   return new Enumerator(this);
 			}
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			class Enumerator : Altova.Mapforce.IMFEnumerator {
 				public Enumerator(seq2141_seq_ closure) {
 					this.closure = closure;
 				}
@@ -615,15 +615,15 @@ namespace XmlToDataSet
 		/// Same three-step sequence, ending with the field name "Amt6b".
 		/// </summary>
 		class seq2142_seq_ : System.Collections.IEnumerable {
-            Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq2142_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            Altova.Mapforce.IMFNode var1_create_attribute_qname;Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq2142_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
 			public System.Collections.IEnumerator GetEnumerator() {
 			   return new Enumerator(this);
 			}
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			class Enumerator : Altova.Mapforce.IMFEnumerator {
 				public Enumerator(seq2142_seq_ closure) {
 					this.closure = closure;
 				}
@@ -677,15 +677,15 @@ namespace XmlToDataSet
 		/// Same three-step sequence, ending with the field name "Amt6c".
 		/// </summary>
 		class seq2143_seq_ : System.Collections.IEnumerable {
-            Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq2143_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            Altova.Mapforce.IMFNode var1_create_attribute_qname;Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq2143_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
 			public System.Collections.IEnumerator GetEnumerator() {
 			   return new Enumerator(this);
 			}
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			class Enumerator : Altova.Mapforce.IMFEnumerator {
 				public Enumerator(seq2143_seq_ closure) {
 					this.closure = closure;
 				}
@@ -739,15 +739,15 @@ namespace XmlToDataSet
 		/// Same three-step sequence, ending with the field name "Amt6d".
 		/// </summary>
 		class seq2144_seq_ : System.Collections.IEnumerable {
-            Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq2144_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            Altova.Mapforce.IMFNode var1_create_attribute_qname;Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq2144_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
 			public System.Collections.IEnumerator GetEnumerator() {
 			   return new Enumerator(this);
 			}
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			class Enumerator : Altova.Mapforce.IMFEnumerator {
 				public Enumerator(seq2144_seq_ closure) {
 					this.closure = closure;
 				}
@@ -801,15 +801,15 @@ namespace XmlToDataSet
 		/// Same three-step sequence, ending with the field name "Amt6e".
 		/// </summary>
 		class seq2145_seq_ : System.Collections.IEnumerable {
-            Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq2145_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            Altova.Mapforce.IMFNode var1_create_attribute_qname;Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq2145_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
 			public System.Collections.IEnumerator GetEnumerator() {
 			   return new Enumerator(this);
 			}
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			class Enumerator : Altova.Mapforce.IMFEnumerator {
 				public Enumerator(seq2145_seq_ closure) {
 					this.closure = closure;
 				}
@@ -863,15 +863,15 @@ namespace XmlToDataSet
 		/// Same three-step sequence, ending with the field name "Amt6f".
 		/// </summary>
 		class seq2146_seq_ : System.Collections.IEnumerable {
-            Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq2146_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            Altova.Mapforce.IMFNode var1_create_attribute_qname;Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq2146_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
 			public System.Collections.IEnumerator GetEnumerator() {
 			   return new Enumerator(this);
 			}
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			class Enumerator : Altova.Mapforce.IMFEnumerator {
 				public Enumerator(seq2146_seq_ closure) {
 					this.closure = closure;
 				}
@@ -925,15 +925,15 @@ namespace XmlToDataSet
 		/// Same three-step sequence, ending with the field name "Amt6g".
 		/// </summary>
 		class seq2147_seq_ : System.Collections.IEnumerable {
-            Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq2147_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            Altova.Mapforce.IMFNode var1_create_attribute_qname;Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq2147_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
 			public System.Collections.IEnumerator GetEnumerator() {
 			   return new Enumerator(this);
 			}
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			class Enumerator : Altova.Mapforce.IMFEnumerator {
 				public Enumerator(seq2147_seq_ closure) {
 					this.closure = closure;
 				}
@@ -987,15 +987,15 @@ namespace XmlToDataSet
 		/// Same three-step sequence, ending with the field name "Amt6h".
 		/// </summary>
 		class seq2148_seq_ : System.Collections.IEnumerable {
-            Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq2148_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            Altova.Mapforce.IMFNode var1_create_attribute_qname;Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq2148_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
 			public System.Collections.IEnumerator GetEnumerator() {
 			   return new Enumerator(this);
 			}
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			class Enumerator : Altova.Mapforce.IMFEnumerator {
 				public Enumerator(seq2148_seq_ closure) {
 					this.closure = closure;
 				}
@@ -1049,15 +1049,15 @@ namespace XmlToDataSet
 		/// Same three-step sequence, ending with the field name "Amt6i".
 		/// </summary>
 		class seq2149_seq_ : System.Collections.IEnumerable {
-            Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq2149_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            Altova.Mapforce.IMFNode var1_create_attribute_qname;Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq2149_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
 			public System.Collections.IEnumerator GetEnumerator() {
 			   return new Enumerator(this);
 			}
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			class Enumerator : Altova.Mapforce.IMFEnumerator {
 				public Enumerator(seq2149_seq_ closure) {
 					this.closure = closure;
 				}
@@ -1111,15 +1111,15 @@ namespace XmlToDataSet
 		/// Same three-step sequence, ending with the field name "Amt6j".
 		/// </summary>
 		class seq2150_seq_ : System.Collections.IEnumerable {
-            Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq2150_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            Altova.Mapforce.IMFNode var1_create_attribute_qname;Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq2150_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
 			public System.Collections.IEnumerator GetEnumerator() {
 			   return new Enumerator(this);
 			}
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			class Enumerator : Altova.Mapforce.IMFEnumerator {
 				public Enumerator(seq2150_seq_ closure) {
 					this.closure = closure;
 				}
@@ -1174,8 +1174,8 @@ namespace XmlToDataSet
             /// Holds the same pair of nodes as the other sequences. They are set only by the
             /// constructor below and shared by every enumerator it creates.
             /// </summary>
-            Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq2151_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            Altova.Mapforce.IMFNode var1_create_attribute_qname;Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq2151_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
@@ -1186,7 +1186,7 @@ namespace XmlToDataSet
 			public System.Collections.IEnumerator GetEnumerator() {
 			   return new Enumerator(this);
 			}
-			partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			partial class Enumerator : Altova.Mapforce.IMFEnumerator {
 				public Enumerator(seq2151_seq_ closure) {
 					this.closure = closure;
 				}

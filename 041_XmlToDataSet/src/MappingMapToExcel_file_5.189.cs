@@ -1,8 +1,8 @@
 namespace XmlToDataSet {
-	public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {
+	public partial class MappingMapToExcel_file_5 : Altova.TraceProvider {
 	private partial class seq2201_join : System.Collections.IEnumerable
 	{
-		private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+		private partial class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 		{
 			/// <summary>
 			/// Resumable state machine: each call runs until one element is ready or the sequence
@@ -28,7 +28,7 @@ namespace XmlToDataSet {
 					// With no matching input elements, this column is skipped straight to the next
 					// block's entry state, and no filter enumerator is ever created, so there is
 					// nothing to dispose.
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 					{
 						state = 6;
 						break;
@@ -46,7 +46,7 @@ namespace XmlToDataSet {
 						// Each yielded element is built from the current matching input node plus
 						// two fixed names taken from the closure; the element name var3 is shared
 						// by every column block.
-						current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2203_seq_(closure.var4_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var2_filter.Current));
+						current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2203_seq_(closure.var4_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var2_filter.Current));
 						// pos counts every element yielded across all blocks, not per column;
 						// after two elements from this block and one from the next, pos is 3.
 						pos++;
@@ -61,14 +61,14 @@ namespace XmlToDataSet {
 					// Setting the field to null after Dispose keeps a later dispose of the
 					// enumerator from releasing this filter a second time. The next state is set
 					// first, so the same cleanup does not run again if the loop comes back.
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter = null;
 					break;
 				case 6:
 					state = 8;
 					// Every block tests the same closure input again instead of caching the first
 					// result; the outcome is the same for every block unless the closure value
 					// changes between calls.
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 					{
 						state = 11;
 						break;
@@ -78,7 +78,7 @@ namespace XmlToDataSet {
 				case 8:
 					if (var6_filter.MoveNext())
 					{
-						current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2205_seq_(closure.var7_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var6_filter.Current));
+						current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2205_seq_(closure.var7_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var6_filter.Current));
 						pos++;
 						return true;
 					}
@@ -86,11 +86,11 @@ namespace XmlToDataSet {
 					break;
 				case 9:
 					state = 11;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter);var6_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var6_filter);var6_filter = null;
 					break;
 				case 11:
 					state = 13;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 					{
 						state = 16;
 						break;
@@ -102,7 +102,7 @@ namespace XmlToDataSet {
 					{
 						// This block passes var10 as its second name, where the earlier blocks
 						// passed var5; from here on every block uses var10.
-						current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2207_seq_(closure.var9_create_attribute_qname, closure.var10_create_qname, (Dalnezo.Mapforce.IMFNode)var8_filter.Current));
+						current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2207_seq_(closure.var9_create_attribute_qname, closure.var10_create_qname, (Altova.Mapforce.IMFNode)var8_filter.Current));
 						pos++;
 						return true;
 					}
@@ -110,11 +110,11 @@ namespace XmlToDataSet {
 					break;
 				case 14:
 					state = 16;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter);var8_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var8_filter);var8_filter = null;
 					break;
 				case 16:
 					state = 18;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 					{
 						state = 21;
 						break;
@@ -124,7 +124,7 @@ namespace XmlToDataSet {
 				case 18:
 					if (var11_filter.MoveNext())
 					{
-						current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2210_seq_(closure.var12_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var11_filter.Current));
+						current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2210_seq_(closure.var12_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var11_filter.Current));
 						pos++;
 						return true;
 					}
@@ -132,11 +132,11 @@ namespace XmlToDataSet {
 					break;
 				case 19:
 					state = 21;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var11_filter);var11_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var11_filter);var11_filter = null;
 					break;
 				case 21:
 					state = 23;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 					{
 						state = 26;
 						break;
@@ -146,7 +146,7 @@ namespace XmlToDataSet {
 				case 23:
 					if (var13_filter.MoveNext())
 					{
-						current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2213_seq_(closure.var14_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var13_filter.Current));
+						current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2213_seq_(closure.var14_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var13_filter.Current));
 						pos++;
 						return true;
 					}
@@ -154,11 +154,11 @@ namespace XmlToDataSet {
 					break;
 				case 24:
 					state = 26;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var13_filter);var13_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var13_filter);var13_filter = null;
 					break;
 				case 26:
 					state = 28;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 					{
 						state = 31;
 						break;
@@ -168,7 +168,7 @@ namespace XmlToDataSet {
 				case 28:
 					if (var15_filter.MoveNext())
 					{
-						current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2216_seq_(closure.var16_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var15_filter.Current));
+						current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2216_seq_(closure.var16_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var15_filter.Current));
 						pos++;
 						return true;
 					}
@@ -176,11 +176,11 @@ namespace XmlToDataSet {
 					break;
 				case 29:
 					state = 31;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var15_filter);var15_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var15_filter);var15_filter = null;
 					break;
 				case 31:
 					state = 33;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 					{
 						state = 36;
 						break;
@@ -190,7 +190,7 @@ namespace XmlToDataSet {
 				case 33:
 					if (var17_filter.MoveNext())
 					{
-						current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2219_seq_(closure.var18_create_attribute_qname, closure.var10_create_qname, (Dalnezo.Mapforce.IMFNode)var17_filter.Current));
+						current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2219_seq_(closure.var18_create_attribute_qname, closure.var10_create_qname, (Altova.Mapforce.IMFNode)var17_filter.Current));
 						pos++;
 						return true;
 					}
@@ -198,11 +198,11 @@ namespace XmlToDataSet {
 					break;
 				case 34:
 					state = 36;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var17_filter);var17_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var17_filter);var17_filter = null;
 					break;
 				case 36:
 					state = 38;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 					{
 						state = 41;
 						break;
@@ -212,7 +212,7 @@ namespace XmlToDataSet {
 				case 38:
 					if (var19_filter.MoveNext())
 					{
-						current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2221_seq_(closure.var20_create_attribute_qname, closure.var10_create_qname, (Dalnezo.Mapforce.IMFNode)var19_filter.Current));
+						current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2221_seq_(closure.var20_create_attribute_qname, closure.var10_create_qname, (Altova.Mapforce.IMFNode)var19_filter.Current));
 						pos++;
 						return true;
 					}
@@ -220,11 +220,11 @@ namespace XmlToDataSet {
 					break;
 				case 39:
 					state = 41;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var19_filter);var19_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var19_filter);var19_filter = null;
 					break;
 				case 41:
 					state = 43;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 					{
 						state = 46;
 						break;
@@ -234,7 +234,7 @@ namespace XmlToDataSet {
 				case 43:
 					if (var21_filter.MoveNext())
 					{
-						current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2223_seq_(closure.var22_create_attribute_qname, closure.var10_create_qname, (Dalnezo.Mapforce.IMFNode)var21_filter.Current));
+						current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2223_seq_(closure.var22_create_attribute_qname, closure.var10_create_qname, (Altova.Mapforce.IMFNode)var21_filter.Current));
 						pos++;
 						return true;
 					}
@@ -242,11 +242,11 @@ namespace XmlToDataSet {
 					break;
 				case 44:
 					state = 46;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var21_filter);var21_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var21_filter);var21_filter = null;
 					break;
 				case 46:
 					state = 48;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 					{
 						state = 51;
 						break;
@@ -256,7 +256,7 @@ namespace XmlToDataSet {
 				case 48:
 					if (var23_filter.MoveNext())
 					{
-						current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2225_seq_(closure.var24_create_attribute_qname, closure.var10_create_qname, (Dalnezo.Mapforce.IMFNode)var23_filter.Current));
+						current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2225_seq_(closure.var24_create_attribute_qname, closure.var10_create_qname, (Altova.Mapforce.IMFNode)var23_filter.Current));
 						pos++;
 						return true;
 					}
@@ -264,11 +264,11 @@ namespace XmlToDataSet {
 					break;
 				case 49:
 					state = 51;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var23_filter);var23_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var23_filter);var23_filter = null;
 					break;
 				case 51:
 					state = 53;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 					{
 						state = 56;
 						break;
@@ -278,7 +278,7 @@ namespace XmlToDataSet {
 				case 53:
 					if (var25_filter.MoveNext())
 					{
-						current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2227_seq_(closure.var26_create_attribute_qname, closure.var10_create_qname, (Dalnezo.Mapforce.IMFNode)var25_filter.Current));
+						current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2227_seq_(closure.var26_create_attribute_qname, closure.var10_create_qname, (Altova.Mapforce.IMFNode)var25_filter.Current));
 						pos++;
 						return true;
 					}
@@ -286,11 +286,11 @@ namespace XmlToDataSet {
 					break;
 				case 54:
 					state = 56;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var25_filter);var25_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var25_filter);var25_filter = null;
 					break;
 				case 56:
 					state = 58;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 					{
 						state = 61;
 						break;
@@ -300,7 +300,7 @@ namespace XmlToDataSet {
 				case 58:
 					if (var27_filter.MoveNext())
 					{
-						current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2229_seq_(closure.var28_create_attribute_qname, closure.var10_create_qname, (Dalnezo.Mapforce.IMFNode)var27_filter.Current));
+						current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2229_seq_(closure.var28_create_attribute_qname, closure.var10_create_qname, (Altova.Mapforce.IMFNode)var27_filter.Current));
 						pos++;
 						return true;
 					}
@@ -308,11 +308,11 @@ namespace XmlToDataSet {
 					break;
 				case 59:
 					state = 61;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var27_filter);var27_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var27_filter);var27_filter = null;
 					break;
 				case 61:
 					state = 63;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 					{
 						state = 66;
 						break;
@@ -322,7 +322,7 @@ namespace XmlToDataSet {
 				case 63:
 					if (var29_filter.MoveNext())
 					{
-						current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2231_seq_(closure.var30_create_attribute_qname, closure.var10_create_qname, (Dalnezo.Mapforce.IMFNode)var29_filter.Current));
+						current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2231_seq_(closure.var30_create_attribute_qname, closure.var10_create_qname, (Altova.Mapforce.IMFNode)var29_filter.Current));
 						pos++;
 						return true;
 					}
@@ -330,11 +330,11 @@ namespace XmlToDataSet {
 					break;
 				case 64:
 					state = 66;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var29_filter);var29_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var29_filter);var29_filter = null;
 					break;
 				case 66:
 					state = 68;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 					{
 						state = 71;
 						break;
@@ -344,7 +344,7 @@ namespace XmlToDataSet {
 				case 68:
 					if (var31_filter.MoveNext())
 					{
-						current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2233_seq_(closure.var32_create_attribute_qname, closure.var10_create_qname, (Dalnezo.Mapforce.IMFNode)var31_filter.Current));
+						current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2233_seq_(closure.var32_create_attribute_qname, closure.var10_create_qname, (Altova.Mapforce.IMFNode)var31_filter.Current));
 						pos++;
 						return true;
 					}
@@ -352,11 +352,11 @@ namespace XmlToDataSet {
 					break;
 				case 69:
 					state = 71;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var31_filter);var31_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var31_filter);var31_filter = null;
 					break;
 				case 71:
 					state = 73;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 					{
 						state = 76;
 						break;
@@ -366,7 +366,7 @@ namespace XmlToDataSet {
 				case 73:
 					if (var33_filter.MoveNext())
 					{
-						current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2235_seq_(closure.var34_create_attribute_qname, closure.var10_create_qname, (Dalnezo.Mapforce.IMFNode)var33_filter.Current));
+						current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2235_seq_(closure.var34_create_attribute_qname, closure.var10_create_qname, (Altova.Mapforce.IMFNode)var33_filter.Current));
 						pos++;
 						return true;
 					}
@@ -374,11 +374,11 @@ namespace XmlToDataSet {
 					break;
 				case 74:
 					state = 76;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var33_filter);var33_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var33_filter);var33_filter = null;
 					break;
 				case 76:
 					state = 78;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 					{
 						state = 81;
 						break;
@@ -388,7 +388,7 @@ namespace XmlToDataSet {
 				case 78:
 					if (var35_filter.MoveNext())
 					{
-						current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2237_seq_(closure.var36_create_attribute_qname, closure.var10_create_qname, (Dalnezo.Mapforce.IMFNode)var35_filter.Current));
+						current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2237_seq_(closure.var36_create_attribute_qname, closure.var10_create_qname, (Altova.Mapforce.IMFNode)var35_filter.Current));
 						pos++;
 						return true;
 					}
@@ -396,11 +396,11 @@ namespace XmlToDataSet {
 					break;
 				case 79:
 					state = 81;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var35_filter);var35_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var35_filter);var35_filter = null;
 					break;
 				case 81:
 					state = 83;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 					{
 						state = 86;
 						break;
@@ -410,7 +410,7 @@ namespace XmlToDataSet {
 				case 83:
 					if (var37_filter.MoveNext())
 					{
-						current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2239_seq_(closure.var38_create_attribute_qname, closure.var10_create_qname, (Dalnezo.Mapforce.IMFNode)var37_filter.Current));
+						current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2239_seq_(closure.var38_create_attribute_qname, closure.var10_create_qname, (Altova.Mapforce.IMFNode)var37_filter.Current));
 						pos++;
 						return true;
 					}
@@ -418,11 +418,11 @@ namespace XmlToDataSet {
 					break;
 				case 84:
 					state = 86;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var37_filter);var37_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var37_filter);var37_filter = null;
 					break;
 				case 86:
 					state = 88;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 					{
 						state = 91;
 						break;
@@ -432,7 +432,7 @@ namespace XmlToDataSet {
 				case 88:
 					if (var39_filter.MoveNext())
 					{
-						current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2241_seq_(closure.var40_create_attribute_qname, closure.var10_create_qname, (Dalnezo.Mapforce.IMFNode)var39_filter.Current));
+						current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2241_seq_(closure.var40_create_attribute_qname, closure.var10_create_qname, (Altova.Mapforce.IMFNode)var39_filter.Current));
 						pos++;
 						return true;
 					}
@@ -440,11 +440,11 @@ namespace XmlToDataSet {
 					break;
 				case 89:
 					state = 91;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var39_filter);var39_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var39_filter);var39_filter = null;
 					break;
 				case 91:
 					state = 93;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 					{
 						state = 96;
 						break;
@@ -454,7 +454,7 @@ namespace XmlToDataSet {
 				case 93:
 					if (var41_filter.MoveNext())
 					{
-						current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2243_seq_(closure.var42_create_attribute_qname, closure.var10_create_qname, (Dalnezo.Mapforce.IMFNode)var41_filter.Current));
+						current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2243_seq_(closure.var42_create_attribute_qname, closure.var10_create_qname, (Altova.Mapforce.IMFNode)var41_filter.Current));
 						pos++;
 						return true;
 					}
@@ -462,11 +462,11 @@ namespace XmlToDataSet {
 					break;
 				case 94:
 					state = 96;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var41_filter);var41_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var41_filter);var41_filter = null;
 					break;
 				case 96:
 					state = 98;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 					{
 						state = 101;
 						break;
@@ -476,7 +476,7 @@ namespace XmlToDataSet {
 				case 98:
 					if (var43_filter.MoveNext())
 					{
-						current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2245_seq_(closure.var44_create_attribute_qname, closure.var10_create_qname, (Dalnezo.Mapforce.IMFNode)var43_filter.Current));
+						current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2245_seq_(closure.var44_create_attribute_qname, closure.var10_create_qname, (Altova.Mapforce.IMFNode)var43_filter.Current));
 						pos++;
 						return true;
 					}
@@ -484,11 +484,11 @@ namespace XmlToDataSet {
 					break;
 				case 99:
 					state = 101;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var43_filter);var43_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var43_filter);var43_filter = null;
 					break;
 				case 101:
 					state = 103;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 					{
 						state = 106;
 						break;
@@ -498,7 +498,7 @@ namespace XmlToDataSet {
 				case 103:
 					if (var45_filter.MoveNext())
 					{
-						current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2247_seq_(closure.var46_create_attribute_qname, closure.var10_create_qname, (Dalnezo.Mapforce.IMFNode)var45_filter.Current));
+						current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2247_seq_(closure.var46_create_attribute_qname, closure.var10_create_qname, (Altova.Mapforce.IMFNode)var45_filter.Current));
 						pos++;
 						return true;
 					}
@@ -506,11 +506,11 @@ namespace XmlToDataSet {
 					break;
 				case 104:
 					state = 106;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var45_filter);var45_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var45_filter);var45_filter = null;
 					break;
 				case 106:
 					state = 108;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 					{
 						state = 111;
 						break;
@@ -520,7 +520,7 @@ namespace XmlToDataSet {
 				case 108:
 					if (var47_filter.MoveNext())
 					{
-						current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2249_seq_(closure.var48_create_attribute_qname, closure.var10_create_qname, (Dalnezo.Mapforce.IMFNode)var47_filter.Current));
+						current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2249_seq_(closure.var48_create_attribute_qname, closure.var10_create_qname, (Altova.Mapforce.IMFNode)var47_filter.Current));
 						pos++;
 						return true;
 					}
@@ -528,11 +528,11 @@ namespace XmlToDataSet {
 					break;
 				case 109:
 					state = 111;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var47_filter);var47_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var47_filter);var47_filter = null;
 					break;
 				case 111:
 					state = 113;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 					{
 						state = 116;
 						break;
@@ -542,7 +542,7 @@ namespace XmlToDataSet {
 				case 113:
 					if (var49_filter.MoveNext())
 					{
-						current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2251_seq_(closure.var50_create_attribute_qname, closure.var10_create_qname, (Dalnezo.Mapforce.IMFNode)var49_filter.Current));
+						current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2251_seq_(closure.var50_create_attribute_qname, closure.var10_create_qname, (Altova.Mapforce.IMFNode)var49_filter.Current));
 						pos++;
 						return true;
 					}
@@ -550,11 +550,11 @@ namespace XmlToDataSet {
 					break;
 				case 114:
 					state = 116;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var49_filter);var49_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var49_filter);var49_filter = null;
 					break;
 				case 116:
 					state = 118;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 					{
 						state = 121;
 						break;
@@ -564,7 +564,7 @@ namespace XmlToDataSet {
 				case 118:
 					if (var51_filter.MoveNext())
 					{
-						current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2253_seq_(closure.var52_create_attribute_qname, closure.var10_create_qname, (Dalnezo.Mapforce.IMFNode)var51_filter.Current));
+						current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2253_seq_(closure.var52_create_attribute_qname, closure.var10_create_qname, (Altova.Mapforce.IMFNode)var51_filter.Current));
 						pos++;
 						return true;
 					}
@@ -572,11 +572,11 @@ namespace XmlToDataSet {
 					break;
 				case 119:
 					state = 121;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var51_filter);var51_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var51_filter);var51_filter = null;
 					break;
 				case 121:
 					state = 123;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 					{
 						state = 126;
 						break;
@@ -586,7 +586,7 @@ namespace XmlToDataSet {
 				case 123:
 					if (var53_filter.MoveNext())
 					{
-						current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2255_seq_(closure.var54_create_attribute_qname, closure.var10_create_qname, (Dalnezo.Mapforce.IMFNode)var53_filter.Current));
+						current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2255_seq_(closure.var54_create_attribute_qname, closure.var10_create_qname, (Altova.Mapforce.IMFNode)var53_filter.Current));
 						pos++;
 						return true;
 					}
@@ -594,11 +594,11 @@ namespace XmlToDataSet {
 					break;
 				case 124:
 					state = 126;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var53_filter);var53_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var53_filter);var53_filter = null;
 					break;
 				case 126:
 					state = 128;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 					{
 						state = 131;
 						break;
@@ -608,7 +608,7 @@ namespace XmlToDataSet {
 				case 128:
 					if (var55_filter.MoveNext())
 					{
-						current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2257_seq_(closure.var56_create_attribute_qname, closure.var10_create_qname, (Dalnezo.Mapforce.IMFNode)var55_filter.Current));
+						current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2257_seq_(closure.var56_create_attribute_qname, closure.var10_create_qname, (Altova.Mapforce.IMFNode)var55_filter.Current));
 						pos++;
 						return true;
 					}
@@ -616,11 +616,11 @@ namespace XmlToDataSet {
 					break;
 				case 129:
 					state = 131;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var55_filter);var55_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var55_filter);var55_filter = null;
 					break;
 				case 131:
 					state = 133;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 					{
 						state = 136;
 						break;
@@ -630,7 +630,7 @@ namespace XmlToDataSet {
 				case 133:
 					if (var57_filter.MoveNext())
 					{
-						current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2259_seq_(closure.var58_create_attribute_qname, closure.var10_create_qname, (Dalnezo.Mapforce.IMFNode)var57_filter.Current));
+						current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2259_seq_(closure.var58_create_attribute_qname, closure.var10_create_qname, (Altova.Mapforce.IMFNode)var57_filter.Current));
 						pos++;
 						return true;
 					}
@@ -638,11 +638,11 @@ namespace XmlToDataSet {
 					break;
 				case 134:
 					state = 136;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var57_filter);var57_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var57_filter);var57_filter = null;
 					break;
 				case 136:
 					state = 138;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 					{
 						state = 141;
 						break;
@@ -652,7 +652,7 @@ namespace XmlToDataSet {
 				case 138:
 					if (var59_filter.MoveNext())
 					{
-						current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2262_seq_(closure.var60_create_attribute_qname, closure.var10_create_qname, (Dalnezo.Mapforce.IMFNode)var59_filter.Current));
+						current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2262_seq_(closure.var60_create_attribute_qname, closure.var10_create_qname, (Altova.Mapforce.IMFNode)var59_filter.Current));
 						pos++;
 						return true;
 					}
@@ -660,11 +660,11 @@ namespace XmlToDataSet {
 					break;
 				case 139:
 					state = 141;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var59_filter);var59_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var59_filter);var59_filter = null;
 					break;
 				case 141:
 					state = 143;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 					{
 						state = 146;
 						break;
@@ -674,7 +674,7 @@ namespace XmlToDataSet {
 				case 143:
 					if (var61_filter.MoveNext())
 					{
-						current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2264_seq_(closure.var62_create_attribute_qname, closure.var10_create_qname, (Dalnezo.Mapforce.IMFNode)var61_filter.Current));
+						current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2264_seq_(closure.var62_create_attribute_qname, closure.var10_create_qname, (Altova.Mapforce.IMFNode)var61_filter.Current));
 						pos++;
 						return true;
 					}
@@ -682,11 +682,11 @@ namespace XmlToDataSet {
 					break;
 				case 144:
 					state = 146;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var61_filter);var61_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var61_filter);var61_filter = null;
 					break;
 				case 146:
 					state = 148;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 					{
 						state = 151;
 						break;
@@ -696,7 +696,7 @@ namespace XmlToDataSet {
 				case 148:
 					if (var63_filter.MoveNext())
 					{
-						current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2266_seq_(closure.var64_create_attribute_qname, closure.var10_create_qname, (Dalnezo.Mapforce.IMFNode)var63_filter.Current));
+						current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2266_seq_(closure.var64_create_attribute_qname, closure.var10_create_qname, (Altova.Mapforce.IMFNode)var63_filter.Current));
 						pos++;
 						return true;
 					}
@@ -704,11 +704,11 @@ namespace XmlToDataSet {
 					break;
 				case 149:
 					state = 151;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var63_filter);var63_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var63_filter);var63_filter = null;
 					break;
 				case 151:
 					state = 153;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 					{
 						state = 156;
 						break;
@@ -718,7 +718,7 @@ namespace XmlToDataSet {
 				case 153:
 					if (var65_filter.MoveNext())
 					{
-						current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2268_seq_(closure.var66_create_attribute_qname, closure.var10_create_qname, (Dalnezo.Mapforce.IMFNode)var65_filter.Current));
+						current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2268_seq_(closure.var66_create_attribute_qname, closure.var10_create_qname, (Altova.Mapforce.IMFNode)var65_filter.Current));
 						pos++;
 						return true;
 					}
@@ -726,11 +726,11 @@ namespace XmlToDataSet {
 					break;
 				case 154:
 					state = 156;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var65_filter);var65_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var65_filter);var65_filter = null;
 					break;
 				case 156:
 					state = 158;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 					{
 						state = 161;
 						break;
@@ -740,7 +740,7 @@ namespace XmlToDataSet {
 				case 158:
 					if (var67_filter.MoveNext())
 					{
-						current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2270_seq_(closure.var68_create_attribute_qname, closure.var10_create_qname, (Dalnezo.Mapforce.IMFNode)var67_filter.Current));
+						current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2270_seq_(closure.var68_create_attribute_qname, closure.var10_create_qname, (Altova.Mapforce.IMFNode)var67_filter.Current));
 						pos++;
 						return true;
 					}
@@ -748,11 +748,11 @@ namespace XmlToDataSet {
 					break;
 				case 159:
 					state = 161;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var67_filter);var67_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var67_filter);var67_filter = null;
 					break;
 				case 161:
 					state = 163;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 					{
 						state = 166;
 						break;
@@ -762,7 +762,7 @@ namespace XmlToDataSet {
 				case 163:
 					if (var69_filter.MoveNext())
 					{
-						current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2272_seq_(closure.var70_create_attribute_qname, closure.var10_create_qname, (Dalnezo.Mapforce.IMFNode)var69_filter.Current));
+						current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2272_seq_(closure.var70_create_attribute_qname, closure.var10_create_qname, (Altova.Mapforce.IMFNode)var69_filter.Current));
 						pos++;
 						return true;
 					}
@@ -770,11 +770,11 @@ namespace XmlToDataSet {
 					break;
 				case 164:
 					state = 166;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var69_filter);var69_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var69_filter);var69_filter = null;
 					break;
 				case 166:
 					state = 168;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 					{
 						state = 171;
 						break;
@@ -784,7 +784,7 @@ namespace XmlToDataSet {
 				case 168:
 					if (var71_filter.MoveNext())
 					{
-						current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2274_seq_(closure.var72_create_attribute_qname, closure.var10_create_qname, (Dalnezo.Mapforce.IMFNode)var71_filter.Current));
+						current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2274_seq_(closure.var72_create_attribute_qname, closure.var10_create_qname, (Altova.Mapforce.IMFNode)var71_filter.Current));
 						pos++;
 						return true;
 					}
@@ -792,11 +792,11 @@ namespace XmlToDataSet {
 					break;
 				case 169:
 					state = 171;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var71_filter);var71_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var71_filter);var71_filter = null;
 					break;
 				case 171:
 					state = 173;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 					{
 						state = 176;
 						break;
@@ -806,7 +806,7 @@ namespace XmlToDataSet {
 				case 173:
 					if (var73_filter.MoveNext())
 					{
-						current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2276_seq_(closure.var74_create_attribute_qname, closure.var10_create_qname, (Dalnezo.Mapforce.IMFNode)var73_filter.Current));
+						current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2276_seq_(closure.var74_create_attribute_qname, closure.var10_create_qname, (Altova.Mapforce.IMFNode)var73_filter.Current));
 						pos++;
 						return true;
 					}
@@ -814,11 +814,11 @@ namespace XmlToDataSet {
 					break;
 				case 174:
 					state = 176;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var73_filter);var73_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var73_filter);var73_filter = null;
 					break;
 				case 176:
 					state = 178;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 					{
 						state = 181;
 						break;
@@ -828,7 +828,7 @@ namespace XmlToDataSet {
 				case 178:
 					if (var75_filter.MoveNext())
 					{
-						current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2278_seq_(closure.var76_create_attribute_qname, closure.var10_create_qname, (Dalnezo.Mapforce.IMFNode)var75_filter.Current));
+						current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2278_seq_(closure.var76_create_attribute_qname, closure.var10_create_qname, (Altova.Mapforce.IMFNode)var75_filter.Current));
 						pos++;
 						return true;
 					}
@@ -836,11 +836,11 @@ namespace XmlToDataSet {
 					break;
 				case 179:
 					state = 181;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var75_filter);var75_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var75_filter);var75_filter = null;
 					break;
 				case 181:
 					state = 183;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 					{
 						state = 186;
 						break;
@@ -850,7 +850,7 @@ namespace XmlToDataSet {
 				case 183:
 					if (var77_filter.MoveNext())
 					{
-						current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2280_seq_(closure.var78_create_attribute_qname, closure.var10_create_qname, (Dalnezo.Mapforce.IMFNode)var77_filter.Current));
+						current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2280_seq_(closure.var78_create_attribute_qname, closure.var10_create_qname, (Altova.Mapforce.IMFNode)var77_filter.Current));
 						pos++;
 						return true;
 					}
@@ -858,11 +858,11 @@ namespace XmlToDataSet {
 					break;
 				case 184:
 					state = 186;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var77_filter);var77_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var77_filter);var77_filter = null;
 					break;
 				case 186:
 					state = 188;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 					{
 						state = 191;
 						break;
@@ -872,7 +872,7 @@ namespace XmlToDataSet {
 				case 188:
 					if (var79_filter.MoveNext())
 					{
-						current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2282_seq_(closure.var80_create_attribute_qname, closure.var10_create_qname, (Dalnezo.Mapforce.IMFNode)var79_filter.Current));
+						current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2282_seq_(closure.var80_create_attribute_qname, closure.var10_create_qname, (Altova.Mapforce.IMFNode)var79_filter.Current));
 						pos++;
 						return true;
 					}
@@ -880,11 +880,11 @@ namespace XmlToDataSet {
 					break;
 				case 189:
 					state = 191;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var79_filter);var79_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var79_filter);var79_filter = null;
 					break;
 				case 191:
 					state = 193;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 					{
 						state = 196;
 						break;
@@ -894,7 +894,7 @@ namespace XmlToDataSet {
 				case 193:
 					if (var81_filter.MoveNext())
 					{
-						current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2284_seq_(closure.var82_create_attribute_qname, closure.var10_create_qname, (Dalnezo.Mapforce.IMFNode)var81_filter.Current));
+						current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2284_seq_(closure.var82_create_attribute_qname, closure.var10_create_qname, (Altova.Mapforce.IMFNode)var81_filter.Current));
 						pos++;
 						return true;
 					}
@@ -902,11 +902,11 @@ namespace XmlToDataSet {
 					break;
 				case 194:
 					state = 196;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var81_filter);var81_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var81_filter);var81_filter = null;
 					break;
 				case 196:
 					state = 198;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 					{
 						state = 201;
 						break;
@@ -916,7 +916,7 @@ namespace XmlToDataSet {
 				case 198:
 					if (var83_filter.MoveNext())
 					{
-						current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2286_seq_(closure.var84_create_attribute_qname, closure.var10_create_qname, (Dalnezo.Mapforce.IMFNode)var83_filter.Current));
+						current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2286_seq_(closure.var84_create_attribute_qname, closure.var10_create_qname, (Altova.Mapforce.IMFNode)var83_filter.Current));
 						pos++;
 						return true;
 					}
@@ -924,11 +924,11 @@ namespace XmlToDataSet {
 					break;
 				case 199:
 					state = 201;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var83_filter);var83_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var83_filter);var83_filter = null;
 					break;
 				case 201:
 					state = 203;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 					{
 						state = 206;
 						break;
@@ -938,7 +938,7 @@ namespace XmlToDataSet {
 				case 203:
 					if (var85_filter.MoveNext())
 					{
-						current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2288_seq_(closure.var86_create_attribute_qname, closure.var10_create_qname, (Dalnezo.Mapforce.IMFNode)var85_filter.Current));
+						current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2288_seq_(closure.var86_create_attribute_qname, closure.var10_create_qname, (Altova.Mapforce.IMFNode)var85_filter.Current));
 						pos++;
 						return true;
 					}
@@ -946,11 +946,11 @@ namespace XmlToDataSet {
 					break;
 				case 204:
 					state = 206;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var85_filter);var85_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var85_filter);var85_filter = null;
 					break;
 				case 206:
 					state = 208;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 					{
 						state = 211;
 						break;
@@ -960,7 +960,7 @@ namespace XmlToDataSet {
 				case 208:
 					if (var87_filter.MoveNext())
 					{
-						current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2290_seq_(closure.var88_create_attribute_qname, closure.var10_create_qname, (Dalnezo.Mapforce.IMFNode)var87_filter.Current));
+						current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2290_seq_(closure.var88_create_attribute_qname, closure.var10_create_qname, (Altova.Mapforce.IMFNode)var87_filter.Current));
 						pos++;
 						return true;
 					}
@@ -968,11 +968,11 @@ namespace XmlToDataSet {
 					break;
 				case 209:
 					state = 211;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var87_filter);var87_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var87_filter);var87_filter = null;
 					break;
 				case 211:
 					state = 213;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 					{
 						state = 216;
 						break;
@@ -982,7 +982,7 @@ namespace XmlToDataSet {
 				case 213:
 					if (var89_filter.MoveNext())
 					{
-						current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2293_seq_(closure.var90_create_attribute_qname, closure.var10_create_qname, (Dalnezo.Mapforce.IMFNode)var89_filter.Current));
+						current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2293_seq_(closure.var90_create_attribute_qname, closure.var10_create_qname, (Altova.Mapforce.IMFNode)var89_filter.Current));
 						pos++;
 						return true;
 					}
@@ -990,11 +990,11 @@ namespace XmlToDataSet {
 					break;
 				case 214:
 					state = 216;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var89_filter);var89_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var89_filter);var89_filter = null;
 					break;
 				case 216:
 					state = 218;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 					{
 						state = 221;
 						break;
@@ -1004,7 +1004,7 @@ namespace XmlToDataSet {
 				case 218:
 					if (var91_filter.MoveNext())
 					{
-						current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2295_seq_(closure.var92_create_attribute_qname, closure.var10_create_qname, (Dalnezo.Mapforce.IMFNode)var91_filter.Current));
+						current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2295_seq_(closure.var92_create_attribute_qname, closure.var10_create_qname, (Altova.Mapforce.IMFNode)var91_filter.Current));
 						pos++;
 						return true;
 					}
@@ -1012,11 +1012,11 @@ namespace XmlToDataSet {
 					break;
 				case 219:
 					state = 221;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var91_filter);var91_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var91_filter);var91_filter = null;
 					break;
 				case 221:
 					state = 223;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 					{
 						state = 226;
 						break;
@@ -1026,7 +1026,7 @@ namespace XmlToDataSet {
 				case 223:
 					if (var93_filter.MoveNext())
 					{
-						current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2298_seq_(closure.var94_create_attribute_qname, closure.var10_create_qname, (Dalnezo.Mapforce.IMFNode)var93_filter.Current));
+						current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2298_seq_(closure.var94_create_attribute_qname, closure.var10_create_qname, (Altova.Mapforce.IMFNode)var93_filter.Current));
 						pos++;
 						return true;
 					}
@@ -1034,11 +1034,11 @@ namespace XmlToDataSet {
 					break;
 				case 224:
 					state = 226;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var93_filter);var93_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var93_filter);var93_filter = null;
 					break;
 				case 226:
 					state = 228;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 					{
 						state = 231;
 						break;
@@ -1048,7 +1048,7 @@ namespace XmlToDataSet {
 				case 228:
 					if (var95_filter.MoveNext())
 					{
-						current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2300_seq_(closure.var96_create_attribute_qname, closure.var10_create_qname, (Dalnezo.Mapforce.IMFNode)var95_filter.Current));
+						current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2300_seq_(closure.var96_create_attribute_qname, closure.var10_create_qname, (Altova.Mapforce.IMFNode)var95_filter.Current));
 						pos++;
 						return true;
 					}
@@ -1056,11 +1056,11 @@ namespace XmlToDataSet {
 					break;
 				case 229:
 					state = 231;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var95_filter);var95_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var95_filter);var95_filter = null;
 					break;
 				case 231:
 					state = 233;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 					{
 						state = 236;
 						break;
@@ -1070,7 +1070,7 @@ namespace XmlToDataSet {
 				case 233:
 					if (var97_filter.MoveNext())
 					{
-						current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2302_seq_(closure.var98_create_attribute_qname, closure.var10_create_qname, (Dalnezo.Mapforce.IMFNode)var97_filter.Current));
+						current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2302_seq_(closure.var98_create_attribute_qname, closure.var10_create_qname, (Altova.Mapforce.IMFNode)var97_filter.Current));
 						pos++;
 						return true;
 					}
@@ -1078,11 +1078,11 @@ namespace XmlToDataSet {
 					break;
 				case 234:
 					state = 236;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var97_filter);var97_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var97_filter);var97_filter = null;
 					break;
 				case 236:
 					state = 238;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 					{
 						state = 241;
 						break;
@@ -1092,7 +1092,7 @@ namespace XmlToDataSet {
 				case 238:
 					if (var99_filter.MoveNext())
 					{
-						current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2304_seq_(closure.var100_create_attribute_qname, closure.var10_create_qname, (Dalnezo.Mapforce.IMFNode)var99_filter.Current));
+						current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2304_seq_(closure.var100_create_attribute_qname, closure.var10_create_qname, (Altova.Mapforce.IMFNode)var99_filter.Current));
 						pos++;
 						return true;
 					}
@@ -1100,11 +1100,11 @@ namespace XmlToDataSet {
 					break;
 				case 239:
 					state = 241;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var99_filter);var99_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var99_filter);var99_filter = null;
 					break;
 				case 241:
 					state = 243;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 					{
 						state = 246;
 						break;
@@ -1114,7 +1114,7 @@ namespace XmlToDataSet {
 				case 243:
 					if (var101_filter.MoveNext())
 					{
-						current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2306_seq_(closure.var102_create_attribute_qname, closure.var10_create_qname, (Dalnezo.Mapforce.IMFNode)var101_filter.Current));
+						current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2306_seq_(closure.var102_create_attribute_qname, closure.var10_create_qname, (Altova.Mapforce.IMFNode)var101_filter.Current));
 						pos++;
 						return true;
 					}
@@ -1122,11 +1122,11 @@ namespace XmlToDataSet {
 					break;
 				case 244:
 					state = 246;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var101_filter);var101_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var101_filter);var101_filter = null;
 					break;
 				case 246:
 					state = 248;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 					{
 						state = 251;
 						break;
@@ -1136,7 +1136,7 @@ namespace XmlToDataSet {
 				case 248:
 					if (var103_filter.MoveNext())
 					{
-						current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2309_seq_(closure.var104_create_attribute_qname, closure.var10_create_qname, (Dalnezo.Mapforce.IMFNode)var103_filter.Current));
+						current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2309_seq_(closure.var104_create_attribute_qname, closure.var10_create_qname, (Altova.Mapforce.IMFNode)var103_filter.Current));
 						pos++;
 						return true;
 					}
@@ -1144,11 +1144,11 @@ namespace XmlToDataSet {
 					break;
 				case 249:
 					state = 251;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var103_filter);var103_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var103_filter);var103_filter = null;
 					break;
 				case 251:
 					state = 253;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 					{
 						state = 256;
 						break;
@@ -1158,7 +1158,7 @@ namespace XmlToDataSet {
 				case 253:
 					if (var105_filter.MoveNext())
 					{
-						current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2311_seq_(closure.var106_create_attribute_qname, closure.var10_create_qname, (Dalnezo.Mapforce.IMFNode)var105_filter.Current));
+						current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2311_seq_(closure.var106_create_attribute_qname, closure.var10_create_qname, (Altova.Mapforce.IMFNode)var105_filter.Current));
 						pos++;
 						return true;
 					}
@@ -1166,11 +1166,11 @@ namespace XmlToDataSet {
 					break;
 				case 254:
 					state = 256;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var105_filter);var105_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var105_filter);var105_filter = null;
 					break;
 				case 256:
 					state = 258;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 					{
 						state = 261;
 						break;
@@ -1180,7 +1180,7 @@ namespace XmlToDataSet {
 				case 258:
 					if (var107_filter.MoveNext())
 					{
-						current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2313_seq_(closure.var108_create_attribute_qname, closure.var10_create_qname, (Dalnezo.Mapforce.IMFNode)var107_filter.Current));
+						current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2313_seq_(closure.var108_create_attribute_qname, closure.var10_create_qname, (Altova.Mapforce.IMFNode)var107_filter.Current));
 						pos++;
 						return true;
 					}
@@ -1188,11 +1188,11 @@ namespace XmlToDataSet {
 					break;
 				case 259:
 					state = 261;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var107_filter);var107_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var107_filter);var107_filter = null;
 					break;
 				case 261:
 					state = 263;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 					{
 						state = 266;
 						break;
@@ -1202,7 +1202,7 @@ namespace XmlToDataSet {
 				case 263:
 					if (var109_filter.MoveNext())
 					{
-						current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2315_seq_(closure.var110_create_attribute_qname, closure.var10_create_qname, (Dalnezo.Mapforce.IMFNode)var109_filter.Current));
+						current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2315_seq_(closure.var110_create_attribute_qname, closure.var10_create_qname, (Altova.Mapforce.IMFNode)var109_filter.Current));
 						pos++;
 						return true;
 					}
@@ -1210,11 +1210,11 @@ namespace XmlToDataSet {
 					break;
 				case 264:
 					state = 266;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var109_filter);var109_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var109_filter);var109_filter = null;
 					break;
 				case 266:
 					state = 268;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 					{
 						state = 271;
 						break;
@@ -1224,7 +1224,7 @@ namespace XmlToDataSet {
 				case 268:
 					if (var111_filter.MoveNext())
 					{
-						current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2317_seq_(closure.var112_create_attribute_qname, closure.var10_create_qname, (Dalnezo.Mapforce.IMFNode)var111_filter.Current));
+						current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2317_seq_(closure.var112_create_attribute_qname, closure.var10_create_qname, (Altova.Mapforce.IMFNode)var111_filter.Current));
 						pos++;
 						return true;
 					}
@@ -1232,11 +1232,11 @@ namespace XmlToDataSet {
 					break;
 				case 269:
 					state = 271;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var111_filter);var111_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var111_filter);var111_filter = null;
 					break;
 				case 271:
 					state = 273;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 					{
 						state = 276;
 						break;
@@ -1246,7 +1246,7 @@ namespace XmlToDataSet {
 				case 273:
 					if (var113_filter.MoveNext())
 					{
-						current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2319_seq_(closure.var114_create_attribute_qname, closure.var10_create_qname, (Dalnezo.Mapforce.IMFNode)var113_filter.Current));
+						current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2319_seq_(closure.var114_create_attribute_qname, closure.var10_create_qname, (Altova.Mapforce.IMFNode)var113_filter.Current));
 						pos++;
 						return true;
 					}
@@ -1254,11 +1254,11 @@ namespace XmlToDataSet {
 					break;
 				case 274:
 					state = 276;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var113_filter);var113_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var113_filter);var113_filter = null;
 					break;
 				case 276:
 					state = 278;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 					{
 						state = 281;
 						break;
@@ -1268,7 +1268,7 @@ namespace XmlToDataSet {
 				case 278:
 					if (var115_filter.MoveNext())
 					{
-						current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2321_seq_(closure.var116_create_attribute_qname, closure.var10_create_qname, (Dalnezo.Mapforce.IMFNode)var115_filter.Current));
+						current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2321_seq_(closure.var116_create_attribute_qname, closure.var10_create_qname, (Altova.Mapforce.IMFNode)var115_filter.Current));
 						pos++;
 						return true;
 					}
@@ -1276,11 +1276,11 @@ namespace XmlToDataSet {
 					break;
 				case 279:
 					state = 281;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var115_filter);var115_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var115_filter);var115_filter = null;
 					break;
 				case 281:
 					state = 283;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 					{
 						state = 286;
 						break;
@@ -1290,7 +1290,7 @@ namespace XmlToDataSet {
 				case 283:
 					if (var117_filter.MoveNext())
 					{
-						current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2323_seq_(closure.var118_create_attribute_qname, closure.var10_create_qname, (Dalnezo.Mapforce.IMFNode)var117_filter.Current));
+						current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2323_seq_(closure.var118_create_attribute_qname, closure.var10_create_qname, (Altova.Mapforce.IMFNode)var117_filter.Current));
 						pos++;
 						return true;
 					}
@@ -1298,11 +1298,11 @@ namespace XmlToDataSet {
 					break;
 				case 284:
 					state = 286;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var117_filter);var117_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var117_filter);var117_filter = null;
 					break;
 				case 286:
 					state = 288;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 					{
 						state = 291;
 						break;
@@ -1312,7 +1312,7 @@ namespace XmlToDataSet {
 				case 288:
 					if (var119_filter.MoveNext())
 					{
-						current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2325_seq_(closure.var120_create_attribute_qname, closure.var10_create_qname, (Dalnezo.Mapforce.IMFNode)var119_filter.Current));
+						current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2325_seq_(closure.var120_create_attribute_qname, closure.var10_create_qname, (Altova.Mapforce.IMFNode)var119_filter.Current));
 						pos++;
 						return true;
 					}
@@ -1320,11 +1320,11 @@ namespace XmlToDataSet {
 					break;
 				case 289:
 					state = 291;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var119_filter);var119_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var119_filter);var119_filter = null;
 					break;
 				case 291:
 					state = 293;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 					{
 						state = 296;
 						break;
@@ -1334,7 +1334,7 @@ namespace XmlToDataSet {
 				case 293:
 					if (var121_filter.MoveNext())
 					{
-						current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2327_seq_(closure.var122_create_attribute_qname, closure.var10_create_qname, (Dalnezo.Mapforce.IMFNode)var121_filter.Current));
+						current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2327_seq_(closure.var122_create_attribute_qname, closure.var10_create_qname, (Altova.Mapforce.IMFNode)var121_filter.Current));
 						pos++;
 						return true;
 					}
@@ -1342,11 +1342,11 @@ namespace XmlToDataSet {
 					break;
 				case 294:
 					state = 296;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var121_filter);var121_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var121_filter);var121_filter = null;
 					break;
 				case 296:
 					state = 298;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 					{
 						state = 301;
 						break;
@@ -1356,7 +1356,7 @@ namespace XmlToDataSet {
 				case 298:
 					if (var123_filter.MoveNext())
 					{
-						current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2329_seq_(closure.var124_create_attribute_qname, closure.var10_create_qname, (Dalnezo.Mapforce.IMFNode)var123_filter.Current));
+						current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2329_seq_(closure.var124_create_attribute_qname, closure.var10_create_qname, (Altova.Mapforce.IMFNode)var123_filter.Current));
 						pos++;
 						return true;
 					}
@@ -1364,11 +1364,11 @@ namespace XmlToDataSet {
 					break;
 				case 299:
 					state = 301;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var123_filter);var123_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var123_filter);var123_filter = null;
 					break;
 				case 301:
 					state = 303;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 					{
 						state = 306;
 						break;
@@ -1378,7 +1378,7 @@ namespace XmlToDataSet {
 				case 303:
 					if (var125_filter.MoveNext())
 					{
-						current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2331_seq_(closure.var126_create_attribute_qname, closure.var10_create_qname, (Dalnezo.Mapforce.IMFNode)var125_filter.Current));
+						current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2331_seq_(closure.var126_create_attribute_qname, closure.var10_create_qname, (Altova.Mapforce.IMFNode)var125_filter.Current));
 						pos++;
 						return true;
 					}
@@ -1386,11 +1386,11 @@ namespace XmlToDataSet {
 					break;
 				case 304:
 					state = 306;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var125_filter);var125_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var125_filter);var125_filter = null;
 					break;
 				case 306:
 					state = 308;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 					{
 						state = 311;
 						break;
@@ -1400,7 +1400,7 @@ namespace XmlToDataSet {
 				case 308:
 					if (var127_filter.MoveNext())
 					{
-						current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2333_seq_(closure.var128_create_attribute_qname, closure.var10_create_qname, (Dalnezo.Mapforce.IMFNode)var127_filter.Current));
+						current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2333_seq_(closure.var128_create_attribute_qname, closure.var10_create_qname, (Altova.Mapforce.IMFNode)var127_filter.Current));
 						pos++;
 						return true;
 					}
@@ -1408,11 +1408,11 @@ namespace XmlToDataSet {
 					break;
 				case 309:
 					state = 311;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var127_filter);var127_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var127_filter);var127_filter = null;
 					break;
 				case 311:
 					state = 313;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 					{
 						state = 316;
 						break;
@@ -1422,7 +1422,7 @@ namespace XmlToDataSet {
 				case 313:
 					if (var129_filter.MoveNext())
 					{
-						current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2335_seq_(closure.var130_create_attribute_qname, closure.var10_create_qname, (Dalnezo.Mapforce.IMFNode)var129_filter.Current));
+						current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2335_seq_(closure.var130_create_attribute_qname, closure.var10_create_qname, (Altova.Mapforce.IMFNode)var129_filter.Current));
 						pos++;
 						return true;
 					}
@@ -1430,11 +1430,11 @@ namespace XmlToDataSet {
 					break;
 				case 314:
 					state = 316;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var129_filter);var129_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var129_filter);var129_filter = null;
 					break;
 				case 316:
 					state = 318;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 					{
 						state = 321;
 						break;
@@ -1444,7 +1444,7 @@ namespace XmlToDataSet {
 				case 318:
 					if (var131_filter.MoveNext())
 					{
-						current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2337_seq_(closure.var132_create_attribute_qname, closure.var10_create_qname, (Dalnezo.Mapforce.IMFNode)var131_filter.Current));
+						current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2337_seq_(closure.var132_create_attribute_qname, closure.var10_create_qname, (Altova.Mapforce.IMFNode)var131_filter.Current));
 						pos++;
 						return true;
 					}
@@ -1452,11 +1452,11 @@ namespace XmlToDataSet {
 					break;
 				case 319:
 					state = 321;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var131_filter);var131_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var131_filter);var131_filter = null;
 					break;
 				case 321:
 					state = 323;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 					{
 						state = 326;
 						break;
@@ -1466,7 +1466,7 @@ namespace XmlToDataSet {
 				case 323:
 					if (var133_filter.MoveNext())
 					{
-						current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2339_seq_(closure.var134_create_attribute_qname, closure.var10_create_qname, (Dalnezo.Mapforce.IMFNode)var133_filter.Current));
+						current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2339_seq_(closure.var134_create_attribute_qname, closure.var10_create_qname, (Altova.Mapforce.IMFNode)var133_filter.Current));
 						pos++;
 						return true;
 					}
@@ -1474,11 +1474,11 @@ namespace XmlToDataSet {
 					break;
 				case 324:
 					state = 326;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var133_filter);var133_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var133_filter);var133_filter = null;
 					break;
 				case 326:
 					state = 328;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 					{
 						state = 331;
 						break;
@@ -1488,7 +1488,7 @@ namespace XmlToDataSet {
 				case 328:
 					if (var135_filter.MoveNext())
 					{
-						current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2342_seq_(closure.var136_create_attribute_qname, closure.var10_create_qname, (Dalnezo.Mapforce.IMFNode)var135_filter.Current));
+						current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2342_seq_(closure.var136_create_attribute_qname, closure.var10_create_qname, (Altova.Mapforce.IMFNode)var135_filter.Current));
 						pos++;
 						return true;
 					}
@@ -1496,11 +1496,11 @@ namespace XmlToDataSet {
 					break;
 				case 329:
 					state = 331;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var135_filter);var135_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var135_filter);var135_filter = null;
 					break;
 				case 331:
 					state = 333;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 					{
 						state = 336;
 						break;
@@ -1510,7 +1510,7 @@ namespace XmlToDataSet {
 				case 333:
 					if (var137_filter.MoveNext())
 					{
-						current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2345_seq_(closure.var138_create_attribute_qname, closure.var10_create_qname, (Dalnezo.Mapforce.IMFNode)var137_filter.Current));
+						current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2345_seq_(closure.var138_create_attribute_qname, closure.var10_create_qname, (Altova.Mapforce.IMFNode)var137_filter.Current));
 						pos++;
 						return true;
 					}
@@ -1518,11 +1518,11 @@ namespace XmlToDataSet {
 					break;
 				case 334:
 					state = 336;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var137_filter);var137_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var137_filter);var137_filter = null;
 					break;
 				case 336:
 					state = 338;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 					{
 						state = 341;
 						break;
@@ -1532,7 +1532,7 @@ namespace XmlToDataSet {
 				case 338:
 					if (var139_filter.MoveNext())
 					{
-						current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2348_seq_(closure.var140_create_attribute_qname, closure.var10_create_qname, (Dalnezo.Mapforce.IMFNode)var139_filter.Current));
+						current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2348_seq_(closure.var140_create_attribute_qname, closure.var10_create_qname, (Altova.Mapforce.IMFNode)var139_filter.Current));
 						pos++;
 						return true;
 					}
@@ -1540,11 +1540,11 @@ namespace XmlToDataSet {
 					break;
 				case 339:
 					state = 341;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var139_filter);var139_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var139_filter);var139_filter = null;
 					break;
 				case 341:
 					state = 343;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 					{
 						state = 346;
 						break;
@@ -1554,7 +1554,7 @@ namespace XmlToDataSet {
 				case 343:
 					if (var141_filter.MoveNext())
 					{
-						current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2351_seq_(closure.var142_create_attribute_qname, closure.var10_create_qname, (Dalnezo.Mapforce.IMFNode)var141_filter.Current));
+						current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2351_seq_(closure.var142_create_attribute_qname, closure.var10_create_qname, (Altova.Mapforce.IMFNode)var141_filter.Current));
 						pos++;
 						return true;
 					}
@@ -1562,11 +1562,11 @@ namespace XmlToDataSet {
 					break;
 				case 344:
 					state = 346;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var141_filter);var141_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var141_filter);var141_filter = null;
 					break;
 				case 346:
 					state = 348;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 					{
 						state = 351;
 						break;
@@ -1576,7 +1576,7 @@ namespace XmlToDataSet {
 				case 348:
 					if (var143_filter.MoveNext())
 					{
-						current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2353_seq_(closure.var144_create_attribute_qname, closure.var10_create_qname, (Dalnezo.Mapforce.IMFNode)var143_filter.Current));
+						current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2353_seq_(closure.var144_create_attribute_qname, closure.var10_create_qname, (Altova.Mapforce.IMFNode)var143_filter.Current));
 						pos++;
 						return true;
 					}
@@ -1584,11 +1584,11 @@ namespace XmlToDataSet {
 					break;
 				case 349:
 					state = 351;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var143_filter);var143_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var143_filter);var143_filter = null;
 					break;
 				case 351:
 					state = 353;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 					{
 						state = 356;
 						break;
@@ -1598,7 +1598,7 @@ namespace XmlToDataSet {
 				case 353:
 					if (var145_filter.MoveNext())
 					{
-						current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2355_seq_(closure.var146_create_attribute_qname, closure.var10_create_qname, (Dalnezo.Mapforce.IMFNode)var145_filter.Current));
+						current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2355_seq_(closure.var146_create_attribute_qname, closure.var10_create_qname, (Altova.Mapforce.IMFNode)var145_filter.Current));
 						pos++;
 						return true;
 					}
@@ -1606,11 +1606,11 @@ namespace XmlToDataSet {
 					break;
 				case 354:
 					state = 356;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var145_filter);var145_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var145_filter);var145_filter = null;
 					break;
 				case 356:
 					state = 358;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 					{
 						state = 361;
 						break;
@@ -1620,7 +1620,7 @@ namespace XmlToDataSet {
 				case 358:
 					if (var147_filter.MoveNext())
 					{
-						current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2357_seq_(closure.var148_create_attribute_qname, closure.var10_create_qname, (Dalnezo.Mapforce.IMFNode)var147_filter.Current));
+						current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2357_seq_(closure.var148_create_attribute_qname, closure.var10_create_qname, (Altova.Mapforce.IMFNode)var147_filter.Current));
 						pos++;
 						return true;
 					}
@@ -1628,13 +1628,13 @@ namespace XmlToDataSet {
 					break;
 				case 359:
 					state = 361;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var147_filter);var147_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var147_filter);var147_filter = null;
 					break;
 				case 361:
 					// Last column block. Its skip path ends the whole sequence at once instead of
 					// moving on to another entry state.
 					state = 363;
-					if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+					if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 					{
 						// Setting state to 0 before returning false makes every later call report
 						// the end as well.
@@ -1648,7 +1648,7 @@ namespace XmlToDataSet {
 					// all the other blocks.
 					if (var149_filter.MoveNext())
 					{
-						current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2359_seq_(closure.var150_create_attribute_qname, closure.var10_create_qname, (Dalnezo.Mapforce.IMFNode)var149_filter.Current));
+						current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2359_seq_(closure.var150_create_attribute_qname, closure.var10_create_qname, (Altova.Mapforce.IMFNode)var149_filter.Current));
 						pos++;
 						return true;
 					}
@@ -1658,7 +1658,7 @@ namespace XmlToDataSet {
 					// After the last filter is disposed, the sequence is over; state 0 keeps it
 					// over on later calls.
 					state = 0;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var149_filter);var149_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var149_filter);var149_filter = null;
 					return false;
 				}
 				}

@@ -1,9 +1,9 @@
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 using System.Collections.Generic;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_5: Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_5: Altova.TraceProvider
 	{
 		#region Class seq175_seq_
 		
@@ -35,7 +35,7 @@ namespace XmlToDataSet
 								// var2 is the attribute shared by every cell in this block. The
 								// second attribute (var3 here, up to var58 in the last case) is
 								// the one that differs from cell to cell.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq176_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq176_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
 								// pos counts cells already returned, so after the first call
 								// Position is 1 and after the last it is 56.
 								++pos;
@@ -44,378 +44,378 @@ namespace XmlToDataSet
 							case 2:
 							{
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq177_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq177_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
 								++pos;
 								return true;
 							}
 							case 3:
 							{
 								state = 4;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq178_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq178_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
 								++pos;
 								return true;
 							}
 							case 4:
 							{
 								state = 5;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq179_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq179_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
 								++pos;
 								return true;
 							}
 							case 5:
 							{
 								state = 6;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq180_seq_(closure.var2_create_attribute_qname, closure.var7_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq180_seq_(closure.var2_create_attribute_qname, closure.var7_create_attribute_qname));
 								++pos;
 								return true;
 							}
 							case 6:
 							{
 								state = 7;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq181_seq_(closure.var2_create_attribute_qname, closure.var8_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq181_seq_(closure.var2_create_attribute_qname, closure.var8_create_attribute_qname));
 								++pos;
 								return true;
 							}
 							case 7:
 							{
 								state = 8;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq182_seq_(closure.var2_create_attribute_qname, closure.var9_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq182_seq_(closure.var2_create_attribute_qname, closure.var9_create_attribute_qname));
 								++pos;
 								return true;
 							}
 							case 8:
 							{
 								state = 9;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq183_seq_(closure.var2_create_attribute_qname, closure.var10_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq183_seq_(closure.var2_create_attribute_qname, closure.var10_create_attribute_qname));
 								++pos;
 								return true;
 							}
 							case 9:
 							{
 								state = 10;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq184_seq_(closure.var2_create_attribute_qname, closure.var11_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq184_seq_(closure.var2_create_attribute_qname, closure.var11_create_attribute_qname));
 								++pos;
 								return true;
 							}
 							case 10:
 							{
 								state = 11;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq185_seq_(closure.var2_create_attribute_qname, closure.var12_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq185_seq_(closure.var2_create_attribute_qname, closure.var12_create_attribute_qname));
 								++pos;
 								return true;
 							}
 							case 11:
 							{
 								state = 12;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq186_seq_(closure.var2_create_attribute_qname, closure.var13_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq186_seq_(closure.var2_create_attribute_qname, closure.var13_create_attribute_qname));
 								++pos;
 								return true;
 							}
 							case 12:
 							{
 								state = 13;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq187_seq_(closure.var2_create_attribute_qname, closure.var14_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq187_seq_(closure.var2_create_attribute_qname, closure.var14_create_attribute_qname));
 								++pos;
 								return true;
 							}
 							case 13:
 							{
 								state = 14;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq188_seq_(closure.var2_create_attribute_qname, closure.var15_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq188_seq_(closure.var2_create_attribute_qname, closure.var15_create_attribute_qname));
 								++pos;
 								return true;
 							}
 							case 14:
 							{
 								state = 15;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq189_seq_(closure.var2_create_attribute_qname, closure.var16_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq189_seq_(closure.var2_create_attribute_qname, closure.var16_create_attribute_qname));
 								++pos;
 								return true;
 							}
 							case 15:
 							{
 								state = 16;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq190_seq_(closure.var2_create_attribute_qname, closure.var17_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq190_seq_(closure.var2_create_attribute_qname, closure.var17_create_attribute_qname));
 								++pos;
 								return true;
 							}
 							case 16:
 							{
 								state = 17;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq191_seq_(closure.var2_create_attribute_qname, closure.var18_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq191_seq_(closure.var2_create_attribute_qname, closure.var18_create_attribute_qname));
 								++pos;
 								return true;
 							}
 							case 17:
 							{
 								state = 18;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq192_seq_(closure.var2_create_attribute_qname, closure.var19_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq192_seq_(closure.var2_create_attribute_qname, closure.var19_create_attribute_qname));
 								++pos;
 								return true;
 							}
 							case 18:
 							{
 								state = 19;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq193_seq_(closure.var2_create_attribute_qname, closure.var20_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq193_seq_(closure.var2_create_attribute_qname, closure.var20_create_attribute_qname));
 								++pos;
 								return true;
 							}
 							case 19:
 							{
 								state = 20;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq194_seq_(closure.var2_create_attribute_qname, closure.var21_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq194_seq_(closure.var2_create_attribute_qname, closure.var21_create_attribute_qname));
 								++pos;
 								return true;
 							}
 							case 20:
 							{
 								state = 21;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq195_seq_(closure.var2_create_attribute_qname, closure.var22_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq195_seq_(closure.var2_create_attribute_qname, closure.var22_create_attribute_qname));
 								++pos;
 								return true;
 							}
 							case 21:
 							{
 								state = 22;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq196_seq_(closure.var2_create_attribute_qname, closure.var23_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq196_seq_(closure.var2_create_attribute_qname, closure.var23_create_attribute_qname));
 								++pos;
 								return true;
 							}
 							case 22:
 							{
 								state = 23;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq197_seq_(closure.var2_create_attribute_qname, closure.var24_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq197_seq_(closure.var2_create_attribute_qname, closure.var24_create_attribute_qname));
 								++pos;
 								return true;
 							}
 							case 23:
 							{
 								state = 24;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq198_seq_(closure.var2_create_attribute_qname, closure.var25_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq198_seq_(closure.var2_create_attribute_qname, closure.var25_create_attribute_qname));
 								++pos;
 								return true;
 							}
 							case 24:
 							{
 								state = 25;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq199_seq_(closure.var2_create_attribute_qname, closure.var26_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq199_seq_(closure.var2_create_attribute_qname, closure.var26_create_attribute_qname));
 								++pos;
 								return true;
 							}
 							case 25:
 							{
 								state = 26;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq200_seq_(closure.var2_create_attribute_qname, closure.var27_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq200_seq_(closure.var2_create_attribute_qname, closure.var27_create_attribute_qname));
 								++pos;
 								return true;
 							}
 							case 26:
 							{
 								state = 27;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq201_seq_(closure.var2_create_attribute_qname, closure.var28_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq201_seq_(closure.var2_create_attribute_qname, closure.var28_create_attribute_qname));
 								++pos;
 								return true;
 							}
 							case 27:
 							{
 								state = 28;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq202_seq_(closure.var2_create_attribute_qname, closure.var29_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq202_seq_(closure.var2_create_attribute_qname, closure.var29_create_attribute_qname));
 								++pos;
 								return true;
 							}
 							case 28:
 							{
 								state = 29;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq203_seq_(closure.var2_create_attribute_qname, closure.var30_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq203_seq_(closure.var2_create_attribute_qname, closure.var30_create_attribute_qname));
 								++pos;
 								return true;
 							}
 							case 29:
 							{
 								state = 30;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq204_seq_(closure.var2_create_attribute_qname, closure.var31_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq204_seq_(closure.var2_create_attribute_qname, closure.var31_create_attribute_qname));
 								++pos;
 								return true;
 							}
 							case 30:
 							{
 								state = 31;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq205_seq_(closure.var2_create_attribute_qname, closure.var32_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq205_seq_(closure.var2_create_attribute_qname, closure.var32_create_attribute_qname));
 								++pos;
 								return true;
 							}
 							case 31:
 							{
 								state = 32;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq206_seq_(closure.var2_create_attribute_qname, closure.var33_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq206_seq_(closure.var2_create_attribute_qname, closure.var33_create_attribute_qname));
 								++pos;
 								return true;
 							}
 							case 32:
 							{
 								state = 33;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq207_seq_(closure.var2_create_attribute_qname, closure.var34_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq207_seq_(closure.var2_create_attribute_qname, closure.var34_create_attribute_qname));
 								++pos;
 								return true;
 							}
 							case 33:
 							{
 								state = 34;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq208_seq_(closure.var2_create_attribute_qname, closure.var35_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq208_seq_(closure.var2_create_attribute_qname, closure.var35_create_attribute_qname));
 								++pos;
 								return true;
 							}
 							case 34:
 							{
 								state = 35;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq209_seq_(closure.var2_create_attribute_qname, closure.var36_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq209_seq_(closure.var2_create_attribute_qname, closure.var36_create_attribute_qname));
 								++pos;
 								return true;
 							}
 							case 35:
 							{
 								state = 36;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq210_seq_(closure.var2_create_attribute_qname, closure.var37_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq210_seq_(closure.var2_create_attribute_qname, closure.var37_create_attribute_qname));
 								++pos;
 								return true;
 							}
 							case 36:
 							{
 								state = 37;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq211_seq_(closure.var2_create_attribute_qname, closure.var38_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq211_seq_(closure.var2_create_attribute_qname, closure.var38_create_attribute_qname));
 								++pos;
 								return true;
 							}
 							case 37:
 							{
 								state = 38;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq212_seq_(closure.var2_create_attribute_qname, closure.var39_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq212_seq_(closure.var2_create_attribute_qname, closure.var39_create_attribute_qname));
 								++pos;
 								return true;
 							}
 							case 38:
 							{
 								state = 39;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq213_seq_(closure.var2_create_attribute_qname, closure.var40_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq213_seq_(closure.var2_create_attribute_qname, closure.var40_create_attribute_qname));
 								++pos;
 								return true;
 							}
 							case 39:
 							{
 								state = 40;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq214_seq_(closure.var2_create_attribute_qname, closure.var41_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq214_seq_(closure.var2_create_attribute_qname, closure.var41_create_attribute_qname));
 								++pos;
 								return true;
 							}
 							case 40:
 							{
 								state = 41;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq215_seq_(closure.var2_create_attribute_qname, closure.var42_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq215_seq_(closure.var2_create_attribute_qname, closure.var42_create_attribute_qname));
 								++pos;
 								return true;
 							}
 							case 41:
 							{
 								state = 42;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq216_seq_(closure.var2_create_attribute_qname, closure.var43_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq216_seq_(closure.var2_create_attribute_qname, closure.var43_create_attribute_qname));
 								++pos;
 								return true;
 							}
 							case 42:
 							{
 								state = 43;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq217_seq_(closure.var2_create_attribute_qname, closure.var44_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq217_seq_(closure.var2_create_attribute_qname, closure.var44_create_attribute_qname));
 								++pos;
 								return true;
 							}
 							case 43:
 							{
 								state = 44;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq218_seq_(closure.var2_create_attribute_qname, closure.var45_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq218_seq_(closure.var2_create_attribute_qname, closure.var45_create_attribute_qname));
 								++pos;
 								return true;
 							}
 							case 44:
 							{
 								state = 45;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq219_seq_(closure.var2_create_attribute_qname, closure.var46_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq219_seq_(closure.var2_create_attribute_qname, closure.var46_create_attribute_qname));
 								++pos;
 								return true;
 							}
 							case 45:
 							{
 								state = 46;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq220_seq_(closure.var2_create_attribute_qname, closure.var47_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq220_seq_(closure.var2_create_attribute_qname, closure.var47_create_attribute_qname));
 								++pos;
 								return true;
 							}
 							case 46:
 							{
 								state = 47;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq221_seq_(closure.var2_create_attribute_qname, closure.var48_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq221_seq_(closure.var2_create_attribute_qname, closure.var48_create_attribute_qname));
 								++pos;
 								return true;
 							}
 							case 47:
 							{
 								state = 48;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq222_seq_(closure.var2_create_attribute_qname, closure.var49_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq222_seq_(closure.var2_create_attribute_qname, closure.var49_create_attribute_qname));
 								++pos;
 								return true;
 							}
 							case 48:
 							{
 								state = 49;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq223_seq_(closure.var2_create_attribute_qname, closure.var50_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq223_seq_(closure.var2_create_attribute_qname, closure.var50_create_attribute_qname));
 								++pos;
 								return true;
 							}
 							case 49:
 							{
 								state = 50;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq224_seq_(closure.var2_create_attribute_qname, closure.var51_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq224_seq_(closure.var2_create_attribute_qname, closure.var51_create_attribute_qname));
 								++pos;
 								return true;
 							}
 							case 50:
 							{
 								state = 51;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq225_seq_(closure.var2_create_attribute_qname, closure.var52_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq225_seq_(closure.var2_create_attribute_qname, closure.var52_create_attribute_qname));
 								++pos;
 								return true;
 							}
 							case 51:
 							{
 								state = 52;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq226_seq_(closure.var2_create_attribute_qname, closure.var53_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq226_seq_(closure.var2_create_attribute_qname, closure.var53_create_attribute_qname));
 								++pos;
 								return true;
 							}
 							case 52:
 							{
 								state = 53;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq227_seq_(closure.var2_create_attribute_qname, closure.var54_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq227_seq_(closure.var2_create_attribute_qname, closure.var54_create_attribute_qname));
 								++pos;
 								return true;
 							}
 							case 53:
 							{
 								state = 54;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq228_seq_(closure.var2_create_attribute_qname, closure.var55_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq228_seq_(closure.var2_create_attribute_qname, closure.var55_create_attribute_qname));
 								++pos;
 								return true;
 							}
 							case 54:
 							{
 								state = 55;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq229_seq_(closure.var2_create_attribute_qname, closure.var56_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq229_seq_(closure.var2_create_attribute_qname, closure.var56_create_attribute_qname));
 								++pos;
 								return true;
 							}
 							case 55:
 							{
 								state = 56;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq230_seq_(closure.var2_create_attribute_qname, closure.var57_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq230_seq_(closure.var2_create_attribute_qname, closure.var57_create_attribute_qname));
 								++pos;
 								return true;
 							}
@@ -425,7 +425,7 @@ namespace XmlToDataSet
 								// skips the loop and returns false, which ends the sequence after
 								// exactly 56 cells.
 								state = 0;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq231_seq_(closure.var2_create_attribute_qname, closure.var58_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq231_seq_(closure.var2_create_attribute_qname, closure.var58_create_attribute_qname));
 								++pos;
 								return true;
 							}

@@ -4,11 +4,11 @@ using System.Collections;
 using System.Linq;
 using System.Collections.Generic;
 
-using Dalnezo;
-using Dalnezo.Types;
-using Dalnezo.Mapforce;
+using Altova;
+using Altova.Types;
+using Altova.Mapforce;
 
-using Dalnezo.Functions;
+using Altova.Functions;
 
 namespace XmlToDataSet
 {

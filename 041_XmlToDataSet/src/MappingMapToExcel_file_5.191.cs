@@ -1,8 +1,8 @@
 using System.Collections;
-using Dalnezo.Mapforce;
-using Dalnezo;
-using Dalnezo.Types;
-using Functions = Dalnezo.Functions;
+using Altova.Mapforce;
+using Altova;
+using Altova.Types;
+using Functions = Altova.Functions;
 
 namespace XmlToDataSet
 {

@@ -10,15 +10,15 @@ namespace XmlToDataSet {
 	using global::System.Xml.XPath;
 	using global::System.Xml.Xsl;
 	using global::System.Xml.Schema;
-	using global::Dalnezo;
-	using global::Dalnezo.Mapforce;
+	using global::Altova;
+	using global::Altova.Mapforce;
 
-	public partial class MappingMapToExcel_file_5 : global::Dalnezo.TraceProvider {
+	public partial class MappingMapToExcel_file_5 : global::Altova.TraceProvider {
 		///<summary>
 		///variable name: ProformaCreditsDue, XPath: for-each/sequence/ProformaCreditsDue
 		///</summary>
 		private partial class seq2223_seq_ : global::System.Collections.IEnumerable {
-			private partial class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator, global::System.Collections.IEnumerator, global::System.IDisposable {
+			private partial class Enumerator : global::Altova.Mapforce.IMFEnumerator, global::System.Collections.IEnumerator, global::System.IDisposable {
 				public void Reset() {
 					// Reset does not rewind. It sets state to 0, so the next MoveNext returns
 					// false at once. A new pass needs a fresh enumerator from GetEnumerator.
@@ -59,7 +59,7 @@ namespace XmlToDataSet {
 								state = 3;
 								// A new attribute named by var2_create_qname, holding the literal
 								// value "n", is built on every pass rather than shared.
-								current = global::Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, global::Dalnezo.Functions.Core.Box("n"));
+								current = global::Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, global::Altova.Functions.Core.Box("n"));
 								pos++;
 								return true;
 							}
@@ -77,7 +77,7 @@ namespace XmlToDataSet {
 								// step, only non-negative amounts within ulong range pass through
 								// unchanged. The final double step keeps whole numbers exact only
 								// up to 9007199254740992.
-								current = global::Dalnezo.CoreTypes.DoubleToString(global::Dalnezo.CoreTypes.DecimalToDouble(global::Dalnezo.CoreTypes.ULongToDecimal(global::Dalnezo.CoreTypes.DecimalToULong(global::Dalnezo.CoreTypes.DecimalToInteger(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ProformaCreditsDue", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("NoCredToPLAmt", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("PARTA_OI", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))));
+								current = global::Altova.CoreTypes.DoubleToString(global::Altova.CoreTypes.DecimalToDouble(global::Altova.CoreTypes.ULongToDecimal(global::Altova.CoreTypes.DecimalToULong(global::Altova.CoreTypes.DecimalToInteger(global::Altova.CoreTypes.ParseDecimal(global::Altova.CoreTypes.NodeToString((global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ProformaCreditsDue", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("NoCredToPLAmt", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("PARTA_OI", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))));
 								pos++;
 								return true;
 							}
@@ -112,7 +112,7 @@ namespace XmlToDataSet {
 				return new global::XmlToDataSet.MappingMapToExcel_file_5.seq2224_filter.Enumerator(this);
 			}
 			
-			private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator, global::System.Collections.IEnumerator, global::System.IDisposable {
+			private class Enumerator : global::Altova.Mapforce.IMFEnumerator, global::System.Collections.IEnumerator, global::System.IDisposable {
 				private global::System.Object current;
 				private int pos;
 				private global::XmlToDataSet.MappingMapToExcel_file_5.seq2224_filter closure;
@@ -150,7 +150,7 @@ namespace XmlToDataSet {
 								// below it use a second, shared namespace. Both the local name and
 								// the namespace must match, so changing either URI drops every
 								// match.
-								var2_filter_elements_qname = global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							}
 							// Falls straight into the scan, so the first MoveNext already returns
 							// a matching ITR5.
@@ -168,7 +168,7 @@ namespace XmlToDataSet {
 									// Exists only checks that a PARTA_OI child is present. Its
 									// contents are not checked here, so a match can still lack
 									// NoCredToPLAmt, AmtDisallUs36 or a leaf amount.
-									if (global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("PARTA_OI", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
+									if (global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("PARTA_OI", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
 										break;
 									}
 								}
@@ -183,7 +183,7 @@ namespace XmlToDataSet {
 								state = 0;
 								// Releases the child scan as soon as it is exhausted, without
 								// waiting for the caller to dispose.
-								global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+								global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 								// Cleared after release so the finished enumerator holds no
 								// reference to the child scan.
 								var2_filter_elements_qname = null;
@@ -196,7 +196,7 @@ namespace XmlToDataSet {
 				public void Dispose() {
 					// Releases the child scan when the caller stops before the end, for example
 					// after taking only the first match.
-					global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -206,15 +206,15 @@ namespace XmlToDataSet {
 		///variable name: PrevYrEscalClaim, XPath: for-each/sequence/PrevYrEscalClaim
 		///</summary>
 		private class seq2225_seq_ : global::System.Collections.IEnumerable {
-			private global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private global::Dalnezo.Types.QName var2_create_qname;
-			private global::Dalnezo.Mapforce.IMFNode var3_current;
+			private global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private global::Altova.Types.QName var2_create_qname;
+			private global::Altova.Mapforce.IMFNode var3_current;
 			/// <summary>
 			/// Same three-item sequence as the ProformaCreditsDue reader, for PrevYrEscalClaim.
 			/// var1_create_attribute_qname is yielded as is, var2_create_qname names the new
 			/// attribute, and var3_current is the node searched for PARTA_OI.
 			/// </summary>
-			public seq2225_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Types.QName var2_create_qname, global::Dalnezo.Mapforce.IMFNode var3_current) {
+			public seq2225_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Types.QName var2_create_qname, global::Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
@@ -223,7 +223,7 @@ namespace XmlToDataSet {
 				return new global::XmlToDataSet.MappingMapToExcel_file_5.seq2225_seq_.Enumerator(this);
 			}
 			
-			private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator, global::System.Collections.IEnumerator, global::System.IDisposable {
+			private class Enumerator : global::Altova.Mapforce.IMFEnumerator, global::System.Collections.IEnumerator, global::System.IDisposable {
 				private global::System.Object current;
 				private int pos;
 				private global::XmlToDataSet.MappingMapToExcel_file_5.seq2225_seq_ closure;
@@ -261,7 +261,7 @@ namespace XmlToDataSet {
 							case 2:
 							{
 								state = 3;
-								current = global::Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, global::Dalnezo.Functions.Core.Box("n"));
+								current = global::Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, global::Altova.Functions.Core.Box("n"));
 								pos++;
 								return true;
 							}
@@ -272,7 +272,7 @@ namespace XmlToDataSet {
 								// first match at each level only. The same conversion applies:
 								// "1200.50" loses its fraction, and only non-negative amounts
 								// within ulong range pass through unchanged.
-								current = global::Dalnezo.CoreTypes.DoubleToString(global::Dalnezo.CoreTypes.DecimalToDouble(global::Dalnezo.CoreTypes.ULongToDecimal(global::Dalnezo.CoreTypes.DecimalToULong(global::Dalnezo.CoreTypes.DecimalToInteger(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("PrevYrEscalClaim", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("NoCredToPLAmt", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("PARTA_OI", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))));
+								current = global::Altova.CoreTypes.DoubleToString(global::Altova.CoreTypes.DecimalToDouble(global::Altova.CoreTypes.ULongToDecimal(global::Altova.CoreTypes.DecimalToULong(global::Altova.CoreTypes.DecimalToInteger(global::Altova.CoreTypes.ParseDecimal(global::Altova.CoreTypes.NodeToString((global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("PrevYrEscalClaim", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("NoCredToPLAmt", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("PARTA_OI", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))));
 								pos++;
 								return true;
 							}
@@ -300,7 +300,7 @@ namespace XmlToDataSet {
 				return new global::XmlToDataSet.MappingMapToExcel_file_5.seq2226_filter.Enumerator(this);
 			}
 			
-			private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator, global::System.Collections.IEnumerator, global::System.IDisposable {
+			private class Enumerator : global::Altova.Mapforce.IMFEnumerator, global::System.Collections.IEnumerator, global::System.IDisposable {
 				private global::System.Object current;
 				private int pos;
 				private global::XmlToDataSet.MappingMapToExcel_file_5.seq2226_filter closure;
@@ -332,7 +332,7 @@ namespace XmlToDataSet {
 								state = 2;
 								// ITR5 is matched in its own namespace, and PARTA_OI in the shared
 								// one used by the amounts.
-								var2_filter_elements_qname = global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							}
 							goto case 2;
 							case 2:
@@ -346,7 +346,7 @@ namespace XmlToDataSet {
 									}
 									// Only the presence of PARTA_OI is tested, not the amounts
 									// inside it.
-									if (global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("PARTA_OI", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
+									if (global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("PARTA_OI", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
 										break;
 									}
 								}
@@ -357,7 +357,7 @@ namespace XmlToDataSet {
 							case 3:
 							{
 								state = 0;
-								global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+								global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 								var2_filter_elements_qname = null;
 								return false;
 							}
@@ -367,7 +367,7 @@ namespace XmlToDataSet {
 				}
 				public void Dispose() {
 					// Releases the child scan if the caller stops early.
-					global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -377,14 +377,14 @@ namespace XmlToDataSet {
 		///variable name: OthItemInc, XPath: for-each/sequence/OthItemInc
 		///</summary>
 		private class seq2227_seq_ : global::System.Collections.IEnumerable {
-			private global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private global::Dalnezo.Types.QName var2_create_qname;
-			private global::Dalnezo.Mapforce.IMFNode var3_current;
+			private global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private global::Altova.Types.QName var2_create_qname;
+			private global::Altova.Mapforce.IMFNode var3_current;
 			/// <summary>
 			/// Three-item sequence for OthItemInc under NoCredToPLAmt, in the same order: given
 			/// attribute, new attribute "n", amount.
 			/// </summary>
-			public seq2227_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Types.QName var2_create_qname, global::Dalnezo.Mapforce.IMFNode var3_current) {
+			public seq2227_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Types.QName var2_create_qname, global::Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
@@ -393,7 +393,7 @@ namespace XmlToDataSet {
 				return new global::XmlToDataSet.MappingMapToExcel_file_5.seq2227_seq_.Enumerator(this);
 			}
 			
-			private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator, global::System.Collections.IEnumerator, global::System.IDisposable {
+			private class Enumerator : global::Altova.Mapforce.IMFEnumerator, global::System.Collections.IEnumerator, global::System.IDisposable {
 				private global::System.Object current;
 				private int pos;
 				private global::XmlToDataSet.MappingMapToExcel_file_5.seq2227_seq_ closure;
@@ -429,7 +429,7 @@ namespace XmlToDataSet {
 							case 2:
 							{
 								state = 3;
-								current = global::Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, global::Dalnezo.Functions.Core.Box("n"));
+								current = global::Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, global::Altova.Functions.Core.Box("n"));
 								pos++;
 								return true;
 							}
@@ -439,7 +439,7 @@ namespace XmlToDataSet {
 								// Path is PARTA_OI, then NoCredToPLAmt, then OthItemInc, first
 								// match at each level. The result is a whole-number string, so
 								// "75000" stays "75000" and any fraction is dropped.
-								current = global::Dalnezo.CoreTypes.DoubleToString(global::Dalnezo.CoreTypes.DecimalToDouble(global::Dalnezo.CoreTypes.ULongToDecimal(global::Dalnezo.CoreTypes.DecimalToULong(global::Dalnezo.CoreTypes.DecimalToInteger(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("OthItemInc", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("NoCredToPLAmt", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("PARTA_OI", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))));
+								current = global::Altova.CoreTypes.DoubleToString(global::Altova.CoreTypes.DecimalToDouble(global::Altova.CoreTypes.ULongToDecimal(global::Altova.CoreTypes.DecimalToULong(global::Altova.CoreTypes.DecimalToInteger(global::Altova.CoreTypes.ParseDecimal(global::Altova.CoreTypes.NodeToString((global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("OthItemInc", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("NoCredToPLAmt", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("PARTA_OI", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))));
 								pos++;
 								return true;
 							}
@@ -467,7 +467,7 @@ namespace XmlToDataSet {
 				return new global::XmlToDataSet.MappingMapToExcel_file_5.seq2228_filter.Enumerator(this);
 			}
 			
-			private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator, global::System.Collections.IEnumerator, global::System.IDisposable {
+			private class Enumerator : global::Altova.Mapforce.IMFEnumerator, global::System.Collections.IEnumerator, global::System.IDisposable {
 				private global::System.Object current;
 				private int pos;
 				private global::XmlToDataSet.MappingMapToExcel_file_5.seq2228_filter closure;
@@ -499,7 +499,7 @@ namespace XmlToDataSet {
 								state = 2;
 								// Only the first item of var1_filter_elements_qname is searched
 								// for ITR5 children.
-								var2_filter_elements_qname = global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							}
 							goto case 2;
 							case 2:
@@ -512,7 +512,7 @@ namespace XmlToDataSet {
 									}
 									// An ITR5 without PARTA_OI is skipped silently rather than
 									// yielding an empty row.
-									if (global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("PARTA_OI", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
+									if (global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("PARTA_OI", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
 										break;
 									}
 								}
@@ -523,7 +523,7 @@ namespace XmlToDataSet {
 							case 3:
 							{
 								state = 0;
-								global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+								global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 								var2_filter_elements_qname = null;
 								return false;
 							}
@@ -533,7 +533,7 @@ namespace XmlToDataSet {
 				}
 				public void Dispose() {
 					// Releases the child scan if enumeration is abandoned before the end.
-					global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -543,14 +543,14 @@ namespace XmlToDataSet {
 		///variable name: CapReceipt, XPath: for-each/sequence/CapReceipt
 		///</summary>
 		private class seq2229_seq_ : global::System.Collections.IEnumerable {
-			private global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private global::Dalnezo.Types.QName var2_create_qname;
-			private global::Dalnezo.Mapforce.IMFNode var3_current;
+			private global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private global::Altova.Types.QName var2_create_qname;
+			private global::Altova.Mapforce.IMFNode var3_current;
 			/// <summary>
 			/// Three-item sequence for CapReceipt under NoCredToPLAmt, in the same fixed order as
 			/// the other readers.
 			/// </summary>
-			public seq2229_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Types.QName var2_create_qname, global::Dalnezo.Mapforce.IMFNode var3_current) {
+			public seq2229_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Types.QName var2_create_qname, global::Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
@@ -559,7 +559,7 @@ namespace XmlToDataSet {
 				return new global::XmlToDataSet.MappingMapToExcel_file_5.seq2229_seq_.Enumerator(this);
 			}
 			
-			private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator, global::System.Collections.IEnumerator, global::System.IDisposable {
+			private class Enumerator : global::Altova.Mapforce.IMFEnumerator, global::System.Collections.IEnumerator, global::System.IDisposable {
 				private global::System.Object current;
 				private int pos;
 				private global::XmlToDataSet.MappingMapToExcel_file_5.seq2229_seq_ closure;
@@ -595,7 +595,7 @@ namespace XmlToDataSet {
 							case 2:
 							{
 								state = 3;
-								current = global::Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, global::Dalnezo.Functions.Core.Box("n"));
+								current = global::Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, global::Altova.Functions.Core.Box("n"));
 								pos++;
 								return true;
 							}
@@ -605,7 +605,7 @@ namespace XmlToDataSet {
 								// Path is PARTA_OI, then NoCredToPLAmt, then CapReceipt, first
 								// match at each level. Any fraction is dropped, and only
 								// non-negative amounts within ulong range pass through unchanged.
-								current = global::Dalnezo.CoreTypes.DoubleToString(global::Dalnezo.CoreTypes.DecimalToDouble(global::Dalnezo.CoreTypes.ULongToDecimal(global::Dalnezo.CoreTypes.DecimalToULong(global::Dalnezo.CoreTypes.DecimalToInteger(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("CapReceipt", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("NoCredToPLAmt", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("PARTA_OI", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))));
+								current = global::Altova.CoreTypes.DoubleToString(global::Altova.CoreTypes.DecimalToDouble(global::Altova.CoreTypes.ULongToDecimal(global::Altova.CoreTypes.DecimalToULong(global::Altova.CoreTypes.DecimalToInteger(global::Altova.CoreTypes.ParseDecimal(global::Altova.CoreTypes.NodeToString((global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("CapReceipt", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("NoCredToPLAmt", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("PARTA_OI", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))));
 								pos++;
 								return true;
 							}
@@ -633,7 +633,7 @@ namespace XmlToDataSet {
 				return new global::XmlToDataSet.MappingMapToExcel_file_5.seq2230_filter.Enumerator(this);
 			}
 			
-			private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator, global::System.Collections.IEnumerator, global::System.IDisposable {
+			private class Enumerator : global::Altova.Mapforce.IMFEnumerator, global::System.Collections.IEnumerator, global::System.IDisposable {
 				private global::System.Object current;
 				private int pos;
 				private global::XmlToDataSet.MappingMapToExcel_file_5.seq2230_filter closure;
@@ -665,7 +665,7 @@ namespace XmlToDataSet {
 								state = 2;
 								// ITR5 is matched in its own namespace, and PARTA_OI in the shared
 								// one.
-								var2_filter_elements_qname = global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							}
 							goto case 2;
 							case 2:
@@ -678,7 +678,7 @@ namespace XmlToDataSet {
 									}
 									// Only the presence of PARTA_OI decides whether this ITR5 is
 									// yielded.
-									if (global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("PARTA_OI", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
+									if (global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("PARTA_OI", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
 										break;
 									}
 								}
@@ -689,7 +689,7 @@ namespace XmlToDataSet {
 							case 3:
 							{
 								state = 0;
-								global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+								global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 								var2_filter_elements_qname = null;
 								return false;
 							}
@@ -699,7 +699,7 @@ namespace XmlToDataSet {
 				}
 				public void Dispose() {
 					// Releases the child scan if the caller stops early.
-					global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -709,14 +709,14 @@ namespace XmlToDataSet {
 		///variable name: TotNoCredToPLAmt, XPath: for-each/sequence/TotNoCredToPLAmt
 		///</summary>
 		private class seq2231_seq_ : global::System.Collections.IEnumerable {
-			private global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private global::Dalnezo.Types.QName var2_create_qname;
-			private global::Dalnezo.Mapforce.IMFNode var3_current;
+			private global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private global::Altova.Types.QName var2_create_qname;
+			private global::Altova.Mapforce.IMFNode var3_current;
 			/// <summary>
 			/// Three-item sequence for TotNoCredToPLAmt under NoCredToPLAmt, in the same fixed
 			/// order as the other readers.
 			/// </summary>
-			public seq2231_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Types.QName var2_create_qname, global::Dalnezo.Mapforce.IMFNode var3_current) {
+			public seq2231_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Types.QName var2_create_qname, global::Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
@@ -725,7 +725,7 @@ namespace XmlToDataSet {
 				return new global::XmlToDataSet.MappingMapToExcel_file_5.seq2231_seq_.Enumerator(this);
 			}
 			
-			private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator, global::System.Collections.IEnumerator, global::System.IDisposable {
+			private class Enumerator : global::Altova.Mapforce.IMFEnumerator, global::System.Collections.IEnumerator, global::System.IDisposable {
 				private global::System.Object current;
 				private int pos;
 				private global::XmlToDataSet.MappingMapToExcel_file_5.seq2231_seq_ closure;
@@ -761,7 +761,7 @@ namespace XmlToDataSet {
 							case 2:
 							{
 								state = 3;
-								current = global::Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, global::Dalnezo.Functions.Core.Box("n"));
+								current = global::Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, global::Altova.Functions.Core.Box("n"));
 								pos++;
 								return true;
 							}
@@ -772,7 +772,7 @@ namespace XmlToDataSet {
 								// here from ProformaCreditsDue, PrevYrEscalClaim, OthItemInc or
 								// CapReceipt. It goes through the same whole-number conversion,
 								// first match at each level.
-								current = global::Dalnezo.CoreTypes.DoubleToString(global::Dalnezo.CoreTypes.DecimalToDouble(global::Dalnezo.CoreTypes.ULongToDecimal(global::Dalnezo.CoreTypes.DecimalToULong(global::Dalnezo.CoreTypes.DecimalToInteger(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("TotNoCredToPLAmt", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("NoCredToPLAmt", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("PARTA_OI", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))));
+								current = global::Altova.CoreTypes.DoubleToString(global::Altova.CoreTypes.DecimalToDouble(global::Altova.CoreTypes.ULongToDecimal(global::Altova.CoreTypes.DecimalToULong(global::Altova.CoreTypes.DecimalToInteger(global::Altova.CoreTypes.ParseDecimal(global::Altova.CoreTypes.NodeToString((global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("TotNoCredToPLAmt", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("NoCredToPLAmt", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("PARTA_OI", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))));
 								pos++;
 								return true;
 							}
@@ -800,7 +800,7 @@ namespace XmlToDataSet {
 				return new global::XmlToDataSet.MappingMapToExcel_file_5.seq2232_filter.Enumerator(this);
 			}
 			
-			private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator, global::System.Collections.IEnumerator, global::System.IDisposable {
+			private class Enumerator : global::Altova.Mapforce.IMFEnumerator, global::System.Collections.IEnumerator, global::System.IDisposable {
 				private global::System.Object current;
 				private int pos;
 				private global::XmlToDataSet.MappingMapToExcel_file_5.seq2232_filter closure;
@@ -832,7 +832,7 @@ namespace XmlToDataSet {
 								state = 2;
 								// ITR5 is matched in its own namespace, and PARTA_OI in the shared
 								// one.
-								var2_filter_elements_qname = global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							}
 							goto case 2;
 							case 2:
@@ -844,7 +844,7 @@ namespace XmlToDataSet {
 										goto case 3;
 									}
 									// Only the presence of PARTA_OI is tested here.
-									if (global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("PARTA_OI", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
+									if (global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("PARTA_OI", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
 										break;
 									}
 								}
@@ -855,7 +855,7 @@ namespace XmlToDataSet {
 							case 3:
 							{
 								state = 0;
-								global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+								global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 								var2_filter_elements_qname = null;
 								return false;
 							}
@@ -865,7 +865,7 @@ namespace XmlToDataSet {
 				}
 				public void Dispose() {
 					// Releases the child scan if the caller stops before the end.
-					global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -875,14 +875,14 @@ namespace XmlToDataSet {
 		///variable name: StkInsurPrem, XPath: for-each/sequence/StkInsurPrem
 		///</summary>
 		private class seq2233_seq_ : global::System.Collections.IEnumerable {
-			private global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private global::Dalnezo.Types.QName var2_create_qname;
-			private global::Dalnezo.Mapforce.IMFNode var3_current;
+			private global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private global::Altova.Types.QName var2_create_qname;
+			private global::Altova.Mapforce.IMFNode var3_current;
 			/// <summary>
 			/// Three-item sequence for StkInsurPrem, in the same order as the other readers. Unlike
 			/// the others, its parent element is AmtDisallUs36, not NoCredToPLAmt.
 			/// </summary>
-			public seq2233_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Types.QName var2_create_qname, global::Dalnezo.Mapforce.IMFNode var3_current) {
+			public seq2233_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Types.QName var2_create_qname, global::Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
@@ -891,7 +891,7 @@ namespace XmlToDataSet {
 				return new global::XmlToDataSet.MappingMapToExcel_file_5.seq2233_seq_.Enumerator(this);
 			}
 			
-			private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator, global::System.Collections.IEnumerator, global::System.IDisposable {
+			private class Enumerator : global::Altova.Mapforce.IMFEnumerator, global::System.Collections.IEnumerator, global::System.IDisposable {
 				private global::System.Object current;
 				private int pos;
 				private global::XmlToDataSet.MappingMapToExcel_file_5.seq2233_seq_ closure;
@@ -927,7 +927,7 @@ namespace XmlToDataSet {
 							case 2:
 							{
 								state = 3;
-								current = global::Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, global::Dalnezo.Functions.Core.Box("n"));
+								current = global::Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, global::Altova.Functions.Core.Box("n"));
 								pos++;
 								return true;
 							}
@@ -938,7 +938,7 @@ namespace XmlToDataSet {
 								// match at each level. The same conversion applies: "18000.00"
 								// comes out as "18000", and only non-negative amounts within ulong
 								// range pass through unchanged.
-								current = global::Dalnezo.CoreTypes.DoubleToString(global::Dalnezo.CoreTypes.DecimalToDouble(global::Dalnezo.CoreTypes.ULongToDecimal(global::Dalnezo.CoreTypes.DecimalToULong(global::Dalnezo.CoreTypes.DecimalToInteger(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("StkInsurPrem", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("AmtDisallUs36", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("PARTA_OI", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))));
+								current = global::Altova.CoreTypes.DoubleToString(global::Altova.CoreTypes.DecimalToDouble(global::Altova.CoreTypes.ULongToDecimal(global::Altova.CoreTypes.DecimalToULong(global::Altova.CoreTypes.DecimalToInteger(global::Altova.CoreTypes.ParseDecimal(global::Altova.CoreTypes.NodeToString((global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("StkInsurPrem", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("AmtDisallUs36", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("PARTA_OI", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))));
 								pos++;
 								return true;
 							}
@@ -966,7 +966,7 @@ namespace XmlToDataSet {
 				return new global::XmlToDataSet.MappingMapToExcel_file_5.seq2234_filter.Enumerator(this);
 			}
 			
-			private partial class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator, global::System.Collections.IEnumerator, global::System.IDisposable {
+			private partial class Enumerator : global::Altova.Mapforce.IMFEnumerator, global::System.Collections.IEnumerator, global::System.IDisposable {
 				private global::System.Object current;
 				private int pos;
 				private global::XmlToDataSet.MappingMapToExcel_file_5.seq2234_filter closure;

@@ -1,16 +1,16 @@
 namespace XmlToDataSet {
   public partial class MappingMapToExcel_file_5:
-    Dalnezo.TraceProvider {
+    Altova.TraceProvider {
     private partial class seq2256_filter:
       System.Collections.IEnumerable {
       private partial class Enumerator:
-        Dalnezo.Mapforce.IMFEnumerator {
+        Altova.Mapforce.IMFEnumerator {
         /// <summary>
         /// Releases the child enumerator and clears the field, so a later call has nothing left to
         /// dispose.
         /// </summary>
         public void Dispose() {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
           var2_filter_elements_qname = null;
         }
       }
@@ -22,12 +22,12 @@ namespace XmlToDataSet {
     /// </summary>
     private class seq2257_seq_:
       System.Collections.IEnumerable {
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Types.QName var2_create_qname;
-      private Dalnezo.Mapforce.IMFNode var3_current;
-      public seq2257_seq_(Dalnezo.Mapforce.IMFNode
-          var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname,
-          Dalnezo.Mapforce.IMFNode var3_current) {
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Types.QName var2_create_qname;
+      private Altova.Mapforce.IMFNode var3_current;
+      public seq2257_seq_(Altova.Mapforce.IMFNode
+          var1_create_attribute_qname, Altova.Types.QName var2_create_qname,
+          Altova.Mapforce.IMFNode var3_current) {
         this.var1_create_attribute_qname =
           var1_create_attribute_qname;
         this.var2_create_qname = var2_create_qname;
@@ -37,7 +37,7 @@ namespace XmlToDataSet {
         return new Enumerator(this);
       }
       private class Enumerator:
-        Dalnezo.Mapforce.IMFEnumerator {
+        Altova.Mapforce.IMFEnumerator {
         private object current;
         private int pos;
         private seq2257_seq_ closure;
@@ -84,8 +84,8 @@ namespace XmlToDataSet {
                 // Marks the cell as numeric with the value "n". The qualified name for this
                 // attribute is supplied by the caller and is not created here.
                 current =
-                  Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname,
-                  Dalnezo.Functions.Core.Box("n"));
+                  Altova.Functions.Core.CreateAttribute(closure.var2_create_qname,
+                  Altova.Functions.Core.Box("n"));
                 ++pos;
                 return true;
               case 3:
@@ -99,9 +99,9 @@ namespace XmlToDataSet {
                 // or an absent element, fails inside ParseDecimal or NodeToString and is not
                 // caught here.
                 current =
-                  Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("FamPlanPromoExp", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-                  (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AmtDisallUs36", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-                  (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PARTA_OI", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+                  Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("FamPlanPromoExp", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+                  (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AmtDisallUs36", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+                  (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PARTA_OI", "http://incometaxindiaefiling.gov.in/Corpmaster"),
                   closure.var3_current)))))))))))));
                 ++pos;
                 return true;
@@ -132,7 +132,7 @@ namespace XmlToDataSet {
         return new Enumerator(this);
       }
       private class Enumerator:
-        Dalnezo.Mapforce.IMFEnumerator {
+        Altova.Mapforce.IMFEnumerator {
         private object current;
         private int pos;
         private seq2258_filter closure;
@@ -165,8 +165,8 @@ namespace XmlToDataSet {
                 // are ignored. Because the child enumerator is opened here, Dispose and state 3
                 // are responsible for releasing it.
                 var2_filter_elements_qname =
-                  Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"),
-                  (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                  Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"),
+                  (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                 break;
               case 2:
                 // State 2 remains set on every pass, so calling MoveNext after a match resumes the
@@ -182,8 +182,8 @@ namespace XmlToDataSet {
                   // record passed downstream can be searched for that element. Children without it
                   // are skipped without producing output, and if no child has it the sequence is
                   // empty.
-                  if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PARTA_OI", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-                      (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
+                  if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PARTA_OI", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+                      (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
                     current = var2_filter_elements_qname.Current;
                     ++pos;
                     return true;
@@ -195,7 +195,7 @@ namespace XmlToDataSet {
                 // Releases the child enumerator the first time the scan runs out and clears the
                 // field. After this, Dispose has nothing left to release, so calling it again is
                 // harmless.
-                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                 var2_filter_elements_qname = null;
                 return false;
             }
@@ -207,7 +207,7 @@ namespace XmlToDataSet {
         /// Clearing the field means this release happens no more than once.
         /// </summary>
         public void Dispose() {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
           var2_filter_elements_qname = null;
         }
       }
@@ -218,12 +218,12 @@ namespace XmlToDataSet {
     /// </summary>
     private class seq2259_seq_:
       System.Collections.IEnumerable {
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Types.QName var2_create_qname;
-      private Dalnezo.Mapforce.IMFNode var3_current;
-      public seq2259_seq_(Dalnezo.Mapforce.IMFNode
-          var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname,
-          Dalnezo.Mapforce.IMFNode var3_current) {
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Types.QName var2_create_qname;
+      private Altova.Mapforce.IMFNode var3_current;
+      public seq2259_seq_(Altova.Mapforce.IMFNode
+          var1_create_attribute_qname, Altova.Types.QName var2_create_qname,
+          Altova.Mapforce.IMFNode var3_current) {
         this.var1_create_attribute_qname =
           var1_create_attribute_qname;
         this.var2_create_qname = var2_create_qname;
@@ -233,7 +233,7 @@ namespace XmlToDataSet {
         return new Enumerator(this);
       }
       private class Enumerator:
-        Dalnezo.Mapforce.IMFEnumerator {
+        Altova.Mapforce.IMFEnumerator {
         private object current;
         private int pos;
         private seq2259_seq_ closure;
@@ -266,8 +266,8 @@ namespace XmlToDataSet {
               case 2:
                 state = 3;
                 current =
-                  Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname,
-                  Dalnezo.Functions.Core.Box("n"));
+                  Altova.Functions.Core.CreateAttribute(closure.var2_create_qname,
+                  Altova.Functions.Core.Box("n"));
                 ++pos;
                 return true;
               case 3:
@@ -277,9 +277,9 @@ namespace XmlToDataSet {
                 // rounded, and the value passes through an unsigned long before it is written out
                 // as text.
                 current =
-                  Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("EmpContributionCredits", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-                  (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AmtDisallUs36", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-                  (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PARTA_OI", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+                  Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("EmpContributionCredits", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+                  (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AmtDisallUs36", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+                  (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PARTA_OI", "http://incometaxindiaefiling.gov.in/Corpmaster"),
                   closure.var3_current)))))))))))));
                 ++pos;
                 return true;
@@ -306,7 +306,7 @@ namespace XmlToDataSet {
         return new Enumerator(this);
       }
       private class Enumerator:
-        Dalnezo.Mapforce.IMFEnumerator {
+        Altova.Mapforce.IMFEnumerator {
         private object current;
         private int pos;
         private seq2260_filter closure;
@@ -351,10 +351,10 @@ namespace XmlToDataSet {
                   // AnyOthDisallowance under the first AmtDisallUs36 inside the first PARTA_OI.
                   // Only the first match is followed at each level, so a second AmtDisallUs36
                   // block in the same record is never looked at.
-                  if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AnyOthDisallowance", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-                      (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AmtDisallUs36", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-                      (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PARTA_OI", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-                      (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))) {
+                  if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AnyOthDisallowance", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+                      (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AmtDisallUs36", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+                      (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PARTA_OI", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+                      (Altova.Mapforce.IMFNode)var2_filter.Current))))))) {
                     current = var2_filter.Current;
                     ++pos;
                     return true;
@@ -363,7 +363,7 @@ namespace XmlToDataSet {
                 break;
               case 3:
                 state = 0;
-                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                 var2_filter = null;
                 return false;
             }
@@ -371,7 +371,7 @@ namespace XmlToDataSet {
           return false;
         }
         public void Dispose() {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
           var2_filter = null;
         }
       }
@@ -391,7 +391,7 @@ namespace XmlToDataSet {
         return new Enumerator(this);
       }
       private class Enumerator:
-        Dalnezo.Mapforce.IMFEnumerator {
+        Altova.Mapforce.IMFEnumerator {
         private object current;
         private int pos;
         private seq2261_filter closure;
@@ -420,8 +420,8 @@ namespace XmlToDataSet {
               case 1:
                 state = 2;
                 var2_filter_elements_qname =
-                  Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"),
-                  (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                  Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"),
+                  (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                 break;
               case 2:
                 for (;;) {
@@ -430,8 +430,8 @@ namespace XmlToDataSet {
                     state = 3;
                     break;
                   }
-                  if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PARTA_OI", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-                      (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
+                  if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PARTA_OI", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+                      (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
                     current = var2_filter_elements_qname.Current;
                     ++pos;
                     return true;
@@ -440,7 +440,7 @@ namespace XmlToDataSet {
                 break;
               case 3:
                 state = 0;
-                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                 var2_filter_elements_qname = null;
                 return false;
             }
@@ -448,7 +448,7 @@ namespace XmlToDataSet {
           return false;
         }
         public void Dispose() {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
           var2_filter_elements_qname = null;
         }
       }
@@ -458,12 +458,12 @@ namespace XmlToDataSet {
     /// </summary>
     private class seq2262_seq_:
       System.Collections.IEnumerable {
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Types.QName var2_create_qname;
-      private Dalnezo.Mapforce.IMFNode var3_current;
-      public seq2262_seq_(Dalnezo.Mapforce.IMFNode
-          var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname,
-          Dalnezo.Mapforce.IMFNode var3_current) {
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Types.QName var2_create_qname;
+      private Altova.Mapforce.IMFNode var3_current;
+      public seq2262_seq_(Altova.Mapforce.IMFNode
+          var1_create_attribute_qname, Altova.Types.QName var2_create_qname,
+          Altova.Mapforce.IMFNode var3_current) {
         this.var1_create_attribute_qname =
           var1_create_attribute_qname;
         this.var2_create_qname = var2_create_qname;
@@ -473,7 +473,7 @@ namespace XmlToDataSet {
         return new Enumerator(this);
       }
       private class Enumerator:
-        Dalnezo.Mapforce.IMFEnumerator {
+        Altova.Mapforce.IMFEnumerator {
         private object current;
         private int pos;
         private seq2262_seq_ closure;
@@ -506,8 +506,8 @@ namespace XmlToDataSet {
               case 2:
                 state = 3;
                 current =
-                  Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname,
-                  Dalnezo.Functions.Core.Box("n"));
+                  Altova.Functions.Core.CreateAttribute(closure.var2_create_qname,
+                  Altova.Functions.Core.Box("n"));
                 ++pos;
                 return true;
               case 3:
@@ -516,9 +516,9 @@ namespace XmlToDataSet {
                 // a record once this element exists, so when that filter feeds this sequence the
                 // First lookup has a node to read.
                 current =
-                  Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AnyOthDisallowance", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-                  (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AmtDisallUs36", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-                  (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PARTA_OI", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+                  Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AnyOthDisallowance", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+                  (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AmtDisallUs36", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+                  (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PARTA_OI", "http://incometaxindiaefiling.gov.in/Corpmaster"),
                   closure.var3_current)))))))))))));
                 ++pos;
                 return true;
@@ -541,7 +541,7 @@ namespace XmlToDataSet {
         return new Enumerator(this);
       }
       private class Enumerator:
-        Dalnezo.Mapforce.IMFEnumerator {
+        Altova.Mapforce.IMFEnumerator {
         private object current;
         private int pos;
         private seq2263_filter closure;
@@ -570,8 +570,8 @@ namespace XmlToDataSet {
               case 1:
                 state = 2;
                 var2_filter_elements_qname =
-                  Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"),
-                  (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                  Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"),
+                  (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                 break;
               case 2:
                 for (;;) {
@@ -580,8 +580,8 @@ namespace XmlToDataSet {
                     state = 3;
                     break;
                   }
-                  if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PARTA_OI", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-                      (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
+                  if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PARTA_OI", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+                      (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
                     current = var2_filter_elements_qname.Current;
                     ++pos;
                     return true;
@@ -590,7 +590,7 @@ namespace XmlToDataSet {
                 break;
               case 3:
                 state = 0;
-                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                 var2_filter_elements_qname = null;
                 return false;
             }
@@ -598,7 +598,7 @@ namespace XmlToDataSet {
           return false;
         }
         public void Dispose() {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
           var2_filter_elements_qname = null;
         }
       }
@@ -608,12 +608,12 @@ namespace XmlToDataSet {
     /// </summary>
     private class seq2264_seq_:
       System.Collections.IEnumerable {
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Types.QName var2_create_qname;
-      private Dalnezo.Mapforce.IMFNode var3_current;
-      public seq2264_seq_(Dalnezo.Mapforce.IMFNode
-          var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname,
-          Dalnezo.Mapforce.IMFNode var3_current) {
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Types.QName var2_create_qname;
+      private Altova.Mapforce.IMFNode var3_current;
+      public seq2264_seq_(Altova.Mapforce.IMFNode
+          var1_create_attribute_qname, Altova.Types.QName var2_create_qname,
+          Altova.Mapforce.IMFNode var3_current) {
         this.var1_create_attribute_qname =
           var1_create_attribute_qname;
         this.var2_create_qname = var2_create_qname;
@@ -623,7 +623,7 @@ namespace XmlToDataSet {
         return new Enumerator(this);
       }
       private class Enumerator:
-        Dalnezo.Mapforce.IMFEnumerator {
+        Altova.Mapforce.IMFEnumerator {
         private object current;
         private int pos;
         private seq2264_seq_ closure;
@@ -656,8 +656,8 @@ namespace XmlToDataSet {
               case 2:
                 state = 3;
                 current =
-                  Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname,
-                  Dalnezo.Functions.Core.Box("n"));
+                  Altova.Functions.Core.CreateAttribute(closure.var2_create_qname,
+                  Altova.Functions.Core.Box("n"));
                 ++pos;
                 return true;
               case 3:
@@ -666,9 +666,9 @@ namespace XmlToDataSet {
                 // in the document and is not recomputed from the other disallowance cells, so a
                 // total that does not match its parts is exported unchanged.
                 current =
-                  Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TotAmtDisallUs36", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-                  (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AmtDisallUs36", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-                  (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PARTA_OI", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+                  Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TotAmtDisallUs36", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+                  (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AmtDisallUs36", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+                  (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PARTA_OI", "http://incometaxindiaefiling.gov.in/Corpmaster"),
                   closure.var3_current)))))))))))));
                 ++pos;
                 return true;
@@ -691,7 +691,7 @@ namespace XmlToDataSet {
         return new Enumerator(this);
       }
       private class Enumerator:
-        Dalnezo.Mapforce.IMFEnumerator {
+        Altova.Mapforce.IMFEnumerator {
         private object current;
         private int pos;
         private seq2265_filter closure;
@@ -720,8 +720,8 @@ namespace XmlToDataSet {
               case 1:
                 state = 2;
                 var2_filter_elements_qname =
-                  Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"),
-                  (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                  Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"),
+                  (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                 break;
               case 2:
                 for (;;) {
@@ -730,8 +730,8 @@ namespace XmlToDataSet {
                     state = 3;
                     break;
                   }
-                  if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PARTA_OI", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-                      (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
+                  if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PARTA_OI", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+                      (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
                     current = var2_filter_elements_qname.Current;
                     ++pos;
                     return true;
@@ -740,7 +740,7 @@ namespace XmlToDataSet {
                 break;
               case 3:
                 state = 0;
-                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                 var2_filter_elements_qname = null;
                 return false;
             }
@@ -748,7 +748,7 @@ namespace XmlToDataSet {
           return false;
         }
         public void Dispose() {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
           var2_filter_elements_qname = null;
         }
       }
@@ -759,12 +759,12 @@ namespace XmlToDataSet {
     /// </summary>
     private class seq2266_seq_:
       System.Collections.IEnumerable {
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Types.QName var2_create_qname;
-      private Dalnezo.Mapforce.IMFNode var3_current;
-      public seq2266_seq_(Dalnezo.Mapforce.IMFNode
-          var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname,
-          Dalnezo.Mapforce.IMFNode var3_current) {
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Types.QName var2_create_qname;
+      private Altova.Mapforce.IMFNode var3_current;
+      public seq2266_seq_(Altova.Mapforce.IMFNode
+          var1_create_attribute_qname, Altova.Types.QName var2_create_qname,
+          Altova.Mapforce.IMFNode var3_current) {
         this.var1_create_attribute_qname =
           var1_create_attribute_qname;
         this.var2_create_qname = var2_create_qname;
@@ -774,7 +774,7 @@ namespace XmlToDataSet {
         return new Enumerator(this);
       }
       private class Enumerator:
-        Dalnezo.Mapforce.IMFEnumerator {
+        Altova.Mapforce.IMFEnumerator {
         private object current;
         private int pos;
         private seq2266_seq_ closure;
@@ -807,8 +807,8 @@ namespace XmlToDataSet {
               case 2:
                 state = 3;
                 current =
-                  Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname,
-                  Dalnezo.Functions.Core.Box("n"));
+                  Altova.Functions.Core.CreateAttribute(closure.var2_create_qname,
+                  Altova.Functions.Core.Box("n"));
                 ++pos;
                 return true;
               case 3:
@@ -817,9 +817,9 @@ namespace XmlToDataSet {
                 // amounts, so this path differs in its middle step as well as its leaf. If the
                 // first element in the path is missing, the lookup yields nothing to convert.
                 current =
-                  Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PersonalExp", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-                  (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AmtDisallUs37", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-                  (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PARTA_OI", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+                  Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PersonalExp", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+                  (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AmtDisallUs37", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+                  (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PARTA_OI", "http://incometaxindiaefiling.gov.in/Corpmaster"),
                   closure.var3_current)))))))))))));
                 ++pos;
                 return true;
@@ -842,7 +842,7 @@ namespace XmlToDataSet {
         return new Enumerator(this);
       }
       private class Enumerator:
-        Dalnezo.Mapforce.IMFEnumerator {
+        Altova.Mapforce.IMFEnumerator {
         private object current;
         private int pos;
         private seq2267_filter closure;
@@ -871,8 +871,8 @@ namespace XmlToDataSet {
               case 1:
                 state = 2;
                 var2_filter_elements_qname =
-                  Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"),
-                  (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                  Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"),
+                  (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                 break;
               case 2:
                 for (;;) {
@@ -881,8 +881,8 @@ namespace XmlToDataSet {
                     state = 3;
                     break;
                   }
-                  if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PARTA_OI", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-                      (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
+                  if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PARTA_OI", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+                      (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
                     current = var2_filter_elements_qname.Current;
                     ++pos;
                     return true;
@@ -891,7 +891,7 @@ namespace XmlToDataSet {
                 break;
               case 3:
                 state = 0;
-                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                 var2_filter_elements_qname = null;
                 return false;
             }
@@ -899,19 +899,19 @@ namespace XmlToDataSet {
           return false;
         }
         public void Dispose() {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
           var2_filter_elements_qname = null;
         }
       }
     }
     private partial class seq2268_seq_:
       System.Collections.IEnumerable {
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Types.QName var2_create_qname;
-      private Dalnezo.Mapforce.IMFNode var3_current;
-      public seq2268_seq_(Dalnezo.Mapforce.IMFNode
-          var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname,
-          Dalnezo.Mapforce.IMFNode var3_current) {
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Types.QName var2_create_qname;
+      private Altova.Mapforce.IMFNode var3_current;
+      public seq2268_seq_(Altova.Mapforce.IMFNode
+          var1_create_attribute_qname, Altova.Types.QName var2_create_qname,
+          Altova.Mapforce.IMFNode var3_current) {
         this.var1_create_attribute_qname =
           var1_create_attribute_qname;
         this.var2_create_qname = var2_create_qname;
@@ -921,7 +921,7 @@ namespace XmlToDataSet {
         return new Enumerator(this);
       }
       private partial class Enumerator:
-        Dalnezo.Mapforce.IMFEnumerator {
+        Altova.Mapforce.IMFEnumerator {
         private object current;
         private int pos;
         private seq2268_seq_ closure;

@@ -5,14 +5,14 @@ using System.Xml.Schema;
 
 namespace XmlToDataSet
 {
-    public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
+    public partial class MappingMapToExcel_file_5 : Altova.TraceProvider
     {
     
     
     
     private partial class seq2313_seq_ : System.Collections.IEnumerable {
     	
-    	private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+    	private partial class Enumerator : Altova.Mapforce.IMFEnumerator {
     		
     		/// <summary>
     		/// This yields exactly three items in fixed order: the attribute passed in, an
@@ -29,7 +29,7 @@ namespace XmlToDataSet
     				case 2: state=3;
     					// The value "n" is set on the attribute named by var2_create_qname, which
     					// is kept separate from the attribute that is yielded first.
-    					current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname,Dalnezo.Functions.Core.Box(@"n"));
+    					current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname,Altova.Functions.Core.Box(@"n"));
     					pos++;
     					return true;
     				case 3: state=0;
@@ -38,7 +38,7 @@ namespace XmlToDataSet
     					// as a decimal and cut to an integer before any conversion to double, so
     					// "1250.75" is written as "1250". Because of the step through ULong, a
     					// negative amount is not carried through as a negative value.
-    					current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"TaxDutyCesAmt",@"http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"AmtUs43B",@"http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"AmtDisallUs43BPyNowAll",@"http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"PARTA_OI",@"http://incometaxindiaefiling.gov.in/Corpmaster"),closure.var3_current)))))))))))))));
+    					current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"TaxDutyCesAmt",@"http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"AmtUs43B",@"http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"AmtDisallUs43BPyNowAll",@"http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"PARTA_OI",@"http://incometaxindiaefiling.gov.in/Corpmaster"),closure.var3_current)))))))))))))));
     					pos++;
     					return true;
     				}
@@ -66,7 +66,7 @@ namespace XmlToDataSet
     		return new seq2314_filter.Enumerator(this);
     	}
     	
-    	private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+    	private class Enumerator : Altova.Mapforce.IMFEnumerator {
     		private object current;
     		private int pos;
     		private MappingMapToExcel_file_5.seq2314_filter closure;
@@ -115,7 +115,7 @@ namespace XmlToDataSet
     				// Only the first item of the input is used as the root, and its ITR5 children
     				// are searched under the ITR5 namespace. The PARTA_OI test below uses the
     				// Corpmaster namespace, so the two URIs must not be swapped.
-    				var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ITR5",@"http://incometaxindiaefiling.gov.in/ITR5"),(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+    				var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ITR5",@"http://incometaxindiaefiling.gov.in/ITR5"),(Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
     				L0: 
     				while (true) {
     					state=2;
@@ -126,7 +126,7 @@ namespace XmlToDataSet
     					// A record is kept only if it has at least one PARTA_OI child. Records
     					// without that section are skipped, so the amount readers after this
     					// filter always have a PARTA_OI element to walk into.
-    					if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"PARTA_OI",@"http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current))) {
+    					if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"PARTA_OI",@"http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current))) {
     						break;
     					}
     					state=2;
@@ -140,7 +140,7 @@ namespace XmlToDataSet
     				state = 0;
     				// The inner enumerator is released as soon as the sequence ends, and it is set
     				// to null so that a later Dispose call does nothing.
-    				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+    				Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
     				var2_filter_elements_qname = null;
     				return false;
     			}
@@ -152,7 +152,7 @@ namespace XmlToDataSet
     		/// enumerator is not left open.
     		/// </summary>
     		public void Dispose() {
-    			Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+    			Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
     			var2_filter_elements_qname = null;
     		}
     	}
@@ -163,11 +163,11 @@ namespace XmlToDataSet
     /// contribution amount, all read from var3_current.
     /// </summary>
     private class seq2315_seq_ : System.Collections.IEnumerable {
-    	private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-    	private Dalnezo.Types.QName var2_create_qname;
-    	private Dalnezo.Mapforce.IMFNode var3_current;
+    	private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+    	private Altova.Types.QName var2_create_qname;
+    	private Altova.Mapforce.IMFNode var3_current;
     	
-    	public seq2315_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+    	public seq2315_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
     		this.var1_create_attribute_qname=var1_create_attribute_qname;
     		this.var2_create_qname=var2_create_qname;
     		this.var3_current=var3_current;
@@ -177,7 +177,7 @@ namespace XmlToDataSet
     		return new seq2315_seq_.Enumerator(this);
     	}
     	
-    	private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+    	private class Enumerator : Altova.Mapforce.IMFEnumerator {
     		private object current;
     		private int pos;
     		private MappingMapToExcel_file_5.seq2315_seq_ closure;
@@ -216,13 +216,13 @@ namespace XmlToDataSet
     					pos++;
     					return true;
     				case 2: state=3;
-    					current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname,Dalnezo.Functions.Core.Box(@"n"));
+    					current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname,Altova.Functions.Core.Box(@"n"));
     					pos++;
     					return true;
     				case 3: state=0;
     					// Same path as the tax amount, but the leaf is ContToEmpPFSFGF. Any
     					// fraction is cut off before output, so "480.9" is written as "480".
-    					current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ContToEmpPFSFGF",@"http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"AmtUs43B",@"http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"AmtDisallUs43BPyNowAll",@"http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"PARTA_OI",@"http://incometaxindiaefiling.gov.in/Corpmaster"),closure.var3_current)))))))))))))));
+    					current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ContToEmpPFSFGF",@"http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"AmtUs43B",@"http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"AmtDisallUs43BPyNowAll",@"http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"PARTA_OI",@"http://incometaxindiaefiling.gov.in/Corpmaster"),closure.var3_current)))))))))))))));
     					pos++;
     					return true;
     				}
@@ -252,7 +252,7 @@ namespace XmlToDataSet
     		return new seq2316_filter.Enumerator(this);
     	}
     	
-    	private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+    	private class Enumerator : Altova.Mapforce.IMFEnumerator {
     		private object current;
     		private int pos;
     		private MappingMapToExcel_file_5.seq2316_filter closure;
@@ -291,7 +291,7 @@ namespace XmlToDataSet
     				state = 2;
     				// The root is the first input item only. Any later items in the input are
     				// ignored.
-    				var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ITR5",@"http://incometaxindiaefiling.gov.in/ITR5"),(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+    				var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ITR5",@"http://incometaxindiaefiling.gov.in/ITR5"),(Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
     				L0: 
     				while (true) {
     					state=2;
@@ -301,7 +301,7 @@ namespace XmlToDataSet
     					}
     					// Same rule as the first filter: only ITR5 records that hold a PARTA_OI
     					// child pass, and the others are skipped without output.
-    					if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"PARTA_OI",@"http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current))) {
+    					if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"PARTA_OI",@"http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current))) {
     						break;
     					}
     					state=2;
@@ -311,7 +311,7 @@ namespace XmlToDataSet
     				return true;
     				L1: 
     				state = 0;
-    				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+    				Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
     				var2_filter_elements_qname = null;
     				return false;
     			}
@@ -319,7 +319,7 @@ namespace XmlToDataSet
     		}
     		
     		public void Dispose() {
-    			Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+    			Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
     			var2_filter_elements_qname = null;
     		}
     	}
@@ -329,11 +329,11 @@ namespace XmlToDataSet
     /// Three items for the bonus and commission column, in the same order as the other sequences.
     /// </summary>
     private class seq2317_seq_ : System.Collections.IEnumerable {
-    	private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-    	private Dalnezo.Types.QName var2_create_qname;
-    	private Dalnezo.Mapforce.IMFNode var3_current;
+    	private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+    	private Altova.Types.QName var2_create_qname;
+    	private Altova.Mapforce.IMFNode var3_current;
     	
-    	public seq2317_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+    	public seq2317_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
     		this.var1_create_attribute_qname=var1_create_attribute_qname;
     		this.var2_create_qname=var2_create_qname;
     		this.var3_current=var3_current;
@@ -343,7 +343,7 @@ namespace XmlToDataSet
     		return new seq2317_seq_.Enumerator(this);
     	}
     	
-    	private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+    	private class Enumerator : Altova.Mapforce.IMFEnumerator {
     		private object current;
     		private int pos;
     		private MappingMapToExcel_file_5.seq2317_seq_ closure;
@@ -378,13 +378,13 @@ namespace XmlToDataSet
     					pos++;
     					return true;
     				case 2: state=3;
-    					current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname,Dalnezo.Functions.Core.Box(@"n"));
+    					current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname,Altova.Functions.Core.Box(@"n"));
     					pos++;
     					return true;
     				case 3: state=0;
     					// Same path with the leaf EmpBonusComm. The integer cut comes before the
     					// double conversion, so a value such as "99.99" is written as "99".
-    					current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"EmpBonusComm",@"http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"AmtUs43B",@"http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"AmtDisallUs43BPyNowAll",@"http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"PARTA_OI",@"http://incometaxindiaefiling.gov.in/Corpmaster"),closure.var3_current)))))))))))))));
+    					current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"EmpBonusComm",@"http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"AmtUs43B",@"http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"AmtDisallUs43BPyNowAll",@"http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"PARTA_OI",@"http://incometaxindiaefiling.gov.in/Corpmaster"),closure.var3_current)))))))))))))));
     					pos++;
     					return true;
     				}
@@ -411,7 +411,7 @@ namespace XmlToDataSet
     		return new seq2318_filter.Enumerator(this);
     	}
     	
-    	private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+    	private class Enumerator : Altova.Mapforce.IMFEnumerator {
     		private object current;
     		private int pos;
     		private MappingMapToExcel_file_5.seq2318_filter closure;
@@ -448,7 +448,7 @@ namespace XmlToDataSet
     				default: continue;
     				}
     				state = 2;
-    				var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ITR5",@"http://incometaxindiaefiling.gov.in/ITR5"),(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+    				var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ITR5",@"http://incometaxindiaefiling.gov.in/ITR5"),(Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
     				L0: 
     				while (true) {
     					state=2;
@@ -458,7 +458,7 @@ namespace XmlToDataSet
     					}
     					// Only records with a PARTA_OI section pass. An empty input gives an empty
     					// sequence rather than an error.
-    					if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"PARTA_OI",@"http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current))) {
+    					if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"PARTA_OI",@"http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current))) {
     						break;
     					}
     					state=2;
@@ -468,7 +468,7 @@ namespace XmlToDataSet
     				return true;
     				L1: 
     				state = 0;
-    				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+    				Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
     				var2_filter_elements_qname = null;
     				return false;
     			}
@@ -476,7 +476,7 @@ namespace XmlToDataSet
     		}
     		
     		public void Dispose() {
-    			Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+    			Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
     			var2_filter_elements_qname = null;
     		}
     	}
@@ -486,11 +486,11 @@ namespace XmlToDataSet
     /// Three items for the column of interest payable to financial institutions.
     /// </summary>
     private class seq2319_seq_ : System.Collections.IEnumerable {
-    	private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-    	private Dalnezo.Types.QName var2_create_qname;
-    	private Dalnezo.Mapforce.IMFNode var3_current;
+    	private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+    	private Altova.Types.QName var2_create_qname;
+    	private Altova.Mapforce.IMFNode var3_current;
     	
-    	public seq2319_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+    	public seq2319_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
     		this.var1_create_attribute_qname=var1_create_attribute_qname;
     		this.var2_create_qname=var2_create_qname;
     		this.var3_current=var3_current;
@@ -500,7 +500,7 @@ namespace XmlToDataSet
     		return new seq2319_seq_.Enumerator(this);
     	}
     	
-    	private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+    	private class Enumerator : Altova.Mapforce.IMFEnumerator {
     		private object current;
     		private int pos;
     		private MappingMapToExcel_file_5.seq2319_seq_ closure;
@@ -535,14 +535,14 @@ namespace XmlToDataSet
     					pos++;
     					return true;
     				case 2: state=3;
-    					current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname,Dalnezo.Functions.Core.Box(@"n"));
+    					current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname,Altova.Functions.Core.Box(@"n"));
     					pos++;
     					return true;
     				case 3: state=0;
     					// Same path with the leaf IntPayaleToFI. The element name is used exactly
     					// as it is spelled here, so it must match the schema spelling or no
     					// element is found.
-    					current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"IntPayaleToFI",@"http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"AmtUs43B",@"http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"AmtDisallUs43BPyNowAll",@"http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"PARTA_OI",@"http://incometaxindiaefiling.gov.in/Corpmaster"),closure.var3_current)))))))))))))));
+    					current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"IntPayaleToFI",@"http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"AmtUs43B",@"http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"AmtDisallUs43BPyNowAll",@"http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"PARTA_OI",@"http://incometaxindiaefiling.gov.in/Corpmaster"),closure.var3_current)))))))))))))));
     					pos++;
     					return true;
     				}
@@ -569,7 +569,7 @@ namespace XmlToDataSet
     		return new seq2320_filter.Enumerator(this);
     	}
     	
-    	private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+    	private class Enumerator : Altova.Mapforce.IMFEnumerator {
     		private object current;
     		private int pos;
     		private MappingMapToExcel_file_5.seq2320_filter closure;
@@ -606,7 +606,7 @@ namespace XmlToDataSet
     				default: continue;
     				}
     				state = 2;
-    				var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ITR5",@"http://incometaxindiaefiling.gov.in/ITR5"),(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+    				var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ITR5",@"http://incometaxindiaefiling.gov.in/ITR5"),(Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
     				L0: 
     				while (true) {
     					state=2;
@@ -615,7 +615,7 @@ namespace XmlToDataSet
     						goto L1;
     					}
     					// Same PARTA_OI existence test as the other filters.
-    					if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"PARTA_OI",@"http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current))) {
+    					if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"PARTA_OI",@"http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current))) {
     						break;
     					}
     					state=2;
@@ -625,7 +625,7 @@ namespace XmlToDataSet
     				return true;
     				L1: 
     				state = 0;
-    				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+    				Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
     				var2_filter_elements_qname = null;
     				return false;
     			}
@@ -633,7 +633,7 @@ namespace XmlToDataSet
     		}
     		
     		public void Dispose() {
-    			Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+    			Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
     			var2_filter_elements_qname = null;
     		}
     	}
@@ -643,11 +643,11 @@ namespace XmlToDataSet
     /// Three items for the column of interest payable to scheduled banks.
     /// </summary>
     private class seq2321_seq_ : System.Collections.IEnumerable {
-    	private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-    	private Dalnezo.Types.QName var2_create_qname;
-    	private Dalnezo.Mapforce.IMFNode var3_current;
+    	private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+    	private Altova.Types.QName var2_create_qname;
+    	private Altova.Mapforce.IMFNode var3_current;
     	
-    	public seq2321_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+    	public seq2321_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
     		this.var1_create_attribute_qname=var1_create_attribute_qname;
     		this.var2_create_qname=var2_create_qname;
     		this.var3_current=var3_current;
@@ -657,7 +657,7 @@ namespace XmlToDataSet
     		return new seq2321_seq_.Enumerator(this);
     	}
     	
-    	private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+    	private class Enumerator : Altova.Mapforce.IMFEnumerator {
     		private object current;
     		private int pos;
     		private MappingMapToExcel_file_5.seq2321_seq_ closure;
@@ -692,14 +692,14 @@ namespace XmlToDataSet
     					pos++;
     					return true;
     				case 2: state=3;
-    					current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname,Dalnezo.Functions.Core.Box(@"n"));
+    					current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname,Altova.Functions.Core.Box(@"n"));
     					pos++;
     					return true;
     				case 3: state=0;
     					// Same path with the leaf IntPayaleToFISchBank. This must stay a separate
     					// name test from IntPayaleToFI because FilterElements matches whole
     					// qualified names, not prefixes.
-    					current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"IntPayaleToFISchBank",@"http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"AmtUs43B",@"http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"AmtDisallUs43BPyNowAll",@"http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"PARTA_OI",@"http://incometaxindiaefiling.gov.in/Corpmaster"),closure.var3_current)))))))))))))));
+    					current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"IntPayaleToFISchBank",@"http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"AmtUs43B",@"http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"AmtDisallUs43BPyNowAll",@"http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"PARTA_OI",@"http://incometaxindiaefiling.gov.in/Corpmaster"),closure.var3_current)))))))))))))));
     					pos++;
     					return true;
     				}
@@ -726,7 +726,7 @@ namespace XmlToDataSet
     		return new seq2322_filter.Enumerator(this);
     	}
     	
-    	private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+    	private class Enumerator : Altova.Mapforce.IMFEnumerator {
     		private object current;
     		private int pos;
     		private MappingMapToExcel_file_5.seq2322_filter closure;
@@ -763,7 +763,7 @@ namespace XmlToDataSet
     				default: continue;
     				}
     				state = 2;
-    				var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ITR5",@"http://incometaxindiaefiling.gov.in/ITR5"),(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+    				var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ITR5",@"http://incometaxindiaefiling.gov.in/ITR5"),(Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
     				L0: 
     				while (true) {
     					state=2;
@@ -773,7 +773,7 @@ namespace XmlToDataSet
     					}
     					// Same PARTA_OI existence test. A record with several PARTA_OI children
     					// still passes only once.
-    					if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"PARTA_OI",@"http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current))) {
+    					if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"PARTA_OI",@"http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current))) {
     						break;
     					}
     					state=2;
@@ -783,7 +783,7 @@ namespace XmlToDataSet
     				return true;
     				L1: 
     				state = 0;
-    				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+    				Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
     				var2_filter_elements_qname = null;
     				return false;
     			}
@@ -791,7 +791,7 @@ namespace XmlToDataSet
     		}
     		
     		public void Dispose() {
-    			Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+    			Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
     			var2_filter_elements_qname = null;
     		}
     	}
@@ -801,11 +801,11 @@ namespace XmlToDataSet
     /// Three items for the leave encashment column.
     /// </summary>
     private class seq2323_seq_ : System.Collections.IEnumerable {
-    	private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-    	private Dalnezo.Types.QName var2_create_qname;
-    	private Dalnezo.Mapforce.IMFNode var3_current;
+    	private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+    	private Altova.Types.QName var2_create_qname;
+    	private Altova.Mapforce.IMFNode var3_current;
     	
-    	public seq2323_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+    	public seq2323_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
     		this.var1_create_attribute_qname=var1_create_attribute_qname;
     		this.var2_create_qname=var2_create_qname;
     		this.var3_current=var3_current;
@@ -815,7 +815,7 @@ namespace XmlToDataSet
     		return new seq2323_seq_.Enumerator(this);
     	}
     	
-    	private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+    	private class Enumerator : Altova.Mapforce.IMFEnumerator {
     		private object current;
     		private int pos;
     		private MappingMapToExcel_file_5.seq2323_seq_ closure;
@@ -850,13 +850,13 @@ namespace XmlToDataSet
     					pos++;
     					return true;
     				case 2: state=3;
-    					current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname,Dalnezo.Functions.Core.Box(@"n"));
+    					current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname,Altova.Functions.Core.Box(@"n"));
     					pos++;
     					return true;
     				case 3: state=0;
     					// Same path with the leaf LeaveEncashPayable. This is the last value in
     					// the row.
-    					current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"LeaveEncashPayable",@"http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"AmtUs43B",@"http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"AmtDisallUs43BPyNowAll",@"http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"PARTA_OI",@"http://incometaxindiaefiling.gov.in/Corpmaster"),closure.var3_current)))))))))))))));
+    					current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"LeaveEncashPayable",@"http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"AmtUs43B",@"http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"AmtDisallUs43BPyNowAll",@"http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"PARTA_OI",@"http://incometaxindiaefiling.gov.in/Corpmaster"),closure.var3_current)))))))))))))));
     					pos++;
     					return true;
     				}
@@ -884,7 +884,7 @@ namespace XmlToDataSet
     		return new seq2324_filter.Enumerator(this);
     	}
     	
-    	private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+    	private partial class Enumerator : Altova.Mapforce.IMFEnumerator {
     		private object current;
     		private int pos;
     		private MappingMapToExcel_file_5.seq2324_filter closure;

@@ -1,6 +1,6 @@
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_5 : Altova.TraceProvider
 	{
 
 		private partial class seq2390_seq_ : System.Collections.IEnumerable
@@ -10,7 +10,7 @@ namespace XmlToDataSet
 			/// var1. Each element takes var2 plus one column-specific attribute node (var3 through
 			/// var13), and a label text in column order from ItemName to AnyShortExcess.
 			/// </summary>
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current ;
 				private int pos;
@@ -53,59 +53,59 @@ namespace XmlToDataSet
 							// side would put values under the wrong label.
 							case 1:
 								this.state = 2;
-								this.current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2391_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
+								this.current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2391_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
 								this.pos++;
 								return true;
 							case 2:
 								this.state = 3;
-								this.current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2392_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
+								this.current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2392_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
 								this.pos++;
 								return true;
 							case 3:
 								this.state = 4;
-								this.current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2393_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
+								this.current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2393_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
 								this.pos++;
 								return true;
 							case 4:
 								this.state = 5;
-								this.current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2394_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
+								this.current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2394_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
 								this.pos++;
 								return true;
 							case 5:
 								this.state = 6;
-								this.current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2395_seq_(closure.var2_create_attribute_qname, closure.var7_create_attribute_qname));
+								this.current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2395_seq_(closure.var2_create_attribute_qname, closure.var7_create_attribute_qname));
 								this.pos++;
 								return true;
 							case 6:
 								this.state = 7;
-								this.current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2396_seq_(closure.var2_create_attribute_qname, closure.var8_create_attribute_qname));
+								this.current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2396_seq_(closure.var2_create_attribute_qname, closure.var8_create_attribute_qname));
 								this.pos++;
 								return true;
 							case 7:
 								this.state = 8;
-								this.current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2397_seq_(closure.var2_create_attribute_qname, closure.var9_create_attribute_qname));
+								this.current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2397_seq_(closure.var2_create_attribute_qname, closure.var9_create_attribute_qname));
 								this.pos++;
 								return true;
 							case 8:
 								this.state = 9;
-								this.current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2398_seq_(closure.var2_create_attribute_qname, closure.var10_create_attribute_qname));
+								this.current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2398_seq_(closure.var2_create_attribute_qname, closure.var10_create_attribute_qname));
 								this.pos++;
 								return true;
 							case 9:
 								this.state = 10;
-								this.current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2399_seq_(closure.var2_create_attribute_qname, closure.var11_create_attribute_qname));
+								this.current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2399_seq_(closure.var2_create_attribute_qname, closure.var11_create_attribute_qname));
 								this.pos++;
 								return true;
 							case 10:
 								this.state = 11;
-								this.current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2400_seq_(closure.var2_create_attribute_qname, closure.var12_create_attribute_qname));
+								this.current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2400_seq_(closure.var2_create_attribute_qname, closure.var12_create_attribute_qname));
 								this.pos++;
 								return true;
 							case 11:
 								// Only the last column moves to state 0, so this enumerator yields
 								// 11 items and then stops.
 								this.state = 0;
-								this.current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2401_seq_(closure.var2_create_attribute_qname, closure.var13_create_attribute_qname));
+								this.current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2401_seq_(closure.var2_create_attribute_qname, closure.var13_create_attribute_qname));
 								this.pos++;
 								return true;
 							// State 0, and any state not listed, means the sequence is exhausted.
@@ -127,9 +127,9 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2391_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq2391_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq2391_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -140,7 +140,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current ;
 				private int pos;
@@ -207,9 +207,9 @@ namespace XmlToDataSet
 
 		private class seq2392_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq2392_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq2392_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -220,7 +220,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current ;
 				private int pos;
@@ -284,9 +284,9 @@ namespace XmlToDataSet
 
 		private class seq2393_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq2393_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq2393_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -297,7 +297,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current ;
 				private int pos;
@@ -361,9 +361,9 @@ namespace XmlToDataSet
 
 		private class seq2394_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq2394_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq2394_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -374,7 +374,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current ;
 				private int pos;
@@ -438,9 +438,9 @@ namespace XmlToDataSet
 
 		private class seq2395_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq2395_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq2395_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -451,7 +451,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current ;
 				private int pos;
@@ -517,9 +517,9 @@ namespace XmlToDataSet
 
 		private class seq2396_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq2396_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq2396_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -530,7 +530,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current ;
 				private int pos;
@@ -595,9 +595,9 @@ namespace XmlToDataSet
 
 		private class seq2397_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq2397_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq2397_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -608,7 +608,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current ;
 				private int pos;
@@ -672,9 +672,9 @@ namespace XmlToDataSet
 
 		private class seq2398_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq2398_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq2398_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -685,7 +685,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current ;
 				private int pos;
@@ -749,9 +749,9 @@ namespace XmlToDataSet
 
 		private class seq2399_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq2399_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq2399_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -762,7 +762,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current ;
 				private int pos;
@@ -827,9 +827,9 @@ namespace XmlToDataSet
 
 		private class seq2400_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq2400_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq2400_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -840,7 +840,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current ;
 				private int pos;
@@ -904,9 +904,9 @@ namespace XmlToDataSet
 
 		private class seq2401_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq2401_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq2401_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -917,7 +917,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current ;
 				private int pos;
@@ -988,30 +988,30 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2402_join : System.Collections.IEnumerable
 		{
-			private Dalnezo.Types.QName var1_create_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
+			private Altova.Types.QName var1_create_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_create_attribute_qname;
 			/// <summary>
 			/// This is the source record that every cell and every existence check reads from. It
 			/// is fixed for the lifetime of this row.
 			/// </summary>
-			private Dalnezo.Mapforce.IMFNode var4_current;
-			private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			private Dalnezo.Types.QName var7_create_qname;
-			private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var4_current;
+			private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			private Altova.Types.QName var7_create_qname;
+			private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var10_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var12_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var13_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var14_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var15_create_attribute_qname;
 			/// <summary>
 			/// The constructor only stores its arguments. No element is built until the sequence is
 			/// enumerated, and each enumeration builds new elements.
 			/// </summary>
-			public seq2402_join(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, Dalnezo.Mapforce.IMFNode var4_current, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Types.QName var7_create_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname)
+			public seq2402_join(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, Altova.Mapforce.IMFNode var4_current, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Types.QName var7_create_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var12_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var14_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1035,7 +1035,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current ;
 				private int pos;
@@ -1080,22 +1080,22 @@ namespace XmlToDataSet
 								// The first two cells use var3 as their second argument, and from
 								// the third cell on var7 is passed instead. The argument order
 								// differs between these groups, so keep it as is when editing.
-								this.current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2403_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+								this.current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2403_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
 								this.pos++;
 								return true;
 							case 2:
 								this.state = 3;
-								this.current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2404_seq_(closure.var5_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+								this.current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2404_seq_(closure.var5_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
 								this.pos++;
 								return true;
 							case 3:
 								this.state = 4;
-								this.current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2405_seq_(closure.var6_create_attribute_qname, closure.var7_create_qname, closure.var4_current));
+								this.current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2405_seq_(closure.var6_create_attribute_qname, closure.var7_create_qname, closure.var4_current));
 								this.pos++;
 								return true;
 							case 4:
 								this.state = 5;
-								this.current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2406_seq_(closure.var8_create_attribute_qname, closure.var7_create_qname, closure.var4_current));
+								this.current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2406_seq_(closure.var8_create_attribute_qname, closure.var7_create_qname, closure.var4_current));
 								// Worked example of row length: the header always has 11 cells,
 								// and a data row has 7 fixed cells plus up to 4 optional ones. A
 								// record holding only PercentYld gives a row of 8 cells. Consumers
@@ -1116,9 +1116,9 @@ namespace XmlToDataSet
 								// match is on the exact local name and namespace as written here.
 								// When the child is absent, no cell is produced at all, not even
 								// an empty one, so the row gets shorter.
-								if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PrevYrConsum", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var4_current)))
+								if (!Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PrevYrConsum", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var4_current)))
 									continue;
-								this.current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2407_seq_(closure.var9_create_attribute_qname, closure.var7_create_qname, closure.var4_current));
+								this.current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2407_seq_(closure.var9_create_attribute_qname, closure.var7_create_qname, closure.var4_current));
 								this.pos++;
 								return true;
 							case 8:
@@ -1126,9 +1126,9 @@ namespace XmlToDataSet
 								// PrevyrManfact is missing from the record, control falls through
 								// to step 11 and no cell is added for this column.
 								this.state = 11;
-								if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PrevyrManfact", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var4_current)))
+								if (!Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PrevyrManfact", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var4_current)))
 									continue;
-								this.current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2408_seq_(closure.var10_create_attribute_qname, closure.var7_create_qname, closure.var4_current));
+								this.current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2408_seq_(closure.var10_create_attribute_qname, closure.var7_create_qname, closure.var4_current));
 								this.pos++;
 								return true;
 							// Steps 11 and 12 have no existence check. These two cells appear in
@@ -1137,12 +1137,12 @@ namespace XmlToDataSet
 							// for that record.
 							case 11:
 								this.state = 12;
-								this.current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2409_seq_(closure.var11_create_attribute_qname, closure.var7_create_qname, closure.var4_current));
+								this.current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2409_seq_(closure.var11_create_attribute_qname, closure.var7_create_qname, closure.var4_current));
 								this.pos++;
 								return true;
 							case 12:
 								this.state = 13;
-								this.current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2410_seq_(closure.var12_create_attribute_qname, closure.var7_create_qname, closure.var4_current));
+								this.current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2410_seq_(closure.var12_create_attribute_qname, closure.var7_create_qname, closure.var4_current));
 								this.pos++;
 								return true;
 							case 13:
@@ -1150,9 +1150,9 @@ namespace XmlToDataSet
 								// yldFinisProd skips straight to the percent-yield check. The
 								// element name is matched with this exact casing.
 								this.state = 16;
-								if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("yldFinisProd", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var4_current)))
+								if (!Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("yldFinisProd", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var4_current)))
 									continue;
-								this.current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2411_seq_(closure.var13_create_attribute_qname, closure.var7_create_qname, closure.var4_current));
+								this.current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2411_seq_(closure.var13_create_attribute_qname, closure.var7_create_qname, closure.var4_current));
 								this.pos++;
 								return true;
 							case 16:
@@ -1160,16 +1160,16 @@ namespace XmlToDataSet
 								// 19 still emits the final cell, so every row ends with that
 								// element whatever the optional columns held.
 								this.state = 19;
-								if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PercentYld", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var4_current)))
+								if (!Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PercentYld", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var4_current)))
 									continue;
-								this.current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2412_seq_(closure.var14_create_attribute_qname, closure.var7_create_qname, closure.var4_current));
+								this.current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2412_seq_(closure.var14_create_attribute_qname, closure.var7_create_qname, closure.var4_current));
 								this.pos++;
 								return true;
 							case 19:
 								// Setting state 0 here ends the row. The default branch then
 								// returns false on every later call.
 								this.state = 0;
-								this.current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2413_seq_(closure.var15_create_attribute_qname, closure.var7_create_qname, closure.var4_current));
+								this.current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2413_seq_(closure.var15_create_attribute_qname, closure.var7_create_qname, closure.var4_current));
 								this.pos++;
 								return true;
 							default:
@@ -1194,9 +1194,9 @@ namespace XmlToDataSet
 			/// These fields are the attribute nodes and the source record that a data cell is built
 			/// from.
 			/// </summary>
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 		}
 	}
 }

@@ -5,13 +5,13 @@ using System.Collections.Generic;
 using System.Xml.Schema;
 using System.Xml.Xsl;
 using System.Xml.XPath;
-using Dalnezo;
-using Dalnezo.Functions;
-using Dalnezo.Mapforce;
+using Altova;
+using Altova.Functions;
+using Altova.Mapforce;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_5:Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_5:Altova.TraceProvider
 	{
 		partial class seq2403_seq_ : IEnumerable {
 			/// <summary>
@@ -19,7 +19,7 @@ namespace XmlToDataSet
 			/// in a fixed order: the first, then the second, then the ItemName text read from the
 			/// third.
 			/// </summary>
-			public seq2403_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+			public seq2403_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 				this.var3_current = var3_current;
@@ -32,7 +32,7 @@ namespace XmlToDataSet
 			/// The enumerator is a hand-written state machine. State 1 is the start and state 0
 			/// means finished, and each MoveNext call yields exactly one item.
 			/// </summary>
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			class Enumerator : Altova.Mapforce.IMFEnumerator {
 				public Enumerator(seq2403_seq_ closure) {
 					this.closure = closure;
 				}
@@ -77,7 +77,7 @@ case 3:
 // The item name is read as text from the first ItemName child of the current node, with no numeric
 // conversion. Only the first match is used, so any repeated ItemName elements after it are
 // ignored.
-current = (CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(Core.FilterElements(Core.CreateQName(@"ItemName", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)closure.var3_current)))));
+current = (CoreTypes.NodeToString((Altova.Mapforce.IMFNode)(Core.First(Core.FilterElements(Core.CreateQName(@"ItemName", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)closure.var3_current)))));
 pos++;
 state = 0;
 return true;
@@ -97,7 +97,7 @@ return false; }
 			}
 		}
 		class seq2404_seq_ : IEnumerable {
-			public seq2404_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+			public seq2404_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 				this.var3_current = var3_current;
@@ -105,11 +105,11 @@ return false; }
 			public IEnumerator GetEnumerator() {
 				return new Enumerator(this);
 			}
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var3_current;
 
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			class Enumerator : Altova.Mapforce.IMFEnumerator {
 				public Enumerator(seq2404_seq_ closure) {
 					this.closure = closure;
 				}
@@ -143,7 +143,7 @@ return true;
 case 3:
 // The unit is copied as plain text from the first UnitOfMeasure child, in the same way as the item
 // name.
-current = (CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(Core.FilterElements(Core.CreateQName(@"UnitOfMeasure", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)closure.var3_current)))));
+current = (CoreTypes.NodeToString((Altova.Mapforce.IMFNode)(Core.First(Core.FilterElements(Core.CreateQName(@"UnitOfMeasure", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)closure.var3_current)))));
 pos++;
 state = 0;
 return true;
@@ -162,7 +162,7 @@ return false; }
 			/// This is the common shape of every numeric column: a prebuilt attribute, an attribute
 			/// built from the given name with the value "n", and then the converted figure.
 			/// </summary>
-			public seq2405_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+			public seq2405_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
@@ -170,11 +170,11 @@ return false; }
 			public IEnumerator GetEnumerator() {
 				return new Enumerator(this);
 			}
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Types.QName var2_create_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Types.QName var2_create_qname;
+			Altova.Mapforce.IMFNode var3_current;
 
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			class Enumerator : Altova.Mapforce.IMFEnumerator {
 				public Enumerator(seq2405_seq_ closure) {
 					this.closure = closure;
 				}
@@ -204,7 +204,7 @@ case 2:
 // The second item is an attribute whose value is the fixed text "n". It sits before the value in
 // every numeric column, while the name and unit sequences pass a prebuilt node in that slot
 // instead.
-current = (Core.CreateAttribute((Dalnezo.Types.QName)(closure.var2_create_qname), (System.Object)(Core.Box((System.String)(@"n")))));
+current = (Core.CreateAttribute((Altova.Types.QName)(closure.var2_create_qname), (System.Object)(Core.Box((System.String)(@"n")))));
 pos++;
 state = 3;
 return true;
@@ -213,7 +213,7 @@ case 3:
 // turning it into a double string. A value such as "1250.75" becomes "1250", so fractional
 // quantities lose their decimal part here. The ulong step means this path expects non-negative
 // stock figures.
-current = (CoreTypes.DoubleToString((System.Double)(CoreTypes.DecimalToDouble((CoreTypes.ULongToDecimal((System.UInt64)(CoreTypes.DecimalToULong((CoreTypes.DecimalToInteger((System.Decimal)(CoreTypes.ParseDecimal((CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(Core.FilterElements(Core.CreateQName(@"OpeningStock", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)closure.var3_current)))))))))))))))));
+current = (CoreTypes.DoubleToString((System.Double)(CoreTypes.DecimalToDouble((CoreTypes.ULongToDecimal((System.UInt64)(CoreTypes.DecimalToULong((CoreTypes.DecimalToInteger((System.Decimal)(CoreTypes.ParseDecimal((CoreTypes.NodeToString((Altova.Mapforce.IMFNode)(Core.First(Core.FilterElements(Core.CreateQName(@"OpeningStock", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)closure.var3_current)))))))))))))))));
 pos++;
 state = 0;
 return true;
@@ -228,7 +228,7 @@ return false; }
 			}
 		}
 		class seq2406_seq_ : IEnumerable {
-			public seq2406_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+			public seq2406_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
@@ -236,11 +236,11 @@ return false; }
 			public IEnumerator GetEnumerator() {
 				return new Enumerator(this);
 			}
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Types.QName var2_create_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Types.QName var2_create_qname;
+			Altova.Mapforce.IMFNode var3_current;
 
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			class Enumerator : Altova.Mapforce.IMFEnumerator {
 				public Enumerator(seq2406_seq_ closure) {
 					this.closure = closure;
 				}
@@ -267,12 +267,12 @@ pos++;
 state = 2;
 return true;
 case 2:
-current = (Core.CreateAttribute((Dalnezo.Types.QName)(closure.var2_create_qname), (System.Object)(Core.Box((System.String)(@"n")))));
+current = (Core.CreateAttribute((Altova.Types.QName)(closure.var2_create_qname), (System.Object)(Core.Box((System.String)(@"n")))));
 pos++;
 state = 3;
 return true;
 case 3:
-current = (CoreTypes.DoubleToString((System.Double)(CoreTypes.DecimalToDouble((CoreTypes.ULongToDecimal((System.UInt64)(CoreTypes.DecimalToULong((CoreTypes.DecimalToInteger((System.Decimal)(CoreTypes.ParseDecimal((CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(Core.FilterElements(Core.CreateQName(@"PurchaseQty", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)closure.var3_current)))))))))))))))));
+current = (CoreTypes.DoubleToString((System.Double)(CoreTypes.DecimalToDouble((CoreTypes.ULongToDecimal((System.UInt64)(CoreTypes.DecimalToULong((CoreTypes.DecimalToInteger((System.Decimal)(CoreTypes.ParseDecimal((CoreTypes.NodeToString((Altova.Mapforce.IMFNode)(Core.First(Core.FilterElements(Core.CreateQName(@"PurchaseQty", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)closure.var3_current)))))))))))))))));
 pos++;
 state = 0;
 return true;
@@ -287,7 +287,7 @@ return false; }
 			}
 		}
 		class seq2407_seq_ : IEnumerable {
-			public seq2407_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+			public seq2407_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
@@ -295,11 +295,11 @@ return false; }
 			public IEnumerator GetEnumerator() {
 				return new Enumerator(this);
 			}
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Types.QName var2_create_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Types.QName var2_create_qname;
+			Altova.Mapforce.IMFNode var3_current;
 
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			class Enumerator : Altova.Mapforce.IMFEnumerator {
 				public Enumerator(seq2407_seq_ closure) {
 					this.closure = closure;
 				}
@@ -326,12 +326,12 @@ pos++;
 state = 2;
 return true;
 case 2:
-current = (Core.CreateAttribute((Dalnezo.Types.QName)(closure.var2_create_qname), (System.Object)(Core.Box((System.String)(@"n")))));
+current = (Core.CreateAttribute((Altova.Types.QName)(closure.var2_create_qname), (System.Object)(Core.Box((System.String)(@"n")))));
 pos++;
 state = 3;
 return true;
 case 3:
-current = (CoreTypes.DoubleToString((System.Double)(CoreTypes.DecimalToDouble((CoreTypes.ULongToDecimal((System.UInt64)(CoreTypes.DecimalToULong((CoreTypes.DecimalToInteger((System.Decimal)(CoreTypes.ParseDecimal((CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(Core.FilterElements(Core.CreateQName(@"PrevYrConsum", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)closure.var3_current)))))))))))))))));
+current = (CoreTypes.DoubleToString((System.Double)(CoreTypes.DecimalToDouble((CoreTypes.ULongToDecimal((System.UInt64)(CoreTypes.DecimalToULong((CoreTypes.DecimalToInteger((System.Decimal)(CoreTypes.ParseDecimal((CoreTypes.NodeToString((Altova.Mapforce.IMFNode)(Core.First(Core.FilterElements(Core.CreateQName(@"PrevYrConsum", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)closure.var3_current)))))))))))))))));
 pos++;
 state = 0;
 return true;
@@ -346,7 +346,7 @@ return false; }
 			}
 		}
 		class seq2408_seq_ : IEnumerable {
-			public seq2408_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+			public seq2408_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
@@ -354,11 +354,11 @@ return false; }
 			public IEnumerator GetEnumerator() {
 				return new Enumerator(this);
 			}
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Types.QName var2_create_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Types.QName var2_create_qname;
+			Altova.Mapforce.IMFNode var3_current;
 
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			class Enumerator : Altova.Mapforce.IMFEnumerator {
 				public Enumerator(seq2408_seq_ closure) {
 					this.closure = closure;
 				}
@@ -385,12 +385,12 @@ pos++;
 state = 2;
 return true;
 case 2:
-current = (Core.CreateAttribute((Dalnezo.Types.QName)(closure.var2_create_qname), (System.Object)(Core.Box((System.String)(@"n")))));
+current = (Core.CreateAttribute((Altova.Types.QName)(closure.var2_create_qname), (System.Object)(Core.Box((System.String)(@"n")))));
 pos++;
 state = 3;
 return true;
 case 3:
-current = (CoreTypes.DoubleToString((System.Double)(CoreTypes.DecimalToDouble((CoreTypes.ULongToDecimal((System.UInt64)(CoreTypes.DecimalToULong((CoreTypes.DecimalToInteger((System.Decimal)(CoreTypes.ParseDecimal((CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(Core.FilterElements(Core.CreateQName(@"PrevyrManfact", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)closure.var3_current)))))))))))))))));
+current = (CoreTypes.DoubleToString((System.Double)(CoreTypes.DecimalToDouble((CoreTypes.ULongToDecimal((System.UInt64)(CoreTypes.DecimalToULong((CoreTypes.DecimalToInteger((System.Decimal)(CoreTypes.ParseDecimal((CoreTypes.NodeToString((Altova.Mapforce.IMFNode)(Core.First(Core.FilterElements(Core.CreateQName(@"PrevyrManfact", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)closure.var3_current)))))))))))))))));
 pos++;
 state = 0;
 return true;
@@ -405,7 +405,7 @@ return false; }
 			}
 		}
 		class seq2409_seq_ : IEnumerable {
-			public seq2409_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+			public seq2409_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
@@ -413,11 +413,11 @@ return false; }
 			public IEnumerator GetEnumerator() {
 				return new Enumerator(this);
 			}
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Types.QName var2_create_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Types.QName var2_create_qname;
+			Altova.Mapforce.IMFNode var3_current;
 
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			class Enumerator : Altova.Mapforce.IMFEnumerator {
 				public Enumerator(seq2409_seq_ closure) {
 					this.closure = closure;
 				}
@@ -444,12 +444,12 @@ pos++;
 state = 2;
 return true;
 case 2:
-current = (Core.CreateAttribute((Dalnezo.Types.QName)(closure.var2_create_qname), (System.Object)(Core.Box((System.String)(@"n")))));
+current = (Core.CreateAttribute((Altova.Types.QName)(closure.var2_create_qname), (System.Object)(Core.Box((System.String)(@"n")))));
 pos++;
 state = 3;
 return true;
 case 3:
-current = (CoreTypes.DoubleToString((System.Double)(CoreTypes.DecimalToDouble((CoreTypes.ULongToDecimal((System.UInt64)(CoreTypes.DecimalToULong((CoreTypes.DecimalToInteger((System.Decimal)(CoreTypes.ParseDecimal((CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(Core.FilterElements(Core.CreateQName(@"SaleQty", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)closure.var3_current)))))))))))))))));
+current = (CoreTypes.DoubleToString((System.Double)(CoreTypes.DecimalToDouble((CoreTypes.ULongToDecimal((System.UInt64)(CoreTypes.DecimalToULong((CoreTypes.DecimalToInteger((System.Decimal)(CoreTypes.ParseDecimal((CoreTypes.NodeToString((Altova.Mapforce.IMFNode)(Core.First(Core.FilterElements(Core.CreateQName(@"SaleQty", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)closure.var3_current)))))))))))))))));
 pos++;
 state = 0;
 return true;
@@ -464,7 +464,7 @@ return false; }
 			}
 		}
 		class seq2410_seq_ : IEnumerable {
-			public seq2410_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+			public seq2410_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
@@ -472,11 +472,11 @@ return false; }
 			public IEnumerator GetEnumerator() {
 				return new Enumerator(this);
 			}
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Types.QName var2_create_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Types.QName var2_create_qname;
+			Altova.Mapforce.IMFNode var3_current;
 
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			class Enumerator : Altova.Mapforce.IMFEnumerator {
 				public Enumerator(seq2410_seq_ closure) {
 					this.closure = closure;
 				}
@@ -503,12 +503,12 @@ pos++;
 state = 2;
 return true;
 case 2:
-current = (Core.CreateAttribute((Dalnezo.Types.QName)(closure.var2_create_qname), (System.Object)(Core.Box((System.String)(@"n")))));
+current = (Core.CreateAttribute((Altova.Types.QName)(closure.var2_create_qname), (System.Object)(Core.Box((System.String)(@"n")))));
 pos++;
 state = 3;
 return true;
 case 3:
-current = (CoreTypes.DoubleToString((System.Double)(CoreTypes.DecimalToDouble((CoreTypes.ULongToDecimal((System.UInt64)(CoreTypes.DecimalToULong((CoreTypes.DecimalToInteger((System.Decimal)(CoreTypes.ParseDecimal((CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(Core.FilterElements(Core.CreateQName(@"ClgStock", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)closure.var3_current)))))))))))))))));
+current = (CoreTypes.DoubleToString((System.Double)(CoreTypes.DecimalToDouble((CoreTypes.ULongToDecimal((System.UInt64)(CoreTypes.DecimalToULong((CoreTypes.DecimalToInteger((System.Decimal)(CoreTypes.ParseDecimal((CoreTypes.NodeToString((Altova.Mapforce.IMFNode)(Core.First(Core.FilterElements(Core.CreateQName(@"ClgStock", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)closure.var3_current)))))))))))))))));
 pos++;
 state = 0;
 return true;
@@ -523,7 +523,7 @@ return false; }
 			}
 		}
 		class seq2411_seq_ : IEnumerable {
-			public seq2411_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+			public seq2411_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
@@ -531,11 +531,11 @@ return false; }
 			public IEnumerator GetEnumerator() {
 				return new Enumerator(this);
 			}
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Types.QName var2_create_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Types.QName var2_create_qname;
+			Altova.Mapforce.IMFNode var3_current;
 
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			class Enumerator : Altova.Mapforce.IMFEnumerator {
 				public Enumerator(seq2411_seq_ closure) {
 					this.closure = closure;
 				}
@@ -562,12 +562,12 @@ pos++;
 state = 2;
 return true;
 case 2:
-current = (Core.CreateAttribute((Dalnezo.Types.QName)(closure.var2_create_qname), (System.Object)(Core.Box((System.String)(@"n")))));
+current = (Core.CreateAttribute((Altova.Types.QName)(closure.var2_create_qname), (System.Object)(Core.Box((System.String)(@"n")))));
 pos++;
 state = 3;
 return true;
 case 3:
-current = (CoreTypes.DoubleToString((System.Double)(CoreTypes.DecimalToDouble((CoreTypes.ULongToDecimal((System.UInt64)(CoreTypes.DecimalToULong((CoreTypes.DecimalToInteger((System.Decimal)(CoreTypes.ParseDecimal((CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(Core.FilterElements(Core.CreateQName(@"yldFinisProd", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)closure.var3_current)))))))))))))))));
+current = (CoreTypes.DoubleToString((System.Double)(CoreTypes.DecimalToDouble((CoreTypes.ULongToDecimal((System.UInt64)(CoreTypes.DecimalToULong((CoreTypes.DecimalToInteger((System.Decimal)(CoreTypes.ParseDecimal((CoreTypes.NodeToString((Altova.Mapforce.IMFNode)(Core.First(Core.FilterElements(Core.CreateQName(@"yldFinisProd", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)closure.var3_current)))))))))))))))));
 pos++;
 state = 0;
 return true;
@@ -582,7 +582,7 @@ return false; }
 			}
 		}
 		class seq2412_seq_ : IEnumerable {
-			public seq2412_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+			public seq2412_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
@@ -590,11 +590,11 @@ return false; }
 			public IEnumerator GetEnumerator() {
 				return new Enumerator(this);
 			}
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Types.QName var2_create_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Types.QName var2_create_qname;
+			Altova.Mapforce.IMFNode var3_current;
 
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			class Enumerator : Altova.Mapforce.IMFEnumerator {
 				public Enumerator(seq2412_seq_ closure) {
 					this.closure = closure;
 				}
@@ -621,14 +621,14 @@ pos++;
 state = 2;
 return true;
 case 2:
-current = (Core.CreateAttribute((Dalnezo.Types.QName)(closure.var2_create_qname), (System.Object)(Core.Box((System.String)(@"n")))));
+current = (Core.CreateAttribute((Altova.Types.QName)(closure.var2_create_qname), (System.Object)(Core.Box((System.String)(@"n")))));
 pos++;
 state = 3;
 return true;
 case 3:
 // This column alone skips the integer conversions, so the yield percentage keeps its fraction. For
 // example, "87.25" stays "87.25" and is not cut to "87".
-current = (CoreTypes.DoubleToString((System.Double)(CoreTypes.DecimalToDouble((CoreTypes.ParseDecimal((CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(Core.FilterElements(Core.CreateQName(@"PercentYld", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)closure.var3_current)))))))))));
+current = (CoreTypes.DoubleToString((System.Double)(CoreTypes.DecimalToDouble((CoreTypes.ParseDecimal((CoreTypes.NodeToString((Altova.Mapforce.IMFNode)(Core.First(Core.FilterElements(Core.CreateQName(@"PercentYld", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)closure.var3_current)))))))))));
 pos++;
 state = 0;
 return true;
@@ -643,7 +643,7 @@ return false; }
 			}
 		}
 		class seq2413_seq_ : IEnumerable {
-			public seq2413_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+			public seq2413_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
@@ -651,11 +651,11 @@ return false; }
 			public IEnumerator GetEnumerator() {
 				return new Enumerator(this);
 			}
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Types.QName var2_create_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Types.QName var2_create_qname;
+			Altova.Mapforce.IMFNode var3_current;
 
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			class Enumerator : Altova.Mapforce.IMFEnumerator {
 				public Enumerator(seq2413_seq_ closure) {
 					this.closure = closure;
 				}
@@ -682,7 +682,7 @@ pos++;
 state = 2;
 return true;
 case 2:
-current = (Core.CreateAttribute((Dalnezo.Types.QName)(closure.var2_create_qname), (System.Object)(Core.Box((System.String)(@"n")))));
+current = (Core.CreateAttribute((Altova.Types.QName)(closure.var2_create_qname), (System.Object)(Core.Box((System.String)(@"n")))));
 pos++;
 state = 3;
 return true;
@@ -690,7 +690,7 @@ case 3:
 // Unlike the other numeric columns, this one goes through long rather than ulong, so a negative
 // result can pass through. Shortage or excess may be below zero, so keep the signed conversion if
 // this line is changed. For example, "-40.5" becomes "-40".
-current = (CoreTypes.DoubleToString((System.Double)(CoreTypes.DecimalToDouble((CoreTypes.LongToDecimal((System.Int64)(CoreTypes.DecimalToLong((CoreTypes.DecimalToInteger((System.Decimal)(CoreTypes.ParseDecimal((CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(Core.FilterElements(Core.CreateQName(@"AnyShortExces", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)closure.var3_current)))))))))))))))));
+current = (CoreTypes.DoubleToString((System.Double)(CoreTypes.DecimalToDouble((CoreTypes.LongToDecimal((System.Int64)(CoreTypes.DecimalToLong((CoreTypes.DecimalToInteger((System.Decimal)(CoreTypes.ParseDecimal((CoreTypes.NodeToString((Altova.Mapforce.IMFNode)(Core.First(Core.FilterElements(Core.CreateQName(@"AnyShortExces", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)closure.var3_current)))))))))))))))));
 pos++;
 state = 0;
 return true;
@@ -717,7 +717,7 @@ return false; }
 			}
 			System.Collections.IEnumerable var1_filter_elements_qname;
 
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			class Enumerator : Altova.Mapforce.IMFEnumerator {
 				public Enumerator(seq2414_filter closure) {
 					this.closure = closure;
 				}
@@ -754,7 +754,7 @@ while (true) {
 {
     // A return passes this filter only when its first PARTA_QD element has a ManfactrConcern
     // child. Returns that lack the manufacturing section are skipped here and produce no rows.
-    if (Core.Exists(Core.FilterElements(Core.CreateQName(@"ManfactrConcern", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)(Core.First(Core.FilterElements(Core.CreateQName(@"PARTA_QD", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))) { break; }
+    if (Core.Exists(Core.FilterElements(Core.CreateQName(@"ManfactrConcern", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)(Core.First(Core.FilterElements(Core.CreateQName(@"PARTA_QD", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))) { break; }
 }
 }
 // The loop above only breaks on a match, so Current is always an element that passed the test.
@@ -765,7 +765,7 @@ case 3:
 state = 0;
 // The inner enumerator is released as soon as it is exhausted, and the field is cleared. Because
 // of this, a later call to Dispose does nothing twice.
-Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 var2_filter = null;
 return false;
 }}
@@ -773,7 +773,7 @@ return false; }
 				public void Dispose() {
 // Dispose may be called before enumeration ends. It releases whatever inner enumerator is still
 // open, and that may be null if MoveNext was never called.
-Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 var2_filter = null;
 				}
 				System.Collections.IEnumerator var2_filter;
@@ -796,7 +796,7 @@ var2_filter = null;
 			}
 			System.Collections.IEnumerable var1_filter_elements_qname;
 
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			class Enumerator : Altova.Mapforce.IMFEnumerator {
 				public Enumerator(seq2415_filter closure) {
 					this.closure = closure;
 				}
@@ -820,7 +820,7 @@ var2_filter = null;
 case 1:
 // Only the first node of the input is searched, and only for ITR5 children in the ITR5 namespace.
 // Any later input nodes are never looked at.
-var2_filter_elements_qname = Core.FilterElements(Core.CreateQName(@"ITR5", @"http://incometaxindiaefiling.gov.in/ITR5"), (Dalnezo.Mapforce.IMFNode)(Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
+var2_filter_elements_qname = Core.FilterElements(Core.CreateQName(@"ITR5", @"http://incometaxindiaefiling.gov.in/ITR5"), (Altova.Mapforce.IMFNode)(Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
 state = 2;
 break;
 case 2:
@@ -831,7 +831,7 @@ while (true) {
 {
     // An ITR5 element is kept only if it has at least one PARTA_QD child in the Corpmaster
     // namespace. The outer filter depends on this and reads the first such child.
-    if (Core.Exists(Core.FilterElements(Core.CreateQName(@"PARTA_QD", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) { break; }
+    if (Core.Exists(Core.FilterElements(Core.CreateQName(@"PARTA_QD", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) { break; }
 }
 }
 current = var2_filter_elements_qname.Current;
@@ -841,13 +841,13 @@ case 3:
 state = 0;
 // This cleans up in the same way as the outer filter: the enumerator is disposed once exhausted
 // and the field is nulled.
-Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 var2_filter_elements_qname = null;
 return false;
 }}
 return false; }
 				public void Dispose() {
-Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 var2_filter_elements_qname = null;
 				}
 				System.Collections.IEnumerator var2_filter_elements_qname;

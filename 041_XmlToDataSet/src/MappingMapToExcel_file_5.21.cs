@@ -4,8 +4,8 @@ using System.Xml.Schema;
 using System.Xml.XPath;
 using System.Runtime.CompilerServices;
 using System.Collections.Generic;
-using Dalnezo;
-using Dalnezo.Mapforce;
+using Altova;
+using Altova.Mapforce;
 using XmlToDataSet;
 namespace XmlToDataSet
 {

@@ -1,9 +1,9 @@
 using System;
 using System.Collections;
-using Dalnezo;
-using Dalnezo.Types;
-using StandardFunctions = Dalnezo.Functions.Core;
-using Dalnezo.Mapforce;
+using Altova;
+using Altova.Types;
+using StandardFunctions = Altova.Functions.Core;
+using Altova.Mapforce;
 
 namespace XmlToDataSet
 {

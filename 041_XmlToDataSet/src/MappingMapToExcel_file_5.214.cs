@@ -1,12 +1,12 @@
 namespace XmlToDataSet {
 	// Altova MapForce types
-	using Dalnezo.Mapforce;
+	using Altova.Mapforce;
 	
 	// generic types
 	using System.Collections;
 	using System.Collections.Generic;
 	
-	public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {
+	public partial class MappingMapToExcel_file_5 : Altova.TraceProvider {
 		
 		#pragma warning disable 168			// Disable compiler warning if a variable is declared, but not used. This can happen in generated code.
 		#pragma warning disable 219			// Disable compiler warning if a variable is assigned, but not used. This can happen in generated code.

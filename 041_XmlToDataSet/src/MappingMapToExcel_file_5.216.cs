@@ -3,14 +3,14 @@ namespace XmlToDataSet
    using System.Collections;
    using System.Xml.Schema;
    using System.Xml.XPath;
-   using Dalnezo.Mapforce;
+   using Altova.Mapforce;
    using System.Web;
    using System.Collections.Generic;
 
    
    
    
-   public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
+   public partial class MappingMapToExcel_file_5 : Altova.TraceProvider
    {
       #region Mapping methods
       

@@ -4,11 +4,11 @@ using System.Resources;
 using System.Xml.XPath;
 using System.Xml.Schema;
 using System.Web;
-using Dalnezo.Types;
-using Dalnezo.Mapforce;
+using Altova.Types;
+using Altova.Mapforce;
 
 namespace XmlToDataSet {
-    public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
+    public partial class MappingMapToExcel_file_5 : Altova.TraceProvider
     {
       private partial class seq2503_seq_ : IEnumerable
       {

@@ -1,7 +1,7 @@
 using System.Collections;
-using Dalnezo;
-using Dalnezo.Mapforce;
-using Functions = Dalnezo.Functions;
+using Altova;
+using Altova.Mapforce;
+using Functions = Altova.Functions;
 
 namespace XmlToDataSet
 {

@@ -2,162 +2,162 @@ namespace XmlToDataSet
 {
 	using System.IO.Compression;
 	using System.Collections;
-	using Dalnezo.Mapforce;
+	using Altova.Mapforce;
 	using System.Xml.Schema;
 	
-	public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_5 : Altova.TraceProvider
 	{
 		private partial class seq2514_join : System.Collections.IEnumerable
 		{
 			// Enumerator - returns the elements of the sequence
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public void Dispose()
 				{
 					// Each filter enumerator is disposed first and then set to null. Nulling the
 					// field means this enumerator holds no reference to the released object
 					// afterwards. The same two steps repeat for every even-numbered filter field.
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
 					var2_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var6_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var6_filter_elements_qname );
 					var6_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var8_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var8_filter_elements_qname );
 					var8_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var10_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var10_filter_elements_qname );
 					var10_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var12_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var12_filter_elements_qname );
 					var12_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var14_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var14_filter_elements_qname );
 					var14_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var16_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var16_filter_elements_qname );
 					var16_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var18_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var18_filter_elements_qname );
 					var18_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var20_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var20_filter_elements_qname );
 					var20_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var22_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var22_filter_elements_qname );
 					var22_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var24_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var24_filter_elements_qname );
 					var24_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var26_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var26_filter_elements_qname );
 					var26_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var28_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var28_filter_elements_qname );
 					var28_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var30_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var30_filter_elements_qname );
 					var30_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var32_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var32_filter_elements_qname );
 					var32_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var34_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var34_filter_elements_qname );
 					var34_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var36_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var36_filter_elements_qname );
 					var36_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var38_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var38_filter_elements_qname );
 					var38_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var40_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var40_filter_elements_qname );
 					var40_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var42_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var42_filter_elements_qname );
 					var42_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var44_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var44_filter_elements_qname );
 					var44_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var46_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var46_filter_elements_qname );
 					var46_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var48_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var48_filter_elements_qname );
 					var48_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var50_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var50_filter_elements_qname );
 					var50_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var52_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var52_filter_elements_qname );
 					var52_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var54_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var54_filter_elements_qname );
 					var54_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var56_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var56_filter_elements_qname );
 					var56_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var58_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var58_filter_elements_qname );
 					var58_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var60_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var60_filter_elements_qname );
 					var60_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var62_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var62_filter_elements_qname );
 					var62_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var64_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var64_filter_elements_qname );
 					var64_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var66_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var66_filter_elements_qname );
 					var66_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var68_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var68_filter_elements_qname );
 					var68_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var70_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var70_filter_elements_qname );
 					var70_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var72_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var72_filter_elements_qname );
 					var72_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var74_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var74_filter_elements_qname );
 					var74_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var76_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var76_filter_elements_qname );
 					var76_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var78_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var78_filter_elements_qname );
 					var78_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var80_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var80_filter_elements_qname );
 					var80_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var82_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var82_filter_elements_qname );
 					var82_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var84_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var84_filter_elements_qname );
 					var84_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var86_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var86_filter_elements_qname );
 					var86_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var88_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var88_filter_elements_qname );
 					var88_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var90_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var90_filter_elements_qname );
 					var90_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var92_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var92_filter_elements_qname );
 					var92_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var94_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var94_filter_elements_qname );
 					var94_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var96_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var96_filter_elements_qname );
 					var96_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var98_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var98_filter_elements_qname );
 					var98_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var100_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var100_filter_elements_qname );
 					var100_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var102_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var102_filter_elements_qname );
 					var102_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var104_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var104_filter_elements_qname );
 					var104_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var106_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var106_filter_elements_qname );
 					var106_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var108_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var108_filter_elements_qname );
 					var108_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var110_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var110_filter_elements_qname );
 					var110_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var112_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var112_filter_elements_qname );
 					var112_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var114_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var114_filter_elements_qname );
 					var114_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var116_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var116_filter_elements_qname );
 					var116_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var118_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var118_filter_elements_qname );
 					var118_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var120_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var120_filter_elements_qname );
 					var120_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var122_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var122_filter_elements_qname );
 					var122_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var124_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var124_filter_elements_qname );
 					var124_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var126_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var126_filter_elements_qname );
 					var126_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var128_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var128_filter_elements_qname );
 					var128_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var130_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var130_filter_elements_qname );
 					var130_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var132_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var132_filter_elements_qname );
 					var132_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var134_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var134_filter_elements_qname );
 					var134_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var136_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var136_filter_elements_qname );
 					var136_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var138_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var138_filter_elements_qname );
 					var138_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var140_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var140_filter_elements_qname );
 					var140_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var142_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var142_filter_elements_qname );
 					var142_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var144_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var144_filter_elements_qname );
 					var144_filter_elements_qname = null;
 				}
 			}
@@ -170,19 +170,19 @@ namespace XmlToDataSet
 		private class seq2515_seq_ : System.Collections.IEnumerable
 		{
 			// Local variables
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 			/// <summary>
 			/// The qualified name for the second attribute is supplied by the caller. This class
 			/// never builds it itself.
 			/// </summary>
-			private Dalnezo.Types.QName var2_create_qname;
+			private Altova.Types.QName var2_create_qname;
 			/// <summary>
 			/// The context node that every lookup path in MoveNext starts from.
 			/// </summary>
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var3_current;
 			
 			// Constructor
-			public seq2515_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq2515_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 					// The constructor only stores references. Nothing is read or converted until
 					// enumeration begins, so the input must still be readable when MoveNext runs.
@@ -200,7 +200,7 @@ namespace XmlToDataSet
 			}
 			
 			// Enumerator - returns the elements of the sequence
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				// Constructor
 				public Enumerator(seq2515_seq_ closure)
@@ -242,7 +242,7 @@ namespace XmlToDataSet
 							state = 3;
 							// The attribute is built fresh on every pass, from the qualified name
 							// given to the constructor. Its value is always the literal "n".
-							current = Dalnezo.Functions.Core.CreateAttribute( closure.var2_create_qname, Dalnezo.Functions.Core.Box( "n" ) );
+							current = Altova.Functions.Core.CreateAttribute( closure.var2_create_qname, Altova.Functions.Core.Box( "n" ) );
 							pos++;
 							return true;
 						case 3:
@@ -256,7 +256,7 @@ namespace XmlToDataSet
 							// the cell always carries a whole number: a value of 1234.00 is
 							// written as 1234. The path order must follow the nesting in the
 							// source document, or the filter finds nothing.
-							current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.LongToDecimal(Dalnezo.CoreTypes.DecimalToLong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ProfBfrTaxPL", "http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BusinessIncOthThanSpec", "http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CorpScheduleBP", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))));
+							current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.LongToDecimal(Altova.CoreTypes.DecimalToLong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ProfBfrTaxPL", "http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BusinessIncOthThanSpec", "http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CorpScheduleBP", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))));
 							pos++;
 							return true;
 						}
@@ -287,12 +287,12 @@ namespace XmlToDataSet
 		private class seq2516_seq_ : System.Collections.IEnumerable
 		{
 			// Local variables
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			
 			// Constructor
-			public seq2516_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq2516_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 					this.var1_create_attribute_qname = var1_create_attribute_qname;
 					this.var2_create_qname = var2_create_qname;
@@ -306,7 +306,7 @@ namespace XmlToDataSet
 			}
 			
 			// Enumerator - returns the elements of the sequence
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				// Constructor
 				public Enumerator(seq2516_seq_ closure)
@@ -341,7 +341,7 @@ namespace XmlToDataSet
 							return true;
 						case 2:
 							state = 3;
-							current = Dalnezo.Functions.Core.CreateAttribute( closure.var2_create_qname, Dalnezo.Functions.Core.Box( "n" ) );
+							current = Altova.Functions.Core.CreateAttribute( closure.var2_create_qname, Altova.Functions.Core.Box( "n" ) );
 							pos++;
 							return true;
 						case 3:
@@ -350,7 +350,7 @@ namespace XmlToDataSet
 							// NetPLFromSpecBus under the same two parent elements. Only the first
 							// occurrence of each element is used, and any later duplicates are
 							// ignored.
-							current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.LongToDecimal(Dalnezo.CoreTypes.DecimalToLong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("NetPLFromSpecBus", "http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BusinessIncOthThanSpec", "http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CorpScheduleBP", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))));
+							current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.LongToDecimal(Altova.CoreTypes.DecimalToLong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("NetPLFromSpecBus", "http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BusinessIncOthThanSpec", "http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CorpScheduleBP", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))));
 							pos++;
 							return true;
 						}
@@ -376,12 +376,12 @@ namespace XmlToDataSet
 		private class seq2517_seq_ : System.Collections.IEnumerable
 		{
 			// Local variables
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			
 			// Constructor
-			public seq2517_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq2517_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 					this.var1_create_attribute_qname = var1_create_attribute_qname;
 					this.var2_create_qname = var2_create_qname;
@@ -395,7 +395,7 @@ namespace XmlToDataSet
 			}
 			
 			// Enumerator - returns the elements of the sequence
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				// Constructor
 				public Enumerator(seq2517_seq_ closure)
@@ -430,7 +430,7 @@ namespace XmlToDataSet
 							return true;
 						case 2:
 							state = 3;
-							current = Dalnezo.Functions.Core.CreateAttribute( closure.var2_create_qname, Dalnezo.Functions.Core.Box( "n" ) );
+							current = Altova.Functions.Core.CreateAttribute( closure.var2_create_qname, Altova.Functions.Core.Box( "n" ) );
 							pos++;
 							return true;
 						case 3:
@@ -438,7 +438,7 @@ namespace XmlToDataSet
 							// Reads NetProfLossSpecifiedBus under CorpScheduleBP and
 							// BusinessIncOthThanSpec. The integer and long steps drop any
 							// fractional part before the value is turned back into a string.
-							current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.LongToDecimal(Dalnezo.CoreTypes.DecimalToLong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("NetProfLossSpecifiedBus", "http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BusinessIncOthThanSpec", "http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CorpScheduleBP", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))));
+							current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.LongToDecimal(Altova.CoreTypes.DecimalToLong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("NetProfLossSpecifiedBus", "http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BusinessIncOthThanSpec", "http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CorpScheduleBP", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))));
 							pos++;
 							return true;
 						}
@@ -464,12 +464,12 @@ namespace XmlToDataSet
 		private class seq2518_seq_ : System.Collections.IEnumerable
 		{
 			// Local variables
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			
 			// Constructor
-			public seq2518_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq2518_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 					this.var1_create_attribute_qname = var1_create_attribute_qname;
 					this.var2_create_qname = var2_create_qname;
@@ -483,7 +483,7 @@ namespace XmlToDataSet
 			}
 			
 			// Enumerator - returns the elements of the sequence
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				// Constructor
 				public Enumerator(seq2518_seq_ closure)
@@ -518,7 +518,7 @@ namespace XmlToDataSet
 							return true;
 						case 2:
 							state = 3;
-							current = Dalnezo.Functions.Core.CreateAttribute( closure.var2_create_qname, Dalnezo.Functions.Core.Box( "n" ) );
+							current = Altova.Functions.Core.CreateAttribute( closure.var2_create_qname, Altova.Functions.Core.Box( "n" ) );
 							pos++;
 							return true;
 						case 3:
@@ -526,7 +526,7 @@ namespace XmlToDataSet
 							// Reads IncRecCredPLOthHeads under CorpScheduleBP and
 							// BusinessIncOthThanSpec. Only the first match at each level counts,
 							// and the result is written as a whole number.
-							current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.LongToDecimal(Dalnezo.CoreTypes.DecimalToLong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncRecCredPLOthHeads", "http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BusinessIncOthThanSpec", "http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CorpScheduleBP", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))));
+							current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.LongToDecimal(Altova.CoreTypes.DecimalToLong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncRecCredPLOthHeads", "http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BusinessIncOthThanSpec", "http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CorpScheduleBP", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))));
 							pos++;
 							return true;
 						}
@@ -552,12 +552,12 @@ namespace XmlToDataSet
 		private class seq2519_seq_ : System.Collections.IEnumerable
 		{
 			// Local variables
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			
 			// Constructor
-			public seq2519_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq2519_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 					this.var1_create_attribute_qname = var1_create_attribute_qname;
 					this.var2_create_qname = var2_create_qname;
@@ -571,7 +571,7 @@ namespace XmlToDataSet
 			}
 			
 			// Enumerator - returns the elements of the sequence
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				// Constructor
 				public Enumerator(seq2519_seq_ closure)
@@ -606,7 +606,7 @@ namespace XmlToDataSet
 							return true;
 						case 2:
 							state = 3;
-							current = Dalnezo.Functions.Core.CreateAttribute( closure.var2_create_qname, Dalnezo.Functions.Core.Box( "n" ) );
+							current = Altova.Functions.Core.CreateAttribute( closure.var2_create_qname, Altova.Functions.Core.Box( "n" ) );
 							pos++;
 							return true;
 						case 3:
@@ -614,7 +614,7 @@ namespace XmlToDataSet
 							// Reads PLUs44sChapXIIG under CorpScheduleBP and
 							// BusinessIncOthThanSpec. The conversion chain is the same as in the
 							// neighbouring columns, so the output is always whole-number text.
-							current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.LongToDecimal(Dalnezo.CoreTypes.DecimalToLong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PLUs44sChapXIIG", "http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BusinessIncOthThanSpec", "http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CorpScheduleBP", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))));
+							current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.LongToDecimal(Altova.CoreTypes.DecimalToLong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PLUs44sChapXIIG", "http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BusinessIncOthThanSpec", "http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CorpScheduleBP", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))));
 							pos++;
 							return true;
 						}
@@ -641,12 +641,12 @@ namespace XmlToDataSet
 		private class seq2520_seq_ : System.Collections.IEnumerable
 		{
 			// Local variables
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			
 			// Constructor
-			public seq2520_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq2520_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 					this.var1_create_attribute_qname = var1_create_attribute_qname;
 					this.var2_create_qname = var2_create_qname;
@@ -660,7 +660,7 @@ namespace XmlToDataSet
 			}
 			
 			// Enumerator - returns the elements of the sequence
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				// Constructor
 				public Enumerator(seq2520_seq_ closure)
@@ -695,7 +695,7 @@ namespace XmlToDataSet
 							return true;
 						case 2:
 							state = 3;
-							current = Dalnezo.Functions.Core.CreateAttribute( closure.var2_create_qname, Dalnezo.Functions.Core.Box( "n" ) );
+							current = Altova.Functions.Core.CreateAttribute( closure.var2_create_qname, Altova.Functions.Core.Box( "n" ) );
 							pos++;
 							return true;
 						case 3:
@@ -705,7 +705,7 @@ namespace XmlToDataSet
 							// FirmShareInc. Each level keeps only its first match. If an element
 							// is renamed or moved in the schema, this path has to be changed to
 							// match.
-							current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.LongToDecimal(Dalnezo.CoreTypes.DecimalToLong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("FirmShareInc", "http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncCredPL", "http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BusinessIncOthThanSpec", "http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CorpScheduleBP", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))));
+							current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.LongToDecimal(Altova.CoreTypes.DecimalToLong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("FirmShareInc", "http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncCredPL", "http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BusinessIncOthThanSpec", "http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CorpScheduleBP", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))));
 							pos++;
 							return true;
 						}
@@ -732,12 +732,12 @@ namespace XmlToDataSet
 		private class seq2521_seq_ : System.Collections.IEnumerable
 		{
 			// Local variables
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			
 			// Constructor
-			public seq2521_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq2521_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 					this.var1_create_attribute_qname = var1_create_attribute_qname;
 					this.var2_create_qname = var2_create_qname;
@@ -751,7 +751,7 @@ namespace XmlToDataSet
 			}
 			
 			// Enumerator - returns the elements of the sequence
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				// Constructor
 				public Enumerator(seq2521_seq_ closure)
@@ -786,7 +786,7 @@ namespace XmlToDataSet
 							return true;
 						case 2:
 							state = 3;
-							current = Dalnezo.Functions.Core.CreateAttribute( closure.var2_create_qname, Dalnezo.Functions.Core.Box( "n" ) );
+							current = Altova.Functions.Core.CreateAttribute( closure.var2_create_qname, Altova.Functions.Core.Box( "n" ) );
 							pos++;
 							return true;
 						case 3:
@@ -794,7 +794,7 @@ namespace XmlToDataSet
 							// This path is four levels deep like the firm-share column, but its
 							// leaf is AOPBOISharInc under IncCredPL. The integer and long steps
 							// drop any fraction before the value goes back to double and string.
-							current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.LongToDecimal(Dalnezo.CoreTypes.DecimalToLong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AOPBOISharInc", "http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncCredPL", "http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BusinessIncOthThanSpec", "http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CorpScheduleBP", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))));
+							current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.LongToDecimal(Altova.CoreTypes.DecimalToLong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AOPBOISharInc", "http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncCredPL", "http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BusinessIncOthThanSpec", "http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CorpScheduleBP", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))));
 							pos++;
 							return true;
 						}
@@ -817,12 +817,12 @@ namespace XmlToDataSet
 		private partial class seq2522_seq_ : System.Collections.IEnumerable
 		{
 			// Local variables
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			
 			// Constructor
-			public seq2522_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq2522_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 					// Stores the same three inputs as the other sequence classes. The items are
 					// produced by the rest of this partial class.
@@ -838,7 +838,7 @@ namespace XmlToDataSet
 			}
 			
 			// Enumerator - returns the elements of the sequence
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				// Constructor
 				public Enumerator(seq2522_seq_ closure)

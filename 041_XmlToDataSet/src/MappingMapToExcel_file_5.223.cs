@@ -10,9 +10,9 @@ using System.Security.Cryptography.Xml;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using System.Xml.XPath;
-using Dalnezo;
-using Dalnezo.Mapforce;
-using Dalnezo.Types;
+using Altova;
+using Altova.Mapforce;
+using Altova.Types;
 using System.Data.OleDb;
 
 

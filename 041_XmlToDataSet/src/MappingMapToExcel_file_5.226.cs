@@ -1,20 +1,20 @@
 namespace XmlToDataSet
 {
     using System;
-    using Dalnezo;
-    using Dalnezo.Mapforce;
-    using Dalnezo.Functions;
+    using Altova;
+    using Altova.Mapforce;
+    using Altova.Functions;
     using System.Collections;
     using System.Collections.Generic;
 
 
 
-    public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
+    public partial class MappingMapToExcel_file_5 : Altova.TraceProvider
     {
         private partial class seq2634_seq_ : System.Collections.IEnumerable
         {
 
-            private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private partial class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 #region IEnumerator Members
                 public object Current { get { return current; } }
@@ -65,7 +65,7 @@ namespace XmlToDataSet
         private class seq2635_seq_ : System.Collections.IEnumerable
         {
 
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 private object current;
                 private int pos;
@@ -125,13 +125,13 @@ namespace XmlToDataSet
             /// These are the first and second attribute nodes, yielded in this order before the
             /// label.
             /// </summary>
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
             /// <summary>
             /// The constructor only stores the two nodes, so no work happens until the sequence is
             /// enumerated.
             /// </summary>
-            public seq2635_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+            public seq2635_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -153,7 +153,7 @@ namespace XmlToDataSet
         private class seq2636_seq_ : System.Collections.IEnumerable
         {
 
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 private object current;
                 private int pos;
@@ -198,9 +198,9 @@ namespace XmlToDataSet
                 }
                 #endregion
             }
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-            public seq2636_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+            public seq2636_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -218,7 +218,7 @@ namespace XmlToDataSet
         private class seq2637_seq_ : System.Collections.IEnumerable
         {
 
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 private object current;
                 private int pos;
@@ -263,9 +263,9 @@ namespace XmlToDataSet
                 }
                 #endregion
             }
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-            public seq2637_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+            public seq2637_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -282,7 +282,7 @@ namespace XmlToDataSet
         private class seq2638_seq_ : System.Collections.IEnumerable
         {
 
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 private object current;
                 private int pos;
@@ -326,9 +326,9 @@ namespace XmlToDataSet
                 }
                 #endregion
             }
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-            public seq2638_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+            public seq2638_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -345,7 +345,7 @@ namespace XmlToDataSet
         private class seq2639_seq_ : System.Collections.IEnumerable
         {
 
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 private object current;
                 private int pos;
@@ -390,9 +390,9 @@ namespace XmlToDataSet
                 }
                 #endregion
             }
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-            public seq2639_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+            public seq2639_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -409,7 +409,7 @@ namespace XmlToDataSet
         private class seq2640_seq_ : System.Collections.IEnumerable
         {
 
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 private object current;
                 private int pos;
@@ -453,9 +453,9 @@ namespace XmlToDataSet
                 }
                 #endregion
             }
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-            public seq2640_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+            public seq2640_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -472,7 +472,7 @@ namespace XmlToDataSet
         private class seq2641_seq_ : System.Collections.IEnumerable
         {
 
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 private object current;
                 private int pos;
@@ -516,9 +516,9 @@ namespace XmlToDataSet
                 }
                 #endregion
             }
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-            public seq2641_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+            public seq2641_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -536,7 +536,7 @@ namespace XmlToDataSet
         private class seq2642_seq_ : System.Collections.IEnumerable
         {
 
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 private object current;
                 private int pos;
@@ -559,79 +559,79 @@ namespace XmlToDataSet
                                 // same source node (var4). Only the attribute node passed first
                                 // differs. The order of these fifteen states is the order of the
                                 // cells in the row, so moving a case moves a column.
-                                current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_5.seq2643_seq_(this.closure.var2_create_attribute_qname, this.closure.var3_create_qname, this.closure.var4_current));
+                                current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_5.seq2643_seq_(this.closure.var2_create_attribute_qname, this.closure.var3_create_qname, this.closure.var4_current));
                                 pos++;
                                 return true;
                             case 2:
                                 this.state = 3;
-                                current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_5.seq2644_seq_(this.closure.var5_create_attribute_qname, this.closure.var3_create_qname, this.closure.var4_current));
+                                current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_5.seq2644_seq_(this.closure.var5_create_attribute_qname, this.closure.var3_create_qname, this.closure.var4_current));
                                 pos++;
                                 return true;
                             case 3:
                                 this.state = 4;
-                                current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_5.seq2645_seq_(this.closure.var6_create_attribute_qname, this.closure.var3_create_qname, this.closure.var4_current));
+                                current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_5.seq2645_seq_(this.closure.var6_create_attribute_qname, this.closure.var3_create_qname, this.closure.var4_current));
                                 pos++;
                                 return true;
                             case 4:
                                 this.state = 5;
-                                current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_5.seq2646_seq_(this.closure.var7_create_attribute_qname, this.closure.var3_create_qname, this.closure.var4_current));
+                                current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_5.seq2646_seq_(this.closure.var7_create_attribute_qname, this.closure.var3_create_qname, this.closure.var4_current));
                                 pos++;
                                 return true;
                             case 5:
                                 this.state = 6;
-                                current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_5.seq2647_seq_(this.closure.var8_create_attribute_qname, this.closure.var3_create_qname, this.closure.var4_current));
+                                current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_5.seq2647_seq_(this.closure.var8_create_attribute_qname, this.closure.var3_create_qname, this.closure.var4_current));
                                 pos++;
                                 return true;
                             case 6:
                                 this.state = 7;
-                                current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_5.seq2648_seq_(this.closure.var9_create_attribute_qname, this.closure.var3_create_qname, this.closure.var4_current));
+                                current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_5.seq2648_seq_(this.closure.var9_create_attribute_qname, this.closure.var3_create_qname, this.closure.var4_current));
                                 pos++;
                                 return true;
                             case 7:
                                 this.state = 8;
-                                current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_5.seq2649_seq_(this.closure.var10_create_attribute_qname, this.closure.var3_create_qname, this.closure.var4_current));
+                                current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_5.seq2649_seq_(this.closure.var10_create_attribute_qname, this.closure.var3_create_qname, this.closure.var4_current));
                                 pos++;
                                 return true;
                             case 8:
                                 this.state = 9;
-                                current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_5.seq2650_seq_(this.closure.var11_create_attribute_qname, this.closure.var3_create_qname, this.closure.var4_current));
+                                current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_5.seq2650_seq_(this.closure.var11_create_attribute_qname, this.closure.var3_create_qname, this.closure.var4_current));
                                 pos++;
                                 return true;
                             case 9:
                                 this.state = 10;
-                                current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_5.seq2651_seq_(this.closure.var12_create_attribute_qname, this.closure.var3_create_qname, this.closure.var4_current));
+                                current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_5.seq2651_seq_(this.closure.var12_create_attribute_qname, this.closure.var3_create_qname, this.closure.var4_current));
                                 pos++;
                                 return true;
                             case 10:
                                 this.state = 11;
-                                current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_5.seq2652_seq_(this.closure.var13_create_attribute_qname, this.closure.var3_create_qname, this.closure.var4_current));
+                                current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_5.seq2652_seq_(this.closure.var13_create_attribute_qname, this.closure.var3_create_qname, this.closure.var4_current));
                                 pos++;
                                 return true;
                             case 11:
                                 this.state = 12;
-                                current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_5.seq2653_seq_(this.closure.var14_create_attribute_qname, this.closure.var3_create_qname, this.closure.var4_current));
+                                current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_5.seq2653_seq_(this.closure.var14_create_attribute_qname, this.closure.var3_create_qname, this.closure.var4_current));
                                 pos++;
                                 return true;
                             case 12:
                                 this.state = 13;
-                                current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_5.seq2654_seq_(this.closure.var15_create_attribute_qname, this.closure.var3_create_qname, this.closure.var4_current));
+                                current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_5.seq2654_seq_(this.closure.var15_create_attribute_qname, this.closure.var3_create_qname, this.closure.var4_current));
                                 pos++;
                                 return true;
                             case 13:
                                 this.state = 14;
-                                current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_5.seq2655_seq_(this.closure.var16_create_attribute_qname, this.closure.var3_create_qname, this.closure.var4_current));
+                                current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_5.seq2655_seq_(this.closure.var16_create_attribute_qname, this.closure.var3_create_qname, this.closure.var4_current));
                                 pos++;
                                 return true;
                             case 14:
                                 this.state = 15;
-                                current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_5.seq2656_seq_(this.closure.var17_create_attribute_qname, this.closure.var3_create_qname, this.closure.var4_current));
+                                current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_5.seq2656_seq_(this.closure.var17_create_attribute_qname, this.closure.var3_create_qname, this.closure.var4_current));
                                 pos++;
                                 return true;
                             case 15:
                                 this.state = 0;
                                 // This is the last of the fifteen cells. Setting state to 0 here
                                 // ends the sequence, so the next MoveNext returns false.
-                                current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_5.seq2657_seq_(this.closure.var18_create_attribute_qname, this.closure.var3_create_qname, this.closure.var4_current));
+                                current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_5.seq2657_seq_(this.closure.var18_create_attribute_qname, this.closure.var3_create_qname, this.closure.var4_current));
                                 pos++;
                                 return true;
                         }
@@ -649,32 +649,32 @@ namespace XmlToDataSet
             /// These fields are captured once when the sequence is built. Every enumerator reads
             /// them, so enumerating more than once builds the same row each time.
             /// </summary>
-            private Dalnezo.Types.QName var1_create_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-            private Dalnezo.Types.QName var3_create_qname;
+            private Altova.Types.QName var1_create_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Types.QName var3_create_qname;
             /// <summary>
             /// This is the return document node that every cell's path starts from.
             /// </summary>
-            private Dalnezo.Mapforce.IMFNode var4_current;
-            private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var16_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var18_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var4_current;
+            private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var10_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var12_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var13_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var14_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var15_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var16_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var17_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var18_create_attribute_qname;
             /// <summary>
             /// Parameter order matters. var2 and var5 to var18 are the fifteen per-cell attribute
             /// nodes in row order, while var1, var3 and var4 are shared by all the cells.
             /// </summary>
-            public seq2642_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Mapforce.IMFNode var4_current, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, Dalnezo.Mapforce.IMFNode var16_create_attribute_qname, Dalnezo.Mapforce.IMFNode var17_create_attribute_qname, Dalnezo.Mapforce.IMFNode var18_create_attribute_qname)
+            public seq2642_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Types.QName var3_create_qname, Altova.Mapforce.IMFNode var4_current, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var12_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var14_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname, Altova.Mapforce.IMFNode var16_create_attribute_qname, Altova.Mapforce.IMFNode var17_create_attribute_qname, Altova.Mapforce.IMFNode var18_create_attribute_qname)
             {
                 this.var1_create_qname = var1_create_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -708,7 +708,7 @@ namespace XmlToDataSet
         private class seq2643_seq_ : System.Collections.IEnumerable
         {
 
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 private object current;
                 private int pos;
@@ -738,7 +738,7 @@ namespace XmlToDataSet
                                 // A second attribute is built on each call, with the name var2 and
                                 // the fixed value "n". It sits beside the attribute node from var1
                                 // and marks the cell content as a number.
-                                current = Dalnezo.Functions.Core.CreateAttribute(this.closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+                                current = Altova.Functions.Core.CreateAttribute(this.closure.var2_create_qname, Altova.Functions.Core.Box("n"));
                                 pos++;
                                 return true;
                             case 3:
@@ -753,7 +753,7 @@ namespace XmlToDataSet
                                 // with no fractional part. A value that does not fit the unsigned
                                 // or integer steps depends on those runtime conversions, so check
                                 // them before widening the accepted range.
-                                current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("WDVFirstDay", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate30", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/Corpmaster"), this.closure.var3_current)))))))))))))))));
+                                current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("WDVFirstDay", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate30", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/Corpmaster"), this.closure.var3_current)))))))))))))))));
                                 pos++;
                                 return true;
                         }
@@ -770,16 +770,16 @@ namespace XmlToDataSet
             /// <summary>
             /// This is the attribute node yielded unchanged as the cell's first item.
             /// </summary>
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
             /// <summary>
             /// This is the name used for the created "n" attribute.
             /// </summary>
-            private Dalnezo.Types.QName var2_create_qname;
+            private Altova.Types.QName var2_create_qname;
             /// <summary>
             /// This is the document node that the value path is resolved from.
             /// </summary>
-            private Dalnezo.Mapforce.IMFNode var3_current;
-            public seq2643_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+            private Altova.Mapforce.IMFNode var3_current;
+            public seq2643_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_qname = var2_create_qname;
@@ -802,7 +802,7 @@ namespace XmlToDataSet
         private class seq2644_seq_ : System.Collections.IEnumerable
         {
 
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 private object current;
                 private int pos;
@@ -830,7 +830,7 @@ namespace XmlToDataSet
                                 this.state = 3;
                                 // This has the same fixed "n" attribute as the written-down-value
                                 // cell, so the additions cell is also flagged as numeric.
-                                current = Dalnezo.Functions.Core.CreateAttribute(this.closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+                                current = Altova.Functions.Core.CreateAttribute(this.closure.var2_create_qname, Altova.Functions.Core.Box("n"));
                                 pos++;
                                 return true;
                             case 3:
@@ -841,7 +841,7 @@ namespace XmlToDataSet
                                 // same, so a fractional amount loses its fraction here as well.
                                 // Keep the two chains in step if the number format of the sheet
                                 // changes.
-                                current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AdditionsGrThan180Days", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate30", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/Corpmaster"), this.closure.var3_current)))))))))))))))));
+                                current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AdditionsGrThan180Days", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate30", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/Corpmaster"), this.closure.var3_current)))))))))))))))));
                                 pos++;
                                 return true;
                         }
@@ -855,10 +855,10 @@ namespace XmlToDataSet
                 }
                 #endregion
             }
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Types.QName var2_create_qname;
-            private Dalnezo.Mapforce.IMFNode var3_current;
-            public seq2644_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Types.QName var2_create_qname;
+            private Altova.Mapforce.IMFNode var3_current;
+            public seq2644_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_qname = var2_create_qname;
@@ -877,7 +877,7 @@ namespace XmlToDataSet
         private partial class seq2645_seq_ : System.Collections.IEnumerable
         {
 
-            private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private partial class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 private object current;
                 private int pos;
@@ -897,14 +897,14 @@ namespace XmlToDataSet
             /// These three fields match seq2643: the cell attribute node, the "n" attribute name
             /// and the document node to read from.
             /// </summary>
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Types.QName var2_create_qname;
-            private Dalnezo.Mapforce.IMFNode var3_current;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Types.QName var2_create_qname;
+            private Altova.Mapforce.IMFNode var3_current;
             /// <summary>
             /// This is built by the third state of the row sequence using var6, so it fills the
             /// third cell.
             /// </summary>
-            public seq2645_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+            public seq2645_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_qname = var2_create_qname;

@@ -1,10 +1,10 @@
 using System.Collections;
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_5: Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_5: Altova.TraceProvider
 	{
 
 		partial class seq2661_seq_: IEnumerable
@@ -24,7 +24,7 @@ namespace XmlToDataSet
 							// order of the header cells. Case 1 builds the "Rate" cell, case 2 the
 							// "WDVFirstDay" cell, and so on through case 16. Reordering or
 							// removing a case moves or drops a column.
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_5.seq2662_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_5.seq2662_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
 							// pos counts the elements yielded so far. After the first MoveNext
 							// returns true, Position is 1, and after the sixteenth it is 16.
 							pos++; return true;
@@ -34,59 +34,59 @@ namespace XmlToDataSet
 							// var2. Only the second attribute differs per cell, taken from var3
 							// through var18. Passing the wrong varN here would attach another
 							// column's attribute to this caption.
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_5.seq2663_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_5.seq2663_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
 							pos++; return true;
 						case 3:
 							state = 4;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_5.seq2664_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_5.seq2664_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
 							pos++; return true;
 						case 4:
 							state = 5;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_5.seq2665_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_5.seq2665_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
 							pos++; return true;
 						case 5:
 							state = 6;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_5.seq2666_seq_(closure.var2_create_attribute_qname, closure.var7_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_5.seq2666_seq_(closure.var2_create_attribute_qname, closure.var7_create_attribute_qname));
 							pos++; return true;
 						case 6:
 							state = 7;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_5.seq2667_seq_(closure.var2_create_attribute_qname, closure.var8_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_5.seq2667_seq_(closure.var2_create_attribute_qname, closure.var8_create_attribute_qname));
 							pos++; return true;
 						case 7:
 							state = 8;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_5.seq2668_seq_(closure.var2_create_attribute_qname, closure.var9_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_5.seq2668_seq_(closure.var2_create_attribute_qname, closure.var9_create_attribute_qname));
 							pos++; return true;
 						case 8:
 							state = 9;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_5.seq2669_seq_(closure.var2_create_attribute_qname, closure.var10_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_5.seq2669_seq_(closure.var2_create_attribute_qname, closure.var10_create_attribute_qname));
 							pos++; return true;
 						case 9:
 							state = 10;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_5.seq2670_seq_(closure.var2_create_attribute_qname, closure.var11_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_5.seq2670_seq_(closure.var2_create_attribute_qname, closure.var11_create_attribute_qname));
 							pos++; return true;
 						case 10:
 							state = 11;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_5.seq2671_seq_(closure.var2_create_attribute_qname, closure.var12_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_5.seq2671_seq_(closure.var2_create_attribute_qname, closure.var12_create_attribute_qname));
 							pos++; return true;
 						case 11:
 							state = 12;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_5.seq2672_seq_(closure.var2_create_attribute_qname, closure.var13_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_5.seq2672_seq_(closure.var2_create_attribute_qname, closure.var13_create_attribute_qname));
 							pos++; return true;
 						case 12:
 							state = 13;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_5.seq2673_seq_(closure.var2_create_attribute_qname, closure.var14_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_5.seq2673_seq_(closure.var2_create_attribute_qname, closure.var14_create_attribute_qname));
 							pos++; return true;
 						case 13:
 							state = 14;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_5.seq2674_seq_(closure.var2_create_attribute_qname, closure.var15_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_5.seq2674_seq_(closure.var2_create_attribute_qname, closure.var15_create_attribute_qname));
 							pos++; return true;
 						case 14:
 							state = 15;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_5.seq2675_seq_(closure.var2_create_attribute_qname, closure.var16_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_5.seq2675_seq_(closure.var2_create_attribute_qname, closure.var16_create_attribute_qname));
 							pos++; return true;
 						case 15:
 							state = 16;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_5.seq2676_seq_(closure.var2_create_attribute_qname, closure.var17_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_5.seq2676_seq_(closure.var2_create_attribute_qname, closure.var17_create_attribute_qname));
 							pos++; return true;
 						case 16:
 							// The last case sets state to 0 rather than 17. The element yielded
@@ -95,7 +95,7 @@ namespace XmlToDataSet
 							state = 0;
 							// The seq2677_seq_ content follows the same pattern as the other
 							// cells. var18 is its second attribute node.
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_5.seq2677_seq_(closure.var2_create_attribute_qname, closure.var18_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_5.seq2677_seq_(closure.var2_create_attribute_qname, closure.var18_create_attribute_qname));
 							pos++; return true;
 					}
 					// This is reached only when state is 0 on entry, so it is not reached during

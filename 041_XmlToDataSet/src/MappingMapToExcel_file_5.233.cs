@@ -4,7 +4,7 @@ namespace XmlToDataSet
 	//<summary>
 	///Represents the MapForce mapping.
 	///</summary>
-	public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_5 : Altova.TraceProvider
 	{
 		
 		private partial class seq2733_seq_ : System.Collections.IEnumerable
@@ -15,7 +15,7 @@ namespace XmlToDataSet
 			/// var3 to var18 each go to exactly one row in that order. No argument is checked, so a
 			/// null reaches CreateElement unchanged when its row is enumerated.
 			/// </summary>
-			public seq2733_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, Dalnezo.Mapforce.IMFNode var16_create_attribute_qname, Dalnezo.Mapforce.IMFNode var17_create_attribute_qname, Dalnezo.Mapforce.IMFNode var18_create_attribute_qname)
+			public seq2733_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var12_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var14_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname, Altova.Mapforce.IMFNode var16_create_attribute_qname, Altova.Mapforce.IMFNode var17_create_attribute_qname, Altova.Mapforce.IMFNode var18_create_attribute_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -44,7 +44,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				/// <summary>
 				/// Starts at 1, the first row; 0 means finished, and every MoveNext after that
@@ -105,7 +105,7 @@ namespace XmlToDataSet
 									// belongs to that row. The state number names the row that
 									// comes next, so inserting or reordering a row means
 									// renumbering every case after it.
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2734_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2734_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
 									// pos is incremented only when an item is actually returned,
 									// so it always equals the number of rows produced.
 									pos++;
@@ -115,22 +115,22 @@ namespace XmlToDataSet
 									// The caption comes from the class built for this row, not
 									// from the attribute passed in, so changing which var goes to
 									// a row does not change its caption.
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2735_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2735_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
 									pos++;
 									return true;
 							case 3:
 									state = 4;
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2736_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2736_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
 									pos++;
 									return true;
 							case 4:
 									state = 5;
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2737_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2737_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
 									pos++;
 									return true;
 							case 5:
 									state = 6;
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2738_seq_(closure.var2_create_attribute_qname, closure.var7_create_attribute_qname));
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2738_seq_(closure.var2_create_attribute_qname, closure.var7_create_attribute_qname));
 									pos++;
 									return true;
 							case 6:
@@ -138,44 +138,44 @@ namespace XmlToDataSet
 									// Row six is captioned AdditionsLessThan180Days, placed after
 									// the full-rate amount rather than next to the row over 180
 									// days; the spreadsheet columns follow this order.
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2739_seq_(closure.var2_create_attribute_qname, closure.var8_create_attribute_qname));
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2739_seq_(closure.var2_create_attribute_qname, closure.var8_create_attribute_qname));
 									pos++;
 									return true;
 							case 7:
 									state = 8;
 									// Row seven's caption spells "days" in lower case, unlike the
 									// other captions, and it is written as it stands.
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2740_seq_(closure.var2_create_attribute_qname, closure.var9_create_attribute_qname));
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2740_seq_(closure.var2_create_attribute_qname, closure.var9_create_attribute_qname));
 									pos++;
 									return true;
 							case 8:
 									state = 9;
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2741_seq_(closure.var2_create_attribute_qname, closure.var10_create_attribute_qname));
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2741_seq_(closure.var2_create_attribute_qname, closure.var10_create_attribute_qname));
 									pos++;
 									return true;
 							case 9:
 									state = 10;
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2742_seq_(closure.var2_create_attribute_qname, closure.var11_create_attribute_qname));
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2742_seq_(closure.var2_create_attribute_qname, closure.var11_create_attribute_qname));
 									pos++;
 									return true;
 							case 10:
 									state = 11;
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2743_seq_(closure.var2_create_attribute_qname, closure.var12_create_attribute_qname));
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2743_seq_(closure.var2_create_attribute_qname, closure.var12_create_attribute_qname));
 									pos++;
 									return true;
 							case 11:
 									state = 12;
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2744_seq_(closure.var2_create_attribute_qname, closure.var13_create_attribute_qname));
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2744_seq_(closure.var2_create_attribute_qname, closure.var13_create_attribute_qname));
 									pos++;
 									return true;
 							case 12:
 									state = 13;
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2745_seq_(closure.var2_create_attribute_qname, closure.var14_create_attribute_qname));
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2745_seq_(closure.var2_create_attribute_qname, closure.var14_create_attribute_qname));
 									pos++;
 									return true;
 							case 13:
 									state = 14;
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2746_seq_(closure.var2_create_attribute_qname, closure.var15_create_attribute_qname));
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2746_seq_(closure.var2_create_attribute_qname, closure.var15_create_attribute_qname));
 									pos++;
 									return true;
 							case 14:
@@ -183,12 +183,12 @@ namespace XmlToDataSet
 									// Rows fourteen to sixteen use the same pattern, with the
 									// shared attribute first and var16, var17 and var18 as the
 									// second attribute.
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2747_seq_(closure.var2_create_attribute_qname, closure.var16_create_attribute_qname));
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2747_seq_(closure.var2_create_attribute_qname, closure.var16_create_attribute_qname));
 									pos++;
 									return true;
 							case 15:
 									state = 16;
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2748_seq_(closure.var2_create_attribute_qname, closure.var17_create_attribute_qname));
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2748_seq_(closure.var2_create_attribute_qname, closure.var17_create_attribute_qname));
 									pos++;
 									return true;
 							case 16:
@@ -196,7 +196,7 @@ namespace XmlToDataSet
 									// next MoveNext returns false and Current keeps the sixteenth
 									// row.
 									state = 0;
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2749_seq_(closure.var2_create_attribute_qname, closure.var18_create_attribute_qname));
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2749_seq_(closure.var2_create_attribute_qname, closure.var18_create_attribute_qname));
 									pos++;
 									return true;
 						}
@@ -220,14 +220,14 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2734_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
 			/// <summary>
 			/// Stores both node references without checking them; a null is yielded as it is when
 			/// its turn comes.
 			/// </summary>
-			public seq2734_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq2734_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -238,7 +238,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				/// <summary>
 				/// 1 means the first attribute is next; 0 means all three items are done.
@@ -312,10 +312,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2735_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-			public seq2735_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq2735_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -326,7 +326,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private int state = 1;
 				private object current;
@@ -388,10 +388,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2736_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-			public seq2736_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq2736_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -402,7 +402,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private int state = 1;
 				private object current;
@@ -463,10 +463,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2737_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-			public seq2737_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq2737_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -477,7 +477,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private int state = 1;
 				private object current;
@@ -538,10 +538,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2738_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-			public seq2738_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq2738_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -552,7 +552,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private int state = 1;
 				private object current;
@@ -613,10 +613,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2739_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-			public seq2739_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq2739_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -627,7 +627,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private int state = 1;
 				private object current;
@@ -689,10 +689,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2740_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-			public seq2740_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq2740_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -703,7 +703,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private int state = 1;
 				private object current;
@@ -764,10 +764,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2741_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-			public seq2741_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq2741_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -778,7 +778,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private int state = 1;
 				private object current;
@@ -840,10 +840,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2742_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-			public seq2742_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq2742_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -854,7 +854,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private int state = 1;
 				private object current;
@@ -916,10 +916,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2743_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-			public seq2743_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq2743_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -930,7 +930,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private int state = 1;
 				private object current;
@@ -991,10 +991,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2744_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-			public seq2744_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq2744_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1005,7 +1005,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private int state = 1;
 				private object current;
@@ -1066,10 +1066,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2745_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-			public seq2745_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq2745_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1080,7 +1080,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private int state = 1;
 				private object current;
@@ -1141,10 +1141,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2746_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-			public seq2746_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq2746_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1155,7 +1155,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private int state = 1;
 				private object current;
@@ -1213,10 +1213,10 @@ namespace XmlToDataSet
 		
 		private partial class seq2747_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-			public seq2747_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq2747_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1227,7 +1227,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				/// <summary>
 				/// 1 means the first attribute is next, 0 means done.

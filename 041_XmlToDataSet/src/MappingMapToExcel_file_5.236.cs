@@ -3,11 +3,11 @@ using System.Collections.Generic;
 using System.Collections;
 
 
-using Dalnezo.Mapforce;
-using Dalnezo.Types;
+using Altova.Mapforce;
+using Altova.Types;
 
-using Dalnezo;
-using Dalnezo.Functions;
+using Altova;
+using Altova.Functions;
 
 
 namespace XmlToDataSet

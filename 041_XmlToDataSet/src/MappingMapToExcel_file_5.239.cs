@@ -1,13 +1,13 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using Dalnezo.Types;
-using Dalnezo;
-using Dalnezo.Mapforce;
+using Altova.Types;
+using Altova;
+using Altova.Mapforce;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_5 : Altova.TraceProvider
 	{
 		private partial class seq2817_seq_ : IEnumerable
 		{
@@ -107,8 +107,8 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2818_seq_ : IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
 			public seq2818_seq_(IMFNode var1_create_attribute_qname, IMFNode var2_create_attribute_qname)
 			{
@@ -218,8 +218,8 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2819_seq_ : IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
 			public seq2819_seq_(IMFNode var1_create_attribute_qname, IMFNode var2_create_attribute_qname)
 			{
@@ -318,7 +318,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2820_seq_ : IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
 			private IMFNode var2_create_attribute_qname;
 
 			public seq2820_seq_(IMFNode var1_create_attribute_qname, IMFNode var2_create_attribute_qname)
@@ -418,8 +418,8 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2821_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
 			public seq2821_seq_(IMFNode var1_create_attribute_qname, IMFNode var2_create_attribute_qname)
 			{
@@ -519,31 +519,31 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2822_seq_ : IEnumerable
 		{
-			private Dalnezo.Types.QName var1_create_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Types.QName var3_create_qname;
-			private Dalnezo.Mapforce.IMFNode var4_current;
-			private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var16_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var18_create_attribute_qname;
+			private Altova.Types.QName var1_create_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Types.QName var3_create_qname;
+			private Altova.Mapforce.IMFNode var4_current;
+			private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var10_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var12_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var13_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var14_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var15_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var16_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var17_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var18_create_attribute_qname;
 
 			/// <summary>
 			/// Parameter order matters. var2 and var5 to var18 each become the leading attribute of
 			/// one element, in the order the states run, and var3 and var4 are shared by all
 			/// fifteen.
 			/// </summary>
-			public seq2822_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Mapforce.IMFNode var4_current, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, Dalnezo.Mapforce.IMFNode var16_create_attribute_qname, Dalnezo.Mapforce.IMFNode var17_create_attribute_qname, Dalnezo.Mapforce.IMFNode var18_create_attribute_qname)
+			public seq2822_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Types.QName var3_create_qname, Altova.Mapforce.IMFNode var4_current, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var12_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var14_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname, Altova.Mapforce.IMFNode var16_create_attribute_qname, Altova.Mapforce.IMFNode var17_create_attribute_qname, Altova.Mapforce.IMFNode var18_create_attribute_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -619,7 +619,7 @@ namespace XmlToDataSet
 									// change from state to state. That gives exactly fifteen
 									// elements in a fixed order, and the cells come out in the
 									// order the states run.
-									current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq2823_seq_(this.closure.var2_create_attribute_qname, this.closure.var3_create_qname, this.closure.var4_current));
+									current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq2823_seq_(this.closure.var2_create_attribute_qname, this.closure.var3_create_qname, this.closure.var4_current));
 									pos++;
 									return true;
 								}
@@ -627,7 +627,7 @@ namespace XmlToDataSet
 							case 2: 
 								 {
 									state = 3;
-									current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq2824_seq_(this.closure.var5_create_attribute_qname, this.closure.var3_create_qname, this.closure.var4_current));
+									current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq2824_seq_(this.closure.var5_create_attribute_qname, this.closure.var3_create_qname, this.closure.var4_current));
 									pos++;
 									return true;
 								}
@@ -635,7 +635,7 @@ namespace XmlToDataSet
 							case 3: 
 								 {
 									state = 4;
-									current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq2825_seq_(this.closure.var6_create_attribute_qname, this.closure.var3_create_qname, this.closure.var4_current));
+									current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq2825_seq_(this.closure.var6_create_attribute_qname, this.closure.var3_create_qname, this.closure.var4_current));
 									pos++;
 									return true;
 								}
@@ -643,7 +643,7 @@ namespace XmlToDataSet
 							case 4: 
 								 {
 									state = 5;
-									current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq2826_seq_(this.closure.var7_create_attribute_qname, this.closure.var3_create_qname, this.closure.var4_current));
+									current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq2826_seq_(this.closure.var7_create_attribute_qname, this.closure.var3_create_qname, this.closure.var4_current));
 									pos++;
 									return true;
 								}
@@ -651,7 +651,7 @@ namespace XmlToDataSet
 							case 5: 
 								 {
 									state = 6;
-									current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq2827_seq_(this.closure.var8_create_attribute_qname, this.closure.var3_create_qname, this.closure.var4_current));
+									current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq2827_seq_(this.closure.var8_create_attribute_qname, this.closure.var3_create_qname, this.closure.var4_current));
 									pos++;
 									return true;
 								}
@@ -659,7 +659,7 @@ namespace XmlToDataSet
 							case 6: 
 								 {
 									state = 7;
-									current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq2828_seq_(this.closure.var9_create_attribute_qname, this.closure.var3_create_qname, this.closure.var4_current));
+									current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq2828_seq_(this.closure.var9_create_attribute_qname, this.closure.var3_create_qname, this.closure.var4_current));
 									pos++;
 									return true;
 								}
@@ -667,7 +667,7 @@ namespace XmlToDataSet
 							case 7: 
 								 {
 									state = 8;
-									current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq2829_seq_(this.closure.var10_create_attribute_qname, this.closure.var3_create_qname, this.closure.var4_current));
+									current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq2829_seq_(this.closure.var10_create_attribute_qname, this.closure.var3_create_qname, this.closure.var4_current));
 									pos++;
 									return true;
 								}
@@ -675,7 +675,7 @@ namespace XmlToDataSet
 							case 8: 
 								 {
 									state = 9;
-									current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq2830_seq_(this.closure.var11_create_attribute_qname, this.closure.var3_create_qname, this.closure.var4_current));
+									current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq2830_seq_(this.closure.var11_create_attribute_qname, this.closure.var3_create_qname, this.closure.var4_current));
 									pos++;
 									return true;
 								}
@@ -683,7 +683,7 @@ namespace XmlToDataSet
 							case 9: 
 								 {
 									state = 10;
-									current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq2831_seq_(this.closure.var12_create_attribute_qname, this.closure.var3_create_qname, this.closure.var4_current));
+									current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq2831_seq_(this.closure.var12_create_attribute_qname, this.closure.var3_create_qname, this.closure.var4_current));
 									pos++;
 									return true;
 								}
@@ -691,7 +691,7 @@ namespace XmlToDataSet
 							case 10: 
 								 {
 									state = 11;
-									current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq2832_seq_(this.closure.var13_create_attribute_qname, this.closure.var3_create_qname, this.closure.var4_current));
+									current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq2832_seq_(this.closure.var13_create_attribute_qname, this.closure.var3_create_qname, this.closure.var4_current));
 									pos++;
 									return true;
 								}
@@ -699,7 +699,7 @@ namespace XmlToDataSet
 							case 11: 
 								 {
 									state = 12;
-									current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq2833_seq_(this.closure.var14_create_attribute_qname, this.closure.var3_create_qname, this.closure.var4_current));
+									current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq2833_seq_(this.closure.var14_create_attribute_qname, this.closure.var3_create_qname, this.closure.var4_current));
 									pos++;
 									return true;
 								}
@@ -707,7 +707,7 @@ namespace XmlToDataSet
 							case 12: 
 								 {
 									state = 13;
-									current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq2834_seq_(this.closure.var15_create_attribute_qname, this.closure.var3_create_qname, this.closure.var4_current));
+									current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq2834_seq_(this.closure.var15_create_attribute_qname, this.closure.var3_create_qname, this.closure.var4_current));
 									pos++;
 									return true;
 								}
@@ -715,7 +715,7 @@ namespace XmlToDataSet
 							case 13: 
 								 {
 									state = 14;
-									current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq2835_seq_(this.closure.var16_create_attribute_qname, this.closure.var3_create_qname, this.closure.var4_current));
+									current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq2835_seq_(this.closure.var16_create_attribute_qname, this.closure.var3_create_qname, this.closure.var4_current));
 									pos++;
 									return true;
 								}
@@ -723,7 +723,7 @@ namespace XmlToDataSet
 							case 14: 
 								 {
 									state = 15;
-									current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq2836_seq_(this.closure.var17_create_attribute_qname, this.closure.var3_create_qname, this.closure.var4_current));
+									current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq2836_seq_(this.closure.var17_create_attribute_qname, this.closure.var3_create_qname, this.closure.var4_current));
 									pos++;
 									return true;
 								}
@@ -733,7 +733,7 @@ namespace XmlToDataSet
 									// The last state sets the state to 0 before yielding, so the
 									// next MoveNext falls to default and returns false.
 									state = 0;
-									current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq2837_seq_(this.closure.var18_create_attribute_qname, this.closure.var3_create_qname, this.closure.var4_current));
+									current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq2837_seq_(this.closure.var18_create_attribute_qname, this.closure.var3_create_qname, this.closure.var4_current));
 									pos++;
 									return true;
 								}
@@ -761,9 +761,9 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2823_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
 			/// <summary>
 			/// var3_current is the context node for the path search. var2_create_qname names the
@@ -835,7 +835,7 @@ namespace XmlToDataSet
 									// The second item marks the cell's type with the value "n".
 									// The amount yielded in the next step is the cell's content,
 									// so the type marker comes first.
-									current = Dalnezo.Functions.Core.CreateAttribute(this.closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+									current = Altova.Functions.Core.CreateAttribute(this.closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 									pos++;
 									return true;
 								}
@@ -854,7 +854,7 @@ namespace XmlToDataSet
 									// through as a negative number. Keep the ParseDecimal step
 									// first: input that is not numeric fails here and never
 									// reaches the cell.
-									current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("WDVFirstDay", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate100", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/Corpmaster"), this.closure.var3_current)))))))))))))))));
+									current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("WDVFirstDay", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate100", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/Corpmaster"), this.closure.var3_current)))))))))))))))));
 									pos++;
 									return true;
 								}
@@ -881,9 +881,9 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2824_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
 			public seq2824_seq_(IMFNode var1_create_attribute_qname, QName var2_create_qname, IMFNode var3_current)
 			{
@@ -949,7 +949,7 @@ namespace XmlToDataSet
 								 {
 									state = 3;
 									// Type marker "n" for the amount cell that follows.
-									current = Dalnezo.Functions.Core.CreateAttribute(this.closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+									current = Altova.Functions.Core.CreateAttribute(this.closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 									pos++;
 									return true;
 								}
@@ -961,7 +961,7 @@ namespace XmlToDataSet
 									// AdditionsGrThan180Days. If you change one of these chains,
 									// change the matching ones in the other seq classes too, or
 									// the amount columns will round differently.
-									current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AdditionsGrThan180Days", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate100", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/Corpmaster"), this.closure.var3_current)))))))))))))))));
+									current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AdditionsGrThan180Days", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate100", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/Corpmaster"), this.closure.var3_current)))))))))))))))));
 									pos++;
 									return true;
 								}
@@ -988,9 +988,9 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2825_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
 			public seq2825_seq_(IMFNode var1_create_attribute_qname, QName var2_create_qname, IMFNode var3_current)
 			{
@@ -1056,7 +1056,7 @@ namespace XmlToDataSet
 								 {
 									state = 3;
 									// Type marker "n" for the amount cell that follows.
-									current = Dalnezo.Functions.Core.CreateAttribute(this.closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+									current = Altova.Functions.Core.CreateAttribute(this.closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 									pos++;
 									return true;
 								}
@@ -1067,7 +1067,7 @@ namespace XmlToDataSet
 									// Same conversion chain, reading RealizationTotalPeriod under
 									// the same Rate100 path. Every amount column in this block
 									// comes from the Rate100 branch of PlantMachinery.
-									current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("RealizationTotalPeriod", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate100", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/Corpmaster"), this.closure.var3_current)))))))))))))))));
+									current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("RealizationTotalPeriod", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate100", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/Corpmaster"), this.closure.var3_current)))))))))))))))));
 									pos++;
 									return true;
 								}
@@ -1094,9 +1094,9 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2826_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
 			public seq2826_seq_(IMFNode var1_create_attribute_qname, QName var2_create_qname, IMFNode var3_current)
 			{
@@ -1162,7 +1162,7 @@ namespace XmlToDataSet
 								 {
 									state = 3;
 									// Type marker "n" for the amount cell that follows.
-									current = Dalnezo.Functions.Core.CreateAttribute(this.closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+									current = Altova.Functions.Core.CreateAttribute(this.closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 									pos++;
 									return true;
 								}
@@ -1172,7 +1172,7 @@ namespace XmlToDataSet
 									state = 0;
 									// Same conversion chain, reading FullRateDeprAmt under the
 									// same Rate100 path.
-									current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("FullRateDeprAmt", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate100", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/Corpmaster"), this.closure.var3_current)))))))))))))))));
+									current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("FullRateDeprAmt", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate100", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/Corpmaster"), this.closure.var3_current)))))))))))))))));
 									pos++;
 									return true;
 								}
@@ -1196,9 +1196,9 @@ namespace XmlToDataSet
 
 		private partial class seq2827_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
 			public seq2827_seq_(IMFNode var1_create_attribute_qname, QName var2_create_qname, IMFNode var3_current)
 			{

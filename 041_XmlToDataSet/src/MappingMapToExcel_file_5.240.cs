@@ -2,18 +2,18 @@ using System;
 using System.Collections;
 using System.Web;
 using System.Xml.Serialization;
-using Dalnezo.Types;
-using Dalnezo.Mapforce;
+using Altova.Types;
+using Altova.Mapforce;
 using System.Collections.Generic;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_5 : Altova.TraceProvider
 	{
 		#region local classes
 private partial class seq2836_seq_ : System.Collections.IEnumerable
 {
-	private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+	private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 	{
 		/// <summary>
 		/// Each MoveNext call yields one item and advances the state: 1 yields the shared attribute
@@ -33,7 +33,7 @@ private partial class seq2836_seq_ : System.Collections.IEnumerable
 						return true;
 					case 2:
 						state = 3;
-						current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+						current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 						pos++;
 						return true;
 					case 3:
@@ -45,7 +45,7 @@ private partial class seq2836_seq_ : System.Collections.IEnumerable
 						// integer, long and double conversions before it is written back as a
 						// string. For example, "1500" comes out as "1500". Text that does not
 						// parse as a decimal fails at ParseDecimal, not later in the chain.
-						current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.LongToDecimal(Dalnezo.CoreTypes.DecimalToLong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CapGainUs50", @"http://incometaxindiaefiling.gov.in/Corpmaster"), Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DepreciationDetail", @"http://incometaxindiaefiling.gov.in/Corpmaster"), Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate100", @"http://incometaxindiaefiling.gov.in/Corpmaster"), Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PlantMachinery", @"http://incometaxindiaefiling.gov.in/Corpmaster"), Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDPM", @"http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
+						current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.LongToDecimal(Altova.CoreTypes.DecimalToLong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CapGainUs50", @"http://incometaxindiaefiling.gov.in/Corpmaster"), Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DepreciationDetail", @"http://incometaxindiaefiling.gov.in/Corpmaster"), Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate100", @"http://incometaxindiaefiling.gov.in/Corpmaster"), Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PlantMachinery", @"http://incometaxindiaefiling.gov.in/Corpmaster"), Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDPM", @"http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
 						pos++;
 						return true;
 					// No case exists for other state values, so no item is produced for them.
@@ -72,7 +72,7 @@ private class seq2837_seq_ : System.Collections.IEnumerable
 	/// The stored arguments are only read when enumeration reaches their state, not when the
 	/// sequence is built.
 	/// </summary>
-	public seq2837_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+	public seq2837_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 	{
 		this.var1_create_attribute_qname = var1_create_attribute_qname;
 		this.var2_create_qname = var2_create_qname;
@@ -87,7 +87,7 @@ private class seq2837_seq_ : System.Collections.IEnumerable
 	{
 		return new Enumerator(this);
 	}
-	private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+	private class Enumerator : Altova.Mapforce.IMFEnumerator
 	{
 		#region constructor
 		public Enumerator(seq2837_seq_ closure) {this.closure = closure;}
@@ -115,7 +115,7 @@ private class seq2837_seq_ : System.Collections.IEnumerable
 						return true;
 					case 2:
 						state = 3;
-						current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+						current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 						pos++;
 						return true;
 					case 3:
@@ -123,7 +123,7 @@ private class seq2837_seq_ : System.Collections.IEnumerable
 						// The path matches the one in seq2836 except for the leaf element. A
 						// missing element anywhere on the path leaves the First call with nothing
 						// to work on.
-						current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("WDVLastDay", @"http://incometaxindiaefiling.gov.in/Corpmaster"), Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DepreciationDetail", @"http://incometaxindiaefiling.gov.in/Corpmaster"), Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate100", @"http://incometaxindiaefiling.gov.in/Corpmaster"), Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PlantMachinery", @"http://incometaxindiaefiling.gov.in/Corpmaster"), Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDPM", @"http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
+						current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("WDVLastDay", @"http://incometaxindiaefiling.gov.in/Corpmaster"), Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DepreciationDetail", @"http://incometaxindiaefiling.gov.in/Corpmaster"), Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate100", @"http://incometaxindiaefiling.gov.in/Corpmaster"), Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PlantMachinery", @"http://incometaxindiaefiling.gov.in/Corpmaster"), Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDPM", @"http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
 						pos++;
 						return true;
 					default: continue;
@@ -145,9 +145,9 @@ private class seq2837_seq_ : System.Collections.IEnumerable
 		#endregion
 	}
 	#region private members
-	private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-	private Dalnezo.Types.QName var2_create_qname;
-	private Dalnezo.Mapforce.IMFNode var3_current;
+	private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+	private Altova.Types.QName var2_create_qname;
+	private Altova.Mapforce.IMFNode var3_current;
 	#endregion
 }
 
@@ -168,7 +168,7 @@ private class seq2838_filter : System.Collections.IEnumerable
 	{
 		return new Enumerator(this);
 	}
-	private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+	private class Enumerator : Altova.Mapforce.IMFEnumerator
 	{
 		#region constructor
 		public Enumerator(seq2838_filter closure) {this.closure = closure;}
@@ -203,7 +203,7 @@ private class seq2838_filter : System.Collections.IEnumerable
 							if(!var2_filter.MoveNext()) { state = 3; break; }
 							// Only the first ScheduleDOA and its first Building are examined. A
 							// Rate5 under any later Building does not count.
-							if(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate5", @"http://incometaxindiaefiling.gov.in/Corpmaster"), Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Building", @"http://incometaxindiaefiling.gov.in/Corpmaster"), Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))
+							if(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate5", @"http://incometaxindiaefiling.gov.in/Corpmaster"), Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Building", @"http://incometaxindiaefiling.gov.in/Corpmaster"), Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))))
 							{
 								current = var2_filter.Current;
 								pos++;
@@ -216,7 +216,7 @@ private class seq2838_filter : System.Collections.IEnumerable
 					// not held after the sequence ends.
 					case 3:
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 						return false;
 					default: continue;
 				}
@@ -230,7 +230,7 @@ private class seq2838_filter : System.Collections.IEnumerable
 		/// </summary>
 		public void Dispose()
 		{
-			Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+			Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 		}
 		#endregion
 		#region private members
@@ -262,7 +262,7 @@ private class seq2839_filter : System.Collections.IEnumerable
 	{
 		return new Enumerator(this);
 	}
-	private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+	private class Enumerator : Altova.Mapforce.IMFEnumerator
 	{
 		#region constructor
 		public Enumerator(seq2839_filter closure) {this.closure = closure;}
@@ -290,7 +290,7 @@ private class seq2839_filter : System.Collections.IEnumerable
 							if(!var2_filter.MoveNext()) { state = 3; break; }
 							// The existence test looks only under the first ScheduleDOA child of
 							// the candidate.
-							if(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Building", @"http://incometaxindiaefiling.gov.in/Corpmaster"), Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))
+							if(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Building", @"http://incometaxindiaefiling.gov.in/Corpmaster"), Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))
 							{
 								current = var2_filter.Current;
 								pos++;
@@ -301,7 +301,7 @@ private class seq2839_filter : System.Collections.IEnumerable
 						continue;
 					case 3:
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 						return false;
 					default: continue;
 				}
@@ -312,7 +312,7 @@ private class seq2839_filter : System.Collections.IEnumerable
 		#region IDisposable Members
 		public void Dispose()
 		{
-			Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+			Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 		}
 		#endregion
 		#region private members
@@ -344,7 +344,7 @@ private class seq2840_filter : System.Collections.IEnumerable
 	{
 		return new Enumerator(this);
 	}
-	private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+	private class Enumerator : Altova.Mapforce.IMFEnumerator
 	{
 		#region constructor
 		public Enumerator(seq2840_filter closure) {this.closure = closure;}
@@ -366,7 +366,7 @@ private class seq2840_filter : System.Collections.IEnumerable
 						// Only the first input node is searched. Any further nodes in
 						// var1_filter_elements_qname are not visited. An empty input gives no ITR5
 						// elements and therefore an empty result.
-						var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR5", @"http://incometaxindiaefiling.gov.in/ITR5"), Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+						var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR5", @"http://incometaxindiaefiling.gov.in/ITR5"), Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 						continue;
 					case 2:
 						while(true)
@@ -376,7 +376,7 @@ private class seq2840_filter : System.Collections.IEnumerable
 							// The ITR5 and ScheduleDOA names are qualified by different
 							// namespaces. Changing either URI makes the match fail without any
 							// error.
-							if(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+							if(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
 							{
 								current = var2_filter_elements_qname.Current;
 								pos++;
@@ -387,7 +387,7 @@ private class seq2840_filter : System.Collections.IEnumerable
 						continue;
 					case 3:
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 						return false;
 					default: continue;
 				}
@@ -398,7 +398,7 @@ private class seq2840_filter : System.Collections.IEnumerable
 		#region IDisposable Members
 		public void Dispose()
 		{
-			Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+			Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 		}
 		#endregion
 		#region private members
@@ -423,7 +423,7 @@ private class seq2840_filter : System.Collections.IEnumerable
 private class seq2841_seq_ : System.Collections.IEnumerable
 {
 	#region constructor
-	public seq2841_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_element_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Types.QName var4_create_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, Dalnezo.Mapforce.IMFNode var16_create_attribute_qname, Dalnezo.Mapforce.IMFNode var17_create_attribute_qname, Dalnezo.Mapforce.IMFNode var18_create_attribute_qname, Dalnezo.Mapforce.IMFNode var19_create_attribute_qname, Dalnezo.Mapforce.IMFNode var20_create_attribute_qname, Dalnezo.Mapforce.IMFNode var21_create_attribute_qname, Dalnezo.Types.QName var22_create_qname, Dalnezo.Mapforce.IMFNode var23_current)
+	public seq2841_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_element_qname, Altova.Types.QName var3_create_qname, Altova.Types.QName var4_create_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var12_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var14_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname, Altova.Mapforce.IMFNode var16_create_attribute_qname, Altova.Mapforce.IMFNode var17_create_attribute_qname, Altova.Mapforce.IMFNode var18_create_attribute_qname, Altova.Mapforce.IMFNode var19_create_attribute_qname, Altova.Mapforce.IMFNode var20_create_attribute_qname, Altova.Mapforce.IMFNode var21_create_attribute_qname, Altova.Types.QName var22_create_qname, Altova.Mapforce.IMFNode var23_current)
 	{
 		this.var1_create_qname = var1_create_qname;
 		this.var2_create_element_qname = var2_create_element_qname;
@@ -454,7 +454,7 @@ private class seq2841_seq_ : System.Collections.IEnumerable
 	{
 		return new Enumerator(this);
 	}
-	private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+	private class Enumerator : Altova.Mapforce.IMFEnumerator
 	{
 		#region constructor
 		public Enumerator(seq2841_seq_ closure) {this.closure = closure;}
@@ -475,7 +475,7 @@ private class seq2841_seq_ : System.Collections.IEnumerable
 						state = 2;
 						// The label "DOABuild5" is the first item, so it precedes the rows in the
 						// output.
-						current = Dalnezo.Functions.Core.CreateAttribute(closure.var1_create_qname, Dalnezo.Functions.Core.Box("DOABuild5"));
+						current = Altova.Functions.Core.CreateAttribute(closure.var1_create_qname, Altova.Functions.Core.Box("DOABuild5"));
 						pos++;
 						return true;
 					case 2:
@@ -488,7 +488,7 @@ private class seq2841_seq_ : System.Collections.IEnumerable
 						// This element is built only from nodes supplied by the caller and does
 						// not read var23_current. Its content is therefore the same for every
 						// return.
-						current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2842_seq_(closure.var4_create_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname, closure.var19_create_attribute_qname, closure.var20_create_attribute_qname, closure.var21_create_attribute_qname));
+						current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2842_seq_(closure.var4_create_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname, closure.var19_create_attribute_qname, closure.var20_create_attribute_qname, closure.var21_create_attribute_qname));
 						pos++;
 						return true;
 					case 4:
@@ -497,7 +497,7 @@ private class seq2841_seq_ : System.Collections.IEnumerable
 						// element whose values come from the return being mapped. Its argument
 						// order differs from the call above, so matching positions between the two
 						// calls do not refer to the same nodes.
-						current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2859_seq_(closure.var4_create_qname, closure.var7_create_attribute_qname, closure.var22_create_qname, closure.var23_current, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname, closure.var19_create_attribute_qname, closure.var20_create_attribute_qname, closure.var21_create_attribute_qname));
+						current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2859_seq_(closure.var4_create_qname, closure.var7_create_attribute_qname, closure.var22_create_qname, closure.var23_current, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname, closure.var19_create_attribute_qname, closure.var20_create_attribute_qname, closure.var21_create_attribute_qname));
 						pos++;
 						return true;
 					default: continue;
@@ -519,29 +519,29 @@ private class seq2841_seq_ : System.Collections.IEnumerable
 		#endregion
 	}
 	#region private members
-	private Dalnezo.Types.QName var1_create_qname;
-	private Dalnezo.Mapforce.IMFNode var2_create_element_qname;
-	private Dalnezo.Types.QName var3_create_qname;
-	private Dalnezo.Types.QName var4_create_qname;
-	private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-	private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-	private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-	private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-	private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-	private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-	private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-	private Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-	private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-	private Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-	private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-	private Dalnezo.Mapforce.IMFNode var16_create_attribute_qname;
-	private Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
-	private Dalnezo.Mapforce.IMFNode var18_create_attribute_qname;
-	private Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
-	private Dalnezo.Mapforce.IMFNode var20_create_attribute_qname;
-	private Dalnezo.Mapforce.IMFNode var21_create_attribute_qname;
-	private Dalnezo.Types.QName var22_create_qname;
-	private Dalnezo.Mapforce.IMFNode var23_current;
+	private Altova.Types.QName var1_create_qname;
+	private Altova.Mapforce.IMFNode var2_create_element_qname;
+	private Altova.Types.QName var3_create_qname;
+	private Altova.Types.QName var4_create_qname;
+	private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+	private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+	private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+	private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+	private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+	private Altova.Mapforce.IMFNode var10_create_attribute_qname;
+	private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+	private Altova.Mapforce.IMFNode var12_create_attribute_qname;
+	private Altova.Mapforce.IMFNode var13_create_attribute_qname;
+	private Altova.Mapforce.IMFNode var14_create_attribute_qname;
+	private Altova.Mapforce.IMFNode var15_create_attribute_qname;
+	private Altova.Mapforce.IMFNode var16_create_attribute_qname;
+	private Altova.Mapforce.IMFNode var17_create_attribute_qname;
+	private Altova.Mapforce.IMFNode var18_create_attribute_qname;
+	private Altova.Mapforce.IMFNode var19_create_attribute_qname;
+	private Altova.Mapforce.IMFNode var20_create_attribute_qname;
+	private Altova.Mapforce.IMFNode var21_create_attribute_qname;
+	private Altova.Types.QName var22_create_qname;
+	private Altova.Mapforce.IMFNode var23_current;
 	#endregion
 }
 
@@ -553,7 +553,7 @@ private class seq2841_seq_ : System.Collections.IEnumerable
 private class seq2842_seq_ : System.Collections.IEnumerable
 {
 	#region constructor
-	public seq2842_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, Dalnezo.Mapforce.IMFNode var16_create_attribute_qname, Dalnezo.Mapforce.IMFNode var17_create_attribute_qname, Dalnezo.Mapforce.IMFNode var18_create_attribute_qname)
+	public seq2842_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var12_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var14_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname, Altova.Mapforce.IMFNode var16_create_attribute_qname, Altova.Mapforce.IMFNode var17_create_attribute_qname, Altova.Mapforce.IMFNode var18_create_attribute_qname)
 	{
 		this.var1_create_qname = var1_create_qname;
 		this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -579,7 +579,7 @@ private class seq2842_seq_ : System.Collections.IEnumerable
 	{
 		return new Enumerator(this);
 	}
-	private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+	private class Enumerator : Altova.Mapforce.IMFEnumerator
 	{
 		#region constructor
 		public Enumerator(seq2842_seq_ closure) {this.closure = closure;}
@@ -600,84 +600,84 @@ private class seq2842_seq_ : System.Collections.IEnumerable
 						state = 2;
 						// Each cell gets its own sequence class, even though the classes differ
 						// only in which two nodes they hold.
-						current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2843_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
+						current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2843_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
 						pos++;
 						return true;
 					case 2:
 						state = 3;
-						current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2844_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
+						current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2844_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
 						pos++;
 						return true;
 					case 3:
 						state = 4;
-						current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2845_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
+						current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2845_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
 						pos++;
 						return true;
 					case 4:
 						state = 5;
-						current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2846_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
+						current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2846_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
 						pos++;
 						return true;
 					case 5:
 						state = 6;
-						current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2847_seq_(closure.var2_create_attribute_qname, closure.var7_create_attribute_qname));
+						current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2847_seq_(closure.var2_create_attribute_qname, closure.var7_create_attribute_qname));
 						pos++;
 						return true;
 					case 6:
 						state = 7;
-						current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2848_seq_(closure.var2_create_attribute_qname, closure.var8_create_attribute_qname));
+						current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2848_seq_(closure.var2_create_attribute_qname, closure.var8_create_attribute_qname));
 						pos++;
 						return true;
 					case 7:
 						state = 8;
-						current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2849_seq_(closure.var2_create_attribute_qname, closure.var9_create_attribute_qname));
+						current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2849_seq_(closure.var2_create_attribute_qname, closure.var9_create_attribute_qname));
 						pos++;
 						return true;
 					case 8:
 						state = 9;
-						current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2850_seq_(closure.var2_create_attribute_qname, closure.var10_create_attribute_qname));
+						current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2850_seq_(closure.var2_create_attribute_qname, closure.var10_create_attribute_qname));
 						pos++;
 						return true;
 					case 9:
 						state = 10;
-						current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2851_seq_(closure.var2_create_attribute_qname, closure.var11_create_attribute_qname));
+						current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2851_seq_(closure.var2_create_attribute_qname, closure.var11_create_attribute_qname));
 						pos++;
 						return true;
 					case 10:
 						state = 11;
-						current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2852_seq_(closure.var2_create_attribute_qname, closure.var12_create_attribute_qname));
+						current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2852_seq_(closure.var2_create_attribute_qname, closure.var12_create_attribute_qname));
 						pos++;
 						return true;
 					case 11:
 						state = 12;
-						current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2853_seq_(closure.var2_create_attribute_qname, closure.var13_create_attribute_qname));
+						current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2853_seq_(closure.var2_create_attribute_qname, closure.var13_create_attribute_qname));
 						pos++;
 						return true;
 					case 12:
 						state = 13;
-						current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2854_seq_(closure.var2_create_attribute_qname, closure.var14_create_attribute_qname));
+						current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2854_seq_(closure.var2_create_attribute_qname, closure.var14_create_attribute_qname));
 						pos++;
 						return true;
 					case 13:
 						state = 14;
-						current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2855_seq_(closure.var2_create_attribute_qname, closure.var15_create_attribute_qname));
+						current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2855_seq_(closure.var2_create_attribute_qname, closure.var15_create_attribute_qname));
 						pos++;
 						return true;
 					case 14:
 						state = 15;
-						current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2856_seq_(closure.var2_create_attribute_qname, closure.var16_create_attribute_qname));
+						current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2856_seq_(closure.var2_create_attribute_qname, closure.var16_create_attribute_qname));
 						pos++;
 						return true;
 					case 15:
 						state = 16;
-						current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2857_seq_(closure.var2_create_attribute_qname, closure.var17_create_attribute_qname));
+						current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2857_seq_(closure.var2_create_attribute_qname, closure.var17_create_attribute_qname));
 						pos++;
 						return true;
 					case 16:
 						// The 16th cell ends the sequence. Adding a cell means adding a state and
 						// moving this state = 0.
 						state = 0;
-						current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2858_seq_(closure.var2_create_attribute_qname, closure.var18_create_attribute_qname));
+						current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2858_seq_(closure.var2_create_attribute_qname, closure.var18_create_attribute_qname));
 						pos++;
 						return true;
 					default: continue;
@@ -699,24 +699,24 @@ private class seq2842_seq_ : System.Collections.IEnumerable
 		#endregion
 	}
 	#region private members
-	private Dalnezo.Types.QName var1_create_qname;
-	private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-	private Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
-	private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-	private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-	private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-	private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-	private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-	private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-	private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-	private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-	private Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-	private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-	private Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-	private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-	private Dalnezo.Mapforce.IMFNode var16_create_attribute_qname;
-	private Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
-	private Dalnezo.Mapforce.IMFNode var18_create_attribute_qname;
+	private Altova.Types.QName var1_create_qname;
+	private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+	private Altova.Mapforce.IMFNode var3_create_attribute_qname;
+	private Altova.Mapforce.IMFNode var4_create_attribute_qname;
+	private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+	private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+	private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+	private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+	private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+	private Altova.Mapforce.IMFNode var10_create_attribute_qname;
+	private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+	private Altova.Mapforce.IMFNode var12_create_attribute_qname;
+	private Altova.Mapforce.IMFNode var13_create_attribute_qname;
+	private Altova.Mapforce.IMFNode var14_create_attribute_qname;
+	private Altova.Mapforce.IMFNode var15_create_attribute_qname;
+	private Altova.Mapforce.IMFNode var16_create_attribute_qname;
+	private Altova.Mapforce.IMFNode var17_create_attribute_qname;
+	private Altova.Mapforce.IMFNode var18_create_attribute_qname;
 	#endregion
 }
 
@@ -727,7 +727,7 @@ private partial class seq2843_seq_ : System.Collections.IEnumerable
 	/// This holds the two nodes that make up one cell: the shared attribute and one per-column
 	/// node.
 	/// </summary>
-	public seq2843_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+	public seq2843_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 	{
 		this.var1_create_attribute_qname = var1_create_attribute_qname;
 		this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -737,7 +737,7 @@ private partial class seq2843_seq_ : System.Collections.IEnumerable
 	{
 		return new Enumerator(this);
 	}
-	private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+	private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 	{
 		#region constructor
 		public Enumerator(seq2843_seq_ closure) {this.closure = closure;}
@@ -758,8 +758,8 @@ private partial class seq2843_seq_ : System.Collections.IEnumerable
 		#endregion
 	}
 	#region private members
-	private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-	private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+	private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+	private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 	#endregion
 }
 		#endregion local classes

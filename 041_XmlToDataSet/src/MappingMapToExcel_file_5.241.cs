@@ -1,12 +1,12 @@
 using System; 
 using System.Collections; 
 using System.Xml.Schema; 
-using Dalnezo.Types; 
-using Dalnezo.Mapforce;
-using Mapforce = Dalnezo.Mapforce;
+using Altova.Types; 
+using Altova.Mapforce;
+using Mapforce = Altova.Mapforce;
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_5 : Altova.TraceProvider
 	{
 		
 		private partial class seq2843_seq_ : IEnumerable

@@ -2,16 +2,16 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Xml.Xsl;
 using System.Xml.XPath;
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_5 : Altova.TraceProvider
 	{
 		
 		private partial class seq2859_seq_ : System.Collections.IEnumerable
 		{
-			partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public bool MoveNext()
 				{
@@ -30,79 +30,79 @@ namespace XmlToDataSet
 								// into a different spreadsheet column. All fifteen cells use the
 								// same element name (var1) and the same source node (var4); only
 								// the attribute node and the cell sequence differ.
-								current = Dalnezo.Functions.Core.CreateElement( closure.var1_create_qname, new seq2860_seq_( closure.var2_create_attribute_qname,  closure.var3_create_qname,  closure.var4_current )); pos++;
+								current = Altova.Functions.Core.CreateElement( closure.var1_create_qname, new seq2860_seq_( closure.var2_create_attribute_qname,  closure.var3_create_qname,  closure.var4_current )); pos++;
 								return true;
 								
 							case 2:
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateElement( closure.var1_create_qname, new seq2861_seq_( closure.var5_create_attribute_qname,  closure.var3_create_qname,  closure.var4_current )); pos++;
+								current = Altova.Functions.Core.CreateElement( closure.var1_create_qname, new seq2861_seq_( closure.var5_create_attribute_qname,  closure.var3_create_qname,  closure.var4_current )); pos++;
 								return true;
 								
 							case 3:
 								state = 4;
-								current = Dalnezo.Functions.Core.CreateElement( closure.var1_create_qname, new seq2862_seq_( closure.var6_create_attribute_qname,  closure.var3_create_qname,  closure.var4_current )); pos++;
+								current = Altova.Functions.Core.CreateElement( closure.var1_create_qname, new seq2862_seq_( closure.var6_create_attribute_qname,  closure.var3_create_qname,  closure.var4_current )); pos++;
 								return true;
 								
 							case 4:
 								state = 5;
-								current = Dalnezo.Functions.Core.CreateElement( closure.var1_create_qname, new seq2863_seq_( closure.var7_create_attribute_qname,  closure.var3_create_qname,  closure.var4_current )); pos++;
+								current = Altova.Functions.Core.CreateElement( closure.var1_create_qname, new seq2863_seq_( closure.var7_create_attribute_qname,  closure.var3_create_qname,  closure.var4_current )); pos++;
 								return true;
 								
 							case 5:
 								state = 6;
-								current = Dalnezo.Functions.Core.CreateElement( closure.var1_create_qname, new seq2864_seq_( closure.var8_create_attribute_qname,  closure.var3_create_qname,  closure.var4_current )); pos++;
+								current = Altova.Functions.Core.CreateElement( closure.var1_create_qname, new seq2864_seq_( closure.var8_create_attribute_qname,  closure.var3_create_qname,  closure.var4_current )); pos++;
 								return true;
 								
 							case 6:
 								state = 7;
-								current = Dalnezo.Functions.Core.CreateElement( closure.var1_create_qname, new seq2865_seq_( closure.var9_create_attribute_qname,  closure.var3_create_qname,  closure.var4_current )); pos++;
+								current = Altova.Functions.Core.CreateElement( closure.var1_create_qname, new seq2865_seq_( closure.var9_create_attribute_qname,  closure.var3_create_qname,  closure.var4_current )); pos++;
 								return true;
 								
 							case 7:
 								state = 8;
-								current = Dalnezo.Functions.Core.CreateElement( closure.var1_create_qname, new seq2866_seq_( closure.var10_create_attribute_qname,  closure.var3_create_qname,  closure.var4_current )); pos++;
+								current = Altova.Functions.Core.CreateElement( closure.var1_create_qname, new seq2866_seq_( closure.var10_create_attribute_qname,  closure.var3_create_qname,  closure.var4_current )); pos++;
 								return true;
 								
 							case 8:
 								state = 9;
-								current = Dalnezo.Functions.Core.CreateElement( closure.var1_create_qname, new seq2867_seq_( closure.var11_create_attribute_qname,  closure.var3_create_qname,  closure.var4_current )); pos++;
+								current = Altova.Functions.Core.CreateElement( closure.var1_create_qname, new seq2867_seq_( closure.var11_create_attribute_qname,  closure.var3_create_qname,  closure.var4_current )); pos++;
 								return true;
 								
 							case 9:
 								state = 10;
-								current = Dalnezo.Functions.Core.CreateElement( closure.var1_create_qname, new seq2868_seq_( closure.var12_create_attribute_qname,  closure.var3_create_qname,  closure.var4_current )); pos++;
+								current = Altova.Functions.Core.CreateElement( closure.var1_create_qname, new seq2868_seq_( closure.var12_create_attribute_qname,  closure.var3_create_qname,  closure.var4_current )); pos++;
 								return true;
 								
 							case 10:
 								state = 11;
-								current = Dalnezo.Functions.Core.CreateElement( closure.var1_create_qname, new seq2869_seq_( closure.var13_create_attribute_qname,  closure.var3_create_qname,  closure.var4_current )); pos++;
+								current = Altova.Functions.Core.CreateElement( closure.var1_create_qname, new seq2869_seq_( closure.var13_create_attribute_qname,  closure.var3_create_qname,  closure.var4_current )); pos++;
 								return true;
 								
 							case 11:
 								state = 12;
-								current = Dalnezo.Functions.Core.CreateElement( closure.var1_create_qname, new seq2870_seq_( closure.var14_create_attribute_qname,  closure.var3_create_qname,  closure.var4_current )); pos++;
+								current = Altova.Functions.Core.CreateElement( closure.var1_create_qname, new seq2870_seq_( closure.var14_create_attribute_qname,  closure.var3_create_qname,  closure.var4_current )); pos++;
 								return true;
 								
 							case 12:
 								state = 13;
-								current = Dalnezo.Functions.Core.CreateElement( closure.var1_create_qname, new seq2871_seq_( closure.var15_create_attribute_qname,  closure.var3_create_qname,  closure.var4_current )); pos++;
+								current = Altova.Functions.Core.CreateElement( closure.var1_create_qname, new seq2871_seq_( closure.var15_create_attribute_qname,  closure.var3_create_qname,  closure.var4_current )); pos++;
 								return true;
 								
 							case 13:
 								state = 14;
-								current = Dalnezo.Functions.Core.CreateElement( closure.var1_create_qname, new seq2872_seq_( closure.var16_create_attribute_qname,  closure.var3_create_qname,  closure.var4_current )); pos++;
+								current = Altova.Functions.Core.CreateElement( closure.var1_create_qname, new seq2872_seq_( closure.var16_create_attribute_qname,  closure.var3_create_qname,  closure.var4_current )); pos++;
 								return true;
 								
 							case 14:
 								state = 15;
-								current = Dalnezo.Functions.Core.CreateElement( closure.var1_create_qname, new seq2873_seq_( closure.var17_create_attribute_qname,  closure.var3_create_qname,  closure.var4_current )); pos++;
+								current = Altova.Functions.Core.CreateElement( closure.var1_create_qname, new seq2873_seq_( closure.var17_create_attribute_qname,  closure.var3_create_qname,  closure.var4_current )); pos++;
 								return true;
 								
 							case 15:
 								// This is the last cell. Setting state to 0 here makes the next
 								// MoveNext fall through to return false.
 								state = 0;
-								current = Dalnezo.Functions.Core.CreateElement( closure.var1_create_qname, new seq2874_seq_( closure.var18_create_attribute_qname,  closure.var3_create_qname,  closure.var4_current )); pos++;
+								current = Altova.Functions.Core.CreateElement( closure.var1_create_qname, new seq2874_seq_( closure.var18_create_attribute_qname,  closure.var3_create_qname,  closure.var4_current )); pos++;
 								return true;
 								
 						}
@@ -125,11 +125,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2860_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Types.QName var2_create_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Types.QName var2_create_qname;
+			Altova.Mapforce.IMFNode var3_current;
 			
-			public seq2860_seq_( Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq2860_seq_( Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -141,7 +141,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -194,7 +194,7 @@ namespace XmlToDataSet
 								// Every cell in this schedule gets the same marker value "n". Each
 								// cell sequence builds its own attribute from the shared name in
 								// var2.
-								current = Dalnezo.Functions.Core.CreateAttribute( closure.var2_create_qname, Dalnezo.Functions.Core.Box("n")); pos++;
+								current = Altova.Functions.Core.CreateAttribute( closure.var2_create_qname, Altova.Functions.Core.Box("n")); pos++;
 								return true;
 								
 							case 3:
@@ -207,28 +207,28 @@ namespace XmlToDataSet
 								// string. Any fractional part is dropped on the way, and the value
 								// must fit an unsigned long. For example, the text "250000" comes
 								// back as "250000".
-								current = Dalnezo.CoreTypes.DoubleToString(
-				Dalnezo.CoreTypes.DecimalToDouble(
-					Dalnezo.CoreTypes.ULongToDecimal(
-						Dalnezo.CoreTypes.DecimalToULong(
-							Dalnezo.CoreTypes.DecimalToInteger(
-								Dalnezo.CoreTypes.ParseDecimal(
-									Dalnezo.CoreTypes.NodeToString( 
-										Dalnezo.Functions.Core.First( 
-											Dalnezo.Functions.Core.FilterElements( 
-												Dalnezo.Functions.Core.CreateQName( @"WDVFirstDay",@"http://incometaxindiaefiling.gov.in/Corpmaster"), 
-												Dalnezo.Functions.Core.First( 
-													Dalnezo.Functions.Core.FilterElements( 
-														Dalnezo.Functions.Core.CreateQName( @"DepreciationDetail",@"http://incometaxindiaefiling.gov.in/Corpmaster"), 
-														Dalnezo.Functions.Core.First( 
-															Dalnezo.Functions.Core.FilterElements( 
-																Dalnezo.Functions.Core.CreateQName( @"Rate5",@"http://incometaxindiaefiling.gov.in/Corpmaster"), 
-																Dalnezo.Functions.Core.First( 
-																	Dalnezo.Functions.Core.FilterElements( 
-																		Dalnezo.Functions.Core.CreateQName( @"Building",@"http://incometaxindiaefiling.gov.in/Corpmaster"), 
-																		Dalnezo.Functions.Core.First( 
-																			Dalnezo.Functions.Core.FilterElements( 
-																				Dalnezo.Functions.Core.CreateQName( @"ScheduleDOA",@"http://incometaxindiaefiling.gov.in/Corpmaster"), 
+								current = Altova.CoreTypes.DoubleToString(
+				Altova.CoreTypes.DecimalToDouble(
+					Altova.CoreTypes.ULongToDecimal(
+						Altova.CoreTypes.DecimalToULong(
+							Altova.CoreTypes.DecimalToInteger(
+								Altova.CoreTypes.ParseDecimal(
+									Altova.CoreTypes.NodeToString( 
+										Altova.Functions.Core.First( 
+											Altova.Functions.Core.FilterElements( 
+												Altova.Functions.Core.CreateQName( @"WDVFirstDay",@"http://incometaxindiaefiling.gov.in/Corpmaster"), 
+												Altova.Functions.Core.First( 
+													Altova.Functions.Core.FilterElements( 
+														Altova.Functions.Core.CreateQName( @"DepreciationDetail",@"http://incometaxindiaefiling.gov.in/Corpmaster"), 
+														Altova.Functions.Core.First( 
+															Altova.Functions.Core.FilterElements( 
+																Altova.Functions.Core.CreateQName( @"Rate5",@"http://incometaxindiaefiling.gov.in/Corpmaster"), 
+																Altova.Functions.Core.First( 
+																	Altova.Functions.Core.FilterElements( 
+																		Altova.Functions.Core.CreateQName( @"Building",@"http://incometaxindiaefiling.gov.in/Corpmaster"), 
+																		Altova.Functions.Core.First( 
+																			Altova.Functions.Core.FilterElements( 
+																				Altova.Functions.Core.CreateQName( @"ScheduleDOA",@"http://incometaxindiaefiling.gov.in/Corpmaster"), 
 																				closure.var3_current))))))))))))))))); pos++;
 								// This is the final item of the cell. State is already 0, so the
 								// next MoveNext returns false.
@@ -251,11 +251,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2861_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Types.QName var2_create_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Types.QName var2_create_qname;
+			Altova.Mapforce.IMFNode var3_current;
 			
-			public seq2861_seq_( Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq2861_seq_( Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -267,7 +267,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -305,7 +305,7 @@ namespace XmlToDataSet
 								
 							case 2:
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateAttribute( closure.var2_create_qname, Dalnezo.Functions.Core.Box("n")); pos++;
+								current = Altova.Functions.Core.CreateAttribute( closure.var2_create_qname, Altova.Functions.Core.Box("n")); pos++;
 								return true;
 								
 							case 3:
@@ -313,28 +313,28 @@ namespace XmlToDataSet
 								// This uses the same path and number conversion as the opening
 								// value; only the last element name differs. At each level only
 								// the first match is used.
-								current = Dalnezo.CoreTypes.DoubleToString(
-				Dalnezo.CoreTypes.DecimalToDouble(
-					Dalnezo.CoreTypes.ULongToDecimal(
-						Dalnezo.CoreTypes.DecimalToULong(
-							Dalnezo.CoreTypes.DecimalToInteger(
-								Dalnezo.CoreTypes.ParseDecimal(
-									Dalnezo.CoreTypes.NodeToString( 
-										Dalnezo.Functions.Core.First( 
-											Dalnezo.Functions.Core.FilterElements( 
-												Dalnezo.Functions.Core.CreateQName( @"AdditionsGrThan180Days",@"http://incometaxindiaefiling.gov.in/Corpmaster"), 
-												Dalnezo.Functions.Core.First( 
-													Dalnezo.Functions.Core.FilterElements( 
-														Dalnezo.Functions.Core.CreateQName( @"DepreciationDetail",@"http://incometaxindiaefiling.gov.in/Corpmaster"), 
-														Dalnezo.Functions.Core.First( 
-															Dalnezo.Functions.Core.FilterElements( 
-																Dalnezo.Functions.Core.CreateQName( @"Rate5",@"http://incometaxindiaefiling.gov.in/Corpmaster"), 
-																Dalnezo.Functions.Core.First( 
-																	Dalnezo.Functions.Core.FilterElements( 
-																		Dalnezo.Functions.Core.CreateQName( @"Building",@"http://incometaxindiaefiling.gov.in/Corpmaster"), 
-																		Dalnezo.Functions.Core.First( 
-																			Dalnezo.Functions.Core.FilterElements( 
-																				Dalnezo.Functions.Core.CreateQName( @"ScheduleDOA",@"http://incometaxindiaefiling.gov.in/Corpmaster"), 
+								current = Altova.CoreTypes.DoubleToString(
+				Altova.CoreTypes.DecimalToDouble(
+					Altova.CoreTypes.ULongToDecimal(
+						Altova.CoreTypes.DecimalToULong(
+							Altova.CoreTypes.DecimalToInteger(
+								Altova.CoreTypes.ParseDecimal(
+									Altova.CoreTypes.NodeToString( 
+										Altova.Functions.Core.First( 
+											Altova.Functions.Core.FilterElements( 
+												Altova.Functions.Core.CreateQName( @"AdditionsGrThan180Days",@"http://incometaxindiaefiling.gov.in/Corpmaster"), 
+												Altova.Functions.Core.First( 
+													Altova.Functions.Core.FilterElements( 
+														Altova.Functions.Core.CreateQName( @"DepreciationDetail",@"http://incometaxindiaefiling.gov.in/Corpmaster"), 
+														Altova.Functions.Core.First( 
+															Altova.Functions.Core.FilterElements( 
+																Altova.Functions.Core.CreateQName( @"Rate5",@"http://incometaxindiaefiling.gov.in/Corpmaster"), 
+																Altova.Functions.Core.First( 
+																	Altova.Functions.Core.FilterElements( 
+																		Altova.Functions.Core.CreateQName( @"Building",@"http://incometaxindiaefiling.gov.in/Corpmaster"), 
+																		Altova.Functions.Core.First( 
+																			Altova.Functions.Core.FilterElements( 
+																				Altova.Functions.Core.CreateQName( @"ScheduleDOA",@"http://incometaxindiaefiling.gov.in/Corpmaster"), 
 																				closure.var3_current))))))))))))))))); pos++;
 								return true;
 								
@@ -355,11 +355,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2862_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Types.QName var2_create_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Types.QName var2_create_qname;
+			Altova.Mapforce.IMFNode var3_current;
 			
-			public seq2862_seq_( Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq2862_seq_( Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -371,7 +371,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -409,7 +409,7 @@ namespace XmlToDataSet
 								
 							case 2:
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateAttribute( closure.var2_create_qname, Dalnezo.Functions.Core.Box("n")); pos++;
+								current = Altova.Functions.Core.CreateAttribute( closure.var2_create_qname, Altova.Functions.Core.Box("n")); pos++;
 								return true;
 								
 							case 3:
@@ -417,28 +417,28 @@ namespace XmlToDataSet
 								// This uses the same ScheduleDOA/Building/Rate5/DepreciationDetail
 								// path, reading RealizationTotalPeriod. The value is a whole
 								// number after the integer conversion.
-								current = Dalnezo.CoreTypes.DoubleToString(
-				Dalnezo.CoreTypes.DecimalToDouble(
-					Dalnezo.CoreTypes.ULongToDecimal(
-						Dalnezo.CoreTypes.DecimalToULong(
-							Dalnezo.CoreTypes.DecimalToInteger(
-								Dalnezo.CoreTypes.ParseDecimal(
-									Dalnezo.CoreTypes.NodeToString( 
-										Dalnezo.Functions.Core.First( 
-											Dalnezo.Functions.Core.FilterElements( 
-												Dalnezo.Functions.Core.CreateQName( @"RealizationTotalPeriod",@"http://incometaxindiaefiling.gov.in/Corpmaster"), 
-												Dalnezo.Functions.Core.First( 
-													Dalnezo.Functions.Core.FilterElements( 
-														Dalnezo.Functions.Core.CreateQName( @"DepreciationDetail",@"http://incometaxindiaefiling.gov.in/Corpmaster"), 
-														Dalnezo.Functions.Core.First( 
-															Dalnezo.Functions.Core.FilterElements( 
-																Dalnezo.Functions.Core.CreateQName( @"Rate5",@"http://incometaxindiaefiling.gov.in/Corpmaster"), 
-																Dalnezo.Functions.Core.First( 
-																	Dalnezo.Functions.Core.FilterElements( 
-																		Dalnezo.Functions.Core.CreateQName( @"Building",@"http://incometaxindiaefiling.gov.in/Corpmaster"), 
-																		Dalnezo.Functions.Core.First( 
-																			Dalnezo.Functions.Core.FilterElements( 
-																				Dalnezo.Functions.Core.CreateQName( @"ScheduleDOA",@"http://incometaxindiaefiling.gov.in/Corpmaster"), 
+								current = Altova.CoreTypes.DoubleToString(
+				Altova.CoreTypes.DecimalToDouble(
+					Altova.CoreTypes.ULongToDecimal(
+						Altova.CoreTypes.DecimalToULong(
+							Altova.CoreTypes.DecimalToInteger(
+								Altova.CoreTypes.ParseDecimal(
+									Altova.CoreTypes.NodeToString( 
+										Altova.Functions.Core.First( 
+											Altova.Functions.Core.FilterElements( 
+												Altova.Functions.Core.CreateQName( @"RealizationTotalPeriod",@"http://incometaxindiaefiling.gov.in/Corpmaster"), 
+												Altova.Functions.Core.First( 
+													Altova.Functions.Core.FilterElements( 
+														Altova.Functions.Core.CreateQName( @"DepreciationDetail",@"http://incometaxindiaefiling.gov.in/Corpmaster"), 
+														Altova.Functions.Core.First( 
+															Altova.Functions.Core.FilterElements( 
+																Altova.Functions.Core.CreateQName( @"Rate5",@"http://incometaxindiaefiling.gov.in/Corpmaster"), 
+																Altova.Functions.Core.First( 
+																	Altova.Functions.Core.FilterElements( 
+																		Altova.Functions.Core.CreateQName( @"Building",@"http://incometaxindiaefiling.gov.in/Corpmaster"), 
+																		Altova.Functions.Core.First( 
+																			Altova.Functions.Core.FilterElements( 
+																				Altova.Functions.Core.CreateQName( @"ScheduleDOA",@"http://incometaxindiaefiling.gov.in/Corpmaster"), 
 																				closure.var3_current))))))))))))))))); pos++;
 								return true;
 								
@@ -459,11 +459,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2863_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Types.QName var2_create_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Types.QName var2_create_qname;
+			Altova.Mapforce.IMFNode var3_current;
 			
-			public seq2863_seq_( Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq2863_seq_( Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -475,7 +475,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -513,7 +513,7 @@ namespace XmlToDataSet
 								
 							case 2:
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateAttribute( closure.var2_create_qname, Dalnezo.Functions.Core.Box("n")); pos++;
+								current = Altova.Functions.Core.CreateAttribute( closure.var2_create_qname, Altova.Functions.Core.Box("n")); pos++;
 								return true;
 								
 							case 3:
@@ -521,28 +521,28 @@ namespace XmlToDataSet
 								// This uses the same path and conversion chain. The full-rate
 								// amount is read as stored in the return and is not recalculated
 								// from the rate here.
-								current = Dalnezo.CoreTypes.DoubleToString(
-				Dalnezo.CoreTypes.DecimalToDouble(
-					Dalnezo.CoreTypes.ULongToDecimal(
-						Dalnezo.CoreTypes.DecimalToULong(
-							Dalnezo.CoreTypes.DecimalToInteger(
-								Dalnezo.CoreTypes.ParseDecimal(
-									Dalnezo.CoreTypes.NodeToString( 
-										Dalnezo.Functions.Core.First( 
-											Dalnezo.Functions.Core.FilterElements( 
-												Dalnezo.Functions.Core.CreateQName( @"FullRateDeprAmt",@"http://incometaxindiaefiling.gov.in/Corpmaster"), 
-												Dalnezo.Functions.Core.First( 
-													Dalnezo.Functions.Core.FilterElements( 
-														Dalnezo.Functions.Core.CreateQName( @"DepreciationDetail",@"http://incometaxindiaefiling.gov.in/Corpmaster"), 
-														Dalnezo.Functions.Core.First( 
-															Dalnezo.Functions.Core.FilterElements( 
-																Dalnezo.Functions.Core.CreateQName( @"Rate5",@"http://incometaxindiaefiling.gov.in/Corpmaster"), 
-																Dalnezo.Functions.Core.First( 
-																	Dalnezo.Functions.Core.FilterElements( 
-																		Dalnezo.Functions.Core.CreateQName( @"Building",@"http://incometaxindiaefiling.gov.in/Corpmaster"), 
-																		Dalnezo.Functions.Core.First( 
-																			Dalnezo.Functions.Core.FilterElements( 
-																				Dalnezo.Functions.Core.CreateQName( @"ScheduleDOA",@"http://incometaxindiaefiling.gov.in/Corpmaster"), 
+								current = Altova.CoreTypes.DoubleToString(
+				Altova.CoreTypes.DecimalToDouble(
+					Altova.CoreTypes.ULongToDecimal(
+						Altova.CoreTypes.DecimalToULong(
+							Altova.CoreTypes.DecimalToInteger(
+								Altova.CoreTypes.ParseDecimal(
+									Altova.CoreTypes.NodeToString( 
+										Altova.Functions.Core.First( 
+											Altova.Functions.Core.FilterElements( 
+												Altova.Functions.Core.CreateQName( @"FullRateDeprAmt",@"http://incometaxindiaefiling.gov.in/Corpmaster"), 
+												Altova.Functions.Core.First( 
+													Altova.Functions.Core.FilterElements( 
+														Altova.Functions.Core.CreateQName( @"DepreciationDetail",@"http://incometaxindiaefiling.gov.in/Corpmaster"), 
+														Altova.Functions.Core.First( 
+															Altova.Functions.Core.FilterElements( 
+																Altova.Functions.Core.CreateQName( @"Rate5",@"http://incometaxindiaefiling.gov.in/Corpmaster"), 
+																Altova.Functions.Core.First( 
+																	Altova.Functions.Core.FilterElements( 
+																		Altova.Functions.Core.CreateQName( @"Building",@"http://incometaxindiaefiling.gov.in/Corpmaster"), 
+																		Altova.Functions.Core.First( 
+																			Altova.Functions.Core.FilterElements( 
+																				Altova.Functions.Core.CreateQName( @"ScheduleDOA",@"http://incometaxindiaefiling.gov.in/Corpmaster"), 
 																				closure.var3_current))))))))))))))))); pos++;
 								return true;
 								
@@ -563,11 +563,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2864_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Types.QName var2_create_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Types.QName var2_create_qname;
+			Altova.Mapforce.IMFNode var3_current;
 			
-			public seq2864_seq_( Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq2864_seq_( Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -579,7 +579,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -617,35 +617,35 @@ namespace XmlToDataSet
 								
 							case 2:
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateAttribute( closure.var2_create_qname, Dalnezo.Functions.Core.Box("n")); pos++;
+								current = Altova.Functions.Core.CreateAttribute( closure.var2_create_qname, Altova.Functions.Core.Box("n")); pos++;
 								return true;
 								
 							case 3:
 								state = 0;
 								// This uses the same path and conversion chain, reading
 								// AdditionsLessThan180Days.
-								current = Dalnezo.CoreTypes.DoubleToString(
-				Dalnezo.CoreTypes.DecimalToDouble(
-					Dalnezo.CoreTypes.ULongToDecimal(
-						Dalnezo.CoreTypes.DecimalToULong(
-							Dalnezo.CoreTypes.DecimalToInteger(
-								Dalnezo.CoreTypes.ParseDecimal(
-									Dalnezo.CoreTypes.NodeToString( 
-										Dalnezo.Functions.Core.First( 
-											Dalnezo.Functions.Core.FilterElements( 
-												Dalnezo.Functions.Core.CreateQName( @"AdditionsLessThan180Days",@"http://incometaxindiaefiling.gov.in/Corpmaster"), 
-												Dalnezo.Functions.Core.First( 
-													Dalnezo.Functions.Core.FilterElements( 
-														Dalnezo.Functions.Core.CreateQName( @"DepreciationDetail",@"http://incometaxindiaefiling.gov.in/Corpmaster"), 
-														Dalnezo.Functions.Core.First( 
-															Dalnezo.Functions.Core.FilterElements( 
-																Dalnezo.Functions.Core.CreateQName( @"Rate5",@"http://incometaxindiaefiling.gov.in/Corpmaster"), 
-																Dalnezo.Functions.Core.First( 
-																	Dalnezo.Functions.Core.FilterElements( 
-																		Dalnezo.Functions.Core.CreateQName( @"Building",@"http://incometaxindiaefiling.gov.in/Corpmaster"), 
-																		Dalnezo.Functions.Core.First( 
-																			Dalnezo.Functions.Core.FilterElements( 
-																				Dalnezo.Functions.Core.CreateQName( @"ScheduleDOA",@"http://incometaxindiaefiling.gov.in/Corpmaster"), 
+								current = Altova.CoreTypes.DoubleToString(
+				Altova.CoreTypes.DecimalToDouble(
+					Altova.CoreTypes.ULongToDecimal(
+						Altova.CoreTypes.DecimalToULong(
+							Altova.CoreTypes.DecimalToInteger(
+								Altova.CoreTypes.ParseDecimal(
+									Altova.CoreTypes.NodeToString( 
+										Altova.Functions.Core.First( 
+											Altova.Functions.Core.FilterElements( 
+												Altova.Functions.Core.CreateQName( @"AdditionsLessThan180Days",@"http://incometaxindiaefiling.gov.in/Corpmaster"), 
+												Altova.Functions.Core.First( 
+													Altova.Functions.Core.FilterElements( 
+														Altova.Functions.Core.CreateQName( @"DepreciationDetail",@"http://incometaxindiaefiling.gov.in/Corpmaster"), 
+														Altova.Functions.Core.First( 
+															Altova.Functions.Core.FilterElements( 
+																Altova.Functions.Core.CreateQName( @"Rate5",@"http://incometaxindiaefiling.gov.in/Corpmaster"), 
+																Altova.Functions.Core.First( 
+																	Altova.Functions.Core.FilterElements( 
+																		Altova.Functions.Core.CreateQName( @"Building",@"http://incometaxindiaefiling.gov.in/Corpmaster"), 
+																		Altova.Functions.Core.First( 
+																			Altova.Functions.Core.FilterElements( 
+																				Altova.Functions.Core.CreateQName( @"ScheduleDOA",@"http://incometaxindiaefiling.gov.in/Corpmaster"), 
 																				closure.var3_current))))))))))))))))); pos++;
 								return true;
 								
@@ -666,11 +666,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2865_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Types.QName var2_create_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Types.QName var2_create_qname;
+			Altova.Mapforce.IMFNode var3_current;
 			
-			public seq2865_seq_( Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq2865_seq_( Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -682,7 +682,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -720,35 +720,35 @@ namespace XmlToDataSet
 								
 							case 2:
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateAttribute( closure.var2_create_qname, Dalnezo.Functions.Core.Box("n")); pos++;
+								current = Altova.Functions.Core.CreateAttribute( closure.var2_create_qname, Altova.Functions.Core.Box("n")); pos++;
 								return true;
 								
 							case 3:
 								state = 0;
 								// This uses the same path and conversion chain, reading
 								// RealizationPeriodDuringYear.
-								current = Dalnezo.CoreTypes.DoubleToString(
-				Dalnezo.CoreTypes.DecimalToDouble(
-					Dalnezo.CoreTypes.ULongToDecimal(
-						Dalnezo.CoreTypes.DecimalToULong(
-							Dalnezo.CoreTypes.DecimalToInteger(
-								Dalnezo.CoreTypes.ParseDecimal(
-									Dalnezo.CoreTypes.NodeToString( 
-										Dalnezo.Functions.Core.First( 
-											Dalnezo.Functions.Core.FilterElements( 
-												Dalnezo.Functions.Core.CreateQName( @"RealizationPeriodDuringYear",@"http://incometaxindiaefiling.gov.in/Corpmaster"), 
-												Dalnezo.Functions.Core.First( 
-													Dalnezo.Functions.Core.FilterElements( 
-														Dalnezo.Functions.Core.CreateQName( @"DepreciationDetail",@"http://incometaxindiaefiling.gov.in/Corpmaster"), 
-														Dalnezo.Functions.Core.First( 
-															Dalnezo.Functions.Core.FilterElements( 
-																Dalnezo.Functions.Core.CreateQName( @"Rate5",@"http://incometaxindiaefiling.gov.in/Corpmaster"), 
-																Dalnezo.Functions.Core.First( 
-																	Dalnezo.Functions.Core.FilterElements( 
-																		Dalnezo.Functions.Core.CreateQName( @"Building",@"http://incometaxindiaefiling.gov.in/Corpmaster"), 
-																		Dalnezo.Functions.Core.First( 
-																			Dalnezo.Functions.Core.FilterElements( 
-																				Dalnezo.Functions.Core.CreateQName( @"ScheduleDOA",@"http://incometaxindiaefiling.gov.in/Corpmaster"), 
+								current = Altova.CoreTypes.DoubleToString(
+				Altova.CoreTypes.DecimalToDouble(
+					Altova.CoreTypes.ULongToDecimal(
+						Altova.CoreTypes.DecimalToULong(
+							Altova.CoreTypes.DecimalToInteger(
+								Altova.CoreTypes.ParseDecimal(
+									Altova.CoreTypes.NodeToString( 
+										Altova.Functions.Core.First( 
+											Altova.Functions.Core.FilterElements( 
+												Altova.Functions.Core.CreateQName( @"RealizationPeriodDuringYear",@"http://incometaxindiaefiling.gov.in/Corpmaster"), 
+												Altova.Functions.Core.First( 
+													Altova.Functions.Core.FilterElements( 
+														Altova.Functions.Core.CreateQName( @"DepreciationDetail",@"http://incometaxindiaefiling.gov.in/Corpmaster"), 
+														Altova.Functions.Core.First( 
+															Altova.Functions.Core.FilterElements( 
+																Altova.Functions.Core.CreateQName( @"Rate5",@"http://incometaxindiaefiling.gov.in/Corpmaster"), 
+																Altova.Functions.Core.First( 
+																	Altova.Functions.Core.FilterElements( 
+																		Altova.Functions.Core.CreateQName( @"Building",@"http://incometaxindiaefiling.gov.in/Corpmaster"), 
+																		Altova.Functions.Core.First( 
+																			Altova.Functions.Core.FilterElements( 
+																				Altova.Functions.Core.CreateQName( @"ScheduleDOA",@"http://incometaxindiaefiling.gov.in/Corpmaster"), 
 																				closure.var3_current))))))))))))))))); pos++;
 								return true;
 								
@@ -769,11 +769,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2866_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Types.QName var2_create_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Types.QName var2_create_qname;
+			Altova.Mapforce.IMFNode var3_current;
 			
-			public seq2866_seq_( Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq2866_seq_( Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -785,7 +785,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -823,7 +823,7 @@ namespace XmlToDataSet
 								
 							case 2:
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateAttribute( closure.var2_create_qname, Dalnezo.Functions.Core.Box("n")); pos++;
+								current = Altova.Functions.Core.CreateAttribute( closure.var2_create_qname, Altova.Functions.Core.Box("n")); pos++;
 								return true;
 								
 							case 3:
@@ -831,28 +831,28 @@ namespace XmlToDataSet
 								// This uses the same path and conversion chain. The half-rate
 								// amount is taken from the return as stored, not derived from the
 								// full-rate amount.
-								current = Dalnezo.CoreTypes.DoubleToString(
-				Dalnezo.CoreTypes.DecimalToDouble(
-					Dalnezo.CoreTypes.ULongToDecimal(
-						Dalnezo.CoreTypes.DecimalToULong(
-							Dalnezo.CoreTypes.DecimalToInteger(
-								Dalnezo.CoreTypes.ParseDecimal(
-									Dalnezo.CoreTypes.NodeToString( 
-										Dalnezo.Functions.Core.First( 
-											Dalnezo.Functions.Core.FilterElements( 
-												Dalnezo.Functions.Core.CreateQName( @"HalfRateDeprAmt",@"http://incometaxindiaefiling.gov.in/Corpmaster"), 
-												Dalnezo.Functions.Core.First( 
-													Dalnezo.Functions.Core.FilterElements( 
-														Dalnezo.Functions.Core.CreateQName( @"DepreciationDetail",@"http://incometaxindiaefiling.gov.in/Corpmaster"), 
-														Dalnezo.Functions.Core.First( 
-															Dalnezo.Functions.Core.FilterElements( 
-																Dalnezo.Functions.Core.CreateQName( @"Rate5",@"http://incometaxindiaefiling.gov.in/Corpmaster"), 
-																Dalnezo.Functions.Core.First( 
-																	Dalnezo.Functions.Core.FilterElements( 
-																		Dalnezo.Functions.Core.CreateQName( @"Building",@"http://incometaxindiaefiling.gov.in/Corpmaster"), 
-																		Dalnezo.Functions.Core.First( 
-																			Dalnezo.Functions.Core.FilterElements( 
-																				Dalnezo.Functions.Core.CreateQName( @"ScheduleDOA",@"http://incometaxindiaefiling.gov.in/Corpmaster"), 
+								current = Altova.CoreTypes.DoubleToString(
+				Altova.CoreTypes.DecimalToDouble(
+					Altova.CoreTypes.ULongToDecimal(
+						Altova.CoreTypes.DecimalToULong(
+							Altova.CoreTypes.DecimalToInteger(
+								Altova.CoreTypes.ParseDecimal(
+									Altova.CoreTypes.NodeToString( 
+										Altova.Functions.Core.First( 
+											Altova.Functions.Core.FilterElements( 
+												Altova.Functions.Core.CreateQName( @"HalfRateDeprAmt",@"http://incometaxindiaefiling.gov.in/Corpmaster"), 
+												Altova.Functions.Core.First( 
+													Altova.Functions.Core.FilterElements( 
+														Altova.Functions.Core.CreateQName( @"DepreciationDetail",@"http://incometaxindiaefiling.gov.in/Corpmaster"), 
+														Altova.Functions.Core.First( 
+															Altova.Functions.Core.FilterElements( 
+																Altova.Functions.Core.CreateQName( @"Rate5",@"http://incometaxindiaefiling.gov.in/Corpmaster"), 
+																Altova.Functions.Core.First( 
+																	Altova.Functions.Core.FilterElements( 
+																		Altova.Functions.Core.CreateQName( @"Building",@"http://incometaxindiaefiling.gov.in/Corpmaster"), 
+																		Altova.Functions.Core.First( 
+																			Altova.Functions.Core.FilterElements( 
+																				Altova.Functions.Core.CreateQName( @"ScheduleDOA",@"http://incometaxindiaefiling.gov.in/Corpmaster"), 
 																				closure.var3_current))))))))))))))))); pos++;
 								return true;
 								
@@ -873,11 +873,11 @@ namespace XmlToDataSet
 			/// This holds the same three inputs as the other cell sequences. Its MoveNext is
 			/// defined in another part of this partial class.
 			/// </summary>
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Types.QName var2_create_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Types.QName var2_create_qname;
+			Altova.Mapforce.IMFNode var3_current;
 			
-			public seq2867_seq_( Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq2867_seq_( Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -889,7 +889,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;

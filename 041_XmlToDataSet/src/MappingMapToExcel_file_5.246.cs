@@ -4,12 +4,12 @@ using System.Xml.Schema;
 using System.Xml.XPath;
 using System.Xml.Xsl;
 
-using Dalnezo;
-using Dalnezo.Mapforce;
+using Altova;
+using Altova.Mapforce;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_5 : Altova.TraceProvider
 	{
 		private partial class seq2916_seq_ : IEnumerable
 		{
@@ -51,89 +51,89 @@ namespace XmlToDataSet
 							// sixteen elements comes next. All sixteen share the element name in
 							// var1 and the attribute in var2. Only the second attribute (var3 to
 							// var18) and the text differ between them.
-							current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq2917_seq_(this.closure.var2_create_attribute_qname, this.closure.var3_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq2917_seq_(this.closure.var2_create_attribute_qname, this.closure.var3_create_attribute_qname));
 							// pos counts the items handed out so far, so Position is 1-based.
 							// After the first element it is 1, and after the last it is 16.
 							pos++;
 							return true;
 						case 2:
 							state = 3;
-							current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq2918_seq_(this.closure.var2_create_attribute_qname, this.closure.var4_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq2918_seq_(this.closure.var2_create_attribute_qname, this.closure.var4_create_attribute_qname));
 							pos++;
 							return true;
 						case 3:
 							state = 4;
 							// This is the third element, the additions over 180 days, paired with
 							// var5.
-							current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq2919_seq_(this.closure.var2_create_attribute_qname, this.closure.var5_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq2919_seq_(this.closure.var2_create_attribute_qname, this.closure.var5_create_attribute_qname));
 							pos++;
 							return true;
 						case 4:
 							state = 5;
-							current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq2920_seq_(this.closure.var2_create_attribute_qname, this.closure.var6_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq2920_seq_(this.closure.var2_create_attribute_qname, this.closure.var6_create_attribute_qname));
 							pos++;
 							return true;
 						case 5:
 							state = 6;
 							// The fifth element uses var7 and carries FullRateDeprAmt.
-							current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq2921_seq_(this.closure.var2_create_attribute_qname, this.closure.var7_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq2921_seq_(this.closure.var2_create_attribute_qname, this.closure.var7_create_attribute_qname));
 							pos++;
 							return true;
 						case 6:
 							state = 7;
-							current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq2922_seq_(this.closure.var2_create_attribute_qname, this.closure.var8_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq2922_seq_(this.closure.var2_create_attribute_qname, this.closure.var8_create_attribute_qname));
 							pos++;
 							return true;
 						case 7:
 							state = 8;
 							// The seventh element uses var9 and carries the realizations for the
 							// less-than-180-day period.
-							current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq2923_seq_(this.closure.var2_create_attribute_qname, this.closure.var9_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq2923_seq_(this.closure.var2_create_attribute_qname, this.closure.var9_create_attribute_qname));
 							pos++;
 							return true;
 						case 8:
 							state = 9;
-							current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq2924_seq_(this.closure.var2_create_attribute_qname, this.closure.var10_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq2924_seq_(this.closure.var2_create_attribute_qname, this.closure.var10_create_attribute_qname));
 							pos++;
 							return true;
 						case 9:
 							state = 10;
 							// The ninth element uses var11 and carries DepreciationAtFullRate.
-							current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq2925_seq_(this.closure.var2_create_attribute_qname, this.closure.var11_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq2925_seq_(this.closure.var2_create_attribute_qname, this.closure.var11_create_attribute_qname));
 							pos++;
 							return true;
 						case 10:
 							state = 11;
-							current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq2926_seq_(this.closure.var2_create_attribute_qname, this.closure.var12_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq2926_seq_(this.closure.var2_create_attribute_qname, this.closure.var12_create_attribute_qname));
 							pos++;
 							return true;
 						case 11:
 							state = 12;
 							// The eleventh element uses var13 and carries the additional
 							// depreciation on additions over 180 days.
-							current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq2927_seq_(this.closure.var2_create_attribute_qname, this.closure.var13_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq2927_seq_(this.closure.var2_create_attribute_qname, this.closure.var13_create_attribute_qname));
 							pos++;
 							return true;
 						case 12:
 							state = 13;
-							current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq2928_seq_(this.closure.var2_create_attribute_qname, this.closure.var14_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq2928_seq_(this.closure.var2_create_attribute_qname, this.closure.var14_create_attribute_qname));
 							pos++;
 							return true;
 						case 13:
 							state = 14;
 							// The thirteenth element uses var15 and carries TotalDepreciation.
-							current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq2929_seq_(this.closure.var2_create_attribute_qname, this.closure.var15_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq2929_seq_(this.closure.var2_create_attribute_qname, this.closure.var15_create_attribute_qname));
 							pos++;
 							return true;
 						case 14:
 							state = 15;
-							current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq2930_seq_(this.closure.var2_create_attribute_qname, this.closure.var16_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq2930_seq_(this.closure.var2_create_attribute_qname, this.closure.var16_create_attribute_qname));
 							pos++;
 							return true;
 						case 15:
 							state = 16;
 							// The fifteenth element uses var17 and carries CapGainUs50.
-							current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq2931_seq_(this.closure.var2_create_attribute_qname, this.closure.var17_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq2931_seq_(this.closure.var2_create_attribute_qname, this.closure.var17_create_attribute_qname));
 							pos++;
 							return true;
 						case 16:
@@ -143,7 +143,7 @@ namespace XmlToDataSet
 							state = 0;
 							// The sixteenth element uses var18. Its content comes from
 							// seq2932_seq_, the only content class declared partial here.
-							current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq2932_seq_(this.closure.var2_create_attribute_qname, this.closure.var18_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq2932_seq_(this.closure.var2_create_attribute_qname, this.closure.var18_create_attribute_qname));
 							pos++;
 							return true;
 						}
@@ -166,14 +166,14 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2917_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			/// <summary>
 			/// Both nodes are stored by reference and yielded as they are each time the sequence is
 			/// enumerated. The caller passes the attribute shared by all rows as the first argument
 			/// and the row-specific attribute as the second.
 			/// </summary>
-			public seq2917_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq2917_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -257,9 +257,9 @@ namespace XmlToDataSet
 		}
 		private class seq2918_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq2918_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq2918_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -325,9 +325,9 @@ namespace XmlToDataSet
 		}
 		private class seq2919_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq2919_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq2919_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -395,9 +395,9 @@ namespace XmlToDataSet
 		}
 		private class seq2920_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq2920_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq2920_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -463,9 +463,9 @@ namespace XmlToDataSet
 		}
 		private class seq2921_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq2921_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq2921_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -532,9 +532,9 @@ namespace XmlToDataSet
 		}
 		private class seq2922_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq2922_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq2922_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -601,9 +601,9 @@ namespace XmlToDataSet
 		}
 		private class seq2923_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq2923_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq2923_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -670,9 +670,9 @@ namespace XmlToDataSet
 		}
 		private class seq2924_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq2924_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq2924_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -739,9 +739,9 @@ namespace XmlToDataSet
 		}
 		private class seq2925_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq2925_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq2925_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -807,9 +807,9 @@ namespace XmlToDataSet
 		}
 		private class seq2926_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq2926_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq2926_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -875,9 +875,9 @@ namespace XmlToDataSet
 		}
 		private class seq2927_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq2927_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq2927_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -944,9 +944,9 @@ namespace XmlToDataSet
 		}
 		private class seq2928_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq2928_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq2928_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1013,9 +1013,9 @@ namespace XmlToDataSet
 		}
 		private class seq2929_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq2929_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq2929_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1081,9 +1081,9 @@ namespace XmlToDataSet
 		}
 		private class seq2930_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq2930_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq2930_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1150,9 +1150,9 @@ namespace XmlToDataSet
 		}
 		private class seq2931_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq2931_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq2931_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1223,8 +1223,8 @@ namespace XmlToDataSet
 			/// As in the sibling classes, these hold the shared attribute and the row-specific
 			/// attribute. They are yielded before the element's text.
 			/// </summary>
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 		}
 	}
 	

@@ -1,11 +1,11 @@
 using System.Web;
 using System.Collections;
-using Dalnezo.Mapforce;
-using Dalnezo.Types;
+using Altova.Mapforce;
+using Altova.Types;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_5 : Altova.TraceProvider
 	{
 		private partial class seq2932_seq_ : IEnumerable {
 		
@@ -187,79 +187,79 @@ namespace XmlToDataSet
 					// The fifteen cells share one element name and one context node. Each one
 					// differs only in its leading attribute node and in the cell class that picks
 					// the leaf. Their yield order is the column order of the row.
-					current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2934_seq_(closure.var2_create_attribute_qname, closure.var3_create_qname, closure.var4_current));
+					current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2934_seq_(closure.var2_create_attribute_qname, closure.var3_create_qname, closure.var4_current));
 					pos++;
 					return true;
 					case 2:
 					state = 3;
-					current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2935_seq_(closure.var5_create_attribute_qname, closure.var3_create_qname, closure.var4_current));
+					current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2935_seq_(closure.var5_create_attribute_qname, closure.var3_create_qname, closure.var4_current));
 					pos++;
 					return true;
 					case 3:
 					state = 4;
-					current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2936_seq_(closure.var6_create_attribute_qname, closure.var3_create_qname, closure.var4_current));
+					current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2936_seq_(closure.var6_create_attribute_qname, closure.var3_create_qname, closure.var4_current));
 					pos++;
 					return true;
 					case 4:
 					state = 5;
-					current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2937_seq_(closure.var7_create_attribute_qname, closure.var3_create_qname, closure.var4_current));
+					current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2937_seq_(closure.var7_create_attribute_qname, closure.var3_create_qname, closure.var4_current));
 					pos++;
 					return true;
 					case 5:
 					state = 6;
-					current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2938_seq_(closure.var8_create_attribute_qname, closure.var3_create_qname, closure.var4_current));
+					current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2938_seq_(closure.var8_create_attribute_qname, closure.var3_create_qname, closure.var4_current));
 					pos++;
 					return true;
 					case 6:
 					state = 7;
-					current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2939_seq_(closure.var9_create_attribute_qname, closure.var3_create_qname, closure.var4_current));
+					current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2939_seq_(closure.var9_create_attribute_qname, closure.var3_create_qname, closure.var4_current));
 					pos++;
 					return true;
 					case 7:
 					state = 8;
-					current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2940_seq_(closure.var10_create_attribute_qname, closure.var3_create_qname, closure.var4_current));
+					current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2940_seq_(closure.var10_create_attribute_qname, closure.var3_create_qname, closure.var4_current));
 					pos++;
 					return true;
 					case 8:
 					state = 9;
-					current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2941_seq_(closure.var11_create_attribute_qname, closure.var3_create_qname, closure.var4_current));
+					current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2941_seq_(closure.var11_create_attribute_qname, closure.var3_create_qname, closure.var4_current));
 					pos++;
 					return true;
 					case 9:
 					state = 10;
-					current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2942_seq_(closure.var12_create_attribute_qname, closure.var3_create_qname, closure.var4_current));
+					current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2942_seq_(closure.var12_create_attribute_qname, closure.var3_create_qname, closure.var4_current));
 					pos++;
 					return true;
 					case 10:
 					state = 11;
-					current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2943_seq_(closure.var13_create_attribute_qname, closure.var3_create_qname, closure.var4_current));
+					current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2943_seq_(closure.var13_create_attribute_qname, closure.var3_create_qname, closure.var4_current));
 					pos++;
 					return true;
 					case 11:
 					state = 12;
-					current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2944_seq_(closure.var14_create_attribute_qname, closure.var3_create_qname, closure.var4_current));
+					current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2944_seq_(closure.var14_create_attribute_qname, closure.var3_create_qname, closure.var4_current));
 					pos++;
 					return true;
 					case 12:
 					state = 13;
-					current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2945_seq_(closure.var15_create_attribute_qname, closure.var3_create_qname, closure.var4_current));
+					current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2945_seq_(closure.var15_create_attribute_qname, closure.var3_create_qname, closure.var4_current));
 					pos++;
 					return true;
 					case 13:
 					state = 14;
-					current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2946_seq_(closure.var16_create_attribute_qname, closure.var3_create_qname, closure.var4_current));
+					current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2946_seq_(closure.var16_create_attribute_qname, closure.var3_create_qname, closure.var4_current));
 					pos++;
 					return true;
 					case 14:
 					state = 15;
-					current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2947_seq_(closure.var17_create_attribute_qname, closure.var3_create_qname, closure.var4_current));
+					current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2947_seq_(closure.var17_create_attribute_qname, closure.var3_create_qname, closure.var4_current));
 					pos++;
 					return true;
 					case 15:
 					state = 0;
 					// This is the last cell. Setting state to 0 makes the next MoveNext fall
 					// through and return false, which ends the row.
-					current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2948_seq_(closure.var18_create_attribute_qname, closure.var3_create_qname, closure.var4_current));
+					current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2948_seq_(closure.var18_create_attribute_qname, closure.var3_create_qname, closure.var4_current));
 					pos++;
 					return true;
 					
@@ -334,7 +334,7 @@ namespace XmlToDataSet
 					// The "n" attribute marks the cell as numeric. It has to come before the text
 					// value, because attributes must precede content in the element's child
 					// sequence.
-					current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+					current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 					pos++;
 					return true;
 					case 3:
@@ -345,7 +345,7 @@ namespace XmlToDataSet
 					// ULong cannot hold a negative figure. It is widened back through decimal to
 					// double only so DoubleToString can write it. For example, a text value of
 					// 250000 comes out as the string 250000.
-					current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("WDVFirstDay", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate100", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
+					current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("WDVFirstDay", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate100", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
 					pos++;
 					return true;
 					
@@ -412,7 +412,7 @@ namespace XmlToDataSet
 					return true;
 					case 2:
 					state = 3;
-					current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+					current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 					pos++;
 					return true;
 					case 3:
@@ -420,7 +420,7 @@ namespace XmlToDataSet
 					// This uses the same conversion chain and the same path as the WDVFirstDay
 					// cell, but the leaf element is AdditionsGrThan180Days. Only the leaf name
 					// differs between these cell classes.
-					current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AdditionsGrThan180Days", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate100", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
+					current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AdditionsGrThan180Days", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate100", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
 					pos++;
 					return true;
 					
@@ -487,7 +487,7 @@ namespace XmlToDataSet
 					return true;
 					case 2:
 					state = 3;
-					current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+					current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 					pos++;
 					return true;
 					case 3:
@@ -495,7 +495,7 @@ namespace XmlToDataSet
 					// This cell reads the RealizationTotalPeriod leaf under the same Building,
 					// Rate100 and DepreciationDetail path. It goes through the same conversion
 					// chain, ending in a whole-number string.
-					current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("RealizationTotalPeriod", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate100", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
+					current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("RealizationTotalPeriod", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate100", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
 					pos++;
 					return true;
 					
@@ -562,14 +562,14 @@ namespace XmlToDataSet
 					return true;
 					case 2:
 					state = 3;
-					current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+					current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 					pos++;
 					return true;
 					case 3:
 					state = 0;
 					// This cell reads the FullRateDeprAmt leaf and converts it the same way as the
 					// other figures.
-					current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("FullRateDeprAmt", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate100", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
+					current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("FullRateDeprAmt", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate100", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
 					pos++;
 					return true;
 					
@@ -636,7 +636,7 @@ namespace XmlToDataSet
 					return true;
 					case 2:
 					state = 3;
-					current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+					current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 					pos++;
 					return true;
 					case 3:
@@ -644,7 +644,7 @@ namespace XmlToDataSet
 					// This cell reads the AdditionsLessThan180Days leaf. Rename the leaf only
 					// together with its column, because the header and value cells are matched by
 					// their order.
-					current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AdditionsLessThan180Days", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate100", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
+					current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AdditionsLessThan180Days", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate100", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
 					pos++;
 					return true;
 					
@@ -711,14 +711,14 @@ namespace XmlToDataSet
 					return true;
 					case 2:
 					state = 3;
-					current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+					current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 					pos++;
 					return true;
 					case 3:
 					state = 0;
 					// This cell reads the RealizationPeriodDuringYear leaf through the same
 					// ScheduleDOA path and the same conversion chain.
-					current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("RealizationPeriodDuringYear", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate100", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
+					current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("RealizationPeriodDuringYear", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate100", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
 					pos++;
 					return true;
 					

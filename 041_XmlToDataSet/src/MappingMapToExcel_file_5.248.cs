@@ -1,5 +1,5 @@
 namespace XmlToDataSet {
-    using Dalnezo.Mapforce;
+    using Altova.Mapforce;
     using System;
     using System.Collections;
     using System.Collections.Generic;
@@ -9,10 +9,10 @@ namespace XmlToDataSet {
     /// <summary>
     /// Mapping for Map ToExcel_file_5
     /// </summary>
-    public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {
+    public partial class MappingMapToExcel_file_5 : Altova.TraceProvider {
         #region File_7_5
         private partial class seq2949_filter : System.Collections.IEnumerable {
-            private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+            private partial class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
                 public bool MoveNext() {
                     while (true) {
                         if (state == 1) {
@@ -34,7 +34,7 @@ namespace XmlToDataSet {
                                 // under any later FurnitureFittings or ScheduleDOA sibling is not
                                 // seen. If any step of the path is missing, the lookup comes back
                                 // empty and the return is skipped rather than failing.
-                                if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate10","http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("FurnitureFittings","http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA","http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))) {
+                                if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate10","http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("FurnitureFittings","http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA","http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter.Current))))))) {
                                     current = var2_filter.Current;
                                     pos++;
                                     return true;
@@ -51,7 +51,7 @@ namespace XmlToDataSet {
                             // normal end-of-sequence path as well, not only from Dispose. Dispose
                             // may therefore be called again later, after var2_filter has already
                             // been set to null.
-                            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                            Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                             var2_filter = null;
                             return false;
                         }
@@ -64,7 +64,7 @@ namespace XmlToDataSet {
                 /// consumer stops early, so it releases the inner enumerator on that path too.
                 /// </summary>
                 public void Dispose() {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                     var2_filter = null;
                 }
             }
@@ -83,7 +83,7 @@ namespace XmlToDataSet {
             public System.Collections.IEnumerator GetEnumerator() {
                 return new XmlToDataSet.MappingMapToExcel_file_5.seq2950_filter.Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
                 private object current;
                 private int pos;
                 private XmlToDataSet.MappingMapToExcel_file_5.seq2950_filter closure;
@@ -126,7 +126,7 @@ namespace XmlToDataSet {
                                 // make the return pass, and a return with no ScheduleDOA yields an
                                 // empty inner lookup, so Exists is false and the return is
                                 // skipped.
-                                if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("FurnitureFittings","http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA","http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))) {
+                                if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("FurnitureFittings","http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA","http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter.Current))))) {
                                     current = var2_filter.Current;
                                     pos++;
                                     return true;
@@ -136,7 +136,7 @@ namespace XmlToDataSet {
                         }
                         if (state == 3) {
                             state = 0;
-                            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                            Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                             var2_filter = null;
                             return false;
                         }
@@ -145,7 +145,7 @@ namespace XmlToDataSet {
                     return false;
                 }
                 public void Dispose() {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                     var2_filter = null;
                 }
             }
@@ -163,7 +163,7 @@ namespace XmlToDataSet {
             public System.Collections.IEnumerator GetEnumerator() {
                 return new XmlToDataSet.MappingMapToExcel_file_5.seq2951_filter.Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
                 private object current;
                 private int pos;
                 private XmlToDataSet.MappingMapToExcel_file_5.seq2951_filter closure;
@@ -194,14 +194,14 @@ namespace XmlToDataSet {
                             // name uses its own namespace, while the schedule elements below it
                             // use the Corpmaster namespace, and both must match exactly for the
                             // filters to find anything.
-                            var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR5","http://incometaxindiaefiling.gov.in/ITR5"),(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                            var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR5","http://incometaxindiaefiling.gov.in/ITR5"),(Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                             state = 2;
                         }
                         if (state == 2) {
                             while (var2_filter_elements_qname.MoveNext()) {
                                 // Only whether a ScheduleDOA exists is checked here; how many
                                 // there are, and what they contain, is left to the outer stages.
-                                if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA","http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
+                                if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA","http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
                                     current = var2_filter_elements_qname.Current;
                                     pos++;
                                     return true;
@@ -211,7 +211,7 @@ namespace XmlToDataSet {
                         }
                         if (state == 3) {
                             state = 0;
-                            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                            Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                             var2_filter_elements_qname = null;
                             return false;
                         }
@@ -220,7 +220,7 @@ namespace XmlToDataSet {
                     return false;
                 }
                 public void Dispose() {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                     var2_filter_elements_qname = null;
                 }
             }
@@ -233,31 +233,31 @@ namespace XmlToDataSet {
         /// this order changes the order of the output rows.
         /// </summary>
         private class seq2952_seq_ : System.Collections.IEnumerable {
-            private Dalnezo.Types.QName var1_create_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_element_qname;
-            private Dalnezo.Types.QName var3_create_qname;
-            private Dalnezo.Types.QName var4_create_qname;
-            private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var16_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var18_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var20_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var21_create_attribute_qname;
-            private Dalnezo.Types.QName var22_create_qname;
+            private Altova.Types.QName var1_create_qname;
+            private Altova.Mapforce.IMFNode var2_create_element_qname;
+            private Altova.Types.QName var3_create_qname;
+            private Altova.Types.QName var4_create_qname;
+            private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var10_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var12_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var13_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var14_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var15_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var16_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var17_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var18_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var19_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var20_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var21_create_attribute_qname;
+            private Altova.Types.QName var22_create_qname;
             
-            private Dalnezo.Mapforce.IMFNode var23_current;
-            public seq2952_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_element_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Types.QName var4_create_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, Dalnezo.Mapforce.IMFNode var16_create_attribute_qname, Dalnezo.Mapforce.IMFNode var17_create_attribute_qname, Dalnezo.Mapforce.IMFNode var18_create_attribute_qname, Dalnezo.Mapforce.IMFNode var19_create_attribute_qname, Dalnezo.Mapforce.IMFNode var20_create_attribute_qname, Dalnezo.Mapforce.IMFNode var21_create_attribute_qname, Dalnezo.Types.QName var22_create_qname, Dalnezo.Mapforce.IMFNode var23_current) {
+            private Altova.Mapforce.IMFNode var23_current;
+            public seq2952_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_element_qname, Altova.Types.QName var3_create_qname, Altova.Types.QName var4_create_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var12_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var14_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname, Altova.Mapforce.IMFNode var16_create_attribute_qname, Altova.Mapforce.IMFNode var17_create_attribute_qname, Altova.Mapforce.IMFNode var18_create_attribute_qname, Altova.Mapforce.IMFNode var19_create_attribute_qname, Altova.Mapforce.IMFNode var20_create_attribute_qname, Altova.Mapforce.IMFNode var21_create_attribute_qname, Altova.Types.QName var22_create_qname, Altova.Mapforce.IMFNode var23_current) {
                 this.var1_create_qname = var1_create_qname;
                 this.var2_create_element_qname = var2_create_element_qname;
                 this.var3_create_qname = var3_create_qname;
@@ -287,7 +287,7 @@ namespace XmlToDataSet {
                 return new XmlToDataSet.MappingMapToExcel_file_5.seq2952_seq_.Enumerator(this);
             }
 
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
                 private object current;
                 private int pos;
                 private XmlToDataSet.MappingMapToExcel_file_5.seq2952_seq_ closure;
@@ -314,7 +314,7 @@ namespace XmlToDataSet {
                         if (state == 1) {
                             // The constant "DOAFurni10" is the block's name attribute. Other code
                             // may look for a block by this exact text.
-                            current = Dalnezo.Functions.Core.CreateAttribute(closure.var1_create_qname,Dalnezo.Functions.Core.Box("DOAFurni10"));
+                            current = Altova.Functions.Core.CreateAttribute(closure.var1_create_qname,Altova.Functions.Core.Box("DOAFurni10"));
                             pos++;
                             state = 2;
                             return true;
@@ -329,7 +329,7 @@ namespace XmlToDataSet {
                             // The header row reuses var4 as the cell element name, and passes var5
                             // to var21 to seq2953 as its attributes: var5 is shared by every cell,
                             // and var6 to var21 each go to one column, in order.
-                            current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname,new XmlToDataSet.MappingMapToExcel_file_5.seq2953_seq_(closure.var4_create_qname,closure.var5_create_attribute_qname,closure.var6_create_attribute_qname,closure.var7_create_attribute_qname,closure.var8_create_attribute_qname,closure.var9_create_attribute_qname,closure.var10_create_attribute_qname,closure.var11_create_attribute_qname,closure.var12_create_attribute_qname,closure.var13_create_attribute_qname,closure.var14_create_attribute_qname,closure.var15_create_attribute_qname,closure.var16_create_attribute_qname,closure.var17_create_attribute_qname,closure.var18_create_attribute_qname,closure.var19_create_attribute_qname,closure.var20_create_attribute_qname,closure.var21_create_attribute_qname));
+                            current = Altova.Functions.Core.CreateElement(closure.var3_create_qname,new XmlToDataSet.MappingMapToExcel_file_5.seq2953_seq_(closure.var4_create_qname,closure.var5_create_attribute_qname,closure.var6_create_attribute_qname,closure.var7_create_attribute_qname,closure.var8_create_attribute_qname,closure.var9_create_attribute_qname,closure.var10_create_attribute_qname,closure.var11_create_attribute_qname,closure.var12_create_attribute_qname,closure.var13_create_attribute_qname,closure.var14_create_attribute_qname,closure.var15_create_attribute_qname,closure.var16_create_attribute_qname,closure.var17_create_attribute_qname,closure.var18_create_attribute_qname,closure.var19_create_attribute_qname,closure.var20_create_attribute_qname,closure.var21_create_attribute_qname));
                             pos++;
                             state = 4;
                             return true;
@@ -344,7 +344,7 @@ namespace XmlToDataSet {
                             // return node var23 and the name var22 are passed only to this row,
                             // which is how the row's values are tied to the return that passed the
                             // filters.
-                            current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname,new XmlToDataSet.MappingMapToExcel_file_5.seq2970_seq_(closure.var4_create_qname,closure.var7_create_attribute_qname,closure.var22_create_qname,closure.var23_current,closure.var8_create_attribute_qname,closure.var9_create_attribute_qname,closure.var10_create_attribute_qname,closure.var11_create_attribute_qname,closure.var12_create_attribute_qname,closure.var13_create_attribute_qname,closure.var14_create_attribute_qname,closure.var15_create_attribute_qname,closure.var16_create_attribute_qname,closure.var17_create_attribute_qname,closure.var18_create_attribute_qname,closure.var19_create_attribute_qname,closure.var20_create_attribute_qname,closure.var21_create_attribute_qname));
+                            current = Altova.Functions.Core.CreateElement(closure.var3_create_qname,new XmlToDataSet.MappingMapToExcel_file_5.seq2970_seq_(closure.var4_create_qname,closure.var7_create_attribute_qname,closure.var22_create_qname,closure.var23_current,closure.var8_create_attribute_qname,closure.var9_create_attribute_qname,closure.var10_create_attribute_qname,closure.var11_create_attribute_qname,closure.var12_create_attribute_qname,closure.var13_create_attribute_qname,closure.var14_create_attribute_qname,closure.var15_create_attribute_qname,closure.var16_create_attribute_qname,closure.var17_create_attribute_qname,closure.var18_create_attribute_qname,closure.var19_create_attribute_qname,closure.var20_create_attribute_qname,closure.var21_create_attribute_qname));
                             pos++;
                             return true;
                         }
@@ -368,25 +368,25 @@ namespace XmlToDataSet {
         /// sit over the wrong values.
         /// </summary>
         private class seq2953_seq_ : System.Collections.IEnumerable {
-            private Dalnezo.Types.QName var1_create_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var16_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var18_create_attribute_qname;
-            public seq2953_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, Dalnezo.Mapforce.IMFNode var16_create_attribute_qname, Dalnezo.Mapforce.IMFNode var17_create_attribute_qname, Dalnezo.Mapforce.IMFNode var18_create_attribute_qname) {
+            private Altova.Types.QName var1_create_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var3_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var4_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var10_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var12_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var13_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var14_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var15_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var16_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var17_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var18_create_attribute_qname;
+            public seq2953_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var12_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var14_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname, Altova.Mapforce.IMFNode var16_create_attribute_qname, Altova.Mapforce.IMFNode var17_create_attribute_qname, Altova.Mapforce.IMFNode var18_create_attribute_qname) {
                 this.var1_create_qname = var1_create_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
                 this.var3_create_attribute_qname = var3_create_attribute_qname;
@@ -410,7 +410,7 @@ namespace XmlToDataSet {
                 return new XmlToDataSet.MappingMapToExcel_file_5.seq2953_seq_.Enumerator(this);
             }
 
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
                 private object current;
                 private int pos;
                 private XmlToDataSet.MappingMapToExcel_file_5.seq2953_seq_ closure;
@@ -439,91 +439,91 @@ namespace XmlToDataSet {
                             // "WDVFirstDay", "AdditionsGrThan180Days" and
                             // "RealizationTotalPeriod", in that order. The cell sequences for the
                             // remaining columns are defined elsewhere in this class.
-                            current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,new XmlToDataSet.MappingMapToExcel_file_5.seq2954_seq_(closure.var2_create_attribute_qname,closure.var3_create_attribute_qname));
+                            current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,new XmlToDataSet.MappingMapToExcel_file_5.seq2954_seq_(closure.var2_create_attribute_qname,closure.var3_create_attribute_qname));
                             pos++;
                             state = 2;
                             return true;
                         }
                         if (state == 2) {
-                            current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,new XmlToDataSet.MappingMapToExcel_file_5.seq2955_seq_(closure.var2_create_attribute_qname,closure.var4_create_attribute_qname));
+                            current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,new XmlToDataSet.MappingMapToExcel_file_5.seq2955_seq_(closure.var2_create_attribute_qname,closure.var4_create_attribute_qname));
                             pos++;
                             state = 3;
                             return true;
                         }
                         if (state == 3) {
-                            current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,new XmlToDataSet.MappingMapToExcel_file_5.seq2956_seq_(closure.var2_create_attribute_qname,closure.var5_create_attribute_qname));
+                            current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,new XmlToDataSet.MappingMapToExcel_file_5.seq2956_seq_(closure.var2_create_attribute_qname,closure.var5_create_attribute_qname));
                             pos++;
                             state = 4;
                             return true;
                         }
                         if (state == 4) {
-                            current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,new XmlToDataSet.MappingMapToExcel_file_5.seq2957_seq_(closure.var2_create_attribute_qname,closure.var6_create_attribute_qname));
+                            current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,new XmlToDataSet.MappingMapToExcel_file_5.seq2957_seq_(closure.var2_create_attribute_qname,closure.var6_create_attribute_qname));
                             pos++;
                             state = 5;
                             return true;
                         }
                         if (state == 5) {
-                            current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,new XmlToDataSet.MappingMapToExcel_file_5.seq2958_seq_(closure.var2_create_attribute_qname,closure.var7_create_attribute_qname));
+                            current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,new XmlToDataSet.MappingMapToExcel_file_5.seq2958_seq_(closure.var2_create_attribute_qname,closure.var7_create_attribute_qname));
                             pos++;
                             state = 6;
                             return true;
                         }
                         if (state == 6) {
-                            current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,new XmlToDataSet.MappingMapToExcel_file_5.seq2959_seq_(closure.var2_create_attribute_qname,closure.var8_create_attribute_qname));
+                            current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,new XmlToDataSet.MappingMapToExcel_file_5.seq2959_seq_(closure.var2_create_attribute_qname,closure.var8_create_attribute_qname));
                             pos++;
                             state = 7;
                             return true;
                         }
                         if (state == 7) {
-                            current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,new XmlToDataSet.MappingMapToExcel_file_5.seq2960_seq_(closure.var2_create_attribute_qname,closure.var9_create_attribute_qname));
+                            current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,new XmlToDataSet.MappingMapToExcel_file_5.seq2960_seq_(closure.var2_create_attribute_qname,closure.var9_create_attribute_qname));
                             pos++;
                             state = 8;
                             return true;
                         }
                         if (state == 8) {
-                            current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,new XmlToDataSet.MappingMapToExcel_file_5.seq2961_seq_(closure.var2_create_attribute_qname,closure.var10_create_attribute_qname));
+                            current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,new XmlToDataSet.MappingMapToExcel_file_5.seq2961_seq_(closure.var2_create_attribute_qname,closure.var10_create_attribute_qname));
                             pos++;
                             state = 9;
                             return true;
                         }
                         if (state == 9) {
-                            current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,new XmlToDataSet.MappingMapToExcel_file_5.seq2962_seq_(closure.var2_create_attribute_qname,closure.var11_create_attribute_qname));
+                            current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,new XmlToDataSet.MappingMapToExcel_file_5.seq2962_seq_(closure.var2_create_attribute_qname,closure.var11_create_attribute_qname));
                             pos++;
                             state = 10;
                             return true;
                         }
                         if (state == 10) {
-                            current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,new XmlToDataSet.MappingMapToExcel_file_5.seq2963_seq_(closure.var2_create_attribute_qname,closure.var12_create_attribute_qname));
+                            current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,new XmlToDataSet.MappingMapToExcel_file_5.seq2963_seq_(closure.var2_create_attribute_qname,closure.var12_create_attribute_qname));
                             pos++;
                             state = 11;
                             return true;
                         }
                         if (state == 11) {
-                            current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,new XmlToDataSet.MappingMapToExcel_file_5.seq2964_seq_(closure.var2_create_attribute_qname,closure.var13_create_attribute_qname));
+                            current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,new XmlToDataSet.MappingMapToExcel_file_5.seq2964_seq_(closure.var2_create_attribute_qname,closure.var13_create_attribute_qname));
                             pos++;
                             state = 12;
                             return true;
                         }
                         if (state == 12) {
-                            current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,new XmlToDataSet.MappingMapToExcel_file_5.seq2965_seq_(closure.var2_create_attribute_qname,closure.var14_create_attribute_qname));
+                            current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,new XmlToDataSet.MappingMapToExcel_file_5.seq2965_seq_(closure.var2_create_attribute_qname,closure.var14_create_attribute_qname));
                             pos++;
                             state = 13;
                             return true;
                         }
                         if (state == 13) {
-                            current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,new XmlToDataSet.MappingMapToExcel_file_5.seq2966_seq_(closure.var2_create_attribute_qname,closure.var15_create_attribute_qname));
+                            current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,new XmlToDataSet.MappingMapToExcel_file_5.seq2966_seq_(closure.var2_create_attribute_qname,closure.var15_create_attribute_qname));
                             pos++;
                             state = 14;
                             return true;
                         }
                         if (state == 14) {
-                            current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,new XmlToDataSet.MappingMapToExcel_file_5.seq2967_seq_(closure.var2_create_attribute_qname,closure.var16_create_attribute_qname));
+                            current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,new XmlToDataSet.MappingMapToExcel_file_5.seq2967_seq_(closure.var2_create_attribute_qname,closure.var16_create_attribute_qname));
                             pos++;
                             state = 15;
                             return true;
                         }
                         if (state == 15) {
-                            current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,new XmlToDataSet.MappingMapToExcel_file_5.seq2968_seq_(closure.var2_create_attribute_qname,closure.var17_create_attribute_qname));
+                            current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,new XmlToDataSet.MappingMapToExcel_file_5.seq2968_seq_(closure.var2_create_attribute_qname,closure.var17_create_attribute_qname));
                             pos++;
                             state = 16;
                             return true;
@@ -532,7 +532,7 @@ namespace XmlToDataSet {
                             // This is the sixteenth and last cell. State is reset here so that the
                             // seventeenth call to MoveNext returns false.
                             state = 0;
-                            current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,new XmlToDataSet.MappingMapToExcel_file_5.seq2969_seq_(closure.var2_create_attribute_qname,closure.var18_create_attribute_qname));
+                            current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,new XmlToDataSet.MappingMapToExcel_file_5.seq2969_seq_(closure.var2_create_attribute_qname,closure.var18_create_attribute_qname));
                             pos++;
                             return true;
                         }
@@ -551,16 +551,16 @@ namespace XmlToDataSet {
         /// child content.
         /// </summary>
         private class seq2954_seq_ : System.Collections.IEnumerable {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-            public seq2954_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+            public seq2954_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
             public System.Collections.IEnumerator GetEnumerator() {
                 return new XmlToDataSet.MappingMapToExcel_file_5.seq2954_seq_.Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
                 private object current;
                 private int pos;
                 private XmlToDataSet.MappingMapToExcel_file_5.seq2954_seq_ closure;
@@ -619,16 +619,16 @@ namespace XmlToDataSet {
         /// as in the other header cells.
         /// </summary>
         private class seq2955_seq_ : System.Collections.IEnumerable {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-            public seq2955_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+            public seq2955_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
             public System.Collections.IEnumerator GetEnumerator() {
                 return new XmlToDataSet.MappingMapToExcel_file_5.seq2955_seq_.Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
                 private object current;
                 private int pos;
                 private XmlToDataSet.MappingMapToExcel_file_5.seq2955_seq_ closure;
@@ -684,16 +684,16 @@ namespace XmlToDataSet {
         /// the same as in the other header cells.
         /// </summary>
         private class seq2956_seq_ : System.Collections.IEnumerable {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-            public seq2956_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+            public seq2956_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
             public System.Collections.IEnumerator GetEnumerator() {
                 return new XmlToDataSet.MappingMapToExcel_file_5.seq2956_seq_.Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
                 private object current;
                 private int pos;
                 private XmlToDataSet.MappingMapToExcel_file_5.seq2956_seq_ closure;
@@ -749,16 +749,16 @@ namespace XmlToDataSet {
         /// the same as in the other header cells.
         /// </summary>
         private class seq2957_seq_ : System.Collections.IEnumerable {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-            public seq2957_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+            public seq2957_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
             public System.Collections.IEnumerator GetEnumerator() {
                 return new XmlToDataSet.MappingMapToExcel_file_5.seq2957_seq_.Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
                 private object current;
                 private int pos;
                 private XmlToDataSet.MappingMapToExcel_file_5.seq2957_seq_ closure;
@@ -810,16 +810,16 @@ namespace XmlToDataSet {
         }
 
         private partial class seq2958_seq_ : System.Collections.IEnumerable {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-            public seq2958_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+            public seq2958_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
             public System.Collections.IEnumerator GetEnumerator() {
                 return new XmlToDataSet.MappingMapToExcel_file_5.seq2958_seq_.Enumerator(this);
             }
-            private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+            private partial class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
                 private object current;
                 private int pos;
                 private XmlToDataSet.MappingMapToExcel_file_5.seq2958_seq_ closure;

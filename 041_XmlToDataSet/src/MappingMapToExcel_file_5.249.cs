@@ -2,12 +2,12 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Data.OleDb;
-using Dalnezo.Mapforce;
-using Dalnezo.Types;
+using Altova.Mapforce;
+using Altova.Types;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_5 : Altova.TraceProvider
 	{
 		private partial class seq2958_seq_
 		{
@@ -1049,7 +1049,7 @@ namespace XmlToDataSet
 								// sequence that pairs the state's own attribute node with the
 								// shared cell name and row. The order of states fixes the order of
 								// cells in the row: fifteen cells, one per state, from 1 to 15.
-								current = Dalnezo.Functions.Core.CreateElement(elementName, new seq2971_seq_(closure.var2_create_attribute_qname, cellName, row));
+								current = Altova.Functions.Core.CreateElement(elementName, new seq2971_seq_(closure.var2_create_attribute_qname, cellName, row));
 								pos++;
 								return true;
 							case 2:
@@ -1057,67 +1057,67 @@ namespace XmlToDataSet
 								// From here on each cell uses the next attribute field in turn;
 								// var3 and var4 are skipped because they are the cell name and
 								// row, not per-cell attributes.
-								current = Dalnezo.Functions.Core.CreateElement(elementName, new seq2972_seq_(closure.var5_create_attribute_qname, cellName, row));
+								current = Altova.Functions.Core.CreateElement(elementName, new seq2972_seq_(closure.var5_create_attribute_qname, cellName, row));
 								pos++;
 								return true;
 							case 3:
 								state = 4;
-								current = Dalnezo.Functions.Core.CreateElement(elementName, new seq2973_seq_(closure.var6_create_attribute_qname, cellName, row));
+								current = Altova.Functions.Core.CreateElement(elementName, new seq2973_seq_(closure.var6_create_attribute_qname, cellName, row));
 								pos++;
 								return true;
 							case 4:
 								state = 5;
-								current = Dalnezo.Functions.Core.CreateElement(elementName, new seq2974_seq_(closure.var7_create_attribute_qname, cellName, row));
+								current = Altova.Functions.Core.CreateElement(elementName, new seq2974_seq_(closure.var7_create_attribute_qname, cellName, row));
 								pos++;
 								return true;
 							case 5:
 								state = 6;
-								current = Dalnezo.Functions.Core.CreateElement(elementName, new seq2975_seq_(closure.var8_create_attribute_qname, cellName, row));
+								current = Altova.Functions.Core.CreateElement(elementName, new seq2975_seq_(closure.var8_create_attribute_qname, cellName, row));
 								pos++;
 								return true;
 							case 6:
 								state = 7;
-								current = Dalnezo.Functions.Core.CreateElement(elementName, new seq2976_seq_(closure.var9_create_attribute_qname, cellName, row));
+								current = Altova.Functions.Core.CreateElement(elementName, new seq2976_seq_(closure.var9_create_attribute_qname, cellName, row));
 								pos++;
 								return true;
 							case 7:
 								state = 8;
-								current = Dalnezo.Functions.Core.CreateElement(elementName, new seq2977_seq_(closure.var10_create_attribute_qname, cellName, row));
+								current = Altova.Functions.Core.CreateElement(elementName, new seq2977_seq_(closure.var10_create_attribute_qname, cellName, row));
 								pos++;
 								return true;
 							case 8:
 								state = 9;
-								current = Dalnezo.Functions.Core.CreateElement(elementName, new seq2978_seq_(closure.var11_create_attribute_qname, cellName, row));
+								current = Altova.Functions.Core.CreateElement(elementName, new seq2978_seq_(closure.var11_create_attribute_qname, cellName, row));
 								pos++;
 								return true;
 							case 9:
 								state = 10;
-								current = Dalnezo.Functions.Core.CreateElement(elementName, new seq2979_seq_(closure.var12_create_attribute_qname, cellName, row));
+								current = Altova.Functions.Core.CreateElement(elementName, new seq2979_seq_(closure.var12_create_attribute_qname, cellName, row));
 								pos++;
 								return true;
 							case 10:
 								state = 11;
-								current = Dalnezo.Functions.Core.CreateElement(elementName, new seq2980_seq_(closure.var13_create_attribute_qname, cellName, row));
+								current = Altova.Functions.Core.CreateElement(elementName, new seq2980_seq_(closure.var13_create_attribute_qname, cellName, row));
 								pos++;
 								return true;
 							case 11:
 								state = 12;
-								current = Dalnezo.Functions.Core.CreateElement(elementName, new seq2981_seq_(closure.var14_create_attribute_qname, cellName, row));
+								current = Altova.Functions.Core.CreateElement(elementName, new seq2981_seq_(closure.var14_create_attribute_qname, cellName, row));
 								pos++;
 								return true;
 							case 12:
 								state = 13;
-								current = Dalnezo.Functions.Core.CreateElement(elementName, new seq2982_seq_(closure.var15_create_attribute_qname, cellName, row));
+								current = Altova.Functions.Core.CreateElement(elementName, new seq2982_seq_(closure.var15_create_attribute_qname, cellName, row));
 								pos++;
 								return true;
 							case 13:
 								state = 14;
-								current = Dalnezo.Functions.Core.CreateElement(elementName, new seq2983_seq_(closure.var16_create_attribute_qname, cellName, row));
+								current = Altova.Functions.Core.CreateElement(elementName, new seq2983_seq_(closure.var16_create_attribute_qname, cellName, row));
 								pos++;
 								return true;
 							case 14:
 								state = 15;
-								current = Dalnezo.Functions.Core.CreateElement(elementName, new seq2984_seq_(closure.var17_create_attribute_qname, cellName, row));
+								current = Altova.Functions.Core.CreateElement(elementName, new seq2984_seq_(closure.var17_create_attribute_qname, cellName, row));
 								pos++;
 								return true;
 							case 15:
@@ -1125,7 +1125,7 @@ namespace XmlToDataSet
 								// MoveNext call skips the loop and returns false, so the row holds
 								// exactly fifteen cells.
 								state = 0;
-								current = Dalnezo.Functions.Core.CreateElement(elementName, new seq2985_seq_(closure.var18_create_attribute_qname, cellName, row));
+								current = Altova.Functions.Core.CreateElement(elementName, new seq2985_seq_(closure.var18_create_attribute_qname, cellName, row));
 								pos++;
 								return true;
 						}

@@ -2,12 +2,12 @@ using System.Collections;
 using System.Xml.Schema;
 using System.Data.Odbc;
 using System.Data.OleDb;
-using Dalnezo.Types;
-using Dalnezo.Mapforce;
-using Dalnezo.Functions;
+using Altova.Types;
+using Altova.Mapforce;
+using Altova.Functions;
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_5 : Altova.TraceProvider
 	{
 		private partial class seq2989_seq_ : System.Collections.IEnumerable
 			{
@@ -16,7 +16,7 @@ namespace XmlToDataSet
 				/// next. 1 to 4 are the four items in turn, and 0 means the sequence is finished,
 				/// so after four items MoveNext returns false.
 				/// </summary>
-				private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+				private class Enumerator : Altova.Mapforce.IMFEnumerator
 				{
 					private object current;
 					private int pos;
@@ -81,7 +81,7 @@ namespace XmlToDataSet
 									state = 2;
 									// The attribute comes first so that it lands on the enclosing
 									// element being built, ahead of any child content.
-									current = Dalnezo.Functions.Core.CreateAttribute(closure.var1_create_qname, Dalnezo.Functions.Core.Box("DOAasset25"));
+									current = Altova.Functions.Core.CreateAttribute(closure.var1_create_qname, Altova.Functions.Core.Box("DOAasset25"));
 									pos++;
 									return true;
 								}
@@ -101,7 +101,7 @@ namespace XmlToDataSet
 									// yields sixteen cell elements. Eighteen names and nodes are
 									// passed on positionally, so reordering any argument here
 									// moves a value into the wrong cell.
-									current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2990_seq_(closure.var4_create_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname, closure.var19_create_attribute_qname, closure.var20_create_attribute_qname, closure.var21_create_attribute_qname));
+									current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2990_seq_(closure.var4_create_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname, closure.var19_create_attribute_qname, closure.var20_create_attribute_qname, closure.var21_create_attribute_qname));
 									pos++;
 									return true;
 								}
@@ -114,7 +114,7 @@ namespace XmlToDataSet
 									// same attribute nodes, but builds its content from
 									// seq3007_seq_. It also passes var22_create_qname and
 									// var23_current, which the first element does not get.
-									current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq3007_seq_(closure.var4_create_qname, closure.var7_create_attribute_qname, closure.var22_create_qname, closure.var23_current, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname, closure.var19_create_attribute_qname, closure.var20_create_attribute_qname, closure.var21_create_attribute_qname));
+									current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq3007_seq_(closure.var4_create_qname, closure.var7_create_attribute_qname, closure.var22_create_qname, closure.var23_current, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname, closure.var19_create_attribute_qname, closure.var20_create_attribute_qname, closure.var21_create_attribute_qname));
 									pos++;
 									return true;
 								}
@@ -135,31 +135,31 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2990_seq_ : System.Collections.IEnumerable
 				{
-					private Dalnezo.Types.QName var1_create_qname;
-					private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-					private Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
-					private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-					private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-					private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-					private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-					private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-					private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-					private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-					private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-					private Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-					private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-					private Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-					private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-					private Dalnezo.Mapforce.IMFNode var16_create_attribute_qname;
-					private Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
-					private Dalnezo.Mapforce.IMFNode var18_create_attribute_qname;
+					private Altova.Types.QName var1_create_qname;
+					private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var3_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var4_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var10_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var12_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var13_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var14_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var15_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var16_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var17_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var18_create_attribute_qname;
 			
 					/// <summary>
 					/// Argument order decides which attribute lands on which cell. var3 goes to the
 					/// Rate cell, var4 to WDVFirstDay, and so on up to var18 for the sixteenth
 					/// cell.
 					/// </summary>
-					public seq2990_seq_( Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, Dalnezo.Mapforce.IMFNode var16_create_attribute_qname, Dalnezo.Mapforce.IMFNode var17_create_attribute_qname, Dalnezo.Mapforce.IMFNode var18_create_attribute_qname )
+					public seq2990_seq_( Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var12_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var14_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname, Altova.Mapforce.IMFNode var16_create_attribute_qname, Altova.Mapforce.IMFNode var17_create_attribute_qname, Altova.Mapforce.IMFNode var18_create_attribute_qname )
 					{
 						this.var1_create_qname = var1_create_qname;
 						this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -187,7 +187,7 @@ namespace XmlToDataSet
 					}
 			
 			
-					private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+					private class Enumerator : Altova.Mapforce.IMFEnumerator
 					{
 						private object current;
 						private int pos;
@@ -244,105 +244,105 @@ namespace XmlToDataSet
 										state = 2;
 										// The shared var2 attribute is passed to every cell, so
 										// each cell carries it alongside its own attribute.
-										current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2991_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
+										current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2991_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
 										pos++;
 										return true;
 									}
 									case 2:
 									{
 										state = 3;
-										current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2992_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
+										current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2992_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
 										pos++;
 										return true;
 									}
 									case 3:
 									{
 										state = 4;
-										current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2993_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
+										current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2993_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
 										pos++;
 										return true;
 									}
 									case 4:
 									{
 										state = 5;
-										current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2994_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
+										current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2994_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
 										pos++;
 										return true;
 									}
 									case 5:
 									{
 										state = 6;
-										current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2995_seq_(closure.var2_create_attribute_qname, closure.var7_create_attribute_qname));
+										current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2995_seq_(closure.var2_create_attribute_qname, closure.var7_create_attribute_qname));
 										pos++;
 										return true;
 									}
 									case 6:
 									{
 										state = 7;
-										current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2996_seq_(closure.var2_create_attribute_qname, closure.var8_create_attribute_qname));
+										current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2996_seq_(closure.var2_create_attribute_qname, closure.var8_create_attribute_qname));
 										pos++;
 										return true;
 									}
 									case 7:
 									{
 										state = 8;
-										current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2997_seq_(closure.var2_create_attribute_qname, closure.var9_create_attribute_qname));
+										current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2997_seq_(closure.var2_create_attribute_qname, closure.var9_create_attribute_qname));
 										pos++;
 										return true;
 									}
 									case 8:
 									{
 										state = 9;
-										current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2998_seq_(closure.var2_create_attribute_qname, closure.var10_create_attribute_qname));
+										current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2998_seq_(closure.var2_create_attribute_qname, closure.var10_create_attribute_qname));
 										pos++;
 										return true;
 									}
 									case 9:
 									{
 										state = 10;
-										current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2999_seq_(closure.var2_create_attribute_qname, closure.var11_create_attribute_qname));
+										current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2999_seq_(closure.var2_create_attribute_qname, closure.var11_create_attribute_qname));
 										pos++;
 										return true;
 									}
 									case 10:
 									{
 										state = 11;
-										current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3000_seq_(closure.var2_create_attribute_qname, closure.var12_create_attribute_qname));
+										current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3000_seq_(closure.var2_create_attribute_qname, closure.var12_create_attribute_qname));
 										pos++;
 										return true;
 									}
 									case 11:
 									{
 										state = 12;
-										current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3001_seq_(closure.var2_create_attribute_qname, closure.var13_create_attribute_qname));
+										current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3001_seq_(closure.var2_create_attribute_qname, closure.var13_create_attribute_qname));
 										pos++;
 										return true;
 									}
 									case 12:
 									{
 										state = 13;
-										current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3002_seq_(closure.var2_create_attribute_qname, closure.var14_create_attribute_qname));
+										current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3002_seq_(closure.var2_create_attribute_qname, closure.var14_create_attribute_qname));
 										pos++;
 										return true;
 									}
 									case 13:
 									{
 										state = 14;
-										current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3003_seq_(closure.var2_create_attribute_qname, closure.var15_create_attribute_qname));
+										current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3003_seq_(closure.var2_create_attribute_qname, closure.var15_create_attribute_qname));
 										pos++;
 										return true;
 									}
 									case 14:
 									{
 										state = 15;
-										current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3004_seq_(closure.var2_create_attribute_qname, closure.var16_create_attribute_qname));
+										current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3004_seq_(closure.var2_create_attribute_qname, closure.var16_create_attribute_qname));
 										pos++;
 										return true;
 									}
 									case 15:
 									{
 										state = 16;
-										current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3005_seq_(closure.var2_create_attribute_qname, closure.var17_create_attribute_qname));
+										current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3005_seq_(closure.var2_create_attribute_qname, closure.var17_create_attribute_qname));
 										pos++;
 										return true;
 									}
@@ -354,7 +354,7 @@ namespace XmlToDataSet
 										// This last cell takes var18, the highest attribute
 										// argument. An extra column would need a new state and a
 										// new argument.
-										current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3006_seq_(closure.var2_create_attribute_qname, closure.var18_create_attribute_qname));
+										current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3006_seq_(closure.var2_create_attribute_qname, closure.var18_create_attribute_qname));
 										pos++;
 										return true;
 									}
@@ -374,15 +374,15 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2991_seq_ : System.Collections.IEnumerable
 				{
-					private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-					private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
 					/// <summary>
 					/// The same pattern is used for every cell class. The first argument is the
 					/// shared attribute and the second is the cell's own, and swapping them swaps
 					/// which attribute is yielded first.
 					/// </summary>
-					public seq2991_seq_( Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname )
+					public seq2991_seq_( Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname )
 					{
 						this.var1_create_attribute_qname = var1_create_attribute_qname;
 						this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -394,7 +394,7 @@ namespace XmlToDataSet
 					}
 			
 			
-					private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+					private class Enumerator : Altova.Mapforce.IMFEnumerator
 					{
 						private object current;
 						private int pos;
@@ -477,10 +477,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2992_seq_ : System.Collections.IEnumerable
 				{
-					private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-					private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-					public seq2992_seq_( Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname )
+					public seq2992_seq_( Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname )
 					{
 						this.var1_create_attribute_qname = var1_create_attribute_qname;
 						this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -492,7 +492,7 @@ namespace XmlToDataSet
 					}
 			
 			
-					private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+					private class Enumerator : Altova.Mapforce.IMFEnumerator
 					{
 						private object current;
 						private int pos;
@@ -568,10 +568,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2993_seq_ : System.Collections.IEnumerable
 				{
-					private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-					private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-					public seq2993_seq_( Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname )
+					public seq2993_seq_( Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname )
 					{
 						this.var1_create_attribute_qname = var1_create_attribute_qname;
 						this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -583,7 +583,7 @@ namespace XmlToDataSet
 					}
 			
 			
-					private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+					private class Enumerator : Altova.Mapforce.IMFEnumerator
 					{
 						private object current;
 						private int pos;
@@ -659,10 +659,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2994_seq_ : System.Collections.IEnumerable
 				{
-					private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-					private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-					public seq2994_seq_( Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname )
+					public seq2994_seq_( Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname )
 					{
 						this.var1_create_attribute_qname = var1_create_attribute_qname;
 						this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -674,7 +674,7 @@ namespace XmlToDataSet
 					}
 			
 			
-					private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+					private class Enumerator : Altova.Mapforce.IMFEnumerator
 					{
 						private object current;
 						private int pos;
@@ -750,10 +750,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2995_seq_ : System.Collections.IEnumerable
 				{
-					private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-					private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-					public seq2995_seq_( Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname )
+					public seq2995_seq_( Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname )
 					{
 						this.var1_create_attribute_qname = var1_create_attribute_qname;
 						this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -765,7 +765,7 @@ namespace XmlToDataSet
 					}
 			
 			
-					private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+					private class Enumerator : Altova.Mapforce.IMFEnumerator
 					{
 						private object current;
 						private int pos;
@@ -841,10 +841,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2996_seq_ : System.Collections.IEnumerable
 				{
-					private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-					private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-					public seq2996_seq_( Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname )
+					public seq2996_seq_( Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname )
 					{
 						this.var1_create_attribute_qname = var1_create_attribute_qname;
 						this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -856,7 +856,7 @@ namespace XmlToDataSet
 					}
 			
 			
-					private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+					private class Enumerator : Altova.Mapforce.IMFEnumerator
 					{
 						private object current;
 						private int pos;
@@ -933,10 +933,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2997_seq_ : System.Collections.IEnumerable
 				{
-					private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-					private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-					public seq2997_seq_( Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname )
+					public seq2997_seq_( Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname )
 					{
 						this.var1_create_attribute_qname = var1_create_attribute_qname;
 						this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -948,7 +948,7 @@ namespace XmlToDataSet
 					}
 			
 			
-					private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+					private class Enumerator : Altova.Mapforce.IMFEnumerator
 					{
 						private object current;
 						private int pos;
@@ -1024,10 +1024,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2998_seq_ : System.Collections.IEnumerable
 				{
-					private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-					private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-					public seq2998_seq_( Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname )
+					public seq2998_seq_( Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname )
 					{
 						this.var1_create_attribute_qname = var1_create_attribute_qname;
 						this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1039,7 +1039,7 @@ namespace XmlToDataSet
 					}
 			
 			
-					private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+					private class Enumerator : Altova.Mapforce.IMFEnumerator
 					{
 						private object current;
 						private int pos;
@@ -1115,10 +1115,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2999_seq_ : System.Collections.IEnumerable
 				{
-					private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-					private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-					public seq2999_seq_( Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname )
+					public seq2999_seq_( Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname )
 					{
 						this.var1_create_attribute_qname = var1_create_attribute_qname;
 						this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1130,7 +1130,7 @@ namespace XmlToDataSet
 					}
 			
 			
-					private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+					private class Enumerator : Altova.Mapforce.IMFEnumerator
 					{
 						private object current;
 						private int pos;
@@ -1206,10 +1206,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq3000_seq_ : System.Collections.IEnumerable
 				{
-					private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-					private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-					public seq3000_seq_( Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname )
+					public seq3000_seq_( Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname )
 					{
 						this.var1_create_attribute_qname = var1_create_attribute_qname;
 						this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1221,7 +1221,7 @@ namespace XmlToDataSet
 					}
 			
 			
-					private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+					private class Enumerator : Altova.Mapforce.IMFEnumerator
 					{
 						private object current;
 						private int pos;
@@ -1297,10 +1297,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq3001_seq_ : System.Collections.IEnumerable
 				{
-					private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-					private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-					public seq3001_seq_( Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname )
+					public seq3001_seq_( Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname )
 					{
 						this.var1_create_attribute_qname = var1_create_attribute_qname;
 						this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1312,7 +1312,7 @@ namespace XmlToDataSet
 					}
 			
 			
-					private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+					private class Enumerator : Altova.Mapforce.IMFEnumerator
 					{
 						private object current;
 						private int pos;
@@ -1389,10 +1389,10 @@ namespace XmlToDataSet
 					/// As in the other cell sequences, the first field holds the attribute shared
 					/// by every cell and the second holds this cell's own attribute.
 					/// </summary>
-					private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-					private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-					public seq3002_seq_( Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname )
+					public seq3002_seq_( Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname )
 					{
 						this.var1_create_attribute_qname = var1_create_attribute_qname;
 						this.var2_create_attribute_qname = var2_create_attribute_qname;

@@ -1,12 +1,12 @@
 using System;
 using System.Collections;
-using Dalnezo.Mapforce;
-using Dalnezo.Types;
-using Dalnezo;
+using Altova.Mapforce;
+using Altova.Types;
+using Altova;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_5 : Altova.TraceProvider
 	{
 		private partial class seq3002_seq_ : System.Collections.IEnumerable
 		{
@@ -23,7 +23,7 @@ namespace XmlToDataSet
 			/// Hand-written state machine in place of an iterator block. State 1 is the start, each
 			/// case returns one item and moves to the next state, and state 0 means finished.
 			/// </summary>
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private object _current;
 				private int _pos;
@@ -118,7 +118,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private object _current;
 				private int _pos;
@@ -198,7 +198,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private object _current;
 				private int _pos;
@@ -277,7 +277,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private object _current;
 				private int _pos;
@@ -356,7 +356,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private object _current;
 				private int _pos;
@@ -479,7 +479,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private object _current;
 				private int _pos;
@@ -530,79 +530,79 @@ namespace XmlToDataSet
 								// CreateElement consumes the sequence lazily, so the XML path
 								// inside each cell builder is only walked when that cell is
 								// produced.
-								_current = Dalnezo.Functions.Core.CreateElement(cellName, new seq3008_seq_(_closure.var2_create_attribute_qname, typeName, source));
+								_current = Altova.Functions.Core.CreateElement(cellName, new seq3008_seq_(_closure.var2_create_attribute_qname, typeName, source));
 								_pos++;
 								return true;
 							case 2:
 								_state = 3;
-								_current = Dalnezo.Functions.Core.CreateElement(cellName, new seq3009_seq_(_closure.var5_create_attribute_qname, typeName, source));
+								_current = Altova.Functions.Core.CreateElement(cellName, new seq3009_seq_(_closure.var5_create_attribute_qname, typeName, source));
 								_pos++;
 								return true;
 							case 3:
 								_state = 4;
-								_current = Dalnezo.Functions.Core.CreateElement(cellName, new seq3010_seq_(_closure.var6_create_attribute_qname, typeName, source));
+								_current = Altova.Functions.Core.CreateElement(cellName, new seq3010_seq_(_closure.var6_create_attribute_qname, typeName, source));
 								_pos++;
 								return true;
 							case 4:
 								_state = 5;
-								_current = Dalnezo.Functions.Core.CreateElement(cellName, new seq3011_seq_(_closure.var7_create_attribute_qname, typeName, source));
+								_current = Altova.Functions.Core.CreateElement(cellName, new seq3011_seq_(_closure.var7_create_attribute_qname, typeName, source));
 								_pos++;
 								return true;
 							case 5:
 								_state = 6;
-								_current = Dalnezo.Functions.Core.CreateElement(cellName, new seq3012_seq_(_closure.var8_create_attribute_qname, typeName, source));
+								_current = Altova.Functions.Core.CreateElement(cellName, new seq3012_seq_(_closure.var8_create_attribute_qname, typeName, source));
 								_pos++;
 								return true;
 							case 6:
 								_state = 7;
-								_current = Dalnezo.Functions.Core.CreateElement(cellName, new seq3013_seq_(_closure.var9_create_attribute_qname, typeName, source));
+								_current = Altova.Functions.Core.CreateElement(cellName, new seq3013_seq_(_closure.var9_create_attribute_qname, typeName, source));
 								_pos++;
 								return true;
 							case 7:
 								_state = 8;
-								_current = Dalnezo.Functions.Core.CreateElement(cellName, new seq3014_seq_(_closure.var10_create_attribute_qname, typeName, source));
+								_current = Altova.Functions.Core.CreateElement(cellName, new seq3014_seq_(_closure.var10_create_attribute_qname, typeName, source));
 								_pos++;
 								return true;
 							case 8:
 								_state = 9;
-								_current = Dalnezo.Functions.Core.CreateElement(cellName, new seq3015_seq_(_closure.var11_create_attribute_qname, typeName, source));
+								_current = Altova.Functions.Core.CreateElement(cellName, new seq3015_seq_(_closure.var11_create_attribute_qname, typeName, source));
 								_pos++;
 								return true;
 							case 9:
 								_state = 10;
-								_current = Dalnezo.Functions.Core.CreateElement(cellName, new seq3016_seq_(_closure.var12_create_attribute_qname, typeName, source));
+								_current = Altova.Functions.Core.CreateElement(cellName, new seq3016_seq_(_closure.var12_create_attribute_qname, typeName, source));
 								_pos++;
 								return true;
 							case 10:
 								_state = 11;
-								_current = Dalnezo.Functions.Core.CreateElement(cellName, new seq3017_seq_(_closure.var13_create_attribute_qname, typeName, source));
+								_current = Altova.Functions.Core.CreateElement(cellName, new seq3017_seq_(_closure.var13_create_attribute_qname, typeName, source));
 								_pos++;
 								return true;
 							case 11:
 								_state = 12;
-								_current = Dalnezo.Functions.Core.CreateElement(cellName, new seq3018_seq_(_closure.var14_create_attribute_qname, typeName, source));
+								_current = Altova.Functions.Core.CreateElement(cellName, new seq3018_seq_(_closure.var14_create_attribute_qname, typeName, source));
 								_pos++;
 								return true;
 							case 12:
 								_state = 13;
-								_current = Dalnezo.Functions.Core.CreateElement(cellName, new seq3019_seq_(_closure.var15_create_attribute_qname, typeName, source));
+								_current = Altova.Functions.Core.CreateElement(cellName, new seq3019_seq_(_closure.var15_create_attribute_qname, typeName, source));
 								_pos++;
 								return true;
 							case 13:
 								_state = 14;
-								_current = Dalnezo.Functions.Core.CreateElement(cellName, new seq3020_seq_(_closure.var16_create_attribute_qname, typeName, source));
+								_current = Altova.Functions.Core.CreateElement(cellName, new seq3020_seq_(_closure.var16_create_attribute_qname, typeName, source));
 								_pos++;
 								return true;
 							case 14:
 								_state = 15;
-								_current = Dalnezo.Functions.Core.CreateElement(cellName, new seq3021_seq_(_closure.var17_create_attribute_qname, typeName, source));
+								_current = Altova.Functions.Core.CreateElement(cellName, new seq3021_seq_(_closure.var17_create_attribute_qname, typeName, source));
 								_pos++;
 								return true;
 							case 15:
 								// Last cell sets the state to 0, so the following MoveNext call
 								// skips the loop and returns false.
 								_state = 0;
-								_current = Dalnezo.Functions.Core.CreateElement(cellName, new seq3022_seq_(_closure.var18_create_attribute_qname, typeName, source));
+								_current = Altova.Functions.Core.CreateElement(cellName, new seq3022_seq_(_closure.var18_create_attribute_qname, typeName, source));
 								_pos++;
 								return true;
 						}
@@ -639,7 +639,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private object _current;
 				private int _pos;
@@ -685,7 +685,7 @@ namespace XmlToDataSet
 								// Second item is the type marker attribute with the fixed value
 								// "n", which marks the cell as numeric. It must come before the
 								// value text so attributes precede content in the created element.
-								_current = Dalnezo.Functions.Core.CreateAttribute(_closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+								_current = Altova.Functions.Core.CreateAttribute(_closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 								_pos++;
 								return true;
 							case 3:
@@ -697,14 +697,14 @@ namespace XmlToDataSet
 								// IntangibleAssets, Rate25 or DepreciationDetail elements after
 								// the first are ignored. All names must be in the Corpmaster
 								// namespace or they do not match.
-								node = (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), node));
-								node = (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IntangibleAssets", "http://incometaxindiaefiling.gov.in/Corpmaster"), node));
-								node = (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate25", "http://incometaxindiaefiling.gov.in/Corpmaster"), node));
-								node = (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), node));
+								node = (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), node));
+								node = (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IntangibleAssets", "http://incometaxindiaefiling.gov.in/Corpmaster"), node));
+								node = (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate25", "http://incometaxindiaefiling.gov.in/Corpmaster"), node));
+								node = (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), node));
 								// WDVFirstDay is the leaf read for this cell. The sibling cell
 								// builders differ from this one only in this last element name, so
 								// the cell order in the row follows which builder each state uses.
-								node = (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("WDVFirstDay", "http://incometaxindiaefiling.gov.in/Corpmaster"), node));
+								node = (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("WDVFirstDay", "http://incometaxindiaefiling.gov.in/Corpmaster"), node));
 								string text = CoreTypes.NodeToString(node);
 								// Value pipeline: parse as decimal, truncate to integer, convert
 								// to unsigned long, then back through decimal and double to text.
@@ -749,7 +749,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private object _current;
 				private int _pos;
@@ -790,18 +790,18 @@ namespace XmlToDataSet
 								return true;
 							case 2:
 								_state = 3;
-								_current = Dalnezo.Functions.Core.CreateAttribute(_closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+								_current = Altova.Functions.Core.CreateAttribute(_closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 								_pos++;
 								return true;
 							case 3:
 							{
 								_state = 0;
 								IMFNode node = _closure.var3_current;
-								node = (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), node));
-								node = (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IntangibleAssets", "http://incometaxindiaefiling.gov.in/Corpmaster"), node));
-								node = (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate25", "http://incometaxindiaefiling.gov.in/Corpmaster"), node));
-								node = (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), node));
-								node = (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AdditionsGrThan180Days", "http://incometaxindiaefiling.gov.in/Corpmaster"), node));
+								node = (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), node));
+								node = (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IntangibleAssets", "http://incometaxindiaefiling.gov.in/Corpmaster"), node));
+								node = (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate25", "http://incometaxindiaefiling.gov.in/Corpmaster"), node));
+								node = (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), node));
+								node = (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AdditionsGrThan180Days", "http://incometaxindiaefiling.gov.in/Corpmaster"), node));
 								string text = CoreTypes.NodeToString(node);
 								_current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(text))))));
 								_pos++;
@@ -839,7 +839,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private object _current;
 				private int _pos;
@@ -880,18 +880,18 @@ namespace XmlToDataSet
 								return true;
 							case 2:
 								_state = 3;
-								_current = Dalnezo.Functions.Core.CreateAttribute(_closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+								_current = Altova.Functions.Core.CreateAttribute(_closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 								_pos++;
 								return true;
 							case 3:
 							{
 								_state = 0;
 								IMFNode node = _closure.var3_current;
-								node = (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), node));
-								node = (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IntangibleAssets", "http://incometaxindiaefiling.gov.in/Corpmaster"), node));
-								node = (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate25", "http://incometaxindiaefiling.gov.in/Corpmaster"), node));
-								node = (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), node));
-								node = (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("RealizationTotalPeriod", "http://incometaxindiaefiling.gov.in/Corpmaster"), node));
+								node = (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), node));
+								node = (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IntangibleAssets", "http://incometaxindiaefiling.gov.in/Corpmaster"), node));
+								node = (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate25", "http://incometaxindiaefiling.gov.in/Corpmaster"), node));
+								node = (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), node));
+								node = (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("RealizationTotalPeriod", "http://incometaxindiaefiling.gov.in/Corpmaster"), node));
 								string text = CoreTypes.NodeToString(node);
 								_current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(text))))));
 								_pos++;
@@ -929,7 +929,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private object _current;
 				private int _pos;
@@ -970,18 +970,18 @@ namespace XmlToDataSet
 								return true;
 							case 2:
 								_state = 3;
-								_current = Dalnezo.Functions.Core.CreateAttribute(_closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+								_current = Altova.Functions.Core.CreateAttribute(_closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 								_pos++;
 								return true;
 							case 3:
 							{
 								_state = 0;
 								IMFNode node = _closure.var3_current;
-								node = (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), node));
-								node = (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IntangibleAssets", "http://incometaxindiaefiling.gov.in/Corpmaster"), node));
-								node = (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate25", "http://incometaxindiaefiling.gov.in/Corpmaster"), node));
-								node = (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), node));
-								node = (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("FullRateDeprAmt", "http://incometaxindiaefiling.gov.in/Corpmaster"), node));
+								node = (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), node));
+								node = (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IntangibleAssets", "http://incometaxindiaefiling.gov.in/Corpmaster"), node));
+								node = (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate25", "http://incometaxindiaefiling.gov.in/Corpmaster"), node));
+								node = (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), node));
+								node = (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("FullRateDeprAmt", "http://incometaxindiaefiling.gov.in/Corpmaster"), node));
 								string text = CoreTypes.NodeToString(node);
 								_current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(text))))));
 								_pos++;

@@ -2,10 +2,10 @@ namespace XmlToDataSet {
 	using System.Collections;
 	using System.Collections.Generic;
 	using System.Web;
-	using Dalnezo.Types;
-	using Dalnezo.Mapforce;
+	using Altova.Types;
+	using Altova.Mapforce;
 	
-	public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {
+	public partial class MappingMapToExcel_file_5 : Altova.TraceProvider {
 	
 		private partial class seq3028_seq_ : System.Collections.IEnumerable {
 			private partial class Enumerator : IMFEnumerator {

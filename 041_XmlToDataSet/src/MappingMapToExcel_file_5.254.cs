@@ -1,11 +1,11 @@
 namespace XmlToDataSet {
 	using System.Collections;
 	using System.Xml.Schema;
-	using Dalnezo.Types;
-	using Dalnezo.Mapforce;
-	using Dalnezo.Functions;
+	using Altova.Types;
+	using Altova.Mapforce;
+	using Altova.Functions;
 	
-	using Dalnezo;
+	using Altova;
 	
 	
 	#region Mapping Link Class

@@ -1,6 +1,6 @@
 namespace XmlToDataSet
 {
-    public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
+    public partial class MappingMapToExcel_file_5 : Altova.TraceProvider
     {
         
         
@@ -11,7 +11,7 @@ namespace XmlToDataSet
             /// same output again. Several values are passed on to more than one child sequence, so
             /// the parameter order must match the use sites in MoveNext.
             /// </summary>
-            public seq3060_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_element_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Mapforce.IMFNode var4_create_element_qname, Dalnezo.Mapforce.IMFNode var5_create_element_qname, Dalnezo.Mapforce.IMFNode var6_create_element_qname, Dalnezo.Mapforce.IMFNode var7_create_element_qname, Dalnezo.Mapforce.IMFNode var8_create_element_qname, Dalnezo.Mapforce.IMFNode var9_create_element_qname, Dalnezo.Mapforce.IMFNode var10_create_element_qname, Dalnezo.Mapforce.IMFNode var11_create_element_qname, Dalnezo.Types.QName var12_create_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, Dalnezo.Mapforce.IMFNode var16_create_attribute_qname, Dalnezo.Mapforce.IMFNode var17_create_element_qname, Dalnezo.Mapforce.IMFNode var18_create_element_qname, Dalnezo.Mapforce.IMFNode var19_create_element_qname, Dalnezo.Mapforce.IMFNode var20_create_element_qname, Dalnezo.Mapforce.IMFNode var21_create_element_qname, System.Collections.IEnumerable var22_filter_elements_qname, Dalnezo.Mapforce.IMFNode var23_create_attribute_qname, Dalnezo.Types.QName var24_create_qname, Dalnezo.Mapforce.IMFNode var25_create_attribute_qname, Dalnezo.Mapforce.IMFNode var26_create_attribute_qname, Dalnezo.Mapforce.IMFNode var27_create_attribute_qname, Dalnezo.Mapforce.IMFNode var28_create_attribute_qname, Dalnezo.Mapforce.IMFNode var29_create_attribute_qname, Dalnezo.Mapforce.IMFNode var30_create_attribute_qname, Dalnezo.Mapforce.IMFNode var31_create_attribute_qname, Dalnezo.Mapforce.IMFNode var32_create_attribute_qname, Dalnezo.Mapforce.IMFNode var33_create_attribute_qname, Dalnezo.Mapforce.IMFNode var34_create_attribute_qname, Dalnezo.Mapforce.IMFNode var35_create_attribute_qname, Dalnezo.Mapforce.IMFNode var36_create_attribute_qname)
+            public seq3060_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_element_qname, Altova.Types.QName var3_create_qname, Altova.Mapforce.IMFNode var4_create_element_qname, Altova.Mapforce.IMFNode var5_create_element_qname, Altova.Mapforce.IMFNode var6_create_element_qname, Altova.Mapforce.IMFNode var7_create_element_qname, Altova.Mapforce.IMFNode var8_create_element_qname, Altova.Mapforce.IMFNode var9_create_element_qname, Altova.Mapforce.IMFNode var10_create_element_qname, Altova.Mapforce.IMFNode var11_create_element_qname, Altova.Types.QName var12_create_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var14_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname, Altova.Mapforce.IMFNode var16_create_attribute_qname, Altova.Mapforce.IMFNode var17_create_element_qname, Altova.Mapforce.IMFNode var18_create_element_qname, Altova.Mapforce.IMFNode var19_create_element_qname, Altova.Mapforce.IMFNode var20_create_element_qname, Altova.Mapforce.IMFNode var21_create_element_qname, System.Collections.IEnumerable var22_filter_elements_qname, Altova.Mapforce.IMFNode var23_create_attribute_qname, Altova.Types.QName var24_create_qname, Altova.Mapforce.IMFNode var25_create_attribute_qname, Altova.Mapforce.IMFNode var26_create_attribute_qname, Altova.Mapforce.IMFNode var27_create_attribute_qname, Altova.Mapforce.IMFNode var28_create_attribute_qname, Altova.Mapforce.IMFNode var29_create_attribute_qname, Altova.Mapforce.IMFNode var30_create_attribute_qname, Altova.Mapforce.IMFNode var31_create_attribute_qname, Altova.Mapforce.IMFNode var32_create_attribute_qname, Altova.Mapforce.IMFNode var33_create_attribute_qname, Altova.Mapforce.IMFNode var34_create_attribute_qname, Altova.Mapforce.IMFNode var35_create_attribute_qname, Altova.Mapforce.IMFNode var36_create_attribute_qname)
             {
                 this.var1_create_qname = var1_create_qname;
                 this.var2_create_element_qname = var2_create_element_qname;
@@ -64,7 +64,7 @@ namespace XmlToDataSet
             /// Lazy state machine that yields the section's four items in a fixed order: the marker
             /// attribute, a prebuilt element, the header row, then the joined data row element.
             /// </summary>
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 private object current;
                 private int pos;
@@ -118,7 +118,7 @@ namespace XmlToDataSet
                             // with the literal "DEP" as its value.
                             case 1:
                                 this.state = 2;
-                                this.current = Dalnezo.Functions.Core.CreateAttribute(this.closure.var1_create_qname, Dalnezo.Functions.Core.Box("DEP"));
+                                this.current = Altova.Functions.Core.CreateAttribute(this.closure.var1_create_qname, Altova.Functions.Core.Box("DEP"));
                                 // pos counts the items yielded so far. It is 1 after the first
                                 // item and 4 after the last.
                                 ++this.pos;
@@ -132,7 +132,7 @@ namespace XmlToDataSet
                             // seq3061_seq_ child sequence is itself enumerated lazily.
                             case 3:
                                 this.state = 4;
-                                this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new seq3061_seq_(this.closure.var4_create_element_qname, this.closure.var5_create_element_qname, this.closure.var6_create_element_qname, this.closure.var7_create_element_qname, this.closure.var8_create_element_qname, this.closure.var9_create_element_qname, this.closure.var10_create_element_qname, this.closure.var11_create_element_qname, this.closure.var12_create_qname, this.closure.var13_create_attribute_qname, this.closure.var14_create_attribute_qname, this.closure.var15_create_attribute_qname, this.closure.var16_create_attribute_qname, this.closure.var17_create_element_qname, this.closure.var18_create_element_qname, this.closure.var19_create_element_qname, this.closure.var20_create_element_qname, this.closure.var21_create_element_qname));
+                                this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new seq3061_seq_(this.closure.var4_create_element_qname, this.closure.var5_create_element_qname, this.closure.var6_create_element_qname, this.closure.var7_create_element_qname, this.closure.var8_create_element_qname, this.closure.var9_create_element_qname, this.closure.var10_create_element_qname, this.closure.var11_create_element_qname, this.closure.var12_create_qname, this.closure.var13_create_attribute_qname, this.closure.var14_create_attribute_qname, this.closure.var15_create_attribute_qname, this.closure.var16_create_attribute_qname, this.closure.var17_create_element_qname, this.closure.var18_create_element_qname, this.closure.var19_create_element_qname, this.closure.var20_create_element_qname, this.closure.var21_create_element_qname));
                                 ++this.pos;
                                 return true;
                             // This is the last state. It sets state to 0 so the next MoveNext
@@ -141,7 +141,7 @@ namespace XmlToDataSet
                             // that the header's total cells use.
                             case 4:
                                 this.state = 0;
-                                this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new seq3065_join(this.closure.var22_filter_elements_qname, this.closure.var12_create_qname, this.closure.var23_create_attribute_qname, this.closure.var24_create_qname, this.closure.var25_create_attribute_qname, this.closure.var26_create_attribute_qname, this.closure.var27_create_attribute_qname, this.closure.var28_create_attribute_qname, this.closure.var29_create_attribute_qname, this.closure.var30_create_attribute_qname, this.closure.var31_create_attribute_qname, this.closure.var14_create_attribute_qname, this.closure.var15_create_attribute_qname, this.closure.var16_create_attribute_qname, this.closure.var32_create_attribute_qname, this.closure.var33_create_attribute_qname, this.closure.var34_create_attribute_qname, this.closure.var35_create_attribute_qname, this.closure.var36_create_attribute_qname));
+                                this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new seq3065_join(this.closure.var22_filter_elements_qname, this.closure.var12_create_qname, this.closure.var23_create_attribute_qname, this.closure.var24_create_qname, this.closure.var25_create_attribute_qname, this.closure.var26_create_attribute_qname, this.closure.var27_create_attribute_qname, this.closure.var28_create_attribute_qname, this.closure.var29_create_attribute_qname, this.closure.var30_create_attribute_qname, this.closure.var31_create_attribute_qname, this.closure.var14_create_attribute_qname, this.closure.var15_create_attribute_qname, this.closure.var16_create_attribute_qname, this.closure.var32_create_attribute_qname, this.closure.var33_create_attribute_qname, this.closure.var34_create_attribute_qname, this.closure.var35_create_attribute_qname, this.closure.var36_create_attribute_qname));
                                 ++this.pos;
                                 return true;
                         }
@@ -161,31 +161,31 @@ namespace XmlToDataSet
         /// </summary>
         private class seq3061_seq_ : System.Collections.IEnumerable
         {
-            private Dalnezo.Mapforce.IMFNode var1_create_element_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_element_qname;
-            private Dalnezo.Mapforce.IMFNode var3_create_element_qname;
-            private Dalnezo.Mapforce.IMFNode var4_create_element_qname;
-            private Dalnezo.Mapforce.IMFNode var5_create_element_qname;
-            private Dalnezo.Mapforce.IMFNode var6_create_element_qname;
-            private Dalnezo.Mapforce.IMFNode var7_create_element_qname;
-            private Dalnezo.Mapforce.IMFNode var8_create_element_qname;
-            private Dalnezo.Types.QName var9_create_qname;
-            private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var14_create_element_qname;
-            private Dalnezo.Mapforce.IMFNode var15_create_element_qname;
-            private Dalnezo.Mapforce.IMFNode var16_create_element_qname;
-            private Dalnezo.Mapforce.IMFNode var17_create_element_qname;
-            private Dalnezo.Mapforce.IMFNode var18_create_element_qname;
+            private Altova.Mapforce.IMFNode var1_create_element_qname;
+            private Altova.Mapforce.IMFNode var2_create_element_qname;
+            private Altova.Mapforce.IMFNode var3_create_element_qname;
+            private Altova.Mapforce.IMFNode var4_create_element_qname;
+            private Altova.Mapforce.IMFNode var5_create_element_qname;
+            private Altova.Mapforce.IMFNode var6_create_element_qname;
+            private Altova.Mapforce.IMFNode var7_create_element_qname;
+            private Altova.Mapforce.IMFNode var8_create_element_qname;
+            private Altova.Types.QName var9_create_qname;
+            private Altova.Mapforce.IMFNode var10_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var12_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var13_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var14_create_element_qname;
+            private Altova.Mapforce.IMFNode var15_create_element_qname;
+            private Altova.Mapforce.IMFNode var16_create_element_qname;
+            private Altova.Mapforce.IMFNode var17_create_element_qname;
+            private Altova.Mapforce.IMFNode var18_create_element_qname;
             
             /// <summary>
             /// Parameter positions decide the column order in the output row. Swapping two
             /// arguments moves cells without any compile error, because most of them share the same
             /// type.
             /// </summary>
-            public seq3061_seq_(Dalnezo.Mapforce.IMFNode var1_create_element_qname, Dalnezo.Mapforce.IMFNode var2_create_element_qname, Dalnezo.Mapforce.IMFNode var3_create_element_qname, Dalnezo.Mapforce.IMFNode var4_create_element_qname, Dalnezo.Mapforce.IMFNode var5_create_element_qname, Dalnezo.Mapforce.IMFNode var6_create_element_qname, Dalnezo.Mapforce.IMFNode var7_create_element_qname, Dalnezo.Mapforce.IMFNode var8_create_element_qname, Dalnezo.Types.QName var9_create_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var14_create_element_qname, Dalnezo.Mapforce.IMFNode var15_create_element_qname, Dalnezo.Mapforce.IMFNode var16_create_element_qname, Dalnezo.Mapforce.IMFNode var17_create_element_qname, Dalnezo.Mapforce.IMFNode var18_create_element_qname)
+            public seq3061_seq_(Altova.Mapforce.IMFNode var1_create_element_qname, Altova.Mapforce.IMFNode var2_create_element_qname, Altova.Mapforce.IMFNode var3_create_element_qname, Altova.Mapforce.IMFNode var4_create_element_qname, Altova.Mapforce.IMFNode var5_create_element_qname, Altova.Mapforce.IMFNode var6_create_element_qname, Altova.Mapforce.IMFNode var7_create_element_qname, Altova.Mapforce.IMFNode var8_create_element_qname, Altova.Types.QName var9_create_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var12_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var14_create_element_qname, Altova.Mapforce.IMFNode var15_create_element_qname, Altova.Mapforce.IMFNode var16_create_element_qname, Altova.Mapforce.IMFNode var17_create_element_qname, Altova.Mapforce.IMFNode var18_create_element_qname)
             {
                 this.var1_create_element_qname = var1_create_element_qname;
                 this.var2_create_element_qname = var2_create_element_qname;
@@ -212,7 +212,7 @@ namespace XmlToDataSet
                 return new Enumerator(this);
             }
             
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 private object current;
                 private int pos;
@@ -303,20 +303,20 @@ namespace XmlToDataSet
                             case 9:
                                 this.state = 10;
                                 // The first total cell carries the text "Build5Total".
-                                this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var9_create_qname, new seq3062_seq_(this.closure.var10_create_attribute_qname, this.closure.var11_create_attribute_qname));
+                                this.current = Altova.Functions.Core.CreateElement(this.closure.var9_create_qname, new seq3062_seq_(this.closure.var10_create_attribute_qname, this.closure.var11_create_attribute_qname));
                                 ++this.pos;
                                 return true;
                             case 10:
                                 this.state = 11;
                                 // The second total cell carries the text "Build10Total".
-                                this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var9_create_qname, new seq3063_seq_(this.closure.var10_create_attribute_qname, this.closure.var12_create_attribute_qname));
+                                this.current = Altova.Functions.Core.CreateElement(this.closure.var9_create_qname, new seq3063_seq_(this.closure.var10_create_attribute_qname, this.closure.var12_create_attribute_qname));
                                 ++this.pos;
                                 return true;
                             case 11:
                                 this.state = 12;
                                 // The third total cell carries the text "Build100Total". These
                                 // three cells are always built in this order: 5, 10, 100.
-                                this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var9_create_qname, new seq3064_seq_(this.closure.var10_create_attribute_qname, this.closure.var13_create_attribute_qname));
+                                this.current = Altova.Functions.Core.CreateElement(this.closure.var9_create_qname, new seq3064_seq_(this.closure.var10_create_attribute_qname, this.closure.var13_create_attribute_qname));
                                 ++this.pos;
                                 return true;
                             case 12:
@@ -363,10 +363,10 @@ namespace XmlToDataSet
         /// </summary>
         private class seq3062_seq_ : System.Collections.IEnumerable
         {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
             
-            public seq3062_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+            public seq3062_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -377,7 +377,7 @@ namespace XmlToDataSet
                 return new Enumerator(this);
             }
             
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 private object current;
                 private int pos;
@@ -454,10 +454,10 @@ namespace XmlToDataSet
         /// </summary>
         private class seq3063_seq_ : System.Collections.IEnumerable
         {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
             
-            public seq3063_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+            public seq3063_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -468,7 +468,7 @@ namespace XmlToDataSet
                 return new Enumerator(this);
             }
             
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 private object current;
                 private int pos;
@@ -544,10 +544,10 @@ namespace XmlToDataSet
         /// </summary>
         private class seq3064_seq_ : System.Collections.IEnumerable
         {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
             
-            public seq3064_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+            public seq3064_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -558,7 +558,7 @@ namespace XmlToDataSet
                 return new Enumerator(this);
             }
             
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 private object current;
                 private int pos;
@@ -635,30 +635,30 @@ namespace XmlToDataSet
             /// join's enumerator advances, not when the join is constructed.
             /// </summary>
             private System.Collections.IEnumerable var1_filter_elements_qname;
-            private Dalnezo.Types.QName var3_create_qname;
-            private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-            private Dalnezo.Types.QName var5_create_qname;
-            private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var21_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var23_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var25_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var27_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var29_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var31_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var33_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var35_create_attribute_qname;
+            private Altova.Types.QName var3_create_qname;
+            private Altova.Mapforce.IMFNode var4_create_attribute_qname;
+            private Altova.Types.QName var5_create_qname;
+            private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var13_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var15_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var17_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var19_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var21_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var23_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var25_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var27_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var29_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var31_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var33_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var35_create_attribute_qname;
             
             /// <summary>
             /// Only the odd-numbered names are kept here. The parameter list still has to match the
             /// argument order at the caller in seq3060_seq_.
             /// </summary>
-            public seq3065_join(System.Collections.IEnumerable var1_filter_elements_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Types.QName var5_create_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, Dalnezo.Mapforce.IMFNode var17_create_attribute_qname, Dalnezo.Mapforce.IMFNode var19_create_attribute_qname, Dalnezo.Mapforce.IMFNode var21_create_attribute_qname, Dalnezo.Mapforce.IMFNode var23_create_attribute_qname, Dalnezo.Mapforce.IMFNode var25_create_attribute_qname, Dalnezo.Mapforce.IMFNode var27_create_attribute_qname, Dalnezo.Mapforce.IMFNode var29_create_attribute_qname, Dalnezo.Mapforce.IMFNode var31_create_attribute_qname, Dalnezo.Mapforce.IMFNode var33_create_attribute_qname, Dalnezo.Mapforce.IMFNode var35_create_attribute_qname)
+            public seq3065_join(System.Collections.IEnumerable var1_filter_elements_qname, Altova.Types.QName var3_create_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Types.QName var5_create_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname, Altova.Mapforce.IMFNode var17_create_attribute_qname, Altova.Mapforce.IMFNode var19_create_attribute_qname, Altova.Mapforce.IMFNode var21_create_attribute_qname, Altova.Mapforce.IMFNode var23_create_attribute_qname, Altova.Mapforce.IMFNode var25_create_attribute_qname, Altova.Mapforce.IMFNode var27_create_attribute_qname, Altova.Mapforce.IMFNode var29_create_attribute_qname, Altova.Mapforce.IMFNode var31_create_attribute_qname, Altova.Mapforce.IMFNode var33_create_attribute_qname, Altova.Mapforce.IMFNode var35_create_attribute_qname)
             {
                 this.var1_filter_elements_qname = var1_filter_elements_qname;
                 this.var3_create_qname = var3_create_qname;
@@ -690,7 +690,7 @@ namespace XmlToDataSet
                 return new Enumerator(this);
             }
             
-            private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private partial class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 private object current;
                 private int pos;

@@ -3,9 +3,9 @@ namespace XmlToDataSet {
 	using System.Collections.Generic;
 	using System.Xml.XPath;
 	using System.Xml.Xsl;
-	using Dalnezo;
-	using Dalnezo.Types;
-	using Dalnezo.Mapforce;
+	using Altova;
+	using Altova.Types;
+	using Altova.Mapforce;
 	
 	public partial class MappingMapToExcel_file_5: TraceProvider {
 		private partial class seq3113_seq_: IEnumerable {
@@ -116,7 +116,7 @@ namespace XmlToDataSet {
 							// A new attribute is created with a fixed text value each time this
 							// state is reached, so separate enumerations do not share this
 							// attribute.
-							current = Dalnezo.Functions.Core.CreateAttribute(closure.var1_create_qname, Dalnezo.Functions.Core.Box("DCG"));
+							current = Altova.Functions.Core.CreateAttribute(closure.var1_create_qname, Altova.Functions.Core.Box("DCG"));
 							pos++;
 							return true;
 						case 2:
@@ -129,7 +129,7 @@ namespace XmlToDataSet {
 							// This builds the header element. var12 goes to seq3114_seq_ as its
 							// row element name, and var13 to var16 become the row attributes
 							// there, in that order.
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq3114_seq_(closure.var4_create_element_qname, closure.var5_create_element_qname, closure.var6_create_element_qname, closure.var7_create_element_qname, closure.var8_create_element_qname, closure.var9_create_element_qname, closure.var10_create_element_qname, closure.var11_create_element_qname, closure.var12_create_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_element_qname, closure.var18_create_element_qname, closure.var19_create_element_qname, closure.var20_create_element_qname, closure.var21_create_element_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq3114_seq_(closure.var4_create_element_qname, closure.var5_create_element_qname, closure.var6_create_element_qname, closure.var7_create_element_qname, closure.var8_create_element_qname, closure.var9_create_element_qname, closure.var10_create_element_qname, closure.var11_create_element_qname, closure.var12_create_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_element_qname, closure.var18_create_element_qname, closure.var19_create_element_qname, closure.var20_create_element_qname, closure.var21_create_element_qname));
 							pos++;
 							return true;
 						case 4:
@@ -137,7 +137,7 @@ namespace XmlToDataSet {
 							// This builds the second element under the same name as the header.
 							// var12 and var14 to var16 are reused here, so the joined rows share
 							// the row name and three attribute nodes with the header block.
-							current =Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq3118_join(closure.var22_filter_elements_qname, closure.var12_create_qname, closure.var23_create_attribute_qname, closure.var24_create_qname, closure.var25_create_attribute_qname, closure.var26_create_attribute_qname, closure.var27_create_attribute_qname, closure.var28_create_attribute_qname, closure.var29_create_attribute_qname, closure.var30_create_attribute_qname, closure.var31_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var32_create_attribute_qname, closure.var33_create_attribute_qname, closure.var34_create_attribute_qname, closure.var35_create_attribute_qname, closure.var36_create_attribute_qname));
+							current =Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq3118_join(closure.var22_filter_elements_qname, closure.var12_create_qname, closure.var23_create_attribute_qname, closure.var24_create_qname, closure.var25_create_attribute_qname, closure.var26_create_attribute_qname, closure.var27_create_attribute_qname, closure.var28_create_attribute_qname, closure.var29_create_attribute_qname, closure.var30_create_attribute_qname, closure.var31_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var32_create_attribute_qname, closure.var33_create_attribute_qname, closure.var34_create_attribute_qname, closure.var35_create_attribute_qname, closure.var36_create_attribute_qname));
 							pos++;
 							return true;
 					}
@@ -279,21 +279,21 @@ namespace XmlToDataSet {
 							state = 10;
 							// The first total row gets the shared attribute var10 followed by
 							// var11.
-							current = Dalnezo.Functions.Core.CreateElement(closure.var9_create_qname, new seq3115_seq_(closure.var10_create_attribute_qname, closure.var11_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var9_create_qname, new seq3115_seq_(closure.var10_create_attribute_qname, closure.var11_create_attribute_qname));
 							pos++;
 							return true;
 						case 10:
 							state = 11;
 							// The second total row reuses var10 and var9 as the first row does,
 							// and only the second attribute changes to var12.
-							current = Dalnezo.Functions.Core.CreateElement(closure.var9_create_qname, new seq3116_seq_(closure.var10_create_attribute_qname, closure.var12_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var9_create_qname, new seq3116_seq_(closure.var10_create_attribute_qname, closure.var12_create_attribute_qname));
 							pos++;
 							return true;
 						case 11:
 							state = 12;
 							// The third total row reuses var10 with var13. These three rows always
 							// appear in the order 5, 10 and 100 percent.
-							current = Dalnezo.Functions.Core.CreateElement(closure.var9_create_qname, new seq3117_seq_(closure.var10_create_attribute_qname, closure.var13_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var9_create_qname, new seq3117_seq_(closure.var10_create_attribute_qname, closure.var13_create_attribute_qname));
 							pos++;
 							return true;
 						case 12:

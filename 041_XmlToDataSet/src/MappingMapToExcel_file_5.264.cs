@@ -6,12 +6,12 @@ using System.Collections;
 using System.Web;
 namespace XmlToDataSet
 {
-  public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
+  public partial class MappingMapToExcel_file_5 : Altova.TraceProvider
   {
     private partial class seq3134_filter: IEnumerable
     {
       
-      private partial class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+      private partial class Enumerator: Altova.Mapforce.IMFEnumerator
       {
         public bool MoveNext()
         {
@@ -39,7 +39,7 @@ namespace XmlToDataSet
               // PlantMachinerySummaryCG all exist along the first-match path. Only the first
               // ScheduleDCG and first summary are checked, so a later sibling with the summary
               // does not qualify the return.
-              if(Dalnezo.Functions.Core.Exists((Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PlantMachinerySummaryCG","http://incometaxindiaefiling.gov.in/Corpmaster"),((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("SummaryFromDeprSchCG","http://incometaxindiaefiling.gov.in/Corpmaster"),((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDCG","http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))))))))
+              if(Altova.Functions.Core.Exists((Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PlantMachinerySummaryCG","http://incometaxindiaefiling.gov.in/Corpmaster"),((Altova.Mapforce.IMFNode)Altova.Functions.Core.First((Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("SummaryFromDeprSchCG","http://incometaxindiaefiling.gov.in/Corpmaster"),((Altova.Mapforce.IMFNode)Altova.Functions.Core.First((Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDCG","http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)var2_filter.Current))))))))))))
               {
                 break;
               }
@@ -61,7 +61,7 @@ namespace XmlToDataSet
             
             // The inner enumerator is released as soon as it is exhausted, and the field is nulled
             // so a later Dispose does not release it twice.
-            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+            Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
             var2_filter = null;
             return false;
           }
@@ -74,7 +74,7 @@ namespace XmlToDataSet
         /// </summary>
         public void Dispose()
         {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
           var2_filter = null;
         }
       }
@@ -100,7 +100,7 @@ namespace XmlToDataSet
         return new Enumerator(this);
       }
       
-      private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator: Altova.Mapforce.IMFEnumerator
       {
         private object current;
         private int pos;
@@ -140,7 +140,7 @@ namespace XmlToDataSet
             state = 2;
             // Only the first node of the supplied sequence is searched. Any further nodes in that
             // sequence are ignored.
-            var2_filter_elements_qname = (Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR5","http://incometaxindiaefiling.gov.in/ITR5"),((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)))).GetEnumerator();
+            var2_filter_elements_qname = (Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR5","http://incometaxindiaefiling.gov.in/ITR5"),((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)))).GetEnumerator();
             break;
             
             case 2:
@@ -152,7 +152,7 @@ namespace XmlToDataSet
                 state = 3;
                 break;
               }
-              if(Dalnezo.Functions.Core.Exists((Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDCG","http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))))
+              if(Altova.Functions.Core.Exists((Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDCG","http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))))
               {
                 break;
               }
@@ -168,7 +168,7 @@ namespace XmlToDataSet
             case 3:
             state = 0;
             
-            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+            Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
             var2_filter_elements_qname = null;
             return false;
           }
@@ -177,7 +177,7 @@ namespace XmlToDataSet
         
         public void Dispose()
         {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
           var2_filter_elements_qname = null;
         }
         
@@ -198,14 +198,14 @@ namespace XmlToDataSet
     /// </summary>
     private class seq3136_seq_: IEnumerable
     {
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Types.QName var2_create_qname;
-      private Dalnezo.Mapforce.IMFNode var3_current;
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Types.QName var2_create_qname;
+      private Altova.Mapforce.IMFNode var3_current;
       
       public seq3136_seq_(
-        Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,
-        Dalnezo.Types.QName var2_create_qname,
-        Dalnezo.Mapforce.IMFNode var3_current)
+        Altova.Mapforce.IMFNode var1_create_attribute_qname,
+        Altova.Types.QName var2_create_qname,
+        Altova.Mapforce.IMFNode var3_current)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_qname = var2_create_qname;
@@ -217,7 +217,7 @@ namespace XmlToDataSet
         return new Enumerator(this);
       }
       
-      private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator: Altova.Mapforce.IMFEnumerator
       {
         private object current;
         private int pos;
@@ -258,7 +258,7 @@ namespace XmlToDataSet
             case 2:
             state = 3;
             // The "n" value is boxed into a new attribute named by the stored qualified name.
-            current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname,(Dalnezo.Functions.Core.Box("n")));
+            current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname,(Altova.Functions.Core.Box("n")));
             pos++;
             return true;
             
@@ -269,7 +269,7 @@ namespace XmlToDataSet
             // missing or non-numeric DeprBlockTot80Percent makes the parse step fail rather than
             // yield zero. Values beyond the long range cannot survive the narrowing step.
             current = 
-              (Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.LongToDecimal(Dalnezo.CoreTypes.DecimalToLong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeprBlockTot80Percent","http://incometaxindiaefiling.gov.in/Corpmaster"),((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PlantMachinerySummaryCG","http://incometaxindiaefiling.gov.in/Corpmaster"),((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("SummaryFromDeprSchCG","http://incometaxindiaefiling.gov.in/Corpmaster"),((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDCG","http://incometaxindiaefiling.gov.in/Corpmaster"),closure.var3_current))))))))))))))))))));
+              (Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.LongToDecimal(Altova.CoreTypes.DecimalToLong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeprBlockTot80Percent","http://incometaxindiaefiling.gov.in/Corpmaster"),((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PlantMachinerySummaryCG","http://incometaxindiaefiling.gov.in/Corpmaster"),((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("SummaryFromDeprSchCG","http://incometaxindiaefiling.gov.in/Corpmaster"),((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDCG","http://incometaxindiaefiling.gov.in/Corpmaster"),closure.var3_current))))))))))))))))))));
             pos++;
             return true;
           }
@@ -313,7 +313,7 @@ namespace XmlToDataSet
         return new Enumerator(this);
       }
       
-      private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator: Altova.Mapforce.IMFEnumerator
       {
         private object current;
         private int pos;
@@ -358,7 +358,7 @@ namespace XmlToDataSet
                 state = 3;
                 break;
               }
-              if(Dalnezo.Functions.Core.Exists((Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PlantMachinerySummaryCG","http://incometaxindiaefiling.gov.in/Corpmaster"),((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("SummaryFromDeprSchCG","http://incometaxindiaefiling.gov.in/Corpmaster"),((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDCG","http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))))))))
+              if(Altova.Functions.Core.Exists((Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PlantMachinerySummaryCG","http://incometaxindiaefiling.gov.in/Corpmaster"),((Altova.Mapforce.IMFNode)Altova.Functions.Core.First((Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("SummaryFromDeprSchCG","http://incometaxindiaefiling.gov.in/Corpmaster"),((Altova.Mapforce.IMFNode)Altova.Functions.Core.First((Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDCG","http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)var2_filter.Current))))))))))))
               {
                 break;
               }
@@ -374,7 +374,7 @@ namespace XmlToDataSet
             case 3:
             state = 0;
             
-            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+            Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
             var2_filter = null;
             return false;
           }
@@ -383,7 +383,7 @@ namespace XmlToDataSet
         
         public void Dispose()
         {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
           var2_filter = null;
         }
         
@@ -416,7 +416,7 @@ namespace XmlToDataSet
         return new Enumerator(this);
       }
       
-      private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator: Altova.Mapforce.IMFEnumerator
       {
         private object current;
         private int pos;
@@ -450,7 +450,7 @@ namespace XmlToDataSet
           {
             case 1:
             state = 2;
-            var2_filter_elements_qname = (Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR5","http://incometaxindiaefiling.gov.in/ITR5"),((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)))).GetEnumerator();
+            var2_filter_elements_qname = (Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR5","http://incometaxindiaefiling.gov.in/ITR5"),((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)))).GetEnumerator();
             break;
             
             case 2:
@@ -462,7 +462,7 @@ namespace XmlToDataSet
                 state = 3;
                 break;
               }
-              if(Dalnezo.Functions.Core.Exists((Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDCG","http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))))
+              if(Altova.Functions.Core.Exists((Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDCG","http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))))
               {
                 break;
               }
@@ -478,7 +478,7 @@ namespace XmlToDataSet
             case 3:
             state = 0;
             
-            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+            Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
             var2_filter_elements_qname = null;
             return false;
           }
@@ -487,7 +487,7 @@ namespace XmlToDataSet
         
         public void Dispose()
         {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
           var2_filter_elements_qname = null;
         }
         
@@ -507,14 +507,14 @@ namespace XmlToDataSet
     /// </summary>
     private class seq3139_seq_: IEnumerable
     {
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Types.QName var2_create_qname;
-      private Dalnezo.Mapforce.IMFNode var3_current;
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Types.QName var2_create_qname;
+      private Altova.Mapforce.IMFNode var3_current;
       
       public seq3139_seq_(
-        Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,
-        Dalnezo.Types.QName var2_create_qname,
-        Dalnezo.Mapforce.IMFNode var3_current)
+        Altova.Mapforce.IMFNode var1_create_attribute_qname,
+        Altova.Types.QName var2_create_qname,
+        Altova.Mapforce.IMFNode var3_current)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_qname = var2_create_qname;
@@ -526,7 +526,7 @@ namespace XmlToDataSet
         return new Enumerator(this);
       }
       
-      private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator: Altova.Mapforce.IMFEnumerator
       {
         private object current;
         private int pos;
@@ -565,7 +565,7 @@ namespace XmlToDataSet
             
             case 2:
             state = 3;
-            current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname,(Dalnezo.Functions.Core.Box("n")));
+            current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname,(Altova.Functions.Core.Box("n")));
             pos++;
             return true;
             
@@ -574,7 +574,7 @@ namespace XmlToDataSet
             // Same truncating chain as the 80 percent total but reading DeprBlockTot100Percent, so
             // 999.99 is emitted as "999". Fractions are dropped, not rounded to nearest.
             current = 
-              (Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.LongToDecimal(Dalnezo.CoreTypes.DecimalToLong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeprBlockTot100Percent","http://incometaxindiaefiling.gov.in/Corpmaster"),((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PlantMachinerySummaryCG","http://incometaxindiaefiling.gov.in/Corpmaster"),((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("SummaryFromDeprSchCG","http://incometaxindiaefiling.gov.in/Corpmaster"),((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDCG","http://incometaxindiaefiling.gov.in/Corpmaster"),closure.var3_current))))))))))))))))))));
+              (Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.LongToDecimal(Altova.CoreTypes.DecimalToLong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeprBlockTot100Percent","http://incometaxindiaefiling.gov.in/Corpmaster"),((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PlantMachinerySummaryCG","http://incometaxindiaefiling.gov.in/Corpmaster"),((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("SummaryFromDeprSchCG","http://incometaxindiaefiling.gov.in/Corpmaster"),((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDCG","http://incometaxindiaefiling.gov.in/Corpmaster"),closure.var3_current))))))))))))))))))));
             pos++;
             return true;
           }
@@ -615,7 +615,7 @@ namespace XmlToDataSet
         return new Enumerator(this);
       }
       
-      private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator: Altova.Mapforce.IMFEnumerator
       {
         private object current;
         private int pos;
@@ -660,7 +660,7 @@ namespace XmlToDataSet
                 state = 3;
                 break;
               }
-              if(Dalnezo.Functions.Core.Exists((Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PlantMachinerySummaryCG","http://incometaxindiaefiling.gov.in/Corpmaster"),((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("SummaryFromDeprSchCG","http://incometaxindiaefiling.gov.in/Corpmaster"),((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDCG","http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))))))))
+              if(Altova.Functions.Core.Exists((Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PlantMachinerySummaryCG","http://incometaxindiaefiling.gov.in/Corpmaster"),((Altova.Mapforce.IMFNode)Altova.Functions.Core.First((Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("SummaryFromDeprSchCG","http://incometaxindiaefiling.gov.in/Corpmaster"),((Altova.Mapforce.IMFNode)Altova.Functions.Core.First((Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDCG","http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)var2_filter.Current))))))))))))
               {
                 break;
               }
@@ -676,7 +676,7 @@ namespace XmlToDataSet
             case 3:
             state = 0;
             
-            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+            Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
             var2_filter = null;
             return false;
           }
@@ -685,7 +685,7 @@ namespace XmlToDataSet
         
         public void Dispose()
         {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
           var2_filter = null;
         }
         
@@ -718,7 +718,7 @@ namespace XmlToDataSet
         return new Enumerator(this);
       }
       
-      private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator: Altova.Mapforce.IMFEnumerator
       {
         private object current;
         private int pos;
@@ -752,7 +752,7 @@ namespace XmlToDataSet
           {
             case 1:
             state = 2;
-            var2_filter_elements_qname = (Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR5","http://incometaxindiaefiling.gov.in/ITR5"),((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)))).GetEnumerator();
+            var2_filter_elements_qname = (Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR5","http://incometaxindiaefiling.gov.in/ITR5"),((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)))).GetEnumerator();
             break;
             
             case 2:
@@ -764,7 +764,7 @@ namespace XmlToDataSet
                 state = 3;
                 break;
               }
-              if(Dalnezo.Functions.Core.Exists((Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDCG","http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))))
+              if(Altova.Functions.Core.Exists((Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDCG","http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))))
               {
                 break;
               }
@@ -780,7 +780,7 @@ namespace XmlToDataSet
             case 3:
             state = 0;
             
-            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+            Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
             var2_filter_elements_qname = null;
             return false;
           }
@@ -789,7 +789,7 @@ namespace XmlToDataSet
         
         public void Dispose()
         {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
           var2_filter_elements_qname = null;
         }
         
@@ -809,14 +809,14 @@ namespace XmlToDataSet
     /// </summary>
     private class seq3142_seq_: IEnumerable
     {
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Types.QName var2_create_qname;
-      private Dalnezo.Mapforce.IMFNode var3_current;
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Types.QName var2_create_qname;
+      private Altova.Mapforce.IMFNode var3_current;
       
       public seq3142_seq_(
-        Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,
-        Dalnezo.Types.QName var2_create_qname,
-        Dalnezo.Mapforce.IMFNode var3_current)
+        Altova.Mapforce.IMFNode var1_create_attribute_qname,
+        Altova.Types.QName var2_create_qname,
+        Altova.Mapforce.IMFNode var3_current)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_qname = var2_create_qname;
@@ -828,7 +828,7 @@ namespace XmlToDataSet
         return new Enumerator(this);
       }
       
-      private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator: Altova.Mapforce.IMFEnumerator
       {
         private object current;
         private int pos;
@@ -867,7 +867,7 @@ namespace XmlToDataSet
             
             case 2:
             state = 3;
-            current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname,(Dalnezo.Functions.Core.Box("n")));
+            current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname,(Altova.Functions.Core.Box("n")));
             pos++;
             return true;
             
@@ -876,7 +876,7 @@ namespace XmlToDataSet
             // Same truncating chain applied to TotPlntMach, the all plant and machinery total. An
             // input of 50000.75 is emitted as "50000".
             current = 
-              (Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.LongToDecimal(Dalnezo.CoreTypes.DecimalToLong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TotPlntMach","http://incometaxindiaefiling.gov.in/Corpmaster"),((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PlantMachinerySummaryCG","http://incometaxindiaefiling.gov.in/Corpmaster"),((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("SummaryFromDeprSchCG","http://incometaxindiaefiling.gov.in/Corpmaster"),((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDCG","http://incometaxindiaefiling.gov.in/Corpmaster"),closure.var3_current))))))))))))))))))));
+              (Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.LongToDecimal(Altova.CoreTypes.DecimalToLong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TotPlntMach","http://incometaxindiaefiling.gov.in/Corpmaster"),((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PlantMachinerySummaryCG","http://incometaxindiaefiling.gov.in/Corpmaster"),((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("SummaryFromDeprSchCG","http://incometaxindiaefiling.gov.in/Corpmaster"),((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDCG","http://incometaxindiaefiling.gov.in/Corpmaster"),closure.var3_current))))))))))))))))))));
             pos++;
             return true;
           }
@@ -916,7 +916,7 @@ namespace XmlToDataSet
         return new Enumerator(this);
       }
       
-      private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator: Altova.Mapforce.IMFEnumerator
       {
         private object current;
         private int pos;
@@ -963,7 +963,7 @@ namespace XmlToDataSet
               }
               // This filter differs from its siblings by requiring BuildingSummaryCG instead of
               // PlantMachinerySummaryCG under the first SummaryFromDeprSchCG.
-              if(Dalnezo.Functions.Core.Exists((Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BuildingSummaryCG","http://incometaxindiaefiling.gov.in/Corpmaster"),((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("SummaryFromDeprSchCG","http://incometaxindiaefiling.gov.in/Corpmaster"),((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDCG","http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))))))))
+              if(Altova.Functions.Core.Exists((Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BuildingSummaryCG","http://incometaxindiaefiling.gov.in/Corpmaster"),((Altova.Mapforce.IMFNode)Altova.Functions.Core.First((Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("SummaryFromDeprSchCG","http://incometaxindiaefiling.gov.in/Corpmaster"),((Altova.Mapforce.IMFNode)Altova.Functions.Core.First((Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDCG","http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)var2_filter.Current))))))))))))
               {
                 break;
               }
@@ -979,7 +979,7 @@ namespace XmlToDataSet
             case 3:
             state = 0;
             
-            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+            Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
             var2_filter = null;
             return false;
           }
@@ -988,7 +988,7 @@ namespace XmlToDataSet
         
         public void Dispose()
         {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
           var2_filter = null;
         }
         
@@ -1021,7 +1021,7 @@ namespace XmlToDataSet
         return new Enumerator(this);
       }
       
-      private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator: Altova.Mapforce.IMFEnumerator
       {
         private object current;
         private int pos;
@@ -1055,7 +1055,7 @@ namespace XmlToDataSet
           {
             case 1:
             state = 2;
-            var2_filter_elements_qname = (Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR5","http://incometaxindiaefiling.gov.in/ITR5"),((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)))).GetEnumerator();
+            var2_filter_elements_qname = (Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR5","http://incometaxindiaefiling.gov.in/ITR5"),((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)))).GetEnumerator();
             break;
             
             case 2:
@@ -1067,7 +1067,7 @@ namespace XmlToDataSet
                 state = 3;
                 break;
               }
-              if(Dalnezo.Functions.Core.Exists((Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDCG","http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))))
+              if(Altova.Functions.Core.Exists((Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDCG","http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))))
               {
                 break;
               }
@@ -1083,7 +1083,7 @@ namespace XmlToDataSet
             case 3:
             state = 0;
             
-            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+            Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
             var2_filter_elements_qname = null;
             return false;
           }
@@ -1092,7 +1092,7 @@ namespace XmlToDataSet
         
         public void Dispose()
         {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
           var2_filter_elements_qname = null;
         }
         
@@ -1108,18 +1108,18 @@ namespace XmlToDataSet
     
     private partial class seq3145_seq_: IEnumerable
     {
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Types.QName var2_create_qname;
-      private Dalnezo.Mapforce.IMFNode var3_current;
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Types.QName var2_create_qname;
+      private Altova.Mapforce.IMFNode var3_current;
       
       /// <summary>
       /// The three constructor values are stored for lazy use, so nothing is read from var3_current
       /// until the enumerator reaches that state.
       /// </summary>
       public seq3145_seq_(
-        Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,
-        Dalnezo.Types.QName var2_create_qname,
-        Dalnezo.Mapforce.IMFNode var3_current)
+        Altova.Mapforce.IMFNode var1_create_attribute_qname,
+        Altova.Types.QName var2_create_qname,
+        Altova.Mapforce.IMFNode var3_current)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_qname = var2_create_qname;
@@ -1131,7 +1131,7 @@ namespace XmlToDataSet
         return new Enumerator(this);
       }
       
-      private partial class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+      private partial class Enumerator: Altova.Mapforce.IMFEnumerator
       {
         private object current;
         private int pos;

@@ -6,7 +6,7 @@ using System.Xml.Xsl;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_5 : Altova.TraceProvider
 	{
 		private partial class seq3167_join: System.Collections.IEnumerable
 		{
@@ -15,7 +15,7 @@ namespace XmlToDataSet
 			/// pass yields one row element per matching ITR5 root. The order is fixed: first pass,
 			/// second, third. Each pass's enumerator is disposed before the next one starts.
 			/// </summary>
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator: Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -72,7 +72,7 @@ namespace XmlToDataSet
 								// component $_filter-elements (3167:479)
 								// node $var1.filter-elements:qname
 								// node $var2:filter-elements:node
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) { state = 6; goto case 6; }
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) { state = 6; goto case 6; }
 								// Created only after the Exists check, so an empty input never
 								// builds a filter enumerator. Control skips straight to the next
 								// pass instead.
@@ -97,7 +97,7 @@ namespace XmlToDataSet
 								// node $var1:create:node
 								// component sequence (3167:593)
 								state = 4; // return
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq3169_seq_(closure.var4_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var2_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq3169_seq_(closure.var4_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var2_filter.Current));
 								pos++;
 								
 								return true;
@@ -107,7 +107,7 @@ namespace XmlToDataSet
 							{
 								// This is disposed and nulled here so the final Dispose call does
 								// not release it a second time.
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter = null;
 								goto case 6;
 							}
 							case 6: // join foreach 2nd input
@@ -117,7 +117,7 @@ namespace XmlToDataSet
 								// component $_filter-elements (3167:503)
 								// node $var1.filter-elements:qname
 								// node $var6:filter-elements:node
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) { state = 11; goto case 11; }
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) { state = 11; goto case 11; }
 								var6_filter = new seq3170_filter(closure.var1_filter_elements_qname).GetEnumerator();
 								goto case 8;
 
@@ -137,7 +137,7 @@ namespace XmlToDataSet
 								// node $var7:create:node
 								// component sequence (3167:817)
 								state = 9; // return
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq3171_seq_(closure.var7_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var6_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq3171_seq_(closure.var7_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var6_filter.Current));
 								pos++;
 								
 								return true;
@@ -145,7 +145,7 @@ namespace XmlToDataSet
 							}
 							case 9: // dispose var6.filter
 							{
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter);var6_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var6_filter);var6_filter = null;
 								goto case 11;
 							}
 							case 11: // join foreach 3rd input
@@ -155,7 +155,7 @@ namespace XmlToDataSet
 								// component $_filter-elements (3167:526)
 								// node $var1.filter-elements:qname
 								// node $var8:filter-elements:node
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) { state = 0; return false; }
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) { state = 0; return false; }
 								var8_filter = new seq3172_filter(closure.var1_filter_elements_qname).GetEnumerator();
 								goto case 13;
 								
@@ -175,7 +175,7 @@ namespace XmlToDataSet
 								// node $var9:create:node
 								// component sequence (3167:1042)
 								state = 14; // return
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq3173_seq_(closure.var9_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var8_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq3173_seq_(closure.var9_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var8_filter.Current));
 								pos++;
 								
 								return true;
@@ -186,7 +186,7 @@ namespace XmlToDataSet
 								// The state is cleared before disposing so the enumerator stays
 								// finished even if Dispose throws.
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter);var8_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var8_filter);var8_filter = null;
 								return false;
 							}
 							default: return false;
@@ -201,9 +201,9 @@ namespace XmlToDataSet
 				/// </summary>
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter);var6_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter);var8_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var6_filter);var6_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var8_filter);var8_filter = null;
 				}
 			}
 		}
@@ -229,7 +229,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator: Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -278,7 +278,7 @@ namespace XmlToDataSet
 								// component QName (3167:469)
 								// component input-value $_filter.0:var1.filter-elements:qname (3167:471)
 								// node $var1:filter-elements:node
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								goto case 2;
 							}
 							case 2: // filter-node $_filter.0:var2.filter-elements
@@ -304,7 +304,7 @@ namespace XmlToDataSet
 									// component QName (3167:427)
 									// component input-value $_filter.0:filter-elements:filter-elements:qname (3167:429)
 									// component $_filter.0:var2.filter-elements (3167:528)
-									if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleESR", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) break;
+									if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleESR", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) break;
 									// end of filter
 									state = 2;
 								}
@@ -316,7 +316,7 @@ namespace XmlToDataSet
 							case 3: // dispose $_filter.0:var2.filter-elements
 							{
 								state = 0; 
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname = null;
 								return false;
 							}
 							default: return false;
@@ -327,7 +327,7 @@ namespace XmlToDataSet
 				
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname = null;
 				}
 			}
 		}
@@ -339,11 +339,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq3169_seq_: System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq3169_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq3169_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				// component $_join.5:var1.create-attribute (3167:594)
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
@@ -361,7 +361,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator: Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -424,7 +424,7 @@ namespace XmlToDataSet
 								// static value "n"
 								state = 3; // output
 								
-								current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+								current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 								pos++;
 								
 								return true;
@@ -454,7 +454,7 @@ namespace XmlToDataSet
 								// dropped and no decimal point appears for whole values. A
 								// negative or non-numeric amount would fail in the unsigned-long
 								// or parse step, and the failure propagates out of MoveNext.
-								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AmtDebPL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductUs35", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Section35_1_i", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductionUs35", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleESR", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
+								current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AmtDebPL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductUs35", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Section35_1_i", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductionUs35", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleESR", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
 								pos++;
 								
 								return true;
@@ -492,7 +492,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator: Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -541,7 +541,7 @@ namespace XmlToDataSet
 								// component QName (3167:488)
 								// component input-value $_filter.3:var1.filter-elements:qname (3167:490)
 								// node $var1:filter-elements:node
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								goto case 2;
 							}
 							case 2: // filter-node $_filter.3:var2.filter-elements
@@ -564,7 +564,7 @@ namespace XmlToDataSet
 									// component QName (3167:546)
 									// component input-value $_filter.3:filter-elements:filter-elements:qname (3167:548)
 									// component $_filter.3:var2.filter-elements (3167:560)
-									if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleESR", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) break;
+									if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleESR", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) break;
 									// end of filter
 									state = 2;
 								}
@@ -576,7 +576,7 @@ namespace XmlToDataSet
 							case 3: // dispose $_filter.3:var2.filter-elements
 							{
 								state = 0; 
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname = null;
 								return false;
 							}
 							default: return false;
@@ -587,7 +587,7 @@ namespace XmlToDataSet
 				
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname = null;
 				}
 			}
 		}
@@ -598,11 +598,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq3171_seq_: System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq3171_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq3171_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				// component $_join.5:var7.create-attribute (3167:818)
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
@@ -620,7 +620,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator: Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -683,7 +683,7 @@ namespace XmlToDataSet
 								// static value "n"
 								state = 3; // output
 								
-								current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+								current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 								pos++;
 								
 								return true;
@@ -709,7 +709,7 @@ namespace XmlToDataSet
 								// AmtUs35Allowable. A value such as "500.9" yields "500", because
 								// truncation happens before the unsigned-long step. Only the first
 								// match at each level of the path is read.
-								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AmtUs35Allowable", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductUs35", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Section35_1_i", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductionUs35", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleESR", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
+								current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AmtUs35Allowable", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductUs35", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Section35_1_i", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductionUs35", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleESR", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
 								pos++;
 								
 								return true;
@@ -747,7 +747,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator: Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -796,7 +796,7 @@ namespace XmlToDataSet
 								// component QName (3167:506)
 								// component input-value $_filter.6:var1.filter-elements:qname (3167:508)
 								// node $var1:filter-elements:node
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								goto case 2;
 							}
 							case 2: // filter-node $_filter.6:var2.filter-elements
@@ -819,7 +819,7 @@ namespace XmlToDataSet
 									// component QName (3167:564)
 									// component input-value $_filter.6:filter-elements:filter-elements:qname (3167:566)
 									// component $_filter.6:var2.filter-elements (3167:578)
-									if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleESR", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) break;
+									if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleESR", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) break;
 									// end of filter
 									state = 2;
 								}
@@ -831,7 +831,7 @@ namespace XmlToDataSet
 							case 3: // dispose $_filter.6:var2.filter-elements
 							{
 								state = 0; 
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname = null;
 								return false;
 							}
 							default: return false;
@@ -842,7 +842,7 @@ namespace XmlToDataSet
 				
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);var2_filter_elements_qname = null;
 				}
 			}
 		}
@@ -852,11 +852,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq3173_seq_: System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq3173_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq3173_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				// component $_join.5:var9.create-attribute (3167:1043)
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
@@ -874,7 +874,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator: Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -937,7 +937,7 @@ namespace XmlToDataSet
 								// static value "n"
 								state = 3; // output
 								
-								current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+								current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 								pos++;
 								
 								return true;
@@ -962,7 +962,7 @@ namespace XmlToDataSet
 								// Same conversion chain applied to ExcessAmtOverDebPL. Fractions
 								// are truncated toward zero rather than rounded, so "99.99" yields
 								// "99".
-								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ExcessAmtOverDebPL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductUs35", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Section35_1_i", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductionUs35", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleESR", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
+								current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ExcessAmtOverDebPL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductUs35", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Section35_1_i", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductionUs35", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleESR", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
 								pos++;
 								
 								return true;
@@ -988,18 +988,18 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq3174_seq_: System.Collections.IEnumerable
 		{
-			private Dalnezo.Types.QName var1_create_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_element_qname;
-			private Dalnezo.Mapforce.IMFNode var3_create_element_qname;
-			private Dalnezo.Types.QName var4_create_qname;
+			private Altova.Types.QName var1_create_qname;
+			private Altova.Mapforce.IMFNode var2_create_element_qname;
+			private Altova.Mapforce.IMFNode var3_create_element_qname;
+			private Altova.Types.QName var4_create_qname;
 			private System.Collections.IEnumerable var5_filter_elements_qname;
-			private Dalnezo.Types.QName var6_create_qname;
-			private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			private Dalnezo.Types.QName var8_create_qname;
-			private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
+			private Altova.Types.QName var6_create_qname;
+			private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			private Altova.Types.QName var8_create_qname;
+			private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var10_create_attribute_qname;
 
-			public seq3174_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_element_qname, Dalnezo.Mapforce.IMFNode var3_create_element_qname, Dalnezo.Types.QName var4_create_qname, System.Collections.IEnumerable var5_filter_elements_qname, Dalnezo.Types.QName var6_create_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Types.QName var8_create_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname)
+			public seq3174_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_element_qname, Altova.Mapforce.IMFNode var3_create_element_qname, Altova.Types.QName var4_create_qname, System.Collections.IEnumerable var5_filter_elements_qname, Altova.Types.QName var6_create_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Types.QName var8_create_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname)
 			{
 				// component $_join.5:var10.create-attribute (3167:278)
 				this.var1_create_qname = var1_create_qname;
@@ -1038,7 +1038,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator: Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -1093,7 +1093,7 @@ namespace XmlToDataSet
 								// through seq3169/3171/3173-shaped sequences. Any change to the
 								// attribute text must be matched by whatever reads this type on
 								// the spreadsheet side.
-								current = Dalnezo.Functions.Core.CreateAttribute(closure.var1_create_qname, Dalnezo.Functions.Core.Box("Section35_1_ii"));
+								current = Altova.Functions.Core.CreateAttribute(closure.var1_create_qname, Altova.Functions.Core.Box("Section35_1_ii"));
 								pos++;
 								
 								return true;
@@ -1144,7 +1144,7 @@ namespace XmlToDataSet
 								state = 0; // output
 								// The nested join is built lazily, so the input is not filtered
 								// until the created element's content is enumerated.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var4_create_qname, new seq3175_join(closure.var5_filter_elements_qname, closure.var6_create_qname, closure.var7_create_attribute_qname, closure.var8_create_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var4_create_qname, new seq3175_join(closure.var5_filter_elements_qname, closure.var6_create_qname, closure.var7_create_attribute_qname, closure.var8_create_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname));
 								pos++;
 								
 								return true;
@@ -1170,13 +1170,13 @@ namespace XmlToDataSet
 		private class seq3175_join: System.Collections.IEnumerable
 		{
 			private System.Collections.IEnumerable var1_filter_elements_qname;
-			private Dalnezo.Types.QName var3_create_qname;
-			private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-			private Dalnezo.Types.QName var5_create_qname;
-			private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
+			private Altova.Types.QName var3_create_qname;
+			private Altova.Mapforce.IMFNode var4_create_attribute_qname;
+			private Altova.Types.QName var5_create_qname;
+			private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var9_create_attribute_qname;
 
-			public seq3175_join(System.Collections.IEnumerable var1_filter_elements_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Types.QName var5_create_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname)
+			public seq3175_join(System.Collections.IEnumerable var1_filter_elements_qname, Altova.Types.QName var3_create_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Types.QName var5_create_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname)
 			{
 				// component $_join.5:var1.filter-elements (3167:297)
 				this.var1_filter_elements_qname = var1_filter_elements_qname;
@@ -1203,7 +1203,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator: Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -1257,7 +1257,7 @@ namespace XmlToDataSet
 								// component $_filter-elements (3167:479)
 								// node $var1.filter-elements:qname
 								// node $var2:filter-elements:node
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) { state = 6; goto case 6; }
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) { state = 6; goto case 6; }
 								var2_filter = new seq3176_filter(closure.var1_filter_elements_qname).GetEnumerator();
 								goto case 3;
 
@@ -1277,7 +1277,7 @@ namespace XmlToDataSet
 								// node $var1:create:node
 								// component sequence (3167:593)
 								state = 4; // return
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq3177_seq_(closure.var4_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var2_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq3177_seq_(closure.var4_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var2_filter.Current));
 								pos++;
 								
 								return true;
@@ -1285,7 +1285,7 @@ namespace XmlToDataSet
 							}
 							case 4: // dispose var2.filter
 							{
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter = null;
 								goto case 6;
 							}
 							case 6: // join foreach 2nd input
@@ -1295,7 +1295,7 @@ namespace XmlToDataSet
 								// component $_filter-elements (3167:503)
 								// node $var1.filter-elements:qname
 								// node $var6:filter-elements:node
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) { state = 11; goto case 11; }
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) { state = 11; goto case 11; }
 								var6_filter = new seq3178_filter(closure.var1_filter_elements_qname).GetEnumerator();
 								goto case 8;
 
@@ -1315,7 +1315,7 @@ namespace XmlToDataSet
 								// node $var7:create:node
 								// component sequence (3167:817)
 								state = 9; // return
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq3179_seq_(closure.var7_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var6_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq3179_seq_(closure.var7_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var6_filter.Current));
 								pos++;
 								
 								return true;
@@ -1323,7 +1323,7 @@ namespace XmlToDataSet
 							}
 							case 9: // dispose var6.filter
 							{
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter);var6_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var6_filter);var6_filter = null;
 								goto case 11;
 							}
 							case 11: // join foreach 3rd input
@@ -1333,7 +1333,7 @@ namespace XmlToDataSet
 								// component $_filter-elements (3167:526)
 								// node $var1.filter-elements:qname
 								// node $var8:filter-elements:node
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) { state = 0; return false; }
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) { state = 0; return false; }
 								var8_filter = new seq3180_filter(closure.var1_filter_elements_qname).GetEnumerator();
 								goto case 13;
 								
@@ -1353,7 +1353,7 @@ namespace XmlToDataSet
 								// node $var9:create:node
 								// component sequence (3167:1042)
 								state = 14; // return
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq3181_seq_(closure.var9_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var8_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq3181_seq_(closure.var9_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var8_filter.Current));
 								pos++;
 								
 								return true;
@@ -1362,7 +1362,7 @@ namespace XmlToDataSet
 							case 14: // dispose var8.filter
 							{
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter);var8_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var8_filter);var8_filter = null;
 								return false;
 							}
 							default: return false;
@@ -1377,9 +1377,9 @@ namespace XmlToDataSet
 				/// </summary>
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter);var6_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter);var8_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);var2_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var6_filter);var6_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var8_filter);var8_filter = null;
 				}
 			}
 		}

@@ -4,9 +4,9 @@
 
 namespace XmlToDataSet {
     using System.Collections;
-    using Dalnezo;
-    using Dalnezo.Mapforce;
-    using Dalnezo.Functions;
+    using Altova;
+    using Altova.Mapforce;
+    using Altova.Functions;
     
     
     public partial class MappingMapToExcel_file_5 : TraceProvider
@@ -229,14 +229,14 @@ namespace XmlToDataSet {
         /// </summary>
         private class seq3187_seq_ : IEnumerable
         {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Types.QName var2_create_qname;
-            private Dalnezo.Mapforce.IMFNode var3_current;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Types.QName var2_create_qname;
+            private Altova.Mapforce.IMFNode var3_current;
 
             public seq3187_seq_(
-                Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,
-                Dalnezo.Types.QName var2_create_qname,
-                Dalnezo.Mapforce.IMFNode var3_current)
+                Altova.Mapforce.IMFNode var1_create_attribute_qname,
+                Altova.Types.QName var2_create_qname,
+                Altova.Mapforce.IMFNode var3_current)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_qname = var2_create_qname;
@@ -463,14 +463,14 @@ namespace XmlToDataSet {
         /// </summary>
         private class seq3189_seq_ : IEnumerable
         {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Types.QName var2_create_qname;
-            private Dalnezo.Mapforce.IMFNode var3_current;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Types.QName var2_create_qname;
+            private Altova.Mapforce.IMFNode var3_current;
 
             public seq3189_seq_(
-                Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,
-                Dalnezo.Types.QName var2_create_qname,
-                Dalnezo.Mapforce.IMFNode var3_current)
+                Altova.Mapforce.IMFNode var1_create_attribute_qname,
+                Altova.Types.QName var2_create_qname,
+                Altova.Mapforce.IMFNode var3_current)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_qname = var2_create_qname;
@@ -577,28 +577,28 @@ namespace XmlToDataSet {
         /// </summary>
         private class seq3190_seq_ : IEnumerable
         {
-            private Dalnezo.Types.QName var1_create_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_element_qname;
-            private Dalnezo.Mapforce.IMFNode var3_create_element_qname;
-            private Dalnezo.Types.QName var4_create_qname;
+            private Altova.Types.QName var1_create_qname;
+            private Altova.Mapforce.IMFNode var2_create_element_qname;
+            private Altova.Mapforce.IMFNode var3_create_element_qname;
+            private Altova.Types.QName var4_create_qname;
             private System.Collections.IEnumerable var5_filter_elements_qname;
-            private Dalnezo.Types.QName var6_create_qname;
-            private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-            private Dalnezo.Types.QName var8_create_qname;
-            private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
+            private Altova.Types.QName var6_create_qname;
+            private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+            private Altova.Types.QName var8_create_qname;
+            private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var10_create_attribute_qname;
 
             public seq3190_seq_(
-                Dalnezo.Types.QName var1_create_qname,
-                Dalnezo.Mapforce.IMFNode var2_create_element_qname,
-                Dalnezo.Mapforce.IMFNode var3_create_element_qname,
-                Dalnezo.Types.QName var4_create_qname,
+                Altova.Types.QName var1_create_qname,
+                Altova.Mapforce.IMFNode var2_create_element_qname,
+                Altova.Mapforce.IMFNode var3_create_element_qname,
+                Altova.Types.QName var4_create_qname,
                 System.Collections.IEnumerable var5_filter_elements_qname,
-                Dalnezo.Types.QName var6_create_qname,
-                Dalnezo.Mapforce.IMFNode var7_create_attribute_qname,
-                Dalnezo.Types.QName var8_create_qname,
-                Dalnezo.Mapforce.IMFNode var9_create_attribute_qname,
-                Dalnezo.Mapforce.IMFNode var10_create_attribute_qname)
+                Altova.Types.QName var6_create_qname,
+                Altova.Mapforce.IMFNode var7_create_attribute_qname,
+                Altova.Types.QName var8_create_qname,
+                Altova.Mapforce.IMFNode var9_create_attribute_qname,
+                Altova.Mapforce.IMFNode var10_create_attribute_qname)
             {
                 this.var1_create_qname = var1_create_qname;
                 this.var2_create_element_qname = var2_create_element_qname;
@@ -705,19 +705,19 @@ namespace XmlToDataSet {
         private class seq3191_join : IEnumerable
         {
             private System.Collections.IEnumerable var1_filter_elements_qname;
-            private Dalnezo.Types.QName var3_create_qname;
-            private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-            private Dalnezo.Types.QName var5_create_qname;
-            private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
+            private Altova.Types.QName var3_create_qname;
+            private Altova.Mapforce.IMFNode var4_create_attribute_qname;
+            private Altova.Types.QName var5_create_qname;
+            private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var9_create_attribute_qname;
 
             public seq3191_join(
                 System.Collections.IEnumerable var1_filter_elements_qname,
-                Dalnezo.Types.QName var3_create_qname,
-                Dalnezo.Mapforce.IMFNode var4_create_attribute_qname,
-                Dalnezo.Types.QName var5_create_qname,
-                Dalnezo.Mapforce.IMFNode var7_create_attribute_qname,
-                Dalnezo.Mapforce.IMFNode var9_create_attribute_qname)
+                Altova.Types.QName var3_create_qname,
+                Altova.Mapforce.IMFNode var4_create_attribute_qname,
+                Altova.Types.QName var5_create_qname,
+                Altova.Mapforce.IMFNode var7_create_attribute_qname,
+                Altova.Mapforce.IMFNode var9_create_attribute_qname)
             {
                 this.var1_filter_elements_qname = var1_filter_elements_qname;
                 this.var3_create_qname = var3_create_qname;
@@ -1056,14 +1056,14 @@ namespace XmlToDataSet {
         /// </summary>
         private class seq3193_seq_ : IEnumerable
         {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Types.QName var2_create_qname;
-            private Dalnezo.Mapforce.IMFNode var3_current;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Types.QName var2_create_qname;
+            private Altova.Mapforce.IMFNode var3_current;
 
             public seq3193_seq_(
-                Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,
-                Dalnezo.Types.QName var2_create_qname,
-                Dalnezo.Mapforce.IMFNode var3_current)
+                Altova.Mapforce.IMFNode var1_create_attribute_qname,
+                Altova.Types.QName var2_create_qname,
+                Altova.Mapforce.IMFNode var3_current)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_qname = var2_create_qname;

@@ -1,12 +1,12 @@
 using System;
-using Dalnezo;
+using Altova;
 using System.Collections;
-using Dalnezo.Functions;
-using Dalnezo.Mapforce;
+using Altova.Functions;
+using Altova.Mapforce;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_5 : Altova.TraceProvider
 	{
 
 private partial class seq253_filter : IEnumerable
@@ -75,10 +75,10 @@ public bool MoveNext()
 private class seq254_seq_ : IEnumerable
 {
 	private IMFNode var1_create_attribute_qname;
-	private Dalnezo.Types.QName var2_create_qname;
+	private Altova.Types.QName var2_create_qname;
 	private IMFNode var3_current;
 		
-	public seq254_seq_(IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, IMFNode var3_current)
+	public seq254_seq_(IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, IMFNode var3_current)
 	{
 		this.var1_create_attribute_qname = var1_create_attribute_qname;
 		this.var2_create_qname = var2_create_qname;
@@ -248,10 +248,10 @@ public bool MoveNext()
 private class seq256_seq_ : IEnumerable
 {
 	private IMFNode var1_create_attribute_qname;
-	private Dalnezo.Types.QName var2_create_qname;
+	private Altova.Types.QName var2_create_qname;
 	private IMFNode var3_current;
 		
-	public seq256_seq_(IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, IMFNode var3_current)
+	public seq256_seq_(IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, IMFNode var3_current)
 	{
 		this.var1_create_attribute_qname = var1_create_attribute_qname;
 		this.var2_create_qname = var2_create_qname;
@@ -409,10 +409,10 @@ public bool MoveNext()
 private class seq258_seq_ : IEnumerable
 {
 	private IMFNode var1_create_attribute_qname;
-	private Dalnezo.Types.QName var2_create_qname;
+	private Altova.Types.QName var2_create_qname;
 	private IMFNode var3_current;
 		
-	public seq258_seq_(IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, IMFNode var3_current)
+	public seq258_seq_(IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, IMFNode var3_current)
 	{
 		this.var1_create_attribute_qname = var1_create_attribute_qname;
 		this.var2_create_qname = var2_create_qname;
@@ -570,10 +570,10 @@ public bool MoveNext()
 private class seq260_seq_ : IEnumerable
 {
 	private IMFNode var1_create_attribute_qname;
-	private Dalnezo.Types.QName var2_create_qname;
+	private Altova.Types.QName var2_create_qname;
 	private IMFNode var3_current;
 		
-	public seq260_seq_(IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, IMFNode var3_current)
+	public seq260_seq_(IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, IMFNode var3_current)
 	{
 		this.var1_create_attribute_qname = var1_create_attribute_qname;
 		this.var2_create_qname = var2_create_qname;
@@ -732,10 +732,10 @@ public bool MoveNext()
 private class seq262_seq_ : IEnumerable
 {
 	private IMFNode var1_create_attribute_qname;
-	private Dalnezo.Types.QName var2_create_qname;
+	private Altova.Types.QName var2_create_qname;
 	private IMFNode var3_current;
 		
-	public seq262_seq_(IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, IMFNode var3_current)
+	public seq262_seq_(IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, IMFNode var3_current)
 	{
 		this.var1_create_attribute_qname = var1_create_attribute_qname;
 		this.var2_create_qname = var2_create_qname;
@@ -894,7 +894,7 @@ public bool MoveNext()
 private partial class seq264_seq_ : IEnumerable
 {
 	private IMFNode var1_create_attribute_qname;
-	private Dalnezo.Types.QName var2_create_qname;
+	private Altova.Types.QName var2_create_qname;
 	private IMFNode var3_current;
 }
 	}

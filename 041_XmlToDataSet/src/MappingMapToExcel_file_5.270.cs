@@ -1,33 +1,33 @@
 using System.Collections;
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 using System.Collections.Generic;
-using Dalnezo;
-using Dalnezo.Functions;
+using Altova;
+using Altova.Functions;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_5 : Altova.TraceProvider
     {
     partial class seq3194_filter : System.Collections.IEnumerable
     {
-    	partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+    	partial class Enumerator : Altova.Mapforce.IMFEnumerator
     	{
     		/// <summary>
     		/// Clears the field after disposal so that calling Dispose again does nothing.
     		/// </summary>
     		public void Dispose()
     		{
-    			Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+    			Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
     			var2_filter_elements_qname = default(System.Collections.IEnumerator);
     		}
     	}
     }
     class seq3195_seq_ : System.Collections.IEnumerable
     {
-    	Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-    	Dalnezo.Types.QName var2_create_qname;
-    	Dalnezo.Mapforce.IMFNode var3_current;
-    	public seq3195_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+    	Altova.Mapforce.IMFNode var1_create_attribute_qname;
+    	Altova.Types.QName var2_create_qname;
+    	Altova.Mapforce.IMFNode var3_current;
+    	public seq3195_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
     	{
     		this.var1_create_attribute_qname = var1_create_attribute_qname;
     		this.var2_create_qname = var2_create_qname;
@@ -37,7 +37,7 @@ namespace XmlToDataSet
     	{
     		return new Enumerator(this);
     	}
-    	class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+    	class Enumerator : Altova.Mapforce.IMFEnumerator
     	{
     		int state = 1;
     		object current;
@@ -87,7 +87,7 @@ namespace XmlToDataSet
     					// written as "125000". The path through ScheduleESR, DeductionUs35,
     					// Section35_1_iv, DeductUs35 and AmtUs35Allowable takes the first match at
     					// each level, so later duplicates are ignored.
-    					current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName(@"AmtUs35Allowable", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName(@"DeductUs35", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName(@"Section35_1_iv", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName(@"DeductionUs35", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName(@"ScheduleESR", @"http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
+    					current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName(@"AmtUs35Allowable", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName(@"DeductUs35", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName(@"Section35_1_iv", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName(@"DeductionUs35", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName(@"ScheduleESR", @"http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
     					pos ++;
     					return true;
     				}
@@ -110,7 +110,7 @@ namespace XmlToDataSet
     	{
     		return new Enumerator(this);
     	}
-    	class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+    	class Enumerator : Altova.Mapforce.IMFEnumerator
     	{
     		int state = 1;
     		object current;
@@ -138,13 +138,13 @@ namespace XmlToDataSet
     			if (state == 1)
     			{
     				state = 2;
-    				var2_filter_elements_qname = Core.FilterElements(Core.CreateQName(@"ITR5", @"http://incometaxindiaefiling.gov.in/ITR5"), (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+    				var2_filter_elements_qname = Core.FilterElements(Core.CreateQName(@"ITR5", @"http://incometaxindiaefiling.gov.in/ITR5"), (Altova.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
     			}
     			if (state == 2)
     			{
     				while (var2_filter_elements_qname.MoveNext())
     				{
-    					if (Core.Exists(Core.FilterElements(Core.CreateQName(@"ScheduleESR", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+    					if (Core.Exists(Core.FilterElements(Core.CreateQName(@"ScheduleESR", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
     					{
     						current = var2_filter_elements_qname.Current;
     						pos ++;
@@ -158,7 +158,7 @@ namespace XmlToDataSet
     			if (state == 3)
     			{
     				state = 0;
-    				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+    				Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
     				var2_filter_elements_qname = default(System.Collections.IEnumerator);
     			}
     			return false;
@@ -169,17 +169,17 @@ namespace XmlToDataSet
     		/// </summary>
     		public void Dispose()
     		{
-    			Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+    			Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
     			var2_filter_elements_qname = default(System.Collections.IEnumerator);
     		}
     	}
     }
     class seq3197_seq_ : System.Collections.IEnumerable
     {
-    	Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-    	Dalnezo.Types.QName var2_create_qname;
-    	Dalnezo.Mapforce.IMFNode var3_current;
-    	public seq3197_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+    	Altova.Mapforce.IMFNode var1_create_attribute_qname;
+    	Altova.Types.QName var2_create_qname;
+    	Altova.Mapforce.IMFNode var3_current;
+    	public seq3197_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
     	{
     		this.var1_create_attribute_qname = var1_create_attribute_qname;
     		this.var2_create_qname = var2_create_qname;
@@ -189,7 +189,7 @@ namespace XmlToDataSet
     	{
     		return new Enumerator(this);
     	}
-    	class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+    	class Enumerator : Altova.Mapforce.IMFEnumerator
     	{
     		int state = 1;
     		object current;
@@ -231,7 +231,7 @@ namespace XmlToDataSet
     					// This uses the same whole-number conversion as the allowable amount, but
     					// reads ExcessAmtOverDebPL under Section35_1_iv. For example, "4000.00"
     					// becomes "4000".
-    					current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName(@"ExcessAmtOverDebPL", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName(@"DeductUs35", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName(@"Section35_1_iv", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName(@"DeductionUs35", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName(@"ScheduleESR", @"http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
+    					current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName(@"ExcessAmtOverDebPL", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName(@"DeductUs35", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName(@"Section35_1_iv", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName(@"DeductionUs35", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName(@"ScheduleESR", @"http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
     					pos ++;
     					return true;
     				}
@@ -245,17 +245,17 @@ namespace XmlToDataSet
     }
     class seq3198_seq_ : System.Collections.IEnumerable
     {
-    	Dalnezo.Types.QName var1_create_qname;
-    	Dalnezo.Mapforce.IMFNode var2_create_element_qname;
-    	Dalnezo.Mapforce.IMFNode var3_create_element_qname;
-    	Dalnezo.Types.QName var4_create_qname;
+    	Altova.Types.QName var1_create_qname;
+    	Altova.Mapforce.IMFNode var2_create_element_qname;
+    	Altova.Mapforce.IMFNode var3_create_element_qname;
+    	Altova.Types.QName var4_create_qname;
     	System.Collections.IEnumerable var5_filter_elements_qname;
-    	Dalnezo.Types.QName var6_create_qname;
-    	Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-    	Dalnezo.Types.QName var8_create_qname;
-    	Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-    	Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-    	public seq3198_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_element_qname, Dalnezo.Mapforce.IMFNode var3_create_element_qname, Dalnezo.Types.QName var4_create_qname, System.Collections.IEnumerable var5_filter_elements_qname, Dalnezo.Types.QName var6_create_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Types.QName var8_create_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname)
+    	Altova.Types.QName var6_create_qname;
+    	Altova.Mapforce.IMFNode var7_create_attribute_qname;
+    	Altova.Types.QName var8_create_qname;
+    	Altova.Mapforce.IMFNode var9_create_attribute_qname;
+    	Altova.Mapforce.IMFNode var10_create_attribute_qname;
+    	public seq3198_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_element_qname, Altova.Mapforce.IMFNode var3_create_element_qname, Altova.Types.QName var4_create_qname, System.Collections.IEnumerable var5_filter_elements_qname, Altova.Types.QName var6_create_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Types.QName var8_create_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname)
     	{
     		this.var1_create_qname = var1_create_qname;
     		this.var2_create_element_qname = var2_create_element_qname;
@@ -272,7 +272,7 @@ namespace XmlToDataSet
     	{
     		return new Enumerator(this);
     	}
-    	class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+    	class Enumerator : Altova.Mapforce.IMFEnumerator
     	{
     		int state = 1;
     		object current;
@@ -338,12 +338,12 @@ namespace XmlToDataSet
     class seq3199_join : System.Collections.IEnumerable
     {
     	System.Collections.IEnumerable var1_filter_elements_qname;
-    	Dalnezo.Types.QName var3_create_qname;
-    	Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-    	Dalnezo.Types.QName var5_create_qname;
-    	Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-    	Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-    	public seq3199_join(System.Collections.IEnumerable var1_filter_elements_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Types.QName var5_create_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname)
+    	Altova.Types.QName var3_create_qname;
+    	Altova.Mapforce.IMFNode var4_create_attribute_qname;
+    	Altova.Types.QName var5_create_qname;
+    	Altova.Mapforce.IMFNode var7_create_attribute_qname;
+    	Altova.Mapforce.IMFNode var9_create_attribute_qname;
+    	public seq3199_join(System.Collections.IEnumerable var1_filter_elements_qname, Altova.Types.QName var3_create_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Types.QName var5_create_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname)
     	{
     		this.var1_filter_elements_qname = var1_filter_elements_qname;
     		this.var3_create_qname = var3_create_qname;
@@ -356,7 +356,7 @@ namespace XmlToDataSet
     	{
     		return new Enumerator(this);
     	}
-    	class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+    	class Enumerator : Altova.Mapforce.IMFEnumerator
     	{
     		int state = 1;
     		object current;
@@ -398,7 +398,7 @@ namespace XmlToDataSet
     			{
     				if (var2_filter.MoveNext())
     				{
-    					current = Core.CreateElement(closure.var3_create_qname, new seq3201_seq_(closure.var4_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var2_filter.Current));
+    					current = Core.CreateElement(closure.var3_create_qname, new seq3201_seq_(closure.var4_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var2_filter.Current));
     					pos ++;
     					return true;
     				}
@@ -407,7 +407,7 @@ namespace XmlToDataSet
     			if (state == 4)
     			{
     				state = 6;
-    				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+    				Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
     				var2_filter = default(System.Collections.IEnumerator);
     			}
     			// This is reached either after the first filter is finished or directly when the
@@ -425,7 +425,7 @@ namespace XmlToDataSet
     			{
     				if (var6_filter.MoveNext())
     				{
-    					current = Core.CreateElement(closure.var3_create_qname, new seq3203_seq_(closure.var7_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var6_filter.Current));
+    					current = Core.CreateElement(closure.var3_create_qname, new seq3203_seq_(closure.var7_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var6_filter.Current));
     					pos ++;
     					return true;
     				}
@@ -434,7 +434,7 @@ namespace XmlToDataSet
     			if (state == 9)
     			{
     				state = 11;
-    				Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter);
+    				Altova.Mapforce.MFEnumerator.Dispose(var6_filter);
     				var6_filter = default(System.Collections.IEnumerator);
     			}
     			// This is the last block. An empty input ends in state 0, so MoveNext returns
@@ -451,7 +451,7 @@ namespace XmlToDataSet
     			{
     				if (var8_filter.MoveNext())
     				{
-    					current = Core.CreateElement(closure.var3_create_qname, new seq3205_seq_(closure.var9_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var8_filter.Current));
+    					current = Core.CreateElement(closure.var3_create_qname, new seq3205_seq_(closure.var9_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var8_filter.Current));
     					pos ++;
     					return true;
     				}
@@ -460,7 +460,7 @@ namespace XmlToDataSet
     			if (state == 14)
     			{
     				state = 0;
-    				Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter);
+    				Altova.Mapforce.MFEnumerator.Dispose(var8_filter);
     				var8_filter = default(System.Collections.IEnumerator);
     			}
     			return false;
@@ -471,11 +471,11 @@ namespace XmlToDataSet
     		/// </summary>
     		public void Dispose()
     		{
-    			Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+    			Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
     			var2_filter = default(System.Collections.IEnumerator);
-    			Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter);
+    			Altova.Mapforce.MFEnumerator.Dispose(var6_filter);
     			var6_filter = default(System.Collections.IEnumerator);
-    			Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter);
+    			Altova.Mapforce.MFEnumerator.Dispose(var8_filter);
     			var8_filter = default(System.Collections.IEnumerator);
     		}
     	}
@@ -491,7 +491,7 @@ namespace XmlToDataSet
     	{
     		return new Enumerator(this);
     	}
-    	class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+    	class Enumerator : Altova.Mapforce.IMFEnumerator
     	{
     		int state = 1;
     		object current;
@@ -518,13 +518,13 @@ namespace XmlToDataSet
     			if (state == 1)
     			{
     				state = 2;
-    				var2_filter_elements_qname = Core.FilterElements(Core.CreateQName(@"ITR5", @"http://incometaxindiaefiling.gov.in/ITR5"), (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+    				var2_filter_elements_qname = Core.FilterElements(Core.CreateQName(@"ITR5", @"http://incometaxindiaefiling.gov.in/ITR5"), (Altova.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
     			}
     			if (state == 2)
     			{
     				while (var2_filter_elements_qname.MoveNext())
     				{
-    					if (Core.Exists(Core.FilterElements(Core.CreateQName(@"ScheduleESR", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+    					if (Core.Exists(Core.FilterElements(Core.CreateQName(@"ScheduleESR", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
     					{
     						current = var2_filter_elements_qname.Current;
     						pos ++;
@@ -536,24 +536,24 @@ namespace XmlToDataSet
     			if (state == 3)
     			{
     				state = 0;
-    				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+    				Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
     				var2_filter_elements_qname = default(System.Collections.IEnumerator);
     			}
     			return false;
     		}
     		public void Dispose()
     		{
-    			Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+    			Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
     			var2_filter_elements_qname = default(System.Collections.IEnumerator);
     		}
     	}
     }
     class seq3201_seq_ : System.Collections.IEnumerable
     {
-    	Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-    	Dalnezo.Types.QName var2_create_qname;
-    	Dalnezo.Mapforce.IMFNode var3_current;
-    	public seq3201_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+    	Altova.Mapforce.IMFNode var1_create_attribute_qname;
+    	Altova.Types.QName var2_create_qname;
+    	Altova.Mapforce.IMFNode var3_current;
+    	public seq3201_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
     	{
     		this.var1_create_attribute_qname = var1_create_attribute_qname;
     		this.var2_create_qname = var2_create_qname;
@@ -563,7 +563,7 @@ namespace XmlToDataSet
     	{
     		return new Enumerator(this);
     	}
-    	class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+    	class Enumerator : Altova.Mapforce.IMFEnumerator
     	{
     		int state = 1;
     		object current;
@@ -601,7 +601,7 @@ namespace XmlToDataSet
     					// This reads AmtDebPL under Section35_2AA with the same first-match path
     					// and whole-number conversion. For example, "90000.00" is written as
     					// "90000".
-    					current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName(@"AmtDebPL", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName(@"DeductUs35", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName(@"Section35_2AA", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName(@"DeductionUs35", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName(@"ScheduleESR", @"http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
+    					current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName(@"AmtDebPL", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName(@"DeductUs35", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName(@"Section35_2AA", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName(@"DeductionUs35", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName(@"ScheduleESR", @"http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
     					pos ++;
     					return true;
     				}
@@ -624,7 +624,7 @@ namespace XmlToDataSet
     	{
     		return new Enumerator(this);
     	}
-    	class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+    	class Enumerator : Altova.Mapforce.IMFEnumerator
     	{
     		int state = 1;
     		object current;
@@ -651,13 +651,13 @@ namespace XmlToDataSet
     			if (state == 1)
     			{
     				state = 2;
-    				var2_filter_elements_qname = Core.FilterElements(Core.CreateQName(@"ITR5", @"http://incometaxindiaefiling.gov.in/ITR5"), (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+    				var2_filter_elements_qname = Core.FilterElements(Core.CreateQName(@"ITR5", @"http://incometaxindiaefiling.gov.in/ITR5"), (Altova.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
     			}
     			if (state == 2)
     			{
     				while (var2_filter_elements_qname.MoveNext())
     				{
-    					if (Core.Exists(Core.FilterElements(Core.CreateQName(@"ScheduleESR", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+    					if (Core.Exists(Core.FilterElements(Core.CreateQName(@"ScheduleESR", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
     					{
     						current = var2_filter_elements_qname.Current;
     						pos ++;
@@ -669,24 +669,24 @@ namespace XmlToDataSet
     			if (state == 3)
     			{
     				state = 0;
-    				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+    				Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
     				var2_filter_elements_qname = default(System.Collections.IEnumerator);
     			}
     			return false;
     		}
     		public void Dispose()
     		{
-    			Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+    			Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
     			var2_filter_elements_qname = default(System.Collections.IEnumerator);
     		}
     	}
     }
     class seq3203_seq_ : System.Collections.IEnumerable
     {
-    	Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-    	Dalnezo.Types.QName var2_create_qname;
-    	Dalnezo.Mapforce.IMFNode var3_current;
-    	public seq3203_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+    	Altova.Mapforce.IMFNode var1_create_attribute_qname;
+    	Altova.Types.QName var2_create_qname;
+    	Altova.Mapforce.IMFNode var3_current;
+    	public seq3203_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
     	{
     		this.var1_create_attribute_qname = var1_create_attribute_qname;
     		this.var2_create_qname = var2_create_qname;
@@ -696,7 +696,7 @@ namespace XmlToDataSet
     	{
     		return new Enumerator(this);
     	}
-    	class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+    	class Enumerator : Altova.Mapforce.IMFEnumerator
     	{
     		int state = 1;
     		object current;
@@ -734,7 +734,7 @@ namespace XmlToDataSet
     					// This reads AmtUs35Allowable under Section35_2AA, where the other
     					// allowable-amount row read Section35_1_iv. The rest of the path and the
     					// conversion are the same.
-    					current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName(@"AmtUs35Allowable", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName(@"DeductUs35", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName(@"Section35_2AA", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName(@"DeductionUs35", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName(@"ScheduleESR", @"http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
+    					current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName(@"AmtUs35Allowable", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName(@"DeductUs35", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName(@"Section35_2AA", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName(@"DeductionUs35", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName(@"ScheduleESR", @"http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
     					pos ++;
     					return true;
     				}
@@ -757,7 +757,7 @@ namespace XmlToDataSet
     	{
     		return new Enumerator(this);
     	}
-    	partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+    	partial class Enumerator : Altova.Mapforce.IMFEnumerator
     	{
     		int state = 1;
     		object current;

@@ -3,18 +3,18 @@ using System.Xml.Xsl;
 using System.Collections;
 using System.Web;
 using System.Security.Cryptography;
-using Dalnezo;
-using Dalnezo.Mapforce;
-using Dalnezo.Functions;
+using Altova;
+using Altova.Mapforce;
+using Altova.Functions;
 // BuiltIn
-using Core = Dalnezo.Functions.Core;
+using Core = Altova.Functions.Core;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {
+	public partial class MappingMapToExcel_file_5 : Altova.TraceProvider {
 		// computed expression for "ScheduleESR/DeductionUs35/Section35_2AB/DeductUs35/ExcessAmtOverDebPL"
 		private partial class seq3213_seq_ : System.Collections.IEnumerable {
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator {
 				public bool MoveNext()
 				{
 					// State 0 means the sequence is finished. Every case sets the next state
@@ -45,7 +45,7 @@ namespace XmlToDataSet
 							// number written without a decimal part. For example "1500.00" parses
 							// to 1500 and is written as "1500". Only the first match at each step
 							// of the path is read, so a repeated element further down is ignored.
-							current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements(Core.CreateQName(@"ExcessAmtOverDebPL", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements(Core.CreateQName(@"DeductUs35", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements(Core.CreateQName(@"Section35_2AB", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements(Core.CreateQName(@"DeductionUs35", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements(Core.CreateQName(@"ScheduleESR", @"http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
+							current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Core.First(Core.FilterElements(Core.CreateQName(@"ExcessAmtOverDebPL", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Core.First(Core.FilterElements(Core.CreateQName(@"DeductUs35", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Core.First(Core.FilterElements(Core.CreateQName(@"Section35_2AB", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Core.First(Core.FilterElements(Core.CreateQName(@"DeductionUs35", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Core.First(Core.FilterElements(Core.CreateQName(@"ScheduleESR", @"http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
 							pos++;
 							return true;
 						}
@@ -60,7 +60,7 @@ namespace XmlToDataSet
 
 		// generate-node for the TotUs35 row
 		private class seq3214_seq_ : System.Collections.IEnumerable {
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				object current;
 				int pos;
 				seq3214_seq_ closure;
@@ -114,7 +114,7 @@ namespace XmlToDataSet
 			/// Holds the names and nodes the TotUs35 row needs. They are stored here and are only
 			/// used when the row is enumerated.
 			/// </summary>
-			public seq3214_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_element_qname, Dalnezo.Mapforce.IMFNode var3_create_element_qname, Dalnezo.Types.QName var4_create_qname, System.Collections.IEnumerable var5_filter_elements_qname, Dalnezo.Types.QName var6_create_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Types.QName var8_create_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname) {
+			public seq3214_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_element_qname, Altova.Mapforce.IMFNode var3_create_element_qname, Altova.Types.QName var4_create_qname, System.Collections.IEnumerable var5_filter_elements_qname, Altova.Types.QName var6_create_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Types.QName var8_create_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname) {
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_element_qname = var2_create_element_qname;
 				this.var3_create_element_qname = var3_create_element_qname;
@@ -129,22 +129,22 @@ namespace XmlToDataSet
 			public System.Collections.IEnumerator GetEnumerator() {
 				return new MappingMapToExcel_file_5.seq3214_seq_.Enumerator(this);
 			}
-			Dalnezo.Types.QName var1_create_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_element_qname;
-			Dalnezo.Mapforce.IMFNode var3_create_element_qname;
-			Dalnezo.Types.QName var4_create_qname;
+			Altova.Types.QName var1_create_qname;
+			Altova.Mapforce.IMFNode var2_create_element_qname;
+			Altova.Mapforce.IMFNode var3_create_element_qname;
+			Altova.Types.QName var4_create_qname;
 			System.Collections.IEnumerable var5_filter_elements_qname;
-			Dalnezo.Types.QName var6_create_qname;
-			Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			Dalnezo.Types.QName var8_create_qname;
-			Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
+			Altova.Types.QName var6_create_qname;
+			Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			Altova.Types.QName var8_create_qname;
+			Altova.Mapforce.IMFNode var9_create_attribute_qname;
+			Altova.Mapforce.IMFNode var10_create_attribute_qname;
 		}
 
 
 		// join of the three TotUs35 columns for every ITR5 with a ScheduleESR
 		private class seq3215_join : System.Collections.IEnumerable {
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				object current;
 				int pos;
 				seq3215_join closure;
@@ -188,7 +188,7 @@ namespace XmlToDataSet
 								state = 4;
 								goto case 4;
 							}
-							current = Core.CreateElement(closure.var3_create_qname, new seq3217_seq_(closure.var4_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var2_filter.Current));
+							current = Core.CreateElement(closure.var3_create_qname, new seq3217_seq_(closure.var4_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var2_filter.Current));
 							pos++;
 							return true;
 						case 4:
@@ -211,7 +211,7 @@ namespace XmlToDataSet
 								state = 9;
 								goto case 9;
 							}
-							current = Core.CreateElement(closure.var3_create_qname, new seq3219_seq_(closure.var7_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var6_filter.Current));
+							current = Core.CreateElement(closure.var3_create_qname, new seq3219_seq_(closure.var7_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var6_filter.Current));
 							pos++;
 							return true;
 						case 9:
@@ -234,7 +234,7 @@ namespace XmlToDataSet
 								state = 14;
 								goto case 14;
 							}
-							current = Core.CreateElement(closure.var3_create_qname, new seq3221_seq_(closure.var9_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var8_filter.Current));
+							current = Core.CreateElement(closure.var3_create_qname, new seq3221_seq_(closure.var9_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var8_filter.Current));
 							pos++;
 							return true;
 						case 14:
@@ -259,7 +259,7 @@ namespace XmlToDataSet
 			/// The same qualified name is used for every cell element. The three attribute nodes,
 			/// one per column, tell the passes apart.
 			/// </summary>
-			public seq3215_join(System.Collections.IEnumerable var1_filter_elements_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Types.QName var5_create_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname) {
+			public seq3215_join(System.Collections.IEnumerable var1_filter_elements_qname, Altova.Types.QName var3_create_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Types.QName var5_create_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname) {
 				this.var1_filter_elements_qname = var1_filter_elements_qname;
 				this.var3_create_qname = var3_create_qname;
 				this.var4_create_attribute_qname = var4_create_attribute_qname;
@@ -271,17 +271,17 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_5.seq3215_join.Enumerator(this);
 			}
 			System.Collections.IEnumerable var1_filter_elements_qname;
-			Dalnezo.Types.QName var3_create_qname;
-			Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-			Dalnezo.Types.QName var5_create_qname;
-			Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
+			Altova.Types.QName var3_create_qname;
+			Altova.Mapforce.IMFNode var4_create_attribute_qname;
+			Altova.Types.QName var5_create_qname;
+			Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			Altova.Mapforce.IMFNode var9_create_attribute_qname;
 		}
 
 
 		// filter for "ITR5[exists(./ScheduleESR)]"
 		private class seq3216_filter : System.Collections.IEnumerable {
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				object current;
 				int pos;
 				seq3216_filter closure;
@@ -303,7 +303,7 @@ namespace XmlToDataSet
 							state = 2;
 							// Only the first node of the source is searched for ITR5 children. Any
 							// later nodes in the source are not read.
-							var2_filter_elements_qname = Core.FilterElements(Core.CreateQName(@"ITR5", @"http://incometaxindiaefiling.gov.in/ITR5"), (Dalnezo.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var2_filter_elements_qname = Core.FilterElements(Core.CreateQName(@"ITR5", @"http://incometaxindiaefiling.gov.in/ITR5"), (Altova.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							goto case 2;
 						case 2:
 							state = 2;
@@ -313,7 +313,7 @@ namespace XmlToDataSet
 							}
 							// An ITR5 element without a ScheduleESR child is skipped, so it adds
 							// no cells. This means a missing schedule leaves no gap in the row.
-							if (!Core.Exists(Core.FilterElements(Core.CreateQName(@"ScheduleESR", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current)))
+							if (!Core.Exists(Core.FilterElements(Core.CreateQName(@"ScheduleESR", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current)))
 								continue;
 							current = var2_filter_elements_qname.Current;
 							pos++;
@@ -342,7 +342,7 @@ namespace XmlToDataSet
 
 		// computed expression for "ScheduleESR/DeductionUs35/TotUs35/DeductUs35/AmtDebPL"
 		private class seq3217_seq_ : System.Collections.IEnumerable {
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				object current;
 				int pos;
 				seq3217_seq_ closure;
@@ -377,7 +377,7 @@ namespace XmlToDataSet
 							// AmtDebPL is parsed as a decimal, made whole and written back as
 							// text, so "250000.00" becomes "250000". Only the first ScheduleESR,
 							// DeductionUs35, TotUs35 and DeductUs35 on the path are followed.
-							current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements(Core.CreateQName(@"AmtDebPL", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements(Core.CreateQName(@"DeductUs35", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements(Core.CreateQName(@"TotUs35", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements(Core.CreateQName(@"DeductionUs35", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements(Core.CreateQName(@"ScheduleESR", @"http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
+							current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Core.First(Core.FilterElements(Core.CreateQName(@"AmtDebPL", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Core.First(Core.FilterElements(Core.CreateQName(@"DeductUs35", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Core.First(Core.FilterElements(Core.CreateQName(@"TotUs35", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Core.First(Core.FilterElements(Core.CreateQName(@"DeductionUs35", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Core.First(Core.FilterElements(Core.CreateQName(@"ScheduleESR", @"http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
 							pos++;
 							return true;
 						}
@@ -387,7 +387,7 @@ namespace XmlToDataSet
 				public void Dispose() {
 				}
 			}
-			public seq3217_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+			public seq3217_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
@@ -395,15 +395,15 @@ namespace XmlToDataSet
 			public System.Collections.IEnumerator GetEnumerator() {
 				return new MappingMapToExcel_file_5.seq3217_seq_.Enumerator(this);
 			}
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Types.QName var2_create_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Types.QName var2_create_qname;
+			Altova.Mapforce.IMFNode var3_current;
 		}
 
 
 		// filter for "ITR5[exists(./ScheduleESR)]"
 		private class seq3218_filter : System.Collections.IEnumerable {
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				object current;
 				int pos;
 				seq3218_filter closure;
@@ -425,7 +425,7 @@ namespace XmlToDataSet
 							state = 2;
 							// Identical to the filter used for the first pass. Each pass needs its
 							// own instance because an enumerator is consumed when it is read.
-							var2_filter_elements_qname = Core.FilterElements(Core.CreateQName(@"ITR5", @"http://incometaxindiaefiling.gov.in/ITR5"), (Dalnezo.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var2_filter_elements_qname = Core.FilterElements(Core.CreateQName(@"ITR5", @"http://incometaxindiaefiling.gov.in/ITR5"), (Altova.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							goto case 2;
 						case 2:
 							state = 2;
@@ -433,7 +433,7 @@ namespace XmlToDataSet
 								state = 3;
 								goto case 3;
 							}
-							if (!Core.Exists(Core.FilterElements(Core.CreateQName(@"ScheduleESR", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current)))
+							if (!Core.Exists(Core.FilterElements(Core.CreateQName(@"ScheduleESR", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current)))
 								continue;
 							current = var2_filter_elements_qname.Current;
 							pos++;
@@ -462,7 +462,7 @@ namespace XmlToDataSet
 
 		// computed expression for "ScheduleESR/DeductionUs35/TotUs35/DeductUs35/AmtUs35Allowable"
 		private class seq3219_seq_ : System.Collections.IEnumerable {
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				object current;
 				int pos;
 				seq3219_seq_ closure;
@@ -494,7 +494,7 @@ namespace XmlToDataSet
 							// Same whole-number conversion as AmtDebPL, applied to
 							// AmtUs35Allowable under the first TotUs35/DeductUs35 of this ITR5.
 							// For example "98000.00" is written as "98000".
-							current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements(Core.CreateQName(@"AmtUs35Allowable", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements(Core.CreateQName(@"DeductUs35", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements(Core.CreateQName(@"TotUs35", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements(Core.CreateQName(@"DeductionUs35", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements(Core.CreateQName(@"ScheduleESR", @"http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
+							current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Core.First(Core.FilterElements(Core.CreateQName(@"AmtUs35Allowable", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Core.First(Core.FilterElements(Core.CreateQName(@"DeductUs35", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Core.First(Core.FilterElements(Core.CreateQName(@"TotUs35", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Core.First(Core.FilterElements(Core.CreateQName(@"DeductionUs35", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Core.First(Core.FilterElements(Core.CreateQName(@"ScheduleESR", @"http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
 							pos++;
 							return true;
 						}
@@ -504,7 +504,7 @@ namespace XmlToDataSet
 				public void Dispose() {
 				}
 			}
-			public seq3219_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+			public seq3219_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
@@ -512,15 +512,15 @@ namespace XmlToDataSet
 			public System.Collections.IEnumerator GetEnumerator() {
 				return new MappingMapToExcel_file_5.seq3219_seq_.Enumerator(this);
 			}
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Types.QName var2_create_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Types.QName var2_create_qname;
+			Altova.Mapforce.IMFNode var3_current;
 		}
 
 
 		// filter for "ITR5[exists(./ScheduleESR)]"
 		private class seq3220_filter : System.Collections.IEnumerable {
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				object current;
 				int pos;
 				seq3220_filter closure;
@@ -542,7 +542,7 @@ namespace XmlToDataSet
 							state = 2;
 							// Third independent copy of the ScheduleESR filter, used by the
 							// ExcessAmtOverDebPL pass.
-							var2_filter_elements_qname = Core.FilterElements(Core.CreateQName(@"ITR5", @"http://incometaxindiaefiling.gov.in/ITR5"), (Dalnezo.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var2_filter_elements_qname = Core.FilterElements(Core.CreateQName(@"ITR5", @"http://incometaxindiaefiling.gov.in/ITR5"), (Altova.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							goto case 2;
 						case 2:
 							state = 2;
@@ -550,7 +550,7 @@ namespace XmlToDataSet
 								state = 3;
 								goto case 3;
 							}
-							if (!Core.Exists(Core.FilterElements(Core.CreateQName(@"ScheduleESR", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current)))
+							if (!Core.Exists(Core.FilterElements(Core.CreateQName(@"ScheduleESR", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current)))
 								continue;
 							current = var2_filter_elements_qname.Current;
 							pos++;
@@ -579,7 +579,7 @@ namespace XmlToDataSet
 
 		// computed expression for "ScheduleESR/DeductionUs35/TotUs35/DeductUs35/ExcessAmtOverDebPL"
 		private class seq3221_seq_ : System.Collections.IEnumerable {
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				object current;
 				int pos;
 				seq3221_seq_ closure;
@@ -611,7 +611,7 @@ namespace XmlToDataSet
 							// Same whole-number conversion, applied to ExcessAmtOverDebPL under
 							// TotUs35, not under Section35_2AB as in the expression at the top of
 							// this file.
-							current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements(Core.CreateQName(@"ExcessAmtOverDebPL", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements(Core.CreateQName(@"DeductUs35", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements(Core.CreateQName(@"TotUs35", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements(Core.CreateQName(@"DeductionUs35", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements(Core.CreateQName(@"ScheduleESR", @"http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
+							current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Core.First(Core.FilterElements(Core.CreateQName(@"ExcessAmtOverDebPL", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Core.First(Core.FilterElements(Core.CreateQName(@"DeductUs35", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Core.First(Core.FilterElements(Core.CreateQName(@"TotUs35", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Core.First(Core.FilterElements(Core.CreateQName(@"DeductionUs35", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Core.First(Core.FilterElements(Core.CreateQName(@"ScheduleESR", @"http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
 							pos++;
 							return true;
 						}
@@ -621,7 +621,7 @@ namespace XmlToDataSet
 				public void Dispose() {
 				}
 			}
-			public seq3221_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+			public seq3221_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
@@ -629,15 +629,15 @@ namespace XmlToDataSet
 			public System.Collections.IEnumerator GetEnumerator() {
 				return new MappingMapToExcel_file_5.seq3221_seq_.Enumerator(this);
 			}
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Types.QName var2_create_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Types.QName var2_create_qname;
+			Altova.Mapforce.IMFNode var3_current;
 		}
 
 
 		// filter for "ITR5[exists(./ITRScheduleUD)]"
 		private partial class seq3222_filter : System.Collections.IEnumerable {
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator {
 				object current;
 				int pos;
 				seq3222_filter closure;
@@ -657,7 +657,7 @@ namespace XmlToDataSet
 						{
 						case 1:
 							state = 2;
-							var2_filter_elements_qname = Core.FilterElements(Core.CreateQName(@"ITR5", @"http://incometaxindiaefiling.gov.in/ITR5"), (Dalnezo.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var2_filter_elements_qname = Core.FilterElements(Core.CreateQName(@"ITR5", @"http://incometaxindiaefiling.gov.in/ITR5"), (Altova.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							goto case 2;
 						case 2:
 							state = 2;
@@ -668,7 +668,7 @@ namespace XmlToDataSet
 							// Keeps only the ITR5 elements that have an ITRScheduleUD child. The
 							// check and the namespace work the same way as in the ScheduleESR
 							// filters.
-							if (!Core.Exists(Core.FilterElements(Core.CreateQName(@"ITRScheduleUD", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current)))
+							if (!Core.Exists(Core.FilterElements(Core.CreateQName(@"ITRScheduleUD", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current)))
 								continue;
 							current = var2_filter_elements_qname.Current;
 							pos++;

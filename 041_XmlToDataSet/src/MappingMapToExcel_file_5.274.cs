@@ -18,9 +18,9 @@ using xs_unsignedLong = System.UInt64;
 using xs_unsignedByte = System.Byte;
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {
+	public partial class MappingMapToExcel_file_5 : Altova.TraceProvider {
 		private partial class seq3234_seq_ : IEnumerable {
-			private partial class Enumerator : IEnumerator, Dalnezo.Mapforce.IMFEnumerator {
+			private partial class Enumerator : IEnumerator, Altova.Mapforce.IMFEnumerator {
 				public bool MoveNext() {
 					while (state != 0) switch (state) {
 						case 1:
@@ -33,7 +33,7 @@ namespace XmlToDataSet
 							pos++; return true;
 						case 2:
 							state = 3;
-							current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+							current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 							pos++; return true;
 						case 3:
 							state = 0;
@@ -42,7 +42,7 @@ namespace XmlToDataSet
 							// can come out of it as written, so "1234" becomes "1234". Keep this
 							// chain identical to the other numeric cells so the columns stay
 							// comparable.
-							current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AmtDeprSOCY", @"http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))));
+							current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AmtDeprSOCY", @"http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))));
 							pos++; return true;
 					}
 					return false;
@@ -56,16 +56,16 @@ namespace XmlToDataSet
 		/// is the shared attribute, an "n" attribute, and then the value as text.
 		/// </summary>
 		private class seq3235_seq_ : IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq3235_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq3235_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
 			}
 			public System.Collections.IEnumerator GetEnumerator() { return new Enumerator(this); }
-			private class Enumerator : IEnumerator, Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : IEnumerator, Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos = 0;
 				public Enumerator(seq3235_seq_ closure) {
@@ -88,13 +88,13 @@ namespace XmlToDataSet
 							pos++; return true;
 						case 2:
 							state = 3;
-							current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+							current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 							pos++; return true;
 						case 3:
 							state = 0;
 							// This uses the same integer-only conversion as the other amount
 							// cells. Only the first BalCFNY child is read.
-							current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BalCFNY", @"http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))));
+							current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BalCFNY", @"http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))));
 							pos++; return true;
 					}
 					return false;
@@ -115,7 +115,7 @@ namespace XmlToDataSet
 				this.var1_filter_elements_qname = var1_filter_elements_qname;
 			}
 			public System.Collections.IEnumerator GetEnumerator() { return new Enumerator(this); }
-			private class Enumerator : IEnumerator, Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : IEnumerator, Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos = 0;
 				public Enumerator(seq3236_filter closure) {
@@ -144,12 +144,12 @@ namespace XmlToDataSet
 							// Only the first Schedule10A is looked at here. seq3237_filter accepts
 							// a node if any Schedule10A exists, so a DeductSTP under a later
 							// Schedule10A is not seen.
-							if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductSTP", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule10A", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) var2_filter.Current))))) break;
+							if (!Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductSTP", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule10A", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) var2_filter.Current))))) break;
 							current = var2_filter.Current;
 							pos++; return true;
 						case 3:
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 							// The field is cleared after disposal, so a later Dispose call does
 							// not act on the released enumerator again.
 							var2_filter = null;
@@ -158,7 +158,7 @@ namespace XmlToDataSet
 					return false;
 				}
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 				private seq3236_filter closure;
@@ -177,7 +177,7 @@ namespace XmlToDataSet
 				this.var1_filter_elements_qname = var1_filter_elements_qname;
 			}
 			public System.Collections.IEnumerator GetEnumerator() { return new Enumerator(this); }
-			private class Enumerator : IEnumerator, Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : IEnumerator, Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos = 0;
 				public Enumerator(seq3237_filter closure) {
@@ -196,24 +196,24 @@ namespace XmlToDataSet
 							// The ITR5 element uses its own namespace, while the schedule elements
 							// below it use the Corpmaster namespace. Changing either namespace
 							// makes the matches come back empty.
-							var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR5", @"http://incometaxindiaefiling.gov.in/ITR5"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR5", @"http://incometaxindiaefiling.gov.in/ITR5"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							break;
 						case 2:
 							state = 2;
 							if (!var2_filter_elements_qname.MoveNext()) { state = 3; break; }
-							if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule10A", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current))) break;
+							if (!Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule10A", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current))) break;
 							current = var2_filter_elements_qname.Current;
 							pos++; return true;
 						case 3:
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 							var2_filter_elements_qname = null;
 							return false;
 					}
 					return false;
 				}
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 				private seq3237_filter closure;
@@ -227,15 +227,15 @@ namespace XmlToDataSet
 		/// for each DedFromUndertaking entry.
 		/// </summary>
 		private class seq3238_join : IEnumerable {
-			private Dalnezo.Types.QName var1_create_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_element_qname;
-			private Dalnezo.Types.QName var3_create_qname;
-			private Dalnezo.Types.QName var4_create_qname;
-			private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var7_current;
-			private Dalnezo.Types.QName var9_create_qname;
-			public seq3238_join(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_element_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Types.QName var4_create_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_current, Dalnezo.Types.QName var9_create_qname) {
+			private Altova.Types.QName var1_create_qname;
+			private Altova.Mapforce.IMFNode var2_create_element_qname;
+			private Altova.Types.QName var3_create_qname;
+			private Altova.Types.QName var4_create_qname;
+			private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var7_current;
+			private Altova.Types.QName var9_create_qname;
+			public seq3238_join(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_element_qname, Altova.Types.QName var3_create_qname, Altova.Types.QName var4_create_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_current, Altova.Types.QName var9_create_qname) {
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_element_qname = var2_create_element_qname;
 				this.var3_create_qname = var3_create_qname;
@@ -246,7 +246,7 @@ namespace XmlToDataSet
 				this.var9_create_qname = var9_create_qname;
 			}
 			public System.Collections.IEnumerator GetEnumerator() { return new Enumerator(this); }
-			private class Enumerator : IEnumerator, Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : IEnumerator, Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos = 0;
 				public Enumerator(seq3238_join closure) {
@@ -262,7 +262,7 @@ namespace XmlToDataSet
 					while (state != 0) switch (state) {
 						case 1:
 							state = 2;
-							current = Dalnezo.Functions.Core.CreateAttribute(closure.var1_create_qname, Dalnezo.Functions.Core.Box("DeductSTP10A"));
+							current = Altova.Functions.Core.CreateAttribute(closure.var1_create_qname, Altova.Functions.Core.Box("DeductSTP10A"));
 							pos++; return true;
 						case 2:
 							state = 3;
@@ -272,8 +272,8 @@ namespace XmlToDataSet
 							state = 4;
 							// The header row holds both attributes passed in, followed by the text
 							// "DedFromUndertaking". See seq3239_seq_.
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, Dalnezo.Functions.Core.Box(
-								Dalnezo.Functions.Core.CreateElement(closure.var4_create_qname, new seq3239_seq_(closure.var5_create_attribute_qname, closure.var6_create_attribute_qname)))
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, Altova.Functions.Core.Box(
+								Altova.Functions.Core.CreateElement(closure.var4_create_qname, new seq3239_seq_(closure.var5_create_attribute_qname, closure.var6_create_attribute_qname)))
 							);
 							pos++; return true;
 						case 4:
@@ -282,27 +282,27 @@ namespace XmlToDataSet
 							// DedFromUndertaking. At every level except the last, only the first
 							// match is followed. All DedFromUndertaking entries under that single
 							// path become rows.
-							var8_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DedFromUndertaking", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DedUs10Detail", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductSTP", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule10A", @"http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var7_current))))))).GetEnumerator();
+							var8_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DedFromUndertaking", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DedUs10Detail", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductSTP", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule10A", @"http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var7_current))))))).GetEnumerator();
 							break;
 						case 5:
 							state = 5;
 							// Each DedFromUndertaking element becomes its own row, in document
 							// order. If there are none, the output is the header row alone.
 							if (!var8_filter_elements_qname.MoveNext()) { state = 6; break; }
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, Dalnezo.Functions.Core.Box(
-								Dalnezo.Functions.Core.CreateElement(closure.var4_create_qname, new seq3240_seq_(closure.var6_create_attribute_qname, closure.var9_create_qname, (Dalnezo.Mapforce.IMFNode) var8_filter_elements_qname.Current)))
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, Altova.Functions.Core.Box(
+								Altova.Functions.Core.CreateElement(closure.var4_create_qname, new seq3240_seq_(closure.var6_create_attribute_qname, closure.var9_create_qname, (Altova.Mapforce.IMFNode) var8_filter_elements_qname.Current)))
 							);
 							pos++; return true;
 						case 6:
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var8_filter_elements_qname);
 							var8_filter_elements_qname = null;
 							return false;
 					}
 					return false;
 				}
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var8_filter_elements_qname);
 					var8_filter_elements_qname = null;
 				}
 				private seq3238_join closure;
@@ -314,14 +314,14 @@ namespace XmlToDataSet
 		/// This is the header row content: two attributes followed by the literal column caption.
 		/// </summary>
 		private class seq3239_seq_ : IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq3239_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq3239_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
 			public System.Collections.IEnumerator GetEnumerator() { return new Enumerator(this); }
-			private class Enumerator : IEnumerator, Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : IEnumerator, Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos = 0;
 				public Enumerator(seq3239_seq_ closure) {
@@ -361,16 +361,16 @@ namespace XmlToDataSet
 		/// with the integer-only chain, so the fractional part of an amount does not survive.
 		/// </summary>
 		private class seq3240_seq_ : IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq3240_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq3240_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
 			}
 			public System.Collections.IEnumerator GetEnumerator() { return new Enumerator(this); }
-			private class Enumerator : IEnumerator, Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : IEnumerator, Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos = 0;
 				public Enumerator(seq3240_seq_ closure) {
@@ -390,13 +390,13 @@ namespace XmlToDataSet
 							pos++; return true;
 						case 2:
 							state = 3;
-							current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+							current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 							pos++; return true;
 						case 3:
 							state = 0;
 							// Here the node itself is converted, not a named child of it, unlike
 							// the cells that filter by element name first.
-							current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(closure.var3_current)))))));
+							current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(closure.var3_current)))))));
 							pos++; return true;
 					}
 					return false;
@@ -417,7 +417,7 @@ namespace XmlToDataSet
 				this.var1_filter_elements_qname = var1_filter_elements_qname;
 			}
 			public System.Collections.IEnumerator GetEnumerator() { return new Enumerator(this); }
-			private class Enumerator : IEnumerator, Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : IEnumerator, Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos = 0;
 				public Enumerator(seq3241_filter closure) {
@@ -440,19 +440,19 @@ namespace XmlToDataSet
 							if (!var2_filter.MoveNext()) { state = 3; break; }
 							// As in the STP filter, only the first Schedule10A is checked for
 							// DeductEHTP.
-							if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductEHTP", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule10A", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) var2_filter.Current))))) break;
+							if (!Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductEHTP", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule10A", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) var2_filter.Current))))) break;
 							current = var2_filter.Current;
 							pos++; return true;
 						case 3:
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 							var2_filter = null;
 							return false;
 					}
 					return false;
 				}
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 				private seq3241_filter closure;
@@ -470,7 +470,7 @@ namespace XmlToDataSet
 				this.var1_filter_elements_qname = var1_filter_elements_qname;
 			}
 			public System.Collections.IEnumerator GetEnumerator() { return new Enumerator(this); }
-			private class Enumerator : IEnumerator, Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : IEnumerator, Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos = 0;
 				public Enumerator(seq3242_filter closure) {
@@ -486,24 +486,24 @@ namespace XmlToDataSet
 					while (state != 0) switch (state) {
 						case 1:
 							state = 2;
-							var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR5", @"http://incometaxindiaefiling.gov.in/ITR5"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR5", @"http://incometaxindiaefiling.gov.in/ITR5"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							break;
 						case 2:
 							state = 2;
 							if (!var2_filter_elements_qname.MoveNext()) { state = 3; break; }
-							if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule10A", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current))) break;
+							if (!Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule10A", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current))) break;
 							current = var2_filter_elements_qname.Current;
 							pos++; return true;
 						case 3:
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 							var2_filter_elements_qname = null;
 							return false;
 					}
 					return false;
 				}
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 				private seq3242_filter closure;
@@ -516,15 +516,15 @@ namespace XmlToDataSet
 		/// name attribute value "DeductEHTP10A" and the path going through DeductEHTP.
 		/// </summary>
 		private class seq3243_join : IEnumerable {
-			private Dalnezo.Types.QName var1_create_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_element_qname;
-			private Dalnezo.Types.QName var3_create_qname;
-			private Dalnezo.Types.QName var4_create_qname;
-			private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var7_current;
-			private Dalnezo.Types.QName var9_create_qname;
-			public seq3243_join(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_element_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Types.QName var4_create_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_current, Dalnezo.Types.QName var9_create_qname) {
+			private Altova.Types.QName var1_create_qname;
+			private Altova.Mapforce.IMFNode var2_create_element_qname;
+			private Altova.Types.QName var3_create_qname;
+			private Altova.Types.QName var4_create_qname;
+			private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var7_current;
+			private Altova.Types.QName var9_create_qname;
+			public seq3243_join(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_element_qname, Altova.Types.QName var3_create_qname, Altova.Types.QName var4_create_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_current, Altova.Types.QName var9_create_qname) {
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_element_qname = var2_create_element_qname;
 				this.var3_create_qname = var3_create_qname;
@@ -535,7 +535,7 @@ namespace XmlToDataSet
 				this.var9_create_qname = var9_create_qname;
 			}
 			public System.Collections.IEnumerator GetEnumerator() { return new Enumerator(this); }
-			private class Enumerator : IEnumerator, Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : IEnumerator, Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos = 0;
 				public Enumerator(seq3243_join closure) {
@@ -551,7 +551,7 @@ namespace XmlToDataSet
 					while (state != 0) switch (state) {
 						case 1:
 							state = 2;
-							current = Dalnezo.Functions.Core.CreateAttribute(closure.var1_create_qname, Dalnezo.Functions.Core.Box("DeductEHTP10A"));
+							current = Altova.Functions.Core.CreateAttribute(closure.var1_create_qname, Altova.Functions.Core.Box("DeductEHTP10A"));
 							pos++; return true;
 						case 2:
 							state = 3;
@@ -559,8 +559,8 @@ namespace XmlToDataSet
 							pos++; return true;
 						case 3:
 							state = 4;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, Dalnezo.Functions.Core.Box(
-								Dalnezo.Functions.Core.CreateElement(closure.var4_create_qname, new seq3244_seq_(closure.var5_create_attribute_qname, closure.var6_create_attribute_qname)))
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, Altova.Functions.Core.Box(
+								Altova.Functions.Core.CreateElement(closure.var4_create_qname, new seq3244_seq_(closure.var5_create_attribute_qname, closure.var6_create_attribute_qname)))
 							);
 							pos++; return true;
 						case 4:
@@ -568,27 +568,27 @@ namespace XmlToDataSet
 							// The path is Schedule10A, then DeductEHTP, then DedUs10Detail, then
 							// DedFromUndertaking. Only the first match is taken at each
 							// intermediate level.
-							var8_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DedFromUndertaking", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DedUs10Detail", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductEHTP", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule10A", @"http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var7_current))))))).GetEnumerator();
+							var8_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DedFromUndertaking", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DedUs10Detail", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductEHTP", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule10A", @"http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var7_current))))))).GetEnumerator();
 							break;
 						case 5:
 							state = 5;
 							// This yields one row for each DedFromUndertaking entry. With no
 							// entries, only the header row is emitted.
 							if (!var8_filter_elements_qname.MoveNext()) { state = 6; break; }
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, Dalnezo.Functions.Core.Box(
-								Dalnezo.Functions.Core.CreateElement(closure.var4_create_qname, new seq3245_seq_(closure.var6_create_attribute_qname, closure.var9_create_qname, (Dalnezo.Mapforce.IMFNode) var8_filter_elements_qname.Current)))
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, Altova.Functions.Core.Box(
+								Altova.Functions.Core.CreateElement(closure.var4_create_qname, new seq3245_seq_(closure.var6_create_attribute_qname, closure.var9_create_qname, (Altova.Mapforce.IMFNode) var8_filter_elements_qname.Current)))
 							);
 							pos++; return true;
 						case 6:
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var8_filter_elements_qname);
 							var8_filter_elements_qname = null;
 							return false;
 					}
 					return false;
 				}
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var8_filter_elements_qname);
 					var8_filter_elements_qname = null;
 				}
 				private seq3243_join closure;
@@ -601,14 +601,14 @@ namespace XmlToDataSet
 		/// same as seq3239_seq_.
 		/// </summary>
 		private class seq3244_seq_ : IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq3244_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq3244_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
 			public System.Collections.IEnumerator GetEnumerator() { return new Enumerator(this); }
-			private class Enumerator : IEnumerator, Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : IEnumerator, Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos = 0;
 				public Enumerator(seq3244_seq_ closure) {
@@ -648,16 +648,16 @@ namespace XmlToDataSet
 		/// conversion as seq3240_seq_.
 		/// </summary>
 		private class seq3245_seq_ : IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq3245_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq3245_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
 			}
 			public System.Collections.IEnumerator GetEnumerator() { return new Enumerator(this); }
-			private class Enumerator : IEnumerator, Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : IEnumerator, Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos = 0;
 				public Enumerator(seq3245_seq_ closure) {
@@ -677,11 +677,11 @@ namespace XmlToDataSet
 							pos++; return true;
 						case 2:
 							state = 3;
-							current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+							current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 							pos++; return true;
 						case 3:
 							state = 0;
-							current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(closure.var3_current)))))));
+							current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(closure.var3_current)))))));
 							pos++; return true;
 					}
 					return false;

@@ -4,15 +4,15 @@ using System.Xml.XPath;
 using System.Xml.Xsl;
 using System.Xml.Schema;
 using System.Collections.Generic;
-using Dalnezo.Mapforce;
-using Dalnezo.Functions;
-using CoreTypes = Dalnezo.CoreTypes;
+using Altova.Mapforce;
+using Altova.Functions;
+using CoreTypes = Altova.CoreTypes;
 using System.Xml.Serialization;
 
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_5 : Altova.TraceProvider
 	{
 		/// <summary>
 		/// Yields each ITR5 return from seq3247_filter whose first Schedule10A contains a
@@ -219,7 +219,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq3248_join : IEnumerable
 		{
-			public seq3248_join(Dalnezo.Types.QName var1_create_qname, IMFNode var2_create_element_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Types.QName var4_create_qname, IMFNode var5_create_attribute_qname, IMFNode var6_create_attribute_qname, IMFNode var7_current, Dalnezo.Types.QName var9_create_qname)
+			public seq3248_join(Altova.Types.QName var1_create_qname, IMFNode var2_create_element_qname, Altova.Types.QName var3_create_qname, Altova.Types.QName var4_create_qname, IMFNode var5_create_attribute_qname, IMFNode var6_create_attribute_qname, IMFNode var7_current, Altova.Types.QName var9_create_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_element_qname = var2_create_element_qname;
@@ -329,14 +329,14 @@ namespace XmlToDataSet
 				private int state = 1;
 			}
 			
-			private Dalnezo.Types.QName var1_create_qname;
+			private Altova.Types.QName var1_create_qname;
 			private IMFNode var2_create_element_qname;
-			private Dalnezo.Types.QName var3_create_qname;
-			private Dalnezo.Types.QName var4_create_qname;
+			private Altova.Types.QName var3_create_qname;
+			private Altova.Types.QName var4_create_qname;
 			private IMFNode var5_create_attribute_qname;
 			private IMFNode var6_create_attribute_qname;
 			private IMFNode var7_current;
-			private Dalnezo.Types.QName var9_create_qname;
+			private Altova.Types.QName var9_create_qname;
 		}
 		
 		/// <summary>
@@ -421,7 +421,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq3250_seq_ : IEnumerable
 		{
-			public seq3250_seq_(IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, IMFNode var3_current)
+			public seq3250_seq_(IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -494,7 +494,7 @@ namespace XmlToDataSet
 			}
 			
 			private IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
+			private Altova.Types.QName var2_create_qname;
 			private IMFNode var3_current;
 		}
 		
@@ -687,7 +687,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq3253_join : IEnumerable
 		{
-			public seq3253_join(Dalnezo.Types.QName var1_create_qname, IMFNode var2_create_element_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Types.QName var4_create_qname, IMFNode var5_create_attribute_qname, IMFNode var6_create_attribute_qname, IMFNode var7_current, Dalnezo.Types.QName var9_create_qname)
+			public seq3253_join(Altova.Types.QName var1_create_qname, IMFNode var2_create_element_qname, Altova.Types.QName var3_create_qname, Altova.Types.QName var4_create_qname, IMFNode var5_create_attribute_qname, IMFNode var6_create_attribute_qname, IMFNode var7_current, Altova.Types.QName var9_create_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_element_qname = var2_create_element_qname;
@@ -785,14 +785,14 @@ namespace XmlToDataSet
 				private int state = 1;
 			}
 			
-			private Dalnezo.Types.QName var1_create_qname;
+			private Altova.Types.QName var1_create_qname;
 			private IMFNode var2_create_element_qname;
-			private Dalnezo.Types.QName var3_create_qname;
-			private Dalnezo.Types.QName var4_create_qname;
+			private Altova.Types.QName var3_create_qname;
+			private Altova.Types.QName var4_create_qname;
 			private IMFNode var5_create_attribute_qname;
 			private IMFNode var6_create_attribute_qname;
 			private IMFNode var7_current;
-			private Dalnezo.Types.QName var9_create_qname;
+			private Altova.Types.QName var9_create_qname;
 		}
 		
 		private class seq3254_seq_ : IEnumerable
@@ -867,7 +867,7 @@ namespace XmlToDataSet
 		
 		private class seq3255_seq_ : IEnumerable
 		{
-			public seq3255_seq_(IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, IMFNode var3_current)
+			public seq3255_seq_(IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -936,7 +936,7 @@ namespace XmlToDataSet
 			}
 			
 			private IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
+			private Altova.Types.QName var2_create_qname;
 			private IMFNode var3_current;
 		}
 		

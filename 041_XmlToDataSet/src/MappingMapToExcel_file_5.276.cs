@@ -1,10 +1,10 @@
 namespace XmlToDataSet {
 	using global::System;
 	using global::System.Collections;
-	using global::Dalnezo;
-	using global::Dalnezo.Mapforce;
+	using global::Altova;
+	using global::Altova.Mapforce;
 	using global::System.Xml;
-	using global::Dalnezo.Functions;
+	using global::Altova.Functions;
 
 	public partial class MappingMapToExcel_file_5 : TraceProvider {
 		private partial class seq3257_filter : IEnumerable {
@@ -64,16 +64,16 @@ namespace XmlToDataSet {
 		/// the order of the output, so the states must not be reordered.
 		/// </summary>
 		private class seq3258_join : IEnumerable {
-			private global::Dalnezo.Types.QName var1_create_qname;
+			private global::Altova.Types.QName var1_create_qname;
 			private IMFNode var2_create_element_qname;
-			private global::Dalnezo.Types.QName var3_create_qname;
-			private global::Dalnezo.Types.QName var4_create_qname;
+			private global::Altova.Types.QName var3_create_qname;
+			private global::Altova.Types.QName var4_create_qname;
 			private IMFNode var5_create_attribute_qname;
 			private IMFNode var6_create_attribute_qname;
 			private IMFNode var7_current;
-			private global::Dalnezo.Types.QName var9_create_qname;
+			private global::Altova.Types.QName var9_create_qname;
 		
-			public seq3258_join(global::Dalnezo.Types.QName var1_create_qname, IMFNode var2_create_element_qname, global::Dalnezo.Types.QName var3_create_qname, global::Dalnezo.Types.QName var4_create_qname, IMFNode var5_create_attribute_qname, IMFNode var6_create_attribute_qname, IMFNode var7_current, global::Dalnezo.Types.QName var9_create_qname) {
+			public seq3258_join(global::Altova.Types.QName var1_create_qname, IMFNode var2_create_element_qname, global::Altova.Types.QName var3_create_qname, global::Altova.Types.QName var4_create_qname, IMFNode var5_create_attribute_qname, IMFNode var6_create_attribute_qname, IMFNode var7_current, global::Altova.Types.QName var9_create_qname) {
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_element_qname = var2_create_element_qname;
 				this.var3_create_qname = var3_create_qname;
@@ -272,10 +272,10 @@ namespace XmlToDataSet {
 		/// </summary>
 		private class seq3260_seq_ : IEnumerable {
 			private IMFNode var1_create_attribute_qname;
-			private global::Dalnezo.Types.QName var2_create_qname;
+			private global::Altova.Types.QName var2_create_qname;
 			private IMFNode var3_current;
 		
-			public seq3260_seq_(IMFNode var1_create_attribute_qname, global::Dalnezo.Types.QName var2_create_qname, IMFNode var3_current) {
+			public seq3260_seq_(IMFNode var1_create_attribute_qname, global::Altova.Types.QName var2_create_qname, IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
@@ -509,16 +509,16 @@ namespace XmlToDataSet {
 		/// fixed: label, passed element, header, then one row per undertaking.
 		/// </summary>
 		private class seq3263_join : IEnumerable {
-			private global::Dalnezo.Types.QName var1_create_qname;
+			private global::Altova.Types.QName var1_create_qname;
 			private IMFNode var2_create_element_qname;
-			private global::Dalnezo.Types.QName var3_create_qname;
-			private global::Dalnezo.Types.QName var4_create_qname;
+			private global::Altova.Types.QName var3_create_qname;
+			private global::Altova.Types.QName var4_create_qname;
 			private IMFNode var5_create_attribute_qname;
 			private IMFNode var6_create_attribute_qname;
 			private IMFNode var7_current;
-			private global::Dalnezo.Types.QName var9_create_qname;
+			private global::Altova.Types.QName var9_create_qname;
 		
-			public seq3263_join(global::Dalnezo.Types.QName var1_create_qname, IMFNode var2_create_element_qname, global::Dalnezo.Types.QName var3_create_qname, global::Dalnezo.Types.QName var4_create_qname, IMFNode var5_create_attribute_qname, IMFNode var6_create_attribute_qname, IMFNode var7_current, global::Dalnezo.Types.QName var9_create_qname) {
+			public seq3263_join(global::Altova.Types.QName var1_create_qname, IMFNode var2_create_element_qname, global::Altova.Types.QName var3_create_qname, global::Altova.Types.QName var4_create_qname, IMFNode var5_create_attribute_qname, IMFNode var6_create_attribute_qname, IMFNode var7_current, global::Altova.Types.QName var9_create_qname) {
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_element_qname = var2_create_element_qname;
 				this.var3_create_qname = var3_create_qname;
@@ -693,10 +693,10 @@ namespace XmlToDataSet {
 		/// </summary>
 		private class seq3265_seq_ : IEnumerable {
 			private IMFNode var1_create_attribute_qname;
-			private global::Dalnezo.Types.QName var2_create_qname;
+			private global::Altova.Types.QName var2_create_qname;
 			private IMFNode var3_current;
 		
-			public seq3265_seq_(IMFNode var1_create_attribute_qname, global::Dalnezo.Types.QName var2_create_qname, IMFNode var3_current) {
+			public seq3265_seq_(IMFNode var1_create_attribute_qname, global::Altova.Types.QName var2_create_qname, IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
@@ -842,16 +842,16 @@ namespace XmlToDataSet {
 		}
 	
 		private partial class seq3267_join : IEnumerable {
-			private global::Dalnezo.Types.QName var1_create_qname;
+			private global::Altova.Types.QName var1_create_qname;
 			private IMFNode var2_create_element_qname;
-			private global::Dalnezo.Types.QName var3_create_qname;
-			private global::Dalnezo.Types.QName var4_create_qname;
+			private global::Altova.Types.QName var3_create_qname;
+			private global::Altova.Types.QName var4_create_qname;
 			private IMFNode var5_create_attribute_qname;
 			private IMFNode var6_create_attribute_qname;
 			private IMFNode var7_current;
-			private global::Dalnezo.Types.QName var9_create_qname;
+			private global::Altova.Types.QName var9_create_qname;
 		
-			public seq3267_join(global::Dalnezo.Types.QName var1_create_qname, IMFNode var2_create_element_qname, global::Dalnezo.Types.QName var3_create_qname, global::Dalnezo.Types.QName var4_create_qname, IMFNode var5_create_attribute_qname, IMFNode var6_create_attribute_qname, IMFNode var7_current, global::Dalnezo.Types.QName var9_create_qname) {
+			public seq3267_join(global::Altova.Types.QName var1_create_qname, IMFNode var2_create_element_qname, global::Altova.Types.QName var3_create_qname, global::Altova.Types.QName var4_create_qname, IMFNode var5_create_attribute_qname, IMFNode var6_create_attribute_qname, IMFNode var7_current, global::Altova.Types.QName var9_create_qname) {
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_element_qname = var2_create_element_qname;
 				this.var3_create_qname = var3_create_qname;

@@ -1,11 +1,11 @@
 using System.Collections;
 using System.Collections.Generic;
-using Dalnezo;
-using Dalnezo.Mapforce;
+using Altova;
+using Altova.Mapforce;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_5 :  Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_5 :  Altova.TraceProvider
 	{
 		private partial class seq3267_join : System.Collections.IEnumerable
 		{
@@ -27,7 +27,7 @@ namespace XmlToDataSet
 							case 1:
 								state = 2;
 								// "10B" is the section code attached to this block's rows.
-								current = Dalnezo.Functions.Core.CreateAttribute(closure.var1_create_qname, Dalnezo.Functions.Core.Box("10B"));
+								current = Altova.Functions.Core.CreateAttribute(closure.var1_create_qname, Altova.Functions.Core.Box("10B"));
 								pos++;
 								return true;
 							case 2:
@@ -39,7 +39,7 @@ namespace XmlToDataSet
 								state = 4;
 								// The label row comes before any data rows. Its cells are filled
 								// by seq3268_seq_.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(closure.var4_create_qname, new seq3268_seq_(closure.var5_create_attribute_qname, closure.var6_create_attribute_qname))));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, Altova.Functions.Core.Box(Altova.Functions.Core.CreateElement(closure.var4_create_qname, new seq3268_seq_(closure.var5_create_attribute_qname, closure.var6_create_attribute_qname))));
 								pos++;
 								return true;
 							case 4:
@@ -48,7 +48,7 @@ namespace XmlToDataSet
 								// first DedUs10Detail under that are followed. Later siblings at
 								// those levels are ignored, but every DedFromUndertaking under the
 								// chosen DedUs10Detail gets its own row.
-								var8_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DedFromUndertaking", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DedUs10Detail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductEOU", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule10B", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var7_current))))))).GetEnumerator();
+								var8_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DedFromUndertaking", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DedUs10Detail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductEOU", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule10B", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var7_current))))))).GetEnumerator();
 								goto case 5;
 							case 5:
 								// This state repeats once per DedFromUndertaking and does not
@@ -58,7 +58,7 @@ namespace XmlToDataSet
 								if (var8_filter_elements_qname.MoveNext() == false) goto case 6;
 								// Each data row pairs the shared attribute with an "n" attribute
 								// and the truncated amount taken from this DedFromUndertaking.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(closure.var4_create_qname, new seq3269_seq_(closure.var6_create_attribute_qname, closure.var9_create_qname, (Dalnezo.Mapforce.IMFNode)var8_filter_elements_qname.Current))));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, Altova.Functions.Core.Box(Altova.Functions.Core.CreateElement(closure.var4_create_qname, new seq3269_seq_(closure.var6_create_attribute_qname, closure.var9_create_qname, (Altova.Mapforce.IMFNode)var8_filter_elements_qname.Current))));
 								pos++;
 								return true;
 							case 6:
@@ -66,7 +66,7 @@ namespace XmlToDataSet
 								// ends the sequence with nothing held open. Dispose below repeats
 								// the same two steps for callers that stop early.
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var8_filter_elements_qname);
 								var8_filter_elements_qname = null;
 								return false;
 						}
@@ -80,7 +80,7 @@ namespace XmlToDataSet
 				/// </summary>
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var8_filter_elements_qname);
 					var8_filter_elements_qname = null;
 				}
 				#endregion
@@ -92,9 +92,9 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq3268_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq3268_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq3268_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -182,10 +182,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq3269_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq3269_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq3269_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -244,7 +244,7 @@ namespace XmlToDataSet
 								state = 3;
 								// The "n" attribute is created fresh for each row. Only the
 								// qualified name is shared between rows.
-								current = Dalnezo.Functions.Core.CreateAttribute(self.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+								current = Altova.Functions.Core.CreateAttribute(self.var2_create_qname, Altova.Functions.Core.Box("n"));
 								pos++;
 								return true;
 							case 3:
@@ -256,7 +256,7 @@ namespace XmlToDataSet
 								// than rounded. The chain also assumes a value that fits an
 								// unsigned long. Keep seq3273_seq_ in step with this, since it
 								// writes the 10BA amounts the same way.
-								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(self.var3_current)))))));
+								current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(self.var3_current)))))));
 								pos++;
 								return true;
 						}
@@ -331,7 +331,7 @@ namespace XmlToDataSet
 								// Only the first item of the supplied sequence is searched for
 								// ITR5 children. Any further items in that sequence are not
 								// examined.
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(self.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(self.var1_filter_elements_qname)).GetEnumerator();
 								goto case 2;
 							case 2:
 								state = 2;
@@ -343,7 +343,7 @@ namespace XmlToDataSet
 								// An ITR5 element without a Schedule10BA child is skipped by
 								// looping back to state 2 without returning. Only returns that
 								// carry that schedule reach the 10BA rows.
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule10BA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)) == false)
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule10BA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)) == false)
 								{
 									state = 2;
 									goto case 2;
@@ -353,7 +353,7 @@ namespace XmlToDataSet
 								return true;
 							case 3:
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 								var2_filter_elements_qname = null;
 								return false;
 						}
@@ -363,7 +363,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 				#endregion
@@ -375,15 +375,15 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq3271_join : System.Collections.IEnumerable
 		{
-			private Dalnezo.Types.QName var1_create_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_element_qname;
-			private Dalnezo.Types.QName var3_create_qname;
-			private Dalnezo.Types.QName var4_create_qname;
-			private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var7_current;
-			private Dalnezo.Types.QName var9_create_qname;
-			public seq3271_join(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_element_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Types.QName var4_create_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_current, Dalnezo.Types.QName var9_create_qname)
+			private Altova.Types.QName var1_create_qname;
+			private Altova.Mapforce.IMFNode var2_create_element_qname;
+			private Altova.Types.QName var3_create_qname;
+			private Altova.Types.QName var4_create_qname;
+			private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var7_current;
+			private Altova.Types.QName var9_create_qname;
+			public seq3271_join(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_element_qname, Altova.Types.QName var3_create_qname, Altova.Types.QName var4_create_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_current, Altova.Types.QName var9_create_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_element_qname = var2_create_element_qname;
@@ -442,7 +442,7 @@ namespace XmlToDataSet
 							case 1:
 								state = 2;
 								// "10BA" is the section code attached to this block's rows.
-								current = Dalnezo.Functions.Core.CreateAttribute(self.var1_create_qname, Dalnezo.Functions.Core.Box("10BA"));
+								current = Altova.Functions.Core.CreateAttribute(self.var1_create_qname, Altova.Functions.Core.Box("10BA"));
 								pos++;
 								return true;
 							case 2:
@@ -453,7 +453,7 @@ namespace XmlToDataSet
 							case 3:
 								state = 4;
 								// The label row is emitted once, ahead of the data rows.
-								current = Dalnezo.Functions.Core.CreateElement(self.var3_create_qname, Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(self.var4_create_qname, new seq3272_seq_(self.var5_create_attribute_qname, self.var6_create_attribute_qname))));
+								current = Altova.Functions.Core.CreateElement(self.var3_create_qname, Altova.Functions.Core.Box(Altova.Functions.Core.CreateElement(self.var4_create_qname, new seq3272_seq_(self.var5_create_attribute_qname, self.var6_create_attribute_qname))));
 								pos++;
 								return true;
 							case 4:
@@ -461,19 +461,19 @@ namespace XmlToDataSet
 								// As in the 10B join, only the first Schedule10BA,
 								// DeductHandWoodArt and DedUs10Detail are followed. Each
 								// DedFromUndertaking below them yields one row.
-								var8_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DedFromUndertaking", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DedUs10Detail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductHandWoodArt", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule10BA", "http://incometaxindiaefiling.gov.in/Corpmaster"), self.var7_current))))))).GetEnumerator();
+								var8_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DedFromUndertaking", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DedUs10Detail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductHandWoodArt", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule10BA", "http://incometaxindiaefiling.gov.in/Corpmaster"), self.var7_current))))))).GetEnumerator();
 								goto case 5;
 							case 5:
 								// Stays in state 5 for each element, so there is one data row per
 								// DedFromUndertaking. With none, only the label rows ahead of it
 								// are emitted.
 								if (var8_filter_elements_qname.MoveNext() == false) goto case 6;
-								current = Dalnezo.Functions.Core.CreateElement(self.var3_create_qname, Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(self.var4_create_qname, new seq3273_seq_(self.var6_create_attribute_qname, self.var9_create_qname, (Dalnezo.Mapforce.IMFNode)var8_filter_elements_qname.Current))));
+								current = Altova.Functions.Core.CreateElement(self.var3_create_qname, Altova.Functions.Core.Box(Altova.Functions.Core.CreateElement(self.var4_create_qname, new seq3273_seq_(self.var6_create_attribute_qname, self.var9_create_qname, (Altova.Mapforce.IMFNode)var8_filter_elements_qname.Current))));
 								pos++;
 								return true;
 							case 6:
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var8_filter_elements_qname);
 								var8_filter_elements_qname = null;
 								return false;
 						}
@@ -483,7 +483,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var8_filter_elements_qname);
 					var8_filter_elements_qname = null;
 				}
 				#endregion
@@ -495,9 +495,9 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq3272_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq3272_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq3272_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -577,10 +577,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq3273_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq3273_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq3273_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -637,7 +637,7 @@ namespace XmlToDataSet
 								return true;
 							case 2:
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateAttribute(self.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+								current = Altova.Functions.Core.CreateAttribute(self.var2_create_qname, Altova.Functions.Core.Box("n"));
 								pos++;
 								return true;
 							case 3:
@@ -645,7 +645,7 @@ namespace XmlToDataSet
 								// Same truncation as the 10B amount: "987.9" becomes "987". Keep
 								// the two chains identical so the 10B and 10BA rows format their
 								// amounts alike.
-								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(self.var3_current)))))));
+								current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(self.var3_current)))))));
 								pos++;
 								return true;
 						}
@@ -666,20 +666,20 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq3274_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Types.QName var1_create_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_element_qname;
-			private Dalnezo.Types.QName var3_create_qname;
-			private Dalnezo.Types.QName var4_create_qname;
-			private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
+			private Altova.Types.QName var1_create_qname;
+			private Altova.Mapforce.IMFNode var2_create_element_qname;
+			private Altova.Types.QName var3_create_qname;
+			private Altova.Types.QName var4_create_qname;
+			private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var10_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var11_create_attribute_qname;
 			private System.Collections.IEnumerable var12_filter_elements_qname;
-			private Dalnezo.Types.QName var13_create_qname;
-			public seq3274_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_element_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Types.QName var4_create_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, System.Collections.IEnumerable var12_filter_elements_qname, Dalnezo.Types.QName var13_create_qname)
+			private Altova.Types.QName var13_create_qname;
+			public seq3274_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_element_qname, Altova.Types.QName var3_create_qname, Altova.Types.QName var4_create_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, System.Collections.IEnumerable var12_filter_elements_qname, Altova.Types.QName var13_create_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_element_qname = var2_create_element_qname;
@@ -742,7 +742,7 @@ namespace XmlToDataSet
 							case 1:
 								state = 2;
 								// "80IA" is the section code attached to this block's rows.
-								current = Dalnezo.Functions.Core.CreateAttribute(self.var1_create_qname, Dalnezo.Functions.Core.Box("80IA"));
+								current = Altova.Functions.Core.CreateAttribute(self.var1_create_qname, Altova.Functions.Core.Box("80IA"));
 								pos++;
 								return true;
 							case 2:
@@ -755,7 +755,7 @@ namespace XmlToDataSet
 								// All six label rows go into a single element that comes before
 								// the data element. The attribute arguments must stay in the order
 								// seq3275_seq_ expects.
-								current = Dalnezo.Functions.Core.CreateElement(self.var3_create_qname, new seq3275_seq_(self.var4_create_qname, self.var5_create_attribute_qname, self.var6_create_attribute_qname, self.var7_create_attribute_qname, self.var8_create_attribute_qname, self.var9_create_attribute_qname, self.var10_create_attribute_qname, self.var11_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(self.var3_create_qname, new seq3275_seq_(self.var4_create_qname, self.var5_create_attribute_qname, self.var6_create_attribute_qname, self.var7_create_attribute_qname, self.var8_create_attribute_qname, self.var9_create_attribute_qname, self.var10_create_attribute_qname, self.var11_create_attribute_qname));
 								pos++;
 								return true;
 							case 4:
@@ -763,7 +763,7 @@ namespace XmlToDataSet
 								// The data comes from seq3282_join over the supplied element
 								// sequence. The attributes that seq3282_join receives leave out
 								// var5, which the label rows use.
-								current = Dalnezo.Functions.Core.CreateElement(self.var3_create_qname, new seq3282_join(self.var12_filter_elements_qname, self.var4_create_qname, self.var6_create_attribute_qname, self.var13_create_qname, self.var7_create_attribute_qname, self.var8_create_attribute_qname, self.var9_create_attribute_qname, self.var10_create_attribute_qname, self.var11_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(self.var3_create_qname, new seq3282_join(self.var12_filter_elements_qname, self.var4_create_qname, self.var6_create_attribute_qname, self.var13_create_qname, self.var7_create_attribute_qname, self.var8_create_attribute_qname, self.var9_create_attribute_qname, self.var10_create_attribute_qname, self.var11_create_attribute_qname));
 								pos++;
 								return true;
 						}
@@ -783,15 +783,15 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq3275_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Types.QName var1_create_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-			public seq3275_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname)
+			private Altova.Types.QName var1_create_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var4_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+			public seq3275_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -851,33 +851,33 @@ namespace XmlToDataSet
 								// The first label row is built by seq3276_seq_, ending in
 								// "DeductProfUs80_IA_4_i". The remaining rows follow in states 2
 								// to 6.
-								current = Dalnezo.Functions.Core.CreateElement(self.var1_create_qname, new seq3276_seq_(self.var2_create_attribute_qname, self.var3_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(self.var1_create_qname, new seq3276_seq_(self.var2_create_attribute_qname, self.var3_create_attribute_qname));
 								pos++;
 								return true;
 							case 2:
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateElement(self.var1_create_qname, new seq3277_seq_(self.var2_create_attribute_qname, self.var4_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(self.var1_create_qname, new seq3277_seq_(self.var2_create_attribute_qname, self.var4_create_attribute_qname));
 								pos++;
 								return true;
 							case 3:
 								state = 4;
-								current = Dalnezo.Functions.Core.CreateElement(self.var1_create_qname, new seq3278_seq_(self.var2_create_attribute_qname, self.var5_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(self.var1_create_qname, new seq3278_seq_(self.var2_create_attribute_qname, self.var5_create_attribute_qname));
 								pos++;
 								return true;
 							case 4:
 								state = 5;
-								current = Dalnezo.Functions.Core.CreateElement(self.var1_create_qname, new seq3279_seq_(self.var2_create_attribute_qname, self.var6_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(self.var1_create_qname, new seq3279_seq_(self.var2_create_attribute_qname, self.var6_create_attribute_qname));
 								pos++;
 								return true;
 							case 5:
 								state = 6;
-								current = Dalnezo.Functions.Core.CreateElement(self.var1_create_qname, new seq3280_seq_(self.var2_create_attribute_qname, self.var7_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(self.var1_create_qname, new seq3280_seq_(self.var2_create_attribute_qname, self.var7_create_attribute_qname));
 								pos++;
 								return true;
 							case 6:
 								state = 0;
 								// The last label row, after which the sequence ends at state 0.
-								current = Dalnezo.Functions.Core.CreateElement(self.var1_create_qname, new seq3281_seq_(self.var2_create_attribute_qname, self.var8_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(self.var1_create_qname, new seq3281_seq_(self.var2_create_attribute_qname, self.var8_create_attribute_qname));
 								pos++;
 								return true;
 						}
@@ -896,9 +896,9 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq3276_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq3276_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq3276_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -978,9 +978,9 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq3277_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq3277_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq3277_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1057,9 +1057,9 @@ namespace XmlToDataSet
 		}
 		private partial class seq3278_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq3278_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq3278_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;

@@ -4,7 +4,7 @@ using System.Xml.Schema;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_5 : Altova.TraceProvider
 	{
 		/// <summary>
 		/// This is a lazy filter over ITR5 records that carry a Schedule80_IA. The work happens in
@@ -25,7 +25,7 @@ namespace XmlToDataSet
 			/// The enumerator starts at state 1. State 2 is the loop over candidates, state 3 is
 			/// clean-up, and state 0 means done.
 			/// </summary>
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current = null;
 				/// <summary>
 				/// pos counts the items yielded so far. It is 1 after the first successful
@@ -71,7 +71,7 @@ namespace XmlToDataSet
 								this.state = 2;
 								// Only the first node of the input sequence is searched for ITR5
 								// children. Any further input nodes are never looked at.
-								this.var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								this.var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								goto case 2;
 							case 2:
 								this.state = 2;
@@ -86,7 +86,7 @@ namespace XmlToDataSet
 								// Schedule80_IA child. The seq_ classes later call First() on that
 								// child, so this check keeps them from reading a schedule that is
 								// absent.
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule80_IA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule80_IA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
 								{
 									this.state = 2;
 										this.current = var2_filter_elements_qname.Current;
@@ -100,7 +100,7 @@ namespace XmlToDataSet
 							// on, MoveNext always returns false.
 							case 3:
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 								return false;
 							default:
 								return false;
@@ -111,7 +111,7 @@ namespace XmlToDataSet
 				{
 					// The inner enumerator is nulled after disposal. A second Dispose call, or a
 					// Dispose after exhaustion, therefore passes null to MFEnumerator.Dispose.
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 				}
 			}
 		}
@@ -121,11 +121,11 @@ namespace XmlToDataSet
 		/// changes the order of the content.
 		/// </summary>
 		private class seq3290_seq_ : System.Collections.IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq3290_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+			public seq3290_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
@@ -138,7 +138,7 @@ namespace XmlToDataSet
 			/// <summary>
 			/// There are no inner enumerators to release, so Dispose has nothing to do.
 			/// </summary>
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current = null;
 				private int pos = 0;
 
@@ -180,7 +180,7 @@ namespace XmlToDataSet
 									return true;
 							case 2:
 								this.state = 3;
-									this.current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+									this.current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 									this.pos++;
 									return true;
 							// State 3 is the last item. Setting state 0 makes the next MoveNext
@@ -194,7 +194,7 @@ namespace XmlToDataSet
 									// stage as-is. The result is the whole-number text described
 									// for the export, so a source value of "1500.00" comes out as
 									// plain "1500".
-									this.current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductProfUs80_IA_4_iv", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule80_IA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))));
+									this.current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductProfUs80_IA_4_iv", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule80_IA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))));
 									this.pos++;
 									return true;
 							default:
@@ -222,7 +222,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current = null;
 				private int pos = 0;
 
@@ -258,7 +258,7 @@ namespace XmlToDataSet
 						switch (this.state) {
 							case 1:
 								this.state = 2;
-								this.var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								this.var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								goto case 2;
 							case 2:
 								this.state = 2;
@@ -266,7 +266,7 @@ namespace XmlToDataSet
 								{
 									goto case 3;
 								}
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule80_IA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule80_IA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
 								{
 									this.state = 2;
 										this.current = var2_filter_elements_qname.Current;
@@ -278,7 +278,7 @@ namespace XmlToDataSet
 								}
 							case 3:
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 								return false;
 							default:
 								return false;
@@ -287,7 +287,7 @@ namespace XmlToDataSet
 				}
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 				}
 			}
 		}
@@ -296,11 +296,11 @@ namespace XmlToDataSet
 		/// seq3290_seq_.
 		/// </summary>
 		private class seq3292_seq_ : System.Collections.IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq3292_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+			public seq3292_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
@@ -310,7 +310,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current = null;
 				private int pos = 0;
 
@@ -349,7 +349,7 @@ namespace XmlToDataSet
 									return true;
 							case 2:
 								this.state = 3;
-									this.current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+									this.current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 									this.pos++;
 									return true;
 							case 3:
@@ -357,7 +357,7 @@ namespace XmlToDataSet
 									// This is the same conversion chain as in seq3290_seq_, but it
 									// reads DeductProfUs80_IA_4_v. Only the first matching
 									// schedule and the first matching field are used.
-									this.current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductProfUs80_IA_4_v", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule80_IA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))));
+									this.current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductProfUs80_IA_4_v", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule80_IA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))));
 									this.pos++;
 									return true;
 							default:
@@ -385,7 +385,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current = null;
 				private int pos = 0;
 
@@ -421,7 +421,7 @@ namespace XmlToDataSet
 						switch (this.state) {
 							case 1:
 								this.state = 2;
-								this.var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								this.var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								goto case 2;
 							case 2:
 								this.state = 2;
@@ -429,7 +429,7 @@ namespace XmlToDataSet
 								{
 									goto case 3;
 								}
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule80_IA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule80_IA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
 								{
 									this.state = 2;
 										this.current = var2_filter_elements_qname.Current;
@@ -441,7 +441,7 @@ namespace XmlToDataSet
 								}
 							case 3:
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 								return false;
 							default:
 								return false;
@@ -450,7 +450,7 @@ namespace XmlToDataSet
 				}
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 				}
 			}
 		}
@@ -459,11 +459,11 @@ namespace XmlToDataSet
 		/// seq3290_seq_.
 		/// </summary>
 		private class seq3294_seq_ : System.Collections.IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq3294_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+			public seq3294_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
@@ -473,7 +473,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current = null;
 				private int pos = 0;
 
@@ -512,7 +512,7 @@ namespace XmlToDataSet
 									return true;
 							case 2:
 								this.state = 3;
-									this.current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+									this.current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 									this.pos++;
 									return true;
 							case 3:
@@ -520,7 +520,7 @@ namespace XmlToDataSet
 									// This is the same conversion chain again, applied to
 									// TotSchedule80_IA. The total is read as stored in the source
 									// and is not recomputed from the other fields.
-									this.current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TotSchedule80_IA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule80_IA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))));
+									this.current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TotSchedule80_IA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule80_IA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))));
 									this.pos++;
 									return true;
 							default:
@@ -540,29 +540,29 @@ namespace XmlToDataSet
 		/// records.
 		/// </summary>
 		private class seq3295_seq_ : System.Collections.IEnumerable {
-			private Dalnezo.Types.QName var1_create_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_element_qname;
-			private Dalnezo.Types.QName var3_create_qname;
-			private Dalnezo.Types.QName var4_create_qname;
-			private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var16_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var18_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
+			private Altova.Types.QName var1_create_qname;
+			private Altova.Mapforce.IMFNode var2_create_element_qname;
+			private Altova.Types.QName var3_create_qname;
+			private Altova.Types.QName var4_create_qname;
+			private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var10_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var12_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var13_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var14_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var15_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var16_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var17_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var18_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var19_create_attribute_qname;
 			private System.Collections.IEnumerable var20_filter_elements_qname;
-			private Dalnezo.Types.QName var21_create_qname;
+			private Altova.Types.QName var21_create_qname;
 
-			public seq3295_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_element_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Types.QName var4_create_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, Dalnezo.Mapforce.IMFNode var16_create_attribute_qname, Dalnezo.Mapforce.IMFNode var17_create_attribute_qname, Dalnezo.Mapforce.IMFNode var18_create_attribute_qname, Dalnezo.Mapforce.IMFNode var19_create_attribute_qname, System.Collections.IEnumerable var20_filter_elements_qname, Dalnezo.Types.QName var21_create_qname) {
+			public seq3295_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_element_qname, Altova.Types.QName var3_create_qname, Altova.Types.QName var4_create_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var12_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var14_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname, Altova.Mapforce.IMFNode var16_create_attribute_qname, Altova.Mapforce.IMFNode var17_create_attribute_qname, Altova.Mapforce.IMFNode var18_create_attribute_qname, Altova.Mapforce.IMFNode var19_create_attribute_qname, System.Collections.IEnumerable var20_filter_elements_qname, Altova.Types.QName var21_create_qname) {
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_element_qname = var2_create_element_qname;
 				this.var3_create_qname = var3_create_qname;
@@ -590,7 +590,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current = null;
 				private int pos = 0;
 
@@ -626,7 +626,7 @@ namespace XmlToDataSet
 								this.state = 2;
 									// The "80IB" attribute is created anew on each enumeration.
 									// The other items are passed in as ready-made nodes.
-									this.current = Dalnezo.Functions.Core.CreateAttribute(closure.var1_create_qname, Dalnezo.Functions.Core.Box("80IB"));
+									this.current = Altova.Functions.Core.CreateAttribute(closure.var1_create_qname, Altova.Functions.Core.Box("80IB"));
 									this.pos++;
 									return true;
 							case 2:
@@ -638,7 +638,7 @@ namespace XmlToDataSet
 								this.state = 4;
 									// The first row is built from the caller's attribute nodes
 									// alone. No source record is read for this row.
-									this.current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq3296_seq_(closure.var4_create_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname, closure.var19_create_attribute_qname));
+									this.current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq3296_seq_(closure.var4_create_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname, closure.var19_create_attribute_qname));
 									this.pos++;
 									return true;
 							case 4:
@@ -647,7 +647,7 @@ namespace XmlToDataSet
 									// first, so the two rows differ only in their content.
 									// seq3311_join receives var20, the filtered source records,
 									// and only this row depends on the input XML.
-									this.current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq3311_join(closure.var20_filter_elements_qname, closure.var4_create_qname, closure.var6_create_attribute_qname, closure.var21_create_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname, closure.var19_create_attribute_qname));
+									this.current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq3311_join(closure.var20_filter_elements_qname, closure.var4_create_qname, closure.var6_create_attribute_qname, closure.var21_create_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname, closure.var19_create_attribute_qname));
 									this.pos++;
 									return true;
 							default:
@@ -665,24 +665,24 @@ namespace XmlToDataSet
 		/// attribute var2 plus one distinct attribute, var3 through var16, in that order.
 		/// </summary>
 		private class seq3296_seq_ : System.Collections.IEnumerable {
-			private Dalnezo.Types.QName var1_create_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var16_create_attribute_qname;
+			private Altova.Types.QName var1_create_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var4_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var10_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var12_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var13_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var14_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var15_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var16_create_attribute_qname;
 
-			public seq3296_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, Dalnezo.Mapforce.IMFNode var16_create_attribute_qname) {
+			public seq3296_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var12_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var14_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname, Altova.Mapforce.IMFNode var16_create_attribute_qname) {
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 				this.var3_create_attribute_qname = var3_create_attribute_qname;
@@ -705,7 +705,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current = null;
 				private int pos = 0;
 
@@ -742,74 +742,74 @@ namespace XmlToDataSet
 									// Each state hands a different seqNNNN_seq_ class the shared
 									// attribute and that state's own attribute. Changing the order
 									// of the states changes the order of the columns.
-									this.current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3297_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
+									this.current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3297_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
 									this.pos++;
 									return true;
 							case 2:
 								this.state = 3;
-									this.current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3298_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
+									this.current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3298_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
 									this.pos++;
 									return true;
 							case 3:
 								this.state = 4;
-									this.current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3299_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
+									this.current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3299_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
 									this.pos++;
 									return true;
 							case 4:
 								this.state = 5;
-									this.current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3300_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
+									this.current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3300_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
 									this.pos++;
 									return true;
 							case 5:
 								this.state = 6;
-									this.current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3301_seq_(closure.var2_create_attribute_qname, closure.var7_create_attribute_qname));
+									this.current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3301_seq_(closure.var2_create_attribute_qname, closure.var7_create_attribute_qname));
 									this.pos++;
 									return true;
 							case 6:
 								this.state = 7;
-									this.current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3302_seq_(closure.var2_create_attribute_qname, closure.var8_create_attribute_qname));
+									this.current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3302_seq_(closure.var2_create_attribute_qname, closure.var8_create_attribute_qname));
 									this.pos++;
 									return true;
 							case 7:
 								this.state = 8;
-									this.current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3303_seq_(closure.var2_create_attribute_qname, closure.var9_create_attribute_qname));
+									this.current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3303_seq_(closure.var2_create_attribute_qname, closure.var9_create_attribute_qname));
 									this.pos++;
 									return true;
 							case 8:
 								this.state = 9;
-									this.current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3304_seq_(closure.var2_create_attribute_qname, closure.var10_create_attribute_qname));
+									this.current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3304_seq_(closure.var2_create_attribute_qname, closure.var10_create_attribute_qname));
 									this.pos++;
 									return true;
 							case 9:
 								this.state = 10;
-									this.current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3305_seq_(closure.var2_create_attribute_qname, closure.var11_create_attribute_qname));
+									this.current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3305_seq_(closure.var2_create_attribute_qname, closure.var11_create_attribute_qname));
 									this.pos++;
 									return true;
 							case 10:
 								this.state = 11;
-									this.current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3306_seq_(closure.var2_create_attribute_qname, closure.var12_create_attribute_qname));
+									this.current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3306_seq_(closure.var2_create_attribute_qname, closure.var12_create_attribute_qname));
 									this.pos++;
 									return true;
 							case 11:
 								this.state = 12;
-									this.current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3307_seq_(closure.var2_create_attribute_qname, closure.var13_create_attribute_qname));
+									this.current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3307_seq_(closure.var2_create_attribute_qname, closure.var13_create_attribute_qname));
 									this.pos++;
 									return true;
 							case 12:
 								this.state = 13;
-									this.current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3308_seq_(closure.var2_create_attribute_qname, closure.var14_create_attribute_qname));
+									this.current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3308_seq_(closure.var2_create_attribute_qname, closure.var14_create_attribute_qname));
 									this.pos++;
 									return true;
 							case 13:
 								this.state = 14;
-									this.current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3309_seq_(closure.var2_create_attribute_qname, closure.var15_create_attribute_qname));
+									this.current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3309_seq_(closure.var2_create_attribute_qname, closure.var15_create_attribute_qname));
 									this.pos++;
 									return true;
 							// State 14 is the last child. State 0 ends the sequence after 14
 							// items.
 							case 14:
 								this.state = 0;
-									this.current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3310_seq_(closure.var2_create_attribute_qname, closure.var16_create_attribute_qname));
+									this.current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3310_seq_(closure.var2_create_attribute_qname, closure.var16_create_attribute_qname));
 									this.pos++;
 									return true;
 							default:
@@ -823,10 +823,10 @@ namespace XmlToDataSet
 			}
 		}
 		private partial class seq3297_seq_ : System.Collections.IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq3297_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			public seq3297_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}

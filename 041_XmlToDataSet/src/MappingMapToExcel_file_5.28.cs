@@ -1,13 +1,13 @@
-using Dalnezo;
-using Dalnezo.Mapforce;
+using Altova;
+using Altova.Mapforce;
 using System;
 using System.Collections;
 using System.Collections.Generic;	
-using Dalnezo.Types;
+using Altova.Types;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider 
+	public partial class MappingMapToExcel_file_5 : Altova.TraceProvider 
 	{
 		private partial class seq264_seq_ : IEnumerable
 		{
@@ -86,7 +86,7 @@ namespace XmlToDataSet
 							state = 3;
 							// The marker value is always the literal "n", and the attribute takes
 							// its name from var2_create_qname.
-							current = /*CreateAttribute()*/ Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname,Dalnezo.Functions.Core.Box("n"));
+							current = /*CreateAttribute()*/ Altova.Functions.Core.CreateAttribute(closure.var2_create_qname,Altova.Functions.Core.Box("n"));
 							pos++;
 							return true;
 						case 3:
@@ -95,7 +95,7 @@ namespace XmlToDataSet
 							// number, passed through unsigned 64-bit and decimal again, then
 							// written out as a double's string form. A source value of 1234.00
 							// therefore reaches the cell as the text 1234, with no decimal point.
-							current = /*xf_us_real_to_string()*/ CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)/*first-node()*/Dalnezo.Functions.Core.First(/*filter-elements()*/Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("OtherSrcThanOwnRaceHorse", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)/*first-node()*/Dalnezo.Functions.Core.First(/*filter-elements()*/Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncFromOS", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)/*first-node()*/Dalnezo.Functions.Core.First(/*filter-elements()*/Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PartB-TI", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))));
+							current = /*xf_us_real_to_string()*/ CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)/*first-node()*/Altova.Functions.Core.First(/*filter-elements()*/Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("OtherSrcThanOwnRaceHorse", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)/*first-node()*/Altova.Functions.Core.First(/*filter-elements()*/Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncFromOS", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)/*first-node()*/Altova.Functions.Core.First(/*filter-elements()*/Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PartB-TI", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))));
 							pos++;
 							return true;						
 					}
@@ -171,7 +171,7 @@ namespace XmlToDataSet
 							state = 2;
 							// Only the first node of the incoming sequence is searched for ITR5
 							// children. Any later nodes in that sequence are never looked at.
-							var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							break;
 						case 2:
 							state = 2;
@@ -185,7 +185,7 @@ namespace XmlToDataSet
 							// A return passes this filter only when IncFromOS exists under the
 							// first PartB-TI element. Returns without it are skipped, so
 							// seq264_seq_ and seq266_seq_ never build a row for them.
-							if (!/*exists()*/ Dalnezo.Functions.Core.Exists(/*filter-elements()*/Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncFromOS", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)/*first-node()*/Dalnezo.Functions.Core.First(/*filter-elements()*/Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PartB-TI", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)var2_filter_elements_qname.Current))))) 
+							if (!/*exists()*/ Altova.Functions.Core.Exists(/*filter-elements()*/Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncFromOS", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)/*first-node()*/Altova.Functions.Core.First(/*filter-elements()*/Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PartB-TI", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)var2_filter_elements_qname.Current))))) 
 							{
 								state = 2;
 								break;
@@ -278,7 +278,7 @@ namespace XmlToDataSet
 							return true;
 						case 2:
 							state = 3;
-							current = /*CreateAttribute()*/ Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname,Dalnezo.Functions.Core.Box("n"));
+							current = /*CreateAttribute()*/ Altova.Functions.Core.CreateAttribute(closure.var2_create_qname,Altova.Functions.Core.Box("n"));
 							pos++;
 							return true;
 						case 3:
@@ -286,7 +286,7 @@ namespace XmlToDataSet
 							// This uses the same conversion chain as seq264_seq_, but for
 							// FromOwnRaceHorse under PartB-TI and IncFromOS, so only the first
 							// occurrence counts.
-							current = /*xf_us_real_to_string()*/ CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)/*first-node()*/Dalnezo.Functions.Core.First(/*filter-elements()*/Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("FromOwnRaceHorse", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)/*first-node()*/Dalnezo.Functions.Core.First(/*filter-elements()*/Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncFromOS", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)/*first-node()*/Dalnezo.Functions.Core.First(/*filter-elements()*/Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PartB-TI", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))));
+							current = /*xf_us_real_to_string()*/ CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)/*first-node()*/Altova.Functions.Core.First(/*filter-elements()*/Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("FromOwnRaceHorse", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)/*first-node()*/Altova.Functions.Core.First(/*filter-elements()*/Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncFromOS", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)/*first-node()*/Altova.Functions.Core.First(/*filter-elements()*/Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PartB-TI", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))));
 							pos++;
 							return true;						
 					}
@@ -361,7 +361,7 @@ namespace XmlToDataSet
 							return true;
 						case 2:
 							state = 3;
-							current = /*CreateAttribute()*/ Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname,Dalnezo.Functions.Core.Box("n"));
+							current = /*CreateAttribute()*/ Altova.Functions.Core.CreateAttribute(closure.var2_create_qname,Altova.Functions.Core.Box("n"));
 							pos++;
 							return true;
 						case 3:
@@ -370,7 +370,7 @@ namespace XmlToDataSet
 							// ComputationOfTaxLiability and TaxPayableOnTI, one level deeper than
 							// the surcharge and cess fields. Only the first element is used at
 							// each level.
-							current = /*xf_us_real_to_string()*/ CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)/*first-node()*/Dalnezo.Functions.Core.First(/*filter-elements()*/Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TaxAtNormalRates", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)/*first-node()*/Dalnezo.Functions.Core.First(/*filter-elements()*/Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TaxPayableOnTI", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)/*first-node()*/Dalnezo.Functions.Core.First(/*filter-elements()*/Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ComputationOfTaxLiability", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)/*first-node()*/Dalnezo.Functions.Core.First(/*filter-elements()*/Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PartB_TTI", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))));
+							current = /*xf_us_real_to_string()*/ CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)/*first-node()*/Altova.Functions.Core.First(/*filter-elements()*/Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TaxAtNormalRates", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)/*first-node()*/Altova.Functions.Core.First(/*filter-elements()*/Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TaxPayableOnTI", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)/*first-node()*/Altova.Functions.Core.First(/*filter-elements()*/Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ComputationOfTaxLiability", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)/*first-node()*/Altova.Functions.Core.First(/*filter-elements()*/Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PartB_TTI", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))));
 							pos++;
 							return true;						
 					}
@@ -445,7 +445,7 @@ namespace XmlToDataSet
 							return true;
 						case 2:
 							state = 3;
-							current = /*CreateAttribute()*/ Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname,Dalnezo.Functions.Core.Box("n"));
+							current = /*CreateAttribute()*/ Altova.Functions.Core.CreateAttribute(closure.var2_create_qname,Altova.Functions.Core.Box("n"));
 							pos++;
 							return true;
 						case 3:
@@ -453,7 +453,7 @@ namespace XmlToDataSet
 							// TaxAtSpecialRates sits next to TaxAtNormalRates under
 							// TaxPayableOnTI, and its value is reduced to a whole number in the
 							// same way.
-							current = /*xf_us_real_to_string()*/ CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)/*first-node()*/Dalnezo.Functions.Core.First(/*filter-elements()*/Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TaxAtSpecialRates", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)/*first-node()*/Dalnezo.Functions.Core.First(/*filter-elements()*/Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TaxPayableOnTI", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)/*first-node()*/Dalnezo.Functions.Core.First(/*filter-elements()*/Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ComputationOfTaxLiability", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)/*first-node()*/Dalnezo.Functions.Core.First(/*filter-elements()*/Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PartB_TTI", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))));
+							current = /*xf_us_real_to_string()*/ CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)/*first-node()*/Altova.Functions.Core.First(/*filter-elements()*/Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TaxAtSpecialRates", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)/*first-node()*/Altova.Functions.Core.First(/*filter-elements()*/Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TaxPayableOnTI", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)/*first-node()*/Altova.Functions.Core.First(/*filter-elements()*/Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ComputationOfTaxLiability", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)/*first-node()*/Altova.Functions.Core.First(/*filter-elements()*/Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PartB_TTI", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))));
 							pos++;
 							return true;						
 					}
@@ -523,7 +523,7 @@ namespace XmlToDataSet
 					{
 						case 1:
 							state = 2;
-							var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							break;
 						case 2:
 							state = 2;
@@ -535,7 +535,7 @@ namespace XmlToDataSet
 							// The existence test checks SurchargeOnTaxPayable under PartB_TTI and
 							// ComputationOfTaxLiability. Tax at normal and special rates, cess,
 							// gross liability and the 115JD credit are not part of this test.
-							if (!/*exists()*/ Dalnezo.Functions.Core.Exists(/*filter-elements()*/Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("SurchargeOnTaxPayable", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)/*first-node()*/Dalnezo.Functions.Core.First(/*filter-elements()*/Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ComputationOfTaxLiability", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)/*first-node()*/Dalnezo.Functions.Core.First(/*filter-elements()*/Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PartB_TTI", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)var2_filter_elements_qname.Current))))))) 
+							if (!/*exists()*/ Altova.Functions.Core.Exists(/*filter-elements()*/Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("SurchargeOnTaxPayable", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)/*first-node()*/Altova.Functions.Core.First(/*filter-elements()*/Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ComputationOfTaxLiability", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)/*first-node()*/Altova.Functions.Core.First(/*filter-elements()*/Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PartB_TTI", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)var2_filter_elements_qname.Current))))))) 
 							{
 								state = 2;
 								break;
@@ -626,7 +626,7 @@ namespace XmlToDataSet
 							return true;
 						case 2:
 							state = 3;
-							current = /*CreateAttribute()*/ Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname,Dalnezo.Functions.Core.Box("n"));
+							current = /*CreateAttribute()*/ Altova.Functions.Core.CreateAttribute(closure.var2_create_qname,Altova.Functions.Core.Box("n"));
 							pos++;
 							return true;
 						case 3:
@@ -634,7 +634,7 @@ namespace XmlToDataSet
 							// The surcharge cell reads the same element whose existence
 							// seq269_filter checks. This means a row that passed that filter has a
 							// source node for this value.
-							current = /*xf_us_real_to_string()*/ CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)/*first-node()*/Dalnezo.Functions.Core.First(/*filter-elements()*/Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("SurchargeOnTaxPayable", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)/*first-node()*/Dalnezo.Functions.Core.First(/*filter-elements()*/Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ComputationOfTaxLiability", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)/*first-node()*/Dalnezo.Functions.Core.First(/*filter-elements()*/Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PartB_TTI", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))));
+							current = /*xf_us_real_to_string()*/ CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)/*first-node()*/Altova.Functions.Core.First(/*filter-elements()*/Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("SurchargeOnTaxPayable", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)/*first-node()*/Altova.Functions.Core.First(/*filter-elements()*/Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ComputationOfTaxLiability", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)/*first-node()*/Altova.Functions.Core.First(/*filter-elements()*/Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PartB_TTI", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))));
 							pos++;
 							return true;						
 					}
@@ -709,14 +709,14 @@ namespace XmlToDataSet
 							return true;
 						case 2:
 							state = 3;
-							current = /*CreateAttribute()*/ Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname,Dalnezo.Functions.Core.Box("n"));
+							current = /*CreateAttribute()*/ Altova.Functions.Core.CreateAttribute(closure.var2_create_qname,Altova.Functions.Core.Box("n"));
 							pos++;
 							return true;
 						case 3:
 							state = 0;
 							// EducationCess is read directly under ComputationOfTaxLiability. No
 							// filter shown in this file checks that it exists.
-							current = /*xf_us_real_to_string()*/ CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)/*first-node()*/Dalnezo.Functions.Core.First(/*filter-elements()*/Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("EducationCess", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)/*first-node()*/Dalnezo.Functions.Core.First(/*filter-elements()*/Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ComputationOfTaxLiability", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)/*first-node()*/Dalnezo.Functions.Core.First(/*filter-elements()*/Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PartB_TTI", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))));
+							current = /*xf_us_real_to_string()*/ CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)/*first-node()*/Altova.Functions.Core.First(/*filter-elements()*/Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("EducationCess", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)/*first-node()*/Altova.Functions.Core.First(/*filter-elements()*/Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ComputationOfTaxLiability", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)/*first-node()*/Altova.Functions.Core.First(/*filter-elements()*/Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PartB_TTI", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))));
 							pos++;
 							return true;						
 					}
@@ -791,14 +791,14 @@ namespace XmlToDataSet
 							return true;
 						case 2:
 							state = 3;
-							current = /*CreateAttribute()*/ Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname,Dalnezo.Functions.Core.Box("n"));
+							current = /*CreateAttribute()*/ Altova.Functions.Core.CreateAttribute(closure.var2_create_qname,Altova.Functions.Core.Box("n"));
 							pos++;
 							return true;
 						case 3:
 							state = 0;
 							// GrossTaxLiability is read at the same level as the surcharge and the
 							// cess.
-							current = /*xf_us_real_to_string()*/ CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)/*first-node()*/Dalnezo.Functions.Core.First(/*filter-elements()*/Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("GrossTaxLiability", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)/*first-node()*/Dalnezo.Functions.Core.First(/*filter-elements()*/Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ComputationOfTaxLiability", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)/*first-node()*/Dalnezo.Functions.Core.First(/*filter-elements()*/Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PartB_TTI", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))));
+							current = /*xf_us_real_to_string()*/ CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)/*first-node()*/Altova.Functions.Core.First(/*filter-elements()*/Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("GrossTaxLiability", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)/*first-node()*/Altova.Functions.Core.First(/*filter-elements()*/Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ComputationOfTaxLiability", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)/*first-node()*/Altova.Functions.Core.First(/*filter-elements()*/Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PartB_TTI", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))));
 							pos++;
 							return true;						
 					}
@@ -873,14 +873,14 @@ namespace XmlToDataSet
 							return true;
 						case 2:
 							state = 3;
-							current = /*CreateAttribute()*/ Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname,Dalnezo.Functions.Core.Box("n"));
+							current = /*CreateAttribute()*/ Altova.Functions.Core.CreateAttribute(closure.var2_create_qname,Altova.Functions.Core.Box("n"));
 							pos++;
 							return true;
 						case 3:
 							state = 0;
 							// CreditUS115JD is read directly under ComputationOfTaxLiability and
 							// goes through the same whole-number conversion.
-							current = /*xf_us_real_to_string()*/ CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)/*first-node()*/Dalnezo.Functions.Core.First(/*filter-elements()*/Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CreditUS115JD", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)/*first-node()*/Dalnezo.Functions.Core.First(/*filter-elements()*/Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ComputationOfTaxLiability", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)/*first-node()*/Dalnezo.Functions.Core.First(/*filter-elements()*/Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PartB_TTI", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))));
+							current = /*xf_us_real_to_string()*/ CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)/*first-node()*/Altova.Functions.Core.First(/*filter-elements()*/Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CreditUS115JD", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)/*first-node()*/Altova.Functions.Core.First(/*filter-elements()*/Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ComputationOfTaxLiability", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)/*first-node()*/Altova.Functions.Core.First(/*filter-elements()*/Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PartB_TTI", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))));
 							pos++;
 							return true;						
 					}

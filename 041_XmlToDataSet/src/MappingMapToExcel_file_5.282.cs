@@ -1,10 +1,10 @@
-using altova = Dalnezo;
+using altova = Altova;
 using System.Collections;
 using System.Xml.Schema;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_5 : Altova.TraceProvider
 	{
 		/// <summary>
 		/// Yields each ITR5 element, taken from the first node of the input, that has at least one
@@ -22,7 +22,7 @@ namespace XmlToDataSet
 			{
 				return new seq3318_filter.Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				/// <summary>
@@ -78,7 +78,7 @@ namespace XmlToDataSet
 								state = 2;
 								// Only the first input node is searched, so any further documents
 								// in the sequence are never read by this filter.
-								var2_filter_elements_qname = altova.Functions.Core.FilterElements(altova.Functions.Core.CreateQName(@"ITR5", @"http://incometaxindiaefiling.gov.in/ITR5"), (Dalnezo.Mapforce.IMFNode) altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = altova.Functions.Core.FilterElements(altova.Functions.Core.CreateQName(@"ITR5", @"http://incometaxindiaefiling.gov.in/ITR5"), (Altova.Mapforce.IMFNode) altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							}
 							break;
 							case 2:
@@ -88,7 +88,7 @@ namespace XmlToDataSet
 								// yields.
 								while (var2_filter_elements_qname.MoveNext())
 								{
-									if (altova.Functions.Core.Exists(altova.Functions.Core.FilterElements(altova.Functions.Core.CreateQName(@"Schedule80_IB", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current)))
+									if (altova.Functions.Core.Exists(altova.Functions.Core.FilterElements(altova.Functions.Core.CreateQName(@"Schedule80_IB", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current)))
 									{
 										current = var2_filter_elements_qname.Current;
 										pos++;
@@ -106,7 +106,7 @@ namespace XmlToDataSet
 								state = 0;
 								// The inner enumerator is set to null after disposal so that a
 								// later Dispose call does not release it a second time.
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 								var2_filter_elements_qname = null;
 								return false;
 							}
@@ -122,7 +122,7 @@ namespace XmlToDataSet
 				/// </summary>
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -133,14 +133,14 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq3319_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			/// <summary>
 			/// var3_current is the ITR5 element yielded by the matching filter, and the amount is
 			/// read from below it.
 			/// </summary>
-			public seq3319_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq3319_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -150,7 +150,7 @@ namespace XmlToDataSet
 			{
 				return new seq3319_seq_.Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				/// <summary>
@@ -224,7 +224,7 @@ namespace XmlToDataSet
 								// becomes "1500". The unsigned step means only non-negative whole
 								// amounts fit the range of this chain, and any fraction is gone
 								// before the double is formed.
-								current = altova.CoreTypes.DoubleToString(altova.CoreTypes.DecimalToDouble(altova.CoreTypes.ULongToDecimal(altova.CoreTypes.DecimalToULong(altova.CoreTypes.DecimalToInteger(altova.CoreTypes.ParseDecimal(altova.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) altova.Functions.Core.First(altova.Functions.Core.FilterElements(altova.Functions.Core.CreateQName(@"DeductBackDisttUs80_IB_5", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) altova.Functions.Core.First(altova.Functions.Core.FilterElements(altova.Functions.Core.CreateQName(@"Schedule80_IB", @"http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))));
+								current = altova.CoreTypes.DoubleToString(altova.CoreTypes.DecimalToDouble(altova.CoreTypes.ULongToDecimal(altova.CoreTypes.DecimalToULong(altova.CoreTypes.DecimalToInteger(altova.CoreTypes.ParseDecimal(altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) altova.Functions.Core.First(altova.Functions.Core.FilterElements(altova.Functions.Core.CreateQName(@"DeductBackDisttUs80_IB_5", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) altova.Functions.Core.First(altova.Functions.Core.FilterElements(altova.Functions.Core.CreateQName(@"Schedule80_IB", @"http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))));
 								pos++;
 								return true;
 							}
@@ -255,7 +255,7 @@ namespace XmlToDataSet
 			{
 				return new seq3320_filter.Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -294,14 +294,14 @@ namespace XmlToDataSet
 							case 1:
 							{
 								state = 2;
-								var2_filter_elements_qname = altova.Functions.Core.FilterElements(altova.Functions.Core.CreateQName(@"ITR5", @"http://incometaxindiaefiling.gov.in/ITR5"), (Dalnezo.Mapforce.IMFNode) altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = altova.Functions.Core.FilterElements(altova.Functions.Core.CreateQName(@"ITR5", @"http://incometaxindiaefiling.gov.in/ITR5"), (Altova.Mapforce.IMFNode) altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							}
 							break;
 							case 2:
 							{
 								while (var2_filter_elements_qname.MoveNext())
 								{
-									if (altova.Functions.Core.Exists(altova.Functions.Core.FilterElements(altova.Functions.Core.CreateQName(@"Schedule80_IB", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current)))
+									if (altova.Functions.Core.Exists(altova.Functions.Core.FilterElements(altova.Functions.Core.CreateQName(@"Schedule80_IB", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current)))
 									{
 										current = var2_filter_elements_qname.Current;
 										pos++;
@@ -314,7 +314,7 @@ namespace XmlToDataSet
 							case 3:
 							{
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 								var2_filter_elements_qname = null;
 								return false;
 							}
@@ -324,7 +324,7 @@ namespace XmlToDataSet
 				}
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -334,10 +334,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq3321_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq3321_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq3321_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -347,7 +347,7 @@ namespace XmlToDataSet
 			{
 				return new seq3321_seq_.Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -403,7 +403,7 @@ namespace XmlToDataSet
 								// whole number, unsigned 64-bit, decimal, double, string. Only the
 								// source element differs, so a change to the number format should
 								// be made in every sibling sequence alike.
-								current = altova.CoreTypes.DoubleToString(altova.CoreTypes.DecimalToDouble(altova.CoreTypes.ULongToDecimal(altova.CoreTypes.DecimalToULong(altova.CoreTypes.DecimalToInteger(altova.CoreTypes.ParseDecimal(altova.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) altova.Functions.Core.First(altova.Functions.Core.FilterElements(altova.Functions.Core.CreateQName(@"DeductMultiplexUs80_IB_7A", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) altova.Functions.Core.First(altova.Functions.Core.FilterElements(altova.Functions.Core.CreateQName(@"Schedule80_IB", @"http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))));
+								current = altova.CoreTypes.DoubleToString(altova.CoreTypes.DecimalToDouble(altova.CoreTypes.ULongToDecimal(altova.CoreTypes.DecimalToULong(altova.CoreTypes.DecimalToInteger(altova.CoreTypes.ParseDecimal(altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) altova.Functions.Core.First(altova.Functions.Core.FilterElements(altova.Functions.Core.CreateQName(@"DeductMultiplexUs80_IB_7A", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) altova.Functions.Core.First(altova.Functions.Core.FilterElements(altova.Functions.Core.CreateQName(@"Schedule80_IB", @"http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))));
 								pos++;
 								return true;
 							}
@@ -430,7 +430,7 @@ namespace XmlToDataSet
 			{
 				return new seq3322_filter.Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -469,14 +469,14 @@ namespace XmlToDataSet
 							case 1:
 							{
 								state = 2;
-								var2_filter_elements_qname = altova.Functions.Core.FilterElements(altova.Functions.Core.CreateQName(@"ITR5", @"http://incometaxindiaefiling.gov.in/ITR5"), (Dalnezo.Mapforce.IMFNode) altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = altova.Functions.Core.FilterElements(altova.Functions.Core.CreateQName(@"ITR5", @"http://incometaxindiaefiling.gov.in/ITR5"), (Altova.Mapforce.IMFNode) altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							}
 							break;
 							case 2:
 							{
 								while (var2_filter_elements_qname.MoveNext())
 								{
-									if (altova.Functions.Core.Exists(altova.Functions.Core.FilterElements(altova.Functions.Core.CreateQName(@"Schedule80_IB", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current)))
+									if (altova.Functions.Core.Exists(altova.Functions.Core.FilterElements(altova.Functions.Core.CreateQName(@"Schedule80_IB", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current)))
 									{
 										current = var2_filter_elements_qname.Current;
 										pos++;
@@ -489,7 +489,7 @@ namespace XmlToDataSet
 							case 3:
 							{
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 								var2_filter_elements_qname = null;
 								return false;
 							}
@@ -499,7 +499,7 @@ namespace XmlToDataSet
 				}
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -509,10 +509,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq3323_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq3323_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq3323_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -522,7 +522,7 @@ namespace XmlToDataSet
 			{
 				return new seq3323_seq_.Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -577,7 +577,7 @@ namespace XmlToDataSet
 								// Same conversion chain as the other amount columns. The amount is
 								// looked up under the first Schedule80_IB child of the current
 								// return, and then the first matching element below it.
-								current = altova.CoreTypes.DoubleToString(altova.CoreTypes.DecimalToDouble(altova.CoreTypes.ULongToDecimal(altova.CoreTypes.DecimalToULong(altova.CoreTypes.DecimalToInteger(altova.CoreTypes.ParseDecimal(altova.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) altova.Functions.Core.First(altova.Functions.Core.FilterElements(altova.Functions.Core.CreateQName(@"DeductConvCentUs80_IB_7B", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) altova.Functions.Core.First(altova.Functions.Core.FilterElements(altova.Functions.Core.CreateQName(@"Schedule80_IB", @"http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))));
+								current = altova.CoreTypes.DoubleToString(altova.CoreTypes.DecimalToDouble(altova.CoreTypes.ULongToDecimal(altova.CoreTypes.DecimalToULong(altova.CoreTypes.DecimalToInteger(altova.CoreTypes.ParseDecimal(altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) altova.Functions.Core.First(altova.Functions.Core.FilterElements(altova.Functions.Core.CreateQName(@"DeductConvCentUs80_IB_7B", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) altova.Functions.Core.First(altova.Functions.Core.FilterElements(altova.Functions.Core.CreateQName(@"Schedule80_IB", @"http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))));
 								pos++;
 								return true;
 							}
@@ -604,7 +604,7 @@ namespace XmlToDataSet
 			{
 				return new seq3324_filter.Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -643,14 +643,14 @@ namespace XmlToDataSet
 							case 1:
 							{
 								state = 2;
-								var2_filter_elements_qname = altova.Functions.Core.FilterElements(altova.Functions.Core.CreateQName(@"ITR5", @"http://incometaxindiaefiling.gov.in/ITR5"), (Dalnezo.Mapforce.IMFNode) altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = altova.Functions.Core.FilterElements(altova.Functions.Core.CreateQName(@"ITR5", @"http://incometaxindiaefiling.gov.in/ITR5"), (Altova.Mapforce.IMFNode) altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							}
 							break;
 							case 2:
 							{
 								while (var2_filter_elements_qname.MoveNext())
 								{
-									if (altova.Functions.Core.Exists(altova.Functions.Core.FilterElements(altova.Functions.Core.CreateQName(@"Schedule80_IB", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current)))
+									if (altova.Functions.Core.Exists(altova.Functions.Core.FilterElements(altova.Functions.Core.CreateQName(@"Schedule80_IB", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current)))
 									{
 										current = var2_filter_elements_qname.Current;
 										pos++;
@@ -663,7 +663,7 @@ namespace XmlToDataSet
 							case 3:
 							{
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 								var2_filter_elements_qname = null;
 								return false;
 							}
@@ -673,7 +673,7 @@ namespace XmlToDataSet
 				}
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -683,10 +683,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq3325_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq3325_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq3325_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -696,7 +696,7 @@ namespace XmlToDataSet
 			{
 				return new seq3325_seq_.Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -752,7 +752,7 @@ namespace XmlToDataSet
 								// reached here only after its filter found a Schedule80_IB child,
 								// so the outer lookup has at least one element to take the first
 								// of.
-								current = altova.CoreTypes.DoubleToString(altova.CoreTypes.DecimalToDouble(altova.CoreTypes.ULongToDecimal(altova.CoreTypes.DecimalToULong(altova.CoreTypes.DecimalToInteger(altova.CoreTypes.ParseDecimal(altova.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) altova.Functions.Core.First(altova.Functions.Core.FilterElements(altova.Functions.Core.CreateQName(@"DeductScientificResUs80_IB_8A", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) altova.Functions.Core.First(altova.Functions.Core.FilterElements(altova.Functions.Core.CreateQName(@"Schedule80_IB", @"http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))));
+								current = altova.CoreTypes.DoubleToString(altova.CoreTypes.DecimalToDouble(altova.CoreTypes.ULongToDecimal(altova.CoreTypes.DecimalToULong(altova.CoreTypes.DecimalToInteger(altova.CoreTypes.ParseDecimal(altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) altova.Functions.Core.First(altova.Functions.Core.FilterElements(altova.Functions.Core.CreateQName(@"DeductScientificResUs80_IB_8A", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) altova.Functions.Core.First(altova.Functions.Core.FilterElements(altova.Functions.Core.CreateQName(@"Schedule80_IB", @"http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))));
 								pos++;
 								return true;
 							}
@@ -779,7 +779,7 @@ namespace XmlToDataSet
 			{
 				return new seq3326_filter.Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -818,14 +818,14 @@ namespace XmlToDataSet
 							case 1:
 							{
 								state = 2;
-								var2_filter_elements_qname = altova.Functions.Core.FilterElements(altova.Functions.Core.CreateQName(@"ITR5", @"http://incometaxindiaefiling.gov.in/ITR5"), (Dalnezo.Mapforce.IMFNode) altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = altova.Functions.Core.FilterElements(altova.Functions.Core.CreateQName(@"ITR5", @"http://incometaxindiaefiling.gov.in/ITR5"), (Altova.Mapforce.IMFNode) altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							}
 							break;
 							case 2:
 							{
 								while (var2_filter_elements_qname.MoveNext())
 								{
-									if (altova.Functions.Core.Exists(altova.Functions.Core.FilterElements(altova.Functions.Core.CreateQName(@"Schedule80_IB", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current)))
+									if (altova.Functions.Core.Exists(altova.Functions.Core.FilterElements(altova.Functions.Core.CreateQName(@"Schedule80_IB", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current)))
 									{
 										current = var2_filter_elements_qname.Current;
 										pos++;
@@ -838,7 +838,7 @@ namespace XmlToDataSet
 							case 3:
 							{
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 								var2_filter_elements_qname = null;
 								return false;
 							}
@@ -848,7 +848,7 @@ namespace XmlToDataSet
 				}
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -858,10 +858,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq3327_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq3327_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq3327_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -871,7 +871,7 @@ namespace XmlToDataSet
 			{
 				return new seq3327_seq_.Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -926,7 +926,7 @@ namespace XmlToDataSet
 								// Same conversion chain as the other amount columns. The inner
 								// First takes only one element, so any repeated amount element
 								// within the schedule is ignored.
-								current = altova.CoreTypes.DoubleToString(altova.CoreTypes.DecimalToDouble(altova.CoreTypes.ULongToDecimal(altova.CoreTypes.DecimalToULong(altova.CoreTypes.DecimalToInteger(altova.CoreTypes.ParseDecimal(altova.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) altova.Functions.Core.First(altova.Functions.Core.FilterElements(altova.Functions.Core.CreateQName(@"DeductMinOilUs80_IB_9", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) altova.Functions.Core.First(altova.Functions.Core.FilterElements(altova.Functions.Core.CreateQName(@"Schedule80_IB", @"http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))));
+								current = altova.CoreTypes.DoubleToString(altova.CoreTypes.DecimalToDouble(altova.CoreTypes.ULongToDecimal(altova.CoreTypes.DecimalToULong(altova.CoreTypes.DecimalToInteger(altova.CoreTypes.ParseDecimal(altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) altova.Functions.Core.First(altova.Functions.Core.FilterElements(altova.Functions.Core.CreateQName(@"DeductMinOilUs80_IB_9", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) altova.Functions.Core.First(altova.Functions.Core.FilterElements(altova.Functions.Core.CreateQName(@"Schedule80_IB", @"http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))));
 								pos++;
 								return true;
 							}
@@ -953,7 +953,7 @@ namespace XmlToDataSet
 			{
 				return new seq3328_filter.Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -992,14 +992,14 @@ namespace XmlToDataSet
 							case 1:
 							{
 								state = 2;
-								var2_filter_elements_qname = altova.Functions.Core.FilterElements(altova.Functions.Core.CreateQName(@"ITR5", @"http://incometaxindiaefiling.gov.in/ITR5"), (Dalnezo.Mapforce.IMFNode) altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = altova.Functions.Core.FilterElements(altova.Functions.Core.CreateQName(@"ITR5", @"http://incometaxindiaefiling.gov.in/ITR5"), (Altova.Mapforce.IMFNode) altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							}
 							break;
 							case 2:
 							{
 								while (var2_filter_elements_qname.MoveNext())
 								{
-									if (altova.Functions.Core.Exists(altova.Functions.Core.FilterElements(altova.Functions.Core.CreateQName(@"Schedule80_IB", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current)))
+									if (altova.Functions.Core.Exists(altova.Functions.Core.FilterElements(altova.Functions.Core.CreateQName(@"Schedule80_IB", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current)))
 									{
 										current = var2_filter_elements_qname.Current;
 										pos++;
@@ -1012,7 +1012,7 @@ namespace XmlToDataSet
 							case 3:
 							{
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 								var2_filter_elements_qname = null;
 								return false;
 							}
@@ -1022,7 +1022,7 @@ namespace XmlToDataSet
 				}
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -1032,10 +1032,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq3329_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq3329_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq3329_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -1045,7 +1045,7 @@ namespace XmlToDataSet
 			{
 				return new seq3329_seq_.Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -1100,7 +1100,7 @@ namespace XmlToDataSet
 								// Same conversion chain as the other amount columns. This is the
 								// last of the six amount sequences in this part, each built from
 								// the same three-item pattern.
-								current = altova.CoreTypes.DoubleToString(altova.CoreTypes.DecimalToDouble(altova.CoreTypes.ULongToDecimal(altova.CoreTypes.DecimalToULong(altova.CoreTypes.DecimalToInteger(altova.CoreTypes.ParseDecimal(altova.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) altova.Functions.Core.First(altova.Functions.Core.FilterElements(altova.Functions.Core.CreateQName(@"DeductHousUs80_IB_10", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) altova.Functions.Core.First(altova.Functions.Core.FilterElements(altova.Functions.Core.CreateQName(@"Schedule80_IB", @"http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))));
+								current = altova.CoreTypes.DoubleToString(altova.CoreTypes.DecimalToDouble(altova.CoreTypes.ULongToDecimal(altova.CoreTypes.DecimalToULong(altova.CoreTypes.DecimalToInteger(altova.CoreTypes.ParseDecimal(altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) altova.Functions.Core.First(altova.Functions.Core.FilterElements(altova.Functions.Core.CreateQName(@"DeductHousUs80_IB_10", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) altova.Functions.Core.First(altova.Functions.Core.FilterElements(altova.Functions.Core.CreateQName(@"Schedule80_IB", @"http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))));
 								pos++;
 								return true;
 							}

@@ -2,10 +2,10 @@ using System.Web;
 using System.Xml.XPath;
 using System.Collections;
 using System.Collections.Generic;
-using Dalnezo.Types;
-using Dalnezo;
-using Dalnezo.Functions;
-using Dalnezo.Mapforce;
+using Altova.Types;
+using Altova;
+using Altova.Functions;
+using Altova.Mapforce;
 #if ALTOVA_C5902F58_1FD2_4463_80F7_3E051DAEC7D3
 using Altova.Web;
 #endif

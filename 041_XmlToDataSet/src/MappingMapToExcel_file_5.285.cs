@@ -4,7 +4,7 @@ using System.Linq;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_5 : Altova.TraceProvider
 	{
 		private partial class seq3354_join : System.Collections.IEnumerable
 		{
@@ -12,7 +12,7 @@ namespace XmlToDataSet
 			/// Holds the shared input and the twelve attribute nodes, one per region block, plus
 			/// the qualified names for the record element and the "n" attribute.
 			/// </summary>
-			public seq3354_join(System.Collections.IEnumerable var1_filter_elements_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Types.QName var5_create_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, Dalnezo.Mapforce.IMFNode var17_create_attribute_qname, Dalnezo.Mapforce.IMFNode var19_create_attribute_qname, Dalnezo.Mapforce.IMFNode var21_create_attribute_qname, Dalnezo.Mapforce.IMFNode var23_create_attribute_qname, Dalnezo.Mapforce.IMFNode var25_create_attribute_qname, Dalnezo.Mapforce.IMFNode var27_create_attribute_qname)
+			public seq3354_join(System.Collections.IEnumerable var1_filter_elements_qname, Altova.Types.QName var3_create_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Types.QName var5_create_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname, Altova.Mapforce.IMFNode var17_create_attribute_qname, Altova.Mapforce.IMFNode var19_create_attribute_qname, Altova.Mapforce.IMFNode var21_create_attribute_qname, Altova.Mapforce.IMFNode var23_create_attribute_qname, Altova.Mapforce.IMFNode var25_create_attribute_qname, Altova.Mapforce.IMFNode var27_create_attribute_qname)
 			{
 				this.var1_filter_elements_qname = var1_filter_elements_qname;
 				this.var3_create_qname = var3_create_qname;
@@ -39,7 +39,7 @@ namespace XmlToDataSet
 			/// Emits the region records block by block, one block per region, in a fixed order that
 			/// sets the record order in the output.
 			/// </summary>
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(seq3354_join closure)
 				{
@@ -72,7 +72,7 @@ namespace XmlToDataSet
 							// is started, so an empty input skips that block and moves on to the
 							// next one. Blocks never run interleaved: each filter is drained and
 							// disposed before the next begins.
-							if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+							if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 							{
 								state = 6;
 								goto case 6;
@@ -90,7 +90,7 @@ namespace XmlToDataSet
 							// Each ITR5 element that carries a Schedule80_IC child yields one
 							// record element here, built from the fixed attribute, the "n"
 							// attribute and the Sikkim amount, in that order.
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq3356_seq_(closure.var4_create_attribute_qname, closure.var5_create_qname, ((Dalnezo.Mapforce.IMFNode)(var2_filter.Current))));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq3356_seq_(closure.var4_create_attribute_qname, closure.var5_create_qname, ((Altova.Mapforce.IMFNode)(var2_filter.Current))));
 							// Position counts every record emitted across all blocks, not per
 							// region.
 							pos++;
@@ -99,12 +99,12 @@ namespace XmlToDataSet
 							state = 6;
 							// The finished filter is released before the next region starts, so at
 							// most one filter is open at a time.
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 							var2_filter = null;
 							goto case 6;
 						case 6:
 							state = 8;
-							if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+							if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 							{
 								state = 11;
 								goto case 11;
@@ -119,17 +119,17 @@ namespace XmlToDataSet
 								goto case 9;
 							}
 							
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq3358_seq_(closure.var7_create_attribute_qname, closure.var5_create_qname, ((Dalnezo.Mapforce.IMFNode)(var6_filter.Current))));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq3358_seq_(closure.var7_create_attribute_qname, closure.var5_create_qname, ((Altova.Mapforce.IMFNode)(var6_filter.Current))));
 							pos++;
 							return true;
 						case 9:
 							state = 11;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var6_filter);
 							var6_filter = null;
 							goto case 11;
 						case 11:
 							state = 13;
-							if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+							if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 							{
 								state = 16;
 								goto case 16;
@@ -144,17 +144,17 @@ namespace XmlToDataSet
 								goto case 14;
 							}
 							
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq3360_seq_(closure.var9_create_attribute_qname, closure.var5_create_qname, ((Dalnezo.Mapforce.IMFNode)(var8_filter.Current))));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq3360_seq_(closure.var9_create_attribute_qname, closure.var5_create_qname, ((Altova.Mapforce.IMFNode)(var8_filter.Current))));
 							pos++;
 							return true;
 						case 14:
 							state = 16;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var8_filter);
 							var8_filter = null;
 							goto case 16;
 						case 16:
 							state = 18;
-							if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+							if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 							{
 								state = 21;
 								goto case 21;
@@ -169,17 +169,17 @@ namespace XmlToDataSet
 								goto case 19;
 							}
 							
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq3362_seq_(closure.var11_create_attribute_qname, closure.var5_create_qname, ((Dalnezo.Mapforce.IMFNode)(var10_filter.Current))));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq3362_seq_(closure.var11_create_attribute_qname, closure.var5_create_qname, ((Altova.Mapforce.IMFNode)(var10_filter.Current))));
 							pos++;
 							return true;
 						case 19:
 							state = 21;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var10_filter);
 							var10_filter = null;
 							goto case 21;
 						case 21:
 							state = 23;
-							if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+							if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 							{
 								state = 26;
 								goto case 26;
@@ -194,17 +194,17 @@ namespace XmlToDataSet
 								goto case 24;
 							}
 							
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq3364_seq_(closure.var13_create_attribute_qname, closure.var5_create_qname, ((Dalnezo.Mapforce.IMFNode)(var12_filter.Current))));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq3364_seq_(closure.var13_create_attribute_qname, closure.var5_create_qname, ((Altova.Mapforce.IMFNode)(var12_filter.Current))));
 							pos++;
 							return true;
 						case 24:
 							state = 26;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var12_filter);
 							var12_filter = null;
 							goto case 26;
 						case 26:
 							state = 28;
-							if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+							if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 							{
 								state = 31;
 								goto case 31;
@@ -219,17 +219,17 @@ namespace XmlToDataSet
 								goto case 29;
 							}
 							
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq3366_seq_(closure.var15_create_attribute_qname, closure.var5_create_qname, ((Dalnezo.Mapforce.IMFNode)(var14_filter.Current))));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq3366_seq_(closure.var15_create_attribute_qname, closure.var5_create_qname, ((Altova.Mapforce.IMFNode)(var14_filter.Current))));
 							pos++;
 							return true;
 						case 29:
 							state = 31;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var14_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var14_filter);
 							var14_filter = null;
 							goto case 31;
 						case 31:
 							state = 33;
-							if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+							if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 							{
 								state = 36;
 								goto case 36;
@@ -244,17 +244,17 @@ namespace XmlToDataSet
 								goto case 34;
 							}
 							
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq3368_seq_(closure.var17_create_attribute_qname, closure.var5_create_qname, ((Dalnezo.Mapforce.IMFNode)(var16_filter.Current))));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq3368_seq_(closure.var17_create_attribute_qname, closure.var5_create_qname, ((Altova.Mapforce.IMFNode)(var16_filter.Current))));
 							pos++;
 							return true;
 						case 34:
 							state = 36;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var16_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var16_filter);
 							var16_filter = null;
 							goto case 36;
 						case 36:
 							state = 38;
-							if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+							if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 							{
 								state = 41;
 								goto case 41;
@@ -269,17 +269,17 @@ namespace XmlToDataSet
 								goto case 39;
 							}
 							
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq3370_seq_(closure.var19_create_attribute_qname, closure.var5_create_qname, ((Dalnezo.Mapforce.IMFNode)(var18_filter.Current))));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq3370_seq_(closure.var19_create_attribute_qname, closure.var5_create_qname, ((Altova.Mapforce.IMFNode)(var18_filter.Current))));
 							pos++;
 							return true;
 						case 39:
 							state = 41;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var18_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var18_filter);
 							var18_filter = null;
 							goto case 41;
 						case 41:
 							state = 43;
-							if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+							if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 							{
 								state = 46;
 								goto case 46;
@@ -294,17 +294,17 @@ namespace XmlToDataSet
 								goto case 44;
 							}
 							
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq3372_seq_(closure.var21_create_attribute_qname, closure.var5_create_qname, ((Dalnezo.Mapforce.IMFNode)(var20_filter.Current))));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq3372_seq_(closure.var21_create_attribute_qname, closure.var5_create_qname, ((Altova.Mapforce.IMFNode)(var20_filter.Current))));
 							pos++;
 							return true;
 						case 44:
 							state = 46;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var20_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var20_filter);
 							var20_filter = null;
 							goto case 46;
 						case 46:
 							state = 48;
-							if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+							if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 							{
 								state = 51;
 								goto case 51;
@@ -319,17 +319,17 @@ namespace XmlToDataSet
 								goto case 49;
 							}
 							
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq3374_seq_(closure.var23_create_attribute_qname, closure.var5_create_qname, ((Dalnezo.Mapforce.IMFNode)(var22_filter.Current))));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq3374_seq_(closure.var23_create_attribute_qname, closure.var5_create_qname, ((Altova.Mapforce.IMFNode)(var22_filter.Current))));
 							pos++;
 							return true;
 						case 49:
 							state = 51;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var22_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var22_filter);
 							var22_filter = null;
 							goto case 51;
 						case 51:
 							state = 53;
-							if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+							if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 							{
 								state = 56;
 								goto case 56;
@@ -344,17 +344,17 @@ namespace XmlToDataSet
 								goto case 54;
 							}
 							
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq3376_seq_(closure.var25_create_attribute_qname, closure.var5_create_qname, ((Dalnezo.Mapforce.IMFNode)(var24_filter.Current))));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq3376_seq_(closure.var25_create_attribute_qname, closure.var5_create_qname, ((Altova.Mapforce.IMFNode)(var24_filter.Current))));
 							pos++;
 							return true;
 						case 54:
 							state = 56;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var24_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var24_filter);
 							var24_filter = null;
 							goto case 56;
 						case 56:
 							state = 58;
-							if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+							if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 							{
 								// This is the last block, so an empty input here ends the sequence
 								// directly instead of jumping to a cleanup state.
@@ -371,14 +371,14 @@ namespace XmlToDataSet
 								goto case 59;
 							}
 							
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq3378_seq_(closure.var27_create_attribute_qname, closure.var5_create_qname, ((Dalnezo.Mapforce.IMFNode)(var26_filter.Current))));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq3378_seq_(closure.var27_create_attribute_qname, closure.var5_create_qname, ((Altova.Mapforce.IMFNode)(var26_filter.Current))));
 							pos++;
 							return true;
 						case 59:
 							// The final filter is disposed and the enumerator reaches state 0,
 							// after which every MoveNext returns false.
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var26_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var26_filter);
 							var26_filter = null;
 							return false;
 						}
@@ -387,51 +387,51 @@ namespace XmlToDataSet
 				public void Dispose()
 				{
 					{
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 					}
 					{
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var6_filter);
 						var6_filter = null;
 					}
 					{
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var8_filter);
 						var8_filter = null;
 					}
 					{
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var10_filter);
 						var10_filter = null;
 					}
 					{
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var12_filter);
 						var12_filter = null;
 					}
 					{
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var14_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var14_filter);
 						var14_filter = null;
 					}
 					{
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var16_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var16_filter);
 						var16_filter = null;
 					}
 					{
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var18_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var18_filter);
 						var18_filter = null;
 					}
 					{
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var20_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var20_filter);
 						var20_filter = null;
 					}
 					{
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var22_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var22_filter);
 						var22_filter = null;
 					}
 					{
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var24_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var24_filter);
 						var24_filter = null;
 					}
 					{
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var26_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var26_filter);
 						var26_filter = null;
 					}
 				}
@@ -472,7 +472,7 @@ namespace XmlToDataSet
 				return new seq3355_filter.Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(seq3355_filter closure)
 				{
@@ -500,7 +500,7 @@ namespace XmlToDataSet
 							state = 2;
 							// Only the first node of the input is searched, so any further input
 							// nodes are ignored by this filter.
-							var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), ((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)))).GetEnumerator();
+							var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), ((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(closure.var1_filter_elements_qname)))).GetEnumerator();
 							goto case 2;
 						case 2:
 							while (true)
@@ -515,7 +515,7 @@ namespace XmlToDataSet
 								// ITR5 elements without a Schedule80_IC child are skipped, so the
 								// region records are produced only for returns that contain that
 								// schedule.
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule80_IC", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)(var2_filter_elements_qname.Current)))))
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule80_IC", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)(var2_filter_elements_qname.Current)))))
 								{
 									break;
 								}
@@ -528,7 +528,7 @@ namespace XmlToDataSet
 							return true;
 						case 3:
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 							var2_filter_elements_qname = null;
 							return false;
 						}
@@ -537,7 +537,7 @@ namespace XmlToDataSet
 				public void Dispose()
 				{
 					{
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 						var2_filter_elements_qname = null;
 					}
 				}
@@ -558,10 +558,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq3356_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq3356_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq3356_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -572,7 +572,7 @@ namespace XmlToDataSet
 				return new seq3356_seq_.Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(seq3356_seq_ closure)
 				{
@@ -605,7 +605,7 @@ namespace XmlToDataSet
 							state = 3;
 							// The "n" attribute value is the same for every region record built in
 							// this file.
-							current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+							current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 							pos++;
 							return true;
 						case 3:
@@ -616,7 +616,7 @@ namespace XmlToDataSet
 							// "1250.75" parses to 1250.75, becomes 1250, and is emitted as "1250".
 							// A negative amount cannot pass the unsigned long step, and a missing
 							// DeductInSikkim element leaves no text to parse.
-							current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductInSikkim", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule80_IC", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))));
+							current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductInSikkim", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule80_IC", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))));
 							pos++;
 							return true;
 						}
@@ -650,7 +650,7 @@ namespace XmlToDataSet
 				return new seq3357_filter.Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(seq3357_filter closure)
 				{
@@ -676,7 +676,7 @@ namespace XmlToDataSet
 						{
 						case 1:
 							state = 2;
-							var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), ((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)))).GetEnumerator();
+							var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), ((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(closure.var1_filter_elements_qname)))).GetEnumerator();
 							goto case 2;
 						case 2:
 							while (true)
@@ -688,7 +688,7 @@ namespace XmlToDataSet
 									goto case 3;
 								}
 								
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule80_IC", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)(var2_filter_elements_qname.Current)))))
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule80_IC", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)(var2_filter_elements_qname.Current)))))
 								{
 									break;
 								}
@@ -699,7 +699,7 @@ namespace XmlToDataSet
 							return true;
 						case 3:
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 							var2_filter_elements_qname = null;
 							return false;
 						}
@@ -708,7 +708,7 @@ namespace XmlToDataSet
 				public void Dispose()
 				{
 					{
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 						var2_filter_elements_qname = null;
 					}
 				}
@@ -728,10 +728,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq3358_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq3358_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq3358_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -742,7 +742,7 @@ namespace XmlToDataSet
 				return new seq3358_seq_.Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(seq3358_seq_ closure)
 				{
@@ -773,14 +773,14 @@ namespace XmlToDataSet
 							return true;
 						case 2:
 							state = 3;
-							current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+							current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 							pos++;
 							return true;
 						case 3:
 							state = 0;
 							// Uses the same truncating conversion chain as the Sikkim amount, so
 							// "980.4" becomes "980".
-							current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductInHimachalP", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule80_IC", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))));
+							current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductInHimachalP", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule80_IC", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))));
 							pos++;
 							return true;
 						}
@@ -810,7 +810,7 @@ namespace XmlToDataSet
 				return new seq3359_filter.Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(seq3359_filter closure)
 				{
@@ -836,7 +836,7 @@ namespace XmlToDataSet
 						{
 						case 1:
 							state = 2;
-							var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), ((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)))).GetEnumerator();
+							var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), ((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(closure.var1_filter_elements_qname)))).GetEnumerator();
 							goto case 2;
 						case 2:
 							while (true)
@@ -848,7 +848,7 @@ namespace XmlToDataSet
 									goto case 3;
 								}
 								
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule80_IC", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)(var2_filter_elements_qname.Current)))))
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule80_IC", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)(var2_filter_elements_qname.Current)))))
 								{
 									break;
 								}
@@ -859,7 +859,7 @@ namespace XmlToDataSet
 							return true;
 						case 3:
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 							var2_filter_elements_qname = null;
 							return false;
 						}
@@ -868,7 +868,7 @@ namespace XmlToDataSet
 				public void Dispose()
 				{
 					{
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 						var2_filter_elements_qname = null;
 					}
 				}
@@ -884,10 +884,10 @@ namespace XmlToDataSet
 		
 		private partial class seq3360_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq3360_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq3360_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -898,7 +898,7 @@ namespace XmlToDataSet
 				return new seq3360_seq_.Enumerator(this);
 			}
 			
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(seq3360_seq_ closure)
 				{

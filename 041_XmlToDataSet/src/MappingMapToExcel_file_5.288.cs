@@ -1,10 +1,10 @@
 using System.Collections;
-using Dalnezo.Types;
-using Dalnezo;
-using Dalnezo.Mapforce;
+using Altova.Types;
+using Altova;
+using Altova.Mapforce;
 
 namespace XmlToDataSet {
-	public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {
+	public partial class MappingMapToExcel_file_5 : Altova.TraceProvider {
 		// create_attribute_qname: Create an attribute with a QName from 2
 		// nodes
 		private partial class seq3383_seq_ : IEnumerable {
@@ -375,7 +375,7 @@ namespace XmlToDataSet {
 								// All six blocks make the same Exists check on the same input. So
 								// when the input is empty, every block is skipped, and MoveNext
 								// ends at the last block without creating any element.
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 									state = 6;
 									goto case 6;
 								} // if
@@ -396,7 +396,7 @@ namespace XmlToDataSet {
 								// by every block (var5), and the amount taken from the current
 								// return. If this order changes, the order of the children in the
 								// created element changes too.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, (IEnumerable) new seq3389_seq_(closure.var4_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode) var2_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, (IEnumerable) new seq3389_seq_(closure.var4_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode) var2_filter.Current));
 								pos++;
 								return true;
 							case 4:
@@ -404,11 +404,11 @@ namespace XmlToDataSet {
 								// Disposes the finished filter enumerator and clears it before
 								// moving to the next block, so that the Dispose method at the end
 								// does not dispose it a second time.
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 								goto case 6;
 							case 6:
 								state = 8;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 									state = 11;
 									goto case 11;
 								} // if
@@ -422,16 +422,16 @@ namespace XmlToDataSet {
 								} // if
 								// Block two uses var7 as its leading node and seq3391_seq_, so its
 								// amount is STTSpecBusUsB38 and not block one's amount.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, (IEnumerable) new seq3391_seq_(closure.var7_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode) var6_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, (IEnumerable) new seq3391_seq_(closure.var7_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode) var6_filter.Current));
 								pos++;
 								return true;
 							case 9:
 								state = 11;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter); var6_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var6_filter); var6_filter = null;
 								goto case 11;
 							case 11:
 								state = 13;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 									state = 16;
 									goto case 16;
 								} // if
@@ -443,16 +443,16 @@ namespace XmlToDataSet {
 									state = 14;
 									goto case 14;
 								} // if
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, (IEnumerable) new seq3393_seq_(closure.var9_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode) var8_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, (IEnumerable) new seq3393_seq_(closure.var9_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode) var8_filter.Current));
 								pos++;
 								return true;
 							case 14:
 								state = 16;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter); var8_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var8_filter); var8_filter = null;
 								goto case 16;
 							case 16:
 								state = 18;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 									state = 21;
 									goto case 21;
 								} // if
@@ -464,16 +464,16 @@ namespace XmlToDataSet {
 									state = 19;
 									goto case 19;
 								} // if
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, (IEnumerable) new seq3395_seq_(closure.var11_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode) var10_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, (IEnumerable) new seq3395_seq_(closure.var11_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode) var10_filter.Current));
 								pos++;
 								return true;
 							case 19:
 								state = 21;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter); var10_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var10_filter); var10_filter = null;
 								goto case 21;
 							case 21:
 								state = 23;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 									state = 26;
 									goto case 26;
 								} // if
@@ -485,16 +485,16 @@ namespace XmlToDataSet {
 									state = 24;
 									goto case 24;
 								} // if
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, (IEnumerable) new seq3397_seq_(closure.var13_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode) var12_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, (IEnumerable) new seq3397_seq_(closure.var13_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode) var12_filter.Current));
 								pos++;
 								return true;
 							case 24:
 								state = 26;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter); var12_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var12_filter); var12_filter = null;
 								goto case 26;
 							case 26:
 								state = 28;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 									// The last block has no next block to move on to, so when the
 									// input is empty it ends the sequence here.
 									state = 0;
@@ -508,14 +508,14 @@ namespace XmlToDataSet {
 									state = 29;
 									goto case 29;
 								} // if
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, (IEnumerable) new seq3399_seq_(closure.var15_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode) var14_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, (IEnumerable) new seq3399_seq_(closure.var15_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode) var14_filter.Current));
 								pos++;
 								return true;
 							case 29:
 								// Setting state to 0 means later calls to MoveNext return false
 								// without running anything again.
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var14_filter); var14_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var14_filter); var14_filter = null;
 								return false;
 							default:
 								return false;
@@ -530,12 +530,12 @@ namespace XmlToDataSet {
 				/// call.
 				/// </summary>
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter); var6_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter); var8_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter); var10_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter); var12_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var14_filter); var14_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var6_filter); var6_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var8_filter); var8_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var10_filter); var10_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var12_filter); var12_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var14_filter); var14_filter = null;
 				}
 			} // Enumerator
 		}  // seq3387_join
@@ -587,7 +587,7 @@ namespace XmlToDataSet {
 								state = 2;
 								// Only the first item of the input is searched for ITR5 children.
 								// Any later items in the input are never examined.
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								goto case 2;
 							case 2:
 								state = 2;
@@ -598,7 +598,7 @@ namespace XmlToDataSet {
 								// Skips returns that have no ScheduleSTTC child and goes straight
 								// on to the next candidate without yielding anything. Only the
 								// returns that hold the schedule are passed on.
-								if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleSTTC", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode) var2_filter_elements_qname.Current)))
+								if (!Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleSTTC", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode) var2_filter_elements_qname.Current)))
 								{
 									state = 2;
 									goto case 2;
@@ -610,7 +610,7 @@ namespace XmlToDataSet {
 								state = 0;
 								// Disposes the child enumerator as soon as it is used up. Setting
 								// state to 0 then makes any further MoveNext calls return false.
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 								return false;
 							default:
 								return false;
@@ -620,7 +620,7 @@ namespace XmlToDataSet {
 				} // MoveNext
 
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 				}
 			} // Enumerator
 		}  // seq3388_filter
@@ -697,7 +697,7 @@ namespace XmlToDataSet {
 								// outside the long range would fail in the long step. Each First
 								// picks only the first matching element, so further ScheduleSTTC,
 								// IncChrgSTT or amount elements in one return are never read.
-								current = Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.LongToDecimal(Dalnezo.CoreTypes.DecimalToLong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("STTNonSpecBusUsA34", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncChrgSTT", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleSTTC", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))))))))))));
+								current = Altova.CoreTypes.DecimalToString(Altova.CoreTypes.LongToDecimal(Altova.CoreTypes.DecimalToLong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("STTNonSpecBusUsA34", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncChrgSTT", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleSTTC", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))))))))))));
 								pos++;
 								return true;
 							default:
@@ -759,7 +759,7 @@ namespace XmlToDataSet {
 								state = 2;
 								// Repeats the first filter's search for ITR5 children under only
 								// the first input item.
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								goto case 2;
 							case 2:
 								state = 2;
@@ -769,7 +769,7 @@ namespace XmlToDataSet {
 								} // if
 								// The ScheduleSTTC check here matches the first filter, so block
 								// two walks the same set of returns as block one.
-								if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleSTTC", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode) var2_filter_elements_qname.Current)))
+								if (!Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleSTTC", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode) var2_filter_elements_qname.Current)))
 								{
 									state = 2;
 									goto case 2;
@@ -779,7 +779,7 @@ namespace XmlToDataSet {
 								return true;
 							case 3:
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 								return false;
 							default:
 								return false;
@@ -789,7 +789,7 @@ namespace XmlToDataSet {
 				} // MoveNext
 
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 				}
 			} // Enumerator
 		}  // seq3390_filter
@@ -861,7 +861,7 @@ namespace XmlToDataSet {
 								// STTSpecBusUsB38 instead of STTNonSpecBusUsA34. A text such as
 								// "500.00" becomes "500". Only the first element at each level
 								// along the path is read.
-								current = Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.LongToDecimal(Dalnezo.CoreTypes.DecimalToLong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("STTSpecBusUsB38", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncChrgSTT", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleSTTC", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))))))))))));
+								current = Altova.CoreTypes.DecimalToString(Altova.CoreTypes.LongToDecimal(Altova.CoreTypes.DecimalToLong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("STTSpecBusUsB38", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncChrgSTT", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleSTTC", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))))))))))));
 								pos++;
 								return true;
 							default:
@@ -923,7 +923,7 @@ namespace XmlToDataSet {
 								state = 2;
 								// Repeats the first filter's search for ITR5 children under only
 								// the first input item.
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								goto case 2;
 							case 2:
 								state = 2;
@@ -933,7 +933,7 @@ namespace XmlToDataSet {
 								} // if
 								// Uses the same ScheduleSTTC check as the other filters, so block
 								// three yields exactly as many elements as blocks one and two.
-								if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleSTTC", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode) var2_filter_elements_qname.Current)))
+								if (!Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleSTTC", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode) var2_filter_elements_qname.Current)))
 								{
 									state = 2;
 									goto case 2;
@@ -943,7 +943,7 @@ namespace XmlToDataSet {
 								return true;
 							case 3:
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 								return false;
 							default:
 								return false;
@@ -953,7 +953,7 @@ namespace XmlToDataSet {
 				} // MoveNext
 
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 				}
 			} // Enumerator
 		}  // seq3392_filter

@@ -1,15 +1,15 @@
 using System.Collections;
 using System.Collections.Generic;
 using System.Xml.XPath;
-using Dalnezo.Mapforce;
-using Dalnezo.Types;
+using Altova.Mapforce;
+using Altova.Types;
 using System.Xml.Schema;
-using CoreTypes = Dalnezo.CoreTypes;
-using Functions = Dalnezo.Functions;
+using CoreTypes = Altova.CoreTypes;
+using Functions = Altova.Functions;
 
 namespace XmlToDataSet
 {
-    public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
+    public partial class MappingMapToExcel_file_5 : Altova.TraceProvider
     {
         private partial class seq3428_seq_ : IEnumerable
         {

@@ -1,9 +1,9 @@
 using System.Xml.Schema;
-using Dalnezo;
-using Dalnezo.Types;
+using Altova;
+using Altova.Types;
 using System.Collections;
 using System.Xml.XPath;
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 
 namespace XmlToDataSet
 {
@@ -492,7 +492,7 @@ namespace XmlToDataSet
 									// An empty input skips this block entirely and no enumerator
 									// is created. The same check is repeated at the head of each
 									// block.
-									if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+									if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 									{
 										state = 6;
 										goto case 6;
@@ -512,7 +512,7 @@ namespace XmlToDataSet
 									{
 										// One row per qualifying return. The row content comes
 										// from seq3447_seq_, which reads TaxSection115JC.
-										current = (Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, (IEnumerable)new seq3447_seq_(closure.var4_create_attribute_qname, closure.var5_create_qname, (IMFNode)var2_filter.Current)));
+										current = (Altova.Functions.Core.CreateElement(closure.var3_create_qname, (IEnumerable)new seq3447_seq_(closure.var4_create_attribute_qname, closure.var5_create_qname, (IMFNode)var2_filter.Current)));
 										pos++;
 										return true;
 									}
@@ -531,7 +531,7 @@ namespace XmlToDataSet
 							case 6:
 								{
 									state = 8;
-									if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+									if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 									{
 										state = 11;
 										goto case 11;
@@ -546,7 +546,7 @@ namespace XmlToDataSet
 										state = 9;
 									else
 									{
-										current = (Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, (IEnumerable)new seq3449_seq_(closure.var7_create_attribute_qname, closure.var5_create_qname, (IMFNode)var6_filter.Current)));
+										current = (Altova.Functions.Core.CreateElement(closure.var3_create_qname, (IEnumerable)new seq3449_seq_(closure.var7_create_attribute_qname, closure.var5_create_qname, (IMFNode)var6_filter.Current)));
 										pos++;
 										return true;
 									}
@@ -562,7 +562,7 @@ namespace XmlToDataSet
 							case 11:
 								{
 									state = 13;
-									if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+									if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 									{
 										state = 16;
 										goto case 16;
@@ -577,7 +577,7 @@ namespace XmlToDataSet
 										state = 14;
 									else
 									{
-										current = (Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, (IEnumerable)new seq3451_seq_(closure.var9_create_attribute_qname, closure.var5_create_qname, (IMFNode)var8_filter.Current)));
+										current = (Altova.Functions.Core.CreateElement(closure.var3_create_qname, (IEnumerable)new seq3451_seq_(closure.var9_create_attribute_qname, closure.var5_create_qname, (IMFNode)var8_filter.Current)));
 										pos++;
 										return true;
 									}
@@ -593,7 +593,7 @@ namespace XmlToDataSet
 							case 16:
 								{
 									state = 18;
-									if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+									if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 									{
 										state = 23;
 										goto case 23;
@@ -618,7 +618,7 @@ namespace XmlToDataSet
 										// Only the first ITRScheduleAMTC of a return is searched.
 										// Any further ITRScheduleAMTC elements in the same return
 										// add no rows.
-										var11_filter_elements_qname = (Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName("ScheduleAMTC", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ITRScheduleAMTC", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (IMFNode)var10_filter.Current)))).GetEnumerator();
+										var11_filter_elements_qname = (Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName("ScheduleAMTC", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ITRScheduleAMTC", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (IMFNode)var10_filter.Current)))).GetEnumerator();
 										goto case 20;
 									}
 									goto case 19;
@@ -637,7 +637,7 @@ namespace XmlToDataSet
 										state = 21;
 									else
 									{
-										current = (Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, (IEnumerable)new seq3453_seq_(closure.var12_create_attribute_qname, closure.var5_create_qname, (IMFNode)var11_filter_elements_qname.Current)));
+										current = (Altova.Functions.Core.CreateElement(closure.var3_create_qname, (IEnumerable)new seq3453_seq_(closure.var12_create_attribute_qname, closure.var5_create_qname, (IMFNode)var11_filter_elements_qname.Current)));
 										pos++;
 										return true;
 									}
@@ -656,7 +656,7 @@ namespace XmlToDataSet
 							case 23:
 								{
 									state = 25;
-									if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+									if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 									{
 										state = 30;
 										goto case 30;
@@ -673,7 +673,7 @@ namespace XmlToDataSet
 										state = 26;
 									else
 									{
-										var14_filter_elements_qname = (Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName("ScheduleAMTC", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ITRScheduleAMTC", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (IMFNode)var13_filter.Current)))).GetEnumerator();
+										var14_filter_elements_qname = (Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName("ScheduleAMTC", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ITRScheduleAMTC", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (IMFNode)var13_filter.Current)))).GetEnumerator();
 										goto case 27;
 									}
 									goto case 26;
@@ -692,7 +692,7 @@ namespace XmlToDataSet
 										state = 28;
 									else
 									{
-										current = (Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, (IEnumerable)new seq3455_seq_(closure.var15_create_attribute_qname, closure.var5_create_qname, (IMFNode)var14_filter_elements_qname.Current)));
+										current = (Altova.Functions.Core.CreateElement(closure.var3_create_qname, (IEnumerable)new seq3455_seq_(closure.var15_create_attribute_qname, closure.var5_create_qname, (IMFNode)var14_filter_elements_qname.Current)));
 										pos++;
 										return true;
 									}
@@ -708,7 +708,7 @@ namespace XmlToDataSet
 							case 30:
 								{
 									state = 32;
-									if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+									if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 									{
 										state = 35;
 										goto case 35;
@@ -723,7 +723,7 @@ namespace XmlToDataSet
 										state = 33;
 									else
 									{
-										current = (Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, (IEnumerable)new seq3457_seq_(closure.var17_create_attribute_qname, closure.var5_create_qname, (IMFNode)var16_filter.Current)));
+										current = (Altova.Functions.Core.CreateElement(closure.var3_create_qname, (IEnumerable)new seq3457_seq_(closure.var17_create_attribute_qname, closure.var5_create_qname, (IMFNode)var16_filter.Current)));
 										pos++;
 										return true;
 									}
@@ -741,7 +741,7 @@ namespace XmlToDataSet
 									state = 37;
 									// This is the last block. On empty input it ends the whole
 									// sequence directly instead of jumping ahead.
-									if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+									if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 									{
 										state = 0;
 										return false;
@@ -756,7 +756,7 @@ namespace XmlToDataSet
 										state = 38;
 									else
 									{
-										current = (Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, (IEnumerable)new seq3459_seq_(closure.var19_create_attribute_qname, closure.var5_create_qname, (IMFNode)var18_filter.Current)));
+										current = (Altova.Functions.Core.CreateElement(closure.var3_create_qname, (IEnumerable)new seq3459_seq_(closure.var19_create_attribute_qname, closure.var5_create_qname, (IMFNode)var18_filter.Current)));
 										pos++;
 										return true;
 									}
@@ -854,7 +854,7 @@ namespace XmlToDataSet
 						case 1:
 							{
 							state = 2;
-							var2_filter_elements_qname = (Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
+							var2_filter_elements_qname = (Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
 							goto case 2;
 							}
 						case 2:
@@ -866,7 +866,7 @@ namespace XmlToDataSet
 							{
 							// A return that fails this test is skipped by looping back to state 2
 							// without yielding, so the caller never sees it.
-							if (Dalnezo.Functions.Core.Exists( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ITRScheduleAMTC", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (IMFNode)var2_filter_elements_qname.Current)))
+							if (Altova.Functions.Core.Exists( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ITRScheduleAMTC", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (IMFNode)var2_filter_elements_qname.Current)))
 							{
 							current = var2_filter_elements_qname.Current;
 							pos++;
@@ -958,7 +958,7 @@ namespace XmlToDataSet
 							state = 3;
 							// The attribute named by var2_create_qname always carries the fixed
 							// value "n".
-							current = (Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n")));
+							current = (Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n")));
 							pos++;
 							return true;
 							}
@@ -970,7 +970,7 @@ namespace XmlToDataSet
 							// integer. It passes through ulong and decimal, and ends as a double
 							// rendered as a string. The fractional part is dropped, so "1234.75"
 							// becomes "1234".
-							current = (Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString( (IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "TaxSection115JC", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ITRScheduleAMTC", "http://incometaxindiaefiling.gov.in/Corpmaster" ), closure.var3_current))))))))))));
+							current = (Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString( (IMFNode)Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "TaxSection115JC", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ITRScheduleAMTC", "http://incometaxindiaefiling.gov.in/Corpmaster" ), closure.var3_current))))))))))));
 							pos++;
 							return true;
 							}
@@ -1034,7 +1034,7 @@ namespace XmlToDataSet
 						case 1:
 							{
 							state = 2;
-							var2_filter_elements_qname = (Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
+							var2_filter_elements_qname = (Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
 							goto case 2;
 							}
 						case 2:
@@ -1044,7 +1044,7 @@ namespace XmlToDataSet
 							state = 3;
 							else
 							{
-							if (Dalnezo.Functions.Core.Exists( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ITRScheduleAMTC", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (IMFNode)var2_filter_elements_qname.Current)))
+							if (Altova.Functions.Core.Exists( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ITRScheduleAMTC", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (IMFNode)var2_filter_elements_qname.Current)))
 							{
 							current = var2_filter_elements_qname.Current;
 							pos++;

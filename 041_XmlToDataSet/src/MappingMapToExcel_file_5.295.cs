@@ -1,12 +1,12 @@
 using System.Collections;
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 using System.Web;
 namespace XmlToDataSet {
-	public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_5 : Altova.TraceProvider
 	{
 		private partial class seq3460_seq_ : System.Collections.IEnumerable
 		{
-			  private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			  private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			  {
 			    public bool MoveNext()
 			    {
@@ -20,7 +20,7 @@ namespace XmlToDataSet {
 						    this.state = 2;
 						    // The sheet is marked with the AMT attribute first, so it comes before
 						    // any child content.
-						    this.current = (object) Dalnezo.Functions.Core.CreateAttribute(((MappingMapToExcel_file_5.seq3460_seq_) this.closure).var1_create_qname, Dalnezo.Functions.Core.Box((object) "AMT"));
+						    this.current = (object) Altova.Functions.Core.CreateAttribute(((MappingMapToExcel_file_5.seq3460_seq_) this.closure).var1_create_qname, Altova.Functions.Core.Box((object) "AMT"));
 						    ++this.pos;
 						    return true;
 						  case 2:
@@ -33,14 +33,14 @@ namespace XmlToDataSet {
 						    this.state = 4;
 						    // The summary block comes first and the adjustment block after it;
 						    // both are wrapped in the same element name.
-						    this.current = (object) Dalnezo.Functions.Core.CreateElement(((MappingMapToExcel_file_5.seq3460_seq_) this.closure).var3_create_qname, (IEnumerable) new MappingMapToExcel_file_5.seq3461_seq_(((MappingMapToExcel_file_5.seq3460_seq_) this.closure).var4_create_qname, ((MappingMapToExcel_file_5.seq3460_seq_) this.closure).var5_create_attribute_qname, ((MappingMapToExcel_file_5.seq3460_seq_) this.closure).var6_create_attribute_qname, ((MappingMapToExcel_file_5.seq3460_seq_) this.closure).var7_create_attribute_qname, ((MappingMapToExcel_file_5.seq3460_seq_) this.closure).var8_create_attribute_qname, ((MappingMapToExcel_file_5.seq3460_seq_) this.closure).var9_create_attribute_qname, ((MappingMapToExcel_file_5.seq3460_seq_) this.closure).var10_create_attribute_qname, ((MappingMapToExcel_file_5.seq3460_seq_) this.closure).var11_create_attribute_qname));
+						    this.current = (object) Altova.Functions.Core.CreateElement(((MappingMapToExcel_file_5.seq3460_seq_) this.closure).var3_create_qname, (IEnumerable) new MappingMapToExcel_file_5.seq3461_seq_(((MappingMapToExcel_file_5.seq3460_seq_) this.closure).var4_create_qname, ((MappingMapToExcel_file_5.seq3460_seq_) this.closure).var5_create_attribute_qname, ((MappingMapToExcel_file_5.seq3460_seq_) this.closure).var6_create_attribute_qname, ((MappingMapToExcel_file_5.seq3460_seq_) this.closure).var7_create_attribute_qname, ((MappingMapToExcel_file_5.seq3460_seq_) this.closure).var8_create_attribute_qname, ((MappingMapToExcel_file_5.seq3460_seq_) this.closure).var9_create_attribute_qname, ((MappingMapToExcel_file_5.seq3460_seq_) this.closure).var10_create_attribute_qname, ((MappingMapToExcel_file_5.seq3460_seq_) this.closure).var11_create_attribute_qname));
 						    ++this.pos;
 						    return true;
 						  case 4:
 						    this.state = 0;
 						    // The adjustment rows are enumerated lazily, so the source is read
 						    // only when this element's content is consumed.
-						    this.current = (object) Dalnezo.Functions.Core.CreateElement(((MappingMapToExcel_file_5.seq3460_seq_) this.closure).var3_create_qname, (IEnumerable) new MappingMapToExcel_file_5.seq3468_join(((MappingMapToExcel_file_5.seq3460_seq_) this.closure).var12_filter_elements_qname, ((MappingMapToExcel_file_5.seq3460_seq_) this.closure).var4_create_qname, ((MappingMapToExcel_file_5.seq3460_seq_) this.closure).var6_create_attribute_qname, ((MappingMapToExcel_file_5.seq3460_seq_) this.closure).var13_create_qname, ((MappingMapToExcel_file_5.seq3460_seq_) this.closure).var7_create_attribute_qname, ((MappingMapToExcel_file_5.seq3460_seq_) this.closure).var8_create_attribute_qname, ((MappingMapToExcel_file_5.seq3460_seq_) this.closure).var9_create_attribute_qname, ((MappingMapToExcel_file_5.seq3460_seq_) this.closure).var10_create_attribute_qname, ((MappingMapToExcel_file_5.seq3460_seq_) this.closure).var11_create_attribute_qname));
+						    this.current = (object) Altova.Functions.Core.CreateElement(((MappingMapToExcel_file_5.seq3460_seq_) this.closure).var3_create_qname, (IEnumerable) new MappingMapToExcel_file_5.seq3468_join(((MappingMapToExcel_file_5.seq3460_seq_) this.closure).var12_filter_elements_qname, ((MappingMapToExcel_file_5.seq3460_seq_) this.closure).var4_create_qname, ((MappingMapToExcel_file_5.seq3460_seq_) this.closure).var6_create_attribute_qname, ((MappingMapToExcel_file_5.seq3460_seq_) this.closure).var13_create_qname, ((MappingMapToExcel_file_5.seq3460_seq_) this.closure).var7_create_attribute_qname, ((MappingMapToExcel_file_5.seq3460_seq_) this.closure).var8_create_attribute_qname, ((MappingMapToExcel_file_5.seq3460_seq_) this.closure).var9_create_attribute_qname, ((MappingMapToExcel_file_5.seq3460_seq_) this.closure).var10_create_attribute_qname, ((MappingMapToExcel_file_5.seq3460_seq_) this.closure).var11_create_attribute_qname));
 						    ++this.pos;
 						    return true;
 					}
@@ -62,16 +62,16 @@ namespace XmlToDataSet {
 		/// </summary>
 		private class seq3461_seq_ : System.Collections.IEnumerable
 		{
-			private	Dalnezo.Types.QName var1_create_qname;
-			private	Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private	Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
-			private	Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-			private	Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			private	Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			private	Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			private	Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
+			private	Altova.Types.QName var1_create_qname;
+			private	Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private	Altova.Mapforce.IMFNode var3_create_attribute_qname;
+			private	Altova.Mapforce.IMFNode var4_create_attribute_qname;
+			private	Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			private	Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			private	Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			private	Altova.Mapforce.IMFNode var8_create_attribute_qname;
 
-			public seq3461_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname)
+			public seq3461_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname)
 			{
 			this.var1_create_qname = var1_create_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -88,7 +88,7 @@ namespace XmlToDataSet {
 			{
 				return (System.Collections.IEnumerator) new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 			  public Enumerator(MappingMapToExcel_file_5.seq3461_seq_ closure)
 			  {
@@ -109,32 +109,32 @@ namespace XmlToDataSet {
 						    // The first shared attribute node is passed to every row, and a second
 						    // per-row node follows it; changing the order of the cases changes the
 						    // order of the rows in the output.
-						    this.current = (object) Dalnezo.Functions.Core.CreateElement(((MappingMapToExcel_file_5.seq3461_seq_) this.closure).var1_create_qname, (IEnumerable) new MappingMapToExcel_file_5.seq3462_seq_(((MappingMapToExcel_file_5.seq3461_seq_) this.closure).var2_create_attribute_qname, ((MappingMapToExcel_file_5.seq3461_seq_) this.closure).var3_create_attribute_qname));
+						    this.current = (object) Altova.Functions.Core.CreateElement(((MappingMapToExcel_file_5.seq3461_seq_) this.closure).var1_create_qname, (IEnumerable) new MappingMapToExcel_file_5.seq3462_seq_(((MappingMapToExcel_file_5.seq3461_seq_) this.closure).var2_create_attribute_qname, ((MappingMapToExcel_file_5.seq3461_seq_) this.closure).var3_create_attribute_qname));
 						    ++this.pos;
 						    return true;
 						  case 2:
 						    this.state = 3;
-						    this.current = (object) Dalnezo.Functions.Core.CreateElement(((MappingMapToExcel_file_5.seq3461_seq_) this.closure).var1_create_qname, (IEnumerable) new MappingMapToExcel_file_5.seq3463_seq_(((MappingMapToExcel_file_5.seq3461_seq_) this.closure).var2_create_attribute_qname, ((MappingMapToExcel_file_5.seq3461_seq_) this.closure).var4_create_attribute_qname));
+						    this.current = (object) Altova.Functions.Core.CreateElement(((MappingMapToExcel_file_5.seq3461_seq_) this.closure).var1_create_qname, (IEnumerable) new MappingMapToExcel_file_5.seq3463_seq_(((MappingMapToExcel_file_5.seq3461_seq_) this.closure).var2_create_attribute_qname, ((MappingMapToExcel_file_5.seq3461_seq_) this.closure).var4_create_attribute_qname));
 						    ++this.pos;
 						    return true;
 						  case 3:
 						    this.state = 4;
-						    this.current = (object) Dalnezo.Functions.Core.CreateElement(((MappingMapToExcel_file_5.seq3461_seq_) this.closure).var1_create_qname, (IEnumerable) new MappingMapToExcel_file_5.seq3464_seq_(((MappingMapToExcel_file_5.seq3461_seq_) this.closure).var2_create_attribute_qname, ((MappingMapToExcel_file_5.seq3461_seq_) this.closure).var5_create_attribute_qname));
+						    this.current = (object) Altova.Functions.Core.CreateElement(((MappingMapToExcel_file_5.seq3461_seq_) this.closure).var1_create_qname, (IEnumerable) new MappingMapToExcel_file_5.seq3464_seq_(((MappingMapToExcel_file_5.seq3461_seq_) this.closure).var2_create_attribute_qname, ((MappingMapToExcel_file_5.seq3461_seq_) this.closure).var5_create_attribute_qname));
 						    ++this.pos;
 						    return true;
 						  case 4:
 						    this.state = 5;
-						    this.current = (object) Dalnezo.Functions.Core.CreateElement(((MappingMapToExcel_file_5.seq3461_seq_) this.closure).var1_create_qname, (IEnumerable) new MappingMapToExcel_file_5.seq3465_seq_(((MappingMapToExcel_file_5.seq3461_seq_) this.closure).var2_create_attribute_qname, ((MappingMapToExcel_file_5.seq3461_seq_) this.closure).var6_create_attribute_qname));
+						    this.current = (object) Altova.Functions.Core.CreateElement(((MappingMapToExcel_file_5.seq3461_seq_) this.closure).var1_create_qname, (IEnumerable) new MappingMapToExcel_file_5.seq3465_seq_(((MappingMapToExcel_file_5.seq3461_seq_) this.closure).var2_create_attribute_qname, ((MappingMapToExcel_file_5.seq3461_seq_) this.closure).var6_create_attribute_qname));
 						    ++this.pos;
 						    return true;
 						  case 5:
 						    this.state = 6;
-						    this.current = (object) Dalnezo.Functions.Core.CreateElement(((MappingMapToExcel_file_5.seq3461_seq_) this.closure).var1_create_qname, (IEnumerable) new MappingMapToExcel_file_5.seq3466_seq_(((MappingMapToExcel_file_5.seq3461_seq_) this.closure).var2_create_attribute_qname, ((MappingMapToExcel_file_5.seq3461_seq_) this.closure).var7_create_attribute_qname));
+						    this.current = (object) Altova.Functions.Core.CreateElement(((MappingMapToExcel_file_5.seq3461_seq_) this.closure).var1_create_qname, (IEnumerable) new MappingMapToExcel_file_5.seq3466_seq_(((MappingMapToExcel_file_5.seq3461_seq_) this.closure).var2_create_attribute_qname, ((MappingMapToExcel_file_5.seq3461_seq_) this.closure).var7_create_attribute_qname));
 						    ++this.pos;
 						    return true;
 						  case 6:
 						    this.state = 0;
-						    this.current = (object) Dalnezo.Functions.Core.CreateElement(((MappingMapToExcel_file_5.seq3461_seq_) this.closure).var1_create_qname, (IEnumerable) new MappingMapToExcel_file_5.seq3467_seq_(((MappingMapToExcel_file_5.seq3461_seq_) this.closure).var2_create_attribute_qname, ((MappingMapToExcel_file_5.seq3461_seq_) this.closure).var8_create_attribute_qname));
+						    this.current = (object) Altova.Functions.Core.CreateElement(((MappingMapToExcel_file_5.seq3461_seq_) this.closure).var1_create_qname, (IEnumerable) new MappingMapToExcel_file_5.seq3467_seq_(((MappingMapToExcel_file_5.seq3461_seq_) this.closure).var2_create_attribute_qname, ((MappingMapToExcel_file_5.seq3461_seq_) this.closure).var8_create_attribute_qname));
 						    ++this.pos;
 						    return true;
 					}
@@ -179,10 +179,10 @@ namespace XmlToDataSet {
 		/// </summary>
 		private class seq3462_seq_ : System.Collections.IEnumerable
 		{
-			private	Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private	Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private	Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private	Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq3462_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq3462_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -193,7 +193,7 @@ namespace XmlToDataSet {
 			{
 				return (System.Collections.IEnumerator) new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 			  public Enumerator(MappingMapToExcel_file_5.seq3462_seq_ closure)
 			  {
@@ -258,10 +258,10 @@ namespace XmlToDataSet {
 
 		private class seq3463_seq_ : System.Collections.IEnumerable
 		{
-			private	Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private	Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private	Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private	Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq3463_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq3463_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -272,7 +272,7 @@ namespace XmlToDataSet {
 			{
 				return (System.Collections.IEnumerator) new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 			  public Enumerator(MappingMapToExcel_file_5.seq3463_seq_ closure)
 			  {
@@ -335,10 +335,10 @@ namespace XmlToDataSet {
 
 		private class seq3464_seq_ : System.Collections.IEnumerable
 		{
-			private	Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private	Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private	Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private	Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq3464_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq3464_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -349,7 +349,7 @@ namespace XmlToDataSet {
 			{
 				return (System.Collections.IEnumerator) new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 			  public Enumerator(MappingMapToExcel_file_5.seq3464_seq_ closure)
 			  {
@@ -412,10 +412,10 @@ namespace XmlToDataSet {
 
 		private class seq3465_seq_ : System.Collections.IEnumerable
 		{
-			private	Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private	Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private	Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private	Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq3465_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq3465_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -426,7 +426,7 @@ namespace XmlToDataSet {
 			{
 				return (System.Collections.IEnumerator) new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 			  public Enumerator(MappingMapToExcel_file_5.seq3465_seq_ closure)
 			  {
@@ -489,10 +489,10 @@ namespace XmlToDataSet {
 
 		private class seq3466_seq_ : System.Collections.IEnumerable
 		{
-			private	Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private	Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private	Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private	Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq3466_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq3466_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -503,7 +503,7 @@ namespace XmlToDataSet {
 			{
 				return (System.Collections.IEnumerator) new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 			  public Enumerator(MappingMapToExcel_file_5.seq3466_seq_ closure)
 			  {
@@ -568,10 +568,10 @@ namespace XmlToDataSet {
 
 		private class seq3467_seq_ : System.Collections.IEnumerable
 		{
-			private	Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private	Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private	Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private	Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq3467_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq3467_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -582,7 +582,7 @@ namespace XmlToDataSet {
 			{
 				return (System.Collections.IEnumerator) new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 			  public Enumerator(MappingMapToExcel_file_5.seq3467_seq_ closure)
 			  {
@@ -653,16 +653,16 @@ namespace XmlToDataSet {
 		private class seq3468_join : System.Collections.IEnumerable
 		{
 			private	System.Collections.IEnumerable var1_filter_elements_qname;
-			private	Dalnezo.Types.QName var3_create_qname;
-			private	Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-			private	Dalnezo.Types.QName var5_create_qname;
-			private	Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-			private	Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-			private	Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-			private	Dalnezo.Mapforce.IMFNode var16_create_attribute_qname;
-			private	Dalnezo.Mapforce.IMFNode var18_create_attribute_qname;
+			private	Altova.Types.QName var3_create_qname;
+			private	Altova.Mapforce.IMFNode var4_create_attribute_qname;
+			private	Altova.Types.QName var5_create_qname;
+			private	Altova.Mapforce.IMFNode var8_create_attribute_qname;
+			private	Altova.Mapforce.IMFNode var11_create_attribute_qname;
+			private	Altova.Mapforce.IMFNode var14_create_attribute_qname;
+			private	Altova.Mapforce.IMFNode var16_create_attribute_qname;
+			private	Altova.Mapforce.IMFNode var18_create_attribute_qname;
 
-			public seq3468_join(System.Collections.IEnumerable var1_filter_elements_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Types.QName var5_create_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, Dalnezo.Mapforce.IMFNode var16_create_attribute_qname, Dalnezo.Mapforce.IMFNode var18_create_attribute_qname)
+			public seq3468_join(System.Collections.IEnumerable var1_filter_elements_qname, Altova.Types.QName var3_create_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Types.QName var5_create_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var14_create_attribute_qname, Altova.Mapforce.IMFNode var16_create_attribute_qname, Altova.Mapforce.IMFNode var18_create_attribute_qname)
 			{
 			this.var1_filter_elements_qname = var1_filter_elements_qname;
 			this.var3_create_qname = var3_create_qname;
@@ -680,7 +680,7 @@ namespace XmlToDataSet {
 			{
 				return (System.Collections.IEnumerator) new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 			  public Enumerator(MappingMapToExcel_file_5.seq3468_join closure)
 			  {
@@ -713,7 +713,7 @@ namespace XmlToDataSet {
 						    // building its filter; when it is empty the pass is skipped and
 						    // control falls through to the next pass, so an empty input yields no
 						    // adjustment rows at all rather than failing.
-						    if (!Dalnezo.Functions.Core.Exists(((MappingMapToExcel_file_5.seq3468_join) this.closure).var1_filter_elements_qname))
+						    if (!Altova.Functions.Core.Exists(((MappingMapToExcel_file_5.seq3468_join) this.closure).var1_filter_elements_qname))
 						    {
 						      this.state = 6;
 						      goto case 6;
@@ -735,7 +735,7 @@ namespace XmlToDataSet {
 						      // The current filtered node is passed into the row so its child
 						      // values fill the row cells; the label cell comes from the attribute
 						      // node given for this pass.
-						      this.current = (object) Dalnezo.Functions.Core.CreateElement(((MappingMapToExcel_file_5.seq3468_join) this.closure).var3_create_qname, (IEnumerable) new MappingMapToExcel_file_5.seq3470_seq_(((MappingMapToExcel_file_5.seq3468_join) this.closure).var4_create_attribute_qname, ((MappingMapToExcel_file_5.seq3468_join) this.closure).var5_create_qname, (IMFNode) this.var2_filter.Current));
+						      this.current = (object) Altova.Functions.Core.CreateElement(((MappingMapToExcel_file_5.seq3468_join) this.closure).var3_create_qname, (IEnumerable) new MappingMapToExcel_file_5.seq3470_seq_(((MappingMapToExcel_file_5.seq3468_join) this.closure).var4_create_attribute_qname, ((MappingMapToExcel_file_5.seq3468_join) this.closure).var5_create_qname, (IMFNode) this.var2_filter.Current));
 						      ++this.pos;
 						      return true;
 						    }
@@ -744,12 +744,12 @@ namespace XmlToDataSet {
 						    // The finished enumerator is disposed and cleared here so that
 						    // Dispose, which releases every enumerator field, does not release it
 						    // twice and a stopped enumeration holds no stale reference.
-						    Dalnezo.Mapforce.MFEnumerator.Dispose((System.Collections.IEnumerator) this.var2_filter);
+						    Altova.Mapforce.MFEnumerator.Dispose((System.Collections.IEnumerator) this.var2_filter);
 						    this.var2_filter = (System.Collections.IEnumerator) null;
 						    goto case 6;
 						  case 6:
 						    this.state = 8;
-						    if (!Dalnezo.Functions.Core.Exists(((MappingMapToExcel_file_5.seq3468_join) this.closure).var1_filter_elements_qname))
+						    if (!Altova.Functions.Core.Exists(((MappingMapToExcel_file_5.seq3468_join) this.closure).var1_filter_elements_qname))
 						    {
 						      this.state = 13;
 						      goto case 13;
@@ -775,12 +775,12 @@ namespace XmlToDataSet {
 						      // ITRScheduleAMT child is taken, and every AdjustmentSec115JC
 						      // element under it becomes its own row. A return with no
 						      // ITRScheduleAMT child gives no rows in this pass.
-						      this.var7_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AdjustmentSec115JC" , "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode) Dalnezo.Functions.Core.First((IEnumerable) Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITRScheduleAMT" , "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode) this.var6_filter.Current))).GetEnumerator();
+						      this.var7_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AdjustmentSec115JC" , "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode) Altova.Functions.Core.First((IEnumerable) Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITRScheduleAMT" , "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode) this.var6_filter.Current))).GetEnumerator();
 						      goto case 10;
 						    }
 						  case 9:
 						    this.state = 13;
-						    Dalnezo.Mapforce.MFEnumerator.Dispose((System.Collections.IEnumerator) this.var6_filter);
+						    Altova.Mapforce.MFEnumerator.Dispose((System.Collections.IEnumerator) this.var6_filter);
 						    this.var6_filter = (System.Collections.IEnumerator) null;
 						    goto case 13;
 						  case 10:
@@ -794,7 +794,7 @@ namespace XmlToDataSet {
 						    {
 						      // Each adjustment entry becomes one row; the same label attribute
 						      // node is reused for every row of this pass.
-						      this.current = (object) Dalnezo.Functions.Core.CreateElement(((MappingMapToExcel_file_5.seq3468_join) this.closure).var3_create_qname, (IEnumerable) new MappingMapToExcel_file_5.seq3472_seq_(((MappingMapToExcel_file_5.seq3468_join) this.closure).var8_create_attribute_qname, ((MappingMapToExcel_file_5.seq3468_join) this.closure).var5_create_qname, (IMFNode) this.var7_filter_elements_qname.Current));
+						      this.current = (object) Altova.Functions.Core.CreateElement(((MappingMapToExcel_file_5.seq3468_join) this.closure).var3_create_qname, (IEnumerable) new MappingMapToExcel_file_5.seq3472_seq_(((MappingMapToExcel_file_5.seq3468_join) this.closure).var8_create_attribute_qname, ((MappingMapToExcel_file_5.seq3468_join) this.closure).var5_create_qname, (IMFNode) this.var7_filter_elements_qname.Current));
 						      ++this.pos;
 						      return true;
 						    }
@@ -802,12 +802,12 @@ namespace XmlToDataSet {
 						    // After the inner adjustment list is exhausted, control returns to the
 						    // outer loop so the next matching return is examined.
 						    this.state = 8;
-						    Dalnezo.Mapforce.MFEnumerator.Dispose((System.Collections.IEnumerator) this.var7_filter_elements_qname);
+						    Altova.Mapforce.MFEnumerator.Dispose((System.Collections.IEnumerator) this.var7_filter_elements_qname);
 						    this.var7_filter_elements_qname = (System.Collections.IEnumerator) null;
 						    goto case 8;
 						  case 13:
 						    this.state = 15;
-						    if (!Dalnezo.Functions.Core.Exists(((MappingMapToExcel_file_5.seq3468_join) this.closure).var1_filter_elements_qname))
+						    if (!Altova.Functions.Core.Exists(((MappingMapToExcel_file_5.seq3468_join) this.closure).var1_filter_elements_qname))
 						    {
 						      this.state = 20;
 						      goto case 20;
@@ -828,12 +828,12 @@ namespace XmlToDataSet {
 						    {
 						      // Same nested walk as the previous pass, over a differently filtered
 						      // set of returns, with its own label attribute and row builder.
-						      this.var10_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AdjustmentSec115JC" , "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode) Dalnezo.Functions.Core.First((IEnumerable) Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITRScheduleAMT" , "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode) this.var9_filter.Current))).GetEnumerator();
+						      this.var10_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AdjustmentSec115JC" , "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode) Altova.Functions.Core.First((IEnumerable) Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITRScheduleAMT" , "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode) this.var9_filter.Current))).GetEnumerator();
 						      goto case 17;
 						    }
 						  case 16:
 						    this.state = 20;
-						    Dalnezo.Mapforce.MFEnumerator.Dispose((System.Collections.IEnumerator) this.var9_filter);
+						    Altova.Mapforce.MFEnumerator.Dispose((System.Collections.IEnumerator) this.var9_filter);
 						    this.var9_filter = (System.Collections.IEnumerator) null;
 						    goto case 20;
 						  case 17:
@@ -845,18 +845,18 @@ namespace XmlToDataSet {
 						    }
 						    else
 						    {
-						      this.current = (object) Dalnezo.Functions.Core.CreateElement(((MappingMapToExcel_file_5.seq3468_join) this.closure).var3_create_qname, (IEnumerable) new MappingMapToExcel_file_5.seq3474_seq_(((MappingMapToExcel_file_5.seq3468_join) this.closure).var11_create_attribute_qname, ((MappingMapToExcel_file_5.seq3468_join) this.closure).var5_create_qname, (IMFNode) this.var10_filter_elements_qname.Current));
+						      this.current = (object) Altova.Functions.Core.CreateElement(((MappingMapToExcel_file_5.seq3468_join) this.closure).var3_create_qname, (IEnumerable) new MappingMapToExcel_file_5.seq3474_seq_(((MappingMapToExcel_file_5.seq3468_join) this.closure).var11_create_attribute_qname, ((MappingMapToExcel_file_5.seq3468_join) this.closure).var5_create_qname, (IMFNode) this.var10_filter_elements_qname.Current));
 						      ++this.pos;
 						      return true;
 						    }
 						  case 18:
 						    this.state = 15;
-						    Dalnezo.Mapforce.MFEnumerator.Dispose((System.Collections.IEnumerator) this.var10_filter_elements_qname);
+						    Altova.Mapforce.MFEnumerator.Dispose((System.Collections.IEnumerator) this.var10_filter_elements_qname);
 						    this.var10_filter_elements_qname = (System.Collections.IEnumerator) null;
 						    goto case 15;
 						  case 20:
 						    this.state = 22;
-						    if (!Dalnezo.Functions.Core.Exists(((MappingMapToExcel_file_5.seq3468_join) this.closure).var1_filter_elements_qname))
+						    if (!Altova.Functions.Core.Exists(((MappingMapToExcel_file_5.seq3468_join) this.closure).var1_filter_elements_qname))
 						    {
 						      this.state = 27;
 						      goto case 27;
@@ -878,12 +878,12 @@ namespace XmlToDataSet {
 						      // Third nested pass over AdjustmentSec115JC entries; it follows the
 						      // same first-schedule-only rule, so extra ITRScheduleAMT siblings
 						      // are ignored.
-						      this.var13_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AdjustmentSec115JC" , "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode) Dalnezo.Functions.Core.First((IEnumerable) Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITRScheduleAMT" , "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode) this.var12_filter.Current))).GetEnumerator();
+						      this.var13_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AdjustmentSec115JC" , "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode) Altova.Functions.Core.First((IEnumerable) Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITRScheduleAMT" , "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode) this.var12_filter.Current))).GetEnumerator();
 						      goto case 24;
 						    }
 						  case 23:
 						    this.state = 27;
-						    Dalnezo.Mapforce.MFEnumerator.Dispose((System.Collections.IEnumerator) this.var12_filter);
+						    Altova.Mapforce.MFEnumerator.Dispose((System.Collections.IEnumerator) this.var12_filter);
 						    this.var12_filter = (System.Collections.IEnumerator) null;
 						    goto case 27;
 						  case 24:
@@ -895,18 +895,18 @@ namespace XmlToDataSet {
 						    }
 						    else
 						    {
-						      this.current = (object) Dalnezo.Functions.Core.CreateElement(((MappingMapToExcel_file_5.seq3468_join) this.closure).var3_create_qname, (IEnumerable) new MappingMapToExcel_file_5.seq3476_seq_(((MappingMapToExcel_file_5.seq3468_join) this.closure).var14_create_attribute_qname, ((MappingMapToExcel_file_5.seq3468_join) this.closure).var5_create_qname, (IMFNode) this.var13_filter_elements_qname.Current));
+						      this.current = (object) Altova.Functions.Core.CreateElement(((MappingMapToExcel_file_5.seq3468_join) this.closure).var3_create_qname, (IEnumerable) new MappingMapToExcel_file_5.seq3476_seq_(((MappingMapToExcel_file_5.seq3468_join) this.closure).var14_create_attribute_qname, ((MappingMapToExcel_file_5.seq3468_join) this.closure).var5_create_qname, (IMFNode) this.var13_filter_elements_qname.Current));
 						      ++this.pos;
 						      return true;
 						    }
 						  case 25:
 						    this.state = 22;
-						    Dalnezo.Mapforce.MFEnumerator.Dispose((System.Collections.IEnumerator) this.var13_filter_elements_qname);
+						    Altova.Mapforce.MFEnumerator.Dispose((System.Collections.IEnumerator) this.var13_filter_elements_qname);
 						    this.var13_filter_elements_qname = (System.Collections.IEnumerator) null;
 						    goto case 22;
 						  case 27:
 						    this.state = 29;
-						    if (!Dalnezo.Functions.Core.Exists(((MappingMapToExcel_file_5.seq3468_join) this.closure).var1_filter_elements_qname))
+						    if (!Altova.Functions.Core.Exists(((MappingMapToExcel_file_5.seq3468_join) this.closure).var1_filter_elements_qname))
 						    {
 						      this.state = 32;
 						      goto case 32;
@@ -927,18 +927,18 @@ namespace XmlToDataSet {
 						    {
 						      // This pass is flat: the filtered node itself supplies the row, with
 						      // no descent into adjustment entries.
-						      this.current = (object) Dalnezo.Functions.Core.CreateElement(((MappingMapToExcel_file_5.seq3468_join) this.closure).var3_create_qname, (IEnumerable) new MappingMapToExcel_file_5.seq3478_seq_(((MappingMapToExcel_file_5.seq3468_join) this.closure).var16_create_attribute_qname, ((MappingMapToExcel_file_5.seq3468_join) this.closure).var5_create_qname, (IMFNode) this.var15_filter.Current));
+						      this.current = (object) Altova.Functions.Core.CreateElement(((MappingMapToExcel_file_5.seq3468_join) this.closure).var3_create_qname, (IEnumerable) new MappingMapToExcel_file_5.seq3478_seq_(((MappingMapToExcel_file_5.seq3468_join) this.closure).var16_create_attribute_qname, ((MappingMapToExcel_file_5.seq3468_join) this.closure).var5_create_qname, (IMFNode) this.var15_filter.Current));
 						      ++this.pos;
 						      return true;
 						    }
 						  case 30:
 						    this.state = 32;
-						    Dalnezo.Mapforce.MFEnumerator.Dispose((System.Collections.IEnumerator) this.var15_filter);
+						    Altova.Mapforce.MFEnumerator.Dispose((System.Collections.IEnumerator) this.var15_filter);
 						    this.var15_filter = (System.Collections.IEnumerator) null;
 						    goto case 32;
 						  case 32:
 						    this.state = 34;
-						    if (!Dalnezo.Functions.Core.Exists(((MappingMapToExcel_file_5.seq3468_join) this.closure).var1_filter_elements_qname))
+						    if (!Altova.Functions.Core.Exists(((MappingMapToExcel_file_5.seq3468_join) this.closure).var1_filter_elements_qname))
 						    {
 						      // The last pass has no successor, so an empty source ends the whole
 						      // enumeration here.
@@ -959,7 +959,7 @@ namespace XmlToDataSet {
 						    }
 						    else
 						    {
-						      this.current = (object) Dalnezo.Functions.Core.CreateElement(((MappingMapToExcel_file_5.seq3468_join) this.closure).var3_create_qname, (IEnumerable) new MappingMapToExcel_file_5.seq3480_seq_(((MappingMapToExcel_file_5.seq3468_join) this.closure).var18_create_attribute_qname, ((MappingMapToExcel_file_5.seq3468_join) this.closure).var5_create_qname, (IMFNode) this.var17_filter.Current));
+						      this.current = (object) Altova.Functions.Core.CreateElement(((MappingMapToExcel_file_5.seq3468_join) this.closure).var3_create_qname, (IEnumerable) new MappingMapToExcel_file_5.seq3480_seq_(((MappingMapToExcel_file_5.seq3468_join) this.closure).var18_create_attribute_qname, ((MappingMapToExcel_file_5.seq3468_join) this.closure).var5_create_qname, (IMFNode) this.var17_filter.Current));
 						      ++this.pos;
 						      return true;
 						    }
@@ -967,7 +967,7 @@ namespace XmlToDataSet {
 						    // The last state goes to 0 so further MoveNext calls return false at
 						    // once.
 						    this.state = 0;
-						    Dalnezo.Mapforce.MFEnumerator.Dispose((System.Collections.IEnumerator) this.var17_filter);
+						    Altova.Mapforce.MFEnumerator.Dispose((System.Collections.IEnumerator) this.var17_filter);
 						    this.var17_filter = (System.Collections.IEnumerator) null;
 						    return false;
 					}
@@ -981,23 +981,23 @@ namespace XmlToDataSet {
 			    /// </summary>
 			    public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose((System.Collections.IEnumerator) var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose((System.Collections.IEnumerator) var2_filter);
 					var2_filter = (System.Collections.IEnumerator) null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose((System.Collections.IEnumerator) var7_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose((System.Collections.IEnumerator) var7_filter_elements_qname);
 					var7_filter_elements_qname = (System.Collections.IEnumerator) null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose((System.Collections.IEnumerator) var6_filter);
+					Altova.Mapforce.MFEnumerator.Dispose((System.Collections.IEnumerator) var6_filter);
 					var6_filter = (System.Collections.IEnumerator) null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose((System.Collections.IEnumerator) var10_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose((System.Collections.IEnumerator) var10_filter_elements_qname);
 					var10_filter_elements_qname = (System.Collections.IEnumerator) null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose((System.Collections.IEnumerator) var9_filter);
+					Altova.Mapforce.MFEnumerator.Dispose((System.Collections.IEnumerator) var9_filter);
 					var9_filter = (System.Collections.IEnumerator) null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose((System.Collections.IEnumerator) var13_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose((System.Collections.IEnumerator) var13_filter_elements_qname);
 					var13_filter_elements_qname = (System.Collections.IEnumerator) null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose((System.Collections.IEnumerator) var12_filter);
+					Altova.Mapforce.MFEnumerator.Dispose((System.Collections.IEnumerator) var12_filter);
 					var12_filter = (System.Collections.IEnumerator) null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose((System.Collections.IEnumerator) var15_filter);
+					Altova.Mapforce.MFEnumerator.Dispose((System.Collections.IEnumerator) var15_filter);
 					var15_filter = (System.Collections.IEnumerator) null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose((System.Collections.IEnumerator) var17_filter);
+					Altova.Mapforce.MFEnumerator.Dispose((System.Collections.IEnumerator) var17_filter);
 					var17_filter = (System.Collections.IEnumerator) null;
 				}
 
@@ -1046,7 +1046,7 @@ namespace XmlToDataSet {
 			{
 				return (System.Collections.IEnumerator) new Enumerator(this);
 			}
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 			  public Enumerator(MappingMapToExcel_file_5.seq3469_filter closure)
 			  {

@@ -1,11 +1,11 @@
 namespace XmlToDataSet
 {
     using System.Collections;
-    using Dalnezo.Types;
-    using Dalnezo.Mapforce;
-    using Dalnezo.Functions;
+    using Altova.Types;
+    using Altova.Mapforce;
+    using Altova.Functions;
 
-    public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
+    public partial class MappingMapToExcel_file_5 : Altova.TraceProvider
 	{
 		private partial class seq330_seq_ : IEnumerable
 		{

@@ -1,12 +1,12 @@
 using System;
 using System.Collections;
-using Dalnezo;
-using Dalnezo.Mapforce;
-using Functions = Dalnezo.Functions;
+using Altova;
+using Altova.Mapforce;
+using Functions = Altova.Functions;
 
 namespace XmlToDataSet
 {
-public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
+public partial class MappingMapToExcel_file_5 : Altova.TraceProvider
 {
 private partial class seq347_seq_ : IEnumerable
 {
@@ -71,7 +71,7 @@ private partial class seq347_seq_ : IEnumerable
                     // double, so the emitted text can differ from the source. Only the first
                     // ScheduleVIA, its first DeductUndChapVIA and the first Section80GGC under
                     // that are read.
-                    case 3: state = 0; current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("Section80GGC", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))))))))))))); pos++; return true;
+                    case 3: state = 0; current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("Section80GGC", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))))))))))))); pos++; return true;
                 }
             }
             return false;
@@ -155,7 +155,7 @@ private class seq348_filter : IEnumerable
                     // ScheduleVIA. Both unchecked casts of First rely on the two inner stages
                     // having proved that those parents exist. Reordering the chain would leave the
                     // casts without a guaranteed node.
-                    case 2: if (!var2_filter.MoveNext()) { state = 3; break; } if (Functions.Core.Exists(Functions.Core.FilterElements(Functions.Core.CreateQName("Section80IA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))) { current = var2_filter.Current; pos++; return true; } break;
+                    case 2: if (!var2_filter.MoveNext()) { state = 3; break; } if (Functions.Core.Exists(Functions.Core.FilterElements(Functions.Core.CreateQName("Section80IA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter.Current))))))) { current = var2_filter.Current; pos++; return true; } break;
                     // The inner enumerator is disposed as soon as it is exhausted, then nulled, so
                     // a later Dispose call does not reach it again.
                     case 3: state = 0; MFEnumerator.Dispose(var2_filter); var2_filter = null; return false;
@@ -239,7 +239,7 @@ private class seq349_filter : IEnumerable
                     // seq350_filter kept just ITR5 elements that have a ScheduleVIA child. Only
                     // the first ScheduleVIA is tested, so a DeductUndChapVIA under a later one is
                     // never seen.
-                    case 2: if (!var2_filter.MoveNext()) { state = 3; break; } if (Functions.Core.Exists(Functions.Core.FilterElements(Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))) { current = var2_filter.Current; pos++; return true; } break;
+                    case 2: if (!var2_filter.MoveNext()) { state = 3; break; } if (Functions.Core.Exists(Functions.Core.FilterElements(Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter.Current))))) { current = var2_filter.Current; pos++; return true; } break;
                     case 3: state = 0; MFEnumerator.Dispose(var2_filter); var2_filter = null; return false;
                 }
             }
@@ -315,12 +315,12 @@ private class seq350_filter : IEnumerable
                             // namespace, while every schedule element below it is matched in the
                             // Corpmaster namespace. A namespace that differs from these finds no
                             // element.
-                            var2_filter_elements_qname = Functions.Core.FilterElements(Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                            var2_filter_elements_qname = Functions.Core.FilterElements(Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (Altova.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                             break;
                     // This is the outermost test of the three-level chain: it keeps an ITR5
                     // element only if it has a ScheduleVIA child. The deeper stages depend on this
                     // guarantee.
-                    case 2: if (!var2_filter_elements_qname.MoveNext()) { state = 3; break; } if (Functions.Core.Exists(Functions.Core.FilterElements(Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) { current = var2_filter_elements_qname.Current; pos++; return true; } break;
+                    case 2: if (!var2_filter_elements_qname.MoveNext()) { state = 3; break; } if (Functions.Core.Exists(Functions.Core.FilterElements(Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) { current = var2_filter_elements_qname.Current; pos++; return true; } break;
                     case 3: state = 0; MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null; return false;
                 }
             }
@@ -347,11 +347,11 @@ private class seq350_filter : IEnumerable
 /// </summary>
 private class seq351_seq_ : IEnumerable
 {
-    Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-    Dalnezo.Types.QName var2_create_qname;
-    Dalnezo.Mapforce.IMFNode var3_current;
+    Altova.Mapforce.IMFNode var1_create_attribute_qname;
+    Altova.Types.QName var2_create_qname;
+    Altova.Mapforce.IMFNode var3_current;
 
-    public seq351_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+    public seq351_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
     {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_qname = var2_create_qname;
@@ -400,7 +400,7 @@ private class seq351_seq_ : IEnumerable
                     // Same conversion chain and limits as the Section80GGC sequence, applied to
                     // Section80IA. seq348_filter tests this same path, so a node it admitted has
                     // the element present.
-                    case 3: state = 0; current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("Section80IA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))))))))))))); pos++; return true;
+                    case 3: state = 0; current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("Section80IA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))))))))))))); pos++; return true;
                 }
             }
             return false;
@@ -472,7 +472,7 @@ private class seq352_filter : IEnumerable
                             break;
                     // Same test as the Section80IA stage, for Section80IAB. It relies on the same
                     // two inner stages for its unchecked casts.
-                    case 2: if (!var2_filter.MoveNext()) { state = 3; break; } if (Functions.Core.Exists(Functions.Core.FilterElements(Functions.Core.CreateQName("Section80IAB", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))) { current = var2_filter.Current; pos++; return true; } break;
+                    case 2: if (!var2_filter.MoveNext()) { state = 3; break; } if (Functions.Core.Exists(Functions.Core.FilterElements(Functions.Core.CreateQName("Section80IAB", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter.Current))))))) { current = var2_filter.Current; pos++; return true; } break;
                     case 3: state = 0; MFEnumerator.Dispose(var2_filter); var2_filter = null; return false;
                 }
             }
@@ -544,7 +544,7 @@ private class seq353_filter : IEnumerable
                             break;
                     // Same middle-level test. Its unchecked cast relies on seq354_filter having
                     // kept only ITR5 elements with a ScheduleVIA child.
-                    case 2: if (!var2_filter.MoveNext()) { state = 3; break; } if (Functions.Core.Exists(Functions.Core.FilterElements(Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))) { current = var2_filter.Current; pos++; return true; } break;
+                    case 2: if (!var2_filter.MoveNext()) { state = 3; break; } if (Functions.Core.Exists(Functions.Core.FilterElements(Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter.Current))))) { current = var2_filter.Current; pos++; return true; } break;
                     case 3: state = 0; MFEnumerator.Dispose(var2_filter); var2_filter = null; return false;
                 }
             }
@@ -614,9 +614,9 @@ private class seq354_filter : IEnumerable
                     case 1: state = 2;
                             // Only the first input item is searched; the namespace rules are the
                             // same as in seq350_filter.
-                            var2_filter_elements_qname = Functions.Core.FilterElements(Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                            var2_filter_elements_qname = Functions.Core.FilterElements(Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (Altova.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                             break;
-                    case 2: if (!var2_filter_elements_qname.MoveNext()) { state = 3; break; } if (Functions.Core.Exists(Functions.Core.FilterElements(Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) { current = var2_filter_elements_qname.Current; pos++; return true; } break;
+                    case 2: if (!var2_filter_elements_qname.MoveNext()) { state = 3; break; } if (Functions.Core.Exists(Functions.Core.FilterElements(Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) { current = var2_filter_elements_qname.Current; pos++; return true; } break;
                     case 3: state = 0; MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null; return false;
                 }
             }
@@ -642,11 +642,11 @@ private class seq354_filter : IEnumerable
 /// </summary>
 private class seq355_seq_ : IEnumerable
 {
-    Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-    Dalnezo.Types.QName var2_create_qname;
-    Dalnezo.Mapforce.IMFNode var3_current;
+    Altova.Mapforce.IMFNode var1_create_attribute_qname;
+    Altova.Types.QName var2_create_qname;
+    Altova.Mapforce.IMFNode var3_current;
 
-    public seq355_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+    public seq355_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
     {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_qname = var2_create_qname;
@@ -694,7 +694,7 @@ private class seq355_seq_ : IEnumerable
                     case 2: state = 3; current = Functions.Core.CreateAttribute(closure.var2_create_qname, Functions.Core.Box("n")); pos++; return true;
                     // Same conversion chain and limits, applied to Section80IAB. seq352_filter
                     // tests this same path, so a node it admitted has the element present.
-                    case 3: state = 0; current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("Section80IAB", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))))))))))))); pos++; return true;
+                    case 3: state = 0; current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("Section80IAB", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))))))))))))); pos++; return true;
                 }
             }
             return false;
@@ -766,7 +766,7 @@ private class seq356_filter : IEnumerable
                             break;
                     // Same test as the Section80IA stage, for Section80IB. It relies on the same
                     // two inner stages for its unchecked casts.
-                    case 2: if (!var2_filter.MoveNext()) { state = 3; break; } if (Functions.Core.Exists(Functions.Core.FilterElements(Functions.Core.CreateQName("Section80IB", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))) { current = var2_filter.Current; pos++; return true; } break;
+                    case 2: if (!var2_filter.MoveNext()) { state = 3; break; } if (Functions.Core.Exists(Functions.Core.FilterElements(Functions.Core.CreateQName("Section80IB", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter.Current))))))) { current = var2_filter.Current; pos++; return true; } break;
                     case 3: state = 0; MFEnumerator.Dispose(var2_filter); var2_filter = null; return false;
                 }
             }
@@ -838,7 +838,7 @@ private class seq357_filter : IEnumerable
                             break;
                     // Same middle-level test. Its unchecked cast relies on seq358_filter having
                     // kept only ITR5 elements with a ScheduleVIA child.
-                    case 2: if (!var2_filter.MoveNext()) { state = 3; break; } if (Functions.Core.Exists(Functions.Core.FilterElements(Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))) { current = var2_filter.Current; pos++; return true; } break;
+                    case 2: if (!var2_filter.MoveNext()) { state = 3; break; } if (Functions.Core.Exists(Functions.Core.FilterElements(Functions.Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter.Current))))) { current = var2_filter.Current; pos++; return true; } break;
                     case 3: state = 0; MFEnumerator.Dispose(var2_filter); var2_filter = null; return false;
                 }
             }
@@ -908,9 +908,9 @@ private class seq358_filter : IEnumerable
                     case 1: state = 2;
                             // Only the first input item is searched; the namespace rules are the
                             // same as in seq350_filter.
-                            var2_filter_elements_qname = Functions.Core.FilterElements(Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                            var2_filter_elements_qname = Functions.Core.FilterElements(Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (Altova.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                             break;
-                    case 2: if (!var2_filter_elements_qname.MoveNext()) { state = 3; break; } if (Functions.Core.Exists(Functions.Core.FilterElements(Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) { current = var2_filter_elements_qname.Current; pos++; return true; } break;
+                    case 2: if (!var2_filter_elements_qname.MoveNext()) { state = 3; break; } if (Functions.Core.Exists(Functions.Core.FilterElements(Functions.Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) { current = var2_filter_elements_qname.Current; pos++; return true; } break;
                     case 3: state = 0; MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null; return false;
                 }
             }

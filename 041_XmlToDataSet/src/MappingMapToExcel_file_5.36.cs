@@ -1,8 +1,8 @@
 using System.Collections;
-using Dalnezo.Mapforce;
-using Dalnezo.Functions;
-using Dalnezo.Types;
-using Dalnezo;
+using Altova.Mapforce;
+using Altova.Functions;
+using Altova.Types;
+using Altova;
 using System.Xml.Schema;
 
 

@@ -2,13 +2,13 @@ using System.Web;
 using System.Xml.Serialization;
 using System.Collections;
 using System.Collections.Generic;
-using Dalnezo;
-using Dalnezo.Mapforce;
-using Dalnezo.Functions;
+using Altova;
+using Altova.Mapforce;
+using Altova.Functions;
 
 namespace XmlToDataSet
 {
-  public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
+  public partial class MappingMapToExcel_file_5 : Altova.TraceProvider
   {
     private partial class seq382_filter : IEnumerable
     {
@@ -94,9 +94,9 @@ _L1:
     private class seq383_seq_ : IEnumerable
     {
       IMFNode var1_create_attribute_qname;
-      Dalnezo.Types.QName var2_create_qname;
+      Altova.Types.QName var2_create_qname;
       IMFNode var3_current;
-      public seq383_seq_(IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, IMFNode var3_current)
+      public seq383_seq_(IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, IMFNode var3_current)
       { this.var1_create_attribute_qname = var1_create_attribute_qname; this.var2_create_qname = var2_create_qname; this.var3_current = var3_current; }
 	    public IEnumerator GetEnumerator()
 	    {
@@ -396,9 +396,9 @@ _L1:
     private class seq387_seq_ : IEnumerable
     {
       IMFNode var1_create_attribute_qname;
-      Dalnezo.Types.QName var2_create_qname;
+      Altova.Types.QName var2_create_qname;
       IMFNode var3_current;
-      public seq387_seq_(IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, IMFNode var3_current)
+      public seq387_seq_(IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, IMFNode var3_current)
       { this.var1_create_attribute_qname = var1_create_attribute_qname; this.var2_create_qname = var2_create_qname; this.var3_current = var3_current; }
 	    public IEnumerator GetEnumerator()
 	    {
@@ -466,17 +466,17 @@ _L1:
     /// </summary>
     private class seq388_seq_ : IEnumerable
     {
-      Dalnezo.Types.QName var1_create_qname;
+      Altova.Types.QName var1_create_qname;
       IMFNode var2_create_element_qname;
-      Dalnezo.Types.QName var3_create_qname;
-      Dalnezo.Types.QName var4_create_qname;
+      Altova.Types.QName var3_create_qname;
+      Altova.Types.QName var4_create_qname;
       IMFNode var5_create_attribute_qname;
       IMFNode var6_create_attribute_qname;
       IMFNode var7_create_attribute_qname;
       IMFNode var8_create_attribute_qname;
       IMFNode var9_create_attribute_qname;
       IEnumerable var10_filter_elements_qname;
-      public seq388_seq_(Dalnezo.Types.QName var1_create_qname, IMFNode var2_create_element_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Types.QName var4_create_qname, IMFNode var5_create_attribute_qname, IMFNode var6_create_attribute_qname, IMFNode var7_create_attribute_qname, IMFNode var8_create_attribute_qname, IMFNode var9_create_attribute_qname, IEnumerable var10_filter_elements_qname)
+      public seq388_seq_(Altova.Types.QName var1_create_qname, IMFNode var2_create_element_qname, Altova.Types.QName var3_create_qname, Altova.Types.QName var4_create_qname, IMFNode var5_create_attribute_qname, IMFNode var6_create_attribute_qname, IMFNode var7_create_attribute_qname, IMFNode var8_create_attribute_qname, IMFNode var9_create_attribute_qname, IEnumerable var10_filter_elements_qname)
       { this.var1_create_qname = var1_create_qname; this.var2_create_element_qname = var2_create_element_qname; this.var3_create_qname = var3_create_qname; this.var4_create_qname = var4_create_qname; this.var5_create_attribute_qname = var5_create_attribute_qname; this.var6_create_attribute_qname = var6_create_attribute_qname; this.var7_create_attribute_qname = var7_create_attribute_qname; this.var8_create_attribute_qname = var8_create_attribute_qname; this.var9_create_attribute_qname = var9_create_attribute_qname; this.var10_filter_elements_qname = var10_filter_elements_qname; }
 	    public IEnumerator GetEnumerator()
 	    {
@@ -547,13 +547,13 @@ _L1:
 	  }
     private class seq389_seq_ : IEnumerable
     {
-      Dalnezo.Types.QName var1_create_qname;
+      Altova.Types.QName var1_create_qname;
       IMFNode var2_create_attribute_qname;
       IMFNode var3_create_attribute_qname;
       IMFNode var4_create_attribute_qname;
       IMFNode var5_create_attribute_qname;
       IMFNode var6_create_attribute_qname;
-      public seq389_seq_(Dalnezo.Types.QName var1_create_qname, IMFNode var2_create_attribute_qname, IMFNode var3_create_attribute_qname, IMFNode var4_create_attribute_qname, IMFNode var5_create_attribute_qname, IMFNode var6_create_attribute_qname)
+      public seq389_seq_(Altova.Types.QName var1_create_qname, IMFNode var2_create_attribute_qname, IMFNode var3_create_attribute_qname, IMFNode var4_create_attribute_qname, IMFNode var5_create_attribute_qname, IMFNode var6_create_attribute_qname)
       { this.var1_create_qname = var1_create_qname; this.var2_create_attribute_qname = var2_create_attribute_qname; this.var3_create_attribute_qname = var3_create_attribute_qname; this.var4_create_attribute_qname = var4_create_attribute_qname; this.var5_create_attribute_qname = var5_create_attribute_qname; this.var6_create_attribute_qname = var6_create_attribute_qname; }
 	    public IEnumerator GetEnumerator()
 	    {
@@ -862,13 +862,13 @@ _L1:
     private partial class seq394_join : IEnumerable
     {
       IEnumerable var1_filter_elements_qname;
-      Dalnezo.Types.QName var3_create_qname;
+      Altova.Types.QName var3_create_qname;
       IMFNode var4_create_attribute_qname;
       IMFNode var5_create_attribute_qname;
       IMFNode var7_create_attribute_qname;
       IMFNode var9_create_attribute_qname;
       IMFNode var11_create_attribute_qname;
-      public seq394_join(IEnumerable var1_filter_elements_qname, Dalnezo.Types.QName var3_create_qname, IMFNode var4_create_attribute_qname, IMFNode var5_create_attribute_qname, IMFNode var7_create_attribute_qname, IMFNode var9_create_attribute_qname, IMFNode var11_create_attribute_qname)
+      public seq394_join(IEnumerable var1_filter_elements_qname, Altova.Types.QName var3_create_qname, IMFNode var4_create_attribute_qname, IMFNode var5_create_attribute_qname, IMFNode var7_create_attribute_qname, IMFNode var9_create_attribute_qname, IMFNode var11_create_attribute_qname)
       { this.var1_filter_elements_qname = var1_filter_elements_qname; this.var3_create_qname = var3_create_qname; this.var4_create_attribute_qname = var4_create_attribute_qname; this.var5_create_attribute_qname = var5_create_attribute_qname; this.var7_create_attribute_qname = var7_create_attribute_qname; this.var9_create_attribute_qname = var9_create_attribute_qname; this.var11_create_attribute_qname = var11_create_attribute_qname; }
 	    public IEnumerator GetEnumerator()
 	    {

@@ -4,11 +4,11 @@ using System.Xml.Schema;
 using System.Xml.XPath;
 using System.Data.OleDb;
 using System.Data.Odbc;
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_5 : Altova.TraceProvider
 	{
 		partial class seq394_join : IEnumerable
 		{
@@ -69,7 +69,7 @@ namespace XmlToDataSet
 								// Every pass tests the same var1 input. If it is empty, all four
 								// passes are skipped in turn and MoveNext returns false with
 								// nothing yielded.
-								if (Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									var2_filter = new seq395_filter(closure.var1_filter_elements_qname).GetEnumerator();
 								}
@@ -86,7 +86,7 @@ namespace XmlToDataSet
 								}
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq396_seq_(closure.var4_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode)var2_filter.Current));
+									current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq396_seq_(closure.var4_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode)var2_filter.Current));
 									pos++;
 									return true;
 								}
@@ -100,7 +100,7 @@ namespace XmlToDataSet
 								goto case 6;
 							case 6:
 								state = 8;
-								if (Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									var6_filter = new seq397_filter(closure.var1_filter_elements_qname).GetEnumerator();
 								}
@@ -114,7 +114,7 @@ namespace XmlToDataSet
 								}
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq398_seq_(closure.var7_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode)var6_filter.Current));
+									current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq398_seq_(closure.var7_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode)var6_filter.Current));
 									pos++;
 									return true;
 								}
@@ -126,7 +126,7 @@ namespace XmlToDataSet
 								goto case 11;
 							case 11:
 								state = 13;
-								if (Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									var8_filter = new seq399_filter(closure.var1_filter_elements_qname).GetEnumerator();
 								}
@@ -143,7 +143,7 @@ namespace XmlToDataSet
 									// The MICR-code pass. It only sees ITR5 nodes that
 									// seq399_filter kept, meaning those whose first ScheduleBA has
 									// a DepositToBankAccount child.
-									current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq401_seq_(closure.var9_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode)var8_filter.Current));
+									current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq401_seq_(closure.var9_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode)var8_filter.Current));
 									pos++;
 									return true;
 								}
@@ -155,7 +155,7 @@ namespace XmlToDataSet
 								goto case 16;
 							case 16:
 								state = 18;
-								if (Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									var10_filter = new seq402_filter(closure.var1_filter_elements_qname).GetEnumerator();
 								}
@@ -171,7 +171,7 @@ namespace XmlToDataSet
 								{
 									// The account-type pass. It uses the same DepositToBankAccount
 									// restriction as the MICR pass.
-									current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq404_seq_(closure.var11_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode)var10_filter.Current));
+									current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq404_seq_(closure.var11_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode)var10_filter.Current));
 									pos++;
 									return true;
 								}
@@ -242,15 +242,15 @@ namespace XmlToDataSet
 								state = 2;
 								// Only the first node of the input is searched, and this query is
 								// built once, on the first MoveNext.
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								goto case 2;
 							case 2:
 								// The loop skips ITR5 nodes without ScheduleBA, so one MoveNext
 								// call may consume several of them before returning a match.
 								while (var2_filter_elements_qname.MoveNext())
 								{
-									var var3_test = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)var2_filter_elements_qname.Current);
-									if (Dalnezo.Functions.Core.Exists(var3_test))
+									var var3_test = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)var2_filter_elements_qname.Current);
+									if (Altova.Functions.Core.Exists(var3_test))
 									{
 										current = var2_filter_elements_qname.Current;
 										pos++;
@@ -339,7 +339,7 @@ namespace XmlToDataSet
 								// Reads BankAccountNumber from the first ScheduleBA only. Any
 								// further ScheduleBA elements under the same ITR5 node are
 								// ignored.
-								current = Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BankAccountNumber", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))));
+								current = Altova.CoreTypes.NodeToString((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BankAccountNumber", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))));
 								pos++;
 								return true;
 						}
@@ -403,13 +403,13 @@ namespace XmlToDataSet
 						{
 							case 1:
 								state = 2;
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								goto case 2;
 							case 2:
 								while (var2_filter_elements_qname.MoveNext())
 								{
-									var var3_test = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)var2_filter_elements_qname.Current);
-									if (Dalnezo.Functions.Core.Exists(var3_test))
+									var var3_test = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)var2_filter_elements_qname.Current);
+									if (Altova.Functions.Core.Exists(var3_test))
 									{
 										current = var2_filter_elements_qname.Current;
 										pos++;
@@ -493,7 +493,7 @@ namespace XmlToDataSet
 								state = -1;
 								// Like the account number, this is taken from the first
 								// ScheduleBA's first EcsRequired child.
-								current = Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("EcsRequired", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))));
+								current = Altova.CoreTypes.NodeToString((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("EcsRequired", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))));
 								pos++;
 								return true;
 						}
@@ -562,8 +562,8 @@ namespace XmlToDataSet
 								{
 									// Only the first ScheduleBA is checked. A DepositToBankAccount
 									// under a later ScheduleBA does not make the node match.
-									var var3_test = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DepositToBankAccount", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)var2_filter.Current)));
-									if (Dalnezo.Functions.Core.Exists(var3_test))
+									var var3_test = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DepositToBankAccount", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)var2_filter.Current)));
+									if (Altova.Functions.Core.Exists(var3_test))
 									{
 										current = var2_filter.Current;
 										pos++;
@@ -635,13 +635,13 @@ namespace XmlToDataSet
 						{
 							case 1:
 								state = 2;
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								goto case 2;
 							case 2:
 								while (var2_filter_elements_qname.MoveNext())
 								{
-									var var3_test = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)var2_filter_elements_qname.Current);
-									if (Dalnezo.Functions.Core.Exists(var3_test))
+									var var3_test = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)var2_filter_elements_qname.Current);
+									if (Altova.Functions.Core.Exists(var3_test))
 									{
 										current = var2_filter_elements_qname.Current;
 										pos++;
@@ -725,7 +725,7 @@ namespace XmlToDataSet
 								state = -1;
 								// The path is ScheduleBA → DepositToBankAccount → MICRCode, taking
 								// the first match at each step.
-								current = Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("MICRCode", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DepositToBankAccount", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))));
+								current = Altova.CoreTypes.NodeToString((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("MICRCode", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DepositToBankAccount", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))));
 								pos++;
 								return true;
 						}
@@ -793,8 +793,8 @@ namespace XmlToDataSet
 								{
 									// As in seq399_filter, only the first ScheduleBA's
 									// DepositToBankAccount is tested.
-									var var3_test = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DepositToBankAccount", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)var2_filter.Current)));
-									if (Dalnezo.Functions.Core.Exists(var3_test))
+									var var3_test = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DepositToBankAccount", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)var2_filter.Current)));
+									if (Altova.Functions.Core.Exists(var3_test))
 									{
 										current = var2_filter.Current;
 										pos++;
@@ -866,13 +866,13 @@ namespace XmlToDataSet
 						{
 							case 1:
 								state = 2;
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								goto case 2;
 							case 2:
 								while (var2_filter_elements_qname.MoveNext())
 								{
-									var var3_test = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)var2_filter_elements_qname.Current);
-									if (Dalnezo.Functions.Core.Exists(var3_test))
+									var var3_test = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)var2_filter_elements_qname.Current);
+									if (Altova.Functions.Core.Exists(var3_test))
 									{
 										current = var2_filter_elements_qname.Current;
 										pos++;
@@ -957,7 +957,7 @@ namespace XmlToDataSet
 								state = -1;
 								// The path is ScheduleBA → DepositToBankAccount → BankAccountType,
 								// taking the first match at each step.
-								current = Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BankAccountType", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DepositToBankAccount", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))));
+								current = Altova.CoreTypes.NodeToString((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BankAccountType", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DepositToBankAccount", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))));
 								pos++;
 								return true;
 						}

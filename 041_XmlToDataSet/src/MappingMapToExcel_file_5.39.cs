@@ -1,19 +1,19 @@
 namespace XmlToDataSet
 {
-    using Dalnezo;
+    using Altova;
     using System;
     using System.Collections;
     using System.Collections.Generic;
     using System.Web;
 
-    using Dalnezo.Mapforce;
-    using Dalnezo.Functions;
+    using Altova.Mapforce;
+    using Altova.Functions;
 
-    public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
+    public partial class MappingMapToExcel_file_5 : Altova.TraceProvider
     {
         private partial class seq405_filter : System.Collections.IEnumerable
         {
-            private partial class Enumerator :  Dalnezo.Mapforce.IMFEnumerator
+            private partial class Enumerator :  Altova.Mapforce.IMFEnumerator
             {
                 /// <summary>
                 /// Yields each ITR5 element under the first node of the outer closure's sequence,
@@ -31,12 +31,12 @@ namespace XmlToDataSet
                                 this.state = 2;
                                 // The enumerator is opened lazily on the first MoveNext, so
                                 // building the sequence does no XML work until it is walked.
-                                var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(
-                                        Dalnezo.Functions.Core.CreateQName(
+                                var2_filter_elements_qname = Altova.Functions.Core.FilterElements(
+                                        Altova.Functions.Core.CreateQName(
                                             "ITR5", 
                                             "http://incometaxindiaefiling.gov.in/ITR5"
                                         ),
-                                        (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)
+                                        (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)
                                     ).GetEnumerator();
                                 // Falls into the scan loop right away, so the first call can
                                 // already return a match.
@@ -57,13 +57,13 @@ namespace XmlToDataSet
                                     // An ITR5 element without a ScheduleTDS2 child is skipped, so
                                     // later stages that take First of ScheduleTDS2 always get a
                                     // node for elements that passed this filter.
-                                    if ((Dalnezo.Functions.Core.Exists(
-                                            Dalnezo.Functions.Core.FilterElements(
-                                                Dalnezo.Functions.Core.CreateQName(
+                                    if ((Altova.Functions.Core.Exists(
+                                            Altova.Functions.Core.FilterElements(
+                                                Altova.Functions.Core.CreateQName(
                                                     "ScheduleTDS2", 
                                                     "http://incometaxindiaefiling.gov.in/Corpmaster"
                                                 ),
-                                                (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current
+                                                (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current
                                             )
                                         )))
                                     {
@@ -81,7 +81,7 @@ namespace XmlToDataSet
                                 // The child enumerator is released as soon as the sequence ends,
                                 // so it does not wait for Dispose. Nulling it makes a later
                                 // Dispose call harmless.
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                                 var2_filter_elements_qname = null;
                                 return false;
                         
@@ -100,7 +100,7 @@ namespace XmlToDataSet
                 /// </summary>
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                     var2_filter_elements_qname = null;
                 }
             }
@@ -115,33 +115,33 @@ namespace XmlToDataSet
         /// </summary>
         private class seq406_join : System.Collections.IEnumerable
         {
-            private Dalnezo.Types.QName var1_create_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_element_qname;
-            private Dalnezo.Types.QName var3_create_qname;
-            private Dalnezo.Types.QName var4_create_qname;
-            private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var12_current;
-            private Dalnezo.Types.QName var14_create_qname;
+            private Altova.Types.QName var1_create_qname;
+            private Altova.Mapforce.IMFNode var2_create_element_qname;
+            private Altova.Types.QName var3_create_qname;
+            private Altova.Types.QName var4_create_qname;
+            private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var10_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var12_current;
+            private Altova.Types.QName var14_create_qname;
             public seq406_join(
-                        Dalnezo.Types.QName var1_create_qname, 
-                        Dalnezo.Mapforce.IMFNode var2_create_element_qname, 
-                        Dalnezo.Types.QName var3_create_qname, 
-                        Dalnezo.Types.QName var4_create_qname, 
-                        Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, 
-                        Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, 
-                        Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, 
-                        Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, 
-                        Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, 
-                        Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, 
-                        Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, 
-                        Dalnezo.Mapforce.IMFNode var12_current, 
-                        Dalnezo.Types.QName var14_create_qname)
+                        Altova.Types.QName var1_create_qname, 
+                        Altova.Mapforce.IMFNode var2_create_element_qname, 
+                        Altova.Types.QName var3_create_qname, 
+                        Altova.Types.QName var4_create_qname, 
+                        Altova.Mapforce.IMFNode var5_create_attribute_qname, 
+                        Altova.Mapforce.IMFNode var6_create_attribute_qname, 
+                        Altova.Mapforce.IMFNode var7_create_attribute_qname, 
+                        Altova.Mapforce.IMFNode var8_create_attribute_qname, 
+                        Altova.Mapforce.IMFNode var9_create_attribute_qname, 
+                        Altova.Mapforce.IMFNode var10_create_attribute_qname, 
+                        Altova.Mapforce.IMFNode var11_create_attribute_qname, 
+                        Altova.Mapforce.IMFNode var12_current, 
+                        Altova.Types.QName var14_create_qname)
             {
                 this.var1_create_qname = var1_create_qname;
                 this.var2_create_element_qname = var2_create_element_qname;
@@ -165,7 +165,7 @@ namespace XmlToDataSet
                 // walked more than once, and each walk reads the source XML again.
                 return new seq406_join.Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 private object current;
                 private int pos;
@@ -218,9 +218,9 @@ namespace XmlToDataSet
                                 this.state = 2;
                                 // The literal "TDS2" is the value of the attribute named by var1.
                                 // Renaming it changes the label that downstream consumers see.
-                                current = Dalnezo.Functions.Core.CreateAttribute(
+                                current = Altova.Functions.Core.CreateAttribute(
                                         closure.var1_create_qname, 
-                                        Dalnezo.Functions.Core.Box("TDS2")
+                                        Altova.Functions.Core.Box("TDS2")
                                     );
                                 pos++;
                                 return true;
@@ -236,7 +236,7 @@ namespace XmlToDataSet
                                 // The header row is built from seq407_seq_ with the same attribute
                                 // nodes, var5 to var11, as the data rows, so the header cells and
                                 // data cells line up column by column.
-                                current = Dalnezo.Functions.Core.CreateElement(
+                                current = Altova.Functions.Core.CreateElement(
                                         closure.var3_create_qname, 
                                         new MappingMapToExcel_file_5.seq407_seq_(
                                             closure.var4_create_qname, 
@@ -257,13 +257,13 @@ namespace XmlToDataSet
                                 // further ScheduleTDS2 siblings are ignored. If there are no
                                 // TDSonOthThanSal entries, the sheet has the header row and no
                                 // data rows.
-                                var13_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(
-                                        Dalnezo.Functions.Core.CreateQName(
+                                var13_filter_elements_qname = Altova.Functions.Core.FilterElements(
+                                        Altova.Functions.Core.CreateQName(
                                             "TDSonOthThanSal", 
                                             "http://incometaxindiaefiling.gov.in/Corpmaster"
                                         ),
-                                        (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(
-                                                Dalnezo.Functions.Core.CreateQName(
+                                        (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(
+                                                Altova.Functions.Core.CreateQName(
                                                     "ScheduleTDS2", 
                                                     "http://incometaxindiaefiling.gov.in/Corpmaster"
                                                 ),
@@ -288,13 +288,13 @@ namespace XmlToDataSet
                                     // is paired with the TAN cell and which with the name cell.
                                     // Changing the order swaps the column tags on the first two
                                     // cells.
-                                    current = Dalnezo.Functions.Core.CreateElement(
+                                    current = Altova.Functions.Core.CreateElement(
                                             closure.var3_create_qname, 
                                             new MappingMapToExcel_file_5.seq414_join(
                                                 closure.var4_create_qname, 
                                                 closure.var6_create_attribute_qname, 
                                                 closure.var5_create_attribute_qname, 
-                                                (Dalnezo.Mapforce.IMFNode)var13_filter_elements_qname.Current, 
+                                                (Altova.Mapforce.IMFNode)var13_filter_elements_qname.Current, 
                                                 closure.var7_create_attribute_qname, 
                                                 closure.var8_create_attribute_qname, 
                                                 closure.var9_create_attribute_qname, 
@@ -313,7 +313,7 @@ namespace XmlToDataSet
                                 this.state = 0;
                                 // The entry enumerator is freed when the sequence ends, and it is
                                 // nulled so a later Dispose does nothing more.
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var13_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var13_filter_elements_qname);
                                 var13_filter_elements_qname = null;
                                 return false;
                         
@@ -330,7 +330,7 @@ namespace XmlToDataSet
                 /// </summary>
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var13_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose(var13_filter_elements_qname);
                     var13_filter_elements_qname = null;
                 }
             }
@@ -344,23 +344,23 @@ namespace XmlToDataSet
         /// </summary>
         private class seq407_seq_ : System.Collections.IEnumerable
         {
-            private Dalnezo.Types.QName var1_create_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
+            private Altova.Types.QName var1_create_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var3_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var4_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var8_create_attribute_qname;
             public seq407_seq_(
-                        Dalnezo.Types.QName var1_create_qname, 
-                        Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, 
-                        Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, 
-                        Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, 
-                        Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, 
-                        Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, 
-                        Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, 
-                        Dalnezo.Mapforce.IMFNode var8_create_attribute_qname)
+                        Altova.Types.QName var1_create_qname, 
+                        Altova.Mapforce.IMFNode var2_create_attribute_qname, 
+                        Altova.Mapforce.IMFNode var3_create_attribute_qname, 
+                        Altova.Mapforce.IMFNode var4_create_attribute_qname, 
+                        Altova.Mapforce.IMFNode var5_create_attribute_qname, 
+                        Altova.Mapforce.IMFNode var6_create_attribute_qname, 
+                        Altova.Mapforce.IMFNode var7_create_attribute_qname, 
+                        Altova.Mapforce.IMFNode var8_create_attribute_qname)
             {
                 // The attribute nodes are stored by reference and shared by every cell element
                 // built from this sequence.
@@ -377,7 +377,7 @@ namespace XmlToDataSet
             {
                 return new seq407_seq_.Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 private object current;
                 private int pos;
@@ -420,7 +420,7 @@ namespace XmlToDataSet
                             case 1: 
                                 this.state = 2;
                                 // Column 1 pairs the var3 attribute with the label TAN.
-                                current = Dalnezo.Functions.Core.CreateElement(
+                                current = Altova.Functions.Core.CreateElement(
                                         closure.var1_create_qname, 
                                         new MappingMapToExcel_file_5.seq408_seq_(
                                             closure.var2_create_attribute_qname, 
@@ -432,7 +432,7 @@ namespace XmlToDataSet
                             case 2: 
                                 this.state = 3;
                                 // Column 2 pairs the var4 attribute with the label DedName.
-                                current = Dalnezo.Functions.Core.CreateElement(
+                                current = Altova.Functions.Core.CreateElement(
                                         closure.var1_create_qname, 
                                         new MappingMapToExcel_file_5.seq409_seq_(
                                             closure.var2_create_attribute_qname, 
@@ -444,7 +444,7 @@ namespace XmlToDataSet
                             case 3: 
                                 this.state = 4;
                                 // Column 3 pairs the var5 attribute with the label UniqueTDSCerNo.
-                                current = Dalnezo.Functions.Core.CreateElement(
+                                current = Altova.Functions.Core.CreateElement(
                                         closure.var1_create_qname, 
                                         new MappingMapToExcel_file_5.seq410_seq_(
                                             closure.var2_create_attribute_qname, 
@@ -456,7 +456,7 @@ namespace XmlToDataSet
                             case 4: 
                                 this.state = 5;
                                 // Column 4 pairs the var6 attribute with the label DeductedYr.
-                                current = Dalnezo.Functions.Core.CreateElement(
+                                current = Altova.Functions.Core.CreateElement(
                                         closure.var1_create_qname, 
                                         new MappingMapToExcel_file_5.seq411_seq_(
                                             closure.var2_create_attribute_qname, 
@@ -469,7 +469,7 @@ namespace XmlToDataSet
                                 this.state = 6;
                                 // Column 5 pairs the var7 attribute with the label
                                 // TotTDSOnAmtPaid.
-                                current = Dalnezo.Functions.Core.CreateElement(
+                                current = Altova.Functions.Core.CreateElement(
                                         closure.var1_create_qname, 
                                         new MappingMapToExcel_file_5.seq412_seq_(
                                             closure.var2_create_attribute_qname, 
@@ -482,7 +482,7 @@ namespace XmlToDataSet
                                 // The last cell sets the state to 0 before it returns, so the next
                                 // MoveNext returns false without running the switch.
                                 this.state = 0;
-                                current = Dalnezo.Functions.Core.CreateElement(
+                                current = Altova.Functions.Core.CreateElement(
                                         closure.var1_create_qname, 
                                         new MappingMapToExcel_file_5.seq413_seq_(
                                             closure.var2_create_attribute_qname, 
@@ -514,11 +514,11 @@ namespace XmlToDataSet
         /// </summary>
         private class seq408_seq_ : System.Collections.IEnumerable
         {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
             public seq408_seq_(
-                        Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, 
-                        Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+                        Altova.Mapforce.IMFNode var1_create_attribute_qname, 
+                        Altova.Mapforce.IMFNode var2_create_attribute_qname)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -527,7 +527,7 @@ namespace XmlToDataSet
             {
                 return new seq408_seq_.Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 private object current;
                 private int pos;
@@ -599,11 +599,11 @@ namespace XmlToDataSet
 
         private class seq409_seq_ : System.Collections.IEnumerable
         {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
             public seq409_seq_(
-                        Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, 
-                        Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+                        Altova.Mapforce.IMFNode var1_create_attribute_qname, 
+                        Altova.Mapforce.IMFNode var2_create_attribute_qname)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -612,7 +612,7 @@ namespace XmlToDataSet
             {
                 return new seq409_seq_.Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 private object current;
                 private int pos;
@@ -681,11 +681,11 @@ namespace XmlToDataSet
 
         private class seq410_seq_ : System.Collections.IEnumerable
         {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
             public seq410_seq_(
-                        Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, 
-                        Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+                        Altova.Mapforce.IMFNode var1_create_attribute_qname, 
+                        Altova.Mapforce.IMFNode var2_create_attribute_qname)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -694,7 +694,7 @@ namespace XmlToDataSet
             {
                 return new seq410_seq_.Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 private object current;
                 private int pos;
@@ -763,11 +763,11 @@ namespace XmlToDataSet
 
         private class seq411_seq_ : System.Collections.IEnumerable
         {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
             public seq411_seq_(
-                        Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, 
-                        Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+                        Altova.Mapforce.IMFNode var1_create_attribute_qname, 
+                        Altova.Mapforce.IMFNode var2_create_attribute_qname)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -776,7 +776,7 @@ namespace XmlToDataSet
             {
                 return new seq411_seq_.Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 private object current;
                 private int pos;
@@ -845,11 +845,11 @@ namespace XmlToDataSet
 
         private class seq412_seq_ : System.Collections.IEnumerable
         {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
             public seq412_seq_(
-                        Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, 
-                        Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+                        Altova.Mapforce.IMFNode var1_create_attribute_qname, 
+                        Altova.Mapforce.IMFNode var2_create_attribute_qname)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -858,7 +858,7 @@ namespace XmlToDataSet
             {
                 return new seq412_seq_.Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 private object current;
                 private int pos;
@@ -927,11 +927,11 @@ namespace XmlToDataSet
 
         private class seq413_seq_ : System.Collections.IEnumerable
         {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
             public seq413_seq_(
-                        Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, 
-                        Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+                        Altova.Mapforce.IMFNode var1_create_attribute_qname, 
+                        Altova.Mapforce.IMFNode var2_create_attribute_qname)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -940,7 +940,7 @@ namespace XmlToDataSet
             {
                 return new seq413_seq_.Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 private object current;
                 private int pos;
@@ -1016,27 +1016,27 @@ namespace XmlToDataSet
         /// </summary>
         private class seq414_join : System.Collections.IEnumerable
         {
-            private Dalnezo.Types.QName var1_create_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var4_current;
-            private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-            private Dalnezo.Types.QName var8_create_qname;
-            private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
+            private Altova.Types.QName var1_create_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var3_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var4_current;
+            private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+            private Altova.Types.QName var8_create_qname;
+            private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var10_create_attribute_qname;
             public seq414_join(
-                        Dalnezo.Types.QName var1_create_qname, 
-                        Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, 
-                        Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, 
-                        Dalnezo.Mapforce.IMFNode var4_current, 
-                        Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, 
-                        Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, 
-                        Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, 
-                        Dalnezo.Types.QName var8_create_qname, 
-                        Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, 
-                        Dalnezo.Mapforce.IMFNode var10_create_attribute_qname)
+                        Altova.Types.QName var1_create_qname, 
+                        Altova.Mapforce.IMFNode var2_create_attribute_qname, 
+                        Altova.Mapforce.IMFNode var3_create_attribute_qname, 
+                        Altova.Mapforce.IMFNode var4_current, 
+                        Altova.Mapforce.IMFNode var5_create_attribute_qname, 
+                        Altova.Mapforce.IMFNode var6_create_attribute_qname, 
+                        Altova.Mapforce.IMFNode var7_create_attribute_qname, 
+                        Altova.Types.QName var8_create_qname, 
+                        Altova.Mapforce.IMFNode var9_create_attribute_qname, 
+                        Altova.Mapforce.IMFNode var10_create_attribute_qname)
             {
                 this.var1_create_qname = var1_create_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1054,7 +1054,7 @@ namespace XmlToDataSet
             {
                 return new seq414_join.Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 private object current;
                 private int pos;
@@ -1098,7 +1098,7 @@ namespace XmlToDataSet
                                 this.state = 2;
                                 // The TAN cell always appears in the row. seq415 reads the TAN
                                 // value through EmployerOrDeductorOrCollectDetl.
-                                current = Dalnezo.Functions.Core.CreateElement(
+                                current = Altova.Functions.Core.CreateElement(
                                         closure.var1_create_qname, 
                                         new MappingMapToExcel_file_5.seq415_seq_(
                                             closure.var2_create_attribute_qname, 
@@ -1112,7 +1112,7 @@ namespace XmlToDataSet
                                 this.state = 3;
                                 // The second cell uses var5, with the same shared var3 attribute
                                 // and the same entry node.
-                                current = Dalnezo.Functions.Core.CreateElement(
+                                current = Altova.Functions.Core.CreateElement(
                                         closure.var1_create_qname, 
                                         new MappingMapToExcel_file_5.seq416_seq_(
                                             closure.var5_create_attribute_qname, 
@@ -1130,13 +1130,13 @@ namespace XmlToDataSet
                                 // EmployerOrDeductorOrCollectDetl, or that detail element is
                                 // missing, no cell is emitted for it and control goes straight on
                                 // to the year check. Either way this call still returns one item.
-                                if (!(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(
-                                            Dalnezo.Functions.Core.CreateQName(
+                                if (!(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(
+                                            Altova.Functions.Core.CreateQName(
                                                 "TDSCertificateNumber", 
                                                 "http://incometaxindiaefiling.gov.in/Corpmaster"
                                             ),
-                                            (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(
-                                                    Dalnezo.Functions.Core.CreateQName(
+                                            (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(
+                                                    Altova.Functions.Core.CreateQName(
                                                         "EmployerOrDeductorOrCollectDetl", 
                                                         "http://incometaxindiaefiling.gov.in/Corpmaster"
                                                     ),
@@ -1146,7 +1146,7 @@ namespace XmlToDataSet
                                 {
                                     goto case 6;
                                 }
-                                current = Dalnezo.Functions.Core.CreateElement(
+                                current = Altova.Functions.Core.CreateElement(
                                         closure.var1_create_qname, 
                                         new MappingMapToExcel_file_5.seq417_seq_(
                                             closure.var6_create_attribute_qname, 
@@ -1161,13 +1161,13 @@ namespace XmlToDataSet
                                 this.state = 9;
                                 // Emitted only when TDSFinYr exists. From this cell on, the row
                                 // uses the var8 qname in place of the shared var3 attribute.
-                                if (!(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(
-                                            Dalnezo.Functions.Core.CreateQName(
+                                if (!(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(
+                                            Altova.Functions.Core.CreateQName(
                                                 "TDSFinYr", 
                                                 "http://incometaxindiaefiling.gov.in/Corpmaster"
                                             ),
-                                            (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(
-                                                    Dalnezo.Functions.Core.CreateQName(
+                                            (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(
+                                                    Altova.Functions.Core.CreateQName(
                                                         "EmployerOrDeductorOrCollectDetl", 
                                                         "http://incometaxindiaefiling.gov.in/Corpmaster"
                                                     ),
@@ -1179,7 +1179,7 @@ namespace XmlToDataSet
                                 }
                                 // var7 with var8. The enumerator that builds this cell's value is
                                 // not part of this file.
-                                current = Dalnezo.Functions.Core.CreateElement(
+                                current = Altova.Functions.Core.CreateElement(
                                         closure.var1_create_qname, 
                                         new MappingMapToExcel_file_5.seq418_seq_(
                                             closure.var7_create_attribute_qname, 
@@ -1192,7 +1192,7 @@ namespace XmlToDataSet
                             case 9: 
                                 this.state = 10;
                                 // Always emitted. It uses var9 with var8.
-                                current = Dalnezo.Functions.Core.CreateElement(
+                                current = Altova.Functions.Core.CreateElement(
                                         closure.var1_create_qname, 
                                         new MappingMapToExcel_file_5.seq419_seq_(
                                             closure.var9_create_attribute_qname, 
@@ -1206,7 +1206,7 @@ namespace XmlToDataSet
                                 // The last cell always appears. Because the state is set to 0
                                 // first, the row ends here.
                                 this.state = 0;
-                                current = Dalnezo.Functions.Core.CreateElement(
+                                current = Altova.Functions.Core.CreateElement(
                                         closure.var1_create_qname, 
                                         new MappingMapToExcel_file_5.seq420_seq_(
                                             closure.var10_create_attribute_qname, 
@@ -1239,13 +1239,13 @@ namespace XmlToDataSet
         /// </summary>
         private class seq415_seq_ : System.Collections.IEnumerable
         {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var3_current;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var3_current;
             public seq415_seq_(
-                        Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, 
-                        Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, 
-                        Dalnezo.Mapforce.IMFNode var3_current)
+                        Altova.Mapforce.IMFNode var1_create_attribute_qname, 
+                        Altova.Mapforce.IMFNode var2_create_attribute_qname, 
+                        Altova.Mapforce.IMFNode var3_current)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1255,7 +1255,7 @@ namespace XmlToDataSet
             {
                 return new seq415_seq_.Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 private object current;
                 private int pos;
@@ -1309,14 +1309,14 @@ namespace XmlToDataSet
                                 // either the detail element or the TAN element is missing, the
                                 // text comes from whatever NodeToString returns for no node, and
                                 // this code adds no guard of its own against that.
-                                current = Dalnezo.CoreTypes.NodeToString(
-                                        (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(
-                                                Dalnezo.Functions.Core.CreateQName(
+                                current = Altova.CoreTypes.NodeToString(
+                                        (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(
+                                                Altova.Functions.Core.CreateQName(
                                                     "TAN", 
                                                     "http://incometaxindiaefiling.gov.in/Corpmaster"
                                                 ),
-                                                (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(
-                                                        Dalnezo.Functions.Core.CreateQName(
+                                                (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(
+                                                        Altova.Functions.Core.CreateQName(
                                                             "EmployerOrDeductorOrCollectDetl", 
                                                             "http://incometaxindiaefiling.gov.in/Corpmaster"
                                                         ),
@@ -1346,13 +1346,13 @@ namespace XmlToDataSet
             /// Same shape as seq415_seq_. Within this file it is built only by the second cell of
             /// seq414_join, and its MoveNext is not part of this file.
             /// </summary>
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var3_current;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var3_current;
             public seq416_seq_(
-                        Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, 
-                        Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, 
-                        Dalnezo.Mapforce.IMFNode var3_current)
+                        Altova.Mapforce.IMFNode var1_create_attribute_qname, 
+                        Altova.Mapforce.IMFNode var2_create_attribute_qname, 
+                        Altova.Mapforce.IMFNode var3_current)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1362,7 +1362,7 @@ namespace XmlToDataSet
             {
                 return new seq416_seq_.Enumerator(this);
             }
-            private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private partial class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 private object current;
                 private int pos;

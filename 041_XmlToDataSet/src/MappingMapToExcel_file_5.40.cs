@@ -6,11 +6,11 @@ namespace XmlToDataSet
 	using global::System.Xml;
 	using global::System.Xml.Schema;
 	using global::System.Xml.XPath;
-	using global::Dalnezo.Mapforce;
-	using AltovaFunctions = global::Dalnezo.Functions;
-	using AltovaCoreTypes = global::Dalnezo.CoreTypes;
+	using global::Altova.Mapforce;
+	using AltovaFunctions = global::Altova.Functions;
+	using AltovaCoreTypes = global::Altova.CoreTypes;
 	
-	public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_5 : Altova.TraceProvider
 	{
 		private partial class seq416_seq_ : IEnumerable // sequence
 		{
@@ -159,7 +159,7 @@ namespace XmlToDataSet
 
 		private class seq418_seq_ : IEnumerable // sequence
 		{
-			public seq418_seq_ (IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, IMFNode var3_current)
+			public seq418_seq_ (IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -167,7 +167,7 @@ namespace XmlToDataSet
 			}
 
 			private IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
+			private Altova.Types.QName var2_create_qname;
 			private IMFNode var3_current;
 			public IEnumerator GetEnumerator()
 			{
@@ -250,7 +250,7 @@ namespace XmlToDataSet
 
 		private class seq419_seq_ : IEnumerable // sequence
 		{
-			public seq419_seq_ (IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, IMFNode var3_current)
+			public seq419_seq_ (IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -258,7 +258,7 @@ namespace XmlToDataSet
 			}
 
 			private IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
+			private Altova.Types.QName var2_create_qname;
 			private IMFNode var3_current;
 			public IEnumerator GetEnumerator()
 			{
@@ -337,7 +337,7 @@ namespace XmlToDataSet
 
 		private class seq420_seq_ : IEnumerable // sequence
 		{
-			public seq420_seq_ (IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, IMFNode var3_current)
+			public seq420_seq_ (IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -345,7 +345,7 @@ namespace XmlToDataSet
 			}
 
 			private IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
+			private Altova.Types.QName var2_create_qname;
 			private IMFNode var3_current;
 			public IEnumerator GetEnumerator()
 			{
@@ -505,7 +505,7 @@ namespace XmlToDataSet
 								// The inner enumerator is released as soon as the filter is
 								// exhausted, and the field is nulled so a later Dispose does not
 								// release it twice.
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 								var2_filter_elements_qname = null;
 								return false;
 						}
@@ -517,7 +517,7 @@ namespace XmlToDataSet
 				{
 					// Covers consumers that stop before exhaustion; the inner enumerator may still
 					// be null here if MoveNext never ran.
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 
@@ -526,7 +526,7 @@ namespace XmlToDataSet
 
 		private class seq422_join : IEnumerable // join
 		{
-			public seq422_join (Dalnezo.Types.QName var1_create_qname, IMFNode var2_create_element_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Types.QName var4_create_qname, IMFNode var5_create_attribute_qname, IMFNode var6_create_attribute_qname, IMFNode var7_create_attribute_qname, IMFNode var8_create_attribute_qname, IMFNode var9_create_attribute_qname, IMFNode var10_current, Dalnezo.Types.QName var12_create_qname)
+			public seq422_join (Altova.Types.QName var1_create_qname, IMFNode var2_create_element_qname, Altova.Types.QName var3_create_qname, Altova.Types.QName var4_create_qname, IMFNode var5_create_attribute_qname, IMFNode var6_create_attribute_qname, IMFNode var7_create_attribute_qname, IMFNode var8_create_attribute_qname, IMFNode var9_create_attribute_qname, IMFNode var10_current, Altova.Types.QName var12_create_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_element_qname = var2_create_element_qname;
@@ -541,17 +541,17 @@ namespace XmlToDataSet
 				this.var12_create_qname = var12_create_qname;
 			}
 
-			private Dalnezo.Types.QName var1_create_qname;
+			private Altova.Types.QName var1_create_qname;
 			private IMFNode var2_create_element_qname;
-			private Dalnezo.Types.QName var3_create_qname;
-			private Dalnezo.Types.QName var4_create_qname;
+			private Altova.Types.QName var3_create_qname;
+			private Altova.Types.QName var4_create_qname;
 			private IMFNode var5_create_attribute_qname;
 			private IMFNode var6_create_attribute_qname;
 			private IMFNode var7_create_attribute_qname;
 			private IMFNode var8_create_attribute_qname;
 			private IMFNode var9_create_attribute_qname;
 			private IMFNode var10_current;
-			private Dalnezo.Types.QName var12_create_qname;
+			private Altova.Types.QName var12_create_qname;
 			public IEnumerator GetEnumerator()
 			{
 				return new Enumerator(this);
@@ -644,7 +644,7 @@ namespace XmlToDataSet
 								state=0;
 								// The TaxPayment enumerator is released at normal end and nulled
 								// so the later Dispose call does nothing.
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var11_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var11_filter_elements_qname);
 								var11_filter_elements_qname = null;
 								return false;
 						}
@@ -656,7 +656,7 @@ namespace XmlToDataSet
 				{
 					// May run with a null enumerator if iteration stopped before state 4 created
 					// it.
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var11_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var11_filter_elements_qname);
 					var11_filter_elements_qname = null;
 				}
 
@@ -665,7 +665,7 @@ namespace XmlToDataSet
 
 		private class seq423_seq_ : IEnumerable // sequence
 		{
-			public seq423_seq_ (Dalnezo.Types.QName var1_create_qname, IMFNode var2_create_attribute_qname, IMFNode var3_create_attribute_qname, IMFNode var4_create_attribute_qname, IMFNode var5_create_attribute_qname, IMFNode var6_create_attribute_qname)
+			public seq423_seq_ (Altova.Types.QName var1_create_qname, IMFNode var2_create_attribute_qname, IMFNode var3_create_attribute_qname, IMFNode var4_create_attribute_qname, IMFNode var5_create_attribute_qname, IMFNode var6_create_attribute_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -675,7 +675,7 @@ namespace XmlToDataSet
 				this.var6_create_attribute_qname = var6_create_attribute_qname;
 			}
 
-			private Dalnezo.Types.QName var1_create_qname;
+			private Altova.Types.QName var1_create_qname;
 			private IMFNode var2_create_attribute_qname;
 			private IMFNode var3_create_attribute_qname;
 			private IMFNode var4_create_attribute_qname;
@@ -1092,7 +1092,7 @@ namespace XmlToDataSet
 
 		private partial class seq428_seq_ : IEnumerable // sequence
 		{
-			public seq428_seq_ (Dalnezo.Types.QName var1_create_qname, IMFNode var2_create_attribute_qname, IMFNode var3_create_attribute_qname, IMFNode var4_current, IMFNode var5_create_attribute_qname, Dalnezo.Types.QName var6_create_qname, IMFNode var7_create_attribute_qname, IMFNode var8_create_attribute_qname)
+			public seq428_seq_ (Altova.Types.QName var1_create_qname, IMFNode var2_create_attribute_qname, IMFNode var3_create_attribute_qname, IMFNode var4_current, IMFNode var5_create_attribute_qname, Altova.Types.QName var6_create_qname, IMFNode var7_create_attribute_qname, IMFNode var8_create_attribute_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1104,12 +1104,12 @@ namespace XmlToDataSet
 				this.var8_create_attribute_qname = var8_create_attribute_qname;
 			}
 
-			private Dalnezo.Types.QName var1_create_qname;
+			private Altova.Types.QName var1_create_qname;
 			private IMFNode var2_create_attribute_qname;
 			private IMFNode var3_create_attribute_qname;
 			private IMFNode var4_current;
 			private IMFNode var5_create_attribute_qname;
-			private Dalnezo.Types.QName var6_create_qname;
+			private Altova.Types.QName var6_create_qname;
 			private IMFNode var7_create_attribute_qname;
 			private IMFNode var8_create_attribute_qname;
 			public IEnumerator GetEnumerator()

@@ -3,12 +3,12 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Xml.Schema;
 using System.Xml.XPath;
-using Dalnezo;
-using Dalnezo.Mapforce;
+using Altova;
+using Altova.Mapforce;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_5 : Altova.TraceProvider
 	{
 
 		private partial class seq435_seq_ : System.Collections.IEnumerable
@@ -48,107 +48,107 @@ namespace XmlToDataSet
 								// Every cell shares the same element name in var2 and the same
 								// first attribute in var3. Only the second attribute and the
 								// caption differ from column to column.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new seq436_seq_(closure.var3_create_attribute_qname, closure.var4_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, new seq436_seq_(closure.var3_create_attribute_qname, closure.var4_create_attribute_qname));
 								pos++;
 								return true;
 							case 3:
 								state = 4;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new seq437_seq_(closure.var3_create_attribute_qname, closure.var5_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, new seq437_seq_(closure.var3_create_attribute_qname, closure.var5_create_attribute_qname));
 								pos++;
 								return true;
 							case 4:
 								state = 5;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new seq438_seq_(closure.var3_create_attribute_qname, closure.var6_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, new seq438_seq_(closure.var3_create_attribute_qname, closure.var6_create_attribute_qname));
 								pos++;
 								return true;
 							case 5:
 								state = 6;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new seq439_seq_(closure.var3_create_attribute_qname, closure.var7_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, new seq439_seq_(closure.var3_create_attribute_qname, closure.var7_create_attribute_qname));
 								pos++;
 								return true;
 							case 6:
 								state = 7;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new seq440_seq_(closure.var3_create_attribute_qname, closure.var8_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, new seq440_seq_(closure.var3_create_attribute_qname, closure.var8_create_attribute_qname));
 								pos++;
 								return true;
 							case 7:
 								state = 8;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new seq441_seq_(closure.var3_create_attribute_qname, closure.var9_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, new seq441_seq_(closure.var3_create_attribute_qname, closure.var9_create_attribute_qname));
 								pos++;
 								return true;
 							case 8:
 								state = 9;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new seq442_seq_(closure.var3_create_attribute_qname, closure.var10_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, new seq442_seq_(closure.var3_create_attribute_qname, closure.var10_create_attribute_qname));
 								pos++;
 								return true;
 							case 9:
 								state = 10;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new seq443_seq_(closure.var3_create_attribute_qname, closure.var11_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, new seq443_seq_(closure.var3_create_attribute_qname, closure.var11_create_attribute_qname));
 								pos++;
 								return true;
 							case 10:
 								state = 11;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new seq444_seq_(closure.var3_create_attribute_qname, closure.var12_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, new seq444_seq_(closure.var3_create_attribute_qname, closure.var12_create_attribute_qname));
 								pos++;
 								return true;
 							case 11:
 								state = 12;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new seq445_seq_(closure.var3_create_attribute_qname, closure.var13_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, new seq445_seq_(closure.var3_create_attribute_qname, closure.var13_create_attribute_qname));
 								pos++;
 								return true;
 							case 12:
 								state = 13;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new seq446_seq_(closure.var3_create_attribute_qname, closure.var14_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, new seq446_seq_(closure.var3_create_attribute_qname, closure.var14_create_attribute_qname));
 								pos++;
 								return true;
 							case 13:
 								state = 14;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new seq447_seq_(closure.var3_create_attribute_qname, closure.var15_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, new seq447_seq_(closure.var3_create_attribute_qname, closure.var15_create_attribute_qname));
 								pos++;
 								return true;
 							case 14:
 								state = 15;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new seq448_seq_(closure.var3_create_attribute_qname, closure.var16_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, new seq448_seq_(closure.var3_create_attribute_qname, closure.var16_create_attribute_qname));
 								pos++;
 								return true;
 							case 15:
 								state = 16;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new seq449_seq_(closure.var3_create_attribute_qname, closure.var17_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, new seq449_seq_(closure.var3_create_attribute_qname, closure.var17_create_attribute_qname));
 								pos++;
 								return true;
 							case 16:
 								state = 17;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new seq450_seq_(closure.var3_create_attribute_qname, closure.var18_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, new seq450_seq_(closure.var3_create_attribute_qname, closure.var18_create_attribute_qname));
 								pos++;
 								return true;
 							case 17:
 								state = 18;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new seq451_seq_(closure.var3_create_attribute_qname, closure.var19_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, new seq451_seq_(closure.var3_create_attribute_qname, closure.var19_create_attribute_qname));
 								pos++;
 								return true;
 							case 18:
 								state = 19;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new seq452_seq_(closure.var3_create_attribute_qname, closure.var20_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, new seq452_seq_(closure.var3_create_attribute_qname, closure.var20_create_attribute_qname));
 								pos++;
 								return true;
 							case 19:
 								state = 20;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new seq453_seq_(closure.var3_create_attribute_qname, closure.var21_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, new seq453_seq_(closure.var3_create_attribute_qname, closure.var21_create_attribute_qname));
 								pos++;
 								return true;
 							case 20:
 								state = 21;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new seq454_seq_(closure.var3_create_attribute_qname, closure.var22_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, new seq454_seq_(closure.var3_create_attribute_qname, closure.var22_create_attribute_qname));
 								pos++;
 								return true;
 							case 21:
 								state = 22;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new seq455_seq_(closure.var3_create_attribute_qname, closure.var23_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, new seq455_seq_(closure.var3_create_attribute_qname, closure.var23_create_attribute_qname));
 								pos++;
 								return true;
 							case 22:
 								state = 23;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new seq456_seq_(closure.var3_create_attribute_qname, closure.var24_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, new seq456_seq_(closure.var3_create_attribute_qname, closure.var24_create_attribute_qname));
 								pos++;
 								return true;
 							// This is the last column. Setting state to 0 here makes every further
@@ -157,7 +157,7 @@ namespace XmlToDataSet
 								// Once state is 0, the outer loop is skipped and later calls
 								// return false without touching current.
 								state = 0;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new seq457_seq_(closure.var3_create_attribute_qname, closure.var25_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, new seq457_seq_(closure.var3_create_attribute_qname, closure.var25_create_attribute_qname));
 								pos++;
 								return true;
 						}

@@ -3,14 +3,14 @@ namespace XmlToDataSet
   using System;
   using System.Collections;
 
-  using Dalnezo.Types;
-  using Dalnezo.Mapforce;
+  using Altova.Types;
+  using Altova.Mapforce;
 
-  using CoreFunctions = Dalnezo.Functions.Core;
-  using CoreTypes = Dalnezo.CoreTypes;
+  using CoreFunctions = Altova.Functions.Core;
+  using CoreTypes = Altova.CoreTypes;
 
 
-  public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
+  public partial class MappingMapToExcel_file_5 : Altova.TraceProvider
   {
     private partial class seq461_seq_ : IEnumerable
     {

@@ -3,11 +3,11 @@ namespace XmlToDataSet
     using System.Collections;
     using System.Web;
     using System.Collections.Generic;
-    using Dalnezo.Mapforce;
+    using Altova.Mapforce;
 
 
 
-    public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
+    public partial class MappingMapToExcel_file_5 : Altova.TraceProvider
     {
       private partial class seq505_seq_ : System.Collections.IEnumerable
       {
@@ -15,7 +15,7 @@ namespace XmlToDataSet
         /// Takes the two attribute nodes that are yielded ahead of the field name. Neither is
         /// checked for null, so a null node comes out as a null item instead of being skipped.
         /// </summary>
-        public seq505_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+        public seq505_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname)
         {
           this.var1_create_attribute_qname = var1_create_attribute_qname;this.var2_create_attribute_qname = var2_create_attribute_qname;
         }
@@ -33,7 +33,7 @@ namespace XmlToDataSet
         /// name. Reordering the cases changes which value appears at each position for whoever
         /// reads the sequence.
         /// </summary>
-        private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+        private class Enumerator : Altova.Mapforce.IMFEnumerator
         {
           /// <summary>
           /// Typed as object because the items are of mixed kinds: two IMFNode values followed by a
@@ -118,8 +118,8 @@ namespace XmlToDataSet
         /// These are set only in the constructor, so every pass over this sequence yields the same
         /// two nodes.
         /// </summary>
-        private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-        public seq506_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+        private Altova.Mapforce.IMFNode var1_create_attribute_qname;private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+        public seq506_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname)
         {
           this.var1_create_attribute_qname = var1_create_attribute_qname;this.var2_create_attribute_qname = var2_create_attribute_qname;
         }
@@ -127,7 +127,7 @@ namespace XmlToDataSet
         {
           return new Enumerator(this);
         }
-        private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+        private class Enumerator : Altova.Mapforce.IMFEnumerator
         {
           private object current;
           private int pos = 0;
@@ -177,8 +177,8 @@ namespace XmlToDataSet
       /// </summary>
       private class seq507_seq_ : System.Collections.IEnumerable
       {
-        private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-        public seq507_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+        private Altova.Mapforce.IMFNode var1_create_attribute_qname;private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+        public seq507_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname)
         {
           this.var1_create_attribute_qname = var1_create_attribute_qname;this.var2_create_attribute_qname = var2_create_attribute_qname;
         }
@@ -186,7 +186,7 @@ namespace XmlToDataSet
         {
           return new Enumerator(this);
         }
-        private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+        private class Enumerator : Altova.Mapforce.IMFEnumerator
         {
           private object current;
           private int pos = 0;
@@ -235,8 +235,8 @@ namespace XmlToDataSet
       /// </summary>
       private class seq508_seq_ : System.Collections.IEnumerable
       {
-        private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-        public seq508_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+        private Altova.Mapforce.IMFNode var1_create_attribute_qname;private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+        public seq508_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname)
         {
           this.var1_create_attribute_qname = var1_create_attribute_qname;this.var2_create_attribute_qname = var2_create_attribute_qname;
         }
@@ -244,7 +244,7 @@ namespace XmlToDataSet
         {
           return new Enumerator(this);
         }
-        private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+        private class Enumerator : Altova.Mapforce.IMFEnumerator
         {
           private object current;
           private int pos = 0;
@@ -293,8 +293,8 @@ namespace XmlToDataSet
       /// </summary>
       private class seq509_seq_ : System.Collections.IEnumerable
       {
-        private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-        public seq509_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+        private Altova.Mapforce.IMFNode var1_create_attribute_qname;private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+        public seq509_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname)
         {
           this.var1_create_attribute_qname = var1_create_attribute_qname;this.var2_create_attribute_qname = var2_create_attribute_qname;
         }
@@ -302,7 +302,7 @@ namespace XmlToDataSet
         {
           return new Enumerator(this);
         }
-        private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+        private class Enumerator : Altova.Mapforce.IMFEnumerator
         {
           private object current;
           private int pos = 0;
@@ -351,8 +351,8 @@ namespace XmlToDataSet
       /// </summary>
       private class seq510_seq_ : System.Collections.IEnumerable
       {
-        private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-        public seq510_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+        private Altova.Mapforce.IMFNode var1_create_attribute_qname;private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+        public seq510_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname)
         {
           this.var1_create_attribute_qname = var1_create_attribute_qname;this.var2_create_attribute_qname = var2_create_attribute_qname;
         }
@@ -360,7 +360,7 @@ namespace XmlToDataSet
         {
           return new Enumerator(this);
         }
-        private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+        private class Enumerator : Altova.Mapforce.IMFEnumerator
         {
           private object current;
           private int pos = 0;
@@ -409,8 +409,8 @@ namespace XmlToDataSet
       /// </summary>
       private class seq511_seq_ : System.Collections.IEnumerable
       {
-        private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-        public seq511_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+        private Altova.Mapforce.IMFNode var1_create_attribute_qname;private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+        public seq511_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname)
         {
           this.var1_create_attribute_qname = var1_create_attribute_qname;this.var2_create_attribute_qname = var2_create_attribute_qname;
         }
@@ -418,7 +418,7 @@ namespace XmlToDataSet
         {
           return new Enumerator(this);
         }
-        private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+        private class Enumerator : Altova.Mapforce.IMFEnumerator
         {
           private object current;
           private int pos = 0;
@@ -467,8 +467,8 @@ namespace XmlToDataSet
       /// </summary>
       private class seq512_seq_ : System.Collections.IEnumerable
       {
-        private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-        public seq512_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+        private Altova.Mapforce.IMFNode var1_create_attribute_qname;private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+        public seq512_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname)
         {
           this.var1_create_attribute_qname = var1_create_attribute_qname;this.var2_create_attribute_qname = var2_create_attribute_qname;
         }
@@ -476,7 +476,7 @@ namespace XmlToDataSet
         {
           return new Enumerator(this);
         }
-        private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+        private class Enumerator : Altova.Mapforce.IMFEnumerator
         {
           private object current;
           private int pos = 0;
@@ -525,8 +525,8 @@ namespace XmlToDataSet
       /// </summary>
       private class seq513_seq_ : System.Collections.IEnumerable
       {
-        private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-        public seq513_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+        private Altova.Mapforce.IMFNode var1_create_attribute_qname;private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+        public seq513_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname)
         {
           this.var1_create_attribute_qname = var1_create_attribute_qname;this.var2_create_attribute_qname = var2_create_attribute_qname;
         }
@@ -534,7 +534,7 @@ namespace XmlToDataSet
         {
           return new Enumerator(this);
         }
-        private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+        private class Enumerator : Altova.Mapforce.IMFEnumerator
         {
           private object current;
           private int pos = 0;
@@ -583,8 +583,8 @@ namespace XmlToDataSet
       /// </summary>
       private class seq514_seq_ : System.Collections.IEnumerable
       {
-        private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-        public seq514_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+        private Altova.Mapforce.IMFNode var1_create_attribute_qname;private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+        public seq514_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname)
         {
           this.var1_create_attribute_qname = var1_create_attribute_qname;this.var2_create_attribute_qname = var2_create_attribute_qname;
         }
@@ -592,7 +592,7 @@ namespace XmlToDataSet
         {
           return new Enumerator(this);
         }
-        private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+        private class Enumerator : Altova.Mapforce.IMFEnumerator
         {
           private object current;
           private int pos = 0;
@@ -641,8 +641,8 @@ namespace XmlToDataSet
       /// </summary>
       private class seq515_seq_ : System.Collections.IEnumerable
       {
-        private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-        public seq515_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+        private Altova.Mapforce.IMFNode var1_create_attribute_qname;private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+        public seq515_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname)
         {
           this.var1_create_attribute_qname = var1_create_attribute_qname;this.var2_create_attribute_qname = var2_create_attribute_qname;
         }
@@ -650,7 +650,7 @@ namespace XmlToDataSet
         {
           return new Enumerator(this);
         }
-        private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+        private class Enumerator : Altova.Mapforce.IMFEnumerator
         {
           private object current;
           private int pos = 0;
@@ -700,8 +700,8 @@ namespace XmlToDataSet
       /// </summary>
       private class seq516_seq_ : System.Collections.IEnumerable
       {
-        private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-        public seq516_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+        private Altova.Mapforce.IMFNode var1_create_attribute_qname;private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+        public seq516_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname)
         {
           this.var1_create_attribute_qname = var1_create_attribute_qname;this.var2_create_attribute_qname = var2_create_attribute_qname;
         }
@@ -709,7 +709,7 @@ namespace XmlToDataSet
         {
           return new Enumerator(this);
         }
-        private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+        private class Enumerator : Altova.Mapforce.IMFEnumerator
         {
           private object current;
           private int pos = 0;
@@ -758,8 +758,8 @@ namespace XmlToDataSet
       /// </summary>
       private class seq517_seq_ : System.Collections.IEnumerable
       {
-        private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-        public seq517_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+        private Altova.Mapforce.IMFNode var1_create_attribute_qname;private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+        public seq517_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname)
         {
           this.var1_create_attribute_qname = var1_create_attribute_qname;this.var2_create_attribute_qname = var2_create_attribute_qname;
         }
@@ -767,7 +767,7 @@ namespace XmlToDataSet
         {
           return new Enumerator(this);
         }
-        private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+        private class Enumerator : Altova.Mapforce.IMFEnumerator
         {
           private object current;
           private int pos = 0;
@@ -816,8 +816,8 @@ namespace XmlToDataSet
       /// </summary>
       private class seq518_seq_ : System.Collections.IEnumerable
       {
-        private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-        public seq518_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+        private Altova.Mapforce.IMFNode var1_create_attribute_qname;private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+        public seq518_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname)
         {
           this.var1_create_attribute_qname = var1_create_attribute_qname;this.var2_create_attribute_qname = var2_create_attribute_qname;
         }
@@ -825,7 +825,7 @@ namespace XmlToDataSet
         {
           return new Enumerator(this);
         }
-        private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+        private class Enumerator : Altova.Mapforce.IMFEnumerator
         {
           private object current;
           private int pos = 0;
@@ -874,8 +874,8 @@ namespace XmlToDataSet
       /// </summary>
       private class seq519_seq_ : System.Collections.IEnumerable
       {
-        private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-        public seq519_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+        private Altova.Mapforce.IMFNode var1_create_attribute_qname;private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+        public seq519_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname)
         {
           this.var1_create_attribute_qname = var1_create_attribute_qname;this.var2_create_attribute_qname = var2_create_attribute_qname;
         }
@@ -883,7 +883,7 @@ namespace XmlToDataSet
         {
           return new Enumerator(this);
         }
-        private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+        private class Enumerator : Altova.Mapforce.IMFEnumerator
         {
           private object current;
           private int pos = 0;
@@ -932,8 +932,8 @@ namespace XmlToDataSet
       /// </summary>
       private class seq520_seq_ : System.Collections.IEnumerable
       {
-        private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-        public seq520_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+        private Altova.Mapforce.IMFNode var1_create_attribute_qname;private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+        public seq520_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname)
         {
           this.var1_create_attribute_qname = var1_create_attribute_qname;this.var2_create_attribute_qname = var2_create_attribute_qname;
         }
@@ -941,7 +941,7 @@ namespace XmlToDataSet
         {
           return new Enumerator(this);
         }
-        private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+        private class Enumerator : Altova.Mapforce.IMFEnumerator
         {
           private object current;
           private int pos = 0;
@@ -996,42 +996,42 @@ namespace XmlToDataSet
         /// Two qualified names, var3 and var5, are kept beside the nodes. They are typed as QName,
         /// not as nodes.
         /// </summary>
-        private Dalnezo.Types.QName var3_create_qname;
+        private Altova.Types.QName var3_create_qname;
         /// <summary>
         /// This holds thirty attribute nodes in all: var4, plus the odd-numbered var7 through
         /// var63. Counting from 7 to 63 in steps of 2 gives 29, and var4 makes 30.
         /// </summary>
-        private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-        private Dalnezo.Types.QName var5_create_qname;
-        private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-        private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-        private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-        private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-        private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-        private Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
-        private Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
-        private Dalnezo.Mapforce.IMFNode var21_create_attribute_qname;
-        private Dalnezo.Mapforce.IMFNode var23_create_attribute_qname;
-        private Dalnezo.Mapforce.IMFNode var25_create_attribute_qname;
-        private Dalnezo.Mapforce.IMFNode var27_create_attribute_qname;
-        private Dalnezo.Mapforce.IMFNode var29_create_attribute_qname;
-        private Dalnezo.Mapforce.IMFNode var31_create_attribute_qname;
-        private Dalnezo.Mapforce.IMFNode var33_create_attribute_qname;
-        private Dalnezo.Mapforce.IMFNode var35_create_attribute_qname;
-        private Dalnezo.Mapforce.IMFNode var37_create_attribute_qname;
-        private Dalnezo.Mapforce.IMFNode var39_create_attribute_qname;
-        private Dalnezo.Mapforce.IMFNode var41_create_attribute_qname;
-        private Dalnezo.Mapforce.IMFNode var43_create_attribute_qname;
-        private Dalnezo.Mapforce.IMFNode var45_create_attribute_qname;
-        private Dalnezo.Mapforce.IMFNode var47_create_attribute_qname;
-        private Dalnezo.Mapforce.IMFNode var49_create_attribute_qname;
-        private Dalnezo.Mapforce.IMFNode var51_create_attribute_qname;
-        private Dalnezo.Mapforce.IMFNode var53_create_attribute_qname;
-        private Dalnezo.Mapforce.IMFNode var55_create_attribute_qname;
-        private Dalnezo.Mapforce.IMFNode var57_create_attribute_qname;
-        private Dalnezo.Mapforce.IMFNode var59_create_attribute_qname;
-        private Dalnezo.Mapforce.IMFNode var61_create_attribute_qname;
-        private Dalnezo.Mapforce.IMFNode var63_create_attribute_qname;
+        private Altova.Mapforce.IMFNode var4_create_attribute_qname;
+        private Altova.Types.QName var5_create_qname;
+        private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+        private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+        private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+        private Altova.Mapforce.IMFNode var13_create_attribute_qname;
+        private Altova.Mapforce.IMFNode var15_create_attribute_qname;
+        private Altova.Mapforce.IMFNode var17_create_attribute_qname;
+        private Altova.Mapforce.IMFNode var19_create_attribute_qname;
+        private Altova.Mapforce.IMFNode var21_create_attribute_qname;
+        private Altova.Mapforce.IMFNode var23_create_attribute_qname;
+        private Altova.Mapforce.IMFNode var25_create_attribute_qname;
+        private Altova.Mapforce.IMFNode var27_create_attribute_qname;
+        private Altova.Mapforce.IMFNode var29_create_attribute_qname;
+        private Altova.Mapforce.IMFNode var31_create_attribute_qname;
+        private Altova.Mapforce.IMFNode var33_create_attribute_qname;
+        private Altova.Mapforce.IMFNode var35_create_attribute_qname;
+        private Altova.Mapforce.IMFNode var37_create_attribute_qname;
+        private Altova.Mapforce.IMFNode var39_create_attribute_qname;
+        private Altova.Mapforce.IMFNode var41_create_attribute_qname;
+        private Altova.Mapforce.IMFNode var43_create_attribute_qname;
+        private Altova.Mapforce.IMFNode var45_create_attribute_qname;
+        private Altova.Mapforce.IMFNode var47_create_attribute_qname;
+        private Altova.Mapforce.IMFNode var49_create_attribute_qname;
+        private Altova.Mapforce.IMFNode var51_create_attribute_qname;
+        private Altova.Mapforce.IMFNode var53_create_attribute_qname;
+        private Altova.Mapforce.IMFNode var55_create_attribute_qname;
+        private Altova.Mapforce.IMFNode var57_create_attribute_qname;
+        private Altova.Mapforce.IMFNode var59_create_attribute_qname;
+        private Altova.Mapforce.IMFNode var61_create_attribute_qname;
+        private Altova.Mapforce.IMFNode var63_create_attribute_qname;
       }
     }
 }

@@ -4,9 +4,9 @@ using System.Xml.XPath;
 using System.Collections;
 using System.Collections.Generic;
 
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 
-using Dalnezo;
+using Altova;
 
 
 namespace XmlToDataSet
@@ -14,7 +14,7 @@ namespace XmlToDataSet
 	/// <summary>
 	/// Summary description for MappingMapToExcel_file.
 	/// </summary>
-	public partial class MappingMapToExcel_file_5 : global::Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_5 : global::Altova.TraceProvider
 	{
 		private partial class seq521_join : IEnumerable
 		{
@@ -23,38 +23,38 @@ namespace XmlToDataSet
 			/// null here. A null surfaces only when a walk reaches the step that uses it.
 			/// </summary>
 			public seq521_join(IEnumerable var1_filter_elements_qname,
-global::Dalnezo.Types.QName var3_create_qname,
-global::Dalnezo.Mapforce.IMFNode var4_create_attribute_qname,
-global::Dalnezo.Types.QName var5_create_qname,
-global::Dalnezo.Mapforce.IMFNode var7_create_attribute_qname,
-global::Dalnezo.Mapforce.IMFNode var9_create_attribute_qname,
-global::Dalnezo.Mapforce.IMFNode var11_create_attribute_qname,
-global::Dalnezo.Mapforce.IMFNode var13_create_attribute_qname,
-global::Dalnezo.Mapforce.IMFNode var15_create_attribute_qname,
-global::Dalnezo.Mapforce.IMFNode var17_create_attribute_qname,
-global::Dalnezo.Mapforce.IMFNode var19_create_attribute_qname,
-global::Dalnezo.Mapforce.IMFNode var21_create_attribute_qname,
-global::Dalnezo.Mapforce.IMFNode var23_create_attribute_qname,
-global::Dalnezo.Mapforce.IMFNode var25_create_attribute_qname,
-global::Dalnezo.Mapforce.IMFNode var27_create_attribute_qname,
-global::Dalnezo.Mapforce.IMFNode var29_create_attribute_qname,
-global::Dalnezo.Mapforce.IMFNode var31_create_attribute_qname,
-global::Dalnezo.Mapforce.IMFNode var33_create_attribute_qname,
-global::Dalnezo.Mapforce.IMFNode var35_create_attribute_qname,
-global::Dalnezo.Mapforce.IMFNode var37_create_attribute_qname,
-global::Dalnezo.Mapforce.IMFNode var39_create_attribute_qname,
-global::Dalnezo.Mapforce.IMFNode var41_create_attribute_qname,
-global::Dalnezo.Mapforce.IMFNode var43_create_attribute_qname,
-global::Dalnezo.Mapforce.IMFNode var45_create_attribute_qname,
-global::Dalnezo.Mapforce.IMFNode var47_create_attribute_qname,
-global::Dalnezo.Mapforce.IMFNode var49_create_attribute_qname,
-global::Dalnezo.Mapforce.IMFNode var51_create_attribute_qname,
-global::Dalnezo.Mapforce.IMFNode var53_create_attribute_qname,
-global::Dalnezo.Mapforce.IMFNode var55_create_attribute_qname,
-global::Dalnezo.Mapforce.IMFNode var57_create_attribute_qname,
-global::Dalnezo.Mapforce.IMFNode var59_create_attribute_qname,
-global::Dalnezo.Mapforce.IMFNode var61_create_attribute_qname,
-global::Dalnezo.Mapforce.IMFNode var63_create_attribute_qname)
+global::Altova.Types.QName var3_create_qname,
+global::Altova.Mapforce.IMFNode var4_create_attribute_qname,
+global::Altova.Types.QName var5_create_qname,
+global::Altova.Mapforce.IMFNode var7_create_attribute_qname,
+global::Altova.Mapforce.IMFNode var9_create_attribute_qname,
+global::Altova.Mapforce.IMFNode var11_create_attribute_qname,
+global::Altova.Mapforce.IMFNode var13_create_attribute_qname,
+global::Altova.Mapforce.IMFNode var15_create_attribute_qname,
+global::Altova.Mapforce.IMFNode var17_create_attribute_qname,
+global::Altova.Mapforce.IMFNode var19_create_attribute_qname,
+global::Altova.Mapforce.IMFNode var21_create_attribute_qname,
+global::Altova.Mapforce.IMFNode var23_create_attribute_qname,
+global::Altova.Mapforce.IMFNode var25_create_attribute_qname,
+global::Altova.Mapforce.IMFNode var27_create_attribute_qname,
+global::Altova.Mapforce.IMFNode var29_create_attribute_qname,
+global::Altova.Mapforce.IMFNode var31_create_attribute_qname,
+global::Altova.Mapforce.IMFNode var33_create_attribute_qname,
+global::Altova.Mapforce.IMFNode var35_create_attribute_qname,
+global::Altova.Mapforce.IMFNode var37_create_attribute_qname,
+global::Altova.Mapforce.IMFNode var39_create_attribute_qname,
+global::Altova.Mapforce.IMFNode var41_create_attribute_qname,
+global::Altova.Mapforce.IMFNode var43_create_attribute_qname,
+global::Altova.Mapforce.IMFNode var45_create_attribute_qname,
+global::Altova.Mapforce.IMFNode var47_create_attribute_qname,
+global::Altova.Mapforce.IMFNode var49_create_attribute_qname,
+global::Altova.Mapforce.IMFNode var51_create_attribute_qname,
+global::Altova.Mapforce.IMFNode var53_create_attribute_qname,
+global::Altova.Mapforce.IMFNode var55_create_attribute_qname,
+global::Altova.Mapforce.IMFNode var57_create_attribute_qname,
+global::Altova.Mapforce.IMFNode var59_create_attribute_qname,
+global::Altova.Mapforce.IMFNode var61_create_attribute_qname,
+global::Altova.Mapforce.IMFNode var63_create_attribute_qname)
 			{
 				// These assignments only keep references. The sequence is not read or enumerated
 				// until GetEnumerator is walked, so it must still be readable then.

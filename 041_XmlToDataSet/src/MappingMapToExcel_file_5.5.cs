@@ -1,10 +1,10 @@
 namespace XmlToDataSet
 {
 	using System.Collections;
-	using Dalnezo.Mapforce;
-	using Dalnezo;
+	using Altova.Mapforce;
+	using Altova;
 
-	public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_5 : Altova.TraceProvider
 	{
 	
 		private partial class seq24_join : System.Collections.IEnumerable
@@ -18,73 +18,73 @@ namespace XmlToDataSet
 				/// </summary>
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var65_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var65_filter);
 					var65_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var66_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var66_filter);
 					var66_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var67_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var67_filter);
 					var67_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var106_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var106_filter);
 					var106_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var107_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var107_filter);
 					var107_filter = null;
 					// This filter is the only one here with a name other than the plain filter
 					// pattern. It is still released the same way as the others.
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var112_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var112_filter_elements_qname);
 					var112_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var116_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var116_filter);
 					var116_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var117_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var117_filter);
 					var117_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var118_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var118_filter);
 					var118_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var119_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var119_filter);
 					var119_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var120_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var120_filter);
 					var120_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var121_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var121_filter);
 					var121_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var122_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var122_filter);
 					var122_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var123_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var123_filter);
 					var123_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var124_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var124_filter);
 					var124_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var125_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var125_filter);
 					var125_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var126_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var126_filter);
 					var126_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var127_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var127_filter);
 					var127_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var128_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var128_filter);
 					var128_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var129_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var129_filter);
 					var129_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var130_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var130_filter);
 					var130_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var131_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var131_filter);
 					var131_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var146_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var146_filter);
 					var146_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var147_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var147_filter);
 					var147_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var148_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var148_filter);
 					var148_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var149_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var149_filter);
 					var149_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var150_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var150_filter);
 					var150_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var151_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var151_filter);
 					var151_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var152_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var152_filter);
 					var152_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var153_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var153_filter);
 					var153_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var154_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var154_filter);
 					var154_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var155_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var155_filter);
 					var155_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var156_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var156_filter);
 					var156_filter = null;
 				}
 			}
@@ -97,45 +97,45 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq25_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Types.QName var1_create_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_element_qname;
-			private Dalnezo.Types.QName var3_create_qname;
-			private Dalnezo.Types.QName var4_create_qname;
-			private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var16_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var18_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var20_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var21_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var22_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var23_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var24_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var25_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var26_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var27_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var28_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var29_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var30_create_attribute_qname;
+			private Altova.Types.QName var1_create_qname;
+			private Altova.Mapforce.IMFNode var2_create_element_qname;
+			private Altova.Types.QName var3_create_qname;
+			private Altova.Types.QName var4_create_qname;
+			private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var10_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var12_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var13_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var14_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var15_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var16_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var17_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var18_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var19_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var20_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var21_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var22_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var23_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var24_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var25_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var26_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var27_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var28_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var29_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var30_create_attribute_qname;
 			private System.Collections.IEnumerable var31_filter_elements_qname;
-			private Dalnezo.Types.QName var32_create_qname;
+			private Altova.Types.QName var32_create_qname;
 			
 			/// <summary>
 			/// The constructor only stores references. Nothing is built or enumerated until
 			/// MoveNext runs, so the nodes and the filter sequence passed here must still be usable
 			/// at that time.
 			/// </summary>
-			public seq25_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_element_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Types.QName var4_create_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, Dalnezo.Mapforce.IMFNode var16_create_attribute_qname, Dalnezo.Mapforce.IMFNode var17_create_attribute_qname, Dalnezo.Mapforce.IMFNode var18_create_attribute_qname, Dalnezo.Mapforce.IMFNode var19_create_attribute_qname, Dalnezo.Mapforce.IMFNode var20_create_attribute_qname, Dalnezo.Mapforce.IMFNode var21_create_attribute_qname, Dalnezo.Mapforce.IMFNode var22_create_attribute_qname, Dalnezo.Mapforce.IMFNode var23_create_attribute_qname, Dalnezo.Mapforce.IMFNode var24_create_attribute_qname, Dalnezo.Mapforce.IMFNode var25_create_attribute_qname, Dalnezo.Mapforce.IMFNode var26_create_attribute_qname, Dalnezo.Mapforce.IMFNode var27_create_attribute_qname, Dalnezo.Mapforce.IMFNode var28_create_attribute_qname, Dalnezo.Mapforce.IMFNode var29_create_attribute_qname, Dalnezo.Mapforce.IMFNode var30_create_attribute_qname, System.Collections.IEnumerable var31_filter_elements_qname, Dalnezo.Types.QName var32_create_qname)
+			public seq25_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_element_qname, Altova.Types.QName var3_create_qname, Altova.Types.QName var4_create_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var12_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var14_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname, Altova.Mapforce.IMFNode var16_create_attribute_qname, Altova.Mapforce.IMFNode var17_create_attribute_qname, Altova.Mapforce.IMFNode var18_create_attribute_qname, Altova.Mapforce.IMFNode var19_create_attribute_qname, Altova.Mapforce.IMFNode var20_create_attribute_qname, Altova.Mapforce.IMFNode var21_create_attribute_qname, Altova.Mapforce.IMFNode var22_create_attribute_qname, Altova.Mapforce.IMFNode var23_create_attribute_qname, Altova.Mapforce.IMFNode var24_create_attribute_qname, Altova.Mapforce.IMFNode var25_create_attribute_qname, Altova.Mapforce.IMFNode var26_create_attribute_qname, Altova.Mapforce.IMFNode var27_create_attribute_qname, Altova.Mapforce.IMFNode var28_create_attribute_qname, Altova.Mapforce.IMFNode var29_create_attribute_qname, Altova.Mapforce.IMFNode var30_create_attribute_qname, System.Collections.IEnumerable var31_filter_elements_qname, Altova.Types.QName var32_create_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_element_qname = var2_create_element_qname;
@@ -239,7 +239,7 @@ namespace XmlToDataSet
 								// named by var1. It is yielded before any element so that it
 								// attaches to the enclosing node rather than following child
 								// content.
-								current = (Dalnezo.Functions.Core.CreateAttribute(closure.var1_create_qname, Dalnezo.Functions.Core.Box("PM")));
+								current = (Altova.Functions.Core.CreateAttribute(closure.var1_create_qname, Altova.Functions.Core.Box("PM")));
 								// pos counts the items returned so far. After the first item
 								// Position is 1, and after the last item of this sequence it is 4.
 								pos++;
@@ -259,7 +259,7 @@ namespace XmlToDataSet
 								// through var30 as the cell attributes. seq26 is not enumerated
 								// here. CreateElement receives the unstarted sequence, so the
 								// cells are built only when the row content is read.
-								current = (Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq26_seq_(closure.var4_create_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname, closure.var19_create_attribute_qname, closure.var20_create_attribute_qname, closure.var21_create_attribute_qname, closure.var22_create_attribute_qname, closure.var23_create_attribute_qname, closure.var24_create_attribute_qname, closure.var25_create_attribute_qname, closure.var26_create_attribute_qname, closure.var27_create_attribute_qname, closure.var28_create_attribute_qname, closure.var29_create_attribute_qname, closure.var30_create_attribute_qname)));
+								current = (Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq26_seq_(closure.var4_create_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname, closure.var19_create_attribute_qname, closure.var20_create_attribute_qname, closure.var21_create_attribute_qname, closure.var22_create_attribute_qname, closure.var23_create_attribute_qname, closure.var24_create_attribute_qname, closure.var25_create_attribute_qname, closure.var26_create_attribute_qname, closure.var27_create_attribute_qname, closure.var28_create_attribute_qname, closure.var29_create_attribute_qname, closure.var30_create_attribute_qname)));
 								pos++;
 								return true;
 							case 4:
@@ -270,7 +270,7 @@ namespace XmlToDataSet
 								// after var7, and var8 and var9 are not passed at all. seq52_join
 								// binds its parameters by position. Reordering these arguments to
 								// match the header call would send values into different slots.
-								current = (Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq52_join(closure.var31_filter_elements_qname, closure.var4_create_qname, closure.var6_create_attribute_qname, closure.var5_create_attribute_qname, closure.var7_create_attribute_qname, closure.var32_create_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname, closure.var19_create_attribute_qname, closure.var20_create_attribute_qname, closure.var21_create_attribute_qname, closure.var22_create_attribute_qname, closure.var23_create_attribute_qname, closure.var24_create_attribute_qname, closure.var25_create_attribute_qname, closure.var26_create_attribute_qname, closure.var27_create_attribute_qname, closure.var28_create_attribute_qname, closure.var29_create_attribute_qname, closure.var30_create_attribute_qname)));
+								current = (Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq52_join(closure.var31_filter_elements_qname, closure.var4_create_qname, closure.var6_create_attribute_qname, closure.var5_create_attribute_qname, closure.var7_create_attribute_qname, closure.var32_create_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname, closure.var19_create_attribute_qname, closure.var20_create_attribute_qname, closure.var21_create_attribute_qname, closure.var22_create_attribute_qname, closure.var23_create_attribute_qname, closure.var24_create_attribute_qname, closure.var25_create_attribute_qname, closure.var26_create_attribute_qname, closure.var27_create_attribute_qname, closure.var28_create_attribute_qname, closure.var29_create_attribute_qname, closure.var30_create_attribute_qname)));
 								pos++;
 								return true;
 						}
@@ -292,35 +292,35 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq26_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Types.QName var1_create_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var16_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var18_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var20_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var21_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var22_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var23_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var24_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var25_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var26_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var27_create_attribute_qname;
+			private Altova.Types.QName var1_create_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var4_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var10_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var12_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var13_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var14_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var15_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var16_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var17_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var18_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var19_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var20_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var21_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var22_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var23_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var24_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var25_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var26_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var27_create_attribute_qname;
 			
-			public seq26_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, Dalnezo.Mapforce.IMFNode var16_create_attribute_qname, Dalnezo.Mapforce.IMFNode var17_create_attribute_qname, Dalnezo.Mapforce.IMFNode var18_create_attribute_qname, Dalnezo.Mapforce.IMFNode var19_create_attribute_qname, Dalnezo.Mapforce.IMFNode var20_create_attribute_qname, Dalnezo.Mapforce.IMFNode var21_create_attribute_qname, Dalnezo.Mapforce.IMFNode var22_create_attribute_qname, Dalnezo.Mapforce.IMFNode var23_create_attribute_qname, Dalnezo.Mapforce.IMFNode var24_create_attribute_qname, Dalnezo.Mapforce.IMFNode var25_create_attribute_qname, Dalnezo.Mapforce.IMFNode var26_create_attribute_qname, Dalnezo.Mapforce.IMFNode var27_create_attribute_qname)
+			public seq26_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var12_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var14_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname, Altova.Mapforce.IMFNode var16_create_attribute_qname, Altova.Mapforce.IMFNode var17_create_attribute_qname, Altova.Mapforce.IMFNode var18_create_attribute_qname, Altova.Mapforce.IMFNode var19_create_attribute_qname, Altova.Mapforce.IMFNode var20_create_attribute_qname, Altova.Mapforce.IMFNode var21_create_attribute_qname, Altova.Mapforce.IMFNode var22_create_attribute_qname, Altova.Mapforce.IMFNode var23_create_attribute_qname, Altova.Mapforce.IMFNode var24_create_attribute_qname, Altova.Mapforce.IMFNode var25_create_attribute_qname, Altova.Mapforce.IMFNode var26_create_attribute_qname, Altova.Mapforce.IMFNode var27_create_attribute_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -401,130 +401,130 @@ namespace XmlToDataSet
 								state = 2;
 								// The first cell carries var2 and var3, and its text is
 								// "FormName".
-								current = (Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq27_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname)));
+								current = (Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq27_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname)));
 								pos++;
 								return true;
 							case 2:
 								state = 3;
 								// The second cell carries var2 and var4, and its text is "Ayear".
-								current = (Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq28_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname)));
+								current = (Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq28_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname)));
 								pos++;
 								return true;
 							case 3:
 								state = 4;
-								current = (Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq29_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname)));
+								current = (Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq29_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname)));
 								pos++;
 								return true;
 							case 4:
 								state = 5;
-								current = (Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq30_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname)));
+								current = (Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq30_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname)));
 								pos++;
 								return true;
 							case 5:
 								state = 6;
-								current = (Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq31_seq_(closure.var2_create_attribute_qname, closure.var7_create_attribute_qname)));
+								current = (Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq31_seq_(closure.var2_create_attribute_qname, closure.var7_create_attribute_qname)));
 								pos++;
 								return true;
 							case 6:
 								state = 7;
-								current = (Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq32_seq_(closure.var2_create_attribute_qname, closure.var8_create_attribute_qname)));
+								current = (Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq32_seq_(closure.var2_create_attribute_qname, closure.var8_create_attribute_qname)));
 								pos++;
 								return true;
 							case 7:
 								state = 8;
-								current = (Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq33_seq_(closure.var2_create_attribute_qname, closure.var9_create_attribute_qname)));
+								current = (Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq33_seq_(closure.var2_create_attribute_qname, closure.var9_create_attribute_qname)));
 								pos++;
 								return true;
 							case 8:
 								state = 9;
-								current = (Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq34_seq_(closure.var2_create_attribute_qname, closure.var10_create_attribute_qname)));
+								current = (Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq34_seq_(closure.var2_create_attribute_qname, closure.var10_create_attribute_qname)));
 								pos++;
 								return true;
 							case 9:
 								state = 10;
-								current = (Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq35_seq_(closure.var2_create_attribute_qname, closure.var11_create_attribute_qname)));
+								current = (Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq35_seq_(closure.var2_create_attribute_qname, closure.var11_create_attribute_qname)));
 								pos++;
 								return true;
 							case 10:
 								state = 11;
-								current = (Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq36_seq_(closure.var2_create_attribute_qname, closure.var12_create_attribute_qname)));
+								current = (Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq36_seq_(closure.var2_create_attribute_qname, closure.var12_create_attribute_qname)));
 								pos++;
 								return true;
 							case 11:
 								state = 12;
-								current = (Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq37_seq_(closure.var2_create_attribute_qname, closure.var13_create_attribute_qname)));
+								current = (Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq37_seq_(closure.var2_create_attribute_qname, closure.var13_create_attribute_qname)));
 								pos++;
 								return true;
 							case 12:
 								state = 13;
-								current = (Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq38_seq_(closure.var2_create_attribute_qname, closure.var14_create_attribute_qname)));
+								current = (Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq38_seq_(closure.var2_create_attribute_qname, closure.var14_create_attribute_qname)));
 								pos++;
 								return true;
 							case 13:
 								state = 14;
-								current = (Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq39_seq_(closure.var2_create_attribute_qname, closure.var15_create_attribute_qname)));
+								current = (Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq39_seq_(closure.var2_create_attribute_qname, closure.var15_create_attribute_qname)));
 								pos++;
 								return true;
 							case 14:
 								state = 15;
-								current = (Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq40_seq_(closure.var2_create_attribute_qname, closure.var16_create_attribute_qname)));
+								current = (Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq40_seq_(closure.var2_create_attribute_qname, closure.var16_create_attribute_qname)));
 								pos++;
 								return true;
 							case 15:
 								state = 16;
-								current = (Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq41_seq_(closure.var2_create_attribute_qname, closure.var17_create_attribute_qname)));
+								current = (Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq41_seq_(closure.var2_create_attribute_qname, closure.var17_create_attribute_qname)));
 								pos++;
 								return true;
 							case 16:
 								state = 17;
-								current = (Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq42_seq_(closure.var2_create_attribute_qname, closure.var18_create_attribute_qname)));
+								current = (Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq42_seq_(closure.var2_create_attribute_qname, closure.var18_create_attribute_qname)));
 								pos++;
 								return true;
 							case 17:
 								state = 18;
-								current = (Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq43_seq_(closure.var2_create_attribute_qname, closure.var19_create_attribute_qname)));
+								current = (Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq43_seq_(closure.var2_create_attribute_qname, closure.var19_create_attribute_qname)));
 								pos++;
 								return true;
 							case 18:
 								state = 19;
-								current = (Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq44_seq_(closure.var2_create_attribute_qname, closure.var20_create_attribute_qname)));
+								current = (Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq44_seq_(closure.var2_create_attribute_qname, closure.var20_create_attribute_qname)));
 								pos++;
 								return true;
 							case 19:
 								state = 20;
-								current = (Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq45_seq_(closure.var2_create_attribute_qname, closure.var21_create_attribute_qname)));
+								current = (Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq45_seq_(closure.var2_create_attribute_qname, closure.var21_create_attribute_qname)));
 								pos++;
 								return true;
 							case 20:
 								state = 21;
-								current = (Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq46_seq_(closure.var2_create_attribute_qname, closure.var22_create_attribute_qname)));
+								current = (Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq46_seq_(closure.var2_create_attribute_qname, closure.var22_create_attribute_qname)));
 								pos++;
 								return true;
 							case 21:
 								state = 22;
-								current = (Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq47_seq_(closure.var2_create_attribute_qname, closure.var23_create_attribute_qname)));
+								current = (Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq47_seq_(closure.var2_create_attribute_qname, closure.var23_create_attribute_qname)));
 								pos++;
 								return true;
 							case 22:
 								state = 23;
-								current = (Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq48_seq_(closure.var2_create_attribute_qname, closure.var24_create_attribute_qname)));
+								current = (Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq48_seq_(closure.var2_create_attribute_qname, closure.var24_create_attribute_qname)));
 								pos++;
 								return true;
 							case 23:
 								state = 24;
-								current = (Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq49_seq_(closure.var2_create_attribute_qname, closure.var25_create_attribute_qname)));
+								current = (Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq49_seq_(closure.var2_create_attribute_qname, closure.var25_create_attribute_qname)));
 								pos++;
 								return true;
 							case 24:
 								state = 25;
-								current = (Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq50_seq_(closure.var2_create_attribute_qname, closure.var26_create_attribute_qname)));
+								current = (Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq50_seq_(closure.var2_create_attribute_qname, closure.var26_create_attribute_qname)));
 								pos++;
 								return true;
 							case 25:
 								// The last cell sets state to 0, ending the row after exactly 25
 								// items.
 								state = 0;
-								current = (Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq51_seq_(closure.var2_create_attribute_qname, closure.var27_create_attribute_qname)));
+								current = (Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq51_seq_(closure.var2_create_attribute_qname, closure.var27_create_attribute_qname)));
 								pos++;
 								return true;
 						}
@@ -546,10 +546,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq27_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-			public seq27_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq27_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -634,10 +634,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq28_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-			public seq28_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq28_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -713,10 +713,10 @@ namespace XmlToDataSet
 		
 		private partial class seq29_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-			public seq29_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq29_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;

@@ -4,15 +4,15 @@ using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Web;
 using System.Web.UI;
-using Dalnezo;
-using Dalnezo.Functions;
-using Dalnezo.Types;
-using Dalnezo.Mapforce;
+using Altova;
+using Altova.Functions;
+using Altova.Types;
+using Altova.Mapforce;
 using System.Data.OleDb;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_5 : Altova.TraceProvider
 	{
 		private partial class seq521_join : System.Collections.IEnumerable
 		{

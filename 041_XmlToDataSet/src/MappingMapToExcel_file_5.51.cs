@@ -1,10 +1,10 @@
 namespace XmlToDataSet {
     using System.Collections;
-    using Dalnezo;
-    using Dalnezo.Mapforce;
-    using Dalnezo.Types;
-    using MFCore = Dalnezo.Functions.Core;
-    using MFCoreTypes = Dalnezo.CoreTypes;
+    using Altova;
+    using Altova.Mapforce;
+    using Altova.Types;
+    using MFCore = Altova.Functions.Core;
+    using MFCoreTypes = Altova.CoreTypes;
     
     
     public partial class MappingMapToExcel_file_5 : TraceProvider {

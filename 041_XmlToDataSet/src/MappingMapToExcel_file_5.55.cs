@@ -5,7 +5,7 @@ namespace XmlToDataSet
 	/**
 	 * Contains the transformation code for the selected MapForce mapping.
 	 */
-	public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_5 : Altova.TraceProvider
 	{
 		private partial class seq578_seq_ : System.Collections.IEnumerable
 		{
@@ -13,7 +13,7 @@ namespace XmlToDataSet
 			/// One-shot state machine. Each MoveNext advances state exactly once, and after state 3
 			/// it returns false forever unless Reset is called.
 			/// </summary>
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private int state = 1;
 				private object current;
@@ -62,12 +62,12 @@ namespace XmlToDataSet
 							case 1: state = 2; current = closure.var1_create_attribute_qname; pos++; return true;
 							// The attribute value "n" marks the emitted cell as numeric. It must
 							// come before the value item so the consumer sees the type first.
-							case 2: state = 3; current = Dalnezo.Functions.Core.CreateAttribute((Dalnezo.Types.QName)closure.var2_create_qname, Dalnezo.Functions.Core.Box("n")); pos++; return true;
+							case 2: state = 3; current = Altova.Functions.Core.CreateAttribute((Altova.Types.QName)closure.var2_create_qname, Altova.Functions.Core.Box("n")); pos++; return true;
 							// Parses the element text as decimal, truncates to a whole number,
 							// then emits it as double text, so "1234.75" yields "1234". Missing
 							// ScheduleCG, ShortTermCapGain or STCGSec111A elements leave nothing
 							// to parse, and the value may fail to convert.
-							case 3: state = 0; current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.LongToDecimal(Dalnezo.CoreTypes.DecimalToLong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements((Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName("STCGSec111A", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements((Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName("ShortTermCapGain", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements((Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)closure.var3_current))))))))))))); pos++; return true;
+							case 3: state = 0; current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.LongToDecimal(Altova.CoreTypes.DecimalToLong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements((Altova.Types.QName)Altova.Functions.Core.CreateQName("STCGSec111A", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements((Altova.Types.QName)Altova.Functions.Core.CreateQName("ShortTermCapGain", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements((Altova.Types.QName)Altova.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)closure.var3_current))))))))))))); pos++; return true;
 						}
 					}
 					return false;
@@ -97,7 +97,7 @@ namespace XmlToDataSet
 			return new MappingMapToExcel_file_5.seq579_filter.Enumerator(this);
 			}
 		
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			private int state = 1;
 			private object current;
@@ -153,7 +153,7 @@ namespace XmlToDataSet
 							// Exists on an empty result is false. A return without ScheduleCG or
 							// ShortTermCapGain is therefore skipped rather than producing an empty
 							// row.
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements((Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName("ShortTermCapGain", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements((Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))) 
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements((Altova.Types.QName)Altova.Functions.Core.CreateQName("ShortTermCapGain", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements((Altova.Types.QName)Altova.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter.Current))))) 
 							{
 								// Stays in state 2 so the next call resumes scanning after this
 								// match.
@@ -165,7 +165,7 @@ namespace XmlToDataSet
 							break;
 						case 3: 
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 							var2_filter = null;
 							return false;
 						}
@@ -177,7 +177,7 @@ namespace XmlToDataSet
 			{
 				// Dispose can run mid-enumeration, so it releases the inner enumerator here too.
 				// Nulling it makes a later state-3 dispose harmless.
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 				var2_filter = null;
 				}
 			}
@@ -202,7 +202,7 @@ namespace XmlToDataSet
 			return new MappingMapToExcel_file_5.seq580_filter.Enumerator(this);
 			}
 		
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			private int state = 1;
 			private object current;
@@ -246,7 +246,7 @@ namespace XmlToDataSet
 						// The two namespaces differ: the root ITR5 uses the ITR5 namespace while
 						// schedule elements use Corpmaster. Changing either one silently filters
 						// everything out.
-						case 1: state = 2; var2_filter_elements_qname = (System.Collections.IEnumerator)Dalnezo.Functions.Core.FilterElements((Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First((System.Collections.IEnumerable)closure.var1_filter_elements_qname)).GetEnumerator(); break;
+						case 1: state = 2; var2_filter_elements_qname = (System.Collections.IEnumerator)Altova.Functions.Core.FilterElements((Altova.Types.QName)Altova.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First((System.Collections.IEnumerable)closure.var1_filter_elements_qname)).GetEnumerator(); break;
 						case 2: 
 							state = 2;
 							if (!var2_filter_elements_qname.MoveNext()) 
@@ -254,7 +254,7 @@ namespace XmlToDataSet
 								state = 3;
 								break;
 								}
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements((Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) 
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements((Altova.Types.QName)Altova.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) 
 							{
 								state = 2;
 								current = var2_filter_elements_qname.Current;
@@ -264,7 +264,7 @@ namespace XmlToDataSet
 							break;
 						case 3: 
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 							var2_filter_elements_qname = null;
 							return false;
 						}
@@ -274,7 +274,7 @@ namespace XmlToDataSet
 			
 			public void Dispose()
 			{
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 				var2_filter_elements_qname = null;
 				}
 			}
@@ -286,11 +286,11 @@ namespace XmlToDataSet
 	/// </summary>
 	private class seq581_seq_ : System.Collections.IEnumerable
 	{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Types.QName var2_create_qname;
-		private Dalnezo.Mapforce.IMFNode var3_current;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Types.QName var2_create_qname;
+		private Altova.Mapforce.IMFNode var3_current;
 		
-		public seq581_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+		public seq581_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_qname = var2_create_qname;
@@ -302,7 +302,7 @@ namespace XmlToDataSet
 			return new MappingMapToExcel_file_5.seq581_seq_.Enumerator(this);
 			}
 		
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			private int state = 1;
 			private object current;
@@ -343,11 +343,11 @@ namespace XmlToDataSet
 					switch (state)
 					{
 						case 1: state = 2; current = closure.var1_create_attribute_qname; pos++; return true;
-						case 2: state = 3; current = Dalnezo.Functions.Core.CreateAttribute((Dalnezo.Types.QName)closure.var2_create_qname, Dalnezo.Functions.Core.Box("n")); pos++; return true;
+						case 2: state = 3; current = Altova.Functions.Core.CreateAttribute((Altova.Types.QName)closure.var2_create_qname, Altova.Functions.Core.Box("n")); pos++; return true;
 						// Identical pipeline to the STCGSec111A column but reads STCGNotSec111A,
 						// so "-250.6" truncates toward zero to "-250" through the signed long
 						// path.
-						case 3: state = 0; current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.LongToDecimal(Dalnezo.CoreTypes.DecimalToLong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements((Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName("STCGNotSec111A", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements((Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName("ShortTermCapGain", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements((Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)closure.var3_current))))))))))))); pos++; return true;
+						case 3: state = 0; current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.LongToDecimal(Altova.CoreTypes.DecimalToLong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements((Altova.Types.QName)Altova.Functions.Core.CreateQName("STCGNotSec111A", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements((Altova.Types.QName)Altova.Functions.Core.CreateQName("ShortTermCapGain", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements((Altova.Types.QName)Altova.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)closure.var3_current))))))))))))); pos++; return true;
 						}
 					}
 				return false;
@@ -378,7 +378,7 @@ namespace XmlToDataSet
 			return new MappingMapToExcel_file_5.seq582_filter.Enumerator(this);
 			}
 		
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			private int state = 1;
 			private object current;
@@ -429,7 +429,7 @@ namespace XmlToDataSet
 								}
 							// Testing the whole path here guarantees the Upto15Of6 read in
 							// seq585_seq_ has an element to convert for rows that pass.
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements((Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName("Upto15Of6", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements((Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName("DateRange", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements((Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName("Short-Term-Under-111A", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements((Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName("AccruOrRecOfCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements((Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))))))) 
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements((Altova.Types.QName)Altova.Functions.Core.CreateQName("Upto15Of6", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements((Altova.Types.QName)Altova.Functions.Core.CreateQName("DateRange", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements((Altova.Types.QName)Altova.Functions.Core.CreateQName("Short-Term-Under-111A", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements((Altova.Types.QName)Altova.Functions.Core.CreateQName("AccruOrRecOfCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements((Altova.Types.QName)Altova.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter.Current))))))))))) 
 							{
 								state = 2;
 								current = var2_filter.Current;
@@ -439,7 +439,7 @@ namespace XmlToDataSet
 							break;
 						case 3: 
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 							var2_filter = null;
 							return false;
 						}
@@ -449,7 +449,7 @@ namespace XmlToDataSet
 			
 			public void Dispose()
 			{
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 				var2_filter = null;
 				}
 			}
@@ -473,7 +473,7 @@ namespace XmlToDataSet
 			return new MappingMapToExcel_file_5.seq583_filter.Enumerator(this);
 			}
 		
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			private int state = 1;
 			private object current;
@@ -522,7 +522,7 @@ namespace XmlToDataSet
 								state = 3;
 								break;
 								}
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements((Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName("Short-Term-Under-111A", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements((Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName("AccruOrRecOfCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements((Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))) 
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements((Altova.Types.QName)Altova.Functions.Core.CreateQName("Short-Term-Under-111A", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements((Altova.Types.QName)Altova.Functions.Core.CreateQName("AccruOrRecOfCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements((Altova.Types.QName)Altova.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter.Current))))))) 
 							{
 								state = 2;
 								current = var2_filter.Current;
@@ -532,7 +532,7 @@ namespace XmlToDataSet
 							break;
 						case 3: 
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 							var2_filter = null;
 							return false;
 						}
@@ -542,7 +542,7 @@ namespace XmlToDataSet
 			
 			public void Dispose()
 			{
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 				var2_filter = null;
 				}
 			}
@@ -566,7 +566,7 @@ namespace XmlToDataSet
 			return new MappingMapToExcel_file_5.seq584_filter.Enumerator(this);
 			}
 		
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			private int state = 1;
 			private object current;
@@ -607,7 +607,7 @@ namespace XmlToDataSet
 				{
 					switch (state)
 					{
-						case 1: state = 2; var2_filter_elements_qname = (System.Collections.IEnumerator)Dalnezo.Functions.Core.FilterElements((Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First((System.Collections.IEnumerable)closure.var1_filter_elements_qname)).GetEnumerator(); break;
+						case 1: state = 2; var2_filter_elements_qname = (System.Collections.IEnumerator)Altova.Functions.Core.FilterElements((Altova.Types.QName)Altova.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First((System.Collections.IEnumerable)closure.var1_filter_elements_qname)).GetEnumerator(); break;
 						case 2: 
 							state = 2;
 							if (!var2_filter_elements_qname.MoveNext()) 
@@ -615,7 +615,7 @@ namespace XmlToDataSet
 								state = 3;
 								break;
 								}
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements((Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) 
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements((Altova.Types.QName)Altova.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) 
 							{
 								state = 2;
 								current = var2_filter_elements_qname.Current;
@@ -625,7 +625,7 @@ namespace XmlToDataSet
 							break;
 						case 3: 
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 							var2_filter_elements_qname = null;
 							return false;
 						}
@@ -635,7 +635,7 @@ namespace XmlToDataSet
 			
 			public void Dispose()
 			{
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 				var2_filter_elements_qname = null;
 				}
 			}
@@ -647,11 +647,11 @@ namespace XmlToDataSet
 	/// </summary>
 	private class seq585_seq_ : System.Collections.IEnumerable
 	{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Types.QName var2_create_qname;
-		private Dalnezo.Mapforce.IMFNode var3_current;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Types.QName var2_create_qname;
+		private Altova.Mapforce.IMFNode var3_current;
 		
-		public seq585_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+		public seq585_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_qname = var2_create_qname;
@@ -663,7 +663,7 @@ namespace XmlToDataSet
 			return new MappingMapToExcel_file_5.seq585_seq_.Enumerator(this);
 			}
 		
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			private int state = 1;
 			private object current;
@@ -704,11 +704,11 @@ namespace XmlToDataSet
 					switch (state)
 					{
 						case 1: state = 2; current = closure.var1_create_attribute_qname; pos++; return true;
-						case 2: state = 3; current = Dalnezo.Functions.Core.CreateAttribute((Dalnezo.Types.QName)closure.var2_create_qname, Dalnezo.Functions.Core.Box("n")); pos++; return true;
+						case 2: state = 3; current = Altova.Functions.Core.CreateAttribute((Altova.Types.QName)closure.var2_create_qname, Altova.Functions.Core.Box("n")); pos++; return true;
 						// Converts through an unsigned long, so a negative amount cannot be
 						// represented here, unlike the signed long path used for STCGSec111A and
 						// STCGNotSec111A. "5000.9" becomes "5000".
-						case 3: state = 0; current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements((Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName("Upto15Of6", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements((Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName("DateRange", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements((Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName("Short-Term-Under-111A", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements((Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName("AccruOrRecOfCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements((Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)closure.var3_current))))))))))))))))); pos++; return true;
+						case 3: state = 0; current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements((Altova.Types.QName)Altova.Functions.Core.CreateQName("Upto15Of6", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements((Altova.Types.QName)Altova.Functions.Core.CreateQName("DateRange", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements((Altova.Types.QName)Altova.Functions.Core.CreateQName("Short-Term-Under-111A", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements((Altova.Types.QName)Altova.Functions.Core.CreateQName("AccruOrRecOfCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements((Altova.Types.QName)Altova.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)closure.var3_current))))))))))))))))); pos++; return true;
 						}
 					}
 				return false;
@@ -738,7 +738,7 @@ namespace XmlToDataSet
 			return new MappingMapToExcel_file_5.seq586_filter.Enumerator(this);
 			}
 		
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			private int state = 1;
 			private object current;
@@ -787,7 +787,7 @@ namespace XmlToDataSet
 								state = 3;
 								break;
 								}
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements((Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName("Short-Term-Under-111A", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements((Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName("AccruOrRecOfCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements((Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))) 
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements((Altova.Types.QName)Altova.Functions.Core.CreateQName("Short-Term-Under-111A", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements((Altova.Types.QName)Altova.Functions.Core.CreateQName("AccruOrRecOfCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements((Altova.Types.QName)Altova.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter.Current))))))) 
 							{
 								state = 2;
 								current = var2_filter.Current;
@@ -797,7 +797,7 @@ namespace XmlToDataSet
 							break;
 						case 3: 
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 							var2_filter = null;
 							return false;
 						}
@@ -807,7 +807,7 @@ namespace XmlToDataSet
 			
 			public void Dispose()
 			{
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 				var2_filter = null;
 				}
 			}
@@ -827,7 +827,7 @@ namespace XmlToDataSet
 			return new MappingMapToExcel_file_5.seq587_filter.Enumerator(this);
 			}
 		
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			private int state = 1;
 			private object current;
@@ -868,7 +868,7 @@ namespace XmlToDataSet
 				{
 					switch (state)
 					{
-						case 1: state = 2; var2_filter_elements_qname = (System.Collections.IEnumerator)Dalnezo.Functions.Core.FilterElements((Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First((System.Collections.IEnumerable)closure.var1_filter_elements_qname)).GetEnumerator(); break;
+						case 1: state = 2; var2_filter_elements_qname = (System.Collections.IEnumerator)Altova.Functions.Core.FilterElements((Altova.Types.QName)Altova.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First((System.Collections.IEnumerable)closure.var1_filter_elements_qname)).GetEnumerator(); break;
 						case 2: 
 							state = 2;
 							if (!var2_filter_elements_qname.MoveNext()) 
@@ -876,7 +876,7 @@ namespace XmlToDataSet
 								state = 3;
 								break;
 								}
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements((Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) 
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements((Altova.Types.QName)Altova.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) 
 							{
 								state = 2;
 								current = var2_filter_elements_qname.Current;
@@ -886,7 +886,7 @@ namespace XmlToDataSet
 							break;
 						case 3: 
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 							var2_filter_elements_qname = null;
 							return false;
 						}
@@ -896,7 +896,7 @@ namespace XmlToDataSet
 			
 			public void Dispose()
 			{
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 				var2_filter_elements_qname = null;
 				}
 			}
@@ -907,11 +907,11 @@ namespace XmlToDataSet
 	/// </summary>
 	private class seq588_seq_ : System.Collections.IEnumerable
 	{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Types.QName var2_create_qname;
-		private Dalnezo.Mapforce.IMFNode var3_current;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Types.QName var2_create_qname;
+		private Altova.Mapforce.IMFNode var3_current;
 		
-		public seq588_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+		public seq588_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_qname = var2_create_qname;
@@ -923,7 +923,7 @@ namespace XmlToDataSet
 			return new MappingMapToExcel_file_5.seq588_seq_.Enumerator(this);
 			}
 		
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			private int state = 1;
 			private object current;
@@ -964,11 +964,11 @@ namespace XmlToDataSet
 					switch (state)
 					{
 						case 1: state = 2; current = closure.var1_create_attribute_qname; pos++; return true;
-						case 2: state = 3; current = Dalnezo.Functions.Core.CreateAttribute((Dalnezo.Types.QName)closure.var2_create_qname, Dalnezo.Functions.Core.Box("n")); pos++; return true;
+						case 2: state = 3; current = Altova.Functions.Core.CreateAttribute((Altova.Types.QName)closure.var2_create_qname, Altova.Functions.Core.Box("n")); pos++; return true;
 						// Same unsigned conversion as the Upto15Of6 column but reads
 						// Up16Of6To15Of9. A negative or fractional-only value behaves as in that
 						// column; "0.4" becomes "0".
-						case 3: state = 0; current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements((Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName("Up16Of6To15Of9", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements((Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName("DateRange", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements((Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName("Short-Term-Under-111A", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements((Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName("AccruOrRecOfCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements((Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)closure.var3_current))))))))))))))))); pos++; return true;
+						case 3: state = 0; current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements((Altova.Types.QName)Altova.Functions.Core.CreateQName("Up16Of6To15Of9", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements((Altova.Types.QName)Altova.Functions.Core.CreateQName("DateRange", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements((Altova.Types.QName)Altova.Functions.Core.CreateQName("Short-Term-Under-111A", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements((Altova.Types.QName)Altova.Functions.Core.CreateQName("AccruOrRecOfCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements((Altova.Types.QName)Altova.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)closure.var3_current))))))))))))))))); pos++; return true;
 						}
 					}
 				return false;
@@ -998,7 +998,7 @@ namespace XmlToDataSet
 			return new MappingMapToExcel_file_5.seq589_filter.Enumerator(this);
 			}
 		
-		private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			/// <summary>
 			/// Starts at state 1, so the first MoveNext builds the inner sequence.

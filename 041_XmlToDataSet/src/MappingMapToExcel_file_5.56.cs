@@ -1,11 +1,11 @@
 using System.Web;
 using System.Xml.Schema;
 using System.Collections;
-using Dalnezo;
-using Dalnezo.Types;
-using Dalnezo.Mapforce;
+using Altova;
+using Altova.Types;
+using Altova.Mapforce;
 
-using CoreFunctions = Dalnezo.Functions.Core;
+using CoreFunctions = Altova.Functions.Core;
 
 namespace XmlToDataSet
 {

@@ -1,8 +1,8 @@
 namespace XmlToDataSet
 {
 	using System;
-	using Dalnezo;
-	using Dalnezo.Types;
+	using Altova;
+	using Altova.Types;
 	
 	///<summary>Performs transformation logic according to the selected mapping.</summary> 
 	public partial class MappingMapToExcel_file_5 : TraceProvider
@@ -25,7 +25,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
 			{
 				private object current = null;
 				private int pos = 0;
@@ -99,7 +99,7 @@ namespace XmlToDataSet
 								goto _loopend1;
 							}
 							else
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Short-Term", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AccruOrRecOfCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))) 
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Short-Term", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AccruOrRecOfCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter.Current))))))) 
 							{
 								break;
 							}
@@ -114,7 +114,7 @@ namespace XmlToDataSet
 						
 					_loopend1:
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 						
 						return false;
 					}
@@ -126,7 +126,7 @@ namespace XmlToDataSet
 					// This is safe to call more than once, because the field is set to null after
 					// disposal. Even so, it hands null to MFEnumerator.Dispose whenever the source
 					// was never created or has already been released.
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 				}
 			}
 		}
@@ -150,7 +150,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
 			{
 				private object current = null;
 				private int pos = 0;
@@ -204,7 +204,7 @@ namespace XmlToDataSet
 						state = 2;
 						
 						// builder seq613: var2_filter_elements_qname = Core.filter_elements(Core.first(var1_filter_elements_qname), elements, qname NCName(ITR5) Uri(http://incometaxindiaefiling.gov.in/ITR5))
-						var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+						var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 					_loopend:
 						while (true)
 						{
@@ -216,7 +216,7 @@ namespace XmlToDataSet
 								goto _loopend1;
 							}
 							else
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
 							{
 								break;
 							}
@@ -229,7 +229,7 @@ namespace XmlToDataSet
 						
 					_loopend1:
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 						
 						return false;
 					}
@@ -238,7 +238,7 @@ namespace XmlToDataSet
 				
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 				}
 			}
 		}
@@ -246,15 +246,15 @@ namespace XmlToDataSet
 		private class seq613_seq_ : System.Collections.IEnumerable
 		{
 		
-			private global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private global::Dalnezo.Types.QName var2_create_qname;
-			private global::Dalnezo.Mapforce.IMFNode var3_current;
+			private global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private global::Altova.Types.QName var2_create_qname;
+			private global::Altova.Mapforce.IMFNode var3_current;
 			
 			/// <summary>
 			/// These values are captured once and used by every enumerator. If node arguments are
 			/// shared, they can end up in more than one output row.
 			/// </summary>
-			public seq613_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Types.QName var2_create_qname, global::Dalnezo.Mapforce.IMFNode var3_current)
+			public seq613_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Types.QName var2_create_qname, global::Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -266,7 +266,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
 			{
 				private object current = null;
 				private int pos = 0;
@@ -322,7 +322,7 @@ namespace XmlToDataSet
 								
 								// The same QName is paired with a fixed value here. Any row built
 								// from this sequence always gets "n" in this position.
-								current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+								current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 								pos++;
 								return true;
 							case 3: // initial
@@ -335,7 +335,7 @@ namespace XmlToDataSet
 								// ScheduleCG, AccruOrRecOfCG, Short-Term, DateRange path is
 								// missing, First has nothing to return and this value cannot be
 								// built. Only the first match at each level is read.
-								current = global::Dalnezo.CoreTypes.DoubleToString(global::Dalnezo.CoreTypes.DecimalToDouble(global::Dalnezo.CoreTypes.ULongToDecimal(global::Dalnezo.CoreTypes.DecimalToULong(global::Dalnezo.CoreTypes.DecimalToInteger(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Up16Of3To31Of3", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DateRange", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Short-Term", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AccruOrRecOfCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
+								current = global::Altova.CoreTypes.DoubleToString(global::Altova.CoreTypes.DecimalToDouble(global::Altova.CoreTypes.ULongToDecimal(global::Altova.CoreTypes.DecimalToULong(global::Altova.CoreTypes.DecimalToInteger(global::Altova.CoreTypes.ParseDecimal(global::Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Up16Of3To31Of3", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DateRange", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Short-Term", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AccruOrRecOfCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
 								pos++;
 								return true;
 						}
@@ -352,51 +352,51 @@ namespace XmlToDataSet
 		private class seq614_seq_ : System.Collections.IEnumerable
 		{
 		
-			private global::Dalnezo.Types.QName var1_create_qname;
-			private global::Dalnezo.Mapforce.IMFNode var2_create_element_qname;
-			private global::Dalnezo.Types.QName var3_create_qname;
-			private global::Dalnezo.Types.QName var4_create_qname;
-			private global::Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var11_create_element_qname;
-			private global::Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var16_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var18_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var20_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var21_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var22_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var23_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var24_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var25_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var26_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var27_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var28_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var29_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var30_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var31_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var32_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var33_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var34_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var35_create_attribute_qname;
+			private global::Altova.Types.QName var1_create_qname;
+			private global::Altova.Mapforce.IMFNode var2_create_element_qname;
+			private global::Altova.Types.QName var3_create_qname;
+			private global::Altova.Types.QName var4_create_qname;
+			private global::Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var8_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var9_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var10_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var11_create_element_qname;
+			private global::Altova.Mapforce.IMFNode var12_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var13_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var14_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var15_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var16_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var17_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var18_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var19_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var20_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var21_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var22_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var23_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var24_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var25_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var26_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var27_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var28_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var29_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var30_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var31_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var32_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var33_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var34_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var35_create_attribute_qname;
 			private System.Collections.IEnumerable var36_filter_elements_qname;
-			private global::Dalnezo.Types.QName var37_create_qname;
-			private global::Dalnezo.Mapforce.IMFNode var38_create_attribute_qname;
+			private global::Altova.Types.QName var37_create_qname;
+			private global::Altova.Mapforce.IMFNode var38_create_attribute_qname;
 			
 			/// <summary>
 			/// The argument order must match what the MoveNext calls below pass on. They are
 			/// positional and not checked by name, so a swap would silently put attributes in the
 			/// wrong columns.
 			/// </summary>
-			public seq614_seq_(global::Dalnezo.Types.QName var1_create_qname, global::Dalnezo.Mapforce.IMFNode var2_create_element_qname, global::Dalnezo.Types.QName var3_create_qname, global::Dalnezo.Types.QName var4_create_qname, global::Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var11_create_element_qname, global::Dalnezo.Mapforce.IMFNode var12_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var16_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var17_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var18_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var19_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var20_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var21_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var22_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var23_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var24_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var25_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var26_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var27_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var28_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var29_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var30_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var31_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var32_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var33_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var34_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var35_create_attribute_qname, System.Collections.IEnumerable var36_filter_elements_qname, global::Dalnezo.Types.QName var37_create_qname, global::Dalnezo.Mapforce.IMFNode var38_create_attribute_qname)
+			public seq614_seq_(global::Altova.Types.QName var1_create_qname, global::Altova.Mapforce.IMFNode var2_create_element_qname, global::Altova.Types.QName var3_create_qname, global::Altova.Types.QName var4_create_qname, global::Altova.Mapforce.IMFNode var5_create_attribute_qname, global::Altova.Mapforce.IMFNode var6_create_attribute_qname, global::Altova.Mapforce.IMFNode var7_create_attribute_qname, global::Altova.Mapforce.IMFNode var8_create_attribute_qname, global::Altova.Mapforce.IMFNode var9_create_attribute_qname, global::Altova.Mapforce.IMFNode var10_create_attribute_qname, global::Altova.Mapforce.IMFNode var11_create_element_qname, global::Altova.Mapforce.IMFNode var12_create_attribute_qname, global::Altova.Mapforce.IMFNode var13_create_attribute_qname, global::Altova.Mapforce.IMFNode var14_create_attribute_qname, global::Altova.Mapforce.IMFNode var15_create_attribute_qname, global::Altova.Mapforce.IMFNode var16_create_attribute_qname, global::Altova.Mapforce.IMFNode var17_create_attribute_qname, global::Altova.Mapforce.IMFNode var18_create_attribute_qname, global::Altova.Mapforce.IMFNode var19_create_attribute_qname, global::Altova.Mapforce.IMFNode var20_create_attribute_qname, global::Altova.Mapforce.IMFNode var21_create_attribute_qname, global::Altova.Mapforce.IMFNode var22_create_attribute_qname, global::Altova.Mapforce.IMFNode var23_create_attribute_qname, global::Altova.Mapforce.IMFNode var24_create_attribute_qname, global::Altova.Mapforce.IMFNode var25_create_attribute_qname, global::Altova.Mapforce.IMFNode var26_create_attribute_qname, global::Altova.Mapforce.IMFNode var27_create_attribute_qname, global::Altova.Mapforce.IMFNode var28_create_attribute_qname, global::Altova.Mapforce.IMFNode var29_create_attribute_qname, global::Altova.Mapforce.IMFNode var30_create_attribute_qname, global::Altova.Mapforce.IMFNode var31_create_attribute_qname, global::Altova.Mapforce.IMFNode var32_create_attribute_qname, global::Altova.Mapforce.IMFNode var33_create_attribute_qname, global::Altova.Mapforce.IMFNode var34_create_attribute_qname, global::Altova.Mapforce.IMFNode var35_create_attribute_qname, System.Collections.IEnumerable var36_filter_elements_qname, global::Altova.Types.QName var37_create_qname, global::Altova.Mapforce.IMFNode var38_create_attribute_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_element_qname = var2_create_element_qname;
@@ -443,7 +443,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
 			{
 				private object current = null;
 				private int pos = 0;
@@ -495,7 +495,7 @@ namespace XmlToDataSet
 							case 1: // initial
 								state = 2;
 								
-								current = Dalnezo.Functions.Core.CreateAttribute(closure.var1_create_qname, Dalnezo.Functions.Core.Box("LG"));
+								current = Altova.Functions.Core.CreateAttribute(closure.var1_create_qname, Altova.Functions.Core.Box("LG"));
 								pos++;
 								return true;
 							case 2: // initial
@@ -510,7 +510,7 @@ namespace XmlToDataSet
 								// The children of the element are handed over as a lazy sequence.
 								// The element builder enumerates them, so errors raised inside
 								// them surface here.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq615_seq_(closure.var4_create_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_element_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname, closure.var19_create_attribute_qname, closure.var20_create_attribute_qname, closure.var21_create_attribute_qname, closure.var22_create_attribute_qname, closure.var23_create_attribute_qname, closure.var24_create_attribute_qname, closure.var25_create_attribute_qname, closure.var26_create_attribute_qname, closure.var27_create_attribute_qname, closure.var28_create_attribute_qname, closure.var29_create_attribute_qname, closure.var30_create_attribute_qname, closure.var31_create_attribute_qname, closure.var32_create_attribute_qname, closure.var33_create_attribute_qname, closure.var34_create_attribute_qname, closure.var35_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq615_seq_(closure.var4_create_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_element_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname, closure.var19_create_attribute_qname, closure.var20_create_attribute_qname, closure.var21_create_attribute_qname, closure.var22_create_attribute_qname, closure.var23_create_attribute_qname, closure.var24_create_attribute_qname, closure.var25_create_attribute_qname, closure.var26_create_attribute_qname, closure.var27_create_attribute_qname, closure.var28_create_attribute_qname, closure.var29_create_attribute_qname, closure.var30_create_attribute_qname, closure.var31_create_attribute_qname, closure.var32_create_attribute_qname, closure.var33_create_attribute_qname, closure.var34_create_attribute_qname, closure.var35_create_attribute_qname));
 								pos++;
 								return true;
 							case 4: // initial
@@ -519,7 +519,7 @@ namespace XmlToDataSet
 								// Here var37 and var38 take the slots that the previous element
 								// fills from var5 and var11, while var4 and var6 through var35 are
 								// shared. Changing a shared argument changes both elements.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq645_join(closure.var36_filter_elements_qname, closure.var4_create_qname, closure.var6_create_attribute_qname, closure.var37_create_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var38_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname, closure.var19_create_attribute_qname, closure.var20_create_attribute_qname, closure.var21_create_attribute_qname, closure.var22_create_attribute_qname, closure.var23_create_attribute_qname, closure.var24_create_attribute_qname, closure.var25_create_attribute_qname, closure.var26_create_attribute_qname, closure.var27_create_attribute_qname, closure.var28_create_attribute_qname, closure.var29_create_attribute_qname, closure.var30_create_attribute_qname, closure.var31_create_attribute_qname, closure.var32_create_attribute_qname, closure.var33_create_attribute_qname, closure.var34_create_attribute_qname, closure.var35_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq645_join(closure.var36_filter_elements_qname, closure.var4_create_qname, closure.var6_create_attribute_qname, closure.var37_create_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var38_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname, closure.var19_create_attribute_qname, closure.var20_create_attribute_qname, closure.var21_create_attribute_qname, closure.var22_create_attribute_qname, closure.var23_create_attribute_qname, closure.var24_create_attribute_qname, closure.var25_create_attribute_qname, closure.var26_create_attribute_qname, closure.var27_create_attribute_qname, closure.var28_create_attribute_qname, closure.var29_create_attribute_qname, closure.var30_create_attribute_qname, closure.var31_create_attribute_qname, closure.var32_create_attribute_qname, closure.var33_create_attribute_qname, closure.var34_create_attribute_qname, closure.var35_create_attribute_qname));
 								pos++;
 								return true;
 						}
@@ -536,44 +536,44 @@ namespace XmlToDataSet
 		private partial class seq615_seq_ : System.Collections.IEnumerable
 		{
 		
-			private global::Dalnezo.Types.QName var1_create_qname;
-			private global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var8_create_element_qname;
-			private global::Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var16_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var18_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var20_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var21_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var22_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var23_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var24_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var25_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var26_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var27_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var28_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var29_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var30_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var31_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var32_create_attribute_qname;
+			private global::Altova.Types.QName var1_create_qname;
+			private global::Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var3_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var4_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var8_create_element_qname;
+			private global::Altova.Mapforce.IMFNode var9_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var10_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var11_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var12_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var13_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var14_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var15_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var16_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var17_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var18_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var19_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var20_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var21_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var22_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var23_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var24_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var25_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var26_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var27_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var28_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var29_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var30_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var31_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var32_create_attribute_qname;
 			
 			/// <summary>
 			/// The order of the parameters is positional, matching the call in seq614_seq_. Keep
 			/// the two in step when adding or removing columns.
 			/// </summary>
-			public seq615_seq_(global::Dalnezo.Types.QName var1_create_qname, global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var8_create_element_qname, global::Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var12_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var16_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var17_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var18_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var19_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var20_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var21_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var22_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var23_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var24_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var25_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var26_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var27_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var28_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var29_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var30_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var31_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var32_create_attribute_qname)
+			public seq615_seq_(global::Altova.Types.QName var1_create_qname, global::Altova.Mapforce.IMFNode var2_create_attribute_qname, global::Altova.Mapforce.IMFNode var3_create_attribute_qname, global::Altova.Mapforce.IMFNode var4_create_attribute_qname, global::Altova.Mapforce.IMFNode var5_create_attribute_qname, global::Altova.Mapforce.IMFNode var6_create_attribute_qname, global::Altova.Mapforce.IMFNode var7_create_attribute_qname, global::Altova.Mapforce.IMFNode var8_create_element_qname, global::Altova.Mapforce.IMFNode var9_create_attribute_qname, global::Altova.Mapforce.IMFNode var10_create_attribute_qname, global::Altova.Mapforce.IMFNode var11_create_attribute_qname, global::Altova.Mapforce.IMFNode var12_create_attribute_qname, global::Altova.Mapforce.IMFNode var13_create_attribute_qname, global::Altova.Mapforce.IMFNode var14_create_attribute_qname, global::Altova.Mapforce.IMFNode var15_create_attribute_qname, global::Altova.Mapforce.IMFNode var16_create_attribute_qname, global::Altova.Mapforce.IMFNode var17_create_attribute_qname, global::Altova.Mapforce.IMFNode var18_create_attribute_qname, global::Altova.Mapforce.IMFNode var19_create_attribute_qname, global::Altova.Mapforce.IMFNode var20_create_attribute_qname, global::Altova.Mapforce.IMFNode var21_create_attribute_qname, global::Altova.Mapforce.IMFNode var22_create_attribute_qname, global::Altova.Mapforce.IMFNode var23_create_attribute_qname, global::Altova.Mapforce.IMFNode var24_create_attribute_qname, global::Altova.Mapforce.IMFNode var25_create_attribute_qname, global::Altova.Mapforce.IMFNode var26_create_attribute_qname, global::Altova.Mapforce.IMFNode var27_create_attribute_qname, global::Altova.Mapforce.IMFNode var28_create_attribute_qname, global::Altova.Mapforce.IMFNode var29_create_attribute_qname, global::Altova.Mapforce.IMFNode var30_create_attribute_qname, global::Altova.Mapforce.IMFNode var31_create_attribute_qname, global::Altova.Mapforce.IMFNode var32_create_attribute_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -614,7 +614,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
 			{
 				private object current = null;
 				private int pos = 0;

@@ -1,6 +1,6 @@
 using System.Collections;
 
-using Mapforce = Dalnezo.Mapforce;
+using Mapforce = Altova.Mapforce;
 #region Custom User Code Namespaces
 
 
@@ -9,7 +9,7 @@ using Mapforce = Dalnezo.Mapforce;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_5 : Altova.TraceProvider
 	{
 
 		#region seq615_seq_
@@ -43,7 +43,7 @@ namespace XmlToDataSet
 								// Every row element has the same name, var1_create_qname. Its
 								// content is a nested sequence: the shared var2 attribute, this
 								// row's own attribute, then a fixed column label.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq616_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq616_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
 								
 								// pos counts the items yielded so far: 1 after this case and 30
 								// after case 30.
@@ -58,7 +58,7 @@ namespace XmlToDataSet
 								// offset. Up to case 5 it is seqN with var(N-613), so seq617 gets
 								// var4 and seq620 gets var7. From case 7 on it is seqN with
 								// var(N-612), so seq621 gets var9 and seq644 gets var32.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq617_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq617_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
 								
 								pos++;
 								return true;
@@ -67,7 +67,7 @@ namespace XmlToDataSet
 							{
 								state = 4;
 								
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq618_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq618_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
 								
 								pos++;
 								return true;
@@ -76,7 +76,7 @@ namespace XmlToDataSet
 							{
 								state = 5;
 								
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq619_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq619_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
 								
 								pos++;
 								return true;
@@ -85,7 +85,7 @@ namespace XmlToDataSet
 							{
 								state = 6;
 								
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq620_seq_(closure.var2_create_attribute_qname, closure.var7_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq620_seq_(closure.var2_create_attribute_qname, closure.var7_create_attribute_qname));
 								
 								pos++;
 								return true;
@@ -112,7 +112,7 @@ namespace XmlToDataSet
 								// labels come from seq621_seq_ onward (FullConsiderationNoIdx,
 								// AquisitCostNoIndex and so on) rather than the Idx/Indexed ones
 								// of cases 1 to 5.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq621_seq_(closure.var2_create_attribute_qname, closure.var9_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq621_seq_(closure.var2_create_attribute_qname, closure.var9_create_attribute_qname));
 								
 								pos++;
 								return true;
@@ -121,7 +121,7 @@ namespace XmlToDataSet
 							{
 								state = 9;
 								
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq622_seq_(closure.var2_create_attribute_qname, closure.var10_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq622_seq_(closure.var2_create_attribute_qname, closure.var10_create_attribute_qname));
 								
 								pos++;
 								return true;
@@ -130,7 +130,7 @@ namespace XmlToDataSet
 							{
 								state = 10;
 								
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq623_seq_(closure.var2_create_attribute_qname, closure.var11_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq623_seq_(closure.var2_create_attribute_qname, closure.var11_create_attribute_qname));
 								
 								pos++;
 								return true;
@@ -139,7 +139,7 @@ namespace XmlToDataSet
 							{
 								state = 11;
 								
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq624_seq_(closure.var2_create_attribute_qname, closure.var12_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq624_seq_(closure.var2_create_attribute_qname, closure.var12_create_attribute_qname));
 								
 								pos++;
 								return true;
@@ -148,7 +148,7 @@ namespace XmlToDataSet
 							{
 								state = 12;
 								
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq625_seq_(closure.var2_create_attribute_qname, closure.var13_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq625_seq_(closure.var2_create_attribute_qname, closure.var13_create_attribute_qname));
 								
 								pos++;
 								return true;
@@ -157,7 +157,7 @@ namespace XmlToDataSet
 							{
 								state = 13;
 								
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq626_seq_(closure.var2_create_attribute_qname, closure.var14_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq626_seq_(closure.var2_create_attribute_qname, closure.var14_create_attribute_qname));
 								
 								pos++;
 								return true;
@@ -166,7 +166,7 @@ namespace XmlToDataSet
 							{
 								state = 14;
 								
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq627_seq_(closure.var2_create_attribute_qname, closure.var15_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq627_seq_(closure.var2_create_attribute_qname, closure.var15_create_attribute_qname));
 								
 								pos++;
 								return true;
@@ -175,7 +175,7 @@ namespace XmlToDataSet
 							{
 								state = 15;
 								
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq628_seq_(closure.var2_create_attribute_qname, closure.var16_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq628_seq_(closure.var2_create_attribute_qname, closure.var16_create_attribute_qname));
 								
 								pos++;
 								return true;
@@ -184,7 +184,7 @@ namespace XmlToDataSet
 							{
 								state = 16;
 								
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq629_seq_(closure.var2_create_attribute_qname, closure.var17_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq629_seq_(closure.var2_create_attribute_qname, closure.var17_create_attribute_qname));
 								
 								pos++;
 								return true;
@@ -193,7 +193,7 @@ namespace XmlToDataSet
 							{
 								state = 17;
 								
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq630_seq_(closure.var2_create_attribute_qname, closure.var18_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq630_seq_(closure.var2_create_attribute_qname, closure.var18_create_attribute_qname));
 								
 								pos++;
 								return true;
@@ -202,7 +202,7 @@ namespace XmlToDataSet
 							{
 								state = 18;
 								
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq631_seq_(closure.var2_create_attribute_qname, closure.var19_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq631_seq_(closure.var2_create_attribute_qname, closure.var19_create_attribute_qname));
 								
 								pos++;
 								return true;
@@ -211,7 +211,7 @@ namespace XmlToDataSet
 							{
 								state = 19;
 								
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq632_seq_(closure.var2_create_attribute_qname, closure.var20_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq632_seq_(closure.var2_create_attribute_qname, closure.var20_create_attribute_qname));
 								
 								pos++;
 								return true;
@@ -220,7 +220,7 @@ namespace XmlToDataSet
 							{
 								state = 20;
 								
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq633_seq_(closure.var2_create_attribute_qname, closure.var21_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq633_seq_(closure.var2_create_attribute_qname, closure.var21_create_attribute_qname));
 								
 								pos++;
 								return true;
@@ -229,7 +229,7 @@ namespace XmlToDataSet
 							{
 								state = 21;
 								
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq634_seq_(closure.var2_create_attribute_qname, closure.var22_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq634_seq_(closure.var2_create_attribute_qname, closure.var22_create_attribute_qname));
 								
 								pos++;
 								return true;
@@ -238,7 +238,7 @@ namespace XmlToDataSet
 							{
 								state = 22;
 								
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq635_seq_(closure.var2_create_attribute_qname, closure.var23_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq635_seq_(closure.var2_create_attribute_qname, closure.var23_create_attribute_qname));
 								
 								pos++;
 								return true;
@@ -247,7 +247,7 @@ namespace XmlToDataSet
 							{
 								state = 23;
 								
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq636_seq_(closure.var2_create_attribute_qname, closure.var24_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq636_seq_(closure.var2_create_attribute_qname, closure.var24_create_attribute_qname));
 								
 								pos++;
 								return true;
@@ -256,7 +256,7 @@ namespace XmlToDataSet
 							{
 								state = 24;
 								
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq637_seq_(closure.var2_create_attribute_qname, closure.var25_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq637_seq_(closure.var2_create_attribute_qname, closure.var25_create_attribute_qname));
 								
 								pos++;
 								return true;
@@ -265,7 +265,7 @@ namespace XmlToDataSet
 							{
 								state = 25;
 								
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq638_seq_(closure.var2_create_attribute_qname, closure.var26_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq638_seq_(closure.var2_create_attribute_qname, closure.var26_create_attribute_qname));
 								
 								pos++;
 								return true;
@@ -274,7 +274,7 @@ namespace XmlToDataSet
 							{
 								state = 26;
 								
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq639_seq_(closure.var2_create_attribute_qname, closure.var27_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq639_seq_(closure.var2_create_attribute_qname, closure.var27_create_attribute_qname));
 								
 								pos++;
 								return true;
@@ -283,7 +283,7 @@ namespace XmlToDataSet
 							{
 								state = 27;
 								
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq640_seq_(closure.var2_create_attribute_qname, closure.var28_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq640_seq_(closure.var2_create_attribute_qname, closure.var28_create_attribute_qname));
 								
 								pos++;
 								return true;
@@ -292,7 +292,7 @@ namespace XmlToDataSet
 							{
 								state = 28;
 								
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq641_seq_(closure.var2_create_attribute_qname, closure.var29_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq641_seq_(closure.var2_create_attribute_qname, closure.var29_create_attribute_qname));
 								
 								pos++;
 								return true;
@@ -301,7 +301,7 @@ namespace XmlToDataSet
 							{
 								state = 29;
 								
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq642_seq_(closure.var2_create_attribute_qname, closure.var30_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq642_seq_(closure.var2_create_attribute_qname, closure.var30_create_attribute_qname));
 								
 								pos++;
 								return true;
@@ -310,7 +310,7 @@ namespace XmlToDataSet
 							{
 								state = 30;
 								
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq643_seq_(closure.var2_create_attribute_qname, closure.var31_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq643_seq_(closure.var2_create_attribute_qname, closure.var31_create_attribute_qname));
 								
 								pos++;
 								return true;
@@ -321,7 +321,7 @@ namespace XmlToDataSet
 								// row is yielded. The next call skips the loop and returns false.
 								state = 0;
 								
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq644_seq_(closure.var2_create_attribute_qname, closure.var32_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq644_seq_(closure.var2_create_attribute_qname, closure.var32_create_attribute_qname));
 								
 								pos++;
 								return true;

@@ -1,8 +1,8 @@
 using System;
 using System.Collections;
-using Dalnezo;
-using Dalnezo.Mapforce;
-using Dalnezo.Types;
+using Altova;
+using Altova.Mapforce;
+using Altova.Types;
 
 
 namespace XmlToDataSet

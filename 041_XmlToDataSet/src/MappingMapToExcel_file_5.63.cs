@@ -1,17 +1,17 @@
 namespace XmlToDataSet {
     using System.Collections.Generic;
-    using Dalnezo;
-    using Dalnezo.Functions;
-    using Dalnezo.Mapforce;
+    using Altova;
+    using Altova.Functions;
+    using Altova.Mapforce;
     using System.Xml.XPath;
     
     /// <summary>
     /// Provides the infrastructure to execute the conversions that were specified in the accompanying MapForce mapping document.
     /// </summary>
-    public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {
+    public partial class MappingMapToExcel_file_5 : Altova.TraceProvider {
     
         private partial class seq645_join : System.Collections.IEnumerable {
-            private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private partial class Enumerator : Altova.Mapforce.IMFEnumerator {
 
                 /// <summary>
                 /// Releases every inner filter enumerator and nulls each field. This makes a
@@ -19,65 +19,65 @@ namespace XmlToDataSet {
                 /// enumerators again.
                 /// </summary>
                 public void Dispose() {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                     var2_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var6_filter);
                     var6_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var8_filter);
                     var8_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var10_filter);
                     var10_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var12_filter);
                     var12_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var14_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var14_filter);
                     var14_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var16_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var16_filter);
                     var16_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var18_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var18_filter);
                     var18_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var20_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var20_filter);
                     var20_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var22_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var22_filter);
                     var22_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var24_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var24_filter);
                     var24_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var26_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var26_filter);
                     var26_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var28_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var28_filter);
                     var28_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var30_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var30_filter);
                     var30_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var32_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var32_filter);
                     var32_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var34_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var34_filter);
                     var34_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var36_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var36_filter);
                     var36_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var38_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var38_filter);
                     var38_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var40_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var40_filter);
                     var40_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var42_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var42_filter);
                     var42_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var44_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var44_filter);
                     var44_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var46_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var46_filter);
                     var46_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var48_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var48_filter);
                     var48_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var50_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var50_filter);
                     var50_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var52_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var52_filter);
                     var52_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var54_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var54_filter);
                     var54_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var56_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var56_filter);
                     var56_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var58_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var58_filter);
                     var58_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var60_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var60_filter);
                     var60_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var62_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var62_filter);
                     var62_filter = null;
                 }
             }
@@ -99,7 +99,7 @@ namespace XmlToDataSet {
                 return new XmlToDataSet.MappingMapToExcel_file_5.seq646_filter.Enumerator(this);
             }
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 private object current;
                 private int pos;
                 private XmlToDataSet.MappingMapToExcel_file_5.seq646_filter closure;
@@ -156,7 +156,7 @@ namespace XmlToDataSet {
                                     // Checks only the first ScheduleCG under each ITR5 for a
                                     // LongTermCapGain. If a later ScheduleCG has one but the first
                                     // does not, that ITR5 is skipped.
-                                    if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LongTermCapGain", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) var2_filter.Current))))) {
+                                    if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LongTermCapGain", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) var2_filter.Current))))) {
                                         current = var2_filter.Current;
                                         // Counts only the items that are yielded, so Position is
                                         // the 1-based index of Current within the filtered
@@ -173,7 +173,7 @@ namespace XmlToDataSet {
                                 // nulls the field. Because the field is null, a later Dispose call
                                 // passes null to MFEnumerator.Dispose and does not release the
                                 // enumerator a second time.
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                                Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                                 var2_filter = null;
                                 return false;
                         }
@@ -182,7 +182,7 @@ namespace XmlToDataSet {
                 }
 				
                 public void Dispose() {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                     var2_filter = null;
                 }
             }
@@ -203,7 +203,7 @@ namespace XmlToDataSet {
                 return new XmlToDataSet.MappingMapToExcel_file_5.seq647_filter.Enumerator(this);
             }
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 private object current;
                 private int pos;
                 private XmlToDataSet.MappingMapToExcel_file_5.seq647_filter closure;
@@ -243,11 +243,11 @@ namespace XmlToDataSet {
                                 // The ITR5 element is looked up in the ITR5 namespace, while every
                                 // schedule element is looked up in the Corpmaster namespace. Using
                                 // the wrong namespace would match nothing.
-                                var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                                 break;
                             case 2:
                                 while (var2_filter_elements_qname.MoveNext()) {
-                                    if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current))) {
+                                    if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current))) {
                                         current = var2_filter_elements_qname.Current;
                                         pos++;
                                         return true;
@@ -257,7 +257,7 @@ namespace XmlToDataSet {
                                 break;
                             case 3:
                                 state = 0;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                                 var2_filter_elements_qname = null;
                                 return false;
                         }
@@ -266,7 +266,7 @@ namespace XmlToDataSet {
                 }
 				
                 public void Dispose() {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                     var2_filter_elements_qname = null;
                 }
             }
@@ -277,11 +277,11 @@ namespace XmlToDataSet {
         /// construction time and read only when the third item is requested.
         /// </summary>
         private class seq648_seq_ : System.Collections.IEnumerable {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Types.QName var2_create_qname;
-            private Dalnezo.Mapforce.IMFNode var3_current;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Types.QName var2_create_qname;
+            private Altova.Mapforce.IMFNode var3_current;
 
-            public seq648_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+            public seq648_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_qname = var2_create_qname;
                 this.var3_current = var3_current;
@@ -291,7 +291,7 @@ namespace XmlToDataSet {
                 return new XmlToDataSet.MappingMapToExcel_file_5.seq648_seq_.Enumerator(this);
             }
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 private object current;
                 private int pos;
                 private XmlToDataSet.MappingMapToExcel_file_5.seq648_seq_ closure;
@@ -336,7 +336,7 @@ namespace XmlToDataSet {
                                 // Builds a fresh attribute on every enumeration instead of sharing
                                 // one instance. The name comes from the constructor and the value
                                 // is always "n".
-                                current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+                                current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
                                 pos++;
                                 return true;
                             case 3:
@@ -348,7 +348,7 @@ namespace XmlToDataSet {
                                 // negative amount cannot be represented as an unsigned long, and
                                 // an amount beyond double precision may lose digits on the way
                                 // back to text.
-                                current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("FullConsideration", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("OtherAssetNoProviso112", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LongTermCapGain", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))));
+                                current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("FullConsideration", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("OtherAssetNoProviso112", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LongTermCapGain", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))));
                                 pos++;
                                 return true;
                         }
@@ -375,7 +375,7 @@ namespace XmlToDataSet {
                 return new XmlToDataSet.MappingMapToExcel_file_5.seq649_filter.Enumerator(this);
             }
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 private object current;
                 private int pos;
                 private XmlToDataSet.MappingMapToExcel_file_5.seq649_filter closure;
@@ -415,7 +415,7 @@ namespace XmlToDataSet {
                                 break;
                             case 2:
                                 while (var2_filter.MoveNext()) {
-                                    if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LongTermCapGain", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) var2_filter.Current))))) {
+                                    if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LongTermCapGain", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) var2_filter.Current))))) {
                                         current = var2_filter.Current;
                                         pos++;
                                         return true;
@@ -425,7 +425,7 @@ namespace XmlToDataSet {
                                 break;
                             case 3:
                                 state = 0;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                                Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                                 var2_filter = null;
                                 return false;
                         }
@@ -434,7 +434,7 @@ namespace XmlToDataSet {
                 }
 				
                 public void Dispose() {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                     var2_filter = null;
                 }
             }
@@ -451,7 +451,7 @@ namespace XmlToDataSet {
                 return new XmlToDataSet.MappingMapToExcel_file_5.seq650_filter.Enumerator(this);
             }
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 private object current;
                 private int pos;
                 private XmlToDataSet.MappingMapToExcel_file_5.seq650_filter closure;
@@ -487,11 +487,11 @@ namespace XmlToDataSet {
                         switch (state) {
                             case 1:
                                 state = 2;
-                                var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                                 break;
                             case 2:
                                 while (var2_filter_elements_qname.MoveNext()) {
-                                    if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current))) {
+                                    if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current))) {
                                         current = var2_filter_elements_qname.Current;
                                         pos++;
                                         return true;
@@ -501,7 +501,7 @@ namespace XmlToDataSet {
                                 break;
                             case 3:
                                 state = 0;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                                 var2_filter_elements_qname = null;
                                 return false;
                         }
@@ -510,18 +510,18 @@ namespace XmlToDataSet {
                 }
 				
                 public void Dispose() {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                     var2_filter_elements_qname = null;
                 }
             }
         }
         
         private class seq651_seq_ : System.Collections.IEnumerable {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Types.QName var2_create_qname;
-            private Dalnezo.Mapforce.IMFNode var3_current;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Types.QName var2_create_qname;
+            private Altova.Mapforce.IMFNode var3_current;
 
-            public seq651_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+            public seq651_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_qname = var2_create_qname;
                 this.var3_current = var3_current;
@@ -531,7 +531,7 @@ namespace XmlToDataSet {
                 return new XmlToDataSet.MappingMapToExcel_file_5.seq651_seq_.Enumerator(this);
             }
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 private object current;
                 private int pos;
                 private XmlToDataSet.MappingMapToExcel_file_5.seq651_seq_ closure;
@@ -571,7 +571,7 @@ namespace XmlToDataSet {
                                 return true;
                             case 2:
                                 state = 3;
-                                current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+                                current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
                                 pos++;
                                 return true;
                             case 3:
@@ -582,7 +582,7 @@ namespace XmlToDataSet {
                                 // emitted as "250000". The element name is matched exactly as
                                 // spelled, so changing the spelling would stop it from matching
                                 // the source XML.
-                                current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AquisitCostIndexed", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductSec48", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("OtherAssetNoProviso112", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LongTermCapGain", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
+                                current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AquisitCostIndexed", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductSec48", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("OtherAssetNoProviso112", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LongTermCapGain", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
                                 pos++;
                                 return true;
                         }
@@ -606,7 +606,7 @@ namespace XmlToDataSet {
                 return new XmlToDataSet.MappingMapToExcel_file_5.seq652_filter.Enumerator(this);
             }
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 private object current;
                 private int pos;
                 private XmlToDataSet.MappingMapToExcel_file_5.seq652_filter closure;
@@ -646,7 +646,7 @@ namespace XmlToDataSet {
                                 break;
                             case 2:
                                 while (var2_filter.MoveNext()) {
-                                    if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LongTermCapGain", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) var2_filter.Current))))) {
+                                    if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LongTermCapGain", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) var2_filter.Current))))) {
                                         current = var2_filter.Current;
                                         pos++;
                                         return true;
@@ -656,7 +656,7 @@ namespace XmlToDataSet {
                                 break;
                             case 3:
                                 state = 0;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                                Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                                 var2_filter = null;
                                 return false;
                         }
@@ -665,7 +665,7 @@ namespace XmlToDataSet {
                 }
 				
                 public void Dispose() {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                     var2_filter = null;
                 }
             }
@@ -682,7 +682,7 @@ namespace XmlToDataSet {
                 return new XmlToDataSet.MappingMapToExcel_file_5.seq653_filter.Enumerator(this);
             }
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 private object current;
                 private int pos;
                 private XmlToDataSet.MappingMapToExcel_file_5.seq653_filter closure;
@@ -718,11 +718,11 @@ namespace XmlToDataSet {
                         switch (state) {
                             case 1:
                                 state = 2;
-                                var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                                 break;
                             case 2:
                                 while (var2_filter_elements_qname.MoveNext()) {
-                                    if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current))) {
+                                    if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current))) {
                                         current = var2_filter_elements_qname.Current;
                                         pos++;
                                         return true;
@@ -732,7 +732,7 @@ namespace XmlToDataSet {
                                 break;
                             case 3:
                                 state = 0;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                                 var2_filter_elements_qname = null;
                                 return false;
                         }
@@ -741,18 +741,18 @@ namespace XmlToDataSet {
                 }
 				
                 public void Dispose() {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                     var2_filter_elements_qname = null;
                 }
             }
         }
         
         private class seq654_seq_ : System.Collections.IEnumerable {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Types.QName var2_create_qname;
-            private Dalnezo.Mapforce.IMFNode var3_current;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Types.QName var2_create_qname;
+            private Altova.Mapforce.IMFNode var3_current;
 
-            public seq654_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+            public seq654_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_qname = var2_create_qname;
                 this.var3_current = var3_current;
@@ -762,7 +762,7 @@ namespace XmlToDataSet {
                 return new XmlToDataSet.MappingMapToExcel_file_5.seq654_seq_.Enumerator(this);
             }
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 private object current;
                 private int pos;
                 private XmlToDataSet.MappingMapToExcel_file_5.seq654_seq_ closure;
@@ -802,7 +802,7 @@ namespace XmlToDataSet {
                                 return true;
                             case 2:
                                 state = 3;
-                                current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+                                current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
                                 pos++;
                                 return true;
                             case 3:
@@ -810,7 +810,7 @@ namespace XmlToDataSet {
                                 // Emits ImproveCostIndexed from the same DeductSec48 branch, using
                                 // the same integer truncation and unsigned round trip. Only the
                                 // first match at each level of the path is read.
-                                current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ImproveCostIndexed", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductSec48", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("OtherAssetNoProviso112", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LongTermCapGain", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
+                                current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ImproveCostIndexed", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductSec48", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("OtherAssetNoProviso112", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LongTermCapGain", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
                                 pos++;
                                 return true;
                         }
@@ -834,7 +834,7 @@ namespace XmlToDataSet {
                 return new XmlToDataSet.MappingMapToExcel_file_5.seq655_filter.Enumerator(this);
             }
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 private object current;
                 private int pos;
                 private XmlToDataSet.MappingMapToExcel_file_5.seq655_filter closure;
@@ -873,7 +873,7 @@ namespace XmlToDataSet {
                                 break;
                             case 2:
                                 while (var2_filter.MoveNext()) {
-                                    if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LongTermCapGain", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) var2_filter.Current))))) {
+                                    if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LongTermCapGain", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) var2_filter.Current))))) {
                                         current = var2_filter.Current;
                                         pos++;
                                         return true;
@@ -883,7 +883,7 @@ namespace XmlToDataSet {
                                 break;
                             case 3:
                                 state = 0;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                                Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                                 var2_filter = null;
                                 return false;
                         }
@@ -892,7 +892,7 @@ namespace XmlToDataSet {
                 }
 				
                 public void Dispose() {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                     var2_filter = null;
                 }
             }
@@ -909,7 +909,7 @@ namespace XmlToDataSet {
                 return new XmlToDataSet.MappingMapToExcel_file_5.seq656_filter.Enumerator(this);
             }
 
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator {
                 private object current;
                 private int pos;
                 private XmlToDataSet.MappingMapToExcel_file_5.seq656_filter closure;

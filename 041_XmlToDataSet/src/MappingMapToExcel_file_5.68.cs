@@ -4,16 +4,16 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Xml.Schema;
 
-using Dalnezo.Mapforce;
-using CoreFunctions = Dalnezo.Functions.Core;
+using Altova.Mapforce;
+using CoreFunctions = Altova.Functions.Core;
 namespace XmlToDataSet {
-	public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {
+	public partial class MappingMapToExcel_file_5 : Altova.TraceProvider {
 		private partial class seq712_seq_ : IEnumerable {
 			/// <summary>
 			/// Holds the inputs for one output row: an attribute node that comes first, the name
 			/// used for the marker attribute, and the return element the amount is read from.
 			/// </summary>
-			public seq712_seq_(IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, IMFNode var3_current) {
+			public seq712_seq_(IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
@@ -88,7 +88,7 @@ namespace XmlToDataSet {
 								// cannot survive the unsigned long step, and a missing or
 								// non-numeric element fails in the parse rather than yielding an
 								// empty cell.
-								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("Up16Of6To15Of9", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("DateRange", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("Long-Term", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("AccruOrRecOfCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)closure.var3_current)))))))))))))))));
+								current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("Up16Of6To15Of9", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("DateRange", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("Long-Term", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("AccruOrRecOfCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)closure.var3_current)))))))))))))))));
 								pos++;
 								return true;
 							}
@@ -270,10 +270,10 @@ namespace XmlToDataSet {
 
 		private class seq715_seq_ : IEnumerable {
 			private IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
+			private Altova.Types.QName var2_create_qname;
 			private IMFNode var3_current;
 
-			public seq715_seq_(IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, IMFNode var3_current) {
+			public seq715_seq_(IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
@@ -332,7 +332,7 @@ namespace XmlToDataSet {
 								// Same conversion chain as the other schedule rows, reading the
 								// Up16Of9To15Of12 bucket instead; text that is not a plain decimal
 								// number, or a negative one, does not reach the output as written.
-								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("Up16Of9To15Of12", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("DateRange", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("Long-Term", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("AccruOrRecOfCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)closure.var3_current)))))))))))))))));
+								current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("Up16Of9To15Of12", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("DateRange", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("Long-Term", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("AccruOrRecOfCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)closure.var3_current)))))))))))))))));
 								pos++;
 								return true;
 							}
@@ -496,10 +496,10 @@ namespace XmlToDataSet {
 
 		private class seq718_seq_ : IEnumerable {
 			private IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
+			private Altova.Types.QName var2_create_qname;
 			private IMFNode var3_current;
 
-			public seq718_seq_(IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, IMFNode var3_current) {
+			public seq718_seq_(IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
@@ -559,7 +559,7 @@ namespace XmlToDataSet {
 								// only the leaf element name differs between these three row
 								// builders, so a change to the chain has to be made in each of
 								// them.
-								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("Up16Of12To15Of3", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("DateRange", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("Long-Term", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("AccruOrRecOfCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)closure.var3_current)))))))))))))))));
+								current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("Up16Of12To15Of3", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("DateRange", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("Long-Term", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("AccruOrRecOfCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)closure.var3_current)))))))))))))))));
 								pos++;
 								return true;
 							}
@@ -727,10 +727,10 @@ namespace XmlToDataSet {
 
 		private class seq721_seq_ : IEnumerable {
 			private IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
+			private Altova.Types.QName var2_create_qname;
 			private IMFNode var3_current;
 
-			public seq721_seq_(IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, IMFNode var3_current) {
+			public seq721_seq_(IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
@@ -790,7 +790,7 @@ namespace XmlToDataSet {
 								// LongTermCapGain, not the date-range buckets, and it uses the
 								// same whole-number conversion, so fractional parts are dropped
 								// here too.
-								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("FullConsideration", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("CapGainSlumpSale", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("LongTermCapGain", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)closure.var3_current)))))))))))))));
+								current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("FullConsideration", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("CapGainSlumpSale", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("LongTermCapGain", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)closure.var3_current)))))))))))))));
 								pos++;
 								return true;
 							}

@@ -3,19 +3,19 @@ using System.Xml.Schema;
 using System.Xml.Serialization;
 using System.Collections.Generic;
 using System.Xml.XPath;
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 
 namespace XmlToDataSet {
    /// <summary>
    /// Mapping MapToExcel_file_5.
    /// </summary>
-   public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {
+   public partial class MappingMapToExcel_file_5 : Altova.TraceProvider {
       private partial class seq48_seq_ : System.Collections.IEnumerable {
          /// <summary>
          /// Both attribute nodes are stored by reference and yielded as given. A null argument is
          /// yielded as a null Current, with no check here.
          /// </summary>
-         public seq48_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+         public seq48_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
             this.var1_create_attribute_qname = var1_create_attribute_qname;
             this.var2_create_attribute_qname = var2_create_attribute_qname;
          }
@@ -28,7 +28,7 @@ namespace XmlToDataSet {
             return new Enumerator(this);
          }
          
-         private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+         private class Enumerator : Altova.Mapforce.IMFEnumerator {
             private object current;
             /// <summary>
             /// The state starts at 1 so the first MoveNext yields the first attribute node. State 0
@@ -110,10 +110,10 @@ namespace XmlToDataSet {
       /// string differs.
       /// </summary>
       private class seq49_seq_ : System.Collections.IEnumerable {
-         private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-         private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+         private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+         private Altova.Mapforce.IMFNode var2_create_attribute_qname;
          
-         public seq49_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+         public seq49_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
             this.var1_create_attribute_qname = var1_create_attribute_qname;
             this.var2_create_attribute_qname = var2_create_attribute_qname;
          }
@@ -122,7 +122,7 @@ namespace XmlToDataSet {
             return new Enumerator(this);
          }
          
-         private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+         private class Enumerator : Altova.Mapforce.IMFEnumerator {
             private object current;
             private int state = 1;
             private int pos;
@@ -188,10 +188,10 @@ namespace XmlToDataSet {
       /// string.
       /// </summary>
       private class seq50_seq_ : System.Collections.IEnumerable {
-         private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-         private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+         private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+         private Altova.Mapforce.IMFNode var2_create_attribute_qname;
          
-         public seq50_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+         public seq50_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
             this.var1_create_attribute_qname = var1_create_attribute_qname;
             this.var2_create_attribute_qname = var2_create_attribute_qname;
          }
@@ -200,7 +200,7 @@ namespace XmlToDataSet {
             return new Enumerator(this);
          }
          
-         private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+         private class Enumerator : Altova.Mapforce.IMFEnumerator {
             private object current;
             private int state = 1;
             private int pos;
@@ -262,10 +262,10 @@ namespace XmlToDataSet {
       /// string.
       /// </summary>
       private class seq51_seq_ : System.Collections.IEnumerable {
-         private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-         private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+         private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+         private Altova.Mapforce.IMFNode var2_create_attribute_qname;
          
-         public seq51_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+         public seq51_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
             this.var1_create_attribute_qname = var1_create_attribute_qname;
             this.var2_create_attribute_qname = var2_create_attribute_qname;
          }
@@ -274,7 +274,7 @@ namespace XmlToDataSet {
             return new Enumerator(this);
          }
          
-         private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+         private class Enumerator : Altova.Mapforce.IMFEnumerator {
             private object current;
             private int state = 1;
             private int pos;
@@ -344,39 +344,39 @@ namespace XmlToDataSet {
          /// The two QName fields are kept beside the attribute nodes, so each enumerator reads them
          /// from this closure.
          /// </summary>
-         private Dalnezo.Types.QName var3_create_qname;
-         private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-         private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-         private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-         private Dalnezo.Types.QName var8_create_qname;
-         private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-         private Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-         private Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-         private Dalnezo.Mapforce.IMFNode var16_create_attribute_qname;
-         private Dalnezo.Mapforce.IMFNode var18_create_attribute_qname;
-         private Dalnezo.Mapforce.IMFNode var20_create_attribute_qname;
-         private Dalnezo.Mapforce.IMFNode var22_create_attribute_qname;
-         private Dalnezo.Mapforce.IMFNode var24_create_attribute_qname;
-         private Dalnezo.Mapforce.IMFNode var26_create_attribute_qname;
-         private Dalnezo.Mapforce.IMFNode var28_create_attribute_qname;
-         private Dalnezo.Mapforce.IMFNode var30_create_attribute_qname;
-         private Dalnezo.Mapforce.IMFNode var32_create_attribute_qname;
-         private Dalnezo.Mapforce.IMFNode var34_create_attribute_qname;
-         private Dalnezo.Mapforce.IMFNode var36_create_attribute_qname;
-         private Dalnezo.Mapforce.IMFNode var38_create_attribute_qname;
-         private Dalnezo.Mapforce.IMFNode var40_create_attribute_qname;
-         private Dalnezo.Mapforce.IMFNode var42_create_attribute_qname;
-         private Dalnezo.Mapforce.IMFNode var44_create_attribute_qname;
-         private Dalnezo.Mapforce.IMFNode var46_create_attribute_qname;
-         private Dalnezo.Mapforce.IMFNode var48_create_attribute_qname;
-         private Dalnezo.Mapforce.IMFNode var50_create_attribute_qname;
+         private Altova.Types.QName var3_create_qname;
+         private Altova.Mapforce.IMFNode var4_create_attribute_qname;
+         private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+         private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+         private Altova.Types.QName var8_create_qname;
+         private Altova.Mapforce.IMFNode var10_create_attribute_qname;
+         private Altova.Mapforce.IMFNode var12_create_attribute_qname;
+         private Altova.Mapforce.IMFNode var14_create_attribute_qname;
+         private Altova.Mapforce.IMFNode var16_create_attribute_qname;
+         private Altova.Mapforce.IMFNode var18_create_attribute_qname;
+         private Altova.Mapforce.IMFNode var20_create_attribute_qname;
+         private Altova.Mapforce.IMFNode var22_create_attribute_qname;
+         private Altova.Mapforce.IMFNode var24_create_attribute_qname;
+         private Altova.Mapforce.IMFNode var26_create_attribute_qname;
+         private Altova.Mapforce.IMFNode var28_create_attribute_qname;
+         private Altova.Mapforce.IMFNode var30_create_attribute_qname;
+         private Altova.Mapforce.IMFNode var32_create_attribute_qname;
+         private Altova.Mapforce.IMFNode var34_create_attribute_qname;
+         private Altova.Mapforce.IMFNode var36_create_attribute_qname;
+         private Altova.Mapforce.IMFNode var38_create_attribute_qname;
+         private Altova.Mapforce.IMFNode var40_create_attribute_qname;
+         private Altova.Mapforce.IMFNode var42_create_attribute_qname;
+         private Altova.Mapforce.IMFNode var44_create_attribute_qname;
+         private Altova.Mapforce.IMFNode var46_create_attribute_qname;
+         private Altova.Mapforce.IMFNode var48_create_attribute_qname;
+         private Altova.Mapforce.IMFNode var50_create_attribute_qname;
          
          /// <summary>
          /// All of these values are held by reference for the lifetime of the sequence. Each
          /// enumerator reads them through its closure, so any node passed here is shared by every
          /// pass over the sequence.
          /// </summary>
-         public seq52_join(System.Collections.IEnumerable var1_filter_elements_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Types.QName var8_create_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, Dalnezo.Mapforce.IMFNode var16_create_attribute_qname, Dalnezo.Mapforce.IMFNode var18_create_attribute_qname, Dalnezo.Mapforce.IMFNode var20_create_attribute_qname, Dalnezo.Mapforce.IMFNode var22_create_attribute_qname, Dalnezo.Mapforce.IMFNode var24_create_attribute_qname, Dalnezo.Mapforce.IMFNode var26_create_attribute_qname, Dalnezo.Mapforce.IMFNode var28_create_attribute_qname, Dalnezo.Mapforce.IMFNode var30_create_attribute_qname, Dalnezo.Mapforce.IMFNode var32_create_attribute_qname, Dalnezo.Mapforce.IMFNode var34_create_attribute_qname, Dalnezo.Mapforce.IMFNode var36_create_attribute_qname, Dalnezo.Mapforce.IMFNode var38_create_attribute_qname, Dalnezo.Mapforce.IMFNode var40_create_attribute_qname, Dalnezo.Mapforce.IMFNode var42_create_attribute_qname, Dalnezo.Mapforce.IMFNode var44_create_attribute_qname, Dalnezo.Mapforce.IMFNode var46_create_attribute_qname, Dalnezo.Mapforce.IMFNode var48_create_attribute_qname, Dalnezo.Mapforce.IMFNode var50_create_attribute_qname) {
+         public seq52_join(System.Collections.IEnumerable var1_filter_elements_qname, Altova.Types.QName var3_create_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Types.QName var8_create_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var12_create_attribute_qname, Altova.Mapforce.IMFNode var14_create_attribute_qname, Altova.Mapforce.IMFNode var16_create_attribute_qname, Altova.Mapforce.IMFNode var18_create_attribute_qname, Altova.Mapforce.IMFNode var20_create_attribute_qname, Altova.Mapforce.IMFNode var22_create_attribute_qname, Altova.Mapforce.IMFNode var24_create_attribute_qname, Altova.Mapforce.IMFNode var26_create_attribute_qname, Altova.Mapforce.IMFNode var28_create_attribute_qname, Altova.Mapforce.IMFNode var30_create_attribute_qname, Altova.Mapforce.IMFNode var32_create_attribute_qname, Altova.Mapforce.IMFNode var34_create_attribute_qname, Altova.Mapforce.IMFNode var36_create_attribute_qname, Altova.Mapforce.IMFNode var38_create_attribute_qname, Altova.Mapforce.IMFNode var40_create_attribute_qname, Altova.Mapforce.IMFNode var42_create_attribute_qname, Altova.Mapforce.IMFNode var44_create_attribute_qname, Altova.Mapforce.IMFNode var46_create_attribute_qname, Altova.Mapforce.IMFNode var48_create_attribute_qname, Altova.Mapforce.IMFNode var50_create_attribute_qname) {
             this.var1_filter_elements_qname = var1_filter_elements_qname;
             this.var3_create_qname = var3_create_qname;
             this.var4_create_attribute_qname = var4_create_attribute_qname;
@@ -414,7 +414,7 @@ namespace XmlToDataSet {
             return new Enumerator(this);
          }
          
-         private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+         private partial class Enumerator : Altova.Mapforce.IMFEnumerator {
             private object current;
             /// <summary>
             /// The state starts at 1, which is the first step of the join. State 0 means no more

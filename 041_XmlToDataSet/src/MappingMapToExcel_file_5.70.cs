@@ -1,15 +1,15 @@
 using System.Collections;
 using System.Web;
 using System.Xml.XPath;
-using Dalnezo;
-using Dalnezo.Types;
-using Dalnezo.Mapforce;
-using Dalnezo.Functions;
-using Functions = Dalnezo.Functions;
+using Altova;
+using Altova.Types;
+using Altova.Mapforce;
+using Altova.Functions;
+using Functions = Altova.Functions;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {
+	public partial class MappingMapToExcel_file_5 : Altova.TraceProvider {
         partial class seq753_filter : System.Collections.IEnumerable {
 			partial class Enumerator : IMFEnumerator {
 				/// <summary>

@@ -1,12 +1,12 @@
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_5 : Altova.TraceProvider
 	{
 		private partial class seq765_filter : System.Collections.IEnumerable
 		{
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				/// <summary>
 				/// State 1 starts the walk, 2 steps through candidates, 3 cleans up, and 0 is
@@ -49,7 +49,7 @@ namespace XmlToDataSet
 							// Only the first node of the source sequence is searched, so any later
 							// document roots are ignored; ITR5 children are matched in the ITR5
 							// namespace, not the Corpmaster one.
-							var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							break;
 
 						case 2:
@@ -61,7 +61,7 @@ namespace XmlToDataSet
 							// An ITR5 element passes only if it has at least one ScheduleOS child.
 							// Elements without one are skipped without advancing pos, so Position
 							// counts only matches.
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleOS", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)var2_filter_elements_qname.Current)))
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleOS", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)var2_filter_elements_qname.Current)))
 							{
 								current = var2_filter_elements_qname.Current;
 								pos++;
@@ -74,7 +74,7 @@ namespace XmlToDataSet
 						// open.
 						case 3:
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 							var2_filter_elements_qname = null;
 							return false;
 
@@ -85,7 +85,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -98,11 +98,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq766_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Types.QName var2_create_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Types.QName var2_create_qname;
+			Altova.Mapforce.IMFNode var3_current;
 
-			public seq766_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq766_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -114,7 +114,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -163,7 +163,7 @@ namespace XmlToDataSet
 							state = 3;
 							// The "n" attribute is what marks the cell as numeric. A new attribute
 							// node is made on every pass, so each cell gets its own.
-							current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+							current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 							pos++;
 							return true;
 
@@ -175,7 +175,7 @@ namespace XmlToDataSet
 							// signed long and back, then written out via double. For example,
 							// "1500" comes out as the double form of 1500. Because a signed long
 							// is used, a negative amount can pass through here.
-							current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.LongToDecimal(Dalnezo.CoreTypes.DecimalToLong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("WinLottRacePuzz", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleOS", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))));
+							current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.LongToDecimal(Altova.CoreTypes.DecimalToLong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("WinLottRacePuzz", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleOS", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))));
 							pos++;
 							return true;
 
@@ -213,7 +213,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -264,7 +264,7 @@ namespace XmlToDataSet
 							}
 							// Only the first ScheduleOS is inspected. An IncFromOwnHorse under a
 							// later ScheduleOS does not make the element pass.
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncFromOwnHorse", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleOS", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncFromOwnHorse", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleOS", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))
 							{
 								current = var2_filter.Current;
 								pos++;
@@ -274,7 +274,7 @@ namespace XmlToDataSet
 
 						case 3:
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 							var2_filter = null;
 							return false;
 
@@ -285,7 +285,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -309,7 +309,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -347,7 +347,7 @@ namespace XmlToDataSet
 						{
 						case 1:
 							state = 2;
-							var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							break;
 
 						case 2:
@@ -356,7 +356,7 @@ namespace XmlToDataSet
 								state = 3;
 								break;
 							}
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleOS", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)var2_filter_elements_qname.Current)))
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleOS", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)var2_filter_elements_qname.Current)))
 							{
 								current = var2_filter_elements_qname.Current;
 								pos++;
@@ -366,7 +366,7 @@ namespace XmlToDataSet
 
 						case 3:
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 							var2_filter_elements_qname = null;
 							return false;
 
@@ -377,7 +377,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -389,11 +389,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq769_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Types.QName var2_create_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Types.QName var2_create_qname;
+			Altova.Mapforce.IMFNode var3_current;
 
-			public seq769_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq769_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -405,7 +405,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -448,7 +448,7 @@ namespace XmlToDataSet
 
 						case 2:
 							state = 3;
-							current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+							current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 							pos++;
 							return true;
 
@@ -458,7 +458,7 @@ namespace XmlToDataSet
 							// long cannot hold a negative number, so unlike the lottery and
 							// chargeable-total paths, this one does not carry negative amounts.
 							// For example, "2500" comes out as the double form of 2500.
-							current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Receipts", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncFromOwnHorse", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleOS", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))));
+							current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Receipts", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncFromOwnHorse", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleOS", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))));
 							pos++;
 							return true;
 
@@ -491,7 +491,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -542,7 +542,7 @@ namespace XmlToDataSet
 							}
 							// The gate here must match the path read in seq772_seq_; otherwise
 							// First could be applied to an empty sequence.
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncFromOwnHorse", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleOS", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncFromOwnHorse", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleOS", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))
 							{
 								current = var2_filter.Current;
 								pos++;
@@ -552,7 +552,7 @@ namespace XmlToDataSet
 
 						case 3:
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 							var2_filter = null;
 							return false;
 
@@ -563,7 +563,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -586,7 +586,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -624,7 +624,7 @@ namespace XmlToDataSet
 						{
 						case 1:
 							state = 2;
-							var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							break;
 
 						case 2:
@@ -633,7 +633,7 @@ namespace XmlToDataSet
 								state = 3;
 								break;
 							}
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleOS", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)var2_filter_elements_qname.Current)))
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleOS", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)var2_filter_elements_qname.Current)))
 							{
 								current = var2_filter_elements_qname.Current;
 								pos++;
@@ -643,7 +643,7 @@ namespace XmlToDataSet
 
 						case 3:
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 							var2_filter_elements_qname = null;
 							return false;
 
@@ -654,7 +654,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -666,11 +666,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq772_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Types.QName var2_create_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Types.QName var2_create_qname;
+			Altova.Mapforce.IMFNode var3_current;
 
-			public seq772_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq772_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -682,7 +682,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -725,7 +725,7 @@ namespace XmlToDataSet
 
 						case 2:
 							state = 3;
-							current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+							current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 							pos++;
 							return true;
 
@@ -733,7 +733,7 @@ namespace XmlToDataSet
 							state = 0;
 							// Also goes through an unsigned long, so only non-negative deduction
 							// amounts fit this conversion.
-							current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductSec57", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncFromOwnHorse", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleOS", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))));
+							current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductSec57", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncFromOwnHorse", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleOS", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))));
 							pos++;
 							return true;
 
@@ -766,7 +766,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -804,7 +804,7 @@ namespace XmlToDataSet
 						{
 						case 1:
 							state = 2;
-							var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							break;
 
 						case 2:
@@ -813,7 +813,7 @@ namespace XmlToDataSet
 								state = 3;
 								break;
 							}
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleOS", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)var2_filter_elements_qname.Current)))
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleOS", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)var2_filter_elements_qname.Current)))
 							{
 								current = var2_filter_elements_qname.Current;
 								pos++;
@@ -823,7 +823,7 @@ namespace XmlToDataSet
 
 						case 3:
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 							var2_filter_elements_qname = null;
 							return false;
 
@@ -834,7 +834,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -845,11 +845,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq774_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Types.QName var2_create_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Types.QName var2_create_qname;
+			Altova.Mapforce.IMFNode var3_current;
 
-			public seq774_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq774_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -861,7 +861,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -904,7 +904,7 @@ namespace XmlToDataSet
 
 						case 2:
 							state = 3;
-							current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+							current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 							pos++;
 							return true;
 
@@ -912,7 +912,7 @@ namespace XmlToDataSet
 							state = 0;
 							// Uses a signed long, so a negative chargeable total can pass through.
 							// For example, "-300" yields the double form of -300.
-							current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.LongToDecimal(Dalnezo.CoreTypes.DecimalToLong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncChargeableFrmOthSrc", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleOS", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))));
+							current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.LongToDecimal(Altova.CoreTypes.DecimalToLong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncChargeableFrmOthSrc", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleOS", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))));
 							pos++;
 							return true;
 
@@ -933,64 +933,64 @@ namespace XmlToDataSet
             /// These captured values are created by the caller and handed in. The fields only hold
             /// references for later enumeration.
             /// </summary>
-            Dalnezo.Types.QName var1_create_qname;
-            Dalnezo.Mapforce.IMFNode var2_create_element_qname;
-            Dalnezo.Types.QName var3_create_qname;
-            Dalnezo.Types.QName var4_create_qname;
-            Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var16_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var18_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var20_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var21_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var22_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var23_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var24_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var25_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var26_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var27_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var28_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var29_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var30_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var31_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var32_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var33_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var34_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var35_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var36_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var37_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var38_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var39_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var40_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var41_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var42_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var43_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var44_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var45_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var46_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var47_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var48_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var49_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var50_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var51_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var52_create_attribute_qname;
+            Altova.Types.QName var1_create_qname;
+            Altova.Mapforce.IMFNode var2_create_element_qname;
+            Altova.Types.QName var3_create_qname;
+            Altova.Types.QName var4_create_qname;
+            Altova.Mapforce.IMFNode var5_create_attribute_qname;
+            Altova.Mapforce.IMFNode var6_create_attribute_qname;
+            Altova.Mapforce.IMFNode var7_create_attribute_qname;
+            Altova.Mapforce.IMFNode var8_create_attribute_qname;
+            Altova.Mapforce.IMFNode var9_create_attribute_qname;
+            Altova.Mapforce.IMFNode var10_create_attribute_qname;
+            Altova.Mapforce.IMFNode var11_create_attribute_qname;
+            Altova.Mapforce.IMFNode var12_create_attribute_qname;
+            Altova.Mapforce.IMFNode var13_create_attribute_qname;
+            Altova.Mapforce.IMFNode var14_create_attribute_qname;
+            Altova.Mapforce.IMFNode var15_create_attribute_qname;
+            Altova.Mapforce.IMFNode var16_create_attribute_qname;
+            Altova.Mapforce.IMFNode var17_create_attribute_qname;
+            Altova.Mapforce.IMFNode var18_create_attribute_qname;
+            Altova.Mapforce.IMFNode var19_create_attribute_qname;
+            Altova.Mapforce.IMFNode var20_create_attribute_qname;
+            Altova.Mapforce.IMFNode var21_create_attribute_qname;
+            Altova.Mapforce.IMFNode var22_create_attribute_qname;
+            Altova.Mapforce.IMFNode var23_create_attribute_qname;
+            Altova.Mapforce.IMFNode var24_create_attribute_qname;
+            Altova.Mapforce.IMFNode var25_create_attribute_qname;
+            Altova.Mapforce.IMFNode var26_create_attribute_qname;
+            Altova.Mapforce.IMFNode var27_create_attribute_qname;
+            Altova.Mapforce.IMFNode var28_create_attribute_qname;
+            Altova.Mapforce.IMFNode var29_create_attribute_qname;
+            Altova.Mapforce.IMFNode var30_create_attribute_qname;
+            Altova.Mapforce.IMFNode var31_create_attribute_qname;
+            Altova.Mapforce.IMFNode var32_create_attribute_qname;
+            Altova.Mapforce.IMFNode var33_create_attribute_qname;
+            Altova.Mapforce.IMFNode var34_create_attribute_qname;
+            Altova.Mapforce.IMFNode var35_create_attribute_qname;
+            Altova.Mapforce.IMFNode var36_create_attribute_qname;
+            Altova.Mapforce.IMFNode var37_create_attribute_qname;
+            Altova.Mapforce.IMFNode var38_create_attribute_qname;
+            Altova.Mapforce.IMFNode var39_create_attribute_qname;
+            Altova.Mapforce.IMFNode var40_create_attribute_qname;
+            Altova.Mapforce.IMFNode var41_create_attribute_qname;
+            Altova.Mapforce.IMFNode var42_create_attribute_qname;
+            Altova.Mapforce.IMFNode var43_create_attribute_qname;
+            Altova.Mapforce.IMFNode var44_create_attribute_qname;
+            Altova.Mapforce.IMFNode var45_create_attribute_qname;
+            Altova.Mapforce.IMFNode var46_create_attribute_qname;
+            Altova.Mapforce.IMFNode var47_create_attribute_qname;
+            Altova.Mapforce.IMFNode var48_create_attribute_qname;
+            Altova.Mapforce.IMFNode var49_create_attribute_qname;
+            Altova.Mapforce.IMFNode var50_create_attribute_qname;
+            Altova.Mapforce.IMFNode var51_create_attribute_qname;
+            Altova.Mapforce.IMFNode var52_create_attribute_qname;
             /// <summary>
             /// Source sequence the filters are built from. As with the filters above, only its
             /// first node is looked at.
             /// </summary>
             System.Collections.IEnumerable var53_filter_elements_qname;
-            Dalnezo.Types.QName var54_create_qname;
+            Altova.Types.QName var54_create_qname;
         }
     }
 }

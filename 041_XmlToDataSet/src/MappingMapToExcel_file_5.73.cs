@@ -2,10 +2,10 @@ using System.Collections;
 
 namespace XmlToDataSet {
 	// generated from mapping: MapToExcel_file
-	public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {
+	public partial class MappingMapToExcel_file_5 : Altova.TraceProvider {
 		
 		private partial class seq776_seq_ : IEnumerable {
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator {
 				
 				/// <summary>
 				/// Steps through 47 header cells in a fixed order, one per call. The state value
@@ -22,7 +22,7 @@ namespace XmlToDataSet {
 					// First cell: every cell uses var1 as its element name and var2 as its first
 					// attribute. Only the second attribute and the label change from cell to cell.
 					// This one takes var3 and gets its label from seq777.
-					current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq777_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
+					current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq777_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
 					pos++;
 					return true;
 							case 2:
@@ -30,230 +30,230 @@ namespace XmlToDataSet {
 					// The pattern from here on is that case k builds seq(776+k) with var(k+2). For
 					// example, case 2 pairs seq778 with var4. Keeping that pairing is what keeps
 					// each label next to its own attribute.
-					current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq778_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
+					current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq778_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
 					pos++;
 					return true;
 							case 3:
 							    state = 4;
 					// Case 3 pairs seq779 with var5. Moving a case or renumbering a state moves
 					// the cell to another column of the row.
-					current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq779_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
+					current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq779_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
 					pos++;
 					return true;
 							case 4:
 							    state = 5;
-					current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq780_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
+					current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq780_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
 					pos++;
 					return true;
 							case 5:
 							    state = 6;
 					// Case 5 pairs seq781 with var7. After this call, Position reads 5.
-					current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq781_seq_(closure.var2_create_attribute_qname, closure.var7_create_attribute_qname));
+					current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq781_seq_(closure.var2_create_attribute_qname, closure.var7_create_attribute_qname));
 					pos++;
 					return true;
 							case 6:
 							    state = 7;
-					current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq782_seq_(closure.var2_create_attribute_qname, closure.var8_create_attribute_qname));
+					current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq782_seq_(closure.var2_create_attribute_qname, closure.var8_create_attribute_qname));
 					pos++;
 					return true;
 							case 7:
 							    state = 8;
-					current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq783_seq_(closure.var2_create_attribute_qname, closure.var9_create_attribute_qname));
+					current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq783_seq_(closure.var2_create_attribute_qname, closure.var9_create_attribute_qname));
 					pos++;
 					return true;
 							case 8:
 							    state = 9;
-					current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq784_seq_(closure.var2_create_attribute_qname, closure.var10_create_attribute_qname));
+					current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq784_seq_(closure.var2_create_attribute_qname, closure.var10_create_attribute_qname));
 					pos++;
 					return true;
 							case 9:
 							    state = 10;
-					current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq785_seq_(closure.var2_create_attribute_qname, closure.var11_create_attribute_qname));
+					current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq785_seq_(closure.var2_create_attribute_qname, closure.var11_create_attribute_qname));
 					pos++;
 					return true;
 							case 10:
 							    state = 11;
-					current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq786_seq_(closure.var2_create_attribute_qname, closure.var12_create_attribute_qname));
+					current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq786_seq_(closure.var2_create_attribute_qname, closure.var12_create_attribute_qname));
 					pos++;
 					return true;
 							case 11:
 							    state = 12;
-					current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq787_seq_(closure.var2_create_attribute_qname, closure.var13_create_attribute_qname));
+					current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq787_seq_(closure.var2_create_attribute_qname, closure.var13_create_attribute_qname));
 					pos++;
 					return true;
 							case 12:
 							    state = 13;
-					current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq788_seq_(closure.var2_create_attribute_qname, closure.var14_create_attribute_qname));
+					current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq788_seq_(closure.var2_create_attribute_qname, closure.var14_create_attribute_qname));
 					pos++;
 					return true;
 							case 13:
 							    state = 14;
-					current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq789_seq_(closure.var2_create_attribute_qname, closure.var15_create_attribute_qname));
+					current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq789_seq_(closure.var2_create_attribute_qname, closure.var15_create_attribute_qname));
 					pos++;
 					return true;
 							case 14:
 							    state = 15;
-					current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq790_seq_(closure.var2_create_attribute_qname, closure.var16_create_attribute_qname));
+					current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq790_seq_(closure.var2_create_attribute_qname, closure.var16_create_attribute_qname));
 					pos++;
 					return true;
 							case 15:
 							    state = 16;
-					current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq791_seq_(closure.var2_create_attribute_qname, closure.var17_create_attribute_qname));
+					current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq791_seq_(closure.var2_create_attribute_qname, closure.var17_create_attribute_qname));
 					pos++;
 					return true;
 							case 16:
 							    state = 17;
-					current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq792_seq_(closure.var2_create_attribute_qname, closure.var18_create_attribute_qname));
+					current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq792_seq_(closure.var2_create_attribute_qname, closure.var18_create_attribute_qname));
 					pos++;
 					return true;
 							case 17:
 							    state = 18;
-					current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq793_seq_(closure.var2_create_attribute_qname, closure.var19_create_attribute_qname));
+					current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq793_seq_(closure.var2_create_attribute_qname, closure.var19_create_attribute_qname));
 					pos++;
 					return true;
 							case 18:
 							    state = 19;
-					current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq794_seq_(closure.var2_create_attribute_qname, closure.var20_create_attribute_qname));
+					current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq794_seq_(closure.var2_create_attribute_qname, closure.var20_create_attribute_qname));
 					pos++;
 					return true;
 							case 19:
 							    state = 20;
-					current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq795_seq_(closure.var2_create_attribute_qname, closure.var21_create_attribute_qname));
+					current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq795_seq_(closure.var2_create_attribute_qname, closure.var21_create_attribute_qname));
 					pos++;
 					return true;
 							case 20:
 							    state = 21;
-					current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq796_seq_(closure.var2_create_attribute_qname, closure.var22_create_attribute_qname));
+					current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq796_seq_(closure.var2_create_attribute_qname, closure.var22_create_attribute_qname));
 					pos++;
 					return true;
 							case 21:
 							    state = 22;
-					current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq797_seq_(closure.var2_create_attribute_qname, closure.var23_create_attribute_qname));
+					current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq797_seq_(closure.var2_create_attribute_qname, closure.var23_create_attribute_qname));
 					pos++;
 					return true;
 							case 22:
 							    state = 23;
-					current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq798_seq_(closure.var2_create_attribute_qname, closure.var24_create_attribute_qname));
+					current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq798_seq_(closure.var2_create_attribute_qname, closure.var24_create_attribute_qname));
 					pos++;
 					return true;
 							case 23:
 							    state = 24;
-					current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq799_seq_(closure.var2_create_attribute_qname, closure.var25_create_attribute_qname));
+					current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq799_seq_(closure.var2_create_attribute_qname, closure.var25_create_attribute_qname));
 					pos++;
 					return true;
 							case 24:
 							    state = 25;
-					current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq800_seq_(closure.var2_create_attribute_qname, closure.var26_create_attribute_qname));
+					current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq800_seq_(closure.var2_create_attribute_qname, closure.var26_create_attribute_qname));
 					pos++;
 					return true;
 							case 25:
 							    state = 26;
-					current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq801_seq_(closure.var2_create_attribute_qname, closure.var27_create_attribute_qname));
+					current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq801_seq_(closure.var2_create_attribute_qname, closure.var27_create_attribute_qname));
 					pos++;
 					return true;
 							case 26:
 							    state = 27;
-					current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq802_seq_(closure.var2_create_attribute_qname, closure.var28_create_attribute_qname));
+					current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq802_seq_(closure.var2_create_attribute_qname, closure.var28_create_attribute_qname));
 					pos++;
 					return true;
 							case 27:
 							    state = 28;
-					current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq803_seq_(closure.var2_create_attribute_qname, closure.var29_create_attribute_qname));
+					current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq803_seq_(closure.var2_create_attribute_qname, closure.var29_create_attribute_qname));
 					pos++;
 					return true;
 							case 28:
 							    state = 29;
-					current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq804_seq_(closure.var2_create_attribute_qname, closure.var30_create_attribute_qname));
+					current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq804_seq_(closure.var2_create_attribute_qname, closure.var30_create_attribute_qname));
 					pos++;
 					return true;
 							case 29:
 							    state = 30;
-					current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq805_seq_(closure.var2_create_attribute_qname, closure.var31_create_attribute_qname));
+					current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq805_seq_(closure.var2_create_attribute_qname, closure.var31_create_attribute_qname));
 					pos++;
 					return true;
 							case 30:
 							    state = 31;
-					current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq806_seq_(closure.var2_create_attribute_qname, closure.var32_create_attribute_qname));
+					current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq806_seq_(closure.var2_create_attribute_qname, closure.var32_create_attribute_qname));
 					pos++;
 					return true;
 							case 31:
 							    state = 32;
-					current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq807_seq_(closure.var2_create_attribute_qname, closure.var33_create_attribute_qname));
+					current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq807_seq_(closure.var2_create_attribute_qname, closure.var33_create_attribute_qname));
 					pos++;
 					return true;
 							case 32:
 							    state = 33;
-					current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq808_seq_(closure.var2_create_attribute_qname, closure.var34_create_attribute_qname));
+					current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq808_seq_(closure.var2_create_attribute_qname, closure.var34_create_attribute_qname));
 					pos++;
 					return true;
 							case 33:
 							    state = 34;
-					current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq809_seq_(closure.var2_create_attribute_qname, closure.var35_create_attribute_qname));
+					current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq809_seq_(closure.var2_create_attribute_qname, closure.var35_create_attribute_qname));
 					pos++;
 					return true;
 							case 34:
 							    state = 35;
-					current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq810_seq_(closure.var2_create_attribute_qname, closure.var36_create_attribute_qname));
+					current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq810_seq_(closure.var2_create_attribute_qname, closure.var36_create_attribute_qname));
 					pos++;
 					return true;
 							case 35:
 							    state = 36;
-					current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq811_seq_(closure.var2_create_attribute_qname, closure.var37_create_attribute_qname));
+					current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq811_seq_(closure.var2_create_attribute_qname, closure.var37_create_attribute_qname));
 					pos++;
 					return true;
 							case 36:
 							    state = 37;
-					current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq812_seq_(closure.var2_create_attribute_qname, closure.var38_create_attribute_qname));
+					current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq812_seq_(closure.var2_create_attribute_qname, closure.var38_create_attribute_qname));
 					pos++;
 					return true;
 							case 37:
 							    state = 38;
-					current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq813_seq_(closure.var2_create_attribute_qname, closure.var39_create_attribute_qname));
+					current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq813_seq_(closure.var2_create_attribute_qname, closure.var39_create_attribute_qname));
 					pos++;
 					return true;
 							case 38:
 							    state = 39;
-					current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq814_seq_(closure.var2_create_attribute_qname, closure.var40_create_attribute_qname));
+					current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq814_seq_(closure.var2_create_attribute_qname, closure.var40_create_attribute_qname));
 					pos++;
 					return true;
 							case 39:
 							    state = 40;
-					current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq815_seq_(closure.var2_create_attribute_qname, closure.var41_create_attribute_qname));
+					current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq815_seq_(closure.var2_create_attribute_qname, closure.var41_create_attribute_qname));
 					pos++;
 					return true;
 							case 40:
 							    state = 41;
-					current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq816_seq_(closure.var2_create_attribute_qname, closure.var42_create_attribute_qname));
+					current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq816_seq_(closure.var2_create_attribute_qname, closure.var42_create_attribute_qname));
 					pos++;
 					return true;
 							case 41:
 							    state = 42;
-					current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq817_seq_(closure.var2_create_attribute_qname, closure.var43_create_attribute_qname));
+					current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq817_seq_(closure.var2_create_attribute_qname, closure.var43_create_attribute_qname));
 					pos++;
 					return true;
 							case 42:
 							    state = 43;
-					current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq818_seq_(closure.var2_create_attribute_qname, closure.var44_create_attribute_qname));
+					current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq818_seq_(closure.var2_create_attribute_qname, closure.var44_create_attribute_qname));
 					pos++;
 					return true;
 							case 43:
 							    state = 44;
-					current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq819_seq_(closure.var2_create_attribute_qname, closure.var45_create_attribute_qname));
+					current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq819_seq_(closure.var2_create_attribute_qname, closure.var45_create_attribute_qname));
 					pos++;
 					return true;
 							case 44:
 							    state = 45;
-					current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq820_seq_(closure.var2_create_attribute_qname, closure.var46_create_attribute_qname));
+					current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq820_seq_(closure.var2_create_attribute_qname, closure.var46_create_attribute_qname));
 					pos++;
 					return true;
 							case 45:
 							    state = 46;
-					current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq821_seq_(closure.var2_create_attribute_qname, closure.var47_create_attribute_qname));
+					current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq821_seq_(closure.var2_create_attribute_qname, closure.var47_create_attribute_qname));
 					pos++;
 					return true;
 							case 46:
 							    state = 47;
-					current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq822_seq_(closure.var2_create_attribute_qname, closure.var48_create_attribute_qname));
+					current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq822_seq_(closure.var2_create_attribute_qname, closure.var48_create_attribute_qname));
 					pos++;
 					return true;
 							// Last cell: it sets state to 0 instead of 48, so the next call
@@ -261,7 +261,7 @@ namespace XmlToDataSet {
 							// chain a new state here and leave 0 for the new last case.
 							case 47:
 							    state = 0;
-					current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq823_seq_(closure.var2_create_attribute_qname, closure.var49_create_attribute_qname));
+					current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq823_seq_(closure.var2_create_attribute_qname, closure.var49_create_attribute_qname));
 					pos++;
 					return true;
 						}
@@ -284,14 +284,14 @@ namespace XmlToDataSet {
 		/// than once.
 		/// </summary>
 		private class seq777_seq_ : IEnumerable {
-			private Dalnezo.Mapforce.IMFNode firstAttribute;
-			private Dalnezo.Mapforce.IMFNode secondAttribute;
+			private Altova.Mapforce.IMFNode firstAttribute;
+			private Altova.Mapforce.IMFNode secondAttribute;
 			
 			/// <summary>
 			/// Order matters. The first node is the attribute shared by every cell (var2 in the row
 			/// builder), and the second is this cell's own attribute.
 			/// </summary>
-			public seq777_seq_(Dalnezo.Mapforce.IMFNode firstAttribute, Dalnezo.Mapforce.IMFNode secondAttribute) {
+			public seq777_seq_(Altova.Mapforce.IMFNode firstAttribute, Altova.Mapforce.IMFNode secondAttribute) {
 				this.firstAttribute = firstAttribute;
 				this.secondAttribute = secondAttribute;
 			}
@@ -309,7 +309,7 @@ namespace XmlToDataSet {
 			/// A three-step state machine: the first attribute, then the second attribute, then the
 			/// label. State 0 means finished.
 			/// </summary>
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos;
 				private MappingMapToExcel_file_5.seq777_seq_ closure;
@@ -386,10 +386,10 @@ namespace XmlToDataSet {
 		/// builder pairs it with var4 and places it second.
 		/// </summary>
 		private class seq778_seq_ : IEnumerable {
-			private Dalnezo.Mapforce.IMFNode firstAttribute;
-			private Dalnezo.Mapforce.IMFNode secondAttribute;
+			private Altova.Mapforce.IMFNode firstAttribute;
+			private Altova.Mapforce.IMFNode secondAttribute;
 			
-			public seq778_seq_(Dalnezo.Mapforce.IMFNode firstAttribute, Dalnezo.Mapforce.IMFNode secondAttribute) {
+			public seq778_seq_(Altova.Mapforce.IMFNode firstAttribute, Altova.Mapforce.IMFNode secondAttribute) {
 				this.firstAttribute = firstAttribute;
 				this.secondAttribute = secondAttribute;
 			}
@@ -399,7 +399,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos;
 				private MappingMapToExcel_file_5.seq778_seq_ closure;
@@ -458,10 +458,10 @@ namespace XmlToDataSet {
 		/// This is the third header cell. The row builder pairs it with var5.
 		/// </summary>
 		private class seq779_seq_ : IEnumerable {
-			private Dalnezo.Mapforce.IMFNode firstAttribute;
-			private Dalnezo.Mapforce.IMFNode secondAttribute;
+			private Altova.Mapforce.IMFNode firstAttribute;
+			private Altova.Mapforce.IMFNode secondAttribute;
 			
-			public seq779_seq_(Dalnezo.Mapforce.IMFNode firstAttribute, Dalnezo.Mapforce.IMFNode secondAttribute) {
+			public seq779_seq_(Altova.Mapforce.IMFNode firstAttribute, Altova.Mapforce.IMFNode secondAttribute) {
 				this.firstAttribute = firstAttribute;
 				this.secondAttribute = secondAttribute;
 			}
@@ -471,7 +471,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos;
 				private MappingMapToExcel_file_5.seq779_seq_ closure;
@@ -526,10 +526,10 @@ namespace XmlToDataSet {
 		/// This is the fourth header cell. The row builder pairs it with var6.
 		/// </summary>
 		private class seq780_seq_ : IEnumerable {
-			private Dalnezo.Mapforce.IMFNode firstAttribute;
-			private Dalnezo.Mapforce.IMFNode secondAttribute;
+			private Altova.Mapforce.IMFNode firstAttribute;
+			private Altova.Mapforce.IMFNode secondAttribute;
 			
-			public seq780_seq_(Dalnezo.Mapforce.IMFNode firstAttribute, Dalnezo.Mapforce.IMFNode secondAttribute) {
+			public seq780_seq_(Altova.Mapforce.IMFNode firstAttribute, Altova.Mapforce.IMFNode secondAttribute) {
 				this.firstAttribute = firstAttribute;
 				this.secondAttribute = secondAttribute;
 			}
@@ -539,7 +539,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos;
 				private MappingMapToExcel_file_5.seq780_seq_ closure;
@@ -594,10 +594,10 @@ namespace XmlToDataSet {
 		/// This is the fifth header cell. The row builder pairs it with var7.
 		/// </summary>
 		private class seq781_seq_ : IEnumerable {
-			private Dalnezo.Mapforce.IMFNode firstAttribute;
-			private Dalnezo.Mapforce.IMFNode secondAttribute;
+			private Altova.Mapforce.IMFNode firstAttribute;
+			private Altova.Mapforce.IMFNode secondAttribute;
 			
-			public seq781_seq_(Dalnezo.Mapforce.IMFNode firstAttribute, Dalnezo.Mapforce.IMFNode secondAttribute) {
+			public seq781_seq_(Altova.Mapforce.IMFNode firstAttribute, Altova.Mapforce.IMFNode secondAttribute) {
 				this.firstAttribute = firstAttribute;
 				this.secondAttribute = secondAttribute;
 			}
@@ -607,7 +607,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos;
 				private MappingMapToExcel_file_5.seq781_seq_ closure;
@@ -662,10 +662,10 @@ namespace XmlToDataSet {
 		/// This is the sixth header cell. The row builder pairs it with var8.
 		/// </summary>
 		private class seq782_seq_ : IEnumerable {
-			private Dalnezo.Mapforce.IMFNode firstAttribute;
-			private Dalnezo.Mapforce.IMFNode secondAttribute;
+			private Altova.Mapforce.IMFNode firstAttribute;
+			private Altova.Mapforce.IMFNode secondAttribute;
 			
-			public seq782_seq_(Dalnezo.Mapforce.IMFNode firstAttribute, Dalnezo.Mapforce.IMFNode secondAttribute) {
+			public seq782_seq_(Altova.Mapforce.IMFNode firstAttribute, Altova.Mapforce.IMFNode secondAttribute) {
 				this.firstAttribute = firstAttribute;
 				this.secondAttribute = secondAttribute;
 			}
@@ -675,7 +675,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos;
 				private MappingMapToExcel_file_5.seq782_seq_ closure;
@@ -730,10 +730,10 @@ namespace XmlToDataSet {
 		/// This is the seventh header cell. The row builder pairs it with var9.
 		/// </summary>
 		private class seq783_seq_ : IEnumerable {
-			private Dalnezo.Mapforce.IMFNode firstAttribute;
-			private Dalnezo.Mapforce.IMFNode secondAttribute;
+			private Altova.Mapforce.IMFNode firstAttribute;
+			private Altova.Mapforce.IMFNode secondAttribute;
 			
-			public seq783_seq_(Dalnezo.Mapforce.IMFNode firstAttribute, Dalnezo.Mapforce.IMFNode secondAttribute) {
+			public seq783_seq_(Altova.Mapforce.IMFNode firstAttribute, Altova.Mapforce.IMFNode secondAttribute) {
 				this.firstAttribute = firstAttribute;
 				this.secondAttribute = secondAttribute;
 			}
@@ -743,7 +743,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos;
 				private MappingMapToExcel_file_5.seq783_seq_ closure;
@@ -798,10 +798,10 @@ namespace XmlToDataSet {
 		/// This is the eighth header cell. The row builder pairs it with var10.
 		/// </summary>
 		private class seq784_seq_ : IEnumerable {
-			private Dalnezo.Mapforce.IMFNode firstAttribute;
-			private Dalnezo.Mapforce.IMFNode secondAttribute;
+			private Altova.Mapforce.IMFNode firstAttribute;
+			private Altova.Mapforce.IMFNode secondAttribute;
 			
-			public seq784_seq_(Dalnezo.Mapforce.IMFNode firstAttribute, Dalnezo.Mapforce.IMFNode secondAttribute) {
+			public seq784_seq_(Altova.Mapforce.IMFNode firstAttribute, Altova.Mapforce.IMFNode secondAttribute) {
 				this.firstAttribute = firstAttribute;
 				this.secondAttribute = secondAttribute;
 			}
@@ -811,7 +811,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos;
 				private MappingMapToExcel_file_5.seq784_seq_ closure;
@@ -866,10 +866,10 @@ namespace XmlToDataSet {
 		/// This is the ninth header cell. The row builder pairs it with var11.
 		/// </summary>
 		private class seq785_seq_ : IEnumerable {
-			private Dalnezo.Mapforce.IMFNode firstAttribute;
-			private Dalnezo.Mapforce.IMFNode secondAttribute;
+			private Altova.Mapforce.IMFNode firstAttribute;
+			private Altova.Mapforce.IMFNode secondAttribute;
 			
-			public seq785_seq_(Dalnezo.Mapforce.IMFNode firstAttribute, Dalnezo.Mapforce.IMFNode secondAttribute) {
+			public seq785_seq_(Altova.Mapforce.IMFNode firstAttribute, Altova.Mapforce.IMFNode secondAttribute) {
 				this.firstAttribute = firstAttribute;
 				this.secondAttribute = secondAttribute;
 			}
@@ -879,7 +879,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos;
 				private MappingMapToExcel_file_5.seq785_seq_ closure;
@@ -935,10 +935,10 @@ namespace XmlToDataSet {
 		/// seq787 to seq823 fill the remaining 37 cells in the same way.
 		/// </summary>
 		private class seq786_seq_ : IEnumerable {
-			private Dalnezo.Mapforce.IMFNode firstAttribute;
-			private Dalnezo.Mapforce.IMFNode secondAttribute;
+			private Altova.Mapforce.IMFNode firstAttribute;
+			private Altova.Mapforce.IMFNode secondAttribute;
 			
-			public seq786_seq_(Dalnezo.Mapforce.IMFNode firstAttribute, Dalnezo.Mapforce.IMFNode secondAttribute) {
+			public seq786_seq_(Altova.Mapforce.IMFNode firstAttribute, Altova.Mapforce.IMFNode secondAttribute) {
 				this.firstAttribute = firstAttribute;
 				this.secondAttribute = secondAttribute;
 			}
@@ -948,7 +948,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos;
 				private MappingMapToExcel_file_5.seq786_seq_ closure;

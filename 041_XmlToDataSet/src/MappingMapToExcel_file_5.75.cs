@@ -1,5 +1,5 @@
 namespace XmlToDataSet {
-	public partial class MappingMapToExcel_file_5 : global::Dalnezo.TraceProvider {
+	public partial class MappingMapToExcel_file_5 : global::Altova.TraceProvider {
 		// for variable "seq824_join"
 		private partial class seq824_join : System.Collections.IEnumerable {
 			/// <summary>
@@ -11,60 +11,60 @@ namespace XmlToDataSet {
 			/// var3 and var5 are qualified names stored next to the attribute nodes, and they are
 			/// held for the whole life of the sequence.
 			/// </summary>
-			private global::Dalnezo.Types.QName var3_create_qname;
+			private global::Altova.Types.QName var3_create_qname;
 			/// <summary>
 			/// Each attribute node is passed in ready-made and shared by every enumerator of this
 			/// sequence. It is not rebuilt per pass.
 			/// </summary>
-			private global::Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-			private global::Dalnezo.Types.QName var5_create_qname;
-			private global::Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var21_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var23_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var25_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var27_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var29_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var31_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var33_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var35_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var37_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var39_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var41_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var43_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var45_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var47_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var49_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var51_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var53_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var55_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var57_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var59_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var61_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var63_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var65_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var67_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var69_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var71_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var73_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var75_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var77_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var79_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var81_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var83_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var85_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var87_create_attribute_qname;
-			private global::Dalnezo.Mapforce.IMFNode var89_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var4_create_attribute_qname;
+			private global::Altova.Types.QName var5_create_qname;
+			private global::Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var9_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var11_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var13_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var15_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var17_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var19_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var21_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var23_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var25_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var27_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var29_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var31_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var33_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var35_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var37_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var39_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var41_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var43_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var45_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var47_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var49_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var51_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var53_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var55_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var57_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var59_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var61_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var63_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var65_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var67_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var69_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var71_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var73_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var75_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var77_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var79_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var81_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var83_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var85_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var87_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var89_create_attribute_qname;
 			/// <summary>
 			/// The constructor only stores references. No element is filtered and no attribute is
 			/// created here, so building the sequence does no work until it is enumerated.
 			/// </summary>
-			public seq824_join(System.Collections.IEnumerable var1_filter_elements_qname, global::Dalnezo.Types.QName var3_create_qname, global::Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, global::Dalnezo.Types.QName var5_create_qname, global::Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var17_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var19_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var21_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var23_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var25_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var27_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var29_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var31_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var33_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var35_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var37_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var39_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var41_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var43_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var45_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var47_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var49_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var51_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var53_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var55_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var57_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var59_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var61_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var63_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var65_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var67_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var69_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var71_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var73_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var75_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var77_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var79_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var81_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var83_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var85_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var87_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var89_create_attribute_qname) {
+			public seq824_join(System.Collections.IEnumerable var1_filter_elements_qname, global::Altova.Types.QName var3_create_qname, global::Altova.Mapforce.IMFNode var4_create_attribute_qname, global::Altova.Types.QName var5_create_qname, global::Altova.Mapforce.IMFNode var7_create_attribute_qname, global::Altova.Mapforce.IMFNode var9_create_attribute_qname, global::Altova.Mapforce.IMFNode var11_create_attribute_qname, global::Altova.Mapforce.IMFNode var13_create_attribute_qname, global::Altova.Mapforce.IMFNode var15_create_attribute_qname, global::Altova.Mapforce.IMFNode var17_create_attribute_qname, global::Altova.Mapforce.IMFNode var19_create_attribute_qname, global::Altova.Mapforce.IMFNode var21_create_attribute_qname, global::Altova.Mapforce.IMFNode var23_create_attribute_qname, global::Altova.Mapforce.IMFNode var25_create_attribute_qname, global::Altova.Mapforce.IMFNode var27_create_attribute_qname, global::Altova.Mapforce.IMFNode var29_create_attribute_qname, global::Altova.Mapforce.IMFNode var31_create_attribute_qname, global::Altova.Mapforce.IMFNode var33_create_attribute_qname, global::Altova.Mapforce.IMFNode var35_create_attribute_qname, global::Altova.Mapforce.IMFNode var37_create_attribute_qname, global::Altova.Mapforce.IMFNode var39_create_attribute_qname, global::Altova.Mapforce.IMFNode var41_create_attribute_qname, global::Altova.Mapforce.IMFNode var43_create_attribute_qname, global::Altova.Mapforce.IMFNode var45_create_attribute_qname, global::Altova.Mapforce.IMFNode var47_create_attribute_qname, global::Altova.Mapforce.IMFNode var49_create_attribute_qname, global::Altova.Mapforce.IMFNode var51_create_attribute_qname, global::Altova.Mapforce.IMFNode var53_create_attribute_qname, global::Altova.Mapforce.IMFNode var55_create_attribute_qname, global::Altova.Mapforce.IMFNode var57_create_attribute_qname, global::Altova.Mapforce.IMFNode var59_create_attribute_qname, global::Altova.Mapforce.IMFNode var61_create_attribute_qname, global::Altova.Mapforce.IMFNode var63_create_attribute_qname, global::Altova.Mapforce.IMFNode var65_create_attribute_qname, global::Altova.Mapforce.IMFNode var67_create_attribute_qname, global::Altova.Mapforce.IMFNode var69_create_attribute_qname, global::Altova.Mapforce.IMFNode var71_create_attribute_qname, global::Altova.Mapforce.IMFNode var73_create_attribute_qname, global::Altova.Mapforce.IMFNode var75_create_attribute_qname, global::Altova.Mapforce.IMFNode var77_create_attribute_qname, global::Altova.Mapforce.IMFNode var79_create_attribute_qname, global::Altova.Mapforce.IMFNode var81_create_attribute_qname, global::Altova.Mapforce.IMFNode var83_create_attribute_qname, global::Altova.Mapforce.IMFNode var85_create_attribute_qname, global::Altova.Mapforce.IMFNode var87_create_attribute_qname, global::Altova.Mapforce.IMFNode var89_create_attribute_qname) {
 				this.var1_filter_elements_qname = var1_filter_elements_qname;
 				this.var3_create_qname = var3_create_qname;
 				this.var4_create_attribute_qname = var4_create_attribute_qname;
@@ -122,7 +122,7 @@ namespace XmlToDataSet {
 			}
 			
 			private partial class Enumerator
-			: global::Dalnezo.Mapforce.IMFEnumerator
+			: global::Altova.Mapforce.IMFEnumerator
 			, System.Collections.IEnumerator
 			, System.IDisposable {
 				/// <summary>

@@ -1,99 +1,99 @@
 namespace XmlToDataSet {
 
-    public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {
+    public partial class MappingMapToExcel_file_5 : Altova.TraceProvider {
         private partial class seq824_join : System.Collections.IEnumerable {
-            private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private partial class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 public void Dispose()
                 {
                     // Each filter enumerator is freed and then set to null. A second Dispose, or a
                     // Dispose after MoveNext has already freed a field, then passes null to
                     // MFEnumerator.Dispose and does not touch a stale enumerator twice.
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                     var2_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var6_filter);
                     var6_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var8_filter);
                     var8_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var10_filter);
                     var10_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var12_filter);
                     var12_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var14_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var14_filter);
                     var14_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var16_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var16_filter);
                     var16_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var18_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var18_filter);
                     var18_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var20_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var20_filter);
                     var20_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var22_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var22_filter);
                     var22_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var24_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var24_filter);
                     var24_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var26_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var26_filter);
                     var26_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var28_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var28_filter);
                     var28_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var30_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var30_filter);
                     var30_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var32_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var32_filter);
                     var32_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var34_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var34_filter);
                     var34_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var36_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var36_filter);
                     var36_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var38_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var38_filter);
                     var38_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var40_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var40_filter);
                     var40_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var42_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var42_filter);
                     var42_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var44_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var44_filter);
                     var44_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var46_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var46_filter);
                     var46_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var48_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var48_filter);
                     var48_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var50_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var50_filter);
                     var50_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var52_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var52_filter);
                     var52_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var54_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var54_filter);
                     var54_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var56_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var56_filter);
                     var56_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var58_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var58_filter);
                     var58_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var60_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var60_filter);
                     var60_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var62_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var62_filter);
                     var62_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var64_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var64_filter);
                     var64_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var66_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var66_filter);
                     var66_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var68_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var68_filter);
                     var68_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var70_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var70_filter);
                     var70_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var72_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var72_filter);
                     var72_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var74_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var74_filter);
                     var74_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var76_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var76_filter);
                     var76_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var78_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var78_filter);
                     var78_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var80_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var80_filter);
                     var80_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var82_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var82_filter);
                     var82_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var84_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var84_filter);
                     var84_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var86_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var86_filter);
                     var86_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var88_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var88_filter);
                     var88_filter = null;
                 }
             }
@@ -111,7 +111,7 @@ namespace XmlToDataSet {
             public System.Collections.IEnumerator GetEnumerator() {
                 return new Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 public Enumerator(seq825_filter closure) {
                     this.closure = closure;
@@ -146,7 +146,7 @@ namespace XmlToDataSet {
                             // A return is kept only if the first ScheduleCYLA holds at least one
                             // HP element. A return whose HP sits only in a second ScheduleCYLA is
                             // skipped, because First() looks at the first ScheduleCYLA alone.
-                            if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("HP", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) var2_filter.Current))))) {
+                            if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("HP", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) var2_filter.Current))))) {
                                 current = var2_filter.Current;
                                 // Position counts only the items that passed the filter, not the
                                 // inner items that were looked at.
@@ -161,7 +161,7 @@ namespace XmlToDataSet {
                     }
                     if (state == 3) {
                         state = 0;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                         var2_filter = null;
                     }
                     return false;
@@ -171,7 +171,7 @@ namespace XmlToDataSet {
                 /// This frees the inner enumerator if the sequence was left before it ran out.
                 /// </summary>
                 public void Dispose() {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                     var2_filter = null;
                 }
                 object current = null;
@@ -196,7 +196,7 @@ namespace XmlToDataSet {
             public System.Collections.IEnumerator GetEnumerator() {
                 return new Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 public Enumerator(seq826_filter closure) {
                     this.closure = closure;
@@ -220,11 +220,11 @@ namespace XmlToDataSet {
                         // Only the first node of the input sequence is searched for ITR5 children.
                         // If the input is empty, First() has nothing to give and no ITR5 element
                         // can match. Any later input nodes are never looked at.
-                        var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                        var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                     }
                     if (state == 2) {
                         while (var2_filter_elements_qname.MoveNext()) {
-                            if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current))) {
+                            if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current))) {
                                 current = var2_filter_elements_qname.Current;
                                 pos++;
                                 return true;
@@ -234,14 +234,14 @@ namespace XmlToDataSet {
                     }
                     if (state == 3) {
                         state = 0;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                        Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                         var2_filter_elements_qname = null;
                     }
                     return false;
                 }
 
                 public void Dispose() {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                     var2_filter_elements_qname = null;
                 }
                 object current = null;
@@ -258,18 +258,18 @@ namespace XmlToDataSet {
         /// IncOfCurYrUnderThatHead amount. var3_current is one ITR5 element.
         /// </summary>
         private class seq827_seq_ : System.Collections.IEnumerable {
-            public seq827_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+            public seq827_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_qname = var2_create_qname;
                 this.var3_current = var3_current;
             }
-            Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            Dalnezo.Types.QName var2_create_qname;
-            Dalnezo.Mapforce.IMFNode var3_current;
+            Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            Altova.Types.QName var2_create_qname;
+            Altova.Mapforce.IMFNode var3_current;
             public System.Collections.IEnumerator GetEnumerator() {
                 return new Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 public Enumerator(seq827_seq_ closure) {
                     this.closure = closure;
@@ -300,7 +300,7 @@ namespace XmlToDataSet {
                             return true;
                         case 2:
                             state = 3;
-                            current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+                            current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
                             pos++;
                             return true;
                         case 3:
@@ -313,7 +313,7 @@ namespace XmlToDataSet {
                             // fraction. The caller is expected to pass only returns that
                             // seq825_filter accepted, so ScheduleCYLA and HP exist here; IncCYLA
                             // and its child are not checked by that filter.
-                            current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncOfCurYrUnderThatHead", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncCYLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("HP", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))));
+                            current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncOfCurYrUnderThatHead", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncCYLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("HP", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))));
                             pos++;
                             return true;
                     }
@@ -345,7 +345,7 @@ namespace XmlToDataSet {
             public System.Collections.IEnumerator GetEnumerator() {
                 return new Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 public Enumerator(seq828_filter closure) {
                     this.closure = closure;
@@ -375,7 +375,7 @@ namespace XmlToDataSet {
                             // first entry must have a BusLossSetoff. seq829_filter has already
                             // made sure ScheduleCYLA and HP exist, so this test only adds the last
                             // two levels.
-                            if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BusLossSetoff", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncCYLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("HP", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) var2_filter.Current))))))))) {
+                            if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BusLossSetoff", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncCYLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("HP", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) var2_filter.Current))))))))) {
                                 current = var2_filter.Current;
                                 pos++;
                                 return true;
@@ -385,14 +385,14 @@ namespace XmlToDataSet {
                     }
                     if (state == 3) {
                         state = 0;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                         var2_filter = null;
                     }
                     return false;
                 }
 
                 public void Dispose() {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                     var2_filter = null;
                 }
                 object current = null;
@@ -416,7 +416,7 @@ namespace XmlToDataSet {
             public System.Collections.IEnumerator GetEnumerator() {
                 return new Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 public Enumerator(seq829_filter closure) {
                     this.closure = closure;
@@ -441,7 +441,7 @@ namespace XmlToDataSet {
                     }
                     if (state == 2) {
                         while (var2_filter.MoveNext()) {
-                            if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("HP", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) var2_filter.Current))))) {
+                            if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("HP", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) var2_filter.Current))))) {
                                 current = var2_filter.Current;
                                 pos++;
                                 return true;
@@ -451,14 +451,14 @@ namespace XmlToDataSet {
                     }
                     if (state == 3) {
                         state = 0;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                         var2_filter = null;
                     }
                     return false;
                 }
 
                 public void Dispose() {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                     var2_filter = null;
                 }
                 object current = null;
@@ -478,7 +478,7 @@ namespace XmlToDataSet {
             public System.Collections.IEnumerator GetEnumerator() {
                 return new Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 public Enumerator(seq830_filter closure) {
                     this.closure = closure;
@@ -502,11 +502,11 @@ namespace XmlToDataSet {
                         // This is the same start step as seq826_filter. It reads the ITR5 children
                         // of the first input node only, so the first item of the input decides the
                         // whole result.
-                        var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                        var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                     }
                     if (state == 2) {
                         while (var2_filter_elements_qname.MoveNext()) {
-                            if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current))) {
+                            if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current))) {
                                 current = var2_filter_elements_qname.Current;
                                 pos++;
                                 return true;
@@ -516,14 +516,14 @@ namespace XmlToDataSet {
                     }
                     if (state == 3) {
                         state = 0;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                        Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                         var2_filter_elements_qname = null;
                     }
                     return false;
                 }
 
                 public void Dispose() {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                     var2_filter_elements_qname = null;
                 }
                 object current = null;
@@ -540,18 +540,18 @@ namespace XmlToDataSet {
         /// house-property IncCYLA.
         /// </summary>
         private class seq831_seq_ : System.Collections.IEnumerable {
-            public seq831_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+            public seq831_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_qname = var2_create_qname;
                 this.var3_current = var3_current;
             }
-            Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            Dalnezo.Types.QName var2_create_qname;
-            Dalnezo.Mapforce.IMFNode var3_current;
+            Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            Altova.Types.QName var2_create_qname;
+            Altova.Mapforce.IMFNode var3_current;
             public System.Collections.IEnumerator GetEnumerator() {
                 return new Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 public Enumerator(seq831_seq_ closure) {
                     this.closure = closure;
@@ -581,7 +581,7 @@ namespace XmlToDataSet {
                             return true;
                         case 2:
                             state = 3;
-                            current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+                            current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
                             pos++;
                             return true;
                         case 3:
@@ -591,7 +591,7 @@ namespace XmlToDataSet {
                             // string. seq828_filter checks that BusLossSetoff exists, so inputs
                             // that pass it reach a node here. Only the first node is read at each
                             // level.
-                            current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BusLossSetoff", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncCYLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("HP", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))));
+                            current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BusLossSetoff", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncCYLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("HP", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))));
                             pos++;
                             return true;
                     }
@@ -620,7 +620,7 @@ namespace XmlToDataSet {
             public System.Collections.IEnumerator GetEnumerator() {
                 return new Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 public Enumerator(seq832_filter closure) {
                     this.closure = closure;
@@ -649,7 +649,7 @@ namespace XmlToDataSet {
                             // OthSrcLossNoRaceHorseSetoff under the first IncCYLA of the first HP.
                             // The outer filters already guarantee ScheduleCYLA and HP, so a return
                             // passes only if this last element is there.
-                            if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("OthSrcLossNoRaceHorseSetoff", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncCYLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("HP", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) var2_filter.Current))))))))) {
+                            if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("OthSrcLossNoRaceHorseSetoff", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncCYLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("HP", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) var2_filter.Current))))))))) {
                                 current = var2_filter.Current;
                                 pos++;
                                 return true;
@@ -659,14 +659,14 @@ namespace XmlToDataSet {
                     }
                     if (state == 3) {
                         state = 0;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                         var2_filter = null;
                     }
                     return false;
                 }
 
                 public void Dispose() {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                     var2_filter = null;
                 }
                 object current = null;
@@ -690,7 +690,7 @@ namespace XmlToDataSet {
             public System.Collections.IEnumerator GetEnumerator() {
                 return new Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 public Enumerator(seq833_filter closure) {
                     this.closure = closure;
@@ -715,7 +715,7 @@ namespace XmlToDataSet {
                     }
                     if (state == 2) {
                         while (var2_filter.MoveNext()) {
-                            if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("HP", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) var2_filter.Current))))) {
+                            if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("HP", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) var2_filter.Current))))) {
                                 current = var2_filter.Current;
                                 pos++;
                                 return true;
@@ -725,14 +725,14 @@ namespace XmlToDataSet {
                     }
                     if (state == 3) {
                         state = 0;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                         var2_filter = null;
                     }
                     return false;
                 }
 
                 public void Dispose() {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                     var2_filter = null;
                 }
                 object current = null;
@@ -752,7 +752,7 @@ namespace XmlToDataSet {
             public System.Collections.IEnumerator GetEnumerator() {
                 return new Enumerator(this);
             }
-            private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private partial class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 public Enumerator(seq834_filter closure) {
                     this.closure = closure;

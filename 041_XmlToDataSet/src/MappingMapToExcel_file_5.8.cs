@@ -1,8 +1,8 @@
 using System;
-using Dalnezo;
+using Altova;
 using System.Collections;
-using Dalnezo.Functions;
-using Dalnezo.Mapforce;
+using Altova.Functions;
+using Altova.Mapforce;
 using System.Xml.XPath;
 
 namespace XmlToDataSet
@@ -431,7 +431,7 @@ namespace XmlToDataSet
 								// the source record. Both lookups use the Corpmaster namespace.
 								// Only the first match of each is used, and any repeated elements
 								// are ignored.
-								current = Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(Core.CreateQName("FormName", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Core.First(Core.FilterElements(Core.CreateQName("Form_ITR5", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))));
+								current = Altova.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(Core.CreateQName("FormName", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Core.First(Core.FilterElements(Core.CreateQName("Form_ITR5", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))));
 								pos++;
 								return true;
 						}

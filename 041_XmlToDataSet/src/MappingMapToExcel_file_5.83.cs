@@ -7,16 +7,16 @@ namespace XmlToDataSet
   using System.Xml.Schema;
   using System.Xml.XPath;
 
-  using Dalnezo;
-  using Dalnezo.Mapforce;
-  using Core = Dalnezo.Functions.Core;
-  using Funcs = Dalnezo.Functions.Core;
+  using Altova;
+  using Altova.Mapforce;
+  using Core = Altova.Functions.Core;
+  using Funcs = Altova.Functions.Core;
 
   public partial class MappingMapToExcel_file_5 : TraceProvider
   {
     private partial class seq889_filter : System.Collections.IEnumerable
     {
-      private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private partial class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         public bool MoveNext()
         {
@@ -54,7 +54,7 @@ namespace XmlToDataSet
               state = 0;
               // The inner enumerator is released as soon as it is exhausted, and the field is
               // nulled so a later Dispose call does not release it twice.
-              Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter);
+              Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter);
               this.var2_filter = null;
               return false;
 
@@ -70,7 +70,7 @@ namespace XmlToDataSet
         /// enumerator is still open. The field may already be null if state 3 ran first.
         /// </summary>
         public void Dispose() { 
-          Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter);
+          Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter);
           this.var2_filter = null;
         }
       }
@@ -90,7 +90,7 @@ namespace XmlToDataSet
         return new Enumerator(this);
       }
 
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         public Enumerator(MappingMapToExcel_file_5.seq890_filter closure)
         {
@@ -137,7 +137,7 @@ namespace XmlToDataSet
             
             case 3:
               state = 0;
-              Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
+              Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
               this.var2_filter_elements_qname = null;
               return false;
 
@@ -149,7 +149,7 @@ namespace XmlToDataSet
         }
 
         public void Dispose() { 
-          Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
           this.var2_filter_elements_qname = null;
         }
 
@@ -171,7 +171,7 @@ namespace XmlToDataSet
     /// </summary>
     private class seq891_seq_ : System.Collections.IEnumerable
     {
-      public seq891_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+      public seq891_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_qname = var2_create_qname;
@@ -183,7 +183,7 @@ namespace XmlToDataSet
         return new Enumerator(this);
       }
 
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         public Enumerator(MappingMapToExcel_file_5.seq891_seq_ closure)
         {
@@ -247,9 +247,9 @@ namespace XmlToDataSet
         private int pos;
       }
 
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Types.QName var2_create_qname;
-      private Dalnezo.Mapforce.IMFNode var3_current;
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Types.QName var2_create_qname;
+      private Altova.Mapforce.IMFNode var3_current;
     }
 
 
@@ -270,7 +270,7 @@ namespace XmlToDataSet
         return new Enumerator(this);
       }
 
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         public Enumerator(MappingMapToExcel_file_5.seq892_filter closure)
         {
@@ -311,7 +311,7 @@ namespace XmlToDataSet
             
             case 3:
               state = 0;
-              Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter);
+              Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter);
               this.var2_filter = null;
               return false;
 
@@ -323,7 +323,7 @@ namespace XmlToDataSet
         }
 
         public void Dispose() { 
-          Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter);
+          Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter);
           this.var2_filter = null;
         }
 
@@ -350,7 +350,7 @@ namespace XmlToDataSet
         return new Enumerator(this);
       }
 
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         public Enumerator(MappingMapToExcel_file_5.seq893_filter closure)
         {
@@ -389,7 +389,7 @@ namespace XmlToDataSet
             
             case 3:
               state = 0;
-              Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter);
+              Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter);
               this.var2_filter = null;
               return false;
 
@@ -401,7 +401,7 @@ namespace XmlToDataSet
         }
 
         public void Dispose() { 
-          Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter);
+          Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter);
           this.var2_filter = null;
         }
 
@@ -428,7 +428,7 @@ namespace XmlToDataSet
         return new Enumerator(this);
       }
 
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         public Enumerator(MappingMapToExcel_file_5.seq894_filter closure)
         {
@@ -465,7 +465,7 @@ namespace XmlToDataSet
             
             case 3:
               state = 0;
-              Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
+              Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
               this.var2_filter_elements_qname = null;
               return false;
 
@@ -477,7 +477,7 @@ namespace XmlToDataSet
         }
 
         public void Dispose() { 
-          Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
           this.var2_filter_elements_qname = null;
         }
 
@@ -494,7 +494,7 @@ namespace XmlToDataSet
 
     private class seq895_seq_ : System.Collections.IEnumerable
     {
-      public seq895_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+      public seq895_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_qname = var2_create_qname;
@@ -506,7 +506,7 @@ namespace XmlToDataSet
         return new Enumerator(this);
       }
 
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         public Enumerator(MappingMapToExcel_file_5.seq895_seq_ closure)
         {
@@ -561,9 +561,9 @@ namespace XmlToDataSet
         private int pos;
       }
 
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Types.QName var2_create_qname;
-      private Dalnezo.Mapforce.IMFNode var3_current;
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Types.QName var2_create_qname;
+      private Altova.Mapforce.IMFNode var3_current;
     }
 
 
@@ -584,7 +584,7 @@ namespace XmlToDataSet
         return new Enumerator(this);
       }
 
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         public Enumerator(MappingMapToExcel_file_5.seq896_filter closure)
         {
@@ -621,7 +621,7 @@ namespace XmlToDataSet
             
             case 3:
               state = 0;
-              Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter);
+              Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter);
               this.var2_filter = null;
               return false;
 
@@ -633,7 +633,7 @@ namespace XmlToDataSet
         }
 
         public void Dispose() { 
-          Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter);
+          Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter);
           this.var2_filter = null;
         }
 
@@ -660,7 +660,7 @@ namespace XmlToDataSet
         return new Enumerator(this);
       }
 
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         public Enumerator(MappingMapToExcel_file_5.seq897_filter closure)
         {
@@ -697,7 +697,7 @@ namespace XmlToDataSet
             
             case 3:
               state = 0;
-              Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
+              Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
               this.var2_filter_elements_qname = null;
               return false;
 
@@ -709,7 +709,7 @@ namespace XmlToDataSet
         }
 
         public void Dispose() { 
-          Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
           this.var2_filter_elements_qname = null;
         }
 
@@ -726,7 +726,7 @@ namespace XmlToDataSet
 
     private class seq898_seq_ : System.Collections.IEnumerable
     {
-      public seq898_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+      public seq898_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_qname = var2_create_qname;
@@ -738,7 +738,7 @@ namespace XmlToDataSet
         return new Enumerator(this);
       }
 
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         public Enumerator(MappingMapToExcel_file_5.seq898_seq_ closure)
         {
@@ -792,9 +792,9 @@ namespace XmlToDataSet
         private int pos;
       }
 
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Types.QName var2_create_qname;
-      private Dalnezo.Mapforce.IMFNode var3_current;
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Types.QName var2_create_qname;
+      private Altova.Mapforce.IMFNode var3_current;
     }
 
 
@@ -813,7 +813,7 @@ namespace XmlToDataSet
         return new Enumerator(this);
       }
 
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         public Enumerator(MappingMapToExcel_file_5.seq899_filter closure)
         {
@@ -853,7 +853,7 @@ namespace XmlToDataSet
             
             case 3:
               state = 0;
-              Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter);
+              Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter);
               this.var2_filter = null;
               return false;
 
@@ -865,7 +865,7 @@ namespace XmlToDataSet
         }
 
         public void Dispose() { 
-          Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter);
+          Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter);
           this.var2_filter = null;
         }
 
@@ -892,7 +892,7 @@ namespace XmlToDataSet
         return new Enumerator(this);
       }
 
-      private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private partial class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         public Enumerator(MappingMapToExcel_file_5.seq900_filter closure)
         {
@@ -931,7 +931,7 @@ namespace XmlToDataSet
             
             case 3:
               state = 0;
-              Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
+              Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
               this.var2_filter_elements_qname = null;
               return false;
 

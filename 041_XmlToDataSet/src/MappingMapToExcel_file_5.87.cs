@@ -1,13 +1,13 @@
-using Dalnezo;
-using Dalnezo.Mapforce;
+using Altova;
+using Altova.Mapforce;
 
 using System.Collections;
-using XF = Dalnezo.Functions.Core;
+using XF = Altova.Functions.Core;
 
 
 namespace XmlToDataSet
 {
-    public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
+    public partial class MappingMapToExcel_file_5 : Altova.TraceProvider
     {
 
         partial class seq934_filter : IEnumerable
@@ -243,9 +243,9 @@ namespace XmlToDataSet
         class seq937_seq_ : IEnumerable
         {
             IMFNode var1_create_attribute_qname;
-            Dalnezo.Types.QName var2_create_qname;
+            Altova.Types.QName var2_create_qname;
             IMFNode var3_current;
-            public seq937_seq_(IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, IMFNode var3_current)
+            public seq937_seq_(IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, IMFNode var3_current)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_qname = var2_create_qname;
@@ -540,9 +540,9 @@ namespace XmlToDataSet
         class seq941_seq_ : IEnumerable
         {
             IMFNode var1_create_attribute_qname;
-            Dalnezo.Types.QName var2_create_qname;
+            Altova.Types.QName var2_create_qname;
             IMFNode var3_current;
-            public seq941_seq_(IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, IMFNode var3_current)
+            public seq941_seq_(IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, IMFNode var3_current)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_qname = var2_create_qname;
@@ -748,9 +748,9 @@ namespace XmlToDataSet
         class seq944_seq_ : IEnumerable
         {
             IMFNode var1_create_attribute_qname;
-            Dalnezo.Types.QName var2_create_qname;
+            Altova.Types.QName var2_create_qname;
             IMFNode var3_current;
-            public seq944_seq_(IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, IMFNode var3_current)
+            public seq944_seq_(IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, IMFNode var3_current)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_qname = var2_create_qname;

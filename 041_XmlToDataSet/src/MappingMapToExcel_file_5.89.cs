@@ -1,12 +1,12 @@
 using System;
-using Dalnezo;
+using Altova;
 using System.Collections;
-using Dalnezo.Mapforce;
-using Dalnezo.Functions;
+using Altova.Mapforce;
+using Altova.Functions;
 
 namespace XmlToDataSet
 {
-    public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
+    public partial class MappingMapToExcel_file_5 : Altova.TraceProvider
     {
         partial class seq957_filter : System.Collections.IEnumerable
         {
@@ -18,7 +18,7 @@ namespace XmlToDataSet
             {
                 return new Enumerator(this);
             }
-            class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+            class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
             {
                 public Enumerator(seq957_filter closure)
                 {
@@ -67,7 +67,7 @@ namespace XmlToDataSet
                         // the first ScheduleCYLA and the first TotalLossSetOff are looked at, so a
                         // field under a second TotalLossSetOff does not count. The names and
                         // namespace must match the path read in seq960_seq_.
-                        if (!(Core.Exists(Core.FilterElements(Core.CreateQName("TotHPlossCurYrSetoff", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("TotalLossSetOff", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))))
+                        if (!(Core.Exists(Core.FilterElements(Core.CreateQName("TotHPlossCurYrSetoff", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("TotalLossSetOff", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter.Current))))))))
                         {
                             // A rejected node loops back for the next candidate within the same
                             // call, so one MoveNext may skip many nodes before it returns.
@@ -83,7 +83,7 @@ namespace XmlToDataSet
                         // The inner enumerator is released as soon as it runs out. Setting it to
                         // null means a later Dispose passes null rather than the same enumerator a
                         // second time.
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+                        Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
                         return false;
                     }
                     // Reached when state is already 0 on entry, so calls past the end keep
@@ -98,7 +98,7 @@ namespace XmlToDataSet
                 public void Dispose(){
                     // Covers the case where the caller stops before the end and the exit path
                     // never ran.
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
                 }
             }
         }
@@ -116,7 +116,7 @@ namespace XmlToDataSet
             {
                 return new Enumerator(this);
             }
-            class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+            class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
             {
                 public Enumerator(seq958_filter closure)
                 {
@@ -156,7 +156,7 @@ namespace XmlToDataSet
                         // Keeps only nodes whose first ScheduleCYLA has a TotalLossSetOff. The
                         // outer filter then checks the leaf field on what passes here, so each
                         // level narrows the same path by one step.
-                        if (!(Core.Exists(Core.FilterElements(Core.CreateQName("TotalLossSetOff", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))
+                        if (!(Core.Exists(Core.FilterElements(Core.CreateQName("TotalLossSetOff", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter.Current))))))
                         {
                             goto LOOP;
                         }
@@ -166,7 +166,7 @@ namespace XmlToDataSet
 
                     exit:
                         state = 0;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+                        Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
                         return false;
                     }
                     return false;
@@ -177,7 +177,7 @@ namespace XmlToDataSet
                 private seq958_filter closure;
                 private System.Collections.IEnumerator var2_filter = null;
                 public void Dispose(){
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
                 }
             }
             private System.Collections.IEnumerable var1_filter_elements_qname;
@@ -196,7 +196,7 @@ namespace XmlToDataSet
             {
                 return new Enumerator(this);
             }
-            class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+            class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
             {
                 public Enumerator(seq959_filter closure)
                 {
@@ -228,7 +228,7 @@ namespace XmlToDataSet
                     // visited. The ITR5 root uses its own namespace, while the schedule elements
                     // below it use the Corpmaster one. Each QName must keep its own URI or nothing
                     // matches.
-                    var2_filter_elements_qname = Core.FilterElements(Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                    var2_filter_elements_qname = Core.FilterElements(Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (Altova.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 
                     LOOP:
                         state = 2;
@@ -240,7 +240,7 @@ namespace XmlToDataSet
                         // ITR5 nodes with no ScheduleCYLA child are skipped and do not end the
                         // sequence. A return without the schedule therefore gives an empty
                         // sequence.
-                        if (!(Core.Exists(Core.FilterElements(Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))))
+                        if (!(Core.Exists(Core.FilterElements(Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))))
                         {
                             goto LOOP;
                         }
@@ -250,7 +250,7 @@ namespace XmlToDataSet
 
                     exit:
                         state = 0;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+                        Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
                         return false;
                     }
                     return false;
@@ -261,7 +261,7 @@ namespace XmlToDataSet
                 private seq959_filter closure;
                 private System.Collections.IEnumerator var2_filter_elements_qname = null;
                 public void Dispose(){
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
                 }
             }
             private System.Collections.IEnumerable var1_filter_elements_qname;
@@ -271,7 +271,7 @@ namespace XmlToDataSet
         /// </summary>
         class seq960_seq_ : System.Collections.IEnumerable
         {
-            public seq960_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+            public seq960_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_qname = var2_create_qname;
@@ -281,7 +281,7 @@ namespace XmlToDataSet
             {
                 return new Enumerator(this);
             }
-            class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+            class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
             {
                 public Enumerator(seq960_seq_ closure)
                 {
@@ -331,7 +331,7 @@ namespace XmlToDataSet
                                     // step, the amount has to fit a non-negative whole number.
                                     // Keep the ScheduleCYLA, TotalLossSetOff and field names here
                                     // in step with the checks in seq957_filter and seq958_filter.
-                                    current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("TotHPlossCurYrSetoff", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("TotalLossSetOff", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))));
+                                    current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("TotHPlossCurYrSetoff", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("TotalLossSetOff", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))));
                                     pos ++;
                                     return true;
                                 }
@@ -350,9 +350,9 @@ namespace XmlToDataSet
                 public void Dispose(){
                 }
             }
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Types.QName var2_create_qname;
-            private Dalnezo.Mapforce.IMFNode var3_current;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Types.QName var2_create_qname;
+            private Altova.Mapforce.IMFNode var3_current;
         }
         /// <summary>
         /// Outer filter of the business chain. It keeps nodes from seq962_filter that have
@@ -368,7 +368,7 @@ namespace XmlToDataSet
             {
                 return new Enumerator(this);
             }
-            class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+            class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
             {
                 public Enumerator(seq961_filter closure)
                 {
@@ -407,7 +407,7 @@ namespace XmlToDataSet
                         }
                         // Same check as in seq957_filter, but the leaf is TotBusLossSetoff. Again
                         // only the first ScheduleCYLA and the first TotalLossSetOff are looked at.
-                        if (!(Core.Exists(Core.FilterElements(Core.CreateQName("TotBusLossSetoff", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("TotalLossSetOff", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))))
+                        if (!(Core.Exists(Core.FilterElements(Core.CreateQName("TotBusLossSetoff", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("TotalLossSetOff", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter.Current))))))))
                         {
                             goto LOOP;
                         }
@@ -417,7 +417,7 @@ namespace XmlToDataSet
 
                     exit:
                         state = 0;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+                        Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
                         return false;
                     }
                     return false;
@@ -428,7 +428,7 @@ namespace XmlToDataSet
                 private seq961_filter closure;
                 private System.Collections.IEnumerator var2_filter = null;
                 public void Dispose(){
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
                 }
             }
             private System.Collections.IEnumerable var1_filter_elements_qname;
@@ -447,7 +447,7 @@ namespace XmlToDataSet
             {
                 return new Enumerator(this);
             }
-            class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+            class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
             {
                 public Enumerator(seq962_filter closure)
                 {
@@ -484,7 +484,7 @@ namespace XmlToDataSet
                             state = 3;
                             goto exit;
                         }
-                        if (!(Core.Exists(Core.FilterElements(Core.CreateQName("TotalLossSetOff", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))
+                        if (!(Core.Exists(Core.FilterElements(Core.CreateQName("TotalLossSetOff", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter.Current))))))
                         {
                             goto LOOP;
                         }
@@ -494,7 +494,7 @@ namespace XmlToDataSet
 
                     exit:
                         state = 0;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+                        Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
                         return false;
                     }
                     return false;
@@ -505,7 +505,7 @@ namespace XmlToDataSet
                 private seq962_filter closure;
                 private System.Collections.IEnumerator var2_filter = null;
                 public void Dispose(){
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
                 }
             }
             private System.Collections.IEnumerable var1_filter_elements_qname;
@@ -524,7 +524,7 @@ namespace XmlToDataSet
             {
                 return new Enumerator(this);
             }
-            class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+            class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
             {
                 public Enumerator(seq963_filter closure)
                 {
@@ -552,7 +552,7 @@ namespace XmlToDataSet
         continue;
     }
     state = 2;
-                    var2_filter_elements_qname = Core.FilterElements(Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                    var2_filter_elements_qname = Core.FilterElements(Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (Altova.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 
                     LOOP:
                         state = 2;
@@ -561,7 +561,7 @@ namespace XmlToDataSet
                             state = 3;
                             goto exit;
                         }
-                        if (!(Core.Exists(Core.FilterElements(Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))))
+                        if (!(Core.Exists(Core.FilterElements(Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))))
                         {
                             goto LOOP;
                         }
@@ -571,7 +571,7 @@ namespace XmlToDataSet
 
                     exit:
                         state = 0;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+                        Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
                         return false;
                     }
                     return false;
@@ -582,7 +582,7 @@ namespace XmlToDataSet
                 private seq963_filter closure;
                 private System.Collections.IEnumerator var2_filter_elements_qname = null;
                 public void Dispose(){
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
                 }
             }
             private System.Collections.IEnumerable var1_filter_elements_qname;
@@ -592,7 +592,7 @@ namespace XmlToDataSet
         /// </summary>
         class seq964_seq_ : System.Collections.IEnumerable
         {
-            public seq964_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+            public seq964_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_qname = var2_create_qname;
@@ -602,7 +602,7 @@ namespace XmlToDataSet
             {
                 return new Enumerator(this);
             }
-            class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+            class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
             {
                 public Enumerator(seq964_seq_ closure)
                 {
@@ -641,7 +641,7 @@ namespace XmlToDataSet
                                     // For "8000" the result is formatted from the double 8000. The
                                     // path must match the one checked in seq961_filter and
                                     // seq962_filter.
-                                    current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("TotBusLossSetoff", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("TotalLossSetOff", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))));
+                                    current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("TotBusLossSetoff", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("TotalLossSetOff", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))));
                                     pos ++;
                                     return true;
                                 }
@@ -656,9 +656,9 @@ namespace XmlToDataSet
                 public void Dispose(){
                 }
             }
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Types.QName var2_create_qname;
-            private Dalnezo.Mapforce.IMFNode var3_current;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Types.QName var2_create_qname;
+            private Altova.Mapforce.IMFNode var3_current;
         }
         /// <summary>
         /// Outer filter of the other-sources chain. It keeps nodes from seq966_filter that have
@@ -674,7 +674,7 @@ namespace XmlToDataSet
             {
                 return new Enumerator(this);
             }
-            class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+            class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
             {
                 public Enumerator(seq965_filter closure)
                 {
@@ -714,7 +714,7 @@ namespace XmlToDataSet
                         // Same check as in seq957_filter, but the leaf is
                         // TotOthSrcLossNoRaceHorseSetoff. Again only the first ScheduleCYLA and
                         // the first TotalLossSetOff are looked at.
-                        if (!(Core.Exists(Core.FilterElements(Core.CreateQName("TotOthSrcLossNoRaceHorseSetoff", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("TotalLossSetOff", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))))
+                        if (!(Core.Exists(Core.FilterElements(Core.CreateQName("TotOthSrcLossNoRaceHorseSetoff", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("TotalLossSetOff", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter.Current))))))))
                         {
                             goto LOOP;
                         }
@@ -724,7 +724,7 @@ namespace XmlToDataSet
 
                     exit:
                         state = 0;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+                        Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
                         return false;
                     }
                     return false;
@@ -735,7 +735,7 @@ namespace XmlToDataSet
                 private seq965_filter closure;
                 private System.Collections.IEnumerator var2_filter = null;
                 public void Dispose(){
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
                 }
             }
             private System.Collections.IEnumerable var1_filter_elements_qname;
@@ -754,7 +754,7 @@ namespace XmlToDataSet
             {
                 return new Enumerator(this);
             }
-            class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+            class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
             {
                 public Enumerator(seq966_filter closure)
                 {
@@ -791,7 +791,7 @@ namespace XmlToDataSet
                             state = 3;
                             goto exit;
                         }
-                        if (!(Core.Exists(Core.FilterElements(Core.CreateQName("TotalLossSetOff", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))
+                        if (!(Core.Exists(Core.FilterElements(Core.CreateQName("TotalLossSetOff", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter.Current))))))
                         {
                             goto LOOP;
                         }
@@ -801,7 +801,7 @@ namespace XmlToDataSet
 
                     exit:
                         state = 0;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+                        Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
                         return false;
                     }
                     return false;
@@ -812,7 +812,7 @@ namespace XmlToDataSet
                 private seq966_filter closure;
                 private System.Collections.IEnumerator var2_filter = null;
                 public void Dispose(){
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
                 }
             }
             private System.Collections.IEnumerable var1_filter_elements_qname;
@@ -831,7 +831,7 @@ namespace XmlToDataSet
             {
                 return new Enumerator(this);
             }
-            class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+            class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
             {
                 public Enumerator(seq967_filter closure)
                 {
@@ -859,7 +859,7 @@ namespace XmlToDataSet
         continue;
     }
     state = 2;
-                    var2_filter_elements_qname = Core.FilterElements(Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                    var2_filter_elements_qname = Core.FilterElements(Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (Altova.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 
                     LOOP:
                         state = 2;
@@ -868,7 +868,7 @@ namespace XmlToDataSet
                             state = 3;
                             goto exit;
                         }
-                        if (!(Core.Exists(Core.FilterElements(Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))))
+                        if (!(Core.Exists(Core.FilterElements(Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))))
                         {
                             goto LOOP;
                         }
@@ -878,7 +878,7 @@ namespace XmlToDataSet
 
                     exit:
                         state = 0;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+                        Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
                         return false;
                     }
                     return false;
@@ -889,7 +889,7 @@ namespace XmlToDataSet
                 private seq967_filter closure;
                 private System.Collections.IEnumerator var2_filter_elements_qname = null;
                 public void Dispose(){
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
                 }
             }
             private System.Collections.IEnumerable var1_filter_elements_qname;
@@ -900,7 +900,7 @@ namespace XmlToDataSet
             /// Takes the same three inputs as seq960_seq_ and seq964_seq_: an attribute node, the
             /// QName for the new attribute, and the node to read from.
             /// </summary>
-            public seq968_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+            public seq968_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_qname = var2_create_qname;
@@ -910,7 +910,7 @@ namespace XmlToDataSet
             {
                 return new Enumerator(this);
             }
-            partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+            partial class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
             {
                 public Enumerator(seq968_seq_ closure)
                 {
@@ -928,9 +928,9 @@ namespace XmlToDataSet
                 private int pos;
                 private seq968_seq_ closure;
             }
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Types.QName var2_create_qname;
-            private Dalnezo.Mapforce.IMFNode var3_current;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Types.QName var2_create_qname;
+            private Altova.Mapforce.IMFNode var3_current;
         }
     }
 }

@@ -1,9 +1,9 @@
 namespace XmlToDataSet
 {
-using Dalnezo.Mapforce;
-using Dalnezo.Functions;
+using Altova.Mapforce;
+using Altova.Functions;
 
-using Dalnezo;
+using Altova;
 using System.Data.Common;
 using System.Xml.Schema;
 using System.Collections.Generic;

@@ -5,11 +5,11 @@ using System.Web;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_5 : global::Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_5 : global::Altova.TraceProvider
 	{
 		private partial class seq1024_join : global::System.Collections.IEnumerable
 		{
-			private partial class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator, global::System.Collections.IEnumerator, global::System.IDisposable
+			private partial class Enumerator : global::Altova.Mapforce.IMFEnumerator, global::System.Collections.IEnumerator, global::System.IDisposable
 			{
 				/// <summary>
 				/// Advances through 41 filter stages in a fixed order and yields one created
@@ -40,7 +40,7 @@ namespace XmlToDataSet
 								// filter, so the cleanup state is skipped as well and there is
 								// nothing to dispose. Control goes straight to the next stage's
 								// entry.
-								if (!global::Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!global::Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 6;
 									continue;
@@ -64,7 +64,7 @@ namespace XmlToDataSet
 								// later stages), while the element name and child name come from
 								// the shared closure values var3 and var5. The node is cast to
 								// IMFNode, so the filter is expected to yield only nodes.
-								current = global::Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1027_seq_(closure.var4_create_attribute_qname, closure.var5_create_qname, (global::Dalnezo.Mapforce.IMFNode)var2_filter.Current));
+								current = global::Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1027_seq_(closure.var4_create_attribute_qname, closure.var5_create_qname, (global::Altova.Mapforce.IMFNode)var2_filter.Current));
 								// pos is never reset between stages, so it counts yields across
 								// the whole sequence. For example, if stage 1 passes 3 nodes and
 								// stage 2 passes 2, pos runs from 1 to 5 over those five calls.
@@ -77,7 +77,7 @@ namespace XmlToDataSet
 								// throws, the machine then already points past this stage rather
 								// than back at the finished loop.
 								state = 6;
-								global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+								global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 								// Clearing the field releases the finished enumerator, so only the
 								// active stage keeps a filter alive.
 								var2_filter = null;
@@ -88,7 +88,7 @@ namespace XmlToDataSet
 							// detected at each stage and each one is skipped in turn.
 							case 6:
 								state = 8;
-								if (!global::Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!global::Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 11;
 									continue;
@@ -107,7 +107,7 @@ namespace XmlToDataSet
 								// The second stage's elements differ from the first stage's only
 								// in the attribute name var7. The element and child names stay
 								// var3 and var5 for every stage.
-								current = global::Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1031_seq_(closure.var7_create_attribute_qname, closure.var5_create_qname, (global::Dalnezo.Mapforce.IMFNode)var6_filter.Current));
+								current = global::Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1031_seq_(closure.var7_create_attribute_qname, closure.var5_create_qname, (global::Altova.Mapforce.IMFNode)var6_filter.Current));
 								pos++;
 								return true;
 							case 9:
@@ -115,13 +115,13 @@ namespace XmlToDataSet
 								// Every cleanup state disposes through MFEnumerator.Dispose rather
 								// than calling Dispose on the field directly, and then clears the
 								// field, in the same order as the first stage.
-								global::Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter);
+								global::Altova.Mapforce.MFEnumerator.Dispose(var6_filter);
 								var6_filter = null;
 								continue;
 
 							case 11:
 								state = 13;
-								if (!global::Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!global::Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 16;
 									continue;
@@ -134,18 +134,18 @@ namespace XmlToDataSet
 									state = 14;
 									continue;
 								}
-								current = global::Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1035_seq_(closure.var9_create_attribute_qname, closure.var5_create_qname, (global::Dalnezo.Mapforce.IMFNode)var8_filter.Current));
+								current = global::Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1035_seq_(closure.var9_create_attribute_qname, closure.var5_create_qname, (global::Altova.Mapforce.IMFNode)var8_filter.Current));
 								pos++;
 								return true;
 							case 14:
 								state = 16;
-								global::Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter);
+								global::Altova.Mapforce.MFEnumerator.Dispose(var8_filter);
 								var8_filter = null;
 								continue;
 
 							case 16:
 								state = 18;
-								if (!global::Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!global::Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 21;
 									continue;
@@ -158,18 +158,18 @@ namespace XmlToDataSet
 									state = 19;
 									continue;
 								}
-								current = global::Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1039_seq_(closure.var11_create_attribute_qname, closure.var5_create_qname, (global::Dalnezo.Mapforce.IMFNode)var10_filter.Current));
+								current = global::Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1039_seq_(closure.var11_create_attribute_qname, closure.var5_create_qname, (global::Altova.Mapforce.IMFNode)var10_filter.Current));
 								pos++;
 								return true;
 							case 19:
 								state = 21;
-								global::Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter);
+								global::Altova.Mapforce.MFEnumerator.Dispose(var10_filter);
 								var10_filter = null;
 								continue;
 
 							case 21:
 								state = 23;
-								if (!global::Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!global::Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 26;
 									continue;
@@ -182,18 +182,18 @@ namespace XmlToDataSet
 									state = 24;
 									continue;
 								}
-								current = global::Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1042_seq_(closure.var13_create_attribute_qname, closure.var5_create_qname, (global::Dalnezo.Mapforce.IMFNode)var12_filter.Current));
+								current = global::Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1042_seq_(closure.var13_create_attribute_qname, closure.var5_create_qname, (global::Altova.Mapforce.IMFNode)var12_filter.Current));
 								pos++;
 								return true;
 							case 24:
 								state = 26;
-								global::Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter);
+								global::Altova.Mapforce.MFEnumerator.Dispose(var12_filter);
 								var12_filter = null;
 								continue;
 
 							case 26:
 								state = 28;
-								if (!global::Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!global::Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 31;
 									continue;
@@ -206,18 +206,18 @@ namespace XmlToDataSet
 									state = 29;
 									continue;
 								}
-								current = global::Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1045_seq_(closure.var15_create_attribute_qname, closure.var5_create_qname, (global::Dalnezo.Mapforce.IMFNode)var14_filter.Current));
+								current = global::Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1045_seq_(closure.var15_create_attribute_qname, closure.var5_create_qname, (global::Altova.Mapforce.IMFNode)var14_filter.Current));
 								pos++;
 								return true;
 							case 29:
 								state = 31;
-								global::Dalnezo.Mapforce.MFEnumerator.Dispose(var14_filter);
+								global::Altova.Mapforce.MFEnumerator.Dispose(var14_filter);
 								var14_filter = null;
 								continue;
 
 							case 31:
 								state = 33;
-								if (!global::Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!global::Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 36;
 									continue;
@@ -230,18 +230,18 @@ namespace XmlToDataSet
 									state = 34;
 									continue;
 								}
-								current = global::Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1049_seq_(closure.var17_create_attribute_qname, closure.var5_create_qname, (global::Dalnezo.Mapforce.IMFNode)var16_filter.Current));
+								current = global::Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1049_seq_(closure.var17_create_attribute_qname, closure.var5_create_qname, (global::Altova.Mapforce.IMFNode)var16_filter.Current));
 								pos++;
 								return true;
 							case 34:
 								state = 36;
-								global::Dalnezo.Mapforce.MFEnumerator.Dispose(var16_filter);
+								global::Altova.Mapforce.MFEnumerator.Dispose(var16_filter);
 								var16_filter = null;
 								continue;
 
 							case 36:
 								state = 38;
-								if (!global::Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!global::Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 41;
 									continue;
@@ -256,18 +256,18 @@ namespace XmlToDataSet
 									state = 39;
 									continue;
 								}
-								current = global::Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1053_seq_(closure.var19_create_attribute_qname, closure.var5_create_qname, (global::Dalnezo.Mapforce.IMFNode)var18_filter.Current));
+								current = global::Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1053_seq_(closure.var19_create_attribute_qname, closure.var5_create_qname, (global::Altova.Mapforce.IMFNode)var18_filter.Current));
 								pos++;
 								return true;
 							case 39:
 								state = 41;
-								global::Dalnezo.Mapforce.MFEnumerator.Dispose(var18_filter);
+								global::Altova.Mapforce.MFEnumerator.Dispose(var18_filter);
 								var18_filter = null;
 								continue;
 
 							case 41:
 								state = 43;
-								if (!global::Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!global::Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 46;
 									continue;
@@ -280,18 +280,18 @@ namespace XmlToDataSet
 									state = 44;
 									continue;
 								}
-								current = global::Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1057_seq_(closure.var21_create_attribute_qname, closure.var5_create_qname, (global::Dalnezo.Mapforce.IMFNode)var20_filter.Current));
+								current = global::Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1057_seq_(closure.var21_create_attribute_qname, closure.var5_create_qname, (global::Altova.Mapforce.IMFNode)var20_filter.Current));
 								pos++;
 								return true;
 							case 44:
 								state = 46;
-								global::Dalnezo.Mapforce.MFEnumerator.Dispose(var20_filter);
+								global::Altova.Mapforce.MFEnumerator.Dispose(var20_filter);
 								var20_filter = null;
 								continue;
 
 							case 46:
 								state = 48;
-								if (!global::Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!global::Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 51;
 									continue;
@@ -304,18 +304,18 @@ namespace XmlToDataSet
 									state = 49;
 									continue;
 								}
-								current = global::Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1060_seq_(closure.var23_create_attribute_qname, closure.var5_create_qname, (global::Dalnezo.Mapforce.IMFNode)var22_filter.Current));
+								current = global::Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1060_seq_(closure.var23_create_attribute_qname, closure.var5_create_qname, (global::Altova.Mapforce.IMFNode)var22_filter.Current));
 								pos++;
 								return true;
 							case 49:
 								state = 51;
-								global::Dalnezo.Mapforce.MFEnumerator.Dispose(var22_filter);
+								global::Altova.Mapforce.MFEnumerator.Dispose(var22_filter);
 								var22_filter = null;
 								continue;
 
 							case 51:
 								state = 53;
-								if (!global::Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!global::Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 56;
 									continue;
@@ -328,18 +328,18 @@ namespace XmlToDataSet
 									state = 54;
 									continue;
 								}
-								current = global::Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1063_seq_(closure.var25_create_attribute_qname, closure.var5_create_qname, (global::Dalnezo.Mapforce.IMFNode)var24_filter.Current));
+								current = global::Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1063_seq_(closure.var25_create_attribute_qname, closure.var5_create_qname, (global::Altova.Mapforce.IMFNode)var24_filter.Current));
 								pos++;
 								return true;
 							case 54:
 								state = 56;
-								global::Dalnezo.Mapforce.MFEnumerator.Dispose(var24_filter);
+								global::Altova.Mapforce.MFEnumerator.Dispose(var24_filter);
 								var24_filter = null;
 								continue;
 
 							case 56:
 								state = 58;
-								if (!global::Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!global::Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 61;
 									continue;
@@ -352,18 +352,18 @@ namespace XmlToDataSet
 									state = 59;
 									continue;
 								}
-								current = global::Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1067_seq_(closure.var27_create_attribute_qname, closure.var5_create_qname, (global::Dalnezo.Mapforce.IMFNode)var26_filter.Current));
+								current = global::Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1067_seq_(closure.var27_create_attribute_qname, closure.var5_create_qname, (global::Altova.Mapforce.IMFNode)var26_filter.Current));
 								pos++;
 								return true;
 							case 59:
 								state = 61;
-								global::Dalnezo.Mapforce.MFEnumerator.Dispose(var26_filter);
+								global::Altova.Mapforce.MFEnumerator.Dispose(var26_filter);
 								var26_filter = null;
 								continue;
 
 							case 61:
 								state = 63;
-								if (!global::Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!global::Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 66;
 									continue;
@@ -376,18 +376,18 @@ namespace XmlToDataSet
 									state = 64;
 									continue;
 								}
-								current = global::Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1071_seq_(closure.var29_create_attribute_qname, closure.var5_create_qname, (global::Dalnezo.Mapforce.IMFNode)var28_filter.Current));
+								current = global::Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1071_seq_(closure.var29_create_attribute_qname, closure.var5_create_qname, (global::Altova.Mapforce.IMFNode)var28_filter.Current));
 								pos++;
 								return true;
 							case 64:
 								state = 66;
-								global::Dalnezo.Mapforce.MFEnumerator.Dispose(var28_filter);
+								global::Altova.Mapforce.MFEnumerator.Dispose(var28_filter);
 								var28_filter = null;
 								continue;
 
 							case 66:
 								state = 68;
-								if (!global::Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!global::Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 71;
 									continue;
@@ -400,18 +400,18 @@ namespace XmlToDataSet
 									state = 69;
 									continue;
 								}
-								current = global::Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1075_seq_(closure.var31_create_attribute_qname, closure.var5_create_qname, (global::Dalnezo.Mapforce.IMFNode)var30_filter.Current));
+								current = global::Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1075_seq_(closure.var31_create_attribute_qname, closure.var5_create_qname, (global::Altova.Mapforce.IMFNode)var30_filter.Current));
 								pos++;
 								return true;
 							case 69:
 								state = 71;
-								global::Dalnezo.Mapforce.MFEnumerator.Dispose(var30_filter);
+								global::Altova.Mapforce.MFEnumerator.Dispose(var30_filter);
 								var30_filter = null;
 								continue;
 
 							case 71:
 								state = 73;
-								if (!global::Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!global::Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 76;
 									continue;
@@ -424,18 +424,18 @@ namespace XmlToDataSet
 									state = 74;
 									continue;
 								}
-								current = global::Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1078_seq_(closure.var33_create_attribute_qname, closure.var5_create_qname, (global::Dalnezo.Mapforce.IMFNode)var32_filter.Current));
+								current = global::Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1078_seq_(closure.var33_create_attribute_qname, closure.var5_create_qname, (global::Altova.Mapforce.IMFNode)var32_filter.Current));
 								pos++;
 								return true;
 							case 74:
 								state = 76;
-								global::Dalnezo.Mapforce.MFEnumerator.Dispose(var32_filter);
+								global::Altova.Mapforce.MFEnumerator.Dispose(var32_filter);
 								var32_filter = null;
 								continue;
 
 							case 76:
 								state = 78;
-								if (!global::Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!global::Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 81;
 									continue;
@@ -448,18 +448,18 @@ namespace XmlToDataSet
 									state = 79;
 									continue;
 								}
-								current = global::Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1081_seq_(closure.var35_create_attribute_qname, closure.var5_create_qname, (global::Dalnezo.Mapforce.IMFNode)var34_filter.Current));
+								current = global::Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1081_seq_(closure.var35_create_attribute_qname, closure.var5_create_qname, (global::Altova.Mapforce.IMFNode)var34_filter.Current));
 								pos++;
 								return true;
 							case 79:
 								state = 81;
-								global::Dalnezo.Mapforce.MFEnumerator.Dispose(var34_filter);
+								global::Altova.Mapforce.MFEnumerator.Dispose(var34_filter);
 								var34_filter = null;
 								continue;
 
 							case 81:
 								state = 83;
-								if (!global::Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!global::Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 86;
 									continue;
@@ -472,18 +472,18 @@ namespace XmlToDataSet
 									state = 84;
 									continue;
 								}
-								current = global::Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1085_seq_(closure.var37_create_attribute_qname, closure.var5_create_qname, (global::Dalnezo.Mapforce.IMFNode)var36_filter.Current));
+								current = global::Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1085_seq_(closure.var37_create_attribute_qname, closure.var5_create_qname, (global::Altova.Mapforce.IMFNode)var36_filter.Current));
 								pos++;
 								return true;
 							case 84:
 								state = 86;
-								global::Dalnezo.Mapforce.MFEnumerator.Dispose(var36_filter);
+								global::Altova.Mapforce.MFEnumerator.Dispose(var36_filter);
 								var36_filter = null;
 								continue;
 
 							case 86:
 								state = 88;
-								if (!global::Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!global::Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 91;
 									continue;
@@ -496,18 +496,18 @@ namespace XmlToDataSet
 									state = 89;
 									continue;
 								}
-								current = global::Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1089_seq_(closure.var39_create_attribute_qname, closure.var5_create_qname, (global::Dalnezo.Mapforce.IMFNode)var38_filter.Current));
+								current = global::Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1089_seq_(closure.var39_create_attribute_qname, closure.var5_create_qname, (global::Altova.Mapforce.IMFNode)var38_filter.Current));
 								pos++;
 								return true;
 							case 89:
 								state = 91;
-								global::Dalnezo.Mapforce.MFEnumerator.Dispose(var38_filter);
+								global::Altova.Mapforce.MFEnumerator.Dispose(var38_filter);
 								var38_filter = null;
 								continue;
 
 							case 91:
 								state = 93;
-								if (!global::Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!global::Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 96;
 									continue;
@@ -520,18 +520,18 @@ namespace XmlToDataSet
 									state = 94;
 									continue;
 								}
-								current = global::Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1093_seq_(closure.var41_create_attribute_qname, closure.var5_create_qname, (global::Dalnezo.Mapforce.IMFNode)var40_filter.Current));
+								current = global::Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1093_seq_(closure.var41_create_attribute_qname, closure.var5_create_qname, (global::Altova.Mapforce.IMFNode)var40_filter.Current));
 								pos++;
 								return true;
 							case 94:
 								state = 96;
-								global::Dalnezo.Mapforce.MFEnumerator.Dispose(var40_filter);
+								global::Altova.Mapforce.MFEnumerator.Dispose(var40_filter);
 								var40_filter = null;
 								continue;
 
 							case 96:
 								state = 98;
-								if (!global::Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!global::Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 101;
 									continue;
@@ -544,18 +544,18 @@ namespace XmlToDataSet
 									state = 99;
 									continue;
 								}
-								current = global::Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1096_seq_(closure.var43_create_attribute_qname, closure.var5_create_qname, (global::Dalnezo.Mapforce.IMFNode)var42_filter.Current));
+								current = global::Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1096_seq_(closure.var43_create_attribute_qname, closure.var5_create_qname, (global::Altova.Mapforce.IMFNode)var42_filter.Current));
 								pos++;
 								return true;
 							case 99:
 								state = 101;
-								global::Dalnezo.Mapforce.MFEnumerator.Dispose(var42_filter);
+								global::Altova.Mapforce.MFEnumerator.Dispose(var42_filter);
 								var42_filter = null;
 								continue;
 
 							case 101:
 								state = 103;
-								if (!global::Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!global::Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 106;
 									continue;
@@ -568,18 +568,18 @@ namespace XmlToDataSet
 									state = 104;
 									continue;
 								}
-								current = global::Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1099_seq_(closure.var45_create_attribute_qname, closure.var5_create_qname, (global::Dalnezo.Mapforce.IMFNode)var44_filter.Current));
+								current = global::Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1099_seq_(closure.var45_create_attribute_qname, closure.var5_create_qname, (global::Altova.Mapforce.IMFNode)var44_filter.Current));
 								pos++;
 								return true;
 							case 104:
 								state = 106;
-								global::Dalnezo.Mapforce.MFEnumerator.Dispose(var44_filter);
+								global::Altova.Mapforce.MFEnumerator.Dispose(var44_filter);
 								var44_filter = null;
 								continue;
 
 							case 106:
 								state = 108;
-								if (!global::Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!global::Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 111;
 									continue;
@@ -592,18 +592,18 @@ namespace XmlToDataSet
 									state = 109;
 									continue;
 								}
-								current = global::Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1103_seq_(closure.var47_create_attribute_qname, closure.var5_create_qname, (global::Dalnezo.Mapforce.IMFNode)var46_filter.Current));
+								current = global::Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1103_seq_(closure.var47_create_attribute_qname, closure.var5_create_qname, (global::Altova.Mapforce.IMFNode)var46_filter.Current));
 								pos++;
 								return true;
 							case 109:
 								state = 111;
-								global::Dalnezo.Mapforce.MFEnumerator.Dispose(var46_filter);
+								global::Altova.Mapforce.MFEnumerator.Dispose(var46_filter);
 								var46_filter = null;
 								continue;
 
 							case 111:
 								state = 113;
-								if (!global::Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!global::Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 116;
 									continue;
@@ -616,18 +616,18 @@ namespace XmlToDataSet
 									state = 114;
 									continue;
 								}
-								current = global::Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1107_seq_(closure.var49_create_attribute_qname, closure.var5_create_qname, (global::Dalnezo.Mapforce.IMFNode)var48_filter.Current));
+								current = global::Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1107_seq_(closure.var49_create_attribute_qname, closure.var5_create_qname, (global::Altova.Mapforce.IMFNode)var48_filter.Current));
 								pos++;
 								return true;
 							case 114:
 								state = 116;
-								global::Dalnezo.Mapforce.MFEnumerator.Dispose(var48_filter);
+								global::Altova.Mapforce.MFEnumerator.Dispose(var48_filter);
 								var48_filter = null;
 								continue;
 
 							case 116:
 								state = 118;
-								if (!global::Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!global::Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 121;
 									continue;
@@ -640,18 +640,18 @@ namespace XmlToDataSet
 									state = 119;
 									continue;
 								}
-								current = global::Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1111_seq_(closure.var51_create_attribute_qname, closure.var5_create_qname, (global::Dalnezo.Mapforce.IMFNode)var50_filter.Current));
+								current = global::Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1111_seq_(closure.var51_create_attribute_qname, closure.var5_create_qname, (global::Altova.Mapforce.IMFNode)var50_filter.Current));
 								pos++;
 								return true;
 							case 119:
 								state = 121;
-								global::Dalnezo.Mapforce.MFEnumerator.Dispose(var50_filter);
+								global::Altova.Mapforce.MFEnumerator.Dispose(var50_filter);
 								var50_filter = null;
 								continue;
 
 							case 121:
 								state = 123;
-								if (!global::Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!global::Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 126;
 									continue;
@@ -664,18 +664,18 @@ namespace XmlToDataSet
 									state = 124;
 									continue;
 								}
-								current = global::Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1114_seq_(closure.var53_create_attribute_qname, closure.var5_create_qname, (global::Dalnezo.Mapforce.IMFNode)var52_filter.Current));
+								current = global::Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1114_seq_(closure.var53_create_attribute_qname, closure.var5_create_qname, (global::Altova.Mapforce.IMFNode)var52_filter.Current));
 								pos++;
 								return true;
 							case 124:
 								state = 126;
-								global::Dalnezo.Mapforce.MFEnumerator.Dispose(var52_filter);
+								global::Altova.Mapforce.MFEnumerator.Dispose(var52_filter);
 								var52_filter = null;
 								continue;
 
 							case 126:
 								state = 128;
-								if (!global::Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!global::Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 131;
 									continue;
@@ -688,18 +688,18 @@ namespace XmlToDataSet
 									state = 129;
 									continue;
 								}
-								current = global::Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1117_seq_(closure.var55_create_attribute_qname, closure.var5_create_qname, (global::Dalnezo.Mapforce.IMFNode)var54_filter.Current));
+								current = global::Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1117_seq_(closure.var55_create_attribute_qname, closure.var5_create_qname, (global::Altova.Mapforce.IMFNode)var54_filter.Current));
 								pos++;
 								return true;
 							case 129:
 								state = 131;
-								global::Dalnezo.Mapforce.MFEnumerator.Dispose(var54_filter);
+								global::Altova.Mapforce.MFEnumerator.Dispose(var54_filter);
 								var54_filter = null;
 								continue;
 
 							case 131:
 								state = 133;
-								if (!global::Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!global::Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 136;
 									continue;
@@ -712,18 +712,18 @@ namespace XmlToDataSet
 									state = 134;
 									continue;
 								}
-								current = global::Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1121_seq_(closure.var57_create_attribute_qname, closure.var5_create_qname, (global::Dalnezo.Mapforce.IMFNode)var56_filter.Current));
+								current = global::Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1121_seq_(closure.var57_create_attribute_qname, closure.var5_create_qname, (global::Altova.Mapforce.IMFNode)var56_filter.Current));
 								pos++;
 								return true;
 							case 134:
 								state = 136;
-								global::Dalnezo.Mapforce.MFEnumerator.Dispose(var56_filter);
+								global::Altova.Mapforce.MFEnumerator.Dispose(var56_filter);
 								var56_filter = null;
 								continue;
 
 							case 136:
 								state = 138;
-								if (!global::Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!global::Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 141;
 									continue;
@@ -736,18 +736,18 @@ namespace XmlToDataSet
 									state = 139;
 									continue;
 								}
-								current = global::Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1125_seq_(closure.var59_create_attribute_qname, closure.var5_create_qname, (global::Dalnezo.Mapforce.IMFNode)var58_filter.Current));
+								current = global::Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1125_seq_(closure.var59_create_attribute_qname, closure.var5_create_qname, (global::Altova.Mapforce.IMFNode)var58_filter.Current));
 								pos++;
 								return true;
 							case 139:
 								state = 141;
-								global::Dalnezo.Mapforce.MFEnumerator.Dispose(var58_filter);
+								global::Altova.Mapforce.MFEnumerator.Dispose(var58_filter);
 								var58_filter = null;
 								continue;
 
 							case 141:
 								state = 143;
-								if (!global::Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!global::Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 146;
 									continue;
@@ -760,18 +760,18 @@ namespace XmlToDataSet
 									state = 144;
 									continue;
 								}
-								current = global::Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1129_seq_(closure.var61_create_attribute_qname, closure.var5_create_qname, (global::Dalnezo.Mapforce.IMFNode)var60_filter.Current));
+								current = global::Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1129_seq_(closure.var61_create_attribute_qname, closure.var5_create_qname, (global::Altova.Mapforce.IMFNode)var60_filter.Current));
 								pos++;
 								return true;
 							case 144:
 								state = 146;
-								global::Dalnezo.Mapforce.MFEnumerator.Dispose(var60_filter);
+								global::Altova.Mapforce.MFEnumerator.Dispose(var60_filter);
 								var60_filter = null;
 								continue;
 
 							case 146:
 								state = 148;
-								if (!global::Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!global::Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 151;
 									continue;
@@ -784,18 +784,18 @@ namespace XmlToDataSet
 									state = 149;
 									continue;
 								}
-								current = global::Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1132_seq_(closure.var63_create_attribute_qname, closure.var5_create_qname, (global::Dalnezo.Mapforce.IMFNode)var62_filter.Current));
+								current = global::Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1132_seq_(closure.var63_create_attribute_qname, closure.var5_create_qname, (global::Altova.Mapforce.IMFNode)var62_filter.Current));
 								pos++;
 								return true;
 							case 149:
 								state = 151;
-								global::Dalnezo.Mapforce.MFEnumerator.Dispose(var62_filter);
+								global::Altova.Mapforce.MFEnumerator.Dispose(var62_filter);
 								var62_filter = null;
 								continue;
 
 							case 151:
 								state = 153;
-								if (!global::Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!global::Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 156;
 									continue;
@@ -808,18 +808,18 @@ namespace XmlToDataSet
 									state = 154;
 									continue;
 								}
-								current = global::Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1135_seq_(closure.var65_create_attribute_qname, closure.var5_create_qname, (global::Dalnezo.Mapforce.IMFNode)var64_filter.Current));
+								current = global::Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1135_seq_(closure.var65_create_attribute_qname, closure.var5_create_qname, (global::Altova.Mapforce.IMFNode)var64_filter.Current));
 								pos++;
 								return true;
 							case 154:
 								state = 156;
-								global::Dalnezo.Mapforce.MFEnumerator.Dispose(var64_filter);
+								global::Altova.Mapforce.MFEnumerator.Dispose(var64_filter);
 								var64_filter = null;
 								continue;
 
 							case 156:
 								state = 158;
-								if (!global::Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!global::Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 161;
 									continue;
@@ -832,18 +832,18 @@ namespace XmlToDataSet
 									state = 159;
 									continue;
 								}
-								current = global::Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1139_seq_(closure.var67_create_attribute_qname, closure.var5_create_qname, (global::Dalnezo.Mapforce.IMFNode)var66_filter.Current));
+								current = global::Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1139_seq_(closure.var67_create_attribute_qname, closure.var5_create_qname, (global::Altova.Mapforce.IMFNode)var66_filter.Current));
 								pos++;
 								return true;
 							case 159:
 								state = 161;
-								global::Dalnezo.Mapforce.MFEnumerator.Dispose(var66_filter);
+								global::Altova.Mapforce.MFEnumerator.Dispose(var66_filter);
 								var66_filter = null;
 								continue;
 
 							case 161:
 								state = 163;
-								if (!global::Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!global::Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 166;
 									continue;
@@ -856,18 +856,18 @@ namespace XmlToDataSet
 									state = 164;
 									continue;
 								}
-								current = global::Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1143_seq_(closure.var69_create_attribute_qname, closure.var5_create_qname, (global::Dalnezo.Mapforce.IMFNode)var68_filter.Current));
+								current = global::Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1143_seq_(closure.var69_create_attribute_qname, closure.var5_create_qname, (global::Altova.Mapforce.IMFNode)var68_filter.Current));
 								pos++;
 								return true;
 							case 164:
 								state = 166;
-								global::Dalnezo.Mapforce.MFEnumerator.Dispose(var68_filter);
+								global::Altova.Mapforce.MFEnumerator.Dispose(var68_filter);
 								var68_filter = null;
 								continue;
 
 							case 166:
 								state = 168;
-								if (!global::Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!global::Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 171;
 									continue;
@@ -880,18 +880,18 @@ namespace XmlToDataSet
 									state = 169;
 									continue;
 								}
-								current = global::Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1147_seq_(closure.var71_create_attribute_qname, closure.var5_create_qname, (global::Dalnezo.Mapforce.IMFNode)var70_filter.Current));
+								current = global::Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1147_seq_(closure.var71_create_attribute_qname, closure.var5_create_qname, (global::Altova.Mapforce.IMFNode)var70_filter.Current));
 								pos++;
 								return true;
 							case 169:
 								state = 171;
-								global::Dalnezo.Mapforce.MFEnumerator.Dispose(var70_filter);
+								global::Altova.Mapforce.MFEnumerator.Dispose(var70_filter);
 								var70_filter = null;
 								continue;
 
 							case 171:
 								state = 173;
-								if (!global::Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!global::Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 176;
 									continue;
@@ -904,18 +904,18 @@ namespace XmlToDataSet
 									state = 174;
 									continue;
 								}
-								current = global::Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1150_seq_(closure.var73_create_attribute_qname, closure.var5_create_qname, (global::Dalnezo.Mapforce.IMFNode)var72_filter.Current));
+								current = global::Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1150_seq_(closure.var73_create_attribute_qname, closure.var5_create_qname, (global::Altova.Mapforce.IMFNode)var72_filter.Current));
 								pos++;
 								return true;
 							case 174:
 								state = 176;
-								global::Dalnezo.Mapforce.MFEnumerator.Dispose(var72_filter);
+								global::Altova.Mapforce.MFEnumerator.Dispose(var72_filter);
 								var72_filter = null;
 								continue;
 
 							case 176:
 								state = 178;
-								if (!global::Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!global::Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 181;
 									continue;
@@ -928,18 +928,18 @@ namespace XmlToDataSet
 									state = 179;
 									continue;
 								}
-								current = global::Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1153_seq_(closure.var75_create_attribute_qname, closure.var5_create_qname, (global::Dalnezo.Mapforce.IMFNode)var74_filter.Current));
+								current = global::Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1153_seq_(closure.var75_create_attribute_qname, closure.var5_create_qname, (global::Altova.Mapforce.IMFNode)var74_filter.Current));
 								pos++;
 								return true;
 							case 179:
 								state = 181;
-								global::Dalnezo.Mapforce.MFEnumerator.Dispose(var74_filter);
+								global::Altova.Mapforce.MFEnumerator.Dispose(var74_filter);
 								var74_filter = null;
 								continue;
 
 							case 181:
 								state = 183;
-								if (!global::Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!global::Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 186;
 									continue;
@@ -952,18 +952,18 @@ namespace XmlToDataSet
 									state = 184;
 									continue;
 								}
-								current = global::Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1157_seq_(closure.var77_create_attribute_qname, closure.var5_create_qname, (global::Dalnezo.Mapforce.IMFNode)var76_filter.Current));
+								current = global::Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1157_seq_(closure.var77_create_attribute_qname, closure.var5_create_qname, (global::Altova.Mapforce.IMFNode)var76_filter.Current));
 								pos++;
 								return true;
 							case 184:
 								state = 186;
-								global::Dalnezo.Mapforce.MFEnumerator.Dispose(var76_filter);
+								global::Altova.Mapforce.MFEnumerator.Dispose(var76_filter);
 								var76_filter = null;
 								continue;
 
 							case 186:
 								state = 188;
-								if (!global::Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!global::Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 191;
 									continue;
@@ -976,18 +976,18 @@ namespace XmlToDataSet
 									state = 189;
 									continue;
 								}
-								current = global::Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1161_seq_(closure.var79_create_attribute_qname, closure.var5_create_qname, (global::Dalnezo.Mapforce.IMFNode)var78_filter.Current));
+								current = global::Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1161_seq_(closure.var79_create_attribute_qname, closure.var5_create_qname, (global::Altova.Mapforce.IMFNode)var78_filter.Current));
 								pos++;
 								return true;
 							case 189:
 								state = 191;
-								global::Dalnezo.Mapforce.MFEnumerator.Dispose(var78_filter);
+								global::Altova.Mapforce.MFEnumerator.Dispose(var78_filter);
 								var78_filter = null;
 								continue;
 
 							case 191:
 								state = 193;
-								if (!global::Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!global::Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 196;
 									continue;
@@ -1000,18 +1000,18 @@ namespace XmlToDataSet
 									state = 194;
 									continue;
 								}
-								current = global::Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1165_seq_(closure.var81_create_attribute_qname, closure.var5_create_qname, (global::Dalnezo.Mapforce.IMFNode)var80_filter.Current));
+								current = global::Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1165_seq_(closure.var81_create_attribute_qname, closure.var5_create_qname, (global::Altova.Mapforce.IMFNode)var80_filter.Current));
 								pos++;
 								return true;
 							case 194:
 								state = 196;
-								global::Dalnezo.Mapforce.MFEnumerator.Dispose(var80_filter);
+								global::Altova.Mapforce.MFEnumerator.Dispose(var80_filter);
 								var80_filter = null;
 								continue;
 
 							case 196:
 								state = 198;
-								if (!global::Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!global::Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 201;
 									continue;
@@ -1024,18 +1024,18 @@ namespace XmlToDataSet
 									state = 199;
 									continue;
 								}
-								current = global::Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1168_seq_(closure.var83_create_attribute_qname, closure.var5_create_qname, (global::Dalnezo.Mapforce.IMFNode)var82_filter.Current));
+								current = global::Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1168_seq_(closure.var83_create_attribute_qname, closure.var5_create_qname, (global::Altova.Mapforce.IMFNode)var82_filter.Current));
 								pos++;
 								return true;
 							case 199:
 								state = 201;
-								global::Dalnezo.Mapforce.MFEnumerator.Dispose(var82_filter);
+								global::Altova.Mapforce.MFEnumerator.Dispose(var82_filter);
 								var82_filter = null;
 								continue;
 
 							case 201:
 								state = 203;
-								if (!global::Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!global::Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									// State 0 is set before returning false, so later calls stop
 									// at the while condition. No filter was created on this path,
@@ -1059,7 +1059,7 @@ namespace XmlToDataSet
 								// lockstep across stages; for example, stage 1 uses seq1025 with
 								// seq1027, and stage 2 uses seq1028 with seq1031. Each builder has
 								// to be kept paired with the filter in its own stage.
-								current = global::Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1170_seq_(closure.var85_create_attribute_qname, closure.var5_create_qname, (global::Dalnezo.Mapforce.IMFNode)var84_filter.Current));
+								current = global::Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq1170_seq_(closure.var85_create_attribute_qname, closure.var5_create_qname, (global::Altova.Mapforce.IMFNode)var84_filter.Current));
 								pos++;
 								return true;
 							case 204:
@@ -1067,7 +1067,7 @@ namespace XmlToDataSet
 								// rather than moving on. The terminal state is set first, then the
 								// last filter is released.
 								state = 0;
-								global::Dalnezo.Mapforce.MFEnumerator.Dispose(var84_filter);
+								global::Altova.Mapforce.MFEnumerator.Dispose(var84_filter);
 								var84_filter = null;
 								// This is the normal end of the sequence once all 41 filters have
 								// been drained.

@@ -1,8 +1,8 @@
-using Dalnezo;
-using Dalnezo.Mapforce;
-using Dalnezo.Types;
+using Altova;
+using Altova.Mapforce;
+using Altova.Types;
 using System.Collections;
-using Functions = Dalnezo.Functions;
+using Functions = Altova.Functions;
 
 namespace XmlToDataSet
 {

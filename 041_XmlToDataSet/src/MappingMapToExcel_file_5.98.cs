@@ -1,12 +1,12 @@
 namespace XmlToDataSet
 {
-	using Dalnezo.Types;
-	using Dalnezo;
-	using Dalnezo.Functions;
-	using Dalnezo.Mapforce;
+	using Altova.Types;
+	using Altova;
+	using Altova.Functions;
+	using Altova.Mapforce;
 	using System.Collections;
 	
-	public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_5 : Altova.TraceProvider
 	{
 		private partial class seq1056_filter : IEnumerable
 		{

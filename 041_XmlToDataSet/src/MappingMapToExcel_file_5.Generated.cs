@@ -2,11 +2,11 @@ using System.Collections;
 using System.Dynamic;
 using System.Collections.Generic;
 using System.Timers;
-using Dalnezo.Functions;
-using Dalnezo.Mapforce;
+using Altova.Functions;
+using Altova.Mapforce;
 
 namespace XmlToDataSet {
-public partial class MappingMapToExcel_file_5: Dalnezo.TraceProvider
+public partial class MappingMapToExcel_file_5: Altova.TraceProvider
 {
 	/// <summary>
 	/// Lazy sequence of fourteen elements, all sharing the qualified name in var1_create_qname,
@@ -15,7 +15,7 @@ public partial class MappingMapToExcel_file_5: Dalnezo.TraceProvider
 	/// </summary>
 	private class seq316_seq_ : System.Collections.IEnumerable
 	{
-		private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator: Altova.Mapforce.IMFEnumerator
 		{
 			/// <summary>
 			/// Starts at 1 so the first MoveNext yields the first element. 0 is the finished state.
@@ -57,7 +57,7 @@ public partial class MappingMapToExcel_file_5: Dalnezo.TraceProvider
 							// helpers, so it is repeated on every element. The second node changes
 							// per element, var3 here through var16 in the last case. Swapping the
 							// arguments would change the order of the content inside the element.
-							current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq317_seq_(this.closure.var2_create_attribute_qname, this.closure.var3_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq317_seq_(this.closure.var2_create_attribute_qname, this.closure.var3_create_attribute_qname));
 							// Position counts items yielded so far and is 1-based once the first
 							// item is out: after this step it is 1, and after the final case it is
 							// 14.
@@ -67,84 +67,84 @@ public partial class MappingMapToExcel_file_5: Dalnezo.TraceProvider
 					case 2:
 						{
 							state = 3;
-							current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq318_seq_(this.closure.var2_create_attribute_qname, this.closure.var4_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq318_seq_(this.closure.var2_create_attribute_qname, this.closure.var4_create_attribute_qname));
 							pos++;
 							return true;
 						}
 					case 3:
 						{
 							state = 4;
-							current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq319_seq_(this.closure.var2_create_attribute_qname, this.closure.var5_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq319_seq_(this.closure.var2_create_attribute_qname, this.closure.var5_create_attribute_qname));
 							pos++;
 							return true;
 						}
 					case 4:
 						{
 							state = 5;
-							current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq320_seq_(this.closure.var2_create_attribute_qname, this.closure.var6_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq320_seq_(this.closure.var2_create_attribute_qname, this.closure.var6_create_attribute_qname));
 							pos++;
 							return true;
 						}
 					case 5:
 						{
 							state = 6;
-							current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq321_seq_(this.closure.var2_create_attribute_qname, this.closure.var7_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq321_seq_(this.closure.var2_create_attribute_qname, this.closure.var7_create_attribute_qname));
 							pos++;
 							return true;
 						}
 					case 6:
 						{
 							state = 7;
-							current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq322_seq_(this.closure.var2_create_attribute_qname, this.closure.var8_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq322_seq_(this.closure.var2_create_attribute_qname, this.closure.var8_create_attribute_qname));
 							pos++;
 							return true;
 						}
 					case 7:
 						{
 							state = 8;
-							current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq323_seq_(this.closure.var2_create_attribute_qname, this.closure.var9_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq323_seq_(this.closure.var2_create_attribute_qname, this.closure.var9_create_attribute_qname));
 							pos++;
 							return true;
 						}
 					case 8:
 						{
 							state = 9;
-							current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq324_seq_(this.closure.var2_create_attribute_qname, this.closure.var10_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq324_seq_(this.closure.var2_create_attribute_qname, this.closure.var10_create_attribute_qname));
 							pos++;
 							return true;
 						}
 					case 9:
 						{
 							state = 10;
-							current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq325_seq_(this.closure.var2_create_attribute_qname, this.closure.var11_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq325_seq_(this.closure.var2_create_attribute_qname, this.closure.var11_create_attribute_qname));
 							pos++;
 							return true;
 						}
 					case 10:
 						{
 							state = 11;
-							current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq326_seq_(this.closure.var2_create_attribute_qname, this.closure.var12_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq326_seq_(this.closure.var2_create_attribute_qname, this.closure.var12_create_attribute_qname));
 							pos++;
 							return true;
 						}
 					case 11:
 						{
 							state = 12;
-							current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq327_seq_(this.closure.var2_create_attribute_qname, this.closure.var13_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq327_seq_(this.closure.var2_create_attribute_qname, this.closure.var13_create_attribute_qname));
 							pos++;
 							return true;
 						}
 					case 12:
 						{
 							state = 13;
-							current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq328_seq_(this.closure.var2_create_attribute_qname, this.closure.var14_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq328_seq_(this.closure.var2_create_attribute_qname, this.closure.var14_create_attribute_qname));
 							pos++;
 							return true;
 						}
 					case 13:
 						{
 							state = 14;
-							current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq329_seq_(this.closure.var2_create_attribute_qname, this.closure.var15_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq329_seq_(this.closure.var2_create_attribute_qname, this.closure.var15_create_attribute_qname));
 							pos++;
 							return true;
 						}
@@ -153,7 +153,7 @@ public partial class MappingMapToExcel_file_5: Dalnezo.TraceProvider
 							// Last element. Setting state to 0 before returning means the next
 							// MoveNext skips the loop and returns false.
 							state = 0;
-							current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq330_seq_(this.closure.var2_create_attribute_qname, this.closure.var16_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new seq330_seq_(this.closure.var2_create_attribute_qname, this.closure.var16_create_attribute_qname));
 							pos++;
 							return true;
 						}
@@ -179,31 +179,31 @@ public partial class MappingMapToExcel_file_5: Dalnezo.TraceProvider
 		/// <summary>
 		/// The qualified name used for all fourteen elements created by this sequence.
 		/// </summary>
-		private Dalnezo.Types.QName var1_create_qname;
+		private Altova.Types.QName var1_create_qname;
 		/// <summary>
 		/// Attribute node shared by every element. It is always yielded first inside each element's
 		/// content.
 		/// </summary>
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var16_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var3_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var4_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var10_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var12_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var13_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var14_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var15_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var16_create_attribute_qname;
 		/// <summary>
 		/// Stores the references only, with no checks on them. A null here would only show up when
 		/// the matching element is enumerated, and what happens then depends on CreateElement.
 		/// </summary>
-		public seq316_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, Dalnezo.Mapforce.IMFNode var16_create_attribute_qname)
+		public seq316_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var12_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var14_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname, Altova.Mapforce.IMFNode var16_create_attribute_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -230,7 +230,7 @@ public partial class MappingMapToExcel_file_5: Dalnezo.TraceProvider
 	/// </summary>
 	private class seq317_seq_ : System.Collections.IEnumerable
 	{
-		private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator: Altova.Mapforce.IMFEnumerator
 		{
 			private int state = 1;
 			private object current;
@@ -304,12 +304,12 @@ public partial class MappingMapToExcel_file_5: Dalnezo.TraceProvider
 		{
 			return new Enumerator(this);
 		}
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 		/// <summary>
 		/// Parameter order sets the output order: the first argument is yielded first.
 		/// </summary>
-		public seq317_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		public seq317_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -320,7 +320,7 @@ public partial class MappingMapToExcel_file_5: Dalnezo.TraceProvider
 	/// </summary>
 	private class seq318_seq_ : System.Collections.IEnumerable
 	{
-		private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator: Altova.Mapforce.IMFEnumerator
 		{
 			private int state = 1;
 			private object current;
@@ -380,9 +380,9 @@ public partial class MappingMapToExcel_file_5: Dalnezo.TraceProvider
 		{
 			return new Enumerator(this);
 		}
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		public seq318_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		public seq318_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -393,7 +393,7 @@ public partial class MappingMapToExcel_file_5: Dalnezo.TraceProvider
 	/// </summary>
 	private class seq319_seq_ : System.Collections.IEnumerable
 	{
-		private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator: Altova.Mapforce.IMFEnumerator
 		{
 			private int state = 1;
 			private object current;
@@ -451,9 +451,9 @@ public partial class MappingMapToExcel_file_5: Dalnezo.TraceProvider
 		{
 			return new Enumerator(this);
 		}
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		public seq319_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		public seq319_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -464,7 +464,7 @@ public partial class MappingMapToExcel_file_5: Dalnezo.TraceProvider
 	/// </summary>
 	private class seq320_seq_ : System.Collections.IEnumerable
 	{
-		private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator: Altova.Mapforce.IMFEnumerator
 		{
 			private int state = 1;
 			private object current;
@@ -522,9 +522,9 @@ public partial class MappingMapToExcel_file_5: Dalnezo.TraceProvider
 		{
 			return new Enumerator(this);
 		}
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		public seq320_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		public seq320_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -535,7 +535,7 @@ public partial class MappingMapToExcel_file_5: Dalnezo.TraceProvider
 	/// </summary>
 	private class seq321_seq_ : System.Collections.IEnumerable
 	{
-		private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator: Altova.Mapforce.IMFEnumerator
 		{
 			private int state = 1;
 			private object current;
@@ -593,9 +593,9 @@ public partial class MappingMapToExcel_file_5: Dalnezo.TraceProvider
 		{
 			return new Enumerator(this);
 		}
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		public seq321_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		public seq321_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -606,7 +606,7 @@ public partial class MappingMapToExcel_file_5: Dalnezo.TraceProvider
 	/// </summary>
 	private class seq322_seq_ : System.Collections.IEnumerable
 	{
-		private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator: Altova.Mapforce.IMFEnumerator
 		{
 			private int state = 1;
 			private object current;
@@ -664,9 +664,9 @@ public partial class MappingMapToExcel_file_5: Dalnezo.TraceProvider
 		{
 			return new Enumerator(this);
 		}
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		public seq322_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		public seq322_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -677,7 +677,7 @@ public partial class MappingMapToExcel_file_5: Dalnezo.TraceProvider
 	/// </summary>
 	private class seq323_seq_ : System.Collections.IEnumerable
 	{
-		private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator: Altova.Mapforce.IMFEnumerator
 		{
 			private int state = 1;
 			private object current;
@@ -735,9 +735,9 @@ public partial class MappingMapToExcel_file_5: Dalnezo.TraceProvider
 		{
 			return new Enumerator(this);
 		}
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		public seq323_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		public seq323_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -748,7 +748,7 @@ public partial class MappingMapToExcel_file_5: Dalnezo.TraceProvider
 	/// </summary>
 	private class seq324_seq_ : System.Collections.IEnumerable
 	{
-		private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator: Altova.Mapforce.IMFEnumerator
 		{
 			private int state = 1;
 			private object current;
@@ -806,9 +806,9 @@ public partial class MappingMapToExcel_file_5: Dalnezo.TraceProvider
 		{
 			return new Enumerator(this);
 		}
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		public seq324_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		public seq324_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -819,7 +819,7 @@ public partial class MappingMapToExcel_file_5: Dalnezo.TraceProvider
 	/// </summary>
 	private class seq325_seq_ : System.Collections.IEnumerable
 	{
-		private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator: Altova.Mapforce.IMFEnumerator
 		{
 			private int state = 1;
 			private object current;
@@ -877,9 +877,9 @@ public partial class MappingMapToExcel_file_5: Dalnezo.TraceProvider
 		{
 			return new Enumerator(this);
 		}
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		public seq325_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		public seq325_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -890,7 +890,7 @@ public partial class MappingMapToExcel_file_5: Dalnezo.TraceProvider
 	/// </summary>
 	private class seq326_seq_ : System.Collections.IEnumerable
 	{
-		private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator: Altova.Mapforce.IMFEnumerator
 		{
 			private int state = 1;
 			private object current;
@@ -948,9 +948,9 @@ public partial class MappingMapToExcel_file_5: Dalnezo.TraceProvider
 		{
 			return new Enumerator(this);
 		}
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		public seq326_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		public seq326_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -961,7 +961,7 @@ public partial class MappingMapToExcel_file_5: Dalnezo.TraceProvider
 	/// </summary>
 	private class seq327_seq_ : System.Collections.IEnumerable
 	{
-		private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator: Altova.Mapforce.IMFEnumerator
 		{
 			private int state = 1;
 			private object current;
@@ -1019,9 +1019,9 @@ public partial class MappingMapToExcel_file_5: Dalnezo.TraceProvider
 		{
 			return new Enumerator(this);
 		}
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		public seq327_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		public seq327_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1032,7 +1032,7 @@ public partial class MappingMapToExcel_file_5: Dalnezo.TraceProvider
 	/// </summary>
 	private class seq328_seq_ : System.Collections.IEnumerable
 	{
-		private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator: Altova.Mapforce.IMFEnumerator
 		{
 			private int state = 1;
 			private object current;
@@ -1090,9 +1090,9 @@ public partial class MappingMapToExcel_file_5: Dalnezo.TraceProvider
 		{
 			return new Enumerator(this);
 		}
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		public seq328_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		public seq328_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1103,7 +1103,7 @@ public partial class MappingMapToExcel_file_5: Dalnezo.TraceProvider
 	/// </summary>
 	private class seq329_seq_ : System.Collections.IEnumerable
 	{
-		private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator: Altova.Mapforce.IMFEnumerator
 		{
 			private int state = 1;
 			private object current;
@@ -1161,9 +1161,9 @@ public partial class MappingMapToExcel_file_5: Dalnezo.TraceProvider
 		{
 			return new Enumerator(this);
 		}
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		public seq329_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		public seq329_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1171,7 +1171,7 @@ public partial class MappingMapToExcel_file_5: Dalnezo.TraceProvider
 	}
 	private partial class seq330_seq_ : System.Collections.IEnumerable
 	{
-		private partial class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+		private partial class Enumerator: Altova.Mapforce.IMFEnumerator
 		{
 			/// <summary>
 			/// Content for the fourteenth element, fed the shared node and the outer var16. The
@@ -1197,13 +1197,13 @@ public partial class MappingMapToExcel_file_5: Dalnezo.TraceProvider
 		{
 			return new Enumerator(this);
 		}
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 		/// <summary>
 		/// Parameter order sets the output order, as in the other helpers: the shared node first,
 		/// then the element's own node.
 		/// </summary>
-		public seq330_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		public seq330_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;

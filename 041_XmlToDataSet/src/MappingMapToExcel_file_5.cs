@@ -4,13 +4,13 @@ using System.Data;
 using System.Collections;
 using System.IO;
 using System.Web;
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 using System.Xml.Schema;
 using System.CodeDom.Compiler;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_5: Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_5: Altova.TraceProvider
 	{
     public MappingMapToExcel_file_5()
     {
@@ -47,7 +47,7 @@ namespace XmlToDataSet
       XmlDocument var0_doc;
       try
       {
-        var0_doc = Dalnezo.Xml.XmlTreeOperations.LoadDocument(CorpITRMain122Source);
+        var0_doc = Altova.Xml.XmlTreeOperations.LoadDocument(CorpITRMain122Source);
       }
       catch
       {
@@ -69,10 +69,10 @@ namespace XmlToDataSet
 			XmlDocument targetNode = new XmlDocument();
       // The loaded document is wrapped as a MapForce node so the mapping can read it.
       // "InputFile.xml" is the name the adapter gets; no file with that name is opened here.
-      main mainClosure = new main((Dalnezo.Mapforce.IMFNode)(new Dalnezo.Mapforce.DOMDocumentNodeAsMFNodeAdapter(m_CorpITRMain122Instance, "InputFile.xml")));
+      main mainClosure = new main((Altova.Mapforce.IMFNode)(new Altova.Mapforce.DOMDocumentNodeAsMFNodeAdapter(m_CorpITRMain122Instance, "InputFile.xml")));
 			// Writing the enumerable closure into targetNode is the step that runs the mapping and
 			// fills the output document. Until this call, none of the mapping's output exists.
-			Dalnezo.Mapforce.MFDomWriter.Write(mainClosure, targetNode);
+			Altova.Mapforce.MFDomWriter.Write(mainClosure, targetNode);
 
 			// This forces a full garbage collection on every run, after the mapping has produced
 			// the output and before the data set is built. It adds a pause to each call.
@@ -95,11 +95,11 @@ namespace XmlToDataSet
 
 		private partial class main: System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_instance_CorpITRMain12; 
+			private Altova.Mapforce.IMFNode var1_instance_CorpITRMain12; 
 			/// <summary>
 			/// Holds the wrapped input node. Each enumerator reads it through its closure.
 			/// </summary>
-			public main(Dalnezo.Mapforce.IMFNode var1_instance_CorpITRMain12)
+			public main(Altova.Mapforce.IMFNode var1_instance_CorpITRMain12)
 			{
 				this.var1_instance_CorpITRMain12 = var1_instance_CorpITRMain12; 
 
@@ -115,7 +115,7 @@ namespace XmlToDataSet
 			}
 			
 			
-			private partial class Enumerator: Dalnezo.Mapforce.IMFEnumerator, System.IDisposable, System.Collections.IEnumerator
+			private partial class Enumerator: Altova.Mapforce.IMFEnumerator, System.IDisposable, System.Collections.IEnumerator
 			{
 				private object current; 
 				 
@@ -128,132 +128,132 @@ namespace XmlToDataSet
 				private int pos = 0; 
 				
 	
-				private Dalnezo.Types.QName var2_create_qname; 
-				private Dalnezo.Types.QName var3_create_qname; 
-				private Dalnezo.Types.QName var4_create_qname; 
-				private Dalnezo.Types.QName var5_create_qname; 
-				private Dalnezo.Types.QName var6_create_qname; 
-				private Dalnezo.Types.QName var7_create_qname; 
+				private Altova.Types.QName var2_create_qname; 
+				private Altova.Types.QName var3_create_qname; 
+				private Altova.Types.QName var4_create_qname; 
+				private Altova.Types.QName var5_create_qname; 
+				private Altova.Types.QName var6_create_qname; 
+				private Altova.Types.QName var7_create_qname; 
 				private System.Collections.IEnumerable var8_box; 
-				private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname; 
-				private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname; 
-				private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname; 
-				private Dalnezo.Mapforce.IMFNode var12_create_attribute_qname; 
-				private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname; 
-				private Dalnezo.Mapforce.IMFNode var14_create_attribute_qname; 
-				private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname; 
-				private Dalnezo.Mapforce.IMFNode var16_create_attribute_qname; 
-				private Dalnezo.Mapforce.IMFNode var17_create_attribute_qname; 
-				private Dalnezo.Mapforce.IMFNode var18_create_attribute_qname; 
-				private Dalnezo.Mapforce.IMFNode var19_create_attribute_qname; 
-				private Dalnezo.Mapforce.IMFNode var20_create_attribute_qname; 
-				private Dalnezo.Mapforce.IMFNode var21_create_attribute_qname; 
-				private Dalnezo.Mapforce.IMFNode var22_create_attribute_qname; 
+				private Altova.Mapforce.IMFNode var9_create_attribute_qname; 
+				private Altova.Mapforce.IMFNode var10_create_attribute_qname; 
+				private Altova.Mapforce.IMFNode var11_create_attribute_qname; 
+				private Altova.Mapforce.IMFNode var12_create_attribute_qname; 
+				private Altova.Mapforce.IMFNode var13_create_attribute_qname; 
+				private Altova.Mapforce.IMFNode var14_create_attribute_qname; 
+				private Altova.Mapforce.IMFNode var15_create_attribute_qname; 
+				private Altova.Mapforce.IMFNode var16_create_attribute_qname; 
+				private Altova.Mapforce.IMFNode var17_create_attribute_qname; 
+				private Altova.Mapforce.IMFNode var18_create_attribute_qname; 
+				private Altova.Mapforce.IMFNode var19_create_attribute_qname; 
+				private Altova.Mapforce.IMFNode var20_create_attribute_qname; 
+				private Altova.Mapforce.IMFNode var21_create_attribute_qname; 
+				private Altova.Mapforce.IMFNode var22_create_attribute_qname; 
 				private System.Collections.IEnumerable var23_filter_elements_qname; 
-				private Dalnezo.Mapforce.IMFNode var24_create_attribute_qname; 
-				private Dalnezo.Mapforce.IMFNode var25_create_attribute_qname; 
-				private Dalnezo.Mapforce.IMFNode var26_create_attribute_qname; 
-				private Dalnezo.Mapforce.IMFNode var27_create_attribute_qname; 
-				private Dalnezo.Mapforce.IMFNode var28_create_attribute_qname; 
-				private Dalnezo.Mapforce.IMFNode var29_create_attribute_qname; 
-				private Dalnezo.Mapforce.IMFNode var30_create_attribute_qname; 
-				private Dalnezo.Mapforce.IMFNode var31_create_attribute_qname; 
-				private Dalnezo.Mapforce.IMFNode var32_create_attribute_qname; 
-				private Dalnezo.Mapforce.IMFNode var33_create_attribute_qname; 
-				private Dalnezo.Mapforce.IMFNode var34_create_attribute_qname; 
-				private Dalnezo.Mapforce.IMFNode var35_create_attribute_qname; 
-				private Dalnezo.Mapforce.IMFNode var36_create_attribute_qname; 
-				private Dalnezo.Mapforce.IMFNode var37_create_attribute_qname; 
-				private Dalnezo.Mapforce.IMFNode var38_create_attribute_qname; 
-				private Dalnezo.Mapforce.IMFNode var39_create_attribute_qname; 
-				private Dalnezo.Mapforce.IMFNode var40_create_attribute_qname; 
-				private Dalnezo.Mapforce.IMFNode var41_create_attribute_qname; 
-				private Dalnezo.Mapforce.IMFNode var42_create_attribute_qname; 
-				private Dalnezo.Mapforce.IMFNode var43_create_attribute_qname; 
-				private Dalnezo.Mapforce.IMFNode var44_create_attribute_qname; 
-				private Dalnezo.Mapforce.IMFNode var45_create_attribute_qname; 
-				private Dalnezo.Mapforce.IMFNode var46_create_attribute_qname; 
-				private Dalnezo.Mapforce.IMFNode var47_create_attribute_qname; 
-				private Dalnezo.Mapforce.IMFNode var48_create_attribute_qname; 
-				private Dalnezo.Mapforce.IMFNode var49_create_attribute_qname; 
-				private Dalnezo.Mapforce.IMFNode var50_create_attribute_qname; 
-				private Dalnezo.Mapforce.IMFNode var51_create_attribute_qname; 
-				private Dalnezo.Mapforce.IMFNode var52_create_attribute_qname; 
-				private Dalnezo.Mapforce.IMFNode var53_create_attribute_qname; 
-				private Dalnezo.Mapforce.IMFNode var54_create_attribute_qname; 
-				private Dalnezo.Mapforce.IMFNode var55_create_attribute_qname; 
-				private Dalnezo.Mapforce.IMFNode var56_create_attribute_qname; 
-				private Dalnezo.Mapforce.IMFNode var57_create_attribute_qname; 
-				private Dalnezo.Mapforce.IMFNode var58_create_attribute_qname; 
-				private Dalnezo.Mapforce.IMFNode var59_create_attribute_qname; 
-				private Dalnezo.Mapforce.IMFNode var60_create_attribute_qname; 
-				private Dalnezo.Mapforce.IMFNode var61_create_attribute_qname; 
-				private Dalnezo.Mapforce.IMFNode var62_create_attribute_qname; 
-				private Dalnezo.Mapforce.IMFNode var63_create_attribute_qname; 
-				private Dalnezo.Mapforce.IMFNode var64_create_attribute_qname; 
-				private Dalnezo.Mapforce.IMFNode var65_create_attribute_qname; 
-				private Dalnezo.Mapforce.IMFNode var66_create_attribute_qname; 
-				private Dalnezo.Mapforce.IMFNode var67_create_attribute_qname; 
-				private Dalnezo.Mapforce.IMFNode var68_create_attribute_qname; 
-				private Dalnezo.Mapforce.IMFNode var69_create_attribute_qname; 
-				private Dalnezo.Mapforce.IMFNode var70_create_attribute_qname; 
-				private Dalnezo.Mapforce.IMFNode var71_create_attribute_qname; 
-				private Dalnezo.Mapforce.IMFNode var72_create_attribute_qname; 
-				private Dalnezo.Mapforce.IMFNode var73_create_attribute_qname; 
-				private Dalnezo.Mapforce.IMFNode var74_create_attribute_qname; 
-				private Dalnezo.Mapforce.IMFNode var75_create_attribute_qname; 
-				private Dalnezo.Mapforce.IMFNode var76_create_attribute_qname; 
-				private Dalnezo.Mapforce.IMFNode var77_create_attribute_qname; 
-				private Dalnezo.Mapforce.IMFNode var78_create_attribute_qname; 
-				private Dalnezo.Mapforce.IMFNode var79_create_attribute_qname; 
-				private Dalnezo.Mapforce.IMFNode var80_create_attribute_qname; 
-				private Dalnezo.Mapforce.IMFNode var81_create_attribute_qname; 
-				private Dalnezo.Mapforce.IMFNode var82_create_attribute_qname; 
-				private Dalnezo.Mapforce.IMFNode var83_create_attribute_qname; 
-				private Dalnezo.Mapforce.IMFNode var84_create_attribute_qname; 
-				private Dalnezo.Mapforce.IMFNode var85_create_attribute_qname; 
-				private Dalnezo.Mapforce.IMFNode var86_create_attribute_qname; 
-				private Dalnezo.Mapforce.IMFNode var87_create_attribute_qname; 
-				private Dalnezo.Mapforce.IMFNode var88_create_attribute_qname; 
-				private Dalnezo.Mapforce.IMFNode var89_create_attribute_qname; 
-				private Dalnezo.Mapforce.IMFNode var90_create_attribute_qname; 
-				private Dalnezo.Mapforce.IMFNode var91_create_attribute_qname; 
-				private Dalnezo.Mapforce.IMFNode var92_create_attribute_qname; 
-				private Dalnezo.Mapforce.IMFNode var93_create_attribute_qname; 
-				private Dalnezo.Mapforce.IMFNode var94_create_attribute_qname; 
-				private Dalnezo.Mapforce.IMFNode var95_create_attribute_qname; 
-				private Dalnezo.Mapforce.IMFNode var96_create_attribute_qname; 
-				private Dalnezo.Mapforce.IMFNode var97_create_attribute_qname; 
-				private Dalnezo.Mapforce.IMFNode var98_create_attribute_qname; 
-				private Dalnezo.Mapforce.IMFNode var99_create_attribute_qname; 
-				private Dalnezo.Mapforce.IMFNode var100_create_attribute_qname; 
-				private Dalnezo.Mapforce.IMFNode var101_create_attribute_qname; 
-				private Dalnezo.Mapforce.IMFNode var102_create_attribute_qname; 
-				private Dalnezo.Mapforce.IMFNode var103_create_attribute_qname; 
-				private Dalnezo.Mapforce.IMFNode var104_create_attribute_qname; 
-				private Dalnezo.Mapforce.IMFNode var105_create_attribute_qname; 
-				private Dalnezo.Mapforce.IMFNode var106_create_element_qname; 
-				private Dalnezo.Mapforce.IMFNode var107_create_element_qname; 
-				private Dalnezo.Mapforce.IMFNode var108_create_element_qname; 
-				private Dalnezo.Mapforce.IMFNode var109_create_element_qname; 
-				private Dalnezo.Mapforce.IMFNode var110_create_element_qname; 
-				private Dalnezo.Mapforce.IMFNode var111_create_element_qname; 
-				private Dalnezo.Mapforce.IMFNode var112_create_element_qname; 
-				private Dalnezo.Mapforce.IMFNode var113_create_element_qname; 
-				private Dalnezo.Mapforce.IMFNode var114_create_element_qname; 
-				private Dalnezo.Mapforce.IMFNode var115_create_element_qname; 
-				private Dalnezo.Mapforce.IMFNode var116_create_element_qname; 
-				private Dalnezo.Mapforce.IMFNode var117_create_element_qname; 
-				private Dalnezo.Mapforce.IMFNode var118_create_element_qname; 
-				private Dalnezo.Mapforce.IMFNode var119_create_element_qname; 
-				private Dalnezo.Mapforce.IMFNode var120_create_element_qname; 
-				private Dalnezo.Mapforce.IMFNode var121_create_element_qname; 
-				private Dalnezo.Mapforce.IMFNode var122_create_element_qname; 
-				private Dalnezo.Mapforce.IMFNode var123_create_element_qname; 
-				private Dalnezo.Mapforce.IMFNode var124_create_element_qname; 
-				private Dalnezo.Mapforce.IMFNode var125_create_element_qname; 
+				private Altova.Mapforce.IMFNode var24_create_attribute_qname; 
+				private Altova.Mapforce.IMFNode var25_create_attribute_qname; 
+				private Altova.Mapforce.IMFNode var26_create_attribute_qname; 
+				private Altova.Mapforce.IMFNode var27_create_attribute_qname; 
+				private Altova.Mapforce.IMFNode var28_create_attribute_qname; 
+				private Altova.Mapforce.IMFNode var29_create_attribute_qname; 
+				private Altova.Mapforce.IMFNode var30_create_attribute_qname; 
+				private Altova.Mapforce.IMFNode var31_create_attribute_qname; 
+				private Altova.Mapforce.IMFNode var32_create_attribute_qname; 
+				private Altova.Mapforce.IMFNode var33_create_attribute_qname; 
+				private Altova.Mapforce.IMFNode var34_create_attribute_qname; 
+				private Altova.Mapforce.IMFNode var35_create_attribute_qname; 
+				private Altova.Mapforce.IMFNode var36_create_attribute_qname; 
+				private Altova.Mapforce.IMFNode var37_create_attribute_qname; 
+				private Altova.Mapforce.IMFNode var38_create_attribute_qname; 
+				private Altova.Mapforce.IMFNode var39_create_attribute_qname; 
+				private Altova.Mapforce.IMFNode var40_create_attribute_qname; 
+				private Altova.Mapforce.IMFNode var41_create_attribute_qname; 
+				private Altova.Mapforce.IMFNode var42_create_attribute_qname; 
+				private Altova.Mapforce.IMFNode var43_create_attribute_qname; 
+				private Altova.Mapforce.IMFNode var44_create_attribute_qname; 
+				private Altova.Mapforce.IMFNode var45_create_attribute_qname; 
+				private Altova.Mapforce.IMFNode var46_create_attribute_qname; 
+				private Altova.Mapforce.IMFNode var47_create_attribute_qname; 
+				private Altova.Mapforce.IMFNode var48_create_attribute_qname; 
+				private Altova.Mapforce.IMFNode var49_create_attribute_qname; 
+				private Altova.Mapforce.IMFNode var50_create_attribute_qname; 
+				private Altova.Mapforce.IMFNode var51_create_attribute_qname; 
+				private Altova.Mapforce.IMFNode var52_create_attribute_qname; 
+				private Altova.Mapforce.IMFNode var53_create_attribute_qname; 
+				private Altova.Mapforce.IMFNode var54_create_attribute_qname; 
+				private Altova.Mapforce.IMFNode var55_create_attribute_qname; 
+				private Altova.Mapforce.IMFNode var56_create_attribute_qname; 
+				private Altova.Mapforce.IMFNode var57_create_attribute_qname; 
+				private Altova.Mapforce.IMFNode var58_create_attribute_qname; 
+				private Altova.Mapforce.IMFNode var59_create_attribute_qname; 
+				private Altova.Mapforce.IMFNode var60_create_attribute_qname; 
+				private Altova.Mapforce.IMFNode var61_create_attribute_qname; 
+				private Altova.Mapforce.IMFNode var62_create_attribute_qname; 
+				private Altova.Mapforce.IMFNode var63_create_attribute_qname; 
+				private Altova.Mapforce.IMFNode var64_create_attribute_qname; 
+				private Altova.Mapforce.IMFNode var65_create_attribute_qname; 
+				private Altova.Mapforce.IMFNode var66_create_attribute_qname; 
+				private Altova.Mapforce.IMFNode var67_create_attribute_qname; 
+				private Altova.Mapforce.IMFNode var68_create_attribute_qname; 
+				private Altova.Mapforce.IMFNode var69_create_attribute_qname; 
+				private Altova.Mapforce.IMFNode var70_create_attribute_qname; 
+				private Altova.Mapforce.IMFNode var71_create_attribute_qname; 
+				private Altova.Mapforce.IMFNode var72_create_attribute_qname; 
+				private Altova.Mapforce.IMFNode var73_create_attribute_qname; 
+				private Altova.Mapforce.IMFNode var74_create_attribute_qname; 
+				private Altova.Mapforce.IMFNode var75_create_attribute_qname; 
+				private Altova.Mapforce.IMFNode var76_create_attribute_qname; 
+				private Altova.Mapforce.IMFNode var77_create_attribute_qname; 
+				private Altova.Mapforce.IMFNode var78_create_attribute_qname; 
+				private Altova.Mapforce.IMFNode var79_create_attribute_qname; 
+				private Altova.Mapforce.IMFNode var80_create_attribute_qname; 
+				private Altova.Mapforce.IMFNode var81_create_attribute_qname; 
+				private Altova.Mapforce.IMFNode var82_create_attribute_qname; 
+				private Altova.Mapforce.IMFNode var83_create_attribute_qname; 
+				private Altova.Mapforce.IMFNode var84_create_attribute_qname; 
+				private Altova.Mapforce.IMFNode var85_create_attribute_qname; 
+				private Altova.Mapforce.IMFNode var86_create_attribute_qname; 
+				private Altova.Mapforce.IMFNode var87_create_attribute_qname; 
+				private Altova.Mapforce.IMFNode var88_create_attribute_qname; 
+				private Altova.Mapforce.IMFNode var89_create_attribute_qname; 
+				private Altova.Mapforce.IMFNode var90_create_attribute_qname; 
+				private Altova.Mapforce.IMFNode var91_create_attribute_qname; 
+				private Altova.Mapforce.IMFNode var92_create_attribute_qname; 
+				private Altova.Mapforce.IMFNode var93_create_attribute_qname; 
+				private Altova.Mapforce.IMFNode var94_create_attribute_qname; 
+				private Altova.Mapforce.IMFNode var95_create_attribute_qname; 
+				private Altova.Mapforce.IMFNode var96_create_attribute_qname; 
+				private Altova.Mapforce.IMFNode var97_create_attribute_qname; 
+				private Altova.Mapforce.IMFNode var98_create_attribute_qname; 
+				private Altova.Mapforce.IMFNode var99_create_attribute_qname; 
+				private Altova.Mapforce.IMFNode var100_create_attribute_qname; 
+				private Altova.Mapforce.IMFNode var101_create_attribute_qname; 
+				private Altova.Mapforce.IMFNode var102_create_attribute_qname; 
+				private Altova.Mapforce.IMFNode var103_create_attribute_qname; 
+				private Altova.Mapforce.IMFNode var104_create_attribute_qname; 
+				private Altova.Mapforce.IMFNode var105_create_attribute_qname; 
+				private Altova.Mapforce.IMFNode var106_create_element_qname; 
+				private Altova.Mapforce.IMFNode var107_create_element_qname; 
+				private Altova.Mapforce.IMFNode var108_create_element_qname; 
+				private Altova.Mapforce.IMFNode var109_create_element_qname; 
+				private Altova.Mapforce.IMFNode var110_create_element_qname; 
+				private Altova.Mapforce.IMFNode var111_create_element_qname; 
+				private Altova.Mapforce.IMFNode var112_create_element_qname; 
+				private Altova.Mapforce.IMFNode var113_create_element_qname; 
+				private Altova.Mapforce.IMFNode var114_create_element_qname; 
+				private Altova.Mapforce.IMFNode var115_create_element_qname; 
+				private Altova.Mapforce.IMFNode var116_create_element_qname; 
+				private Altova.Mapforce.IMFNode var117_create_element_qname; 
+				private Altova.Mapforce.IMFNode var118_create_element_qname; 
+				private Altova.Mapforce.IMFNode var119_create_element_qname; 
+				private Altova.Mapforce.IMFNode var120_create_element_qname; 
+				private Altova.Mapforce.IMFNode var121_create_element_qname; 
+				private Altova.Mapforce.IMFNode var122_create_element_qname; 
+				private Altova.Mapforce.IMFNode var123_create_element_qname; 
+				private Altova.Mapforce.IMFNode var124_create_element_qname; 
+				private Altova.Mapforce.IMFNode var125_create_element_qname; 
 				private System.Collections.IEnumerable var126_box; 
-				private Dalnezo.Mapforce.IMFNode var127_create_element_qname; 
+				private Altova.Mapforce.IMFNode var127_create_element_qname; 
 				 
 				/// <summary>
 				/// Back reference to the owning main, which gives access to the input node.

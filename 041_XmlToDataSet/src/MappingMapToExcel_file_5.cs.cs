@@ -1,9 +1,9 @@
 using System.Collections;
 using System.Web;
 using System.Xml.Schema;
-using Dalnezo;
-using Dalnezo.Mapforce;
-using Dalnezo.Functions;
+using Altova;
+using Altova.Mapforce;
+using Altova.Functions;
 using System.Collections.Generic;
 using System.Linq;
 

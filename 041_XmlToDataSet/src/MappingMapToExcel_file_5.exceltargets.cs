@@ -2,9 +2,9 @@ using System;
 using System.Xml;
 using System.Collections;
 using System.Collections.Generic;
-using Dalnezo;
-using Dalnezo.Types;
-using Dalnezo.Xml;
+using Altova;
+using Altova.Types;
+using Altova.Xml;
 
 namespace XmlToDataSet
 {

@@ -4,13 +4,13 @@ using System.Data.OleDb;
 using System.Xml.Schema;
 using System.Xml.Xsl;
 using System.Xml.XPath;
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 
 
 
 	namespace XmlToDataSet
 	{
-		public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
+		public partial class MappingMapToExcel_file_5 : Altova.TraceProvider
 		{
 		
 				private partial class seq2188_seq_ : IEnumerable
@@ -83,7 +83,7 @@ using Dalnezo.Mapforce;
 						/// null argument is later handed out unchanged as Current in place of that
 						/// node.
 						/// </summary>
-						public seq2189_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+						public seq2189_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 						{
 							this.var1_create_attribute_qname = var1_create_attribute_qname;
 							this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -103,8 +103,8 @@ using Dalnezo.Mapforce;
 						/// Shared by every enumerator from this instance. The enumerators read
 						/// these fields on each MoveNext and never write them.
 						/// </summary>
-						private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-						private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+						private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+						private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 						private class Enumerator : IMFEnumerator
 						{
 							/// <summary>
@@ -209,7 +209,7 @@ using Dalnezo.Mapforce;
 				/// </summary>
 				private class seq2190_seq_ : IEnumerable
 					{
-						public seq2190_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+						public seq2190_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 						{
 							this.var1_create_attribute_qname = var1_create_attribute_qname;
 							this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -220,8 +220,8 @@ using Dalnezo.Mapforce;
 							return new MappingMapToExcel_file_5.seq2190_seq_.Enumerator(this);
 						}
 						
-						private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-						private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+						private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+						private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 						private class Enumerator : IMFEnumerator
 						{
 							public Enumerator(MappingMapToExcel_file_5.seq2190_seq_ closure)
@@ -291,7 +291,7 @@ using Dalnezo.Mapforce;
 				/// </summary>
 				private class seq2191_seq_ : IEnumerable
 					{
-						public seq2191_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+						public seq2191_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 						{
 							this.var1_create_attribute_qname = var1_create_attribute_qname;
 							this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -302,8 +302,8 @@ using Dalnezo.Mapforce;
 							return new MappingMapToExcel_file_5.seq2191_seq_.Enumerator(this);
 						}
 						
-						private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-						private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+						private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+						private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 						private class Enumerator : IMFEnumerator
 						{
 							public Enumerator(MappingMapToExcel_file_5.seq2191_seq_ closure)
@@ -370,7 +370,7 @@ using Dalnezo.Mapforce;
 				/// </summary>
 				private class seq2192_seq_ : IEnumerable
 					{
-						public seq2192_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+						public seq2192_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 						{
 							this.var1_create_attribute_qname = var1_create_attribute_qname;
 							this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -381,8 +381,8 @@ using Dalnezo.Mapforce;
 							return new MappingMapToExcel_file_5.seq2192_seq_.Enumerator(this);
 						}
 						
-						private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-						private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+						private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+						private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 						private class Enumerator : IMFEnumerator
 						{
 							public Enumerator(MappingMapToExcel_file_5.seq2192_seq_ closure)
@@ -449,7 +449,7 @@ using Dalnezo.Mapforce;
 				/// </summary>
 				private class seq2193_seq_ : IEnumerable
 					{
-						public seq2193_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+						public seq2193_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 						{
 							this.var1_create_attribute_qname = var1_create_attribute_qname;
 							this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -460,8 +460,8 @@ using Dalnezo.Mapforce;
 							return new MappingMapToExcel_file_5.seq2193_seq_.Enumerator(this);
 						}
 						
-						private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-						private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+						private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+						private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 						private class Enumerator : IMFEnumerator
 						{
 							public Enumerator(MappingMapToExcel_file_5.seq2193_seq_ closure)
@@ -528,7 +528,7 @@ using Dalnezo.Mapforce;
 				/// </summary>
 				private class seq2194_seq_ : IEnumerable
 					{
-						public seq2194_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+						public seq2194_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 						{
 							this.var1_create_attribute_qname = var1_create_attribute_qname;
 							this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -539,8 +539,8 @@ using Dalnezo.Mapforce;
 							return new MappingMapToExcel_file_5.seq2194_seq_.Enumerator(this);
 						}
 						
-						private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-						private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+						private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+						private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 						private class Enumerator : IMFEnumerator
 						{
 							public Enumerator(MappingMapToExcel_file_5.seq2194_seq_ closure)
@@ -607,7 +607,7 @@ using Dalnezo.Mapforce;
 				/// </summary>
 				private class seq2195_seq_ : IEnumerable
 					{
-						public seq2195_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+						public seq2195_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 						{
 							this.var1_create_attribute_qname = var1_create_attribute_qname;
 							this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -618,8 +618,8 @@ using Dalnezo.Mapforce;
 							return new MappingMapToExcel_file_5.seq2195_seq_.Enumerator(this);
 						}
 						
-						private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-						private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+						private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+						private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 						private class Enumerator : IMFEnumerator
 						{
 							public Enumerator(MappingMapToExcel_file_5.seq2195_seq_ closure)
@@ -686,7 +686,7 @@ using Dalnezo.Mapforce;
 				/// </summary>
 				private class seq2196_seq_ : IEnumerable
 					{
-						public seq2196_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+						public seq2196_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 						{
 							this.var1_create_attribute_qname = var1_create_attribute_qname;
 							this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -697,8 +697,8 @@ using Dalnezo.Mapforce;
 							return new MappingMapToExcel_file_5.seq2196_seq_.Enumerator(this);
 						}
 						
-						private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-						private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+						private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+						private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 						private class Enumerator : IMFEnumerator
 						{
 							public Enumerator(MappingMapToExcel_file_5.seq2196_seq_ closure)
@@ -765,7 +765,7 @@ using Dalnezo.Mapforce;
 				/// </summary>
 				private class seq2197_seq_ : IEnumerable
 					{
-						public seq2197_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+						public seq2197_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 						{
 							this.var1_create_attribute_qname = var1_create_attribute_qname;
 							this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -776,8 +776,8 @@ using Dalnezo.Mapforce;
 							return new MappingMapToExcel_file_5.seq2197_seq_.Enumerator(this);
 						}
 						
-						private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-						private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+						private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+						private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 						private class Enumerator : IMFEnumerator
 						{
 							public Enumerator(MappingMapToExcel_file_5.seq2197_seq_ closure)
@@ -844,7 +844,7 @@ using Dalnezo.Mapforce;
 				/// </summary>
 				private class seq2198_seq_ : IEnumerable
 					{
-						public seq2198_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+						public seq2198_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 						{
 							this.var1_create_attribute_qname = var1_create_attribute_qname;
 							this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -855,8 +855,8 @@ using Dalnezo.Mapforce;
 							return new MappingMapToExcel_file_5.seq2198_seq_.Enumerator(this);
 						}
 						
-						private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-						private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+						private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+						private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 						private class Enumerator : IMFEnumerator
 						{
 							public Enumerator(MappingMapToExcel_file_5.seq2198_seq_ closure)
@@ -923,7 +923,7 @@ using Dalnezo.Mapforce;
 				/// </summary>
 				private class seq2199_seq_ : IEnumerable
 					{
-						public seq2199_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+						public seq2199_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 						{
 							this.var1_create_attribute_qname = var1_create_attribute_qname;
 							this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -934,8 +934,8 @@ using Dalnezo.Mapforce;
 							return new MappingMapToExcel_file_5.seq2199_seq_.Enumerator(this);
 						}
 						
-						private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-						private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+						private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+						private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 						private class Enumerator : IMFEnumerator
 						{
 							public Enumerator(MappingMapToExcel_file_5.seq2199_seq_ closure)
@@ -1002,7 +1002,7 @@ using Dalnezo.Mapforce;
 				/// </summary>
 				private class seq2200_seq_ : IEnumerable
 					{
-						public seq2200_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+						public seq2200_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 						{
 							this.var1_create_attribute_qname = var1_create_attribute_qname;
 							this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1013,8 +1013,8 @@ using Dalnezo.Mapforce;
 							return new MappingMapToExcel_file_5.seq2200_seq_.Enumerator(this);
 						}
 						
-						private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-						private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+						private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+						private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 						private class Enumerator : IMFEnumerator
 						{
 							public Enumerator(MappingMapToExcel_file_5.seq2200_seq_ closure)
@@ -1087,86 +1087,86 @@ using Dalnezo.Mapforce;
 					/// These QName fields are separate from the IMFNode attribute fields below, and
 					/// each field keeps its own typed value.
 					/// </summary>
-					private Dalnezo.Types.QName var3_create_qname;
+					private Altova.Types.QName var3_create_qname;
 					/// <summary>
 					/// Each field holds one attribute node. The sequence classes above take two
 					/// such nodes per instance, and they receive the nodes by reference.
 					/// </summary>
-					private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-					private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-					private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-					private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-					private Dalnezo.Types.QName var10_create_qname;
-					private Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-					private Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-					private Dalnezo.Mapforce.IMFNode var16_create_attribute_qname;
-					private Dalnezo.Mapforce.IMFNode var18_create_attribute_qname;
-					private Dalnezo.Mapforce.IMFNode var20_create_attribute_qname;
-					private Dalnezo.Mapforce.IMFNode var22_create_attribute_qname;
-					private Dalnezo.Mapforce.IMFNode var24_create_attribute_qname;
-					private Dalnezo.Mapforce.IMFNode var26_create_attribute_qname;
-					private Dalnezo.Mapforce.IMFNode var28_create_attribute_qname;
-					private Dalnezo.Mapforce.IMFNode var30_create_attribute_qname;
-					private Dalnezo.Mapforce.IMFNode var32_create_attribute_qname;
-					private Dalnezo.Mapforce.IMFNode var34_create_attribute_qname;
-					private Dalnezo.Mapforce.IMFNode var36_create_attribute_qname;
-					private Dalnezo.Mapforce.IMFNode var38_create_attribute_qname;
-					private Dalnezo.Mapforce.IMFNode var40_create_attribute_qname;
-					private Dalnezo.Mapforce.IMFNode var42_create_attribute_qname;
-					private Dalnezo.Mapforce.IMFNode var44_create_attribute_qname;
-					private Dalnezo.Mapforce.IMFNode var46_create_attribute_qname;
-					private Dalnezo.Mapforce.IMFNode var48_create_attribute_qname;
-					private Dalnezo.Mapforce.IMFNode var50_create_attribute_qname;
-					private Dalnezo.Mapforce.IMFNode var52_create_attribute_qname;
-					private Dalnezo.Mapforce.IMFNode var54_create_attribute_qname;
-					private Dalnezo.Mapforce.IMFNode var56_create_attribute_qname;
-					private Dalnezo.Mapforce.IMFNode var58_create_attribute_qname;
-					private Dalnezo.Mapforce.IMFNode var60_create_attribute_qname;
-					private Dalnezo.Mapforce.IMFNode var62_create_attribute_qname;
-					private Dalnezo.Mapforce.IMFNode var64_create_attribute_qname;
-					private Dalnezo.Mapforce.IMFNode var66_create_attribute_qname;
-					private Dalnezo.Mapforce.IMFNode var68_create_attribute_qname;
-					private Dalnezo.Mapforce.IMFNode var70_create_attribute_qname;
-					private Dalnezo.Mapforce.IMFNode var72_create_attribute_qname;
-					private Dalnezo.Mapforce.IMFNode var74_create_attribute_qname;
-					private Dalnezo.Mapforce.IMFNode var76_create_attribute_qname;
-					private Dalnezo.Mapforce.IMFNode var78_create_attribute_qname;
-					private Dalnezo.Mapforce.IMFNode var80_create_attribute_qname;
-					private Dalnezo.Mapforce.IMFNode var82_create_attribute_qname;
-					private Dalnezo.Mapforce.IMFNode var84_create_attribute_qname;
-					private Dalnezo.Mapforce.IMFNode var86_create_attribute_qname;
-					private Dalnezo.Mapforce.IMFNode var88_create_attribute_qname;
-					private Dalnezo.Mapforce.IMFNode var90_create_attribute_qname;
-					private Dalnezo.Mapforce.IMFNode var92_create_attribute_qname;
-					private Dalnezo.Mapforce.IMFNode var94_create_attribute_qname;
-					private Dalnezo.Mapforce.IMFNode var96_create_attribute_qname;
-					private Dalnezo.Mapforce.IMFNode var98_create_attribute_qname;
-					private Dalnezo.Mapforce.IMFNode var100_create_attribute_qname;
-					private Dalnezo.Mapforce.IMFNode var102_create_attribute_qname;
-					private Dalnezo.Mapforce.IMFNode var104_create_attribute_qname;
-					private Dalnezo.Mapforce.IMFNode var106_create_attribute_qname;
-					private Dalnezo.Mapforce.IMFNode var108_create_attribute_qname;
-					private Dalnezo.Mapforce.IMFNode var110_create_attribute_qname;
-					private Dalnezo.Mapforce.IMFNode var112_create_attribute_qname;
-					private Dalnezo.Mapforce.IMFNode var114_create_attribute_qname;
-					private Dalnezo.Mapforce.IMFNode var116_create_attribute_qname;
-					private Dalnezo.Mapforce.IMFNode var118_create_attribute_qname;
-					private Dalnezo.Mapforce.IMFNode var120_create_attribute_qname;
-					private Dalnezo.Mapforce.IMFNode var122_create_attribute_qname;
-					private Dalnezo.Mapforce.IMFNode var124_create_attribute_qname;
-					private Dalnezo.Mapforce.IMFNode var126_create_attribute_qname;
-					private Dalnezo.Mapforce.IMFNode var128_create_attribute_qname;
-					private Dalnezo.Mapforce.IMFNode var130_create_attribute_qname;
-					private Dalnezo.Mapforce.IMFNode var132_create_attribute_qname;
-					private Dalnezo.Mapforce.IMFNode var134_create_attribute_qname;
-					private Dalnezo.Mapforce.IMFNode var136_create_attribute_qname;
-					private Dalnezo.Mapforce.IMFNode var138_create_attribute_qname;
-					private Dalnezo.Mapforce.IMFNode var140_create_attribute_qname;
-					private Dalnezo.Mapforce.IMFNode var142_create_attribute_qname;
-					private Dalnezo.Mapforce.IMFNode var144_create_attribute_qname;
-					private Dalnezo.Mapforce.IMFNode var146_create_attribute_qname;
-					private Dalnezo.Mapforce.IMFNode var148_create_attribute_qname;
-					private Dalnezo.Mapforce.IMFNode var150_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var4_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+					private Altova.Types.QName var10_create_qname;
+					private Altova.Mapforce.IMFNode var12_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var14_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var16_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var18_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var20_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var22_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var24_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var26_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var28_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var30_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var32_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var34_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var36_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var38_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var40_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var42_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var44_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var46_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var48_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var50_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var52_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var54_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var56_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var58_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var60_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var62_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var64_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var66_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var68_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var70_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var72_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var74_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var76_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var78_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var80_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var82_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var84_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var86_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var88_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var90_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var92_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var94_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var96_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var98_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var100_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var102_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var104_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var106_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var108_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var110_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var112_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var114_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var116_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var118_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var120_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var122_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var124_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var126_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var128_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var130_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var132_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var134_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var136_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var138_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var140_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var142_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var144_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var146_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var148_create_attribute_qname;
+					private Altova.Mapforce.IMFNode var150_create_attribute_qname;
 					
 				}
 		}

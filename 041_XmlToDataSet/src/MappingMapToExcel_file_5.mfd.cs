@@ -5,11 +5,11 @@ namespace XmlToDataSet {
 	using System.Xml.XPath;
 	
 	
-	public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {
+	public partial class MappingMapToExcel_file_5 : Altova.TraceProvider {
 		
 		private partial class seq1405_filter : System.Collections.IEnumerable {
 			
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator {
 				
 				public bool MoveNext() {
 					if (state == 1) {
@@ -29,7 +29,7 @@ namespace XmlToDataSet {
 							// or detail block holding the loss does not make the return match.
 							// This keeps the filter aligned with the reader in seq1408_seq_, which
 							// follows the same first-only path.
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( "LossFrmSpecifiedBusCF", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( "CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( "LossCFFromPrev4thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))))) {
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( "LossFrmSpecifiedBusCF", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( "CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( "LossCFFromPrev4thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Altova.Mapforce.IMFNode)var2_filter.Current))))))))) {
 								this.current = var2_filter.Current;
 								
 								pos++;
@@ -40,14 +40,14 @@ namespace XmlToDataSet {
 					}
 					if (state == 3) {
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter );
+						Altova.Mapforce.MFEnumerator.Dispose( var2_filter );
 						var2_filter = null;
 					}
 					return false;
 				}
 				
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter );
+					Altova.Mapforce.MFEnumerator.Dispose( var2_filter );
 					var2_filter = null;
 				}
 			}
@@ -71,7 +71,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				
 				private object current;
 				private int pos = 0;
@@ -108,7 +108,7 @@ namespace XmlToDataSet {
 					}
 					if (state == 2) {
 						while (var2_filter.MoveNext()) {
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( "LossCFFromPrev4thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))) {
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( "LossCFFromPrev4thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Altova.Mapforce.IMFNode)var2_filter.Current))))) {
 								this.current = var2_filter.Current;
 								
 								pos++;
@@ -122,7 +122,7 @@ namespace XmlToDataSet {
 					}
 					if (state == 3) {
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter );
+						Altova.Mapforce.MFEnumerator.Dispose( var2_filter );
 						var2_filter = null;
 					}
 					return false;
@@ -133,7 +133,7 @@ namespace XmlToDataSet {
 				/// finish, never disposes the same inner enumerator twice.
 				/// </summary>
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter );
+					Altova.Mapforce.MFEnumerator.Dispose( var2_filter );
 					var2_filter = null;
 				}
 				
@@ -173,7 +173,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				
 				private object current;
 				private int pos = 0;
@@ -201,11 +201,11 @@ namespace XmlToDataSet {
 						// so any further input nodes are never visited. ITR5 lives in the ITR5
 						// namespace, while every schedule element below it uses the Corpmaster
 						// namespace. Swapping either namespace makes every filter yield nothing.
-						var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( "ITR5", "http://incometaxindiaefiling.gov.in/ITR5" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+						var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( "ITR5", "http://incometaxindiaefiling.gov.in/ITR5" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 					}
 					if (state == 2) {
 						while (var2_filter_elements_qname.MoveNext()) {
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
 								this.current = var2_filter_elements_qname.Current;
 								
 								pos++;
@@ -216,14 +216,14 @@ namespace XmlToDataSet {
 					}
 					if (state == 3) {
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
+						Altova.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
 						var2_filter_elements_qname = null;
 					}
 					return false;
 				}
 				
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
 					var2_filter_elements_qname = null;
 				}
 				
@@ -246,14 +246,14 @@ namespace XmlToDataSet {
 		/// </summary>
 		private class seq1408_seq_ : System.Collections.IEnumerable {
 			
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			
 			/// <summary>
 			/// Initializes a new instance of the seq1408_seq_ class.
 			/// </summary>
-			public seq1408_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+			public seq1408_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
@@ -263,7 +263,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				
 				private object current;
 				private int pos = 0;
@@ -300,7 +300,7 @@ namespace XmlToDataSet {
 							return true;
 						case 2:
 							state = 3;
-							this.current = Dalnezo.Functions.Core.CreateAttribute( this.closure.var2_create_qname, Dalnezo.Functions.Core.Box("n") );
+							this.current = Altova.Functions.Core.CreateAttribute( this.closure.var2_create_qname, Altova.Functions.Core.Box("n") );
 							
 							pos++;
 							return true;
@@ -315,7 +315,7 @@ namespace XmlToDataSet {
 							// is widened to a double and printed, so an input of "12345" comes out
 							// as "12345". The emitted cell therefore never carries a fractional
 							// part.
-							this.current = Dalnezo.CoreTypes.DoubleToString( Dalnezo.CoreTypes.DecimalToDouble( Dalnezo.CoreTypes.ULongToDecimal( Dalnezo.CoreTypes.DecimalToULong( Dalnezo.CoreTypes.DecimalToInteger( Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( "LossFrmSpecifiedBusCF", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( "CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( "LossCFFromPrev4thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster" ), this.closure.var3_current)))))))) )) )) )) );
+							this.current = Altova.CoreTypes.DoubleToString( Altova.CoreTypes.DecimalToDouble( Altova.CoreTypes.ULongToDecimal( Altova.CoreTypes.DecimalToULong( Altova.CoreTypes.DecimalToInteger( Altova.CoreTypes.ParseDecimal( Altova.CoreTypes.NodeToString( (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( "LossFrmSpecifiedBusCF", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( "CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( "LossCFFromPrev4thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster" ), this.closure.var3_current)))))))) )) )) )) );
 							
 							pos++;
 							return true;
@@ -362,7 +362,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				
 				private object current;
 				private int pos = 0;
@@ -391,7 +391,7 @@ namespace XmlToDataSet {
 							// The test is the same first-only path check as for the
 							// specified-business loss, but it ends at STCGLossCF. It matches the
 							// path later read by seq1412_seq_.
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( "STCGLossCF", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( "CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( "LossCFFromPrev4thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))))) {
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( "STCGLossCF", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( "CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( "LossCFFromPrev4thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Altova.Mapforce.IMFNode)var2_filter.Current))))))))) {
 								this.current = var2_filter.Current;
 								
 								pos++;
@@ -402,14 +402,14 @@ namespace XmlToDataSet {
 					}
 					if (state == 3) {
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter );
+						Altova.Mapforce.MFEnumerator.Dispose( var2_filter );
 						var2_filter = null;
 					}
 					return false;
 				}
 				
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter );
+					Altova.Mapforce.MFEnumerator.Dispose( var2_filter );
 					var2_filter = null;
 				}
 				
@@ -445,7 +445,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				
 				private object current;
 				private int pos = 0;
@@ -469,7 +469,7 @@ namespace XmlToDataSet {
 					}
 					if (state == 2) {
 						while (var2_filter.MoveNext()) {
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( "LossCFFromPrev4thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))) {
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( "LossCFFromPrev4thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Altova.Mapforce.IMFNode)var2_filter.Current))))) {
 								this.current = var2_filter.Current;
 								
 								pos++;
@@ -480,14 +480,14 @@ namespace XmlToDataSet {
 					}
 					if (state == 3) {
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter );
+						Altova.Mapforce.MFEnumerator.Dispose( var2_filter );
 						var2_filter = null;
 					}
 					return false;
 				}
 				
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter );
+					Altova.Mapforce.MFEnumerator.Dispose( var2_filter );
 					var2_filter = null;
 				}
 				
@@ -523,7 +523,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				
 				private object current;
 				private int pos = 0;
@@ -545,11 +545,11 @@ namespace XmlToDataSet {
 						state = 2;
 						// Only the first input node is searched. ITR5 uses the ITR5 namespace, and
 						// its schedule children use Corpmaster.
-						var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( "ITR5", "http://incometaxindiaefiling.gov.in/ITR5" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+						var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( "ITR5", "http://incometaxindiaefiling.gov.in/ITR5" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 					}
 					if (state == 2) {
 						while (var2_filter_elements_qname.MoveNext()) {
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
 								this.current = var2_filter_elements_qname.Current;
 								
 								pos++;
@@ -560,14 +560,14 @@ namespace XmlToDataSet {
 					}
 					if (state == 3) {
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
+						Altova.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
 						var2_filter_elements_qname = null;
 					}
 					return false;
 				}
 				
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
 					var2_filter_elements_qname = null;
 				}
 				
@@ -590,14 +590,14 @@ namespace XmlToDataSet {
 		/// </summary>
 		private class seq1412_seq_ : System.Collections.IEnumerable {
 			
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			
 			/// <summary>
 			/// Initializes a new instance of the seq1412_seq_ class.
 			/// </summary>
-			public seq1412_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+			public seq1412_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
@@ -607,7 +607,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				
 				private object current;
 				private int pos = 0;
@@ -638,7 +638,7 @@ namespace XmlToDataSet {
 							return true;
 						case 2:
 							state = 3;
-							this.current = Dalnezo.Functions.Core.CreateAttribute( this.closure.var2_create_qname, Dalnezo.Functions.Core.Box("n") );
+							this.current = Altova.Functions.Core.CreateAttribute( this.closure.var2_create_qname, Altova.Functions.Core.Box("n") );
 							
 							pos++;
 							return true;
@@ -649,7 +649,7 @@ namespace XmlToDataSet {
 							// ScheduleCFL/LossCFFromPrev4thYearFromAY/CarryFwdLossDetail is used.
 							// The value must fit a non-negative unsigned long, and any fraction is
 							// dropped before it is printed as a double.
-							this.current = Dalnezo.CoreTypes.DoubleToString( Dalnezo.CoreTypes.DecimalToDouble( Dalnezo.CoreTypes.ULongToDecimal( Dalnezo.CoreTypes.DecimalToULong( Dalnezo.CoreTypes.DecimalToInteger( Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( "STCGLossCF", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( "CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( "LossCFFromPrev4thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster" ), this.closure.var3_current)))))))) )) )) )) );
+							this.current = Altova.CoreTypes.DoubleToString( Altova.CoreTypes.DecimalToDouble( Altova.CoreTypes.ULongToDecimal( Altova.CoreTypes.DecimalToULong( Altova.CoreTypes.DecimalToInteger( Altova.CoreTypes.ParseDecimal( Altova.CoreTypes.NodeToString( (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( "STCGLossCF", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( "CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( "LossCFFromPrev4thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster" ), this.closure.var3_current)))))))) )) )) )) );
 							
 							pos++;
 							return true;
@@ -692,7 +692,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				
 				private object current;
 				private int pos = 0;
@@ -720,7 +720,7 @@ namespace XmlToDataSet {
 						while (var2_filter.MoveNext()) {
 							// The test is the same first-only path check, but it ends at
 							// LTCGLossCF.
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( "LTCGLossCF", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( "CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( "LossCFFromPrev4thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))))) {
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( "LTCGLossCF", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( "CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( "LossCFFromPrev4thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Altova.Mapforce.IMFNode)var2_filter.Current))))))))) {
 								this.current = var2_filter.Current;
 								
 								pos++;
@@ -731,14 +731,14 @@ namespace XmlToDataSet {
 					}
 					if (state == 3) {
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter );
+						Altova.Mapforce.MFEnumerator.Dispose( var2_filter );
 						var2_filter = null;
 					}
 					return false;
 				}
 				
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter );
+					Altova.Mapforce.MFEnumerator.Dispose( var2_filter );
 					var2_filter = null;
 				}
 				
@@ -774,7 +774,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				
 				private object current;
 				private int pos = 0;
@@ -798,7 +798,7 @@ namespace XmlToDataSet {
 					}
 					if (state == 2) {
 						while (var2_filter.MoveNext()) {
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( "LossCFFromPrev4thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))) {
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( "LossCFFromPrev4thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Altova.Mapforce.IMFNode)var2_filter.Current))))) {
 								this.current = var2_filter.Current;
 								
 								pos++;
@@ -809,14 +809,14 @@ namespace XmlToDataSet {
 					}
 					if (state == 3) {
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter );
+						Altova.Mapforce.MFEnumerator.Dispose( var2_filter );
 						var2_filter = null;
 					}
 					return false;
 				}
 				
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter );
+					Altova.Mapforce.MFEnumerator.Dispose( var2_filter );
 					var2_filter = null;
 				}
 				
@@ -852,7 +852,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : Altova.Mapforce.IMFEnumerator {
 				
 				private object current;
 				private int pos = 0;
@@ -874,11 +874,11 @@ namespace XmlToDataSet {
 						state = 2;
 						// Only the first input node is searched. ITR5 uses the ITR5 namespace, and
 						// its schedule children use Corpmaster.
-						var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( "ITR5", "http://incometaxindiaefiling.gov.in/ITR5" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+						var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( "ITR5", "http://incometaxindiaefiling.gov.in/ITR5" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 					}
 					if (state == 2) {
 						while (var2_filter_elements_qname.MoveNext()) {
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
 								this.current = var2_filter_elements_qname.Current;
 								
 								pos++;
@@ -889,14 +889,14 @@ namespace XmlToDataSet {
 					}
 					if (state == 3) {
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
+						Altova.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
 						var2_filter_elements_qname = null;
 					}
 					return false;
 				}
 				
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
 					var2_filter_elements_qname = null;
 				}
 				
@@ -916,14 +916,14 @@ namespace XmlToDataSet {
 		
 		private partial class seq1416_seq_ : System.Collections.IEnumerable {
 			
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			
 			/// <summary>
 			/// Initializes a new instance of the seq1416_seq_ class.
 			/// </summary>
-			public seq1416_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+			public seq1416_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
@@ -933,7 +933,7 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 			
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator {
 				
 				private object current;
 				private int pos = 0;

@@ -5,9 +5,9 @@ using System.Linq;
 using System.Web;
 using System.Xml.Schema;
 using System.Xml.XPath;
-using Dalnezo;
-using Dalnezo.Mapforce;
-using Core = Dalnezo.Functions.Core;
+using Altova;
+using Altova.Mapforce;
+using Core = Altova.Functions.Core;
 namespace XmlToDataSet
 {
   /// <summary>Maps one or more source documents to one or more output documents.</summary>
@@ -129,8 +129,8 @@ namespace XmlToDataSet
       /// sequence is built. Every enumerator created from this sequence reads the same three
       /// values.
       /// </summary>
-      private IMFNode var1_create_attribute_qname; private Dalnezo.Types.QName var2_create_qname; private IMFNode var3_current;
-      public seq2012_seq_(IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, IMFNode var3_current)
+      private IMFNode var1_create_attribute_qname; private Altova.Types.QName var2_create_qname; private IMFNode var3_current;
+      public seq2012_seq_(IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, IMFNode var3_current)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;this.var2_create_qname = var2_create_qname;this.var3_current = var3_current;
       }
@@ -201,7 +201,7 @@ namespace XmlToDataSet
                 // turns out depends on that conversion in the Altova runtime. Text that does not
                 // parse as a decimal fails inside ParseDecimal. Each step takes the first matching
                 // element only, so a second BusinessReceipts under the same parent is ignored.
-                current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("BusinessReceipts", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("CreditsToPL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PARTA_PL", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))));
+                current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("BusinessReceipts", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("CreditsToPL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PARTA_PL", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))));
                 ++pos;
                 return true;
               }
@@ -267,7 +267,7 @@ namespace XmlToDataSet
               {
                 // Only the first node of the input sequence is searched for ITR5 children. Any
                 // nodes after it are never examined.
-                state = 2; var2_filter_elements_qname = Core.FilterElements(Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                state = 2; var2_filter_elements_qname = Core.FilterElements(Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (Altova.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                 break;
               }
               case 2:
@@ -286,7 +286,7 @@ namespace XmlToDataSet
                 // what lets a missing figure skip its cell instead of reaching the numeric parse
                 // in seq2014_seq_. Core.First is applied at each level, so only the first branch
                 // at each level is tested, even when siblings repeat.
-                if (Core.Exists(Core.FilterElements(Core.CreateQName("UnionExciseDuty", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ExciseCustomsVAT", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("CreditsToPL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PARTA_PL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))))))
+                if (Core.Exists(Core.FilterElements(Core.CreateQName("UnionExciseDuty", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ExciseCustomsVAT", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("CreditsToPL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PARTA_PL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))))))
                 {
                   current = var2_filter_elements_qname.Current;
                   ++pos;
@@ -320,8 +320,8 @@ namespace XmlToDataSet
     /// <summary>Auto-generated by Altova MapForce</summary>
     private class seq2014_seq_ : IEnumerable
     {
-      private IMFNode var1_create_attribute_qname; private Dalnezo.Types.QName var2_create_qname; private IMFNode var3_current;
-      public seq2014_seq_(IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, IMFNode var3_current)
+      private IMFNode var1_create_attribute_qname; private Altova.Types.QName var2_create_qname; private IMFNode var3_current;
+      public seq2014_seq_(IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, IMFNode var3_current)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;this.var2_create_qname = var2_create_qname;this.var3_current = var3_current;
       }
@@ -380,7 +380,7 @@ namespace XmlToDataSet
                 // level of nesting, ExciseCustomsVAT. The seq2013_filter guard checks for
                 // UnionExciseDuty before this runs, so that element is expected to exist here.
                 // Fractional amounts are still cut down to whole numbers.
-                current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("UnionExciseDuty", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ExciseCustomsVAT", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("CreditsToPL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PARTA_PL", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))));
+                current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("UnionExciseDuty", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ExciseCustomsVAT", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("CreditsToPL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PARTA_PL", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))));
                 ++pos;
                 return true;
               }
@@ -440,7 +440,7 @@ namespace XmlToDataSet
               {
                 // This is the same root lookup as seq2013_filter. Only the first input node is
                 // searched for ITR5 children.
-                state = 2; var2_filter_elements_qname = Core.FilterElements(Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                state = 2; var2_filter_elements_qname = Core.FilterElements(Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (Altova.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                 break;
               }
               case 2:
@@ -454,7 +454,7 @@ namespace XmlToDataSet
                 // This has the same guard shape as seq2013_filter, but it tests ServiceTax. It has
                 // to stay on the same path that seq2016_seq_ reads, so that an ITR5 that passes
                 // the check always has the element being parsed.
-                if (Core.Exists(Core.FilterElements(Core.CreateQName("ServiceTax", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ExciseCustomsVAT", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("CreditsToPL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PARTA_PL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))))))
+                if (Core.Exists(Core.FilterElements(Core.CreateQName("ServiceTax", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ExciseCustomsVAT", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("CreditsToPL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PARTA_PL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))))))
                 {
                   current = var2_filter_elements_qname.Current;
                   ++pos;
@@ -484,8 +484,8 @@ namespace XmlToDataSet
     /// <summary>Auto-generated by Altova MapForce</summary>
     private class seq2016_seq_ : IEnumerable
     {
-      private IMFNode var1_create_attribute_qname; private Dalnezo.Types.QName var2_create_qname; private IMFNode var3_current;
-      public seq2016_seq_(IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, IMFNode var3_current)
+      private IMFNode var1_create_attribute_qname; private Altova.Types.QName var2_create_qname; private IMFNode var3_current;
+      public seq2016_seq_(IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, IMFNode var3_current)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;this.var2_create_qname = var2_create_qname;this.var3_current = var3_current;
       }
@@ -544,7 +544,7 @@ namespace XmlToDataSet
                 // matching existence check is in seq2015_filter, which tests the same four-level
                 // path. If either path is edited on its own, the check and the read will no longer
                 // agree.
-                current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ServiceTax", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ExciseCustomsVAT", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("CreditsToPL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PARTA_PL", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))));
+                current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ServiceTax", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ExciseCustomsVAT", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("CreditsToPL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PARTA_PL", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))));
                 ++pos;
                 return true;
               }
@@ -604,7 +604,7 @@ namespace XmlToDataSet
               {
                 // This is the same root lookup as seq2013_filter. Only the first input node is
                 // searched for ITR5 children.
-                state = 2; var2_filter_elements_qname = Core.FilterElements(Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                state = 2; var2_filter_elements_qname = Core.FilterElements(Core.CreateQName("ITR5", "http://incometaxindiaefiling.gov.in/ITR5"), (Altova.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                 break;
               }
               case 2:
@@ -617,7 +617,7 @@ namespace XmlToDataSet
                 }
                 // This has the same guard shape, but it tests VATorSaleTax under ExciseCustomsVAT.
                 // The matching read continues in seq2018_seq_.
-                if (Core.Exists(Core.FilterElements(Core.CreateQName("VATorSaleTax", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ExciseCustomsVAT", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("CreditsToPL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PARTA_PL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))))))
+                if (Core.Exists(Core.FilterElements(Core.CreateQName("VATorSaleTax", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ExciseCustomsVAT", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("CreditsToPL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PARTA_PL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))))))
                 {
                   current = var2_filter_elements_qname.Current;
                   ++pos;
@@ -647,8 +647,8 @@ namespace XmlToDataSet
     /// <summary>Auto-generated by Altova MapForce</summary>
     private partial class seq2018_seq_ : IEnumerable
     {
-      private IMFNode var1_create_attribute_qname; private Dalnezo.Types.QName var2_create_qname; private IMFNode var3_current;
-      public seq2018_seq_(IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, IMFNode var3_current)
+      private IMFNode var1_create_attribute_qname; private Altova.Types.QName var2_create_qname; private IMFNode var3_current;
+      public seq2018_seq_(IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, IMFNode var3_current)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;this.var2_create_qname = var2_create_qname;this.var3_current = var3_current;
       }

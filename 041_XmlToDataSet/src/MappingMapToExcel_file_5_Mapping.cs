@@ -3,10 +3,10 @@ namespace XmlToDataSet
 	using System.Collections;
 	using System.Xml.Schema;
 	using System.Xml.Serialization;
-	using Dalnezo;
-	using Dalnezo.Functions;
-	using Dalnezo.Mapforce;
-	using Dalnezo.Types;
+	using Altova;
+	using Altova.Functions;
+	using Altova.Mapforce;
+	using Altova.Types;
 
 	public partial class MappingMapToExcel_file_5 : TraceProvider
 	{
@@ -321,7 +321,7 @@ namespace XmlToDataSet
 							case 7:
 							{
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose( var13_filter );
+								Altova.Mapforce.MFEnumerator.Dispose( var13_filter );
 								var13_filter = null;
 								return false;
 							}
@@ -349,7 +349,7 @@ namespace XmlToDataSet
 								// The inner enumerator is disposed and cleared before returning to
 								// case 6. This makes Dispose below a no-op for it if enumeration
 								// has already finished normally.
-								Dalnezo.Mapforce.MFEnumerator.Dispose( var14_filter_elements_qname );
+								Altova.Mapforce.MFEnumerator.Dispose( var14_filter_elements_qname );
 								var14_filter_elements_qname = null;
 								goto case 6;
 							}
@@ -364,9 +364,9 @@ namespace XmlToDataSet
 				/// </summary>
 				public void Dispose( )
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var14_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var14_filter_elements_qname );
 					var14_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var13_filter );
+					Altova.Mapforce.MFEnumerator.Dispose( var13_filter );
 					var13_filter = null;
 				}
 			}
@@ -960,7 +960,7 @@ namespace XmlToDataSet
 							case 3:
 							{
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
+								Altova.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
 								var2_filter_elements_qname = null;
 								return false;
 							}
@@ -975,7 +975,7 @@ namespace XmlToDataSet
 				/// </summary>
 				public void Dispose( )
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
 					var2_filter_elements_qname = null;
 				}
 			}

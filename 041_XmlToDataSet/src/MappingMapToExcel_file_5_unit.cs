@@ -8,7 +8,7 @@ partial class seq1954_seq_ : System.Collections.IEnumerable
 	/// nodes given here, then the fixed field label "LeaveEncash". The nodes are kept as given and
 	/// are read only when an enumerator reaches states 1 and 2.
 	/// </summary>
-	public seq1954_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+	public seq1954_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 	{
 		this.var1_create_attribute_qname = var1_create_attribute_qname;
 		this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -20,7 +20,7 @@ partial class seq1954_seq_ : System.Collections.IEnumerable
 		// held by this sequence.
 		return new Enumerator(this);
 	}
-	class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+	class Enumerator : Altova.Mapforce.IMFEnumerator
 	{
 		public Enumerator(seq1954_seq_ closure)
 		{
@@ -107,9 +107,9 @@ partial class seq1954_seq_ : System.Collections.IEnumerable
 /// </summary>
 class seq1955_seq_ : System.Collections.IEnumerable
 {
-	private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-	private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-	public seq1955_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+	private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+	private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+	public seq1955_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 	{
 		this.var1_create_attribute_qname = var1_create_attribute_qname;
 		this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -118,7 +118,7 @@ class seq1955_seq_ : System.Collections.IEnumerable
 	{
 		return new Enumerator(this);
 	}
-	class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+	class Enumerator : Altova.Mapforce.IMFEnumerator
 	{
 		public Enumerator(seq1955_seq_ closure)
 		{
@@ -175,9 +175,9 @@ class seq1955_seq_ : System.Collections.IEnumerable
 /// </summary>
 class seq1956_seq_ : System.Collections.IEnumerable
 {
-	private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-	private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-	public seq1956_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+	private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+	private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+	public seq1956_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 	{
 		this.var1_create_attribute_qname = var1_create_attribute_qname;
 		this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -186,7 +186,7 @@ class seq1956_seq_ : System.Collections.IEnumerable
 	{
 		return new Enumerator(this);
 	}
-	class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+	class Enumerator : Altova.Mapforce.IMFEnumerator
 	{
 		public Enumerator(seq1956_seq_ closure)
 		{
@@ -243,9 +243,9 @@ class seq1956_seq_ : System.Collections.IEnumerable
 /// </summary>
 class seq1957_seq_ : System.Collections.IEnumerable
 {
-	private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-	private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-	public seq1957_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+	private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+	private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+	public seq1957_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 	{
 		this.var1_create_attribute_qname = var1_create_attribute_qname;
 		this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -254,7 +254,7 @@ class seq1957_seq_ : System.Collections.IEnumerable
 	{
 		return new Enumerator(this);
 	}
-	class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+	class Enumerator : Altova.Mapforce.IMFEnumerator
 	{
 		public Enumerator(seq1957_seq_ closure)
 		{
@@ -311,9 +311,9 @@ class seq1957_seq_ : System.Collections.IEnumerable
 /// </summary>
 class seq1958_seq_ : System.Collections.IEnumerable
 {
-	private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-	private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-	public seq1958_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+	private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+	private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+	public seq1958_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 	{
 		this.var1_create_attribute_qname = var1_create_attribute_qname;
 		this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -322,7 +322,7 @@ class seq1958_seq_ : System.Collections.IEnumerable
 	{
 		return new Enumerator(this);
 	}
-	class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+	class Enumerator : Altova.Mapforce.IMFEnumerator
 	{
 		public Enumerator(seq1958_seq_ closure)
 		{
@@ -379,9 +379,9 @@ class seq1958_seq_ : System.Collections.IEnumerable
 /// </summary>
 class seq1959_seq_ : System.Collections.IEnumerable
 {
-	private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-	private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-	public seq1959_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+	private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+	private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+	public seq1959_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 	{
 		this.var1_create_attribute_qname = var1_create_attribute_qname;
 		this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -390,7 +390,7 @@ class seq1959_seq_ : System.Collections.IEnumerable
 	{
 		return new Enumerator(this);
 	}
-	class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+	class Enumerator : Altova.Mapforce.IMFEnumerator
 	{
 		public Enumerator(seq1959_seq_ closure)
 		{
@@ -447,9 +447,9 @@ class seq1959_seq_ : System.Collections.IEnumerable
 /// </summary>
 class seq1960_seq_ : System.Collections.IEnumerable
 {
-	private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-	private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-	public seq1960_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+	private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+	private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+	public seq1960_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 	{
 		this.var1_create_attribute_qname = var1_create_attribute_qname;
 		this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -458,7 +458,7 @@ class seq1960_seq_ : System.Collections.IEnumerable
 	{
 		return new Enumerator(this);
 	}
-	class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+	class Enumerator : Altova.Mapforce.IMFEnumerator
 	{
 		public Enumerator(seq1960_seq_ closure)
 		{
@@ -515,9 +515,9 @@ class seq1960_seq_ : System.Collections.IEnumerable
 /// </summary>
 class seq1961_seq_ : System.Collections.IEnumerable
 {
-	private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-	private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-	public seq1961_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+	private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+	private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+	public seq1961_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 	{
 		this.var1_create_attribute_qname = var1_create_attribute_qname;
 		this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -526,7 +526,7 @@ class seq1961_seq_ : System.Collections.IEnumerable
 	{
 		return new Enumerator(this);
 	}
-	class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+	class Enumerator : Altova.Mapforce.IMFEnumerator
 	{
 		public Enumerator(seq1961_seq_ closure)
 		{
@@ -583,9 +583,9 @@ class seq1961_seq_ : System.Collections.IEnumerable
 /// </summary>
 class seq1962_seq_ : System.Collections.IEnumerable
 {
-	private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-	private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-	public seq1962_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+	private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+	private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+	public seq1962_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 	{
 		this.var1_create_attribute_qname = var1_create_attribute_qname;
 		this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -594,7 +594,7 @@ class seq1962_seq_ : System.Collections.IEnumerable
 	{
 		return new Enumerator(this);
 	}
-	class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+	class Enumerator : Altova.Mapforce.IMFEnumerator
 	{
 		public Enumerator(seq1962_seq_ closure)
 		{
@@ -651,9 +651,9 @@ class seq1962_seq_ : System.Collections.IEnumerable
 /// </summary>
 class seq1963_seq_ : System.Collections.IEnumerable
 {
-	private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-	private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-	public seq1963_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+	private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+	private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+	public seq1963_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 	{
 		this.var1_create_attribute_qname = var1_create_attribute_qname;
 		this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -662,7 +662,7 @@ class seq1963_seq_ : System.Collections.IEnumerable
 	{
 		return new Enumerator(this);
 	}
-	class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+	class Enumerator : Altova.Mapforce.IMFEnumerator
 	{
 		public Enumerator(seq1963_seq_ closure)
 		{
@@ -719,9 +719,9 @@ class seq1963_seq_ : System.Collections.IEnumerable
 /// </summary>
 class seq1964_seq_ : System.Collections.IEnumerable
 {
-	private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-	private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-	public seq1964_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+	private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+	private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+	public seq1964_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 	{
 		this.var1_create_attribute_qname = var1_create_attribute_qname;
 		this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -730,7 +730,7 @@ class seq1964_seq_ : System.Collections.IEnumerable
 	{
 		return new Enumerator(this);
 	}
-	class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+	class Enumerator : Altova.Mapforce.IMFEnumerator
 	{
 		public Enumerator(seq1964_seq_ closure)
 		{
@@ -787,9 +787,9 @@ class seq1964_seq_ : System.Collections.IEnumerable
 /// </summary>
 class seq1965_seq_ : System.Collections.IEnumerable
 {
-	private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-	private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-	public seq1965_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+	private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+	private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+	public seq1965_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 	{
 		this.var1_create_attribute_qname = var1_create_attribute_qname;
 		this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -798,7 +798,7 @@ class seq1965_seq_ : System.Collections.IEnumerable
 	{
 		return new Enumerator(this);
 	}
-	class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+	class Enumerator : Altova.Mapforce.IMFEnumerator
 	{
 		public Enumerator(seq1965_seq_ closure)
 		{
@@ -855,9 +855,9 @@ class seq1965_seq_ : System.Collections.IEnumerable
 /// </summary>
 class seq1966_seq_ : System.Collections.IEnumerable
 {
-	private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-	private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-	public seq1966_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+	private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+	private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+	public seq1966_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 	{
 		this.var1_create_attribute_qname = var1_create_attribute_qname;
 		this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -866,7 +866,7 @@ class seq1966_seq_ : System.Collections.IEnumerable
 	{
 		return new Enumerator(this);
 	}
-	class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+	class Enumerator : Altova.Mapforce.IMFEnumerator
 	{
 		public Enumerator(seq1966_seq_ closure)
 		{
@@ -923,9 +923,9 @@ class seq1966_seq_ : System.Collections.IEnumerable
 /// </summary>
 class seq1967_seq_ : System.Collections.IEnumerable
 {
-	private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-	private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-	public seq1967_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+	private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+	private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+	public seq1967_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 	{
 		this.var1_create_attribute_qname = var1_create_attribute_qname;
 		this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -934,7 +934,7 @@ class seq1967_seq_ : System.Collections.IEnumerable
 	{
 		return new Enumerator(this);
 	}
-	class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+	class Enumerator : Altova.Mapforce.IMFEnumerator
 	{
 		public Enumerator(seq1967_seq_ closure)
 		{
@@ -991,9 +991,9 @@ class seq1967_seq_ : System.Collections.IEnumerable
 /// </summary>
 class seq1968_seq_ : System.Collections.IEnumerable
 {
-	private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-	private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-	public seq1968_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+	private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+	private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+	public seq1968_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 	{
 		this.var1_create_attribute_qname = var1_create_attribute_qname;
 		this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1002,7 +1002,7 @@ class seq1968_seq_ : System.Collections.IEnumerable
 	{
 		return new Enumerator(this);
 	}
-	class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+	class Enumerator : Altova.Mapforce.IMFEnumerator
 	{
 		public Enumerator(seq1968_seq_ closure)
 		{
@@ -1059,9 +1059,9 @@ class seq1968_seq_ : System.Collections.IEnumerable
 /// </summary>
 class seq1969_seq_ : System.Collections.IEnumerable
 {
-	private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-	private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-	public seq1969_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+	private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+	private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+	public seq1969_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 	{
 		this.var1_create_attribute_qname = var1_create_attribute_qname;
 		this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1070,7 +1070,7 @@ class seq1969_seq_ : System.Collections.IEnumerable
 	{
 		return new Enumerator(this);
 	}
-	class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+	class Enumerator : Altova.Mapforce.IMFEnumerator
 	{
 		public Enumerator(seq1969_seq_ closure)
 		{
@@ -1127,9 +1127,9 @@ class seq1969_seq_ : System.Collections.IEnumerable
 /// </summary>
 class seq1970_seq_ : System.Collections.IEnumerable
 {
-	private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-	private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-	public seq1970_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+	private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+	private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+	public seq1970_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 	{
 		this.var1_create_attribute_qname = var1_create_attribute_qname;
 		this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1138,7 +1138,7 @@ class seq1970_seq_ : System.Collections.IEnumerable
 	{
 		return new Enumerator(this);
 	}
-	class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+	class Enumerator : Altova.Mapforce.IMFEnumerator
 	{
 		public Enumerator(seq1970_seq_ closure)
 		{
@@ -1195,9 +1195,9 @@ class seq1970_seq_ : System.Collections.IEnumerable
 /// </summary>
 class seq1971_seq_ : System.Collections.IEnumerable
 {
-	private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-	private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-	public seq1971_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+	private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+	private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+	public seq1971_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 	{
 		this.var1_create_attribute_qname = var1_create_attribute_qname;
 		this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1206,7 +1206,7 @@ class seq1971_seq_ : System.Collections.IEnumerable
 	{
 		return new Enumerator(this);
 	}
-	class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+	class Enumerator : Altova.Mapforce.IMFEnumerator
 	{
 		public Enumerator(seq1971_seq_ closure)
 		{
@@ -1260,13 +1260,13 @@ class seq1971_seq_ : System.Collections.IEnumerable
 }
 partial class seq1972_seq_ : System.Collections.IEnumerable
 {
-	private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-	private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+	private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+	private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 	/// <summary>
 	/// The constructor and enumerator state follow the seq1954_seq_ pattern. The two nodes are
 	/// stored here, the enumerator starts at state 1, and Reset puts it in the finished state 0.
 	/// </summary>
-	public seq1972_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+	public seq1972_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 	{
 		this.var1_create_attribute_qname = var1_create_attribute_qname;
 		this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1275,7 +1275,7 @@ partial class seq1972_seq_ : System.Collections.IEnumerable
 	{
 		return new Enumerator(this);
 	}
-	partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+	partial class Enumerator : Altova.Mapforce.IMFEnumerator
 	{
 		public Enumerator(seq1972_seq_ closure)
 		{

@@ -2,11 +2,11 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Xml;
 using XS = System;
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 namespace XmlToDataSet
 {	
 	///<summary>Allows execution of the Map To Excel_file_6 mapping.</summary>
-	public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_6 : Altova.TraceProvider
 	{		
 		/// <summary>
 		/// Yields exactly three items in a fixed order: var1_create_attribute_qname,

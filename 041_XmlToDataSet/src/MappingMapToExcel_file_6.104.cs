@@ -7,11 +7,11 @@ namespace XmlToDataSet
 	using System.Collections.Generic;
 
 
-	public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_6 : Altova.TraceProvider
 	{
 		private partial class seq1295_join : IEnumerable
 		{
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				// Each block of the join uses five state numbers: entry, (unused), loop, done, (unused).
 				private const int LastBlock = 70;
@@ -131,7 +131,7 @@ namespace XmlToDataSet
 				}
 
 				// Runs one block: filter the ELSSDetails elements, create one element per match, then release the source.
-				private bool Step(int block, ref IEnumerator source, Func<Dalnezo.Mapforce.IMFNode, IEnumerable> createContent)
+				private bool Step(int block, ref IEnumerator source, Func<Altova.Mapforce.IMFNode, IEnumerable> createContent)
 				{
 					// Each block owns five consecutive state numbers starting at 1 + block * 5.
 					// For block 3 that gives entry 16, loop 18, done 19 and next block 21; for the
@@ -149,7 +149,7 @@ namespace XmlToDataSet
 						// With nothing in var1 there is no root to filter, so the block is skipped
 						// without creating a source enumerator. Advancing the state here keeps the
 						// while loop from revisiting this entry state.
-						if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+						if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 						{
 							state = nextState;
 							return false;
@@ -158,7 +158,7 @@ namespace XmlToDataSet
 						// filtered again from scratch for every block. The enumerator is stored
 						// through the ref parameter so that it survives between MoveNext calls
 						// while the block is in its loop state.
-						source = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName(@"ITR6", @"http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+						source = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName(@"ITR6", @"http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 						// Falls straight through into the loop state in the same call, so the
 						// first match is returned without an extra MoveNext round trip.
 						state = loopState;
@@ -171,7 +171,7 @@ namespace XmlToDataSet
 						if (source.MoveNext())
 						{
 							/* Create element ELSSDetails */
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, createContent((Dalnezo.Mapforce.IMFNode)source.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, createContent((Altova.Mapforce.IMFNode)source.Current));
 							// pos counts elements produced across all blocks, not per block.
 							pos++;
 							return true;
@@ -183,7 +183,7 @@ namespace XmlToDataSet
 					// Reached both when the source runs out and when Step is entered in the done
 					// state. The source is released and cleared before the state advances, so a
 					// finished block never keeps its enumerator.
-					Dalnezo.Mapforce.MFEnumerator.Dispose(source);
+					Altova.Mapforce.MFEnumerator.Dispose(source);
 					source = null;
 					// Returning false here tells MoveNext to try the next block, which may itself
 					// be skipped if var1 is empty.

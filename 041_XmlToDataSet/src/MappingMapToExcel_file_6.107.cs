@@ -3,13 +3,13 @@ namespace XmlToDataSet
 	using System.Collections;
 
 
-				 using Dalnezo;
-		 using Dalnezo.Types;
-		 using Dalnezo.Mapforce;
-		using G = Dalnezo.Functions.Core;
-				 using AptF = Dalnezo.CoreTypes;
+				 using Altova;
+		 using Altova.Types;
+		 using Altova.Mapforce;
+		using G = Altova.Functions.Core;
+				 using AptF = Altova.CoreTypes;
 		 	
-	public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_6 : Altova.TraceProvider
 	{
 		private partial class seq1365_seq_ : IEnumerable
 		{
@@ -86,7 +86,7 @@ namespace XmlToDataSet
 								// through double, and whole values above 2^53
 								// (9,007,199,254,740,992) can lose their last digits before being
 								// written as a string.
-								current = AptF.DoubleToString(AptF.DecimalToDouble(AptF.LongToDecimal(AptF.DecimalToLong(AptF.DecimalToInteger(AptF.ParseDecimal(AptF.NodeToString((Dalnezo.Mapforce.IMFNode)G.First((G.FilterElements(G.CreateQName("ProfitLossSpecifiedBusFinal", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)G.First((G.FilterElements(G.CreateQName("IncSpecifiedBusiness", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)G.First((G.FilterElements(G.CreateQName("CorpScheduleBP", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))))))))))))))));
+								current = AptF.DoubleToString(AptF.DecimalToDouble(AptF.LongToDecimal(AptF.DecimalToLong(AptF.DecimalToInteger(AptF.ParseDecimal(AptF.NodeToString((Altova.Mapforce.IMFNode)G.First((G.FilterElements(G.CreateQName("ProfitLossSpecifiedBusFinal", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)G.First((G.FilterElements(G.CreateQName("IncSpecifiedBusiness", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)G.First((G.FilterElements(G.CreateQName("CorpScheduleBP", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))))))))))))))));
 								pos++;
 								return true;
 							}
@@ -106,11 +106,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1366_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 			private QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var3_current;
 			
-			public seq1366_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq1366_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -175,7 +175,7 @@ namespace XmlToDataSet
 								// IncChrgUnHdProftGain directly under the first CorpScheduleBP,
 								// one level shallower. A source value of "1500" comes out as the
 								// string form of the whole number 1500.
-								current = AptF.DoubleToString(AptF.DecimalToDouble(AptF.LongToDecimal(AptF.DecimalToLong(AptF.DecimalToInteger(AptF.ParseDecimal(AptF.NodeToString((Dalnezo.Mapforce.IMFNode)G.First((G.FilterElements(G.CreateQName("IncChrgUnHdProftGain", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)G.First((G.FilterElements(G.CreateQName("CorpScheduleBP", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))));
+								current = AptF.DoubleToString(AptF.DecimalToDouble(AptF.LongToDecimal(AptF.DecimalToLong(AptF.DecimalToInteger(AptF.ParseDecimal(AptF.NodeToString((Altova.Mapforce.IMFNode)G.First((G.FilterElements(G.CreateQName("IncChrgUnHdProftGain", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)G.First((G.FilterElements(G.CreateQName("CorpScheduleBP", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))));
 								pos++;
 								return true;
 							}
@@ -196,28 +196,28 @@ namespace XmlToDataSet
 		private class seq1367_seq_ : IEnumerable
 		{
 			private QName var1_create_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_element_qname;
+			private Altova.Mapforce.IMFNode var2_create_element_qname;
 			private QName var3_create_qname;
 			private IEnumerable var4_filter_elements_qname;
 			private QName var5_create_qname;
-			private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var6_create_attribute_qname;
 			private QName var7_create_qname;
-			private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var16_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var18_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var20_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var21_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var10_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var12_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var13_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var14_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var15_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var16_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var17_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var18_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var19_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var20_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var21_create_attribute_qname;
 			
-			public seq1367_seq_(QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_element_qname, QName var3_create_qname, IEnumerable var4_filter_elements_qname, QName var5_create_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, QName var7_create_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, Dalnezo.Mapforce.IMFNode var16_create_attribute_qname, Dalnezo.Mapforce.IMFNode var17_create_attribute_qname, Dalnezo.Mapforce.IMFNode var18_create_attribute_qname, Dalnezo.Mapforce.IMFNode var19_create_attribute_qname, Dalnezo.Mapforce.IMFNode var20_create_attribute_qname, Dalnezo.Mapforce.IMFNode var21_create_attribute_qname)
+			public seq1367_seq_(QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_element_qname, QName var3_create_qname, IEnumerable var4_filter_elements_qname, QName var5_create_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, QName var7_create_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var12_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var14_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname, Altova.Mapforce.IMFNode var16_create_attribute_qname, Altova.Mapforce.IMFNode var17_create_attribute_qname, Altova.Mapforce.IMFNode var18_create_attribute_qname, Altova.Mapforce.IMFNode var19_create_attribute_qname, Altova.Mapforce.IMFNode var20_create_attribute_qname, Altova.Mapforce.IMFNode var21_create_attribute_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_element_qname = var2_create_element_qname;
@@ -316,24 +316,24 @@ namespace XmlToDataSet
 		{
 			private IEnumerable var1_filter_elements_qname;
 			private QName var3_create_qname;
-			private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var4_create_attribute_qname;
 			private QName var5_create_qname;
-			private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var21_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var23_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var25_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var27_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var29_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var31_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var33_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var13_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var15_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var17_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var19_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var21_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var23_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var25_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var27_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var29_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var31_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var33_create_attribute_qname;
 			
-			public seq1368_join(IEnumerable var1_filter_elements_qname, QName var3_create_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, QName var5_create_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, Dalnezo.Mapforce.IMFNode var17_create_attribute_qname, Dalnezo.Mapforce.IMFNode var19_create_attribute_qname, Dalnezo.Mapforce.IMFNode var21_create_attribute_qname, Dalnezo.Mapforce.IMFNode var23_create_attribute_qname, Dalnezo.Mapforce.IMFNode var25_create_attribute_qname, Dalnezo.Mapforce.IMFNode var27_create_attribute_qname, Dalnezo.Mapforce.IMFNode var29_create_attribute_qname, Dalnezo.Mapforce.IMFNode var31_create_attribute_qname, Dalnezo.Mapforce.IMFNode var33_create_attribute_qname)
+			public seq1368_join(IEnumerable var1_filter_elements_qname, QName var3_create_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, QName var5_create_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname, Altova.Mapforce.IMFNode var17_create_attribute_qname, Altova.Mapforce.IMFNode var19_create_attribute_qname, Altova.Mapforce.IMFNode var21_create_attribute_qname, Altova.Mapforce.IMFNode var23_create_attribute_qname, Altova.Mapforce.IMFNode var25_create_attribute_qname, Altova.Mapforce.IMFNode var27_create_attribute_qname, Altova.Mapforce.IMFNode var29_create_attribute_qname, Altova.Mapforce.IMFNode var31_create_attribute_qname, Altova.Mapforce.IMFNode var33_create_attribute_qname)
 			{
 				this.var1_filter_elements_qname = var1_filter_elements_qname;
 				this.var3_create_qname = var3_create_qname;
@@ -444,7 +444,7 @@ namespace XmlToDataSet
 								// Every row gets the same var5 name, but a different prebuilt
 								// attribute: var4 here, var7 in the next block, and so on up to
 								// var33. That attribute is what tells the rows apart.
-								current = G.CreateElement(closure.var3_create_qname, new seq1371_seq_(closure.var4_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)(var2_filter.Current)));
+								current = G.CreateElement(closure.var3_create_qname, new seq1371_seq_(closure.var4_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)(var2_filter.Current)));
 								pos++;
 								return true;
 							case 4:
@@ -452,7 +452,7 @@ namespace XmlToDataSet
 								// The filter enumerator is disposed as soon as it is exhausted,
 								// and the field is cleared. A finished block therefore keeps no
 								// enumerator alive while later blocks run.
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 								var2_filter = null;
 								continue;
 							case 6:
@@ -473,12 +473,12 @@ namespace XmlToDataSet
 									state = 9;
 									continue;
 								}
-								current = G.CreateElement(closure.var3_create_qname, new seq1374_seq_(closure.var7_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)(var6_filter.Current)));
+								current = G.CreateElement(closure.var3_create_qname, new seq1374_seq_(closure.var7_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)(var6_filter.Current)));
 								pos++;
 								return true;
 							case 9:
 								state = 11;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var6_filter);
 								var6_filter = null;
 								continue;
 							case 11:
@@ -497,12 +497,12 @@ namespace XmlToDataSet
 									state = 14;
 									continue;
 								}
-								current = G.CreateElement(closure.var3_create_qname, new seq1377_seq_(closure.var9_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)(var8_filter.Current)));
+								current = G.CreateElement(closure.var3_create_qname, new seq1377_seq_(closure.var9_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)(var8_filter.Current)));
 								pos++;
 								return true;
 							case 14:
 								state = 16;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var8_filter);
 								var8_filter = null;
 								continue;
 							case 16:
@@ -521,12 +521,12 @@ namespace XmlToDataSet
 									state = 19;
 									continue;
 								}
-								current = G.CreateElement(closure.var3_create_qname, new seq1380_seq_(closure.var11_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)(var10_filter.Current)));
+								current = G.CreateElement(closure.var3_create_qname, new seq1380_seq_(closure.var11_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)(var10_filter.Current)));
 								pos++;
 								return true;
 							case 19:
 								state = 21;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var10_filter);
 								var10_filter = null;
 								continue;
 							case 21:
@@ -545,12 +545,12 @@ namespace XmlToDataSet
 									state = 24;
 									continue;
 								}
-								current = G.CreateElement(closure.var3_create_qname, new seq1383_seq_(closure.var13_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)(var12_filter.Current)));
+								current = G.CreateElement(closure.var3_create_qname, new seq1383_seq_(closure.var13_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)(var12_filter.Current)));
 								pos++;
 								return true;
 							case 24:
 								state = 26;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var12_filter);
 								var12_filter = null;
 								continue;
 							case 26:
@@ -569,12 +569,12 @@ namespace XmlToDataSet
 									state = 29;
 									continue;
 								}
-								current = G.CreateElement(closure.var3_create_qname, new seq1386_seq_(closure.var15_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)(var14_filter.Current)));
+								current = G.CreateElement(closure.var3_create_qname, new seq1386_seq_(closure.var15_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)(var14_filter.Current)));
 								pos++;
 								return true;
 							case 29:
 								state = 31;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var14_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var14_filter);
 								var14_filter = null;
 								continue;
 							case 31:
@@ -593,12 +593,12 @@ namespace XmlToDataSet
 									state = 34;
 									continue;
 								}
-								current = G.CreateElement(closure.var3_create_qname, new seq1389_seq_(closure.var17_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)(var16_filter.Current)));
+								current = G.CreateElement(closure.var3_create_qname, new seq1389_seq_(closure.var17_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)(var16_filter.Current)));
 								pos++;
 								return true;
 							case 34:
 								state = 36;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var16_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var16_filter);
 								var16_filter = null;
 								continue;
 							case 36:
@@ -617,12 +617,12 @@ namespace XmlToDataSet
 									state = 39;
 									continue;
 								}
-								current = G.CreateElement(closure.var3_create_qname, new seq1392_seq_(closure.var19_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)(var18_filter.Current)));
+								current = G.CreateElement(closure.var3_create_qname, new seq1392_seq_(closure.var19_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)(var18_filter.Current)));
 								pos++;
 								return true;
 							case 39:
 								state = 41;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var18_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var18_filter);
 								var18_filter = null;
 								continue;
 							case 41:
@@ -641,12 +641,12 @@ namespace XmlToDataSet
 									state = 44;
 									continue;
 								}
-								current = G.CreateElement(closure.var3_create_qname, new seq1395_seq_(closure.var21_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)(var20_filter.Current)));
+								current = G.CreateElement(closure.var3_create_qname, new seq1395_seq_(closure.var21_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)(var20_filter.Current)));
 								pos++;
 								return true;
 							case 44:
 								state = 46;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var20_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var20_filter);
 								var20_filter = null;
 								continue;
 							case 46:
@@ -665,12 +665,12 @@ namespace XmlToDataSet
 									state = 49;
 									continue;
 								}
-								current = G.CreateElement(closure.var3_create_qname, new seq1398_seq_(closure.var23_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)(var22_filter.Current)));
+								current = G.CreateElement(closure.var3_create_qname, new seq1398_seq_(closure.var23_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)(var22_filter.Current)));
 								pos++;
 								return true;
 							case 49:
 								state = 51;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var22_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var22_filter);
 								var22_filter = null;
 								continue;
 							case 51:
@@ -689,12 +689,12 @@ namespace XmlToDataSet
 									state = 54;
 									continue;
 								}
-								current = G.CreateElement(closure.var3_create_qname, new seq1401_seq_(closure.var25_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)(var24_filter.Current)));
+								current = G.CreateElement(closure.var3_create_qname, new seq1401_seq_(closure.var25_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)(var24_filter.Current)));
 								pos++;
 								return true;
 							case 54:
 								state = 56;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var24_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var24_filter);
 								var24_filter = null;
 								continue;
 							case 56:
@@ -713,12 +713,12 @@ namespace XmlToDataSet
 									state = 59;
 									continue;
 								}
-								current = G.CreateElement(closure.var3_create_qname, new seq1404_seq_(closure.var27_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)(var26_filter.Current)));
+								current = G.CreateElement(closure.var3_create_qname, new seq1404_seq_(closure.var27_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)(var26_filter.Current)));
 								pos++;
 								return true;
 							case 59:
 								state = 61;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var26_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var26_filter);
 								var26_filter = null;
 								continue;
 							case 61:
@@ -737,12 +737,12 @@ namespace XmlToDataSet
 									state = 64;
 									continue;
 								}
-								current = G.CreateElement(closure.var3_create_qname, new seq1407_seq_(closure.var29_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)(var28_filter.Current)));
+								current = G.CreateElement(closure.var3_create_qname, new seq1407_seq_(closure.var29_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)(var28_filter.Current)));
 								pos++;
 								return true;
 							case 64:
 								state = 66;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var28_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var28_filter);
 								var28_filter = null;
 								continue;
 							case 66:
@@ -761,12 +761,12 @@ namespace XmlToDataSet
 									state = 69;
 									continue;
 								}
-								current = G.CreateElement(closure.var3_create_qname, new seq1410_seq_(closure.var31_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)(var30_filter.Current)));
+								current = G.CreateElement(closure.var3_create_qname, new seq1410_seq_(closure.var31_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)(var30_filter.Current)));
 								pos++;
 								return true;
 							case 69:
 								state = 71;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var30_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var30_filter);
 								var30_filter = null;
 								continue;
 							case 71:
@@ -789,14 +789,14 @@ namespace XmlToDataSet
 									state = 74;
 									continue;
 								}
-								current = G.CreateElement(closure.var3_create_qname, new seq1413_seq_(closure.var33_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)(var32_filter.Current)));
+								current = G.CreateElement(closure.var3_create_qname, new seq1413_seq_(closure.var33_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)(var32_filter.Current)));
 								pos++;
 								return true;
 							case 74:
 								// The last block sets state 0 before disposing, so the sequence
 								// stays finished after this false is returned.
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var32_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var32_filter);
 								var32_filter = null;
 								return false;
 							default:

@@ -1,15 +1,15 @@
 using System.Collections;
 using System.Xml.Schema;
 using IO = System.IO;
-using Dalnezo;
-using Dalnezo.Mapforce;
-using Dalnezo.Functions;
-using CoreTypes = Dalnezo.CoreTypes;
+using Altova;
+using Altova.Mapforce;
+using Altova.Functions;
+using CoreTypes = Altova.CoreTypes;
 using CultureInfo = System.Globalization.CultureInfo;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_6 : Altova.TraceProvider
 	{
 		/// <summary>
 		/// Lazily yields each ITR6 return element that carries a depreciation schedule, in document
@@ -132,10 +132,10 @@ namespace XmlToDataSet
 		private class seq1413_seq_ : IEnumerable
 		{
 			private IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
+			private Altova.Types.QName var2_create_qname;
 			private IMFNode var3_current;
 			
-			public seq1413_seq_(IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, IMFNode var3_current)
+			public seq1413_seq_(IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -230,13 +230,13 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1414_seq_ : IEnumerable
 		{
-			private Dalnezo.Types.QName var1_create_qname;
+			private Altova.Types.QName var1_create_qname;
 			private IMFNode var2_create_element_qname;
-			private Dalnezo.Types.QName var3_create_qname;
+			private Altova.Types.QName var3_create_qname;
 			private IEnumerable var4_filter_elements_qname;
-			private Dalnezo.Types.QName var5_create_qname;
+			private Altova.Types.QName var5_create_qname;
 			private IMFNode var6_create_attribute_qname;
-			private Dalnezo.Types.QName var7_create_qname;
+			private Altova.Types.QName var7_create_qname;
 			private IMFNode var8_create_attribute_qname;
 			private IMFNode var9_create_attribute_qname;
 			private IMFNode var10_create_attribute_qname;
@@ -252,7 +252,7 @@ namespace XmlToDataSet
 			private IMFNode var20_create_attribute_qname;
 			private IMFNode var21_create_attribute_qname;
 			
-			public seq1414_seq_(Dalnezo.Types.QName var1_create_qname, IMFNode var2_create_element_qname, Dalnezo.Types.QName var3_create_qname, IEnumerable var4_filter_elements_qname, Dalnezo.Types.QName var5_create_qname, IMFNode var6_create_attribute_qname, Dalnezo.Types.QName var7_create_qname, IMFNode var8_create_attribute_qname, IMFNode var9_create_attribute_qname, IMFNode var10_create_attribute_qname, IMFNode var11_create_attribute_qname, IMFNode var12_create_attribute_qname, IMFNode var13_create_attribute_qname, IMFNode var14_create_attribute_qname, IMFNode var15_create_attribute_qname, IMFNode var16_create_attribute_qname, IMFNode var17_create_attribute_qname, IMFNode var18_create_attribute_qname, IMFNode var19_create_attribute_qname, IMFNode var20_create_attribute_qname, IMFNode var21_create_attribute_qname)
+			public seq1414_seq_(Altova.Types.QName var1_create_qname, IMFNode var2_create_element_qname, Altova.Types.QName var3_create_qname, IEnumerable var4_filter_elements_qname, Altova.Types.QName var5_create_qname, IMFNode var6_create_attribute_qname, Altova.Types.QName var7_create_qname, IMFNode var8_create_attribute_qname, IMFNode var9_create_attribute_qname, IMFNode var10_create_attribute_qname, IMFNode var11_create_attribute_qname, IMFNode var12_create_attribute_qname, IMFNode var13_create_attribute_qname, IMFNode var14_create_attribute_qname, IMFNode var15_create_attribute_qname, IMFNode var16_create_attribute_qname, IMFNode var17_create_attribute_qname, IMFNode var18_create_attribute_qname, IMFNode var19_create_attribute_qname, IMFNode var20_create_attribute_qname, IMFNode var21_create_attribute_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_element_qname = var2_create_element_qname;
@@ -353,9 +353,9 @@ namespace XmlToDataSet
 		private partial class seq1415_join : IEnumerable
 		{
 			private IEnumerable var1_filter_elements_qname;
-			private Dalnezo.Types.QName var3_create_qname;
+			private Altova.Types.QName var3_create_qname;
 			private IMFNode var4_create_attribute_qname;
-			private Dalnezo.Types.QName var5_create_qname;
+			private Altova.Types.QName var5_create_qname;
 			private IMFNode var7_create_attribute_qname;
 			private IMFNode var9_create_attribute_qname;
 			private IMFNode var11_create_attribute_qname;
@@ -371,7 +371,7 @@ namespace XmlToDataSet
 			private IMFNode var31_create_attribute_qname;
 			private IMFNode var33_create_attribute_qname;
 			
-			public seq1415_join(IEnumerable var1_filter_elements_qname, Dalnezo.Types.QName var3_create_qname, IMFNode var4_create_attribute_qname, Dalnezo.Types.QName var5_create_qname, IMFNode var7_create_attribute_qname, IMFNode var9_create_attribute_qname, IMFNode var11_create_attribute_qname, IMFNode var13_create_attribute_qname, IMFNode var15_create_attribute_qname, IMFNode var17_create_attribute_qname, IMFNode var19_create_attribute_qname, IMFNode var21_create_attribute_qname, IMFNode var23_create_attribute_qname, IMFNode var25_create_attribute_qname, IMFNode var27_create_attribute_qname, IMFNode var29_create_attribute_qname, IMFNode var31_create_attribute_qname, IMFNode var33_create_attribute_qname)
+			public seq1415_join(IEnumerable var1_filter_elements_qname, Altova.Types.QName var3_create_qname, IMFNode var4_create_attribute_qname, Altova.Types.QName var5_create_qname, IMFNode var7_create_attribute_qname, IMFNode var9_create_attribute_qname, IMFNode var11_create_attribute_qname, IMFNode var13_create_attribute_qname, IMFNode var15_create_attribute_qname, IMFNode var17_create_attribute_qname, IMFNode var19_create_attribute_qname, IMFNode var21_create_attribute_qname, IMFNode var23_create_attribute_qname, IMFNode var25_create_attribute_qname, IMFNode var27_create_attribute_qname, IMFNode var29_create_attribute_qname, IMFNode var31_create_attribute_qname, IMFNode var33_create_attribute_qname)
 			{
 				this.var1_filter_elements_qname = var1_filter_elements_qname;
 				this.var3_create_qname = var3_create_qname;

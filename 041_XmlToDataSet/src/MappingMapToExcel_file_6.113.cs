@@ -1,5 +1,5 @@
-using Dalnezo.Mapforce;
-using Dalnezo;
+using Altova.Mapforce;
+using Altova;
 using System.Collections;
 using System.Collections.Generic;
 
@@ -9,7 +9,7 @@ namespace XmlToDataSet
     {
         private partial class seq1415_join : System.Collections.IEnumerable
         {
-            private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private partial class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 /// <summary>
                 /// MoveNext runs the blocks one after another, each as a pair of states: the open
@@ -30,7 +30,7 @@ namespace XmlToDataSet
                                 // before building its filter chain. When the input is empty, every
                                 // block is skipped, and the last block's check at state 71 ends
                                 // the whole sequence.
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 6;
                                     break;
@@ -51,7 +51,7 @@ namespace XmlToDataSet
                                 // var3_create_qname. Its content comes from the matching seq_
                                 // class, with this block's own attribute node and the shared
                                 // var5_create_qname.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq1418_seq_(closure.var4_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var2_filter.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq1418_seq_(closure.var4_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var2_filter.Current));
                                 // pos counts the elements produced so far, across all blocks, and
                                 // Position reports this count.
                                 pos++;
@@ -60,12 +60,12 @@ namespace XmlToDataSet
                                 state = 6;
                                 // The finished filter is disposed before moving on to the next
                                 // block, so at most one inner enumerator is open at any time.
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                                Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                                 var2_filter = null;
                                 break;
                             case 6:
                                 state = 8;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 11;
                                     break;
@@ -78,17 +78,17 @@ namespace XmlToDataSet
                                     state = 9;
                                     break;
                                 }
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq1421_seq_(closure.var7_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var6_filter.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq1421_seq_(closure.var7_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var6_filter.Current));
                                 pos++;
                                 return true;
                             case 9:
                                 state = 11;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter);
+                                Altova.Mapforce.MFEnumerator.Dispose(var6_filter);
                                 var6_filter = null;
                                 break;
                             case 11:
                                 state = 13;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 16;
                                     break;
@@ -101,17 +101,17 @@ namespace XmlToDataSet
                                     state = 14;
                                     break;
                                 }
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq1424_seq_(closure.var9_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var8_filter.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq1424_seq_(closure.var9_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var8_filter.Current));
                                 pos++;
                                 return true;
                             case 14:
                                 state = 16;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter);
+                                Altova.Mapforce.MFEnumerator.Dispose(var8_filter);
                                 var8_filter = null;
                                 break;
                             case 16:
                                 state = 18;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 21;
                                     break;
@@ -124,17 +124,17 @@ namespace XmlToDataSet
                                     state = 19;
                                     break;
                                 }
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq1427_seq_(closure.var11_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var10_filter.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq1427_seq_(closure.var11_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var10_filter.Current));
                                 pos++;
                                 return true;
                             case 19:
                                 state = 21;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter);
+                                Altova.Mapforce.MFEnumerator.Dispose(var10_filter);
                                 var10_filter = null;
                                 break;
                             case 21:
                                 state = 23;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 26;
                                     break;
@@ -147,17 +147,17 @@ namespace XmlToDataSet
                                     state = 24;
                                     break;
                                 }
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq1430_seq_(closure.var13_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var12_filter.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq1430_seq_(closure.var13_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var12_filter.Current));
                                 pos++;
                                 return true;
                             case 24:
                                 state = 26;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter);
+                                Altova.Mapforce.MFEnumerator.Dispose(var12_filter);
                                 var12_filter = null;
                                 break;
                             case 26:
                                 state = 28;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 31;
                                     break;
@@ -170,17 +170,17 @@ namespace XmlToDataSet
                                     state = 29;
                                     break;
                                 }
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq1433_seq_(closure.var15_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var14_filter.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq1433_seq_(closure.var15_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var14_filter.Current));
                                 pos++;
                                 return true;
                             case 29:
                                 state = 31;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var14_filter);
+                                Altova.Mapforce.MFEnumerator.Dispose(var14_filter);
                                 var14_filter = null;
                                 break;
                             case 31:
                                 state = 33;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 36;
                                     break;
@@ -193,17 +193,17 @@ namespace XmlToDataSet
                                     state = 34;
                                     break;
                                 }
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq1436_seq_(closure.var17_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var16_filter.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq1436_seq_(closure.var17_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var16_filter.Current));
                                 pos++;
                                 return true;
                             case 34:
                                 state = 36;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var16_filter);
+                                Altova.Mapforce.MFEnumerator.Dispose(var16_filter);
                                 var16_filter = null;
                                 break;
                             case 36:
                                 state = 38;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 41;
                                     break;
@@ -216,17 +216,17 @@ namespace XmlToDataSet
                                     state = 39;
                                     break;
                                 }
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq1439_seq_(closure.var19_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var18_filter.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq1439_seq_(closure.var19_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var18_filter.Current));
                                 pos++;
                                 return true;
                             case 39:
                                 state = 41;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var18_filter);
+                                Altova.Mapforce.MFEnumerator.Dispose(var18_filter);
                                 var18_filter = null;
                                 break;
                             case 41:
                                 state = 43;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 46;
                                     break;
@@ -239,17 +239,17 @@ namespace XmlToDataSet
                                     state = 44;
                                     break;
                                 }
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq1442_seq_(closure.var21_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var20_filter.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq1442_seq_(closure.var21_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var20_filter.Current));
                                 pos++;
                                 return true;
                             case 44:
                                 state = 46;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var20_filter);
+                                Altova.Mapforce.MFEnumerator.Dispose(var20_filter);
                                 var20_filter = null;
                                 break;
                             case 46:
                                 state = 48;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 51;
                                     break;
@@ -262,17 +262,17 @@ namespace XmlToDataSet
                                     state = 49;
                                     break;
                                 }
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq1445_seq_(closure.var23_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var22_filter.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq1445_seq_(closure.var23_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var22_filter.Current));
                                 pos++;
                                 return true;
                             case 49:
                                 state = 51;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var22_filter);
+                                Altova.Mapforce.MFEnumerator.Dispose(var22_filter);
                                 var22_filter = null;
                                 break;
                             case 51:
                                 state = 53;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 56;
                                     break;
@@ -285,17 +285,17 @@ namespace XmlToDataSet
                                     state = 54;
                                     break;
                                 }
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq1448_seq_(closure.var25_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var24_filter.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq1448_seq_(closure.var25_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var24_filter.Current));
                                 pos++;
                                 return true;
                             case 54:
                                 state = 56;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var24_filter);
+                                Altova.Mapforce.MFEnumerator.Dispose(var24_filter);
                                 var24_filter = null;
                                 break;
                             case 56:
                                 state = 58;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 61;
                                     break;
@@ -308,17 +308,17 @@ namespace XmlToDataSet
                                     state = 59;
                                     break;
                                 }
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq1451_seq_(closure.var27_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var26_filter.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq1451_seq_(closure.var27_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var26_filter.Current));
                                 pos++;
                                 return true;
                             case 59:
                                 state = 61;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var26_filter);
+                                Altova.Mapforce.MFEnumerator.Dispose(var26_filter);
                                 var26_filter = null;
                                 break;
                             case 61:
                                 state = 63;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 66;
                                     break;
@@ -331,17 +331,17 @@ namespace XmlToDataSet
                                     state = 64;
                                     break;
                                 }
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq1454_seq_(closure.var29_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var28_filter.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq1454_seq_(closure.var29_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var28_filter.Current));
                                 pos++;
                                 return true;
                             case 64:
                                 state = 66;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var28_filter);
+                                Altova.Mapforce.MFEnumerator.Dispose(var28_filter);
                                 var28_filter = null;
                                 break;
                             case 66:
                                 state = 68;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 71;
                                     break;
@@ -354,17 +354,17 @@ namespace XmlToDataSet
                                     state = 69;
                                     break;
                                 }
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq1457_seq_(closure.var31_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var30_filter.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq1457_seq_(closure.var31_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var30_filter.Current));
                                 pos++;
                                 return true;
                             case 69:
                                 state = 71;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var30_filter);
+                                Altova.Mapforce.MFEnumerator.Dispose(var30_filter);
                                 var30_filter = null;
                                 break;
                             case 71:
                                 state = 73;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     // If the input is missing at the last block, the sequence ends
                                     // immediately with false, because there is no later block to
@@ -380,14 +380,14 @@ namespace XmlToDataSet
                                     state = 74;
                                     break;
                                 }
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq1460_seq_(closure.var33_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var32_filter.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq1460_seq_(closure.var33_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var32_filter.Current));
                                 pos++;
                                 return true;
                             case 74:
                                 // State 0 makes any further MoveNext call return false straight
                                 // away, without touching the disposed filters.
                                 state = 0;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var32_filter);
+                                Altova.Mapforce.MFEnumerator.Dispose(var32_filter);
                                 var32_filter = null;
                                 return false;
                         }
@@ -399,35 +399,35 @@ namespace XmlToDataSet
                     // Every filter field is disposed, whatever block the enumerator stopped in.
                     // Blocks that were never reached, or were already finished, hold null here,
                     // and that null is passed to MFEnumerator.Dispose.
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                     var2_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var6_filter);
                     var6_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var8_filter);
                     var8_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var10_filter);
                     var10_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var12_filter);
                     var12_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var14_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var14_filter);
                     var14_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var16_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var16_filter);
                     var16_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var18_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var18_filter);
                     var18_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var20_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var20_filter);
                     var20_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var22_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var22_filter);
                     var22_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var24_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var24_filter);
                     var24_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var26_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var26_filter);
                     var26_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var28_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var28_filter);
                     var28_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var30_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var30_filter);
                     var30_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var32_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var32_filter);
                     var32_filter = null;
                 }
             }
@@ -448,7 +448,7 @@ namespace XmlToDataSet
             {
                 return new MappingMapToExcel_file_6.seq1416_filter.Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 private object current;
                 private int pos;
@@ -503,7 +503,7 @@ namespace XmlToDataSet
                                     // element, are passed through. A ScheduleDPM with no
                                     // PlantMachinery makes First yield nothing, so that return is
                                     // skipped and no exception is thrown.
-                                    if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate30", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) var2_filter.Current)))))))
+                                    if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate30", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) var2_filter.Current)))))))
                                     {
                                         current = var2_filter.Current;
                                         pos++;
@@ -514,7 +514,7 @@ namespace XmlToDataSet
                                 break;
                             case 3:
                                 state = 0;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                                Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                                 var2_filter = null;
                                 return false;
                         }
@@ -524,7 +524,7 @@ namespace XmlToDataSet
 
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                     var2_filter = null;
                 }
             }
@@ -544,7 +544,7 @@ namespace XmlToDataSet
             {
                 return new MappingMapToExcel_file_6.seq1417_filter.Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 private object current;
                 private int pos;
@@ -586,7 +586,7 @@ namespace XmlToDataSet
                                 // looked up under it, and any later input items are never read. An
                                 // empty input leaves nothing to enumerate, so no rows are
                                 // produced.
-                                var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                                 break;
                             case 2:
                                 while (var2_filter_elements_qname.MoveNext())
@@ -594,7 +594,7 @@ namespace XmlToDataSet
                                     // ITR6 elements that have no ScheduleDPM child are dropped
                                     // here. That way the Rate30 check further up the chain always
                                     // starts from a return that has the schedule.
-                                    if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current)))
+                                    if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current)))
                                     {
                                         current = var2_filter_elements_qname.Current;
                                         pos++;
@@ -608,7 +608,7 @@ namespace XmlToDataSet
                                 // The inner enumerator is disposed and set to null as soon as it
                                 // runs out. Dispose can still be called afterwards, because it
                                 // does the same thing on the null field.
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                                 var2_filter_elements_qname = null;
                                 return false;
                         }
@@ -618,7 +618,7 @@ namespace XmlToDataSet
 
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                     var2_filter_elements_qname = null;
                 }
             }
@@ -630,10 +630,10 @@ namespace XmlToDataSet
         /// </summary>
         private class seq1418_seq_ : System.Collections.IEnumerable
         {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Types.QName var2_create_qname;
-            private Dalnezo.Mapforce.IMFNode var3_current;
-            public seq1418_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Types.QName var2_create_qname;
+            private Altova.Mapforce.IMFNode var3_current;
+            public seq1418_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_qname = var2_create_qname;
@@ -643,7 +643,7 @@ namespace XmlToDataSet
             {
                 return new MappingMapToExcel_file_6.seq1418_seq_.Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 private object current;
                 private int pos;
@@ -694,7 +694,7 @@ namespace XmlToDataSet
                                 // attribute built from var2_create_qname with the value "n",
                                 // placed after the attribute node passed in and before the text
                                 // value.
-                                current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+                                current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
                                 pos++;
                                 return true;
                             case 3:
@@ -707,7 +707,7 @@ namespace XmlToDataSet
                                 // amount cannot be carried through as written. Text that does not
                                 // parse as a decimal makes ParseDecimal fail, and that failure is
                                 // not caught anywhere in this enumerator.
-                                current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("WDVFirstDay", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate30", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
+                                current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("WDVFirstDay", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate30", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
                                 pos++;
                                 return true;
                         }
@@ -735,7 +735,7 @@ namespace XmlToDataSet
             {
                 return new MappingMapToExcel_file_6.seq1419_filter.Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 private object current;
                 private int pos;
@@ -782,7 +782,7 @@ namespace XmlToDataSet
                                     // Rate30-under-PlantMachinery-under-ScheduleDPM test as in
                                     // seq1416_filter, and each step along the path looks only at
                                     // the first match.
-                                    if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate30", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) var2_filter.Current)))))))
+                                    if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate30", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) var2_filter.Current)))))))
                                     {
                                         current = var2_filter.Current;
                                         pos++;
@@ -793,7 +793,7 @@ namespace XmlToDataSet
                                 break;
                             case 3:
                                 state = 0;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                                Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                                 var2_filter = null;
                                 return false;
                         }
@@ -803,7 +803,7 @@ namespace XmlToDataSet
 
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                     var2_filter = null;
                 }
             }
@@ -823,7 +823,7 @@ namespace XmlToDataSet
             {
                 return new MappingMapToExcel_file_6.seq1420_filter.Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 private object current;
                 private int pos;
@@ -863,12 +863,12 @@ namespace XmlToDataSet
                                 state = 2;
                                 // Only the first input item is searched for ITR6 elements, which
                                 // matches the behaviour of seq1417_filter.
-                                var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                                 break;
                             case 2:
                                 while (var2_filter_elements_qname.MoveNext())
                                 {
-                                    if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current)))
+                                    if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current)))
                                     {
                                         current = var2_filter_elements_qname.Current;
                                         pos++;
@@ -879,7 +879,7 @@ namespace XmlToDataSet
                                 break;
                             case 3:
                                 state = 0;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                                 var2_filter_elements_qname = null;
                                 return false;
                         }
@@ -889,22 +889,22 @@ namespace XmlToDataSet
 
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                     var2_filter_elements_qname = null;
                 }
             }
         }
         private partial class seq1421_seq_ : System.Collections.IEnumerable
         {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Types.QName var2_create_qname;
-            private Dalnezo.Mapforce.IMFNode var3_current;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Types.QName var2_create_qname;
+            private Altova.Mapforce.IMFNode var3_current;
             /// <summary>
             /// This holds the same three values as seq1418_seq_. In the join, it is given the
             /// second block's attribute node, var7_create_attribute_qname, together with the return
             /// that matched.
             /// </summary>
-            public seq1421_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+            public seq1421_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_qname = var2_create_qname;

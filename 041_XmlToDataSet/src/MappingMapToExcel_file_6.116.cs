@@ -3,11 +3,11 @@ using System;
 using System.Collections;
 using System.Web;
 using System.Data.OleDb;
-using Dalnezo.Mapforce;
-using Dalnezo;
-using Dalnezo.Functions;
+using Altova.Mapforce;
+using Altova;
+using Altova.Functions;
 
-public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider {
+public partial class MappingMapToExcel_file_6 : Altova.TraceProvider {
 
 			private partial class seq1442_seq_ : IEnumerable {
 				private partial class Enumerator : IEnumerator, IDisposable, IMFEnumerator {
@@ -270,10 +270,10 @@ public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider {
 			/// </summary>
 			private class seq1445_seq_ : IEnumerable {
 				private IMFNode var1_create_attribute_qname;
-				private Dalnezo.Types.QName var2_create_qname;
+				private Altova.Types.QName var2_create_qname;
 				private IMFNode var3_current;
 
-				public seq1445_seq_(IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, IMFNode var3_current) {
+				public seq1445_seq_(IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, IMFNode var3_current) {
 					this.var1_create_attribute_qname = var1_create_attribute_qname;
 					this.var2_create_qname = var2_create_qname;
 					this.var3_current = var3_current;
@@ -530,10 +530,10 @@ public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider {
 			/// </summary>
 			private class seq1448_seq_ : IEnumerable {
 				private IMFNode var1_create_attribute_qname;
-				private Dalnezo.Types.QName var2_create_qname;
+				private Altova.Types.QName var2_create_qname;
 				private IMFNode var3_current;
 
-				public seq1448_seq_(IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, IMFNode var3_current) {
+				public seq1448_seq_(IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, IMFNode var3_current) {
 					this.var1_create_attribute_qname = var1_create_attribute_qname;
 					this.var2_create_qname = var2_create_qname;
 					this.var3_current = var3_current;
@@ -779,10 +779,10 @@ public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider {
 			/// </summary>
 			private class seq1451_seq_ : IEnumerable {
 				private IMFNode var1_create_attribute_qname;
-				private Dalnezo.Types.QName var2_create_qname;
+				private Altova.Types.QName var2_create_qname;
 				private IMFNode var3_current;
 
-				public seq1451_seq_(IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, IMFNode var3_current) {
+				public seq1451_seq_(IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, IMFNode var3_current) {
 					this.var1_create_attribute_qname = var1_create_attribute_qname;
 					this.var2_create_qname = var2_create_qname;
 					this.var3_current = var3_current;

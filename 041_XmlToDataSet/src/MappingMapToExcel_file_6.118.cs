@@ -1,13 +1,13 @@
 using System.Collections;
 
-using Dalnezo;
-using Dalnezo.Functions;
-using Dalnezo.Types;
-using Dalnezo.Mapforce;
+using Altova;
+using Altova.Functions;
+using Altova.Types;
+using Altova.Mapforce;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_6 : Altova.TraceProvider
 	{
 			#region Children Variables
 			private partial class seq1462_join : System.Collections.IEnumerable
@@ -17,7 +17,7 @@ namespace XmlToDataSet
 				/// through its closure field, so they must not change while an enumeration is
 				/// running.
 				/// </summary>
-				public seq1462_join(System.Collections.IEnumerable var1_filter_elements_qname,Dalnezo.Types.QName var3_create_qname,Dalnezo.Mapforce.IMFNode var4_create_attribute_qname,Dalnezo.Types.QName var5_create_qname,Dalnezo.Mapforce.IMFNode var7_create_attribute_qname,Dalnezo.Mapforce.IMFNode var9_create_attribute_qname,Dalnezo.Mapforce.IMFNode var11_create_attribute_qname,Dalnezo.Mapforce.IMFNode var13_create_attribute_qname,Dalnezo.Mapforce.IMFNode var15_create_attribute_qname,Dalnezo.Mapforce.IMFNode var17_create_attribute_qname,Dalnezo.Mapforce.IMFNode var19_create_attribute_qname,Dalnezo.Mapforce.IMFNode var21_create_attribute_qname,Dalnezo.Mapforce.IMFNode var23_create_attribute_qname,Dalnezo.Mapforce.IMFNode var25_create_attribute_qname,Dalnezo.Mapforce.IMFNode var27_create_attribute_qname,Dalnezo.Mapforce.IMFNode var29_create_attribute_qname,Dalnezo.Mapforce.IMFNode var31_create_attribute_qname,Dalnezo.Mapforce.IMFNode var33_create_attribute_qname)
+				public seq1462_join(System.Collections.IEnumerable var1_filter_elements_qname,Altova.Types.QName var3_create_qname,Altova.Mapforce.IMFNode var4_create_attribute_qname,Altova.Types.QName var5_create_qname,Altova.Mapforce.IMFNode var7_create_attribute_qname,Altova.Mapforce.IMFNode var9_create_attribute_qname,Altova.Mapforce.IMFNode var11_create_attribute_qname,Altova.Mapforce.IMFNode var13_create_attribute_qname,Altova.Mapforce.IMFNode var15_create_attribute_qname,Altova.Mapforce.IMFNode var17_create_attribute_qname,Altova.Mapforce.IMFNode var19_create_attribute_qname,Altova.Mapforce.IMFNode var21_create_attribute_qname,Altova.Mapforce.IMFNode var23_create_attribute_qname,Altova.Mapforce.IMFNode var25_create_attribute_qname,Altova.Mapforce.IMFNode var27_create_attribute_qname,Altova.Mapforce.IMFNode var29_create_attribute_qname,Altova.Mapforce.IMFNode var31_create_attribute_qname,Altova.Mapforce.IMFNode var33_create_attribute_qname)
 				{
 					this.var1_filter_elements_qname = var1_filter_elements_qname;
 					this.var3_create_qname = var3_create_qname;
@@ -43,7 +43,7 @@ namespace XmlToDataSet
 					return new Enumerator(this);
 				}
 
-				private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+				private class Enumerator : Altova.Mapforce.IMFEnumerator
 				{
 					/// <summary>
 					/// Holds the last element yielded. It is only meaningful after MoveNext has
@@ -149,7 +149,7 @@ namespace XmlToDataSet
 									// moving on. Dispose later calls Dispose on every field, so a
 									// filter that is never opened or already released must stay
 									// null for that call to do nothing.
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+									Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 									continue;
 								}
 								case 6:
@@ -177,7 +177,7 @@ namespace XmlToDataSet
 								case 9:
 								{
 									state = 11;
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter); var6_filter = null;
+									Altova.Mapforce.MFEnumerator.Dispose(var6_filter); var6_filter = null;
 									continue;
 								}
 								case 11:
@@ -205,7 +205,7 @@ namespace XmlToDataSet
 								case 14:
 								{
 									state = 16;
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter); var8_filter = null;
+									Altova.Mapforce.MFEnumerator.Dispose(var8_filter); var8_filter = null;
 									continue;
 								}
 								case 16:
@@ -233,7 +233,7 @@ namespace XmlToDataSet
 								case 19:
 								{
 									state = 21;
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter); var10_filter = null;
+									Altova.Mapforce.MFEnumerator.Dispose(var10_filter); var10_filter = null;
 									continue;
 								}
 								case 21:
@@ -261,7 +261,7 @@ namespace XmlToDataSet
 								case 24:
 								{
 									state = 26;
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter); var12_filter = null;
+									Altova.Mapforce.MFEnumerator.Dispose(var12_filter); var12_filter = null;
 									continue;
 								}
 								case 26:
@@ -289,7 +289,7 @@ namespace XmlToDataSet
 								case 29:
 								{
 									state = 31;
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var14_filter); var14_filter = null;
+									Altova.Mapforce.MFEnumerator.Dispose(var14_filter); var14_filter = null;
 									continue;
 								}
 								case 31:
@@ -317,7 +317,7 @@ namespace XmlToDataSet
 								case 34:
 								{
 									state = 36;
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var16_filter); var16_filter = null;
+									Altova.Mapforce.MFEnumerator.Dispose(var16_filter); var16_filter = null;
 									continue;
 								}
 								case 36:
@@ -345,7 +345,7 @@ namespace XmlToDataSet
 								case 39:
 								{
 									state = 41;
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var18_filter); var18_filter = null;
+									Altova.Mapforce.MFEnumerator.Dispose(var18_filter); var18_filter = null;
 									continue;
 								}
 								case 41:
@@ -373,7 +373,7 @@ namespace XmlToDataSet
 								case 44:
 								{
 									state = 46;
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var20_filter); var20_filter = null;
+									Altova.Mapforce.MFEnumerator.Dispose(var20_filter); var20_filter = null;
 									continue;
 								}
 								case 46:
@@ -401,7 +401,7 @@ namespace XmlToDataSet
 								case 49:
 								{
 									state = 51;
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var22_filter); var22_filter = null;
+									Altova.Mapforce.MFEnumerator.Dispose(var22_filter); var22_filter = null;
 									continue;
 								}
 								case 51:
@@ -429,7 +429,7 @@ namespace XmlToDataSet
 								case 54:
 								{
 									state = 56;
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var24_filter); var24_filter = null;
+									Altova.Mapforce.MFEnumerator.Dispose(var24_filter); var24_filter = null;
 									continue;
 								}
 								case 56:
@@ -457,7 +457,7 @@ namespace XmlToDataSet
 								case 59:
 								{
 									state = 61;
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var26_filter); var26_filter = null;
+									Altova.Mapforce.MFEnumerator.Dispose(var26_filter); var26_filter = null;
 									continue;
 								}
 								case 61:
@@ -485,7 +485,7 @@ namespace XmlToDataSet
 								case 64:
 								{
 									state = 66;
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var28_filter); var28_filter = null;
+									Altova.Mapforce.MFEnumerator.Dispose(var28_filter); var28_filter = null;
 									continue;
 								}
 								case 66:
@@ -513,7 +513,7 @@ namespace XmlToDataSet
 								case 69:
 								{
 									state = 71;
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var30_filter); var30_filter = null;
+									Altova.Mapforce.MFEnumerator.Dispose(var30_filter); var30_filter = null;
 									continue;
 								}
 								case 71:
@@ -545,7 +545,7 @@ namespace XmlToDataSet
 									// State 0 makes any later MoveNext return false without
 									// touching the released enumerators.
 									state = 0;
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var32_filter); var32_filter = null;
+									Altova.Mapforce.MFEnumerator.Dispose(var32_filter); var32_filter = null;
 									return false;
 								}
 							}
@@ -560,21 +560,21 @@ namespace XmlToDataSet
 					/// </summary>
 					public void Dispose()
 					{
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter); var6_filter = null;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter); var8_filter = null;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter); var10_filter = null;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter); var12_filter = null;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var14_filter); var14_filter = null;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var16_filter); var16_filter = null;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var18_filter); var18_filter = null;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var20_filter); var20_filter = null;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var22_filter); var22_filter = null;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var24_filter); var24_filter = null;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var26_filter); var26_filter = null;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var28_filter); var28_filter = null;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var30_filter); var30_filter = null;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var32_filter); var32_filter = null;
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+						Altova.Mapforce.MFEnumerator.Dispose(var6_filter); var6_filter = null;
+						Altova.Mapforce.MFEnumerator.Dispose(var8_filter); var8_filter = null;
+						Altova.Mapforce.MFEnumerator.Dispose(var10_filter); var10_filter = null;
+						Altova.Mapforce.MFEnumerator.Dispose(var12_filter); var12_filter = null;
+						Altova.Mapforce.MFEnumerator.Dispose(var14_filter); var14_filter = null;
+						Altova.Mapforce.MFEnumerator.Dispose(var16_filter); var16_filter = null;
+						Altova.Mapforce.MFEnumerator.Dispose(var18_filter); var18_filter = null;
+						Altova.Mapforce.MFEnumerator.Dispose(var20_filter); var20_filter = null;
+						Altova.Mapforce.MFEnumerator.Dispose(var22_filter); var22_filter = null;
+						Altova.Mapforce.MFEnumerator.Dispose(var24_filter); var24_filter = null;
+						Altova.Mapforce.MFEnumerator.Dispose(var26_filter); var26_filter = null;
+						Altova.Mapforce.MFEnumerator.Dispose(var28_filter); var28_filter = null;
+						Altova.Mapforce.MFEnumerator.Dispose(var30_filter); var30_filter = null;
+						Altova.Mapforce.MFEnumerator.Dispose(var32_filter); var32_filter = null;
 					}
 				}
 			}
@@ -596,7 +596,7 @@ namespace XmlToDataSet
 					return new Enumerator(this);
 				}
 
-				private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+				private class Enumerator : Altova.Mapforce.IMFEnumerator
 				{
 					private object current;
 					private int pos = 0;
@@ -657,7 +657,7 @@ namespace XmlToDataSet
 								case 3:
 								{
 									state = 0;
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+									Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 									return false;
 								}
 							}
@@ -667,7 +667,7 @@ namespace XmlToDataSet
 
 					public void Dispose()
 					{
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 					}
 				}
 			}
@@ -688,7 +688,7 @@ namespace XmlToDataSet
 					return new Enumerator(this);
 				}
 
-				private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+				private class Enumerator : Altova.Mapforce.IMFEnumerator
 				{
 					private object current;
 					private int pos = 0;
@@ -748,7 +748,7 @@ namespace XmlToDataSet
 								case 3:
 								{
 									state = 0;
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+									Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 									return false;
 								}
 							}
@@ -758,7 +758,7 @@ namespace XmlToDataSet
 
 					public void Dispose()
 					{
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 					}
 				}
 			}
@@ -770,10 +770,10 @@ namespace XmlToDataSet
 			/// </summary>
 			private class seq1465_seq_ : System.Collections.IEnumerable
 			{
-				private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-				private Dalnezo.Types.QName var2_create_qname;
-				private Dalnezo.Mapforce.IMFNode var3_current;
-				public seq1465_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Types.QName var2_create_qname,Dalnezo.Mapforce.IMFNode var3_current)
+				private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+				private Altova.Types.QName var2_create_qname;
+				private Altova.Mapforce.IMFNode var3_current;
+				public seq1465_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Types.QName var2_create_qname,Altova.Mapforce.IMFNode var3_current)
 				{
 					this.var1_create_attribute_qname = var1_create_attribute_qname;
 					this.var2_create_qname = var2_create_qname;
@@ -784,7 +784,7 @@ namespace XmlToDataSet
 					return new Enumerator(this);
 				}
 
-				private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+				private class Enumerator : Altova.Mapforce.IMFEnumerator
 				{
 					private object current;
 					private int pos = 0;
@@ -865,7 +865,7 @@ namespace XmlToDataSet
 					return new Enumerator(this);
 				}
 
-				private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+				private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 				{
 					private object current;
 					private int pos = 0;

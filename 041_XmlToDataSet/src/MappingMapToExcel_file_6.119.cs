@@ -1,7 +1,7 @@
 namespace XmlToDataSet {
-  public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider {
+  public partial class MappingMapToExcel_file_6 : Altova.TraceProvider {
     private partial class seq1466_filter : System.Collections.IEnumerable {
-      private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+      private partial class Enumerator : Altova.Mapforce.IMFEnumerator {
         public  bool MoveNext() {
           while (state != 0) {
             switch (state) {
@@ -20,7 +20,7 @@ namespace XmlToDataSet {
               // Lets through only a return whose first ScheduleDPM/PlantMachinery holds a Rate40
               // element. A return without one yields no row, so the later value chain never meets
               // a missing Rate40 parent.
-              if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate40", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))) {
+              if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate40", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter.Current))))))) {
                 current = var2_filter.Current;
                 // pos counts the items returned so far and is exposed through Position. It starts
                 // at 1 for the first match.
@@ -34,7 +34,7 @@ namespace XmlToDataSet {
             // reached with a null enumerator.
             case 3:
               state = 0;
-              Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+              Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
               var2_filter = null;
               return false;
             }
@@ -46,7 +46,7 @@ namespace XmlToDataSet {
         /// in state 3 for a full run.
         /// </summary>
         public  void Dispose() {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
           var2_filter = null;
         }
       }
@@ -59,7 +59,7 @@ namespace XmlToDataSet {
       public  System.Collections.IEnumerator GetEnumerator() {
         return new MappingMapToExcel_file_6.seq1467_filter.Enumerator(this);
       }
-      private  class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+      private  class Enumerator : Altova.Mapforce.IMFEnumerator {
         private  object current;
         private  int pos;
         private  MappingMapToExcel_file_6.seq1467_filter closure;
@@ -87,7 +87,7 @@ namespace XmlToDataSet {
               // input nodes are ignored, and an empty input leaves nothing to search. ITR6 sits in
               // its own namespace, while the schedule elements use the Corpmaster namespace, so
               // the two URIs must not be swapped.
-              var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+              var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
               break;
             case 2:
               state = 2;
@@ -97,7 +97,7 @@ namespace XmlToDataSet {
               }
               // Passes on only those ITR6 elements that contain a ScheduleDPM. The outer filter
               // then narrows the result further to returns that have Rate40.
-              if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
+              if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
                 current = var2_filter_elements_qname.Current;
                 pos += 1;
                 return true;
@@ -106,7 +106,7 @@ namespace XmlToDataSet {
               break;
             case 3:
               state = 0;
-              Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+              Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
               var2_filter_elements_qname = null;
               return false;
             }
@@ -114,7 +114,7 @@ namespace XmlToDataSet {
           return false;
         }
         public  void Dispose() {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
           var2_filter_elements_qname = null;
         }
       }
@@ -125,10 +125,10 @@ namespace XmlToDataSet {
     /// this order, so the states must not be reordered.
     /// </summary>
     private  class seq1468_seq_ : System.Collections.IEnumerable {
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Types.QName var2_create_qname;
-      private Dalnezo.Mapforce.IMFNode var3_current;
-      public  seq1468_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Types.QName var2_create_qname;
+      private Altova.Mapforce.IMFNode var3_current;
+      public  seq1468_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_qname = var2_create_qname;
         this.var3_current = var3_current;
@@ -136,7 +136,7 @@ namespace XmlToDataSet {
       public  System.Collections.IEnumerator GetEnumerator() {
         return new MappingMapToExcel_file_6.seq1468_seq_.Enumerator(this);
       }
-      private  class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+      private  class Enumerator : Altova.Mapforce.IMFEnumerator {
         private  object current;
         private  int pos;
         private  MappingMapToExcel_file_6.seq1468_seq_ closure;
@@ -165,7 +165,7 @@ namespace XmlToDataSet {
             case 2:
               state = 3;
               // The created attribute takes the given QName and the literal value "n".
-              current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+              current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
               pos += 1;
               return true;
             case 3:
@@ -178,7 +178,7 @@ namespace XmlToDataSet {
               // negative amount can't be carried through unchanged, so a caller relying on signed
               // values must not expect them here. An empty or non-numeric element makes
               // ParseDecimal fail, and that exception leaves MoveNext mid-sequence.
-              current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AdditionsGrThan180Days", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate40", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
+              current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AdditionsGrThan180Days", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate40", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
               pos += 1;
               return true;
             }
@@ -199,7 +199,7 @@ namespace XmlToDataSet {
       public  System.Collections.IEnumerator GetEnumerator() {
         return new MappingMapToExcel_file_6.seq1469_filter.Enumerator(this);
       }
-      private  class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+      private  class Enumerator : Altova.Mapforce.IMFEnumerator {
         private  object current;
         private  int pos;
         private  MappingMapToExcel_file_6.seq1469_filter closure;
@@ -232,7 +232,7 @@ namespace XmlToDataSet {
               // This is the same Rate40 gate as in seq1466_filter, and it guards the realisation
               // cell. The three gates must stay identical, or one cell could be emitted for a
               // return that the others skip.
-              if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate40", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))) {
+              if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate40", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter.Current))))))) {
                 current = var2_filter.Current;
                 pos += 1;
                 return true;
@@ -241,7 +241,7 @@ namespace XmlToDataSet {
               break;
             case 3:
               state = 0;
-              Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+              Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
               var2_filter = null;
               return false;
             }
@@ -249,7 +249,7 @@ namespace XmlToDataSet {
           return false;
         }
         public  void Dispose() {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
           var2_filter = null;
         }
       }
@@ -262,7 +262,7 @@ namespace XmlToDataSet {
       public  System.Collections.IEnumerator GetEnumerator() {
         return new MappingMapToExcel_file_6.seq1470_filter.Enumerator(this);
       }
-      private  class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+      private  class Enumerator : Altova.Mapforce.IMFEnumerator {
         private  object current;
         private  int pos;
         private  MappingMapToExcel_file_6.seq1470_filter closure;
@@ -284,7 +284,7 @@ namespace XmlToDataSet {
               state = 2;
               // This is the same ITR6 lookup as in seq1467_filter, built again for the realisation
               // column. Each column therefore scans the input on its own.
-              var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+              var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
               break;
             case 2:
               state = 2;
@@ -292,7 +292,7 @@ namespace XmlToDataSet {
                 state = 3;
                 break;
               }
-              if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
+              if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
                 current = var2_filter_elements_qname.Current;
                 pos += 1;
                 return true;
@@ -301,7 +301,7 @@ namespace XmlToDataSet {
               break;
             case 3:
               state = 0;
-              Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+              Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
               var2_filter_elements_qname = null;
               return false;
             }
@@ -309,16 +309,16 @@ namespace XmlToDataSet {
           return false;
         }
         public  void Dispose() {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
           var2_filter_elements_qname = null;
         }
       }
     }
     private  class seq1471_seq_ : System.Collections.IEnumerable {
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Types.QName var2_create_qname;
-      private Dalnezo.Mapforce.IMFNode var3_current;
-      public  seq1471_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Types.QName var2_create_qname;
+      private Altova.Mapforce.IMFNode var3_current;
+      public  seq1471_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_qname = var2_create_qname;
         this.var3_current = var3_current;
@@ -326,7 +326,7 @@ namespace XmlToDataSet {
       public  System.Collections.IEnumerator GetEnumerator() {
         return new MappingMapToExcel_file_6.seq1471_seq_.Enumerator(this);
       }
-      private  class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+      private  class Enumerator : Altova.Mapforce.IMFEnumerator {
         private  object current;
         private  int pos;
         private  MappingMapToExcel_file_6.seq1471_seq_ closure;
@@ -350,7 +350,7 @@ namespace XmlToDataSet {
               return true;
             case 2:
               state = 3;
-              current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+              current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
               pos += 1;
               return true;
             case 3:
@@ -359,7 +359,7 @@ namespace XmlToDataSet {
               // RealizationTotalPeriod. Example: "9800.40" becomes "9800". Every First() in the
               // path takes only the first matching element, so a second DepreciationDetail or a
               // repeated amount is ignored.
-              current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("RealizationTotalPeriod", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate40", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
+              current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("RealizationTotalPeriod", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate40", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
               pos += 1;
               return true;
             }
@@ -377,7 +377,7 @@ namespace XmlToDataSet {
       public  System.Collections.IEnumerator GetEnumerator() {
         return new MappingMapToExcel_file_6.seq1472_filter.Enumerator(this);
       }
-      private  class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+      private  class Enumerator : Altova.Mapforce.IMFEnumerator {
         private  object current;
         private  int pos;
         private  MappingMapToExcel_file_6.seq1472_filter closure;
@@ -409,7 +409,7 @@ namespace XmlToDataSet {
               }
               // The Rate40 gate for the full-rate depreciation column, mirroring the checks in
               // seq1466_filter and seq1469_filter.
-              if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate40", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))) {
+              if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate40", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter.Current))))))) {
                 current = var2_filter.Current;
                 pos += 1;
                 return true;
@@ -418,7 +418,7 @@ namespace XmlToDataSet {
               break;
             case 3:
               state = 0;
-              Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+              Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
               var2_filter = null;
               return false;
             }
@@ -426,7 +426,7 @@ namespace XmlToDataSet {
           return false;
         }
         public  void Dispose() {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
           var2_filter = null;
         }
       }
@@ -439,7 +439,7 @@ namespace XmlToDataSet {
       public  System.Collections.IEnumerator GetEnumerator() {
         return new MappingMapToExcel_file_6.seq1473_filter.Enumerator(this);
       }
-      private  class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+      private  class Enumerator : Altova.Mapforce.IMFEnumerator {
         private  object current;
         private  int pos;
         private  MappingMapToExcel_file_6.seq1473_filter closure;
@@ -459,7 +459,7 @@ namespace XmlToDataSet {
             switch (state) {
             case 1:
               state = 2;
-              var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+              var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
               break;
             case 2:
               state = 2;
@@ -467,7 +467,7 @@ namespace XmlToDataSet {
                 state = 3;
                 break;
               }
-              if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
+              if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
                 current = var2_filter_elements_qname.Current;
                 pos += 1;
                 return true;
@@ -476,7 +476,7 @@ namespace XmlToDataSet {
               break;
             case 3:
               state = 0;
-              Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+              Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
               var2_filter_elements_qname = null;
               return false;
             }
@@ -484,16 +484,16 @@ namespace XmlToDataSet {
           return false;
         }
         public  void Dispose() {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
           var2_filter_elements_qname = null;
         }
       }
     }
     private  class seq1474_seq_ : System.Collections.IEnumerable {
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Types.QName var2_create_qname;
-      private Dalnezo.Mapforce.IMFNode var3_current;
-      public  seq1474_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Types.QName var2_create_qname;
+      private Altova.Mapforce.IMFNode var3_current;
+      public  seq1474_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_qname = var2_create_qname;
         this.var3_current = var3_current;
@@ -501,7 +501,7 @@ namespace XmlToDataSet {
       public  System.Collections.IEnumerator GetEnumerator() {
         return new MappingMapToExcel_file_6.seq1474_seq_.Enumerator(this);
       }
-      private  class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+      private  class Enumerator : Altova.Mapforce.IMFEnumerator {
         private  object current;
         private  int pos;
         private  MappingMapToExcel_file_6.seq1474_seq_ closure;
@@ -525,7 +525,7 @@ namespace XmlToDataSet {
               return true;
             case 2:
               state = 3;
-              current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+              current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
               pos += 1;
               return true;
             case 3:
@@ -533,7 +533,7 @@ namespace XmlToDataSet {
               // The same conversion chain, applied to FullRateDeprAmt. Because the value passes
               // through double, amounts beyond about 2^53 may lose their lowest digits in the
               // text. Typical return amounts stay well below that.
-              current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("FullRateDeprAmt", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate40", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
+              current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("FullRateDeprAmt", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate40", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
               pos += 1;
               return true;
             }
@@ -551,7 +551,7 @@ namespace XmlToDataSet {
       public  System.Collections.IEnumerator GetEnumerator() {
         return new MappingMapToExcel_file_6.seq1475_filter.Enumerator(this);
       }
-      private  class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+      private  class Enumerator : Altova.Mapforce.IMFEnumerator {
         private  object current;
         private  int pos;
         private  MappingMapToExcel_file_6.seq1475_filter closure;
@@ -582,7 +582,7 @@ namespace XmlToDataSet {
               }
               // The Rate40 gate feeding seq1475_filter. It must keep the same path and namespace
               // as the other gates.
-              if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate40", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))) {
+              if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate40", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter.Current))))))) {
                 current = var2_filter.Current;
                 pos += 1;
                 return true;
@@ -591,7 +591,7 @@ namespace XmlToDataSet {
               break;
             case 3:
               state = 0;
-              Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+              Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
               var2_filter = null;
               return false;
             }
@@ -599,7 +599,7 @@ namespace XmlToDataSet {
           return false;
         }
         public  void Dispose() {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
           var2_filter = null;
         }
       }
@@ -612,7 +612,7 @@ namespace XmlToDataSet {
       public  System.Collections.IEnumerator GetEnumerator() {
         return new MappingMapToExcel_file_6.seq1476_filter.Enumerator(this);
       }
-      private  class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+      private  class Enumerator : Altova.Mapforce.IMFEnumerator {
         private  object current;
         private  int pos;
         private  MappingMapToExcel_file_6.seq1476_filter closure;
@@ -632,7 +632,7 @@ namespace XmlToDataSet {
             switch (state) {
             case 1:
               state = 2;
-              var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+              var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
               break;
             case 2:
               state = 2;
@@ -640,7 +640,7 @@ namespace XmlToDataSet {
                 state = 3;
                 break;
               }
-              if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
+              if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
                 current = var2_filter_elements_qname.Current;
                 pos += 1;
                 return true;
@@ -649,7 +649,7 @@ namespace XmlToDataSet {
               break;
             case 3:
               state = 0;
-              Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+              Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
               var2_filter_elements_qname = null;
               return false;
             }
@@ -657,16 +657,16 @@ namespace XmlToDataSet {
           return false;
         }
         public  void Dispose() {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
           var2_filter_elements_qname = null;
         }
       }
     }
     private partial class seq1477_seq_ : System.Collections.IEnumerable {
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Types.QName var2_create_qname;
-      private Dalnezo.Mapforce.IMFNode var3_current;
-      public  seq1477_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Types.QName var2_create_qname;
+      private Altova.Mapforce.IMFNode var3_current;
+      public  seq1477_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_qname = var2_create_qname;
         this.var3_current = var3_current;
@@ -674,7 +674,7 @@ namespace XmlToDataSet {
       public  System.Collections.IEnumerator GetEnumerator() {
         return new MappingMapToExcel_file_6.seq1477_seq_.Enumerator(this);
       }
-      private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+      private partial class Enumerator : Altova.Mapforce.IMFEnumerator {
         private  object current;
         private  int pos;
         private  MappingMapToExcel_file_6.seq1477_seq_ closure;

@@ -1,6 +1,6 @@
-using Dalnezo;
-using Dalnezo.Functions;
-using Dalnezo.Mapforce;
+using Altova;
+using Altova.Functions;
+using Altova.Mapforce;
 using System.Collections;
 using System.Collections.Generic;
 using System.Xml.Schema;

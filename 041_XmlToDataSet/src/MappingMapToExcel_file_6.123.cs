@@ -1,9 +1,9 @@
 namespace XmlToDataSet {
-	public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_6 : Altova.TraceProvider
 	{
 		private partial class seq1508_seq_ : System.Collections.IEnumerable
 		{
-			public seq1508_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_element_qname, Dalnezo.Types.QName var3_create_qname, System.Collections.IEnumerable var4_filter_elements_qname, Dalnezo.Types.QName var5_create_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Types.QName var7_create_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, Dalnezo.Mapforce.IMFNode var16_create_attribute_qname, Dalnezo.Mapforce.IMFNode var17_create_attribute_qname, Dalnezo.Mapforce.IMFNode var18_create_attribute_qname, Dalnezo.Mapforce.IMFNode var19_create_attribute_qname, Dalnezo.Mapforce.IMFNode var20_create_attribute_qname, Dalnezo.Mapforce.IMFNode var21_create_attribute_qname)
+			public seq1508_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_element_qname, Altova.Types.QName var3_create_qname, System.Collections.IEnumerable var4_filter_elements_qname, Altova.Types.QName var5_create_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Types.QName var7_create_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var12_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var14_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname, Altova.Mapforce.IMFNode var16_create_attribute_qname, Altova.Mapforce.IMFNode var17_create_attribute_qname, Altova.Mapforce.IMFNode var18_create_attribute_qname, Altova.Mapforce.IMFNode var19_create_attribute_qname, Altova.Mapforce.IMFNode var20_create_attribute_qname, Altova.Mapforce.IMFNode var21_create_attribute_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_element_qname = var2_create_element_qname;
@@ -32,7 +32,7 @@ namespace XmlToDataSet {
 			{
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int state = 1;
@@ -77,7 +77,7 @@ namespace XmlToDataSet {
 								state = 2;
 								// The attribute value is the literal "DPM50", boxed so the runtime
 								// gets an object.
-								current = Dalnezo.Functions.Core.CreateAttribute(this.closure.var1_create_qname, Dalnezo.Functions.Core.Box("DPM50"));
+								current = Altova.Functions.Core.CreateAttribute(this.closure.var1_create_qname, Altova.Functions.Core.Box("DPM50"));
 								// pos counts the items yielded so far, so Position is 1, 2 and 3
 								// after the three successful calls.
 								pos++;
@@ -93,7 +93,7 @@ namespace XmlToDataSet {
 								// seq1509_join produces. Because seq1509_join is lazy, nothing
 								// from var4 is read until the runtime walks this element's
 								// content.
-								current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new seq1509_join(this.closure.var4_filter_elements_qname, this.closure.var5_create_qname, this.closure.var6_create_attribute_qname, this.closure.var7_create_qname, this.closure.var8_create_attribute_qname, this.closure.var9_create_attribute_qname, this.closure.var10_create_attribute_qname, this.closure.var11_create_attribute_qname, this.closure.var12_create_attribute_qname, this.closure.var13_create_attribute_qname, this.closure.var14_create_attribute_qname, this.closure.var15_create_attribute_qname, this.closure.var16_create_attribute_qname, this.closure.var17_create_attribute_qname, this.closure.var18_create_attribute_qname, this.closure.var19_create_attribute_qname, this.closure.var20_create_attribute_qname, this.closure.var21_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new seq1509_join(this.closure.var4_filter_elements_qname, this.closure.var5_create_qname, this.closure.var6_create_attribute_qname, this.closure.var7_create_qname, this.closure.var8_create_attribute_qname, this.closure.var9_create_attribute_qname, this.closure.var10_create_attribute_qname, this.closure.var11_create_attribute_qname, this.closure.var12_create_attribute_qname, this.closure.var13_create_attribute_qname, this.closure.var14_create_attribute_qname, this.closure.var15_create_attribute_qname, this.closure.var16_create_attribute_qname, this.closure.var17_create_attribute_qname, this.closure.var18_create_attribute_qname, this.closure.var19_create_attribute_qname, this.closure.var20_create_attribute_qname, this.closure.var21_create_attribute_qname));
 								pos++;
 								return true;
 						}
@@ -113,25 +113,25 @@ namespace XmlToDataSet {
 		private class seq1509_join : System.Collections.IEnumerable
 		{
 			private System.Collections.IEnumerable var1_filter_elements_qname;
-			private Dalnezo.Types.QName var3_create_qname;
-			private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-			private Dalnezo.Types.QName var5_create_qname;
-			private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var21_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var23_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var25_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var27_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var29_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var31_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var33_create_attribute_qname;
+			private Altova.Types.QName var3_create_qname;
+			private Altova.Mapforce.IMFNode var4_create_attribute_qname;
+			private Altova.Types.QName var5_create_qname;
+			private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var13_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var15_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var17_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var19_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var21_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var23_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var25_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var27_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var29_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var31_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var33_create_attribute_qname;
 			
-			public seq1509_join(System.Collections.IEnumerable var1_filter_elements_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Types.QName var5_create_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, Dalnezo.Mapforce.IMFNode var17_create_attribute_qname, Dalnezo.Mapforce.IMFNode var19_create_attribute_qname, Dalnezo.Mapforce.IMFNode var21_create_attribute_qname, Dalnezo.Mapforce.IMFNode var23_create_attribute_qname, Dalnezo.Mapforce.IMFNode var25_create_attribute_qname, Dalnezo.Mapforce.IMFNode var27_create_attribute_qname, Dalnezo.Mapforce.IMFNode var29_create_attribute_qname, Dalnezo.Mapforce.IMFNode var31_create_attribute_qname, Dalnezo.Mapforce.IMFNode var33_create_attribute_qname)
+			public seq1509_join(System.Collections.IEnumerable var1_filter_elements_qname, Altova.Types.QName var3_create_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Types.QName var5_create_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname, Altova.Mapforce.IMFNode var17_create_attribute_qname, Altova.Mapforce.IMFNode var19_create_attribute_qname, Altova.Mapforce.IMFNode var21_create_attribute_qname, Altova.Mapforce.IMFNode var23_create_attribute_qname, Altova.Mapforce.IMFNode var25_create_attribute_qname, Altova.Mapforce.IMFNode var27_create_attribute_qname, Altova.Mapforce.IMFNode var29_create_attribute_qname, Altova.Mapforce.IMFNode var31_create_attribute_qname, Altova.Mapforce.IMFNode var33_create_attribute_qname)
 			{
 				this.var1_filter_elements_qname = var1_filter_elements_qname;
 				this.var3_create_qname = var3_create_qname;
@@ -157,7 +157,7 @@ namespace XmlToDataSet {
 			{
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int state = 1;
@@ -220,7 +220,7 @@ namespace XmlToDataSet {
 								// var1_filter_elements_qname must be an IEnumerable that can be
 								// enumerated more than once. A one-shot sequence would leave every
 								// block after the first empty.
-								if (!Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 								{
 									state = 6;
 									break;
@@ -237,7 +237,7 @@ namespace XmlToDataSet {
 									// comes from the block's own attribute node (var4 here), the
 									// shared var5 name and the matched node. Only the attribute
 									// node and the filter class change from block to block.
-									current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new seq1512_seq_(this.closure.var4_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var2_filter.Current));
+									current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new seq1512_seq_(this.closure.var4_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)var2_filter.Current));
 									pos++;
 									return true;
 								}
@@ -247,12 +247,12 @@ namespace XmlToDataSet {
 								state = 6;
 								// Each block's filter is disposed and cleared as soon as it runs
 								// dry, so at most one filter enumerator stays open at a time.
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter);
 								var2_filter = null;
 								break;
 							case 6:
 								state = 8;
-								if (!Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 								{
 									state = 11;
 									break;
@@ -263,7 +263,7 @@ namespace XmlToDataSet {
 								state = 8;
 								if (var6_filter.MoveNext())
 								{
-									current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new seq1515_seq_(this.closure.var7_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var6_filter.Current));
+									current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new seq1515_seq_(this.closure.var7_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)var6_filter.Current));
 									pos++;
 									return true;
 								}
@@ -271,12 +271,12 @@ namespace XmlToDataSet {
 								break;
 							case 9:
 								state = 11;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var6_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var6_filter);
 								var6_filter = null;
 								break;
 							case 11:
 								state = 13;
-								if (!Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 								{
 									state = 16;
 									break;
@@ -287,7 +287,7 @@ namespace XmlToDataSet {
 								state = 13;
 								if (var8_filter.MoveNext())
 								{
-									current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new seq1518_seq_(this.closure.var9_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var8_filter.Current));
+									current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new seq1518_seq_(this.closure.var9_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)var8_filter.Current));
 									pos++;
 									return true;
 								}
@@ -295,12 +295,12 @@ namespace XmlToDataSet {
 								break;
 							case 14:
 								state = 16;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var8_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var8_filter);
 								var8_filter = null;
 								break;
 							case 16:
 								state = 18;
-								if (!Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 								{
 									state = 21;
 									break;
@@ -311,7 +311,7 @@ namespace XmlToDataSet {
 								state = 18;
 								if (var10_filter.MoveNext())
 								{
-									current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new seq1521_seq_(this.closure.var11_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var10_filter.Current));
+									current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new seq1521_seq_(this.closure.var11_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)var10_filter.Current));
 									pos++;
 									return true;
 								}
@@ -319,12 +319,12 @@ namespace XmlToDataSet {
 								break;
 							case 19:
 								state = 21;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var10_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var10_filter);
 								var10_filter = null;
 								break;
 							case 21:
 								state = 23;
-								if (!Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 								{
 									state = 26;
 									break;
@@ -335,7 +335,7 @@ namespace XmlToDataSet {
 								state = 23;
 								if (var12_filter.MoveNext())
 								{
-									current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new seq1524_seq_(this.closure.var13_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var12_filter.Current));
+									current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new seq1524_seq_(this.closure.var13_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)var12_filter.Current));
 									pos++;
 									return true;
 								}
@@ -343,12 +343,12 @@ namespace XmlToDataSet {
 								break;
 							case 24:
 								state = 26;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var12_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var12_filter);
 								var12_filter = null;
 								break;
 							case 26:
 								state = 28;
-								if (!Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 								{
 									state = 31;
 									break;
@@ -359,7 +359,7 @@ namespace XmlToDataSet {
 								state = 28;
 								if (var14_filter.MoveNext())
 								{
-									current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new seq1527_seq_(this.closure.var15_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var14_filter.Current));
+									current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new seq1527_seq_(this.closure.var15_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)var14_filter.Current));
 									pos++;
 									return true;
 								}
@@ -367,12 +367,12 @@ namespace XmlToDataSet {
 								break;
 							case 29:
 								state = 31;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var14_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var14_filter);
 								var14_filter = null;
 								break;
 							case 31:
 								state = 33;
-								if (!Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 								{
 									state = 36;
 									break;
@@ -383,7 +383,7 @@ namespace XmlToDataSet {
 								state = 33;
 								if (var16_filter.MoveNext())
 								{
-									current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new seq1530_seq_(this.closure.var17_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var16_filter.Current));
+									current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new seq1530_seq_(this.closure.var17_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)var16_filter.Current));
 									pos++;
 									return true;
 								}
@@ -391,12 +391,12 @@ namespace XmlToDataSet {
 								break;
 							case 34:
 								state = 36;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var16_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var16_filter);
 								var16_filter = null;
 								break;
 							case 36:
 								state = 38;
-								if (!Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 								{
 									state = 41;
 									break;
@@ -407,7 +407,7 @@ namespace XmlToDataSet {
 								state = 38;
 								if (var18_filter.MoveNext())
 								{
-									current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new seq1533_seq_(this.closure.var19_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var18_filter.Current));
+									current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new seq1533_seq_(this.closure.var19_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)var18_filter.Current));
 									pos++;
 									return true;
 								}
@@ -415,12 +415,12 @@ namespace XmlToDataSet {
 								break;
 							case 39:
 								state = 41;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var18_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var18_filter);
 								var18_filter = null;
 								break;
 							case 41:
 								state = 43;
-								if (!Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 								{
 									state = 46;
 									break;
@@ -431,7 +431,7 @@ namespace XmlToDataSet {
 								state = 43;
 								if (var20_filter.MoveNext())
 								{
-									current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new seq1536_seq_(this.closure.var21_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var20_filter.Current));
+									current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new seq1536_seq_(this.closure.var21_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)var20_filter.Current));
 									pos++;
 									return true;
 								}
@@ -439,12 +439,12 @@ namespace XmlToDataSet {
 								break;
 							case 44:
 								state = 46;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var20_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var20_filter);
 								var20_filter = null;
 								break;
 							case 46:
 								state = 48;
-								if (!Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 								{
 									state = 51;
 									break;
@@ -455,7 +455,7 @@ namespace XmlToDataSet {
 								state = 48;
 								if (var22_filter.MoveNext())
 								{
-									current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new seq1539_seq_(this.closure.var23_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var22_filter.Current));
+									current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new seq1539_seq_(this.closure.var23_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)var22_filter.Current));
 									pos++;
 									return true;
 								}
@@ -463,12 +463,12 @@ namespace XmlToDataSet {
 								break;
 							case 49:
 								state = 51;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var22_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var22_filter);
 								var22_filter = null;
 								break;
 							case 51:
 								state = 53;
-								if (!Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 								{
 									state = 56;
 									break;
@@ -479,7 +479,7 @@ namespace XmlToDataSet {
 								state = 53;
 								if (var24_filter.MoveNext())
 								{
-									current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new seq1542_seq_(this.closure.var25_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var24_filter.Current));
+									current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new seq1542_seq_(this.closure.var25_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)var24_filter.Current));
 									pos++;
 									return true;
 								}
@@ -487,12 +487,12 @@ namespace XmlToDataSet {
 								break;
 							case 54:
 								state = 56;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var24_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var24_filter);
 								var24_filter = null;
 								break;
 							case 56:
 								state = 58;
-								if (!Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 								{
 									state = 61;
 									break;
@@ -503,7 +503,7 @@ namespace XmlToDataSet {
 								state = 58;
 								if (var26_filter.MoveNext())
 								{
-									current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new seq1545_seq_(this.closure.var27_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var26_filter.Current));
+									current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new seq1545_seq_(this.closure.var27_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)var26_filter.Current));
 									pos++;
 									return true;
 								}
@@ -511,12 +511,12 @@ namespace XmlToDataSet {
 								break;
 							case 59:
 								state = 61;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var26_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var26_filter);
 								var26_filter = null;
 								break;
 							case 61:
 								state = 63;
-								if (!Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 								{
 									state = 66;
 									break;
@@ -527,7 +527,7 @@ namespace XmlToDataSet {
 								state = 63;
 								if (var28_filter.MoveNext())
 								{
-									current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new seq1548_seq_(this.closure.var29_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var28_filter.Current));
+									current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new seq1548_seq_(this.closure.var29_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)var28_filter.Current));
 									pos++;
 									return true;
 								}
@@ -535,12 +535,12 @@ namespace XmlToDataSet {
 								break;
 							case 64:
 								state = 66;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var28_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var28_filter);
 								var28_filter = null;
 								break;
 							case 66:
 								state = 68;
-								if (!Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 								{
 									state = 71;
 									break;
@@ -551,7 +551,7 @@ namespace XmlToDataSet {
 								state = 68;
 								if (var30_filter.MoveNext())
 								{
-									current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new seq1551_seq_(this.closure.var31_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var30_filter.Current));
+									current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new seq1551_seq_(this.closure.var31_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)var30_filter.Current));
 									pos++;
 									return true;
 								}
@@ -559,14 +559,14 @@ namespace XmlToDataSet {
 								break;
 							case 69:
 								state = 71;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var30_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var30_filter);
 								var30_filter = null;
 								break;
 							case 71:
 								state = 73;
 								// The last block has no next block to fall through to, so with an
 								// empty source the sequence ends here.
-								if (!Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 								{
 									state = 0;
 									return false;
@@ -577,7 +577,7 @@ namespace XmlToDataSet {
 								state = 73;
 								if (var32_filter.MoveNext())
 								{
-									current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new seq1554_seq_(this.closure.var33_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var32_filter.Current));
+									current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new seq1554_seq_(this.closure.var33_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)var32_filter.Current));
 									pos++;
 									return true;
 								}
@@ -587,7 +587,7 @@ namespace XmlToDataSet {
 							// Later MoveNext calls then return false without doing any more work.
 							case 74:
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var32_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var32_filter);
 								var32_filter = null;
 								return false;
 						}
@@ -602,35 +602,35 @@ namespace XmlToDataSet {
 				/// </summary>
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter);
 					var2_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var6_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var6_filter);
 					var6_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var8_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var8_filter);
 					var8_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var10_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var10_filter);
 					var10_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var12_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var12_filter);
 					var12_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var14_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var14_filter);
 					var14_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var16_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var16_filter);
 					var16_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var18_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var18_filter);
 					var18_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var20_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var20_filter);
 					var20_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var22_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var22_filter);
 					var22_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var24_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var24_filter);
 					var24_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var26_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var26_filter);
 					var26_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var28_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var28_filter);
 					var28_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var30_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var30_filter);
 					var30_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var32_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var32_filter);
 					var32_filter = null;
 				}
 			}
@@ -652,7 +652,7 @@ namespace XmlToDataSet {
 			{
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int state = 1;
@@ -710,7 +710,7 @@ namespace XmlToDataSet {
 									// two upper levels, so a later ScheduleDPM or PlantMachinery
 									// sibling holding Rate50 does not count. The candidate node
 									// itself is yielded unchanged.
-									if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate50", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))
+									if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate50", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))))
 									{
 										current = var2_filter.Current;
 										pos++;
@@ -721,7 +721,7 @@ namespace XmlToDataSet {
 								break;
 							case 3:
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter);
 								var2_filter = null;
 								return false;
 						}
@@ -735,7 +735,7 @@ namespace XmlToDataSet {
 				/// </summary>
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -753,7 +753,7 @@ namespace XmlToDataSet {
 			{
 				return new Enumerator(this);
 			}
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int state = 1;

@@ -1,14 +1,14 @@
-using Dalnezo;
+using Altova;
 namespace XmlToDataSet {
 	/// <summary>
 	/// Mapping: file_6
 	/// </summary>
-	public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_6 : Altova.TraceProvider
 	{
 #region seq1554_seq_
 		private partial class seq1554_seq_ : System.Collections.IEnumerable
 		{
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public bool MoveNext()
 				{
@@ -30,7 +30,7 @@ namespace XmlToDataSet {
 							state = 3;
 							// The fixed value "n" is emitted unchanged for every node this
 							// sequence runs on.
-							current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+							current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 							pos++;
 							return true;
 						case 3:
@@ -47,7 +47,7 @@ namespace XmlToDataSet {
 							// the double 125000 rendered as a string. Any fraction in the source
 							// never reaches the output, because the integer step comes before the
 							// double.
-							current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("WDVLastDay", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate50", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
+							current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("WDVLastDay", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate50", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
 							pos++;
 							return true;
 						}
@@ -69,7 +69,7 @@ namespace XmlToDataSet {
 		/// </summary>
 		private class seq1555_seq_ : System.Collections.IEnumerable
 		{
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(seq1555_seq_ closure)
 				{
@@ -98,7 +98,7 @@ namespace XmlToDataSet {
 							state = 2;
 							// The section code "DPM60" is fixed here. It is the first item of the
 							// sequence, so it comes before the header node and the row container.
-							current = Dalnezo.Functions.Core.CreateAttribute(closure.var1_create_qname, Dalnezo.Functions.Core.Box("DPM60"));
+							current = Altova.Functions.Core.CreateAttribute(closure.var1_create_qname, Altova.Functions.Core.Box("DPM60"));
 							pos++;
 							return true;
 						case 2:
@@ -111,7 +111,7 @@ namespace XmlToDataSet {
 							// The join is built only when this state is reached. The source is not
 							// filtered until the consumer actually enumerates this element's
 							// content.
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new seq1556_join(closure.var4_filter_elements_qname, closure.var5_create_qname, closure.var6_create_attribute_qname, closure.var7_create_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname, closure.var19_create_attribute_qname, closure.var20_create_attribute_qname, closure.var21_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new seq1556_join(closure.var4_filter_elements_qname, closure.var5_create_qname, closure.var6_create_attribute_qname, closure.var7_create_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname, closure.var19_create_attribute_qname, closure.var20_create_attribute_qname, closure.var21_create_attribute_qname));
 							pos++;
 							return true;
 						}
@@ -132,7 +132,7 @@ namespace XmlToDataSet {
 			/// forwarded to the join in that same order, so their positions must match the join
 			/// constructor.
 			/// </summary>
-			public seq1555_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_element_qname, Dalnezo.Types.QName var3_create_qname, System.Collections.IEnumerable var4_filter_elements_qname, Dalnezo.Types.QName var5_create_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Types.QName var7_create_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, Dalnezo.Mapforce.IMFNode var16_create_attribute_qname, Dalnezo.Mapforce.IMFNode var17_create_attribute_qname, Dalnezo.Mapforce.IMFNode var18_create_attribute_qname, Dalnezo.Mapforce.IMFNode var19_create_attribute_qname, Dalnezo.Mapforce.IMFNode var20_create_attribute_qname, Dalnezo.Mapforce.IMFNode var21_create_attribute_qname)
+			public seq1555_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_element_qname, Altova.Types.QName var3_create_qname, System.Collections.IEnumerable var4_filter_elements_qname, Altova.Types.QName var5_create_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Types.QName var7_create_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var12_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var14_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname, Altova.Mapforce.IMFNode var16_create_attribute_qname, Altova.Mapforce.IMFNode var17_create_attribute_qname, Altova.Mapforce.IMFNode var18_create_attribute_qname, Altova.Mapforce.IMFNode var19_create_attribute_qname, Altova.Mapforce.IMFNode var20_create_attribute_qname, Altova.Mapforce.IMFNode var21_create_attribute_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_element_qname = var2_create_element_qname;
@@ -165,27 +165,27 @@ namespace XmlToDataSet {
 				return new Enumerator(this);
 			}
 
-			private Dalnezo.Types.QName var1_create_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_element_qname;
-			private Dalnezo.Types.QName var3_create_qname;
+			private Altova.Types.QName var1_create_qname;
+			private Altova.Mapforce.IMFNode var2_create_element_qname;
+			private Altova.Types.QName var3_create_qname;
 			private System.Collections.IEnumerable var4_filter_elements_qname;
-			private Dalnezo.Types.QName var5_create_qname;
-			private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			private Dalnezo.Types.QName var7_create_qname;
-			private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var16_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var18_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var20_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var21_create_attribute_qname;
+			private Altova.Types.QName var5_create_qname;
+			private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			private Altova.Types.QName var7_create_qname;
+			private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var10_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var12_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var13_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var14_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var15_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var16_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var17_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var18_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var19_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var20_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var21_create_attribute_qname;
 		}
 #endregion seq1555_seq_
 
@@ -199,7 +199,7 @@ namespace XmlToDataSet {
 		/// </summary>
 		private class seq1556_join : System.Collections.IEnumerable
 		{
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(seq1556_join closure)
 				{
@@ -227,7 +227,7 @@ namespace XmlToDataSet {
 							// The next state is set before the existence check. On an empty source
 							// the branch below overrides it to skip the whole group.
 							state = 3;
-							if (! Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+							if (! Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 							{
 								state = 6;
 								break;
@@ -246,7 +246,7 @@ namespace XmlToDataSet {
 							// A new row element is created for each filtered node. Its attribute
 							// node and the shared qname come from the closure, so every row in
 							// this group carries the same attribute.
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new seq1559_seq_(closure.var4_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var2_filter.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new seq1559_seq_(closure.var4_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var2_filter.Current));
 							pos++;
 							return true;
 						case 4:
@@ -254,7 +254,7 @@ namespace XmlToDataSet {
 							// final Dispose can then skip groups that already finished without
 							// disposing them a second time.
 							state = 6;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 							var2_filter = null;
 							break;
 						case 6:
@@ -262,7 +262,7 @@ namespace XmlToDataSet {
 							// filter's result. A group that filters out everything still lets
 							// later groups run.
 							state = 8;
-							if (! Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+							if (! Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 							{
 								state = 11;
 								break;
@@ -275,17 +275,17 @@ namespace XmlToDataSet {
 								state = 9;
 								break;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new seq1562_seq_(closure.var7_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var6_filter.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new seq1562_seq_(closure.var7_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var6_filter.Current));
 							pos++;
 							return true;
 						case 9:
 							state = 11;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var6_filter);
 							var6_filter = null;
 							break;
 						case 11:
 							state = 13;
-							if (! Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+							if (! Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 							{
 								state = 16;
 								break;
@@ -298,17 +298,17 @@ namespace XmlToDataSet {
 								state = 14;
 								break;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new seq1565_seq_(closure.var9_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var8_filter.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new seq1565_seq_(closure.var9_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var8_filter.Current));
 							pos++;
 							return true;
 						case 14:
 							state = 16;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var8_filter);
 							var8_filter = null;
 							break;
 						case 16:
 							state = 18;
-							if (! Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+							if (! Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 							{
 								state = 21;
 								break;
@@ -321,17 +321,17 @@ namespace XmlToDataSet {
 								state = 19;
 								break;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new seq1568_seq_(closure.var11_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var10_filter.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new seq1568_seq_(closure.var11_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var10_filter.Current));
 							pos++;
 							return true;
 						case 19:
 							state = 21;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var10_filter);
 							var10_filter = null;
 							break;
 						case 21:
 							state = 23;
-							if (! Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+							if (! Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 							{
 								state = 26;
 								break;
@@ -344,17 +344,17 @@ namespace XmlToDataSet {
 								state = 24;
 								break;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new seq1571_seq_(closure.var13_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var12_filter.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new seq1571_seq_(closure.var13_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var12_filter.Current));
 							pos++;
 							return true;
 						case 24:
 							state = 26;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var12_filter);
 							var12_filter = null;
 							break;
 						case 26:
 							state = 28;
-							if (! Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+							if (! Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 							{
 								state = 31;
 								break;
@@ -367,17 +367,17 @@ namespace XmlToDataSet {
 								state = 29;
 								break;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new seq1574_seq_(closure.var15_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var14_filter.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new seq1574_seq_(closure.var15_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var14_filter.Current));
 							pos++;
 							return true;
 						case 29:
 							state = 31;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var14_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var14_filter);
 							var14_filter = null;
 							break;
 						case 31:
 							state = 33;
-							if (! Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+							if (! Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 							{
 								state = 36;
 								break;
@@ -390,17 +390,17 @@ namespace XmlToDataSet {
 								state = 34;
 								break;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new seq1577_seq_(closure.var17_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var16_filter.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new seq1577_seq_(closure.var17_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var16_filter.Current));
 							pos++;
 							return true;
 						case 34:
 							state = 36;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var16_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var16_filter);
 							var16_filter = null;
 							break;
 						case 36:
 							state = 38;
-							if (! Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+							if (! Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 							{
 								state = 41;
 								break;
@@ -413,17 +413,17 @@ namespace XmlToDataSet {
 								state = 39;
 								break;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new seq1580_seq_(closure.var19_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var18_filter.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new seq1580_seq_(closure.var19_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var18_filter.Current));
 							pos++;
 							return true;
 						case 39:
 							state = 41;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var18_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var18_filter);
 							var18_filter = null;
 							break;
 						case 41:
 							state = 43;
-							if (! Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+							if (! Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 							{
 								state = 46;
 								break;
@@ -436,17 +436,17 @@ namespace XmlToDataSet {
 								state = 44;
 								break;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new seq1583_seq_(closure.var21_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var20_filter.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new seq1583_seq_(closure.var21_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var20_filter.Current));
 							pos++;
 							return true;
 						case 44:
 							state = 46;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var20_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var20_filter);
 							var20_filter = null;
 							break;
 						case 46:
 							state = 48;
-							if (! Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+							if (! Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 							{
 								state = 51;
 								break;
@@ -459,17 +459,17 @@ namespace XmlToDataSet {
 								state = 49;
 								break;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new seq1586_seq_(closure.var23_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var22_filter.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new seq1586_seq_(closure.var23_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var22_filter.Current));
 							pos++;
 							return true;
 						case 49:
 							state = 51;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var22_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var22_filter);
 							var22_filter = null;
 							break;
 						case 51:
 							state = 53;
-							if (! Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+							if (! Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 							{
 								state = 56;
 								break;
@@ -482,17 +482,17 @@ namespace XmlToDataSet {
 								state = 54;
 								break;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new seq1589_seq_(closure.var25_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var24_filter.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new seq1589_seq_(closure.var25_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var24_filter.Current));
 							pos++;
 							return true;
 						case 54:
 							state = 56;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var24_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var24_filter);
 							var24_filter = null;
 							break;
 						case 56:
 							state = 58;
-							if (! Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+							if (! Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 							{
 								state = 61;
 								break;
@@ -505,17 +505,17 @@ namespace XmlToDataSet {
 								state = 59;
 								break;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new seq1592_seq_(closure.var27_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var26_filter.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new seq1592_seq_(closure.var27_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var26_filter.Current));
 							pos++;
 							return true;
 						case 59:
 							state = 61;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var26_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var26_filter);
 							var26_filter = null;
 							break;
 						case 61:
 							state = 63;
-							if (! Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+							if (! Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 							{
 								state = 66;
 								break;
@@ -528,17 +528,17 @@ namespace XmlToDataSet {
 								state = 64;
 								break;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new seq1595_seq_(closure.var29_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var28_filter.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new seq1595_seq_(closure.var29_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var28_filter.Current));
 							pos++;
 							return true;
 						case 64:
 							state = 66;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var28_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var28_filter);
 							var28_filter = null;
 							break;
 						case 66:
 							state = 68;
-							if (! Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+							if (! Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 							{
 								state = 71;
 								break;
@@ -551,19 +551,19 @@ namespace XmlToDataSet {
 								state = 69;
 								break;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new seq1598_seq_(closure.var31_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var30_filter.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new seq1598_seq_(closure.var31_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var30_filter.Current));
 							pos++;
 							return true;
 						case 69:
 							state = 71;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var30_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var30_filter);
 							var30_filter = null;
 							break;
 						case 71:
 							// This is the last group. When the source is empty, enumeration ends
 							// here with false instead of moving to another group.
 							state = 73;
-							if (! Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+							if (! Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 							{
 								state = 0;
 								return false;
@@ -576,14 +576,14 @@ namespace XmlToDataSet {
 								state = 74;
 								break;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new seq1601_seq_(closure.var33_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var32_filter.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new seq1601_seq_(closure.var33_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var32_filter.Current));
 							pos++;
 							return true;
 						case 74:
 							// The state goes to 0 before returning false, so the whole join is
 							// finished and later MoveNext calls return false at once.
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var32_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var32_filter);
 							var32_filter = null;
 							return false;
 						}
@@ -597,35 +597,35 @@ namespace XmlToDataSet {
 				/// </summary>
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var6_filter);
 					var6_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var8_filter);
 					var8_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var10_filter);
 					var10_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var12_filter);
 					var12_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var14_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var14_filter);
 					var14_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var16_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var16_filter);
 					var16_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var18_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var18_filter);
 					var18_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var20_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var20_filter);
 					var20_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var22_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var22_filter);
 					var22_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var24_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var24_filter);
 					var24_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var26_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var26_filter);
 					var26_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var28_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var28_filter);
 					var28_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var30_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var30_filter);
 					var30_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var32_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var32_filter);
 					var32_filter = null;
 				}
 				
@@ -653,7 +653,7 @@ namespace XmlToDataSet {
 			/// Only the odd-numbered attribute arguments from var4 to var33 carry row attributes.
 			/// Each one belongs to exactly one group, in ascending order of the group cases.
 			/// </summary>
-			public seq1556_join(System.Collections.IEnumerable var1_filter_elements_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Types.QName var5_create_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, Dalnezo.Mapforce.IMFNode var17_create_attribute_qname, Dalnezo.Mapforce.IMFNode var19_create_attribute_qname, Dalnezo.Mapforce.IMFNode var21_create_attribute_qname, Dalnezo.Mapforce.IMFNode var23_create_attribute_qname, Dalnezo.Mapforce.IMFNode var25_create_attribute_qname, Dalnezo.Mapforce.IMFNode var27_create_attribute_qname, Dalnezo.Mapforce.IMFNode var29_create_attribute_qname, Dalnezo.Mapforce.IMFNode var31_create_attribute_qname, Dalnezo.Mapforce.IMFNode var33_create_attribute_qname)
+			public seq1556_join(System.Collections.IEnumerable var1_filter_elements_qname, Altova.Types.QName var3_create_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Types.QName var5_create_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname, Altova.Mapforce.IMFNode var17_create_attribute_qname, Altova.Mapforce.IMFNode var19_create_attribute_qname, Altova.Mapforce.IMFNode var21_create_attribute_qname, Altova.Mapforce.IMFNode var23_create_attribute_qname, Altova.Mapforce.IMFNode var25_create_attribute_qname, Altova.Mapforce.IMFNode var27_create_attribute_qname, Altova.Mapforce.IMFNode var29_create_attribute_qname, Altova.Mapforce.IMFNode var31_create_attribute_qname, Altova.Mapforce.IMFNode var33_create_attribute_qname)
 			{
 				this.var1_filter_elements_qname = var1_filter_elements_qname;
 				this.var3_create_qname = var3_create_qname;
@@ -684,30 +684,30 @@ namespace XmlToDataSet {
 			/// check and once by the filter. It must support repeated enumeration.
 			/// </summary>
 			private System.Collections.IEnumerable var1_filter_elements_qname;
-			private Dalnezo.Types.QName var3_create_qname;
-			private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-			private Dalnezo.Types.QName var5_create_qname;
-			private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var21_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var23_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var25_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var27_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var29_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var31_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var33_create_attribute_qname;
+			private Altova.Types.QName var3_create_qname;
+			private Altova.Mapforce.IMFNode var4_create_attribute_qname;
+			private Altova.Types.QName var5_create_qname;
+			private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var13_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var15_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var17_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var19_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var21_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var23_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var25_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var27_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var29_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var31_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var33_create_attribute_qname;
 		}
 #endregion seq1556_join
 
 #region seq1557_filter
 		private partial class seq1557_filter : System.Collections.IEnumerable
 		{
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(seq1557_filter closure)
 				{

@@ -2,12 +2,12 @@ namespace XmlToDataSet
 {
 	#pragma warning disable 1591
 	
-	public partial class MappingMapToExcel_file_6 : global::Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_6 : global::Altova.TraceProvider
 	{
 		private partial class seq1557_filter : global::System.Collections.IEnumerable
 		{
 			
-			private partial class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			{
 				public bool MoveNext()
 				{
@@ -37,9 +37,9 @@ namespace XmlToDataSet
 								// first child at each level matches the First calls the value
 								// sequences use when they read the cells. A Rate60 under a second
 								// PlantMachinery therefore neither selects a row nor feeds one.
-								if (global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("Rate60", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(
-									global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(
-									global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode) var2_filter.Current)))))))
+								if (global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("Rate60", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode) global::Altova.Functions.Core.First(
+									global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode) global::Altova.Functions.Core.First(
+									global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode) var2_filter.Current)))))))
 								{
 									current = var2_filter.Current;
 									pos++;
@@ -62,7 +62,7 @@ namespace XmlToDataSet
 							// The inner enumerator is released and then set to null, so Dispose
 							// called after a normal end passes null rather than the same
 							// enumerator again.
-							global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+							global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 							var2_filter = null;
 
 							return false;
@@ -81,7 +81,7 @@ namespace XmlToDataSet
 				/// </summary>
 				public void Dispose()
 				{
-					global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -105,7 +105,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				
@@ -160,7 +160,7 @@ namespace XmlToDataSet
 							// Only the first node of the input is searched for ITR6 children. Any
 							// later input nodes are ignored, and an empty input produces no ITR6
 							// elements, so the enumerator ends at once.
-							var2_filter_elements_qname = global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var2_filter_elements_qname = global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (global::Altova.Mapforce.IMFNode) global::Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 
 							break;
 						case 2:
@@ -171,7 +171,7 @@ namespace XmlToDataSet
 								// ScheduleDPM child are passed up. The wrapping filter then checks
 								// the deeper Rate60 path, so this check only narrows the set
 								// early.
-								if (global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current)))
+								if (global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current)))
 								{
 									current = var2_filter_elements_qname.Current;
 									pos++;
@@ -187,7 +187,7 @@ namespace XmlToDataSet
 
 							@state = 0;
 
-							global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+							global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 							var2_filter_elements_qname = null;
 
 							return false;
@@ -201,7 +201,7 @@ namespace XmlToDataSet
 				
 				public void Dispose()
 				{
-					global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -213,15 +213,15 @@ namespace XmlToDataSet
 		private class seq1559_seq_ : global::System.Collections.IEnumerable
 		{
 			
-			private global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private global::Dalnezo.Types.QName var2_create_qname;
+			private global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private global::Altova.Types.QName var2_create_qname;
 			/// <summary>
 			/// This is the return node the cell is read from. It is expected to be one of the items
 			/// the matching filter yields.
 			/// </summary>
-			private global::Dalnezo.Mapforce.IMFNode var3_current;
+			private global::Altova.Mapforce.IMFNode var3_current;
 			
-			public seq1559_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Types.QName var2_create_qname, global::Dalnezo.Mapforce.IMFNode var3_current)
+			public seq1559_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Types.QName var2_create_qname, global::Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -233,7 +233,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				
@@ -295,7 +295,7 @@ namespace XmlToDataSet
 							// The second item is an attribute whose value is "n". It is built from
 							// the QName the caller passes in. The number cells in the three
 							// sequence classes all carry this same value.
-							current = global::Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, global::Dalnezo.Functions.Core.Box("n"));
+							current = global::Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, global::Altova.Functions.Core.Box("n"));
 
 							pos++;
 
@@ -312,12 +312,12 @@ namespace XmlToDataSet
 							// a node reading "250000" ends up as the string "250000". If any
 							// element on the path is absent, First yields nothing and the whole
 							// chain works on that empty result instead of on a number.
-							current = global::Dalnezo.CoreTypes.DoubleToString(global::Dalnezo.CoreTypes.DecimalToDouble(global::Dalnezo.CoreTypes.ULongToDecimal(global::Dalnezo.CoreTypes.DecimalToULong(global::Dalnezo.CoreTypes.DecimalToInteger(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(
-								global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("WDVFirstDay", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(
-								global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(
-								global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("Rate60", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(
-								global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(
-								global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
+							current = global::Altova.CoreTypes.DoubleToString(global::Altova.CoreTypes.DecimalToDouble(global::Altova.CoreTypes.ULongToDecimal(global::Altova.CoreTypes.DecimalToULong(global::Altova.CoreTypes.DecimalToInteger(global::Altova.CoreTypes.ParseDecimal(global::Altova.CoreTypes.NodeToString((global::Altova.Mapforce.IMFNode) global::Altova.Functions.Core.First(
+								global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("WDVFirstDay", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode) global::Altova.Functions.Core.First(
+								global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode) global::Altova.Functions.Core.First(
+								global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("Rate60", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode) global::Altova.Functions.Core.First(
+								global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode) global::Altova.Functions.Core.First(
+								global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
 
 							pos++;
 
@@ -357,7 +357,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				
@@ -406,9 +406,9 @@ namespace XmlToDataSet
 
 							while (var2_filter.MoveNext())
 							{
-								if (global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("Rate60", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(
-									global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(
-									global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode) var2_filter.Current)))))))
+								if (global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("Rate60", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode) global::Altova.Functions.Core.First(
+									global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode) global::Altova.Functions.Core.First(
+									global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode) var2_filter.Current)))))))
 								{
 									current = var2_filter.Current;
 									pos++;
@@ -424,7 +424,7 @@ namespace XmlToDataSet
 
 							@state = 0;
 
-							global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+							global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 							var2_filter = null;
 
 							return false;
@@ -438,7 +438,7 @@ namespace XmlToDataSet
 				
 				public void Dispose()
 				{
-					global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -458,7 +458,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				
@@ -500,14 +500,14 @@ namespace XmlToDataSet
 
 							@state = 2;
 
-							var2_filter_elements_qname = global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var2_filter_elements_qname = global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (global::Altova.Mapforce.IMFNode) global::Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 
 							break;
 						case 2:
 
 							while (var2_filter_elements_qname.MoveNext())
 							{
-								if (global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current)))
+								if (global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current)))
 								{
 									current = var2_filter_elements_qname.Current;
 									pos++;
@@ -523,7 +523,7 @@ namespace XmlToDataSet
 
 							@state = 0;
 
-							global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+							global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 							var2_filter_elements_qname = null;
 
 							return false;
@@ -537,7 +537,7 @@ namespace XmlToDataSet
 				
 				public void Dispose()
 				{
-					global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -549,11 +549,11 @@ namespace XmlToDataSet
 		private class seq1562_seq_ : global::System.Collections.IEnumerable
 		{
 			
-			private global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private global::Dalnezo.Types.QName var2_create_qname;
-			private global::Dalnezo.Mapforce.IMFNode var3_current;
+			private global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private global::Altova.Types.QName var2_create_qname;
+			private global::Altova.Mapforce.IMFNode var3_current;
 			
-			public seq1562_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Types.QName var2_create_qname, global::Dalnezo.Mapforce.IMFNode var3_current)
+			public seq1562_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Types.QName var2_create_qname, global::Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -565,7 +565,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				
@@ -615,7 +615,7 @@ namespace XmlToDataSet
 
 							@state = 3;
 
-							current = global::Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, global::Dalnezo.Functions.Core.Box("n"));
+							current = global::Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, global::Altova.Functions.Core.Box("n"));
 
 							pos++;
 
@@ -628,12 +628,12 @@ namespace XmlToDataSet
 							// reads AdditionsGrThan180Days. Only the first match is taken at each
 							// level, so a second DepreciationDetail under the same Rate60 is never
 							// read. For example, "75000" becomes "75000".
-							current = global::Dalnezo.CoreTypes.DoubleToString(global::Dalnezo.CoreTypes.DecimalToDouble(global::Dalnezo.CoreTypes.ULongToDecimal(global::Dalnezo.CoreTypes.DecimalToULong(global::Dalnezo.CoreTypes.DecimalToInteger(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(
-								global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("AdditionsGrThan180Days", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(
-								global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(
-								global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("Rate60", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(
-								global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(
-								global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
+							current = global::Altova.CoreTypes.DoubleToString(global::Altova.CoreTypes.DecimalToDouble(global::Altova.CoreTypes.ULongToDecimal(global::Altova.CoreTypes.DecimalToULong(global::Altova.CoreTypes.DecimalToInteger(global::Altova.CoreTypes.ParseDecimal(global::Altova.CoreTypes.NodeToString((global::Altova.Mapforce.IMFNode) global::Altova.Functions.Core.First(
+								global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("AdditionsGrThan180Days", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode) global::Altova.Functions.Core.First(
+								global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode) global::Altova.Functions.Core.First(
+								global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("Rate60", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode) global::Altova.Functions.Core.First(
+								global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode) global::Altova.Functions.Core.First(
+								global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
 
 							pos++;
 
@@ -669,7 +669,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				
@@ -718,9 +718,9 @@ namespace XmlToDataSet
 
 							while (var2_filter.MoveNext())
 							{
-								if (global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("Rate60", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(
-									global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(
-									global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode) var2_filter.Current)))))))
+								if (global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("Rate60", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode) global::Altova.Functions.Core.First(
+									global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode) global::Altova.Functions.Core.First(
+									global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode) var2_filter.Current)))))))
 								{
 									current = var2_filter.Current;
 									pos++;
@@ -736,7 +736,7 @@ namespace XmlToDataSet
 
 							@state = 0;
 
-							global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+							global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 							var2_filter = null;
 
 							return false;
@@ -750,7 +750,7 @@ namespace XmlToDataSet
 				
 				public void Dispose()
 				{
-					global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -770,7 +770,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				
@@ -812,14 +812,14 @@ namespace XmlToDataSet
 
 							@state = 2;
 
-							var2_filter_elements_qname = global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var2_filter_elements_qname = global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (global::Altova.Mapforce.IMFNode) global::Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 
 							break;
 						case 2:
 
 							while (var2_filter_elements_qname.MoveNext())
 							{
-								if (global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current)))
+								if (global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current)))
 								{
 									current = var2_filter_elements_qname.Current;
 									pos++;
@@ -835,7 +835,7 @@ namespace XmlToDataSet
 
 							@state = 0;
 
-							global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+							global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 							var2_filter_elements_qname = null;
 
 							return false;
@@ -849,7 +849,7 @@ namespace XmlToDataSet
 				
 				public void Dispose()
 				{
-					global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -861,11 +861,11 @@ namespace XmlToDataSet
 		private class seq1565_seq_ : global::System.Collections.IEnumerable
 		{
 			
-			private global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private global::Dalnezo.Types.QName var2_create_qname;
-			private global::Dalnezo.Mapforce.IMFNode var3_current;
+			private global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private global::Altova.Types.QName var2_create_qname;
+			private global::Altova.Mapforce.IMFNode var3_current;
 			
-			public seq1565_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Types.QName var2_create_qname, global::Dalnezo.Mapforce.IMFNode var3_current)
+			public seq1565_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Types.QName var2_create_qname, global::Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -877,7 +877,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				
@@ -927,7 +927,7 @@ namespace XmlToDataSet
 
 							@state = 3;
 
-							current = global::Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, global::Dalnezo.Functions.Core.Box("n"));
+							current = global::Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, global::Altova.Functions.Core.Box("n"));
 
 							pos++;
 
@@ -941,12 +941,12 @@ namespace XmlToDataSet
 							// one the matching filter checks (ScheduleDPM, PlantMachinery,
 							// Rate60). Otherwise a row could pass the filter and then look under a
 							// different branch.
-							current = global::Dalnezo.CoreTypes.DoubleToString(global::Dalnezo.CoreTypes.DecimalToDouble(global::Dalnezo.CoreTypes.ULongToDecimal(global::Dalnezo.CoreTypes.DecimalToULong(global::Dalnezo.CoreTypes.DecimalToInteger(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(
-								global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("RealizationTotalPeriod", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(
-								global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(
-								global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("Rate60", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(
-								global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(
-								global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
+							current = global::Altova.CoreTypes.DoubleToString(global::Altova.CoreTypes.DecimalToDouble(global::Altova.CoreTypes.ULongToDecimal(global::Altova.CoreTypes.DecimalToULong(global::Altova.CoreTypes.DecimalToInteger(global::Altova.CoreTypes.ParseDecimal(global::Altova.CoreTypes.NodeToString((global::Altova.Mapforce.IMFNode) global::Altova.Functions.Core.First(
+								global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("RealizationTotalPeriod", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode) global::Altova.Functions.Core.First(
+								global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode) global::Altova.Functions.Core.First(
+								global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("Rate60", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode) global::Altova.Functions.Core.First(
+								global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode) global::Altova.Functions.Core.First(
+								global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
 
 							pos++;
 
@@ -982,7 +982,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				
@@ -1031,9 +1031,9 @@ namespace XmlToDataSet
 
 							while (var2_filter.MoveNext())
 							{
-								if (global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("Rate60", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(
-									global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(
-									global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode) var2_filter.Current)))))))
+								if (global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("Rate60", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode) global::Altova.Functions.Core.First(
+									global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode) global::Altova.Functions.Core.First(
+									global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode) var2_filter.Current)))))))
 								{
 									current = var2_filter.Current;
 									pos++;
@@ -1049,7 +1049,7 @@ namespace XmlToDataSet
 
 							@state = 0;
 
-							global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+							global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 							var2_filter = null;
 
 							return false;
@@ -1063,7 +1063,7 @@ namespace XmlToDataSet
 				
 				public void Dispose()
 				{
-					global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -1083,7 +1083,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				
@@ -1125,14 +1125,14 @@ namespace XmlToDataSet
 
 							@state = 2;
 
-							var2_filter_elements_qname = global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var2_filter_elements_qname = global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (global::Altova.Mapforce.IMFNode) global::Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 
 							break;
 						case 2:
 
 							while (var2_filter_elements_qname.MoveNext())
 							{
-								if (global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current)))
+								if (global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current)))
 								{
 									current = var2_filter_elements_qname.Current;
 									pos++;
@@ -1148,7 +1148,7 @@ namespace XmlToDataSet
 
 							@state = 0;
 
-							global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+							global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 							var2_filter_elements_qname = null;
 
 							return false;
@@ -1162,7 +1162,7 @@ namespace XmlToDataSet
 				
 				public void Dispose()
 				{
-					global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -1170,15 +1170,15 @@ namespace XmlToDataSet
 		private partial class seq1568_seq_ : global::System.Collections.IEnumerable
 		{
 			
-			private global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private global::Dalnezo.Types.QName var2_create_qname;
-			private global::Dalnezo.Mapforce.IMFNode var3_current;
+			private global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private global::Altova.Types.QName var2_create_qname;
+			private global::Altova.Mapforce.IMFNode var3_current;
 			
 			/// <summary>
 			/// The three arguments are stored without being checked. A null node is only noticed
 			/// later, when MoveNext uses it.
 			/// </summary>
-			public seq1568_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Types.QName var2_create_qname, global::Dalnezo.Mapforce.IMFNode var3_current)
+			public seq1568_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Types.QName var2_create_qname, global::Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -1190,7 +1190,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private partial class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				

@@ -1,15 +1,15 @@
 using System;
 using System.Collections;
 using System.Xml.Serialization;
-using Dalnezo;
-using Dalnezo.Mapforce;
-using Dalnezo.Functions;
+using Altova;
+using Altova.Mapforce;
+using Altova.Functions;
 namespace XmlToDataSet
 {
 	/// <summary>
 	/// Mapping "MapToExcel_file_6"
 	/// </summary>
-	public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_6 : Altova.TraceProvider
 	{
 		/// <summary>
 		/// Filter
@@ -83,8 +83,8 @@ namespace XmlToDataSet
 						state = 2;
 						// Only the first node of the input sequence is searched for ITR6 children.
 						// Any further input nodes are ignored.
-						var2_filter_elements_qname = Dalnezo.Functions.Core
-							.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6","http://incometaxindiaefiling.gov.in/ITR6"), (IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator()
+						var2_filter_elements_qname = Altova.Functions.Core
+							.FilterElements(Altova.Functions.Core.CreateQName("ITR6","http://incometaxindiaefiling.gov.in/ITR6"), (IMFNode)Altova.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator()
 							;
 	
 						callNext0:
@@ -96,8 +96,8 @@ namespace XmlToDataSet
 								if (!var2_filter_elements_qname.MoveNext()) { state = 3; goto atEnd1; }
 								// Only ITR6 elements that have at least one ScheduleDPM child are
 								// passed on. The others are skipped without producing an item.
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core
-									.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDPM","http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)var2_filter_elements_qname.Current)))
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core
+									.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDPM","http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)var2_filter_elements_qname.Current)))
 								{
 									break;
 								}
@@ -131,13 +131,13 @@ namespace XmlToDataSet
 		{
 			//members
 			private IMFNode var1_create_attribute_qname; 
-			private Dalnezo.Types.QName var2_create_qname; 
+			private Altova.Types.QName var2_create_qname; 
 			private IMFNode var3_current; 
 	
 			/// <summary>
 			/// Constructor
 			/// </summary>
-			public seq1580_seq_(IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, IMFNode var3_current)
+			public seq1580_seq_(IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, IMFNode var3_current)
 			{
 				// The constructor keeps the attribute node, the attribute name and the current
 				// record. The enumerator emits the first two unchanged and reads the value from
@@ -206,7 +206,7 @@ namespace XmlToDataSet
 							// The second item is an attribute with the value "n" under the given
 							// name, emitted before the value. It presumably marks the cell as
 							// numeric, so it must stay between the first attribute and the value.
-							current = Dalnezo.Functions.Core.CreateAttribute((Dalnezo.Types.QName)closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+							current = Altova.Functions.Core.CreateAttribute((Altova.Types.QName)closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 							pos++;
 							return true;
 						case 3:
@@ -217,12 +217,12 @@ namespace XmlToDataSet
 							// cell always holds a whole number. For example, text "1500.00" is
 							// written as "1500". Because of the unsigned step, the figure must be
 							// zero or more for the chain to represent it.
-							current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core
-								.FilterElements(Dalnezo.Functions.Core.CreateQName("DepreciationAtFullRate","http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core
-								.FilterElements(Dalnezo.Functions.Core.CreateQName("DepreciationDetail","http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core
-								.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate60","http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core
-								.FilterElements(Dalnezo.Functions.Core.CreateQName("PlantMachinery","http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core
-								.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDPM","http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
+							current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core
+								.FilterElements(Altova.Functions.Core.CreateQName("DepreciationAtFullRate","http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core
+								.FilterElements(Altova.Functions.Core.CreateQName("DepreciationDetail","http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core
+								.FilterElements(Altova.Functions.Core.CreateQName("Rate60","http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core
+								.FilterElements(Altova.Functions.Core.CreateQName("PlantMachinery","http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core
+								.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDPM","http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
 							pos++;
 							return true;
 						}
@@ -318,10 +318,10 @@ namespace XmlToDataSet
 								// PlantMachinery, and that has a Rate60 child. This guarantees the
 								// outer levels read by the value chain exist. It does not
 								// guarantee DepreciationDetail or the rate fields below it.
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core
-									.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate60","http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core
-								.FilterElements(Dalnezo.Functions.Core.CreateQName("PlantMachinery","http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core
-								.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDPM","http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)var2_filter.Current)))))))
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core
+									.FilterElements(Altova.Functions.Core.CreateQName("Rate60","http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core
+								.FilterElements(Altova.Functions.Core.CreateQName("PlantMachinery","http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core
+								.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDPM","http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)var2_filter.Current)))))))
 								{
 									break;
 								}
@@ -413,8 +413,8 @@ namespace XmlToDataSet
 						}
 	
 						state = 2;
-						var2_filter_elements_qname = Dalnezo.Functions.Core
-							.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6","http://incometaxindiaefiling.gov.in/ITR6"), (IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator()
+						var2_filter_elements_qname = Altova.Functions.Core
+							.FilterElements(Altova.Functions.Core.CreateQName("ITR6","http://incometaxindiaefiling.gov.in/ITR6"), (IMFNode)Altova.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator()
 							;
 	
 						callNext0:
@@ -422,8 +422,8 @@ namespace XmlToDataSet
 							{
 								state = 2;
 								if (!var2_filter_elements_qname.MoveNext()) { state = 3; goto atEnd1; }
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core
-									.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDPM","http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)var2_filter_elements_qname.Current)))
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core
+									.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDPM","http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)var2_filter_elements_qname.Current)))
 								{
 									break;
 								}
@@ -452,13 +452,13 @@ namespace XmlToDataSet
 		{
 			//members
 			private IMFNode var1_create_attribute_qname; 
-			private Dalnezo.Types.QName var2_create_qname; 
+			private Altova.Types.QName var2_create_qname; 
 			private IMFNode var3_current; 
 	
 			/// <summary>
 			/// Constructor
 			/// </summary>
-			public seq1583_seq_(IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, IMFNode var3_current)
+			public seq1583_seq_(IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname; 
 				this.var2_create_qname = var2_create_qname; 
@@ -515,7 +515,7 @@ namespace XmlToDataSet
 							return true;
 						case 2:
 							state = 3;
-							current = Dalnezo.Functions.Core.CreateAttribute((Dalnezo.Types.QName)closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+							current = Altova.Functions.Core.CreateAttribute((Altova.Types.QName)closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 							pos++;
 							return true;
 						case 3:
@@ -523,12 +523,12 @@ namespace XmlToDataSet
 							// This cell is built the same way as the full-rate cell, but it reads
 							// DepreciationAtHalfRate. It has the same whole-number result and the
 							// same requirement that the figure be zero or more.
-							current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core
-								.FilterElements(Dalnezo.Functions.Core.CreateQName("DepreciationAtHalfRate","http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core
-								.FilterElements(Dalnezo.Functions.Core.CreateQName("DepreciationDetail","http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core
-								.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate60","http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core
-								.FilterElements(Dalnezo.Functions.Core.CreateQName("PlantMachinery","http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core
-								.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDPM","http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
+							current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core
+								.FilterElements(Altova.Functions.Core.CreateQName("DepreciationAtHalfRate","http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core
+								.FilterElements(Altova.Functions.Core.CreateQName("DepreciationDetail","http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core
+								.FilterElements(Altova.Functions.Core.CreateQName("Rate60","http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core
+								.FilterElements(Altova.Functions.Core.CreateQName("PlantMachinery","http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core
+								.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDPM","http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
 							pos++;
 							return true;
 						}
@@ -619,10 +619,10 @@ namespace XmlToDataSet
 								// This check is the same as the full-rate path check, so the
 								// half-rate and additional-depreciation columns select the same
 								// records.
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core
-									.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate60","http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core
-								.FilterElements(Dalnezo.Functions.Core.CreateQName("PlantMachinery","http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core
-								.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDPM","http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)var2_filter.Current)))))))
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core
+									.FilterElements(Altova.Functions.Core.CreateQName("Rate60","http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core
+								.FilterElements(Altova.Functions.Core.CreateQName("PlantMachinery","http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core
+								.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDPM","http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)var2_filter.Current)))))))
 								{
 									break;
 								}
@@ -714,8 +714,8 @@ namespace XmlToDataSet
 						}
 	
 						state = 2;
-						var2_filter_elements_qname = Dalnezo.Functions.Core
-							.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6","http://incometaxindiaefiling.gov.in/ITR6"), (IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator()
+						var2_filter_elements_qname = Altova.Functions.Core
+							.FilterElements(Altova.Functions.Core.CreateQName("ITR6","http://incometaxindiaefiling.gov.in/ITR6"), (IMFNode)Altova.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator()
 							;
 	
 						callNext0:
@@ -723,8 +723,8 @@ namespace XmlToDataSet
 							{
 								state = 2;
 								if (!var2_filter_elements_qname.MoveNext()) { state = 3; goto atEnd1; }
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core
-									.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDPM","http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)var2_filter_elements_qname.Current)))
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core
+									.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDPM","http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)var2_filter_elements_qname.Current)))
 								{
 									break;
 								}
@@ -753,13 +753,13 @@ namespace XmlToDataSet
 		{
 			//members
 			private IMFNode var1_create_attribute_qname; 
-			private Dalnezo.Types.QName var2_create_qname; 
+			private Altova.Types.QName var2_create_qname; 
 			private IMFNode var3_current; 
 	
 			/// <summary>
 			/// Constructor
 			/// </summary>
-			public seq1586_seq_(IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, IMFNode var3_current)
+			public seq1586_seq_(IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname; 
 				this.var2_create_qname = var2_create_qname; 
@@ -816,19 +816,19 @@ namespace XmlToDataSet
 							return true;
 						case 2:
 							state = 3;
-							current = Dalnezo.Functions.Core.CreateAttribute((Dalnezo.Types.QName)closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+							current = Altova.Functions.Core.CreateAttribute((Altova.Types.QName)closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 							pos++;
 							return true;
 						case 3:
 							state = 0;
 							// This cell reads AddlnDeprOnGT180DayAdditions under the same Rate60
 							// DepreciationDetail, using the same integer conversion chain.
-							current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core
-								.FilterElements(Dalnezo.Functions.Core.CreateQName("AddlnDeprOnGT180DayAdditions","http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core
-								.FilterElements(Dalnezo.Functions.Core.CreateQName("DepreciationDetail","http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core
-								.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate60","http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core
-								.FilterElements(Dalnezo.Functions.Core.CreateQName("PlantMachinery","http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core
-								.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDPM","http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
+							current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core
+								.FilterElements(Altova.Functions.Core.CreateQName("AddlnDeprOnGT180DayAdditions","http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core
+								.FilterElements(Altova.Functions.Core.CreateQName("DepreciationDetail","http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core
+								.FilterElements(Altova.Functions.Core.CreateQName("Rate60","http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core
+								.FilterElements(Altova.Functions.Core.CreateQName("PlantMachinery","http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core
+								.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDPM","http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
 							pos++;
 							return true;
 						}
@@ -918,10 +918,10 @@ namespace XmlToDataSet
 								if (!var2_filter.MoveNext()) { state = 3; goto atEnd1; }
 								// This filter keeps the same ScheduleDPM, PlantMachinery and
 								// Rate60 condition for the following column.
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core
-									.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate60","http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core
-								.FilterElements(Dalnezo.Functions.Core.CreateQName("PlantMachinery","http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core
-								.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDPM","http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)var2_filter.Current)))))))
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core
+									.FilterElements(Altova.Functions.Core.CreateQName("Rate60","http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core
+								.FilterElements(Altova.Functions.Core.CreateQName("PlantMachinery","http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core
+								.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDPM","http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)var2_filter.Current)))))))
 								{
 									break;
 								}
@@ -1015,8 +1015,8 @@ namespace XmlToDataSet
 						state = 2;
 						// Only the first input node is searched, and only ITR6 elements that
 						// contain ScheduleDPM are kept, as in the other record filters.
-						var2_filter_elements_qname = Dalnezo.Functions.Core
-							.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6","http://incometaxindiaefiling.gov.in/ITR6"), (IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator()
+						var2_filter_elements_qname = Altova.Functions.Core
+							.FilterElements(Altova.Functions.Core.CreateQName("ITR6","http://incometaxindiaefiling.gov.in/ITR6"), (IMFNode)Altova.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator()
 							;
 	
 						callNext0:
@@ -1024,8 +1024,8 @@ namespace XmlToDataSet
 							{
 								state = 2;
 								if (!var2_filter_elements_qname.MoveNext()) { state = 3; goto atEnd1; }
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core
-									.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDPM","http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)var2_filter_elements_qname.Current)))
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core
+									.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDPM","http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)var2_filter_elements_qname.Current)))
 								{
 									break;
 								}
@@ -1054,13 +1054,13 @@ namespace XmlToDataSet
 		{
 			//members
 			private IMFNode var1_create_attribute_qname; 
-			private Dalnezo.Types.QName var2_create_qname; 
+			private Altova.Types.QName var2_create_qname; 
 			private IMFNode var3_current; 
 	
 			/// <summary>
 			/// Constructor
 			/// </summary>
-			public seq1589_seq_(IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, IMFNode var3_current)
+			public seq1589_seq_(IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, IMFNode var3_current)
 			{
 				// The three values are stored as passed and are read again by each enumerator.
 				// Every enumeration therefore reads the same current record.

@@ -2,12 +2,12 @@ using System;
 using System.Collections;
 using System.Data.SqlClient;
 using System.Web;
-using Dalnezo.Mapforce;
-using Dalnezo.Functions;
+using Altova.Mapforce;
+using Altova.Functions;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_6 : Altova.TraceProvider
 	{
 		#region Inner region 1
 			partial class seq1600_filter : System.Collections.IEnumerable
@@ -19,7 +19,7 @@ namespace XmlToDataSet
 					/// deferring to another block, so a return with no depreciation schedule
 					/// produces nothing here.
 					/// </summary>
-					class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+					class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 					{
 						object current;
 						int pos;
@@ -65,7 +65,7 @@ namespace XmlToDataSet
 									state = 2;
 									// Only the first item of the closure sequence is searched. Any
 									// later items in var1_filter_elements_qname are ignored.
-									var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+									var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 									break;
 								case 2: 
 									// The inner loop resumes from the same enumerator on each
@@ -76,7 +76,7 @@ namespace XmlToDataSet
 										// Exists is a presence test only. An empty ScheduleDPM
 										// element still lets the ITR6 record through, and the
 										// later value path then has nothing to read.
-										if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+										if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
 										{
 											current = var2_filter_elements_qname.Current;
 											pos++;
@@ -91,7 +91,7 @@ namespace XmlToDataSet
 									state = 0;
 									// The field is nulled after disposal so that a later Dispose
 									// call from the caller does not dispose it a second time.
-									Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+									Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 									return false;
 								}
 							}
@@ -100,7 +100,7 @@ namespace XmlToDataSet
 						
 						public void Dispose()
 						{
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 						}
 					}
 				}
@@ -113,11 +113,11 @@ namespace XmlToDataSet
 			/// </summary>
 			class seq1601_seq_ : System.Collections.IEnumerable
 				{
-					Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-					Dalnezo.Types.QName var2_create_qname;
-					Dalnezo.Mapforce.IMFNode var3_current;
+					Altova.Mapforce.IMFNode var1_create_attribute_qname;
+					Altova.Types.QName var2_create_qname;
+					Altova.Mapforce.IMFNode var3_current;
 					
-					public seq1601_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+					public seq1601_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 						{
 							this.var1_create_attribute_qname = var1_create_attribute_qname;
 							this.var2_create_qname = var2_create_qname;
@@ -130,7 +130,7 @@ namespace XmlToDataSet
 					}
 					
 					
-					class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+					class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 					{
 						object current;
 						int pos;
@@ -176,7 +176,7 @@ namespace XmlToDataSet
 									// while the attribute in state 1 is one shared node passed in
 									// by the caller. It goes out before the value so that it lands
 									// on the cell and not after its text.
-									current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+									current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 									pos++;
 									return true;
 								case 3: 
@@ -189,7 +189,7 @@ namespace XmlToDataSet
 									// amount cannot pass through the unsigned long step. Empty or
 									// non-numeric text fails in ParseDecimal rather than producing
 									// a row.
-									current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("WDVLastDay", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate60", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
+									current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("WDVLastDay", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate60", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
 									pos++;
 									return true;
 								}
@@ -217,29 +217,29 @@ namespace XmlToDataSet
 			/// </summary>
 			class seq1602_seq_ : System.Collections.IEnumerable
 				{
-					Dalnezo.Types.QName var1_create_qname;
-					Dalnezo.Mapforce.IMFNode var2_create_element_qname;
-					Dalnezo.Types.QName var3_create_qname;
+					Altova.Types.QName var1_create_qname;
+					Altova.Mapforce.IMFNode var2_create_element_qname;
+					Altova.Types.QName var3_create_qname;
 					System.Collections.IEnumerable var4_filter_elements_qname;
-					Dalnezo.Types.QName var5_create_qname;
-					Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-					Dalnezo.Types.QName var7_create_qname;
-					Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-					Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-					Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-					Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-					Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-					Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-					Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-					Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-					Dalnezo.Mapforce.IMFNode var16_create_attribute_qname;
-					Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
-					Dalnezo.Mapforce.IMFNode var18_create_attribute_qname;
-					Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
-					Dalnezo.Mapforce.IMFNode var20_create_attribute_qname;
-					Dalnezo.Mapforce.IMFNode var21_create_attribute_qname;
+					Altova.Types.QName var5_create_qname;
+					Altova.Mapforce.IMFNode var6_create_attribute_qname;
+					Altova.Types.QName var7_create_qname;
+					Altova.Mapforce.IMFNode var8_create_attribute_qname;
+					Altova.Mapforce.IMFNode var9_create_attribute_qname;
+					Altova.Mapforce.IMFNode var10_create_attribute_qname;
+					Altova.Mapforce.IMFNode var11_create_attribute_qname;
+					Altova.Mapforce.IMFNode var12_create_attribute_qname;
+					Altova.Mapforce.IMFNode var13_create_attribute_qname;
+					Altova.Mapforce.IMFNode var14_create_attribute_qname;
+					Altova.Mapforce.IMFNode var15_create_attribute_qname;
+					Altova.Mapforce.IMFNode var16_create_attribute_qname;
+					Altova.Mapforce.IMFNode var17_create_attribute_qname;
+					Altova.Mapforce.IMFNode var18_create_attribute_qname;
+					Altova.Mapforce.IMFNode var19_create_attribute_qname;
+					Altova.Mapforce.IMFNode var20_create_attribute_qname;
+					Altova.Mapforce.IMFNode var21_create_attribute_qname;
 					
-					public seq1602_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_element_qname, Dalnezo.Types.QName var3_create_qname, System.Collections.IEnumerable var4_filter_elements_qname, Dalnezo.Types.QName var5_create_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Types.QName var7_create_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, Dalnezo.Mapforce.IMFNode var16_create_attribute_qname, Dalnezo.Mapforce.IMFNode var17_create_attribute_qname, Dalnezo.Mapforce.IMFNode var18_create_attribute_qname, Dalnezo.Mapforce.IMFNode var19_create_attribute_qname, Dalnezo.Mapforce.IMFNode var20_create_attribute_qname, Dalnezo.Mapforce.IMFNode var21_create_attribute_qname)
+					public seq1602_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_element_qname, Altova.Types.QName var3_create_qname, System.Collections.IEnumerable var4_filter_elements_qname, Altova.Types.QName var5_create_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Types.QName var7_create_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var12_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var14_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname, Altova.Mapforce.IMFNode var16_create_attribute_qname, Altova.Mapforce.IMFNode var17_create_attribute_qname, Altova.Mapforce.IMFNode var18_create_attribute_qname, Altova.Mapforce.IMFNode var19_create_attribute_qname, Altova.Mapforce.IMFNode var20_create_attribute_qname, Altova.Mapforce.IMFNode var21_create_attribute_qname)
 						{
 							this.var1_create_qname = var1_create_qname;
 							this.var2_create_element_qname = var2_create_element_qname;
@@ -270,7 +270,7 @@ namespace XmlToDataSet
 					}
 					
 					
-					class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+					class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 					{
 						object current;
 						int pos;
@@ -309,7 +309,7 @@ namespace XmlToDataSet
 									state = 2;
 									// A fixed label written on every row this sequence produces;
 									// it does not depend on the input record.
-									current = Dalnezo.Functions.Core.CreateAttribute(closure.var1_create_qname, Dalnezo.Functions.Core.Box("DPM80"));
+									current = Altova.Functions.Core.CreateAttribute(closure.var1_create_qname, Altova.Functions.Core.Box("DPM80"));
 									pos++;
 									return true;
 								case 2: 
@@ -323,7 +323,7 @@ namespace XmlToDataSet
 									// not run until CreateElement consumes it, so the filtered
 									// source is read at that point and not when this row object is
 									// constructed.
-									current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new seq1603_join(closure.var4_filter_elements_qname, closure.var5_create_qname, closure.var6_create_attribute_qname, closure.var7_create_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname, closure.var19_create_attribute_qname, closure.var20_create_attribute_qname, closure.var21_create_attribute_qname));
+									current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new seq1603_join(closure.var4_filter_elements_qname, closure.var5_create_qname, closure.var6_create_attribute_qname, closure.var7_create_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname, closure.var19_create_attribute_qname, closure.var20_create_attribute_qname, closure.var21_create_attribute_qname));
 									pos++;
 									return true;
 								}
@@ -343,25 +343,25 @@ namespace XmlToDataSet
 			partial class seq1603_join : System.Collections.IEnumerable
 				{
 					System.Collections.IEnumerable var1_filter_elements_qname;
-					Dalnezo.Types.QName var3_create_qname;
-					Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-					Dalnezo.Types.QName var5_create_qname;
-					Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-					Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-					Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-					Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-					Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-					Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
-					Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
-					Dalnezo.Mapforce.IMFNode var21_create_attribute_qname;
-					Dalnezo.Mapforce.IMFNode var23_create_attribute_qname;
-					Dalnezo.Mapforce.IMFNode var25_create_attribute_qname;
-					Dalnezo.Mapforce.IMFNode var27_create_attribute_qname;
-					Dalnezo.Mapforce.IMFNode var29_create_attribute_qname;
-					Dalnezo.Mapforce.IMFNode var31_create_attribute_qname;
-					Dalnezo.Mapforce.IMFNode var33_create_attribute_qname;
+					Altova.Types.QName var3_create_qname;
+					Altova.Mapforce.IMFNode var4_create_attribute_qname;
+					Altova.Types.QName var5_create_qname;
+					Altova.Mapforce.IMFNode var7_create_attribute_qname;
+					Altova.Mapforce.IMFNode var9_create_attribute_qname;
+					Altova.Mapforce.IMFNode var11_create_attribute_qname;
+					Altova.Mapforce.IMFNode var13_create_attribute_qname;
+					Altova.Mapforce.IMFNode var15_create_attribute_qname;
+					Altova.Mapforce.IMFNode var17_create_attribute_qname;
+					Altova.Mapforce.IMFNode var19_create_attribute_qname;
+					Altova.Mapforce.IMFNode var21_create_attribute_qname;
+					Altova.Mapforce.IMFNode var23_create_attribute_qname;
+					Altova.Mapforce.IMFNode var25_create_attribute_qname;
+					Altova.Mapforce.IMFNode var27_create_attribute_qname;
+					Altova.Mapforce.IMFNode var29_create_attribute_qname;
+					Altova.Mapforce.IMFNode var31_create_attribute_qname;
+					Altova.Mapforce.IMFNode var33_create_attribute_qname;
 					
-					public seq1603_join(System.Collections.IEnumerable var1_filter_elements_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Types.QName var5_create_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, Dalnezo.Mapforce.IMFNode var17_create_attribute_qname, Dalnezo.Mapforce.IMFNode var19_create_attribute_qname, Dalnezo.Mapforce.IMFNode var21_create_attribute_qname, Dalnezo.Mapforce.IMFNode var23_create_attribute_qname, Dalnezo.Mapforce.IMFNode var25_create_attribute_qname, Dalnezo.Mapforce.IMFNode var27_create_attribute_qname, Dalnezo.Mapforce.IMFNode var29_create_attribute_qname, Dalnezo.Mapforce.IMFNode var31_create_attribute_qname, Dalnezo.Mapforce.IMFNode var33_create_attribute_qname)
+					public seq1603_join(System.Collections.IEnumerable var1_filter_elements_qname, Altova.Types.QName var3_create_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Types.QName var5_create_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname, Altova.Mapforce.IMFNode var17_create_attribute_qname, Altova.Mapforce.IMFNode var19_create_attribute_qname, Altova.Mapforce.IMFNode var21_create_attribute_qname, Altova.Mapforce.IMFNode var23_create_attribute_qname, Altova.Mapforce.IMFNode var25_create_attribute_qname, Altova.Mapforce.IMFNode var27_create_attribute_qname, Altova.Mapforce.IMFNode var29_create_attribute_qname, Altova.Mapforce.IMFNode var31_create_attribute_qname, Altova.Mapforce.IMFNode var33_create_attribute_qname)
 						{
 							this.var1_filter_elements_qname = var1_filter_elements_qname;
 							this.var3_create_qname = var3_create_qname;
@@ -389,7 +389,7 @@ namespace XmlToDataSet
 					}
 					
 					
-					partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+					partial class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 					{
 						object current;
 						int pos;

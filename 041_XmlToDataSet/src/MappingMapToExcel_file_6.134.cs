@@ -1,7 +1,7 @@
 using System.Web;
-using Dalnezo;
-using Dalnezo.Mapforce;
-using Dalnezo.Types;
+using Altova;
+using Altova.Mapforce;
+using Altova.Types;
 
 namespace XmlToDataSet
 {
@@ -10,7 +10,7 @@ namespace XmlToDataSet
         // implement sequence <join> (producing zero or more nodes)
         private partial class seq1603_join : System.Collections.IEnumerable
         {
-            private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator 
+            private partial class Enumerator : Altova.Mapforce.IMFEnumerator 
             {
                 public bool MoveNext()
                 {
@@ -163,7 +163,7 @@ namespace XmlToDataSet
                         state = 3;
                         // When the input sequence is empty, this block is skipped. State jumps to
                         // the start of the next block, so the join yields nothing from it.
-                        if(!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) { state = 6; goto label2; } // if(var1_filter_elements_qname)
+                        if(!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) { state = 6; goto label2; } // if(var1_filter_elements_qname)
                         // The filter yields only returns whose first ScheduleDPM has a first
                         // PlantMachinery with a Rate80 element. Each such return becomes one row.
                         var2_filter = new MappingMapToExcel_file_6.seq1604_filter(closure.var1_filter_elements_qname).GetEnumerator();
@@ -175,7 +175,7 @@ namespace XmlToDataSet
                         else
                         {
                             // yield Altova.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_6.seq1606_seq_(closure.var4_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var2_filter.Current));
-                            current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_6.seq1606_seq_(closure.var4_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var2_filter.Current));
+                            current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_6.seq1606_seq_(closure.var4_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var2_filter.Current));
                             // pos counts the rows yielded so far and is what Position reports.
                             pos++;
                             // Returning here suspends the join mid-block. The filter enumerator
@@ -187,13 +187,13 @@ namespace XmlToDataSet
                         // then be called again without touching a finished enumerator.
                         label1: // resume iterator 'var2_filter'
                         state = 6;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                         var2_filter = null;
                         label2:
                         state = 8;
                         // This block tests the same input again, because each block builds its own
                         // filter from scratch and does not reuse the previous one.
-                        if(!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) { state = 11; goto label5; } // if(var1_filter_elements_qname)
+                        if(!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) { state = 11; goto label5; } // if(var1_filter_elements_qname)
                         // The rows in this block use var7_create_attribute_qname in place of var4,
                         // while the element name and the flag attribute name stay the same.
                         var6_filter = new MappingMapToExcel_file_6.seq1607_filter(closure.var1_filter_elements_qname).GetEnumerator();
@@ -203,17 +203,17 @@ namespace XmlToDataSet
                         else
                         {
                             // yield Altova.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_6.seq1609_seq_(closure.var7_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var6_filter.Current));
-                            current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_6.seq1609_seq_(closure.var7_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var6_filter.Current));
+                            current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_6.seq1609_seq_(closure.var7_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var6_filter.Current));
                             pos++;
                             return true;
                         }
                         label4: // resume iterator 'var6_filter'
                         state = 11;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var6_filter);
                         var6_filter = null;
                         label5:
                         state = 13;
-                        if(!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) { state = 16; goto label8; } // if(var1_filter_elements_qname)
+                        if(!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) { state = 16; goto label8; } // if(var1_filter_elements_qname)
                         var8_filter = new MappingMapToExcel_file_6.seq1610_filter(closure.var1_filter_elements_qname).GetEnumerator();
                         label6: // resume iterator 'var8_filter'
                         state = 13;
@@ -221,17 +221,17 @@ namespace XmlToDataSet
                         else
                         {
                             // yield Altova.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_6.seq1612_seq_(closure.var9_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var8_filter.Current));
-                            current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_6.seq1612_seq_(closure.var9_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var8_filter.Current));
+                            current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_6.seq1612_seq_(closure.var9_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var8_filter.Current));
                             pos++;
                             return true;
                         }
                         label7: // resume iterator 'var8_filter'
                         state = 16;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var8_filter);
                         var8_filter = null;
                         label8:
                         state = 18;
-                        if(!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) { state = 21; goto label11; } // if(var1_filter_elements_qname)
+                        if(!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) { state = 21; goto label11; } // if(var1_filter_elements_qname)
                         var10_filter = new MappingMapToExcel_file_6.seq1613_filter(closure.var1_filter_elements_qname).GetEnumerator();
                         label9: // resume iterator 'var10_filter'
                         state = 18;
@@ -239,17 +239,17 @@ namespace XmlToDataSet
                         else
                         {
                             // yield Altova.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_6.seq1615_seq_(closure.var11_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var10_filter.Current));
-                            current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_6.seq1615_seq_(closure.var11_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var10_filter.Current));
+                            current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_6.seq1615_seq_(closure.var11_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var10_filter.Current));
                             pos++;
                             return true;
                         }
                         label10: // resume iterator 'var10_filter'
                         state = 21;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var10_filter);
                         var10_filter = null;
                         label11:
                         state = 23;
-                        if(!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) { state = 26; goto label14; } // if(var1_filter_elements_qname)
+                        if(!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) { state = 26; goto label14; } // if(var1_filter_elements_qname)
                         var12_filter = new MappingMapToExcel_file_6.seq1616_filter(closure.var1_filter_elements_qname).GetEnumerator();
                         label12: // resume iterator 'var12_filter'
                         state = 23;
@@ -257,17 +257,17 @@ namespace XmlToDataSet
                         else
                         {
                             // yield Altova.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_6.seq1618_seq_(closure.var13_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var12_filter.Current));
-                            current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_6.seq1618_seq_(closure.var13_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var12_filter.Current));
+                            current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_6.seq1618_seq_(closure.var13_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var12_filter.Current));
                             pos++;
                             return true;
                         }
                         label13: // resume iterator 'var12_filter'
                         state = 26;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var12_filter);
                         var12_filter = null;
                         label14:
                         state = 28;
-                        if(!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) { state = 31; goto label17; } // if(var1_filter_elements_qname)
+                        if(!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) { state = 31; goto label17; } // if(var1_filter_elements_qname)
                         var14_filter = new MappingMapToExcel_file_6.seq1619_filter(closure.var1_filter_elements_qname).GetEnumerator();
                         label15: // resume iterator 'var14_filter'
                         state = 28;
@@ -275,17 +275,17 @@ namespace XmlToDataSet
                         else
                         {
                             // yield Altova.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_6.seq1621_seq_(closure.var15_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var14_filter.Current));
-                            current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_6.seq1621_seq_(closure.var15_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var14_filter.Current));
+                            current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_6.seq1621_seq_(closure.var15_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var14_filter.Current));
                             pos++;
                             return true;
                         }
                         label16: // resume iterator 'var14_filter'
                         state = 31;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var14_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var14_filter);
                         var14_filter = null;
                         label17:
                         state = 33;
-                        if(!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) { state = 36; goto label20; } // if(var1_filter_elements_qname)
+                        if(!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) { state = 36; goto label20; } // if(var1_filter_elements_qname)
                         var16_filter = new MappingMapToExcel_file_6.seq1622_filter(closure.var1_filter_elements_qname).GetEnumerator();
                         label18: // resume iterator 'var16_filter'
                         state = 33;
@@ -293,17 +293,17 @@ namespace XmlToDataSet
                         else
                         {
                             // yield Altova.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_6.seq1624_seq_(closure.var17_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var16_filter.Current));
-                            current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_6.seq1624_seq_(closure.var17_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var16_filter.Current));
+                            current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_6.seq1624_seq_(closure.var17_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var16_filter.Current));
                             pos++;
                             return true;
                         }
                         label19: // resume iterator 'var16_filter'
                         state = 36;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var16_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var16_filter);
                         var16_filter = null;
                         label20:
                         state = 38;
-                        if(!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) { state = 41; goto label23; } // if(var1_filter_elements_qname)
+                        if(!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) { state = 41; goto label23; } // if(var1_filter_elements_qname)
                         var18_filter = new MappingMapToExcel_file_6.seq1625_filter(closure.var1_filter_elements_qname).GetEnumerator();
                         label21: // resume iterator 'var18_filter'
                         state = 38;
@@ -311,17 +311,17 @@ namespace XmlToDataSet
                         else
                         {
                             // yield Altova.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_6.seq1627_seq_(closure.var19_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var18_filter.Current));
-                            current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_6.seq1627_seq_(closure.var19_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var18_filter.Current));
+                            current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_6.seq1627_seq_(closure.var19_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var18_filter.Current));
                             pos++;
                             return true;
                         }
                         label22: // resume iterator 'var18_filter'
                         state = 41;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var18_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var18_filter);
                         var18_filter = null;
                         label23:
                         state = 43;
-                        if(!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) { state = 46; goto label26; } // if(var1_filter_elements_qname)
+                        if(!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) { state = 46; goto label26; } // if(var1_filter_elements_qname)
                         var20_filter = new MappingMapToExcel_file_6.seq1628_filter(closure.var1_filter_elements_qname).GetEnumerator();
                         label24: // resume iterator 'var20_filter'
                         state = 43;
@@ -329,17 +329,17 @@ namespace XmlToDataSet
                         else
                         {
                             // yield Altova.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_6.seq1630_seq_(closure.var21_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var20_filter.Current));
-                            current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_6.seq1630_seq_(closure.var21_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var20_filter.Current));
+                            current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_6.seq1630_seq_(closure.var21_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var20_filter.Current));
                             pos++;
                             return true;
                         }
                         label25: // resume iterator 'var20_filter'
                         state = 46;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var20_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var20_filter);
                         var20_filter = null;
                         label26:
                         state = 48;
-                        if(!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) { state = 51; goto label29; } // if(var1_filter_elements_qname)
+                        if(!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) { state = 51; goto label29; } // if(var1_filter_elements_qname)
                         var22_filter = new MappingMapToExcel_file_6.seq1631_filter(closure.var1_filter_elements_qname).GetEnumerator();
                         label27: // resume iterator 'var22_filter'
                         state = 48;
@@ -347,17 +347,17 @@ namespace XmlToDataSet
                         else
                         {
                             // yield Altova.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_6.seq1633_seq_(closure.var23_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var22_filter.Current));
-                            current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_6.seq1633_seq_(closure.var23_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var22_filter.Current));
+                            current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_6.seq1633_seq_(closure.var23_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var22_filter.Current));
                             pos++;
                             return true;
                         }
                         label28: // resume iterator 'var22_filter'
                         state = 51;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var22_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var22_filter);
                         var22_filter = null;
                         label29:
                         state = 53;
-                        if(!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) { state = 56; goto label32; } // if(var1_filter_elements_qname)
+                        if(!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) { state = 56; goto label32; } // if(var1_filter_elements_qname)
                         var24_filter = new MappingMapToExcel_file_6.seq1634_filter(closure.var1_filter_elements_qname).GetEnumerator();
                         label30: // resume iterator 'var24_filter'
                         state = 53;
@@ -365,17 +365,17 @@ namespace XmlToDataSet
                         else
                         {
                             // yield Altova.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_6.seq1636_seq_(closure.var25_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var24_filter.Current));
-                            current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_6.seq1636_seq_(closure.var25_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var24_filter.Current));
+                            current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_6.seq1636_seq_(closure.var25_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var24_filter.Current));
                             pos++;
                             return true;
                         }
                         label31: // resume iterator 'var24_filter'
                         state = 56;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var24_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var24_filter);
                         var24_filter = null;
                         label32:
                         state = 58;
-                        if(!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) { state = 61; goto label35; } // if(var1_filter_elements_qname)
+                        if(!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) { state = 61; goto label35; } // if(var1_filter_elements_qname)
                         var26_filter = new MappingMapToExcel_file_6.seq1637_filter(closure.var1_filter_elements_qname).GetEnumerator();
                         label33: // resume iterator 'var26_filter'
                         state = 58;
@@ -383,17 +383,17 @@ namespace XmlToDataSet
                         else
                         {
                             // yield Altova.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_6.seq1639_seq_(closure.var27_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var26_filter.Current));
-                            current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_6.seq1639_seq_(closure.var27_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var26_filter.Current));
+                            current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_6.seq1639_seq_(closure.var27_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var26_filter.Current));
                             pos++;
                             return true;
                         }
                         label34: // resume iterator 'var26_filter'
                         state = 61;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var26_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var26_filter);
                         var26_filter = null;
                         label35:
                         state = 63;
-                        if(!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) { state = 66; goto label38; } // if(var1_filter_elements_qname)
+                        if(!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) { state = 66; goto label38; } // if(var1_filter_elements_qname)
                         var28_filter = new MappingMapToExcel_file_6.seq1640_filter(closure.var1_filter_elements_qname).GetEnumerator();
                         label36: // resume iterator 'var28_filter'
                         state = 63;
@@ -401,17 +401,17 @@ namespace XmlToDataSet
                         else
                         {
                             // yield Altova.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_6.seq1642_seq_(closure.var29_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var28_filter.Current));
-                            current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_6.seq1642_seq_(closure.var29_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var28_filter.Current));
+                            current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_6.seq1642_seq_(closure.var29_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var28_filter.Current));
                             pos++;
                             return true;
                         }
                         label37: // resume iterator 'var28_filter'
                         state = 66;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var28_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var28_filter);
                         var28_filter = null;
                         label38:
                         state = 68;
-                        if(!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) { state = 71; goto label41; } // if(var1_filter_elements_qname)
+                        if(!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) { state = 71; goto label41; } // if(var1_filter_elements_qname)
                         var30_filter = new MappingMapToExcel_file_6.seq1643_filter(closure.var1_filter_elements_qname).GetEnumerator();
                         label39: // resume iterator 'var30_filter'
                         state = 68;
@@ -419,19 +419,19 @@ namespace XmlToDataSet
                         else
                         {
                             // yield Altova.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_6.seq1645_seq_(closure.var31_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var30_filter.Current));
-                            current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_6.seq1645_seq_(closure.var31_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var30_filter.Current));
+                            current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_6.seq1645_seq_(closure.var31_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var30_filter.Current));
                             pos++;
                             return true;
                         }
                         label40: // resume iterator 'var30_filter'
                         state = 71;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var30_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var30_filter);
                         var30_filter = null;
                         label41:
                         state = 73;
                         // The last block sets state 0 on empty input, so the while loop ends and
                         // MoveNext returns false from then on.
-                        if(!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) { state = 0; goto end; } // if(var1_filter_elements_qname)
+                        if(!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) { state = 0; goto end; } // if(var1_filter_elements_qname)
                         var32_filter = new MappingMapToExcel_file_6.seq1646_filter(closure.var1_filter_elements_qname).GetEnumerator();
                         label42: // resume iterator 'var32_filter'
                         state = 73;
@@ -439,13 +439,13 @@ namespace XmlToDataSet
                         else
                         {
                             // yield Altova.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_6.seq1648_seq_(closure.var33_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var32_filter.Current));
-                            current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_6.seq1648_seq_(closure.var33_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var32_filter.Current));
+                            current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_6.seq1648_seq_(closure.var33_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var32_filter.Current));
                             pos++;
                             return true;
                         }
                         label43: // resume iterator 'var32_filter'
                         state = 0;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var32_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var32_filter);
                         var32_filter = null;
                     }
                     // The loop is left only when state reaches 0, so false is returned just once
@@ -461,35 +461,35 @@ namespace XmlToDataSet
                 /// </summary>
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                     var2_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var6_filter);
                     var6_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var8_filter);
                     var8_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var10_filter);
                     var10_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var12_filter);
                     var12_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var14_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var14_filter);
                     var14_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var16_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var16_filter);
                     var16_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var18_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var18_filter);
                     var18_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var20_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var20_filter);
                     var20_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var22_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var22_filter);
                     var22_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var24_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var24_filter);
                     var24_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var26_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var26_filter);
                     var26_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var28_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var28_filter);
                     var28_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var30_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var30_filter);
                     var30_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var32_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var32_filter);
                     var32_filter = null;
                 }
         
@@ -516,7 +516,7 @@ namespace XmlToDataSet
                 return new Enumerator(this);
             }
     
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator 
+            private class Enumerator : Altova.Mapforce.IMFEnumerator 
             {
                 private object current = null;
                 private int pos = 0;
@@ -590,7 +590,7 @@ namespace XmlToDataSet
                             // PlantMachinery that holds at least one Rate80 element. Later
                             // ScheduleDPM or PlantMachinery siblings are never looked at, so a
                             // Rate80 block under a second one does not let the return through.
-                            if(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate80", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))) 
+                            if(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate80", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter.Current))))))) 
                                 break;
                         }
                         // yield var2_filter.Current
@@ -603,7 +603,7 @@ namespace XmlToDataSet
                         // Cleanup runs only once, after which the enumerator stays finished.
                         label1: // resume iterator 'var2_filter'
                         state = 0;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                         var2_filter = null;
                     }
                     return false;
@@ -615,7 +615,7 @@ namespace XmlToDataSet
                 /// </summary>
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                     var2_filter = null;
                 }
         
@@ -638,7 +638,7 @@ namespace XmlToDataSet
                 return new Enumerator(this);
             }
     
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator 
+            private class Enumerator : Altova.Mapforce.IMFEnumerator 
             {
                 private object current = null;
                 private int pos = 0;
@@ -696,7 +696,7 @@ namespace XmlToDataSet
                         // Only the first item of the input is searched. Empty input gives an empty
                         // row set rather than an error, because the enumeration then has nothing
                         // to filter.
-                        var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                        var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                         label0: // resume iterator 'var2_filter_elements_qname'
                         while (true)
                         {
@@ -707,7 +707,7 @@ namespace XmlToDataSet
                             // Only ITR6 children of the first input node that contain at least one
                             // ScheduleDPM element are passed on. Any nodes after the first input
                             // node are ignored.
-                            if(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) 
+                            if(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) 
                                 break;
                         }
                         // yield var2_filter_elements_qname.Current
@@ -716,7 +716,7 @@ namespace XmlToDataSet
                         return true;
                         label1: // resume iterator 'var2_filter_elements_qname'
                         state = 0;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                        Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                         var2_filter_elements_qname = null;
                     }
                     return false;
@@ -724,7 +724,7 @@ namespace XmlToDataSet
 
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                     var2_filter_elements_qname = null;
                 }
         
@@ -739,11 +739,11 @@ namespace XmlToDataSet
             /// The first yielded item is taken as given. It is added to the row element in its
             /// place as the first item.
             /// </summary>
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname = null;
-            private Dalnezo.Types.QName var2_create_qname = null;
-            private Dalnezo.Mapforce.IMFNode var3_current = null;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname = null;
+            private Altova.Types.QName var2_create_qname = null;
+            private Altova.Mapforce.IMFNode var3_current = null;
     
-            public seq1606_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+            public seq1606_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname; 
                 this.var2_create_qname = var2_create_qname; 
@@ -755,7 +755,7 @@ namespace XmlToDataSet
                 return new Enumerator(this);
             }
     
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator 
+            private class Enumerator : Altova.Mapforce.IMFEnumerator 
             {
                 private object current = null;
                 private int pos = 0;
@@ -810,7 +810,7 @@ namespace XmlToDataSet
                                 // sequence value 2 of 3
                                 state = 3;
                                 // yield Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"))
-                                current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+                                current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
                                 pos++;
                                 return true;
                             // The value is worked out afresh on each pass, so a changed source
@@ -819,7 +819,7 @@ namespace XmlToDataSet
                                 // sequence value 3 of 3
                                 state = 0;
                                 // yield Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("WDVFirstDay", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate80", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))))))
-                                current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("WDVFirstDay", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate80", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
+                                current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("WDVFirstDay", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate80", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
                                 pos++;
                                 return true;
                         }
@@ -851,7 +851,7 @@ namespace XmlToDataSet
                 return new Enumerator(this);
             }
     
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator 
+            private class Enumerator : Altova.Mapforce.IMFEnumerator 
             {
                 private object current = null;
                 private int pos = 0;
@@ -912,7 +912,7 @@ namespace XmlToDataSet
                             if(!var2_filter.MoveNext()) { state = 3; goto label1; } // foreach (var2_filter)
                             // This test must stay the same as the path read in seq1609_seq_. If it
                             // differs, rows could pass the filter with no value behind them.
-                            if(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate80", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))) 
+                            if(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate80", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter.Current))))))) 
                                 break;
                         }
                         // yield var2_filter.Current
@@ -921,7 +921,7 @@ namespace XmlToDataSet
                         return true;
                         label1: // resume iterator 'var2_filter'
                         state = 0;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                         var2_filter = null;
                     }
                     return false;
@@ -929,7 +929,7 @@ namespace XmlToDataSet
 
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                     var2_filter = null;
                 }
         
@@ -952,7 +952,7 @@ namespace XmlToDataSet
                 return new Enumerator(this);
             }
     
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator 
+            private class Enumerator : Altova.Mapforce.IMFEnumerator 
             {
                 private object current = null;
                 private int pos = 0;
@@ -1005,7 +1005,7 @@ namespace XmlToDataSet
                         state = 2;
                         // Only ITR6 children of the first input node are considered, as in
                         // seq1605_filter.
-                        var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                        var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                         label0: // resume iterator 'var2_filter_elements_qname'
                         while (true)
                         {
@@ -1013,7 +1013,7 @@ namespace XmlToDataSet
                             if(!var2_filter_elements_qname.MoveNext()) { state = 3; goto label1; } // foreach (var2_filter_elements_qname)
                             // A return without ScheduleDPM is skipped here before any deeper step
                             // is tried.
-                            if(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) 
+                            if(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) 
                                 break;
                         }
                         // yield var2_filter_elements_qname.Current
@@ -1022,7 +1022,7 @@ namespace XmlToDataSet
                         return true;
                         label1: // resume iterator 'var2_filter_elements_qname'
                         state = 0;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                        Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                         var2_filter_elements_qname = null;
                     }
                     return false;
@@ -1030,7 +1030,7 @@ namespace XmlToDataSet
 
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                     var2_filter_elements_qname = null;
                 }
         
@@ -1045,11 +1045,11 @@ namespace XmlToDataSet
             /// The three values are kept as given. They are used when the sequence is enumerated,
             /// not when it is built.
             /// </summary>
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname = null;
-            private Dalnezo.Types.QName var2_create_qname = null;
-            private Dalnezo.Mapforce.IMFNode var3_current = null;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname = null;
+            private Altova.Types.QName var2_create_qname = null;
+            private Altova.Mapforce.IMFNode var3_current = null;
     
-            public seq1609_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+            public seq1609_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname; 
                 this.var2_create_qname = var2_create_qname; 

@@ -1,8 +1,8 @@
 using System;
-using Dalnezo;
-using Dalnezo.Types;
-using Dalnezo.Mapforce;
-using Functions = Dalnezo.Functions;
+using Altova;
+using Altova.Types;
+using Altova.Mapforce;
+using Functions = Altova.Functions;
 
 namespace XmlToDataSet
 {

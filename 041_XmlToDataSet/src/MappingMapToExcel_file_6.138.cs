@@ -1,6 +1,6 @@
 namespace XmlToDataSet
 {
-    public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
+    public partial class MappingMapToExcel_file_6 : Altova.TraceProvider
     {
         // Group Begin: filter
 
@@ -11,7 +11,7 @@ namespace XmlToDataSet
                 /// over ITR6 elements, 3 means the scan is exhausted, and 0 means finished for
                 /// good.
                 /// </summary>
-                private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+                private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
                 {
                         private object current;
                         private int pos = 0;
@@ -64,7 +64,7 @@ namespace XmlToDataSet
                                 state = 2;
                                 // Only the first node of the input sequence is searched for ITR6
                                 // children. Any later input nodes are ignored.
-                                var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
+                                var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
                                 l1:
                                 while (true) {
                                     // State is set to 2 before each step so that a return from
@@ -78,7 +78,7 @@ namespace XmlToDataSet
                                     // An ITR6 element is kept only if it has at least one
                                     // ScheduleDPM child. Returns without that schedule are skipped
                                     // and the loop continues.
-                                    if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)(var2_filter_elements_qname.Current)))) { break; }
+                                    if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)(var2_filter_elements_qname.Current)))) { break; }
                                     state = 2;
                                 }
 
@@ -91,7 +91,7 @@ namespace XmlToDataSet
                                 state = 0;
                                 // Once the scan is exhausted, the inner enumerator is released and
                                 // cleared, so a later Dispose call has nothing left to release.
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+                                Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
                                 return false;
                             }
 
@@ -101,7 +101,7 @@ namespace XmlToDataSet
                         }
 
                         public void Dispose() {
-                            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+                            Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
                         }
                     }
     }
@@ -117,10 +117,10 @@ namespace XmlToDataSet
                 /// row. The QName names an attribute created with the value "n". The node is the
                 /// ITR6 element the value is read from.
                 /// </summary>
-                private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-                private Dalnezo.Types.QName var2_create_qname;
-                private Dalnezo.Mapforce.IMFNode var3_current;
-                public seq1642_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+                private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+                private Altova.Types.QName var2_create_qname;
+                private Altova.Mapforce.IMFNode var3_current;
+                public seq1642_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
             this.var1_create_attribute_qname = var1_create_attribute_qname;
             this.var2_create_qname = var2_create_qname;
             this.var3_current = var3_current;
@@ -139,7 +139,7 @@ namespace XmlToDataSet
                 /// with the value "n", and the cell value text. The order decides the order of the
                 /// output nodes.
                 /// </summary>
-                private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+                private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
                     private object current;
                     private int pos = 0;
                     private int state = 1;
@@ -177,7 +177,7 @@ namespace XmlToDataSet
                         state = 3;
                         // The literal "n" is always the value of this attribute, whatever the
                         // input holds.
-                        current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+                        current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
                         pos++;
                         return true;
                     case 3:
@@ -187,7 +187,7 @@ namespace XmlToDataSet
                         // taking the first match at every level. The text is parsed as a decimal,
                         // made integral, passed through an unsigned long and back, and written out
                         // as a double.
-                        current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ExpdrOnTrforSaleAsset", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate80", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)(closure.var3_current))))))))))))))))))))))));
+                        current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ExpdrOnTrforSaleAsset", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate80", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)(closure.var3_current))))))))))))))))))))))));
                         pos++;
                         return true;
 
@@ -218,7 +218,7 @@ namespace XmlToDataSet
                 /// This outer filter wraps seq1644_filter, so each ITR6 element it sees already has
                 /// a ScheduleDPM child.
                 /// </summary>
-                private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+                private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
                 {
                         private object current;
                         private int pos = 0;
@@ -273,7 +273,7 @@ namespace XmlToDataSet
                                     // PlantMachinery that contains at least one Rate80. A Rate80
                                     // under a second ScheduleDPM or a second PlantMachinery is
                                     // never examined.
-                                    if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate80", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)(var2_filter.Current)))))))))) { break; }
+                                    if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate80", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)(var2_filter.Current)))))))))) { break; }
                                     state = 2;
                                 }
 
@@ -286,7 +286,7 @@ namespace XmlToDataSet
                                 state = 0;
                                 // Releasing the inner filter enumerator also ends the scan it owns
                                 // over the ITR6 elements.
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+                                Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
                                 return false;
                             }
 
@@ -294,7 +294,7 @@ namespace XmlToDataSet
                         }
 
                         public void Dispose() {
-                            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+                            Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
                         }
                     }
 
@@ -320,7 +320,7 @@ namespace XmlToDataSet
                 /// Same filter as seq1641_filter: from the first input node, it keeps the ITR6
                 /// children that have a ScheduleDPM child.
                 /// </summary>
-                private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+                private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
                 {
                         private object current;
                         private int pos = 0;
@@ -361,7 +361,7 @@ namespace XmlToDataSet
                                 }
                                 state = 2;
                                 // Only the first node of the input sequence is used.
-                                var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
+                                var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
                                 l1:
                                 while (true) {
                                     state = 2;
@@ -372,7 +372,7 @@ namespace XmlToDataSet
 
                                     // Keeps an ITR6 element only if it has at least one
                                     // ScheduleDPM child.
-                                    if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)(var2_filter_elements_qname.Current)))) { break; }
+                                    if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)(var2_filter_elements_qname.Current)))) { break; }
                                     state = 2;
                                 }
 
@@ -382,7 +382,7 @@ namespace XmlToDataSet
                                 l2:
                                 state = 0;
                                 // Releases the inner enumerator once it is exhausted.
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+                                Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
                                 return false;
                             }
 
@@ -390,7 +390,7 @@ namespace XmlToDataSet
                         }
 
                         public void Dispose() {
-                            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+                            Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
                         }
                     }
 
@@ -415,10 +415,10 @@ namespace XmlToDataSet
                 /// <summary>
                 /// Same row layout as seq1642_seq_, but this row carries the CapGainUs50 value.
                 /// </summary>
-                private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-                private Dalnezo.Types.QName var2_create_qname;
-                private Dalnezo.Mapforce.IMFNode var3_current;
-                public seq1645_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+                private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+                private Altova.Types.QName var2_create_qname;
+                private Altova.Mapforce.IMFNode var3_current;
+                public seq1645_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
             this.var1_create_attribute_qname = var1_create_attribute_qname;
             this.var2_create_qname = var2_create_qname;
             this.var3_current = var3_current;
@@ -428,7 +428,7 @@ namespace XmlToDataSet
                     return new MappingMapToExcel_file_6.seq1645_seq_.Enumerator(this);
                 }
                 
-                private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+                private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
                     private object current;
                     private int pos = 0;
                     private int state = 1;
@@ -464,14 +464,14 @@ namespace XmlToDataSet
                         return true;
                     case 2:
                         state = 3;
-                        current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+                        current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
                         pos++;
                         return true;
                     case 3:
                         state = 0;
                         // Reads ScheduleDPM/PlantMachinery/Rate80/DepreciationDetail/CapGainUs50,
                         // taking the first match at every level.
-                        current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.LongToDecimal(Dalnezo.CoreTypes.DecimalToLong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CapGainUs50", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate80", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)(closure.var3_current))))))))))))))))))))))));
+                        current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.LongToDecimal(Altova.CoreTypes.DecimalToLong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CapGainUs50", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate80", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)(closure.var3_current))))))))))))))))))))))));
                         pos++;
                         return true;
 
@@ -500,7 +500,7 @@ namespace XmlToDataSet
                 /// Same two-stage filter as seq1643_filter: ITR6 with ScheduleDPM, then a first
                 /// PlantMachinery that has a Rate80.
                 /// </summary>
-                private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+                private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
                 {
                         private object current;
                         private int pos = 0;
@@ -553,7 +553,7 @@ namespace XmlToDataSet
 
                                     // Only the first ScheduleDPM and its first PlantMachinery are
                                     // checked for a Rate80 child.
-                                    if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate80", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)(var2_filter.Current)))))))))) { break; }
+                                    if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate80", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)(var2_filter.Current)))))))))) { break; }
                                     state = 2;
                                 }
 
@@ -563,7 +563,7 @@ namespace XmlToDataSet
                                 l2:
                                 state = 0;
                                 // Releases the inner filter enumerator once it is exhausted.
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+                                Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
                                 return false;
                             }
 
@@ -571,7 +571,7 @@ namespace XmlToDataSet
                         }
 
                         public void Dispose() {
-                            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+                            Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
                         }
                     }
 
@@ -597,7 +597,7 @@ namespace XmlToDataSet
                 /// Same filter as seq1641_filter: ITR6 children of the first input node that
                 /// contain a ScheduleDPM.
                 /// </summary>
-                private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+                private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
                 {
                         private object current;
                         private int pos = 0;
@@ -638,7 +638,7 @@ namespace XmlToDataSet
                                 }
                                 state = 2;
                                 // Only the first node of the input sequence is used.
-                                var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
+                                var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
                                 l1:
                                 while (true) {
                                     state = 2;
@@ -649,7 +649,7 @@ namespace XmlToDataSet
 
                                     // Keeps an ITR6 element only if it has at least one
                                     // ScheduleDPM child.
-                                    if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)(var2_filter_elements_qname.Current)))) { break; }
+                                    if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)(var2_filter_elements_qname.Current)))) { break; }
                                     state = 2;
                                 }
 
@@ -659,7 +659,7 @@ namespace XmlToDataSet
                                 l2:
                                 state = 0;
                                 // Releases the inner enumerator once it is exhausted.
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+                                Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
                                 return false;
                             }
 
@@ -667,7 +667,7 @@ namespace XmlToDataSet
                         }
 
                         public void Dispose() {
-                            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+                            Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
                         }
                     }
 
@@ -692,10 +692,10 @@ namespace XmlToDataSet
                 /// <summary>
                 /// Same row layout as seq1642_seq_, but this row carries the WDVLastDay value.
                 /// </summary>
-                private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-                private Dalnezo.Types.QName var2_create_qname;
-                private Dalnezo.Mapforce.IMFNode var3_current;
-                public seq1648_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+                private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+                private Altova.Types.QName var2_create_qname;
+                private Altova.Mapforce.IMFNode var3_current;
+                public seq1648_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
             this.var1_create_attribute_qname = var1_create_attribute_qname;
             this.var2_create_qname = var2_create_qname;
             this.var3_current = var3_current;
@@ -705,7 +705,7 @@ namespace XmlToDataSet
                     return new MappingMapToExcel_file_6.seq1648_seq_.Enumerator(this);
                 }
                 
-                private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+                private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
                     private object current;
                     private int pos = 0;
                     private int state = 1;
@@ -741,14 +741,14 @@ namespace XmlToDataSet
                         return true;
                     case 2:
                         state = 3;
-                        current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+                        current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
                         pos++;
                         return true;
                     case 3:
                         state = 0;
                         // Reads ScheduleDPM/PlantMachinery/Rate80/DepreciationDetail/WDVLastDay,
                         // taking the first match at every level.
-                        current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("WDVLastDay", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate80", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)(closure.var3_current))))))))))))))))))))))));
+                        current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("WDVLastDay", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate80", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)(closure.var3_current))))))))))))))))))))))));
                         pos++;
                         return true;
 
@@ -778,28 +778,28 @@ namespace XmlToDataSet
                 /// attribute, a prebuilt element, a QName for the wrapping element, the input
                 /// sequence, and the QNames and attributes that are handed to seq1650_join.
                 /// </summary>
-                private Dalnezo.Types.QName var1_create_qname;
-                private Dalnezo.Mapforce.IMFNode var2_create_element_qname;
-                private Dalnezo.Types.QName var3_create_qname;
+                private Altova.Types.QName var1_create_qname;
+                private Altova.Mapforce.IMFNode var2_create_element_qname;
+                private Altova.Types.QName var3_create_qname;
                 private System.Collections.IEnumerable var4_filter_elements_qname;
-                private Dalnezo.Types.QName var5_create_qname;
-                private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-                private Dalnezo.Types.QName var7_create_qname;
-                private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-                private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-                private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-                private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-                private Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-                private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-                private Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-                private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-                private Dalnezo.Mapforce.IMFNode var16_create_attribute_qname;
-                private Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
-                private Dalnezo.Mapforce.IMFNode var18_create_attribute_qname;
-                private Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
-                private Dalnezo.Mapforce.IMFNode var20_create_attribute_qname;
-                private Dalnezo.Mapforce.IMFNode var21_create_attribute_qname;
-                public seq1649_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_element_qname, Dalnezo.Types.QName var3_create_qname, System.Collections.IEnumerable var4_filter_elements_qname, Dalnezo.Types.QName var5_create_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Types.QName var7_create_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, Dalnezo.Mapforce.IMFNode var16_create_attribute_qname, Dalnezo.Mapforce.IMFNode var17_create_attribute_qname, Dalnezo.Mapforce.IMFNode var18_create_attribute_qname, Dalnezo.Mapforce.IMFNode var19_create_attribute_qname, Dalnezo.Mapforce.IMFNode var20_create_attribute_qname, Dalnezo.Mapforce.IMFNode var21_create_attribute_qname) {
+                private Altova.Types.QName var5_create_qname;
+                private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+                private Altova.Types.QName var7_create_qname;
+                private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+                private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+                private Altova.Mapforce.IMFNode var10_create_attribute_qname;
+                private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+                private Altova.Mapforce.IMFNode var12_create_attribute_qname;
+                private Altova.Mapforce.IMFNode var13_create_attribute_qname;
+                private Altova.Mapforce.IMFNode var14_create_attribute_qname;
+                private Altova.Mapforce.IMFNode var15_create_attribute_qname;
+                private Altova.Mapforce.IMFNode var16_create_attribute_qname;
+                private Altova.Mapforce.IMFNode var17_create_attribute_qname;
+                private Altova.Mapforce.IMFNode var18_create_attribute_qname;
+                private Altova.Mapforce.IMFNode var19_create_attribute_qname;
+                private Altova.Mapforce.IMFNode var20_create_attribute_qname;
+                private Altova.Mapforce.IMFNode var21_create_attribute_qname;
+                public seq1649_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_element_qname, Altova.Types.QName var3_create_qname, System.Collections.IEnumerable var4_filter_elements_qname, Altova.Types.QName var5_create_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Types.QName var7_create_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var12_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var14_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname, Altova.Mapforce.IMFNode var16_create_attribute_qname, Altova.Mapforce.IMFNode var17_create_attribute_qname, Altova.Mapforce.IMFNode var18_create_attribute_qname, Altova.Mapforce.IMFNode var19_create_attribute_qname, Altova.Mapforce.IMFNode var20_create_attribute_qname, Altova.Mapforce.IMFNode var21_create_attribute_qname) {
             this.var1_create_qname = var1_create_qname;
             this.var2_create_element_qname = var2_create_element_qname;
             this.var3_create_qname = var3_create_qname;
@@ -831,7 +831,7 @@ namespace XmlToDataSet
                     return new MappingMapToExcel_file_6.seq1649_seq_.Enumerator(this);
                 }
                 
-                private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+                private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
                     private object current;
                     private int pos = 0;
                     private int state = 1;
@@ -864,7 +864,7 @@ namespace XmlToDataSet
                                 case 1:
                         state = 2;
                         // The literal "DPM100" is always the value of this attribute.
-                        current = Dalnezo.Functions.Core.CreateAttribute(closure.var1_create_qname, Dalnezo.Functions.Core.Box("DPM100"));
+                        current = Altova.Functions.Core.CreateAttribute(closure.var1_create_qname, Altova.Functions.Core.Box("DPM100"));
                         pos++;
                         return true;
                     case 2:
@@ -878,7 +878,7 @@ namespace XmlToDataSet
                         // The wrapping element's content is the seq1650_join sequence built from
                         // the captured input and cell attributes. The join is only constructed
                         // here; it is enumerated when the element's content is read.
-                        current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq1650_join(closure.var4_filter_elements_qname, closure.var5_create_qname, closure.var6_create_attribute_qname, closure.var7_create_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname, closure.var19_create_attribute_qname, closure.var20_create_attribute_qname, closure.var21_create_attribute_qname));
+                        current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq1650_join(closure.var4_filter_elements_qname, closure.var5_create_qname, closure.var6_create_attribute_qname, closure.var7_create_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname, closure.var19_create_attribute_qname, closure.var20_create_attribute_qname, closure.var21_create_attribute_qname));
                         pos++;
                         return true;
 
@@ -910,39 +910,39 @@ namespace XmlToDataSet
                 private System.Collections.IEnumerable var1_filter_elements_qname;
                 
                 
-                private Dalnezo.Types.QName var3_create_qname;
-                private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
+                private Altova.Types.QName var3_create_qname;
+                private Altova.Mapforce.IMFNode var4_create_attribute_qname;
                 
-                private Dalnezo.Types.QName var5_create_qname;
+                private Altova.Types.QName var5_create_qname;
                 
                 
-                private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
+                private Altova.Mapforce.IMFNode var7_create_attribute_qname;
                 
-                private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
+                private Altova.Mapforce.IMFNode var9_create_attribute_qname;
                 
-                private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
+                private Altova.Mapforce.IMFNode var11_create_attribute_qname;
                 
-                private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
+                private Altova.Mapforce.IMFNode var13_create_attribute_qname;
                 
-                private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
+                private Altova.Mapforce.IMFNode var15_create_attribute_qname;
                 
-                private Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
+                private Altova.Mapforce.IMFNode var17_create_attribute_qname;
                 
-                private Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
+                private Altova.Mapforce.IMFNode var19_create_attribute_qname;
                 
-                private Dalnezo.Mapforce.IMFNode var21_create_attribute_qname;
+                private Altova.Mapforce.IMFNode var21_create_attribute_qname;
                 
-                private Dalnezo.Mapforce.IMFNode var23_create_attribute_qname;
+                private Altova.Mapforce.IMFNode var23_create_attribute_qname;
                 
-                private Dalnezo.Mapforce.IMFNode var25_create_attribute_qname;
+                private Altova.Mapforce.IMFNode var25_create_attribute_qname;
                 
-                private Dalnezo.Mapforce.IMFNode var27_create_attribute_qname;
+                private Altova.Mapforce.IMFNode var27_create_attribute_qname;
                 
-                private Dalnezo.Mapforce.IMFNode var29_create_attribute_qname;
+                private Altova.Mapforce.IMFNode var29_create_attribute_qname;
                 
-                private Dalnezo.Mapforce.IMFNode var31_create_attribute_qname;
+                private Altova.Mapforce.IMFNode var31_create_attribute_qname;
                 
-                private Dalnezo.Mapforce.IMFNode var33_create_attribute_qname;
+                private Altova.Mapforce.IMFNode var33_create_attribute_qname;
             
             
             }

@@ -1,10 +1,10 @@
 using System.Xml.XPath;
 using System.Collections;
-using Dalnezo.Types;
-using Dalnezo.Mapforce;
+using Altova.Types;
+using Altova.Mapforce;
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_6 : Altova.TraceProvider
 	{
 		  
 		  private partial class seq1650_join : System.Collections.IEnumerable
@@ -17,7 +17,7 @@ namespace XmlToDataSet
 		    /// var5_create_qname names the marker attribute. All fifteen bands read the same
 		    /// source, var1_filter_elements_qname.
 		    /// </summary>
-		    public seq1650_join(System.Collections.IEnumerable var1_filter_elements_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Types.QName var5_create_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, Dalnezo.Mapforce.IMFNode var17_create_attribute_qname, Dalnezo.Mapforce.IMFNode var19_create_attribute_qname, Dalnezo.Mapforce.IMFNode var21_create_attribute_qname, Dalnezo.Mapforce.IMFNode var23_create_attribute_qname, Dalnezo.Mapforce.IMFNode var25_create_attribute_qname, Dalnezo.Mapforce.IMFNode var27_create_attribute_qname, Dalnezo.Mapforce.IMFNode var29_create_attribute_qname, Dalnezo.Mapforce.IMFNode var31_create_attribute_qname, Dalnezo.Mapforce.IMFNode var33_create_attribute_qname)
+		    public seq1650_join(System.Collections.IEnumerable var1_filter_elements_qname, Altova.Types.QName var3_create_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Types.QName var5_create_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname, Altova.Mapforce.IMFNode var17_create_attribute_qname, Altova.Mapforce.IMFNode var19_create_attribute_qname, Altova.Mapforce.IMFNode var21_create_attribute_qname, Altova.Mapforce.IMFNode var23_create_attribute_qname, Altova.Mapforce.IMFNode var25_create_attribute_qname, Altova.Mapforce.IMFNode var27_create_attribute_qname, Altova.Mapforce.IMFNode var29_create_attribute_qname, Altova.Mapforce.IMFNode var31_create_attribute_qname, Altova.Mapforce.IMFNode var33_create_attribute_qname)
 		    {
 		      
 		      this.var1_filter_elements_qname = var1_filter_elements_qname;
@@ -43,7 +43,7 @@ namespace XmlToDataSet
 		    {
 		      return new Enumerator(this);
 		    }
-		    private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		    private class Enumerator : Altova.Mapforce.IMFEnumerator
 		    {
 		      private object current;
 		      
@@ -164,7 +164,7 @@ namespace XmlToDataSet
 		          // If the source is empty the band's filter is never opened, and the band jumps
 		          // straight to the next one. Output is the same as for a band with no matches,
 		          // but no enumerator is created.
-		          if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+		          if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 		          {
 		            state = 6;
 		            goto label2;
@@ -180,7 +180,7 @@ namespace XmlToDataSet
 		          {
 		            // Each surviving ITR6 node becomes one row. Rows for a band are produced one
 		            // per call, in source order, before the next band starts.
-		            current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable) new seq1653_seq_(closure.var4_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var2_filter.Current));
+		            current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable) new seq1653_seq_(closure.var4_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var2_filter.Current));
 		            // pos counts the rows yielded so far and is exposed through Position. It
 		            // starts at 1 for the first row.
 		            pos++;
@@ -191,11 +191,11 @@ namespace XmlToDataSet
 		          // The finished band's filter is disposed and set to null before the next one
 		          // opens. This keeps only one filter enumerator live at a time, and a later
 		          // Dispose call does nothing with it.
-		          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+		          Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 		          var2_filter = null;
 		          label2:
 		          state = 8;
-		          if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+		          if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 		          {
 		            state = 11;
 		            goto label5;
@@ -209,17 +209,17 @@ namespace XmlToDataSet
 		          }
 		          else
 		          {
-		            current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable) new seq1656_seq_(closure.var7_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var6_filter.Current));
+		            current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable) new seq1656_seq_(closure.var7_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var6_filter.Current));
 		            pos++;
 		            return true;
 		          }
 		          label4:
 		          state = 11;
-		          Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter);
+		          Altova.Mapforce.MFEnumerator.Dispose(var6_filter);
 		          var6_filter = null;
 		          label5:
 		          state = 13;
-		          if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+		          if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 		          {
 		            state = 16;
 		            goto label8;
@@ -233,17 +233,17 @@ namespace XmlToDataSet
 		          }
 		          else
 		          {
-		            current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable) new seq1659_seq_(closure.var9_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var8_filter.Current));
+		            current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable) new seq1659_seq_(closure.var9_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var8_filter.Current));
 		            pos++;
 		            return true;
 		          }
 		          label7:
 		          state = 16;
-		          Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter);
+		          Altova.Mapforce.MFEnumerator.Dispose(var8_filter);
 		          var8_filter = null;
 		          label8:
 		          state = 18;
-		          if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+		          if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 		          {
 		            state = 21;
 		            goto label11;
@@ -257,17 +257,17 @@ namespace XmlToDataSet
 		          }
 		          else
 		          {
-		            current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable) new seq1662_seq_(closure.var11_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var10_filter.Current));
+		            current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable) new seq1662_seq_(closure.var11_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var10_filter.Current));
 		            pos++;
 		            return true;
 		          }
 		          label10:
 		          state = 21;
-		          Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter);
+		          Altova.Mapforce.MFEnumerator.Dispose(var10_filter);
 		          var10_filter = null;
 		          label11:
 		          state = 23;
-		          if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+		          if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 		          {
 		            state = 26;
 		            goto label14;
@@ -281,17 +281,17 @@ namespace XmlToDataSet
 		          }
 		          else
 		          {
-		            current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable) new seq1665_seq_(closure.var13_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var12_filter.Current));
+		            current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable) new seq1665_seq_(closure.var13_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var12_filter.Current));
 		            pos++;
 		            return true;
 		          }
 		          label13:
 		          state = 26;
-		          Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter);
+		          Altova.Mapforce.MFEnumerator.Dispose(var12_filter);
 		          var12_filter = null;
 		          label14:
 		          state = 28;
-		          if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+		          if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 		          {
 		            state = 31;
 		            goto label17;
@@ -305,17 +305,17 @@ namespace XmlToDataSet
 		          }
 		          else
 		          {
-		            current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable) new seq1668_seq_(closure.var15_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var14_filter.Current));
+		            current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable) new seq1668_seq_(closure.var15_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var14_filter.Current));
 		            pos++;
 		            return true;
 		          }
 		          label16:
 		          state = 31;
-		          Dalnezo.Mapforce.MFEnumerator.Dispose(var14_filter);
+		          Altova.Mapforce.MFEnumerator.Dispose(var14_filter);
 		          var14_filter = null;
 		          label17:
 		          state = 33;
-		          if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+		          if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 		          {
 		            state = 36;
 		            goto label20;
@@ -329,17 +329,17 @@ namespace XmlToDataSet
 		          }
 		          else
 		          {
-		            current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable) new seq1671_seq_(closure.var17_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var16_filter.Current));
+		            current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable) new seq1671_seq_(closure.var17_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var16_filter.Current));
 		            pos++;
 		            return true;
 		          }
 		          label19:
 		          state = 36;
-		          Dalnezo.Mapforce.MFEnumerator.Dispose(var16_filter);
+		          Altova.Mapforce.MFEnumerator.Dispose(var16_filter);
 		          var16_filter = null;
 		          label20:
 		          state = 38;
-		          if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+		          if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 		          {
 		            state = 41;
 		            goto label23;
@@ -353,17 +353,17 @@ namespace XmlToDataSet
 		          }
 		          else
 		          {
-		            current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable) new seq1674_seq_(closure.var19_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var18_filter.Current));
+		            current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable) new seq1674_seq_(closure.var19_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var18_filter.Current));
 		            pos++;
 		            return true;
 		          }
 		          label22:
 		          state = 41;
-		          Dalnezo.Mapforce.MFEnumerator.Dispose(var18_filter);
+		          Altova.Mapforce.MFEnumerator.Dispose(var18_filter);
 		          var18_filter = null;
 		          label23:
 		          state = 43;
-		          if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+		          if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 		          {
 		            state = 46;
 		            goto label26;
@@ -377,17 +377,17 @@ namespace XmlToDataSet
 		          }
 		          else
 		          {
-		            current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable) new seq1677_seq_(closure.var21_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var20_filter.Current));
+		            current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable) new seq1677_seq_(closure.var21_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var20_filter.Current));
 		            pos++;
 		            return true;
 		          }
 		          label25:
 		          state = 46;
-		          Dalnezo.Mapforce.MFEnumerator.Dispose(var20_filter);
+		          Altova.Mapforce.MFEnumerator.Dispose(var20_filter);
 		          var20_filter = null;
 		          label26:
 		          state = 48;
-		          if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+		          if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 		          {
 		            state = 51;
 		            goto label29;
@@ -401,17 +401,17 @@ namespace XmlToDataSet
 		          }
 		          else
 		          {
-		            current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable) new seq1680_seq_(closure.var23_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var22_filter.Current));
+		            current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable) new seq1680_seq_(closure.var23_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var22_filter.Current));
 		            pos++;
 		            return true;
 		          }
 		          label28:
 		          state = 51;
-		          Dalnezo.Mapforce.MFEnumerator.Dispose(var22_filter);
+		          Altova.Mapforce.MFEnumerator.Dispose(var22_filter);
 		          var22_filter = null;
 		          label29:
 		          state = 53;
-		          if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+		          if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 		          {
 		            state = 56;
 		            goto label32;
@@ -425,17 +425,17 @@ namespace XmlToDataSet
 		          }
 		          else
 		          {
-		            current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable) new seq1683_seq_(closure.var25_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var24_filter.Current));
+		            current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable) new seq1683_seq_(closure.var25_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var24_filter.Current));
 		            pos++;
 		            return true;
 		          }
 		          label31:
 		          state = 56;
-		          Dalnezo.Mapforce.MFEnumerator.Dispose(var24_filter);
+		          Altova.Mapforce.MFEnumerator.Dispose(var24_filter);
 		          var24_filter = null;
 		          label32:
 		          state = 58;
-		          if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+		          if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 		          {
 		            state = 61;
 		            goto label35;
@@ -449,17 +449,17 @@ namespace XmlToDataSet
 		          }
 		          else
 		          {
-		            current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable) new seq1686_seq_(closure.var27_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var26_filter.Current));
+		            current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable) new seq1686_seq_(closure.var27_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var26_filter.Current));
 		            pos++;
 		            return true;
 		          }
 		          label34:
 		          state = 61;
-		          Dalnezo.Mapforce.MFEnumerator.Dispose(var26_filter);
+		          Altova.Mapforce.MFEnumerator.Dispose(var26_filter);
 		          var26_filter = null;
 		          label35:
 		          state = 63;
-		          if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+		          if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 		          {
 		            state = 66;
 		            goto label38;
@@ -473,17 +473,17 @@ namespace XmlToDataSet
 		          }
 		          else
 		          {
-		            current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable) new seq1689_seq_(closure.var29_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var28_filter.Current));
+		            current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable) new seq1689_seq_(closure.var29_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var28_filter.Current));
 		            pos++;
 		            return true;
 		          }
 		          label37:
 		          state = 66;
-		          Dalnezo.Mapforce.MFEnumerator.Dispose(var28_filter);
+		          Altova.Mapforce.MFEnumerator.Dispose(var28_filter);
 		          var28_filter = null;
 		          label38:
 		          state = 68;
-		          if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+		          if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 		          {
 		            state = 71;
 		            goto label41;
@@ -497,19 +497,19 @@ namespace XmlToDataSet
 		          }
 		          else
 		          {
-		            current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable) new seq1692_seq_(closure.var31_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var30_filter.Current));
+		            current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable) new seq1692_seq_(closure.var31_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var30_filter.Current));
 		            pos++;
 		            return true;
 		          }
 		          label40:
 		          state = 71;
-		          Dalnezo.Mapforce.MFEnumerator.Dispose(var30_filter);
+		          Altova.Mapforce.MFEnumerator.Dispose(var30_filter);
 		          var30_filter = null;
 		          label41:
 		          state = 73;
 		          // For the last band, an empty source ends the whole sequence here instead of
 		          // jumping ahead. State 0 makes every later MoveNext return false.
-		          if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+		          if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 		          {
 		            state = 0;
 		            return false;
@@ -523,7 +523,7 @@ namespace XmlToDataSet
 		          }
 		          else
 		          {
-		            current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable) new seq1695_seq_(closure.var33_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var32_filter.Current));
+		            current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable) new seq1695_seq_(closure.var33_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var32_filter.Current));
 		            pos++;
 		            return true;
 		          }
@@ -531,7 +531,7 @@ namespace XmlToDataSet
 		          // disposing fails.
 		          label43:
 		          state = 0;
-		          Dalnezo.Mapforce.MFEnumerator.Dispose(var32_filter);
+		          Altova.Mapforce.MFEnumerator.Dispose(var32_filter);
 		          var32_filter = null;
 		          return false;
 		        }
@@ -544,35 +544,35 @@ namespace XmlToDataSet
 		      /// </summary>
 		      public void Dispose()
 		      {
-		        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+		        Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 		        var2_filter = null;
-		        Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter);
+		        Altova.Mapforce.MFEnumerator.Dispose(var6_filter);
 		        var6_filter = null;
-		        Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter);
+		        Altova.Mapforce.MFEnumerator.Dispose(var8_filter);
 		        var8_filter = null;
-		        Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter);
+		        Altova.Mapforce.MFEnumerator.Dispose(var10_filter);
 		        var10_filter = null;
-		        Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter);
+		        Altova.Mapforce.MFEnumerator.Dispose(var12_filter);
 		        var12_filter = null;
-		        Dalnezo.Mapforce.MFEnumerator.Dispose(var14_filter);
+		        Altova.Mapforce.MFEnumerator.Dispose(var14_filter);
 		        var14_filter = null;
-		        Dalnezo.Mapforce.MFEnumerator.Dispose(var16_filter);
+		        Altova.Mapforce.MFEnumerator.Dispose(var16_filter);
 		        var16_filter = null;
-		        Dalnezo.Mapforce.MFEnumerator.Dispose(var18_filter);
+		        Altova.Mapforce.MFEnumerator.Dispose(var18_filter);
 		        var18_filter = null;
-		        Dalnezo.Mapforce.MFEnumerator.Dispose(var20_filter);
+		        Altova.Mapforce.MFEnumerator.Dispose(var20_filter);
 		        var20_filter = null;
-		        Dalnezo.Mapforce.MFEnumerator.Dispose(var22_filter);
+		        Altova.Mapforce.MFEnumerator.Dispose(var22_filter);
 		        var22_filter = null;
-		        Dalnezo.Mapforce.MFEnumerator.Dispose(var24_filter);
+		        Altova.Mapforce.MFEnumerator.Dispose(var24_filter);
 		        var24_filter = null;
-		        Dalnezo.Mapforce.MFEnumerator.Dispose(var26_filter);
+		        Altova.Mapforce.MFEnumerator.Dispose(var26_filter);
 		        var26_filter = null;
-		        Dalnezo.Mapforce.MFEnumerator.Dispose(var28_filter);
+		        Altova.Mapforce.MFEnumerator.Dispose(var28_filter);
 		        var28_filter = null;
-		        Dalnezo.Mapforce.MFEnumerator.Dispose(var30_filter);
+		        Altova.Mapforce.MFEnumerator.Dispose(var30_filter);
 		        var30_filter = null;
-		        Dalnezo.Mapforce.MFEnumerator.Dispose(var32_filter);
+		        Altova.Mapforce.MFEnumerator.Dispose(var32_filter);
 		        var32_filter = null;
 		      }
 		      
@@ -598,7 +598,7 @@ namespace XmlToDataSet
 		    {
 		      return new Enumerator(this);
 		    }
-		    private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		    private class Enumerator : Altova.Mapforce.IMFEnumerator
 		    {
 		      private object current;
 		      
@@ -658,7 +658,7 @@ namespace XmlToDataSet
 		            // Keeps only those ITR6 elements whose first ScheduleDPM contains a first
 		            // PlantMachinery that has a Rate100 child. Without this check, seq1653_seq_
 		            // would read a value that does not exist for that return.
-		            if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate100", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) var2_filter.Current)))))))
+		            if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate100", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) var2_filter.Current)))))))
 		              break;
 		            state = 2;
 		          }
@@ -667,7 +667,7 @@ namespace XmlToDataSet
 		          return true;
 		          label1:
 		          state = 0;
-		          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+		          Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 		          var2_filter = null;
 		          return false;
 		        }
@@ -675,7 +675,7 @@ namespace XmlToDataSet
 		      }
 		      public void Dispose()
 		      {
-		        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+		        Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 		        var2_filter = null;
 		      }
 		      
@@ -701,7 +701,7 @@ namespace XmlToDataSet
 		    {
 		      return new Enumerator(this);
 		    }
-		    private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		    private class Enumerator : Altova.Mapforce.IMFEnumerator
 		    {
 		      private object current;
 		      
@@ -751,7 +751,7 @@ namespace XmlToDataSet
 		          // First() means any nodes after the first in var1_filter_elements_qname are
 		          // ignored. An empty input yields no ITR6 elements, and the stage ends on its
 		          // first MoveNext.
-		          var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+		          var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 		          label0:
 		          while (true)
 		          {
@@ -763,7 +763,7 @@ namespace XmlToDataSet
 		            }
 		            // An ITR6 element with no ScheduleDPM child is skipped here, so later stages
 		            // can assume that ScheduleDPM exists.
-		            if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current)))
+		            if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current)))
 		              break;
 		            state = 2;
 		          }
@@ -772,7 +772,7 @@ namespace XmlToDataSet
 		          return true;
 		          label1:
 		          state = 0;
-		          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+		          Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 		          var2_filter_elements_qname = null;
 		          return false;
 		        }
@@ -780,7 +780,7 @@ namespace XmlToDataSet
 		      }
 		      public void Dispose()
 		      {
-		        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+		        Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 		        var2_filter_elements_qname = null;
 		      }
 		      
@@ -796,11 +796,11 @@ namespace XmlToDataSet
 		  private class seq1653_seq_ : System.Collections.IEnumerable
 		  {
 		    
-		    private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		    private Dalnezo.Types.QName var2_create_qname;
-		    private Dalnezo.Mapforce.IMFNode var3_current;
+		    private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		    private Altova.Types.QName var2_create_qname;
+		    private Altova.Mapforce.IMFNode var3_current;
 		    
-		    public seq1653_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+		    public seq1653_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 		    {
 		      
 		      this.var1_create_attribute_qname = var1_create_attribute_qname;
@@ -811,7 +811,7 @@ namespace XmlToDataSet
 		    {
 		      return new Enumerator(this);
 		    }
-		    private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		    private class Enumerator : Altova.Mapforce.IMFEnumerator
 		    {
 		      private object current;
 		      
@@ -862,14 +862,14 @@ namespace XmlToDataSet
 		          // description, this marks the row as numeric for the spreadsheet. It must come
 		          // before the value text so that the attribute belongs to the created element and
 		          // is not taken as content.
-		          case 2: state = 3; current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n")); pos++; return true;
+		          case 2: state = 3; current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n")); pos++; return true;
 		          // Converts the WDVFirstDay text to a whole number. The text is parsed as a
 		          // decimal, cut to an integer, passed through an unsigned long and back, then
 		          // sent through double and out as a string. For example "125000.75" becomes
 		          // 125000 and is written as "125000". A value that does not parse, or is negative
 		          // so that it cannot become an unsigned long, makes this call fail, and the
 		          // failure surfaces from the caller's MoveNext.
-		          case 3: state = 0; current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString ((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("WDVFirstDay", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate100", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))))))))))))))))); pos++; return true;
+		          case 3: state = 0; current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString ((Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("WDVFirstDay", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate100", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PlantMachinery", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDPM", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))))))))))))))))); pos++; return true;
 		          }
 		        }
 		        return false;
@@ -896,7 +896,7 @@ namespace XmlToDataSet
 		    {
 		      return new Enumerator(this);
 		    }
-		    private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		    private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 		    {
 		      private object current;
 		      

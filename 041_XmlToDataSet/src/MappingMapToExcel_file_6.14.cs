@@ -3,9 +3,9 @@ using System.IO;
 using System.Xml;
 using System.Data;
 using System.Collections;
-using Dalnezo.Xml;
-using Dalnezo.Types;
-using Dalnezo.Mapforce;
+using Altova.Xml;
+using Altova.Types;
+using Altova.Mapforce;
 
 namespace XmlToDataSet
 {
@@ -15,7 +15,7 @@ namespace XmlToDataSet
 	///   MappingMapToExcel_file_6 mapping = new MappingMapToExcel_file_6();
 	///   DataSet output = mapping.Run(inputStream);
 	/// </summary>
-	public partial class MappingMapToExcel_file_6: Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_6: Altova.TraceProvider
 	{
 		/// <summary>
 		/// Returns or sets whether the mapping should close the sources/outputs after Run

@@ -1,18 +1,18 @@
 using System;
 using System.Collections;
 using System.Xml.Schema;
-using Dalnezo;
-using Dalnezo.Mapforce;
+using Altova;
+using Altova.Mapforce;
 
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_6 : Altova.TraceProvider
 	{
 		// seq1743_filter
 		private partial class seq1743_filter : IEnumerable
 		{
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				/// <summary>
 				/// Lazy filter over the items from seq1744_filter that keeps only those whose first
@@ -50,17 +50,17 @@ namespace XmlToDataSet
 								// moves to the next item.
 								if
 								(
-									!Dalnezo.Functions.Core.Exists
+									!Altova.Functions.Core.Exists
 									(
-										Dalnezo.Functions.Core.FilterElements
+										Altova.Functions.Core.FilterElements
 										(
-											Dalnezo.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-											(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First
+											Altova.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+											(Altova.Mapforce.IMFNode)Altova.Functions.Core.First
 											(
-												Dalnezo.Functions.Core.FilterElements
+												Altova.Functions.Core.FilterElements
 												(
-													Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-													(Dalnezo.Mapforce.IMFNode) var2_filter.Current
+													Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+													(Altova.Mapforce.IMFNode) var2_filter.Current
 												)
 											)
 										)
@@ -78,7 +78,7 @@ namespace XmlToDataSet
 								// State 0 ends the loop for good. Any further MoveNext returns
 								// false without touching the source.
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 								var2_filter = null;
 								return false;
 						}
@@ -93,7 +93,7 @@ namespace XmlToDataSet
 				/// </summary>
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 				
@@ -122,7 +122,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private Int32 pos;
@@ -171,10 +171,10 @@ namespace XmlToDataSet
 								// The namespaces differ: ITR6 is looked up in the ITR6 namespace,
 								// but the schedule elements below it are in the Corpmaster
 								// namespace. A lookup that mixes them up matches nothing.
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements
 								(
-									Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"),
-									(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First
+									Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"),
+									(Altova.Mapforce.IMFNode)Altova.Functions.Core.First
 									(
 										closure.var1_filter_elements_qname
 									)
@@ -192,12 +192,12 @@ namespace XmlToDataSet
 								// yield for it.
 								if
 								(
-									!Dalnezo.Functions.Core.Exists
+									!Altova.Functions.Core.Exists
 									(
-										Dalnezo.Functions.Core.FilterElements
+										Altova.Functions.Core.FilterElements
 										(
-											Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-											(Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current
+											Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+											(Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current
 										)
 									)
 								) goto case 2;
@@ -213,7 +213,7 @@ namespace XmlToDataSet
 								// Cleanup runs once, on the call that finds the source empty, and
 								// then the enumerator stays finished.
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 								var2_filter_elements_qname = null;
 								return false;
 						}
@@ -223,7 +223,7 @@ namespace XmlToDataSet
 				
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 				
@@ -236,15 +236,15 @@ namespace XmlToDataSet
 			/// <summary>
 			/// Passed through unchanged as the first item. It is never inspected here.
 			/// </summary>
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
 			/// <summary>
 			/// The ITR6 element that the value is read from, normally one yielded by the filter
 			/// chain above.
 			/// </summary>
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var3_current;
 			
-			public seq1745_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq1745_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 						this.var1_create_attribute_qname = var1_create_attribute_qname;
 						this.var2_create_qname = var2_create_qname;
@@ -256,7 +256,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private Int32 pos;
@@ -302,10 +302,10 @@ namespace XmlToDataSet
 								state = 3;
 								// The attribute value is always the literal "n", whatever the
 								// input holds.
-								current = Dalnezo.Functions.Core.CreateAttribute
+								current = Altova.Functions.Core.CreateAttribute
 								(
 									closure.var2_create_qname,
-									Dalnezo.Functions.Core.Box("n")
+									Altova.Functions.Core.Box("n")
 								);
 								pos++;
 								return true;
@@ -324,45 +324,45 @@ namespace XmlToDataSet
 								// If an element on the path is missing, or the text is not a
 								// number, this item depends on what the library conversions do
 								// with that input; nothing here catches it.
-								current = Dalnezo.CoreTypes.DoubleToString
+								current = Altova.CoreTypes.DoubleToString
 								(
-									Dalnezo.CoreTypes.DecimalToDouble
+									Altova.CoreTypes.DecimalToDouble
 									(
-										Dalnezo.CoreTypes.ULongToDecimal
+										Altova.CoreTypes.ULongToDecimal
 										(
-											Dalnezo.CoreTypes.DecimalToULong
+											Altova.CoreTypes.DecimalToULong
 											(
-												Dalnezo.CoreTypes.DecimalToInteger
+												Altova.CoreTypes.DecimalToInteger
 												(
-													Dalnezo.CoreTypes.ParseDecimal
+													Altova.CoreTypes.ParseDecimal
 													(
-														Dalnezo.CoreTypes.NodeToString
+														Altova.CoreTypes.NodeToString
 														(
-															(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First
+															(Altova.Mapforce.IMFNode) Altova.Functions.Core.First
 															(
-																Dalnezo.Functions.Core.FilterElements
+																Altova.Functions.Core.FilterElements
 																(
-																	Dalnezo.Functions.Core.CreateQName("TotalDepreciation", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-																	(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First
+																	Altova.Functions.Core.CreateQName("TotalDepreciation", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+																	(Altova.Mapforce.IMFNode) Altova.Functions.Core.First
 																	(
-																		Dalnezo.Functions.Core.FilterElements
+																		Altova.Functions.Core.FilterElements
 																		(
-																			Dalnezo.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-																			(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First
+																			Altova.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+																			(Altova.Mapforce.IMFNode) Altova.Functions.Core.First
 																			(
-																				Dalnezo.Functions.Core.FilterElements
+																				Altova.Functions.Core.FilterElements
 																				(
-																					Dalnezo.Functions.Core.CreateQName("Rate5", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-																					(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First
+																					Altova.Functions.Core.CreateQName("Rate5", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+																					(Altova.Mapforce.IMFNode) Altova.Functions.Core.First
 																					(
-																						Dalnezo.Functions.Core.FilterElements
+																						Altova.Functions.Core.FilterElements
 																						(
-																							Dalnezo.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-																							(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First
+																							Altova.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+																							(Altova.Mapforce.IMFNode) Altova.Functions.Core.First
 																							(
-																								Dalnezo.Functions.Core.FilterElements
+																								Altova.Functions.Core.FilterElements
 																								(
-																									Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+																									Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"),
 																									 closure.var3_current
 																								)
 																							)
@@ -415,7 +415,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private Int32 pos;
@@ -464,22 +464,22 @@ namespace XmlToDataSet
 								// Rate5 under a later Building is not seen.
 								if
 								(
-									!Dalnezo.Functions.Core.Exists
+									!Altova.Functions.Core.Exists
 									(
-										Dalnezo.Functions.Core.FilterElements
+										Altova.Functions.Core.FilterElements
 										(
-											Dalnezo.Functions.Core.CreateQName("Rate5", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-											(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First
+											Altova.Functions.Core.CreateQName("Rate5", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+											(Altova.Mapforce.IMFNode)Altova.Functions.Core.First
 											(
-												Dalnezo.Functions.Core.FilterElements
+												Altova.Functions.Core.FilterElements
 												(
-													Dalnezo.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-													(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First
+													Altova.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+													(Altova.Mapforce.IMFNode)Altova.Functions.Core.First
 													(
-														Dalnezo.Functions.Core.FilterElements
+														Altova.Functions.Core.FilterElements
 														(
-															Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-															(Dalnezo.Mapforce.IMFNode) var2_filter.Current
+															Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+															(Altova.Mapforce.IMFNode) var2_filter.Current
 														)
 													)
 												)
@@ -494,7 +494,7 @@ namespace XmlToDataSet
 							case 3:
 								
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 								var2_filter = null;
 								return false;
 						}
@@ -504,7 +504,7 @@ namespace XmlToDataSet
 				
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 				
@@ -526,7 +526,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private Int32 pos;
@@ -573,17 +573,17 @@ namespace XmlToDataSet
 								if(!var2_filter.MoveNext()) { state = 3; goto case 3; }
 								if
 								(
-									!Dalnezo.Functions.Core.Exists
+									!Altova.Functions.Core.Exists
 									(
-										Dalnezo.Functions.Core.FilterElements
+										Altova.Functions.Core.FilterElements
 										(
-											Dalnezo.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-											(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First
+											Altova.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+											(Altova.Mapforce.IMFNode)Altova.Functions.Core.First
 											(
-												Dalnezo.Functions.Core.FilterElements
+												Altova.Functions.Core.FilterElements
 												(
-													Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-													(Dalnezo.Mapforce.IMFNode) var2_filter.Current
+													Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+													(Altova.Mapforce.IMFNode) var2_filter.Current
 												)
 											)
 										)
@@ -596,7 +596,7 @@ namespace XmlToDataSet
 							case 3:
 								
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 								var2_filter = null;
 								return false;
 						}
@@ -606,7 +606,7 @@ namespace XmlToDataSet
 				
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 				
@@ -628,7 +628,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private Int32 pos;
@@ -664,10 +664,10 @@ namespace XmlToDataSet
 							case 1:
 								
 								state = 2;
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements
 								(
-									Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"),
-									(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First
+									Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"),
+									(Altova.Mapforce.IMFNode)Altova.Functions.Core.First
 									(
 										closure.var1_filter_elements_qname
 									)
@@ -682,12 +682,12 @@ namespace XmlToDataSet
 								if(!var2_filter_elements_qname.MoveNext()) { state = 3; goto case 3; }
 								if
 								(
-									!Dalnezo.Functions.Core.Exists
+									!Altova.Functions.Core.Exists
 									(
-										Dalnezo.Functions.Core.FilterElements
+										Altova.Functions.Core.FilterElements
 										(
-											Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-											(Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current
+											Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+											(Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current
 										)
 									)
 								) goto case 2;
@@ -698,7 +698,7 @@ namespace XmlToDataSet
 							case 3:
 								
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 								var2_filter_elements_qname = null;
 								return false;
 						}
@@ -708,7 +708,7 @@ namespace XmlToDataSet
 				
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 				
@@ -718,11 +718,11 @@ namespace XmlToDataSet
 		// seq1749_seq_
 		private class seq1749_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			
-			public seq1749_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq1749_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 						this.var1_create_attribute_qname = var1_create_attribute_qname;
 						this.var2_create_qname = var2_create_qname;
@@ -734,7 +734,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private Int32 pos;
@@ -776,10 +776,10 @@ namespace XmlToDataSet
 							case 2:
 								
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateAttribute
+								current = Altova.Functions.Core.CreateAttribute
 								(
 									closure.var2_create_qname,
-									Dalnezo.Functions.Core.Box("n")
+									Altova.Functions.Core.Box("n")
 								);
 								pos++;
 								return true;
@@ -789,45 +789,45 @@ namespace XmlToDataSet
 								state = 0;
 								// Same conversion chain as for TotalDepreciation, through an
 								// unsigned 64-bit value. For example, "2500" comes out as 2500.
-								current = Dalnezo.CoreTypes.DoubleToString
+								current = Altova.CoreTypes.DoubleToString
 								(
-									Dalnezo.CoreTypes.DecimalToDouble
+									Altova.CoreTypes.DecimalToDouble
 									(
-										Dalnezo.CoreTypes.ULongToDecimal
+										Altova.CoreTypes.ULongToDecimal
 										(
-											Dalnezo.CoreTypes.DecimalToULong
+											Altova.CoreTypes.DecimalToULong
 											(
-												Dalnezo.CoreTypes.DecimalToInteger
+												Altova.CoreTypes.DecimalToInteger
 												(
-													Dalnezo.CoreTypes.ParseDecimal
+													Altova.CoreTypes.ParseDecimal
 													(
-														Dalnezo.CoreTypes.NodeToString
+														Altova.CoreTypes.NodeToString
 														(
-															(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First
+															(Altova.Mapforce.IMFNode) Altova.Functions.Core.First
 															(
-																Dalnezo.Functions.Core.FilterElements
+																Altova.Functions.Core.FilterElements
 																(
-																	Dalnezo.Functions.Core.CreateQName("ExpdrOnTrforSaleAsset", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-																	(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First
+																	Altova.Functions.Core.CreateQName("ExpdrOnTrforSaleAsset", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+																	(Altova.Mapforce.IMFNode) Altova.Functions.Core.First
 																	(
-																		Dalnezo.Functions.Core.FilterElements
+																		Altova.Functions.Core.FilterElements
 																		(
-																			Dalnezo.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-																			(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First
+																			Altova.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+																			(Altova.Mapforce.IMFNode) Altova.Functions.Core.First
 																			(
-																				Dalnezo.Functions.Core.FilterElements
+																				Altova.Functions.Core.FilterElements
 																				(
-																					Dalnezo.Functions.Core.CreateQName("Rate5", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-																					(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First
+																					Altova.Functions.Core.CreateQName("Rate5", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+																					(Altova.Mapforce.IMFNode) Altova.Functions.Core.First
 																					(
-																						Dalnezo.Functions.Core.FilterElements
+																						Altova.Functions.Core.FilterElements
 																						(
-																							Dalnezo.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-																							(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First
+																							Altova.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+																							(Altova.Mapforce.IMFNode) Altova.Functions.Core.First
 																							(
-																								Dalnezo.Functions.Core.FilterElements
+																								Altova.Functions.Core.FilterElements
 																								(
-																									Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+																									Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"),
 																									 closure.var3_current
 																								)
 																							)
@@ -876,7 +876,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private Int32 pos;
@@ -923,22 +923,22 @@ namespace XmlToDataSet
 								if(!var2_filter.MoveNext()) { state = 3; goto case 3; }
 								if
 								(
-									!Dalnezo.Functions.Core.Exists
+									!Altova.Functions.Core.Exists
 									(
-										Dalnezo.Functions.Core.FilterElements
+										Altova.Functions.Core.FilterElements
 										(
-											Dalnezo.Functions.Core.CreateQName("Rate5", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-											(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First
+											Altova.Functions.Core.CreateQName("Rate5", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+											(Altova.Mapforce.IMFNode)Altova.Functions.Core.First
 											(
-												Dalnezo.Functions.Core.FilterElements
+												Altova.Functions.Core.FilterElements
 												(
-													Dalnezo.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-													(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First
+													Altova.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+													(Altova.Mapforce.IMFNode)Altova.Functions.Core.First
 													(
-														Dalnezo.Functions.Core.FilterElements
+														Altova.Functions.Core.FilterElements
 														(
-															Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-															(Dalnezo.Mapforce.IMFNode) var2_filter.Current
+															Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+															(Altova.Mapforce.IMFNode) var2_filter.Current
 														)
 													)
 												)
@@ -953,7 +953,7 @@ namespace XmlToDataSet
 							case 3:
 								
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 								var2_filter = null;
 								return false;
 						}
@@ -963,7 +963,7 @@ namespace XmlToDataSet
 				
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 				
@@ -985,7 +985,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private Int32 pos;
@@ -1032,17 +1032,17 @@ namespace XmlToDataSet
 								if(!var2_filter.MoveNext()) { state = 3; goto case 3; }
 								if
 								(
-									!Dalnezo.Functions.Core.Exists
+									!Altova.Functions.Core.Exists
 									(
-										Dalnezo.Functions.Core.FilterElements
+										Altova.Functions.Core.FilterElements
 										(
-											Dalnezo.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-											(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First
+											Altova.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+											(Altova.Mapforce.IMFNode)Altova.Functions.Core.First
 											(
-												Dalnezo.Functions.Core.FilterElements
+												Altova.Functions.Core.FilterElements
 												(
-													Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-													(Dalnezo.Mapforce.IMFNode) var2_filter.Current
+													Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+													(Altova.Mapforce.IMFNode) var2_filter.Current
 												)
 											)
 										)
@@ -1055,7 +1055,7 @@ namespace XmlToDataSet
 							case 3:
 								
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 								var2_filter = null;
 								return false;
 						}
@@ -1065,7 +1065,7 @@ namespace XmlToDataSet
 				
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 				
@@ -1087,7 +1087,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private Int32 pos;
@@ -1123,10 +1123,10 @@ namespace XmlToDataSet
 							case 1:
 								
 								state = 2;
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements
 								(
-									Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"),
-									(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First
+									Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"),
+									(Altova.Mapforce.IMFNode)Altova.Functions.Core.First
 									(
 										closure.var1_filter_elements_qname
 									)
@@ -1141,12 +1141,12 @@ namespace XmlToDataSet
 								if(!var2_filter_elements_qname.MoveNext()) { state = 3; goto case 3; }
 								if
 								(
-									!Dalnezo.Functions.Core.Exists
+									!Altova.Functions.Core.Exists
 									(
-										Dalnezo.Functions.Core.FilterElements
+										Altova.Functions.Core.FilterElements
 										(
-											Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-											(Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current
+											Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+											(Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current
 										)
 									)
 								) goto case 2;
@@ -1157,7 +1157,7 @@ namespace XmlToDataSet
 							case 3:
 								
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 								var2_filter_elements_qname = null;
 								return false;
 						}
@@ -1167,7 +1167,7 @@ namespace XmlToDataSet
 				
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 				
@@ -1177,11 +1177,11 @@ namespace XmlToDataSet
 		// seq1753_seq_
 		private class seq1753_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			
-			public seq1753_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq1753_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 						this.var1_create_attribute_qname = var1_create_attribute_qname;
 						this.var2_create_qname = var2_create_qname;
@@ -1193,7 +1193,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private Int32 pos;
@@ -1235,10 +1235,10 @@ namespace XmlToDataSet
 							case 2:
 								
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateAttribute
+								current = Altova.Functions.Core.CreateAttribute
 								(
 									closure.var2_create_qname,
-									Dalnezo.Functions.Core.Box("n")
+									Altova.Functions.Core.Box("n")
 								);
 								pos++;
 								return true;
@@ -1249,45 +1249,45 @@ namespace XmlToDataSet
 								// Unlike the two readers above, this one goes through a signed
 								// 64-bit value, so a negative amount keeps its sign. For example,
 								// "-4000" comes out as -4000.
-								current = Dalnezo.CoreTypes.DoubleToString
+								current = Altova.CoreTypes.DoubleToString
 								(
-									Dalnezo.CoreTypes.DecimalToDouble
+									Altova.CoreTypes.DecimalToDouble
 									(
-										Dalnezo.CoreTypes.LongToDecimal
+										Altova.CoreTypes.LongToDecimal
 										(
-											Dalnezo.CoreTypes.DecimalToLong
+											Altova.CoreTypes.DecimalToLong
 											(
-												Dalnezo.CoreTypes.DecimalToInteger
+												Altova.CoreTypes.DecimalToInteger
 												(
-													Dalnezo.CoreTypes.ParseDecimal
+													Altova.CoreTypes.ParseDecimal
 													(
-														Dalnezo.CoreTypes.NodeToString
+														Altova.CoreTypes.NodeToString
 														(
-															(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First
+															(Altova.Mapforce.IMFNode) Altova.Functions.Core.First
 															(
-																Dalnezo.Functions.Core.FilterElements
+																Altova.Functions.Core.FilterElements
 																(
-																	Dalnezo.Functions.Core.CreateQName("CapGainUs50", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-																	(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First
+																	Altova.Functions.Core.CreateQName("CapGainUs50", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+																	(Altova.Mapforce.IMFNode) Altova.Functions.Core.First
 																	(
-																		Dalnezo.Functions.Core.FilterElements
+																		Altova.Functions.Core.FilterElements
 																		(
-																			Dalnezo.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-																			(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First
+																			Altova.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+																			(Altova.Mapforce.IMFNode) Altova.Functions.Core.First
 																			(
-																				Dalnezo.Functions.Core.FilterElements
+																				Altova.Functions.Core.FilterElements
 																				(
-																					Dalnezo.Functions.Core.CreateQName("Rate5", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-																					(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First
+																					Altova.Functions.Core.CreateQName("Rate5", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+																					(Altova.Mapforce.IMFNode) Altova.Functions.Core.First
 																					(
-																						Dalnezo.Functions.Core.FilterElements
+																						Altova.Functions.Core.FilterElements
 																						(
-																							Dalnezo.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-																							(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First
+																							Altova.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+																							(Altova.Mapforce.IMFNode) Altova.Functions.Core.First
 																							(
-																								Dalnezo.Functions.Core.FilterElements
+																								Altova.Functions.Core.FilterElements
 																								(
-																									Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+																									Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"),
 																									 closure.var3_current
 																								)
 																							)
@@ -1336,7 +1336,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private Int32 pos;

@@ -4,15 +4,15 @@ using System.Collections;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using System.Xml.XPath;
-using Dalnezo;
-using Dalnezo.Mapforce;
-using Dalnezo.Functions;
+using Altova;
+using Altova.Mapforce;
+using Altova.Functions;
 namespace XmlToDataSet {
-public partial class MappingMapToExcel_file_6: Dalnezo.TraceProvider {
+public partial class MappingMapToExcel_file_6: Altova.TraceProvider {
   #region Mapping
   sealed private partial class seq1754_filter:  IEnumerable {
     #region Iterator
-    sealed private partial class Enumerator: global::Dalnezo.Mapforce.IMFEnumerator {
+    sealed private partial class Enumerator: global::Altova.Mapforce.IMFEnumerator {
       /// <summary>
       /// State 1 opens the inner enumerator, state 2 pulls and tests items, state 3 disposes it,
       /// and state 0 is finished. Further calls after the end keep returning false.
@@ -33,7 +33,7 @@ public partial class MappingMapToExcel_file_6: Dalnezo.TraceProvider {
               // Only the first ScheduleDOA and its first Building are tested, so a Rate5 under a
               // second Building of the same return does not qualify it. Returns without Rate5 are
               // skipped, and the loop goes on to the next candidate.
-              if(!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate5", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))) {
+              if(!Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate5", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter.Current))))))) {
               break; }
               current = var2_filter.Current;
               pos++;
@@ -77,7 +77,7 @@ public partial class MappingMapToExcel_file_6: Dalnezo.TraceProvider {
 
     #endregion
     #region Iterator
-    sealed private class Enumerator: global::Dalnezo.Mapforce.IMFEnumerator {
+    sealed private class Enumerator: global::Altova.Mapforce.IMFEnumerator {
       #region Fields
 
       #region Converted Code
@@ -101,7 +101,7 @@ public partial class MappingMapToExcel_file_6: Dalnezo.TraceProvider {
               // This stage keeps only returns whose first ScheduleDOA has a Building child. It
               // feeds seq1754_filter, which then tests for Rate5 under that Building, so each
               // level narrows the set of the previous one.
-              if(!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))) {
+              if(!Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter.Current))))) {
               break; }
               current = var2_filter.Current;
               pos++;
@@ -161,7 +161,7 @@ public partial class MappingMapToExcel_file_6: Dalnezo.TraceProvider {
 
     #endregion
     #region Iterator
-    sealed private class Enumerator: global::Dalnezo.Mapforce.IMFEnumerator {
+    sealed private class Enumerator: global::Altova.Mapforce.IMFEnumerator {
       #region Fields
 
       #region Converted Code
@@ -180,13 +180,13 @@ public partial class MappingMapToExcel_file_6: Dalnezo.TraceProvider {
               state = 2;
               // Only the first item of the input sequence is used as the document root. An empty
               // input yields nothing, because FilterElements then gets no node to search.
-              var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+              var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
               break;
             case 2:
               if(!var2_filter_elements_qname.MoveNext()) {state = 3; break;}
               // Only ITR6 children that have at least one ScheduleDOA pass. Later stages call
               // First on ScheduleDOA, so this check comes first in the chain.
-              if(!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
+              if(!Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
               break; }
               current = var2_filter_elements_qname.Current;
               pos++;
@@ -227,15 +227,15 @@ public partial class MappingMapToExcel_file_6: Dalnezo.TraceProvider {
   /// </summary>
   sealed private class seq1757_seq_:  IEnumerable {
     #region Converted Code
-    private global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-    private global::Dalnezo.Types.QName var2_create_qname;
-    private global::Dalnezo.Mapforce.IMFNode var3_current;
+    private global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+    private global::Altova.Types.QName var2_create_qname;
+    private global::Altova.Mapforce.IMFNode var3_current;
     #endregion
     #region Fields
 
     #endregion
     #region Constructors
-    public seq1757_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Types.QName var2_create_qname, global::Dalnezo.Mapforce.IMFNode var3_current)
+    public seq1757_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Types.QName var2_create_qname, global::Altova.Mapforce.IMFNode var3_current)
     {
       this.var1_create_attribute_qname=var1_create_attribute_qname;
       this.var2_create_qname=var2_create_qname;
@@ -246,7 +246,7 @@ public partial class MappingMapToExcel_file_6: Dalnezo.TraceProvider {
 
     #endregion
     #region Iterator
-    sealed private class Enumerator: global::Dalnezo.Mapforce.IMFEnumerator {
+    sealed private class Enumerator: global::Altova.Mapforce.IMFEnumerator {
       #region Fields
 
       private object current;
@@ -272,7 +272,7 @@ public partial class MappingMapToExcel_file_6: Dalnezo.TraceProvider {
               // The "n" attribute built under var2_create_qname is emitted after the caller's
               // attribute and before the value text. It carries the number-cell marking into the
               // spreadsheet cell that holds the value.
-              current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+              current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
               pos++;
               return true;
             case 3:
@@ -282,7 +282,7 @@ public partial class MappingMapToExcel_file_6: Dalnezo.TraceProvider {
               // becomes "1234567". A negative value cannot pass through the ulong step. A missing
               // WDVLastDay leaves First with nothing to read, so this row depends on the Rate5
               // filter upstream having matched.
-              current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("WDVLastDay", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate5", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
+              current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("WDVLastDay", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate5", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
               pos++;
               return true;
           }
@@ -319,27 +319,27 @@ public partial class MappingMapToExcel_file_6: Dalnezo.TraceProvider {
   /// </summary>
   sealed private class seq1758_seq_:  IEnumerable {
     #region Converted Code
-    private global::Dalnezo.Types.QName var1_create_qname;
-    private global::Dalnezo.Mapforce.IMFNode var2_create_element_qname;
-    private global::Dalnezo.Types.QName var3_create_qname;
+    private global::Altova.Types.QName var1_create_qname;
+    private global::Altova.Mapforce.IMFNode var2_create_element_qname;
+    private global::Altova.Types.QName var3_create_qname;
     private global::System.Collections.IEnumerable var4_filter_elements_qname;
-    private global::Dalnezo.Types.QName var5_create_qname;
-    private global::Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-    private global::Dalnezo.Types.QName var7_create_qname;
-    private global::Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-    private global::Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-    private global::Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-    private global::Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-    private global::Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-    private global::Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-    private global::Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-    private global::Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-    private global::Dalnezo.Mapforce.IMFNode var16_create_attribute_qname;
-    private global::Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
-    private global::Dalnezo.Mapforce.IMFNode var18_create_attribute_qname;
-    private global::Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
-    private global::Dalnezo.Mapforce.IMFNode var20_create_attribute_qname;
-    private global::Dalnezo.Mapforce.IMFNode var21_create_attribute_qname;
+    private global::Altova.Types.QName var5_create_qname;
+    private global::Altova.Mapforce.IMFNode var6_create_attribute_qname;
+    private global::Altova.Types.QName var7_create_qname;
+    private global::Altova.Mapforce.IMFNode var8_create_attribute_qname;
+    private global::Altova.Mapforce.IMFNode var9_create_attribute_qname;
+    private global::Altova.Mapforce.IMFNode var10_create_attribute_qname;
+    private global::Altova.Mapforce.IMFNode var11_create_attribute_qname;
+    private global::Altova.Mapforce.IMFNode var12_create_attribute_qname;
+    private global::Altova.Mapforce.IMFNode var13_create_attribute_qname;
+    private global::Altova.Mapforce.IMFNode var14_create_attribute_qname;
+    private global::Altova.Mapforce.IMFNode var15_create_attribute_qname;
+    private global::Altova.Mapforce.IMFNode var16_create_attribute_qname;
+    private global::Altova.Mapforce.IMFNode var17_create_attribute_qname;
+    private global::Altova.Mapforce.IMFNode var18_create_attribute_qname;
+    private global::Altova.Mapforce.IMFNode var19_create_attribute_qname;
+    private global::Altova.Mapforce.IMFNode var20_create_attribute_qname;
+    private global::Altova.Mapforce.IMFNode var21_create_attribute_qname;
     #endregion
     #region Fields
 
@@ -349,7 +349,7 @@ public partial class MappingMapToExcel_file_6: Dalnezo.TraceProvider {
     /// The constructor only stores references, and no input is read until enumeration. The same
     /// node instances are yielded on every enumeration, not copies.
     /// </summary>
-    public seq1758_seq_(global::Dalnezo.Types.QName var1_create_qname, global::Dalnezo.Mapforce.IMFNode var2_create_element_qname, global::Dalnezo.Types.QName var3_create_qname, global::System.Collections.IEnumerable var4_filter_elements_qname, global::Dalnezo.Types.QName var5_create_qname, global::Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, global::Dalnezo.Types.QName var7_create_qname, global::Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var12_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var16_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var17_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var18_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var19_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var20_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var21_create_attribute_qname)
+    public seq1758_seq_(global::Altova.Types.QName var1_create_qname, global::Altova.Mapforce.IMFNode var2_create_element_qname, global::Altova.Types.QName var3_create_qname, global::System.Collections.IEnumerable var4_filter_elements_qname, global::Altova.Types.QName var5_create_qname, global::Altova.Mapforce.IMFNode var6_create_attribute_qname, global::Altova.Types.QName var7_create_qname, global::Altova.Mapforce.IMFNode var8_create_attribute_qname, global::Altova.Mapforce.IMFNode var9_create_attribute_qname, global::Altova.Mapforce.IMFNode var10_create_attribute_qname, global::Altova.Mapforce.IMFNode var11_create_attribute_qname, global::Altova.Mapforce.IMFNode var12_create_attribute_qname, global::Altova.Mapforce.IMFNode var13_create_attribute_qname, global::Altova.Mapforce.IMFNode var14_create_attribute_qname, global::Altova.Mapforce.IMFNode var15_create_attribute_qname, global::Altova.Mapforce.IMFNode var16_create_attribute_qname, global::Altova.Mapforce.IMFNode var17_create_attribute_qname, global::Altova.Mapforce.IMFNode var18_create_attribute_qname, global::Altova.Mapforce.IMFNode var19_create_attribute_qname, global::Altova.Mapforce.IMFNode var20_create_attribute_qname, global::Altova.Mapforce.IMFNode var21_create_attribute_qname)
     {
       this.var1_create_qname=var1_create_qname;
       this.var2_create_element_qname=var2_create_element_qname;
@@ -378,7 +378,7 @@ public partial class MappingMapToExcel_file_6: Dalnezo.TraceProvider {
 
     #endregion
     #region Iterator
-    sealed private class Enumerator: global::Dalnezo.Mapforce.IMFEnumerator {
+    sealed private class Enumerator: global::Altova.Mapforce.IMFEnumerator {
       #region Fields
 
       private object current;
@@ -395,7 +395,7 @@ public partial class MappingMapToExcel_file_6: Dalnezo.TraceProvider {
               // The yielded order is the "DOABuild10" attribute, then the shared element, then the
               // row element built from the join. The consumer receives them in that sequence, so
               // reordering these states changes the output element.
-              current = Dalnezo.Functions.Core.CreateAttribute(closure.var1_create_qname, Dalnezo.Functions.Core.Box("DOABuild10"));
+              current = Altova.Functions.Core.CreateAttribute(closure.var1_create_qname, Altova.Functions.Core.Box("DOABuild10"));
               pos++;
               return true;
             case 2:
@@ -408,7 +408,7 @@ public partial class MappingMapToExcel_file_6: Dalnezo.TraceProvider {
               // The row element is built lazily: the seq1759_join is not iterated until
               // CreateElement consumes it. Each call makes a fresh join over the same source
               // sequence.
-              current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq1759_join(
+              current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq1759_join(
               closure.var4_filter_elements_qname
               , 
               closure.var5_create_qname
@@ -473,29 +473,29 @@ public partial class MappingMapToExcel_file_6: Dalnezo.TraceProvider {
   sealed private partial class seq1759_join:  IEnumerable {
     #region Converted Code
     private global::System.Collections.IEnumerable var1_filter_elements_qname;
-    private global::Dalnezo.Types.QName var3_create_qname;
-    private global::Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-    private global::Dalnezo.Types.QName var5_create_qname;
-    private global::Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-    private global::Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-    private global::Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-    private global::Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-    private global::Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-    private global::Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
-    private global::Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
-    private global::Dalnezo.Mapforce.IMFNode var21_create_attribute_qname;
-    private global::Dalnezo.Mapforce.IMFNode var23_create_attribute_qname;
-    private global::Dalnezo.Mapforce.IMFNode var25_create_attribute_qname;
-    private global::Dalnezo.Mapforce.IMFNode var27_create_attribute_qname;
-    private global::Dalnezo.Mapforce.IMFNode var29_create_attribute_qname;
-    private global::Dalnezo.Mapforce.IMFNode var31_create_attribute_qname;
-    private global::Dalnezo.Mapforce.IMFNode var33_create_attribute_qname;
+    private global::Altova.Types.QName var3_create_qname;
+    private global::Altova.Mapforce.IMFNode var4_create_attribute_qname;
+    private global::Altova.Types.QName var5_create_qname;
+    private global::Altova.Mapforce.IMFNode var7_create_attribute_qname;
+    private global::Altova.Mapforce.IMFNode var9_create_attribute_qname;
+    private global::Altova.Mapforce.IMFNode var11_create_attribute_qname;
+    private global::Altova.Mapforce.IMFNode var13_create_attribute_qname;
+    private global::Altova.Mapforce.IMFNode var15_create_attribute_qname;
+    private global::Altova.Mapforce.IMFNode var17_create_attribute_qname;
+    private global::Altova.Mapforce.IMFNode var19_create_attribute_qname;
+    private global::Altova.Mapforce.IMFNode var21_create_attribute_qname;
+    private global::Altova.Mapforce.IMFNode var23_create_attribute_qname;
+    private global::Altova.Mapforce.IMFNode var25_create_attribute_qname;
+    private global::Altova.Mapforce.IMFNode var27_create_attribute_qname;
+    private global::Altova.Mapforce.IMFNode var29_create_attribute_qname;
+    private global::Altova.Mapforce.IMFNode var31_create_attribute_qname;
+    private global::Altova.Mapforce.IMFNode var33_create_attribute_qname;
     #endregion
     #region Fields
 
     #endregion
     #region Constructors
-    public seq1759_join(global::System.Collections.IEnumerable var1_filter_elements_qname, global::Dalnezo.Types.QName var3_create_qname, global::Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, global::Dalnezo.Types.QName var5_create_qname, global::Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var17_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var19_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var21_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var23_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var25_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var27_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var29_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var31_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var33_create_attribute_qname)
+    public seq1759_join(global::System.Collections.IEnumerable var1_filter_elements_qname, global::Altova.Types.QName var3_create_qname, global::Altova.Mapforce.IMFNode var4_create_attribute_qname, global::Altova.Types.QName var5_create_qname, global::Altova.Mapforce.IMFNode var7_create_attribute_qname, global::Altova.Mapforce.IMFNode var9_create_attribute_qname, global::Altova.Mapforce.IMFNode var11_create_attribute_qname, global::Altova.Mapforce.IMFNode var13_create_attribute_qname, global::Altova.Mapforce.IMFNode var15_create_attribute_qname, global::Altova.Mapforce.IMFNode var17_create_attribute_qname, global::Altova.Mapforce.IMFNode var19_create_attribute_qname, global::Altova.Mapforce.IMFNode var21_create_attribute_qname, global::Altova.Mapforce.IMFNode var23_create_attribute_qname, global::Altova.Mapforce.IMFNode var25_create_attribute_qname, global::Altova.Mapforce.IMFNode var27_create_attribute_qname, global::Altova.Mapforce.IMFNode var29_create_attribute_qname, global::Altova.Mapforce.IMFNode var31_create_attribute_qname, global::Altova.Mapforce.IMFNode var33_create_attribute_qname)
     {
       this.var1_filter_elements_qname=var1_filter_elements_qname;
       this.var3_create_qname=var3_create_qname;
@@ -521,7 +521,7 @@ public partial class MappingMapToExcel_file_6: Dalnezo.TraceProvider {
 
     #endregion
     #region Iterator
-    sealed private partial class Enumerator: global::Dalnezo.Mapforce.IMFEnumerator {
+    sealed private partial class Enumerator: global::Altova.Mapforce.IMFEnumerator {
       #region Fields
 
       #region Converted Code

@@ -3,12 +3,12 @@ namespace XmlToDataSet
 	using System.Collections.Generic;
 	using System.Collections;
 
-	public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_6 : Altova.TraceProvider
 	{
 		
 		private partial class seq1759_join : System.Collections.IEnumerable
 		{
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public bool MoveNext() {
 					// Runs the filter branches one after another. Each branch yields one row
@@ -24,7 +24,7 @@ namespace XmlToDataSet
 								// Every branch checks the same input sequence before building its
 								// filter. If the input is empty, all branches are skipped and the
 								// sequence ends with no rows.
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 6;
 									continue;
@@ -41,7 +41,7 @@ namespace XmlToDataSet
 								// One row for each match. The row is named by the shared create
 								// QName, and its children come from the matching seq_ class
 								// together with this branch's own attribute node.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq1763_seq_(closure.var4_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)(var2_filter.Current)));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq1763_seq_(closure.var4_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)(var2_filter.Current)));
 								++pos;return true;
 							case 4:
 								state = 6;
@@ -49,11 +49,11 @@ namespace XmlToDataSet
 								// Releases this branch's enumerator as soon as it is used up. The
 								// field is set to null so that Dispose does not release it a
 								// second time.
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 								goto case 6;
 							case 6:
 								state = 8; 
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 11;
 									continue;
@@ -67,16 +67,16 @@ namespace XmlToDataSet
 									state = 9;
 									continue;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq1767_seq_(closure.var7_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)(var6_filter.Current)));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq1767_seq_(closure.var7_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)(var6_filter.Current)));
 								++pos;return true;
 							case 9:
 								state = 11;
 								
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter); var6_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var6_filter); var6_filter = null;
 								goto case 11;
 							case 11:
 								state = 13; 
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 16;
 									continue;
@@ -90,16 +90,16 @@ namespace XmlToDataSet
 									state = 14;
 									continue;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq1771_seq_(closure.var9_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)(var8_filter.Current)));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq1771_seq_(closure.var9_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)(var8_filter.Current)));
 								++pos;return true;
 							case 14:
 								state = 16;
 								
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter); var8_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var8_filter); var8_filter = null;
 								goto case 16;
 							case 16:
 								state = 18; 
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 21;
 									continue;
@@ -113,16 +113,16 @@ namespace XmlToDataSet
 									state = 19;
 									continue;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq1775_seq_(closure.var11_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)(var10_filter.Current)));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq1775_seq_(closure.var11_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)(var10_filter.Current)));
 								++pos;return true;
 							case 19:
 								state = 21;
 								
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter); var10_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var10_filter); var10_filter = null;
 								goto case 21;
 							case 21:
 								state = 23; 
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 26;
 									continue;
@@ -136,16 +136,16 @@ namespace XmlToDataSet
 									state = 24;
 									continue;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq1779_seq_(closure.var13_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)(var12_filter.Current)));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq1779_seq_(closure.var13_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)(var12_filter.Current)));
 								++pos;return true;
 							case 24:
 								state = 26;
 								
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter); var12_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var12_filter); var12_filter = null;
 								goto case 26;
 							case 26:
 								state = 28; 
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 31;
 									continue;
@@ -159,16 +159,16 @@ namespace XmlToDataSet
 									state = 29;
 									continue;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq1783_seq_(closure.var15_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)(var14_filter.Current)));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq1783_seq_(closure.var15_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)(var14_filter.Current)));
 								++pos;return true;
 							case 29:
 								state = 31;
 								
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var14_filter); var14_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var14_filter); var14_filter = null;
 								goto case 31;
 							case 31:
 								state = 33; 
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 36;
 									continue;
@@ -182,16 +182,16 @@ namespace XmlToDataSet
 									state = 34;
 									continue;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq1787_seq_(closure.var17_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)(var16_filter.Current)));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq1787_seq_(closure.var17_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)(var16_filter.Current)));
 								++pos;return true;
 							case 34:
 								state = 36;
 								
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var16_filter); var16_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var16_filter); var16_filter = null;
 								goto case 36;
 							case 36:
 								state = 38; 
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 41;
 									continue;
@@ -205,16 +205,16 @@ namespace XmlToDataSet
 									state = 39;
 									continue;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq1791_seq_(closure.var19_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)(var18_filter.Current)));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq1791_seq_(closure.var19_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)(var18_filter.Current)));
 								++pos;return true;
 							case 39:
 								state = 41;
 								
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var18_filter); var18_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var18_filter); var18_filter = null;
 								goto case 41;
 							case 41:
 								state = 43; 
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 46;
 									continue;
@@ -228,16 +228,16 @@ namespace XmlToDataSet
 									state = 44;
 									continue;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq1795_seq_(closure.var21_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)(var20_filter.Current)));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq1795_seq_(closure.var21_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)(var20_filter.Current)));
 								++pos;return true;
 							case 44:
 								state = 46;
 								
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var20_filter); var20_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var20_filter); var20_filter = null;
 								goto case 46;
 							case 46:
 								state = 48; 
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 51;
 									continue;
@@ -251,16 +251,16 @@ namespace XmlToDataSet
 									state = 49;
 									continue;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq1799_seq_(closure.var23_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)(var22_filter.Current)));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq1799_seq_(closure.var23_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)(var22_filter.Current)));
 								++pos;return true;
 							case 49:
 								state = 51;
 								
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var22_filter); var22_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var22_filter); var22_filter = null;
 								goto case 51;
 							case 51:
 								state = 53; 
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 56;
 									continue;
@@ -274,16 +274,16 @@ namespace XmlToDataSet
 									state = 54;
 									continue;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq1803_seq_(closure.var25_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)(var24_filter.Current)));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq1803_seq_(closure.var25_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)(var24_filter.Current)));
 								++pos;return true;
 							case 54:
 								state = 56;
 								
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var24_filter); var24_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var24_filter); var24_filter = null;
 								goto case 56;
 							case 56:
 								state = 58; 
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 61;
 									continue;
@@ -297,16 +297,16 @@ namespace XmlToDataSet
 									state = 59;
 									continue;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq1807_seq_(closure.var27_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)(var26_filter.Current)));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq1807_seq_(closure.var27_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)(var26_filter.Current)));
 								++pos;return true;
 							case 59:
 								state = 61;
 								
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var26_filter); var26_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var26_filter); var26_filter = null;
 								goto case 61;
 							case 61:
 								state = 63; 
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 66;
 									continue;
@@ -320,16 +320,16 @@ namespace XmlToDataSet
 									state = 64;
 									continue;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq1811_seq_(closure.var29_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)(var28_filter.Current)));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq1811_seq_(closure.var29_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)(var28_filter.Current)));
 								++pos;return true;
 							case 64:
 								state = 66;
 								
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var28_filter); var28_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var28_filter); var28_filter = null;
 								goto case 66;
 							case 66:
 								state = 68; 
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									state = 71;
 									continue;
@@ -343,16 +343,16 @@ namespace XmlToDataSet
 									state = 69;
 									continue;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq1815_seq_(closure.var31_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)(var30_filter.Current)));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq1815_seq_(closure.var31_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)(var30_filter.Current)));
 								++pos;return true;
 							case 69:
 								state = 71;
 								
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var30_filter); var30_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var30_filter); var30_filter = null;
 								goto case 71;
 							case 71:
 								state = 73; 
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									// The last branch goes to state 0 rather than to another
 									// branch, which ends the whole join.
@@ -368,12 +368,12 @@ namespace XmlToDataSet
 									state = 74;
 									continue;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq1819_seq_(closure.var33_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)(var32_filter.Current)));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq1819_seq_(closure.var33_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)(var32_filter.Current)));
 								++pos;return true;
 							case 74:
 								state = 0;
 								
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var32_filter); var32_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var32_filter); var32_filter = null;
 								// Normal end of the sequence. Every branch enumerator has been
 								// released and set to null by this point.
 								return false;
@@ -388,21 +388,21 @@ namespace XmlToDataSet
 				public void Dispose()
 				{
 					
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter); var6_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter); var8_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter); var10_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter); var12_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var14_filter); var14_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var16_filter); var16_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var18_filter); var18_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var20_filter); var20_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var22_filter); var22_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var24_filter); var24_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var26_filter); var26_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var28_filter); var28_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var30_filter); var30_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var32_filter); var32_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var6_filter); var6_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var8_filter); var8_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var10_filter); var10_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var12_filter); var12_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var14_filter); var14_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var16_filter); var16_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var18_filter); var18_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var20_filter); var20_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var22_filter); var22_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var24_filter); var24_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var26_filter); var26_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var28_filter); var28_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var30_filter); var30_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var32_filter); var32_filter = null;
 				}
 			}
 
@@ -423,7 +423,7 @@ namespace XmlToDataSet
 			{
 				return new MappingMapToExcel_file_6.seq1760_filter.Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos = 0;
@@ -468,7 +468,7 @@ namespace XmlToDataSet
 								// Building that has a Rate10 child. Only the first ScheduleDOA and
 								// the first Building are looked at, so a Rate10 under a second
 								// Building is never seen here.
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( "Rate10", "http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( "Building", "http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( "ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( "Rate10", "http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( "Building", "http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( "ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)var2_filter.Current)))))))
 								{
 									current = ( var2_filter.Current );
 									++pos;return true;
@@ -476,7 +476,7 @@ namespace XmlToDataSet
 								goto case 2;
 							case 3:
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 								return false;
 						}
 					}
@@ -485,7 +485,7 @@ namespace XmlToDataSet
 				public void Dispose()
 				{
 					
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 				}
 			}
 
@@ -506,7 +506,7 @@ namespace XmlToDataSet
 			{
 				return new MappingMapToExcel_file_6.seq1761_filter.Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos = 0;
@@ -540,7 +540,7 @@ namespace XmlToDataSet
 								// Keeps a return only when its first ScheduleDOA has a Building
 								// child. Nodes without a ScheduleDOA give an empty First result,
 								// and this test then fails.
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( "Building", "http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( "ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( "Building", "http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( "ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)var2_filter.Current)))))
 								{
 									current = ( var2_filter.Current );
 									++pos;return true;
@@ -548,7 +548,7 @@ namespace XmlToDataSet
 								goto case 2;
 							case 3:
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 								return false;
 						}
 					}
@@ -557,7 +557,7 @@ namespace XmlToDataSet
 				public void Dispose()
 				{
 					
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 				}
 			}
 
@@ -579,7 +579,7 @@ namespace XmlToDataSet
 			{
 				return new MappingMapToExcel_file_6.seq1762_filter.Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos = 0;
@@ -605,7 +605,7 @@ namespace XmlToDataSet
 								// opened lazily on the first MoveNext. ITR6 is in its own
 								// namespace, while the schedule elements below it use the
 								// Corpmaster namespace.
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( "ITR6", "http://incometaxindiaefiling.gov.in/ITR6"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( "ITR6", "http://incometaxindiaefiling.gov.in/ITR6"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								goto case 2;
 							case 2:
 								state = 2; 
@@ -617,7 +617,7 @@ namespace XmlToDataSet
 								// Keeps only ITR6 elements that contain a ScheduleDOA. ITR6 is
 								// searched only under the first item of the input sequence, so any
 								// later input items are ignored.
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( "ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( "ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
 								{
 									current = ( var2_filter_elements_qname.Current );
 									++pos;return true;
@@ -625,7 +625,7 @@ namespace XmlToDataSet
 								goto case 2;
 							case 3:
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 								return false;
 						}
 					}
@@ -634,7 +634,7 @@ namespace XmlToDataSet
 				public void Dispose()
 				{
 					
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 				}
 			}
 		}
@@ -644,11 +644,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1763_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq1763_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq1763_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -658,7 +658,7 @@ namespace XmlToDataSet
 			{
 				return new MappingMapToExcel_file_6.seq1763_seq_.Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos = 0;
@@ -695,7 +695,7 @@ namespace XmlToDataSet
 								// attribute named by the shared create QName with the value "n",
 								// so the spreadsheet reads the following text as a number rather
 								// than as a string.
-								current = ( Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname,Dalnezo.Functions.Core.Box("n")) );
+								current = ( Altova.Functions.Core.CreateAttribute(closure.var2_create_qname,Altova.Functions.Core.Box("n")) );
 								++pos;return true;
 							case 3:
 								state = 0;
@@ -708,7 +708,7 @@ namespace XmlToDataSet
 								// written as "1234567". A negative or non-numeric value cannot
 								// pass the decimal or unsigned steps, so those steps decide what
 								// happens to such input.
-								current = ( Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( "WDVFirstDay", "http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( "DepreciationDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( "Rate10", "http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( "Building", "http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( "ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"),closure.var3_current))))))))))))))))) );
+								current = ( Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( "WDVFirstDay", "http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( "DepreciationDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( "Rate10", "http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( "Building", "http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( "ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"),closure.var3_current))))))))))))))))) );
 								++pos;return true;
 						}
 					}
@@ -735,7 +735,7 @@ namespace XmlToDataSet
 			{
 				return new MappingMapToExcel_file_6.seq1764_filter.Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos = 0;
@@ -768,7 +768,7 @@ namespace XmlToDataSet
 								}
 								// This is the same test as in seq1760, made over the nodes yielded
 								// by seq1765.
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( "Rate10", "http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( "Building", "http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName( "ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( "Rate10", "http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( "Building", "http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName( "ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)var2_filter.Current)))))))
 								{
 									current = ( var2_filter.Current );
 									++pos;return true;
@@ -776,7 +776,7 @@ namespace XmlToDataSet
 								goto case 2;
 							case 3:
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 								return false;
 						}
 					}
@@ -785,7 +785,7 @@ namespace XmlToDataSet
 				public void Dispose()
 				{
 					
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 				}
 			}
 
@@ -802,7 +802,7 @@ namespace XmlToDataSet
 			{
 				return new MappingMapToExcel_file_6.seq1765_filter.Enumerator(this);
 			}
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos = 0;

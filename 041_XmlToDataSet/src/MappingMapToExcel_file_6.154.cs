@@ -1,8 +1,8 @@
 namespace XmlToDataSet {
 		
-		public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider {
+		public partial class MappingMapToExcel_file_6 : Altova.TraceProvider {
 				private partial class seq1809_filter : System.Collections.IEnumerable {
-						private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+						private partial class Enumerator : Altova.Mapforce.IMFEnumerator {
 								public bool MoveNext() {
 										if (state == 1) {
 												state = 2;
@@ -17,7 +17,7 @@ namespace XmlToDataSet {
 														// contains at least one Building child. Only the
 														// first ScheduleDOA is checked, so a Building under
 														// a later ScheduleDOA does not count.
-														if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))) {
+														if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter.Current))))) {
 																current =  var2_filter.Current;
 																pos++;
 																return true;
@@ -33,7 +33,7 @@ namespace XmlToDataSet {
 												// all branches and returns false without touching
 												// the released enumerator.
 												state = 0;
-												Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+												Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 												// Cleared so that a later Dispose call passes null
 												// and does not dispose the same enumerator twice.
 												var2_filter =  null;
@@ -46,7 +46,7 @@ namespace XmlToDataSet {
 								/// After normal exhaustion the field is already null.
 								/// </summary>
 								public void Dispose() {
-										Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+										Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 										var2_filter =  null;
 								}
 						}
@@ -65,7 +65,7 @@ namespace XmlToDataSet {
 						public System.Collections.IEnumerator GetEnumerator() {
 								return new Enumerator(this);
 						}
-						private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+						private class Enumerator : Altova.Mapforce.IMFEnumerator {
 								private object current;
 								private int pos;
 								private  seq1810_filter closure;
@@ -90,11 +90,11 @@ namespace XmlToDataSet {
 												// Only the first item of the input sequence is
 												// searched for ITR6 children. Any later documents in
 												// the sequence are ignored.
-												var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+												var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 										}
 										if (state == 2) {
 												while (var2_filter_elements_qname.MoveNext()) {
-														if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
+														if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
 																current =  var2_filter_elements_qname.Current;
 																pos++;
 																return true;
@@ -104,14 +104,14 @@ namespace XmlToDataSet {
 										}
 										if (state == 3) {
 												state = 0;
-												Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+												Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 												var2_filter_elements_qname =  null;
 										}
 										return false;
 								}
 								
 								public void Dispose() {
-										Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+										Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 										var2_filter_elements_qname =  null;
 								}
 						}
@@ -122,10 +122,10 @@ namespace XmlToDataSet {
 				/// output writer depends on this order.
 				/// </summary>
 				private class seq1811_seq_ : System.Collections.IEnumerable {
-						private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-						private Dalnezo.Types.QName var2_create_qname;
-						private Dalnezo.Mapforce.IMFNode var3_current;
-						public  seq1811_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+						private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+						private Altova.Types.QName var2_create_qname;
+						private Altova.Mapforce.IMFNode var3_current;
+						public  seq1811_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
 								this.var1_create_attribute_qname =  var1_create_attribute_qname;
 								this.var2_create_qname =  var2_create_qname;
 								this.var3_current =  var3_current;
@@ -134,7 +134,7 @@ namespace XmlToDataSet {
 						public System.Collections.IEnumerator GetEnumerator() {
 								return new Enumerator(this);
 						}
-						private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+						private class Enumerator : Altova.Mapforce.IMFEnumerator {
 								private object current;
 								private int pos;
 								private  seq1811_seq_ closure;
@@ -163,7 +163,7 @@ namespace XmlToDataSet {
 														// The "n" marker makes the cell hold a number rather
 														// than text; the value in the next step is formatted
 														// to match.
-														current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+														current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 														pos++;
 														return true;
 												case 3:
@@ -175,7 +175,7 @@ namespace XmlToDataSet {
 														// as 12345. Going through ULong means the figure
 														// must be non-negative and fit in 64 bits; the
 														// conversion step decides what happens otherwise.
-														current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ExpdrOnTrforSaleAsset", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate10", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
+														current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ExpdrOnTrforSaleAsset", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate10", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
 														pos++;
 														return true;
 												}
@@ -201,7 +201,7 @@ namespace XmlToDataSet {
 						public System.Collections.IEnumerator GetEnumerator() {
 								return new Enumerator(this);
 						}
-						private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+						private class Enumerator : Altova.Mapforce.IMFEnumerator {
 								private object current;
 								private int pos;
 								private  seq1812_filter closure;
@@ -227,7 +227,7 @@ namespace XmlToDataSet {
 														// Each inner filter has already required the level
 														// above, so this one only adds the Rate10 check
 														// under the first Building.
-														if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate10", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))) {
+														if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate10", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter.Current))))))) {
 																current =  var2_filter.Current;
 																pos++;
 																return true;
@@ -237,14 +237,14 @@ namespace XmlToDataSet {
 										}
 										if (state == 3) {
 												state = 0;
-												Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+												Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 												var2_filter =  null;
 										}
 										return false;
 								}
 								
 								public void Dispose() {
-										Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+										Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 										var2_filter =  null;
 								}
 						}
@@ -262,7 +262,7 @@ namespace XmlToDataSet {
 						public System.Collections.IEnumerator GetEnumerator() {
 								return new Enumerator(this);
 						}
-						private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+						private class Enumerator : Altova.Mapforce.IMFEnumerator {
 								private object current;
 								private int pos;
 								private  seq1813_filter closure;
@@ -287,7 +287,7 @@ namespace XmlToDataSet {
 														// Middle filter: it receives returns that have a
 														// ScheduleDOA and keeps those whose first
 														// ScheduleDOA has a Building.
-														if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))) {
+														if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter.Current))))) {
 																current =  var2_filter.Current;
 																pos++;
 																return true;
@@ -297,14 +297,14 @@ namespace XmlToDataSet {
 										}
 										if (state == 3) {
 												state = 0;
-												Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+												Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 												var2_filter =  null;
 										}
 										return false;
 								}
 								
 								public void Dispose() {
-										Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+										Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 										var2_filter =  null;
 								}
 						}
@@ -321,7 +321,7 @@ namespace XmlToDataSet {
 						public System.Collections.IEnumerator GetEnumerator() {
 								return new Enumerator(this);
 						}
-						private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+						private class Enumerator : Altova.Mapforce.IMFEnumerator {
 								private object current;
 								private int pos;
 								private  seq1814_filter closure;
@@ -339,7 +339,7 @@ namespace XmlToDataSet {
 								public bool MoveNext() {
 										if (state == 1) {
 												state = 2;
-												var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+												var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 										}
 										if (state == 2) {
 												while (var2_filter_elements_qname.MoveNext()) {
@@ -347,7 +347,7 @@ namespace XmlToDataSet {
 														// ScheduleDOA is skipped, so returns without a
 														// depreciation schedule never reach the outer
 														// filters or the value cells.
-														if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
+														if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
 																current =  var2_filter_elements_qname.Current;
 																pos++;
 																return true;
@@ -357,14 +357,14 @@ namespace XmlToDataSet {
 										}
 										if (state == 3) {
 												state = 0;
-												Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+												Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 												var2_filter_elements_qname =  null;
 										}
 										return false;
 								}
 								
 								public void Dispose() {
-										Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+										Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 										var2_filter_elements_qname =  null;
 								}
 						}
@@ -374,10 +374,10 @@ namespace XmlToDataSet {
 				/// signed conversion.
 				/// </summary>
 				private class seq1815_seq_ : System.Collections.IEnumerable {
-						private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-						private Dalnezo.Types.QName var2_create_qname;
-						private Dalnezo.Mapforce.IMFNode var3_current;
-						public  seq1815_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+						private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+						private Altova.Types.QName var2_create_qname;
+						private Altova.Mapforce.IMFNode var3_current;
+						public  seq1815_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
 								this.var1_create_attribute_qname =  var1_create_attribute_qname;
 								this.var2_create_qname =  var2_create_qname;
 								this.var3_current =  var3_current;
@@ -386,7 +386,7 @@ namespace XmlToDataSet {
 						public System.Collections.IEnumerator GetEnumerator() {
 								return new Enumerator(this);
 						}
-						private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+						private class Enumerator : Altova.Mapforce.IMFEnumerator {
 								private object current;
 								private int pos;
 								private  seq1815_seq_ closure;
@@ -410,7 +410,7 @@ namespace XmlToDataSet {
 														return true;
 												case 2:
 														state = 3;
-														current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+														current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 														pos++;
 														return true;
 												case 3:
@@ -420,7 +420,7 @@ namespace XmlToDataSet {
 														// keeps its sign: "-2500.9" truncates to -2500 and
 														// is written as -2500. The fraction is always
 														// dropped before the double conversion.
-														current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.LongToDecimal(Dalnezo.CoreTypes.DecimalToLong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CapGainUs50", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate10", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
+														current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.LongToDecimal(Altova.CoreTypes.DecimalToLong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CapGainUs50", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate10", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
 														pos++;
 														return true;
 												}
@@ -446,7 +446,7 @@ namespace XmlToDataSet {
 						public System.Collections.IEnumerator GetEnumerator() {
 								return new Enumerator(this);
 						}
-						private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+						private class Enumerator : Altova.Mapforce.IMFEnumerator {
 								private object current;
 								private int pos;
 								private  seq1816_filter closure;
@@ -468,7 +468,7 @@ namespace XmlToDataSet {
 										}
 										if (state == 2) {
 												while (var2_filter.MoveNext()) {
-														if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate10", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))) {
+														if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate10", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter.Current))))))) {
 																current =  var2_filter.Current;
 																pos++;
 																return true;
@@ -478,14 +478,14 @@ namespace XmlToDataSet {
 										}
 										if (state == 3) {
 												state = 0;
-												Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+												Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 												var2_filter =  null;
 										}
 										return false;
 								}
 								
 								public void Dispose() {
-										Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+										Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 										var2_filter =  null;
 								}
 						}
@@ -499,7 +499,7 @@ namespace XmlToDataSet {
 						public System.Collections.IEnumerator GetEnumerator() {
 								return new Enumerator(this);
 						}
-						private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+						private class Enumerator : Altova.Mapforce.IMFEnumerator {
 								private object current;
 								private int pos;
 								private  seq1817_filter closure;
@@ -521,7 +521,7 @@ namespace XmlToDataSet {
 										}
 										if (state == 2) {
 												while (var2_filter.MoveNext()) {
-														if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))) {
+														if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter.Current))))) {
 																current =  var2_filter.Current;
 																pos++;
 																return true;
@@ -531,14 +531,14 @@ namespace XmlToDataSet {
 										}
 										if (state == 3) {
 												state = 0;
-												Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+												Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 												var2_filter =  null;
 										}
 										return false;
 								}
 								
 								public void Dispose() {
-										Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+										Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 										var2_filter =  null;
 								}
 						}
@@ -552,7 +552,7 @@ namespace XmlToDataSet {
 						public System.Collections.IEnumerator GetEnumerator() {
 								return new Enumerator(this);
 						}
-						private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+						private class Enumerator : Altova.Mapforce.IMFEnumerator {
 								private object current;
 								private int pos;
 								private  seq1818_filter closure;
@@ -570,11 +570,11 @@ namespace XmlToDataSet {
 								public bool MoveNext() {
 										if (state == 1) {
 												state = 2;
-												var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+												var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 										}
 										if (state == 2) {
 												while (var2_filter_elements_qname.MoveNext()) {
-														if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
+														if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
 																current =  var2_filter_elements_qname.Current;
 																pos++;
 																return true;
@@ -584,14 +584,14 @@ namespace XmlToDataSet {
 										}
 										if (state == 3) {
 												state = 0;
-												Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+												Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 												var2_filter_elements_qname =  null;
 										}
 										return false;
 								}
 								
 								public void Dispose() {
-										Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+										Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 										var2_filter_elements_qname =  null;
 								}
 						}
@@ -601,10 +601,10 @@ namespace XmlToDataSet {
 				/// order.
 				/// </summary>
 				private class seq1819_seq_ : System.Collections.IEnumerable {
-						private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-						private Dalnezo.Types.QName var2_create_qname;
-						private Dalnezo.Mapforce.IMFNode var3_current;
-						public  seq1819_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+						private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+						private Altova.Types.QName var2_create_qname;
+						private Altova.Mapforce.IMFNode var3_current;
+						public  seq1819_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
 								this.var1_create_attribute_qname =  var1_create_attribute_qname;
 								this.var2_create_qname =  var2_create_qname;
 								this.var3_current =  var3_current;
@@ -613,7 +613,7 @@ namespace XmlToDataSet {
 						public System.Collections.IEnumerator GetEnumerator() {
 								return new Enumerator(this);
 						}
-						private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+						private class Enumerator : Altova.Mapforce.IMFEnumerator {
 								private object current;
 								private int pos;
 								private  seq1819_seq_ closure;
@@ -637,7 +637,7 @@ namespace XmlToDataSet {
 														return true;
 												case 2:
 														state = 3;
-														current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+														current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 														pos++;
 														return true;
 												case 3:
@@ -646,7 +646,7 @@ namespace XmlToDataSet {
 														// like the transfer expenses, so it expects a
 														// non-negative whole amount. "980000.40" is written
 														// as 980000.
-														current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("WDVLastDay", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate10", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
+														current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("WDVLastDay", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate10", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
 														pos++;
 														return true;
 												}
@@ -664,31 +664,31 @@ namespace XmlToDataSet {
 						/// attribute nodes and the filtered source sequence that are passed into
 						/// the per-cell sequences above.
 						/// </summary>
-						private Dalnezo.Types.QName var1_create_qname;
-						private Dalnezo.Mapforce.IMFNode var2_create_element_qname;
-						private Dalnezo.Types.QName var3_create_qname;
+						private Altova.Types.QName var1_create_qname;
+						private Altova.Mapforce.IMFNode var2_create_element_qname;
+						private Altova.Types.QName var3_create_qname;
 						/// <summary>
 						/// The source node sequence. Each filter chain re-enumerates it from its
 						/// first item.
 						/// </summary>
 						private System.Collections.IEnumerable var4_filter_elements_qname;
-						private Dalnezo.Types.QName var5_create_qname;
-						private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-						private Dalnezo.Types.QName var7_create_qname;
-						private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-						private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-						private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-						private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-						private Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-						private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-						private Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-						private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-						private Dalnezo.Mapforce.IMFNode var16_create_attribute_qname;
-						private Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
-						private Dalnezo.Mapforce.IMFNode var18_create_attribute_qname;
-						private Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
-						private Dalnezo.Mapforce.IMFNode var20_create_attribute_qname;
-						private Dalnezo.Mapforce.IMFNode var21_create_attribute_qname;
+						private Altova.Types.QName var5_create_qname;
+						private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+						private Altova.Types.QName var7_create_qname;
+						private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+						private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+						private Altova.Mapforce.IMFNode var10_create_attribute_qname;
+						private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+						private Altova.Mapforce.IMFNode var12_create_attribute_qname;
+						private Altova.Mapforce.IMFNode var13_create_attribute_qname;
+						private Altova.Mapforce.IMFNode var14_create_attribute_qname;
+						private Altova.Mapforce.IMFNode var15_create_attribute_qname;
+						private Altova.Mapforce.IMFNode var16_create_attribute_qname;
+						private Altova.Mapforce.IMFNode var17_create_attribute_qname;
+						private Altova.Mapforce.IMFNode var18_create_attribute_qname;
+						private Altova.Mapforce.IMFNode var19_create_attribute_qname;
+						private Altova.Mapforce.IMFNode var20_create_attribute_qname;
+						private Altova.Mapforce.IMFNode var21_create_attribute_qname;
 				}
 		}
 		

@@ -1,11 +1,11 @@
 namespace XmlToDataSet {
-	using Dalnezo.Mapforce;
+	using Altova.Mapforce;
 	/// <summary>
 	/// Mapping processing instructions
 	/// </summary>
-	public partial class MappingMapToExcel_file_6: global::Dalnezo.TraceProvider  {
+	public partial class MappingMapToExcel_file_6: global::Altova.TraceProvider  {
 		private partial class seq1867_filter : System.Collections.IEnumerable  {
-			private partial class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator {
+			private partial class Enumerator : global::Altova.Mapforce.IMFEnumerator {
 				public bool MoveNext()
 				{
 					// Resumable state machine: 1 starts the inner sequence, 2 resumes pulling from
@@ -41,7 +41,7 @@ namespace XmlToDataSet {
 								goto l1;
 							} 
 							else
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName(@"Building", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName(@"ScheduleDOA", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode)this.var2_filter.Current))))) 
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName(@"Building", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName(@"ScheduleDOA", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode)this.var2_filter.Current))))) 
 							{
 								// Keeps only returns whose first ScheduleDOA contains a Building
 								// element; items that fail are skipped silently and never counted
@@ -58,7 +58,7 @@ namespace XmlToDataSet {
 						// Release the inner enumerator as soon as the input runs out, so cleanup
 						// does not wait for Dispose. Dispose repeats this safely because the field
 						// is nulled here.
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 						return false;
 					}
@@ -66,7 +66,7 @@ namespace XmlToDataSet {
 				}
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -84,7 +84,7 @@ namespace XmlToDataSet {
 			public System.Collections.IEnumerator GetEnumerator() {
 				return new Enumerator(this);
 			}
-			private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : global::Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos = 0;
 				private seq1868_filter closure;
@@ -126,7 +126,7 @@ namespace XmlToDataSet {
 						// Only the first item of the source is used as the document root; any
 						// further items in the input sequence are ignored. An empty source gives
 						// no root and so no results.
-						var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName(@"ITR6", @"http://incometaxindiaefiling.gov.in/ITR6"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
+						var2_filter_elements_qname = Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName(@"ITR6", @"http://incometaxindiaefiling.gov.in/ITR6"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
 						l0:;
 						while(true)
 						{
@@ -137,7 +137,7 @@ namespace XmlToDataSet {
 								goto l1;
 							} 
 							else
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName(@"ScheduleDOA", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode)this.var2_filter_elements_qname.Current))) 
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName(@"ScheduleDOA", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode)this.var2_filter_elements_qname.Current))) 
 							{
 								break;
 							}
@@ -152,7 +152,7 @@ namespace XmlToDataSet {
 						this.state = 0;
 						// The inner enumerator is released here at the end; calling Dispose after
 						// this is harmless because the field is already null.
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 						var2_filter_elements_qname = null;
 						return false;
 					}
@@ -160,7 +160,7 @@ namespace XmlToDataSet {
 				}
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -170,10 +170,10 @@ namespace XmlToDataSet {
 		/// attribute, total depreciation as whole-number text.
 		/// </summary>
 		private class seq1869_seq_ : System.Collections.IEnumerable  {
-			private global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private global::Dalnezo.Types.QName var2_create_qname;
-			private global::Dalnezo.Mapforce.IMFNode var3_current;
-			public seq1869_seq_( global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,  global::Dalnezo.Types.QName var2_create_qname,  global::Dalnezo.Mapforce.IMFNode var3_current) {
+			private global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private global::Altova.Types.QName var2_create_qname;
+			private global::Altova.Mapforce.IMFNode var3_current;
+			public seq1869_seq_( global::Altova.Mapforce.IMFNode var1_create_attribute_qname,  global::Altova.Types.QName var2_create_qname,  global::Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
@@ -181,7 +181,7 @@ namespace XmlToDataSet {
 			public System.Collections.IEnumerator GetEnumerator() {
 				return new Enumerator(this);
 			}
-			private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : global::Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos = 0;
 				private seq1869_seq_ closure;
@@ -219,7 +219,7 @@ namespace XmlToDataSet {
 								this.state = 3;
 								// The literal "n" is the attribute value attached to the stored
 								// qname; it is created fresh on each enumeration, not shared.
-								this.current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, global::Dalnezo.Functions.Core.Box(@"n"));
+								this.current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, global::Altova.Functions.Core.Box(@"n"));
 								++this.pos;
 								return true;
 							// Terminal state: after this item the state is 0, so the next MoveNext
@@ -233,7 +233,7 @@ namespace XmlToDataSet {
 								// narrowing means a negative amount cannot pass through unchanged;
 								// keep the order of these conversions if the output must stay
 								// whole-number text.
-								this.current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName(@"TotalDepreciation", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName(@"DepreciationDetail", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName(@"Rate100", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName(@"Building", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName(@"ScheduleDOA", @"http://incometaxindiaefiling.gov.in/Corpmaster"), this.closure.var3_current)))))))))))))))));
+								this.current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName(@"TotalDepreciation", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName(@"DepreciationDetail", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName(@"Rate100", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName(@"Building", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName(@"ScheduleDOA", @"http://incometaxindiaefiling.gov.in/Corpmaster"), this.closure.var3_current)))))))))))))))));
 								++this.pos;
 								return true;
 						}
@@ -260,7 +260,7 @@ namespace XmlToDataSet {
 			public System.Collections.IEnumerator GetEnumerator() {
 				return new Enumerator(this);
 			}
-			private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : global::Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos = 0;
 				private seq1870_filter closure;
@@ -305,7 +305,7 @@ namespace XmlToDataSet {
 								goto l1;
 							} 
 							else
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName(@"Rate100", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName(@"Building", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName(@"ScheduleDOA", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode)this.var2_filter.Current))))))) 
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName(@"Rate100", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName(@"Building", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName(@"ScheduleDOA", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode)this.var2_filter.Current))))))) 
 							{
 								break;
 							}
@@ -316,7 +316,7 @@ namespace XmlToDataSet {
 						return true;
 						l1:;
 						this.state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 						return false;
 					}
@@ -324,7 +324,7 @@ namespace XmlToDataSet {
 				}
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -341,7 +341,7 @@ namespace XmlToDataSet {
 			public System.Collections.IEnumerator GetEnumerator() {
 				return new Enumerator(this);
 			}
-			private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : global::Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos = 0;
 				private seq1871_filter closure;
@@ -386,7 +386,7 @@ namespace XmlToDataSet {
 								goto l1;
 							} 
 							else
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName(@"Building", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName(@"ScheduleDOA", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode)this.var2_filter.Current))))) 
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName(@"Building", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName(@"ScheduleDOA", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode)this.var2_filter.Current))))) 
 							{
 								break;
 							}
@@ -397,7 +397,7 @@ namespace XmlToDataSet {
 						return true;
 						l1:;
 						this.state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 						return false;
 					}
@@ -405,7 +405,7 @@ namespace XmlToDataSet {
 				}
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -422,7 +422,7 @@ namespace XmlToDataSet {
 			public System.Collections.IEnumerator GetEnumerator() {
 				return new Enumerator(this);
 			}
-			private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : global::Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos = 0;
 				private seq1872_filter closure;
@@ -456,7 +456,7 @@ namespace XmlToDataSet {
 								continue;
 						}
 						this.state = 2;
-						var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName(@"ITR6", @"http://incometaxindiaefiling.gov.in/ITR6"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
+						var2_filter_elements_qname = Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName(@"ITR6", @"http://incometaxindiaefiling.gov.in/ITR6"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
 						l0:;
 						while(true)
 						{
@@ -467,7 +467,7 @@ namespace XmlToDataSet {
 								goto l1;
 							} 
 							else
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName(@"ScheduleDOA", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode)this.var2_filter_elements_qname.Current))) 
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName(@"ScheduleDOA", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode)this.var2_filter_elements_qname.Current))) 
 							{
 								break;
 							}
@@ -478,7 +478,7 @@ namespace XmlToDataSet {
 						return true;
 						l1:;
 						this.state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 						var2_filter_elements_qname = null;
 						return false;
 					}
@@ -486,7 +486,7 @@ namespace XmlToDataSet {
 				}
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -496,10 +496,10 @@ namespace XmlToDataSet {
 		/// expenses as whole-number text.
 		/// </summary>
 		private class seq1873_seq_ : System.Collections.IEnumerable  {
-			private global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private global::Dalnezo.Types.QName var2_create_qname;
-			private global::Dalnezo.Mapforce.IMFNode var3_current;
-			public seq1873_seq_( global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,  global::Dalnezo.Types.QName var2_create_qname,  global::Dalnezo.Mapforce.IMFNode var3_current) {
+			private global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private global::Altova.Types.QName var2_create_qname;
+			private global::Altova.Mapforce.IMFNode var3_current;
+			public seq1873_seq_( global::Altova.Mapforce.IMFNode var1_create_attribute_qname,  global::Altova.Types.QName var2_create_qname,  global::Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
@@ -507,7 +507,7 @@ namespace XmlToDataSet {
 			public System.Collections.IEnumerator GetEnumerator() {
 				return new Enumerator(this);
 			}
-			private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : global::Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos = 0;
 				private seq1873_seq_ closure;
@@ -537,7 +537,7 @@ namespace XmlToDataSet {
 								return true;
 							case 2: //save current output and move to next input
 								this.state = 3;
-								this.current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, global::Dalnezo.Functions.Core.Box(@"n"));
+								this.current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, global::Altova.Functions.Core.Box(@"n"));
 								++this.pos;
 								return true;
 							case 3:
@@ -546,7 +546,7 @@ namespace XmlToDataSet {
 								// ScheduleDOA/Building/Rate100/DepreciationDetail path, with the
 								// same first-match and unchecked-leaf rules as the depreciation
 								// total.
-								this.current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName(@"ExpdrOnTrforSaleAsset", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName(@"DepreciationDetail", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName(@"Rate100", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName(@"Building", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName(@"ScheduleDOA", @"http://incometaxindiaefiling.gov.in/Corpmaster"), this.closure.var3_current)))))))))))))))));
+								this.current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName(@"ExpdrOnTrforSaleAsset", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName(@"DepreciationDetail", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName(@"Rate100", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName(@"Building", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName(@"ScheduleDOA", @"http://incometaxindiaefiling.gov.in/Corpmaster"), this.closure.var3_current)))))))))))))))));
 								++this.pos;
 								return true;
 						}
@@ -568,7 +568,7 @@ namespace XmlToDataSet {
 			public System.Collections.IEnumerator GetEnumerator() {
 				return new Enumerator(this);
 			}
-			private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : global::Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos = 0;
 				private seq1874_filter closure;
@@ -613,7 +613,7 @@ namespace XmlToDataSet {
 								goto l1;
 							} 
 							else
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName(@"Rate100", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName(@"Building", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName(@"ScheduleDOA", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode)this.var2_filter.Current))))))) 
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName(@"Rate100", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName(@"Building", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName(@"ScheduleDOA", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode)this.var2_filter.Current))))))) 
 							{
 								break;
 							}
@@ -624,7 +624,7 @@ namespace XmlToDataSet {
 						return true;
 						l1:;
 						this.state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 						return false;
 					}
@@ -632,7 +632,7 @@ namespace XmlToDataSet {
 				}
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -648,7 +648,7 @@ namespace XmlToDataSet {
 			public System.Collections.IEnumerator GetEnumerator() {
 				return new Enumerator(this);
 			}
-			private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : global::Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos = 0;
 				private seq1875_filter closure;
@@ -693,7 +693,7 @@ namespace XmlToDataSet {
 								goto l1;
 							} 
 							else
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName(@"Building", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName(@"ScheduleDOA", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode)this.var2_filter.Current))))) 
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName(@"Building", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName(@"ScheduleDOA", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode)this.var2_filter.Current))))) 
 							{
 								break;
 							}
@@ -704,7 +704,7 @@ namespace XmlToDataSet {
 						return true;
 						l1:;
 						this.state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 						return false;
 					}
@@ -712,7 +712,7 @@ namespace XmlToDataSet {
 				}
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -728,7 +728,7 @@ namespace XmlToDataSet {
 			public System.Collections.IEnumerator GetEnumerator() {
 				return new Enumerator(this);
 			}
-			private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : global::Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos = 0;
 				private seq1876_filter closure;
@@ -762,7 +762,7 @@ namespace XmlToDataSet {
 								continue;
 						}
 						this.state = 2;
-						var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName(@"ITR6", @"http://incometaxindiaefiling.gov.in/ITR6"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
+						var2_filter_elements_qname = Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName(@"ITR6", @"http://incometaxindiaefiling.gov.in/ITR6"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
 						l0:;
 						while(true)
 						{
@@ -773,7 +773,7 @@ namespace XmlToDataSet {
 								goto l1;
 							} 
 							else
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName(@"ScheduleDOA", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode)this.var2_filter_elements_qname.Current))) 
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName(@"ScheduleDOA", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode)this.var2_filter_elements_qname.Current))) 
 							{
 								break;
 							}
@@ -784,7 +784,7 @@ namespace XmlToDataSet {
 						return true;
 						l1:;
 						this.state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 						var2_filter_elements_qname = null;
 						return false;
 					}
@@ -792,7 +792,7 @@ namespace XmlToDataSet {
 				}
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -802,10 +802,10 @@ namespace XmlToDataSet {
 		/// gain as whole-number text, kept signed.
 		/// </summary>
 		private class seq1877_seq_ : System.Collections.IEnumerable  {
-			private global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private global::Dalnezo.Types.QName var2_create_qname;
-			private global::Dalnezo.Mapforce.IMFNode var3_current;
-			public seq1877_seq_( global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,  global::Dalnezo.Types.QName var2_create_qname,  global::Dalnezo.Mapforce.IMFNode var3_current) {
+			private global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private global::Altova.Types.QName var2_create_qname;
+			private global::Altova.Mapforce.IMFNode var3_current;
+			public seq1877_seq_( global::Altova.Mapforce.IMFNode var1_create_attribute_qname,  global::Altova.Types.QName var2_create_qname,  global::Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
@@ -813,7 +813,7 @@ namespace XmlToDataSet {
 			public System.Collections.IEnumerator GetEnumerator() {
 				return new Enumerator(this);
 			}
-			private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator {
+			private class Enumerator : global::Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos = 0;
 				private seq1877_seq_ closure;
@@ -843,7 +843,7 @@ namespace XmlToDataSet {
 								return true;
 							case 2: //save current output and move to next input
 								this.state = 3;
-								this.current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, global::Dalnezo.Functions.Core.Box(@"n"));
+								this.current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, global::Altova.Functions.Core.Box(@"n"));
 								++this.pos;
 								return true;
 							case 3:
@@ -852,7 +852,7 @@ namespace XmlToDataSet {
 								// signed long, so a negative capital gain such as "-2500.4"
 								// survives as "-2500". Do not swap this for the unsigned path used
 								// for depreciation and transfer expenses.
-								this.current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.LongToDecimal(Dalnezo.CoreTypes.DecimalToLong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName(@"CapGainUs50", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName(@"DepreciationDetail", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName(@"Rate100", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName(@"Building", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName(@"ScheduleDOA", @"http://incometaxindiaefiling.gov.in/Corpmaster"), this.closure.var3_current)))))))))))))))));
+								this.current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.LongToDecimal(Altova.CoreTypes.DecimalToLong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName(@"CapGainUs50", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName(@"DepreciationDetail", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName(@"Rate100", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName(@"Building", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName(@"ScheduleDOA", @"http://incometaxindiaefiling.gov.in/Corpmaster"), this.closure.var3_current)))))))))))))))));
 								++this.pos;
 								return true;
 						}
@@ -874,7 +874,7 @@ namespace XmlToDataSet {
 			public System.Collections.IEnumerator GetEnumerator() {
 				return new Enumerator(this);
 			}
-			private partial class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator {
+			private partial class Enumerator : global::Altova.Mapforce.IMFEnumerator {
 				private object current;
 				private int pos = 0;
 				private seq1878_filter closure;

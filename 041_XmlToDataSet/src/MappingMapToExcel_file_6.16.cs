@@ -1,10 +1,10 @@
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_6 : global::Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_6 : global::Altova.TraceProvider
 	{
 		private partial class seq128_seq_ : global::System.Collections.IEnumerable
 		{
-			private partial class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			{
 				public object Current
 				{
@@ -58,11 +58,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq129_seq_ : global::System.Collections.IEnumerable
 		{
-			private global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-			private global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq129_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq129_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				#region Constructor Body
 
@@ -77,7 +77,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_6.seq129_seq_.Enumerator(this);
 			}
 
-			private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(MappingMapToExcel_file_6.seq129_seq_ closure)
 				{
@@ -175,11 +175,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq130_seq_ : global::System.Collections.IEnumerable
 		{
-			private global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-			private global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq130_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq130_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				#region Constructor Body
 
@@ -194,7 +194,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_6.seq130_seq_.Enumerator(this);
 			}
 
-			private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(MappingMapToExcel_file_6.seq130_seq_ closure)
 				{
@@ -270,11 +270,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq131_seq_ : global::System.Collections.IEnumerable
 		{
-			private global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-			private global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq131_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq131_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				#region Constructor Body
 
@@ -289,7 +289,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_6.seq131_seq_.Enumerator(this);
 			}
 
-			private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(MappingMapToExcel_file_6.seq131_seq_ closure)
 				{
@@ -365,11 +365,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq132_seq_ : global::System.Collections.IEnumerable
 		{
-			private global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-			private global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq132_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq132_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				#region Constructor Body
 
@@ -384,7 +384,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_6.seq132_seq_.Enumerator(this);
 			}
 
-			private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(MappingMapToExcel_file_6.seq132_seq_ closure)
 				{
@@ -460,11 +460,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq133_seq_ : global::System.Collections.IEnumerable
 		{
-			private global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-			private global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq133_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq133_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				#region Constructor Body
 
@@ -479,7 +479,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_6.seq133_seq_.Enumerator(this);
 			}
 
-			private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(MappingMapToExcel_file_6.seq133_seq_ closure)
 				{
@@ -560,39 +560,39 @@ namespace XmlToDataSet
 		{
 			private global::System.Collections.IEnumerable var1_filter_elements_qname;
 
-			private global::Dalnezo.Types.QName var3_create_qname;
+			private global::Altova.Types.QName var3_create_qname;
 
-			private global::Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var4_create_attribute_qname;
 
-			private global::Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var5_create_attribute_qname;
 
-			private global::Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var7_create_attribute_qname;
 
-			private global::Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var9_create_attribute_qname;
 
-			private global::Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var11_create_attribute_qname;
 
-			private global::Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var13_create_attribute_qname;
 
-			private global::Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var15_create_attribute_qname;
 
-			private global::Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var17_create_attribute_qname;
 
-			private global::Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var19_create_attribute_qname;
 
-			private global::Dalnezo.Mapforce.IMFNode var21_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var21_create_attribute_qname;
 
-			private global::Dalnezo.Mapforce.IMFNode var23_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var23_create_attribute_qname;
 
-			private global::Dalnezo.Mapforce.IMFNode var25_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var25_create_attribute_qname;
 
-			private global::Dalnezo.Mapforce.IMFNode var27_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var27_create_attribute_qname;
 
 			/// <summary>
 			/// All values are captured once at construction. Every enumerator made from this
 			/// instance reads the same source sequence and attribute nodes.
 			/// </summary>
-			public seq134_join(global::System.Collections.IEnumerable var1_filter_elements_qname, global::Dalnezo.Types.QName var3_create_qname, global::Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var17_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var19_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var21_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var23_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var25_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var27_create_attribute_qname)
+			public seq134_join(global::System.Collections.IEnumerable var1_filter_elements_qname, global::Altova.Types.QName var3_create_qname, global::Altova.Mapforce.IMFNode var4_create_attribute_qname, global::Altova.Mapforce.IMFNode var5_create_attribute_qname, global::Altova.Mapforce.IMFNode var7_create_attribute_qname, global::Altova.Mapforce.IMFNode var9_create_attribute_qname, global::Altova.Mapforce.IMFNode var11_create_attribute_qname, global::Altova.Mapforce.IMFNode var13_create_attribute_qname, global::Altova.Mapforce.IMFNode var15_create_attribute_qname, global::Altova.Mapforce.IMFNode var17_create_attribute_qname, global::Altova.Mapforce.IMFNode var19_create_attribute_qname, global::Altova.Mapforce.IMFNode var21_create_attribute_qname, global::Altova.Mapforce.IMFNode var23_create_attribute_qname, global::Altova.Mapforce.IMFNode var25_create_attribute_qname, global::Altova.Mapforce.IMFNode var27_create_attribute_qname)
 			{
 				#region Constructor Body
 
@@ -620,7 +620,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_6.seq134_join.Enumerator(this);
 			}
 
-			private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(MappingMapToExcel_file_6.seq134_join closure)
 				{
@@ -821,7 +821,7 @@ namespace XmlToDataSet
 						// When the source sequence is empty, this branch produces nothing and
 						// control jumps to the next branch. The other eleven branches repeat the
 						// same check, so an empty input yields zero elements and no exception.
-						if (!global::Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+						if (!global::Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 						{
 							state = 6;
 							goto L2;
@@ -829,7 +829,7 @@ namespace XmlToDataSet
 						// Only the first item of the source sequence is searched, for ITR6
 						// children in the ITR6 namespace. Further items in the sequence contribute
 						// nothing to this branch.
-						var2_filter_elements_qname = global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName(@"ITR6", @"http://incometaxindiaefiling.gov.in/ITR6"), (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+						var2_filter_elements_qname = global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName(@"ITR6", @"http://incometaxindiaefiling.gov.in/ITR6"), (global::Altova.Mapforce.IMFNode) global::Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 						L0: ;
 						state = 3;
 						if (!var2_filter_elements_qname.MoveNext())
@@ -841,7 +841,7 @@ namespace XmlToDataSet
 							// One output element for each matching ITR6 record. The shared second
 							// attribute (var5) is passed to every branch, and only the first
 							// attribute differs per branch.
-							current = global::Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq135_seq_(closure.var4_create_attribute_qname, closure.var5_create_attribute_qname, (global::Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current));
+							current = global::Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq135_seq_(closure.var4_create_attribute_qname, closure.var5_create_attribute_qname, (global::Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current));
 							++pos;
 							return true;
 						}
@@ -849,11 +849,11 @@ namespace XmlToDataSet
 						// null, so the Dispose method below does not release it a second time.
 						L1: ;
 						state = 6;
-						global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+						global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 						var2_filter_elements_qname = null;
 						L2: ;
 						state = 8;
-						if (!global::Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+						if (!global::Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 						{
 							state = 11;
 							goto L5;
@@ -869,17 +869,17 @@ namespace XmlToDataSet
 						}
 						else
 						{
-							current = global::Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq137_seq_(closure.var7_create_attribute_qname, closure.var5_create_attribute_qname, (global::Dalnezo.Mapforce.IMFNode) var6_filter.Current));
+							current = global::Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq137_seq_(closure.var7_create_attribute_qname, closure.var5_create_attribute_qname, (global::Altova.Mapforce.IMFNode) var6_filter.Current));
 							++pos;
 							return true;
 						}
 						L4: ;
 						state = 11;
-						global::Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter);
+						global::Altova.Mapforce.MFEnumerator.Dispose(var6_filter);
 						var6_filter = null;
 						L5: ;
 						state = 13;
-						if (!global::Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+						if (!global::Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 						{
 							state = 16;
 							goto L8;
@@ -893,22 +893,22 @@ namespace XmlToDataSet
 						}
 						else
 						{
-							current = global::Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq139_seq_(closure.var9_create_attribute_qname, closure.var5_create_attribute_qname, (global::Dalnezo.Mapforce.IMFNode) var8_filter.Current));
+							current = global::Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq139_seq_(closure.var9_create_attribute_qname, closure.var5_create_attribute_qname, (global::Altova.Mapforce.IMFNode) var8_filter.Current));
 							++pos;
 							return true;
 						}
 						L7: ;
 						state = 16;
-						global::Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter);
+						global::Altova.Mapforce.MFEnumerator.Dispose(var8_filter);
 						var8_filter = null;
 						L8: ;
 						state = 18;
-						if (!global::Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+						if (!global::Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 						{
 							state = 21;
 							goto L11;
 						}
-						var10_filter_elements_qname = global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName(@"ITR6", @"http://incometaxindiaefiling.gov.in/ITR6"), (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+						var10_filter_elements_qname = global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName(@"ITR6", @"http://incometaxindiaefiling.gov.in/ITR6"), (global::Altova.Mapforce.IMFNode) global::Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 						L9: ;
 						state = 18;
 						if (!var10_filter_elements_qname.MoveNext())
@@ -917,22 +917,22 @@ namespace XmlToDataSet
 						}
 						else
 						{
-							current = global::Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq140_seq_(closure.var11_create_attribute_qname, closure.var5_create_attribute_qname, (global::Dalnezo.Mapforce.IMFNode) var10_filter_elements_qname.Current));
+							current = global::Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq140_seq_(closure.var11_create_attribute_qname, closure.var5_create_attribute_qname, (global::Altova.Mapforce.IMFNode) var10_filter_elements_qname.Current));
 							++pos;
 							return true;
 						}
 						L10: ;
 						state = 21;
-						global::Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter_elements_qname);
+						global::Altova.Mapforce.MFEnumerator.Dispose(var10_filter_elements_qname);
 						var10_filter_elements_qname = null;
 						L11: ;
 						state = 23;
-						if (!global::Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+						if (!global::Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 						{
 							state = 26;
 							goto L14;
 						}
-						var12_filter_elements_qname = global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName(@"ITR6", @"http://incometaxindiaefiling.gov.in/ITR6"), (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+						var12_filter_elements_qname = global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName(@"ITR6", @"http://incometaxindiaefiling.gov.in/ITR6"), (global::Altova.Mapforce.IMFNode) global::Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 						L12: ;
 						state = 23;
 						if (!var12_filter_elements_qname.MoveNext())
@@ -941,22 +941,22 @@ namespace XmlToDataSet
 						}
 						else
 						{
-							current = global::Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq141_seq_(closure.var13_create_attribute_qname, closure.var5_create_attribute_qname, (global::Dalnezo.Mapforce.IMFNode) var12_filter_elements_qname.Current));
+							current = global::Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq141_seq_(closure.var13_create_attribute_qname, closure.var5_create_attribute_qname, (global::Altova.Mapforce.IMFNode) var12_filter_elements_qname.Current));
 							++pos;
 							return true;
 						}
 						L13: ;
 						state = 26;
-						global::Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter_elements_qname);
+						global::Altova.Mapforce.MFEnumerator.Dispose(var12_filter_elements_qname);
 						var12_filter_elements_qname = null;
 						L14: ;
 						state = 28;
-						if (!global::Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+						if (!global::Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 						{
 							state = 31;
 							goto L17;
 						}
-						var14_filter_elements_qname = global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName(@"ITR6", @"http://incometaxindiaefiling.gov.in/ITR6"), (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+						var14_filter_elements_qname = global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName(@"ITR6", @"http://incometaxindiaefiling.gov.in/ITR6"), (global::Altova.Mapforce.IMFNode) global::Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 						L15: ;
 						state = 28;
 						if (!var14_filter_elements_qname.MoveNext())
@@ -965,22 +965,22 @@ namespace XmlToDataSet
 						}
 						else
 						{
-							current = global::Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq142_seq_(closure.var15_create_attribute_qname, closure.var5_create_attribute_qname, (global::Dalnezo.Mapforce.IMFNode) var14_filter_elements_qname.Current));
+							current = global::Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq142_seq_(closure.var15_create_attribute_qname, closure.var5_create_attribute_qname, (global::Altova.Mapforce.IMFNode) var14_filter_elements_qname.Current));
 							++pos;
 							return true;
 						}
 						L16: ;
 						state = 31;
-						global::Dalnezo.Mapforce.MFEnumerator.Dispose(var14_filter_elements_qname);
+						global::Altova.Mapforce.MFEnumerator.Dispose(var14_filter_elements_qname);
 						var14_filter_elements_qname = null;
 						L17: ;
 						state = 33;
-						if (!global::Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+						if (!global::Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 						{
 							state = 36;
 							goto L20;
 						}
-						var16_filter_elements_qname = global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName(@"ITR6", @"http://incometaxindiaefiling.gov.in/ITR6"), (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+						var16_filter_elements_qname = global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName(@"ITR6", @"http://incometaxindiaefiling.gov.in/ITR6"), (global::Altova.Mapforce.IMFNode) global::Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 						L18: ;
 						state = 33;
 						if (!var16_filter_elements_qname.MoveNext())
@@ -989,17 +989,17 @@ namespace XmlToDataSet
 						}
 						else
 						{
-							current = global::Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq143_seq_(closure.var17_create_attribute_qname, closure.var5_create_attribute_qname, (global::Dalnezo.Mapforce.IMFNode) var16_filter_elements_qname.Current));
+							current = global::Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq143_seq_(closure.var17_create_attribute_qname, closure.var5_create_attribute_qname, (global::Altova.Mapforce.IMFNode) var16_filter_elements_qname.Current));
 							++pos;
 							return true;
 						}
 						L19: ;
 						state = 36;
-						global::Dalnezo.Mapforce.MFEnumerator.Dispose(var16_filter_elements_qname);
+						global::Altova.Mapforce.MFEnumerator.Dispose(var16_filter_elements_qname);
 						var16_filter_elements_qname = null;
 						L20: ;
 						state = 38;
-						if (!global::Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+						if (!global::Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 						{
 							state = 41;
 							goto L23;
@@ -1013,22 +1013,22 @@ namespace XmlToDataSet
 						}
 						else
 						{
-							current = global::Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq145_seq_(closure.var19_create_attribute_qname, closure.var5_create_attribute_qname, (global::Dalnezo.Mapforce.IMFNode) var18_filter.Current));
+							current = global::Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq145_seq_(closure.var19_create_attribute_qname, closure.var5_create_attribute_qname, (global::Altova.Mapforce.IMFNode) var18_filter.Current));
 							++pos;
 							return true;
 						}
 						L22: ;
 						state = 41;
-						global::Dalnezo.Mapforce.MFEnumerator.Dispose(var18_filter);
+						global::Altova.Mapforce.MFEnumerator.Dispose(var18_filter);
 						var18_filter = null;
 						L23: ;
 						state = 43;
-						if (!global::Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+						if (!global::Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 						{
 							state = 46;
 							goto L26;
 						}
-						var20_filter_elements_qname = global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName(@"ITR6", @"http://incometaxindiaefiling.gov.in/ITR6"), (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+						var20_filter_elements_qname = global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName(@"ITR6", @"http://incometaxindiaefiling.gov.in/ITR6"), (global::Altova.Mapforce.IMFNode) global::Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 						L24: ;
 						state = 43;
 						if (!var20_filter_elements_qname.MoveNext())
@@ -1037,17 +1037,17 @@ namespace XmlToDataSet
 						}
 						else
 						{
-							current = global::Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq146_seq_(closure.var21_create_attribute_qname, closure.var5_create_attribute_qname, (global::Dalnezo.Mapforce.IMFNode) var20_filter_elements_qname.Current));
+							current = global::Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq146_seq_(closure.var21_create_attribute_qname, closure.var5_create_attribute_qname, (global::Altova.Mapforce.IMFNode) var20_filter_elements_qname.Current));
 							++pos;
 							return true;
 						}
 						L25: ;
 						state = 46;
-						global::Dalnezo.Mapforce.MFEnumerator.Dispose(var20_filter_elements_qname);
+						global::Altova.Mapforce.MFEnumerator.Dispose(var20_filter_elements_qname);
 						var20_filter_elements_qname = null;
 						L26: ;
 						state = 48;
-						if (!global::Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+						if (!global::Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 						{
 							state = 51;
 							goto L29;
@@ -1061,17 +1061,17 @@ namespace XmlToDataSet
 						}
 						else
 						{
-							current = global::Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq148_seq_(closure.var23_create_attribute_qname, closure.var5_create_attribute_qname, (global::Dalnezo.Mapforce.IMFNode) var22_filter.Current));
+							current = global::Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq148_seq_(closure.var23_create_attribute_qname, closure.var5_create_attribute_qname, (global::Altova.Mapforce.IMFNode) var22_filter.Current));
 							++pos;
 							return true;
 						}
 						L28: ;
 						state = 51;
-						global::Dalnezo.Mapforce.MFEnumerator.Dispose(var22_filter);
+						global::Altova.Mapforce.MFEnumerator.Dispose(var22_filter);
 						var22_filter = null;
 						L29: ;
 						state = 53;
-						if (!global::Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+						if (!global::Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 						{
 							state = 56;
 							goto L32;
@@ -1085,19 +1085,19 @@ namespace XmlToDataSet
 						}
 						else
 						{
-							current = global::Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq150_seq_(closure.var25_create_attribute_qname, closure.var5_create_attribute_qname, (global::Dalnezo.Mapforce.IMFNode) var24_filter.Current));
+							current = global::Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq150_seq_(closure.var25_create_attribute_qname, closure.var5_create_attribute_qname, (global::Altova.Mapforce.IMFNode) var24_filter.Current));
 							++pos;
 							return true;
 						}
 						L31: ;
 						state = 56;
-						global::Dalnezo.Mapforce.MFEnumerator.Dispose(var24_filter);
+						global::Altova.Mapforce.MFEnumerator.Dispose(var24_filter);
 						var24_filter = null;
 						L32: ;
 						// Last branch. If the source is empty here, the whole sequence ends
 						// immediately instead of jumping forward.
 						state = 58;
-						if (!global::Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+						if (!global::Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 						{
 							// The return value here matches the normal end at the bottom, so
 							// callers cannot tell an empty source from an exhausted one.
@@ -1113,7 +1113,7 @@ namespace XmlToDataSet
 						}
 						else
 						{
-							current = global::Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq152_seq_(closure.var27_create_attribute_qname, closure.var5_create_attribute_qname, (global::Dalnezo.Mapforce.IMFNode) var26_filter.Current));
+							current = global::Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq152_seq_(closure.var27_create_attribute_qname, closure.var5_create_attribute_qname, (global::Altova.Mapforce.IMFNode) var26_filter.Current));
 							++pos;
 							return true;
 						}
@@ -1121,7 +1121,7 @@ namespace XmlToDataSet
 						// returns false without touching the disposed enumerator.
 						L34: ;
 						state = 0;
-						global::Dalnezo.Mapforce.MFEnumerator.Dispose(var26_filter);
+						global::Altova.Mapforce.MFEnumerator.Dispose(var26_filter);
 						var26_filter = null;
 						return false;
 					}
@@ -1135,29 +1135,29 @@ namespace XmlToDataSet
 				/// </summary>
 				public void Dispose()
 				{
-					global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
-					global::Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter);
+					global::Altova.Mapforce.MFEnumerator.Dispose(var6_filter);
 					var6_filter = null;
-					global::Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter);
+					global::Altova.Mapforce.MFEnumerator.Dispose(var8_filter);
 					var8_filter = null;
-					global::Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter_elements_qname);
+					global::Altova.Mapforce.MFEnumerator.Dispose(var10_filter_elements_qname);
 					var10_filter_elements_qname = null;
-					global::Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter_elements_qname);
+					global::Altova.Mapforce.MFEnumerator.Dispose(var12_filter_elements_qname);
 					var12_filter_elements_qname = null;
-					global::Dalnezo.Mapforce.MFEnumerator.Dispose(var14_filter_elements_qname);
+					global::Altova.Mapforce.MFEnumerator.Dispose(var14_filter_elements_qname);
 					var14_filter_elements_qname = null;
-					global::Dalnezo.Mapforce.MFEnumerator.Dispose(var16_filter_elements_qname);
+					global::Altova.Mapforce.MFEnumerator.Dispose(var16_filter_elements_qname);
 					var16_filter_elements_qname = null;
-					global::Dalnezo.Mapforce.MFEnumerator.Dispose(var18_filter);
+					global::Altova.Mapforce.MFEnumerator.Dispose(var18_filter);
 					var18_filter = null;
-					global::Dalnezo.Mapforce.MFEnumerator.Dispose(var20_filter_elements_qname);
+					global::Altova.Mapforce.MFEnumerator.Dispose(var20_filter_elements_qname);
 					var20_filter_elements_qname = null;
-					global::Dalnezo.Mapforce.MFEnumerator.Dispose(var22_filter);
+					global::Altova.Mapforce.MFEnumerator.Dispose(var22_filter);
 					var22_filter = null;
-					global::Dalnezo.Mapforce.MFEnumerator.Dispose(var24_filter);
+					global::Altova.Mapforce.MFEnumerator.Dispose(var24_filter);
 					var24_filter = null;
-					global::Dalnezo.Mapforce.MFEnumerator.Dispose(var26_filter);
+					global::Altova.Mapforce.MFEnumerator.Dispose(var26_filter);
 					var26_filter = null;
 				}
 			}
@@ -1165,17 +1165,17 @@ namespace XmlToDataSet
 
 		private class seq135_seq_ : global::System.Collections.IEnumerable
 		{
-			private global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-			private global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private global::Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			private global::Dalnezo.Mapforce.IMFNode var3_current;
+			private global::Altova.Mapforce.IMFNode var3_current;
 
 			/// <summary>
 			/// var3_current is the single source record whose residence number becomes this
 			/// element's value.
 			/// </summary>
-			public seq135_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var3_current)
+			public seq135_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Mapforce.IMFNode var2_create_attribute_qname, global::Altova.Mapforce.IMFNode var3_current)
 			{
 				#region Constructor Body
 
@@ -1195,7 +1195,7 @@ namespace XmlToDataSet
 			/// Each GetEnumerator call returns a fresh enumerator with its own state and position.
 			/// Several consumers can therefore walk the same sequence independently.
 			/// </summary>
-			private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(MappingMapToExcel_file_6.seq135_seq_ closure)
 				{
@@ -1263,7 +1263,7 @@ namespace XmlToDataSet
 								// namespace. Later siblings at any level are ignored. If a record
 								// has two Address children, only the ResidenceNo of the first one
 								// is exported.
-								current = global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName(@"ResidenceNo", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName(@"Address", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName(@"OrgFirmInfo", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName(@"PartA_GEN1", @"http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))));
+								current = global::Altova.CoreTypes.NodeToString((global::Altova.Mapforce.IMFNode) global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName(@"ResidenceNo", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode) global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName(@"Address", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode) global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName(@"OrgFirmInfo", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode) global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName(@"PartA_GEN1", @"http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))));
 								++pos;
 								return true;
 						}

@@ -11,13 +11,13 @@ using ArrayList = System.Collections.ArrayList;
 using IDictionary = System.Collections.IDictionary;
 
 
-using Dalnezo;
-using Dalnezo.Types;
+using Altova;
+using Altova.Types;
 
 namespace XmlToDataSet  // require namespace qualification
 {
 
-	public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_6 : Altova.TraceProvider
 	{
 		#region Binary Resources
 
@@ -26,7 +26,7 @@ namespace XmlToDataSet  // require namespace qualification
         private partial class seq1883_join : IEnumerable
         {
         #region seq1883_join Enumerator
-            private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private partial class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 /// <summary>
                 /// The join runs fifteen blocks one after another. Each block checks that the input
@@ -49,7 +49,7 @@ namespace XmlToDataSet  // require namespace qualification
                                 // An empty input skips straight to the next block's start state,
                                 // 6. The filter is never created, so its dispose state is never
                                 // reached for this block.
-                                if (!Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname)) { this.state = 6; break; }
+                                if (!Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname)) { this.state = 6; break; }
                                 this.var2_filter = new seq1884_filter(this.closure.var1_filter_elements_qname).GetEnumerator();
                                 break;
                             case 3:
@@ -58,7 +58,7 @@ namespace XmlToDataSet  // require namespace qualification
                                 // var3_create_qname. Its content is the sequence from
                                 // seq1887_seq_: this block's attribute, the "n" attribute and the
                                 // value.
-                                this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new seq1887_seq_(this.closure.var4_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var2_filter.Current));
+                                this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new seq1887_seq_(this.closure.var4_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var2_filter.Current));
                                 // The position counts every element yielded across all fifteen
                                 // blocks, not per block.
                                 this.pos++;
@@ -67,7 +67,7 @@ namespace XmlToDataSet  // require namespace qualification
                                 this.state = 6;
                                 // The filter is set to null after disposal so that the later
                                 // Dispose() call does not release it a second time.
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter);
+                                Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter);
                                 this.var2_filter = null;
                                 break;
                             case 6:
@@ -75,7 +75,7 @@ namespace XmlToDataSet  // require namespace qualification
                                 // The same input is tested again for each block. Every block is
                                 // independent, so an empty input cascades through all fifteen
                                 // checks to the end.
-                                if (!Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname)) { this.state = 11; break; }
+                                if (!Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname)) { this.state = 11; break; }
                                 this.var6_filter = new seq1888_filter(this.closure.var1_filter_elements_qname).GetEnumerator();
                                 break;
                             case 8:
@@ -83,211 +83,211 @@ namespace XmlToDataSet  // require namespace qualification
                                 // Each block differs only in its filter class and the attribute
                                 // passed to the element builder. var5_create_qname and
                                 // var3_create_qname are shared by all blocks.
-                                this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new seq1891_seq_(this.closure.var7_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var6_filter.Current));
+                                this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new seq1891_seq_(this.closure.var7_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var6_filter.Current));
                                 this.pos++;
                                 return true;
                             case 9:
                                 this.state = 11;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(this.var6_filter);
+                                Altova.Mapforce.MFEnumerator.Dispose(this.var6_filter);
                                 this.var6_filter = null;
                                 break;
                             case 11:
                                 this.state = 13;
-                                if (!Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname)) { this.state = 16; break; }
+                                if (!Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname)) { this.state = 16; break; }
                                 this.var8_filter = new seq1892_filter(this.closure.var1_filter_elements_qname).GetEnumerator();
                                 break;
                             case 13:
                                 if (!this.var8_filter.MoveNext()) { this.state = 14; break; }
-                                this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new seq1895_seq_(this.closure.var9_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var8_filter.Current));
+                                this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new seq1895_seq_(this.closure.var9_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var8_filter.Current));
                                 this.pos++;
                                 return true;
                             case 14:
                                 this.state = 16;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(this.var8_filter);
+                                Altova.Mapforce.MFEnumerator.Dispose(this.var8_filter);
                                 this.var8_filter = null;
                                 break;
                             case 16:
                                 this.state = 18;
-                                if (!Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname)) { this.state = 21; break; }
+                                if (!Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname)) { this.state = 21; break; }
                                 this.var10_filter = new seq1896_filter(this.closure.var1_filter_elements_qname).GetEnumerator();
                                 break;
                             case 18:
                                 if (!this.var10_filter.MoveNext()) { this.state = 19; break; }
-                                this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new seq1899_seq_(this.closure.var11_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var10_filter.Current));
+                                this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new seq1899_seq_(this.closure.var11_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var10_filter.Current));
                                 this.pos++;
                                 return true;
                             case 19:
                                 this.state = 21;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(this.var10_filter);
+                                Altova.Mapforce.MFEnumerator.Dispose(this.var10_filter);
                                 this.var10_filter = null;
                                 break;
                             case 21:
                                 this.state = 23;
-                                if (!Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname)) { this.state = 26; break; }
+                                if (!Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname)) { this.state = 26; break; }
                                 this.var12_filter = new seq1900_filter(this.closure.var1_filter_elements_qname).GetEnumerator();
                                 break;
                             case 23:
                                 if (!this.var12_filter.MoveNext()) { this.state = 24; break; }
-                                this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new seq1903_seq_(this.closure.var13_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var12_filter.Current));
+                                this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new seq1903_seq_(this.closure.var13_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var12_filter.Current));
                                 this.pos++;
                                 return true;
                             case 24:
                                 this.state = 26;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(this.var12_filter);
+                                Altova.Mapforce.MFEnumerator.Dispose(this.var12_filter);
                                 this.var12_filter = null;
                                 break;
                             case 26:
                                 this.state = 28;
-                                if (!Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname)) { this.state = 31; break; }
+                                if (!Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname)) { this.state = 31; break; }
                                 this.var14_filter = new seq1904_filter(this.closure.var1_filter_elements_qname).GetEnumerator();
                                 break;
                             case 28:
                                 if (!this.var14_filter.MoveNext()) { this.state = 29; break; }
-                                this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new seq1907_seq_(this.closure.var15_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var14_filter.Current));
+                                this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new seq1907_seq_(this.closure.var15_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var14_filter.Current));
                                 this.pos++;
                                 return true;
                             case 29:
                                 this.state = 31;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(this.var14_filter);
+                                Altova.Mapforce.MFEnumerator.Dispose(this.var14_filter);
                                 this.var14_filter = null;
                                 break;
                             case 31:
                                 this.state = 33;
-                                if (!Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname)) { this.state = 36; break; }
+                                if (!Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname)) { this.state = 36; break; }
                                 this.var16_filter = new seq1908_filter(this.closure.var1_filter_elements_qname).GetEnumerator();
                                 break;
                             case 33:
                                 if (!this.var16_filter.MoveNext()) { this.state = 34; break; }
-                                this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new seq1911_seq_(this.closure.var17_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var16_filter.Current));
+                                this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new seq1911_seq_(this.closure.var17_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var16_filter.Current));
                                 this.pos++;
                                 return true;
                             case 34:
                                 this.state = 36;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(this.var16_filter);
+                                Altova.Mapforce.MFEnumerator.Dispose(this.var16_filter);
                                 this.var16_filter = null;
                                 break;
                             case 36:
                                 this.state = 38;
-                                if (!Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname)) { this.state = 41; break; }
+                                if (!Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname)) { this.state = 41; break; }
                                 this.var18_filter = new seq1912_filter(this.closure.var1_filter_elements_qname).GetEnumerator();
                                 break;
                             case 38:
                                 if (!this.var18_filter.MoveNext()) { this.state = 39; break; }
-                                this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new seq1915_seq_(this.closure.var19_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var18_filter.Current));
+                                this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new seq1915_seq_(this.closure.var19_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var18_filter.Current));
                                 this.pos++;
                                 return true;
                             case 39:
                                 this.state = 41;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(this.var18_filter);
+                                Altova.Mapforce.MFEnumerator.Dispose(this.var18_filter);
                                 this.var18_filter = null;
                                 break;
                             case 41:
                                 this.state = 43;
-                                if (!Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname)) { this.state = 46; break; }
+                                if (!Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname)) { this.state = 46; break; }
                                 this.var20_filter = new seq1916_filter(this.closure.var1_filter_elements_qname).GetEnumerator();
                                 break;
                             case 43:
                                 if (!this.var20_filter.MoveNext()) { this.state = 44; break; }
-                                this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new seq1919_seq_(this.closure.var21_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var20_filter.Current));
+                                this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new seq1919_seq_(this.closure.var21_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var20_filter.Current));
                                 this.pos++;
                                 return true;
                             case 44:
                                 this.state = 46;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(this.var20_filter);
+                                Altova.Mapforce.MFEnumerator.Dispose(this.var20_filter);
                                 this.var20_filter = null;
                                 break;
                             case 46:
                                 this.state = 48;
-                                if (!Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname)) { this.state = 51; break; }
+                                if (!Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname)) { this.state = 51; break; }
                                 this.var22_filter = new seq1920_filter(this.closure.var1_filter_elements_qname).GetEnumerator();
                                 break;
                             case 48:
                                 if (!this.var22_filter.MoveNext()) { this.state = 49; break; }
-                                this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new seq1923_seq_(this.closure.var23_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var22_filter.Current));
+                                this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new seq1923_seq_(this.closure.var23_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var22_filter.Current));
                                 this.pos++;
                                 return true;
                             case 49:
                                 this.state = 51;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(this.var22_filter);
+                                Altova.Mapforce.MFEnumerator.Dispose(this.var22_filter);
                                 this.var22_filter = null;
                                 break;
                             case 51:
                                 this.state = 53;
-                                if (!Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname)) { this.state = 56; break; }
+                                if (!Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname)) { this.state = 56; break; }
                                 this.var24_filter = new seq1924_filter(this.closure.var1_filter_elements_qname).GetEnumerator();
                                 break;
                             case 53:
                                 if (!this.var24_filter.MoveNext()) { this.state = 54; break; }
-                                this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new seq1927_seq_(this.closure.var25_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var24_filter.Current));
+                                this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new seq1927_seq_(this.closure.var25_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var24_filter.Current));
                                 this.pos++;
                                 return true;
                             case 54:
                                 this.state = 56;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(this.var24_filter);
+                                Altova.Mapforce.MFEnumerator.Dispose(this.var24_filter);
                                 this.var24_filter = null;
                                 break;
                             case 56:
                                 this.state = 58;
-                                if (!Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname)) { this.state = 61; break; }
+                                if (!Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname)) { this.state = 61; break; }
                                 this.var26_filter = new seq1928_filter(this.closure.var1_filter_elements_qname).GetEnumerator();
                                 break;
                             case 58:
                                 if (!this.var26_filter.MoveNext()) { this.state = 59; break; }
-                                this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new seq1931_seq_(this.closure.var27_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var26_filter.Current));
+                                this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new seq1931_seq_(this.closure.var27_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var26_filter.Current));
                                 this.pos++;
                                 return true;
                             case 59:
                                 this.state = 61;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(this.var26_filter);
+                                Altova.Mapforce.MFEnumerator.Dispose(this.var26_filter);
                                 this.var26_filter = null;
                                 break;
                             case 61:
                                 this.state = 63;
-                                if (!Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname)) { this.state = 66; break; }
+                                if (!Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname)) { this.state = 66; break; }
                                 this.var28_filter = new seq1932_filter(this.closure.var1_filter_elements_qname).GetEnumerator();
                                 break;
                             case 63:
                                 if (!this.var28_filter.MoveNext()) { this.state = 64; break; }
-                                this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new seq1935_seq_(this.closure.var29_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var28_filter.Current));
+                                this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new seq1935_seq_(this.closure.var29_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var28_filter.Current));
                                 this.pos++;
                                 return true;
                             case 64:
                                 this.state = 66;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(this.var28_filter);
+                                Altova.Mapforce.MFEnumerator.Dispose(this.var28_filter);
                                 this.var28_filter = null;
                                 break;
                             case 66:
                                 this.state = 68;
-                                if (!Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname)) { this.state = 71; break; }
+                                if (!Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname)) { this.state = 71; break; }
                                 this.var30_filter = new seq1936_filter(this.closure.var1_filter_elements_qname).GetEnumerator();
                                 break;
                             case 68:
                                 if (!this.var30_filter.MoveNext()) { this.state = 69; break; }
-                                this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new seq1939_seq_(this.closure.var31_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var30_filter.Current));
+                                this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new seq1939_seq_(this.closure.var31_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var30_filter.Current));
                                 this.pos++;
                                 return true;
                             case 69:
                                 this.state = 71;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(this.var30_filter);
+                                Altova.Mapforce.MFEnumerator.Dispose(this.var30_filter);
                                 this.var30_filter = null;
                                 break;
                             case 71:
                                 this.state = 73;
                                 // In the last block an empty input ends the enumeration directly,
                                 // because there is no further block to jump to.
-                                if (!Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname)) { this.state = 0; return false; }
+                                if (!Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname)) { this.state = 0; return false; }
                                 this.var32_filter = new seq1940_filter(this.closure.var1_filter_elements_qname).GetEnumerator();
                                 break;
                             case 73:
                                 if (!this.var32_filter.MoveNext()) { this.state = 74; break; }
-                                this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new seq1943_seq_(this.closure.var33_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var32_filter.Current));
+                                this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new seq1943_seq_(this.closure.var33_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var32_filter.Current));
                                 this.pos++;
                                 return true;
                             // Final state: releases the last filter and ends the sequence. The
                             // state goes to 0, so later MoveNext calls return false at once.
                             case 74:
                                 this.state = 0;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(this.var32_filter);
+                                Altova.Mapforce.MFEnumerator.Dispose(this.var32_filter);
                                 this.var32_filter = null;
                                 return false;
                         }
@@ -301,35 +301,35 @@ namespace XmlToDataSet  // require namespace qualification
                 /// </summary>
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter);
                     this.var2_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(this.var6_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(this.var6_filter);
                     this.var6_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(this.var8_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(this.var8_filter);
                     this.var8_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(this.var10_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(this.var10_filter);
                     this.var10_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(this.var12_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(this.var12_filter);
                     this.var12_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(this.var14_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(this.var14_filter);
                     this.var14_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(this.var16_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(this.var16_filter);
                     this.var16_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(this.var18_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(this.var18_filter);
                     this.var18_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(this.var20_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(this.var20_filter);
                     this.var20_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(this.var22_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(this.var22_filter);
                     this.var22_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(this.var24_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(this.var24_filter);
                     this.var24_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(this.var26_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(this.var26_filter);
                     this.var26_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(this.var28_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(this.var28_filter);
                     this.var28_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(this.var30_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(this.var30_filter);
                     this.var30_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(this.var32_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(this.var32_filter);
                     this.var32_filter = null;
                 }
             }
@@ -347,7 +347,7 @@ namespace XmlToDataSet  // require namespace qualification
             /// holds Rate10, so every element it yields can feed seq1887_seq_ the path down to
             /// Rate10.
             /// </summary>
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 private object current;
                 private int pos;
@@ -385,7 +385,7 @@ namespace XmlToDataSet  // require namespace qualification
                                     // first FurnitureFittings only. A return whose Rate10 sits
                                     // under a second ScheduleDOA or a second FurnitureFittings is
                                     // dropped here.
-                                    if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate10", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("FurnitureFittings", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)this.var2_filter.Current)))))))
+                                    if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate10", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("FurnitureFittings", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)this.var2_filter.Current)))))))
                                     {
                                         this.current = this.var2_filter.Current;
                                         this.pos++;
@@ -398,7 +398,7 @@ namespace XmlToDataSet  // require namespace qualification
                                 break;
                             case 3:
                                 this.state = 0;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter);
+                                Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter);
                                 this.var2_filter = null;
                                 return false;
                         }
@@ -407,7 +407,7 @@ namespace XmlToDataSet  // require namespace qualification
                 }
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter);
                     this.var2_filter = null;
                 }
             }
@@ -432,7 +432,7 @@ namespace XmlToDataSet  // require namespace qualification
             /// FurnitureFittings. Its source is seq1886_filter, so every element seen here already
             /// has a ScheduleDOA.
             /// </summary>
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 private object current;
                 private int pos;
@@ -458,7 +458,7 @@ namespace XmlToDataSet  // require namespace qualification
                                 {
                                     // Only the first ScheduleDOA is inspected. A return with
                                     // FurnitureFittings under a later ScheduleDOA does not pass.
-                                    if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("FurnitureFittings", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)this.var2_filter.Current)))))
+                                    if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("FurnitureFittings", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)this.var2_filter.Current)))))
                                     {
                                         this.current = this.var2_filter.Current;
                                         this.pos++;
@@ -469,7 +469,7 @@ namespace XmlToDataSet  // require namespace qualification
                                 break;
                             case 3:
                                 this.state = 0;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter);
+                                Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter);
                                 this.var2_filter = null;
                                 return false;
                         }
@@ -478,7 +478,7 @@ namespace XmlToDataSet  // require namespace qualification
                 }
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter);
                     this.var2_filter = null;
                 }
             }
@@ -502,7 +502,7 @@ namespace XmlToDataSet  // require namespace qualification
             /// first item that carry a ScheduleDOA. Stages seq1885 and seq1884 narrow this further
             /// to those with FurnitureFittings and then Rate10.
             /// </summary>
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 private object current;
                 private int pos;
@@ -523,7 +523,7 @@ namespace XmlToDataSet  // require namespace qualification
                                 this.state = 2;
                                 // Only the first item of the input sequence is searched for ITR6
                                 // children. Items after the first never contribute rows.
-                                this.var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
+                                this.var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
                                 break;
                             case 2:
                                 while (this.var2_filter_elements_qname.MoveNext())
@@ -531,7 +531,7 @@ namespace XmlToDataSet  // require namespace qualification
                                     // An ITR6 element passes only if it has at least one
                                     // ScheduleDOA child, so the next filter always has a
                                     // ScheduleDOA to descend into.
-                                    if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)this.var2_filter_elements_qname.Current)))
+                                    if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)this.var2_filter_elements_qname.Current)))
                                     {
                                         this.current = this.var2_filter_elements_qname.Current;
                                         this.pos++;
@@ -542,7 +542,7 @@ namespace XmlToDataSet  // require namespace qualification
                                 break;
                             case 3:
                                 this.state = 0;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
                                 this.var2_filter_elements_qname = null;
                                 return false;
                         }
@@ -551,7 +551,7 @@ namespace XmlToDataSet  // require namespace qualification
                 }
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
                     this.var2_filter_elements_qname = null;
                 }
             }
@@ -575,7 +575,7 @@ namespace XmlToDataSet  // require namespace qualification
         private class seq1887_seq_ : IEnumerable
         {
         #region seq1887_seq_ Enumerator
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 private object current;
                 private int pos;
@@ -602,7 +602,7 @@ namespace XmlToDataSet  // require namespace qualification
                             // value, and CreateElement receives the items in this order.
                             case 2:
                                 this.state = 3;
-                                this.current = Dalnezo.Functions.Core.CreateAttribute(this.closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+                                this.current = Altova.Functions.Core.CreateAttribute(this.closure.var2_create_qname, Altova.Functions.Core.Box("n"));
                                 this.pos++;
                                 return true;
                             // Third and last item: the whole-number opening value. After this the
@@ -618,7 +618,7 @@ namespace XmlToDataSet  // require namespace qualification
                                 // decimal and double, and turned into a string. For example, a
                                 // WDVFirstDay of "12345" comes out as the text "12345". A value
                                 // with a fraction loses the fraction before it reaches the row.
-                                this.current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("WDVFirstDay", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate10", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("FurnitureFittings", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), this.closure.var3_current)))))))))))))))));
+                                this.current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("WDVFirstDay", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate10", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("FurnitureFittings", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), this.closure.var3_current)))))))))))))))));
                                 this.pos++;
                                 return true;
                         }
@@ -629,14 +629,14 @@ namespace XmlToDataSet  // require namespace qualification
                 }
             }
         #endregion
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Types.QName var2_create_qname;
-            private Dalnezo.Mapforce.IMFNode var3_current;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Types.QName var2_create_qname;
+            private Altova.Mapforce.IMFNode var3_current;
             /// <summary>
             /// var3_current is one ITR6 element that has passed the filter chain. Because it
             /// passed, it has a ScheduleDOA, FurnitureFittings and Rate10 path.
             /// </summary>
-            public seq1887_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) { this.var1_create_attribute_qname = var1_create_attribute_qname; this.var2_create_qname = var2_create_qname; this.var3_current = var3_current; }
+            public seq1887_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) { this.var1_create_attribute_qname = var1_create_attribute_qname; this.var2_create_qname = var2_create_qname; this.var3_current = var3_current; }
             public IEnumerator GetEnumerator(){ return new MappingMapToExcel_file_6.seq1887_seq_.Enumerator(this); }
         }
         #endregion
@@ -650,7 +650,7 @@ namespace XmlToDataSet  // require namespace qualification
             /// It has the same Rate10 test as seq1884_filter, applied to what seq1889_filter
             /// yields. The second block of the join reads from this filter.
             /// </summary>
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 private object current;
                 private int pos;
@@ -676,7 +676,7 @@ namespace XmlToDataSet  // require namespace qualification
                                 {
                                     // As in seq1884_filter, only the first ScheduleDOA and its
                                     // first FurnitureFittings are examined.
-                                    if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate10", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("FurnitureFittings", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)this.var2_filter.Current)))))))
+                                    if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate10", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("FurnitureFittings", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)this.var2_filter.Current)))))))
                                     {
                                         this.current = this.var2_filter.Current;
                                         this.pos++;
@@ -687,7 +687,7 @@ namespace XmlToDataSet  // require namespace qualification
                                 break;
                             case 3:
                                 this.state = 0;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter);
+                                Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter);
                                 this.var2_filter = null;
                                 return false;
                         }
@@ -696,7 +696,7 @@ namespace XmlToDataSet  // require namespace qualification
                 }
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter);
                     this.var2_filter = null;
                 }
             }

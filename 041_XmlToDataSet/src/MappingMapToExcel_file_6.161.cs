@@ -1,7 +1,7 @@
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_6 : Altova.TraceProvider
 	{
 		private partial class seq1889_filter : System.Collections.IEnumerable
 		{
@@ -10,7 +10,7 @@ namespace XmlToDataSet
 			/// iterating, 3 means finishing, and 0 means done. Any other value makes MoveNext
 			/// return false.
 			/// </summary>
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private MappingMapToExcel_file_6.seq1889_filter closure;
 				private int state = 0;
@@ -50,13 +50,13 @@ namespace XmlToDataSet
 					// An ITR6 element is kept only if the first ScheduleDOA child has at least one
 					// FurnitureFittings child. The inner filter already guarantees that
 					// ScheduleDOA exists. Any later ScheduleDOA elements are never inspected.
-					if (!Dalnezo.Functions.Core.Exists(
-						Dalnezo.Functions.Core.FilterElements(
-							Dalnezo.Functions.Core.CreateQName(@"FurnitureFittings", @"http://incometaxindiaefiling.gov.in/Corpmaster"),
-							(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-								Dalnezo.Functions.Core.FilterElements(
-									Dalnezo.Functions.Core.CreateQName(@"ScheduleDOA", @"http://incometaxindiaefiling.gov.in/Corpmaster"),
-									(Dalnezo.Mapforce.IMFNode)var2_filter.Current
+					if (!Altova.Functions.Core.Exists(
+						Altova.Functions.Core.FilterElements(
+							Altova.Functions.Core.CreateQName(@"FurnitureFittings", @"http://incometaxindiaefiling.gov.in/Corpmaster"),
+							(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+								Altova.Functions.Core.FilterElements(
+									Altova.Functions.Core.CreateQName(@"ScheduleDOA", @"http://incometaxindiaefiling.gov.in/Corpmaster"),
+									(Altova.Mapforce.IMFNode)var2_filter.Current
 								)
 							)
 						)
@@ -72,13 +72,13 @@ namespace XmlToDataSet
 					state = 0;
 					// The inner enumerator is released as soon as it is exhausted and then nulled.
 					// A later Dispose call therefore has no live enumerator left to release.
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 					return false;
 				}
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -102,7 +102,7 @@ namespace XmlToDataSet
 				return new Enumerator(this); 
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private MappingMapToExcel_file_6.seq1890_filter closure;
 				private int state = 0;
@@ -128,9 +128,9 @@ namespace XmlToDataSet
 					// First() takes the first item of the input, so the input is expected to hold
 					// the document node. With an empty input there is no root to filter from.
 					var2_filter_elements_qname=
-						Dalnezo.Functions.Core.FilterElements(
-							Dalnezo.Functions.Core.CreateQName(@"ITR6", @"http://incometaxindiaefiling.gov.in/ITR6"),
-							(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
+						Altova.Functions.Core.FilterElements(
+							Altova.Functions.Core.CreateQName(@"ITR6", @"http://incometaxindiaefiling.gov.in/ITR6"),
+							(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
 								closure.var1_filter_elements_qname
 							)
 						).GetEnumerator();
@@ -145,10 +145,10 @@ namespace XmlToDataSet
 
 					// This predicate is the base condition for every schedule row. ITR6 elements
 					// without ScheduleDOA never reach the outer filters.
-					if (!Dalnezo.Functions.Core.Exists(
-						Dalnezo.Functions.Core.FilterElements(
-							Dalnezo.Functions.Core.CreateQName(@"ScheduleDOA", @"http://incometaxindiaefiling.gov.in/Corpmaster"),
-							(Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current
+					if (!Altova.Functions.Core.Exists(
+						Altova.Functions.Core.FilterElements(
+							Altova.Functions.Core.CreateQName(@"ScheduleDOA", @"http://incometaxindiaefiling.gov.in/Corpmaster"),
+							(Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current
 						)
 					))
 					goto seq1890_filter_Iterate;
@@ -158,13 +158,13 @@ namespace XmlToDataSet
 
 					seq1890_filter_End:
 					state = 0;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 					return false;
 				}
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -179,11 +179,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1891_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq1891_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq1891_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -194,7 +194,7 @@ namespace XmlToDataSet
 				return new Enumerator(this); 
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private MappingMapToExcel_file_6.seq1891_seq_ closure;
 				private int state = 0;
@@ -225,8 +225,8 @@ namespace XmlToDataSet
 					state=3;
 					// The value "n" goes on the attribute named by var2_create_qname, and it is
 					// built anew on each enumeration.
-					current=Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, 
-						Dalnezo.Functions.Core.Box(
+					current=Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, 
+						Altova.Functions.Core.Box(
 							@"n"
 						));
 					pos++;
@@ -240,28 +240,28 @@ namespace XmlToDataSet
 					// through ulong and double before being formatted. For example, "125000.60"
 					// becomes 125000 and is written as "125000". Fractions are always dropped,
 					// never rounded.
-					current=Dalnezo.CoreTypes.DoubleToString(
-						Dalnezo.CoreTypes.DecimalToDouble(
-							Dalnezo.CoreTypes.ULongToDecimal(
-								Dalnezo.CoreTypes.DecimalToULong(
-									Dalnezo.CoreTypes.DecimalToInteger(
-										Dalnezo.CoreTypes.ParseDecimal(
-											Dalnezo.CoreTypes.NodeToString(
-												(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-													Dalnezo.Functions.Core.FilterElements(
-														Dalnezo.Functions.Core.CreateQName(@"AdditionsGrThan180Days", @"http://incometaxindiaefiling.gov.in/Corpmaster"),
-														(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-															Dalnezo.Functions.Core.FilterElements(
-																Dalnezo.Functions.Core.CreateQName(@"DepreciationDetail", @"http://incometaxindiaefiling.gov.in/Corpmaster"),
-																(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-																	Dalnezo.Functions.Core.FilterElements(
-																		Dalnezo.Functions.Core.CreateQName(@"Rate10", @"http://incometaxindiaefiling.gov.in/Corpmaster"),
-																		(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-																			Dalnezo.Functions.Core.FilterElements(
-																				Dalnezo.Functions.Core.CreateQName(@"FurnitureFittings", @"http://incometaxindiaefiling.gov.in/Corpmaster"),
-																				(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-																					Dalnezo.Functions.Core.FilterElements(
-																						Dalnezo.Functions.Core.CreateQName(@"ScheduleDOA", @"http://incometaxindiaefiling.gov.in/Corpmaster"),
+					current=Altova.CoreTypes.DoubleToString(
+						Altova.CoreTypes.DecimalToDouble(
+							Altova.CoreTypes.ULongToDecimal(
+								Altova.CoreTypes.DecimalToULong(
+									Altova.CoreTypes.DecimalToInteger(
+										Altova.CoreTypes.ParseDecimal(
+											Altova.CoreTypes.NodeToString(
+												(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+													Altova.Functions.Core.FilterElements(
+														Altova.Functions.Core.CreateQName(@"AdditionsGrThan180Days", @"http://incometaxindiaefiling.gov.in/Corpmaster"),
+														(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+															Altova.Functions.Core.FilterElements(
+																Altova.Functions.Core.CreateQName(@"DepreciationDetail", @"http://incometaxindiaefiling.gov.in/Corpmaster"),
+																(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+																	Altova.Functions.Core.FilterElements(
+																		Altova.Functions.Core.CreateQName(@"Rate10", @"http://incometaxindiaefiling.gov.in/Corpmaster"),
+																		(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+																			Altova.Functions.Core.FilterElements(
+																				Altova.Functions.Core.CreateQName(@"FurnitureFittings", @"http://incometaxindiaefiling.gov.in/Corpmaster"),
+																				(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+																					Altova.Functions.Core.FilterElements(
+																						Altova.Functions.Core.CreateQName(@"ScheduleDOA", @"http://incometaxindiaefiling.gov.in/Corpmaster"),
 																						closure.var3_current
 																					)
 																				)
@@ -308,7 +308,7 @@ namespace XmlToDataSet
 				return new Enumerator(this); 
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private MappingMapToExcel_file_6.seq1892_filter closure;
 				private int state = 0;
@@ -346,16 +346,16 @@ namespace XmlToDataSet
 					// Rate10 is tested under the first FurnitureFittings of the first ScheduleDOA.
 					// This mirrors the path the value sequences read from, so a row that passes
 					// here has the Rate10 parent that those reads expect.
-					if (!Dalnezo.Functions.Core.Exists(
-						Dalnezo.Functions.Core.FilterElements(
-							Dalnezo.Functions.Core.CreateQName(@"Rate10", @"http://incometaxindiaefiling.gov.in/Corpmaster"),
-							(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-								Dalnezo.Functions.Core.FilterElements(
-									Dalnezo.Functions.Core.CreateQName(@"FurnitureFittings", @"http://incometaxindiaefiling.gov.in/Corpmaster"),
-									(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-										Dalnezo.Functions.Core.FilterElements(
-											Dalnezo.Functions.Core.CreateQName(@"ScheduleDOA", @"http://incometaxindiaefiling.gov.in/Corpmaster"),
-											(Dalnezo.Mapforce.IMFNode)var2_filter.Current
+					if (!Altova.Functions.Core.Exists(
+						Altova.Functions.Core.FilterElements(
+							Altova.Functions.Core.CreateQName(@"Rate10", @"http://incometaxindiaefiling.gov.in/Corpmaster"),
+							(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+								Altova.Functions.Core.FilterElements(
+									Altova.Functions.Core.CreateQName(@"FurnitureFittings", @"http://incometaxindiaefiling.gov.in/Corpmaster"),
+									(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+										Altova.Functions.Core.FilterElements(
+											Altova.Functions.Core.CreateQName(@"ScheduleDOA", @"http://incometaxindiaefiling.gov.in/Corpmaster"),
+											(Altova.Mapforce.IMFNode)var2_filter.Current
 										)
 									)
 								)
@@ -369,13 +369,13 @@ namespace XmlToDataSet
 
 					seq1892_filter_End:
 					state = 0;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 					return false;
 				}
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -399,7 +399,7 @@ namespace XmlToDataSet
 				return new Enumerator(this); 
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private MappingMapToExcel_file_6.seq1893_filter closure;
 				private int state = 0;
@@ -432,13 +432,13 @@ namespace XmlToDataSet
 						state=3; goto seq1893_filter_End;
 					}
 
-					if (!Dalnezo.Functions.Core.Exists(
-						Dalnezo.Functions.Core.FilterElements(
-							Dalnezo.Functions.Core.CreateQName(@"FurnitureFittings", @"http://incometaxindiaefiling.gov.in/Corpmaster"),
-							(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-								Dalnezo.Functions.Core.FilterElements(
-									Dalnezo.Functions.Core.CreateQName(@"ScheduleDOA", @"http://incometaxindiaefiling.gov.in/Corpmaster"),
-									(Dalnezo.Mapforce.IMFNode)var2_filter.Current
+					if (!Altova.Functions.Core.Exists(
+						Altova.Functions.Core.FilterElements(
+							Altova.Functions.Core.CreateQName(@"FurnitureFittings", @"http://incometaxindiaefiling.gov.in/Corpmaster"),
+							(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+								Altova.Functions.Core.FilterElements(
+									Altova.Functions.Core.CreateQName(@"ScheduleDOA", @"http://incometaxindiaefiling.gov.in/Corpmaster"),
+									(Altova.Mapforce.IMFNode)var2_filter.Current
 								)
 							)
 						)
@@ -450,13 +450,13 @@ namespace XmlToDataSet
 
 					seq1893_filter_End:
 					state = 0;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 					return false;
 				}
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -480,7 +480,7 @@ namespace XmlToDataSet
 				return new Enumerator(this); 
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private MappingMapToExcel_file_6.seq1894_filter closure;
 				private int state = 0;
@@ -504,9 +504,9 @@ namespace XmlToDataSet
 					seq1894_filter_Test:
 					state=2;
 					var2_filter_elements_qname=
-						Dalnezo.Functions.Core.FilterElements(
-							Dalnezo.Functions.Core.CreateQName(@"ITR6", @"http://incometaxindiaefiling.gov.in/ITR6"),
-							(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
+						Altova.Functions.Core.FilterElements(
+							Altova.Functions.Core.CreateQName(@"ITR6", @"http://incometaxindiaefiling.gov.in/ITR6"),
+							(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
 								closure.var1_filter_elements_qname
 							)
 						).GetEnumerator();
@@ -519,10 +519,10 @@ namespace XmlToDataSet
 						state=3; goto seq1894_filter_End;
 					}
 
-					if (!Dalnezo.Functions.Core.Exists(
-						Dalnezo.Functions.Core.FilterElements(
-							Dalnezo.Functions.Core.CreateQName(@"ScheduleDOA", @"http://incometaxindiaefiling.gov.in/Corpmaster"),
-							(Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current
+					if (!Altova.Functions.Core.Exists(
+						Altova.Functions.Core.FilterElements(
+							Altova.Functions.Core.CreateQName(@"ScheduleDOA", @"http://incometaxindiaefiling.gov.in/Corpmaster"),
+							(Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current
 						)
 					))
 					goto seq1894_filter_Iterate;
@@ -532,13 +532,13 @@ namespace XmlToDataSet
 
 					seq1894_filter_End:
 					state = 0;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 					return false;
 				}
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -551,11 +551,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1895_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq1895_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq1895_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -566,7 +566,7 @@ namespace XmlToDataSet
 				return new Enumerator(this); 
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private MappingMapToExcel_file_6.seq1895_seq_ closure;
 				private int state = 0;
@@ -594,8 +594,8 @@ namespace XmlToDataSet
 
 					seq1895_seq_S2:
 					state=3;
-					current=Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, 
-						Dalnezo.Functions.Core.Box(
+					current=Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, 
+						Altova.Functions.Core.Box(
 							@"n"
 						));
 					pos++;
@@ -605,28 +605,28 @@ namespace XmlToDataSet
 					state=0;
 					// Realisation amounts are truncated the same way, so "4999.99" is written as
 					// "4999".
-					current=Dalnezo.CoreTypes.DoubleToString(
-						Dalnezo.CoreTypes.DecimalToDouble(
-							Dalnezo.CoreTypes.ULongToDecimal(
-								Dalnezo.CoreTypes.DecimalToULong(
-									Dalnezo.CoreTypes.DecimalToInteger(
-										Dalnezo.CoreTypes.ParseDecimal(
-											Dalnezo.CoreTypes.NodeToString(
-												(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-													Dalnezo.Functions.Core.FilterElements(
-														Dalnezo.Functions.Core.CreateQName(@"RealizationTotalPeriod", @"http://incometaxindiaefiling.gov.in/Corpmaster"),
-														(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-															Dalnezo.Functions.Core.FilterElements(
-																Dalnezo.Functions.Core.CreateQName(@"DepreciationDetail", @"http://incometaxindiaefiling.gov.in/Corpmaster"),
-																(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-																	Dalnezo.Functions.Core.FilterElements(
-																		Dalnezo.Functions.Core.CreateQName(@"Rate10", @"http://incometaxindiaefiling.gov.in/Corpmaster"),
-																		(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-																			Dalnezo.Functions.Core.FilterElements(
-																				Dalnezo.Functions.Core.CreateQName(@"FurnitureFittings", @"http://incometaxindiaefiling.gov.in/Corpmaster"),
-																				(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-																					Dalnezo.Functions.Core.FilterElements(
-																						Dalnezo.Functions.Core.CreateQName(@"ScheduleDOA", @"http://incometaxindiaefiling.gov.in/Corpmaster"),
+					current=Altova.CoreTypes.DoubleToString(
+						Altova.CoreTypes.DecimalToDouble(
+							Altova.CoreTypes.ULongToDecimal(
+								Altova.CoreTypes.DecimalToULong(
+									Altova.CoreTypes.DecimalToInteger(
+										Altova.CoreTypes.ParseDecimal(
+											Altova.CoreTypes.NodeToString(
+												(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+													Altova.Functions.Core.FilterElements(
+														Altova.Functions.Core.CreateQName(@"RealizationTotalPeriod", @"http://incometaxindiaefiling.gov.in/Corpmaster"),
+														(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+															Altova.Functions.Core.FilterElements(
+																Altova.Functions.Core.CreateQName(@"DepreciationDetail", @"http://incometaxindiaefiling.gov.in/Corpmaster"),
+																(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+																	Altova.Functions.Core.FilterElements(
+																		Altova.Functions.Core.CreateQName(@"Rate10", @"http://incometaxindiaefiling.gov.in/Corpmaster"),
+																		(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+																			Altova.Functions.Core.FilterElements(
+																				Altova.Functions.Core.CreateQName(@"FurnitureFittings", @"http://incometaxindiaefiling.gov.in/Corpmaster"),
+																				(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+																					Altova.Functions.Core.FilterElements(
+																						Altova.Functions.Core.CreateQName(@"ScheduleDOA", @"http://incometaxindiaefiling.gov.in/Corpmaster"),
 																						closure.var3_current
 																					)
 																				)
@@ -673,7 +673,7 @@ namespace XmlToDataSet
 				return new Enumerator(this); 
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private MappingMapToExcel_file_6.seq1896_filter closure;
 				private int state = 0;
@@ -706,16 +706,16 @@ namespace XmlToDataSet
 						state=3; goto seq1896_filter_End;
 					}
 
-					if (!Dalnezo.Functions.Core.Exists(
-						Dalnezo.Functions.Core.FilterElements(
-							Dalnezo.Functions.Core.CreateQName(@"Rate10", @"http://incometaxindiaefiling.gov.in/Corpmaster"),
-							(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-								Dalnezo.Functions.Core.FilterElements(
-									Dalnezo.Functions.Core.CreateQName(@"FurnitureFittings", @"http://incometaxindiaefiling.gov.in/Corpmaster"),
-									(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-										Dalnezo.Functions.Core.FilterElements(
-											Dalnezo.Functions.Core.CreateQName(@"ScheduleDOA", @"http://incometaxindiaefiling.gov.in/Corpmaster"),
-											(Dalnezo.Mapforce.IMFNode)var2_filter.Current
+					if (!Altova.Functions.Core.Exists(
+						Altova.Functions.Core.FilterElements(
+							Altova.Functions.Core.CreateQName(@"Rate10", @"http://incometaxindiaefiling.gov.in/Corpmaster"),
+							(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+								Altova.Functions.Core.FilterElements(
+									Altova.Functions.Core.CreateQName(@"FurnitureFittings", @"http://incometaxindiaefiling.gov.in/Corpmaster"),
+									(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+										Altova.Functions.Core.FilterElements(
+											Altova.Functions.Core.CreateQName(@"ScheduleDOA", @"http://incometaxindiaefiling.gov.in/Corpmaster"),
+											(Altova.Mapforce.IMFNode)var2_filter.Current
 										)
 									)
 								)
@@ -729,13 +729,13 @@ namespace XmlToDataSet
 
 					seq1896_filter_End:
 					state = 0;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 					return false;
 				}
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -759,7 +759,7 @@ namespace XmlToDataSet
 				return new Enumerator(this); 
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private MappingMapToExcel_file_6.seq1897_filter closure;
 				private int state = 0;
@@ -792,13 +792,13 @@ namespace XmlToDataSet
 						state=3; goto seq1897_filter_End;
 					}
 
-					if (!Dalnezo.Functions.Core.Exists(
-						Dalnezo.Functions.Core.FilterElements(
-							Dalnezo.Functions.Core.CreateQName(@"FurnitureFittings", @"http://incometaxindiaefiling.gov.in/Corpmaster"),
-							(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-								Dalnezo.Functions.Core.FilterElements(
-									Dalnezo.Functions.Core.CreateQName(@"ScheduleDOA", @"http://incometaxindiaefiling.gov.in/Corpmaster"),
-									(Dalnezo.Mapforce.IMFNode)var2_filter.Current
+					if (!Altova.Functions.Core.Exists(
+						Altova.Functions.Core.FilterElements(
+							Altova.Functions.Core.CreateQName(@"FurnitureFittings", @"http://incometaxindiaefiling.gov.in/Corpmaster"),
+							(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+								Altova.Functions.Core.FilterElements(
+									Altova.Functions.Core.CreateQName(@"ScheduleDOA", @"http://incometaxindiaefiling.gov.in/Corpmaster"),
+									(Altova.Mapforce.IMFNode)var2_filter.Current
 								)
 							)
 						)
@@ -810,13 +810,13 @@ namespace XmlToDataSet
 
 					seq1897_filter_End:
 					state = 0;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 					return false;
 				}
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -840,7 +840,7 @@ namespace XmlToDataSet
 				return new Enumerator(this); 
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private MappingMapToExcel_file_6.seq1898_filter closure;
 				private int state = 0;
@@ -864,9 +864,9 @@ namespace XmlToDataSet
 					seq1898_filter_Test:
 					state=2;
 					var2_filter_elements_qname=
-						Dalnezo.Functions.Core.FilterElements(
-							Dalnezo.Functions.Core.CreateQName(@"ITR6", @"http://incometaxindiaefiling.gov.in/ITR6"),
-							(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
+						Altova.Functions.Core.FilterElements(
+							Altova.Functions.Core.CreateQName(@"ITR6", @"http://incometaxindiaefiling.gov.in/ITR6"),
+							(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
 								closure.var1_filter_elements_qname
 							)
 						).GetEnumerator();
@@ -879,10 +879,10 @@ namespace XmlToDataSet
 						state=3; goto seq1898_filter_End;
 					}
 
-					if (!Dalnezo.Functions.Core.Exists(
-						Dalnezo.Functions.Core.FilterElements(
-							Dalnezo.Functions.Core.CreateQName(@"ScheduleDOA", @"http://incometaxindiaefiling.gov.in/Corpmaster"),
-							(Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current
+					if (!Altova.Functions.Core.Exists(
+						Altova.Functions.Core.FilterElements(
+							Altova.Functions.Core.CreateQName(@"ScheduleDOA", @"http://incometaxindiaefiling.gov.in/Corpmaster"),
+							(Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current
 						)
 					))
 					goto seq1898_filter_Iterate;
@@ -892,13 +892,13 @@ namespace XmlToDataSet
 
 					seq1898_filter_End:
 					state = 0;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 					return false;
 				}
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -911,11 +911,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1899_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq1899_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq1899_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -926,7 +926,7 @@ namespace XmlToDataSet
 				return new Enumerator(this); 
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private MappingMapToExcel_file_6.seq1899_seq_ closure;
 				private int state = 0;
@@ -954,8 +954,8 @@ namespace XmlToDataSet
 
 					seq1899_seq_S2:
 					state=3;
-					current=Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, 
-						Dalnezo.Functions.Core.Box(
+					current=Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, 
+						Altova.Functions.Core.Box(
 							@"n"
 						));
 					pos++;
@@ -965,28 +965,28 @@ namespace XmlToDataSet
 					state=0;
 					// Full-rate depreciation follows the same conversion, so "12500.5" is written
 					// as "12500".
-					current=Dalnezo.CoreTypes.DoubleToString(
-						Dalnezo.CoreTypes.DecimalToDouble(
-							Dalnezo.CoreTypes.ULongToDecimal(
-								Dalnezo.CoreTypes.DecimalToULong(
-									Dalnezo.CoreTypes.DecimalToInteger(
-										Dalnezo.CoreTypes.ParseDecimal(
-											Dalnezo.CoreTypes.NodeToString(
-												(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-													Dalnezo.Functions.Core.FilterElements(
-														Dalnezo.Functions.Core.CreateQName(@"FullRateDeprAmt", @"http://incometaxindiaefiling.gov.in/Corpmaster"),
-														(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-															Dalnezo.Functions.Core.FilterElements(
-																Dalnezo.Functions.Core.CreateQName(@"DepreciationDetail", @"http://incometaxindiaefiling.gov.in/Corpmaster"),
-																(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-																	Dalnezo.Functions.Core.FilterElements(
-																		Dalnezo.Functions.Core.CreateQName(@"Rate10", @"http://incometaxindiaefiling.gov.in/Corpmaster"),
-																		(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-																			Dalnezo.Functions.Core.FilterElements(
-																				Dalnezo.Functions.Core.CreateQName(@"FurnitureFittings", @"http://incometaxindiaefiling.gov.in/Corpmaster"),
-																				(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-																					Dalnezo.Functions.Core.FilterElements(
-																						Dalnezo.Functions.Core.CreateQName(@"ScheduleDOA", @"http://incometaxindiaefiling.gov.in/Corpmaster"),
+					current=Altova.CoreTypes.DoubleToString(
+						Altova.CoreTypes.DecimalToDouble(
+							Altova.CoreTypes.ULongToDecimal(
+								Altova.CoreTypes.DecimalToULong(
+									Altova.CoreTypes.DecimalToInteger(
+										Altova.CoreTypes.ParseDecimal(
+											Altova.CoreTypes.NodeToString(
+												(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+													Altova.Functions.Core.FilterElements(
+														Altova.Functions.Core.CreateQName(@"FullRateDeprAmt", @"http://incometaxindiaefiling.gov.in/Corpmaster"),
+														(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+															Altova.Functions.Core.FilterElements(
+																Altova.Functions.Core.CreateQName(@"DepreciationDetail", @"http://incometaxindiaefiling.gov.in/Corpmaster"),
+																(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+																	Altova.Functions.Core.FilterElements(
+																		Altova.Functions.Core.CreateQName(@"Rate10", @"http://incometaxindiaefiling.gov.in/Corpmaster"),
+																		(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+																			Altova.Functions.Core.FilterElements(
+																				Altova.Functions.Core.CreateQName(@"FurnitureFittings", @"http://incometaxindiaefiling.gov.in/Corpmaster"),
+																				(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+																					Altova.Functions.Core.FilterElements(
+																						Altova.Functions.Core.CreateQName(@"ScheduleDOA", @"http://incometaxindiaefiling.gov.in/Corpmaster"),
 																						closure.var3_current
 																					)
 																				)
@@ -1032,7 +1032,7 @@ namespace XmlToDataSet
 				return new Enumerator(this); 
 			}
 
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private MappingMapToExcel_file_6.seq1900_filter closure;
 				private int state = 0;

@@ -6,20 +6,20 @@ namespace XmlToDataSet
 	using System.Xml.XPath;
 	using System.Xml.Schema;
 	
-	using Dalnezo;
+	using Altova;
 	
 
-	using MapForceFunctions = Dalnezo.Functions.Core;
-	using MapFunctions = Dalnezo.Functions.Core;
-	using qname = Dalnezo.Types.QName;
+	using MapForceFunctions = Altova.Functions.Core;
+	using MapFunctions = Altova.Functions.Core;
+	using qname = Altova.Types.QName;
 	
 	
-	public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_6 : Altova.TraceProvider
 	{
 	
 		private partial class seq1922_filter : IEnumerable
 		{
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				/// <summary>
 				/// Resumable state machine: 1 means not started, 2 means in the scan, 3 means
@@ -42,7 +42,7 @@ namespace XmlToDataSet
 						state = 2;
 						// Scan the ITR6 children of the first input root only. Any later items in
 						// the source sequence are never looked at.
-						var2_filter_elements_qname = MapForceFunctions.FilterElements(MapForceFunctions.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), ((Dalnezo.Mapforce.IMFNode)MapForceFunctions.First(closure.var1_filter_elements_qname))).GetEnumerator();
+						var2_filter_elements_qname = MapForceFunctions.FilterElements(MapForceFunctions.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), ((Altova.Mapforce.IMFNode)MapForceFunctions.First(closure.var1_filter_elements_qname))).GetEnumerator();
 						_L1: while(true)
 						{
 							state = 2;
@@ -54,7 +54,7 @@ namespace XmlToDataSet
 							// Only ITR6 elements that hold a ScheduleDOA child are yielded. This
 							// keeps the later FurnitureFittings and Rate10 lookups from starting
 							// at a node that lacks the schedule.
-							if (MapForceFunctions.Exists(MapForceFunctions.FilterElements(MapForceFunctions.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))))
+							if (MapForceFunctions.Exists(MapForceFunctions.FilterElements(MapForceFunctions.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))))
 							{
 								break;
 							}
@@ -67,14 +67,14 @@ namespace XmlToDataSet
 						state = 0;
 						// The inner enumerator is released once the scan runs out. Setting it to
 						// null keeps the later Dispose call from releasing it a second time.
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 						return false;
 					}
 					return false;
 				}
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 				}
 			}
 		}
@@ -87,8 +87,8 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1923_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname; private qname var2_create_qname; private Dalnezo.Mapforce.IMFNode var3_current; 
-			public seq1923_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, qname var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) 
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname; private qname var2_create_qname; private Altova.Mapforce.IMFNode var3_current; 
+			public seq1923_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, qname var2_create_qname, Altova.Mapforce.IMFNode var3_current) 
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname; this.var2_create_qname = var2_create_qname; this.var3_current = var3_current; 
 			}
@@ -97,7 +97,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 		
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -140,7 +140,7 @@ namespace XmlToDataSet
 								// and is written as "1234". The unsigned-long step fails on a
 								// negative value instead of carrying it through, so the column
 								// only ever holds non-negative whole numbers.
-								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MapForceFunctions.First(MapForceFunctions.FilterElements(MapForceFunctions.CreateQName("AddlnDeprOnGT180DayAdditions", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)MapForceFunctions.First(MapForceFunctions.FilterElements(MapForceFunctions.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)MapForceFunctions.First(MapForceFunctions.FilterElements(MapForceFunctions.CreateQName("Rate10", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)MapForceFunctions.First(MapForceFunctions.FilterElements(MapForceFunctions.CreateQName("FurnitureFittings", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)MapForceFunctions.First(MapForceFunctions.FilterElements(MapForceFunctions.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
+								current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)MapForceFunctions.First(MapForceFunctions.FilterElements(MapForceFunctions.CreateQName("AddlnDeprOnGT180DayAdditions", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)MapForceFunctions.First(MapForceFunctions.FilterElements(MapForceFunctions.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)MapForceFunctions.First(MapForceFunctions.FilterElements(MapForceFunctions.CreateQName("Rate10", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)MapForceFunctions.First(MapForceFunctions.FilterElements(MapForceFunctions.CreateQName("FurnitureFittings", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)MapForceFunctions.First(MapForceFunctions.FilterElements(MapForceFunctions.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
 								pos++;
 								return true;
 						}
@@ -171,7 +171,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -211,7 +211,7 @@ namespace XmlToDataSet
 							// Only the first ScheduleDOA and the first FurnitureFittings are
 							// checked. A Rate10 found only under a later sibling does not let the
 							// item pass.
-							if (MapForceFunctions.Exists(MapForceFunctions.FilterElements(MapForceFunctions.CreateQName("Rate10", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)MapForceFunctions.First(MapForceFunctions.FilterElements(MapForceFunctions.CreateQName("FurnitureFittings", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)MapForceFunctions.First(MapForceFunctions.FilterElements(MapForceFunctions.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))))))
+							if (MapForceFunctions.Exists(MapForceFunctions.FilterElements(MapForceFunctions.CreateQName("Rate10", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)MapForceFunctions.First(MapForceFunctions.FilterElements(MapForceFunctions.CreateQName("FurnitureFittings", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)MapForceFunctions.First(MapForceFunctions.FilterElements(MapForceFunctions.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)var2_filter.Current))))))))))
 							{
 								break;
 							}
@@ -222,14 +222,14 @@ namespace XmlToDataSet
 						return true;
 						_L2:;
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 						return false;
 					}
 					return false;
 				}
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 				}
 			}
 		}
@@ -251,7 +251,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -288,7 +288,7 @@ namespace XmlToDataSet
 								state = 3;
 								goto _L2;
 							}
-							if (MapForceFunctions.Exists(MapForceFunctions.FilterElements(MapForceFunctions.CreateQName("FurnitureFittings", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)MapForceFunctions.First(MapForceFunctions.FilterElements(MapForceFunctions.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))
+							if (MapForceFunctions.Exists(MapForceFunctions.FilterElements(MapForceFunctions.CreateQName("FurnitureFittings", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)MapForceFunctions.First(MapForceFunctions.FilterElements(MapForceFunctions.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)var2_filter.Current)))))))
 							{
 								break;
 							}
@@ -299,14 +299,14 @@ namespace XmlToDataSet
 						return true;
 						_L2:;
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 						return false;
 					}
 					return false;
 				}
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 				}
 			}
 		}
@@ -328,7 +328,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -356,7 +356,7 @@ namespace XmlToDataSet
 								goto _L2;
 						}
 						state = 2;
-						var2_filter_elements_qname = MapForceFunctions.FilterElements(MapForceFunctions.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), ((Dalnezo.Mapforce.IMFNode)MapForceFunctions.First(closure.var1_filter_elements_qname))).GetEnumerator();
+						var2_filter_elements_qname = MapForceFunctions.FilterElements(MapForceFunctions.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), ((Altova.Mapforce.IMFNode)MapForceFunctions.First(closure.var1_filter_elements_qname))).GetEnumerator();
 						_L1: while(true)
 						{
 							state = 2;
@@ -365,7 +365,7 @@ namespace XmlToDataSet
 								state = 3;
 								goto _L2;
 							}
-							if (MapForceFunctions.Exists(MapForceFunctions.FilterElements(MapForceFunctions.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))))
+							if (MapForceFunctions.Exists(MapForceFunctions.FilterElements(MapForceFunctions.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))))
 							{
 								break;
 							}
@@ -376,14 +376,14 @@ namespace XmlToDataSet
 						return true;
 						_L2:;
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 						return false;
 					}
 					return false;
 				}
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 				}
 			}
 		}
@@ -395,8 +395,8 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1927_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname; private qname var2_create_qname; private Dalnezo.Mapforce.IMFNode var3_current; 
-			public seq1927_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, qname var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) 
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname; private qname var2_create_qname; private Altova.Mapforce.IMFNode var3_current; 
+			public seq1927_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, qname var2_create_qname, Altova.Mapforce.IMFNode var3_current) 
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname; this.var2_create_qname = var2_create_qname; this.var3_current = var3_current; 
 			}
@@ -405,7 +405,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 		
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -441,7 +441,7 @@ namespace XmlToDataSet
 								// fails rather than being output. Only the leaf element differs,
 								// AddlnDeprDuringYearAdditions, read from the first Rate10
 								// DepreciationDetail.
-								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MapForceFunctions.First(MapForceFunctions.FilterElements(MapForceFunctions.CreateQName("AddlnDeprDuringYearAdditions", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)MapForceFunctions.First(MapForceFunctions.FilterElements(MapForceFunctions.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)MapForceFunctions.First(MapForceFunctions.FilterElements(MapForceFunctions.CreateQName("Rate10", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)MapForceFunctions.First(MapForceFunctions.FilterElements(MapForceFunctions.CreateQName("FurnitureFittings", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)MapForceFunctions.First(MapForceFunctions.FilterElements(MapForceFunctions.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
+								current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)MapForceFunctions.First(MapForceFunctions.FilterElements(MapForceFunctions.CreateQName("AddlnDeprDuringYearAdditions", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)MapForceFunctions.First(MapForceFunctions.FilterElements(MapForceFunctions.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)MapForceFunctions.First(MapForceFunctions.FilterElements(MapForceFunctions.CreateQName("Rate10", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)MapForceFunctions.First(MapForceFunctions.FilterElements(MapForceFunctions.CreateQName("FurnitureFittings", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)MapForceFunctions.First(MapForceFunctions.FilterElements(MapForceFunctions.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
 								pos++;
 								return true;
 						}
@@ -471,7 +471,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -508,7 +508,7 @@ namespace XmlToDataSet
 								state = 3;
 								goto _L2;
 							}
-							if (MapForceFunctions.Exists(MapForceFunctions.FilterElements(MapForceFunctions.CreateQName("Rate10", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)MapForceFunctions.First(MapForceFunctions.FilterElements(MapForceFunctions.CreateQName("FurnitureFittings", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)MapForceFunctions.First(MapForceFunctions.FilterElements(MapForceFunctions.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))))))
+							if (MapForceFunctions.Exists(MapForceFunctions.FilterElements(MapForceFunctions.CreateQName("Rate10", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)MapForceFunctions.First(MapForceFunctions.FilterElements(MapForceFunctions.CreateQName("FurnitureFittings", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)MapForceFunctions.First(MapForceFunctions.FilterElements(MapForceFunctions.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)var2_filter.Current))))))))))
 							{
 								break;
 							}
@@ -519,14 +519,14 @@ namespace XmlToDataSet
 						return true;
 						_L2:;
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 						return false;
 					}
 					return false;
 				}
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 				}
 			}
 		}
@@ -547,7 +547,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -584,7 +584,7 @@ namespace XmlToDataSet
 								state = 3;
 								goto _L2;
 							}
-							if (MapForceFunctions.Exists(MapForceFunctions.FilterElements(MapForceFunctions.CreateQName("FurnitureFittings", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)MapForceFunctions.First(MapForceFunctions.FilterElements(MapForceFunctions.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))
+							if (MapForceFunctions.Exists(MapForceFunctions.FilterElements(MapForceFunctions.CreateQName("FurnitureFittings", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)MapForceFunctions.First(MapForceFunctions.FilterElements(MapForceFunctions.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)var2_filter.Current)))))))
 							{
 								break;
 							}
@@ -595,14 +595,14 @@ namespace XmlToDataSet
 						return true;
 						_L2:;
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 						return false;
 					}
 					return false;
 				}
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 				}
 			}
 		}
@@ -623,7 +623,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -651,7 +651,7 @@ namespace XmlToDataSet
 								goto _L2;
 						}
 						state = 2;
-						var2_filter_elements_qname = MapForceFunctions.FilterElements(MapForceFunctions.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), ((Dalnezo.Mapforce.IMFNode)MapForceFunctions.First(closure.var1_filter_elements_qname))).GetEnumerator();
+						var2_filter_elements_qname = MapForceFunctions.FilterElements(MapForceFunctions.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), ((Altova.Mapforce.IMFNode)MapForceFunctions.First(closure.var1_filter_elements_qname))).GetEnumerator();
 						_L1: while(true)
 						{
 							state = 2;
@@ -660,7 +660,7 @@ namespace XmlToDataSet
 								state = 3;
 								goto _L2;
 							}
-							if (MapForceFunctions.Exists(MapForceFunctions.FilterElements(MapForceFunctions.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))))
+							if (MapForceFunctions.Exists(MapForceFunctions.FilterElements(MapForceFunctions.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))))
 							{
 								break;
 							}
@@ -671,14 +671,14 @@ namespace XmlToDataSet
 						return true;
 						_L2:;
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 						return false;
 					}
 					return false;
 				}
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 				}
 			}
 		}
@@ -690,8 +690,8 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1931_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname; private qname var2_create_qname; private Dalnezo.Mapforce.IMFNode var3_current; 
-			public seq1931_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, qname var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) 
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname; private qname var2_create_qname; private Altova.Mapforce.IMFNode var3_current; 
+			public seq1931_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, qname var2_create_qname, Altova.Mapforce.IMFNode var3_current) 
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname; this.var2_create_qname = var2_create_qname; this.var3_current = var3_current; 
 			}
@@ -700,7 +700,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 		
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -734,7 +734,7 @@ namespace XmlToDataSet
 								// TotalDepreciation goes through the same decimal, integer,
 								// unsigned long and double chain. A fractional total such as
 								// "98765.4" loses its fraction and is written as "98765".
-								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MapForceFunctions.First(MapForceFunctions.FilterElements(MapForceFunctions.CreateQName("TotalDepreciation", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)MapForceFunctions.First(MapForceFunctions.FilterElements(MapForceFunctions.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)MapForceFunctions.First(MapForceFunctions.FilterElements(MapForceFunctions.CreateQName("Rate10", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)MapForceFunctions.First(MapForceFunctions.FilterElements(MapForceFunctions.CreateQName("FurnitureFittings", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)MapForceFunctions.First(MapForceFunctions.FilterElements(MapForceFunctions.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
+								current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)MapForceFunctions.First(MapForceFunctions.FilterElements(MapForceFunctions.CreateQName("TotalDepreciation", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)MapForceFunctions.First(MapForceFunctions.FilterElements(MapForceFunctions.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)MapForceFunctions.First(MapForceFunctions.FilterElements(MapForceFunctions.CreateQName("Rate10", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)MapForceFunctions.First(MapForceFunctions.FilterElements(MapForceFunctions.CreateQName("FurnitureFittings", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)MapForceFunctions.First(MapForceFunctions.FilterElements(MapForceFunctions.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
 								pos++;
 								return true;
 						}
@@ -763,7 +763,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -802,7 +802,7 @@ namespace XmlToDataSet
 								state = 3;
 								goto _L2;
 							}
-							if (MapForceFunctions.Exists(MapForceFunctions.FilterElements(MapForceFunctions.CreateQName("Rate10", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)MapForceFunctions.First(MapForceFunctions.FilterElements(MapForceFunctions.CreateQName("FurnitureFittings", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)MapForceFunctions.First(MapForceFunctions.FilterElements(MapForceFunctions.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))))))
+							if (MapForceFunctions.Exists(MapForceFunctions.FilterElements(MapForceFunctions.CreateQName("Rate10", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)MapForceFunctions.First(MapForceFunctions.FilterElements(MapForceFunctions.CreateQName("FurnitureFittings", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)MapForceFunctions.First(MapForceFunctions.FilterElements(MapForceFunctions.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)var2_filter.Current))))))))))
 							{
 								break;
 							}
@@ -815,14 +815,14 @@ namespace XmlToDataSet
 						state = 0;
 						// Releasing the inner enumerator here and again in Dispose is harmless,
 						// because the field is cleared after the first release.
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 						return false;
 					}
 					return false;
 				}
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 				}
 			}
 		}
@@ -844,7 +844,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;

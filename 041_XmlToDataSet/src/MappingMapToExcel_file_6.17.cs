@@ -1,13 +1,13 @@
 using System.Collections;
 using System.Xml;
 
-using Dalnezo;
-using Dalnezo.Types;
-using Dalnezo.Functions;
+using Altova;
+using Altova.Types;
+using Altova.Functions;
 
 
 
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 
 namespace XmlToDataSet
 {

@@ -4,13 +4,13 @@ using System.Collections;
 using System.Web;
 using System.Collections.Generic;
 
-using Dalnezo;
-using Dalnezo.Mapforce;
-using Dalnezo.Functions;
+using Altova;
+using Altova.Mapforce;
+using Altova.Functions;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_6 : Altova.TraceProvider
 	{
 		// function filter(node):
 		private partial class seq2002_filter : IEnumerable
@@ -50,7 +50,7 @@ namespace XmlToDataSet
 								// first IntangibleAssets, at least one Rate25. This is the test
 								// that stops seq2005_seq_ from reading a Rate25 path that does not
 								// exist.
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate25", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IntangibleAssets", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)var2_filter.Current)))))))
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate25", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IntangibleAssets", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)var2_filter.Current)))))))
 								{
 									current = var2_filter.Current;
 									pos++;
@@ -154,7 +154,7 @@ namespace XmlToDataSet
 								// Keeps a return only if its first ScheduleDOA contains an
 								// IntangibleAssets child. Items are taken from seq2004_filter, so
 								// each has already passed the ScheduleDOA check.
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IntangibleAssets", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)var2_filter.Current)))))
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IntangibleAssets", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)var2_filter.Current)))))
 								{
 									current = var2_filter.Current;
 									pos++;
@@ -247,7 +247,7 @@ namespace XmlToDataSet
 								state = 2;
 								// Only the first node of the input sequence is searched for ITR6
 								// children. Any later input nodes are never seen.
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							
 							case 2:
@@ -260,7 +260,7 @@ namespace XmlToDataSet
 								
 								// Keeps ITR6 elements that have at least one ScheduleDOA child.
 								// This is the outer stage of the three nested filters.
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)var2_filter_elements_qname.Current)))
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)var2_filter_elements_qname.Current)))
 								{
 									current = var2_filter_elements_qname.Current;
 									pos++;
@@ -351,9 +351,9 @@ namespace XmlToDataSet
 							return true;
 						case 2:
 							state = 3;
-							current = Dalnezo.Functions.Core.CreateAttribute(
+							current = Altova.Functions.Core.CreateAttribute(
 								closure.var2_create_qname,
-								Dalnezo.Functions.Core.Box("n")
+								Altova.Functions.Core.Box("n")
 							);
 							pos++;
 							return true;
@@ -367,7 +367,7 @@ namespace XmlToDataSet
 							// string, so 1234567.89 is emitted as 1234567 with no fractional part.
 							// If the parsed value is negative it cannot be held in the unsigned
 							// long step.
-							current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("WDVLastDay", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate25", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IntangibleAssets", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
+							current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("WDVLastDay", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate25", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IntangibleAssets", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
 							pos++;
 							return true;
 						default:
@@ -382,9 +382,9 @@ namespace XmlToDataSet
 				{
 				}
 			}
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			
 			/// <summary>
 			/// Captures the prebuilt attribute node, the attribute name for the "n" value, and the
@@ -392,9 +392,9 @@ namespace XmlToDataSet
 			/// passed seq2002_filter, or the First calls on the Rate25 path find nothing.
 			/// </summary>
 			public seq2005_seq_(
-				Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,
-				Dalnezo.Types.QName var2_create_qname,
-				Dalnezo.Mapforce.IMFNode var3_current)
+				Altova.Mapforce.IMFNode var1_create_attribute_qname,
+				Altova.Types.QName var2_create_qname,
+				Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -450,9 +450,9 @@ namespace XmlToDataSet
 					{
 						case 1:
 							state = 2;
-							current = Dalnezo.Functions.Core.CreateAttribute(
+							current = Altova.Functions.Core.CreateAttribute(
 								closure.var1_create_qname,
-								Dalnezo.Functions.Core.Box("DOAShip20")
+								Altova.Functions.Core.Box("DOAShip20")
 							);
 							pos++;
 							return true;
@@ -465,7 +465,7 @@ namespace XmlToDataSet
 							state = 0;
 							// The content sequence is lazy, so the join runs only when this
 							// element's children are enumerated.
-							current = Dalnezo.Functions.Core.CreateElement(
+							current = Altova.Functions.Core.CreateElement(
 								closure.var3_create_qname,
 								new MappingMapToExcel_file_6.seq2007_join(
 									closure.var4_filter_elements_qname,
@@ -499,54 +499,54 @@ namespace XmlToDataSet
 				{
 				}
 			}
-			private Dalnezo.Types.QName var1_create_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_element_qname;
-			private Dalnezo.Types.QName var3_create_qname;
+			private Altova.Types.QName var1_create_qname;
+			private Altova.Mapforce.IMFNode var2_create_element_qname;
+			private Altova.Types.QName var3_create_qname;
 			private System.Collections.IEnumerable var4_filter_elements_qname;
-			private Dalnezo.Types.QName var5_create_qname;
-			private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			private Dalnezo.Types.QName var7_create_qname;
-			private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var16_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var18_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var20_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var21_create_attribute_qname;
+			private Altova.Types.QName var5_create_qname;
+			private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			private Altova.Types.QName var7_create_qname;
+			private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var10_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var12_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var13_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var14_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var15_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var16_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var17_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var18_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var19_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var20_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var21_create_attribute_qname;
 			
 			/// <summary>
 			/// Only stores references. Nothing is evaluated until GetEnumerator is called and the
 			/// sequence is enumerated.
 			/// </summary>
 			public seq2006_seq_(
-				Dalnezo.Types.QName var1_create_qname,
-				Dalnezo.Mapforce.IMFNode var2_create_element_qname,
-				Dalnezo.Types.QName var3_create_qname,
+				Altova.Types.QName var1_create_qname,
+				Altova.Mapforce.IMFNode var2_create_element_qname,
+				Altova.Types.QName var3_create_qname,
 				System.Collections.IEnumerable var4_filter_elements_qname,
-				Dalnezo.Types.QName var5_create_qname,
-				Dalnezo.Mapforce.IMFNode var6_create_attribute_qname,
-				Dalnezo.Types.QName var7_create_qname,
-				Dalnezo.Mapforce.IMFNode var8_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var9_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var10_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var11_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var12_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var13_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var14_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var15_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var16_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var17_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var18_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var19_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var20_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var21_create_attribute_qname)
+				Altova.Types.QName var5_create_qname,
+				Altova.Mapforce.IMFNode var6_create_attribute_qname,
+				Altova.Types.QName var7_create_qname,
+				Altova.Mapforce.IMFNode var8_create_attribute_qname,
+				Altova.Mapforce.IMFNode var9_create_attribute_qname,
+				Altova.Mapforce.IMFNode var10_create_attribute_qname,
+				Altova.Mapforce.IMFNode var11_create_attribute_qname,
+				Altova.Mapforce.IMFNode var12_create_attribute_qname,
+				Altova.Mapforce.IMFNode var13_create_attribute_qname,
+				Altova.Mapforce.IMFNode var14_create_attribute_qname,
+				Altova.Mapforce.IMFNode var15_create_attribute_qname,
+				Altova.Mapforce.IMFNode var16_create_attribute_qname,
+				Altova.Mapforce.IMFNode var17_create_attribute_qname,
+				Altova.Mapforce.IMFNode var18_create_attribute_qname,
+				Altova.Mapforce.IMFNode var19_create_attribute_qname,
+				Altova.Mapforce.IMFNode var20_create_attribute_qname,
+				Altova.Mapforce.IMFNode var21_create_attribute_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_element_qname = var2_create_element_qname;
@@ -635,43 +635,43 @@ namespace XmlToDataSet
 			/// runs, so they must stay valid until enumeration ends.
 			/// </summary>
 			private System.Collections.IEnumerable var1_filter_elements_qname;
-			private Dalnezo.Types.QName var3_create_qname;
-			private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-			private Dalnezo.Types.QName var5_create_qname;
-			private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var21_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var23_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var25_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var27_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var29_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var31_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var33_create_attribute_qname;
+			private Altova.Types.QName var3_create_qname;
+			private Altova.Mapforce.IMFNode var4_create_attribute_qname;
+			private Altova.Types.QName var5_create_qname;
+			private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var13_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var15_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var17_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var19_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var21_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var23_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var25_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var27_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var29_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var31_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var33_create_attribute_qname;
 			
 			public seq2007_join(
 				System.Collections.IEnumerable var1_filter_elements_qname,
-				Dalnezo.Types.QName var3_create_qname,
-				Dalnezo.Mapforce.IMFNode var4_create_attribute_qname,
-				Dalnezo.Types.QName var5_create_qname,
-				Dalnezo.Mapforce.IMFNode var7_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var9_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var11_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var13_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var15_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var17_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var19_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var21_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var23_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var25_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var27_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var29_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var31_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var33_create_attribute_qname)
+				Altova.Types.QName var3_create_qname,
+				Altova.Mapforce.IMFNode var4_create_attribute_qname,
+				Altova.Types.QName var5_create_qname,
+				Altova.Mapforce.IMFNode var7_create_attribute_qname,
+				Altova.Mapforce.IMFNode var9_create_attribute_qname,
+				Altova.Mapforce.IMFNode var11_create_attribute_qname,
+				Altova.Mapforce.IMFNode var13_create_attribute_qname,
+				Altova.Mapforce.IMFNode var15_create_attribute_qname,
+				Altova.Mapforce.IMFNode var17_create_attribute_qname,
+				Altova.Mapforce.IMFNode var19_create_attribute_qname,
+				Altova.Mapforce.IMFNode var21_create_attribute_qname,
+				Altova.Mapforce.IMFNode var23_create_attribute_qname,
+				Altova.Mapforce.IMFNode var25_create_attribute_qname,
+				Altova.Mapforce.IMFNode var27_create_attribute_qname,
+				Altova.Mapforce.IMFNode var29_create_attribute_qname,
+				Altova.Mapforce.IMFNode var31_create_attribute_qname,
+				Altova.Mapforce.IMFNode var33_create_attribute_qname)
 			{
 				this.var1_filter_elements_qname = var1_filter_elements_qname;
 				this.var3_create_qname = var3_create_qname;

@@ -1,14 +1,14 @@
 using System;
 using System.Collections;
-using Dalnezo.Types;
+using Altova.Types;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_6 : Altova.TraceProvider
 	{
 		private partial class seq2013_filter : IEnumerable
 		{
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				/// <summary>
 				/// State 1 means not started, 2 means scanning the inner sequence, 3 means
@@ -88,7 +88,7 @@ namespace XmlToDataSet
 							#region condition (filter)
 							// Only the first ScheduleDOA of the return is looked at, so a Ships
 							// section in a later ScheduleDOA does not let the return through.
-							if ((Dalnezo.Functions.Core.Exists((Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Ships", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), var2_filter.Current as Dalnezo.Mapforce.IMFNode)) as Dalnezo.Mapforce.IMFNode))))))
+							if ((Altova.Functions.Core.Exists((Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Ships", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), var2_filter.Current as Altova.Mapforce.IMFNode)) as Altova.Mapforce.IMFNode))))))
 							#endregion
 							{
 								//iterate actually
@@ -106,7 +106,7 @@ namespace XmlToDataSet
 						state = 0;
 						// The inner enumerator is released as soon as the sequence ends, and it is
 						// nulled so a later Dispose does nothing further.
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 
 				#region end
@@ -123,7 +123,7 @@ namespace XmlToDataSet
 				{
 					// Dispose can be called at any state. If the scan never started, the field is
 					// still null at this point.
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 				#endregion // end IDisposable Members
@@ -137,7 +137,7 @@ namespace XmlToDataSet
 		{
 			private IEnumerable var1_filter_elements_qname;
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -196,7 +196,7 @@ namespace XmlToDataSet
 						state = 2;
 						// Only the first node of the input is searched, and only its direct ITR6
 						// children count; any later input nodes are never visited.
-						var2_filter_elements_qname = (Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)) as Dalnezo.Mapforce.IMFNode)).GetEnumerator();
+						var2_filter_elements_qname = (Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Functions.Core.First(closure.var1_filter_elements_qname)) as Altova.Mapforce.IMFNode)).GetEnumerator();
 
 						//first step
 						ExecState2014_filter1:
@@ -212,7 +212,7 @@ namespace XmlToDataSet
 							#region condition (filter)
 							// Only the existence of ScheduleDOA is checked here; the Ships and
 							// Rate20 levels are checked by the enclosing filters.
-							if ((Dalnezo.Functions.Core.Exists((Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), var2_filter_elements_qname.Current as Dalnezo.Mapforce.IMFNode)))))
+							if ((Altova.Functions.Core.Exists((Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), var2_filter_elements_qname.Current as Altova.Mapforce.IMFNode)))))
 							#endregion
 							{
 								//iterate actually
@@ -228,7 +228,7 @@ namespace XmlToDataSet
 
 						ExecState2014_filter2:
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 						var2_filter_elements_qname = null;
 
 				#region end
@@ -243,7 +243,7 @@ namespace XmlToDataSet
 				#region IDisposable Members
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 				#endregion // end IDisposable Members
@@ -269,11 +269,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2015_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 			private QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -345,7 +345,7 @@ namespace XmlToDataSet
 					state = 3;
 					// The second item is a new attribute carrying the fixed value "n", built from
 					// the QName given to the constructor.
-					current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+					current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 					pos ++;
 					return true;
 
@@ -356,7 +356,7 @@ namespace XmlToDataSet
 					// to decimal, then to integer and unsigned long, then back through decimal and
 					// double to text, so the output is whole-number text. For example, "250000.00"
 					// becomes "250000".
-					current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AdditionsGrThan180Days", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate20", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Ships", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)) as Dalnezo.Mapforce.IMFNode))) as Dalnezo.Mapforce.IMFNode))) as Dalnezo.Mapforce.IMFNode))) as Dalnezo.Mapforce.IMFNode))) as Dalnezo.Mapforce.IMFNode)))))));
+					current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AdditionsGrThan180Days", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate20", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Ships", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)) as Altova.Mapforce.IMFNode))) as Altova.Mapforce.IMFNode))) as Altova.Mapforce.IMFNode))) as Altova.Mapforce.IMFNode))) as Altova.Mapforce.IMFNode)))))));
 					pos ++;
 					return true;
 				}
@@ -382,7 +382,7 @@ namespace XmlToDataSet
 			#endregion
 
 			#region Constructors
-			public seq2015_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq2015_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -398,7 +398,7 @@ namespace XmlToDataSet
 		{
 			private IEnumerable var1_filter_elements_qname;
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -472,7 +472,7 @@ namespace XmlToDataSet
 							// Rate20 is checked only under the first Ships of the first
 							// ScheduleDOA. Together with the two inner filters, a return passes
 							// only if ITR6, ScheduleDOA, Ships and Rate20 are all present.
-							if ((Dalnezo.Functions.Core.Exists((Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate20", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Ships", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), var2_filter.Current as Dalnezo.Mapforce.IMFNode)) as Dalnezo.Mapforce.IMFNode))) as Dalnezo.Mapforce.IMFNode))))))
+							if ((Altova.Functions.Core.Exists((Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate20", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Ships", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), var2_filter.Current as Altova.Mapforce.IMFNode)) as Altova.Mapforce.IMFNode))) as Altova.Mapforce.IMFNode))))))
 							#endregion
 							{
 								//iterate actually
@@ -486,7 +486,7 @@ namespace XmlToDataSet
 
 						ExecState2016_filter2:
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 
 				#region end
@@ -501,7 +501,7 @@ namespace XmlToDataSet
 				#region IDisposable Members
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 				#endregion // end IDisposable Members
@@ -528,7 +528,7 @@ namespace XmlToDataSet
 		{
 			private IEnumerable var1_filter_elements_qname;
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -596,7 +596,7 @@ namespace XmlToDataSet
 								goto ExecState2017_filter2;
 							}
 							#region condition (filter)
-							if ((Dalnezo.Functions.Core.Exists((Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Ships", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), var2_filter.Current as Dalnezo.Mapforce.IMFNode)) as Dalnezo.Mapforce.IMFNode))))))
+							if ((Altova.Functions.Core.Exists((Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Ships", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), var2_filter.Current as Altova.Mapforce.IMFNode)) as Altova.Mapforce.IMFNode))))))
 							#endregion
 							{
 								//iterate actually
@@ -610,7 +610,7 @@ namespace XmlToDataSet
 
 						ExecState2017_filter2:
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 
 				#region end
@@ -625,7 +625,7 @@ namespace XmlToDataSet
 				#region IDisposable Members
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 				#endregion // end IDisposable Members
@@ -653,7 +653,7 @@ namespace XmlToDataSet
 		{
 			private IEnumerable var1_filter_elements_qname;
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -708,7 +708,7 @@ namespace XmlToDataSet
 						}
 				#endregion
 						state = 2;
-						var2_filter_elements_qname = (Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)) as Dalnezo.Mapforce.IMFNode)).GetEnumerator();
+						var2_filter_elements_qname = (Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Functions.Core.First(closure.var1_filter_elements_qname)) as Altova.Mapforce.IMFNode)).GetEnumerator();
 
 						//first step
 						ExecState2018_filter1:
@@ -722,7 +722,7 @@ namespace XmlToDataSet
 							}
 
 							#region condition (filter)
-							if ((Dalnezo.Functions.Core.Exists((Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), var2_filter_elements_qname.Current as Dalnezo.Mapforce.IMFNode)))))
+							if ((Altova.Functions.Core.Exists((Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), var2_filter_elements_qname.Current as Altova.Mapforce.IMFNode)))))
 							#endregion
 							{
 								//iterate actually
@@ -736,7 +736,7 @@ namespace XmlToDataSet
 
 						ExecState2018_filter2:
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 						var2_filter_elements_qname = null;
 
 				#region end
@@ -751,7 +751,7 @@ namespace XmlToDataSet
 				#region IDisposable Members
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 				#endregion // end IDisposable Members
@@ -777,11 +777,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2019_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 			private QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -845,7 +845,7 @@ namespace XmlToDataSet
 
 					ExecState2019_seq2:
 					state = 3;
-					current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+					current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 					pos ++;
 					return true;
 
@@ -854,7 +854,7 @@ namespace XmlToDataSet
 					// This uses the same first-element path and integer conversion chain as the
 					// additions column, but reads RealizationTotalPeriod. For example, "15000.00"
 					// becomes "15000".
-					current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("RealizationTotalPeriod", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate20", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Ships", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)) as Dalnezo.Mapforce.IMFNode))) as Dalnezo.Mapforce.IMFNode))) as Dalnezo.Mapforce.IMFNode))) as Dalnezo.Mapforce.IMFNode))) as Dalnezo.Mapforce.IMFNode)))))));
+					current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("RealizationTotalPeriod", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate20", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Ships", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)) as Altova.Mapforce.IMFNode))) as Altova.Mapforce.IMFNode))) as Altova.Mapforce.IMFNode))) as Altova.Mapforce.IMFNode))) as Altova.Mapforce.IMFNode)))))));
 					pos ++;
 					return true;
 				}
@@ -876,7 +876,7 @@ namespace XmlToDataSet
 			#endregion
 
 			#region Constructors
-			public seq2019_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq2019_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -892,7 +892,7 @@ namespace XmlToDataSet
 		{
 			private IEnumerable var1_filter_elements_qname;
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -962,7 +962,7 @@ namespace XmlToDataSet
 							#region condition (filter)
 							// This is the same Rate20 test as seq2016_filter, so the full-rate
 							// depreciation column covers the same returns as the additions column.
-							if ((Dalnezo.Functions.Core.Exists((Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate20", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Ships", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), var2_filter.Current as Dalnezo.Mapforce.IMFNode)) as Dalnezo.Mapforce.IMFNode))) as Dalnezo.Mapforce.IMFNode))))))
+							if ((Altova.Functions.Core.Exists((Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate20", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Ships", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), var2_filter.Current as Altova.Mapforce.IMFNode)) as Altova.Mapforce.IMFNode))) as Altova.Mapforce.IMFNode))))))
 							#endregion
 							{
 								//iterate actually
@@ -976,7 +976,7 @@ namespace XmlToDataSet
 
 						ExecState2020_filter2:
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 
 				#region end
@@ -991,7 +991,7 @@ namespace XmlToDataSet
 				#region IDisposable Members
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 				#endregion // end IDisposable Members
@@ -1018,7 +1018,7 @@ namespace XmlToDataSet
 		{
 			private IEnumerable var1_filter_elements_qname;
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -1086,7 +1086,7 @@ namespace XmlToDataSet
 								goto ExecState2021_filter2;
 							}
 							#region condition (filter)
-							if ((Dalnezo.Functions.Core.Exists((Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Ships", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), var2_filter.Current as Dalnezo.Mapforce.IMFNode)) as Dalnezo.Mapforce.IMFNode))))))
+							if ((Altova.Functions.Core.Exists((Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Ships", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), var2_filter.Current as Altova.Mapforce.IMFNode)) as Altova.Mapforce.IMFNode))))))
 							#endregion
 							{
 								//iterate actually
@@ -1100,7 +1100,7 @@ namespace XmlToDataSet
 
 						ExecState2021_filter2:
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 
 				#region end
@@ -1115,7 +1115,7 @@ namespace XmlToDataSet
 				#region IDisposable Members
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 				#endregion // end IDisposable Members
@@ -1143,7 +1143,7 @@ namespace XmlToDataSet
 		{
 			private IEnumerable var1_filter_elements_qname;
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -1198,7 +1198,7 @@ namespace XmlToDataSet
 						}
 				#endregion
 						state = 2;
-						var2_filter_elements_qname = (Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)) as Dalnezo.Mapforce.IMFNode)).GetEnumerator();
+						var2_filter_elements_qname = (Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Functions.Core.First(closure.var1_filter_elements_qname)) as Altova.Mapforce.IMFNode)).GetEnumerator();
 
 						//first step
 						ExecState2022_filter1:
@@ -1212,7 +1212,7 @@ namespace XmlToDataSet
 							}
 
 							#region condition (filter)
-							if ((Dalnezo.Functions.Core.Exists((Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), var2_filter_elements_qname.Current as Dalnezo.Mapforce.IMFNode)))))
+							if ((Altova.Functions.Core.Exists((Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), var2_filter_elements_qname.Current as Altova.Mapforce.IMFNode)))))
 							#endregion
 							{
 								//iterate actually
@@ -1226,7 +1226,7 @@ namespace XmlToDataSet
 
 						ExecState2022_filter2:
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 						var2_filter_elements_qname = null;
 
 				#region end
@@ -1241,7 +1241,7 @@ namespace XmlToDataSet
 				#region IDisposable Members
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 				#endregion // end IDisposable Members
@@ -1267,11 +1267,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2023_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 			private QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -1335,7 +1335,7 @@ namespace XmlToDataSet
 
 					ExecState2023_seq2:
 					state = 3;
-					current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+					current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 					pos ++;
 					return true;
 
@@ -1343,7 +1343,7 @@ namespace XmlToDataSet
 					state = 0;
 					// This uses the same first-element path and integer conversion chain as the
 					// other two columns, but reads FullRateDeprAmt.
-					current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("FullRateDeprAmt", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate20", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Ships", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)) as Dalnezo.Mapforce.IMFNode))) as Dalnezo.Mapforce.IMFNode))) as Dalnezo.Mapforce.IMFNode))) as Dalnezo.Mapforce.IMFNode))) as Dalnezo.Mapforce.IMFNode)))))));
+					current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("FullRateDeprAmt", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate20", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Ships", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)) as Altova.Mapforce.IMFNode))) as Altova.Mapforce.IMFNode))) as Altova.Mapforce.IMFNode))) as Altova.Mapforce.IMFNode))) as Altova.Mapforce.IMFNode)))))));
 					pos ++;
 					return true;
 				}
@@ -1365,7 +1365,7 @@ namespace XmlToDataSet
 			#endregion
 
 			#region Constructors
-			public seq2023_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq2023_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -1377,7 +1377,7 @@ namespace XmlToDataSet
 		{
 			private IEnumerable var1_filter_elements_qname;
 
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;

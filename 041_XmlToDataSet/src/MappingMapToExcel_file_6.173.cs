@@ -2,7 +2,7 @@ using System.Collections;
 
 namespace XmlToDataSet
 {
-    public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
+    public partial class MappingMapToExcel_file_6 : Altova.TraceProvider
     {
         private partial class seq2024_filter
         {
@@ -27,9 +27,9 @@ namespace XmlToDataSet
                         // ScheduleDOA, Ships and Rate20 present.
                         while (var2_filter.MoveNext())
                         {
-                            Dalnezo.Mapforce.IMFNode scheduleDoa = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current));
-                            Dalnezo.Mapforce.IMFNode ships = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Ships", "http://incometaxindiaefiling.gov.in/Corpmaster"), scheduleDoa));
-                            if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate20", "http://incometaxindiaefiling.gov.in/Corpmaster"), ships)))
+                            Altova.Mapforce.IMFNode scheduleDoa = (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter.Current));
+                            Altova.Mapforce.IMFNode ships = (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Ships", "http://incometaxindiaefiling.gov.in/Corpmaster"), scheduleDoa));
+                            if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate20", "http://incometaxindiaefiling.gov.in/Corpmaster"), ships)))
                             {
                                 current = var2_filter.Current;
                                 pos++;
@@ -45,7 +45,7 @@ namespace XmlToDataSet
                         state = 0;
                         // After this the state is 0, so further MoveNext calls return false
                         // without touching the now-null enumerator.
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                         var2_filter = null;
                     }
                     return false;
@@ -58,7 +58,7 @@ namespace XmlToDataSet
                 /// </summary>
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                     var2_filter = null;
                 }
             }
@@ -83,7 +83,7 @@ namespace XmlToDataSet
                 return new MappingMapToExcel_file_6.seq2025_filter.Enumerator(this);
             }
 
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, IEnumerator, System.IDisposable
+            private class Enumerator : Altova.Mapforce.IMFEnumerator, IEnumerator, System.IDisposable
             {
                 private object current;
                 private int pos;
@@ -137,8 +137,8 @@ namespace XmlToDataSet
                         // first ScheduleDOA are skipped silently.
                         while (var2_filter.MoveNext())
                         {
-                            Dalnezo.Mapforce.IMFNode scheduleDoa = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current));
-                            if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Ships", "http://incometaxindiaefiling.gov.in/Corpmaster"), scheduleDoa)))
+                            Altova.Mapforce.IMFNode scheduleDoa = (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter.Current));
+                            if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Ships", "http://incometaxindiaefiling.gov.in/Corpmaster"), scheduleDoa)))
                             {
                                 current = var2_filter.Current;
                                 pos++;
@@ -150,7 +150,7 @@ namespace XmlToDataSet
                     if (state == 3)
                     {
                         state = 0;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                         var2_filter = null;
                     }
                     return false;
@@ -158,7 +158,7 @@ namespace XmlToDataSet
 
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                     var2_filter = null;
                 }
             }
@@ -182,7 +182,7 @@ namespace XmlToDataSet
                 return new MappingMapToExcel_file_6.seq2026_filter.Enumerator(this);
             }
 
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, IEnumerator, System.IDisposable
+            private class Enumerator : Altova.Mapforce.IMFEnumerator, IEnumerator, System.IDisposable
             {
                 private object current;
                 private int pos;
@@ -218,11 +218,11 @@ namespace XmlToDataSet
                         state = 2;
                         // Only the first item of the input sequence is used as the root. Any later
                         // items are ignored.
-                        Dalnezo.Mapforce.IMFNode root = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname);
+                        Altova.Mapforce.IMFNode root = (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname);
                         // ITR6 is in a different namespace from the schedule elements, which use
                         // the Corpmaster namespace. Both URIs must match the document exactly or
                         // nothing is selected.
-                        var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), root).GetEnumerator();
+                        var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), root).GetEnumerator();
                     }
                     if (state == 2)
                     {
@@ -230,8 +230,8 @@ namespace XmlToDataSet
                         // take First of ScheduleDOA without an empty result.
                         while (var2_filter_elements_qname.MoveNext())
                         {
-                            Dalnezo.Mapforce.IMFNode item = (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current;
-                            if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), item)))
+                            Altova.Mapforce.IMFNode item = (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current;
+                            if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), item)))
                             {
                                 current = var2_filter_elements_qname.Current;
                                 pos++;
@@ -243,7 +243,7 @@ namespace XmlToDataSet
                     if (state == 3)
                     {
                         state = 0;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                        Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                         var2_filter_elements_qname = null;
                     }
                     return false;
@@ -251,7 +251,7 @@ namespace XmlToDataSet
 
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                     var2_filter_elements_qname = null;
                 }
             }
@@ -265,15 +265,15 @@ namespace XmlToDataSet
         /// </summary>
         private class seq2027_seq_ : IEnumerable
         {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Types.QName var2_create_qname;
-            private Dalnezo.Mapforce.IMFNode var3_current;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Types.QName var2_create_qname;
+            private Altova.Mapforce.IMFNode var3_current;
 
             /// <summary>
             /// var3_current is expected to be a return that passed the ScheduleDOA, Ships and
             /// Rate20 filters.
             /// </summary>
-            public seq2027_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+            public seq2027_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_qname = var2_create_qname;
@@ -285,7 +285,7 @@ namespace XmlToDataSet
                 return new MappingMapToExcel_file_6.seq2027_seq_.Enumerator(this);
             }
 
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, IEnumerator, System.IDisposable
+            private class Enumerator : Altova.Mapforce.IMFEnumerator, IEnumerator, System.IDisposable
             {
                 private object current;
                 private int pos;
@@ -330,7 +330,7 @@ namespace XmlToDataSet
                             // The second item is always a freshly created attribute named by
                             // var2_create_qname with the fixed text "n". It is not taken from the
                             // input.
-                            current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+                            current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
                             pos++;
                             return true;
                         case 3:
@@ -341,18 +341,18 @@ namespace XmlToDataSet
                             // therefore contribute only their first occurrence. The upstream
                             // filters guarantee only that ScheduleDOA, Ships and Rate20 exist, not
                             // that DepreciationDetail or the amount does.
-                            Dalnezo.Mapforce.IMFNode scheduleDoa = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current));
-                            Dalnezo.Mapforce.IMFNode ships = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Ships", "http://incometaxindiaefiling.gov.in/Corpmaster"), scheduleDoa));
-                            Dalnezo.Mapforce.IMFNode rate20 = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate20", "http://incometaxindiaefiling.gov.in/Corpmaster"), ships));
-                            Dalnezo.Mapforce.IMFNode detail = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), rate20));
-                            Dalnezo.Mapforce.IMFNode value = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AdditionsLessThan180Days", "http://incometaxindiaefiling.gov.in/Corpmaster"), detail));
+                            Altova.Mapforce.IMFNode scheduleDoa = (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current));
+                            Altova.Mapforce.IMFNode ships = (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Ships", "http://incometaxindiaefiling.gov.in/Corpmaster"), scheduleDoa));
+                            Altova.Mapforce.IMFNode rate20 = (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate20", "http://incometaxindiaefiling.gov.in/Corpmaster"), ships));
+                            Altova.Mapforce.IMFNode detail = (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), rate20));
+                            Altova.Mapforce.IMFNode value = (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AdditionsLessThan180Days", "http://incometaxindiaefiling.gov.in/Corpmaster"), detail));
                             // Conversion chain for one cell: the node text is parsed as a decimal,
                             // truncated to an integer, pushed through an unsigned long and back,
                             // then emitted as a double string. Example: "1250.75" becomes 1250 and
                             // is written as "1250". Because the value passes through an unsigned
                             // long, a negative amount cannot come out unchanged. Changing any link
                             // in the chain changes the text that lands in the spreadsheet.
-                            current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(value)))))));
+                            current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(value)))))));
                             pos++;
                             return true;
                         }
@@ -389,7 +389,7 @@ namespace XmlToDataSet
                 return new MappingMapToExcel_file_6.seq2028_filter.Enumerator(this);
             }
 
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, IEnumerator, System.IDisposable
+            private class Enumerator : Altova.Mapforce.IMFEnumerator, IEnumerator, System.IDisposable
             {
                 private object current;
                 private int pos;
@@ -431,9 +431,9 @@ namespace XmlToDataSet
                     {
                         while (var2_filter.MoveNext())
                         {
-                            Dalnezo.Mapforce.IMFNode scheduleDoa = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current));
-                            Dalnezo.Mapforce.IMFNode ships = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Ships", "http://incometaxindiaefiling.gov.in/Corpmaster"), scheduleDoa));
-                            if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate20", "http://incometaxindiaefiling.gov.in/Corpmaster"), ships)))
+                            Altova.Mapforce.IMFNode scheduleDoa = (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter.Current));
+                            Altova.Mapforce.IMFNode ships = (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Ships", "http://incometaxindiaefiling.gov.in/Corpmaster"), scheduleDoa));
+                            if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate20", "http://incometaxindiaefiling.gov.in/Corpmaster"), ships)))
                             {
                                 current = var2_filter.Current;
                                 pos++;
@@ -445,7 +445,7 @@ namespace XmlToDataSet
                     if (state == 3)
                     {
                         state = 0;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                         var2_filter = null;
                     }
                     return false;
@@ -453,7 +453,7 @@ namespace XmlToDataSet
 
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                     var2_filter = null;
                 }
             }
@@ -477,7 +477,7 @@ namespace XmlToDataSet
                 return new MappingMapToExcel_file_6.seq2029_filter.Enumerator(this);
             }
 
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, IEnumerator, System.IDisposable
+            private class Enumerator : Altova.Mapforce.IMFEnumerator, IEnumerator, System.IDisposable
             {
                 private object current;
                 private int pos;
@@ -517,8 +517,8 @@ namespace XmlToDataSet
                     {
                         while (var2_filter.MoveNext())
                         {
-                            Dalnezo.Mapforce.IMFNode scheduleDoa = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current));
-                            if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Ships", "http://incometaxindiaefiling.gov.in/Corpmaster"), scheduleDoa)))
+                            Altova.Mapforce.IMFNode scheduleDoa = (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter.Current));
+                            if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Ships", "http://incometaxindiaefiling.gov.in/Corpmaster"), scheduleDoa)))
                             {
                                 current = var2_filter.Current;
                                 pos++;
@@ -530,7 +530,7 @@ namespace XmlToDataSet
                     if (state == 3)
                     {
                         state = 0;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                         var2_filter = null;
                     }
                     return false;
@@ -538,7 +538,7 @@ namespace XmlToDataSet
 
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                     var2_filter = null;
                 }
             }
@@ -561,7 +561,7 @@ namespace XmlToDataSet
                 return new MappingMapToExcel_file_6.seq2030_filter.Enumerator(this);
             }
 
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, IEnumerator, System.IDisposable
+            private class Enumerator : Altova.Mapforce.IMFEnumerator, IEnumerator, System.IDisposable
             {
                 private object current;
                 private int pos;
@@ -595,15 +595,15 @@ namespace XmlToDataSet
                     if (state == 1)
                     {
                         state = 2;
-                        Dalnezo.Mapforce.IMFNode root = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname);
-                        var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), root).GetEnumerator();
+                        Altova.Mapforce.IMFNode root = (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname);
+                        var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), root).GetEnumerator();
                     }
                     if (state == 2)
                     {
                         while (var2_filter_elements_qname.MoveNext())
                         {
-                            Dalnezo.Mapforce.IMFNode item = (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current;
-                            if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), item)))
+                            Altova.Mapforce.IMFNode item = (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current;
+                            if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), item)))
                             {
                                 current = var2_filter_elements_qname.Current;
                                 pos++;
@@ -615,7 +615,7 @@ namespace XmlToDataSet
                     if (state == 3)
                     {
                         state = 0;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                        Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                         var2_filter_elements_qname = null;
                     }
                     return false;
@@ -623,7 +623,7 @@ namespace XmlToDataSet
 
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                     var2_filter_elements_qname = null;
                 }
             }
@@ -636,11 +636,11 @@ namespace XmlToDataSet
         /// </summary>
         private class seq2031_seq_ : IEnumerable
         {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Types.QName var2_create_qname;
-            private Dalnezo.Mapforce.IMFNode var3_current;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Types.QName var2_create_qname;
+            private Altova.Mapforce.IMFNode var3_current;
 
-            public seq2031_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+            public seq2031_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_qname = var2_create_qname;
@@ -652,7 +652,7 @@ namespace XmlToDataSet
                 return new MappingMapToExcel_file_6.seq2031_seq_.Enumerator(this);
             }
 
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, IEnumerator, System.IDisposable
+            private class Enumerator : Altova.Mapforce.IMFEnumerator, IEnumerator, System.IDisposable
             {
                 private object current;
                 private int pos;
@@ -692,7 +692,7 @@ namespace XmlToDataSet
                         case 2:
                             state = 3;
                             // Fixed "n" attribute, the same as in the additions sequence.
-                            current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+                            current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
                             pos++;
                             return true;
                         case 3:
@@ -701,16 +701,16 @@ namespace XmlToDataSet
                             // Same first-match navigation as the additions sequence. Only the leaf
                             // element name differs, so the two sequences must stay in step if the
                             // path changes.
-                            Dalnezo.Mapforce.IMFNode scheduleDoa = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current));
-                            Dalnezo.Mapforce.IMFNode ships = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Ships", "http://incometaxindiaefiling.gov.in/Corpmaster"), scheduleDoa));
-                            Dalnezo.Mapforce.IMFNode rate20 = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate20", "http://incometaxindiaefiling.gov.in/Corpmaster"), ships));
-                            Dalnezo.Mapforce.IMFNode detail = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), rate20));
-                            Dalnezo.Mapforce.IMFNode value = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("RealizationPeriodDuringYear", "http://incometaxindiaefiling.gov.in/Corpmaster"), detail));
+                            Altova.Mapforce.IMFNode scheduleDoa = (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current));
+                            Altova.Mapforce.IMFNode ships = (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Ships", "http://incometaxindiaefiling.gov.in/Corpmaster"), scheduleDoa));
+                            Altova.Mapforce.IMFNode rate20 = (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate20", "http://incometaxindiaefiling.gov.in/Corpmaster"), ships));
+                            Altova.Mapforce.IMFNode detail = (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), rate20));
+                            Altova.Mapforce.IMFNode value = (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("RealizationPeriodDuringYear", "http://incometaxindiaefiling.gov.in/Corpmaster"), detail));
                             // Same conversion chain as the additions cell: decimal, truncated to
                             // an integer, through an unsigned long, then a double string. "980.4"
                             // is written as "980". A value that cannot be parsed as a decimal
                             // fails here rather than producing an empty cell.
-                            current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(value)))))));
+                            current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(value)))))));
                             pos++;
                             return true;
                         }
@@ -742,7 +742,7 @@ namespace XmlToDataSet
                 return new MappingMapToExcel_file_6.seq2032_filter.Enumerator(this);
             }
 
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, IEnumerator, System.IDisposable
+            private class Enumerator : Altova.Mapforce.IMFEnumerator, IEnumerator, System.IDisposable
             {
                 private object current;
                 private int pos;
@@ -782,9 +782,9 @@ namespace XmlToDataSet
                     {
                         while (var2_filter.MoveNext())
                         {
-                            Dalnezo.Mapforce.IMFNode scheduleDoa = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current));
-                            Dalnezo.Mapforce.IMFNode ships = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Ships", "http://incometaxindiaefiling.gov.in/Corpmaster"), scheduleDoa));
-                            if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rate20", "http://incometaxindiaefiling.gov.in/Corpmaster"), ships)))
+                            Altova.Mapforce.IMFNode scheduleDoa = (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter.Current));
+                            Altova.Mapforce.IMFNode ships = (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Ships", "http://incometaxindiaefiling.gov.in/Corpmaster"), scheduleDoa));
+                            if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rate20", "http://incometaxindiaefiling.gov.in/Corpmaster"), ships)))
                             {
                                 current = var2_filter.Current;
                                 pos++;
@@ -796,7 +796,7 @@ namespace XmlToDataSet
                     if (state == 3)
                     {
                         state = 0;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                         var2_filter = null;
                     }
                     return false;
@@ -804,7 +804,7 @@ namespace XmlToDataSet
 
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                     var2_filter = null;
                 }
             }
@@ -827,7 +827,7 @@ namespace XmlToDataSet
                 return new MappingMapToExcel_file_6.seq2033_filter.Enumerator(this);
             }
 
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, IEnumerator, System.IDisposable
+            private class Enumerator : Altova.Mapforce.IMFEnumerator, IEnumerator, System.IDisposable
             {
                 private object current;
                 private int pos;
@@ -867,8 +867,8 @@ namespace XmlToDataSet
                     {
                         while (var2_filter.MoveNext())
                         {
-                            Dalnezo.Mapforce.IMFNode scheduleDoa = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current));
-                            if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Ships", "http://incometaxindiaefiling.gov.in/Corpmaster"), scheduleDoa)))
+                            Altova.Mapforce.IMFNode scheduleDoa = (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter.Current));
+                            if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Ships", "http://incometaxindiaefiling.gov.in/Corpmaster"), scheduleDoa)))
                             {
                                 current = var2_filter.Current;
                                 pos++;
@@ -880,7 +880,7 @@ namespace XmlToDataSet
                     if (state == 3)
                     {
                         state = 0;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                         var2_filter = null;
                     }
                     return false;
@@ -888,7 +888,7 @@ namespace XmlToDataSet
 
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                     var2_filter = null;
                 }
             }
@@ -911,7 +911,7 @@ namespace XmlToDataSet
                 return new MappingMapToExcel_file_6.seq2034_filter.Enumerator(this);
             }
 
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, IEnumerator, System.IDisposable
+            private class Enumerator : Altova.Mapforce.IMFEnumerator, IEnumerator, System.IDisposable
             {
                 private object current;
                 private int pos;
@@ -947,15 +947,15 @@ namespace XmlToDataSet
                         state = 2;
                         // First input node only. An empty input is not guarded here, so First's
                         // handling of an empty sequence decides what happens.
-                        Dalnezo.Mapforce.IMFNode root = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname);
-                        var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), root).GetEnumerator();
+                        Altova.Mapforce.IMFNode root = (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname);
+                        var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), root).GetEnumerator();
                     }
                     if (state == 2)
                     {
                         while (var2_filter_elements_qname.MoveNext())
                         {
-                            Dalnezo.Mapforce.IMFNode item = (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current;
-                            if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), item)))
+                            Altova.Mapforce.IMFNode item = (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current;
+                            if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), item)))
                             {
                                 current = var2_filter_elements_qname.Current;
                                 pos++;
@@ -967,7 +967,7 @@ namespace XmlToDataSet
                     if (state == 3)
                     {
                         state = 0;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                        Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                         var2_filter_elements_qname = null;
                     }
                     return false;
@@ -975,7 +975,7 @@ namespace XmlToDataSet
 
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                     var2_filter_elements_qname = null;
                 }
             }
@@ -987,11 +987,11 @@ namespace XmlToDataSet
             /// Holds the same three inputs as the other row sequences: the attribute to emit first,
             /// the name for the "n" attribute, and the return to read from.
             /// </summary>
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Types.QName var2_create_qname;
-            private Dalnezo.Mapforce.IMFNode var3_current;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Types.QName var2_create_qname;
+            private Altova.Mapforce.IMFNode var3_current;
 
-            public seq2035_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+            public seq2035_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_qname = var2_create_qname;
@@ -1003,7 +1003,7 @@ namespace XmlToDataSet
                 return new MappingMapToExcel_file_6.seq2035_seq_.Enumerator(this);
             }
 
-            private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, IEnumerator, System.IDisposable
+            private partial class Enumerator : Altova.Mapforce.IMFEnumerator, IEnumerator, System.IDisposable
             {
                 private object current;
                 private int pos;

@@ -1,10 +1,10 @@
 using System.Collections;
 using System.Collections.Generic;
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 
 namespace XmlToDataSet
 {
-public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
+public partial class MappingMapToExcel_file_6 : Altova.TraceProvider
 {
 	#region seq2068_seq_
 	/// <summary>
@@ -15,43 +15,43 @@ public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
 	/// </summary>
 	private class seq2068_seq_ : System.Collections.IEnumerable
 	{
-		private Dalnezo.Types.QName var1_create_qname;
-		private Dalnezo.Types.QName var2_create_qname;
-		private Dalnezo.Mapforce.IMFNode var3_create_element_qname;
-		private Dalnezo.Mapforce.IMFNode var4_create_element_qname;
-		private Dalnezo.Mapforce.IMFNode var5_create_element_qname;
-		private Dalnezo.Mapforce.IMFNode var6_create_element_qname;
-		private Dalnezo.Mapforce.IMFNode var7_create_element_qname;
-		private Dalnezo.Mapforce.IMFNode var8_create_element_qname;
-		private Dalnezo.Mapforce.IMFNode var9_create_element_qname;
-		private Dalnezo.Mapforce.IMFNode var10_create_element_qname;
-		private Dalnezo.Types.QName var11_create_qname;
-		private Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var16_create_element_qname;
-		private Dalnezo.Mapforce.IMFNode var17_create_element_qname;
-		private Dalnezo.Mapforce.IMFNode var18_create_element_qname;
-		private Dalnezo.Mapforce.IMFNode var19_create_element_qname;
-		private Dalnezo.Mapforce.IMFNode var20_create_element_qname;
+		private Altova.Types.QName var1_create_qname;
+		private Altova.Types.QName var2_create_qname;
+		private Altova.Mapforce.IMFNode var3_create_element_qname;
+		private Altova.Mapforce.IMFNode var4_create_element_qname;
+		private Altova.Mapforce.IMFNode var5_create_element_qname;
+		private Altova.Mapforce.IMFNode var6_create_element_qname;
+		private Altova.Mapforce.IMFNode var7_create_element_qname;
+		private Altova.Mapforce.IMFNode var8_create_element_qname;
+		private Altova.Mapforce.IMFNode var9_create_element_qname;
+		private Altova.Mapforce.IMFNode var10_create_element_qname;
+		private Altova.Types.QName var11_create_qname;
+		private Altova.Mapforce.IMFNode var12_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var13_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var14_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var15_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var16_create_element_qname;
+		private Altova.Mapforce.IMFNode var17_create_element_qname;
+		private Altova.Mapforce.IMFNode var18_create_element_qname;
+		private Altova.Mapforce.IMFNode var19_create_element_qname;
+		private Altova.Mapforce.IMFNode var20_create_element_qname;
 		private System.Collections.IEnumerable var21_filter_elements_qname;
-		private Dalnezo.Mapforce.IMFNode var22_create_attribute_qname;
-		private Dalnezo.Types.QName var23_create_qname;
-		private Dalnezo.Mapforce.IMFNode var24_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var25_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var26_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var27_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var28_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var29_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var30_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var31_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var32_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var33_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var34_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var35_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var22_create_attribute_qname;
+		private Altova.Types.QName var23_create_qname;
+		private Altova.Mapforce.IMFNode var24_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var25_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var26_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var27_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var28_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var29_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var30_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var31_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var32_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var33_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var34_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var35_create_attribute_qname;
 
-		public seq2068_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_create_element_qname, Dalnezo.Mapforce.IMFNode var4_create_element_qname, Dalnezo.Mapforce.IMFNode var5_create_element_qname, Dalnezo.Mapforce.IMFNode var6_create_element_qname, Dalnezo.Mapforce.IMFNode var7_create_element_qname, Dalnezo.Mapforce.IMFNode var8_create_element_qname, Dalnezo.Mapforce.IMFNode var9_create_element_qname, Dalnezo.Mapforce.IMFNode var10_create_element_qname, Dalnezo.Types.QName var11_create_qname, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, Dalnezo.Mapforce.IMFNode var16_create_element_qname, Dalnezo.Mapforce.IMFNode var17_create_element_qname, Dalnezo.Mapforce.IMFNode var18_create_element_qname, Dalnezo.Mapforce.IMFNode var19_create_element_qname, Dalnezo.Mapforce.IMFNode var20_create_element_qname, System.Collections.IEnumerable var21_filter_elements_qname, Dalnezo.Mapforce.IMFNode var22_create_attribute_qname, Dalnezo.Types.QName var23_create_qname, Dalnezo.Mapforce.IMFNode var24_create_attribute_qname, Dalnezo.Mapforce.IMFNode var25_create_attribute_qname, Dalnezo.Mapforce.IMFNode var26_create_attribute_qname, Dalnezo.Mapforce.IMFNode var27_create_attribute_qname, Dalnezo.Mapforce.IMFNode var28_create_attribute_qname, Dalnezo.Mapforce.IMFNode var29_create_attribute_qname, Dalnezo.Mapforce.IMFNode var30_create_attribute_qname, Dalnezo.Mapforce.IMFNode var31_create_attribute_qname, Dalnezo.Mapforce.IMFNode var32_create_attribute_qname, Dalnezo.Mapforce.IMFNode var33_create_attribute_qname, Dalnezo.Mapforce.IMFNode var34_create_attribute_qname, Dalnezo.Mapforce.IMFNode var35_create_attribute_qname)
+		public seq2068_seq_(Altova.Types.QName var1_create_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_create_element_qname, Altova.Mapforce.IMFNode var4_create_element_qname, Altova.Mapforce.IMFNode var5_create_element_qname, Altova.Mapforce.IMFNode var6_create_element_qname, Altova.Mapforce.IMFNode var7_create_element_qname, Altova.Mapforce.IMFNode var8_create_element_qname, Altova.Mapforce.IMFNode var9_create_element_qname, Altova.Mapforce.IMFNode var10_create_element_qname, Altova.Types.QName var11_create_qname, Altova.Mapforce.IMFNode var12_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var14_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname, Altova.Mapforce.IMFNode var16_create_element_qname, Altova.Mapforce.IMFNode var17_create_element_qname, Altova.Mapforce.IMFNode var18_create_element_qname, Altova.Mapforce.IMFNode var19_create_element_qname, Altova.Mapforce.IMFNode var20_create_element_qname, System.Collections.IEnumerable var21_filter_elements_qname, Altova.Mapforce.IMFNode var22_create_attribute_qname, Altova.Types.QName var23_create_qname, Altova.Mapforce.IMFNode var24_create_attribute_qname, Altova.Mapforce.IMFNode var25_create_attribute_qname, Altova.Mapforce.IMFNode var26_create_attribute_qname, Altova.Mapforce.IMFNode var27_create_attribute_qname, Altova.Mapforce.IMFNode var28_create_attribute_qname, Altova.Mapforce.IMFNode var29_create_attribute_qname, Altova.Mapforce.IMFNode var30_create_attribute_qname, Altova.Mapforce.IMFNode var31_create_attribute_qname, Altova.Mapforce.IMFNode var32_create_attribute_qname, Altova.Mapforce.IMFNode var33_create_attribute_qname, Altova.Mapforce.IMFNode var34_create_attribute_qname, Altova.Mapforce.IMFNode var35_create_attribute_qname)
 		{
 			this.var1_create_qname = var1_create_qname;
 			this.var2_create_qname = var2_create_qname;
@@ -99,7 +99,7 @@ public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
 		/// Implements IMFEnumerator so the runtime can read Position. Dispose does nothing because
 		/// only in-memory nodes are held.
 		/// </summary>
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			private object current;
 			private int pos = 0;
@@ -125,7 +125,7 @@ public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
 						// First child is always an attribute named by var1 with the fixed value
 						// "DEP", so it precedes both row elements. Attributes have to come before
 						// element content, so this step must stay first.
-						current = (Dalnezo.Functions.Core.CreateAttribute(closure.var1_create_qname, Dalnezo.Functions.Core.Box("DEP")));
+						current = (Altova.Functions.Core.CreateAttribute(closure.var1_create_qname, Altova.Functions.Core.Box("DEP")));
 						// pos counts the items yielded so far and is read through Position. After
 						// the third item it is 3.
 						pos++;
@@ -136,7 +136,7 @@ public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
 						// come from seq2069_seq_. Of the eighteen nodes passed, var11 is a QName
 						// for cells and var12..var15 are attribute nodes; the rest are prebuilt
 						// elements yielded as they are.
-						current = (Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new seq2069_seq_(closure.var3_create_element_qname, closure.var4_create_element_qname, closure.var5_create_element_qname, closure.var6_create_element_qname, closure.var7_create_element_qname, closure.var8_create_element_qname, closure.var9_create_element_qname, closure.var10_create_element_qname, closure.var11_create_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_element_qname, closure.var17_create_element_qname, closure.var18_create_element_qname, closure.var19_create_element_qname, closure.var20_create_element_qname)));
+						current = (Altova.Functions.Core.CreateElement(closure.var2_create_qname, new seq2069_seq_(closure.var3_create_element_qname, closure.var4_create_element_qname, closure.var5_create_element_qname, closure.var6_create_element_qname, closure.var7_create_element_qname, closure.var8_create_element_qname, closure.var9_create_element_qname, closure.var10_create_element_qname, closure.var11_create_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_element_qname, closure.var17_create_element_qname, closure.var18_create_element_qname, closure.var19_create_element_qname, closure.var20_create_element_qname)));
 						pos++;
 						return true;
 					case 3:
@@ -146,7 +146,7 @@ public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
 						// content comes from seq2073_join, which reuses var11 as the cell QName
 						// and var13..var15 as attributes shared with the header cells, so changing
 						// those nodes alters both rows.
-						current = (Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new seq2073_join(closure.var21_filter_elements_qname, closure.var11_create_qname, closure.var22_create_attribute_qname, closure.var23_create_qname, closure.var24_create_attribute_qname, closure.var25_create_attribute_qname, closure.var26_create_attribute_qname, closure.var27_create_attribute_qname, closure.var28_create_attribute_qname, closure.var29_create_attribute_qname, closure.var30_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var31_create_attribute_qname, closure.var32_create_attribute_qname, closure.var33_create_attribute_qname, closure.var34_create_attribute_qname, closure.var35_create_attribute_qname)));
+						current = (Altova.Functions.Core.CreateElement(closure.var2_create_qname, new seq2073_join(closure.var21_filter_elements_qname, closure.var11_create_qname, closure.var22_create_attribute_qname, closure.var23_create_qname, closure.var24_create_attribute_qname, closure.var25_create_attribute_qname, closure.var26_create_attribute_qname, closure.var27_create_attribute_qname, closure.var28_create_attribute_qname, closure.var29_create_attribute_qname, closure.var30_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var31_create_attribute_qname, closure.var32_create_attribute_qname, closure.var33_create_attribute_qname, closure.var34_create_attribute_qname, closure.var35_create_attribute_qname)));
 						pos++;
 						return true;
 					// States outside 0..3 are never assigned here. In a debug build this asserts;
@@ -201,26 +201,26 @@ public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
 	/// </summary>
 	private class seq2069_seq_ : System.Collections.IEnumerable
 	{
-		private Dalnezo.Mapforce.IMFNode var1_create_element_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_element_qname;
-		private Dalnezo.Mapforce.IMFNode var3_create_element_qname;
-		private Dalnezo.Mapforce.IMFNode var4_create_element_qname;
-		private Dalnezo.Mapforce.IMFNode var5_create_element_qname;
-		private Dalnezo.Mapforce.IMFNode var6_create_element_qname;
-		private Dalnezo.Mapforce.IMFNode var7_create_element_qname;
-		private Dalnezo.Mapforce.IMFNode var8_create_element_qname;
-		private Dalnezo.Types.QName var9_create_qname;
-		private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var14_create_element_qname;
-		private Dalnezo.Mapforce.IMFNode var15_create_element_qname;
-		private Dalnezo.Mapforce.IMFNode var16_create_element_qname;
-		private Dalnezo.Mapforce.IMFNode var17_create_element_qname;
-		private Dalnezo.Mapforce.IMFNode var18_create_element_qname;
+		private Altova.Mapforce.IMFNode var1_create_element_qname;
+		private Altova.Mapforce.IMFNode var2_create_element_qname;
+		private Altova.Mapforce.IMFNode var3_create_element_qname;
+		private Altova.Mapforce.IMFNode var4_create_element_qname;
+		private Altova.Mapforce.IMFNode var5_create_element_qname;
+		private Altova.Mapforce.IMFNode var6_create_element_qname;
+		private Altova.Mapforce.IMFNode var7_create_element_qname;
+		private Altova.Mapforce.IMFNode var8_create_element_qname;
+		private Altova.Types.QName var9_create_qname;
+		private Altova.Mapforce.IMFNode var10_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var12_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var13_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var14_create_element_qname;
+		private Altova.Mapforce.IMFNode var15_create_element_qname;
+		private Altova.Mapforce.IMFNode var16_create_element_qname;
+		private Altova.Mapforce.IMFNode var17_create_element_qname;
+		private Altova.Mapforce.IMFNode var18_create_element_qname;
 
-		public seq2069_seq_(Dalnezo.Mapforce.IMFNode var1_create_element_qname, Dalnezo.Mapforce.IMFNode var2_create_element_qname, Dalnezo.Mapforce.IMFNode var3_create_element_qname, Dalnezo.Mapforce.IMFNode var4_create_element_qname, Dalnezo.Mapforce.IMFNode var5_create_element_qname, Dalnezo.Mapforce.IMFNode var6_create_element_qname, Dalnezo.Mapforce.IMFNode var7_create_element_qname, Dalnezo.Mapforce.IMFNode var8_create_element_qname, Dalnezo.Types.QName var9_create_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var14_create_element_qname, Dalnezo.Mapforce.IMFNode var15_create_element_qname, Dalnezo.Mapforce.IMFNode var16_create_element_qname, Dalnezo.Mapforce.IMFNode var17_create_element_qname, Dalnezo.Mapforce.IMFNode var18_create_element_qname)
+		public seq2069_seq_(Altova.Mapforce.IMFNode var1_create_element_qname, Altova.Mapforce.IMFNode var2_create_element_qname, Altova.Mapforce.IMFNode var3_create_element_qname, Altova.Mapforce.IMFNode var4_create_element_qname, Altova.Mapforce.IMFNode var5_create_element_qname, Altova.Mapforce.IMFNode var6_create_element_qname, Altova.Mapforce.IMFNode var7_create_element_qname, Altova.Mapforce.IMFNode var8_create_element_qname, Altova.Types.QName var9_create_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var12_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var14_create_element_qname, Altova.Mapforce.IMFNode var15_create_element_qname, Altova.Mapforce.IMFNode var16_create_element_qname, Altova.Mapforce.IMFNode var17_create_element_qname, Altova.Mapforce.IMFNode var18_create_element_qname)
 		{
 			this.var1_create_element_qname = var1_create_element_qname;
 			this.var2_create_element_qname = var2_create_element_qname;
@@ -251,7 +251,7 @@ public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
 		/// Each call to GetEnumerator creates a new instance, so separate passes over the header
 		/// row do not share state.
 		/// </summary>
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			private object current;
 			private int pos = 0;
@@ -318,17 +318,17 @@ public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
 					// reorders the columns.
 					case 9:
 						state = 10;
-						current = (Dalnezo.Functions.Core.CreateElement(closure.var9_create_qname, new seq2070_seq_(closure.var10_create_attribute_qname, closure.var11_create_attribute_qname)));
+						current = (Altova.Functions.Core.CreateElement(closure.var9_create_qname, new seq2070_seq_(closure.var10_create_attribute_qname, closure.var11_create_attribute_qname)));
 						pos++;
 						return true;
 					case 10:
 						state = 11;
-						current = (Dalnezo.Functions.Core.CreateElement(closure.var9_create_qname, new seq2071_seq_(closure.var10_create_attribute_qname, closure.var12_create_attribute_qname)));
+						current = (Altova.Functions.Core.CreateElement(closure.var9_create_qname, new seq2071_seq_(closure.var10_create_attribute_qname, closure.var12_create_attribute_qname)));
 						pos++;
 						return true;
 					case 11:
 						state = 12;
-						current = (Dalnezo.Functions.Core.CreateElement(closure.var9_create_qname, new seq2072_seq_(closure.var10_create_attribute_qname, closure.var13_create_attribute_qname)));
+						current = (Altova.Functions.Core.CreateElement(closure.var9_create_qname, new seq2072_seq_(closure.var10_create_attribute_qname, closure.var13_create_attribute_qname)));
 						pos++;
 						return true;
 					case 12:
@@ -409,10 +409,10 @@ public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
 	/// </summary>
 	private class seq2070_seq_ : System.Collections.IEnumerable
 	{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-		public seq2070_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		public seq2070_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -423,7 +423,7 @@ public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
 			return new Enumerator(this);
 		}
 
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			private object current;
 			private int pos = 0;
@@ -502,10 +502,10 @@ public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
 	/// </summary>
 	private class seq2071_seq_ : System.Collections.IEnumerable
 	{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-		public seq2071_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		public seq2071_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -516,7 +516,7 @@ public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
 			return new Enumerator(this);
 		}
 
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			private object current;
 			private int pos = 0;
@@ -595,10 +595,10 @@ public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
 	/// </summary>
 	private class seq2072_seq_ : System.Collections.IEnumerable
 	{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-		public seq2072_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		public seq2072_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -609,7 +609,7 @@ public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
 			return new Enumerator(this);
 		}
 
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			private object current;
 			private int pos = 0;
@@ -690,31 +690,31 @@ public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
 		/// held in Enumerator.
 		/// </summary>
 		private System.Collections.IEnumerable var1_filter_elements_qname;
-		private Dalnezo.Types.QName var3_create_qname;
-		private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-		private Dalnezo.Types.QName var5_create_qname;
-		private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var21_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var23_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var25_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var27_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var29_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var31_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var33_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var35_create_attribute_qname;
+		private Altova.Types.QName var3_create_qname;
+		private Altova.Mapforce.IMFNode var4_create_attribute_qname;
+		private Altova.Types.QName var5_create_qname;
+		private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var13_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var15_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var17_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var19_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var21_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var23_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var25_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var27_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var29_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var31_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var33_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var35_create_attribute_qname;
 
 		/// <summary>
 		/// Builds the data row's content from the filtered source elements. var3 is the cell QName
 		/// shared with the header row. The attribute nodes var23, var25 and var27 are the same
 		/// instances the header cells receive.
 		/// </summary>
-		public seq2073_join(System.Collections.IEnumerable var1_filter_elements_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Types.QName var5_create_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, Dalnezo.Mapforce.IMFNode var17_create_attribute_qname, Dalnezo.Mapforce.IMFNode var19_create_attribute_qname, Dalnezo.Mapforce.IMFNode var21_create_attribute_qname, Dalnezo.Mapforce.IMFNode var23_create_attribute_qname, Dalnezo.Mapforce.IMFNode var25_create_attribute_qname, Dalnezo.Mapforce.IMFNode var27_create_attribute_qname, Dalnezo.Mapforce.IMFNode var29_create_attribute_qname, Dalnezo.Mapforce.IMFNode var31_create_attribute_qname, Dalnezo.Mapforce.IMFNode var33_create_attribute_qname, Dalnezo.Mapforce.IMFNode var35_create_attribute_qname)
+		public seq2073_join(System.Collections.IEnumerable var1_filter_elements_qname, Altova.Types.QName var3_create_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Types.QName var5_create_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname, Altova.Mapforce.IMFNode var17_create_attribute_qname, Altova.Mapforce.IMFNode var19_create_attribute_qname, Altova.Mapforce.IMFNode var21_create_attribute_qname, Altova.Mapforce.IMFNode var23_create_attribute_qname, Altova.Mapforce.IMFNode var25_create_attribute_qname, Altova.Mapforce.IMFNode var27_create_attribute_qname, Altova.Mapforce.IMFNode var29_create_attribute_qname, Altova.Mapforce.IMFNode var31_create_attribute_qname, Altova.Mapforce.IMFNode var33_create_attribute_qname, Altova.Mapforce.IMFNode var35_create_attribute_qname)
 		{
 			this.var1_filter_elements_qname = var1_filter_elements_qname;
 			this.var3_create_qname = var3_create_qname;
@@ -742,7 +742,7 @@ public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
 			return new Enumerator(this);
 		}
 
-		private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			private object current;
 			private int pos = 0;

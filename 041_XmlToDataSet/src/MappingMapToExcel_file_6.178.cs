@@ -3,13 +3,13 @@ using System.Collections.Generic;
 using System.Xml.Schema;
 using System.Xml.XPath;
 
-using Dalnezo.Types;
-using Dalnezo.Mapforce;
+using Altova.Types;
+using Altova.Mapforce;
 
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_6 : Altova.TraceProvider
 	{
 		#region Mapping Implementation
 		#region Functoids Block M-1
@@ -129,7 +129,7 @@ namespace XmlToDataSet
 					// Sixteen blocks follow in fixed order, each with its own filter and its own
 					// attribute qname, but all sharing var3 and var5. Each block is skipped
 					// entirely when the input is empty, so an empty input yields no rows.
-					if (Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+					if (Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 						var2_filter = new seq2074_filter(closure.var1_filter_elements_qname).GetEnumerator();
 					else
 						goto label6;
@@ -142,17 +142,17 @@ namespace XmlToDataSet
 					}
 					// One row element per qualifying return, with content from seq2076_seq_. pos
 					// counts the rows returned so far and backs Position.
-					current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2076_seq_(closure.var4_create_attribute_qname, closure.var5_create_qname, (IMFNode)(var2_filter.Current)));
+					current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2076_seq_(closure.var4_create_attribute_qname, closure.var5_create_qname, (IMFNode)(var2_filter.Current)));
 					pos++;
 					return true;
 				label4:
 					state = 6;
 					// The finished filter is released and nulled before the next block starts.
 					// This is done so Dispose does not release it a second time.
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 				label6:
 					state = 8;
-					if (Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+					if (Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 						var6_filter = new seq2077_filter(closure.var1_filter_elements_qname).GetEnumerator();
 					else
 						goto label11;
@@ -163,15 +163,15 @@ namespace XmlToDataSet
 						state = 9;
 						goto label9;
 					}
-					current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2079_seq_(closure.var7_create_attribute_qname, closure.var5_create_qname, (IMFNode)(var6_filter.Current)));
+					current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2079_seq_(closure.var7_create_attribute_qname, closure.var5_create_qname, (IMFNode)(var6_filter.Current)));
 					pos++;
 					return true;
 				label9:
 					state = 11;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter); var6_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var6_filter); var6_filter = null;
 				label11:
 					state = 13;
-					if (Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+					if (Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 						var8_filter = new seq2080_filter(closure.var1_filter_elements_qname).GetEnumerator();
 					else
 						goto label16;
@@ -182,15 +182,15 @@ namespace XmlToDataSet
 						state = 14;
 						goto label14;
 					}
-					current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2082_seq_(closure.var9_create_attribute_qname, closure.var5_create_qname, (IMFNode)(var8_filter.Current)));
+					current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2082_seq_(closure.var9_create_attribute_qname, closure.var5_create_qname, (IMFNode)(var8_filter.Current)));
 					pos++;
 					return true;
 				label14:
 					state = 16;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter); var8_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var8_filter); var8_filter = null;
 				label16:
 					state = 18;
-					if (Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+					if (Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 						var10_filter = new seq2083_filter(closure.var1_filter_elements_qname).GetEnumerator();
 					else
 						goto label21;
@@ -201,15 +201,15 @@ namespace XmlToDataSet
 						state = 19;
 						goto label19;
 					}
-					current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2085_seq_(closure.var11_create_attribute_qname, closure.var5_create_qname, (IMFNode)(var10_filter.Current)));
+					current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2085_seq_(closure.var11_create_attribute_qname, closure.var5_create_qname, (IMFNode)(var10_filter.Current)));
 					pos++;
 					return true;
 				label19:
 					state = 21;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter); var10_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var10_filter); var10_filter = null;
 				label21:
 					state = 23;
-					if (Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+					if (Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 						var12_filter = new seq2086_filter(closure.var1_filter_elements_qname).GetEnumerator();
 					else
 						goto label26;
@@ -220,15 +220,15 @@ namespace XmlToDataSet
 						state = 24;
 						goto label24;
 					}
-					current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2088_seq_(closure.var13_create_attribute_qname, closure.var5_create_qname, (IMFNode)(var12_filter.Current)));
+					current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2088_seq_(closure.var13_create_attribute_qname, closure.var5_create_qname, (IMFNode)(var12_filter.Current)));
 					pos++;
 					return true;
 				label24:
 					state = 26;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter); var12_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var12_filter); var12_filter = null;
 				label26:
 					state = 28;
-					if (Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+					if (Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 						var14_filter = new seq2089_filter(closure.var1_filter_elements_qname).GetEnumerator();
 					else
 						goto label31;
@@ -239,15 +239,15 @@ namespace XmlToDataSet
 						state = 29;
 						goto label29;
 					}
-					current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2091_seq_(closure.var15_create_attribute_qname, closure.var5_create_qname, (IMFNode)(var14_filter.Current)));
+					current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2091_seq_(closure.var15_create_attribute_qname, closure.var5_create_qname, (IMFNode)(var14_filter.Current)));
 					pos++;
 					return true;
 				label29:
 					state = 31;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var14_filter); var14_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var14_filter); var14_filter = null;
 				label31:
 					state = 33;
-					if (Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+					if (Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 						var16_filter = new seq2092_filter(closure.var1_filter_elements_qname).GetEnumerator();
 					else
 						goto label36;
@@ -258,15 +258,15 @@ namespace XmlToDataSet
 						state = 34;
 						goto label34;
 					}
-					current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2094_seq_(closure.var17_create_attribute_qname, closure.var5_create_qname, (IMFNode)(var16_filter.Current)));
+					current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2094_seq_(closure.var17_create_attribute_qname, closure.var5_create_qname, (IMFNode)(var16_filter.Current)));
 					pos++;
 					return true;
 				label34:
 					state = 36;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var16_filter); var16_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var16_filter); var16_filter = null;
 				label36:
 					state = 38;
-					if (Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+					if (Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 						var18_filter = new seq2095_filter(closure.var1_filter_elements_qname).GetEnumerator();
 					else
 						goto label41;
@@ -277,15 +277,15 @@ namespace XmlToDataSet
 						state = 39;
 						goto label39;
 					}
-					current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2097_seq_(closure.var19_create_attribute_qname, closure.var5_create_qname, (IMFNode)(var18_filter.Current)));
+					current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2097_seq_(closure.var19_create_attribute_qname, closure.var5_create_qname, (IMFNode)(var18_filter.Current)));
 					pos++;
 					return true;
 				label39:
 					state = 41;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var18_filter); var18_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var18_filter); var18_filter = null;
 				label41:
 					state = 43;
-					if (Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+					if (Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 						var20_filter = new seq2098_filter(closure.var1_filter_elements_qname).GetEnumerator();
 					else
 						goto label46;
@@ -296,15 +296,15 @@ namespace XmlToDataSet
 						state = 44;
 						goto label44;
 					}
-					current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2100_seq_(closure.var21_create_attribute_qname, closure.var5_create_qname, (IMFNode)(var20_filter.Current)));
+					current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2100_seq_(closure.var21_create_attribute_qname, closure.var5_create_qname, (IMFNode)(var20_filter.Current)));
 					pos++;
 					return true;
 				label44:
 					state = 46;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var20_filter); var20_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var20_filter); var20_filter = null;
 				label46:
 					state = 48;
-					if (Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+					if (Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 						var22_filter = new seq2101_filter(closure.var1_filter_elements_qname).GetEnumerator();
 					else
 						goto label51;
@@ -315,15 +315,15 @@ namespace XmlToDataSet
 						state = 49;
 						goto label49;
 					}
-					current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2103_seq_(closure.var23_create_attribute_qname, closure.var5_create_qname, (IMFNode)(var22_filter.Current)));
+					current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2103_seq_(closure.var23_create_attribute_qname, closure.var5_create_qname, (IMFNode)(var22_filter.Current)));
 					pos++;
 					return true;
 				label49:
 					state = 51;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var22_filter); var22_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var22_filter); var22_filter = null;
 				label51:
 					state = 53;
-					if (Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+					if (Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 						var24_filter = new seq2104_filter(closure.var1_filter_elements_qname).GetEnumerator();
 					else
 						goto label56;
@@ -334,15 +334,15 @@ namespace XmlToDataSet
 						state = 54;
 						goto label54;
 					}
-					current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2106_seq_(closure.var25_create_attribute_qname, closure.var5_create_qname, (IMFNode)(var24_filter.Current)));
+					current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2106_seq_(closure.var25_create_attribute_qname, closure.var5_create_qname, (IMFNode)(var24_filter.Current)));
 					pos++;
 					return true;
 				label54:
 					state = 56;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var24_filter); var24_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var24_filter); var24_filter = null;
 				label56:
 					state = 58;
-					if (Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+					if (Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 						var26_filter = new seq2107_filter(closure.var1_filter_elements_qname).GetEnumerator();
 					else
 						goto label61;
@@ -353,15 +353,15 @@ namespace XmlToDataSet
 						state = 59;
 						goto label59;
 					}
-					current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2109_seq_(closure.var27_create_attribute_qname, closure.var5_create_qname, (IMFNode)(var26_filter.Current)));
+					current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2109_seq_(closure.var27_create_attribute_qname, closure.var5_create_qname, (IMFNode)(var26_filter.Current)));
 					pos++;
 					return true;
 				label59:
 					state = 61;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var26_filter); var26_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var26_filter); var26_filter = null;
 				label61:
 					state = 63;
-					if (Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+					if (Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 						var28_filter = new seq2110_filter(closure.var1_filter_elements_qname).GetEnumerator();
 					else
 						goto label66;
@@ -372,15 +372,15 @@ namespace XmlToDataSet
 						state = 64;
 						goto label64;
 					}
-					current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2112_seq_(closure.var29_create_attribute_qname, closure.var5_create_qname, (IMFNode)(var28_filter.Current)));
+					current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2112_seq_(closure.var29_create_attribute_qname, closure.var5_create_qname, (IMFNode)(var28_filter.Current)));
 					pos++;
 					return true;
 				label64:
 					state = 66;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var28_filter); var28_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var28_filter); var28_filter = null;
 				label66:
 					state = 68;
-					if (Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+					if (Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 						var30_filter = new seq2113_filter(closure.var1_filter_elements_qname).GetEnumerator();
 					else
 						goto label71;
@@ -391,15 +391,15 @@ namespace XmlToDataSet
 						state = 69;
 						goto label69;
 					}
-					current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2115_seq_(closure.var31_create_attribute_qname, closure.var5_create_qname, (IMFNode)(var30_filter.Current)));
+					current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2115_seq_(closure.var31_create_attribute_qname, closure.var5_create_qname, (IMFNode)(var30_filter.Current)));
 					pos++;
 					return true;
 				label69:
 					state = 71;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var30_filter); var30_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var30_filter); var30_filter = null;
 				label71:
 					state = 73;
-					if (Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+					if (Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 						var32_filter = new seq2116_filter(closure.var1_filter_elements_qname).GetEnumerator();
 					else
 						goto label76;
@@ -410,15 +410,15 @@ namespace XmlToDataSet
 						state = 74;
 						goto label74;
 					}
-					current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2118_seq_(closure.var33_create_attribute_qname, closure.var5_create_qname, (IMFNode)(var32_filter.Current)));
+					current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2118_seq_(closure.var33_create_attribute_qname, closure.var5_create_qname, (IMFNode)(var32_filter.Current)));
 					pos++;
 					return true;
 				label74:
 					state = 76;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var32_filter); var32_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var32_filter); var32_filter = null;
 				label76:
 					state = 78;
-					if (Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+					if (Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 						var34_filter = new seq2119_filter(closure.var1_filter_elements_qname).GetEnumerator();
 					else
 					{
@@ -434,13 +434,13 @@ namespace XmlToDataSet
 						state = 79;
 						goto label79;
 					}
-					current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2120_seq_(closure.var35_create_attribute_qname, closure.var5_create_qname, (IMFNode)(var34_filter.Current)));
+					current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2120_seq_(closure.var35_create_attribute_qname, closure.var5_create_qname, (IMFNode)(var34_filter.Current)));
 					pos++;
 					return true;
 				// State 0 makes every later MoveNext return false at once.
 				label79:
 					state = 0;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var34_filter); var34_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var34_filter); var34_filter = null;
 					return false;
 				}
 				/// <summary>
@@ -449,22 +449,22 @@ namespace XmlToDataSet
 				/// </summary>
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter); var6_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter); var8_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter); var10_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter); var12_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var14_filter); var14_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var16_filter); var16_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var18_filter); var18_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var20_filter); var20_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var22_filter); var22_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var24_filter); var24_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var26_filter); var26_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var28_filter); var28_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var30_filter); var30_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var32_filter); var32_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var34_filter); var34_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var6_filter); var6_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var8_filter); var8_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var10_filter); var10_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var12_filter); var12_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var14_filter); var14_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var16_filter); var16_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var18_filter); var18_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var20_filter); var20_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var22_filter); var22_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var24_filter); var24_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var26_filter); var26_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var28_filter); var28_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var30_filter); var30_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var32_filter); var32_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var34_filter); var34_filter = null;
 				}			}
 		}
 		#endregion seq.2073
@@ -555,7 +555,7 @@ namespace XmlToDataSet
 						// ScheduleDEP/SummaryFromDeprSch/PlantMachinerySummary exists. Each step
 						// takes just the first match, so a PlantMachinerySummary under a second
 						// ScheduleDEP never qualifies a return.
-						if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PlantMachinerySummary", (@"http://incometaxindiaefiling.gov.in/Corpmaster")), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("SummaryFromDeprSch", (@"http://incometaxindiaefiling.gov.in/Corpmaster")), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDEP", (@"http://incometaxindiaefiling.gov.in/Corpmaster")), (IMFNode)(var2_filter.Current))))))))
+						if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PlantMachinerySummary", (@"http://incometaxindiaefiling.gov.in/Corpmaster")), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("SummaryFromDeprSch", (@"http://incometaxindiaefiling.gov.in/Corpmaster")), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDEP", (@"http://incometaxindiaefiling.gov.in/Corpmaster")), (IMFNode)(var2_filter.Current))))))))
 						{
 							break;
 						}
@@ -571,12 +571,12 @@ namespace XmlToDataSet
 					state = 0;
 					// Releasing here as well as in Dispose keeps a fully drained enumerator from
 					// holding its source.
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 					return false;
 				}
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 				}
 			}
 		}
@@ -649,7 +649,7 @@ namespace XmlToDataSet
 					// matched in the ITR6 namespace, while ScheduleDEP below is matched in the
 					// Corpmaster namespace. Both URIs must match the files exactly, or nothing is
 					// selected.
-					state = 2; var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", (@"http://incometaxindiaefiling.gov.in/ITR6")), (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+					state = 2; var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", (@"http://incometaxindiaefiling.gov.in/ITR6")), (IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 				label2:
 					while (true)
 					{
@@ -661,7 +661,7 @@ namespace XmlToDataSet
 						}
 						// Returns without any ScheduleDEP are dropped here. The deeper summary
 						// check is left to the outer filter.
-						if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDEP", (@"http://incometaxindiaefiling.gov.in/Corpmaster")), (IMFNode)(var2_filter_elements_qname.Current))))
+						if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDEP", (@"http://incometaxindiaefiling.gov.in/Corpmaster")), (IMFNode)(var2_filter_elements_qname.Current))))
 						{
 							break;
 						}
@@ -673,12 +673,12 @@ namespace XmlToDataSet
 					return true;
 				label3:
 					state = 0;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 					return false;
 				}
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 				}
 			}
 		}
@@ -694,11 +694,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private sealed class seq2076_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Types.QName var2_create_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Types.QName var2_create_qname;
+			Altova.Mapforce.IMFNode var3_current;
 
-			public seq2076_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq2076_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -759,7 +759,7 @@ namespace XmlToDataSet
 								// The second item is a new attribute whose value is the literal
 								// "n". It is built from the shared qname, so every row gets the
 								// same name and value here.
-								state = 3; current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box((@"n")));
+								state = 3; current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box((@"n")));
 								pos++;
 								return true;
 							}
@@ -773,7 +773,7 @@ namespace XmlToDataSet
 								// "1234.75" becomes 1234 and is written as "1234", with no
 								// fraction. The ulong step means only values that fit an unsigned
 								// 64-bit range come through as read.
-								state = 0; current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeprBlockTot15Percent", (@"http://incometaxindiaefiling.gov.in/Corpmaster")), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PlantMachinerySummary", (@"http://incometaxindiaefiling.gov.in/Corpmaster")), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("SummaryFromDeprSch", (@"http://incometaxindiaefiling.gov.in/Corpmaster")), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDEP", (@"http://incometaxindiaefiling.gov.in/Corpmaster")), closure.var3_current)))))))))))))));
+								state = 0; current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeprBlockTot15Percent", (@"http://incometaxindiaefiling.gov.in/Corpmaster")), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PlantMachinerySummary", (@"http://incometaxindiaefiling.gov.in/Corpmaster")), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("SummaryFromDeprSch", (@"http://incometaxindiaefiling.gov.in/Corpmaster")), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDEP", (@"http://incometaxindiaefiling.gov.in/Corpmaster")), closure.var3_current)))))))))))))));
 								pos++;
 								return true;
 							}
@@ -866,7 +866,7 @@ namespace XmlToDataSet
 						// Same test as in seq2074_filter. The two must agree, because each output
 						// block relies on this filter to guarantee the summary exists before
 						// seq2076-style content reads it.
-						if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PlantMachinerySummary", (@"http://incometaxindiaefiling.gov.in/Corpmaster")), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("SummaryFromDeprSch", (@"http://incometaxindiaefiling.gov.in/Corpmaster")), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDEP", (@"http://incometaxindiaefiling.gov.in/Corpmaster")), (IMFNode)(var2_filter.Current))))))))
+						if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PlantMachinerySummary", (@"http://incometaxindiaefiling.gov.in/Corpmaster")), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("SummaryFromDeprSch", (@"http://incometaxindiaefiling.gov.in/Corpmaster")), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDEP", (@"http://incometaxindiaefiling.gov.in/Corpmaster")), (IMFNode)(var2_filter.Current))))))))
 						{
 							break;
 						}
@@ -878,12 +878,12 @@ namespace XmlToDataSet
 					return true;
 				label3:
 					state = 0;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 					return false;
 				}
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 				}
 			}
 		}

@@ -1,4 +1,4 @@
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 using System.Data.Common;
 using System.Web;
 using System.Collections;
@@ -10,7 +10,7 @@ namespace XmlToDataSet
 	/// <summary>
 	/// <para>Class that represents a Mapforce mapping.</para>
 	/// </summary>
-	public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_6 : Altova.TraceProvider
 	{
 		private partial class seq2121_seq_ : System.Collections.IEnumerable {
 			/// <summary>
@@ -18,7 +18,7 @@ namespace XmlToDataSet
 			/// hands them on when those sequences are enumerated. Nothing is built in the
 			/// constructor; elements are created only as MoveNext reaches each state.
 			/// </summary>
-			public seq2121_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Types.QName var2_create_qname, IMFNode var3_create_element_qname, IMFNode var4_create_element_qname, IMFNode var5_create_element_qname, IMFNode var6_create_element_qname, IMFNode var7_create_element_qname, IMFNode var8_create_element_qname, IMFNode var9_create_element_qname, IMFNode var10_create_element_qname, Dalnezo.Types.QName var11_create_qname, IMFNode var12_create_attribute_qname, IMFNode var13_create_attribute_qname, IMFNode var14_create_attribute_qname, IMFNode var15_create_attribute_qname, IMFNode var16_create_element_qname, IMFNode var17_create_element_qname, IMFNode var18_create_element_qname, IMFNode var19_create_element_qname, IMFNode var20_create_element_qname, System.Collections.IEnumerable var21_filter_elements_qname, IMFNode var22_create_attribute_qname, Dalnezo.Types.QName var23_create_qname, IMFNode var24_create_attribute_qname, IMFNode var25_create_attribute_qname, IMFNode var26_create_attribute_qname, IMFNode var27_create_attribute_qname, IMFNode var28_create_attribute_qname, IMFNode var29_create_attribute_qname, IMFNode var30_create_attribute_qname, IMFNode var31_create_attribute_qname, IMFNode var32_create_attribute_qname, IMFNode var33_create_attribute_qname, IMFNode var34_create_attribute_qname, IMFNode var35_create_attribute_qname) {
+			public seq2121_seq_(Altova.Types.QName var1_create_qname, Altova.Types.QName var2_create_qname, IMFNode var3_create_element_qname, IMFNode var4_create_element_qname, IMFNode var5_create_element_qname, IMFNode var6_create_element_qname, IMFNode var7_create_element_qname, IMFNode var8_create_element_qname, IMFNode var9_create_element_qname, IMFNode var10_create_element_qname, Altova.Types.QName var11_create_qname, IMFNode var12_create_attribute_qname, IMFNode var13_create_attribute_qname, IMFNode var14_create_attribute_qname, IMFNode var15_create_attribute_qname, IMFNode var16_create_element_qname, IMFNode var17_create_element_qname, IMFNode var18_create_element_qname, IMFNode var19_create_element_qname, IMFNode var20_create_element_qname, System.Collections.IEnumerable var21_filter_elements_qname, IMFNode var22_create_attribute_qname, Altova.Types.QName var23_create_qname, IMFNode var24_create_attribute_qname, IMFNode var25_create_attribute_qname, IMFNode var26_create_attribute_qname, IMFNode var27_create_attribute_qname, IMFNode var28_create_attribute_qname, IMFNode var29_create_attribute_qname, IMFNode var30_create_attribute_qname, IMFNode var31_create_attribute_qname, IMFNode var32_create_attribute_qname, IMFNode var33_create_attribute_qname, IMFNode var34_create_attribute_qname, IMFNode var35_create_attribute_qname) {
 				// The fields keep references to the nodes passed in, so the same node objects are
 				// placed into the output each time this sequence is enumerated.
 				this.var1_create_qname = var1_create_qname;
@@ -101,9 +101,9 @@ namespace XmlToDataSet
 								// The first item is an attribute with the fixed value "DCG", so it
 								// belongs to the parent that consumes this sequence, not to either
 								// child element below.
-								current = Dalnezo.Functions.Core.CreateAttribute(
+								current = Altova.Functions.Core.CreateAttribute(
       closure.var1_create_qname, 
-      Dalnezo.Functions.Core.Box("DCG"));
+      Altova.Functions.Core.Box("DCG"));
 								// `pos` counts the items yielded so far. After the first
 								// successful MoveNext, Position is 1.
 								pos++;
@@ -113,7 +113,7 @@ namespace XmlToDataSet
 								// Of the nodes passed in, var13, var14 and var15 also go to the
 								// join in the next state. The same node instances can therefore
 								// appear under both sibling elements.
-								current = Dalnezo.Functions.Core.CreateElement(
+								current = Altova.Functions.Core.CreateElement(
       closure.var2_create_qname, 
       new seq2122_seq_(closure.var3_create_element_qname, closure.var4_create_element_qname, closure.var5_create_element_qname, closure.var6_create_element_qname, closure.var7_create_element_qname, closure.var8_create_element_qname, closure.var9_create_element_qname, closure.var10_create_element_qname, closure.var11_create_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_element_qname, closure.var17_create_element_qname, closure.var18_create_element_qname, closure.var19_create_element_qname, closure.var20_create_element_qname));
 								pos++;
@@ -125,7 +125,7 @@ namespace XmlToDataSet
 								// holds the fixed rows and the second holds the rows from the
 								// joined, filtered records. Swapping these two states swaps their
 								// order in the output.
-								current = Dalnezo.Functions.Core.CreateElement(
+								current = Altova.Functions.Core.CreateElement(
       closure.var2_create_qname, 
       new seq2126_join(closure.var21_filter_elements_qname, closure.var11_create_qname, closure.var22_create_attribute_qname, closure.var23_create_qname, closure.var24_create_attribute_qname, closure.var25_create_attribute_qname, closure.var26_create_attribute_qname, closure.var27_create_attribute_qname, closure.var28_create_attribute_qname, closure.var29_create_attribute_qname, closure.var30_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var31_create_attribute_qname, closure.var32_create_attribute_qname, closure.var33_create_attribute_qname, closure.var34_create_attribute_qname, closure.var35_create_attribute_qname));
 								pos++;
@@ -153,7 +153,7 @@ namespace XmlToDataSet
 			private IMFNode var6_create_element_qname;
 			private IMFNode var7_create_element_qname;
 			private IMFNode var8_create_element_qname;
-			private Dalnezo.Types.QName var9_create_qname;
+			private Altova.Types.QName var9_create_qname;
 			private IMFNode var10_create_attribute_qname;
 			private IMFNode var11_create_attribute_qname;
 			private IMFNode var12_create_attribute_qname;
@@ -163,7 +163,7 @@ namespace XmlToDataSet
 			private IMFNode var16_create_element_qname;
 			private IMFNode var17_create_element_qname;
 			private IMFNode var18_create_element_qname;
-			public seq2122_seq_(IMFNode var1_create_element_qname, IMFNode var2_create_element_qname, IMFNode var3_create_element_qname, IMFNode var4_create_element_qname, IMFNode var5_create_element_qname, IMFNode var6_create_element_qname, IMFNode var7_create_element_qname, IMFNode var8_create_element_qname, Dalnezo.Types.QName var9_create_qname, IMFNode var10_create_attribute_qname, IMFNode var11_create_attribute_qname, IMFNode var12_create_attribute_qname, IMFNode var13_create_attribute_qname, IMFNode var14_create_element_qname, IMFNode var15_create_element_qname, IMFNode var16_create_element_qname, IMFNode var17_create_element_qname, IMFNode var18_create_element_qname) {
+			public seq2122_seq_(IMFNode var1_create_element_qname, IMFNode var2_create_element_qname, IMFNode var3_create_element_qname, IMFNode var4_create_element_qname, IMFNode var5_create_element_qname, IMFNode var6_create_element_qname, IMFNode var7_create_element_qname, IMFNode var8_create_element_qname, Altova.Types.QName var9_create_qname, IMFNode var10_create_attribute_qname, IMFNode var11_create_attribute_qname, IMFNode var12_create_attribute_qname, IMFNode var13_create_attribute_qname, IMFNode var14_create_element_qname, IMFNode var15_create_element_qname, IMFNode var16_create_element_qname, IMFNode var17_create_element_qname, IMFNode var18_create_element_qname) {
 				this.var1_create_element_qname = var1_create_element_qname;
 				this.var2_create_element_qname = var2_create_element_qname;
 				this.var3_create_element_qname = var3_create_element_qname;
@@ -257,7 +257,7 @@ namespace XmlToDataSet
 								// var9_create_qname. Each gets the attribute node var10 plus one
 								// attribute of its own, and they come out in the order 5, 10 and
 								// 100 percent totals.
-								current = Dalnezo.Functions.Core.CreateElement(
+								current = Altova.Functions.Core.CreateElement(
       closure.var9_create_qname, 
       new seq2123_seq_(closure.var10_create_attribute_qname, closure.var11_create_attribute_qname));
 								pos++;
@@ -266,7 +266,7 @@ namespace XmlToDataSet
 								state = 11;
 								// This takes the same var10 attribute node as the element before
 								// it, paired here with var11's successor var12.
-								current = Dalnezo.Functions.Core.CreateElement(
+								current = Altova.Functions.Core.CreateElement(
       closure.var9_create_qname, 
       new seq2124_seq_(closure.var10_create_attribute_qname, closure.var12_create_attribute_qname));
 								pos++;
@@ -275,7 +275,7 @@ namespace XmlToDataSet
 								state = 12;
 								// This is the last of the three total elements, pairing var10 with
 								// var13.
-								current = Dalnezo.Functions.Core.CreateElement(
+								current = Altova.Functions.Core.CreateElement(
       closure.var9_create_qname, 
       new seq2125_seq_(closure.var10_create_attribute_qname, closure.var13_create_attribute_qname));
 								pos++;
@@ -507,9 +507,9 @@ namespace XmlToDataSet
 			/// record-driven content comes from it.
 			/// </summary>
 			private System.Collections.IEnumerable var1_filter_elements_qname;
-			private Dalnezo.Types.QName var3_create_qname;
+			private Altova.Types.QName var3_create_qname;
 			private IMFNode var4_create_attribute_qname;
-			private Dalnezo.Types.QName var5_create_qname;
+			private Altova.Types.QName var5_create_qname;
 			private IMFNode var7_create_attribute_qname;
 			private IMFNode var9_create_attribute_qname;
 			private IMFNode var11_create_attribute_qname;
@@ -529,7 +529,7 @@ namespace XmlToDataSet
 			/// The constructor only keeps references. The filtered sequence is not enumerated until
 			/// this object's enumerator is advanced.
 			/// </summary>
-			public seq2126_join(System.Collections.IEnumerable var1_filter_elements_qname, Dalnezo.Types.QName var3_create_qname, IMFNode var4_create_attribute_qname, Dalnezo.Types.QName var5_create_qname, IMFNode var7_create_attribute_qname, IMFNode var9_create_attribute_qname, IMFNode var11_create_attribute_qname, IMFNode var13_create_attribute_qname, IMFNode var15_create_attribute_qname, IMFNode var17_create_attribute_qname, IMFNode var19_create_attribute_qname, IMFNode var21_create_attribute_qname, IMFNode var23_create_attribute_qname, IMFNode var25_create_attribute_qname, IMFNode var27_create_attribute_qname, IMFNode var29_create_attribute_qname, IMFNode var31_create_attribute_qname, IMFNode var33_create_attribute_qname, IMFNode var35_create_attribute_qname)
+			public seq2126_join(System.Collections.IEnumerable var1_filter_elements_qname, Altova.Types.QName var3_create_qname, IMFNode var4_create_attribute_qname, Altova.Types.QName var5_create_qname, IMFNode var7_create_attribute_qname, IMFNode var9_create_attribute_qname, IMFNode var11_create_attribute_qname, IMFNode var13_create_attribute_qname, IMFNode var15_create_attribute_qname, IMFNode var17_create_attribute_qname, IMFNode var19_create_attribute_qname, IMFNode var21_create_attribute_qname, IMFNode var23_create_attribute_qname, IMFNode var25_create_attribute_qname, IMFNode var27_create_attribute_qname, IMFNode var29_create_attribute_qname, IMFNode var31_create_attribute_qname, IMFNode var33_create_attribute_qname, IMFNode var35_create_attribute_qname)
 			{
 				this.var1_filter_elements_qname = var1_filter_elements_qname;
 				this.var3_create_qname = var3_create_qname;

@@ -1,11 +1,11 @@
 using System.Collections;
-using Dalnezo.Types;
-using QName = Dalnezo.Types.QName;
-using Dalnezo.Mapforce;
+using Altova.Types;
+using QName = Altova.Types.QName;
+using Altova.Mapforce;
 namespace XmlToDataSet
 {
 	/// <summary> generated from Map </summary>
-	public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_6 : Altova.TraceProvider
 	{
 		
 		private partial class seq2126_join : IEnumerable
@@ -184,7 +184,7 @@ namespace XmlToDataSet
 						// An empty input skips the whole block and its dispose step. State 6
 						// resumes at the next block's check, so no enumerator is left open for
 						// this block.
-						if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
+						if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
 						{
 							state = 6;
 							goto L2;
@@ -202,7 +202,7 @@ namespace XmlToDataSet
 							// seq2129_seq_, which is handed the attribute node, the attribute name
 							// and the matched node. The current value stays valid until the next
 							// MoveNext.
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2129_seq_(closure.var4_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var2_filter.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2129_seq_(closure.var4_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var2_filter.Current));
 							pos++;
 							return true;
 						}
@@ -210,14 +210,14 @@ namespace XmlToDataSet
 						// Dispose below does not release it a second time.
 						L1:
 						state = 6;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 						L2:
 						state = 8;
 						// The same pattern repeats with the next filter and attribute pair. Every
 						// block reads the same var1 input and the same element name, var3, and
 						// only the filter type and the attribute node change.
-						if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
+						if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
 						{
 							state = 11;
 							goto L5;
@@ -231,17 +231,17 @@ namespace XmlToDataSet
 						}
 						else
 						{
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2132_seq_(closure.var7_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var6_filter.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2132_seq_(closure.var7_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var6_filter.Current));
 							pos++;
 							return true;
 						}
 						L4:
 						state = 11;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var6_filter);
 						var6_filter = null;
 						L5:
 						state = 13;
-						if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
+						if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
 						{
 							state = 16;
 							goto L8;
@@ -255,17 +255,17 @@ namespace XmlToDataSet
 						}
 						else
 						{
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2135_seq_(closure.var9_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var8_filter.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2135_seq_(closure.var9_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var8_filter.Current));
 							pos++;
 							return true;
 						}
 						L7:
 						state = 16;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var8_filter);
 						var8_filter = null;
 						L8:
 						state = 18;
-						if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
+						if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
 						{
 							state = 21;
 							goto L11;
@@ -279,17 +279,17 @@ namespace XmlToDataSet
 						}
 						else
 						{
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2138_seq_(closure.var11_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var10_filter.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2138_seq_(closure.var11_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var10_filter.Current));
 							pos++;
 							return true;
 						}
 						L10:
 						state = 21;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var10_filter);
 						var10_filter = null;
 						L11:
 						state = 23;
-						if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
+						if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
 						{
 							state = 26;
 							goto L14;
@@ -303,17 +303,17 @@ namespace XmlToDataSet
 						}
 						else
 						{
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2141_seq_(closure.var13_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var12_filter.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2141_seq_(closure.var13_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var12_filter.Current));
 							pos++;
 							return true;
 						}
 						L13:
 						state = 26;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var12_filter);
 						var12_filter = null;
 						L14:
 						state = 28;
-						if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
+						if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
 						{
 							state = 31;
 							goto L17;
@@ -327,17 +327,17 @@ namespace XmlToDataSet
 						}
 						else
 						{
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2144_seq_(closure.var15_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var14_filter.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2144_seq_(closure.var15_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var14_filter.Current));
 							pos++;
 							return true;
 						}
 						L16:
 						state = 31;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var14_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var14_filter);
 						var14_filter = null;
 						L17:
 						state = 33;
-						if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
+						if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
 						{
 							state = 36;
 							goto L20;
@@ -351,17 +351,17 @@ namespace XmlToDataSet
 						}
 						else
 						{
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2147_seq_(closure.var17_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var16_filter.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2147_seq_(closure.var17_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var16_filter.Current));
 							pos++;
 							return true;
 						}
 						L19:
 						state = 36;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var16_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var16_filter);
 						var16_filter = null;
 						L20:
 						state = 38;
-						if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
+						if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
 						{
 							state = 41;
 							goto L23;
@@ -375,17 +375,17 @@ namespace XmlToDataSet
 						}
 						else
 						{
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2150_seq_(closure.var19_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var18_filter.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2150_seq_(closure.var19_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var18_filter.Current));
 							pos++;
 							return true;
 						}
 						L22:
 						state = 41;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var18_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var18_filter);
 						var18_filter = null;
 						L23:
 						state = 43;
-						if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
+						if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
 						{
 							state = 46;
 							goto L26;
@@ -399,17 +399,17 @@ namespace XmlToDataSet
 						}
 						else
 						{
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2153_seq_(closure.var21_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var20_filter.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2153_seq_(closure.var21_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var20_filter.Current));
 							pos++;
 							return true;
 						}
 						L25:
 						state = 46;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var20_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var20_filter);
 						var20_filter = null;
 						L26:
 						state = 48;
-						if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
+						if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
 						{
 							state = 51;
 							goto L29;
@@ -423,17 +423,17 @@ namespace XmlToDataSet
 						}
 						else
 						{
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2156_seq_(closure.var23_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var22_filter.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2156_seq_(closure.var23_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var22_filter.Current));
 							pos++;
 							return true;
 						}
 						L28:
 						state = 51;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var22_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var22_filter);
 						var22_filter = null;
 						L29:
 						state = 53;
-						if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
+						if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
 						{
 							state = 56;
 							goto L32;
@@ -447,17 +447,17 @@ namespace XmlToDataSet
 						}
 						else
 						{
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2159_seq_(closure.var25_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var24_filter.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2159_seq_(closure.var25_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var24_filter.Current));
 							pos++;
 							return true;
 						}
 						L31:
 						state = 56;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var24_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var24_filter);
 						var24_filter = null;
 						L32:
 						state = 58;
-						if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
+						if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
 						{
 							state = 61;
 							goto L35;
@@ -471,17 +471,17 @@ namespace XmlToDataSet
 						}
 						else
 						{
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2162_seq_(closure.var27_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var26_filter.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2162_seq_(closure.var27_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var26_filter.Current));
 							pos++;
 							return true;
 						}
 						L34:
 						state = 61;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var26_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var26_filter);
 						var26_filter = null;
 						L35:
 						state = 63;
-						if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
+						if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
 						{
 							state = 66;
 							goto L38;
@@ -495,17 +495,17 @@ namespace XmlToDataSet
 						}
 						else
 						{
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2165_seq_(closure.var29_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var28_filter.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2165_seq_(closure.var29_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var28_filter.Current));
 							pos++;
 							return true;
 						}
 						L37:
 						state = 66;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var28_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var28_filter);
 						var28_filter = null;
 						L38:
 						state = 68;
-						if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
+						if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
 						{
 							state = 71;
 							goto L41;
@@ -519,17 +519,17 @@ namespace XmlToDataSet
 						}
 						else
 						{
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2168_seq_(closure.var31_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var30_filter.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2168_seq_(closure.var31_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var30_filter.Current));
 							pos++;
 							return true;
 						}
 						L40:
 						state = 71;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var30_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var30_filter);
 						var30_filter = null;
 						L41:
 						state = 73;
-						if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
+						if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
 						{
 							state = 76;
 							goto L44;
@@ -543,19 +543,19 @@ namespace XmlToDataSet
 						}
 						else
 						{
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2171_seq_(closure.var33_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var32_filter.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2171_seq_(closure.var33_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var32_filter.Current));
 							pos++;
 							return true;
 						}
 						L43:
 						state = 76;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var32_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var32_filter);
 						var32_filter = null;
 						L44:
 						state = 78;
 						// For the last block an empty input ends the sequence at once, because no
 						// block follows.
-						if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
+						if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) 
 						{
 							state = 0;
 							return false;
@@ -569,7 +569,7 @@ namespace XmlToDataSet
 						}
 						else
 						{
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2173_seq_(closure.var35_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var34_filter.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2173_seq_(closure.var35_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var34_filter.Current));
 							pos++;
 							return true;
 						}
@@ -577,7 +577,7 @@ namespace XmlToDataSet
 						// returns false rather than disposing again.
 						L46:
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var34_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var34_filter);
 						var34_filter = null;
 						return false;
 					}
@@ -591,37 +591,37 @@ namespace XmlToDataSet
 				/// </summary>
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var6_filter);
 					var6_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var8_filter);
 					var8_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var10_filter);
 					var10_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var12_filter);
 					var12_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var14_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var14_filter);
 					var14_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var16_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var16_filter);
 					var16_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var18_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var18_filter);
 					var18_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var20_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var20_filter);
 					var20_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var22_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var22_filter);
 					var22_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var24_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var24_filter);
 					var24_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var26_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var26_filter);
 					var26_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var28_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var28_filter);
 					var28_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var30_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var30_filter);
 					var30_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var32_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var32_filter);
 					var32_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var34_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var34_filter);
 					var34_filter = null;
 				}
 			}
@@ -716,7 +716,7 @@ namespace XmlToDataSet
 							// Only the first ScheduleDCG and the first SummaryFromDeprSchCG are
 							// tested. Later siblings of the same name are never looked at. This
 							// matches the path that seq2129_seq_ reads the value from.
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PlantMachinerySummaryCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("SummaryFromDeprSchCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))) 
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PlantMachinerySummaryCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("SummaryFromDeprSchCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter.Current))))))) 
 							{
 								// A match leaves the scan loop and yields the current node. The
 								// inner enumerator stays open so the next call continues after it.
@@ -731,7 +731,7 @@ namespace XmlToDataSet
 						// further calls return false.
 						L1:
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 						return false;
 					}
@@ -740,7 +740,7 @@ namespace XmlToDataSet
 				
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -817,7 +817,7 @@ namespace XmlToDataSet
 						state = 2;
 						// First of an empty input gives no node. The result is then expected to be
 						// an empty child list, so the sequence ends without a yield.
-						var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+						var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 						L0:
 						while (true)
 						{
@@ -829,7 +829,7 @@ namespace XmlToDataSet
 							}
 							// Returns without a ScheduleDCG are dropped at this point, before the
 							// deeper summary test in the calling filter.
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) 
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) 
 							{
 								break;
 							}
@@ -840,7 +840,7 @@ namespace XmlToDataSet
 						return true;
 						L1:
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 						var2_filter_elements_qname = null;
 						return false;
 					}
@@ -849,7 +849,7 @@ namespace XmlToDataSet
 				
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -862,10 +862,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2129_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq2129_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq2129_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -928,7 +928,7 @@ namespace XmlToDataSet
 								state = 3;
 								// The "n" value is put on the attribute named by var2, which is
 								// the same name for every block of the join.
-								current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+								current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 								pos++;
 								return true;
 							
@@ -946,7 +946,7 @@ namespace XmlToDataSet
 								// example, text "250000" comes out as the string of the double
 								// 250000. The long step limits the value to the range of a 64-bit
 								// integer.
-								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.LongToDecimal(Dalnezo.CoreTypes.DecimalToLong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeprBlockTot15Percent", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PlantMachinerySummaryCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("SummaryFromDeprSchCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))));
+								current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.LongToDecimal(Altova.CoreTypes.DecimalToLong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeprBlockTot15Percent", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PlantMachinerySummaryCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("SummaryFromDeprSchCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))));
 								pos++;
 								return true;
 						}
@@ -1048,7 +1048,7 @@ namespace XmlToDataSet
 							// The test uses the same first-node path as the value read in
 							// seq2132_seq_'s counterpart, so a yielded node always has the summary
 							// that is read later.
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PlantMachinerySummaryCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("SummaryFromDeprSchCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleDCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))) 
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PlantMachinerySummaryCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("SummaryFromDeprSchCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleDCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter.Current))))))) 
 							{
 								break;
 							}
@@ -1061,7 +1061,7 @@ namespace XmlToDataSet
 						// handles the early-exit case.
 						L1:
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 						return false;
 					}
@@ -1070,7 +1070,7 @@ namespace XmlToDataSet
 				
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			}

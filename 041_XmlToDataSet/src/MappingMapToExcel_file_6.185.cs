@@ -1,7 +1,7 @@
-using Dalnezo;
-using Dalnezo.Types;
-using Dalnezo.Mapforce;
-using Dalnezo.Functions;
+using Altova;
+using Altova.Types;
+using Altova.Mapforce;
+using Altova.Functions;
 using System.Collections;
 using System.Web.Security;
 using System.Data.SqlClient;
@@ -33,7 +33,7 @@ namespace XmlToDataSet
 								state = 3;
 								goto L0_End;
 							}
-						} while ( !(Dalnezo.Functions.Core.Exists(Core.FilterElements(Core.CreateQName("ScheduleDCG" ,"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)var2_filter_elements_qname.Current))));
+						} while ( !(Altova.Functions.Core.Exists(Core.FilterElements(Core.CreateQName("ScheduleDCG" ,"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)var2_filter_elements_qname.Current))));
 						
 						current = var2_filter_elements_qname.Current;
 						++pos;
@@ -185,7 +185,7 @@ namespace XmlToDataSet
 								state = 3;
 								goto L0_End;
 							}
-						} while ( !(Dalnezo.Functions.Core.Exists(Core.FilterElements(Core.CreateQName("PlantMachinerySummaryCG" ,"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Core.First(Core.FilterElements(Core.CreateQName("SummaryFromDeprSchCG" ,"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleDCG" ,"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)var2_filter.Current))))))));
+						} while ( !(Altova.Functions.Core.Exists(Core.FilterElements(Core.CreateQName("PlantMachinerySummaryCG" ,"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Core.First(Core.FilterElements(Core.CreateQName("SummaryFromDeprSchCG" ,"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleDCG" ,"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)var2_filter.Current))))))));
 						
 						current = var2_filter.Current;
 						++pos;
@@ -263,7 +263,7 @@ namespace XmlToDataSet
 								state = 3;
 								goto L0_End;
 							}
-						} while ( !(Dalnezo.Functions.Core.Exists(Core.FilterElements(Core.CreateQName("ScheduleDCG" ,"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)var2_filter_elements_qname.Current))));
+						} while ( !(Altova.Functions.Core.Exists(Core.FilterElements(Core.CreateQName("ScheduleDCG" ,"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)var2_filter_elements_qname.Current))));
 						
 						current = var2_filter_elements_qname.Current;
 						++pos;
@@ -401,7 +401,7 @@ namespace XmlToDataSet
 								state = 3;
 								goto L0_End;
 							}
-						} while ( !(Dalnezo.Functions.Core.Exists(Core.FilterElements(Core.CreateQName("PlantMachinerySummaryCG" ,"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Core.First(Core.FilterElements(Core.CreateQName("SummaryFromDeprSchCG" ,"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleDCG" ,"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)var2_filter.Current))))))));
+						} while ( !(Altova.Functions.Core.Exists(Core.FilterElements(Core.CreateQName("PlantMachinerySummaryCG" ,"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Core.First(Core.FilterElements(Core.CreateQName("SummaryFromDeprSchCG" ,"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleDCG" ,"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)var2_filter.Current))))))));
 						
 						current = var2_filter.Current;
 						++pos;
@@ -472,7 +472,7 @@ namespace XmlToDataSet
 								state = 3;
 								goto L0_End;
 							}
-						} while ( !(Dalnezo.Functions.Core.Exists(Core.FilterElements(Core.CreateQName("ScheduleDCG" ,"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)var2_filter_elements_qname.Current))));
+						} while ( !(Altova.Functions.Core.Exists(Core.FilterElements(Core.CreateQName("ScheduleDCG" ,"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)var2_filter_elements_qname.Current))));
 						
 						current = var2_filter_elements_qname.Current;
 						++pos;
@@ -609,7 +609,7 @@ namespace XmlToDataSet
 								state = 3;
 								goto L0_End;
 							}
-						} while ( !(Dalnezo.Functions.Core.Exists(Core.FilterElements(Core.CreateQName("PlantMachinerySummaryCG" ,"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Core.First(Core.FilterElements(Core.CreateQName("SummaryFromDeprSchCG" ,"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleDCG" ,"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)var2_filter.Current))))))));
+						} while ( !(Altova.Functions.Core.Exists(Core.FilterElements(Core.CreateQName("PlantMachinerySummaryCG" ,"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Core.First(Core.FilterElements(Core.CreateQName("SummaryFromDeprSchCG" ,"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleDCG" ,"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)var2_filter.Current))))))));
 						
 						current = var2_filter.Current;
 						++pos;
@@ -680,7 +680,7 @@ namespace XmlToDataSet
 								state = 3;
 								goto L0_End;
 							}
-						} while ( !(Dalnezo.Functions.Core.Exists(Core.FilterElements(Core.CreateQName("ScheduleDCG" ,"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)var2_filter_elements_qname.Current))));
+						} while ( !(Altova.Functions.Core.Exists(Core.FilterElements(Core.CreateQName("ScheduleDCG" ,"http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)var2_filter_elements_qname.Current))));
 						
 						current = var2_filter_elements_qname.Current;
 						++pos;

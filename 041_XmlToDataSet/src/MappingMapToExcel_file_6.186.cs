@@ -1,8 +1,8 @@
-using Dalnezo.Functions;
-using Dalnezo.Mapforce;
-using Dalnezo.Types;
+using Altova.Functions;
+using Altova.Mapforce;
+using Altova.Types;
 using System.Collections;
-using CoreTypes = Dalnezo.CoreTypes;
+using CoreTypes = Altova.CoreTypes;
 
 namespace XmlToDataSet
 

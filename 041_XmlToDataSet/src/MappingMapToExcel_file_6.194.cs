@@ -6,12 +6,12 @@ namespace XmlToDataSet
 	using System.Xml.Xsl;
 	using System.Xml.Schema;
 	using System.Xml.Serialization;
-	using Dalnezo.Types;
-	using Dalnezo.Mapforce;
-	using Dalnezo;
-	using CF=Dalnezo.Functions.Core;
+	using Altova.Types;
+	using Altova.Mapforce;
+	using Altova;
+	using CF=Altova.Functions.Core;
 
-	public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_6 : Altova.TraceProvider
 	{
 
 		private partial class seq2222_seq_ : IEnumerable

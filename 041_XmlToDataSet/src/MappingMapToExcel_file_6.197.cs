@@ -1,9 +1,9 @@
 using System.Collections;
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider {
+	public partial class MappingMapToExcel_file_6 : Altova.TraceProvider {
 
 		#region Create-Copy Helpers
 
@@ -14,7 +14,7 @@ namespace XmlToDataSet
 			/// the arguments is the order in which they are yielded. Null arguments are stored and
 			/// yielded as they are.
 			/// </summary>
-			public seq2254_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			public seq2254_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				{
 					this.var1_create_attribute_qname = var1_create_attribute_qname;
 					this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -27,7 +27,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			class Enumerator : Altova.Mapforce.IMFEnumerator {
 				
 				public Enumerator(seq2254_seq_ closure) {
 					this.closure = closure;
@@ -104,13 +104,13 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2255_seq_ : System.Collections.IEnumerable {
 
-			readonly private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			readonly private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			readonly private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			readonly private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			/// <summary>
 			/// The nodes are held in readonly fields, so every enumeration of one instance yields
 			/// the same two node references.
 			/// </summary>
-			public seq2255_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			public seq2255_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				{
 					this.var1_create_attribute_qname = var1_create_attribute_qname;
 					this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -121,7 +121,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			class Enumerator : Altova.Mapforce.IMFEnumerator {
 				
 				public Enumerator(seq2255_seq_ closure) {
 					this.closure = closure;
@@ -176,9 +176,9 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2256_seq_ : System.Collections.IEnumerable {
 
-			readonly private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			readonly private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq2256_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			readonly private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			readonly private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq2256_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				{
 					this.var1_create_attribute_qname = var1_create_attribute_qname;
 					this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -189,7 +189,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			class Enumerator : Altova.Mapforce.IMFEnumerator {
 				
 				public Enumerator(seq2256_seq_ closure) {
 					this.closure = closure;
@@ -242,9 +242,9 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2257_seq_ : System.Collections.IEnumerable {
 
-			readonly private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			readonly private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq2257_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			readonly private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			readonly private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq2257_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				{
 					this.var1_create_attribute_qname = var1_create_attribute_qname;
 					this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -255,7 +255,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			class Enumerator : Altova.Mapforce.IMFEnumerator {
 				
 				public Enumerator(seq2257_seq_ closure) {
 					this.closure = closure;
@@ -308,9 +308,9 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2258_seq_ : System.Collections.IEnumerable {
 
-			readonly private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			readonly private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq2258_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			readonly private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			readonly private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq2258_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				{
 					this.var1_create_attribute_qname = var1_create_attribute_qname;
 					this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -321,7 +321,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			class Enumerator : Altova.Mapforce.IMFEnumerator {
 				
 				public Enumerator(seq2258_seq_ closure) {
 					this.closure = closure;
@@ -375,9 +375,9 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2259_seq_ : System.Collections.IEnumerable {
 
-			readonly private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			readonly private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq2259_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			readonly private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			readonly private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq2259_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				{
 					this.var1_create_attribute_qname = var1_create_attribute_qname;
 					this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -388,7 +388,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			class Enumerator : Altova.Mapforce.IMFEnumerator {
 				
 				public Enumerator(seq2259_seq_ closure) {
 					this.closure = closure;
@@ -441,9 +441,9 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2260_seq_ : System.Collections.IEnumerable {
 
-			readonly private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			readonly private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq2260_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			readonly private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			readonly private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq2260_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				{
 					this.var1_create_attribute_qname = var1_create_attribute_qname;
 					this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -454,7 +454,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			class Enumerator : Altova.Mapforce.IMFEnumerator {
 				
 				public Enumerator(seq2260_seq_ closure) {
 					this.closure = closure;
@@ -513,43 +513,43 @@ namespace XmlToDataSet
 			/// var3 and var5 are QName values, not nodes. They are held apart from the attribute
 			/// nodes and are not interchangeable with them.
 			/// </summary>
-			readonly private Dalnezo.Types.QName var3_create_qname;
-			readonly private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-			readonly private Dalnezo.Types.QName var5_create_qname;
-			readonly private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			readonly private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-			readonly private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-			readonly private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-			readonly private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-			readonly private Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
-			readonly private Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
-			readonly private Dalnezo.Mapforce.IMFNode var21_create_attribute_qname;
-			readonly private Dalnezo.Mapforce.IMFNode var23_create_attribute_qname;
-			readonly private Dalnezo.Mapforce.IMFNode var25_create_attribute_qname;
-			readonly private Dalnezo.Mapforce.IMFNode var27_create_attribute_qname;
-			readonly private Dalnezo.Mapforce.IMFNode var29_create_attribute_qname;
-			readonly private Dalnezo.Mapforce.IMFNode var31_create_attribute_qname;
-			readonly private Dalnezo.Mapforce.IMFNode var33_create_attribute_qname;
-			readonly private Dalnezo.Mapforce.IMFNode var35_create_attribute_qname;
-			readonly private Dalnezo.Mapforce.IMFNode var37_create_attribute_qname;
-			readonly private Dalnezo.Mapforce.IMFNode var39_create_attribute_qname;
-			readonly private Dalnezo.Mapforce.IMFNode var41_create_attribute_qname;
-			readonly private Dalnezo.Mapforce.IMFNode var43_create_attribute_qname;
-			readonly private Dalnezo.Mapforce.IMFNode var45_create_attribute_qname;
-			readonly private Dalnezo.Mapforce.IMFNode var47_create_attribute_qname;
-			readonly private Dalnezo.Mapforce.IMFNode var49_create_attribute_qname;
-			readonly private Dalnezo.Mapforce.IMFNode var51_create_attribute_qname;
-			readonly private Dalnezo.Mapforce.IMFNode var53_create_attribute_qname;
-			readonly private Dalnezo.Mapforce.IMFNode var55_create_attribute_qname;
-			readonly private Dalnezo.Mapforce.IMFNode var57_create_attribute_qname;
-			readonly private Dalnezo.Mapforce.IMFNode var59_create_attribute_qname;
-			readonly private Dalnezo.Mapforce.IMFNode var61_create_attribute_qname;
-			readonly private Dalnezo.Mapforce.IMFNode var63_create_attribute_qname;
+			readonly private Altova.Types.QName var3_create_qname;
+			readonly private Altova.Mapforce.IMFNode var4_create_attribute_qname;
+			readonly private Altova.Types.QName var5_create_qname;
+			readonly private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			readonly private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+			readonly private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+			readonly private Altova.Mapforce.IMFNode var13_create_attribute_qname;
+			readonly private Altova.Mapforce.IMFNode var15_create_attribute_qname;
+			readonly private Altova.Mapforce.IMFNode var17_create_attribute_qname;
+			readonly private Altova.Mapforce.IMFNode var19_create_attribute_qname;
+			readonly private Altova.Mapforce.IMFNode var21_create_attribute_qname;
+			readonly private Altova.Mapforce.IMFNode var23_create_attribute_qname;
+			readonly private Altova.Mapforce.IMFNode var25_create_attribute_qname;
+			readonly private Altova.Mapforce.IMFNode var27_create_attribute_qname;
+			readonly private Altova.Mapforce.IMFNode var29_create_attribute_qname;
+			readonly private Altova.Mapforce.IMFNode var31_create_attribute_qname;
+			readonly private Altova.Mapforce.IMFNode var33_create_attribute_qname;
+			readonly private Altova.Mapforce.IMFNode var35_create_attribute_qname;
+			readonly private Altova.Mapforce.IMFNode var37_create_attribute_qname;
+			readonly private Altova.Mapforce.IMFNode var39_create_attribute_qname;
+			readonly private Altova.Mapforce.IMFNode var41_create_attribute_qname;
+			readonly private Altova.Mapforce.IMFNode var43_create_attribute_qname;
+			readonly private Altova.Mapforce.IMFNode var45_create_attribute_qname;
+			readonly private Altova.Mapforce.IMFNode var47_create_attribute_qname;
+			readonly private Altova.Mapforce.IMFNode var49_create_attribute_qname;
+			readonly private Altova.Mapforce.IMFNode var51_create_attribute_qname;
+			readonly private Altova.Mapforce.IMFNode var53_create_attribute_qname;
+			readonly private Altova.Mapforce.IMFNode var55_create_attribute_qname;
+			readonly private Altova.Mapforce.IMFNode var57_create_attribute_qname;
+			readonly private Altova.Mapforce.IMFNode var59_create_attribute_qname;
+			readonly private Altova.Mapforce.IMFNode var61_create_attribute_qname;
+			readonly private Altova.Mapforce.IMFNode var63_create_attribute_qname;
 			/// <summary>
 			/// The constructor only stores its arguments and does no work. Enumeration is deferred
 			/// until GetEnumerator is called and the result is advanced.
 			/// </summary>
-			public seq2261_join(System.Collections.IEnumerable var1_filter_elements_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Types.QName var5_create_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, Dalnezo.Mapforce.IMFNode var17_create_attribute_qname, Dalnezo.Mapforce.IMFNode var19_create_attribute_qname, Dalnezo.Mapforce.IMFNode var21_create_attribute_qname, Dalnezo.Mapforce.IMFNode var23_create_attribute_qname, Dalnezo.Mapforce.IMFNode var25_create_attribute_qname, Dalnezo.Mapforce.IMFNode var27_create_attribute_qname, Dalnezo.Mapforce.IMFNode var29_create_attribute_qname, Dalnezo.Mapforce.IMFNode var31_create_attribute_qname, Dalnezo.Mapforce.IMFNode var33_create_attribute_qname, Dalnezo.Mapforce.IMFNode var35_create_attribute_qname, Dalnezo.Mapforce.IMFNode var37_create_attribute_qname, Dalnezo.Mapforce.IMFNode var39_create_attribute_qname, Dalnezo.Mapforce.IMFNode var41_create_attribute_qname, Dalnezo.Mapforce.IMFNode var43_create_attribute_qname, Dalnezo.Mapforce.IMFNode var45_create_attribute_qname, Dalnezo.Mapforce.IMFNode var47_create_attribute_qname, Dalnezo.Mapforce.IMFNode var49_create_attribute_qname, Dalnezo.Mapforce.IMFNode var51_create_attribute_qname, Dalnezo.Mapforce.IMFNode var53_create_attribute_qname, Dalnezo.Mapforce.IMFNode var55_create_attribute_qname, Dalnezo.Mapforce.IMFNode var57_create_attribute_qname, Dalnezo.Mapforce.IMFNode var59_create_attribute_qname, Dalnezo.Mapforce.IMFNode var61_create_attribute_qname, Dalnezo.Mapforce.IMFNode var63_create_attribute_qname) {
+			public seq2261_join(System.Collections.IEnumerable var1_filter_elements_qname, Altova.Types.QName var3_create_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Types.QName var5_create_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname, Altova.Mapforce.IMFNode var17_create_attribute_qname, Altova.Mapforce.IMFNode var19_create_attribute_qname, Altova.Mapforce.IMFNode var21_create_attribute_qname, Altova.Mapforce.IMFNode var23_create_attribute_qname, Altova.Mapforce.IMFNode var25_create_attribute_qname, Altova.Mapforce.IMFNode var27_create_attribute_qname, Altova.Mapforce.IMFNode var29_create_attribute_qname, Altova.Mapforce.IMFNode var31_create_attribute_qname, Altova.Mapforce.IMFNode var33_create_attribute_qname, Altova.Mapforce.IMFNode var35_create_attribute_qname, Altova.Mapforce.IMFNode var37_create_attribute_qname, Altova.Mapforce.IMFNode var39_create_attribute_qname, Altova.Mapforce.IMFNode var41_create_attribute_qname, Altova.Mapforce.IMFNode var43_create_attribute_qname, Altova.Mapforce.IMFNode var45_create_attribute_qname, Altova.Mapforce.IMFNode var47_create_attribute_qname, Altova.Mapforce.IMFNode var49_create_attribute_qname, Altova.Mapforce.IMFNode var51_create_attribute_qname, Altova.Mapforce.IMFNode var53_create_attribute_qname, Altova.Mapforce.IMFNode var55_create_attribute_qname, Altova.Mapforce.IMFNode var57_create_attribute_qname, Altova.Mapforce.IMFNode var59_create_attribute_qname, Altova.Mapforce.IMFNode var61_create_attribute_qname, Altova.Mapforce.IMFNode var63_create_attribute_qname) {
 				{
 					this.var1_filter_elements_qname = var1_filter_elements_qname;
 					this.var3_create_qname = var3_create_qname;
@@ -591,7 +591,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			partial class Enumerator : Altova.Mapforce.IMFEnumerator {
 				
 				public Enumerator(seq2261_join closure) {
 					this.closure = closure;

@@ -1,13 +1,13 @@
 using System.Collections;
 using System.Xml.Schema;
-using Dalnezo.Types;
-using Dalnezo;
-using Dalnezo.Mapforce;
+using Altova.Types;
+using Altova;
+using Altova.Mapforce;
 
 
 namespace XmlToDataSet
 {
-    public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
+    public partial class MappingMapToExcel_file_6 : Altova.TraceProvider
     {
         private partial class seq2261_join : IEnumerable
         {
@@ -118,12 +118,12 @@ namespace XmlToDataSet
                             // Only the first ScheduleCG is inspected. A later ScheduleCG that
                             // holds ShortTermCapGain does not qualify the return when the first
                             // one lacks it.
-                            IMFNode scheduleCG = (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)var2_filter.Current));
+                            IMFNode scheduleCG = (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)var2_filter.Current));
                             // This test is what lets seq2264_seq_, seq2267_seq_ and seq2270_seq_
                             // take First of ShortTermCapGain without checking it again. If it is
                             // dropped, those value sequences can be handed returns without that
                             // element.
-                            if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ShortTermCapGain", "http://incometaxindiaefiling.gov.in/Corpmaster"), scheduleCG)))
+                            if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ShortTermCapGain", "http://incometaxindiaefiling.gov.in/Corpmaster"), scheduleCG)))
                             {
                                 current = var2_filter.Current;
                                 pos++;
@@ -212,8 +212,8 @@ namespace XmlToDataSet
                         state = 2;
                         // Only the first node of the input sequence is searched. Any later nodes
                         // in it are ignored.
-                        IMFNode root = (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname);
-                        var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), root).GetEnumerator();
+                        IMFNode root = (IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname);
+                        var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), root).GetEnumerator();
                     }
                     if (state == 2)
                     {
@@ -221,7 +221,7 @@ namespace XmlToDataSet
                         {
                             // Existence is all that is tested here. The first-match choice of
                             // ScheduleCG happens one level up.
-                            if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)var2_filter_elements_qname.Current)))
+                            if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)var2_filter_elements_qname.Current)))
                             {
                                 current = var2_filter_elements_qname.Current;
                                 pos++;
@@ -310,22 +310,22 @@ namespace XmlToDataSet
                             // The "n" attribute goes with the numeric cells this part outputs. It
                             // is created fresh on every enumeration, while the first attribute is
                             // a shared node supplied by the caller.
-                            current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+                            current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
                             pos++;
                             return true;
                         case 3:
                             state = 0;
-                            IMFNode scheduleCG = (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current));
-                            IMFNode shortTermCapGain = (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ShortTermCapGain", "http://incometaxindiaefiling.gov.in/Corpmaster"), scheduleCG));
+                            IMFNode scheduleCG = (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current));
+                            IMFNode shortTermCapGain = (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ShortTermCapGain", "http://incometaxindiaefiling.gov.in/Corpmaster"), scheduleCG));
                             // CapGainSlumpSale is not checked for existence by the filters. Only
                             // ScheduleCG and ShortTermCapGain are guaranteed by seq2262_filter.
-                            IMFNode slumpSale = (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CapGainSlumpSale", "http://incometaxindiaefiling.gov.in/Corpmaster"), shortTermCapGain));
-                            IMFNode fullConsideration = (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("FullConsideration", "http://incometaxindiaefiling.gov.in/Corpmaster"), slumpSale));
+                            IMFNode slumpSale = (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CapGainSlumpSale", "http://incometaxindiaefiling.gov.in/Corpmaster"), shortTermCapGain));
+                            IMFNode fullConsideration = (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("FullConsideration", "http://incometaxindiaefiling.gov.in/Corpmaster"), slumpSale));
                             // Text is parsed as decimal, cut to an integer, passed through an
                             // unsigned 64-bit value, widened back to decimal and then to double,
                             // and printed. For example, "250000.00" becomes 250000 and then the
                             // string "250000". The unsigned step admits only non-negative amounts.
-                            current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(fullConsideration)))))));
+                            current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(fullConsideration)))))));
                             pos++;
                             return true;
                     }
@@ -405,10 +405,10 @@ namespace XmlToDataSet
                             // Only the first ScheduleCG counts. This must match the other column
                             // filters so that all three columns list the same returns in the same
                             // order.
-                            IMFNode scheduleCG = (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)var2_filter.Current));
+                            IMFNode scheduleCG = (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)var2_filter.Current));
                             // This guarantees ShortTermCapGain for seq2267_seq_, which takes First
                             // of it without a check.
-                            if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ShortTermCapGain", "http://incometaxindiaefiling.gov.in/Corpmaster"), scheduleCG)))
+                            if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ShortTermCapGain", "http://incometaxindiaefiling.gov.in/Corpmaster"), scheduleCG)))
                             {
                                 current = var2_filter.Current;
                                 pos++;
@@ -482,14 +482,14 @@ namespace XmlToDataSet
                     {
                         state = 2;
                         // Only the first input node is searched.
-                        IMFNode root = (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname);
-                        var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), root).GetEnumerator();
+                        IMFNode root = (IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname);
+                        var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), root).GetEnumerator();
                     }
                     if (state == 2)
                     {
                         while (var2_filter_elements_qname.MoveNext())
                         {
-                            if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)var2_filter_elements_qname.Current)))
+                            if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)var2_filter_elements_qname.Current)))
                             {
                                 current = var2_filter_elements_qname.Current;
                                 pos++;
@@ -572,20 +572,20 @@ namespace XmlToDataSet
                             return true;
                         case 2:
                             state = 3;
-                            current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+                            current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
                             pos++;
                             return true;
                         case 3:
                             state = 0;
-                            IMFNode scheduleCG = (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current));
-                            IMFNode shortTermCapGain = (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ShortTermCapGain", "http://incometaxindiaefiling.gov.in/Corpmaster"), scheduleCG));
+                            IMFNode scheduleCG = (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current));
+                            IMFNode shortTermCapGain = (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ShortTermCapGain", "http://incometaxindiaefiling.gov.in/Corpmaster"), scheduleCG));
                             // CapGainSlumpSale is not guaranteed by the filters, unlike ScheduleCG
                             // and ShortTermCapGain.
-                            IMFNode slumpSale = (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CapGainSlumpSale", "http://incometaxindiaefiling.gov.in/Corpmaster"), shortTermCapGain));
-                            IMFNode netWorth = (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("NetWorthOfUTDivn", "http://incometaxindiaefiling.gov.in/Corpmaster"), slumpSale));
+                            IMFNode slumpSale = (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CapGainSlumpSale", "http://incometaxindiaefiling.gov.in/Corpmaster"), shortTermCapGain));
+                            IMFNode netWorth = (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("NetWorthOfUTDivn", "http://incometaxindiaefiling.gov.in/Corpmaster"), slumpSale));
                             // Same conversion chain as full consideration, through an unsigned
                             // 64-bit step. For example, "1200000" becomes the string "1200000".
-                            current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(netWorth)))))));
+                            current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(netWorth)))))));
                             pos++;
                             return true;
                     }
@@ -652,8 +652,8 @@ namespace XmlToDataSet
                         while (var2_filter.MoveNext())
                         {
                             // Only the first ScheduleCG is examined.
-                            IMFNode scheduleCG = (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)var2_filter.Current));
-                            if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ShortTermCapGain", "http://incometaxindiaefiling.gov.in/Corpmaster"), scheduleCG)))
+                            IMFNode scheduleCG = (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)var2_filter.Current));
+                            if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ShortTermCapGain", "http://incometaxindiaefiling.gov.in/Corpmaster"), scheduleCG)))
                             {
                                 current = var2_filter.Current;
                                 pos++;
@@ -726,14 +726,14 @@ namespace XmlToDataSet
                     if (state == 1)
                     {
                         state = 2;
-                        IMFNode root = (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname);
-                        var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), root).GetEnumerator();
+                        IMFNode root = (IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname);
+                        var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), root).GetEnumerator();
                     }
                     if (state == 2)
                     {
                         while (var2_filter_elements_qname.MoveNext())
                         {
-                            if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)var2_filter_elements_qname.Current)))
+                            if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)var2_filter_elements_qname.Current)))
                             {
                                 current = var2_filter_elements_qname.Current;
                                 pos++;
@@ -814,22 +814,22 @@ namespace XmlToDataSet
                             return true;
                         case 2:
                             state = 3;
-                            current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+                            current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
                             pos++;
                             return true;
                         case 3:
                             state = 0;
-                            IMFNode scheduleCG = (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current));
-                            IMFNode shortTermCapGain = (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ShortTermCapGain", "http://incometaxindiaefiling.gov.in/Corpmaster"), scheduleCG));
-                            IMFNode slumpSale = (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CapGainSlumpSale", "http://incometaxindiaefiling.gov.in/Corpmaster"), shortTermCapGain));
+                            IMFNode scheduleCG = (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current));
+                            IMFNode shortTermCapGain = (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ShortTermCapGain", "http://incometaxindiaefiling.gov.in/Corpmaster"), scheduleCG));
+                            IMFNode slumpSale = (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CapGainSlumpSale", "http://incometaxindiaefiling.gov.in/Corpmaster"), shortTermCapGain));
                             // CGSlumpSale is read as stored in the return. It is not recomputed
                             // from full consideration and net worth.
-                            IMFNode gain = (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CGSlumpSale", "http://incometaxindiaefiling.gov.in/Corpmaster"), slumpSale));
+                            IMFNode gain = (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CGSlumpSale", "http://incometaxindiaefiling.gov.in/Corpmaster"), slumpSale));
                             // Unlike the other two columns, this one passes through a signed
                             // 64-bit step, so a negative gain keeps its sign. For example,
                             // "-35000" becomes the string "-35000". Switching it to the unsigned
                             // path would no longer admit losses.
-                            current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.LongToDecimal(Dalnezo.CoreTypes.DecimalToLong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(gain)))))));
+                            current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.LongToDecimal(Altova.CoreTypes.DecimalToLong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(gain)))))));
                             pos++;
                             return true;
                     }
@@ -896,8 +896,8 @@ namespace XmlToDataSet
                         while (var2_filter.MoveNext())
                         {
                             // Only the first ScheduleCG is inspected.
-                            IMFNode scheduleCG = (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)var2_filter.Current));
-                            if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ShortTermCapGain", "http://incometaxindiaefiling.gov.in/Corpmaster"), scheduleCG)))
+                            IMFNode scheduleCG = (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)var2_filter.Current));
+                            if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ShortTermCapGain", "http://incometaxindiaefiling.gov.in/Corpmaster"), scheduleCG)))
                             {
                                 current = var2_filter.Current;
                                 pos++;

@@ -1,11 +1,11 @@
-using Dalnezo.Mapforce;
-using Dalnezo.Functions;
-using Functions = Dalnezo.Functions;
+using Altova.Mapforce;
+using Altova.Functions;
+using Functions = Altova.Functions;
 using System; 
-using Dalnezo.Types; 
+using Altova.Types; 
 using System.Collections; namespace XmlToDataSet
 {               
-public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
+public partial class MappingMapToExcel_file_6 : Altova.TraceProvider
 {
    				 
 	#region "HelperClasses"
@@ -96,7 +96,7 @@ public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
 				
 				// Disposing here as well as in Dispose means that reading the sequence to its end
 				// already releases the input, even when Dispose is never called.
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 				var2_filter_elements_qname = null;
 				return false;
 				}
@@ -106,7 +106,7 @@ public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
 			/* If this is used with the using C# construct, it prevents a memory leak by releasing the input enumerator. */
 			public void Dispose()
 			{
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 				var2_filter_elements_qname = null;
 			}
 			
@@ -281,7 +281,7 @@ public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
 				
 				// Released once the last DDT entry has been read. Dispose repeats the release for
 				// consumers that stop early.
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var17_filter_elements_qname);
+				Altova.Mapforce.MFEnumerator.Dispose(var17_filter_elements_qname);
 				var17_filter_elements_qname = null;
 				return false;
 				}
@@ -291,7 +291,7 @@ public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
 			/* If this is used with the using C# construct, it prevents a memory leak by releasing the input enumerator. */
 			public void Dispose()
 			{
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var17_filter_elements_qname);
+				Altova.Mapforce.MFEnumerator.Dispose(var17_filter_elements_qname);
 				var17_filter_elements_qname = null;
 			}
 			

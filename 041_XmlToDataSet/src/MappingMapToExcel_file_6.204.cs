@@ -1,14 +1,14 @@
-using Dalnezo;
+using Altova;
 
-using MainNamespace = Dalnezo.CoreTypes;
+using MainNamespace = Altova.CoreTypes;
 
-using Dalnezo.Mapforce;
-using StdFnc = Dalnezo.Functions.Core;
+using Altova.Mapforce;
+using StdFnc = Altova.Functions.Core;
 
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_6 : Altova.TraceProvider
 	{
 		private partial class seq2318_seq_ : System.Collections.IEnumerable
 		{
@@ -20,7 +20,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private object current = null;
 				private int pos = 0;
@@ -77,15 +77,15 @@ namespace XmlToDataSet
 							// through long and decimal to double. For example "1234.56" becomes
 							// 1234 and is emitted as "1234". A missing element or non-numeric text
 							// makes this chain fail rather than yield an empty cell.
-							current = MainNamespace.DoubleToString(MainNamespace.DecimalToDouble(MainNamespace.LongToDecimal(MainNamespace.DecimalToLong(MainNamespace.DecimalToInteger(MainNamespace.ParseDecimal(MainNamespace.NodeToString((Dalnezo.Mapforce.IMFNode)StdFnc.First(
+							current = MainNamespace.DoubleToString(MainNamespace.DecimalToDouble(MainNamespace.LongToDecimal(MainNamespace.DecimalToLong(MainNamespace.DecimalToInteger(MainNamespace.ParseDecimal(MainNamespace.NodeToString((Altova.Mapforce.IMFNode)StdFnc.First(
 								
 		StdFnc.FilterElements(
 			StdFnc.CreateQName("STCGSec111A", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-			(Dalnezo.Mapforce.IMFNode)StdFnc.First(
+			(Altova.Mapforce.IMFNode)StdFnc.First(
 				
 		StdFnc.FilterElements(
 			StdFnc.CreateQName("ShortTermCapGain", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-			(Dalnezo.Mapforce.IMFNode)StdFnc.First(
+			(Altova.Mapforce.IMFNode)StdFnc.First(
 				
 		StdFnc.FilterElements(
 			StdFnc.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"),
@@ -128,7 +128,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private object current = null;
 				private int pos = 0;
@@ -169,10 +169,10 @@ namespace XmlToDataSet
 							if (StdFnc.Exists(
 								StdFnc.FilterElements(
 									StdFnc.CreateQName("ShortTermCapGain", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-									(Dalnezo.Mapforce.IMFNode)StdFnc.First(
+									(Altova.Mapforce.IMFNode)StdFnc.First(
 										StdFnc.FilterElements(
 											StdFnc.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-											(Dalnezo.Mapforce.IMFNode)var2_filter.Current
+											(Altova.Mapforce.IMFNode)var2_filter.Current
 										)
 									)
 								)
@@ -192,7 +192,7 @@ namespace XmlToDataSet
 						// The inner enumerator is set to null after disposal, so a later Dispose
 						// call hands null to MFEnumerator.Dispose instead of disposing the same
 						// enumerator twice.
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 					}
 					return false;
 				}
@@ -201,7 +201,7 @@ namespace XmlToDataSet
 				/// The inner enumerator is released here as well, so stopping early still frees it.
 				/// After the first release, later calls pass null.
 				/// </summary>
-				public void Dispose() {  Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;}
+				public void Dispose() {  Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;}
 			}
 		}
 		/// <summary>
@@ -222,7 +222,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private object current = null;
 				private int pos = 0;
@@ -251,7 +251,7 @@ namespace XmlToDataSet
 						// later items in the input sequence are ignored.
 						var2_filter_elements_qname = StdFnc.FilterElements(
 							StdFnc.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"),
-							(Dalnezo.Mapforce.IMFNode)StdFnc.First(
+							(Altova.Mapforce.IMFNode)StdFnc.First(
 								closure.var1_filter_elements_qname
 							)
 						).GetEnumerator();
@@ -265,7 +265,7 @@ namespace XmlToDataSet
 							if (StdFnc.Exists(
 								StdFnc.FilterElements(
 									StdFnc.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-									(Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current
+									(Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current
 								)
 							)) {
 								current = var2_filter_elements_qname.Current;
@@ -278,13 +278,13 @@ namespace XmlToDataSet
 					if (state == 3)
 					{
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 					}
 					return false;
 				}
 
 				public void Dispose() { 
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 				}
 			}
 		}
@@ -294,13 +294,13 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2321_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			public seq2321_seq_(
-				Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, 
-				Dalnezo.Types.QName var2_create_qname, 
-				Dalnezo.Mapforce.IMFNode var3_current
+				Altova.Mapforce.IMFNode var1_create_attribute_qname, 
+				Altova.Types.QName var2_create_qname, 
+				Altova.Mapforce.IMFNode var3_current
 			)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
@@ -312,7 +312,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private object current = null;
 				private int pos = 0;
@@ -353,15 +353,15 @@ namespace XmlToDataSet
 							// This path reads STCGNotSec111A beside STCGSec111A and uses the same
 							// long-based chain. A negative gain survives the conversion, while a
 							// fractional part is dropped.
-							current = MainNamespace.DoubleToString(MainNamespace.DecimalToDouble(MainNamespace.LongToDecimal(MainNamespace.DecimalToLong(MainNamespace.DecimalToInteger(MainNamespace.ParseDecimal(MainNamespace.NodeToString((Dalnezo.Mapforce.IMFNode)StdFnc.First(
+							current = MainNamespace.DoubleToString(MainNamespace.DecimalToDouble(MainNamespace.LongToDecimal(MainNamespace.DecimalToLong(MainNamespace.DecimalToInteger(MainNamespace.ParseDecimal(MainNamespace.NodeToString((Altova.Mapforce.IMFNode)StdFnc.First(
 								
 		StdFnc.FilterElements(
 			StdFnc.CreateQName("STCGNotSec111A", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-			(Dalnezo.Mapforce.IMFNode)StdFnc.First(
+			(Altova.Mapforce.IMFNode)StdFnc.First(
 				
 		StdFnc.FilterElements(
 			StdFnc.CreateQName("ShortTermCapGain", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-			(Dalnezo.Mapforce.IMFNode)StdFnc.First(
+			(Altova.Mapforce.IMFNode)StdFnc.First(
 				
 		StdFnc.FilterElements(
 			StdFnc.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"),
@@ -399,7 +399,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private object current = null;
 				private int pos = 0;
@@ -441,19 +441,19 @@ namespace XmlToDataSet
 							if (StdFnc.Exists(
 								StdFnc.FilterElements(
 									StdFnc.CreateQName("Upto15Of6", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-									(Dalnezo.Mapforce.IMFNode)StdFnc.First(
+									(Altova.Mapforce.IMFNode)StdFnc.First(
 										StdFnc.FilterElements(
 											StdFnc.CreateQName("DateRange", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-											(Dalnezo.Mapforce.IMFNode)StdFnc.First(
+											(Altova.Mapforce.IMFNode)StdFnc.First(
 												StdFnc.FilterElements(
 													StdFnc.CreateQName("Short-Term-Under-111A", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-													(Dalnezo.Mapforce.IMFNode)StdFnc.First(
+													(Altova.Mapforce.IMFNode)StdFnc.First(
 														StdFnc.FilterElements(
 															StdFnc.CreateQName("AccruOrRecOfCG", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-															(Dalnezo.Mapforce.IMFNode)StdFnc.First(
+															(Altova.Mapforce.IMFNode)StdFnc.First(
 																StdFnc.FilterElements(
 																	StdFnc.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-																	(Dalnezo.Mapforce.IMFNode)var2_filter.Current
+																	(Altova.Mapforce.IMFNode)var2_filter.Current
 																)
 															)
 														)
@@ -474,12 +474,12 @@ namespace XmlToDataSet
 					if (state == 3)
 					{
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 					}
 					return false;
 				}
 
-				public void Dispose() {  Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;}
+				public void Dispose() {  Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;}
 			}
 		}
 		private class seq2323_filter : System.Collections.IEnumerable
@@ -496,7 +496,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private object current = null;
 				private int pos = 0;
@@ -534,13 +534,13 @@ namespace XmlToDataSet
 							if (StdFnc.Exists(
 								StdFnc.FilterElements(
 									StdFnc.CreateQName("Short-Term-Under-111A", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-									(Dalnezo.Mapforce.IMFNode)StdFnc.First(
+									(Altova.Mapforce.IMFNode)StdFnc.First(
 										StdFnc.FilterElements(
 											StdFnc.CreateQName("AccruOrRecOfCG", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-											(Dalnezo.Mapforce.IMFNode)StdFnc.First(
+											(Altova.Mapforce.IMFNode)StdFnc.First(
 												StdFnc.FilterElements(
 													StdFnc.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-													(Dalnezo.Mapforce.IMFNode)var2_filter.Current
+													(Altova.Mapforce.IMFNode)var2_filter.Current
 												)
 											)
 										)
@@ -557,12 +557,12 @@ namespace XmlToDataSet
 					if (state == 3)
 					{
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 					}
 					return false;
 				}
 
-				public void Dispose() {  Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;}
+				public void Dispose() {  Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;}
 			}
 		}
 		private class seq2324_filter : System.Collections.IEnumerable
@@ -579,7 +579,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private object current = null;
 				private int pos = 0;
@@ -606,7 +606,7 @@ namespace XmlToDataSet
 						state = 2;
 						var2_filter_elements_qname = StdFnc.FilterElements(
 							StdFnc.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"),
-							(Dalnezo.Mapforce.IMFNode)StdFnc.First(
+							(Altova.Mapforce.IMFNode)StdFnc.First(
 								closure.var1_filter_elements_qname
 							)
 						).GetEnumerator();
@@ -618,7 +618,7 @@ namespace XmlToDataSet
 							if (StdFnc.Exists(
 								StdFnc.FilterElements(
 									StdFnc.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-									(Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current
+									(Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current
 								)
 							)) {
 								current = var2_filter_elements_qname.Current;
@@ -631,13 +631,13 @@ namespace XmlToDataSet
 					if (state == 3)
 					{
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 					}
 					return false;
 				}
 
 				public void Dispose() { 
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 				}
 			}
 		}
@@ -647,13 +647,13 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2325_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			public seq2325_seq_(
-				Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, 
-				Dalnezo.Types.QName var2_create_qname, 
-				Dalnezo.Mapforce.IMFNode var3_current
+				Altova.Mapforce.IMFNode var1_create_attribute_qname, 
+				Altova.Types.QName var2_create_qname, 
+				Altova.Mapforce.IMFNode var3_current
 			)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
@@ -665,7 +665,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private object current = null;
 				private int pos = 0;
@@ -707,23 +707,23 @@ namespace XmlToDataSet
 							// ulong, so a negative amount cannot be represented and the conversion
 							// fails instead of emitting a negative figure. The whole-number step
 							// still drops any fraction, so "500.9" is emitted as "500".
-							current = MainNamespace.DoubleToString(MainNamespace.DecimalToDouble(MainNamespace.ULongToDecimal(MainNamespace.DecimalToULong(MainNamespace.DecimalToInteger(MainNamespace.ParseDecimal(MainNamespace.NodeToString((Dalnezo.Mapforce.IMFNode)StdFnc.First(
+							current = MainNamespace.DoubleToString(MainNamespace.DecimalToDouble(MainNamespace.ULongToDecimal(MainNamespace.DecimalToULong(MainNamespace.DecimalToInteger(MainNamespace.ParseDecimal(MainNamespace.NodeToString((Altova.Mapforce.IMFNode)StdFnc.First(
 								
 		StdFnc.FilterElements(
 			StdFnc.CreateQName("Upto15Of6", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-			(Dalnezo.Mapforce.IMFNode)StdFnc.First(
+			(Altova.Mapforce.IMFNode)StdFnc.First(
 				
 		StdFnc.FilterElements(
 			StdFnc.CreateQName("DateRange", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-			(Dalnezo.Mapforce.IMFNode)StdFnc.First(
+			(Altova.Mapforce.IMFNode)StdFnc.First(
 				
 		StdFnc.FilterElements(
 			StdFnc.CreateQName("Short-Term-Under-111A", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-			(Dalnezo.Mapforce.IMFNode)StdFnc.First(
+			(Altova.Mapforce.IMFNode)StdFnc.First(
 				
 		StdFnc.FilterElements(
 			StdFnc.CreateQName("AccruOrRecOfCG", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-			(Dalnezo.Mapforce.IMFNode)StdFnc.First(
+			(Altova.Mapforce.IMFNode)StdFnc.First(
 				
 		StdFnc.FilterElements(
 			StdFnc.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"),
@@ -765,7 +765,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private object current = null;
 				private int pos = 0;
@@ -803,13 +803,13 @@ namespace XmlToDataSet
 							if (StdFnc.Exists(
 								StdFnc.FilterElements(
 									StdFnc.CreateQName("Short-Term-Under-111A", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-									(Dalnezo.Mapforce.IMFNode)StdFnc.First(
+									(Altova.Mapforce.IMFNode)StdFnc.First(
 										StdFnc.FilterElements(
 											StdFnc.CreateQName("AccruOrRecOfCG", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-											(Dalnezo.Mapforce.IMFNode)StdFnc.First(
+											(Altova.Mapforce.IMFNode)StdFnc.First(
 												StdFnc.FilterElements(
 													StdFnc.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-													(Dalnezo.Mapforce.IMFNode)var2_filter.Current
+													(Altova.Mapforce.IMFNode)var2_filter.Current
 												)
 											)
 										)
@@ -826,12 +826,12 @@ namespace XmlToDataSet
 					if (state == 3)
 					{
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 					}
 					return false;
 				}
 
-				public void Dispose() {  Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;}
+				public void Dispose() {  Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;}
 			}
 		}
 		private class seq2327_filter : System.Collections.IEnumerable
@@ -848,7 +848,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private object current = null;
 				private int pos = 0;
@@ -875,7 +875,7 @@ namespace XmlToDataSet
 						state = 2;
 						var2_filter_elements_qname = StdFnc.FilterElements(
 							StdFnc.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"),
-							(Dalnezo.Mapforce.IMFNode)StdFnc.First(
+							(Altova.Mapforce.IMFNode)StdFnc.First(
 								closure.var1_filter_elements_qname
 							)
 						).GetEnumerator();
@@ -887,7 +887,7 @@ namespace XmlToDataSet
 							if (StdFnc.Exists(
 								StdFnc.FilterElements(
 									StdFnc.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-									(Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current
+									(Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current
 								)
 							)) {
 								current = var2_filter_elements_qname.Current;
@@ -900,13 +900,13 @@ namespace XmlToDataSet
 					if (state == 3)
 					{
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 					}
 					return false;
 				}
 
 				public void Dispose() { 
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 				}
 			}
 		}
@@ -916,13 +916,13 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2328_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			public seq2328_seq_(
-				Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, 
-				Dalnezo.Types.QName var2_create_qname, 
-				Dalnezo.Mapforce.IMFNode var3_current
+				Altova.Mapforce.IMFNode var1_create_attribute_qname, 
+				Altova.Types.QName var2_create_qname, 
+				Altova.Mapforce.IMFNode var3_current
 			)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
@@ -934,7 +934,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private object current = null;
 				private int pos = 0;
@@ -975,23 +975,23 @@ namespace XmlToDataSet
 							// This is the same ulong chain as the Upto15Of6 cell, applied to the
 							// Up16Of6To15Of9 bucket under DateRange. Negative amounts therefore
 							// fail here too, while the long-based STCG cells accept them.
-							current = MainNamespace.DoubleToString(MainNamespace.DecimalToDouble(MainNamespace.ULongToDecimal(MainNamespace.DecimalToULong(MainNamespace.DecimalToInteger(MainNamespace.ParseDecimal(MainNamespace.NodeToString((Dalnezo.Mapforce.IMFNode)StdFnc.First(
+							current = MainNamespace.DoubleToString(MainNamespace.DecimalToDouble(MainNamespace.ULongToDecimal(MainNamespace.DecimalToULong(MainNamespace.DecimalToInteger(MainNamespace.ParseDecimal(MainNamespace.NodeToString((Altova.Mapforce.IMFNode)StdFnc.First(
 								
 		StdFnc.FilterElements(
 			StdFnc.CreateQName("Up16Of6To15Of9", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-			(Dalnezo.Mapforce.IMFNode)StdFnc.First(
+			(Altova.Mapforce.IMFNode)StdFnc.First(
 				
 		StdFnc.FilterElements(
 			StdFnc.CreateQName("DateRange", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-			(Dalnezo.Mapforce.IMFNode)StdFnc.First(
+			(Altova.Mapforce.IMFNode)StdFnc.First(
 				
 		StdFnc.FilterElements(
 			StdFnc.CreateQName("Short-Term-Under-111A", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-			(Dalnezo.Mapforce.IMFNode)StdFnc.First(
+			(Altova.Mapforce.IMFNode)StdFnc.First(
 				
 		StdFnc.FilterElements(
 			StdFnc.CreateQName("AccruOrRecOfCG", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-			(Dalnezo.Mapforce.IMFNode)StdFnc.First(
+			(Altova.Mapforce.IMFNode)StdFnc.First(
 				
 		StdFnc.FilterElements(
 			StdFnc.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"),

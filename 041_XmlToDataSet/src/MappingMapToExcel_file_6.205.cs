@@ -1,12 +1,12 @@
 using System;
 using System.Collections.Generic;
-using altova = Dalnezo;
-using core = Dalnezo.Functions.Core;
-using mapforce = Dalnezo.Mapforce;
+using altova = Altova;
+using core = Altova.Functions.Core;
+using mapforce = Altova.Mapforce;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_6 : Altova.TraceProvider
 	{
 		private partial class seq2329_filter : System.Collections.IEnumerable
 		{
@@ -16,7 +16,7 @@ namespace XmlToDataSet
 			/// ScheduleCG and the first AccruOrRecOfCG are tested, so entries under later siblings
 			/// do not qualify a node.
 			/// </summary>
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private object current;
 				private int pos = 0;
@@ -145,7 +145,7 @@ namespace XmlToDataSet
 				  MappingMapToExcel_file_6.seq2330_filter.Enumerator(
 				  this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private object current;
 				private int pos = 0;
@@ -251,13 +251,13 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2331_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq2331_seq_(Dalnezo.Mapforce.IMFNode 
+			public seq2331_seq_(Altova.Mapforce.IMFNode 
 			  var1_create_attribute_qname, 
-			  Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode 
+			  Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode 
 			  var3_current)
 			{
 				this.var1_create_attribute_qname = 
@@ -271,7 +271,7 @@ namespace XmlToDataSet
 				return new 
 				  MappingMapToExcel_file_6.seq2331_seq_.Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private object current;
 				private int pos = 0;
@@ -407,7 +407,7 @@ namespace XmlToDataSet
 				  MappingMapToExcel_file_6.seq2332_filter.Enumerator(
 				  this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private object current;
 				private int pos = 0;
@@ -518,7 +518,7 @@ namespace XmlToDataSet
 				  MappingMapToExcel_file_6.seq2333_filter.Enumerator(
 				  this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private object current;
 				private int pos = 0;
@@ -614,13 +614,13 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2334_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq2334_seq_(Dalnezo.Mapforce.IMFNode 
+			public seq2334_seq_(Altova.Mapforce.IMFNode 
 			  var1_create_attribute_qname, 
-			  Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode 
+			  Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode 
 			  var3_current)
 			{
 				this.var1_create_attribute_qname = 
@@ -634,7 +634,7 @@ namespace XmlToDataSet
 				return new 
 				  MappingMapToExcel_file_6.seq2334_seq_.Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private object current;
 				private int pos = 0;
@@ -755,7 +755,7 @@ namespace XmlToDataSet
 				  MappingMapToExcel_file_6.seq2335_filter.Enumerator(
 				  this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private object current;
 				private int pos = 0;
@@ -871,7 +871,7 @@ namespace XmlToDataSet
 				  MappingMapToExcel_file_6.seq2336_filter.Enumerator(
 				  this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private object current;
 				private int pos = 0;
@@ -979,7 +979,7 @@ namespace XmlToDataSet
 				  MappingMapToExcel_file_6.seq2337_filter.Enumerator(
 				  this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private object current;
 				private int pos = 0;
@@ -1073,13 +1073,13 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2338_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq2338_seq_(Dalnezo.Mapforce.IMFNode 
+			public seq2338_seq_(Altova.Mapforce.IMFNode 
 			  var1_create_attribute_qname, 
-			  Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode 
+			  Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode 
 			  var3_current)
 			{
 				this.var1_create_attribute_qname = 
@@ -1093,7 +1093,7 @@ namespace XmlToDataSet
 				return new 
 				  MappingMapToExcel_file_6.seq2338_seq_.Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private object current;
 				private int pos = 0;
@@ -1210,7 +1210,7 @@ namespace XmlToDataSet
 				  MappingMapToExcel_file_6.seq2339_filter.Enumerator(
 				  this);
 			}
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private object current;
 				private int pos = 0;

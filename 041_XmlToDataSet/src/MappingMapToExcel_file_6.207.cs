@@ -6,12 +6,12 @@ namespace XmlToDataSet
     using System.Xml.Schema;
     using System.Collections;
     using System.Collections.Generic;
-    using Dalnezo.Mapforce;
+    using Altova.Mapforce;
     using System.Data.OleDb;
     using System.Data.Odbc;
-    using Dalnezo.Functions;
+    using Altova.Functions;
 
-    public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
+    public partial class MappingMapToExcel_file_6 : Altova.TraceProvider
     {
         private partial class seq2350_seq_ : IEnumerable
         {
@@ -43,7 +43,7 @@ namespace XmlToDataSet
                                     state = 3;
                                     // The second item is an attribute whose value is the literal
                                     // "n". It goes on every amount cell built this way.
-                                    current = Dalnezo.Functions.Core.CreateAttribute( (Dalnezo.Types.QName)closure.var2_create_qname, Dalnezo.Functions.Core.Box((global::System.String)"n") );
+                                    current = Altova.Functions.Core.CreateAttribute( (Altova.Types.QName)closure.var2_create_qname, Altova.Functions.Core.Box((global::System.String)"n") );
                                     pos++;
                                     return true;
                                 case 3:
@@ -57,7 +57,7 @@ namespace XmlToDataSet
                                     // step the value has to be zero or more and has to fit that
                                     // type. Changing the order of the steps or dropping one
                                     // changes what text reaches the cell.
-                                    current = Dalnezo.CoreTypes.DoubleToString( Dalnezo.CoreTypes.DecimalToDouble( Dalnezo.CoreTypes.ULongToDecimal( Dalnezo.CoreTypes.DecimalToULong( Dalnezo.CoreTypes.DecimalToInteger( Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( (Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName((global::System.String)"Up16Of3To31Of3", (global::System.String)"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( (Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName((global::System.String)"DateRange", (global::System.String)"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( (Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName((global::System.String)"Short-Term-Under-111A", (global::System.String)"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( (Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName((global::System.String)"AccruOrRecOfCG", (global::System.String)"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( (Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName((global::System.String)"ScheduleCG", (global::System.String)"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)closure.var3_current ) ) ) ) ) ) ) ) ) ) ) ) ) ) )  )  );
+                                    current = Altova.CoreTypes.DoubleToString( Altova.CoreTypes.DecimalToDouble( Altova.CoreTypes.ULongToDecimal( Altova.CoreTypes.DecimalToULong( Altova.CoreTypes.DecimalToInteger( Altova.CoreTypes.ParseDecimal( Altova.CoreTypes.NodeToString( (Altova.Mapforce.IMFNode)Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( (Altova.Types.QName)Altova.Functions.Core.CreateQName((global::System.String)"Up16Of3To31Of3", (global::System.String)"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( (Altova.Types.QName)Altova.Functions.Core.CreateQName((global::System.String)"DateRange", (global::System.String)"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( (Altova.Types.QName)Altova.Functions.Core.CreateQName((global::System.String)"Short-Term-Under-111A", (global::System.String)"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( (Altova.Types.QName)Altova.Functions.Core.CreateQName((global::System.String)"AccruOrRecOfCG", (global::System.String)"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( (Altova.Types.QName)Altova.Functions.Core.CreateQName((global::System.String)"ScheduleCG", (global::System.String)"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)closure.var3_current ) ) ) ) ) ) ) ) ) ) ) ) ) ) )  )  );
                                     pos++;
                                     return true;
                             }
@@ -166,7 +166,7 @@ namespace XmlToDataSet
                                         // under its first AccruOrRecOfCG, at least one Short-Term
                                         // element. Returns that lack this section never produce a
                                         // row in this sequence.
-                                        if (Dalnezo.Functions.Core.Exists( Dalnezo.Functions.Core.FilterElements( (Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName((global::System.String)"Short-Term", (global::System.String)"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( (Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName((global::System.String)"AccruOrRecOfCG", (global::System.String)"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( (Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName((global::System.String)"ScheduleCG", (global::System.String)"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current ) ) ) ) ) ))
+                                        if (Altova.Functions.Core.Exists( Altova.Functions.Core.FilterElements( (Altova.Types.QName)Altova.Functions.Core.CreateQName((global::System.String)"Short-Term", (global::System.String)"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( (Altova.Types.QName)Altova.Functions.Core.CreateQName((global::System.String)"AccruOrRecOfCG", (global::System.String)"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( (Altova.Types.QName)Altova.Functions.Core.CreateQName((global::System.String)"ScheduleCG", (global::System.String)"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter.Current ) ) ) ) ) ))
                                         {    
                                             break;                                    
                                         }              
@@ -182,7 +182,7 @@ namespace XmlToDataSet
                                     // The inner enumerator is released as soon as iteration ends.
                                     // It is then set to null so that a later call to Dispose does
                                     // not release it a second time.
-                                    Dalnezo.Mapforce.MFEnumerator.Dispose((object)var2_filter);
+                                    Altova.Mapforce.MFEnumerator.Dispose((object)var2_filter);
                                     var2_filter = null;
                                     return false;
                             }
@@ -197,7 +197,7 @@ namespace XmlToDataSet
                 /// </summary>
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose((object)var2_filter); 
+                    Altova.Mapforce.MFEnumerator.Dispose((object)var2_filter); 
                     var2_filter = null;
                 }
             }
@@ -271,7 +271,7 @@ namespace XmlToDataSet
                                     // separate from the Corpmaster namespace used for the schedule
                                     // elements. If the input is empty, this sequence yields
                                     // nothing.
-                                    var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements( (Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName((global::System.String)"ITR6", (global::System.String)"http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( (System.Collections.IEnumerable)closure.var1_filter_elements_qname ) ).GetEnumerator();
+                                    var2_filter_elements_qname = Altova.Functions.Core.FilterElements( (Altova.Types.QName)Altova.Functions.Core.CreateQName((global::System.String)"ITR6", (global::System.String)"http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First( (System.Collections.IEnumerable)closure.var1_filter_elements_qname ) ).GetEnumerator();
                                     goto case 2;
                                 case 2:
                                     while (true)
@@ -285,7 +285,7 @@ namespace XmlToDataSet
                                         // At this level only the presence of a ScheduleCG child is
                                         // checked. The deeper Short-Term test is left to
                                         // seq2351_filter, which reads from this sequence.
-                                        if (Dalnezo.Functions.Core.Exists( Dalnezo.Functions.Core.FilterElements( (Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName((global::System.String)"ScheduleCG", (global::System.String)"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current ) ))
+                                        if (Altova.Functions.Core.Exists( Altova.Functions.Core.FilterElements( (Altova.Types.QName)Altova.Functions.Core.CreateQName((global::System.String)"ScheduleCG", (global::System.String)"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current ) ))
                                         {    
                                             break;                                    
                                         }              
@@ -301,7 +301,7 @@ namespace XmlToDataSet
                                     // The inner enumerator is released here when the candidates
                                     // are exhausted. Setting it to null keeps Dispose from acting
                                     // on it again.
-                                    Dalnezo.Mapforce.MFEnumerator.Dispose((object)var2_filter_elements_qname);
+                                    Altova.Mapforce.MFEnumerator.Dispose((object)var2_filter_elements_qname);
                                     var2_filter_elements_qname = null;
                                     return false;
                             }
@@ -312,7 +312,7 @@ namespace XmlToDataSet
             
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose((object)var2_filter_elements_qname); 
+                    Altova.Mapforce.MFEnumerator.Dispose((object)var2_filter_elements_qname); 
                     var2_filter_elements_qname = null;
                 }
             }
@@ -324,7 +324,7 @@ namespace XmlToDataSet
             /// This holds the values for one Short-Term amount cell: the leading attribute, the
             /// name of the "n" attribute, and the return node the amount is read from.
             /// </summary>
-            public seq2353_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Types.QName var2_create_qname,Dalnezo.Mapforce.IMFNode var3_current)
+            public seq2353_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Types.QName var2_create_qname,Altova.Mapforce.IMFNode var3_current)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_qname = var2_create_qname;
@@ -389,7 +389,7 @@ namespace XmlToDataSet
                                     return true;
                                 case 2:
                                     state = 3;
-                                    current = Dalnezo.Functions.Core.CreateAttribute( (Dalnezo.Types.QName)closure.var2_create_qname, Dalnezo.Functions.Core.Box((global::System.String)"n") );
+                                    current = Altova.Functions.Core.CreateAttribute( (Altova.Types.QName)closure.var2_create_qname, Altova.Functions.Core.Box((global::System.String)"n") );
                                     pos++;
                                     return true;
                                 case 3:
@@ -399,7 +399,7 @@ namespace XmlToDataSet
                                     // conversion chain applies, so the amount is written as a
                                     // whole number. As there, the value has to be zero or more and
                                     // fit an unsigned long.
-                                    current = Dalnezo.CoreTypes.DoubleToString( Dalnezo.CoreTypes.DecimalToDouble( Dalnezo.CoreTypes.ULongToDecimal( Dalnezo.CoreTypes.DecimalToULong( Dalnezo.CoreTypes.DecimalToInteger( Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( (Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName((global::System.String)"Up16Of3To31Of3", (global::System.String)"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( (Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName((global::System.String)"DateRange", (global::System.String)"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( (Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName((global::System.String)"Short-Term", (global::System.String)"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( (Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName((global::System.String)"AccruOrRecOfCG", (global::System.String)"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( (Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName((global::System.String)"ScheduleCG", (global::System.String)"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)closure.var3_current ) ) ) ) ) ) ) ) ) ) ) ) ) ) )  )  );
+                                    current = Altova.CoreTypes.DoubleToString( Altova.CoreTypes.DecimalToDouble( Altova.CoreTypes.ULongToDecimal( Altova.CoreTypes.DecimalToULong( Altova.CoreTypes.DecimalToInteger( Altova.CoreTypes.ParseDecimal( Altova.CoreTypes.NodeToString( (Altova.Mapforce.IMFNode)Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( (Altova.Types.QName)Altova.Functions.Core.CreateQName((global::System.String)"Up16Of3To31Of3", (global::System.String)"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( (Altova.Types.QName)Altova.Functions.Core.CreateQName((global::System.String)"DateRange", (global::System.String)"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( (Altova.Types.QName)Altova.Functions.Core.CreateQName((global::System.String)"Short-Term", (global::System.String)"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( (Altova.Types.QName)Altova.Functions.Core.CreateQName((global::System.String)"AccruOrRecOfCG", (global::System.String)"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( (Altova.Types.QName)Altova.Functions.Core.CreateQName((global::System.String)"ScheduleCG", (global::System.String)"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)closure.var3_current ) ) ) ) ) ) ) ) ) ) ) ) ) ) )  )  );
                                     pos++;
                                     return true;
                             }
@@ -416,9 +416,9 @@ namespace XmlToDataSet
                 }
             }
         
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Types.QName var2_create_qname;
-            private Dalnezo.Mapforce.IMFNode var3_current;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Types.QName var2_create_qname;
+            private Altova.Mapforce.IMFNode var3_current;
         }
         
         private class seq2354_seq_ : IEnumerable
@@ -428,7 +428,7 @@ namespace XmlToDataSet
             /// either the parameters or the arguments at a call site silently moves values into the
             /// wrong cells.
             /// </summary>
-            public seq2354_seq_(Dalnezo.Types.QName var1_create_qname,Dalnezo.Types.QName var2_create_qname, Dalnezo.Types.QName var3_create_qname,Dalnezo.Mapforce.IMFNode var4_create_attribute_qname,Dalnezo.Mapforce.IMFNode var5_create_attribute_qname,Dalnezo.Mapforce.IMFNode var6_create_attribute_qname,Dalnezo.Mapforce.IMFNode var7_create_attribute_qname,Dalnezo.Mapforce.IMFNode var8_create_attribute_qname,Dalnezo.Mapforce.IMFNode var9_create_attribute_qname,Dalnezo.Mapforce.IMFNode var10_create_element_qname,Dalnezo.Mapforce.IMFNode var11_create_attribute_qname,Dalnezo.Mapforce.IMFNode var12_create_attribute_qname,Dalnezo.Mapforce.IMFNode var13_create_attribute_qname,Dalnezo.Mapforce.IMFNode var14_create_attribute_qname,Dalnezo.Mapforce.IMFNode var15_create_attribute_qname,Dalnezo.Mapforce.IMFNode var16_create_attribute_qname,Dalnezo.Mapforce.IMFNode var17_create_attribute_qname,Dalnezo.Mapforce.IMFNode var18_create_attribute_qname,Dalnezo.Mapforce.IMFNode var19_create_attribute_qname,Dalnezo.Mapforce.IMFNode var20_create_attribute_qname,Dalnezo.Mapforce.IMFNode var21_create_attribute_qname,Dalnezo.Mapforce.IMFNode var22_create_attribute_qname,Dalnezo.Mapforce.IMFNode var23_create_attribute_qname,Dalnezo.Mapforce.IMFNode var24_create_attribute_qname,Dalnezo.Mapforce.IMFNode var25_create_attribute_qname,Dalnezo.Mapforce.IMFNode var26_create_attribute_qname,Dalnezo.Mapforce.IMFNode var27_create_attribute_qname,Dalnezo.Mapforce.IMFNode var28_create_attribute_qname,Dalnezo.Mapforce.IMFNode var29_create_attribute_qname,Dalnezo.Mapforce.IMFNode var30_create_attribute_qname,Dalnezo.Mapforce.IMFNode var31_create_attribute_qname,Dalnezo.Mapforce.IMFNode var32_create_attribute_qname,Dalnezo.Mapforce.IMFNode var33_create_attribute_qname,Dalnezo.Mapforce.IMFNode var34_create_attribute_qname,System.Collections.IEnumerable var35_filter_elements_qname,Dalnezo.Types.QName var36_create_qname,Dalnezo.Mapforce.IMFNode var37_create_attribute_qname)
+            public seq2354_seq_(Altova.Types.QName var1_create_qname,Altova.Types.QName var2_create_qname, Altova.Types.QName var3_create_qname,Altova.Mapforce.IMFNode var4_create_attribute_qname,Altova.Mapforce.IMFNode var5_create_attribute_qname,Altova.Mapforce.IMFNode var6_create_attribute_qname,Altova.Mapforce.IMFNode var7_create_attribute_qname,Altova.Mapforce.IMFNode var8_create_attribute_qname,Altova.Mapforce.IMFNode var9_create_attribute_qname,Altova.Mapforce.IMFNode var10_create_element_qname,Altova.Mapforce.IMFNode var11_create_attribute_qname,Altova.Mapforce.IMFNode var12_create_attribute_qname,Altova.Mapforce.IMFNode var13_create_attribute_qname,Altova.Mapforce.IMFNode var14_create_attribute_qname,Altova.Mapforce.IMFNode var15_create_attribute_qname,Altova.Mapforce.IMFNode var16_create_attribute_qname,Altova.Mapforce.IMFNode var17_create_attribute_qname,Altova.Mapforce.IMFNode var18_create_attribute_qname,Altova.Mapforce.IMFNode var19_create_attribute_qname,Altova.Mapforce.IMFNode var20_create_attribute_qname,Altova.Mapforce.IMFNode var21_create_attribute_qname,Altova.Mapforce.IMFNode var22_create_attribute_qname,Altova.Mapforce.IMFNode var23_create_attribute_qname,Altova.Mapforce.IMFNode var24_create_attribute_qname,Altova.Mapforce.IMFNode var25_create_attribute_qname,Altova.Mapforce.IMFNode var26_create_attribute_qname,Altova.Mapforce.IMFNode var27_create_attribute_qname,Altova.Mapforce.IMFNode var28_create_attribute_qname,Altova.Mapforce.IMFNode var29_create_attribute_qname,Altova.Mapforce.IMFNode var30_create_attribute_qname,Altova.Mapforce.IMFNode var31_create_attribute_qname,Altova.Mapforce.IMFNode var32_create_attribute_qname,Altova.Mapforce.IMFNode var33_create_attribute_qname,Altova.Mapforce.IMFNode var34_create_attribute_qname,System.Collections.IEnumerable var35_filter_elements_qname,Altova.Types.QName var36_create_qname,Altova.Mapforce.IMFNode var37_create_attribute_qname)
             {
                 this.var1_create_qname = var1_create_qname;
                 this.var2_create_qname = var2_create_qname;
@@ -524,7 +524,7 @@ namespace XmlToDataSet
                                     state = 2;
                                     // The first item is an attribute whose value is the literal
                                     // "LG".
-                                    current = Dalnezo.Functions.Core.CreateAttribute( (Dalnezo.Types.QName)closure.var1_create_qname, Dalnezo.Functions.Core.Box((global::System.String)"LG") );
+                                    current = Altova.Functions.Core.CreateAttribute( (Altova.Types.QName)closure.var1_create_qname, Altova.Functions.Core.Box((global::System.String)"LG") );
                                     pos++;
                                     return true;
                                 case 2:
@@ -533,7 +533,7 @@ namespace XmlToDataSet
                                     // prebuilt nodes. Their order here has to match the parameter
                                     // order of the seq2355_seq_ constructor, because the values
                                     // are matched by position and not by name.
-                                    current = Dalnezo.Functions.Core.CreateElement( (Dalnezo.Types.QName)closure.var2_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_6.seq2355_seq_( (Dalnezo.Types.QName)closure.var3_create_qname,  (Dalnezo.Mapforce.IMFNode)closure.var4_create_attribute_qname,  (Dalnezo.Mapforce.IMFNode)closure.var5_create_attribute_qname,  (Dalnezo.Mapforce.IMFNode)closure.var6_create_attribute_qname,  (Dalnezo.Mapforce.IMFNode)closure.var7_create_attribute_qname,  (Dalnezo.Mapforce.IMFNode)closure.var8_create_attribute_qname,  (Dalnezo.Mapforce.IMFNode)closure.var9_create_attribute_qname,  (Dalnezo.Mapforce.IMFNode)closure.var10_create_element_qname,  (Dalnezo.Mapforce.IMFNode)closure.var11_create_attribute_qname,  (Dalnezo.Mapforce.IMFNode)closure.var12_create_attribute_qname,  (Dalnezo.Mapforce.IMFNode)closure.var13_create_attribute_qname,  (Dalnezo.Mapforce.IMFNode)closure.var14_create_attribute_qname,  (Dalnezo.Mapforce.IMFNode)closure.var15_create_attribute_qname,  (Dalnezo.Mapforce.IMFNode)closure.var16_create_attribute_qname,  (Dalnezo.Mapforce.IMFNode)closure.var17_create_attribute_qname,  (Dalnezo.Mapforce.IMFNode)closure.var18_create_attribute_qname,  (Dalnezo.Mapforce.IMFNode)closure.var19_create_attribute_qname,  (Dalnezo.Mapforce.IMFNode)closure.var20_create_attribute_qname,  (Dalnezo.Mapforce.IMFNode)closure.var21_create_attribute_qname,  (Dalnezo.Mapforce.IMFNode)closure.var22_create_attribute_qname,  (Dalnezo.Mapforce.IMFNode)closure.var23_create_attribute_qname,  (Dalnezo.Mapforce.IMFNode)closure.var24_create_attribute_qname,  (Dalnezo.Mapforce.IMFNode)closure.var25_create_attribute_qname,  (Dalnezo.Mapforce.IMFNode)closure.var26_create_attribute_qname,  (Dalnezo.Mapforce.IMFNode)closure.var27_create_attribute_qname,  (Dalnezo.Mapforce.IMFNode)closure.var28_create_attribute_qname,  (Dalnezo.Mapforce.IMFNode)closure.var29_create_attribute_qname,  (Dalnezo.Mapforce.IMFNode)closure.var30_create_attribute_qname,  (Dalnezo.Mapforce.IMFNode)closure.var31_create_attribute_qname,  (Dalnezo.Mapforce.IMFNode)closure.var32_create_attribute_qname,  (Dalnezo.Mapforce.IMFNode)closure.var33_create_attribute_qname,  (Dalnezo.Mapforce.IMFNode)closure.var34_create_attribute_qname )  );
+                                    current = Altova.Functions.Core.CreateElement( (Altova.Types.QName)closure.var2_create_qname, (System.Collections.IEnumerable)new MappingMapToExcel_file_6.seq2355_seq_( (Altova.Types.QName)closure.var3_create_qname,  (Altova.Mapforce.IMFNode)closure.var4_create_attribute_qname,  (Altova.Mapforce.IMFNode)closure.var5_create_attribute_qname,  (Altova.Mapforce.IMFNode)closure.var6_create_attribute_qname,  (Altova.Mapforce.IMFNode)closure.var7_create_attribute_qname,  (Altova.Mapforce.IMFNode)closure.var8_create_attribute_qname,  (Altova.Mapforce.IMFNode)closure.var9_create_attribute_qname,  (Altova.Mapforce.IMFNode)closure.var10_create_element_qname,  (Altova.Mapforce.IMFNode)closure.var11_create_attribute_qname,  (Altova.Mapforce.IMFNode)closure.var12_create_attribute_qname,  (Altova.Mapforce.IMFNode)closure.var13_create_attribute_qname,  (Altova.Mapforce.IMFNode)closure.var14_create_attribute_qname,  (Altova.Mapforce.IMFNode)closure.var15_create_attribute_qname,  (Altova.Mapforce.IMFNode)closure.var16_create_attribute_qname,  (Altova.Mapforce.IMFNode)closure.var17_create_attribute_qname,  (Altova.Mapforce.IMFNode)closure.var18_create_attribute_qname,  (Altova.Mapforce.IMFNode)closure.var19_create_attribute_qname,  (Altova.Mapforce.IMFNode)closure.var20_create_attribute_qname,  (Altova.Mapforce.IMFNode)closure.var21_create_attribute_qname,  (Altova.Mapforce.IMFNode)closure.var22_create_attribute_qname,  (Altova.Mapforce.IMFNode)closure.var23_create_attribute_qname,  (Altova.Mapforce.IMFNode)closure.var24_create_attribute_qname,  (Altova.Mapforce.IMFNode)closure.var25_create_attribute_qname,  (Altova.Mapforce.IMFNode)closure.var26_create_attribute_qname,  (Altova.Mapforce.IMFNode)closure.var27_create_attribute_qname,  (Altova.Mapforce.IMFNode)closure.var28_create_attribute_qname,  (Altova.Mapforce.IMFNode)closure.var29_create_attribute_qname,  (Altova.Mapforce.IMFNode)closure.var30_create_attribute_qname,  (Altova.Mapforce.IMFNode)closure.var31_create_attribute_qname,  (Altova.Mapforce.IMFNode)closure.var32_create_attribute_qname,  (Altova.Mapforce.IMFNode)closure.var33_create_attribute_qname,  (Altova.Mapforce.IMFNode)closure.var34_create_attribute_qname )  );
                                     pos++;
                                     return true;
                                 case 3:
@@ -544,7 +544,7 @@ namespace XmlToDataSet
                                     // itself is not passed at all. This means the two elements
                                     // differ in those cells while sharing all the other
                                     // attributes.
-                                    current = Dalnezo.Functions.Core.CreateElement( (Dalnezo.Types.QName)closure.var2_create_qname, (System.Collections.IEnumerable)new seq2385_join( (System.Collections.IEnumerable)closure.var35_filter_elements_qname,  (Dalnezo.Types.QName)closure.var3_create_qname,  (Dalnezo.Mapforce.IMFNode)closure.var5_create_attribute_qname,  (Dalnezo.Types.QName)closure.var36_create_qname,  (Dalnezo.Mapforce.IMFNode)closure.var6_create_attribute_qname,  (Dalnezo.Mapforce.IMFNode)closure.var7_create_attribute_qname,  (Dalnezo.Mapforce.IMFNode)closure.var8_create_attribute_qname,  (Dalnezo.Mapforce.IMFNode)closure.var9_create_attribute_qname,  (Dalnezo.Mapforce.IMFNode)closure.var37_create_attribute_qname,  (Dalnezo.Mapforce.IMFNode)closure.var11_create_attribute_qname,  (Dalnezo.Mapforce.IMFNode)closure.var12_create_attribute_qname,  (Dalnezo.Mapforce.IMFNode)closure.var13_create_attribute_qname,  (Dalnezo.Mapforce.IMFNode)closure.var14_create_attribute_qname,  (Dalnezo.Mapforce.IMFNode)closure.var15_create_attribute_qname,  (Dalnezo.Mapforce.IMFNode)closure.var16_create_attribute_qname,  (Dalnezo.Mapforce.IMFNode)closure.var17_create_attribute_qname,  (Dalnezo.Mapforce.IMFNode)closure.var18_create_attribute_qname,  (Dalnezo.Mapforce.IMFNode)closure.var19_create_attribute_qname,  (Dalnezo.Mapforce.IMFNode)closure.var20_create_attribute_qname,  (Dalnezo.Mapforce.IMFNode)closure.var21_create_attribute_qname,  (Dalnezo.Mapforce.IMFNode)closure.var22_create_attribute_qname,  (Dalnezo.Mapforce.IMFNode)closure.var23_create_attribute_qname,  (Dalnezo.Mapforce.IMFNode)closure.var24_create_attribute_qname,  (Dalnezo.Mapforce.IMFNode)closure.var25_create_attribute_qname,  (Dalnezo.Mapforce.IMFNode)closure.var26_create_attribute_qname,  (Dalnezo.Mapforce.IMFNode)closure.var27_create_attribute_qname,  (Dalnezo.Mapforce.IMFNode)closure.var28_create_attribute_qname,  (Dalnezo.Mapforce.IMFNode)closure.var29_create_attribute_qname,  (Dalnezo.Mapforce.IMFNode)closure.var30_create_attribute_qname,  (Dalnezo.Mapforce.IMFNode)closure.var31_create_attribute_qname,  (Dalnezo.Mapforce.IMFNode)closure.var32_create_attribute_qname,  (Dalnezo.Mapforce.IMFNode)closure.var33_create_attribute_qname,  (Dalnezo.Mapforce.IMFNode)closure.var34_create_attribute_qname )  );
+                                    current = Altova.Functions.Core.CreateElement( (Altova.Types.QName)closure.var2_create_qname, (System.Collections.IEnumerable)new seq2385_join( (System.Collections.IEnumerable)closure.var35_filter_elements_qname,  (Altova.Types.QName)closure.var3_create_qname,  (Altova.Mapforce.IMFNode)closure.var5_create_attribute_qname,  (Altova.Types.QName)closure.var36_create_qname,  (Altova.Mapforce.IMFNode)closure.var6_create_attribute_qname,  (Altova.Mapforce.IMFNode)closure.var7_create_attribute_qname,  (Altova.Mapforce.IMFNode)closure.var8_create_attribute_qname,  (Altova.Mapforce.IMFNode)closure.var9_create_attribute_qname,  (Altova.Mapforce.IMFNode)closure.var37_create_attribute_qname,  (Altova.Mapforce.IMFNode)closure.var11_create_attribute_qname,  (Altova.Mapforce.IMFNode)closure.var12_create_attribute_qname,  (Altova.Mapforce.IMFNode)closure.var13_create_attribute_qname,  (Altova.Mapforce.IMFNode)closure.var14_create_attribute_qname,  (Altova.Mapforce.IMFNode)closure.var15_create_attribute_qname,  (Altova.Mapforce.IMFNode)closure.var16_create_attribute_qname,  (Altova.Mapforce.IMFNode)closure.var17_create_attribute_qname,  (Altova.Mapforce.IMFNode)closure.var18_create_attribute_qname,  (Altova.Mapforce.IMFNode)closure.var19_create_attribute_qname,  (Altova.Mapforce.IMFNode)closure.var20_create_attribute_qname,  (Altova.Mapforce.IMFNode)closure.var21_create_attribute_qname,  (Altova.Mapforce.IMFNode)closure.var22_create_attribute_qname,  (Altova.Mapforce.IMFNode)closure.var23_create_attribute_qname,  (Altova.Mapforce.IMFNode)closure.var24_create_attribute_qname,  (Altova.Mapforce.IMFNode)closure.var25_create_attribute_qname,  (Altova.Mapforce.IMFNode)closure.var26_create_attribute_qname,  (Altova.Mapforce.IMFNode)closure.var27_create_attribute_qname,  (Altova.Mapforce.IMFNode)closure.var28_create_attribute_qname,  (Altova.Mapforce.IMFNode)closure.var29_create_attribute_qname,  (Altova.Mapforce.IMFNode)closure.var30_create_attribute_qname,  (Altova.Mapforce.IMFNode)closure.var31_create_attribute_qname,  (Altova.Mapforce.IMFNode)closure.var32_create_attribute_qname,  (Altova.Mapforce.IMFNode)closure.var33_create_attribute_qname,  (Altova.Mapforce.IMFNode)closure.var34_create_attribute_qname )  );
                                     pos++;
                                     return true;
                             }
@@ -561,43 +561,43 @@ namespace XmlToDataSet
                 }
             }
         
-            private Dalnezo.Types.QName var1_create_qname;
-            private Dalnezo.Types.QName var2_create_qname;
-            private Dalnezo.Types.QName var3_create_qname;
-            private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var10_create_element_qname;
-            private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var16_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var18_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var20_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var21_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var22_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var23_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var24_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var25_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var26_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var27_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var28_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var29_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var30_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var31_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var32_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var33_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var34_create_attribute_qname;
+            private Altova.Types.QName var1_create_qname;
+            private Altova.Types.QName var2_create_qname;
+            private Altova.Types.QName var3_create_qname;
+            private Altova.Mapforce.IMFNode var4_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var10_create_element_qname;
+            private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var12_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var13_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var14_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var15_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var16_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var17_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var18_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var19_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var20_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var21_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var22_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var23_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var24_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var25_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var26_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var27_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var28_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var29_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var30_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var31_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var32_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var33_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var34_create_attribute_qname;
             private System.Collections.IEnumerable var35_filter_elements_qname;
-            private Dalnezo.Types.QName var36_create_qname;
-            private Dalnezo.Mapforce.IMFNode var37_create_attribute_qname;
+            private Altova.Types.QName var36_create_qname;
+            private Altova.Mapforce.IMFNode var37_create_attribute_qname;
         }
 
         private partial class seq2355_seq_ : IEnumerable
@@ -638,7 +638,7 @@ namespace XmlToDataSet
             /// The thirty-two values are stored in the order they are given. The first is a QName
             /// and the eighth is an element node, while all the others are attribute nodes.
             /// </summary>
-            public seq2355_seq_(Dalnezo.Types.QName var1_create_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname,Dalnezo.Mapforce.IMFNode var3_create_attribute_qname,Dalnezo.Mapforce.IMFNode var4_create_attribute_qname,Dalnezo.Mapforce.IMFNode var5_create_attribute_qname,Dalnezo.Mapforce.IMFNode var6_create_attribute_qname,Dalnezo.Mapforce.IMFNode var7_create_attribute_qname,Dalnezo.Mapforce.IMFNode var8_create_element_qname,Dalnezo.Mapforce.IMFNode var9_create_attribute_qname,Dalnezo.Mapforce.IMFNode var10_create_attribute_qname,Dalnezo.Mapforce.IMFNode var11_create_attribute_qname,Dalnezo.Mapforce.IMFNode var12_create_attribute_qname,Dalnezo.Mapforce.IMFNode var13_create_attribute_qname,Dalnezo.Mapforce.IMFNode var14_create_attribute_qname,Dalnezo.Mapforce.IMFNode var15_create_attribute_qname,Dalnezo.Mapforce.IMFNode var16_create_attribute_qname,Dalnezo.Mapforce.IMFNode var17_create_attribute_qname,Dalnezo.Mapforce.IMFNode var18_create_attribute_qname,Dalnezo.Mapforce.IMFNode var19_create_attribute_qname,Dalnezo.Mapforce.IMFNode var20_create_attribute_qname,Dalnezo.Mapforce.IMFNode var21_create_attribute_qname,Dalnezo.Mapforce.IMFNode var22_create_attribute_qname,Dalnezo.Mapforce.IMFNode var23_create_attribute_qname,Dalnezo.Mapforce.IMFNode var24_create_attribute_qname,Dalnezo.Mapforce.IMFNode var25_create_attribute_qname,Dalnezo.Mapforce.IMFNode var26_create_attribute_qname,Dalnezo.Mapforce.IMFNode var27_create_attribute_qname,Dalnezo.Mapforce.IMFNode var28_create_attribute_qname,Dalnezo.Mapforce.IMFNode var29_create_attribute_qname,Dalnezo.Mapforce.IMFNode var30_create_attribute_qname,Dalnezo.Mapforce.IMFNode var31_create_attribute_qname,Dalnezo.Mapforce.IMFNode var32_create_attribute_qname)
+            public seq2355_seq_(Altova.Types.QName var1_create_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname,Altova.Mapforce.IMFNode var3_create_attribute_qname,Altova.Mapforce.IMFNode var4_create_attribute_qname,Altova.Mapforce.IMFNode var5_create_attribute_qname,Altova.Mapforce.IMFNode var6_create_attribute_qname,Altova.Mapforce.IMFNode var7_create_attribute_qname,Altova.Mapforce.IMFNode var8_create_element_qname,Altova.Mapforce.IMFNode var9_create_attribute_qname,Altova.Mapforce.IMFNode var10_create_attribute_qname,Altova.Mapforce.IMFNode var11_create_attribute_qname,Altova.Mapforce.IMFNode var12_create_attribute_qname,Altova.Mapforce.IMFNode var13_create_attribute_qname,Altova.Mapforce.IMFNode var14_create_attribute_qname,Altova.Mapforce.IMFNode var15_create_attribute_qname,Altova.Mapforce.IMFNode var16_create_attribute_qname,Altova.Mapforce.IMFNode var17_create_attribute_qname,Altova.Mapforce.IMFNode var18_create_attribute_qname,Altova.Mapforce.IMFNode var19_create_attribute_qname,Altova.Mapforce.IMFNode var20_create_attribute_qname,Altova.Mapforce.IMFNode var21_create_attribute_qname,Altova.Mapforce.IMFNode var22_create_attribute_qname,Altova.Mapforce.IMFNode var23_create_attribute_qname,Altova.Mapforce.IMFNode var24_create_attribute_qname,Altova.Mapforce.IMFNode var25_create_attribute_qname,Altova.Mapforce.IMFNode var26_create_attribute_qname,Altova.Mapforce.IMFNode var27_create_attribute_qname,Altova.Mapforce.IMFNode var28_create_attribute_qname,Altova.Mapforce.IMFNode var29_create_attribute_qname,Altova.Mapforce.IMFNode var30_create_attribute_qname,Altova.Mapforce.IMFNode var31_create_attribute_qname,Altova.Mapforce.IMFNode var32_create_attribute_qname)
             {
                 this.var1_create_qname = var1_create_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -679,38 +679,38 @@ namespace XmlToDataSet
                 return new Enumerator(this);
             }
         
-            private Dalnezo.Types.QName var1_create_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var8_create_element_qname;
-            private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var16_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var18_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var20_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var21_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var22_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var23_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var24_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var25_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var26_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var27_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var28_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var29_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var30_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var31_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var32_create_attribute_qname;
+            private Altova.Types.QName var1_create_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var3_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var4_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var8_create_element_qname;
+            private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var10_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var12_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var13_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var14_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var15_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var16_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var17_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var18_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var19_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var20_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var21_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var22_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var23_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var24_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var25_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var26_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var27_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var28_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var29_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var30_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var31_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var32_create_attribute_qname;
         }
     }
 }

@@ -7,9 +7,9 @@ namespace XmlToDataSet
 	using global::System.Xml.Schema;
 	using global::System.Collections;
 	using global::System.Net;
-	using global::Dalnezo.Mapforce;
+	using global::Altova.Mapforce;
 
-	public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_6 : Altova.TraceProvider
 	{
 		private partial class seq2355_seq_ : IEnumerable
 		{
@@ -37,27 +37,27 @@ namespace XmlToDataSet
 								// The child sequence is created here but enumerated only when
 								// CreateElement walks it. A cell's attributes and label therefore
 								// come from the closure values as they stand when this state runs.
-								current = global::Dalnezo.Functions.Core.@CreateElement(closure.var1_create_qname, new seq2356_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
+								current = global::Altova.Functions.Core.@CreateElement(closure.var1_create_qname, new seq2356_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
 								pos++;
 								return true;
 							case 2:
 								state = 3;
-								current = global::Dalnezo.Functions.Core.@CreateElement(closure.var1_create_qname, new seq2357_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
+								current = global::Altova.Functions.Core.@CreateElement(closure.var1_create_qname, new seq2357_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
 								pos++;
 								return true;
 							case 3:
 								state = 4;
-								current = global::Dalnezo.Functions.Core.@CreateElement(closure.var1_create_qname, new seq2358_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
+								current = global::Altova.Functions.Core.@CreateElement(closure.var1_create_qname, new seq2358_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
 								pos++;
 								return true;
 							case 4:
 								state = 5;
-								current = global::Dalnezo.Functions.Core.@CreateElement(closure.var1_create_qname, new seq2359_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
+								current = global::Altova.Functions.Core.@CreateElement(closure.var1_create_qname, new seq2359_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
 								pos++;
 								return true;
 							case 5:
 								state = 6;
-								current = global::Dalnezo.Functions.Core.@CreateElement(closure.var1_create_qname, new seq2360_seq_(closure.var2_create_attribute_qname, closure.var7_create_attribute_qname));
+								current = global::Altova.Functions.Core.@CreateElement(closure.var1_create_qname, new seq2360_seq_(closure.var2_create_attribute_qname, closure.var7_create_attribute_qname));
 								pos++;
 								return true;
 							// This state yields the prebuilt var8 node as is, not a new element
@@ -72,117 +72,117 @@ namespace XmlToDataSet
 								return true;
 							case 7:
 								state = 8;
-								current = global::Dalnezo.Functions.Core.@CreateElement(closure.var1_create_qname, new seq2361_seq_(closure.var2_create_attribute_qname, closure.var9_create_attribute_qname));
+								current = global::Altova.Functions.Core.@CreateElement(closure.var1_create_qname, new seq2361_seq_(closure.var2_create_attribute_qname, closure.var9_create_attribute_qname));
 								pos++;
 								return true;
 							case 8:
 								state = 9;
-								current = global::Dalnezo.Functions.Core.@CreateElement(closure.var1_create_qname, new seq2362_seq_(closure.var2_create_attribute_qname, closure.var10_create_attribute_qname));
+								current = global::Altova.Functions.Core.@CreateElement(closure.var1_create_qname, new seq2362_seq_(closure.var2_create_attribute_qname, closure.var10_create_attribute_qname));
 								pos++;
 								return true;
 							case 9:
 								state = 10;
-								current = global::Dalnezo.Functions.Core.@CreateElement(closure.var1_create_qname, new seq2363_seq_(closure.var2_create_attribute_qname, closure.var11_create_attribute_qname));
+								current = global::Altova.Functions.Core.@CreateElement(closure.var1_create_qname, new seq2363_seq_(closure.var2_create_attribute_qname, closure.var11_create_attribute_qname));
 								pos++;
 								return true;
 							case 10:
 								state = 11;
-								current = global::Dalnezo.Functions.Core.@CreateElement(closure.var1_create_qname, new seq2364_seq_(closure.var2_create_attribute_qname, closure.var12_create_attribute_qname));
+								current = global::Altova.Functions.Core.@CreateElement(closure.var1_create_qname, new seq2364_seq_(closure.var2_create_attribute_qname, closure.var12_create_attribute_qname));
 								pos++;
 								return true;
 							case 11:
 								state = 12;
-								current = global::Dalnezo.Functions.Core.@CreateElement(closure.var1_create_qname, new seq2365_seq_(closure.var2_create_attribute_qname, closure.var13_create_attribute_qname));
+								current = global::Altova.Functions.Core.@CreateElement(closure.var1_create_qname, new seq2365_seq_(closure.var2_create_attribute_qname, closure.var13_create_attribute_qname));
 								pos++;
 								return true;
 							case 12:
 								state = 13;
-								current = global::Dalnezo.Functions.Core.@CreateElement(closure.var1_create_qname, new seq2366_seq_(closure.var2_create_attribute_qname, closure.var14_create_attribute_qname));
+								current = global::Altova.Functions.Core.@CreateElement(closure.var1_create_qname, new seq2366_seq_(closure.var2_create_attribute_qname, closure.var14_create_attribute_qname));
 								pos++;
 								return true;
 							case 13:
 								state = 14;
-								current = global::Dalnezo.Functions.Core.@CreateElement(closure.var1_create_qname, new seq2367_seq_(closure.var2_create_attribute_qname, closure.var15_create_attribute_qname));
+								current = global::Altova.Functions.Core.@CreateElement(closure.var1_create_qname, new seq2367_seq_(closure.var2_create_attribute_qname, closure.var15_create_attribute_qname));
 								pos++;
 								return true;
 							case 14:
 								state = 15;
-								current = global::Dalnezo.Functions.Core.@CreateElement(closure.var1_create_qname, new seq2368_seq_(closure.var2_create_attribute_qname, closure.var16_create_attribute_qname));
+								current = global::Altova.Functions.Core.@CreateElement(closure.var1_create_qname, new seq2368_seq_(closure.var2_create_attribute_qname, closure.var16_create_attribute_qname));
 								pos++;
 								return true;
 							case 15:
 								state = 16;
-								current = global::Dalnezo.Functions.Core.@CreateElement(closure.var1_create_qname, new seq2369_seq_(closure.var2_create_attribute_qname, closure.var17_create_attribute_qname));
+								current = global::Altova.Functions.Core.@CreateElement(closure.var1_create_qname, new seq2369_seq_(closure.var2_create_attribute_qname, closure.var17_create_attribute_qname));
 								pos++;
 								return true;
 							case 16:
 								state = 17;
-								current = global::Dalnezo.Functions.Core.@CreateElement(closure.var1_create_qname, new seq2370_seq_(closure.var2_create_attribute_qname, closure.var18_create_attribute_qname));
+								current = global::Altova.Functions.Core.@CreateElement(closure.var1_create_qname, new seq2370_seq_(closure.var2_create_attribute_qname, closure.var18_create_attribute_qname));
 								pos++;
 								return true;
 							case 17:
 								state = 18;
-								current = global::Dalnezo.Functions.Core.@CreateElement(closure.var1_create_qname, new seq2371_seq_(closure.var2_create_attribute_qname, closure.var19_create_attribute_qname));
+								current = global::Altova.Functions.Core.@CreateElement(closure.var1_create_qname, new seq2371_seq_(closure.var2_create_attribute_qname, closure.var19_create_attribute_qname));
 								pos++;
 								return true;
 							case 18:
 								state = 19;
-								current = global::Dalnezo.Functions.Core.@CreateElement(closure.var1_create_qname, new seq2372_seq_(closure.var2_create_attribute_qname, closure.var20_create_attribute_qname));
+								current = global::Altova.Functions.Core.@CreateElement(closure.var1_create_qname, new seq2372_seq_(closure.var2_create_attribute_qname, closure.var20_create_attribute_qname));
 								pos++;
 								return true;
 							case 19:
 								state = 20;
-								current = global::Dalnezo.Functions.Core.@CreateElement(closure.var1_create_qname, new seq2373_seq_(closure.var2_create_attribute_qname, closure.var21_create_attribute_qname));
+								current = global::Altova.Functions.Core.@CreateElement(closure.var1_create_qname, new seq2373_seq_(closure.var2_create_attribute_qname, closure.var21_create_attribute_qname));
 								pos++;
 								return true;
 							case 20:
 								state = 21;
-								current = global::Dalnezo.Functions.Core.@CreateElement(closure.var1_create_qname, new seq2374_seq_(closure.var2_create_attribute_qname, closure.var22_create_attribute_qname));
+								current = global::Altova.Functions.Core.@CreateElement(closure.var1_create_qname, new seq2374_seq_(closure.var2_create_attribute_qname, closure.var22_create_attribute_qname));
 								pos++;
 								return true;
 							case 21:
 								state = 22;
-								current = global::Dalnezo.Functions.Core.@CreateElement(closure.var1_create_qname, new seq2375_seq_(closure.var2_create_attribute_qname, closure.var23_create_attribute_qname));
+								current = global::Altova.Functions.Core.@CreateElement(closure.var1_create_qname, new seq2375_seq_(closure.var2_create_attribute_qname, closure.var23_create_attribute_qname));
 								pos++;
 								return true;
 							case 22:
 								state = 23;
-								current = global::Dalnezo.Functions.Core.@CreateElement(closure.var1_create_qname, new seq2376_seq_(closure.var2_create_attribute_qname, closure.var24_create_attribute_qname));
+								current = global::Altova.Functions.Core.@CreateElement(closure.var1_create_qname, new seq2376_seq_(closure.var2_create_attribute_qname, closure.var24_create_attribute_qname));
 								pos++;
 								return true;
 							case 23:
 								state = 24;
-								current = global::Dalnezo.Functions.Core.@CreateElement(closure.var1_create_qname, new seq2377_seq_(closure.var2_create_attribute_qname, closure.var25_create_attribute_qname));
+								current = global::Altova.Functions.Core.@CreateElement(closure.var1_create_qname, new seq2377_seq_(closure.var2_create_attribute_qname, closure.var25_create_attribute_qname));
 								pos++;
 								return true;
 							case 24:
 								state = 25;
-								current = global::Dalnezo.Functions.Core.@CreateElement(closure.var1_create_qname, new seq2378_seq_(closure.var2_create_attribute_qname, closure.var26_create_attribute_qname));
+								current = global::Altova.Functions.Core.@CreateElement(closure.var1_create_qname, new seq2378_seq_(closure.var2_create_attribute_qname, closure.var26_create_attribute_qname));
 								pos++;
 								return true;
 							case 25:
 								state = 26;
-								current = global::Dalnezo.Functions.Core.@CreateElement(closure.var1_create_qname, new seq2379_seq_(closure.var2_create_attribute_qname, closure.var27_create_attribute_qname));
+								current = global::Altova.Functions.Core.@CreateElement(closure.var1_create_qname, new seq2379_seq_(closure.var2_create_attribute_qname, closure.var27_create_attribute_qname));
 								pos++;
 								return true;
 							case 26:
 								state = 27;
-								current = global::Dalnezo.Functions.Core.@CreateElement(closure.var1_create_qname, new seq2380_seq_(closure.var2_create_attribute_qname, closure.var28_create_attribute_qname));
+								current = global::Altova.Functions.Core.@CreateElement(closure.var1_create_qname, new seq2380_seq_(closure.var2_create_attribute_qname, closure.var28_create_attribute_qname));
 								pos++;
 								return true;
 							case 27:
 								state = 28;
-								current = global::Dalnezo.Functions.Core.@CreateElement(closure.var1_create_qname, new seq2381_seq_(closure.var2_create_attribute_qname, closure.var29_create_attribute_qname));
+								current = global::Altova.Functions.Core.@CreateElement(closure.var1_create_qname, new seq2381_seq_(closure.var2_create_attribute_qname, closure.var29_create_attribute_qname));
 								pos++;
 								return true;
 							case 28:
 								state = 29;
-								current = global::Dalnezo.Functions.Core.@CreateElement(closure.var1_create_qname, new seq2382_seq_(closure.var2_create_attribute_qname, closure.var30_create_attribute_qname));
+								current = global::Altova.Functions.Core.@CreateElement(closure.var1_create_qname, new seq2382_seq_(closure.var2_create_attribute_qname, closure.var30_create_attribute_qname));
 								pos++;
 								return true;
 							case 29:
 								state = 30;
-								current = global::Dalnezo.Functions.Core.@CreateElement(closure.var1_create_qname, new seq2383_seq_(closure.var2_create_attribute_qname, closure.var31_create_attribute_qname));
+								current = global::Altova.Functions.Core.@CreateElement(closure.var1_create_qname, new seq2383_seq_(closure.var2_create_attribute_qname, closure.var31_create_attribute_qname));
 								pos++;
 								return true;
 							// The last case sets state to 0 rather than 31, which ends the
@@ -190,7 +190,7 @@ namespace XmlToDataSet
 							// from here, and the new last case has to set 0.
 							case 30:
 								state = 0;
-								current = global::Dalnezo.Functions.Core.@CreateElement(closure.var1_create_qname, new seq2384_seq_(closure.var2_create_attribute_qname, closure.var32_create_attribute_qname));
+								current = global::Altova.Functions.Core.@CreateElement(closure.var1_create_qname, new seq2384_seq_(closure.var2_create_attribute_qname, closure.var32_create_attribute_qname));
 								pos++;
 								return true;
 						}

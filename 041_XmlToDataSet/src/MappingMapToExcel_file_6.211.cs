@@ -1,10 +1,10 @@
 namespace XmlToDataSet {
 	
-	public partial class MappingMapToExcel_file_6: Dalnezo.TraceProvider {
+	public partial class MappingMapToExcel_file_6: Altova.TraceProvider {
 		
 		private partial class seq2385_join : System.Collections.IEnumerable
 		{
-			private partial class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator: Altova.Mapforce.IMFEnumerator
 			{
 				/// <summary>
 				/// Advances the lazy sequence by one output element. The sequence runs through 30
@@ -29,7 +29,7 @@ namespace XmlToDataSet {
 								// When the source is absent, this phase is skipped entirely and no
 								// filter enumerator is created. Because of that, the disposal step
 								// (state 4) is only reached with a live enumerator to release.
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 									state = 6;
 									break;
 								}
@@ -51,7 +51,7 @@ namespace XmlToDataSet {
 								// the attribute name argument is what differs between phases. The
 								// node is cast to IMFNode, and a non-node item would throw
 								// InvalidCastException here.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2388_seq_(closure.var4_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var2_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2388_seq_(closure.var4_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var2_filter.Current));
 								// pos counts elements yielded across all phases, not per phase.
 								// For example, 3 matches in the first phase and 2 in the second
 								// raise pos by 5 in total.
@@ -62,7 +62,7 @@ namespace XmlToDataSet {
 								// disposed, so this step is never re-entered. The field is cleared
 								// so the finished filter is not kept alive by this enumerator.
 								state = 6;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 								break;
 							
 							// From here on, each phase repeats the same three steps: check the
@@ -75,7 +75,7 @@ namespace XmlToDataSet {
 								// The existence check is made again for every phase rather than
 								// once at the start. A missing source makes each phase skip on its
 								// own, and the sequence ends without yielding anything.
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 									state = 11;
 									break;
 								}
@@ -88,17 +88,17 @@ namespace XmlToDataSet {
 								}
 								// This phase builds the same element as the first phase, using
 								// var7 as the attribute name argument instead of var4.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2391_seq_(closure.var7_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var6_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2391_seq_(closure.var7_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var6_filter.Current));
 								pos++;
 								return true;
 							case 9:
 								state = 11;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter); var6_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var6_filter); var6_filter = null;
 								break;
 							
 							case 11:
 								state = 13;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 									state = 16;
 									break;
 								}
@@ -109,17 +109,17 @@ namespace XmlToDataSet {
 									state = 14;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2394_seq_(closure.var9_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var8_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2394_seq_(closure.var9_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var8_filter.Current));
 								pos++;
 								return true;
 							case 14:
 								state = 16;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter); var8_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var8_filter); var8_filter = null;
 								break;
 							
 							case 16:
 								state = 18;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 									state = 21;
 									break;
 								}
@@ -130,17 +130,17 @@ namespace XmlToDataSet {
 									state = 19;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2397_seq_(closure.var11_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var10_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2397_seq_(closure.var11_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var10_filter.Current));
 								pos++;
 								return true;
 							case 19:
 								state = 21;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter); var10_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var10_filter); var10_filter = null;
 								break;
 							
 							case 21:
 								state = 23;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 									state = 26;
 									break;
 								}
@@ -151,17 +151,17 @@ namespace XmlToDataSet {
 									state = 24;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2400_seq_(closure.var13_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var12_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2400_seq_(closure.var13_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var12_filter.Current));
 								pos++;
 								return true;
 							case 24:
 								state = 26;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter); var12_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var12_filter); var12_filter = null;
 								break;
 							
 							case 26:
 								state = 28;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 									state = 31;
 									break;
 								}
@@ -172,17 +172,17 @@ namespace XmlToDataSet {
 									state = 29;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2403_seq_(closure.var15_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var14_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2403_seq_(closure.var15_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var14_filter.Current));
 								pos++;
 								return true;
 							case 29:
 								state = 31;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var14_filter); var14_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var14_filter); var14_filter = null;
 								break;
 							
 							case 31:
 								state = 33;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 									state = 36;
 									break;
 								}
@@ -193,17 +193,17 @@ namespace XmlToDataSet {
 									state = 34;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2406_seq_(closure.var17_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var16_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2406_seq_(closure.var17_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var16_filter.Current));
 								pos++;
 								return true;
 							case 34:
 								state = 36;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var16_filter); var16_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var16_filter); var16_filter = null;
 								break;
 							
 							case 36:
 								state = 38;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 									state = 41;
 									break;
 								}
@@ -214,17 +214,17 @@ namespace XmlToDataSet {
 									state = 39;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2409_seq_(closure.var19_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var18_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2409_seq_(closure.var19_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var18_filter.Current));
 								pos++;
 								return true;
 							case 39:
 								state = 41;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var18_filter); var18_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var18_filter); var18_filter = null;
 								break;
 							
 							case 41:
 								state = 43;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 									state = 46;
 									break;
 								}
@@ -235,17 +235,17 @@ namespace XmlToDataSet {
 									state = 44;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2412_seq_(closure.var21_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var20_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2412_seq_(closure.var21_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var20_filter.Current));
 								pos++;
 								return true;
 							case 44:
 								state = 46;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var20_filter); var20_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var20_filter); var20_filter = null;
 								break;
 							
 							case 46:
 								state = 48;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 									state = 51;
 									break;
 								}
@@ -256,17 +256,17 @@ namespace XmlToDataSet {
 									state = 49;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2415_seq_(closure.var23_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var22_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2415_seq_(closure.var23_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var22_filter.Current));
 								pos++;
 								return true;
 							case 49:
 								state = 51;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var22_filter); var22_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var22_filter); var22_filter = null;
 								break;
 							
 							case 51:
 								state = 53;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 									state = 56;
 									break;
 								}
@@ -277,17 +277,17 @@ namespace XmlToDataSet {
 									state = 54;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2418_seq_(closure.var25_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var24_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2418_seq_(closure.var25_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var24_filter.Current));
 								pos++;
 								return true;
 							case 54:
 								state = 56;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var24_filter); var24_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var24_filter); var24_filter = null;
 								break;
 							
 							case 56:
 								state = 58;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 									state = 61;
 									break;
 								}
@@ -298,17 +298,17 @@ namespace XmlToDataSet {
 									state = 59;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2421_seq_(closure.var27_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var26_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2421_seq_(closure.var27_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var26_filter.Current));
 								pos++;
 								return true;
 							case 59:
 								state = 61;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var26_filter); var26_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var26_filter); var26_filter = null;
 								break;
 							
 							case 61:
 								state = 63;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 									state = 66;
 									break;
 								}
@@ -319,17 +319,17 @@ namespace XmlToDataSet {
 									state = 64;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2424_seq_(closure.var29_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var28_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2424_seq_(closure.var29_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var28_filter.Current));
 								pos++;
 								return true;
 							case 64:
 								state = 66;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var28_filter); var28_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var28_filter); var28_filter = null;
 								break;
 							
 							case 66:
 								state = 68;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 									state = 71;
 									break;
 								}
@@ -340,17 +340,17 @@ namespace XmlToDataSet {
 									state = 69;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2428_seq_(closure.var31_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var30_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2428_seq_(closure.var31_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var30_filter.Current));
 								pos++;
 								return true;
 							case 69:
 								state = 71;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var30_filter); var30_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var30_filter); var30_filter = null;
 								break;
 							
 							case 71:
 								state = 73;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 									state = 76;
 									break;
 								}
@@ -361,17 +361,17 @@ namespace XmlToDataSet {
 									state = 74;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2432_seq_(closure.var33_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var32_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2432_seq_(closure.var33_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var32_filter.Current));
 								pos++;
 								return true;
 							case 74:
 								state = 76;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var32_filter); var32_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var32_filter); var32_filter = null;
 								break;
 							
 							case 76:
 								state = 78;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 									state = 81;
 									break;
 								}
@@ -382,17 +382,17 @@ namespace XmlToDataSet {
 									state = 79;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2436_seq_(closure.var35_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var34_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2436_seq_(closure.var35_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var34_filter.Current));
 								pos++;
 								return true;
 							case 79:
 								state = 81;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var34_filter); var34_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var34_filter); var34_filter = null;
 								break;
 							
 							case 81:
 								state = 83;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 									state = 86;
 									break;
 								}
@@ -403,17 +403,17 @@ namespace XmlToDataSet {
 									state = 84;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2439_seq_(closure.var37_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var36_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2439_seq_(closure.var37_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var36_filter.Current));
 								pos++;
 								return true;
 							case 84:
 								state = 86;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var36_filter); var36_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var36_filter); var36_filter = null;
 								break;
 							
 							case 86:
 								state = 88;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 									state = 91;
 									break;
 								}
@@ -424,17 +424,17 @@ namespace XmlToDataSet {
 									state = 89;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2442_seq_(closure.var39_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var38_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2442_seq_(closure.var39_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var38_filter.Current));
 								pos++;
 								return true;
 							case 89:
 								state = 91;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var38_filter); var38_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var38_filter); var38_filter = null;
 								break;
 							
 							case 91:
 								state = 93;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 									state = 96;
 									break;
 								}
@@ -445,17 +445,17 @@ namespace XmlToDataSet {
 									state = 94;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2445_seq_(closure.var41_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var40_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2445_seq_(closure.var41_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var40_filter.Current));
 								pos++;
 								return true;
 							case 94:
 								state = 96;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var40_filter); var40_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var40_filter); var40_filter = null;
 								break;
 							
 							case 96:
 								state = 98;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 									state = 101;
 									break;
 								}
@@ -466,17 +466,17 @@ namespace XmlToDataSet {
 									state = 99;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2449_seq_(closure.var43_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var42_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2449_seq_(closure.var43_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var42_filter.Current));
 								pos++;
 								return true;
 							case 99:
 								state = 101;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var42_filter); var42_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var42_filter); var42_filter = null;
 								break;
 							
 							case 101:
 								state = 103;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 									state = 106;
 									break;
 								}
@@ -487,17 +487,17 @@ namespace XmlToDataSet {
 									state = 104;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2452_seq_(closure.var45_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var44_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2452_seq_(closure.var45_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var44_filter.Current));
 								pos++;
 								return true;
 							case 104:
 								state = 106;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var44_filter); var44_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var44_filter); var44_filter = null;
 								break;
 							
 							case 106:
 								state = 108;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 									state = 111;
 									break;
 								}
@@ -508,17 +508,17 @@ namespace XmlToDataSet {
 									state = 109;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2455_seq_(closure.var47_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var46_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2455_seq_(closure.var47_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var46_filter.Current));
 								pos++;
 								return true;
 							case 109:
 								state = 111;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var46_filter); var46_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var46_filter); var46_filter = null;
 								break;
 							
 							case 111:
 								state = 113;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 									state = 116;
 									break;
 								}
@@ -529,17 +529,17 @@ namespace XmlToDataSet {
 									state = 114;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2458_seq_(closure.var49_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var48_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2458_seq_(closure.var49_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var48_filter.Current));
 								pos++;
 								return true;
 							case 114:
 								state = 116;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var48_filter); var48_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var48_filter); var48_filter = null;
 								break;
 							
 							case 116:
 								state = 118;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 									state = 121;
 									break;
 								}
@@ -550,17 +550,17 @@ namespace XmlToDataSet {
 									state = 119;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2461_seq_(closure.var51_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var50_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2461_seq_(closure.var51_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var50_filter.Current));
 								pos++;
 								return true;
 							case 119:
 								state = 121;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var50_filter); var50_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var50_filter); var50_filter = null;
 								break;
 							
 							case 121:
 								state = 123;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 									state = 126;
 									break;
 								}
@@ -571,17 +571,17 @@ namespace XmlToDataSet {
 									state = 124;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2464_seq_(closure.var53_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var52_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2464_seq_(closure.var53_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var52_filter.Current));
 								pos++;
 								return true;
 							case 124:
 								state = 126;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var52_filter); var52_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var52_filter); var52_filter = null;
 								break;
 							
 							case 126:
 								state = 128;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 									state = 131;
 									break;
 								}
@@ -592,17 +592,17 @@ namespace XmlToDataSet {
 									state = 129;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2467_seq_(closure.var55_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var54_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2467_seq_(closure.var55_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var54_filter.Current));
 								pos++;
 								return true;
 							case 129:
 								state = 131;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var54_filter); var54_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var54_filter); var54_filter = null;
 								break;
 							
 							case 131:
 								state = 133;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 									state = 136;
 									break;
 								}
@@ -613,17 +613,17 @@ namespace XmlToDataSet {
 									state = 134;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2470_seq_(closure.var57_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var56_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2470_seq_(closure.var57_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var56_filter.Current));
 								pos++;
 								return true;
 							case 134:
 								state = 136;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var56_filter); var56_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var56_filter); var56_filter = null;
 								break;
 							
 							case 136:
 								state = 138;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 									state = 141;
 									break;
 								}
@@ -634,17 +634,17 @@ namespace XmlToDataSet {
 									state = 139;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2473_seq_(closure.var59_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var58_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2473_seq_(closure.var59_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var58_filter.Current));
 								pos++;
 								return true;
 							case 139:
 								state = 141;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var58_filter); var58_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var58_filter); var58_filter = null;
 								break;
 							
 							case 141:
 								state = 143;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 									state = 146;
 									break;
 								}
@@ -655,12 +655,12 @@ namespace XmlToDataSet {
 									state = 144;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2476_seq_(closure.var61_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var60_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2476_seq_(closure.var61_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var60_filter.Current));
 								pos++;
 								return true;
 							case 144:
 								state = 146;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var60_filter); var60_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var60_filter); var60_filter = null;
 								break;
 							
 							// This is the last phase, so there is no later phase to fall through
@@ -669,7 +669,7 @@ namespace XmlToDataSet {
 								state = 148;
 								// With no source, this phase ends the whole sequence directly
 								// instead of jumping to another phase.
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) {
 									// Setting the state to 0 makes the finished state permanent,
 									// so further calls return false straight away.
 									state = 0;
@@ -684,14 +684,14 @@ namespace XmlToDataSet {
 									state = 149;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2479_seq_(closure.var63_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var62_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq2479_seq_(closure.var63_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var62_filter.Current));
 								pos++;
 								return true;
 							case 149:
 								// This is the final disposal. The state is set to 0 first, so the
 								// sequence is marked finished before the last filter is released.
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var62_filter); var62_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var62_filter); var62_filter = null;
 								// This returns false directly rather than breaking, because the
 								// loop would otherwise exit on state 0 anyway. The result is the
 								// same end of sequence either way.

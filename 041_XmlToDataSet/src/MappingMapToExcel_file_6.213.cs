@@ -1,17 +1,17 @@
 using System.Web;
-using Dalnezo;
+using Altova;
 using System.Xml.Xsl;
 using System.Collections.Generic;
 
 namespace XmlToDataSet {
-public partial class MappingMapToExcel_file_6 : global::Dalnezo.TraceProvider {
+public partial class MappingMapToExcel_file_6 : global::Altova.TraceProvider {
   private partial class seq2396_filter : System.Collections.IEnumerable {
     /// <summary>
     /// This is a lazy filter over returns. Each MoveNext advances the ITR6 enumerator only until
     /// the next return that has a ScheduleCG child, so the source is read no further than the
     /// consumer asks. States: 1 not started, 2 scanning, 3 finishing, 0 done.
     /// </summary>
-    private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator {
+    private class Enumerator : global::Altova.Mapforce.IMFEnumerator {
       private object current;
       private int pos;
       private int state = 1;
@@ -60,11 +60,11 @@ public partial class MappingMapToExcel_file_6 : global::Dalnezo.TraceProvider {
           // input nodes are ignored. ITR6 is matched in the ITR6 namespace, while ScheduleCG is
           // matched in the Corpmaster namespace. A wrong URI in either makes the filter yield
           // nothing, with no error.
-          var2_filter_elements_qname = global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), ((global::Dalnezo.Mapforce.IMFNode)(global::Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_qname)))).GetEnumerator();
+          var2_filter_elements_qname = global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), ((global::Altova.Mapforce.IMFNode)(global::Altova.Functions.Core.First(this.closure.var1_filter_elements_qname)))).GetEnumerator();
         }
         if (state == 2) {
           while (var2_filter_elements_qname.MoveNext()) {
-            if (global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((global::Dalnezo.Mapforce.IMFNode)(var2_filter_elements_qname.Current))))) {
+            if (global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((global::Altova.Mapforce.IMFNode)(var2_filter_elements_qname.Current))))) {
               current = var2_filter_elements_qname.Current;
               // Position counts the items yielded so far, so it is 1 after the first match.
               // Skipped returns are not counted.
@@ -79,7 +79,7 @@ public partial class MappingMapToExcel_file_6 : global::Dalnezo.TraceProvider {
         }
         if (state == 3) {
           state = 0;
-          global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+          global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
           var2_filter_elements_qname = null;
         }
         return false;
@@ -90,7 +90,7 @@ public partial class MappingMapToExcel_file_6 : global::Dalnezo.TraceProvider {
       /// MoveNext has already released it and set the field to null.
       /// </summary>
       public void Dispose() {
-        global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+        global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
         var2_filter_elements_qname = null;
       }
     }
@@ -103,11 +103,11 @@ public partial class MappingMapToExcel_file_6 : global::Dalnezo.TraceProvider {
   /// an element is built from a sequence.
   /// </summary>
   private class seq2397_seq_ : System.Collections.IEnumerable {
-    private global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-    private global::Dalnezo.Types.QName var2_create_qname;
-    private global::Dalnezo.Mapforce.IMFNode var3_current;
+    private global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+    private global::Altova.Types.QName var2_create_qname;
+    private global::Altova.Mapforce.IMFNode var3_current;
     
-    public seq2397_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Types.QName var2_create_qname, global::Dalnezo.Mapforce.IMFNode var3_current) {
+    public seq2397_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Types.QName var2_create_qname, global::Altova.Mapforce.IMFNode var3_current) {
       this.var1_create_attribute_qname = var1_create_attribute_qname;
       this.var2_create_qname = var2_create_qname;
       this.var3_current = var3_current;
@@ -117,7 +117,7 @@ public partial class MappingMapToExcel_file_6 : global::Dalnezo.TraceProvider {
       return new MappingMapToExcel_file_6.seq2397_seq_.Enumerator(this);
     }
     
-    private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator {
+    private class Enumerator : global::Altova.Mapforce.IMFEnumerator {
       private object current;
       private int pos;
       private int state = 1;
@@ -162,7 +162,7 @@ public partial class MappingMapToExcel_file_6 : global::Dalnezo.TraceProvider {
               return true;
             case 2:
               state = 3;
-              current = global::Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, global::Dalnezo.Functions.Core.Box("n"));
+              current = global::Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, global::Altova.Functions.Core.Box("n"));
               pos++;
               return true;
             case 3:
@@ -174,7 +174,7 @@ public partial class MappingMapToExcel_file_6 : global::Dalnezo.TraceProvider {
               // (9,007,199,254,740,992) may not survive the double step exactly. The value is read
               // from ScheduleCG/LongTermCapGain/OtherAssetNoProviso112/DeductSec48/ExpOnTrans,
               // taking the first match at each level.
-              current = global::Dalnezo.CoreTypes.DoubleToString(global::Dalnezo.CoreTypes.DecimalToDouble(global::Dalnezo.CoreTypes.ULongToDecimal(global::Dalnezo.CoreTypes.DecimalToULong(global::Dalnezo.CoreTypes.DecimalToInteger(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString(((global::Dalnezo.Mapforce.IMFNode)(global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ExpOnTrans", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((global::Dalnezo.Mapforce.IMFNode)(global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("DeductSec48", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((global::Dalnezo.Mapforce.IMFNode)(global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("OtherAssetNoProviso112", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((global::Dalnezo.Mapforce.IMFNode)(global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("LongTermCapGain", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((global::Dalnezo.Mapforce.IMFNode)(global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))))))))))))));
+              current = global::Altova.CoreTypes.DoubleToString(global::Altova.CoreTypes.DecimalToDouble(global::Altova.CoreTypes.ULongToDecimal(global::Altova.CoreTypes.DecimalToULong(global::Altova.CoreTypes.DecimalToInteger(global::Altova.CoreTypes.ParseDecimal(global::Altova.CoreTypes.NodeToString(((global::Altova.Mapforce.IMFNode)(global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ExpOnTrans", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((global::Altova.Mapforce.IMFNode)(global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("DeductSec48", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((global::Altova.Mapforce.IMFNode)(global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("OtherAssetNoProviso112", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((global::Altova.Mapforce.IMFNode)(global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("LongTermCapGain", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((global::Altova.Mapforce.IMFNode)(global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))))))))))))));
               pos++;
               return true;
           }
@@ -208,7 +208,7 @@ public partial class MappingMapToExcel_file_6 : global::Dalnezo.TraceProvider {
       return new MappingMapToExcel_file_6.seq2398_filter.Enumerator(this);
     }
     
-    private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator {
+    private class Enumerator : global::Altova.Mapforce.IMFEnumerator {
       private object current;
       private int pos;
       private int state = 1;
@@ -253,7 +253,7 @@ public partial class MappingMapToExcel_file_6 : global::Dalnezo.TraceProvider {
           while (var2_filter.MoveNext()) {
             // Only the first ScheduleCG of each return is examined. A return whose first
             // ScheduleCG lacks LongTermCapGain is dropped, even if a later ScheduleCG has one.
-            if (global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("LongTermCapGain", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((global::Dalnezo.Mapforce.IMFNode)(global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((global::Dalnezo.Mapforce.IMFNode)(var2_filter.Current))))))))) {
+            if (global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("LongTermCapGain", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((global::Altova.Mapforce.IMFNode)(global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((global::Altova.Mapforce.IMFNode)(var2_filter.Current))))))))) {
               current = var2_filter.Current;
               pos++;
               return true;
@@ -263,14 +263,14 @@ public partial class MappingMapToExcel_file_6 : global::Dalnezo.TraceProvider {
         }
         if (state == 3) {
           state = 0;
-          global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+          global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
           var2_filter = null;
         }
         return false;
       }
       
       public void Dispose() {
-        global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+        global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
         var2_filter = null;
       }
     }
@@ -291,7 +291,7 @@ public partial class MappingMapToExcel_file_6 : global::Dalnezo.TraceProvider {
       return new MappingMapToExcel_file_6.seq2399_filter.Enumerator(this);
     }
     
-    private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator {
+    private class Enumerator : global::Altova.Mapforce.IMFEnumerator {
       private object current;
       private int pos;
       private int state = 1;
@@ -327,11 +327,11 @@ public partial class MappingMapToExcel_file_6 : global::Dalnezo.TraceProvider {
       public bool MoveNext() {
         if (state == 1) {
           state = 2;
-          var2_filter_elements_qname = global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), ((global::Dalnezo.Mapforce.IMFNode)(global::Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_qname)))).GetEnumerator();
+          var2_filter_elements_qname = global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), ((global::Altova.Mapforce.IMFNode)(global::Altova.Functions.Core.First(this.closure.var1_filter_elements_qname)))).GetEnumerator();
         }
         if (state == 2) {
           while (var2_filter_elements_qname.MoveNext()) {
-            if (global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((global::Dalnezo.Mapforce.IMFNode)(var2_filter_elements_qname.Current))))) {
+            if (global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((global::Altova.Mapforce.IMFNode)(var2_filter_elements_qname.Current))))) {
               current = var2_filter_elements_qname.Current;
               pos++;
               return true;
@@ -341,14 +341,14 @@ public partial class MappingMapToExcel_file_6 : global::Dalnezo.TraceProvider {
         }
         if (state == 3) {
           state = 0;
-          global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+          global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
           var2_filter_elements_qname = null;
         }
         return false;
       }
       
       public void Dispose() {
-        global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+        global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
         var2_filter_elements_qname = null;
       }
     }
@@ -358,11 +358,11 @@ public partial class MappingMapToExcel_file_6 : global::Dalnezo.TraceProvider {
   /// This is the same three-item sequence as seq2397_seq_, for the exemption amount.
   /// </summary>
   private class seq2400_seq_ : System.Collections.IEnumerable {
-    private global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-    private global::Dalnezo.Types.QName var2_create_qname;
-    private global::Dalnezo.Mapforce.IMFNode var3_current;
+    private global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+    private global::Altova.Types.QName var2_create_qname;
+    private global::Altova.Mapforce.IMFNode var3_current;
     
-    public seq2400_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Types.QName var2_create_qname, global::Dalnezo.Mapforce.IMFNode var3_current) {
+    public seq2400_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Types.QName var2_create_qname, global::Altova.Mapforce.IMFNode var3_current) {
       this.var1_create_attribute_qname = var1_create_attribute_qname;
       this.var2_create_qname = var2_create_qname;
       this.var3_current = var3_current;
@@ -372,7 +372,7 @@ public partial class MappingMapToExcel_file_6 : global::Dalnezo.TraceProvider {
       return new MappingMapToExcel_file_6.seq2400_seq_.Enumerator(this);
     }
     
-    private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator {
+    private class Enumerator : global::Altova.Mapforce.IMFEnumerator {
       private object current;
       private int pos;
       private int state = 1;
@@ -413,7 +413,7 @@ public partial class MappingMapToExcel_file_6 : global::Dalnezo.TraceProvider {
               return true;
             case 2:
               state = 3;
-              current = global::Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, global::Dalnezo.Functions.Core.Box("n"));
+              current = global::Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, global::Altova.Functions.Core.Box("n"));
               pos++;
               return true;
             case 3:
@@ -421,7 +421,7 @@ public partial class MappingMapToExcel_file_6 : global::Dalnezo.TraceProvider {
               // This uses the same whole-number conversion through ulong as the transfer-expense
               // amount, so only amounts of zero or more fit. ExemptionOrDednUs54s is read directly
               // under OtherAssetNoProviso112, with no DeductSec48 level in between.
-              current = global::Dalnezo.CoreTypes.DoubleToString(global::Dalnezo.CoreTypes.DecimalToDouble(global::Dalnezo.CoreTypes.ULongToDecimal(global::Dalnezo.CoreTypes.DecimalToULong(global::Dalnezo.CoreTypes.DecimalToInteger(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString(((global::Dalnezo.Mapforce.IMFNode)(global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ExemptionOrDednUs54s", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((global::Dalnezo.Mapforce.IMFNode)(global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("OtherAssetNoProviso112", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((global::Dalnezo.Mapforce.IMFNode)(global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("LongTermCapGain", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((global::Dalnezo.Mapforce.IMFNode)(global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))))))))));
+              current = global::Altova.CoreTypes.DoubleToString(global::Altova.CoreTypes.DecimalToDouble(global::Altova.CoreTypes.ULongToDecimal(global::Altova.CoreTypes.DecimalToULong(global::Altova.CoreTypes.DecimalToInteger(global::Altova.CoreTypes.ParseDecimal(global::Altova.CoreTypes.NodeToString(((global::Altova.Mapforce.IMFNode)(global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ExemptionOrDednUs54s", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((global::Altova.Mapforce.IMFNode)(global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("OtherAssetNoProviso112", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((global::Altova.Mapforce.IMFNode)(global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("LongTermCapGain", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((global::Altova.Mapforce.IMFNode)(global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))))))))));
               pos++;
               return true;
           }
@@ -449,7 +449,7 @@ public partial class MappingMapToExcel_file_6 : global::Dalnezo.TraceProvider {
       return new MappingMapToExcel_file_6.seq2401_filter.Enumerator(this);
     }
     
-    private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator {
+    private class Enumerator : global::Altova.Mapforce.IMFEnumerator {
       private object current;
       private int pos;
       private int state = 1;
@@ -489,7 +489,7 @@ public partial class MappingMapToExcel_file_6 : global::Dalnezo.TraceProvider {
         }
         if (state == 2) {
           while (var2_filter.MoveNext()) {
-            if (global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("LongTermCapGain", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((global::Dalnezo.Mapforce.IMFNode)(global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((global::Dalnezo.Mapforce.IMFNode)(var2_filter.Current))))))))) {
+            if (global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("LongTermCapGain", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((global::Altova.Mapforce.IMFNode)(global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((global::Altova.Mapforce.IMFNode)(var2_filter.Current))))))))) {
               current = var2_filter.Current;
               pos++;
               return true;
@@ -499,14 +499,14 @@ public partial class MappingMapToExcel_file_6 : global::Dalnezo.TraceProvider {
         }
         if (state == 3) {
           state = 0;
-          global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+          global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
           var2_filter = null;
         }
         return false;
       }
       
       public void Dispose() {
-        global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+        global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
         var2_filter = null;
       }
     }
@@ -523,7 +523,7 @@ public partial class MappingMapToExcel_file_6 : global::Dalnezo.TraceProvider {
       return new MappingMapToExcel_file_6.seq2402_filter.Enumerator(this);
     }
     
-    private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator {
+    private class Enumerator : global::Altova.Mapforce.IMFEnumerator {
       private object current;
       private int pos;
       private int state = 1;
@@ -559,11 +559,11 @@ public partial class MappingMapToExcel_file_6 : global::Dalnezo.TraceProvider {
       public bool MoveNext() {
         if (state == 1) {
           state = 2;
-          var2_filter_elements_qname = global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), ((global::Dalnezo.Mapforce.IMFNode)(global::Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_qname)))).GetEnumerator();
+          var2_filter_elements_qname = global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), ((global::Altova.Mapforce.IMFNode)(global::Altova.Functions.Core.First(this.closure.var1_filter_elements_qname)))).GetEnumerator();
         }
         if (state == 2) {
           while (var2_filter_elements_qname.MoveNext()) {
-            if (global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((global::Dalnezo.Mapforce.IMFNode)(var2_filter_elements_qname.Current))))) {
+            if (global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((global::Altova.Mapforce.IMFNode)(var2_filter_elements_qname.Current))))) {
               current = var2_filter_elements_qname.Current;
               pos++;
               return true;
@@ -573,14 +573,14 @@ public partial class MappingMapToExcel_file_6 : global::Dalnezo.TraceProvider {
         }
         if (state == 3) {
           state = 0;
-          global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+          global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
           var2_filter_elements_qname = null;
         }
         return false;
       }
       
       public void Dispose() {
-        global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+        global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
         var2_filter_elements_qname = null;
       }
     }
@@ -591,11 +591,11 @@ public partial class MappingMapToExcel_file_6 : global::Dalnezo.TraceProvider {
   /// through long.
   /// </summary>
   private class seq2403_seq_ : System.Collections.IEnumerable {
-    private global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-    private global::Dalnezo.Types.QName var2_create_qname;
-    private global::Dalnezo.Mapforce.IMFNode var3_current;
+    private global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+    private global::Altova.Types.QName var2_create_qname;
+    private global::Altova.Mapforce.IMFNode var3_current;
     
-    public seq2403_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Types.QName var2_create_qname, global::Dalnezo.Mapforce.IMFNode var3_current) {
+    public seq2403_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Types.QName var2_create_qname, global::Altova.Mapforce.IMFNode var3_current) {
       this.var1_create_attribute_qname = var1_create_attribute_qname;
       this.var2_create_qname = var2_create_qname;
       this.var3_current = var3_current;
@@ -605,7 +605,7 @@ public partial class MappingMapToExcel_file_6 : global::Dalnezo.TraceProvider {
       return new MappingMapToExcel_file_6.seq2403_seq_.Enumerator(this);
     }
     
-    private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator {
+    private class Enumerator : global::Altova.Mapforce.IMFEnumerator {
       private object current;
       private int pos;
       private int state = 1;
@@ -646,7 +646,7 @@ public partial class MappingMapToExcel_file_6 : global::Dalnezo.TraceProvider {
               return true;
             case 2:
               state = 3;
-              current = global::Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, global::Dalnezo.Functions.Core.Box("n"));
+              current = global::Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, global::Altova.Functions.Core.Box("n"));
               pos++;
               return true;
             case 3:
@@ -654,7 +654,7 @@ public partial class MappingMapToExcel_file_6 : global::Dalnezo.TraceProvider {
               // Unlike the other amounts, NRIAssetSec48 goes through long instead of ulong, so a
               // negative amount keeps its sign: "-5000" becomes "-5000". It is read directly under
               // LongTermCapGain, one level shallower than the other amounts in this file.
-              current = global::Dalnezo.CoreTypes.DoubleToString(global::Dalnezo.CoreTypes.DecimalToDouble(global::Dalnezo.CoreTypes.LongToDecimal(global::Dalnezo.CoreTypes.DecimalToLong(global::Dalnezo.CoreTypes.DecimalToInteger(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString(((global::Dalnezo.Mapforce.IMFNode)(global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("NRIAssetSec48", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((global::Dalnezo.Mapforce.IMFNode)(global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("LongTermCapGain", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((global::Dalnezo.Mapforce.IMFNode)(global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))))));
+              current = global::Altova.CoreTypes.DoubleToString(global::Altova.CoreTypes.DecimalToDouble(global::Altova.CoreTypes.LongToDecimal(global::Altova.CoreTypes.DecimalToLong(global::Altova.CoreTypes.DecimalToInteger(global::Altova.CoreTypes.ParseDecimal(global::Altova.CoreTypes.NodeToString(((global::Altova.Mapforce.IMFNode)(global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("NRIAssetSec48", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((global::Altova.Mapforce.IMFNode)(global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("LongTermCapGain", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((global::Altova.Mapforce.IMFNode)(global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))))));
               pos++;
               return true;
           }
@@ -682,7 +682,7 @@ public partial class MappingMapToExcel_file_6 : global::Dalnezo.TraceProvider {
       return new MappingMapToExcel_file_6.seq2404_filter.Enumerator(this);
     }
     
-    private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator {
+    private class Enumerator : global::Altova.Mapforce.IMFEnumerator {
       private object current;
       private int pos;
       private int state = 1;
@@ -722,7 +722,7 @@ public partial class MappingMapToExcel_file_6 : global::Dalnezo.TraceProvider {
         }
         if (state == 2) {
           while (var2_filter.MoveNext()) {
-            if (global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("LongTermCapGain", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((global::Dalnezo.Mapforce.IMFNode)(global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((global::Dalnezo.Mapforce.IMFNode)(var2_filter.Current))))))))) {
+            if (global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("LongTermCapGain", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((global::Altova.Mapforce.IMFNode)(global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((global::Altova.Mapforce.IMFNode)(var2_filter.Current))))))))) {
               current = var2_filter.Current;
               pos++;
               return true;
@@ -732,14 +732,14 @@ public partial class MappingMapToExcel_file_6 : global::Dalnezo.TraceProvider {
         }
         if (state == 3) {
           state = 0;
-          global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+          global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
           var2_filter = null;
         }
         return false;
       }
       
       public void Dispose() {
-        global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+        global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
         var2_filter = null;
       }
     }
@@ -756,7 +756,7 @@ public partial class MappingMapToExcel_file_6 : global::Dalnezo.TraceProvider {
       return new MappingMapToExcel_file_6.seq2405_filter.Enumerator(this);
     }
     
-    private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator {
+    private class Enumerator : global::Altova.Mapforce.IMFEnumerator {
       private object current;
       private int pos;
       private int state = 1;
@@ -792,11 +792,11 @@ public partial class MappingMapToExcel_file_6 : global::Dalnezo.TraceProvider {
       public bool MoveNext() {
         if (state == 1) {
           state = 2;
-          var2_filter_elements_qname = global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), ((global::Dalnezo.Mapforce.IMFNode)(global::Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_qname)))).GetEnumerator();
+          var2_filter_elements_qname = global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), ((global::Altova.Mapforce.IMFNode)(global::Altova.Functions.Core.First(this.closure.var1_filter_elements_qname)))).GetEnumerator();
         }
         if (state == 2) {
           while (var2_filter_elements_qname.MoveNext()) {
-            if (global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((global::Dalnezo.Mapforce.IMFNode)(var2_filter_elements_qname.Current))))) {
+            if (global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((global::Altova.Mapforce.IMFNode)(var2_filter_elements_qname.Current))))) {
               current = var2_filter_elements_qname.Current;
               pos++;
               return true;
@@ -806,14 +806,14 @@ public partial class MappingMapToExcel_file_6 : global::Dalnezo.TraceProvider {
         }
         if (state == 3) {
           state = 0;
-          global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+          global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
           var2_filter_elements_qname = null;
         }
         return false;
       }
       
       public void Dispose() {
-        global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+        global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
         var2_filter_elements_qname = null;
       }
     }
@@ -823,11 +823,11 @@ public partial class MappingMapToExcel_file_6 : global::Dalnezo.TraceProvider {
   /// This is the same three-item sequence as seq2397_seq_, for the full-consideration amount.
   /// </summary>
   private class seq2406_seq_ : System.Collections.IEnumerable {
-    private global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-    private global::Dalnezo.Types.QName var2_create_qname;
-    private global::Dalnezo.Mapforce.IMFNode var3_current;
+    private global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+    private global::Altova.Types.QName var2_create_qname;
+    private global::Altova.Mapforce.IMFNode var3_current;
     
-    public seq2406_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Types.QName var2_create_qname, global::Dalnezo.Mapforce.IMFNode var3_current) {
+    public seq2406_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Types.QName var2_create_qname, global::Altova.Mapforce.IMFNode var3_current) {
       this.var1_create_attribute_qname = var1_create_attribute_qname;
       this.var2_create_qname = var2_create_qname;
       this.var3_current = var3_current;
@@ -837,7 +837,7 @@ public partial class MappingMapToExcel_file_6 : global::Dalnezo.TraceProvider {
       return new MappingMapToExcel_file_6.seq2406_seq_.Enumerator(this);
     }
     
-    private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator {
+    private class Enumerator : global::Altova.Mapforce.IMFEnumerator {
       private object current;
       private int pos;
       private int state = 1;
@@ -878,7 +878,7 @@ public partial class MappingMapToExcel_file_6 : global::Dalnezo.TraceProvider {
               return true;
             case 2:
               state = 3;
-              current = global::Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, global::Dalnezo.Functions.Core.Box("n"));
+              current = global::Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, global::Altova.Functions.Core.Box("n"));
               pos++;
               return true;
             case 3:
@@ -887,7 +887,7 @@ public partial class MappingMapToExcel_file_6 : global::Dalnezo.TraceProvider {
               // OtherAssetNoProviso112 as the other amounts are. The two names differ only by
               // "No", and swapping them reads the other block. The conversion goes through ulong
               // like the others.
-              current = global::Dalnezo.CoreTypes.DoubleToString(global::Dalnezo.CoreTypes.DecimalToDouble(global::Dalnezo.CoreTypes.ULongToDecimal(global::Dalnezo.CoreTypes.DecimalToULong(global::Dalnezo.CoreTypes.DecimalToInteger(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString(((global::Dalnezo.Mapforce.IMFNode)(global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("FullConsideration", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((global::Dalnezo.Mapforce.IMFNode)(global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("OtherAssetProviso112", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((global::Dalnezo.Mapforce.IMFNode)(global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("LongTermCapGain", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((global::Dalnezo.Mapforce.IMFNode)(global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))))))))));
+              current = global::Altova.CoreTypes.DoubleToString(global::Altova.CoreTypes.DecimalToDouble(global::Altova.CoreTypes.ULongToDecimal(global::Altova.CoreTypes.DecimalToULong(global::Altova.CoreTypes.DecimalToInteger(global::Altova.CoreTypes.ParseDecimal(global::Altova.CoreTypes.NodeToString(((global::Altova.Mapforce.IMFNode)(global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("FullConsideration", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((global::Altova.Mapforce.IMFNode)(global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("OtherAssetProviso112", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((global::Altova.Mapforce.IMFNode)(global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("LongTermCapGain", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((global::Altova.Mapforce.IMFNode)(global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))))))))));
               pos++;
               return true;
           }
@@ -912,7 +912,7 @@ public partial class MappingMapToExcel_file_6 : global::Dalnezo.TraceProvider {
       return new MappingMapToExcel_file_6.seq2407_filter.Enumerator(this);
     }
     
-    private partial class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator {
+    private partial class Enumerator : global::Altova.Mapforce.IMFEnumerator {
       private object current;
       private int pos;
       private int state = 1;

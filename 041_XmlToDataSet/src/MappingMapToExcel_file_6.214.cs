@@ -1,15 +1,15 @@
-using Dalnezo;
-using Dalnezo.Mapforce;
+using Altova;
+using Altova.Mapforce;
 
 using System;
-using XMLFunctions = global::Dalnezo.Functions.Core;
-using IMFNode = global::Dalnezo.Mapforce.IMFNode;
-using IMFEnumerator = global::Dalnezo.Mapforce.IMFEnumerator;
-using MFEnumerator = global::Dalnezo.Mapforce.MFEnumerator;
+using XMLFunctions = global::Altova.Functions.Core;
+using IMFNode = global::Altova.Mapforce.IMFNode;
+using IMFEnumerator = global::Altova.Mapforce.IMFEnumerator;
+using MFEnumerator = global::Altova.Mapforce.MFEnumerator;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_6 : global::Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_6 : global::Altova.TraceProvider
 	{
 		private partial class seq2407_filter : global::System.Collections.IEnumerable
 		{
@@ -180,9 +180,9 @@ namespace XmlToDataSet
 		private class seq2409_seq_ : global::System.Collections.IEnumerable
 		{
 			IMFNode var1_create_attribute_qname;
-			Dalnezo.Types.QName var2_create_qname;
+			Altova.Types.QName var2_create_qname;
 			IMFNode var3_current;
-			public seq2409_seq_(IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, IMFNode var3_current)
+			public seq2409_seq_(IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -439,9 +439,9 @@ namespace XmlToDataSet
 		private class seq2412_seq_ : global::System.Collections.IEnumerable
 		{
 			IMFNode var1_create_attribute_qname;
-			Dalnezo.Types.QName var2_create_qname;
+			Altova.Types.QName var2_create_qname;
 			IMFNode var3_current;
-			public seq2412_seq_(IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, IMFNode var3_current)
+			public seq2412_seq_(IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -683,9 +683,9 @@ namespace XmlToDataSet
 		private class seq2415_seq_ : global::System.Collections.IEnumerable
 		{
 			IMFNode var1_create_attribute_qname;
-			Dalnezo.Types.QName var2_create_qname;
+			Altova.Types.QName var2_create_qname;
 			IMFNode var3_current;
-			public seq2415_seq_(IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, IMFNode var3_current)
+			public seq2415_seq_(IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -918,9 +918,9 @@ namespace XmlToDataSet
 		private partial class seq2418_seq_ : global::System.Collections.IEnumerable
 		{
 			IMFNode var1_create_attribute_qname;
-			Dalnezo.Types.QName var2_create_qname;
+			Altova.Types.QName var2_create_qname;
 			IMFNode var3_current;
-			public seq2418_seq_(IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, IMFNode var3_current)
+			public seq2418_seq_(IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;

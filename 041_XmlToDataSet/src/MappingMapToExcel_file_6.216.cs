@@ -5,10 +5,10 @@ using System.Web;
 using System.Xml.XPath;
 using System.Xml.Xsl;
 
-using Dalnezo;
-using Dalnezo.Mapforce;
-using Dalnezo.Types;
-using Dalnezo.Functions;
+using Altova;
+using Altova.Mapforce;
+using Altova.Types;
+using Altova.Functions;
 
 namespace XmlToDataSet
 {

@@ -1,13 +1,13 @@
 using System.Collections;
 using System.Xml.XPath;
 using System.Xml.Schema;
-using Dalnezo;
-using Dalnezo.Functions;
-using Dalnezo.Types;
-using Dalnezo.Mapforce;
+using Altova;
+using Altova.Functions;
+using Altova.Types;
+using Altova.Mapforce;
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_6 : Altova.TraceProvider
 	{
 		private partial class seq2441_filter : IEnumerable
 		{

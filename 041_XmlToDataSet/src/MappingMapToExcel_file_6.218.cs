@@ -1,12 +1,12 @@
 using System.Collections;
-using AltovaC = Dalnezo;
-using AltovaCT = Dalnezo.CoreTypes;
-using AltovaCM = Dalnezo.Mapforce;
-using AltovaCF = Dalnezo.Functions;
+using AltovaC = Altova;
+using AltovaCT = Altova.CoreTypes;
+using AltovaCM = Altova.Mapforce;
+using AltovaCF = Altova.Functions;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_6 : global::Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_6 : global::Altova.TraceProvider
 	{
 		partial class seq2451_filter : IEnumerable
 		{
@@ -51,7 +51,7 @@ namespace XmlToDataSet
 							}
 							// Skips ITR6 elements that have no ScheduleCG child, so every yielded
 							// node has the schedule the outer filters go on to inspect.
-							if (global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleCG", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (AltovaCM.IMFNode) (var2_filter_elements_qname.Current))))
+							if (global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleCG", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (AltovaCM.IMFNode) (var2_filter_elements_qname.Current))))
 								break;
 							state = 2;
 						}
@@ -303,7 +303,7 @@ namespace XmlToDataSet
 							// AccruOrRecOfCG, has at least one Long-Term child. This guarantees
 							// that the DateRange paths read later start from an existing Long-Term
 							// element.
-							if (global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("Long-Term", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (AltovaCM.IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("AccruOrRecOfCG", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (AltovaCM.IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleCG", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (AltovaCM.IMFNode) (var2_filter.Current))))))))
+							if (global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("Long-Term", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (AltovaCM.IMFNode) global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("AccruOrRecOfCG", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (AltovaCM.IMFNode) global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleCG", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (AltovaCM.IMFNode) (var2_filter.Current))))))))
 								break;
 							state = 2;
 						}
@@ -419,7 +419,7 @@ namespace XmlToDataSet
 							// An ITR6 element with no ScheduleCG child is passed over, and the
 							// loop goes on to the next one. If none qualify, the enumeration ends
 							// with no items rather than failing.
-							if (global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleCG", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (AltovaCM.IMFNode) (var2_filter_elements_qname.Current))))
+							if (global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleCG", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (AltovaCM.IMFNode) (var2_filter_elements_qname.Current))))
 								break;
 							state = 2;
 						}
@@ -636,7 +636,7 @@ namespace XmlToDataSet
 							// ITR6 roots produced by seq2457_filter. The two filter pairs are
 							// built the same way, so a change to one path test has to be copied to
 							// its twin.
-							if (global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("Long-Term", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (AltovaCM.IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("AccruOrRecOfCG", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (AltovaCM.IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleCG", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (AltovaCM.IMFNode) (var2_filter.Current))))))))
+							if (global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("Long-Term", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (AltovaCM.IMFNode) global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("AccruOrRecOfCG", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (AltovaCM.IMFNode) global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleCG", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (AltovaCM.IMFNode) (var2_filter.Current))))))))
 								break;
 							state = 2;
 						}
@@ -741,7 +741,7 @@ namespace XmlToDataSet
 								state = 3;
 								goto state_3;
 							}
-							if (global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleCG", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (AltovaCM.IMFNode) (var2_filter_elements_qname.Current))))
+							if (global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleCG", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (AltovaCM.IMFNode) (var2_filter_elements_qname.Current))))
 								break;
 							state = 2;
 						}
@@ -960,7 +960,7 @@ namespace XmlToDataSet
 							// Here the test is for LongTermCapGain directly under the first
 							// ScheduleCG, not Long-Term under AccruOrRecOfCG. That is the
 							// precondition for the FullConsideration figure in seq2461_seq_.
-							if (global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("LongTermCapGain", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (AltovaCM.IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleCG", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (AltovaCM.IMFNode) (var2_filter.Current))))))
+							if (global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("LongTermCapGain", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (AltovaCM.IMFNode) global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleCG", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (AltovaCM.IMFNode) (var2_filter.Current))))))
 								break;
 							state = 2;
 						}
@@ -1065,7 +1065,7 @@ namespace XmlToDataSet
 								state = 3;
 								goto state_3;
 							}
-							if (global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleCG", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (AltovaCM.IMFNode) (var2_filter_elements_qname.Current))))
+							if (global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleCG", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (AltovaCM.IMFNode) (var2_filter_elements_qname.Current))))
 								break;
 							state = 2;
 						}

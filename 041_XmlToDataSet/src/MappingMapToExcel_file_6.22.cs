@@ -1,6 +1,6 @@
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_6 : Altova.TraceProvider
 	{
 	/* ====================================================
 		* Nested Classes
@@ -9,7 +9,7 @@ namespace XmlToDataSet
 	
 		private partial class seq208_join : System.Collections.IEnumerable
 		{
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public bool MoveNext()
 				{
@@ -21,19 +21,19 @@ namespace XmlToDataSet
 							// there is no source data: an attribute with the value
 							// "BusOrganisation", a prebuilt element, and a header row built by
 							// seq209_seq_.
-							case 1: state = 2; current = Dalnezo.Functions.Core.CreateAttribute(closure.var1_create_qname, Dalnezo.Functions.Core.Box("BusOrganisation")); pos++; return true; 
+							case 1: state = 2; current = Altova.Functions.Core.CreateAttribute(closure.var1_create_qname, Altova.Functions.Core.Box("BusOrganisation")); pos++; return true; 
 							case 2: state = 3; current = closure.var2_create_element_qname; pos++; return true; 
-							case 3: state = 4; current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq209_seq_(closure.var4_create_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_element_qname, closure.var11_create_attribute_qname, closure.var12_create_element_qname)); pos++; return true; 
+							case 3: state = 4; current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq209_seq_(closure.var4_create_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_element_qname, closure.var11_create_attribute_qname, closure.var12_create_element_qname)); pos++; return true; 
 							case 4: 
 								state = 6;
 								// With no var13 node the whole sequence ends after the three fixed
 								// items from states 1 to 3. Nothing is disposed here because var14
 								// has not been created yet.
-								if (!(Dalnezo.Functions.Core.Exists(closure.var13_filter_elements_qname))){state = 0; return false;}
+								if (!(Altova.Functions.Core.Exists(closure.var13_filter_elements_qname))){state = 0; return false;}
 								// The trailing "source node" marks where input is read. Only the
 								// first node of var13 is searched for ITR6 elements, so any
 								// further matches in var13 are ignored.
-								var14_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var13_filter_elements_qname)).GetEnumerator(); // source node
+								var14_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var13_filter_elements_qname)).GetEnumerator(); // source node
 								goto case 6;
 							case 6: 
 								state = 8;
@@ -41,14 +41,14 @@ namespace XmlToDataSet
 								// Only the first PartA_GEN2For6 child of each ITR6 element is
 								// searched, so BusOrganisation elements under a second
 								// PartA_GEN2For6 never produce rows.
-								var15_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BusOrganisation", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PartA_GEN2For6", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var14_filter_elements_qname.Current))).GetEnumerator(); // source node
+								var15_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BusOrganisation", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PartA_GEN2For6", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var14_filter_elements_qname.Current))).GetEnumerator(); // source node
 								goto case 8;
 							case 7: 
 								state = 0;
 								// Runs once every ITR6 element is exhausted. The inner enumerator
 								// was already released in state 9, so only the outer one is left
 								// to dispose here.
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var14_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var14_filter_elements_qname);
 								var14_filter_elements_qname = null;
 								return false;
 							case 8: 
@@ -61,13 +61,13 @@ namespace XmlToDataSet
 								// (var6 before var5), and var16 and var17 stand where var10 and
 								// var12 stood, so check seq215_join's parameter order before
 								// reordering either call.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq215_join((Dalnezo.Mapforce.IMFNode)var15_filter_elements_qname.Current, closure.var4_create_qname, closure.var6_create_attribute_qname, closure.var5_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var16_create_attribute_qname, closure.var11_create_attribute_qname, closure.var17_create_attribute_qname)); pos++; return true;
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq215_join((Altova.Mapforce.IMFNode)var15_filter_elements_qname.Current, closure.var4_create_qname, closure.var6_create_attribute_qname, closure.var5_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var16_create_attribute_qname, closure.var11_create_attribute_qname, closure.var17_create_attribute_qname)); pos++; return true;
 							case 9: 
 								// After the inner enumerator is disposed, control returns to state
 								// 6 to move to the next ITR6 element. Without this loop only the
 								// first return's organisations would be emitted.
 								state = 6;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var15_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var15_filter_elements_qname);
 								var15_filter_elements_qname = null;
 								goto case 6;
 						}
@@ -79,9 +79,9 @@ namespace XmlToDataSet
 					// Disposes the inner enumerator before the outer one, matching the order in
 					// which they are released during normal completion. Either may already be null
 					// when the sequence finished or never started.
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var15_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var15_filter_elements_qname);
 					var15_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var14_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var14_filter_elements_qname);
 					var14_filter_elements_qname = null;
 				}
 			}
@@ -94,17 +94,17 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq209_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Types.QName var1_create_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var7_create_element_qname;
-			private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var9_create_element_qname;
+			private Altova.Types.QName var1_create_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var4_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var7_create_element_qname;
+			private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var9_create_element_qname;
 	
-			public seq209_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_element_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_element_qname)
+			public seq209_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_element_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_element_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -119,7 +119,7 @@ namespace XmlToDataSet
 	
 			public System.Collections.IEnumerator GetEnumerator() { return new Enumerator(this); }
 	
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -146,12 +146,12 @@ namespace XmlToDataSet
 							// Every label cell shares the same var2 attribute as its first item,
 							// and only the second attribute and the label text change between
 							// cells.
-							case 1: state = 2; current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq210_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname)); pos++; return true; 
-							case 2: state = 3; current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq211_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname)); pos++; return true; 
-							case 3: state = 4; current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq212_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname)); pos++; return true; 
-							case 4: state = 5; current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq213_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname)); pos++; return true; 
+							case 1: state = 2; current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq210_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname)); pos++; return true; 
+							case 2: state = 3; current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq211_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname)); pos++; return true; 
+							case 3: state = 4; current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq212_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname)); pos++; return true; 
+							case 4: state = 5; current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq213_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname)); pos++; return true; 
 							case 5: state = 6; current = closure.var7_create_element_qname; pos++; return true; 
-							case 6: state = 7; current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq214_seq_(closure.var2_create_attribute_qname, closure.var8_create_attribute_qname)); pos++; return true; 
+							case 6: state = 7; current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq214_seq_(closure.var2_create_attribute_qname, closure.var8_create_attribute_qname)); pos++; return true; 
 							// Setting state to 0 here means the next MoveNext call returns false,
 							// which ends the header after exactly seven items.
 							case 7: state = 0; current = closure.var9_create_element_qname; pos++; return true; 
@@ -170,10 +170,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq210_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 	
-			public seq210_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq210_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -181,7 +181,7 @@ namespace XmlToDataSet
 	
 			public System.Collections.IEnumerator GetEnumerator() { return new Enumerator(this); }
 	
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -217,10 +217,10 @@ namespace XmlToDataSet
 		} // seq210_seq_
 		private class seq211_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 	
-			public seq211_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq211_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -228,7 +228,7 @@ namespace XmlToDataSet
 	
 			public System.Collections.IEnumerator GetEnumerator() { return new Enumerator(this); }
 	
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -262,10 +262,10 @@ namespace XmlToDataSet
 		} // seq211_seq_
 		private class seq212_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 	
-			public seq212_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq212_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -273,7 +273,7 @@ namespace XmlToDataSet
 	
 			public System.Collections.IEnumerator GetEnumerator() { return new Enumerator(this); }
 	
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -307,10 +307,10 @@ namespace XmlToDataSet
 		} // seq212_seq_
 		private class seq213_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 	
-			public seq213_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq213_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -318,7 +318,7 @@ namespace XmlToDataSet
 	
 			public System.Collections.IEnumerator GetEnumerator() { return new Enumerator(this); }
 	
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -352,10 +352,10 @@ namespace XmlToDataSet
 		} // seq213_seq_
 		private class seq214_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 	
-			public seq214_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq214_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -363,7 +363,7 @@ namespace XmlToDataSet
 	
 			public System.Collections.IEnumerator GetEnumerator() { return new Enumerator(this); }
 	
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -402,18 +402,18 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq215_join : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_current;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_current;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var4_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var10_create_attribute_qname;
 	
-			public seq215_join(Dalnezo.Mapforce.IMFNode var1_current, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname)
+			public seq215_join(Altova.Mapforce.IMFNode var1_current, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname)
 			{
 				this.var1_current = var1_current;
 				this.var2_create_qname = var2_create_qname;
@@ -429,7 +429,7 @@ namespace XmlToDataSet
 	
 			public System.Collections.IEnumerator GetEnumerator() { return new Enumerator(this); }
 	
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -454,39 +454,39 @@ namespace XmlToDataSet
 								// If no BusOrgType child exists, no cell is emitted and control
 								// jumps straight to the CompName check, instead of emitting an
 								// empty cell.
-								if (!(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BusOrgType", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var1_current))))
+								if (!(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BusOrgType", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var1_current))))
 								{
 									state = 4;
 									goto case 4;
 								}
 								// var4 is the shared attribute put into every data cell, and var3
 								// is the attribute specific to this column.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new seq216_seq_(closure.var3_create_attribute_qname, closure.var4_create_attribute_qname, closure.var1_current)); pos++; return true;
+								current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, new seq216_seq_(closure.var3_create_attribute_qname, closure.var4_create_attribute_qname, closure.var1_current)); pos++; return true;
 							case 4: 
 								state = 7;
-								if (!(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CompName", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var1_current))))
+								if (!(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CompName", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var1_current))))
 								{
 									state = 7;
 									goto case 7;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new seq217_seq_(closure.var5_create_attribute_qname, closure.var4_create_attribute_qname, closure.var1_current)); pos++; return true;
+								current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, new seq217_seq_(closure.var5_create_attribute_qname, closure.var4_create_attribute_qname, closure.var1_current)); pos++; return true;
 							case 7: 
 								state = 10;
-								if (!(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BusOrgPAN", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var1_current))))
+								if (!(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BusOrgPAN", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var1_current))))
 								{
 									state = 10;
 									goto case 10;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new seq218_seq_(closure.var6_create_attribute_qname, closure.var4_create_attribute_qname, closure.var1_current)); pos++; return true;
+								current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, new seq218_seq_(closure.var6_create_attribute_qname, closure.var4_create_attribute_qname, closure.var1_current)); pos++; return true;
 							// From here on, cells are emitted unconditionally. For AddrDetail and
 							// the later columns, a missing source element still produces a cell,
 							// holding whatever NodeToString returns for an empty selection.
-							case 10: state = 11; current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new seq219_seq_(closure.var7_create_attribute_qname, closure.var4_create_attribute_qname, closure.var1_current)); pos++; return true; 
-							case 11: state = 12; current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new seq220_seq_(closure.var8_create_attribute_qname, closure.var4_create_attribute_qname, closure.var1_current)); pos++; return true; 
-							case 12: state = 13; current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new seq221_seq_(closure.var9_create_attribute_qname, closure.var4_create_attribute_qname, closure.var1_current)); pos++; return true; 
+							case 10: state = 11; current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, new seq219_seq_(closure.var7_create_attribute_qname, closure.var4_create_attribute_qname, closure.var1_current)); pos++; return true; 
+							case 11: state = 12; current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, new seq220_seq_(closure.var8_create_attribute_qname, closure.var4_create_attribute_qname, closure.var1_current)); pos++; return true; 
+							case 12: state = 13; current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, new seq221_seq_(closure.var9_create_attribute_qname, closure.var4_create_attribute_qname, closure.var1_current)); pos++; return true; 
 							// The last cell sets state to 0, so the row ends after at most seven
 							// cells.
-							case 13: state = 0; current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new seq222_seq_(closure.var10_create_attribute_qname, closure.var4_create_attribute_qname, closure.var1_current)); pos++; return true; 
+							case 13: state = 0; current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, new seq222_seq_(closure.var10_create_attribute_qname, closure.var4_create_attribute_qname, closure.var1_current)); pos++; return true; 
 						}
 					}
 					return false;
@@ -503,11 +503,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq216_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 	
-			public seq216_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq216_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -516,7 +516,7 @@ namespace XmlToDataSet
 	
 			public System.Collections.IEnumerator GetEnumerator() { return new Enumerator(this); }
 	
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -540,7 +540,7 @@ namespace XmlToDataSet
 							case 2: state = 3; current = closure.var2_create_attribute_qname; pos++; return true; 
 							// Takes only the first BusOrgType child. If the element repeats, the
 							// later values are dropped.
-							case 3: state = 0; current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BusOrgType", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))); pos++; return true; 
+							case 3: state = 0; current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BusOrgType", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))); pos++; return true; 
 						}
 					}
 					return false;
@@ -552,11 +552,11 @@ namespace XmlToDataSet
 		} // seq216_seq_
 		private class seq217_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 	
-			public seq217_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq217_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -565,7 +565,7 @@ namespace XmlToDataSet
 	
 			public System.Collections.IEnumerator GetEnumerator() { return new Enumerator(this); }
 	
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -587,7 +587,7 @@ namespace XmlToDataSet
 						{
 							case 1: state = 2; current = closure.var1_create_attribute_qname; pos++; return true; 
 							case 2: state = 3; current = closure.var2_create_attribute_qname; pos++; return true; 
-							case 3: state = 0; current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CompName", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))); pos++; return true; 
+							case 3: state = 0; current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CompName", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))); pos++; return true; 
 						}
 					}
 					return false;
@@ -599,11 +599,11 @@ namespace XmlToDataSet
 		} // seq217_seq_
 		private class seq218_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 	
-			public seq218_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq218_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -612,7 +612,7 @@ namespace XmlToDataSet
 	
 			public System.Collections.IEnumerator GetEnumerator() { return new Enumerator(this); }
 	
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -634,7 +634,7 @@ namespace XmlToDataSet
 						{
 							case 1: state = 2; current = closure.var1_create_attribute_qname; pos++; return true; 
 							case 2: state = 3; current = closure.var2_create_attribute_qname; pos++; return true; 
-							case 3: state = 0; current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BusOrgPAN", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))); pos++; return true; 
+							case 3: state = 0; current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BusOrgPAN", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))); pos++; return true; 
 						}
 					}
 					return false;
@@ -646,11 +646,11 @@ namespace XmlToDataSet
 		} // seq218_seq_
 		private class seq219_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 	
-			public seq219_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq219_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -659,7 +659,7 @@ namespace XmlToDataSet
 	
 			public System.Collections.IEnumerator GetEnumerator() { return new Enumerator(this); }
 	
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -684,7 +684,7 @@ namespace XmlToDataSet
 							// The address is two levels down: the first AddrDetail of the first
 							// AddressDetail. An AddrDetail under a second AddressDetail is never
 							// read.
-							case 3: state = 0; current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AddrDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))))); pos++; return true; 
+							case 3: state = 0; current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AddrDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))))); pos++; return true; 
 						}
 					}
 					return false;
@@ -696,9 +696,9 @@ namespace XmlToDataSet
 		} // seq219_seq_
 		private partial class seq220_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 		} // seq220_seq_
 	
 	} // MappingMapToExcel_file_6

@@ -2,11 +2,11 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Xml.Schema;
 using System.Xml.XPath;
-using Dalnezo.Types;
+using Altova.Types;
 
 namespace XmlToDataSet
 {
-    public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
+    public partial class MappingMapToExcel_file_6 : Altova.TraceProvider
     {
         private partial class seq2482_seq_ : IEnumerable
         {
@@ -14,7 +14,7 @@ namespace XmlToDataSet
             /// Holds only the two nodes. Nothing is enumerated until GetEnumerator is called, and
             /// each call starts a fresh enumerator at state 1.
             /// </summary>
-            public seq2482_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+            public seq2482_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -23,7 +23,7 @@ namespace XmlToDataSet
             {
                 return new Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 private object current;
                 private int pos = 0;
@@ -82,9 +82,9 @@ namespace XmlToDataSet
         }
         private class seq2483_seq_ : IEnumerable
         {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-            public seq2483_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+            public seq2483_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -93,7 +93,7 @@ namespace XmlToDataSet
             {
                 return new Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 private object current;
                 private int pos = 0;
@@ -137,9 +137,9 @@ namespace XmlToDataSet
         }
         private class seq2484_seq_ : IEnumerable
         {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-            public seq2484_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+            public seq2484_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -148,7 +148,7 @@ namespace XmlToDataSet
             {
                 return new Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 private object current;
                 private int pos = 0;
@@ -192,9 +192,9 @@ namespace XmlToDataSet
         }
         private class seq2485_seq_ : IEnumerable
         {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-            public seq2485_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+            public seq2485_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -203,7 +203,7 @@ namespace XmlToDataSet
             {
                 return new Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 private object current;
                 private int pos = 0;
@@ -246,9 +246,9 @@ namespace XmlToDataSet
         }
         private class seq2486_seq_ : IEnumerable
         {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-            public seq2486_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+            public seq2486_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -257,7 +257,7 @@ namespace XmlToDataSet
             {
                 return new Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 private object current;
                 private int pos = 0;
@@ -300,9 +300,9 @@ namespace XmlToDataSet
         }
         private class seq2487_seq_ : IEnumerable
         {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-            public seq2487_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+            public seq2487_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -311,7 +311,7 @@ namespace XmlToDataSet
             {
                 return new Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 private object current;
                 private int pos = 0;
@@ -354,9 +354,9 @@ namespace XmlToDataSet
         }
         private class seq2488_seq_ : IEnumerable
         {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-            public seq2488_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+            public seq2488_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -365,7 +365,7 @@ namespace XmlToDataSet
             {
                 return new Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 private object current;
                 private int pos = 0;
@@ -409,9 +409,9 @@ namespace XmlToDataSet
         }
         private class seq2489_seq_ : IEnumerable
         {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-            public seq2489_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+            public seq2489_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -420,7 +420,7 @@ namespace XmlToDataSet
             {
                 return new Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 private object current;
                 private int pos = 0;
@@ -463,9 +463,9 @@ namespace XmlToDataSet
         }
         private class seq2490_seq_ : IEnumerable
         {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-            public seq2490_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+            public seq2490_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -474,7 +474,7 @@ namespace XmlToDataSet
             {
                 return new Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 private object current;
                 private int pos = 0;
@@ -517,9 +517,9 @@ namespace XmlToDataSet
         }
         private class seq2491_seq_ : IEnumerable
         {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-            public seq2491_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+            public seq2491_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -528,7 +528,7 @@ namespace XmlToDataSet
             {
                 return new Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 private object current;
                 private int pos = 0;
@@ -573,23 +573,23 @@ namespace XmlToDataSet
         {
             private IEnumerable var1_filter_elements_qname;
             private QName var3_create_qname;
-            private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var4_create_attribute_qname;
             private QName var5_create_qname;
-            private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var21_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var23_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var13_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var15_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var17_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var19_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var21_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var23_create_attribute_qname;
             /// <summary>
             /// All ten blocks share the same source sequence and the same element name,
             /// var3_create_qname. Each block pairs its own attribute node with the shared
             /// var5_create_qname.
             /// </summary>
-            public seq2492_join(IEnumerable var1_filter_elements_qname, QName var3_create_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, QName var5_create_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, Dalnezo.Mapforce.IMFNode var17_create_attribute_qname, Dalnezo.Mapforce.IMFNode var19_create_attribute_qname, Dalnezo.Mapforce.IMFNode var21_create_attribute_qname, Dalnezo.Mapforce.IMFNode var23_create_attribute_qname)
+            public seq2492_join(IEnumerable var1_filter_elements_qname, QName var3_create_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, QName var5_create_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname, Altova.Mapforce.IMFNode var17_create_attribute_qname, Altova.Mapforce.IMFNode var19_create_attribute_qname, Altova.Mapforce.IMFNode var21_create_attribute_qname, Altova.Mapforce.IMFNode var23_create_attribute_qname)
             {
                 this.var1_filter_elements_qname = var1_filter_elements_qname;
                 this.var3_create_qname = var3_create_qname;
@@ -609,7 +609,7 @@ namespace XmlToDataSet
             {
                 return new Enumerator(this);
             }
-            private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private partial class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 private object current;
                 private int pos = 0;
@@ -661,7 +661,7 @@ namespace XmlToDataSet
                                 // When the source is empty, no filter is created and the matching
                                 // dispose step is skipped too. Control goes straight to the next
                                 // block, which tests the source again for itself.
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) { state = 6; goto case 6; }
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) { state = 6; goto case 6; }
                                 var2_filter = new MappingMapToExcel_file_6.seq2493_filter(closure.var1_filter_elements_qname).GetEnumerator();
                                 goto case 3;
                             case 3:
@@ -673,7 +673,7 @@ namespace XmlToDataSet
                                 {
                                     // The filter's current item is cast to IMFNode. The filter
                                     // enumerator must yield nodes, or this cast throws.
-                                    this.current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq2494_seq_(closure.var4_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var2_filter.Current));
+                                    this.current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq2494_seq_(closure.var4_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var2_filter.Current));
                                     pos++;
                                     return true;
                                 }
@@ -683,14 +683,14 @@ namespace XmlToDataSet
                                 // Each filter is released and cleared as soon as it runs dry,
                                 // before the next block opens its own. At most one filter
                                 // enumerator is therefore live at a time.
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                                Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                                 var2_filter = null;
                                 goto case 6;
                             case 6:
                                 state = 8;
                                 // Re-checks the shared source. An empty source makes every block
                                 // skip in turn, so the whole sequence yields nothing.
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) { state = 11; goto case 11; }
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) { state = 11; goto case 11; }
                                 var6_filter = new MappingMapToExcel_file_6.seq2495_filter(closure.var1_filter_elements_qname).GetEnumerator();
                                 goto case 8;
                             case 8:
@@ -700,19 +700,19 @@ namespace XmlToDataSet
                                 {
                                     // Uses the second attribute node with the same element name
                                     // and the same shared name as the first block.
-                                    this.current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq2496_seq_(closure.var7_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var6_filter.Current));
+                                    this.current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq2496_seq_(closure.var7_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var6_filter.Current));
                                     pos++;
                                     return true;
                                 }
                                 goto case 9;
                             case 9:
                                 state = 11;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter);
+                                Altova.Mapforce.MFEnumerator.Dispose(var6_filter);
                                 var6_filter = null;
                                 goto case 11;
                             case 11:
                                 state = 13;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) { state = 16; goto case 16; }
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) { state = 16; goto case 16; }
                                 var8_filter = new MappingMapToExcel_file_6.seq2497_filter(closure.var1_filter_elements_qname).GetEnumerator();
                                 goto case 13;
                             case 13:
@@ -722,19 +722,19 @@ namespace XmlToDataSet
                                 {
                                     // The third block follows the same pattern with its own filter
                                     // and attribute node.
-                                    this.current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq2498_seq_(closure.var9_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var8_filter.Current));
+                                    this.current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq2498_seq_(closure.var9_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var8_filter.Current));
                                     pos++;
                                     return true;
                                 }
                                 goto case 14;
                             case 14:
                                 state = 16;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter);
+                                Altova.Mapforce.MFEnumerator.Dispose(var8_filter);
                                 var8_filter = null;
                                 goto case 16;
                             case 16:
                                 state = 18;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) { state = 21; goto case 21; }
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) { state = 21; goto case 21; }
                                 var10_filter = new MappingMapToExcel_file_6.seq2499_filter(closure.var1_filter_elements_qname).GetEnumerator();
                                 goto case 18;
                             case 18:
@@ -744,19 +744,19 @@ namespace XmlToDataSet
                                 {
                                     // The fourth block follows the same pattern with its own
                                     // filter and attribute node.
-                                    this.current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq2500_seq_(closure.var11_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var10_filter.Current));
+                                    this.current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq2500_seq_(closure.var11_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var10_filter.Current));
                                     pos++;
                                     return true;
                                 }
                                 goto case 19;
                             case 19:
                                 state = 21;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter);
+                                Altova.Mapforce.MFEnumerator.Dispose(var10_filter);
                                 var10_filter = null;
                                 goto case 21;
                             case 21:
                                 state = 23;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) { state = 26; goto case 26; }
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) { state = 26; goto case 26; }
                                 var12_filter = new MappingMapToExcel_file_6.seq2501_filter(closure.var1_filter_elements_qname).GetEnumerator();
                                 goto case 23;
                             case 23:
@@ -766,19 +766,19 @@ namespace XmlToDataSet
                                 {
                                     // The fifth block follows the same pattern with its own filter
                                     // and attribute node.
-                                    this.current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq2502_seq_(closure.var13_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var12_filter.Current));
+                                    this.current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq2502_seq_(closure.var13_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var12_filter.Current));
                                     pos++;
                                     return true;
                                 }
                                 goto case 24;
                             case 24:
                                 state = 26;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter);
+                                Altova.Mapforce.MFEnumerator.Dispose(var12_filter);
                                 var12_filter = null;
                                 goto case 26;
                             case 26:
                                 state = 28;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) { state = 31; goto case 31; }
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) { state = 31; goto case 31; }
                                 var14_filter = new MappingMapToExcel_file_6.seq2503_filter(closure.var1_filter_elements_qname).GetEnumerator();
                                 goto case 28;
                             case 28:
@@ -788,19 +788,19 @@ namespace XmlToDataSet
                                 {
                                     // The sixth block follows the same pattern with its own filter
                                     // and attribute node.
-                                    this.current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq2504_seq_(closure.var15_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var14_filter.Current));
+                                    this.current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq2504_seq_(closure.var15_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var14_filter.Current));
                                     pos++;
                                     return true;
                                 }
                                 goto case 29;
                             case 29:
                                 state = 31;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var14_filter);
+                                Altova.Mapforce.MFEnumerator.Dispose(var14_filter);
                                 var14_filter = null;
                                 goto case 31;
                             case 31:
                                 state = 33;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) { state = 36; goto case 36; }
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) { state = 36; goto case 36; }
                                 var16_filter = new MappingMapToExcel_file_6.seq2505_filter(closure.var1_filter_elements_qname).GetEnumerator();
                                 goto case 33;
                             case 33:
@@ -810,19 +810,19 @@ namespace XmlToDataSet
                                 {
                                     // The seventh block follows the same pattern with its own
                                     // filter and attribute node.
-                                    this.current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq2506_seq_(closure.var17_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var16_filter.Current));
+                                    this.current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq2506_seq_(closure.var17_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var16_filter.Current));
                                     pos++;
                                     return true;
                                 }
                                 goto case 34;
                             case 34:
                                 state = 36;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var16_filter);
+                                Altova.Mapforce.MFEnumerator.Dispose(var16_filter);
                                 var16_filter = null;
                                 goto case 36;
                             case 36:
                                 state = 38;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) { state = 41; goto case 41; }
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) { state = 41; goto case 41; }
                                 var18_filter = new MappingMapToExcel_file_6.seq2507_filter(closure.var1_filter_elements_qname).GetEnumerator();
                                 goto case 38;
                             case 38:
@@ -833,19 +833,19 @@ namespace XmlToDataSet
                                     // The eighth block pairs seq2507_filter with seq2509_seq_. The
                                     // filter and sequence numbers are not consecutive from here
                                     // on, so keep each pairing as written when editing.
-                                    this.current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq2509_seq_(closure.var19_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var18_filter.Current));
+                                    this.current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq2509_seq_(closure.var19_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var18_filter.Current));
                                     pos++;
                                     return true;
                                 }
                                 goto case 39;
                             case 39:
                                 state = 41;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var18_filter);
+                                Altova.Mapforce.MFEnumerator.Dispose(var18_filter);
                                 var18_filter = null;
                                 goto case 41;
                             case 41:
                                 state = 43;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) { state = 46; goto case 46; }
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) { state = 46; goto case 46; }
                                 var20_filter = new MappingMapToExcel_file_6.seq2510_filter(closure.var1_filter_elements_qname).GetEnumerator();
                                 goto case 43;
                             case 43:
@@ -854,14 +854,14 @@ namespace XmlToDataSet
                                 else
                                 {
                                     // The ninth block pairs seq2510_filter with seq2512_seq_.
-                                    this.current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq2512_seq_(closure.var21_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var20_filter.Current));
+                                    this.current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq2512_seq_(closure.var21_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var20_filter.Current));
                                     pos++;
                                     return true;
                                 }
                                 goto case 44;
                             case 44:
                                 state = 46;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var20_filter);
+                                Altova.Mapforce.MFEnumerator.Dispose(var20_filter);
                                 var20_filter = null;
                                 goto case 46;
                             case 46:
@@ -869,7 +869,7 @@ namespace XmlToDataSet
                                 // This is the last block. With an empty source it ends the whole
                                 // sequence at once instead of jumping on, because no later block
                                 // exists.
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) { state = 0; return false; }
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) { state = 0; return false; }
                                 var22_filter = new MappingMapToExcel_file_6.seq2513_filter(closure.var1_filter_elements_qname).GetEnumerator();
                                 goto case 48;
                             case 48:
@@ -878,7 +878,7 @@ namespace XmlToDataSet
                                 else
                                 {
                                     // The tenth block pairs seq2513_filter with seq2514_seq_.
-                                    this.current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq2514_seq_(closure.var23_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var22_filter.Current));
+                                    this.current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq2514_seq_(closure.var23_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var22_filter.Current));
                                     pos++;
                                     return true;
                                 }
@@ -887,7 +887,7 @@ namespace XmlToDataSet
                                 // The state goes to 0 before returning false, so any further
                                 // MoveNext also returns false through default.
                                 state = 0;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var22_filter);
+                                Altova.Mapforce.MFEnumerator.Dispose(var22_filter);
                                 var22_filter = null;
                                 return false;
                             default: return false;

@@ -1,9 +1,9 @@
-using Dalnezo.Types;
+using Altova.Types;
 using System.Collections;
 
-using Dalnezo.Mapforce;
-using Dalnezo.Functions;
-using Dalnezo;
+using Altova.Mapforce;
+using Altova.Functions;
+using Altova;
 
 namespace XmlToDataSet
 {

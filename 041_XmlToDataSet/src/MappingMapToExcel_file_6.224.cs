@@ -1,26 +1,26 @@
 namespace XmlToDataSet
 {
-	using Dalnezo;
+	using Altova;
 	using System.Text;
 	using System.Collections;
 	using System.Collections.Generic;
 
 	
 
-	using Dalnezo.Mapforce;
+	using Altova.Mapforce;
 	
 	using System.Data.OleDb;
 
-	using Dalnezo.Functions;
+	using Altova.Functions;
 
 
-	using MFextNF = Dalnezo.Functions.Core;
-	using MFextStringfunctionsNF = Dalnezo.Functions.Core;
-	using MFextXMLSchemaCommonNF = Dalnezo.Functions.Core;
-	using MFextCrypting = Dalnezo.Functions.Core;
-	using MFextCsvTextNF = Dalnezo.Functions.Core;
-	using MFextDynamic_Input_Output_Files = Dalnezo.Functions.Core;
-	using MFextFloatByteHelpers = Dalnezo.Functions.Core;
+	using MFextNF = Altova.Functions.Core;
+	using MFextStringfunctionsNF = Altova.Functions.Core;
+	using MFextXMLSchemaCommonNF = Altova.Functions.Core;
+	using MFextCrypting = Altova.Functions.Core;
+	using MFextCsvTextNF = Altova.Functions.Core;
+	using MFextDynamic_Input_Output_Files = Altova.Functions.Core;
+	using MFextFloatByteHelpers = Altova.Functions.Core;
 
 	public partial class MappingMapToExcel_file_6 : TraceProvider
 	{
@@ -52,7 +52,7 @@ namespace XmlToDataSet
 							// case 2 uses var4 and seq2518_seq_, and case 47 uses var49 and
 							// seq2563_seq_. The first attribute, var2, is the same node in all 47
 							// elements.
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2517_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2517_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
 							// pos counts the elements yielded so far. After the first successful
 							// call it is 1, and after the last it is 47.
 							pos++;
@@ -60,271 +60,271 @@ namespace XmlToDataSet
 						
 						case 2:
 							state = 3;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2518_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2518_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
 							pos++;
 							return true;
 						
 						case 3:
 							state = 4;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2519_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2519_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
 							pos++;
 							return true;
 						
 						case 4:
 							state = 5;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2520_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2520_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
 							pos++;
 							return true;
 						
 						case 5:
 							state = 6;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2521_seq_(closure.var2_create_attribute_qname, closure.var7_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2521_seq_(closure.var2_create_attribute_qname, closure.var7_create_attribute_qname));
 							pos++;
 							return true;
 						
 						case 6:
 							state = 7;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2522_seq_(closure.var2_create_attribute_qname, closure.var8_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2522_seq_(closure.var2_create_attribute_qname, closure.var8_create_attribute_qname));
 							pos++;
 							return true;
 						
 						case 7:
 							state = 8;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2523_seq_(closure.var2_create_attribute_qname, closure.var9_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2523_seq_(closure.var2_create_attribute_qname, closure.var9_create_attribute_qname));
 							pos++;
 							return true;
 						
 						case 8:
 							state = 9;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2524_seq_(closure.var2_create_attribute_qname, closure.var10_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2524_seq_(closure.var2_create_attribute_qname, closure.var10_create_attribute_qname));
 							pos++;
 							return true;
 						
 						case 9:
 							state = 10;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2525_seq_(closure.var2_create_attribute_qname, closure.var11_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2525_seq_(closure.var2_create_attribute_qname, closure.var11_create_attribute_qname));
 							pos++;
 							return true;
 						
 						case 10:
 							state = 11;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2526_seq_(closure.var2_create_attribute_qname, closure.var12_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2526_seq_(closure.var2_create_attribute_qname, closure.var12_create_attribute_qname));
 							pos++;
 							return true;
 						
 						case 11:
 							state = 12;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2527_seq_(closure.var2_create_attribute_qname, closure.var13_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2527_seq_(closure.var2_create_attribute_qname, closure.var13_create_attribute_qname));
 							pos++;
 							return true;
 						
 						case 12:
 							state = 13;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2528_seq_(closure.var2_create_attribute_qname, closure.var14_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2528_seq_(closure.var2_create_attribute_qname, closure.var14_create_attribute_qname));
 							pos++;
 							return true;
 						
 						case 13:
 							state = 14;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2529_seq_(closure.var2_create_attribute_qname, closure.var15_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2529_seq_(closure.var2_create_attribute_qname, closure.var15_create_attribute_qname));
 							pos++;
 							return true;
 						
 						case 14:
 							state = 15;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2530_seq_(closure.var2_create_attribute_qname, closure.var16_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2530_seq_(closure.var2_create_attribute_qname, closure.var16_create_attribute_qname));
 							pos++;
 							return true;
 						
 						case 15:
 							state = 16;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2531_seq_(closure.var2_create_attribute_qname, closure.var17_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2531_seq_(closure.var2_create_attribute_qname, closure.var17_create_attribute_qname));
 							pos++;
 							return true;
 						
 						case 16:
 							state = 17;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2532_seq_(closure.var2_create_attribute_qname, closure.var18_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2532_seq_(closure.var2_create_attribute_qname, closure.var18_create_attribute_qname));
 							pos++;
 							return true;
 						
 						case 17:
 							state = 18;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2533_seq_(closure.var2_create_attribute_qname, closure.var19_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2533_seq_(closure.var2_create_attribute_qname, closure.var19_create_attribute_qname));
 							pos++;
 							return true;
 						
 						case 18:
 							state = 19;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2534_seq_(closure.var2_create_attribute_qname, closure.var20_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2534_seq_(closure.var2_create_attribute_qname, closure.var20_create_attribute_qname));
 							pos++;
 							return true;
 						
 						case 19:
 							state = 20;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2535_seq_(closure.var2_create_attribute_qname, closure.var21_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2535_seq_(closure.var2_create_attribute_qname, closure.var21_create_attribute_qname));
 							pos++;
 							return true;
 						
 						case 20:
 							state = 21;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2536_seq_(closure.var2_create_attribute_qname, closure.var22_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2536_seq_(closure.var2_create_attribute_qname, closure.var22_create_attribute_qname));
 							pos++;
 							return true;
 						
 						case 21:
 							state = 22;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2537_seq_(closure.var2_create_attribute_qname, closure.var23_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2537_seq_(closure.var2_create_attribute_qname, closure.var23_create_attribute_qname));
 							pos++;
 							return true;
 						
 						case 22:
 							state = 23;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2538_seq_(closure.var2_create_attribute_qname, closure.var24_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2538_seq_(closure.var2_create_attribute_qname, closure.var24_create_attribute_qname));
 							pos++;
 							return true;
 						
 						case 23:
 							state = 24;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2539_seq_(closure.var2_create_attribute_qname, closure.var25_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2539_seq_(closure.var2_create_attribute_qname, closure.var25_create_attribute_qname));
 							pos++;
 							return true;
 						
 						case 24:
 							state = 25;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2540_seq_(closure.var2_create_attribute_qname, closure.var26_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2540_seq_(closure.var2_create_attribute_qname, closure.var26_create_attribute_qname));
 							pos++;
 							return true;
 						
 						case 25:
 							state = 26;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2541_seq_(closure.var2_create_attribute_qname, closure.var27_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2541_seq_(closure.var2_create_attribute_qname, closure.var27_create_attribute_qname));
 							pos++;
 							return true;
 						
 						case 26:
 							state = 27;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2542_seq_(closure.var2_create_attribute_qname, closure.var28_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2542_seq_(closure.var2_create_attribute_qname, closure.var28_create_attribute_qname));
 							pos++;
 							return true;
 						
 						case 27:
 							state = 28;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2543_seq_(closure.var2_create_attribute_qname, closure.var29_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2543_seq_(closure.var2_create_attribute_qname, closure.var29_create_attribute_qname));
 							pos++;
 							return true;
 						
 						case 28:
 							state = 29;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2544_seq_(closure.var2_create_attribute_qname, closure.var30_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2544_seq_(closure.var2_create_attribute_qname, closure.var30_create_attribute_qname));
 							pos++;
 							return true;
 						
 						case 29:
 							state = 30;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2545_seq_(closure.var2_create_attribute_qname, closure.var31_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2545_seq_(closure.var2_create_attribute_qname, closure.var31_create_attribute_qname));
 							pos++;
 							return true;
 						
 						case 30:
 							state = 31;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2546_seq_(closure.var2_create_attribute_qname, closure.var32_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2546_seq_(closure.var2_create_attribute_qname, closure.var32_create_attribute_qname));
 							pos++;
 							return true;
 						
 						case 31:
 							state = 32;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2547_seq_(closure.var2_create_attribute_qname, closure.var33_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2547_seq_(closure.var2_create_attribute_qname, closure.var33_create_attribute_qname));
 							pos++;
 							return true;
 						
 						case 32:
 							state = 33;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2548_seq_(closure.var2_create_attribute_qname, closure.var34_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2548_seq_(closure.var2_create_attribute_qname, closure.var34_create_attribute_qname));
 							pos++;
 							return true;
 						
 						case 33:
 							state = 34;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2549_seq_(closure.var2_create_attribute_qname, closure.var35_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2549_seq_(closure.var2_create_attribute_qname, closure.var35_create_attribute_qname));
 							pos++;
 							return true;
 						
 						case 34:
 							state = 35;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2550_seq_(closure.var2_create_attribute_qname, closure.var36_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2550_seq_(closure.var2_create_attribute_qname, closure.var36_create_attribute_qname));
 							pos++;
 							return true;
 						
 						case 35:
 							state = 36;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2551_seq_(closure.var2_create_attribute_qname, closure.var37_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2551_seq_(closure.var2_create_attribute_qname, closure.var37_create_attribute_qname));
 							pos++;
 							return true;
 						
 						case 36:
 							state = 37;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2552_seq_(closure.var2_create_attribute_qname, closure.var38_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2552_seq_(closure.var2_create_attribute_qname, closure.var38_create_attribute_qname));
 							pos++;
 							return true;
 						
 						case 37:
 							state = 38;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2553_seq_(closure.var2_create_attribute_qname, closure.var39_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2553_seq_(closure.var2_create_attribute_qname, closure.var39_create_attribute_qname));
 							pos++;
 							return true;
 						
 						case 38:
 							state = 39;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2554_seq_(closure.var2_create_attribute_qname, closure.var40_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2554_seq_(closure.var2_create_attribute_qname, closure.var40_create_attribute_qname));
 							pos++;
 							return true;
 						
 						case 39:
 							state = 40;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2555_seq_(closure.var2_create_attribute_qname, closure.var41_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2555_seq_(closure.var2_create_attribute_qname, closure.var41_create_attribute_qname));
 							pos++;
 							return true;
 						
 						case 40:
 							state = 41;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2556_seq_(closure.var2_create_attribute_qname, closure.var42_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2556_seq_(closure.var2_create_attribute_qname, closure.var42_create_attribute_qname));
 							pos++;
 							return true;
 						
 						case 41:
 							state = 42;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2557_seq_(closure.var2_create_attribute_qname, closure.var43_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2557_seq_(closure.var2_create_attribute_qname, closure.var43_create_attribute_qname));
 							pos++;
 							return true;
 						
 						case 42:
 							state = 43;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2558_seq_(closure.var2_create_attribute_qname, closure.var44_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2558_seq_(closure.var2_create_attribute_qname, closure.var44_create_attribute_qname));
 							pos++;
 							return true;
 						
 						case 43:
 							state = 44;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2559_seq_(closure.var2_create_attribute_qname, closure.var45_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2559_seq_(closure.var2_create_attribute_qname, closure.var45_create_attribute_qname));
 							pos++;
 							return true;
 						
 						case 44:
 							state = 45;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2560_seq_(closure.var2_create_attribute_qname, closure.var46_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2560_seq_(closure.var2_create_attribute_qname, closure.var46_create_attribute_qname));
 							pos++;
 							return true;
 						
 						case 45:
 							state = 46;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2561_seq_(closure.var2_create_attribute_qname, closure.var47_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2561_seq_(closure.var2_create_attribute_qname, closure.var47_create_attribute_qname));
 							pos++;
 							return true;
 						
 						case 46:
 							state = 47;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2562_seq_(closure.var2_create_attribute_qname, closure.var48_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2562_seq_(closure.var2_create_attribute_qname, closure.var48_create_attribute_qname));
 							pos++;
 							return true;
 						
@@ -333,7 +333,7 @@ namespace XmlToDataSet
 							// and only the next call falls out of the loop and returns false. The
 							// enumeration therefore yields exactly 47 elements.
 							state = 0;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2563_seq_(closure.var2_create_attribute_qname, closure.var49_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2563_seq_(closure.var2_create_attribute_qname, closure.var49_create_attribute_qname));
 							pos++;
 							return true;
 						}
@@ -352,14 +352,14 @@ namespace XmlToDataSet
 		/// label differs.
 		/// </summary>
 		private class seq2517_seq_ : IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
 			/// <summary>
 			/// Receives var2 and var3 from case 1 of seq2516_seq_. Only the references are stored,
 			/// so every enumeration yields these same node objects.
 			/// </summary>
-			public seq2517_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq2517_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -425,13 +425,13 @@ namespace XmlToDataSet
 		}
 		
 		private class seq2518_seq_ : IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
 			/// <summary>
 			/// Receives var2 and var4 from case 2 of seq2516_seq_.
 			/// </summary>
-			public seq2518_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq2518_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -482,13 +482,13 @@ namespace XmlToDataSet
 		}
 		
 		private class seq2519_seq_ : IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
 			/// <summary>
 			/// Receives var2 and var5 from case 3 of seq2516_seq_.
 			/// </summary>
-			public seq2519_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq2519_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -539,13 +539,13 @@ namespace XmlToDataSet
 		}
 		
 		private class seq2520_seq_ : IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
 			/// <summary>
 			/// Receives var2 and var6 from case 4 of seq2516_seq_.
 			/// </summary>
-			public seq2520_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq2520_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -596,13 +596,13 @@ namespace XmlToDataSet
 		}
 		
 		private class seq2521_seq_ : IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
 			/// <summary>
 			/// Receives var2 and var7 from case 5 of seq2516_seq_.
 			/// </summary>
-			public seq2521_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq2521_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -653,13 +653,13 @@ namespace XmlToDataSet
 		}
 		
 		private class seq2522_seq_ : IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
 			/// <summary>
 			/// Receives var2 and var8 from case 6 of seq2516_seq_.
 			/// </summary>
-			public seq2522_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq2522_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -710,13 +710,13 @@ namespace XmlToDataSet
 		}
 		
 		private class seq2523_seq_ : IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
 			/// <summary>
 			/// Receives var2 and var9 from case 7 of seq2516_seq_.
 			/// </summary>
-			public seq2523_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq2523_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -767,13 +767,13 @@ namespace XmlToDataSet
 		}
 		
 		private class seq2524_seq_ : IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
 			/// <summary>
 			/// Receives var2 and var10 from case 8 of seq2516_seq_.
 			/// </summary>
-			public seq2524_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq2524_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -824,13 +824,13 @@ namespace XmlToDataSet
 		}
 		
 		private class seq2525_seq_ : IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
 			/// <summary>
 			/// Receives var2 and var11 from case 9 of seq2516_seq_.
 			/// </summary>
-			public seq2525_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq2525_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -881,13 +881,13 @@ namespace XmlToDataSet
 		}
 		
 		private partial class seq2526_seq_ : IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
 			/// <summary>
 			/// Receives var2 and var12 from case 10 of seq2516_seq_.
 			/// </summary>
-			public seq2526_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq2526_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;

@@ -1,8 +1,8 @@
 namespace XmlToDataSet {
     using System.Collections;
-    using Dalnezo.Types;
-    using Dalnezo.Mapforce;
-    using Dalnezo;
+    using Altova.Types;
+    using Altova.Mapforce;
+    using Altova;
     public partial class MappingMapToExcel_file_6 : TraceProvider {
         private partial class seq2563_seq_ : IEnumerable {
             private partial class Enumerator : IMFEnumerator {

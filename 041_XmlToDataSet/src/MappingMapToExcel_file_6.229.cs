@@ -1,19 +1,19 @@
 using System.Collections.Generic;
 using System.Collections;
 using Microsoft.Win32;
-using Dalnezo;
+using Altova;
 
 namespace XmlToDataSet
 {
 	#region Mapping map to Excel_file_6
-	public partial class MappingMapToExcel_file_6 : global::Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_6 : global::Altova.TraceProvider
 	{
 		#region Sequence join expressions
 		private partial class seq2564_join : System.Collections.IEnumerable
 		{
 			#region Enumerator class
 			#pragma warning disable 219
-			private partial class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			{
 				/// <summary>
 				/// Releases every inner filter enumerator of the join and clears each field, so
@@ -21,91 +21,91 @@ namespace XmlToDataSet
 				/// </summary>
 				public void Dispose()
 				{
-					global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
-					global::Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter);
+					global::Altova.Mapforce.MFEnumerator.Dispose(var6_filter);
 					var6_filter = null;
-					global::Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter);
+					global::Altova.Mapforce.MFEnumerator.Dispose(var8_filter);
 					var8_filter = null;
-					global::Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter);
+					global::Altova.Mapforce.MFEnumerator.Dispose(var10_filter);
 					var10_filter = null;
-					global::Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter);
+					global::Altova.Mapforce.MFEnumerator.Dispose(var12_filter);
 					var12_filter = null;
-					global::Dalnezo.Mapforce.MFEnumerator.Dispose(var14_filter);
+					global::Altova.Mapforce.MFEnumerator.Dispose(var14_filter);
 					var14_filter = null;
-					global::Dalnezo.Mapforce.MFEnumerator.Dispose(var16_filter);
+					global::Altova.Mapforce.MFEnumerator.Dispose(var16_filter);
 					var16_filter = null;
-					global::Dalnezo.Mapforce.MFEnumerator.Dispose(var18_filter);
+					global::Altova.Mapforce.MFEnumerator.Dispose(var18_filter);
 					var18_filter = null;
-					global::Dalnezo.Mapforce.MFEnumerator.Dispose(var20_filter);
+					global::Altova.Mapforce.MFEnumerator.Dispose(var20_filter);
 					var20_filter = null;
-					global::Dalnezo.Mapforce.MFEnumerator.Dispose(var22_filter);
+					global::Altova.Mapforce.MFEnumerator.Dispose(var22_filter);
 					var22_filter = null;
-					global::Dalnezo.Mapforce.MFEnumerator.Dispose(var24_filter);
+					global::Altova.Mapforce.MFEnumerator.Dispose(var24_filter);
 					var24_filter = null;
-					global::Dalnezo.Mapforce.MFEnumerator.Dispose(var26_filter);
+					global::Altova.Mapforce.MFEnumerator.Dispose(var26_filter);
 					var26_filter = null;
-					global::Dalnezo.Mapforce.MFEnumerator.Dispose(var28_filter);
+					global::Altova.Mapforce.MFEnumerator.Dispose(var28_filter);
 					var28_filter = null;
-					global::Dalnezo.Mapforce.MFEnumerator.Dispose(var30_filter);
+					global::Altova.Mapforce.MFEnumerator.Dispose(var30_filter);
 					var30_filter = null;
-					global::Dalnezo.Mapforce.MFEnumerator.Dispose(var32_filter);
+					global::Altova.Mapforce.MFEnumerator.Dispose(var32_filter);
 					var32_filter = null;
-					global::Dalnezo.Mapforce.MFEnumerator.Dispose(var34_filter);
+					global::Altova.Mapforce.MFEnumerator.Dispose(var34_filter);
 					var34_filter = null;
-					global::Dalnezo.Mapforce.MFEnumerator.Dispose(var36_filter);
+					global::Altova.Mapforce.MFEnumerator.Dispose(var36_filter);
 					var36_filter = null;
-					global::Dalnezo.Mapforce.MFEnumerator.Dispose(var38_filter);
+					global::Altova.Mapforce.MFEnumerator.Dispose(var38_filter);
 					var38_filter = null;
-					global::Dalnezo.Mapforce.MFEnumerator.Dispose(var40_filter);
+					global::Altova.Mapforce.MFEnumerator.Dispose(var40_filter);
 					var40_filter = null;
-					global::Dalnezo.Mapforce.MFEnumerator.Dispose(var42_filter);
+					global::Altova.Mapforce.MFEnumerator.Dispose(var42_filter);
 					var42_filter = null;
-					global::Dalnezo.Mapforce.MFEnumerator.Dispose(var44_filter);
+					global::Altova.Mapforce.MFEnumerator.Dispose(var44_filter);
 					var44_filter = null;
-					global::Dalnezo.Mapforce.MFEnumerator.Dispose(var46_filter);
+					global::Altova.Mapforce.MFEnumerator.Dispose(var46_filter);
 					var46_filter = null;
-					global::Dalnezo.Mapforce.MFEnumerator.Dispose(var48_filter);
+					global::Altova.Mapforce.MFEnumerator.Dispose(var48_filter);
 					var48_filter = null;
-					global::Dalnezo.Mapforce.MFEnumerator.Dispose(var50_filter);
+					global::Altova.Mapforce.MFEnumerator.Dispose(var50_filter);
 					var50_filter = null;
-					global::Dalnezo.Mapforce.MFEnumerator.Dispose(var52_filter);
+					global::Altova.Mapforce.MFEnumerator.Dispose(var52_filter);
 					var52_filter = null;
-					global::Dalnezo.Mapforce.MFEnumerator.Dispose(var54_filter);
+					global::Altova.Mapforce.MFEnumerator.Dispose(var54_filter);
 					var54_filter = null;
-					global::Dalnezo.Mapforce.MFEnumerator.Dispose(var56_filter);
+					global::Altova.Mapforce.MFEnumerator.Dispose(var56_filter);
 					var56_filter = null;
-					global::Dalnezo.Mapforce.MFEnumerator.Dispose(var58_filter);
+					global::Altova.Mapforce.MFEnumerator.Dispose(var58_filter);
 					var58_filter = null;
-					global::Dalnezo.Mapforce.MFEnumerator.Dispose(var60_filter);
+					global::Altova.Mapforce.MFEnumerator.Dispose(var60_filter);
 					var60_filter = null;
-					global::Dalnezo.Mapforce.MFEnumerator.Dispose(var62_filter);
+					global::Altova.Mapforce.MFEnumerator.Dispose(var62_filter);
 					var62_filter = null;
-					global::Dalnezo.Mapforce.MFEnumerator.Dispose(var64_filter);
+					global::Altova.Mapforce.MFEnumerator.Dispose(var64_filter);
 					var64_filter = null;
-					global::Dalnezo.Mapforce.MFEnumerator.Dispose(var66_filter);
+					global::Altova.Mapforce.MFEnumerator.Dispose(var66_filter);
 					var66_filter = null;
-					global::Dalnezo.Mapforce.MFEnumerator.Dispose(var68_filter);
+					global::Altova.Mapforce.MFEnumerator.Dispose(var68_filter);
 					var68_filter = null;
-					global::Dalnezo.Mapforce.MFEnumerator.Dispose(var70_filter);
+					global::Altova.Mapforce.MFEnumerator.Dispose(var70_filter);
 					var70_filter = null;
-					global::Dalnezo.Mapforce.MFEnumerator.Dispose(var72_filter);
+					global::Altova.Mapforce.MFEnumerator.Dispose(var72_filter);
 					var72_filter = null;
-					global::Dalnezo.Mapforce.MFEnumerator.Dispose(var74_filter);
+					global::Altova.Mapforce.MFEnumerator.Dispose(var74_filter);
 					var74_filter = null;
-					global::Dalnezo.Mapforce.MFEnumerator.Dispose(var76_filter);
+					global::Altova.Mapforce.MFEnumerator.Dispose(var76_filter);
 					var76_filter = null;
-					global::Dalnezo.Mapforce.MFEnumerator.Dispose(var78_filter);
+					global::Altova.Mapforce.MFEnumerator.Dispose(var78_filter);
 					var78_filter = null;
-					global::Dalnezo.Mapforce.MFEnumerator.Dispose(var80_filter);
+					global::Altova.Mapforce.MFEnumerator.Dispose(var80_filter);
 					var80_filter = null;
-					global::Dalnezo.Mapforce.MFEnumerator.Dispose(var82_filter);
+					global::Altova.Mapforce.MFEnumerator.Dispose(var82_filter);
 					var82_filter = null;
-					global::Dalnezo.Mapforce.MFEnumerator.Dispose(var84_filter);
+					global::Altova.Mapforce.MFEnumerator.Dispose(var84_filter);
 					var84_filter = null;
-					global::Dalnezo.Mapforce.MFEnumerator.Dispose(var86_filter);
+					global::Altova.Mapforce.MFEnumerator.Dispose(var86_filter);
 					var86_filter = null;
-					global::Dalnezo.Mapforce.MFEnumerator.Dispose(var88_filter);
+					global::Altova.Mapforce.MFEnumerator.Dispose(var88_filter);
 					var88_filter = null;
 				}
 			}
@@ -138,7 +138,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			#pragma warning disable 219
-			private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				/// <summary>
@@ -186,7 +186,7 @@ namespace XmlToDataSet
 								}
 								// Only the first ScheduleCYLA is inspected. An HP under a later
 								// ScheduleCYLA does not let the record through.
-								if (global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("HP", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))
+								if (global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("HP", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode)var2_filter.Current)))))
 								{
 									current = var2_filter.Current;
 									pos++;
@@ -201,7 +201,7 @@ namespace XmlToDataSet
 							case 3:
 								state = 0;
 								if ((var2_filter != (System.Collections.IEnumerator)null))
-									global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+									global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 								var2_filter = null;
 								// State 0 ends the loop, so every later MoveNext returns false.
 								return false;
@@ -217,7 +217,7 @@ namespace XmlToDataSet
 				public void Dispose()
 				{
 					if ((var2_filter != (System.Collections.IEnumerator)null))
-						global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -243,7 +243,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			#pragma warning disable 219
-			private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -269,7 +269,7 @@ namespace XmlToDataSet
 								// under any later item are never visited. ITR6 sits in a different
 								// namespace from the schedule elements, and both the local name
 								// and the namespace of each QName must match.
-								var2_filter_elements_qname = global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							case 2:
 								if (!var2_filter_elements_qname.MoveNext())
@@ -279,7 +279,7 @@ namespace XmlToDataSet
 								}
 								// An ITR6 element with no ScheduleCYLA child is dropped here, so
 								// later stages never see it.
-								if (global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+								if (global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
 								{
 									current = var2_filter_elements_qname.Current;
 									pos++;
@@ -289,7 +289,7 @@ namespace XmlToDataSet
 							case 3:
 								state = 0;
 								if ((var2_filter_elements_qname != (System.Collections.IEnumerator)null))
-									global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+									global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 								var2_filter_elements_qname = null;
 								return false;
 						}
@@ -299,7 +299,7 @@ namespace XmlToDataSet
 				public void Dispose()
 				{
 					if ((var2_filter_elements_qname != (System.Collections.IEnumerator)null))
-						global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+						global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -316,10 +316,10 @@ namespace XmlToDataSet
 		private class seq2567_seq_ : System.Collections.IEnumerable
 		{
 			#region Closure for sequence expression
-			private global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private global::Dalnezo.Types.QName var2_create_qname;
-			private global::Dalnezo.Mapforce.IMFNode var3_current;
-			public seq2567_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Types.QName var2_create_qname, global::Dalnezo.Mapforce.IMFNode var3_current)
+			private global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private global::Altova.Types.QName var2_create_qname;
+			private global::Altova.Mapforce.IMFNode var3_current;
+			public seq2567_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Types.QName var2_create_qname, global::Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -332,7 +332,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			#pragma warning disable 219
-			private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -361,7 +361,7 @@ namespace XmlToDataSet
 								state = 3;
 								// A new attribute is created on each enumeration rather than
 								// reused.
-								current = global::Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, global::Dalnezo.Functions.Core.Box("n"));
+								current = global::Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, global::Altova.Functions.Core.Box("n"));
 								pos++;
 								return true;
 							case 3:
@@ -373,7 +373,7 @@ namespace XmlToDataSet
 								// that fit in 64 bits pass through as the same number. Each level
 								// of the path takes the first matching element: ScheduleCYLA, then
 								// HP, then IncCYLA, then IncOfCurYrUnderThatHead.
-								current = global::Dalnezo.CoreTypes.DoubleToString(global::Dalnezo.CoreTypes.DecimalToDouble(global::Dalnezo.CoreTypes.ULongToDecimal(global::Dalnezo.CoreTypes.DecimalToULong(global::Dalnezo.CoreTypes.DecimalToInteger(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("IncOfCurYrUnderThatHead", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("IncCYLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("HP", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))));
+								current = global::Altova.CoreTypes.DoubleToString(global::Altova.CoreTypes.DecimalToDouble(global::Altova.CoreTypes.ULongToDecimal(global::Altova.CoreTypes.DecimalToULong(global::Altova.CoreTypes.DecimalToInteger(global::Altova.CoreTypes.ParseDecimal(global::Altova.CoreTypes.NodeToString((global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("IncOfCurYrUnderThatHead", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("IncCYLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("HP", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))));
 								pos++;
 								return true;
 						}
@@ -410,7 +410,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			#pragma warning disable 219
-			private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -443,7 +443,7 @@ namespace XmlToDataSet
 								// As in the other filters, only the first element at each level is
 								// followed. A BusLossSetoff under a second IncCYLA or HP is not
 								// seen.
-								if (global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("BusLossSetoff", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("IncCYLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("HP", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))))
+								if (global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("BusLossSetoff", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("IncCYLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("HP", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode)var2_filter.Current)))))))))
 								{
 									current = var2_filter.Current;
 									pos++;
@@ -453,7 +453,7 @@ namespace XmlToDataSet
 							case 3:
 								state = 0;
 								if ((var2_filter != (System.Collections.IEnumerator)null))
-									global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+									global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 								var2_filter = null;
 								return false;
 						}
@@ -463,7 +463,7 @@ namespace XmlToDataSet
 				public void Dispose()
 				{
 					if ((var2_filter != (System.Collections.IEnumerator)null))
-						global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -489,7 +489,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			#pragma warning disable 219
-			private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -519,7 +519,7 @@ namespace XmlToDataSet
 									state = 3;
 									break;
 								}
-								if (global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("HP", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))
+								if (global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("HP", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode)var2_filter.Current)))))
 								{
 									current = var2_filter.Current;
 									pos++;
@@ -529,7 +529,7 @@ namespace XmlToDataSet
 							case 3:
 								state = 0;
 								if ((var2_filter != (System.Collections.IEnumerator)null))
-									global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+									global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 								var2_filter = null;
 								return false;
 						}
@@ -539,7 +539,7 @@ namespace XmlToDataSet
 				public void Dispose()
 				{
 					if ((var2_filter != (System.Collections.IEnumerator)null))
-						global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -564,7 +564,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			#pragma warning disable 219
-			private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -586,7 +586,7 @@ namespace XmlToDataSet
 						{
 							case 1:
 								state = 2;
-								var2_filter_elements_qname = global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							case 2:
 								if (!var2_filter_elements_qname.MoveNext())
@@ -596,7 +596,7 @@ namespace XmlToDataSet
 								}
 								// Records without ScheduleCYLA stop here, so the HP test in
 								// seq2569 always has a ScheduleCYLA to take the first of.
-								if (global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+								if (global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
 								{
 									current = var2_filter_elements_qname.Current;
 									pos++;
@@ -606,7 +606,7 @@ namespace XmlToDataSet
 							case 3:
 								state = 0;
 								if ((var2_filter_elements_qname != (System.Collections.IEnumerator)null))
-									global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+									global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 								var2_filter_elements_qname = null;
 								return false;
 						}
@@ -616,7 +616,7 @@ namespace XmlToDataSet
 				public void Dispose()
 				{
 					if ((var2_filter_elements_qname != (System.Collections.IEnumerator)null))
-						global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+						global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -632,10 +632,10 @@ namespace XmlToDataSet
 		private class seq2571_seq_ : System.Collections.IEnumerable
 		{
 			#region Closure for sequence expression
-			private global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private global::Dalnezo.Types.QName var2_create_qname;
-			private global::Dalnezo.Mapforce.IMFNode var3_current;
-			public seq2571_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Types.QName var2_create_qname, global::Dalnezo.Mapforce.IMFNode var3_current)
+			private global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private global::Altova.Types.QName var2_create_qname;
+			private global::Altova.Mapforce.IMFNode var3_current;
+			public seq2571_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Types.QName var2_create_qname, global::Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -648,7 +648,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			#pragma warning disable 219
-			private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -674,7 +674,7 @@ namespace XmlToDataSet
 								return true;
 							case 2:
 								state = 3;
-								current = global::Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, global::Dalnezo.Functions.Core.Box("n"));
+								current = global::Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, global::Altova.Functions.Core.Box("n"));
 								pos++;
 								return true;
 							case 3:
@@ -683,7 +683,7 @@ namespace XmlToDataSet
 								// fraction part survives, and only non-negative values within the
 								// unsigned 64-bit range keep their number. Here the path ends at
 								// BusLossSetoff instead of IncOfCurYrUnderThatHead.
-								current = global::Dalnezo.CoreTypes.DoubleToString(global::Dalnezo.CoreTypes.DecimalToDouble(global::Dalnezo.CoreTypes.ULongToDecimal(global::Dalnezo.CoreTypes.DecimalToULong(global::Dalnezo.CoreTypes.DecimalToInteger(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("BusLossSetoff", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("IncCYLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("HP", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))));
+								current = global::Altova.CoreTypes.DoubleToString(global::Altova.CoreTypes.DecimalToDouble(global::Altova.CoreTypes.ULongToDecimal(global::Altova.CoreTypes.DecimalToULong(global::Altova.CoreTypes.DecimalToInteger(global::Altova.CoreTypes.ParseDecimal(global::Altova.CoreTypes.NodeToString((global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("BusLossSetoff", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("IncCYLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("HP", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))));
 								pos++;
 								return true;
 						}
@@ -716,7 +716,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			#pragma warning disable 219
-			private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -749,7 +749,7 @@ namespace XmlToDataSet
 								// Only records whose first ScheduleCYLA/HP/IncCYLA path holds
 								// OthSrcLossNoRaceHorseSetoff are yielded. The others are skipped
 								// by the break below.
-								if (global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("OthSrcLossNoRaceHorseSetoff", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("IncCYLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("HP", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))))
+								if (global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("OthSrcLossNoRaceHorseSetoff", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("IncCYLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("HP", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode)var2_filter.Current)))))))))
 								{
 									current = var2_filter.Current;
 									pos++;
@@ -759,7 +759,7 @@ namespace XmlToDataSet
 							case 3:
 								state = 0;
 								if ((var2_filter != (System.Collections.IEnumerator)null))
-									global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+									global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 								var2_filter = null;
 								return false;
 						}
@@ -769,7 +769,7 @@ namespace XmlToDataSet
 				public void Dispose()
 				{
 					if ((var2_filter != (System.Collections.IEnumerator)null))
-						global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -794,7 +794,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			#pragma warning disable 219
-			private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -824,7 +824,7 @@ namespace XmlToDataSet
 									state = 3;
 									break;
 								}
-								if (global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("HP", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))
+								if (global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("HP", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode)var2_filter.Current)))))
 								{
 									current = var2_filter.Current;
 									pos++;
@@ -834,7 +834,7 @@ namespace XmlToDataSet
 							case 3:
 								state = 0;
 								if ((var2_filter != (System.Collections.IEnumerator)null))
-									global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+									global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 								var2_filter = null;
 								return false;
 						}
@@ -844,7 +844,7 @@ namespace XmlToDataSet
 				public void Dispose()
 				{
 					if ((var2_filter != (System.Collections.IEnumerator)null))
-						global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -870,7 +870,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			#pragma warning disable 219
-			private partial class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;

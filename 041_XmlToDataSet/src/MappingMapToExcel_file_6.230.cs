@@ -1,13 +1,13 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using Dalnezo;
-using Dalnezo.Mapforce;
-using Functions = Dalnezo.Functions;
+using Altova;
+using Altova.Mapforce;
+using Functions = Altova.Functions;
 
 namespace XmlToDataSet
 {
-  public partial class MappingMapToExcel_file_6: Dalnezo.TraceProvider
+  public partial class MappingMapToExcel_file_6: Altova.TraceProvider
   {
     // Sequence Implementation
     private partial class seq2574_filter : IEnumerable
@@ -79,9 +79,9 @@ namespace XmlToDataSet
     private class seq2575_seq_ : IEnumerable
     {
       private IMFNode var1_create_attribute_qname;
-      private Dalnezo.Types.QName var2_create_qname;
+      private Altova.Types.QName var2_create_qname;
       private IMFNode var3_current;
-      public seq2575_seq_(IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, IMFNode var3_current)
+      public seq2575_seq_(IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, IMFNode var3_current)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_qname = var2_create_qname;
@@ -327,9 +327,9 @@ namespace XmlToDataSet
     private class seq2578_seq_ : IEnumerable
     {
       private IMFNode var1_create_attribute_qname;
-      private Dalnezo.Types.QName var2_create_qname;
+      private Altova.Types.QName var2_create_qname;
       private IMFNode var3_current;
-      public seq2578_seq_(IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, IMFNode var3_current)
+      public seq2578_seq_(IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, IMFNode var3_current)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_qname = var2_create_qname;
@@ -558,9 +558,9 @@ namespace XmlToDataSet
     private class seq2581_seq_ : IEnumerable
     {
       private IMFNode var1_create_attribute_qname;
-      private Dalnezo.Types.QName var2_create_qname;
+      private Altova.Types.QName var2_create_qname;
       private IMFNode var3_current;
-      public seq2581_seq_(IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, IMFNode var3_current)
+      public seq2581_seq_(IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, IMFNode var3_current)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_qname = var2_create_qname;
@@ -868,9 +868,9 @@ namespace XmlToDataSet
       /// to yield first, the name for the "n" attribute, and the return node whose figure is read.
       /// </summary>
       private IMFNode var1_create_attribute_qname;
-      private Dalnezo.Types.QName var2_create_qname;
+      private Altova.Types.QName var2_create_qname;
       private IMFNode var3_current;
-      public seq2585_seq_(IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, IMFNode var3_current)
+      public seq2585_seq_(IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, IMFNode var3_current)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_qname = var2_create_qname;

@@ -2,13 +2,13 @@ namespace XmlToDataSet
 {
 	#pragma warning disable 1591
 
-	public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_6 : Altova.TraceProvider
 	{
 		#region Template contents
 		
 		private partial class seq2629_filter : System.Collections.IEnumerable
 		{
-			partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			partial class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				public bool MoveNext()
 				{
@@ -51,11 +51,11 @@ namespace XmlToDataSet
 							// A candidate passes only if its first ScheduleCYLA has an STCG child.
 							// Candidates from seq2630_filter already have ScheduleCYLA, so this
 							// test narrows them to returns with short-term entries.
-							if ( Dalnezo . Functions . Core . Exists(
-								Dalnezo . Functions . Core . FilterElements( Dalnezo . Functions . Core . CreateQName( "STCG" , "http://incometaxindiaefiling.gov.in/Corpmaster" ) , 
-									( Dalnezo.Mapforce.IMFNode ) Dalnezo . Functions . Core . First(
-										Dalnezo . Functions . Core . FilterElements( Dalnezo . Functions . Core . CreateQName( "ScheduleCYLA" , "http://incometaxindiaefiling.gov.in/Corpmaster" ) ,
-											( Dalnezo.Mapforce.IMFNode ) var2_filter . Current )
+							if ( Altova . Functions . Core . Exists(
+								Altova . Functions . Core . FilterElements( Altova . Functions . Core . CreateQName( "STCG" , "http://incometaxindiaefiling.gov.in/Corpmaster" ) , 
+									( Altova.Mapforce.IMFNode ) Altova . Functions . Core . First(
+										Altova . Functions . Core . FilterElements( Altova . Functions . Core . CreateQName( "ScheduleCYLA" , "http://incometaxindiaefiling.gov.in/Corpmaster" ) ,
+											( Altova.Mapforce.IMFNode ) var2_filter . Current )
 									 )
 								 ) 
 							 ) )
@@ -79,7 +79,7 @@ namespace XmlToDataSet
 						
 						state = 0;
 						
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 						
 						return false;
@@ -94,7 +94,7 @@ namespace XmlToDataSet
 				/// </summary>
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 
@@ -115,7 +115,7 @@ namespace XmlToDataSet
     			this.var1_filter_elements_qname = var1_filter_elements_qname;
     		}
     		
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private object current;
 				private int pos;
@@ -173,9 +173,9 @@ namespace XmlToDataSet
 						// so every later item in var1_filter_elements_qname is ignored. If the
 						// input is empty, First yields nothing and the enumerator ends without
 						// producing any items.
-						var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ITR6" ,
+						var2_filter_elements_qname = Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ITR6" ,
 							"http://incometaxindiaefiling.gov.in/ITR6" ) ,
-							( Dalnezo.Mapforce.IMFNode ) Dalnezo . Functions . Core . First(
+							( Altova.Mapforce.IMFNode ) Altova . Functions . Core . First(
 											closure . var1_filter_elements_qname ) )
 						. GetEnumerator( );
 						L0:
@@ -189,9 +189,9 @@ namespace XmlToDataSet
 							}
 							
 							
-							if ( Dalnezo . Functions . Core . Exists(
-							Dalnezo . Functions . Core . FilterElements( Dalnezo . Functions . Core . CreateQName( "ScheduleCYLA" , "http://incometaxindiaefiling.gov.in/Corpmaster" ) , 
-									( Dalnezo.Mapforce.IMFNode ) var2_filter_elements_qname . Current )
+							if ( Altova . Functions . Core . Exists(
+							Altova . Functions . Core . FilterElements( Altova . Functions . Core . CreateQName( "ScheduleCYLA" , "http://incometaxindiaefiling.gov.in/Corpmaster" ) , 
+									( Altova.Mapforce.IMFNode ) var2_filter_elements_qname . Current )
 								 )
 							 )
 							{
@@ -210,7 +210,7 @@ namespace XmlToDataSet
 						
 						state = 0;
 						
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 						var2_filter_elements_qname = null;
 						
 						return false;
@@ -221,7 +221,7 @@ namespace XmlToDataSet
 				#region IDisposable Members
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 
@@ -242,14 +242,14 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2631_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Types.QName var2_create_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Types.QName var2_create_qname;
+			Altova.Mapforce.IMFNode var3_current;
 			
     		public seq2631_seq_ ( 
-					Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,
-					Dalnezo.Types.QName var2_create_qname,
-					Dalnezo.Mapforce.IMFNode var3_current )
+					Altova.Mapforce.IMFNode var1_create_attribute_qname,
+					Altova.Types.QName var2_create_qname,
+					Altova.Mapforce.IMFNode var3_current )
     		{
     			this.var1_create_attribute_qname = var1_create_attribute_qname;
     			this.var2_create_qname = var2_create_qname;
@@ -261,7 +261,7 @@ namespace XmlToDataSet
         		return new seq2631_seq_.Enumerator( this );
     		}
     		
-    		class Enumerator : Dalnezo.Mapforce.IMFEnumerator,System.Collections.IEnumerator,System.IDisposable
+    		class Enumerator : Altova.Mapforce.IMFEnumerator,System.Collections.IEnumerator,System.IDisposable
     		{
 				private object current;
 				private int pos;
@@ -314,7 +314,7 @@ namespace XmlToDataSet
 							
 							// A new attribute is built on every call in this state, so each row
 							// receives its own marker node.
-							current = Dalnezo . Functions . Core . CreateAttribute(closure.var2_create_qname , Dalnezo . Functions . Core . Box("n")) ;
+							current = Altova . Functions . Core . CreateAttribute(closure.var2_create_qname , Altova . Functions . Core . Box("n")) ;
 							
 							pos ++;
 							return true;
@@ -331,16 +331,16 @@ namespace XmlToDataSet
 							// back to double before formatting, so the cell receives a whole
 							// number with no fraction. For example, "1234.75" becomes 1234 and is
 							// written as "1234".
-							current = Dalnezo . CoreTypes . DoubleToString( Dalnezo . CoreTypes . DecimalToDouble( Dalnezo . CoreTypes . ULongToDecimal( Dalnezo . CoreTypes . DecimalToULong( Dalnezo . CoreTypes . DecimalToInteger( Dalnezo . CoreTypes . ParseDecimal( Dalnezo . CoreTypes . NodeToString( 
+							current = Altova . CoreTypes . DoubleToString( Altova . CoreTypes . DecimalToDouble( Altova . CoreTypes . ULongToDecimal( Altova . CoreTypes . DecimalToULong( Altova . CoreTypes . DecimalToInteger( Altova . CoreTypes . ParseDecimal( Altova . CoreTypes . NodeToString( 
 							
-								( Dalnezo.Mapforce.IMFNode ) Dalnezo . Functions . Core . First(
-									Dalnezo . Functions . Core . FilterElements( Dalnezo . Functions . Core . CreateQName( "BusLossSetoff" , "http://incometaxindiaefiling.gov.in/Corpmaster" ) ,
-										( Dalnezo.Mapforce.IMFNode ) Dalnezo . Functions . Core . First(
-											Dalnezo . Functions . Core . FilterElements( Dalnezo . Functions . Core . CreateQName( "IncCYLA" , "http://incometaxindiaefiling.gov.in/Corpmaster" ) ,
-												( Dalnezo.Mapforce.IMFNode ) Dalnezo . Functions . Core . First(
-													Dalnezo . Functions . Core . FilterElements( Dalnezo . Functions . Core . CreateQName( "STCG" , "http://incometaxindiaefiling.gov.in/Corpmaster" ) ,
-														( Dalnezo.Mapforce.IMFNode ) Dalnezo . Functions . Core . First(
-																	Dalnezo . Functions . Core . FilterElements( Dalnezo . Functions . Core . CreateQName( "ScheduleCYLA" , "http://incometaxindiaefiling.gov.in/Corpmaster" ) ,
+								( Altova.Mapforce.IMFNode ) Altova . Functions . Core . First(
+									Altova . Functions . Core . FilterElements( Altova . Functions . Core . CreateQName( "BusLossSetoff" , "http://incometaxindiaefiling.gov.in/Corpmaster" ) ,
+										( Altova.Mapforce.IMFNode ) Altova . Functions . Core . First(
+											Altova . Functions . Core . FilterElements( Altova . Functions . Core . CreateQName( "IncCYLA" , "http://incometaxindiaefiling.gov.in/Corpmaster" ) ,
+												( Altova.Mapforce.IMFNode ) Altova . Functions . Core . First(
+													Altova . Functions . Core . FilterElements( Altova . Functions . Core . CreateQName( "STCG" , "http://incometaxindiaefiling.gov.in/Corpmaster" ) ,
+														( Altova.Mapforce.IMFNode ) Altova . Functions . Core . First(
+																	Altova . Functions . Core . FilterElements( Altova . Functions . Core . CreateQName( "ScheduleCYLA" , "http://incometaxindiaefiling.gov.in/Corpmaster" ) ,
 																		closure . var3_current )
 														) )
 													 )
@@ -385,7 +385,7 @@ namespace XmlToDataSet
     			this.var1_filter_elements_qname = var1_filter_elements_qname;
     		}
     		
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private object current;
 				private int pos;
@@ -452,15 +452,15 @@ namespace XmlToDataSet
 							// ScheduleCYLA/STCG/IncCYLA/OthSrcLossNoRaceHorseSetoff is present, so
 							// seq2635_seq_ always finds the element it reads. The inner
 							// seq2633_filter has already ensured that STCG exists.
-							if ( Dalnezo . Functions . Core . Exists(
-								Dalnezo . Functions . Core . FilterElements( Dalnezo . Functions . Core . CreateQName( "OthSrcLossNoRaceHorseSetoff" , "http://incometaxindiaefiling.gov.in/Corpmaster" ) , 
-									( Dalnezo.Mapforce.IMFNode ) Dalnezo . Functions . Core . First(
-									Dalnezo . Functions . Core . FilterElements( Dalnezo . Functions . Core . CreateQName( "IncCYLA" , "http://incometaxindiaefiling.gov.in/Corpmaster" ) , 
-									( Dalnezo.Mapforce.IMFNode ) Dalnezo . Functions . Core . First(
-									Dalnezo . Functions . Core . FilterElements( Dalnezo . Functions . Core . CreateQName( "STCG" , "http://incometaxindiaefiling.gov.in/Corpmaster" ) , 
-									( Dalnezo.Mapforce.IMFNode ) Dalnezo . Functions . Core . First(
-										Dalnezo . Functions . Core . FilterElements( Dalnezo . Functions . Core . CreateQName( "ScheduleCYLA" , "http://incometaxindiaefiling.gov.in/Corpmaster" ) ,
-											( Dalnezo.Mapforce.IMFNode ) var2_filter . Current )
+							if ( Altova . Functions . Core . Exists(
+								Altova . Functions . Core . FilterElements( Altova . Functions . Core . CreateQName( "OthSrcLossNoRaceHorseSetoff" , "http://incometaxindiaefiling.gov.in/Corpmaster" ) , 
+									( Altova.Mapforce.IMFNode ) Altova . Functions . Core . First(
+									Altova . Functions . Core . FilterElements( Altova . Functions . Core . CreateQName( "IncCYLA" , "http://incometaxindiaefiling.gov.in/Corpmaster" ) , 
+									( Altova.Mapforce.IMFNode ) Altova . Functions . Core . First(
+									Altova . Functions . Core . FilterElements( Altova . Functions . Core . CreateQName( "STCG" , "http://incometaxindiaefiling.gov.in/Corpmaster" ) , 
+									( Altova.Mapforce.IMFNode ) Altova . Functions . Core . First(
+										Altova . Functions . Core . FilterElements( Altova . Functions . Core . CreateQName( "ScheduleCYLA" , "http://incometaxindiaefiling.gov.in/Corpmaster" ) ,
+											( Altova.Mapforce.IMFNode ) var2_filter . Current )
 									 )
 									 )
 								 )
@@ -481,7 +481,7 @@ namespace XmlToDataSet
 						
 						state = 0;
 						
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 						
 						return false;
@@ -492,7 +492,7 @@ namespace XmlToDataSet
 				#region IDisposable Members
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 
@@ -518,7 +518,7 @@ namespace XmlToDataSet
     			this.var1_filter_elements_qname = var1_filter_elements_qname;
     		}
     		
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private object current;
 				private int pos;
@@ -581,11 +581,11 @@ namespace XmlToDataSet
 							}
 							
 							
-							if ( Dalnezo . Functions . Core . Exists(
-								Dalnezo . Functions . Core . FilterElements( Dalnezo . Functions . Core . CreateQName( "STCG" , "http://incometaxindiaefiling.gov.in/Corpmaster" ) , 
-									( Dalnezo.Mapforce.IMFNode ) Dalnezo . Functions . Core . First(
-										Dalnezo . Functions . Core . FilterElements( Dalnezo . Functions . Core . CreateQName( "ScheduleCYLA" , "http://incometaxindiaefiling.gov.in/Corpmaster" ) ,
-											( Dalnezo.Mapforce.IMFNode ) var2_filter . Current )
+							if ( Altova . Functions . Core . Exists(
+								Altova . Functions . Core . FilterElements( Altova . Functions . Core . CreateQName( "STCG" , "http://incometaxindiaefiling.gov.in/Corpmaster" ) , 
+									( Altova.Mapforce.IMFNode ) Altova . Functions . Core . First(
+										Altova . Functions . Core . FilterElements( Altova . Functions . Core . CreateQName( "ScheduleCYLA" , "http://incometaxindiaefiling.gov.in/Corpmaster" ) ,
+											( Altova.Mapforce.IMFNode ) var2_filter . Current )
 									 )
 								 ) 
 							 ) )
@@ -605,7 +605,7 @@ namespace XmlToDataSet
 						
 						state = 0;
 						
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 						
 						return false;
@@ -616,7 +616,7 @@ namespace XmlToDataSet
 				#region IDisposable Members
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 
@@ -642,7 +642,7 @@ namespace XmlToDataSet
     			this.var1_filter_elements_qname = var1_filter_elements_qname;
     		}
     		
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private object current;
 				private int pos;
@@ -692,9 +692,9 @@ namespace XmlToDataSet
 						
 						state = 2;
 						
-						var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ITR6" ,
+						var2_filter_elements_qname = Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ITR6" ,
 							"http://incometaxindiaefiling.gov.in/ITR6" ) ,
-							( Dalnezo.Mapforce.IMFNode ) Dalnezo . Functions . Core . First(
+							( Altova.Mapforce.IMFNode ) Altova . Functions . Core . First(
 											closure . var1_filter_elements_qname ) )
 						. GetEnumerator( );
 						L0:
@@ -708,9 +708,9 @@ namespace XmlToDataSet
 							}
 							
 							
-							if ( Dalnezo . Functions . Core . Exists(
-							Dalnezo . Functions . Core . FilterElements( Dalnezo . Functions . Core . CreateQName( "ScheduleCYLA" , "http://incometaxindiaefiling.gov.in/Corpmaster" ) , 
-									( Dalnezo.Mapforce.IMFNode ) var2_filter_elements_qname . Current )
+							if ( Altova . Functions . Core . Exists(
+							Altova . Functions . Core . FilterElements( Altova . Functions . Core . CreateQName( "ScheduleCYLA" , "http://incometaxindiaefiling.gov.in/Corpmaster" ) , 
+									( Altova.Mapforce.IMFNode ) var2_filter_elements_qname . Current )
 								 )
 							 )
 							{
@@ -729,7 +729,7 @@ namespace XmlToDataSet
 						
 						state = 0;
 						
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 						var2_filter_elements_qname = null;
 						
 						return false;
@@ -740,7 +740,7 @@ namespace XmlToDataSet
 				#region IDisposable Members
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 
@@ -759,14 +759,14 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2635_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Types.QName var2_create_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Types.QName var2_create_qname;
+			Altova.Mapforce.IMFNode var3_current;
 			
     		public seq2635_seq_ ( 
-					Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,
-					Dalnezo.Types.QName var2_create_qname,
-					Dalnezo.Mapforce.IMFNode var3_current )
+					Altova.Mapforce.IMFNode var1_create_attribute_qname,
+					Altova.Types.QName var2_create_qname,
+					Altova.Mapforce.IMFNode var3_current )
     		{
     			this.var1_create_attribute_qname = var1_create_attribute_qname;
     			this.var2_create_qname = var2_create_qname;
@@ -778,7 +778,7 @@ namespace XmlToDataSet
         		return new seq2635_seq_.Enumerator( this );
     		}
     		
-    		class Enumerator : Dalnezo.Mapforce.IMFEnumerator,System.Collections.IEnumerator,System.IDisposable
+    		class Enumerator : Altova.Mapforce.IMFEnumerator,System.Collections.IEnumerator,System.IDisposable
     		{
 				private object current;
 				private int pos;
@@ -824,7 +824,7 @@ namespace XmlToDataSet
 							
 							state = 3;
 							
-							current = Dalnezo . Functions . Core . CreateAttribute(closure.var2_create_qname , Dalnezo . Functions . Core . Box("n")) ;
+							current = Altova . Functions . Core . CreateAttribute(closure.var2_create_qname , Altova . Functions . Core . Box("n")) ;
 							
 							pos ++;
 							return true;
@@ -841,16 +841,16 @@ namespace XmlToDataSet
 							// "500.9" is written as "500". Because the value passes through an
 							// unsigned 64-bit step, negative amounts are not carried through as
 							// written.
-							current = Dalnezo . CoreTypes . DoubleToString( Dalnezo . CoreTypes . DecimalToDouble( Dalnezo . CoreTypes . ULongToDecimal( Dalnezo . CoreTypes . DecimalToULong( Dalnezo . CoreTypes . DecimalToInteger( Dalnezo . CoreTypes . ParseDecimal( Dalnezo . CoreTypes . NodeToString( 
+							current = Altova . CoreTypes . DoubleToString( Altova . CoreTypes . DecimalToDouble( Altova . CoreTypes . ULongToDecimal( Altova . CoreTypes . DecimalToULong( Altova . CoreTypes . DecimalToInteger( Altova . CoreTypes . ParseDecimal( Altova . CoreTypes . NodeToString( 
 							
-								( Dalnezo.Mapforce.IMFNode ) Dalnezo . Functions . Core . First(
-									Dalnezo . Functions . Core . FilterElements( Dalnezo . Functions . Core . CreateQName( "OthSrcLossNoRaceHorseSetoff" , "http://incometaxindiaefiling.gov.in/Corpmaster" ) ,
-										( Dalnezo.Mapforce.IMFNode ) Dalnezo . Functions . Core . First(
-											Dalnezo . Functions . Core . FilterElements( Dalnezo . Functions . Core . CreateQName( "IncCYLA" , "http://incometaxindiaefiling.gov.in/Corpmaster" ) ,
-												( Dalnezo.Mapforce.IMFNode ) Dalnezo . Functions . Core . First(
-													Dalnezo . Functions . Core . FilterElements( Dalnezo . Functions . Core . CreateQName( "STCG" , "http://incometaxindiaefiling.gov.in/Corpmaster" ) ,
-														( Dalnezo.Mapforce.IMFNode ) Dalnezo . Functions . Core . First(
-																	Dalnezo . Functions . Core . FilterElements( Dalnezo . Functions . Core . CreateQName( "ScheduleCYLA" , "http://incometaxindiaefiling.gov.in/Corpmaster" ) ,
+								( Altova.Mapforce.IMFNode ) Altova . Functions . Core . First(
+									Altova . Functions . Core . FilterElements( Altova . Functions . Core . CreateQName( "OthSrcLossNoRaceHorseSetoff" , "http://incometaxindiaefiling.gov.in/Corpmaster" ) ,
+										( Altova.Mapforce.IMFNode ) Altova . Functions . Core . First(
+											Altova . Functions . Core . FilterElements( Altova . Functions . Core . CreateQName( "IncCYLA" , "http://incometaxindiaefiling.gov.in/Corpmaster" ) ,
+												( Altova.Mapforce.IMFNode ) Altova . Functions . Core . First(
+													Altova . Functions . Core . FilterElements( Altova . Functions . Core . CreateQName( "STCG" , "http://incometaxindiaefiling.gov.in/Corpmaster" ) ,
+														( Altova.Mapforce.IMFNode ) Altova . Functions . Core . First(
+																	Altova . Functions . Core . FilterElements( Altova . Functions . Core . CreateQName( "ScheduleCYLA" , "http://incometaxindiaefiling.gov.in/Corpmaster" ) ,
 																		closure . var3_current )
 														) )
 													 )
@@ -893,7 +893,7 @@ namespace XmlToDataSet
     			this.var1_filter_elements_qname = var1_filter_elements_qname;
     		}
     		
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private object current;
 				private int pos;
@@ -956,11 +956,11 @@ namespace XmlToDataSet
 							}
 							
 							
-							if ( Dalnezo . Functions . Core . Exists(
-								Dalnezo . Functions . Core . FilterElements( Dalnezo . Functions . Core . CreateQName( "STCG" , "http://incometaxindiaefiling.gov.in/Corpmaster" ) , 
-									( Dalnezo.Mapforce.IMFNode ) Dalnezo . Functions . Core . First(
-										Dalnezo . Functions . Core . FilterElements( Dalnezo . Functions . Core . CreateQName( "ScheduleCYLA" , "http://incometaxindiaefiling.gov.in/Corpmaster" ) ,
-											( Dalnezo.Mapforce.IMFNode ) var2_filter . Current )
+							if ( Altova . Functions . Core . Exists(
+								Altova . Functions . Core . FilterElements( Altova . Functions . Core . CreateQName( "STCG" , "http://incometaxindiaefiling.gov.in/Corpmaster" ) , 
+									( Altova.Mapforce.IMFNode ) Altova . Functions . Core . First(
+										Altova . Functions . Core . FilterElements( Altova . Functions . Core . CreateQName( "ScheduleCYLA" , "http://incometaxindiaefiling.gov.in/Corpmaster" ) ,
+											( Altova.Mapforce.IMFNode ) var2_filter . Current )
 									 )
 								 ) 
 							 ) )
@@ -980,7 +980,7 @@ namespace XmlToDataSet
 						
 						state = 0;
 						
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 						
 						return false;
@@ -991,7 +991,7 @@ namespace XmlToDataSet
 				#region IDisposable Members
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 
@@ -1013,7 +1013,7 @@ namespace XmlToDataSet
     			this.var1_filter_elements_qname = var1_filter_elements_qname;
     		}
     		
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private object current;
 				private int pos;
@@ -1063,9 +1063,9 @@ namespace XmlToDataSet
 						
 						state = 2;
 						
-						var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ITR6" ,
+						var2_filter_elements_qname = Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ITR6" ,
 							"http://incometaxindiaefiling.gov.in/ITR6" ) ,
-							( Dalnezo.Mapforce.IMFNode ) Dalnezo . Functions . Core . First(
+							( Altova.Mapforce.IMFNode ) Altova . Functions . Core . First(
 											closure . var1_filter_elements_qname ) )
 						. GetEnumerator( );
 						L0:
@@ -1079,9 +1079,9 @@ namespace XmlToDataSet
 							}
 							
 							
-							if ( Dalnezo . Functions . Core . Exists(
-							Dalnezo . Functions . Core . FilterElements( Dalnezo . Functions . Core . CreateQName( "ScheduleCYLA" , "http://incometaxindiaefiling.gov.in/Corpmaster" ) , 
-									( Dalnezo.Mapforce.IMFNode ) var2_filter_elements_qname . Current )
+							if ( Altova . Functions . Core . Exists(
+							Altova . Functions . Core . FilterElements( Altova . Functions . Core . CreateQName( "ScheduleCYLA" , "http://incometaxindiaefiling.gov.in/Corpmaster" ) , 
+									( Altova.Mapforce.IMFNode ) var2_filter_elements_qname . Current )
 								 )
 							 )
 							{
@@ -1100,7 +1100,7 @@ namespace XmlToDataSet
 						
 						state = 0;
 						
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 						var2_filter_elements_qname = null;
 						
 						return false;
@@ -1111,7 +1111,7 @@ namespace XmlToDataSet
 				#region IDisposable Members
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 
@@ -1131,14 +1131,14 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2638_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Types.QName var2_create_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Types.QName var2_create_qname;
+			Altova.Mapforce.IMFNode var3_current;
 			
     		public seq2638_seq_ ( 
-					Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,
-					Dalnezo.Types.QName var2_create_qname,
-					Dalnezo.Mapforce.IMFNode var3_current )
+					Altova.Mapforce.IMFNode var1_create_attribute_qname,
+					Altova.Types.QName var2_create_qname,
+					Altova.Mapforce.IMFNode var3_current )
     		{
     			this.var1_create_attribute_qname = var1_create_attribute_qname;
     			this.var2_create_qname = var2_create_qname;
@@ -1150,7 +1150,7 @@ namespace XmlToDataSet
         		return new seq2638_seq_.Enumerator( this );
     		}
     		
-    		class Enumerator : Dalnezo.Mapforce.IMFEnumerator,System.Collections.IEnumerator,System.IDisposable
+    		class Enumerator : Altova.Mapforce.IMFEnumerator,System.Collections.IEnumerator,System.IDisposable
     		{
 				private object current;
 				private int pos;
@@ -1196,7 +1196,7 @@ namespace XmlToDataSet
 							
 							state = 3;
 							
-							current = Dalnezo . Functions . Core . CreateAttribute(closure.var2_create_qname , Dalnezo . Functions . Core . Box("n")) ;
+							current = Altova . Functions . Core . CreateAttribute(closure.var2_create_qname , Altova . Functions . Core . Box("n")) ;
 							
 							pos ++;
 							return true;
@@ -1211,16 +1211,16 @@ namespace XmlToDataSet
 							// The same conversion chain, reading IncOfCurYrAfterSetOff under STCG.
 							// Only the first ScheduleCYLA, STCG and IncCYLA elements on the path
 							// are read, because every step takes First of the filtered elements.
-							current = Dalnezo . CoreTypes . DoubleToString( Dalnezo . CoreTypes . DecimalToDouble( Dalnezo . CoreTypes . ULongToDecimal( Dalnezo . CoreTypes . DecimalToULong( Dalnezo . CoreTypes . DecimalToInteger( Dalnezo . CoreTypes . ParseDecimal( Dalnezo . CoreTypes . NodeToString( 
+							current = Altova . CoreTypes . DoubleToString( Altova . CoreTypes . DecimalToDouble( Altova . CoreTypes . ULongToDecimal( Altova . CoreTypes . DecimalToULong( Altova . CoreTypes . DecimalToInteger( Altova . CoreTypes . ParseDecimal( Altova . CoreTypes . NodeToString( 
 							
-								( Dalnezo.Mapforce.IMFNode ) Dalnezo . Functions . Core . First(
-									Dalnezo . Functions . Core . FilterElements( Dalnezo . Functions . Core . CreateQName( "IncOfCurYrAfterSetOff" , "http://incometaxindiaefiling.gov.in/Corpmaster" ) ,
-										( Dalnezo.Mapforce.IMFNode ) Dalnezo . Functions . Core . First(
-											Dalnezo . Functions . Core . FilterElements( Dalnezo . Functions . Core . CreateQName( "IncCYLA" , "http://incometaxindiaefiling.gov.in/Corpmaster" ) ,
-												( Dalnezo.Mapforce.IMFNode ) Dalnezo . Functions . Core . First(
-													Dalnezo . Functions . Core . FilterElements( Dalnezo . Functions . Core . CreateQName( "STCG" , "http://incometaxindiaefiling.gov.in/Corpmaster" ) ,
-														( Dalnezo.Mapforce.IMFNode ) Dalnezo . Functions . Core . First(
-																	Dalnezo . Functions . Core . FilterElements( Dalnezo . Functions . Core . CreateQName( "ScheduleCYLA" , "http://incometaxindiaefiling.gov.in/Corpmaster" ) ,
+								( Altova.Mapforce.IMFNode ) Altova . Functions . Core . First(
+									Altova . Functions . Core . FilterElements( Altova . Functions . Core . CreateQName( "IncOfCurYrAfterSetOff" , "http://incometaxindiaefiling.gov.in/Corpmaster" ) ,
+										( Altova.Mapforce.IMFNode ) Altova . Functions . Core . First(
+											Altova . Functions . Core . FilterElements( Altova . Functions . Core . CreateQName( "IncCYLA" , "http://incometaxindiaefiling.gov.in/Corpmaster" ) ,
+												( Altova.Mapforce.IMFNode ) Altova . Functions . Core . First(
+													Altova . Functions . Core . FilterElements( Altova . Functions . Core . CreateQName( "STCG" , "http://incometaxindiaefiling.gov.in/Corpmaster" ) ,
+														( Altova.Mapforce.IMFNode ) Altova . Functions . Core . First(
+																	Altova . Functions . Core . FilterElements( Altova . Functions . Core . CreateQName( "ScheduleCYLA" , "http://incometaxindiaefiling.gov.in/Corpmaster" ) ,
 																		closure . var3_current )
 														) )
 													 )
@@ -1262,7 +1262,7 @@ namespace XmlToDataSet
     			this.var1_filter_elements_qname = var1_filter_elements_qname;
     		}
     		
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private object current;
 				private int pos;
@@ -1328,11 +1328,11 @@ namespace XmlToDataSet
 							// This filter uses LTCG where its siblings use STCG, so it selects
 							// returns with long-term capital gain entries under the first
 							// ScheduleCYLA.
-							if ( Dalnezo . Functions . Core . Exists(
-								Dalnezo . Functions . Core . FilterElements( Dalnezo . Functions . Core . CreateQName( "LTCG" , "http://incometaxindiaefiling.gov.in/Corpmaster" ) , 
-									( Dalnezo.Mapforce.IMFNode ) Dalnezo . Functions . Core . First(
-										Dalnezo . Functions . Core . FilterElements( Dalnezo . Functions . Core . CreateQName( "ScheduleCYLA" , "http://incometaxindiaefiling.gov.in/Corpmaster" ) ,
-											( Dalnezo.Mapforce.IMFNode ) var2_filter . Current )
+							if ( Altova . Functions . Core . Exists(
+								Altova . Functions . Core . FilterElements( Altova . Functions . Core . CreateQName( "LTCG" , "http://incometaxindiaefiling.gov.in/Corpmaster" ) , 
+									( Altova.Mapforce.IMFNode ) Altova . Functions . Core . First(
+										Altova . Functions . Core . FilterElements( Altova . Functions . Core . CreateQName( "ScheduleCYLA" , "http://incometaxindiaefiling.gov.in/Corpmaster" ) ,
+											( Altova.Mapforce.IMFNode ) var2_filter . Current )
 									 )
 								 ) 
 							 ) )
@@ -1352,7 +1352,7 @@ namespace XmlToDataSet
 						
 						state = 0;
 						
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 						
 						return false;
@@ -1363,7 +1363,7 @@ namespace XmlToDataSet
 				#region IDisposable Members
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 
@@ -1390,7 +1390,7 @@ namespace XmlToDataSet
         		return new MappingMapToExcel_file_6.seq2640_filter.Enumerator( this );
     		}
     		
-			partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			partial class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private object current;
 				private int pos;

@@ -1,12 +1,12 @@
-using Dalnezo;
-using Dalnezo.Mapforce;
+using Altova;
+using Altova.Mapforce;
 using System.Collections;
 using System.Linq;
-using XsltCoreLib = Dalnezo.Functions.Core;
+using XsltCoreLib = Altova.Functions.Core;
 
 namespace XmlToDataSet
 {
-  public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
+  public partial class MappingMapToExcel_file_6 : Altova.TraceProvider
   {
     private partial class seq2640_filter : IEnumerable
     {
@@ -71,10 +71,10 @@ namespace XmlToDataSet
     private class seq2641_seq_ : IEnumerable
     {
       private IMFNode var1_create_attribute_qname;
-      private Dalnezo.Types.QName var2_create_qname;
+      private Altova.Types.QName var2_create_qname;
       private IMFNode var3_current;
 
-      public seq2641_seq_(IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, IMFNode var3_current)
+      public seq2641_seq_(IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, IMFNode var3_current)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_qname = var2_create_qname;
@@ -475,10 +475,10 @@ namespace XmlToDataSet
     private class seq2645_seq_ : IEnumerable
     {
       private IMFNode var1_create_attribute_qname;
-      private Dalnezo.Types.QName var2_create_qname;
+      private Altova.Types.QName var2_create_qname;
       private IMFNode var3_current;
 
-      public seq2645_seq_(IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, IMFNode var3_current)
+      public seq2645_seq_(IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, IMFNode var3_current)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_qname = var2_create_qname;
@@ -844,10 +844,10 @@ namespace XmlToDataSet
     private class seq2649_seq_ : IEnumerable
     {
       private IMFNode var1_create_attribute_qname;
-      private Dalnezo.Types.QName var2_create_qname;
+      private Altova.Types.QName var2_create_qname;
       private IMFNode var3_current;
 
-      public seq2649_seq_(IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, IMFNode var3_current)
+      public seq2649_seq_(IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, IMFNode var3_current)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_qname = var2_create_qname;

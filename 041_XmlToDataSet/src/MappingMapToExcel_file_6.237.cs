@@ -3,15 +3,15 @@ using System.Resources;
 using System.Collections;
 using System.Diagnostics.CodeAnalysis;
 
-using Dalnezo;
-using Dalnezo.Functions;
-using Dalnezo.Mapforce;
+using Altova;
+using Altova.Functions;
+using Altova.Mapforce;
 using System.Web;
 using System.Collections.Generic;
 
 namespace XmlToDataSet
 {
-    public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
+    public partial class MappingMapToExcel_file_6 : Altova.TraceProvider
     {
         partial class seq2651_filter : System.Collections.IEnumerable {
             partial class Enumerator : IMFEnumerator {
@@ -183,9 +183,9 @@ namespace XmlToDataSet
         /// </summary>
         class seq2653_seq_ : System.Collections.IEnumerable {
             private IMFNode var1_create_attribute_qname;
-            private Dalnezo.Types.QName var2_create_qname;
+            private Altova.Types.QName var2_create_qname;
             private IMFNode var3_current;
-            public seq2653_seq_(IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, IMFNode var3_current)
+            public seq2653_seq_(IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, IMFNode var3_current)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_qname = var2_create_qname;
@@ -442,9 +442,9 @@ namespace XmlToDataSet
         /// </summary>
         class seq2656_seq_ : System.Collections.IEnumerable {
             private IMFNode var1_create_attribute_qname;
-            private Dalnezo.Types.QName var2_create_qname;
+            private Altova.Types.QName var2_create_qname;
             private IMFNode var3_current;
-            public seq2656_seq_(IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, IMFNode var3_current)
+            public seq2656_seq_(IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, IMFNode var3_current)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_qname = var2_create_qname;
@@ -691,9 +691,9 @@ namespace XmlToDataSet
         /// </summary>
         class seq2659_seq_ : System.Collections.IEnumerable {
             private IMFNode var1_create_attribute_qname;
-            private Dalnezo.Types.QName var2_create_qname;
+            private Altova.Types.QName var2_create_qname;
             private IMFNode var3_current;
-            public seq2659_seq_(IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, IMFNode var3_current)
+            public seq2659_seq_(IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, IMFNode var3_current)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_qname = var2_create_qname;

@@ -1,16 +1,16 @@
-using Dalnezo;
-using Dalnezo.Types;
+using Altova;
+using Altova.Types;
 
 using IMFList = System.Collections.IEnumerable;
-using IMFEnumerator = Dalnezo.Mapforce.IMFEnumerator;
-using MFEnumerator = Dalnezo.Mapforce.MFEnumerator;
-using IMFNode = Dalnezo.Mapforce.IMFNode;
-using Functions = Dalnezo.Functions.Core;
+using IMFEnumerator = Altova.Mapforce.IMFEnumerator;
+using MFEnumerator = Altova.Mapforce.MFEnumerator;
+using IMFNode = Altova.Mapforce.IMFNode;
+using Functions = Altova.Functions.Core;
 
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_6 : Altova.TraceProvider
 	{
 		private partial class seq2662_filter : IMFList
 		{

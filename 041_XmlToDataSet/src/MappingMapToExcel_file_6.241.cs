@@ -1,11 +1,11 @@
 using System.Collections;
 using System.Collections.Generic;
-using Dalnezo.Mapforce;
-using Dalnezo;
-using Dalnezo.Types;
+using Altova.Mapforce;
+using Altova;
+using Altova.Types;
 
 namespace XmlToDataSet {
-    public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider {
+    public partial class MappingMapToExcel_file_6 : Altova.TraceProvider {
         partial class seq2696_seq_ : IEnumerable {
             /// <summary>
             /// Holds the attribute node, the qname for the type attribute, and the return node
@@ -63,7 +63,7 @@ namespace XmlToDataSet {
                         case 2:
                             state = 3;
                             // The "n" value marks the cell as numeric for the row being built.
-                            current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+                            current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
                             pos++;
                             return true;
 
@@ -73,7 +73,7 @@ namespace XmlToDataSet {
                             // "1234.75" becomes 1234 and is written back as "1234". The ULong step
                             // means a negative amount cannot pass through unchanged, so the output
                             // is only meaningful for zero or positive totals.
-                            current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode)Dalnezo.Functions.Core.First(((IEnumerable)Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TotOthSrcLossNoRaceHorse", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)Dalnezo.Functions.Core.First(((IEnumerable)Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TotalCurYr", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)Dalnezo.Functions.Core.First(((IEnumerable)Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))))));
+                            current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode)Altova.Functions.Core.First(((IEnumerable)Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TotOthSrcLossNoRaceHorse", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)Altova.Functions.Core.First(((IEnumerable)Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TotalCurYr", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)Altova.Functions.Core.First(((IEnumerable)Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))))));
                             pos++;
                             return true;
                         }
@@ -139,7 +139,7 @@ namespace XmlToDataSet {
                             // node for every item let through. Only the first ScheduleCYLA and the
                             // first TotalLossSetOff are examined, so a later sibling holding the
                             // element is not counted.
-                            if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TotHPlossCurYrSetoff", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)Dalnezo.Functions.Core.First(((IEnumerable)Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TotalLossSetOff", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)Dalnezo.Functions.Core.First(((IEnumerable)Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)var2_filter_Enumerator.Current)))))))))))) {
+                            if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TotHPlossCurYrSetoff", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)Altova.Functions.Core.First(((IEnumerable)Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TotalLossSetOff", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)Altova.Functions.Core.First(((IEnumerable)Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)var2_filter_Enumerator.Current)))))))))))) {
                                 current = var2_filter_Enumerator.Current;
                                 pos++;
                                 return true;
@@ -215,7 +215,7 @@ namespace XmlToDataSet {
                             // This middle filter only narrows the stream to returns whose first
                             // ScheduleCYLA has a TotalLossSetOff. The outer filter then tests for
                             // the specific total element.
-                            if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TotalLossSetOff", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)Dalnezo.Functions.Core.First(((IEnumerable)Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)var2_filter_Enumerator.Current)))))))) {
+                            if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TotalLossSetOff", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)Altova.Functions.Core.First(((IEnumerable)Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)var2_filter_Enumerator.Current)))))))) {
                                 current = var2_filter_Enumerator.Current;
                                 pos++;
                                 return true;
@@ -275,7 +275,7 @@ namespace XmlToDataSet {
                             state = 2;
                             // Only the first item of the input is searched for ITR6 children. Any
                             // further input items are ignored, and an empty input yields nothing.
-                            var2_filter_elements_qname_Enumerator = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), ((IMFNode)Dalnezo.Functions.Core.First(((IEnumerable)closure.var1_filter_elements_qname)))).GetEnumerator();
+                            var2_filter_elements_qname_Enumerator = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), ((IMFNode)Altova.Functions.Core.First(((IEnumerable)closure.var1_filter_elements_qname)))).GetEnumerator();
                             break;
 
                         case 2:
@@ -285,7 +285,7 @@ namespace XmlToDataSet {
                             }
                             // Returns without a ScheduleCYLA are skipped here, so the later
                             // filters in the chain can assume that the schedule exists.
-                            if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)var2_filter_elements_qname_Enumerator.Current)))) {
+                            if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)var2_filter_elements_qname_Enumerator.Current)))) {
                                 current = var2_filter_elements_qname_Enumerator.Current;
                                 pos++;
                                 return true;
@@ -352,7 +352,7 @@ namespace XmlToDataSet {
 
                         case 2:
                             state = 3;
-                            current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+                            current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
                             pos++;
                             return true;
 
@@ -362,7 +362,7 @@ namespace XmlToDataSet {
                             // Here the path is ScheduleCYLA, then TotalLossSetOff, then
                             // TotHPlossCurYrSetoff. A value such as "50000.40" is emitted as
                             // "50000".
-                            current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode)Dalnezo.Functions.Core.First(((IEnumerable)Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TotHPlossCurYrSetoff", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)Dalnezo.Functions.Core.First(((IEnumerable)Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TotalLossSetOff", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)Dalnezo.Functions.Core.First(((IEnumerable)Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))))));
+                            current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode)Altova.Functions.Core.First(((IEnumerable)Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TotHPlossCurYrSetoff", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)Altova.Functions.Core.First(((IEnumerable)Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TotalLossSetOff", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)Altova.Functions.Core.First(((IEnumerable)Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))))));
                             pos++;
                             return true;
                         }
@@ -422,7 +422,7 @@ namespace XmlToDataSet {
                             // Passes only returns that have a TotBusLossSetoff on the first-match
                             // path. This lets seq2704_seq_ read the value without hitting an empty
                             // sequence.
-                            if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TotBusLossSetoff", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)Dalnezo.Functions.Core.First(((IEnumerable)Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TotalLossSetOff", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)Dalnezo.Functions.Core.First(((IEnumerable)Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)var2_filter_Enumerator.Current)))))))))))) {
+                            if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TotBusLossSetoff", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)Altova.Functions.Core.First(((IEnumerable)Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TotalLossSetOff", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)Altova.Functions.Core.First(((IEnumerable)Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)var2_filter_Enumerator.Current)))))))))))) {
                                 current = var2_filter_Enumerator.Current;
                                 pos++;
                                 return true;
@@ -488,7 +488,7 @@ namespace XmlToDataSet {
                                 state = 3;
                                 break;
                             }
-                            if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TotalLossSetOff", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)Dalnezo.Functions.Core.First(((IEnumerable)Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)var2_filter_Enumerator.Current)))))))) {
+                            if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TotalLossSetOff", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)Altova.Functions.Core.First(((IEnumerable)Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)var2_filter_Enumerator.Current)))))))) {
                                 current = var2_filter_Enumerator.Current;
                                 pos++;
                                 return true;
@@ -546,7 +546,7 @@ namespace XmlToDataSet {
                         switch (state) {
                         case 1:
                             state = 2;
-                            var2_filter_elements_qname_Enumerator = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), ((IMFNode)Dalnezo.Functions.Core.First(((IEnumerable)closure.var1_filter_elements_qname)))).GetEnumerator();
+                            var2_filter_elements_qname_Enumerator = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), ((IMFNode)Altova.Functions.Core.First(((IEnumerable)closure.var1_filter_elements_qname)))).GetEnumerator();
                             break;
 
                         case 2:
@@ -554,7 +554,7 @@ namespace XmlToDataSet {
                                 state = 3;
                                 break;
                             }
-                            if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)var2_filter_elements_qname_Enumerator.Current)))) {
+                            if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)var2_filter_elements_qname_Enumerator.Current)))) {
                                 current = var2_filter_elements_qname_Enumerator.Current;
                                 pos++;
                                 return true;
@@ -621,7 +621,7 @@ namespace XmlToDataSet {
 
                         case 2:
                             state = 3;
-                            current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+                            current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
                             pos++;
                             return true;
 
@@ -631,7 +631,7 @@ namespace XmlToDataSet {
                             // TotBusLossSetoff under the first TotalLossSetOff under the first
                             // ScheduleCYLA. Negative or non-numeric text has no defined
                             // whole-number result along this chain.
-                            current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode)Dalnezo.Functions.Core.First(((IEnumerable)Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TotBusLossSetoff", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)Dalnezo.Functions.Core.First(((IEnumerable)Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TotalLossSetOff", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)Dalnezo.Functions.Core.First(((IEnumerable)Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))))));
+                            current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode)Altova.Functions.Core.First(((IEnumerable)Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TotBusLossSetoff", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)Altova.Functions.Core.First(((IEnumerable)Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TotalLossSetOff", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)Altova.Functions.Core.First(((IEnumerable)Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))))));
                             pos++;
                             return true;
                         }
@@ -690,7 +690,7 @@ namespace XmlToDataSet {
                             }
                             // The TotOthSrcLossNoRaceHorseSetoff check decides whether the row is
                             // produced at all.
-                            if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TotOthSrcLossNoRaceHorseSetoff", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)Dalnezo.Functions.Core.First(((IEnumerable)Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TotalLossSetOff", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)Dalnezo.Functions.Core.First(((IEnumerable)Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)var2_filter_Enumerator.Current)))))))))))) {
+                            if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TotOthSrcLossNoRaceHorseSetoff", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)Altova.Functions.Core.First(((IEnumerable)Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TotalLossSetOff", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)Altova.Functions.Core.First(((IEnumerable)Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)var2_filter_Enumerator.Current)))))))))))) {
                                 current = var2_filter_Enumerator.Current;
                                 pos++;
                                 return true;
@@ -756,7 +756,7 @@ namespace XmlToDataSet {
                                 state = 3;
                                 break;
                             }
-                            if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TotalLossSetOff", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)Dalnezo.Functions.Core.First(((IEnumerable)Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)var2_filter_Enumerator.Current)))))))) {
+                            if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TotalLossSetOff", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)Altova.Functions.Core.First(((IEnumerable)Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCYLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((IMFNode)var2_filter_Enumerator.Current)))))))) {
                                 current = var2_filter_Enumerator.Current;
                                 pos++;
                                 return true;

@@ -1,8 +1,8 @@
-using Dalnezo;
+using Altova;
 using System.Collections;
 using System.Linq;
-using Dalnezo.Mapforce;
-using Dalnezo.Functions;
+using Altova.Mapforce;
+using Altova.Functions;
 
 namespace XmlToDataSet
 {
@@ -32,7 +32,7 @@ namespace XmlToDataSet
 						state = 2;
 						// Only the first node of the input sequence is used as the root. Its ITR6
 						// children are then enumerated. Any later input nodes are never visited.
-						var2_filter_elements_qname = Core.FilterElements(Core.CreateQName("ITR6","http://incometaxindiaefiling.gov.in/ITR6"), ((Dalnezo.Mapforce.IMFNode)Core.First((closure.var1_filter_elements_qname)))).GetEnumerator();
+						var2_filter_elements_qname = Core.FilterElements(Core.CreateQName("ITR6","http://incometaxindiaefiling.gov.in/ITR6"), ((Altova.Mapforce.IMFNode)Core.First((closure.var1_filter_elements_qname)))).GetEnumerator();
 						Label_0:
 						while(true)
 						{
@@ -42,7 +42,7 @@ namespace XmlToDataSet
 							if (!(var2_filter_elements_qname.MoveNext())) { state = 3; goto Label_1; }
 							// Returns without a ScheduleCYLA child are skipped. An ITR6 element is
 							// yielded only when the schedule exists.
-							if (!(Core.Exists((Core.FilterElements(Core.CreateQName("ScheduleCYLA","http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))) continue;
+							if (!(Core.Exists((Core.FilterElements(Core.CreateQName("ScheduleCYLA","http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))) continue;
 							break;
 						}
 						current = var2_filter_elements_qname.Current;
@@ -52,7 +52,7 @@ namespace XmlToDataSet
 						state = 0;
 						// The inner enumerator is released and set to null. If Dispose is called
 						// again after this, it finds nothing left to release.
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 						var2_filter_elements_qname = null;
 						return false;
 					}
@@ -61,7 +61,7 @@ namespace XmlToDataSet
  
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -74,10 +74,10 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq2708_seq_ : IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Types.QName var2_create_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
-			public seq2708_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Types.QName var2_create_qname;
+			Altova.Mapforce.IMFNode var3_current;
+			public seq2708_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -141,7 +141,7 @@ namespace XmlToDataSet
 								// unsigned type, a negative figure cannot come out as a negative
 								// number. Core.First yields only the first match at each level, so
 								// repeated elements after the first are ignored.
-								current = (CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("TotOthSrcLossNoRaceHorseSetoff","http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("TotalLossSetOff","http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCYLA","http://incometaxindiaefiling.gov.in/Corpmaster"), (closure.var3_current))))))))))))))))));
+								current = (CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("TotOthSrcLossNoRaceHorseSetoff","http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("TotalLossSetOff","http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCYLA","http://incometaxindiaefiling.gov.in/Corpmaster"), (closure.var3_current))))))))))))))))));
 								pos++;
 								return true;
 							}
@@ -219,7 +219,7 @@ namespace XmlToDataSet
 							// Core.First picks the first ScheduleCYLA and the first
 							// LossRemAftSetOff. If one of those has the balance element and a
 							// later sibling also does, only the first path is tested.
-							if (!(Core.Exists(Core.FilterElements(Core.CreateQName("BalHPlossCurYrAftSetoff","http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("LossRemAftSetOff","http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCYLA","http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))))))) continue;
+							if (!(Core.Exists(Core.FilterElements(Core.CreateQName("BalHPlossCurYrAftSetoff","http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("LossRemAftSetOff","http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCYLA","http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)var2_filter.Current))))))))))) continue;
 							break;
 						}
 						current = var2_filter.Current;
@@ -229,7 +229,7 @@ namespace XmlToDataSet
 						state = 0;
 						// Cleanup runs once, when the filtered source is exhausted. Dispose calls
 						// made after that do nothing.
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 						return false;
 					}
@@ -238,7 +238,7 @@ namespace XmlToDataSet
  
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -299,7 +299,7 @@ namespace XmlToDataSet
 						{
 							state = 2;
 							if (!(var2_filter.MoveNext())) { state = 3; goto Label_1; }
-							if (!(Core.Exists(Core.FilterElements(Core.CreateQName("LossRemAftSetOff","http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCYLA","http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))) continue;
+							if (!(Core.Exists(Core.FilterElements(Core.CreateQName("LossRemAftSetOff","http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCYLA","http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)var2_filter.Current)))))))) continue;
 							break;
 						}
 						current = var2_filter.Current;
@@ -307,7 +307,7 @@ namespace XmlToDataSet
 						return true;
 						Label_1:
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 						return false;
 					}
@@ -316,7 +316,7 @@ namespace XmlToDataSet
  
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -372,13 +372,13 @@ namespace XmlToDataSet
 						state = 2;
 						// Only the first input node is read. A sequence holding more than one
 						// document root contributes only its first.
-						var2_filter_elements_qname = Core.FilterElements(Core.CreateQName("ITR6","http://incometaxindiaefiling.gov.in/ITR6"), ((Dalnezo.Mapforce.IMFNode)Core.First((closure.var1_filter_elements_qname)))).GetEnumerator();
+						var2_filter_elements_qname = Core.FilterElements(Core.CreateQName("ITR6","http://incometaxindiaefiling.gov.in/ITR6"), ((Altova.Mapforce.IMFNode)Core.First((closure.var1_filter_elements_qname)))).GetEnumerator();
 						Label_0:
 						while(true)
 						{
 							state = 2;
 							if (!(var2_filter_elements_qname.MoveNext())) { state = 3; goto Label_1; }
-							if (!(Core.Exists((Core.FilterElements(Core.CreateQName("ScheduleCYLA","http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))) continue;
+							if (!(Core.Exists((Core.FilterElements(Core.CreateQName("ScheduleCYLA","http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))) continue;
 							break;
 						}
 						current = var2_filter_elements_qname.Current;
@@ -386,7 +386,7 @@ namespace XmlToDataSet
 						return true;
 						Label_1:
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 						var2_filter_elements_qname = null;
 						return false;
 					}
@@ -395,7 +395,7 @@ namespace XmlToDataSet
  
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -406,10 +406,10 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq2712_seq_ : IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Types.QName var2_create_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
-			public seq2712_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Types.QName var2_create_qname;
+			Altova.Mapforce.IMFNode var3_current;
+			public seq2712_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -472,7 +472,7 @@ namespace XmlToDataSet
 								// LossRemAftSetOff under the first ScheduleCYLA is read. Fractions
 								// are dropped, and the value still passes through an unsigned
 								// type.
-								current = (CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("BalHPlossCurYrAftSetoff","http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("LossRemAftSetOff","http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCYLA","http://incometaxindiaefiling.gov.in/Corpmaster"), (closure.var3_current))))))))))))))))));
+								current = (CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("BalHPlossCurYrAftSetoff","http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("LossRemAftSetOff","http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCYLA","http://incometaxindiaefiling.gov.in/Corpmaster"), (closure.var3_current))))))))))))))))));
 								pos++;
 								return true;
 							}
@@ -543,7 +543,7 @@ namespace XmlToDataSet
 							if (!(var2_filter.MoveNext())) { state = 3; goto Label_1; }
 							// Only the first ScheduleCYLA and the first LossRemAftSetOff are
 							// checked, which matches the path read in seq2716.
-							if (!(Core.Exists(Core.FilterElements(Core.CreateQName("BalBusLossAftSetoff","http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("LossRemAftSetOff","http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCYLA","http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))))))) continue;
+							if (!(Core.Exists(Core.FilterElements(Core.CreateQName("BalBusLossAftSetoff","http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("LossRemAftSetOff","http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCYLA","http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)var2_filter.Current))))))))))) continue;
 							break;
 						}
 						current = var2_filter.Current;
@@ -551,7 +551,7 @@ namespace XmlToDataSet
 						return true;
 						Label_1:
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 						return false;
 					}
@@ -560,7 +560,7 @@ namespace XmlToDataSet
  
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -619,7 +619,7 @@ namespace XmlToDataSet
 						{
 							state = 2;
 							if (!(var2_filter.MoveNext())) { state = 3; goto Label_1; }
-							if (!(Core.Exists(Core.FilterElements(Core.CreateQName("LossRemAftSetOff","http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCYLA","http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))) continue;
+							if (!(Core.Exists(Core.FilterElements(Core.CreateQName("LossRemAftSetOff","http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCYLA","http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)var2_filter.Current)))))))) continue;
 							break;
 						}
 						current = var2_filter.Current;
@@ -627,7 +627,7 @@ namespace XmlToDataSet
 						return true;
 						Label_1:
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 						return false;
 					}
@@ -636,7 +636,7 @@ namespace XmlToDataSet
  
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -690,13 +690,13 @@ namespace XmlToDataSet
 						}
 						state = 2;
 						// Only the first node of the input is used as the root.
-						var2_filter_elements_qname = Core.FilterElements(Core.CreateQName("ITR6","http://incometaxindiaefiling.gov.in/ITR6"), ((Dalnezo.Mapforce.IMFNode)Core.First((closure.var1_filter_elements_qname)))).GetEnumerator();
+						var2_filter_elements_qname = Core.FilterElements(Core.CreateQName("ITR6","http://incometaxindiaefiling.gov.in/ITR6"), ((Altova.Mapforce.IMFNode)Core.First((closure.var1_filter_elements_qname)))).GetEnumerator();
 						Label_0:
 						while(true)
 						{
 							state = 2;
 							if (!(var2_filter_elements_qname.MoveNext())) { state = 3; goto Label_1; }
-							if (!(Core.Exists((Core.FilterElements(Core.CreateQName("ScheduleCYLA","http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))) continue;
+							if (!(Core.Exists((Core.FilterElements(Core.CreateQName("ScheduleCYLA","http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))) continue;
 							break;
 						}
 						current = var2_filter_elements_qname.Current;
@@ -704,7 +704,7 @@ namespace XmlToDataSet
 						return true;
 						Label_1:
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 						var2_filter_elements_qname = null;
 						return false;
 					}
@@ -713,7 +713,7 @@ namespace XmlToDataSet
  
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -723,10 +723,10 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq2716_seq_ : IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Types.QName var2_create_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
-			public seq2716_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Types.QName var2_create_qname;
+			Altova.Mapforce.IMFNode var3_current;
+			public seq2716_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -784,7 +784,7 @@ namespace XmlToDataSet
 								// an unsigned 64-bit value. If the element is missing, this step
 								// depends on the seq2713 filter having already skipped that
 								// return.
-								current = (CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("BalBusLossAftSetoff","http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("LossRemAftSetOff","http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCYLA","http://incometaxindiaefiling.gov.in/Corpmaster"), (closure.var3_current))))))))))))))))));
+								current = (CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("BalBusLossAftSetoff","http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("LossRemAftSetOff","http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCYLA","http://incometaxindiaefiling.gov.in/Corpmaster"), (closure.var3_current))))))))))))))))));
 								pos++;
 								return true;
 							}
@@ -854,7 +854,7 @@ namespace XmlToDataSet
 							if (!(var2_filter.MoveNext())) { state = 3; goto Label_1; }
 							// Only the first ScheduleCYLA and the first LossRemAftSetOff are
 							// tested for the balance element.
-							if (!(Core.Exists(Core.FilterElements(Core.CreateQName("BalOthSrcLossNoRaceHorseAftSetoff","http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("LossRemAftSetOff","http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCYLA","http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)var2_filter.Current))))))))))) continue;
+							if (!(Core.Exists(Core.FilterElements(Core.CreateQName("BalOthSrcLossNoRaceHorseAftSetoff","http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("LossRemAftSetOff","http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCYLA","http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)var2_filter.Current))))))))))) continue;
 							break;
 						}
 						current = var2_filter.Current;
@@ -862,7 +862,7 @@ namespace XmlToDataSet
 						return true;
 						Label_1:
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 						return false;
 					}
@@ -871,7 +871,7 @@ namespace XmlToDataSet
  
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -931,7 +931,7 @@ namespace XmlToDataSet
 						{
 							state = 2;
 							if (!(var2_filter.MoveNext())) { state = 3; goto Label_1; }
-							if (!(Core.Exists(Core.FilterElements(Core.CreateQName("LossRemAftSetOff","http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCYLA","http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))) continue;
+							if (!(Core.Exists(Core.FilterElements(Core.CreateQName("LossRemAftSetOff","http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCYLA","http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)var2_filter.Current)))))))) continue;
 							break;
 						}
 						current = var2_filter.Current;
@@ -939,7 +939,7 @@ namespace XmlToDataSet
 						return true;
 						Label_1:
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 						return false;
 					}
@@ -948,7 +948,7 @@ namespace XmlToDataSet
  
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			}

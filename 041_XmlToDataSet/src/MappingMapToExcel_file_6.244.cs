@@ -1,11 +1,11 @@
 using System;
 using System.Xml.Schema;
 using System.Xml.XPath;
-using Dalnezo;
+using Altova;
 using System.Collections;
 using System.Data.OleDb;
 using System.Web;
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 namespace XmlToDataSet {
 	public partial class MappingMapToExcel_file_6 : TraceProvider {
 		private partial class seq2722_seq_ : System.Collections.IEnumerable {
@@ -36,202 +36,202 @@ namespace XmlToDataSet {
 									// instance is built on each call. Moving through this
 									// enumerator twice therefore creates distinct element objects
 									// rather than reusing them.
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2723_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));				                    	pos++;
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2723_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));				                    	pos++;
 									return true;
 								}
 								case 2 : {
 									state = 3;
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2724_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));				                    	pos++;
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2724_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));				                    	pos++;
 									return true;
 								}
 								case 3 : {
 									state = 4;
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2725_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));				                    	pos++;
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2725_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));				                    	pos++;
 									return true;
 								}
 								case 4 : {
 									state = 5;
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2726_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));				                    	pos++;
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2726_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));				                    	pos++;
 									return true;
 								}
 								case 5 : {
 									state = 6;
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2727_seq_(closure.var2_create_attribute_qname, closure.var7_create_attribute_qname));				                    	pos++;
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2727_seq_(closure.var2_create_attribute_qname, closure.var7_create_attribute_qname));				                    	pos++;
 									return true;
 								}
 								case 6 : {
 									state = 7;
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2728_seq_(closure.var2_create_attribute_qname, closure.var8_create_attribute_qname));				                    	pos++;
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2728_seq_(closure.var2_create_attribute_qname, closure.var8_create_attribute_qname));				                    	pos++;
 									return true;
 								}
 								case 7 : {
 									state = 8;
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2729_seq_(closure.var2_create_attribute_qname, closure.var9_create_attribute_qname));				                    	pos++;
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2729_seq_(closure.var2_create_attribute_qname, closure.var9_create_attribute_qname));				                    	pos++;
 									return true;
 								}
 								case 8 : {
 									state = 9;
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2730_seq_(closure.var2_create_attribute_qname, closure.var10_create_attribute_qname));				                    	pos++;
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2730_seq_(closure.var2_create_attribute_qname, closure.var10_create_attribute_qname));				                    	pos++;
 									return true;
 								}
 								case 9 : {
 									state = 10;
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2731_seq_(closure.var2_create_attribute_qname, closure.var11_create_attribute_qname));				                    	pos++;
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2731_seq_(closure.var2_create_attribute_qname, closure.var11_create_attribute_qname));				                    	pos++;
 									return true;
 								}
 								case 10 : {
 									state = 11;
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2732_seq_(closure.var2_create_attribute_qname, closure.var12_create_attribute_qname));				                    	pos++;
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2732_seq_(closure.var2_create_attribute_qname, closure.var12_create_attribute_qname));				                    	pos++;
 									return true;
 								}
 								case 11 : {
 									state = 12;
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2733_seq_(closure.var2_create_attribute_qname, closure.var13_create_attribute_qname));				                    	pos++;
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2733_seq_(closure.var2_create_attribute_qname, closure.var13_create_attribute_qname));				                    	pos++;
 									return true;
 								}
 								case 12 : {
 									state = 13;
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2734_seq_(closure.var2_create_attribute_qname, closure.var14_create_attribute_qname));				                    	pos++;
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2734_seq_(closure.var2_create_attribute_qname, closure.var14_create_attribute_qname));				                    	pos++;
 									return true;
 								}
 								case 13 : {
 									state = 14;
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2735_seq_(closure.var2_create_attribute_qname, closure.var15_create_attribute_qname));				                    	pos++;
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2735_seq_(closure.var2_create_attribute_qname, closure.var15_create_attribute_qname));				                    	pos++;
 									return true;
 								}
 								case 14 : {
 									state = 15;
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2736_seq_(closure.var2_create_attribute_qname, closure.var16_create_attribute_qname));				                    	pos++;
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2736_seq_(closure.var2_create_attribute_qname, closure.var16_create_attribute_qname));				                    	pos++;
 									return true;
 								}
 								case 15 : {
 									state = 16;
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2737_seq_(closure.var2_create_attribute_qname, closure.var17_create_attribute_qname));				                    	pos++;
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2737_seq_(closure.var2_create_attribute_qname, closure.var17_create_attribute_qname));				                    	pos++;
 									return true;
 								}
 								case 16 : {
 									state = 17;
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2738_seq_(closure.var2_create_attribute_qname, closure.var18_create_attribute_qname));				                    	pos++;
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2738_seq_(closure.var2_create_attribute_qname, closure.var18_create_attribute_qname));				                    	pos++;
 									return true;
 								}
 								case 17 : {
 									state = 18;
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2739_seq_(closure.var2_create_attribute_qname, closure.var19_create_attribute_qname));				                    	pos++;
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2739_seq_(closure.var2_create_attribute_qname, closure.var19_create_attribute_qname));				                    	pos++;
 									return true;
 								}
 								case 18 : {
 									state = 19;
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2740_seq_(closure.var2_create_attribute_qname, closure.var20_create_attribute_qname));				                    	pos++;
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2740_seq_(closure.var2_create_attribute_qname, closure.var20_create_attribute_qname));				                    	pos++;
 									return true;
 								}
 								case 19 : {
 									state = 20;
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2741_seq_(closure.var2_create_attribute_qname, closure.var21_create_attribute_qname));				                    	pos++;
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2741_seq_(closure.var2_create_attribute_qname, closure.var21_create_attribute_qname));				                    	pos++;
 									return true;
 								}
 								case 20 : {
 									state = 21;
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2742_seq_(closure.var2_create_attribute_qname, closure.var22_create_attribute_qname));				                    	pos++;
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2742_seq_(closure.var2_create_attribute_qname, closure.var22_create_attribute_qname));				                    	pos++;
 									return true;
 								}
 								case 21 : {
 									state = 22;
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2743_seq_(closure.var2_create_attribute_qname, closure.var23_create_attribute_qname));				                    	pos++;
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2743_seq_(closure.var2_create_attribute_qname, closure.var23_create_attribute_qname));				                    	pos++;
 									return true;
 								}
 								case 22 : {
 									state = 23;
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2744_seq_(closure.var2_create_attribute_qname, closure.var24_create_attribute_qname));				                    	pos++;
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2744_seq_(closure.var2_create_attribute_qname, closure.var24_create_attribute_qname));				                    	pos++;
 									return true;
 								}
 								case 23 : {
 									state = 24;
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2745_seq_(closure.var2_create_attribute_qname, closure.var25_create_attribute_qname));				                    	pos++;
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2745_seq_(closure.var2_create_attribute_qname, closure.var25_create_attribute_qname));				                    	pos++;
 									return true;
 								}
 								case 24 : {
 									state = 25;
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2746_seq_(closure.var2_create_attribute_qname, closure.var26_create_attribute_qname));				                    	pos++;
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2746_seq_(closure.var2_create_attribute_qname, closure.var26_create_attribute_qname));				                    	pos++;
 									return true;
 								}
 								case 25 : {
 									state = 26;
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2747_seq_(closure.var2_create_attribute_qname, closure.var27_create_attribute_qname));				                    	pos++;
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2747_seq_(closure.var2_create_attribute_qname, closure.var27_create_attribute_qname));				                    	pos++;
 									return true;
 								}
 								case 26 : {
 									state = 27;
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2748_seq_(closure.var2_create_attribute_qname, closure.var28_create_attribute_qname));				                    	pos++;
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2748_seq_(closure.var2_create_attribute_qname, closure.var28_create_attribute_qname));				                    	pos++;
 									return true;
 								}
 								case 27 : {
 									state = 28;
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2749_seq_(closure.var2_create_attribute_qname, closure.var29_create_attribute_qname));				                    	pos++;
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2749_seq_(closure.var2_create_attribute_qname, closure.var29_create_attribute_qname));				                    	pos++;
 									return true;
 								}
 								case 28 : {
 									state = 29;
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2750_seq_(closure.var2_create_attribute_qname, closure.var30_create_attribute_qname));				                    	pos++;
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2750_seq_(closure.var2_create_attribute_qname, closure.var30_create_attribute_qname));				                    	pos++;
 									return true;
 								}
 								case 29 : {
 									state = 30;
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2751_seq_(closure.var2_create_attribute_qname, closure.var31_create_attribute_qname));				                    	pos++;
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2751_seq_(closure.var2_create_attribute_qname, closure.var31_create_attribute_qname));				                    	pos++;
 									return true;
 								}
 								case 30 : {
 									state = 31;
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2752_seq_(closure.var2_create_attribute_qname, closure.var32_create_attribute_qname));				                    	pos++;
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2752_seq_(closure.var2_create_attribute_qname, closure.var32_create_attribute_qname));				                    	pos++;
 									return true;
 								}
 								case 31 : {
 									state = 32;
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2753_seq_(closure.var2_create_attribute_qname, closure.var33_create_attribute_qname));				                    	pos++;
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2753_seq_(closure.var2_create_attribute_qname, closure.var33_create_attribute_qname));				                    	pos++;
 									return true;
 								}
 								case 32 : {
 									state = 33;
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2754_seq_(closure.var2_create_attribute_qname, closure.var34_create_attribute_qname));				                    	pos++;
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2754_seq_(closure.var2_create_attribute_qname, closure.var34_create_attribute_qname));				                    	pos++;
 									return true;
 								}
 								case 33 : {
 									state = 34;
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2755_seq_(closure.var2_create_attribute_qname, closure.var35_create_attribute_qname));				                    	pos++;
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2755_seq_(closure.var2_create_attribute_qname, closure.var35_create_attribute_qname));				                    	pos++;
 									return true;
 								}
 								case 34 : {
 									state = 35;
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2756_seq_(closure.var2_create_attribute_qname, closure.var36_create_attribute_qname));				                    	pos++;
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2756_seq_(closure.var2_create_attribute_qname, closure.var36_create_attribute_qname));				                    	pos++;
 									return true;
 								}
 								case 35 : {
 									state = 36;
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2757_seq_(closure.var2_create_attribute_qname, closure.var37_create_attribute_qname));				                    	pos++;
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2757_seq_(closure.var2_create_attribute_qname, closure.var37_create_attribute_qname));				                    	pos++;
 									return true;
 								}
 								case 36 : {
 									state = 37;
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2758_seq_(closure.var2_create_attribute_qname, closure.var38_create_attribute_qname));				                    	pos++;
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2758_seq_(closure.var2_create_attribute_qname, closure.var38_create_attribute_qname));				                    	pos++;
 									return true;
 								}
 								case 37 : {
 									state = 38;
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2759_seq_(closure.var2_create_attribute_qname, closure.var39_create_attribute_qname));				                    	pos++;
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2759_seq_(closure.var2_create_attribute_qname, closure.var39_create_attribute_qname));				                    	pos++;
 									return true;
 								}
 								case 38 : {
 									state = 39;
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2760_seq_(closure.var2_create_attribute_qname, closure.var40_create_attribute_qname));				                    	pos++;
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2760_seq_(closure.var2_create_attribute_qname, closure.var40_create_attribute_qname));				                    	pos++;
 									return true;
 								}
 								case 39 : {
 									state = 40;
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2761_seq_(closure.var2_create_attribute_qname, closure.var41_create_attribute_qname));				                    	pos++;
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2761_seq_(closure.var2_create_attribute_qname, closure.var41_create_attribute_qname));				                    	pos++;
 									return true;
 								}
 								case 40 : {
 									state = 41;
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2762_seq_(closure.var2_create_attribute_qname, closure.var42_create_attribute_qname));				                    	pos++;
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2762_seq_(closure.var2_create_attribute_qname, closure.var42_create_attribute_qname));				                    	pos++;
 									return true;
 								}
 								// The last case sets state to 0 rather than 42. The next MoveNext
@@ -239,7 +239,7 @@ namespace XmlToDataSet {
 								// are produced, and pos ends at 41.
 								case 41 : {
 									state = 0;
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq2763_seq_(closure.var2_create_attribute_qname, closure.var43_create_attribute_qname));				                    	pos++;
+									current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq2763_seq_(closure.var2_create_attribute_qname, closure.var43_create_attribute_qname));				                    	pos++;
 									return true;
 								}
 								// Reached once the sequence has ended, and on every later call. It
@@ -334,13 +334,13 @@ namespace XmlToDataSet {
 			/// The pair is captured once at construction. Every enumerator created by GetEnumerator
 			/// yields these same two node references.
 			/// </summary>
-			private Dalnezo.Mapforce.IMFNode	var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode	var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode	var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode	var2_create_attribute_qname;
 			/// <summary>
 			/// Both arguments are stored as given, with no null check. A null node would be yielded
 			/// as a null item.
 			/// </summary>
-			public seq2723_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			public seq2723_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
@@ -395,9 +395,9 @@ namespace XmlToDataSet {
 				
 				public void Dispose() {}
 			}
-			private Dalnezo.Mapforce.IMFNode	var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode	var2_create_attribute_qname;
-			public seq2724_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			private Altova.Mapforce.IMFNode	var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode	var2_create_attribute_qname;
+			public seq2724_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
@@ -446,9 +446,9 @@ namespace XmlToDataSet {
 				
 				public void Dispose() {}
 			}
-			private Dalnezo.Mapforce.IMFNode	var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode	var2_create_attribute_qname;
-			public seq2725_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			private Altova.Mapforce.IMFNode	var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode	var2_create_attribute_qname;
+			public seq2725_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
@@ -497,9 +497,9 @@ namespace XmlToDataSet {
 				
 				public void Dispose() {}
 			}
-			private Dalnezo.Mapforce.IMFNode	var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode	var2_create_attribute_qname;
-			public seq2726_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			private Altova.Mapforce.IMFNode	var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode	var2_create_attribute_qname;
+			public seq2726_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
@@ -549,9 +549,9 @@ namespace XmlToDataSet {
 				
 				public void Dispose() {}
 			}
-			private Dalnezo.Mapforce.IMFNode	var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode	var2_create_attribute_qname;
-			public seq2727_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			private Altova.Mapforce.IMFNode	var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode	var2_create_attribute_qname;
+			public seq2727_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
@@ -601,9 +601,9 @@ namespace XmlToDataSet {
 				
 				public void Dispose() {}
 			}
-			private Dalnezo.Mapforce.IMFNode	var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode	var2_create_attribute_qname;
-			public seq2728_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			private Altova.Mapforce.IMFNode	var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode	var2_create_attribute_qname;
+			public seq2728_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
@@ -652,9 +652,9 @@ namespace XmlToDataSet {
 				
 				public void Dispose() {}
 			}
-			private Dalnezo.Mapforce.IMFNode	var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode	var2_create_attribute_qname;
-			public seq2729_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			private Altova.Mapforce.IMFNode	var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode	var2_create_attribute_qname;
+			public seq2729_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
@@ -703,9 +703,9 @@ namespace XmlToDataSet {
 				
 				public void Dispose() {}
 			}
-			private Dalnezo.Mapforce.IMFNode	var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode	var2_create_attribute_qname;
-			public seq2730_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			private Altova.Mapforce.IMFNode	var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode	var2_create_attribute_qname;
+			public seq2730_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
@@ -754,9 +754,9 @@ namespace XmlToDataSet {
 				
 				public void Dispose() {}
 			}
-			private Dalnezo.Mapforce.IMFNode	var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode	var2_create_attribute_qname;
-			public seq2731_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			private Altova.Mapforce.IMFNode	var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode	var2_create_attribute_qname;
+			public seq2731_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
@@ -806,9 +806,9 @@ namespace XmlToDataSet {
 				
 				public void Dispose() {}
 			}
-			private Dalnezo.Mapforce.IMFNode	var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode	var2_create_attribute_qname;
-			public seq2732_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			private Altova.Mapforce.IMFNode	var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode	var2_create_attribute_qname;
+			public seq2732_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
@@ -861,9 +861,9 @@ namespace XmlToDataSet {
 				
 				public void Dispose() {}
 			}
-			private Dalnezo.Mapforce.IMFNode	var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode	var2_create_attribute_qname;
-			public seq2733_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+			private Altova.Mapforce.IMFNode	var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode	var2_create_attribute_qname;
+			public seq2733_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}

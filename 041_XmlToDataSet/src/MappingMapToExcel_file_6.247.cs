@@ -4,12 +4,12 @@ namespace XmlToDataSet
 	using System.Xml.Schema;
 	using System.Xml.XPath;
 
-	using Dalnezo.Types;
+	using Altova.Types;
 
-	using Dalnezo.Mapforce;
+	using Altova.Mapforce;
 	using System.Collections.Generic;
 
-	public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_6 : Altova.TraceProvider
 	{
 		#region Nested types
 		private partial class seq2764_join : IEnumerable
@@ -47,7 +47,7 @@ namespace XmlToDataSet
 							// so its cleanup state must not run; the jump goes straight to the
 							// next group's entry state. The same test runs again for every group
 							// because each group reads the same var1_filter_elements_qname.
-							if (!Dalnezo.Functions.Core.Exists(@closure.var1_filter_elements_qname))
+							if (!Altova.Functions.Core.Exists(@closure.var1_filter_elements_qname))
 							{
 								state = 6;
 								goto case 6;
@@ -67,12 +67,12 @@ namespace XmlToDataSet
 							}
 							// The cast assumes the filter only yields IMFNode items; anything else
 							// throws InvalidCastException here.
-							current = Dalnezo.Functions.Core.CreateElement(
+							current = Altova.Functions.Core.CreateElement(
 								@closure.var3_create_qname,
 								new seq2767_seq_(
 									@closure.var4_create_attribute_qname,
 									@closure.var5_create_qname,
-									(Dalnezo.Mapforce.IMFNode)var2_filter.Current));
+									(Altova.Mapforce.IMFNode)var2_filter.Current));
 							// pos counts every element yielded so far across all groups, not the
 							// position within one group. For example, three matches in the first
 							// group and two in the second leave pos at 5.
@@ -84,7 +84,7 @@ namespace XmlToDataSet
 						// the next group first so a throw from Dispose cannot rerun this cleanup.
 						case 4:
 							state = 6;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 							// Nulling the field keeps a later dispose from acting on an enumerator
 							// that has already been released.
 							var2_filter = null;
@@ -94,7 +94,7 @@ namespace XmlToDataSet
 						// it, each with its own filter, sequence type and attribute qname.
 						case 6:
 							state = 8;
-							if (!Dalnezo.Functions.Core.Exists(@closure.var1_filter_elements_qname))
+							if (!Altova.Functions.Core.Exists(@closure.var1_filter_elements_qname))
 							{
 								state = 11;
 								goto case 11;
@@ -108,22 +108,22 @@ namespace XmlToDataSet
 								state = 9;
 								goto case 9;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(
+							current = Altova.Functions.Core.CreateElement(
 								@closure.var3_create_qname,
 								new seq2771_seq_(
 									@closure.var7_create_attribute_qname,
 									@closure.var5_create_qname,
-									(Dalnezo.Mapforce.IMFNode)var6_filter.Current));
+									(Altova.Mapforce.IMFNode)var6_filter.Current));
 							pos++;
 							return true;
 						case 9:
 							state = 11;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var6_filter);
 							var6_filter = null;
 							goto case 11;
 						case 11:
 							state = 13;
-							if (!Dalnezo.Functions.Core.Exists(@closure.var1_filter_elements_qname))
+							if (!Altova.Functions.Core.Exists(@closure.var1_filter_elements_qname))
 							{
 								state = 16;
 								goto case 16;
@@ -137,22 +137,22 @@ namespace XmlToDataSet
 								state = 14;
 								goto case 14;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(
+							current = Altova.Functions.Core.CreateElement(
 								@closure.var3_create_qname,
 								new seq2775_seq_(
 									@closure.var9_create_attribute_qname,
 									@closure.var5_create_qname,
-									(Dalnezo.Mapforce.IMFNode)var8_filter.Current));
+									(Altova.Mapforce.IMFNode)var8_filter.Current));
 							pos++;
 							return true;
 						case 14:
 							state = 16;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var8_filter);
 							var8_filter = null;
 							goto case 16;
 						case 16:
 							state = 18;
-							if (!Dalnezo.Functions.Core.Exists(@closure.var1_filter_elements_qname))
+							if (!Altova.Functions.Core.Exists(@closure.var1_filter_elements_qname))
 							{
 								state = 21;
 								goto case 21;
@@ -166,22 +166,22 @@ namespace XmlToDataSet
 								state = 19;
 								goto case 19;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(
+							current = Altova.Functions.Core.CreateElement(
 								@closure.var3_create_qname,
 								new seq2779_seq_(
 									@closure.var11_create_attribute_qname,
 									@closure.var5_create_qname,
-									(Dalnezo.Mapforce.IMFNode)var10_filter.Current));
+									(Altova.Mapforce.IMFNode)var10_filter.Current));
 							pos++;
 							return true;
 						case 19:
 							state = 21;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var10_filter);
 							var10_filter = null;
 							goto case 21;
 						case 21:
 							state = 23;
-							if (!Dalnezo.Functions.Core.Exists(@closure.var1_filter_elements_qname))
+							if (!Altova.Functions.Core.Exists(@closure.var1_filter_elements_qname))
 							{
 								state = 26;
 								goto case 26;
@@ -195,22 +195,22 @@ namespace XmlToDataSet
 								state = 24;
 								goto case 24;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(
+							current = Altova.Functions.Core.CreateElement(
 								@closure.var3_create_qname,
 								new seq2782_seq_(
 									@closure.var13_create_attribute_qname,
 									@closure.var5_create_qname,
-									(Dalnezo.Mapforce.IMFNode)var12_filter.Current));
+									(Altova.Mapforce.IMFNode)var12_filter.Current));
 							pos++;
 							return true;
 						case 24:
 							state = 26;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var12_filter);
 							var12_filter = null;
 							goto case 26;
 						case 26:
 							state = 28;
-							if (!Dalnezo.Functions.Core.Exists(@closure.var1_filter_elements_qname))
+							if (!Altova.Functions.Core.Exists(@closure.var1_filter_elements_qname))
 							{
 								state = 31;
 								goto case 31;
@@ -224,22 +224,22 @@ namespace XmlToDataSet
 								state = 29;
 								goto case 29;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(
+							current = Altova.Functions.Core.CreateElement(
 								@closure.var3_create_qname,
 								new seq2785_seq_(
 									@closure.var15_create_attribute_qname,
 									@closure.var5_create_qname,
-									(Dalnezo.Mapforce.IMFNode)var14_filter.Current));
+									(Altova.Mapforce.IMFNode)var14_filter.Current));
 							pos++;
 							return true;
 						case 29:
 							state = 31;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var14_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var14_filter);
 							var14_filter = null;
 							goto case 31;
 						case 31:
 							state = 33;
-							if (!Dalnezo.Functions.Core.Exists(@closure.var1_filter_elements_qname))
+							if (!Altova.Functions.Core.Exists(@closure.var1_filter_elements_qname))
 							{
 								state = 36;
 								goto case 36;
@@ -253,22 +253,22 @@ namespace XmlToDataSet
 								state = 34;
 								goto case 34;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(
+							current = Altova.Functions.Core.CreateElement(
 								@closure.var3_create_qname,
 								new seq2789_seq_(
 									@closure.var17_create_attribute_qname,
 									@closure.var5_create_qname,
-									(Dalnezo.Mapforce.IMFNode)var16_filter.Current));
+									(Altova.Mapforce.IMFNode)var16_filter.Current));
 							pos++;
 							return true;
 						case 34:
 							state = 36;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var16_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var16_filter);
 							var16_filter = null;
 							goto case 36;
 						case 36:
 							state = 38;
-							if (!Dalnezo.Functions.Core.Exists(@closure.var1_filter_elements_qname))
+							if (!Altova.Functions.Core.Exists(@closure.var1_filter_elements_qname))
 							{
 								state = 41;
 								goto case 41;
@@ -282,22 +282,22 @@ namespace XmlToDataSet
 								state = 39;
 								goto case 39;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(
+							current = Altova.Functions.Core.CreateElement(
 								@closure.var3_create_qname,
 								new seq2793_seq_(
 									@closure.var19_create_attribute_qname,
 									@closure.var5_create_qname,
-									(Dalnezo.Mapforce.IMFNode)var18_filter.Current));
+									(Altova.Mapforce.IMFNode)var18_filter.Current));
 							pos++;
 							return true;
 						case 39:
 							state = 41;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var18_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var18_filter);
 							var18_filter = null;
 							goto case 41;
 						case 41:
 							state = 43;
-							if (!Dalnezo.Functions.Core.Exists(@closure.var1_filter_elements_qname))
+							if (!Altova.Functions.Core.Exists(@closure.var1_filter_elements_qname))
 							{
 								state = 46;
 								goto case 46;
@@ -311,22 +311,22 @@ namespace XmlToDataSet
 								state = 44;
 								goto case 44;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(
+							current = Altova.Functions.Core.CreateElement(
 								@closure.var3_create_qname,
 								new seq2797_seq_(
 									@closure.var21_create_attribute_qname,
 									@closure.var5_create_qname,
-									(Dalnezo.Mapforce.IMFNode)var20_filter.Current));
+									(Altova.Mapforce.IMFNode)var20_filter.Current));
 							pos++;
 							return true;
 						case 44:
 							state = 46;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var20_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var20_filter);
 							var20_filter = null;
 							goto case 46;
 						case 46:
 							state = 48;
-							if (!Dalnezo.Functions.Core.Exists(@closure.var1_filter_elements_qname))
+							if (!Altova.Functions.Core.Exists(@closure.var1_filter_elements_qname))
 							{
 								state = 51;
 								goto case 51;
@@ -340,22 +340,22 @@ namespace XmlToDataSet
 								state = 49;
 								goto case 49;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(
+							current = Altova.Functions.Core.CreateElement(
 								@closure.var3_create_qname,
 								new seq2800_seq_(
 									@closure.var23_create_attribute_qname,
 									@closure.var5_create_qname,
-									(Dalnezo.Mapforce.IMFNode)var22_filter.Current));
+									(Altova.Mapforce.IMFNode)var22_filter.Current));
 							pos++;
 							return true;
 						case 49:
 							state = 51;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var22_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var22_filter);
 							var22_filter = null;
 							goto case 51;
 						case 51:
 							state = 53;
-							if (!Dalnezo.Functions.Core.Exists(@closure.var1_filter_elements_qname))
+							if (!Altova.Functions.Core.Exists(@closure.var1_filter_elements_qname))
 							{
 								state = 56;
 								goto case 56;
@@ -369,22 +369,22 @@ namespace XmlToDataSet
 								state = 54;
 								goto case 54;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(
+							current = Altova.Functions.Core.CreateElement(
 								@closure.var3_create_qname,
 								new seq2803_seq_(
 									@closure.var25_create_attribute_qname,
 									@closure.var5_create_qname,
-									(Dalnezo.Mapforce.IMFNode)var24_filter.Current));
+									(Altova.Mapforce.IMFNode)var24_filter.Current));
 							pos++;
 							return true;
 						case 54:
 							state = 56;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var24_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var24_filter);
 							var24_filter = null;
 							goto case 56;
 						case 56:
 							state = 58;
-							if (!Dalnezo.Functions.Core.Exists(@closure.var1_filter_elements_qname))
+							if (!Altova.Functions.Core.Exists(@closure.var1_filter_elements_qname))
 							{
 								state = 61;
 								goto case 61;
@@ -398,22 +398,22 @@ namespace XmlToDataSet
 								state = 59;
 								goto case 59;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(
+							current = Altova.Functions.Core.CreateElement(
 								@closure.var3_create_qname,
 								new seq2807_seq_(
 									@closure.var27_create_attribute_qname,
 									@closure.var5_create_qname,
-									(Dalnezo.Mapforce.IMFNode)var26_filter.Current));
+									(Altova.Mapforce.IMFNode)var26_filter.Current));
 							pos++;
 							return true;
 						case 59:
 							state = 61;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var26_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var26_filter);
 							var26_filter = null;
 							goto case 61;
 						case 61:
 							state = 63;
-							if (!Dalnezo.Functions.Core.Exists(@closure.var1_filter_elements_qname))
+							if (!Altova.Functions.Core.Exists(@closure.var1_filter_elements_qname))
 							{
 								state = 66;
 								goto case 66;
@@ -427,22 +427,22 @@ namespace XmlToDataSet
 								state = 64;
 								goto case 64;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(
+							current = Altova.Functions.Core.CreateElement(
 								@closure.var3_create_qname,
 								new seq2811_seq_(
 									@closure.var29_create_attribute_qname,
 									@closure.var5_create_qname,
-									(Dalnezo.Mapforce.IMFNode)var28_filter.Current));
+									(Altova.Mapforce.IMFNode)var28_filter.Current));
 							pos++;
 							return true;
 						case 64:
 							state = 66;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var28_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var28_filter);
 							var28_filter = null;
 							goto case 66;
 						case 66:
 							state = 68;
-							if (!Dalnezo.Functions.Core.Exists(@closure.var1_filter_elements_qname))
+							if (!Altova.Functions.Core.Exists(@closure.var1_filter_elements_qname))
 							{
 								state = 71;
 								goto case 71;
@@ -456,22 +456,22 @@ namespace XmlToDataSet
 								state = 69;
 								goto case 69;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(
+							current = Altova.Functions.Core.CreateElement(
 								@closure.var3_create_qname,
 								new seq2815_seq_(
 									@closure.var31_create_attribute_qname,
 									@closure.var5_create_qname,
-									(Dalnezo.Mapforce.IMFNode)var30_filter.Current));
+									(Altova.Mapforce.IMFNode)var30_filter.Current));
 							pos++;
 							return true;
 						case 69:
 							state = 71;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var30_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var30_filter);
 							var30_filter = null;
 							goto case 71;
 						case 71:
 							state = 73;
-							if (!Dalnezo.Functions.Core.Exists(@closure.var1_filter_elements_qname))
+							if (!Altova.Functions.Core.Exists(@closure.var1_filter_elements_qname))
 							{
 								state = 76;
 								goto case 76;
@@ -485,22 +485,22 @@ namespace XmlToDataSet
 								state = 74;
 								goto case 74;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(
+							current = Altova.Functions.Core.CreateElement(
 								@closure.var3_create_qname,
 								new seq2818_seq_(
 									@closure.var33_create_attribute_qname,
 									@closure.var5_create_qname,
-									(Dalnezo.Mapforce.IMFNode)var32_filter.Current));
+									(Altova.Mapforce.IMFNode)var32_filter.Current));
 							pos++;
 							return true;
 						case 74:
 							state = 76;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var32_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var32_filter);
 							var32_filter = null;
 							goto case 76;
 						case 76:
 							state = 78;
-							if (!Dalnezo.Functions.Core.Exists(@closure.var1_filter_elements_qname))
+							if (!Altova.Functions.Core.Exists(@closure.var1_filter_elements_qname))
 							{
 								state = 81;
 								goto case 81;
@@ -514,22 +514,22 @@ namespace XmlToDataSet
 								state = 79;
 								goto case 79;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(
+							current = Altova.Functions.Core.CreateElement(
 								@closure.var3_create_qname,
 								new seq2821_seq_(
 									@closure.var35_create_attribute_qname,
 									@closure.var5_create_qname,
-									(Dalnezo.Mapforce.IMFNode)var34_filter.Current));
+									(Altova.Mapforce.IMFNode)var34_filter.Current));
 							pos++;
 							return true;
 						case 79:
 							state = 81;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var34_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var34_filter);
 							var34_filter = null;
 							goto case 81;
 						case 81:
 							state = 83;
-							if (!Dalnezo.Functions.Core.Exists(@closure.var1_filter_elements_qname))
+							if (!Altova.Functions.Core.Exists(@closure.var1_filter_elements_qname))
 							{
 								state = 86;
 								goto case 86;
@@ -543,22 +543,22 @@ namespace XmlToDataSet
 								state = 84;
 								goto case 84;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(
+							current = Altova.Functions.Core.CreateElement(
 								@closure.var3_create_qname,
 								new seq2825_seq_(
 									@closure.var37_create_attribute_qname,
 									@closure.var5_create_qname,
-									(Dalnezo.Mapforce.IMFNode)var36_filter.Current));
+									(Altova.Mapforce.IMFNode)var36_filter.Current));
 							pos++;
 							return true;
 						case 84:
 							state = 86;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var36_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var36_filter);
 							var36_filter = null;
 							goto case 86;
 						case 86:
 							state = 88;
-							if (!Dalnezo.Functions.Core.Exists(@closure.var1_filter_elements_qname))
+							if (!Altova.Functions.Core.Exists(@closure.var1_filter_elements_qname))
 							{
 								state = 91;
 								goto case 91;
@@ -572,22 +572,22 @@ namespace XmlToDataSet
 								state = 89;
 								goto case 89;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(
+							current = Altova.Functions.Core.CreateElement(
 								@closure.var3_create_qname,
 								new seq2829_seq_(
 									@closure.var39_create_attribute_qname,
 									@closure.var5_create_qname,
-									(Dalnezo.Mapforce.IMFNode)var38_filter.Current));
+									(Altova.Mapforce.IMFNode)var38_filter.Current));
 							pos++;
 							return true;
 						case 89:
 							state = 91;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var38_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var38_filter);
 							var38_filter = null;
 							goto case 91;
 						case 91:
 							state = 93;
-							if (!Dalnezo.Functions.Core.Exists(@closure.var1_filter_elements_qname))
+							if (!Altova.Functions.Core.Exists(@closure.var1_filter_elements_qname))
 							{
 								state = 96;
 								goto case 96;
@@ -601,22 +601,22 @@ namespace XmlToDataSet
 								state = 94;
 								goto case 94;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(
+							current = Altova.Functions.Core.CreateElement(
 								@closure.var3_create_qname,
 								new seq2833_seq_(
 									@closure.var41_create_attribute_qname,
 									@closure.var5_create_qname,
-									(Dalnezo.Mapforce.IMFNode)var40_filter.Current));
+									(Altova.Mapforce.IMFNode)var40_filter.Current));
 							pos++;
 							return true;
 						case 94:
 							state = 96;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var40_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var40_filter);
 							var40_filter = null;
 							goto case 96;
 						case 96:
 							state = 98;
-							if (!Dalnezo.Functions.Core.Exists(@closure.var1_filter_elements_qname))
+							if (!Altova.Functions.Core.Exists(@closure.var1_filter_elements_qname))
 							{
 								state = 101;
 								goto case 101;
@@ -630,22 +630,22 @@ namespace XmlToDataSet
 								state = 99;
 								goto case 99;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(
+							current = Altova.Functions.Core.CreateElement(
 								@closure.var3_create_qname,
 								new seq2836_seq_(
 									@closure.var43_create_attribute_qname,
 									@closure.var5_create_qname,
-									(Dalnezo.Mapforce.IMFNode)var42_filter.Current));
+									(Altova.Mapforce.IMFNode)var42_filter.Current));
 							pos++;
 							return true;
 						case 99:
 							state = 101;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var42_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var42_filter);
 							var42_filter = null;
 							goto case 101;
 						case 101:
 							state = 103;
-							if (!Dalnezo.Functions.Core.Exists(@closure.var1_filter_elements_qname))
+							if (!Altova.Functions.Core.Exists(@closure.var1_filter_elements_qname))
 							{
 								state = 106;
 								goto case 106;
@@ -659,22 +659,22 @@ namespace XmlToDataSet
 								state = 104;
 								goto case 104;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(
+							current = Altova.Functions.Core.CreateElement(
 								@closure.var3_create_qname,
 								new seq2839_seq_(
 									@closure.var45_create_attribute_qname,
 									@closure.var5_create_qname,
-									(Dalnezo.Mapforce.IMFNode)var44_filter.Current));
+									(Altova.Mapforce.IMFNode)var44_filter.Current));
 							pos++;
 							return true;
 						case 104:
 							state = 106;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var44_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var44_filter);
 							var44_filter = null;
 							goto case 106;
 						case 106:
 							state = 108;
-							if (!Dalnezo.Functions.Core.Exists(@closure.var1_filter_elements_qname))
+							if (!Altova.Functions.Core.Exists(@closure.var1_filter_elements_qname))
 							{
 								state = 111;
 								goto case 111;
@@ -688,22 +688,22 @@ namespace XmlToDataSet
 								state = 109;
 								goto case 109;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(
+							current = Altova.Functions.Core.CreateElement(
 								@closure.var3_create_qname,
 								new seq2843_seq_(
 									@closure.var47_create_attribute_qname,
 									@closure.var5_create_qname,
-									(Dalnezo.Mapforce.IMFNode)var46_filter.Current));
+									(Altova.Mapforce.IMFNode)var46_filter.Current));
 							pos++;
 							return true;
 						case 109:
 							state = 111;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var46_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var46_filter);
 							var46_filter = null;
 							goto case 111;
 						case 111:
 							state = 113;
-							if (!Dalnezo.Functions.Core.Exists(@closure.var1_filter_elements_qname))
+							if (!Altova.Functions.Core.Exists(@closure.var1_filter_elements_qname))
 							{
 								state = 116;
 								goto case 116;
@@ -717,22 +717,22 @@ namespace XmlToDataSet
 								state = 114;
 								goto case 114;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(
+							current = Altova.Functions.Core.CreateElement(
 								@closure.var3_create_qname,
 								new seq2847_seq_(
 									@closure.var49_create_attribute_qname,
 									@closure.var5_create_qname,
-									(Dalnezo.Mapforce.IMFNode)var48_filter.Current));
+									(Altova.Mapforce.IMFNode)var48_filter.Current));
 							pos++;
 							return true;
 						case 114:
 							state = 116;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var48_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var48_filter);
 							var48_filter = null;
 							goto case 116;
 						case 116:
 							state = 118;
-							if (!Dalnezo.Functions.Core.Exists(@closure.var1_filter_elements_qname))
+							if (!Altova.Functions.Core.Exists(@closure.var1_filter_elements_qname))
 							{
 								state = 121;
 								goto case 121;
@@ -746,22 +746,22 @@ namespace XmlToDataSet
 								state = 119;
 								goto case 119;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(
+							current = Altova.Functions.Core.CreateElement(
 								@closure.var3_create_qname,
 								new seq2851_seq_(
 									@closure.var51_create_attribute_qname,
 									@closure.var5_create_qname,
-									(Dalnezo.Mapforce.IMFNode)var50_filter.Current));
+									(Altova.Mapforce.IMFNode)var50_filter.Current));
 							pos++;
 							return true;
 						case 119:
 							state = 121;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var50_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var50_filter);
 							var50_filter = null;
 							goto case 121;
 						case 121:
 							state = 123;
-							if (!Dalnezo.Functions.Core.Exists(@closure.var1_filter_elements_qname))
+							if (!Altova.Functions.Core.Exists(@closure.var1_filter_elements_qname))
 							{
 								state = 126;
 								goto case 126;
@@ -775,22 +775,22 @@ namespace XmlToDataSet
 								state = 124;
 								goto case 124;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(
+							current = Altova.Functions.Core.CreateElement(
 								@closure.var3_create_qname,
 								new seq2854_seq_(
 									@closure.var53_create_attribute_qname,
 									@closure.var5_create_qname,
-									(Dalnezo.Mapforce.IMFNode)var52_filter.Current));
+									(Altova.Mapforce.IMFNode)var52_filter.Current));
 							pos++;
 							return true;
 						case 124:
 							state = 126;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var52_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var52_filter);
 							var52_filter = null;
 							goto case 126;
 						case 126:
 							state = 128;
-							if (!Dalnezo.Functions.Core.Exists(@closure.var1_filter_elements_qname))
+							if (!Altova.Functions.Core.Exists(@closure.var1_filter_elements_qname))
 							{
 								state = 131;
 								goto case 131;
@@ -804,22 +804,22 @@ namespace XmlToDataSet
 								state = 129;
 								goto case 129;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(
+							current = Altova.Functions.Core.CreateElement(
 								@closure.var3_create_qname,
 								new seq2857_seq_(
 									@closure.var55_create_attribute_qname,
 									@closure.var5_create_qname,
-									(Dalnezo.Mapforce.IMFNode)var54_filter.Current));
+									(Altova.Mapforce.IMFNode)var54_filter.Current));
 							pos++;
 							return true;
 						case 129:
 							state = 131;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var54_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var54_filter);
 							var54_filter = null;
 							goto case 131;
 						case 131:
 							state = 133;
-							if (!Dalnezo.Functions.Core.Exists(@closure.var1_filter_elements_qname))
+							if (!Altova.Functions.Core.Exists(@closure.var1_filter_elements_qname))
 							{
 								state = 136;
 								goto case 136;
@@ -833,22 +833,22 @@ namespace XmlToDataSet
 								state = 134;
 								goto case 134;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(
+							current = Altova.Functions.Core.CreateElement(
 								@closure.var3_create_qname,
 								new seq2861_seq_(
 									@closure.var57_create_attribute_qname,
 									@closure.var5_create_qname,
-									(Dalnezo.Mapforce.IMFNode)var56_filter.Current));
+									(Altova.Mapforce.IMFNode)var56_filter.Current));
 							pos++;
 							return true;
 						case 134:
 							state = 136;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var56_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var56_filter);
 							var56_filter = null;
 							goto case 136;
 						case 136:
 							state = 138;
-							if (!Dalnezo.Functions.Core.Exists(@closure.var1_filter_elements_qname))
+							if (!Altova.Functions.Core.Exists(@closure.var1_filter_elements_qname))
 							{
 								state = 141;
 								goto case 141;
@@ -862,22 +862,22 @@ namespace XmlToDataSet
 								state = 139;
 								goto case 139;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(
+							current = Altova.Functions.Core.CreateElement(
 								@closure.var3_create_qname,
 								new seq2865_seq_(
 									@closure.var59_create_attribute_qname,
 									@closure.var5_create_qname,
-									(Dalnezo.Mapforce.IMFNode)var58_filter.Current));
+									(Altova.Mapforce.IMFNode)var58_filter.Current));
 							pos++;
 							return true;
 						case 139:
 							state = 141;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var58_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var58_filter);
 							var58_filter = null;
 							goto case 141;
 						case 141:
 							state = 143;
-							if (!Dalnezo.Functions.Core.Exists(@closure.var1_filter_elements_qname))
+							if (!Altova.Functions.Core.Exists(@closure.var1_filter_elements_qname))
 							{
 								state = 146;
 								goto case 146;
@@ -891,22 +891,22 @@ namespace XmlToDataSet
 								state = 144;
 								goto case 144;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(
+							current = Altova.Functions.Core.CreateElement(
 								@closure.var3_create_qname,
 								new seq2869_seq_(
 									@closure.var61_create_attribute_qname,
 									@closure.var5_create_qname,
-									(Dalnezo.Mapforce.IMFNode)var60_filter.Current));
+									(Altova.Mapforce.IMFNode)var60_filter.Current));
 							pos++;
 							return true;
 						case 144:
 							state = 146;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var60_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var60_filter);
 							var60_filter = null;
 							goto case 146;
 						case 146:
 							state = 148;
-							if (!Dalnezo.Functions.Core.Exists(@closure.var1_filter_elements_qname))
+							if (!Altova.Functions.Core.Exists(@closure.var1_filter_elements_qname))
 							{
 								state = 151;
 								goto case 151;
@@ -920,22 +920,22 @@ namespace XmlToDataSet
 								state = 149;
 								goto case 149;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(
+							current = Altova.Functions.Core.CreateElement(
 								@closure.var3_create_qname,
 								new seq2872_seq_(
 									@closure.var63_create_attribute_qname,
 									@closure.var5_create_qname,
-									(Dalnezo.Mapforce.IMFNode)var62_filter.Current));
+									(Altova.Mapforce.IMFNode)var62_filter.Current));
 							pos++;
 							return true;
 						case 149:
 							state = 151;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var62_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var62_filter);
 							var62_filter = null;
 							goto case 151;
 						case 151:
 							state = 153;
-							if (!Dalnezo.Functions.Core.Exists(@closure.var1_filter_elements_qname))
+							if (!Altova.Functions.Core.Exists(@closure.var1_filter_elements_qname))
 							{
 								state = 156;
 								goto case 156;
@@ -949,22 +949,22 @@ namespace XmlToDataSet
 								state = 154;
 								goto case 154;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(
+							current = Altova.Functions.Core.CreateElement(
 								@closure.var3_create_qname,
 								new seq2875_seq_(
 									@closure.var65_create_attribute_qname,
 									@closure.var5_create_qname,
-									(Dalnezo.Mapforce.IMFNode)var64_filter.Current));
+									(Altova.Mapforce.IMFNode)var64_filter.Current));
 							pos++;
 							return true;
 						case 154:
 							state = 156;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var64_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var64_filter);
 							var64_filter = null;
 							goto case 156;
 						case 156:
 							state = 158;
-							if (!Dalnezo.Functions.Core.Exists(@closure.var1_filter_elements_qname))
+							if (!Altova.Functions.Core.Exists(@closure.var1_filter_elements_qname))
 							{
 								state = 161;
 								goto case 161;
@@ -978,22 +978,22 @@ namespace XmlToDataSet
 								state = 159;
 								goto case 159;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(
+							current = Altova.Functions.Core.CreateElement(
 								@closure.var3_create_qname,
 								new seq2879_seq_(
 									@closure.var67_create_attribute_qname,
 									@closure.var5_create_qname,
-									(Dalnezo.Mapforce.IMFNode)var66_filter.Current));
+									(Altova.Mapforce.IMFNode)var66_filter.Current));
 							pos++;
 							return true;
 						case 159:
 							state = 161;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var66_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var66_filter);
 							var66_filter = null;
 							goto case 161;
 						case 161:
 							state = 163;
-							if (!Dalnezo.Functions.Core.Exists(@closure.var1_filter_elements_qname))
+							if (!Altova.Functions.Core.Exists(@closure.var1_filter_elements_qname))
 							{
 								state = 166;
 								goto case 166;
@@ -1007,22 +1007,22 @@ namespace XmlToDataSet
 								state = 164;
 								goto case 164;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(
+							current = Altova.Functions.Core.CreateElement(
 								@closure.var3_create_qname,
 								new seq2883_seq_(
 									@closure.var69_create_attribute_qname,
 									@closure.var5_create_qname,
-									(Dalnezo.Mapforce.IMFNode)var68_filter.Current));
+									(Altova.Mapforce.IMFNode)var68_filter.Current));
 							pos++;
 							return true;
 						case 164:
 							state = 166;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var68_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var68_filter);
 							var68_filter = null;
 							goto case 166;
 						case 166:
 							state = 168;
-							if (!Dalnezo.Functions.Core.Exists(@closure.var1_filter_elements_qname))
+							if (!Altova.Functions.Core.Exists(@closure.var1_filter_elements_qname))
 							{
 								state = 171;
 								goto case 171;
@@ -1036,22 +1036,22 @@ namespace XmlToDataSet
 								state = 169;
 								goto case 169;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(
+							current = Altova.Functions.Core.CreateElement(
 								@closure.var3_create_qname,
 								new seq2887_seq_(
 									@closure.var71_create_attribute_qname,
 									@closure.var5_create_qname,
-									(Dalnezo.Mapforce.IMFNode)var70_filter.Current));
+									(Altova.Mapforce.IMFNode)var70_filter.Current));
 							pos++;
 							return true;
 						case 169:
 							state = 171;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var70_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var70_filter);
 							var70_filter = null;
 							goto case 171;
 						case 171:
 							state = 173;
-							if (!Dalnezo.Functions.Core.Exists(@closure.var1_filter_elements_qname))
+							if (!Altova.Functions.Core.Exists(@closure.var1_filter_elements_qname))
 							{
 								state = 176;
 								goto case 176;
@@ -1065,22 +1065,22 @@ namespace XmlToDataSet
 								state = 174;
 								goto case 174;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(
+							current = Altova.Functions.Core.CreateElement(
 								@closure.var3_create_qname,
 								new seq2890_seq_(
 									@closure.var73_create_attribute_qname,
 									@closure.var5_create_qname,
-									(Dalnezo.Mapforce.IMFNode)var72_filter.Current));
+									(Altova.Mapforce.IMFNode)var72_filter.Current));
 							pos++;
 							return true;
 						case 174:
 							state = 176;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var72_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var72_filter);
 							var72_filter = null;
 							goto case 176;
 						case 176:
 							state = 178;
-							if (!Dalnezo.Functions.Core.Exists(@closure.var1_filter_elements_qname))
+							if (!Altova.Functions.Core.Exists(@closure.var1_filter_elements_qname))
 							{
 								state = 181;
 								goto case 181;
@@ -1094,22 +1094,22 @@ namespace XmlToDataSet
 								state = 179;
 								goto case 179;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(
+							current = Altova.Functions.Core.CreateElement(
 								@closure.var3_create_qname,
 								new seq2893_seq_(
 									@closure.var75_create_attribute_qname,
 									@closure.var5_create_qname,
-									(Dalnezo.Mapforce.IMFNode)var74_filter.Current));
+									(Altova.Mapforce.IMFNode)var74_filter.Current));
 							pos++;
 							return true;
 						case 179:
 							state = 181;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var74_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var74_filter);
 							var74_filter = null;
 							goto case 181;
 						case 181:
 							state = 183;
-							if (!Dalnezo.Functions.Core.Exists(@closure.var1_filter_elements_qname))
+							if (!Altova.Functions.Core.Exists(@closure.var1_filter_elements_qname))
 							{
 								state = 186;
 								goto case 186;
@@ -1123,22 +1123,22 @@ namespace XmlToDataSet
 								state = 184;
 								goto case 184;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(
+							current = Altova.Functions.Core.CreateElement(
 								@closure.var3_create_qname,
 								new seq2897_seq_(
 									@closure.var77_create_attribute_qname,
 									@closure.var5_create_qname,
-									(Dalnezo.Mapforce.IMFNode)var76_filter.Current));
+									(Altova.Mapforce.IMFNode)var76_filter.Current));
 							pos++;
 							return true;
 						case 184:
 							state = 186;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var76_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var76_filter);
 							var76_filter = null;
 							goto case 186;
 						case 186:
 							state = 188;
-							if (!Dalnezo.Functions.Core.Exists(@closure.var1_filter_elements_qname))
+							if (!Altova.Functions.Core.Exists(@closure.var1_filter_elements_qname))
 							{
 								state = 191;
 								goto case 191;
@@ -1152,22 +1152,22 @@ namespace XmlToDataSet
 								state = 189;
 								goto case 189;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(
+							current = Altova.Functions.Core.CreateElement(
 								@closure.var3_create_qname,
 								new seq2901_seq_(
 									@closure.var79_create_attribute_qname,
 									@closure.var5_create_qname,
-									(Dalnezo.Mapforce.IMFNode)var78_filter.Current));
+									(Altova.Mapforce.IMFNode)var78_filter.Current));
 							pos++;
 							return true;
 						case 189:
 							state = 191;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var78_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var78_filter);
 							var78_filter = null;
 							goto case 191;
 						case 191:
 							state = 193;
-							if (!Dalnezo.Functions.Core.Exists(@closure.var1_filter_elements_qname))
+							if (!Altova.Functions.Core.Exists(@closure.var1_filter_elements_qname))
 							{
 								state = 196;
 								goto case 196;
@@ -1181,22 +1181,22 @@ namespace XmlToDataSet
 								state = 194;
 								goto case 194;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(
+							current = Altova.Functions.Core.CreateElement(
 								@closure.var3_create_qname,
 								new seq2905_seq_(
 									@closure.var81_create_attribute_qname,
 									@closure.var5_create_qname,
-									(Dalnezo.Mapforce.IMFNode)var80_filter.Current));
+									(Altova.Mapforce.IMFNode)var80_filter.Current));
 							pos++;
 							return true;
 						case 194:
 							state = 196;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var80_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var80_filter);
 							var80_filter = null;
 							goto case 196;
 						case 196:
 							state = 198;
-							if (!Dalnezo.Functions.Core.Exists(@closure.var1_filter_elements_qname))
+							if (!Altova.Functions.Core.Exists(@closure.var1_filter_elements_qname))
 							{
 								state = 201;
 								goto case 201;
@@ -1210,17 +1210,17 @@ namespace XmlToDataSet
 								state = 199;
 								goto case 199;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(
+							current = Altova.Functions.Core.CreateElement(
 								@closure.var3_create_qname,
 								new seq2908_seq_(
 									@closure.var83_create_attribute_qname,
 									@closure.var5_create_qname,
-									(Dalnezo.Mapforce.IMFNode)var82_filter.Current));
+									(Altova.Mapforce.IMFNode)var82_filter.Current));
 							pos++;
 							return true;
 						case 199:
 							state = 201;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var82_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var82_filter);
 							var82_filter = null;
 							goto case 201;
 						// Last group: when the input is empty there is no following group, so the
@@ -1229,7 +1229,7 @@ namespace XmlToDataSet
 							state = 203;
 							// The early exit reaches state 0 without a dispose, which holds only
 							// because var84_filter has not been created on this path.
-							if (!Dalnezo.Functions.Core.Exists(@closure.var1_filter_elements_qname))
+							if (!Altova.Functions.Core.Exists(@closure.var1_filter_elements_qname))
 							{
 								state = 0;
 								return false;
@@ -1243,19 +1243,19 @@ namespace XmlToDataSet
 								state = 204;
 								goto case 204;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(
+							current = Altova.Functions.Core.CreateElement(
 								@closure.var3_create_qname,
 								new seq2910_seq_(
 									@closure.var85_create_attribute_qname,
 									@closure.var5_create_qname,
-									(Dalnezo.Mapforce.IMFNode)var84_filter.Current));
+									(Altova.Mapforce.IMFNode)var84_filter.Current));
 							pos++;
 							return true;
 						// Final cleanup: state 0 is set before disposing, so after this call the
 						// enumerator reports the end for good.
 						case 204:
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var84_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var84_filter);
 							var84_filter = null;
 							return false;
 						// Any state value not listed matches no case and continues the loop

@@ -1,13 +1,13 @@
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_6 : Altova.TraceProvider
 	{
 		#pragma warning disable 219	// ignore values assigned but not further used
 		// MapForce generated MappingMapToExcel_file_6 class
 		partial class seq2764_join : System.Collections.IEnumerable
 		{
 			// IEnumerator for sequence2764
-			partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				/// <summary>
 				/// Releases every filter enumerator the join may hold. Each field is set to null
@@ -16,47 +16,47 @@ namespace XmlToDataSet
 				/// </summary>
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter); var6_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter); var8_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter); var10_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter); var12_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var14_filter); var14_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var16_filter); var16_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var18_filter); var18_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var20_filter); var20_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var22_filter); var22_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var24_filter); var24_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var26_filter); var26_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var28_filter); var28_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var30_filter); var30_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var32_filter); var32_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var34_filter); var34_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var36_filter); var36_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var38_filter); var38_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var40_filter); var40_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var42_filter); var42_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var44_filter); var44_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var46_filter); var46_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var48_filter); var48_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var50_filter); var50_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var52_filter); var52_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var54_filter); var54_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var56_filter); var56_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var58_filter); var58_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var60_filter); var60_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var62_filter); var62_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var64_filter); var64_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var66_filter); var66_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var68_filter); var68_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var70_filter); var70_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var72_filter); var72_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var74_filter); var74_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var76_filter); var76_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var78_filter); var78_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var80_filter); var80_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var82_filter); var82_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var84_filter); var84_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var6_filter); var6_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var8_filter); var8_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var10_filter); var10_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var12_filter); var12_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var14_filter); var14_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var16_filter); var16_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var18_filter); var18_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var20_filter); var20_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var22_filter); var22_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var24_filter); var24_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var26_filter); var26_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var28_filter); var28_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var30_filter); var30_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var32_filter); var32_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var34_filter); var34_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var36_filter); var36_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var38_filter); var38_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var40_filter); var40_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var42_filter); var42_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var44_filter); var44_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var46_filter); var46_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var48_filter); var48_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var50_filter); var50_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var52_filter); var52_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var54_filter); var54_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var56_filter); var56_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var58_filter); var58_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var60_filter); var60_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var62_filter); var62_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var64_filter); var64_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var66_filter); var66_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var68_filter); var68_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var70_filter); var70_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var72_filter); var72_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var74_filter); var74_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var76_filter); var76_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var78_filter); var78_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var80_filter); var80_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var82_filter); var82_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var84_filter); var84_filter = null;
 				}
 			}
 		}
@@ -83,7 +83,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			// IEnumerator for sequence2765_filter
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -124,7 +124,7 @@ namespace XmlToDataSet
 			state = 2; if (var2_filter.MoveNext() == false) { state = 3; goto case 3; }
 			// Keeps a return only if its first ScheduleBFLA has an HP child. Any later
 			// ScheduleBFLA elements in the same return are never looked at.
-			if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("HP", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter/* filterset */.Current)))) == false) { state = 2; continue; }
+			if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("HP", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter/* filterset */.Current)))) == false) { state = 2; continue; }
 			// The return node itself is yielded, not the HP element. Position counts only the
 			// items that passed the filter, starting at 1.
 			current = var2_filter/* filterset */.Current; pos++; return true;
@@ -135,7 +135,7 @@ namespace XmlToDataSet
 							{
 								// Disposes the inner enumerator as soon as it runs dry, so
 								// resources are freed even if the caller never calls Dispose.
-								state = 0; Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+								state = 0; Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 		return false;
 							}
 						}
@@ -146,7 +146,7 @@ namespace XmlToDataSet
 				}
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 				}
 			}
 		}
@@ -164,7 +164,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			// IEnumerator for sequence2766_filter
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -190,7 +190,7 @@ namespace XmlToDataSet
 							{
 								// Only the first node of the input sequence is searched. ITR6
 								// elements under any later input nodes are ignored.
-								state = 2; var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								state = 2; var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 	goto case 2;
 							}
 							
@@ -201,14 +201,14 @@ namespace XmlToDataSet
 			state = 2; if (var2_filter_elements_qname.MoveNext() == false) { state = 3; goto case 3; }
 			// Returns without a ScheduleBFLA child are skipped, so no spreadsheet row is produced
 			// for them.
-			if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname/* filterset */.Current)) == false) { state = 2; continue; }
+			if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname/* filterset */.Current)) == false) { state = 2; continue; }
 			current = var2_filter_elements_qname/* filterset */.Current; pos++; return true;
 		}
 							}
 							
 							case 3:
 							{
-								state = 0; Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+								state = 0; Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 		return false;
 							}
 						}
@@ -217,7 +217,7 @@ namespace XmlToDataSet
 				}
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 				}
 			}
 		}
@@ -225,10 +225,10 @@ namespace XmlToDataSet
 		// MapForce generated MappingMapToExcel_file_6 class
 		partial class seq2767_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq2767_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq2767_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -239,7 +239,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			// IEnumerator for sequence2767_seq_
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -269,7 +269,7 @@ namespace XmlToDataSet
 							{
 								// The "n" value is fixed in the code and is the same for every
 								// row.
-								state = 3; current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n")); pos++; return true;
+								state = 3; current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n")); pos++; return true;
 							}
 							
 							case 3:
@@ -281,7 +281,7 @@ namespace XmlToDataSet
 								// 12500. The value is also passed through an unsigned long and a
 								// double before being formatted, so it must fit the ranges of
 								// those types.
-								state = 0; current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncOfCurYrUndHeadFromCYLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("HP", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))))))))))))))); pos++; return true;
+								state = 0; current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncOfCurYrUndHeadFromCYLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("HP", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))))))))))))))); pos++; return true;
 							}
 						}
 					}
@@ -306,7 +306,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			// IEnumerator for sequence2768_filter
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -344,14 +344,14 @@ namespace XmlToDataSet
 			state = 2; if (var2_filter.MoveNext() == false) { state = 3; goto case 3; }
 			// Every step takes only the first matching element. A second HP or IncBFLA element
 			// never counts toward the test.
-			if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BFlossPrevYrUndSameHeadSetoff", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("HP", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter/* filterset */.Current)))))))) == false) { state = 2; continue; }
+			if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BFlossPrevYrUndSameHeadSetoff", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("HP", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter/* filterset */.Current)))))))) == false) { state = 2; continue; }
 			current = var2_filter/* filterset */.Current; pos++; return true;
 		}
 							}
 							
 							case 3:
 							{
-								state = 0; Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+								state = 0; Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 		return false;
 							}
 						}
@@ -360,7 +360,7 @@ namespace XmlToDataSet
 				}
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 				}
 			}
 		}
@@ -378,7 +378,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			// IEnumerator for sequence2769_filter
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -413,14 +413,14 @@ namespace XmlToDataSet
 			state = 2; if (var2_filter.MoveNext() == false) { state = 3; goto case 3; }
 			// If there is no HP element, the row is dropped here. It is not emitted with an empty
 			// amount.
-			if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("HP", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter/* filterset */.Current)))) == false) { state = 2; continue; }
+			if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("HP", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter/* filterset */.Current)))) == false) { state = 2; continue; }
 			current = var2_filter/* filterset */.Current; pos++; return true;
 		}
 							}
 							
 							case 3:
 							{
-								state = 0; Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+								state = 0; Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 		return false;
 							}
 						}
@@ -429,7 +429,7 @@ namespace XmlToDataSet
 				}
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 				}
 			}
 		}
@@ -447,7 +447,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			// IEnumerator for sequence2770_filter
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -471,7 +471,7 @@ namespace XmlToDataSet
 						{
 							case 1:
 							{
-								state = 2; var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								state = 2; var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 	goto case 2;
 							}
 							
@@ -480,14 +480,14 @@ namespace XmlToDataSet
 		while (true /* infinite loop */ )
 		{
 			state = 2; if (var2_filter_elements_qname.MoveNext() == false) { state = 3; goto case 3; }
-			if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname/* filterset */.Current)) == false) { state = 2; continue; }
+			if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname/* filterset */.Current)) == false) { state = 2; continue; }
 			current = var2_filter_elements_qname/* filterset */.Current; pos++; return true;
 		}
 							}
 							
 							case 3:
 							{
-								state = 0; Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+								state = 0; Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 		return false;
 							}
 						}
@@ -496,7 +496,7 @@ namespace XmlToDataSet
 				}
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 				}
 			}
 		}
@@ -504,10 +504,10 @@ namespace XmlToDataSet
 		// MapForce generated MappingMapToExcel_file_6 class
 		partial class seq2771_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq2771_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq2771_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -518,7 +518,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			// IEnumerator for sequence2771_seq_
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -546,7 +546,7 @@ namespace XmlToDataSet
 							
 							case 2:
 							{
-								state = 3; current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n")); pos++; return true;
+								state = 3; current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n")); pos++; return true;
 							}
 							
 							case 3:
@@ -555,7 +555,7 @@ namespace XmlToDataSet
 								// is turned into a whole number, which then passes through
 								// unsigned long and double before being written as text. For
 								// example, "3400" is written as the text of 3400.
-								state = 0; current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BFlossPrevYrUndSameHeadSetoff", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("HP", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))))))))))))))); pos++; return true;
+								state = 0; current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BFlossPrevYrUndSameHeadSetoff", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("HP", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))))))))))))))); pos++; return true;
 							}
 						}
 					}
@@ -580,7 +580,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			// IEnumerator for sequence2772_filter
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -617,14 +617,14 @@ namespace XmlToDataSet
 			state = 2; if (var2_filter.MoveNext() == false) { state = 3; goto case 3; }
 			// Only the presence of the element is tested here. Its value is not read in this
 			// filter.
-			if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BFUnabsorbedDeprSetoff", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("HP", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter/* filterset */.Current)))))))) == false) { state = 2; continue; }
+			if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BFUnabsorbedDeprSetoff", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("HP", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter/* filterset */.Current)))))))) == false) { state = 2; continue; }
 			current = var2_filter/* filterset */.Current; pos++; return true;
 		}
 							}
 							
 							case 3:
 							{
-								state = 0; Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+								state = 0; Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 		return false;
 							}
 						}
@@ -633,7 +633,7 @@ namespace XmlToDataSet
 				}
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 				}
 			}
 		}
@@ -651,7 +651,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			// IEnumerator for sequence2773_filter
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -684,14 +684,14 @@ namespace XmlToDataSet
 		while (true /* infinite loop */ )
 		{
 			state = 2; if (var2_filter.MoveNext() == false) { state = 3; goto case 3; }
-			if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("HP", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter/* filterset */.Current)))) == false) { state = 2; continue; }
+			if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("HP", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter/* filterset */.Current)))) == false) { state = 2; continue; }
 			current = var2_filter/* filterset */.Current; pos++; return true;
 		}
 							}
 							
 							case 3:
 							{
-								state = 0; Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+								state = 0; Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 		return false;
 							}
 						}
@@ -700,7 +700,7 @@ namespace XmlToDataSet
 				}
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 				}
 			}
 		}
@@ -718,7 +718,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			// IEnumerator for sequence2774_filter
-			partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;

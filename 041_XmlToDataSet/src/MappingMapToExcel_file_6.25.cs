@@ -1,7 +1,7 @@
 namespace XmlToDataSet {
-  public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider {
+  public partial class MappingMapToExcel_file_6 : Altova.TraceProvider {
     private partial class seq240_join : System.Collections.IEnumerable {
-      private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+      private partial class Enumerator : Altova.Mapforce.IMFEnumerator {
         /// <summary>
         /// Yields the header attribute, then a "Code" header row, then one row per Business
         /// element, then ends; state 0 marks the enumerator as finished, so later calls return
@@ -12,12 +12,12 @@ namespace XmlToDataSet {
             switch (state) {
               case 1:
                 state = 2;
-                current = Dalnezo.Functions.Core.CreateAttribute(this.closure.var1_create_qname, Dalnezo.Functions.Core.Box("NatureOfBusiness"));
+                current = Altova.Functions.Core.CreateAttribute(this.closure.var1_create_qname, Altova.Functions.Core.Box("NatureOfBusiness"));
                 pos++;
                 return true;
               case 2:
                 state = 3;
-                current = Dalnezo.Functions.Core.CreateElement(this.closure.var2_create_qname, new MappingMapToExcel_file_6.seq241_seq_(this.closure.var3_create_qname, this.closure.var4_create_attribute_qname, this.closure.var5_create_attribute_qname, this.closure.var6_create_attribute_qname));
+                current = Altova.Functions.Core.CreateElement(this.closure.var2_create_qname, new MappingMapToExcel_file_6.seq241_seq_(this.closure.var3_create_qname, this.closure.var4_create_attribute_qname, this.closure.var5_create_attribute_qname, this.closure.var6_create_attribute_qname));
                 pos++;
                 return true;
               case 3:
@@ -26,7 +26,7 @@ namespace XmlToDataSet {
                 // followed; Business elements under any later siblings are never read. If either
                 // is absent, First yields nothing and the filter gives an empty sequence, so no
                 // data rows follow the header.
-                this.var8_filter_elements_qname = (Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Business", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("NatOfBus", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PartA_GEN2For6", "http://incometaxindiaefiling.gov.in/Corpmaster"), this.closure.var7_current))))) ).GetEnumerator();
+                this.var8_filter_elements_qname = (Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Business", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("NatOfBus", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PartA_GEN2For6", "http://incometaxindiaefiling.gov.in/Corpmaster"), this.closure.var7_current))))) ).GetEnumerator();
                 // Falls straight into state 4 so the first Business row is produced by this same
                 // MoveNext call rather than an extra empty step.
                 goto case 4;
@@ -38,14 +38,14 @@ namespace XmlToDataSet {
                 // The attribute arguments go to seq244_join in a different order than to
                 // seq241_seq_ (var5 before var4), so the column attributes line up with that
                 // class's constructor parameters; swapping them would misplace cells.
-                current = Dalnezo.Functions.Core.CreateElement(this.closure.var2_create_qname, new MappingMapToExcel_file_6.seq244_join(this.closure.var3_create_qname, this.closure.var5_create_attribute_qname, this.closure.var4_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var8_filter_elements_qname.Current, this.closure.var6_create_attribute_qname));
+                current = Altova.Functions.Core.CreateElement(this.closure.var2_create_qname, new MappingMapToExcel_file_6.seq244_join(this.closure.var3_create_qname, this.closure.var5_create_attribute_qname, this.closure.var4_create_attribute_qname, (Altova.Mapforce.IMFNode)var8_filter_elements_qname.Current, this.closure.var6_create_attribute_qname));
                 pos++;
                 return true;
               case 5:
                 state = 0;
                 // The inner enumerator is disposed and nulled here and again in Dispose; nulling
                 // keeps the second disposal from acting on it twice.
-                Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter_elements_qname); var8_filter_elements_qname = null;
+                Altova.Mapforce.MFEnumerator.Dispose(var8_filter_elements_qname); var8_filter_elements_qname = null;
                 return false;
               default:
                 return false;
@@ -57,7 +57,7 @@ namespace XmlToDataSet {
         {
           // Covers callers that stop iterating before state 5 is reached; otherwise the Business
           // enumerator would stay open.
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter_elements_qname); var8_filter_elements_qname = null;
+          Altova.Mapforce.MFEnumerator.Dispose(var8_filter_elements_qname); var8_filter_elements_qname = null;
         }
       }
 
@@ -68,12 +68,12 @@ namespace XmlToDataSet {
     /// shared by both rows, and the other two pick the header cell for each row.
     /// </summary>
     private class seq241_seq_ : System.Collections.IEnumerable {
-      private Dalnezo.Types.QName var1_create_qname;
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
+      private Altova.Types.QName var1_create_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var3_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var4_create_attribute_qname;
 
-      public seq241_seq_ (Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname)
+      public seq241_seq_ (Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname)
       {
         this.var1_create_qname = var1_create_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -83,7 +83,7 @@ namespace XmlToDataSet {
 
       public System.Collections.IEnumerator GetEnumerator() { return  new Enumerator(this);}
 
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+      private class Enumerator : Altova.Mapforce.IMFEnumerator {
         private int state = 1;
         private object current;
         private int pos;
@@ -101,12 +101,12 @@ namespace XmlToDataSet {
           while (state != 0) switch (state) {
             case 1:
               state = 2;
-              current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_6.seq242_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
+              current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_6.seq242_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
               pos++;
               return true;
             case 2:
               state = 0;
-              current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_6.seq243_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
+              current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_6.seq243_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
               pos++;
               return true;
           }
@@ -121,10 +121,10 @@ namespace XmlToDataSet {
     /// Content of the "Code" header row: two attribute nodes followed by the literal header text.
     /// </summary>
     private class seq242_seq_ : System.Collections.IEnumerable {
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-      public seq242_seq_ (Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+      public seq242_seq_ (Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -132,7 +132,7 @@ namespace XmlToDataSet {
 
       public System.Collections.IEnumerator GetEnumerator() { return  new Enumerator(this);}
 
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+      private class Enumerator : Altova.Mapforce.IMFEnumerator {
         private int state = 1;
         private object current;
         private int pos;
@@ -176,10 +176,10 @@ namespace XmlToDataSet {
     /// Content of the "TradeName" header row, with the same layout as seq242_seq_.
     /// </summary>
     private class seq243_seq_ : System.Collections.IEnumerable {
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-      public seq243_seq_ (Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+      public seq243_seq_ (Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -187,7 +187,7 @@ namespace XmlToDataSet {
 
       public System.Collections.IEnumerator GetEnumerator() { return  new Enumerator(this);}
 
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+      private class Enumerator : Altova.Mapforce.IMFEnumerator {
         private int state = 1;
         private object current;
         private int pos;
@@ -230,13 +230,13 @@ namespace XmlToDataSet {
     /// TradeNameOrDescription entry.
     /// </summary>
     private class seq244_join : System.Collections.IEnumerable {
-      private Dalnezo.Types.QName var1_create_qname;
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var4_current;
-      private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
+      private Altova.Types.QName var1_create_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var3_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var4_current;
+      private Altova.Mapforce.IMFNode var6_create_attribute_qname;
 
-      public seq244_join (Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, Dalnezo.Mapforce.IMFNode var4_current, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname)
+      public seq244_join (Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, Altova.Mapforce.IMFNode var4_current, Altova.Mapforce.IMFNode var6_create_attribute_qname)
       {
         this.var1_create_qname = var1_create_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -247,7 +247,7 @@ namespace XmlToDataSet {
 
       public System.Collections.IEnumerator GetEnumerator() { return  new Enumerator(this);}
 
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+      private class Enumerator : Altova.Mapforce.IMFEnumerator {
         private int state = 1;
         private object current;
         private int pos;
@@ -266,7 +266,7 @@ namespace XmlToDataSet {
             case 1:
               state = 2;
               // The code row is always emitted, even when the Business element has no Trade child.
-              current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_6.seq245_seq_(this.closure.var2_create_attribute_qname, this.closure.var3_create_attribute_qname, this.closure.var4_current));
+              current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_6.seq245_seq_(this.closure.var2_create_attribute_qname, this.closure.var3_create_attribute_qname, this.closure.var4_current));
               pos++;
               return true;
             case 2:
@@ -274,10 +274,10 @@ namespace XmlToDataSet {
               // With no Trade child, the sequence ends right after the code row, and no inner
               // enumerator is created, so there is nothing to dispose. The state is set to 4
               // before this test; the early return overrides it with 0.
-              if (!(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Trade", "http://incometaxindiaefiling.gov.in/Corpmaster"), this.closure.var4_current))))                { state = 0; return false; }
+              if (!(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Trade", "http://incometaxindiaefiling.gov.in/Corpmaster"), this.closure.var4_current))))                { state = 0; return false; }
               // Only the first Trade element is read; entries under later Trade siblings are
               // skipped.
-              this.var5_filter_elements_qname = (Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TradeNameOrDescription", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Trade", "http://incometaxindiaefiling.gov.in/Corpmaster"), this.closure.var4_current))) ).GetEnumerator();
+              this.var5_filter_elements_qname = (Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TradeNameOrDescription", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Trade", "http://incometaxindiaefiling.gov.in/Corpmaster"), this.closure.var4_current))) ).GetEnumerator();
               goto case 4;
             case 4:
               state = 4;
@@ -286,12 +286,12 @@ namespace XmlToDataSet {
               if (!var5_filter_elements_qname.MoveNext()) { state = 5; goto case 5; }
               // Trade-name rows use var6 as their first attribute where the code row uses var2;
               // var3 is shared by both, matching the header rows built from seq243_seq_.
-              current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_6.seq246_seq_(this.closure.var6_create_attribute_qname, this.closure.var3_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var5_filter_elements_qname.Current));
+              current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_6.seq246_seq_(this.closure.var6_create_attribute_qname, this.closure.var3_create_attribute_qname, (Altova.Mapforce.IMFNode)var5_filter_elements_qname.Current));
               pos++;
               return true;
             case 5:
               state = 0;
-              Dalnezo.Mapforce.MFEnumerator.Dispose(var5_filter_elements_qname); var5_filter_elements_qname = null;
+              Altova.Mapforce.MFEnumerator.Dispose(var5_filter_elements_qname); var5_filter_elements_qname = null;
               return false;
             default:
               return false;
@@ -303,7 +303,7 @@ namespace XmlToDataSet {
         {
           // Releases the filter enumerator if iteration stops early. After a finished run it is
           // already null.
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var5_filter_elements_qname); var5_filter_elements_qname = null;
+          Altova.Mapforce.MFEnumerator.Dispose(var5_filter_elements_qname); var5_filter_elements_qname = null;
         }
       }
 
@@ -314,11 +314,11 @@ namespace XmlToDataSet {
     /// child.
     /// </summary>
     private class seq245_seq_ : System.Collections.IEnumerable {
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var3_current;
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var3_current;
 
-      public seq245_seq_ (Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+      public seq245_seq_ (Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -327,7 +327,7 @@ namespace XmlToDataSet {
 
       public System.Collections.IEnumerator GetEnumerator() { return  new Enumerator(this);}
 
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+      private class Enumerator : Altova.Mapforce.IMFEnumerator {
         private int state = 1;
         private object current;
         private int pos;
@@ -357,7 +357,7 @@ namespace XmlToDataSet {
               // If the Business element has no Code child, First yields no node, and what
               // NodeToString returns for that depends on the runtime; only the first Code is read
               // when there are several.
-              current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Code", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)));
+              current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Code", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)));
               pos++;
               return true;
           }
@@ -373,11 +373,11 @@ namespace XmlToDataSet {
     /// TradeNameOrDescription node.
     /// </summary>
     private class seq246_seq_ : System.Collections.IEnumerable {
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var3_current;
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var3_current;
 
-      public seq246_seq_ (Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+      public seq246_seq_ (Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -386,7 +386,7 @@ namespace XmlToDataSet {
 
       public System.Collections.IEnumerator GetEnumerator() { return  new Enumerator(this);}
 
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+      private class Enumerator : Altova.Mapforce.IMFEnumerator {
         private int state = 1;
         private object current;
         private int pos;
@@ -413,7 +413,7 @@ namespace XmlToDataSet {
               return true;
             case 3:
               state = 0;
-              current = Dalnezo.CoreTypes.NodeToString(closure.var3_current);
+              current = Altova.CoreTypes.NodeToString(closure.var3_current);
               pos++;
               return true;
           }
@@ -429,23 +429,23 @@ namespace XmlToDataSet {
     /// then the data block built by seq258_join from var14.
     /// </summary>
     private class seq247_seq_ : System.Collections.IEnumerable {
-      private Dalnezo.Types.QName var1_create_qname;
-      private Dalnezo.Types.QName var2_create_qname;
-      private Dalnezo.Types.QName var3_create_qname;
-      private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
+      private Altova.Types.QName var1_create_qname;
+      private Altova.Types.QName var2_create_qname;
+      private Altova.Types.QName var3_create_qname;
+      private Altova.Mapforce.IMFNode var4_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var10_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var12_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var13_create_attribute_qname;
       private System.Collections.IEnumerable var14_filter_elements_qname;
-      private Dalnezo.Types.QName var15_create_qname;
+      private Altova.Types.QName var15_create_qname;
 
-      public seq247_seq_ (Dalnezo.Types.QName var1_create_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, System.Collections.IEnumerable var14_filter_elements_qname, Dalnezo.Types.QName var15_create_qname)
+      public seq247_seq_ (Altova.Types.QName var1_create_qname, Altova.Types.QName var2_create_qname, Altova.Types.QName var3_create_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var12_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, System.Collections.IEnumerable var14_filter_elements_qname, Altova.Types.QName var15_create_qname)
       {
         this.var1_create_qname = var1_create_qname;
         this.var2_create_qname = var2_create_qname;
@@ -466,7 +466,7 @@ namespace XmlToDataSet {
 
       public System.Collections.IEnumerator GetEnumerator() { return  new Enumerator(this);}
 
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+      private class Enumerator : Altova.Mapforce.IMFEnumerator {
         private int state = 1;
         private object current;
         private int pos;
@@ -483,7 +483,7 @@ namespace XmlToDataSet {
           while (state != 0) switch (state) {
             case 1:
               state = 2;
-              current = Dalnezo.Functions.Core.CreateAttribute(this.closure.var1_create_qname, Dalnezo.Functions.Core.Box("AuditInfo"));
+              current = Altova.Functions.Core.CreateAttribute(this.closure.var1_create_qname, Altova.Functions.Core.Box("AuditInfo"));
               pos++;
               return true;
             case 2:
@@ -491,7 +491,7 @@ namespace XmlToDataSet {
               // var3 is the row element name and var4 is the attribute every header row shares;
               // var5 through var13 pass on only through var13 here, with var12 and var13 not used
               // by seq248_seq_.
-              current = Dalnezo.Functions.Core.CreateElement(this.closure.var2_create_qname, new MappingMapToExcel_file_6.seq248_seq_(this.closure.var3_create_qname, this.closure.var4_create_attribute_qname, this.closure.var5_create_attribute_qname, this.closure.var6_create_attribute_qname, this.closure.var7_create_attribute_qname, this.closure.var8_create_attribute_qname, this.closure.var9_create_attribute_qname, this.closure.var10_create_attribute_qname, this.closure.var11_create_attribute_qname, this.closure.var12_create_attribute_qname, this.closure.var13_create_attribute_qname));
+              current = Altova.Functions.Core.CreateElement(this.closure.var2_create_qname, new MappingMapToExcel_file_6.seq248_seq_(this.closure.var3_create_qname, this.closure.var4_create_attribute_qname, this.closure.var5_create_attribute_qname, this.closure.var6_create_attribute_qname, this.closure.var7_create_attribute_qname, this.closure.var8_create_attribute_qname, this.closure.var9_create_attribute_qname, this.closure.var10_create_attribute_qname, this.closure.var11_create_attribute_qname, this.closure.var12_create_attribute_qname, this.closure.var13_create_attribute_qname));
               pos++;
               return true;
             case 3:
@@ -499,7 +499,7 @@ namespace XmlToDataSet {
               // The attribute order differs from the header call (var5 before var4), and var15
               // replaces var12, so these arguments must follow seq258_join's parameter order, not
               // seq248_seq_'s.
-              current = Dalnezo.Functions.Core.CreateElement(this.closure.var2_create_qname, new MappingMapToExcel_file_6.seq258_join(this.closure.var14_filter_elements_qname, this.closure.var3_create_qname, this.closure.var5_create_attribute_qname, this.closure.var4_create_attribute_qname, this.closure.var6_create_attribute_qname, this.closure.var7_create_attribute_qname, this.closure.var8_create_attribute_qname, this.closure.var9_create_attribute_qname, this.closure.var10_create_attribute_qname, this.closure.var11_create_attribute_qname, this.closure.var15_create_qname, this.closure.var13_create_attribute_qname));
+              current = Altova.Functions.Core.CreateElement(this.closure.var2_create_qname, new MappingMapToExcel_file_6.seq258_join(this.closure.var14_filter_elements_qname, this.closure.var3_create_qname, this.closure.var5_create_attribute_qname, this.closure.var4_create_attribute_qname, this.closure.var6_create_attribute_qname, this.closure.var7_create_attribute_qname, this.closure.var8_create_attribute_qname, this.closure.var9_create_attribute_qname, this.closure.var10_create_attribute_qname, this.closure.var11_create_attribute_qname, this.closure.var15_create_qname, this.closure.var13_create_attribute_qname));
               pos++;
               return true;
           }
@@ -515,19 +515,19 @@ namespace XmlToDataSet {
     /// its own attribute var3 through var11.
     /// </summary>
     private class seq248_seq_ : System.Collections.IEnumerable {
-      private Dalnezo.Types.QName var1_create_qname;
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
+      private Altova.Types.QName var1_create_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var3_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var4_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var10_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var11_create_attribute_qname;
 
-      public seq248_seq_ (Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname)
+      public seq248_seq_ (Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname)
       {
         this.var1_create_qname = var1_create_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -544,7 +544,7 @@ namespace XmlToDataSet {
 
       public System.Collections.IEnumerator GetEnumerator() { return  new Enumerator(this);}
 
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+      private class Enumerator : Altova.Mapforce.IMFEnumerator {
         private int state = 1;
         private object current;
         private int pos;
@@ -563,47 +563,47 @@ namespace XmlToDataSet {
           while (state != 0) switch (state) {
             case 1:
               state = 2;
-              current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_6.seq249_seq_(this.closure.var2_create_attribute_qname, this.closure.var3_create_attribute_qname));
+              current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_6.seq249_seq_(this.closure.var2_create_attribute_qname, this.closure.var3_create_attribute_qname));
               pos++;
               return true;
             case 2:
               state = 3;
-              current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_6.seq250_seq_(this.closure.var2_create_attribute_qname, this.closure.var4_create_attribute_qname));
+              current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_6.seq250_seq_(this.closure.var2_create_attribute_qname, this.closure.var4_create_attribute_qname));
               pos++;
               return true;
             case 3:
               state = 4;
-              current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_6.seq251_seq_(this.closure.var2_create_attribute_qname, this.closure.var5_create_attribute_qname));
+              current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_6.seq251_seq_(this.closure.var2_create_attribute_qname, this.closure.var5_create_attribute_qname));
               pos++;
               return true;
             case 4:
               state = 5;
-              current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_6.seq252_seq_(this.closure.var2_create_attribute_qname, this.closure.var6_create_attribute_qname));
+              current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_6.seq252_seq_(this.closure.var2_create_attribute_qname, this.closure.var6_create_attribute_qname));
               pos++;
               return true;
             case 5:
               state = 6;
-              current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_6.seq253_seq_(this.closure.var2_create_attribute_qname, this.closure.var7_create_attribute_qname));
+              current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_6.seq253_seq_(this.closure.var2_create_attribute_qname, this.closure.var7_create_attribute_qname));
               pos++;
               return true;
             case 6:
               state = 7;
-              current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_6.seq254_seq_(this.closure.var2_create_attribute_qname, this.closure.var8_create_attribute_qname));
+              current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_6.seq254_seq_(this.closure.var2_create_attribute_qname, this.closure.var8_create_attribute_qname));
               pos++;
               return true;
             case 7:
               state = 8;
-              current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_6.seq255_seq_(this.closure.var2_create_attribute_qname, this.closure.var9_create_attribute_qname));
+              current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_6.seq255_seq_(this.closure.var2_create_attribute_qname, this.closure.var9_create_attribute_qname));
               pos++;
               return true;
             case 8:
               state = 9;
-              current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_6.seq256_seq_(this.closure.var2_create_attribute_qname, this.closure.var10_create_attribute_qname));
+              current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_6.seq256_seq_(this.closure.var2_create_attribute_qname, this.closure.var10_create_attribute_qname));
               pos++;
               return true;
             case 9:
               state = 0;
-              current = Dalnezo.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_6.seq257_seq_(this.closure.var2_create_attribute_qname, this.closure.var11_create_attribute_qname));
+              current = Altova.Functions.Core.CreateElement(this.closure.var1_create_qname, new MappingMapToExcel_file_6.seq257_seq_(this.closure.var2_create_attribute_qname, this.closure.var11_create_attribute_qname));
               pos++;
               return true;
           }
@@ -618,10 +618,10 @@ namespace XmlToDataSet {
     /// Header row for the LiableSec44AA flag.
     /// </summary>
     private class seq249_seq_ : System.Collections.IEnumerable {
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-      public seq249_seq_ (Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+      public seq249_seq_ (Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -629,7 +629,7 @@ namespace XmlToDataSet {
 
       public System.Collections.IEnumerator GetEnumerator() { return  new Enumerator(this);}
 
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+      private class Enumerator : Altova.Mapforce.IMFEnumerator {
         private int state = 1;
         private object current;
         private int pos;
@@ -671,10 +671,10 @@ namespace XmlToDataSet {
     /// Header row for the LiableSec44AB flag.
     /// </summary>
     private class seq250_seq_ : System.Collections.IEnumerable {
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-      public seq250_seq_ (Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+      public seq250_seq_ (Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -682,7 +682,7 @@ namespace XmlToDataSet {
 
       public System.Collections.IEnumerator GetEnumerator() { return  new Enumerator(this);}
 
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+      private class Enumerator : Altova.Mapforce.IMFEnumerator {
         private int state = 1;
         private object current;
         private int pos;
@@ -721,10 +721,10 @@ namespace XmlToDataSet {
       }      }
 
     private partial class seq251_seq_ : System.Collections.IEnumerable {
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-      public seq251_seq_ (Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+      public seq251_seq_ (Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -732,7 +732,7 @@ namespace XmlToDataSet {
 
       public System.Collections.IEnumerator GetEnumerator() { return  new Enumerator(this);}
 
-      private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+      private partial class Enumerator : Altova.Mapforce.IMFEnumerator {
         private int state = 1;
         private object current;
         private int pos;

@@ -1,16 +1,16 @@
 using System.Xml.Schema;
 using System.Collections;
 using System.Collections.Generic;
-using Dalnezo;
+using Altova;
 using System.Data.OleDb;
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 namespace XmlToDataSet
 {
- public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
+ public partial class MappingMapToExcel_file_6 : Altova.TraceProvider
  {
   private partial class seq2851_seq_ : System.Collections.IEnumerable
   {
-   private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+   private partial class Enumerator : Altova.Mapforce.IMFEnumerator
    {
     /// <summary>
     /// Yields three items in a fixed order: the attribute name node, an attribute built from
@@ -32,7 +32,7 @@ namespace XmlToDataSet
        case 2: state = 3;
        // The "n" value is a fixed marker placed on every cell this sequence builds, whatever
        // figure it holds.
-       current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+       current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
        ++pos;
        return true;
        case 3:
@@ -42,7 +42,7 @@ namespace XmlToDataSet
        // unsigned step means a negative figure cannot pass through as negative, so a loss entered
        // with a minus sign does not come out as a signed number. A fractional value such as
        // 1250.75 leaves as the text of 1250 when DecimalToInteger truncates.
-       current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BFAllUs35Cl4Setoff", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("STCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))));
+       current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BFAllUs35Cl4Setoff", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("STCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))));
        ++pos;
        return true;
       }
@@ -56,7 +56,7 @@ namespace XmlToDataSet
   }
   private class seq2852_filter : System.Collections.IEnumerable
   {
-   private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+   private class Enumerator : Altova.Mapforce.IMFEnumerator
    {
     private MappingMapToExcel_file_6.seq2852_filter closure;
     private System.Collections.IEnumerator var2_filter;
@@ -86,7 +86,7 @@ namespace XmlToDataSet
        {
         // Keeps only documents whose first ScheduleBFLA holds an STCG element. A second
         // ScheduleBFLA is never looked at, so STCG found only there does not count.
-        if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("STCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))
+        if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("STCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))
         {
          current = var2_filter.Current;
          ++pos;
@@ -101,7 +101,7 @@ namespace XmlToDataSet
        state = 0;
        // Frees the inner enumerator and clears the field, so the later Dispose call finds null and
        // does not free it a second time.
-       Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+       Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
        return false;
       }
      }
@@ -111,7 +111,7 @@ namespace XmlToDataSet
     {
      // Also frees the inner enumerator when enumeration stops early. On a sequence that already
      // ended, var2_filter is null by this point.
-     Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+     Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
     }
     private object current;
     private int pos;
@@ -134,7 +134,7 @@ namespace XmlToDataSet
   }
   private class seq2853_filter : System.Collections.IEnumerable
   {
-   private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+   private class Enumerator : Altova.Mapforce.IMFEnumerator
    {
     private MappingMapToExcel_file_6.seq2853_filter closure;
     private System.Collections.IEnumerator var2_filter_elements_qname;
@@ -153,7 +153,7 @@ namespace XmlToDataSet
        case 1: state = 2;
        // The root is matched in the ITR6 namespace while every schedule element below it uses the
        // Corpmaster namespace. Both URIs must stay exactly as written or the match finds nothing.
-       var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+       var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
        break;
        case 2:
        while (var2_filter_elements_qname.MoveNext())
@@ -161,7 +161,7 @@ namespace XmlToDataSet
         // First stage of each filter chain: from the first input node, walk the ITR6 children and
         // keep those with a ScheduleBFLA child. An empty input makes First return no node, so no
         // element matches and the sequence ends.
-        if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+        if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
         {
          current = var2_filter_elements_qname.Current;
          ++pos;
@@ -172,7 +172,7 @@ namespace XmlToDataSet
        break;
        case 3:
        state = 0;
-       Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+       Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
        return false;
       }
      }
@@ -180,7 +180,7 @@ namespace XmlToDataSet
     }
     public void Dispose()
     {
-     Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+     Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
     }
     private object current;
     private int pos;
@@ -203,7 +203,7 @@ namespace XmlToDataSet
   /// </summary>
   private class seq2854_seq_ : System.Collections.IEnumerable
   {
-   private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+   private class Enumerator : Altova.Mapforce.IMFEnumerator
    {
     private MappingMapToExcel_file_6.seq2854_seq_ closure;
     private int state = 1;
@@ -223,7 +223,7 @@ namespace XmlToDataSet
        ++pos;
        return true;
        case 2: state = 3;
-       current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+       current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
        ++pos;
        return true;
        case 3:
@@ -231,7 +231,7 @@ namespace XmlToDataSet
        // Same conversion chain as the brought-forward figure, so the current-year income after
        // set-off also loses any fraction and must fit an unsigned 64-bit range. Because it ends in
        // a double, a value above about 2^53 can come out rounded instead of exact.
-       current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncOfCurYrAfterSetOffBFLosses", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("STCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))));
+       current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncOfCurYrAfterSetOffBFLosses", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("STCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))));
        ++pos;
        return true;
       }
@@ -250,15 +250,15 @@ namespace XmlToDataSet
     public object Current { get { return current; } }
     public int Position { get { return pos; } }
    }
-   private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-   private Dalnezo.Types.QName var2_create_qname;
+   private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+   private Altova.Types.QName var2_create_qname;
    /// <summary>
    /// Must be a node whose children include ScheduleBFLA, such as an ITR6 element passed by
    /// seq2852_filter. A node without that path yields an empty string for the value, and parsing
    /// that is not guarded here.
    /// </summary>
-   private Dalnezo.Mapforce.IMFNode var3_current;
-   public seq2854_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+   private Altova.Mapforce.IMFNode var3_current;
+   public seq2854_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
    {
     this.var1_create_attribute_qname = var1_create_attribute_qname;
     this.var2_create_qname = var2_create_qname;
@@ -274,7 +274,7 @@ namespace XmlToDataSet
   /// </summary>
   private class seq2855_filter : System.Collections.IEnumerable
   {
-   private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+   private class Enumerator : Altova.Mapforce.IMFEnumerator
    {
     private MappingMapToExcel_file_6.seq2855_filter closure;
     private System.Collections.IEnumerator var2_filter;
@@ -298,7 +298,7 @@ namespace XmlToDataSet
        {
         // Long-term counterpart of the STCG test in seq2852_filter. Only the first ScheduleBFLA is
         // checked.
-        if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LTCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))
+        if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LTCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))
         {
          current = var2_filter.Current;
          ++pos;
@@ -309,7 +309,7 @@ namespace XmlToDataSet
        break;
        case 3:
        state = 0;
-       Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+       Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
        return false;
       }
      }
@@ -317,7 +317,7 @@ namespace XmlToDataSet
     }
     public void Dispose()
     {
-     Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+     Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
     }
     private object current;
     private int pos;
@@ -336,7 +336,7 @@ namespace XmlToDataSet
   }
   private class seq2856_filter : System.Collections.IEnumerable
   {
-   private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+   private class Enumerator : Altova.Mapforce.IMFEnumerator
    {
     private MappingMapToExcel_file_6.seq2856_filter closure;
     private System.Collections.IEnumerator var2_filter_elements_qname;
@@ -353,12 +353,12 @@ namespace XmlToDataSet
       switch(state)
       {
        case 1: state = 2;
-       var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+       var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
        break;
        case 2:
        while (var2_filter_elements_qname.MoveNext())
        {
-        if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+        if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
         {
          current = var2_filter_elements_qname.Current;
          ++pos;
@@ -369,7 +369,7 @@ namespace XmlToDataSet
        break;
        case 3:
        state = 0;
-       Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+       Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
        return false;
       }
      }
@@ -377,7 +377,7 @@ namespace XmlToDataSet
     }
     public void Dispose()
     {
-     Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+     Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
     }
     private object current;
     private int pos;
@@ -399,7 +399,7 @@ namespace XmlToDataSet
   /// </summary>
   private class seq2857_seq_ : System.Collections.IEnumerable
   {
-   private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+   private class Enumerator : Altova.Mapforce.IMFEnumerator
    {
     private MappingMapToExcel_file_6.seq2857_seq_ closure;
     private int state = 1;
@@ -419,7 +419,7 @@ namespace XmlToDataSet
        ++pos;
        return true;
        case 2: state = 3;
-       current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+       current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
        ++pos;
        return true;
        case 3:
@@ -428,7 +428,7 @@ namespace XmlToDataSet
        // carries the income before brought-forward losses are applied. Each step takes only the
        // first matching element, so a repeated element in the return is ignored after its first
        // copy.
-       current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncOfCurYrUndHeadFromCYLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LTCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))));
+       current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncOfCurYrUndHeadFromCYLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LTCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))));
        ++pos;
        return true;
       }
@@ -443,10 +443,10 @@ namespace XmlToDataSet
     public object Current { get { return current; } }
     public int Position { get { return pos; } }
    }
-   private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-   private Dalnezo.Types.QName var2_create_qname;
-   private Dalnezo.Mapforce.IMFNode var3_current;
-   public seq2857_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+   private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+   private Altova.Types.QName var2_create_qname;
+   private Altova.Mapforce.IMFNode var3_current;
+   public seq2857_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
    {
     this.var1_create_attribute_qname = var1_create_attribute_qname;
     this.var2_create_qname = var2_create_qname;
@@ -462,7 +462,7 @@ namespace XmlToDataSet
   /// </summary>
   private class seq2858_filter : System.Collections.IEnumerable
   {
-   private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+   private class Enumerator : Altova.Mapforce.IMFEnumerator
    {
     private MappingMapToExcel_file_6.seq2858_filter closure;
     private System.Collections.IEnumerator var2_filter;
@@ -487,7 +487,7 @@ namespace XmlToDataSet
         // Admits a return only when the whole path down to BFlossPrevYrUndSameHeadSetoff exists,
         // so the later First calls on that path always find a node. Returns without that element
         // yield no row at all instead of an empty cell.
-        if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BFlossPrevYrUndSameHeadSetoff", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LTCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))))
+        if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BFlossPrevYrUndSameHeadSetoff", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LTCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))))))
         {
          current = var2_filter.Current;
          ++pos;
@@ -498,7 +498,7 @@ namespace XmlToDataSet
        break;
        case 3:
        state = 0;
-       Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+       Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
        return false;
       }
      }
@@ -506,7 +506,7 @@ namespace XmlToDataSet
     }
     public void Dispose()
     {
-     Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+     Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
     }
     private object current;
     private int pos;
@@ -525,7 +525,7 @@ namespace XmlToDataSet
   }
   private class seq2859_filter : System.Collections.IEnumerable
   {
-   private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+   private class Enumerator : Altova.Mapforce.IMFEnumerator
    {
     private MappingMapToExcel_file_6.seq2859_filter closure;
     private System.Collections.IEnumerator var2_filter;
@@ -550,7 +550,7 @@ namespace XmlToDataSet
         // Tests only that LTCG exists, while seq2858_filter, which wraps this one, tests for the
         // deeper element. Both levels are needed, since the inner one narrows the input before the
         // outer one runs its longer path.
-        if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LTCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))
+        if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LTCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))
         {
          current = var2_filter.Current;
          ++pos;
@@ -561,7 +561,7 @@ namespace XmlToDataSet
        break;
        case 3:
        state = 0;
-       Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+       Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
        return false;
       }
      }
@@ -569,7 +569,7 @@ namespace XmlToDataSet
     }
     public void Dispose()
     {
-     Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+     Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
     }
     private object current;
     private int pos;
@@ -588,7 +588,7 @@ namespace XmlToDataSet
   }
   private class seq2860_filter : System.Collections.IEnumerable
   {
-   private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+   private class Enumerator : Altova.Mapforce.IMFEnumerator
    {
     private MappingMapToExcel_file_6.seq2860_filter closure;
     private System.Collections.IEnumerator var2_filter_elements_qname;
@@ -605,12 +605,12 @@ namespace XmlToDataSet
       switch(state)
       {
        case 1: state = 2;
-       var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+       var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
        break;
        case 2:
        while (var2_filter_elements_qname.MoveNext())
        {
-        if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+        if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
         {
          current = var2_filter_elements_qname.Current;
          ++pos;
@@ -621,7 +621,7 @@ namespace XmlToDataSet
        break;
        case 3:
        state = 0;
-       Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+       Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
        return false;
       }
      }
@@ -629,7 +629,7 @@ namespace XmlToDataSet
     }
     public void Dispose()
     {
-     Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+     Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
     }
     private object current;
     private int pos;
@@ -651,7 +651,7 @@ namespace XmlToDataSet
   /// </summary>
   private class seq2861_seq_ : System.Collections.IEnumerable
   {
-   private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+   private class Enumerator : Altova.Mapforce.IMFEnumerator
    {
     private MappingMapToExcel_file_6.seq2861_seq_ closure;
     private int state = 1;
@@ -671,7 +671,7 @@ namespace XmlToDataSet
        ++pos;
        return true;
        case 2: state = 3;
-       current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+       current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
        ++pos;
        return true;
        case 3:
@@ -679,7 +679,7 @@ namespace XmlToDataSet
        // Reads the brought-forward loss set off under the long-term head. The path must match the
        // one tested in seq2858_filter; if the two drift apart, rows will pass the filter and then
        // fail here on a missing node.
-       current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BFlossPrevYrUndSameHeadSetoff", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LTCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))));
+       current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BFlossPrevYrUndSameHeadSetoff", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LTCG", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))));
        ++pos;
        return true;
       }
@@ -694,10 +694,10 @@ namespace XmlToDataSet
     public object Current { get { return current; } }
     public int Position { get { return pos; } }
    }
-   private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-   private Dalnezo.Types.QName var2_create_qname;
-   private Dalnezo.Mapforce.IMFNode var3_current;
-   public seq2861_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+   private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+   private Altova.Types.QName var2_create_qname;
+   private Altova.Mapforce.IMFNode var3_current;
+   public seq2861_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
    {
     this.var1_create_attribute_qname = var1_create_attribute_qname;
     this.var2_create_qname = var2_create_qname;
@@ -710,7 +710,7 @@ namespace XmlToDataSet
   }
   private partial class seq2862_filter : System.Collections.IEnumerable
   {
-   private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+   private partial class Enumerator : Altova.Mapforce.IMFEnumerator
    {
     /// <summary>
     /// The filter walks var2_filter; it is kept on the instance so that Dispose can free it if

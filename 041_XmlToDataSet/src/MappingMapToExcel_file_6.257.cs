@@ -5,11 +5,11 @@ using System.Xml.Schema;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_6 : Altova.TraceProvider
 	{
 		private partial class seq2862_filter : System.Collections.IEnumerable
 		{
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public bool MoveNext()
 				{
@@ -40,19 +40,19 @@ namespace XmlToDataSet
 								// LTCG and that LTCG's first IncBFLA lead to at least one
 								// BFUnabsorbedDeprSetoff. Later siblings at any level are not
 								// looked at, so a match in a second ScheduleBFLA does not count.
-								if (!Dalnezo.Functions.Core.Exists(
-										Dalnezo.Functions.Core.FilterElements(
-											Dalnezo.Functions.Core.CreateQName("BFUnabsorbedDeprSetoff", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-											(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-												Dalnezo.Functions.Core.FilterElements(
-													Dalnezo.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-													(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-														Dalnezo.Functions.Core.FilterElements(
-															Dalnezo.Functions.Core.CreateQName("LTCG", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-															(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-																Dalnezo.Functions.Core.FilterElements(
-																	Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-																	(Dalnezo.Mapforce.IMFNode)this.var2_filter.Current
+								if (!Altova.Functions.Core.Exists(
+										Altova.Functions.Core.FilterElements(
+											Altova.Functions.Core.CreateQName("BFUnabsorbedDeprSetoff", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+											(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+												Altova.Functions.Core.FilterElements(
+													Altova.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+													(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+														Altova.Functions.Core.FilterElements(
+															Altova.Functions.Core.CreateQName("LTCG", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+															(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+																Altova.Functions.Core.FilterElements(
+																	Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+																	(Altova.Mapforce.IMFNode)this.var2_filter.Current
 																)
 															)
 														)
@@ -70,7 +70,7 @@ namespace XmlToDataSet
 								
 							case 3:
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter); this.var2_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter); this.var2_filter = null;
 																		
 								goto case 0;
 						}
@@ -86,7 +86,7 @@ namespace XmlToDataSet
 				/// </summary>
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter); this.var2_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter); this.var2_filter = null;
 				}
 			} // Enumerator
 		} // seq2862_filter
@@ -97,7 +97,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2863_filter : System.Collections.IEnumerable
 		{
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -152,13 +152,13 @@ namespace XmlToDataSet
 								
 								// The test only looks under the first ScheduleBFLA. seq2864 has
 								// already made sure one exists.
-								if (!Dalnezo.Functions.Core.Exists(
-										Dalnezo.Functions.Core.FilterElements(
-											Dalnezo.Functions.Core.CreateQName("LTCG", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-											(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-												Dalnezo.Functions.Core.FilterElements(
-													Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-													(Dalnezo.Mapforce.IMFNode)this.var2_filter.Current
+								if (!Altova.Functions.Core.Exists(
+										Altova.Functions.Core.FilterElements(
+											Altova.Functions.Core.CreateQName("LTCG", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+											(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+												Altova.Functions.Core.FilterElements(
+													Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+													(Altova.Mapforce.IMFNode)this.var2_filter.Current
 												)
 											)
 										)
@@ -170,7 +170,7 @@ namespace XmlToDataSet
 								
 							case 3:
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter); this.var2_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter); this.var2_filter = null;
 																		
 								goto case 0;
 						}
@@ -182,7 +182,7 @@ namespace XmlToDataSet
 	
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter); this.var2_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter); this.var2_filter = null;
 				}
 			} // Enumerator
 			System.Collections.IEnumerable var1_filter_elements_qname;
@@ -203,7 +203,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2864_filter : System.Collections.IEnumerable
 		{
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -246,9 +246,9 @@ namespace XmlToDataSet
 								state = 2;
 								// Only the first input item is searched. Any further items in
 								// var1_filter_elements_qname are ignored.
-								this.var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(
-													Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"),
-													(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
+								this.var2_filter_elements_qname = Altova.Functions.Core.FilterElements(
+													Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"),
+													(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
 														this.closure.var1_filter_elements_qname
 													)
 												).GetEnumerator();
@@ -260,10 +260,10 @@ namespace XmlToDataSet
 								
 								// Returns with no ScheduleBFLA are dropped here, so the outer
 								// filters can follow First on that path.
-								if (!Dalnezo.Functions.Core.Exists(
-										Dalnezo.Functions.Core.FilterElements(
-											Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-											(Dalnezo.Mapforce.IMFNode)this.var2_filter_elements_qname.Current
+								if (!Altova.Functions.Core.Exists(
+										Altova.Functions.Core.FilterElements(
+											Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+											(Altova.Mapforce.IMFNode)this.var2_filter_elements_qname.Current
 										)
 									)) { state = 2; break; }
 								
@@ -273,7 +273,7 @@ namespace XmlToDataSet
 								
 							case 3:
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname); this.var2_filter_elements_qname = null;
+								Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname); this.var2_filter_elements_qname = null;
 																		
 								goto case 0;
 						}
@@ -285,7 +285,7 @@ namespace XmlToDataSet
 	
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname); this.var2_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname); this.var2_filter_elements_qname = null;
 				}
 			} // Enumerator
 			System.Collections.IEnumerable var1_filter_elements_qname;
@@ -306,7 +306,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2865_seq_ : System.Collections.IEnumerable
 		{
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -355,7 +355,7 @@ namespace XmlToDataSet
 								state = 3;
 								// The attribute gets its name from var2_create_qname, and its
 								// value is always the fixed string "n".
-								current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+								current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 								pos++;
 								return true;
 								
@@ -369,25 +369,25 @@ namespace XmlToDataSet
 								// 1234 and is written as "1234". Only the first matching element
 								// at each level is read. Past 2^53 a double can no longer hold
 								// every integer, so larger values may lose their last digits.
-								current = Dalnezo.CoreTypes.DoubleToString(
-														Dalnezo.CoreTypes.DecimalToDouble(
-															Dalnezo.CoreTypes.ULongToDecimal(
-																Dalnezo.CoreTypes.DecimalToULong(
-																	Dalnezo.CoreTypes.DecimalToInteger(
-																		Dalnezo.CoreTypes.ParseDecimal(
-																			Dalnezo.CoreTypes.NodeToString(
-																				(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-																					Dalnezo.Functions.Core.FilterElements(
-																						Dalnezo.Functions.Core.CreateQName("BFUnabsorbedDeprSetoff", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-																						(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-																							Dalnezo.Functions.Core.FilterElements(
-																								Dalnezo.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-																								(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-																									Dalnezo.Functions.Core.FilterElements(
-																										Dalnezo.Functions.Core.CreateQName("LTCG", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-																										(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-																											Dalnezo.Functions.Core.FilterElements(
-																												Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+								current = Altova.CoreTypes.DoubleToString(
+														Altova.CoreTypes.DecimalToDouble(
+															Altova.CoreTypes.ULongToDecimal(
+																Altova.CoreTypes.DecimalToULong(
+																	Altova.CoreTypes.DecimalToInteger(
+																		Altova.CoreTypes.ParseDecimal(
+																			Altova.CoreTypes.NodeToString(
+																				(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+																					Altova.Functions.Core.FilterElements(
+																						Altova.Functions.Core.CreateQName("BFUnabsorbedDeprSetoff", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+																						(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+																							Altova.Functions.Core.FilterElements(
+																								Altova.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+																								(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+																									Altova.Functions.Core.FilterElements(
+																										Altova.Functions.Core.CreateQName("LTCG", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+																										(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+																											Altova.Functions.Core.FilterElements(
+																												Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"),
 																												closure.var3_current
 																											)
 																										)
@@ -422,17 +422,17 @@ namespace XmlToDataSet
 				}
 			} // Enumerator
 			
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			/// <summary>
 			/// The arguments are stored as they are. var3_current is the return element the figure
 			/// is read from when the third item is reached.
 			/// </summary>
 			public seq2865_seq_(
-								Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,
-								Dalnezo.Types.QName var2_create_qname,
-								Dalnezo.Mapforce.IMFNode var3_current
+								Altova.Mapforce.IMFNode var1_create_attribute_qname,
+								Altova.Types.QName var2_create_qname,
+								Altova.Mapforce.IMFNode var3_current
 								)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
@@ -452,7 +452,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2866_filter : System.Collections.IEnumerable
 		{
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -502,19 +502,19 @@ namespace XmlToDataSet
 								
 								// Same rule as the BFUnabsorbedDeprSetoff test: only the first
 								// ScheduleBFLA, LTCG and IncBFLA are followed.
-								if (!Dalnezo.Functions.Core.Exists(
-										Dalnezo.Functions.Core.FilterElements(
-											Dalnezo.Functions.Core.CreateQName("BFAllUs35Cl4Setoff", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-											(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-												Dalnezo.Functions.Core.FilterElements(
-													Dalnezo.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-													(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-														Dalnezo.Functions.Core.FilterElements(
-															Dalnezo.Functions.Core.CreateQName("LTCG", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-															(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-																Dalnezo.Functions.Core.FilterElements(
-																	Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-																	(Dalnezo.Mapforce.IMFNode)this.var2_filter.Current
+								if (!Altova.Functions.Core.Exists(
+										Altova.Functions.Core.FilterElements(
+											Altova.Functions.Core.CreateQName("BFAllUs35Cl4Setoff", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+											(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+												Altova.Functions.Core.FilterElements(
+													Altova.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+													(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+														Altova.Functions.Core.FilterElements(
+															Altova.Functions.Core.CreateQName("LTCG", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+															(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+																Altova.Functions.Core.FilterElements(
+																	Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+																	(Altova.Mapforce.IMFNode)this.var2_filter.Current
 																)
 															)
 														)
@@ -530,7 +530,7 @@ namespace XmlToDataSet
 								
 							case 3:
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter); this.var2_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter); this.var2_filter = null;
 																		
 								goto case 0;
 						}
@@ -542,7 +542,7 @@ namespace XmlToDataSet
 	
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter); this.var2_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter); this.var2_filter = null;
 				}
 			} // Enumerator
 			System.Collections.IEnumerable var1_filter_elements_qname;
@@ -563,7 +563,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2867_filter : System.Collections.IEnumerable
 		{
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -611,13 +611,13 @@ namespace XmlToDataSet
 								state = 2;
 								if (!this.var2_filter.MoveNext()) { state = 3; goto case 3; }
 								
-								if (!Dalnezo.Functions.Core.Exists(
-										Dalnezo.Functions.Core.FilterElements(
-											Dalnezo.Functions.Core.CreateQName("LTCG", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-											(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-												Dalnezo.Functions.Core.FilterElements(
-													Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-													(Dalnezo.Mapforce.IMFNode)this.var2_filter.Current
+								if (!Altova.Functions.Core.Exists(
+										Altova.Functions.Core.FilterElements(
+											Altova.Functions.Core.CreateQName("LTCG", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+											(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+												Altova.Functions.Core.FilterElements(
+													Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+													(Altova.Mapforce.IMFNode)this.var2_filter.Current
 												)
 											)
 										)
@@ -629,7 +629,7 @@ namespace XmlToDataSet
 								
 							case 3:
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter); this.var2_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter); this.var2_filter = null;
 																		
 								goto case 0;
 						}
@@ -641,7 +641,7 @@ namespace XmlToDataSet
 	
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter); this.var2_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter); this.var2_filter = null;
 				}
 			} // Enumerator
 			System.Collections.IEnumerable var1_filter_elements_qname;
@@ -662,7 +662,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2868_filter : System.Collections.IEnumerable
 		{
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -703,9 +703,9 @@ namespace XmlToDataSet
 	
 							case 1:
 								state = 2;
-								this.var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(
-													Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"),
-													(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
+								this.var2_filter_elements_qname = Altova.Functions.Core.FilterElements(
+													Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"),
+													(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
 														this.closure.var1_filter_elements_qname
 													)
 												).GetEnumerator();
@@ -715,10 +715,10 @@ namespace XmlToDataSet
 								state = 2;
 								if (!this.var2_filter_elements_qname.MoveNext()) { state = 3; goto case 3; }
 								
-								if (!Dalnezo.Functions.Core.Exists(
-										Dalnezo.Functions.Core.FilterElements(
-											Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-											(Dalnezo.Mapforce.IMFNode)this.var2_filter_elements_qname.Current
+								if (!Altova.Functions.Core.Exists(
+										Altova.Functions.Core.FilterElements(
+											Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+											(Altova.Mapforce.IMFNode)this.var2_filter_elements_qname.Current
 										)
 									)) { state = 2; break; }
 								
@@ -728,7 +728,7 @@ namespace XmlToDataSet
 								
 							case 3:
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname); this.var2_filter_elements_qname = null;
+								Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname); this.var2_filter_elements_qname = null;
 																		
 								goto case 0;
 						}
@@ -740,7 +740,7 @@ namespace XmlToDataSet
 	
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname); this.var2_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname); this.var2_filter_elements_qname = null;
 				}
 			} // Enumerator
 			System.Collections.IEnumerable var1_filter_elements_qname;
@@ -760,7 +760,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2869_seq_ : System.Collections.IEnumerable
 		{
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -806,7 +806,7 @@ namespace XmlToDataSet
 								
 							case 2:
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+								current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 								pos++;
 								return true;
 								
@@ -815,25 +815,25 @@ namespace XmlToDataSet
 								// Same conversion chain as in seq2865_seq_, applied to the first
 								// BFAllUs35Cl4Setoff under ScheduleBFLA/LTCG/IncBFLA. A value such
 								// as "5000.0" comes out as "5000".
-								current = Dalnezo.CoreTypes.DoubleToString(
-														Dalnezo.CoreTypes.DecimalToDouble(
-															Dalnezo.CoreTypes.ULongToDecimal(
-																Dalnezo.CoreTypes.DecimalToULong(
-																	Dalnezo.CoreTypes.DecimalToInteger(
-																		Dalnezo.CoreTypes.ParseDecimal(
-																			Dalnezo.CoreTypes.NodeToString(
-																				(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-																					Dalnezo.Functions.Core.FilterElements(
-																						Dalnezo.Functions.Core.CreateQName("BFAllUs35Cl4Setoff", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-																						(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-																							Dalnezo.Functions.Core.FilterElements(
-																								Dalnezo.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-																								(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-																									Dalnezo.Functions.Core.FilterElements(
-																										Dalnezo.Functions.Core.CreateQName("LTCG", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-																										(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-																											Dalnezo.Functions.Core.FilterElements(
-																												Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+								current = Altova.CoreTypes.DoubleToString(
+														Altova.CoreTypes.DecimalToDouble(
+															Altova.CoreTypes.ULongToDecimal(
+																Altova.CoreTypes.DecimalToULong(
+																	Altova.CoreTypes.DecimalToInteger(
+																		Altova.CoreTypes.ParseDecimal(
+																			Altova.CoreTypes.NodeToString(
+																				(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+																					Altova.Functions.Core.FilterElements(
+																						Altova.Functions.Core.CreateQName("BFAllUs35Cl4Setoff", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+																						(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+																							Altova.Functions.Core.FilterElements(
+																								Altova.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+																								(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+																									Altova.Functions.Core.FilterElements(
+																										Altova.Functions.Core.CreateQName("LTCG", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+																										(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+																											Altova.Functions.Core.FilterElements(
+																												Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"),
 																												closure.var3_current
 																											)
 																										)
@@ -864,13 +864,13 @@ namespace XmlToDataSet
 				}
 			} // Enumerator
 			
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			public seq2869_seq_(
-								Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,
-								Dalnezo.Types.QName var2_create_qname,
-								Dalnezo.Mapforce.IMFNode var3_current
+								Altova.Mapforce.IMFNode var1_create_attribute_qname,
+								Altova.Types.QName var2_create_qname,
+								Altova.Mapforce.IMFNode var3_current
 								)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
@@ -890,7 +890,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2870_filter : System.Collections.IEnumerable
 		{
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -938,13 +938,13 @@ namespace XmlToDataSet
 								state = 2;
 								if (!this.var2_filter.MoveNext()) { state = 3; goto case 3; }
 								
-								if (!Dalnezo.Functions.Core.Exists(
-										Dalnezo.Functions.Core.FilterElements(
-											Dalnezo.Functions.Core.CreateQName("LTCG", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-											(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-												Dalnezo.Functions.Core.FilterElements(
-													Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-													(Dalnezo.Mapforce.IMFNode)this.var2_filter.Current
+								if (!Altova.Functions.Core.Exists(
+										Altova.Functions.Core.FilterElements(
+											Altova.Functions.Core.CreateQName("LTCG", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+											(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+												Altova.Functions.Core.FilterElements(
+													Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+													(Altova.Mapforce.IMFNode)this.var2_filter.Current
 												)
 											)
 										)
@@ -956,7 +956,7 @@ namespace XmlToDataSet
 								
 							case 3:
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter); this.var2_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter); this.var2_filter = null;
 																		
 								goto case 0;
 						}
@@ -968,7 +968,7 @@ namespace XmlToDataSet
 	
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter); this.var2_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter); this.var2_filter = null;
 				}
 			} // Enumerator
 			System.Collections.IEnumerable var1_filter_elements_qname;
@@ -989,7 +989,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2871_filter : System.Collections.IEnumerable
 		{
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -1030,9 +1030,9 @@ namespace XmlToDataSet
 	
 							case 1:
 								state = 2;
-								this.var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(
-													Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"),
-													(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
+								this.var2_filter_elements_qname = Altova.Functions.Core.FilterElements(
+													Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"),
+													(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
 														this.closure.var1_filter_elements_qname
 													)
 												).GetEnumerator();
@@ -1042,10 +1042,10 @@ namespace XmlToDataSet
 								state = 2;
 								if (!this.var2_filter_elements_qname.MoveNext()) { state = 3; goto case 3; }
 								
-								if (!Dalnezo.Functions.Core.Exists(
-										Dalnezo.Functions.Core.FilterElements(
-											Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-											(Dalnezo.Mapforce.IMFNode)this.var2_filter_elements_qname.Current
+								if (!Altova.Functions.Core.Exists(
+										Altova.Functions.Core.FilterElements(
+											Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+											(Altova.Mapforce.IMFNode)this.var2_filter_elements_qname.Current
 										)
 									)) { state = 2; break; }
 								
@@ -1055,7 +1055,7 @@ namespace XmlToDataSet
 								
 							case 3:
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname); this.var2_filter_elements_qname = null;
+								Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname); this.var2_filter_elements_qname = null;
 																		
 								goto case 0;
 						}
@@ -1067,7 +1067,7 @@ namespace XmlToDataSet
 	
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname); this.var2_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname); this.var2_filter_elements_qname = null;
 				}
 			} // Enumerator
 			System.Collections.IEnumerable var1_filter_elements_qname;
@@ -1088,7 +1088,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2872_seq_ : System.Collections.IEnumerable
 		{
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -1134,7 +1134,7 @@ namespace XmlToDataSet
 								
 							case 2:
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+								current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 								pos++;
 								return true;
 								
@@ -1143,25 +1143,25 @@ namespace XmlToDataSet
 								// Same conversion chain, applied to IncOfCurYrAfterSetOffBFLosses.
 								// The seq2870 filter chain that feeds this row only checks that
 								// LTCG exists, not this element.
-								current = Dalnezo.CoreTypes.DoubleToString(
-														Dalnezo.CoreTypes.DecimalToDouble(
-															Dalnezo.CoreTypes.ULongToDecimal(
-																Dalnezo.CoreTypes.DecimalToULong(
-																	Dalnezo.CoreTypes.DecimalToInteger(
-																		Dalnezo.CoreTypes.ParseDecimal(
-																			Dalnezo.CoreTypes.NodeToString(
-																				(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-																					Dalnezo.Functions.Core.FilterElements(
-																						Dalnezo.Functions.Core.CreateQName("IncOfCurYrAfterSetOffBFLosses", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-																						(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-																							Dalnezo.Functions.Core.FilterElements(
-																								Dalnezo.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-																								(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-																									Dalnezo.Functions.Core.FilterElements(
-																										Dalnezo.Functions.Core.CreateQName("LTCG", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-																										(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-																											Dalnezo.Functions.Core.FilterElements(
-																												Dalnezo.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+								current = Altova.CoreTypes.DoubleToString(
+														Altova.CoreTypes.DecimalToDouble(
+															Altova.CoreTypes.ULongToDecimal(
+																Altova.CoreTypes.DecimalToULong(
+																	Altova.CoreTypes.DecimalToInteger(
+																		Altova.CoreTypes.ParseDecimal(
+																			Altova.CoreTypes.NodeToString(
+																				(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+																					Altova.Functions.Core.FilterElements(
+																						Altova.Functions.Core.CreateQName("IncOfCurYrAfterSetOffBFLosses", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+																						(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+																							Altova.Functions.Core.FilterElements(
+																								Altova.Functions.Core.CreateQName("IncBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+																								(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+																									Altova.Functions.Core.FilterElements(
+																										Altova.Functions.Core.CreateQName("LTCG", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+																										(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+																											Altova.Functions.Core.FilterElements(
+																												Altova.Functions.Core.CreateQName("ScheduleBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"),
 																												closure.var3_current
 																											)
 																										)
@@ -1192,13 +1192,13 @@ namespace XmlToDataSet
 				}
 			} // Enumerator
 			
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			public seq2872_seq_(
-								Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,
-								Dalnezo.Types.QName var2_create_qname,
-								Dalnezo.Mapforce.IMFNode var3_current
+								Altova.Mapforce.IMFNode var1_create_attribute_qname,
+								Altova.Types.QName var2_create_qname,
+								Altova.Mapforce.IMFNode var3_current
 								)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
@@ -1214,7 +1214,7 @@ namespace XmlToDataSet
 	
 		private partial class seq2873_filter : System.Collections.IEnumerable
 		{
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;

@@ -1,12 +1,12 @@
 using System.Collections;
 using System.Collections.Generic;
-using Dalnezo;
-using Dalnezo.Types;
-using Dalnezo.Mapforce;
+using Altova;
+using Altova.Types;
+using Altova.Mapforce;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_6 : Altova.TraceProvider
 	{
 		private partial class seq251_seq_ : IEnumerable
 		{
@@ -130,7 +130,7 @@ namespace XmlToDataSet
 				{
 				}
 			}
-			public seq252_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq252_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -140,8 +140,8 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 		}
 
 		private class seq253_seq_ : IEnumerable
@@ -205,7 +205,7 @@ namespace XmlToDataSet
 				{
 				}
 			}
-			public seq253_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq253_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -215,8 +215,8 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 		}
 
 		private class seq254_seq_ : IEnumerable
@@ -280,7 +280,7 @@ namespace XmlToDataSet
 				{
 				}
 			}
-			public seq254_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq254_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -290,8 +290,8 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 		}
 
 		private class seq255_seq_ : IEnumerable
@@ -355,7 +355,7 @@ namespace XmlToDataSet
 				{
 				}
 			}
-			public seq255_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq255_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -365,8 +365,8 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 		}
 
 		private class seq256_seq_ : IEnumerable
@@ -430,7 +430,7 @@ namespace XmlToDataSet
 				{
 				}
 			}
-			public seq256_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq256_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -440,8 +440,8 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 		}
 
 		private class seq257_seq_ : IEnumerable
@@ -507,7 +507,7 @@ namespace XmlToDataSet
 				{
 				}
 			}
-			public seq257_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq257_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -517,8 +517,8 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 		}
 
 		private class seq258_join : IEnumerable
@@ -567,12 +567,12 @@ namespace XmlToDataSet
 								  // has at least one node; if it is empty the block is skipped and
 								  // the next block starts. Only the first node of that sequence is
 								  // used as the root, so any further input nodes are ignored.
-								  if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) { state = 6; break; }
+								  if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) { state = 6; break; }
 								  // The ITR6 children are taken from the first input node under
 								  // the ITR6 namespace. Every ITR6 element found yields one output
 								  // element, so a document with two ITR6 elements gives two rows
 								  // for this block.
-								  var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								  var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								  break;
 							case 3:
 								  if (!var2_filter_elements_qname.MoveNext()) { state = 4; break; }
@@ -580,7 +580,7 @@ namespace XmlToDataSet
 								  // LiableSec44AAflg text. The attribute in the second slot (var5)
 								  // is reused by every block except the one at state 31, which
 								  // passes a QName instead.
-								  current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq259_seq_(closure.var4_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode)var2_filter_elements_qname.Current));
+								  current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq259_seq_(closure.var4_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode)var2_filter_elements_qname.Current));
 								  pos++;
 								  return true;
 							case 4:
@@ -592,12 +592,12 @@ namespace XmlToDataSet
 								  break;
 							case 6:
 								  state = 8;
-								  if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) { state = 11; break; }
-								  var6_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								  if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) { state = 11; break; }
+								  var6_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								  break;
 							case 8:
 								  if (!var6_filter_elements_qname.MoveNext()) { state = 9; break; }
-								  current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq260_seq_(closure.var7_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode)var6_filter_elements_qname.Current));
+								  current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq260_seq_(closure.var7_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode)var6_filter_elements_qname.Current));
 								  pos++;
 								  return true;
 							case 9:
@@ -606,7 +606,7 @@ namespace XmlToDataSet
 								  break;
 							case 11:
 								  state = 13;
-								  if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) { state = 16; break; }
+								  if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) { state = 16; break; }
 								  // From this block on, the ITR6 elements come from seq261_filter
 								  // and the other filters instead of directly from FilterElements.
 								  // This filter yields only ITR6 elements whose PartA_GEN2For6
@@ -617,7 +617,7 @@ namespace XmlToDataSet
 								  break;
 							case 13:
 								  if (!var8_filter.MoveNext()) { state = 14; break; }
-								  current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq262_seq_(closure.var9_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode)var8_filter.Current));
+								  current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq262_seq_(closure.var9_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode)var8_filter.Current));
 								  pos++;
 								  return true;
 							case 14:
@@ -626,12 +626,12 @@ namespace XmlToDataSet
 								  break;
 							case 16:
 								  state = 18;
-								  if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) { state = 21; break; }
+								  if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) { state = 21; break; }
 								  var10_filter = new seq263_filter(closure.var1_filter_elements_qname).GetEnumerator();
 								  break;
 							case 18:
 								  if (!var10_filter.MoveNext()) { state = 19; break; }
-								  current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq264_seq_(closure.var11_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode)var10_filter.Current));
+								  current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq264_seq_(closure.var11_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode)var10_filter.Current));
 								  pos++;
 								  return true;
 							case 19:
@@ -640,12 +640,12 @@ namespace XmlToDataSet
 								  break;
 							case 21:
 								  state = 23;
-								  if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) { state = 26; break; }
+								  if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) { state = 26; break; }
 								  var12_filter = new seq265_filter(closure.var1_filter_elements_qname).GetEnumerator();
 								  break;
 							case 23:
 								  if (!var12_filter.MoveNext()) { state = 24; break; }
-								  current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq267_seq_(closure.var13_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode)var12_filter.Current));
+								  current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq267_seq_(closure.var13_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode)var12_filter.Current));
 								  pos++;
 								  return true;
 							case 24:
@@ -654,12 +654,12 @@ namespace XmlToDataSet
 								  break;
 							case 26:
 								  state = 28;
-								  if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) { state = 31; break; }
+								  if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) { state = 31; break; }
 								  var14_filter = new seq268_filter(closure.var1_filter_elements_qname).GetEnumerator();
 								  break;
 							case 28:
 								  if (!var14_filter.MoveNext()) { state = 29; break; }
-								  current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq269_seq_(closure.var15_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode)var14_filter.Current));
+								  current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq269_seq_(closure.var15_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode)var14_filter.Current));
 								  pos++;
 								  return true;
 							case 29:
@@ -668,7 +668,7 @@ namespace XmlToDataSet
 								  break;
 							case 31:
 								  state = 33;
-								  if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) { state = 36; break; }
+								  if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) { state = 36; break; }
 								  var16_filter = new seq270_filter(closure.var1_filter_elements_qname).GetEnumerator();
 								  break;
 							case 33:
@@ -676,7 +676,7 @@ namespace XmlToDataSet
 								  // This block differs from the others. Its second slot is a QName
 								  // (var18) and not the shared attribute node, so seq271_seq_
 								  // builds a differently typed part there.
-								  current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq271_seq_(closure.var17_create_attribute_qname, closure.var18_create_qname, (IMFNode)var16_filter.Current));
+								  current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq271_seq_(closure.var17_create_attribute_qname, closure.var18_create_qname, (IMFNode)var16_filter.Current));
 								  pos++;
 								  return true;
 							case 34:
@@ -687,12 +687,12 @@ namespace XmlToDataSet
 								  state = 38;
 								  // The last block returns false at once when the input is empty
 								  // instead of moving to another state, because no block follows.
-								  if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) { state = 0; return false; }
+								  if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) { state = 0; return false; }
 								  var19_filter = new seq272_filter(closure.var1_filter_elements_qname).GetEnumerator();
 								  break;
 							case 38:
 								  if (!var19_filter.MoveNext()) { state = 39; break; }
-								  current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq273_seq_(closure.var20_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode)var19_filter.Current));
+								  current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq273_seq_(closure.var20_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode)var19_filter.Current));
 								  pos++;
 								  return true;
 							case 39:
@@ -742,7 +742,7 @@ namespace XmlToDataSet
 			/// The caller prepares all attribute nodes and QNames once, and every produced element
 			/// shares them. Parameter positions matter because each block picks specific ones.
 			/// </summary>
-			public seq258_join(System.Collections.IEnumerable var1_filter_elements_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, Dalnezo.Mapforce.IMFNode var17_create_attribute_qname, Dalnezo.Types.QName var18_create_qname, Dalnezo.Mapforce.IMFNode var20_create_attribute_qname)
+			public seq258_join(System.Collections.IEnumerable var1_filter_elements_qname, Altova.Types.QName var3_create_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname, Altova.Mapforce.IMFNode var17_create_attribute_qname, Altova.Types.QName var18_create_qname, Altova.Mapforce.IMFNode var20_create_attribute_qname)
 			{
 				this.var1_filter_elements_qname = var1_filter_elements_qname;
 				this.var3_create_qname = var3_create_qname;
@@ -763,17 +763,17 @@ namespace XmlToDataSet
 			}
 
 			private System.Collections.IEnumerable var1_filter_elements_qname;
-			private Dalnezo.Types.QName var3_create_qname;
-			private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
-			private Dalnezo.Types.QName var18_create_qname;
-			private Dalnezo.Mapforce.IMFNode var20_create_attribute_qname;
+			private Altova.Types.QName var3_create_qname;
+			private Altova.Mapforce.IMFNode var4_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var13_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var15_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var17_create_attribute_qname;
+			private Altova.Types.QName var18_create_qname;
+			private Altova.Mapforce.IMFNode var20_create_attribute_qname;
 		}
 
 		/// <summary>
@@ -826,7 +826,7 @@ namespace XmlToDataSet
 								// read; later duplicates are ignored. No existence check is made
 								// before the nested First calls, so a missing element reaches
 								// NodeToString as whatever First returns for an empty sequence.
-								current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LiableSec44AAflg", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PartA_GEN2For6", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))));
+								current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LiableSec44AAflg", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PartA_GEN2For6", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))));
 								pos++;
 								return true;
 						}
@@ -845,7 +845,7 @@ namespace XmlToDataSet
 				{
 				}
 			}
-			public seq259_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq259_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -856,9 +856,9 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 		}
 
 		private class seq260_seq_ : IEnumerable
@@ -906,7 +906,7 @@ namespace XmlToDataSet
 								// This reads the same path as seq259_seq_ but takes
 								// LiableSec44ABflg; the same first-match and no-existence-check
 								// rules apply.
-								current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LiableSec44ABflg", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PartA_GEN2For6", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))));
+								current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LiableSec44ABflg", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PartA_GEN2For6", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))));
 								pos++;
 								return true;
 						}
@@ -925,7 +925,7 @@ namespace XmlToDataSet
 				{
 				}
 			}
-			public seq260_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq260_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -936,9 +936,9 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 		}
 
 		/// <summary>
@@ -979,14 +979,14 @@ namespace XmlToDataSet
 								state = 2;
 								// The caller has already checked that the input is non-empty, and
 								// this enumerator does no check of its own before calling First.
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							case 2:
 								if (!var2_filter_elements_qname.MoveNext()) { state = 3; break; }
 								// A break without a state change stays in state 2, so the loop
 								// moves to the next ITR6 element. Nodes that fail the filter are
 								// skipped rather than ending the sequence.
-								if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AuditInfo", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PartA_GEN2For6", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))))) break;
+								if (!Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AuditInfo", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PartA_GEN2For6", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))))) break;
 								current = var2_filter_elements_qname.Current;
 
 								pos++;

@@ -1,13 +1,13 @@
-using Dalnezo;
-using Dalnezo.Mapforce;
+using Altova;
+using Altova.Mapforce;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_6 : global::Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_6 : global::Altova.TraceProvider
 	{
 		partial class seq2914_seq_ : global::System.Collections.IEnumerable
 		{
-			partial class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			partial class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			{
 				/// <summary>
 				/// Same three-step pattern as the classes below: the closure's first node, then its
@@ -61,12 +61,12 @@ namespace XmlToDataSet
 			/// These are set once in the constructor and only read afterwards, so every enumerator
 			/// from this instance yields the same two nodes.
 			/// </summary>
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname, var2_create_attribute_qname;
 			/// <summary>
 			/// Both nodes are stored as given, with no null check. A null argument is yielded as a
 			/// null item, and MoveNext still returns true for it.
 			/// </summary>
-			public seq2915_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) 
+			public seq2915_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) 
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -78,7 +78,7 @@ namespace XmlToDataSet
 			/// </summary>
 			public global::System.Collections.IEnumerator GetEnumerator() { return new Enumerator(this); }
 			
-			class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			{
 				/// <summary>
 				/// Only the values 1, 2 and 3 produce an item; any other value ends the sequence at
@@ -162,15 +162,15 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq2916_seq_ : global::System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, var2_create_attribute_qname;
-			public seq2916_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) 
+			Altova.Mapforce.IMFNode var1_create_attribute_qname, var2_create_attribute_qname;
+			public seq2916_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) 
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
 			public global::System.Collections.IEnumerator GetEnumerator() { return new Enumerator(this); }
 			
-			class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			{
 				int state = 1;
 				object current;
@@ -225,15 +225,15 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq2917_seq_ : global::System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, var2_create_attribute_qname;
-			public seq2917_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) 
+			Altova.Mapforce.IMFNode var1_create_attribute_qname, var2_create_attribute_qname;
+			public seq2917_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) 
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
 			public global::System.Collections.IEnumerator GetEnumerator() { return new Enumerator(this); }
 			
-			class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			{
 				int state = 1;
 				object current;
@@ -288,15 +288,15 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq2918_seq_ : global::System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, var2_create_attribute_qname;
-			public seq2918_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) 
+			Altova.Mapforce.IMFNode var1_create_attribute_qname, var2_create_attribute_qname;
+			public seq2918_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) 
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
 			public global::System.Collections.IEnumerator GetEnumerator() { return new Enumerator(this); }
 			
-			class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			{
 				int state = 1;
 				object current;
@@ -351,15 +351,15 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq2919_seq_ : global::System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, var2_create_attribute_qname;
-			public seq2919_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) 
+			Altova.Mapforce.IMFNode var1_create_attribute_qname, var2_create_attribute_qname;
+			public seq2919_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) 
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
 			public global::System.Collections.IEnumerator GetEnumerator() { return new Enumerator(this); }
 			
-			class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			{
 				int state = 1;
 				object current;
@@ -414,15 +414,15 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq2920_seq_ : global::System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, var2_create_attribute_qname;
-			public seq2920_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) 
+			Altova.Mapforce.IMFNode var1_create_attribute_qname, var2_create_attribute_qname;
+			public seq2920_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) 
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
 			public global::System.Collections.IEnumerator GetEnumerator() { return new Enumerator(this); }
 			
-			class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			{
 				int state = 1;
 				object current;
@@ -477,15 +477,15 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq2921_seq_ : global::System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, var2_create_attribute_qname;
-			public seq2921_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) 
+			Altova.Mapforce.IMFNode var1_create_attribute_qname, var2_create_attribute_qname;
+			public seq2921_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) 
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
 			public global::System.Collections.IEnumerator GetEnumerator() { return new Enumerator(this); }
 			
-			class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			{
 				int state = 1;
 				object current;
@@ -540,15 +540,15 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq2922_seq_ : global::System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, var2_create_attribute_qname;
-			public seq2922_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) 
+			Altova.Mapforce.IMFNode var1_create_attribute_qname, var2_create_attribute_qname;
+			public seq2922_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) 
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
 			public global::System.Collections.IEnumerator GetEnumerator() { return new Enumerator(this); }
 			
-			class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			{
 				int state = 1;
 				object current;
@@ -603,15 +603,15 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq2923_seq_ : global::System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, var2_create_attribute_qname;
-			public seq2923_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) 
+			Altova.Mapforce.IMFNode var1_create_attribute_qname, var2_create_attribute_qname;
+			public seq2923_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) 
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
 			public global::System.Collections.IEnumerator GetEnumerator() { return new Enumerator(this); }
 			
-			class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			{
 				int state = 1;
 				object current;
@@ -666,15 +666,15 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq2924_seq_ : global::System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, var2_create_attribute_qname;
-			public seq2924_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) 
+			Altova.Mapforce.IMFNode var1_create_attribute_qname, var2_create_attribute_qname;
+			public seq2924_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) 
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
 			public global::System.Collections.IEnumerator GetEnumerator() { return new Enumerator(this); }
 			
-			class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			{
 				int state = 1;
 				object current;
@@ -729,15 +729,15 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq2925_seq_ : global::System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, var2_create_attribute_qname;
-			public seq2925_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) 
+			Altova.Mapforce.IMFNode var1_create_attribute_qname, var2_create_attribute_qname;
+			public seq2925_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) 
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
 			public global::System.Collections.IEnumerator GetEnumerator() { return new Enumerator(this); }
 			
-			class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			{
 				int state = 1;
 				object current;
@@ -792,15 +792,15 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq2926_seq_ : global::System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, var2_create_attribute_qname;
-			public seq2926_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) 
+			Altova.Mapforce.IMFNode var1_create_attribute_qname, var2_create_attribute_qname;
+			public seq2926_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) 
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
 			public global::System.Collections.IEnumerator GetEnumerator() { return new Enumerator(this); }
 			
-			class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			{
 				int state = 1;
 				object current;
@@ -855,15 +855,15 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq2927_seq_ : global::System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, var2_create_attribute_qname;
-			public seq2927_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) 
+			Altova.Mapforce.IMFNode var1_create_attribute_qname, var2_create_attribute_qname;
+			public seq2927_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) 
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
 			public global::System.Collections.IEnumerator GetEnumerator() { return new Enumerator(this); }
 			
-			class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			{
 				int state = 1;
 				object current;
@@ -918,15 +918,15 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq2928_seq_ : global::System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, var2_create_attribute_qname;
-			public seq2928_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) 
+			Altova.Mapforce.IMFNode var1_create_attribute_qname, var2_create_attribute_qname;
+			public seq2928_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) 
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
 			public global::System.Collections.IEnumerator GetEnumerator() { return new Enumerator(this); }
 			
-			class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			{
 				int state = 1;
 				object current;
@@ -981,15 +981,15 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq2929_seq_ : global::System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, var2_create_attribute_qname;
-			public seq2929_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) 
+			Altova.Mapforce.IMFNode var1_create_attribute_qname, var2_create_attribute_qname;
+			public seq2929_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) 
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
 			public global::System.Collections.IEnumerator GetEnumerator() { return new Enumerator(this); }
 			
-			class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			{
 				int state = 1;
 				object current;
@@ -1044,15 +1044,15 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq2930_seq_ : global::System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, var2_create_attribute_qname;
-			public seq2930_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) 
+			Altova.Mapforce.IMFNode var1_create_attribute_qname, var2_create_attribute_qname;
+			public seq2930_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) 
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
 			public global::System.Collections.IEnumerator GetEnumerator() { return new Enumerator(this); }
 			
-			class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			{
 				int state = 1;
 				object current;
@@ -1107,15 +1107,15 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq2931_seq_ : global::System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, var2_create_attribute_qname;
-			public seq2931_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) 
+			Altova.Mapforce.IMFNode var1_create_attribute_qname, var2_create_attribute_qname;
+			public seq2931_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) 
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
 			public global::System.Collections.IEnumerator GetEnumerator() { return new Enumerator(this); }
 			
-			class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			{
 				int state = 1;
 				object current;
@@ -1170,15 +1170,15 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq2932_seq_ : global::System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, var2_create_attribute_qname;
-			public seq2932_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) 
+			Altova.Mapforce.IMFNode var1_create_attribute_qname, var2_create_attribute_qname;
+			public seq2932_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) 
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
 			public global::System.Collections.IEnumerator GetEnumerator() { return new Enumerator(this); }
 			
-			class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : global::Altova.Mapforce.IMFEnumerator
 			{
 				int state = 1;
 				object current;
@@ -1233,12 +1233,12 @@ namespace XmlToDataSet
 			/// These hold the two nodes for this sequence. Like the other classes here, they are
 			/// written only by the constructor.
 			/// </summary>
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname, var2_create_attribute_qname;
 			/// <summary>
 			/// Stores both nodes by reference, in argument order and without a null check, the same
 			/// way as the other sequence constructors in this file.
 			/// </summary>
-			public seq2933_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) 
+			public seq2933_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) 
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;

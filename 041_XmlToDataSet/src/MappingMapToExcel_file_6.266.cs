@@ -1,14 +1,14 @@
 using System.Xml.Xsl;
 using System.Xml.XPath;
 using System.Collections.Generic;
-using Dalnezo;
-using Dalnezo.Mapforce;
+using Altova;
+using Altova.Mapforce;
 using System.Resources;
 using System.Collections;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_6 : Altova.TraceProvider
 	{
 		private partial class seq2933_seq_ : System.Collections.IEnumerable
                 {
@@ -27,7 +27,7 @@ namespace XmlToDataSet
                   /// second attribute node, then the column code "SF6". Current is typed object
                   /// because nodes and a string share one stream.
                   /// </summary>
-                  private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+                  private class Enumerator : Altova.Mapforce.IMFEnumerator
                   {
                     /// <summary>
                     /// state 1 means nothing has been yielded yet, 2 and 3 name the next item, and
@@ -133,14 +133,14 @@ namespace XmlToDataSet
                   /// Set once in the constructor and never changed, so every pass yields the same
                   /// two nodes.
                   /// </summary>
-                  private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-                  private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+                  private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+                  private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
                   /// <summary>
                   /// The nodes are yielded in argument order, var1 first and var2 second. Swapping
                   /// the arguments swaps the first two items.
                   /// </summary>
-                  public seq2934_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+                  public seq2934_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
                     {
                       this.var1_create_attribute_qname = var1_create_attribute_qname;
                       this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -151,7 +151,7 @@ namespace XmlToDataSet
                     return new Enumerator(this);
                   }
 
-                  private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+                  private class Enumerator : Altova.Mapforce.IMFEnumerator
                   {
                     /// <summary>
                     /// Starts at state 1 so the first MoveNext yields var1. Only a new enumerator
@@ -224,13 +224,13 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2935_seq_ : System.Collections.IEnumerable
                 {
-                  private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-                  private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+                  private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+                  private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
                   /// <summary>
                   /// Nodes are kept in argument order, and that order is the yield order.
                   /// </summary>
-                  public seq2935_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+                  public seq2935_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
                     {
                       this.var1_create_attribute_qname = var1_create_attribute_qname;
                       this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -241,7 +241,7 @@ namespace XmlToDataSet
                     return new Enumerator(this);
                   }
 
-                  private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+                  private class Enumerator : Altova.Mapforce.IMFEnumerator
                   {
                     private int state = 1, pos = 0;
                     private object current;
@@ -306,10 +306,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2936_seq_ : System.Collections.IEnumerable
                 {
-                  private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-                  private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+                  private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+                  private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-                  public seq2936_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+                  public seq2936_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
                     {
                       this.var1_create_attribute_qname = var1_create_attribute_qname;
                       this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -320,7 +320,7 @@ namespace XmlToDataSet
                     return new Enumerator(this);
                   }
 
-                  private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+                  private class Enumerator : Altova.Mapforce.IMFEnumerator
                   {
                     private int state = 1, pos = 0;
                     private object current;
@@ -386,10 +386,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2937_seq_ : System.Collections.IEnumerable
                 {
-                  private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-                  private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+                  private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+                  private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-                  public seq2937_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+                  public seq2937_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
                     {
                       this.var1_create_attribute_qname = var1_create_attribute_qname;
                       this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -400,7 +400,7 @@ namespace XmlToDataSet
                     return new Enumerator(this);
                   }
 
-                  private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+                  private class Enumerator : Altova.Mapforce.IMFEnumerator
                   {
                     private int state = 1, pos = 0;
                     private object current;
@@ -466,10 +466,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2938_seq_ : System.Collections.IEnumerable
                 {
-                  private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-                  private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+                  private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+                  private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-                  public seq2938_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+                  public seq2938_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
                     {
                       this.var1_create_attribute_qname = var1_create_attribute_qname;
                       this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -480,7 +480,7 @@ namespace XmlToDataSet
                     return new Enumerator(this);
                   }
 
-                  private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+                  private class Enumerator : Altova.Mapforce.IMFEnumerator
                   {
                     private int state = 1, pos = 0;
                     private object current;
@@ -545,10 +545,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2939_seq_ : System.Collections.IEnumerable
                 {
-                  private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-                  private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+                  private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+                  private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-                  public seq2939_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+                  public seq2939_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
                     {
                       this.var1_create_attribute_qname = var1_create_attribute_qname;
                       this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -559,7 +559,7 @@ namespace XmlToDataSet
                     return new Enumerator(this);
                   }
 
-                  private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+                  private class Enumerator : Altova.Mapforce.IMFEnumerator
                   {
                     private int state = 1, pos = 0;
                     private object current;
@@ -624,10 +624,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2940_seq_ : System.Collections.IEnumerable
                 {
-                  private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-                  private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+                  private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+                  private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-                  public seq2940_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+                  public seq2940_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
                     {
                       this.var1_create_attribute_qname = var1_create_attribute_qname;
                       this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -638,7 +638,7 @@ namespace XmlToDataSet
                     return new Enumerator(this);
                   }
 
-                  private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+                  private class Enumerator : Altova.Mapforce.IMFEnumerator
                   {
                     private int state = 1, pos = 0;
                     private object current;
@@ -704,10 +704,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2941_seq_ : System.Collections.IEnumerable
                 {
-                  private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-                  private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+                  private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+                  private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-                  public seq2941_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+                  public seq2941_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
                     {
                       this.var1_create_attribute_qname = var1_create_attribute_qname;
                       this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -718,7 +718,7 @@ namespace XmlToDataSet
                     return new Enumerator(this);
                   }
 
-                  private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+                  private class Enumerator : Altova.Mapforce.IMFEnumerator
                   {
                     private int state = 1, pos = 0;
                     private object current;
@@ -784,10 +784,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2942_seq_ : System.Collections.IEnumerable
                 {
-                  private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-                  private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+                  private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+                  private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-                  public seq2942_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+                  public seq2942_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
                     {
                       this.var1_create_attribute_qname = var1_create_attribute_qname;
                       this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -798,7 +798,7 @@ namespace XmlToDataSet
                     return new Enumerator(this);
                   }
 
-                  private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+                  private class Enumerator : Altova.Mapforce.IMFEnumerator
                   {
                     private int state = 1, pos = 0;
                     private object current;
@@ -863,10 +863,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2943_seq_ : System.Collections.IEnumerable
                 {
-                  private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-                  private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+                  private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+                  private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-                  public seq2943_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+                  public seq2943_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
                     {
                       this.var1_create_attribute_qname = var1_create_attribute_qname;
                       this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -877,7 +877,7 @@ namespace XmlToDataSet
                     return new Enumerator(this);
                   }
 
-                  private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+                  private class Enumerator : Altova.Mapforce.IMFEnumerator
                   {
                     private int state = 1, pos = 0;
                     private object current;
@@ -942,10 +942,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2944_seq_ : System.Collections.IEnumerable
                 {
-                  private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-                  private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+                  private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+                  private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-                  public seq2944_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+                  public seq2944_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
                     {
                       this.var1_create_attribute_qname = var1_create_attribute_qname;
                       this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -956,7 +956,7 @@ namespace XmlToDataSet
                     return new Enumerator(this);
                   }
 
-                  private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+                  private class Enumerator : Altova.Mapforce.IMFEnumerator
                   {
                     private int state = 1, pos = 0;
                     private object current;
@@ -1021,10 +1021,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2945_seq_ : System.Collections.IEnumerable
                 {
-                  private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-                  private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+                  private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+                  private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-                  public seq2945_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+                  public seq2945_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
                     {
                       this.var1_create_attribute_qname = var1_create_attribute_qname;
                       this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1035,7 +1035,7 @@ namespace XmlToDataSet
                     return new Enumerator(this);
                   }
 
-                  private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+                  private class Enumerator : Altova.Mapforce.IMFEnumerator
                   {
                     private int state = 1, pos = 0;
                     private object current;
@@ -1101,10 +1101,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2946_seq_ : System.Collections.IEnumerable
                 {
-                  private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-                  private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+                  private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+                  private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-                  public seq2946_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+                  public seq2946_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
                     {
                       this.var1_create_attribute_qname = var1_create_attribute_qname;
                       this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1115,7 +1115,7 @@ namespace XmlToDataSet
                     return new Enumerator(this);
                   }
 
-                  private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+                  private class Enumerator : Altova.Mapforce.IMFEnumerator
                   {
                     private int state = 1, pos = 0;
                     private object current;
@@ -1180,10 +1180,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2947_seq_ : System.Collections.IEnumerable
                 {
-                  private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-                  private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+                  private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+                  private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-                  public seq2947_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+                  public seq2947_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
                     {
                       this.var1_create_attribute_qname = var1_create_attribute_qname;
                       this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1194,7 +1194,7 @@ namespace XmlToDataSet
                     return new Enumerator(this);
                   }
 
-                  private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+                  private class Enumerator : Altova.Mapforce.IMFEnumerator
                   {
                     private int state = 1, pos = 0;
                     private object current;
@@ -1259,10 +1259,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2948_seq_ : System.Collections.IEnumerable
                 {
-                  private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-                  private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+                  private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+                  private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-                  public seq2948_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+                  public seq2948_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
                     {
                       this.var1_create_attribute_qname = var1_create_attribute_qname;
                       this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1273,7 +1273,7 @@ namespace XmlToDataSet
                     return new Enumerator(this);
                   }
 
-                  private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+                  private class Enumerator : Altova.Mapforce.IMFEnumerator
                   {
                     private int state = 1, pos = 0;
                     private object current;
@@ -1338,10 +1338,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2949_seq_ : System.Collections.IEnumerable
                 {
-                  private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-                  private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+                  private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+                  private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-                  public seq2949_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+                  public seq2949_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
                     {
                       this.var1_create_attribute_qname = var1_create_attribute_qname;
                       this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1352,7 +1352,7 @@ namespace XmlToDataSet
                     return new Enumerator(this);
                   }
 
-                  private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+                  private class Enumerator : Altova.Mapforce.IMFEnumerator
                   {
                     private int state = 1, pos = 0;
                     private object current;
@@ -1417,10 +1417,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2950_seq_ : System.Collections.IEnumerable
                 {
-                  private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-                  private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+                  private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+                  private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-                  public seq2950_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+                  public seq2950_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
                     {
                       this.var1_create_attribute_qname = var1_create_attribute_qname;
                       this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1431,7 +1431,7 @@ namespace XmlToDataSet
                     return new Enumerator(this);
                   }
 
-                  private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+                  private class Enumerator : Altova.Mapforce.IMFEnumerator
                   {
                     private int state = 1, pos = 0;
                     private object current;
@@ -1497,14 +1497,14 @@ namespace XmlToDataSet
                   /// Set only by the constructor, so every enumerator of one instance sees the same
                   /// two nodes.
                   /// </summary>
-                  private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-                  private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+                  private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+                  private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
                   /// <summary>
                   /// The arguments are stored in order, and var1 is the node an enumerator reaches
                   /// first.
                   /// </summary>
-                  public seq2951_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+                  public seq2951_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
                     {
                       this.var1_create_attribute_qname = var1_create_attribute_qname;
                       this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1516,7 +1516,7 @@ namespace XmlToDataSet
                     return new Enumerator(this);
                   }
 
-                  private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+                  private partial class Enumerator : Altova.Mapforce.IMFEnumerator
                   {
                     /// <summary>
                     /// A new enumerator starts at state 1 with pos 0. State 0 is the finished

@@ -2,15 +2,15 @@ using System;
 using System.Web;
 using System.Collections;
 
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_6 : Altova.TraceProvider
 	{
 		private partial class seq3005_join : IEnumerable
 		{
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, IEnumerator, IDisposable
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator, IEnumerator, IDisposable
 			{
 				/// <summary>
 				/// Each var*_filter enumerator is released and then nulled, so calling Dispose
@@ -19,189 +19,189 @@ namespace XmlToDataSet
 				/// </summary>
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var6_filter);
 					var6_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var8_filter);
 					var8_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var10_filter);
 					var10_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var12_filter);
 					var12_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var14_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var14_filter);
 					var14_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var16_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var16_filter);
 					var16_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var18_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var18_filter);
 					var18_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var20_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var20_filter);
 					var20_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var22_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var22_filter);
 					var22_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var24_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var24_filter);
 					var24_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var26_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var26_filter);
 					var26_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var28_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var28_filter);
 					var28_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var30_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var30_filter);
 					var30_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var32_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var32_filter);
 					var32_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var34_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var34_filter);
 					var34_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var36_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var36_filter);
 					var36_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var38_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var38_filter);
 					var38_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var40_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var40_filter);
 					var40_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var42_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var42_filter);
 					var42_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var44_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var44_filter);
 					var44_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var46_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var46_filter);
 					var46_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var48_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var48_filter);
 					var48_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var50_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var50_filter);
 					var50_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var52_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var52_filter);
 					var52_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var54_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var54_filter);
 					var54_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var56_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var56_filter);
 					var56_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var58_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var58_filter);
 					var58_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var60_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var60_filter);
 					var60_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var62_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var62_filter);
 					var62_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var64_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var64_filter);
 					var64_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var66_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var66_filter);
 					var66_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var68_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var68_filter);
 					var68_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var70_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var70_filter);
 					var70_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var72_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var72_filter);
 					var72_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var74_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var74_filter);
 					var74_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var76_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var76_filter);
 					var76_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var78_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var78_filter);
 					var78_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var80_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var80_filter);
 					var80_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var82_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var82_filter);
 					var82_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var84_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var84_filter);
 					var84_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var86_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var86_filter);
 					var86_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var88_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var88_filter);
 					var88_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var90_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var90_filter);
 					var90_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var92_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var92_filter);
 					var92_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var94_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var94_filter);
 					var94_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var96_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var96_filter);
 					var96_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var98_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var98_filter);
 					var98_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var100_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var100_filter);
 					var100_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var102_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var102_filter);
 					var102_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var104_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var104_filter);
 					var104_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var106_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var106_filter);
 					var106_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var108_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var108_filter);
 					var108_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var110_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var110_filter);
 					var110_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var112_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var112_filter);
 					var112_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var114_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var114_filter);
 					var114_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var116_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var116_filter);
 					var116_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var118_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var118_filter);
 					var118_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var120_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var120_filter);
 					var120_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var122_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var122_filter);
 					var122_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var124_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var124_filter);
 					var124_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var126_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var126_filter);
 					var126_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var128_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var128_filter);
 					var128_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var130_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var130_filter);
 					var130_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var132_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var132_filter);
 					var132_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var134_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var134_filter);
 					var134_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var136_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var136_filter);
 					var136_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var138_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var138_filter);
 					var138_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var140_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var140_filter);
 					var140_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var142_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var142_filter);
 					var142_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var144_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var144_filter);
 					var144_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var146_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var146_filter);
 					var146_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var148_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var148_filter);
 					var148_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var150_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var150_filter);
 					var150_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var152_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var152_filter);
 					var152_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var154_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var154_filter);
 					var154_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var156_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var156_filter);
 					var156_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var158_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var158_filter);
 					var158_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var160_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var160_filter);
 					var160_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var162_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var162_filter);
 					var162_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var164_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var164_filter);
 					var164_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var166_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var166_filter);
 					var166_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var168_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var168_filter);
 					var168_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var170_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var170_filter);
 					var170_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var172_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var172_filter);
 					var172_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var174_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var174_filter);
 					var174_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var176_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var176_filter);
 					var176_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var178_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var178_filter);
 					var178_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var180_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var180_filter);
 					var180_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var182_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var182_filter);
 					var182_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var184_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var184_filter);
 					var184_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var186_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var186_filter);
 					var186_filter = null;
 				}
 			}
@@ -225,7 +225,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, IEnumerator, IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, IEnumerator, IDisposable
 			{
 				object current;
 				/// <summary>
@@ -296,19 +296,19 @@ namespace XmlToDataSet
 							// ScheduleCFL has a LossCFFromPrev8thYearFromAY child with a DateOfFiling
 							// under its first CarryFwdLossDetail. Downstream code then reads that
 							// path through First, so this check ensures the date is there.
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-								(IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+								(IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
 								(IMFNode)var2_filter.Current))))
-								&& Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("DateOfFiling", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-								(IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-								(IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-								(IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+								&& Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("DateOfFiling", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+								(IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+								(IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+								(IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
 								(IMFNode)var2_filter.Current)))))))))
 							{
 								current = var2_filter.Current;
@@ -321,7 +321,7 @@ namespace XmlToDataSet
 						  // Dispose. Nulling it keeps the later Dispose call harmless.
 						  case 3:
 							this.state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 							var2_filter = null;
 							return false;
 						}
@@ -331,7 +331,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -351,7 +351,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, IEnumerator, IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, IEnumerator, IDisposable
 			{
 				object current;
 				int pos;
@@ -400,9 +400,9 @@ namespace XmlToDataSet
 							// Only the first item of the input sequence is searched for ITR6
 							// children. Any further root nodes passed in are ignored. If the input
 							// is empty, First yields nothing to filter, so no rows come out.
-							var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"),
-								(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var2_filter_elements_qname = Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"),
+								(IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							break;
 
 						  case 2:
@@ -414,8 +414,8 @@ namespace XmlToDataSet
 
 							// This passes only ITR6 elements that have at least one ScheduleCFL.
 							// The outer filter depends on that before it looks one level deeper.
-							if (Dalnezo.Functions.Core.Exists((Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+							if (Altova.Functions.Core.Exists((Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
 								(IMFNode)(var2_filter_elements_qname.Current)))))
 							{
 								current = var2_filter_elements_qname.Current;
@@ -426,7 +426,7 @@ namespace XmlToDataSet
 
 						  case 3:
 							this.state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 							var2_filter_elements_qname = null;
 							return false;
 						}
@@ -436,7 +436,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -444,15 +444,15 @@ namespace XmlToDataSet
 
 		private class seq3008_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
 			/// <summary>
 			/// The captured attribute node, the QName and the current ITR6 node are fixed when the
 			/// sequence is built. Each enumeration yields the same four items from them.
 			/// </summary>
-			public seq3008_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq3008_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -464,7 +464,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, IEnumerator, IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, IEnumerator, IDisposable
 			{
 				object current;
 				int pos;
@@ -520,8 +520,8 @@ namespace XmlToDataSet
 							// The "n" value goes into the attribute named by the caller's QName.
 							// The loss amount's sequence writes the same value, so both cells
 							// share that setting.
-							current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, 
-								Dalnezo.Functions.Core.Box("n"));
+							current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, 
+								Altova.Functions.Core.Box("n"));
 							this.pos = this.pos + 1;
 							return true;
 
@@ -530,8 +530,8 @@ namespace XmlToDataSet
 							// Only the date cell adds f="d", which gives its cell the date type.
 							// The numeric serial written in state 4 is then read as a date rather
 							// than a plain number.
-							current = Dalnezo.Functions.Core.CreateAttribute(Dalnezo.Functions.Core.CreateQName("f", ""), 
-								Dalnezo.Functions.Core.Box("d"));
+							current = Altova.Functions.Core.CreateAttribute(Altova.Functions.Core.CreateQName("f", ""), 
+								Altova.Functions.Core.Box("d"));
 							this.pos = this.pos + 1;
 							return true;
 
@@ -547,15 +547,15 @@ namespace XmlToDataSet
 							// takes only the first match at each level, so a repeated element
 							// contributes only its first occurrence. A text that ParseDate cannot
 							// read makes this step fail rather than yield an empty cell.
-							current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.Functions.Xlsx.DateToXLSX(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString(
-								(IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("DateOfFiling", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-								(IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-								(IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-								(IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+							current = Altova.CoreTypes.DoubleToString(Altova.Functions.Xlsx.DateToXLSX(Altova.CoreTypes.ParseDate(Altova.CoreTypes.NodeToString(
+								(IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("DateOfFiling", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+								(IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+								(IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+								(IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
 								closure.var3_current))))))))))));
 							this.pos = this.pos + 1;
 							return true;
@@ -593,7 +593,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, IEnumerator, IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, IEnumerator, IDisposable
 			{
 				object current;
 				int pos;
@@ -652,14 +652,14 @@ namespace XmlToDataSet
 							// This tests the full path down to HPLossCF, so the amount mapping in
 							// seq3012_seq_ runs only for records that have the element. A record
 							// without it yields no amount cell at all rather than an empty one.
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("HPLossCF", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-								(IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-								(IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-								(IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("HPLossCF", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+								(IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+								(IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+								(IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
 								(IMFNode)var2_filter.Current)))))))))
 							{
 								current = var2_filter.Current;
@@ -670,7 +670,7 @@ namespace XmlToDataSet
 
 						  case 3:
 							this.state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 							var2_filter = null;
 							return false;
 						}
@@ -680,7 +680,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -700,7 +700,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, IEnumerator, IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, IEnumerator, IDisposable
 			{
 				object current;
 				int pos;
@@ -759,10 +759,10 @@ namespace XmlToDataSet
 							// This is the same LossCFFromPrev8thYearFromAY presence test as in
 							// seq3006_filter, layered here so that seq3009_filter can add the
 							// deeper HPLossCF check.
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-								(IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+								(IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
 								(IMFNode)var2_filter.Current)))))
 							{
 								current = var2_filter.Current;
@@ -773,7 +773,7 @@ namespace XmlToDataSet
 
 						  case 3:
 							this.state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 							var2_filter = null;
 							return false;
 						}
@@ -783,7 +783,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -803,7 +803,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, IEnumerator, IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, IEnumerator, IDisposable
 			{
 				object current;
 				int pos;
@@ -851,9 +851,9 @@ namespace XmlToDataSet
 							state = 2;
 							// Same root selection as seq3007_filter: ITR6 children of the first
 							// input node only.
-							var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"),
-								(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var2_filter_elements_qname = Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"),
+								(IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 							break;
 
 						  case 2:
@@ -865,8 +865,8 @@ namespace XmlToDataSet
 
 							// Only ITR6 elements that have a ScheduleCFL move on to the outer
 							// filters.
-							if (Dalnezo.Functions.Core.Exists((Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+							if (Altova.Functions.Core.Exists((Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
 								(IMFNode)(var2_filter_elements_qname.Current)))))
 							{
 								current = var2_filter_elements_qname.Current;
@@ -877,7 +877,7 @@ namespace XmlToDataSet
 
 						  case 3:
 							this.state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 							var2_filter_elements_qname = null;
 							return false;
 						}
@@ -887,7 +887,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -895,15 +895,15 @@ namespace XmlToDataSet
 
 		private class seq3012_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
 			/// <summary>
 			/// Like seq3008_seq_, this captures the attribute, the QName and the ITR6 node. It
 			/// yields three items: the attribute, the "n" type attribute and the loss amount.
 			/// </summary>
-			public seq3012_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq3012_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -915,7 +915,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, IEnumerator, IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, IEnumerator, IDisposable
 			{
 				object current;
 				int pos;
@@ -965,8 +965,8 @@ namespace XmlToDataSet
 
 						  case 2:
 							state = 3;
-							current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, 
-								Dalnezo.Functions.Core.Box("n"));
+							current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, 
+								Altova.Functions.Core.Box("n"));
 							this.pos = this.pos + 1;
 							return true;
 
@@ -980,16 +980,16 @@ namespace XmlToDataSet
 							// negative amount and no fraction: for example, "125000" comes out as
 							// "125000". A negative amount falls outside ulong, so the conversion
 							// cannot keep its value.
-							current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(
-								Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(
-								(IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("HPLossCF", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-								(IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-								(IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-								(IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(
-								Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+							current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(
+								Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(
+								(IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("HPLossCF", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+								(IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+								(IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+								(IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(
+								Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
 								closure.var3_current)))))))))))))));
 							this.pos = this.pos + 1;
 							return true;
@@ -1019,7 +1019,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, IEnumerator, IDisposable
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator, IEnumerator, IDisposable
 			{
 				object current;
 				int pos;

@@ -1,16 +1,16 @@
 using System.Collections;
 using System.Web;
-using Dalnezo.Mapforce;
-using Dalnezo.Functions;
+using Altova.Mapforce;
+using Altova.Functions;
 using System.Collections.Generic;
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_6 : Altova.TraceProvider
 	{
 
 		private partial class seq3013_filter : System.Collections.IEnumerable
 		{
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator 
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator 
 			{
 				/// <summary>
 				/// Resumable state machine: state 1 starts the inner enumeration, state 2 resumes
@@ -50,7 +50,7 @@ namespace XmlToDataSet
 							// seq3016_seq_ later finds a node to read instead of an empty
 							// sequence. If this path and the one read in seq3016_seq_ drift apart,
 							// the value read can be empty.
-							if ( Dalnezo.Functions.Core.Exists( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "BusLossOthThanSpecLossCF", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Dalnezo.Mapforce.IMFNode) var2_filter.Current ) ) ) ) ) ) ) ) )
+							if ( Altova.Functions.Core.Exists( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "BusLossOthThanSpecLossCF", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Altova.Mapforce.IMFNode) var2_filter.Current ) ) ) ) ) ) ) ) )
 							{
 								break;
 							}
@@ -62,7 +62,7 @@ namespace XmlToDataSet
 						L1: state = 0;
 						// The inner enumerator is released as soon as the source runs dry. Dispose
 						// then sees null and releases nothing twice.
-						Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter );
+						Altova.Mapforce.MFEnumerator.Dispose( var2_filter );
 						var2_filter = null;
 						return false;
 					}
@@ -71,7 +71,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter );
+					Altova.Mapforce.MFEnumerator.Dispose( var2_filter );
 					var2_filter = null;
 				}
 		
@@ -94,7 +94,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator( this );
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator 
+			private class Enumerator : Altova.Mapforce.IMFEnumerator 
 			{
 				int state = 1;
 				public Enumerator(seq3014_filter closure)
@@ -144,7 +144,7 @@ namespace XmlToDataSet
 							// Only the first ScheduleCFL under each element is inspected, so a
 							// LossCFFromPrev8thYearFromAY inside a later ScheduleCFL does not
 							// count.
-							if ( Dalnezo.Functions.Core.Exists( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Dalnezo.Mapforce.IMFNode) var2_filter.Current ) ) ) ) )
+							if ( Altova.Functions.Core.Exists( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Altova.Mapforce.IMFNode) var2_filter.Current ) ) ) ) )
 							{
 								break;
 							}
@@ -154,7 +154,7 @@ namespace XmlToDataSet
 						pos++;
 						return true;
 						L1: state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter );
+						Altova.Mapforce.MFEnumerator.Dispose( var2_filter );
 						var2_filter = null;
 						return false;
 					}
@@ -163,7 +163,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter );
+					Altova.Mapforce.MFEnumerator.Dispose( var2_filter );
 					var2_filter = null;
 				}
 		
@@ -192,7 +192,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator( this );
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator 
+			private class Enumerator : Altova.Mapforce.IMFEnumerator 
 			{
 				int state = 1;
 				public Enumerator(seq3015_filter closure)
@@ -225,7 +225,7 @@ namespace XmlToDataSet
 						// ITR6 lives in its own namespace, while ScheduleCFL and everything below
 						// it use the Corpmaster namespace. Each name must be paired with its own
 						// URI or nothing matches.
-						var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ITR6", "http://incometaxindiaefiling.gov.in/ITR6" ), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First( closure.var1_filter_elements_qname ) ).GetEnumerator();
+						var2_filter_elements_qname = Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ITR6", "http://incometaxindiaefiling.gov.in/ITR6" ), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First( closure.var1_filter_elements_qname ) ).GetEnumerator();
 						L0: while (true)
 						{
 							state = 2;
@@ -234,7 +234,7 @@ namespace XmlToDataSet
 								state = 3;
 								goto L1;
 							}
-							if ( Dalnezo.Functions.Core.Exists( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current ) ) )
+							if ( Altova.Functions.Core.Exists( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current ) ) )
 							{
 								break;
 							}
@@ -244,7 +244,7 @@ namespace XmlToDataSet
 						pos++;
 						return true;
 						L1: state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
+						Altova.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
 						var2_filter_elements_qname = null;
 						return false;
 					}
@@ -253,7 +253,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
 					var2_filter_elements_qname = null;
 				}
 		
@@ -277,20 +277,20 @@ namespace XmlToDataSet
 			/// var3_current is expected to be an element that passed the seq3013 filter, so the
 			/// path read in state 3 exists.
 			/// </summary>
-			public seq3016_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq3016_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
 			}
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Types.QName var2_create_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Types.QName var2_create_qname;
+			Altova.Mapforce.IMFNode var3_current;
 			public System.Collections.IEnumerator GetEnumerator()
 			{
 				return new Enumerator( this );
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator 
+			private class Enumerator : Altova.Mapforce.IMFEnumerator 
 			{
 				int state = 1;
 				public Enumerator(seq3016_seq_ closure)
@@ -317,7 +317,7 @@ namespace XmlToDataSet
 						return true;
 						case 2:
 						state = 3;
-						current = Dalnezo.Functions.Core.CreateAttribute( closure.var2_create_qname, Dalnezo.Functions.Core.Box( "n" ) );
+						current = Altova.Functions.Core.CreateAttribute( closure.var2_create_qname, Altova.Functions.Core.Box( "n" ) );
 						pos++;
 						return true;
 						case 3:
@@ -330,7 +330,7 @@ namespace XmlToDataSet
 						// handles out-of-range input. The nested First calls take only the first
 						// match at each level, so repeated ScheduleCFL or CarryFwdLossDetail
 						// elements beyond the first are never read.
-						current = Dalnezo.CoreTypes.DoubleToString( (double) Dalnezo.CoreTypes.DecimalToDouble( (decimal) Dalnezo.CoreTypes.ULongToDecimal( (ulong) Dalnezo.CoreTypes.DecimalToULong( (decimal) Dalnezo.CoreTypes.DecimalToInteger( (decimal) Dalnezo.CoreTypes.ParseDecimal( (string) Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "BusLossOthThanSpecLossCF", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster" ), closure.var3_current ) ) ) ) ) ) ) ) ) ) ) ) ) ) );
+						current = Altova.CoreTypes.DoubleToString( (double) Altova.CoreTypes.DecimalToDouble( (decimal) Altova.CoreTypes.ULongToDecimal( (ulong) Altova.CoreTypes.DecimalToULong( (decimal) Altova.CoreTypes.DecimalToInteger( (decimal) Altova.CoreTypes.ParseDecimal( (string) Altova.CoreTypes.NodeToString( (Altova.Mapforce.IMFNode) Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "BusLossOthThanSpecLossCF", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster" ), closure.var3_current ) ) ) ) ) ) ) ) ) ) ) ) ) ) );
 						pos++;
 						return true;
 						}
@@ -368,7 +368,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator( this );
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator 
+			private class Enumerator : Altova.Mapforce.IMFEnumerator 
 			{
 				int state = 1;
 				public Enumerator(seq3017_filter closure)
@@ -410,7 +410,7 @@ namespace XmlToDataSet
 							// The gate uses LossFrmSpecBusCF, the same name that seq3020_seq_
 							// reads. seq3021_filter tests LossFrmSpecifiedBusCF instead, so the
 							// two chains are not interchangeable.
-							if ( Dalnezo.Functions.Core.Exists( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "LossFrmSpecBusCF", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Dalnezo.Mapforce.IMFNode) var2_filter.Current ) ) ) ) ) ) ) ) )
+							if ( Altova.Functions.Core.Exists( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "LossFrmSpecBusCF", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Altova.Mapforce.IMFNode) var2_filter.Current ) ) ) ) ) ) ) ) )
 							{
 								break;
 							}
@@ -420,7 +420,7 @@ namespace XmlToDataSet
 						pos++;
 						return true;
 						L1: state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter );
+						Altova.Mapforce.MFEnumerator.Dispose( var2_filter );
 						var2_filter = null;
 						return false;
 					}
@@ -429,7 +429,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter );
+					Altova.Mapforce.MFEnumerator.Dispose( var2_filter );
 					var2_filter = null;
 				}
 		
@@ -457,7 +457,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator( this );
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator 
+			private class Enumerator : Altova.Mapforce.IMFEnumerator 
 			{
 				int state = 1;
 				public Enumerator(seq3018_filter closure)
@@ -496,7 +496,7 @@ namespace XmlToDataSet
 								state = 3;
 								goto L1;
 							}
-							if ( Dalnezo.Functions.Core.Exists( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Dalnezo.Mapforce.IMFNode) var2_filter.Current ) ) ) ) )
+							if ( Altova.Functions.Core.Exists( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Altova.Mapforce.IMFNode) var2_filter.Current ) ) ) ) )
 							{
 								break;
 							}
@@ -506,7 +506,7 @@ namespace XmlToDataSet
 						pos++;
 						return true;
 						L1: state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter );
+						Altova.Mapforce.MFEnumerator.Dispose( var2_filter );
 						var2_filter = null;
 						return false;
 					}
@@ -515,7 +515,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter );
+					Altova.Mapforce.MFEnumerator.Dispose( var2_filter );
 					var2_filter = null;
 				}
 		
@@ -542,7 +542,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator( this );
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator 
+			private class Enumerator : Altova.Mapforce.IMFEnumerator 
 			{
 				int state = 1;
 				public Enumerator(seq3019_filter closure)
@@ -572,7 +572,7 @@ namespace XmlToDataSet
 						continue;
 						}
 						state = 2;
-						var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ITR6", "http://incometaxindiaefiling.gov.in/ITR6" ), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First( closure.var1_filter_elements_qname ) ).GetEnumerator();
+						var2_filter_elements_qname = Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ITR6", "http://incometaxindiaefiling.gov.in/ITR6" ), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First( closure.var1_filter_elements_qname ) ).GetEnumerator();
 						L0: while (true)
 						{
 							state = 2;
@@ -581,7 +581,7 @@ namespace XmlToDataSet
 								state = 3;
 								goto L1;
 							}
-							if ( Dalnezo.Functions.Core.Exists( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current ) ) )
+							if ( Altova.Functions.Core.Exists( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current ) ) )
 							{
 								break;
 							}
@@ -591,7 +591,7 @@ namespace XmlToDataSet
 						pos++;
 						return true;
 						L1: state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
+						Altova.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
 						var2_filter_elements_qname = null;
 						return false;
 					}
@@ -600,7 +600,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
 					var2_filter_elements_qname = null;
 				}
 		
@@ -619,20 +619,20 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq3020_seq_ : System.Collections.IEnumerable
 		{
-			public seq3020_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq3020_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
 			}
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Types.QName var2_create_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Types.QName var2_create_qname;
+			Altova.Mapforce.IMFNode var3_current;
 			public System.Collections.IEnumerator GetEnumerator()
 			{
 				return new Enumerator( this );
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator 
+			private class Enumerator : Altova.Mapforce.IMFEnumerator 
 			{
 				int state = 1;
 				public Enumerator(seq3020_seq_ closure)
@@ -659,7 +659,7 @@ namespace XmlToDataSet
 						return true;
 						case 2:
 						state = 3;
-						current = Dalnezo.Functions.Core.CreateAttribute( closure.var2_create_qname, Dalnezo.Functions.Core.Box( "n" ) );
+						current = Altova.Functions.Core.CreateAttribute( closure.var2_create_qname, Altova.Functions.Core.Box( "n" ) );
 						pos++;
 						return true;
 						case 3:
@@ -667,7 +667,7 @@ namespace XmlToDataSet
 						// Same conversion chain as in seq3016_seq_, but for LossFrmSpecBusCF.
 						// Truncation applies, so "999.99" is written as "999". A negative amount
 						// passes through the ulong step just like the business-loss value.
-						current = Dalnezo.CoreTypes.DoubleToString( (double) Dalnezo.CoreTypes.DecimalToDouble( (decimal) Dalnezo.CoreTypes.ULongToDecimal( (ulong) Dalnezo.CoreTypes.DecimalToULong( (decimal) Dalnezo.CoreTypes.DecimalToInteger( (decimal) Dalnezo.CoreTypes.ParseDecimal( (string) Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "LossFrmSpecBusCF", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster" ), closure.var3_current ) ) ) ) ) ) ) ) ) ) ) ) ) ) );
+						current = Altova.CoreTypes.DoubleToString( (double) Altova.CoreTypes.DecimalToDouble( (decimal) Altova.CoreTypes.ULongToDecimal( (ulong) Altova.CoreTypes.DecimalToULong( (decimal) Altova.CoreTypes.DecimalToInteger( (decimal) Altova.CoreTypes.ParseDecimal( (string) Altova.CoreTypes.NodeToString( (Altova.Mapforce.IMFNode) Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "LossFrmSpecBusCF", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster" ), closure.var3_current ) ) ) ) ) ) ) ) ) ) ) ) ) ) );
 						pos++;
 						return true;
 						}
@@ -701,7 +701,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator( this );
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator 
+			private class Enumerator : Altova.Mapforce.IMFEnumerator 
 			{
 				int state = 1;
 				public Enumerator(seq3021_filter closure)
@@ -743,7 +743,7 @@ namespace XmlToDataSet
 							// This gate checks LossFrmSpecifiedBusCF, a different element name
 							// from LossFrmSpecBusCF in seq3017_filter. Only the shown filters
 							// decide which row this chain selects.
-							if ( Dalnezo.Functions.Core.Exists( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "LossFrmSpecifiedBusCF", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Dalnezo.Mapforce.IMFNode) var2_filter.Current ) ) ) ) ) ) ) ) )
+							if ( Altova.Functions.Core.Exists( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "LossFrmSpecifiedBusCF", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Altova.Mapforce.IMFNode) var2_filter.Current ) ) ) ) ) ) ) ) )
 							{
 								break;
 							}
@@ -753,7 +753,7 @@ namespace XmlToDataSet
 						pos++;
 						return true;
 						L1: state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter );
+						Altova.Mapforce.MFEnumerator.Dispose( var2_filter );
 						var2_filter = null;
 						return false;
 					}
@@ -762,7 +762,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter );
+					Altova.Mapforce.MFEnumerator.Dispose( var2_filter );
 					var2_filter = null;
 				}
 		
@@ -786,7 +786,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator( this );
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator 
+			private class Enumerator : Altova.Mapforce.IMFEnumerator 
 			{
 				int state = 1;
 				public Enumerator(seq3022_filter closure)
@@ -825,7 +825,7 @@ namespace XmlToDataSet
 								state = 3;
 								goto L1;
 							}
-							if ( Dalnezo.Functions.Core.Exists( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Dalnezo.Mapforce.IMFNode) var2_filter.Current ) ) ) ) )
+							if ( Altova.Functions.Core.Exists( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "LossCFFromPrev8thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Altova.Mapforce.IMFNode) var2_filter.Current ) ) ) ) )
 							{
 								break;
 							}
@@ -835,7 +835,7 @@ namespace XmlToDataSet
 						pos++;
 						return true;
 						L1: state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter );
+						Altova.Mapforce.MFEnumerator.Dispose( var2_filter );
 						var2_filter = null;
 						return false;
 					}
@@ -844,7 +844,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter );
+					Altova.Mapforce.MFEnumerator.Dispose( var2_filter );
 					var2_filter = null;
 				}
 		
@@ -868,7 +868,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator( this );
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator 
+			private class Enumerator : Altova.Mapforce.IMFEnumerator 
 			{
 				int state = 1;
 				public Enumerator(seq3023_filter closure)
@@ -898,7 +898,7 @@ namespace XmlToDataSet
 						continue;
 						}
 						state = 2;
-						var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ITR6", "http://incometaxindiaefiling.gov.in/ITR6" ), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First( closure.var1_filter_elements_qname ) ).GetEnumerator();
+						var2_filter_elements_qname = Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ITR6", "http://incometaxindiaefiling.gov.in/ITR6" ), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First( closure.var1_filter_elements_qname ) ).GetEnumerator();
 						L0: while (true)
 						{
 							state = 2;
@@ -907,7 +907,7 @@ namespace XmlToDataSet
 								state = 3;
 								goto L1;
 							}
-							if ( Dalnezo.Functions.Core.Exists( Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current ) ) )
+							if ( Altova.Functions.Core.Exists( Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current ) ) )
 							{
 								break;
 							}
@@ -917,7 +917,7 @@ namespace XmlToDataSet
 						pos++;
 						return true;
 						L1: state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
+						Altova.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
 						var2_filter_elements_qname = null;
 						return false;
 					}
@@ -926,7 +926,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
+					Altova.Mapforce.MFEnumerator.Dispose( var2_filter_elements_qname );
 					var2_filter_elements_qname = null;
 				}
 		
@@ -946,20 +946,20 @@ namespace XmlToDataSet
 			/// attribute to emit first, the name for the type attribute, and the element to read
 			/// from.
 			/// </summary>
-			public seq3024_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq3024_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
 			}
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Types.QName var2_create_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Types.QName var2_create_qname;
+			Altova.Mapforce.IMFNode var3_current;
 			public System.Collections.IEnumerator GetEnumerator()
 			{
 				return new Enumerator( this );
 			}
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator 
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator 
 			{
 				int state = 1;
 				public Enumerator(seq3024_seq_ closure)

@@ -1,13 +1,13 @@
 using System.Collections;
 using System.Collections.Generic;
-using Dalnezo;
-using Dalnezo.Mapforce;
-using Dalnezo.Functions;
+using Altova;
+using Altova.Mapforce;
+using Altova.Functions;
 
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider 
+	public partial class MappingMapToExcel_file_6 : Altova.TraceProvider 
 	{
 		private partial class seq3057_filter : System.Collections.IEnumerable
 		{
@@ -51,13 +51,13 @@ namespace XmlToDataSet
 							}
 
 							// seq3057_filter
-							if(Dalnezo.Functions.Core.Exists(
-								Dalnezo.Functions.Core.FilterElements(
-									Dalnezo.Functions.Core.CreateQName("LossCFFromPrev7thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-									(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-										Dalnezo.Functions.Core.FilterElements(
-											Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), 
-											(Dalnezo.Mapforce.IMFNode)var2_filter.Current
+							if(Altova.Functions.Core.Exists(
+								Altova.Functions.Core.FilterElements(
+									Altova.Functions.Core.CreateQName("LossCFFromPrev7thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+									(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+										Altova.Functions.Core.FilterElements(
+											Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), 
+											(Altova.Mapforce.IMFNode)var2_filter.Current
 										)
 									)
 								)
@@ -80,7 +80,7 @@ namespace XmlToDataSet
 
 						// The field is nulled after disposal, so a later Dispose call does not
 						// release it a second time.
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 						return false;
 					}
@@ -93,7 +93,7 @@ namespace XmlToDataSet
 				/// </summary>
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -154,9 +154,9 @@ namespace XmlToDataSet
 						// Runs only on the first call. If the input is empty, First yields nothing
 						// to filter, and the loop below then ends with no match.
 						state = 2;
-						var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(
-							Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), 
-							(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)
+						var2_filter_elements_qname = Altova.Functions.Core.FilterElements(
+							Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), 
+							(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)
 						).GetEnumerator();
 
 						L0:
@@ -173,10 +173,10 @@ namespace XmlToDataSet
 							}
 
 							// seq3058_filter
-							if(Dalnezo.Functions.Core.Exists(
-								Dalnezo.Functions.Core.FilterElements(
-									Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-									(Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)
+							if(Altova.Functions.Core.Exists(
+								Altova.Functions.Core.FilterElements(
+									Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+									(Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)
 							)) break;
 							else
 								state = 2;
@@ -191,7 +191,7 @@ namespace XmlToDataSet
 						L1: ; // end of loop
 						state = 0;
 
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 						var2_filter_elements_qname = null;
 						return false;
 					}
@@ -200,7 +200,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -214,12 +214,12 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq3059_seq_ : System.Collections.IEnumerable
 		{
-			public seq3059_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) { this.var1_create_attribute_qname = var1_create_attribute_qname; this.var2_create_qname = var2_create_qname; this.var3_current = var3_current; }
+			public seq3059_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) { this.var1_create_attribute_qname = var1_create_attribute_qname; this.var2_create_qname = var2_create_qname; this.var3_current = var3_current; }
 
 
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Types.QName var2_create_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Types.QName var2_create_qname;
+			Altova.Mapforce.IMFNode var3_current;
 
 			public System.Collections.IEnumerator GetEnumerator()
 			{
@@ -262,7 +262,7 @@ namespace XmlToDataSet
 							        // integer, ulong, decimal and double before being written as a
 							        // string. For example, the text "2500" ends as the string for
 							        // the double 2500.
-							        current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("STCGLossCF", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("LossCFFromPrev7thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))))))))))))))); pos++; return true;
+							        current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("STCGLossCF", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("LossCFFromPrev7thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))))))))))))))); pos++; return true;
 						}
 					}
 					// Reached only once state is 0, after all three items have been produced.
@@ -340,19 +340,19 @@ namespace XmlToDataSet
 							}
 
 							// seq3060_filter
-							if(Dalnezo.Functions.Core.Exists(
-								Dalnezo.Functions.Core.FilterElements(
-									Dalnezo.Functions.Core.CreateQName("LTCGLossCF", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-									(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-										Dalnezo.Functions.Core.FilterElements(
-											Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-											(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-												Dalnezo.Functions.Core.FilterElements(
-													Dalnezo.Functions.Core.CreateQName("LossCFFromPrev7thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-													(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-														Dalnezo.Functions.Core.FilterElements(
-															Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), 
-															(Dalnezo.Mapforce.IMFNode)var2_filter.Current
+							if(Altova.Functions.Core.Exists(
+								Altova.Functions.Core.FilterElements(
+									Altova.Functions.Core.CreateQName("LTCGLossCF", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+									(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+										Altova.Functions.Core.FilterElements(
+											Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+											(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+												Altova.Functions.Core.FilterElements(
+													Altova.Functions.Core.CreateQName("LossCFFromPrev7thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+													(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+														Altova.Functions.Core.FilterElements(
+															Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), 
+															(Altova.Mapforce.IMFNode)var2_filter.Current
 														)
 													)
 												)
@@ -374,7 +374,7 @@ namespace XmlToDataSet
 						L1: ; // end of loop
 						state = 0;
 
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 						return false;
 					}
@@ -383,7 +383,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -450,13 +450,13 @@ namespace XmlToDataSet
 							}
 
 							// seq3061_filter
-							if(Dalnezo.Functions.Core.Exists(
-								Dalnezo.Functions.Core.FilterElements(
-									Dalnezo.Functions.Core.CreateQName("LossCFFromPrev7thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-									(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-										Dalnezo.Functions.Core.FilterElements(
-											Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), 
-											(Dalnezo.Mapforce.IMFNode)var2_filter.Current
+							if(Altova.Functions.Core.Exists(
+								Altova.Functions.Core.FilterElements(
+									Altova.Functions.Core.CreateQName("LossCFFromPrev7thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+									(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+										Altova.Functions.Core.FilterElements(
+											Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), 
+											(Altova.Mapforce.IMFNode)var2_filter.Current
 										)
 									)
 								)
@@ -472,7 +472,7 @@ namespace XmlToDataSet
 						L1: ; // end of loop
 						state = 0;
 
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 						return false;
 					}
@@ -481,7 +481,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -533,9 +533,9 @@ namespace XmlToDataSet
 
 						state = 2;
 						// Only the first item of the input sequence is used as the parent.
-						var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(
-							Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), 
-							(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)
+						var2_filter_elements_qname = Altova.Functions.Core.FilterElements(
+							Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), 
+							(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)
 						).GetEnumerator();
 
 						L0:
@@ -550,10 +550,10 @@ namespace XmlToDataSet
 							}
 
 							// seq3062_filter
-							if(Dalnezo.Functions.Core.Exists(
-								Dalnezo.Functions.Core.FilterElements(
-									Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-									(Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)
+							if(Altova.Functions.Core.Exists(
+								Altova.Functions.Core.FilterElements(
+									Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+									(Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)
 							)) break;
 							else
 								state = 2;
@@ -566,7 +566,7 @@ namespace XmlToDataSet
 						L1: ; // end of loop
 						state = 0;
 
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 						var2_filter_elements_qname = null;
 						return false;
 					}
@@ -575,7 +575,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -588,12 +588,12 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq3063_seq_ : System.Collections.IEnumerable
 		{
-			public seq3063_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) { this.var1_create_attribute_qname = var1_create_attribute_qname; this.var2_create_qname = var2_create_qname; this.var3_current = var3_current; }
+			public seq3063_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) { this.var1_create_attribute_qname = var1_create_attribute_qname; this.var2_create_qname = var2_create_qname; this.var3_current = var3_current; }
 
 
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Types.QName var2_create_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Types.QName var2_create_qname;
+			Altova.Mapforce.IMFNode var3_current;
 
 			public System.Collections.IEnumerator GetEnumerator()
 			{
@@ -630,7 +630,7 @@ namespace XmlToDataSet
 							case 3: state = 0;
 							        // Same first-child path and the same chain of numeric
 							        // conversions as the STCGLossCF value, ending at LTCGLossCF.
-							        current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("LTCGLossCF", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("LossCFFromPrev7thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))))))))))))))); pos++; return true;
+							        current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("LTCGLossCF", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("LossCFFromPrev7thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))))))))))))))); pos++; return true;
 						}
 					}
 					return false;
@@ -703,19 +703,19 @@ namespace XmlToDataSet
 							}
 
 							// seq3064_filter
-							if(Dalnezo.Functions.Core.Exists(
-								Dalnezo.Functions.Core.FilterElements(
-									Dalnezo.Functions.Core.CreateQName("OthSrcLossRaceHorseCF", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-									(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-										Dalnezo.Functions.Core.FilterElements(
-											Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-											(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-												Dalnezo.Functions.Core.FilterElements(
-													Dalnezo.Functions.Core.CreateQName("LossCFFromPrev7thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-													(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-														Dalnezo.Functions.Core.FilterElements(
-															Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), 
-															(Dalnezo.Mapforce.IMFNode)var2_filter.Current
+							if(Altova.Functions.Core.Exists(
+								Altova.Functions.Core.FilterElements(
+									Altova.Functions.Core.CreateQName("OthSrcLossRaceHorseCF", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+									(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+										Altova.Functions.Core.FilterElements(
+											Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+											(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+												Altova.Functions.Core.FilterElements(
+													Altova.Functions.Core.CreateQName("LossCFFromPrev7thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+													(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+														Altova.Functions.Core.FilterElements(
+															Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), 
+															(Altova.Mapforce.IMFNode)var2_filter.Current
 														)
 													)
 												)
@@ -735,7 +735,7 @@ namespace XmlToDataSet
 						L1: ; // end of loop
 						state = 0;
 
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 						return false;
 					}
@@ -744,7 +744,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -811,13 +811,13 @@ namespace XmlToDataSet
 							}
 
 							// seq3065_filter
-							if(Dalnezo.Functions.Core.Exists(
-								Dalnezo.Functions.Core.FilterElements(
-									Dalnezo.Functions.Core.CreateQName("LossCFFromPrev7thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-									(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-										Dalnezo.Functions.Core.FilterElements(
-											Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), 
-											(Dalnezo.Mapforce.IMFNode)var2_filter.Current
+							if(Altova.Functions.Core.Exists(
+								Altova.Functions.Core.FilterElements(
+									Altova.Functions.Core.CreateQName("LossCFFromPrev7thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+									(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+										Altova.Functions.Core.FilterElements(
+											Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), 
+											(Altova.Mapforce.IMFNode)var2_filter.Current
 										)
 									)
 								)
@@ -833,7 +833,7 @@ namespace XmlToDataSet
 						L1: ; // end of loop
 						state = 0;
 
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 						return false;
 					}
@@ -842,7 +842,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -893,9 +893,9 @@ namespace XmlToDataSet
 						}
 
 						state = 2;
-						var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(
-							Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), 
-							(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)
+						var2_filter_elements_qname = Altova.Functions.Core.FilterElements(
+							Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), 
+							(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)
 						).GetEnumerator();
 
 						L0:
@@ -910,10 +910,10 @@ namespace XmlToDataSet
 							}
 
 							// seq3066_filter
-							if(Dalnezo.Functions.Core.Exists(
-								Dalnezo.Functions.Core.FilterElements(
-									Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-									(Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)
+							if(Altova.Functions.Core.Exists(
+								Altova.Functions.Core.FilterElements(
+									Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+									(Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)
 							)) break;
 							else
 								state = 2;
@@ -926,7 +926,7 @@ namespace XmlToDataSet
 						L1: ; // end of loop
 						state = 0;
 
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 						var2_filter_elements_qname = null;
 						return false;
 					}
@@ -935,7 +935,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -948,12 +948,12 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq3067_seq_ : System.Collections.IEnumerable
 		{
-			public seq3067_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) { this.var1_create_attribute_qname = var1_create_attribute_qname; this.var2_create_qname = var2_create_qname; this.var3_current = var3_current; }
+			public seq3067_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) { this.var1_create_attribute_qname = var1_create_attribute_qname; this.var2_create_qname = var2_create_qname; this.var3_current = var3_current; }
 
 
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Types.QName var2_create_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Types.QName var2_create_qname;
+			Altova.Mapforce.IMFNode var3_current;
 
 			public System.Collections.IEnumerator GetEnumerator()
 			{
@@ -988,7 +988,7 @@ namespace XmlToDataSet
 							case 3: state = 0;
 							        // Same first-child path and conversion chain as the other
 							        // value sequences, ending at OthSrcLossRaceHorseCF.
-							        current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("OthSrcLossRaceHorseCF", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("LossCFFromPrev7thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))))))))))))))); pos++; return true;
+							        current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("OthSrcLossRaceHorseCF", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("LossCFFromPrev7thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))))))))))))))); pos++; return true;
 						}
 					}
 					return false;

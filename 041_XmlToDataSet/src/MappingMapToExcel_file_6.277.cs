@@ -8,9 +8,9 @@ using System.Data.OleDb;
 using System.Security.Cryptography;
 
 // declaration of MapForce namespace functions
-using Dalnezo;
-using Dalnezo.Mapforce;
-using Dalnezo.Types;
+using Altova;
+using Altova.Mapforce;
+using Altova.Types;
 
 namespace XmlToDataSet
 {
@@ -41,10 +41,10 @@ namespace XmlToDataSet
             // The record passes only if the first ScheduleCFL holds a sixth-earlier-year entry.
             // Later ScheduleCFL elements are never checked, which matches the first-match walk the
             // cell builders use.
-            if (Dalnezo.Functions.Core.Exists(
-                Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev6thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-                (IMFNode)Dalnezo.Functions.Core.First(
-                Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+            if (Altova.Functions.Core.Exists(
+                Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev6thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+                (IMFNode)Altova.Functions.Core.First(
+                Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
                 (IMFNode)var2_filter.Current)))))
             {
               current = var2_filter.Current;
@@ -119,15 +119,15 @@ namespace XmlToDataSet
           state = 2;
           // Only the first item of the input sequence is searched, so ITR6 elements under any
           // later input item never appear.
-          var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"),
-            (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+          var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"),
+            (IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
         }
         if (state == 2)
         {
           while (var2_filter_elements_qname.MoveNext())
           {
-            if (Dalnezo.Functions.Core.Exists(
-                Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+            if (Altova.Functions.Core.Exists(
+                Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
                 (IMFNode)var2_filter_elements_qname.Current)))
             {
               current = var2_filter_elements_qname.Current;
@@ -210,13 +210,13 @@ namespace XmlToDataSet
         case 2:
           state = 3;
           // The attribute name comes from the caller, while the value is always "n".
-          current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+          current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
           pos++;
           return true;
         case 3:
           state = 4;
           // The "f" attribute has an empty namespace.
-          current = Dalnezo.Functions.Core.CreateAttribute(Dalnezo.Functions.Core.CreateQName("f", ""), Dalnezo.Functions.Core.Box("d"));
+          current = Altova.Functions.Core.CreateAttribute(Altova.Functions.Core.CreateQName("f", ""), Altova.Functions.Core.Box("d"));
           pos++;
           return true;
         case 4:
@@ -227,18 +227,18 @@ namespace XmlToDataSet
           // This walk assumes the record passed the matching filter. Each step takes only the
           // first match, so a second ScheduleCFL, sixth-year entry or CarryFwdLossDetail is
           // ignored, and the emitted value always comes from the first chain.
-          IMFNode scheduleCFL = (IMFNode)Dalnezo.Functions.Core.First(
-            Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current));
-          IMFNode lossFromSixthYear = (IMFNode)Dalnezo.Functions.Core.First(
-            Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev6thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), scheduleCFL));
-          IMFNode lossDetail = (IMFNode)Dalnezo.Functions.Core.First(
-            Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), lossFromSixthYear));
-          IMFNode dateOfFiling = (IMFNode)Dalnezo.Functions.Core.First(
-            Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DateOfFiling", "http://incometaxindiaefiling.gov.in/Corpmaster"), lossDetail));
+          IMFNode scheduleCFL = (IMFNode)Altova.Functions.Core.First(
+            Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current));
+          IMFNode lossFromSixthYear = (IMFNode)Altova.Functions.Core.First(
+            Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev6thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), scheduleCFL));
+          IMFNode lossDetail = (IMFNode)Altova.Functions.Core.First(
+            Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), lossFromSixthYear));
+          IMFNode dateOfFiling = (IMFNode)Altova.Functions.Core.First(
+            Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DateOfFiling", "http://incometaxindiaefiling.gov.in/Corpmaster"), lossDetail));
           // The filing date is parsed as a date and turned into a spreadsheet date number, then
           // into a string. The cell value is therefore a number, not the original date text, and a
           // DateOfFiling that does not parse as a date fails here rather than being skipped.
-          current = CoreTypes.DoubleToString(Dalnezo.Functions.Xlsx.DateToXLSX(CoreTypes.ParseDate(CoreTypes.NodeToString(dateOfFiling))));
+          current = CoreTypes.DoubleToString(Altova.Functions.Xlsx.DateToXLSX(CoreTypes.ParseDate(CoreTypes.NodeToString(dateOfFiling))));
           pos++;
           return true;
         }
@@ -303,14 +303,14 @@ namespace XmlToDataSet
           {
             // The whole path is checked again from the record root. The house-property value
             // builder then reaches the same first-match nodes and finds an element there.
-            if (Dalnezo.Functions.Core.Exists(
-                Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("HPLossCF", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-                (IMFNode)Dalnezo.Functions.Core.First(
-                Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-                (IMFNode)Dalnezo.Functions.Core.First(
-                Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev6thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-                (IMFNode)Dalnezo.Functions.Core.First(
-                Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+            if (Altova.Functions.Core.Exists(
+                Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("HPLossCF", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+                (IMFNode)Altova.Functions.Core.First(
+                Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+                (IMFNode)Altova.Functions.Core.First(
+                Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev6thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+                (IMFNode)Altova.Functions.Core.First(
+                Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
                 (IMFNode)var2_filter.Current)))))))))
             {
               current = var2_filter.Current;
@@ -380,10 +380,10 @@ namespace XmlToDataSet
         {
           while (var2_filter.MoveNext())
           {
-            if (Dalnezo.Functions.Core.Exists(
-                Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev6thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-                (IMFNode)Dalnezo.Functions.Core.First(
-                Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+            if (Altova.Functions.Core.Exists(
+                Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev6thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+                (IMFNode)Altova.Functions.Core.First(
+                Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
                 (IMFNode)var2_filter.Current)))))
             {
               current = var2_filter.Current;
@@ -446,15 +446,15 @@ namespace XmlToDataSet
         if (state == 1)
         {
           state = 2;
-          var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"),
-            (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+          var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"),
+            (IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
         }
         if (state == 2)
         {
           while (var2_filter_elements_qname.MoveNext())
           {
-            if (Dalnezo.Functions.Core.Exists(
-                Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+            if (Altova.Functions.Core.Exists(
+                Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
                 (IMFNode)var2_filter_elements_qname.Current)))
             {
               current = var2_filter_elements_qname.Current;
@@ -527,21 +527,21 @@ namespace XmlToDataSet
           return true;
         case 2:
           state = 3;
-          current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+          current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
           pos++;
           return true;
         case 3:
         {
           // Finishing in this case ends the sequence after three items.
           state = 0;
-          IMFNode scheduleCFL = (IMFNode)Dalnezo.Functions.Core.First(
-            Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current));
-          IMFNode lossFromSixthYear = (IMFNode)Dalnezo.Functions.Core.First(
-            Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev6thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), scheduleCFL));
-          IMFNode lossDetail = (IMFNode)Dalnezo.Functions.Core.First(
-            Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), lossFromSixthYear));
-          IMFNode houseLoss = (IMFNode)Dalnezo.Functions.Core.First(
-            Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("HPLossCF", "http://incometaxindiaefiling.gov.in/Corpmaster"), lossDetail));
+          IMFNode scheduleCFL = (IMFNode)Altova.Functions.Core.First(
+            Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current));
+          IMFNode lossFromSixthYear = (IMFNode)Altova.Functions.Core.First(
+            Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev6thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), scheduleCFL));
+          IMFNode lossDetail = (IMFNode)Altova.Functions.Core.First(
+            Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), lossFromSixthYear));
+          IMFNode houseLoss = (IMFNode)Altova.Functions.Core.First(
+            Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("HPLossCF", "http://incometaxindiaefiling.gov.in/Corpmaster"), lossDetail));
           // The amount is parsed as a decimal and cut to an integer before the double and string
           // conversions, so any fraction is dropped. For example, "1234.75" ends up as the value
           // 1234. The unsigned step sits in the middle of the chain, so the value must fit an
@@ -605,14 +605,14 @@ namespace XmlToDataSet
         {
           while (var2_filter.MoveNext())
           {
-            if (Dalnezo.Functions.Core.Exists(
-                Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BusLossOthThanSpecLossCF", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-                (IMFNode)Dalnezo.Functions.Core.First(
-                Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-                (IMFNode)Dalnezo.Functions.Core.First(
-                Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev6thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-                (IMFNode)Dalnezo.Functions.Core.First(
-                Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+            if (Altova.Functions.Core.Exists(
+                Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BusLossOthThanSpecLossCF", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+                (IMFNode)Altova.Functions.Core.First(
+                Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+                (IMFNode)Altova.Functions.Core.First(
+                Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev6thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+                (IMFNode)Altova.Functions.Core.First(
+                Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
                 (IMFNode)var2_filter.Current)))))))))
             {
               current = var2_filter.Current;
@@ -681,10 +681,10 @@ namespace XmlToDataSet
         {
           while (var2_filter.MoveNext())
           {
-            if (Dalnezo.Functions.Core.Exists(
-                Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev6thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-                (IMFNode)Dalnezo.Functions.Core.First(
-                Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+            if (Altova.Functions.Core.Exists(
+                Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev6thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+                (IMFNode)Altova.Functions.Core.First(
+                Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
                 (IMFNode)var2_filter.Current)))))
             {
               current = var2_filter.Current;
@@ -747,15 +747,15 @@ namespace XmlToDataSet
         if (state == 1)
         {
           state = 2;
-          var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"),
-            (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+          var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"),
+            (IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
         }
         if (state == 2)
         {
           while (var2_filter_elements_qname.MoveNext())
           {
-            if (Dalnezo.Functions.Core.Exists(
-                Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+            if (Altova.Functions.Core.Exists(
+                Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
                 (IMFNode)var2_filter_elements_qname.Current)))
             {
               current = var2_filter_elements_qname.Current;
@@ -828,7 +828,7 @@ namespace XmlToDataSet
           return true;
         case 2:
           state = 3;
-          current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+          current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
           pos++;
           return true;
         case 3:
@@ -836,14 +836,14 @@ namespace XmlToDataSet
           // The state is cleared before the node walk, so a failure while parsing still leaves the
           // sequence finished.
           state = 0;
-          IMFNode scheduleCFL = (IMFNode)Dalnezo.Functions.Core.First(
-            Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current));
-          IMFNode lossFromSixthYear = (IMFNode)Dalnezo.Functions.Core.First(
-            Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev6thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), scheduleCFL));
-          IMFNode lossDetail = (IMFNode)Dalnezo.Functions.Core.First(
-            Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), lossFromSixthYear));
-          IMFNode businessLoss = (IMFNode)Dalnezo.Functions.Core.First(
-            Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BusLossOthThanSpecLossCF", "http://incometaxindiaefiling.gov.in/Corpmaster"), lossDetail));
+          IMFNode scheduleCFL = (IMFNode)Altova.Functions.Core.First(
+            Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current));
+          IMFNode lossFromSixthYear = (IMFNode)Altova.Functions.Core.First(
+            Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev6thYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), scheduleCFL));
+          IMFNode lossDetail = (IMFNode)Altova.Functions.Core.First(
+            Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), lossFromSixthYear));
+          IMFNode businessLoss = (IMFNode)Altova.Functions.Core.First(
+            Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BusLossOthThanSpecLossCF", "http://incometaxindiaefiling.gov.in/Corpmaster"), lossDetail));
           // This uses the same conversion chain as the house-property amount. A fractional
           // business loss such as "500.9" becomes the value 500. The value must survive the
           // unsigned 64-bit step.

@@ -1,19 +1,19 @@
-using Dalnezo.Types;
+using Altova.Types;
 using System;
 using System.Collections;
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 using System.Data.OleDb;
-using Dalnezo;
+using Altova;
 using System.Web;
-using Functions = Dalnezo.Functions;
+using Functions = Altova.Functions;
 
 namespace XmlToDataSet
 {
-    public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
+    public partial class MappingMapToExcel_file_6 : Altova.TraceProvider
     {
         private partial class seq3123_filter : IEnumerable
         {
-            private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, IEnumerator, IDisposable
+            private partial class Enumerator : Altova.Mapforce.IMFEnumerator, IEnumerator, IDisposable
             {
                 public bool MoveNext()
                 {
@@ -48,7 +48,7 @@ namespace XmlToDataSet
                             return true;
                         case 3:
                             this.state = 0;
-                            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                            Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                             this.var2_filter = null;
                             return false;
                     }
@@ -60,7 +60,7 @@ namespace XmlToDataSet
                 /// </summary>
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                     this.var2_filter = null;
                 }
             }
@@ -82,7 +82,7 @@ namespace XmlToDataSet
             {
                 return new MappingMapToExcel_file_6.seq3124_filter.Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, IEnumerator, IDisposable
+            private class Enumerator : Altova.Mapforce.IMFEnumerator, IEnumerator, IDisposable
             {
                 private object current;
                 private int pos;
@@ -158,7 +158,7 @@ namespace XmlToDataSet
                             this.state = 0;
                             // The field is nulled after disposal. A later Dispose call then
                             // receives null rather than disposing the same source a second time.
-                            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                            Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                             this.var2_filter_elements_qname = null;
                             return false;
                     }
@@ -171,7 +171,7 @@ namespace XmlToDataSet
                 /// </summary>
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                     this.var2_filter_elements_qname = null;
                 }
             }
@@ -198,7 +198,7 @@ namespace XmlToDataSet
             {
                 return new MappingMapToExcel_file_6.seq3125_seq_.Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, IEnumerator, IDisposable
+            private class Enumerator : Altova.Mapforce.IMFEnumerator, IEnumerator, IDisposable
             {
                 /// <summary>
                 /// current keeps the last yielded item, so Current still returns it after MoveNext
@@ -292,7 +292,7 @@ namespace XmlToDataSet
             {
                 return new MappingMapToExcel_file_6.seq3126_filter.Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, IEnumerator, IDisposable
+            private class Enumerator : Altova.Mapforce.IMFEnumerator, IEnumerator, IDisposable
             {
                 private object current;
                 private int pos;
@@ -351,7 +351,7 @@ namespace XmlToDataSet
                             return true;
                         case 3:
                             this.state = 0;
-                            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                            Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                             this.var2_filter = null;
                             return false;
                     }
@@ -360,7 +360,7 @@ namespace XmlToDataSet
 
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                     this.var2_filter = null;
                 }
             }
@@ -383,7 +383,7 @@ namespace XmlToDataSet
             {
                 return new MappingMapToExcel_file_6.seq3127_filter.Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, IEnumerator, IDisposable
+            private class Enumerator : Altova.Mapforce.IMFEnumerator, IEnumerator, IDisposable
             {
                 private object current;
                 private int pos;
@@ -442,7 +442,7 @@ namespace XmlToDataSet
                             return true;
                         case 3:
                             this.state = 0;
-                            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                            Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                             this.var2_filter = null;
                             return false;
                     }
@@ -451,7 +451,7 @@ namespace XmlToDataSet
 
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                     this.var2_filter = null;
                 }
             }
@@ -474,7 +474,7 @@ namespace XmlToDataSet
             {
                 return new MappingMapToExcel_file_6.seq3128_filter.Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, IEnumerator, IDisposable
+            private class Enumerator : Altova.Mapforce.IMFEnumerator, IEnumerator, IDisposable
             {
                 private object current;
                 private int pos;
@@ -533,7 +533,7 @@ namespace XmlToDataSet
                             return true;
                         case 3:
                             this.state = 0;
-                            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                            Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                             this.var2_filter_elements_qname = null;
                             return false;
                     }
@@ -542,7 +542,7 @@ namespace XmlToDataSet
 
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                     this.var2_filter_elements_qname = null;
                 }
             }
@@ -564,7 +564,7 @@ namespace XmlToDataSet
             {
                 return new MappingMapToExcel_file_6.seq3129_seq_.Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, IEnumerator, IDisposable
+            private class Enumerator : Altova.Mapforce.IMFEnumerator, IEnumerator, IDisposable
             {
                 private object current;
                 private int pos;
@@ -641,7 +641,7 @@ namespace XmlToDataSet
             {
                 return new MappingMapToExcel_file_6.seq3130_filter.Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, IEnumerator, IDisposable
+            private class Enumerator : Altova.Mapforce.IMFEnumerator, IEnumerator, IDisposable
             {
                 private object current;
                 private int pos;
@@ -700,7 +700,7 @@ namespace XmlToDataSet
                             return true;
                         case 3:
                             this.state = 0;
-                            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                            Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                             this.var2_filter = null;
                             return false;
                     }
@@ -709,7 +709,7 @@ namespace XmlToDataSet
 
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                     this.var2_filter = null;
                 }
             }
@@ -730,7 +730,7 @@ namespace XmlToDataSet
             {
                 return new MappingMapToExcel_file_6.seq3131_filter.Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, IEnumerator, IDisposable
+            private class Enumerator : Altova.Mapforce.IMFEnumerator, IEnumerator, IDisposable
             {
                 private object current;
                 private int pos;
@@ -787,7 +787,7 @@ namespace XmlToDataSet
                             return true;
                         case 3:
                             this.state = 0;
-                            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                            Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                             this.var2_filter_elements_qname = null;
                             return false;
                     }
@@ -796,7 +796,7 @@ namespace XmlToDataSet
 
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                     this.var2_filter_elements_qname = null;
                 }
             }
@@ -823,7 +823,7 @@ namespace XmlToDataSet
             {
                 return new MappingMapToExcel_file_6.seq3132_seq_.Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, IEnumerator, IDisposable
+            private class Enumerator : Altova.Mapforce.IMFEnumerator, IEnumerator, IDisposable
             {
                 private object current;
                 private int pos;
@@ -911,7 +911,7 @@ namespace XmlToDataSet
             {
                 return new MappingMapToExcel_file_6.seq3133_filter.Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, IEnumerator, IDisposable
+            private class Enumerator : Altova.Mapforce.IMFEnumerator, IEnumerator, IDisposable
             {
                 private object current;
                 private int pos;
@@ -971,7 +971,7 @@ namespace XmlToDataSet
                             return true;
                         case 3:
                             this.state = 0;
-                            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                            Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                             this.var2_filter = null;
                             return false;
                     }
@@ -980,7 +980,7 @@ namespace XmlToDataSet
 
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                     this.var2_filter = null;
                 }
             }
@@ -998,7 +998,7 @@ namespace XmlToDataSet
             {
                 return new MappingMapToExcel_file_6.seq3134_filter.Enumerator(this);
             }
-            private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, IEnumerator, IDisposable
+            private partial class Enumerator : Altova.Mapforce.IMFEnumerator, IEnumerator, IDisposable
             {
                 private object current;
                 private int pos;

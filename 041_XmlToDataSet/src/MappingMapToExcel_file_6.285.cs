@@ -1,17 +1,17 @@
 namespace XmlToDataSet {
   using System.Xml;
   using System.Data.SqlClient;
-  using Dalnezo;
+  using Altova;
   using System.Collections;
   using System.Data.OleDb;
   using System.Collections.Generic;
   
   
-  public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider {
+  public partial class MappingMapToExcel_file_6 : Altova.TraceProvider {
     
     partial class seq3167_seq_ : System.Collections.IEnumerable {
       
-      partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+      partial class Enumerator : Altova.Mapforce.IMFEnumerator {
         
         /// <summary>
         /// Yields exactly three items in a fixed order: the prepared attribute node, an attribute
@@ -31,7 +31,7 @@ namespace XmlToDataSet {
                 state = 3;
                 // The literal "n" is the value of the attribute named by var2_create_qname. It is
                 // paired with the numeric text produced in the next step.
-                current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+                current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
                 ++pos;
                 return true;
               }
@@ -45,7 +45,7 @@ namespace XmlToDataSet {
                 // dropped by DecimalToInteger. It then passes through ulong and double before
                 // being turned back into text. For example, "125000.60" becomes 125000, which is
                 // then written as text.
-                current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("HPLossCF", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev3rdYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))))))))));
+                current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("HPLossCF", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev3rdYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))))))))));
                 ++pos;
                 return true;
               }
@@ -78,7 +78,7 @@ namespace XmlToDataSet {
         return new Enumerator(this);
       }
       
-      class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+      class Enumerator : Altova.Mapforce.IMFEnumerator {
         
         object current;
         int pos = 0;
@@ -131,7 +131,7 @@ namespace XmlToDataSet {
                 // This test uses Exists on the innermost step only. Each outer step takes First,
                 // so a candidate counts as a match only when the element sits under the first
                 // element at every level above it.
-                if (!(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BusLossOthThanSpecLossCF", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev3rdYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)(var2_filter.Current)))))))))))))))))) {
+                if (!(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BusLossOthThanSpecLossCF", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev3rdYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)(var2_filter.Current)))))))))))))))))) {
                   break;
                 }
                 current = var2_filter.Current;
@@ -142,7 +142,7 @@ namespace XmlToDataSet {
               // keeps a later Dispose from releasing it a second time.
               case 3: {
                 state = 0;
-                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                 var2_filter = null;
                 return false;
               }
@@ -157,7 +157,7 @@ namespace XmlToDataSet {
         /// case 3 never ran.
         /// </summary>
         public void Dispose() {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
           var2_filter = null;
         }
       }
@@ -179,7 +179,7 @@ namespace XmlToDataSet {
         return new Enumerator(this);
       }
       
-      class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+      class Enumerator : Altova.Mapforce.IMFEnumerator {
         
         object current;
         int pos = 0;
@@ -223,7 +223,7 @@ namespace XmlToDataSet {
                 }
                 // Only the first ScheduleCFL is examined. A LossCFFromPrev3rdYearFromAY under a
                 // second ScheduleCFL does not make the node pass.
-                if (!(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev3rdYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)(var2_filter.Current)))))))))) {
+                if (!(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev3rdYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)(var2_filter.Current)))))))))) {
                   break;
                 }
                 current = var2_filter.Current;
@@ -232,7 +232,7 @@ namespace XmlToDataSet {
               }
               case 3: {
                 state = 0;
-                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                 var2_filter = null;
                 return false;
               }
@@ -243,7 +243,7 @@ namespace XmlToDataSet {
         }
         
         public void Dispose() {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
           var2_filter = null;
         }
       }
@@ -267,7 +267,7 @@ namespace XmlToDataSet {
         return new Enumerator(this);
       }
       
-      class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+      class Enumerator : Altova.Mapforce.IMFEnumerator {
         
         object current;
         int pos = 0;
@@ -303,7 +303,7 @@ namespace XmlToDataSet {
                 state = 2;
                 // Only the first input item is searched. Any further items in
                 // var1_filter_elements_qname are never looked at.
-                var2_filter_elements_qname = (Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), ((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname))))).GetEnumerator();
+                var2_filter_elements_qname = (Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), ((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(closure.var1_filter_elements_qname))))).GetEnumerator();
                 break;
               }
               case 2: {
@@ -314,7 +314,7 @@ namespace XmlToDataSet {
                 // ScheduleCFL is matched in the Corpmaster namespace, not the ITR6 namespace of
                 // its parent. Both namespace URIs must match the document exactly, or nothing
                 // passes.
-                if (!(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)(var2_filter_elements_qname.Current)))))) {
+                if (!(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)(var2_filter_elements_qname.Current)))))) {
                   break;
                 }
                 // The ITR6 node itself is yielded, not the ScheduleCFL. Later stages start their
@@ -325,7 +325,7 @@ namespace XmlToDataSet {
               }
               case 3: {
                 state = 0;
-                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                 var2_filter_elements_qname = null;
                 return false;
               }
@@ -336,7 +336,7 @@ namespace XmlToDataSet {
         }
         
         public void Dispose() {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
           var2_filter_elements_qname = null;
         }
       }
@@ -351,17 +351,17 @@ namespace XmlToDataSet {
       /// <summary>
       /// Emitted unchanged as the first item.
       /// </summary>
-      Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+      Altova.Mapforce.IMFNode var1_create_attribute_qname;
       /// <summary>
       /// Name for the attribute emitted second, whose value is always "n".
       /// </summary>
-      Dalnezo.Types.QName var2_create_qname;
+      Altova.Types.QName var2_create_qname;
       /// <summary>
       /// The ITR6 node that the value path starts from.
       /// </summary>
-      Dalnezo.Mapforce.IMFNode var3_current;
+      Altova.Mapforce.IMFNode var3_current;
       
-      public seq3171_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+      public seq3171_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_qname = var2_create_qname;
         this.var3_current = var3_current;
@@ -371,7 +371,7 @@ namespace XmlToDataSet {
         return new Enumerator(this);
       }
       
-      class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+      class Enumerator : Altova.Mapforce.IMFEnumerator {
         
         object current;
         int pos = 0;
@@ -410,7 +410,7 @@ namespace XmlToDataSet {
               }
               case 2: {
                 state = 3;
-                current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+                current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
                 ++pos;
                 return true;
               }
@@ -419,7 +419,7 @@ namespace XmlToDataSet {
                 // Same conversion chain as the other value readers. The fraction is dropped and
                 // the whole number goes through ulong and double before becoming text. For
                 // example, "98765.99" becomes 98765.
-                current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BusLossOthThanSpecLossCF", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev3rdYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))))))))));
+                current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BusLossOthThanSpecLossCF", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev3rdYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))))))))));
                 ++pos;
                 return true;
               }
@@ -450,7 +450,7 @@ namespace XmlToDataSet {
         return new Enumerator(this);
       }
       
-      class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+      class Enumerator : Altova.Mapforce.IMFEnumerator {
         
         object current;
         int pos = 0;
@@ -496,7 +496,7 @@ namespace XmlToDataSet {
                 }
                 // The candidate is kept only if the first CarryFwdLossDetail under the first
                 // matching path has a LossFrmSpecBusCF child.
-                if (!(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossFrmSpecBusCF", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev3rdYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)(var2_filter.Current)))))))))))))))))) {
+                if (!(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossFrmSpecBusCF", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev3rdYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)(var2_filter.Current)))))))))))))))))) {
                   break;
                 }
                 current = var2_filter.Current;
@@ -505,7 +505,7 @@ namespace XmlToDataSet {
               }
               case 3: {
                 state = 0;
-                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                 var2_filter = null;
                 return false;
               }
@@ -516,7 +516,7 @@ namespace XmlToDataSet {
         }
         
         public void Dispose() {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
           var2_filter = null;
         }
       }
@@ -537,7 +537,7 @@ namespace XmlToDataSet {
         return new Enumerator(this);
       }
       
-      class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+      class Enumerator : Altova.Mapforce.IMFEnumerator {
         
         object current;
         int pos = 0;
@@ -579,7 +579,7 @@ namespace XmlToDataSet {
                   state = 3;
                   break;
                 }
-                if (!(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev3rdYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)(var2_filter.Current)))))))))) {
+                if (!(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev3rdYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)(var2_filter.Current)))))))))) {
                   break;
                 }
                 current = var2_filter.Current;
@@ -588,7 +588,7 @@ namespace XmlToDataSet {
               }
               case 3: {
                 state = 0;
-                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                 var2_filter = null;
                 return false;
               }
@@ -599,7 +599,7 @@ namespace XmlToDataSet {
         }
         
         public void Dispose() {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
           var2_filter = null;
         }
       }
@@ -621,7 +621,7 @@ namespace XmlToDataSet {
         return new Enumerator(this);
       }
       
-      class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+      class Enumerator : Altova.Mapforce.IMFEnumerator {
         
         object current;
         int pos = 0;
@@ -655,7 +655,7 @@ namespace XmlToDataSet {
             switch (state) {
               case 1: {
                 state = 2;
-                var2_filter_elements_qname = (Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), ((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname))))).GetEnumerator();
+                var2_filter_elements_qname = (Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), ((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(closure.var1_filter_elements_qname))))).GetEnumerator();
                 break;
               }
               case 2: {
@@ -663,7 +663,7 @@ namespace XmlToDataSet {
                   state = 3;
                   break;
                 }
-                if (!(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)(var2_filter_elements_qname.Current)))))) {
+                if (!(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)(var2_filter_elements_qname.Current)))))) {
                   break;
                 }
                 current = var2_filter_elements_qname.Current;
@@ -672,7 +672,7 @@ namespace XmlToDataSet {
               }
               case 3: {
                 state = 0;
-                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                 var2_filter_elements_qname = null;
                 return false;
               }
@@ -683,7 +683,7 @@ namespace XmlToDataSet {
         }
         
         public void Dispose() {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
           var2_filter_elements_qname = null;
         }
       }
@@ -695,11 +695,11 @@ namespace XmlToDataSet {
     /// </summary>
     class seq3175_seq_ : System.Collections.IEnumerable {
       
-      Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      Dalnezo.Types.QName var2_create_qname;
-      Dalnezo.Mapforce.IMFNode var3_current;
+      Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      Altova.Types.QName var2_create_qname;
+      Altova.Mapforce.IMFNode var3_current;
       
-      public seq3175_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+      public seq3175_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_qname = var2_create_qname;
         this.var3_current = var3_current;
@@ -709,7 +709,7 @@ namespace XmlToDataSet {
         return new Enumerator(this);
       }
       
-      class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+      class Enumerator : Altova.Mapforce.IMFEnumerator {
         
         object current;
         int pos = 0;
@@ -748,7 +748,7 @@ namespace XmlToDataSet {
               }
               case 2: {
                 state = 3;
-                current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+                current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
                 ++pos;
                 return true;
               }
@@ -757,7 +757,7 @@ namespace XmlToDataSet {
                 // Reads the first LossFrmSpecBusCF along the path of first elements. The value is
                 // truncated to a whole number and passes through ulong and double before being
                 // returned as text.
-                current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossFrmSpecBusCF", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev3rdYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))))))))));
+                current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossFrmSpecBusCF", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev3rdYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))))))))));
                 ++pos;
                 return true;
               }
@@ -788,7 +788,7 @@ namespace XmlToDataSet {
         return new Enumerator(this);
       }
       
-      class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+      class Enumerator : Altova.Mapforce.IMFEnumerator {
         
         object current;
         int pos = 0;
@@ -832,7 +832,7 @@ namespace XmlToDataSet {
                 }
                 // Tests for LossFrmSpecifiedBusCF under the first CarryFwdLossDetail of the first
                 // LossCFFromPrev3rdYearFromAY of the first ScheduleCFL.
-                if (!(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossFrmSpecifiedBusCF", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev3rdYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)(var2_filter.Current)))))))))))))))))) {
+                if (!(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossFrmSpecifiedBusCF", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev3rdYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)(var2_filter.Current)))))))))))))))))) {
                   break;
                 }
                 current = var2_filter.Current;
@@ -841,7 +841,7 @@ namespace XmlToDataSet {
               }
               case 3: {
                 state = 0;
-                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                 var2_filter = null;
                 return false;
               }
@@ -852,7 +852,7 @@ namespace XmlToDataSet {
         }
         
         public void Dispose() {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
           var2_filter = null;
         }
       }
@@ -874,7 +874,7 @@ namespace XmlToDataSet {
         return new Enumerator(this);
       }
       
-      class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+      class Enumerator : Altova.Mapforce.IMFEnumerator {
         
         object current;
         int pos = 0;
@@ -917,7 +917,7 @@ namespace XmlToDataSet {
                   state = 3;
                   break;
                 }
-                if (!(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev3rdYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)(var2_filter.Current)))))))))) {
+                if (!(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev3rdYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)(var2_filter.Current)))))))))) {
                   break;
                 }
                 current = var2_filter.Current;
@@ -926,7 +926,7 @@ namespace XmlToDataSet {
               }
               case 3: {
                 state = 0;
-                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                 var2_filter = null;
                 return false;
               }
@@ -937,7 +937,7 @@ namespace XmlToDataSet {
         }
         
         public void Dispose() {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
           var2_filter = null;
         }
       }
@@ -958,7 +958,7 @@ namespace XmlToDataSet {
         return new Enumerator(this);
       }
       
-      partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+      partial class Enumerator : Altova.Mapforce.IMFEnumerator {
         
         /// <summary>
         /// Fields follow the same layout as the other first-stage enumerators. state starts at 1 so

@@ -1,17 +1,17 @@
 using System.Collections;
-using Dalnezo;
-using Dalnezo.Functions;
-using Dalnezo.Mapforce;
+using Altova;
+using Altova.Functions;
+using Altova.Mapforce;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_6 : Altova.TraceProvider
 	{
 		#region     // function filter
 		
 		private partial class seq3189_filter : System.Collections.IEnumerable
 		{
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				/// <summary>
 				/// This is a hand-written state machine. State 1 means not started, 2 means inside
@@ -61,10 +61,10 @@ namespace XmlToDataSet
 							if (Core.Exists(
 							  Core.FilterElements(
 							    Core.CreateQName("LossCFFromPrev3rdYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-							    (Dalnezo.Mapforce.IMFNode) Core.First(
+							    (Altova.Mapforce.IMFNode) Core.First(
 							      Core.FilterElements(
 							        Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-							        (Dalnezo.Mapforce.IMFNode) var2_filter.Current))))) break;
+							        (Altova.Mapforce.IMFNode) var2_filter.Current))))) break;
 							state = 2;
 						}
 						// Position counts matches returned, not elements scanned.
@@ -75,7 +75,7 @@ namespace XmlToDataSet
 						// early must still call Dispose.
 						l1: ;
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 						return false;
 					}
@@ -88,7 +88,7 @@ namespace XmlToDataSet
 				/// </summary>
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -116,7 +116,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -163,7 +163,7 @@ namespace XmlToDataSet
 						// passed in are ignored.
 						var2_filter_elements_qname = Core.FilterElements(
 						  Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"),
-						  (Dalnezo.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+						  (Altova.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 						l0: while (true)
 						{
 							state = 2;
@@ -177,7 +177,7 @@ namespace XmlToDataSet
 							if (Core.Exists(
 							  Core.FilterElements(
 							    Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-							    (Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current))) break;
+							    (Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current))) break;
 							state = 2;
 						}
 						this.current = var2_filter_elements_qname.Current;
@@ -186,7 +186,7 @@ namespace XmlToDataSet
 						// After this point the state is 0 and the source is already disposed.
 						l1: ;
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 						var2_filter_elements_qname = null;
 						return false;
 					}
@@ -195,7 +195,7 @@ namespace XmlToDataSet
 				
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -212,11 +212,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq3191_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			
-			public seq3191_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq3191_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -228,7 +228,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -279,13 +279,13 @@ namespace XmlToDataSet
 								// "12345.67" becomes 12345, which is written as "12345". Going
 								// through an unsigned long means the value must fit that range.
 								this.current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString(
-								  (Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements(
+								  (Altova.Mapforce.IMFNode) Core.First(Core.FilterElements(
 								    Core.CreateQName("OthSrcLossRaceHorseCF", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-								    (Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements(
+								    (Altova.Mapforce.IMFNode) Core.First(Core.FilterElements(
 								      Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-								      (Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements(
+								      (Altova.Mapforce.IMFNode) Core.First(Core.FilterElements(
 								        Core.CreateQName("LossCFFromPrev3rdYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-								        (Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements(
+								        (Altova.Mapforce.IMFNode) Core.First(Core.FilterElements(
 								          Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
 								          closure.var3_current)))))))))))))));
 								this.pos++;
@@ -326,7 +326,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -387,10 +387,10 @@ namespace XmlToDataSet
 							if (Core.Exists(
 							  Core.FilterElements(
 							    Core.CreateQName("LossCFFromPrev2ndYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-							    (Dalnezo.Mapforce.IMFNode) Core.First(
+							    (Altova.Mapforce.IMFNode) Core.First(
 							      Core.FilterElements(
 							        Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-							        (Dalnezo.Mapforce.IMFNode) var2_filter.Current))))) break;
+							        (Altova.Mapforce.IMFNode) var2_filter.Current))))) break;
 							state = 2;
 						}
 						this.current = var2_filter.Current;
@@ -398,7 +398,7 @@ namespace XmlToDataSet
 						return true;
 						l1: ;
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 						return false;
 					}
@@ -407,7 +407,7 @@ namespace XmlToDataSet
 				
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -435,7 +435,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -480,7 +480,7 @@ namespace XmlToDataSet
 						state = 2;
 						var2_filter_elements_qname = Core.FilterElements(
 						  Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"),
-						  (Dalnezo.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+						  (Altova.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 						l0: while (true)
 						{
 							state = 2;
@@ -492,7 +492,7 @@ namespace XmlToDataSet
 							if (Core.Exists(
 							  Core.FilterElements(
 							    Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-							    (Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current))) break;
+							    (Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current))) break;
 							state = 2;
 						}
 						this.current = var2_filter_elements_qname.Current;
@@ -500,7 +500,7 @@ namespace XmlToDataSet
 						return true;
 						l1: ;
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 						var2_filter_elements_qname = null;
 						return false;
 					}
@@ -509,7 +509,7 @@ namespace XmlToDataSet
 				
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -526,11 +526,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq3194_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			
-			public seq3194_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq3194_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -542,7 +542,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -596,13 +596,13 @@ namespace XmlToDataSet
 								// spreadsheet serial number, which is then written as text. Text
 								// that does not parse as a date fails here, not in the filters.
 								this.current = CoreTypes.DoubleToString(Xlsx.DateToXLSX(CoreTypes.ParseDate(CoreTypes.NodeToString(
-								  (Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements(
+								  (Altova.Mapforce.IMFNode) Core.First(Core.FilterElements(
 								    Core.CreateQName("DateOfFiling", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-								    (Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements(
+								    (Altova.Mapforce.IMFNode) Core.First(Core.FilterElements(
 								      Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-								      (Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements(
+								      (Altova.Mapforce.IMFNode) Core.First(Core.FilterElements(
 								        Core.CreateQName("LossCFFromPrev2ndYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-								        (Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements(
+								        (Altova.Mapforce.IMFNode) Core.First(Core.FilterElements(
 								          Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
 								          closure.var3_current))))))))))));
 								this.pos++;
@@ -641,7 +641,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -700,16 +700,16 @@ namespace XmlToDataSet
 							if (Core.Exists(
 							  Core.FilterElements(
 							    Core.CreateQName("HPLossCF", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-							    (Dalnezo.Mapforce.IMFNode) Core.First(
+							    (Altova.Mapforce.IMFNode) Core.First(
 							      Core.FilterElements(
 							        Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-							        (Dalnezo.Mapforce.IMFNode) Core.First(
+							        (Altova.Mapforce.IMFNode) Core.First(
 							          Core.FilterElements(
 							            Core.CreateQName("LossCFFromPrev2ndYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-							            (Dalnezo.Mapforce.IMFNode) Core.First(
+							            (Altova.Mapforce.IMFNode) Core.First(
 							              Core.FilterElements(
 							                Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-							                (Dalnezo.Mapforce.IMFNode) var2_filter.Current))))))))) break;
+							                (Altova.Mapforce.IMFNode) var2_filter.Current))))))))) break;
 							state = 2;
 						}
 						this.current = var2_filter.Current;
@@ -717,7 +717,7 @@ namespace XmlToDataSet
 						return true;
 						l1: ;
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 						return false;
 					}
@@ -726,7 +726,7 @@ namespace XmlToDataSet
 				
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -754,7 +754,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -810,10 +810,10 @@ namespace XmlToDataSet
 							if (Core.Exists(
 							  Core.FilterElements(
 							    Core.CreateQName("LossCFFromPrev2ndYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-							    (Dalnezo.Mapforce.IMFNode) Core.First(
+							    (Altova.Mapforce.IMFNode) Core.First(
 							      Core.FilterElements(
 							        Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-							        (Dalnezo.Mapforce.IMFNode) var2_filter.Current))))) break;
+							        (Altova.Mapforce.IMFNode) var2_filter.Current))))) break;
 							state = 2;
 						}
 						this.current = var2_filter.Current;
@@ -821,7 +821,7 @@ namespace XmlToDataSet
 						return true;
 						l1: ;
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 						return false;
 					}
@@ -830,7 +830,7 @@ namespace XmlToDataSet
 				
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -858,7 +858,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -903,7 +903,7 @@ namespace XmlToDataSet
 						state = 2;
 						var2_filter_elements_qname = Core.FilterElements(
 						  Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"),
-						  (Dalnezo.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+						  (Altova.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 						l0: while (true)
 						{
 							state = 2;
@@ -915,7 +915,7 @@ namespace XmlToDataSet
 							if (Core.Exists(
 							  Core.FilterElements(
 							    Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-							    (Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current))) break;
+							    (Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current))) break;
 							state = 2;
 						}
 						this.current = var2_filter_elements_qname.Current;
@@ -923,7 +923,7 @@ namespace XmlToDataSet
 						return true;
 						l1: ;
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 						var2_filter_elements_qname = null;
 						return false;
 					}
@@ -932,7 +932,7 @@ namespace XmlToDataSet
 				
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -948,11 +948,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq3198_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			
-			public seq3198_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq3198_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -964,7 +964,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -1011,13 +1011,13 @@ namespace XmlToDataSet
 								// The fraction is dropped here too. For example, "500.9" becomes
 								// 500, not 501.
 								this.current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString(
-								  (Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements(
+								  (Altova.Mapforce.IMFNode) Core.First(Core.FilterElements(
 								    Core.CreateQName("HPLossCF", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-								    (Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements(
+								    (Altova.Mapforce.IMFNode) Core.First(Core.FilterElements(
 								      Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-								      (Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements(
+								      (Altova.Mapforce.IMFNode) Core.First(Core.FilterElements(
 								        Core.CreateQName("LossCFFromPrev2ndYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-								        (Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements(
+								        (Altova.Mapforce.IMFNode) Core.First(Core.FilterElements(
 								          Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
 								          closure.var3_current)))))))))))))));
 								this.pos++;
@@ -1055,7 +1055,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -1113,16 +1113,16 @@ namespace XmlToDataSet
 							if (Core.Exists(
 							  Core.FilterElements(
 							    Core.CreateQName("BusLossOthThanSpecLossCF", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-							    (Dalnezo.Mapforce.IMFNode) Core.First(
+							    (Altova.Mapforce.IMFNode) Core.First(
 							      Core.FilterElements(
 							        Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-							        (Dalnezo.Mapforce.IMFNode) Core.First(
+							        (Altova.Mapforce.IMFNode) Core.First(
 							          Core.FilterElements(
 							            Core.CreateQName("LossCFFromPrev2ndYearFromAY", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-							            (Dalnezo.Mapforce.IMFNode) Core.First(
+							            (Altova.Mapforce.IMFNode) Core.First(
 							              Core.FilterElements(
 							                Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-							                (Dalnezo.Mapforce.IMFNode) var2_filter.Current))))))))) break;
+							                (Altova.Mapforce.IMFNode) var2_filter.Current))))))))) break;
 							state = 2;
 						}
 						this.current = var2_filter.Current;
@@ -1130,7 +1130,7 @@ namespace XmlToDataSet
 						return true;
 						l1: ;
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 						var2_filter = null;
 						return false;
 					}
@@ -1139,7 +1139,7 @@ namespace XmlToDataSet
 				
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -1163,7 +1163,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;

@@ -3,7 +3,7 @@ namespace XmlToDataSet
   
   
   
-  public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
+  public partial class MappingMapToExcel_file_6 : Altova.TraceProvider
   {
     
     /// <summary>
@@ -17,7 +17,7 @@ namespace XmlToDataSet
       /// The two attribute nodes are held and later yielded in order ahead of the constant text, so
       /// their order here sets the order of the output attributes.
       /// </summary>
-      public seq286_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+      public seq286_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -32,7 +32,7 @@ namespace XmlToDataSet
       /// This is the enumerator of the sequence T -&gt; xml:group component.
       /// </summary>
       private class Enumerator
-        : Dalnezo.Mapforce.IMFEnumerator
+        : Altova.Mapforce.IMFEnumerator
       {
         
         private object current;
@@ -129,38 +129,38 @@ namespace XmlToDataSet
       /// </summary>
       private System.Collections.IEnumerable var1_filter_elements_qname;
       
-      private Dalnezo.Types.QName var3_create_qname;
+      private Altova.Types.QName var3_create_qname;
       
-      private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var4_create_attribute_qname;
       
-      private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var5_create_attribute_qname;
       
-      private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var7_create_attribute_qname;
       
-      private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var9_create_attribute_qname;
       
-      private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var11_create_attribute_qname;
       
-      private Dalnezo.Types.QName var12_create_qname;
+      private Altova.Types.QName var12_create_qname;
       
-      private Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var14_create_attribute_qname;
       
-      private Dalnezo.Mapforce.IMFNode var16_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var16_create_attribute_qname;
       
-      private Dalnezo.Mapforce.IMFNode var18_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var18_create_attribute_qname;
       
-      private Dalnezo.Mapforce.IMFNode var20_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var20_create_attribute_qname;
       
-      private Dalnezo.Mapforce.IMFNode var22_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var22_create_attribute_qname;
       
-      private Dalnezo.Mapforce.IMFNode var24_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var24_create_attribute_qname;
       
       /// <summary>
       /// Stores the input sequence and the names and attribute nodes shared by the eight
       /// row-producing blocks. Nothing is evaluated until enumeration starts, so the input is read
       /// lazily and once per block.
       /// </summary>
-      public seq287_join(System.Collections.IEnumerable var1_filter_elements_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Types.QName var12_create_qname, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, Dalnezo.Mapforce.IMFNode var16_create_attribute_qname, Dalnezo.Mapforce.IMFNode var18_create_attribute_qname, Dalnezo.Mapforce.IMFNode var20_create_attribute_qname, Dalnezo.Mapforce.IMFNode var22_create_attribute_qname, Dalnezo.Mapforce.IMFNode var24_create_attribute_qname)
+      public seq287_join(System.Collections.IEnumerable var1_filter_elements_qname, Altova.Types.QName var3_create_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Types.QName var12_create_qname, Altova.Mapforce.IMFNode var14_create_attribute_qname, Altova.Mapforce.IMFNode var16_create_attribute_qname, Altova.Mapforce.IMFNode var18_create_attribute_qname, Altova.Mapforce.IMFNode var20_create_attribute_qname, Altova.Mapforce.IMFNode var22_create_attribute_qname, Altova.Mapforce.IMFNode var24_create_attribute_qname)
       {
         this.var1_filter_elements_qname = var1_filter_elements_qname;
         this.var3_create_qname = var3_create_qname;
@@ -187,7 +187,7 @@ namespace XmlToDataSet
       /// This is the enumerator of the sequence T -&gt; xml:group component.
       /// </summary>
       private class Enumerator
-        : Dalnezo.Mapforce.IMFEnumerator
+        : Altova.Mapforce.IMFEnumerator
       {
         
         private object current;
@@ -266,7 +266,7 @@ namespace XmlToDataSet
                   // Exists is checked before First is called, so First is never applied to an
                   // empty input by this block. Every later block repeats this guard because each
                   // one starts from the same input.
-                  if ((!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)))
+                  if ((!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)))
                   {
                     this.state = (int) (6);
                     break;
@@ -275,7 +275,7 @@ namespace XmlToDataSet
                   // later input nodes are ignored. This block uses every ITR6 child without a
                   // filter, so it emits one row per ITR6 element whether or not the filing-status
                   // fields exist.
-                  this.var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), ((Dalnezo.Mapforce.IMFNode) (Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)))).GetEnumerator();
+                  this.var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), ((Altova.Mapforce.IMFNode) (Altova.Functions.Core.First(closure.var1_filter_elements_qname)))).GetEnumerator();
                   break;
                 }
               case 3:
@@ -288,7 +288,7 @@ namespace XmlToDataSet
                   // Each row element is named by var3_create_qname. Its content is two attribute
                   // nodes followed by the value, which seq288_seq_ takes from the current ITR6
                   // element.
-                  this.current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq288_seq_(closure.var4_create_attribute_qname, closure.var5_create_attribute_qname, ((Dalnezo.Mapforce.IMFNode) (this.var2_filter_elements_qname.Current))));
+                  this.current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq288_seq_(closure.var4_create_attribute_qname, closure.var5_create_attribute_qname, ((Altova.Mapforce.IMFNode) (this.var2_filter_elements_qname.Current))));
                   this.pos = (int) (this.pos + 1);
                   return true;
                 }
@@ -298,14 +298,14 @@ namespace XmlToDataSet
                   // child enumerator. Nulling the field afterwards keeps a later Dispose from
                   // touching the same enumerator again.
                   this.state = (int) (6);
-                  Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
+                  Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
                   this.var2_filter_elements_qname = null;
                   break;
                 }
               case 6:
                 {
                   this.state = (int) (8);
-                  if ((!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)))
+                  if ((!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)))
                   {
                     this.state = (int) (11);
                     break;
@@ -323,21 +323,21 @@ namespace XmlToDataSet
                     this.state = (int) (9);
                     break;
                   }
-                  this.current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq290_seq_(closure.var7_create_attribute_qname, closure.var5_create_attribute_qname, ((Dalnezo.Mapforce.IMFNode) (this.var6_filter.Current))));
+                  this.current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq290_seq_(closure.var7_create_attribute_qname, closure.var5_create_attribute_qname, ((Altova.Mapforce.IMFNode) (this.var6_filter.Current))));
                   this.pos = (int) (this.pos + 1);
                   return true;
                 }
               case 9:
                 {
                   this.state = (int) (11);
-                  Dalnezo.Mapforce.MFEnumerator.Dispose(this.var6_filter);
+                  Altova.Mapforce.MFEnumerator.Dispose(this.var6_filter);
                   this.var6_filter = null;
                   break;
                 }
               case 11:
                 {
                   this.state = (int) (13);
-                  if ((!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)))
+                  if ((!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)))
                   {
                     this.state = (int) (16);
                     break;
@@ -354,21 +354,21 @@ namespace XmlToDataSet
                     this.state = (int) (14);
                     break;
                   }
-                  this.current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq292_seq_(closure.var9_create_attribute_qname, closure.var5_create_attribute_qname, ((Dalnezo.Mapforce.IMFNode) (this.var8_filter.Current))));
+                  this.current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq292_seq_(closure.var9_create_attribute_qname, closure.var5_create_attribute_qname, ((Altova.Mapforce.IMFNode) (this.var8_filter.Current))));
                   this.pos = (int) (this.pos + 1);
                   return true;
                 }
               case 14:
                 {
                   this.state = (int) (16);
-                  Dalnezo.Mapforce.MFEnumerator.Dispose(this.var8_filter);
+                  Altova.Mapforce.MFEnumerator.Dispose(this.var8_filter);
                   this.var8_filter = null;
                   break;
                 }
               case 16:
                 {
                   this.state = (int) (18);
-                  if ((!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)))
+                  if ((!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)))
                   {
                     this.state = (int) (21);
                     break;
@@ -386,28 +386,28 @@ namespace XmlToDataSet
                   // Unlike most blocks, this one passes the QName var12_create_qname where the
                   // others pass the shared attribute node var5_create_attribute_qname. The item
                   // builder seq294_seq_ receives that QName as its second argument.
-                  this.current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq294_seq_(closure.var11_create_attribute_qname, closure.var12_create_qname, ((Dalnezo.Mapforce.IMFNode) (this.var10_filter.Current))));
+                  this.current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq294_seq_(closure.var11_create_attribute_qname, closure.var12_create_qname, ((Altova.Mapforce.IMFNode) (this.var10_filter.Current))));
                   this.pos = (int) (this.pos + 1);
                   return true;
                 }
               case 19:
                 {
                   this.state = (int) (21);
-                  Dalnezo.Mapforce.MFEnumerator.Dispose(this.var10_filter);
+                  Altova.Mapforce.MFEnumerator.Dispose(this.var10_filter);
                   this.var10_filter = null;
                   break;
                 }
               case 21:
                 {
                   this.state = (int) (23);
-                  if ((!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)))
+                  if ((!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)))
                   {
                     this.state = (int) (26);
                     break;
                   }
                   // This block enumerates every ITR6 child again with no filter, in the same way
                   // as the first block, so each ITR6 element contributes a row here as well.
-                  this.var13_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), ((Dalnezo.Mapforce.IMFNode) (Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)))).GetEnumerator();
+                  this.var13_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), ((Altova.Mapforce.IMFNode) (Altova.Functions.Core.First(closure.var1_filter_elements_qname)))).GetEnumerator();
                   break;
                 }
               case 23:
@@ -417,21 +417,21 @@ namespace XmlToDataSet
                     this.state = (int) (24);
                     break;
                   }
-                  this.current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq295_seq_(closure.var14_create_attribute_qname, closure.var5_create_attribute_qname, ((Dalnezo.Mapforce.IMFNode) (this.var13_filter_elements_qname.Current))));
+                  this.current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq295_seq_(closure.var14_create_attribute_qname, closure.var5_create_attribute_qname, ((Altova.Mapforce.IMFNode) (this.var13_filter_elements_qname.Current))));
                   this.pos = (int) (this.pos + 1);
                   return true;
                 }
               case 24:
                 {
                   this.state = (int) (26);
-                  Dalnezo.Mapforce.MFEnumerator.Dispose(this.var13_filter_elements_qname);
+                  Altova.Mapforce.MFEnumerator.Dispose(this.var13_filter_elements_qname);
                   this.var13_filter_elements_qname = null;
                   break;
                 }
               case 26:
                 {
                   this.state = (int) (28);
-                  if ((!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)))
+                  if ((!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)))
                   {
                     this.state = (int) (31);
                     break;
@@ -446,21 +446,21 @@ namespace XmlToDataSet
                     this.state = (int) (29);
                     break;
                   }
-                  this.current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq297_seq_(closure.var16_create_attribute_qname, closure.var5_create_attribute_qname, ((Dalnezo.Mapforce.IMFNode) (this.var15_filter.Current))));
+                  this.current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq297_seq_(closure.var16_create_attribute_qname, closure.var5_create_attribute_qname, ((Altova.Mapforce.IMFNode) (this.var15_filter.Current))));
                   this.pos = (int) (this.pos + 1);
                   return true;
                 }
               case 29:
                 {
                   this.state = (int) (31);
-                  Dalnezo.Mapforce.MFEnumerator.Dispose(this.var15_filter);
+                  Altova.Mapforce.MFEnumerator.Dispose(this.var15_filter);
                   this.var15_filter = null;
                   break;
                 }
               case 31:
                 {
                   this.state = (int) (33);
-                  if ((!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)))
+                  if ((!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)))
                   {
                     this.state = (int) (36);
                     break;
@@ -477,26 +477,26 @@ namespace XmlToDataSet
                   }
                   // This block also passes var12_create_qname instead of
                   // var5_create_attribute_qname.
-                  this.current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq299_seq_(closure.var18_create_attribute_qname, closure.var12_create_qname, ((Dalnezo.Mapforce.IMFNode) (this.var17_filter.Current))));
+                  this.current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq299_seq_(closure.var18_create_attribute_qname, closure.var12_create_qname, ((Altova.Mapforce.IMFNode) (this.var17_filter.Current))));
                   this.pos = (int) (this.pos + 1);
                   return true;
                 }
               case 34:
                 {
                   this.state = (int) (36);
-                  Dalnezo.Mapforce.MFEnumerator.Dispose(this.var17_filter);
+                  Altova.Mapforce.MFEnumerator.Dispose(this.var17_filter);
                   this.var17_filter = null;
                   break;
                 }
               case 36:
                 {
                   this.state = (int) (38);
-                  if ((!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)))
+                  if ((!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)))
                   {
                     this.state = (int) (41);
                     break;
                   }
-                  this.var19_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), ((Dalnezo.Mapforce.IMFNode) (Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)))).GetEnumerator();
+                  this.var19_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), ((Altova.Mapforce.IMFNode) (Altova.Functions.Core.First(closure.var1_filter_elements_qname)))).GetEnumerator();
                   break;
                 }
               case 38:
@@ -506,26 +506,26 @@ namespace XmlToDataSet
                     this.state = (int) (39);
                     break;
                   }
-                  this.current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq300_seq_(closure.var20_create_attribute_qname, closure.var5_create_attribute_qname, ((Dalnezo.Mapforce.IMFNode) (this.var19_filter_elements_qname.Current))));
+                  this.current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq300_seq_(closure.var20_create_attribute_qname, closure.var5_create_attribute_qname, ((Altova.Mapforce.IMFNode) (this.var19_filter_elements_qname.Current))));
                   this.pos = (int) (this.pos + 1);
                   return true;
                 }
               case 39:
                 {
                   this.state = (int) (41);
-                  Dalnezo.Mapforce.MFEnumerator.Dispose(this.var19_filter_elements_qname);
+                  Altova.Mapforce.MFEnumerator.Dispose(this.var19_filter_elements_qname);
                   this.var19_filter_elements_qname = null;
                   break;
                 }
               case 41:
                 {
                   this.state = (int) (43);
-                  if ((!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)))
+                  if ((!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)))
                   {
                     this.state = (int) (46);
                     break;
                   }
-                  this.var21_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), ((Dalnezo.Mapforce.IMFNode) (Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)))).GetEnumerator();
+                  this.var21_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), ((Altova.Mapforce.IMFNode) (Altova.Functions.Core.First(closure.var1_filter_elements_qname)))).GetEnumerator();
                   break;
                 }
               case 43:
@@ -537,14 +537,14 @@ namespace XmlToDataSet
                   }
                   // This block also passes var12_create_qname instead of
                   // var5_create_attribute_qname.
-                  this.current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq301_seq_(closure.var22_create_attribute_qname, closure.var12_create_qname, ((Dalnezo.Mapforce.IMFNode) (this.var21_filter_elements_qname.Current))));
+                  this.current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq301_seq_(closure.var22_create_attribute_qname, closure.var12_create_qname, ((Altova.Mapforce.IMFNode) (this.var21_filter_elements_qname.Current))));
                   this.pos = (int) (this.pos + 1);
                   return true;
                 }
               case 44:
                 {
                   this.state = (int) (46);
-                  Dalnezo.Mapforce.MFEnumerator.Dispose(this.var21_filter_elements_qname);
+                  Altova.Mapforce.MFEnumerator.Dispose(this.var21_filter_elements_qname);
                   this.var21_filter_elements_qname = null;
                   break;
                 }
@@ -553,7 +553,7 @@ namespace XmlToDataSet
                   this.state = (int) (48);
                   // This is the last block, so an empty input ends the whole sequence here by
                   // going to state 0 instead of to another init state.
-                  if ((!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)))
+                  if ((!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)))
                   {
                     this.state = (int) (0);
                     break;
@@ -568,7 +568,7 @@ namespace XmlToDataSet
                     this.state = (int) (49);
                     break;
                   }
-                  this.current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq303_seq_(closure.var24_create_attribute_qname, closure.var5_create_attribute_qname, ((Dalnezo.Mapforce.IMFNode) (this.var23_filter.Current))));
+                  this.current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq303_seq_(closure.var24_create_attribute_qname, closure.var5_create_attribute_qname, ((Altova.Mapforce.IMFNode) (this.var23_filter.Current))));
                   this.pos = (int) (this.pos + 1);
                   return true;
                 }
@@ -577,7 +577,7 @@ namespace XmlToDataSet
                   // Closing the final block ends the enumeration. The next pass of the while loop
                   // sees state 0, and MoveNext returns false.
                   this.state = (int) (0);
-                  Dalnezo.Mapforce.MFEnumerator.Dispose(this.var23_filter);
+                  Altova.Mapforce.MFEnumerator.Dispose(this.var23_filter);
                   this.var23_filter = null;
                   break;
                 }
@@ -592,25 +592,25 @@ namespace XmlToDataSet
         /// </summary>
         public void Dispose()
         {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
           this.var2_filter_elements_qname = null;
-          Dalnezo.Mapforce.MFEnumerator.Dispose(this.var6_filter);
+          Altova.Mapforce.MFEnumerator.Dispose(this.var6_filter);
           this.var6_filter = null;
-          Dalnezo.Mapforce.MFEnumerator.Dispose(this.var8_filter);
+          Altova.Mapforce.MFEnumerator.Dispose(this.var8_filter);
           this.var8_filter = null;
-          Dalnezo.Mapforce.MFEnumerator.Dispose(this.var10_filter);
+          Altova.Mapforce.MFEnumerator.Dispose(this.var10_filter);
           this.var10_filter = null;
-          Dalnezo.Mapforce.MFEnumerator.Dispose(this.var13_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(this.var13_filter_elements_qname);
           this.var13_filter_elements_qname = null;
-          Dalnezo.Mapforce.MFEnumerator.Dispose(this.var15_filter);
+          Altova.Mapforce.MFEnumerator.Dispose(this.var15_filter);
           this.var15_filter = null;
-          Dalnezo.Mapforce.MFEnumerator.Dispose(this.var17_filter);
+          Altova.Mapforce.MFEnumerator.Dispose(this.var17_filter);
           this.var17_filter = null;
-          Dalnezo.Mapforce.MFEnumerator.Dispose(this.var19_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(this.var19_filter_elements_qname);
           this.var19_filter_elements_qname = null;
-          Dalnezo.Mapforce.MFEnumerator.Dispose(this.var21_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(this.var21_filter_elements_qname);
           this.var21_filter_elements_qname = null;
-          Dalnezo.Mapforce.MFEnumerator.Dispose(this.var23_filter);
+          Altova.Mapforce.MFEnumerator.Dispose(this.var23_filter);
           this.var23_filter = null;
         }
       }
@@ -623,17 +623,17 @@ namespace XmlToDataSet
       : System.Collections.IEnumerable
     {
       
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
       
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
       
-      private Dalnezo.Mapforce.IMFNode var3_current;
+      private Altova.Mapforce.IMFNode var3_current;
       
       /// <summary>
       /// var3_current is the ITR6 element for the current row. The value path is resolved from it
       /// only when the third item is requested.
       /// </summary>
-      public seq288_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+      public seq288_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -649,7 +649,7 @@ namespace XmlToDataSet
       /// This is the enumerator of the sequence T -&gt; xml:group component.
       /// </summary>
       private class Enumerator
-        : Dalnezo.Mapforce.IMFEnumerator
+        : Altova.Mapforce.IMFEnumerator
       {
         
         private object current;
@@ -716,7 +716,7 @@ namespace XmlToDataSet
                   // ULongToDecimal and then DecimalToString, so the output is a normalised whole
                   // number rather than the raw text. For example, "011" comes out as "11". The
                   // value must parse as a decimal and fit the integer and unsigned conversions.
-                  this.current = Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode) (Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncomeTaxSec", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode) (Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ReturnFileSec", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode) (Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("FilingStatus", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode) (Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PartA_GEN1", "http://incometaxindiaefiling.gov.in/Corpmaster"), this.closure.var3_current))))))))))))))))))))));
+                  this.current = Altova.CoreTypes.DecimalToString(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(((Altova.Mapforce.IMFNode) (Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncomeTaxSec", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode) (Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ReturnFileSec", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode) (Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("FilingStatus", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode) (Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PartA_GEN1", "http://incometaxindiaefiling.gov.in/Corpmaster"), this.closure.var3_current))))))))))))))))))))));
                   this.pos = (int) (this.pos + 1);
                   return true;
                 }
@@ -754,7 +754,7 @@ namespace XmlToDataSet
       /// This is the enumerator of the filter T' = (T)[predicate] component.
       /// </summary>
       private class Enumerator
-        : Dalnezo.Mapforce.IMFEnumerator
+        : Altova.Mapforce.IMFEnumerator
       {
         
         private object current;
@@ -805,7 +805,7 @@ namespace XmlToDataSet
                   this.state = (int) (2);
                   // Only ITR6 children of the first input node are tested. The caller checks
                   // Exists first, so First is not applied to an empty input here.
-                  this.var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), ((Dalnezo.Mapforce.IMFNode) (Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)))).GetEnumerator();
+                  this.var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), ((Altova.Mapforce.IMFNode) (Altova.Functions.Core.First(closure.var1_filter_elements_qname)))).GetEnumerator();
                   break;
                 }
               case 2:
@@ -820,7 +820,7 @@ namespace XmlToDataSet
                   // An ITR6 element is passed on only when PartA_GEN1/FilingStatus/ReturnFileSec
                   // holds at least one AckNoOriginalReturn. Elements without one are skipped
                   // silently, so the consumer in seq287_join sees no row for them.
-                  if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AckNoOriginalReturn", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode) (Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ReturnFileSec", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode) (Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("FilingStatus", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode) (Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PartA_GEN1", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode) (this.var2_filter_elements_qname.Current)))))))))))))))))
+                  if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AckNoOriginalReturn", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode) (Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ReturnFileSec", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode) (Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("FilingStatus", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode) (Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PartA_GEN1", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode) (this.var2_filter_elements_qname.Current)))))))))))))))))
                   {
                     this.current = this.var2_filter_elements_qname.Current;
                     this.pos = (int) (this.pos + 1);
@@ -835,7 +835,7 @@ namespace XmlToDataSet
                   // Going to state 0 before disposing ensures that a later MoveNext returns false
                   // without touching the released enumerator.
                   this.state = (int) (0);
-                  Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
+                  Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
                   this.var2_filter_elements_qname = null;
                   break;
                 }
@@ -849,7 +849,7 @@ namespace XmlToDataSet
         /// </summary>
         public void Dispose()
         {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
           this.var2_filter_elements_qname = null;
         }
       }
@@ -862,17 +862,17 @@ namespace XmlToDataSet
       : System.Collections.IEnumerable
     {
       
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
       
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
       
-      private Dalnezo.Mapforce.IMFNode var3_current;
+      private Altova.Mapforce.IMFNode var3_current;
       
       /// <summary>
       /// The arguments have the same layout as seq288_seq_, but the third item is the original
       /// return's acknowledgement number instead of the section code.
       /// </summary>
-      public seq290_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+      public seq290_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -888,7 +888,7 @@ namespace XmlToDataSet
       /// This is the enumerator of the sequence T -&gt; xml:group component.
       /// </summary>
       private class Enumerator
-        : Dalnezo.Mapforce.IMFEnumerator
+        : Altova.Mapforce.IMFEnumerator
       {
         
         private object current;
@@ -952,7 +952,7 @@ namespace XmlToDataSet
                   // The acknowledgement number is taken as plain node text with no numeric
                   // conversion, so leading zeros and any non-digit characters are kept. This
                   // differs from the section code in seq288_seq_, which is normalised as a number.
-                  this.current = Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode) (Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AckNoOriginalReturn", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode) (Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ReturnFileSec", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode) (Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("FilingStatus", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode) (Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PartA_GEN1", "http://incometaxindiaefiling.gov.in/Corpmaster"), this.closure.var3_current)))))))))))))))));
+                  this.current = Altova.CoreTypes.NodeToString(((Altova.Mapforce.IMFNode) (Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AckNoOriginalReturn", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode) (Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ReturnFileSec", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode) (Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("FilingStatus", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode) (Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PartA_GEN1", "http://incometaxindiaefiling.gov.in/Corpmaster"), this.closure.var3_current)))))))))))))))));
                   this.pos = (int) (this.pos + 1);
                   return true;
                 }
@@ -990,7 +990,7 @@ namespace XmlToDataSet
       /// This is the enumerator of the filter T' = (T)[predicate] component.
       /// </summary>
       private class Enumerator
-        : Dalnezo.Mapforce.IMFEnumerator
+        : Altova.Mapforce.IMFEnumerator
       {
         
         private object current;
@@ -1039,7 +1039,7 @@ namespace XmlToDataSet
               case 1:
                 {
                   this.state = (int) (2);
-                  this.var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), ((Dalnezo.Mapforce.IMFNode) (Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)))).GetEnumerator();
+                  this.var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), ((Altova.Mapforce.IMFNode) (Altova.Functions.Core.First(closure.var1_filter_elements_qname)))).GetEnumerator();
                   break;
                 }
               case 2:
@@ -1051,7 +1051,7 @@ namespace XmlToDataSet
                   }
                   // Same path as the AckNoOriginalReturn filter, but the test is for a NoticeNo
                   // child. Only ITR6 elements that carry a notice number reach the consumer.
-                  if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("NoticeNo", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode) (Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ReturnFileSec", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode) (Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("FilingStatus", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode) (Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PartA_GEN1", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode) (this.var2_filter_elements_qname.Current)))))))))))))))))
+                  if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("NoticeNo", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode) (Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ReturnFileSec", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode) (Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("FilingStatus", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode) (Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PartA_GEN1", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode) (this.var2_filter_elements_qname.Current)))))))))))))))))
                   {
                     this.current = this.var2_filter_elements_qname.Current;
                     this.pos = (int) (this.pos + 1);
@@ -1062,7 +1062,7 @@ namespace XmlToDataSet
               case 3:
                 {
                   this.state = (int) (0);
-                  Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
+                  Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
                   this.var2_filter_elements_qname = null;
                   break;
                 }
@@ -1073,7 +1073,7 @@ namespace XmlToDataSet
         
         public void Dispose()
         {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
           this.var2_filter_elements_qname = null;
         }
       }
@@ -1086,17 +1086,17 @@ namespace XmlToDataSet
       : System.Collections.IEnumerable
     {
       
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
       
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
       
-      private Dalnezo.Mapforce.IMFNode var3_current;
+      private Altova.Mapforce.IMFNode var3_current;
       
       /// <summary>
       /// Takes the same three arguments as the other row builders. The caller pairs this builder
       /// only with ITR6 elements that passed the NoticeNo filter.
       /// </summary>
-      public seq292_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+      public seq292_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1112,7 +1112,7 @@ namespace XmlToDataSet
       /// This is the enumerator of the sequence T -&gt; xml:group component.
       /// </summary>
       private partial class Enumerator
-        : Dalnezo.Mapforce.IMFEnumerator
+        : Altova.Mapforce.IMFEnumerator
       {
         
         private object current;

@@ -3,19 +3,19 @@ using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Web.UI;
 using System.Web;
-using Dalnezo.Mapforce;
-using MapForceFunctions = Dalnezo.Functions;
+using Altova.Mapforce;
+using MapForceFunctions = Altova.Functions;
 
 using XmlToDataSet;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_6 : Altova.TraceProvider
 	{
 		
 		private partial class seq3266_filter : System.Collections.IEnumerable
 		{
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator {
 				public bool MoveNext() {
 					// The state values drive the loop. State 1 opens the inner sequence, state 2
 					// pulls and tests the next item, and state 3 is the teardown. Teardown sets
@@ -42,7 +42,7 @@ namespace XmlToDataSet
 									// first ScheduleCFL. Later siblings at any level are never
 									// examined, so a second ScheduleCFL carrying the data does not
 									// qualify the return.
-									if ((MapForceFunctions.Core.Exists(MapForceFunctions.Core.FilterElements(MapForceFunctions.Core.CreateQName(@"HPLossCF", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) MapForceFunctions.Core.First(MapForceFunctions.Core.FilterElements(MapForceFunctions.Core.CreateQName(@"LossSummaryDetail", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) MapForceFunctions.Core.First(MapForceFunctions.Core.FilterElements(MapForceFunctions.Core.CreateQName(@"TotalLossCFSummary", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) MapForceFunctions.Core.First(MapForceFunctions.Core.FilterElements(MapForceFunctions.Core.CreateQName(@"ScheduleCFL", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) this.var2_filter.Current)))))))))) {}
+									if ((MapForceFunctions.Core.Exists(MapForceFunctions.Core.FilterElements(MapForceFunctions.Core.CreateQName(@"HPLossCF", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) MapForceFunctions.Core.First(MapForceFunctions.Core.FilterElements(MapForceFunctions.Core.CreateQName(@"LossSummaryDetail", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) MapForceFunctions.Core.First(MapForceFunctions.Core.FilterElements(MapForceFunctions.Core.CreateQName(@"TotalLossCFSummary", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) MapForceFunctions.Core.First(MapForceFunctions.Core.FilterElements(MapForceFunctions.Core.CreateQName(@"ScheduleCFL", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) this.var2_filter.Current)))))))))) {}
 									else {
 										// A rejected item loops back to state 2 without returning,
 										// so each MoveNext call skips any number of non-matching
@@ -60,7 +60,7 @@ namespace XmlToDataSet
 								/* Loop teardown */
 								state = 0;
 								/* Cleanup sequence iterator */
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 								// The inner enumerator is nulled after disposal so that a later
 								// Dispose call passes null instead of disposing the same
 								// enumerator twice.
@@ -77,7 +77,7 @@ namespace XmlToDataSet
 				{
 					// This can be called at any point. If enumeration already finished,
 					// var2_filter is null here.
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					this.var2_filter = null;
 				}
 				
@@ -104,7 +104,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private int pos;
 				private seq3267_filter closure;
@@ -141,7 +141,7 @@ namespace XmlToDataSet
 								if ((this.var2_filter.MoveNext() == false))
 									state = 3;
 								else {
-									if ((MapForceFunctions.Core.Exists(MapForceFunctions.Core.FilterElements(MapForceFunctions.Core.CreateQName(@"TotalLossCFSummary", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) MapForceFunctions.Core.First(MapForceFunctions.Core.FilterElements(MapForceFunctions.Core.CreateQName(@"ScheduleCFL", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) this.var2_filter.Current)))))) {}
+									if ((MapForceFunctions.Core.Exists(MapForceFunctions.Core.FilterElements(MapForceFunctions.Core.CreateQName(@"TotalLossCFSummary", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) MapForceFunctions.Core.First(MapForceFunctions.Core.FilterElements(MapForceFunctions.Core.CreateQName(@"ScheduleCFL", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) this.var2_filter.Current)))))) {}
 									else {
 										state = 2;
 										continue;
@@ -153,7 +153,7 @@ namespace XmlToDataSet
 								/* Loop teardown */
 								state = 0;
 								/* Cleanup sequence iterator */
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 								this.var2_filter = null;
 								
 								continue;
@@ -165,7 +165,7 @@ namespace XmlToDataSet
 				
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					this.var2_filter = null;
 				}
 				
@@ -191,7 +191,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private int pos;
 				private seq3268_filter closure;
@@ -215,7 +215,7 @@ namespace XmlToDataSet
 							case 1:
 								/* Loop setup */
 								if ((this.var2_filter_elements_qname == null))
-									this.var2_filter_elements_qname = MapForceFunctions.Core.FilterElements(MapForceFunctions.Core.CreateQName(@"ITR6", @"http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode) MapForceFunctions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
+									this.var2_filter_elements_qname = MapForceFunctions.Core.FilterElements(MapForceFunctions.Core.CreateQName(@"ITR6", @"http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode) MapForceFunctions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
 								
 								state = 2;
 								continue;
@@ -227,7 +227,7 @@ namespace XmlToDataSet
 									// Only existence is tested, so an empty ScheduleCFL element
 									// still passes this stage and is screened out by the outer
 									// filters.
-									if ((MapForceFunctions.Core.Exists(MapForceFunctions.Core.FilterElements(MapForceFunctions.Core.CreateQName(@"ScheduleCFL", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) this.var2_filter_elements_qname.Current)))) {}
+									if ((MapForceFunctions.Core.Exists(MapForceFunctions.Core.FilterElements(MapForceFunctions.Core.CreateQName(@"ScheduleCFL", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) this.var2_filter_elements_qname.Current)))) {}
 									else {
 										state = 2;
 										continue;
@@ -239,7 +239,7 @@ namespace XmlToDataSet
 								/* Loop teardown */
 								state = 0;
 								/* Cleanup sequence iterator */
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 								this.var2_filter_elements_qname = null;
 								
 								continue;
@@ -251,7 +251,7 @@ namespace XmlToDataSet
 				
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					this.var2_filter_elements_qname = null;
 				}
 				
@@ -265,11 +265,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq3269_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 	
-			public seq3269_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq3269_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -281,7 +281,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private int pos;
 				private seq3269_seq_ closure;
@@ -325,7 +325,7 @@ namespace XmlToDataSet
 								// each level is read, which matches the First calls in
 								// seq3266_filter, so a return that passed the filter has the node
 								// this path reads.
-								this.Current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) MapForceFunctions.Core.First(MapForceFunctions.Core.FilterElements(MapForceFunctions.Core.CreateQName(@"HPLossCF", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) MapForceFunctions.Core.First(MapForceFunctions.Core.FilterElements(MapForceFunctions.Core.CreateQName(@"LossSummaryDetail", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) MapForceFunctions.Core.First(MapForceFunctions.Core.FilterElements(MapForceFunctions.Core.CreateQName(@"TotalLossCFSummary", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) MapForceFunctions.Core.First(MapForceFunctions.Core.FilterElements(MapForceFunctions.Core.CreateQName(@"ScheduleCFL", @"http://incometaxindiaefiling.gov.in/Corpmaster"), this.closure.var3_current)))))))))))))));
+								this.Current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) MapForceFunctions.Core.First(MapForceFunctions.Core.FilterElements(MapForceFunctions.Core.CreateQName(@"HPLossCF", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) MapForceFunctions.Core.First(MapForceFunctions.Core.FilterElements(MapForceFunctions.Core.CreateQName(@"LossSummaryDetail", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) MapForceFunctions.Core.First(MapForceFunctions.Core.FilterElements(MapForceFunctions.Core.CreateQName(@"TotalLossCFSummary", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) MapForceFunctions.Core.First(MapForceFunctions.Core.FilterElements(MapForceFunctions.Core.CreateQName(@"ScheduleCFL", @"http://incometaxindiaefiling.gov.in/Corpmaster"), this.closure.var3_current)))))))))))))));
 								state = 0;
 								pos++;
 								return true;
@@ -362,7 +362,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private int pos;
 				private seq3270_filter closure;
@@ -400,7 +400,7 @@ namespace XmlToDataSet
 									// TotalOfBFLossesEarlierYrs of the first ScheduleCFL. This is
 									// the same path that seq3273_seq_ reads the value from, so the
 									// two must change together.
-									if ((MapForceFunctions.Core.Exists(MapForceFunctions.Core.FilterElements(MapForceFunctions.Core.CreateQName(@"BusLossOthThanSpecLossCF", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) MapForceFunctions.Core.First(MapForceFunctions.Core.FilterElements(MapForceFunctions.Core.CreateQName(@"LossSummaryDetail", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) MapForceFunctions.Core.First(MapForceFunctions.Core.FilterElements(MapForceFunctions.Core.CreateQName(@"TotalOfBFLossesEarlierYrs", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) MapForceFunctions.Core.First(MapForceFunctions.Core.FilterElements(MapForceFunctions.Core.CreateQName(@"ScheduleCFL", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) this.var2_filter.Current)))))))))) {}
+									if ((MapForceFunctions.Core.Exists(MapForceFunctions.Core.FilterElements(MapForceFunctions.Core.CreateQName(@"BusLossOthThanSpecLossCF", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) MapForceFunctions.Core.First(MapForceFunctions.Core.FilterElements(MapForceFunctions.Core.CreateQName(@"LossSummaryDetail", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) MapForceFunctions.Core.First(MapForceFunctions.Core.FilterElements(MapForceFunctions.Core.CreateQName(@"TotalOfBFLossesEarlierYrs", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) MapForceFunctions.Core.First(MapForceFunctions.Core.FilterElements(MapForceFunctions.Core.CreateQName(@"ScheduleCFL", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) this.var2_filter.Current)))))))))) {}
 									else {
 										state = 2;
 										continue;
@@ -412,7 +412,7 @@ namespace XmlToDataSet
 								/* Loop teardown */
 								state = 0;
 								/* Cleanup sequence iterator */
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 								this.var2_filter = null;
 								
 								continue;
@@ -424,7 +424,7 @@ namespace XmlToDataSet
 				
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					this.var2_filter = null;
 				}
 				
@@ -449,7 +449,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private int pos;
 				private seq3271_filter closure;
@@ -482,7 +482,7 @@ namespace XmlToDataSet
 								if ((this.var2_filter.MoveNext() == false))
 									state = 3;
 								else {
-									if ((MapForceFunctions.Core.Exists(MapForceFunctions.Core.FilterElements(MapForceFunctions.Core.CreateQName(@"TotalOfBFLossesEarlierYrs", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) MapForceFunctions.Core.First(MapForceFunctions.Core.FilterElements(MapForceFunctions.Core.CreateQName(@"ScheduleCFL", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) this.var2_filter.Current)))))) {}
+									if ((MapForceFunctions.Core.Exists(MapForceFunctions.Core.FilterElements(MapForceFunctions.Core.CreateQName(@"TotalOfBFLossesEarlierYrs", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) MapForceFunctions.Core.First(MapForceFunctions.Core.FilterElements(MapForceFunctions.Core.CreateQName(@"ScheduleCFL", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) this.var2_filter.Current)))))) {}
 									else {
 										state = 2;
 										continue;
@@ -494,7 +494,7 @@ namespace XmlToDataSet
 								/* Loop teardown */
 								state = 0;
 								/* Cleanup sequence iterator */
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 								this.var2_filter = null;
 								
 								continue;
@@ -506,7 +506,7 @@ namespace XmlToDataSet
 				
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					this.var2_filter = null;
 				}
 				
@@ -532,7 +532,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private int pos;
 				private seq3272_filter closure;
@@ -556,7 +556,7 @@ namespace XmlToDataSet
 							case 1:
 								/* Loop setup */
 								if ((this.var2_filter_elements_qname == null))
-									this.var2_filter_elements_qname = MapForceFunctions.Core.FilterElements(MapForceFunctions.Core.CreateQName(@"ITR6", @"http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode) MapForceFunctions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
+									this.var2_filter_elements_qname = MapForceFunctions.Core.FilterElements(MapForceFunctions.Core.CreateQName(@"ITR6", @"http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode) MapForceFunctions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
 								
 								state = 2;
 								continue;
@@ -565,7 +565,7 @@ namespace XmlToDataSet
 								if ((this.var2_filter_elements_qname.MoveNext() == false))
 									state = 3;
 								else {
-									if ((MapForceFunctions.Core.Exists(MapForceFunctions.Core.FilterElements(MapForceFunctions.Core.CreateQName(@"ScheduleCFL", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) this.var2_filter_elements_qname.Current)))) {}
+									if ((MapForceFunctions.Core.Exists(MapForceFunctions.Core.FilterElements(MapForceFunctions.Core.CreateQName(@"ScheduleCFL", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) this.var2_filter_elements_qname.Current)))) {}
 									else {
 										state = 2;
 										continue;
@@ -577,7 +577,7 @@ namespace XmlToDataSet
 								/* Loop teardown */
 								state = 0;
 								/* Cleanup sequence iterator */
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 								this.var2_filter_elements_qname = null;
 								
 								continue;
@@ -589,7 +589,7 @@ namespace XmlToDataSet
 				
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					this.var2_filter_elements_qname = null;
 				}
 				
@@ -602,11 +602,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq3273_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 	
-			public seq3273_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq3273_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -618,7 +618,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private int pos;
 				private seq3273_seq_ closure;
@@ -655,7 +655,7 @@ namespace XmlToDataSet
 								// text goes through the same decimal, integer, unsigned long,
 								// decimal and double chain as the house-property figure, so 12345
 								// becomes the double 12345 as a string.
-								this.Current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) MapForceFunctions.Core.First(MapForceFunctions.Core.FilterElements(MapForceFunctions.Core.CreateQName(@"BusLossOthThanSpecLossCF", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) MapForceFunctions.Core.First(MapForceFunctions.Core.FilterElements(MapForceFunctions.Core.CreateQName(@"LossSummaryDetail", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) MapForceFunctions.Core.First(MapForceFunctions.Core.FilterElements(MapForceFunctions.Core.CreateQName(@"TotalOfBFLossesEarlierYrs", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) MapForceFunctions.Core.First(MapForceFunctions.Core.FilterElements(MapForceFunctions.Core.CreateQName(@"ScheduleCFL", @"http://incometaxindiaefiling.gov.in/Corpmaster"), this.closure.var3_current)))))))))))))));
+								this.Current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) MapForceFunctions.Core.First(MapForceFunctions.Core.FilterElements(MapForceFunctions.Core.CreateQName(@"BusLossOthThanSpecLossCF", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) MapForceFunctions.Core.First(MapForceFunctions.Core.FilterElements(MapForceFunctions.Core.CreateQName(@"LossSummaryDetail", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) MapForceFunctions.Core.First(MapForceFunctions.Core.FilterElements(MapForceFunctions.Core.CreateQName(@"TotalOfBFLossesEarlierYrs", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) MapForceFunctions.Core.First(MapForceFunctions.Core.FilterElements(MapForceFunctions.Core.CreateQName(@"ScheduleCFL", @"http://incometaxindiaefiling.gov.in/Corpmaster"), this.closure.var3_current)))))))))))))));
 								state = 0;
 								pos++;
 								return true;
@@ -691,7 +691,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private int pos;
 				private seq3274_filter closure;
@@ -728,7 +728,7 @@ namespace XmlToDataSet
 									// TotalOfBFLossesEarlierYrs. The value emitted for returns
 									// passing this filter must be read along the same path, or a
 									// kept return may yield no figure.
-									if ((MapForceFunctions.Core.Exists(MapForceFunctions.Core.FilterElements(MapForceFunctions.Core.CreateQName(@"BusLossOthThanSpecLossCF", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) MapForceFunctions.Core.First(MapForceFunctions.Core.FilterElements(MapForceFunctions.Core.CreateQName(@"LossSummaryDetail", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) MapForceFunctions.Core.First(MapForceFunctions.Core.FilterElements(MapForceFunctions.Core.CreateQName(@"AdjTotBFLossInBFLA", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) MapForceFunctions.Core.First(MapForceFunctions.Core.FilterElements(MapForceFunctions.Core.CreateQName(@"ScheduleCFL", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) this.var2_filter.Current)))))))))) {}
+									if ((MapForceFunctions.Core.Exists(MapForceFunctions.Core.FilterElements(MapForceFunctions.Core.CreateQName(@"BusLossOthThanSpecLossCF", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) MapForceFunctions.Core.First(MapForceFunctions.Core.FilterElements(MapForceFunctions.Core.CreateQName(@"LossSummaryDetail", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) MapForceFunctions.Core.First(MapForceFunctions.Core.FilterElements(MapForceFunctions.Core.CreateQName(@"AdjTotBFLossInBFLA", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) MapForceFunctions.Core.First(MapForceFunctions.Core.FilterElements(MapForceFunctions.Core.CreateQName(@"ScheduleCFL", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) this.var2_filter.Current)))))))))) {}
 									else {
 										state = 2;
 										continue;
@@ -740,7 +740,7 @@ namespace XmlToDataSet
 								/* Loop teardown */
 								state = 0;
 								/* Cleanup sequence iterator */
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 								this.var2_filter = null;
 								
 								continue;
@@ -752,7 +752,7 @@ namespace XmlToDataSet
 				
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					this.var2_filter = null;
 				}
 				
@@ -776,7 +776,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private int pos;
 				private seq3275_filter closure;
@@ -809,7 +809,7 @@ namespace XmlToDataSet
 								if ((this.var2_filter.MoveNext() == false))
 									state = 3;
 								else {
-									if ((MapForceFunctions.Core.Exists(MapForceFunctions.Core.FilterElements(MapForceFunctions.Core.CreateQName(@"AdjTotBFLossInBFLA", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) MapForceFunctions.Core.First(MapForceFunctions.Core.FilterElements(MapForceFunctions.Core.CreateQName(@"ScheduleCFL", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) this.var2_filter.Current)))))) {}
+									if ((MapForceFunctions.Core.Exists(MapForceFunctions.Core.FilterElements(MapForceFunctions.Core.CreateQName(@"AdjTotBFLossInBFLA", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) MapForceFunctions.Core.First(MapForceFunctions.Core.FilterElements(MapForceFunctions.Core.CreateQName(@"ScheduleCFL", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) this.var2_filter.Current)))))) {}
 									else {
 										state = 2;
 										continue;
@@ -821,7 +821,7 @@ namespace XmlToDataSet
 								/* Loop teardown */
 								state = 0;
 								/* Cleanup sequence iterator */
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 								this.var2_filter = null;
 								
 								continue;
@@ -833,7 +833,7 @@ namespace XmlToDataSet
 				
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					this.var2_filter = null;
 				}
 				
@@ -858,7 +858,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private int pos;
 				private seq3276_filter closure;
@@ -882,7 +882,7 @@ namespace XmlToDataSet
 							case 1:
 								/* Loop setup */
 								if ((this.var2_filter_elements_qname == null))
-									this.var2_filter_elements_qname = MapForceFunctions.Core.FilterElements(MapForceFunctions.Core.CreateQName(@"ITR6", @"http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode) MapForceFunctions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
+									this.var2_filter_elements_qname = MapForceFunctions.Core.FilterElements(MapForceFunctions.Core.CreateQName(@"ITR6", @"http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode) MapForceFunctions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
 								
 								state = 2;
 								continue;
@@ -891,7 +891,7 @@ namespace XmlToDataSet
 								if ((this.var2_filter_elements_qname.MoveNext() == false))
 									state = 3;
 								else {
-									if ((MapForceFunctions.Core.Exists(MapForceFunctions.Core.FilterElements(MapForceFunctions.Core.CreateQName(@"ScheduleCFL", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) this.var2_filter_elements_qname.Current)))) {}
+									if ((MapForceFunctions.Core.Exists(MapForceFunctions.Core.FilterElements(MapForceFunctions.Core.CreateQName(@"ScheduleCFL", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) this.var2_filter_elements_qname.Current)))) {}
 									else {
 										state = 2;
 										continue;
@@ -903,7 +903,7 @@ namespace XmlToDataSet
 								/* Loop teardown */
 								state = 0;
 								/* Cleanup sequence iterator */
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 								this.var2_filter_elements_qname = null;
 								
 								continue;
@@ -915,7 +915,7 @@ namespace XmlToDataSet
 				
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					this.var2_filter_elements_qname = null;
 				}
 				
@@ -924,11 +924,11 @@ namespace XmlToDataSet
 		
 		private partial class seq3277_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 	
-			public seq3277_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq3277_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -940,7 +940,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;

@@ -1,17 +1,17 @@
 using System;
 using System.Data.SqlClient;
 using System.Xml.Schema;
-using Dalnezo.Mapforce;
-using Dalnezo.Functions;
+using Altova.Mapforce;
+using Altova.Functions;
 using WEB=System.Web;
 
 namespace XmlToDataSet
 {
-    public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
+    public partial class MappingMapToExcel_file_6 : Altova.TraceProvider
     {
     	private partial class seq3321_seq_ : System.Collections.IEnumerable
     	{
-    		private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+    		private partial class Enumerator : Altova.Mapforce.IMFEnumerator
     		{
     			/// <summary>
     			/// Yields three items in fixed order: the given attribute node, a type attribute
@@ -45,7 +45,7 @@ namespace XmlToDataSet
     							// Core.First picks only the first match at each level, so repeated
     							// ScheduleCFL or LossSummaryDetail elements beyond the first are
     							// ignored.
-    							current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("STCGLossCF", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("TotalOfBFLossesEarlierYrs", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))));
+    							current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("STCGLossCF", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("TotalOfBFLossesEarlierYrs", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))));
     							++pos;
     							return true;
     					}
@@ -64,7 +64,7 @@ namespace XmlToDataSet
     	/// </summary>
     	private class seq3322_filter : System.Collections.IEnumerable
     	{
-    		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+    		private class Enumerator : Altova.Mapforce.IMFEnumerator
     		{
     			seq3322_filter closure;
     			System.Collections.IEnumerator var2_filter;
@@ -130,7 +130,7 @@ namespace XmlToDataSet
     						// AdjTotBFLossInBFLA, LossSummaryDetail, STCGLossCF exists under it,
     						// so the cell-building sequence never meets a missing element on that
     						// path.
-    						if (Core.Exists(Core.FilterElements(Core.CreateQName("STCGLossCF", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("AdjTotBFLossInBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))))
+    						if (Core.Exists(Core.FilterElements(Core.CreateQName("STCGLossCF", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("AdjTotBFLossInBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))))))
     						{
     							break;
     						}
@@ -145,7 +145,7 @@ namespace XmlToDataSet
     					// released at once so it is not held until Dispose.
     					start_3:
     					state = 0;
-    					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+    					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
     					var2_filter = null;
     					return false;
     				}
@@ -158,7 +158,7 @@ namespace XmlToDataSet
     			/// </summary>
     			void System.IDisposable.Dispose()
     			{
-    				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+    				Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
     				var2_filter = null;
     			}
     		}
@@ -178,7 +178,7 @@ namespace XmlToDataSet
     	/// </summary>
     	private class seq3323_filter : System.Collections.IEnumerable
     	{
-    		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+    		private class Enumerator : Altova.Mapforce.IMFEnumerator
     		{
     			seq3323_filter closure;
     			System.Collections.IEnumerator var2_filter;
@@ -229,7 +229,7 @@ namespace XmlToDataSet
     						
     						// Middle filter stage: passes nodes that have an AdjTotBFLossInBFLA
     						// block, leaving the deeper STCGLossCF test to the outer filter.
-    						if (Core.Exists(Core.FilterElements(Core.CreateQName("AdjTotBFLossInBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))
+    						if (Core.Exists(Core.FilterElements(Core.CreateQName("AdjTotBFLossInBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))
     						{
     							break;
     						}
@@ -240,7 +240,7 @@ namespace XmlToDataSet
     					return true;
     					start_3:
     					state = 0;
-    					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+    					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
     					var2_filter = null;
     					return false;
     				}
@@ -249,7 +249,7 @@ namespace XmlToDataSet
     			
     			void System.IDisposable.Dispose()
     			{
-    				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+    				Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
     				var2_filter = null;
     			}
     		}
@@ -268,7 +268,7 @@ namespace XmlToDataSet
     	/// </summary>
     	private class seq3324_filter : System.Collections.IEnumerable
     	{
-    		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+    		private class Enumerator : Altova.Mapforce.IMFEnumerator
     		{
     			seq3324_filter closure;
     			System.Collections.IEnumerator var2_filter_elements_qname;
@@ -308,7 +308,7 @@ namespace XmlToDataSet
     					state = 2;
     					// Innermost stage: takes only the first item of the input and enumerates
     					// its ITR6 children, so any later input items are never visited.
-    					var2_filter_elements_qname = Core.FilterElements(Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+    					var2_filter_elements_qname = Core.FilterElements(Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
     					start_2:
     					while (true)
     					{
@@ -320,7 +320,7 @@ namespace XmlToDataSet
     						}
     						
     						// Only ITR6 elements that contain a ScheduleCFL child are passed on.
-    						if (Core.Exists(Core.FilterElements(Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+    						if (Core.Exists(Core.FilterElements(Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
     						{
     							break;
     						}
@@ -331,7 +331,7 @@ namespace XmlToDataSet
     					return true;
     					start_3:
     					state = 0;
-    					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+    					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
     					var2_filter_elements_qname = null;
     					return false;
     				}
@@ -340,7 +340,7 @@ namespace XmlToDataSet
     			
     			void System.IDisposable.Dispose()
     			{
-    				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+    				Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
     				var2_filter_elements_qname = null;
     			}
     		}
@@ -359,7 +359,7 @@ namespace XmlToDataSet
     	/// </summary>
     	private class seq3325_seq_ : System.Collections.IEnumerable
     	{
-    		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+    		private class Enumerator : Altova.Mapforce.IMFEnumerator
     		{
     			seq3325_seq_ closure;
     			int state = 1;
@@ -406,7 +406,7 @@ namespace XmlToDataSet
     							// through an unsigned long and written as a double string, so
     							// 500.9 becomes "500" and any fractional part is lost. Only the
     							// first element at each step of the path is read.
-    							current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("STCGLossCF", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("AdjTotBFLossInBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))));
+    							current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("STCGLossCF", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("AdjTotBFLossInBFLA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))));
     							++pos;
     							return true;
     					}
@@ -418,15 +418,15 @@ namespace XmlToDataSet
     			{
     			}
     		}
-    		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-    		private Dalnezo.Types.QName var2_create_qname;
-    		private Dalnezo.Mapforce.IMFNode var3_current;
+    		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+    		private Altova.Types.QName var2_create_qname;
+    		private Altova.Mapforce.IMFNode var3_current;
     		/// <summary>
     		/// Holds the attribute to emit first, the name for the type attribute, and the ITR6
     		/// node to read from; all three are kept by reference and read lazily during
     		/// enumeration.
     		/// </summary>
-    		public seq3325_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+    		public seq3325_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
     		{
     			this.var1_create_attribute_qname = var1_create_attribute_qname;
     			this.var2_create_qname = var2_create_qname;
@@ -442,7 +442,7 @@ namespace XmlToDataSet
     	/// </summary>
     	private class seq3326_filter : System.Collections.IEnumerable
     	{
-    		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+    		private class Enumerator : Altova.Mapforce.IMFEnumerator
     		{
     			seq3326_filter closure;
     			System.Collections.IEnumerator var2_filter;
@@ -493,7 +493,7 @@ namespace XmlToDataSet
     						
     						// Keeps only nodes whose CurrentAYloss summary holds an STCGLossCF
     						// element; nodes without it are skipped without producing a row.
-    						if (Core.Exists(Core.FilterElements(Core.CreateQName("STCGLossCF", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("CurrentAYloss", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))))
+    						if (Core.Exists(Core.FilterElements(Core.CreateQName("STCGLossCF", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("CurrentAYloss", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))))))
     						{
     							break;
     						}
@@ -504,7 +504,7 @@ namespace XmlToDataSet
     					return true;
     					start_3:
     					state = 0;
-    					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+    					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
     					var2_filter = null;
     					return false;
     				}
@@ -513,7 +513,7 @@ namespace XmlToDataSet
     			
     			void System.IDisposable.Dispose()
     			{
-    				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+    				Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
     				var2_filter = null;
     			}
     		}
@@ -532,7 +532,7 @@ namespace XmlToDataSet
     	/// </summary>
     	private class seq3327_filter : System.Collections.IEnumerable
     	{
-    		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+    		private class Enumerator : Altova.Mapforce.IMFEnumerator
     		{
     			seq3327_filter closure;
     			System.Collections.IEnumerator var2_filter;
@@ -583,7 +583,7 @@ namespace XmlToDataSet
     						
     						// Middle filter stage for the CurrentAYloss path; the outer stage then
     						// checks for STCGLossCF beneath it.
-    						if (Core.Exists(Core.FilterElements(Core.CreateQName("CurrentAYloss", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))
+    						if (Core.Exists(Core.FilterElements(Core.CreateQName("CurrentAYloss", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))
     						{
     							break;
     						}
@@ -594,7 +594,7 @@ namespace XmlToDataSet
     					return true;
     					start_3:
     					state = 0;
-    					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+    					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
     					var2_filter = null;
     					return false;
     				}
@@ -603,7 +603,7 @@ namespace XmlToDataSet
     			
     			void System.IDisposable.Dispose()
     			{
-    				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+    				Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
     				var2_filter = null;
     			}
     		}
@@ -623,7 +623,7 @@ namespace XmlToDataSet
     	/// </summary>
     	private class seq3328_filter : System.Collections.IEnumerable
     	{
-    		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+    		private class Enumerator : Altova.Mapforce.IMFEnumerator
     		{
     			seq3328_filter closure;
     			System.Collections.IEnumerator var2_filter_elements_qname;
@@ -663,7 +663,7 @@ namespace XmlToDataSet
     					state = 2;
     					// Only the first input item is read; its ITR6 children form the candidate
     					// list.
-    					var2_filter_elements_qname = Core.FilterElements(Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+    					var2_filter_elements_qname = Core.FilterElements(Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
     					start_2:
     					while (true)
     					{
@@ -674,7 +674,7 @@ namespace XmlToDataSet
     							goto start_3;
     						}
     						
-    						if (Core.Exists(Core.FilterElements(Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+    						if (Core.Exists(Core.FilterElements(Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
     						{
     							break;
     						}
@@ -685,7 +685,7 @@ namespace XmlToDataSet
     					return true;
     					start_3:
     					state = 0;
-    					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+    					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
     					var2_filter_elements_qname = null;
     					return false;
     				}
@@ -694,7 +694,7 @@ namespace XmlToDataSet
     			
     			void System.IDisposable.Dispose()
     			{
-    				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+    				Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
     				var2_filter_elements_qname = null;
     			}
     		}
@@ -713,7 +713,7 @@ namespace XmlToDataSet
     	/// </summary>
     	private class seq3329_seq_ : System.Collections.IEnumerable
     	{
-    		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+    		private class Enumerator : Altova.Mapforce.IMFEnumerator
     		{
     			seq3329_seq_ closure;
     			int state = 1;
@@ -758,7 +758,7 @@ namespace XmlToDataSet
     							// under CurrentAYloss, and a missing or non-numeric value makes
     							// the parse step fail here, since the filter chain only checks the
     							// element path, not its content.
-    							current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("STCGLossCF", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("CurrentAYloss", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))));
+    							current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("STCGLossCF", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("CurrentAYloss", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))));
     							++pos;
     							return true;
     					}
@@ -770,14 +770,14 @@ namespace XmlToDataSet
     			{
     			}
     		}
-    		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-    		private Dalnezo.Types.QName var2_create_qname;
-    		private Dalnezo.Mapforce.IMFNode var3_current;
+    		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+    		private Altova.Types.QName var2_create_qname;
+    		private Altova.Mapforce.IMFNode var3_current;
     		/// <summary>
     		/// Stores the inputs for lazy use; var3_current must be an ITR6 node that passed the
     		/// matching filter, or the value lookup has no element to read.
     		/// </summary>
-    		public seq3329_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+    		public seq3329_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
     		{
     			this.var1_create_attribute_qname = var1_create_attribute_qname;
     			this.var2_create_qname = var2_create_qname;
@@ -793,7 +793,7 @@ namespace XmlToDataSet
     	/// </summary>
     	private class seq3330_filter : System.Collections.IEnumerable
     	{
-    		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+    		private class Enumerator : Altova.Mapforce.IMFEnumerator
     		{
     			seq3330_filter closure;
     			System.Collections.IEnumerator var2_filter;
@@ -844,7 +844,7 @@ namespace XmlToDataSet
     						
     						// Keeps only nodes whose TotalLossCFSummary summary holds an
     						// STCGLossCF element.
-    						if (Core.Exists(Core.FilterElements(Core.CreateQName("STCGLossCF", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("TotalLossCFSummary", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))))
+    						if (Core.Exists(Core.FilterElements(Core.CreateQName("STCGLossCF", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("TotalLossCFSummary", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))))))
     						{
     							break;
     						}
@@ -855,7 +855,7 @@ namespace XmlToDataSet
     					return true;
     					start_3:
     					state = 0;
-    					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+    					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
     					var2_filter = null;
     					return false;
     				}
@@ -864,7 +864,7 @@ namespace XmlToDataSet
     			
     			void System.IDisposable.Dispose()
     			{
-    				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+    				Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
     				var2_filter = null;
     			}
     		}
@@ -883,7 +883,7 @@ namespace XmlToDataSet
     	/// </summary>
     	private class seq3331_filter : System.Collections.IEnumerable
     	{
-    		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+    		private class Enumerator : Altova.Mapforce.IMFEnumerator
     		{
     			seq3331_filter closure;
     			System.Collections.IEnumerator var2_filter;
@@ -933,7 +933,7 @@ namespace XmlToDataSet
     						}
     						
     						// Middle filter stage for the TotalLossCFSummary path.
-    						if (Core.Exists(Core.FilterElements(Core.CreateQName("TotalLossCFSummary", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))
+    						if (Core.Exists(Core.FilterElements(Core.CreateQName("TotalLossCFSummary", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))
     						{
     							break;
     						}
@@ -944,7 +944,7 @@ namespace XmlToDataSet
     					return true;
     					start_3:
     					state = 0;
-    					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+    					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
     					var2_filter = null;
     					return false;
     				}
@@ -953,7 +953,7 @@ namespace XmlToDataSet
     			
     			void System.IDisposable.Dispose()
     			{
-    				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+    				Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
     				var2_filter = null;
     			}
     		}
@@ -969,7 +969,7 @@ namespace XmlToDataSet
     	}
     	private partial class seq3332_filter : System.Collections.IEnumerable
     	{
-    		private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+    		private partial class Enumerator : Altova.Mapforce.IMFEnumerator
     		{
     			seq3332_filter closure;
     			System.Collections.IEnumerator var2_filter_elements_qname;

@@ -1,18 +1,18 @@
 using System.Collections.Generic;
 using System;
-using Dalnezo;
+using Altova;
 using System.Data.OleDb;
 using System.Xml.XPath;
 using System.Xml.Xsl;
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_6: Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_6: Altova.TraceProvider
 	{
 		partial class seq3_seq_: System.Collections.IEnumerable
 		{
-			partial class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			partial class Enumerator: Altova.Mapforce.IMFEnumerator
 			{
 				/// <summary>
 				/// Starts at 1 so the first MoveNext yields the first attribute node. 0 means
@@ -120,22 +120,22 @@ namespace XmlToDataSet
 			/// The node references are stored as given, with no null check. A null node comes out
 			/// as a null item in the first or second position.
 			/// </summary>
-			public seq4_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq4_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
 			public System.Collections.IEnumerator GetEnumerator()
 			{
 				return new MappingMapToExcel_file_6.seq4_seq_.Enumerator(this);
 			}
 
-			class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator: Altova.Mapforce.IMFEnumerator
 			{
 				/// <summary>
 				/// Null until the first MoveNext. After the sequence ends it still holds the field
@@ -230,22 +230,22 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq5_seq_: System.Collections.IEnumerable
 		{
-			public seq5_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq5_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
 			public System.Collections.IEnumerator GetEnumerator()
 			{
 				return new MappingMapToExcel_file_6.seq5_seq_.Enumerator(this);
 			}
 
-			class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator: Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 
@@ -328,22 +328,22 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq6_seq_: System.Collections.IEnumerable
 		{
-			public seq6_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq6_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
 			public System.Collections.IEnumerator GetEnumerator()
 			{
 				return new MappingMapToExcel_file_6.seq6_seq_.Enumerator(this);
 			}
 
-			class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator: Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 
@@ -425,22 +425,22 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq7_seq_: System.Collections.IEnumerable
 		{
-			public seq7_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq7_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
 			public System.Collections.IEnumerator GetEnumerator()
 			{
 				return new MappingMapToExcel_file_6.seq7_seq_.Enumerator(this);
 			}
 
-			class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator: Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 
@@ -520,22 +520,22 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq8_seq_: System.Collections.IEnumerable
 		{
-			public seq8_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq8_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
 			public System.Collections.IEnumerator GetEnumerator()
 			{
 				return new MappingMapToExcel_file_6.seq8_seq_.Enumerator(this);
 			}
 
-			class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator: Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 
@@ -616,22 +616,22 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq9_seq_: System.Collections.IEnumerable
 		{
-			public seq9_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq9_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
 			public System.Collections.IEnumerator GetEnumerator()
 			{
 				return new MappingMapToExcel_file_6.seq9_seq_.Enumerator(this);
 			}
 
-			class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator: Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 
@@ -711,22 +711,22 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq10_seq_: System.Collections.IEnumerable
 		{
-			public seq10_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq10_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
 			public System.Collections.IEnumerator GetEnumerator()
 			{
 				return new MappingMapToExcel_file_6.seq10_seq_.Enumerator(this);
 			}
 
-			class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator: Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 
@@ -807,22 +807,22 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq11_seq_: System.Collections.IEnumerable
 		{
-			public seq11_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq11_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
 			public System.Collections.IEnumerator GetEnumerator()
 			{
 				return new MappingMapToExcel_file_6.seq11_seq_.Enumerator(this);
 			}
 
-			class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator: Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 
@@ -905,22 +905,22 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq12_seq_: System.Collections.IEnumerable
 		{
-			public seq12_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq12_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
 			public System.Collections.IEnumerator GetEnumerator()
 			{
 				return new MappingMapToExcel_file_6.seq12_seq_.Enumerator(this);
 			}
 
-			class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator: Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 
@@ -1002,22 +1002,22 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq13_seq_: System.Collections.IEnumerable
 		{
-			public seq13_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq13_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
 			public System.Collections.IEnumerator GetEnumerator()
 			{
 				return new MappingMapToExcel_file_6.seq13_seq_.Enumerator(this);
 			}
 
-			class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator: Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 
@@ -1097,22 +1097,22 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq14_seq_: System.Collections.IEnumerable
 		{
-			public seq14_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq14_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
 			public System.Collections.IEnumerator GetEnumerator()
 			{
 				return new MappingMapToExcel_file_6.seq14_seq_.Enumerator(this);
 			}
 
-			class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator: Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 
@@ -1192,22 +1192,22 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq15_seq_: System.Collections.IEnumerable
 		{
-			public seq15_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq15_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
 			public System.Collections.IEnumerator GetEnumerator()
 			{
 				return new MappingMapToExcel_file_6.seq15_seq_.Enumerator(this);
 			}
 
-			class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator: Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 
@@ -1287,22 +1287,22 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq16_seq_: System.Collections.IEnumerable
 		{
-			public seq16_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq16_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
 			public System.Collections.IEnumerator GetEnumerator()
 			{
 				return new MappingMapToExcel_file_6.seq16_seq_.Enumerator(this);
 			}
 
-			class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator: Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 
@@ -1383,22 +1383,22 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq17_seq_: System.Collections.IEnumerable
 		{
-			public seq17_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq17_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
 			public System.Collections.IEnumerator GetEnumerator()
 			{
 				return new MappingMapToExcel_file_6.seq17_seq_.Enumerator(this);
 			}
 
-			class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator: Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 
@@ -1478,22 +1478,22 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq18_seq_: System.Collections.IEnumerable
 		{
-			public seq18_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq18_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
 			public System.Collections.IEnumerator GetEnumerator()
 			{
 				return new MappingMapToExcel_file_6.seq18_seq_.Enumerator(this);
 			}
 
-			class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator: Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 
@@ -1573,22 +1573,22 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq19_seq_: System.Collections.IEnumerable
 		{
-			public seq19_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq19_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
 			public System.Collections.IEnumerator GetEnumerator()
 			{
 				return new MappingMapToExcel_file_6.seq19_seq_.Enumerator(this);
 			}
 
-			class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator: Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 
@@ -1669,22 +1669,22 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq20_seq_: System.Collections.IEnumerable
 		{
-			public seq20_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq20_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
 			public System.Collections.IEnumerator GetEnumerator()
 			{
 				return new MappingMapToExcel_file_6.seq20_seq_.Enumerator(this);
 			}
 
-			class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator: Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 
@@ -1765,22 +1765,22 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq21_seq_: System.Collections.IEnumerable
 		{
-			public seq21_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq21_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
 
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
 			public System.Collections.IEnumerator GetEnumerator()
 			{
 				return new MappingMapToExcel_file_6.seq21_seq_.Enumerator(this);
 			}
 
-			class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator: Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 
@@ -1861,9 +1861,9 @@ namespace XmlToDataSet
 			/// Holds the two attribute nodes under the same field names the other sequence classes
 			/// use for their first and second items.
 			/// </summary>
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 		}
 
 	}

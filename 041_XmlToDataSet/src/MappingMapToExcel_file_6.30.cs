@@ -1,12 +1,12 @@
 using System;
 using System.Collections;
 
-using Dalnezo.Mapforce;
-using Dalnezo.Types;
-using Core = Dalnezo.Functions.Core;
+using Altova.Mapforce;
+using Altova.Types;
+using Core = Altova.Functions.Core;
 
 namespace XmlToDataSet {
-	public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_6 : Altova.TraceProvider
 	{
 		private partial class seq303_seq_ : IEnumerable
 		{
@@ -83,7 +83,7 @@ namespace XmlToDataSet {
 								// IMFNode, so this third item differs in type from the two
 								// attribute nodes yielded before it and consumers must not cast
 								// every item to IMFNode.
-								current = Dalnezo.CoreTypes.NodeToString(claimFlag);
+								current = Altova.CoreTypes.NodeToString(claimFlag);
 								pos++;
 								return true;
 						}

@@ -1,9 +1,9 @@
 namespace XmlToDataSet {
-	using Dalnezo;
-	using Dalnezo.Mapforce;
+	using Altova;
+	using Altova.Mapforce;
 	using System.Collections;
 	
-	public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider {	
+	public partial class MappingMapToExcel_file_6 : Altova.TraceProvider {	
 	/// <summary>
 	/// Yields one Schedule 10A section in a fixed order: the section label attribute first, then
 	/// one header row, then one data row per DedFromUndertaking element. The consumer relies on the
@@ -11,15 +11,15 @@ namespace XmlToDataSet {
 	/// </summary>
 	private class seq3388_join : System.Collections.IEnumerable
 	{
-		private Dalnezo.Types.QName var1_create_qname;
-		private Dalnezo.Types.QName var2_create_qname;
-		private Dalnezo.Types.QName var3_create_qname;
-		private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var6_current;
-		private Dalnezo.Types.QName var8_create_qname;
+		private Altova.Types.QName var1_create_qname;
+		private Altova.Types.QName var2_create_qname;
+		private Altova.Types.QName var3_create_qname;
+		private Altova.Mapforce.IMFNode var4_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var6_current;
+		private Altova.Types.QName var8_create_qname;
 
-		public seq3388_join(Dalnezo.Types.QName var1_create_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_current, Dalnezo.Types.QName var8_create_qname)
+		public seq3388_join(Altova.Types.QName var1_create_qname, Altova.Types.QName var2_create_qname, Altova.Types.QName var3_create_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_current, Altova.Types.QName var8_create_qname)
 		{
 			this.var1_create_qname = var1_create_qname;
 			this.var2_create_qname = var2_create_qname;
@@ -35,7 +35,7 @@ namespace XmlToDataSet {
 			return new Enumerator(this);
 		}
 		
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			private object current;
 			private int pos;
@@ -83,7 +83,7 @@ namespace XmlToDataSet {
 						case 1:
 							this.state = 2;
 							{
-								this.current = Dalnezo.Functions.Core.CreateAttribute(this.closure.var1_create_qname, Dalnezo.Functions.Core.Box("DeductSEZ10A"));
+								this.current = Altova.Functions.Core.CreateAttribute(this.closure.var1_create_qname, Altova.Functions.Core.Box("DeductSEZ10A"));
 								this.pos++;
 							}
 							return true;
@@ -91,7 +91,7 @@ namespace XmlToDataSet {
 						case 2:
 							this.state = 3;
 							{
-								this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var2_create_qname, Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new seq3389_seq_(this.closure.var4_create_attribute_qname, this.closure.var5_create_attribute_qname))));
+								this.current = Altova.Functions.Core.CreateElement(this.closure.var2_create_qname, Altova.Functions.Core.Box(Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new seq3389_seq_(this.closure.var4_create_attribute_qname, this.closure.var5_create_attribute_qname))));
 								this.pos++;
 							}
 							return true;
@@ -103,7 +103,7 @@ namespace XmlToDataSet {
 							// and the loop that follows yields no data rows. The label and header
 							// rows have already been emitted by then, so a schedule with no
 							// undertakings still produces those two rows.
-							this.var7_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DedFromUndertaking", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DedUs10Detail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductSEZ", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule10A", "http://incometaxindiaefiling.gov.in/Corpmaster"), this.closure.var6_current))))))).GetEnumerator();
+							this.var7_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DedFromUndertaking", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DedUs10Detail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductSEZ", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule10A", "http://incometaxindiaefiling.gov.in/Corpmaster"), this.closure.var6_current))))))).GetEnumerator();
 							break;
 
 						case 4:
@@ -116,7 +116,7 @@ namespace XmlToDataSet {
 							}
 							else
 							{
-								this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var2_create_qname, Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new seq3390_seq_(this.closure.var5_create_attribute_qname, this.closure.var8_create_qname, (Dalnezo.Mapforce.IMFNode)this.var7_filter_elements_qname.Current))));
+								this.current = Altova.Functions.Core.CreateElement(this.closure.var2_create_qname, Altova.Functions.Core.Box(Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new seq3390_seq_(this.closure.var5_create_attribute_qname, this.closure.var8_create_qname, (Altova.Mapforce.IMFNode)this.var7_filter_elements_qname.Current))));
 								this.pos++;
 								return true;
 							}
@@ -124,7 +124,7 @@ namespace XmlToDataSet {
 							
 						case 5:
 							this.state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(this.var7_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(this.var7_filter_elements_qname);
 							this.var7_filter_elements_qname = null;
 							return false;
 					}
@@ -135,7 +135,7 @@ namespace XmlToDataSet {
 			
 			public void Dispose()
 			{
-				Dalnezo.Mapforce.MFEnumerator.Dispose(this.var7_filter_elements_qname);
+				Altova.Mapforce.MFEnumerator.Dispose(this.var7_filter_elements_qname);
 				this.var7_filter_elements_qname = null;
 			}
 		}
@@ -147,10 +147,10 @@ namespace XmlToDataSet {
 	/// </summary>
 	private class seq3389_seq_ : System.Collections.IEnumerable
 	{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-		public seq3389_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		public seq3389_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -161,7 +161,7 @@ namespace XmlToDataSet {
 			return new Enumerator(this);
 		}
 		
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			private object current;
 			private int pos;
@@ -240,11 +240,11 @@ namespace XmlToDataSet {
 	/// </summary>
 	private class seq3390_seq_ : System.Collections.IEnumerable
 	{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Types.QName var2_create_qname;
-		private Dalnezo.Mapforce.IMFNode var3_current;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Types.QName var2_create_qname;
+		private Altova.Mapforce.IMFNode var3_current;
 
-		public seq3390_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+		public seq3390_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_qname = var2_create_qname;
@@ -256,7 +256,7 @@ namespace XmlToDataSet {
 			return new Enumerator(this);
 		}
 		
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			private object current;
 			private int pos;
@@ -307,7 +307,7 @@ namespace XmlToDataSet {
 							{
 								// The "n" marker has to match the numeric text emitted in the next
 								// state, because the consumer treats the cell as a number.
-								this.current = Dalnezo.Functions.Core.CreateAttribute(this.closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+								this.current = Altova.Functions.Core.CreateAttribute(this.closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 								this.pos++;
 							}
 							return true;
@@ -321,7 +321,7 @@ namespace XmlToDataSet {
 								// such as "1234.75" is written as "1234". A negative amount or one
 								// beyond the unsigned long range cannot survive the narrowing
 								// step, so each cell is limited to whole non-negative numbers.
-								this.current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(this.closure.var3_current)))))));
+								this.current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(this.closure.var3_current)))))));
 								this.pos++;
 							}
 							return true;
@@ -356,7 +356,7 @@ namespace XmlToDataSet {
 			return new Enumerator(this);
 		}
 		
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			private object current;
 			private int pos;
@@ -414,7 +414,7 @@ namespace XmlToDataSet {
 								else
 								{
 
-									if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductSEZ", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule10AA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)this.var2_filter.Current)))))
+									if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductSEZ", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule10AA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)this.var2_filter.Current)))))
 									{
 										this.current = this.var2_filter.Current;
 										this.pos++;
@@ -428,7 +428,7 @@ namespace XmlToDataSet {
 							
 						case 3:
 							this.state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter);
 							this.var2_filter = null;
 							return false;
 					}
@@ -439,7 +439,7 @@ namespace XmlToDataSet {
 			
 			public void Dispose()
 			{
-				Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter);
 				this.var2_filter = null;
 			}
 		}
@@ -463,7 +463,7 @@ namespace XmlToDataSet {
 			return new Enumerator(this);
 		}
 		
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			private object current;
 			private int pos;
@@ -507,7 +507,7 @@ namespace XmlToDataSet {
 							// The ITR6 element is looked up in its own namespace, while the
 							// schedules under it use the Corpmaster namespace, so both URIs must
 							// be kept distinct.
-							this.var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
+							this.var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
 							break;
 
 						case 2:
@@ -520,7 +520,7 @@ namespace XmlToDataSet {
 								else
 								{
 
-									if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule10AA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)this.var2_filter_elements_qname.Current)))
+									if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule10AA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)this.var2_filter_elements_qname.Current)))
 									{
 										this.current = this.var2_filter_elements_qname.Current;
 										this.pos++;
@@ -534,7 +534,7 @@ namespace XmlToDataSet {
 							
 						case 3:
 							this.state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
 							this.var2_filter_elements_qname = null;
 							return false;
 					}
@@ -545,7 +545,7 @@ namespace XmlToDataSet {
 			
 			public void Dispose()
 			{
-				Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
+				Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
 				this.var2_filter_elements_qname = null;
 			}
 		}
@@ -557,15 +557,15 @@ namespace XmlToDataSet {
 	/// </summary>
 	private class seq3393_join : System.Collections.IEnumerable
 	{
-		private Dalnezo.Types.QName var1_create_qname;
-		private Dalnezo.Types.QName var2_create_qname;
-		private Dalnezo.Types.QName var3_create_qname;
-		private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var6_current;
-		private Dalnezo.Types.QName var8_create_qname;
+		private Altova.Types.QName var1_create_qname;
+		private Altova.Types.QName var2_create_qname;
+		private Altova.Types.QName var3_create_qname;
+		private Altova.Mapforce.IMFNode var4_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var6_current;
+		private Altova.Types.QName var8_create_qname;
 
-		public seq3393_join(Dalnezo.Types.QName var1_create_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_current, Dalnezo.Types.QName var8_create_qname)
+		public seq3393_join(Altova.Types.QName var1_create_qname, Altova.Types.QName var2_create_qname, Altova.Types.QName var3_create_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_current, Altova.Types.QName var8_create_qname)
 		{
 			this.var1_create_qname = var1_create_qname;
 			this.var2_create_qname = var2_create_qname;
@@ -581,7 +581,7 @@ namespace XmlToDataSet {
 			return new Enumerator(this);
 		}
 		
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			private object current;
 			private int pos;
@@ -623,7 +623,7 @@ namespace XmlToDataSet {
 						case 1:
 							this.state = 2;
 							{
-								this.current = Dalnezo.Functions.Core.CreateAttribute(this.closure.var1_create_qname, Dalnezo.Functions.Core.Box("10AA"));
+								this.current = Altova.Functions.Core.CreateAttribute(this.closure.var1_create_qname, Altova.Functions.Core.Box("10AA"));
 								this.pos++;
 							}
 							return true;
@@ -631,7 +631,7 @@ namespace XmlToDataSet {
 						case 2:
 							this.state = 3;
 							{
-								this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var2_create_qname, Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new seq3394_seq_(this.closure.var4_create_attribute_qname, this.closure.var5_create_attribute_qname))));
+								this.current = Altova.Functions.Core.CreateElement(this.closure.var2_create_qname, Altova.Functions.Core.Box(Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new seq3394_seq_(this.closure.var4_create_attribute_qname, this.closure.var5_create_attribute_qname))));
 								this.pos++;
 							}
 							return true;
@@ -641,7 +641,7 @@ namespace XmlToDataSet {
 							// The path is the same as for Schedule 10A but rooted at Schedule10AA.
 							// Only the first DeductSEZ and DedUs10Detail are read, so a second
 							// occurrence of either is ignored.
-							this.var7_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DedFromUndertaking", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DedUs10Detail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductSEZ", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule10AA", "http://incometaxindiaefiling.gov.in/Corpmaster"), this.closure.var6_current))))))).GetEnumerator();
+							this.var7_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DedFromUndertaking", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DedUs10Detail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductSEZ", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule10AA", "http://incometaxindiaefiling.gov.in/Corpmaster"), this.closure.var6_current))))))).GetEnumerator();
 							break;
 
 						case 4:
@@ -651,7 +651,7 @@ namespace XmlToDataSet {
 							}
 							else
 							{
-								this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var2_create_qname, Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new seq3395_seq_(this.closure.var5_create_attribute_qname, this.closure.var8_create_qname, (Dalnezo.Mapforce.IMFNode)this.var7_filter_elements_qname.Current))));
+								this.current = Altova.Functions.Core.CreateElement(this.closure.var2_create_qname, Altova.Functions.Core.Box(Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new seq3395_seq_(this.closure.var5_create_attribute_qname, this.closure.var8_create_qname, (Altova.Mapforce.IMFNode)this.var7_filter_elements_qname.Current))));
 								this.pos++;
 								return true;
 							}
@@ -659,7 +659,7 @@ namespace XmlToDataSet {
 							
 						case 5:
 							this.state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(this.var7_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(this.var7_filter_elements_qname);
 							this.var7_filter_elements_qname = null;
 							return false;
 					}
@@ -670,7 +670,7 @@ namespace XmlToDataSet {
 			
 			public void Dispose()
 			{
-				Dalnezo.Mapforce.MFEnumerator.Dispose(this.var7_filter_elements_qname);
+				Altova.Mapforce.MFEnumerator.Dispose(this.var7_filter_elements_qname);
 				this.var7_filter_elements_qname = null;
 			}
 		}
@@ -678,10 +678,10 @@ namespace XmlToDataSet {
 
 	private class seq3394_seq_ : System.Collections.IEnumerable
 	{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-		public seq3394_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		public seq3394_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -692,7 +692,7 @@ namespace XmlToDataSet {
 			return new Enumerator(this);
 		}
 		
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			private object current;
 			private int pos;
@@ -767,11 +767,11 @@ namespace XmlToDataSet {
 
 	private class seq3395_seq_ : System.Collections.IEnumerable
 	{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Types.QName var2_create_qname;
-		private Dalnezo.Mapforce.IMFNode var3_current;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Types.QName var2_create_qname;
+		private Altova.Mapforce.IMFNode var3_current;
 
-		public seq3395_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+		public seq3395_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_qname = var2_create_qname;
@@ -783,7 +783,7 @@ namespace XmlToDataSet {
 			return new Enumerator(this);
 		}
 		
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			private object current;
 			private int pos;
@@ -832,7 +832,7 @@ namespace XmlToDataSet {
 						case 2:
 							this.state = 3;
 							{
-								this.current = Dalnezo.Functions.Core.CreateAttribute(this.closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+								this.current = Altova.Functions.Core.CreateAttribute(this.closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 								this.pos++;
 							}
 							return true;
@@ -844,7 +844,7 @@ namespace XmlToDataSet {
 								// "98765.4" becomes 98765, and a negative or out-of-range amount
 								// fails at the unsigned long step. Both chains must change
 								// together for the two schedules to stay in the same format.
-								this.current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(this.closure.var3_current)))))));
+								this.current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(this.closure.var3_current)))))));
 								this.pos++;
 							}
 							return true;
@@ -878,7 +878,7 @@ namespace XmlToDataSet {
 			return new Enumerator(this);
 		}
 		
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			private object current;
 			private int pos;
@@ -919,7 +919,7 @@ namespace XmlToDataSet {
 					{
 						case 1:
 							this.state = 2;
-							this.var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
+							this.var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
 							break;
 
 						case 2:
@@ -932,7 +932,7 @@ namespace XmlToDataSet {
 								else
 								{
 
-									if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule10B", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)this.var2_filter_elements_qname.Current)))
+									if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule10B", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)this.var2_filter_elements_qname.Current)))
 									{
 										this.current = this.var2_filter_elements_qname.Current;
 										this.pos++;
@@ -946,7 +946,7 @@ namespace XmlToDataSet {
 							
 						case 3:
 							this.state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
 							this.var2_filter_elements_qname = null;
 							return false;
 					}
@@ -957,7 +957,7 @@ namespace XmlToDataSet {
 			
 			public void Dispose()
 			{
-				Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
+				Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
 				this.var2_filter_elements_qname = null;
 			}
 		}
@@ -969,15 +969,15 @@ namespace XmlToDataSet {
 	/// </summary>
 	private class seq3397_join : System.Collections.IEnumerable
 	{
-		private Dalnezo.Types.QName var1_create_qname;
-		private Dalnezo.Types.QName var2_create_qname;
-		private Dalnezo.Types.QName var3_create_qname;
-		private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var6_current;
-		private Dalnezo.Types.QName var8_create_qname;
+		private Altova.Types.QName var1_create_qname;
+		private Altova.Types.QName var2_create_qname;
+		private Altova.Types.QName var3_create_qname;
+		private Altova.Mapforce.IMFNode var4_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var6_current;
+		private Altova.Types.QName var8_create_qname;
 
-		public seq3397_join(Dalnezo.Types.QName var1_create_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_current, Dalnezo.Types.QName var8_create_qname)
+		public seq3397_join(Altova.Types.QName var1_create_qname, Altova.Types.QName var2_create_qname, Altova.Types.QName var3_create_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_current, Altova.Types.QName var8_create_qname)
 		{
 			this.var1_create_qname = var1_create_qname;
 			this.var2_create_qname = var2_create_qname;
@@ -993,7 +993,7 @@ namespace XmlToDataSet {
 			return new Enumerator(this);
 		}
 		
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			private object current;
 			private int pos;
@@ -1035,7 +1035,7 @@ namespace XmlToDataSet {
 						case 1:
 							this.state = 2;
 							{
-								this.current = Dalnezo.Functions.Core.CreateAttribute(this.closure.var1_create_qname, Dalnezo.Functions.Core.Box("10B"));
+								this.current = Altova.Functions.Core.CreateAttribute(this.closure.var1_create_qname, Altova.Functions.Core.Box("10B"));
 								this.pos++;
 							}
 							return true;
@@ -1043,7 +1043,7 @@ namespace XmlToDataSet {
 						case 2:
 							this.state = 3;
 							{
-								this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var2_create_qname, Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new seq3398_seq_(this.closure.var4_create_attribute_qname, this.closure.var5_create_attribute_qname))));
+								this.current = Altova.Functions.Core.CreateElement(this.closure.var2_create_qname, Altova.Functions.Core.Box(Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new seq3398_seq_(this.closure.var4_create_attribute_qname, this.closure.var5_create_attribute_qname))));
 								this.pos++;
 							}
 							return true;
@@ -1053,7 +1053,7 @@ namespace XmlToDataSet {
 							// Schedule 10B is reached through DeductEOU rather than DeductSEZ.
 							// Apart from that element name and the label, this enumerator mirrors
 							// the other two, and its output order stays label, header, then rows.
-							this.var7_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DedFromUndertaking", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DedUs10Detail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductEOU", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule10B", "http://incometaxindiaefiling.gov.in/Corpmaster"), this.closure.var6_current))))))).GetEnumerator();
+							this.var7_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DedFromUndertaking", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DedUs10Detail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductEOU", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule10B", "http://incometaxindiaefiling.gov.in/Corpmaster"), this.closure.var6_current))))))).GetEnumerator();
 							break;
 
 						case 4:
@@ -1063,7 +1063,7 @@ namespace XmlToDataSet {
 							}
 							else
 							{
-								this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var2_create_qname, Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new seq3399_seq_(this.closure.var5_create_attribute_qname, this.closure.var8_create_qname, (Dalnezo.Mapforce.IMFNode)this.var7_filter_elements_qname.Current))));
+								this.current = Altova.Functions.Core.CreateElement(this.closure.var2_create_qname, Altova.Functions.Core.Box(Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new seq3399_seq_(this.closure.var5_create_attribute_qname, this.closure.var8_create_qname, (Altova.Mapforce.IMFNode)this.var7_filter_elements_qname.Current))));
 								this.pos++;
 								return true;
 							}
@@ -1071,7 +1071,7 @@ namespace XmlToDataSet {
 							
 						case 5:
 							this.state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(this.var7_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(this.var7_filter_elements_qname);
 							this.var7_filter_elements_qname = null;
 							return false;
 					}
@@ -1082,7 +1082,7 @@ namespace XmlToDataSet {
 			
 			public void Dispose()
 			{
-				Dalnezo.Mapforce.MFEnumerator.Dispose(this.var7_filter_elements_qname);
+				Altova.Mapforce.MFEnumerator.Dispose(this.var7_filter_elements_qname);
 				this.var7_filter_elements_qname = null;
 			}
 		}
@@ -1094,10 +1094,10 @@ namespace XmlToDataSet {
 	/// </summary>
 	private class seq3398_seq_ : System.Collections.IEnumerable
 	{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-		public seq3398_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		public seq3398_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		{
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1108,7 +1108,7 @@ namespace XmlToDataSet {
 			return new Enumerator(this);
 		}
 		
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			private object current;
 			private int pos;
@@ -1183,9 +1183,9 @@ namespace XmlToDataSet {
 
 	private partial class seq3399_seq_ : System.Collections.IEnumerable
 	{
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Types.QName var2_create_qname;
-		private Dalnezo.Mapforce.IMFNode var3_current;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Types.QName var2_create_qname;
+		private Altova.Mapforce.IMFNode var3_current;
 	}
 }
 }

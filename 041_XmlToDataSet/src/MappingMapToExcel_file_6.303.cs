@@ -1,15 +1,15 @@
-using Dalnezo;
-using Dalnezo.Types;
+using Altova;
+using Altova.Types;
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 
 #pragma warning disable 1591
 
 namespace XmlToDataSet
 {
-    public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
+    public partial class MappingMapToExcel_file_6 : Altova.TraceProvider
     {
         private partial class seq3399_seq_ : System.Collections.IEnumerable
         {
@@ -17,7 +17,7 @@ namespace XmlToDataSet
             /// The arguments are kept as given and only read later in MoveNext. A node passed here
             /// is not copied when the constructor runs.
             /// </summary>
-            public seq3399_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current){
+            public seq3399_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current){
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_qname = var2_create_qname;
                 this.var3_current = var3_current;
@@ -86,7 +86,7 @@ namespace XmlToDataSet
                                 // This adds a second attribute, with the fixed value "n", next to
                                 // the one passed in. The converted amount is then written as text
                                 // after both.
-                                current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box( "n" ));
+                                current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box( "n" ));
                                 pos++;
                                 return true;
                             
@@ -99,7 +99,7 @@ namespace XmlToDataSet
                                 // range cannot pass the unsigned long step, and text that is not a
                                 // decimal fails at ParseDecimal, so a bad amount stops the
                                 // sequence at its third item.
-                                current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(closure.var3_current)))))));
+                                current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(closure.var3_current)))))));
                                 pos++;
                                 return true;
                         }
@@ -174,7 +174,7 @@ namespace XmlToDataSet
                             // Only the first node of the input sequence is treated as the document
                             // root. Any nodes after it are never read. If the input is empty,
                             // First has nothing to hand on, so FilterElements gets no node.
-                            var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ITR6", "http://incometaxindiaefiling.gov.in/ITR6" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname) ).GetEnumerator();
+                            var2_filter_elements_qname = Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ITR6", "http://incometaxindiaefiling.gov.in/ITR6" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname) ).GetEnumerator();
                             goto case 2;
                             
                             case 2:
@@ -194,7 +194,7 @@ namespace XmlToDataSet
                                 // A return counts only if it has at least one direct Schedule10BA
                                 // child. Returns without one are skipped, and nothing is written
                                 // for them.
-                                if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "Schedule10BA", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current )))
+                                if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "Schedule10BA", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current )))
                                     {
                                         current = var2_filter_elements_qname.Current;
                                         pos++;
@@ -211,7 +211,7 @@ namespace XmlToDataSet
                             // itself releases the inner enumerator. Dispose does the same if the
                             // caller stops early. Both call the same dispose helper and null the
                             // field, so reaching both paths does no harm.
-                            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                            Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                             var2_filter_elements_qname = null;
                             return false;
                     }
@@ -221,7 +221,7 @@ namespace XmlToDataSet
                     
                     public void Dispose()
                     {
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                        Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                         var2_filter_elements_qname = null;
                     }
                 }
@@ -229,14 +229,14 @@ namespace XmlToDataSet
         
         private class seq3401_seq_ : System.Collections.IEnumerable
         {
-            private Dalnezo.Types.QName var1_create_qname;
-            private Dalnezo.Types.QName var2_create_qname;
-            private Dalnezo.Types.QName var3_create_qname;
-            private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-            private Dalnezo.Types.QName var6_create_qname;
+            private Altova.Types.QName var1_create_qname;
+            private Altova.Types.QName var2_create_qname;
+            private Altova.Types.QName var3_create_qname;
+            private Altova.Mapforce.IMFNode var4_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+            private Altova.Types.QName var6_create_qname;
             
-            public seq3401_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Types.QName var6_create_qname){
+            public seq3401_seq_(Altova.Types.QName var1_create_qname, Altova.Types.QName var2_create_qname, Altova.Types.QName var3_create_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Types.QName var6_create_qname){
                 this.var1_create_qname = var1_create_qname;
                 this.var2_create_qname = var2_create_qname;
                 this.var3_create_qname = var3_create_qname;
@@ -296,7 +296,7 @@ namespace XmlToDataSet
                                 // The first item is the "10BA" label attribute. It tells this
                                 // group of records apart from the "80G100" group made in
                                 // seq3406_join.
-                                current = Dalnezo.Functions.Core.CreateAttribute(closure.var1_create_qname, Dalnezo.Functions.Core.Box( "10BA" ));
+                                current = Altova.Functions.Core.CreateAttribute(closure.var1_create_qname, Altova.Functions.Core.Box( "10BA" ));
                                 pos++;
                                 return true;
                             
@@ -306,7 +306,7 @@ namespace XmlToDataSet
                                 // The first holds a label row ending in "DedFromUndertaking". The
                                 // second holds a value row built by seq3403_seq_, which closes
                                 // with an attribute that has the fixed value "n".
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, Dalnezo.Functions.Core.Box( Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq3402_seq_(closure.var4_create_attribute_qname, closure.var5_create_attribute_qname)) ));
+                                current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, Altova.Functions.Core.Box( Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq3402_seq_(closure.var4_create_attribute_qname, closure.var5_create_attribute_qname)) ));
                                 pos++;
                                 return true;
                             
@@ -315,7 +315,7 @@ namespace XmlToDataSet
                                 // var5 is passed on both rows, so the same attribute node object
                                 // ends up in two places. Changing it for one row changes it for
                                 // the other.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, Dalnezo.Functions.Core.Box( Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq3403_seq_(closure.var5_create_attribute_qname, closure.var6_create_qname)) ));
+                                current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, Altova.Functions.Core.Box( Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq3403_seq_(closure.var5_create_attribute_qname, closure.var6_create_qname)) ));
                                 pos++;
                                 return true;
                         }
@@ -331,10 +331,10 @@ namespace XmlToDataSet
         
         private class seq3402_seq_ : System.Collections.IEnumerable
         {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
             
-            public seq3402_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname){
+            public seq3402_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname){
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
@@ -417,10 +417,10 @@ namespace XmlToDataSet
         
         private class seq3403_seq_ : System.Collections.IEnumerable
         {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Types.QName var2_create_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Types.QName var2_create_qname;
             
-            public seq3403_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname){
+            public seq3403_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname){
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_qname = var2_create_qname;
             }
@@ -481,7 +481,7 @@ namespace XmlToDataSet
                                 state = 0;
                                 // This row ends with the "n" attribute, the same flag seq3399_seq_
                                 // writes, but it carries no value text.
-                                current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box( "n" ));
+                                current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box( "n" ));
                                 pos++;
                                 return true;
                         }
@@ -574,7 +574,7 @@ namespace XmlToDataSet
                                 // already run, so First always has a node to hand in here. Only
                                 // the first Schedule80G is looked at, and any later ones are
                                 // ignored.
-                                if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "Don100Percent", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "Schedule80G", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Dalnezo.Mapforce.IMFNode)var2_filter.Current )) )))
+                                if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "Don100Percent", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "Schedule80G", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Altova.Mapforce.IMFNode)var2_filter.Current )) )))
                                     {
                                         current = var2_filter.Current;
                                         pos++;
@@ -585,7 +585,7 @@ namespace XmlToDataSet
                             
                             case 3:
                             state = 0;
-                            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                            Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                             var2_filter = null;
                             return false;
                     }
@@ -595,7 +595,7 @@ namespace XmlToDataSet
                     
                     public void Dispose()
                     {
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                         var2_filter = null;
                     }
                 }
@@ -661,7 +661,7 @@ namespace XmlToDataSet
                             state = 2;
                             // This uses the same first-node root selection as seq3400_filter. The
                             // two classes differ only in the schedule element that must exist.
-                            var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "ITR6", "http://incometaxindiaefiling.gov.in/ITR6" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname) ).GetEnumerator();
+                            var2_filter_elements_qname = Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "ITR6", "http://incometaxindiaefiling.gov.in/ITR6" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname) ).GetEnumerator();
                             goto case 2;
                             
                             case 2:
@@ -678,7 +678,7 @@ namespace XmlToDataSet
                                 // Only returns that contain Schedule80G pass. seq3404_filter
                                 // relies on this before it looks deeper, because it takes First of
                                 // this child list.
-                                if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "Schedule80G", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current )))
+                                if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "Schedule80G", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current )))
                                     {
                                         current = var2_filter_elements_qname.Current;
                                         pos++;
@@ -689,7 +689,7 @@ namespace XmlToDataSet
                             
                             case 3:
                             state = 0;
-                            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                            Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                             var2_filter_elements_qname = null;
                             return false;
                     }
@@ -699,7 +699,7 @@ namespace XmlToDataSet
                     
                     public void Dispose()
                     {
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                        Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                         var2_filter_elements_qname = null;
                     }
                 }
@@ -707,27 +707,27 @@ namespace XmlToDataSet
         
         private class seq3406_join : System.Collections.IEnumerable
         {
-            private Dalnezo.Types.QName var1_create_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_element_qname;
-            private Dalnezo.Types.QName var3_create_qname;
-            private Dalnezo.Types.QName var4_create_qname;
-            private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var10_create_element_qname;
-            private Dalnezo.Mapforce.IMFNode var11_create_element_qname;
-            private Dalnezo.Mapforce.IMFNode var12_create_element_qname;
-            private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var15_current;
-            private Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var18_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
-            private Dalnezo.Types.QName var20_create_qname;
+            private Altova.Types.QName var1_create_qname;
+            private Altova.Mapforce.IMFNode var2_create_element_qname;
+            private Altova.Types.QName var3_create_qname;
+            private Altova.Types.QName var4_create_qname;
+            private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var10_create_element_qname;
+            private Altova.Mapforce.IMFNode var11_create_element_qname;
+            private Altova.Mapforce.IMFNode var12_create_element_qname;
+            private Altova.Mapforce.IMFNode var13_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var14_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var15_current;
+            private Altova.Mapforce.IMFNode var17_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var18_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var19_create_attribute_qname;
+            private Altova.Types.QName var20_create_qname;
             
-            public seq3406_join(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_element_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Types.QName var4_create_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_element_qname, Dalnezo.Mapforce.IMFNode var11_create_element_qname, Dalnezo.Mapforce.IMFNode var12_create_element_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_current, Dalnezo.Mapforce.IMFNode var17_create_attribute_qname, Dalnezo.Mapforce.IMFNode var18_create_attribute_qname, Dalnezo.Mapforce.IMFNode var19_create_attribute_qname, Dalnezo.Types.QName var20_create_qname){
+            public seq3406_join(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_element_qname, Altova.Types.QName var3_create_qname, Altova.Types.QName var4_create_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_element_qname, Altova.Mapforce.IMFNode var11_create_element_qname, Altova.Mapforce.IMFNode var12_create_element_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var14_create_attribute_qname, Altova.Mapforce.IMFNode var15_current, Altova.Mapforce.IMFNode var17_create_attribute_qname, Altova.Mapforce.IMFNode var18_create_attribute_qname, Altova.Mapforce.IMFNode var19_create_attribute_qname, Altova.Types.QName var20_create_qname){
                 this.var1_create_qname = var1_create_qname;
                 this.var2_create_element_qname = var2_create_element_qname;
                 this.var3_create_qname = var3_create_qname;
@@ -800,7 +800,7 @@ namespace XmlToDataSet
                                 state = 2;
                                 // The first item is the "80G100" label attribute for this record
                                 // group. The donee rows from state 5 onward come after it.
-                                current = Dalnezo.Functions.Core.CreateAttribute(closure.var1_create_qname, Dalnezo.Functions.Core.Box( "80G100" ));
+                                current = Altova.Functions.Core.CreateAttribute(closure.var1_create_qname, Altova.Functions.Core.Box( "80G100" ));
                                 pos++;
                                 return true;
                             
@@ -815,7 +815,7 @@ namespace XmlToDataSet
                                 // This is the header row. Its nine cells are built in
                                 // seq3407_seq_, and each data row in state 5 is matched against it
                                 // by column order.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq3407_seq_(closure.var4_create_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_element_qname, closure.var11_create_element_qname, closure.var12_create_element_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq3407_seq_(closure.var4_create_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_element_qname, closure.var11_create_element_qname, closure.var12_create_element_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname));
                                 pos++;
                                 return true;
                             
@@ -826,7 +826,7 @@ namespace XmlToDataSet
                             // DoneeDetail path that seq3404_filter tested. Both use First, so
                             // these rows come from the schedule that passed the filter. If the two
                             // paths ever differ, a return could be let through with no donee rows.
-                            var16_filter_elements_qname = Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "DoneeDetail", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "Don100Percent", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements( Dalnezo.Functions.Core.CreateQName( "Schedule80G", "http://incometaxindiaefiling.gov.in/Corpmaster" ), closure.var15_current )) )) ).GetEnumerator();
+                            var16_filter_elements_qname = Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "DoneeDetail", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "Don100Percent", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements( Altova.Functions.Core.CreateQName( "Schedule80G", "http://incometaxindiaefiling.gov.in/Corpmaster" ), closure.var15_current )) )) ).GetEnumerator();
                             goto case 5;
                             
                             case 5:
@@ -843,13 +843,13 @@ namespace XmlToDataSet
                             // fields are shared with the header row built in state 3, but they go
                             // in a different order. Keep that order when adding or moving a
                             // parameter.
-                            current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq3414_seq_(closure.var4_create_qname, closure.var7_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var16_filter_elements_qname.Current, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname, closure.var19_create_attribute_qname, closure.var13_create_attribute_qname, closure.var20_create_qname, closure.var14_create_attribute_qname));
+                            current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq3414_seq_(closure.var4_create_qname, closure.var7_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode)var16_filter_elements_qname.Current, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname, closure.var19_create_attribute_qname, closure.var13_create_attribute_qname, closure.var20_create_qname, closure.var14_create_attribute_qname));
                             pos++;
                             return true;
                             
                             case 6:
                             state = 0;
-                            Dalnezo.Mapforce.MFEnumerator.Dispose(var16_filter_elements_qname);
+                            Altova.Mapforce.MFEnumerator.Dispose(var16_filter_elements_qname);
                             var16_filter_elements_qname = null;
                             return false;
                     }
@@ -862,7 +862,7 @@ namespace XmlToDataSet
                         // This releases the DoneeDetail enumerator if the caller abandons the
                         // sequence before state 6. It also sets the field to null so a later
                         // end-of-data pass does not release it a second time.
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var16_filter_elements_qname);
+                        Altova.Mapforce.MFEnumerator.Dispose(var16_filter_elements_qname);
                         var16_filter_elements_qname = null;
                     }
                 }
@@ -870,19 +870,19 @@ namespace XmlToDataSet
         
         private class seq3407_seq_ : System.Collections.IEnumerable
         {
-            private Dalnezo.Types.QName var1_create_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var7_create_element_qname;
-            private Dalnezo.Mapforce.IMFNode var8_create_element_qname;
-            private Dalnezo.Mapforce.IMFNode var9_create_element_qname;
-            private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
+            private Altova.Types.QName var1_create_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var3_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var4_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var7_create_element_qname;
+            private Altova.Mapforce.IMFNode var8_create_element_qname;
+            private Altova.Mapforce.IMFNode var9_create_element_qname;
+            private Altova.Mapforce.IMFNode var10_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var11_create_attribute_qname;
             
-            public seq3407_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_element_qname, Dalnezo.Mapforce.IMFNode var8_create_element_qname, Dalnezo.Mapforce.IMFNode var9_create_element_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname){
+            public seq3407_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_element_qname, Altova.Mapforce.IMFNode var8_create_element_qname, Altova.Mapforce.IMFNode var9_create_element_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname){
                 this.var1_create_qname = var1_create_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
                 this.var3_create_attribute_qname = var3_create_attribute_qname;
@@ -948,25 +948,25 @@ namespace XmlToDataSet
                                 // element nodes passed in ready made, and then two more labeled
                                 // cells. Every cell uses var2 as its shared first attribute. Data
                                 // rows have to keep this column order.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3408_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
+                                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3408_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
                                 pos++;
                                 return true;
                             
                             case 2:
                                 state = 3;
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3409_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
+                                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3409_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
                                 pos++;
                                 return true;
                             
                             case 3:
                                 state = 4;
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3410_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
+                                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3410_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
                                 pos++;
                                 return true;
                             
                             case 4:
                                 state = 5;
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3411_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
+                                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3411_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
                                 pos++;
                                 return true;
                             
@@ -990,13 +990,13 @@ namespace XmlToDataSet
                             
                             case 8:
                                 state = 9;
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3412_seq_(closure.var2_create_attribute_qname, closure.var10_create_attribute_qname));
+                                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3412_seq_(closure.var2_create_attribute_qname, closure.var10_create_attribute_qname));
                                 pos++;
                                 return true;
                             
                             case 9:
                                 state = 0;
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3413_seq_(closure.var2_create_attribute_qname, closure.var11_create_attribute_qname));
+                                current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3413_seq_(closure.var2_create_attribute_qname, closure.var11_create_attribute_qname));
                                 pos++;
                                 return true;
                         }
@@ -1012,10 +1012,10 @@ namespace XmlToDataSet
         
         private class seq3408_seq_ : System.Collections.IEnumerable
         {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
             
-            public seq3408_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname){
+            public seq3408_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname){
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
@@ -1098,10 +1098,10 @@ namespace XmlToDataSet
         
         private partial class seq3409_seq_ : System.Collections.IEnumerable
         {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
             
-            public seq3409_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname){
+            public seq3409_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname){
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }

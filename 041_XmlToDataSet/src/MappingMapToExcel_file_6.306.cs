@@ -1,6 +1,6 @@
 namespace XmlToDataSet
 {
-    public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
+    public partial class MappingMapToExcel_file_6 : Altova.TraceProvider
     {
         private partial class seq3433_seq_ : System.Collections.IEnumerable
         {
@@ -18,7 +18,7 @@ namespace XmlToDataSet
             /// that place cells by position depend on this order, so inserting, removing or
             /// reordering a case shifts every later column.
             /// </summary>
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 public Enumerator(seq3433_seq_ closure)
                 {
@@ -49,44 +49,44 @@ namespace XmlToDataSet
                         // turn into an attribute with the value "n". That marks only the two
                         // amount cells as numeric, and all other cells keep the same second
                         // attribute.
-                        current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3434_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+                        current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3434_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
                         ++pos;
                         return true;
                     case 2:
                         state = 3;
-                        current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3435_seq_(closure.var5_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+                        current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3435_seq_(closure.var5_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
                         ++pos;
                         return true;
                     case 3:
                         state = 4;
-                        current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3436_seq_(closure.var6_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+                        current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3436_seq_(closure.var6_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
                         ++pos;
                         return true;
                     case 4:
                         state = 5;
-                        current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3437_seq_(closure.var7_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+                        current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3437_seq_(closure.var7_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
                         ++pos;
                         return true;
                     case 5:
                         state = 6;
-                        current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3438_seq_(closure.var8_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+                        current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3438_seq_(closure.var8_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
                         ++pos;
                         return true;
                     case 6:
                         state = 7;
-                        current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3439_seq_(closure.var9_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+                        current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3439_seq_(closure.var9_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
                         ++pos;
                         return true;
                     case 7:
                         state = 8;
-                        current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3440_seq_(closure.var10_create_attribute_qname, closure.var11_create_qname, closure.var4_current));
+                        current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3440_seq_(closure.var10_create_attribute_qname, closure.var11_create_qname, closure.var4_current));
                         ++pos;
                         return true;
                     case 8:
                         // Going back to 0 rather than to 9 ends the sequence. A ninth MoveNext
                         // finds no matching case and returns false.
                         state = 0;
-                        current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3441_seq_(closure.var12_create_attribute_qname, closure.var11_create_qname, closure.var4_current));
+                        current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3441_seq_(closure.var12_create_attribute_qname, closure.var11_create_qname, closure.var4_current));
                         ++pos;
                         return true;
                     }
@@ -110,7 +110,7 @@ namespace XmlToDataSet
         /// </summary>
         private class seq3434_seq_ : System.Collections.IEnumerable
         {
-            public seq3434_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+            public seq3434_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -120,7 +120,7 @@ namespace XmlToDataSet
             {
                 return new Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 public Enumerator(seq3434_seq_ closure)
                 {
@@ -158,7 +158,7 @@ namespace XmlToDataSet
                         // Only the first DoneeName child is read, so any extra ones are ignored.
                         // The name is in the Corpmaster namespace, so an element with the same
                         // local name in another namespace does not match.
-                        current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DoneeName", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))));
+                        current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DoneeName", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))));
                         ++pos;
                         return true;
                     }
@@ -174,9 +174,9 @@ namespace XmlToDataSet
                 private int pos = 0;
                 private seq3434_seq_ closure;
             }
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var3_current;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var3_current;
         }
         /// <summary>
         /// Content for the donee tax-ID cell. It has the same layout as the donee-name cell but
@@ -184,7 +184,7 @@ namespace XmlToDataSet
         /// </summary>
         private class seq3435_seq_ : System.Collections.IEnumerable
         {
-            public seq3435_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+            public seq3435_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -194,7 +194,7 @@ namespace XmlToDataSet
             {
                 return new Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 public Enumerator(seq3435_seq_ closure)
                 {
@@ -225,7 +225,7 @@ namespace XmlToDataSet
                         return true;
                     case 3:
                         state = 0;
-                        current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DoneePAN", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))));
+                        current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DoneePAN", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))));
                         ++pos;
                         return true;
                     }
@@ -241,9 +241,9 @@ namespace XmlToDataSet
                 private int pos = 0;
                 private seq3435_seq_ closure;
             }
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var3_current;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var3_current;
         }
         /// <summary>
         /// Content for the address cell. It reads AddrDetail, nested under the donation's first
@@ -251,7 +251,7 @@ namespace XmlToDataSet
         /// </summary>
         private class seq3436_seq_ : System.Collections.IEnumerable
         {
-            public seq3436_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+            public seq3436_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -261,7 +261,7 @@ namespace XmlToDataSet
             {
                 return new Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 public Enumerator(seq3436_seq_ closure)
                 {
@@ -295,7 +295,7 @@ namespace XmlToDataSet
                         // The inner First picks one AddressDetail, and the outer First picks one
                         // AddrDetail within it. Only the first of each is used, and later address
                         // blocks never appear in the row.
-                        current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AddrDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))));
+                        current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AddrDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))));
                         ++pos;
                         return true;
                     }
@@ -311,16 +311,16 @@ namespace XmlToDataSet
                 private int pos = 0;
                 private seq3436_seq_ closure;
             }
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var3_current;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var3_current;
         }
         /// <summary>
         /// Content for the city cell. It reads CityOrTownOrDistrict from the first AddressDetail.
         /// </summary>
         private class seq3437_seq_ : System.Collections.IEnumerable
         {
-            public seq3437_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+            public seq3437_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -330,7 +330,7 @@ namespace XmlToDataSet
             {
                 return new Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 public Enumerator(seq3437_seq_ closure)
                 {
@@ -361,7 +361,7 @@ namespace XmlToDataSet
                         return true;
                     case 3:
                         state = 0;
-                        current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CityOrTownOrDistrict", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))));
+                        current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CityOrTownOrDistrict", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))));
                         ++pos;
                         return true;
                     }
@@ -377,9 +377,9 @@ namespace XmlToDataSet
                 private int pos = 0;
                 private seq3437_seq_ closure;
             }
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var3_current;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var3_current;
         }
         /// <summary>
         /// Content for the state cell. It reads StateCode from the first AddressDetail, and the
@@ -387,7 +387,7 @@ namespace XmlToDataSet
         /// </summary>
         private class seq3438_seq_ : System.Collections.IEnumerable
         {
-            public seq3438_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+            public seq3438_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -397,7 +397,7 @@ namespace XmlToDataSet
             {
                 return new Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 public Enumerator(seq3438_seq_ closure)
                 {
@@ -428,7 +428,7 @@ namespace XmlToDataSet
                         return true;
                     case 3:
                         state = 0;
-                        current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("StateCode", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))));
+                        current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("StateCode", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))));
                         ++pos;
                         return true;
                     }
@@ -444,9 +444,9 @@ namespace XmlToDataSet
                 private int pos = 0;
                 private seq3438_seq_ closure;
             }
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var3_current;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var3_current;
         }
         /// <summary>
         /// Content for the pin-code cell. The value goes through a numeric round trip rather than
@@ -454,7 +454,7 @@ namespace XmlToDataSet
         /// </summary>
         private class seq3439_seq_ : System.Collections.IEnumerable
         {
-            public seq3439_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+            public seq3439_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -464,7 +464,7 @@ namespace XmlToDataSet
             {
                 return new Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 public Enumerator(seq3439_seq_ closure)
                 {
@@ -500,7 +500,7 @@ namespace XmlToDataSet
                         // stays "560001" and "560001.0" becomes "560001", while leading zeros are
                         // lost, so "012345" becomes "12345". Text that does not parse as a number
                         // cannot produce a value here.
-                        current = Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PinCode", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))))))))))));
+                        current = Altova.CoreTypes.DecimalToString(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PinCode", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))))))))))));
                         ++pos;
                         return true;
                     }
@@ -516,9 +516,9 @@ namespace XmlToDataSet
                 private int pos = 0;
                 private seq3439_seq_ closure;
             }
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var3_current;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var3_current;
         }
         /// <summary>
         /// Content for the donated-amount cell. The second item is an attribute built from
@@ -526,7 +526,7 @@ namespace XmlToDataSet
         /// </summary>
         private class seq3440_seq_ : System.Collections.IEnumerable
         {
-            public seq3440_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+            public seq3440_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_qname = var2_create_qname;
@@ -536,7 +536,7 @@ namespace XmlToDataSet
             {
                 return new Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 public Enumerator(seq3440_seq_ closure)
                 {
@@ -565,7 +565,7 @@ namespace XmlToDataSet
                         // This attribute is created each time the enumerator runs, rather than
                         // being captured like var1_create_attribute_qname. The value "n" is shared
                         // by both amount cells.
-                        current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+                        current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
                         ++pos;
                         return true;
                     case 3:
@@ -575,7 +575,7 @@ namespace XmlToDataSet
                         // fractional part is dropped at the integer step, so "2500" gives "2500"
                         // and a value with paise keeps only its whole rupees. The double step
                         // decides the final text format.
-                        current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DonationAmt", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))))))))));
+                        current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DonationAmt", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))))))))));
                         ++pos;
                         return true;
                     }
@@ -591,9 +591,9 @@ namespace XmlToDataSet
                 private int pos = 0;
                 private seq3440_seq_ closure;
             }
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Types.QName var2_create_qname;
-            private Dalnezo.Mapforce.IMFNode var3_current;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Types.QName var2_create_qname;
+            private Altova.Mapforce.IMFNode var3_current;
         }
         /// <summary>
         /// Content for the eligible-amount cell. It is built like the donated-amount cell but reads
@@ -601,7 +601,7 @@ namespace XmlToDataSet
         /// </summary>
         private class seq3441_seq_ : System.Collections.IEnumerable
         {
-            public seq3441_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+            public seq3441_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_qname = var2_create_qname;
@@ -611,7 +611,7 @@ namespace XmlToDataSet
             {
                 return new Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 public Enumerator(seq3441_seq_ closure)
                 {
@@ -637,7 +637,7 @@ namespace XmlToDataSet
                         return true;
                     case 2:
                         state = 3;
-                        current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+                        current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
                         ++pos;
                         return true;
                     case 3:
@@ -645,7 +645,7 @@ namespace XmlToDataSet
                         // This uses the same conversion chain as the donated amount, so the two
                         // amount columns round and format alike. If one is changed, the other
                         // should change with it to keep the columns comparable.
-                        current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DonationElgAmt", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))))))))));
+                        current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DonationElgAmt", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))))))))));
                         ++pos;
                         return true;
                     }
@@ -661,9 +661,9 @@ namespace XmlToDataSet
                 private int pos = 0;
                 private seq3441_seq_ closure;
             }
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Types.QName var2_create_qname;
-            private Dalnezo.Mapforce.IMFNode var3_current;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Types.QName var2_create_qname;
+            private Altova.Mapforce.IMFNode var3_current;
         }
         /// <summary>
         /// Keeps only those ITR6 returns whose first Schedule80G contains a Don100PercentApprReqd
@@ -680,7 +680,7 @@ namespace XmlToDataSet
             {
                 return new Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 public Enumerator(seq3442_filter closure)
                 {
@@ -719,7 +719,7 @@ namespace XmlToDataSet
                             // Only the first Schedule80G is examined. A return whose
                             // Don100PercentApprReqd appears only in a later Schedule80G is
                             // skipped.
-                            if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Don100PercentApprReqd", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule80G", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))) {
+                            if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Don100PercentApprReqd", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule80G", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter.Current))))) {
                                 current = var2_filter.Current;
                                 ++pos;
                                 return true;
@@ -730,7 +730,7 @@ namespace XmlToDataSet
                             // The inner enumerator is released as soon as it is exhausted, instead
                             // of waiting for the caller's Dispose. Nulling the field leaves
                             // Dispose with nothing further to release.
-                            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                            Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                             var2_filter = null;
                             return false;
                         }
@@ -744,7 +744,7 @@ namespace XmlToDataSet
                 /// </summary>
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                     var2_filter = null;
                 }
 
@@ -771,7 +771,7 @@ namespace XmlToDataSet
             {
                 return new Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 public Enumerator(seq3443_filter closure)
                 {
@@ -800,14 +800,14 @@ namespace XmlToDataSet
                             // The ITR6 element is matched in its own namespace, while Schedule80G
                             // and its children are matched in the Corpmaster namespace. Changing
                             // either namespace string stops all matches.
-                            var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                            var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                             break;
                         case 2:
                             if (!var2_filter_elements_qname.MoveNext()) {
                                 state = 3;
                                 break;
                             }
-                            if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule80G", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
+                            if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule80G", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
                                 current = var2_filter_elements_qname.Current;
                                 ++pos;
                                 return true;
@@ -817,7 +817,7 @@ namespace XmlToDataSet
                             state = 0;
                             // The element enumerator is disposed and cleared once it runs out, the
                             // same way as in seq3442_filter.
-                            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                            Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                             var2_filter_elements_qname = null;
                             return false;
                         }
@@ -827,7 +827,7 @@ namespace XmlToDataSet
 
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                     var2_filter_elements_qname = null;
                 }
 
@@ -841,7 +841,7 @@ namespace XmlToDataSet
         }
         private partial class seq3444_join : System.Collections.IEnumerable
         {
-            public seq3444_join(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_element_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Types.QName var4_create_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_element_qname, Dalnezo.Mapforce.IMFNode var11_create_element_qname, Dalnezo.Mapforce.IMFNode var12_create_element_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_current, Dalnezo.Mapforce.IMFNode var17_create_attribute_qname, Dalnezo.Mapforce.IMFNode var18_create_attribute_qname, Dalnezo.Mapforce.IMFNode var19_create_attribute_qname, Dalnezo.Types.QName var20_create_qname)
+            public seq3444_join(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_element_qname, Altova.Types.QName var3_create_qname, Altova.Types.QName var4_create_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_element_qname, Altova.Mapforce.IMFNode var11_create_element_qname, Altova.Mapforce.IMFNode var12_create_element_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var14_create_attribute_qname, Altova.Mapforce.IMFNode var15_current, Altova.Mapforce.IMFNode var17_create_attribute_qname, Altova.Mapforce.IMFNode var18_create_attribute_qname, Altova.Mapforce.IMFNode var19_create_attribute_qname, Altova.Types.QName var20_create_qname)
             {
                 this.var1_create_qname = var1_create_qname;
                 this.var2_create_element_qname = var2_create_element_qname;
@@ -867,7 +867,7 @@ namespace XmlToDataSet
             {
                 return new Enumerator(this);
             }
-            private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private partial class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 public Enumerator(seq3444_join closure)
                 {
@@ -892,25 +892,25 @@ namespace XmlToDataSet
                 /// </summary>
                 private System.Collections.IEnumerator var16_filter_elements_qname;
             }
-            private Dalnezo.Types.QName var1_create_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_element_qname;
-            private Dalnezo.Types.QName var3_create_qname;
-            private Dalnezo.Types.QName var4_create_qname;
-            private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var10_create_element_qname;
-            private Dalnezo.Mapforce.IMFNode var11_create_element_qname;
-            private Dalnezo.Mapforce.IMFNode var12_create_element_qname;
-            private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var15_current;
-            private Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var18_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
-            private Dalnezo.Types.QName var20_create_qname;
+            private Altova.Types.QName var1_create_qname;
+            private Altova.Mapforce.IMFNode var2_create_element_qname;
+            private Altova.Types.QName var3_create_qname;
+            private Altova.Types.QName var4_create_qname;
+            private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var10_create_element_qname;
+            private Altova.Mapforce.IMFNode var11_create_element_qname;
+            private Altova.Mapforce.IMFNode var12_create_element_qname;
+            private Altova.Mapforce.IMFNode var13_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var14_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var15_current;
+            private Altova.Mapforce.IMFNode var17_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var18_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var19_create_attribute_qname;
+            private Altova.Types.QName var20_create_qname;
         }
     }
 }

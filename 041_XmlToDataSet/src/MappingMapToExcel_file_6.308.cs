@@ -1,5 +1,5 @@
 namespace XmlToDataSet {
-    public partial class MappingMapToExcel_file_6 : global::Dalnezo.TraceProvider {
+    public partial class MappingMapToExcel_file_6 : global::Altova.TraceProvider {
 
         private partial class seq3456_seq_ : System.Collections.IEnumerable {
             /// <summary>
@@ -7,7 +7,7 @@ namespace XmlToDataSet {
             /// the cell text. The cell text is read only when the enumerator reaches its third
             /// step.
             /// </summary>
-            public seq3456_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var3_current) {
+            public seq3456_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Mapforce.IMFNode var2_create_attribute_qname, global::Altova.Mapforce.IMFNode var3_current) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
                 this.var3_current = var3_current;
@@ -25,7 +25,7 @@ namespace XmlToDataSet {
             /// before the cell's content. Reordering these cases would place text ahead of the
             /// attributes.
             /// </summary>
-            private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : global::Altova.Mapforce.IMFEnumerator {
                 private object current;
                 private int pos;
                 private MappingMapToExcel_file_6.seq3456_seq_ closure;
@@ -79,7 +79,7 @@ namespace XmlToDataSet {
                                 // Only the first AddressDetail of the donee is used, and only the
                                 // first CityOrTownOrDistrict inside it. Any later ones are
                                 // ignored.
-                                current = global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName(@"CityOrTownOrDistrict", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName(@"AddressDetail", @"http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))));
+                                current = global::Altova.CoreTypes.NodeToString((global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName(@"CityOrTownOrDistrict", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName(@"AddressDetail", @"http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))));
                                 pos++;
                                 return true;
                             }
@@ -100,10 +100,10 @@ namespace XmlToDataSet {
         /// StateCode.
         /// </summary>
         private class seq3457_seq_ : System.Collections.IEnumerable {
-            private global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-            private global::Dalnezo.Mapforce.IMFNode var3_current;
-            public seq3457_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var3_current) {
+            private global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private global::Altova.Mapforce.IMFNode var2_create_attribute_qname;
+            private global::Altova.Mapforce.IMFNode var3_current;
+            public seq3457_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Mapforce.IMFNode var2_create_attribute_qname, global::Altova.Mapforce.IMFNode var3_current) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
                 this.var3_current = var3_current;
@@ -116,7 +116,7 @@ namespace XmlToDataSet {
             /// The order is attribute, attribute, then state text. Attributes have to come before
             /// content.
             /// </summary>
-            private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : global::Altova.Mapforce.IMFEnumerator {
                 private object current;
                 private int pos;
                 private MappingMapToExcel_file_6.seq3457_seq_ closure;
@@ -155,7 +155,7 @@ namespace XmlToDataSet {
                                 state = 0;
                                 // Takes the first StateCode of the first AddressDetail, so
                                 // repeated address blocks contribute nothing.
-                                current = global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName(@"StateCode", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName(@"AddressDetail", @"http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))));
+                                current = global::Altova.CoreTypes.NodeToString((global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName(@"StateCode", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName(@"AddressDetail", @"http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))));
                                 pos++;
                                 return true;
                             }
@@ -176,10 +176,10 @@ namespace XmlToDataSet {
         /// is written as a plain whole number instead of the raw source text.
         /// </summary>
         private class seq3458_seq_ : System.Collections.IEnumerable {
-            private global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-            private global::Dalnezo.Mapforce.IMFNode var3_current;
-            public seq3458_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var3_current) {
+            private global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private global::Altova.Mapforce.IMFNode var2_create_attribute_qname;
+            private global::Altova.Mapforce.IMFNode var3_current;
+            public seq3458_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Mapforce.IMFNode var2_create_attribute_qname, global::Altova.Mapforce.IMFNode var3_current) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
                 this.var3_current = var3_current;
@@ -191,7 +191,7 @@ namespace XmlToDataSet {
             /// <summary>
             /// The order is attribute, attribute, then converted PinCode text.
             /// </summary>
-            private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : global::Altova.Mapforce.IMFEnumerator {
                 private object current;
                 private int pos;
                 private MappingMapToExcel_file_6.seq3458_seq_ closure;
@@ -233,7 +233,7 @@ namespace XmlToDataSet {
                                 // that is not numeric has to get through ParseDecimal, and the
                                 // value has to fit the unsigned range for the ulong step. A source
                                 // value of "400001" comes out as the text "400001".
-                                current = global::Dalnezo.CoreTypes.DecimalToString(global::Dalnezo.CoreTypes.ULongToDecimal(global::Dalnezo.CoreTypes.DecimalToULong(global::Dalnezo.CoreTypes.DecimalToInteger(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName(@"PinCode", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName(@"AddressDetail", @"http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))))))))));
+                                current = global::Altova.CoreTypes.DecimalToString(global::Altova.CoreTypes.ULongToDecimal(global::Altova.CoreTypes.DecimalToULong(global::Altova.CoreTypes.DecimalToInteger(global::Altova.CoreTypes.ParseDecimal(global::Altova.CoreTypes.NodeToString((global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName(@"PinCode", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName(@"AddressDetail", @"http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))))))))));
                                 pos++;
                                 return true;
                             }
@@ -254,10 +254,10 @@ namespace XmlToDataSet {
         /// from a QName with the value "n", which sets it apart from the text cells.
         /// </summary>
         private class seq3459_seq_ : System.Collections.IEnumerable {
-            private global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private global::Dalnezo.Types.QName var2_create_qname;
-            private global::Dalnezo.Mapforce.IMFNode var3_current;
-            public seq3459_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Types.QName var2_create_qname, global::Dalnezo.Mapforce.IMFNode var3_current) {
+            private global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private global::Altova.Types.QName var2_create_qname;
+            private global::Altova.Mapforce.IMFNode var3_current;
+            public seq3459_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Types.QName var2_create_qname, global::Altova.Mapforce.IMFNode var3_current) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_qname = var2_create_qname;
                 this.var3_current = var3_current;
@@ -269,7 +269,7 @@ namespace XmlToDataSet {
             /// <summary>
             /// The order is the shared attribute, then the new "n" attribute, then the amount text.
             /// </summary>
-            private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : global::Altova.Mapforce.IMFEnumerator {
                 private object current;
                 private int pos;
                 private MappingMapToExcel_file_6.seq3459_seq_ closure;
@@ -302,7 +302,7 @@ namespace XmlToDataSet {
                                 state = 3;
                                 // A new attribute node is made on each walk rather than shared,
                                 // because only the QName is held in the closure.
-                                current = global::Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, global::Dalnezo.Functions.Core.Box(@"n"));
+                                current = global::Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, global::Altova.Functions.Core.Box(@"n"));
                                 pos++;
                                 return true;
                             }
@@ -312,7 +312,7 @@ namespace XmlToDataSet {
                                 // double before it becomes a string. It therefore has to parse as
                                 // a number and fit the unsigned ulong range. The text comes from
                                 // the double, so "25000" is written as whole-number text.
-                                current = global::Dalnezo.CoreTypes.DoubleToString(global::Dalnezo.CoreTypes.DecimalToDouble(global::Dalnezo.CoreTypes.ULongToDecimal(global::Dalnezo.CoreTypes.DecimalToULong(global::Dalnezo.CoreTypes.DecimalToInteger(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName(@"DonationAmt", @"http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))));
+                                current = global::Altova.CoreTypes.DoubleToString(global::Altova.CoreTypes.DecimalToDouble(global::Altova.CoreTypes.ULongToDecimal(global::Altova.CoreTypes.DecimalToULong(global::Altova.CoreTypes.DecimalToInteger(global::Altova.CoreTypes.ParseDecimal(global::Altova.CoreTypes.NodeToString((global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName(@"DonationAmt", @"http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))));
                                 pos++;
                                 return true;
                             }
@@ -333,10 +333,10 @@ namespace XmlToDataSet {
         /// DonationElgAmt.
         /// </summary>
         private class seq3460_seq_ : System.Collections.IEnumerable {
-            private global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private global::Dalnezo.Types.QName var2_create_qname;
-            private global::Dalnezo.Mapforce.IMFNode var3_current;
-            public seq3460_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Types.QName var2_create_qname, global::Dalnezo.Mapforce.IMFNode var3_current) {
+            private global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private global::Altova.Types.QName var2_create_qname;
+            private global::Altova.Mapforce.IMFNode var3_current;
+            public seq3460_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Types.QName var2_create_qname, global::Altova.Mapforce.IMFNode var3_current) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_qname = var2_create_qname;
                 this.var3_current = var3_current;
@@ -348,7 +348,7 @@ namespace XmlToDataSet {
             /// <summary>
             /// The order is the shared attribute, the "n" attribute, then the eligible-amount text.
             /// </summary>
-            private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : global::Altova.Mapforce.IMFEnumerator {
                 private object current;
                 private int pos;
                 private MappingMapToExcel_file_6.seq3460_seq_ closure;
@@ -379,7 +379,7 @@ namespace XmlToDataSet {
                             }
                             case 2: {
                                 state = 3;
-                                current = global::Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, global::Dalnezo.Functions.Core.Box(@"n"));
+                                current = global::Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, global::Altova.Functions.Core.Box(@"n"));
                                 pos++;
                                 return true;
                             }
@@ -388,7 +388,7 @@ namespace XmlToDataSet {
                                 // Takes the first DonationElgAmt under the donee and applies the
                                 // same numeric conversion chain as DonationAmt. The same parse and
                                 // range limits apply.
-                                current = global::Dalnezo.CoreTypes.DoubleToString(global::Dalnezo.CoreTypes.DecimalToDouble(global::Dalnezo.CoreTypes.ULongToDecimal(global::Dalnezo.CoreTypes.DecimalToULong(global::Dalnezo.CoreTypes.DecimalToInteger(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName(@"DonationElgAmt", @"http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))));
+                                current = global::Altova.CoreTypes.DoubleToString(global::Altova.CoreTypes.DecimalToDouble(global::Altova.CoreTypes.ULongToDecimal(global::Altova.CoreTypes.DecimalToULong(global::Altova.CoreTypes.DecimalToInteger(global::Altova.CoreTypes.ParseDecimal(global::Altova.CoreTypes.NodeToString((global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName(@"DonationElgAmt", @"http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))));
                                 pos++;
                                 return true;
                             }
@@ -418,7 +418,7 @@ namespace XmlToDataSet {
                 return new Enumerator(this);
             }
             
-            private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : global::Altova.Mapforce.IMFEnumerator {
                 private object current;
                 private int pos;
                 private MappingMapToExcel_file_6.seq3461_filter closure;
@@ -464,7 +464,7 @@ namespace XmlToDataSet {
                                     state = 3;
                                     goto case 3;
                                 }
-                                else if (global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName(@"Don50PercentApprReqd", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName(@"Schedule80G", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode)var2_filter.Current))))) {
+                                else if (global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName(@"Don50PercentApprReqd", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName(@"Schedule80G", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode)var2_filter.Current))))) {
                                     state = 2;
                                     // The ITR6 node itself is passed on, not its Schedule80G.
                                     // Later steps have to walk down from ITR6 again.
@@ -481,7 +481,7 @@ namespace XmlToDataSet {
                                 // The inner enumerator is released as soon as the input runs out,
                                 // not only when Dispose is called.
                                 state = 0;
-                                global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                                global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                                 var2_filter = null;
                                 return false;
                             }
@@ -497,7 +497,7 @@ namespace XmlToDataSet {
                 /// the normal end, when the field has already been set to null.
                 /// </summary>
                 public void Dispose() {
-                   global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                   global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                     var2_filter = null;
                 }
             }
@@ -516,7 +516,7 @@ namespace XmlToDataSet {
                 return new Enumerator(this);
             }
             
-            private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : global::Altova.Mapforce.IMFEnumerator {
                 private object current;
                 private int pos;
                 private MappingMapToExcel_file_6.seq3462_filter closure;
@@ -550,7 +550,7 @@ namespace XmlToDataSet {
                                 // the input are never looked at. ITR6 is matched in its own
                                 // namespace, while the schedule elements use the Corpmaster
                                 // namespace.
-                                var2_filter_elements_qname = (System.Collections.IEnumerator) global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName(@"ITR6", @"http://incometaxindiaefiling.gov.in/ITR6"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                var2_filter_elements_qname = (System.Collections.IEnumerator) global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName(@"ITR6", @"http://incometaxindiaefiling.gov.in/ITR6"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                                 goto case 2;
                             case 2: {
                                 state = 2;
@@ -558,7 +558,7 @@ namespace XmlToDataSet {
                                     state = 3;
                                     goto case 3;
                                 }
-                                else if (global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName(@"Schedule80G", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
+                                else if (global::Altova.Functions.Core.Exists(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName(@"Schedule80G", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))) {
                                     state = 2;
                                     current = var2_filter_elements_qname.Current;
                                     pos++;
@@ -573,7 +573,7 @@ namespace XmlToDataSet {
                             // call does not act on a stale reference.
                             case 3: {
                                 state = 0;
-                                global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                                global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                                 var2_filter_elements_qname = null;
                                 return false;
                             }
@@ -585,7 +585,7 @@ namespace XmlToDataSet {
                 }
                 
                 public void Dispose() {
-                   global::Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                   global::Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                     var2_filter_elements_qname = null;
                 }
             }
@@ -598,30 +598,30 @@ namespace XmlToDataSet {
         /// it is produced.
         /// </summary>
         private class seq3463_join : System.Collections.IEnumerable {
-            private global::Dalnezo.Types.QName var1_create_qname;
-            private global::Dalnezo.Mapforce.IMFNode var2_create_element_qname;
-            private global::Dalnezo.Types.QName var3_create_qname;
-            private global::Dalnezo.Types.QName var4_create_qname;
-            private global::Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-            private global::Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-            private global::Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-            private global::Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-            private global::Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-            private global::Dalnezo.Mapforce.IMFNode var10_create_element_qname;
-            private global::Dalnezo.Mapforce.IMFNode var11_create_element_qname;
-            private global::Dalnezo.Mapforce.IMFNode var12_create_element_qname;
-            private global::Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-            private global::Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-            private global::Dalnezo.Mapforce.IMFNode var15_current;
-            private global::Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
-            private global::Dalnezo.Mapforce.IMFNode var18_create_attribute_qname;
-            private global::Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
-            private global::Dalnezo.Types.QName var20_create_qname;
+            private global::Altova.Types.QName var1_create_qname;
+            private global::Altova.Mapforce.IMFNode var2_create_element_qname;
+            private global::Altova.Types.QName var3_create_qname;
+            private global::Altova.Types.QName var4_create_qname;
+            private global::Altova.Mapforce.IMFNode var5_create_attribute_qname;
+            private global::Altova.Mapforce.IMFNode var6_create_attribute_qname;
+            private global::Altova.Mapforce.IMFNode var7_create_attribute_qname;
+            private global::Altova.Mapforce.IMFNode var8_create_attribute_qname;
+            private global::Altova.Mapforce.IMFNode var9_create_attribute_qname;
+            private global::Altova.Mapforce.IMFNode var10_create_element_qname;
+            private global::Altova.Mapforce.IMFNode var11_create_element_qname;
+            private global::Altova.Mapforce.IMFNode var12_create_element_qname;
+            private global::Altova.Mapforce.IMFNode var13_create_attribute_qname;
+            private global::Altova.Mapforce.IMFNode var14_create_attribute_qname;
+            private global::Altova.Mapforce.IMFNode var15_current;
+            private global::Altova.Mapforce.IMFNode var17_create_attribute_qname;
+            private global::Altova.Mapforce.IMFNode var18_create_attribute_qname;
+            private global::Altova.Mapforce.IMFNode var19_create_attribute_qname;
+            private global::Altova.Types.QName var20_create_qname;
             /// <summary>
             /// The constructor only stores references. Nothing is evaluated until the sequence is
             /// enumerated. var16 is missing because it is the enumerator created inside MoveNext.
             /// </summary>
-            public seq3463_join(global::Dalnezo.Types.QName var1_create_qname, global::Dalnezo.Mapforce.IMFNode var2_create_element_qname, global::Dalnezo.Types.QName var3_create_qname, global::Dalnezo.Types.QName var4_create_qname, global::Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var10_create_element_qname, global::Dalnezo.Mapforce.IMFNode var11_create_element_qname, global::Dalnezo.Mapforce.IMFNode var12_create_element_qname, global::Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var15_current, global::Dalnezo.Mapforce.IMFNode var17_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var18_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var19_create_attribute_qname, global::Dalnezo.Types.QName var20_create_qname) {
+            public seq3463_join(global::Altova.Types.QName var1_create_qname, global::Altova.Mapforce.IMFNode var2_create_element_qname, global::Altova.Types.QName var3_create_qname, global::Altova.Types.QName var4_create_qname, global::Altova.Mapforce.IMFNode var5_create_attribute_qname, global::Altova.Mapforce.IMFNode var6_create_attribute_qname, global::Altova.Mapforce.IMFNode var7_create_attribute_qname, global::Altova.Mapforce.IMFNode var8_create_attribute_qname, global::Altova.Mapforce.IMFNode var9_create_attribute_qname, global::Altova.Mapforce.IMFNode var10_create_element_qname, global::Altova.Mapforce.IMFNode var11_create_element_qname, global::Altova.Mapforce.IMFNode var12_create_element_qname, global::Altova.Mapforce.IMFNode var13_create_attribute_qname, global::Altova.Mapforce.IMFNode var14_create_attribute_qname, global::Altova.Mapforce.IMFNode var15_current, global::Altova.Mapforce.IMFNode var17_create_attribute_qname, global::Altova.Mapforce.IMFNode var18_create_attribute_qname, global::Altova.Mapforce.IMFNode var19_create_attribute_qname, global::Altova.Types.QName var20_create_qname) {
                 this.var1_create_qname = var1_create_qname;
                 this.var2_create_element_qname = var2_create_element_qname;
                 this.var3_create_qname = var3_create_qname;
@@ -646,7 +646,7 @@ namespace XmlToDataSet {
                 return new Enumerator(this);
             }
             
-            private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : global::Altova.Mapforce.IMFEnumerator {
                 private object current;
                 private int pos;
                 private MappingMapToExcel_file_6.seq3463_join closure;
@@ -677,7 +677,7 @@ namespace XmlToDataSet {
                             case 1: {
                                 state = 2;
                                 // The sheet attribute has the literal value "80G50R".
-                                current = global::Dalnezo.Functions.Core.CreateAttribute(closure.var1_create_qname, global::Dalnezo.Functions.Core.Box(@"80G50R"));
+                                current = global::Altova.Functions.Core.CreateAttribute(closure.var1_create_qname, global::Altova.Functions.Core.Box(@"80G50R"));
                                 pos++;
                                 return true;
                             }
@@ -685,7 +685,7 @@ namespace XmlToDataSet {
                                 state = 3;
                                 // The same prebuilt node is yielded on every walk instead of a new
                                 // one.
-                                current = (global::Dalnezo.Mapforce.IMFNode) closure.var2_create_element_qname;
+                                current = (global::Altova.Mapforce.IMFNode) closure.var2_create_element_qname;
                                 pos++;
                                 return true;
                             }
@@ -695,7 +695,7 @@ namespace XmlToDataSet {
                                 // attributes var5 to var14. The same QName is used for the donee
                                 // rows at case 5, so header and data rows have the same element
                                 // name.
-                                current = global::Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new global::XmlToDataSet.MappingMapToExcel_file_6.seq3464_seq_(closure.var4_create_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_element_qname, closure.var11_create_element_qname, closure.var12_create_element_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname));
+                                current = global::Altova.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new global::XmlToDataSet.MappingMapToExcel_file_6.seq3464_seq_(closure.var4_create_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_element_qname, closure.var11_create_element_qname, closure.var12_create_element_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname));
                                 pos++;
                                 return true;
                             }
@@ -705,7 +705,7 @@ namespace XmlToDataSet {
                                 // first Schedule80G of var15_current. DoneeDetail elements under
                                 // later Don50PercentApprReqd or Schedule80G elements are not
                                 // included.
-                                var16_filter_elements_qname = global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName(@"DoneeDetail", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName(@"Don50PercentApprReqd", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements(global::Dalnezo.Functions.Core.CreateQName(@"Schedule80G", @"http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var15_current))))).GetEnumerator();
+                                var16_filter_elements_qname = global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName(@"DoneeDetail", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName(@"Don50PercentApprReqd", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (global::Altova.Mapforce.IMFNode)global::Altova.Functions.Core.First(global::Altova.Functions.Core.FilterElements(global::Altova.Functions.Core.CreateQName(@"Schedule80G", @"http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var15_current))))).GetEnumerator();
                                 goto case 5;
                             case 5: {
                                 state = 5;
@@ -720,7 +720,7 @@ namespace XmlToDataSet {
                                     // constructor. Here var7 comes before var5, so keep this order
                                     // in step with that constructor's parameters when editing
                                     // either side.
-                                    current = global::Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new global::XmlToDataSet.MappingMapToExcel_file_6.seq3471_seq_(closure.var4_create_qname, closure.var7_create_attribute_qname, closure.var5_create_attribute_qname, (global::Dalnezo.Mapforce.IMFNode)var16_filter_elements_qname.Current, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname, closure.var19_create_attribute_qname, closure.var13_create_attribute_qname, closure.var20_create_qname, closure.var14_create_attribute_qname));
+                                    current = global::Altova.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable)new global::XmlToDataSet.MappingMapToExcel_file_6.seq3471_seq_(closure.var4_create_qname, closure.var7_create_attribute_qname, closure.var5_create_attribute_qname, (global::Altova.Mapforce.IMFNode)var16_filter_elements_qname.Current, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname, closure.var19_create_attribute_qname, closure.var13_create_attribute_qname, closure.var20_create_qname, closure.var14_create_attribute_qname));
                                     pos++;
                                     return true;
                                 }
@@ -729,7 +729,7 @@ namespace XmlToDataSet {
                                 state = 0;
                                 // Disposes the donee enumerator as soon as the last row has been
                                 // produced.
-                                global::Dalnezo.Mapforce.MFEnumerator.Dispose(var16_filter_elements_qname);
+                                global::Altova.Mapforce.MFEnumerator.Dispose(var16_filter_elements_qname);
                                 var16_filter_elements_qname = null;
                                 return false;
                             }
@@ -744,7 +744,7 @@ namespace XmlToDataSet {
                 /// Releases the donee enumerator if enumeration stops before the end.
                 /// </summary>
                 public void Dispose() {
-                   global::Dalnezo.Mapforce.MFEnumerator.Dispose(var16_filter_elements_qname);
+                   global::Altova.Mapforce.MFEnumerator.Dispose(var16_filter_elements_qname);
                     var16_filter_elements_qname = null;
                 }
             }
@@ -755,18 +755,18 @@ namespace XmlToDataSet {
         /// from var2 plus a per-column attribute, and cells 5 to 7 are prebuilt elements passed in.
         /// </summary>
         private class seq3464_seq_ : System.Collections.IEnumerable {
-            private global::Dalnezo.Types.QName var1_create_qname;
-            private global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-            private global::Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
-            private global::Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-            private global::Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-            private global::Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-            private global::Dalnezo.Mapforce.IMFNode var7_create_element_qname;
-            private global::Dalnezo.Mapforce.IMFNode var8_create_element_qname;
-            private global::Dalnezo.Mapforce.IMFNode var9_create_element_qname;
-            private global::Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-            private global::Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-            public seq3464_seq_(global::Dalnezo.Types.QName var1_create_qname, global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var7_create_element_qname, global::Dalnezo.Mapforce.IMFNode var8_create_element_qname, global::Dalnezo.Mapforce.IMFNode var9_create_element_qname, global::Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var11_create_attribute_qname) {
+            private global::Altova.Types.QName var1_create_qname;
+            private global::Altova.Mapforce.IMFNode var2_create_attribute_qname;
+            private global::Altova.Mapforce.IMFNode var3_create_attribute_qname;
+            private global::Altova.Mapforce.IMFNode var4_create_attribute_qname;
+            private global::Altova.Mapforce.IMFNode var5_create_attribute_qname;
+            private global::Altova.Mapforce.IMFNode var6_create_attribute_qname;
+            private global::Altova.Mapforce.IMFNode var7_create_element_qname;
+            private global::Altova.Mapforce.IMFNode var8_create_element_qname;
+            private global::Altova.Mapforce.IMFNode var9_create_element_qname;
+            private global::Altova.Mapforce.IMFNode var10_create_attribute_qname;
+            private global::Altova.Mapforce.IMFNode var11_create_attribute_qname;
+            public seq3464_seq_(global::Altova.Types.QName var1_create_qname, global::Altova.Mapforce.IMFNode var2_create_attribute_qname, global::Altova.Mapforce.IMFNode var3_create_attribute_qname, global::Altova.Mapforce.IMFNode var4_create_attribute_qname, global::Altova.Mapforce.IMFNode var5_create_attribute_qname, global::Altova.Mapforce.IMFNode var6_create_attribute_qname, global::Altova.Mapforce.IMFNode var7_create_element_qname, global::Altova.Mapforce.IMFNode var8_create_element_qname, global::Altova.Mapforce.IMFNode var9_create_element_qname, global::Altova.Mapforce.IMFNode var10_create_attribute_qname, global::Altova.Mapforce.IMFNode var11_create_attribute_qname) {
                 this.var1_create_qname = var1_create_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
                 this.var3_create_attribute_qname = var3_create_attribute_qname;
@@ -783,7 +783,7 @@ namespace XmlToDataSet {
                 return new Enumerator(this);
             }
             
-            private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : global::Altova.Mapforce.IMFEnumerator {
                 private object current;
                 private int pos;
                 private MappingMapToExcel_file_6.seq3464_seq_ closure;
@@ -814,25 +814,25 @@ namespace XmlToDataSet {
                                 state = 2;
                                 // Every built header cell pairs the same shared attribute var2
                                 // with a second attribute that differs by column.
-                                current = global::Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)new global::XmlToDataSet.MappingMapToExcel_file_6.seq3465_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
+                                current = global::Altova.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)new global::XmlToDataSet.MappingMapToExcel_file_6.seq3465_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
                                 pos++;
                                 return true;
                             }
                             case 2: {
                                 state = 3;
-                                current = global::Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)new global::XmlToDataSet.MappingMapToExcel_file_6.seq3466_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
+                                current = global::Altova.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)new global::XmlToDataSet.MappingMapToExcel_file_6.seq3466_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
                                 pos++;
                                 return true;
                             }
                             case 3: {
                                 state = 4;
-                                current = global::Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)new global::XmlToDataSet.MappingMapToExcel_file_6.seq3467_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
+                                current = global::Altova.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)new global::XmlToDataSet.MappingMapToExcel_file_6.seq3467_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
                                 pos++;
                                 return true;
                             }
                             case 4: {
                                 state = 5;
-                                current = global::Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)new global::XmlToDataSet.MappingMapToExcel_file_6.seq3468_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
+                                current = global::Altova.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)new global::XmlToDataSet.MappingMapToExcel_file_6.seq3468_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
                                 pos++;
                                 return true;
                             }
@@ -840,31 +840,31 @@ namespace XmlToDataSet {
                                 state = 6;
                                 // Cells 5 to 7 are yielded as the same node objects on every walk,
                                 // not built again.
-                                current = (global::Dalnezo.Mapforce.IMFNode) closure.var7_create_element_qname;
+                                current = (global::Altova.Mapforce.IMFNode) closure.var7_create_element_qname;
                                 pos++;
                                 return true;
                             }
                             case 6: {
                                 state = 7;
-                                current = (global::Dalnezo.Mapforce.IMFNode) closure.var8_create_element_qname;
+                                current = (global::Altova.Mapforce.IMFNode) closure.var8_create_element_qname;
                                 pos++;
                                 return true;
                             }
                             case 7: {
                                 state = 8;
-                                current = (global::Dalnezo.Mapforce.IMFNode) closure.var9_create_element_qname;
+                                current = (global::Altova.Mapforce.IMFNode) closure.var9_create_element_qname;
                                 pos++;
                                 return true;
                             }
                             case 8: {
                                 state = 9;
-                                current = global::Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)new global::XmlToDataSet.MappingMapToExcel_file_6.seq3469_seq_(closure.var2_create_attribute_qname, closure.var10_create_attribute_qname));
+                                current = global::Altova.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)new global::XmlToDataSet.MappingMapToExcel_file_6.seq3469_seq_(closure.var2_create_attribute_qname, closure.var10_create_attribute_qname));
                                 pos++;
                                 return true;
                             }
                             case 9: {
                                 state = 0;
-                                current = global::Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)new global::XmlToDataSet.MappingMapToExcel_file_6.seq3470_seq_(closure.var2_create_attribute_qname, closure.var11_create_attribute_qname));
+                                current = global::Altova.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)new global::XmlToDataSet.MappingMapToExcel_file_6.seq3470_seq_(closure.var2_create_attribute_qname, closure.var11_create_attribute_qname));
                                 pos++;
                                 return true;
                             }
@@ -885,9 +885,9 @@ namespace XmlToDataSet {
         /// "Don_Type".
         /// </summary>
         private class seq3465_seq_ : System.Collections.IEnumerable {
-            private global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-            public seq3465_seq_(global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            private global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private global::Altova.Mapforce.IMFNode var2_create_attribute_qname;
+            public seq3465_seq_(global::Altova.Mapforce.IMFNode var1_create_attribute_qname, global::Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
@@ -895,7 +895,7 @@ namespace XmlToDataSet {
                 return new Enumerator(this);
             }
             
-            private class Enumerator : global::Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : global::Altova.Mapforce.IMFEnumerator {
                 private object current;
                 private int pos;
                 private MappingMapToExcel_file_6.seq3465_seq_ closure;
@@ -954,8 +954,8 @@ namespace XmlToDataSet {
         }
 
         private partial class seq3466_seq_ : System.Collections.IEnumerable {
-            private global::Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private global::Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private global::Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private global::Altova.Mapforce.IMFNode var2_create_attribute_qname;
         }
     }
 }

@@ -1,8 +1,8 @@
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_6 : Altova.TraceProvider
 	{
 
 		partial class seq3466_seq_ : System.Collections.IEnumerable
@@ -319,7 +319,7 @@ namespace XmlToDataSet
 		/// </summary>
 		class seq3471_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Types.QName var1_create_qname;
+			private Altova.Types.QName var1_create_qname;
 			private IMFNode var2_create_attribute_qname;
 			private IMFNode var3_create_attribute_qname;
 			/// <summary>
@@ -336,7 +336,7 @@ namespace XmlToDataSet
 			/// This QName is used only to build the amount cells' attribute. The text cells never
 			/// receive it.
 			/// </summary>
-			private Dalnezo.Types.QName var11_create_qname;
+			private Altova.Types.QName var11_create_qname;
 			private IMFNode var12_create_attribute_qname;
 			/// <summary>
 			/// var3 is the attribute shared by the six text cells, and var4_current is the donation
@@ -344,7 +344,7 @@ namespace XmlToDataSet
 			/// attribute. The remaining attribute arguments are the per-column leading attributes,
 			/// in column order.
 			/// </summary>
-			public seq3471_seq_(Dalnezo.Types.QName var1_create_qname,IMFNode var2_create_attribute_qname,IMFNode var3_create_attribute_qname,IMFNode var4_current,IMFNode var5_create_attribute_qname,IMFNode var6_create_attribute_qname,IMFNode var7_create_attribute_qname,IMFNode var8_create_attribute_qname,IMFNode var9_create_attribute_qname,IMFNode var10_create_attribute_qname,Dalnezo.Types.QName var11_create_qname,IMFNode var12_create_attribute_qname)
+			public seq3471_seq_(Altova.Types.QName var1_create_qname,IMFNode var2_create_attribute_qname,IMFNode var3_create_attribute_qname,IMFNode var4_current,IMFNode var5_create_attribute_qname,IMFNode var6_create_attribute_qname,IMFNode var7_create_attribute_qname,IMFNode var8_create_attribute_qname,IMFNode var9_create_attribute_qname,IMFNode var10_create_attribute_qname,Altova.Types.QName var11_create_qname,IMFNode var12_create_attribute_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -390,32 +390,32 @@ namespace XmlToDataSet
 								// with the same element name (var1) and reads from the same
 								// donation node (var4_current). Only the leading attribute and the
 								// extracted child element differ from one cell to the next.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname , new seq3472_seq_(closure.var2_create_attribute_qname , closure.var3_create_attribute_qname , closure.var4_current ));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname , new seq3472_seq_(closure.var2_create_attribute_qname , closure.var3_create_attribute_qname , closure.var4_current ));
 								pos++;
 								return true;
 							case 2: 
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname , new seq3473_seq_(closure.var5_create_attribute_qname , closure.var3_create_attribute_qname , closure.var4_current ));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname , new seq3473_seq_(closure.var5_create_attribute_qname , closure.var3_create_attribute_qname , closure.var4_current ));
 								pos++;
 								return true;
 							case 3: 
 								state = 4;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname , new seq3474_seq_(closure.var6_create_attribute_qname , closure.var3_create_attribute_qname , closure.var4_current ));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname , new seq3474_seq_(closure.var6_create_attribute_qname , closure.var3_create_attribute_qname , closure.var4_current ));
 								pos++;
 								return true;
 							case 4: 
 								state = 5;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname , new seq3475_seq_(closure.var7_create_attribute_qname , closure.var3_create_attribute_qname , closure.var4_current ));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname , new seq3475_seq_(closure.var7_create_attribute_qname , closure.var3_create_attribute_qname , closure.var4_current ));
 								pos++;
 								return true;
 							case 5: 
 								state = 6;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname , new seq3476_seq_(closure.var8_create_attribute_qname , closure.var3_create_attribute_qname , closure.var4_current ));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname , new seq3476_seq_(closure.var8_create_attribute_qname , closure.var3_create_attribute_qname , closure.var4_current ));
 								pos++;
 								return true;
 							case 6: 
 								state = 7;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname , new seq3477_seq_(closure.var9_create_attribute_qname , closure.var3_create_attribute_qname , closure.var4_current ));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname , new seq3477_seq_(closure.var9_create_attribute_qname , closure.var3_create_attribute_qname , closure.var4_current ));
 								pos++;
 								return true;
 							case 7: 
@@ -425,12 +425,12 @@ namespace XmlToDataSet
 								// build its own attribute with a different value. Passing var3
 								// here would give the amount cells the same marking as the text
 								// cells.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname , new seq3478_seq_(closure.var10_create_attribute_qname , closure.var11_create_qname , closure.var4_current ));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname , new seq3478_seq_(closure.var10_create_attribute_qname , closure.var11_create_qname , closure.var4_current ));
 								pos++;
 								return true;
 							case 8: 
 								state = 0;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname , new seq3479_seq_(closure.var12_create_attribute_qname , closure.var11_create_qname , closure.var4_current ));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname , new seq3479_seq_(closure.var12_create_attribute_qname , closure.var11_create_qname , closure.var4_current ));
 								pos++;
 								return true;
 						}
@@ -494,7 +494,7 @@ namespace XmlToDataSet
 								state = 0;
 								// Only the first DoneeName child of the donation node is read. Any
 								// further DoneeName elements under the same node are ignored.
-								current = (object)Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DoneeName" , "http://incometaxindiaefiling.gov.in/Corpmaster") , closure.var3_current )));
+								current = (object)Altova.CoreTypes.NodeToString((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DoneeName" , "http://incometaxindiaefiling.gov.in/Corpmaster") , closure.var3_current )));
 								pos++;
 								return true;
 						}
@@ -558,7 +558,7 @@ namespace XmlToDataSet
 								state = 0;
 								// Only the first DoneePAN child is used, in the same way as the
 								// name cell.
-								current = (object)Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DoneePAN" , "http://incometaxindiaefiling.gov.in/Corpmaster") , closure.var3_current )));
+								current = (object)Altova.CoreTypes.NodeToString((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DoneePAN" , "http://incometaxindiaefiling.gov.in/Corpmaster") , closure.var3_current )));
 								pos++;
 								return true;
 						}
@@ -624,7 +624,7 @@ namespace XmlToDataSet
 								// AddressDetail block under the same donation would never be read.
 								// The city, state and postal code cells repeat the same lookup, so
 								// all four address fields always come from that one first block.
-								current = (object)Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AddrDetail" , "http://incometaxindiaefiling.gov.in/Corpmaster") , (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AddressDetail" , "http://incometaxindiaefiling.gov.in/Corpmaster") , closure.var3_current )))));
+								current = (object)Altova.CoreTypes.NodeToString((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AddrDetail" , "http://incometaxindiaefiling.gov.in/Corpmaster") , (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AddressDetail" , "http://incometaxindiaefiling.gov.in/Corpmaster") , closure.var3_current )))));
 								pos++;
 								return true;
 						}
@@ -684,7 +684,7 @@ namespace XmlToDataSet
 								state = 0;
 								// The city value is read from the same first AddressDetail block
 								// as the address line.
-								current = (object)Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CityOrTownOrDistrict" , "http://incometaxindiaefiling.gov.in/Corpmaster") , (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AddressDetail" , "http://incometaxindiaefiling.gov.in/Corpmaster") , closure.var3_current )))));
+								current = (object)Altova.CoreTypes.NodeToString((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CityOrTownOrDistrict" , "http://incometaxindiaefiling.gov.in/Corpmaster") , (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AddressDetail" , "http://incometaxindiaefiling.gov.in/Corpmaster") , closure.var3_current )))));
 								pos++;
 								return true;
 						}
@@ -744,7 +744,7 @@ namespace XmlToDataSet
 								state = 0;
 								// The state code is copied as text. It is not converted or mapped
 								// to a name here.
-								current = (object)Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("StateCode" , "http://incometaxindiaefiling.gov.in/Corpmaster") , (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AddressDetail" , "http://incometaxindiaefiling.gov.in/Corpmaster") , closure.var3_current )))));
+								current = (object)Altova.CoreTypes.NodeToString((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("StateCode" , "http://incometaxindiaefiling.gov.in/Corpmaster") , (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AddressDetail" , "http://incometaxindiaefiling.gov.in/Corpmaster") , closure.var3_current )))));
 								pos++;
 								return true;
 						}
@@ -813,7 +813,7 @@ namespace XmlToDataSet
 								// zeros are lost, so "0123" would come out as "123", while
 								// "560001" comes out as "560001". Unlike the other address cells,
 								// this cell is numeric text.
-								current = (object)Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PinCode" , "http://incometaxindiaefiling.gov.in/Corpmaster") , (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AddressDetail" , "http://incometaxindiaefiling.gov.in/Corpmaster") , closure.var3_current ))))))))));
+								current = (object)Altova.CoreTypes.DecimalToString(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PinCode" , "http://incometaxindiaefiling.gov.in/Corpmaster") , (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AddressDetail" , "http://incometaxindiaefiling.gov.in/Corpmaster") , closure.var3_current ))))))))));
 								pos++;
 								return true;
 						}
@@ -837,9 +837,9 @@ namespace XmlToDataSet
 			/// This field is a QName rather than a built attribute, so that the attribute value can
 			/// be chosen inside this sequence.
 			/// </summary>
-			private Dalnezo.Types.QName var2_create_qname;
+			private Altova.Types.QName var2_create_qname;
 			private IMFNode var3_current;
-			public seq3478_seq_(IMFNode var1_create_attribute_qname,Dalnezo.Types.QName var2_create_qname,IMFNode var3_current)
+			public seq3478_seq_(IMFNode var1_create_attribute_qname,Altova.Types.QName var2_create_qname,IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -880,7 +880,7 @@ namespace XmlToDataSet
 								// "n" sits in the same position where the text cells carry that
 								// shared attribute. Keep both amount sequences consistent if this
 								// value changes.
-								current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname , Dalnezo.Functions.Core.Box((object)"n"));
+								current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname , Altova.Functions.Core.Box((object)"n"));
 								pos++;
 								return true;
 							case 3: 
@@ -892,7 +892,7 @@ namespace XmlToDataSet
 								// whole numbers beyond the exact range of a double (above 2^53)
 								// can lose their lowest digits. The text is also formatted by the
 								// double-to-string rule, not the decimal one.
-								current = (object)Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DonationAmt" , "http://incometaxindiaefiling.gov.in/Corpmaster") , closure.var3_current )))))))));
+								current = (object)Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DonationAmt" , "http://incometaxindiaefiling.gov.in/Corpmaster") , closure.var3_current )))))))));
 								pos++;
 								return true;
 						}
@@ -908,9 +908,9 @@ namespace XmlToDataSet
 		partial class seq3479_seq_ : System.Collections.IEnumerable
 		{
 			private IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
+			private Altova.Types.QName var2_create_qname;
 			private IMFNode var3_current;
-			public seq3479_seq_(IMFNode var1_create_attribute_qname,Dalnezo.Types.QName var2_create_qname,IMFNode var3_current)
+			public seq3479_seq_(IMFNode var1_create_attribute_qname,Altova.Types.QName var2_create_qname,IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;

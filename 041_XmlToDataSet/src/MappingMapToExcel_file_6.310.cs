@@ -3,12 +3,12 @@ using System.Collections;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_6 : Altova.TraceProvider
 	{
 		private partial class seq3479_seq_ : System.Collections.IEnumerable
 		{
 			// Inner class implements IEnumerator interface
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public System.Object Current
 				{
@@ -37,7 +37,7 @@ namespace XmlToDataSet
 								this.state = 3;
 									// The second item is an attribute whose value is the fixed
 									// text "n".
-									this.current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+									this.current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 								this.pos++;
 								return true;
 							case 3:
@@ -50,7 +50,7 @@ namespace XmlToDataSet
 									// of 1500 is emitted as "1500". A negative or very large
 									// amount has to pass the unsigned step, so changing that step
 									// changes which inputs convert.
-									this.current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DonationElgAmt", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))));
+									this.current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DonationElgAmt", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))));
 								this.pos++;
 								return true;
 						}
@@ -71,20 +71,20 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq3480_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Types.QName var1_create_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Types.QName var3_create_qname;
-			private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
+			private Altova.Types.QName var1_create_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Types.QName var3_create_qname;
+			private Altova.Mapforce.IMFNode var4_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var10_create_attribute_qname;
 			private System.Collections.IEnumerable var11_filter_elements_qname;
-			private Dalnezo.Types.QName var12_create_qname;
+			private Altova.Types.QName var12_create_qname;
 
-			public seq3480_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, System.Collections.IEnumerable var11_filter_elements_qname, Dalnezo.Types.QName var12_create_qname)
+			public seq3480_seq_(Altova.Types.QName var1_create_qname, Altova.Types.QName var2_create_qname, Altova.Types.QName var3_create_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, System.Collections.IEnumerable var11_filter_elements_qname, Altova.Types.QName var12_create_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -110,7 +110,7 @@ namespace XmlToDataSet
 			}
 
 			// Inner class implements IEnumerator interface
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private System.Object current;
 				private int pos;
@@ -163,7 +163,7 @@ namespace XmlToDataSet
 									// The attribute is yielded before any child element, so it
 									// belongs to the enclosing element rather than following its
 									// content.
-									this.current = Dalnezo.Functions.Core.CreateAttribute(closure.var1_create_qname, Dalnezo.Functions.Core.Box("80IA"));
+									this.current = Altova.Functions.Core.CreateAttribute(closure.var1_create_qname, Altova.Functions.Core.Box("80IA"));
 								this.pos++;
 								return true;
 							case 2:
@@ -171,14 +171,14 @@ namespace XmlToDataSet
 									// Both section elements use the same element name; only their
 									// content differs. The fixed rows are always emitted, even
 									// when the input has no records.
-									this.current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new MappingMapToExcel_file_6.seq3481_seq_(closure.var3_create_qname, closure.var4_create_attribute_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname));
+									this.current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, new MappingMapToExcel_file_6.seq3481_seq_(closure.var3_create_qname, closure.var4_create_attribute_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname));
 								this.pos++;
 								return true;
 							case 3:
 								this.state = 0;
 									// The join block comes after the fixed rows, so in the output
 									// the record rows always follow the labelled rows.
-									this.current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new MappingMapToExcel_file_6.seq3488_join(closure.var11_filter_elements_qname, closure.var3_create_qname, closure.var5_create_attribute_qname, closure.var12_create_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname));
+									this.current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, new MappingMapToExcel_file_6.seq3488_join(closure.var11_filter_elements_qname, closure.var3_create_qname, closure.var5_create_attribute_qname, closure.var12_create_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname));
 								this.pos++;
 								return true;
 						}
@@ -199,16 +199,16 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq3481_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Types.QName var1_create_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
+			private Altova.Types.QName var1_create_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var4_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var8_create_attribute_qname;
 
-			public seq3481_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname)
+			public seq3481_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -226,7 +226,7 @@ namespace XmlToDataSet
 			}
 
 			// Inner class implements IEnumerator interface
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private System.Object current;
 				private int pos;
@@ -270,34 +270,34 @@ namespace XmlToDataSet
 								this.state = 2;
 									// The first attribute is passed to all six rows, so a change
 									// to it affects every labelled row at once.
-									this.current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_6.seq3482_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
+									this.current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_6.seq3482_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
 								this.pos++;
 								return true;
 							case 2:
 								this.state = 3;
-									this.current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_6.seq3483_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
+									this.current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_6.seq3483_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
 								this.pos++;
 								return true;
 							case 3:
 								this.state = 4;
-									this.current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_6.seq3484_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
+									this.current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_6.seq3484_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
 								this.pos++;
 								return true;
 							case 4:
 								this.state = 5;
-									this.current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_6.seq3485_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
+									this.current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_6.seq3485_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
 								this.pos++;
 								return true;
 							case 5:
 								this.state = 6;
-									this.current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_6.seq3486_seq_(closure.var2_create_attribute_qname, closure.var7_create_attribute_qname));
+									this.current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_6.seq3486_seq_(closure.var2_create_attribute_qname, closure.var7_create_attribute_qname));
 								this.pos++;
 								return true;
 							case 6:
 								this.state = 0;
 									// The total row is last. Moving it would change where it lands
 									// among the exported rows.
-									this.current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_6.seq3487_seq_(closure.var2_create_attribute_qname, closure.var8_create_attribute_qname));
+									this.current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_6.seq3487_seq_(closure.var2_create_attribute_qname, closure.var8_create_attribute_qname));
 								this.pos++;
 								return true;
 						}
@@ -317,10 +317,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq3482_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq3482_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq3482_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -332,7 +332,7 @@ namespace XmlToDataSet
 			}
 
 			// Inner class implements IEnumerator interface
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private System.Object current;
 				private int pos;
@@ -403,10 +403,10 @@ namespace XmlToDataSet
 
 		private class seq3483_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq3483_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq3483_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -418,7 +418,7 @@ namespace XmlToDataSet
 			}
 
 			// Inner class implements IEnumerator interface
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private System.Object current;
 				private int pos;
@@ -486,10 +486,10 @@ namespace XmlToDataSet
 
 		private class seq3484_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq3484_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq3484_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -501,7 +501,7 @@ namespace XmlToDataSet
 			}
 
 			// Inner class implements IEnumerator interface
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private System.Object current;
 				private int pos;
@@ -569,10 +569,10 @@ namespace XmlToDataSet
 
 		private class seq3485_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq3485_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq3485_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -584,7 +584,7 @@ namespace XmlToDataSet
 			}
 
 			// Inner class implements IEnumerator interface
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private System.Object current;
 				private int pos;
@@ -652,10 +652,10 @@ namespace XmlToDataSet
 
 		private class seq3486_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq3486_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq3486_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -667,7 +667,7 @@ namespace XmlToDataSet
 			}
 
 			// Inner class implements IEnumerator interface
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private System.Object current;
 				private int pos;
@@ -735,10 +735,10 @@ namespace XmlToDataSet
 
 		private class seq3487_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq3487_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq3487_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -750,7 +750,7 @@ namespace XmlToDataSet
 			}
 
 			// Inner class implements IEnumerator interface
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private System.Object current;
 				private int pos;
@@ -826,16 +826,16 @@ namespace XmlToDataSet
 		private class seq3488_join : System.Collections.IEnumerable
 		{
 			private System.Collections.IEnumerable var1_filter_elements_qname;
-			private Dalnezo.Types.QName var3_create_qname;
-			private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-			private Dalnezo.Types.QName var5_create_qname;
-			private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
+			private Altova.Types.QName var3_create_qname;
+			private Altova.Mapforce.IMFNode var4_create_attribute_qname;
+			private Altova.Types.QName var5_create_qname;
+			private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var13_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var15_create_attribute_qname;
 
-			public seq3488_join(System.Collections.IEnumerable var1_filter_elements_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Types.QName var5_create_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname)
+			public seq3488_join(System.Collections.IEnumerable var1_filter_elements_qname, Altova.Types.QName var3_create_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Types.QName var5_create_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname)
 			{
 				this.var1_filter_elements_qname = var1_filter_elements_qname;
 				this.var3_create_qname = var3_create_qname;
@@ -854,7 +854,7 @@ namespace XmlToDataSet
 			}
 
 			// Inner class implements IEnumerator interface
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private System.Object current;
 				private int pos;
@@ -912,7 +912,7 @@ namespace XmlToDataSet
 								// The shared input is read again for every group, so it must be an
 								// IEnumerable that can be enumerated more than once. A one-shot
 								// sequence would leave the later groups empty.
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									// If the input is empty, no filter is opened and control moves
 									// straight to the next group's check, so no enumerator is left
@@ -935,7 +935,7 @@ namespace XmlToDataSet
 									// child name, and the current matched record. Only the
 									// attribute changes between groups, which keeps the groups
 									// distinguishable in the output.
-									this.current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq3490_seq_(closure.var4_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var2_filter.Current));
+									this.current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq3490_seq_(closure.var4_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var2_filter.Current));
 								this.pos++;
 								return true;
 							case 4:
@@ -943,12 +943,12 @@ namespace XmlToDataSet
 								// The finished filter is disposed and set to null before moving
 								// on. Dispose below then sees only filters that are still open,
 								// and releases none of them twice.
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter);
 									this.var2_filter = null;
 								break;
 							case 6:
 								this.state = 8;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									this.state = 11;
 									break;
@@ -961,17 +961,17 @@ namespace XmlToDataSet
 									this.state = 9;
 									break;
 								}
-									this.current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq3492_seq_(closure.var7_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var6_filter.Current));
+									this.current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq3492_seq_(closure.var7_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var6_filter.Current));
 								this.pos++;
 								return true;
 							case 9:
 								this.state = 11;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var6_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var6_filter);
 									this.var6_filter = null;
 								break;
 							case 11:
 								this.state = 13;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									this.state = 16;
 									break;
@@ -984,17 +984,17 @@ namespace XmlToDataSet
 									this.state = 14;
 									break;
 								}
-									this.current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq3494_seq_(closure.var9_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var8_filter.Current));
+									this.current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq3494_seq_(closure.var9_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var8_filter.Current));
 								this.pos++;
 								return true;
 							case 14:
 								this.state = 16;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var8_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var8_filter);
 									this.var8_filter = null;
 								break;
 							case 16:
 								this.state = 18;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									this.state = 21;
 									break;
@@ -1007,17 +1007,17 @@ namespace XmlToDataSet
 									this.state = 19;
 									break;
 								}
-									this.current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq3496_seq_(closure.var11_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var10_filter.Current));
+									this.current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq3496_seq_(closure.var11_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var10_filter.Current));
 								this.pos++;
 								return true;
 							case 19:
 								this.state = 21;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var10_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var10_filter);
 									this.var10_filter = null;
 								break;
 							case 21:
 								this.state = 23;
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									this.state = 26;
 									break;
@@ -1030,19 +1030,19 @@ namespace XmlToDataSet
 									this.state = 24;
 									break;
 								}
-									this.current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq3498_seq_(closure.var13_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var12_filter.Current));
+									this.current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq3498_seq_(closure.var13_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var12_filter.Current));
 								this.pos++;
 								return true;
 							case 24:
 								this.state = 26;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var12_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var12_filter);
 									this.var12_filter = null;
 								break;
 							case 26:
 								this.state = 28;
 								// The last group has no group after it. An empty input here ends
 								// the sequence at once instead of moving to another state.
-								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 								{
 									this.state = 0;
 									return false;
@@ -1055,14 +1055,14 @@ namespace XmlToDataSet
 									this.state = 29;
 									break;
 								}
-									this.current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq3500_seq_(closure.var15_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var14_filter.Current));
+									this.current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new MappingMapToExcel_file_6.seq3500_seq_(closure.var15_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var14_filter.Current));
 								this.pos++;
 								return true;
 							case 29:
 								// State 0 is terminal. Any later MoveNext call skips the loop and
 								// returns false.
 								this.state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var14_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var14_filter);
 									this.var14_filter = null;
 								return false;
 						}
@@ -1075,17 +1075,17 @@ namespace XmlToDataSet
 					// Dispose releases every filter field, because enumeration may stop partway
 					// through any group. Fields already set to null by the per-group cleanup are
 					// passed as null here.
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter);
 						this.var2_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var6_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var6_filter);
 						this.var6_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var8_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var8_filter);
 						this.var8_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var10_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var10_filter);
 						this.var10_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var12_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var12_filter);
 						this.var12_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(this.var14_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(this.var14_filter);
 						this.var14_filter = null;
 				}
 			}
@@ -1106,7 +1106,7 @@ namespace XmlToDataSet
 			}
 
 			// Inner class implements IEnumerator interface
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private System.Object current;
 				private int pos;

@@ -1,10 +1,10 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using Dalnezo;
-using Dalnezo.Types;
-using Dalnezo.Mapforce;
-using Dalnezo.Functions;
+using Altova;
+using Altova.Types;
+using Altova.Mapforce;
+using Altova.Functions;
 
 namespace XmlToDataSet
 {
@@ -136,7 +136,7 @@ namespace XmlToDataSet
 								// The attribute comes first so it belongs to the enclosing output
 								// element ahead of the two child elements. "80IB" is the fixed
 								// section code for every row built by this class.
-								this.current = Dalnezo.Functions.Core.CreateAttribute(closure.var1_create_qname, Dalnezo.Functions.Core.Box("80IB"));
+								this.current = Altova.Functions.Core.CreateAttribute(closure.var1_create_qname, Altova.Functions.Core.Box("80IB"));
 								// Each yielded item increments pos once, so Position reads 1, 2, 3
 								// after the three successful calls.
 								pos++;
@@ -149,7 +149,7 @@ namespace XmlToDataSet
 								// Both container elements use var2_create_qname. Here var3 names
 								// each row and var4 is the first attribute in every one of the
 								// fourteen fixed rows, so changing var4 changes all of them.
-								this.current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new seq3502_seq_(closure.var3_create_qname, closure.var4_create_attribute_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname));
+								this.current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, new seq3502_seq_(closure.var3_create_qname, closure.var4_create_attribute_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname));
 								pos++;
 								return true;
 							}
@@ -164,7 +164,7 @@ namespace XmlToDataSet
 								// in a different order from seq3502_seq_. The argument positions
 								// must match seq3517_join's constructor exactly, because a swap of
 								// two IMFNode arguments still compiles.
-								this.current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new seq3517_join(closure.var19_filter_elements_qname, closure.var3_create_qname, closure.var5_create_attribute_qname, closure.var20_create_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname));
+								this.current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, new seq3517_join(closure.var19_filter_elements_qname, closure.var3_create_qname, closure.var5_create_attribute_qname, closure.var20_create_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname));
 								pos++;
 								return true;
 							}
@@ -289,7 +289,7 @@ namespace XmlToDataSet
 								this.state = 2;
 								// The row's children come from seq3503_seq_, which is created here
 								// at this step rather than when the enumerator is constructed.
-								this.current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3503_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
+								this.current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3503_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
 								pos++;
 								return true;
 							}
@@ -297,7 +297,7 @@ namespace XmlToDataSet
 							case 2:
 							{
 								this.state = 3;
-								this.current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3504_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
+								this.current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3504_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
 								pos++;
 								return true;
 							}
@@ -305,7 +305,7 @@ namespace XmlToDataSet
 							case 3:
 							{
 								this.state = 4;
-								this.current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3505_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
+								this.current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3505_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
 								pos++;
 								return true;
 							}
@@ -313,7 +313,7 @@ namespace XmlToDataSet
 							case 4:
 							{
 								this.state = 5;
-								this.current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3506_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
+								this.current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3506_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
 								pos++;
 								return true;
 							}
@@ -321,7 +321,7 @@ namespace XmlToDataSet
 							case 5:
 							{
 								this.state = 6;
-								this.current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3507_seq_(closure.var2_create_attribute_qname, closure.var7_create_attribute_qname));
+								this.current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3507_seq_(closure.var2_create_attribute_qname, closure.var7_create_attribute_qname));
 								pos++;
 								return true;
 							}
@@ -329,7 +329,7 @@ namespace XmlToDataSet
 							case 6:
 							{
 								this.state = 7;
-								this.current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3508_seq_(closure.var2_create_attribute_qname, closure.var8_create_attribute_qname));
+								this.current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3508_seq_(closure.var2_create_attribute_qname, closure.var8_create_attribute_qname));
 								pos++;
 								return true;
 							}
@@ -337,7 +337,7 @@ namespace XmlToDataSet
 							case 7:
 							{
 								this.state = 8;
-								this.current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3509_seq_(closure.var2_create_attribute_qname, closure.var9_create_attribute_qname));
+								this.current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3509_seq_(closure.var2_create_attribute_qname, closure.var9_create_attribute_qname));
 								pos++;
 								return true;
 							}
@@ -345,7 +345,7 @@ namespace XmlToDataSet
 							case 8:
 							{
 								this.state = 9;
-								this.current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3510_seq_(closure.var2_create_attribute_qname, closure.var10_create_attribute_qname));
+								this.current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3510_seq_(closure.var2_create_attribute_qname, closure.var10_create_attribute_qname));
 								pos++;
 								return true;
 							}
@@ -353,7 +353,7 @@ namespace XmlToDataSet
 							case 9:
 							{
 								this.state = 10;
-								this.current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3511_seq_(closure.var2_create_attribute_qname, closure.var11_create_attribute_qname));
+								this.current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3511_seq_(closure.var2_create_attribute_qname, closure.var11_create_attribute_qname));
 								pos++;
 								return true;
 							}
@@ -361,7 +361,7 @@ namespace XmlToDataSet
 							case 10:
 							{
 								this.state = 11;
-								this.current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3512_seq_(closure.var2_create_attribute_qname, closure.var12_create_attribute_qname));
+								this.current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3512_seq_(closure.var2_create_attribute_qname, closure.var12_create_attribute_qname));
 								pos++;
 								return true;
 							}
@@ -369,7 +369,7 @@ namespace XmlToDataSet
 							case 11:
 							{
 								this.state = 12;
-								this.current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3513_seq_(closure.var2_create_attribute_qname, closure.var13_create_attribute_qname));
+								this.current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3513_seq_(closure.var2_create_attribute_qname, closure.var13_create_attribute_qname));
 								pos++;
 								return true;
 							}
@@ -377,7 +377,7 @@ namespace XmlToDataSet
 							case 12:
 							{
 								this.state = 13;
-								this.current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3514_seq_(closure.var2_create_attribute_qname, closure.var14_create_attribute_qname));
+								this.current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3514_seq_(closure.var2_create_attribute_qname, closure.var14_create_attribute_qname));
 								pos++;
 								return true;
 							}
@@ -385,7 +385,7 @@ namespace XmlToDataSet
 							case 13:
 							{
 								this.state = 14;
-								this.current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3515_seq_(closure.var2_create_attribute_qname, closure.var15_create_attribute_qname));
+								this.current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3515_seq_(closure.var2_create_attribute_qname, closure.var15_create_attribute_qname));
 								pos++;
 								return true;
 							}
@@ -398,7 +398,7 @@ namespace XmlToDataSet
 								// If a row is added, the state chain must be extended and a new
 								// attribute field and constructor argument threaded through from
 								// seq3501_seq_.
-								this.current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3516_seq_(closure.var2_create_attribute_qname, closure.var16_create_attribute_qname));
+								this.current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3516_seq_(closure.var2_create_attribute_qname, closure.var16_create_attribute_qname));
 								pos++;
 								return true;
 							}

@@ -1,10 +1,10 @@
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_6 : Altova.TraceProvider
 	{
 		private partial class seq3512_seq_ : System.Collections.IEnumerable
 		{
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public int Position
 				{
@@ -64,10 +64,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq3513_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq3513_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq3513_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -78,7 +78,7 @@ namespace XmlToDataSet
 				return new XmlToDataSet.MappingMapToExcel_file_6.seq3513_seq_.Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private int state;
 				private object current;
@@ -154,10 +154,10 @@ namespace XmlToDataSet
 		}
 		private class seq3514_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq3514_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq3514_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -168,7 +168,7 @@ namespace XmlToDataSet
 				return new XmlToDataSet.MappingMapToExcel_file_6.seq3514_seq_.Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private int state;
 				private object current;
@@ -239,10 +239,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq3515_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq3515_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq3515_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -253,7 +253,7 @@ namespace XmlToDataSet
 				return new XmlToDataSet.MappingMapToExcel_file_6.seq3515_seq_.Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private int state;
 				private object current;
@@ -324,10 +324,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq3516_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq3516_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq3516_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -338,7 +338,7 @@ namespace XmlToDataSet
 				return new XmlToDataSet.MappingMapToExcel_file_6.seq3516_seq_.Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private int state;
 				private object current;
@@ -414,24 +414,24 @@ namespace XmlToDataSet
 			/// give the same nodes each time.
 			/// </summary>
 			private System.Collections.IEnumerable var1_filter_elements_qname;
-			private Dalnezo.Types.QName var3_create_qname;
-			private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-			private Dalnezo.Types.QName var5_create_qname;
-			private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var21_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var23_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var25_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var27_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var29_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var31_create_attribute_qname;
+			private Altova.Types.QName var3_create_qname;
+			private Altova.Mapforce.IMFNode var4_create_attribute_qname;
+			private Altova.Types.QName var5_create_qname;
+			private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var13_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var15_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var17_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var19_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var21_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var23_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var25_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var27_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var29_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var31_create_attribute_qname;
 
-			public seq3517_join(System.Collections.IEnumerable var1_filter_elements_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Types.QName var5_create_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, Dalnezo.Mapforce.IMFNode var17_create_attribute_qname, Dalnezo.Mapforce.IMFNode var19_create_attribute_qname, Dalnezo.Mapforce.IMFNode var21_create_attribute_qname, Dalnezo.Mapforce.IMFNode var23_create_attribute_qname, Dalnezo.Mapforce.IMFNode var25_create_attribute_qname, Dalnezo.Mapforce.IMFNode var27_create_attribute_qname, Dalnezo.Mapforce.IMFNode var29_create_attribute_qname, Dalnezo.Mapforce.IMFNode var31_create_attribute_qname)
+			public seq3517_join(System.Collections.IEnumerable var1_filter_elements_qname, Altova.Types.QName var3_create_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Types.QName var5_create_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname, Altova.Mapforce.IMFNode var17_create_attribute_qname, Altova.Mapforce.IMFNode var19_create_attribute_qname, Altova.Mapforce.IMFNode var21_create_attribute_qname, Altova.Mapforce.IMFNode var23_create_attribute_qname, Altova.Mapforce.IMFNode var25_create_attribute_qname, Altova.Mapforce.IMFNode var27_create_attribute_qname, Altova.Mapforce.IMFNode var29_create_attribute_qname, Altova.Mapforce.IMFNode var31_create_attribute_qname)
 			{
 				this.var1_filter_elements_qname = var1_filter_elements_qname;
 				this.var3_create_qname = var3_create_qname;
@@ -457,7 +457,7 @@ namespace XmlToDataSet
 				return new XmlToDataSet.MappingMapToExcel_file_6.seq3517_join.Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private int state;
 				private object current;
@@ -525,7 +525,7 @@ namespace XmlToDataSet
 							state = 3;
 							// An empty source skips straight to the next category's check. No
 							// filter enumerator is created, so the cleanup state is bypassed too.
-							if ((!(Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)))) {
+							if ((!(Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)))) {
 								state = 6;
 								continue;
 							}
@@ -543,7 +543,7 @@ namespace XmlToDataSet
 							// attribute node passed in (var4 here, var7 next, and so on) tells the
 							// categories apart, so each block must pair with its own attribute
 							// field.
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable) new XmlToDataSet.MappingMapToExcel_file_6.seq3519_seq_(closure.var4_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var2_filter.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable) new XmlToDataSet.MappingMapToExcel_file_6.seq3519_seq_(closure.var4_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var2_filter.Current));
 							// Position counts across all categories rather than per category. For
 							// example, two matches in the first category and one in the second
 							// give positions 1, 2 and 3.
@@ -554,7 +554,7 @@ namespace XmlToDataSet
 							// The enumerator is disposed before the next category begins, and the
 							// field is nulled so the outer Dispose does not release it a second
 							// time.
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 							var2_filter = null;
 							goto case 6;
 						case 6:
@@ -562,7 +562,7 @@ namespace XmlToDataSet
 							// be re-enumerable. A source that can only be read once would leave
 							// the later categories empty.
 							state = 8;
-							if ((!(Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)))) {
+							if ((!(Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)))) {
 								state = 11;
 								continue;
 							}
@@ -574,17 +574,17 @@ namespace XmlToDataSet
 								state = 9;
 								continue;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable) new XmlToDataSet.MappingMapToExcel_file_6.seq3521_seq_(closure.var7_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var6_filter.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable) new XmlToDataSet.MappingMapToExcel_file_6.seq3521_seq_(closure.var7_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var6_filter.Current));
 							pos++;
 							return true;
 						case 9:
 							state = 11;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var6_filter);
 							var6_filter = null;
 							goto case 11;
 						case 11:
 							state = 13;
-							if ((!(Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)))) {
+							if ((!(Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)))) {
 								state = 16;
 								continue;
 							}
@@ -596,17 +596,17 @@ namespace XmlToDataSet
 								state = 14;
 								continue;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable) new XmlToDataSet.MappingMapToExcel_file_6.seq3523_seq_(closure.var9_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var8_filter.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable) new XmlToDataSet.MappingMapToExcel_file_6.seq3523_seq_(closure.var9_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var8_filter.Current));
 							pos++;
 							return true;
 						case 14:
 							state = 16;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var8_filter);
 							var8_filter = null;
 							goto case 16;
 						case 16:
 							state = 18;
-							if ((!(Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)))) {
+							if ((!(Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)))) {
 								state = 21;
 								continue;
 							}
@@ -618,17 +618,17 @@ namespace XmlToDataSet
 								state = 19;
 								continue;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable) new XmlToDataSet.MappingMapToExcel_file_6.seq3525_seq_(closure.var11_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var10_filter.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable) new XmlToDataSet.MappingMapToExcel_file_6.seq3525_seq_(closure.var11_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var10_filter.Current));
 							pos++;
 							return true;
 						case 19:
 							state = 21;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var10_filter);
 							var10_filter = null;
 							goto case 21;
 						case 21:
 							state = 23;
-							if ((!(Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)))) {
+							if ((!(Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)))) {
 								state = 26;
 								continue;
 							}
@@ -640,17 +640,17 @@ namespace XmlToDataSet
 								state = 24;
 								continue;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable) new XmlToDataSet.MappingMapToExcel_file_6.seq3527_seq_(closure.var13_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var12_filter.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable) new XmlToDataSet.MappingMapToExcel_file_6.seq3527_seq_(closure.var13_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var12_filter.Current));
 							pos++;
 							return true;
 						case 24:
 							state = 26;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var12_filter);
 							var12_filter = null;
 							goto case 26;
 						case 26:
 							state = 28;
-							if ((!(Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)))) {
+							if ((!(Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)))) {
 								state = 31;
 								continue;
 							}
@@ -662,17 +662,17 @@ namespace XmlToDataSet
 								state = 29;
 								continue;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable) new XmlToDataSet.MappingMapToExcel_file_6.seq3529_seq_(closure.var15_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var14_filter.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable) new XmlToDataSet.MappingMapToExcel_file_6.seq3529_seq_(closure.var15_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var14_filter.Current));
 							pos++;
 							return true;
 						case 29:
 							state = 31;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var14_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var14_filter);
 							var14_filter = null;
 							goto case 31;
 						case 31:
 							state = 33;
-							if ((!(Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)))) {
+							if ((!(Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)))) {
 								state = 36;
 								continue;
 							}
@@ -684,17 +684,17 @@ namespace XmlToDataSet
 								state = 34;
 								continue;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable) new XmlToDataSet.MappingMapToExcel_file_6.seq3531_seq_(closure.var17_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var16_filter.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable) new XmlToDataSet.MappingMapToExcel_file_6.seq3531_seq_(closure.var17_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var16_filter.Current));
 							pos++;
 							return true;
 						case 34:
 							state = 36;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var16_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var16_filter);
 							var16_filter = null;
 							goto case 36;
 						case 36:
 							state = 38;
-							if ((!(Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)))) {
+							if ((!(Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)))) {
 								state = 41;
 								continue;
 							}
@@ -706,17 +706,17 @@ namespace XmlToDataSet
 								state = 39;
 								continue;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable) new XmlToDataSet.MappingMapToExcel_file_6.seq3533_seq_(closure.var19_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var18_filter.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable) new XmlToDataSet.MappingMapToExcel_file_6.seq3533_seq_(closure.var19_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var18_filter.Current));
 							pos++;
 							return true;
 						case 39:
 							state = 41;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var18_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var18_filter);
 							var18_filter = null;
 							goto case 41;
 						case 41:
 							state = 43;
-							if ((!(Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)))) {
+							if ((!(Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)))) {
 								state = 46;
 								continue;
 							}
@@ -728,17 +728,17 @@ namespace XmlToDataSet
 								state = 44;
 								continue;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable) new XmlToDataSet.MappingMapToExcel_file_6.seq3535_seq_(closure.var21_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var20_filter.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable) new XmlToDataSet.MappingMapToExcel_file_6.seq3535_seq_(closure.var21_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var20_filter.Current));
 							pos++;
 							return true;
 						case 44:
 							state = 46;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var20_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var20_filter);
 							var20_filter = null;
 							goto case 46;
 						case 46:
 							state = 48;
-							if ((!(Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)))) {
+							if ((!(Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)))) {
 								state = 51;
 								continue;
 							}
@@ -750,17 +750,17 @@ namespace XmlToDataSet
 								state = 49;
 								continue;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable) new XmlToDataSet.MappingMapToExcel_file_6.seq3537_seq_(closure.var23_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var22_filter.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable) new XmlToDataSet.MappingMapToExcel_file_6.seq3537_seq_(closure.var23_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var22_filter.Current));
 							pos++;
 							return true;
 						case 49:
 							state = 51;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var22_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var22_filter);
 							var22_filter = null;
 							goto case 51;
 						case 51:
 							state = 53;
-							if ((!(Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)))) {
+							if ((!(Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)))) {
 								state = 56;
 								continue;
 							}
@@ -772,17 +772,17 @@ namespace XmlToDataSet
 								state = 54;
 								continue;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable) new XmlToDataSet.MappingMapToExcel_file_6.seq3539_seq_(closure.var25_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var24_filter.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable) new XmlToDataSet.MappingMapToExcel_file_6.seq3539_seq_(closure.var25_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var24_filter.Current));
 							pos++;
 							return true;
 						case 54:
 							state = 56;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var24_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var24_filter);
 							var24_filter = null;
 							goto case 56;
 						case 56:
 							state = 58;
-							if ((!(Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)))) {
+							if ((!(Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)))) {
 								state = 61;
 								continue;
 							}
@@ -794,17 +794,17 @@ namespace XmlToDataSet
 								state = 59;
 								continue;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable) new XmlToDataSet.MappingMapToExcel_file_6.seq3541_seq_(closure.var27_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var26_filter.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable) new XmlToDataSet.MappingMapToExcel_file_6.seq3541_seq_(closure.var27_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var26_filter.Current));
 							pos++;
 							return true;
 						case 59:
 							state = 61;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var26_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var26_filter);
 							var26_filter = null;
 							goto case 61;
 						case 61:
 							state = 63;
-							if ((!(Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)))) {
+							if ((!(Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)))) {
 								state = 66;
 								continue;
 							}
@@ -816,19 +816,19 @@ namespace XmlToDataSet
 								state = 64;
 								continue;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable) new XmlToDataSet.MappingMapToExcel_file_6.seq3543_seq_(closure.var29_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var28_filter.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable) new XmlToDataSet.MappingMapToExcel_file_6.seq3543_seq_(closure.var29_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var28_filter.Current));
 							pos++;
 							return true;
 						case 64:
 							state = 66;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var28_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var28_filter);
 							var28_filter = null;
 							goto case 66;
 						case 66:
 							state = 68;
 							// The last category jumps to the final state 0 rather than to another
 							// block, which ends the sequence after this category.
-							if ((!(Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)))) {
+							if ((!(Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)))) {
 								state = 0;
 								continue;
 							}
@@ -840,14 +840,14 @@ namespace XmlToDataSet
 								state = 69;
 								continue;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable) new XmlToDataSet.MappingMapToExcel_file_6.seq3545_seq_(closure.var31_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var30_filter.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, (System.Collections.IEnumerable) new XmlToDataSet.MappingMapToExcel_file_6.seq3545_seq_(closure.var31_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var30_filter.Current));
 							pos++;
 							return true;
 						case 69:
 							// Once all categories are finished the state is 0, so every later
 							// MoveNext call returns false.
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var30_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var30_filter);
 							var30_filter = null;
 							break;
 						}
@@ -862,33 +862,33 @@ namespace XmlToDataSet
 				/// </summary>
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var6_filter);
 					var6_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var8_filter);
 					var8_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var10_filter);
 					var10_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var12_filter);
 					var12_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var14_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var14_filter);
 					var14_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var16_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var16_filter);
 					var16_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var18_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var18_filter);
 					var18_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var20_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var20_filter);
 					var20_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var22_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var22_filter);
 					var22_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var24_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var24_filter);
 					var24_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var26_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var26_filter);
 					var26_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var28_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var28_filter);
 					var28_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var30_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var30_filter);
 					var30_filter = null;
 				}
 			}
@@ -911,7 +911,7 @@ namespace XmlToDataSet
 				return new XmlToDataSet.MappingMapToExcel_file_6.seq3518_filter.Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private int state;
 				private object current;
@@ -960,7 +960,7 @@ namespace XmlToDataSet
 							// schedule child below is matched in the Corpmaster namespace. Both
 							// namespace URIs must match the input exactly, or the record is
 							// skipped.
-							var2_filter_elements_qname = (Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
+							var2_filter_elements_qname = (Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
 							goto case 2;
 						case 2:
 							state = 2;
@@ -972,7 +972,7 @@ namespace XmlToDataSet
 								// Records without a Schedule80_IB child are skipped without
 								// yielding. The loop stays in state 2 and tries the next ITR6
 								// element, so a return with no schedule produces no row.
-								if ((!(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule80_IB", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current)))))
+								if ((!(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule80_IB", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current)))))
 								{
 									state = 2;
 									continue;
@@ -988,7 +988,7 @@ namespace XmlToDataSet
 							state = 0;
 							// When the records run out, the enumerator is released and nulled
 							// here, so the later Dispose call is harmless.
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 							var2_filter_elements_qname = null;
 							break;
 						}
@@ -998,7 +998,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -1009,11 +1009,11 @@ namespace XmlToDataSet
 			/// Holds the category attribute, the child element name and the current return record
 			/// needed to build one row element.
 			/// </summary>
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq3519_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq3519_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;

@@ -1,13 +1,13 @@
-using Dalnezo.Types;
-using Dalnezo.Mapforce;
+using Altova.Types;
+using Altova.Mapforce;
 using System.Collections;
 using System.Collections.Generic;
-using CoreTypes = Dalnezo.CoreTypes;
-using Functions = Dalnezo.Functions;
+using CoreTypes = Altova.CoreTypes;
+using Functions = Altova.Functions;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_6 : Altova.TraceProvider
 	{
 		private partial class seq3519_seq_ : IEnumerable
 		{

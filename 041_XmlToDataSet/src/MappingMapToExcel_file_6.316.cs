@@ -5,12 +5,12 @@ using System.Data.Common;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 using System.Web;
-using Dalnezo;
-using Dalnezo.Mapforce;
+using Altova;
+using Altova.Mapforce;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_6 : Altova.TraceProvider
 	{
 				private partial class seq3543_seq_ : IEnumerable
 				{
@@ -78,7 +78,7 @@ namespace XmlToDataSet
 										case 2:
 											{
 												state = 3;
-												this.current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+												this.current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 												pos++;
 												return true;
 											}
@@ -94,7 +94,7 @@ namespace XmlToDataSet
 												// is written as "1234". A negative amount does not
 												// fit the unsigned step and will not come out as a
 												// negative number.
-												this.current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductRurHospUs80_IB_11B", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule80_IB", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))));
+												this.current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductRurHospUs80_IB_11B", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule80_IB", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))));
 												pos++;
 												return true;
 											}
@@ -185,7 +185,7 @@ namespace XmlToDataSet
 											// Only the first node of the input sequence is
 											// searched for ITR6 children. Any further input nodes
 											// are never looked at.
-											this.var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+											this.var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 										}
 										goto case 2;
 										
@@ -206,7 +206,7 @@ namespace XmlToDataSet
 												// least one Schedule80_IB child. Returns without the
 												// schedule are skipped, so nothing downstream runs
 												// for them and the 80-IB rows are left out.
-												if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule80_IB", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)var2_filter_elements_qname.Current)))
+												if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule80_IB", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)var2_filter_elements_qname.Current)))
 												{
 													break;
 												}
@@ -255,10 +255,10 @@ namespace XmlToDataSet
 				private class seq3545_seq_ : IEnumerable
 				{
 				private IMFNode var1_create_attribute_qname;
-				private Dalnezo.Types.QName var2_create_qname;
+				private Altova.Types.QName var2_create_qname;
 				private IMFNode var3_current;
 				
-				public seq3545_seq_(IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, IMFNode var3_current)
+				public seq3545_seq_(IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, IMFNode var3_current)
 				{
 						this.var1_create_attribute_qname = var1_create_attribute_qname;
 						this.var2_create_qname = var2_create_qname;
@@ -326,7 +326,7 @@ namespace XmlToDataSet
 									case 2:
 										{
 											state = 3;
-											this.current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+											this.current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 											pos++;
 											return true;
 										}
@@ -338,7 +338,7 @@ namespace XmlToDataSet
 											// and written back as a string, so 5000.9 becomes
 											// "5000". A negative total cannot pass the unsigned
 											// step.
-											this.current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TotSchedule80_IB", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule80_IB", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))));
+											this.current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TotSchedule80_IB", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Schedule80_IB", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))));
 											pos++;
 											return true;
 										}
@@ -367,9 +367,9 @@ namespace XmlToDataSet
 				/// </summary>
 				private class seq3546_seq_ : IEnumerable
 				{
-				private Dalnezo.Types.QName var1_create_qname;
-				private Dalnezo.Types.QName var2_create_qname;
-				private Dalnezo.Types.QName var3_create_qname;
+				private Altova.Types.QName var1_create_qname;
+				private Altova.Types.QName var2_create_qname;
+				private Altova.Types.QName var3_create_qname;
 				private IMFNode var4_create_attribute_qname;
 				private IMFNode var5_create_attribute_qname;
 				private IMFNode var6_create_attribute_qname;
@@ -384,9 +384,9 @@ namespace XmlToDataSet
 				private IMFNode var15_create_attribute_qname;
 				private IMFNode var16_create_attribute_qname;
 				private IEnumerable var17_filter_elements_qname;
-				private Dalnezo.Types.QName var18_create_qname;
+				private Altova.Types.QName var18_create_qname;
 				
-				public seq3546_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Types.QName var3_create_qname, IMFNode var4_create_attribute_qname, IMFNode var5_create_attribute_qname, IMFNode var6_create_attribute_qname, IMFNode var7_create_attribute_qname, IMFNode var8_create_attribute_qname, IMFNode var9_create_attribute_qname, IMFNode var10_create_attribute_qname, IMFNode var11_create_attribute_qname, IMFNode var12_create_attribute_qname, IMFNode var13_create_attribute_qname, IMFNode var14_create_attribute_qname, IMFNode var15_create_attribute_qname, IMFNode var16_create_attribute_qname, IEnumerable var17_filter_elements_qname, Dalnezo.Types.QName var18_create_qname)
+				public seq3546_seq_(Altova.Types.QName var1_create_qname, Altova.Types.QName var2_create_qname, Altova.Types.QName var3_create_qname, IMFNode var4_create_attribute_qname, IMFNode var5_create_attribute_qname, IMFNode var6_create_attribute_qname, IMFNode var7_create_attribute_qname, IMFNode var8_create_attribute_qname, IMFNode var9_create_attribute_qname, IMFNode var10_create_attribute_qname, IMFNode var11_create_attribute_qname, IMFNode var12_create_attribute_qname, IMFNode var13_create_attribute_qname, IMFNode var14_create_attribute_qname, IMFNode var15_create_attribute_qname, IMFNode var16_create_attribute_qname, IEnumerable var17_filter_elements_qname, Altova.Types.QName var18_create_qname)
 				{
 						this.var1_create_qname = var1_create_qname;
 						this.var2_create_qname = var2_create_qname;
@@ -463,7 +463,7 @@ namespace XmlToDataSet
 											// The literal "80IC" is emitted as an attribute value
 											// although the schedule read in this part is 80-IB;
 											// the label is kept as it stands.
-											this.current = Dalnezo.Functions.Core.CreateAttribute(closure.var1_create_qname, Dalnezo.Functions.Core.Box("80IC"));
+											this.current = Altova.Functions.Core.CreateAttribute(closure.var1_create_qname, Altova.Functions.Core.Box("80IC"));
 											pos++;
 											return true;
 										}
@@ -474,7 +474,7 @@ namespace XmlToDataSet
 											// both under the same element name from
 											// var2_create_qname, so any reader of the output
 											// relies on that order.
-											this.current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, (IEnumerable)new seq3547_seq_(closure.var3_create_qname, closure.var4_create_attribute_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname));
+											this.current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, (IEnumerable)new seq3547_seq_(closure.var3_create_qname, closure.var4_create_attribute_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname));
 											pos++;
 											return true;
 										}
@@ -485,7 +485,7 @@ namespace XmlToDataSet
 											// fixed rows but not var4, and it adds
 											// var18_create_qname, so its rows do not share the
 											// same second attribute as the fixed rows.
-											this.current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, (IEnumerable)new seq3560_join(closure.var17_filter_elements_qname, closure.var3_create_qname, closure.var5_create_attribute_qname, closure.var18_create_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname));
+											this.current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, (IEnumerable)new seq3560_join(closure.var17_filter_elements_qname, closure.var3_create_qname, closure.var5_create_attribute_qname, closure.var18_create_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname));
 											pos++;
 											return true;
 										}
@@ -513,7 +513,7 @@ namespace XmlToDataSet
 				/// </summary>
 				private class seq3547_seq_ : IEnumerable
 				{
-				private Dalnezo.Types.QName var1_create_qname;
+				private Altova.Types.QName var1_create_qname;
 				private IMFNode var2_create_attribute_qname;
 				private IMFNode var3_create_attribute_qname;
 				private IMFNode var4_create_attribute_qname;
@@ -528,7 +528,7 @@ namespace XmlToDataSet
 				private IMFNode var13_create_attribute_qname;
 				private IMFNode var14_create_attribute_qname;
 				
-				public seq3547_seq_(Dalnezo.Types.QName var1_create_qname, IMFNode var2_create_attribute_qname, IMFNode var3_create_attribute_qname, IMFNode var4_create_attribute_qname, IMFNode var5_create_attribute_qname, IMFNode var6_create_attribute_qname, IMFNode var7_create_attribute_qname, IMFNode var8_create_attribute_qname, IMFNode var9_create_attribute_qname, IMFNode var10_create_attribute_qname, IMFNode var11_create_attribute_qname, IMFNode var12_create_attribute_qname, IMFNode var13_create_attribute_qname, IMFNode var14_create_attribute_qname)
+				public seq3547_seq_(Altova.Types.QName var1_create_qname, IMFNode var2_create_attribute_qname, IMFNode var3_create_attribute_qname, IMFNode var4_create_attribute_qname, IMFNode var5_create_attribute_qname, IMFNode var6_create_attribute_qname, IMFNode var7_create_attribute_qname, IMFNode var8_create_attribute_qname, IMFNode var9_create_attribute_qname, IMFNode var10_create_attribute_qname, IMFNode var11_create_attribute_qname, IMFNode var12_create_attribute_qname, IMFNode var13_create_attribute_qname, IMFNode var14_create_attribute_qname)
 				{
 						this.var1_create_qname = var1_create_qname;
 						this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -601,77 +601,77 @@ namespace XmlToDataSet
 											// var1_create_qname. Rows are told apart only by
 											// position and by the label text written inside them.
 											state = 2;
-											this.current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new seq3548_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
+											this.current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new seq3548_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
 											pos++;
 											return true;
 										}
 									case 2:
 										{
 											state = 3;
-											this.current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new seq3549_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
+											this.current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new seq3549_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
 											pos++;
 											return true;
 										}
 									case 3:
 										{
 											state = 4;
-											this.current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new seq3550_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
+											this.current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new seq3550_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
 											pos++;
 											return true;
 										}
 									case 4:
 										{
 											state = 5;
-											this.current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new seq3551_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
+											this.current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new seq3551_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
 											pos++;
 											return true;
 										}
 									case 5:
 										{
 											state = 6;
-											this.current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new seq3552_seq_(closure.var2_create_attribute_qname, closure.var7_create_attribute_qname));
+											this.current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new seq3552_seq_(closure.var2_create_attribute_qname, closure.var7_create_attribute_qname));
 											pos++;
 											return true;
 										}
 									case 6:
 										{
 											state = 7;
-											this.current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new seq3553_seq_(closure.var2_create_attribute_qname, closure.var8_create_attribute_qname));
+											this.current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new seq3553_seq_(closure.var2_create_attribute_qname, closure.var8_create_attribute_qname));
 											pos++;
 											return true;
 										}
 									case 7:
 										{
 											state = 8;
-											this.current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new seq3554_seq_(closure.var2_create_attribute_qname, closure.var9_create_attribute_qname));
+											this.current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new seq3554_seq_(closure.var2_create_attribute_qname, closure.var9_create_attribute_qname));
 											pos++;
 											return true;
 										}
 									case 8:
 										{
 											state = 9;
-											this.current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new seq3555_seq_(closure.var2_create_attribute_qname, closure.var10_create_attribute_qname));
+											this.current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new seq3555_seq_(closure.var2_create_attribute_qname, closure.var10_create_attribute_qname));
 											pos++;
 											return true;
 										}
 									case 9:
 										{
 											state = 10;
-											this.current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new seq3556_seq_(closure.var2_create_attribute_qname, closure.var11_create_attribute_qname));
+											this.current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new seq3556_seq_(closure.var2_create_attribute_qname, closure.var11_create_attribute_qname));
 											pos++;
 											return true;
 										}
 									case 10:
 										{
 											state = 11;
-											this.current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new seq3557_seq_(closure.var2_create_attribute_qname, closure.var12_create_attribute_qname));
+											this.current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new seq3557_seq_(closure.var2_create_attribute_qname, closure.var12_create_attribute_qname));
 											pos++;
 											return true;
 										}
 									case 11:
 										{
 											state = 12;
-											this.current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new seq3558_seq_(closure.var2_create_attribute_qname, closure.var13_create_attribute_qname));
+											this.current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new seq3558_seq_(closure.var2_create_attribute_qname, closure.var13_create_attribute_qname));
 											pos++;
 											return true;
 										}
@@ -681,7 +681,7 @@ namespace XmlToDataSet
 											// twelve rows are produced. Adding a region means
 											// adding a new case and rewiring this transition.
 											state = 0;
-											this.current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new seq3559_seq_(closure.var2_create_attribute_qname, closure.var14_create_attribute_qname));
+											this.current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new seq3559_seq_(closure.var2_create_attribute_qname, closure.var14_create_attribute_qname));
 											pos++;
 											return true;
 										}

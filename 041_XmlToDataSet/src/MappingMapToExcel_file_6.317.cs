@@ -1,16 +1,16 @@
 namespace XmlToDataSet {
-  using Dalnezo.Types;
+  using Altova.Types;
   using System;
   using System.Collections;
   using System.Collections.Generic;
   using System.Runtime.CompilerServices;
   using System.Xml.Xsl;
 
-  using Dalnezo.Mapforce;
+  using Altova.Mapforce;
   #pragma warning disable 1591
 
   ///<summary>The mapping class which implements the data transformation.</summary>
-  public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider {
+  public partial class MappingMapToExcel_file_6 : Altova.TraceProvider {
     private partial class seq3554_seq_ : System.Collections.IEnumerable {      
       /// <summary>
       /// This enumerator yields exactly three items in fixed order: the two attribute nodes, then
@@ -72,10 +72,10 @@ namespace XmlToDataSet {
     /// closure, so the nodes are shared rather than copied for each pass.
     /// </summary>
     private class seq3555_seq_ : System.Collections.IEnumerable {
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
       
-      public seq3555_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+      public seq3555_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
       }
@@ -134,10 +134,10 @@ namespace XmlToDataSet {
     }
     
     private class seq3556_seq_ : System.Collections.IEnumerable {
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
       
-      public seq3556_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+      public seq3556_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
       }
@@ -190,10 +190,10 @@ namespace XmlToDataSet {
     }
     
     private class seq3557_seq_ : System.Collections.IEnumerable {
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
       
-      public seq3557_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+      public seq3557_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
       }
@@ -246,10 +246,10 @@ namespace XmlToDataSet {
     }
     
     private class seq3558_seq_ : System.Collections.IEnumerable {
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
       
-      public seq3558_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+      public seq3558_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
       }
@@ -304,10 +304,10 @@ namespace XmlToDataSet {
     }
     
     private class seq3559_seq_ : System.Collections.IEnumerable {
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
       
-      public seq3559_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+      public seq3559_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
       }
@@ -366,22 +366,22 @@ namespace XmlToDataSet {
     /// </summary>
     private class seq3560_join : System.Collections.IEnumerable {
       private System.Collections.IEnumerable var1_filter_elements_qname;
-      private Dalnezo.Types.QName var3_create_qname;
-      private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-      private Dalnezo.Types.QName var5_create_qname;
-      private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var21_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var23_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var25_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var27_create_attribute_qname;
+      private Altova.Types.QName var3_create_qname;
+      private Altova.Mapforce.IMFNode var4_create_attribute_qname;
+      private Altova.Types.QName var5_create_qname;
+      private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var13_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var15_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var17_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var19_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var21_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var23_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var25_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var27_create_attribute_qname;
       
-      public seq3560_join(System.Collections.IEnumerable var1_filter_elements_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Types.QName var5_create_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, Dalnezo.Mapforce.IMFNode var17_create_attribute_qname, Dalnezo.Mapforce.IMFNode var19_create_attribute_qname, Dalnezo.Mapforce.IMFNode var21_create_attribute_qname, Dalnezo.Mapforce.IMFNode var23_create_attribute_qname, Dalnezo.Mapforce.IMFNode var25_create_attribute_qname, Dalnezo.Mapforce.IMFNode var27_create_attribute_qname) {
+      public seq3560_join(System.Collections.IEnumerable var1_filter_elements_qname, Altova.Types.QName var3_create_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Types.QName var5_create_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname, Altova.Mapforce.IMFNode var17_create_attribute_qname, Altova.Mapforce.IMFNode var19_create_attribute_qname, Altova.Mapforce.IMFNode var21_create_attribute_qname, Altova.Mapforce.IMFNode var23_create_attribute_qname, Altova.Mapforce.IMFNode var25_create_attribute_qname, Altova.Mapforce.IMFNode var27_create_attribute_qname) {
         this.var1_filter_elements_qname = var1_filter_elements_qname;
         this.var3_create_qname = var3_create_qname;
         this.var4_create_attribute_qname = var4_create_attribute_qname;
@@ -437,7 +437,7 @@ namespace XmlToDataSet {
               state = 3;
               // The emptiness test comes before the filter is built, so no filter enumerator is
               // created or disposed when there is nothing to read.
-              if ( !Dalnezo.Functions.Core.Exists ( closure.var1_filter_elements_qname ) ) {
+              if ( !Altova.Functions.Core.Exists ( closure.var1_filter_elements_qname ) ) {
                 state = 6;
                 goto case 6; }
               // The filter yields only returns that carry a Schedule80_IC child. One row element
@@ -454,7 +454,7 @@ namespace XmlToDataSet {
               // var5_create_qname and the matched return. Only the attribute and the seq class
               // change from block to block, so the blocks differ only in which label ends up in
               // the row.
-              current = Dalnezo.Functions.Core.CreateElement ( closure.var3_create_qname, new seq3562_seq_(closure.var4_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var2_filter.Current) );
+              current = Altova.Functions.Core.CreateElement ( closure.var3_create_qname, new seq3562_seq_(closure.var4_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var2_filter.Current) );
               pos++;
               return true;
             }
@@ -462,7 +462,7 @@ namespace XmlToDataSet {
               state = 6;
               // Setting state before disposing means a later MoveNext call resumes at the next
               // block and does not re-enter this finished one.
-              Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+              Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
               var2_filter = null;
               goto case 6;
             }
@@ -470,7 +470,7 @@ namespace XmlToDataSet {
             // rows. Changing the order of the cases changes the row order in the output.
             case 6: {
               state = 8;
-              if ( !Dalnezo.Functions.Core.Exists ( closure.var1_filter_elements_qname ) ) {
+              if ( !Altova.Functions.Core.Exists ( closure.var1_filter_elements_qname ) ) {
                 state = 11;
                 goto case 11; }
               var6_filter = new seq3563_filter(closure.var1_filter_elements_qname).GetEnumerator();
@@ -481,19 +481,19 @@ namespace XmlToDataSet {
               if ( !var6_filter.MoveNext() ) {
                 state = 9;
                 goto case 9; }
-              current = Dalnezo.Functions.Core.CreateElement ( closure.var3_create_qname, new seq3564_seq_(closure.var7_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var6_filter.Current) );
+              current = Altova.Functions.Core.CreateElement ( closure.var3_create_qname, new seq3564_seq_(closure.var7_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var6_filter.Current) );
               pos++;
               return true;
             }
             case 9: {
               state = 11;
-              Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter);
+              Altova.Mapforce.MFEnumerator.Dispose(var6_filter);
               var6_filter = null;
               goto case 11;
             }
             case 11: {
               state = 13;
-              if ( !Dalnezo.Functions.Core.Exists ( closure.var1_filter_elements_qname ) ) {
+              if ( !Altova.Functions.Core.Exists ( closure.var1_filter_elements_qname ) ) {
                 state = 16;
                 goto case 16; }
               var8_filter = new seq3565_filter(closure.var1_filter_elements_qname).GetEnumerator();
@@ -504,19 +504,19 @@ namespace XmlToDataSet {
               if ( !var8_filter.MoveNext() ) {
                 state = 14;
                 goto case 14; }
-              current = Dalnezo.Functions.Core.CreateElement ( closure.var3_create_qname, new seq3566_seq_(closure.var9_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var8_filter.Current) );
+              current = Altova.Functions.Core.CreateElement ( closure.var3_create_qname, new seq3566_seq_(closure.var9_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var8_filter.Current) );
               pos++;
               return true;
             }
             case 14: {
               state = 16;
-              Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter);
+              Altova.Mapforce.MFEnumerator.Dispose(var8_filter);
               var8_filter = null;
               goto case 16;
             }
             case 16: {
               state = 18;
-              if ( !Dalnezo.Functions.Core.Exists ( closure.var1_filter_elements_qname ) ) {
+              if ( !Altova.Functions.Core.Exists ( closure.var1_filter_elements_qname ) ) {
                 state = 21;
                 goto case 21; }
               var10_filter = new seq3567_filter(closure.var1_filter_elements_qname).GetEnumerator();
@@ -527,19 +527,19 @@ namespace XmlToDataSet {
               if ( !var10_filter.MoveNext() ) {
                 state = 19;
                 goto case 19; }
-              current = Dalnezo.Functions.Core.CreateElement ( closure.var3_create_qname, new seq3568_seq_(closure.var11_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var10_filter.Current) );
+              current = Altova.Functions.Core.CreateElement ( closure.var3_create_qname, new seq3568_seq_(closure.var11_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var10_filter.Current) );
               pos++;
               return true;
             }
             case 19: {
               state = 21;
-              Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter);
+              Altova.Mapforce.MFEnumerator.Dispose(var10_filter);
               var10_filter = null;
               goto case 21;
             }
             case 21: {
               state = 23;
-              if ( !Dalnezo.Functions.Core.Exists ( closure.var1_filter_elements_qname ) ) {
+              if ( !Altova.Functions.Core.Exists ( closure.var1_filter_elements_qname ) ) {
                 state = 26;
                 goto case 26; }
               var12_filter = new seq3569_filter(closure.var1_filter_elements_qname).GetEnumerator();
@@ -550,19 +550,19 @@ namespace XmlToDataSet {
               if ( !var12_filter.MoveNext() ) {
                 state = 24;
                 goto case 24; }
-              current = Dalnezo.Functions.Core.CreateElement ( closure.var3_create_qname, new seq3570_seq_(closure.var13_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var12_filter.Current) );
+              current = Altova.Functions.Core.CreateElement ( closure.var3_create_qname, new seq3570_seq_(closure.var13_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var12_filter.Current) );
               pos++;
               return true;
             }
             case 24: {
               state = 26;
-              Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter);
+              Altova.Mapforce.MFEnumerator.Dispose(var12_filter);
               var12_filter = null;
               goto case 26;
             }
             case 26: {
               state = 28;
-              if ( !Dalnezo.Functions.Core.Exists ( closure.var1_filter_elements_qname ) ) {
+              if ( !Altova.Functions.Core.Exists ( closure.var1_filter_elements_qname ) ) {
                 state = 31;
                 goto case 31; }
               var14_filter = new seq3571_filter(closure.var1_filter_elements_qname).GetEnumerator();
@@ -573,19 +573,19 @@ namespace XmlToDataSet {
               if ( !var14_filter.MoveNext() ) {
                 state = 29;
                 goto case 29; }
-              current = Dalnezo.Functions.Core.CreateElement ( closure.var3_create_qname, new seq3572_seq_(closure.var15_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var14_filter.Current) );
+              current = Altova.Functions.Core.CreateElement ( closure.var3_create_qname, new seq3572_seq_(closure.var15_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var14_filter.Current) );
               pos++;
               return true;
             }
             case 29: {
               state = 31;
-              Dalnezo.Mapforce.MFEnumerator.Dispose(var14_filter);
+              Altova.Mapforce.MFEnumerator.Dispose(var14_filter);
               var14_filter = null;
               goto case 31;
             }
             case 31: {
               state = 33;
-              if ( !Dalnezo.Functions.Core.Exists ( closure.var1_filter_elements_qname ) ) {
+              if ( !Altova.Functions.Core.Exists ( closure.var1_filter_elements_qname ) ) {
                 state = 36;
                 goto case 36; }
               var16_filter = new seq3573_filter(closure.var1_filter_elements_qname).GetEnumerator();
@@ -596,19 +596,19 @@ namespace XmlToDataSet {
               if ( !var16_filter.MoveNext() ) {
                 state = 34;
                 goto case 34; }
-              current = Dalnezo.Functions.Core.CreateElement ( closure.var3_create_qname, new seq3574_seq_(closure.var17_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var16_filter.Current) );
+              current = Altova.Functions.Core.CreateElement ( closure.var3_create_qname, new seq3574_seq_(closure.var17_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var16_filter.Current) );
               pos++;
               return true;
             }
             case 34: {
               state = 36;
-              Dalnezo.Mapforce.MFEnumerator.Dispose(var16_filter);
+              Altova.Mapforce.MFEnumerator.Dispose(var16_filter);
               var16_filter = null;
               goto case 36;
             }
             case 36: {
               state = 38;
-              if ( !Dalnezo.Functions.Core.Exists ( closure.var1_filter_elements_qname ) ) {
+              if ( !Altova.Functions.Core.Exists ( closure.var1_filter_elements_qname ) ) {
                 state = 41;
                 goto case 41; }
               var18_filter = new seq3575_filter(closure.var1_filter_elements_qname).GetEnumerator();
@@ -619,19 +619,19 @@ namespace XmlToDataSet {
               if ( !var18_filter.MoveNext() ) {
                 state = 39;
                 goto case 39; }
-              current = Dalnezo.Functions.Core.CreateElement ( closure.var3_create_qname, new seq3576_seq_(closure.var19_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var18_filter.Current) );
+              current = Altova.Functions.Core.CreateElement ( closure.var3_create_qname, new seq3576_seq_(closure.var19_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var18_filter.Current) );
               pos++;
               return true;
             }
             case 39: {
               state = 41;
-              Dalnezo.Mapforce.MFEnumerator.Dispose(var18_filter);
+              Altova.Mapforce.MFEnumerator.Dispose(var18_filter);
               var18_filter = null;
               goto case 41;
             }
             case 41: {
               state = 43;
-              if ( !Dalnezo.Functions.Core.Exists ( closure.var1_filter_elements_qname ) ) {
+              if ( !Altova.Functions.Core.Exists ( closure.var1_filter_elements_qname ) ) {
                 state = 46;
                 goto case 46; }
               var20_filter = new seq3577_filter(closure.var1_filter_elements_qname).GetEnumerator();
@@ -642,19 +642,19 @@ namespace XmlToDataSet {
               if ( !var20_filter.MoveNext() ) {
                 state = 44;
                 goto case 44; }
-              current = Dalnezo.Functions.Core.CreateElement ( closure.var3_create_qname, new seq3578_seq_(closure.var21_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var20_filter.Current) );
+              current = Altova.Functions.Core.CreateElement ( closure.var3_create_qname, new seq3578_seq_(closure.var21_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var20_filter.Current) );
               pos++;
               return true;
             }
             case 44: {
               state = 46;
-              Dalnezo.Mapforce.MFEnumerator.Dispose(var20_filter);
+              Altova.Mapforce.MFEnumerator.Dispose(var20_filter);
               var20_filter = null;
               goto case 46;
             }
             case 46: {
               state = 48;
-              if ( !Dalnezo.Functions.Core.Exists ( closure.var1_filter_elements_qname ) ) {
+              if ( !Altova.Functions.Core.Exists ( closure.var1_filter_elements_qname ) ) {
                 state = 51;
                 goto case 51; }
               var22_filter = new seq3579_filter(closure.var1_filter_elements_qname).GetEnumerator();
@@ -665,19 +665,19 @@ namespace XmlToDataSet {
               if ( !var22_filter.MoveNext() ) {
                 state = 49;
                 goto case 49; }
-              current = Dalnezo.Functions.Core.CreateElement ( closure.var3_create_qname, new seq3580_seq_(closure.var23_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var22_filter.Current) );
+              current = Altova.Functions.Core.CreateElement ( closure.var3_create_qname, new seq3580_seq_(closure.var23_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var22_filter.Current) );
               pos++;
               return true;
             }
             case 49: {
               state = 51;
-              Dalnezo.Mapforce.MFEnumerator.Dispose(var22_filter);
+              Altova.Mapforce.MFEnumerator.Dispose(var22_filter);
               var22_filter = null;
               goto case 51;
             }
             case 51: {
               state = 53;
-              if ( !Dalnezo.Functions.Core.Exists ( closure.var1_filter_elements_qname ) ) {
+              if ( !Altova.Functions.Core.Exists ( closure.var1_filter_elements_qname ) ) {
                 state = 56;
                 goto case 56; }
               var24_filter = new seq3581_filter(closure.var1_filter_elements_qname).GetEnumerator();
@@ -688,13 +688,13 @@ namespace XmlToDataSet {
               if ( !var24_filter.MoveNext() ) {
                 state = 54;
                 goto case 54; }
-              current = Dalnezo.Functions.Core.CreateElement ( closure.var3_create_qname, new seq3582_seq_(closure.var25_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var24_filter.Current) );
+              current = Altova.Functions.Core.CreateElement ( closure.var3_create_qname, new seq3582_seq_(closure.var25_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var24_filter.Current) );
               pos++;
               return true;
             }
             case 54: {
               state = 56;
-              Dalnezo.Mapforce.MFEnumerator.Dispose(var24_filter);
+              Altova.Mapforce.MFEnumerator.Dispose(var24_filter);
               var24_filter = null;
               goto case 56;
             }
@@ -702,7 +702,7 @@ namespace XmlToDataSet {
             // later block to fall through to.
             case 56: {
               state = 58;
-              if ( !Dalnezo.Functions.Core.Exists ( closure.var1_filter_elements_qname ) ) {
+              if ( !Altova.Functions.Core.Exists ( closure.var1_filter_elements_qname ) ) {
                 // State is set to 0 before returning, so any further MoveNext call returns false
                 // without doing any work.
                 state = 0;
@@ -715,7 +715,7 @@ namespace XmlToDataSet {
               if ( !var26_filter.MoveNext() ) {
                 state = 59;
                 goto case 59; }
-              current = Dalnezo.Functions.Core.CreateElement ( closure.var3_create_qname, new seq3584_seq_(closure.var27_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var26_filter.Current) );
+              current = Altova.Functions.Core.CreateElement ( closure.var3_create_qname, new seq3584_seq_(closure.var27_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var26_filter.Current) );
               pos++;
               return true;
             }
@@ -723,7 +723,7 @@ namespace XmlToDataSet {
             // not run again, because its guard checks for state 0.
             case 59: {
               state = 0;
-              Dalnezo.Mapforce.MFEnumerator.Dispose(var26_filter);
+              Altova.Mapforce.MFEnumerator.Dispose(var26_filter);
               var26_filter = null;
               return false;
             }
@@ -736,29 +736,29 @@ namespace XmlToDataSet {
         /// finished were set to null, so they are passed here as null.
         /// </summary>
         public void Dispose () {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
           var2_filter = null;
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter);
+          Altova.Mapforce.MFEnumerator.Dispose(var6_filter);
           var6_filter = null;
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter);
+          Altova.Mapforce.MFEnumerator.Dispose(var8_filter);
           var8_filter = null;
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter);
+          Altova.Mapforce.MFEnumerator.Dispose(var10_filter);
           var10_filter = null;
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter);
+          Altova.Mapforce.MFEnumerator.Dispose(var12_filter);
           var12_filter = null;
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var14_filter);
+          Altova.Mapforce.MFEnumerator.Dispose(var14_filter);
           var14_filter = null;
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var16_filter);
+          Altova.Mapforce.MFEnumerator.Dispose(var16_filter);
           var16_filter = null;
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var18_filter);
+          Altova.Mapforce.MFEnumerator.Dispose(var18_filter);
           var18_filter = null;
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var20_filter);
+          Altova.Mapforce.MFEnumerator.Dispose(var20_filter);
           var20_filter = null;
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var22_filter);
+          Altova.Mapforce.MFEnumerator.Dispose(var22_filter);
           var22_filter = null;
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var24_filter);
+          Altova.Mapforce.MFEnumerator.Dispose(var24_filter);
           var24_filter = null;
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var26_filter);
+          Altova.Mapforce.MFEnumerator.Dispose(var26_filter);
           var26_filter = null;
         }
         #endregion
@@ -801,7 +801,7 @@ namespace XmlToDataSet {
               state = 2;
               // Only the first node of the source is used here. The caller checks Exists first, so
               // the cast always gets a node and never receives an empty result.
-              var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements ( Dalnezo.Functions.Core.CreateQName ( "ITR6", "http://incometaxindiaefiling.gov.in/ITR6" ), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First ( closure.var1_filter_elements_qname ) ).GetEnumerator();
+              var2_filter_elements_qname = Altova.Functions.Core.FilterElements ( Altova.Functions.Core.CreateQName ( "ITR6", "http://incometaxindiaefiling.gov.in/ITR6" ), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First ( closure.var1_filter_elements_qname ) ).GetEnumerator();
               goto case 2;
             }
             case 2: {
@@ -811,7 +811,7 @@ namespace XmlToDataSet {
                 goto case 3; }
               // An element without the schedule is skipped by looping back to state 2. State stays
               // at 2, so the scan goes on with the next sibling.
-              if ( !Dalnezo.Functions.Core.Exists ( Dalnezo.Functions.Core.FilterElements ( Dalnezo.Functions.Core.CreateQName ( "Schedule80_IC", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current ) ) ) {
+              if ( !Altova.Functions.Core.Exists ( Altova.Functions.Core.FilterElements ( Altova.Functions.Core.CreateQName ( "Schedule80_IC", "http://incometaxindiaefiling.gov.in/Corpmaster" ), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current ) ) ) {
                 state = 2;
                 goto case 2; }
               current = var2_filter_elements_qname.Current;
@@ -822,7 +822,7 @@ namespace XmlToDataSet {
             // is nulled in both places so it is released only once.
             case 3: {
               state = 0;
-              Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+              Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
               var2_filter_elements_qname = null;
               return false;
             }
@@ -831,7 +831,7 @@ namespace XmlToDataSet {
         }
         #region IDisposable Members
         public void Dispose () {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
           var2_filter_elements_qname = null;
         }
         #endregion
@@ -839,11 +839,11 @@ namespace XmlToDataSet {
     }
     
     private partial class seq3562_seq_ : System.Collections.IEnumerable {
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Types.QName var2_create_qname;
-      private Dalnezo.Mapforce.IMFNode var3_current;
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Types.QName var2_create_qname;
+      private Altova.Mapforce.IMFNode var3_current;
       
-      public seq3562_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+      public seq3562_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_qname = var2_create_qname;
         this.var3_current = var3_current;

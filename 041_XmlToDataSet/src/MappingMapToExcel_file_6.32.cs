@@ -3,11 +3,11 @@ using System.Collections.Generic;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_6 : Altova.TraceProvider
 	{
 		private partial class seq305_seq_ : IEnumerable
 		{
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				/// <summary>
 				/// Yields the 84 line-item elements, one per call and always in the same order.
@@ -30,7 +30,7 @@ namespace XmlToDataSet
 								// var2_create_attribute_qname goes to every item, so all rows get
 								// that same first attribute node. Only the second attribute
 								// differs from one item to the next.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq306_seq_(closure.var2_create_attribute_qname
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq306_seq_(closure.var2_create_attribute_qname
 											, closure.var3_create_attribute_qname));
 								// pos counts items handed out, so Position is 1 after the first
 								// element and 84 after the last.
@@ -38,493 +38,493 @@ namespace XmlToDataSet
 								return true;
 							case 2:
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq307_seq_(closure.var2_create_attribute_qname
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq307_seq_(closure.var2_create_attribute_qname
 											, closure.var4_create_attribute_qname));
 								pos++;
 								return true;
 							case 3:
 								state = 4;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq308_seq_(closure.var2_create_attribute_qname
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq308_seq_(closure.var2_create_attribute_qname
 											, closure.var5_create_attribute_qname));
 								pos++;
 								return true;
 							case 4:
 								state = 5;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq309_seq_(closure.var2_create_attribute_qname
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq309_seq_(closure.var2_create_attribute_qname
 											, closure.var6_create_attribute_qname));
 								pos++;
 								return true;
 							case 5:
 								state = 6;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq310_seq_(closure.var2_create_attribute_qname
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq310_seq_(closure.var2_create_attribute_qname
 											, closure.var7_create_attribute_qname));
 								pos++;
 								return true;
 							case 6:
 								state = 7;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq311_seq_(closure.var2_create_attribute_qname
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq311_seq_(closure.var2_create_attribute_qname
 											, closure.var8_create_attribute_qname));
 								pos++;
 								return true;
 							case 7:
 								state = 8;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq312_seq_(closure.var2_create_attribute_qname
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq312_seq_(closure.var2_create_attribute_qname
 											, closure.var9_create_attribute_qname));
 								pos++;
 								return true;
 							case 8:
 								state = 9;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq313_seq_(closure.var2_create_attribute_qname
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq313_seq_(closure.var2_create_attribute_qname
 											, closure.var10_create_attribute_qname));
 								pos++;
 								return true;
 							case 9:
 								state = 10;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq314_seq_(closure.var2_create_attribute_qname
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq314_seq_(closure.var2_create_attribute_qname
 											, closure.var11_create_attribute_qname));
 								pos++;
 								return true;
 							case 10:
 								state = 11;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq315_seq_(closure.var2_create_attribute_qname
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq315_seq_(closure.var2_create_attribute_qname
 											, closure.var12_create_attribute_qname));
 								pos++;
 								return true;
 							case 11:
 								state = 12;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq316_seq_(closure.var2_create_attribute_qname
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq316_seq_(closure.var2_create_attribute_qname
 											, closure.var13_create_attribute_qname));
 								pos++;
 								return true;
 							case 12:
 								state = 13;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq317_seq_(closure.var2_create_attribute_qname
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq317_seq_(closure.var2_create_attribute_qname
 											, closure.var14_create_attribute_qname));
 								pos++;
 								return true;
 							case 13:
 								state = 14;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq318_seq_(closure.var2_create_attribute_qname
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq318_seq_(closure.var2_create_attribute_qname
 											, closure.var15_create_attribute_qname));
 								pos++;
 								return true;
 							case 14:
 								state = 15;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq319_seq_(closure.var2_create_attribute_qname
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq319_seq_(closure.var2_create_attribute_qname
 											, closure.var16_create_attribute_qname));
 								pos++;
 								return true;
 							case 15:
 								state = 16;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq320_seq_(closure.var2_create_attribute_qname
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq320_seq_(closure.var2_create_attribute_qname
 											, closure.var17_create_attribute_qname));
 								pos++;
 								return true;
 							case 16:
 								state = 17;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq321_seq_(closure.var2_create_attribute_qname
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq321_seq_(closure.var2_create_attribute_qname
 											, closure.var18_create_attribute_qname));
 								pos++;
 								return true;
 							case 17:
 								state = 18;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq322_seq_(closure.var2_create_attribute_qname
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq322_seq_(closure.var2_create_attribute_qname
 											, closure.var19_create_attribute_qname));
 								pos++;
 								return true;
 							case 18:
 								state = 19;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq323_seq_(closure.var2_create_attribute_qname
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq323_seq_(closure.var2_create_attribute_qname
 											, closure.var20_create_attribute_qname));
 								pos++;
 								return true;
 							case 19:
 								state = 20;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq324_seq_(closure.var2_create_attribute_qname
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq324_seq_(closure.var2_create_attribute_qname
 											, closure.var21_create_attribute_qname));
 								pos++;
 								return true;
 							case 20:
 								state = 21;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq325_seq_(closure.var2_create_attribute_qname
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq325_seq_(closure.var2_create_attribute_qname
 											, closure.var22_create_attribute_qname));
 								pos++;
 								return true;
 							case 21:
 								state = 22;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq326_seq_(closure.var2_create_attribute_qname
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq326_seq_(closure.var2_create_attribute_qname
 											, closure.var23_create_attribute_qname));
 								pos++;
 								return true;
 							case 22:
 								state = 23;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq327_seq_(closure.var2_create_attribute_qname
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq327_seq_(closure.var2_create_attribute_qname
 											, closure.var24_create_attribute_qname));
 								pos++;
 								return true;
 							case 23:
 								state = 24;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq328_seq_(closure.var2_create_attribute_qname
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq328_seq_(closure.var2_create_attribute_qname
 											, closure.var25_create_attribute_qname));
 								pos++;
 								return true;
 							case 24:
 								state = 25;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq329_seq_(closure.var2_create_attribute_qname
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq329_seq_(closure.var2_create_attribute_qname
 											, closure.var26_create_attribute_qname));
 								pos++;
 								return true;
 							case 25:
 								state = 26;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq330_seq_(closure.var2_create_attribute_qname
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq330_seq_(closure.var2_create_attribute_qname
 											, closure.var27_create_attribute_qname));
 								pos++;
 								return true;
 							case 26:
 								state = 27;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq331_seq_(closure.var2_create_attribute_qname
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq331_seq_(closure.var2_create_attribute_qname
 											, closure.var28_create_attribute_qname));
 								pos++;
 								return true;
 							case 27:
 								state = 28;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq332_seq_(closure.var2_create_attribute_qname
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq332_seq_(closure.var2_create_attribute_qname
 											, closure.var29_create_attribute_qname));
 								pos++;
 								return true;
 							case 28:
 								state = 29;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq333_seq_(closure.var2_create_attribute_qname
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq333_seq_(closure.var2_create_attribute_qname
 											, closure.var30_create_attribute_qname));
 								pos++;
 								return true;
 							case 29:
 								state = 30;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq334_seq_(closure.var2_create_attribute_qname
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq334_seq_(closure.var2_create_attribute_qname
 											, closure.var31_create_attribute_qname));
 								pos++;
 								return true;
 							case 30:
 								state = 31;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq335_seq_(closure.var2_create_attribute_qname
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq335_seq_(closure.var2_create_attribute_qname
 											, closure.var32_create_attribute_qname));
 								pos++;
 								return true;
 							case 31:
 								state = 32;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq336_seq_(closure.var2_create_attribute_qname
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq336_seq_(closure.var2_create_attribute_qname
 											, closure.var33_create_attribute_qname));
 								pos++;
 								return true;
 							case 32:
 								state = 33;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq337_seq_(closure.var2_create_attribute_qname
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq337_seq_(closure.var2_create_attribute_qname
 											, closure.var34_create_attribute_qname));
 								pos++;
 								return true;
 							case 33:
 								state = 34;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq338_seq_(closure.var2_create_attribute_qname
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq338_seq_(closure.var2_create_attribute_qname
 											, closure.var35_create_attribute_qname));
 								pos++;
 								return true;
 							case 34:
 								state = 35;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq339_seq_(closure.var2_create_attribute_qname
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq339_seq_(closure.var2_create_attribute_qname
 											, closure.var36_create_attribute_qname));
 								pos++;
 								return true;
 							case 35:
 								state = 36;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq340_seq_(closure.var2_create_attribute_qname
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq340_seq_(closure.var2_create_attribute_qname
 											, closure.var37_create_attribute_qname));
 								pos++;
 								return true;
 							case 36:
 								state = 37;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq341_seq_(closure.var2_create_attribute_qname
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq341_seq_(closure.var2_create_attribute_qname
 											, closure.var38_create_attribute_qname));
 								pos++;
 								return true;
 							case 37:
 								state = 38;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq342_seq_(closure.var2_create_attribute_qname
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq342_seq_(closure.var2_create_attribute_qname
 											, closure.var39_create_attribute_qname));
 								pos++;
 								return true;
 							case 38:
 								state = 39;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq343_seq_(closure.var2_create_attribute_qname
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq343_seq_(closure.var2_create_attribute_qname
 											, closure.var40_create_attribute_qname));
 								pos++;
 								return true;
 							case 39:
 								state = 40;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq344_seq_(closure.var2_create_attribute_qname
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq344_seq_(closure.var2_create_attribute_qname
 											, closure.var41_create_attribute_qname));
 								pos++;
 								return true;
 							case 40:
 								state = 41;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq345_seq_(closure.var2_create_attribute_qname
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq345_seq_(closure.var2_create_attribute_qname
 											, closure.var42_create_attribute_qname));
 								pos++;
 								return true;
 							case 41:
 								state = 42;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq346_seq_(closure.var2_create_attribute_qname
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq346_seq_(closure.var2_create_attribute_qname
 											, closure.var43_create_attribute_qname));
 								pos++;
 								return true;
 							case 42:
 								state = 43;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq347_seq_(closure.var2_create_attribute_qname
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq347_seq_(closure.var2_create_attribute_qname
 											, closure.var44_create_attribute_qname));
 								pos++;
 								return true;
 							case 43:
 								state = 44;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq348_seq_(closure.var2_create_attribute_qname
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq348_seq_(closure.var2_create_attribute_qname
 											, closure.var45_create_attribute_qname));
 								pos++;
 								return true;
 							case 44:
 								state = 45;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq349_seq_(closure.var2_create_attribute_qname
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq349_seq_(closure.var2_create_attribute_qname
 											, closure.var46_create_attribute_qname));
 								pos++;
 								return true;
 							case 45:
 								state = 46;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq350_seq_(closure.var2_create_attribute_qname
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq350_seq_(closure.var2_create_attribute_qname
 											, closure.var47_create_attribute_qname));
 								pos++;
 								return true;
 							case 46:
 								state = 47;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq351_seq_(closure.var2_create_attribute_qname
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq351_seq_(closure.var2_create_attribute_qname
 											, closure.var48_create_attribute_qname));
 								pos++;
 								return true;
 							case 47:
 								state = 48;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq352_seq_(closure.var2_create_attribute_qname
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq352_seq_(closure.var2_create_attribute_qname
 											, closure.var49_create_attribute_qname));
 								pos++;
 								return true;
 							case 48:
 								state = 49;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq353_seq_(closure.var2_create_attribute_qname
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq353_seq_(closure.var2_create_attribute_qname
 											, closure.var50_create_attribute_qname));
 								pos++;
 								return true;
 							case 49:
 								state = 50;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq354_seq_(closure.var2_create_attribute_qname
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq354_seq_(closure.var2_create_attribute_qname
 											, closure.var51_create_attribute_qname));
 								pos++;
 								return true;
 							case 50:
 								state = 51;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq355_seq_(closure.var2_create_attribute_qname
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq355_seq_(closure.var2_create_attribute_qname
 											, closure.var52_create_attribute_qname));
 								pos++;
 								return true;
 							case 51:
 								state = 52;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq356_seq_(closure.var2_create_attribute_qname
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq356_seq_(closure.var2_create_attribute_qname
 											, closure.var53_create_attribute_qname));
 								pos++;
 								return true;
 							case 52:
 								state = 53;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq357_seq_(closure.var2_create_attribute_qname
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq357_seq_(closure.var2_create_attribute_qname
 											, closure.var54_create_attribute_qname));
 								pos++;
 								return true;
 							case 53:
 								state = 54;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq358_seq_(closure.var2_create_attribute_qname
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq358_seq_(closure.var2_create_attribute_qname
 											, closure.var55_create_attribute_qname));
 								pos++;
 								return true;
 							case 54:
 								state = 55;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq359_seq_(closure.var2_create_attribute_qname
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq359_seq_(closure.var2_create_attribute_qname
 											, closure.var56_create_attribute_qname));
 								pos++;
 								return true;
 							case 55:
 								state = 56;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq360_seq_(closure.var2_create_attribute_qname
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq360_seq_(closure.var2_create_attribute_qname
 											, closure.var57_create_attribute_qname));
 								pos++;
 								return true;
 							case 56:
 								state = 57;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq361_seq_(closure.var2_create_attribute_qname
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq361_seq_(closure.var2_create_attribute_qname
 											, closure.var58_create_attribute_qname));
 								pos++;
 								return true;
 							case 57:
 								state = 58;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq362_seq_(closure.var2_create_attribute_qname
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq362_seq_(closure.var2_create_attribute_qname
 											, closure.var59_create_attribute_qname));
 								pos++;
 								return true;
 							case 58:
 								state = 59;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq363_seq_(closure.var2_create_attribute_qname
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq363_seq_(closure.var2_create_attribute_qname
 											, closure.var60_create_attribute_qname));
 								pos++;
 								return true;
 							case 59:
 								state = 60;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq364_seq_(closure.var2_create_attribute_qname
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq364_seq_(closure.var2_create_attribute_qname
 											, closure.var61_create_attribute_qname));
 								pos++;
 								return true;
 							case 60:
 								state = 61;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq365_seq_(closure.var2_create_attribute_qname
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq365_seq_(closure.var2_create_attribute_qname
 											, closure.var62_create_attribute_qname));
 								pos++;
 								return true;
 							case 61:
 								state = 62;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq366_seq_(closure.var2_create_attribute_qname
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq366_seq_(closure.var2_create_attribute_qname
 											, closure.var63_create_attribute_qname));
 								pos++;
 								return true;
 							case 62:
 								state = 63;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq367_seq_(closure.var2_create_attribute_qname
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq367_seq_(closure.var2_create_attribute_qname
 											, closure.var64_create_attribute_qname));
 								pos++;
 								return true;
 							case 63:
 								state = 64;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq368_seq_(closure.var2_create_attribute_qname
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq368_seq_(closure.var2_create_attribute_qname
 											, closure.var65_create_attribute_qname));
 								pos++;
 								return true;
 							case 64:
 								state = 65;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq369_seq_(closure.var2_create_attribute_qname
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq369_seq_(closure.var2_create_attribute_qname
 											, closure.var66_create_attribute_qname));
 								pos++;
 								return true;
 							case 65:
 								state = 66;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq370_seq_(closure.var2_create_attribute_qname
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq370_seq_(closure.var2_create_attribute_qname
 											, closure.var67_create_attribute_qname));
 								pos++;
 								return true;
 							case 66:
 								state = 67;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq371_seq_(closure.var2_create_attribute_qname
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq371_seq_(closure.var2_create_attribute_qname
 											, closure.var68_create_attribute_qname));
 								pos++;
 								return true;
 							case 67:
 								state = 68;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq372_seq_(closure.var2_create_attribute_qname
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq372_seq_(closure.var2_create_attribute_qname
 											, closure.var69_create_attribute_qname));
 								pos++;
 								return true;
 							case 68:
 								state = 69;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq373_seq_(closure.var2_create_attribute_qname
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq373_seq_(closure.var2_create_attribute_qname
 											, closure.var70_create_attribute_qname));
 								pos++;
 								return true;
 							case 69:
 								state = 70;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq374_seq_(closure.var2_create_attribute_qname
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq374_seq_(closure.var2_create_attribute_qname
 											, closure.var71_create_attribute_qname));
 								pos++;
 								return true;
 							case 70:
 								state = 71;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq375_seq_(closure.var2_create_attribute_qname
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq375_seq_(closure.var2_create_attribute_qname
 											, closure.var72_create_attribute_qname));
 								pos++;
 								return true;
 							case 71:
 								state = 72;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq376_seq_(closure.var2_create_attribute_qname
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq376_seq_(closure.var2_create_attribute_qname
 											, closure.var73_create_attribute_qname));
 								pos++;
 								return true;
 							case 72:
 								state = 73;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq377_seq_(closure.var2_create_attribute_qname
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq377_seq_(closure.var2_create_attribute_qname
 											, closure.var74_create_attribute_qname));
 								pos++;
 								return true;
 							case 73:
 								state = 74;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq378_seq_(closure.var2_create_attribute_qname
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq378_seq_(closure.var2_create_attribute_qname
 											, closure.var75_create_attribute_qname));
 								pos++;
 								return true;
 							case 74:
 								state = 75;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq379_seq_(closure.var2_create_attribute_qname
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq379_seq_(closure.var2_create_attribute_qname
 											, closure.var76_create_attribute_qname));
 								pos++;
 								return true;
 							case 75:
 								state = 76;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq380_seq_(closure.var2_create_attribute_qname
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq380_seq_(closure.var2_create_attribute_qname
 											, closure.var77_create_attribute_qname));
 								pos++;
 								return true;
 							case 76:
 								state = 77;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq381_seq_(closure.var2_create_attribute_qname
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq381_seq_(closure.var2_create_attribute_qname
 											, closure.var78_create_attribute_qname));
 								pos++;
 								return true;
 							case 77:
 								state = 78;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq382_seq_(closure.var2_create_attribute_qname
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq382_seq_(closure.var2_create_attribute_qname
 											, closure.var79_create_attribute_qname));
 								pos++;
 								return true;
 							case 78:
 								state = 79;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq383_seq_(closure.var2_create_attribute_qname
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq383_seq_(closure.var2_create_attribute_qname
 											, closure.var80_create_attribute_qname));
 								pos++;
 								return true;
 							case 79:
 								state = 80;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq384_seq_(closure.var2_create_attribute_qname
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq384_seq_(closure.var2_create_attribute_qname
 											, closure.var81_create_attribute_qname));
 								pos++;
 								return true;
 							case 80:
 								state = 81;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq385_seq_(closure.var2_create_attribute_qname
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq385_seq_(closure.var2_create_attribute_qname
 											, closure.var82_create_attribute_qname));
 								pos++;
 								return true;
 							case 81:
 								state = 82;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq386_seq_(closure.var2_create_attribute_qname
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq386_seq_(closure.var2_create_attribute_qname
 											, closure.var83_create_attribute_qname));
 								pos++;
 								return true;
 							case 82:
 								state = 83;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq387_seq_(closure.var2_create_attribute_qname
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq387_seq_(closure.var2_create_attribute_qname
 											, closure.var84_create_attribute_qname));
 								pos++;
 								return true;
 							case 83:
 								state = 84;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq388_seq_(closure.var2_create_attribute_qname
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq388_seq_(closure.var2_create_attribute_qname
 											, closure.var85_create_attribute_qname));
 								pos++;
 								return true;
@@ -532,7 +532,7 @@ namespace XmlToDataSet
 							// still returns true and the next one returns false.
 							case 84:
 								state = 0;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq389_seq_(closure.var2_create_attribute_qname
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq389_seq_(closure.var2_create_attribute_qname
 											, closure.var86_create_attribute_qname));
 								pos++;
 								return true;
@@ -555,14 +555,14 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq306_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			/// <summary>
 			/// Stores the two nodes as given. They are not read until the sequence is enumerated,
 			/// so they must be the intended nodes by then.
 			/// </summary>
-			public seq306_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname
-			, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq306_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname
+			, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -573,7 +573,7 @@ namespace XmlToDataSet
 			/// </summary>
 			public IEnumerator GetEnumerator() { return new Enumerator(this); }
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				/// <summary>
@@ -631,17 +631,17 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq307_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq307_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname
-			, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq307_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname
+			, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
 			public IEnumerator GetEnumerator() { return new Enumerator(this); }
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -681,17 +681,17 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq308_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq308_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname
-			, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq308_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname
+			, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
 			public IEnumerator GetEnumerator() { return new Enumerator(this); }
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -732,14 +732,14 @@ namespace XmlToDataSet
 			/// These fields hold the two attribute nodes passed by case 4 of the outer enumerator,
 			/// namely var2_create_attribute_qname and var6_create_attribute_qname.
 			/// </summary>
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			/// <summary>
 			/// Stores the nodes as given. As in the other sequences, they are read only when the
 			/// sequence is enumerated.
 			/// </summary>
-			public seq309_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname
-			, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq309_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname
+			, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;

@@ -1,8 +1,8 @@
 using System.Collections; 
-using Dalnezo.Mapforce; 
-using Dalnezo.Types; 
-using Dalnezo;
-using Dalnezo.Functions;
+using Altova.Mapforce; 
+using Altova.Types; 
+using Altova;
+using Altova.Functions;
 
 namespace XmlToDataSet
 {
@@ -136,10 +136,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq3605_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname; 
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname; 
 			private QName var2_create_qname; 
-			private Dalnezo.Mapforce.IMFNode var3_current; 
-			public seq3605_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) 
+			private Altova.Mapforce.IMFNode var3_current; 
+			public seq3605_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) 
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname; 
 				this.var2_create_qname = var2_create_qname; 
@@ -210,7 +210,7 @@ namespace XmlToDataSet
 								// double, so "2500" comes out as "2500". A value that does not
 								// parse, or that the unsigned step cannot hold, fails here rather
 								// than being skipped.
-								current = (CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(Core.FilterElements(Core.CreateQName("Section80G", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)(Core.First(Core.FilterElements(Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)(Core.First(Core.FilterElements(Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)(closure.var3_current))))))))))))))))));
+								current = (CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Altova.Mapforce.IMFNode)(Core.First(Core.FilterElements(Core.CreateQName("Section80G", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)(Core.First(Core.FilterElements(Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)(Core.First(Core.FilterElements(Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)(closure.var3_current))))))))))))))))));
 								pos++; 
 								return true;
 						}
@@ -505,10 +505,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq3609_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname; 
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname; 
 			private QName var2_create_qname; 
-			private Dalnezo.Mapforce.IMFNode var3_current; 
-			public seq3609_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) 
+			private Altova.Mapforce.IMFNode var3_current; 
+			public seq3609_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) 
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname; 
 				this.var2_create_qname = var2_create_qname; 
@@ -570,7 +570,7 @@ namespace XmlToDataSet
 								// Section80GGA. The filter chain seq3606 -> seq3607 -> seq3608 has
 								// already confirmed that each element on this path exists, so
 								// Core.First finds a node at every level.
-								current = (CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(Core.FilterElements(Core.CreateQName("Section80GGA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)(Core.First(Core.FilterElements(Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)(Core.First(Core.FilterElements(Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)(closure.var3_current))))))))))))))))));
+								current = (CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Altova.Mapforce.IMFNode)(Core.First(Core.FilterElements(Core.CreateQName("Section80GGA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)(Core.First(Core.FilterElements(Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)(Core.First(Core.FilterElements(Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)(closure.var3_current))))))))))))))))));
 								pos++; 
 								return true;
 						}
@@ -856,10 +856,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq3613_seq_ : IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname; 
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname; 
 			private QName var2_create_qname; 
-			private Dalnezo.Mapforce.IMFNode var3_current; 
-			public seq3613_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) 
+			private Altova.Mapforce.IMFNode var3_current; 
+			public seq3613_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) 
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname; 
 				this.var2_create_qname = var2_create_qname; 
@@ -921,7 +921,7 @@ namespace XmlToDataSet
 								// Section80GGB. The enclosing filters seq3610 -> seq3611 ->
 								// seq3612 guarantee that the path exists for every node passed in
 								// as var3_current.
-								current = (CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(Core.FilterElements(Core.CreateQName("Section80GGB", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)(Core.First(Core.FilterElements(Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)(Core.First(Core.FilterElements(Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)(closure.var3_current))))))))))))))))));
+								current = (CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Altova.Mapforce.IMFNode)(Core.First(Core.FilterElements(Core.CreateQName("Section80GGB", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)(Core.First(Core.FilterElements(Core.CreateQName("DeductUndChapVIA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)(Core.First(Core.FilterElements(Core.CreateQName("ScheduleVIA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)(closure.var3_current))))))))))))))))));
 								pos++; 
 								return true;
 						}

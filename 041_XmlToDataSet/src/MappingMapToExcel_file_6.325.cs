@@ -1,7 +1,7 @@
 namespace XmlToDataSet
 {
   #pragma warning disable 1591 // disable warnings for missing xml comments
-  public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
+  public partial class MappingMapToExcel_file_6 : Altova.TraceProvider
   {
     private partial class seq3650_filter : System.Collections.IEnumerable
     {
@@ -9,7 +9,7 @@ namespace XmlToDataSet
       {
         return new seq3650_filter.Enumerator(this);
       }
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         private object current; private int pos;
         private seq3650_filter closure;
@@ -41,7 +41,7 @@ namespace XmlToDataSet
               {
                 // Only the first ScheduleVIA and the first DeductUndChapVIA are checked. A return
                 // whose Section80ID sits under a later sibling is dropped.
-                if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Section80ID","http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductUndChapVIA","http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleVIA","http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))
+                if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Section80ID","http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductUndChapVIA","http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleVIA","http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)var2_filter.Current)))))))
                 {
                   current = var2_filter.Current;
                   pos++;
@@ -54,7 +54,7 @@ namespace XmlToDataSet
               break;
             case 3:
               state = 0;
-              Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+              Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
               return false;
           }
           return false;
@@ -63,7 +63,7 @@ namespace XmlToDataSet
         {
             // Disposing early releases the inner enumerator even when the sequence was not fully
             // read. The field is set to null afterwards.
-            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+            Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
         }
       }
     }
@@ -84,7 +84,7 @@ namespace XmlToDataSet
       {
         return new seq3651_filter.Enumerator(this);
       }
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         private object current; private int pos;
         private seq3651_filter closure;
@@ -106,7 +106,7 @@ namespace XmlToDataSet
             case 2:
               while (var2_filter.MoveNext())
               {
-                if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductUndChapVIA","http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleVIA","http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))
+                if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductUndChapVIA","http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleVIA","http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)var2_filter.Current)))))
                 {
                   current = var2_filter.Current;
                   pos++;
@@ -117,14 +117,14 @@ namespace XmlToDataSet
               break;
             case 3:
               state = 0;
-              Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+              Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
               return false;
           }
           return false;
         }
         public void Dispose()
         {
-            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+            Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
         }
       }
     }
@@ -146,7 +146,7 @@ namespace XmlToDataSet
       {
         return new seq3652_filter.Enumerator(this);
       }
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         private object current; private int pos;
         private seq3652_filter closure;
@@ -165,7 +165,7 @@ namespace XmlToDataSet
               state = 2;
               // Only the first input item is searched. Any later items in
               // var1_filter_elements_qname are never looked at.
-              var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6","http://incometaxindiaefiling.gov.in/ITR6"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+              var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6","http://incometaxindiaefiling.gov.in/ITR6"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
               break;
             case 2:
               while (var2_filter_elements_qname.MoveNext())
@@ -173,7 +173,7 @@ namespace XmlToDataSet
                 // Note the two namespaces: ITR6 is in the ITR6 namespace, while ScheduleVIA and
                 // its children are in the Corpmaster namespace. If they were mixed up, nothing
                 // would match.
-                if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleVIA","http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+                if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleVIA","http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
                 {
                   current = var2_filter_elements_qname.Current;
                   pos++;
@@ -184,14 +184,14 @@ namespace XmlToDataSet
               break;
             case 3:
               state = 0;
-              Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+              Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
               return false;
           }
           return false;
         }
         public void Dispose()
         {
-            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+            Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
         }
       }
     }
@@ -204,10 +204,10 @@ namespace XmlToDataSet
     /// </summary>
     private class seq3653_seq_ : System.Collections.IEnumerable
     {
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Types.QName var2_create_qname;
-      private Dalnezo.Mapforce.IMFNode var3_current;
-      public seq3653_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Types.QName var2_create_qname;
+      private Altova.Mapforce.IMFNode var3_current;
+      public seq3653_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_qname = var2_create_qname;
@@ -217,7 +217,7 @@ namespace XmlToDataSet
       {
         return new seq3653_seq_.Enumerator(this);
       }
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         private object current; private int pos;
         private seq3653_seq_ closure;
@@ -240,7 +240,7 @@ namespace XmlToDataSet
               state = 3;
               // The "n" attribute sits on the cell beside the caller's attribute and is written
               // before the value text.
-              current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname,Dalnezo.Functions.Core.Box("n"));
+              current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname,Altova.Functions.Core.Box("n"));
               pos++;
               return true;
             case 3:
@@ -252,7 +252,7 @@ namespace XmlToDataSet
               // Extra ScheduleVIA or DeductUndChapVIA siblings are ignored because only First is
               // taken at each level. The value path is the same one that seq3650_filter checked
               // for existence, so keep the two in step.
-              current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Section80ID","http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductUndChapVIA","http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleVIA","http://incometaxindiaefiling.gov.in/Corpmaster"),closure.var3_current)))))))))))));
+              current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Section80ID","http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductUndChapVIA","http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleVIA","http://incometaxindiaefiling.gov.in/Corpmaster"),closure.var3_current)))))))))))));
               pos++;
               return true;
           }
@@ -280,7 +280,7 @@ namespace XmlToDataSet
       {
         return new seq3654_filter.Enumerator(this);
       }
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         private object current; private int pos;
         private seq3654_filter closure;
@@ -304,7 +304,7 @@ namespace XmlToDataSet
               {
                 // As in the Section80ID filter, only the first ScheduleVIA and the first
                 // DeductUndChapVIA are looked at.
-                if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TotalChapVIADeductions","http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductUndChapVIA","http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleVIA","http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))
+                if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TotalChapVIADeductions","http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductUndChapVIA","http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleVIA","http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)var2_filter.Current)))))))
                 {
                   current = var2_filter.Current;
                   pos++;
@@ -315,14 +315,14 @@ namespace XmlToDataSet
               break;
             case 3:
               state = 0;
-              Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+              Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
               return false;
           }
           return false;
         }
         public void Dispose()
         {
-            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+            Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
         }
       }
     }
@@ -343,7 +343,7 @@ namespace XmlToDataSet
       {
         return new seq3655_filter.Enumerator(this);
       }
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         private object current; private int pos;
         private seq3655_filter closure;
@@ -365,7 +365,7 @@ namespace XmlToDataSet
             case 2:
               while (var2_filter.MoveNext())
               {
-                if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductUndChapVIA","http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleVIA","http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))
+                if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductUndChapVIA","http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleVIA","http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)var2_filter.Current)))))
                 {
                   current = var2_filter.Current;
                   pos++;
@@ -376,14 +376,14 @@ namespace XmlToDataSet
               break;
             case 3:
               state = 0;
-              Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+              Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
               return false;
           }
           return false;
         }
         public void Dispose()
         {
-            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+            Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
         }
       }
     }
@@ -405,7 +405,7 @@ namespace XmlToDataSet
       {
         return new seq3656_filter.Enumerator(this);
       }
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         private object current; private int pos;
         private seq3656_filter closure;
@@ -423,12 +423,12 @@ namespace XmlToDataSet
             case 1:
               state = 2;
               // As in seq3652_filter, any input items after the first are ignored.
-              var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6","http://incometaxindiaefiling.gov.in/ITR6"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+              var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6","http://incometaxindiaefiling.gov.in/ITR6"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
               break;
             case 2:
               while (var2_filter_elements_qname.MoveNext())
               {
-                if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleVIA","http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+                if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleVIA","http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
                 {
                   current = var2_filter_elements_qname.Current;
                   pos++;
@@ -439,14 +439,14 @@ namespace XmlToDataSet
               break;
             case 3:
               state = 0;
-              Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+              Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
               return false;
           }
           return false;
         }
         public void Dispose()
         {
-            Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+            Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
         }
       }
     }
@@ -459,10 +459,10 @@ namespace XmlToDataSet
     /// </summary>
     private class seq3657_seq_ : System.Collections.IEnumerable
     {
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Types.QName var2_create_qname;
-      private Dalnezo.Mapforce.IMFNode var3_current;
-      public seq3657_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Types.QName var2_create_qname;
+      private Altova.Mapforce.IMFNode var3_current;
+      public seq3657_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_qname = var2_create_qname;
@@ -472,7 +472,7 @@ namespace XmlToDataSet
       {
         return new seq3657_seq_.Enumerator(this);
       }
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         private object current; private int pos;
         private seq3657_seq_ closure;
@@ -493,7 +493,7 @@ namespace XmlToDataSet
               return true;
             case 2:
               state = 3;
-              current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname,Dalnezo.Functions.Core.Box("n"));
+              current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname,Altova.Functions.Core.Box("n"));
               pos++;
               return true;
             case 3:
@@ -502,7 +502,7 @@ namespace XmlToDataSet
               // first ScheduleVIA. It converts the value the same way as the section amount, so
               // "250000.00" is written as "250000". This path must match the one tested in
               // seq3654_filter.
-              current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TotalChapVIADeductions","http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DeductUndChapVIA","http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleVIA","http://incometaxindiaefiling.gov.in/Corpmaster"),closure.var3_current)))))))))))));
+              current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TotalChapVIADeductions","http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DeductUndChapVIA","http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleVIA","http://incometaxindiaefiling.gov.in/Corpmaster"),closure.var3_current)))))))))))));
               pos++;
               return true;
           }
@@ -523,23 +523,23 @@ namespace XmlToDataSet
     /// </summary>
     private class seq3658_seq_ : System.Collections.IEnumerable
     {
-      private Dalnezo.Types.QName var1_create_qname;
-      private Dalnezo.Types.QName var2_create_qname;
-      private Dalnezo.Types.QName var3_create_qname;
-      private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
+      private Altova.Types.QName var1_create_qname;
+      private Altova.Types.QName var2_create_qname;
+      private Altova.Types.QName var3_create_qname;
+      private Altova.Mapforce.IMFNode var4_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var10_create_attribute_qname;
       private System.Collections.IEnumerable var11_filter_elements_qname;
       /// <summary>
       /// The constructor only stores the arguments. Nothing is built until the sequence is
       /// enumerated, so the filter in var11 is evaluated lazily, each time the third item is
       /// produced.
       /// </summary>
-      public seq3658_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, System.Collections.IEnumerable var11_filter_elements_qname)
+      public seq3658_seq_(Altova.Types.QName var1_create_qname, Altova.Types.QName var2_create_qname, Altova.Types.QName var3_create_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, System.Collections.IEnumerable var11_filter_elements_qname)
       {
         this.var1_create_qname = var1_create_qname;
         this.var2_create_qname = var2_create_qname;
@@ -557,7 +557,7 @@ namespace XmlToDataSet
       {
         return new seq3658_seq_.Enumerator(this);
       }
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         private object current; private int pos;
         private seq3658_seq_ closure;
@@ -575,7 +575,7 @@ namespace XmlToDataSet
           {
             case 1:
               state = 2;
-              current = Dalnezo.Functions.Core.CreateAttribute(closure.var1_create_qname,Dalnezo.Functions.Core.Box("STTR"));
+              current = Altova.Functions.Core.CreateAttribute(closure.var1_create_qname,Altova.Functions.Core.Box("STTR"));
               pos++;
               return true;
             case 2:
@@ -583,7 +583,7 @@ namespace XmlToDataSet
               // The first element holds the six fixed cells built by seq3659_seq_. Every cell uses
               // the shared attribute from var4, and each cell adds one of var3 and var5 to var10,
               // in that order.
-              current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname,new seq3659_seq_(closure.var3_create_qname,closure.var4_create_attribute_qname,closure.var5_create_attribute_qname,closure.var6_create_attribute_qname,closure.var7_create_attribute_qname,closure.var8_create_attribute_qname,closure.var9_create_attribute_qname,closure.var10_create_attribute_qname));
+              current = Altova.Functions.Core.CreateElement(closure.var2_create_qname,new seq3659_seq_(closure.var3_create_qname,closure.var4_create_attribute_qname,closure.var5_create_attribute_qname,closure.var6_create_attribute_qname,closure.var7_create_attribute_qname,closure.var8_create_attribute_qname,closure.var9_create_attribute_qname,closure.var10_create_attribute_qname));
               pos++;
               return true;
             case 3:
@@ -593,7 +593,7 @@ namespace XmlToDataSet
               // which is not the order seq3659_seq_ gets. The parameter order of seq3666_join
               // decides which attribute fills which slot, so match that signature before swapping
               // these arguments.
-              current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname,new seq3666_join(closure.var11_filter_elements_qname,closure.var3_create_qname,closure.var5_create_attribute_qname,closure.var4_create_attribute_qname,closure.var6_create_attribute_qname,closure.var7_create_attribute_qname,closure.var8_create_attribute_qname,closure.var9_create_attribute_qname,closure.var10_create_attribute_qname));
+              current = Altova.Functions.Core.CreateElement(closure.var2_create_qname,new seq3666_join(closure.var11_filter_elements_qname,closure.var3_create_qname,closure.var5_create_attribute_qname,closure.var4_create_attribute_qname,closure.var6_create_attribute_qname,closure.var7_create_attribute_qname,closure.var8_create_attribute_qname,closure.var9_create_attribute_qname,closure.var10_create_attribute_qname));
               pos++;
               return true;
           }
@@ -613,15 +613,15 @@ namespace XmlToDataSet
     /// </summary>
     private class seq3659_seq_ : System.Collections.IEnumerable
     {
-      private Dalnezo.Types.QName var1_create_qname;
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-      public seq3659_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname)
+      private Altova.Types.QName var1_create_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var3_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var4_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+      public seq3659_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname)
       {
         this.var1_create_qname = var1_create_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -636,7 +636,7 @@ namespace XmlToDataSet
       {
         return new seq3659_seq_.Enumerator(this);
       }
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         private object current; private int pos;
         private seq3659_seq_ closure;
@@ -652,32 +652,32 @@ namespace XmlToDataSet
           {
             case 1:
               state = 2;
-              current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,new seq3660_seq_(closure.var2_create_attribute_qname,closure.var3_create_attribute_qname));
+              current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,new seq3660_seq_(closure.var2_create_attribute_qname,closure.var3_create_attribute_qname));
               pos++;
               return true;
             case 2:
               state = 3;
-              current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,new seq3661_seq_(closure.var2_create_attribute_qname,closure.var4_create_attribute_qname));
+              current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,new seq3661_seq_(closure.var2_create_attribute_qname,closure.var4_create_attribute_qname));
               pos++;
               return true;
             case 3:
               state = 4;
-              current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,new seq3662_seq_(closure.var2_create_attribute_qname,closure.var5_create_attribute_qname));
+              current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,new seq3662_seq_(closure.var2_create_attribute_qname,closure.var5_create_attribute_qname));
               pos++;
               return true;
             case 4:
               state = 5;
-              current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,new seq3663_seq_(closure.var2_create_attribute_qname,closure.var6_create_attribute_qname));
+              current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,new seq3663_seq_(closure.var2_create_attribute_qname,closure.var6_create_attribute_qname));
               pos++;
               return true;
             case 5:
               state = 6;
-              current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,new seq3664_seq_(closure.var2_create_attribute_qname,closure.var7_create_attribute_qname));
+              current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,new seq3664_seq_(closure.var2_create_attribute_qname,closure.var7_create_attribute_qname));
               pos++;
               return true;
             case 6:
               state = 0;
-              current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,new seq3665_seq_(closure.var2_create_attribute_qname,closure.var8_create_attribute_qname));
+              current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,new seq3665_seq_(closure.var2_create_attribute_qname,closure.var8_create_attribute_qname));
               pos++;
               return true;
           }
@@ -696,9 +696,9 @@ namespace XmlToDataSet
     /// </summary>
     private class seq3660_seq_ : System.Collections.IEnumerable
     {
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-      public seq3660_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+      public seq3660_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -707,7 +707,7 @@ namespace XmlToDataSet
       {
         return new seq3660_seq_.Enumerator(this);
       }
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         private object current; private int pos;
         private seq3660_seq_ closure;

@@ -1,9 +1,9 @@
 using System;
 using System.Xml.XPath;
 using System.Collections;
-using Dalnezo;
-using Dalnezo.Types;
-using Dalnezo.Mapforce;
+using Altova;
+using Altova.Types;
+using Altova.Mapforce;
 
 namespace XmlToDataSet
 {
@@ -472,50 +472,50 @@ namespace XmlToDataSet
 							// The enumerator from seq3667_filter lives across calls to MoveNext
 							// and is disposed at the end of the stage, or in Dispose if
 							// enumeration is abandoned part way through.
-							case 1: state = 3; if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) { state = 6; break; } var2_filter = new seq3667_filter(closure.var1_filter_elements_qname).GetEnumerator();
+							case 1: state = 3; if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) { state = 6; break; } var2_filter = new seq3667_filter(closure.var1_filter_elements_qname).GetEnumerator();
 								break;
 							case 3: state = 3; if (!var2_filter.MoveNext()) { state = 4; break; }
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq3668_seq_(closure.var4_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode) var2_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq3668_seq_(closure.var4_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode) var2_filter.Current));
 								++pos;
 								return true;
 							case 4: state = 6; MFEnumerator.Dispose(var2_filter); var2_filter = null;
 								break;
-							case 6: state = 8; if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) { state = 11; break; } var6_filter = new seq3669_filter(closure.var1_filter_elements_qname).GetEnumerator();
+							case 6: state = 8; if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) { state = 11; break; } var6_filter = new seq3669_filter(closure.var1_filter_elements_qname).GetEnumerator();
 								break;
 							case 8: state = 8; if (!var6_filter.MoveNext()) { state = 9; break; }
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq3670_seq_(closure.var7_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode) var6_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq3670_seq_(closure.var7_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode) var6_filter.Current));
 								++pos;
 								return true;
 							case 9: state = 11; MFEnumerator.Dispose(var6_filter); var6_filter = null;
 								break;
-							case 11: state = 13; if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) { state = 16; break; } var8_filter = new seq3671_filter(closure.var1_filter_elements_qname).GetEnumerator();
+							case 11: state = 13; if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) { state = 16; break; } var8_filter = new seq3671_filter(closure.var1_filter_elements_qname).GetEnumerator();
 								break;
 							case 13: state = 13; if (!var8_filter.MoveNext()) { state = 14; break; }
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq3672_seq_(closure.var9_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode) var8_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq3672_seq_(closure.var9_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode) var8_filter.Current));
 								++pos;
 								return true;
 							case 14: state = 16; MFEnumerator.Dispose(var8_filter); var8_filter = null;
 								break;
-							case 16: state = 18; if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) { state = 21; break; } var10_filter = new seq3673_filter(closure.var1_filter_elements_qname).GetEnumerator();
+							case 16: state = 18; if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) { state = 21; break; } var10_filter = new seq3673_filter(closure.var1_filter_elements_qname).GetEnumerator();
 								break;
 							case 18: state = 18; if (!var10_filter.MoveNext()) { state = 19; break; }
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq3674_seq_(closure.var11_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode) var10_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq3674_seq_(closure.var11_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode) var10_filter.Current));
 								++pos;
 								return true;
 							case 19: state = 21; MFEnumerator.Dispose(var10_filter); var10_filter = null;
 								break;
-							case 21: state = 23; if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) { state = 26; break; } var12_filter = new seq3675_filter(closure.var1_filter_elements_qname).GetEnumerator();
+							case 21: state = 23; if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) { state = 26; break; } var12_filter = new seq3675_filter(closure.var1_filter_elements_qname).GetEnumerator();
 								break;
 							case 23: state = 23; if (!var12_filter.MoveNext()) { state = 24; break; }
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq3676_seq_(closure.var13_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode) var12_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq3676_seq_(closure.var13_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode) var12_filter.Current));
 								++pos;
 								return true;
 							case 24: state = 26; MFEnumerator.Dispose(var12_filter); var12_filter = null;
 								break;
-							case 26: state = 28; if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname)) { state = 0; break; } var14_filter = new seq3677_filter(closure.var1_filter_elements_qname).GetEnumerator();
+							case 26: state = 28; if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname)) { state = 0; break; } var14_filter = new seq3677_filter(closure.var1_filter_elements_qname).GetEnumerator();
 								break;
 							case 28: state = 28; if (!var14_filter.MoveNext()) { state = 29; break; }
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq3678_seq_(closure.var15_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode) var14_filter.Current));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq3678_seq_(closure.var15_create_attribute_qname, closure.var5_create_attribute_qname, (IMFNode) var14_filter.Current));
 								++pos;
 								return true;
 							case 29: state = 0; MFEnumerator.Dispose(var14_filter); var14_filter = null;
@@ -599,12 +599,12 @@ namespace XmlToDataSet
 						{
 							// Only the first item of the source is used as the root; any further
 							// items in the sequence are ignored.
-							case 1: state = 2; var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							case 1: state = 2; var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							case 2: state = 2; if (!var2_filter_elements_qname.MoveNext()) { state = 3; break; }
 								// A return without ScheduleSTTC is skipped here, so returns with
 								// no schedule produce no rows at all.
-								if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleSTTC", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode) var2_filter_elements_qname.Current))) break;
+								if (!Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleSTTC", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode) var2_filter_elements_qname.Current))) break;
 								current = var2_filter_elements_qname.Current;
 								++pos;
 								return true;
@@ -692,7 +692,7 @@ namespace XmlToDataSet
 								// text that is not a number, fails here instead of producing a
 								// row. An absent element reaches the parse as whatever
 								// NodeToString yields for no node.
-								current = Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.LongToDecimal(Dalnezo.CoreTypes.DecimalToLong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("STTNonSpecBusUsA34", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncChrgSTT", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleSTTC", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))))))))))));
+								current = Altova.CoreTypes.DecimalToString(Altova.CoreTypes.LongToDecimal(Altova.CoreTypes.DecimalToLong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("STTNonSpecBusUsA34", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncChrgSTT", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleSTTC", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))))))))))));
 								++pos;
 								return true;
 						}
@@ -756,10 +756,10 @@ namespace XmlToDataSet
 					{
 						switch (state)
 						{
-							case 1: state = 2; var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							case 1: state = 2; var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							case 2: state = 2; if (!var2_filter_elements_qname.MoveNext()) { state = 3; break; }
-								if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleSTTC", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode) var2_filter_elements_qname.Current))) break;
+								if (!Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleSTTC", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode) var2_filter_elements_qname.Current))) break;
 								current = var2_filter_elements_qname.Current;
 								++pos;
 								return true;
@@ -842,7 +842,7 @@ namespace XmlToDataSet
 								state = 0;
 								// The rounding chain is the same as in seq3668_seq_: whole
 								// numbers, with any fraction dropped.
-								current = Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.LongToDecimal(Dalnezo.CoreTypes.DecimalToLong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("STTSpecBusUsB38", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncChrgSTT", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleSTTC", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))))))))))));
+								current = Altova.CoreTypes.DecimalToString(Altova.CoreTypes.LongToDecimal(Altova.CoreTypes.DecimalToLong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("STTSpecBusUsB38", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncChrgSTT", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleSTTC", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))))))))))));
 								++pos;
 								return true;
 						}
@@ -906,10 +906,10 @@ namespace XmlToDataSet
 					{
 						switch (state)
 						{
-							case 1: state = 2; var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							case 1: state = 2; var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							case 2: state = 2; if (!var2_filter_elements_qname.MoveNext()) { state = 3; break; }
-								if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleSTTC", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode) var2_filter_elements_qname.Current))) break;
+								if (!Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleSTTC", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode) var2_filter_elements_qname.Current))) break;
 								current = var2_filter_elements_qname.Current;
 								++pos;
 								return true;

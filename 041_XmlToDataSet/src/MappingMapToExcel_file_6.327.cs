@@ -2,11 +2,11 @@ using System.IO.IsolatedStorage;
 using System.Collections;
 using System.Collections.Generic;
 using System.Xml.Schema;
-using Dalnezo.Types;
+using Altova.Types;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_6 : Altova.TraceProvider
 	{
 		/// <summary>
 		/// Yields three items in a fixed order: the two attribute nodes, then the TotChrgAmtSTT
@@ -15,11 +15,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq3672_seq_: System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			
-			public  seq3672_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public  seq3672_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.@var1_create_attribute_qname = var1_create_attribute_qname;
 				this.@var2_create_attribute_qname = var2_create_attribute_qname;
@@ -31,7 +31,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator: Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -95,7 +95,7 @@ namespace XmlToDataSet
 								// text again, so a value such as 1234.00 comes out as "1234". This
 								// is the only field here that takes the signed LongToDecimal path,
 								// so a negative total can still be carried through.
-								this.@current = Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.LongToDecimal(Dalnezo.CoreTypes.DecimalToLong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TotChrgAmtSTT", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncChrgSTT", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleSTTC", "http://incometaxindiaefiling.gov.in/Corpmaster"), @closure.@var3_current))))))))))));
+								this.@current = Altova.CoreTypes.DecimalToString(Altova.CoreTypes.LongToDecimal(Altova.CoreTypes.DecimalToLong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TotChrgAmtSTT", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncChrgSTT", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleSTTC", "http://incometaxindiaefiling.gov.in/Corpmaster"), @closure.@var3_current))))))))))));
 								this.@pos++;
 								return true;
 						}
@@ -127,7 +127,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator: Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -184,7 +184,7 @@ namespace XmlToDataSet
 						this.@state = 2;
 						// Only the first node of the input sequence is examined. Any further input
 						// nodes are ignored.
-						this.@var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(@closure.@var1_filter_elements_qname)).GetEnumerator();
+						this.@var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(@closure.@var1_filter_elements_qname)).GetEnumerator();
 						loc_0:;
 						while (true)
 						{
@@ -197,7 +197,7 @@ namespace XmlToDataSet
 								this.@state = 3;
 								goto loc_1;
 							}
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleSTTC", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) @var2_filter_elements_qname.Current)))
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleSTTC", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) @var2_filter_elements_qname.Current)))
 							{
 								break;
 							}
@@ -210,7 +210,7 @@ namespace XmlToDataSet
 						this.@state = 0;
 						// The field is set to null after disposal, so a later Dispose call does
 						// not release the same enumerator a second time.
-						Dalnezo.Mapforce.MFEnumerator.Dispose(@var2_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(@var2_filter_elements_qname);
 						@var2_filter_elements_qname = null;
 						return false;
 					}
@@ -223,7 +223,7 @@ namespace XmlToDataSet
 				/// </summary>
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(@var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(@var2_filter_elements_qname);
 					@var2_filter_elements_qname = null;
 				}
 			}
@@ -234,11 +234,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq3674_seq_: System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			
-			public  seq3674_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public  seq3674_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.@var1_create_attribute_qname = var1_create_attribute_qname;
 				this.@var2_create_attribute_qname = var2_create_attribute_qname;
@@ -250,7 +250,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator: Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -304,7 +304,7 @@ namespace XmlToDataSet
 								// Unlike TotChrgAmtSTT, this goes through DecimalToULong and
 								// ULongToDecimal, which are unsigned, so a negative rate cannot be
 								// represented on this path.
-								this.@current = Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TaxPaySTTAvgRate", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleSTTC", "http://incometaxindiaefiling.gov.in/Corpmaster"), @closure.@var3_current))))))))));
+								this.@current = Altova.CoreTypes.DecimalToString(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TaxPaySTTAvgRate", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleSTTC", "http://incometaxindiaefiling.gov.in/Corpmaster"), @closure.@var3_current))))))))));
 								this.@pos++;
 								return true;
 						}
@@ -335,7 +335,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator: Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -385,7 +385,7 @@ namespace XmlToDataSet
 							continue;
 						}
 						this.@state = 2;
-						this.@var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(@closure.@var1_filter_elements_qname)).GetEnumerator();
+						this.@var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(@closure.@var1_filter_elements_qname)).GetEnumerator();
 						loc_0:;
 						while (true)
 						{
@@ -395,7 +395,7 @@ namespace XmlToDataSet
 								this.@state = 3;
 								goto loc_1;
 							}
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleSTTC", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) @var2_filter_elements_qname.Current)))
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleSTTC", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) @var2_filter_elements_qname.Current)))
 							{
 								break;
 							}
@@ -406,7 +406,7 @@ namespace XmlToDataSet
 						return true;
 						loc_1:;
 						this.@state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(@var2_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(@var2_filter_elements_qname);
 						@var2_filter_elements_qname = null;
 						return false;
 					}
@@ -415,7 +415,7 @@ namespace XmlToDataSet
 				
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(@var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(@var2_filter_elements_qname);
 					@var2_filter_elements_qname = null;
 				}
 			}
@@ -426,11 +426,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq3676_seq_: System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			
-			public  seq3676_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public  seq3676_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.@var1_create_attribute_qname = var1_create_attribute_qname;
 				this.@var2_create_attribute_qname = var2_create_attribute_qname;
@@ -442,7 +442,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator: Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -496,7 +496,7 @@ namespace XmlToDataSet
 								// Same unsigned whole-number path as TaxPaySTTAvgRate. A paid
 								// amount of 500.75 would come out as an integer string, not as a
 								// fraction.
-								this.@current = Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("STTPaid", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleSTTC", "http://incometaxindiaefiling.gov.in/Corpmaster"), @closure.@var3_current))))))))));
+								this.@current = Altova.CoreTypes.DecimalToString(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("STTPaid", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleSTTC", "http://incometaxindiaefiling.gov.in/Corpmaster"), @closure.@var3_current))))))))));
 								this.@pos++;
 								return true;
 						}
@@ -526,7 +526,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator: Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -576,7 +576,7 @@ namespace XmlToDataSet
 							continue;
 						}
 						this.@state = 2;
-						this.@var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(@closure.@var1_filter_elements_qname)).GetEnumerator();
+						this.@var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(@closure.@var1_filter_elements_qname)).GetEnumerator();
 						loc_0:;
 						while (true)
 						{
@@ -586,7 +586,7 @@ namespace XmlToDataSet
 								this.@state = 3;
 								goto loc_1;
 							}
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleSTTC", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) @var2_filter_elements_qname.Current)))
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleSTTC", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) @var2_filter_elements_qname.Current)))
 							{
 								break;
 							}
@@ -597,7 +597,7 @@ namespace XmlToDataSet
 						return true;
 						loc_1:;
 						this.@state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(@var2_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(@var2_filter_elements_qname);
 						@var2_filter_elements_qname = null;
 						return false;
 					}
@@ -606,7 +606,7 @@ namespace XmlToDataSet
 				
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(@var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(@var2_filter_elements_qname);
 					@var2_filter_elements_qname = null;
 				}
 			}
@@ -616,11 +616,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq3678_seq_: System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			
-			public  seq3678_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public  seq3678_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.@var1_create_attribute_qname = var1_create_attribute_qname;
 				this.@var2_create_attribute_qname = var2_create_attribute_qname;
@@ -632,7 +632,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator: Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -685,7 +685,7 @@ namespace XmlToDataSet
 								this.@state = 0;
 								// Same unsigned whole-number path as the other ScheduleSTTC
 								// amounts, applied here to RebateUs88E.
-								this.@current = Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("RebateUs88E", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleSTTC", "http://incometaxindiaefiling.gov.in/Corpmaster"), @closure.@var3_current))))))))));
+								this.@current = Altova.CoreTypes.DecimalToString(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("RebateUs88E", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleSTTC", "http://incometaxindiaefiling.gov.in/Corpmaster"), @closure.@var3_current))))))))));
 								this.@pos++;
 								return true;
 						}
@@ -716,7 +716,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator: Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -766,7 +766,7 @@ namespace XmlToDataSet
 							continue;
 						}
 						this.@state = 2;
-						this.@var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(@closure.@var1_filter_elements_qname)).GetEnumerator();
+						this.@var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(@closure.@var1_filter_elements_qname)).GetEnumerator();
 						loc_0:;
 						while (true)
 						{
@@ -776,7 +776,7 @@ namespace XmlToDataSet
 								this.@state = 3;
 								goto loc_1;
 							}
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleSI", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) @var2_filter_elements_qname.Current)))
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleSI", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) @var2_filter_elements_qname.Current)))
 							{
 								break;
 							}
@@ -787,7 +787,7 @@ namespace XmlToDataSet
 						return true;
 						loc_1:;
 						this.@state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(@var2_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(@var2_filter_elements_qname);
 						@var2_filter_elements_qname = null;
 						return false;
 					}
@@ -796,7 +796,7 @@ namespace XmlToDataSet
 				
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(@var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(@var2_filter_elements_qname);
 					@var2_filter_elements_qname = null;
 				}
 			}
@@ -807,18 +807,18 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq3680_join: System.Collections.IEnumerable
 		{
-			private Dalnezo.Types.QName var1_create_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Types.QName var3_create_qname;
-			private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var9_current;
-			private Dalnezo.Types.QName var11_create_qname;
+			private Altova.Types.QName var1_create_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Types.QName var3_create_qname;
+			private Altova.Mapforce.IMFNode var4_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var9_current;
+			private Altova.Types.QName var11_create_qname;
 			
-			public  seq3680_join(Dalnezo.Types.QName var1_create_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_current, Dalnezo.Types.QName var11_create_qname)
+			public  seq3680_join(Altova.Types.QName var1_create_qname, Altova.Types.QName var2_create_qname, Altova.Types.QName var3_create_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_current, Altova.Types.QName var11_create_qname)
 			{
 				this.@var1_create_qname = var1_create_qname;
 				this.@var2_create_qname = var2_create_qname;
@@ -837,7 +837,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator: Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -886,14 +886,14 @@ namespace XmlToDataSet
 								// The first item is an attribute with the fixed value "SPInc". It
 								// must come before any element, because the container built from
 								// this sequence takes it as its own attribute.
-								this.@current = Dalnezo.Functions.Core.CreateAttribute(@closure.@var1_create_qname, Dalnezo.Functions.Core.Box("SPInc"));
+								this.@current = Altova.Functions.Core.CreateAttribute(@closure.@var1_create_qname, Altova.Functions.Core.Box("SPInc"));
 								this.@pos++;
 								return true;
 							case 2:
 								this.@state = 3;
 								// The header element is always produced, before any data rows and
 								// whether or not SplCodeRateTax entries exist.
-								this.@current = Dalnezo.Functions.Core.CreateElement(@closure.@var2_create_qname, new seq3681_seq_(@closure.@var3_create_qname, @closure.@var4_create_attribute_qname, @closure.@var5_create_attribute_qname, @closure.@var6_create_attribute_qname, @closure.@var7_create_attribute_qname, @closure.@var8_create_attribute_qname));
+								this.@current = Altova.Functions.Core.CreateElement(@closure.@var2_create_qname, new seq3681_seq_(@closure.@var3_create_qname, @closure.@var4_create_attribute_qname, @closure.@var5_create_attribute_qname, @closure.@var6_create_attribute_qname, @closure.@var7_create_attribute_qname, @closure.@var8_create_attribute_qname));
 								this.@pos++;
 								return true;
 							case 3:
@@ -909,7 +909,7 @@ namespace XmlToDataSet
 						// Only the first ScheduleSI under the current node is searched. Each
 						// SplCodeRateTax child becomes one output element. If there are none, the
 						// header row is still emitted and the sequence ends.
-						this.@var10_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("SplCodeRateTax", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleSI", "http://incometaxindiaefiling.gov.in/Corpmaster"), @closure.@var9_current))).GetEnumerator();
+						this.@var10_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("SplCodeRateTax", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleSI", "http://incometaxindiaefiling.gov.in/Corpmaster"), @closure.@var9_current))).GetEnumerator();
 						loc_0:;
 						this.@state = 4;
 						// A false result moves to state 5 and falls through to the cleanup below,
@@ -924,13 +924,13 @@ namespace XmlToDataSet
 							// the seq3681_seq_ call above: var5 comes before var4. Each argument
 							// is bound by its position, so reordering these changes which value
 							// lands in which column.
-							this.@current = Dalnezo.Functions.Core.CreateElement(@closure.@var2_create_qname, new seq3686_seq_(@closure.@var3_create_qname, @closure.@var5_create_attribute_qname, @closure.@var4_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) @var10_filter_elements_qname.Current, @closure.@var6_create_attribute_qname, @closure.@var11_create_qname, @closure.@var7_create_attribute_qname, @closure.@var8_create_attribute_qname));
+							this.@current = Altova.Functions.Core.CreateElement(@closure.@var2_create_qname, new seq3686_seq_(@closure.@var3_create_qname, @closure.@var5_create_attribute_qname, @closure.@var4_create_attribute_qname, (Altova.Mapforce.IMFNode) @var10_filter_elements_qname.Current, @closure.@var6_create_attribute_qname, @closure.@var11_create_qname, @closure.@var7_create_attribute_qname, @closure.@var8_create_attribute_qname));
 							this.@pos++;
 							return true;
 						}
 						loc_1:;
 						this.@state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(@var10_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(@var10_filter_elements_qname);
 						@var10_filter_elements_qname = null;
 						return false;
 					}
@@ -939,7 +939,7 @@ namespace XmlToDataSet
 				
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(@var10_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(@var10_filter_elements_qname);
 					@var10_filter_elements_qname = null;
 				}
 			}
@@ -950,14 +950,14 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq3681_seq_: System.Collections.IEnumerable
 		{
-			private Dalnezo.Types.QName var1_create_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
+			private Altova.Types.QName var1_create_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var4_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var6_create_attribute_qname;
 			
-			public  seq3681_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname)
+			public  seq3681_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname)
 			{
 				this.@var1_create_qname = var1_create_qname;
 				this.@var2_create_attribute_qname = var2_create_attribute_qname;
@@ -972,7 +972,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator: Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -1017,22 +1017,22 @@ namespace XmlToDataSet
 						{
 							case 1:
 								this.@state = 2;
-								this.@current = Dalnezo.Functions.Core.CreateElement(@closure.@var1_create_qname, new seq3682_seq_(@closure.@var2_create_attribute_qname, @closure.@var3_create_attribute_qname));
+								this.@current = Altova.Functions.Core.CreateElement(@closure.@var1_create_qname, new seq3682_seq_(@closure.@var2_create_attribute_qname, @closure.@var3_create_attribute_qname));
 								this.@pos++;
 								return true;
 							case 2:
 								this.@state = 3;
-								this.@current = Dalnezo.Functions.Core.CreateElement(@closure.@var1_create_qname, new seq3683_seq_(@closure.@var2_create_attribute_qname, @closure.@var4_create_attribute_qname));
+								this.@current = Altova.Functions.Core.CreateElement(@closure.@var1_create_qname, new seq3683_seq_(@closure.@var2_create_attribute_qname, @closure.@var4_create_attribute_qname));
 								this.@pos++;
 								return true;
 							case 3:
 								this.@state = 4;
-								this.@current = Dalnezo.Functions.Core.CreateElement(@closure.@var1_create_qname, new seq3684_seq_(@closure.@var2_create_attribute_qname, @closure.@var5_create_attribute_qname));
+								this.@current = Altova.Functions.Core.CreateElement(@closure.@var1_create_qname, new seq3684_seq_(@closure.@var2_create_attribute_qname, @closure.@var5_create_attribute_qname));
 								this.@pos++;
 								return true;
 							case 4:
 								this.@state = 0;
-								this.@current = Dalnezo.Functions.Core.CreateElement(@closure.@var1_create_qname, new seq3685_seq_(@closure.@var2_create_attribute_qname, @closure.@var6_create_attribute_qname));
+								this.@current = Altova.Functions.Core.CreateElement(@closure.@var1_create_qname, new seq3685_seq_(@closure.@var2_create_attribute_qname, @closure.@var6_create_attribute_qname));
 								this.@pos++;
 								return true;
 						}
@@ -1051,10 +1051,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq3682_seq_: System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-			public  seq3682_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public  seq3682_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.@var1_create_attribute_qname = var1_create_attribute_qname;
 				this.@var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1065,7 +1065,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator: Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -1133,10 +1133,10 @@ namespace XmlToDataSet
 		}
 		private partial class seq3683_seq_: System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-			public  seq3683_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public  seq3683_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.@var1_create_attribute_qname = var1_create_attribute_qname;
 				this.@var2_create_attribute_qname = var2_create_attribute_qname;

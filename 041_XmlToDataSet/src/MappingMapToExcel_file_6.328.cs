@@ -1,12 +1,12 @@
 using System.Collections;
-using Dalnezo.Mapforce;
-using Dalnezo.Types;
-using Dalnezo.Functions;
+using Altova.Mapforce;
+using Altova.Types;
+using Altova.Functions;
 using IO = System.IO;
 
 namespace XmlToDataSet
 {
-    public partial class MappingMapToExcel_file_6: Dalnezo.TraceProvider
+    public partial class MappingMapToExcel_file_6: Altova.TraceProvider
     {
         private partial class seq3683_seq_ : System.Collections.IEnumerable
         {
@@ -307,7 +307,7 @@ namespace XmlToDataSet
                                 // The four cells are built in a fixed order: section code, rate,
                                 // income, tax. The consumer sees them in this order, so reordering
                                 // these states reorders the columns.
-                                current = (IMFNode) Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3687_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+                                current = (IMFNode) Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3687_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
                                 pos++;
                                 return true;
                             
@@ -315,19 +315,19 @@ namespace XmlToDataSet
                                 state = 3;
                                 // The rate, income and tax cells share the qname in var6 for their
                                 // "n" attribute, but each gets its own leading attribute node.
-                                current = (IMFNode) Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3688_seq_(closure.var5_create_attribute_qname, closure.var6_create_qname, closure.var4_current));
+                                current = (IMFNode) Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3688_seq_(closure.var5_create_attribute_qname, closure.var6_create_qname, closure.var4_current));
                                 pos++;
                                 return true;
                             
                             case 3:
                                 state = 4;
-                                current = (IMFNode) Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3689_seq_(closure.var7_create_attribute_qname, closure.var6_create_qname, closure.var4_current));
+                                current = (IMFNode) Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3689_seq_(closure.var7_create_attribute_qname, closure.var6_create_qname, closure.var4_current));
                                 pos++;
                                 return true;
                             
                             case 4:
                                 state = 0;
-                                current = (IMFNode) Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3690_seq_(closure.var8_create_attribute_qname, closure.var6_create_qname, closure.var4_current));
+                                current = (IMFNode) Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3690_seq_(closure.var8_create_attribute_qname, closure.var6_create_qname, closure.var4_current));
                                 pos++;
                                 return true;
                         }
@@ -418,7 +418,7 @@ namespace XmlToDataSet
                                 // First takes only the first SecCode child of the current entry,
                                 // so any later duplicates are ignored. The value is copied as
                                 // text, with no numeric conversion.
-                                current = Dalnezo.CoreTypes.NodeToString((IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("SecCode", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)));
+                                current = Altova.CoreTypes.NodeToString((IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("SecCode", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)));
                                 pos++;
                                 return true;
                         }
@@ -499,7 +499,7 @@ namespace XmlToDataSet
                                 // This attribute is given the literal "n" before the value, which
                                 // marks the cell as numeric. The section code cell has no such
                                 // attribute and stays text.
-                                current = (IMFNode) Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+                                current = (IMFNode) Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
                                 pos++;
                                 return true;
                             
@@ -508,7 +508,7 @@ namespace XmlToDataSet
                                 // The rate goes through double only, so a fractional percentage
                                 // keeps its fraction, unlike the income and tax cells, which pass
                                 // through a whole-number step first.
-                                current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.ParseDouble(Dalnezo.CoreTypes.NodeToString((IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("SplRatePercent", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))));
+                                current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.ParseDouble(Altova.CoreTypes.NodeToString((IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("SplRatePercent", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))));
                                 pos++;
                                 return true;
                         }
@@ -586,7 +586,7 @@ namespace XmlToDataSet
                             
                             case 2:
                                 state = 3;
-                                current = (IMFNode) Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+                                current = (IMFNode) Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
                                 pos++;
                                 return true;
                             
@@ -597,7 +597,7 @@ namespace XmlToDataSet
                                 // double and text. The integer and unsigned steps make the cell
                                 // hold a whole number rather than the decimal as written in the
                                 // source.
-                                current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("SplRateInc", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))));
+                                current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("SplRateInc", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))));
                                 pos++;
                                 return true;
                         }
@@ -674,7 +674,7 @@ namespace XmlToDataSet
                             
                             case 2:
                                 state = 3;
-                                current = (IMFNode) Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+                                current = (IMFNode) Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
                                 pos++;
                                 return true;
                             
@@ -682,7 +682,7 @@ namespace XmlToDataSet
                                 state = 0;
                                 // The tax value uses the same whole-number chain as the income
                                 // cell, so both amount columns are formatted the same way.
-                                current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("SplRateIncTax", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))));
+                                current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("SplRateIncTax", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))));
                                 pos++;
                                 return true;
                         }
@@ -767,7 +767,7 @@ namespace XmlToDataSet
                                 state = 2;
                                 // This label attribute names the block; downstream rows are
                                 // grouped under it.
-                                current = (IMFNode) Dalnezo.Functions.Core.CreateAttribute(closure.var1_create_qname, Dalnezo.Functions.Core.Box("ExemptInc"));
+                                current = (IMFNode) Altova.Functions.Core.CreateAttribute(closure.var1_create_qname, Altova.Functions.Core.Box("ExemptInc"));
                                 pos++;
                                 return true;
                             
@@ -776,7 +776,7 @@ namespace XmlToDataSet
                                 // The header receives var3 as the cell element name, var4 as the
                                 // shared attribute, and var5 through var11 as the per-column
                                 // attributes.
-                                current = (IMFNode) Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new seq3692_seq_(closure.var3_create_qname, closure.var4_create_attribute_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname));
+                                current = (IMFNode) Altova.Functions.Core.CreateElement(closure.var2_create_qname, new seq3692_seq_(closure.var3_create_qname, closure.var4_create_attribute_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname));
                                 pos++;
                                 return true;
                             
@@ -786,7 +786,7 @@ namespace XmlToDataSet
                                 // at var5. var4 is left out and var13 is passed in its place, so
                                 // data rows line up with the header columns but do not carry the
                                 // header's own marker.
-                                current = (IMFNode) Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new seq3700_join(closure.var12_filter_elements_qname, closure.var3_create_qname, closure.var5_create_attribute_qname, closure.var13_create_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname));
+                                current = (IMFNode) Altova.Functions.Core.CreateElement(closure.var2_create_qname, new seq3700_join(closure.var12_filter_elements_qname, closure.var3_create_qname, closure.var5_create_attribute_qname, closure.var13_create_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname));
                                 pos++;
                                 return true;
                         }
@@ -876,43 +876,43 @@ namespace XmlToDataSet
                                 state = 2;
                                 // The column order set here must match the order in which the data
                                 // rows are produced, or captions will sit over the wrong values.
-                                current = (IMFNode) Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3693_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
+                                current = (IMFNode) Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3693_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
                                 pos++;
                                 return true;
                             
                             case 2:
                                 state = 3;
-                                current = (IMFNode) Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3694_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
+                                current = (IMFNode) Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3694_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
                                 pos++;
                                 return true;
                             
                             case 3:
                                 state = 4;
-                                current = (IMFNode) Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3695_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
+                                current = (IMFNode) Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3695_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
                                 pos++;
                                 return true;
                             
                             case 4:
                                 state = 5;
-                                current = (IMFNode) Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3696_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
+                                current = (IMFNode) Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3696_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
                                 pos++;
                                 return true;
                             
                             case 5:
                                 state = 6;
-                                current = (IMFNode) Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3697_seq_(closure.var2_create_attribute_qname, closure.var7_create_attribute_qname));
+                                current = (IMFNode) Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3697_seq_(closure.var2_create_attribute_qname, closure.var7_create_attribute_qname));
                                 pos++;
                                 return true;
                             
                             case 6:
                                 state = 7;
-                                current = (IMFNode) Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3698_seq_(closure.var2_create_attribute_qname, closure.var8_create_attribute_qname));
+                                current = (IMFNode) Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3698_seq_(closure.var2_create_attribute_qname, closure.var8_create_attribute_qname));
                                 pos++;
                                 return true;
                             
                             case 7:
                                 state = 0;
-                                current = (IMFNode) Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3699_seq_(closure.var2_create_attribute_qname, closure.var9_create_attribute_qname));
+                                current = (IMFNode) Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3699_seq_(closure.var2_create_attribute_qname, closure.var9_create_attribute_qname));
                                 pos++;
                                 return true;
                         }

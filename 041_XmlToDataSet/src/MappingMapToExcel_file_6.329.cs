@@ -3,11 +3,11 @@ using System.Collections;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_6 : Altova.TraceProvider
 	{
 		private partial class seq3695_seq_ : System.Collections.IEnumerable
 		{
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				/// <summary>
 				/// Yields the two attribute nodes from the closure, then the label ProfitFromFirm.
@@ -51,10 +51,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq3696_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-			public seq3696_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq3696_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -65,7 +65,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object __current;
 				private int __pos;
@@ -134,10 +134,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq3697_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-			public seq3697_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq3697_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -148,7 +148,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object __current;
 				private int __pos;
@@ -207,10 +207,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq3698_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-			public seq3698_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq3698_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -221,7 +221,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object __current;
 				private int __pos;
@@ -280,10 +280,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq3699_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			
-			public seq3699_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq3699_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -294,7 +294,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object __current;
 				private int __pos;
@@ -357,21 +357,21 @@ namespace XmlToDataSet
 		private class seq3700_join : System.Collections.IEnumerable
 		{
 			System.Collections.IEnumerable var1_filter_elements_qname;
-			Dalnezo.Types.QName var3_create_qname;
-			Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-			Dalnezo.Types.QName var5_create_qname;
-			Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
+			Altova.Types.QName var3_create_qname;
+			Altova.Mapforce.IMFNode var4_create_attribute_qname;
+			Altova.Types.QName var5_create_qname;
+			Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			Altova.Mapforce.IMFNode var9_create_attribute_qname;
+			Altova.Mapforce.IMFNode var11_create_attribute_qname;
+			Altova.Mapforce.IMFNode var13_create_attribute_qname;
+			Altova.Mapforce.IMFNode var15_create_attribute_qname;
+			Altova.Mapforce.IMFNode var17_create_attribute_qname;
 			
 			/// <summary>
 			/// var1_filter_elements_qname is enumerated again by every block, through Exists and
 			/// through each filter. It must therefore support being enumerated more than once.
 			/// </summary>
-			public seq3700_join(System.Collections.IEnumerable var1_filter_elements_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Types.QName var5_create_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, Dalnezo.Mapforce.IMFNode var17_create_attribute_qname)
+			public seq3700_join(System.Collections.IEnumerable var1_filter_elements_qname, Altova.Types.QName var3_create_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Types.QName var5_create_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname, Altova.Mapforce.IMFNode var17_create_attribute_qname)
 			{
 				this.var1_filter_elements_qname = var1_filter_elements_qname;
 				this.var3_create_qname = var3_create_qname;
@@ -390,7 +390,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object __current;
 				private int __pos;
@@ -429,7 +429,7 @@ namespace XmlToDataSet
 								// An empty input skips this row type without building its filter.
 								// All seven blocks make the same check, so an empty input yields
 								// no rows at all.
-								if (!Dalnezo.Functions.Core.Exists(__closure.var1_filter_elements_qname)) goto case 6;
+								if (!Altova.Functions.Core.Exists(__closure.var1_filter_elements_qname)) goto case 6;
 								var2_filter = new seq3701_filter(__closure.var1_filter_elements_qname).GetEnumerator();
 								goto case 3;
 							case 3:
@@ -442,18 +442,18 @@ namespace XmlToDataSet
 								// One element is built per matching ITR6 node. The state stays 3,
 								// so the next call resumes by asking the same filter for its next
 								// node.
-								__current = Dalnezo.Functions.Core.CreateElement(__closure.var3_create_qname, new seq3703_seq_(__closure.var4_create_attribute_qname, __closure.var5_create_qname, ((Dalnezo.Mapforce.IMFNode)var2_filter.Current)));
+								__current = Altova.Functions.Core.CreateElement(__closure.var3_create_qname, new seq3703_seq_(__closure.var4_create_attribute_qname, __closure.var5_create_qname, ((Altova.Mapforce.IMFNode)var2_filter.Current)));
 								__pos++;
 								return true;
 							case 4:
 								__state = 6;
 								// The filter is disposed as soon as it runs dry and then cleared,
 								// so Dispose below has nothing left to release for this block.
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 								goto case 6;
 							case 6:
 								__state = 8;
-								if (!Dalnezo.Functions.Core.Exists(__closure.var1_filter_elements_qname)) goto case 11;
+								if (!Altova.Functions.Core.Exists(__closure.var1_filter_elements_qname)) goto case 11;
 								var6_filter = new seq3704_filter(__closure.var1_filter_elements_qname).GetEnumerator();
 								goto case 8;
 							case 8:
@@ -463,16 +463,16 @@ namespace XmlToDataSet
 									__state = 9;
 									goto case 9;
 								}
-								__current = Dalnezo.Functions.Core.CreateElement(__closure.var3_create_qname, new seq3706_seq_(__closure.var7_create_attribute_qname, __closure.var5_create_qname, ((Dalnezo.Mapforce.IMFNode)var6_filter.Current)));
+								__current = Altova.Functions.Core.CreateElement(__closure.var3_create_qname, new seq3706_seq_(__closure.var7_create_attribute_qname, __closure.var5_create_qname, ((Altova.Mapforce.IMFNode)var6_filter.Current)));
 								__pos++;
 								return true;
 							case 9:
 								__state = 11;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter); var6_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var6_filter); var6_filter = null;
 								goto case 11;
 							case 11:
 								__state = 13;
-								if (!Dalnezo.Functions.Core.Exists(__closure.var1_filter_elements_qname)) goto case 16;
+								if (!Altova.Functions.Core.Exists(__closure.var1_filter_elements_qname)) goto case 16;
 								var8_filter = new seq3707_filter(__closure.var1_filter_elements_qname).GetEnumerator();
 								goto case 13;
 							case 13:
@@ -482,16 +482,16 @@ namespace XmlToDataSet
 									__state = 14;
 									goto case 14;
 								}
-								__current = Dalnezo.Functions.Core.CreateElement(__closure.var3_create_qname, new seq3709_seq_(__closure.var9_create_attribute_qname, __closure.var5_create_qname, ((Dalnezo.Mapforce.IMFNode)var8_filter.Current)));
+								__current = Altova.Functions.Core.CreateElement(__closure.var3_create_qname, new seq3709_seq_(__closure.var9_create_attribute_qname, __closure.var5_create_qname, ((Altova.Mapforce.IMFNode)var8_filter.Current)));
 								__pos++;
 								return true;
 							case 14:
 								__state = 16;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter); var8_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var8_filter); var8_filter = null;
 								goto case 16;
 							case 16:
 								__state = 18;
-								if (!Dalnezo.Functions.Core.Exists(__closure.var1_filter_elements_qname)) goto case 21;
+								if (!Altova.Functions.Core.Exists(__closure.var1_filter_elements_qname)) goto case 21;
 								var10_filter = new seq3710_filter(__closure.var1_filter_elements_qname).GetEnumerator();
 								goto case 18;
 							case 18:
@@ -501,16 +501,16 @@ namespace XmlToDataSet
 									__state = 19;
 									goto case 19;
 								}
-								__current = Dalnezo.Functions.Core.CreateElement(__closure.var3_create_qname, new seq3712_seq_(__closure.var11_create_attribute_qname, __closure.var5_create_qname, ((Dalnezo.Mapforce.IMFNode)var10_filter.Current)));
+								__current = Altova.Functions.Core.CreateElement(__closure.var3_create_qname, new seq3712_seq_(__closure.var11_create_attribute_qname, __closure.var5_create_qname, ((Altova.Mapforce.IMFNode)var10_filter.Current)));
 								__pos++;
 								return true;
 							case 19:
 								__state = 21;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter); var10_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var10_filter); var10_filter = null;
 								goto case 21;
 							case 21:
 								__state = 23;
-								if (!Dalnezo.Functions.Core.Exists(__closure.var1_filter_elements_qname)) goto case 26;
+								if (!Altova.Functions.Core.Exists(__closure.var1_filter_elements_qname)) goto case 26;
 								var12_filter = new seq3713_filter(__closure.var1_filter_elements_qname).GetEnumerator();
 								goto case 23;
 							case 23:
@@ -520,16 +520,16 @@ namespace XmlToDataSet
 									__state = 24;
 									goto case 24;
 								}
-								__current = Dalnezo.Functions.Core.CreateElement(__closure.var3_create_qname, new seq3715_seq_(__closure.var13_create_attribute_qname, __closure.var5_create_qname, ((Dalnezo.Mapforce.IMFNode)var12_filter.Current)));
+								__current = Altova.Functions.Core.CreateElement(__closure.var3_create_qname, new seq3715_seq_(__closure.var13_create_attribute_qname, __closure.var5_create_qname, ((Altova.Mapforce.IMFNode)var12_filter.Current)));
 								__pos++;
 								return true;
 							case 24:
 								__state = 26;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter); var12_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var12_filter); var12_filter = null;
 								goto case 26;
 							case 26:
 								__state = 28;
-								if (!Dalnezo.Functions.Core.Exists(__closure.var1_filter_elements_qname)) goto case 31;
+								if (!Altova.Functions.Core.Exists(__closure.var1_filter_elements_qname)) goto case 31;
 								var14_filter = new seq3716_filter(__closure.var1_filter_elements_qname).GetEnumerator();
 								goto case 28;
 							case 28:
@@ -539,18 +539,18 @@ namespace XmlToDataSet
 									__state = 29;
 									goto case 29;
 								}
-								__current = Dalnezo.Functions.Core.CreateElement(__closure.var3_create_qname, new seq3718_seq_(__closure.var15_create_attribute_qname, __closure.var5_create_qname, ((Dalnezo.Mapforce.IMFNode)var14_filter.Current)));
+								__current = Altova.Functions.Core.CreateElement(__closure.var3_create_qname, new seq3718_seq_(__closure.var15_create_attribute_qname, __closure.var5_create_qname, ((Altova.Mapforce.IMFNode)var14_filter.Current)));
 								__pos++;
 								return true;
 							case 29:
 								__state = 31;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var14_filter); var14_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var14_filter); var14_filter = null;
 								goto case 31;
 							case 31:
 								__state = 33;
 								// The last block has no further block to jump to, so an empty
 								// input ends the sequence right here.
-								if (!Dalnezo.Functions.Core.Exists(__closure.var1_filter_elements_qname)) { __state = 0; return false; }
+								if (!Altova.Functions.Core.Exists(__closure.var1_filter_elements_qname)) { __state = 0; return false; }
 								var16_filter = new seq3719_filter(__closure.var1_filter_elements_qname).GetEnumerator();
 								goto case 33;
 							case 33:
@@ -560,12 +560,12 @@ namespace XmlToDataSet
 									__state = 34;
 									goto case 34;
 								}
-								__current = Dalnezo.Functions.Core.CreateElement(__closure.var3_create_qname, new seq3720_seq_(__closure.var17_create_attribute_qname, __closure.var5_create_qname, ((Dalnezo.Mapforce.IMFNode)var16_filter.Current)));
+								__current = Altova.Functions.Core.CreateElement(__closure.var3_create_qname, new seq3720_seq_(__closure.var17_create_attribute_qname, __closure.var5_create_qname, ((Altova.Mapforce.IMFNode)var16_filter.Current)));
 								__pos++;
 								return true;
 							case 34:
 								__state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var16_filter); var16_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var16_filter); var16_filter = null;
 								// After the last filter is exhausted the state is 0, and every
 								// later call returns false.
 								return false;
@@ -581,13 +581,13 @@ namespace XmlToDataSet
 				/// </summary>
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter); var6_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter); var8_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter); var10_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter); var12_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var14_filter); var14_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var16_filter); var16_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var6_filter); var6_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var8_filter); var8_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var10_filter); var10_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var12_filter); var12_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var14_filter); var14_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var16_filter); var16_filter = null;
 				}
 			}
 		}
@@ -610,7 +610,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object __current;
 				private int __pos;
@@ -652,18 +652,18 @@ namespace XmlToDataSet
 								// An ITR6 element is kept only if its first ScheduleEI holds an
 								// InterestInc. A return without that child adds no interest row at
 								// all, rather than a row with no amount.
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("InterestInc", @"http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleEI", @"http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("InterestInc", @"http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleEI", @"http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)var2_filter.Current)))))))
 								{
 									// The ITR6 node itself is passed on, not the InterestInc.
 									// seq3703_seq_ walks down to the amount again from here.
-									__current = ((Dalnezo.Mapforce.IMFNode)var2_filter.Current);
+									__current = ((Altova.Mapforce.IMFNode)var2_filter.Current);
 									__pos++;
 									return true;
 								}
 								goto case 2;
 							case 3:
 								__state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 								return false;
 						}
 					}
@@ -673,7 +673,7 @@ namespace XmlToDataSet
 				
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 				}
 			}
 		}
@@ -696,7 +696,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object __current;
 				private int __pos;
@@ -729,7 +729,7 @@ namespace XmlToDataSet
 								// Only the first item of the input is searched, and only its ITR6
 								// children in the ITR6 namespace. Further items in the input are
 								// never read.
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", @"http://incometaxindiaefiling.gov.in/ITR6"), ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(__closure.var1_filter_elements_qname))).GetEnumerator();
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", @"http://incometaxindiaefiling.gov.in/ITR6"), ((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(__closure.var1_filter_elements_qname))).GetEnumerator();
 								goto case 2;
 							case 2:
 								__state = 2;
@@ -741,16 +741,16 @@ namespace XmlToDataSet
 								// ScheduleEI is matched in the Corpmaster namespace, not the ITR6
 								// one. A match needs both the namespace and the local name to
 								// agree.
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleEI", @"http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))))
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleEI", @"http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))))
 								{
-									__current = ((Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current);
+									__current = ((Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current);
 									__pos++;
 									return true;
 								}
 								goto case 2;
 							case 3:
 								__state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 								return false;
 						}
 					}
@@ -760,7 +760,7 @@ namespace XmlToDataSet
 				
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 				}
 			}
 		}
@@ -771,11 +771,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq3703_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Types.QName var2_create_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Types.QName var2_create_qname;
+			Altova.Mapforce.IMFNode var3_current;
 			
-			public seq3703_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq3703_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -787,7 +787,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object __current;
 				private int __pos;
@@ -826,7 +826,7 @@ namespace XmlToDataSet
 								__state = 3;
 								// Every interest row gets the same fixed value n for this
 								// attribute, whatever the amount.
-								__current = Dalnezo.Functions.Core.CreateAttribute(__closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+								__current = Altova.Functions.Core.CreateAttribute(__closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 								__pos++;
 								return true;
 							case 3:
@@ -839,7 +839,7 @@ namespace XmlToDataSet
 								// example, a text of 1234 comes out as the string form of the
 								// double 1234. This path must match the one seq3701_filter tests,
 								// because that test is what guarantees First finds a node here.
-								__current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("InterestInc", @"http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleEI", @"http://incometaxindiaefiling.gov.in/Corpmaster"), __closure.var3_current)))))))))))));
+								__current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("InterestInc", @"http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleEI", @"http://incometaxindiaefiling.gov.in/Corpmaster"), __closure.var3_current)))))))))))));
 								__pos++;
 								return true;
 						}
@@ -872,7 +872,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object __current;
 				private int __pos;
@@ -914,16 +914,16 @@ namespace XmlToDataSet
 								// This is the same test as in seq3701_filter, but for
 								// LTCGWhereSTTPaid, so the long-term gains row appears only when
 								// that child is present.
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LTCGWhereSTTPaid", @"http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleEI", @"http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LTCGWhereSTTPaid", @"http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleEI", @"http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)var2_filter.Current)))))))
 								{
-									__current = ((Dalnezo.Mapforce.IMFNode)var2_filter.Current);
+									__current = ((Altova.Mapforce.IMFNode)var2_filter.Current);
 									__pos++;
 									return true;
 								}
 								goto case 2;
 							case 3:
 								__state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 								return false;
 						}
 					}
@@ -933,7 +933,7 @@ namespace XmlToDataSet
 				
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 				}
 			}
 		}
@@ -956,7 +956,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object __current;
 				private int __pos;
@@ -986,7 +986,7 @@ namespace XmlToDataSet
 						{
 							case 1:
 								__state = 2;
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", @"http://incometaxindiaefiling.gov.in/ITR6"), ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(__closure.var1_filter_elements_qname))).GetEnumerator();
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", @"http://incometaxindiaefiling.gov.in/ITR6"), ((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(__closure.var1_filter_elements_qname))).GetEnumerator();
 								goto case 2;
 							case 2:
 								__state = 2;
@@ -995,16 +995,16 @@ namespace XmlToDataSet
 									__state = 3;
 									goto case 3;
 								}
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleEI", @"http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))))
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleEI", @"http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))))
 								{
-									__current = ((Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current);
+									__current = ((Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current);
 									__pos++;
 									return true;
 								}
 								goto case 2;
 							case 3:
 								__state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 								return false;
 						}
 					}
@@ -1014,16 +1014,16 @@ namespace XmlToDataSet
 				
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 				}
 			}
 		}
 		
 		private partial class seq3706_seq_ : System.Collections.IEnumerable
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Types.QName var2_create_qname;
-			Dalnezo.Mapforce.IMFNode var3_current;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Types.QName var2_create_qname;
+			Altova.Mapforce.IMFNode var3_current;
 		}
 	}
 }

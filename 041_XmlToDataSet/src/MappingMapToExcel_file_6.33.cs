@@ -5,9 +5,9 @@ namespace XmlToDataSet
 	using System.Xml.XPath;
 	using System.Xml.Schema;
 	using System.Xml.Serialization;
-	using Dalnezo;
-	using Dalnezo.Mapforce;
-	public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
+	using Altova;
+	using Altova.Mapforce;
+	public partial class MappingMapToExcel_file_6 : Altova.TraceProvider
 	{
 		#region handling for inner sequence
 		private partial class seq309_seq_ : IEnumerable

@@ -1,7 +1,7 @@
 using System.Collections;
-using Dalnezo;
+using Altova;
 
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 
 
 namespace XmlToDataSet {
@@ -79,12 +79,12 @@ namespace XmlToDataSet {
 		}
 		private partial class seq3744_join : IEnumerable {
 			private IEnumerable var1_filter_elements_qname;
-			private Dalnezo.Types.QName var3_create_qname;
+			private Altova.Types.QName var3_create_qname;
 			private IMFNode var4_create_attribute_qname;
 			private IMFNode var5_create_attribute_qname;
 			private IMFNode var7_create_attribute_qname;
 			private IMFNode var9_create_attribute_qname;
-			private Dalnezo.Types.QName var10_create_qname;
+			private Altova.Types.QName var10_create_qname;
 			private IMFNode var12_create_attribute_qname;
 			private IMFNode var14_create_attribute_qname;
 			private IMFNode var16_create_attribute_qname;
@@ -108,7 +108,7 @@ namespace XmlToDataSet {
 			/// Captures the filtered source elements, two qualified names and the prebuilt
 			/// attribute nodes; all are stored as given, no copy or null check is made.
 			/// </summary>
-			public seq3744_join(IEnumerable var1_filter_elements_qname, Dalnezo.Types.QName var3_create_qname, IMFNode var4_create_attribute_qname, IMFNode var5_create_attribute_qname, IMFNode var7_create_attribute_qname, IMFNode var9_create_attribute_qname, Dalnezo.Types.QName var10_create_qname, IMFNode var12_create_attribute_qname, IMFNode var14_create_attribute_qname, IMFNode var16_create_attribute_qname, IMFNode var18_create_attribute_qname, IMFNode var20_create_attribute_qname, IMFNode var22_create_attribute_qname, IMFNode var24_create_attribute_qname, IMFNode var26_create_attribute_qname, IMFNode var28_create_attribute_qname, IMFNode var30_create_attribute_qname, IMFNode var32_create_attribute_qname, IMFNode var34_create_attribute_qname, IMFNode var36_create_attribute_qname, IMFNode var38_create_attribute_qname, IMFNode var40_create_attribute_qname, IMFNode var42_create_attribute_qname, IMFNode var44_create_attribute_qname, IMFNode var46_create_attribute_qname) {
+			public seq3744_join(IEnumerable var1_filter_elements_qname, Altova.Types.QName var3_create_qname, IMFNode var4_create_attribute_qname, IMFNode var5_create_attribute_qname, IMFNode var7_create_attribute_qname, IMFNode var9_create_attribute_qname, Altova.Types.QName var10_create_qname, IMFNode var12_create_attribute_qname, IMFNode var14_create_attribute_qname, IMFNode var16_create_attribute_qname, IMFNode var18_create_attribute_qname, IMFNode var20_create_attribute_qname, IMFNode var22_create_attribute_qname, IMFNode var24_create_attribute_qname, IMFNode var26_create_attribute_qname, IMFNode var28_create_attribute_qname, IMFNode var30_create_attribute_qname, IMFNode var32_create_attribute_qname, IMFNode var34_create_attribute_qname, IMFNode var36_create_attribute_qname, IMFNode var38_create_attribute_qname, IMFNode var40_create_attribute_qname, IMFNode var42_create_attribute_qname, IMFNode var44_create_attribute_qname, IMFNode var46_create_attribute_qname) {
 				this.var1_filter_elements_qname = var1_filter_elements_qname;
 				this.var3_create_qname = var3_create_qname;
 				this.var4_create_attribute_qname = var4_create_attribute_qname;

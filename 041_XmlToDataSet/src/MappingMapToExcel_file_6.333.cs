@@ -1,16 +1,16 @@
 using System;
 using System.Xml.Serialization;
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 using System.Collections;
 using System.Collections.Generic;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_6 : Altova.TraceProvider
 	{
 		private partial class seq3744_join : System.Collections.IEnumerable
 		{
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				/// <summary>
 				/// Advances to the next output element, resuming where the last call returned. The
@@ -107,7 +107,7 @@ namespace XmlToDataSet
 						// If the input node sequence is empty there is nothing to filter. This
 						// pass is skipped straight to the next pass's opening state, without ever
 						// creating or disposing an enumerator.
-						if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+						if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 						{
 							state = 6;
 							goto state_6;
@@ -116,7 +116,7 @@ namespace XmlToDataSet
 						// Only the first node of the input sequence is searched, for child
 						// elements with the ITR6 qualified name. Any further input nodes are
 						// ignored by every pass, not just this one.
-						var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"),(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+						var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"),(Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 						// State is reassigned to the same value on purpose. When a later call
 						// jumps here, state is already 3; when control falls through from the
 						// opening state, it is set again. Either way, a return from inside this
@@ -139,7 +139,7 @@ namespace XmlToDataSet
 							// object; the passes after them pass var10 instead. Each pass has its
 							// own sequence class and its own first attribute name, and that is the
 							// only thing that makes one pass's output differ from another's.
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname,new seq3745_seq_(closure.var4_create_attribute_qname, closure.var5_create_attribute_qname,(Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname,new seq3745_seq_(closure.var4_create_attribute_qname, closure.var5_create_attribute_qname,(Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current));
 							// pos counts every element yielded across all passes, not per pass.
 							// After three elements from the first pass and two from the second,
 							// Position reads 5.
@@ -152,20 +152,20 @@ namespace XmlToDataSet
 						// filter from being held open while the later passes run.
 						state_4: // repeatable (end-of-sequence)
 						state = 6;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 						var2_filter_elements_qname = null;
 						// The existence test and the filter are repeated from scratch in every
 						// pass. The same input node is scanned twenty times, and each scan yields
 						// the same matching elements.
 						state_6: // resources
 						state = 8;
-						if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+						if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 						{
 							state = 11;
 							goto state_11;
 						}
 
-						var6_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"),(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+						var6_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"),(Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 						state_8: // repeatable
 						state = 8;
 
@@ -177,24 +177,24 @@ namespace XmlToDataSet
 						{
 							// The second pass uses var7 where the first used var4, and shares var5
 							// with it.
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname,new seq3746_seq_(closure.var7_create_attribute_qname, closure.var5_create_attribute_qname,(Dalnezo.Mapforce.IMFNode) var6_filter_elements_qname.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname,new seq3746_seq_(closure.var7_create_attribute_qname, closure.var5_create_attribute_qname,(Altova.Mapforce.IMFNode) var6_filter_elements_qname.Current));
 							pos++;
 							return true;
 						}
 						
 						state_9: // repeatable (end-of-sequence)
 						state = 11;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var6_filter_elements_qname);
 						var6_filter_elements_qname = null;
 						state_11: // resources
 						state = 13;
-						if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+						if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 						{
 							state = 16;
 							goto state_16;
 						}
 
-						var8_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"),(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+						var8_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"),(Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 						state_13: // repeatable
 						state = 13;
 
@@ -205,24 +205,24 @@ namespace XmlToDataSet
 						else
 						{
 							// From this pass on, the second argument is var10 and not var5.
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname,new seq3747_seq_(closure.var9_create_attribute_qname, closure.var10_create_qname,(Dalnezo.Mapforce.IMFNode) var8_filter_elements_qname.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname,new seq3747_seq_(closure.var9_create_attribute_qname, closure.var10_create_qname,(Altova.Mapforce.IMFNode) var8_filter_elements_qname.Current));
 							pos++;
 							return true;
 						}
 						
 						state_14: // repeatable (end-of-sequence)
 						state = 16;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var8_filter_elements_qname);
 						var8_filter_elements_qname = null;
 						state_16: // resources
 						state = 18;
-						if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+						if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 						{
 							state = 21;
 							goto state_21;
 						}
 
-						var11_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"),(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+						var11_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"),(Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 						state_18: // repeatable
 						state = 18;
 
@@ -232,24 +232,24 @@ namespace XmlToDataSet
 						}	
 						else
 						{
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname,new seq3748_seq_(closure.var12_create_attribute_qname, closure.var10_create_qname,(Dalnezo.Mapforce.IMFNode) var11_filter_elements_qname.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname,new seq3748_seq_(closure.var12_create_attribute_qname, closure.var10_create_qname,(Altova.Mapforce.IMFNode) var11_filter_elements_qname.Current));
 							pos++;
 							return true;
 						}
 						
 						state_19: // repeatable (end-of-sequence)
 						state = 21;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var11_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var11_filter_elements_qname);
 						var11_filter_elements_qname = null;
 						state_21: // resources
 						state = 23;
-						if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+						if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 						{
 							state = 26;
 							goto state_26;
 						}
 
-						var13_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"),(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+						var13_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"),(Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 						state_23: // repeatable
 						state = 23;
 
@@ -259,24 +259,24 @@ namespace XmlToDataSet
 						}	
 						else
 						{
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname,new seq3749_seq_(closure.var14_create_attribute_qname, closure.var10_create_qname,(Dalnezo.Mapforce.IMFNode) var13_filter_elements_qname.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname,new seq3749_seq_(closure.var14_create_attribute_qname, closure.var10_create_qname,(Altova.Mapforce.IMFNode) var13_filter_elements_qname.Current));
 							pos++;
 							return true;
 						}
 						
 						state_24: // repeatable (end-of-sequence)
 						state = 26;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var13_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var13_filter_elements_qname);
 						var13_filter_elements_qname = null;
 						state_26: // resources
 						state = 28;
-						if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+						if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 						{
 							state = 31;
 							goto state_31;
 						}
 
-						var15_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"),(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+						var15_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"),(Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 						state_28: // repeatable
 						state = 28;
 
@@ -286,24 +286,24 @@ namespace XmlToDataSet
 						}	
 						else
 						{
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname,new seq3750_seq_(closure.var16_create_attribute_qname, closure.var10_create_qname,(Dalnezo.Mapforce.IMFNode) var15_filter_elements_qname.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname,new seq3750_seq_(closure.var16_create_attribute_qname, closure.var10_create_qname,(Altova.Mapforce.IMFNode) var15_filter_elements_qname.Current));
 							pos++;
 							return true;
 						}
 						
 						state_29: // repeatable (end-of-sequence)
 						state = 31;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var15_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var15_filter_elements_qname);
 						var15_filter_elements_qname = null;
 						state_31: // resources
 						state = 33;
-						if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+						if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 						{
 							state = 36;
 							goto state_36;
 						}
 
-						var17_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"),(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+						var17_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"),(Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 						state_33: // repeatable
 						state = 33;
 
@@ -313,24 +313,24 @@ namespace XmlToDataSet
 						}	
 						else
 						{
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname,new seq3751_seq_(closure.var18_create_attribute_qname, closure.var10_create_qname,(Dalnezo.Mapforce.IMFNode) var17_filter_elements_qname.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname,new seq3751_seq_(closure.var18_create_attribute_qname, closure.var10_create_qname,(Altova.Mapforce.IMFNode) var17_filter_elements_qname.Current));
 							pos++;
 							return true;
 						}
 						
 						state_34: // repeatable (end-of-sequence)
 						state = 36;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var17_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var17_filter_elements_qname);
 						var17_filter_elements_qname = null;
 						state_36: // resources
 						state = 38;
-						if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+						if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 						{
 							state = 41;
 							goto state_41;
 						}
 
-						var19_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"),(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+						var19_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"),(Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 						state_38: // repeatable
 						state = 38;
 
@@ -340,24 +340,24 @@ namespace XmlToDataSet
 						}	
 						else
 						{
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname,new seq3752_seq_(closure.var20_create_attribute_qname, closure.var10_create_qname,(Dalnezo.Mapforce.IMFNode) var19_filter_elements_qname.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname,new seq3752_seq_(closure.var20_create_attribute_qname, closure.var10_create_qname,(Altova.Mapforce.IMFNode) var19_filter_elements_qname.Current));
 							pos++;
 							return true;
 						}
 						
 						state_39: // repeatable (end-of-sequence)
 						state = 41;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var19_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var19_filter_elements_qname);
 						var19_filter_elements_qname = null;
 						state_41: // resources
 						state = 43;
-						if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+						if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 						{
 							state = 46;
 							goto state_46;
 						}
 
-						var21_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"),(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+						var21_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"),(Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 						state_43: // repeatable
 						state = 43;
 
@@ -367,24 +367,24 @@ namespace XmlToDataSet
 						}	
 						else
 						{
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname,new seq3753_seq_(closure.var22_create_attribute_qname, closure.var10_create_qname,(Dalnezo.Mapforce.IMFNode) var21_filter_elements_qname.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname,new seq3753_seq_(closure.var22_create_attribute_qname, closure.var10_create_qname,(Altova.Mapforce.IMFNode) var21_filter_elements_qname.Current));
 							pos++;
 							return true;
 						}
 						
 						state_44: // repeatable (end-of-sequence)
 						state = 46;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var21_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var21_filter_elements_qname);
 						var21_filter_elements_qname = null;
 						state_46: // resources
 						state = 48;
-						if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+						if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 						{
 							state = 51;
 							goto state_51;
 						}
 
-						var23_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"),(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+						var23_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"),(Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 						state_48: // repeatable
 						state = 48;
 
@@ -394,24 +394,24 @@ namespace XmlToDataSet
 						}	
 						else
 						{
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname,new seq3754_seq_(closure.var24_create_attribute_qname, closure.var10_create_qname,(Dalnezo.Mapforce.IMFNode) var23_filter_elements_qname.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname,new seq3754_seq_(closure.var24_create_attribute_qname, closure.var10_create_qname,(Altova.Mapforce.IMFNode) var23_filter_elements_qname.Current));
 							pos++;
 							return true;
 						}
 						
 						state_49: // repeatable (end-of-sequence)
 						state = 51;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var23_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var23_filter_elements_qname);
 						var23_filter_elements_qname = null;
 						state_51: // resources
 						state = 53;
-						if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+						if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 						{
 							state = 56;
 							goto state_56;
 						}
 
-						var25_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"),(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+						var25_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"),(Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 						state_53: // repeatable
 						state = 53;
 
@@ -421,24 +421,24 @@ namespace XmlToDataSet
 						}	
 						else
 						{
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname,new seq3755_seq_(closure.var26_create_attribute_qname, closure.var10_create_qname,(Dalnezo.Mapforce.IMFNode) var25_filter_elements_qname.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname,new seq3755_seq_(closure.var26_create_attribute_qname, closure.var10_create_qname,(Altova.Mapforce.IMFNode) var25_filter_elements_qname.Current));
 							pos++;
 							return true;
 						}
 						
 						state_54: // repeatable (end-of-sequence)
 						state = 56;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var25_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var25_filter_elements_qname);
 						var25_filter_elements_qname = null;
 						state_56: // resources
 						state = 58;
-						if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+						if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 						{
 							state = 61;
 							goto state_61;
 						}
 
-						var27_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"),(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+						var27_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"),(Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 						state_58: // repeatable
 						state = 58;
 
@@ -448,24 +448,24 @@ namespace XmlToDataSet
 						}	
 						else
 						{
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname,new seq3756_seq_(closure.var28_create_attribute_qname, closure.var10_create_qname,(Dalnezo.Mapforce.IMFNode) var27_filter_elements_qname.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname,new seq3756_seq_(closure.var28_create_attribute_qname, closure.var10_create_qname,(Altova.Mapforce.IMFNode) var27_filter_elements_qname.Current));
 							pos++;
 							return true;
 						}
 						
 						state_59: // repeatable (end-of-sequence)
 						state = 61;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var27_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var27_filter_elements_qname);
 						var27_filter_elements_qname = null;
 						state_61: // resources
 						state = 63;
-						if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+						if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 						{
 							state = 66;
 							goto state_66;
 						}
 
-						var29_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"),(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+						var29_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"),(Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 						state_63: // repeatable
 						state = 63;
 
@@ -475,24 +475,24 @@ namespace XmlToDataSet
 						}	
 						else
 						{
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname,new seq3757_seq_(closure.var30_create_attribute_qname, closure.var10_create_qname,(Dalnezo.Mapforce.IMFNode) var29_filter_elements_qname.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname,new seq3757_seq_(closure.var30_create_attribute_qname, closure.var10_create_qname,(Altova.Mapforce.IMFNode) var29_filter_elements_qname.Current));
 							pos++;
 							return true;
 						}
 						
 						state_64: // repeatable (end-of-sequence)
 						state = 66;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var29_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var29_filter_elements_qname);
 						var29_filter_elements_qname = null;
 						state_66: // resources
 						state = 68;
-						if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+						if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 						{
 							state = 71;
 							goto state_71;
 						}
 
-						var31_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"),(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+						var31_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"),(Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 						state_68: // repeatable
 						state = 68;
 
@@ -502,24 +502,24 @@ namespace XmlToDataSet
 						}	
 						else
 						{
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname,new seq3758_seq_(closure.var32_create_attribute_qname, closure.var10_create_qname,(Dalnezo.Mapforce.IMFNode) var31_filter_elements_qname.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname,new seq3758_seq_(closure.var32_create_attribute_qname, closure.var10_create_qname,(Altova.Mapforce.IMFNode) var31_filter_elements_qname.Current));
 							pos++;
 							return true;
 						}
 						
 						state_69: // repeatable (end-of-sequence)
 						state = 71;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var31_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var31_filter_elements_qname);
 						var31_filter_elements_qname = null;
 						state_71: // resources
 						state = 73;
-						if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+						if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 						{
 							state = 76;
 							goto state_76;
 						}
 
-						var33_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"),(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+						var33_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"),(Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 						state_73: // repeatable
 						state = 73;
 
@@ -529,24 +529,24 @@ namespace XmlToDataSet
 						}	
 						else
 						{
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname,new seq3759_seq_(closure.var34_create_attribute_qname, closure.var10_create_qname,(Dalnezo.Mapforce.IMFNode) var33_filter_elements_qname.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname,new seq3759_seq_(closure.var34_create_attribute_qname, closure.var10_create_qname,(Altova.Mapforce.IMFNode) var33_filter_elements_qname.Current));
 							pos++;
 							return true;
 						}
 						
 						state_74: // repeatable (end-of-sequence)
 						state = 76;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var33_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var33_filter_elements_qname);
 						var33_filter_elements_qname = null;
 						state_76: // resources
 						state = 78;
-						if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+						if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 						{
 							state = 81;
 							goto state_81;
 						}
 
-						var35_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"),(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+						var35_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"),(Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 						state_78: // repeatable
 						state = 78;
 
@@ -556,24 +556,24 @@ namespace XmlToDataSet
 						}	
 						else
 						{
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname,new seq3760_seq_(closure.var36_create_attribute_qname, closure.var10_create_qname,(Dalnezo.Mapforce.IMFNode) var35_filter_elements_qname.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname,new seq3760_seq_(closure.var36_create_attribute_qname, closure.var10_create_qname,(Altova.Mapforce.IMFNode) var35_filter_elements_qname.Current));
 							pos++;
 							return true;
 						}
 						
 						state_79: // repeatable (end-of-sequence)
 						state = 81;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var35_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var35_filter_elements_qname);
 						var35_filter_elements_qname = null;
 						state_81: // resources
 						state = 83;
-						if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+						if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 						{
 							state = 86;
 							goto state_86;
 						}
 
-						var37_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"),(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+						var37_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"),(Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 						state_83: // repeatable
 						state = 83;
 
@@ -583,24 +583,24 @@ namespace XmlToDataSet
 						}	
 						else
 						{
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname,new seq3761_seq_(closure.var38_create_attribute_qname, closure.var10_create_qname,(Dalnezo.Mapforce.IMFNode) var37_filter_elements_qname.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname,new seq3761_seq_(closure.var38_create_attribute_qname, closure.var10_create_qname,(Altova.Mapforce.IMFNode) var37_filter_elements_qname.Current));
 							pos++;
 							return true;
 						}
 						
 						state_84: // repeatable (end-of-sequence)
 						state = 86;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var37_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var37_filter_elements_qname);
 						var37_filter_elements_qname = null;
 						state_86: // resources
 						state = 88;
-						if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+						if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 						{
 							state = 91;
 							goto state_91;
 						}
 
-						var39_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"),(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+						var39_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"),(Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 						state_88: // repeatable
 						state = 88;
 
@@ -610,24 +610,24 @@ namespace XmlToDataSet
 						}	
 						else
 						{
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname,new seq3762_seq_(closure.var40_create_attribute_qname, closure.var10_create_qname,(Dalnezo.Mapforce.IMFNode) var39_filter_elements_qname.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname,new seq3762_seq_(closure.var40_create_attribute_qname, closure.var10_create_qname,(Altova.Mapforce.IMFNode) var39_filter_elements_qname.Current));
 							pos++;
 							return true;
 						}
 						
 						state_89: // repeatable (end-of-sequence)
 						state = 91;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var39_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var39_filter_elements_qname);
 						var39_filter_elements_qname = null;
 						state_91: // resources
 						state = 93;
-						if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+						if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 						{
 							state = 96;
 							goto state_96;
 						}
 
-						var41_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"),(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+						var41_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"),(Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 						state_93: // repeatable
 						state = 93;
 
@@ -637,24 +637,24 @@ namespace XmlToDataSet
 						}	
 						else
 						{
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname,new seq3763_seq_(closure.var42_create_attribute_qname, closure.var10_create_qname,(Dalnezo.Mapforce.IMFNode) var41_filter_elements_qname.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname,new seq3763_seq_(closure.var42_create_attribute_qname, closure.var10_create_qname,(Altova.Mapforce.IMFNode) var41_filter_elements_qname.Current));
 							pos++;
 							return true;
 						}
 						
 						state_94: // repeatable (end-of-sequence)
 						state = 96;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var41_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var41_filter_elements_qname);
 						var41_filter_elements_qname = null;
 						state_96: // resources
 						state = 98;
-						if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+						if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 						{
 							state = 101;
 							goto state_101;
 						}
 
-						var43_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"),(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+						var43_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"),(Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 						state_98: // repeatable
 						state = 98;
 
@@ -664,26 +664,26 @@ namespace XmlToDataSet
 						}	
 						else
 						{
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname,new seq3764_seq_(closure.var44_create_attribute_qname, closure.var10_create_qname,(Dalnezo.Mapforce.IMFNode) var43_filter_elements_qname.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname,new seq3764_seq_(closure.var44_create_attribute_qname, closure.var10_create_qname,(Altova.Mapforce.IMFNode) var43_filter_elements_qname.Current));
 							pos++;
 							return true;
 						}
 						
 						state_99: // repeatable (end-of-sequence)
 						state = 101;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var43_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var43_filter_elements_qname);
 						var43_filter_elements_qname = null;
 						// The last pass. If the input is empty here, the sequence ends at once
 						// with state set to 0 and not 103, so later calls also return false.
 						state_101: // resources
 						state = 103;
-						if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+						if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
 						{
 							state = 0;
 							return false;
 						}
 
-						var45_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"),(Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+						var45_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"),(Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 						state_103: // repeatable
 						state = 103;
 
@@ -693,7 +693,7 @@ namespace XmlToDataSet
 						}	
 						else
 						{
-							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname,new seq3765_seq_(closure.var46_create_attribute_qname, closure.var10_create_qname,(Dalnezo.Mapforce.IMFNode) var45_filter_elements_qname.Current));
+							current = Altova.Functions.Core.CreateElement(closure.var3_create_qname,new seq3765_seq_(closure.var46_create_attribute_qname, closure.var10_create_qname,(Altova.Mapforce.IMFNode) var45_filter_elements_qname.Current));
 							pos++;
 							return true;
 						}
@@ -702,7 +702,7 @@ namespace XmlToDataSet
 						// whole sequence as finished.
 						state_104: // repeatable (end-of-sequence)
 						state = 0;
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var45_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var45_filter_elements_qname);
 						var45_filter_elements_qname = null;
 						// Reports the end of the sequence. The Current value left from the last
 						// yield is not cleared.
@@ -721,47 +721,47 @@ namespace XmlToDataSet
 				/// </summary>
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var6_filter_elements_qname);
 					var6_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var8_filter_elements_qname);
 					var8_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var11_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var11_filter_elements_qname);
 					var11_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var13_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var13_filter_elements_qname);
 					var13_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var15_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var15_filter_elements_qname);
 					var15_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var17_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var17_filter_elements_qname);
 					var17_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var19_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var19_filter_elements_qname);
 					var19_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var21_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var21_filter_elements_qname);
 					var21_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var23_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var23_filter_elements_qname);
 					var23_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var25_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var25_filter_elements_qname);
 					var25_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var27_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var27_filter_elements_qname);
 					var27_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var29_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var29_filter_elements_qname);
 					var29_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var31_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var31_filter_elements_qname);
 					var31_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var33_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var33_filter_elements_qname);
 					var33_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var35_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var35_filter_elements_qname);
 					var35_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var37_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var37_filter_elements_qname);
 					var37_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var39_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var39_filter_elements_qname);
 					var39_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var41_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var41_filter_elements_qname);
 					var41_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var43_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var43_filter_elements_qname);
 					var43_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var45_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var45_filter_elements_qname);
 					var45_filter_elements_qname = null;
 				}
 			}
@@ -774,11 +774,11 @@ namespace XmlToDataSet
 			/// matched return element. The enumerator reads them through the closure field and does
 			/// not copy them.
 			/// </summary>
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			
-			public seq3745_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq3745_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -792,7 +792,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_6.seq3745_seq_.Enumerator(this);
 			}
 			
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				/// <summary>
 				/// Starts at 1, the first resume point. State 0 marks the end of the sequence.

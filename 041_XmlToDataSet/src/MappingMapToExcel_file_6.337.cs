@@ -1,11 +1,11 @@
 namespace XmlToDataSet
 {
 	public partial class MappingMapToExcel_file_6
-		: Dalnezo.TraceProvider
+		: Altova.TraceProvider
 	{
 		private partial class seq3802_seq_ : System.Collections.IEnumerable
 		{
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public bool MoveNext()
 				{
@@ -24,7 +24,7 @@ namespace XmlToDataSet
 								state = 3;
 								// The "n" attribute is yielded before the amount so the cell is
 								// typed as a number when its value arrives.
-								current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+								current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 								pos++;
 								return true;
 							case 3:
@@ -35,7 +35,7 @@ namespace XmlToDataSet
 								// double string, so any fractional part is dropped and the value
 								// must fit the unsigned range; a text like "1234.56" comes out as
 								// "1234".
-								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AddLITPlusIntrestPayable", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))));
+								current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AddLITPlusIntrestPayable", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))));
 								pos++;
 								return true;
 						}
@@ -64,7 +64,7 @@ namespace XmlToDataSet
 			{
 				return new MappingMapToExcel_file_6.seq3803_filter.Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -108,7 +108,7 @@ namespace XmlToDataSet
 								state = 2;
 								// Only the first node of the input sequence is searched for ITR6
 								// children.
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							case 2:
 								while (var2_filter_elements_qname.MoveNext())
@@ -116,7 +116,7 @@ namespace XmlToDataSet
 									// An ITR6 element is passed on only when it has at least one
 									// ScheduleIT child, so returns without that schedule produce
 									// nothing downstream.
-									if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleIT", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+									if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleIT", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
 									{
 										current = var2_filter_elements_qname.Current;
 										pos++;
@@ -131,7 +131,7 @@ namespace XmlToDataSet
 								state = 0;
 								// The inner enumerator is released and cleared here so that a
 								// later Dispose does not release it a second time.
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 								var2_filter_elements_qname = null;
 								return false;
 						}
@@ -140,7 +140,7 @@ namespace XmlToDataSet
 				}
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -152,27 +152,27 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq3804_join : System.Collections.IEnumerable
 		{
-			private Dalnezo.Types.QName var1_create_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Types.QName var3_create_qname;
-			private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var9_current;
-			private Dalnezo.Types.QName var11_create_qname;
+			private Altova.Types.QName var1_create_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Types.QName var3_create_qname;
+			private Altova.Mapforce.IMFNode var4_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var9_current;
+			private Altova.Types.QName var11_create_qname;
 			public seq3804_join(
-				Dalnezo.Types.QName var1_create_qname,
-				Dalnezo.Types.QName var2_create_qname,
-				Dalnezo.Types.QName var3_create_qname,
-				Dalnezo.Mapforce.IMFNode var4_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var5_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var6_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var7_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var8_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var9_current,
-				Dalnezo.Types.QName var11_create_qname
+				Altova.Types.QName var1_create_qname,
+				Altova.Types.QName var2_create_qname,
+				Altova.Types.QName var3_create_qname,
+				Altova.Mapforce.IMFNode var4_create_attribute_qname,
+				Altova.Mapforce.IMFNode var5_create_attribute_qname,
+				Altova.Mapforce.IMFNode var6_create_attribute_qname,
+				Altova.Mapforce.IMFNode var7_create_attribute_qname,
+				Altova.Mapforce.IMFNode var8_create_attribute_qname,
+				Altova.Mapforce.IMFNode var9_current,
+				Altova.Types.QName var11_create_qname
 			) {
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -189,7 +189,7 @@ namespace XmlToDataSet
 			{
 				return new MappingMapToExcel_file_6.seq3804_join.Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -233,7 +233,7 @@ namespace XmlToDataSet
 								state = 2;
 								// The first item of the join is the attribute holding "AdvTax",
 								// which is yielded before any row element.
-								current = Dalnezo.Functions.Core.CreateAttribute(closure.var1_create_qname, Dalnezo.Functions.Core.Box("AdvTax"));
+								current = Altova.Functions.Core.CreateAttribute(closure.var1_create_qname, Altova.Functions.Core.Box("AdvTax"));
 								pos++;
 								return true;
 							case 2:
@@ -241,7 +241,7 @@ namespace XmlToDataSet
 								state = 3;
 								// The header row comes before the payment rows, so column titles
 								// always sit above the data.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new MappingMapToExcel_file_6.seq3805_seq_(closure.var3_create_qname, closure.var4_create_attribute_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, new MappingMapToExcel_file_6.seq3805_seq_(closure.var3_create_qname, closure.var4_create_attribute_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname));
 								pos++;
 								return true;
 							case 3:
@@ -249,7 +249,7 @@ namespace XmlToDataSet
 								state = 4;
 								// Only the first ScheduleIT under the current node is searched, so
 								// TaxPayment elements in any later ScheduleIT never get a row.
-								var10_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TaxPayment", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleIT", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var9_current))).GetEnumerator();
+								var10_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TaxPayment", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleIT", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var9_current))).GetEnumerator();
 								break;
 							case 4:
 								// Each TaxPayment yields exactly one row; with no TaxPayment
@@ -258,7 +258,7 @@ namespace XmlToDataSet
 								if (var10_filter_elements_qname.MoveNext())
 								{
 									// Yield
-									current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new MappingMapToExcel_file_6.seq3810_seq_(closure.var3_create_qname, closure.var5_create_attribute_qname, closure.var4_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var10_filter_elements_qname.Current, closure.var6_create_attribute_qname, closure.var11_create_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname));
+									current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, new MappingMapToExcel_file_6.seq3810_seq_(closure.var3_create_qname, closure.var5_create_attribute_qname, closure.var4_create_attribute_qname, (Altova.Mapforce.IMFNode)var10_filter_elements_qname.Current, closure.var6_create_attribute_qname, closure.var11_create_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname));
 									pos++;
 									return true;
 								}
@@ -266,7 +266,7 @@ namespace XmlToDataSet
 								break;
 							case 5:
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var10_filter_elements_qname);
 								var10_filter_elements_qname = null;
 								return false;
 						}
@@ -275,7 +275,7 @@ namespace XmlToDataSet
 				}
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var10_filter_elements_qname);
 					var10_filter_elements_qname = null;
 				}
 			}
@@ -287,19 +287,19 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq3805_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Types.QName var1_create_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
+			private Altova.Types.QName var1_create_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var4_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var6_create_attribute_qname;
 			public seq3805_seq_(
-				Dalnezo.Types.QName var1_create_qname,
-				Dalnezo.Mapforce.IMFNode var2_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var3_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var4_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var5_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var6_create_attribute_qname
+				Altova.Types.QName var1_create_qname,
+				Altova.Mapforce.IMFNode var2_create_attribute_qname,
+				Altova.Mapforce.IMFNode var3_create_attribute_qname,
+				Altova.Mapforce.IMFNode var4_create_attribute_qname,
+				Altova.Mapforce.IMFNode var5_create_attribute_qname,
+				Altova.Mapforce.IMFNode var6_create_attribute_qname
 			) {
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -312,7 +312,7 @@ namespace XmlToDataSet
 			{
 				return new MappingMapToExcel_file_6.seq3805_seq_.Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -330,25 +330,25 @@ namespace XmlToDataSet
 								// Each header cell takes the same first attribute and its own
 								// second attribute; the column order here has to match the data
 								// cells built in seq3810_seq_.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_6.seq3806_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_6.seq3806_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
 								pos++;
 								return true;
 							case 2:
 								// Yield
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_6.seq3807_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_6.seq3807_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
 								pos++;
 								return true;
 							case 3:
 								// Yield
 								state = 4;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_6.seq3808_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_6.seq3808_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
 								pos++;
 								return true;
 							case 4:
 								// Yield
 								state = 0;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_6.seq3809_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_6.seq3809_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
 								pos++;
 								return true;
 						}
@@ -390,11 +390,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq3806_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			public seq3806_seq_(
-				Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var2_create_attribute_qname
+				Altova.Mapforce.IMFNode var1_create_attribute_qname,
+				Altova.Mapforce.IMFNode var2_create_attribute_qname
 			) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -403,7 +403,7 @@ namespace XmlToDataSet
 			{
 				return new MappingMapToExcel_file_6.seq3806_seq_.Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -474,11 +474,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq3807_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			public seq3807_seq_(
-				Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var2_create_attribute_qname
+				Altova.Mapforce.IMFNode var1_create_attribute_qname,
+				Altova.Mapforce.IMFNode var2_create_attribute_qname
 			) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -487,7 +487,7 @@ namespace XmlToDataSet
 			{
 				return new MappingMapToExcel_file_6.seq3807_seq_.Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -556,11 +556,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq3808_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			public seq3808_seq_(
-				Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var2_create_attribute_qname
+				Altova.Mapforce.IMFNode var1_create_attribute_qname,
+				Altova.Mapforce.IMFNode var2_create_attribute_qname
 			) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -569,7 +569,7 @@ namespace XmlToDataSet
 			{
 				return new MappingMapToExcel_file_6.seq3808_seq_.Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -638,11 +638,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq3809_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			public seq3809_seq_(
-				Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var2_create_attribute_qname
+				Altova.Mapforce.IMFNode var1_create_attribute_qname,
+				Altova.Mapforce.IMFNode var2_create_attribute_qname
 			) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -651,7 +651,7 @@ namespace XmlToDataSet
 			{
 				return new MappingMapToExcel_file_6.seq3809_seq_.Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -720,23 +720,23 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq3810_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Types.QName var1_create_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var4_current;
-			private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			private Dalnezo.Types.QName var6_create_qname;
-			private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
+			private Altova.Types.QName var1_create_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var4_current;
+			private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			private Altova.Types.QName var6_create_qname;
+			private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var8_create_attribute_qname;
 			public seq3810_seq_(
-				Dalnezo.Types.QName var1_create_qname,
-				Dalnezo.Mapforce.IMFNode var2_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var3_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var4_current,
-				Dalnezo.Mapforce.IMFNode var5_create_attribute_qname,
-				Dalnezo.Types.QName var6_create_qname,
-				Dalnezo.Mapforce.IMFNode var7_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var8_create_attribute_qname
+				Altova.Types.QName var1_create_qname,
+				Altova.Mapforce.IMFNode var2_create_attribute_qname,
+				Altova.Mapforce.IMFNode var3_create_attribute_qname,
+				Altova.Mapforce.IMFNode var4_current,
+				Altova.Mapforce.IMFNode var5_create_attribute_qname,
+				Altova.Types.QName var6_create_qname,
+				Altova.Mapforce.IMFNode var7_create_attribute_qname,
+				Altova.Mapforce.IMFNode var8_create_attribute_qname
 			) {
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -751,7 +751,7 @@ namespace XmlToDataSet
 			{
 				return new MappingMapToExcel_file_6.seq3810_seq_.Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -793,25 +793,25 @@ namespace XmlToDataSet
 								// The bank code cell and the serial number cell share the third
 								// attribute, while the date and amount cells each get their own
 								// attribute plus the numeric marker.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_6.seq3811_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_6.seq3811_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
 								pos++;
 								return true;
 							case 2:
 								// Yield
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_6.seq3812_seq_(closure.var5_create_attribute_qname, closure.var6_create_qname, closure.var4_current));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_6.seq3812_seq_(closure.var5_create_attribute_qname, closure.var6_create_qname, closure.var4_current));
 								pos++;
 								return true;
 							case 3:
 								// Yield
 								state = 4;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_6.seq3813_seq_(closure.var7_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_6.seq3813_seq_(closure.var7_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
 								pos++;
 								return true;
 							case 4:
 								// Yield
 								state = 0;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_6.seq3814_seq_(closure.var8_create_attribute_qname, closure.var6_create_qname, closure.var4_current));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToExcel_file_6.seq3814_seq_(closure.var8_create_attribute_qname, closure.var6_create_qname, closure.var4_current));
 								pos++;
 								return true;
 						}
@@ -829,13 +829,13 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq3811_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			public seq3811_seq_(
-				Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var2_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var3_current
+				Altova.Mapforce.IMFNode var1_create_attribute_qname,
+				Altova.Mapforce.IMFNode var2_create_attribute_qname,
+				Altova.Mapforce.IMFNode var3_current
 			) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -845,7 +845,7 @@ namespace XmlToDataSet
 			{
 				return new MappingMapToExcel_file_6.seq3811_seq_.Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -874,7 +874,7 @@ namespace XmlToDataSet
 								state = 0;
 								// Only the first BSRCode child is read; its text is kept as a
 								// string so any leading zeros survive.
-								current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BSRCode", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)));
+								current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BSRCode", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)));
 								pos++;
 								return true;
 						}
@@ -916,13 +916,13 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq3812_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			public seq3812_seq_(
-				Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,
-				Dalnezo.Types.QName var2_create_qname,
-				Dalnezo.Mapforce.IMFNode var3_current
+				Altova.Mapforce.IMFNode var1_create_attribute_qname,
+				Altova.Types.QName var2_create_qname,
+				Altova.Mapforce.IMFNode var3_current
 			) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -932,7 +932,7 @@ namespace XmlToDataSet
 			{
 				return new MappingMapToExcel_file_6.seq3812_seq_.Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -955,7 +955,7 @@ namespace XmlToDataSet
 								state = 3;
 								// The "n" attribute marks the cell as numeric, which lets the date
 								// serial be stored as a number rather than text.
-								current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+								current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 								pos++;
 								return true;
 							case 3:
@@ -963,7 +963,7 @@ namespace XmlToDataSet
 								state = 4;
 								// This format attribute must come before the value it describes;
 								// without it the date serial would show as a plain number.
-								current = Dalnezo.Functions.Core.CreateAttribute(Dalnezo.Functions.Core.CreateQName("f", ""), Dalnezo.Functions.Core.Box("dt"));
+								current = Altova.Functions.Core.CreateAttribute(Altova.Functions.Core.CreateQName("f", ""), Altova.Functions.Core.Box("dt"));
 								pos++;
 								return true;
 							case 4:
@@ -973,7 +973,7 @@ namespace XmlToDataSet
 								// spreadsheet serial number by DatetimeToXLSX, so the cell holds a
 								// number that the "dt" format attribute yielded just before
 								// displays as a date.
-								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.Functions.Xlsx.DatetimeToXLSX(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DateDep", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))))));
+								current = Altova.CoreTypes.DoubleToString(Altova.Functions.Xlsx.DatetimeToXLSX(Altova.CoreTypes.ParseDate(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DateDep", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))))));
 								pos++;
 								return true;
 						}
@@ -1016,13 +1016,13 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq3813_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			public seq3813_seq_(
-				Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var2_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var3_current
+				Altova.Mapforce.IMFNode var1_create_attribute_qname,
+				Altova.Mapforce.IMFNode var2_create_attribute_qname,
+				Altova.Mapforce.IMFNode var3_current
 			) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1032,7 +1032,7 @@ namespace XmlToDataSet
 			{
 				return new MappingMapToExcel_file_6.seq3813_seq_.Enumerator(this);
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -1087,7 +1087,7 @@ namespace XmlToDataSet
 								// and unsigned long chain as the amount, so "00042" is written as
 								// "42" and leading zeros are lost; a value outside the unsigned
 								// range cannot pass this chain.
-								current = Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("SrlNoOfChaln", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))))))));
+								current = Altova.CoreTypes.DecimalToString(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("SrlNoOfChaln", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))))))));
 								pos++;
 								return true;
 						}
@@ -1102,13 +1102,13 @@ namespace XmlToDataSet
 
 		private partial class seq3814_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 			public seq3814_seq_(
-				Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,
-				Dalnezo.Types.QName var2_create_qname,
-				Dalnezo.Mapforce.IMFNode var3_current
+				Altova.Mapforce.IMFNode var1_create_attribute_qname,
+				Altova.Types.QName var2_create_qname,
+				Altova.Mapforce.IMFNode var3_current
 			) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -1118,7 +1118,7 @@ namespace XmlToDataSet
 			{
 				return new MappingMapToExcel_file_6.seq3814_seq_.Enumerator(this);
 			}
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;

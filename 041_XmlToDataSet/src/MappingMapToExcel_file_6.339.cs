@@ -1,8 +1,8 @@
 namespace XmlToDataSet {
-	using Dalnezo;
-	using Dalnezo.Types;
-	using Dalnezo.Functions;
-	using Dalnezo.Mapforce;
+	using Altova;
+	using Altova.Types;
+	using Altova.Functions;
+	using Altova.Mapforce;
 	using System.Collections;
 
 	public partial class MappingMapToExcel_file_6 : TraceProvider {
@@ -31,7 +31,7 @@ namespace XmlToDataSet {
 				        // Only the first EmployerOrDeductorOrCollectDetl and its first TAN are
 				        // read, so any further occurrences under the same entry never reach the
 				        // output.
-				        this.current = Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(Core.CreateQName("TAN", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Core.First(Core.FilterElements(Core.CreateQName("EmployerOrDeductorOrCollectDetl", "http://incometaxindiaefiling.gov.in/Corpmaster"), this.closure.var3_current)))));
+				        this.current = Altova.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(Core.CreateQName("TAN", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Core.First(Core.FilterElements(Core.CreateQName("EmployerOrDeductorOrCollectDetl", "http://incometaxindiaefiling.gov.in/Corpmaster"), this.closure.var3_current)))));
 				        this.pos++;
 				        return true;
 				    }
@@ -128,7 +128,7 @@ namespace XmlToDataSet {
 				        this.state = 0;
 				        // As with TAN, only the first detail element and its first name element
 				        // are used.
-				        this.current = Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(Core.CreateQName("EmployerOrDeductorOrCollecterName", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Core.First(Core.FilterElements(Core.CreateQName("EmployerOrDeductorOrCollectDetl", "http://incometaxindiaefiling.gov.in/Corpmaster"), this.closure.var3_current)))));
+				        this.current = Altova.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(Core.CreateQName("EmployerOrDeductorOrCollecterName", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Core.First(Core.FilterElements(Core.CreateQName("EmployerOrDeductorOrCollectDetl", "http://incometaxindiaefiling.gov.in/Corpmaster"), this.closure.var3_current)))));
 				        this.pos++;
 				        return true;
 				    }
@@ -205,7 +205,7 @@ namespace XmlToDataSet {
 				        this.state = 0;
 				        // TDSCertificateNumber is output as plain text with no numeric conversion,
 				        // so leading zeros or letters stay as written.
-				        this.current = Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(Core.CreateQName("TDSCertificateNumber", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Core.First(Core.FilterElements(Core.CreateQName("EmployerOrDeductorOrCollectDetl", "http://incometaxindiaefiling.gov.in/Corpmaster"), this.closure.var3_current)))));
+				        this.current = Altova.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(Core.CreateQName("TDSCertificateNumber", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Core.First(Core.FilterElements(Core.CreateQName("EmployerOrDeductorOrCollectDetl", "http://incometaxindiaefiling.gov.in/Corpmaster"), this.closure.var3_current)))));
 				        this.pos++;
 				        return true;
 				    }
@@ -224,10 +224,10 @@ namespace XmlToDataSet {
 		/// </summary>
 		private class seq3828_seq_ : IEnumerable {
 			private IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
+			private Altova.Types.QName var2_create_qname;
 			private IMFNode var3_current;
 
-			public seq3828_seq_(IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, IMFNode var3_current)  {
+			public seq3828_seq_(IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, IMFNode var3_current)  {
 			    this.var1_create_attribute_qname = var1_create_attribute_qname;
 			    this.var2_create_qname = var2_create_qname;
 			    this.var3_current = var3_current;
@@ -277,7 +277,7 @@ namespace XmlToDataSet {
 				        this.state = 3;
 				        // A new attribute node is created on each pass, so two enumerations of
 				        // this sequence yield two distinct nodes.
-				        this.current = Core.CreateAttribute(this.closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+				        this.current = Core.CreateAttribute(this.closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 				        this.pos++;
 				        return true;
 				    case 3:
@@ -287,7 +287,7 @@ namespace XmlToDataSet {
 				        // as "2019" comes out as the text of the double 2019. Because the last hop
 				        // is a double, integers above 2^53 can lose precision in the output
 				        // string.
-				        this.current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(Core.CreateQName("TDSFinYr", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Core.First(Core.FilterElements(Core.CreateQName("EmployerOrDeductorOrCollectDetl", "http://incometaxindiaefiling.gov.in/Corpmaster"), this.closure.var3_current)))))))))));
+				        this.current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(Core.CreateQName("TDSFinYr", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Core.First(Core.FilterElements(Core.CreateQName("EmployerOrDeductorOrCollectDetl", "http://incometaxindiaefiling.gov.in/Corpmaster"), this.closure.var3_current)))))))))));
 				        this.pos++;
 				        return true;
 				    }
@@ -306,10 +306,10 @@ namespace XmlToDataSet {
 		/// </summary>
 		private class seq3829_seq_ : IEnumerable {
 			private IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
+			private Altova.Types.QName var2_create_qname;
 			private IMFNode var3_current;
 
-			public seq3829_seq_(IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, IMFNode var3_current)  {
+			public seq3829_seq_(IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, IMFNode var3_current)  {
 			    this.var1_create_attribute_qname = var1_create_attribute_qname;
 			    this.var2_create_qname = var2_create_qname;
 			    this.var3_current = var3_current;
@@ -357,7 +357,7 @@ namespace XmlToDataSet {
 				        return true;
 				    case 2:
 				        this.state = 3;
-				        this.current = Core.CreateAttribute(this.closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+				        this.current = Core.CreateAttribute(this.closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 				        this.pos++;
 				        return true;
 				    case 3:
@@ -366,7 +366,7 @@ namespace XmlToDataSet {
 				        // EmployerOrDeductorOrCollectDetl as the collector fields are. Each amount
 				        // goes through integer and ulong on its way out, so the cell always shows
 				        // a whole number.
-				        this.current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(Core.CreateQName("TotTDSOnAmtPaid", "http://incometaxindiaefiling.gov.in/Corpmaster"), this.closure.var3_current)))))))));
+				        this.current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(Core.CreateQName("TotTDSOnAmtPaid", "http://incometaxindiaefiling.gov.in/Corpmaster"), this.closure.var3_current)))))))));
 				        this.pos++;
 				        return true;
 				    }
@@ -385,10 +385,10 @@ namespace XmlToDataSet {
 		/// </summary>
 		private class seq3830_seq_ : IEnumerable {
 			private IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
+			private Altova.Types.QName var2_create_qname;
 			private IMFNode var3_current;
 
-			public seq3830_seq_(IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, IMFNode var3_current)  {
+			public seq3830_seq_(IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, IMFNode var3_current)  {
 			    this.var1_create_attribute_qname = var1_create_attribute_qname;
 			    this.var2_create_qname = var2_create_qname;
 			    this.var3_current = var3_current;
@@ -436,14 +436,14 @@ namespace XmlToDataSet {
 				        return true;
 				    case 2:
 				        this.state = 3;
-				        this.current = Core.CreateAttribute(this.closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+				        this.current = Core.CreateAttribute(this.closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 				        this.pos++;
 				        return true;
 				    case 3:
 				        this.state = 0;
 				        // This is also read directly under var3_current, and it ends as double
 				        // text.
-				        this.current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ClaimOutOfTotTDSOnAmtPaid", "http://incometaxindiaefiling.gov.in/Corpmaster"), this.closure.var3_current)))))))));
+				        this.current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ClaimOutOfTotTDSOnAmtPaid", "http://incometaxindiaefiling.gov.in/Corpmaster"), this.closure.var3_current)))))))));
 				        this.pos++;
 				        return true;
 				    }
@@ -536,7 +536,7 @@ namespace XmlToDataSet {
 				        // The inner enumerator is released as soon as the source runs out, and
 				        // Dispose does the same if enumeration stops early. Both clear the field
 				        // so it is never released twice.
-				        Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
+				        Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
 				        this.var2_filter_elements_qname = null;
 				        return false;
 				    }
@@ -545,7 +545,7 @@ namespace XmlToDataSet {
 				}
 
 				public void Dispose()  {
-				    Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
+				    Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter_elements_qname);
 				    this.var2_filter_elements_qname = null;
 				}
 
@@ -557,9 +557,9 @@ namespace XmlToDataSet {
 		/// attribute and the header come out.
 		/// </summary>
 		private class seq3832_join : IEnumerable {
-			private Dalnezo.Types.QName var1_create_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Types.QName var3_create_qname;
+			private Altova.Types.QName var1_create_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Types.QName var3_create_qname;
 			private IMFNode var4_create_attribute_qname;
 			private IMFNode var5_create_attribute_qname;
 			private IMFNode var6_create_attribute_qname;
@@ -568,9 +568,9 @@ namespace XmlToDataSet {
 			private IMFNode var9_create_attribute_qname;
 			private IMFNode var10_create_attribute_qname;
 			private IMFNode var11_current;
-			private Dalnezo.Types.QName var13_create_qname;
+			private Altova.Types.QName var13_create_qname;
 
-			public seq3832_join(Dalnezo.Types.QName var1_create_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Types.QName var3_create_qname, IMFNode var4_create_attribute_qname, IMFNode var5_create_attribute_qname, IMFNode var6_create_attribute_qname, IMFNode var7_create_attribute_qname, IMFNode var8_create_attribute_qname, IMFNode var9_create_attribute_qname, IMFNode var10_create_attribute_qname, IMFNode var11_current, Dalnezo.Types.QName var13_create_qname)  {
+			public seq3832_join(Altova.Types.QName var1_create_qname, Altova.Types.QName var2_create_qname, Altova.Types.QName var3_create_qname, IMFNode var4_create_attribute_qname, IMFNode var5_create_attribute_qname, IMFNode var6_create_attribute_qname, IMFNode var7_create_attribute_qname, IMFNode var8_create_attribute_qname, IMFNode var9_create_attribute_qname, IMFNode var10_create_attribute_qname, IMFNode var11_current, Altova.Types.QName var13_create_qname)  {
 			    this.var1_create_qname = var1_create_qname;
 			    this.var2_create_qname = var2_create_qname;
 			    this.var3_create_qname = var3_create_qname;
@@ -629,7 +629,7 @@ namespace XmlToDataSet {
 				        this.state = 2;
 				        // The literal "TCS" is the value of the first attribute of the produced
 				        // content. It is built once for each enumeration.
-				        this.current = Core.CreateAttribute(this.closure.var1_create_qname, Dalnezo.Functions.Core.Box("TCS"));
+				        this.current = Core.CreateAttribute(this.closure.var1_create_qname, Altova.Functions.Core.Box("TCS"));
 				        this.pos++;
 				        return true;
 				    case 2:
@@ -663,7 +663,7 @@ namespace XmlToDataSet {
 				        // The TCSDetails enumerator is released when it runs out, and Dispose
 				        // handles an early stop. The null assignment keeps a second release from
 				        // acting on it.
-				        Dalnezo.Mapforce.MFEnumerator.Dispose(this.var12_filter_elements_qname);
+				        Altova.Mapforce.MFEnumerator.Dispose(this.var12_filter_elements_qname);
 				        this.var12_filter_elements_qname = null;
 				        return false;
 				    }
@@ -672,7 +672,7 @@ namespace XmlToDataSet {
 				}
 
 				public void Dispose()  {
-				    Dalnezo.Mapforce.MFEnumerator.Dispose(this.var12_filter_elements_qname);
+				    Altova.Mapforce.MFEnumerator.Dispose(this.var12_filter_elements_qname);
 				    this.var12_filter_elements_qname = null;
 				}
 
@@ -684,7 +684,7 @@ namespace XmlToDataSet {
 		/// var2_create_attribute_qname and adds its own second attribute.
 		/// </summary>
 		private class seq3833_seq_ : IEnumerable {
-			private Dalnezo.Types.QName var1_create_qname;
+			private Altova.Types.QName var1_create_qname;
 			private IMFNode var2_create_attribute_qname;
 			private IMFNode var3_create_attribute_qname;
 			private IMFNode var4_create_attribute_qname;
@@ -693,7 +693,7 @@ namespace XmlToDataSet {
 			private IMFNode var7_create_attribute_qname;
 			private IMFNode var8_create_attribute_qname;
 
-			public seq3833_seq_(Dalnezo.Types.QName var1_create_qname, IMFNode var2_create_attribute_qname, IMFNode var3_create_attribute_qname, IMFNode var4_create_attribute_qname, IMFNode var5_create_attribute_qname, IMFNode var6_create_attribute_qname, IMFNode var7_create_attribute_qname, IMFNode var8_create_attribute_qname)  {
+			public seq3833_seq_(Altova.Types.QName var1_create_qname, IMFNode var2_create_attribute_qname, IMFNode var3_create_attribute_qname, IMFNode var4_create_attribute_qname, IMFNode var5_create_attribute_qname, IMFNode var6_create_attribute_qname, IMFNode var7_create_attribute_qname, IMFNode var8_create_attribute_qname)  {
 			    this.var1_create_qname = var1_create_qname;
 			    this.var2_create_attribute_qname = var2_create_attribute_qname;
 			    this.var3_create_attribute_qname = var3_create_attribute_qname;

@@ -1,6 +1,6 @@
-using Dalnezo;
-using Dalnezo.Mapforce;
-using Dalnezo.Functions;
+using Altova;
+using Altova.Mapforce;
+using Altova.Functions;
 
 using System.Collections;
 using System.Collections.Generic;
@@ -14,7 +14,7 @@ using System.Xml.XPath;
 
 namespace XmlToDataSet
 {
-    public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
+    public partial class MappingMapToExcel_file_6 : Altova.TraceProvider
     {
         // filter
         private partial class seq3873_filter : IEnumerable
@@ -83,7 +83,7 @@ namespace XmlToDataSet
                                 state = 0;
                                 // The field is cleared after disposal so a later Dispose call does
                                 // not dispose the same enumerator twice.
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                                 var2_filter_elements_qname = null;
                                 return false;
                         }
@@ -94,7 +94,7 @@ namespace XmlToDataSet
                 {
                     // Dispose can be called before the sequence is exhausted, so it releases the
                     // inner enumerator whatever state the machine is in.
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                     var2_filter_elements_qname = null;
                 }
                 private object current;
@@ -114,21 +114,21 @@ namespace XmlToDataSet
         private class seq3874_join : IEnumerable
         {
             internal seq3874_join(
-                Dalnezo.Types.QName var1_create_qname,
-                Dalnezo.Mapforce.IMFNode var2_create_element_qname, 
-                Dalnezo.Types.QName var3_create_qname,
-                Dalnezo.Mapforce.IMFNode var4_create_element_qname,
-                Dalnezo.Mapforce.IMFNode var5_create_element_qname, 
-                Dalnezo.Types.QName var6_create_qname,
-                Dalnezo.Mapforce.IMFNode var7_create_attribute_qname,
-                Dalnezo.Mapforce.IMFNode var8_create_attribute_qname,
-                Dalnezo.Mapforce.IMFNode var9_create_attribute_qname,
-                Dalnezo.Mapforce.IMFNode var10_create_attribute_qname,
-                Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, 
-                Dalnezo.Mapforce.IMFNode var12_current,
-                Dalnezo.Mapforce.IMFNode var14_create_attribute_qname,
-                Dalnezo.Mapforce.IMFNode var15_create_attribute_qname,
-                Dalnezo.Types.QName var16_create_qname)
+                Altova.Types.QName var1_create_qname,
+                Altova.Mapforce.IMFNode var2_create_element_qname, 
+                Altova.Types.QName var3_create_qname,
+                Altova.Mapforce.IMFNode var4_create_element_qname,
+                Altova.Mapforce.IMFNode var5_create_element_qname, 
+                Altova.Types.QName var6_create_qname,
+                Altova.Mapforce.IMFNode var7_create_attribute_qname,
+                Altova.Mapforce.IMFNode var8_create_attribute_qname,
+                Altova.Mapforce.IMFNode var9_create_attribute_qname,
+                Altova.Mapforce.IMFNode var10_create_attribute_qname,
+                Altova.Mapforce.IMFNode var11_create_attribute_qname, 
+                Altova.Mapforce.IMFNode var12_current,
+                Altova.Mapforce.IMFNode var14_create_attribute_qname,
+                Altova.Mapforce.IMFNode var15_create_attribute_qname,
+                Altova.Types.QName var16_create_qname)
                 : base()
             {
                 this.var1_create_qname = var1_create_qname;
@@ -252,7 +252,7 @@ namespace XmlToDataSet
                                 // The enumerator is disposed once all ScheduleTR rows are yielded,
                                 // and the field is cleared so Dispose does not release it a second
                                 // time.
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var13_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var13_filter_elements_qname);
                                 var13_filter_elements_qname = null;
                                 return false;
                         }
@@ -263,7 +263,7 @@ namespace XmlToDataSet
                 {
                     // Dispose releases the ScheduleTR enumerator even if enumeration stopped
                     // early, for example after a consumer took only the header.
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var13_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose(var13_filter_elements_qname);
                     var13_filter_elements_qname = null;
                 }
                 private object current;
@@ -276,35 +276,35 @@ namespace XmlToDataSet
                 /// </summary>
                 private int state = 1;
             }
-            private Dalnezo.Types.QName var1_create_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_element_qname;
-            private Dalnezo.Types.QName var3_create_qname;
-            private Dalnezo.Mapforce.IMFNode var4_create_element_qname;
-            private Dalnezo.Mapforce.IMFNode var5_create_element_qname;
-            private Dalnezo.Types.QName var6_create_qname;
-            private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var12_current;
-            private Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-            private Dalnezo.Types.QName var16_create_qname;
+            private Altova.Types.QName var1_create_qname;
+            private Altova.Mapforce.IMFNode var2_create_element_qname;
+            private Altova.Types.QName var3_create_qname;
+            private Altova.Mapforce.IMFNode var4_create_element_qname;
+            private Altova.Mapforce.IMFNode var5_create_element_qname;
+            private Altova.Types.QName var6_create_qname;
+            private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var10_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var12_current;
+            private Altova.Mapforce.IMFNode var14_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var15_create_attribute_qname;
+            private Altova.Types.QName var16_create_qname;
         }
 
         // seq
         private class seq3875_seq_ : IEnumerable
         {
             internal seq3875_seq_(
-                Dalnezo.Mapforce.IMFNode var1_create_element_qname,
-                Dalnezo.Mapforce.IMFNode var2_create_element_qname, 
-                Dalnezo.Types.QName var3_create_qname,
-                Dalnezo.Mapforce.IMFNode var4_create_attribute_qname,
-                Dalnezo.Mapforce.IMFNode var5_create_attribute_qname,
-                Dalnezo.Mapforce.IMFNode var6_create_attribute_qname,
-                Dalnezo.Mapforce.IMFNode var7_create_attribute_qname,
-                Dalnezo.Mapforce.IMFNode var8_create_attribute_qname)
+                Altova.Mapforce.IMFNode var1_create_element_qname,
+                Altova.Mapforce.IMFNode var2_create_element_qname, 
+                Altova.Types.QName var3_create_qname,
+                Altova.Mapforce.IMFNode var4_create_attribute_qname,
+                Altova.Mapforce.IMFNode var5_create_attribute_qname,
+                Altova.Mapforce.IMFNode var6_create_attribute_qname,
+                Altova.Mapforce.IMFNode var7_create_attribute_qname,
+                Altova.Mapforce.IMFNode var8_create_attribute_qname)
                 : base()
             {
                 this.var1_create_element_qname = var1_create_element_qname;
@@ -420,22 +420,22 @@ namespace XmlToDataSet
                 private seq3875_seq_ closure;
                 private int state = 1;
             }
-            private Dalnezo.Mapforce.IMFNode var1_create_element_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_element_qname;
-            private Dalnezo.Types.QName var3_create_qname;
-            private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_element_qname;
+            private Altova.Mapforce.IMFNode var2_create_element_qname;
+            private Altova.Types.QName var3_create_qname;
+            private Altova.Mapforce.IMFNode var4_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var8_create_attribute_qname;
         }
 
         // seq
         private class seq3876_seq_ : IEnumerable
         {
             internal seq3876_seq_(
-                Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,
-                Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+                Altova.Mapforce.IMFNode var1_create_attribute_qname,
+                Altova.Mapforce.IMFNode var2_create_attribute_qname)
                 : base()
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
@@ -514,16 +514,16 @@ namespace XmlToDataSet
                 private seq3876_seq_ closure;
                 private int state = 1;
             }
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
         }
 
         // seq
         private class seq3877_seq_ : IEnumerable
         {
             internal seq3877_seq_(
-                Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,
-                Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+                Altova.Mapforce.IMFNode var1_create_attribute_qname,
+                Altova.Mapforce.IMFNode var2_create_attribute_qname)
                 : base()
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
@@ -599,16 +599,16 @@ namespace XmlToDataSet
                 private seq3877_seq_ closure;
                 private int state = 1;
             }
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
         }
 
         // seq
         private class seq3878_seq_ : IEnumerable
         {
             internal seq3878_seq_(
-                Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,
-                Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+                Altova.Mapforce.IMFNode var1_create_attribute_qname,
+                Altova.Mapforce.IMFNode var2_create_attribute_qname)
                 : base()
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
@@ -684,16 +684,16 @@ namespace XmlToDataSet
                 private seq3878_seq_ closure;
                 private int state = 1;
             }
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
         }
 
         // seq
         private class seq3879_seq_ : IEnumerable
         {
             internal seq3879_seq_(
-                Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,
-                Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+                Altova.Mapforce.IMFNode var1_create_attribute_qname,
+                Altova.Mapforce.IMFNode var2_create_attribute_qname)
                 : base()
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
@@ -769,24 +769,24 @@ namespace XmlToDataSet
                 private seq3879_seq_ closure;
                 private int state = 1;
             }
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
         }
 
         // seq
         private class seq3880_seq_ : IEnumerable
         {
             internal seq3880_seq_(
-                Dalnezo.Types.QName var1_create_qname,
-                Dalnezo.Mapforce.IMFNode var2_create_attribute_qname,
-                Dalnezo.Mapforce.IMFNode var3_create_attribute_qname,
-                Dalnezo.Mapforce.IMFNode var4_current,
-                Dalnezo.Mapforce.IMFNode var5_create_attribute_qname,
-                Dalnezo.Mapforce.IMFNode var6_create_attribute_qname,
-                Dalnezo.Mapforce.IMFNode var7_create_attribute_qname,
-                Dalnezo.Types.QName var8_create_qname,
-                Dalnezo.Mapforce.IMFNode var9_create_attribute_qname,
-                Dalnezo.Mapforce.IMFNode var10_create_attribute_qname)
+                Altova.Types.QName var1_create_qname,
+                Altova.Mapforce.IMFNode var2_create_attribute_qname,
+                Altova.Mapforce.IMFNode var3_create_attribute_qname,
+                Altova.Mapforce.IMFNode var4_current,
+                Altova.Mapforce.IMFNode var5_create_attribute_qname,
+                Altova.Mapforce.IMFNode var6_create_attribute_qname,
+                Altova.Mapforce.IMFNode var7_create_attribute_qname,
+                Altova.Types.QName var8_create_qname,
+                Altova.Mapforce.IMFNode var9_create_attribute_qname,
+                Altova.Mapforce.IMFNode var10_create_attribute_qname)
                 : base()
             {
                 this.var1_create_qname = var1_create_qname;
@@ -908,25 +908,25 @@ namespace XmlToDataSet
                 private seq3880_seq_ closure;
                 private int state = 1;
             }
-            private Dalnezo.Types.QName var1_create_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var4_current;
-            private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-            private Dalnezo.Types.QName var8_create_qname;
-            private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
+            private Altova.Types.QName var1_create_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var3_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var4_current;
+            private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+            private Altova.Types.QName var8_create_qname;
+            private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var10_create_attribute_qname;
         }
 
         // seq
         private class seq3881_seq_ : IEnumerable
         {
             internal seq3881_seq_(
-                Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,
-                Dalnezo.Mapforce.IMFNode var2_create_attribute_qname,
-                Dalnezo.Mapforce.IMFNode var3_current)
+                Altova.Mapforce.IMFNode var1_create_attribute_qname,
+                Altova.Mapforce.IMFNode var2_create_attribute_qname,
+                Altova.Mapforce.IMFNode var3_current)
                 : base()
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
@@ -991,7 +991,7 @@ namespace XmlToDataSet
                                 state = 0;
                                 // Only the first CountryName child is read. Any repeated elements
                                 // in the same ScheduleTR are ignored.
-                                current = (Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(Core.CreateQName("CountryName", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))))
+                                current = (Altova.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(Core.CreateQName("CountryName", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))))
                                     ;
                                 pos++;
                                 return true;
@@ -1007,18 +1007,18 @@ namespace XmlToDataSet
                 private seq3881_seq_ closure;
                 private int state = 1;
             }
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var3_current;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var3_current;
         }
 
         // seq
         private class seq3882_seq_ : IEnumerable
         {
             internal seq3882_seq_(
-                Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,
-                Dalnezo.Mapforce.IMFNode var2_create_attribute_qname,
-                Dalnezo.Mapforce.IMFNode var3_current)
+                Altova.Mapforce.IMFNode var1_create_attribute_qname,
+                Altova.Mapforce.IMFNode var2_create_attribute_qname,
+                Altova.Mapforce.IMFNode var3_current)
                 : base()
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
@@ -1082,7 +1082,7 @@ namespace XmlToDataSet
 
                                 state = 0;
                                 // Only the first CountryCode child is converted to text.
-                                current = (Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(Core.CreateQName("CountryCode", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))))
+                                current = (Altova.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(Core.CreateQName("CountryCode", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))))
                                     ;
                                 pos++;
                                 return true;
@@ -1098,18 +1098,18 @@ namespace XmlToDataSet
                 private seq3882_seq_ closure;
                 private int state = 1;
             }
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var3_current;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var3_current;
         }
 
         // seq
         private class seq3883_seq_ : IEnumerable
         {
             internal seq3883_seq_(
-                Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,
-                Dalnezo.Mapforce.IMFNode var2_create_attribute_qname,
-                Dalnezo.Mapforce.IMFNode var3_current)
+                Altova.Mapforce.IMFNode var1_create_attribute_qname,
+                Altova.Mapforce.IMFNode var2_create_attribute_qname,
+                Altova.Mapforce.IMFNode var3_current)
                 : base()
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
@@ -1174,7 +1174,7 @@ namespace XmlToDataSet
                                 state = 0;
                                 // Only the first TaxIdentificationNo child is read, and it is
                                 // taken as text without any numeric conversion.
-                                current = (Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(Core.CreateQName("TaxIdentificationNo", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))))
+                                current = (Altova.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(Core.CreateQName("TaxIdentificationNo", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))))
                                     ;
                                 pos++;
                                 return true;
@@ -1190,9 +1190,9 @@ namespace XmlToDataSet
                 private seq3883_seq_ closure;
                 private int state = 1;
             }
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-            private Dalnezo.Mapforce.IMFNode var3_current;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+            private Altova.Mapforce.IMFNode var3_current;
         }
 
         // seq
@@ -1203,9 +1203,9 @@ namespace XmlToDataSet
             /// to seq3883. Its MoveNext is defined in the other part of this partial class.
             /// </summary>
             internal seq3884_seq_(
-                Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,
-                Dalnezo.Types.QName var2_create_qname,
-                Dalnezo.Mapforce.IMFNode var3_current)
+                Altova.Mapforce.IMFNode var1_create_attribute_qname,
+                Altova.Types.QName var2_create_qname,
+                Altova.Mapforce.IMFNode var3_current)
                 : base()
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
@@ -1250,9 +1250,9 @@ namespace XmlToDataSet
                 /// </summary>
                 private int state = 1;
             }
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Types.QName var2_create_qname;
-            private Dalnezo.Mapforce.IMFNode var3_current;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Types.QName var2_create_qname;
+            private Altova.Mapforce.IMFNode var3_current;
         }
     }
 }

@@ -1,11 +1,11 @@
 using System;
 using System.Collections;
-using Dalnezo.Types;
-using Dalnezo.Mapforce;
+using Altova.Types;
+using Altova.Mapforce;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_6 : Altova.TraceProvider
 	{
 		private partial class seq3895_seq_ : IEnumerable
 		{
@@ -70,7 +70,7 @@ namespace XmlToDataSet
 								// Only the first CountryName child of the current node is used. If
 								// none exists, First yields nothing and the node-to-string step
 								// receives that empty result.
-								current = Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CountryName", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)));
+								current = Altova.CoreTypes.NodeToString((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CountryName", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)));
 								++pos;
 								return true;
 							}
@@ -153,7 +153,7 @@ namespace XmlToDataSet
 								state = 0;
 								// Only the first CountryCode child of the current node is read;
 								// any repeats are ignored.
-								current = Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CountryCode", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)));
+								current = Altova.CoreTypes.NodeToString((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CountryCode", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)));
 								++pos;
 								return true;
 							}
@@ -235,7 +235,7 @@ namespace XmlToDataSet
 								state = 0;
 								// The element name is matched exactly as "Bankname", with a
 								// lowercase n, in the Corpmaster namespace.
-								current = Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Bankname", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)));
+								current = Altova.CoreTypes.NodeToString((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Bankname", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)));
 								++pos;
 								return true;
 							}
@@ -317,7 +317,7 @@ namespace XmlToDataSet
 								state = 0;
 								// Only the first AddressOfBank child is read, as a string with no
 								// formatting applied.
-								current = Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AddressOfBank", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)));
+								current = Altova.CoreTypes.NodeToString((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AddressOfBank", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)));
 								++pos;
 								return true;
 							}
@@ -398,7 +398,7 @@ namespace XmlToDataSet
 							case 3:
 								state = 0;
 								// Only the first NameAsInAccount child is read.
-								current = Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("NameAsInAccount", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)));
+								current = Altova.CoreTypes.NodeToString((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("NameAsInAccount", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)));
 								++pos;
 								return true;
 							}
@@ -483,7 +483,7 @@ namespace XmlToDataSet
 								// dropped; "1234.56" becomes "1234". A negative or over-long value
 								// cannot pass the ulong step, and a missing or non-numeric element
 								// fails at ParseDecimal.
-								current = Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PeakBalanceDuringYear", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))))))));
+								current = Altova.CoreTypes.DecimalToString(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PeakBalanceDuringYear", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))))))));
 								++pos;
 								return true;
 							}
@@ -583,7 +583,7 @@ namespace XmlToDataSet
 								state = 2;
 								// The attribute value ForeignFinInterest is a fixed literal, not
 								// read from the input.
-								current = Dalnezo.Functions.Core.CreateAttribute(closure.var1_create_qname, Dalnezo.Functions.Core.Box("ForeignFinInterest"));
+								current = Altova.Functions.Core.CreateAttribute(closure.var1_create_qname, Altova.Functions.Core.Box("ForeignFinInterest"));
 								++pos;
 								return true;
 							case 2:
@@ -596,7 +596,7 @@ namespace XmlToDataSet
 								// The header row is built from seq3902_seq_, so its cell order
 								// must match the order seq3907_join uses for data rows. If one
 								// order changes, the labels no longer line up with their values.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq3902_seq_(closure.var4_create_element_qname, closure.var5_create_element_qname, closure.var6_create_element_qname, closure.var7_create_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq3902_seq_(closure.var4_create_element_qname, closure.var5_create_element_qname, closure.var6_create_element_qname, closure.var7_create_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname));
 								++pos;
 								return true;
 							case 4:
@@ -606,7 +606,7 @@ namespace XmlToDataSet
 								// If the source sequence is empty, the enumeration stops after the
 								// header parts. The seq3906_filter enumerator is never created, so
 								// there is nothing to dispose.
-								if (!Dalnezo.Functions.Core.Exists(closure.var12_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(closure.var12_filter_elements_qname))
 								{
 									state = 0;
 									return false;
@@ -624,7 +624,7 @@ namespace XmlToDataSet
 									// DetailsFinancialInterest child of that ScheduleFA then
 									// becomes one row, so a schedule with three entries yields
 									// three rows.
-									var14_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DetailsFinancialInterest", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleFA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)var13_filter.Current))).GetEnumerator();
+									var14_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DetailsFinancialInterest", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleFA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)var13_filter.Current))).GetEnumerator();
 									goto case 8;
 								}
 								goto case 7;
@@ -649,7 +649,7 @@ namespace XmlToDataSet
 									// attribute nodes from the closure are passed in a different
 									// order from their field numbering, and that order decides how
 									// the columns are placed.
-									current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq3907_join(closure.var7_create_qname, closure.var15_create_attribute_qname, closure.var8_create_attribute_qname, (IMFNode)var14_filter_elements_qname.Current, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname));
+									current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq3907_join(closure.var7_create_qname, closure.var15_create_attribute_qname, closure.var8_create_attribute_qname, (IMFNode)var14_filter_elements_qname.Current, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname));
 									++pos;
 									return true;
 								}
@@ -767,17 +767,17 @@ namespace XmlToDataSet
 								// All three label cells use the same element name and the same
 								// first attribute, var5. They differ only in their second
 								// attribute and their label text.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var4_create_qname, new seq3903_seq_(closure.var5_create_attribute_qname, closure.var6_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var4_create_qname, new seq3903_seq_(closure.var5_create_attribute_qname, closure.var6_create_attribute_qname));
 								++pos;
 								return true;
 							case 5:
 								state = 6;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var4_create_qname, new seq3904_seq_(closure.var5_create_attribute_qname, closure.var7_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var4_create_qname, new seq3904_seq_(closure.var5_create_attribute_qname, closure.var7_create_attribute_qname));
 								++pos;
 								return true;
 							case 6:
 								state = 0;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var4_create_qname, new seq3905_seq_(closure.var5_create_attribute_qname, closure.var8_create_attribute_qname));
+								current = Altova.Functions.Core.CreateElement(closure.var4_create_qname, new seq3905_seq_(closure.var5_create_attribute_qname, closure.var8_create_attribute_qname));
 								++pos;
 								return true;
 							}
@@ -1077,7 +1077,7 @@ namespace XmlToDataSet
 								state = 2;
 								// Only the first node of the input sequence is searched for ITR6
 								// root elements; any later input nodes are ignored.
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								goto case 2;
 							case 2:
 								while (true)
@@ -1092,7 +1092,7 @@ namespace XmlToDataSet
 									// An ITR6 element passes the filter only if it has at least
 									// one ScheduleFA child. Returns without ScheduleFA produce no
 									// rows, instead of producing rows with empty cells.
-									if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleFA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)var2_filter_elements_qname.Current)))
+									if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleFA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)var2_filter_elements_qname.Current)))
 										break;
 								}
 								current = var2_filter_elements_qname.Current;

@@ -2,10 +2,10 @@ using System.Collections;
 using System.Xml.Schema;
 using System.Security.Cryptography.X509Certificates;
 using System.Resources;
-using Dalnezo;
-using Dalnezo.Types;
-using Dalnezo.Mapforce;
-using Dalnezo.Functions;
+using Altova;
+using Altova.Types;
+using Altova.Mapforce;
+using Altova.Functions;
 
 namespace XmlToDataSet
 {

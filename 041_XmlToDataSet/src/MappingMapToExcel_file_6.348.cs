@@ -2,12 +2,12 @@ namespace XmlToDataSet
 {
 	using System;
 	using System.Collections;
-	using Dalnezo;
-	using Dalnezo.Types;
-	using Dalnezo.Mapforce;
-	using Functions = Dalnezo.Functions;
+	using Altova;
+	using Altova.Types;
+	using Altova.Mapforce;
+	using Functions = Altova.Functions;
 	
-	public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_6 : Altova.TraceProvider
 	{
 		private partial class seq3941_seq_ : IEnumerable
 		{

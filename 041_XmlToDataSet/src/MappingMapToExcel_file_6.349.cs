@@ -1,9 +1,9 @@
 using System.Collections;
 using System.Web;
-using Dalnezo;
-using Dalnezo.Types;
-using Dalnezo.Functions;
-using Dalnezo.Mapforce;
+using Altova;
+using Altova.Types;
+using Altova.Functions;
+using Altova.Mapforce;
 namespace XmlToDataSet
 {
 	public partial class MappingMapToExcel_file_6 : TraceProvider

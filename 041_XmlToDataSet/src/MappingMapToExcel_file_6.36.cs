@@ -1,9 +1,9 @@
 namespace XmlToDataSet
 {
   using System.Collections;
-  using Dalnezo.Types;
+  using Altova.Types;
 
-  public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
+  public partial class MappingMapToExcel_file_6 : Altova.TraceProvider
   {
     private partial class seq383_seq_ : IEnumerable
     {
@@ -20,7 +20,7 @@ namespace XmlToDataSet
       /// the second attribute node, then a constant string. State 0 means finished, and only the
       /// three shown states ever produce an item.
       /// </summary>
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         private object current;
         private int pos;
@@ -118,13 +118,13 @@ namespace XmlToDataSet
     /// </summary>
     private class seq384_seq_ : IEnumerable
     {
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
       /// <summary>
       /// Both nodes are stored as given, with no null check. A null argument is yielded as a null
       /// item rather than skipped or rejected.
       /// </summary>
-      public seq384_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+      public seq384_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -133,7 +133,7 @@ namespace XmlToDataSet
       {
         return new Enumerator(this);
       }
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         private object current;
         private int pos;
@@ -212,13 +212,13 @@ namespace XmlToDataSet
     /// </summary>
     private class seq385_seq_ : IEnumerable
     {
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
       /// <summary>
       /// The references are kept, not cloned, so the yielded items are the same node objects that
       /// were passed in.
       /// </summary>
-      public seq385_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+      public seq385_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -227,7 +227,7 @@ namespace XmlToDataSet
       {
         return new Enumerator(this);
       }
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         private object current;
         private int pos;
@@ -298,13 +298,13 @@ namespace XmlToDataSet
 
     private class seq386_seq_ : IEnumerable
     {
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
       /// <summary>
       /// Stores both nodes for later enumeration. Nothing is evaluated until MoveNext runs, so the
       /// values are read lazily at iteration time.
       /// </summary>
-      public seq386_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+      public seq386_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -313,7 +313,7 @@ namespace XmlToDataSet
       {
         return new Enumerator(this);
       }
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         private object current;
         private int pos;
@@ -386,12 +386,12 @@ namespace XmlToDataSet
 
     private class seq387_seq_ : IEnumerable
     {
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
       /// <summary>
       /// Both node arguments are kept by reference and yielded unchanged as items 1 and 2.
       /// </summary>
-      public seq387_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+      public seq387_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -400,7 +400,7 @@ namespace XmlToDataSet
       {
         return new Enumerator(this);
       }
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         private object current;
         private int pos;
@@ -470,13 +470,13 @@ namespace XmlToDataSet
 
     private class seq388_seq_ : IEnumerable
     {
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
       /// <summary>
       /// Holds the two nodes that lead the yielded sequence; a null is passed through as a null
       /// item.
       /// </summary>
-      public seq388_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+      public seq388_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -485,7 +485,7 @@ namespace XmlToDataSet
       {
         return new Enumerator(this);
       }
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         private object current;
         private int pos;
@@ -555,12 +555,12 @@ namespace XmlToDataSet
 
     private class seq389_seq_ : IEnumerable
     {
-      private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var2_create_attribute_qname;
       /// <summary>
       /// Stores the two leading nodes by reference for lazy enumeration.
       /// </summary>
-      public seq389_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+      public seq389_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
       {
         this.var1_create_attribute_qname = var1_create_attribute_qname;
         this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -569,7 +569,7 @@ namespace XmlToDataSet
       {
         return new Enumerator(this);
       }
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
         private object current;
         private int pos;
@@ -650,96 +650,96 @@ namespace XmlToDataSet
       /// exactly.
       /// </summary>
       private QName var3_create_qname;
-      private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var4_create_attribute_qname;
       private QName var5_create_qname;
-      private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var21_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var23_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var25_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var27_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var29_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var31_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var33_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var35_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var37_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var39_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var41_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var43_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var45_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var47_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var49_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var51_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var53_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var55_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var57_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var59_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var61_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var63_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var65_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var67_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var69_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var71_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var73_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var75_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var77_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var79_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var81_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var83_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var85_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var87_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var89_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var91_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var93_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var95_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var97_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var99_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var101_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var103_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var105_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var107_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var109_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var111_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var113_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var115_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var117_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var119_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var121_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var123_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var125_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var127_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var129_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var131_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var133_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var135_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var137_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var139_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var141_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var143_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var145_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var147_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var149_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var151_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var153_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var155_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var157_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var159_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var161_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var163_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var165_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var167_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var169_create_attribute_qname;
-      private Dalnezo.Mapforce.IMFNode var171_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var13_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var15_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var17_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var19_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var21_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var23_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var25_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var27_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var29_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var31_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var33_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var35_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var37_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var39_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var41_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var43_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var45_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var47_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var49_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var51_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var53_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var55_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var57_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var59_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var61_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var63_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var65_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var67_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var69_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var71_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var73_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var75_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var77_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var79_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var81_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var83_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var85_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var87_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var89_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var91_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var93_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var95_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var97_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var99_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var101_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var103_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var105_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var107_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var109_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var111_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var113_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var115_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var117_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var119_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var121_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var123_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var125_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var127_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var129_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var131_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var133_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var135_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var137_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var139_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var141_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var143_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var145_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var147_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var149_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var151_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var153_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var155_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var157_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var159_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var161_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var163_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var165_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var167_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var169_create_attribute_qname;
+      private Altova.Mapforce.IMFNode var171_create_attribute_qname;
       /// <summary>
       /// All arguments bind by position, and most share one type. Swapping two attribute-node
       /// arguments compiles without error but silently moves values into the wrong fields.
       /// </summary>
-      public seq390_join(IEnumerable var1_filter_elements_qname, QName var3_create_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, QName var5_create_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, Dalnezo.Mapforce.IMFNode var17_create_attribute_qname, Dalnezo.Mapforce.IMFNode var19_create_attribute_qname, Dalnezo.Mapforce.IMFNode var21_create_attribute_qname, Dalnezo.Mapforce.IMFNode var23_create_attribute_qname, Dalnezo.Mapforce.IMFNode var25_create_attribute_qname, Dalnezo.Mapforce.IMFNode var27_create_attribute_qname, Dalnezo.Mapforce.IMFNode var29_create_attribute_qname, Dalnezo.Mapforce.IMFNode var31_create_attribute_qname, Dalnezo.Mapforce.IMFNode var33_create_attribute_qname, Dalnezo.Mapforce.IMFNode var35_create_attribute_qname, Dalnezo.Mapforce.IMFNode var37_create_attribute_qname, Dalnezo.Mapforce.IMFNode var39_create_attribute_qname, Dalnezo.Mapforce.IMFNode var41_create_attribute_qname, Dalnezo.Mapforce.IMFNode var43_create_attribute_qname, Dalnezo.Mapforce.IMFNode var45_create_attribute_qname, Dalnezo.Mapforce.IMFNode var47_create_attribute_qname, Dalnezo.Mapforce.IMFNode var49_create_attribute_qname, Dalnezo.Mapforce.IMFNode var51_create_attribute_qname, Dalnezo.Mapforce.IMFNode var53_create_attribute_qname, Dalnezo.Mapforce.IMFNode var55_create_attribute_qname, Dalnezo.Mapforce.IMFNode var57_create_attribute_qname, Dalnezo.Mapforce.IMFNode var59_create_attribute_qname, Dalnezo.Mapforce.IMFNode var61_create_attribute_qname, Dalnezo.Mapforce.IMFNode var63_create_attribute_qname, Dalnezo.Mapforce.IMFNode var65_create_attribute_qname, Dalnezo.Mapforce.IMFNode var67_create_attribute_qname, Dalnezo.Mapforce.IMFNode var69_create_attribute_qname, Dalnezo.Mapforce.IMFNode var71_create_attribute_qname, Dalnezo.Mapforce.IMFNode var73_create_attribute_qname, Dalnezo.Mapforce.IMFNode var75_create_attribute_qname, Dalnezo.Mapforce.IMFNode var77_create_attribute_qname, Dalnezo.Mapforce.IMFNode var79_create_attribute_qname, Dalnezo.Mapforce.IMFNode var81_create_attribute_qname, Dalnezo.Mapforce.IMFNode var83_create_attribute_qname, Dalnezo.Mapforce.IMFNode var85_create_attribute_qname, Dalnezo.Mapforce.IMFNode var87_create_attribute_qname, Dalnezo.Mapforce.IMFNode var89_create_attribute_qname, Dalnezo.Mapforce.IMFNode var91_create_attribute_qname, Dalnezo.Mapforce.IMFNode var93_create_attribute_qname, Dalnezo.Mapforce.IMFNode var95_create_attribute_qname, Dalnezo.Mapforce.IMFNode var97_create_attribute_qname, Dalnezo.Mapforce.IMFNode var99_create_attribute_qname, Dalnezo.Mapforce.IMFNode var101_create_attribute_qname, Dalnezo.Mapforce.IMFNode var103_create_attribute_qname, Dalnezo.Mapforce.IMFNode var105_create_attribute_qname, Dalnezo.Mapforce.IMFNode var107_create_attribute_qname, Dalnezo.Mapforce.IMFNode var109_create_attribute_qname, Dalnezo.Mapforce.IMFNode var111_create_attribute_qname, Dalnezo.Mapforce.IMFNode var113_create_attribute_qname, Dalnezo.Mapforce.IMFNode var115_create_attribute_qname, Dalnezo.Mapforce.IMFNode var117_create_attribute_qname, Dalnezo.Mapforce.IMFNode var119_create_attribute_qname, Dalnezo.Mapforce.IMFNode var121_create_attribute_qname, Dalnezo.Mapforce.IMFNode var123_create_attribute_qname, Dalnezo.Mapforce.IMFNode var125_create_attribute_qname, Dalnezo.Mapforce.IMFNode var127_create_attribute_qname, Dalnezo.Mapforce.IMFNode var129_create_attribute_qname, Dalnezo.Mapforce.IMFNode var131_create_attribute_qname, Dalnezo.Mapforce.IMFNode var133_create_attribute_qname, Dalnezo.Mapforce.IMFNode var135_create_attribute_qname, Dalnezo.Mapforce.IMFNode var137_create_attribute_qname, Dalnezo.Mapforce.IMFNode var139_create_attribute_qname, Dalnezo.Mapforce.IMFNode var141_create_attribute_qname, Dalnezo.Mapforce.IMFNode var143_create_attribute_qname, Dalnezo.Mapforce.IMFNode var145_create_attribute_qname, Dalnezo.Mapforce.IMFNode var147_create_attribute_qname, Dalnezo.Mapforce.IMFNode var149_create_attribute_qname, Dalnezo.Mapforce.IMFNode var151_create_attribute_qname, Dalnezo.Mapforce.IMFNode var153_create_attribute_qname, Dalnezo.Mapforce.IMFNode var155_create_attribute_qname, Dalnezo.Mapforce.IMFNode var157_create_attribute_qname, Dalnezo.Mapforce.IMFNode var159_create_attribute_qname, Dalnezo.Mapforce.IMFNode var161_create_attribute_qname, Dalnezo.Mapforce.IMFNode var163_create_attribute_qname, Dalnezo.Mapforce.IMFNode var165_create_attribute_qname, Dalnezo.Mapforce.IMFNode var167_create_attribute_qname, Dalnezo.Mapforce.IMFNode var169_create_attribute_qname, Dalnezo.Mapforce.IMFNode var171_create_attribute_qname)
+      public seq390_join(IEnumerable var1_filter_elements_qname, QName var3_create_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, QName var5_create_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname, Altova.Mapforce.IMFNode var17_create_attribute_qname, Altova.Mapforce.IMFNode var19_create_attribute_qname, Altova.Mapforce.IMFNode var21_create_attribute_qname, Altova.Mapforce.IMFNode var23_create_attribute_qname, Altova.Mapforce.IMFNode var25_create_attribute_qname, Altova.Mapforce.IMFNode var27_create_attribute_qname, Altova.Mapforce.IMFNode var29_create_attribute_qname, Altova.Mapforce.IMFNode var31_create_attribute_qname, Altova.Mapforce.IMFNode var33_create_attribute_qname, Altova.Mapforce.IMFNode var35_create_attribute_qname, Altova.Mapforce.IMFNode var37_create_attribute_qname, Altova.Mapforce.IMFNode var39_create_attribute_qname, Altova.Mapforce.IMFNode var41_create_attribute_qname, Altova.Mapforce.IMFNode var43_create_attribute_qname, Altova.Mapforce.IMFNode var45_create_attribute_qname, Altova.Mapforce.IMFNode var47_create_attribute_qname, Altova.Mapforce.IMFNode var49_create_attribute_qname, Altova.Mapforce.IMFNode var51_create_attribute_qname, Altova.Mapforce.IMFNode var53_create_attribute_qname, Altova.Mapforce.IMFNode var55_create_attribute_qname, Altova.Mapforce.IMFNode var57_create_attribute_qname, Altova.Mapforce.IMFNode var59_create_attribute_qname, Altova.Mapforce.IMFNode var61_create_attribute_qname, Altova.Mapforce.IMFNode var63_create_attribute_qname, Altova.Mapforce.IMFNode var65_create_attribute_qname, Altova.Mapforce.IMFNode var67_create_attribute_qname, Altova.Mapforce.IMFNode var69_create_attribute_qname, Altova.Mapforce.IMFNode var71_create_attribute_qname, Altova.Mapforce.IMFNode var73_create_attribute_qname, Altova.Mapforce.IMFNode var75_create_attribute_qname, Altova.Mapforce.IMFNode var77_create_attribute_qname, Altova.Mapforce.IMFNode var79_create_attribute_qname, Altova.Mapforce.IMFNode var81_create_attribute_qname, Altova.Mapforce.IMFNode var83_create_attribute_qname, Altova.Mapforce.IMFNode var85_create_attribute_qname, Altova.Mapforce.IMFNode var87_create_attribute_qname, Altova.Mapforce.IMFNode var89_create_attribute_qname, Altova.Mapforce.IMFNode var91_create_attribute_qname, Altova.Mapforce.IMFNode var93_create_attribute_qname, Altova.Mapforce.IMFNode var95_create_attribute_qname, Altova.Mapforce.IMFNode var97_create_attribute_qname, Altova.Mapforce.IMFNode var99_create_attribute_qname, Altova.Mapforce.IMFNode var101_create_attribute_qname, Altova.Mapforce.IMFNode var103_create_attribute_qname, Altova.Mapforce.IMFNode var105_create_attribute_qname, Altova.Mapforce.IMFNode var107_create_attribute_qname, Altova.Mapforce.IMFNode var109_create_attribute_qname, Altova.Mapforce.IMFNode var111_create_attribute_qname, Altova.Mapforce.IMFNode var113_create_attribute_qname, Altova.Mapforce.IMFNode var115_create_attribute_qname, Altova.Mapforce.IMFNode var117_create_attribute_qname, Altova.Mapforce.IMFNode var119_create_attribute_qname, Altova.Mapforce.IMFNode var121_create_attribute_qname, Altova.Mapforce.IMFNode var123_create_attribute_qname, Altova.Mapforce.IMFNode var125_create_attribute_qname, Altova.Mapforce.IMFNode var127_create_attribute_qname, Altova.Mapforce.IMFNode var129_create_attribute_qname, Altova.Mapforce.IMFNode var131_create_attribute_qname, Altova.Mapforce.IMFNode var133_create_attribute_qname, Altova.Mapforce.IMFNode var135_create_attribute_qname, Altova.Mapforce.IMFNode var137_create_attribute_qname, Altova.Mapforce.IMFNode var139_create_attribute_qname, Altova.Mapforce.IMFNode var141_create_attribute_qname, Altova.Mapforce.IMFNode var143_create_attribute_qname, Altova.Mapforce.IMFNode var145_create_attribute_qname, Altova.Mapforce.IMFNode var147_create_attribute_qname, Altova.Mapforce.IMFNode var149_create_attribute_qname, Altova.Mapforce.IMFNode var151_create_attribute_qname, Altova.Mapforce.IMFNode var153_create_attribute_qname, Altova.Mapforce.IMFNode var155_create_attribute_qname, Altova.Mapforce.IMFNode var157_create_attribute_qname, Altova.Mapforce.IMFNode var159_create_attribute_qname, Altova.Mapforce.IMFNode var161_create_attribute_qname, Altova.Mapforce.IMFNode var163_create_attribute_qname, Altova.Mapforce.IMFNode var165_create_attribute_qname, Altova.Mapforce.IMFNode var167_create_attribute_qname, Altova.Mapforce.IMFNode var169_create_attribute_qname, Altova.Mapforce.IMFNode var171_create_attribute_qname)
       {
         // Every argument is stored as given, with no null check or copy, so later enumeration sees
         // any change made to the objects passed in.

@@ -2,18 +2,18 @@
 
 namespace XmlToDataSet
 {
-    using Dalnezo.Mapforce;
+    using Altova.Mapforce;
     using System.Collections.Generic;
     using System.Runtime.CompilerServices;
     
     using System.Collections;
 
-    public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
+    public partial class MappingMapToExcel_file_6 : Altova.TraceProvider
     {
         // seq390: join
         private partial class seq390_join : System.Collections.IEnumerable
         {
-            private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+            private partial class Enumerator : Altova.Mapforce.IMFEnumerator
             {
                 #region IMFEnumerator implementation
                 /// <summary>
@@ -45,7 +45,7 @@ namespace XmlToDataSet
                                 // sequence. An empty var1 therefore makes every block skip, and
                                 // MoveNext returns false from case 416 without producing any
                                 // element.
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 6;
                                     break;
@@ -56,7 +56,7 @@ namespace XmlToDataSet
                                 // ITR6 element in another namespace or in no namespace is not
                                 // picked up. The cast throws InvalidCastException if that first
                                 // item is not an IMFNode.
-                                var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                                 break;
 
                             case 3:
@@ -71,7 +71,7 @@ namespace XmlToDataSet
                                 // var4 as the attribute name, while var3 (element name) and var5
                                 // are shared by every block. With three ITR6 children, these rows
                                 // are output positions 1 to 3.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq391_seq_(closure.var4_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq391_seq_(closure.var4_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current));
                                 // pos counts every element emitted across all blocks and is never
                                 // reset at a block boundary. With three children, it reads 3 after
                                 // block 1 and 252 after block 84.
@@ -84,7 +84,7 @@ namespace XmlToDataSet
                                 // The next block's open state is set first. The enumerator was
                                 // fully consumed in case 3 and is disposed exactly once here.
                                 state = 6;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                                 // Clearing the field leaves no reference to an enumerator that has
                                 // already been disposed.
                                 var2_filter_elements_qname = null;
@@ -95,7 +95,7 @@ namespace XmlToDataSet
                                 // again instead of reusing block 1's result. The first node's
                                 // children are therefore filtered 84 times, once per block.
                                 state = 8;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     // Skipping on empty input lands on block 3's open state,
                                     // bypassing close state 9 because nothing was opened.
@@ -104,7 +104,7 @@ namespace XmlToDataSet
                                 }
                                 // A fresh enumerator over the same ITR6 children that block 1
                                 // walked. Each block starts again from the first child.
-                                var6_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                var6_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                                 break;
 
                             case 8:
@@ -116,24 +116,24 @@ namespace XmlToDataSet
                                 // Block 2 of 84, stepping in state 8. Rows use seq392_seq_ with
                                 // var7 as the attribute name. With three children, they are output
                                 // positions 4 to 6, which come only after all of block 1's rows.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq392_seq_(closure.var7_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var6_filter_elements_qname.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq392_seq_(closure.var7_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var6_filter_elements_qname.Current));
                                 pos = pos + 1;
                                 return true;
 
                             case 9:
                                 state = 11;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var6_filter_elements_qname);
                                 var6_filter_elements_qname = null;
                                 break;
 
                             case 11:
                                 state = 13;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 16;
                                     break;
                                 }
-                                var8_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                var8_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                                 break;
 
                             case 13:
@@ -145,24 +145,24 @@ namespace XmlToDataSet
                                 // Block 3 of 84, stepping in state 13. Rows use seq393_seq_ with
                                 // var9 as the attribute name. With three children, they are
                                 // positions 7 to 9.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq393_seq_(closure.var9_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var8_filter_elements_qname.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq393_seq_(closure.var9_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var8_filter_elements_qname.Current));
                                 pos = pos + 1;
                                 return true;
 
                             case 14:
                                 state = 16;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var8_filter_elements_qname);
                                 var8_filter_elements_qname = null;
                                 break;
 
                             case 16:
                                 state = 18;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 21;
                                     break;
                                 }
-                                var10_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                var10_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                                 break;
 
                             case 18:
@@ -173,24 +173,24 @@ namespace XmlToDataSet
                                 }
                                 // Block 4 of 84, stepping in state 18. Rows use seq394_seq_ with
                                 // var11. With three children, they are positions 10 to 12.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq394_seq_(closure.var11_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var10_filter_elements_qname.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq394_seq_(closure.var11_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var10_filter_elements_qname.Current));
                                 pos = pos + 1;
                                 return true;
 
                             case 19:
                                 state = 21;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var10_filter_elements_qname);
                                 var10_filter_elements_qname = null;
                                 break;
 
                             case 21:
                                 state = 23;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 26;
                                     break;
                                 }
-                                var12_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                var12_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                                 break;
 
                             case 23:
@@ -201,24 +201,24 @@ namespace XmlToDataSet
                                 }
                                 // Block 5 of 84, stepping in state 23. Rows use seq395_seq_ with
                                 // var13. With three children, they are positions 13 to 15.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq395_seq_(closure.var13_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var12_filter_elements_qname.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq395_seq_(closure.var13_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var12_filter_elements_qname.Current));
                                 pos = pos + 1;
                                 return true;
 
                             case 24:
                                 state = 26;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var12_filter_elements_qname);
                                 var12_filter_elements_qname = null;
                                 break;
 
                             case 26:
                                 state = 28;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 31;
                                     break;
                                 }
-                                var14_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                var14_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                                 break;
 
                             case 28:
@@ -229,24 +229,24 @@ namespace XmlToDataSet
                                 }
                                 // Block 6 of 84, stepping in state 28. Rows use seq396_seq_ with
                                 // var15. With three children, they are positions 16 to 18.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq396_seq_(closure.var15_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var14_filter_elements_qname.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq396_seq_(closure.var15_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var14_filter_elements_qname.Current));
                                 pos = pos + 1;
                                 return true;
 
                             case 29:
                                 state = 31;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var14_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var14_filter_elements_qname);
                                 var14_filter_elements_qname = null;
                                 break;
 
                             case 31:
                                 state = 33;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 36;
                                     break;
                                 }
-                                var16_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                var16_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                                 break;
 
                             case 33:
@@ -257,24 +257,24 @@ namespace XmlToDataSet
                                 }
                                 // Block 7 of 84, stepping in state 33. Rows use seq397_seq_ with
                                 // var17. With three children, they are positions 19 to 21.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq397_seq_(closure.var17_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var16_filter_elements_qname.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq397_seq_(closure.var17_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var16_filter_elements_qname.Current));
                                 pos = pos + 1;
                                 return true;
 
                             case 34:
                                 state = 36;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var16_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var16_filter_elements_qname);
                                 var16_filter_elements_qname = null;
                                 break;
 
                             case 36:
                                 state = 38;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 41;
                                     break;
                                 }
-                                var18_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                var18_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                                 break;
 
                             case 38:
@@ -285,24 +285,24 @@ namespace XmlToDataSet
                                 }
                                 // Block 8 of 84, stepping in state 38. Rows use seq398_seq_ with
                                 // var19. With three children, they are positions 22 to 24.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq398_seq_(closure.var19_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var18_filter_elements_qname.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq398_seq_(closure.var19_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var18_filter_elements_qname.Current));
                                 pos = pos + 1;
                                 return true;
 
                             case 39:
                                 state = 41;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var18_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var18_filter_elements_qname);
                                 var18_filter_elements_qname = null;
                                 break;
 
                             case 41:
                                 state = 43;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 46;
                                     break;
                                 }
-                                var20_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                var20_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                                 break;
 
                             case 43:
@@ -313,24 +313,24 @@ namespace XmlToDataSet
                                 }
                                 // Block 9 of 84, stepping in state 43. Rows use seq399_seq_ with
                                 // var21. With three children, they are positions 25 to 27.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq399_seq_(closure.var21_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var20_filter_elements_qname.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq399_seq_(closure.var21_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var20_filter_elements_qname.Current));
                                 pos = pos + 1;
                                 return true;
 
                             case 44:
                                 state = 46;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var20_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var20_filter_elements_qname);
                                 var20_filter_elements_qname = null;
                                 break;
 
                             case 46:
                                 state = 48;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 51;
                                     break;
                                 }
-                                var22_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                var22_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                                 break;
 
                             case 48:
@@ -341,24 +341,24 @@ namespace XmlToDataSet
                                 }
                                 // Block 10 of 84, stepping in state 48. Rows use seq400_seq_ with
                                 // var23. With three children, they are positions 28 to 30.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq400_seq_(closure.var23_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var22_filter_elements_qname.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq400_seq_(closure.var23_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var22_filter_elements_qname.Current));
                                 pos = pos + 1;
                                 return true;
 
                             case 49:
                                 state = 51;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var22_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var22_filter_elements_qname);
                                 var22_filter_elements_qname = null;
                                 break;
 
                             case 51:
                                 state = 53;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 56;
                                     break;
                                 }
-                                var24_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                var24_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                                 break;
 
                             case 53:
@@ -369,24 +369,24 @@ namespace XmlToDataSet
                                 }
                                 // Block 11 of 84, stepping in state 53. Rows use seq401_seq_ with
                                 // var25. With three children, they are positions 31 to 33.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq401_seq_(closure.var25_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var24_filter_elements_qname.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq401_seq_(closure.var25_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var24_filter_elements_qname.Current));
                                 pos = pos + 1;
                                 return true;
 
                             case 54:
                                 state = 56;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var24_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var24_filter_elements_qname);
                                 var24_filter_elements_qname = null;
                                 break;
 
                             case 56:
                                 state = 58;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 61;
                                     break;
                                 }
-                                var26_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                var26_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                                 break;
 
                             case 58:
@@ -397,24 +397,24 @@ namespace XmlToDataSet
                                 }
                                 // Block 12 of 84, stepping in state 58. Rows use seq402_seq_ with
                                 // var27. With three children, they are positions 34 to 36.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq402_seq_(closure.var27_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var26_filter_elements_qname.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq402_seq_(closure.var27_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var26_filter_elements_qname.Current));
                                 pos = pos + 1;
                                 return true;
 
                             case 59:
                                 state = 61;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var26_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var26_filter_elements_qname);
                                 var26_filter_elements_qname = null;
                                 break;
 
                             case 61:
                                 state = 63;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 66;
                                     break;
                                 }
-                                var28_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                var28_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                                 break;
 
                             case 63:
@@ -425,24 +425,24 @@ namespace XmlToDataSet
                                 }
                                 // Block 13 of 84, stepping in state 63. Rows use seq403_seq_ with
                                 // var29. With three children, they are positions 37 to 39.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq403_seq_(closure.var29_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var28_filter_elements_qname.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq403_seq_(closure.var29_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var28_filter_elements_qname.Current));
                                 pos = pos + 1;
                                 return true;
 
                             case 64:
                                 state = 66;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var28_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var28_filter_elements_qname);
                                 var28_filter_elements_qname = null;
                                 break;
 
                             case 66:
                                 state = 68;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 71;
                                     break;
                                 }
-                                var30_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                var30_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                                 break;
 
                             case 68:
@@ -453,24 +453,24 @@ namespace XmlToDataSet
                                 }
                                 // Block 14 of 84, stepping in state 68. Rows use seq404_seq_ with
                                 // var31. With three children, they are positions 40 to 42.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq404_seq_(closure.var31_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var30_filter_elements_qname.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq404_seq_(closure.var31_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var30_filter_elements_qname.Current));
                                 pos = pos + 1;
                                 return true;
 
                             case 69:
                                 state = 71;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var30_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var30_filter_elements_qname);
                                 var30_filter_elements_qname = null;
                                 break;
 
                             case 71:
                                 state = 73;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 76;
                                     break;
                                 }
-                                var32_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                var32_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                                 break;
 
                             case 73:
@@ -481,24 +481,24 @@ namespace XmlToDataSet
                                 }
                                 // Block 15 of 84, stepping in state 73. Rows use seq405_seq_ with
                                 // var33. With three children, they are positions 43 to 45.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq405_seq_(closure.var33_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var32_filter_elements_qname.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq405_seq_(closure.var33_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var32_filter_elements_qname.Current));
                                 pos = pos + 1;
                                 return true;
 
                             case 74:
                                 state = 76;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var32_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var32_filter_elements_qname);
                                 var32_filter_elements_qname = null;
                                 break;
 
                             case 76:
                                 state = 78;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 81;
                                     break;
                                 }
-                                var34_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                var34_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                                 break;
 
                             case 78:
@@ -509,24 +509,24 @@ namespace XmlToDataSet
                                 }
                                 // Block 16 of 84, stepping in state 78. Rows use seq406_seq_ with
                                 // var35. With three children, they are positions 46 to 48.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq406_seq_(closure.var35_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var34_filter_elements_qname.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq406_seq_(closure.var35_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var34_filter_elements_qname.Current));
                                 pos = pos + 1;
                                 return true;
 
                             case 79:
                                 state = 81;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var34_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var34_filter_elements_qname);
                                 var34_filter_elements_qname = null;
                                 break;
 
                             case 81:
                                 state = 83;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 86;
                                     break;
                                 }
-                                var36_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                var36_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                                 break;
 
                             case 83:
@@ -537,24 +537,24 @@ namespace XmlToDataSet
                                 }
                                 // Block 17 of 84, stepping in state 83. Rows use seq407_seq_ with
                                 // var37. With three children, they are positions 49 to 51.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq407_seq_(closure.var37_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var36_filter_elements_qname.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq407_seq_(closure.var37_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var36_filter_elements_qname.Current));
                                 pos = pos + 1;
                                 return true;
 
                             case 84:
                                 state = 86;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var36_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var36_filter_elements_qname);
                                 var36_filter_elements_qname = null;
                                 break;
 
                             case 86:
                                 state = 88;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 91;
                                     break;
                                 }
-                                var38_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                var38_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                                 break;
 
                             case 88:
@@ -565,24 +565,24 @@ namespace XmlToDataSet
                                 }
                                 // Block 18 of 84, stepping in state 88. Rows use seq408_seq_ with
                                 // var39. With three children, they are positions 52 to 54.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq408_seq_(closure.var39_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var38_filter_elements_qname.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq408_seq_(closure.var39_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var38_filter_elements_qname.Current));
                                 pos = pos + 1;
                                 return true;
 
                             case 89:
                                 state = 91;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var38_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var38_filter_elements_qname);
                                 var38_filter_elements_qname = null;
                                 break;
 
                             case 91:
                                 state = 93;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 96;
                                     break;
                                 }
-                                var40_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                var40_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                                 break;
 
                             case 93:
@@ -593,24 +593,24 @@ namespace XmlToDataSet
                                 }
                                 // Block 19 of 84, stepping in state 93. Rows use seq409_seq_ with
                                 // var41. With three children, they are positions 55 to 57.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq409_seq_(closure.var41_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var40_filter_elements_qname.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq409_seq_(closure.var41_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var40_filter_elements_qname.Current));
                                 pos = pos + 1;
                                 return true;
 
                             case 94:
                                 state = 96;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var40_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var40_filter_elements_qname);
                                 var40_filter_elements_qname = null;
                                 break;
 
                             case 96:
                                 state = 98;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 101;
                                     break;
                                 }
-                                var42_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                var42_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                                 break;
 
                             case 98:
@@ -621,24 +621,24 @@ namespace XmlToDataSet
                                 }
                                 // Block 20 of 84, stepping in state 98. Rows use seq410_seq_ with
                                 // var43. With three children, they are positions 58 to 60.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq410_seq_(closure.var43_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var42_filter_elements_qname.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq410_seq_(closure.var43_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var42_filter_elements_qname.Current));
                                 pos = pos + 1;
                                 return true;
 
                             case 99:
                                 state = 101;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var42_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var42_filter_elements_qname);
                                 var42_filter_elements_qname = null;
                                 break;
 
                             case 101:
                                 state = 103;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 106;
                                     break;
                                 }
-                                var44_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                var44_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                                 break;
 
                             case 103:
@@ -649,24 +649,24 @@ namespace XmlToDataSet
                                 }
                                 // Block 21 of 84, stepping in state 103. Rows use seq411_seq_ with
                                 // var45. With three children, they are positions 61 to 63.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq411_seq_(closure.var45_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var44_filter_elements_qname.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq411_seq_(closure.var45_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var44_filter_elements_qname.Current));
                                 pos = pos + 1;
                                 return true;
 
                             case 104:
                                 state = 106;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var44_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var44_filter_elements_qname);
                                 var44_filter_elements_qname = null;
                                 break;
 
                             case 106:
                                 state = 108;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 111;
                                     break;
                                 }
-                                var46_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                var46_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                                 break;
 
                             case 108:
@@ -677,24 +677,24 @@ namespace XmlToDataSet
                                 }
                                 // Block 22 of 84, stepping in state 108. Rows use seq412_seq_ with
                                 // var47. With three children, they are positions 64 to 66.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq412_seq_(closure.var47_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var46_filter_elements_qname.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq412_seq_(closure.var47_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var46_filter_elements_qname.Current));
                                 pos = pos + 1;
                                 return true;
 
                             case 109:
                                 state = 111;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var46_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var46_filter_elements_qname);
                                 var46_filter_elements_qname = null;
                                 break;
 
                             case 111:
                                 state = 113;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 116;
                                     break;
                                 }
-                                var48_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                var48_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                                 break;
 
                             case 113:
@@ -705,24 +705,24 @@ namespace XmlToDataSet
                                 }
                                 // Block 23 of 84, stepping in state 113. Rows use seq413_seq_ with
                                 // var49. With three children, they are positions 67 to 69.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq413_seq_(closure.var49_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var48_filter_elements_qname.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq413_seq_(closure.var49_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var48_filter_elements_qname.Current));
                                 pos = pos + 1;
                                 return true;
 
                             case 114:
                                 state = 116;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var48_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var48_filter_elements_qname);
                                 var48_filter_elements_qname = null;
                                 break;
 
                             case 116:
                                 state = 118;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 121;
                                     break;
                                 }
-                                var50_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                var50_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                                 break;
 
                             case 118:
@@ -733,24 +733,24 @@ namespace XmlToDataSet
                                 }
                                 // Block 24 of 84, stepping in state 118. Rows use seq414_seq_ with
                                 // var51. With three children, they are positions 70 to 72.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq414_seq_(closure.var51_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var50_filter_elements_qname.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq414_seq_(closure.var51_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var50_filter_elements_qname.Current));
                                 pos = pos + 1;
                                 return true;
 
                             case 119:
                                 state = 121;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var50_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var50_filter_elements_qname);
                                 var50_filter_elements_qname = null;
                                 break;
 
                             case 121:
                                 state = 123;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 126;
                                     break;
                                 }
-                                var52_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                var52_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                                 break;
 
                             case 123:
@@ -761,24 +761,24 @@ namespace XmlToDataSet
                                 }
                                 // Block 25 of 84, stepping in state 123. Rows use seq415_seq_ with
                                 // var53. With three children, they are positions 73 to 75.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq415_seq_(closure.var53_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var52_filter_elements_qname.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq415_seq_(closure.var53_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var52_filter_elements_qname.Current));
                                 pos = pos + 1;
                                 return true;
 
                             case 124:
                                 state = 126;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var52_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var52_filter_elements_qname);
                                 var52_filter_elements_qname = null;
                                 break;
 
                             case 126:
                                 state = 128;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 131;
                                     break;
                                 }
-                                var54_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                var54_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                                 break;
 
                             case 128:
@@ -789,24 +789,24 @@ namespace XmlToDataSet
                                 }
                                 // Block 26 of 84, stepping in state 128. Rows use seq416_seq_ with
                                 // var55. With three children, they are positions 76 to 78.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq416_seq_(closure.var55_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var54_filter_elements_qname.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq416_seq_(closure.var55_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var54_filter_elements_qname.Current));
                                 pos = pos + 1;
                                 return true;
 
                             case 129:
                                 state = 131;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var54_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var54_filter_elements_qname);
                                 var54_filter_elements_qname = null;
                                 break;
 
                             case 131:
                                 state = 133;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 136;
                                     break;
                                 }
-                                var56_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                var56_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                                 break;
 
                             case 133:
@@ -817,24 +817,24 @@ namespace XmlToDataSet
                                 }
                                 // Block 27 of 84, stepping in state 133. Rows use seq417_seq_ with
                                 // var57. With three children, they are positions 79 to 81.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq417_seq_(closure.var57_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var56_filter_elements_qname.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq417_seq_(closure.var57_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var56_filter_elements_qname.Current));
                                 pos = pos + 1;
                                 return true;
 
                             case 134:
                                 state = 136;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var56_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var56_filter_elements_qname);
                                 var56_filter_elements_qname = null;
                                 break;
 
                             case 136:
                                 state = 138;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 141;
                                     break;
                                 }
-                                var58_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                var58_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                                 break;
 
                             case 138:
@@ -845,24 +845,24 @@ namespace XmlToDataSet
                                 }
                                 // Block 28 of 84, stepping in state 138. Rows use seq418_seq_ with
                                 // var59. With three children, they are positions 82 to 84.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq418_seq_(closure.var59_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var58_filter_elements_qname.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq418_seq_(closure.var59_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var58_filter_elements_qname.Current));
                                 pos = pos + 1;
                                 return true;
 
                             case 139:
                                 state = 141;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var58_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var58_filter_elements_qname);
                                 var58_filter_elements_qname = null;
                                 break;
 
                             case 141:
                                 state = 143;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 146;
                                     break;
                                 }
-                                var60_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                var60_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                                 break;
 
                             case 143:
@@ -873,24 +873,24 @@ namespace XmlToDataSet
                                 }
                                 // Block 29 of 84, stepping in state 143. Rows use seq419_seq_ with
                                 // var61. With three children, they are positions 85 to 87.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq419_seq_(closure.var61_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var60_filter_elements_qname.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq419_seq_(closure.var61_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var60_filter_elements_qname.Current));
                                 pos = pos + 1;
                                 return true;
 
                             case 144:
                                 state = 146;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var60_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var60_filter_elements_qname);
                                 var60_filter_elements_qname = null;
                                 break;
 
                             case 146:
                                 state = 148;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 151;
                                     break;
                                 }
-                                var62_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                var62_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                                 break;
 
                             case 148:
@@ -901,24 +901,24 @@ namespace XmlToDataSet
                                 }
                                 // Block 30 of 84, stepping in state 148. Rows use seq420_seq_ with
                                 // var63. With three children, they are positions 88 to 90.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq420_seq_(closure.var63_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var62_filter_elements_qname.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq420_seq_(closure.var63_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var62_filter_elements_qname.Current));
                                 pos = pos + 1;
                                 return true;
 
                             case 149:
                                 state = 151;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var62_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var62_filter_elements_qname);
                                 var62_filter_elements_qname = null;
                                 break;
 
                             case 151:
                                 state = 153;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 156;
                                     break;
                                 }
-                                var64_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                var64_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                                 break;
 
                             case 153:
@@ -929,24 +929,24 @@ namespace XmlToDataSet
                                 }
                                 // Block 31 of 84, stepping in state 153. Rows use seq421_seq_ with
                                 // var65. With three children, they are positions 91 to 93.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq421_seq_(closure.var65_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var64_filter_elements_qname.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq421_seq_(closure.var65_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var64_filter_elements_qname.Current));
                                 pos = pos + 1;
                                 return true;
 
                             case 154:
                                 state = 156;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var64_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var64_filter_elements_qname);
                                 var64_filter_elements_qname = null;
                                 break;
 
                             case 156:
                                 state = 158;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 161;
                                     break;
                                 }
-                                var66_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                var66_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                                 break;
 
                             case 158:
@@ -957,24 +957,24 @@ namespace XmlToDataSet
                                 }
                                 // Block 32 of 84, stepping in state 158. Rows use seq422_seq_ with
                                 // var67. With three children, they are positions 94 to 96.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq422_seq_(closure.var67_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var66_filter_elements_qname.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq422_seq_(closure.var67_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var66_filter_elements_qname.Current));
                                 pos = pos + 1;
                                 return true;
 
                             case 159:
                                 state = 161;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var66_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var66_filter_elements_qname);
                                 var66_filter_elements_qname = null;
                                 break;
 
                             case 161:
                                 state = 163;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 166;
                                     break;
                                 }
-                                var68_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                var68_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                                 break;
 
                             case 163:
@@ -985,24 +985,24 @@ namespace XmlToDataSet
                                 }
                                 // Block 33 of 84, stepping in state 163. Rows use seq423_seq_ with
                                 // var69. With three children, they are positions 97 to 99.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq423_seq_(closure.var69_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var68_filter_elements_qname.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq423_seq_(closure.var69_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var68_filter_elements_qname.Current));
                                 pos = pos + 1;
                                 return true;
 
                             case 164:
                                 state = 166;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var68_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var68_filter_elements_qname);
                                 var68_filter_elements_qname = null;
                                 break;
 
                             case 166:
                                 state = 168;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 171;
                                     break;
                                 }
-                                var70_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                var70_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                                 break;
 
                             case 168:
@@ -1013,24 +1013,24 @@ namespace XmlToDataSet
                                 }
                                 // Block 34 of 84, stepping in state 168. Rows use seq424_seq_ with
                                 // var71. With three children, they are positions 100 to 102.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq424_seq_(closure.var71_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var70_filter_elements_qname.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq424_seq_(closure.var71_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var70_filter_elements_qname.Current));
                                 pos = pos + 1;
                                 return true;
 
                             case 169:
                                 state = 171;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var70_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var70_filter_elements_qname);
                                 var70_filter_elements_qname = null;
                                 break;
 
                             case 171:
                                 state = 173;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 176;
                                     break;
                                 }
-                                var72_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                var72_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                                 break;
 
                             case 173:
@@ -1041,24 +1041,24 @@ namespace XmlToDataSet
                                 }
                                 // Block 35 of 84, stepping in state 173. Rows use seq425_seq_ with
                                 // var73. With three children, they are positions 103 to 105.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq425_seq_(closure.var73_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var72_filter_elements_qname.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq425_seq_(closure.var73_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var72_filter_elements_qname.Current));
                                 pos = pos + 1;
                                 return true;
 
                             case 174:
                                 state = 176;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var72_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var72_filter_elements_qname);
                                 var72_filter_elements_qname = null;
                                 break;
 
                             case 176:
                                 state = 178;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 181;
                                     break;
                                 }
-                                var74_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                var74_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                                 break;
 
                             case 178:
@@ -1069,24 +1069,24 @@ namespace XmlToDataSet
                                 }
                                 // Block 36 of 84, stepping in state 178. Rows use seq426_seq_ with
                                 // var75. With three children, they are positions 106 to 108.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq426_seq_(closure.var75_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var74_filter_elements_qname.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq426_seq_(closure.var75_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var74_filter_elements_qname.Current));
                                 pos = pos + 1;
                                 return true;
 
                             case 179:
                                 state = 181;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var74_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var74_filter_elements_qname);
                                 var74_filter_elements_qname = null;
                                 break;
 
                             case 181:
                                 state = 183;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 186;
                                     break;
                                 }
-                                var76_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                var76_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                                 break;
 
                             case 183:
@@ -1097,24 +1097,24 @@ namespace XmlToDataSet
                                 }
                                 // Block 37 of 84, stepping in state 183. Rows use seq427_seq_ with
                                 // var77. With three children, they are positions 109 to 111.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq427_seq_(closure.var77_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var76_filter_elements_qname.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq427_seq_(closure.var77_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var76_filter_elements_qname.Current));
                                 pos = pos + 1;
                                 return true;
 
                             case 184:
                                 state = 186;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var76_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var76_filter_elements_qname);
                                 var76_filter_elements_qname = null;
                                 break;
 
                             case 186:
                                 state = 188;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 191;
                                     break;
                                 }
-                                var78_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                var78_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                                 break;
 
                             case 188:
@@ -1125,24 +1125,24 @@ namespace XmlToDataSet
                                 }
                                 // Block 38 of 84, stepping in state 188. Rows use seq428_seq_ with
                                 // var79. With three children, they are positions 112 to 114.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq428_seq_(closure.var79_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var78_filter_elements_qname.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq428_seq_(closure.var79_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var78_filter_elements_qname.Current));
                                 pos = pos + 1;
                                 return true;
 
                             case 189:
                                 state = 191;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var78_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var78_filter_elements_qname);
                                 var78_filter_elements_qname = null;
                                 break;
 
                             case 191:
                                 state = 193;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 196;
                                     break;
                                 }
-                                var80_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                var80_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                                 break;
 
                             case 193:
@@ -1153,24 +1153,24 @@ namespace XmlToDataSet
                                 }
                                 // Block 39 of 84, stepping in state 193. Rows use seq429_seq_ with
                                 // var81. With three children, they are positions 115 to 117.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq429_seq_(closure.var81_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var80_filter_elements_qname.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq429_seq_(closure.var81_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var80_filter_elements_qname.Current));
                                 pos = pos + 1;
                                 return true;
 
                             case 194:
                                 state = 196;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var80_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var80_filter_elements_qname);
                                 var80_filter_elements_qname = null;
                                 break;
 
                             case 196:
                                 state = 198;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 201;
                                     break;
                                 }
-                                var82_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                var82_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                                 break;
 
                             case 198:
@@ -1181,24 +1181,24 @@ namespace XmlToDataSet
                                 }
                                 // Block 40 of 84, stepping in state 198. Rows use seq430_seq_ with
                                 // var83. With three children, they are positions 118 to 120.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq430_seq_(closure.var83_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var82_filter_elements_qname.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq430_seq_(closure.var83_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var82_filter_elements_qname.Current));
                                 pos = pos + 1;
                                 return true;
 
                             case 199:
                                 state = 201;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var82_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var82_filter_elements_qname);
                                 var82_filter_elements_qname = null;
                                 break;
 
                             case 201:
                                 state = 203;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 206;
                                     break;
                                 }
-                                var84_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                var84_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                                 break;
 
                             case 203:
@@ -1209,24 +1209,24 @@ namespace XmlToDataSet
                                 }
                                 // Block 41 of 84, stepping in state 203. Rows use seq431_seq_ with
                                 // var85. With three children, they are positions 121 to 123.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq431_seq_(closure.var85_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var84_filter_elements_qname.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq431_seq_(closure.var85_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var84_filter_elements_qname.Current));
                                 pos = pos + 1;
                                 return true;
 
                             case 204:
                                 state = 206;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var84_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var84_filter_elements_qname);
                                 var84_filter_elements_qname = null;
                                 break;
 
                             case 206:
                                 state = 208;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 211;
                                     break;
                                 }
-                                var86_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                var86_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                                 break;
 
                             case 208:
@@ -1238,24 +1238,24 @@ namespace XmlToDataSet
                                 // Block 42 of 84, stepping in state 208. Rows use seq432_seq_ with
                                 // var87. With three children, they are positions 124 to 126,
                                 // halfway through the 252 total.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq432_seq_(closure.var87_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var86_filter_elements_qname.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq432_seq_(closure.var87_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var86_filter_elements_qname.Current));
                                 pos = pos + 1;
                                 return true;
 
                             case 209:
                                 state = 211;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var86_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var86_filter_elements_qname);
                                 var86_filter_elements_qname = null;
                                 break;
 
                             case 211:
                                 state = 213;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 216;
                                     break;
                                 }
-                                var88_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                var88_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                                 break;
 
                             case 213:
@@ -1266,24 +1266,24 @@ namespace XmlToDataSet
                                 }
                                 // Block 43 of 84, stepping in state 213. Rows use seq433_seq_ with
                                 // var89. With three children, they are positions 127 to 129.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq433_seq_(closure.var89_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var88_filter_elements_qname.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq433_seq_(closure.var89_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var88_filter_elements_qname.Current));
                                 pos = pos + 1;
                                 return true;
 
                             case 214:
                                 state = 216;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var88_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var88_filter_elements_qname);
                                 var88_filter_elements_qname = null;
                                 break;
 
                             case 216:
                                 state = 218;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 221;
                                     break;
                                 }
-                                var90_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                var90_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                                 break;
 
                             case 218:
@@ -1294,24 +1294,24 @@ namespace XmlToDataSet
                                 }
                                 // Block 44 of 84, stepping in state 218. Rows use seq434_seq_ with
                                 // var91. With three children, they are positions 130 to 132.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq434_seq_(closure.var91_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var90_filter_elements_qname.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq434_seq_(closure.var91_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var90_filter_elements_qname.Current));
                                 pos = pos + 1;
                                 return true;
 
                             case 219:
                                 state = 221;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var90_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var90_filter_elements_qname);
                                 var90_filter_elements_qname = null;
                                 break;
 
                             case 221:
                                 state = 223;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 226;
                                     break;
                                 }
-                                var92_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                var92_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                                 break;
 
                             case 223:
@@ -1322,24 +1322,24 @@ namespace XmlToDataSet
                                 }
                                 // Block 45 of 84, stepping in state 223. Rows use seq435_seq_ with
                                 // var93. With three children, they are positions 133 to 135.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq435_seq_(closure.var93_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var92_filter_elements_qname.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq435_seq_(closure.var93_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var92_filter_elements_qname.Current));
                                 pos = pos + 1;
                                 return true;
 
                             case 224:
                                 state = 226;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var92_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var92_filter_elements_qname);
                                 var92_filter_elements_qname = null;
                                 break;
 
                             case 226:
                                 state = 228;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 231;
                                     break;
                                 }
-                                var94_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                var94_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                                 break;
 
                             case 228:
@@ -1350,24 +1350,24 @@ namespace XmlToDataSet
                                 }
                                 // Block 46 of 84, stepping in state 228. Rows use seq436_seq_ with
                                 // var95. With three children, they are positions 136 to 138.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq436_seq_(closure.var95_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var94_filter_elements_qname.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq436_seq_(closure.var95_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var94_filter_elements_qname.Current));
                                 pos = pos + 1;
                                 return true;
 
                             case 229:
                                 state = 231;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var94_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var94_filter_elements_qname);
                                 var94_filter_elements_qname = null;
                                 break;
 
                             case 231:
                                 state = 233;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 236;
                                     break;
                                 }
-                                var96_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                var96_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                                 break;
 
                             case 233:
@@ -1378,24 +1378,24 @@ namespace XmlToDataSet
                                 }
                                 // Block 47 of 84, stepping in state 233. Rows use seq437_seq_ with
                                 // var97. With three children, they are positions 139 to 141.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq437_seq_(closure.var97_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var96_filter_elements_qname.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq437_seq_(closure.var97_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var96_filter_elements_qname.Current));
                                 pos = pos + 1;
                                 return true;
 
                             case 234:
                                 state = 236;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var96_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var96_filter_elements_qname);
                                 var96_filter_elements_qname = null;
                                 break;
 
                             case 236:
                                 state = 238;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 241;
                                     break;
                                 }
-                                var98_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                var98_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                                 break;
 
                             case 238:
@@ -1406,24 +1406,24 @@ namespace XmlToDataSet
                                 }
                                 // Block 48 of 84, stepping in state 238. Rows use seq438_seq_ with
                                 // var99. With three children, they are positions 142 to 144.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq438_seq_(closure.var99_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var98_filter_elements_qname.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq438_seq_(closure.var99_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var98_filter_elements_qname.Current));
                                 pos = pos + 1;
                                 return true;
 
                             case 239:
                                 state = 241;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var98_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var98_filter_elements_qname);
                                 var98_filter_elements_qname = null;
                                 break;
 
                             case 241:
                                 state = 243;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 246;
                                     break;
                                 }
-                                var100_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                var100_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                                 break;
 
                             case 243:
@@ -1434,24 +1434,24 @@ namespace XmlToDataSet
                                 }
                                 // Block 49 of 84, stepping in state 243. Rows use seq439_seq_ with
                                 // var101. With three children, they are positions 145 to 147.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq439_seq_(closure.var101_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var100_filter_elements_qname.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq439_seq_(closure.var101_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var100_filter_elements_qname.Current));
                                 pos = pos + 1;
                                 return true;
 
                             case 244:
                                 state = 246;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var100_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var100_filter_elements_qname);
                                 var100_filter_elements_qname = null;
                                 break;
 
                             case 246:
                                 state = 248;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 251;
                                     break;
                                 }
-                                var102_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                var102_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                                 break;
 
                             case 248:
@@ -1462,24 +1462,24 @@ namespace XmlToDataSet
                                 }
                                 // Block 50 of 84, stepping in state 248. Rows use seq440_seq_ with
                                 // var103. With three children, they are positions 148 to 150.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq440_seq_(closure.var103_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var102_filter_elements_qname.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq440_seq_(closure.var103_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var102_filter_elements_qname.Current));
                                 pos = pos + 1;
                                 return true;
 
                             case 249:
                                 state = 251;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var102_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var102_filter_elements_qname);
                                 var102_filter_elements_qname = null;
                                 break;
 
                             case 251:
                                 state = 253;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 256;
                                     break;
                                 }
-                                var104_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                var104_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                                 break;
 
                             case 253:
@@ -1490,24 +1490,24 @@ namespace XmlToDataSet
                                 }
                                 // Block 51 of 84, stepping in state 253. Rows use seq441_seq_ with
                                 // var105. With three children, they are positions 151 to 153.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq441_seq_(closure.var105_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var104_filter_elements_qname.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq441_seq_(closure.var105_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var104_filter_elements_qname.Current));
                                 pos = pos + 1;
                                 return true;
 
                             case 254:
                                 state = 256;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var104_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var104_filter_elements_qname);
                                 var104_filter_elements_qname = null;
                                 break;
 
                             case 256:
                                 state = 258;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 261;
                                     break;
                                 }
-                                var106_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                var106_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                                 break;
 
                             case 258:
@@ -1518,24 +1518,24 @@ namespace XmlToDataSet
                                 }
                                 // Block 52 of 84, stepping in state 258. Rows use seq442_seq_ with
                                 // var107. With three children, they are positions 154 to 156.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq442_seq_(closure.var107_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var106_filter_elements_qname.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq442_seq_(closure.var107_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var106_filter_elements_qname.Current));
                                 pos = pos + 1;
                                 return true;
 
                             case 259:
                                 state = 261;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var106_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var106_filter_elements_qname);
                                 var106_filter_elements_qname = null;
                                 break;
 
                             case 261:
                                 state = 263;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 266;
                                     break;
                                 }
-                                var108_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                var108_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                                 break;
 
                             case 263:
@@ -1546,24 +1546,24 @@ namespace XmlToDataSet
                                 }
                                 // Block 53 of 84, stepping in state 263. Rows use seq443_seq_ with
                                 // var109. With three children, they are positions 157 to 159.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq443_seq_(closure.var109_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var108_filter_elements_qname.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq443_seq_(closure.var109_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var108_filter_elements_qname.Current));
                                 pos = pos + 1;
                                 return true;
 
                             case 264:
                                 state = 266;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var108_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var108_filter_elements_qname);
                                 var108_filter_elements_qname = null;
                                 break;
 
                             case 266:
                                 state = 268;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 271;
                                     break;
                                 }
-                                var110_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                var110_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                                 break;
 
                             case 268:
@@ -1574,24 +1574,24 @@ namespace XmlToDataSet
                                 }
                                 // Block 54 of 84, stepping in state 268. Rows use seq444_seq_ with
                                 // var111. With three children, they are positions 160 to 162.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq444_seq_(closure.var111_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var110_filter_elements_qname.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq444_seq_(closure.var111_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var110_filter_elements_qname.Current));
                                 pos = pos + 1;
                                 return true;
 
                             case 269:
                                 state = 271;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var110_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var110_filter_elements_qname);
                                 var110_filter_elements_qname = null;
                                 break;
 
                             case 271:
                                 state = 273;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 276;
                                     break;
                                 }
-                                var112_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                var112_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                                 break;
 
                             case 273:
@@ -1602,24 +1602,24 @@ namespace XmlToDataSet
                                 }
                                 // Block 55 of 84, stepping in state 273. Rows use seq445_seq_ with
                                 // var113. With three children, they are positions 163 to 165.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq445_seq_(closure.var113_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var112_filter_elements_qname.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq445_seq_(closure.var113_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var112_filter_elements_qname.Current));
                                 pos = pos + 1;
                                 return true;
 
                             case 274:
                                 state = 276;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var112_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var112_filter_elements_qname);
                                 var112_filter_elements_qname = null;
                                 break;
 
                             case 276:
                                 state = 278;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 281;
                                     break;
                                 }
-                                var114_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                var114_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                                 break;
 
                             case 278:
@@ -1630,24 +1630,24 @@ namespace XmlToDataSet
                                 }
                                 // Block 56 of 84, stepping in state 278. Rows use seq446_seq_ with
                                 // var115. With three children, they are positions 166 to 168.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq446_seq_(closure.var115_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var114_filter_elements_qname.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq446_seq_(closure.var115_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var114_filter_elements_qname.Current));
                                 pos = pos + 1;
                                 return true;
 
                             case 279:
                                 state = 281;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var114_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var114_filter_elements_qname);
                                 var114_filter_elements_qname = null;
                                 break;
 
                             case 281:
                                 state = 283;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 286;
                                     break;
                                 }
-                                var116_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                var116_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                                 break;
 
                             case 283:
@@ -1658,24 +1658,24 @@ namespace XmlToDataSet
                                 }
                                 // Block 57 of 84, stepping in state 283. Rows use seq447_seq_ with
                                 // var117. With three children, they are positions 169 to 171.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq447_seq_(closure.var117_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var116_filter_elements_qname.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq447_seq_(closure.var117_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var116_filter_elements_qname.Current));
                                 pos = pos + 1;
                                 return true;
 
                             case 284:
                                 state = 286;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var116_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var116_filter_elements_qname);
                                 var116_filter_elements_qname = null;
                                 break;
 
                             case 286:
                                 state = 288;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 291;
                                     break;
                                 }
-                                var118_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                var118_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                                 break;
 
                             case 288:
@@ -1686,24 +1686,24 @@ namespace XmlToDataSet
                                 }
                                 // Block 58 of 84, stepping in state 288. Rows use seq448_seq_ with
                                 // var119. With three children, they are positions 172 to 174.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq448_seq_(closure.var119_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var118_filter_elements_qname.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq448_seq_(closure.var119_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var118_filter_elements_qname.Current));
                                 pos = pos + 1;
                                 return true;
 
                             case 289:
                                 state = 291;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var118_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var118_filter_elements_qname);
                                 var118_filter_elements_qname = null;
                                 break;
 
                             case 291:
                                 state = 293;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 296;
                                     break;
                                 }
-                                var120_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                var120_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                                 break;
 
                             case 293:
@@ -1714,24 +1714,24 @@ namespace XmlToDataSet
                                 }
                                 // Block 59 of 84, stepping in state 293. Rows use seq449_seq_ with
                                 // var121. With three children, they are positions 175 to 177.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq449_seq_(closure.var121_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var120_filter_elements_qname.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq449_seq_(closure.var121_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var120_filter_elements_qname.Current));
                                 pos = pos + 1;
                                 return true;
 
                             case 294:
                                 state = 296;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var120_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var120_filter_elements_qname);
                                 var120_filter_elements_qname = null;
                                 break;
 
                             case 296:
                                 state = 298;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 301;
                                     break;
                                 }
-                                var122_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                var122_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                                 break;
 
                             case 298:
@@ -1742,24 +1742,24 @@ namespace XmlToDataSet
                                 }
                                 // Block 60 of 84, stepping in state 298. Rows use seq450_seq_ with
                                 // var123. With three children, they are positions 178 to 180.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq450_seq_(closure.var123_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var122_filter_elements_qname.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq450_seq_(closure.var123_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var122_filter_elements_qname.Current));
                                 pos = pos + 1;
                                 return true;
 
                             case 299:
                                 state = 301;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var122_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var122_filter_elements_qname);
                                 var122_filter_elements_qname = null;
                                 break;
 
                             case 301:
                                 state = 303;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 306;
                                     break;
                                 }
-                                var124_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                var124_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                                 break;
 
                             case 303:
@@ -1770,24 +1770,24 @@ namespace XmlToDataSet
                                 }
                                 // Block 61 of 84, stepping in state 303. Rows use seq451_seq_ with
                                 // var125. With three children, they are positions 181 to 183.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq451_seq_(closure.var125_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var124_filter_elements_qname.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq451_seq_(closure.var125_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var124_filter_elements_qname.Current));
                                 pos = pos + 1;
                                 return true;
 
                             case 304:
                                 state = 306;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var124_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var124_filter_elements_qname);
                                 var124_filter_elements_qname = null;
                                 break;
 
                             case 306:
                                 state = 308;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 311;
                                     break;
                                 }
-                                var126_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                var126_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                                 break;
 
                             case 308:
@@ -1798,24 +1798,24 @@ namespace XmlToDataSet
                                 }
                                 // Block 62 of 84, stepping in state 308. Rows use seq452_seq_ with
                                 // var127. With three children, they are positions 184 to 186.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq452_seq_(closure.var127_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var126_filter_elements_qname.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq452_seq_(closure.var127_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var126_filter_elements_qname.Current));
                                 pos = pos + 1;
                                 return true;
 
                             case 309:
                                 state = 311;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var126_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var126_filter_elements_qname);
                                 var126_filter_elements_qname = null;
                                 break;
 
                             case 311:
                                 state = 313;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 316;
                                     break;
                                 }
-                                var128_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                var128_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                                 break;
 
                             case 313:
@@ -1826,24 +1826,24 @@ namespace XmlToDataSet
                                 }
                                 // Block 63 of 84, stepping in state 313. Rows use seq453_seq_ with
                                 // var129. With three children, they are positions 187 to 189.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq453_seq_(closure.var129_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var128_filter_elements_qname.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq453_seq_(closure.var129_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var128_filter_elements_qname.Current));
                                 pos = pos + 1;
                                 return true;
 
                             case 314:
                                 state = 316;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var128_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var128_filter_elements_qname);
                                 var128_filter_elements_qname = null;
                                 break;
 
                             case 316:
                                 state = 318;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 321;
                                     break;
                                 }
-                                var130_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                var130_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                                 break;
 
                             case 318:
@@ -1854,24 +1854,24 @@ namespace XmlToDataSet
                                 }
                                 // Block 64 of 84, stepping in state 318. Rows use seq454_seq_ with
                                 // var131. With three children, they are positions 190 to 192.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq454_seq_(closure.var131_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var130_filter_elements_qname.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq454_seq_(closure.var131_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var130_filter_elements_qname.Current));
                                 pos = pos + 1;
                                 return true;
 
                             case 319:
                                 state = 321;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var130_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var130_filter_elements_qname);
                                 var130_filter_elements_qname = null;
                                 break;
 
                             case 321:
                                 state = 323;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 326;
                                     break;
                                 }
-                                var132_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                var132_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                                 break;
 
                             case 323:
@@ -1882,24 +1882,24 @@ namespace XmlToDataSet
                                 }
                                 // Block 65 of 84, stepping in state 323. Rows use seq455_seq_ with
                                 // var133. With three children, they are positions 193 to 195.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq455_seq_(closure.var133_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var132_filter_elements_qname.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq455_seq_(closure.var133_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var132_filter_elements_qname.Current));
                                 pos = pos + 1;
                                 return true;
 
                             case 324:
                                 state = 326;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var132_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var132_filter_elements_qname);
                                 var132_filter_elements_qname = null;
                                 break;
 
                             case 326:
                                 state = 328;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 331;
                                     break;
                                 }
-                                var134_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                var134_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                                 break;
 
                             case 328:
@@ -1910,24 +1910,24 @@ namespace XmlToDataSet
                                 }
                                 // Block 66 of 84, stepping in state 328. Rows use seq456_seq_ with
                                 // var135. With three children, they are positions 196 to 198.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq456_seq_(closure.var135_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var134_filter_elements_qname.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq456_seq_(closure.var135_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var134_filter_elements_qname.Current));
                                 pos = pos + 1;
                                 return true;
 
                             case 329:
                                 state = 331;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var134_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var134_filter_elements_qname);
                                 var134_filter_elements_qname = null;
                                 break;
 
                             case 331:
                                 state = 333;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 336;
                                     break;
                                 }
-                                var136_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                var136_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                                 break;
 
                             case 333:
@@ -1938,24 +1938,24 @@ namespace XmlToDataSet
                                 }
                                 // Block 67 of 84, stepping in state 333. Rows use seq457_seq_ with
                                 // var137. With three children, they are positions 199 to 201.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq457_seq_(closure.var137_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var136_filter_elements_qname.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq457_seq_(closure.var137_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var136_filter_elements_qname.Current));
                                 pos = pos + 1;
                                 return true;
 
                             case 334:
                                 state = 336;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var136_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var136_filter_elements_qname);
                                 var136_filter_elements_qname = null;
                                 break;
 
                             case 336:
                                 state = 338;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 341;
                                     break;
                                 }
-                                var138_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                var138_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                                 break;
 
                             case 338:
@@ -1966,24 +1966,24 @@ namespace XmlToDataSet
                                 }
                                 // Block 68 of 84, stepping in state 338. Rows use seq458_seq_ with
                                 // var139. With three children, they are positions 202 to 204.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq458_seq_(closure.var139_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var138_filter_elements_qname.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq458_seq_(closure.var139_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var138_filter_elements_qname.Current));
                                 pos = pos + 1;
                                 return true;
 
                             case 339:
                                 state = 341;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var138_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var138_filter_elements_qname);
                                 var138_filter_elements_qname = null;
                                 break;
 
                             case 341:
                                 state = 343;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 346;
                                     break;
                                 }
-                                var140_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                var140_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                                 break;
 
                             case 343:
@@ -1994,24 +1994,24 @@ namespace XmlToDataSet
                                 }
                                 // Block 69 of 84, stepping in state 343. Rows use seq459_seq_ with
                                 // var141. With three children, they are positions 205 to 207.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq459_seq_(closure.var141_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var140_filter_elements_qname.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq459_seq_(closure.var141_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var140_filter_elements_qname.Current));
                                 pos = pos + 1;
                                 return true;
 
                             case 344:
                                 state = 346;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var140_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var140_filter_elements_qname);
                                 var140_filter_elements_qname = null;
                                 break;
 
                             case 346:
                                 state = 348;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 351;
                                     break;
                                 }
-                                var142_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                var142_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                                 break;
 
                             case 348:
@@ -2022,24 +2022,24 @@ namespace XmlToDataSet
                                 }
                                 // Block 70 of 84, stepping in state 348. Rows use seq460_seq_ with
                                 // var143. With three children, they are positions 208 to 210.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq460_seq_(closure.var143_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var142_filter_elements_qname.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq460_seq_(closure.var143_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var142_filter_elements_qname.Current));
                                 pos = pos + 1;
                                 return true;
 
                             case 349:
                                 state = 351;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var142_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var142_filter_elements_qname);
                                 var142_filter_elements_qname = null;
                                 break;
 
                             case 351:
                                 state = 353;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 356;
                                     break;
                                 }
-                                var144_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                var144_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                                 break;
 
                             case 353:
@@ -2050,24 +2050,24 @@ namespace XmlToDataSet
                                 }
                                 // Block 71 of 84, stepping in state 353. Rows use seq461_seq_ with
                                 // var145. With three children, they are positions 211 to 213.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq461_seq_(closure.var145_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var144_filter_elements_qname.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq461_seq_(closure.var145_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var144_filter_elements_qname.Current));
                                 pos = pos + 1;
                                 return true;
 
                             case 354:
                                 state = 356;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var144_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var144_filter_elements_qname);
                                 var144_filter_elements_qname = null;
                                 break;
 
                             case 356:
                                 state = 358;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 361;
                                     break;
                                 }
-                                var146_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                var146_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                                 break;
 
                             case 358:
@@ -2078,24 +2078,24 @@ namespace XmlToDataSet
                                 }
                                 // Block 72 of 84, stepping in state 358. Rows use seq462_seq_ with
                                 // var147. With three children, they are positions 214 to 216.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq462_seq_(closure.var147_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var146_filter_elements_qname.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq462_seq_(closure.var147_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var146_filter_elements_qname.Current));
                                 pos = pos + 1;
                                 return true;
 
                             case 359:
                                 state = 361;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var146_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var146_filter_elements_qname);
                                 var146_filter_elements_qname = null;
                                 break;
 
                             case 361:
                                 state = 363;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 366;
                                     break;
                                 }
-                                var148_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                var148_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                                 break;
 
                             case 363:
@@ -2106,24 +2106,24 @@ namespace XmlToDataSet
                                 }
                                 // Block 73 of 84, stepping in state 363. Rows use seq463_seq_ with
                                 // var149. With three children, they are positions 217 to 219.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq463_seq_(closure.var149_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var148_filter_elements_qname.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq463_seq_(closure.var149_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var148_filter_elements_qname.Current));
                                 pos = pos + 1;
                                 return true;
 
                             case 364:
                                 state = 366;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var148_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var148_filter_elements_qname);
                                 var148_filter_elements_qname = null;
                                 break;
 
                             case 366:
                                 state = 368;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 371;
                                     break;
                                 }
-                                var150_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                var150_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                                 break;
 
                             case 368:
@@ -2134,24 +2134,24 @@ namespace XmlToDataSet
                                 }
                                 // Block 74 of 84, stepping in state 368. Rows use seq464_seq_ with
                                 // var151. With three children, they are positions 220 to 222.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq464_seq_(closure.var151_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var150_filter_elements_qname.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq464_seq_(closure.var151_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var150_filter_elements_qname.Current));
                                 pos = pos + 1;
                                 return true;
 
                             case 369:
                                 state = 371;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var150_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var150_filter_elements_qname);
                                 var150_filter_elements_qname = null;
                                 break;
 
                             case 371:
                                 state = 373;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 376;
                                     break;
                                 }
-                                var152_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                var152_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                                 break;
 
                             case 373:
@@ -2162,24 +2162,24 @@ namespace XmlToDataSet
                                 }
                                 // Block 75 of 84, stepping in state 373. Rows use seq465_seq_ with
                                 // var153. With three children, they are positions 223 to 225.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq465_seq_(closure.var153_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var152_filter_elements_qname.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq465_seq_(closure.var153_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var152_filter_elements_qname.Current));
                                 pos = pos + 1;
                                 return true;
 
                             case 374:
                                 state = 376;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var152_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var152_filter_elements_qname);
                                 var152_filter_elements_qname = null;
                                 break;
 
                             case 376:
                                 state = 378;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 381;
                                     break;
                                 }
-                                var154_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                var154_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                                 break;
 
                             case 378:
@@ -2190,24 +2190,24 @@ namespace XmlToDataSet
                                 }
                                 // Block 76 of 84, stepping in state 378. Rows use seq466_seq_ with
                                 // var155. With three children, they are positions 226 to 228.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq466_seq_(closure.var155_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var154_filter_elements_qname.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq466_seq_(closure.var155_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var154_filter_elements_qname.Current));
                                 pos = pos + 1;
                                 return true;
 
                             case 379:
                                 state = 381;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var154_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var154_filter_elements_qname);
                                 var154_filter_elements_qname = null;
                                 break;
 
                             case 381:
                                 state = 383;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 386;
                                     break;
                                 }
-                                var156_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                var156_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                                 break;
 
                             case 383:
@@ -2218,24 +2218,24 @@ namespace XmlToDataSet
                                 }
                                 // Block 77 of 84, stepping in state 383. Rows use seq467_seq_ with
                                 // var157. With three children, they are positions 229 to 231.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq467_seq_(closure.var157_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var156_filter_elements_qname.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq467_seq_(closure.var157_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var156_filter_elements_qname.Current));
                                 pos = pos + 1;
                                 return true;
 
                             case 384:
                                 state = 386;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var156_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var156_filter_elements_qname);
                                 var156_filter_elements_qname = null;
                                 break;
 
                             case 386:
                                 state = 388;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 391;
                                     break;
                                 }
-                                var158_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                var158_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                                 break;
 
                             case 388:
@@ -2246,24 +2246,24 @@ namespace XmlToDataSet
                                 }
                                 // Block 78 of 84, stepping in state 388. Rows use seq468_seq_ with
                                 // var159. With three children, they are positions 232 to 234.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq468_seq_(closure.var159_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var158_filter_elements_qname.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq468_seq_(closure.var159_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var158_filter_elements_qname.Current));
                                 pos = pos + 1;
                                 return true;
 
                             case 389:
                                 state = 391;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var158_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var158_filter_elements_qname);
                                 var158_filter_elements_qname = null;
                                 break;
 
                             case 391:
                                 state = 393;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 396;
                                     break;
                                 }
-                                var160_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                var160_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                                 break;
 
                             case 393:
@@ -2274,24 +2274,24 @@ namespace XmlToDataSet
                                 }
                                 // Block 79 of 84, stepping in state 393. Rows use seq469_seq_ with
                                 // var161. With three children, they are positions 235 to 237.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq469_seq_(closure.var161_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var160_filter_elements_qname.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq469_seq_(closure.var161_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var160_filter_elements_qname.Current));
                                 pos = pos + 1;
                                 return true;
 
                             case 394:
                                 state = 396;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var160_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var160_filter_elements_qname);
                                 var160_filter_elements_qname = null;
                                 break;
 
                             case 396:
                                 state = 398;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 401;
                                     break;
                                 }
-                                var162_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                var162_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                                 break;
 
                             case 398:
@@ -2302,24 +2302,24 @@ namespace XmlToDataSet
                                 }
                                 // Block 80 of 84, stepping in state 398. Rows use seq470_seq_ with
                                 // var163. With three children, they are positions 238 to 240.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq470_seq_(closure.var163_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var162_filter_elements_qname.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq470_seq_(closure.var163_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var162_filter_elements_qname.Current));
                                 pos = pos + 1;
                                 return true;
 
                             case 399:
                                 state = 401;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var162_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var162_filter_elements_qname);
                                 var162_filter_elements_qname = null;
                                 break;
 
                             case 401:
                                 state = 403;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 406;
                                     break;
                                 }
-                                var164_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                var164_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                                 break;
 
                             case 403:
@@ -2330,24 +2330,24 @@ namespace XmlToDataSet
                                 }
                                 // Block 81 of 84, stepping in state 403. Rows use seq471_seq_ with
                                 // var165. With three children, they are positions 241 to 243.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq471_seq_(closure.var165_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var164_filter_elements_qname.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq471_seq_(closure.var165_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var164_filter_elements_qname.Current));
                                 pos = pos + 1;
                                 return true;
 
                             case 404:
                                 state = 406;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var164_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var164_filter_elements_qname);
                                 var164_filter_elements_qname = null;
                                 break;
 
                             case 406:
                                 state = 408;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 411;
                                     break;
                                 }
-                                var166_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                var166_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                                 break;
 
                             case 408:
@@ -2358,24 +2358,24 @@ namespace XmlToDataSet
                                 }
                                 // Block 82 of 84, stepping in state 408. Rows use seq472_seq_ with
                                 // var167. With three children, they are positions 244 to 246.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq472_seq_(closure.var167_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var166_filter_elements_qname.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq472_seq_(closure.var167_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var166_filter_elements_qname.Current));
                                 pos = pos + 1;
                                 return true;
 
                             case 409:
                                 state = 411;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var166_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var166_filter_elements_qname);
                                 var166_filter_elements_qname = null;
                                 break;
 
                             case 411:
                                 state = 413;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     state = 416;
                                     break;
                                 }
-                                var168_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                var168_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                                 break;
 
                             case 413:
@@ -2386,13 +2386,13 @@ namespace XmlToDataSet
                                 }
                                 // Block 83 of 84, stepping in state 413. Rows use seq473_seq_ with
                                 // var169. With three children, they are positions 247 to 249.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq473_seq_(closure.var169_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var168_filter_elements_qname.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq473_seq_(closure.var169_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var168_filter_elements_qname.Current));
                                 pos = pos + 1;
                                 return true;
 
                             case 414:
                                 state = 416;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var168_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var168_filter_elements_qname);
                                 var168_filter_elements_qname = null;
                                 break;
 
@@ -2400,7 +2400,7 @@ namespace XmlToDataSet
                             // has no following block to skip to.
                             case 416:
                                 state = 418;
-                                if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname))
+                                if (!Altova.Functions.Core.Exists(closure.var1_filter_elements_qname))
                                 {
                                     // With no ITR6 source, the whole sequence ends here. Setting
                                     // state 0 makes any later call fall through to the final
@@ -2408,7 +2408,7 @@ namespace XmlToDataSet
                                     state = 0;
                                     return false;
                                 }
-                                var170_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                var170_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                                 break;
 
                             case 418:
@@ -2420,7 +2420,7 @@ namespace XmlToDataSet
                                 // Block 84 of 84, stepping in state 418. Rows use seq474_seq_ with
                                 // var171. With three children, they are positions 250 to 252, the
                                 // last elements this enumerator produces.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq474_seq_(closure.var171_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var170_filter_elements_qname.Current));
+                                current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq474_seq_(closure.var171_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode) var170_filter_elements_qname.Current));
                                 pos = pos + 1;
                                 return true;
 
@@ -2429,7 +2429,7 @@ namespace XmlToDataSet
                                 // State 0 is set so that repeated calls after the end keep
                                 // returning false.
                                 state = 0;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var170_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var170_filter_elements_qname);
                                 var170_filter_elements_qname = null;
                                 return false;
                         }

@@ -1,12 +1,12 @@
 namespace XmlToDataSet
 {
 	public partial class MappingMapToExcel_file_6 :
-		 Dalnezo.TraceProvider
+		 Altova.TraceProvider
 	{
 		private partial class seq390_join :
 		System.Collections.IEnumerable
 		{
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				/// <summary>
 				/// Disposes each cached inner enumerator and then clears its field, so a second
@@ -18,173 +18,173 @@ namespace XmlToDataSet
 				{
 					// Fields are released in ascending numeric order. Nothing in this method
 					// depends on that order, since each field is disposed independently.
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var6_filter_elements_qname);
 					var6_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var8_filter_elements_qname);
 					var8_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var10_filter_elements_qname);
 					var10_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var12_filter_elements_qname);
 					var12_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var14_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var14_filter_elements_qname);
 					var14_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var16_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var16_filter_elements_qname);
 					var16_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var18_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var18_filter_elements_qname);
 					var18_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var20_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var20_filter_elements_qname);
 					var20_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var22_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var22_filter_elements_qname);
 					var22_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var24_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var24_filter_elements_qname);
 					var24_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var26_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var26_filter_elements_qname);
 					var26_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var28_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var28_filter_elements_qname);
 					var28_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var30_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var30_filter_elements_qname);
 					var30_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var32_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var32_filter_elements_qname);
 					var32_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var34_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var34_filter_elements_qname);
 					var34_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var36_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var36_filter_elements_qname);
 					var36_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var38_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var38_filter_elements_qname);
 					var38_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var40_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var40_filter_elements_qname);
 					var40_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var42_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var42_filter_elements_qname);
 					var42_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var44_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var44_filter_elements_qname);
 					var44_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var46_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var46_filter_elements_qname);
 					var46_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var48_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var48_filter_elements_qname);
 					var48_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var50_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var50_filter_elements_qname);
 					var50_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var52_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var52_filter_elements_qname);
 					var52_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var54_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var54_filter_elements_qname);
 					var54_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var56_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var56_filter_elements_qname);
 					var56_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var58_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var58_filter_elements_qname);
 					var58_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var60_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var60_filter_elements_qname);
 					var60_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var62_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var62_filter_elements_qname);
 					var62_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var64_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var64_filter_elements_qname);
 					var64_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var66_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var66_filter_elements_qname);
 					var66_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var68_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var68_filter_elements_qname);
 					var68_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var70_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var70_filter_elements_qname);
 					var70_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var72_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var72_filter_elements_qname);
 					var72_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var74_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var74_filter_elements_qname);
 					var74_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var76_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var76_filter_elements_qname);
 					var76_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var78_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var78_filter_elements_qname);
 					var78_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var80_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var80_filter_elements_qname);
 					var80_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var82_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var82_filter_elements_qname);
 					var82_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var84_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var84_filter_elements_qname);
 					var84_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var86_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var86_filter_elements_qname);
 					var86_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var88_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var88_filter_elements_qname);
 					var88_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var90_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var90_filter_elements_qname);
 					var90_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var92_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var92_filter_elements_qname);
 					var92_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var94_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var94_filter_elements_qname);
 					var94_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var96_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var96_filter_elements_qname);
 					var96_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var98_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var98_filter_elements_qname);
 					var98_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var100_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var100_filter_elements_qname);
 					var100_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var102_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var102_filter_elements_qname);
 					var102_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var104_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var104_filter_elements_qname);
 					var104_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var106_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var106_filter_elements_qname);
 					var106_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var108_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var108_filter_elements_qname);
 					var108_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var110_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var110_filter_elements_qname);
 					var110_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var112_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var112_filter_elements_qname);
 					var112_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var114_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var114_filter_elements_qname);
 					var114_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var116_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var116_filter_elements_qname);
 					var116_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var118_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var118_filter_elements_qname);
 					var118_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var120_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var120_filter_elements_qname);
 					var120_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var122_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var122_filter_elements_qname);
 					var122_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var124_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var124_filter_elements_qname);
 					var124_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var126_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var126_filter_elements_qname);
 					var126_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var128_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var128_filter_elements_qname);
 					var128_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var130_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var130_filter_elements_qname);
 					var130_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var132_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var132_filter_elements_qname);
 					var132_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var134_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var134_filter_elements_qname);
 					var134_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var136_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var136_filter_elements_qname);
 					var136_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var138_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var138_filter_elements_qname);
 					var138_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var140_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var140_filter_elements_qname);
 					var140_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var142_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var142_filter_elements_qname);
 					var142_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var144_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var144_filter_elements_qname);
 					var144_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var146_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var146_filter_elements_qname);
 					var146_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var148_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var148_filter_elements_qname);
 					var148_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var150_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var150_filter_elements_qname);
 					var150_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var152_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var152_filter_elements_qname);
 					var152_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var154_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var154_filter_elements_qname);
 					var154_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var156_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var156_filter_elements_qname);
 					var156_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var158_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var158_filter_elements_qname);
 					var158_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var160_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var160_filter_elements_qname);
 					var160_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var162_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var162_filter_elements_qname);
 					var162_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var164_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var164_filter_elements_qname);
 					var164_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var166_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var166_filter_elements_qname);
 					var166_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var168_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var168_filter_elements_qname);
 					var168_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var170_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var170_filter_elements_qname);
 					var170_filter_elements_qname = null;
 				}
 			}
@@ -199,15 +199,15 @@ namespace XmlToDataSet
 		private class seq391_seq_ :
 		System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
 			/// <summary>
 			/// Stores the three arguments without checking them. var3_current is the node that the
 			/// path to PARTA_BSFor6 is resolved from, and it is read only on the third step.
 			/// </summary>
-			public seq391_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq391_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -221,7 +221,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_6.seq391_seq_.Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -283,7 +283,7 @@ namespace XmlToDataSet
 							// the text "n", which tags the following value as numeric.
 							case 2:
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+								current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 								pos++;
 								return true;
 							case 3:
@@ -298,7 +298,7 @@ namespace XmlToDataSet
                                     // through a double, which holds about fifteen to seventeen
                                     // significant digits, so digits beyond that precision may not
                                     // round-trip exactly.
-                                    current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Authorised", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ShareCapital", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ShareHolderFund", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("FundSrc", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PARTA_BSFor6", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
+                                    current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Authorised", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ShareCapital", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ShareHolderFund", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("FundSrc", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PARTA_BSFor6", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
 								pos++;
 								return true;
 						}
@@ -322,11 +322,11 @@ namespace XmlToDataSet
 		private class seq392_seq_ :
 		System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq392_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq392_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -338,7 +338,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_6.seq392_seq_.Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -384,7 +384,7 @@ namespace XmlToDataSet
 								return true;
 							case 2:
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+								current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 								pos++;
 								return true;
 							case 3:
@@ -394,7 +394,7 @@ namespace XmlToDataSet
                                     // text of a whole number. Each path step takes only the first
                                     // matching child, so a second ShareCapital or IssuedSubsPaidUp
                                     // element in the input is ignored.
-                                    current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IssuedSubsPaidUp", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ShareCapital", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ShareHolderFund", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("FundSrc", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PARTA_BSFor6", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
+                                    current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IssuedSubsPaidUp", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ShareCapital", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ShareHolderFund", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("FundSrc", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PARTA_BSFor6", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
 								pos++;
 								return true;
 						}
@@ -413,11 +413,11 @@ namespace XmlToDataSet
 		private class seq393_seq_ :
 		System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq393_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq393_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -429,7 +429,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_6.seq393_seq_.Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -475,7 +475,7 @@ namespace XmlToDataSet
 								return true;
 							case 2:
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+								current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 								pos++;
 								return true;
 							case 3:
@@ -486,7 +486,7 @@ namespace XmlToDataSet
                                     // ShareAppMoney is absent, the node handed to NodeToString
                                     // comes from an empty sequence, so what this yields depends on
                                     // how the runtime treats that case and not on this code.
-                                    current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ShareAppMoney", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ShareCapital", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ShareHolderFund", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("FundSrc", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PARTA_BSFor6", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
+                                    current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ShareAppMoney", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ShareCapital", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ShareHolderFund", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("FundSrc", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PARTA_BSFor6", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
 								pos++;
 								return true;
 						}
@@ -505,11 +505,11 @@ namespace XmlToDataSet
 		private class seq394_seq_ :
 		System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq394_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq394_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -521,7 +521,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_6.seq394_seq_.Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -567,7 +567,7 @@ namespace XmlToDataSet
 								return true;
 							case 2:
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+								current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 								pos++;
 								return true;
 							case 3:
@@ -575,7 +575,7 @@ namespace XmlToDataSet
                                     // TotShareCapital is read as it stands in the input and is not
                                     // recomputed from the authorised, issued or application-money
                                     // figures, so this value need not equal their sum.
-                                    current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TotShareCapital", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ShareCapital", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ShareHolderFund", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("FundSrc", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PARTA_BSFor6", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
+                                    current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TotShareCapital", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ShareCapital", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ShareHolderFund", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("FundSrc", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PARTA_BSFor6", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
 								pos++;
 								return true;
 						}
@@ -594,11 +594,11 @@ namespace XmlToDataSet
 		private class seq395_seq_ :
 		System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq395_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq395_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -610,7 +610,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_6.seq395_seq_.Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -656,7 +656,7 @@ namespace XmlToDataSet
 								return true;
 							case 2:
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+								current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 								pos++;
 								return true;
 							case 3:
@@ -665,7 +665,7 @@ namespace XmlToDataSet
                                     // ShareCapital; the first four path steps are shared with the
                                     // share-capital items and only the last two differ. The output
                                     // is truncated to a whole number in the same way.
-                                    current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("RevResr", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ResrNSurp", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ShareHolderFund", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("FundSrc", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PARTA_BSFor6", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
+                                    current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("RevResr", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ResrNSurp", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ShareHolderFund", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("FundSrc", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PARTA_BSFor6", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
 								pos++;
 								return true;
 						}
@@ -684,11 +684,11 @@ namespace XmlToDataSet
 		private class seq396_seq_ :
 		System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq396_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq396_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -700,7 +700,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_6.seq396_seq_.Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -746,7 +746,7 @@ namespace XmlToDataSet
 								return true;
 							case 2:
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+								current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 								pos++;
 								return true;
 							case 3:
@@ -755,7 +755,7 @@ namespace XmlToDataSet
                                     // element names are matched together with the Corpmaster
                                     // namespace URI, so elements with the same local name in
                                     // another namespace are not picked up.
-                                    current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CapResr", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ResrNSurp", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ShareHolderFund", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("FundSrc", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PARTA_BSFor6", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
+                                    current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CapResr", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ResrNSurp", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ShareHolderFund", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("FundSrc", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PARTA_BSFor6", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
 								pos++;
 								return true;
 						}
@@ -771,9 +771,9 @@ namespace XmlToDataSet
 		private partial class seq397_seq_ :
 		System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 		}
 	}
 }

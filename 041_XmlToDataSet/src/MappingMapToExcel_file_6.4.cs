@@ -1,16 +1,16 @@
 using System.Collections;
 using System.Xml.XPath;
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 using System.Data.OleDb;
 
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_6 : Altova.TraceProvider
 	{
 		private partial class seq22_seq_ : System.Collections.IEnumerable
 		{
-			public seq22_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq22_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 this.var1_create_attribute_qname = var1_create_attribute_qname;
 this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -21,7 +21,7 @@ this.var2_create_attribute_qname = var2_create_attribute_qname;
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private int state = 1;
 				private object current;
@@ -68,12 +68,12 @@ this.var2_create_attribute_qname = var2_create_attribute_qname;
 							state = 2;
 							// The cast to IMFNode only restates the field's declared type; current
 							// is stored as object either way.
-							current = (Dalnezo.Mapforce.IMFNode)closure.var1_create_attribute_qname; 
+							current = (Altova.Mapforce.IMFNode)closure.var1_create_attribute_qname; 
 							pos++;
 							return true;
 						case 2:
 							state = 3;
-							current = (Dalnezo.Mapforce.IMFNode)closure.var2_create_attribute_qname; 
+							current = (Altova.Mapforce.IMFNode)closure.var2_create_attribute_qname; 
 							pos++;
 							return true;
 						case 3:
@@ -97,10 +97,10 @@ this.var2_create_attribute_qname = var2_create_attribute_qname;
 		/// </summary>
 		private class seq23_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq23_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq23_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 this.var1_create_attribute_qname = var1_create_attribute_qname;
 this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -111,7 +111,7 @@ this.var2_create_attribute_qname = var2_create_attribute_qname;
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private int state = 1;
 				private object current;
@@ -152,12 +152,12 @@ this.var2_create_attribute_qname = var2_create_attribute_qname;
 					{
 						case 1:
 							state = 2;
-							current = (Dalnezo.Mapforce.IMFNode)closure.var1_create_attribute_qname; 
+							current = (Altova.Mapforce.IMFNode)closure.var1_create_attribute_qname; 
 							pos++;
 							return true;
 						case 2:
 							state = 3;
-							current = (Dalnezo.Mapforce.IMFNode)closure.var2_create_attribute_qname; 
+							current = (Altova.Mapforce.IMFNode)closure.var2_create_attribute_qname; 
 							pos++;
 							return true;
 						case 3:
@@ -177,10 +177,10 @@ this.var2_create_attribute_qname = var2_create_attribute_qname;
 		/// </summary>
 		private class seq24_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq24_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq24_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 this.var1_create_attribute_qname = var1_create_attribute_qname;
 this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -191,7 +191,7 @@ this.var2_create_attribute_qname = var2_create_attribute_qname;
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private int state = 1;
 				private object current;
@@ -232,12 +232,12 @@ this.var2_create_attribute_qname = var2_create_attribute_qname;
 					{
 						case 1:
 							state = 2;
-							current = (Dalnezo.Mapforce.IMFNode)closure.var1_create_attribute_qname; 
+							current = (Altova.Mapforce.IMFNode)closure.var1_create_attribute_qname; 
 							pos++;
 							return true;
 						case 2:
 							state = 3;
-							current = (Dalnezo.Mapforce.IMFNode)closure.var2_create_attribute_qname; 
+							current = (Altova.Mapforce.IMFNode)closure.var2_create_attribute_qname; 
 							pos++;
 							return true;
 						case 3:
@@ -257,10 +257,10 @@ this.var2_create_attribute_qname = var2_create_attribute_qname;
 		/// </summary>
 		private class seq25_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq25_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq25_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 this.var1_create_attribute_qname = var1_create_attribute_qname;
 this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -271,7 +271,7 @@ this.var2_create_attribute_qname = var2_create_attribute_qname;
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private int state = 1;
 				private object current;
@@ -312,12 +312,12 @@ this.var2_create_attribute_qname = var2_create_attribute_qname;
 					{
 						case 1:
 							state = 2;
-							current = (Dalnezo.Mapforce.IMFNode)closure.var1_create_attribute_qname; 
+							current = (Altova.Mapforce.IMFNode)closure.var1_create_attribute_qname; 
 							pos++;
 							return true;
 						case 2:
 							state = 3;
-							current = (Dalnezo.Mapforce.IMFNode)closure.var2_create_attribute_qname; 
+							current = (Altova.Mapforce.IMFNode)closure.var2_create_attribute_qname; 
 							pos++;
 							return true;
 						case 3:
@@ -337,10 +337,10 @@ this.var2_create_attribute_qname = var2_create_attribute_qname;
 		/// </summary>
 		private class seq26_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq26_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq26_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 this.var1_create_attribute_qname = var1_create_attribute_qname;
 this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -351,7 +351,7 @@ this.var2_create_attribute_qname = var2_create_attribute_qname;
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private int state = 1;
 				private object current;
@@ -392,12 +392,12 @@ this.var2_create_attribute_qname = var2_create_attribute_qname;
 					{
 						case 1:
 							state = 2;
-							current = (Dalnezo.Mapforce.IMFNode)closure.var1_create_attribute_qname; 
+							current = (Altova.Mapforce.IMFNode)closure.var1_create_attribute_qname; 
 							pos++;
 							return true;
 						case 2:
 							state = 3;
-							current = (Dalnezo.Mapforce.IMFNode)closure.var2_create_attribute_qname; 
+							current = (Altova.Mapforce.IMFNode)closure.var2_create_attribute_qname; 
 							pos++;
 							return true;
 						case 3:
@@ -417,10 +417,10 @@ this.var2_create_attribute_qname = var2_create_attribute_qname;
 		/// </summary>
 		private class seq27_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq27_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq27_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 this.var1_create_attribute_qname = var1_create_attribute_qname;
 this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -431,7 +431,7 @@ this.var2_create_attribute_qname = var2_create_attribute_qname;
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private int state = 1;
 				private object current;
@@ -472,12 +472,12 @@ this.var2_create_attribute_qname = var2_create_attribute_qname;
 					{
 						case 1:
 							state = 2;
-							current = (Dalnezo.Mapforce.IMFNode)closure.var1_create_attribute_qname; 
+							current = (Altova.Mapforce.IMFNode)closure.var1_create_attribute_qname; 
 							pos++;
 							return true;
 						case 2:
 							state = 3;
-							current = (Dalnezo.Mapforce.IMFNode)closure.var2_create_attribute_qname; 
+							current = (Altova.Mapforce.IMFNode)closure.var2_create_attribute_qname; 
 							pos++;
 							return true;
 						case 3:
@@ -497,10 +497,10 @@ this.var2_create_attribute_qname = var2_create_attribute_qname;
 		/// </summary>
 		private class seq28_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq28_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq28_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 this.var1_create_attribute_qname = var1_create_attribute_qname;
 this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -511,7 +511,7 @@ this.var2_create_attribute_qname = var2_create_attribute_qname;
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private int state = 1;
 				private object current;
@@ -552,12 +552,12 @@ this.var2_create_attribute_qname = var2_create_attribute_qname;
 					{
 						case 1:
 							state = 2;
-							current = (Dalnezo.Mapforce.IMFNode)closure.var1_create_attribute_qname; 
+							current = (Altova.Mapforce.IMFNode)closure.var1_create_attribute_qname; 
 							pos++;
 							return true;
 						case 2:
 							state = 3;
-							current = (Dalnezo.Mapforce.IMFNode)closure.var2_create_attribute_qname; 
+							current = (Altova.Mapforce.IMFNode)closure.var2_create_attribute_qname; 
 							pos++;
 							return true;
 						case 3:
@@ -577,10 +577,10 @@ this.var2_create_attribute_qname = var2_create_attribute_qname;
 		/// </summary>
 		private class seq29_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq29_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq29_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 this.var1_create_attribute_qname = var1_create_attribute_qname;
 this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -591,7 +591,7 @@ this.var2_create_attribute_qname = var2_create_attribute_qname;
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private int state = 1;
 				private object current;
@@ -632,12 +632,12 @@ this.var2_create_attribute_qname = var2_create_attribute_qname;
 					{
 						case 1:
 							state = 2;
-							current = (Dalnezo.Mapforce.IMFNode)closure.var1_create_attribute_qname; 
+							current = (Altova.Mapforce.IMFNode)closure.var1_create_attribute_qname; 
 							pos++;
 							return true;
 						case 2:
 							state = 3;
-							current = (Dalnezo.Mapforce.IMFNode)closure.var2_create_attribute_qname; 
+							current = (Altova.Mapforce.IMFNode)closure.var2_create_attribute_qname; 
 							pos++;
 							return true;
 						case 3:
@@ -654,31 +654,31 @@ this.var2_create_attribute_qname = var2_create_attribute_qname;
 		}
 		private class seq30_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Types.QName var1_create_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var16_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var18_create_attribute_qname;
+			private Altova.Types.QName var1_create_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var4_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var10_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var12_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var13_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var14_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var15_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var16_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var17_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var18_create_attribute_qname;
 
 			/// <summary>
 			/// The parameters are stored in the order received and are read only when enumeration
 			/// runs. Null or changed nodes therefore surface at enumeration time, not at
 			/// construction.
 			/// </summary>
-			public seq30_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, Dalnezo.Mapforce.IMFNode var16_create_attribute_qname, Dalnezo.Mapforce.IMFNode var17_create_attribute_qname, Dalnezo.Mapforce.IMFNode var18_create_attribute_qname)
+			public seq30_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var12_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var14_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname, Altova.Mapforce.IMFNode var16_create_attribute_qname, Altova.Mapforce.IMFNode var17_create_attribute_qname, Altova.Mapforce.IMFNode var18_create_attribute_qname)
 			{
 this.var1_create_qname = var1_create_qname;
 this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -705,7 +705,7 @@ this.var18_create_attribute_qname = var18_create_attribute_qname;
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				/// <summary>
 				/// Every enumerator here starts at state 1. State 0 means finished, because the
@@ -773,77 +773,77 @@ this.var18_create_attribute_qname = var18_create_attribute_qname;
 							// varies, var3 through var18, one per row in parameter order. Passing
 							// the wrong varN here pairs a label with the other attribute meant for
 							// a different column.
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq31_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq31_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
 							pos++;
 							return true;
 						case 2:
 							state = 3;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq32_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq32_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
 							pos++;
 							return true;
 						case 3:
 							state = 4;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq33_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq33_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
 							pos++;
 							return true;
 						case 4:
 							state = 5;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq34_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq34_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
 							pos++;
 							return true;
 						case 5:
 							state = 6;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq35_seq_(closure.var2_create_attribute_qname, closure.var7_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq35_seq_(closure.var2_create_attribute_qname, closure.var7_create_attribute_qname));
 							pos++;
 							return true;
 						case 6:
 							state = 7;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq36_seq_(closure.var2_create_attribute_qname, closure.var8_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq36_seq_(closure.var2_create_attribute_qname, closure.var8_create_attribute_qname));
 							pos++;
 							return true;
 						case 7:
 							state = 8;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq37_seq_(closure.var2_create_attribute_qname, closure.var9_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq37_seq_(closure.var2_create_attribute_qname, closure.var9_create_attribute_qname));
 							pos++;
 							return true;
 						case 8:
 							state = 9;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq38_seq_(closure.var2_create_attribute_qname, closure.var10_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq38_seq_(closure.var2_create_attribute_qname, closure.var10_create_attribute_qname));
 							pos++;
 							return true;
 						case 9:
 							state = 10;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq39_seq_(closure.var2_create_attribute_qname, closure.var11_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq39_seq_(closure.var2_create_attribute_qname, closure.var11_create_attribute_qname));
 							pos++;
 							return true;
 						case 10:
 							state = 11;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq40_seq_(closure.var2_create_attribute_qname, closure.var12_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq40_seq_(closure.var2_create_attribute_qname, closure.var12_create_attribute_qname));
 							pos++;
 							return true;
 						case 11:
 							state = 12;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq41_seq_(closure.var2_create_attribute_qname, closure.var13_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq41_seq_(closure.var2_create_attribute_qname, closure.var13_create_attribute_qname));
 							pos++;
 							return true;
 						case 12:
 							state = 13;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq42_seq_(closure.var2_create_attribute_qname, closure.var14_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq42_seq_(closure.var2_create_attribute_qname, closure.var14_create_attribute_qname));
 							pos++;
 							return true;
 						case 13:
 							state = 14;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq43_seq_(closure.var2_create_attribute_qname, closure.var15_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq43_seq_(closure.var2_create_attribute_qname, closure.var15_create_attribute_qname));
 							pos++;
 							return true;
 						case 14:
 							state = 15;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq44_seq_(closure.var2_create_attribute_qname, closure.var16_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq44_seq_(closure.var2_create_attribute_qname, closure.var16_create_attribute_qname));
 							pos++;
 							return true;
 						case 15:
 							state = 16;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq45_seq_(closure.var2_create_attribute_qname, closure.var17_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq45_seq_(closure.var2_create_attribute_qname, closure.var17_create_attribute_qname));
 							pos++;
 							return true;
 						case 16:
@@ -851,7 +851,7 @@ this.var18_create_attribute_qname = var18_create_attribute_qname;
 							// State 16 sets state to 0 before it returns its element, so the next
 							// MoveNext skips the while loop and returns false. This gives exactly
 							// sixteen items, with pos ending at 16.
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq46_seq_(closure.var2_create_attribute_qname, closure.var18_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq46_seq_(closure.var2_create_attribute_qname, closure.var18_create_attribute_qname));
 							pos++;
 							return true;
 					}
@@ -867,10 +867,10 @@ this.var18_create_attribute_qname = var18_create_attribute_qname;
 		/// </summary>
 		private class seq31_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq31_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq31_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 this.var1_create_attribute_qname = var1_create_attribute_qname;
 this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -881,7 +881,7 @@ this.var2_create_attribute_qname = var2_create_attribute_qname;
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private int state = 1;
 				private object current;
@@ -922,12 +922,12 @@ this.var2_create_attribute_qname = var2_create_attribute_qname;
 					{
 						case 1:
 							state = 2;
-							current = (Dalnezo.Mapforce.IMFNode)closure.var1_create_attribute_qname; 
+							current = (Altova.Mapforce.IMFNode)closure.var1_create_attribute_qname; 
 							pos++;
 							return true;
 						case 2:
 							state = 3;
-							current = (Dalnezo.Mapforce.IMFNode)closure.var2_create_attribute_qname; 
+							current = (Altova.Mapforce.IMFNode)closure.var2_create_attribute_qname; 
 							pos++;
 							return true;
 						case 3:
@@ -948,10 +948,10 @@ this.var2_create_attribute_qname = var2_create_attribute_qname;
 		/// </summary>
 		private class seq32_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq32_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq32_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 this.var1_create_attribute_qname = var1_create_attribute_qname;
 this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -962,7 +962,7 @@ this.var2_create_attribute_qname = var2_create_attribute_qname;
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private int state = 1;
 				private object current;
@@ -1003,12 +1003,12 @@ this.var2_create_attribute_qname = var2_create_attribute_qname;
 					{
 						case 1:
 							state = 2;
-							current = (Dalnezo.Mapforce.IMFNode)closure.var1_create_attribute_qname; 
+							current = (Altova.Mapforce.IMFNode)closure.var1_create_attribute_qname; 
 							pos++;
 							return true;
 						case 2:
 							state = 3;
-							current = (Dalnezo.Mapforce.IMFNode)closure.var2_create_attribute_qname; 
+							current = (Altova.Mapforce.IMFNode)closure.var2_create_attribute_qname; 
 							pos++;
 							return true;
 						case 3:
@@ -1029,10 +1029,10 @@ this.var2_create_attribute_qname = var2_create_attribute_qname;
 		/// </summary>
 		private class seq33_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq33_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq33_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 this.var1_create_attribute_qname = var1_create_attribute_qname;
 this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1043,7 +1043,7 @@ this.var2_create_attribute_qname = var2_create_attribute_qname;
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private int state = 1;
 				private object current;
@@ -1084,12 +1084,12 @@ this.var2_create_attribute_qname = var2_create_attribute_qname;
 					{
 						case 1:
 							state = 2;
-							current = (Dalnezo.Mapforce.IMFNode)closure.var1_create_attribute_qname; 
+							current = (Altova.Mapforce.IMFNode)closure.var1_create_attribute_qname; 
 							pos++;
 							return true;
 						case 2:
 							state = 3;
-							current = (Dalnezo.Mapforce.IMFNode)closure.var2_create_attribute_qname; 
+							current = (Altova.Mapforce.IMFNode)closure.var2_create_attribute_qname; 
 							pos++;
 							return true;
 						case 3:
@@ -1110,10 +1110,10 @@ this.var2_create_attribute_qname = var2_create_attribute_qname;
 		/// </summary>
 		private class seq34_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq34_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq34_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 this.var1_create_attribute_qname = var1_create_attribute_qname;
 this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1124,7 +1124,7 @@ this.var2_create_attribute_qname = var2_create_attribute_qname;
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private int state = 1;
 				private object current;
@@ -1165,12 +1165,12 @@ this.var2_create_attribute_qname = var2_create_attribute_qname;
 					{
 						case 1:
 							state = 2;
-							current = (Dalnezo.Mapforce.IMFNode)closure.var1_create_attribute_qname; 
+							current = (Altova.Mapforce.IMFNode)closure.var1_create_attribute_qname; 
 							pos++;
 							return true;
 						case 2:
 							state = 3;
-							current = (Dalnezo.Mapforce.IMFNode)closure.var2_create_attribute_qname; 
+							current = (Altova.Mapforce.IMFNode)closure.var2_create_attribute_qname; 
 							pos++;
 							return true;
 						case 3:
@@ -1191,10 +1191,10 @@ this.var2_create_attribute_qname = var2_create_attribute_qname;
 		/// </summary>
 		private class seq35_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq35_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq35_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 this.var1_create_attribute_qname = var1_create_attribute_qname;
 this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1205,7 +1205,7 @@ this.var2_create_attribute_qname = var2_create_attribute_qname;
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private int state = 1;
 				private object current;
@@ -1246,12 +1246,12 @@ this.var2_create_attribute_qname = var2_create_attribute_qname;
 					{
 						case 1:
 							state = 2;
-							current = (Dalnezo.Mapforce.IMFNode)closure.var1_create_attribute_qname; 
+							current = (Altova.Mapforce.IMFNode)closure.var1_create_attribute_qname; 
 							pos++;
 							return true;
 						case 2:
 							state = 3;
-							current = (Dalnezo.Mapforce.IMFNode)closure.var2_create_attribute_qname; 
+							current = (Altova.Mapforce.IMFNode)closure.var2_create_attribute_qname; 
 							pos++;
 							return true;
 						case 3:
@@ -1272,8 +1272,8 @@ this.var2_create_attribute_qname = var2_create_attribute_qname;
 			/// These fields are set by a seq36_seq_ constructor elsewhere in this partial class.
 			/// seq30_seq_ constructs it with the shared attribute first and var8 second.
 			/// </summary>
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 		}
 	}
 }

@@ -1,13 +1,13 @@
 using System;
 using System.Collections;
 using System.Web;
-using Dalnezo;
+using Altova;
 
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 
 namespace XmlToDataSet
 {
-    public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
+    public partial class MappingMapToExcel_file_6 : Altova.TraceProvider
     {
         private partial class seq476_seq_ : System.Collections.IEnumerable
         {
@@ -137,7 +137,7 @@ namespace XmlToDataSet
                     // Every element gets the same name, var1_create_qname, and only its content
                     // differs. The content is handed over as the sequence object itself, newly
                     // built on each call, not as a list of its items.
-                    current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, content);
+                    current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, content);
                     // This counts elements handed out: 1 after the first and 95 after the last.
                     pos++;
                     return true;

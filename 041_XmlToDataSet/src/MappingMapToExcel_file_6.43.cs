@@ -1,14 +1,14 @@
 namespace XmlToDataSet
 {
     using System.Web;
-    using Dalnezo;
+    using Altova;
     using System.Data.OleDb;
     using System.Collections;
 
-    public partial class MappingMapToExcel_file_6: Dalnezo.TraceProvider
+    public partial class MappingMapToExcel_file_6: Altova.TraceProvider
     {
         private partial class seq496_seq_ : System.Collections.IEnumerable {
-            private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private partial class Enumerator : Altova.Mapforce.IMFEnumerator {
                 /// <summary>
                 /// This is the same three-step state machine as the other sequences here. It yields
                 /// the first node, the second node, then the label "OpeningStock", after which
@@ -47,7 +47,7 @@ namespace XmlToDataSet
         /// themselves.
         /// </summary>
         private class seq497_seq_ : System.Collections.IEnumerable {
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 /// <summary>
                 /// This is null until the first MoveNext returns true. After the sequence ends it
                 /// still holds the label, because the final step does not clear it.
@@ -124,14 +124,14 @@ namespace XmlToDataSet
                 }
             }
 
-            readonly Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            readonly Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            readonly Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            readonly Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
             /// <summary>
             /// Neither node is checked. A null argument is yielded as a null item in its slot
             /// rather than skipped, so the sequence always has three items.
             /// </summary>
-            public seq497_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            public seq497_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
@@ -149,7 +149,7 @@ namespace XmlToDataSet
         /// machine and Reset behaviour as seq497_seq_.
         /// </summary>
         private class seq498_seq_ : System.Collections.IEnumerable {
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 object current;
                 int pos = 0;
                 seq498_seq_ closure;
@@ -200,13 +200,13 @@ namespace XmlToDataSet
                 }
             }
 
-            readonly Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            readonly Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            readonly Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            readonly Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
             /// <summary>
             /// Neither node is checked, so a null is yielded in its slot.
             /// </summary>
-            public seq498_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            public seq498_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
@@ -220,7 +220,7 @@ namespace XmlToDataSet
         /// state machine and Reset behaviour as seq497_seq_.
         /// </summary>
         private class seq499_seq_ : System.Collections.IEnumerable {
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 object current;
                 int pos = 0;
                 seq499_seq_ closure;
@@ -271,10 +271,10 @@ namespace XmlToDataSet
                 }
             }
 
-            readonly Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            readonly Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            readonly Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            readonly Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-            public seq499_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            public seq499_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
@@ -288,7 +288,7 @@ namespace XmlToDataSet
         /// machine and Reset behaviour as seq497_seq_.
         /// </summary>
         private class seq500_seq_ : System.Collections.IEnumerable {
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 object current;
                 int pos = 0;
                 seq500_seq_ closure;
@@ -339,10 +339,10 @@ namespace XmlToDataSet
                 }
             }
 
-            readonly Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            readonly Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            readonly Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            readonly Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-            public seq500_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            public seq500_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
@@ -356,7 +356,7 @@ namespace XmlToDataSet
         /// state machine and Reset behaviour as seq497_seq_.
         /// </summary>
         private class seq501_seq_ : System.Collections.IEnumerable {
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 object current;
                 int pos = 0;
                 seq501_seq_ closure;
@@ -407,10 +407,10 @@ namespace XmlToDataSet
                 }
             }
 
-            readonly Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            readonly Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            readonly Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            readonly Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-            public seq501_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            public seq501_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
@@ -424,7 +424,7 @@ namespace XmlToDataSet
         /// state machine and Reset behaviour as seq497_seq_.
         /// </summary>
         private class seq502_seq_ : System.Collections.IEnumerable {
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 object current;
                 int pos = 0;
                 seq502_seq_ closure;
@@ -475,10 +475,10 @@ namespace XmlToDataSet
                 }
             }
 
-            readonly Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            readonly Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            readonly Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            readonly Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-            public seq502_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            public seq502_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
@@ -492,7 +492,7 @@ namespace XmlToDataSet
         /// state machine and Reset behaviour as seq497_seq_.
         /// </summary>
         private class seq503_seq_ : System.Collections.IEnumerable {
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 object current;
                 int pos = 0;
                 seq503_seq_ closure;
@@ -543,10 +543,10 @@ namespace XmlToDataSet
                 }
             }
 
-            readonly Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            readonly Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            readonly Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            readonly Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-            public seq503_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            public seq503_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
@@ -560,7 +560,7 @@ namespace XmlToDataSet
         /// state machine and Reset behaviour as seq497_seq_.
         /// </summary>
         private class seq504_seq_ : System.Collections.IEnumerable {
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 object current;
                 int pos = 0;
                 seq504_seq_ closure;
@@ -611,10 +611,10 @@ namespace XmlToDataSet
                 }
             }
 
-            readonly Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            readonly Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            readonly Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            readonly Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-            public seq504_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            public seq504_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
@@ -628,7 +628,7 @@ namespace XmlToDataSet
         /// same state machine and Reset behaviour as seq497_seq_.
         /// </summary>
         private class seq505_seq_ : System.Collections.IEnumerable {
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 object current;
                 int pos = 0;
                 seq505_seq_ closure;
@@ -679,10 +679,10 @@ namespace XmlToDataSet
                 }
             }
 
-            readonly Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            readonly Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            readonly Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            readonly Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-            public seq505_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            public seq505_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
@@ -696,7 +696,7 @@ namespace XmlToDataSet
         /// machine and Reset behaviour as seq497_seq_.
         /// </summary>
         private class seq506_seq_ : System.Collections.IEnumerable {
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 object current;
                 int pos = 0;
                 seq506_seq_ closure;
@@ -747,10 +747,10 @@ namespace XmlToDataSet
                 }
             }
 
-            readonly Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            readonly Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            readonly Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            readonly Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-            public seq506_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            public seq506_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
@@ -764,7 +764,7 @@ namespace XmlToDataSet
         /// state machine and Reset behaviour as seq497_seq_.
         /// </summary>
         private class seq507_seq_ : System.Collections.IEnumerable {
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 object current;
                 int pos = 0;
                 seq507_seq_ closure;
@@ -815,10 +815,10 @@ namespace XmlToDataSet
                 }
             }
 
-            readonly Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            readonly Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            readonly Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            readonly Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-            public seq507_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            public seq507_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
@@ -832,7 +832,7 @@ namespace XmlToDataSet
         /// machine and Reset behaviour as seq497_seq_.
         /// </summary>
         private class seq508_seq_ : System.Collections.IEnumerable {
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 object current;
                 int pos = 0;
                 seq508_seq_ closure;
@@ -883,10 +883,10 @@ namespace XmlToDataSet
                 }
             }
 
-            readonly Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            readonly Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            readonly Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            readonly Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-            public seq508_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            public seq508_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
@@ -900,7 +900,7 @@ namespace XmlToDataSet
         /// machine and Reset behaviour as seq497_seq_.
         /// </summary>
         private class seq509_seq_ : System.Collections.IEnumerable {
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 object current;
                 int pos = 0;
                 seq509_seq_ closure;
@@ -951,10 +951,10 @@ namespace XmlToDataSet
                 }
             }
 
-            readonly Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            readonly Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            readonly Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            readonly Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-            public seq509_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            public seq509_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
@@ -968,7 +968,7 @@ namespace XmlToDataSet
         /// machine and Reset behaviour as seq497_seq_.
         /// </summary>
         private class seq510_seq_ : System.Collections.IEnumerable {
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 object current;
                 int pos = 0;
                 seq510_seq_ closure;
@@ -1019,10 +1019,10 @@ namespace XmlToDataSet
                 }
             }
 
-            readonly Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            readonly Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            readonly Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            readonly Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-            public seq510_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            public seq510_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
@@ -1036,7 +1036,7 @@ namespace XmlToDataSet
         /// machine and Reset behaviour as seq497_seq_.
         /// </summary>
         private class seq511_seq_ : System.Collections.IEnumerable {
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 object current;
                 int pos = 0;
                 seq511_seq_ closure;
@@ -1087,10 +1087,10 @@ namespace XmlToDataSet
                 }
             }
 
-            readonly Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            readonly Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            readonly Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            readonly Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-            public seq511_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            public seq511_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
@@ -1104,7 +1104,7 @@ namespace XmlToDataSet
         /// machine and Reset behaviour as seq497_seq_.
         /// </summary>
         private class seq512_seq_ : System.Collections.IEnumerable {
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 object current;
                 int pos = 0;
                 seq512_seq_ closure;
@@ -1155,10 +1155,10 @@ namespace XmlToDataSet
                 }
             }
 
-            readonly Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            readonly Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            readonly Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            readonly Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-            public seq512_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            public seq512_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
@@ -1172,7 +1172,7 @@ namespace XmlToDataSet
         /// and Reset behaviour as seq497_seq_.
         /// </summary>
         private class seq513_seq_ : System.Collections.IEnumerable {
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 object current;
                 int pos = 0;
                 seq513_seq_ closure;
@@ -1223,10 +1223,10 @@ namespace XmlToDataSet
                 }
             }
 
-            readonly Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            readonly Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            readonly Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            readonly Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-            public seq513_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            public seq513_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
@@ -1240,7 +1240,7 @@ namespace XmlToDataSet
         /// machine and Reset behaviour as seq497_seq_.
         /// </summary>
         private class seq514_seq_ : System.Collections.IEnumerable {
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 object current;
                 int pos = 0;
                 seq514_seq_ closure;
@@ -1291,10 +1291,10 @@ namespace XmlToDataSet
                 }
             }
 
-            readonly Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            readonly Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            readonly Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            readonly Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-            public seq514_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            public seq514_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }
@@ -1304,13 +1304,13 @@ namespace XmlToDataSet
             }
         }
         private partial class seq515_seq_ : System.Collections.IEnumerable {
-            readonly Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            readonly Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            readonly Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            readonly Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
             /// <summary>
             /// Both nodes are stored as given, and neither argument is checked for null.
             /// </summary>
-            public seq515_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+            public seq515_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_attribute_qname = var2_create_attribute_qname;
             }

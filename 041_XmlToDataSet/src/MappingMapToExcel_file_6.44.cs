@@ -2,12 +2,12 @@ using System;
 using System.Collections;
 using System.Xml;
 using System.Xml.Schema;
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 namespace XmlToDataSet
 
 
 {
-	public partial class MappingMapToExcel_file_6: Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_6: Altova.TraceProvider
 	{
 		
 		
@@ -29,7 +29,7 @@ namespace XmlToDataSet
 			/// first attribute node, the second attribute node, then the label "LeaveEncash".
 			/// Current is typed object because the items mix IMFNode values and a string.
 			/// </summary>
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
+			class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
 			{
 				/// <summary>
 				/// State 1 yields the first item, 2 the second and 3 the label, and 0 means the
@@ -130,7 +130,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
+			class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
 			{
 				int state = 1;
 				object current;				
@@ -193,18 +193,18 @@ namespace XmlToDataSet
 			/// This is yielded first and is kept exactly as passed in, so every enumeration of this
 			/// instance yields the same node.
 			/// </summary>
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
 			/// <summary>
 			/// This is yielded second, between the first node and the label.
 			/// </summary>
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
 			/// <summary>
 			/// Argument order sets the yield order. There is no null check, so a null argument
 			/// comes out as a null item in the first or second position.
 			/// </summary>
-			public seq516_seq_(Dalnezo.Mapforce.IMFNode varvar1_create_attribute_qname, Dalnezo.Mapforce.IMFNode varvar2_create_attribute_qname)
+			public seq516_seq_(Altova.Mapforce.IMFNode varvar1_create_attribute_qname, Altova.Mapforce.IMFNode varvar2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = varvar1_create_attribute_qname;
 				this.var2_create_attribute_qname = varvar2_create_attribute_qname;
@@ -223,7 +223,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
+			class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
 			{
 				int state = 1;
 				object current;				
@@ -282,15 +282,15 @@ namespace XmlToDataSet
 			}
 
 			#region Constructor
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
 			/// <summary>
 			/// The first argument is yielded first and the second is yielded second. Both are
 			/// stored without any check.
 			/// </summary>
-			public seq517_seq_(Dalnezo.Mapforce.IMFNode varvar1_create_attribute_qname, Dalnezo.Mapforce.IMFNode varvar2_create_attribute_qname)
+			public seq517_seq_(Altova.Mapforce.IMFNode varvar1_create_attribute_qname, Altova.Mapforce.IMFNode varvar2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = varvar1_create_attribute_qname;
 				this.var2_create_attribute_qname = varvar2_create_attribute_qname;
@@ -309,7 +309,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
+			class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
 			{
 				int state = 1;
 				object current;				
@@ -368,14 +368,14 @@ namespace XmlToDataSet
 			}
 
 			#region Constructor
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
 			/// <summary>
 			/// Swapping the arguments swaps the first two items of the sequence.
 			/// </summary>
-			public seq518_seq_(Dalnezo.Mapforce.IMFNode varvar1_create_attribute_qname, Dalnezo.Mapforce.IMFNode varvar2_create_attribute_qname)
+			public seq518_seq_(Altova.Mapforce.IMFNode varvar1_create_attribute_qname, Altova.Mapforce.IMFNode varvar2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = varvar1_create_attribute_qname;
 				this.var2_create_attribute_qname = varvar2_create_attribute_qname;
@@ -394,7 +394,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
+			class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
 			{
 				int state = 1;
 				object current;				
@@ -453,15 +453,15 @@ namespace XmlToDataSet
 			}
 
 			#region Constructor
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
 			/// <summary>
 			/// Both references are held for the life of the instance, so every enumeration yields
 			/// these same two nodes.
 			/// </summary>
-			public seq519_seq_(Dalnezo.Mapforce.IMFNode varvar1_create_attribute_qname, Dalnezo.Mapforce.IMFNode varvar2_create_attribute_qname)
+			public seq519_seq_(Altova.Mapforce.IMFNode varvar1_create_attribute_qname, Altova.Mapforce.IMFNode varvar2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = varvar1_create_attribute_qname;
 				this.var2_create_attribute_qname = varvar2_create_attribute_qname;
@@ -479,7 +479,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
+			class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
 			{
 				int state = 1;
 				object current;				
@@ -538,14 +538,14 @@ namespace XmlToDataSet
 			}
 
 			#region Constructor
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
 			/// <summary>
 			/// The arguments are stored unchecked, so a null node is yielded as a null item.
 			/// </summary>
-			public seq520_seq_(Dalnezo.Mapforce.IMFNode varvar1_create_attribute_qname, Dalnezo.Mapforce.IMFNode varvar2_create_attribute_qname)
+			public seq520_seq_(Altova.Mapforce.IMFNode varvar1_create_attribute_qname, Altova.Mapforce.IMFNode varvar2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = varvar1_create_attribute_qname;
 				this.var2_create_attribute_qname = varvar2_create_attribute_qname;
@@ -563,7 +563,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
+			class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
 			{
 				int state = 1;
 				object current;				
@@ -622,14 +622,14 @@ namespace XmlToDataSet
 			}
 
 			#region Constructor
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
 			/// <summary>
 			/// Argument order sets the order of the first two items.
 			/// </summary>
-			public seq521_seq_(Dalnezo.Mapforce.IMFNode varvar1_create_attribute_qname, Dalnezo.Mapforce.IMFNode varvar2_create_attribute_qname)
+			public seq521_seq_(Altova.Mapforce.IMFNode varvar1_create_attribute_qname, Altova.Mapforce.IMFNode varvar2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = varvar1_create_attribute_qname;
 				this.var2_create_attribute_qname = varvar2_create_attribute_qname;
@@ -647,7 +647,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
+			class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
 			{
 				int state = 1;
 				object current;				
@@ -706,14 +706,14 @@ namespace XmlToDataSet
 			}
 
 			#region Constructor
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
 			/// <summary>
 			/// The nodes are stored as given and read again on each enumeration.
 			/// </summary>
-			public seq522_seq_(Dalnezo.Mapforce.IMFNode varvar1_create_attribute_qname, Dalnezo.Mapforce.IMFNode varvar2_create_attribute_qname)
+			public seq522_seq_(Altova.Mapforce.IMFNode varvar1_create_attribute_qname, Altova.Mapforce.IMFNode varvar2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = varvar1_create_attribute_qname;
 				this.var2_create_attribute_qname = varvar2_create_attribute_qname;
@@ -731,7 +731,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
+			class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
 			{
 				int state = 1;
 				object current;				
@@ -790,15 +790,15 @@ namespace XmlToDataSet
 			}
 
 			#region Constructor
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
 			/// <summary>
 			/// The first argument is yielded first and the second is yielded second. There is no
 			/// null check.
 			/// </summary>
-			public seq523_seq_(Dalnezo.Mapforce.IMFNode varvar1_create_attribute_qname, Dalnezo.Mapforce.IMFNode varvar2_create_attribute_qname)
+			public seq523_seq_(Altova.Mapforce.IMFNode varvar1_create_attribute_qname, Altova.Mapforce.IMFNode varvar2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = varvar1_create_attribute_qname;
 				this.var2_create_attribute_qname = varvar2_create_attribute_qname;
@@ -816,7 +816,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
+			class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
 			{
 				int state = 1;
 				object current;				
@@ -875,14 +875,14 @@ namespace XmlToDataSet
 			}
 
 			#region Constructor
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
 			/// <summary>
 			/// Swapping the arguments swaps the first two items of the sequence.
 			/// </summary>
-			public seq524_seq_(Dalnezo.Mapforce.IMFNode varvar1_create_attribute_qname, Dalnezo.Mapforce.IMFNode varvar2_create_attribute_qname)
+			public seq524_seq_(Altova.Mapforce.IMFNode varvar1_create_attribute_qname, Altova.Mapforce.IMFNode varvar2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = varvar1_create_attribute_qname;
 				this.var2_create_attribute_qname = varvar2_create_attribute_qname;
@@ -900,7 +900,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
+			class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
 			{
 				int state = 1;
 				object current;				
@@ -959,14 +959,14 @@ namespace XmlToDataSet
 			}
 
 			#region Constructor
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
 			/// <summary>
 			/// Both references are shared by every enumerator this instance creates.
 			/// </summary>
-			public seq525_seq_(Dalnezo.Mapforce.IMFNode varvar1_create_attribute_qname, Dalnezo.Mapforce.IMFNode varvar2_create_attribute_qname)
+			public seq525_seq_(Altova.Mapforce.IMFNode varvar1_create_attribute_qname, Altova.Mapforce.IMFNode varvar2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = varvar1_create_attribute_qname;
 				this.var2_create_attribute_qname = varvar2_create_attribute_qname;
@@ -984,7 +984,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
+			class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
 			{
 				int state = 1;
 				object current;				
@@ -1043,14 +1043,14 @@ namespace XmlToDataSet
 			}
 
 			#region Constructor
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
 			/// <summary>
 			/// The arguments are stored unchecked, so a null node is yielded as a null item.
 			/// </summary>
-			public seq526_seq_(Dalnezo.Mapforce.IMFNode varvar1_create_attribute_qname, Dalnezo.Mapforce.IMFNode varvar2_create_attribute_qname)
+			public seq526_seq_(Altova.Mapforce.IMFNode varvar1_create_attribute_qname, Altova.Mapforce.IMFNode varvar2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = varvar1_create_attribute_qname;
 				this.var2_create_attribute_qname = varvar2_create_attribute_qname;
@@ -1068,7 +1068,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
+			class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
 			{
 				int state = 1;
 				object current;				
@@ -1127,14 +1127,14 @@ namespace XmlToDataSet
 			}
 
 			#region Constructor
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
 			/// <summary>
 			/// Argument order sets the order of the first two items.
 			/// </summary>
-			public seq527_seq_(Dalnezo.Mapforce.IMFNode varvar1_create_attribute_qname, Dalnezo.Mapforce.IMFNode varvar2_create_attribute_qname)
+			public seq527_seq_(Altova.Mapforce.IMFNode varvar1_create_attribute_qname, Altova.Mapforce.IMFNode varvar2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = varvar1_create_attribute_qname;
 				this.var2_create_attribute_qname = varvar2_create_attribute_qname;
@@ -1152,7 +1152,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
+			class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
 			{
 				int state = 1;
 				object current;				
@@ -1211,14 +1211,14 @@ namespace XmlToDataSet
 			}
 
 			#region Constructor
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
 			/// <summary>
 			/// The nodes are stored as given and read again on each enumeration.
 			/// </summary>
-			public seq528_seq_(Dalnezo.Mapforce.IMFNode varvar1_create_attribute_qname, Dalnezo.Mapforce.IMFNode varvar2_create_attribute_qname)
+			public seq528_seq_(Altova.Mapforce.IMFNode varvar1_create_attribute_qname, Altova.Mapforce.IMFNode varvar2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = varvar1_create_attribute_qname;
 				this.var2_create_attribute_qname = varvar2_create_attribute_qname;
@@ -1236,7 +1236,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
+			class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
 			{
 				int state = 1;
 				object current;				
@@ -1295,15 +1295,15 @@ namespace XmlToDataSet
 			}
 
 			#region Constructor
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
 			/// <summary>
 			/// The first argument is yielded first and the second is yielded second. There is no
 			/// null check.
 			/// </summary>
-			public seq529_seq_(Dalnezo.Mapforce.IMFNode varvar1_create_attribute_qname, Dalnezo.Mapforce.IMFNode varvar2_create_attribute_qname)
+			public seq529_seq_(Altova.Mapforce.IMFNode varvar1_create_attribute_qname, Altova.Mapforce.IMFNode varvar2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = varvar1_create_attribute_qname;
 				this.var2_create_attribute_qname = varvar2_create_attribute_qname;
@@ -1321,7 +1321,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
+			class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
 			{
 				int state = 1;
 				object current;				
@@ -1380,14 +1380,14 @@ namespace XmlToDataSet
 			}
 
 			#region Constructor
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
 			/// <summary>
 			/// Swapping the arguments swaps the first two items of the sequence.
 			/// </summary>
-			public seq530_seq_(Dalnezo.Mapforce.IMFNode varvar1_create_attribute_qname, Dalnezo.Mapforce.IMFNode varvar2_create_attribute_qname)
+			public seq530_seq_(Altova.Mapforce.IMFNode varvar1_create_attribute_qname, Altova.Mapforce.IMFNode varvar2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = varvar1_create_attribute_qname;
 				this.var2_create_attribute_qname = varvar2_create_attribute_qname;
@@ -1405,7 +1405,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
+			class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
 			{
 				int state = 1;
 				object current;				
@@ -1464,14 +1464,14 @@ namespace XmlToDataSet
 			}
 
 			#region Constructor
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
 			/// <summary>
 			/// Both references are shared by every enumerator this instance creates.
 			/// </summary>
-			public seq531_seq_(Dalnezo.Mapforce.IMFNode varvar1_create_attribute_qname, Dalnezo.Mapforce.IMFNode varvar2_create_attribute_qname)
+			public seq531_seq_(Altova.Mapforce.IMFNode varvar1_create_attribute_qname, Altova.Mapforce.IMFNode varvar2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = varvar1_create_attribute_qname;
 				this.var2_create_attribute_qname = varvar2_create_attribute_qname;
@@ -1489,7 +1489,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
+			class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
 			{
 				int state = 1;
 				object current;				
@@ -1548,14 +1548,14 @@ namespace XmlToDataSet
 			}
 
 			#region Constructor
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
 			/// <summary>
 			/// The arguments are stored unchecked, so a null node is yielded as a null item.
 			/// </summary>
-			public seq532_seq_(Dalnezo.Mapforce.IMFNode varvar1_create_attribute_qname, Dalnezo.Mapforce.IMFNode varvar2_create_attribute_qname)
+			public seq532_seq_(Altova.Mapforce.IMFNode varvar1_create_attribute_qname, Altova.Mapforce.IMFNode varvar2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = varvar1_create_attribute_qname;
 				this.var2_create_attribute_qname = varvar2_create_attribute_qname;
@@ -1573,7 +1573,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator(this);
 			}
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
+			class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, IDisposable
 			{
 				int state = 1;
 				object current;				
@@ -1632,14 +1632,14 @@ namespace XmlToDataSet
 			}
 
 			#region Constructor
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
 			/// <summary>
 			/// Argument order sets the order of the first two items.
 			/// </summary>
-			public seq533_seq_(Dalnezo.Mapforce.IMFNode varvar1_create_attribute_qname, Dalnezo.Mapforce.IMFNode varvar2_create_attribute_qname)
+			public seq533_seq_(Altova.Mapforce.IMFNode varvar1_create_attribute_qname, Altova.Mapforce.IMFNode varvar2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = varvar1_create_attribute_qname;
 				this.var2_create_attribute_qname = varvar2_create_attribute_qname;

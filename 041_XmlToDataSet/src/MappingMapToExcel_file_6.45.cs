@@ -17,20 +17,20 @@ using System.Collections.Generic;
 
 #region Altova
 
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 
 #endregion
 
 #endregion
 
 namespace XmlToDataSet {
-	public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider {
+	public partial class MappingMapToExcel_file_6 : Altova.TraceProvider {
 
 		private partial class seq552_seq_ : System.Collections.IEnumerable 
 		{
 			#region Enumerator
 			
-			partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, IEnumerator, IDisposable
+			partial class Enumerator : Altova.Mapforce.IMFEnumerator, IEnumerator, IDisposable
 			{
 				#region IEnumerator
 				
@@ -77,13 +77,13 @@ namespace XmlToDataSet {
 		/// </summary>
 		private class seq553_seq_ : System.Collections.IEnumerable 
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			/// <summary>
 			/// Stores both nodes as given, with no null check. They are yielded in parameter order,
 			/// var1 first, ahead of the fixed name.
 			/// </summary>
-			public seq553_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq553_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -103,7 +103,7 @@ namespace XmlToDataSet {
 			
 			#region Enumerator
 			
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator, IEnumerator, IDisposable
+			class Enumerator : Altova.Mapforce.IMFEnumerator, IEnumerator, IDisposable
 			{
 				private object current;
 				private int pos;
@@ -201,9 +201,9 @@ namespace XmlToDataSet {
 		/// </summary>
 		private class seq554_seq_ : System.Collections.IEnumerable 
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq554_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq554_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -219,7 +219,7 @@ namespace XmlToDataSet {
 			
 			#region Enumerator
 			
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator, IEnumerator, IDisposable
+			class Enumerator : Altova.Mapforce.IMFEnumerator, IEnumerator, IDisposable
 			{
 				private object current;
 				private int pos;
@@ -282,9 +282,9 @@ namespace XmlToDataSet {
 		/// </summary>
 		private class seq555_seq_ : System.Collections.IEnumerable 
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq555_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq555_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -300,7 +300,7 @@ namespace XmlToDataSet {
 			
 			#region Enumerator
 			
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator, IEnumerator, IDisposable
+			class Enumerator : Altova.Mapforce.IMFEnumerator, IEnumerator, IDisposable
 			{
 				private object current;
 				private int pos;
@@ -362,9 +362,9 @@ namespace XmlToDataSet {
 		/// </summary>
 		private class seq556_seq_ : System.Collections.IEnumerable 
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq556_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq556_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -380,7 +380,7 @@ namespace XmlToDataSet {
 			
 			#region Enumerator
 			
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator, IEnumerator, IDisposable
+			class Enumerator : Altova.Mapforce.IMFEnumerator, IEnumerator, IDisposable
 			{
 				private object current;
 				private int pos;
@@ -443,9 +443,9 @@ namespace XmlToDataSet {
 		/// </summary>
 		private class seq557_seq_ : System.Collections.IEnumerable 
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq557_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq557_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -461,7 +461,7 @@ namespace XmlToDataSet {
 			
 			#region Enumerator
 			
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator, IEnumerator, IDisposable
+			class Enumerator : Altova.Mapforce.IMFEnumerator, IEnumerator, IDisposable
 			{
 				private object current;
 				private int pos;
@@ -523,9 +523,9 @@ namespace XmlToDataSet {
 		/// </summary>
 		private class seq558_seq_ : System.Collections.IEnumerable 
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq558_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq558_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -541,7 +541,7 @@ namespace XmlToDataSet {
 			
 			#region Enumerator
 			
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator, IEnumerator, IDisposable
+			class Enumerator : Altova.Mapforce.IMFEnumerator, IEnumerator, IDisposable
 			{
 				private object current;
 				private int pos;
@@ -604,9 +604,9 @@ namespace XmlToDataSet {
 		/// </summary>
 		private class seq559_seq_ : System.Collections.IEnumerable 
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq559_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq559_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -622,7 +622,7 @@ namespace XmlToDataSet {
 			
 			#region Enumerator
 			
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator, IEnumerator, IDisposable
+			class Enumerator : Altova.Mapforce.IMFEnumerator, IEnumerator, IDisposable
 			{
 				private object current;
 				private int pos;
@@ -685,9 +685,9 @@ namespace XmlToDataSet {
 		/// </summary>
 		private class seq560_seq_ : System.Collections.IEnumerable 
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq560_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq560_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -703,7 +703,7 @@ namespace XmlToDataSet {
 			
 			#region Enumerator
 			
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator, IEnumerator, IDisposable
+			class Enumerator : Altova.Mapforce.IMFEnumerator, IEnumerator, IDisposable
 			{
 				private object current;
 				private int pos;
@@ -765,9 +765,9 @@ namespace XmlToDataSet {
 		/// </summary>
 		private class seq561_seq_ : System.Collections.IEnumerable 
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq561_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq561_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -783,7 +783,7 @@ namespace XmlToDataSet {
 			
 			#region Enumerator
 			
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator, IEnumerator, IDisposable
+			class Enumerator : Altova.Mapforce.IMFEnumerator, IEnumerator, IDisposable
 			{
 				private object current;
 				private int pos;
@@ -846,9 +846,9 @@ namespace XmlToDataSet {
 		/// </summary>
 		private class seq562_seq_ : System.Collections.IEnumerable 
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq562_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq562_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -864,7 +864,7 @@ namespace XmlToDataSet {
 			
 			#region Enumerator
 			
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator, IEnumerator, IDisposable
+			class Enumerator : Altova.Mapforce.IMFEnumerator, IEnumerator, IDisposable
 			{
 				private object current;
 				private int pos;
@@ -926,9 +926,9 @@ namespace XmlToDataSet {
 		/// </summary>
 		private class seq563_seq_ : System.Collections.IEnumerable 
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq563_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq563_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -944,7 +944,7 @@ namespace XmlToDataSet {
 			
 			#region Enumerator
 			
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator, IEnumerator, IDisposable
+			class Enumerator : Altova.Mapforce.IMFEnumerator, IEnumerator, IDisposable
 			{
 				private object current;
 				private int pos;
@@ -1007,9 +1007,9 @@ namespace XmlToDataSet {
 		/// </summary>
 		private class seq564_seq_ : System.Collections.IEnumerable 
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq564_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq564_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1025,7 +1025,7 @@ namespace XmlToDataSet {
 			
 			#region Enumerator
 			
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator, IEnumerator, IDisposable
+			class Enumerator : Altova.Mapforce.IMFEnumerator, IEnumerator, IDisposable
 			{
 				private object current;
 				private int pos;
@@ -1087,9 +1087,9 @@ namespace XmlToDataSet {
 		/// </summary>
 		private class seq565_seq_ : System.Collections.IEnumerable 
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq565_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq565_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1105,7 +1105,7 @@ namespace XmlToDataSet {
 			
 			#region Enumerator
 			
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator, IEnumerator, IDisposable
+			class Enumerator : Altova.Mapforce.IMFEnumerator, IEnumerator, IDisposable
 			{
 				private object current;
 				private int pos;
@@ -1167,9 +1167,9 @@ namespace XmlToDataSet {
 		/// </summary>
 		private class seq566_seq_ : System.Collections.IEnumerable 
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq566_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq566_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1185,7 +1185,7 @@ namespace XmlToDataSet {
 			
 			#region Enumerator
 			
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator, IEnumerator, IDisposable
+			class Enumerator : Altova.Mapforce.IMFEnumerator, IEnumerator, IDisposable
 			{
 				private object current;
 				private int pos;
@@ -1247,9 +1247,9 @@ namespace XmlToDataSet {
 		/// </summary>
 		private class seq567_seq_ : System.Collections.IEnumerable 
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq567_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq567_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1265,7 +1265,7 @@ namespace XmlToDataSet {
 			
 			#region Enumerator
 			
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator, IEnumerator, IDisposable
+			class Enumerator : Altova.Mapforce.IMFEnumerator, IEnumerator, IDisposable
 			{
 				private object current;
 				private int pos;
@@ -1327,9 +1327,9 @@ namespace XmlToDataSet {
 		/// </summary>
 		private class seq568_seq_ : System.Collections.IEnumerable 
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq568_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq568_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1345,7 +1345,7 @@ namespace XmlToDataSet {
 			
 			#region Enumerator
 			
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator, IEnumerator, IDisposable
+			class Enumerator : Altova.Mapforce.IMFEnumerator, IEnumerator, IDisposable
 			{
 				private object current;
 				private int pos;
@@ -1408,9 +1408,9 @@ namespace XmlToDataSet {
 		/// </summary>
 		private class seq569_seq_ : System.Collections.IEnumerable 
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq569_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq569_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1426,7 +1426,7 @@ namespace XmlToDataSet {
 			
 			#region Enumerator
 			
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator, IEnumerator, IDisposable
+			class Enumerator : Altova.Mapforce.IMFEnumerator, IEnumerator, IDisposable
 			{
 				private object current;
 				private int pos;
@@ -1488,9 +1488,9 @@ namespace XmlToDataSet {
 		/// </summary>
 		private class seq570_seq_ : System.Collections.IEnumerable 
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq570_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq570_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1506,7 +1506,7 @@ namespace XmlToDataSet {
 			
 			#region Enumerator
 			
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator, IEnumerator, IDisposable
+			class Enumerator : Altova.Mapforce.IMFEnumerator, IEnumerator, IDisposable
 			{
 				private object current;
 				private int pos;
@@ -1565,13 +1565,13 @@ namespace XmlToDataSet {
 		}
 		private partial class seq571_seq_ : System.Collections.IEnumerable 
 		{
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			/// <summary>
 			/// Keeps the two nodes in the order given, with no null check. Its items are read from
 			/// these fields.
 			/// </summary>
-			public seq571_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq571_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;

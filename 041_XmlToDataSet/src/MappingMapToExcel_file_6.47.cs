@@ -1,14 +1,14 @@
 using System.Collections;
 using System.Collections.Generic;
-using Dalnezo.Mapforce;
-using Functions = Dalnezo.Functions;
+using Altova.Mapforce;
+using Functions = Altova.Functions;
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_6 : Altova.TraceProvider
 	{
 		private partial class seq572_join : System.Collections.IEnumerable
 		{
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				#pragma warning disable 162
 				/// <summary>

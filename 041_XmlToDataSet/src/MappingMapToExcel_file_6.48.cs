@@ -2,11 +2,11 @@ using System.Collections;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_6 : Altova.TraceProvider
 	{
 		private partial class seq572_join: IEnumerable
 		{
-			private partial class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator: Altova.Mapforce.IMFEnumerator
 			{
 				/// <summary>
 				/// Releases every child enumerator of the join and sets each field to null, so a
@@ -16,100 +16,100 @@ namespace XmlToDataSet
 				/// </summary>
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter); var6_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter); var8_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter); var10_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter); var12_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var14_filter_elements_qname); var14_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var16_filter_elements_qname); var16_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var18_filter_elements_qname); var18_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var20_filter_elements_qname); var20_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var22_filter_elements_qname); var22_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var24_filter_elements_qname); var24_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var26_filter_elements_qname); var26_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var28_filter_elements_qname); var28_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var30_filter_elements_qname); var30_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var32_filter_elements_qname); var32_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var34_filter_elements_qname); var34_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var36_filter_elements_qname); var36_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var38_filter_elements_qname); var38_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var40_filter_elements_qname); var40_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var42_filter_elements_qname); var42_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var44_filter_elements_qname); var44_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var46_filter); var46_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var48_filter); var48_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var50_filter); var50_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var52_filter); var52_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var54_filter); var54_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var56_filter); var56_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var58_filter); var58_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var60_filter_elements_qname); var60_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var62_filter_elements_qname); var62_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var64_filter_elements_qname); var64_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var66_filter_elements_qname); var66_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var68_filter_elements_qname); var68_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var70_filter_elements_qname); var70_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var72_filter_elements_qname); var72_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var74_filter_elements_qname); var74_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var76_filter_elements_qname); var76_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var78_filter_elements_qname); var78_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var80_filter_elements_qname); var80_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var82_filter_elements_qname); var82_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var84_filter_elements_qname); var84_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var86_filter_elements_qname); var86_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var88_filter_elements_qname); var88_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var90_filter_elements_qname); var90_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var92_filter_elements_qname); var92_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var94_filter_elements_qname); var94_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var96_filter_elements_qname); var96_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var98_filter_elements_qname); var98_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var100_filter_elements_qname); var100_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var102_filter_elements_qname); var102_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var104_filter_elements_qname); var104_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var106_filter_elements_qname); var106_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var108_filter_elements_qname); var108_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var110_filter_elements_qname); var110_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var112_filter_elements_qname); var112_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var114_filter_elements_qname); var114_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var116_filter_elements_qname); var116_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var118_filter_elements_qname); var118_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var120_filter_elements_qname); var120_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var122_filter_elements_qname); var122_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var124_filter_elements_qname); var124_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var126_filter_elements_qname); var126_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var128_filter_elements_qname); var128_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var130_filter_elements_qname); var130_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var132_filter_elements_qname); var132_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var134_filter_elements_qname); var134_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var136_filter_elements_qname); var136_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var138_filter_elements_qname); var138_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var140_filter_elements_qname); var140_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var142_filter_elements_qname); var142_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var144_filter_elements_qname); var144_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var146_filter_elements_qname); var146_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var148_filter_elements_qname); var148_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var150_filter_elements_qname); var150_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var152_filter_elements_qname); var152_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var154_filter_elements_qname); var154_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var156_filter_elements_qname); var156_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var158_filter_elements_qname); var158_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var160_filter_elements_qname); var160_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var162_filter_elements_qname); var162_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var164_filter_elements_qname); var164_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var166_filter_elements_qname); var166_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var168_filter_elements_qname); var168_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var170_filter_elements_qname); var170_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var172_filter_elements_qname); var172_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var174_filter_elements_qname); var174_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var176_filter_elements_qname); var176_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var178_filter_elements_qname); var178_filter_elements_qname = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var180_filter); var180_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var182_filter); var182_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var184_filter); var184_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var186_filter); var186_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var188_filter); var188_filter = null;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var190_filter_elements_qname); var190_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var6_filter); var6_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var8_filter); var8_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var10_filter); var10_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var12_filter); var12_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var14_filter_elements_qname); var14_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var16_filter_elements_qname); var16_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var18_filter_elements_qname); var18_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var20_filter_elements_qname); var20_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var22_filter_elements_qname); var22_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var24_filter_elements_qname); var24_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var26_filter_elements_qname); var26_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var28_filter_elements_qname); var28_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var30_filter_elements_qname); var30_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var32_filter_elements_qname); var32_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var34_filter_elements_qname); var34_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var36_filter_elements_qname); var36_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var38_filter_elements_qname); var38_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var40_filter_elements_qname); var40_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var42_filter_elements_qname); var42_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var44_filter_elements_qname); var44_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var46_filter); var46_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var48_filter); var48_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var50_filter); var50_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var52_filter); var52_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var54_filter); var54_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var56_filter); var56_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var58_filter); var58_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var60_filter_elements_qname); var60_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var62_filter_elements_qname); var62_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var64_filter_elements_qname); var64_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var66_filter_elements_qname); var66_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var68_filter_elements_qname); var68_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var70_filter_elements_qname); var70_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var72_filter_elements_qname); var72_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var74_filter_elements_qname); var74_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var76_filter_elements_qname); var76_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var78_filter_elements_qname); var78_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var80_filter_elements_qname); var80_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var82_filter_elements_qname); var82_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var84_filter_elements_qname); var84_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var86_filter_elements_qname); var86_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var88_filter_elements_qname); var88_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var90_filter_elements_qname); var90_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var92_filter_elements_qname); var92_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var94_filter_elements_qname); var94_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var96_filter_elements_qname); var96_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var98_filter_elements_qname); var98_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var100_filter_elements_qname); var100_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var102_filter_elements_qname); var102_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var104_filter_elements_qname); var104_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var106_filter_elements_qname); var106_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var108_filter_elements_qname); var108_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var110_filter_elements_qname); var110_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var112_filter_elements_qname); var112_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var114_filter_elements_qname); var114_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var116_filter_elements_qname); var116_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var118_filter_elements_qname); var118_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var120_filter_elements_qname); var120_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var122_filter_elements_qname); var122_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var124_filter_elements_qname); var124_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var126_filter_elements_qname); var126_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var128_filter_elements_qname); var128_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var130_filter_elements_qname); var130_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var132_filter_elements_qname); var132_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var134_filter_elements_qname); var134_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var136_filter_elements_qname); var136_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var138_filter_elements_qname); var138_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var140_filter_elements_qname); var140_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var142_filter_elements_qname); var142_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var144_filter_elements_qname); var144_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var146_filter_elements_qname); var146_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var148_filter_elements_qname); var148_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var150_filter_elements_qname); var150_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var152_filter_elements_qname); var152_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var154_filter_elements_qname); var154_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var156_filter_elements_qname); var156_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var158_filter_elements_qname); var158_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var160_filter_elements_qname); var160_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var162_filter_elements_qname); var162_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var164_filter_elements_qname); var164_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var166_filter_elements_qname); var166_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var168_filter_elements_qname); var168_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var170_filter_elements_qname); var170_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var172_filter_elements_qname); var172_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var174_filter_elements_qname); var174_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var176_filter_elements_qname); var176_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var178_filter_elements_qname); var178_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var180_filter); var180_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var182_filter); var182_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var184_filter); var184_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var186_filter); var186_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var188_filter); var188_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var190_filter_elements_qname); var190_filter_elements_qname = null;
 				}
 			}
 		}
@@ -121,11 +121,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq573_seq_: IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq573_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq573_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -137,7 +137,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_6.seq573_seq_.Enumerator(this);
 			}
 
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator: Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -195,7 +195,7 @@ namespace XmlToDataSet
 								state = 3;
 								// The "n" attribute is created again on each enumeration, so every
 								// pass yields its own attribute node.
-								current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+								current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 								pos++;
 								return true;
 
@@ -209,7 +209,7 @@ namespace XmlToDataSet
 								// negative amount cannot pass through unchanged. Text that does
 								// not parse as a decimal fails here, at the point the enumerator
 								// yields this third item.
-								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BusinessReceipts", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CreditsToPL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PARTA_PLFor6", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))));
+								current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BusinessReceipts", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CreditsToPL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PARTA_PLFor6", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))));
 								pos++;
 								return true;
 						}
@@ -248,7 +248,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_6.seq574_filter.Enumerator(this);
 			}
 
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator: Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -295,7 +295,7 @@ namespace XmlToDataSet
 								// children in the ITR6 namespace. The CreditsToPL path below is
 								// matched in the Corpmaster namespace, so a change to either
 								// namespace URI stops every match.
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 
 							case 2:
@@ -317,7 +317,7 @@ namespace XmlToDataSet
 								// path PARTA_PLFor6/CreditsToPL/ExciseCustomsVAT. Only the first
 								// element is followed at each level. This guard is what lets the
 								// matching seq575_seq_ value step assume the element is present.
-								if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("UnionExciseDuty", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ExciseCustomsVAT", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CreditsToPL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PARTA_PLFor6", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))))))
+								if (!Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("UnionExciseDuty", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ExciseCustomsVAT", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CreditsToPL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PARTA_PLFor6", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))))))
 									break;
 
 								current = var2_filter_elements_qname.Current;
@@ -328,7 +328,7 @@ namespace XmlToDataSet
 								state = 0;
 								// The inner enumerator is freed here and set to null, so a later
 								// Dispose call does nothing more with it.
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 								var2_filter_elements_qname = null;
 								return false;
 						}
@@ -341,7 +341,7 @@ namespace XmlToDataSet
 				{
 					// Dispose covers a caller that stops before the end. The field may already be
 					// null after state 3, and Dispose is called on it either way.
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -352,11 +352,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq575_seq_: IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq575_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq575_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -368,7 +368,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_6.seq575_seq_.Enumerator(this);
 			}
 
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator: Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -416,7 +416,7 @@ namespace XmlToDataSet
 
 							case 2:
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+								current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 								pos++;
 								return true;
 
@@ -427,7 +427,7 @@ namespace XmlToDataSet
 								// Each step takes only the first matching element, so a repeated
 								// ExciseCustomsVAT or UnionExciseDuty after the first is ignored.
 								// "5000.40" becomes "5000".
-								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("UnionExciseDuty", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ExciseCustomsVAT", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CreditsToPL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PARTA_PLFor6", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))));
+								current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("UnionExciseDuty", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ExciseCustomsVAT", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CreditsToPL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PARTA_PLFor6", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))));
 								pos++;
 								return true;
 						}
@@ -459,7 +459,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_6.seq576_filter.Enumerator(this);
 			}
 
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator: Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -504,7 +504,7 @@ namespace XmlToDataSet
 								state = 2;
 								// First input node only, as in the excise filter. An empty input
 								// sequence leaves nothing to enumerate.
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 
 							case 2:
@@ -518,7 +518,7 @@ namespace XmlToDataSet
 								// Same guard as the excise filter, but it requires ServiceTax
 								// under ExciseCustomsVAT. ITR6 elements without it produce no row
 								// instead of an empty or failing cell.
-								if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ServiceTax", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ExciseCustomsVAT", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CreditsToPL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PARTA_PLFor6", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))))))
+								if (!Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ServiceTax", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ExciseCustomsVAT", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CreditsToPL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PARTA_PLFor6", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))))))
 									break;
 
 								current = var2_filter_elements_qname.Current;
@@ -527,7 +527,7 @@ namespace XmlToDataSet
 
 							case 3:
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 								var2_filter_elements_qname = null;
 								return false;
 						}
@@ -538,7 +538,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -549,11 +549,11 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq577_seq_: IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq577_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq577_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -565,7 +565,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_6.seq577_seq_.Enumerator(this);
 			}
 
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator: Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -613,7 +613,7 @@ namespace XmlToDataSet
 
 							case 2:
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+								current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 								pos++;
 								return true;
 
@@ -622,7 +622,7 @@ namespace XmlToDataSet
 								// Same conversion chain, applied to ServiceTax under
 								// ExciseCustomsVAT. Decimals are truncated toward zero before the
 								// unsigned conversion, so "250.99" is written as "250".
-								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ServiceTax", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ExciseCustomsVAT", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CreditsToPL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PARTA_PLFor6", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))));
+								current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ServiceTax", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ExciseCustomsVAT", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CreditsToPL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PARTA_PLFor6", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))));
 								pos++;
 								return true;
 						}
@@ -654,7 +654,7 @@ namespace XmlToDataSet
 				return new MappingMapToExcel_file_6.seq578_filter.Enumerator(this);
 			}
 
-			private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator: Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -698,7 +698,7 @@ namespace XmlToDataSet
 							case 1:
 								state = 2;
 								// First input node only, as in the other filters.
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 
 							case 2:
@@ -712,7 +712,7 @@ namespace XmlToDataSet
 								// Same guard again for VATorSaleTax under ExciseCustomsVAT. This
 								// keeps the VAT value step from being run on returns that do not
 								// carry the element.
-								if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("VATorSaleTax", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ExciseCustomsVAT", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CreditsToPL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PARTA_PLFor6", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))))))
+								if (!Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("VATorSaleTax", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ExciseCustomsVAT", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CreditsToPL", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PARTA_PLFor6", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))))))
 									break;
 
 								current = var2_filter_elements_qname.Current;
@@ -721,7 +721,7 @@ namespace XmlToDataSet
 
 							case 3:
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 								var2_filter_elements_qname = null;
 								return false;
 						}
@@ -732,7 +732,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -740,9 +740,9 @@ namespace XmlToDataSet
 
 		private partial class seq579_seq_: IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 		}
 	}
 }

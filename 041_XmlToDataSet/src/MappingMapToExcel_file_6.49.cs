@@ -1,21 +1,21 @@
 namespace XmlToDataSet
 {
-	using Dalnezo;
-	using Dalnezo.Functions;
-	using Dalnezo.Types;
+	using Altova;
+	using Altova.Functions;
+	using Altova.Types;
 	using System;
 	using System.Xml.Schema;
-	using Dalnezo.Mapforce;
+	using Altova.Mapforce;
 	using System.Collections;
 	using System.Collections.Generic;
 	using System.Xml.Xsl;
 	using System.Xml.XPath;
 
-	public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_6 : Altova.TraceProvider
 	{
 		private partial class seq681_seq_ : System.Collections.IEnumerable
 		{
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				/// <summary>
 				/// This is a hand-rolled three-step iterator. The state moves 1 to 2 to 3 to 0, and
@@ -74,7 +74,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq682_seq_ : System.Collections.IEnumerable
 		{
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private object current;
 				private int pos;
@@ -192,7 +192,7 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq683_seq_ : System.Collections.IEnumerable
 		{
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				private object current;
 				private int pos;

@@ -1,18 +1,18 @@
 namespace XmlToDataSet
 {
-	using Dalnezo.Types;
+	using Altova.Types;
 	using System;
 	using System.Collections;
 	using System.Collections.Generic;
 	using System.Xml.Schema;
 	using System.Xml.XPath;
 	using System.Xml.Xsl;
-	using Dalnezo.Mapforce;
+	using Altova.Mapforce;
 	
 
 
 
-	public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_6 : Altova.TraceProvider
 	{
 		private partial class seq684_seq_ : System.Collections.IEnumerable
 		{

@@ -2,11 +2,11 @@ using System.Collections;
 using SysExceptions = System.Exception;
 using System;
 
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 
 namespace XmlToDataSet
 {
-public partial class  MappingMapToExcel_file_6 : Dalnezo.TraceProvider
+public partial class  MappingMapToExcel_file_6 : Altova.TraceProvider
 {
   private partial class seq690_seq_ : System.Collections.IEnumerable
   {
@@ -15,7 +15,7 @@ public partial class  MappingMapToExcel_file_6 : Dalnezo.TraceProvider
     /// argument is stored as given and later yielded as a null Current, since nothing here checks
     /// it.
     /// </summary>
-    public seq690_seq_( Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+    public seq690_seq_( Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
     {
       this.var1_create_attribute_qname = var1_create_attribute_qname;
       this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -33,7 +33,7 @@ public partial class  MappingMapToExcel_file_6 : Dalnezo.TraceProvider
     /// Three-step state machine: state 1 yields the first node, state 2 the second, state 3 the
     /// fixed field name, and state 0 means finished.
     /// </summary>
-    private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+    private class Enumerator : Altova.Mapforce.IMFEnumerator
     {
       /// <summary>
       /// Holds an IMFNode for the first two items and a string for the third, so readers get an
@@ -145,9 +145,9 @@ public partial class  MappingMapToExcel_file_6 : Dalnezo.TraceProvider
     /// <summary>
     /// Assigned only in the constructor, so every enumerator of one instance yields the same nodes.
     /// </summary>
-    private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-    private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-    public seq691_seq_( Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+    private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+    private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+    public seq691_seq_( Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
     {
       this.var1_create_attribute_qname = var1_create_attribute_qname;
       this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -157,7 +157,7 @@ public partial class  MappingMapToExcel_file_6 : Dalnezo.TraceProvider
     {
       return new Enumerator(this);
     }
-    private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+    private class Enumerator : Altova.Mapforce.IMFEnumerator
     {
       private object current;
       private int pos;
@@ -233,9 +233,9 @@ public partial class  MappingMapToExcel_file_6 : Dalnezo.TraceProvider
   /// </summary>
   private class seq692_seq_ : System.Collections.IEnumerable
   {
-    private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-    private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-    public seq692_seq_( Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+    private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+    private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+    public seq692_seq_( Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
     {
       this.var1_create_attribute_qname = var1_create_attribute_qname;
       this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -245,7 +245,7 @@ public partial class  MappingMapToExcel_file_6 : Dalnezo.TraceProvider
     {
       return new Enumerator(this);
     }
-    private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+    private class Enumerator : Altova.Mapforce.IMFEnumerator
     {
       private object current;
       private int pos;
@@ -320,9 +320,9 @@ public partial class  MappingMapToExcel_file_6 : Dalnezo.TraceProvider
   /// </summary>
   private class seq693_seq_ : System.Collections.IEnumerable
   {
-    private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-    private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-    public seq693_seq_( Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+    private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+    private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+    public seq693_seq_( Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
     {
       this.var1_create_attribute_qname = var1_create_attribute_qname;
       this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -332,7 +332,7 @@ public partial class  MappingMapToExcel_file_6 : Dalnezo.TraceProvider
     {
       return new Enumerator(this);
     }
-    private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+    private class Enumerator : Altova.Mapforce.IMFEnumerator
     {
       private object current;
       private int pos;
@@ -407,9 +407,9 @@ public partial class  MappingMapToExcel_file_6 : Dalnezo.TraceProvider
   /// </summary>
   private class seq694_seq_ : System.Collections.IEnumerable
   {
-    private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-    private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-    public seq694_seq_( Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+    private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+    private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+    public seq694_seq_( Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
     {
       this.var1_create_attribute_qname = var1_create_attribute_qname;
       this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -419,7 +419,7 @@ public partial class  MappingMapToExcel_file_6 : Dalnezo.TraceProvider
     {
       return new Enumerator(this);
     }
-    private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+    private class Enumerator : Altova.Mapforce.IMFEnumerator
     {
       private object current;
       private int pos;
@@ -495,9 +495,9 @@ public partial class  MappingMapToExcel_file_6 : Dalnezo.TraceProvider
   /// </summary>
   private class seq695_seq_ : System.Collections.IEnumerable
   {
-    private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-    private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-    public seq695_seq_( Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+    private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+    private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+    public seq695_seq_( Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
     {
       this.var1_create_attribute_qname = var1_create_attribute_qname;
       this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -507,7 +507,7 @@ public partial class  MappingMapToExcel_file_6 : Dalnezo.TraceProvider
     {
       return new Enumerator(this);
     }
-    private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+    private class Enumerator : Altova.Mapforce.IMFEnumerator
     {
       private object current;
       private int pos;
@@ -582,9 +582,9 @@ public partial class  MappingMapToExcel_file_6 : Dalnezo.TraceProvider
   /// </summary>
   private class seq696_seq_ : System.Collections.IEnumerable
   {
-    private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-    private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-    public seq696_seq_( Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+    private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+    private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+    public seq696_seq_( Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
     {
       this.var1_create_attribute_qname = var1_create_attribute_qname;
       this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -594,7 +594,7 @@ public partial class  MappingMapToExcel_file_6 : Dalnezo.TraceProvider
     {
       return new Enumerator(this);
     }
-    private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+    private class Enumerator : Altova.Mapforce.IMFEnumerator
     {
       private object current;
       private int pos;
@@ -669,9 +669,9 @@ public partial class  MappingMapToExcel_file_6 : Dalnezo.TraceProvider
   /// </summary>
   private class seq697_seq_ : System.Collections.IEnumerable
   {
-    private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-    private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-    public seq697_seq_( Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+    private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+    private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+    public seq697_seq_( Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
     {
       this.var1_create_attribute_qname = var1_create_attribute_qname;
       this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -681,7 +681,7 @@ public partial class  MappingMapToExcel_file_6 : Dalnezo.TraceProvider
     {
       return new Enumerator(this);
     }
-    private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+    private class Enumerator : Altova.Mapforce.IMFEnumerator
     {
       private object current;
       private int pos;
@@ -757,9 +757,9 @@ public partial class  MappingMapToExcel_file_6 : Dalnezo.TraceProvider
   /// </summary>
   private class seq698_seq_ : System.Collections.IEnumerable
   {
-    private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-    private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-    public seq698_seq_( Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+    private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+    private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+    public seq698_seq_( Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
     {
       this.var1_create_attribute_qname = var1_create_attribute_qname;
       this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -769,7 +769,7 @@ public partial class  MappingMapToExcel_file_6 : Dalnezo.TraceProvider
     {
       return new Enumerator(this);
     }
-    private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+    private class Enumerator : Altova.Mapforce.IMFEnumerator
     {
       private object current;
       private int pos;
@@ -844,9 +844,9 @@ public partial class  MappingMapToExcel_file_6 : Dalnezo.TraceProvider
   /// </summary>
   private class seq699_seq_ : System.Collections.IEnumerable
   {
-    private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-    private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-    public seq699_seq_( Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+    private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+    private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+    public seq699_seq_( Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
     {
       this.var1_create_attribute_qname = var1_create_attribute_qname;
       this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -856,7 +856,7 @@ public partial class  MappingMapToExcel_file_6 : Dalnezo.TraceProvider
     {
       return new Enumerator(this);
     }
-    private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+    private class Enumerator : Altova.Mapforce.IMFEnumerator
     {
       private object current;
       private int pos;
@@ -931,9 +931,9 @@ public partial class  MappingMapToExcel_file_6 : Dalnezo.TraceProvider
   /// </summary>
   private class seq700_seq_ : System.Collections.IEnumerable
   {
-    private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-    private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-    public seq700_seq_( Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+    private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+    private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+    public seq700_seq_( Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
     {
       this.var1_create_attribute_qname = var1_create_attribute_qname;
       this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -943,7 +943,7 @@ public partial class  MappingMapToExcel_file_6 : Dalnezo.TraceProvider
     {
       return new Enumerator(this);
     }
-    private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+    private class Enumerator : Altova.Mapforce.IMFEnumerator
     {
       private object current;
       private int pos;
@@ -1019,9 +1019,9 @@ public partial class  MappingMapToExcel_file_6 : Dalnezo.TraceProvider
   /// </summary>
   private class seq701_seq_ : System.Collections.IEnumerable
   {
-    private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-    private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-    public seq701_seq_( Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+    private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+    private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+    public seq701_seq_( Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
     {
       this.var1_create_attribute_qname = var1_create_attribute_qname;
       this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1031,7 +1031,7 @@ public partial class  MappingMapToExcel_file_6 : Dalnezo.TraceProvider
     {
       return new Enumerator(this);
     }
-    private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+    private class Enumerator : Altova.Mapforce.IMFEnumerator
     {
       private object current;
       private int pos;
@@ -1106,9 +1106,9 @@ public partial class  MappingMapToExcel_file_6 : Dalnezo.TraceProvider
   /// </summary>
   private class seq702_seq_ : System.Collections.IEnumerable
   {
-    private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-    private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-    public seq702_seq_( Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+    private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+    private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+    public seq702_seq_( Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
     {
       this.var1_create_attribute_qname = var1_create_attribute_qname;
       this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1118,7 +1118,7 @@ public partial class  MappingMapToExcel_file_6 : Dalnezo.TraceProvider
     {
       return new Enumerator(this);
     }
-    private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+    private class Enumerator : Altova.Mapforce.IMFEnumerator
     {
       private object current;
       private int pos;
@@ -1193,9 +1193,9 @@ public partial class  MappingMapToExcel_file_6 : Dalnezo.TraceProvider
   /// </summary>
   private class seq703_seq_ : System.Collections.IEnumerable
   {
-    private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-    private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-    public seq703_seq_( Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+    private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+    private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+    public seq703_seq_( Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
     {
       this.var1_create_attribute_qname = var1_create_attribute_qname;
       this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1205,7 +1205,7 @@ public partial class  MappingMapToExcel_file_6 : Dalnezo.TraceProvider
     {
       return new Enumerator(this);
     }
-    private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+    private class Enumerator : Altova.Mapforce.IMFEnumerator
     {
       private object current;
       private int pos;
@@ -1281,9 +1281,9 @@ public partial class  MappingMapToExcel_file_6 : Dalnezo.TraceProvider
   /// </summary>
   private class seq704_seq_ : System.Collections.IEnumerable
   {
-    private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-    private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-    public seq704_seq_( Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+    private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+    private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+    public seq704_seq_( Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
     {
       this.var1_create_attribute_qname = var1_create_attribute_qname;
       this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1293,7 +1293,7 @@ public partial class  MappingMapToExcel_file_6 : Dalnezo.TraceProvider
     {
       return new Enumerator(this);
     }
-    private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+    private class Enumerator : Altova.Mapforce.IMFEnumerator
     {
       private object current;
       private int pos;
@@ -1368,9 +1368,9 @@ public partial class  MappingMapToExcel_file_6 : Dalnezo.TraceProvider
   /// </summary>
   private class seq705_seq_ : System.Collections.IEnumerable
   {
-    private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-    private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-    public seq705_seq_( Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+    private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+    private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+    public seq705_seq_( Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
     {
       this.var1_create_attribute_qname = var1_create_attribute_qname;
       this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1380,7 +1380,7 @@ public partial class  MappingMapToExcel_file_6 : Dalnezo.TraceProvider
     {
       return new Enumerator(this);
     }
-    private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+    private class Enumerator : Altova.Mapforce.IMFEnumerator
     {
       private object current;
       private int pos;
@@ -1455,9 +1455,9 @@ public partial class  MappingMapToExcel_file_6 : Dalnezo.TraceProvider
   /// </summary>
   private class seq706_seq_ : System.Collections.IEnumerable
   {
-    private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-    private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-    public seq706_seq_( Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+    private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+    private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+    public seq706_seq_( Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
     {
       this.var1_create_attribute_qname = var1_create_attribute_qname;
       this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1467,7 +1467,7 @@ public partial class  MappingMapToExcel_file_6 : Dalnezo.TraceProvider
     {
       return new Enumerator(this);
     }
-    private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+    private class Enumerator : Altova.Mapforce.IMFEnumerator
     {
       private object current;
       private int pos;
@@ -1543,9 +1543,9 @@ public partial class  MappingMapToExcel_file_6 : Dalnezo.TraceProvider
   /// </summary>
   private class seq707_seq_ : System.Collections.IEnumerable
   {
-    private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-    private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-    public seq707_seq_( Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+    private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+    private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+    public seq707_seq_( Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
     {
       this.var1_create_attribute_qname = var1_create_attribute_qname;
       this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1555,7 +1555,7 @@ public partial class  MappingMapToExcel_file_6 : Dalnezo.TraceProvider
     {
       return new Enumerator(this);
     }
-    private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+    private class Enumerator : Altova.Mapforce.IMFEnumerator
     {
       private object current;
       private int pos;
@@ -1627,13 +1627,13 @@ public partial class  MappingMapToExcel_file_6 : Dalnezo.TraceProvider
   
   private partial class seq708_seq_ : System.Collections.IEnumerable
   {
-    private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-    private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+    private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+    private Altova.Mapforce.IMFNode var2_create_attribute_qname;
     /// <summary>
     /// Stores the two attribute nodes that this sequence's enumerator reads through its closure
     /// reference.
     /// </summary>
-    public seq708_seq_( Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+    public seq708_seq_( Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
     {
       this.var1_create_attribute_qname = var1_create_attribute_qname;
       this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1644,7 +1644,7 @@ public partial class  MappingMapToExcel_file_6 : Dalnezo.TraceProvider
       // A new enumerator per call, each starting at state 1 with Position 0.
       return new Enumerator(this);
     }
-    private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+    private partial class Enumerator : Altova.Mapforce.IMFEnumerator
     {
       /// <summary>
       /// Null until the first item is produced; it holds whatever object the last step set.

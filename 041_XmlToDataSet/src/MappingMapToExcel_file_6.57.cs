@@ -1,16 +1,16 @@
 using System.Collections;
 using System.Collections.Generic;
-using Dalnezo;
-using Mapforce = Dalnezo.Mapforce;
+using Altova;
+using Mapforce = Altova.Mapforce;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_6 : Altova.TraceProvider
 	{
 		private partial class seq758_join // seq
 			: System.Collections.IEnumerable
 		{
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				/// <summary>
 				/// Releases every filter enumerator this join holds and clears each field, so a
@@ -191,7 +191,7 @@ namespace XmlToDataSet
 				// calling GetEnumerator rather than Reset.
 				return new Enumerator( this );
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				/// <summary>
@@ -244,7 +244,7 @@ namespace XmlToDataSet
 							// ITR6 is matched in the ITR6 namespace. PARTA_OI and its children are
 							// matched in the Corpmaster namespace, so a change to one URI does not
 							// carry over to the others.
-							var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 						}
 
 						if( state == 2 )
@@ -256,7 +256,7 @@ namespace XmlToDataSet
 								// ITR6 nodes without a PARTA_OI child are skipped. If no ITR6 node
 								// qualifies, nothing is yielded and the value sequences built from
 								// this filter get no node to read from.
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PARTA_OI", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Mapforce.IMFNode) var2_filter_elements_qname.Current)))
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PARTA_OI", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Mapforce.IMFNode) var2_filter_elements_qname.Current)))
 								{
 									current = var2_filter_elements_qname.Current;
 									pos++;
@@ -272,7 +272,7 @@ namespace XmlToDataSet
 							// in Dispose. A caller that reads to the end therefore frees it even
 							// without calling Dispose.
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 							var2_filter_elements_qname = null;
 							return false;
 						}
@@ -285,7 +285,7 @@ namespace XmlToDataSet
 				/// </summary>
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			} // Enumerator
@@ -299,10 +299,10 @@ namespace XmlToDataSet
 			// seq MethodOfAcct
 			: System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq760_seq_( Dalnezo.Mapforce.IMFNode var1_create_attribute_qname/* (element, 0..1) */, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname/* (element, 0..1) */, Dalnezo.Mapforce.IMFNode var3_current/* (element, 0..1) */ )
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq760_seq_( Altova.Mapforce.IMFNode var1_create_attribute_qname/* (element, 0..1) */, Altova.Mapforce.IMFNode var2_create_attribute_qname/* (element, 0..1) */, Altova.Mapforce.IMFNode var3_current/* (element, 0..1) */ )
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -312,7 +312,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator( this );
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos = 0;
@@ -368,7 +368,7 @@ namespace XmlToDataSet
 							// Only the first PARTA_OI under the current node, and the first
 							// MethodOfAcct within it, are read. Any further occurrences are
 							// ignored.
-							current = Dalnezo.CoreTypes.NodeToString((Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("MethodOfAcct", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PARTA_OI", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))));
+							current = Altova.CoreTypes.NodeToString((Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("MethodOfAcct", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PARTA_OI", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))));
 							pos++;
 							return true;
 						}
@@ -401,7 +401,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator( this );
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos = 0;
@@ -437,14 +437,14 @@ namespace XmlToDataSet
 						if( state == 1 )
 						{
 							state = 2;
-							var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 						}
 
 						if( state == 2 )
 						{
 							while( var2_filter_elements_qname.MoveNext() )
 							{
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PARTA_OI", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Mapforce.IMFNode) var2_filter_elements_qname.Current)))
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PARTA_OI", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Mapforce.IMFNode) var2_filter_elements_qname.Current)))
 								{
 									current = var2_filter_elements_qname.Current;
 									pos++;
@@ -457,7 +457,7 @@ namespace XmlToDataSet
 						if( state == 3 )
 						{
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 							var2_filter_elements_qname = null;
 							return false;
 						}
@@ -467,7 +467,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			} // Enumerator
@@ -480,10 +480,10 @@ namespace XmlToDataSet
 			// seq ChangeInAcctMethFlg
 			: System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq762_seq_( Dalnezo.Mapforce.IMFNode var1_create_attribute_qname/* (element, 0..1) */, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname/* (element, 0..1) */, Dalnezo.Mapforce.IMFNode var3_current/* (element, 0..1) */ )
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq762_seq_( Altova.Mapforce.IMFNode var1_create_attribute_qname/* (element, 0..1) */, Altova.Mapforce.IMFNode var2_create_attribute_qname/* (element, 0..1) */, Altova.Mapforce.IMFNode var3_current/* (element, 0..1) */ )
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -493,7 +493,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator( this );
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos = 0;
@@ -546,7 +546,7 @@ namespace XmlToDataSet
 							state = 0;
 							// Reads the flag as plain text with no conversion, so whatever the
 							// return holds is passed on unchanged.
-							current = Dalnezo.CoreTypes.NodeToString((Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ChangeInAcctMethFlg", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PARTA_OI", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))));
+							current = Altova.CoreTypes.NodeToString((Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ChangeInAcctMethFlg", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PARTA_OI", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))));
 							pos++;
 							return true;
 						}
@@ -575,7 +575,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator( this );
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos = 0;
@@ -611,14 +611,14 @@ namespace XmlToDataSet
 						if( state == 1 )
 						{
 							state = 2;
-							var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 						}
 
 						if( state == 2 )
 						{
 							while( var2_filter_elements_qname.MoveNext() )
 							{
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PARTA_OI", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Mapforce.IMFNode) var2_filter_elements_qname.Current)))
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PARTA_OI", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Mapforce.IMFNode) var2_filter_elements_qname.Current)))
 								{
 									current = var2_filter_elements_qname.Current;
 									pos++;
@@ -631,7 +631,7 @@ namespace XmlToDataSet
 						if( state == 3 )
 						{
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 							var2_filter_elements_qname = null;
 							return false;
 						}
@@ -641,7 +641,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			} // Enumerator
@@ -655,13 +655,13 @@ namespace XmlToDataSet
 			// seq ProfDeviatDueAcctMeth
 			: System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 			/// <summary>
 			/// Name for the attribute created in state 2. Its value is always "n".
 			/// </summary>
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq764_seq_( Dalnezo.Mapforce.IMFNode var1_create_attribute_qname/* (element, 0..1) */, Dalnezo.Types.QName var2_create_qname/* (string, 1) */, Dalnezo.Mapforce.IMFNode var3_current/* (element, 0..1) */ )
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq764_seq_( Altova.Mapforce.IMFNode var1_create_attribute_qname/* (element, 0..1) */, Altova.Types.QName var2_create_qname/* (string, 1) */, Altova.Mapforce.IMFNode var3_current/* (element, 0..1) */ )
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -671,7 +671,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator( this );
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos = 0;
@@ -716,7 +716,7 @@ namespace XmlToDataSet
 							state = 3;
 							// A new attribute node is created on every enumeration, so two walks
 							// of this sequence yield distinct nodes.
-							current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+							current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 							pos++;
 							return true;
 						}
@@ -730,7 +730,7 @@ namespace XmlToDataSet
 							// comes out as "1500". Any fractional part does not survive the
 							// integer step, so a value written with decimals loses them in the
 							// export.
-							current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.LongToDecimal(Dalnezo.CoreTypes.DecimalToLong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ProfDeviatDueAcctMeth", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PARTA_OI", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))));
+							current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.LongToDecimal(Altova.CoreTypes.DecimalToLong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ProfDeviatDueAcctMeth", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PARTA_OI", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))));
 							pos++;
 							return true;
 						}
@@ -761,7 +761,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator( this );
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos = 0;
@@ -809,7 +809,7 @@ namespace XmlToDataSet
 								// The test looks only inside the first PARTA_OI. This matches
 								// seq767, which also reads through the first PARTA_OI, so a
 								// MethodOfValClgStk under a later PARTA_OI does not count.
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("MethodOfValClgStk", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PARTA_OI", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Mapforce.IMFNode) var2_filter.Current)))))
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("MethodOfValClgStk", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PARTA_OI", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Mapforce.IMFNode) var2_filter.Current)))))
 								{
 									current = var2_filter.Current;
 									pos++;
@@ -824,7 +824,7 @@ namespace XmlToDataSet
 							state = 0;
 							// The nested seq766 enumerator is released here and in Dispose.
 							// Through it, its own ITR6 enumerator is released as well.
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 							var2_filter = null;
 							return false;
 						}
@@ -834,7 +834,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			} // Enumerator
@@ -854,7 +854,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator( this );
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos = 0;
@@ -890,14 +890,14 @@ namespace XmlToDataSet
 						if( state == 1 )
 						{
 							state = 2;
-							var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+							var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Mapforce.IMFNode) Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 						}
 
 						if( state == 2 )
 						{
 							while( var2_filter_elements_qname.MoveNext() )
 							{
-								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PARTA_OI", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Mapforce.IMFNode) var2_filter_elements_qname.Current)))
+								if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PARTA_OI", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Mapforce.IMFNode) var2_filter_elements_qname.Current)))
 								{
 									current = var2_filter_elements_qname.Current;
 									pos++;
@@ -910,7 +910,7 @@ namespace XmlToDataSet
 						if( state == 3 )
 						{
 							state = 0;
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 							var2_filter_elements_qname = null;
 							return false;
 						}
@@ -920,7 +920,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			} // Enumerator
@@ -933,10 +933,10 @@ namespace XmlToDataSet
 			// seq ValRawMaterial
 			: System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
-			public seq767_seq_( Dalnezo.Mapforce.IMFNode var1_create_attribute_qname/* (element, 0..1) */, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname/* (element, 0..1) */, Dalnezo.Mapforce.IMFNode var3_current/* (element, 0..1) */ )
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
+			public seq767_seq_( Altova.Mapforce.IMFNode var1_create_attribute_qname/* (element, 0..1) */, Altova.Mapforce.IMFNode var2_create_attribute_qname/* (element, 0..1) */, Altova.Mapforce.IMFNode var3_current/* (element, 0..1) */ )
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -946,7 +946,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator( this );
 			}
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos = 0;
@@ -1000,7 +1000,7 @@ namespace XmlToDataSet
 							// Follows three levels, PARTA_OI, then MethodOfValClgStk, then
 							// ValRawMaterial, taking the first match at each level. Later siblings
 							// at any level are ignored.
-							current = Dalnezo.CoreTypes.NodeToString((Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ValRawMaterial", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("MethodOfValClgStk", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PARTA_OI", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))));
+							current = Altova.CoreTypes.NodeToString((Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ValRawMaterial", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("MethodOfValClgStk", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Mapforce.IMFNode) Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PARTA_OI", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))));
 							pos++;
 							return true;
 						}
@@ -1030,7 +1030,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator( this );
 			}
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos = 0;

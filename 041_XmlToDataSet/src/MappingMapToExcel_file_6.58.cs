@@ -2,15 +2,15 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Xml.Schema;
 
-using Dalnezo.Types;
+using Altova.Types;
 
-using Dalnezo.Mapforce;
-using MapForceFunctions = Dalnezo.Functions.Core;
-using MapForceCoreTypes = Dalnezo.CoreTypes;
+using Altova.Mapforce;
+using MapForceFunctions = Altova.Functions.Core;
+using MapForceCoreTypes = Altova.CoreTypes;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_6 : Altova.TraceProvider
 	{
 		private partial class seq768_filter : IEnumerable
 		{

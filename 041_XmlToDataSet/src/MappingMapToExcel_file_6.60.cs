@@ -4,10 +4,10 @@ namespace XmlToDataSet
 	using System.Collections.Generic;
 	using System.Xml.Schema;
 	using System.Xml.Xsl;
-	using Dalnezo;
-	using Dalnezo.Types;
-	using Dalnezo.Mapforce;
-	using Functions = Dalnezo.Functions;
+	using Altova;
+	using Altova.Types;
+	using Altova.Mapforce;
+	using Functions = Altova.Functions;
 	
 	public partial class MappingMapToExcel_file_6 : TraceProvider
 	{

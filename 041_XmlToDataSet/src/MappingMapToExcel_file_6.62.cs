@@ -1,10 +1,10 @@
 using System.Xml.XPath;
 using System.Collections;
 using System.CodeDom.Compiler;
-using Dalnezo.Types;
-using Dalnezo.Mapforce;
-using Dalnezo;
-using Functions = Dalnezo.Functions;
+using Altova.Types;
+using Altova.Mapforce;
+using Altova;
+using Functions = Altova.Functions;
 
 namespace XmlToDataSet
 {

@@ -1,7 +1,7 @@
-using Dalnezo;
-using Dalnezo.Mapforce;
-using Dalnezo.Types;
-using Functions = Dalnezo.Functions;
+using Altova;
+using Altova.Mapforce;
+using Altova.Types;
+using Functions = Altova.Functions;
 namespace XmlToDataSet
 {
     public partial class MappingMapToExcel_file_6 : TraceProvider

@@ -2,10 +2,10 @@ using System.IO;
 using System.Collections;
 using System.Xml;
 using System.Xml.Schema;
-using Dalnezo;
-using Functions = Dalnezo.Functions;
-using Dalnezo.Types;
-using Dalnezo.Mapforce;
+using Altova;
+using Functions = Altova.Functions;
+using Altova.Types;
+using Altova.Mapforce;
 
 namespace XmlToDataSet
 {
@@ -69,7 +69,7 @@ namespace XmlToDataSet
 	///     Component name: document.root[1]
 	/// 
 	/// </summary>
-	public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_6 : Altova.TraceProvider
 	{
 		private partial class seq914_seq_ : IEnumerable
 		{

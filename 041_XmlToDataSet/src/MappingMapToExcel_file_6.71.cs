@@ -2,21 +2,21 @@ using System;
 using System.Data.OleDb;
 using System.Data.SqlClient;
 using System.Data.Odbc;
-using Dalnezo.Types;
-using Dalnezo.Mapforce;
-using Dalnezo;
+using Altova.Types;
+using Altova.Mapforce;
+using Altova;
 using System.Collections;
 using System.Collections.Generic;
-using Dalnezo.Functions;
+using Altova.Functions;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_6 : Altova.TraceProvider
 	{
 		private partial class seq924_seq_ : System.Collections.IEnumerable
 		{
 			// New implementation of "seq"
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				/// <summary>
 				/// State 1 is the first item. Each case sets the next state before returning, so a
@@ -87,7 +87,7 @@ namespace XmlToDataSet
 		private class seq925_seq_ : System.Collections.IEnumerable
 		{
 			// New implementation of "seq"
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private int state = 1;
 				private System.Object current;
@@ -141,14 +141,14 @@ namespace XmlToDataSet
 				{
 				}
 			}
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
 			/// <summary>
 			/// Both nodes are stored as given and are yielded by every enumeration of this
 			/// sequence. The same instances therefore appear in each pass.
 			/// </summary>
-			public seq925_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq925_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -163,7 +163,7 @@ namespace XmlToDataSet
 		private class seq926_seq_ : System.Collections.IEnumerable
 		{
 			// New implementation of "seq"
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private int state = 1;
 				private System.Object current;
@@ -217,10 +217,10 @@ namespace XmlToDataSet
 				{
 				}
 			}
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq926_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq926_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -235,7 +235,7 @@ namespace XmlToDataSet
 		private class seq927_seq_ : System.Collections.IEnumerable
 		{
 			// New implementation of "seq"
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private int state = 1;
 				private System.Object current;
@@ -289,10 +289,10 @@ namespace XmlToDataSet
 				{
 				}
 			}
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq927_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq927_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -307,7 +307,7 @@ namespace XmlToDataSet
 		private class seq928_seq_ : System.Collections.IEnumerable
 		{
 			// New implementation of "seq"
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private int state = 1;
 				private System.Object current;
@@ -361,10 +361,10 @@ namespace XmlToDataSet
 				{
 				}
 			}
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq928_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq928_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -379,7 +379,7 @@ namespace XmlToDataSet
 		private class seq929_seq_ : System.Collections.IEnumerable
 		{
 			// New implementation of "seq"
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private int state = 1;
 				private System.Object current;
@@ -433,10 +433,10 @@ namespace XmlToDataSet
 				{
 				}
 			}
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq929_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq929_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -451,7 +451,7 @@ namespace XmlToDataSet
 		private class seq930_seq_ : System.Collections.IEnumerable
 		{
 			// New implementation of "seq"
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private int state = 1;
 				private System.Object current;
@@ -505,10 +505,10 @@ namespace XmlToDataSet
 				{
 				}
 			}
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq930_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq930_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -523,7 +523,7 @@ namespace XmlToDataSet
 		private class seq931_seq_ : System.Collections.IEnumerable
 		{
 			// New implementation of "seq"
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private int state = 1;
 				private System.Object current;
@@ -577,10 +577,10 @@ namespace XmlToDataSet
 				{
 				}
 			}
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-			public seq931_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq931_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -601,7 +601,7 @@ namespace XmlToDataSet
 		private class seq932_join : System.Collections.IEnumerable
 		{
 			// New implementation of "join"
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private int state = 1;
 				private System.Object current;
@@ -637,22 +637,22 @@ namespace XmlToDataSet
 								// the element name in var1_create_qname. The order of the states
 								// is the column order of the row, so reordering the cases reorders
 								// the spreadsheet columns.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,  (System.Collections.IEnumerable)new seq933_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,  (System.Collections.IEnumerable)new seq933_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
 								++pos;
 								return true;
 							case 2:
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,  (System.Collections.IEnumerable)new seq934_seq_(closure.var5_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,  (System.Collections.IEnumerable)new seq934_seq_(closure.var5_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
 								++pos;
 								return true;
 							case 3:
 								state = 4;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,  (System.Collections.IEnumerable)new seq935_seq_(closure.var6_create_attribute_qname, closure.var7_create_qname, closure.var4_current));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,  (System.Collections.IEnumerable)new seq935_seq_(closure.var6_create_attribute_qname, closure.var7_create_qname, closure.var4_current));
 								++pos;
 								return true;
 							case 4:
 								state = 5;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,  (System.Collections.IEnumerable)new seq936_seq_(closure.var8_create_attribute_qname, closure.var7_create_qname, closure.var4_current));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,  (System.Collections.IEnumerable)new seq936_seq_(closure.var8_create_attribute_qname, closure.var7_create_qname, closure.var4_current));
 								++pos;
 								return true;
 							case 5:
@@ -660,7 +660,7 @@ namespace XmlToDataSet
 								// This column is optional. When the item has no PrevYrConsum
 								// child, no cell is emitted at all rather than an empty one, and
 								// every later column in this row shifts one place left.
-								if (!(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PrevYrConsum", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var4_current))))
+								if (!(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PrevYrConsum", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var4_current))))
 								{
 									// Setting the state again here is harmless, since it was
 									// already set to 8 above. Either way the loop continues into
@@ -668,7 +668,7 @@ namespace XmlToDataSet
 									state = 8; //seq chosen = 0
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,  (System.Collections.IEnumerable)new seq937_seq_(closure.var9_create_attribute_qname, closure.var7_create_qname, closure.var4_current));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,  (System.Collections.IEnumerable)new seq937_seq_(closure.var9_create_attribute_qname, closure.var7_create_qname, closure.var4_current));
 								++pos;
 								return true;
 							case 8:
@@ -677,22 +677,22 @@ namespace XmlToDataSet
 								// rule: it is emitted only when a PrevyrManfact child exists. The
 								// element name tested here must match the source schema exactly,
 								// including case.
-								if (!(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PrevyrManfact", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var4_current))))
+								if (!(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PrevyrManfact", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var4_current))))
 								{
 									state = 11; //seq chosen = 1
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,  (System.Collections.IEnumerable)new seq938_seq_(closure.var10_create_attribute_qname, closure.var7_create_qname, closure.var4_current));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,  (System.Collections.IEnumerable)new seq938_seq_(closure.var10_create_attribute_qname, closure.var7_create_qname, closure.var4_current));
 								++pos;
 								return true;
 							case 11:
 								state = 12;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,  (System.Collections.IEnumerable)new seq939_seq_(closure.var11_create_attribute_qname, closure.var7_create_qname, closure.var4_current));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,  (System.Collections.IEnumerable)new seq939_seq_(closure.var11_create_attribute_qname, closure.var7_create_qname, closure.var4_current));
 								++pos;
 								return true;
 							case 12:
 								state = 13;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,  (System.Collections.IEnumerable)new seq940_seq_(closure.var12_create_attribute_qname, closure.var7_create_qname, closure.var4_current));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,  (System.Collections.IEnumerable)new seq940_seq_(closure.var12_create_attribute_qname, closure.var7_create_qname, closure.var4_current));
 								++pos;
 								return true;
 							case 13:
@@ -700,31 +700,31 @@ namespace XmlToDataSet
 								// The yield cell is emitted only when a yldFinisProd child exists.
 								// Otherwise the loop moves on to the percentage check in the same
 								// call.
-								if (!(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("yldFinisProd", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var4_current))))
+								if (!(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("yldFinisProd", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var4_current))))
 								{
 									state = 16; //seq chosen = 2
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,  (System.Collections.IEnumerable)new seq941_seq_(closure.var13_create_attribute_qname, closure.var7_create_qname, closure.var4_current));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,  (System.Collections.IEnumerable)new seq941_seq_(closure.var13_create_attribute_qname, closure.var7_create_qname, closure.var4_current));
 								++pos;
 								return true;
 							case 16:
 								state = 19;
 								// The yield percentage cell is emitted only when a PercentYld
 								// child exists. The shortage cell after it is always emitted.
-								if (!(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PercentYld", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var4_current))))
+								if (!(Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PercentYld", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var4_current))))
 								{
 									state = 19; //seq chosen = 3
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,  (System.Collections.IEnumerable)new seq942_seq_(closure.var14_create_attribute_qname, closure.var7_create_qname, closure.var4_current));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,  (System.Collections.IEnumerable)new seq942_seq_(closure.var14_create_attribute_qname, closure.var7_create_qname, closure.var4_current));
 								++pos;
 								return true;
 							case 19:
 								// State 0 ends the row. The next call to MoveNext skips the while
 								// loop and returns false.
 								state = 0;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,  (System.Collections.IEnumerable)new seq943_seq_(closure.var15_create_attribute_qname, closure.var7_create_qname, closure.var4_current));
+								current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,  (System.Collections.IEnumerable)new seq943_seq_(closure.var15_create_attribute_qname, closure.var7_create_qname, closure.var4_current));
 								++pos;
 								return true;
 							default:
@@ -743,31 +743,31 @@ namespace XmlToDataSet
 			/// var1_create_qname names every cell element in the row. var7_create_qname names the
 			/// attribute that the numeric and optional cells create with the value "n".
 			/// </summary>
-			private Dalnezo.Types.QName var1_create_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
+			private Altova.Types.QName var1_create_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_create_attribute_qname;
 			/// <summary>
 			/// This is the source element for the item. Every column reads its child elements from
 			/// here.
 			/// </summary>
-			private Dalnezo.Mapforce.IMFNode var4_current;
-			private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			private Dalnezo.Types.QName var7_create_qname;
-			private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var4_current;
+			private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			private Altova.Types.QName var7_create_qname;
+			private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var10_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var12_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var13_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var14_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var15_create_attribute_qname;
 
 			/// <summary>
 			/// The constructor only stores its arguments. No XML is read until enumeration reaches
 			/// a given state, so a missing child element only shows up as that cell is produced.
 			/// </summary>
-			public seq932_join(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, Dalnezo.Mapforce.IMFNode var4_current, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Types.QName var7_create_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname)
+			public seq932_join(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, Altova.Mapforce.IMFNode var4_current, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Types.QName var7_create_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var12_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var14_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -799,7 +799,7 @@ namespace XmlToDataSet
 		private class seq933_seq_ : System.Collections.IEnumerable
 		{
 			// New implementation of "seq"
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private int state = 1;
 				private System.Object current;
@@ -840,7 +840,7 @@ namespace XmlToDataSet
 								state = 0;
 								// The item name is copied as text from the first ItemName child,
 								// with no numeric conversion.
-								current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) ( Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ItemName", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)) ));
+								current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) ( Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ItemName", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)) ));
 								++pos;
 								return true;
 							default:
@@ -855,11 +855,11 @@ namespace XmlToDataSet
 				{
 				}
 			}
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq933_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq933_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -879,7 +879,7 @@ namespace XmlToDataSet
 		private class seq934_seq_ : System.Collections.IEnumerable
 		{
 			// New implementation of "seq"
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private int state = 1;
 				private System.Object current;
@@ -919,7 +919,7 @@ namespace XmlToDataSet
 							case 3:
 								state = 0;
 								// The unit is copied as text from the first UnitOfMeasure child.
-								current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) ( Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("UnitOfMeasure", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)) ));
+								current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) ( Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("UnitOfMeasure", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)) ));
 								++pos;
 								return true;
 							default:
@@ -934,11 +934,11 @@ namespace XmlToDataSet
 				{
 				}
 			}
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq934_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq934_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -958,7 +958,7 @@ namespace XmlToDataSet
 		private class seq935_seq_ : System.Collections.IEnumerable
 		{
 			// New implementation of "seq"
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private int state = 1;
 				private System.Object current;
@@ -996,7 +996,7 @@ namespace XmlToDataSet
 								// name passed in as var2_create_qname. The two quantity columns
 								// and the optional, sales, stock and shortage columns all receive
 								// var7_create_qname here.
-								current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname,  Dalnezo.Functions.Core.Box("n"));
+								current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname,  Altova.Functions.Core.Box("n"));
 								++pos;
 								return true;
 							case 3:
@@ -1008,7 +1008,7 @@ namespace XmlToDataSet
 								// comes out as "1250". A value with a fraction, such as "1250.6",
 								// loses its fractional part at the integer step. When there are
 								// several OpeningStock children, only the first is used.
-								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) ( Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("OpeningStock", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)) ))))))));
+								current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) ( Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("OpeningStock", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)) ))))))));
 								++pos;
 								return true;
 							default:
@@ -1023,11 +1023,11 @@ namespace XmlToDataSet
 				{
 				}
 			}
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq935_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq935_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -1046,7 +1046,7 @@ namespace XmlToDataSet
 		private class seq936_seq_ : System.Collections.IEnumerable
 		{
 			// New implementation of "seq"
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private int state = 1;
 				private System.Object current;
@@ -1080,7 +1080,7 @@ namespace XmlToDataSet
 								return true;
 							case 2:
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname,  Dalnezo.Functions.Core.Box("n"));
+								current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname,  Altova.Functions.Core.Box("n"));
 								++pos;
 								return true;
 							case 3:
@@ -1088,7 +1088,7 @@ namespace XmlToDataSet
 								// PurchaseQty goes through the same whole-number conversion as the
 								// opening stock. Any fractional part is dropped before the value
 								// reaches the cell, and only the first PurchaseQty child is read.
-								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) ( Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PurchaseQty", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)) ))))))));
+								current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) ( Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PurchaseQty", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)) ))))))));
 								++pos;
 								return true;
 							default:
@@ -1103,11 +1103,11 @@ namespace XmlToDataSet
 				{
 				}
 			}
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq936_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq936_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -1123,7 +1123,7 @@ namespace XmlToDataSet
 		private partial class seq937_seq_ : System.Collections.IEnumerable
 		{
 			// New implementation of "seq"
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				private int state = 1;
 				private System.Object current;
@@ -1145,11 +1145,11 @@ namespace XmlToDataSet
 
 				public System.Object Current { get { return current; } }
 			}
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
-			public seq937_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq937_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;

@@ -1,11 +1,11 @@
 namespace XmlToDataSet
 {
 	using System.Collections;
-	using Dalnezo.Types;
+	using Altova.Types;
 	using System.Xml.Schema;
-	using Dalnezo;
-	using Dalnezo.Mapforce;
-	using Functions = Dalnezo.Functions;
+	using Altova;
+	using Altova.Mapforce;
+	using Functions = Altova.Functions;
 
 	public partial class MappingMapToExcel_file_6 : TraceProvider
 	{

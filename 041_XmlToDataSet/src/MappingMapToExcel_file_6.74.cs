@@ -2,11 +2,11 @@ namespace XmlToDataSet
 {
 	using System.Collections;
 	using System.Collections.Generic;
-	using Dalnezo;
-	using Dalnezo.Mapforce;
-	using CoreFunctions = Dalnezo.Functions.Core;
+	using Altova;
+	using Altova.Mapforce;
+	using CoreFunctions = Altova.Functions.Core;
 	
-	public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_6 : Altova.TraceProvider
 	{
 		private partial class seq960_seq_ : IEnumerable
 		{
@@ -67,7 +67,7 @@ namespace XmlToDataSet
 								// Text cell made from the first ItemName child. The two nodes
 								// before it are emitted first, in the order they were passed to
 								// the constructor.
-								current = CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("ItemName","http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)));
+								current = CoreTypes.NodeToString((Altova.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("ItemName","http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)));
 		                		++pos;
 								return true;
 							}
@@ -89,17 +89,17 @@ namespace XmlToDataSet
 		private class seq961_seq_ : IEnumerable
 		{
 			// parameters
-		    public seq961_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+		    public seq961_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 		    {
 		    	this.var1_create_attribute_qname = var1_create_attribute_qname;
 		    	this.var2_create_attribute_qname = var2_create_attribute_qname;
 		    	this.var3_current = var3_current;
 		    }
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			// locals
 			// context locals
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var3_current;
 			// inlines
 		    public System.Collections.IEnumerator GetEnumerator()
 			{
@@ -158,7 +158,7 @@ namespace XmlToDataSet
 								// Text cell: only the first UnitOfMeasure child is read, so any
 								// later duplicates are ignored. The attribute nodes that come
 								// before it are returned as they were passed in, not copies.
-								current = CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("UnitOfMeasure","http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)));
+								current = CoreTypes.NodeToString((Altova.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("UnitOfMeasure","http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)));
 		                		++pos;
 								return true;
 							}
@@ -180,17 +180,17 @@ namespace XmlToDataSet
 		private class seq962_seq_ : IEnumerable
 		{
 			// parameters
-		    public seq962_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+		    public seq962_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 		    {
 		    	this.var1_create_attribute_qname = var1_create_attribute_qname;
 		    	this.var2_create_qname = var2_create_qname;
 		    	this.var3_current = var3_current;
 		    }
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
 			// locals
 			// context locals
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var3_current;
 			// inlines
 		    public System.Collections.IEnumerator GetEnumerator()
 			{
@@ -242,7 +242,7 @@ namespace XmlToDataSet
 								// built from the QName that was passed in. The shown code marks
 								// every numeric cell this way and does not mark the item name or
 								// unit cells.
-								current = CoreFunctions.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+								current = CoreFunctions.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 								++pos;
 								return true;
 							}
@@ -259,7 +259,7 @@ namespace XmlToDataSet
 								// negative quantity cannot pass through this conversion. Keep the
 								// same chain here as in the other stock cells, or the same kind of
 								// figure will be written in different ways.
-								current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("OpeningStock","http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))));
+								current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Altova.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("OpeningStock","http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))));
 		                		++pos;
 								return true;
 							}
@@ -280,17 +280,17 @@ namespace XmlToDataSet
 		private class seq963_seq_ : IEnumerable
 		{
 			// parameters
-		    public seq963_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+		    public seq963_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 		    {
 		    	this.var1_create_attribute_qname = var1_create_attribute_qname;
 		    	this.var2_create_qname = var2_create_qname;
 		    	this.var3_current = var3_current;
 		    }
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
 			// locals
 			// context locals
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var3_current;
 			// inlines
 		    public System.Collections.IEnumerator GetEnumerator()
 			{
@@ -338,7 +338,7 @@ namespace XmlToDataSet
 							case 2:
 							{
 								state = 3;
-								current = CoreFunctions.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+								current = CoreFunctions.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 								++pos;
 								return true;
 							}
@@ -346,7 +346,7 @@ namespace XmlToDataSet
 							case 3:
 							{
 								state = 0;
-								current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("PurchaseQty","http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))));
+								current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Altova.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("PurchaseQty","http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))));
 		                		++pos;
 								return true;
 							}
@@ -367,17 +367,17 @@ namespace XmlToDataSet
 		private class seq964_seq_ : IEnumerable
 		{
 			// parameters
-		    public seq964_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+		    public seq964_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 		    {
 		    	this.var1_create_attribute_qname = var1_create_attribute_qname;
 		    	this.var2_create_qname = var2_create_qname;
 		    	this.var3_current = var3_current;
 		    }
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
 			// locals
 			// context locals
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var3_current;
 			// inlines
 		    public System.Collections.IEnumerator GetEnumerator()
 			{
@@ -425,7 +425,7 @@ namespace XmlToDataSet
 							case 2:
 							{
 								state = 3;
-								current = CoreFunctions.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+								current = CoreFunctions.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 								++pos;
 								return true;
 							}
@@ -433,7 +433,7 @@ namespace XmlToDataSet
 							case 3:
 							{
 								state = 0;
-								current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("PrevYrConsum","http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))));
+								current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Altova.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("PrevYrConsum","http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))));
 		                		++pos;
 								return true;
 							}
@@ -454,17 +454,17 @@ namespace XmlToDataSet
 		private class seq965_seq_ : IEnumerable
 		{
 			// parameters
-		    public seq965_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+		    public seq965_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 		    {
 		    	this.var1_create_attribute_qname = var1_create_attribute_qname;
 		    	this.var2_create_qname = var2_create_qname;
 		    	this.var3_current = var3_current;
 		    }
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
 			// locals
 			// context locals
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var3_current;
 			// inlines
 		    public System.Collections.IEnumerator GetEnumerator()
 			{
@@ -512,7 +512,7 @@ namespace XmlToDataSet
 							case 2:
 							{
 								state = 3;
-								current = CoreFunctions.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+								current = CoreFunctions.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 								++pos;
 								return true;
 							}
@@ -520,7 +520,7 @@ namespace XmlToDataSet
 							case 3:
 							{
 								state = 0;
-								current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("PrevyrManfact","http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))));
+								current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Altova.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("PrevyrManfact","http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))));
 		                		++pos;
 								return true;
 							}
@@ -541,17 +541,17 @@ namespace XmlToDataSet
 		private class seq966_seq_ : IEnumerable
 		{
 			// parameters
-		    public seq966_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+		    public seq966_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 		    {
 		    	this.var1_create_attribute_qname = var1_create_attribute_qname;
 		    	this.var2_create_qname = var2_create_qname;
 		    	this.var3_current = var3_current;
 		    }
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
 			// locals
 			// context locals
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var3_current;
 			// inlines
 		    public System.Collections.IEnumerator GetEnumerator()
 			{
@@ -599,7 +599,7 @@ namespace XmlToDataSet
 							case 2:
 							{
 								state = 3;
-								current = CoreFunctions.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+								current = CoreFunctions.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 								++pos;
 								return true;
 							}
@@ -607,7 +607,7 @@ namespace XmlToDataSet
 							case 3:
 							{
 								state = 0;
-								current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("SaleQty","http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))));
+								current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Altova.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("SaleQty","http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))));
 		                		++pos;
 								return true;
 							}
@@ -628,17 +628,17 @@ namespace XmlToDataSet
 		private class seq967_seq_ : IEnumerable
 		{
 			// parameters
-		    public seq967_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+		    public seq967_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 		    {
 		    	this.var1_create_attribute_qname = var1_create_attribute_qname;
 		    	this.var2_create_qname = var2_create_qname;
 		    	this.var3_current = var3_current;
 		    }
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
 			// locals
 			// context locals
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var3_current;
 			// inlines
 		    public System.Collections.IEnumerator GetEnumerator()
 			{
@@ -686,7 +686,7 @@ namespace XmlToDataSet
 							case 2:
 							{
 								state = 3;
-								current = CoreFunctions.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+								current = CoreFunctions.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 								++pos;
 								return true;
 							}
@@ -694,7 +694,7 @@ namespace XmlToDataSet
 							case 3:
 							{
 								state = 0;
-								current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("ClgStock","http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))));
+								current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Altova.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("ClgStock","http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))));
 		                		++pos;
 								return true;
 							}
@@ -715,17 +715,17 @@ namespace XmlToDataSet
 		private class seq968_seq_ : IEnumerable
 		{
 			// parameters
-		    public seq968_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+		    public seq968_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 		    {
 		    	this.var1_create_attribute_qname = var1_create_attribute_qname;
 		    	this.var2_create_qname = var2_create_qname;
 		    	this.var3_current = var3_current;
 		    }
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
 			// locals
 			// context locals
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var3_current;
 			// inlines
 		    public System.Collections.IEnumerator GetEnumerator()
 			{
@@ -773,7 +773,7 @@ namespace XmlToDataSet
 							case 2:
 							{
 								state = 3;
-								current = CoreFunctions.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+								current = CoreFunctions.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 								++pos;
 								return true;
 							}
@@ -781,7 +781,7 @@ namespace XmlToDataSet
 							case 3:
 							{
 								state = 0;
-								current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("yldFinisProd","http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))));
+								current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Altova.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("yldFinisProd","http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))));
 		                		++pos;
 								return true;
 							}
@@ -802,17 +802,17 @@ namespace XmlToDataSet
 		private class seq969_seq_ : IEnumerable
 		{
 			// parameters
-		    public seq969_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+		    public seq969_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 		    {
 		    	this.var1_create_attribute_qname = var1_create_attribute_qname;
 		    	this.var2_create_qname = var2_create_qname;
 		    	this.var3_current = var3_current;
 		    }
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
 			// locals
 			// context locals
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var3_current;
 			// inlines
 		    public System.Collections.IEnumerator GetEnumerator()
 			{
@@ -860,7 +860,7 @@ namespace XmlToDataSet
 							case 2:
 							{
 								state = 3;
-								current = CoreFunctions.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+								current = CoreFunctions.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 								++pos;
 								return true;
 							}
@@ -872,7 +872,7 @@ namespace XmlToDataSet
 								// integer step, so it keeps its fraction. For example, "87.5"
 								// comes out as the text of the double 87.5. Adding the integer
 								// conversion here would turn it into 87.
-								current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("PercentYld","http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))))));
+								current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Altova.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("PercentYld","http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))))));
 		                		++pos;
 								return true;
 							}
@@ -893,17 +893,17 @@ namespace XmlToDataSet
 		private class seq970_seq_ : IEnumerable
 		{
 			// parameters
-		    public seq970_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+		    public seq970_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 		    {
 		    	this.var1_create_attribute_qname = var1_create_attribute_qname;
 		    	this.var2_create_qname = var2_create_qname;
 		    	this.var3_current = var3_current;
 		    }
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
 			// locals
 			// context locals
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var3_current;
 			// inlines
 		    public System.Collections.IEnumerator GetEnumerator()
 			{
@@ -951,7 +951,7 @@ namespace XmlToDataSet
 							case 2:
 							{
 								state = 3;
-								current = CoreFunctions.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+								current = CoreFunctions.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 								++pos;
 								return true;
 							}
@@ -965,7 +965,7 @@ namespace XmlToDataSet
 								// -40, with the fraction dropped as in the other quantity cells.
 								// Switching it to the unsigned chain would stop negative shortages
 								// from getting through.
-								current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.LongToDecimal(CoreTypes.DecimalToLong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("AnyShortExces","http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))));
+								current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.LongToDecimal(CoreTypes.DecimalToLong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Altova.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("AnyShortExces","http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))));
 		                		++pos;
 								return true;
 							}
@@ -1060,7 +1060,7 @@ namespace XmlToDataSet
 									// has a ManfactrConcern child. Later PARTA_QD siblings are
 									// never looked at, so a ManfactrConcern found only under a
 									// second PARTA_QD does not count.
-									if (CoreFunctions.Exists(CoreFunctions.FilterElements(CoreFunctions.CreateQName("ManfactrConcern","http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("PARTA_QD","http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))
+									if (CoreFunctions.Exists(CoreFunctions.FilterElements(CoreFunctions.CreateQName("ManfactrConcern","http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("PARTA_QD","http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))
 									{
 										break;
 									}
@@ -1087,7 +1087,7 @@ namespace XmlToDataSet
 								// caller that never calls Dispose does not keep the XML iterator
 								// alive. The null assignment keeps a later Dispose from releasing
 								// it a second time.
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 								var2_filter = null;
 								return false;
 							}
@@ -1101,7 +1101,7 @@ namespace XmlToDataSet
 				{
 					// Covers enumeration that stops before state 3. Once state 3 has run, this
 					// field is already null, so this line does nothing then.
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					var2_filter = null;
 				}
 			}
@@ -1162,7 +1162,7 @@ namespace XmlToDataSet
 								// Only the first node of the input sequence is searched for ITR6
 								// children. Any further input nodes are ignored, so if several
 								// documents arrive together, only the first one produces rows.
-								var2_filter_elements_qname = CoreFunctions.FilterElements(CoreFunctions.CreateQName("ITR6","http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = CoreFunctions.FilterElements(CoreFunctions.CreateQName("ITR6","http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode)CoreFunctions.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							}
 							
@@ -1178,7 +1178,7 @@ namespace XmlToDataSet
 									}
 									// Skips any ITR6 that has no PARTA_QD child, so the outer
 									// filter always has at least one PARTA_QD to pass to First.
-									if (CoreFunctions.Exists(CoreFunctions.FilterElements(CoreFunctions.CreateQName("PARTA_QD","http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+									if (CoreFunctions.Exists(CoreFunctions.FilterElements(CoreFunctions.CreateQName("PARTA_QD","http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
 									{
 										break;
 									}
@@ -1198,7 +1198,7 @@ namespace XmlToDataSet
 							case 3:
 							{
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 								var2_filter_elements_qname = null;
 								return false;
 							}
@@ -1212,7 +1212,7 @@ namespace XmlToDataSet
 				{
 					// As in the outer filter, this releases an enumerator that was abandoned
 					// early. It does nothing once state 3 has already run.
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 				}
 			}
@@ -1220,26 +1220,26 @@ namespace XmlToDataSet
 		private partial class seq973_join : IEnumerable
 		{
 			// parameters
-			private Dalnezo.Types.QName var1_create_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Types.QName var3_create_qname;
-			private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
+			private Altova.Types.QName var1_create_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Types.QName var3_create_qname;
+			private Altova.Mapforce.IMFNode var4_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var10_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var12_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var13_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var14_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var15_create_attribute_qname;
 			// locals
 			// context locals
-			private Dalnezo.Mapforce.IMFNode var16_current;
+			private Altova.Mapforce.IMFNode var16_current;
 			// inlines
-			private Dalnezo.Types.QName var18_create_qname;
+			private Altova.Types.QName var18_create_qname;
 		}
 	}
 }

@@ -1,28 +1,28 @@
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_6: Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_6: Altova.TraceProvider
 	{
 		private partial class seq973_join : System.Collections.IEnumerable
 		{
 			// Constructor: Initialize local variables
 			public seq973_join(
-			Dalnezo.Types.QName var1_create_qname
-			, Dalnezo.Types.QName var2_create_qname
-			, Dalnezo.Types.QName var3_create_qname
-			, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname
-			, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname
-			, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname
-			, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname
-			, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname
-			, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname
-			, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname
-			, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname
-			, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname
-			, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname
-			, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname
-			, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname
-			, Dalnezo.Mapforce.IMFNode var16_current
-			, Dalnezo.Types.QName var18_create_qname
+			Altova.Types.QName var1_create_qname
+			, Altova.Types.QName var2_create_qname
+			, Altova.Types.QName var3_create_qname
+			, Altova.Mapforce.IMFNode var4_create_attribute_qname
+			, Altova.Mapforce.IMFNode var5_create_attribute_qname
+			, Altova.Mapforce.IMFNode var6_create_attribute_qname
+			, Altova.Mapforce.IMFNode var7_create_attribute_qname
+			, Altova.Mapforce.IMFNode var8_create_attribute_qname
+			, Altova.Mapforce.IMFNode var9_create_attribute_qname
+			, Altova.Mapforce.IMFNode var10_create_attribute_qname
+			, Altova.Mapforce.IMFNode var11_create_attribute_qname
+			, Altova.Mapforce.IMFNode var12_create_attribute_qname
+			, Altova.Mapforce.IMFNode var13_create_attribute_qname
+			, Altova.Mapforce.IMFNode var14_create_attribute_qname
+			, Altova.Mapforce.IMFNode var15_create_attribute_qname
+			, Altova.Mapforce.IMFNode var16_current
+			, Altova.Types.QName var18_create_qname
 			)
 			{
 				// The constructor only stores its arguments. Nothing is read from the XML until
@@ -48,7 +48,7 @@ namespace XmlToDataSet
 			}
 
 			// Enumerator class
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				// Constructor: Keep a reference to the closure
 				public Enumerator(seq973_join closure)
@@ -88,7 +88,7 @@ namespace XmlToDataSet
 							state = 2;
 							// The attribute's value is the literal "QDFinish". It is the only
 							// attribute this sequence yields, and it comes before any element.
-							current = (System.Object)Dalnezo.Functions.Core.CreateAttribute((Dalnezo.Types.QName)closure.var1_create_qname,Dalnezo.Functions.Core.Box("QDFinish"));
+							current = (System.Object)Altova.Functions.Core.CreateAttribute((Altova.Types.QName)closure.var1_create_qname,Altova.Functions.Core.Box("QDFinish"));
 							// pos counts the items handed out. Position is 1 after this item, 2
 							// after the header row, and 2 + n after n data rows.
 							pos++;
@@ -100,7 +100,7 @@ namespace XmlToDataSet
 							// attribute nodes var4 to var15, passed in that order. It uses the
 							// same element name as every data row, so the header and the data rows
 							// are elements of one kind.
-							current = (System.Object)Dalnezo.Functions.Core.CreateElement((Dalnezo.Types.QName)closure.var2_create_qname,(System.Collections.IEnumerable)new seq974_seq_((Dalnezo.Types.QName)closure.var3_create_qname,(Dalnezo.Mapforce.IMFNode)closure.var4_create_attribute_qname,(Dalnezo.Mapforce.IMFNode)closure.var5_create_attribute_qname,(Dalnezo.Mapforce.IMFNode)closure.var6_create_attribute_qname,(Dalnezo.Mapforce.IMFNode)closure.var7_create_attribute_qname,(Dalnezo.Mapforce.IMFNode)closure.var8_create_attribute_qname,(Dalnezo.Mapforce.IMFNode)closure.var9_create_attribute_qname,(Dalnezo.Mapforce.IMFNode)closure.var10_create_attribute_qname,(Dalnezo.Mapforce.IMFNode)closure.var11_create_attribute_qname,(Dalnezo.Mapforce.IMFNode)closure.var12_create_attribute_qname,(Dalnezo.Mapforce.IMFNode)closure.var13_create_attribute_qname,(Dalnezo.Mapforce.IMFNode)closure.var14_create_attribute_qname,(Dalnezo.Mapforce.IMFNode)closure.var15_create_attribute_qname));
+							current = (System.Object)Altova.Functions.Core.CreateElement((Altova.Types.QName)closure.var2_create_qname,(System.Collections.IEnumerable)new seq974_seq_((Altova.Types.QName)closure.var3_create_qname,(Altova.Mapforce.IMFNode)closure.var4_create_attribute_qname,(Altova.Mapforce.IMFNode)closure.var5_create_attribute_qname,(Altova.Mapforce.IMFNode)closure.var6_create_attribute_qname,(Altova.Mapforce.IMFNode)closure.var7_create_attribute_qname,(Altova.Mapforce.IMFNode)closure.var8_create_attribute_qname,(Altova.Mapforce.IMFNode)closure.var9_create_attribute_qname,(Altova.Mapforce.IMFNode)closure.var10_create_attribute_qname,(Altova.Mapforce.IMFNode)closure.var11_create_attribute_qname,(Altova.Mapforce.IMFNode)closure.var12_create_attribute_qname,(Altova.Mapforce.IMFNode)closure.var13_create_attribute_qname,(Altova.Mapforce.IMFNode)closure.var14_create_attribute_qname,(Altova.Mapforce.IMFNode)closure.var15_create_attribute_qname));
 							pos++;
 							return true; // Return result
 						case 3:
@@ -111,7 +111,7 @@ namespace XmlToDataSet
 							// enumerates every QuantitDet under that one FinishrByProd. Later
 							// siblings at the upper levels never produce rows. All four names are
 							// matched together with this namespace URI, so each level must use it.
-							var17_filter_elements_qname = Dalnezo.Functions.Core.FilterElements((Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName((System.String)"QuantitDet",(System.String)"http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.FilterElements((Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName((System.String)"FinishrByProd",(System.String)"http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.FilterElements((Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName((System.String)"ManfactrConcern",(System.String)"http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.FilterElements((Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName((System.String)"PARTA_QD",(System.String)"http://incometaxindiaefiling.gov.in/Corpmaster"),(Dalnezo.Mapforce.IMFNode)closure.var16_current))))))).GetEnumerator();
+							var17_filter_elements_qname = Altova.Functions.Core.FilterElements((Altova.Types.QName)Altova.Functions.Core.CreateQName((System.String)"QuantitDet",(System.String)"http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First((Altova.Mapforce.IMFNode)Altova.Functions.Core.FilterElements((Altova.Types.QName)Altova.Functions.Core.CreateQName((System.String)"FinishrByProd",(System.String)"http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First((Altova.Mapforce.IMFNode)Altova.Functions.Core.FilterElements((Altova.Types.QName)Altova.Functions.Core.CreateQName((System.String)"ManfactrConcern",(System.String)"http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)Altova.Functions.Core.First((Altova.Mapforce.IMFNode)Altova.Functions.Core.FilterElements((Altova.Types.QName)Altova.Functions.Core.CreateQName((System.String)"PARTA_QD",(System.String)"http://incometaxindiaefiling.gov.in/Corpmaster"),(Altova.Mapforce.IMFNode)closure.var16_current))))))).GetEnumerator();
 							// The jump is required: leaving the switch here would reach the 'no
 							// value' return and end the stream right after the header row. With
 							// the jump, this same call yields the first data row, or reports the
@@ -135,14 +135,14 @@ namespace XmlToDataSet
 								// Releases the QuantitDet enumerator as soon as it is exhausted.
 								// Clearing the field keeps Dispose from releasing it a second
 								// time.
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var17_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var17_filter_elements_qname);
 								var17_filter_elements_qname = null;
 								return false;
 							}
 							else
 							{
 								// create-element
-								current = (System.Object)Dalnezo.Functions.Core.CreateElement((Dalnezo.Types.QName)closure.var2_create_qname,(System.Collections.IEnumerable)new seq986_join((Dalnezo.Types.QName)closure.var3_create_qname,(Dalnezo.Mapforce.IMFNode)closure.var5_create_attribute_qname,(Dalnezo.Mapforce.IMFNode)closure.var4_create_attribute_qname,(Dalnezo.Mapforce.IMFNode)var17_filter_elements_qname.Current,(Dalnezo.Mapforce.IMFNode)closure.var6_create_attribute_qname,(Dalnezo.Mapforce.IMFNode)closure.var7_create_attribute_qname,(Dalnezo.Types.QName)closure.var18_create_qname,(Dalnezo.Mapforce.IMFNode)closure.var8_create_attribute_qname,(Dalnezo.Mapforce.IMFNode)closure.var9_create_attribute_qname,(Dalnezo.Mapforce.IMFNode)closure.var10_create_attribute_qname,(Dalnezo.Mapforce.IMFNode)closure.var11_create_attribute_qname,(Dalnezo.Mapforce.IMFNode)closure.var12_create_attribute_qname,(Dalnezo.Mapforce.IMFNode)closure.var13_create_attribute_qname,(Dalnezo.Mapforce.IMFNode)closure.var14_create_attribute_qname,(Dalnezo.Mapforce.IMFNode)closure.var15_create_attribute_qname));
+								current = (System.Object)Altova.Functions.Core.CreateElement((Altova.Types.QName)closure.var2_create_qname,(System.Collections.IEnumerable)new seq986_join((Altova.Types.QName)closure.var3_create_qname,(Altova.Mapforce.IMFNode)closure.var5_create_attribute_qname,(Altova.Mapforce.IMFNode)closure.var4_create_attribute_qname,(Altova.Mapforce.IMFNode)var17_filter_elements_qname.Current,(Altova.Mapforce.IMFNode)closure.var6_create_attribute_qname,(Altova.Mapforce.IMFNode)closure.var7_create_attribute_qname,(Altova.Types.QName)closure.var18_create_qname,(Altova.Mapforce.IMFNode)closure.var8_create_attribute_qname,(Altova.Mapforce.IMFNode)closure.var9_create_attribute_qname,(Altova.Mapforce.IMFNode)closure.var10_create_attribute_qname,(Altova.Mapforce.IMFNode)closure.var11_create_attribute_qname,(Altova.Mapforce.IMFNode)closure.var12_create_attribute_qname,(Altova.Mapforce.IMFNode)closure.var13_create_attribute_qname,(Altova.Mapforce.IMFNode)closure.var14_create_attribute_qname,(Altova.Mapforce.IMFNode)closure.var15_create_attribute_qname));
 								pos++;
 								return true; // Return result
 							}
@@ -159,7 +159,7 @@ namespace XmlToDataSet
 				{
 					// Releases the QuantitDet enumerator when the consumer stops before the end of
 					// the rows.
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var17_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var17_filter_elements_qname);
 					var17_filter_elements_qname = null;
 				}
 
@@ -193,42 +193,42 @@ namespace XmlToDataSet
 			/// <summary>
 			/// Element name used for every header cell.
 			/// </summary>
-			private Dalnezo.Types.QName var1_create_qname;
+			private Altova.Types.QName var1_create_qname;
 			/// <summary>
 			/// Attribute placed first in every header cell.
 			/// </summary>
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 			/// <summary>
 			/// var3 through var13 belong to one column each, in the order listed above: var3 goes
 			/// with ItemName and var13 with AnyShortYld.
 			/// </summary>
-			private Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var4_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var10_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var12_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var13_create_attribute_qname;
 
 			// Constructor: Initialize local variables
 			public seq974_seq_(
-			Dalnezo.Types.QName var1_create_qname
-			, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname
-			, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname
-			, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname
-			, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname
-			, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname
-			, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname
-			, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname
-			, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname
-			, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname
-			, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname
-			, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname
-			, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname
+			Altova.Types.QName var1_create_qname
+			, Altova.Mapforce.IMFNode var2_create_attribute_qname
+			, Altova.Mapforce.IMFNode var3_create_attribute_qname
+			, Altova.Mapforce.IMFNode var4_create_attribute_qname
+			, Altova.Mapforce.IMFNode var5_create_attribute_qname
+			, Altova.Mapforce.IMFNode var6_create_attribute_qname
+			, Altova.Mapforce.IMFNode var7_create_attribute_qname
+			, Altova.Mapforce.IMFNode var8_create_attribute_qname
+			, Altova.Mapforce.IMFNode var9_create_attribute_qname
+			, Altova.Mapforce.IMFNode var10_create_attribute_qname
+			, Altova.Mapforce.IMFNode var11_create_attribute_qname
+			, Altova.Mapforce.IMFNode var12_create_attribute_qname
+			, Altova.Mapforce.IMFNode var13_create_attribute_qname
 			)
 			{
 				// seq973_join passes its own var4 to var15 here as var2 to var13, so each name
@@ -250,7 +250,7 @@ namespace XmlToDataSet
 			}
 
 			// Enumerator class
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				// Constructor: Keep a reference to the closure
 				public Enumerator(seq974_seq_ closure)
@@ -282,70 +282,70 @@ namespace XmlToDataSet
 						case 1:
 							// create-element
 							state = 2;
-							current = (System.Object)Dalnezo.Functions.Core.CreateElement((Dalnezo.Types.QName)closure.var1_create_qname,(System.Collections.IEnumerable)new seq975_seq_((Dalnezo.Mapforce.IMFNode)closure.var2_create_attribute_qname,(Dalnezo.Mapforce.IMFNode)closure.var3_create_attribute_qname));
+							current = (System.Object)Altova.Functions.Core.CreateElement((Altova.Types.QName)closure.var1_create_qname,(System.Collections.IEnumerable)new seq975_seq_((Altova.Mapforce.IMFNode)closure.var2_create_attribute_qname,(Altova.Mapforce.IMFNode)closure.var3_create_attribute_qname));
 							pos++;
 							return true; // Return result
 						// Unit column: seq976_seq_ with var4.
 						case 2:
 							// create-element
 							state = 3;
-							current = (System.Object)Dalnezo.Functions.Core.CreateElement((Dalnezo.Types.QName)closure.var1_create_qname,(System.Collections.IEnumerable)new seq976_seq_((Dalnezo.Mapforce.IMFNode)closure.var2_create_attribute_qname,(Dalnezo.Mapforce.IMFNode)closure.var4_create_attribute_qname));
+							current = (System.Object)Altova.Functions.Core.CreateElement((Altova.Types.QName)closure.var1_create_qname,(System.Collections.IEnumerable)new seq976_seq_((Altova.Mapforce.IMFNode)closure.var2_create_attribute_qname,(Altova.Mapforce.IMFNode)closure.var4_create_attribute_qname));
 							pos++;
 							return true; // Return result
 						// OpStock column: seq977_seq_ with var5.
 						case 3:
 							// create-element
 							state = 4;
-							current = (System.Object)Dalnezo.Functions.Core.CreateElement((Dalnezo.Types.QName)closure.var1_create_qname,(System.Collections.IEnumerable)new seq977_seq_((Dalnezo.Mapforce.IMFNode)closure.var2_create_attribute_qname,(Dalnezo.Mapforce.IMFNode)closure.var5_create_attribute_qname));
+							current = (System.Object)Altova.Functions.Core.CreateElement((Altova.Types.QName)closure.var1_create_qname,(System.Collections.IEnumerable)new seq977_seq_((Altova.Mapforce.IMFNode)closure.var2_create_attribute_qname,(Altova.Mapforce.IMFNode)closure.var5_create_attribute_qname));
 							pos++;
 							return true; // Return result
 						// Purchase column: seq978_seq_ with var6.
 						case 4:
 							// create-element
 							state = 5;
-							current = (System.Object)Dalnezo.Functions.Core.CreateElement((Dalnezo.Types.QName)closure.var1_create_qname,(System.Collections.IEnumerable)new seq978_seq_((Dalnezo.Mapforce.IMFNode)closure.var2_create_attribute_qname,(Dalnezo.Mapforce.IMFNode)closure.var6_create_attribute_qname));
+							current = (System.Object)Altova.Functions.Core.CreateElement((Altova.Types.QName)closure.var1_create_qname,(System.Collections.IEnumerable)new seq978_seq_((Altova.Mapforce.IMFNode)closure.var2_create_attribute_qname,(Altova.Mapforce.IMFNode)closure.var6_create_attribute_qname));
 							pos++;
 							return true; // Return result
 						// PreYrConsume column: seq979_seq_ with var7.
 						case 5:
 							// create-element
 							state = 6;
-							current = (System.Object)Dalnezo.Functions.Core.CreateElement((Dalnezo.Types.QName)closure.var1_create_qname,(System.Collections.IEnumerable)new seq979_seq_((Dalnezo.Mapforce.IMFNode)closure.var2_create_attribute_qname,(Dalnezo.Mapforce.IMFNode)closure.var7_create_attribute_qname));
+							current = (System.Object)Altova.Functions.Core.CreateElement((Altova.Types.QName)closure.var1_create_qname,(System.Collections.IEnumerable)new seq979_seq_((Altova.Mapforce.IMFNode)closure.var2_create_attribute_qname,(Altova.Mapforce.IMFNode)closure.var7_create_attribute_qname));
 							pos++;
 							return true; // Return result
 						// PreYrManufact column: seq980_seq_ with var8.
 						case 6:
 							// create-element
 							state = 7;
-							current = (System.Object)Dalnezo.Functions.Core.CreateElement((Dalnezo.Types.QName)closure.var1_create_qname,(System.Collections.IEnumerable)new seq980_seq_((Dalnezo.Mapforce.IMFNode)closure.var2_create_attribute_qname,(Dalnezo.Mapforce.IMFNode)closure.var8_create_attribute_qname));
+							current = (System.Object)Altova.Functions.Core.CreateElement((Altova.Types.QName)closure.var1_create_qname,(System.Collections.IEnumerable)new seq980_seq_((Altova.Mapforce.IMFNode)closure.var2_create_attribute_qname,(Altova.Mapforce.IMFNode)closure.var8_create_attribute_qname));
 							pos++;
 							return true; // Return result
 						// SaleQty column: seq981_seq_ with var9.
 						case 7:
 							// create-element
 							state = 8;
-							current = (System.Object)Dalnezo.Functions.Core.CreateElement((Dalnezo.Types.QName)closure.var1_create_qname,(System.Collections.IEnumerable)new seq981_seq_((Dalnezo.Mapforce.IMFNode)closure.var2_create_attribute_qname,(Dalnezo.Mapforce.IMFNode)closure.var9_create_attribute_qname));
+							current = (System.Object)Altova.Functions.Core.CreateElement((Altova.Types.QName)closure.var1_create_qname,(System.Collections.IEnumerable)new seq981_seq_((Altova.Mapforce.IMFNode)closure.var2_create_attribute_qname,(Altova.Mapforce.IMFNode)closure.var9_create_attribute_qname));
 							pos++;
 							return true; // Return result
 						// ClosingStock column: seq982_seq_ with var10.
 						case 8:
 							// create-element
 							state = 9;
-							current = (System.Object)Dalnezo.Functions.Core.CreateElement((Dalnezo.Types.QName)closure.var1_create_qname,(System.Collections.IEnumerable)new seq982_seq_((Dalnezo.Mapforce.IMFNode)closure.var2_create_attribute_qname,(Dalnezo.Mapforce.IMFNode)closure.var10_create_attribute_qname));
+							current = (System.Object)Altova.Functions.Core.CreateElement((Altova.Types.QName)closure.var1_create_qname,(System.Collections.IEnumerable)new seq982_seq_((Altova.Mapforce.IMFNode)closure.var2_create_attribute_qname,(Altova.Mapforce.IMFNode)closure.var10_create_attribute_qname));
 							pos++;
 							return true; // Return result
 						// FinishProdYld column: seq983_seq_ with var11.
 						case 9:
 							// create-element
 							state = 10;
-							current = (System.Object)Dalnezo.Functions.Core.CreateElement((Dalnezo.Types.QName)closure.var1_create_qname,(System.Collections.IEnumerable)new seq983_seq_((Dalnezo.Mapforce.IMFNode)closure.var2_create_attribute_qname,(Dalnezo.Mapforce.IMFNode)closure.var11_create_attribute_qname));
+							current = (System.Object)Altova.Functions.Core.CreateElement((Altova.Types.QName)closure.var1_create_qname,(System.Collections.IEnumerable)new seq983_seq_((Altova.Mapforce.IMFNode)closure.var2_create_attribute_qname,(Altova.Mapforce.IMFNode)closure.var11_create_attribute_qname));
 							pos++;
 							return true; // Return result
 						// PercentYld column: seq984_seq_ with var12.
 						case 10:
 							// create-element
 							state = 11;
-							current = (System.Object)Dalnezo.Functions.Core.CreateElement((Dalnezo.Types.QName)closure.var1_create_qname,(System.Collections.IEnumerable)new seq984_seq_((Dalnezo.Mapforce.IMFNode)closure.var2_create_attribute_qname,(Dalnezo.Mapforce.IMFNode)closure.var12_create_attribute_qname));
+							current = (System.Object)Altova.Functions.Core.CreateElement((Altova.Types.QName)closure.var1_create_qname,(System.Collections.IEnumerable)new seq984_seq_((Altova.Mapforce.IMFNode)closure.var2_create_attribute_qname,(Altova.Mapforce.IMFNode)closure.var12_create_attribute_qname));
 							pos++;
 							return true; // Return result
 						// AnyShortYld column, the last one. The state becomes 0 before this cell
@@ -354,7 +354,7 @@ namespace XmlToDataSet
 						case 11:
 							// create-element
 							state = 0;
-							current = (System.Object)Dalnezo.Functions.Core.CreateElement((Dalnezo.Types.QName)closure.var1_create_qname,(System.Collections.IEnumerable)new seq985_seq_((Dalnezo.Mapforce.IMFNode)closure.var2_create_attribute_qname,(Dalnezo.Mapforce.IMFNode)closure.var13_create_attribute_qname));
+							current = (System.Object)Altova.Functions.Core.CreateElement((Altova.Types.QName)closure.var1_create_qname,(System.Collections.IEnumerable)new seq985_seq_((Altova.Mapforce.IMFNode)closure.var2_create_attribute_qname,(Altova.Mapforce.IMFNode)closure.var13_create_attribute_qname));
 							pos++;
 							return true; // Return result
 						}
@@ -393,16 +393,16 @@ namespace XmlToDataSet
 			/// <summary>
 			/// Attribute shared by all header cells; seq974_seq_ passes its var2 here.
 			/// </summary>
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 			/// <summary>
 			/// This column's own attribute; seq974_seq_ passes its var3 here.
 			/// </summary>
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
 			// Constructor: Initialize local variables
 			public seq975_seq_(
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname
-			, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname
+			Altova.Mapforce.IMFNode var1_create_attribute_qname
+			, Altova.Mapforce.IMFNode var2_create_attribute_qname
 			)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
@@ -410,7 +410,7 @@ namespace XmlToDataSet
 			}
 
 			// Enumerator class
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				// Constructor: Keep a reference to the closure
 				public Enumerator(seq975_seq_ closure)
@@ -484,13 +484,13 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq976_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
 			// Constructor: Initialize local variables
 			public seq976_seq_(
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname
-			, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname
+			Altova.Mapforce.IMFNode var1_create_attribute_qname
+			, Altova.Mapforce.IMFNode var2_create_attribute_qname
 			)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
@@ -498,7 +498,7 @@ namespace XmlToDataSet
 			}
 
 			// Enumerator class
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				// Constructor: Keep a reference to the closure
 				public Enumerator(seq976_seq_ closure)
@@ -568,13 +568,13 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq977_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
 			// Constructor: Initialize local variables
 			public seq977_seq_(
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname
-			, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname
+			Altova.Mapforce.IMFNode var1_create_attribute_qname
+			, Altova.Mapforce.IMFNode var2_create_attribute_qname
 			)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
@@ -582,7 +582,7 @@ namespace XmlToDataSet
 			}
 
 			// Enumerator class
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				// Constructor: Keep a reference to the closure
 				public Enumerator(seq977_seq_ closure)
@@ -652,13 +652,13 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq978_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
 			// Constructor: Initialize local variables
 			public seq978_seq_(
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname
-			, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname
+			Altova.Mapforce.IMFNode var1_create_attribute_qname
+			, Altova.Mapforce.IMFNode var2_create_attribute_qname
 			)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
@@ -666,7 +666,7 @@ namespace XmlToDataSet
 			}
 
 			// Enumerator class
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				// Constructor: Keep a reference to the closure
 				public Enumerator(seq978_seq_ closure)
@@ -736,13 +736,13 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq979_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
 			// Constructor: Initialize local variables
 			public seq979_seq_(
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname
-			, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname
+			Altova.Mapforce.IMFNode var1_create_attribute_qname
+			, Altova.Mapforce.IMFNode var2_create_attribute_qname
 			)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
@@ -750,7 +750,7 @@ namespace XmlToDataSet
 			}
 
 			// Enumerator class
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				// Constructor: Keep a reference to the closure
 				public Enumerator(seq979_seq_ closure)
@@ -820,13 +820,13 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq980_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
 			// Constructor: Initialize local variables
 			public seq980_seq_(
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname
-			, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname
+			Altova.Mapforce.IMFNode var1_create_attribute_qname
+			, Altova.Mapforce.IMFNode var2_create_attribute_qname
 			)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
@@ -834,7 +834,7 @@ namespace XmlToDataSet
 			}
 
 			// Enumerator class
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				// Constructor: Keep a reference to the closure
 				public Enumerator(seq980_seq_ closure)
@@ -904,13 +904,13 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq981_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
 			// Constructor: Initialize local variables
 			public seq981_seq_(
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname
-			, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname
+			Altova.Mapforce.IMFNode var1_create_attribute_qname
+			, Altova.Mapforce.IMFNode var2_create_attribute_qname
 			)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
@@ -918,7 +918,7 @@ namespace XmlToDataSet
 			}
 
 			// Enumerator class
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				// Constructor: Keep a reference to the closure
 				public Enumerator(seq981_seq_ closure)
@@ -988,13 +988,13 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq982_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
 			// Constructor: Initialize local variables
 			public seq982_seq_(
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname
-			, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname
+			Altova.Mapforce.IMFNode var1_create_attribute_qname
+			, Altova.Mapforce.IMFNode var2_create_attribute_qname
 			)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
@@ -1002,7 +1002,7 @@ namespace XmlToDataSet
 			}
 
 			// Enumerator class
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				// Constructor: Keep a reference to the closure
 				public Enumerator(seq982_seq_ closure)
@@ -1072,13 +1072,13 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq983_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
 			// Constructor: Initialize local variables
 			public seq983_seq_(
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname
-			, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname
+			Altova.Mapforce.IMFNode var1_create_attribute_qname
+			, Altova.Mapforce.IMFNode var2_create_attribute_qname
 			)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
@@ -1086,7 +1086,7 @@ namespace XmlToDataSet
 			}
 
 			// Enumerator class
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				// Constructor: Keep a reference to the closure
 				public Enumerator(seq983_seq_ closure)
@@ -1156,13 +1156,13 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq984_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
 			// Constructor: Initialize local variables
 			public seq984_seq_(
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname
-			, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname
+			Altova.Mapforce.IMFNode var1_create_attribute_qname
+			, Altova.Mapforce.IMFNode var2_create_attribute_qname
 			)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
@@ -1170,7 +1170,7 @@ namespace XmlToDataSet
 			}
 
 			// Enumerator class
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				// Constructor: Keep a reference to the closure
 				public Enumerator(seq984_seq_ closure)
@@ -1240,13 +1240,13 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq985_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
 			// Constructor: Initialize local variables
 			public seq985_seq_(
-			Dalnezo.Mapforce.IMFNode var1_create_attribute_qname
-			, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname
+			Altova.Mapforce.IMFNode var1_create_attribute_qname
+			, Altova.Mapforce.IMFNode var2_create_attribute_qname
 			)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
@@ -1254,7 +1254,7 @@ namespace XmlToDataSet
 			}
 
 			// Enumerator class
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				// Constructor: Keep a reference to the closure
 				public Enumerator(seq985_seq_ closure)

@@ -2,8 +2,8 @@ using System.Collections;
 
 using System.Xml.Serialization;
 
-using Dalnezo;
-using Dalnezo.Mapforce;
+using Altova;
+using Altova.Mapforce;
 using System.CodeDom.Compiler;
 
 namespace XmlToDataSet

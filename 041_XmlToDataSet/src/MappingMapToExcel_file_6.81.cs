@@ -3,13 +3,13 @@ using System.Xml.Schema;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_6 : Altova.TraceProvider
 	{
 			
 		private partial class seq1057_seq_ : System.Collections.IEnumerable
 		{
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current = null;
 				int pos = 0;
@@ -90,14 +90,14 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1058_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname = default( Dalnezo.Mapforce.IMFNode );
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname = default( Dalnezo.Mapforce.IMFNode );
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname = default( Altova.Mapforce.IMFNode );
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname = default( Altova.Mapforce.IMFNode );
 
 			/// <summary>
 			/// Both nodes are stored by reference and handed out unchanged on every enumeration. A
 			/// null argument is yielded as a null item.
 			/// </summary>
-			public seq1058_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq1058_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -112,7 +112,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current = null;
 				int pos = 0;
@@ -180,10 +180,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1059_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname = default( Dalnezo.Mapforce.IMFNode );
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname = default( Dalnezo.Mapforce.IMFNode );
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname = default( Altova.Mapforce.IMFNode );
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname = default( Altova.Mapforce.IMFNode );
 
-			public seq1059_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq1059_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -194,7 +194,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current = null;
 				int pos = 0;
@@ -263,10 +263,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq1060_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname = default( Dalnezo.Mapforce.IMFNode );
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname = default( Dalnezo.Mapforce.IMFNode );
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname = default( Altova.Mapforce.IMFNode );
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname = default( Altova.Mapforce.IMFNode );
 
-			public seq1060_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq1060_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -277,7 +277,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current = null;
 				int pos = 0;
@@ -349,75 +349,75 @@ namespace XmlToDataSet
 			/// These QName values are kept alongside the attribute nodes and passed on unchanged to
 			/// the enumerator through the closure.
 			/// </summary>
-			private Dalnezo.Types.QName var3_create_qname = default( Dalnezo.Types.QName );
+			private Altova.Types.QName var3_create_qname = default( Altova.Types.QName );
 			/// <summary>
 			/// These attribute nodes come from the constructor and stay fixed for the lifetime of
 			/// this object, so every enumeration sees the same nodes.
 			/// </summary>
-			private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname = default( Dalnezo.Mapforce.IMFNode );
-			private Dalnezo.Types.QName var5_create_qname = default( Dalnezo.Types.QName );
-			private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname = default( Dalnezo.Mapforce.IMFNode );
-			private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname = default( Dalnezo.Mapforce.IMFNode );
-			private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname = default( Dalnezo.Mapforce.IMFNode );
-			private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname = default( Dalnezo.Mapforce.IMFNode );
-			private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname = default( Dalnezo.Mapforce.IMFNode );
-			private Dalnezo.Mapforce.IMFNode var17_create_attribute_qname = default( Dalnezo.Mapforce.IMFNode );
-			private Dalnezo.Mapforce.IMFNode var19_create_attribute_qname = default( Dalnezo.Mapforce.IMFNode );
-			private Dalnezo.Mapforce.IMFNode var21_create_attribute_qname = default( Dalnezo.Mapforce.IMFNode );
-			private Dalnezo.Mapforce.IMFNode var23_create_attribute_qname = default( Dalnezo.Mapforce.IMFNode );
-			private Dalnezo.Mapforce.IMFNode var25_create_attribute_qname = default( Dalnezo.Mapforce.IMFNode );
-			private Dalnezo.Mapforce.IMFNode var27_create_attribute_qname = default( Dalnezo.Mapforce.IMFNode );
-			private Dalnezo.Mapforce.IMFNode var29_create_attribute_qname = default( Dalnezo.Mapforce.IMFNode );
-			private Dalnezo.Mapforce.IMFNode var31_create_attribute_qname = default( Dalnezo.Mapforce.IMFNode );
-			private Dalnezo.Mapforce.IMFNode var33_create_attribute_qname = default( Dalnezo.Mapforce.IMFNode );
-			private Dalnezo.Mapforce.IMFNode var35_create_attribute_qname = default( Dalnezo.Mapforce.IMFNode );
-			private Dalnezo.Mapforce.IMFNode var37_create_attribute_qname = default( Dalnezo.Mapforce.IMFNode );
-			private Dalnezo.Mapforce.IMFNode var39_create_attribute_qname = default( Dalnezo.Mapforce.IMFNode );
-			private Dalnezo.Mapforce.IMFNode var41_create_attribute_qname = default( Dalnezo.Mapforce.IMFNode );
-			private Dalnezo.Mapforce.IMFNode var43_create_attribute_qname = default( Dalnezo.Mapforce.IMFNode );
-			private Dalnezo.Mapforce.IMFNode var45_create_attribute_qname = default( Dalnezo.Mapforce.IMFNode );
-			private Dalnezo.Mapforce.IMFNode var47_create_attribute_qname = default( Dalnezo.Mapforce.IMFNode );
-			private Dalnezo.Mapforce.IMFNode var49_create_attribute_qname = default( Dalnezo.Mapforce.IMFNode );
-			private Dalnezo.Mapforce.IMFNode var51_create_attribute_qname = default( Dalnezo.Mapforce.IMFNode );
-			private Dalnezo.Mapforce.IMFNode var53_create_attribute_qname = default( Dalnezo.Mapforce.IMFNode );
-			private Dalnezo.Mapforce.IMFNode var55_create_attribute_qname = default( Dalnezo.Mapforce.IMFNode );
-			private Dalnezo.Mapforce.IMFNode var57_create_attribute_qname = default( Dalnezo.Mapforce.IMFNode );
-			private Dalnezo.Mapforce.IMFNode var59_create_attribute_qname = default( Dalnezo.Mapforce.IMFNode );
-			private Dalnezo.Mapforce.IMFNode var61_create_attribute_qname = default( Dalnezo.Mapforce.IMFNode );
-			private Dalnezo.Mapforce.IMFNode var63_create_attribute_qname = default( Dalnezo.Mapforce.IMFNode );
-			private Dalnezo.Mapforce.IMFNode var65_create_attribute_qname = default( Dalnezo.Mapforce.IMFNode );
-			private Dalnezo.Mapforce.IMFNode var67_create_attribute_qname = default( Dalnezo.Mapforce.IMFNode );
-			private Dalnezo.Mapforce.IMFNode var69_create_attribute_qname = default( Dalnezo.Mapforce.IMFNode );
-			private Dalnezo.Mapforce.IMFNode var71_create_attribute_qname = default( Dalnezo.Mapforce.IMFNode );
-			private Dalnezo.Mapforce.IMFNode var73_create_attribute_qname = default( Dalnezo.Mapforce.IMFNode );
-			private Dalnezo.Mapforce.IMFNode var75_create_attribute_qname = default( Dalnezo.Mapforce.IMFNode );
-			private Dalnezo.Mapforce.IMFNode var77_create_attribute_qname = default( Dalnezo.Mapforce.IMFNode );
-			private Dalnezo.Mapforce.IMFNode var79_create_attribute_qname = default( Dalnezo.Mapforce.IMFNode );
-			private Dalnezo.Mapforce.IMFNode var81_create_attribute_qname = default( Dalnezo.Mapforce.IMFNode );
-			private Dalnezo.Mapforce.IMFNode var83_create_attribute_qname = default( Dalnezo.Mapforce.IMFNode );
-			private Dalnezo.Mapforce.IMFNode var85_create_attribute_qname = default( Dalnezo.Mapforce.IMFNode );
-			private Dalnezo.Mapforce.IMFNode var87_create_attribute_qname = default( Dalnezo.Mapforce.IMFNode );
-			private Dalnezo.Mapforce.IMFNode var89_create_attribute_qname = default( Dalnezo.Mapforce.IMFNode );
-			private Dalnezo.Mapforce.IMFNode var91_create_attribute_qname = default( Dalnezo.Mapforce.IMFNode );
-			private Dalnezo.Mapforce.IMFNode var93_create_attribute_qname = default( Dalnezo.Mapforce.IMFNode );
-			private Dalnezo.Mapforce.IMFNode var95_create_attribute_qname = default( Dalnezo.Mapforce.IMFNode );
-			private Dalnezo.Mapforce.IMFNode var97_create_attribute_qname = default( Dalnezo.Mapforce.IMFNode );
-			private Dalnezo.Mapforce.IMFNode var99_create_attribute_qname = default( Dalnezo.Mapforce.IMFNode );
-			private Dalnezo.Mapforce.IMFNode var101_create_attribute_qname = default( Dalnezo.Mapforce.IMFNode );
-			private Dalnezo.Mapforce.IMFNode var103_create_attribute_qname = default( Dalnezo.Mapforce.IMFNode );
-			private Dalnezo.Mapforce.IMFNode var105_create_attribute_qname = default( Dalnezo.Mapforce.IMFNode );
-			private Dalnezo.Mapforce.IMFNode var107_create_attribute_qname = default( Dalnezo.Mapforce.IMFNode );
-			private Dalnezo.Mapforce.IMFNode var109_create_attribute_qname = default( Dalnezo.Mapforce.IMFNode );
-			private Dalnezo.Mapforce.IMFNode var111_create_attribute_qname = default( Dalnezo.Mapforce.IMFNode );
-			private Dalnezo.Mapforce.IMFNode var113_create_attribute_qname = default( Dalnezo.Mapforce.IMFNode );
-			private Dalnezo.Mapforce.IMFNode var115_create_attribute_qname = default( Dalnezo.Mapforce.IMFNode );
-			private Dalnezo.Mapforce.IMFNode var117_create_attribute_qname = default( Dalnezo.Mapforce.IMFNode );
+			private Altova.Mapforce.IMFNode var4_create_attribute_qname = default( Altova.Mapforce.IMFNode );
+			private Altova.Types.QName var5_create_qname = default( Altova.Types.QName );
+			private Altova.Mapforce.IMFNode var7_create_attribute_qname = default( Altova.Mapforce.IMFNode );
+			private Altova.Mapforce.IMFNode var9_create_attribute_qname = default( Altova.Mapforce.IMFNode );
+			private Altova.Mapforce.IMFNode var11_create_attribute_qname = default( Altova.Mapforce.IMFNode );
+			private Altova.Mapforce.IMFNode var13_create_attribute_qname = default( Altova.Mapforce.IMFNode );
+			private Altova.Mapforce.IMFNode var15_create_attribute_qname = default( Altova.Mapforce.IMFNode );
+			private Altova.Mapforce.IMFNode var17_create_attribute_qname = default( Altova.Mapforce.IMFNode );
+			private Altova.Mapforce.IMFNode var19_create_attribute_qname = default( Altova.Mapforce.IMFNode );
+			private Altova.Mapforce.IMFNode var21_create_attribute_qname = default( Altova.Mapforce.IMFNode );
+			private Altova.Mapforce.IMFNode var23_create_attribute_qname = default( Altova.Mapforce.IMFNode );
+			private Altova.Mapforce.IMFNode var25_create_attribute_qname = default( Altova.Mapforce.IMFNode );
+			private Altova.Mapforce.IMFNode var27_create_attribute_qname = default( Altova.Mapforce.IMFNode );
+			private Altova.Mapforce.IMFNode var29_create_attribute_qname = default( Altova.Mapforce.IMFNode );
+			private Altova.Mapforce.IMFNode var31_create_attribute_qname = default( Altova.Mapforce.IMFNode );
+			private Altova.Mapforce.IMFNode var33_create_attribute_qname = default( Altova.Mapforce.IMFNode );
+			private Altova.Mapforce.IMFNode var35_create_attribute_qname = default( Altova.Mapforce.IMFNode );
+			private Altova.Mapforce.IMFNode var37_create_attribute_qname = default( Altova.Mapforce.IMFNode );
+			private Altova.Mapforce.IMFNode var39_create_attribute_qname = default( Altova.Mapforce.IMFNode );
+			private Altova.Mapforce.IMFNode var41_create_attribute_qname = default( Altova.Mapforce.IMFNode );
+			private Altova.Mapforce.IMFNode var43_create_attribute_qname = default( Altova.Mapforce.IMFNode );
+			private Altova.Mapforce.IMFNode var45_create_attribute_qname = default( Altova.Mapforce.IMFNode );
+			private Altova.Mapforce.IMFNode var47_create_attribute_qname = default( Altova.Mapforce.IMFNode );
+			private Altova.Mapforce.IMFNode var49_create_attribute_qname = default( Altova.Mapforce.IMFNode );
+			private Altova.Mapforce.IMFNode var51_create_attribute_qname = default( Altova.Mapforce.IMFNode );
+			private Altova.Mapforce.IMFNode var53_create_attribute_qname = default( Altova.Mapforce.IMFNode );
+			private Altova.Mapforce.IMFNode var55_create_attribute_qname = default( Altova.Mapforce.IMFNode );
+			private Altova.Mapforce.IMFNode var57_create_attribute_qname = default( Altova.Mapforce.IMFNode );
+			private Altova.Mapforce.IMFNode var59_create_attribute_qname = default( Altova.Mapforce.IMFNode );
+			private Altova.Mapforce.IMFNode var61_create_attribute_qname = default( Altova.Mapforce.IMFNode );
+			private Altova.Mapforce.IMFNode var63_create_attribute_qname = default( Altova.Mapforce.IMFNode );
+			private Altova.Mapforce.IMFNode var65_create_attribute_qname = default( Altova.Mapforce.IMFNode );
+			private Altova.Mapforce.IMFNode var67_create_attribute_qname = default( Altova.Mapforce.IMFNode );
+			private Altova.Mapforce.IMFNode var69_create_attribute_qname = default( Altova.Mapforce.IMFNode );
+			private Altova.Mapforce.IMFNode var71_create_attribute_qname = default( Altova.Mapforce.IMFNode );
+			private Altova.Mapforce.IMFNode var73_create_attribute_qname = default( Altova.Mapforce.IMFNode );
+			private Altova.Mapforce.IMFNode var75_create_attribute_qname = default( Altova.Mapforce.IMFNode );
+			private Altova.Mapforce.IMFNode var77_create_attribute_qname = default( Altova.Mapforce.IMFNode );
+			private Altova.Mapforce.IMFNode var79_create_attribute_qname = default( Altova.Mapforce.IMFNode );
+			private Altova.Mapforce.IMFNode var81_create_attribute_qname = default( Altova.Mapforce.IMFNode );
+			private Altova.Mapforce.IMFNode var83_create_attribute_qname = default( Altova.Mapforce.IMFNode );
+			private Altova.Mapforce.IMFNode var85_create_attribute_qname = default( Altova.Mapforce.IMFNode );
+			private Altova.Mapforce.IMFNode var87_create_attribute_qname = default( Altova.Mapforce.IMFNode );
+			private Altova.Mapforce.IMFNode var89_create_attribute_qname = default( Altova.Mapforce.IMFNode );
+			private Altova.Mapforce.IMFNode var91_create_attribute_qname = default( Altova.Mapforce.IMFNode );
+			private Altova.Mapforce.IMFNode var93_create_attribute_qname = default( Altova.Mapforce.IMFNode );
+			private Altova.Mapforce.IMFNode var95_create_attribute_qname = default( Altova.Mapforce.IMFNode );
+			private Altova.Mapforce.IMFNode var97_create_attribute_qname = default( Altova.Mapforce.IMFNode );
+			private Altova.Mapforce.IMFNode var99_create_attribute_qname = default( Altova.Mapforce.IMFNode );
+			private Altova.Mapforce.IMFNode var101_create_attribute_qname = default( Altova.Mapforce.IMFNode );
+			private Altova.Mapforce.IMFNode var103_create_attribute_qname = default( Altova.Mapforce.IMFNode );
+			private Altova.Mapforce.IMFNode var105_create_attribute_qname = default( Altova.Mapforce.IMFNode );
+			private Altova.Mapforce.IMFNode var107_create_attribute_qname = default( Altova.Mapforce.IMFNode );
+			private Altova.Mapforce.IMFNode var109_create_attribute_qname = default( Altova.Mapforce.IMFNode );
+			private Altova.Mapforce.IMFNode var111_create_attribute_qname = default( Altova.Mapforce.IMFNode );
+			private Altova.Mapforce.IMFNode var113_create_attribute_qname = default( Altova.Mapforce.IMFNode );
+			private Altova.Mapforce.IMFNode var115_create_attribute_qname = default( Altova.Mapforce.IMFNode );
+			private Altova.Mapforce.IMFNode var117_create_attribute_qname = default( Altova.Mapforce.IMFNode );
 
 			/// <summary>
 			/// Each argument is stored in the field of the same name. Nothing is validated or
 			/// copied, so null arguments are kept as null.
 			/// </summary>
-			public seq1061_join(System.Collections.IEnumerable var1_filter_elements_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Types.QName var5_create_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, Dalnezo.Mapforce.IMFNode var17_create_attribute_qname, Dalnezo.Mapforce.IMFNode var19_create_attribute_qname, Dalnezo.Mapforce.IMFNode var21_create_attribute_qname, Dalnezo.Mapforce.IMFNode var23_create_attribute_qname, Dalnezo.Mapforce.IMFNode var25_create_attribute_qname, Dalnezo.Mapforce.IMFNode var27_create_attribute_qname, Dalnezo.Mapforce.IMFNode var29_create_attribute_qname, Dalnezo.Mapforce.IMFNode var31_create_attribute_qname, Dalnezo.Mapforce.IMFNode var33_create_attribute_qname, Dalnezo.Mapforce.IMFNode var35_create_attribute_qname, Dalnezo.Mapforce.IMFNode var37_create_attribute_qname, Dalnezo.Mapforce.IMFNode var39_create_attribute_qname, Dalnezo.Mapforce.IMFNode var41_create_attribute_qname, Dalnezo.Mapforce.IMFNode var43_create_attribute_qname, Dalnezo.Mapforce.IMFNode var45_create_attribute_qname, Dalnezo.Mapforce.IMFNode var47_create_attribute_qname, Dalnezo.Mapforce.IMFNode var49_create_attribute_qname, Dalnezo.Mapforce.IMFNode var51_create_attribute_qname, Dalnezo.Mapforce.IMFNode var53_create_attribute_qname, Dalnezo.Mapforce.IMFNode var55_create_attribute_qname, Dalnezo.Mapforce.IMFNode var57_create_attribute_qname, Dalnezo.Mapforce.IMFNode var59_create_attribute_qname, Dalnezo.Mapforce.IMFNode var61_create_attribute_qname, Dalnezo.Mapforce.IMFNode var63_create_attribute_qname, Dalnezo.Mapforce.IMFNode var65_create_attribute_qname, Dalnezo.Mapforce.IMFNode var67_create_attribute_qname, Dalnezo.Mapforce.IMFNode var69_create_attribute_qname, Dalnezo.Mapforce.IMFNode var71_create_attribute_qname, Dalnezo.Mapforce.IMFNode var73_create_attribute_qname, Dalnezo.Mapforce.IMFNode var75_create_attribute_qname, Dalnezo.Mapforce.IMFNode var77_create_attribute_qname, Dalnezo.Mapforce.IMFNode var79_create_attribute_qname, Dalnezo.Mapforce.IMFNode var81_create_attribute_qname, Dalnezo.Mapforce.IMFNode var83_create_attribute_qname, Dalnezo.Mapforce.IMFNode var85_create_attribute_qname, Dalnezo.Mapforce.IMFNode var87_create_attribute_qname, Dalnezo.Mapforce.IMFNode var89_create_attribute_qname, Dalnezo.Mapforce.IMFNode var91_create_attribute_qname, Dalnezo.Mapforce.IMFNode var93_create_attribute_qname, Dalnezo.Mapforce.IMFNode var95_create_attribute_qname, Dalnezo.Mapforce.IMFNode var97_create_attribute_qname, Dalnezo.Mapforce.IMFNode var99_create_attribute_qname, Dalnezo.Mapforce.IMFNode var101_create_attribute_qname, Dalnezo.Mapforce.IMFNode var103_create_attribute_qname, Dalnezo.Mapforce.IMFNode var105_create_attribute_qname, Dalnezo.Mapforce.IMFNode var107_create_attribute_qname, Dalnezo.Mapforce.IMFNode var109_create_attribute_qname, Dalnezo.Mapforce.IMFNode var111_create_attribute_qname, Dalnezo.Mapforce.IMFNode var113_create_attribute_qname, Dalnezo.Mapforce.IMFNode var115_create_attribute_qname, Dalnezo.Mapforce.IMFNode var117_create_attribute_qname)
+			public seq1061_join(System.Collections.IEnumerable var1_filter_elements_qname, Altova.Types.QName var3_create_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Types.QName var5_create_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname, Altova.Mapforce.IMFNode var17_create_attribute_qname, Altova.Mapforce.IMFNode var19_create_attribute_qname, Altova.Mapforce.IMFNode var21_create_attribute_qname, Altova.Mapforce.IMFNode var23_create_attribute_qname, Altova.Mapforce.IMFNode var25_create_attribute_qname, Altova.Mapforce.IMFNode var27_create_attribute_qname, Altova.Mapforce.IMFNode var29_create_attribute_qname, Altova.Mapforce.IMFNode var31_create_attribute_qname, Altova.Mapforce.IMFNode var33_create_attribute_qname, Altova.Mapforce.IMFNode var35_create_attribute_qname, Altova.Mapforce.IMFNode var37_create_attribute_qname, Altova.Mapforce.IMFNode var39_create_attribute_qname, Altova.Mapforce.IMFNode var41_create_attribute_qname, Altova.Mapforce.IMFNode var43_create_attribute_qname, Altova.Mapforce.IMFNode var45_create_attribute_qname, Altova.Mapforce.IMFNode var47_create_attribute_qname, Altova.Mapforce.IMFNode var49_create_attribute_qname, Altova.Mapforce.IMFNode var51_create_attribute_qname, Altova.Mapforce.IMFNode var53_create_attribute_qname, Altova.Mapforce.IMFNode var55_create_attribute_qname, Altova.Mapforce.IMFNode var57_create_attribute_qname, Altova.Mapforce.IMFNode var59_create_attribute_qname, Altova.Mapforce.IMFNode var61_create_attribute_qname, Altova.Mapforce.IMFNode var63_create_attribute_qname, Altova.Mapforce.IMFNode var65_create_attribute_qname, Altova.Mapforce.IMFNode var67_create_attribute_qname, Altova.Mapforce.IMFNode var69_create_attribute_qname, Altova.Mapforce.IMFNode var71_create_attribute_qname, Altova.Mapforce.IMFNode var73_create_attribute_qname, Altova.Mapforce.IMFNode var75_create_attribute_qname, Altova.Mapforce.IMFNode var77_create_attribute_qname, Altova.Mapforce.IMFNode var79_create_attribute_qname, Altova.Mapforce.IMFNode var81_create_attribute_qname, Altova.Mapforce.IMFNode var83_create_attribute_qname, Altova.Mapforce.IMFNode var85_create_attribute_qname, Altova.Mapforce.IMFNode var87_create_attribute_qname, Altova.Mapforce.IMFNode var89_create_attribute_qname, Altova.Mapforce.IMFNode var91_create_attribute_qname, Altova.Mapforce.IMFNode var93_create_attribute_qname, Altova.Mapforce.IMFNode var95_create_attribute_qname, Altova.Mapforce.IMFNode var97_create_attribute_qname, Altova.Mapforce.IMFNode var99_create_attribute_qname, Altova.Mapforce.IMFNode var101_create_attribute_qname, Altova.Mapforce.IMFNode var103_create_attribute_qname, Altova.Mapforce.IMFNode var105_create_attribute_qname, Altova.Mapforce.IMFNode var107_create_attribute_qname, Altova.Mapforce.IMFNode var109_create_attribute_qname, Altova.Mapforce.IMFNode var111_create_attribute_qname, Altova.Mapforce.IMFNode var113_create_attribute_qname, Altova.Mapforce.IMFNode var115_create_attribute_qname, Altova.Mapforce.IMFNode var117_create_attribute_qname)
 			{
 				this.var1_filter_elements_qname = var1_filter_elements_qname;
 				this.var3_create_qname = var3_create_qname;
@@ -490,7 +490,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current = null;
 				int pos = 0;

@@ -1,10 +1,10 @@
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_6 : Altova.TraceProvider
 	{
 		private partial class seq1061_join : System.Collections.IEnumerable
 		{
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
 				/// <summary>
 				/// Runs as a resumable state machine. Each output block uses three states: an open
@@ -28,7 +28,7 @@ namespace XmlToDataSet
 							// block's open state. An empty source therefore makes every block
 							// yield nothing.
 							case 1:
-								if (Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+								if (Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 								{
 									// This block and the other seqNNNN_filter blocks receive the
 									// whole closure sequence. The FilterElements blocks look only
@@ -54,7 +54,7 @@ namespace XmlToDataSet
 								// current source node. Changing which seq class or attribute
 								// variable a block uses changes the columns of that block's rows
 								// only.
-								this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1063_seq_(this.closure.var4_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var2_filter.Current));
+								this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1063_seq_(this.closure.var4_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var2_filter.Current));
 								// pos is never reset between blocks, so it counts all rows yielded
 								// so far across the whole walk. For example, 2 rows from the first
 								// block and 3 from the second leave pos at 5.
@@ -65,7 +65,7 @@ namespace XmlToDataSet
 								// later MoveNext will not re-enter this block's drain or close
 								// state.
 								this.state = 6;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var2_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var2_filter);
 								// The reference is cleared so the finished enumerator is not kept
 								// alive while later blocks run.
 								this.var2_filter = null;
@@ -73,12 +73,12 @@ namespace XmlToDataSet
 							case 6:
 								// Exists is evaluated again for every block, not once up front.
 								// The closure sequence is therefore inspected once per block.
-								if (Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+								if (Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 								{
 									// Only the first node of the closure sequence is searched for
 									// ITR6 child elements, in that namespace. Any later nodes in
 									// the sequence add no rows in the FilterElements blocks.
-									this.var6_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
+									this.var6_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
 									this.state = 8;
 								}
 								else
@@ -93,20 +93,20 @@ namespace XmlToDataSet
 								// Rows from this block always follow every row of the previous
 								// block. The output order is fixed by the state order, not by
 								// document order across blocks.
-								this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1064_seq_(this.closure.var7_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var6_filter_elements_qname.Current));
+								this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1064_seq_(this.closure.var7_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var6_filter_elements_qname.Current));
 								++this.pos;
 								return true;
 							case 9:
 								this.state = 11;
 								// Same close pattern as every block: advance, dispose, then drop
 								// the reference.
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var6_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var6_filter_elements_qname);
 								this.var6_filter_elements_qname = null;
 								break;
 							case 11:
-								if (Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+								if (Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 								{
-									this.var8_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
+									this.var8_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
 									this.state = 13;
 								}
 								else
@@ -118,18 +118,18 @@ namespace XmlToDataSet
 									this.state = 14;
 									break;
 								}
-								this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1065_seq_(this.closure.var9_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var8_filter_elements_qname.Current));
+								this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1065_seq_(this.closure.var9_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var8_filter_elements_qname.Current));
 								++this.pos;
 								return true;
 							case 14:
 								this.state = 16;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var8_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var8_filter_elements_qname);
 								this.var8_filter_elements_qname = null;
 								break;
 							case 16:
-								if (Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+								if (Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 								{
-									this.var10_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
+									this.var10_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
 									this.state = 18;
 								}
 								else
@@ -141,18 +141,18 @@ namespace XmlToDataSet
 									this.state = 19;
 									break;
 								}
-								this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1066_seq_(this.closure.var11_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var10_filter_elements_qname.Current));
+								this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1066_seq_(this.closure.var11_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var10_filter_elements_qname.Current));
 								++this.pos;
 								return true;
 							case 19:
 								this.state = 21;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var10_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var10_filter_elements_qname);
 								this.var10_filter_elements_qname = null;
 								break;
 							case 21:
-								if (Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+								if (Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 								{
-									this.var12_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
+									this.var12_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
 									this.state = 23;
 								}
 								else
@@ -164,18 +164,18 @@ namespace XmlToDataSet
 									this.state = 24;
 									break;
 								}
-								this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1067_seq_(this.closure.var13_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var12_filter_elements_qname.Current));
+								this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1067_seq_(this.closure.var13_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var12_filter_elements_qname.Current));
 								++this.pos;
 								return true;
 							case 24:
 								this.state = 26;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var12_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var12_filter_elements_qname);
 								this.var12_filter_elements_qname = null;
 								break;
 							case 26:
-								if (Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+								if (Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 								{
-									this.var14_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
+									this.var14_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
 									this.state = 28;
 								}
 								else
@@ -187,18 +187,18 @@ namespace XmlToDataSet
 									this.state = 29;
 									break;
 								}
-								this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1068_seq_(this.closure.var15_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var14_filter_elements_qname.Current));
+								this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1068_seq_(this.closure.var15_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var14_filter_elements_qname.Current));
 								++this.pos;
 								return true;
 							case 29:
 								this.state = 31;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var14_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var14_filter_elements_qname);
 								this.var14_filter_elements_qname = null;
 								break;
 							case 31:
-								if (Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+								if (Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 								{
-									this.var16_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
+									this.var16_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
 									this.state = 33;
 								}
 								else
@@ -210,18 +210,18 @@ namespace XmlToDataSet
 									this.state = 34;
 									break;
 								}
-								this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1069_seq_(this.closure.var17_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var16_filter_elements_qname.Current));
+								this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1069_seq_(this.closure.var17_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var16_filter_elements_qname.Current));
 								++this.pos;
 								return true;
 							case 34:
 								this.state = 36;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var16_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var16_filter_elements_qname);
 								this.var16_filter_elements_qname = null;
 								break;
 							case 36:
-								if (Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+								if (Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 								{
-									this.var18_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
+									this.var18_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
 									this.state = 38;
 								}
 								else
@@ -233,18 +233,18 @@ namespace XmlToDataSet
 									this.state = 39;
 									break;
 								}
-								this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1070_seq_(this.closure.var19_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var18_filter_elements_qname.Current));
+								this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1070_seq_(this.closure.var19_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var18_filter_elements_qname.Current));
 								++this.pos;
 								return true;
 							case 39:
 								this.state = 41;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var18_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var18_filter_elements_qname);
 								this.var18_filter_elements_qname = null;
 								break;
 							case 41:
-								if (Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+								if (Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 								{
-									this.var20_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
+									this.var20_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
 									this.state = 43;
 								}
 								else
@@ -256,16 +256,16 @@ namespace XmlToDataSet
 									this.state = 44;
 									break;
 								}
-								this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1071_seq_(this.closure.var21_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var20_filter_elements_qname.Current));
+								this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1071_seq_(this.closure.var21_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var20_filter_elements_qname.Current));
 								++this.pos;
 								return true;
 							case 44:
 								this.state = 46;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var20_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var20_filter_elements_qname);
 								this.var20_filter_elements_qname = null;
 								break;
 							case 46:
-								if (Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+								if (Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 								{
 									// This block goes back to a seqNNNN_filter over the whole
 									// closure sequence. The two source kinds alternate in the
@@ -283,16 +283,16 @@ namespace XmlToDataSet
 									this.state = 49;
 									break;
 								}
-								this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1073_seq_(this.closure.var23_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var22_filter.Current));
+								this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1073_seq_(this.closure.var23_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var22_filter.Current));
 								++this.pos;
 								return true;
 							case 49:
 								this.state = 51;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var22_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var22_filter);
 								this.var22_filter = null;
 								break;
 							case 51:
-								if (Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+								if (Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 								{
 									this.var24_filter = new MappingMapToExcel_file_6.seq1074_filter(this.closure.var1_filter_elements_qname).GetEnumerator();
 									this.state = 53;
@@ -306,16 +306,16 @@ namespace XmlToDataSet
 									this.state = 54;
 									break;
 								}
-								this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1075_seq_(this.closure.var25_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var24_filter.Current));
+								this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1075_seq_(this.closure.var25_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var24_filter.Current));
 								++this.pos;
 								return true;
 							case 54:
 								this.state = 56;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var24_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var24_filter);
 								this.var24_filter = null;
 								break;
 							case 56:
-								if (Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+								if (Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 								{
 									this.var26_filter = new MappingMapToExcel_file_6.seq1076_filter(this.closure.var1_filter_elements_qname).GetEnumerator();
 									this.state = 58;
@@ -329,16 +329,16 @@ namespace XmlToDataSet
 									this.state = 59;
 									break;
 								}
-								this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1077_seq_(this.closure.var27_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var26_filter.Current));
+								this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1077_seq_(this.closure.var27_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var26_filter.Current));
 								++this.pos;
 								return true;
 							case 59:
 								this.state = 61;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var26_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var26_filter);
 								this.var26_filter = null;
 								break;
 							case 61:
-								if (Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+								if (Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 								{
 									this.var28_filter = new MappingMapToExcel_file_6.seq1078_filter(this.closure.var1_filter_elements_qname).GetEnumerator();
 									this.state = 63;
@@ -352,16 +352,16 @@ namespace XmlToDataSet
 									this.state = 64;
 									break;
 								}
-								this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1079_seq_(this.closure.var29_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var28_filter.Current));
+								this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1079_seq_(this.closure.var29_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var28_filter.Current));
 								++this.pos;
 								return true;
 							case 64:
 								this.state = 66;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var28_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var28_filter);
 								this.var28_filter = null;
 								break;
 							case 66:
-								if (Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+								if (Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 								{
 									this.var30_filter = new MappingMapToExcel_file_6.seq1080_filter(this.closure.var1_filter_elements_qname).GetEnumerator();
 									this.state = 68;
@@ -375,16 +375,16 @@ namespace XmlToDataSet
 									this.state = 69;
 									break;
 								}
-								this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1081_seq_(this.closure.var31_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var30_filter.Current));
+								this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1081_seq_(this.closure.var31_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var30_filter.Current));
 								++this.pos;
 								return true;
 							case 69:
 								this.state = 71;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var30_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var30_filter);
 								this.var30_filter = null;
 								break;
 							case 71:
-								if (Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+								if (Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 								{
 									this.var32_filter = new MappingMapToExcel_file_6.seq1082_filter(this.closure.var1_filter_elements_qname).GetEnumerator();
 									this.state = 73;
@@ -398,16 +398,16 @@ namespace XmlToDataSet
 									this.state = 74;
 									break;
 								}
-								this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1083_seq_(this.closure.var33_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var32_filter.Current));
+								this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1083_seq_(this.closure.var33_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var32_filter.Current));
 								++this.pos;
 								return true;
 							case 74:
 								this.state = 76;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var32_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var32_filter);
 								this.var32_filter = null;
 								break;
 							case 76:
-								if (Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+								if (Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 								{
 									this.var34_filter = new MappingMapToExcel_file_6.seq1084_filter(this.closure.var1_filter_elements_qname).GetEnumerator();
 									this.state = 78;
@@ -421,16 +421,16 @@ namespace XmlToDataSet
 									this.state = 79;
 									break;
 								}
-								this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1085_seq_(this.closure.var35_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var34_filter.Current));
+								this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1085_seq_(this.closure.var35_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var34_filter.Current));
 								++this.pos;
 								return true;
 							case 79:
 								this.state = 81;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var34_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var34_filter);
 								this.var34_filter = null;
 								break;
 							case 81:
-								if (Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+								if (Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 								{
 									this.var36_filter = new MappingMapToExcel_file_6.seq1086_filter(this.closure.var1_filter_elements_qname).GetEnumerator();
 									this.state = 83;
@@ -444,16 +444,16 @@ namespace XmlToDataSet
 									this.state = 84;
 									break;
 								}
-								this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1087_seq_(this.closure.var37_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var36_filter.Current));
+								this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1087_seq_(this.closure.var37_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var36_filter.Current));
 								++this.pos;
 								return true;
 							case 84:
 								this.state = 86;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var36_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var36_filter);
 								this.var36_filter = null;
 								break;
 							case 86:
-								if (Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+								if (Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 								{
 									this.var38_filter = new MappingMapToExcel_file_6.seq1088_filter(this.closure.var1_filter_elements_qname).GetEnumerator();
 									this.state = 88;
@@ -467,16 +467,16 @@ namespace XmlToDataSet
 									this.state = 89;
 									break;
 								}
-								this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1089_seq_(this.closure.var39_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var38_filter.Current));
+								this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1089_seq_(this.closure.var39_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var38_filter.Current));
 								++this.pos;
 								return true;
 							case 89:
 								this.state = 91;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var38_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var38_filter);
 								this.var38_filter = null;
 								break;
 							case 91:
-								if (Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+								if (Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 								{
 									this.var40_filter = new MappingMapToExcel_file_6.seq1090_filter(this.closure.var1_filter_elements_qname).GetEnumerator();
 									this.state = 93;
@@ -490,16 +490,16 @@ namespace XmlToDataSet
 									this.state = 94;
 									break;
 								}
-								this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1091_seq_(this.closure.var41_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var40_filter.Current));
+								this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1091_seq_(this.closure.var41_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var40_filter.Current));
 								++this.pos;
 								return true;
 							case 94:
 								this.state = 96;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var40_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var40_filter);
 								this.var40_filter = null;
 								break;
 							case 96:
-								if (Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+								if (Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 								{
 									this.var42_filter = new MappingMapToExcel_file_6.seq1092_filter(this.closure.var1_filter_elements_qname).GetEnumerator();
 									this.state = 98;
@@ -513,16 +513,16 @@ namespace XmlToDataSet
 									this.state = 99;
 									break;
 								}
-								this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1093_seq_(this.closure.var43_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var42_filter.Current));
+								this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1093_seq_(this.closure.var43_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var42_filter.Current));
 								++this.pos;
 								return true;
 							case 99:
 								this.state = 101;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var42_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var42_filter);
 								this.var42_filter = null;
 								break;
 							case 101:
-								if (Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+								if (Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 								{
 									this.var44_filter = new MappingMapToExcel_file_6.seq1094_filter(this.closure.var1_filter_elements_qname).GetEnumerator();
 									this.state = 103;
@@ -536,16 +536,16 @@ namespace XmlToDataSet
 									this.state = 104;
 									break;
 								}
-								this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1095_seq_(this.closure.var45_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var44_filter.Current));
+								this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1095_seq_(this.closure.var45_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var44_filter.Current));
 								++this.pos;
 								return true;
 							case 104:
 								this.state = 106;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var44_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var44_filter);
 								this.var44_filter = null;
 								break;
 							case 106:
-								if (Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+								if (Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 								{
 									this.var46_filter = new MappingMapToExcel_file_6.seq1096_filter(this.closure.var1_filter_elements_qname).GetEnumerator();
 									this.state = 108;
@@ -559,18 +559,18 @@ namespace XmlToDataSet
 									this.state = 109;
 									break;
 								}
-								this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1097_seq_(this.closure.var47_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var46_filter.Current));
+								this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1097_seq_(this.closure.var47_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var46_filter.Current));
 								++this.pos;
 								return true;
 							case 109:
 								this.state = 111;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var46_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var46_filter);
 								this.var46_filter = null;
 								break;
 							case 111:
-								if (Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+								if (Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 								{
-									this.var48_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
+									this.var48_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
 									this.state = 113;
 								}
 								else
@@ -582,18 +582,18 @@ namespace XmlToDataSet
 									this.state = 114;
 									break;
 								}
-								this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1098_seq_(this.closure.var49_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var48_filter_elements_qname.Current));
+								this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1098_seq_(this.closure.var49_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var48_filter_elements_qname.Current));
 								++this.pos;
 								return true;
 							case 114:
 								this.state = 116;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var48_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var48_filter_elements_qname);
 								this.var48_filter_elements_qname = null;
 								break;
 							case 116:
-								if (Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+								if (Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 								{
-									this.var50_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
+									this.var50_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
 									this.state = 118;
 								}
 								else
@@ -605,16 +605,16 @@ namespace XmlToDataSet
 									this.state = 119;
 									break;
 								}
-								this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1099_seq_(this.closure.var51_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var50_filter_elements_qname.Current));
+								this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1099_seq_(this.closure.var51_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var50_filter_elements_qname.Current));
 								++this.pos;
 								return true;
 							case 119:
 								this.state = 121;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var50_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var50_filter_elements_qname);
 								this.var50_filter_elements_qname = null;
 								break;
 							case 121:
-								if (Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+								if (Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 								{
 									this.var52_filter = new MappingMapToExcel_file_6.seq1100_filter(this.closure.var1_filter_elements_qname).GetEnumerator();
 									this.state = 123;
@@ -628,18 +628,18 @@ namespace XmlToDataSet
 									this.state = 124;
 									break;
 								}
-								this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1101_seq_(this.closure.var53_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var52_filter.Current));
+								this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1101_seq_(this.closure.var53_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var52_filter.Current));
 								++this.pos;
 								return true;
 							case 124:
 								this.state = 126;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var52_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var52_filter);
 								this.var52_filter = null;
 								break;
 							case 126:
-								if (Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+								if (Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 								{
-									this.var54_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
+									this.var54_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
 									this.state = 128;
 								}
 								else
@@ -651,18 +651,18 @@ namespace XmlToDataSet
 									this.state = 129;
 									break;
 								}
-								this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1102_seq_(this.closure.var55_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var54_filter_elements_qname.Current));
+								this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1102_seq_(this.closure.var55_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var54_filter_elements_qname.Current));
 								++this.pos;
 								return true;
 							case 129:
 								this.state = 131;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var54_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var54_filter_elements_qname);
 								this.var54_filter_elements_qname = null;
 								break;
 							case 131:
-								if (Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+								if (Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 								{
-									this.var56_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
+									this.var56_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
 									this.state = 133;
 								}
 								else
@@ -674,18 +674,18 @@ namespace XmlToDataSet
 									this.state = 134;
 									break;
 								}
-								this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1103_seq_(this.closure.var57_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var56_filter_elements_qname.Current));
+								this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1103_seq_(this.closure.var57_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var56_filter_elements_qname.Current));
 								++this.pos;
 								return true;
 							case 134:
 								this.state = 136;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var56_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var56_filter_elements_qname);
 								this.var56_filter_elements_qname = null;
 								break;
 							case 136:
-								if (Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+								if (Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 								{
-									this.var58_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
+									this.var58_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
 									this.state = 138;
 								}
 								else
@@ -697,18 +697,18 @@ namespace XmlToDataSet
 									this.state = 139;
 									break;
 								}
-								this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1104_seq_(this.closure.var59_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var58_filter_elements_qname.Current));
+								this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1104_seq_(this.closure.var59_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var58_filter_elements_qname.Current));
 								++this.pos;
 								return true;
 							case 139:
 								this.state = 141;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var58_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var58_filter_elements_qname);
 								this.var58_filter_elements_qname = null;
 								break;
 							case 141:
-								if (Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+								if (Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 								{
-									this.var60_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
+									this.var60_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
 									this.state = 143;
 								}
 								else
@@ -720,18 +720,18 @@ namespace XmlToDataSet
 									this.state = 144;
 									break;
 								}
-								this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1105_seq_(this.closure.var61_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var60_filter_elements_qname.Current));
+								this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1105_seq_(this.closure.var61_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var60_filter_elements_qname.Current));
 								++this.pos;
 								return true;
 							case 144:
 								this.state = 146;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var60_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var60_filter_elements_qname);
 								this.var60_filter_elements_qname = null;
 								break;
 							case 146:
-								if (Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+								if (Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 								{
-									this.var62_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
+									this.var62_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
 									this.state = 148;
 								}
 								else
@@ -743,18 +743,18 @@ namespace XmlToDataSet
 									this.state = 149;
 									break;
 								}
-								this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1106_seq_(this.closure.var63_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var62_filter_elements_qname.Current));
+								this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1106_seq_(this.closure.var63_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var62_filter_elements_qname.Current));
 								++this.pos;
 								return true;
 							case 149:
 								this.state = 151;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var62_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var62_filter_elements_qname);
 								this.var62_filter_elements_qname = null;
 								break;
 							case 151:
-								if (Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+								if (Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 								{
-									this.var64_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
+									this.var64_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
 									this.state = 153;
 								}
 								else
@@ -766,18 +766,18 @@ namespace XmlToDataSet
 									this.state = 154;
 									break;
 								}
-								this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1107_seq_(this.closure.var65_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var64_filter_elements_qname.Current));
+								this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1107_seq_(this.closure.var65_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var64_filter_elements_qname.Current));
 								++this.pos;
 								return true;
 							case 154:
 								this.state = 156;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var64_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var64_filter_elements_qname);
 								this.var64_filter_elements_qname = null;
 								break;
 							case 156:
-								if (Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+								if (Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 								{
-									this.var66_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
+									this.var66_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
 									this.state = 158;
 								}
 								else
@@ -789,18 +789,18 @@ namespace XmlToDataSet
 									this.state = 159;
 									break;
 								}
-								this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1108_seq_(this.closure.var67_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var66_filter_elements_qname.Current));
+								this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1108_seq_(this.closure.var67_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var66_filter_elements_qname.Current));
 								++this.pos;
 								return true;
 							case 159:
 								this.state = 161;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var66_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var66_filter_elements_qname);
 								this.var66_filter_elements_qname = null;
 								break;
 							case 161:
-								if (Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+								if (Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 								{
-									this.var68_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
+									this.var68_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
 									this.state = 163;
 								}
 								else
@@ -812,18 +812,18 @@ namespace XmlToDataSet
 									this.state = 164;
 									break;
 								}
-								this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1109_seq_(this.closure.var69_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var68_filter_elements_qname.Current));
+								this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1109_seq_(this.closure.var69_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var68_filter_elements_qname.Current));
 								++this.pos;
 								return true;
 							case 164:
 								this.state = 166;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var68_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var68_filter_elements_qname);
 								this.var68_filter_elements_qname = null;
 								break;
 							case 166:
-								if (Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+								if (Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 								{
-									this.var70_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
+									this.var70_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
 									this.state = 168;
 								}
 								else
@@ -835,18 +835,18 @@ namespace XmlToDataSet
 									this.state = 169;
 									break;
 								}
-								this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1110_seq_(this.closure.var71_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var70_filter_elements_qname.Current));
+								this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1110_seq_(this.closure.var71_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var70_filter_elements_qname.Current));
 								++this.pos;
 								return true;
 							case 169:
 								this.state = 171;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var70_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var70_filter_elements_qname);
 								this.var70_filter_elements_qname = null;
 								break;
 							case 171:
-								if (Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+								if (Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 								{
-									this.var72_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
+									this.var72_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
 									this.state = 173;
 								}
 								else
@@ -858,16 +858,16 @@ namespace XmlToDataSet
 									this.state = 174;
 									break;
 								}
-								this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1111_seq_(this.closure.var73_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var72_filter_elements_qname.Current));
+								this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1111_seq_(this.closure.var73_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var72_filter_elements_qname.Current));
 								++this.pos;
 								return true;
 							case 174:
 								this.state = 176;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var72_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var72_filter_elements_qname);
 								this.var72_filter_elements_qname = null;
 								break;
 							case 176:
-								if (Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+								if (Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 								{
 									this.var74_filter = new MappingMapToExcel_file_6.seq1112_filter(this.closure.var1_filter_elements_qname).GetEnumerator();
 									this.state = 178;
@@ -881,16 +881,16 @@ namespace XmlToDataSet
 									this.state = 179;
 									break;
 								}
-								this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1113_seq_(this.closure.var75_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var74_filter.Current));
+								this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1113_seq_(this.closure.var75_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var74_filter.Current));
 								++this.pos;
 								return true;
 							case 179:
 								this.state = 181;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var74_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var74_filter);
 								this.var74_filter = null;
 								break;
 							case 181:
-								if (Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+								if (Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 								{
 									this.var76_filter = new MappingMapToExcel_file_6.seq1114_filter(this.closure.var1_filter_elements_qname).GetEnumerator();
 									this.state = 183;
@@ -904,16 +904,16 @@ namespace XmlToDataSet
 									this.state = 184;
 									break;
 								}
-								this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1115_seq_(this.closure.var77_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var76_filter.Current));
+								this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1115_seq_(this.closure.var77_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var76_filter.Current));
 								++this.pos;
 								return true;
 							case 184:
 								this.state = 186;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var76_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var76_filter);
 								this.var76_filter = null;
 								break;
 							case 186:
-								if (Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+								if (Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 								{
 									this.var78_filter = new MappingMapToExcel_file_6.seq1116_filter(this.closure.var1_filter_elements_qname).GetEnumerator();
 									this.state = 188;
@@ -927,16 +927,16 @@ namespace XmlToDataSet
 									this.state = 189;
 									break;
 								}
-								this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1117_seq_(this.closure.var79_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var78_filter.Current));
+								this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1117_seq_(this.closure.var79_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var78_filter.Current));
 								++this.pos;
 								return true;
 							case 189:
 								this.state = 191;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var78_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var78_filter);
 								this.var78_filter = null;
 								break;
 							case 191:
-								if (Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+								if (Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 								{
 									this.var80_filter = new MappingMapToExcel_file_6.seq1118_filter(this.closure.var1_filter_elements_qname).GetEnumerator();
 									this.state = 193;
@@ -950,18 +950,18 @@ namespace XmlToDataSet
 									this.state = 194;
 									break;
 								}
-								this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1119_seq_(this.closure.var81_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var80_filter.Current));
+								this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1119_seq_(this.closure.var81_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var80_filter.Current));
 								++this.pos;
 								return true;
 							case 194:
 								this.state = 196;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var80_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var80_filter);
 								this.var80_filter = null;
 								break;
 							case 196:
-								if (Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+								if (Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 								{
-									this.var82_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
+									this.var82_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
 									this.state = 198;
 								}
 								else
@@ -973,16 +973,16 @@ namespace XmlToDataSet
 									this.state = 199;
 									break;
 								}
-								this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1120_seq_(this.closure.var83_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var82_filter_elements_qname.Current));
+								this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1120_seq_(this.closure.var83_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var82_filter_elements_qname.Current));
 								++this.pos;
 								return true;
 							case 199:
 								this.state = 201;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var82_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var82_filter_elements_qname);
 								this.var82_filter_elements_qname = null;
 								break;
 							case 201:
-								if (Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+								if (Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 								{
 									this.var84_filter = new MappingMapToExcel_file_6.seq1121_filter(this.closure.var1_filter_elements_qname).GetEnumerator();
 									this.state = 203;
@@ -996,16 +996,16 @@ namespace XmlToDataSet
 									this.state = 204;
 									break;
 								}
-								this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1122_seq_(this.closure.var85_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var84_filter.Current));
+								this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1122_seq_(this.closure.var85_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var84_filter.Current));
 								++this.pos;
 								return true;
 							case 204:
 								this.state = 206;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var84_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var84_filter);
 								this.var84_filter = null;
 								break;
 							case 206:
-								if (Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+								if (Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 								{
 									this.var86_filter = new MappingMapToExcel_file_6.seq1123_filter(this.closure.var1_filter_elements_qname).GetEnumerator();
 									this.state = 208;
@@ -1022,16 +1022,16 @@ namespace XmlToDataSet
 								// Seq class numbers are not consecutive from here on. Each block's
 								// pairing of filter class and seq class is explicit and must be
 								// kept when editing.
-								this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1125_seq_(this.closure.var87_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var86_filter.Current));
+								this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1125_seq_(this.closure.var87_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var86_filter.Current));
 								++this.pos;
 								return true;
 							case 209:
 								this.state = 211;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var86_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var86_filter);
 								this.var86_filter = null;
 								break;
 							case 211:
-								if (Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+								if (Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 								{
 									this.var88_filter = new MappingMapToExcel_file_6.seq1126_filter(this.closure.var1_filter_elements_qname).GetEnumerator();
 									this.state = 213;
@@ -1045,16 +1045,16 @@ namespace XmlToDataSet
 									this.state = 214;
 									break;
 								}
-								this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1128_seq_(this.closure.var89_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var88_filter.Current));
+								this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1128_seq_(this.closure.var89_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var88_filter.Current));
 								++this.pos;
 								return true;
 							case 214:
 								this.state = 216;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var88_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var88_filter);
 								this.var88_filter = null;
 								break;
 							case 216:
-								if (Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+								if (Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 								{
 									this.var90_filter = new MappingMapToExcel_file_6.seq1129_filter(this.closure.var1_filter_elements_qname).GetEnumerator();
 									this.state = 218;
@@ -1068,16 +1068,16 @@ namespace XmlToDataSet
 									this.state = 219;
 									break;
 								}
-								this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1130_seq_(this.closure.var91_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var90_filter.Current));
+								this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1130_seq_(this.closure.var91_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var90_filter.Current));
 								++this.pos;
 								return true;
 							case 219:
 								this.state = 221;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var90_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var90_filter);
 								this.var90_filter = null;
 								break;
 							case 221:
-								if (Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+								if (Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 								{
 									this.var92_filter = new MappingMapToExcel_file_6.seq1131_filter(this.closure.var1_filter_elements_qname).GetEnumerator();
 									this.state = 223;
@@ -1091,16 +1091,16 @@ namespace XmlToDataSet
 									this.state = 224;
 									break;
 								}
-								this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1132_seq_(this.closure.var93_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var92_filter.Current));
+								this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1132_seq_(this.closure.var93_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var92_filter.Current));
 								++this.pos;
 								return true;
 							case 224:
 								this.state = 226;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var92_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var92_filter);
 								this.var92_filter = null;
 								break;
 							case 226:
-								if (Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+								if (Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 								{
 									this.var94_filter = new MappingMapToExcel_file_6.seq1133_filter(this.closure.var1_filter_elements_qname).GetEnumerator();
 									this.state = 228;
@@ -1114,16 +1114,16 @@ namespace XmlToDataSet
 									this.state = 229;
 									break;
 								}
-								this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1134_seq_(this.closure.var95_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var94_filter.Current));
+								this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1134_seq_(this.closure.var95_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var94_filter.Current));
 								++this.pos;
 								return true;
 							case 229:
 								this.state = 231;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var94_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var94_filter);
 								this.var94_filter = null;
 								break;
 							case 231:
-								if (Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+								if (Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 								{
 									this.var96_filter = new MappingMapToExcel_file_6.seq1135_filter(this.closure.var1_filter_elements_qname).GetEnumerator();
 									this.state = 233;
@@ -1137,18 +1137,18 @@ namespace XmlToDataSet
 									this.state = 234;
 									break;
 								}
-								this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1136_seq_(this.closure.var97_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var96_filter.Current));
+								this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1136_seq_(this.closure.var97_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var96_filter.Current));
 								++this.pos;
 								return true;
 							case 234:
 								this.state = 236;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var96_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var96_filter);
 								this.var96_filter = null;
 								break;
 							case 236:
-								if (Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+								if (Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 								{
-									this.var98_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
+									this.var98_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
 									this.state = 238;
 								}
 								else
@@ -1160,16 +1160,16 @@ namespace XmlToDataSet
 									this.state = 239;
 									break;
 								}
-								this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1137_seq_(this.closure.var99_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var98_filter_elements_qname.Current));
+								this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1137_seq_(this.closure.var99_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var98_filter_elements_qname.Current));
 								++this.pos;
 								return true;
 							case 239:
 								this.state = 241;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var98_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var98_filter_elements_qname);
 								this.var98_filter_elements_qname = null;
 								break;
 							case 241:
-								if (Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+								if (Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 								{
 									this.var100_filter = new MappingMapToExcel_file_6.seq1138_filter(this.closure.var1_filter_elements_qname).GetEnumerator();
 									this.state = 243;
@@ -1183,16 +1183,16 @@ namespace XmlToDataSet
 									this.state = 244;
 									break;
 								}
-								this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1139_seq_(this.closure.var101_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var100_filter.Current));
+								this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1139_seq_(this.closure.var101_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var100_filter.Current));
 								++this.pos;
 								return true;
 							case 244:
 								this.state = 246;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var100_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var100_filter);
 								this.var100_filter = null;
 								break;
 							case 246:
-								if (Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+								if (Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 								{
 									this.var102_filter = new MappingMapToExcel_file_6.seq1140_filter(this.closure.var1_filter_elements_qname).GetEnumerator();
 									this.state = 248;
@@ -1206,16 +1206,16 @@ namespace XmlToDataSet
 									this.state = 249;
 									break;
 								}
-								this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1141_seq_(this.closure.var103_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var102_filter.Current));
+								this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1141_seq_(this.closure.var103_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var102_filter.Current));
 								++this.pos;
 								return true;
 							case 249:
 								this.state = 251;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var102_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var102_filter);
 								this.var102_filter = null;
 								break;
 							case 251:
-								if (Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+								if (Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 								{
 									this.var104_filter = new MappingMapToExcel_file_6.seq1142_filter(this.closure.var1_filter_elements_qname).GetEnumerator();
 									this.state = 253;
@@ -1229,16 +1229,16 @@ namespace XmlToDataSet
 									this.state = 254;
 									break;
 								}
-								this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1143_seq_(this.closure.var105_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var104_filter.Current));
+								this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1143_seq_(this.closure.var105_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var104_filter.Current));
 								++this.pos;
 								return true;
 							case 254:
 								this.state = 256;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var104_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var104_filter);
 								this.var104_filter = null;
 								break;
 							case 256:
-								if (Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+								if (Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 								{
 									this.var106_filter = new MappingMapToExcel_file_6.seq1144_filter(this.closure.var1_filter_elements_qname).GetEnumerator();
 									this.state = 258;
@@ -1252,18 +1252,18 @@ namespace XmlToDataSet
 									this.state = 259;
 									break;
 								}
-								this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1145_seq_(this.closure.var107_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var106_filter.Current));
+								this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1145_seq_(this.closure.var107_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var106_filter.Current));
 								++this.pos;
 								return true;
 							case 259:
 								this.state = 261;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var106_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var106_filter);
 								this.var106_filter = null;
 								break;
 							case 261:
-								if (Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+								if (Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 								{
-									this.var108_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
+									this.var108_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
 									this.state = 263;
 								}
 								else
@@ -1275,18 +1275,18 @@ namespace XmlToDataSet
 									this.state = 264;
 									break;
 								}
-								this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1146_seq_(this.closure.var109_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var108_filter_elements_qname.Current));
+								this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1146_seq_(this.closure.var109_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var108_filter_elements_qname.Current));
 								++this.pos;
 								return true;
 							case 264:
 								this.state = 266;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var108_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var108_filter_elements_qname);
 								this.var108_filter_elements_qname = null;
 								break;
 							case 266:
-								if (Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+								if (Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 								{
-									this.var110_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
+									this.var110_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
 									this.state = 268;
 								}
 								else
@@ -1298,18 +1298,18 @@ namespace XmlToDataSet
 									this.state = 269;
 									break;
 								}
-								this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1147_seq_(this.closure.var111_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var110_filter_elements_qname.Current));
+								this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1147_seq_(this.closure.var111_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var110_filter_elements_qname.Current));
 								++this.pos;
 								return true;
 							case 269:
 								this.state = 271;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var110_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var110_filter_elements_qname);
 								this.var110_filter_elements_qname = null;
 								break;
 							case 271:
-								if (Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+								if (Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 								{
-									this.var112_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
+									this.var112_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
 									this.state = 273;
 								}
 								else
@@ -1321,18 +1321,18 @@ namespace XmlToDataSet
 									this.state = 274;
 									break;
 								}
-								this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1148_seq_(this.closure.var113_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var112_filter_elements_qname.Current));
+								this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1148_seq_(this.closure.var113_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var112_filter_elements_qname.Current));
 								++this.pos;
 								return true;
 							case 274:
 								this.state = 276;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var112_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var112_filter_elements_qname);
 								this.var112_filter_elements_qname = null;
 								break;
 							case 276:
-								if (Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+								if (Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 								{
-									this.var114_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
+									this.var114_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
 									this.state = 278;
 								}
 								else
@@ -1344,26 +1344,26 @@ namespace XmlToDataSet
 									this.state = 279;
 									break;
 								}
-								this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1149_seq_(this.closure.var115_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var114_filter_elements_qname.Current));
+								this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1149_seq_(this.closure.var115_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var114_filter_elements_qname.Current));
 								++this.pos;
 								return true;
 							case 279:
 								this.state = 281;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var114_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var114_filter_elements_qname);
 								this.var114_filter_elements_qname = null;
 								break;
 							// The last open state has no following block. On an empty source it
 							// ends the sequence at once, setting state 0 and returning false,
 							// rather than jumping ahead.
 							case 281:
-								if (!Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
+								if (!Altova.Functions.Core.Exists(this.closure.var1_filter_elements_qname))
 								{
 									this.state = 0;
 									return false;
 								}
 								// Because no else-branch jump exists here, the enumerator is
 								// started unconditionally once Exists has passed.
-								this.var116_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
+								this.var116_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(this.closure.var1_filter_elements_qname)).GetEnumerator();
 								this.state = 283;
 								break;
 							case 283:
@@ -1372,7 +1372,7 @@ namespace XmlToDataSet
 									this.state = 284;
 									break;
 								}
-								this.current = Dalnezo.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1150_seq_(this.closure.var117_create_attribute_qname, this.closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)this.var116_filter_elements_qname.Current));
+								this.current = Altova.Functions.Core.CreateElement(this.closure.var3_create_qname, new MappingMapToExcel_file_6.seq1150_seq_(this.closure.var117_create_attribute_qname, this.closure.var5_create_qname, (Altova.Mapforce.IMFNode)this.var116_filter_elements_qname.Current));
 								++this.pos;
 								return true;
 							// Final close state. It disposes the last enumerator and returns false
@@ -1382,7 +1382,7 @@ namespace XmlToDataSet
 								// State 0 is set before Dispose, so any later call returns false
 								// even if Dispose throws.
 								this.state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(this.var116_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(this.var116_filter_elements_qname);
 								this.var116_filter_elements_qname = null;
 								return false;
 						}

@@ -1,16 +1,16 @@
 namespace XmlToDataSet {
     using System.Collections;
     using System.Collections.Generic;
-    using Dalnezo;
-    using Dalnezo.Mapforce;
-    using Dalnezo.Functions;
-    using Core = Dalnezo.Functions.Core;
+    using Altova;
+    using Altova.Mapforce;
+    using Altova.Functions;
+    using Core = Altova.Functions.Core;
     
     
-    public partial class MappingMapToExcel_file_6: Dalnezo.TraceProvider {
+    public partial class MappingMapToExcel_file_6: Altova.TraceProvider {
         
         private partial class seq1061_join : System.Collections.IEnumerable {
-            private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private partial class Enumerator : Altova.Mapforce.IMFEnumerator {
                 /// <summary>
                 /// Releases every child enumerator the join may still hold, whether or not it ran
                 /// to the end. Each field is nulled right after its Dispose call so the enumerator
@@ -18,119 +18,119 @@ namespace XmlToDataSet {
                 /// needs a matching pair of lines here.
                 /// </summary>
                 public void Dispose() {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                     var2_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose(var6_filter_elements_qname);
                     var6_filter_elements_qname = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose(var8_filter_elements_qname);
                     var8_filter_elements_qname = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose(var10_filter_elements_qname);
                     var10_filter_elements_qname = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose(var12_filter_elements_qname);
                     var12_filter_elements_qname = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var14_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose(var14_filter_elements_qname);
                     var14_filter_elements_qname = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var16_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose(var16_filter_elements_qname);
                     var16_filter_elements_qname = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var18_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose(var18_filter_elements_qname);
                     var18_filter_elements_qname = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var20_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose(var20_filter_elements_qname);
                     var20_filter_elements_qname = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var22_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var22_filter);
                     var22_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var24_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var24_filter);
                     var24_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var26_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var26_filter);
                     var26_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var28_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var28_filter);
                     var28_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var30_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var30_filter);
                     var30_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var32_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var32_filter);
                     var32_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var34_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var34_filter);
                     var34_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var36_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var36_filter);
                     var36_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var38_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var38_filter);
                     var38_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var40_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var40_filter);
                     var40_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var42_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var42_filter);
                     var42_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var44_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var44_filter);
                     var44_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var46_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var46_filter);
                     var46_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var48_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose(var48_filter_elements_qname);
                     var48_filter_elements_qname = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var50_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose(var50_filter_elements_qname);
                     var50_filter_elements_qname = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var52_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var52_filter);
                     var52_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var54_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose(var54_filter_elements_qname);
                     var54_filter_elements_qname = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var56_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose(var56_filter_elements_qname);
                     var56_filter_elements_qname = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var58_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose(var58_filter_elements_qname);
                     var58_filter_elements_qname = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var60_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose(var60_filter_elements_qname);
                     var60_filter_elements_qname = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var62_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose(var62_filter_elements_qname);
                     var62_filter_elements_qname = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var64_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose(var64_filter_elements_qname);
                     var64_filter_elements_qname = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var66_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose(var66_filter_elements_qname);
                     var66_filter_elements_qname = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var68_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose(var68_filter_elements_qname);
                     var68_filter_elements_qname = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var70_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose(var70_filter_elements_qname);
                     var70_filter_elements_qname = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var72_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose(var72_filter_elements_qname);
                     var72_filter_elements_qname = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var74_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var74_filter);
                     var74_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var76_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var76_filter);
                     var76_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var78_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var78_filter);
                     var78_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var80_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var80_filter);
                     var80_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var82_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose(var82_filter_elements_qname);
                     var82_filter_elements_qname = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var84_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var84_filter);
                     var84_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var86_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var86_filter);
                     var86_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var88_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var88_filter);
                     var88_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var90_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var90_filter);
                     var90_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var92_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var92_filter);
                     var92_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var94_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var94_filter);
                     var94_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var96_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var96_filter);
                     var96_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var98_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose(var98_filter_elements_qname);
                     var98_filter_elements_qname = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var100_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var100_filter);
                     var100_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var102_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var102_filter);
                     var102_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var104_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var104_filter);
                     var104_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var106_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var106_filter);
                     var106_filter = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var108_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose(var108_filter_elements_qname);
                     var108_filter_elements_qname = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var110_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose(var110_filter_elements_qname);
                     var110_filter_elements_qname = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var112_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose(var112_filter_elements_qname);
                     var112_filter_elements_qname = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var114_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose(var114_filter_elements_qname);
                     var114_filter_elements_qname = null;
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var116_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose(var116_filter_elements_qname);
                     var116_filter_elements_qname = null;
                 }
             }
@@ -151,7 +151,7 @@ namespace XmlToDataSet {
             public System.Collections.IEnumerator GetEnumerator() {
                 return new Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 private object current;
                 private int pos = 0;
                 private  seq1062_filter closure;
@@ -198,7 +198,7 @@ namespace XmlToDataSet {
                                 // supplied sequence; further nodes in that sequence are never
                                 // visited. The search is built lazily on the first MoveNext, so
                                 // constructing this filter does no XML work.
-                                var2_filter_elements_qname = Core.FilterElements(Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+                                var2_filter_elements_qname = Core.FilterElements(Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
                                 goto case 2;
                             case 2: 
                                 // The loop skips returns that fail the test. It leaves through
@@ -216,7 +216,7 @@ namespace XmlToDataSet {
                                     // checked. A return with no PartB-TI at all gives First
                                     // nothing to pass on, so the result rests on how
                                     // FilterElements and Exists treat that case.
-                                    if (Core.Exists(Core.FilterElements(Core.CreateQName("IncomeFromHP", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PartB-TI", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))
+                                    if (Core.Exists(Core.FilterElements(Core.CreateQName("IncomeFromHP", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PartB-TI", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))))
                                         break;
                                     state = 2;
                                 }
@@ -230,7 +230,7 @@ namespace XmlToDataSet {
                                 // any later MoveNext returns false at once instead of touching the
                                 // released enumerator.
                                 state = 0;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                                 var2_filter_elements_qname = null;
                                 return false;
                         }
@@ -244,7 +244,7 @@ namespace XmlToDataSet {
                 /// not both keep hold of the same enumerator.
                 /// </summary>
                 public void Dispose() {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                     var2_filter_elements_qname = null;
                 }
             }
@@ -255,11 +255,11 @@ namespace XmlToDataSet {
         /// element; the figure is looked up under its PartB-TI child.
         /// </summary>
         private class seq1063_seq_ : System.Collections.IEnumerable {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Types.QName var2_create_qname;
-            private Dalnezo.Mapforce.IMFNode var3_current;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Types.QName var2_create_qname;
+            private Altova.Mapforce.IMFNode var3_current;
             
-            public seq1063_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+            public seq1063_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_qname = var2_create_qname;
                 this.var3_current = var3_current;
@@ -268,7 +268,7 @@ namespace XmlToDataSet {
             public System.Collections.IEnumerator GetEnumerator() {
                 return new Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 private object current;
                 private int pos = 0;
                 private  seq1063_seq_ closure;
@@ -333,7 +333,7 @@ namespace XmlToDataSet {
                                 // DecimalToInteger applies. Only the first IncomeFromHP under the
                                 // first PartB-TI of this return is read; any later duplicates are
                                 // ignored.
-                                current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("IncomeFromHP", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PartB-TI", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))));
+                                current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("IncomeFromHP", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PartB-TI", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))));
                                 pos++;
                                 return true;
                         }
@@ -355,11 +355,11 @@ namespace XmlToDataSet {
         /// name it follows the same three-item order and conversion chain as seq1063_seq_.
         /// </summary>
         private class seq1064_seq_ : System.Collections.IEnumerable {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Types.QName var2_create_qname;
-            private Dalnezo.Mapforce.IMFNode var3_current;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Types.QName var2_create_qname;
+            private Altova.Mapforce.IMFNode var3_current;
             
-            public seq1064_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+            public seq1064_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_qname = var2_create_qname;
                 this.var3_current = var3_current;
@@ -368,7 +368,7 @@ namespace XmlToDataSet {
             public System.Collections.IEnumerator GetEnumerator() {
                 return new Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 private object current;
                 private int pos = 0;
                 private  seq1064_seq_ closure;
@@ -414,7 +414,7 @@ namespace XmlToDataSet {
                                 // The loss is cut to a whole number and written through the
                                 // unsigned 64-bit path. Only the first CurrentYearLoss under the
                                 // first PartB-TI is used.
-                                current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("CurrentYearLoss", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PartB-TI", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))));
+                                current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("CurrentYearLoss", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PartB-TI", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))));
                                 pos++;
                                 return true;
                         }
@@ -432,11 +432,11 @@ namespace XmlToDataSet {
         /// pattern as the sequences around it.
         /// </summary>
         private class seq1065_seq_ : System.Collections.IEnumerable {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Types.QName var2_create_qname;
-            private Dalnezo.Mapforce.IMFNode var3_current;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Types.QName var2_create_qname;
+            private Altova.Mapforce.IMFNode var3_current;
             
-            public seq1065_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+            public seq1065_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_qname = var2_create_qname;
                 this.var3_current = var3_current;
@@ -445,7 +445,7 @@ namespace XmlToDataSet {
             public System.Collections.IEnumerator GetEnumerator() {
                 return new Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 private object current;
                 private int pos = 0;
                 private  seq1065_seq_ closure;
@@ -491,7 +491,7 @@ namespace XmlToDataSet {
                                 // Only the first BroughtFwdLossesSetoff under the first PartB-TI
                                 // is read. It is converted to whole-number text through the
                                 // unsigned 64-bit path.
-                                current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("BroughtFwdLossesSetoff", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PartB-TI", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))));
+                                current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("BroughtFwdLossesSetoff", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PartB-TI", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))));
                                 pos++;
                                 return true;
                         }
@@ -509,11 +509,11 @@ namespace XmlToDataSet {
         /// whose conversion goes through a signed long.
         /// </summary>
         private class seq1066_seq_ : System.Collections.IEnumerable {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Types.QName var2_create_qname;
-            private Dalnezo.Mapforce.IMFNode var3_current;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Types.QName var2_create_qname;
+            private Altova.Mapforce.IMFNode var3_current;
             
-            public seq1066_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+            public seq1066_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_qname = var2_create_qname;
                 this.var3_current = var3_current;
@@ -522,7 +522,7 @@ namespace XmlToDataSet {
             public System.Collections.IEnumerator GetEnumerator() {
                 return new Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 private object current;
                 private int pos = 0;
                 private  seq1066_seq_ closure;
@@ -571,7 +571,7 @@ namespace XmlToDataSet {
                                 // is edited, because GrossTotalIncome is the only figure in this
                                 // group converted this way. Only the first GrossTotalIncome under
                                 // the first PartB-TI is read.
-                                current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.LongToDecimal(CoreTypes.DecimalToLong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("GrossTotalIncome", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PartB-TI", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))));
+                                current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.LongToDecimal(CoreTypes.DecimalToLong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("GrossTotalIncome", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PartB-TI", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))));
                                 pos++;
                                 return true;
                         }
@@ -589,11 +589,11 @@ namespace XmlToDataSet {
         /// as the other cell sequences.
         /// </summary>
         private class seq1067_seq_ : System.Collections.IEnumerable {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Types.QName var2_create_qname;
-            private Dalnezo.Mapforce.IMFNode var3_current;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Types.QName var2_create_qname;
+            private Altova.Mapforce.IMFNode var3_current;
             
-            public seq1067_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+            public seq1067_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_qname = var2_create_qname;
                 this.var3_current = var3_current;
@@ -602,7 +602,7 @@ namespace XmlToDataSet {
             public System.Collections.IEnumerator GetEnumerator() {
                 return new Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 private object current;
                 private int pos = 0;
                 private  seq1067_seq_ closure;
@@ -648,7 +648,7 @@ namespace XmlToDataSet {
                                 // Only the first DeductionsUnderScheduleVIA is read. It is
                                 // converted through the unsigned 64-bit path, so any fractional
                                 // part is dropped before the text is written.
-                                current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("DeductionsUnderScheduleVIA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PartB-TI", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))));
+                                current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("DeductionsUnderScheduleVIA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PartB-TI", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))));
                                 pos++;
                                 return true;
                         }
@@ -666,11 +666,11 @@ namespace XmlToDataSet {
         /// cell sequences.
         /// </summary>
         private class seq1068_seq_ : System.Collections.IEnumerable {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Types.QName var2_create_qname;
-            private Dalnezo.Mapforce.IMFNode var3_current;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Types.QName var2_create_qname;
+            private Altova.Mapforce.IMFNode var3_current;
             
-            public seq1068_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+            public seq1068_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_qname = var2_create_qname;
                 this.var3_current = var3_current;
@@ -679,7 +679,7 @@ namespace XmlToDataSet {
             public System.Collections.IEnumerator GetEnumerator() {
                 return new Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 private object current;
                 private int pos = 0;
                 private  seq1068_seq_ closure;
@@ -725,7 +725,7 @@ namespace XmlToDataSet {
                                 // Only the first TotalIncome under the first PartB-TI is read, and
                                 // it is written as whole-number text through the unsigned 64-bit
                                 // path.
-                                current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("TotalIncome", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PartB-TI", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))));
+                                current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("TotalIncome", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PartB-TI", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))));
                                 pos++;
                                 return true;
                         }
@@ -743,11 +743,11 @@ namespace XmlToDataSet {
         /// the same three-item pattern.
         /// </summary>
         private class seq1069_seq_ : System.Collections.IEnumerable {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Types.QName var2_create_qname;
-            private Dalnezo.Mapforce.IMFNode var3_current;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Types.QName var2_create_qname;
+            private Altova.Mapforce.IMFNode var3_current;
             
-            public seq1069_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+            public seq1069_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_qname = var2_create_qname;
                 this.var3_current = var3_current;
@@ -756,7 +756,7 @@ namespace XmlToDataSet {
             public System.Collections.IEnumerator GetEnumerator() {
                 return new Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 private object current;
                 private int pos = 0;
                 private  seq1069_seq_ closure;
@@ -802,7 +802,7 @@ namespace XmlToDataSet {
                                 // Only the first matching child is read, and it is converted to
                                 // whole-number text through the unsigned 64-bit path, as for the
                                 // other figures in this group.
-                                current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("NetAgricultureIncomeOrOtherIncomeForRate", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PartB-TI", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))));
+                                current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("NetAgricultureIncomeOrOtherIncomeForRate", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PartB-TI", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))));
                                 pos++;
                                 return true;
                         }
@@ -820,11 +820,11 @@ namespace XmlToDataSet {
         /// pattern.
         /// </summary>
         private class seq1070_seq_ : System.Collections.IEnumerable {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Types.QName var2_create_qname;
-            private Dalnezo.Mapforce.IMFNode var3_current;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Types.QName var2_create_qname;
+            private Altova.Mapforce.IMFNode var3_current;
             
-            public seq1070_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+            public seq1070_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_qname = var2_create_qname;
                 this.var3_current = var3_current;
@@ -833,7 +833,7 @@ namespace XmlToDataSet {
             public System.Collections.IEnumerator GetEnumerator() {
                 return new Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 private object current;
                 private int pos = 0;
                 private  seq1070_seq_ closure;
@@ -878,7 +878,7 @@ namespace XmlToDataSet {
                                 state = 0;
                                 // Only the first AggregateIncome under the first PartB-TI is read,
                                 // converted to whole-number text through the unsigned 64-bit path.
-                                current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("AggregateIncome", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PartB-TI", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))));
+                                current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("AggregateIncome", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("PartB-TI", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))));
                                 pos++;
                                 return true;
                         }
@@ -892,11 +892,11 @@ namespace XmlToDataSet {
         }
         
         private partial class seq1071_seq_ : System.Collections.IEnumerable {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Types.QName var2_create_qname;
-            private Dalnezo.Mapforce.IMFNode var3_current;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Types.QName var2_create_qname;
+            private Altova.Mapforce.IMFNode var3_current;
             
-            public seq1071_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+            public seq1071_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_qname = var2_create_qname;
                 this.var3_current = var3_current;

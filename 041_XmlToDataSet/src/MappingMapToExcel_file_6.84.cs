@@ -5,14 +5,14 @@ using System.Xml.Schema;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_6 : Altova.TraceProvider
 	{
 		private partial class seq1071_seq_: System.Collections.IEnumerable {
 		    /// <summary>
 		    /// State machine: 1 yields the passed-in attribute, 2 yields the "n" attribute, 3
 		    /// yields the value and moves to 0. Once state is 0, MoveNext always returns false.
 		    /// </summary>
-		    private class Enumerator: Dalnezo.Mapforce.IMFEnumerator {
+		    private class Enumerator: Altova.Mapforce.IMFEnumerator {
 		        private object current;
 		        private int pos;
 		
@@ -47,14 +47,14 @@ namespace XmlToDataSet
 							case 1: state = 2; current = closure.var1_create_attribute_qname; pos++; return true;
 							// The "n" attribute value is fixed and is always emitted before the
 							// value, for every cell these sequences produce.
-							case 2: state = 3; current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n")); pos++; return true;
+							case 2: state = 3; current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n")); pos++; return true;
 							// Cell value pipeline: the first LossesOfCurrentYearCarriedFwd under
 							// the first PartB-TI is read as text, parsed as decimal, truncated to
 							// an integer, passed through ulong, then emitted as a double string. A
 							// value such as "1234.75" becomes 1234. A negative amount cannot be
 							// held by the ulong step, so a signed loss figure does not survive
 							// this path the way it does in seq1073_seq_.
-							case 3: state = 0; current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossesOfCurrentYearCarriedFwd", "http://incometaxindiaefiling.gov.in/Corpmaster"), Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PartB-TI", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))))))))))); pos++; return true;
+							case 3: state = 0; current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossesOfCurrentYearCarriedFwd", "http://incometaxindiaefiling.gov.in/Corpmaster"), Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PartB-TI", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))))))))))); pos++; return true;
 						}
 					}
 					return false;
@@ -78,7 +78,7 @@ namespace XmlToDataSet
 			public System.Collections.IEnumerator GetEnumerator() {
 				return new MappingMapToExcel_file_6.seq1072_filter.Enumerator(this);
 			}
-		    private class Enumerator: Dalnezo.Mapforce.IMFEnumerator {
+		    private class Enumerator: Altova.Mapforce.IMFEnumerator {
 		        private object current;
 		        private int pos;
 		
@@ -110,7 +110,7 @@ namespace XmlToDataSet
 								// children; any later input nodes are ignored. The child
 								// enumerator is created on the first MoveNext and not in the
 								// constructor, so nothing is read until enumeration starts.
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							case 2:
 								// When the ITR6 children run out, the loop moves to state 3, which
@@ -124,7 +124,7 @@ namespace XmlToDataSet
 								// nothing to give, so no ProfBusGain can exist and the return is
 								// skipped. This keeps the business profit cells from being built
 								// for returns that have no business profit section.
-								if ((Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ProfBusGain", "http://incometaxindiaefiling.gov.in/Corpmaster"), Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PartB-TI", "http://incometaxindiaefiling.gov.in/Corpmaster"), var2_filter_elements_qname.Current)))))) {
+								if ((Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ProfBusGain", "http://incometaxindiaefiling.gov.in/Corpmaster"), Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PartB-TI", "http://incometaxindiaefiling.gov.in/Corpmaster"), var2_filter_elements_qname.Current)))))) {
 									current = var2_filter_elements_qname.Current; pos++;
 									return true;
 								}
@@ -134,7 +134,7 @@ namespace XmlToDataSet
 								// The inner enumerator is disposed and set to null here. That way
 								// a later Dispose call only passes null, rather than releasing the
 								// same enumerator twice.
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 								return false;
 						}
 					}
@@ -146,7 +146,7 @@ namespace XmlToDataSet
 				/// the inner enumerator would otherwise stay open.
 				/// </summary>
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 				}
 			}
 		}
@@ -157,11 +157,11 @@ namespace XmlToDataSet
 		/// from the matching filter.
 		/// </summary>
 		private class seq1073_seq_: System.Collections.IEnumerable {
-		    private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		    private Dalnezo.Types.QName var2_create_qname;
-		    private Dalnezo.Mapforce.IMFNode var3_current;
+		    private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		    private Altova.Types.QName var2_create_qname;
+		    private Altova.Mapforce.IMFNode var3_current;
 
-		    public seq1073_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+		    public seq1073_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
@@ -170,7 +170,7 @@ namespace XmlToDataSet
 			public System.Collections.IEnumerator GetEnumerator() {
 				return new MappingMapToExcel_file_6.seq1073_seq_.Enumerator(this);
 			}
-		    private class Enumerator: Dalnezo.Mapforce.IMFEnumerator {
+		    private class Enumerator: Altova.Mapforce.IMFEnumerator {
 		        private object current;
 		        private int pos;
 		
@@ -196,12 +196,12 @@ namespace XmlToDataSet
 					while (state != 0) {
 						switch (state) {
 							case 1: state = 2; current = closure.var1_create_attribute_qname; pos++; return true;
-							case 2: state = 3; current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n")); pos++; return true;
+							case 2: state = 3; current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n")); pos++; return true;
 							// Unlike the sibling sequences, this path goes through long rather
 							// than ulong, so a negative ProfGainNoSpecBus such as "-500.9" is
 							// truncated to -500 and kept with its sign. Changing it to the ulong
 							// path would break negative values.
-							case 3: state = 0; current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.LongToDecimal(Dalnezo.CoreTypes.DecimalToLong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ProfGainNoSpecBus", "http://incometaxindiaefiling.gov.in/Corpmaster"), Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ProfBusGain", "http://incometaxindiaefiling.gov.in/Corpmaster"), Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PartB-TI", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))))))))))))); pos++; return true;
+							case 3: state = 0; current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.LongToDecimal(Altova.CoreTypes.DecimalToLong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ProfGainNoSpecBus", "http://incometaxindiaefiling.gov.in/Corpmaster"), Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ProfBusGain", "http://incometaxindiaefiling.gov.in/Corpmaster"), Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PartB-TI", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))))))))))))); pos++; return true;
 						}
 					}
 					return false;
@@ -225,7 +225,7 @@ namespace XmlToDataSet
 			public System.Collections.IEnumerator GetEnumerator() {
 				return new MappingMapToExcel_file_6.seq1074_filter.Enumerator(this);
 			}
-		    private class Enumerator: Dalnezo.Mapforce.IMFEnumerator {
+		    private class Enumerator: Altova.Mapforce.IMFEnumerator {
 		        private object current;
 		        private int pos;
 		
@@ -255,21 +255,21 @@ namespace XmlToDataSet
 								state = 2;
 								// Enumeration is lazy: this searches the first input node again
 								// each time a new enumerator starts.
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							case 2:
 								if ((!var2_filter_elements_qname.MoveNext())) {
 									state = 3;
 									break;
 								}
-								if ((Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ProfBusGain", "http://incometaxindiaefiling.gov.in/Corpmaster"), Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PartB-TI", "http://incometaxindiaefiling.gov.in/Corpmaster"), var2_filter_elements_qname.Current)))))) {
+								if ((Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ProfBusGain", "http://incometaxindiaefiling.gov.in/Corpmaster"), Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PartB-TI", "http://incometaxindiaefiling.gov.in/Corpmaster"), var2_filter_elements_qname.Current)))))) {
 									current = var2_filter_elements_qname.Current; pos++;
 									return true;
 								}
 								break;
 							case 3:
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 								return false;
 						}
 					}
@@ -277,17 +277,17 @@ namespace XmlToDataSet
 				}
 
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 				}
 			}
 		}
 
 		private class seq1075_seq_: System.Collections.IEnumerable {
-		    private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		    private Dalnezo.Types.QName var2_create_qname;
-		    private Dalnezo.Mapforce.IMFNode var3_current;
+		    private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		    private Altova.Types.QName var2_create_qname;
+		    private Altova.Mapforce.IMFNode var3_current;
 
-		    public seq1075_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+		    public seq1075_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
@@ -296,7 +296,7 @@ namespace XmlToDataSet
 			public System.Collections.IEnumerator GetEnumerator() {
 				return new MappingMapToExcel_file_6.seq1075_seq_.Enumerator(this);
 			}
-		    private class Enumerator: Dalnezo.Mapforce.IMFEnumerator {
+		    private class Enumerator: Altova.Mapforce.IMFEnumerator {
 		        private object current;
 		        private int pos;
 		
@@ -322,12 +322,12 @@ namespace XmlToDataSet
 					while (state != 0) {
 						switch (state) {
 							case 1: state = 2; current = closure.var1_create_attribute_qname; pos++; return true;
-							case 2: state = 3; current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n")); pos++; return true;
+							case 2: state = 3; current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n")); pos++; return true;
 							// Same shape as the other cell sequences, reading ProfGainSpecBus
 							// under PartB-TI/ProfBusGain. It goes through ulong, so only
 							// non-negative amounts fit. Fractions are dropped before the double
 							// conversion, so "250.6" becomes 250.
-							case 3: state = 0; current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ProfGainSpecBus", "http://incometaxindiaefiling.gov.in/Corpmaster"), Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ProfBusGain", "http://incometaxindiaefiling.gov.in/Corpmaster"), Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PartB-TI", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))))))))))))); pos++; return true;
+							case 3: state = 0; current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ProfGainSpecBus", "http://incometaxindiaefiling.gov.in/Corpmaster"), Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ProfBusGain", "http://incometaxindiaefiling.gov.in/Corpmaster"), Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PartB-TI", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))))))))))))); pos++; return true;
 						}
 					}
 					return false;
@@ -350,7 +350,7 @@ namespace XmlToDataSet
 			public System.Collections.IEnumerator GetEnumerator() {
 				return new MappingMapToExcel_file_6.seq1076_filter.Enumerator(this);
 			}
-		    private class Enumerator: Dalnezo.Mapforce.IMFEnumerator {
+		    private class Enumerator: Altova.Mapforce.IMFEnumerator {
 		        private object current;
 		        private int pos;
 		
@@ -378,21 +378,21 @@ namespace XmlToDataSet
 						switch (state) {
 							case 1:
 								state = 2;
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							case 2:
 								if ((!var2_filter_elements_qname.MoveNext())) {
 									state = 3;
 									break;
 								}
-								if ((Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ProfBusGain", "http://incometaxindiaefiling.gov.in/Corpmaster"), Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PartB-TI", "http://incometaxindiaefiling.gov.in/Corpmaster"), var2_filter_elements_qname.Current)))))) {
+								if ((Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ProfBusGain", "http://incometaxindiaefiling.gov.in/Corpmaster"), Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PartB-TI", "http://incometaxindiaefiling.gov.in/Corpmaster"), var2_filter_elements_qname.Current)))))) {
 									current = var2_filter_elements_qname.Current; pos++;
 									return true;
 								}
 								break;
 							case 3:
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 								return false;
 						}
 					}
@@ -400,17 +400,17 @@ namespace XmlToDataSet
 				}
 
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 				}
 			}
 		}
 
 		private class seq1077_seq_: System.Collections.IEnumerable {
-		    private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		    private Dalnezo.Types.QName var2_create_qname;
-		    private Dalnezo.Mapforce.IMFNode var3_current;
+		    private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		    private Altova.Types.QName var2_create_qname;
+		    private Altova.Mapforce.IMFNode var3_current;
 
-		    public seq1077_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+		    public seq1077_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
@@ -419,7 +419,7 @@ namespace XmlToDataSet
 			public System.Collections.IEnumerator GetEnumerator() {
 				return new MappingMapToExcel_file_6.seq1077_seq_.Enumerator(this);
 			}
-		    private class Enumerator: Dalnezo.Mapforce.IMFEnumerator {
+		    private class Enumerator: Altova.Mapforce.IMFEnumerator {
 		        private object current;
 		        private int pos;
 		
@@ -445,12 +445,12 @@ namespace XmlToDataSet
 					while (state != 0) {
 						switch (state) {
 							case 1: state = 2; current = closure.var1_create_attribute_qname; pos++; return true;
-							case 2: state = 3; current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n")); pos++; return true;
+							case 2: state = 3; current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n")); pos++; return true;
 							// Reads ProfGainSpecifiedBus, a differently spelled sibling of
 							// ProfGainSpecBus under the same ProfBusGain parent. Both are read, so
 							// whichever element the return actually carries can fill its own cell.
 							// The ulong path means only non-negative amounts fit.
-							case 3: state = 0; current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ProfGainSpecifiedBus", "http://incometaxindiaefiling.gov.in/Corpmaster"), Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ProfBusGain", "http://incometaxindiaefiling.gov.in/Corpmaster"), Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PartB-TI", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))))))))))))); pos++; return true;
+							case 3: state = 0; current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ProfGainSpecifiedBus", "http://incometaxindiaefiling.gov.in/Corpmaster"), Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ProfBusGain", "http://incometaxindiaefiling.gov.in/Corpmaster"), Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PartB-TI", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))))))))))))); pos++; return true;
 						}
 					}
 					return false;
@@ -473,7 +473,7 @@ namespace XmlToDataSet
 			public System.Collections.IEnumerator GetEnumerator() {
 				return new MappingMapToExcel_file_6.seq1078_filter.Enumerator(this);
 			}
-		    private class Enumerator: Dalnezo.Mapforce.IMFEnumerator {
+		    private class Enumerator: Altova.Mapforce.IMFEnumerator {
 		        private object current;
 		        private int pos;
 		
@@ -501,21 +501,21 @@ namespace XmlToDataSet
 						switch (state) {
 							case 1:
 								state = 2;
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							case 2:
 								if ((!var2_filter_elements_qname.MoveNext())) {
 									state = 3;
 									break;
 								}
-								if ((Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ProfBusGain", "http://incometaxindiaefiling.gov.in/Corpmaster"), Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PartB-TI", "http://incometaxindiaefiling.gov.in/Corpmaster"), var2_filter_elements_qname.Current)))))) {
+								if ((Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ProfBusGain", "http://incometaxindiaefiling.gov.in/Corpmaster"), Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PartB-TI", "http://incometaxindiaefiling.gov.in/Corpmaster"), var2_filter_elements_qname.Current)))))) {
 									current = var2_filter_elements_qname.Current; pos++;
 									return true;
 								}
 								break;
 							case 3:
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 								return false;
 						}
 					}
@@ -523,17 +523,17 @@ namespace XmlToDataSet
 				}
 
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 				}
 			}
 		}
 
 		private class seq1079_seq_: System.Collections.IEnumerable {
-		    private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		    private Dalnezo.Types.QName var2_create_qname;
-		    private Dalnezo.Mapforce.IMFNode var3_current;
+		    private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		    private Altova.Types.QName var2_create_qname;
+		    private Altova.Mapforce.IMFNode var3_current;
 
-		    public seq1079_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+		    public seq1079_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
@@ -542,7 +542,7 @@ namespace XmlToDataSet
 			public System.Collections.IEnumerator GetEnumerator() {
 				return new MappingMapToExcel_file_6.seq1079_seq_.Enumerator(this);
 			}
-		    private class Enumerator: Dalnezo.Mapforce.IMFEnumerator {
+		    private class Enumerator: Altova.Mapforce.IMFEnumerator {
 		        private object current;
 		        private int pos;
 		
@@ -568,12 +568,12 @@ namespace XmlToDataSet
 					while (state != 0) {
 						switch (state) {
 							case 1: state = 2; current = closure.var1_create_attribute_qname; pos++; return true;
-							case 2: state = 3; current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n")); pos++; return true;
+							case 2: state = 3; current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n")); pos++; return true;
 							// TotProfBusGain follows the same truncate and ulong path, so a
 							// fractional total such as "9999.5" is written as 9999. If the XML
 							// carries the parts and the total separately, this cell is not
 							// recomputed from them.
-							case 3: state = 0; current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TotProfBusGain", "http://incometaxindiaefiling.gov.in/Corpmaster"), Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ProfBusGain", "http://incometaxindiaefiling.gov.in/Corpmaster"), Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PartB-TI", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))))))))))))); pos++; return true;
+							case 3: state = 0; current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TotProfBusGain", "http://incometaxindiaefiling.gov.in/Corpmaster"), Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ProfBusGain", "http://incometaxindiaefiling.gov.in/Corpmaster"), Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PartB-TI", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))))))))))))); pos++; return true;
 						}
 					}
 					return false;
@@ -596,7 +596,7 @@ namespace XmlToDataSet
 			public System.Collections.IEnumerator GetEnumerator() {
 				return new MappingMapToExcel_file_6.seq1080_filter.Enumerator(this);
 			}
-		    private class Enumerator: Dalnezo.Mapforce.IMFEnumerator {
+		    private class Enumerator: Altova.Mapforce.IMFEnumerator {
 		        private object current;
 		        private int pos;
 		
@@ -624,7 +624,7 @@ namespace XmlToDataSet
 						switch (state) {
 							case 1:
 								state = 2;
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 								break;
 							case 2:
 								if ((!var2_filter_elements_qname.MoveNext())) {
@@ -635,14 +635,14 @@ namespace XmlToDataSet
 								// CapGain child under PartB-TI rather than ProfBusGain. It feeds
 								// the capital gains cell, and a return can pass this filter while
 								// failing the ProfBusGain filters, or the reverse.
-								if ((Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CapGain", "http://incometaxindiaefiling.gov.in/Corpmaster"), Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PartB-TI", "http://incometaxindiaefiling.gov.in/Corpmaster"), var2_filter_elements_qname.Current)))))) {
+								if ((Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CapGain", "http://incometaxindiaefiling.gov.in/Corpmaster"), Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PartB-TI", "http://incometaxindiaefiling.gov.in/Corpmaster"), var2_filter_elements_qname.Current)))))) {
 									current = var2_filter_elements_qname.Current; pos++;
 									return true;
 								}
 								break;
 							case 3:
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 								return false;
 						}
 					}
@@ -650,17 +650,17 @@ namespace XmlToDataSet
 				}
 
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 				}
 			}
 		}
 
 		private class seq1081_seq_: System.Collections.IEnumerable {
-		    private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		    private Dalnezo.Types.QName var2_create_qname;
-		    private Dalnezo.Mapforce.IMFNode var3_current;
+		    private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		    private Altova.Types.QName var2_create_qname;
+		    private Altova.Mapforce.IMFNode var3_current;
 
-		    public seq1081_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+		    public seq1081_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
@@ -669,7 +669,7 @@ namespace XmlToDataSet
 			public System.Collections.IEnumerator GetEnumerator() {
 				return new MappingMapToExcel_file_6.seq1081_seq_.Enumerator(this);
 			}
-		    private class Enumerator: Dalnezo.Mapforce.IMFEnumerator {
+		    private class Enumerator: Altova.Mapforce.IMFEnumerator {
 		        private object current;
 		        private int pos;
 		
@@ -695,11 +695,11 @@ namespace XmlToDataSet
 					while (state != 0) {
 						switch (state) {
 							case 1: state = 2; current = closure.var1_create_attribute_qname; pos++; return true;
-							case 2: state = 3; current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n")); pos++; return true;
+							case 2: state = 3; current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n")); pos++; return true;
 							// TotalCapGains is read under PartB-TI/CapGain, which is the element
 							// whose presence seq1080_filter tests. The value passes through the
 							// ulong conversion, so only non-negative totals fit.
-							case 3: state = 0; current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TotalCapGains", "http://incometaxindiaefiling.gov.in/Corpmaster"), Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CapGain", "http://incometaxindiaefiling.gov.in/Corpmaster"), Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PartB-TI", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))))))))))))); pos++; return true;
+							case 3: state = 0; current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TotalCapGains", "http://incometaxindiaefiling.gov.in/Corpmaster"), Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CapGain", "http://incometaxindiaefiling.gov.in/Corpmaster"), Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PartB-TI", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))))))))))))); pos++; return true;
 						}
 					}
 					return false;
@@ -719,7 +719,7 @@ namespace XmlToDataSet
 			public System.Collections.IEnumerator GetEnumerator() {
 				return new MappingMapToExcel_file_6.seq1082_filter.Enumerator(this);
 			}
-		    private partial class Enumerator: Dalnezo.Mapforce.IMFEnumerator {
+		    private partial class Enumerator: Altova.Mapforce.IMFEnumerator {
 		        private object current;
 		        private int pos;
 		

@@ -1,11 +1,11 @@
 using System.Xml.Xsl;
 using System.Collections;
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 
 namespace XmlToDataSet {
-    public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider {
+    public partial class MappingMapToExcel_file_6 : Altova.TraceProvider {
         private partial class seq1113_seq_ : System.Collections.IEnumerable {
-            private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private partial class Enumerator : Altova.Mapforce.IMFEnumerator {
                 /// <summary>
                 /// Produces one spreadsheet cell as three items in a fixed order: the closure's
                 /// first attribute node, a new attribute whose value is "n", and the AdvanceTax
@@ -33,7 +33,7 @@ namespace XmlToDataSet {
                                 state = 3;
                                 // A new attribute is built on each pass, unlike the first item.
                                 // Its value "n" is the same for every cell these sequences emit.
-                                current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+                                current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
                                 pos++;
                                 return true;
                             // The value goes last, after both attribute items. Keep that order so
@@ -49,41 +49,41 @@ namespace XmlToDataSet {
                                 // range, which starts at 0. Above 2^53 (9007199254740992) the
                                 // double step cannot hold every integer, so 9007199254740993
                                 // becomes 9007199254740992 before it is printed.
-                                current = Dalnezo
+                                current = Altova
                                     .CoreTypes
-                                    .DoubleToString(Dalnezo
+                                    .DoubleToString(Altova
                                         .CoreTypes
-                                        .DecimalToDouble(Dalnezo
+                                        .DecimalToDouble(Altova
                                             .CoreTypes
-                                            .ULongToDecimal(Dalnezo
+                                            .ULongToDecimal(Altova
                                                 .CoreTypes
-                                                .DecimalToULong(Dalnezo
+                                                .DecimalToULong(Altova
                                                     .CoreTypes
-                                                    .DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo
+                                                    .DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(((Altova.Mapforce.IMFNode)Altova
                                                         .Functions
                                                         .Core
-                                                        .First(Dalnezo
+                                                        .First(Altova
                                                             .Functions
                                                             .Core
-                                                            .FilterElements(Dalnezo.Functions.Core.CreateQName("AdvanceTax", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)Dalnezo
+                                                            .FilterElements(Altova.Functions.Core.CreateQName("AdvanceTax", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)Altova
                                                                 .Functions
                                                                 .Core
-                                                                .First(Dalnezo
+                                                                .First(Altova
                                                                     .Functions
                                                                     .Core
-                                                                    .FilterElements(Dalnezo.Functions.Core.CreateQName("TaxesPaid", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)Dalnezo
+                                                                    .FilterElements(Altova.Functions.Core.CreateQName("TaxesPaid", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)Altova
                                                                         .Functions
                                                                         .Core
-                                                                        .First(Dalnezo
+                                                                        .First(Altova
                                                                             .Functions
                                                                             .Core
-                                                                            .FilterElements(Dalnezo.Functions.Core.CreateQName("TaxPaid", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)Dalnezo
+                                                                            .FilterElements(Altova.Functions.Core.CreateQName("TaxPaid", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)Altova
                                                                                 .Functions
                                                                                 .Core
-                                                                                .First(Dalnezo
+                                                                                .First(Altova
                                                                                     .Functions
                                                                                     .Core
-                                                                                    .FilterElements(Dalnezo.Functions.Core.CreateQName("PartB_TTI", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))))));
+                                                                                    .FilterElements(Altova.Functions.Core.CreateQName("PartB_TTI", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))))));
                                 pos++;
                                 return true;
                         }
@@ -122,7 +122,7 @@ namespace XmlToDataSet {
             public System.Collections.IEnumerator GetEnumerator() {
                 return new Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 object current;
                 int pos;
                 seq1114_filter closure;
@@ -159,10 +159,10 @@ namespace XmlToDataSet {
                                 // ITR6 is matched in the ITR6 namespace, and every step beneath it
                                 // in Corpmaster. If either URI changes, nothing matches and the
                                 // sequence ends with no items.
-                                var2_filter_elements_qname = Dalnezo
+                                var2_filter_elements_qname = Altova
                                     .Functions
                                     .Core
-                                    .FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), ((Dalnezo.Mapforce.IMFNode)Dalnezo
+                                    .FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), ((Altova.Mapforce.IMFNode)Altova
                                         .Functions
                                         .Core
                                         .First(closure.var1_filter_elements_qname))).GetEnumerator();
@@ -178,31 +178,31 @@ namespace XmlToDataSet {
                                     // first TaxPaid and the first TaxesPaid are looked at. A TDS
                                     // element under a second TaxesPaid does not count. Several TDS
                                     // elements under the first one still pass only once.
-                                    if (Dalnezo
+                                    if (Altova
                                             .Functions
                                             .Core
-                                            .Exists(Dalnezo
+                                            .Exists(Altova
                                                 .Functions
                                                 .Core
-                                                .FilterElements(Dalnezo.Functions.Core.CreateQName("TDS", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)Dalnezo
+                                                .FilterElements(Altova.Functions.Core.CreateQName("TDS", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)Altova
                                                     .Functions
                                                     .Core
-                                                    .First(Dalnezo
+                                                    .First(Altova
                                                         .Functions
                                                         .Core
-                                                        .FilterElements(Dalnezo.Functions.Core.CreateQName("TaxesPaid", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)Dalnezo
+                                                        .FilterElements(Altova.Functions.Core.CreateQName("TaxesPaid", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)Altova
                                                             .Functions
                                                             .Core
-                                                            .First(Dalnezo
+                                                            .First(Altova
                                                                 .Functions
                                                                 .Core
-                                                                .FilterElements(Dalnezo.Functions.Core.CreateQName("TaxPaid", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)Dalnezo
+                                                                .FilterElements(Altova.Functions.Core.CreateQName("TaxPaid", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)Altova
                                                                     .Functions
                                                                     .Core
-                                                                    .First(Dalnezo
+                                                                    .First(Altova
                                                                         .Functions
                                                                         .Core
-                                                                        .FilterElements(Dalnezo.Functions.Core.CreateQName("PartB_TTI", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))))))))))))) {
+                                                                        .FilterElements(Altova.Functions.Core.CreateQName("PartB_TTI", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))))))))))))) {
                                         // The state stays 2, so the scan resumes after this
                                         // element on the next call.
                                         current = var2_filter_elements_qname.Current;
@@ -219,7 +219,7 @@ namespace XmlToDataSet {
                                 // The inner enumerator is released as soon as the scan ends, so a
                                 // fully drained enumerator holds nothing even if Dispose is never
                                 // called.
-                                Dalnezo.Mapforce.MFEnumerator.Dispose((System.Collections.IEnumerator)var2_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose((System.Collections.IEnumerator)var2_filter_elements_qname);
                                 var2_filter_elements_qname = null;
                                 return false;
                         }
@@ -230,7 +230,7 @@ namespace XmlToDataSet {
                 /// This covers a caller that stops before the scan reaches state 3.
                 /// </summary>
                 public void Dispose() {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose((System.Collections.IEnumerator)var2_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose((System.Collections.IEnumerator)var2_filter_elements_qname);
                     var2_filter_elements_qname = null;
                 }
             }
@@ -241,14 +241,14 @@ namespace XmlToDataSet {
         /// var3_current.
         /// </summary>
         private class seq1115_seq_ : System.Collections.IEnumerable {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Types.QName var2_create_qname;
-            private Dalnezo.Mapforce.IMFNode var3_current;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Types.QName var2_create_qname;
+            private Altova.Mapforce.IMFNode var3_current;
             /// <summary>
             /// s0 is yielded as it is, s1 names the "n" attribute, and s2 is where the TDS path
             /// starts. All three are shared by every enumerator made from this instance.
             /// </summary>
-            public seq1115_seq_(Dalnezo.Mapforce.IMFNode s0, Dalnezo.Types.QName s1, Dalnezo.Mapforce.IMFNode s2) {
+            public seq1115_seq_(Altova.Mapforce.IMFNode s0, Altova.Types.QName s1, Altova.Mapforce.IMFNode s2) {
                 var1_create_attribute_qname = s0;
                 var2_create_qname = s1;
                 var3_current = s2;
@@ -256,7 +256,7 @@ namespace XmlToDataSet {
             public System.Collections.IEnumerator GetEnumerator() {
                 return new Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 object current;
                 int pos;
                 MappingMapToExcel_file_6.seq1115_seq_ closure;
@@ -289,7 +289,7 @@ namespace XmlToDataSet {
                                 state = 3;
                                 // A new attribute is built per pass, so two passes over one
                                 // instance yield two different "n" attribute nodes.
-                                current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+                                current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
                                 pos++;
                                 return true;
                             // The value item stays last, after both attributes.
@@ -299,41 +299,41 @@ namespace XmlToDataSet {
                                 // gives "250000", and the fractional part is dropped before the
                                 // ulong step. The ulong step covers only 0 to
                                 // 18446744073709551615, so a negative TDS total does not fit.
-                                current = Dalnezo
+                                current = Altova
                                     .CoreTypes
-                                    .DoubleToString(Dalnezo
+                                    .DoubleToString(Altova
                                         .CoreTypes
-                                        .DecimalToDouble(Dalnezo
+                                        .DecimalToDouble(Altova
                                             .CoreTypes
-                                            .ULongToDecimal(Dalnezo
+                                            .ULongToDecimal(Altova
                                                 .CoreTypes
-                                                .DecimalToULong(Dalnezo
+                                                .DecimalToULong(Altova
                                                     .CoreTypes
-                                                    .DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo
+                                                    .DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(((Altova.Mapforce.IMFNode)Altova
                                                         .Functions
                                                         .Core
-                                                        .First(Dalnezo
+                                                        .First(Altova
                                                             .Functions
                                                             .Core
-                                                            .FilterElements(Dalnezo.Functions.Core.CreateQName("TDS", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)Dalnezo
+                                                            .FilterElements(Altova.Functions.Core.CreateQName("TDS", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)Altova
                                                                 .Functions
                                                                 .Core
-                                                                .First(Dalnezo
+                                                                .First(Altova
                                                                     .Functions
                                                                     .Core
-                                                                    .FilterElements(Dalnezo.Functions.Core.CreateQName("TaxesPaid", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)Dalnezo
+                                                                    .FilterElements(Altova.Functions.Core.CreateQName("TaxesPaid", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)Altova
                                                                         .Functions
                                                                         .Core
-                                                                        .First(Dalnezo
+                                                                        .First(Altova
                                                                             .Functions
                                                                             .Core
-                                                                            .FilterElements(Dalnezo.Functions.Core.CreateQName("TaxPaid", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)Dalnezo
+                                                                            .FilterElements(Altova.Functions.Core.CreateQName("TaxPaid", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)Altova
                                                                                 .Functions
                                                                                 .Core
-                                                                                .First(Dalnezo
+                                                                                .First(Altova
                                                                                     .Functions
                                                                                     .Core
-                                                                                    .FilterElements(Dalnezo.Functions.Core.CreateQName("PartB_TTI", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))))));
+                                                                                    .FilterElements(Altova.Functions.Core.CreateQName("PartB_TTI", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))))));
                                 pos++;
                                 return true;
                         }
@@ -356,7 +356,7 @@ namespace XmlToDataSet {
             public System.Collections.IEnumerator GetEnumerator() {
                 return new Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 object current;
                 int pos;
                 /// <summary>
@@ -385,10 +385,10 @@ namespace XmlToDataSet {
                                 state = 2;
                                 // Only the first input item is searched for ITR6 children. Later
                                 // items never take part.
-                                var2_filter_elements_qname = Dalnezo
+                                var2_filter_elements_qname = Altova
                                     .Functions
                                     .Core
-                                    .FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), ((Dalnezo.Mapforce.IMFNode)Dalnezo
+                                    .FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), ((Altova.Mapforce.IMFNode)Altova
                                         .Functions
                                         .Core
                                         .First(closure.var1_filter_elements_qname))).GetEnumerator();
@@ -400,31 +400,31 @@ namespace XmlToDataSet {
                                     // First is taken at PartB_TTI, TaxPaid and TaxesPaid, so a TCS
                                     // element reached only through a second occurrence of any of
                                     // them fails the test.
-                                    if (Dalnezo
+                                    if (Altova
                                             .Functions
                                             .Core
-                                            .Exists(Dalnezo
+                                            .Exists(Altova
                                                 .Functions
                                                 .Core
-                                                .FilterElements(Dalnezo.Functions.Core.CreateQName("TCS", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)Dalnezo
+                                                .FilterElements(Altova.Functions.Core.CreateQName("TCS", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)Altova
                                                     .Functions
                                                     .Core
-                                                    .First(Dalnezo
+                                                    .First(Altova
                                                         .Functions
                                                         .Core
-                                                        .FilterElements(Dalnezo.Functions.Core.CreateQName("TaxesPaid", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)Dalnezo
+                                                        .FilterElements(Altova.Functions.Core.CreateQName("TaxesPaid", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)Altova
                                                             .Functions
                                                             .Core
-                                                            .First(Dalnezo
+                                                            .First(Altova
                                                                 .Functions
                                                                 .Core
-                                                                .FilterElements(Dalnezo.Functions.Core.CreateQName("TaxPaid", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)Dalnezo
+                                                                .FilterElements(Altova.Functions.Core.CreateQName("TaxPaid", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)Altova
                                                                     .Functions
                                                                     .Core
-                                                                    .First(Dalnezo
+                                                                    .First(Altova
                                                                         .Functions
                                                                         .Core
-                                                                        .FilterElements(Dalnezo.Functions.Core.CreateQName("PartB_TTI", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))))))))))))) {
+                                                                        .FilterElements(Altova.Functions.Core.CreateQName("PartB_TTI", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))))))))))))) {
                                         // The ITR6 element is yielded, not the TCS node, and the
                                         // reader finds TCS again by itself.
                                         current = var2_filter_elements_qname.Current;
@@ -438,7 +438,7 @@ namespace XmlToDataSet {
                                 state = 0;
                                 // The inner enumerator is disposed when the scan completes, before
                                 // false is reported.
-                                Dalnezo.Mapforce.MFEnumerator.Dispose((System.Collections.IEnumerator)var2_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose((System.Collections.IEnumerator)var2_filter_elements_qname);
                                 var2_filter_elements_qname = null;
                                 return false;
                         }
@@ -449,7 +449,7 @@ namespace XmlToDataSet {
                 /// This releases the inner enumerator when the caller abandons the scan partway.
                 /// </summary>
                 public void Dispose() {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose((System.Collections.IEnumerator)var2_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose((System.Collections.IEnumerator)var2_filter_elements_qname);
                     var2_filter_elements_qname = null;
                 }
             }
@@ -459,10 +459,10 @@ namespace XmlToDataSet {
         /// text.
         /// </summary>
         private class seq1117_seq_ : System.Collections.IEnumerable {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Types.QName var2_create_qname;
-            private Dalnezo.Mapforce.IMFNode var3_current;
-            public seq1117_seq_(Dalnezo.Mapforce.IMFNode s0, Dalnezo.Types.QName s1, Dalnezo.Mapforce.IMFNode s2) {
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Types.QName var2_create_qname;
+            private Altova.Mapforce.IMFNode var3_current;
+            public seq1117_seq_(Altova.Mapforce.IMFNode s0, Altova.Types.QName s1, Altova.Mapforce.IMFNode s2) {
                 var1_create_attribute_qname = s0;
                 var2_create_qname = s1;
                 var3_current = s2;
@@ -470,7 +470,7 @@ namespace XmlToDataSet {
             public System.Collections.IEnumerator GetEnumerator() {
                 return new Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 object current;
                 int pos;
                 MappingMapToExcel_file_6.seq1117_seq_ closure;
@@ -501,7 +501,7 @@ namespace XmlToDataSet {
                                 return true;
                             case 2:
                                 state = 3;
-                                current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+                                current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
                                 pos++;
                                 return true;
                             // The third item comes last, and state 0 follows it, so a fourth call
@@ -511,41 +511,41 @@ namespace XmlToDataSet {
                                 // This uses the same chain as the other amounts. "1200" becomes
                                 // "1200". Any value past 2^53 can shift by rounding in the double
                                 // step.
-                                current = Dalnezo
+                                current = Altova
                                     .CoreTypes
-                                    .DoubleToString(Dalnezo
+                                    .DoubleToString(Altova
                                         .CoreTypes
-                                        .DecimalToDouble(Dalnezo
+                                        .DecimalToDouble(Altova
                                             .CoreTypes
-                                            .ULongToDecimal(Dalnezo
+                                            .ULongToDecimal(Altova
                                                 .CoreTypes
-                                                .DecimalToULong(Dalnezo
+                                                .DecimalToULong(Altova
                                                     .CoreTypes
-                                                    .DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo
+                                                    .DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(((Altova.Mapforce.IMFNode)Altova
                                                         .Functions
                                                         .Core
-                                                        .First(Dalnezo
+                                                        .First(Altova
                                                             .Functions
                                                             .Core
-                                                            .FilterElements(Dalnezo.Functions.Core.CreateQName("TCS", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)Dalnezo
+                                                            .FilterElements(Altova.Functions.Core.CreateQName("TCS", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)Altova
                                                                 .Functions
                                                                 .Core
-                                                                .First(Dalnezo
+                                                                .First(Altova
                                                                     .Functions
                                                                     .Core
-                                                                    .FilterElements(Dalnezo.Functions.Core.CreateQName("TaxesPaid", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)Dalnezo
+                                                                    .FilterElements(Altova.Functions.Core.CreateQName("TaxesPaid", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)Altova
                                                                         .Functions
                                                                         .Core
-                                                                        .First(Dalnezo
+                                                                        .First(Altova
                                                                             .Functions
                                                                             .Core
-                                                                            .FilterElements(Dalnezo.Functions.Core.CreateQName("TaxPaid", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)Dalnezo
+                                                                            .FilterElements(Altova.Functions.Core.CreateQName("TaxPaid", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)Altova
                                                                                 .Functions
                                                                                 .Core
-                                                                                .First(Dalnezo
+                                                                                .First(Altova
                                                                                     .Functions
                                                                                     .Core
-                                                                                    .FilterElements(Dalnezo.Functions.Core.CreateQName("PartB_TTI", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))))));
+                                                                                    .FilterElements(Altova.Functions.Core.CreateQName("PartB_TTI", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))))));
                                 pos++;
                                 return true;
                         }
@@ -568,7 +568,7 @@ namespace XmlToDataSet {
             public System.Collections.IEnumerator GetEnumerator() {
                 return new Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 object current;
                 int pos;
                 seq1118_filter closure;
@@ -598,10 +598,10 @@ namespace XmlToDataSet {
                                 state = 2;
                                 // An empty input or one with no ITR6 child gives an empty result
                                 // through states 2 and 3.
-                                var2_filter_elements_qname = Dalnezo
+                                var2_filter_elements_qname = Altova
                                     .Functions
                                     .Core
-                                    .FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), ((Dalnezo.Mapforce.IMFNode)Dalnezo
+                                    .FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), ((Altova.Mapforce.IMFNode)Altova
                                         .Functions
                                         .Core
                                         .First(closure.var1_filter_elements_qname))).GetEnumerator();
@@ -611,31 +611,31 @@ namespace XmlToDataSet {
                                 while (var2_filter_elements_qname.MoveNext()) {
                                     // The test looks only under the first PartB_TTI, TaxPaid and
                                     // TaxesPaid, the same nodes the reader reaches with First.
-                                    if (Dalnezo
+                                    if (Altova
                                             .Functions
                                             .Core
-                                            .Exists(Dalnezo
+                                            .Exists(Altova
                                                 .Functions
                                                 .Core
-                                                .FilterElements(Dalnezo.Functions.Core.CreateQName("SelfAssessmentTax", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)Dalnezo
+                                                .FilterElements(Altova.Functions.Core.CreateQName("SelfAssessmentTax", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)Altova
                                                     .Functions
                                                     .Core
-                                                    .First(Dalnezo
+                                                    .First(Altova
                                                         .Functions
                                                         .Core
-                                                        .FilterElements(Dalnezo.Functions.Core.CreateQName("TaxesPaid", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)Dalnezo
+                                                        .FilterElements(Altova.Functions.Core.CreateQName("TaxesPaid", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)Altova
                                                             .Functions
                                                             .Core
-                                                            .First(Dalnezo
+                                                            .First(Altova
                                                                 .Functions
                                                                 .Core
-                                                                .FilterElements(Dalnezo.Functions.Core.CreateQName("TaxPaid", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)Dalnezo
+                                                                .FilterElements(Altova.Functions.Core.CreateQName("TaxPaid", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)Altova
                                                                     .Functions
                                                                     .Core
-                                                                    .First(Dalnezo
+                                                                    .First(Altova
                                                                         .Functions
                                                                         .Core
-                                                                        .FilterElements(Dalnezo.Functions.Core.CreateQName("PartB_TTI", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))))))))))))) {
+                                                                        .FilterElements(Altova.Functions.Core.CreateQName("PartB_TTI", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))))))))))))) {
                                         current = var2_filter_elements_qname.Current;
                                         pos++;
                                         return true;
@@ -647,7 +647,7 @@ namespace XmlToDataSet {
                                 break;
                             case 3:
                                 state = 0;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose((System.Collections.IEnumerator)var2_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose((System.Collections.IEnumerator)var2_filter_elements_qname);
                                 var2_filter_elements_qname = null;
                                 return false;
                         }
@@ -658,7 +658,7 @@ namespace XmlToDataSet {
                 /// Dispose after a completed scan sees the field already cleared by state 3.
                 /// </summary>
                 public void Dispose() {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose((System.Collections.IEnumerator)var2_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose((System.Collections.IEnumerator)var2_filter_elements_qname);
                     var2_filter_elements_qname = null;
                 }
             }
@@ -667,10 +667,10 @@ namespace XmlToDataSet {
         /// Produces the SelfAssessmentTax cell in the three-item shape.
         /// </summary>
         private class seq1119_seq_ : System.Collections.IEnumerable {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Types.QName var2_create_qname;
-            private Dalnezo.Mapforce.IMFNode var3_current;
-            public seq1119_seq_(Dalnezo.Mapforce.IMFNode s0, Dalnezo.Types.QName s1, Dalnezo.Mapforce.IMFNode s2) {
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Types.QName var2_create_qname;
+            private Altova.Mapforce.IMFNode var3_current;
+            public seq1119_seq_(Altova.Mapforce.IMFNode s0, Altova.Types.QName s1, Altova.Mapforce.IMFNode s2) {
                 var1_create_attribute_qname = s0;
                 var2_create_qname = s1;
                 var3_current = s2;
@@ -678,7 +678,7 @@ namespace XmlToDataSet {
             public System.Collections.IEnumerator GetEnumerator() {
                 return new Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 object current;
                 int pos;
                 MappingMapToExcel_file_6.seq1119_seq_ closure;
@@ -706,48 +706,48 @@ namespace XmlToDataSet {
                                 return true;
                             case 2:
                                 state = 3;
-                                current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+                                current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
                                 pos++;
                                 return true;
                             case 3:
                                 state = 0;
                                 // "75000" becomes "75000". The fraction is cut before the ulong
                                 // step, and negative values lie outside that type's range.
-                                current = Dalnezo
+                                current = Altova
                                     .CoreTypes
-                                    .DoubleToString(Dalnezo
+                                    .DoubleToString(Altova
                                         .CoreTypes
-                                        .DecimalToDouble(Dalnezo
+                                        .DecimalToDouble(Altova
                                             .CoreTypes
-                                            .ULongToDecimal(Dalnezo
+                                            .ULongToDecimal(Altova
                                                 .CoreTypes
-                                                .DecimalToULong(Dalnezo
+                                                .DecimalToULong(Altova
                                                     .CoreTypes
-                                                    .DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo
+                                                    .DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(((Altova.Mapforce.IMFNode)Altova
                                                         .Functions
                                                         .Core
-                                                        .First(Dalnezo
+                                                        .First(Altova
                                                             .Functions
                                                             .Core
-                                                            .FilterElements(Dalnezo.Functions.Core.CreateQName("SelfAssessmentTax", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)Dalnezo
+                                                            .FilterElements(Altova.Functions.Core.CreateQName("SelfAssessmentTax", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)Altova
                                                                 .Functions
                                                                 .Core
-                                                                .First(Dalnezo
+                                                                .First(Altova
                                                                     .Functions
                                                                     .Core
-                                                                    .FilterElements(Dalnezo.Functions.Core.CreateQName("TaxesPaid", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)Dalnezo
+                                                                    .FilterElements(Altova.Functions.Core.CreateQName("TaxesPaid", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)Altova
                                                                         .Functions
                                                                         .Core
-                                                                        .First(Dalnezo
+                                                                        .First(Altova
                                                                             .Functions
                                                                             .Core
-                                                                            .FilterElements(Dalnezo.Functions.Core.CreateQName("TaxPaid", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)Dalnezo
+                                                                            .FilterElements(Altova.Functions.Core.CreateQName("TaxPaid", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)Altova
                                                                                 .Functions
                                                                                 .Core
-                                                                                .First(Dalnezo
+                                                                                .First(Altova
                                                                                     .Functions
                                                                                     .Core
-                                                                                    .FilterElements(Dalnezo.Functions.Core.CreateQName("PartB_TTI", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))))));
+                                                                                    .FilterElements(Altova.Functions.Core.CreateQName("PartB_TTI", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))))));
                                 pos++;
                                 return true;
                         }
@@ -763,14 +763,14 @@ namespace XmlToDataSet {
         /// shorter than the other amounts, with no TaxesPaid step.
         /// </summary>
         private class seq1120_seq_ : System.Collections.IEnumerable {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Types.QName var2_create_qname;
-            private Dalnezo.Mapforce.IMFNode var3_current;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Types.QName var2_create_qname;
+            private Altova.Mapforce.IMFNode var3_current;
             /// <summary>
             /// s2 must contain PartB_TTI/TaxPaid/BalTaxPayable, because the value step reads it
             /// with First and no existence test.
             /// </summary>
-            public seq1120_seq_(Dalnezo.Mapforce.IMFNode s0, Dalnezo.Types.QName s1, Dalnezo.Mapforce.IMFNode s2) {
+            public seq1120_seq_(Altova.Mapforce.IMFNode s0, Altova.Types.QName s1, Altova.Mapforce.IMFNode s2) {
                 var1_create_attribute_qname = s0;
                 var2_create_qname = s1;
                 var3_current = s2;
@@ -778,7 +778,7 @@ namespace XmlToDataSet {
             public System.Collections.IEnumerator GetEnumerator() {
                 return new Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 object current;
                 int pos;
                 MappingMapToExcel_file_6.seq1120_seq_ closure;
@@ -806,42 +806,42 @@ namespace XmlToDataSet {
                                 return true;
                             case 2:
                                 state = 3;
-                                current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+                                current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
                                 pos++;
                                 return true;
                             case 3:
                                 state = 0;
                                 // This uses the same chain as the other cells, but with the
                                 // three-step path. "0" stays "0".
-                                current = Dalnezo
+                                current = Altova
                                     .CoreTypes
-                                    .DoubleToString(Dalnezo
+                                    .DoubleToString(Altova
                                         .CoreTypes
-                                        .DecimalToDouble(Dalnezo
+                                        .DecimalToDouble(Altova
                                             .CoreTypes
-                                            .ULongToDecimal(Dalnezo
+                                            .ULongToDecimal(Altova
                                                 .CoreTypes
-                                                .DecimalToULong(Dalnezo
+                                                .DecimalToULong(Altova
                                                     .CoreTypes
-                                                    .DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo
+                                                    .DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(((Altova.Mapforce.IMFNode)Altova
                                                         .Functions
                                                         .Core
-                                                        .First(Dalnezo
+                                                        .First(Altova
                                                             .Functions
                                                             .Core
-                                                            .FilterElements(Dalnezo.Functions.Core.CreateQName("BalTaxPayable", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)Dalnezo
+                                                            .FilterElements(Altova.Functions.Core.CreateQName("BalTaxPayable", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)Altova
                                                                 .Functions
                                                                 .Core
-                                                                .First(Dalnezo
+                                                                .First(Altova
                                                                     .Functions
                                                                     .Core
-                                                                    .FilterElements(Dalnezo.Functions.Core.CreateQName("TaxPaid", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)Dalnezo
+                                                                    .FilterElements(Altova.Functions.Core.CreateQName("TaxPaid", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)Altova
                                                                         .Functions
                                                                         .Core
-                                                                        .First(Dalnezo
+                                                                        .First(Altova
                                                                             .Functions
                                                                             .Core
-                                                                            .FilterElements(Dalnezo.Functions.Core.CreateQName("PartB_TTI", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))))))))))))))));
+                                                                            .FilterElements(Altova.Functions.Core.CreateQName("PartB_TTI", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))))))))))))))));
                                 pos++;
                                 return true;
                         }
@@ -865,7 +865,7 @@ namespace XmlToDataSet {
             public System.Collections.IEnumerator GetEnumerator() {
                 return new Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 object current;
                 int pos;
                 seq1121_filter closure;
@@ -890,10 +890,10 @@ namespace XmlToDataSet {
                             case 1:
                                 state = 2;
                                 // Only ITR6 elements under the first input item are searched.
-                                var2_filter_elements_qname = Dalnezo
+                                var2_filter_elements_qname = Altova
                                     .Functions
                                     .Core
-                                    .FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), ((Dalnezo.Mapforce.IMFNode)Dalnezo
+                                    .FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), ((Altova.Mapforce.IMFNode)Altova
                                         .Functions
                                         .Core
                                         .First(closure.var1_filter_elements_qname))).GetEnumerator();
@@ -902,19 +902,19 @@ namespace XmlToDataSet {
                                 while (var2_filter_elements_qname.MoveNext()) {
                                     // Only the first PartB_TTI is looked at. Any number of
                                     // RefundsDue children there passes this test once.
-                                    if (Dalnezo
+                                    if (Altova
                                             .Functions
                                             .Core
-                                            .Exists(Dalnezo
+                                            .Exists(Altova
                                                 .Functions
                                                 .Core
-                                                .FilterElements(Dalnezo.Functions.Core.CreateQName("RefundsDue", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)Dalnezo
+                                                .FilterElements(Altova.Functions.Core.CreateQName("RefundsDue", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)Altova
                                                     .Functions
                                                     .Core
-                                                    .First(Dalnezo
+                                                    .First(Altova
                                                         .Functions
                                                         .Core
-                                                        .FilterElements(Dalnezo.Functions.Core.CreateQName("PartB_TTI", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))))))) {
+                                                        .FilterElements(Altova.Functions.Core.CreateQName("PartB_TTI", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))))))) {
                                         // The ITR6 element itself is yielded, and the reader reads
                                         // RefundsDue from it.
                                         current = var2_filter_elements_qname.Current;
@@ -927,7 +927,7 @@ namespace XmlToDataSet {
                             case 3:
                                 state = 0;
                                 // The inner enumerator is disposed when the ITR6 elements run out.
-                                Dalnezo.Mapforce.MFEnumerator.Dispose((System.Collections.IEnumerator)var2_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose((System.Collections.IEnumerator)var2_filter_elements_qname);
                                 var2_filter_elements_qname = null;
                                 return false;
                         }
@@ -938,7 +938,7 @@ namespace XmlToDataSet {
                 /// This releases the inner enumerator if enumeration stops early.
                 /// </summary>
                 public void Dispose() {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose((System.Collections.IEnumerator)var2_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose((System.Collections.IEnumerator)var2_filter_elements_qname);
                     var2_filter_elements_qname = null;
                 }
             }
@@ -948,10 +948,10 @@ namespace XmlToDataSet {
         /// same three-item shape.
         /// </summary>
         private class seq1122_seq_ : System.Collections.IEnumerable {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Types.QName var2_create_qname;
-            private Dalnezo.Mapforce.IMFNode var3_current;
-            public seq1122_seq_(Dalnezo.Mapforce.IMFNode s0, Dalnezo.Types.QName s1, Dalnezo.Mapforce.IMFNode s2) {
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Types.QName var2_create_qname;
+            private Altova.Mapforce.IMFNode var3_current;
+            public seq1122_seq_(Altova.Mapforce.IMFNode s0, Altova.Types.QName s1, Altova.Mapforce.IMFNode s2) {
                 var1_create_attribute_qname = s0;
                 var2_create_qname = s1;
                 var3_current = s2;
@@ -959,7 +959,7 @@ namespace XmlToDataSet {
             public System.Collections.IEnumerator GetEnumerator() {
                 return new Enumerator(this);
             }
-            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private class Enumerator : Altova.Mapforce.IMFEnumerator {
                 object current;
                 int pos;
                 MappingMapToExcel_file_6.seq1122_seq_ closure;
@@ -987,7 +987,7 @@ namespace XmlToDataSet {
                                 return true;
                             case 2:
                                 state = 3;
-                                current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+                                current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
                                 pos++;
                                 return true;
                             case 3:
@@ -995,29 +995,29 @@ namespace XmlToDataSet {
                                 // The path is two steps, PartB_TTI then RefundsDue. "4800" becomes
                                 // "4800", and a fractional refund loses its fraction before the
                                 // ulong step.
-                                current = Dalnezo
+                                current = Altova
                                     .CoreTypes
-                                    .DoubleToString(Dalnezo
+                                    .DoubleToString(Altova
                                         .CoreTypes
-                                        .DecimalToDouble(Dalnezo
+                                        .DecimalToDouble(Altova
                                             .CoreTypes
-                                            .ULongToDecimal(Dalnezo
+                                            .ULongToDecimal(Altova
                                                 .CoreTypes
-                                                .DecimalToULong(Dalnezo
+                                                .DecimalToULong(Altova
                                                     .CoreTypes
-                                                    .DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo
+                                                    .DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(((Altova.Mapforce.IMFNode)Altova
                                                         .Functions
                                                         .Core
-                                                        .First(Dalnezo
+                                                        .First(Altova
                                                             .Functions
                                                             .Core
-                                                            .FilterElements(Dalnezo.Functions.Core.CreateQName("RefundsDue", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)Dalnezo
+                                                            .FilterElements(Altova.Functions.Core.CreateQName("RefundsDue", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)Altova
                                                                 .Functions
                                                                 .Core
-                                                                .First(Dalnezo
+                                                                .First(Altova
                                                                     .Functions
                                                                     .Core
-                                                                    .FilterElements(Dalnezo.Functions.Core.CreateQName("PartB_TTI", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))));
+                                                                    .FilterElements(Altova.Functions.Core.CreateQName("PartB_TTI", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))));
                                 pos++;
                                 return true;
                         }
@@ -1040,7 +1040,7 @@ namespace XmlToDataSet {
             public System.Collections.IEnumerator GetEnumerator() {
                 return new Enumerator(this);
             }
-            private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+            private partial class Enumerator : Altova.Mapforce.IMFEnumerator {
                 object current;
                 int pos;
                 seq1123_filter closure;

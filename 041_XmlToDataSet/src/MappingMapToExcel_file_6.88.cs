@@ -1,10 +1,10 @@
 namespace XmlToDataSet
 {
-   public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
+   public partial class MappingMapToExcel_file_6 : Altova.TraceProvider
    {
       private partial class seq1123_filter : System.Collections.IEnumerable
       {
-         private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator,
+         private partial class Enumerator : Altova.Mapforce.IMFEnumerator,
            System.Collections.IEnumerator, System.IDisposable
          {
             /// <summary>
@@ -40,15 +40,15 @@ namespace XmlToDataSet
                         // RentOfEarlierYrSec25AandAA that appears only under a later ScheduleHP
                         // does not let the element through. Both names must be in the Corpmaster
                         // namespace, not the ITR6 one.
-                        if (Dalnezo.Functions.Core.Exists(
-                          Dalnezo.Functions.Core.FilterElements(
-                            Dalnezo.Functions.Core.CreateQName("RentOfEarlierYrSec25AandAA",
+                        if (Altova.Functions.Core.Exists(
+                          Altova.Functions.Core.FilterElements(
+                            Altova.Functions.Core.CreateQName("RentOfEarlierYrSec25AandAA",
                             "http://incometaxindiaefiling.gov.in/Corpmaster"),
-                            (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(
-                              Dalnezo.Functions.Core.FilterElements(
-                                Dalnezo.Functions.Core.CreateQName("ScheduleHP",
+                            (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(
+                              Altova.Functions.Core.FilterElements(
+                                Altova.Functions.Core.CreateQName("ScheduleHP",
                                 "http://incometaxindiaefiling.gov.in/Corpmaster"),
-                                (Dalnezo.Mapforce.IMFNode) var2_filter.Current)))))
+                                (Altova.Mapforce.IMFNode) var2_filter.Current)))))
                         {
                            // The yielded item is the ITR6 element itself, not the ScheduleHP or
                            // the amount. The matching seq_ class descends to the amount again from
@@ -70,7 +70,7 @@ namespace XmlToDataSet
                         // The inner enumerator is released here and its reference is cleared. A
                         // later Dispose call then passes null and does not release the same
                         // enumerator a second time.
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                         var2_filter = null;
                         return false;
                   }
@@ -85,7 +85,7 @@ namespace XmlToDataSet
             {
                // Dispose may run before, during or after enumeration. In each of these cases it
                // releases whatever inner enumerator is still held at that moment.
-               Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+               Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                var2_filter = null;
             }
          }
@@ -113,7 +113,7 @@ namespace XmlToDataSet
               .Enumerator(this);
          }
 
-         private class Enumerator : Dalnezo.Mapforce.IMFEnumerator,
+         private class Enumerator : Altova.Mapforce.IMFEnumerator,
            System.Collections.IEnumerator, System.IDisposable
          {
             public Enumerator(XmlToDataSet.MappingMapToExcel_file_6.seq1124_filter closure)
@@ -164,10 +164,10 @@ namespace XmlToDataSet
                         // input sequence are ignored. The element name is looked up in the ITR6
                         // namespace, while every child below it uses the Corpmaster namespace.
                         var2_filter_elements_qname =
-                          Dalnezo.Functions.Core.FilterElements(
-                            Dalnezo.Functions.Core.CreateQName("ITR6",
+                          Altova.Functions.Core.FilterElements(
+                            Altova.Functions.Core.CreateQName("ITR6",
                             "http://incometaxindiaefiling.gov.in/ITR6"),
-                            (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(
+                            (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(
                               closure.var1_filter_elements_qname))
                             .GetEnumerator();
                         break;
@@ -181,10 +181,10 @@ namespace XmlToDataSet
 
                         // This only checks that a ScheduleHP exists. It does not check whether
                         // that ScheduleHP has any particular amount.
-                        if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(
-                          Dalnezo.Functions.Core.CreateQName("ScheduleHP",
+                        if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(
+                          Altova.Functions.Core.CreateQName("ScheduleHP",
                           "http://incometaxindiaefiling.gov.in/Corpmaster"),
-                          (Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current)))
+                          (Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current)))
                         {
                            current = var2_filter_elements_qname.Current;
                            pos++;
@@ -196,7 +196,7 @@ namespace XmlToDataSet
                         state = 0;
                         // The query enumerator is released exactly once on normal completion, and
                         // the field is then set to null for Dispose.
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                        Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                         var2_filter_elements_qname = null;
                         return false;
                   }
@@ -207,7 +207,7 @@ namespace XmlToDataSet
 
             public void Dispose()
             {
-               Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+               Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                var2_filter_elements_qname = null;
             }
          }
@@ -220,12 +220,12 @@ namespace XmlToDataSet
       /// </summary>
       private class seq1125_seq_ : System.Collections.IEnumerable
       {
-         private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-         private Dalnezo.Types.QName var2_create_qname;
-         private Dalnezo.Mapforce.IMFNode var3_current;
+         private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+         private Altova.Types.QName var2_create_qname;
+         private Altova.Mapforce.IMFNode var3_current;
 
-         public seq1125_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,
-           Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+         public seq1125_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,
+           Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
          {
             this.var1_create_attribute_qname = var1_create_attribute_qname;
             this.var2_create_qname = var2_create_qname;
@@ -238,7 +238,7 @@ namespace XmlToDataSet
               XmlToDataSet.MappingMapToExcel_file_6.seq1125_seq_.Enumerator(this);
          }
 
-         private class Enumerator : Dalnezo.Mapforce.IMFEnumerator,
+         private class Enumerator : Altova.Mapforce.IMFEnumerator,
            System.Collections.IEnumerator, System.IDisposable
          {
             public Enumerator(XmlToDataSet.MappingMapToExcel_file_6.seq1125_seq_ closure)
@@ -290,8 +290,8 @@ namespace XmlToDataSet
                         state = 3;
                         // This attribute always has the literal value "n", whatever the input
                         // element contains.
-                        current = Dalnezo.Functions.Core.CreateAttribute(
-                          closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+                        current = Altova.Functions.Core.CreateAttribute(
+                          closure.var2_create_qname, Altova.Functions.Core.Box("n"));
                         pos++;
                         return true;
 
@@ -302,18 +302,18 @@ namespace XmlToDataSet
                         // 64-bit value and a double before being formatted. For example, "1234.75"
                         // becomes 1234 and then "1234". Whole numbers up to 2^53 pass through the
                         // double step exactly.
-                        current = Dalnezo.CoreTypes.DoubleToString(
-                          Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(
-                          Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(
-                          Dalnezo.CoreTypes.ParseDecimal(
-                          Dalnezo.CoreTypes.NodeToString(
-                          (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(
-                            Dalnezo.Functions.Core.FilterElements(
-                              Dalnezo.Functions.Core.CreateQName("RentOfEarlierYrSec25AandAA",
+                        current = Altova.CoreTypes.DoubleToString(
+                          Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(
+                          Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(
+                          Altova.CoreTypes.ParseDecimal(
+                          Altova.CoreTypes.NodeToString(
+                          (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(
+                            Altova.Functions.Core.FilterElements(
+                              Altova.Functions.Core.CreateQName("RentOfEarlierYrSec25AandAA",
                               "http://incometaxindiaefiling.gov.in/Corpmaster"),
-                              (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(
-                                Dalnezo.Functions.Core.FilterElements(
-                                  Dalnezo.Functions.Core.CreateQName("ScheduleHP",
+                              (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(
+                                Altova.Functions.Core.FilterElements(
+                                  Altova.Functions.Core.CreateQName("ScheduleHP",
                                   "http://incometaxindiaefiling.gov.in/Corpmaster"),
                                   closure.var3_current)))))))))));
                         pos++;
@@ -353,7 +353,7 @@ namespace XmlToDataSet
               .Enumerator(this);
          }
 
-         private class Enumerator : Dalnezo.Mapforce.IMFEnumerator,
+         private class Enumerator : Altova.Mapforce.IMFEnumerator,
            System.Collections.IEnumerator, System.IDisposable
          {
             public Enumerator(XmlToDataSet.MappingMapToExcel_file_6.seq1126_filter closure)
@@ -408,15 +408,15 @@ namespace XmlToDataSet
 
                         // As in the other filters, only the first ScheduleHP is searched for the
                         // arrears element.
-                        if (Dalnezo.Functions.Core.Exists(
-                          Dalnezo.Functions.Core.FilterElements(
-                            Dalnezo.Functions.Core.CreateQName("RentArearsSec25BAfter30pcDeduct",
+                        if (Altova.Functions.Core.Exists(
+                          Altova.Functions.Core.FilterElements(
+                            Altova.Functions.Core.CreateQName("RentArearsSec25BAfter30pcDeduct",
                             "http://incometaxindiaefiling.gov.in/Corpmaster"),
-                            (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(
-                              Dalnezo.Functions.Core.FilterElements(
-                                Dalnezo.Functions.Core.CreateQName("ScheduleHP",
+                            (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(
+                              Altova.Functions.Core.FilterElements(
+                                Altova.Functions.Core.CreateQName("ScheduleHP",
                                 "http://incometaxindiaefiling.gov.in/Corpmaster"),
-                                (Dalnezo.Mapforce.IMFNode) var2_filter.Current)))))
+                                (Altova.Mapforce.IMFNode) var2_filter.Current)))))
                         {
                            current = var2_filter.Current;
                            pos++;
@@ -428,7 +428,7 @@ namespace XmlToDataSet
                         state = 0;
                         // Released on completion and then set to null, so Dispose does not repeat
                         // the release.
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                        Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                         var2_filter = null;
                         return false;
                   }
@@ -439,7 +439,7 @@ namespace XmlToDataSet
 
             public void Dispose()
             {
-               Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+               Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                var2_filter = null;
             }
          }
@@ -464,7 +464,7 @@ namespace XmlToDataSet
               .Enumerator(this);
          }
 
-         private class Enumerator : Dalnezo.Mapforce.IMFEnumerator,
+         private class Enumerator : Altova.Mapforce.IMFEnumerator,
            System.Collections.IEnumerator, System.IDisposable
          {
             public Enumerator(XmlToDataSet.MappingMapToExcel_file_6.seq1127_filter closure)
@@ -506,10 +506,10 @@ namespace XmlToDataSet
                         state = 2;
                         // Only the first node of the input is searched.
                         var2_filter_elements_qname =
-                          Dalnezo.Functions.Core.FilterElements(
-                            Dalnezo.Functions.Core.CreateQName("ITR6",
+                          Altova.Functions.Core.FilterElements(
+                            Altova.Functions.Core.CreateQName("ITR6",
                             "http://incometaxindiaefiling.gov.in/ITR6"),
-                            (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(
+                            (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(
                               closure.var1_filter_elements_qname))
                             .GetEnumerator();
                         break;
@@ -521,10 +521,10 @@ namespace XmlToDataSet
                            break;
                         }
 
-                        if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(
-                          Dalnezo.Functions.Core.CreateQName("ScheduleHP",
+                        if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(
+                          Altova.Functions.Core.CreateQName("ScheduleHP",
                           "http://incometaxindiaefiling.gov.in/Corpmaster"),
-                          (Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current)))
+                          (Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current)))
                         {
                            current = var2_filter_elements_qname.Current;
                            pos++;
@@ -534,7 +534,7 @@ namespace XmlToDataSet
 
                      case 3:
                         state = 0;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                        Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                         var2_filter_elements_qname = null;
                         return false;
                   }
@@ -545,7 +545,7 @@ namespace XmlToDataSet
 
             public void Dispose()
             {
-               Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+               Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                var2_filter_elements_qname = null;
             }
          }
@@ -557,12 +557,12 @@ namespace XmlToDataSet
       /// </summary>
       private class seq1128_seq_ : System.Collections.IEnumerable
       {
-         private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-         private Dalnezo.Types.QName var2_create_qname;
-         private Dalnezo.Mapforce.IMFNode var3_current;
+         private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+         private Altova.Types.QName var2_create_qname;
+         private Altova.Mapforce.IMFNode var3_current;
 
-         public seq1128_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,
-           Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+         public seq1128_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,
+           Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
          {
             this.var1_create_attribute_qname = var1_create_attribute_qname;
             this.var2_create_qname = var2_create_qname;
@@ -575,7 +575,7 @@ namespace XmlToDataSet
               XmlToDataSet.MappingMapToExcel_file_6.seq1128_seq_.Enumerator(this);
          }
 
-         private class Enumerator : Dalnezo.Mapforce.IMFEnumerator,
+         private class Enumerator : Altova.Mapforce.IMFEnumerator,
            System.Collections.IEnumerator, System.IDisposable
          {
             public Enumerator(XmlToDataSet.MappingMapToExcel_file_6.seq1128_seq_ closure)
@@ -619,8 +619,8 @@ namespace XmlToDataSet
 
                      case 2:
                         state = 3;
-                        current = Dalnezo.Functions.Core.CreateAttribute(
-                          closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+                        current = Altova.Functions.Core.CreateAttribute(
+                          closure.var2_create_qname, Altova.Functions.Core.Box("n"));
                         pos++;
                         return true;
 
@@ -629,18 +629,18 @@ namespace XmlToDataSet
                         // Same reduction as the rent amount. For example, "5000.40" parsed becomes
                         // 5000 and is output as "5000". The conversion goes through an unsigned
                         // 64-bit value.
-                        current = Dalnezo.CoreTypes.DoubleToString(
-                          Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(
-                          Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(
-                          Dalnezo.CoreTypes.ParseDecimal(
-                          Dalnezo.CoreTypes.NodeToString(
-                          (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(
-                            Dalnezo.Functions.Core.FilterElements(
-                              Dalnezo.Functions.Core.CreateQName("RentArearsSec25BAfter30pcDeduct",
+                        current = Altova.CoreTypes.DoubleToString(
+                          Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(
+                          Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(
+                          Altova.CoreTypes.ParseDecimal(
+                          Altova.CoreTypes.NodeToString(
+                          (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(
+                            Altova.Functions.Core.FilterElements(
+                              Altova.Functions.Core.CreateQName("RentArearsSec25BAfter30pcDeduct",
                               "http://incometaxindiaefiling.gov.in/Corpmaster"),
-                              (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(
-                                Dalnezo.Functions.Core.FilterElements(
-                                  Dalnezo.Functions.Core.CreateQName("ScheduleHP",
+                              (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(
+                                Altova.Functions.Core.FilterElements(
+                                  Altova.Functions.Core.CreateQName("ScheduleHP",
                                   "http://incometaxindiaefiling.gov.in/Corpmaster"),
                                   closure.var3_current)))))))))));
                         pos++;
@@ -676,7 +676,7 @@ namespace XmlToDataSet
               .Enumerator(this);
          }
 
-         private class Enumerator : Dalnezo.Mapforce.IMFEnumerator,
+         private class Enumerator : Altova.Mapforce.IMFEnumerator,
            System.Collections.IEnumerator, System.IDisposable
          {
             public Enumerator(XmlToDataSet.MappingMapToExcel_file_6.seq1129_filter closure)
@@ -717,10 +717,10 @@ namespace XmlToDataSet
                      case 1:
                         state = 2;
                         var2_filter_elements_qname =
-                          Dalnezo.Functions.Core.FilterElements(
-                            Dalnezo.Functions.Core.CreateQName("ITR6",
+                          Altova.Functions.Core.FilterElements(
+                            Altova.Functions.Core.CreateQName("ITR6",
                             "http://incometaxindiaefiling.gov.in/ITR6"),
-                            (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(
+                            (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(
                               closure.var1_filter_elements_qname))
                             .GetEnumerator();
                         break;
@@ -734,10 +734,10 @@ namespace XmlToDataSet
 
                         // Only the presence of ScheduleHP is tested here. seq1130 then reads
                         // TotalIncomeChargeableUnHP from it.
-                        if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(
-                          Dalnezo.Functions.Core.CreateQName("ScheduleHP",
+                        if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(
+                          Altova.Functions.Core.CreateQName("ScheduleHP",
                           "http://incometaxindiaefiling.gov.in/Corpmaster"),
-                          (Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current)))
+                          (Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current)))
                         {
                            current = var2_filter_elements_qname.Current;
                            pos++;
@@ -747,7 +747,7 @@ namespace XmlToDataSet
 
                      case 3:
                         state = 0;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                        Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                         var2_filter_elements_qname = null;
                         return false;
                   }
@@ -758,7 +758,7 @@ namespace XmlToDataSet
 
             public void Dispose()
             {
-               Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+               Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                var2_filter_elements_qname = null;
             }
          }
@@ -770,12 +770,12 @@ namespace XmlToDataSet
       /// </summary>
       private class seq1130_seq_ : System.Collections.IEnumerable
       {
-         private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-         private Dalnezo.Types.QName var2_create_qname;
-         private Dalnezo.Mapforce.IMFNode var3_current;
+         private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+         private Altova.Types.QName var2_create_qname;
+         private Altova.Mapforce.IMFNode var3_current;
 
-         public seq1130_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,
-           Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+         public seq1130_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,
+           Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
          {
             this.var1_create_attribute_qname = var1_create_attribute_qname;
             this.var2_create_qname = var2_create_qname;
@@ -788,7 +788,7 @@ namespace XmlToDataSet
               XmlToDataSet.MappingMapToExcel_file_6.seq1130_seq_.Enumerator(this);
          }
 
-         private class Enumerator : Dalnezo.Mapforce.IMFEnumerator,
+         private class Enumerator : Altova.Mapforce.IMFEnumerator,
            System.Collections.IEnumerator, System.IDisposable
          {
             public Enumerator(XmlToDataSet.MappingMapToExcel_file_6.seq1130_seq_ closure)
@@ -832,8 +832,8 @@ namespace XmlToDataSet
 
                      case 2:
                         state = 3;
-                        current = Dalnezo.Functions.Core.CreateAttribute(
-                          closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+                        current = Altova.Functions.Core.CreateAttribute(
+                          closure.var2_create_qname, Altova.Functions.Core.Box("n"));
                         pos++;
                         return true;
 
@@ -842,18 +842,18 @@ namespace XmlToDataSet
                         // Unlike the other amounts, this one goes through a signed 64-bit value,
                         // so a negative total keeps its sign. For example, "-2500.9" becomes -2500
                         // and is output as "-2500".
-                        current = Dalnezo.CoreTypes.DoubleToString(
-                          Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.LongToDecimal(
-                          Dalnezo.CoreTypes.DecimalToLong(Dalnezo.CoreTypes.DecimalToInteger(
-                          Dalnezo.CoreTypes.ParseDecimal(
-                          Dalnezo.CoreTypes.NodeToString(
-                          (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(
-                            Dalnezo.Functions.Core.FilterElements(
-                              Dalnezo.Functions.Core.CreateQName("TotalIncomeChargeableUnHP",
+                        current = Altova.CoreTypes.DoubleToString(
+                          Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.LongToDecimal(
+                          Altova.CoreTypes.DecimalToLong(Altova.CoreTypes.DecimalToInteger(
+                          Altova.CoreTypes.ParseDecimal(
+                          Altova.CoreTypes.NodeToString(
+                          (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(
+                            Altova.Functions.Core.FilterElements(
+                              Altova.Functions.Core.CreateQName("TotalIncomeChargeableUnHP",
                               "http://incometaxindiaefiling.gov.in/Corpmaster"),
-                              (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(
-                                Dalnezo.Functions.Core.FilterElements(
-                                  Dalnezo.Functions.Core.CreateQName("ScheduleHP",
+                              (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(
+                                Altova.Functions.Core.FilterElements(
+                                  Altova.Functions.Core.CreateQName("ScheduleHP",
                                   "http://incometaxindiaefiling.gov.in/Corpmaster"),
                                   closure.var3_current)))))))))));
                         pos++;
@@ -889,7 +889,7 @@ namespace XmlToDataSet
               .Enumerator(this);
          }
 
-         private class Enumerator : Dalnezo.Mapforce.IMFEnumerator,
+         private class Enumerator : Altova.Mapforce.IMFEnumerator,
            System.Collections.IEnumerator, System.IDisposable
          {
             public Enumerator(XmlToDataSet.MappingMapToExcel_file_6.seq1131_filter closure)
@@ -930,10 +930,10 @@ namespace XmlToDataSet
                      case 1:
                         state = 2;
                         var2_filter_elements_qname =
-                          Dalnezo.Functions.Core.FilterElements(
-                            Dalnezo.Functions.Core.CreateQName("ITR6",
+                          Altova.Functions.Core.FilterElements(
+                            Altova.Functions.Core.CreateQName("ITR6",
                             "http://incometaxindiaefiling.gov.in/ITR6"),
-                            (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(
+                            (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(
                               closure.var1_filter_elements_qname))
                             .GetEnumerator();
                         break;
@@ -947,15 +947,15 @@ namespace XmlToDataSet
 
                         // Only the first PartB-TI is examined. Both names are in the Corpmaster
                         // namespace.
-                        if (Dalnezo.Functions.Core.Exists(
-                          Dalnezo.Functions.Core.FilterElements(
-                            Dalnezo.Functions.Core.CreateQName("DeemedTotIncSec115JB",
+                        if (Altova.Functions.Core.Exists(
+                          Altova.Functions.Core.FilterElements(
+                            Altova.Functions.Core.CreateQName("DeemedTotIncSec115JB",
                             "http://incometaxindiaefiling.gov.in/Corpmaster"),
-                            (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(
-                              Dalnezo.Functions.Core.FilterElements(
-                                Dalnezo.Functions.Core.CreateQName("PartB-TI",
+                            (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(
+                              Altova.Functions.Core.FilterElements(
+                                Altova.Functions.Core.CreateQName("PartB-TI",
                                 "http://incometaxindiaefiling.gov.in/Corpmaster"),
-                                (Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current)))))
+                                (Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current)))))
                         {
                            current = var2_filter_elements_qname.Current;
                            pos++;
@@ -965,7 +965,7 @@ namespace XmlToDataSet
 
                      case 3:
                         state = 0;
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                        Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                         var2_filter_elements_qname = null;
                         return false;
                   }
@@ -976,7 +976,7 @@ namespace XmlToDataSet
 
             public void Dispose()
             {
-               Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+               Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                var2_filter_elements_qname = null;
             }
          }
@@ -988,12 +988,12 @@ namespace XmlToDataSet
       /// </summary>
       private class seq1132_seq_ : System.Collections.IEnumerable
       {
-         private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-         private Dalnezo.Types.QName var2_create_qname;
-         private Dalnezo.Mapforce.IMFNode var3_current;
+         private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+         private Altova.Types.QName var2_create_qname;
+         private Altova.Mapforce.IMFNode var3_current;
 
-         public seq1132_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,
-           Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+         public seq1132_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,
+           Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
          {
             this.var1_create_attribute_qname = var1_create_attribute_qname;
             this.var2_create_qname = var2_create_qname;
@@ -1006,7 +1006,7 @@ namespace XmlToDataSet
               XmlToDataSet.MappingMapToExcel_file_6.seq1132_seq_.Enumerator(this);
          }
 
-         private class Enumerator : Dalnezo.Mapforce.IMFEnumerator,
+         private class Enumerator : Altova.Mapforce.IMFEnumerator,
            System.Collections.IEnumerator, System.IDisposable
          {
             public Enumerator(XmlToDataSet.MappingMapToExcel_file_6.seq1132_seq_ closure)
@@ -1050,8 +1050,8 @@ namespace XmlToDataSet
 
                      case 2:
                         state = 3;
-                        current = Dalnezo.Functions.Core.CreateAttribute(
-                          closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+                        current = Altova.Functions.Core.CreateAttribute(
+                          closure.var2_create_qname, Altova.Functions.Core.Box("n"));
                         pos++;
                         return true;
 
@@ -1059,18 +1059,18 @@ namespace XmlToDataSet
                         state = 0;
                         // The value is truncated toward zero through an unsigned 64-bit value
                         // before being formatted. For example, "98765.99" becomes "98765".
-                        current = Dalnezo.CoreTypes.DoubleToString(
-                          Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(
-                          Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(
-                          Dalnezo.CoreTypes.ParseDecimal(
-                          Dalnezo.CoreTypes.NodeToString(
-                          (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(
-                            Dalnezo.Functions.Core.FilterElements(
-                              Dalnezo.Functions.Core.CreateQName("DeemedTotIncSec115JB",
+                        current = Altova.CoreTypes.DoubleToString(
+                          Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(
+                          Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(
+                          Altova.CoreTypes.ParseDecimal(
+                          Altova.CoreTypes.NodeToString(
+                          (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(
+                            Altova.Functions.Core.FilterElements(
+                              Altova.Functions.Core.CreateQName("DeemedTotIncSec115JB",
                               "http://incometaxindiaefiling.gov.in/Corpmaster"),
-                              (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(
-                                Dalnezo.Functions.Core.FilterElements(
-                                  Dalnezo.Functions.Core.CreateQName("PartB-TI",
+                              (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(
+                                Altova.Functions.Core.FilterElements(
+                                  Altova.Functions.Core.CreateQName("PartB-TI",
                                   "http://incometaxindiaefiling.gov.in/Corpmaster"),
                                   closure.var3_current)))))))))));
                         pos++;
@@ -1107,7 +1107,7 @@ namespace XmlToDataSet
               .Enumerator(this);
          }
 
-         private class Enumerator : Dalnezo.Mapforce.IMFEnumerator,
+         private class Enumerator : Altova.Mapforce.IMFEnumerator,
            System.Collections.IEnumerator, System.IDisposable
          {
             public Enumerator(XmlToDataSet.MappingMapToExcel_file_6.seq1133_filter closure)
@@ -1148,10 +1148,10 @@ namespace XmlToDataSet
                      case 1:
                         state = 2;
                         var2_filter_elements_qname =
-                          Dalnezo.Functions.Core.FilterElements(
-                            Dalnezo.Functions.Core.CreateQName("ITR6",
+                          Altova.Functions.Core.FilterElements(
+                            Altova.Functions.Core.CreateQName("ITR6",
                             "http://incometaxindiaefiling.gov.in/ITR6"),
-                            (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(
+                            (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(
                               closure.var1_filter_elements_qname))
                             .GetEnumerator();
                         break;
@@ -1166,23 +1166,23 @@ namespace XmlToDataSet
                         // Each level of the path takes only the first matching child. A
                         // TaxDeemedTISec115JB under a second TaxPayableOnDeemedTI or a second
                         // ComputationOfTaxLiability is not seen.
-                        if (Dalnezo.Functions.Core.Exists(
-                          Dalnezo.Functions.Core.FilterElements(
-                            Dalnezo.Functions.Core.CreateQName("TaxDeemedTISec115JB",
+                        if (Altova.Functions.Core.Exists(
+                          Altova.Functions.Core.FilterElements(
+                            Altova.Functions.Core.CreateQName("TaxDeemedTISec115JB",
                             "http://incometaxindiaefiling.gov.in/Corpmaster"),
-                            (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(
-                              Dalnezo.Functions.Core.FilterElements(
-                                Dalnezo.Functions.Core.CreateQName("TaxPayableOnDeemedTI",
+                            (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(
+                              Altova.Functions.Core.FilterElements(
+                                Altova.Functions.Core.CreateQName("TaxPayableOnDeemedTI",
                                 "http://incometaxindiaefiling.gov.in/Corpmaster"),
-                                (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(
-                                  Dalnezo.Functions.Core.FilterElements(
-                                    Dalnezo.Functions.Core.CreateQName("ComputationOfTaxLiability",
+                                (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(
+                                  Altova.Functions.Core.FilterElements(
+                                    Altova.Functions.Core.CreateQName("ComputationOfTaxLiability",
                                     "http://incometaxindiaefiling.gov.in/Corpmaster"),
-                                    (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(
-                                      Dalnezo.Functions.Core.FilterElements(
-                                        Dalnezo.Functions.Core.CreateQName("PartB_TTI",
+                                    (Altova.Mapforce.IMFNode) Altova.Functions.Core.First(
+                                      Altova.Functions.Core.FilterElements(
+                                        Altova.Functions.Core.CreateQName("PartB_TTI",
                                         "http://incometaxindiaefiling.gov.in/Corpmaster"),
-                                        (Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current)))))))))
+                                        (Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current)))))))))
                         {
                            current = var2_filter_elements_qname.Current;
                            pos++;
@@ -1194,7 +1194,7 @@ namespace XmlToDataSet
                         state = 0;
                         // Released on completion and then set to null, so Dispose does not repeat
                         // the release.
-                        Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                        Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                         var2_filter_elements_qname = null;
                         return false;
                   }
@@ -1205,7 +1205,7 @@ namespace XmlToDataSet
 
             public void Dispose()
             {
-               Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+               Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                var2_filter_elements_qname = null;
             }
          }
@@ -1213,17 +1213,17 @@ namespace XmlToDataSet
 
       private partial class seq1134_seq_ : System.Collections.IEnumerable
       {
-         private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-         private Dalnezo.Types.QName var2_create_qname;
-         private Dalnezo.Mapforce.IMFNode var3_current;
+         private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+         private Altova.Types.QName var2_create_qname;
+         private Altova.Mapforce.IMFNode var3_current;
 
          /// <summary>
          /// The three arguments are yielded or used in the same order as in the other seq_ classes:
          /// the attribute, then the name for the "n" attribute, then the element the amount is read
          /// from.
          /// </summary>
-         public seq1134_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,
-           Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+         public seq1134_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,
+           Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
          {
             this.var1_create_attribute_qname = var1_create_attribute_qname;
             this.var2_create_qname = var2_create_qname;
@@ -1236,7 +1236,7 @@ namespace XmlToDataSet
               XmlToDataSet.MappingMapToExcel_file_6.seq1134_seq_.Enumerator(this);
          }
 
-         private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator,
+         private partial class Enumerator : Altova.Mapforce.IMFEnumerator,
            System.Collections.IEnumerator, System.IDisposable
          {
             public Enumerator(XmlToDataSet.MappingMapToExcel_file_6.seq1134_seq_ closure)

@@ -1,8 +1,8 @@
 using System;
-using Dalnezo.Types;
+using Altova.Types;
 using System.Collections;
-using Dalnezo;
-using Dalnezo.Mapforce;
+using Altova;
+using Altova.Mapforce;
 
 namespace XmlToDataSet
 {
@@ -209,7 +209,7 @@ namespace XmlToDataSet
 	                  // A new attribute with the constant value "PM" is built on every pass
 	                  // through this state, so each enumeration yields a fresh node. The prebuilt
 	                  // nodes in the other states are the same instances every time.
-	                  current = Dalnezo.Functions.Core.CreateAttribute(closure.var1_create_qname, Dalnezo.Functions.Core.Box("PM"));
+	                  current = Altova.Functions.Core.CreateAttribute(closure.var1_create_qname, Altova.Functions.Core.Box("PM"));
 	                  pos++;
 	                  return true;
 	               case 2:
@@ -226,7 +226,7 @@ namespace XmlToDataSet
 	                  // var3_create_qname, so the output gets two sibling elements. This first one
 	                  // holds the fixed child items from seq58_seq_, built only from the nodes
 	                  // passed in here.
-	                  current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq58_seq_(closure.var4_create_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_element_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname, closure.var19_create_attribute_qname, closure.var20_create_attribute_qname, closure.var21_create_attribute_qname, closure.var22_create_attribute_qname, closure.var23_create_attribute_qname, closure.var24_create_attribute_qname, closure.var25_create_attribute_qname, closure.var26_create_attribute_qname, closure.var27_create_attribute_qname, closure.var28_create_attribute_qname, closure.var29_create_attribute_qname, closure.var30_create_attribute_qname, closure.var31_create_attribute_qname, closure.var32_create_attribute_qname));
+	                  current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq58_seq_(closure.var4_create_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_element_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname, closure.var19_create_attribute_qname, closure.var20_create_attribute_qname, closure.var21_create_attribute_qname, closure.var22_create_attribute_qname, closure.var23_create_attribute_qname, closure.var24_create_attribute_qname, closure.var25_create_attribute_qname, closure.var26_create_attribute_qname, closure.var27_create_attribute_qname, closure.var28_create_attribute_qname, closure.var29_create_attribute_qname, closure.var30_create_attribute_qname, closure.var31_create_attribute_qname, closure.var32_create_attribute_qname));
 	                  pos++;
 	                  return true;
 	               case 4:
@@ -239,7 +239,7 @@ namespace XmlToDataSet
 	                  // order: var6 comes before var5, and var34_create_qname and
 	                  // var35_create_attribute_qname are passed where seq58_seq_ takes var8, var9
 	                  // and var12. Keep them lined up with seq85_join's constructor when editing.
-	                  current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq85_join(closure.var33_filter_elements_qname, closure.var4_create_qname, closure.var6_create_attribute_qname, closure.var5_create_attribute_qname, closure.var7_create_attribute_qname, closure.var34_create_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var35_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname, closure.var19_create_attribute_qname, closure.var20_create_attribute_qname, closure.var21_create_attribute_qname, closure.var22_create_attribute_qname, closure.var23_create_attribute_qname, closure.var24_create_attribute_qname, closure.var25_create_attribute_qname, closure.var26_create_attribute_qname, closure.var27_create_attribute_qname, closure.var28_create_attribute_qname, closure.var29_create_attribute_qname, closure.var30_create_attribute_qname, closure.var31_create_attribute_qname, closure.var32_create_attribute_qname));
+	                  current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq85_join(closure.var33_filter_elements_qname, closure.var4_create_qname, closure.var6_create_attribute_qname, closure.var5_create_attribute_qname, closure.var7_create_attribute_qname, closure.var34_create_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var35_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname, closure.var19_create_attribute_qname, closure.var20_create_attribute_qname, closure.var21_create_attribute_qname, closure.var22_create_attribute_qname, closure.var23_create_attribute_qname, closure.var24_create_attribute_qname, closure.var25_create_attribute_qname, closure.var26_create_attribute_qname, closure.var27_create_attribute_qname, closure.var28_create_attribute_qname, closure.var29_create_attribute_qname, closure.var30_create_attribute_qname, closure.var31_create_attribute_qname, closure.var32_create_attribute_qname));
 	                  pos++;
 	                  return true;
 	               }
@@ -385,32 +385,32 @@ namespace XmlToDataSet
 	                  // var2_create_attribute_qname node instance as its first attribute, followed
 	                  // by one attribute that differs from element to element. The seqNN_seq_
 	                  // classes from 59 to 84 each yield one such pair.
-	                  current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq59_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
+	                  current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq59_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
 	                  pos++;
 	                  return true;
 	               case 2:
 	                  state = 3;
-	                  current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq60_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
+	                  current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq60_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
 	                  pos++;
 	                  return true;
 	               case 3:
 	                  state = 4;
-	                  current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq61_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
+	                  current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq61_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
 	                  pos++;
 	                  return true;
 	               case 4:
 	                  state = 5;
-	                  current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq62_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
+	                  current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq62_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
 	                  pos++;
 	                  return true;
 	               case 5:
 	                  state = 6;
-	                  current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq63_seq_(closure.var2_create_attribute_qname, closure.var7_create_attribute_qname));
+	                  current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq63_seq_(closure.var2_create_attribute_qname, closure.var7_create_attribute_qname));
 	                  pos++;
 	                  return true;
 	               case 6:
 	                  state = 7;
-	                  current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq64_seq_(closure.var2_create_attribute_qname, closure.var8_create_attribute_qname));
+	                  current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq64_seq_(closure.var2_create_attribute_qname, closure.var8_create_attribute_qname));
 	                  pos++;
 	                  return true;
 	               case 7:
@@ -422,103 +422,103 @@ namespace XmlToDataSet
 	                  return true;
 	               case 8:
 	                  state = 9;
-	                  current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq65_seq_(closure.var2_create_attribute_qname, closure.var10_create_attribute_qname));
+	                  current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq65_seq_(closure.var2_create_attribute_qname, closure.var10_create_attribute_qname));
 	                  pos++;
 	                  return true;
 	               case 9:
 	                  state = 10;
-	                  current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq66_seq_(closure.var2_create_attribute_qname, closure.var11_create_attribute_qname));
+	                  current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq66_seq_(closure.var2_create_attribute_qname, closure.var11_create_attribute_qname));
 	                  pos++;
 	                  return true;
 	               case 10:
 	                  state = 11;
-	                  current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq67_seq_(closure.var2_create_attribute_qname, closure.var12_create_attribute_qname));
+	                  current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq67_seq_(closure.var2_create_attribute_qname, closure.var12_create_attribute_qname));
 	                  pos++;
 	                  return true;
 	               case 11:
 	                  state = 12;
-	                  current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq68_seq_(closure.var2_create_attribute_qname, closure.var13_create_attribute_qname));
+	                  current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq68_seq_(closure.var2_create_attribute_qname, closure.var13_create_attribute_qname));
 	                  pos++;
 	                  return true;
 	               case 12:
 	                  state = 13;
-	                  current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq69_seq_(closure.var2_create_attribute_qname, closure.var14_create_attribute_qname));
+	                  current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq69_seq_(closure.var2_create_attribute_qname, closure.var14_create_attribute_qname));
 	                  pos++;
 	                  return true;
 	               case 13:
 	                  state = 14;
-	                  current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq70_seq_(closure.var2_create_attribute_qname, closure.var15_create_attribute_qname));
+	                  current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq70_seq_(closure.var2_create_attribute_qname, closure.var15_create_attribute_qname));
 	                  pos++;
 	                  return true;
 	               case 14:
 	                  state = 15;
-	                  current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq71_seq_(closure.var2_create_attribute_qname, closure.var16_create_attribute_qname));
+	                  current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq71_seq_(closure.var2_create_attribute_qname, closure.var16_create_attribute_qname));
 	                  pos++;
 	                  return true;
 	               case 15:
 	                  state = 16;
-	                  current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq72_seq_(closure.var2_create_attribute_qname, closure.var17_create_attribute_qname));
+	                  current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq72_seq_(closure.var2_create_attribute_qname, closure.var17_create_attribute_qname));
 	                  pos++;
 	                  return true;
 	               case 16:
 	                  state = 17;
-	                  current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq73_seq_(closure.var2_create_attribute_qname, closure.var18_create_attribute_qname));
+	                  current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq73_seq_(closure.var2_create_attribute_qname, closure.var18_create_attribute_qname));
 	                  pos++;
 	                  return true;
 	               case 17:
 	                  state = 18;
-	                  current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq74_seq_(closure.var2_create_attribute_qname, closure.var19_create_attribute_qname));
+	                  current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq74_seq_(closure.var2_create_attribute_qname, closure.var19_create_attribute_qname));
 	                  pos++;
 	                  return true;
 	               case 18:
 	                  state = 19;
-	                  current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq75_seq_(closure.var2_create_attribute_qname, closure.var20_create_attribute_qname));
+	                  current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq75_seq_(closure.var2_create_attribute_qname, closure.var20_create_attribute_qname));
 	                  pos++;
 	                  return true;
 	               case 19:
 	                  state = 20;
-	                  current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq76_seq_(closure.var2_create_attribute_qname, closure.var21_create_attribute_qname));
+	                  current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq76_seq_(closure.var2_create_attribute_qname, closure.var21_create_attribute_qname));
 	                  pos++;
 	                  return true;
 	               case 20:
 	                  state = 21;
-	                  current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq77_seq_(closure.var2_create_attribute_qname, closure.var22_create_attribute_qname));
+	                  current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq77_seq_(closure.var2_create_attribute_qname, closure.var22_create_attribute_qname));
 	                  pos++;
 	                  return true;
 	               case 21:
 	                  state = 22;
-	                  current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq78_seq_(closure.var2_create_attribute_qname, closure.var23_create_attribute_qname));
+	                  current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq78_seq_(closure.var2_create_attribute_qname, closure.var23_create_attribute_qname));
 	                  pos++;
 	                  return true;
 	               case 22:
 	                  state = 23;
-	                  current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq79_seq_(closure.var2_create_attribute_qname, closure.var24_create_attribute_qname));
+	                  current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq79_seq_(closure.var2_create_attribute_qname, closure.var24_create_attribute_qname));
 	                  pos++;
 	                  return true;
 	               case 23:
 	                  state = 24;
-	                  current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq80_seq_(closure.var2_create_attribute_qname, closure.var25_create_attribute_qname));
+	                  current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq80_seq_(closure.var2_create_attribute_qname, closure.var25_create_attribute_qname));
 	                  pos++;
 	                  return true;
 	               case 24:
 	                  state = 25;
-	                  current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq81_seq_(closure.var2_create_attribute_qname, closure.var26_create_attribute_qname));
+	                  current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq81_seq_(closure.var2_create_attribute_qname, closure.var26_create_attribute_qname));
 	                  pos++;
 	                  return true;
 	               case 25:
 	                  state = 26;
-	                  current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq82_seq_(closure.var2_create_attribute_qname, closure.var27_create_attribute_qname));
+	                  current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq82_seq_(closure.var2_create_attribute_qname, closure.var27_create_attribute_qname));
 	                  pos++;
 	                  return true;
 	               case 26:
 	                  state = 27;
-	                  current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq83_seq_(closure.var2_create_attribute_qname, closure.var28_create_attribute_qname));
+	                  current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq83_seq_(closure.var2_create_attribute_qname, closure.var28_create_attribute_qname));
 	                  pos++;
 	                  return true;
 	               case 27:
 	                  // Last of the 27 items. The state goes to 0 here, which ends the sequence.
 	                  state = 0;
-	                  current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq84_seq_(closure.var2_create_attribute_qname, closure.var29_create_attribute_qname));
+	                  current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq84_seq_(closure.var2_create_attribute_qname, closure.var29_create_attribute_qname));
 	                  pos++;
 	                  return true;
 	               }

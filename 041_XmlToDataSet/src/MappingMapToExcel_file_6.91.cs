@@ -3,12 +3,12 @@ namespace XmlToDataSet
    using System; 
    using System.Collections;
 
-   using Dalnezo.Mapforce;
+   using Altova.Mapforce;
 
-   using tns = Dalnezo.Functions.Core;
-   using core = Dalnezo.Functions;
+   using tns = Altova.Functions.Core;
+   using core = Altova.Functions;
 
-   public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
+   public partial class MappingMapToExcel_file_6 : Altova.TraceProvider
    {
       private partial class seq1157_join : System.Collections.IEnumerable
       { 
@@ -17,7 +17,7 @@ namespace XmlToDataSet
          /// account number, then ECS flag, then MICR code, then account type. Each kind is fully
          /// drained before the next starts, so all cells of one kind come out as one block.
          /// </summary>
-         private class Enumerator : System.Collections.IEnumerator, System.IDisposable, Dalnezo.Mapforce.IMFEnumerator
+         private class Enumerator : System.Collections.IEnumerator, System.IDisposable, Altova.Mapforce.IMFEnumerator
          {
             private object current;
             private int pos;
@@ -86,7 +86,7 @@ namespace XmlToDataSet
                   // in by the closure and then the text taken from the matched root. The second
                   // attribute is always var5 in every stage, and only the first attribute differs
                   // from stage to stage.
-                  current = tns.CreateElement(closure.var3_create_qname, new seq1159_seq_(closure.var4_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var2_filter.Current));
+                  current = tns.CreateElement(closure.var3_create_qname, new seq1159_seq_(closure.var4_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode) var2_filter.Current));
                   // pos counts every element yielded across all four stages, so Position keeps
                   // rising over the whole sequence and does not restart at each stage.
                   pos++;
@@ -97,7 +97,7 @@ namespace XmlToDataSet
                   // The state is moved past this stage before the filter is disposed, so a later
                   // MoveNext never touches the disposed enumerator.
                   state = 6;
-                  Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                  Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                   var2_filter = null;
                   goto case 6;
                 
@@ -118,14 +118,14 @@ namespace XmlToDataSet
                   
                   // This is the second stage. It reads EcsRequired and uses var7 as its first
                   // attribute.
-                  current = tns.CreateElement(closure.var3_create_qname, new seq1161_seq_(closure.var7_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var6_filter.Current));
+                  current = tns.CreateElement(closure.var3_create_qname, new seq1161_seq_(closure.var7_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode) var6_filter.Current));
                   pos++;
       
                   return true;
                  
                 case 9:	// next
                   state = 11;
-                  Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter);
+                  Altova.Mapforce.MFEnumerator.Dispose(var6_filter);
                   var6_filter = null;
                   goto case 11;
                 
@@ -147,14 +147,14 @@ namespace XmlToDataSet
                   
                   // This is the third stage. It reads MICRCode and uses var9 as its first
                   // attribute.
-                  current = tns.CreateElement(closure.var3_create_qname, new seq1164_seq_(closure.var9_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var8_filter.Current));
+                  current = tns.CreateElement(closure.var3_create_qname, new seq1164_seq_(closure.var9_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode) var8_filter.Current));
                   pos++;
       
                   return true;
                  
                 case 14:	// next
                   state = 16;
-                  Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter);
+                  Altova.Mapforce.MFEnumerator.Dispose(var8_filter);
                   var8_filter = null;
                   goto case 16;
                 
@@ -178,13 +178,13 @@ namespace XmlToDataSet
                   
                   // This is the fourth stage. It reads BankAccountType and uses var11 as its first
                   // attribute.
-                  current = tns.CreateElement(closure.var3_create_qname, new seq1167_seq_(closure.var11_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode) var10_filter.Current));
+                  current = tns.CreateElement(closure.var3_create_qname, new seq1167_seq_(closure.var11_create_attribute_qname, closure.var5_create_attribute_qname, (Altova.Mapforce.IMFNode) var10_filter.Current));
                   pos++;
       
                   return true;
                  
                 case 19:	// next
-                  Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter);
+                  Altova.Mapforce.MFEnumerator.Dispose(var10_filter);
                   var10_filter = null;
                   // Setting the state to 0 makes every further MoveNext return false, because the
                   // while loop is skipped.
@@ -204,13 +204,13 @@ namespace XmlToDataSet
             public void Dispose()
             {
               // free nested resources.
-              Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+              Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
               var2_filter = null;
-              Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter);
+              Altova.Mapforce.MFEnumerator.Dispose(var6_filter);
               var6_filter = null;
-              Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter);
+              Altova.Mapforce.MFEnumerator.Dispose(var8_filter);
               var8_filter = null;
-              Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter);
+              Altova.Mapforce.MFEnumerator.Dispose(var10_filter);
               var10_filter = null;
               
             }
@@ -236,7 +236,7 @@ namespace XmlToDataSet
             return new Enumerator(this);
          }
          
-         private class Enumerator : System.Collections.IEnumerator, System.IDisposable, Dalnezo.Mapforce.IMFEnumerator
+         private class Enumerator : System.Collections.IEnumerator, System.IDisposable, Altova.Mapforce.IMFEnumerator
          {
             private object current;
             private int pos;
@@ -280,7 +280,7 @@ namespace XmlToDataSet
                   state = 2;
                   // tns.First takes only the first item of the input, so any later input nodes are
                   // ignored.
-                  var2_filter_elements_qname = (tns.FilterElements(tns.CreateQName("ITR6","http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode) tns.First(closure.var1_filter_elements_qname) )).GetEnumerator();
+                  var2_filter_elements_qname = (tns.FilterElements(tns.CreateQName("ITR6","http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode) tns.First(closure.var1_filter_elements_qname) )).GetEnumerator();
                   goto case 2;
                 
                 case 2:
@@ -289,7 +289,7 @@ namespace XmlToDataSet
                   
                   // Roots without a ScheduleBA child are skipped by looping back to case 2, so
                   // they never produce a row.
-                  if (!tns.Exists(tns.FilterElements(tns.CreateQName("ScheduleBA","http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current)))
+                  if (!tns.Exists(tns.FilterElements(tns.CreateQName("ScheduleBA","http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current)))
                     goto case 2;
                   
                   current = var2_filter_elements_qname.Current;
@@ -301,7 +301,7 @@ namespace XmlToDataSet
                   state = 0;
                   // The state is set to 0 before disposal, so repeated MoveNext calls after the
                   // end return false without touching the disposed enumerator.
-                  Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                  Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                   var2_filter_elements_qname = null;
                   return false;
                 
@@ -314,7 +314,7 @@ namespace XmlToDataSet
             public void Dispose()
             {
               // free nested resources.
-              Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+              Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
               var2_filter_elements_qname = null;
               
             }
@@ -327,12 +327,12 @@ namespace XmlToDataSet
       /// </summary>
       private class seq1159_seq_ : System.Collections.IEnumerable
       { 
-         private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname = null;
-         private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname = null;
-         private Dalnezo.Mapforce.IMFNode var3_current = null;
+         private Altova.Mapforce.IMFNode var1_create_attribute_qname = null;
+         private Altova.Mapforce.IMFNode var2_create_attribute_qname = null;
+         private Altova.Mapforce.IMFNode var3_current = null;
          
          
-         public seq1159_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+         public seq1159_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
          {
             this.var1_create_attribute_qname = var1_create_attribute_qname;
             this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -344,7 +344,7 @@ namespace XmlToDataSet
             return new Enumerator(this);
          }
          
-         private class Enumerator : System.Collections.IEnumerator, System.IDisposable, Dalnezo.Mapforce.IMFEnumerator
+         private class Enumerator : System.Collections.IEnumerator, System.IDisposable, Altova.Mapforce.IMFEnumerator
          {
             private object current;
             private int pos;
@@ -398,7 +398,7 @@ namespace XmlToDataSet
                   state = 0; 
                   // Only the first ScheduleBA and the first BankAccountNumber inside it are read.
                   // Any more accounts in the same schedule are not exported by this sequence.
-                  current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) tns.First(tns.FilterElements(tns.CreateQName("BankAccountNumber","http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) tns.First(tns.FilterElements(tns.CreateQName("ScheduleBA","http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) closure.var3_current) ))));
+                  current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) tns.First(tns.FilterElements(tns.CreateQName("BankAccountNumber","http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) tns.First(tns.FilterElements(tns.CreateQName("ScheduleBA","http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) closure.var3_current) ))));
                   pos++;
                   return true;
                 
@@ -434,7 +434,7 @@ namespace XmlToDataSet
             return new Enumerator(this);
          }
          
-         private class Enumerator : System.Collections.IEnumerator, System.IDisposable, Dalnezo.Mapforce.IMFEnumerator
+         private class Enumerator : System.Collections.IEnumerator, System.IDisposable, Altova.Mapforce.IMFEnumerator
          {
             private object current;
             private int pos;
@@ -476,14 +476,14 @@ namespace XmlToDataSet
                 {
                 case 1:   // begin of enumeration
                   state = 2;
-                  var2_filter_elements_qname = (tns.FilterElements(tns.CreateQName("ITR6","http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode) tns.First(closure.var1_filter_elements_qname) )).GetEnumerator();
+                  var2_filter_elements_qname = (tns.FilterElements(tns.CreateQName("ITR6","http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode) tns.First(closure.var1_filter_elements_qname) )).GetEnumerator();
                   goto case 2;
                 
                 case 2:
                   if (!var2_filter_elements_qname.MoveNext())
                     goto case 3;
                   
-                  if (!tns.Exists(tns.FilterElements(tns.CreateQName("ScheduleBA","http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current)))
+                  if (!tns.Exists(tns.FilterElements(tns.CreateQName("ScheduleBA","http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current)))
                     goto case 2;
                   
                   current = var2_filter_elements_qname.Current;
@@ -493,7 +493,7 @@ namespace XmlToDataSet
                  
                 case 3:	// next
                   state = 0;
-                  Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                  Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                   var2_filter_elements_qname = null;
                   return false;
                 
@@ -506,7 +506,7 @@ namespace XmlToDataSet
             public void Dispose()
             {
               // free nested resources.
-              Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+              Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
               var2_filter_elements_qname = null;
               
             }
@@ -519,12 +519,12 @@ namespace XmlToDataSet
       /// </summary>
       private class seq1161_seq_ : System.Collections.IEnumerable
       { 
-         private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname = null;
-         private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname = null;
-         private Dalnezo.Mapforce.IMFNode var3_current = null;
+         private Altova.Mapforce.IMFNode var1_create_attribute_qname = null;
+         private Altova.Mapforce.IMFNode var2_create_attribute_qname = null;
+         private Altova.Mapforce.IMFNode var3_current = null;
          
          
-         public seq1161_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+         public seq1161_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
          {
             this.var1_create_attribute_qname = var1_create_attribute_qname;
             this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -536,7 +536,7 @@ namespace XmlToDataSet
             return new Enumerator(this);
          }
          
-         private class Enumerator : System.Collections.IEnumerator, System.IDisposable, Dalnezo.Mapforce.IMFEnumerator
+         private class Enumerator : System.Collections.IEnumerator, System.IDisposable, Altova.Mapforce.IMFEnumerator
          {
             private object current;
             private int pos;
@@ -589,7 +589,7 @@ namespace XmlToDataSet
                 case 3:
                   state = 0; 
                   // EcsRequired is read directly under ScheduleBA, not under DepositToBankAccount.
-                  current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) tns.First(tns.FilterElements(tns.CreateQName("EcsRequired","http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) tns.First(tns.FilterElements(tns.CreateQName("ScheduleBA","http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) closure.var3_current) ))));
+                  current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) tns.First(tns.FilterElements(tns.CreateQName("EcsRequired","http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) tns.First(tns.FilterElements(tns.CreateQName("ScheduleBA","http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) closure.var3_current) ))));
                   pos++;
                   return true;
                 
@@ -626,7 +626,7 @@ namespace XmlToDataSet
             return new Enumerator(this);
          }
          
-         private class Enumerator : System.Collections.IEnumerator, System.IDisposable, Dalnezo.Mapforce.IMFEnumerator
+         private class Enumerator : System.Collections.IEnumerator, System.IDisposable, Altova.Mapforce.IMFEnumerator
          {
             private object current;
             private int pos;
@@ -679,7 +679,7 @@ namespace XmlToDataSet
                   
                   // Only the first ScheduleBA is checked. A DepositToBankAccount in a later
                   // ScheduleBA does not count.
-                  if (!tns.Exists(tns.FilterElements(tns.CreateQName("DepositToBankAccount","http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) tns.First(tns.FilterElements(tns.CreateQName("ScheduleBA","http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) var2_filter.Current) ))))
+                  if (!tns.Exists(tns.FilterElements(tns.CreateQName("DepositToBankAccount","http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) tns.First(tns.FilterElements(tns.CreateQName("ScheduleBA","http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) var2_filter.Current) ))))
                     goto case 2;
                   
                   current = var2_filter.Current;
@@ -689,7 +689,7 @@ namespace XmlToDataSet
                  
                 case 3:	// next
                   state = 0;
-                  Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                  Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                   var2_filter = null;
                   return false;
                 
@@ -702,7 +702,7 @@ namespace XmlToDataSet
             public void Dispose()
             {
               // free nested resources.
-              Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+              Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
               var2_filter = null;
               
             }
@@ -727,7 +727,7 @@ namespace XmlToDataSet
             return new Enumerator(this);
          }
          
-         private class Enumerator : System.Collections.IEnumerator, System.IDisposable, Dalnezo.Mapforce.IMFEnumerator
+         private class Enumerator : System.Collections.IEnumerator, System.IDisposable, Altova.Mapforce.IMFEnumerator
          {
             private object current;
             private int pos;
@@ -769,14 +769,14 @@ namespace XmlToDataSet
                 {
                 case 1:   // begin of enumeration
                   state = 2;
-                  var2_filter_elements_qname = (tns.FilterElements(tns.CreateQName("ITR6","http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode) tns.First(closure.var1_filter_elements_qname) )).GetEnumerator();
+                  var2_filter_elements_qname = (tns.FilterElements(tns.CreateQName("ITR6","http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode) tns.First(closure.var1_filter_elements_qname) )).GetEnumerator();
                   goto case 2;
                 
                 case 2:
                   if (!var2_filter_elements_qname.MoveNext())
                     goto case 3;
                   
-                  if (!tns.Exists(tns.FilterElements(tns.CreateQName("ScheduleBA","http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current)))
+                  if (!tns.Exists(tns.FilterElements(tns.CreateQName("ScheduleBA","http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current)))
                     goto case 2;
                   
                   current = var2_filter_elements_qname.Current;
@@ -786,7 +786,7 @@ namespace XmlToDataSet
                  
                 case 3:	// next
                   state = 0;
-                  Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                  Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                   var2_filter_elements_qname = null;
                   return false;
                 
@@ -799,7 +799,7 @@ namespace XmlToDataSet
             public void Dispose()
             {
               // free nested resources.
-              Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+              Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
               var2_filter_elements_qname = null;
               
             }
@@ -812,12 +812,12 @@ namespace XmlToDataSet
       /// </summary>
       private class seq1164_seq_ : System.Collections.IEnumerable
       { 
-         private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname = null;
-         private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname = null;
-         private Dalnezo.Mapforce.IMFNode var3_current = null;
+         private Altova.Mapforce.IMFNode var1_create_attribute_qname = null;
+         private Altova.Mapforce.IMFNode var2_create_attribute_qname = null;
+         private Altova.Mapforce.IMFNode var3_current = null;
          
          
-         public seq1164_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+         public seq1164_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
          {
             this.var1_create_attribute_qname = var1_create_attribute_qname;
             this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -829,7 +829,7 @@ namespace XmlToDataSet
             return new Enumerator(this);
          }
          
-         private class Enumerator : System.Collections.IEnumerator, System.IDisposable, Dalnezo.Mapforce.IMFEnumerator
+         private class Enumerator : System.Collections.IEnumerator, System.IDisposable, Altova.Mapforce.IMFEnumerator
          {
             private object current;
             private int pos;
@@ -883,7 +883,7 @@ namespace XmlToDataSet
                   state = 0; 
                   // Each level takes its first match. For example, with two DepositToBankAccount
                   // entries, only the MICRCode of the first one is emitted.
-                  current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) tns.First(tns.FilterElements(tns.CreateQName("MICRCode","http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) tns.First(tns.FilterElements(tns.CreateQName("DepositToBankAccount","http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) tns.First(tns.FilterElements(tns.CreateQName("ScheduleBA","http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) closure.var3_current) ))) )));
+                  current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) tns.First(tns.FilterElements(tns.CreateQName("MICRCode","http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) tns.First(tns.FilterElements(tns.CreateQName("DepositToBankAccount","http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) tns.First(tns.FilterElements(tns.CreateQName("ScheduleBA","http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) closure.var3_current) ))) )));
                   pos++;
                   return true;
                 
@@ -920,7 +920,7 @@ namespace XmlToDataSet
             return new Enumerator(this);
          }
          
-         private class Enumerator : System.Collections.IEnumerator, System.IDisposable, Dalnezo.Mapforce.IMFEnumerator
+         private class Enumerator : System.Collections.IEnumerator, System.IDisposable, Altova.Mapforce.IMFEnumerator
          {
             private object current;
             private int pos;
@@ -971,7 +971,7 @@ namespace XmlToDataSet
                   
                   // Roots whose first ScheduleBA has no DepositToBankAccount are skipped, so no
                   // account type cell is made for them.
-                  if (!tns.Exists(tns.FilterElements(tns.CreateQName("DepositToBankAccount","http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) tns.First(tns.FilterElements(tns.CreateQName("ScheduleBA","http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) var2_filter.Current) ))))
+                  if (!tns.Exists(tns.FilterElements(tns.CreateQName("DepositToBankAccount","http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) tns.First(tns.FilterElements(tns.CreateQName("ScheduleBA","http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) var2_filter.Current) ))))
                     goto case 2;
                   
                   current = var2_filter.Current;
@@ -981,7 +981,7 @@ namespace XmlToDataSet
                  
                 case 3:	// next
                   state = 0;
-                  Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                  Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                   var2_filter = null;
                   return false;
                 
@@ -994,7 +994,7 @@ namespace XmlToDataSet
             public void Dispose()
             {
               // free nested resources.
-              Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+              Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
               var2_filter = null;
               
             }
@@ -1019,7 +1019,7 @@ namespace XmlToDataSet
             return new Enumerator(this);
          }
          
-         private class Enumerator : System.Collections.IEnumerator, System.IDisposable, Dalnezo.Mapforce.IMFEnumerator
+         private class Enumerator : System.Collections.IEnumerator, System.IDisposable, Altova.Mapforce.IMFEnumerator
          {
             private object current;
             private int pos;
@@ -1061,14 +1061,14 @@ namespace XmlToDataSet
                 {
                 case 1:   // begin of enumeration
                   state = 2;
-                  var2_filter_elements_qname = (tns.FilterElements(tns.CreateQName("ITR6","http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode) tns.First(closure.var1_filter_elements_qname) )).GetEnumerator();
+                  var2_filter_elements_qname = (tns.FilterElements(tns.CreateQName("ITR6","http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode) tns.First(closure.var1_filter_elements_qname) )).GetEnumerator();
                   goto case 2;
                 
                 case 2:
                   if (!var2_filter_elements_qname.MoveNext())
                     goto case 3;
                   
-                  if (!tns.Exists(tns.FilterElements(tns.CreateQName("ScheduleBA","http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current)))
+                  if (!tns.Exists(tns.FilterElements(tns.CreateQName("ScheduleBA","http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) var2_filter_elements_qname.Current)))
                     goto case 2;
                   
                   current = var2_filter_elements_qname.Current;
@@ -1078,7 +1078,7 @@ namespace XmlToDataSet
                  
                 case 3:	// next
                   state = 0;
-                  Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                  Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                   var2_filter_elements_qname = null;
                   return false;
                 
@@ -1091,7 +1091,7 @@ namespace XmlToDataSet
             public void Dispose()
             {
               // free nested resources.
-              Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+              Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
               var2_filter_elements_qname = null;
               
             }
@@ -1104,12 +1104,12 @@ namespace XmlToDataSet
       /// </summary>
       private class seq1167_seq_ : System.Collections.IEnumerable
       { 
-         private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname = null;
-         private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname = null;
-         private Dalnezo.Mapforce.IMFNode var3_current = null;
+         private Altova.Mapforce.IMFNode var1_create_attribute_qname = null;
+         private Altova.Mapforce.IMFNode var2_create_attribute_qname = null;
+         private Altova.Mapforce.IMFNode var3_current = null;
          
          
-         public seq1167_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+         public seq1167_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
          {
             this.var1_create_attribute_qname = var1_create_attribute_qname;
             this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1121,7 +1121,7 @@ namespace XmlToDataSet
             return new Enumerator(this);
          }
          
-         private class Enumerator : System.Collections.IEnumerator, System.IDisposable, Dalnezo.Mapforce.IMFEnumerator
+         private class Enumerator : System.Collections.IEnumerator, System.IDisposable, Altova.Mapforce.IMFEnumerator
          {
             private object current;
             private int pos;
@@ -1176,7 +1176,7 @@ namespace XmlToDataSet
                   // The lookup path matches the MICR lookup except for the final element name.
                   // Changing one path without the other would make MICRCode and BankAccountType
                   // come from different deposit entries.
-                  current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) tns.First(tns.FilterElements(tns.CreateQName("BankAccountType","http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) tns.First(tns.FilterElements(tns.CreateQName("DepositToBankAccount","http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) tns.First(tns.FilterElements(tns.CreateQName("ScheduleBA","http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode) closure.var3_current) ))) )));
+                  current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode) tns.First(tns.FilterElements(tns.CreateQName("BankAccountType","http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) tns.First(tns.FilterElements(tns.CreateQName("DepositToBankAccount","http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) tns.First(tns.FilterElements(tns.CreateQName("ScheduleBA","http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode) closure.var3_current) ))) )));
                   pos++;
                   return true;
                 
@@ -1212,7 +1212,7 @@ namespace XmlToDataSet
             return new Enumerator(this);
          }
          
-         private partial class Enumerator : System.Collections.IEnumerator, System.IDisposable, Dalnezo.Mapforce.IMFEnumerator
+         private partial class Enumerator : System.Collections.IEnumerator, System.IDisposable, Altova.Mapforce.IMFEnumerator
          {
             private object current;
             private int pos;

@@ -2,10 +2,10 @@ namespace XmlToDataSet {
 	using global::System;
 	using global::System.Collections;
 	using global::System.Text;
-	using global::Dalnezo.Types;
-	using global::Dalnezo.Mapforce;
+	using global::Altova.Types;
+	using global::Altova.Mapforce;
 
-	public partial class MappingMapToExcel_file_6 : global::Dalnezo.TraceProvider {
+	public partial class MappingMapToExcel_file_6 : global::Altova.TraceProvider {
 
 		private partial class seq1168_filter : IEnumerable {
 
@@ -33,14 +33,14 @@ namespace XmlToDataSet {
 						state = 2;
 						// Only the first node of the outer sequence is searched; ITR6 elements
 						// under any later node are never visited.
-						var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+						var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 					}
 					if (state == 2) {
 						while (var2_filter_elements_qname.MoveNext()) {
 							// Exists only tests for presence, so a ScheduleHP child with no
 							// properties still lets the return through. Such a return produces a
 							// header block with no data rows.
-							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleHP", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)var2_filter_elements_qname.Current))) {
+							if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleHP", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)var2_filter_elements_qname.Current))) {
 								current = var2_filter_elements_qname.Current;
 								// pos counts matched returns, not scanned ones. For example, with
 								// three ITR6 elements where only the second has ScheduleHP,
@@ -87,10 +87,10 @@ namespace XmlToDataSet {
 		/// prepared by the caller; this class only stores them and passes them on.
 		/// </summary>
 		private class seq1169_join : IEnumerable {
-			private Dalnezo.Types.QName var1_create_qname;
-			private Dalnezo.Types.QName var2_create_qname;
+			private Altova.Types.QName var1_create_qname;
+			private Altova.Types.QName var2_create_qname;
 			private IMFNode var3_create_element_qname;
-			private Dalnezo.Types.QName var4_create_qname;
+			private Altova.Types.QName var4_create_qname;
 			private IMFNode var5_create_attribute_qname;
 			private IMFNode var6_create_attribute_qname;
 			private IMFNode var7_create_element_qname;
@@ -115,16 +115,16 @@ namespace XmlToDataSet {
 			private IMFNode var26_create_attribute_qname;
 			private IMFNode var27_create_attribute_qname;
 			private IMFNode var28_current;
-			private Dalnezo.Types.QName var30_create_qname;
+			private Altova.Types.QName var30_create_qname;
 			private IMFNode var31_create_attribute_qname;
 			private IMFNode var32_create_attribute_qname;
 			private IMFNode var33_create_attribute_qname;
 
 			public seq1169_join(
-				Dalnezo.Types.QName var1_create_qname,
-				Dalnezo.Types.QName var2_create_qname,
+				Altova.Types.QName var1_create_qname,
+				Altova.Types.QName var2_create_qname,
 				IMFNode var3_create_element_qname,
-				Dalnezo.Types.QName var4_create_qname,
+				Altova.Types.QName var4_create_qname,
 				IMFNode var5_create_attribute_qname,
 				IMFNode var6_create_attribute_qname,
 				IMFNode var7_create_element_qname,
@@ -149,7 +149,7 @@ namespace XmlToDataSet {
 				IMFNode var26_create_attribute_qname,
 				IMFNode var27_create_attribute_qname,
 				IMFNode var28_current,
-				Dalnezo.Types.QName var30_create_qname,
+				Altova.Types.QName var30_create_qname,
 				IMFNode var31_create_attribute_qname,
 				IMFNode var32_create_attribute_qname,
 				IMFNode var33_create_attribute_qname
@@ -237,12 +237,12 @@ namespace XmlToDataSet {
 							state = 2;
 							// The literal "House" labels this block; it is a fixed value, not read
 							// from the filing.
-							current = Dalnezo.Functions.Core.CreateAttribute(closure.var1_create_qname, Dalnezo.Functions.Core.Box("House"));
+							current = Altova.Functions.Core.CreateAttribute(closure.var1_create_qname, Altova.Functions.Core.Box("House"));
 							pos++;
 							return true;
 						case 2:
 							state = 3;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new seq1170_seq_(closure.var3_create_element_qname, closure.var4_create_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_element_qname, closure.var8_create_element_qname, closure.var9_create_element_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname, closure.var19_create_attribute_qname, closure.var20_create_attribute_qname, closure.var21_create_attribute_qname, closure.var22_create_attribute_qname, closure.var23_create_attribute_qname, closure.var24_create_attribute_qname, closure.var25_create_attribute_qname, closure.var26_create_attribute_qname, closure.var27_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, new seq1170_seq_(closure.var3_create_element_qname, closure.var4_create_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_element_qname, closure.var8_create_element_qname, closure.var9_create_element_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname, closure.var19_create_attribute_qname, closure.var20_create_attribute_qname, closure.var21_create_attribute_qname, closure.var22_create_attribute_qname, closure.var23_create_attribute_qname, closure.var24_create_attribute_qname, closure.var25_create_attribute_qname, closure.var26_create_attribute_qname, closure.var27_create_attribute_qname));
 							pos++;
 							return true;
 					}
@@ -253,7 +253,7 @@ namespace XmlToDataSet {
 						// PropertyDetails in any later ScheduleHP are not turned into rows. The
 						// enumerator is created lazily in state 3, so the header has already been
 						// produced even if this lookup yields nothing.
-						var29_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PropertyDetails", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleHP", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var28_current))).GetEnumerator();
+						var29_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PropertyDetails", "http://incometaxindiaefiling.gov.in/Corpmaster"), (IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleHP", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var28_current))).GetEnumerator();
 					}
 					if (state == 4) {
 						if (var29_filter_elements_qname.MoveNext()) {
@@ -261,7 +261,7 @@ namespace XmlToDataSet {
 							// var5, var6, var10 to var20 and var24 to var27) plus var30 to var33.
 							// It does not receive var7, var8, var9 or var21 to var23. The two row
 							// kinds therefore share most, but not all, of their inputs.
-							current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new seq1190_join(closure.var4_create_qname, closure.var6_create_attribute_qname, closure.var30_create_qname, (IMFNode)var29_filter_elements_qname.Current, closure.var31_create_attribute_qname, closure.var5_create_attribute_qname, closure.var32_create_attribute_qname, closure.var33_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname, closure.var19_create_attribute_qname, closure.var20_create_attribute_qname, closure.var24_create_attribute_qname, closure.var25_create_attribute_qname, closure.var26_create_attribute_qname, closure.var27_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, new seq1190_join(closure.var4_create_qname, closure.var6_create_attribute_qname, closure.var30_create_qname, (IMFNode)var29_filter_elements_qname.Current, closure.var31_create_attribute_qname, closure.var5_create_attribute_qname, closure.var32_create_attribute_qname, closure.var33_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname, closure.var19_create_attribute_qname, closure.var20_create_attribute_qname, closure.var24_create_attribute_qname, closure.var25_create_attribute_qname, closure.var26_create_attribute_qname, closure.var27_create_attribute_qname));
 							pos++;
 							return true;
 						}
@@ -299,7 +299,7 @@ namespace XmlToDataSet {
 		/// </summary>
 		private class seq1170_seq_ : IEnumerable {
 			private IMFNode var1_create_element_qname;
-			private Dalnezo.Types.QName var2_create_qname;
+			private Altova.Types.QName var2_create_qname;
 			private IMFNode var3_create_attribute_qname;
 			private IMFNode var4_create_attribute_qname;
 			private IMFNode var5_create_element_qname;
@@ -326,7 +326,7 @@ namespace XmlToDataSet {
 
 			public seq1170_seq_(
 				IMFNode var1_create_element_qname,
-				Dalnezo.Types.QName var2_create_qname,
+				Altova.Types.QName var2_create_qname,
 				IMFNode var3_create_attribute_qname,
 				IMFNode var4_create_attribute_qname,
 				IMFNode var5_create_element_qname,
@@ -426,7 +426,7 @@ namespace XmlToDataSet {
 							// Every header cell is built from the same pair: var3 first, then a
 							// per-column attribute, then a text label. Because var3 comes from the
 							// closure and is passed to every cell, all cells share that one node.
-							current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new seq1171_seq_(closure.var3_create_attribute_qname, closure.var4_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, new seq1171_seq_(closure.var3_create_attribute_qname, closure.var4_create_attribute_qname));
 							break;
 						case 3:
 							state = 4;
@@ -442,78 +442,78 @@ namespace XmlToDataSet {
 							break;
 						case 6:
 							state = 7;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new seq1172_seq_(closure.var3_create_attribute_qname, closure.var8_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, new seq1172_seq_(closure.var3_create_attribute_qname, closure.var8_create_attribute_qname));
 							break;
 						case 7:
 							state = 8;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new seq1173_seq_(closure.var3_create_attribute_qname, closure.var9_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, new seq1173_seq_(closure.var3_create_attribute_qname, closure.var9_create_attribute_qname));
 							break;
 						case 8:
 							state = 9;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new seq1174_seq_(closure.var3_create_attribute_qname, closure.var10_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, new seq1174_seq_(closure.var3_create_attribute_qname, closure.var10_create_attribute_qname));
 							break;
 						case 9:
 							state = 10;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new seq1175_seq_(closure.var3_create_attribute_qname, closure.var11_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, new seq1175_seq_(closure.var3_create_attribute_qname, closure.var11_create_attribute_qname));
 							break;
 						case 10:
 							state = 11;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new seq1176_seq_(closure.var3_create_attribute_qname, closure.var12_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, new seq1176_seq_(closure.var3_create_attribute_qname, closure.var12_create_attribute_qname));
 							break;
 						case 11:
 							state = 12;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new seq1177_seq_(closure.var3_create_attribute_qname, closure.var13_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, new seq1177_seq_(closure.var3_create_attribute_qname, closure.var13_create_attribute_qname));
 							break;
 						case 12:
 							state = 13;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new seq1178_seq_(closure.var3_create_attribute_qname, closure.var14_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, new seq1178_seq_(closure.var3_create_attribute_qname, closure.var14_create_attribute_qname));
 							break;
 						case 13:
 							state = 14;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new seq1179_seq_(closure.var3_create_attribute_qname, closure.var15_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, new seq1179_seq_(closure.var3_create_attribute_qname, closure.var15_create_attribute_qname));
 							break;
 						case 14:
 							state = 15;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new seq1180_seq_(closure.var3_create_attribute_qname, closure.var16_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, new seq1180_seq_(closure.var3_create_attribute_qname, closure.var16_create_attribute_qname));
 							break;
 						case 15:
 							state = 16;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new seq1181_seq_(closure.var3_create_attribute_qname, closure.var17_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, new seq1181_seq_(closure.var3_create_attribute_qname, closure.var17_create_attribute_qname));
 							break;
 						case 16:
 							state = 17;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new seq1182_seq_(closure.var3_create_attribute_qname, closure.var18_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, new seq1182_seq_(closure.var3_create_attribute_qname, closure.var18_create_attribute_qname));
 							break;
 						case 17:
 							state = 18;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new seq1183_seq_(closure.var3_create_attribute_qname, closure.var19_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, new seq1183_seq_(closure.var3_create_attribute_qname, closure.var19_create_attribute_qname));
 							break;
 						case 18:
 							state = 19;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new seq1184_seq_(closure.var3_create_attribute_qname, closure.var20_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, new seq1184_seq_(closure.var3_create_attribute_qname, closure.var20_create_attribute_qname));
 							break;
 						case 19:
 							state = 20;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new seq1185_seq_(closure.var3_create_attribute_qname, closure.var21_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, new seq1185_seq_(closure.var3_create_attribute_qname, closure.var21_create_attribute_qname));
 							break;
 						case 20:
 							state = 21;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new seq1186_seq_(closure.var3_create_attribute_qname, closure.var22_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, new seq1186_seq_(closure.var3_create_attribute_qname, closure.var22_create_attribute_qname));
 							break;
 						case 21:
 							state = 22;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new seq1187_seq_(closure.var3_create_attribute_qname, closure.var23_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, new seq1187_seq_(closure.var3_create_attribute_qname, closure.var23_create_attribute_qname));
 							break;
 						case 22:
 							state = 23;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new seq1188_seq_(closure.var3_create_attribute_qname, closure.var24_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, new seq1188_seq_(closure.var3_create_attribute_qname, closure.var24_create_attribute_qname));
 							break;
 						case 23:
 							// The last case sets state to 0, which reaches the default branch. The
 							// sequence therefore ends after exactly 23 items and never wraps
 							// around.
 							state = 0;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new seq1189_seq_(closure.var3_create_attribute_qname, closure.var25_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, new seq1189_seq_(closure.var3_create_attribute_qname, closure.var25_create_attribute_qname));
 							break;
 						// Returns before pos++, so Position stays at 23 after the end and is not
 						// incremented past the last item.

@@ -1,6 +1,6 @@
-using Dalnezo;
-using Dalnezo.Types;
-using Dalnezo.Mapforce;
+using Altova;
+using Altova.Types;
+using Altova.Mapforce;
 
 using global::System.Collections;
 using global::System.Xml;

@@ -1,15 +1,15 @@
 using System.Collections;
-using Dalnezo;
-using Dalnezo.Mapforce;
+using Altova;
+using Altova.Mapforce;
 using XmlToDataSet;
-using Dalnezo.Functions;
+using Altova.Functions;
 
 namespace XmlToDataSet {
 public partial class MappingMapToExcel_file_6 : TraceProvider {
 
 	private partial class seq1190_join : System.Collections.IEnumerable {
 	
-		private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+		private partial class Enumerator : Altova.Mapforce.IMFEnumerator {
 		
 			/// <summary>
 			/// Emits one cell element per house-property field, in a fixed column order. The state
@@ -27,32 +27,32 @@ public partial class MappingMapToExcel_file_6 : TraceProvider {
 						// Every cell shares the element name in var1_create_qname and reads from
 						// the same source node var4_current. Only the cell content builder changes
 						// per field.
-						current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1191_seq_(closure.var2_create_attribute_qname, closure.var3_create_qname, closure.var4_current));
+						current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1191_seq_(closure.var2_create_attribute_qname, closure.var3_create_qname, closure.var4_current));
 						pos++;
 						return true;
 					  case 2:
 						state = 3;
-						current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1192_seq_(closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var4_current));
+						current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1192_seq_(closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var4_current));
 						pos++;
 						return true;
 					  case 3:
 						state = 4;
-						current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1193_seq_(closure.var7_create_attribute_qname, closure.var6_create_attribute_qname, closure.var4_current));
+						current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1193_seq_(closure.var7_create_attribute_qname, closure.var6_create_attribute_qname, closure.var4_current));
 						pos++;
 						return true;
 					  case 4:
 						state = 5;
-						current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1194_seq_(closure.var8_create_attribute_qname, closure.var6_create_attribute_qname, closure.var4_current));
+						current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1194_seq_(closure.var8_create_attribute_qname, closure.var6_create_attribute_qname, closure.var4_current));
 						pos++;
 						return true;
 					  case 5:
 						state = 6;
-						current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1195_seq_(closure.var9_create_attribute_qname, closure.var6_create_attribute_qname, closure.var4_current));
+						current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1195_seq_(closure.var9_create_attribute_qname, closure.var6_create_attribute_qname, closure.var4_current));
 						pos++;
 						return true;
 					  case 6:
 						state = 7;
-						current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1196_seq_(closure.var10_create_attribute_qname, closure.var6_create_attribute_qname, closure.var4_current));
+						current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1196_seq_(closure.var10_create_attribute_qname, closure.var6_create_attribute_qname, closure.var4_current));
 						pos++;
 						return true;
 					  case 7:
@@ -62,62 +62,62 @@ public partial class MappingMapToExcel_file_6 : TraceProvider {
 						// The ownership share is output only when the element exists. If it is
 						// absent this step yields nothing and the rent amounts follow directly
 						// after the co-ownership flag.
-						if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AssessePercentShareProp", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var4_current))) {
+						if (!Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AssessePercentShareProp", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var4_current))) {
 							continue;
 						}
-						current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1197_seq_(closure.var11_create_attribute_qname, closure.var6_create_attribute_qname, closure.var4_current));
+						current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1197_seq_(closure.var11_create_attribute_qname, closure.var6_create_attribute_qname, closure.var4_current));
 						pos++;
 						return true;
 					  // The next seven cells are numeric and always output. States 10 to 18 use
 					  // var3_create_qname; state 19 uses the text attribute var6.
 					  case 10:
 						state = 11;
-						current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1198_seq_(closure.var12_create_attribute_qname, closure.var3_create_qname, closure.var4_current));
+						current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1198_seq_(closure.var12_create_attribute_qname, closure.var3_create_qname, closure.var4_current));
 						pos++;
 						return true;
 					  case 11:
 						state = 12;
-						current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1199_seq_(closure.var13_create_attribute_qname, closure.var3_create_qname, closure.var4_current));
+						current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1199_seq_(closure.var13_create_attribute_qname, closure.var3_create_qname, closure.var4_current));
 						pos++;
 						return true;
 					  case 12:
 						state = 13;
-						current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1200_seq_(closure.var14_create_attribute_qname, closure.var3_create_qname, closure.var4_current));
+						current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1200_seq_(closure.var14_create_attribute_qname, closure.var3_create_qname, closure.var4_current));
 						pos++;
 						return true;
 					  case 13:
 						state = 14;
-						current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1201_seq_(closure.var15_create_attribute_qname, closure.var3_create_qname, closure.var4_current));
+						current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1201_seq_(closure.var15_create_attribute_qname, closure.var3_create_qname, closure.var4_current));
 						pos++;
 						return true;
 					  case 14:
 						state = 15;
-						current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1202_seq_(closure.var16_create_attribute_qname, closure.var3_create_qname, closure.var4_current));
+						current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1202_seq_(closure.var16_create_attribute_qname, closure.var3_create_qname, closure.var4_current));
 						pos++;
 						return true;
 					  case 15:
 						state = 16;
-						current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1203_seq_(closure.var17_create_attribute_qname, closure.var3_create_qname, closure.var4_current));
+						current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1203_seq_(closure.var17_create_attribute_qname, closure.var3_create_qname, closure.var4_current));
 						pos++;
 						return true;
 					  case 16:
 						state = 17;
-						current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1204_seq_(closure.var18_create_attribute_qname, closure.var3_create_qname, closure.var4_current));
+						current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1204_seq_(closure.var18_create_attribute_qname, closure.var3_create_qname, closure.var4_current));
 						pos++;
 						return true;
 					  case 17:
 						state = 18;
-						current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1205_seq_(closure.var19_create_attribute_qname, closure.var3_create_qname, closure.var4_current));
+						current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1205_seq_(closure.var19_create_attribute_qname, closure.var3_create_qname, closure.var4_current));
 						pos++;
 						return true;
 					  case 18:
 						state = 19;
-						current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1206_seq_(closure.var20_create_attribute_qname, closure.var3_create_qname, closure.var4_current));
+						current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1206_seq_(closure.var20_create_attribute_qname, closure.var3_create_qname, closure.var4_current));
 						pos++;
 						return true;
 					  case 19:
 						state = 20;
-						current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1207_seq_(closure.var21_create_attribute_qname, closure.var6_create_attribute_qname, closure.var4_current));
+						current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1207_seq_(closure.var21_create_attribute_qname, closure.var6_create_attribute_qname, closure.var4_current));
 						pos++;
 						return true;
 					  case 20:
@@ -126,10 +126,10 @@ public partial class MappingMapToExcel_file_6 : TraceProvider {
 						state = 23;
 						// The tenant name is optional. If it is missing, the row still goes on to
 						// the tenant PAN check.
-						if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("NameofTenant", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var4_current))) {
+						if (!Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("NameofTenant", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var4_current))) {
 							continue;
 						}
-						current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1208_seq_(closure.var22_create_attribute_qname, closure.var6_create_attribute_qname, closure.var4_current));
+						current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1208_seq_(closure.var22_create_attribute_qname, closure.var6_create_attribute_qname, closure.var4_current));
 						pos++;
 						return true;
 					  // This is the last field, so both outcomes end the sequence: state is
@@ -138,11 +138,11 @@ public partial class MappingMapToExcel_file_6 : TraceProvider {
 						state = 0;
 						// If there is no tenant PAN, the sequence ends here without a final cell.
 						// The earlier cells have already been yielded.
-						if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PANofTenant", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var4_current))) {
+						if (!Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PANofTenant", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var4_current))) {
 							state = 0;
 							return false;
 						}
-						current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1209_seq_(closure.var23_create_attribute_qname, closure.var6_create_attribute_qname, closure.var4_current));
+						current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1209_seq_(closure.var23_create_attribute_qname, closure.var6_create_attribute_qname, closure.var4_current));
 						pos++;
 						return true;
 					}
@@ -157,10 +157,10 @@ public partial class MappingMapToExcel_file_6 : TraceProvider {
 	/// node, an attribute with value "n", and the formatted number.
 	/// </summary>
 	private class seq1191_seq_ : System.Collections.IEnumerable {
-		Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		Dalnezo.Types.QName var2_create_qname;
-		Dalnezo.Mapforce.IMFNode var3_current;
-		public seq1191_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+		Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		Altova.Types.QName var2_create_qname;
+		Altova.Mapforce.IMFNode var3_current;
+		public seq1191_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_qname = var2_create_qname;
 			this.var3_current = var3_current;
@@ -168,7 +168,7 @@ public partial class MappingMapToExcel_file_6 : TraceProvider {
 		public System.Collections.IEnumerator GetEnumerator() {
 			return new Enumerator(this);
 		}
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+		private class Enumerator : Altova.Mapforce.IMFEnumerator {
 
 			object current;
 			int pos;
@@ -213,7 +213,7 @@ public partial class MappingMapToExcel_file_6 : TraceProvider {
 						state = 3;
 						// The attribute value "n" is built from var2_create_qname for numeric
 						// cells. The text cell classes yield a second prebuilt node here instead.
-						current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+						current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 						pos++;
 						return true;
 					  case 3:
@@ -222,7 +222,7 @@ public partial class MappingMapToExcel_file_6 : TraceProvider {
 						// long, int, long and decimal before being formatted as a double string;
 						// for example "3" becomes "3". The narrowing to int bounds the values that
 						// can pass through unchanged.
-						current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.LongToDecimal(Dalnezo.CoreTypes.IntToLong(Dalnezo.CoreTypes.LongToInt(Dalnezo.CoreTypes.DecimalToLong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("HPSNo", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))));
+						current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.LongToDecimal(Altova.CoreTypes.IntToLong(Altova.CoreTypes.LongToInt(Altova.CoreTypes.DecimalToLong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("HPSNo", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))));
 						pos++;
 						return true;
 					}
@@ -237,10 +237,10 @@ public partial class MappingMapToExcel_file_6 : TraceProvider {
 	/// the join.
 	/// </summary>
 	private class seq1192_seq_ : System.Collections.IEnumerable {
-		Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		Dalnezo.Mapforce.IMFNode var3_current;
-		public seq1192_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+		Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		Altova.Mapforce.IMFNode var3_current;
+		public seq1192_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current) {
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
 			this.var3_current = var3_current;
@@ -248,7 +248,7 @@ public partial class MappingMapToExcel_file_6 : TraceProvider {
 		public System.Collections.IEnumerator GetEnumerator() {
 			return new Enumerator(this);
 		}
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+		private class Enumerator : Altova.Mapforce.IMFEnumerator {
 
 			object current;
 			int pos;
@@ -290,7 +290,7 @@ public partial class MappingMapToExcel_file_6 : TraceProvider {
 						state = 0;
 						// Reads AddrDetail from the first AddressDetail child only. Any later
 						// AddressDetail elements are ignored.
-						current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AddrDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))));
+						current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AddrDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))));
 						pos++;
 						return true;
 					}
@@ -305,10 +305,10 @@ public partial class MappingMapToExcel_file_6 : TraceProvider {
 	/// address line.
 	/// </summary>
 	private class seq1193_seq_ : System.Collections.IEnumerable {
-		Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		Dalnezo.Mapforce.IMFNode var3_current;
-		public seq1193_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+		Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		Altova.Mapforce.IMFNode var3_current;
+		public seq1193_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current) {
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
 			this.var3_current = var3_current;
@@ -316,7 +316,7 @@ public partial class MappingMapToExcel_file_6 : TraceProvider {
 		public System.Collections.IEnumerator GetEnumerator() {
 			return new Enumerator(this);
 		}
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+		private class Enumerator : Altova.Mapforce.IMFEnumerator {
 
 			object current;
 			int pos;
@@ -358,7 +358,7 @@ public partial class MappingMapToExcel_file_6 : TraceProvider {
 						state = 0;
 						// The value is passed through as text, with no numeric conversion, so its
 						// formatting stays as it appears in the source.
-						current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CityOrTownOrDistrict", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))));
+						current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CityOrTownOrDistrict", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))));
 						pos++;
 						return true;
 					}
@@ -372,10 +372,10 @@ public partial class MappingMapToExcel_file_6 : TraceProvider {
 	/// Text cell for the state code, also from the first AddressDetail.
 	/// </summary>
 	private class seq1194_seq_ : System.Collections.IEnumerable {
-		Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		Dalnezo.Mapforce.IMFNode var3_current;
-		public seq1194_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+		Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		Altova.Mapforce.IMFNode var3_current;
+		public seq1194_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current) {
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
 			this.var3_current = var3_current;
@@ -383,7 +383,7 @@ public partial class MappingMapToExcel_file_6 : TraceProvider {
 		public System.Collections.IEnumerator GetEnumerator() {
 			return new Enumerator(this);
 		}
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+		private class Enumerator : Altova.Mapforce.IMFEnumerator {
 
 			object current;
 			int pos;
@@ -424,7 +424,7 @@ public partial class MappingMapToExcel_file_6 : TraceProvider {
 					  case 3:
 						state = 0;
 						// The state code stays a string, so any leading zeros in it are kept.
-						current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("StateCode", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))));
+						current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("StateCode", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))));
 						pos++;
 						return true;
 					}
@@ -439,10 +439,10 @@ public partial class MappingMapToExcel_file_6 : TraceProvider {
 	/// conversion.
 	/// </summary>
 	private class seq1195_seq_ : System.Collections.IEnumerable {
-		Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		Dalnezo.Mapforce.IMFNode var3_current;
-		public seq1195_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+		Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		Altova.Mapforce.IMFNode var3_current;
+		public seq1195_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current) {
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
 			this.var3_current = var3_current;
@@ -450,7 +450,7 @@ public partial class MappingMapToExcel_file_6 : TraceProvider {
 		public System.Collections.IEnumerator GetEnumerator() {
 			return new Enumerator(this);
 		}
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+		private class Enumerator : Altova.Mapforce.IMFEnumerator {
 
 			object current;
 			int pos;
@@ -494,7 +494,7 @@ public partial class MappingMapToExcel_file_6 : TraceProvider {
 						// formatted as a decimal string rather than a double, so the digits are
 						// written without double formatting. A negative PIN cannot be held in the
 						// ulong step, and leading zeros are not kept.
-						current = Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PinCode", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))))))))));
+						current = Altova.CoreTypes.DecimalToString(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PinCode", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))))))))));
 						pos++;
 						return true;
 					}
@@ -508,10 +508,10 @@ public partial class MappingMapToExcel_file_6 : TraceProvider {
 	/// Text cell for the co-ownership flag, copied as written from PropCoOwnedFlg.
 	/// </summary>
 	private class seq1196_seq_ : System.Collections.IEnumerable {
-		Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		Dalnezo.Mapforce.IMFNode var3_current;
-		public seq1196_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+		Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		Altova.Mapforce.IMFNode var3_current;
+		public seq1196_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current) {
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
 			this.var3_current = var3_current;
@@ -519,7 +519,7 @@ public partial class MappingMapToExcel_file_6 : TraceProvider {
 		public System.Collections.IEnumerator GetEnumerator() {
 			return new Enumerator(this);
 		}
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+		private class Enumerator : Altova.Mapforce.IMFEnumerator {
 
 			object current;
 			int pos;
@@ -559,7 +559,7 @@ public partial class MappingMapToExcel_file_6 : TraceProvider {
 						return true;
 					  case 3:
 						state = 0;
-						current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PropCoOwnedFlg", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)));
+						current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PropCoOwnedFlg", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)));
 						pos++;
 						return true;
 					}
@@ -574,10 +574,10 @@ public partial class MappingMapToExcel_file_6 : TraceProvider {
 	/// exists, so the First lookup here has an element to read.
 	/// </summary>
 	private class seq1197_seq_ : System.Collections.IEnumerable {
-		Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		Dalnezo.Mapforce.IMFNode var3_current;
-		public seq1197_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+		Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		Altova.Mapforce.IMFNode var3_current;
+		public seq1197_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current) {
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
 			this.var3_current = var3_current;
@@ -585,7 +585,7 @@ public partial class MappingMapToExcel_file_6 : TraceProvider {
 		public System.Collections.IEnumerator GetEnumerator() {
 			return new Enumerator(this);
 		}
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+		private class Enumerator : Altova.Mapforce.IMFEnumerator {
 
 			object current;
 			int pos;
@@ -628,7 +628,7 @@ public partial class MappingMapToExcel_file_6 : TraceProvider {
 						// The share is parsed directly as a double, so a fractional percentage
 						// keeps its decimals; for example "33.5" stays "33.5". Integer amounts
 						// elsewhere lose any fraction.
-						current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.ParseDouble(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AssessePercentShareProp", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))));
+						current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.ParseDouble(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AssessePercentShareProp", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))));
 						pos++;
 						return true;
 					}
@@ -643,10 +643,10 @@ public partial class MappingMapToExcel_file_6 : TraceProvider {
 	/// house-property number.
 	/// </summary>
 	private class seq1198_seq_ : System.Collections.IEnumerable {
-		Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		Dalnezo.Types.QName var2_create_qname;
-		Dalnezo.Mapforce.IMFNode var3_current;
-		public seq1198_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+		Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		Altova.Types.QName var2_create_qname;
+		Altova.Mapforce.IMFNode var3_current;
+		public seq1198_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_qname = var2_create_qname;
 			this.var3_current = var3_current;
@@ -654,7 +654,7 @@ public partial class MappingMapToExcel_file_6 : TraceProvider {
 		public System.Collections.IEnumerator GetEnumerator() {
 			return new Enumerator(this);
 		}
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+		private class Enumerator : Altova.Mapforce.IMFEnumerator {
 
 			object current;
 			int pos;
@@ -689,7 +689,7 @@ public partial class MappingMapToExcel_file_6 : TraceProvider {
 						return true;
 					  case 2:
 						state = 3;
-						current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+						current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 						pos++;
 						return true;
 					  case 3:
@@ -698,7 +698,7 @@ public partial class MappingMapToExcel_file_6 : TraceProvider {
 						// integer, sent through ulong and then formatted as a double. A negative
 						// amount cannot be held in the ulong step, and for example "120000" is
 						// written as "120000".
-						current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AnnualLetableValue", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rentdetails", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))));
+						current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AnnualLetableValue", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rentdetails", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))));
 						pos++;
 						return true;
 					}
@@ -712,10 +712,10 @@ public partial class MappingMapToExcel_file_6 : TraceProvider {
 	/// Numeric cell for unrealised rent, read from the first Rentdetails like the letting value.
 	/// </summary>
 	private class seq1199_seq_ : System.Collections.IEnumerable {
-		Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		Dalnezo.Types.QName var2_create_qname;
-		Dalnezo.Mapforce.IMFNode var3_current;
-		public seq1199_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+		Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		Altova.Types.QName var2_create_qname;
+		Altova.Mapforce.IMFNode var3_current;
+		public seq1199_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_qname = var2_create_qname;
 			this.var3_current = var3_current;
@@ -723,7 +723,7 @@ public partial class MappingMapToExcel_file_6 : TraceProvider {
 		public System.Collections.IEnumerator GetEnumerator() {
 			return new Enumerator(this);
 		}
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+		private class Enumerator : Altova.Mapforce.IMFEnumerator {
 
 			object current;
 			int pos;
@@ -758,14 +758,14 @@ public partial class MappingMapToExcel_file_6 : TraceProvider {
 						return true;
 					  case 2:
 						state = 3;
-						current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+						current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 						pos++;
 						return true;
 					  case 3:
 						state = 0;
 						// This uses the same integer, ulong and double chain as the letting value,
 						// so only whole non-negative amounts pass through it.
-						current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("RentNotRealized", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rentdetails", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))));
+						current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("RentNotRealized", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rentdetails", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))));
 						pos++;
 						return true;
 					}
@@ -776,10 +776,10 @@ public partial class MappingMapToExcel_file_6 : TraceProvider {
 		}
 	}
 	private partial class seq1200_seq_ : System.Collections.IEnumerable {
-		Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		Dalnezo.Types.QName var2_create_qname;
-		Dalnezo.Mapforce.IMFNode var3_current;
-		public seq1200_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) {
+		Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		Altova.Types.QName var2_create_qname;
+		Altova.Mapforce.IMFNode var3_current;
+		public seq1200_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) {
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_qname = var2_create_qname;
 			this.var3_current = var3_current;
@@ -787,7 +787,7 @@ public partial class MappingMapToExcel_file_6 : TraceProvider {
 		public System.Collections.IEnumerator GetEnumerator() {
 			return new Enumerator(this);
 		}
-		private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+		private partial class Enumerator : Altova.Mapforce.IMFEnumerator {
 
 			object current;
 			int pos;
@@ -826,14 +826,14 @@ public partial class MappingMapToExcel_file_6 : TraceProvider {
 						return true;
 					  case 2:
 						state = 3;
-						current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+						current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 						pos++;
 						return true;
 					  case 3:
 						state = 0;
 						// This uses the same conversion chain as the other rent amounts. It reads
 						// LocalTaxes only under the first Rentdetails element.
-						current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LocalTaxes", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Rentdetails", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))));
+						current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LocalTaxes", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Rentdetails", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))));
 						pos++;
 						return true;
 					}

@@ -1,9 +1,9 @@
 namespace XmlToDataSet
 {
 	using System.Collections;
-	using Dalnezo;
-	using Dalnezo.Mapforce;
-	using XF = Dalnezo.Functions.Core;
+	using Altova;
+	using Altova.Mapforce;
+	using XF = Altova.Functions.Core;
 	
 	public partial class MappingMapToExcel_file_6 : TraceProvider
 	{

@@ -1,6 +1,6 @@
-using Dalnezo;
-using Dalnezo.Functions;
-using Dalnezo.Mapforce;
+using Altova;
+using Altova.Functions;
+using Altova.Mapforce;
 namespace 
   XmlToDataSet
 {
@@ -20,7 +20,7 @@ namespace
             	state = 2;
             	// Only the first item of the input sequence is searched for ITR6 children. Any
             	// later input nodes are ignored.
-            	var2_filter_elements_qname = Core.FilterElements(Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+            	var2_filter_elements_qname = Core.FilterElements(Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
             // Falls straight into the scan, so the first MoveNext call already returns a matching
             // element.
             goto case 2;
@@ -52,7 +52,7 @@ namespace
             	state = 0;
             	// The inner enumerator is released as soon as the input runs out, so a later
             	// Dispose only sees null.
-            	Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+            	Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
             	var2_filter_elements_qname = null;
             	return false;
           }
@@ -61,7 +61,7 @@ namespace
         
         public void Dispose()
         {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
           var2_filter_elements_qname = null;
         }
         
@@ -69,7 +69,7 @@ namespace
         {
           // This test keeps only ITR6 elements that have a ScheduleDOA child. Eval2, Eval6 and
           // Eval10 then navigate from that child without a null check at each step.
-          return Core.Exists(Core.FilterElements(Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current));
+          return Core.Exists(Core.FilterElements(Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current));
         }
         
       }
@@ -82,11 +82,11 @@ namespace
     /// </summary>
     class seq1799_seq_ : System.Collections.IEnumerable
     {
-      Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      Dalnezo.Types.QName var2_create_qname;
-      Dalnezo.Mapforce.IMFNode var3_current;
+      Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      Altova.Types.QName var2_create_qname;
+      Altova.Mapforce.IMFNode var3_current;
       
-      public seq1799_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) 
+      public seq1799_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) 
       {
       	this.var1_create_attribute_qname = var1_create_attribute_qname;
       	this.var2_create_qname = var2_create_qname;
@@ -167,7 +167,7 @@ namespace
           // cut to an integer, forced through ulong and back, then written as a double string. So
           // "1234.75" becomes 1234. A negative or non-numeric value makes the ulong step or the
           // parse fail instead of yielding a cell value.
-          return CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("AddlnDeprOnGT180DayAdditions", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("Rate10", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
+          return CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("AddlnDeprOnGT180DayAdditions", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("Rate10", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
         }
         
       }
@@ -239,7 +239,7 @@ namespace
             case 3:	
             	state = 0;
             	// Dispose is safe to call after this point because the field is nulled.
-            	Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+            	Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
             	var2_filter = null;
             	return false;
           }
@@ -262,7 +262,7 @@ namespace
         }
         public void Dispose()
         {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
           var2_filter = null;
         }
         
@@ -270,7 +270,7 @@ namespace
         {
           // Only the first ScheduleDOA and its first Building are checked for a Rate10 child. A
           // record whose Rate10 sits under a later Building is dropped here.
-          return Core.Exists(Core.FilterElements(Core.CreateQName("Rate10", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))));
+          return Core.Exists(Core.FilterElements(Core.CreateQName("Rate10", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter.Current))))));
         }
         
       }
@@ -334,7 +334,7 @@ namespace
             
             case 3:	
             	state = 0;
-            	Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+            	Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
             	var2_filter = null;
             	return false;
           }
@@ -357,7 +357,7 @@ namespace
         }
         public void Dispose()
         {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
           var2_filter = null;
         }
         
@@ -365,7 +365,7 @@ namespace
         {
           // This tests for Building under the first ScheduleDOA only. It is the middle level of
           // the filter chain, between the ScheduleDOA test and the Rate10 test.
-          return Core.Exists(Core.FilterElements(Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))));
+          return Core.Exists(Core.FilterElements(Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter.Current))));
         }
         
       }
@@ -405,7 +405,7 @@ namespace
           {
             case 1:
             	state = 2;
-            	var2_filter_elements_qname = Core.FilterElements(Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+            	var2_filter_elements_qname = Core.FilterElements(Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
             goto case 2;
             case 2:
             	{
@@ -429,7 +429,7 @@ namespace
             
             case 3:	
             	state = 0;
-            	Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+            	Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
             	var2_filter_elements_qname = null;
             	return false;
           }
@@ -452,7 +452,7 @@ namespace
         }
         public void Dispose()
         {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
           var2_filter_elements_qname = null;
         }
         
@@ -460,7 +460,7 @@ namespace
         {
           // Same ScheduleDOA existence test as Eval1. It is the innermost filter of the chain
           // rooted at seq1800_filter.
-          return Core.Exists(Core.FilterElements(Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current));
+          return Core.Exists(Core.FilterElements(Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current));
         }
         
       }
@@ -472,11 +472,11 @@ namespace
     /// </summary>
     class seq1803_seq_ : System.Collections.IEnumerable
     {
-      Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      Dalnezo.Types.QName var2_create_qname;
-      Dalnezo.Mapforce.IMFNode var3_current;
+      Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      Altova.Types.QName var2_create_qname;
+      Altova.Mapforce.IMFNode var3_current;
       
-      public seq1803_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) 
+      public seq1803_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) 
       {
       	this.var1_create_attribute_qname = var1_create_attribute_qname;
       	this.var2_create_qname = var2_create_qname;
@@ -546,7 +546,7 @@ namespace
           // Same conversion chain as Eval2, but it reads AddlnDeprDuringYearAdditions. Any
           // fractional part is dropped before the value reaches the sheet, so "500.9" is written
           // as 500.
-          return CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("AddlnDeprDuringYearAdditions", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("Rate10", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
+          return CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("AddlnDeprDuringYearAdditions", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("Rate10", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
         }
         
       }
@@ -614,7 +614,7 @@ namespace
             
             case 3:	
             	state = 0;
-            	Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+            	Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
             	var2_filter = null;
             	return false;
           }
@@ -637,7 +637,7 @@ namespace
         }
         public void Dispose()
         {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
           var2_filter = null;
         }
         
@@ -645,7 +645,7 @@ namespace
         {
           // This is the Rate10 check for the second cell chain. It mirrors Eval3, so both chains
           // drop the same records.
-          return Core.Exists(Core.FilterElements(Core.CreateQName("Rate10", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))));
+          return Core.Exists(Core.FilterElements(Core.CreateQName("Rate10", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter.Current))))));
         }
         
       }
@@ -709,7 +709,7 @@ namespace
             
             case 3:	
             	state = 0;
-            	Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+            	Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
             	var2_filter = null;
             	return false;
           }
@@ -732,14 +732,14 @@ namespace
         }
         public void Dispose()
         {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
           var2_filter = null;
         }
         
         internal bool Eval8()
         {
           // This is the Building check for the second cell chain. It mirrors Eval4.
-          return Core.Exists(Core.FilterElements(Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))));
+          return Core.Exists(Core.FilterElements(Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter.Current))));
         }
         
       }
@@ -779,7 +779,7 @@ namespace
           {
             case 1:
             	state = 2;
-            	var2_filter_elements_qname = Core.FilterElements(Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+            	var2_filter_elements_qname = Core.FilterElements(Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), (Altova.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
             goto case 2;
             case 2:
             	{
@@ -803,7 +803,7 @@ namespace
             
             case 3:	
             	state = 0;
-            	Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+            	Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
             	var2_filter_elements_qname = null;
             	return false;
           }
@@ -826,14 +826,14 @@ namespace
         }
         public void Dispose()
         {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
           var2_filter_elements_qname = null;
         }
         
         internal bool Eval9()
         {
           // Same ScheduleDOA existence test, for the chain rooted at seq1804_filter.
-          return Core.Exists(Core.FilterElements(Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current));
+          return Core.Exists(Core.FilterElements(Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current));
         }
         
       }
@@ -845,11 +845,11 @@ namespace
     /// </summary>
     class seq1807_seq_ : System.Collections.IEnumerable
     {
-      Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-      Dalnezo.Types.QName var2_create_qname;
-      Dalnezo.Mapforce.IMFNode var3_current;
+      Altova.Mapforce.IMFNode var1_create_attribute_qname;
+      Altova.Types.QName var2_create_qname;
+      Altova.Mapforce.IMFNode var3_current;
       
-      public seq1807_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current) 
+      public seq1807_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current) 
       {
       	this.var1_create_attribute_qname = var1_create_attribute_qname;
       	this.var2_create_qname = var2_create_qname;
@@ -919,7 +919,7 @@ namespace
           // Same conversion chain as Eval2, but it reads TotalDepreciation. Only the first match
           // at each level is used, so a second Building or Rate10 block in the same schedule is
           // ignored.
-          return CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("TotalDepreciation", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("Rate10", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
+          return CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("TotalDepreciation", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("DepreciationDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("Rate10", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))));
         }
         
       }
@@ -986,7 +986,7 @@ namespace
             
             case 3:	
             	state = 0;
-            	Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+            	Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
             	var2_filter = null;
             	return false;
           }
@@ -1009,14 +1009,14 @@ namespace
         }
         public void Dispose()
         {
-          Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+          Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
           var2_filter = null;
         }
         
         internal bool Eval11()
         {
           // This is the Rate10 check for the third cell chain. It mirrors Eval3.
-          return Core.Exists(Core.FilterElements(Core.CreateQName("Rate10", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))));
+          return Core.Exists(Core.FilterElements(Core.CreateQName("Rate10", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("Building", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Core.First(Core.FilterElements(Core.CreateQName("ScheduleDOA", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter.Current))))));
         }
         
       }

@@ -1,7 +1,7 @@
 namespace XmlToDataSet {
 	using System.Collections;
-	using Dalnezo;
-	using Dalnezo.Mapforce;
+	using Altova;
+	using Altova.Mapforce;
     
 	public partial class MappingMapToExcel_file_6 {
 /// <summary>

@@ -2,11 +2,11 @@ using System;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_6 : Altova.TraceProvider
 	{
 		private partial class seq3343_filter : System.Collections.IEnumerable
 		{
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				#region IEnumerator Members
 
@@ -38,13 +38,13 @@ namespace XmlToDataSet
 								}
 
 								// exit the loop when the predicate evaluates to true
-								if (Dalnezo.Functions.Core.Exists(
-									Dalnezo.Functions.Core.FilterElements(
-										Dalnezo.Functions.Core.CreateQName("CurrentAYloss", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-										(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-											Dalnezo.Functions.Core.FilterElements(
-												Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-													(Dalnezo.Mapforce.IMFNode)var2_filter.Current)))) == true)
+								if (Altova.Functions.Core.Exists(
+									Altova.Functions.Core.FilterElements(
+										Altova.Functions.Core.CreateQName("CurrentAYloss", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+										(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+											Altova.Functions.Core.FilterElements(
+												Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+													(Altova.Mapforce.IMFNode)var2_filter.Current)))) == true)
 								{
 									current = var2_filter.Current;
 									pos++;
@@ -58,7 +58,7 @@ namespace XmlToDataSet
 								state = 0; // at end of all states
 								// The inner enumerator is released as soon as it is exhausted, so
 								// later calls return false without touching it.
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 								return false;
 						} // switch
 					} // while
@@ -78,7 +78,7 @@ namespace XmlToDataSet
 				/// </summary>
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 				}
 
 
@@ -89,7 +89,7 @@ namespace XmlToDataSet
 
 		private class seq3344_filter : System.Collections.IEnumerable
 		{
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(seq3344_filter closure)
 				{
@@ -119,9 +119,9 @@ namespace XmlToDataSet
 							// find next item
 							case 1: // init
 								state = 2;
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(
-										Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"),
-									(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements(
+										Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"),
+									(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
 										closure.var1_filter_elements_qname)).GetEnumerator();
 								goto case 2;
 							case 2:
@@ -133,10 +133,10 @@ namespace XmlToDataSet
 								}
 
 								// exit the loop when the predicate evaluates to true
-								if (Dalnezo.Functions.Core.Exists(
-										Dalnezo.Functions.Core.FilterElements(
-											Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-										(Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)) == true)
+								if (Altova.Functions.Core.Exists(
+										Altova.Functions.Core.FilterElements(
+											Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+										(Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)) == true)
 								{
 									current = var2_filter_elements_qname.Current;
 									pos++;
@@ -148,7 +148,7 @@ namespace XmlToDataSet
 								goto case 2;
 							case 3:
 								state = 0; // at end of all states
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 								return false;
 						} // switch
 					} // while
@@ -182,7 +182,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 				}
 
 
@@ -216,7 +216,7 @@ namespace XmlToDataSet
 
 		private class seq3345_seq_ : System.Collections.IEnumerable
 		{
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(seq3345_seq_ closure)
 				{
@@ -253,7 +253,7 @@ namespace XmlToDataSet
 							case 2:
 								state = 3;
 								// The attribute value is the literal "n".
-								current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+								current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 								pos++;
 								return true;
 							case 3:
@@ -266,26 +266,26 @@ namespace XmlToDataSet
 								// cannot pass the DecimalToULong step. Double carries integers
 								// exactly only up to 2^53, so very large amounts may lose low
 								// digits in the output text.
-								current = Dalnezo.CoreTypes.DoubleToString(
-									Dalnezo.CoreTypes.DecimalToDouble(
-										Dalnezo.CoreTypes.ULongToDecimal(
-											Dalnezo.CoreTypes.DecimalToULong(
-												Dalnezo.CoreTypes.DecimalToInteger(
-													Dalnezo.CoreTypes.ParseDecimal(
-														Dalnezo.CoreTypes.NodeToString(
-															(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-																Dalnezo.Functions.Core.FilterElements(
-																	Dalnezo.Functions.Core.CreateQName("LTCGLossCF", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-																	(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-																		Dalnezo.Functions.Core.FilterElements(
-																			Dalnezo.Functions.Core.CreateQName("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-																			(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-																				Dalnezo.Functions.Core.FilterElements(
-																					Dalnezo.Functions.Core.CreateQName("CurrentAYloss", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-																					(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-																						Dalnezo.Functions.Core.FilterElements(
-																							Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-																							(Dalnezo.Mapforce.IMFNode)closure.var3_current)))))))))))))));
+								current = Altova.CoreTypes.DoubleToString(
+									Altova.CoreTypes.DecimalToDouble(
+										Altova.CoreTypes.ULongToDecimal(
+											Altova.CoreTypes.DecimalToULong(
+												Altova.CoreTypes.DecimalToInteger(
+													Altova.CoreTypes.ParseDecimal(
+														Altova.CoreTypes.NodeToString(
+															(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+																Altova.Functions.Core.FilterElements(
+																	Altova.Functions.Core.CreateQName("LTCGLossCF", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+																	(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+																		Altova.Functions.Core.FilterElements(
+																			Altova.Functions.Core.CreateQName("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+																			(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+																				Altova.Functions.Core.FilterElements(
+																					Altova.Functions.Core.CreateQName("CurrentAYloss", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+																					(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+																						Altova.Functions.Core.FilterElements(
+																							Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+																							(Altova.Mapforce.IMFNode)closure.var3_current)))))))))))))));
 								pos++;
 								return true;
 						} // switch
@@ -333,7 +333,7 @@ namespace XmlToDataSet
 			/// The three arguments are kept as given and read only when MoveNext reaches the
 			/// matching state. Changes to the nodes before enumeration are seen.
 			/// </summary>
-			public seq3345_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq3345_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -347,15 +347,15 @@ namespace XmlToDataSet
 
 
 			// only in inline code
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 		}
 
 
 		private class seq3346_filter : System.Collections.IEnumerable
 		{
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(seq3346_filter closure)
 				{
@@ -396,19 +396,19 @@ namespace XmlToDataSet
 								}
 
 								// exit the loop when the predicate evaluates to true
-								if (Dalnezo.Functions.Core.Exists(
-										Dalnezo.Functions.Core.FilterElements(
-											Dalnezo.Functions.Core.CreateQName("LTCGLossCF", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-											(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-												Dalnezo.Functions.Core.FilterElements(
-													Dalnezo.Functions.Core.CreateQName("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-													(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-														Dalnezo.Functions.Core.FilterElements(
-															Dalnezo.Functions.Core.CreateQName("TotalLossCFSummary", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-															(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-																Dalnezo.Functions.Core.FilterElements(
-																	Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-																		(Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))) == true)
+								if (Altova.Functions.Core.Exists(
+										Altova.Functions.Core.FilterElements(
+											Altova.Functions.Core.CreateQName("LTCGLossCF", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+											(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+												Altova.Functions.Core.FilterElements(
+													Altova.Functions.Core.CreateQName("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+													(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+														Altova.Functions.Core.FilterElements(
+															Altova.Functions.Core.CreateQName("TotalLossCFSummary", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+															(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+																Altova.Functions.Core.FilterElements(
+																	Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+																		(Altova.Mapforce.IMFNode)var2_filter.Current)))))))) == true)
 								{
 									current = var2_filter.Current;
 									pos++;
@@ -420,7 +420,7 @@ namespace XmlToDataSet
 								goto case 2;
 							case 3:
 								state = 0; // at end of all states
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 								return false;
 						} // switch
 					} // while
@@ -450,7 +450,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 				}
 
 
@@ -480,7 +480,7 @@ namespace XmlToDataSet
 
 		private class seq3347_filter : System.Collections.IEnumerable
 		{
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(seq3347_filter closure)
 				{
@@ -520,13 +520,13 @@ namespace XmlToDataSet
 								}
 
 								// exit the loop when the predicate evaluates to true
-								if (Dalnezo.Functions.Core.Exists(
-									Dalnezo.Functions.Core.FilterElements(
-										Dalnezo.Functions.Core.CreateQName("TotalLossCFSummary", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-										(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-											Dalnezo.Functions.Core.FilterElements(
-												Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-													(Dalnezo.Mapforce.IMFNode)var2_filter.Current)))) == true)
+								if (Altova.Functions.Core.Exists(
+									Altova.Functions.Core.FilterElements(
+										Altova.Functions.Core.CreateQName("TotalLossCFSummary", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+										(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+											Altova.Functions.Core.FilterElements(
+												Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+													(Altova.Mapforce.IMFNode)var2_filter.Current)))) == true)
 								{
 									current = var2_filter.Current;
 									pos++;
@@ -538,7 +538,7 @@ namespace XmlToDataSet
 								goto case 2;
 							case 3:
 								state = 0; // at end of all states
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 								return false;
 						} // switch
 					} // while
@@ -568,7 +568,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 				}
 
 
@@ -599,7 +599,7 @@ namespace XmlToDataSet
 
 		private class seq3348_filter : System.Collections.IEnumerable
 		{
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(seq3348_filter closure)
 				{
@@ -628,9 +628,9 @@ namespace XmlToDataSet
 							// find next item
 							case 1: // init
 								state = 2;
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(
-										Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"),
-									(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements(
+										Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"),
+									(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
 										closure.var1_filter_elements_qname)).GetEnumerator();
 								goto case 2;
 							case 2:
@@ -642,10 +642,10 @@ namespace XmlToDataSet
 								}
 
 								// exit the loop when the predicate evaluates to true
-								if (Dalnezo.Functions.Core.Exists(
-										Dalnezo.Functions.Core.FilterElements(
-											Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-										(Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)) == true)
+								if (Altova.Functions.Core.Exists(
+										Altova.Functions.Core.FilterElements(
+											Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+										(Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)) == true)
 								{
 									current = var2_filter_elements_qname.Current;
 									pos++;
@@ -657,7 +657,7 @@ namespace XmlToDataSet
 								goto case 2;
 							case 3:
 								state = 0; // at end of all states
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 								return false;
 						} // switch
 					} // while
@@ -687,7 +687,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 				}
 
 
@@ -718,7 +718,7 @@ namespace XmlToDataSet
 
 		private class seq3349_seq_ : System.Collections.IEnumerable
 		{
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(seq3349_seq_ closure)
 				{
@@ -751,7 +751,7 @@ namespace XmlToDataSet
 								return true;
 							case 2:
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+								current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 								pos++;
 								return true;
 							case 3:
@@ -760,26 +760,26 @@ namespace XmlToDataSet
 								// decimal, truncate to integer, narrow to unsigned 64-bit, then
 								// emit as double text. "500.9" becomes "500". Negative or
 								// oversized values cannot pass the unsigned step.
-								current = Dalnezo.CoreTypes.DoubleToString(
-									Dalnezo.CoreTypes.DecimalToDouble(
-										Dalnezo.CoreTypes.ULongToDecimal(
-											Dalnezo.CoreTypes.DecimalToULong(
-												Dalnezo.CoreTypes.DecimalToInteger(
-													Dalnezo.CoreTypes.ParseDecimal(
-														Dalnezo.CoreTypes.NodeToString(
-															(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-																Dalnezo.Functions.Core.FilterElements(
-																	Dalnezo.Functions.Core.CreateQName("LTCGLossCF", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-																	(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-																		Dalnezo.Functions.Core.FilterElements(
-																			Dalnezo.Functions.Core.CreateQName("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-																			(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-																				Dalnezo.Functions.Core.FilterElements(
-																					Dalnezo.Functions.Core.CreateQName("TotalLossCFSummary", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-																					(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-																						Dalnezo.Functions.Core.FilterElements(
-																							Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-																							(Dalnezo.Mapforce.IMFNode)closure.var3_current)))))))))))))));
+								current = Altova.CoreTypes.DoubleToString(
+									Altova.CoreTypes.DecimalToDouble(
+										Altova.CoreTypes.ULongToDecimal(
+											Altova.CoreTypes.DecimalToULong(
+												Altova.CoreTypes.DecimalToInteger(
+													Altova.CoreTypes.ParseDecimal(
+														Altova.CoreTypes.NodeToString(
+															(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+																Altova.Functions.Core.FilterElements(
+																	Altova.Functions.Core.CreateQName("LTCGLossCF", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+																	(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+																		Altova.Functions.Core.FilterElements(
+																			Altova.Functions.Core.CreateQName("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+																			(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+																				Altova.Functions.Core.FilterElements(
+																					Altova.Functions.Core.CreateQName("TotalLossCFSummary", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+																					(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+																						Altova.Functions.Core.FilterElements(
+																							Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+																							(Altova.Mapforce.IMFNode)closure.var3_current)))))))))))))));
 								pos++;
 								return true;
 						} // switch
@@ -819,7 +819,7 @@ namespace XmlToDataSet
 				private int state = 1;
 			}
 
-			public seq3349_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq3349_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -833,15 +833,15 @@ namespace XmlToDataSet
 
 
 			// only in inline code
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 		}
 
 
 		private class seq3350_filter : System.Collections.IEnumerable
 		{
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(seq3350_filter closure)
 				{
@@ -882,19 +882,19 @@ namespace XmlToDataSet
 								}
 
 								// exit the loop when the predicate evaluates to true
-								if (Dalnezo.Functions.Core.Exists(
-										Dalnezo.Functions.Core.FilterElements(
-											Dalnezo.Functions.Core.CreateQName("OthSrcLossRaceHorseCF", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-											(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-												Dalnezo.Functions.Core.FilterElements(
-													Dalnezo.Functions.Core.CreateQName("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-													(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-														Dalnezo.Functions.Core.FilterElements(
-															Dalnezo.Functions.Core.CreateQName("TotalOfBFLossesEarlierYrs", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-															(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-																Dalnezo.Functions.Core.FilterElements(
-																	Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-																		(Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))) == true)
+								if (Altova.Functions.Core.Exists(
+										Altova.Functions.Core.FilterElements(
+											Altova.Functions.Core.CreateQName("OthSrcLossRaceHorseCF", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+											(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+												Altova.Functions.Core.FilterElements(
+													Altova.Functions.Core.CreateQName("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+													(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+														Altova.Functions.Core.FilterElements(
+															Altova.Functions.Core.CreateQName("TotalOfBFLossesEarlierYrs", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+															(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+																Altova.Functions.Core.FilterElements(
+																	Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+																		(Altova.Mapforce.IMFNode)var2_filter.Current)))))))) == true)
 								{
 									current = var2_filter.Current;
 									pos++;
@@ -906,7 +906,7 @@ namespace XmlToDataSet
 								goto case 2;
 							case 3:
 								state = 0; // at end of all states
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 								return false;
 						} // switch
 					} // while
@@ -936,7 +936,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 				}
 
 
@@ -966,7 +966,7 @@ namespace XmlToDataSet
 
 		private class seq3351_filter : System.Collections.IEnumerable
 		{
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(seq3351_filter closure)
 				{
@@ -1006,13 +1006,13 @@ namespace XmlToDataSet
 								}
 
 								// exit the loop when the predicate evaluates to true
-								if (Dalnezo.Functions.Core.Exists(
-									Dalnezo.Functions.Core.FilterElements(
-										Dalnezo.Functions.Core.CreateQName("TotalOfBFLossesEarlierYrs", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-										(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-											Dalnezo.Functions.Core.FilterElements(
-												Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-													(Dalnezo.Mapforce.IMFNode)var2_filter.Current)))) == true)
+								if (Altova.Functions.Core.Exists(
+									Altova.Functions.Core.FilterElements(
+										Altova.Functions.Core.CreateQName("TotalOfBFLossesEarlierYrs", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+										(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+											Altova.Functions.Core.FilterElements(
+												Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+													(Altova.Mapforce.IMFNode)var2_filter.Current)))) == true)
 								{
 									current = var2_filter.Current;
 									pos++;
@@ -1024,7 +1024,7 @@ namespace XmlToDataSet
 								goto case 2;
 							case 3:
 								state = 0; // at end of all states
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 								return false;
 						} // switch
 					} // while
@@ -1054,7 +1054,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter); var2_filter = null;
 				}
 
 
@@ -1085,7 +1085,7 @@ namespace XmlToDataSet
 
 		private class seq3352_filter : System.Collections.IEnumerable
 		{
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(seq3352_filter closure)
 				{
@@ -1114,9 +1114,9 @@ namespace XmlToDataSet
 							// find next item
 							case 1: // init
 								state = 2;
-								var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(
-										Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"),
-									(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
+								var2_filter_elements_qname = Altova.Functions.Core.FilterElements(
+										Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"),
+									(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
 										closure.var1_filter_elements_qname)).GetEnumerator();
 								goto case 2;
 							case 2:
@@ -1128,10 +1128,10 @@ namespace XmlToDataSet
 								}
 
 								// exit the loop when the predicate evaluates to true
-								if (Dalnezo.Functions.Core.Exists(
-										Dalnezo.Functions.Core.FilterElements(
-											Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-										(Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)) == true)
+								if (Altova.Functions.Core.Exists(
+										Altova.Functions.Core.FilterElements(
+											Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+										(Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)) == true)
 								{
 									current = var2_filter_elements_qname.Current;
 									pos++;
@@ -1143,7 +1143,7 @@ namespace XmlToDataSet
 								goto case 2;
 							case 3:
 								state = 0; // at end of all states
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+								Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 								return false;
 						} // switch
 					} // while
@@ -1173,7 +1173,7 @@ namespace XmlToDataSet
 
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); var2_filter_elements_qname = null;
 				}
 
 
@@ -1204,7 +1204,7 @@ namespace XmlToDataSet
 
 		private class seq3353_seq_ : System.Collections.IEnumerable
 		{
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(seq3353_seq_ closure)
 				{
@@ -1237,7 +1237,7 @@ namespace XmlToDataSet
 								return true;
 							case 2:
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+								current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
 								pos++;
 								return true;
 							case 3:
@@ -1247,26 +1247,26 @@ namespace XmlToDataSet
 								// first matching element at each level is read. If any level is
 								// absent, First yields nothing and the text to be parsed has no
 								// number.
-								current = Dalnezo.CoreTypes.DoubleToString(
-									Dalnezo.CoreTypes.DecimalToDouble(
-										Dalnezo.CoreTypes.ULongToDecimal(
-											Dalnezo.CoreTypes.DecimalToULong(
-												Dalnezo.CoreTypes.DecimalToInteger(
-													Dalnezo.CoreTypes.ParseDecimal(
-														Dalnezo.CoreTypes.NodeToString(
-															(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-																Dalnezo.Functions.Core.FilterElements(
-																	Dalnezo.Functions.Core.CreateQName("OthSrcLossRaceHorseCF", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-																	(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-																		Dalnezo.Functions.Core.FilterElements(
-																			Dalnezo.Functions.Core.CreateQName("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-																			(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-																				Dalnezo.Functions.Core.FilterElements(
-																					Dalnezo.Functions.Core.CreateQName("TotalOfBFLossesEarlierYrs", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-																					(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
-																						Dalnezo.Functions.Core.FilterElements(
-																							Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
-																							(Dalnezo.Mapforce.IMFNode)closure.var3_current)))))))))))))));
+								current = Altova.CoreTypes.DoubleToString(
+									Altova.CoreTypes.DecimalToDouble(
+										Altova.CoreTypes.ULongToDecimal(
+											Altova.CoreTypes.DecimalToULong(
+												Altova.CoreTypes.DecimalToInteger(
+													Altova.CoreTypes.ParseDecimal(
+														Altova.CoreTypes.NodeToString(
+															(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+																Altova.Functions.Core.FilterElements(
+																	Altova.Functions.Core.CreateQName("OthSrcLossRaceHorseCF", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+																	(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+																		Altova.Functions.Core.FilterElements(
+																			Altova.Functions.Core.CreateQName("LossSummaryDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+																			(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+																				Altova.Functions.Core.FilterElements(
+																					Altova.Functions.Core.CreateQName("TotalOfBFLossesEarlierYrs", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+																					(Altova.Mapforce.IMFNode)Altova.Functions.Core.First(
+																						Altova.Functions.Core.FilterElements(
+																							Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/Corpmaster"),
+																							(Altova.Mapforce.IMFNode)closure.var3_current)))))))))))))));
 								pos++;
 								return true;
 						} // switch
@@ -1306,7 +1306,7 @@ namespace XmlToDataSet
 				private int state = 1;
 			}
 
-			public seq3353_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq3353_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -1320,15 +1320,15 @@ namespace XmlToDataSet
 
 
 			// only in inline code
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 		}
 
 
 		private partial class seq3354_filter : System.Collections.IEnumerable
 		{
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				/// <summary>
 				/// The closure is shared by every enumerator made from the same seq3354_filter, so

@@ -2,12 +2,12 @@ namespace XmlToDataSet
 {
 	using System.Collections;
 	using System.Collections.Generic;
-	using Dalnezo.Mapforce;
-	public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
+	using Altova.Mapforce;
+	public partial class MappingMapToExcel_file_5 : Altova.TraceProvider
 	{
 		private partial class seq491_seq_ : System.Collections.IEnumerable
 		{
-			partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				#region IEnumerator Members
 
@@ -33,7 +33,7 @@ namespace XmlToDataSet
 								// is a small sequence of two attribute nodes followed by a label
 								// string. var2_create_attribute_qname is shared by all cells, and
 								// the second attribute changes per row.
-								current = Dalnezo.Functions.Core.CreateElement
+								current = Altova.Functions.Core.CreateElement
 								(
 								closure.var1_create_qname ,
 								new seq492_seq_( closure.var2_create_attribute_qname , closure.var3_create_attribute_qname )
@@ -44,7 +44,7 @@ namespace XmlToDataSet
 								return true;
 							case 2:
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateElement
+								current = Altova.Functions.Core.CreateElement
 								(
 								closure.var1_create_qname ,
 								new seq493_seq_( closure.var2_create_attribute_qname , closure.var4_create_attribute_qname )
@@ -53,7 +53,7 @@ namespace XmlToDataSet
 								return true;
 							case 3:
 								state = 4;
-								current = Dalnezo.Functions.Core.CreateElement
+								current = Altova.Functions.Core.CreateElement
 								(
 								closure.var1_create_qname ,
 								new seq494_seq_( closure.var2_create_attribute_qname , closure.var5_create_attribute_qname )
@@ -62,7 +62,7 @@ namespace XmlToDataSet
 								return true;
 							case 4:
 								state = 5;
-								current = Dalnezo.Functions.Core.CreateElement
+								current = Altova.Functions.Core.CreateElement
 								(
 								closure.var1_create_qname ,
 								new seq495_seq_( closure.var2_create_attribute_qname , closure.var6_create_attribute_qname )
@@ -71,7 +71,7 @@ namespace XmlToDataSet
 								return true;
 							case 5:
 								state = 6;
-								current = Dalnezo.Functions.Core.CreateElement
+								current = Altova.Functions.Core.CreateElement
 								(
 								closure.var1_create_qname ,
 								new seq496_seq_( closure.var2_create_attribute_qname , closure.var7_create_attribute_qname )
@@ -92,7 +92,7 @@ namespace XmlToDataSet
 								return true;
 							case 7:
 								state = 8;
-								current = Dalnezo.Functions.Core.CreateElement
+								current = Altova.Functions.Core.CreateElement
 								(
 								closure.var1_create_qname ,
 								new seq497_seq_( closure.var2_create_attribute_qname , closure.var9_create_attribute_qname )
@@ -101,7 +101,7 @@ namespace XmlToDataSet
 								return true;
 							case 8:
 								state = 9;
-								current = Dalnezo.Functions.Core.CreateElement
+								current = Altova.Functions.Core.CreateElement
 								(
 								closure.var1_create_qname ,
 								new seq498_seq_( closure.var2_create_attribute_qname , closure.var10_create_attribute_qname )
@@ -110,7 +110,7 @@ namespace XmlToDataSet
 								return true;
 							case 9:
 								state = 10;
-								current = Dalnezo.Functions.Core.CreateElement
+								current = Altova.Functions.Core.CreateElement
 								(
 								closure.var1_create_qname ,
 								new seq499_seq_( closure.var2_create_attribute_qname , closure.var11_create_attribute_qname )
@@ -119,7 +119,7 @@ namespace XmlToDataSet
 								return true;
 							case 10:
 								state = 11;
-								current = Dalnezo.Functions.Core.CreateElement
+								current = Altova.Functions.Core.CreateElement
 								(
 								closure.var1_create_qname ,
 								new seq500_seq_( closure.var2_create_attribute_qname , closure.var12_create_attribute_qname )
@@ -128,7 +128,7 @@ namespace XmlToDataSet
 								return true;
 							case 11:
 								state = 12;
-								current = Dalnezo.Functions.Core.CreateElement
+								current = Altova.Functions.Core.CreateElement
 								(
 								closure.var1_create_qname ,
 								new seq501_seq_( closure.var2_create_attribute_qname , closure.var13_create_attribute_qname )
@@ -137,7 +137,7 @@ namespace XmlToDataSet
 								return true;
 							case 12:
 								state = 13;
-								current = Dalnezo.Functions.Core.CreateElement
+								current = Altova.Functions.Core.CreateElement
 								(
 								closure.var1_create_qname ,
 								new seq502_seq_( closure.var2_create_attribute_qname , closure.var14_create_attribute_qname )
@@ -146,7 +146,7 @@ namespace XmlToDataSet
 								return true;
 							case 13:
 								state = 14;
-								current = Dalnezo.Functions.Core.CreateElement
+								current = Altova.Functions.Core.CreateElement
 								(
 								closure.var1_create_qname ,
 								new seq503_seq_( closure.var2_create_attribute_qname , closure.var15_create_attribute_qname )
@@ -155,7 +155,7 @@ namespace XmlToDataSet
 								return true;
 							case 14:
 								state = 15;
-								current = Dalnezo.Functions.Core.CreateElement
+								current = Altova.Functions.Core.CreateElement
 								(
 								closure.var1_create_qname ,
 								new seq504_seq_( closure.var2_create_attribute_qname , closure.var16_create_attribute_qname )
@@ -164,7 +164,7 @@ namespace XmlToDataSet
 								return true;
 							case 15:
 								state = 16;
-								current = Dalnezo.Functions.Core.CreateElement
+								current = Altova.Functions.Core.CreateElement
 								(
 								closure.var1_create_qname ,
 								new seq505_seq_( closure.var2_create_attribute_qname , closure.var17_create_attribute_qname )
@@ -173,7 +173,7 @@ namespace XmlToDataSet
 								return true;
 							case 16:
 								state = 17;
-								current = Dalnezo.Functions.Core.CreateElement
+								current = Altova.Functions.Core.CreateElement
 								(
 								closure.var1_create_qname ,
 								new seq506_seq_( closure.var2_create_attribute_qname , closure.var18_create_attribute_qname )
@@ -182,7 +182,7 @@ namespace XmlToDataSet
 								return true;
 							case 17:
 								state = 18;
-								current = Dalnezo.Functions.Core.CreateElement
+								current = Altova.Functions.Core.CreateElement
 								(
 								closure.var1_create_qname ,
 								new seq507_seq_( closure.var2_create_attribute_qname , closure.var19_create_attribute_qname )
@@ -191,7 +191,7 @@ namespace XmlToDataSet
 								return true;
 							case 18:
 								state = 19;
-								current = Dalnezo.Functions.Core.CreateElement
+								current = Altova.Functions.Core.CreateElement
 								(
 								closure.var1_create_qname ,
 								new seq508_seq_( closure.var2_create_attribute_qname , closure.var20_create_attribute_qname )
@@ -200,7 +200,7 @@ namespace XmlToDataSet
 								return true;
 							case 19:
 								state = 20;
-								current = Dalnezo.Functions.Core.CreateElement
+								current = Altova.Functions.Core.CreateElement
 								(
 								closure.var1_create_qname ,
 								new seq509_seq_( closure.var2_create_attribute_qname , closure.var21_create_attribute_qname )
@@ -209,7 +209,7 @@ namespace XmlToDataSet
 								return true;
 							case 20:
 								state = 21;
-								current = Dalnezo.Functions.Core.CreateElement
+								current = Altova.Functions.Core.CreateElement
 								(
 								closure.var1_create_qname ,
 								new seq510_seq_( closure.var2_create_attribute_qname , closure.var22_create_attribute_qname )
@@ -218,7 +218,7 @@ namespace XmlToDataSet
 								return true;
 							case 21:
 								state = 22;
-								current = Dalnezo.Functions.Core.CreateElement
+								current = Altova.Functions.Core.CreateElement
 								(
 								closure.var1_create_qname ,
 								new seq511_seq_( closure.var2_create_attribute_qname , closure.var23_create_attribute_qname )
@@ -227,7 +227,7 @@ namespace XmlToDataSet
 								return true;
 							case 22:
 								state = 23;
-								current = Dalnezo.Functions.Core.CreateElement
+								current = Altova.Functions.Core.CreateElement
 								(
 								closure.var1_create_qname ,
 								new seq512_seq_( closure.var2_create_attribute_qname , closure.var24_create_attribute_qname )
@@ -236,7 +236,7 @@ namespace XmlToDataSet
 								return true;
 							case 23:
 								state = 24;
-								current = Dalnezo.Functions.Core.CreateElement
+								current = Altova.Functions.Core.CreateElement
 								(
 								closure.var1_create_qname ,
 								new seq513_seq_( closure.var2_create_attribute_qname , closure.var25_create_attribute_qname )
@@ -245,7 +245,7 @@ namespace XmlToDataSet
 								return true;
 							case 24:
 								state = 25;
-								current = Dalnezo.Functions.Core.CreateElement
+								current = Altova.Functions.Core.CreateElement
 								(
 								closure.var1_create_qname ,
 								new seq514_seq_( closure.var2_create_attribute_qname , closure.var26_create_attribute_qname )
@@ -254,7 +254,7 @@ namespace XmlToDataSet
 								return true;
 							case 25:
 								state = 26;
-								current = Dalnezo.Functions.Core.CreateElement
+								current = Altova.Functions.Core.CreateElement
 								(
 								closure.var1_create_qname ,
 								new seq515_seq_( closure.var2_create_attribute_qname , closure.var27_create_attribute_qname )
@@ -263,7 +263,7 @@ namespace XmlToDataSet
 								return true;
 							case 26:
 								state = 27;
-								current = Dalnezo.Functions.Core.CreateElement
+								current = Altova.Functions.Core.CreateElement
 								(
 								closure.var1_create_qname ,
 								new seq516_seq_( closure.var2_create_attribute_qname , closure.var28_create_attribute_qname )
@@ -272,7 +272,7 @@ namespace XmlToDataSet
 								return true;
 							case 27:
 								state = 28;
-								current = Dalnezo.Functions.Core.CreateElement
+								current = Altova.Functions.Core.CreateElement
 								(
 								closure.var1_create_qname ,
 								new seq517_seq_( closure.var2_create_attribute_qname , closure.var29_create_attribute_qname )
@@ -281,7 +281,7 @@ namespace XmlToDataSet
 								return true;
 							case 28:
 								state = 29;
-								current = Dalnezo.Functions.Core.CreateElement
+								current = Altova.Functions.Core.CreateElement
 								(
 								closure.var1_create_qname ,
 								new seq518_seq_( closure.var2_create_attribute_qname , closure.var30_create_attribute_qname )
@@ -290,7 +290,7 @@ namespace XmlToDataSet
 								return true;
 							case 29:
 								state = 30;
-								current = Dalnezo.Functions.Core.CreateElement
+								current = Altova.Functions.Core.CreateElement
 								(
 								closure.var1_create_qname ,
 								new seq519_seq_( closure.var2_create_attribute_qname , closure.var31_create_attribute_qname )
@@ -302,7 +302,7 @@ namespace XmlToDataSet
 								// call then skips the loop and returns false, ending the sequence
 								// after exactly 30 items.
 								state = 0;
-								current = Dalnezo.Functions.Core.CreateElement
+								current = Altova.Functions.Core.CreateElement
 								(
 								closure.var1_create_qname ,
 								new seq520_seq_( closure.var2_create_attribute_qname , closure.var32_create_attribute_qname )
@@ -339,9 +339,9 @@ namespace XmlToDataSet
 			/// Both nodes are set once in the constructor and never replaced, so repeated
 			/// enumerations yield the same node objects.
 			/// </summary>
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq492_seq_( Dalnezo.Mapforce.IMFNode var1_create_attribute_qname , Dalnezo.Mapforce.IMFNode var2_create_attribute_qname )
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq492_seq_( Altova.Mapforce.IMFNode var1_create_attribute_qname , Altova.Mapforce.IMFNode var2_create_attribute_qname )
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -352,7 +352,7 @@ namespace XmlToDataSet
 				// the first item.
 				return new Enumerator( this );
 			}
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(MappingMapToExcel_file_5.seq492_seq_ closure)
 				{
@@ -459,9 +459,9 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq493_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq493_seq_( Dalnezo.Mapforce.IMFNode var1_create_attribute_qname , Dalnezo.Mapforce.IMFNode var2_create_attribute_qname )
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq493_seq_( Altova.Mapforce.IMFNode var1_create_attribute_qname , Altova.Mapforce.IMFNode var2_create_attribute_qname )
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -470,7 +470,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator( this );
 			}
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(MappingMapToExcel_file_5.seq493_seq_ closure)
 				{
@@ -549,9 +549,9 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq494_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq494_seq_( Dalnezo.Mapforce.IMFNode var1_create_attribute_qname , Dalnezo.Mapforce.IMFNode var2_create_attribute_qname )
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq494_seq_( Altova.Mapforce.IMFNode var1_create_attribute_qname , Altova.Mapforce.IMFNode var2_create_attribute_qname )
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -560,7 +560,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator( this );
 			}
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(MappingMapToExcel_file_5.seq494_seq_ closure)
 				{
@@ -637,9 +637,9 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq495_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq495_seq_( Dalnezo.Mapforce.IMFNode var1_create_attribute_qname , Dalnezo.Mapforce.IMFNode var2_create_attribute_qname )
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq495_seq_( Altova.Mapforce.IMFNode var1_create_attribute_qname , Altova.Mapforce.IMFNode var2_create_attribute_qname )
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -648,7 +648,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator( this );
 			}
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(MappingMapToExcel_file_5.seq495_seq_ closure)
 				{
@@ -726,9 +726,9 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq496_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq496_seq_( Dalnezo.Mapforce.IMFNode var1_create_attribute_qname , Dalnezo.Mapforce.IMFNode var2_create_attribute_qname )
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq496_seq_( Altova.Mapforce.IMFNode var1_create_attribute_qname , Altova.Mapforce.IMFNode var2_create_attribute_qname )
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -737,7 +737,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator( this );
 			}
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(MappingMapToExcel_file_5.seq496_seq_ closure)
 				{
@@ -815,9 +815,9 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq497_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq497_seq_( Dalnezo.Mapforce.IMFNode var1_create_attribute_qname , Dalnezo.Mapforce.IMFNode var2_create_attribute_qname )
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq497_seq_( Altova.Mapforce.IMFNode var1_create_attribute_qname , Altova.Mapforce.IMFNode var2_create_attribute_qname )
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -826,7 +826,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator( this );
 			}
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(MappingMapToExcel_file_5.seq497_seq_ closure)
 				{
@@ -904,9 +904,9 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq498_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq498_seq_( Dalnezo.Mapforce.IMFNode var1_create_attribute_qname , Dalnezo.Mapforce.IMFNode var2_create_attribute_qname )
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq498_seq_( Altova.Mapforce.IMFNode var1_create_attribute_qname , Altova.Mapforce.IMFNode var2_create_attribute_qname )
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -915,7 +915,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator( this );
 			}
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(MappingMapToExcel_file_5.seq498_seq_ closure)
 				{
@@ -992,9 +992,9 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq499_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq499_seq_( Dalnezo.Mapforce.IMFNode var1_create_attribute_qname , Dalnezo.Mapforce.IMFNode var2_create_attribute_qname )
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq499_seq_( Altova.Mapforce.IMFNode var1_create_attribute_qname , Altova.Mapforce.IMFNode var2_create_attribute_qname )
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1003,7 +1003,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator( this );
 			}
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(MappingMapToExcel_file_5.seq499_seq_ closure)
 				{
@@ -1080,9 +1080,9 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq500_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq500_seq_( Dalnezo.Mapforce.IMFNode var1_create_attribute_qname , Dalnezo.Mapforce.IMFNode var2_create_attribute_qname )
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq500_seq_( Altova.Mapforce.IMFNode var1_create_attribute_qname , Altova.Mapforce.IMFNode var2_create_attribute_qname )
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1091,7 +1091,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator( this );
 			}
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(MappingMapToExcel_file_5.seq500_seq_ closure)
 				{
@@ -1168,9 +1168,9 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq501_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq501_seq_( Dalnezo.Mapforce.IMFNode var1_create_attribute_qname , Dalnezo.Mapforce.IMFNode var2_create_attribute_qname )
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq501_seq_( Altova.Mapforce.IMFNode var1_create_attribute_qname , Altova.Mapforce.IMFNode var2_create_attribute_qname )
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1179,7 +1179,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator( this );
 			}
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(MappingMapToExcel_file_5.seq501_seq_ closure)
 				{
@@ -1256,9 +1256,9 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq502_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq502_seq_( Dalnezo.Mapforce.IMFNode var1_create_attribute_qname , Dalnezo.Mapforce.IMFNode var2_create_attribute_qname )
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq502_seq_( Altova.Mapforce.IMFNode var1_create_attribute_qname , Altova.Mapforce.IMFNode var2_create_attribute_qname )
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1267,7 +1267,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator( this );
 			}
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(MappingMapToExcel_file_5.seq502_seq_ closure)
 				{
@@ -1344,9 +1344,9 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq503_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq503_seq_( Dalnezo.Mapforce.IMFNode var1_create_attribute_qname , Dalnezo.Mapforce.IMFNode var2_create_attribute_qname )
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq503_seq_( Altova.Mapforce.IMFNode var1_create_attribute_qname , Altova.Mapforce.IMFNode var2_create_attribute_qname )
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1355,7 +1355,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator( this );
 			}
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(MappingMapToExcel_file_5.seq503_seq_ closure)
 				{
@@ -1432,9 +1432,9 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq504_seq_ : System.Collections.IEnumerable
 		{
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			public seq504_seq_( Dalnezo.Mapforce.IMFNode var1_create_attribute_qname , Dalnezo.Mapforce.IMFNode var2_create_attribute_qname )
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			public seq504_seq_( Altova.Mapforce.IMFNode var1_create_attribute_qname , Altova.Mapforce.IMFNode var2_create_attribute_qname )
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1443,7 +1443,7 @@ namespace XmlToDataSet
 			{
 				return new Enumerator( this );
 			}
-			class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				public Enumerator(MappingMapToExcel_file_5.seq504_seq_ closure)
 				{
@@ -1524,8 +1524,8 @@ namespace XmlToDataSet
 			/// two fields hold the shared attribute and the row's own attribute, in that order, as
 			/// in the other cells.
 			/// </summary>
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 		}
 	}
 }

@@ -1,10 +1,10 @@
 using System.Collections;
-using Dalnezo.Mapforce;
-using Dalnezo.Types;
+using Altova.Mapforce;
+using Altova.Types;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_6 : Altova.TraceProvider
 	{
 
 	private partial class seq999_seq_ : IEnumerable
@@ -150,361 +150,361 @@ namespace XmlToDataSet
 							state = 2;
 							// All rows share the element name var1 and the attribute var2. Only
 							// the second attribute and the label text differ from row to row.
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1000_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1000_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
 							pos++;
 							return true;
 
 						case 2:
 							state = 3;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1001_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1001_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
 							pos++;
 							return true;
 
 						case 3:
 							state = 4;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1002_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1002_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
 							pos++;
 							return true;
 
 						case 4:
 							state = 5;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1003_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1003_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
 							pos++;
 							return true;
 
 						case 5:
 							state = 6;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1004_seq_(closure.var2_create_attribute_qname, closure.var7_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1004_seq_(closure.var2_create_attribute_qname, closure.var7_create_attribute_qname));
 							pos++;
 							return true;
 
 						case 6:
 							state = 7;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1005_seq_(closure.var2_create_attribute_qname, closure.var8_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1005_seq_(closure.var2_create_attribute_qname, closure.var8_create_attribute_qname));
 							pos++;
 							return true;
 
 						case 7:
 							state = 8;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1006_seq_(closure.var2_create_attribute_qname, closure.var9_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1006_seq_(closure.var2_create_attribute_qname, closure.var9_create_attribute_qname));
 							pos++;
 							return true;
 
 						case 8:
 							state = 9;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1007_seq_(closure.var2_create_attribute_qname, closure.var10_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1007_seq_(closure.var2_create_attribute_qname, closure.var10_create_attribute_qname));
 							pos++;
 							return true;
 
 						case 9:
 							state = 10;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1008_seq_(closure.var2_create_attribute_qname, closure.var11_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1008_seq_(closure.var2_create_attribute_qname, closure.var11_create_attribute_qname));
 							pos++;
 							return true;
 
 						case 10:
 							state = 11;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1009_seq_(closure.var2_create_attribute_qname, closure.var12_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1009_seq_(closure.var2_create_attribute_qname, closure.var12_create_attribute_qname));
 							pos++;
 							return true;
 
 						case 11:
 							state = 12;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1010_seq_(closure.var2_create_attribute_qname, closure.var13_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1010_seq_(closure.var2_create_attribute_qname, closure.var13_create_attribute_qname));
 							pos++;
 							return true;
 
 						case 12:
 							state = 13;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1011_seq_(closure.var2_create_attribute_qname, closure.var14_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1011_seq_(closure.var2_create_attribute_qname, closure.var14_create_attribute_qname));
 							pos++;
 							return true;
 
 						case 13:
 							state = 14;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1012_seq_(closure.var2_create_attribute_qname, closure.var15_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1012_seq_(closure.var2_create_attribute_qname, closure.var15_create_attribute_qname));
 							pos++;
 							return true;
 
 						case 14:
 							state = 15;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1013_seq_(closure.var2_create_attribute_qname, closure.var16_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1013_seq_(closure.var2_create_attribute_qname, closure.var16_create_attribute_qname));
 							pos++;
 							return true;
 
 						case 15:
 							state = 16;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1014_seq_(closure.var2_create_attribute_qname, closure.var17_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1014_seq_(closure.var2_create_attribute_qname, closure.var17_create_attribute_qname));
 							pos++;
 							return true;
 
 						case 16:
 							state = 17;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1015_seq_(closure.var2_create_attribute_qname, closure.var18_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1015_seq_(closure.var2_create_attribute_qname, closure.var18_create_attribute_qname));
 							pos++;
 							return true;
 
 						case 17:
 							state = 18;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1016_seq_(closure.var2_create_attribute_qname, closure.var19_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1016_seq_(closure.var2_create_attribute_qname, closure.var19_create_attribute_qname));
 							pos++;
 							return true;
 
 						case 18:
 							state = 19;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1017_seq_(closure.var2_create_attribute_qname, closure.var20_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1017_seq_(closure.var2_create_attribute_qname, closure.var20_create_attribute_qname));
 							pos++;
 							return true;
 
 						case 19:
 							state = 20;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1018_seq_(closure.var2_create_attribute_qname, closure.var21_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1018_seq_(closure.var2_create_attribute_qname, closure.var21_create_attribute_qname));
 							pos++;
 							return true;
 
 						case 20:
 							state = 21;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1019_seq_(closure.var2_create_attribute_qname, closure.var22_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1019_seq_(closure.var2_create_attribute_qname, closure.var22_create_attribute_qname));
 							pos++;
 							return true;
 
 						case 21:
 							state = 22;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1020_seq_(closure.var2_create_attribute_qname, closure.var23_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1020_seq_(closure.var2_create_attribute_qname, closure.var23_create_attribute_qname));
 							pos++;
 							return true;
 
 						case 22:
 							state = 23;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1021_seq_(closure.var2_create_attribute_qname, closure.var24_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1021_seq_(closure.var2_create_attribute_qname, closure.var24_create_attribute_qname));
 							pos++;
 							return true;
 
 						case 23:
 							state = 24;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1022_seq_(closure.var2_create_attribute_qname, closure.var25_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1022_seq_(closure.var2_create_attribute_qname, closure.var25_create_attribute_qname));
 							pos++;
 							return true;
 
 						case 24:
 							state = 25;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1023_seq_(closure.var2_create_attribute_qname, closure.var26_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1023_seq_(closure.var2_create_attribute_qname, closure.var26_create_attribute_qname));
 							pos++;
 							return true;
 
 						case 25:
 							state = 26;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1024_seq_(closure.var2_create_attribute_qname, closure.var27_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1024_seq_(closure.var2_create_attribute_qname, closure.var27_create_attribute_qname));
 							pos++;
 							return true;
 
 						case 26:
 							state = 27;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1025_seq_(closure.var2_create_attribute_qname, closure.var28_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1025_seq_(closure.var2_create_attribute_qname, closure.var28_create_attribute_qname));
 							pos++;
 							return true;
 
 						case 27:
 							state = 28;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1026_seq_(closure.var2_create_attribute_qname, closure.var29_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1026_seq_(closure.var2_create_attribute_qname, closure.var29_create_attribute_qname));
 							pos++;
 							return true;
 
 						case 28:
 							state = 29;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1027_seq_(closure.var2_create_attribute_qname, closure.var30_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1027_seq_(closure.var2_create_attribute_qname, closure.var30_create_attribute_qname));
 							pos++;
 							return true;
 
 						case 29:
 							state = 30;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1028_seq_(closure.var2_create_attribute_qname, closure.var31_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1028_seq_(closure.var2_create_attribute_qname, closure.var31_create_attribute_qname));
 							pos++;
 							return true;
 
 						case 30:
 							state = 31;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1029_seq_(closure.var2_create_attribute_qname, closure.var32_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1029_seq_(closure.var2_create_attribute_qname, closure.var32_create_attribute_qname));
 							pos++;
 							return true;
 
 						case 31:
 							state = 32;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1030_seq_(closure.var2_create_attribute_qname, closure.var33_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1030_seq_(closure.var2_create_attribute_qname, closure.var33_create_attribute_qname));
 							pos++;
 							return true;
 
 						case 32:
 							state = 33;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1031_seq_(closure.var2_create_attribute_qname, closure.var34_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1031_seq_(closure.var2_create_attribute_qname, closure.var34_create_attribute_qname));
 							pos++;
 							return true;
 
 						case 33:
 							state = 34;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1032_seq_(closure.var2_create_attribute_qname, closure.var35_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1032_seq_(closure.var2_create_attribute_qname, closure.var35_create_attribute_qname));
 							pos++;
 							return true;
 
 						case 34:
 							state = 35;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1033_seq_(closure.var2_create_attribute_qname, closure.var36_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1033_seq_(closure.var2_create_attribute_qname, closure.var36_create_attribute_qname));
 							pos++;
 							return true;
 
 						case 35:
 							state = 36;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1034_seq_(closure.var2_create_attribute_qname, closure.var37_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1034_seq_(closure.var2_create_attribute_qname, closure.var37_create_attribute_qname));
 							pos++;
 							return true;
 
 						case 36:
 							state = 37;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1035_seq_(closure.var2_create_attribute_qname, closure.var38_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1035_seq_(closure.var2_create_attribute_qname, closure.var38_create_attribute_qname));
 							pos++;
 							return true;
 
 						case 37:
 							state = 38;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1036_seq_(closure.var2_create_attribute_qname, closure.var39_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1036_seq_(closure.var2_create_attribute_qname, closure.var39_create_attribute_qname));
 							pos++;
 							return true;
 
 						case 38:
 							state = 39;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1037_seq_(closure.var2_create_attribute_qname, closure.var40_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1037_seq_(closure.var2_create_attribute_qname, closure.var40_create_attribute_qname));
 							pos++;
 							return true;
 
 						case 39:
 							state = 40;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1038_seq_(closure.var2_create_attribute_qname, closure.var41_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1038_seq_(closure.var2_create_attribute_qname, closure.var41_create_attribute_qname));
 							pos++;
 							return true;
 
 						case 40:
 							state = 41;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1039_seq_(closure.var2_create_attribute_qname, closure.var42_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1039_seq_(closure.var2_create_attribute_qname, closure.var42_create_attribute_qname));
 							pos++;
 							return true;
 
 						case 41:
 							state = 42;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1040_seq_(closure.var2_create_attribute_qname, closure.var43_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1040_seq_(closure.var2_create_attribute_qname, closure.var43_create_attribute_qname));
 							pos++;
 							return true;
 
 						case 42:
 							state = 43;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1041_seq_(closure.var2_create_attribute_qname, closure.var44_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1041_seq_(closure.var2_create_attribute_qname, closure.var44_create_attribute_qname));
 							pos++;
 							return true;
 
 						case 43:
 							state = 44;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1042_seq_(closure.var2_create_attribute_qname, closure.var45_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1042_seq_(closure.var2_create_attribute_qname, closure.var45_create_attribute_qname));
 							pos++;
 							return true;
 
 						case 44:
 							state = 45;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1043_seq_(closure.var2_create_attribute_qname, closure.var46_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1043_seq_(closure.var2_create_attribute_qname, closure.var46_create_attribute_qname));
 							pos++;
 							return true;
 
 						case 45:
 							state = 46;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1044_seq_(closure.var2_create_attribute_qname, closure.var47_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1044_seq_(closure.var2_create_attribute_qname, closure.var47_create_attribute_qname));
 							pos++;
 							return true;
 
 						case 46:
 							state = 47;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1045_seq_(closure.var2_create_attribute_qname, closure.var48_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1045_seq_(closure.var2_create_attribute_qname, closure.var48_create_attribute_qname));
 							pos++;
 							return true;
 
 						case 47:
 							state = 48;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1046_seq_(closure.var2_create_attribute_qname, closure.var49_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1046_seq_(closure.var2_create_attribute_qname, closure.var49_create_attribute_qname));
 							pos++;
 							return true;
 
 						case 48:
 							state = 49;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1047_seq_(closure.var2_create_attribute_qname, closure.var50_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1047_seq_(closure.var2_create_attribute_qname, closure.var50_create_attribute_qname));
 							pos++;
 							return true;
 
 						case 49:
 							state = 50;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1048_seq_(closure.var2_create_attribute_qname, closure.var51_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1048_seq_(closure.var2_create_attribute_qname, closure.var51_create_attribute_qname));
 							pos++;
 							return true;
 
 						case 50:
 							state = 51;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1049_seq_(closure.var2_create_attribute_qname, closure.var52_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1049_seq_(closure.var2_create_attribute_qname, closure.var52_create_attribute_qname));
 							pos++;
 							return true;
 
 						case 51:
 							state = 52;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1050_seq_(closure.var2_create_attribute_qname, closure.var53_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1050_seq_(closure.var2_create_attribute_qname, closure.var53_create_attribute_qname));
 							pos++;
 							return true;
 
 						case 52:
 							state = 53;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1051_seq_(closure.var2_create_attribute_qname, closure.var54_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1051_seq_(closure.var2_create_attribute_qname, closure.var54_create_attribute_qname));
 							pos++;
 							return true;
 
 						case 53:
 							state = 54;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1052_seq_(closure.var2_create_attribute_qname, closure.var55_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1052_seq_(closure.var2_create_attribute_qname, closure.var55_create_attribute_qname));
 							pos++;
 							return true;
 
 						case 54:
 							state = 55;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1053_seq_(closure.var2_create_attribute_qname, closure.var56_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1053_seq_(closure.var2_create_attribute_qname, closure.var56_create_attribute_qname));
 							pos++;
 							return true;
 
 						case 55:
 							state = 56;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1054_seq_(closure.var2_create_attribute_qname, closure.var57_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1054_seq_(closure.var2_create_attribute_qname, closure.var57_create_attribute_qname));
 							pos++;
 							return true;
 
 						case 56:
 							state = 57;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1055_seq_(closure.var2_create_attribute_qname, closure.var58_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1055_seq_(closure.var2_create_attribute_qname, closure.var58_create_attribute_qname));
 							pos++;
 							return true;
 
 						case 57:
 							state = 58;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1056_seq_(closure.var2_create_attribute_qname, closure.var59_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1056_seq_(closure.var2_create_attribute_qname, closure.var59_create_attribute_qname));
 							pos++;
 							return true;
 
 						case 58:
 							state = 59;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1057_seq_(closure.var2_create_attribute_qname, closure.var60_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1057_seq_(closure.var2_create_attribute_qname, closure.var60_create_attribute_qname));
 							pos++;
 							return true;
 
 						case 59:
 							state = 60;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1058_seq_(closure.var2_create_attribute_qname, closure.var61_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1058_seq_(closure.var2_create_attribute_qname, closure.var61_create_attribute_qname));
 							pos++;
 							return true;
 
 						case 60:
 							state = 61;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1059_seq_(closure.var2_create_attribute_qname, closure.var62_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1059_seq_(closure.var2_create_attribute_qname, closure.var62_create_attribute_qname));
 							pos++;
 							return true;
 
@@ -514,7 +514,7 @@ namespace XmlToDataSet
 							// After this, the while condition is false, so MoveNext falls through
 							// to return false on every later call.
 							state = 0;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq1060_seq_(closure.var2_create_attribute_qname, closure.var63_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq1060_seq_(closure.var2_create_attribute_qname, closure.var63_create_attribute_qname));
 							pos++;
 							return true;
 

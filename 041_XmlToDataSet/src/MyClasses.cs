@@ -1,6 +1,6 @@
-using Dalnezo.Mapforce;
-using Dalnezo.Functions;
-using Dalnezo;
+using Altova.Mapforce;
+using Altova.Functions;
+using Altova;
 
 using XmlToDataSet;
 using System.Collections;
@@ -189,9 +189,9 @@ var2_filter_elements_qname = null;
 private class seq1380_seq_: System.Collections.IEnumerable
 {
 private IMFNode var1_create_attribute_qname;
-private Dalnezo.Types.QName var2_create_qname;
+private Altova.Types.QName var2_create_qname;
 private IMFNode var3_current;
-public seq1380_seq_(IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, IMFNode var3_current)
+public seq1380_seq_(IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, IMFNode var3_current)
 {
 this.var1_create_attribute_qname = var1_create_attribute_qname;
 this.var2_create_qname = var2_create_qname;
@@ -621,9 +621,9 @@ var2_filter_elements_qname = null;
 private class seq1384_seq_: System.Collections.IEnumerable
 {
 private IMFNode var1_create_attribute_qname;
-private Dalnezo.Types.QName var2_create_qname;
+private Altova.Types.QName var2_create_qname;
 private IMFNode var3_current;
-public seq1384_seq_(IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, IMFNode var3_current)
+public seq1384_seq_(IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, IMFNode var3_current)
 {
 this.var1_create_attribute_qname = var1_create_attribute_qname;
 this.var2_create_qname = var2_create_qname;
@@ -938,9 +938,9 @@ var2_filter_elements_qname = null;
 private class seq1387_seq_: System.Collections.IEnumerable
 {
 private IMFNode var1_create_attribute_qname;
-private Dalnezo.Types.QName var2_create_qname;
+private Altova.Types.QName var2_create_qname;
 private IMFNode var3_current;
-public seq1387_seq_(IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, IMFNode var3_current)
+public seq1387_seq_(IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, IMFNode var3_current)
 {
 this.var1_create_attribute_qname = var1_create_attribute_qname;
 this.var2_create_qname = var2_create_qname;

@@ -1,15 +1,15 @@
 using System.Collections;
 using System.Xml.Schema;
-using Dalnezo;
-using Functions = Dalnezo.Functions;
+using Altova;
+using Functions = Altova.Functions;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_4 : Altova.TraceProvider
 	{
 		private partial class seq46_join : System.Collections.IEnumerable
 		{
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				/// <summary>
 				/// Advances to the next output element. Each call resumes at the case named by
@@ -121,7 +121,7 @@ namespace XmlToDataSet
 								// InvalidCastException if the filter yields something that is not
 								// an IMFNode. The matched node is passed where other rows pass
 								// var27, which this row does not receive.
-								this.current = Functions.Core.CreateElement(closure.var1_create_qname, new seq449_join(closure.var2_create_qname, closure.var3_create_element_qname, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var29_create_element_qname, closure.var30_create_element_qname, closure.var31_create_element_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var60_filter.Current, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var28_create_attribute_qname));
+								this.current = Functions.Core.CreateElement(closure.var1_create_qname, new seq449_join(closure.var2_create_qname, closure.var3_create_element_qname, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var29_create_element_qname, closure.var30_create_element_qname, closure.var31_create_element_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, (Altova.Mapforce.IMFNode)var60_filter.Current, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var28_create_attribute_qname));
 								++pos;
 								return true;
 							case 10: 
@@ -130,7 +130,7 @@ namespace XmlToDataSet
 								// returned false. State has already moved to 12, so the dispose is
 								// not repeated on the next call. Nulling the field leaves it
 								// holding no reference to a finished enumerator.
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var60_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var60_filter);
 								var60_filter = null;
 								continue;
 							case 12: 
@@ -151,12 +151,12 @@ namespace XmlToDataSet
 								}
 								// The row takes the same values in the same order as the group at
 								// 7, with this group's node in the slot after var15.
-								this.current = Functions.Core.CreateElement(closure.var1_create_qname, new seq468_join(closure.var2_create_qname, closure.var3_create_element_qname, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var29_create_element_qname, closure.var30_create_element_qname, closure.var31_create_element_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var61_filter.Current, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var28_create_attribute_qname));
+								this.current = Functions.Core.CreateElement(closure.var1_create_qname, new seq468_join(closure.var2_create_qname, closure.var3_create_element_qname, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var29_create_element_qname, closure.var30_create_element_qname, closure.var31_create_element_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, (Altova.Mapforce.IMFNode)var61_filter.Current, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var28_create_attribute_qname));
 								++pos;
 								return true;
 							case 15: 
 								state = 17;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var61_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var61_filter);
 								var61_filter = null;
 								continue;
 							case 17: 
@@ -174,12 +174,12 @@ namespace XmlToDataSet
 									state = 20;
 									continue;
 								}
-								this.current = Functions.Core.CreateElement(closure.var1_create_qname, new seq487_join(closure.var2_create_qname, closure.var3_create_element_qname, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var29_create_element_qname, closure.var30_create_element_qname, closure.var31_create_element_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var62_filter.Current, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var28_create_attribute_qname));
+								this.current = Functions.Core.CreateElement(closure.var1_create_qname, new seq487_join(closure.var2_create_qname, closure.var3_create_element_qname, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var29_create_element_qname, closure.var30_create_element_qname, closure.var31_create_element_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, (Altova.Mapforce.IMFNode)var62_filter.Current, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var28_create_attribute_qname));
 								++pos;
 								return true;
 							case 20: 
 								state = 22;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var62_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var62_filter);
 								var62_filter = null;
 								continue;
 							case 22: 
@@ -197,12 +197,12 @@ namespace XmlToDataSet
 									state = 25;
 									continue;
 								}
-								this.current = Functions.Core.CreateElement(closure.var1_create_qname, new seq506_join(closure.var2_create_qname, closure.var3_create_element_qname, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var29_create_element_qname, closure.var30_create_element_qname, closure.var31_create_element_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var63_filter.Current, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var28_create_attribute_qname));
+								this.current = Functions.Core.CreateElement(closure.var1_create_qname, new seq506_join(closure.var2_create_qname, closure.var3_create_element_qname, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var29_create_element_qname, closure.var30_create_element_qname, closure.var31_create_element_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, (Altova.Mapforce.IMFNode)var63_filter.Current, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var28_create_attribute_qname));
 								++pos;
 								return true;
 							case 25: 
 								state = 27;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var63_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var63_filter);
 								var63_filter = null;
 								continue;
 							case 27: 
@@ -222,12 +222,12 @@ namespace XmlToDataSet
 								}
 								// The matched node goes in the tenth position, between var10 and
 								// var28, and this class receives neither var11 nor var27.
-								this.current = Functions.Core.CreateElement(closure.var1_create_qname, new seq524_join(closure.var2_create_qname, closure.var3_create_element_qname, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var64_filter.Current, closure.var28_create_attribute_qname));
+								this.current = Functions.Core.CreateElement(closure.var1_create_qname, new seq524_join(closure.var2_create_qname, closure.var3_create_element_qname, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, (Altova.Mapforce.IMFNode)var64_filter.Current, closure.var28_create_attribute_qname));
 								++pos;
 								return true;
 							case 30: 
 								state = 32;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var64_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var64_filter);
 								var64_filter = null;
 								continue;
 							case 32: 
@@ -245,12 +245,12 @@ namespace XmlToDataSet
 									state = 35;
 									continue;
 								}
-								this.current = Functions.Core.CreateElement(closure.var1_create_qname, new seq536_join(closure.var2_create_qname, closure.var3_create_element_qname, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var65_filter.Current, closure.var28_create_attribute_qname));
+								this.current = Functions.Core.CreateElement(closure.var1_create_qname, new seq536_join(closure.var2_create_qname, closure.var3_create_element_qname, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, (Altova.Mapforce.IMFNode)var65_filter.Current, closure.var28_create_attribute_qname));
 								++pos;
 								return true;
 							case 35: 
 								state = 37;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var65_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var65_filter);
 								var65_filter = null;
 								continue;
 							case 37: 
@@ -267,12 +267,12 @@ namespace XmlToDataSet
 									state = 40;
 									continue;
 								}
-								this.current = Functions.Core.CreateElement(closure.var1_create_qname, new seq552_join(closure.var2_create_qname, closure.var3_create_element_qname, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var66_filter.Current, closure.var28_create_attribute_qname));
+								this.current = Functions.Core.CreateElement(closure.var1_create_qname, new seq552_join(closure.var2_create_qname, closure.var3_create_element_qname, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, (Altova.Mapforce.IMFNode)var66_filter.Current, closure.var28_create_attribute_qname));
 								++pos;
 								return true;
 							case 40: 
 								state = 42;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var66_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var66_filter);
 								var66_filter = null;
 								continue;
 							case 42: 
@@ -292,12 +292,12 @@ namespace XmlToDataSet
 								// This row inserts var68 after var4 and leaves out var7. It passes
 								// var11 after the node rather than before it. The order follows
 								// seq564_join's parameters.
-								this.current = Functions.Core.CreateElement(closure.var1_create_qname, new seq564_join(closure.var2_create_qname, closure.var3_create_element_qname, closure.var4_create_qname, closure.var68_create_element_qname, closure.var5_create_qname, closure.var6_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var29_create_element_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname, closure.var19_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var67_filter.Current, closure.var11_create_attribute_qname, closure.var28_create_attribute_qname));
+								this.current = Functions.Core.CreateElement(closure.var1_create_qname, new seq564_join(closure.var2_create_qname, closure.var3_create_element_qname, closure.var4_create_qname, closure.var68_create_element_qname, closure.var5_create_qname, closure.var6_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var29_create_element_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname, closure.var19_create_attribute_qname, (Altova.Mapforce.IMFNode)var67_filter.Current, closure.var11_create_attribute_qname, closure.var28_create_attribute_qname));
 								++pos;
 								return true;
 							case 45: 
 								state = 47;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var67_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var67_filter);
 								var67_filter = null;
 								continue;
 							case 47: 
@@ -316,12 +316,12 @@ namespace XmlToDataSet
 								}
 								// This row carries the attribute names up to var34, then the node
 								// and var28. Like case 44, it takes var68 and skips var7.
-								this.current = Functions.Core.CreateElement(closure.var1_create_qname, new seq591_join(closure.var2_create_qname, closure.var3_create_element_qname, closure.var4_create_qname, closure.var68_create_element_qname, closure.var5_create_qname, closure.var6_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname, closure.var19_create_attribute_qname, closure.var20_create_attribute_qname, closure.var21_create_attribute_qname, closure.var22_create_attribute_qname, closure.var23_create_attribute_qname, closure.var24_create_attribute_qname, closure.var25_create_attribute_qname, closure.var26_create_attribute_qname, closure.var32_create_attribute_qname, closure.var33_create_attribute_qname, closure.var34_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var69_filter.Current, closure.var28_create_attribute_qname));
+								this.current = Functions.Core.CreateElement(closure.var1_create_qname, new seq591_join(closure.var2_create_qname, closure.var3_create_element_qname, closure.var4_create_qname, closure.var68_create_element_qname, closure.var5_create_qname, closure.var6_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname, closure.var19_create_attribute_qname, closure.var20_create_attribute_qname, closure.var21_create_attribute_qname, closure.var22_create_attribute_qname, closure.var23_create_attribute_qname, closure.var24_create_attribute_qname, closure.var25_create_attribute_qname, closure.var26_create_attribute_qname, closure.var32_create_attribute_qname, closure.var33_create_attribute_qname, closure.var34_create_attribute_qname, (Altova.Mapforce.IMFNode)var69_filter.Current, closure.var28_create_attribute_qname));
 								++pos;
 								return true;
 							case 50: 
 								state = 52;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var69_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var69_filter);
 								var69_filter = null;
 								continue;
 							// This unconditional row always falls between the rows of the group at
@@ -348,12 +348,12 @@ namespace XmlToDataSet
 									continue;
 								}
 								// The row takes var2 to var11, the node and var28.
-								this.current = Functions.Core.CreateElement(closure.var1_create_qname, new seq648_join(closure.var2_create_qname, closure.var3_create_element_qname, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var70_filter.Current, closure.var28_create_attribute_qname));
+								this.current = Functions.Core.CreateElement(closure.var1_create_qname, new seq648_join(closure.var2_create_qname, closure.var3_create_element_qname, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, (Altova.Mapforce.IMFNode)var70_filter.Current, closure.var28_create_attribute_qname));
 								++pos;
 								return true;
 							case 56: 
 								state = 58;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var70_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var70_filter);
 								var70_filter = null;
 								continue;
 							// Case 58 starts a run of eight unconditional rows, cases 58 to 65,
@@ -431,12 +431,12 @@ namespace XmlToDataSet
 									state = 69;
 									continue;
 								}
-								this.current = Functions.Core.CreateElement(closure.var1_create_qname, new seq1753_join(closure.var2_create_qname, closure.var3_create_element_qname, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var116_filter.Current, closure.var28_create_attribute_qname));
+								this.current = Functions.Core.CreateElement(closure.var1_create_qname, new seq1753_join(closure.var2_create_qname, closure.var3_create_element_qname, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, (Altova.Mapforce.IMFNode)var116_filter.Current, closure.var28_create_attribute_qname));
 								++pos;
 								return true;
 							case 69: 
 								state = 71;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var116_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var116_filter);
 								var116_filter = null;
 								continue;
 							case 71: 
@@ -454,12 +454,12 @@ namespace XmlToDataSet
 									state = 74;
 									continue;
 								}
-								this.current = Functions.Core.CreateElement(closure.var1_create_qname, new seq1765_join(closure.var2_create_qname, closure.var3_create_element_qname, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var117_filter.Current, closure.var28_create_attribute_qname));
+								this.current = Functions.Core.CreateElement(closure.var1_create_qname, new seq1765_join(closure.var2_create_qname, closure.var3_create_element_qname, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, (Altova.Mapforce.IMFNode)var117_filter.Current, closure.var28_create_attribute_qname));
 								++pos;
 								return true;
 							case 74: 
 								state = 76;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var117_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var117_filter);
 								var117_filter = null;
 								continue;
 							case 76: 
@@ -478,12 +478,12 @@ namespace XmlToDataSet
 								}
 								// This row passes var119 and var120 right after var4. var7 and
 								// var8 come after the node, and var28 comes last.
-								this.current = Functions.Core.CreateElement(closure.var1_create_qname, new seq1779_join(closure.var2_create_qname, closure.var3_create_element_qname, closure.var4_create_qname, closure.var119_create_element_qname, closure.var120_create_element_qname, closure.var5_create_qname, closure.var6_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var118_filter.Current, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var28_create_attribute_qname));
+								this.current = Functions.Core.CreateElement(closure.var1_create_qname, new seq1779_join(closure.var2_create_qname, closure.var3_create_element_qname, closure.var4_create_qname, closure.var119_create_element_qname, closure.var120_create_element_qname, closure.var5_create_qname, closure.var6_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, (Altova.Mapforce.IMFNode)var118_filter.Current, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var28_create_attribute_qname));
 								++pos;
 								return true;
 							case 79: 
 								state = 81;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var118_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var118_filter);
 								var118_filter = null;
 								continue;
 							// Cases 81 to 86 are six unconditional rows. Although they are built
@@ -540,7 +540,7 @@ namespace XmlToDataSet
 								// further items in var27 are never searched. The Exists check
 								// above ensures that First has an item to return. The cast throws
 								// InvalidCastException if that item is not an IMFNode.
-								var123_filter_elements_qname = Functions.Core.FilterElements(Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var27_filter_elements_qname)).GetEnumerator();
+								var123_filter_elements_qname = Functions.Core.FilterElements(Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Altova.Mapforce.IMFNode)Functions.Core.First(closure.var27_filter_elements_qname)).GetEnumerator();
 								continue;
 							case 89: 
 								// This step yields one row per ITR4 element found under that first
@@ -551,14 +551,14 @@ namespace XmlToDataSet
 								}
 								// This row receives only var2 to var8 and the matched element,
 								// with neither var27 nor var28.
-								this.current = Functions.Core.CreateElement(closure.var1_create_qname, new seq1870_join(closure.var2_create_qname, closure.var3_create_element_qname, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var123_filter_elements_qname.Current));
+								this.current = Functions.Core.CreateElement(closure.var1_create_qname, new seq1870_join(closure.var2_create_qname, closure.var3_create_element_qname, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, (Altova.Mapforce.IMFNode)var123_filter_elements_qname.Current));
 								++pos;
 								return true;
 							case 90: 
 								state = 92;
 								// This disposes the enumerator returned by FilterElements in the
 								// same way the filter enumerators are disposed.
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var123_filter_elements_qname);
+								Altova.Mapforce.MFEnumerator.Dispose(var123_filter_elements_qname);
 								var123_filter_elements_qname = null;
 								continue;
 							// Cases 92 to 94 are three unconditional rows that follow the ITR4
@@ -598,12 +598,12 @@ namespace XmlToDataSet
 								}
 								// The row passes var2 to var17, the node and var28. The next two
 								// groups build rows of the same shape from other classes.
-								this.current = Functions.Core.CreateElement(closure.var1_create_qname, new seq2462_join(closure.var2_create_qname, closure.var3_create_element_qname, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var127_filter.Current, closure.var28_create_attribute_qname));
+								this.current = Functions.Core.CreateElement(closure.var1_create_qname, new seq2462_join(closure.var2_create_qname, closure.var3_create_element_qname, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, (Altova.Mapforce.IMFNode)var127_filter.Current, closure.var28_create_attribute_qname));
 								++pos;
 								return true;
 							case 98: 
 								state = 100;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var127_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var127_filter);
 								var127_filter = null;
 								continue;
 							case 100: 
@@ -620,12 +620,12 @@ namespace XmlToDataSet
 									state = 103;
 									continue;
 								}
-								this.current = Functions.Core.CreateElement(closure.var1_create_qname, new seq2489_join(closure.var2_create_qname, closure.var3_create_element_qname, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var128_filter.Current, closure.var28_create_attribute_qname));
+								this.current = Functions.Core.CreateElement(closure.var1_create_qname, new seq2489_join(closure.var2_create_qname, closure.var3_create_element_qname, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, (Altova.Mapforce.IMFNode)var128_filter.Current, closure.var28_create_attribute_qname));
 								++pos;
 								return true;
 							case 103: 
 								state = 105;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var128_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var128_filter);
 								var128_filter = null;
 								continue;
 							case 105: 
@@ -642,12 +642,12 @@ namespace XmlToDataSet
 									state = 108;
 									continue;
 								}
-								this.current = Functions.Core.CreateElement(closure.var1_create_qname, new seq2516_join(closure.var2_create_qname, closure.var3_create_element_qname, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var129_filter.Current, closure.var28_create_attribute_qname));
+								this.current = Functions.Core.CreateElement(closure.var1_create_qname, new seq2516_join(closure.var2_create_qname, closure.var3_create_element_qname, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, (Altova.Mapforce.IMFNode)var129_filter.Current, closure.var28_create_attribute_qname));
 								++pos;
 								return true;
 							case 108: 
 								state = 110;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var129_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var129_filter);
 								var129_filter = null;
 								continue;
 							// Cases 110 to 132 are 23 unconditional rows, the largest fixed run in
@@ -797,12 +797,12 @@ namespace XmlToDataSet
 									continue;
 								}
 								// The row takes var2 to var10, the node and var28.
-								this.current = Functions.Core.CreateElement(closure.var1_create_qname, new seq3557_join(closure.var2_create_qname, closure.var3_create_element_qname, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var145_filter.Current, closure.var28_create_attribute_qname));
+								this.current = Functions.Core.CreateElement(closure.var1_create_qname, new seq3557_join(closure.var2_create_qname, closure.var3_create_element_qname, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, (Altova.Mapforce.IMFNode)var145_filter.Current, closure.var28_create_attribute_qname));
 								++pos;
 								return true;
 							case 136: 
 								state = 138;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var145_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var145_filter);
 								var145_filter = null;
 								continue;
 							case 138: 
@@ -821,12 +821,12 @@ namespace XmlToDataSet
 									state = 141;
 									continue;
 								}
-								this.current = Functions.Core.CreateElement(closure.var1_create_qname, new seq3570_seq_(closure.var2_create_qname, closure.var3_create_element_qname, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var146_filter.Current, closure.var28_create_attribute_qname));
+								this.current = Functions.Core.CreateElement(closure.var1_create_qname, new seq3570_seq_(closure.var2_create_qname, closure.var3_create_element_qname, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, (Altova.Mapforce.IMFNode)var146_filter.Current, closure.var28_create_attribute_qname));
 								++pos;
 								return true;
 							case 141: 
 								state = 143;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var146_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var146_filter);
 								var146_filter = null;
 								continue;
 							case 143: 
@@ -843,12 +843,12 @@ namespace XmlToDataSet
 									state = 146;
 									continue;
 								}
-								this.current = Functions.Core.CreateElement(closure.var1_create_qname, new seq3576_seq_(closure.var2_create_qname, closure.var3_create_element_qname, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var147_filter.Current, closure.var28_create_attribute_qname));
+								this.current = Functions.Core.CreateElement(closure.var1_create_qname, new seq3576_seq_(closure.var2_create_qname, closure.var3_create_element_qname, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, (Altova.Mapforce.IMFNode)var147_filter.Current, closure.var28_create_attribute_qname));
 								++pos;
 								return true;
 							case 146: 
 								state = 148;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var147_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var147_filter);
 								var147_filter = null;
 								continue;
 							case 148: 
@@ -865,12 +865,12 @@ namespace XmlToDataSet
 									state = 151;
 									continue;
 								}
-								this.current = Functions.Core.CreateElement(closure.var1_create_qname, new seq3582_seq_(closure.var2_create_qname, closure.var3_create_element_qname, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var148_filter.Current, closure.var28_create_attribute_qname));
+								this.current = Functions.Core.CreateElement(closure.var1_create_qname, new seq3582_seq_(closure.var2_create_qname, closure.var3_create_element_qname, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, (Altova.Mapforce.IMFNode)var148_filter.Current, closure.var28_create_attribute_qname));
 								++pos;
 								return true;
 							case 151: 
 								state = 153;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var148_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var148_filter);
 								var148_filter = null;
 								continue;
 							case 153: 
@@ -887,12 +887,12 @@ namespace XmlToDataSet
 									state = 156;
 									continue;
 								}
-								this.current = Functions.Core.CreateElement(closure.var1_create_qname, new seq3588_seq_(closure.var2_create_qname, closure.var3_create_element_qname, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var149_filter.Current, closure.var28_create_attribute_qname));
+								this.current = Functions.Core.CreateElement(closure.var1_create_qname, new seq3588_seq_(closure.var2_create_qname, closure.var3_create_element_qname, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, (Altova.Mapforce.IMFNode)var149_filter.Current, closure.var28_create_attribute_qname));
 								++pos;
 								return true;
 							case 156: 
 								state = 158;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var149_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var149_filter);
 								var149_filter = null;
 								continue;
 							case 158: 
@@ -909,12 +909,12 @@ namespace XmlToDataSet
 									state = 161;
 									continue;
 								}
-								this.current = Functions.Core.CreateElement(closure.var1_create_qname, new seq3594_seq_(closure.var2_create_qname, closure.var3_create_element_qname, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var150_filter.Current, closure.var28_create_attribute_qname));
+								this.current = Functions.Core.CreateElement(closure.var1_create_qname, new seq3594_seq_(closure.var2_create_qname, closure.var3_create_element_qname, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, (Altova.Mapforce.IMFNode)var150_filter.Current, closure.var28_create_attribute_qname));
 								++pos;
 								return true;
 							case 161: 
 								state = 163;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var150_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var150_filter);
 								var150_filter = null;
 								continue;
 							case 163: 
@@ -931,12 +931,12 @@ namespace XmlToDataSet
 									state = 166;
 									continue;
 								}
-								this.current = Functions.Core.CreateElement(closure.var1_create_qname, new seq3599_seq_(closure.var2_create_qname, closure.var3_create_element_qname, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var151_filter.Current, closure.var28_create_attribute_qname));
+								this.current = Functions.Core.CreateElement(closure.var1_create_qname, new seq3599_seq_(closure.var2_create_qname, closure.var3_create_element_qname, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, (Altova.Mapforce.IMFNode)var151_filter.Current, closure.var28_create_attribute_qname));
 								++pos;
 								return true;
 							case 166: 
 								state = 168;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var151_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var151_filter);
 								var151_filter = null;
 								continue;
 							case 168: 
@@ -953,12 +953,12 @@ namespace XmlToDataSet
 									state = 171;
 									continue;
 								}
-								this.current = Functions.Core.CreateElement(closure.var1_create_qname, new seq3604_seq_(closure.var2_create_qname, closure.var3_create_element_qname, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var152_filter.Current, closure.var28_create_attribute_qname));
+								this.current = Functions.Core.CreateElement(closure.var1_create_qname, new seq3604_seq_(closure.var2_create_qname, closure.var3_create_element_qname, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, (Altova.Mapforce.IMFNode)var152_filter.Current, closure.var28_create_attribute_qname));
 								++pos;
 								return true;
 							case 171: 
 								state = 173;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var152_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var152_filter);
 								var152_filter = null;
 								continue;
 							case 173: 
@@ -975,12 +975,12 @@ namespace XmlToDataSet
 									state = 176;
 									continue;
 								}
-								this.current = Functions.Core.CreateElement(closure.var1_create_qname, new seq3609_seq_(closure.var2_create_qname, closure.var3_create_element_qname, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var153_filter.Current, closure.var28_create_attribute_qname));
+								this.current = Functions.Core.CreateElement(closure.var1_create_qname, new seq3609_seq_(closure.var2_create_qname, closure.var3_create_element_qname, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, (Altova.Mapforce.IMFNode)var153_filter.Current, closure.var28_create_attribute_qname));
 								++pos;
 								return true;
 							case 176: 
 								state = 178;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var153_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var153_filter);
 								var153_filter = null;
 								continue;
 							// Cases 178 to 181 are the four closing unconditional rows. They
@@ -1033,7 +1033,7 @@ namespace XmlToDataSet
 									continue;
 								}
 								// Each item here yields one of the final rows of the sequence.
-								this.current = Functions.Core.CreateElement(closure.var1_create_qname, new seq3740_join(closure.var2_create_qname, closure.var3_create_element_qname, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var154_filter.Current, closure.var28_create_attribute_qname));
+								this.current = Functions.Core.CreateElement(closure.var1_create_qname, new seq3740_join(closure.var2_create_qname, closure.var3_create_element_qname, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, (Altova.Mapforce.IMFNode)var154_filter.Current, closure.var28_create_attribute_qname));
 								++pos;
 								return true;
 							case 185: 
@@ -1041,7 +1041,7 @@ namespace XmlToDataSet
 								// returns false at once. The rows of the group at 182 are the last
 								// ones this enumerator ever yields.
 								state = 0;
-								Dalnezo.Mapforce.MFEnumerator.Dispose(var154_filter);
+								Altova.Mapforce.MFEnumerator.Dispose(var154_filter);
 								var154_filter = null;
 								return false;
 						}

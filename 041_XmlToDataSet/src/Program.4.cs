@@ -1,10 +1,10 @@
 using System.Collections.Generic;
-using Dalnezo;
-using Dalnezo.Mapforce;
+using Altova;
+using Altova.Mapforce;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_3: Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_3: Altova.TraceProvider
 		{
 		private partial class seq496_seq_ : System.Collections.IEnumerable {
 			/// <summary>
@@ -13,9 +13,9 @@ namespace XmlToDataSet
 			/// the order of the states below must stay as it is.
 			/// </summary>
 			public seq496_seq_(
-				Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var2_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var3_current) {
+				Altova.Mapforce.IMFNode var1_create_attribute_qname,
+				Altova.Mapforce.IMFNode var2_create_attribute_qname,
+				Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 				this.var3_current = var3_current;
@@ -25,7 +25,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -80,7 +80,7 @@ namespace XmlToDataSet
 						// EmployerOrDeductorOrCollecterName child of the first
 						// EmployerOrDeductorOrCollectDetl under var3_current. Only the first
 						// detail element is used, so any later ones are ignored.
-						current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("EmployerOrDeductorOrCollecterName", "http://incometaxindiaefiling.gov.in/master"),(Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("EmployerOrDeductorOrCollectDetl", "http://incometaxindiaefiling.gov.in/master"),closure.var3_current)))))));
+						current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("EmployerOrDeductorOrCollecterName", "http://incometaxindiaefiling.gov.in/master"),(Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("EmployerOrDeductorOrCollectDetl", "http://incometaxindiaefiling.gov.in/master"),closure.var3_current)))))));
 						pos++;
 						return true;
 					default:
@@ -97,14 +97,14 @@ namespace XmlToDataSet
 		/// the IncChrgSal value as text. Only the first IncChrgSal under var3_current is read.
 		/// </summary>
 		private class seq497_seq_ : System.Collections.IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
 			public seq497_seq_(
-				Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,
-				Dalnezo.Types.QName var2_create_qname,
-				Dalnezo.Mapforce.IMFNode var3_current) {
+				Altova.Mapforce.IMFNode var1_create_attribute_qname,
+				Altova.Types.QName var2_create_qname,
+				Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
@@ -114,7 +114,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -156,7 +156,7 @@ namespace XmlToDataSet
 						// The second item is a fresh attribute built from var2_create_qname with
 						// the value "n". It is attached to the salary income cell here, and the
 						// tax cell below builds the same attribute.
-						current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname,Dalnezo.Functions.Core.Box("n"));
+						current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname,Altova.Functions.Core.Box("n"));
 						pos++;
 						return true;
 					case 3:
@@ -167,7 +167,7 @@ namespace XmlToDataSet
 						// never carries fractional digits. For example, "250000.00" is output as
 						// "250000". Removing any step of the chain changes what text reaches the
 						// cell.
-						current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("IncChrgSal", "http://incometaxindiaefiling.gov.in/master"),closure.var3_current))))))))));
+						current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("IncChrgSal", "http://incometaxindiaefiling.gov.in/master"),closure.var3_current))))))))));
 						pos++;
 						return true;
 					default:
@@ -184,14 +184,14 @@ namespace XmlToDataSet
 		/// first TotalTDSSal under var3_current.
 		/// </summary>
 		private class seq498_seq_ : System.Collections.IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Types.QName var2_create_qname;
+			private Altova.Mapforce.IMFNode var3_current;
 
 			public seq498_seq_(
-				Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,
-				Dalnezo.Types.QName var2_create_qname,
-				Dalnezo.Mapforce.IMFNode var3_current) {
+				Altova.Mapforce.IMFNode var1_create_attribute_qname,
+				Altova.Types.QName var2_create_qname,
+				Altova.Mapforce.IMFNode var3_current) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
 				this.var3_current = var3_current;
@@ -201,7 +201,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -240,7 +240,7 @@ namespace XmlToDataSet
 						return true;
 					case 2:
 						state = 3;
-						current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname,Dalnezo.Functions.Core.Box("n"));
+						current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname,Altova.Functions.Core.Box("n"));
 						pos++;
 						return true;
 					case 3:
@@ -248,7 +248,7 @@ namespace XmlToDataSet
 						// This uses the same conversion chain as the salary income cell, applied
 						// to TotalTDSSal. Keep the two chains identical so both salary columns
 						// come out in the same number format.
-						current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TotalTDSSal", "http://incometaxindiaefiling.gov.in/master"),closure.var3_current))))))))));
+						current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TotalTDSSal", "http://incometaxindiaefiling.gov.in/master"),closure.var3_current))))))))));
 						pos++;
 						return true;
 					default:
@@ -277,7 +277,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -312,7 +312,7 @@ namespace XmlToDataSet
 					case 1:
 						// The ITR3 lookup runs against the first node of the input sequence only.
 						// Later nodes in that sequence are never examined.
-						var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"),(Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
+						var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR3", "http://incometaxindiaefiling.gov.in/ITR3"),(Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(closure.var1_filter_elements_qname))).GetEnumerator();
 						state = 2;
 						goto case 2;
 					case 2:
@@ -323,7 +323,7 @@ namespace XmlToDataSet
 						}
 						// Elements without a ScheduleTDS2 child fall through to the next candidate
 						// rather than ending the scan.
-						if ((Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleTDS2", "http://incometaxindiaefiling.gov.in/master"),(Dalnezo.Mapforce.IMFNode)(var2_filter_elements_qname.Current)))))
+						if ((Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleTDS2", "http://incometaxindiaefiling.gov.in/master"),(Altova.Mapforce.IMFNode)(var2_filter_elements_qname.Current)))))
 						{
 						current = var2_filter_elements_qname.Current;
 						pos++;
@@ -335,7 +335,7 @@ namespace XmlToDataSet
 						// The inner enumerator is released here when the scan runs out, and again
 						// in Dispose when the caller stops early. Both paths are needed so it is
 						// freed whether or not enumeration finishes.
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 						var2_filter_elements_qname = null;
 						goto default;
 					default:
@@ -344,7 +344,7 @@ namespace XmlToDataSet
 				}
 
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 					var2_filter_elements_qname = null;
 					
 				}
@@ -356,34 +356,34 @@ namespace XmlToDataSet
 		/// lazily while this sequence is being enumerated.
 		/// </summary>
 		private class seq500_join : System.Collections.IEnumerable {
-			private Dalnezo.Types.QName var1_create_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_element_qname;
-			private Dalnezo.Types.QName var3_create_qname;
-			private Dalnezo.Types.QName var4_create_qname;
-			private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var12_current;
-			private Dalnezo.Types.QName var14_create_qname;
+			private Altova.Types.QName var1_create_qname;
+			private Altova.Mapforce.IMFNode var2_create_element_qname;
+			private Altova.Types.QName var3_create_qname;
+			private Altova.Types.QName var4_create_qname;
+			private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var10_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var12_current;
+			private Altova.Types.QName var14_create_qname;
 
 			public seq500_join(
-				Dalnezo.Types.QName var1_create_qname,
-				Dalnezo.Mapforce.IMFNode var2_create_element_qname,
-				Dalnezo.Types.QName var3_create_qname,
-				Dalnezo.Types.QName var4_create_qname,
-				Dalnezo.Mapforce.IMFNode var5_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var6_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var7_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var8_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var9_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var10_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var11_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var12_current,
-				Dalnezo.Types.QName var14_create_qname) {
+				Altova.Types.QName var1_create_qname,
+				Altova.Mapforce.IMFNode var2_create_element_qname,
+				Altova.Types.QName var3_create_qname,
+				Altova.Types.QName var4_create_qname,
+				Altova.Mapforce.IMFNode var5_create_attribute_qname,
+				Altova.Mapforce.IMFNode var6_create_attribute_qname,
+				Altova.Mapforce.IMFNode var7_create_attribute_qname,
+				Altova.Mapforce.IMFNode var8_create_attribute_qname,
+				Altova.Mapforce.IMFNode var9_create_attribute_qname,
+				Altova.Mapforce.IMFNode var10_create_attribute_qname,
+				Altova.Mapforce.IMFNode var11_create_attribute_qname,
+				Altova.Mapforce.IMFNode var12_current,
+				Altova.Types.QName var14_create_qname) {
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_element_qname = var2_create_element_qname;
 				this.var3_create_qname = var3_create_qname;
@@ -403,7 +403,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -439,7 +439,7 @@ namespace XmlToDataSet
 						state = 2;
 						// The first item tags the output with the literal "TDS2". Items 2 and 3
 						// are produced once per return, while state 5 repeats once per entry.
-						current = Dalnezo.Functions.Core.CreateAttribute(closure.var1_create_qname,Dalnezo.Functions.Core.Box("TDS2"));
+						current = Altova.Functions.Core.CreateAttribute(closure.var1_create_qname,Altova.Functions.Core.Box("TDS2"));
 						pos++;
 						return true;
 					case 2:
@@ -452,13 +452,13 @@ namespace XmlToDataSet
 						// This is the header row: one labelled cell for each column of a
 						// non-salary entry. It is emitted before the entry rows so the labels sit
 						// above the data.
-						current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname,new seq501_seq_(closure.var4_create_qname,closure.var5_create_attribute_qname,closure.var6_create_attribute_qname,closure.var7_create_attribute_qname,closure.var8_create_attribute_qname,closure.var9_create_attribute_qname,closure.var10_create_attribute_qname,closure.var11_create_attribute_qname));
+						current = Altova.Functions.Core.CreateElement(closure.var3_create_qname,new seq501_seq_(closure.var4_create_qname,closure.var5_create_attribute_qname,closure.var6_create_attribute_qname,closure.var7_create_attribute_qname,closure.var8_create_attribute_qname,closure.var9_create_attribute_qname,closure.var10_create_attribute_qname,closure.var11_create_attribute_qname));
 						pos++;
 						return true;
 					case 4:
 						// Only the first ScheduleTDS2 under var12_current is searched for entries.
 						// TDSonOthThanSal elements under any later ScheduleTDS2 produce no rows.
-						var13_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TDSonOthThanSal", "http://incometaxindiaefiling.gov.in/master"),(Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleTDS2", "http://incometaxindiaefiling.gov.in/master"),closure.var12_current)))).GetEnumerator();
+						var13_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("TDSonOthThanSal", "http://incometaxindiaefiling.gov.in/master"),(Altova.Mapforce.IMFNode)(Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleTDS2", "http://incometaxindiaefiling.gov.in/master"),closure.var12_current)))).GetEnumerator();
 						state = 5;
 						goto case 5;
 					case 5:
@@ -473,14 +473,14 @@ namespace XmlToDataSet
 						// The two sequences therefore receive these nodes in different argument
 						// slots, and reordering either argument list changes which node lands
 						// where.
-						current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname,new seq508_join(closure.var4_create_qname,closure.var6_create_attribute_qname,closure.var5_create_attribute_qname,(Dalnezo.Mapforce.IMFNode)(var13_filter_elements_qname.Current),closure.var7_create_attribute_qname,closure.var8_create_attribute_qname,closure.var9_create_attribute_qname,closure.var14_create_qname,closure.var10_create_attribute_qname,closure.var11_create_attribute_qname));
+						current = Altova.Functions.Core.CreateElement(closure.var3_create_qname,new seq508_join(closure.var4_create_qname,closure.var6_create_attribute_qname,closure.var5_create_attribute_qname,(Altova.Mapforce.IMFNode)(var13_filter_elements_qname.Current),closure.var7_create_attribute_qname,closure.var8_create_attribute_qname,closure.var9_create_attribute_qname,closure.var14_create_qname,closure.var10_create_attribute_qname,closure.var11_create_attribute_qname));
 						pos++;
 						return true;
 					case 6:
 						state = 0;
 						// This releases the entry enumerator once the last row has been produced.
 						// Dispose covers the case where the consumer stops before the end.
-						Dalnezo.Mapforce.MFEnumerator.Dispose(var13_filter_elements_qname);
+						Altova.Mapforce.MFEnumerator.Dispose(var13_filter_elements_qname);
 						var13_filter_elements_qname = null;
 						goto default;
 					default:
@@ -489,7 +489,7 @@ namespace XmlToDataSet
 				}
 
 				public void Dispose() {
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var13_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var13_filter_elements_qname);
 					var13_filter_elements_qname = null;
 					
 				}
@@ -502,24 +502,24 @@ namespace XmlToDataSet
 		/// reorders the columns.
 		/// </summary>
 		private class seq501_seq_ : System.Collections.IEnumerable {
-			private Dalnezo.Types.QName var1_create_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
+			private Altova.Types.QName var1_create_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var4_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var8_create_attribute_qname;
 
 			public seq501_seq_(
-				Dalnezo.Types.QName var1_create_qname,
-				Dalnezo.Mapforce.IMFNode var2_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var3_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var4_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var5_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var6_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var7_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var8_create_attribute_qname) {
+				Altova.Types.QName var1_create_qname,
+				Altova.Mapforce.IMFNode var2_create_attribute_qname,
+				Altova.Mapforce.IMFNode var3_create_attribute_qname,
+				Altova.Mapforce.IMFNode var4_create_attribute_qname,
+				Altova.Mapforce.IMFNode var5_create_attribute_qname,
+				Altova.Mapforce.IMFNode var6_create_attribute_qname,
+				Altova.Mapforce.IMFNode var7_create_attribute_qname,
+				Altova.Mapforce.IMFNode var8_create_attribute_qname) {
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 				this.var3_create_attribute_qname = var3_create_attribute_qname;
@@ -534,7 +534,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -571,32 +571,32 @@ namespace XmlToDataSet
 						// Each case below builds one cell. The helper sequence supplies the shared
 						// attribute, the column's own attribute, and the label text, in that
 						// order.
-						current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,new seq502_seq_(closure.var2_create_attribute_qname,closure.var3_create_attribute_qname));
+						current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,new seq502_seq_(closure.var2_create_attribute_qname,closure.var3_create_attribute_qname));
 						pos++;
 						return true;
 					case 2:
 						state = 3;
-						current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,new seq503_seq_(closure.var2_create_attribute_qname,closure.var4_create_attribute_qname));
+						current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,new seq503_seq_(closure.var2_create_attribute_qname,closure.var4_create_attribute_qname));
 						pos++;
 						return true;
 					case 3:
 						state = 4;
-						current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,new seq504_seq_(closure.var2_create_attribute_qname,closure.var5_create_attribute_qname));
+						current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,new seq504_seq_(closure.var2_create_attribute_qname,closure.var5_create_attribute_qname));
 						pos++;
 						return true;
 					case 4:
 						state = 5;
-						current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,new seq505_seq_(closure.var2_create_attribute_qname,closure.var6_create_attribute_qname));
+						current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,new seq505_seq_(closure.var2_create_attribute_qname,closure.var6_create_attribute_qname));
 						pos++;
 						return true;
 					case 5:
 						state = 6;
-						current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,new seq506_seq_(closure.var2_create_attribute_qname,closure.var7_create_attribute_qname));
+						current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,new seq506_seq_(closure.var2_create_attribute_qname,closure.var7_create_attribute_qname));
 						pos++;
 						return true;
 					case 6:
 						state = 0;
-						current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,new seq507_seq_(closure.var2_create_attribute_qname,closure.var8_create_attribute_qname));
+						current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,new seq507_seq_(closure.var2_create_attribute_qname,closure.var8_create_attribute_qname));
 						pos++;
 						return true;
 					default:
@@ -613,12 +613,12 @@ namespace XmlToDataSet
 		/// through seq507_seq_ follow the same three-item shape and differ only in the label.
 		/// </summary>
 		private class seq502_seq_ : System.Collections.IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
 			public seq502_seq_(
-				Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+				Altova.Mapforce.IMFNode var1_create_attribute_qname,
+				Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
@@ -627,7 +627,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -685,12 +685,12 @@ namespace XmlToDataSet
 			}
 		}
 		private class seq503_seq_ : System.Collections.IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
 			public seq503_seq_(
-				Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+				Altova.Mapforce.IMFNode var1_create_attribute_qname,
+				Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
@@ -699,7 +699,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -756,12 +756,12 @@ namespace XmlToDataSet
 			}
 		}
 		private class seq504_seq_ : System.Collections.IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
 			public seq504_seq_(
-				Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+				Altova.Mapforce.IMFNode var1_create_attribute_qname,
+				Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
@@ -770,7 +770,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -827,12 +827,12 @@ namespace XmlToDataSet
 			}
 		}
 		private class seq505_seq_ : System.Collections.IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
 			public seq505_seq_(
-				Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+				Altova.Mapforce.IMFNode var1_create_attribute_qname,
+				Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
@@ -841,7 +841,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -898,12 +898,12 @@ namespace XmlToDataSet
 			}
 		}
 		private class seq506_seq_ : System.Collections.IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
 			public seq506_seq_(
-				Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+				Altova.Mapforce.IMFNode var1_create_attribute_qname,
+				Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
@@ -912,7 +912,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -969,12 +969,12 @@ namespace XmlToDataSet
 			}
 		}
 		private class seq507_seq_ : System.Collections.IEnumerable {
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
 			public seq507_seq_(
-				Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+				Altova.Mapforce.IMFNode var1_create_attribute_qname,
+				Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 			}
@@ -983,7 +983,7 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -1040,28 +1040,28 @@ namespace XmlToDataSet
 			}
 		}
 		private partial class seq508_join : System.Collections.IEnumerable {
-			private Dalnezo.Types.QName var1_create_qname;
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var4_current;
-			private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-			private Dalnezo.Types.QName var8_create_qname;
-			private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-			private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
+			private Altova.Types.QName var1_create_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var4_current;
+			private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+			private Altova.Types.QName var8_create_qname;
+			private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var10_create_attribute_qname;
 
 			public seq508_join(
-				Dalnezo.Types.QName var1_create_qname,
-				Dalnezo.Mapforce.IMFNode var2_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var3_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var4_current,
-				Dalnezo.Mapforce.IMFNode var5_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var6_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var7_create_attribute_qname,
-				Dalnezo.Types.QName var8_create_qname,
-				Dalnezo.Mapforce.IMFNode var9_create_attribute_qname,
-				Dalnezo.Mapforce.IMFNode var10_create_attribute_qname) {
+				Altova.Types.QName var1_create_qname,
+				Altova.Mapforce.IMFNode var2_create_attribute_qname,
+				Altova.Mapforce.IMFNode var3_create_attribute_qname,
+				Altova.Mapforce.IMFNode var4_current,
+				Altova.Mapforce.IMFNode var5_create_attribute_qname,
+				Altova.Mapforce.IMFNode var6_create_attribute_qname,
+				Altova.Mapforce.IMFNode var7_create_attribute_qname,
+				Altova.Types.QName var8_create_qname,
+				Altova.Mapforce.IMFNode var9_create_attribute_qname,
+				Altova.Mapforce.IMFNode var10_create_attribute_qname) {
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
 				this.var3_create_attribute_qname = var3_create_attribute_qname;

@@ -1,5 +1,5 @@
 using System;
-using Dalnezo;
+using Altova;
 
 namespace XmlToDataSet
 {
@@ -9,7 +9,7 @@ namespace XmlToDataSet
 		#region seq3860_join
 		private partial class seq3860_join : System.Collections.IEnumerable
 		{
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator
+			private partial class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator
 			{
 				/// <summary>
 				/// Steps through the worksheet in a fixed order: a "UD" attribute first, then the
@@ -28,7 +28,7 @@ namespace XmlToDataSet
 							state = 2;
 							// The "UD" attribute has to be yielded before any row element, because
 							// it belongs to the enclosing element that these items fill.
-							current = Dalnezo.Functions.Core.CreateAttribute(closure.var1_create_qname, Dalnezo.Functions.Core.Box("UD" /* String */));
+							current = Altova.Functions.Core.CreateAttribute(closure.var1_create_qname, Altova.Functions.Core.Box("UD" /* String */));
 							pos++;
 							return true;
 						case 2:
@@ -37,7 +37,7 @@ namespace XmlToDataSet
 							// var9) as the data rows, so each header cell and the data cells under
 							// it carry matching attributes. If one side changes, the other must
 							// change with it or the columns will stop lining up.
-							current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new seq3861_seq_(closure.var3_create_qname, closure.var4_create_attribute_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, new seq3861_seq_(closure.var3_create_qname, closure.var4_create_attribute_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname));
 							pos++;
 							return true;
 						case 3:
@@ -47,7 +47,7 @@ namespace XmlToDataSet
 							// ScheduleUD children gives a sheet with only the header row. State 3
 							// breaks instead of returning, so the loop goes straight on to state 4
 							// and fetches the first row.
-							var11_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleUD", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITRScheduleUD", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var10_current))).GetEnumerator();
+							var11_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleUD", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITRScheduleUD", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var10_current))).GetEnumerator();
 							break;
 						case 4:
 							// State 4 stays at 4 while rows remain, so each call yields one
@@ -61,7 +61,7 @@ namespace XmlToDataSet
 							// header call. The year cell receives both of those nodes, while each
 							// amount column receives its own attribute node plus a type attribute
 							// built from var12.
-							current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, new seq3867_seq_(closure.var3_create_qname, closure.var5_create_attribute_qname, closure.var4_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var11_filter_elements_qname.Current, closure.var6_create_attribute_qname, closure.var12_create_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var2_create_qname, new seq3867_seq_(closure.var3_create_qname, closure.var5_create_attribute_qname, closure.var4_create_attribute_qname, (Altova.Mapforce.IMFNode)var11_filter_elements_qname.Current, closure.var6_create_attribute_qname, closure.var12_create_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname));
 							pos++;
 							return true;
 						case 5:
@@ -69,7 +69,7 @@ namespace XmlToDataSet
 							// The inner enumerator is released as soon as it runs out, and the
 							// field is cleared so the Dispose below does not release it a second
 							// time.
-							Dalnezo.Mapforce.MFEnumerator.Dispose(var11_filter_elements_qname);
+							Altova.Mapforce.MFEnumerator.Dispose(var11_filter_elements_qname);
 							var11_filter_elements_qname = null;
 							return false;
 						}
@@ -82,7 +82,7 @@ namespace XmlToDataSet
 				/// </summary>
 				public void Dispose()
 				{
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var11_filter_elements_qname);
+					Altova.Mapforce.MFEnumerator.Dispose(var11_filter_elements_qname);
 					var11_filter_elements_qname = null;
 				}
 			}
@@ -98,7 +98,7 @@ namespace XmlToDataSet
 		private class seq3861_seq_ : System.Collections.IEnumerable
 		{
 			#region Enumerator
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator
 			{
 				public Enumerator(seq3861_seq_ closure)
 				{
@@ -132,27 +132,27 @@ namespace XmlToDataSet
 							state = 2;
 							// The first header cell pairs the shared attribute with the year
 							// column's own attribute.
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3862_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3862_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
 							pos++;
 							return true;
 						case 2:
 							state = 3;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3863_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3863_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
 							pos++;
 							return true;
 						case 3:
 							state = 4;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3864_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3864_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
 							pos++;
 							return true;
 						case 4:
 							state = 5;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3865_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3865_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
 							pos++;
 							return true;
 						case 5:
 							state = 0;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3866_seq_(closure.var2_create_attribute_qname, closure.var7_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3866_seq_(closure.var2_create_attribute_qname, closure.var7_create_attribute_qname));
 							pos++;
 							return true;
 						}
@@ -169,7 +169,7 @@ namespace XmlToDataSet
 			}
 			#endregion
 		
-			public seq3861_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname)
+			public seq3861_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -184,19 +184,19 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private Dalnezo.Types.QName var1_create_qname;
+			private Altova.Types.QName var1_create_qname;
 		
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 		
-			private Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_create_attribute_qname;
 		
-			private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var4_create_attribute_qname;
 		
-			private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var5_create_attribute_qname;
 		
-			private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var6_create_attribute_qname;
 		
-			private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var7_create_attribute_qname;
 		}
 		#endregion
 		
@@ -204,7 +204,7 @@ namespace XmlToDataSet
 		private class seq3862_seq_ : System.Collections.IEnumerable
 		{
 			#region Enumerator
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator
 			{
 				public Enumerator(seq3862_seq_ closure)
 				{
@@ -259,7 +259,7 @@ namespace XmlToDataSet
 			}
 			#endregion
 		
-			public seq3862_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq3862_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -269,9 +269,9 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 		
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 		}
 		#endregion
 		
@@ -279,7 +279,7 @@ namespace XmlToDataSet
 		private class seq3863_seq_ : System.Collections.IEnumerable
 		{
 			#region Enumerator
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator
 			{
 				public Enumerator(seq3863_seq_ closure)
 				{
@@ -331,7 +331,7 @@ namespace XmlToDataSet
 			}
 			#endregion
 		
-			public seq3863_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq3863_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -341,9 +341,9 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 		
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 		}
 		#endregion
 		
@@ -351,7 +351,7 @@ namespace XmlToDataSet
 		private class seq3864_seq_ : System.Collections.IEnumerable
 		{
 			#region Enumerator
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator
 			{
 				public Enumerator(seq3864_seq_ closure)
 				{
@@ -405,7 +405,7 @@ namespace XmlToDataSet
 			}
 			#endregion
 		
-			public seq3864_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq3864_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -415,9 +415,9 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 		
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 		}
 		#endregion
 		
@@ -425,7 +425,7 @@ namespace XmlToDataSet
 		private class seq3865_seq_ : System.Collections.IEnumerable
 		{
 			#region Enumerator
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator
 			{
 				public Enumerator(seq3865_seq_ closure)
 				{
@@ -475,7 +475,7 @@ namespace XmlToDataSet
 			}
 			#endregion
 		
-			public seq3865_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq3865_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -485,9 +485,9 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 		
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 		}
 		#endregion
 		
@@ -495,7 +495,7 @@ namespace XmlToDataSet
 		private class seq3866_seq_ : System.Collections.IEnumerable
 		{
 			#region Enumerator
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator
 			{
 				public Enumerator(seq3866_seq_ closure)
 				{
@@ -545,7 +545,7 @@ namespace XmlToDataSet
 			}
 			#endregion
 		
-			public seq3866_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+			public seq3866_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -555,9 +555,9 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 		
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 		}
 		#endregion
 		
@@ -570,7 +570,7 @@ namespace XmlToDataSet
 		private class seq3867_seq_ : System.Collections.IEnumerable
 		{
 			#region Enumerator
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator
 			{
 				public Enumerator(seq3867_seq_ closure)
 				{
@@ -596,7 +596,7 @@ namespace XmlToDataSet
 							// The year cell gets two attribute nodes from the caller and no type
 							// attribute built from var6. Its text is copied as written, not
 							// changed into a number.
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3868_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3868_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname, closure.var4_current));
 							pos++;
 							return true;
 						case 2:
@@ -604,22 +604,22 @@ namespace XmlToDataSet
 							// Each amount cell gets its column attribute, then a type attribute
 							// built from var6, then the number text. var6 is the same for all four
 							// amount cells.
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3869_seq_(closure.var5_create_attribute_qname, closure.var6_create_qname, closure.var4_current));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3869_seq_(closure.var5_create_attribute_qname, closure.var6_create_qname, closure.var4_current));
 							pos++;
 							return true;
 						case 3:
 							state = 4;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3870_seq_(closure.var7_create_attribute_qname, closure.var6_create_qname, closure.var4_current));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3870_seq_(closure.var7_create_attribute_qname, closure.var6_create_qname, closure.var4_current));
 							pos++;
 							return true;
 						case 4:
 							state = 5;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3871_seq_(closure.var8_create_attribute_qname, closure.var6_create_qname, closure.var4_current));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3871_seq_(closure.var8_create_attribute_qname, closure.var6_create_qname, closure.var4_current));
 							pos++;
 							return true;
 						case 5:
 							state = 0;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq3872_seq_(closure.var9_create_attribute_qname, closure.var6_create_qname, closure.var4_current));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq3872_seq_(closure.var9_create_attribute_qname, closure.var6_create_qname, closure.var4_current));
 							pos++;
 							return true;
 						}
@@ -636,7 +636,7 @@ namespace XmlToDataSet
 			}
 			#endregion
 		
-			public seq3867_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, Dalnezo.Mapforce.IMFNode var4_current, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Types.QName var6_create_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname)
+			public seq3867_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, Altova.Mapforce.IMFNode var4_current, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Types.QName var6_create_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -653,23 +653,23 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private Dalnezo.Types.QName var1_create_qname;
+			private Altova.Types.QName var1_create_qname;
 		
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 		
-			private Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var3_create_attribute_qname;
 		
-			private Dalnezo.Mapforce.IMFNode var4_current;
+			private Altova.Mapforce.IMFNode var4_current;
 		
-			private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var5_create_attribute_qname;
 		
-			private Dalnezo.Types.QName var6_create_qname;
+			private Altova.Types.QName var6_create_qname;
 		
-			private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var7_create_attribute_qname;
 		
-			private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var8_create_attribute_qname;
 		
-			private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var9_create_attribute_qname;
 		}
 		#endregion
 		
@@ -677,7 +677,7 @@ namespace XmlToDataSet
 		private class seq3868_seq_ : System.Collections.IEnumerable
 		{
 			#region Enumerator
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator
 			{
 				public Enumerator(seq3868_seq_ closure)
 				{
@@ -712,7 +712,7 @@ namespace XmlToDataSet
 							state = 0;
 							// Takes the first AssYr child of this ScheduleUD and copies its text
 							// exactly as written.
-							current = CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AssYr", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)));
+							current = CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AssYr", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)));
 							pos++;
 							return true;
 						}
@@ -729,7 +729,7 @@ namespace XmlToDataSet
 			}
 			#endregion
 		
-			public seq3868_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq3868_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -740,11 +740,11 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 		
-			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 		
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var3_current;
 		}
 		#endregion
 		
@@ -752,7 +752,7 @@ namespace XmlToDataSet
 		private class seq3869_seq_ : System.Collections.IEnumerable
 		{
 			#region Enumerator
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator
 			{
 				public Enumerator(seq3869_seq_ closure)
 				{
@@ -782,7 +782,7 @@ namespace XmlToDataSet
 							state = 3;
 							// Marks this cell as numeric with the value "n". The attribute name
 							// comes from the var2 QName passed in by seq3867_seq_.
-							current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n" /* String */));
+							current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n" /* String */));
 							pos++;
 							return true;
 						case 3:
@@ -793,7 +793,7 @@ namespace XmlToDataSet
 							// "250000" is written as "250000". The step through ulong means the
 							// value has to fit an unsigned 64-bit range for the conversion to give
 							// a result. Only the first AmtBFUD child is read.
-							current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AmtBFUD", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))));
+							current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AmtBFUD", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))));
 							pos++;
 							return true;
 						}
@@ -810,7 +810,7 @@ namespace XmlToDataSet
 			}
 			#endregion
 		
-			public seq3869_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq3869_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -821,11 +821,11 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 		
-			private Dalnezo.Types.QName var2_create_qname;
+			private Altova.Types.QName var2_create_qname;
 		
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var3_current;
 		}
 		#endregion
 		
@@ -833,7 +833,7 @@ namespace XmlToDataSet
 		private class seq3870_seq_ : System.Collections.IEnumerable
 		{
 			#region Enumerator
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator
 			{
 				public Enumerator(seq3870_seq_ closure)
 				{
@@ -861,7 +861,7 @@ namespace XmlToDataSet
 							return true;
 						case 2:
 							state = 3;
-							current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n" /* String */));
+							current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n" /* String */));
 							pos++;
 							return true;
 						case 3:
@@ -869,7 +869,7 @@ namespace XmlToDataSet
 							// Same chain of conversions as the amount brought forward. The element
 							// read here is AmtDepCurYr, which is not the same string as this
 							// column's header text.
-							current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AmtDepCurYr", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))));
+							current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AmtDepCurYr", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))));
 							pos++;
 							return true;
 						}
@@ -886,7 +886,7 @@ namespace XmlToDataSet
 			}
 			#endregion
 		
-			public seq3870_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq3870_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -897,11 +897,11 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 		
-			private Dalnezo.Types.QName var2_create_qname;
+			private Altova.Types.QName var2_create_qname;
 		
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var3_current;
 		}
 		#endregion
 		
@@ -909,7 +909,7 @@ namespace XmlToDataSet
 		private class seq3871_seq_ : System.Collections.IEnumerable
 		{
 			#region Enumerator
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator
 			{
 				public Enumerator(seq3871_seq_ closure)
 				{
@@ -937,14 +937,14 @@ namespace XmlToDataSet
 							return true;
 						case 2:
 							state = 3;
-							current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n" /* String */));
+							current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n" /* String */));
 							pos++;
 							return true;
 						case 3:
 							state = 0;
 							// Same chain of conversions. The element name read here is the same as
 							// this column's header text.
-							current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AmtDeprSOCY", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))));
+							current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AmtDeprSOCY", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))));
 							pos++;
 							return true;
 						}
@@ -961,7 +961,7 @@ namespace XmlToDataSet
 			}
 			#endregion
 		
-			public seq3871_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq3871_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -972,11 +972,11 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 		
-			private Dalnezo.Types.QName var2_create_qname;
+			private Altova.Types.QName var2_create_qname;
 		
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var3_current;
 		}
 		#endregion
 		
@@ -984,7 +984,7 @@ namespace XmlToDataSet
 		private class seq3872_seq_ : System.Collections.IEnumerable
 		{
 			#region Enumerator
-			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator
+			private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator
 			{
 				public Enumerator(seq3872_seq_ closure)
 				{
@@ -1012,14 +1012,14 @@ namespace XmlToDataSet
 							return true;
 						case 2:
 							state = 3;
-							current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n" /* String */));
+							current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n" /* String */));
 							pos++;
 							return true;
 						case 3:
 							state = 0;
 							// Same chain of conversions. Balance carried forward is the last cell,
 							// which matches its place as the last column in the header.
-							current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("BalCFNY", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))));
+							current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("BalCFNY", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))));
 							pos++;
 							return true;
 						}
@@ -1036,7 +1036,7 @@ namespace XmlToDataSet
 			}
 			#endregion
 		
-			public seq3872_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			public seq3872_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
 			{
 				this.var1_create_attribute_qname = var1_create_attribute_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -1047,11 +1047,11 @@ namespace XmlToDataSet
 				return new Enumerator(this);
 			}
 			
-			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Altova.Mapforce.IMFNode var1_create_attribute_qname;
 		
-			private Dalnezo.Types.QName var2_create_qname;
+			private Altova.Types.QName var2_create_qname;
 		
-			private Dalnezo.Mapforce.IMFNode var3_current;
+			private Altova.Mapforce.IMFNode var3_current;
 		}
 		#endregion
 		

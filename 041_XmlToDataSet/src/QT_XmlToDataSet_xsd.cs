@@ -1,16 +1,16 @@
 namespace XmlToDataSet
 {
 	using System;
-	using Dalnezo;
-	using Dalnezo.Types;
+	using Altova;
+	using Altova.Types;
 	using System.Collections;
-	using Functions = Dalnezo.Functions;
+	using Functions = Altova.Functions;
 
 	public partial class MappingMapToExcel_file_5 : TraceProvider
 	{
 		private partial class seq521_join : IEnumerable
 		{
-	private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, IEnumerator, IDisposable
+	private partial class Enumerator : Altova.Mapforce.IMFEnumerator, IEnumerator, IDisposable
 	{
 		/// <summary>
 		/// Resumable state machine. Each call picks up from the saved state and either yields one
@@ -56,7 +56,7 @@ namespace XmlToDataSet
 					// name. Only the attribute name passed to the sequence changes from group to
 					// group, and that is what tells the columns apart. The cast is needed because
 					// Current is typed as object, while the sequence constructor takes a node.
-					current = Functions.Core.CreateElement(closure.var3_create_qname, new seq524_seq_(closure.var4_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var2_filter.Current));
+					current = Functions.Core.CreateElement(closure.var3_create_qname, new seq524_seq_(closure.var4_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var2_filter.Current));
 					// pos counts elements across all groups, not within one column. For example,
 					// if every filter matched two nodes, the thirty groups yield sixty elements
 					// and pos runs from 1 to 60. The first element of the second column then
@@ -68,7 +68,7 @@ namespace XmlToDataSet
 					// call moves on to the next group instead of disposing the same enumerator
 					// again.
 					state = 6;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 					// This drops the reference to the disposed enumerator. The field is assigned
 					// again only when this group's start state runs.
 					var2_filter = null;
@@ -90,12 +90,12 @@ namespace XmlToDataSet
 						state = 9;
 						break;
 					}
-					current = Functions.Core.CreateElement(closure.var3_create_qname, new seq527_seq_(closure.var7_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var6_filter.Current));
+					current = Functions.Core.CreateElement(closure.var3_create_qname, new seq527_seq_(closure.var7_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var6_filter.Current));
 					pos++;
 					return true;
 				case 9:
 					state = 11;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var6_filter);
 					var6_filter = null;
 					break;
 				case 11:
@@ -113,12 +113,12 @@ namespace XmlToDataSet
 						state = 14;
 						break;
 					}
-					current = Functions.Core.CreateElement(closure.var3_create_qname, new seq530_seq_(closure.var9_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var8_filter.Current));
+					current = Functions.Core.CreateElement(closure.var3_create_qname, new seq530_seq_(closure.var9_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var8_filter.Current));
 					pos++;
 					return true;
 				case 14:
 					state = 16;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var8_filter);
 					var8_filter = null;
 					break;
 				case 16:
@@ -136,12 +136,12 @@ namespace XmlToDataSet
 						state = 19;
 						break;
 					}
-					current = Functions.Core.CreateElement(closure.var3_create_qname, new seq533_seq_(closure.var11_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var10_filter.Current));
+					current = Functions.Core.CreateElement(closure.var3_create_qname, new seq533_seq_(closure.var11_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var10_filter.Current));
 					pos++;
 					return true;
 				case 19:
 					state = 21;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var10_filter);
 					var10_filter = null;
 					break;
 				case 21:
@@ -159,12 +159,12 @@ namespace XmlToDataSet
 						state = 24;
 						break;
 					}
-					current = Functions.Core.CreateElement(closure.var3_create_qname, new seq536_seq_(closure.var13_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var12_filter.Current));
+					current = Functions.Core.CreateElement(closure.var3_create_qname, new seq536_seq_(closure.var13_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var12_filter.Current));
 					pos++;
 					return true;
 				case 24:
 					state = 26;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var12_filter);
 					var12_filter = null;
 					break;
 				case 26:
@@ -182,12 +182,12 @@ namespace XmlToDataSet
 						state = 29;
 						break;
 					}
-					current = Functions.Core.CreateElement(closure.var3_create_qname, new seq539_seq_(closure.var15_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var14_filter.Current));
+					current = Functions.Core.CreateElement(closure.var3_create_qname, new seq539_seq_(closure.var15_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var14_filter.Current));
 					pos++;
 					return true;
 				case 29:
 					state = 31;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var14_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var14_filter);
 					var14_filter = null;
 					break;
 				case 31:
@@ -205,12 +205,12 @@ namespace XmlToDataSet
 						state = 34;
 						break;
 					}
-					current = Functions.Core.CreateElement(closure.var3_create_qname, new seq542_seq_(closure.var17_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var16_filter.Current));
+					current = Functions.Core.CreateElement(closure.var3_create_qname, new seq542_seq_(closure.var17_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var16_filter.Current));
 					pos++;
 					return true;
 				case 34:
 					state = 36;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var16_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var16_filter);
 					var16_filter = null;
 					break;
 				case 36:
@@ -228,12 +228,12 @@ namespace XmlToDataSet
 						state = 39;
 						break;
 					}
-					current = Functions.Core.CreateElement(closure.var3_create_qname, new seq545_seq_(closure.var19_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var18_filter.Current));
+					current = Functions.Core.CreateElement(closure.var3_create_qname, new seq545_seq_(closure.var19_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var18_filter.Current));
 					pos++;
 					return true;
 				case 39:
 					state = 41;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var18_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var18_filter);
 					var18_filter = null;
 					break;
 				case 41:
@@ -251,12 +251,12 @@ namespace XmlToDataSet
 						state = 44;
 						break;
 					}
-					current = Functions.Core.CreateElement(closure.var3_create_qname, new seq548_seq_(closure.var21_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var20_filter.Current));
+					current = Functions.Core.CreateElement(closure.var3_create_qname, new seq548_seq_(closure.var21_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var20_filter.Current));
 					pos++;
 					return true;
 				case 44:
 					state = 46;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var20_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var20_filter);
 					var20_filter = null;
 					break;
 				case 46:
@@ -274,12 +274,12 @@ namespace XmlToDataSet
 						state = 49;
 						break;
 					}
-					current = Functions.Core.CreateElement(closure.var3_create_qname, new seq551_seq_(closure.var23_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var22_filter.Current));
+					current = Functions.Core.CreateElement(closure.var3_create_qname, new seq551_seq_(closure.var23_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var22_filter.Current));
 					pos++;
 					return true;
 				case 49:
 					state = 51;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var22_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var22_filter);
 					var22_filter = null;
 					break;
 				case 51:
@@ -297,12 +297,12 @@ namespace XmlToDataSet
 						state = 54;
 						break;
 					}
-					current = Functions.Core.CreateElement(closure.var3_create_qname, new seq554_seq_(closure.var25_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var24_filter.Current));
+					current = Functions.Core.CreateElement(closure.var3_create_qname, new seq554_seq_(closure.var25_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var24_filter.Current));
 					pos++;
 					return true;
 				case 54:
 					state = 56;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var24_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var24_filter);
 					var24_filter = null;
 					break;
 				case 56:
@@ -320,12 +320,12 @@ namespace XmlToDataSet
 						state = 59;
 						break;
 					}
-					current = Functions.Core.CreateElement(closure.var3_create_qname, new seq557_seq_(closure.var27_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var26_filter.Current));
+					current = Functions.Core.CreateElement(closure.var3_create_qname, new seq557_seq_(closure.var27_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var26_filter.Current));
 					pos++;
 					return true;
 				case 59:
 					state = 61;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var26_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var26_filter);
 					var26_filter = null;
 					break;
 				case 61:
@@ -343,12 +343,12 @@ namespace XmlToDataSet
 						state = 64;
 						break;
 					}
-					current = Functions.Core.CreateElement(closure.var3_create_qname, new seq560_seq_(closure.var29_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var28_filter.Current));
+					current = Functions.Core.CreateElement(closure.var3_create_qname, new seq560_seq_(closure.var29_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var28_filter.Current));
 					pos++;
 					return true;
 				case 64:
 					state = 66;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var28_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var28_filter);
 					var28_filter = null;
 					break;
 				case 66:
@@ -366,12 +366,12 @@ namespace XmlToDataSet
 						state = 69;
 						break;
 					}
-					current = Functions.Core.CreateElement(closure.var3_create_qname, new seq563_seq_(closure.var31_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var30_filter.Current));
+					current = Functions.Core.CreateElement(closure.var3_create_qname, new seq563_seq_(closure.var31_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var30_filter.Current));
 					pos++;
 					return true;
 				case 69:
 					state = 71;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var30_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var30_filter);
 					var30_filter = null;
 					break;
 				case 71:
@@ -389,12 +389,12 @@ namespace XmlToDataSet
 						state = 74;
 						break;
 					}
-					current = Functions.Core.CreateElement(closure.var3_create_qname, new seq566_seq_(closure.var33_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var32_filter.Current));
+					current = Functions.Core.CreateElement(closure.var3_create_qname, new seq566_seq_(closure.var33_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var32_filter.Current));
 					pos++;
 					return true;
 				case 74:
 					state = 76;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var32_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var32_filter);
 					var32_filter = null;
 					break;
 				case 76:
@@ -412,12 +412,12 @@ namespace XmlToDataSet
 						state = 79;
 						break;
 					}
-					current = Functions.Core.CreateElement(closure.var3_create_qname, new seq569_seq_(closure.var35_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var34_filter.Current));
+					current = Functions.Core.CreateElement(closure.var3_create_qname, new seq569_seq_(closure.var35_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var34_filter.Current));
 					pos++;
 					return true;
 				case 79:
 					state = 81;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var34_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var34_filter);
 					var34_filter = null;
 					break;
 				case 81:
@@ -435,12 +435,12 @@ namespace XmlToDataSet
 						state = 84;
 						break;
 					}
-					current = Functions.Core.CreateElement(closure.var3_create_qname, new seq572_seq_(closure.var37_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var36_filter.Current));
+					current = Functions.Core.CreateElement(closure.var3_create_qname, new seq572_seq_(closure.var37_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var36_filter.Current));
 					pos++;
 					return true;
 				case 84:
 					state = 86;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var36_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var36_filter);
 					var36_filter = null;
 					break;
 				case 86:
@@ -458,12 +458,12 @@ namespace XmlToDataSet
 						state = 89;
 						break;
 					}
-					current = Functions.Core.CreateElement(closure.var3_create_qname, new seq575_seq_(closure.var39_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var38_filter.Current));
+					current = Functions.Core.CreateElement(closure.var3_create_qname, new seq575_seq_(closure.var39_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var38_filter.Current));
 					pos++;
 					return true;
 				case 89:
 					state = 91;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var38_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var38_filter);
 					var38_filter = null;
 					break;
 				case 91:
@@ -481,12 +481,12 @@ namespace XmlToDataSet
 						state = 94;
 						break;
 					}
-					current = Functions.Core.CreateElement(closure.var3_create_qname, new seq578_seq_(closure.var41_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var40_filter.Current));
+					current = Functions.Core.CreateElement(closure.var3_create_qname, new seq578_seq_(closure.var41_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var40_filter.Current));
 					pos++;
 					return true;
 				case 94:
 					state = 96;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var40_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var40_filter);
 					var40_filter = null;
 					break;
 				case 96:
@@ -504,12 +504,12 @@ namespace XmlToDataSet
 						state = 99;
 						break;
 					}
-					current = Functions.Core.CreateElement(closure.var3_create_qname, new seq581_seq_(closure.var43_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var42_filter.Current));
+					current = Functions.Core.CreateElement(closure.var3_create_qname, new seq581_seq_(closure.var43_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var42_filter.Current));
 					pos++;
 					return true;
 				case 99:
 					state = 101;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var42_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var42_filter);
 					var42_filter = null;
 					break;
 				case 101:
@@ -527,12 +527,12 @@ namespace XmlToDataSet
 						state = 104;
 						break;
 					}
-					current = Functions.Core.CreateElement(closure.var3_create_qname, new seq585_seq_(closure.var45_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var44_filter.Current));
+					current = Functions.Core.CreateElement(closure.var3_create_qname, new seq585_seq_(closure.var45_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var44_filter.Current));
 					pos++;
 					return true;
 				case 104:
 					state = 106;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var44_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var44_filter);
 					var44_filter = null;
 					break;
 				case 106:
@@ -550,12 +550,12 @@ namespace XmlToDataSet
 						state = 109;
 						break;
 					}
-					current = Functions.Core.CreateElement(closure.var3_create_qname, new seq588_seq_(closure.var47_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var46_filter.Current));
+					current = Functions.Core.CreateElement(closure.var3_create_qname, new seq588_seq_(closure.var47_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var46_filter.Current));
 					pos++;
 					return true;
 				case 109:
 					state = 111;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var46_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var46_filter);
 					var46_filter = null;
 					break;
 				case 111:
@@ -573,12 +573,12 @@ namespace XmlToDataSet
 						state = 114;
 						break;
 					}
-					current = Functions.Core.CreateElement(closure.var3_create_qname, new seq591_seq_(closure.var49_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var48_filter.Current));
+					current = Functions.Core.CreateElement(closure.var3_create_qname, new seq591_seq_(closure.var49_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var48_filter.Current));
 					pos++;
 					return true;
 				case 114:
 					state = 116;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var48_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var48_filter);
 					var48_filter = null;
 					break;
 				case 116:
@@ -596,12 +596,12 @@ namespace XmlToDataSet
 						state = 119;
 						break;
 					}
-					current = Functions.Core.CreateElement(closure.var3_create_qname, new seq594_seq_(closure.var51_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var50_filter.Current));
+					current = Functions.Core.CreateElement(closure.var3_create_qname, new seq594_seq_(closure.var51_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var50_filter.Current));
 					pos++;
 					return true;
 				case 119:
 					state = 121;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var50_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var50_filter);
 					var50_filter = null;
 					break;
 				case 121:
@@ -619,12 +619,12 @@ namespace XmlToDataSet
 						state = 124;
 						break;
 					}
-					current = Functions.Core.CreateElement(closure.var3_create_qname, new seq598_seq_(closure.var53_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var52_filter.Current));
+					current = Functions.Core.CreateElement(closure.var3_create_qname, new seq598_seq_(closure.var53_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var52_filter.Current));
 					pos++;
 					return true;
 				case 124:
 					state = 126;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var52_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var52_filter);
 					var52_filter = null;
 					break;
 				case 126:
@@ -642,12 +642,12 @@ namespace XmlToDataSet
 						state = 129;
 						break;
 					}
-					current = Functions.Core.CreateElement(closure.var3_create_qname, new seq601_seq_(closure.var55_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var54_filter.Current));
+					current = Functions.Core.CreateElement(closure.var3_create_qname, new seq601_seq_(closure.var55_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var54_filter.Current));
 					pos++;
 					return true;
 				case 129:
 					state = 131;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var54_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var54_filter);
 					var54_filter = null;
 					break;
 				case 131:
@@ -665,12 +665,12 @@ namespace XmlToDataSet
 						state = 134;
 						break;
 					}
-					current = Functions.Core.CreateElement(closure.var3_create_qname, new seq604_seq_(closure.var57_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var56_filter.Current));
+					current = Functions.Core.CreateElement(closure.var3_create_qname, new seq604_seq_(closure.var57_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var56_filter.Current));
 					pos++;
 					return true;
 				case 134:
 					state = 136;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var56_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var56_filter);
 					var56_filter = null;
 					break;
 				case 136:
@@ -688,12 +688,12 @@ namespace XmlToDataSet
 						state = 139;
 						break;
 					}
-					current = Functions.Core.CreateElement(closure.var3_create_qname, new seq607_seq_(closure.var59_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var58_filter.Current));
+					current = Functions.Core.CreateElement(closure.var3_create_qname, new seq607_seq_(closure.var59_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var58_filter.Current));
 					pos++;
 					return true;
 				case 139:
 					state = 141;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var58_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var58_filter);
 					var58_filter = null;
 					break;
 				case 141:
@@ -711,12 +711,12 @@ namespace XmlToDataSet
 						state = 144;
 						break;
 					}
-					current = Functions.Core.CreateElement(closure.var3_create_qname, new seq610_seq_(closure.var61_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var60_filter.Current));
+					current = Functions.Core.CreateElement(closure.var3_create_qname, new seq610_seq_(closure.var61_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var60_filter.Current));
 					pos++;
 					return true;
 				case 144:
 					state = 146;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var60_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var60_filter);
 					var60_filter = null;
 					break;
 				case 146:
@@ -739,14 +739,14 @@ namespace XmlToDataSet
 						state = 149;
 						break;
 					}
-					current = Functions.Core.CreateElement(closure.var3_create_qname, new seq613_seq_(closure.var63_create_attribute_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var62_filter.Current));
+					current = Functions.Core.CreateElement(closure.var3_create_qname, new seq613_seq_(closure.var63_create_attribute_qname, closure.var5_create_qname, (Altova.Mapforce.IMFNode)var62_filter.Current));
 					pos++;
 					return true;
 				case 149:
 					// State is set to 0 before returning, so any further call skips the loop and
 					// returns false.
 					state = 0;
-					Dalnezo.Mapforce.MFEnumerator.Dispose(var62_filter);
+					Altova.Mapforce.MFEnumerator.Dispose(var62_filter);
 					var62_filter = null;
 					return false;
 				}

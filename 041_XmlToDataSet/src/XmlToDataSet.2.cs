@@ -4,19 +4,19 @@ using System.Xml.Serialization;
 using System.Data.SqlTypes;
 using System.Data.SqlClient;
 using System.Data.OleDb;
-using Dalnezo.Types;
+using Altova.Types;
 
 namespace XmlToDataSet
 {
 	/// <summary>
 	/// MapForce C# Code wrapper
 	/// </summary>
-	public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_5 : Altova.TraceProvider
 	{
 
                 private partial class seq743_seq_ : IEnumerable
                 {
-private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 {
 	/// <summary>
 	/// Yields exactly three items in fixed order: the first attribute node, the second attribute
@@ -59,9 +59,9 @@ private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
                 /// </summary>
                 private class seq744_seq_ : IEnumerable
                 {
-                    private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-                    private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-                    public seq744_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+                    private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+                    private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+                    public seq744_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
                     {
                         this.var1_create_attribute_qname = var1_create_attribute_qname;
                         this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -71,7 +71,7 @@ private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
 				return new Enumerator(this);
 	                    
                     }
-private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+private class Enumerator : Altova.Mapforce.IMFEnumerator
 {
 	private object current;
 	private int pos = 0;
@@ -138,9 +138,9 @@ private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
                 }
                 private class seq745_seq_ : IEnumerable
                 {
-                    private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-                    private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-                    public seq745_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+                    private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+                    private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+                    public seq745_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
                     {
                         this.var1_create_attribute_qname = var1_create_attribute_qname;
                         this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -150,7 +150,7 @@ private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
 				return new Enumerator(this);
 	                    
                     }
-private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+private class Enumerator : Altova.Mapforce.IMFEnumerator
 {
 	private object current;
 	private int pos = 0;
@@ -205,9 +205,9 @@ private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
                 }
                 private class seq746_seq_ : IEnumerable
                 {
-                    private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-                    private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-                    public seq746_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+                    private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+                    private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+                    public seq746_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
                     {
                         this.var1_create_attribute_qname = var1_create_attribute_qname;
                         this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -217,7 +217,7 @@ private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
 				return new Enumerator(this);
 	                    
                     }
-private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+private class Enumerator : Altova.Mapforce.IMFEnumerator
 {
 	private object current;
 	private int pos = 0;
@@ -272,9 +272,9 @@ private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
                 }
                 private class seq747_seq_ : IEnumerable
                 {
-                    private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-                    private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-                    public seq747_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+                    private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+                    private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+                    public seq747_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
                     {
                         this.var1_create_attribute_qname = var1_create_attribute_qname;
                         this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -284,7 +284,7 @@ private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
 				return new Enumerator(this);
 	                    
                     }
-private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+private class Enumerator : Altova.Mapforce.IMFEnumerator
 {
 	private object current;
 	private int pos = 0;
@@ -339,9 +339,9 @@ private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
                 }
                 private class seq748_seq_ : IEnumerable
                 {
-                    private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-                    private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-                    public seq748_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+                    private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+                    private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+                    public seq748_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
                     {
                         this.var1_create_attribute_qname = var1_create_attribute_qname;
                         this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -351,7 +351,7 @@ private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
 				return new Enumerator(this);
 	                    
                     }
-private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+private class Enumerator : Altova.Mapforce.IMFEnumerator
 {
 	private object current;
 	private int pos = 0;
@@ -407,9 +407,9 @@ private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
                 }
                 private class seq749_seq_ : IEnumerable
                 {
-                    private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-                    private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-                    public seq749_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+                    private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+                    private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+                    public seq749_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
                     {
                         this.var1_create_attribute_qname = var1_create_attribute_qname;
                         this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -419,7 +419,7 @@ private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
 				return new Enumerator(this);
 	                    
                     }
-private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+private class Enumerator : Altova.Mapforce.IMFEnumerator
 {
 	private object current;
 	private int pos = 0;
@@ -474,9 +474,9 @@ private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
                 }
                 private class seq750_seq_ : IEnumerable
                 {
-                    private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-                    private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-                    public seq750_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+                    private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+                    private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+                    public seq750_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
                     {
                         this.var1_create_attribute_qname = var1_create_attribute_qname;
                         this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -486,7 +486,7 @@ private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
 				return new Enumerator(this);
 	                    
                     }
-private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+private class Enumerator : Altova.Mapforce.IMFEnumerator
 {
 	private object current;
 	private int pos = 0;
@@ -542,9 +542,9 @@ private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
                 }
                 private class seq751_seq_ : IEnumerable
                 {
-                    private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-                    private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-                    public seq751_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+                    private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+                    private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+                    public seq751_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
                     {
                         this.var1_create_attribute_qname = var1_create_attribute_qname;
                         this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -554,7 +554,7 @@ private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
 				return new Enumerator(this);
 	                    
                     }
-private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+private class Enumerator : Altova.Mapforce.IMFEnumerator
 {
 	private object current;
 	private int pos = 0;
@@ -616,19 +616,19 @@ private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
                 private class seq752_join : IEnumerable
                 {
                     private IEnumerable var1_filter_elements_qname;
-                    private Dalnezo.Types.QName var3_create_qname;
-                    private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-                    private Dalnezo.Types.QName var5_create_qname;
-                    private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-                    private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-                    private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-                    private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-                    private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-                    private Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
-                    private Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
-                    private Dalnezo.Mapforce.IMFNode var21_create_attribute_qname;
-                    private Dalnezo.Mapforce.IMFNode var23_create_attribute_qname;
-                    public seq752_join(IEnumerable var1_filter_elements_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Types.QName var5_create_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, Dalnezo.Mapforce.IMFNode var17_create_attribute_qname, Dalnezo.Mapforce.IMFNode var19_create_attribute_qname, Dalnezo.Mapforce.IMFNode var21_create_attribute_qname, Dalnezo.Mapforce.IMFNode var23_create_attribute_qname)
+                    private Altova.Types.QName var3_create_qname;
+                    private Altova.Mapforce.IMFNode var4_create_attribute_qname;
+                    private Altova.Types.QName var5_create_qname;
+                    private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+                    private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+                    private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+                    private Altova.Mapforce.IMFNode var13_create_attribute_qname;
+                    private Altova.Mapforce.IMFNode var15_create_attribute_qname;
+                    private Altova.Mapforce.IMFNode var17_create_attribute_qname;
+                    private Altova.Mapforce.IMFNode var19_create_attribute_qname;
+                    private Altova.Mapforce.IMFNode var21_create_attribute_qname;
+                    private Altova.Mapforce.IMFNode var23_create_attribute_qname;
+                    public seq752_join(IEnumerable var1_filter_elements_qname, Altova.Types.QName var3_create_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Types.QName var5_create_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname, Altova.Mapforce.IMFNode var17_create_attribute_qname, Altova.Mapforce.IMFNode var19_create_attribute_qname, Altova.Mapforce.IMFNode var21_create_attribute_qname, Altova.Mapforce.IMFNode var23_create_attribute_qname)
                     {
                         this.var1_filter_elements_qname = var1_filter_elements_qname;
                         this.var3_create_qname = var3_create_qname;
@@ -649,7 +649,7 @@ private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
 				return new Enumerator(this);
 	                    
                     }
-private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+private class Enumerator : Altova.Mapforce.IMFEnumerator
 {
 	private object current;
 	private int pos = 0;
@@ -706,7 +706,7 @@ private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
 				// When the input is empty the filter is never created and the block jumps straight
 				// to the next item, so an empty input yields nothing from any block but still
 				// walks every state.
-				if( ! Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname) )
+				if( ! Altova.Functions.Core.Exists(closure.var1_filter_elements_qname) )
 				{
 					state = 6; // No filter results
 					goto case 6;
@@ -722,11 +722,11 @@ private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
 					// Each element has the same element name for every item; the item is told
 					// apart by the content sequence, which carries the item's own attribute node,
 					// the shared element name, and the current return record.
-					current = Dalnezo.Functions.Core.CreateElement(
+					current = Altova.Functions.Core.CreateElement(
 						closure.var3_create_qname
 						, (IEnumerable)
 						new seq754_seq_(closure.var4_create_attribute_qname,
-						closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var2_filter.Current)
+						closure.var5_create_qname, (Altova.Mapforce.IMFNode) var2_filter.Current)
 					);
 					pos++;
 					return true;
@@ -736,12 +736,12 @@ private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
 				goto case 4;
 			case 4:
 				state = 6;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 				var2_filter = null;
 				goto case 6;
 			case 6:
 				state = 8;
-				if( ! Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname) )
+				if( ! Altova.Functions.Core.Exists(closure.var1_filter_elements_qname) )
 				{
 					state = 11; // No filter results
 					goto case 11;
@@ -754,11 +754,11 @@ private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
 					state = 9;
 				else
 				{
-					current = Dalnezo.Functions.Core.CreateElement(
+					current = Altova.Functions.Core.CreateElement(
 						closure.var3_create_qname
 						, (IEnumerable)
 						new seq756_seq_(closure.var7_create_attribute_qname,
-						closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var6_filter.Current)
+						closure.var5_create_qname, (Altova.Mapforce.IMFNode) var6_filter.Current)
 					);
 					pos++;
 					return true;
@@ -766,12 +766,12 @@ private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
 				goto case 9;
 			case 9:
 				state = 11;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var6_filter);
 				var6_filter = null;
 				goto case 11;
 			case 11:
 				state = 13;
-				if( ! Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname) )
+				if( ! Altova.Functions.Core.Exists(closure.var1_filter_elements_qname) )
 				{
 					state = 16; // No filter results
 					goto case 16;
@@ -784,11 +784,11 @@ private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
 					state = 14;
 				else
 				{
-					current = Dalnezo.Functions.Core.CreateElement(
+					current = Altova.Functions.Core.CreateElement(
 						closure.var3_create_qname
 						, (IEnumerable)
 						new seq758_seq_(closure.var9_create_attribute_qname,
-						closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var8_filter.Current)
+						closure.var5_create_qname, (Altova.Mapforce.IMFNode) var8_filter.Current)
 					);
 					pos++;
 					return true;
@@ -796,12 +796,12 @@ private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
 				goto case 14;
 			case 14:
 				state = 16;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var8_filter);
 				var8_filter = null;
 				goto case 16;
 			case 16:
 				state = 18;
-				if( ! Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname) )
+				if( ! Altova.Functions.Core.Exists(closure.var1_filter_elements_qname) )
 				{
 					state = 21; // No filter results
 					goto case 21;
@@ -814,11 +814,11 @@ private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
 					state = 19;
 				else
 				{
-					current = Dalnezo.Functions.Core.CreateElement(
+					current = Altova.Functions.Core.CreateElement(
 						closure.var3_create_qname
 						, (IEnumerable)
 						new seq760_seq_(closure.var11_create_attribute_qname,
-						closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var10_filter.Current)
+						closure.var5_create_qname, (Altova.Mapforce.IMFNode) var10_filter.Current)
 					);
 					pos++;
 					return true;
@@ -826,12 +826,12 @@ private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
 				goto case 19;
 			case 19:
 				state = 21;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var10_filter);
 				var10_filter = null;
 				goto case 21;
 			case 21:
 				state = 23;
-				if( ! Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname) )
+				if( ! Altova.Functions.Core.Exists(closure.var1_filter_elements_qname) )
 				{
 					state = 26; // No filter results
 					goto case 26;
@@ -844,11 +844,11 @@ private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
 					state = 24;
 				else
 				{
-					current = Dalnezo.Functions.Core.CreateElement(
+					current = Altova.Functions.Core.CreateElement(
 						closure.var3_create_qname
 						, (IEnumerable)
 						new seq762_seq_(closure.var13_create_attribute_qname,
-						closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var12_filter.Current)
+						closure.var5_create_qname, (Altova.Mapforce.IMFNode) var12_filter.Current)
 					);
 					pos++;
 					return true;
@@ -856,12 +856,12 @@ private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
 				goto case 24;
 			case 24:
 				state = 26;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var12_filter);
 				var12_filter = null;
 				goto case 26;
 			case 26:
 				state = 28;
-				if( ! Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname) )
+				if( ! Altova.Functions.Core.Exists(closure.var1_filter_elements_qname) )
 				{
 					state = 31; // No filter results
 					goto case 31;
@@ -874,11 +874,11 @@ private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
 					state = 29;
 				else
 				{
-					current = Dalnezo.Functions.Core.CreateElement(
+					current = Altova.Functions.Core.CreateElement(
 						closure.var3_create_qname
 						, (IEnumerable)
 						new seq764_seq_(closure.var15_create_attribute_qname,
-						closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var14_filter.Current)
+						closure.var5_create_qname, (Altova.Mapforce.IMFNode) var14_filter.Current)
 					);
 					pos++;
 					return true;
@@ -886,12 +886,12 @@ private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
 				goto case 29;
 			case 29:
 				state = 31;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var14_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var14_filter);
 				var14_filter = null;
 				goto case 31;
 			case 31:
 				state = 33;
-				if( ! Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname) )
+				if( ! Altova.Functions.Core.Exists(closure.var1_filter_elements_qname) )
 				{
 					state = 36; // No filter results
 					goto case 36;
@@ -904,11 +904,11 @@ private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
 					state = 34;
 				else
 				{
-					current = Dalnezo.Functions.Core.CreateElement(
+					current = Altova.Functions.Core.CreateElement(
 						closure.var3_create_qname
 						, (IEnumerable)
 						new seq766_seq_(closure.var17_create_attribute_qname,
-						closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var16_filter.Current)
+						closure.var5_create_qname, (Altova.Mapforce.IMFNode) var16_filter.Current)
 					);
 					pos++;
 					return true;
@@ -916,12 +916,12 @@ private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
 				goto case 34;
 			case 34:
 				state = 36;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var16_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var16_filter);
 				var16_filter = null;
 				goto case 36;
 			case 36:
 				state = 38;
-				if( ! Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname) )
+				if( ! Altova.Functions.Core.Exists(closure.var1_filter_elements_qname) )
 				{
 					state = 41; // No filter results
 					goto case 41;
@@ -937,11 +937,11 @@ private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
 					// This block uses a sequence numbered 769, out of step with the pattern of
 					// even numbers before it; the numbering is not contiguous, so do not derive
 					// one from the other.
-					current = Dalnezo.Functions.Core.CreateElement(
+					current = Altova.Functions.Core.CreateElement(
 						closure.var3_create_qname
 						, (IEnumerable)
 						new seq769_seq_(closure.var19_create_attribute_qname,
-						closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var18_filter.Current)
+						closure.var5_create_qname, (Altova.Mapforce.IMFNode) var18_filter.Current)
 					);
 					pos++;
 					return true;
@@ -949,12 +949,12 @@ private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
 				goto case 39;
 			case 39:
 				state = 41;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var18_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var18_filter);
 				var18_filter = null;
 				goto case 41;
 			case 41:
 				state = 43;
-				if( ! Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname) )
+				if( ! Altova.Functions.Core.Exists(closure.var1_filter_elements_qname) )
 				{
 					state = 46; // No filter results
 					goto case 46;
@@ -969,11 +969,11 @@ private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
 				{
 					// This block likewise uses sequence 772, so sequence numbers cannot be
 					// inferred from the filter numbers.
-					current = Dalnezo.Functions.Core.CreateElement(
+					current = Altova.Functions.Core.CreateElement(
 						closure.var3_create_qname
 						, (IEnumerable)
 						new seq772_seq_(closure.var21_create_attribute_qname,
-						closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var20_filter.Current)
+						closure.var5_create_qname, (Altova.Mapforce.IMFNode) var20_filter.Current)
 					);
 					pos++;
 					return true;
@@ -981,7 +981,7 @@ private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
 				goto case 44;
 			case 44:
 				state = 46;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var20_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var20_filter);
 				var20_filter = null;
 				goto case 46;
 			// The last block ends enumeration itself rather than jumping onward, so adding another
@@ -990,7 +990,7 @@ private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
 				state = 48;
 				// An empty input finishes the whole sequence here with false, matching the end of
 				// the final block at state 49.
-				if( ! Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_qname) )
+				if( ! Altova.Functions.Core.Exists(closure.var1_filter_elements_qname) )
 				{
 					state = 0;
 					return false; // No filter results
@@ -1003,11 +1003,11 @@ private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
 					state = 49;
 				else
 				{
-					current = Dalnezo.Functions.Core.CreateElement(
+					current = Altova.Functions.Core.CreateElement(
 						closure.var3_create_qname
 						, (IEnumerable)
 						new seq774_seq_(closure.var23_create_attribute_qname,
-						closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode) var22_filter.Current)
+						closure.var5_create_qname, (Altova.Mapforce.IMFNode) var22_filter.Current)
 					);
 					pos++;
 					return true;
@@ -1015,7 +1015,7 @@ private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
 				goto case 49;
 			case 49:
 				state = 0;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var22_filter);
+				Altova.Mapforce.MFEnumerator.Dispose(var22_filter);
 				var22_filter = null;
 				return false;
 			}
@@ -1030,25 +1030,25 @@ private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
 	/// </summary>
 	public void Dispose()
 	{
-			Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+			Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
 			var2_filter = null;
-			Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter);
+			Altova.Mapforce.MFEnumerator.Dispose(var6_filter);
 			var6_filter = null;
-			Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter);
+			Altova.Mapforce.MFEnumerator.Dispose(var8_filter);
 			var8_filter = null;
-			Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter);
+			Altova.Mapforce.MFEnumerator.Dispose(var10_filter);
 			var10_filter = null;
-			Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter);
+			Altova.Mapforce.MFEnumerator.Dispose(var12_filter);
 			var12_filter = null;
-			Dalnezo.Mapforce.MFEnumerator.Dispose(var14_filter);
+			Altova.Mapforce.MFEnumerator.Dispose(var14_filter);
 			var14_filter = null;
-			Dalnezo.Mapforce.MFEnumerator.Dispose(var16_filter);
+			Altova.Mapforce.MFEnumerator.Dispose(var16_filter);
 			var16_filter = null;
-			Dalnezo.Mapforce.MFEnumerator.Dispose(var18_filter);
+			Altova.Mapforce.MFEnumerator.Dispose(var18_filter);
 			var18_filter = null;
-			Dalnezo.Mapforce.MFEnumerator.Dispose(var20_filter);
+			Altova.Mapforce.MFEnumerator.Dispose(var20_filter);
 			var20_filter = null;
-			Dalnezo.Mapforce.MFEnumerator.Dispose(var22_filter);
+			Altova.Mapforce.MFEnumerator.Dispose(var22_filter);
 			var22_filter = null;
 	}
 }
@@ -1068,7 +1068,7 @@ private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
 				return new Enumerator(this);
 	                    
                     }
-private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 {
 	private object current;
 	private int pos = 0;
@@ -1108,7 +1108,7 @@ private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
 				// Both the ITR5 and ScheduleOS element names must match local name and namespace
 				// exactly. A record whose elements use a different namespace prefix binding but
 				// the same URI still matches, because the QName comparison is by URI, not prefix.
-				var2_filter_elements_qname  = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR5", @"http://incometaxindiaefiling.gov.in/ITR5"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+				var2_filter_elements_qname  = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR5", @"http://incometaxindiaefiling.gov.in/ITR5"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
 				goto case 2;
 			case 2:
 				// Scans ahead through records until one qualifies, so a long run of records
@@ -1124,7 +1124,7 @@ private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
 					}
 					// The record is kept as soon as one ScheduleOS child exists; the count and
 					// content of the schedule are not looked at here.
-					if ( Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleOS", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)) )
+					if ( Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleOS", @"http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)) )
 						break; // stop scanning ahead
 					state = 2; // not cached, get ready to fetch next iteration
 				}
@@ -1136,7 +1136,7 @@ private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
 			// keeps it open.
 			case 3:
 				state = 0;
-				Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+				Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
 				var2_filter_elements_qname = null;
 				return false; // end of loop reached
 			}

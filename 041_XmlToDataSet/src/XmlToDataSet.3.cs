@@ -3,10 +3,10 @@ using System.Xml.Schema;
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_4 : Altova.TraceProvider
 	{
 	private partial class seq790_seq_ : IEnumerable {
-	partial class Enumerator: Dalnezo.Mapforce.IMFEnumerator {
+	partial class Enumerator: Altova.Mapforce.IMFEnumerator {
 		/// <summary>
 		/// Each case sets the next state before it returns, so a later call resumes at the
 		/// following item. The order of the cases is the order of the children in the output, so
@@ -24,7 +24,7 @@ namespace XmlToDataSet
 	state = 2;
 	// The first item is an attribute whose value is the boxed constant "LG". It comes before the
 	// element children that follow.
-	current = Dalnezo.Functions.Core.CreateAttribute(closure.var1_create_qname, (object)Dalnezo.Functions.Core.Box("LG"));
+	current = Altova.Functions.Core.CreateAttribute(closure.var1_create_qname, (object)Altova.Functions.Core.Box("LG"));
 	pos++;
 
 	return true;
@@ -42,7 +42,7 @@ namespace XmlToDataSet
 	state = 4;
 	// The first built element takes its children from seq791_seq_. The 30 arguments must keep this
 	// order, because that constructor maps them by position.
-	current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq791_seq_(closure.var4_create_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_element_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname, closure.var19_create_attribute_qname, closure.var20_create_attribute_qname, closure.var21_create_attribute_qname, closure.var22_create_attribute_qname, closure.var23_create_attribute_qname, closure.var24_create_attribute_qname, closure.var25_create_attribute_qname, closure.var26_create_attribute_qname, closure.var27_create_attribute_qname, closure.var28_create_attribute_qname, closure.var29_create_attribute_qname, closure.var30_create_attribute_qname, closure.var31_create_attribute_qname, closure.var32_create_attribute_qname, closure.var33_create_attribute_qname));
+	current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq791_seq_(closure.var4_create_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_element_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname, closure.var19_create_attribute_qname, closure.var20_create_attribute_qname, closure.var21_create_attribute_qname, closure.var22_create_attribute_qname, closure.var23_create_attribute_qname, closure.var24_create_attribute_qname, closure.var25_create_attribute_qname, closure.var26_create_attribute_qname, closure.var27_create_attribute_qname, closure.var28_create_attribute_qname, closure.var29_create_attribute_qname, closure.var30_create_attribute_qname, closure.var31_create_attribute_qname, closure.var32_create_attribute_qname, closure.var33_create_attribute_qname));
 	pos++;
 
 	return true;
@@ -52,7 +52,7 @@ namespace XmlToDataSet
 	// The second element uses the same qname as the one above but gets its children from
 	// seq819_join. That set adds var34, var35 and var36, and leaves out var5, var11 and var29 to
 	// var33. Setting state to 0 here makes this the last of four items.
-	current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq819_join(closure.var34_filter_elements_qname, closure.var4_create_qname, closure.var6_create_attribute_qname, closure.var35_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var36_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname, closure.var19_create_attribute_qname, closure.var20_create_attribute_qname, closure.var21_create_attribute_qname, closure.var22_create_attribute_qname, closure.var23_create_attribute_qname, closure.var24_create_attribute_qname, closure.var25_create_attribute_qname, closure.var26_create_attribute_qname, closure.var27_create_attribute_qname, closure.var28_create_attribute_qname));
+	current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq819_join(closure.var34_filter_elements_qname, closure.var4_create_qname, closure.var6_create_attribute_qname, closure.var35_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var36_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname, closure.var19_create_attribute_qname, closure.var20_create_attribute_qname, closure.var21_create_attribute_qname, closure.var22_create_attribute_qname, closure.var23_create_attribute_qname, closure.var24_create_attribute_qname, closure.var25_create_attribute_qname, closure.var26_create_attribute_qname, closure.var27_create_attribute_qname, closure.var28_create_attribute_qname));
 	pos++;
 
 	return true;
@@ -73,41 +73,41 @@ namespace XmlToDataSet
 	/// var1, plus the node var8, which is yielded unchanged as the sixth item.
 	/// </summary>
 	private class seq791_seq_ : IEnumerable {
-	Dalnezo.Types.QName var1_create_qname;
-	Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-	Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
-	Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-	Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-	Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-	Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-	Dalnezo.Mapforce.IMFNode var8_create_element_qname;
-	Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-	Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-	Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-	Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-	Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-	Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-	Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-	Dalnezo.Mapforce.IMFNode var16_create_attribute_qname;
-	Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
-	Dalnezo.Mapforce.IMFNode var18_create_attribute_qname;
-	Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
-	Dalnezo.Mapforce.IMFNode var20_create_attribute_qname;
-	Dalnezo.Mapforce.IMFNode var21_create_attribute_qname;
-	Dalnezo.Mapforce.IMFNode var22_create_attribute_qname;
-	Dalnezo.Mapforce.IMFNode var23_create_attribute_qname;
-	Dalnezo.Mapforce.IMFNode var24_create_attribute_qname;
-	Dalnezo.Mapforce.IMFNode var25_create_attribute_qname;
-	Dalnezo.Mapforce.IMFNode var26_create_attribute_qname;
-	Dalnezo.Mapforce.IMFNode var27_create_attribute_qname;
-	Dalnezo.Mapforce.IMFNode var28_create_attribute_qname;
-	Dalnezo.Mapforce.IMFNode var29_create_attribute_qname;
-	Dalnezo.Mapforce.IMFNode var30_create_attribute_qname;
+	Altova.Types.QName var1_create_qname;
+	Altova.Mapforce.IMFNode var2_create_attribute_qname;
+	Altova.Mapforce.IMFNode var3_create_attribute_qname;
+	Altova.Mapforce.IMFNode var4_create_attribute_qname;
+	Altova.Mapforce.IMFNode var5_create_attribute_qname;
+	Altova.Mapforce.IMFNode var6_create_attribute_qname;
+	Altova.Mapforce.IMFNode var7_create_attribute_qname;
+	Altova.Mapforce.IMFNode var8_create_element_qname;
+	Altova.Mapforce.IMFNode var9_create_attribute_qname;
+	Altova.Mapforce.IMFNode var10_create_attribute_qname;
+	Altova.Mapforce.IMFNode var11_create_attribute_qname;
+	Altova.Mapforce.IMFNode var12_create_attribute_qname;
+	Altova.Mapforce.IMFNode var13_create_attribute_qname;
+	Altova.Mapforce.IMFNode var14_create_attribute_qname;
+	Altova.Mapforce.IMFNode var15_create_attribute_qname;
+	Altova.Mapforce.IMFNode var16_create_attribute_qname;
+	Altova.Mapforce.IMFNode var17_create_attribute_qname;
+	Altova.Mapforce.IMFNode var18_create_attribute_qname;
+	Altova.Mapforce.IMFNode var19_create_attribute_qname;
+	Altova.Mapforce.IMFNode var20_create_attribute_qname;
+	Altova.Mapforce.IMFNode var21_create_attribute_qname;
+	Altova.Mapforce.IMFNode var22_create_attribute_qname;
+	Altova.Mapforce.IMFNode var23_create_attribute_qname;
+	Altova.Mapforce.IMFNode var24_create_attribute_qname;
+	Altova.Mapforce.IMFNode var25_create_attribute_qname;
+	Altova.Mapforce.IMFNode var26_create_attribute_qname;
+	Altova.Mapforce.IMFNode var27_create_attribute_qname;
+	Altova.Mapforce.IMFNode var28_create_attribute_qname;
+	Altova.Mapforce.IMFNode var29_create_attribute_qname;
+	Altova.Mapforce.IMFNode var30_create_attribute_qname;
 	/// <summary>
 	/// Parameters are matched by position. var2 goes into every row as its first attribute. Each of
 	/// var3 to var7 and var9 to var30 fills exactly one row.
 	/// </summary>
-	public seq791_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_element_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, Dalnezo.Mapforce.IMFNode var16_create_attribute_qname, Dalnezo.Mapforce.IMFNode var17_create_attribute_qname, Dalnezo.Mapforce.IMFNode var18_create_attribute_qname, Dalnezo.Mapforce.IMFNode var19_create_attribute_qname, Dalnezo.Mapforce.IMFNode var20_create_attribute_qname, Dalnezo.Mapforce.IMFNode var21_create_attribute_qname, Dalnezo.Mapforce.IMFNode var22_create_attribute_qname, Dalnezo.Mapforce.IMFNode var23_create_attribute_qname, Dalnezo.Mapforce.IMFNode var24_create_attribute_qname, Dalnezo.Mapforce.IMFNode var25_create_attribute_qname, Dalnezo.Mapforce.IMFNode var26_create_attribute_qname, Dalnezo.Mapforce.IMFNode var27_create_attribute_qname, Dalnezo.Mapforce.IMFNode var28_create_attribute_qname, Dalnezo.Mapforce.IMFNode var29_create_attribute_qname, Dalnezo.Mapforce.IMFNode var30_create_attribute_qname) {
+	public seq791_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_element_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var12_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var14_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname, Altova.Mapforce.IMFNode var16_create_attribute_qname, Altova.Mapforce.IMFNode var17_create_attribute_qname, Altova.Mapforce.IMFNode var18_create_attribute_qname, Altova.Mapforce.IMFNode var19_create_attribute_qname, Altova.Mapforce.IMFNode var20_create_attribute_qname, Altova.Mapforce.IMFNode var21_create_attribute_qname, Altova.Mapforce.IMFNode var22_create_attribute_qname, Altova.Mapforce.IMFNode var23_create_attribute_qname, Altova.Mapforce.IMFNode var24_create_attribute_qname, Altova.Mapforce.IMFNode var25_create_attribute_qname, Altova.Mapforce.IMFNode var26_create_attribute_qname, Altova.Mapforce.IMFNode var27_create_attribute_qname, Altova.Mapforce.IMFNode var28_create_attribute_qname, Altova.Mapforce.IMFNode var29_create_attribute_qname, Altova.Mapforce.IMFNode var30_create_attribute_qname) {
 		this.var1_create_qname = var1_create_qname;
 		this.var2_create_attribute_qname = var2_create_attribute_qname;
 		this.var3_create_attribute_qname = var3_create_attribute_qname;
@@ -147,7 +147,7 @@ namespace XmlToDataSet
 	return new Enumerator(this);
 	 }
 
-	class Enumerator: Dalnezo.Mapforce.IMFEnumerator {
+	class Enumerator: Altova.Mapforce.IMFEnumerator {
 	object current;
 	/// <summary>
 	/// Counts the items yielded so far, so after the first MoveNext it reads 1.
@@ -189,35 +189,35 @@ namespace XmlToDataSet
 	state = 2;
 	// Each row element gets the shared attribute var2 plus one attribute of its own, followed by a
 	// fixed label text.
-	current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq792_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
+	current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq792_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
 	pos++;
 
 	return true;
 	case 2:
 	//assign
 	state = 3;
-	current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq793_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
+	current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq793_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
 	pos++;
 
 	return true;
 	case 3:
 	//assign
 	state = 4;
-	current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq794_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
+	current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq794_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
 	pos++;
 
 	return true;
 	case 4:
 	//assign
 	state = 5;
-	current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq795_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
+	current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq795_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
 	pos++;
 
 	return true;
 	case 5:
 	//assign
 	state = 6;
-	current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq796_seq_(closure.var2_create_attribute_qname, closure.var7_create_attribute_qname));
+	current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq796_seq_(closure.var2_create_attribute_qname, closure.var7_create_attribute_qname));
 	pos++;
 
 	return true;
@@ -235,154 +235,154 @@ namespace XmlToDataSet
 	state = 8;
 	// From this case on, the attribute index is one higher than the case number because of the
 	// passed-through node at state 6.
-	current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq797_seq_(closure.var2_create_attribute_qname, closure.var9_create_attribute_qname));
+	current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq797_seq_(closure.var2_create_attribute_qname, closure.var9_create_attribute_qname));
 	pos++;
 
 	return true;
 	case 8:
 	//assign
 	state = 9;
-	current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq798_seq_(closure.var2_create_attribute_qname, closure.var10_create_attribute_qname));
+	current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq798_seq_(closure.var2_create_attribute_qname, closure.var10_create_attribute_qname));
 	pos++;
 
 	return true;
 	case 9:
 	//assign
 	state = 10;
-	current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq799_seq_(closure.var2_create_attribute_qname, closure.var11_create_attribute_qname));
+	current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq799_seq_(closure.var2_create_attribute_qname, closure.var11_create_attribute_qname));
 	pos++;
 
 	return true;
 	case 10:
 	//assign
 	state = 11;
-	current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq800_seq_(closure.var2_create_attribute_qname, closure.var12_create_attribute_qname));
+	current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq800_seq_(closure.var2_create_attribute_qname, closure.var12_create_attribute_qname));
 	pos++;
 
 	return true;
 	case 11:
 	//assign
 	state = 12;
-	current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq801_seq_(closure.var2_create_attribute_qname, closure.var13_create_attribute_qname));
+	current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq801_seq_(closure.var2_create_attribute_qname, closure.var13_create_attribute_qname));
 	pos++;
 
 	return true;
 	case 12:
 	//assign
 	state = 13;
-	current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq802_seq_(closure.var2_create_attribute_qname, closure.var14_create_attribute_qname));
+	current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq802_seq_(closure.var2_create_attribute_qname, closure.var14_create_attribute_qname));
 	pos++;
 
 	return true;
 	case 13:
 	//assign
 	state = 14;
-	current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq803_seq_(closure.var2_create_attribute_qname, closure.var15_create_attribute_qname));
+	current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq803_seq_(closure.var2_create_attribute_qname, closure.var15_create_attribute_qname));
 	pos++;
 
 	return true;
 	case 14:
 	//assign
 	state = 15;
-	current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq804_seq_(closure.var2_create_attribute_qname, closure.var16_create_attribute_qname));
+	current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq804_seq_(closure.var2_create_attribute_qname, closure.var16_create_attribute_qname));
 	pos++;
 
 	return true;
 	case 15:
 	//assign
 	state = 16;
-	current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq805_seq_(closure.var2_create_attribute_qname, closure.var17_create_attribute_qname));
+	current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq805_seq_(closure.var2_create_attribute_qname, closure.var17_create_attribute_qname));
 	pos++;
 
 	return true;
 	case 16:
 	//assign
 	state = 17;
-	current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq806_seq_(closure.var2_create_attribute_qname, closure.var18_create_attribute_qname));
+	current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq806_seq_(closure.var2_create_attribute_qname, closure.var18_create_attribute_qname));
 	pos++;
 
 	return true;
 	case 17:
 	//assign
 	state = 18;
-	current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq807_seq_(closure.var2_create_attribute_qname, closure.var19_create_attribute_qname));
+	current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq807_seq_(closure.var2_create_attribute_qname, closure.var19_create_attribute_qname));
 	pos++;
 
 	return true;
 	case 18:
 	//assign
 	state = 19;
-	current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq808_seq_(closure.var2_create_attribute_qname, closure.var20_create_attribute_qname));
+	current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq808_seq_(closure.var2_create_attribute_qname, closure.var20_create_attribute_qname));
 	pos++;
 
 	return true;
 	case 19:
 	//assign
 	state = 20;
-	current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq809_seq_(closure.var2_create_attribute_qname, closure.var21_create_attribute_qname));
+	current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq809_seq_(closure.var2_create_attribute_qname, closure.var21_create_attribute_qname));
 	pos++;
 
 	return true;
 	case 20:
 	//assign
 	state = 21;
-	current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq810_seq_(closure.var2_create_attribute_qname, closure.var22_create_attribute_qname));
+	current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq810_seq_(closure.var2_create_attribute_qname, closure.var22_create_attribute_qname));
 	pos++;
 
 	return true;
 	case 21:
 	//assign
 	state = 22;
-	current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq811_seq_(closure.var2_create_attribute_qname, closure.var23_create_attribute_qname));
+	current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq811_seq_(closure.var2_create_attribute_qname, closure.var23_create_attribute_qname));
 	pos++;
 
 	return true;
 	case 22:
 	//assign
 	state = 23;
-	current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq812_seq_(closure.var2_create_attribute_qname, closure.var24_create_attribute_qname));
+	current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq812_seq_(closure.var2_create_attribute_qname, closure.var24_create_attribute_qname));
 	pos++;
 
 	return true;
 	case 23:
 	//assign
 	state = 24;
-	current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq813_seq_(closure.var2_create_attribute_qname, closure.var25_create_attribute_qname));
+	current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq813_seq_(closure.var2_create_attribute_qname, closure.var25_create_attribute_qname));
 	pos++;
 
 	return true;
 	case 24:
 	//assign
 	state = 25;
-	current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq814_seq_(closure.var2_create_attribute_qname, closure.var26_create_attribute_qname));
+	current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq814_seq_(closure.var2_create_attribute_qname, closure.var26_create_attribute_qname));
 	pos++;
 
 	return true;
 	case 25:
 	//assign
 	state = 26;
-	current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq815_seq_(closure.var2_create_attribute_qname, closure.var27_create_attribute_qname));
+	current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq815_seq_(closure.var2_create_attribute_qname, closure.var27_create_attribute_qname));
 	pos++;
 
 	return true;
 	case 26:
 	//assign
 	state = 27;
-	current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq816_seq_(closure.var2_create_attribute_qname, closure.var28_create_attribute_qname));
+	current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq816_seq_(closure.var2_create_attribute_qname, closure.var28_create_attribute_qname));
 	pos++;
 
 	return true;
 	case 27:
 	//assign
 	state = 28;
-	current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq817_seq_(closure.var2_create_attribute_qname, closure.var29_create_attribute_qname));
+	current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq817_seq_(closure.var2_create_attribute_qname, closure.var29_create_attribute_qname));
 	pos++;
 
 	return true;
 	case 28:
 	//assign
 	state = 0;
-	current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq818_seq_(closure.var2_create_attribute_qname, closure.var30_create_attribute_qname));
+	current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new seq818_seq_(closure.var2_create_attribute_qname, closure.var30_create_attribute_qname));
 	pos++;
 
 	return true;
@@ -401,9 +401,9 @@ namespace XmlToDataSet
 	/// come before the text, so the element gets its attributes ahead of its content.
 	/// </summary>
 	private class seq792_seq_ : IEnumerable {
-	Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-	Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-	public seq792_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+	Altova.Mapforce.IMFNode var1_create_attribute_qname;
+	Altova.Mapforce.IMFNode var2_create_attribute_qname;
+	public seq792_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 		this.var1_create_attribute_qname = var1_create_attribute_qname;
 		this.var2_create_attribute_qname = var2_create_attribute_qname;
 		}
@@ -411,7 +411,7 @@ namespace XmlToDataSet
 	return new Enumerator(this);
 	 }
 
-	class Enumerator: Dalnezo.Mapforce.IMFEnumerator {
+	class Enumerator: Altova.Mapforce.IMFEnumerator {
 	object current;
 	int pos;
 	seq792_seq_ closure;
@@ -479,9 +479,9 @@ namespace XmlToDataSet
 	/// Same three-item shape as seq792_seq_, but with its own label text.
 	/// </summary>
 	private class seq793_seq_ : IEnumerable {
-	Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-	Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-	public seq793_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+	Altova.Mapforce.IMFNode var1_create_attribute_qname;
+	Altova.Mapforce.IMFNode var2_create_attribute_qname;
+	public seq793_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 		this.var1_create_attribute_qname = var1_create_attribute_qname;
 		this.var2_create_attribute_qname = var2_create_attribute_qname;
 		}
@@ -489,7 +489,7 @@ namespace XmlToDataSet
 	return new Enumerator(this);
 	 }
 
-	class Enumerator: Dalnezo.Mapforce.IMFEnumerator {
+	class Enumerator: Altova.Mapforce.IMFEnumerator {
 	object current;
 	int pos;
 	seq793_seq_ closure;
@@ -552,9 +552,9 @@ namespace XmlToDataSet
 	/// Same three-item shape, with a different label text.
 	/// </summary>
 	private class seq794_seq_ : IEnumerable {
-	Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-	Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-	public seq794_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+	Altova.Mapforce.IMFNode var1_create_attribute_qname;
+	Altova.Mapforce.IMFNode var2_create_attribute_qname;
+	public seq794_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 		this.var1_create_attribute_qname = var1_create_attribute_qname;
 		this.var2_create_attribute_qname = var2_create_attribute_qname;
 		}
@@ -562,7 +562,7 @@ namespace XmlToDataSet
 	return new Enumerator(this);
 	 }
 
-	class Enumerator: Dalnezo.Mapforce.IMFEnumerator {
+	class Enumerator: Altova.Mapforce.IMFEnumerator {
 	object current;
 	int pos;
 	seq794_seq_ closure;
@@ -623,9 +623,9 @@ namespace XmlToDataSet
 	/// Same three-item shape, with a different label text.
 	/// </summary>
 	private class seq795_seq_ : IEnumerable {
-	Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-	Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-	public seq795_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+	Altova.Mapforce.IMFNode var1_create_attribute_qname;
+	Altova.Mapforce.IMFNode var2_create_attribute_qname;
+	public seq795_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 		this.var1_create_attribute_qname = var1_create_attribute_qname;
 		this.var2_create_attribute_qname = var2_create_attribute_qname;
 		}
@@ -633,7 +633,7 @@ namespace XmlToDataSet
 	return new Enumerator(this);
 	 }
 
-	class Enumerator: Dalnezo.Mapforce.IMFEnumerator {
+	class Enumerator: Altova.Mapforce.IMFEnumerator {
 	object current;
 	int pos;
 	seq795_seq_ closure;
@@ -694,9 +694,9 @@ namespace XmlToDataSet
 	/// Same three-item shape, with a different label text.
 	/// </summary>
 	private class seq796_seq_ : IEnumerable {
-	Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-	Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-	public seq796_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+	Altova.Mapforce.IMFNode var1_create_attribute_qname;
+	Altova.Mapforce.IMFNode var2_create_attribute_qname;
+	public seq796_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 		this.var1_create_attribute_qname = var1_create_attribute_qname;
 		this.var2_create_attribute_qname = var2_create_attribute_qname;
 		}
@@ -704,7 +704,7 @@ namespace XmlToDataSet
 	return new Enumerator(this);
 	 }
 
-	class Enumerator: Dalnezo.Mapforce.IMFEnumerator {
+	class Enumerator: Altova.Mapforce.IMFEnumerator {
 	object current;
 	int pos;
 	seq796_seq_ closure;
@@ -767,9 +767,9 @@ namespace XmlToDataSet
 	/// attributes, then a label.
 	/// </summary>
 	private class seq797_seq_ : IEnumerable {
-	Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-	Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-	public seq797_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+	Altova.Mapforce.IMFNode var1_create_attribute_qname;
+	Altova.Mapforce.IMFNode var2_create_attribute_qname;
+	public seq797_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 		this.var1_create_attribute_qname = var1_create_attribute_qname;
 		this.var2_create_attribute_qname = var2_create_attribute_qname;
 		}
@@ -777,7 +777,7 @@ namespace XmlToDataSet
 	return new Enumerator(this);
 	 }
 
-	class Enumerator: Dalnezo.Mapforce.IMFEnumerator {
+	class Enumerator: Altova.Mapforce.IMFEnumerator {
 	object current;
 	int pos;
 	seq797_seq_ closure;
@@ -838,9 +838,9 @@ namespace XmlToDataSet
 	/// Same three-item shape, with the non-indexed acquisition label.
 	/// </summary>
 	private class seq798_seq_ : IEnumerable {
-	Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-	Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-	public seq798_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+	Altova.Mapforce.IMFNode var1_create_attribute_qname;
+	Altova.Mapforce.IMFNode var2_create_attribute_qname;
+	public seq798_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 		this.var1_create_attribute_qname = var1_create_attribute_qname;
 		this.var2_create_attribute_qname = var2_create_attribute_qname;
 		}
@@ -848,7 +848,7 @@ namespace XmlToDataSet
 	return new Enumerator(this);
 	 }
 
-	class Enumerator: Dalnezo.Mapforce.IMFEnumerator {
+	class Enumerator: Altova.Mapforce.IMFEnumerator {
 	object current;
 	int pos;
 	seq798_seq_ closure;
@@ -906,12 +906,12 @@ namespace XmlToDataSet
 	}
 
 	private partial class seq799_seq_ : IEnumerable {
-	Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-	Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+	Altova.Mapforce.IMFNode var1_create_attribute_qname;
+	Altova.Mapforce.IMFNode var2_create_attribute_qname;
 	/// <summary>
 	/// Stores the shared attribute and this row's own attribute. They are yielded in that order.
 	/// </summary>
-	public seq799_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname) {
+	public seq799_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname) {
 		this.var1_create_attribute_qname = var1_create_attribute_qname;
 		this.var2_create_attribute_qname = var2_create_attribute_qname;
 		}
@@ -919,7 +919,7 @@ namespace XmlToDataSet
 	return new Enumerator(this);
 	 }
 
-	partial class Enumerator: Dalnezo.Mapforce.IMFEnumerator {
+	partial class Enumerator: Altova.Mapforce.IMFEnumerator {
 	object current;
 	int pos;
 	seq799_seq_ closure;

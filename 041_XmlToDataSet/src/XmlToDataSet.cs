@@ -1,16 +1,16 @@
 using System;
-using altova = global::Dalnezo;
+using altova = global::Altova;
 
 
 namespace XmlToDataSet
 {
-	public partial class MappingMapToExcel_file_5: Dalnezo.TraceProvider   	{
+	public partial class MappingMapToExcel_file_5: Altova.TraceProvider   	{
 
 
     private partial class seq135_seq_ : System.Collections.IEnumerable
     {
 
-        private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+        private partial class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
         {
             /// <summary>
             /// Each call yields the next value of one row in a fixed order: the first prebuilt
@@ -41,7 +41,7 @@ namespace XmlToDataSet
                         // only its first AddrDetail child. Any further siblings with the same name
                         // are ignored. Both names must carry the Corpmaster namespace, or no
                         // element matches.
-                        current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AddrDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))));
+                        current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AddrDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))));
                         pos++;
                         return true;
                 }
@@ -63,11 +63,11 @@ namespace XmlToDataSet
     /// </summary>
     private class seq136_seq_ : System.Collections.IEnumerable
     {
-        private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-        private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-        private Dalnezo.Mapforce.IMFNode var3_current;
+        private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+        private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+        private Altova.Mapforce.IMFNode var3_current;
 
-        public seq136_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+        public seq136_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
         {
             this.var1_create_attribute_qname = var1_create_attribute_qname;
             this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -83,7 +83,7 @@ namespace XmlToDataSet
             return new Enumerator(this);
         }
 
-        private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+        private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
         {
             private object current;
             private int pos;
@@ -144,7 +144,7 @@ namespace XmlToDataSet
                         state = 0;
                         // Only the first AddressDetail element and its first CityOrTownOrDistrict
                         // child are read.
-                        current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CityOrTownOrDistrict", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))));
+                        current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CityOrTownOrDistrict", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))));
                         pos++;
                         return true;
                 }
@@ -163,11 +163,11 @@ namespace XmlToDataSet
     /// </summary>
     private class seq137_seq_ : System.Collections.IEnumerable
     {
-        private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-        private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-        private Dalnezo.Mapforce.IMFNode var3_current;
+        private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+        private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+        private Altova.Mapforce.IMFNode var3_current;
 
-        public seq137_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+        public seq137_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
         {
             this.var1_create_attribute_qname = var1_create_attribute_qname;
             this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -179,7 +179,7 @@ namespace XmlToDataSet
             return new Enumerator(this);
         }
 
-        private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+        private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
         {
             private object current;
             private int pos;
@@ -234,7 +234,7 @@ namespace XmlToDataSet
                         state = 0;
                         // The StateCode text is passed through as a string with no numeric
                         // parsing, so any leading zeros stay as written.
-                        current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("StateCode", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))));
+                        current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("StateCode", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))));
                         pos++;
                         return true;
                 }
@@ -253,11 +253,11 @@ namespace XmlToDataSet
     /// </summary>
     private class seq138_seq_ : System.Collections.IEnumerable
     {
-        private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-        private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-        private Dalnezo.Mapforce.IMFNode var3_current;
+        private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+        private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+        private Altova.Mapforce.IMFNode var3_current;
 
-        public seq138_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+        public seq138_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
         {
             this.var1_create_attribute_qname = var1_create_attribute_qname;
             this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -269,7 +269,7 @@ namespace XmlToDataSet
             return new Enumerator(this);
         }
 
-        private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+        private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
         {
             private object current;
             private int pos;
@@ -327,7 +327,7 @@ namespace XmlToDataSet
                         // written. The output therefore holds the numeric value, not the source
                         // text. For example, "012345" is written as "12345". A ulong cannot hold a
                         // negative number, so only values of zero or more fit this path.
-                        current = Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PinCode", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))))))))));
+                        current = Altova.CoreTypes.DecimalToString(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PinCode", "http://incometaxindiaefiling.gov.in/Corpmaster"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("AddressDetail", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))))))))));
                         pos++;
                         return true;
                 }
@@ -345,11 +345,11 @@ namespace XmlToDataSet
     /// </summary>
     private class seq139_seq_ : System.Collections.IEnumerable
     {
-        private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-        private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-        private Dalnezo.Mapforce.IMFNode var3_current;
+        private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+        private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+        private Altova.Mapforce.IMFNode var3_current;
 
-        public seq139_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+        public seq139_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
         {
             this.var1_create_attribute_qname = var1_create_attribute_qname;
             this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -361,7 +361,7 @@ namespace XmlToDataSet
             return new Enumerator(this);
         }
 
-        private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+        private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
         {
             private object current;
             private int pos;
@@ -413,7 +413,7 @@ namespace XmlToDataSet
                         state = 0;
                         // PAN is read as a direct child of the current record, not from under
                         // AddressDetail. Only the first PAN element is used.
-                        current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PAN", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)));
+                        current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PAN", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)));
                         pos++;
                         return true;
                 }
@@ -432,15 +432,15 @@ namespace XmlToDataSet
     /// </summary>
     private class seq140_seq_ : System.Collections.IEnumerable
     {
-        private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+        private Altova.Mapforce.IMFNode var1_create_attribute_qname;
         /// <summary>
         /// This field holds a QName, not a node. Step 2 of the enumerator uses it to create an
         /// attribute with the value "n".
         /// </summary>
-        private Dalnezo.Types.QName var2_create_qname;
-        private Dalnezo.Mapforce.IMFNode var3_current;
+        private Altova.Types.QName var2_create_qname;
+        private Altova.Mapforce.IMFNode var3_current;
 
-        public seq140_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+        public seq140_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
         {
             this.var1_create_attribute_qname = var1_create_attribute_qname;
             this.var2_create_qname = var2_create_qname;
@@ -452,7 +452,7 @@ namespace XmlToDataSet
             return new Enumerator(this);
         }
 
-        private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+        private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
         {
             private object current;
             private int pos;
@@ -503,7 +503,7 @@ namespace XmlToDataSet
                         state = 3;
                         // Every call in this state creates a new attribute node, so separate
                         // enumerations never share this item.
-                        current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
+                        current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
                         pos++;
                         return true;
                     case 3:
@@ -512,7 +512,7 @@ namespace XmlToDataSet
                         // written is the number's value, not the source spelling. For example,
                         // "25.50" and "25.5" give the same output. Fractions that a double cannot
                         // hold exactly are stored as the nearest double.
-                        current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.ParseDouble(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("SharePercentage", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))));
+                        current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.ParseDouble(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("SharePercentage", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))));
                         pos++;
                         return true;
                 }
@@ -531,11 +531,11 @@ namespace XmlToDataSet
     /// </summary>
     private class seq141_seq_ : System.Collections.IEnumerable
     {
-        private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-        private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-        private Dalnezo.Mapforce.IMFNode var3_current;
+        private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+        private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+        private Altova.Mapforce.IMFNode var3_current;
 
-        public seq141_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+        public seq141_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
         {
             this.var1_create_attribute_qname = var1_create_attribute_qname;
             this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -547,7 +547,7 @@ namespace XmlToDataSet
             return new Enumerator(this);
         }
 
-        private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+        private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
         {
             private object current;
             private int pos;
@@ -599,7 +599,7 @@ namespace XmlToDataSet
                         state = 0;
                         // The PartnerForeignCompFlg text is copied as written, with no conversion
                         // to a boolean.
-                        current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PartnerForeignCompFlg", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)));
+                        current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PartnerForeignCompFlg", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)));
                         pos++;
                         return true;
                 }
@@ -618,11 +618,11 @@ namespace XmlToDataSet
     /// </summary>
     private class seq142_seq_ : System.Collections.IEnumerable
     {
-        private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-        private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-        private Dalnezo.Mapforce.IMFNode var3_current;
+        private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+        private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+        private Altova.Mapforce.IMFNode var3_current;
 
-        public seq142_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+        public seq142_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
         {
             this.var1_create_attribute_qname = var1_create_attribute_qname;
             this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -634,7 +634,7 @@ namespace XmlToDataSet
             return new Enumerator(this);
         }
 
-        private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+        private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
         {
             private object current;
             private int pos;
@@ -686,7 +686,7 @@ namespace XmlToDataSet
                         state = 0;
                         // PercentageOfShareForeignComp goes through the same double round trip as
                         // SharePercentage. It is written as a number, not as the source text.
-                        current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.ParseDouble(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PercentageOfShareForeignComp", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))));
+                        current = Altova.CoreTypes.DoubleToString(Altova.CoreTypes.ParseDouble(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PercentageOfShareForeignComp", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))));
                         pos++;
                         return true;
                 }
@@ -704,11 +704,11 @@ namespace XmlToDataSet
     /// </summary>
     private class seq143_seq_ : System.Collections.IEnumerable
     {
-        private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-        private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-        private Dalnezo.Mapforce.IMFNode var3_current;
+        private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+        private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+        private Altova.Mapforce.IMFNode var3_current;
 
-        public seq143_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+        public seq143_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
         {
             this.var1_create_attribute_qname = var1_create_attribute_qname;
             this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -720,7 +720,7 @@ namespace XmlToDataSet
             return new Enumerator(this);
         }
 
-        private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+        private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
         {
             private object current;
             private int pos;
@@ -772,7 +772,7 @@ namespace XmlToDataSet
                         state = 0;
                         // The Status text is copied as written. Only the first Status child of the
                         // current record is used.
-                        current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Status", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)));
+                        current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("Status", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)));
                         pos++;
                         return true;
                 }
@@ -792,34 +792,34 @@ namespace XmlToDataSet
     /// </summary>
     private class seq144_seq_ : System.Collections.IEnumerable
     {
-        private Dalnezo.Types.QName var1_create_qname;
-        private Dalnezo.Mapforce.IMFNode var2_create_element_qname;
-        private Dalnezo.Types.QName var3_create_qname;
-        private Dalnezo.Types.QName var4_create_qname;
-        private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-        private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-        private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-        private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-        private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-        private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-        private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-        private Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-        private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-        private Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-        private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-        private Dalnezo.Mapforce.IMFNode var16_create_attribute_qname;
+        private Altova.Types.QName var1_create_qname;
+        private Altova.Mapforce.IMFNode var2_create_element_qname;
+        private Altova.Types.QName var3_create_qname;
+        private Altova.Types.QName var4_create_qname;
+        private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+        private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+        private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+        private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+        private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+        private Altova.Mapforce.IMFNode var10_create_attribute_qname;
+        private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+        private Altova.Mapforce.IMFNode var12_create_attribute_qname;
+        private Altova.Mapforce.IMFNode var13_create_attribute_qname;
+        private Altova.Mapforce.IMFNode var14_create_attribute_qname;
+        private Altova.Mapforce.IMFNode var15_create_attribute_qname;
+        private Altova.Mapforce.IMFNode var16_create_attribute_qname;
         /// <summary>
         /// These are the already filtered source elements. Step 4 passes them to seq157_join, which
         /// builds the content of its element from them.
         /// </summary>
         private System.Collections.IEnumerable var17_filter_elements_qname;
-        private Dalnezo.Types.QName var18_create_qname;
+        private Altova.Types.QName var18_create_qname;
 
         /// <summary>
         /// The eighteen arguments are stored in position order. Callers must pass them in exactly
         /// this order, since most share a type and a swap would not fail to compile.
         /// </summary>
-        public seq144_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_element_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Types.QName var4_create_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, Dalnezo.Mapforce.IMFNode var16_create_attribute_qname, System.Collections.IEnumerable var17_filter_elements_qname, Dalnezo.Types.QName var18_create_qname)
+        public seq144_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_element_qname, Altova.Types.QName var3_create_qname, Altova.Types.QName var4_create_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var12_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname, Altova.Mapforce.IMFNode var14_create_attribute_qname, Altova.Mapforce.IMFNode var15_create_attribute_qname, Altova.Mapforce.IMFNode var16_create_attribute_qname, System.Collections.IEnumerable var17_filter_elements_qname, Altova.Types.QName var18_create_qname)
         {
             this.var1_create_qname = var1_create_qname;
             this.var2_create_element_qname = var2_create_element_qname;
@@ -846,7 +846,7 @@ namespace XmlToDataSet
             return new Enumerator(this);
         }
 
-        private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+        private class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
         {
             private object current;
             private int pos;
@@ -891,7 +891,7 @@ namespace XmlToDataSet
                         state = 2;
                         // The attribute is created on each call from the var1 QName with the fixed
                         // value "NT".
-                        current = Dalnezo.Functions.Core.CreateAttribute(closure.var1_create_qname, Dalnezo.Functions.Core.Box("NT"));
+                        current = Altova.Functions.Core.CreateAttribute(closure.var1_create_qname, Altova.Functions.Core.Box("NT"));
                         pos++;
                         return true;
                     case 2:
@@ -904,7 +904,7 @@ namespace XmlToDataSet
                         // This element is named by var3 and built from seq145_seq_. Its arguments
                         // map in order: var4 becomes seq145's var1, and var5 through var16 become
                         // seq145's var2 through var13.
-                        current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq145_seq_(closure.var4_create_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname));
+                        current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq145_seq_(closure.var4_create_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname));
                         pos++;
                         return true;
                     case 4:
@@ -914,7 +914,7 @@ namespace XmlToDataSet
                         // comes before var5, var18 is placed between var9 and var10, and var13 is
                         // not passed. The order must match seq157_join's constructor, and the
                         // compiler will not catch a swap between these same-typed nodes.
-                        current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq157_join(closure.var17_filter_elements_qname, closure.var4_create_qname, closure.var6_create_attribute_qname, closure.var5_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var18_create_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname));
+                        current = Altova.Functions.Core.CreateElement(closure.var3_create_qname, new seq157_join(closure.var17_filter_elements_qname, closure.var4_create_qname, closure.var6_create_attribute_qname, closure.var5_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var18_create_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname));
                         pos++;
                         return true;
                 }
@@ -932,25 +932,25 @@ namespace XmlToDataSet
         /// <summary>
         /// This QName is the first constructor argument. seq144 fills it from its own var4.
         /// </summary>
-        private Dalnezo.Types.QName var1_create_qname;
-        private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-        private Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
-        private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-        private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-        private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-        private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-        private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-        private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-        private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-        private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-        private Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-        private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
+        private Altova.Types.QName var1_create_qname;
+        private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+        private Altova.Mapforce.IMFNode var3_create_attribute_qname;
+        private Altova.Mapforce.IMFNode var4_create_attribute_qname;
+        private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+        private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+        private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+        private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+        private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+        private Altova.Mapforce.IMFNode var10_create_attribute_qname;
+        private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+        private Altova.Mapforce.IMFNode var12_create_attribute_qname;
+        private Altova.Mapforce.IMFNode var13_create_attribute_qname;
 
         /// <summary>
         /// The thirteen arguments are stored one to one in position order. Most share a type, so a
         /// swap would not fail to compile.
         /// </summary>
-        public seq145_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname)
+        public seq145_seq_(Altova.Types.QName var1_create_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_create_attribute_qname, Altova.Mapforce.IMFNode var4_create_attribute_qname, Altova.Mapforce.IMFNode var5_create_attribute_qname, Altova.Mapforce.IMFNode var6_create_attribute_qname, Altova.Mapforce.IMFNode var7_create_attribute_qname, Altova.Mapforce.IMFNode var8_create_attribute_qname, Altova.Mapforce.IMFNode var9_create_attribute_qname, Altova.Mapforce.IMFNode var10_create_attribute_qname, Altova.Mapforce.IMFNode var11_create_attribute_qname, Altova.Mapforce.IMFNode var12_create_attribute_qname, Altova.Mapforce.IMFNode var13_create_attribute_qname)
         {
             this.var1_create_qname = var1_create_qname;
             this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -972,7 +972,7 @@ namespace XmlToDataSet
             return new Enumerator(this);
         }
 
-        private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
+        private partial class Enumerator : Altova.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
         {
             private object current;
             private int pos;

@@ -5,14 +5,14 @@ namespace XmlToDataSet
 	using System.Xml.Xsl;
 	using System.Xml.Schema;
 	using System.Collections;
-	using Dalnezo.Mapforce;
-	using Dalnezo.Functions;
+	using Altova.Mapforce;
+	using Altova.Functions;
 	
-	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_4 : Altova.TraceProvider
 	{
 		private partial class seq2518_seq_ : System.Collections.IEnumerable
 	  {
-		  private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		  private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 		  {
 			/// <summary>
 			/// Enumeration starts at state 1. State 0 means finished, so MoveNext returns false at
@@ -94,10 +94,10 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2519_seq_ : System.Collections.IEnumerable
 	  {
-		  private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		  private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+		  private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		  private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-		  public seq2519_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		  public seq2519_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		  {
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -109,7 +109,7 @@ namespace XmlToDataSet
       }
       
 
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
 			private object current;
 			private int pos;
@@ -185,10 +185,10 @@ namespace XmlToDataSet
 		}
 		private class seq2520_seq_ : System.Collections.IEnumerable
 	  {
-		  private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		  private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+		  private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		  private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-		  public seq2520_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		  public seq2520_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		  {
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -200,7 +200,7 @@ namespace XmlToDataSet
       }
       
 
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
 			private object current;
 			private int pos;
@@ -268,10 +268,10 @@ namespace XmlToDataSet
 		}
 		private class seq2521_seq_ : System.Collections.IEnumerable
 	  {
-		  private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		  private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+		  private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		  private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-		  public seq2521_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		  public seq2521_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		  {
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -283,7 +283,7 @@ namespace XmlToDataSet
       }
       
 
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
 			private object current;
 			private int pos;
@@ -351,10 +351,10 @@ namespace XmlToDataSet
 		}
 		private class seq2522_seq_ : System.Collections.IEnumerable
 	  {
-		  private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		  private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+		  private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		  private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-		  public seq2522_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		  public seq2522_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		  {
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -366,7 +366,7 @@ namespace XmlToDataSet
       }
       
 
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
 			private object current;
 			private int pos;
@@ -434,10 +434,10 @@ namespace XmlToDataSet
 		}
 		private class seq2523_seq_ : System.Collections.IEnumerable
 	  {
-		  private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		  private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+		  private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		  private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-		  public seq2523_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		  public seq2523_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		  {
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -449,7 +449,7 @@ namespace XmlToDataSet
       }
       
 
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
 			private object current;
 			private int pos;
@@ -517,10 +517,10 @@ namespace XmlToDataSet
 		}
 		private class seq2524_seq_ : System.Collections.IEnumerable
 	  {
-		  private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		  private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+		  private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		  private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-		  public seq2524_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		  public seq2524_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		  {
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -532,7 +532,7 @@ namespace XmlToDataSet
       }
       
 
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
 			private object current;
 			private int pos;
@@ -600,10 +600,10 @@ namespace XmlToDataSet
 		}
 		private class seq2525_seq_ : System.Collections.IEnumerable
 	  {
-		  private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		  private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+		  private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		  private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-		  public seq2525_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		  public seq2525_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		  {
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -615,7 +615,7 @@ namespace XmlToDataSet
       }
       
 
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
 			private object current;
 			private int pos;
@@ -683,10 +683,10 @@ namespace XmlToDataSet
 		}
 		private class seq2526_seq_ : System.Collections.IEnumerable
 	  {
-		  private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		  private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+		  private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		  private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-		  public seq2526_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		  public seq2526_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		  {
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -698,7 +698,7 @@ namespace XmlToDataSet
       }
       
 
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
 			private object current;
 			private int pos;
@@ -766,10 +766,10 @@ namespace XmlToDataSet
 		}
 		private class seq2527_seq_ : System.Collections.IEnumerable
 	  {
-		  private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		  private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+		  private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		  private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-		  public seq2527_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		  public seq2527_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		  {
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -781,7 +781,7 @@ namespace XmlToDataSet
       }
       
 
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
 			private object current;
 			private int pos;
@@ -849,10 +849,10 @@ namespace XmlToDataSet
 		}
 		private class seq2528_seq_ : System.Collections.IEnumerable
 	  {
-		  private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		  private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+		  private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		  private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 
-		  public seq2528_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname)
+		  public seq2528_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname)
 		  {
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -864,7 +864,7 @@ namespace XmlToDataSet
       }
       
 
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
 			private object current;
 			private int pos;
@@ -937,28 +937,28 @@ namespace XmlToDataSet
 		/// </summary>
 		private class seq2529_join : System.Collections.IEnumerable
   {
-private Dalnezo.Types.QName var1_create_qname;
-private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-private Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
-private Dalnezo.Mapforce.IMFNode var4_current;
-private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-private Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-private Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
+private Altova.Types.QName var1_create_qname;
+private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+private Altova.Mapforce.IMFNode var3_create_attribute_qname;
+private Altova.Mapforce.IMFNode var4_current;
+private Altova.Mapforce.IMFNode var5_create_attribute_qname;
+private Altova.Mapforce.IMFNode var6_create_attribute_qname;
+private Altova.Mapforce.IMFNode var7_create_attribute_qname;
+private Altova.Mapforce.IMFNode var8_create_attribute_qname;
+private Altova.Mapforce.IMFNode var9_create_attribute_qname;
+private Altova.Mapforce.IMFNode var10_create_attribute_qname;
+private Altova.Mapforce.IMFNode var11_create_attribute_qname;
+private Altova.Mapforce.IMFNode var12_create_attribute_qname;
+private Altova.Mapforce.IMFNode var13_create_attribute_qname;
+private Altova.Mapforce.IMFNode var14_create_attribute_qname;
+private Altova.Mapforce.IMFNode var15_create_attribute_qname;
 
 /// <summary>
 /// var4_current is the source item node that every column reads from. The
 /// var*_create_attribute_qname arguments are attribute nodes passed unchanged into the child
 /// sequences.
 /// </summary>
-public seq2529_join(Dalnezo.Types.QName var1_create_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname,Dalnezo.Mapforce.IMFNode var3_create_attribute_qname,Dalnezo.Mapforce.IMFNode var4_current,Dalnezo.Mapforce.IMFNode var5_create_attribute_qname,Dalnezo.Mapforce.IMFNode var6_create_attribute_qname,Dalnezo.Mapforce.IMFNode var7_create_attribute_qname,Dalnezo.Mapforce.IMFNode var8_create_attribute_qname,Dalnezo.Mapforce.IMFNode var9_create_attribute_qname,Dalnezo.Mapforce.IMFNode var10_create_attribute_qname,Dalnezo.Mapforce.IMFNode var11_create_attribute_qname,Dalnezo.Mapforce.IMFNode var12_create_attribute_qname,Dalnezo.Mapforce.IMFNode var13_create_attribute_qname,Dalnezo.Mapforce.IMFNode var14_create_attribute_qname,Dalnezo.Mapforce.IMFNode var15_create_attribute_qname)
+public seq2529_join(Altova.Types.QName var1_create_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname,Altova.Mapforce.IMFNode var3_create_attribute_qname,Altova.Mapforce.IMFNode var4_current,Altova.Mapforce.IMFNode var5_create_attribute_qname,Altova.Mapforce.IMFNode var6_create_attribute_qname,Altova.Mapforce.IMFNode var7_create_attribute_qname,Altova.Mapforce.IMFNode var8_create_attribute_qname,Altova.Mapforce.IMFNode var9_create_attribute_qname,Altova.Mapforce.IMFNode var10_create_attribute_qname,Altova.Mapforce.IMFNode var11_create_attribute_qname,Altova.Mapforce.IMFNode var12_create_attribute_qname,Altova.Mapforce.IMFNode var13_create_attribute_qname,Altova.Mapforce.IMFNode var14_create_attribute_qname,Altova.Mapforce.IMFNode var15_create_attribute_qname)
 {
 this.var1_create_qname = var1_create_qname;
 this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -982,7 +982,7 @@ public System.Collections.IEnumerator GetEnumerator()
 return new seq2529_join.Enumerator(this);
 }
 
-private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+private class Enumerator : Altova.Mapforce.IMFEnumerator
 {
 private object current;
 private int pos;
@@ -1031,24 +1031,24 @@ public bool MoveNext()
         // Row order is fixed by the state numbers: 1 ItemName, 2 Unit, 3 and 4 the two
         // stock/purchase rows, then the optional rows, then the last three. Each case moves state
         // on before it returns, so the next MoveNext resumes at the following row.
-        current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,new seq2530_seq_(closure.var2_create_attribute_qname,closure.var3_create_attribute_qname,closure.var4_current));
+        current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,new seq2530_seq_(closure.var2_create_attribute_qname,closure.var3_create_attribute_qname,closure.var4_current));
         pos = pos + 1;
         return true;
       case 2:
         state = 3;
         // Rows 1 and 2 pass var3 as their second attribute, while every row from case 3 on passes
         // var7. Which attribute node goes with which row is set only by this argument order.
-        current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,new seq2531_seq_(closure.var5_create_attribute_qname,closure.var3_create_attribute_qname,closure.var4_current));
+        current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,new seq2531_seq_(closure.var5_create_attribute_qname,closure.var3_create_attribute_qname,closure.var4_current));
         pos = pos + 1;
         return true;
       case 3:
         state = 4;
-        current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,new seq2532_seq_(closure.var6_create_attribute_qname,closure.var7_create_attribute_qname,closure.var4_current));
+        current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,new seq2532_seq_(closure.var6_create_attribute_qname,closure.var7_create_attribute_qname,closure.var4_current));
         pos = pos + 1;
         return true;
       case 4:
         state = 5;
-        current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,new seq2533_seq_(closure.var8_create_attribute_qname,closure.var7_create_attribute_qname,closure.var4_current));
+        current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,new seq2533_seq_(closure.var8_create_attribute_qname,closure.var7_create_attribute_qname,closure.var4_current));
         pos = pos + 1;
         return true;
       case 5:
@@ -1059,14 +1059,14 @@ public bool MoveNext()
         // This row is emitted only when the source node has at least one PrevYrConsum child in the
         // master namespace. When it is absent the sequence is one element shorter and later rows
         // shift up by one position.
-        if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PrevYrConsum","http://incometaxindiaefiling.gov.in/master"),closure.var4_current)))
+        if (!Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PrevYrConsum","http://incometaxindiaefiling.gov.in/master"),closure.var4_current)))
         {
           {
             state = 8;
             break;
           }
         }
-        current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,new seq2534_seq_(closure.var9_create_attribute_qname,closure.var7_create_attribute_qname,closure.var4_current));
+        current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,new seq2534_seq_(closure.var9_create_attribute_qname,closure.var7_create_attribute_qname,closure.var4_current));
         pos = pos + 1;
         return true;
       // The state numbers jump (5, 8, 11, 16, 19) rather than run one by one. Only the numbers
@@ -1076,24 +1076,24 @@ public bool MoveNext()
         state = 11;
         // The element name checked here is spelt PrevyrManfact. That is the name the row is keyed
         // on, so it must match the source schema exactly or the row will never appear.
-        if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PrevyrManfact","http://incometaxindiaefiling.gov.in/master"),closure.var4_current)))
+        if (!Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PrevyrManfact","http://incometaxindiaefiling.gov.in/master"),closure.var4_current)))
         {
           {
             state = 11;
             break;
           }
         }
-        current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,new seq2535_seq_(closure.var10_create_attribute_qname,closure.var7_create_attribute_qname,closure.var4_current));
+        current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,new seq2535_seq_(closure.var10_create_attribute_qname,closure.var7_create_attribute_qname,closure.var4_current));
         pos = pos + 1;
         return true;
       case 11:
         state = 12;
-        current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,new seq2536_seq_(closure.var11_create_attribute_qname,closure.var7_create_attribute_qname,closure.var4_current));
+        current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,new seq2536_seq_(closure.var11_create_attribute_qname,closure.var7_create_attribute_qname,closure.var4_current));
         pos = pos + 1;
         return true;
       case 12:
         state = 13;
-        current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,new seq2537_seq_(closure.var12_create_attribute_qname,closure.var7_create_attribute_qname,closure.var4_current));
+        current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,new seq2537_seq_(closure.var12_create_attribute_qname,closure.var7_create_attribute_qname,closure.var4_current));
         pos = pos + 1;
         return true;
       case 13:
@@ -1101,33 +1101,33 @@ public bool MoveNext()
         // This check and the one in case 16 make the finished-product yield and percent yield rows
         // optional in the same way as the prior-year rows. With all four absent the join yields 7
         // elements, and with all present it yields 11.
-        if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("yldFinisProd","http://incometaxindiaefiling.gov.in/master"),closure.var4_current)))
+        if (!Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("yldFinisProd","http://incometaxindiaefiling.gov.in/master"),closure.var4_current)))
         {
           {
             state = 16;
             break;
           }
         }
-        current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,new seq2538_seq_(closure.var13_create_attribute_qname,closure.var7_create_attribute_qname,closure.var4_current));
+        current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,new seq2538_seq_(closure.var13_create_attribute_qname,closure.var7_create_attribute_qname,closure.var4_current));
         pos = pos + 1;
         return true;
       case 16:
         state = 19;
-        if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("PercentYld","http://incometaxindiaefiling.gov.in/master"),closure.var4_current)))
+        if (!Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("PercentYld","http://incometaxindiaefiling.gov.in/master"),closure.var4_current)))
         {
           {
             state = 19;
             break;
           }
         }
-        current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,new seq2539_seq_(closure.var14_create_attribute_qname,closure.var7_create_attribute_qname,closure.var4_current));
+        current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,new seq2539_seq_(closure.var14_create_attribute_qname,closure.var7_create_attribute_qname,closure.var4_current));
         pos = pos + 1;
         return true;
       // This is the final state. Setting state to 0 makes every later MoveNext return false
       // without yielding again.
       case 19:
         state = 0;
-        current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,new seq2540_seq_(closure.var15_create_attribute_qname,closure.var7_create_attribute_qname,closure.var4_current));
+        current = Altova.Functions.Core.CreateElement(closure.var1_create_qname,new seq2540_seq_(closure.var15_create_attribute_qname,closure.var7_create_attribute_qname,closure.var4_current));
         pos = pos + 1;
         return true;
     }
@@ -1147,11 +1147,11 @@ public void Dispose()
 		/// </summary>
 		private class seq2530_seq_ : System.Collections.IEnumerable
 	  {
-		  private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		  private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		  private Dalnezo.Mapforce.IMFNode var3_current;
+		  private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		  private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		  private Altova.Mapforce.IMFNode var3_current;
 
-		  public seq2530_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+		  public seq2530_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 		  {
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1164,7 +1164,7 @@ public void Dispose()
       }
       
 
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
 			private object current;
 			private int pos;
@@ -1224,7 +1224,7 @@ public void Dispose()
 			        // First picks the first matching ItemName child. If there is none, whatever
 			        // NodeToString does with an empty First result decides the cell value; nothing
 			        // here guards against it.
-			        current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ItemName","http://incometaxindiaefiling.gov.in/master"),closure.var3_current)));
+			        current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ItemName","http://incometaxindiaefiling.gov.in/master"),closure.var3_current)));
 			         pos = pos + 1;
 			        return true;
 			    }
@@ -1243,11 +1243,11 @@ public void Dispose()
 		/// </summary>
 		private class seq2531_seq_ : System.Collections.IEnumerable
 	  {
-		  private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		  private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		  private Dalnezo.Mapforce.IMFNode var3_current;
+		  private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		  private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		  private Altova.Mapforce.IMFNode var3_current;
 
-		  public seq2531_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+		  public seq2531_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 		  {
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
@@ -1260,7 +1260,7 @@ public void Dispose()
       }
       
 
-      private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+      private class Enumerator : Altova.Mapforce.IMFEnumerator
       {
 			private object current;
 			private int pos;
@@ -1316,7 +1316,7 @@ public void Dispose()
 			        // The source element is UnitOfMeasure, while the matching header sequence uses
 			        // the column label Unit. Header text and source names differ, so a rename must
 			        // change both places.
-			        current = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("UnitOfMeasure","http://incometaxindiaefiling.gov.in/master"),closure.var3_current)));
+			        current = Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("UnitOfMeasure","http://incometaxindiaefiling.gov.in/master"),closure.var3_current)));
 			         pos = pos + 1;
 			        return true;
 			    }
@@ -1331,15 +1331,15 @@ public void Dispose()
 		}
 		private partial class seq2532_seq_ : System.Collections.IEnumerable
 	  {
-		  private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		  private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		  private Dalnezo.Mapforce.IMFNode var3_current;
+		  private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		  private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		  private Altova.Mapforce.IMFNode var3_current;
 
 		  /// <summary>
 		  /// var3_current is the source item node. The attribute nodes come in the order the join
 		  /// passes them: the column attribute first, then the shared one.
 		  /// </summary>
-		  public seq2532_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+		  public seq2532_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Mapforce.IMFNode var2_create_attribute_qname, Altova.Mapforce.IMFNode var3_current)
 		  {
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;

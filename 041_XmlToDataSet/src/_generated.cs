@@ -1,11 +1,11 @@
 using System.Collections.Generic;
 using System.Web;
-using Dalnezo;
+using Altova;
 
 namespace XmlToDataSet {
-	public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider  {
+	public partial class MappingMapToExcel_file_5 : Altova.TraceProvider  {
 	private partial class seq982_seq_ : System.Collections.IEnumerable  {
-		private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private partial class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			#region IEnumerator Members
 			/// <summary>
@@ -31,7 +31,7 @@ namespace XmlToDataSet {
 							// The child sequence object is built on every MoveNext, so each
 							// element gets its own attribute and label sequence, and that sequence
 							// is only walked when CreateElement reads it.
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_5.seq983_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_5.seq983_seq_(closure.var2_create_attribute_qname, closure.var3_create_attribute_qname));
 							// Position counts yielded elements, so after the last one it equals
 							// 41. It is not the state value, which is already advanced before the
 							// return.
@@ -39,204 +39,204 @@ namespace XmlToDataSet {
 							return true;
 						case 2:
 							state = 3;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_5.seq984_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_5.seq984_seq_(closure.var2_create_attribute_qname, closure.var4_create_attribute_qname));
 							pos++;
 							return true;
 						case 3:
 							state = 4;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_5.seq985_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_5.seq985_seq_(closure.var2_create_attribute_qname, closure.var5_create_attribute_qname));
 							pos++;
 							return true;
 						case 4:
 							state = 5;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_5.seq986_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_5.seq986_seq_(closure.var2_create_attribute_qname, closure.var6_create_attribute_qname));
 							pos++;
 							return true;
 						case 5:
 							state = 6;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_5.seq987_seq_(closure.var2_create_attribute_qname, closure.var7_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_5.seq987_seq_(closure.var2_create_attribute_qname, closure.var7_create_attribute_qname));
 							pos++;
 							return true;
 						case 6:
 							state = 7;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_5.seq988_seq_(closure.var2_create_attribute_qname, closure.var8_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_5.seq988_seq_(closure.var2_create_attribute_qname, closure.var8_create_attribute_qname));
 							pos++;
 							return true;
 						case 7:
 							state = 8;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_5.seq989_seq_(closure.var2_create_attribute_qname, closure.var9_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_5.seq989_seq_(closure.var2_create_attribute_qname, closure.var9_create_attribute_qname));
 							pos++;
 							return true;
 						case 8:
 							state = 9;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_5.seq990_seq_(closure.var2_create_attribute_qname, closure.var10_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_5.seq990_seq_(closure.var2_create_attribute_qname, closure.var10_create_attribute_qname));
 							pos++;
 							return true;
 						case 9:
 							state = 10;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_5.seq991_seq_(closure.var2_create_attribute_qname, closure.var11_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_5.seq991_seq_(closure.var2_create_attribute_qname, closure.var11_create_attribute_qname));
 							pos++;
 							return true;
 						case 10:
 							state = 11;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_5.seq992_seq_(closure.var2_create_attribute_qname, closure.var12_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_5.seq992_seq_(closure.var2_create_attribute_qname, closure.var12_create_attribute_qname));
 							pos++;
 							return true;
 						case 11:
 							state = 12;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_5.seq993_seq_(closure.var2_create_attribute_qname, closure.var13_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_5.seq993_seq_(closure.var2_create_attribute_qname, closure.var13_create_attribute_qname));
 							pos++;
 							return true;
 						case 12:
 							state = 13;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_5.seq994_seq_(closure.var2_create_attribute_qname, closure.var14_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_5.seq994_seq_(closure.var2_create_attribute_qname, closure.var14_create_attribute_qname));
 							pos++;
 							return true;
 						case 13:
 							state = 14;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_5.seq995_seq_(closure.var2_create_attribute_qname, closure.var15_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_5.seq995_seq_(closure.var2_create_attribute_qname, closure.var15_create_attribute_qname));
 							pos++;
 							return true;
 						case 14:
 							state = 15;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_5.seq996_seq_(closure.var2_create_attribute_qname, closure.var16_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_5.seq996_seq_(closure.var2_create_attribute_qname, closure.var16_create_attribute_qname));
 							pos++;
 							return true;
 						case 15:
 							state = 16;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_5.seq997_seq_(closure.var2_create_attribute_qname, closure.var17_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_5.seq997_seq_(closure.var2_create_attribute_qname, closure.var17_create_attribute_qname));
 							pos++;
 							return true;
 						case 16:
 							state = 17;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_5.seq998_seq_(closure.var2_create_attribute_qname, closure.var18_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_5.seq998_seq_(closure.var2_create_attribute_qname, closure.var18_create_attribute_qname));
 							pos++;
 							return true;
 						case 17:
 							state = 18;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_5.seq999_seq_(closure.var2_create_attribute_qname, closure.var19_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_5.seq999_seq_(closure.var2_create_attribute_qname, closure.var19_create_attribute_qname));
 							pos++;
 							return true;
 						case 18:
 							state = 19;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_5.seq1000_seq_(closure.var2_create_attribute_qname, closure.var20_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_5.seq1000_seq_(closure.var2_create_attribute_qname, closure.var20_create_attribute_qname));
 							pos++;
 							return true;
 						case 19:
 							state = 20;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_5.seq1001_seq_(closure.var2_create_attribute_qname, closure.var21_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_5.seq1001_seq_(closure.var2_create_attribute_qname, closure.var21_create_attribute_qname));
 							pos++;
 							return true;
 						case 20:
 							state = 21;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_5.seq1002_seq_(closure.var2_create_attribute_qname, closure.var22_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_5.seq1002_seq_(closure.var2_create_attribute_qname, closure.var22_create_attribute_qname));
 							pos++;
 							return true;
 						case 21:
 							state = 22;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_5.seq1003_seq_(closure.var2_create_attribute_qname, closure.var23_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_5.seq1003_seq_(closure.var2_create_attribute_qname, closure.var23_create_attribute_qname));
 							pos++;
 							return true;
 						case 22:
 							state = 23;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_5.seq1004_seq_(closure.var2_create_attribute_qname, closure.var24_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_5.seq1004_seq_(closure.var2_create_attribute_qname, closure.var24_create_attribute_qname));
 							pos++;
 							return true;
 						case 23:
 							state = 24;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_5.seq1005_seq_(closure.var2_create_attribute_qname, closure.var25_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_5.seq1005_seq_(closure.var2_create_attribute_qname, closure.var25_create_attribute_qname));
 							pos++;
 							return true;
 						case 24:
 							state = 25;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_5.seq1006_seq_(closure.var2_create_attribute_qname, closure.var26_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_5.seq1006_seq_(closure.var2_create_attribute_qname, closure.var26_create_attribute_qname));
 							pos++;
 							return true;
 						case 25:
 							state = 26;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_5.seq1007_seq_(closure.var2_create_attribute_qname, closure.var27_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_5.seq1007_seq_(closure.var2_create_attribute_qname, closure.var27_create_attribute_qname));
 							pos++;
 							return true;
 						case 26:
 							state = 27;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_5.seq1008_seq_(closure.var2_create_attribute_qname, closure.var28_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_5.seq1008_seq_(closure.var2_create_attribute_qname, closure.var28_create_attribute_qname));
 							pos++;
 							return true;
 						case 27:
 							state = 28;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_5.seq1009_seq_(closure.var2_create_attribute_qname, closure.var29_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_5.seq1009_seq_(closure.var2_create_attribute_qname, closure.var29_create_attribute_qname));
 							pos++;
 							return true;
 						case 28:
 							state = 29;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_5.seq1010_seq_(closure.var2_create_attribute_qname, closure.var30_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_5.seq1010_seq_(closure.var2_create_attribute_qname, closure.var30_create_attribute_qname));
 							pos++;
 							return true;
 						case 29:
 							state = 30;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_5.seq1011_seq_(closure.var2_create_attribute_qname, closure.var31_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_5.seq1011_seq_(closure.var2_create_attribute_qname, closure.var31_create_attribute_qname));
 							pos++;
 							return true;
 						case 30:
 							state = 31;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_5.seq1012_seq_(closure.var2_create_attribute_qname, closure.var32_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_5.seq1012_seq_(closure.var2_create_attribute_qname, closure.var32_create_attribute_qname));
 							pos++;
 							return true;
 						case 31:
 							state = 32;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_5.seq1013_seq_(closure.var2_create_attribute_qname, closure.var33_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_5.seq1013_seq_(closure.var2_create_attribute_qname, closure.var33_create_attribute_qname));
 							pos++;
 							return true;
 						case 32:
 							state = 33;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_5.seq1014_seq_(closure.var2_create_attribute_qname, closure.var34_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_5.seq1014_seq_(closure.var2_create_attribute_qname, closure.var34_create_attribute_qname));
 							pos++;
 							return true;
 						case 33:
 							state = 34;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_5.seq1015_seq_(closure.var2_create_attribute_qname, closure.var35_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_5.seq1015_seq_(closure.var2_create_attribute_qname, closure.var35_create_attribute_qname));
 							pos++;
 							return true;
 						case 34:
 							state = 35;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_5.seq1016_seq_(closure.var2_create_attribute_qname, closure.var36_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_5.seq1016_seq_(closure.var2_create_attribute_qname, closure.var36_create_attribute_qname));
 							pos++;
 							return true;
 						case 35:
 							state = 36;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_5.seq1017_seq_(closure.var2_create_attribute_qname, closure.var37_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_5.seq1017_seq_(closure.var2_create_attribute_qname, closure.var37_create_attribute_qname));
 							pos++;
 							return true;
 						case 36:
 							state = 37;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_5.seq1018_seq_(closure.var2_create_attribute_qname, closure.var38_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_5.seq1018_seq_(closure.var2_create_attribute_qname, closure.var38_create_attribute_qname));
 							pos++;
 							return true;
 						case 37:
 							state = 38;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_5.seq1019_seq_(closure.var2_create_attribute_qname, closure.var39_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_5.seq1019_seq_(closure.var2_create_attribute_qname, closure.var39_create_attribute_qname));
 							pos++;
 							return true;
 						case 38:
 							state = 39;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_5.seq1020_seq_(closure.var2_create_attribute_qname, closure.var40_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_5.seq1020_seq_(closure.var2_create_attribute_qname, closure.var40_create_attribute_qname));
 							pos++;
 							return true;
 						case 39:
 							state = 40;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_5.seq1021_seq_(closure.var2_create_attribute_qname, closure.var41_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_5.seq1021_seq_(closure.var2_create_attribute_qname, closure.var41_create_attribute_qname));
 							pos++;
 							return true;
 						case 40:
 							state = 41;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_5.seq1022_seq_(closure.var2_create_attribute_qname, closure.var42_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_5.seq1022_seq_(closure.var2_create_attribute_qname, closure.var42_create_attribute_qname));
 							pos++;
 							return true;
 						// Last element. Setting state to 0 before returning makes the next
 						// MoveNext fall through to false without yielding anything more.
 						case 41:
 							state = 0;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_5.seq1023_seq_(closure.var2_create_attribute_qname, closure.var43_create_attribute_qname));
+							current = Altova.Functions.Core.CreateElement(closure.var1_create_qname, new XmlToDataSet.MappingMapToExcel_file_5.seq1023_seq_(closure.var2_create_attribute_qname, closure.var43_create_attribute_qname));
 							pos++;
 							return true;
 					}
@@ -261,13 +261,13 @@ namespace XmlToDataSet {
 	/// are read as attributes of the element and not as later content.
 	/// </summary>
 	private class seq983_seq_ : System.Collections.IEnumerable  {
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 		/// <summary>
 		/// The constructor only stores the two nodes and does not check them, so a null node would
 		/// be yielded as null content.
 		/// </summary>
-		public seq983_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname){
+		public seq983_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname){
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
 		}
@@ -276,7 +276,7 @@ namespace XmlToDataSet {
 		/// walked more than once and always gives the same three items.
 		/// </summary>
 		public System.Collections.IEnumerator GetEnumerator(){return new seq983_seq_.Enumerator(this);}
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			object current;
 			int pos = 0;
@@ -340,14 +340,14 @@ namespace XmlToDataSet {
 	/// Same three-item layout as seq983_seq_, with the label "HP2".
 	/// </summary>
 	private class seq984_seq_ : System.Collections.IEnumerable  {
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		public seq984_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname){
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		public seq984_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname){
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
 		}
 		public System.Collections.IEnumerator GetEnumerator(){return new seq984_seq_.Enumerator(this);}
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			object current;
 			int pos = 0;
@@ -395,14 +395,14 @@ namespace XmlToDataSet {
 	/// Same three-item layout, with the label "HP3".
 	/// </summary>
 	private class seq985_seq_ : System.Collections.IEnumerable  {
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		public seq985_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname){
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		public seq985_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname){
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
 		}
 		public System.Collections.IEnumerator GetEnumerator(){return new seq985_seq_.Enumerator(this);}
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			object current;
 			int pos = 0;
@@ -448,14 +448,14 @@ namespace XmlToDataSet {
 	/// Same three-item layout, with the label "HP4".
 	/// </summary>
 	private class seq986_seq_ : System.Collections.IEnumerable  {
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		public seq986_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname){
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		public seq986_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname){
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
 		}
 		public System.Collections.IEnumerator GetEnumerator(){return new seq986_seq_.Enumerator(this);}
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			object current;
 			int pos = 0;
@@ -501,14 +501,14 @@ namespace XmlToDataSet {
 	/// Same three-item layout, with the label "HP5", the last of the HP group.
 	/// </summary>
 	private class seq987_seq_ : System.Collections.IEnumerable  {
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		public seq987_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname){
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		public seq987_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname){
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
 		}
 		public System.Collections.IEnumerator GetEnumerator(){return new seq987_seq_.Enumerator(this);}
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			object current;
 			int pos = 0;
@@ -555,14 +555,14 @@ namespace XmlToDataSet {
 	/// follows straight after HP5.
 	/// </summary>
 	private class seq988_seq_ : System.Collections.IEnumerable  {
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		public seq988_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname){
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		public seq988_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname){
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
 		}
 		public System.Collections.IEnumerator GetEnumerator(){return new seq988_seq_.Enumerator(this);}
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			object current;
 			int pos = 0;
@@ -608,14 +608,14 @@ namespace XmlToDataSet {
 	/// Same three-item layout, with the label "BP2".
 	/// </summary>
 	private class seq989_seq_ : System.Collections.IEnumerable  {
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		public seq989_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname){
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		public seq989_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname){
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
 		}
 		public System.Collections.IEnumerator GetEnumerator(){return new seq989_seq_.Enumerator(this);}
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			object current;
 			int pos = 0;
@@ -661,14 +661,14 @@ namespace XmlToDataSet {
 	/// Same three-item layout, with the label "BP3".
 	/// </summary>
 	private class seq990_seq_ : System.Collections.IEnumerable  {
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		public seq990_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname){
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		public seq990_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname){
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
 		}
 		public System.Collections.IEnumerator GetEnumerator(){return new seq990_seq_.Enumerator(this);}
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			object current;
 			int pos = 0;
@@ -714,14 +714,14 @@ namespace XmlToDataSet {
 	/// Same three-item layout, with the label "BP4".
 	/// </summary>
 	private class seq991_seq_ : System.Collections.IEnumerable  {
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		public seq991_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname){
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		public seq991_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname){
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
 		}
 		public System.Collections.IEnumerator GetEnumerator(){return new seq991_seq_.Enumerator(this);}
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			object current;
 			int pos = 0;
@@ -767,14 +767,14 @@ namespace XmlToDataSet {
 	/// Same three-item layout, with the label "BP5".
 	/// </summary>
 	private class seq992_seq_ : System.Collections.IEnumerable  {
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		public seq992_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname){
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		public seq992_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname){
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
 		}
 		public System.Collections.IEnumerator GetEnumerator(){return new seq992_seq_.Enumerator(this);}
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			object current;
 			int pos = 0;
@@ -821,14 +821,14 @@ namespace XmlToDataSet {
 	/// sequence.
 	/// </summary>
 	private class seq993_seq_ : System.Collections.IEnumerable  {
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-		public seq993_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname,Dalnezo.Mapforce.IMFNode var2_create_attribute_qname){
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
+		public seq993_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname,Altova.Mapforce.IMFNode var2_create_attribute_qname){
 			this.var1_create_attribute_qname = var1_create_attribute_qname;
 			this.var2_create_attribute_qname = var2_create_attribute_qname;
 		}
 		public System.Collections.IEnumerator GetEnumerator(){return new seq993_seq_.Enumerator(this);}
-		private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+		private class Enumerator : Altova.Mapforce.IMFEnumerator
 		{
 			object current;
 			int pos = 0;
@@ -875,8 +875,8 @@ namespace XmlToDataSet {
 		/// Holds the shared attribute node and this element's own attribute node, in that order,
 		/// the same as the other seq classes.
 		/// </summary>
-		private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-		private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+		private Altova.Mapforce.IMFNode var2_create_attribute_qname;
 		}
 	}
 }

@@ -1,13 +1,13 @@
 namespace XmlToDataSet
 {
 	using System.Collections;
-	using Dalnezo;
-	using Dalnezo.Functions;
-	using Dalnezo.Mapforce;
+	using Altova;
+	using Altova.Functions;
+	using Altova.Mapforce;
 
 	
 	public 
-	partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
+	partial class MappingMapToExcel_file_6 : Altova.TraceProvider
 	{
 		private 
 		partial class seq3255_filter : IEnumerable
@@ -206,7 +206,7 @@ namespace XmlToDataSet
 		private 
 		class seq3257_seq_ : IEnumerable
 		{
-			public seq3257_seq_(IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, IMFNode var3_current)
+			public seq3257_seq_(IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, IMFNode var3_current)
 			{ this.var1_create_attribute_qname = var1_create_attribute_qname; this.var2_create_qname = var2_create_qname; this.var3_current = var3_current; }
 			
 			public IEnumerator GetEnumerator()
@@ -284,7 +284,7 @@ namespace XmlToDataSet
 				private int state = 1;
 			}
 			private IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
+			private Altova.Types.QName var2_create_qname;
 			private IMFNode var3_current;
 		}
 		/// <summary>
@@ -561,7 +561,7 @@ namespace XmlToDataSet
 		private 
 		class seq3261_seq_ : IEnumerable
 		{
-			public seq3261_seq_(IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, IMFNode var3_current)
+			public seq3261_seq_(IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, IMFNode var3_current)
 			{ this.var1_create_attribute_qname = var1_create_attribute_qname; this.var2_create_qname = var2_create_qname; this.var3_current = var3_current; }
 			
 			public IEnumerator GetEnumerator()
@@ -627,7 +627,7 @@ namespace XmlToDataSet
 				private int state = 1;
 			}
 			private IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
+			private Altova.Types.QName var2_create_qname;
 			private IMFNode var3_current;
 		}
 		/// <summary>
@@ -902,7 +902,7 @@ namespace XmlToDataSet
 		private 
 		class seq3265_seq_ : IEnumerable
 		{
-			public seq3265_seq_(IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, IMFNode var3_current)
+			public seq3265_seq_(IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, IMFNode var3_current)
 			{ this.var1_create_attribute_qname = var1_create_attribute_qname; this.var2_create_qname = var2_create_qname; this.var3_current = var3_current; }
 			
 			public IEnumerator GetEnumerator()
@@ -967,7 +967,7 @@ namespace XmlToDataSet
 				private int state = 1;
 			}
 			private IMFNode var1_create_attribute_qname;
-			private Dalnezo.Types.QName var2_create_qname;
+			private Altova.Types.QName var2_create_qname;
 			private IMFNode var3_current;
 		}
 		private 

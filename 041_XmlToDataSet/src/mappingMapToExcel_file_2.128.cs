@@ -2,15 +2,15 @@ using System.Xml.Xsl;
 using System.Xml.Schema;
 using System.Collections;
 using System.Data.OleDb;
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 namespace XmlToDataSet
 {
-    public partial class MappingMapToExcel_file_2: Dalnezo.TraceProvider
+    public partial class MappingMapToExcel_file_2: Altova.TraceProvider
     {
 
         private partial class seq1411_seq_: System.Collections.IEnumerable
         {
-            private partial class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+            private partial class Enumerator: Altova.Mapforce.IMFEnumerator
             {
                 /// <summary>
                 /// Yields exactly three items in fixed order: the attribute handed in, a new
@@ -33,7 +33,7 @@ namespace XmlToDataSet
                                 return true;
                             case 2 : 
                                 state = 3;
-                                current = ( Dalnezo.Functions.Core.CreateAttribute( closure.var2_create_qname, Dalnezo.Functions.Core.Box("n") ) );
+                                current = ( Altova.Functions.Core.CreateAttribute( closure.var2_create_qname, Altova.Functions.Core.Box("n") ) );
                                 pos++;
                                 return true;
                             case 3 : 
@@ -48,7 +48,7 @@ namespace XmlToDataSet
                                 // unsigned long and back, then written out as a double string. For
                                 // example, "12345.67" becomes the integer 12345, and that is what
                                 // lands in the cell.
-                                current = ( Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LTCGLossCF", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev4thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))))))) );
+                                current = ( Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LTCGLossCF", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev4thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))))))) );
                                 pos++;
                                 return true;
                         }
@@ -82,7 +82,7 @@ namespace XmlToDataSet
             {
                 return new MappingMapToExcel_file_2.seq1412_filter.Enumerator(this);
             }
-            private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator: Altova.Mapforce.IMFEnumerator
             {
                 private object current;
                 /// <summary>
@@ -138,7 +138,7 @@ namespace XmlToDataSet
                                 // OthSrcLossRaceHorseCF element. This is the same path
                                 // seq1415_seq_ reads, so every return it yields has a node there
                                 // to convert.
-                                if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("OthSrcLossRaceHorseCF", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev4thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))))
+                                if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("OthSrcLossRaceHorseCF", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev4thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))))))
                                 {
                                     current = var2_filter.Current;
                                     pos++;
@@ -150,7 +150,7 @@ namespace XmlToDataSet
                                 // and cleared. A later MoveNext then takes the default branch and
                                 // returns false rather than using a null enumerator.
                                 state = 0;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                                Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                                 var2_filter = null;
                                 return false;
                             default :
@@ -164,7 +164,7 @@ namespace XmlToDataSet
                     // Disposes the inner enumerator when the caller stops early. Clearing the
                     // field lets a repeated Dispose, or the cleanup state, pass null instead of
                     // disposing twice.
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                     var2_filter = null;
                 }
             }
@@ -187,7 +187,7 @@ namespace XmlToDataSet
             {
                 return new MappingMapToExcel_file_2.seq1413_filter.Enumerator(this);
             }
-            private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator: Altova.Mapforce.IMFEnumerator
             {
                 private object current;
                 private int pos = 0;
@@ -226,7 +226,7 @@ namespace XmlToDataSet
                                 // Only the first ScheduleCFL of the return is checked. A second
                                 // ScheduleCFL that holds the 4th-year entry does not make the
                                 // return pass.
-                                if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev4thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))
+                                if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev4thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))
                                 {
                                     current = var2_filter.Current;
                                     pos++;
@@ -235,7 +235,7 @@ namespace XmlToDataSet
                                 break;
                             case 3 : 
                                 state = 0;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                                Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                                 var2_filter = null;
                                 return false;
                             default :
@@ -246,7 +246,7 @@ namespace XmlToDataSet
                 
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                     var2_filter = null;
                 }
             }
@@ -269,7 +269,7 @@ namespace XmlToDataSet
             {
                 return new MappingMapToExcel_file_2.seq1414_filter.Enumerator(this);
             }
-            private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator: Altova.Mapforce.IMFEnumerator
             {
                 private object current;
                 private int pos = 0;
@@ -304,14 +304,14 @@ namespace XmlToDataSet
                                 // The ITR2 name uses its own namespace, while the schedule and
                                 // loss elements below it use the master namespace. A mismatch in
                                 // either URI makes the filter yield nothing, with no error raised.
-                                var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname) ).GetEnumerator();
+                                var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname) ).GetEnumerator();
                                 break;
                             case 2 : 
                                 if (!var2_filter_elements_qname.MoveNext()) { state = 3; break; }
                                 // Exists only tests for presence. An empty ScheduleCFL element
                                 // still passes, and the deeper stages decide whether the needed
                                 // entries are there.
-                                if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+                                if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
                                 {
                                     current = var2_filter_elements_qname.Current;
                                     pos++;
@@ -320,7 +320,7 @@ namespace XmlToDataSet
                                 break;
                             case 3 : 
                                 state = 0;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                                 var2_filter_elements_qname = null;
                                 return false;
                             default :
@@ -331,7 +331,7 @@ namespace XmlToDataSet
                 
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                     var2_filter_elements_qname = null;
                 }
             }
@@ -344,10 +344,10 @@ namespace XmlToDataSet
         /// </summary>
         private class seq1415_seq_: System.Collections.IEnumerable
         {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Types.QName var2_create_qname;
-            private Dalnezo.Mapforce.IMFNode var3_current;
-            public seq1415_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Types.QName var2_create_qname;
+            private Altova.Mapforce.IMFNode var3_current;
+            public seq1415_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_qname = var2_create_qname;
@@ -357,7 +357,7 @@ namespace XmlToDataSet
             {
                 return new MappingMapToExcel_file_2.seq1415_seq_.Enumerator(this);
             }
-            private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator: Altova.Mapforce.IMFEnumerator
             {
                 private object current;
                 private int pos = 0;
@@ -393,7 +393,7 @@ namespace XmlToDataSet
                                 return true;
                             case 2 : 
                                 state = 3;
-                                current = ( Dalnezo.Functions.Core.CreateAttribute( closure.var2_create_qname, Dalnezo.Functions.Core.Box("n") ) );
+                                current = ( Altova.Functions.Core.CreateAttribute( closure.var2_create_qname, Altova.Functions.Core.Box("n") ) );
                                 pos++;
                                 return true;
                             case 3 : 
@@ -402,7 +402,7 @@ namespace XmlToDataSet
                                 // OthSrcLossRaceHorseCF under the same 4th-year path. The fraction
                                 // is dropped before the value reaches the string, so "980.9"
                                 // becomes 980. Only the first node at each level is read.
-                                current = ( Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("OthSrcLossRaceHorseCF", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev4thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))))))) );
+                                current = ( Altova.CoreTypes.DoubleToString(Altova.CoreTypes.DecimalToDouble(Altova.CoreTypes.ULongToDecimal(Altova.CoreTypes.DecimalToULong(Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("OthSrcLossRaceHorseCF", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev4thYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))))))) );
                                 pos++;
                                 return true;
                         }
@@ -432,7 +432,7 @@ namespace XmlToDataSet
             {
                 return new MappingMapToExcel_file_2.seq1416_filter.Enumerator(this);
             }
-            private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator: Altova.Mapforce.IMFEnumerator
             {
                 private object current;
                 private int pos = 0;
@@ -470,7 +470,7 @@ namespace XmlToDataSet
                                 break;
                             case 2 : 
                                 if (!var2_filter.MoveNext()) { state = 3; break; }
-                                if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev3rdYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))
+                                if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev3rdYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))
                                 {
                                     current = var2_filter.Current;
                                     pos++;
@@ -479,7 +479,7 @@ namespace XmlToDataSet
                                 break;
                             case 3 : 
                                 state = 0;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                                Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                                 var2_filter = null;
                                 return false;
                             default :
@@ -490,7 +490,7 @@ namespace XmlToDataSet
                 
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                     var2_filter = null;
                 }
             }
@@ -512,7 +512,7 @@ namespace XmlToDataSet
             {
                 return new MappingMapToExcel_file_2.seq1417_filter.Enumerator(this);
             }
-            private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator: Altova.Mapforce.IMFEnumerator
             {
                 private object current;
                 private int pos = 0;
@@ -544,11 +544,11 @@ namespace XmlToDataSet
                         {
                             case 1 : 
                                 state = 2;
-                                var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname) ).GetEnumerator();
+                                var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname) ).GetEnumerator();
                                 break;
                             case 2 : 
                                 if (!var2_filter_elements_qname.MoveNext()) { state = 3; break; }
-                                if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+                                if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
                                 {
                                     current = var2_filter_elements_qname.Current;
                                     pos++;
@@ -557,7 +557,7 @@ namespace XmlToDataSet
                                 break;
                             case 3 : 
                                 state = 0;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                                 var2_filter_elements_qname = null;
                                 return false;
                             default :
@@ -568,7 +568,7 @@ namespace XmlToDataSet
                 
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                     var2_filter_elements_qname = null;
                 }
             }
@@ -581,10 +581,10 @@ namespace XmlToDataSet
         /// </summary>
         private class seq1418_seq_: System.Collections.IEnumerable
         {
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Types.QName var2_create_qname;
-            private Dalnezo.Mapforce.IMFNode var3_current;
-            public seq1418_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Types.QName var2_create_qname;
+            private Altova.Mapforce.IMFNode var3_current;
+            public seq1418_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_qname = var2_create_qname;
@@ -594,7 +594,7 @@ namespace XmlToDataSet
             {
                 return new MappingMapToExcel_file_2.seq1418_seq_.Enumerator(this);
             }
-            private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator: Altova.Mapforce.IMFEnumerator
             {
                 private object current;
                 private int pos = 0;
@@ -630,7 +630,7 @@ namespace XmlToDataSet
                                 return true;
                             case 2 : 
                                 state = 3;
-                                current = ( Dalnezo.Functions.Core.CreateAttribute( closure.var2_create_qname, Dalnezo.Functions.Core.Box("n") ) );
+                                current = ( Altova.Functions.Core.CreateAttribute( closure.var2_create_qname, Altova.Functions.Core.Box("n") ) );
                                 pos++;
                                 return true;
                             case 3 : 
@@ -642,7 +642,7 @@ namespace XmlToDataSet
                                 // between the "n" attribute and the value. The numeric sequences
                                 // stop after "n". Keep it before the date value so the attributes
                                 // come ahead of the text in the output.
-                                current = ( Dalnezo.Functions.Core.CreateAttribute( Dalnezo.Functions.Core.CreateQName("f", ""), Dalnezo.Functions.Core.Box("d") ) );
+                                current = ( Altova.Functions.Core.CreateAttribute( Altova.Functions.Core.CreateQName("f", ""), Altova.Functions.Core.Box("d") ) );
                                 pos++;
                                 return true;
                             case 4 : 
@@ -652,7 +652,7 @@ namespace XmlToDataSet
                                 // then written as a double string. The cell therefore holds a day
                                 // count, not the date text. Only the first DateOfFiling under the
                                 // first match at each level is used.
-                                current = ( Dalnezo.CoreTypes.DoubleToString(Dalnezo.Functions.Xlsx.DateToXLSX(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("DateOfFiling", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev3rdYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))) );
+                                current = ( Altova.CoreTypes.DoubleToString(Altova.Functions.Xlsx.DateToXLSX(Altova.CoreTypes.ParseDate(Altova.CoreTypes.NodeToString((Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("DateOfFiling", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev3rdYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))) );
                                 pos++;
                                 return true;
                         }
@@ -683,7 +683,7 @@ namespace XmlToDataSet
             {
                 return new MappingMapToExcel_file_2.seq1419_filter.Enumerator(this);
             }
-            private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator: Altova.Mapforce.IMFEnumerator
             {
                 private object current;
                 private int pos = 0;
@@ -726,7 +726,7 @@ namespace XmlToDataSet
                                 // 3rd-year entry and the first CarryFwdLossDetail hold an HPLossCF
                                 // element. Returns without one are skipped silently, and no row is
                                 // yielded for them.
-                                if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("HPLossCF", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev3rdYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))))))
+                                if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("HPLossCF", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("CarryFwdLossDetail", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev3rdYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))))))
                                 {
                                     current = var2_filter.Current;
                                     pos++;
@@ -735,7 +735,7 @@ namespace XmlToDataSet
                                 break;
                             case 3 : 
                                 state = 0;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                                Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                                 var2_filter = null;
                                 return false;
                             default :
@@ -746,7 +746,7 @@ namespace XmlToDataSet
                 
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                     var2_filter = null;
                 }
             }
@@ -768,7 +768,7 @@ namespace XmlToDataSet
             {
                 return new MappingMapToExcel_file_2.seq1420_filter.Enumerator(this);
             }
-            private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator: Altova.Mapforce.IMFEnumerator
             {
                 private object current;
                 private int pos = 0;
@@ -804,7 +804,7 @@ namespace XmlToDataSet
                                 break;
                             case 2 : 
                                 if (!var2_filter.MoveNext()) { state = 3; break; }
-                                if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("LossCFFromPrev3rdYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current)))))
+                                if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("LossCFFromPrev3rdYearFromAY", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter.Current)))))
                                 {
                                     current = var2_filter.Current;
                                     pos++;
@@ -813,7 +813,7 @@ namespace XmlToDataSet
                                 break;
                             case 3 : 
                                 state = 0;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                                Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                                 var2_filter = null;
                                 return false;
                             default :
@@ -824,7 +824,7 @@ namespace XmlToDataSet
                 
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter);
                     var2_filter = null;
                 }
             }
@@ -846,7 +846,7 @@ namespace XmlToDataSet
             {
                 return new MappingMapToExcel_file_2.seq1421_filter.Enumerator(this);
             }
-            private class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+            private class Enumerator: Altova.Mapforce.IMFEnumerator
             {
                 private object current;
                 private int pos = 0;
@@ -878,11 +878,11 @@ namespace XmlToDataSet
                         {
                             case 1 : 
                                 state = 2;
-                                var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname) ).GetEnumerator();
+                                var2_filter_elements_qname = Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ITR2", "http://incometaxindiaefiling.gov.in/ITR2"), (Altova.Mapforce.IMFNode)Altova.Functions.Core.First(closure.var1_filter_elements_qname) ).GetEnumerator();
                                 break;
                             case 2 : 
                                 if (!var2_filter_elements_qname.MoveNext()) { state = 3; break; }
-                                if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
+                                if (Altova.Functions.Core.Exists(Altova.Functions.Core.FilterElements(Altova.Functions.Core.CreateQName("ScheduleCFL", "http://incometaxindiaefiling.gov.in/master"), (Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current)))
                                 {
                                     current = var2_filter_elements_qname.Current;
                                     pos++;
@@ -891,7 +891,7 @@ namespace XmlToDataSet
                                 break;
                             case 3 : 
                                 state = 0;
-                                Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                                Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                                 var2_filter_elements_qname = null;
                                 return false;
                             default :
@@ -902,7 +902,7 @@ namespace XmlToDataSet
                 
                 public void Dispose()
                 {
-                    Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
+                    Altova.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname);
                     var2_filter_elements_qname = null;
                 }
             }
@@ -913,13 +913,13 @@ namespace XmlToDataSet
             /// <summary>
             /// The attribute yielded first, as is, without copying.
             /// </summary>
-            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
-            private Dalnezo.Types.QName var2_create_qname;
+            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
+            private Altova.Types.QName var2_create_qname;
             /// <summary>
             /// The return element from which the value path starts.
             /// </summary>
-            private Dalnezo.Mapforce.IMFNode var3_current;
-            public seq1422_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+            private Altova.Mapforce.IMFNode var3_current;
+            public seq1422_seq_(Altova.Mapforce.IMFNode var1_create_attribute_qname, Altova.Types.QName var2_create_qname, Altova.Mapforce.IMFNode var3_current)
             {
                 this.var1_create_attribute_qname = var1_create_attribute_qname;
                 this.var2_create_qname = var2_create_qname;
@@ -929,7 +929,7 @@ namespace XmlToDataSet
             {
                 return new MappingMapToExcel_file_2.seq1422_seq_.Enumerator(this);
             }
-            private partial class Enumerator: Dalnezo.Mapforce.IMFEnumerator
+            private partial class Enumerator: Altova.Mapforce.IMFEnumerator
             {
                 private object current;
                 private int pos = 0;

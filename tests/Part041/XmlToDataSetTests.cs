@@ -96,12 +96,12 @@ namespace Tests.Part041
         [Fact]
         public void ValuesAreWrittenInTheInvariantXmlForms()
         {
-            Assert.Equal("2012", Dalnezo.CoreTypes.DoubleToString(2012.0));
-            Assert.Equal("1500.5", Dalnezo.CoreTypes.DecimalToString(1500.50m));
-            Assert.Equal(12m, Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(" 12.90 ")));
-            Assert.Equal(41121.0, Dalnezo.Functions.Xlsx.DateToXLSX(Dalnezo.CoreTypes.ParseDate("2012-07-31")));
-            Assert.Equal(41121.5, Dalnezo.Functions.Xlsx.DatetimeToXLSX(Dalnezo.CoreTypes.ParseDate("2012-07-31T12:00:00")));
-            Assert.Equal(1.0, Dalnezo.Functions.Xlsx.DateToXLSX(new DateTime(1900, 1, 1)));
+            Assert.Equal("2012", Altova.CoreTypes.DoubleToString(2012.0));
+            Assert.Equal("1500.5", Altova.CoreTypes.DecimalToString(1500.50m));
+            Assert.Equal(12m, Altova.CoreTypes.DecimalToInteger(Altova.CoreTypes.ParseDecimal(" 12.90 ")));
+            Assert.Equal(41121.0, Altova.Functions.Xlsx.DateToXLSX(Altova.CoreTypes.ParseDate("2012-07-31")));
+            Assert.Equal(41121.5, Altova.Functions.Xlsx.DatetimeToXLSX(Altova.CoreTypes.ParseDate("2012-07-31T12:00:00")));
+            Assert.Equal(1.0, Altova.Functions.Xlsx.DateToXLSX(new DateTime(1900, 1, 1)));
         }
 
         [Fact]

@@ -1,6 +1,6 @@
 using System;
 
-namespace Dalnezo.Functions
+namespace Altova.Functions
 {
 	/// <summary>Dates as Excel serial numbers (the 1900 date system).</summary>
 	public static class Xlsx

@@ -1,4 +1,4 @@
-namespace Dalnezo
+namespace Altova
 {
 	/// <summary>
 	/// Base class of the generated mappings. The mappings trace nothing, so it holds no members.

@@ -1,7 +1,7 @@
 using System.IO;
 using System.Xml;
 
-namespace Dalnezo.Xml
+namespace Altova.Xml
 {
 	public class XmlTreeOperations
 	{

@@ -1,9 +1,9 @@
 using System.Collections;
 using System.Xml;
-using Dalnezo.Mapforce;
-using Dalnezo.Types;
+using Altova.Mapforce;
+using Altova.Types;
 
-namespace Dalnezo.Functions
+namespace Altova.Functions
 {
 	/// <summary>
 	/// The sequence and node functions the generated mappings call. Sequences are IEnumerables of

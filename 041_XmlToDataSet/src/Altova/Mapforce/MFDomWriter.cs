@@ -1,7 +1,7 @@
 using System.Collections;
 using System.Xml;
 
-namespace Dalnezo.Mapforce
+namespace Altova.Mapforce
 {
 	public class MFDomWriter
 	{
@@ -34,14 +34,14 @@ namespace Dalnezo.Mapforce
 			{
 				XmlElement owner = parent as XmlElement;
 				if (owner == null)
-					throw new DalnezoException("An attribute can only be written into an element.");
+					throw new AltovaException("An attribute can only be written into an element.");
 				XmlAttribute a = doc.CreateAttribute(attribute.Prefix, attribute.LocalName, attribute.NamespaceURI);
 				a.Value = CoreTypes.NodeToString(attribute);
 				owner.Attributes.SetNamedItem(a);
 				return;
 			}
 			if (parent is XmlDocument)
-				throw new DalnezoException("Only an element can be written at the top of a document.");
+				throw new AltovaException("Only an element can be written at the top of a document.");
 			parent.AppendChild(doc.CreateTextNode(CoreTypes.NodeToString(item)));
 		}
 	}

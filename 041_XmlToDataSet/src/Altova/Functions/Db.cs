@@ -1,4 +1,4 @@
-namespace Dalnezo.Functions
+namespace Altova.Functions
 {
   public class Db
   {

@@ -1,9 +1,9 @@
 using System;
 using System.Globalization;
 using System.Xml;
-using Dalnezo.Mapforce;
+using Altova.Mapforce;
 
-namespace Dalnezo
+namespace Altova
 {
 	/// <summary>
 	/// Conversions between the XML Schema value spaces the mappings use, in the invariant culture.

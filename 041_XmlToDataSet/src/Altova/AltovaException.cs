@@ -1,12 +1,12 @@
 using System;
-using Dalnezo.Xml;
+using Altova.Xml;
 
 
-namespace Dalnezo
+namespace Altova
 {
-  public class DalnezoException : Exception
+  public class AltovaException : Exception
   {
-    public DalnezoException( String text )
+    public AltovaException( String text )
       : base( text )
     {
     }
@@ -14,11 +14,11 @@ namespace Dalnezo
     /// Wraps another exception with an empty message, so the useful text comes from the inner
     /// exception.
     /// </summary>
-    public DalnezoException( Exception other )
+    public AltovaException( Exception other )
       : base( "", other )
     {
     }
-    public DalnezoException( String text, Exception other )
+    public AltovaException( String text, Exception other )
       : base( text, other )
     {
     }
@@ -29,7 +29,7 @@ namespace Dalnezo
     public Exception GetInnerException() { return InnerException; }
   }
 
-  public class UserException : DalnezoException
+  public class UserException : AltovaException
   {
     public UserException( String text )
       : base( text )

@@ -1,8 +1,8 @@
 using System.Collections;
 using System.Text;
-using Dalnezo.Types;
+using Altova.Types;
 
-namespace Dalnezo.Mapforce
+namespace Altova.Mapforce
 {
 	/// <summary>
 	/// An element built by a mapping. Its content (attributes, elements, strings and nested

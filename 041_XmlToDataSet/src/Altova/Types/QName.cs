@@ -1,6 +1,6 @@
 using System.Xml;
 
-namespace Dalnezo.Types
+namespace Altova.Types
 {
 	/// <summary>
 	/// A qualified name as the mappings build it: local name, namespace URI and an optional prefix

@@ -1,6 +1,6 @@
 using System.Collections;
 
-namespace Dalnezo.Mapforce
+namespace Altova.Mapforce
 {
 	public enum MFQueryKind
 	{

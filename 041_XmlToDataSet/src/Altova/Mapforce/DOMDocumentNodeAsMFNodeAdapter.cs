@@ -1,7 +1,7 @@
 using System.Collections;
 using System.Xml;
 
-namespace Dalnezo.Mapforce
+namespace Altova.Mapforce
 {
 	/// <summary>
 	/// Lets the mappings read a DOM element or document as an IMFNode. Children are wrapped as they

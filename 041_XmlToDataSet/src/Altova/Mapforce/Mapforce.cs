@@ -2,7 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 
-namespace Dalnezo.Mapforce
+namespace Altova.Mapforce
 {
 	public class MFEnumerator
 	{
